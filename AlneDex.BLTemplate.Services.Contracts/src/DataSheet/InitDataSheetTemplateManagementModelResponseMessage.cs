@@ -8,16 +8,16 @@ namespace AlneDex.BLTemplate.Services.Contracts.DataSheet
     public class InitDataSheetTemplateManagementModelResponseMessage : ResponseMessageDataContract
     {
         [MessageBodyMember]
-        public Fenlalio.CommonLibrary.Collections.CustomList<Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum> BaseStates { get; set; }
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract> BaseStates { get; set; }
 
         [MessageBodyMember]
         public int? CurrentPagingStyle { get; set; }
 
         [MessageBodyMember]
-        public Fenlalio.CommonLibrary.Collections.CustomList<Fenlalio.CommonLibrary.Entities.Querybuilder.QueryResultColumn> CustomQueryColumns { get; set; }
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.QueryResultColumnDataContract> CustomQueryColumns { get; set; }
 
         [MessageBodyMember]
-        public Fenlalio.CommonLibrary.Collections.CustomList<Fenlalio.CommonLibrary.Entities.Querybuilder.QueryResultRow> CustomQueryResult { get; set; }
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.QueryResultRowDataContract> CustomQueryResult { get; set; }
 
         [MessageBodyMember]
         public bool? CustomSearchMode { get; set; }
@@ -32,7 +32,7 @@ namespace AlneDex.BLTemplate.Services.Contracts.DataSheet
         public int? EndIndex { get; set; }
 
         [MessageBodyMember]
-        public Fenlalio.CommonLibrary.Collections.CustomList<Fenlalio.CommonLibrary.Entities.Common.Folder> ExtraFolders { get; set; }
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<Fenlalio.CommonLibrary.Services.Contracts.Common.FolderDataContract> ExtraFolders { get; set; }
 
         [MessageBodyMember]
         public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Services.Marketplace.Contracts.DataSheet.DataSheetTemplateIndexedSearchQueryResultSetDataContract> MatchingResult { get; set; }
@@ -47,7 +47,7 @@ namespace AlneDex.BLTemplate.Services.Contracts.DataSheet
         public bool? SearchExecuted { get; set; }
 
         [MessageBodyMember]
-        public Fenlalio.CommonLibrary.Entities.Common.Folder SelectedFolder { get; set; }
+        public Fenlalio.CommonLibrary.Services.Contracts.Common.FolderDataContract SelectedFolder { get; set; }
 
         [MessageBodyMember]
         public int? StartIndex { get; set; }

@@ -10,5 +10,23 @@ namespace AlneDex.Services.Marketplace.Contracts.DataSheet
         public DataSheetServiceClient()
         {
         }
+
+        public DataSheetTemplateIndexedSearchResponseMessage DataSheetTemplateIndexedSearch(DataSheetTemplateIndexedSearchRequestMessage request)
+        {
+            Channel.BeforeRequest("DataSheetTemplateIndexedSearch", request);
+            try
+            {
+                return Channel.Service.DataSheetTemplateIndexedSearch(request);
+            }
+            catch (System.Exception ex)
+            {
+                Channel.OnError("DataSheetTemplateIndexedSearch", request, ex);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("DataSheetTemplateIndexedSearch", request);
+            }
+        }
     }
 }

@@ -9,5 +9,7 @@ namespace AlneDex.Services.Marketplace.Contracts.DataSheet
     [ServiceContract]
     public interface IDataSheetService : IService
     {
+        [OperationContract]
+        DataSheetTemplateIndexedSearchResponseMessage DataSheetTemplateIndexedSearch(DataSheetTemplateIndexedSearchRequestMessage request);
     }
 }

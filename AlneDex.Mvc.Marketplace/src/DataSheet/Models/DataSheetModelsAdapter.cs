@@ -8,7 +8,7 @@ namespace AlneDex.Mvc.Marketplace.DataSheet.Models
     /// node takes the value of the source's member of the same name, as the tendering support
     /// screens' models are filled.
     /// </summary>
-    public static class DataSheetModelsAdapter
+    public static partial class DataSheetModelsAdapter
     {
         /// <summary>
         /// The model (a new one when null) filled from the source; a null source leaves the model as it is.

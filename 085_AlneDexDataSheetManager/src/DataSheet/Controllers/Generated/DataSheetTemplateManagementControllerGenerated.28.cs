@@ -5,6 +5,8 @@ using Fenlalio.CommonLibrary.MvcBase.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using System.Web.UI;
 using QuerybuilderServiceClient = Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.QuerybuilderServiceClient;
+using ExecuteQueryRequestMessage = Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.ExecuteQueryRequestMessage;
+using ExecuteQueryResponseMessage = Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.ExecuteQueryResponseMessage;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.MvcLib.STS;
 using AlneDex.Services.Marketplace.Contracts.DataSheet;

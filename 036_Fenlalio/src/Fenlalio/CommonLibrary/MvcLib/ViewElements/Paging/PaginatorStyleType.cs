@@ -97,5 +97,11 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         OneStep = Numeric,
         // The data sheet items box: its boxes page with the previous/next pager (no last page).
         Style02 = Infinite,
+        // The data sheet template management: its result grid pages with numbered bullets or with arrows (previous/next,
+        // no last page); its custom query grid with classic pages or by infinite scroll.
+        BulletedPages = Numeric,
+        ArrowPages = Infinite,
+        Paging = Numeric,
+        InfiniteScroll = Infinite,
     }
 }
