@@ -118,7 +118,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 				BeforeModelInstanciation();
           // A missing perspective falls back to Tendering, so a request without it still builds a
           // model.
-          Model = new SalesContractManagementBulkActionModel(init: SalesContractManagementBulkActionInitActionEnum.Reject,perspective: _currentPerspective.HasValue? (SalesContractManagementBulkActionPerspectiveEnum)_currentPerspective: SalesContractManagementBulkActionPerspectiveEnum.Tendering);
+          Model = new SalesContractManagementBulkActionModel(SalesContractManagementBulkActionInitActionEnum.Reject,_currentPerspective.HasValue? (SalesContractManagementBulkActionPerspectiveEnum)_currentPerspective: SalesContractManagementBulkActionPerspectiveEnum.Tendering);
 				AfterModelInstanciation();
           InitializeModelAttributes();
           // Bound arguments are copied after InitializeModelAttributes and before

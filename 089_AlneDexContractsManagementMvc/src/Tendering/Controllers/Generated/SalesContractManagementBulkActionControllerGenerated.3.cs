@@ -79,7 +79,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                 // The back link must exist before it is added to LeftElements, or a null entry
                 // would be inserted.
                 this.InitializeMainTableRowTopCell1PerpectiveFoldersBackElement();
-                ((MVCViewFolderWidget)(this._tblMainTableTrRowTopTdCell1TbPerpectiveFolders)).LeftElements.Add(this._tblMainTableTrRowTopTdCell1TbPerpectiveFoldersLnkBack);
+                this._tblMainTableTrRowTopTdCell1TbPerpectiveFolders.LeftElements.Add(this._tblMainTableTrRowTopTdCell1TbPerpectiveFoldersLnkBack);
                 ((MVCViewElement)(this._tblMainTableTrRowTopTdCell1TbPerpectiveFolders)).Instructions.Add(new MVCViewLiteralElement(null)
                 {
                     Content = "<script> if(history.length == 1) $(\'#tblMainTable_trRowTop_tdCell1_tbPerpectiveFolders_lnkBack\').hide(); </script>",
@@ -88,19 +88,19 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                 // suspend, reactivate, cancel, mark as paid, close.
                 this._tblMainTableTrRowTopTdCell1TbPerpectiveFolders.RightElements = new MVCViewElementCollection();
                 this.InitializeMainTableRowTopCell1PerpectiveFoldersTopApproveElement();
-                ((MVCViewFolderWidget)(this._tblMainTableTrRowTopTdCell1TbPerpectiveFolders)).RightElements.Add(this._tblMainTableTrRowTopTdCell1TbPerpectiveFoldersBtnTopApprove);
+                this._tblMainTableTrRowTopTdCell1TbPerpectiveFolders.RightElements.Add(this._tblMainTableTrRowTopTdCell1TbPerpectiveFoldersBtnTopApprove);
                 this.InitializeMainTableRowTopCell1PerpectiveFoldersTopRejectElement();
-                ((MVCViewFolderWidget)(this._tblMainTableTrRowTopTdCell1TbPerpectiveFolders)).RightElements.Add(this._tblMainTableTrRowTopTdCell1TbPerpectiveFoldersBtnTopReject);
+                this._tblMainTableTrRowTopTdCell1TbPerpectiveFolders.RightElements.Add(this._tblMainTableTrRowTopTdCell1TbPerpectiveFoldersBtnTopReject);
                 this.InitializeMainTableRowTopCell1PerpectiveFoldersTopSuspendElement();
-                ((MVCViewFolderWidget)(this._tblMainTableTrRowTopTdCell1TbPerpectiveFolders)).RightElements.Add(this._tblMainTableTrRowTopTdCell1TbPerpectiveFoldersBtnTopSuspend);
+                this._tblMainTableTrRowTopTdCell1TbPerpectiveFolders.RightElements.Add(this._tblMainTableTrRowTopTdCell1TbPerpectiveFoldersBtnTopSuspend);
                 this.InitializeMainTableRowTopCell1PerpectiveFoldersTopReactivateElement();
-                ((MVCViewFolderWidget)(this._tblMainTableTrRowTopTdCell1TbPerpectiveFolders)).RightElements.Add(this._tblMainTableTrRowTopTdCell1TbPerpectiveFoldersBtnTopReactivate);
+                this._tblMainTableTrRowTopTdCell1TbPerpectiveFolders.RightElements.Add(this._tblMainTableTrRowTopTdCell1TbPerpectiveFoldersBtnTopReactivate);
                 this.InitializeMainTableRowTopCell1PerpectiveFoldersTopCancelElement();
-                ((MVCViewFolderWidget)(this._tblMainTableTrRowTopTdCell1TbPerpectiveFolders)).RightElements.Add(this._tblMainTableTrRowTopTdCell1TbPerpectiveFoldersBtnTopCancel);
+                this._tblMainTableTrRowTopTdCell1TbPerpectiveFolders.RightElements.Add(this._tblMainTableTrRowTopTdCell1TbPerpectiveFoldersBtnTopCancel);
                 this.InitializeMainTableRowTopCell1PerpectiveFoldersTopMarkasPaidElement();
-                ((MVCViewFolderWidget)(this._tblMainTableTrRowTopTdCell1TbPerpectiveFolders)).RightElements.Add(this._tblMainTableTrRowTopTdCell1TbPerpectiveFoldersBtnTopMarkasPaid);
+                this._tblMainTableTrRowTopTdCell1TbPerpectiveFolders.RightElements.Add(this._tblMainTableTrRowTopTdCell1TbPerpectiveFoldersBtnTopMarkasPaid);
                 this.InitializeMainTableRowTopCell1PerpectiveFoldersClosePopUpElement();
-                ((MVCViewFolderWidget)(this._tblMainTableTrRowTopTdCell1TbPerpectiveFolders)).RightElements.Add(this._tblMainTableTrRowTopTdCell1TbPerpectiveFoldersBtnClosePopUp);
+                this._tblMainTableTrRowTopTdCell1TbPerpectiveFolders.RightElements.Add(this._tblMainTableTrRowTopTdCell1TbPerpectiveFoldersBtnClosePopUp);
                 // Runs after every left and right element is attached, so an override sees the
                 // complete toolbar and can change or remove buttons.
                 this.OnPageToolBarInitialize(this._tblMainTableTrRowTopTdCell1TbPerpectiveFolders);

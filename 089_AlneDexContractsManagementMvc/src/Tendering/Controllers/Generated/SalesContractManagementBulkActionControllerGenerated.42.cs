@@ -177,7 +177,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 				CustomList<long> selectedIds = null;
 				this.GetSelectedSalesContracts(out selectedIds, out selected);
 
-				using (var tendering = new TenderingServiceClient())
+				using (var tendering = new AlneDex.ContractsManagement.Services.Contracts.Tendering.TenderingServiceClient())
 				{
 					// The delegate receives the open client and the selected ids, and must finish
 					// before the using block disposes the client.

@@ -64,7 +64,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                 // Each matched contract is removed from the results, so the list ends up holding
                 // only unselected contracts.
                 remainingResults.RemoveChildNode(Model.MatchingResult.Value.FirstOrDefault(
-                    result => result.SalesContractId.Value == Model.SalesContractsSelected.Value[i].Value));
+                    result => result.Value.Id.Value == Model.SalesContractsSelected.Value[i].Value));
             }
         }
     }

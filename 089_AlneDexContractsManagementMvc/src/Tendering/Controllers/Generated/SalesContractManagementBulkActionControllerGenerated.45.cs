@@ -71,15 +71,15 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 
 		    MVCViewGridColumn gridColumn8;
 
-		    MvcViewCurrencyBox span6;
+		    MVCViewSpan span6;
 
 		    MVCViewGridColumn gridColumn9;
 
-		    MVCViewSpan span7;
+		    MvcViewCurrencyBox span7;
 
 		    MVCViewGridColumn gridColumn10;
 
-		    MVCViewLink link2;
+		    MVCViewSpan link2;
 
 		    MVCViewGridColumn gridColumn11;
 

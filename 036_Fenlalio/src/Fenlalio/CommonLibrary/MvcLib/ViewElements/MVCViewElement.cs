@@ -18,6 +18,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements
     /// </summary>
     public class MVCViewElement : MVCLocalizableViewElement, IMVCViewElement
     {
+        /// <summary>The prefix of the HTML data attributes an element writes (data-sentencevalues ...).</summary>
+        public const string HTML_DATA_ATTRIBUTE_PREFIX = "data-";
+
         public MVCViewElement()
         {
             Attributes = new Dictionary<string, string>();

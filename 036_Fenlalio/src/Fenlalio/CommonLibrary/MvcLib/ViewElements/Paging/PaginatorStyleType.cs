@@ -97,5 +97,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         OneStep = Numeric,
         // The data sheet items box: its boxes page with the previous/next pager (no last page).
         Style02 = Infinite,
+        // The sales contract bulk action: paging style 0 is DataGridPaginator (rows on demand) and 1
+        // LinkPaginator (numbered pages).
+        DataGridPaginator = Infinite,
+        LinkPaginator = Numeric,
     }
 }

@@ -201,5 +201,7 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         PageTitle,
         // The screens' controls' texts (options, labels of screen configurations).
         Controls,
+        // The sales contract bulk action's state names: sentences defined in the translator (a kept key).
+        Defined,
     }
 }
