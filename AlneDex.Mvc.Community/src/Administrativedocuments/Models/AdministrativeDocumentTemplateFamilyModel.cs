@@ -1,11 +1,11 @@
 using System;
-using Fenlalio.CommonLibrary.MvcLib.Models;
+using AlneDex.Mvc.Community.Administrativedocuments.Models.Generated;
 
 namespace AlneDex.Mvc.Community.Administrativedocuments.Models
 {
     /// <summary>A family of administrative document templates.</summary>
     [Serializable]
-    public class AdministrativeDocumentTemplateFamilyModel : MVCModelBase
+    public class AdministrativeDocumentTemplateFamilyModel : AdministrativeDocumentTemplateFamilyModelGenerated
     {
     }
 }

@@ -8,7 +8,7 @@ namespace AlneDex.Mvc.Marketplace.Common.Models
     /// Turns the service's data contracts into the screens' models; a list is added to the given
     /// node (a new one when null).
     /// </summary>
-    public static class CommonModelsAdapter
+    public static partial class CommonModelsAdapter
     {
         /// <summary>The year fractions the service offers, added to the list (a new one when null).</summary>
         public static NodeBase<YearFractionsLovValueNode> Transform(NodeBase<YearFractionsLovValueNode> target, CustomListDataContract<YearFractionsLovDataContract> source)

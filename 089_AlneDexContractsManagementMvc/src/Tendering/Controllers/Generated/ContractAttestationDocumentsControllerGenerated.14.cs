@@ -11,7 +11,6 @@ using AlneDex.Mvc.Marketplace.Common.Models;
 using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
 using AlneDex.Mvc.Community.Administrativedocuments.Models;
 using AlneDex.Services.Marketplace.Contracts.Common;
-using AlneDex.Services.Marketplace.Implementation;
 
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated

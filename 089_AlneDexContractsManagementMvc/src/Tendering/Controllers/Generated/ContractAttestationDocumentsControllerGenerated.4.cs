@@ -22,7 +22,6 @@ using Fenlalio.CommonLibrary.Collections;
 using AlneDex.Entities.Community;
 using AlneDex.Mvc.Community;
 using AlneDex.Mvc.Marketplace;
-using AlneDex.ContractsManagement.Services.Implementation;
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {
     /// <summary>

@@ -1,0 +1,72 @@
+using AlneDex.Services.Marketplace.Contracts.Tendering;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.SOA;
+
+namespace AlneDex.Mvc.Marketplace.Tendering.Models
+{
+    /// <summary>
+    /// The transforms of the contract attestation documents screen: the attestation documents requested and the other
+    /// documents required.
+    /// </summary>
+    public static partial class TenderingModelsAdapter
+    {
+        /// <summary>A request of an attestation document: each member of the contract, its periods.</summary>
+        public static RequestAttestationModel Transform(RequestAttestationModel target, RequestAttestationDataContract source)
+        {
+            target = target ?? new RequestAttestationModel();
+            target.Id.Value = source.Id;
+            target.Name.Value = source.Name;
+            target.Code.Value = source.Code;
+            target.OrderNumber.Value = source.OrderNumber;
+            target.DeliveredOnAward.Value = source.DeliveredOnAward;
+            target.Selectable.Value = source.Selectable;
+            target.SubmissionAlsoInPaper.Value = source.SubmissionAlsoInPaper;
+            target.AdditionalInformation.Value = source.AdditionalInformation;
+            target.AdministrativeDocumentsId.Value = source.AdministrativeDocumentsId;
+            target.AddedOnContract.Value = source.AddedOnContract;
+            target.AddedOnContractModification.Value = source.AddedOnContractModification;
+            target.PeriodLabel.Value = source.PeriodLabel;
+            target.Periods.Value = Transform(target.Periods.Value, source.Periods);
+            return target;
+        }
+
+        /// <summary>The requests of attestation documents.</summary>
+        public static NodeBase<RequestAttestationModelValueNode> Transform(NodeBase<RequestAttestationModelValueNode> target, CustomListDataContract<RequestAttestationDataContract> source)
+        {
+            target = target ?? new NodeBase<RequestAttestationModelValueNode>();
+            if (source != null)
+                foreach (var item in source)
+                    target.AddChildNode(new RequestAttestationModelValueNode(Transform((RequestAttestationModel)null, item)));
+            return target;
+        }
+
+        /// <summary>An other document a contract requires: each member of the contract.</summary>
+        public static RequiredOtherDocumentModel Transform(RequiredOtherDocumentModel target, RequiredOtherDocumentDataContract source)
+        {
+            target = target ?? new RequiredOtherDocumentModel();
+            target.Id.Value = source.Id;
+            target.Description.Value = source.Description;
+            target.OrderNumber.Value = source.OrderNumber;
+            target.DeliveredOnAward.Value = source.DeliveredOnAward;
+            target.SubmissionAlsoInPaper.Value = source.SubmissionAlsoInPaper;
+            target.AdditionalInformation.Value = source.AdditionalInformation;
+            target.AddedOnContract.Value = source.AddedOnContract;
+            target.AddedOnContractModification.Value = source.AddedOnContractModification;
+            target.AddedOnAmendment.Value = source.AddedOnAmendment;
+            target.RemovedOnAmendment.Value = source.RemovedOnAmendment;
+            target.AmendmentChange.Value = source.AmendmentChange;
+            target.RequestAttestationId.Value = source.RequestAttestationId;
+            return target;
+        }
+
+        /// <summary>The other documents a contract requires.</summary>
+        public static NodeBase<RequiredOtherDocumentModelValueNode> Transform(NodeBase<RequiredOtherDocumentModelValueNode> target, CustomListDataContract<RequiredOtherDocumentDataContract> source)
+        {
+            target = target ?? new NodeBase<RequiredOtherDocumentModelValueNode>();
+            if (source != null)
+                foreach (var item in source)
+                    target.AddChildNode(new RequiredOtherDocumentModelValueNode(Transform((RequiredOtherDocumentModel)null, item)));
+            return target;
+        }
+    }
+}
