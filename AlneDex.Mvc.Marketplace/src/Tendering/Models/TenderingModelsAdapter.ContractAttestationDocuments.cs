@@ -30,6 +30,28 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
             return target;
         }
 
+        /// <summary>A request of an attestation document as the services take it (the document to toggle); null for no model.</summary>
+        public static RequestAttestationDataContract Transform(RequestAttestationModel source)
+        {
+            if (source == null)
+                return null;
+            return new RequestAttestationDataContract
+            {
+                Id = source.Id.Value.GetValueOrDefault(),
+                Name = source.Name.Value,
+                Code = source.Code.Value,
+                OrderNumber = source.OrderNumber.Value,
+                DeliveredOnAward = source.DeliveredOnAward.Value,
+                Selectable = source.Selectable.Value,
+                SubmissionAlsoInPaper = source.SubmissionAlsoInPaper.Value,
+                AdditionalInformation = source.AdditionalInformation.Value,
+                AdministrativeDocumentsId = source.AdministrativeDocumentsId.Value,
+                AddedOnContract = source.AddedOnContract.Value,
+                AddedOnContractModification = source.AddedOnContractModification.Value,
+                PeriodLabel = source.PeriodLabel.Value,
+            };
+        }
+
         /// <summary>The requests of attestation documents.</summary>
         public static NodeBase<RequestAttestationModelValueNode> Transform(NodeBase<RequestAttestationModelValueNode> target, CustomListDataContract<RequestAttestationDataContract> source)
         {
