@@ -31,7 +31,7 @@ namespace AlneDex.Services.Marketplace.Contracts.ExternalIntegration
         public decimal? ValueToUse { get; set; }
 
         [DataMember]
-        public ItemIntegrationStateEnumDataContract? IntegrationState { get; set; }
+        public SPGRIntegrationStateDataContract? IntegrationState { get; set; }
 
         [DataMember]
         public bool? IsSelected { get; set; }

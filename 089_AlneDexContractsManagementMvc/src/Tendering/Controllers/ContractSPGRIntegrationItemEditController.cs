@@ -14,6 +14,7 @@ using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 using AlneDex.ContractsManagement.Services.Contracts.Tendering;
 using AlneDex.Mvc.Marketplace.ExternalIntegration.Models;
 using AlneDex.Services.Marketplace.Contracts.ExternalIntegration;
+using TenderingMessages = AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences.TenderingMessages;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
 {
@@ -38,7 +39,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
             // box.
             if (string.IsNullOrEmpty(_txtPCICodeTextbox.Value.Value) && Model.PCICode.HasValue && !string.IsNullOrEmpty(Model.PCICode.Value))
             {
-                _txtPCICodeTextbox.Value.Value = Model.PCICode.Value;
+                _txtPCICodeTextbox.Value = new StringValueWrapper(Model.PCICode.Value);
             }
         }
 
@@ -75,7 +76,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
                     {
                         // Edits happen on a clone, so the contract's item stays unchanged until
                         // the opener takes the result.
-                        Model.CurrentSPGRIntegrationItem.Value = contract.SPGRIntegration.Value.Items.Value.Where(o => o.Value.UniqueIdentifier.Value == EditItemUniqueIdentifier)?.FirstOrDefault()?.Value.Clone();
+                        Model.CurrentSPGRIntegrationItem.Value = contract.SPGRIntegration.Value.Items.Value.Where(o => o.Value.UniqueIdentifier.Value == EditItemUniqueIdentifier)?.FirstOrDefault()?.Value.Clone() as SPGRIntegrationItemModel;
                     }
 
                     Model.IsBPINVisible.Value = contract.BPINShouldBeVisible();
@@ -228,7 +229,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
                             {
                                 // Clones are added so callers can remove or change entries without
                                 // altering the contract model.
-                                retItems.AddChildNode(new SPGRIntegrationItemModelValueNode(spgrIntegrationItem.Value.Clone()));
+                                retItems.AddChildNode(new SPGRIntegrationItemModelValueNode((SPGRIntegrationItemModel)spgrIntegrationItem.Value.Clone()));
                             }
                         }
                     }
@@ -240,7 +241,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
                             foreach (var spgrIntegrationItem in contractEditModel.CurrentContract.Value.SPGRIntegration.Value.Items.Value)
                             {
                                 // Clones are added here as well, for the same reason.
-                                retItems.AddChildNode(new SPGRIntegrationItemModelValueNode(spgrIntegrationItem.Value.Clone()));
+                                retItems.AddChildNode(new SPGRIntegrationItemModelValueNode((SPGRIntegrationItemModel)spgrIntegrationItem.Value.Clone()));
                             }
                         }
                     }

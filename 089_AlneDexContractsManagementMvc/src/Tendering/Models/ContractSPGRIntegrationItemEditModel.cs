@@ -17,9 +17,7 @@ using AlneDex.Mvc.Marketplace;
 using Fenlalio.CommonLibrary.Extensions;
 using AlneDex.Mvc.Marketplace.Tendering;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using static AlneDex.Services.Community.Contracts.Entities.BasicProfileRequirementTypeEnumValueNode;
 using AlneDex.Mvc.Marketplace.ExternalIntegration.Models;
-using static Fenlalio.CommonLibrary.Services.Contracts.Entities.AccessRight.AccessRightEntity.RightEnumValueNode;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Models
 {

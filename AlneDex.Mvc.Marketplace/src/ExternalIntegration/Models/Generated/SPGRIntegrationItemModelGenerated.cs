@@ -23,7 +23,7 @@ namespace AlneDex.Mvc.Marketplace.ExternalIntegration.Models.Generated
             AddChildNode(ItemType);
             ValueToUse = new DecimalValueNode();
             AddChildNode(ValueToUse);
-            IntegrationState = new ItemIntegrationStateEnumValueNode();
+            IntegrationState = new SPGRIntegrationStateValueNode();
             AddChildNode(IntegrationState);
             IsSelected = new BooleanValueNode();
             AddChildNode(IsSelected);
@@ -43,7 +43,7 @@ namespace AlneDex.Mvc.Marketplace.ExternalIntegration.Models.Generated
 
         public virtual DecimalValueNode ValueToUse { get; protected set; }
 
-        public virtual ItemIntegrationStateEnumValueNode IntegrationState { get; protected set; }
+        public virtual SPGRIntegrationStateValueNode IntegrationState { get; protected set; }
 
         public virtual BooleanValueNode IsSelected { get; protected set; }
 

@@ -82,6 +82,10 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
             AddChildNode(AcquireEnvironmentalRequirements);
             SIIFIntegration = new AlneDex.Mvc.Marketplace.ExternalIntegration.Models.SIIFIntegrationModelValueNode();
             AddChildNode(SIIFIntegration);
+            SPGRIntegration = new AlneDex.Mvc.Marketplace.ExternalIntegration.Models.SPGRIntegrationModelValueNode();
+            AddChildNode(SPGRIntegration);
+            TotalDecimalPlaces = new Int32ValueNode();
+            AddChildNode(TotalDecimalPlaces);
         }
 
         public virtual StringValueNode UniqueIdentifier { get; protected set; }
@@ -156,5 +160,11 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
         public virtual BooleanValueNode AcquireEnvironmentalRequirements { get; protected set; }
 
         public virtual AlneDex.Mvc.Marketplace.ExternalIntegration.Models.SIIFIntegrationModelValueNode SIIFIntegration { get; protected set; }
+
+        /// <summary>The contract's SPGR integration (its BPIN project and CDP items).</summary>
+        public virtual AlneDex.Mvc.Marketplace.ExternalIntegration.Models.SPGRIntegrationModelValueNode SPGRIntegration { get; protected set; }
+
+        /// <summary>The number of decimal places the contract's values show.</summary>
+        public virtual Int32ValueNode TotalDecimalPlaces { get; protected set; }
     }
 }

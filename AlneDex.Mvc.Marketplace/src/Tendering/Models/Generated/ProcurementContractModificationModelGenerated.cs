@@ -38,6 +38,8 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
             AddChildNode(ApprovalDate);
             ContractStartDate = new DateTimeValueNode();
             AddChildNode(ContractStartDate);
+            SPGRIntegration = new AlneDex.Mvc.Marketplace.ExternalIntegration.Models.SPGRIntegrationModelValueNode();
+            AddChildNode(SPGRIntegration);
             ContractSignatureDate = new DateTimeValueNode();
             AddChildNode(ContractSignatureDate);
             ContractSaleDate = new DateTimeValueNode();
@@ -145,5 +147,8 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
         public virtual DateTimeValueNode ReversionEndDate { get; protected set; }
 
         public virtual StringValueNode ReversionReason { get; protected set; }
+
+        /// <summary>The SPGR integration the modification sets for the contract.</summary>
+        public virtual AlneDex.Mvc.Marketplace.ExternalIntegration.Models.SPGRIntegrationModelValueNode SPGRIntegration { get; protected set; }
     }
 }

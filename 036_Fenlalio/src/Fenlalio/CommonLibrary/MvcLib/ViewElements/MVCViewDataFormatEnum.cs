@@ -41,6 +41,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements
         UniqueIdentifier,
         AdressCountryCode,
         Text_Alpha_And_Spaces,
-        SIIFIntegrationItemCode
+        SIIFIntegrationItemCode,
+        // The SPGR item dialog's CDP code: any text, or upper case, of at most 50 characters.
+        Default_50_Limit,
+        Upper_50_Limit
     }
 }
