@@ -103,5 +103,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         ArrowPages = Infinite,
         Paging = Numeric,
         InfiniteScroll = Infinite,
+        // The sales contract bulk action: paging style 0 is DataGridPaginator (rows on demand) and 1
+        // LinkPaginator (numbered pages).
+        DataGridPaginator = Infinite,
+        LinkPaginator = Numeric,
     }
 }

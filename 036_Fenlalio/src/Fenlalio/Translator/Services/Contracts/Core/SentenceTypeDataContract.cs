@@ -204,5 +204,7 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         // The help and name texts of a screen's elements (the warranty edit screen's date boxes).
         HELP,
         NAME,
+        // The sales contract bulk action's state names: sentences defined in the translator (a kept key).
+        Defined,
     }
 }
