@@ -104,6 +104,8 @@ namespace AlneDex.Entities.Community.Common
         CurrentMonth = 1,
         Territorial = 2,
         Default = 3,
+        NOT_REGISTERED = 4,
+        No = 5,
     }
 
     #endregion Model Enums

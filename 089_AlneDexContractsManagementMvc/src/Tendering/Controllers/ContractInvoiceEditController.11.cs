@@ -13,6 +13,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
     using AlneDex.Services.Marketplace.Contracts.Tendering;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using MvcModels = AlneDex.Mvc.Marketplace.Tendering.Models;
+    using TenderingServiceClient = AlneDex.ContractsManagement.Services.Contracts.Tendering.TenderingServiceClient;
 
     public partial class ContractInvoiceEditController : ContractInvoiceEditControllerGenerated
     {

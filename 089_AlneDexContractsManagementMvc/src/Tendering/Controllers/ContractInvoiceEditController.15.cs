@@ -1,40 +1,22 @@
-using AlneDex.ContractsManagement.Entities.Tendering.Entities;
 using AlneDex.ContractsManagement.Mvc.Helpers;
-using AlneDex.ContractsManagement.Mvc.Security;
-using AlneDex.ContractsManagement.Mvc.Tendering.AttributeFilter;
 using AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
-using AlneDex.ContractsManagement.Services.Contracts.Client;
 using AlneDex.ContractsManagement.Services.Contracts.Tendering;
 using AlneDex.ContractsManagement.Services.Contracts.Tendering.Generated;
 using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
-using AlneDex.Mvc.Marketplace.Supplier.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.ActionInvokers;
-using AlneDex.Services.Marketplace.Contracts.Generic;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 using Fenlalio.CommonLibrary.DocumentsManager;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.Utilities;
 using System;
 using System.Linq;
 using System.Web.Mvc;
-using Fenlalio.CommonLibrary.MvcLib.Result;
-using Fenlalio.CommonLibrary.Services.Contracts.Sequence.Client;
-using Fenlalio.CommonLibrary.Services.Contracts.Sequence.Generated;
 using Fenlalio.CommonLibrary.Messages;
-using AlneDex.ContractsManagement.Services.Contracts.Generated;
 using AlneDex.Mvc.Marketplace.Tendering;
-using Fenlalio.CommonLibrary.MvcLib.ModelActions;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Services;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.Generated;
-using Fenlalio.CommonLibrary.MvcLib.Exceptions;
-using AlneDex.ContractsManagement.Entities.CrossModule;
-using AlneDex.Mvc.Marketplace.Purchase.Models;
-using Fenlalio.ReferenceData.Mvc.Client;
 using Fenlalio.ReferenceData.Services.Contracts;
+using TenderingServiceClient = AlneDex.ContractsManagement.Services.Contracts.Tendering.TenderingServiceClient;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
 {

@@ -4,7 +4,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
 	using System.Linq;
 	using System.Collections.Generic;
 	using AlneDex.Mvc.Marketplace.Tendering.Models;
-	using AlneDex.Mvc.Marketplace.Tendering.Controllers;
 	using AlneDex.Mvc.Marketplace;
     using AlneDex.Mvc.Marketplace.ExternalIntegration.Models;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;

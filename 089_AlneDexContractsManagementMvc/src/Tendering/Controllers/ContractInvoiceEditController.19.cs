@@ -5,48 +5,24 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
     using System.Linq;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.Helpers;
-    using Fenlalio.CommonLibrary.Languages;
     using Fenlalio.CommonLibrary.MvcBase.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.Forms;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
-    using Fenlalio.CommonLibrary.MvcLib.Session;
     using Fenlalio.CommonLibrary.MvcLib.STS;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Modifiers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Fenlalio.CommonLibrary.Services.Contracts;
-    using Fenlalio.CommonLibrary.Types;
-    using Fenlalio.ReferenceData.Mvc.Helpers;
-    using Fenlalio.ReferenceData.Mvc.Models;
-    using Fenlalio.ReferenceData.Mvc.ViewElements;
     using Fenlalio.ReferenceData.Services.Contracts;
-    using Fenlalio.ReferenceData.Services.Contracts.ReferenceData.Service.Contracts.Views;
-    using AlneDex.BLTemplate.Mvc.BusinessTemplate.ViewElements;
     using AlneDex.CommonBusiness.Services.Contracts;
-    using AlneDex.CommonBusiness.Services.Contracts.CommonBusiness.Service.Contracts.Databases;
     using AlneDex.Entities.Community.Common;
-    using AlneDex.Mvc.Community.ViewElements;
-    using AlneDex.Mvc.Marketplace.Controllers;
     using AlneDex.Mvc.Marketplace.Helpers;
-    using AlneDex.Mvc.Marketplace.Localization;
-    using AlneDex.Mvc.Marketplace.Models;
-    using AlneDex.Mvc.Marketplace.TreeModel;
-    using AlneDex.Mvc.Marketplace.Views;
-    using AlneDex.Mvc.Marketplace.ExternalIntegration.Models.Enums;
-    using AlneDex.Mvc.Marketplace.SpecTemplate.ViewElements.Forms;
-    using AlneDex.Mvc.Marketplace.TechnicalQuestions.Models;
     using AlneDex.Mvc.Marketplace.Tendering.Models;
     using AlneDex.Services.Community.Contracts;
-    using AlneDex.Services.Community.Contracts.AlneDex.Services.CommunityServices.UsersAndOrganizationsBrowser.DataContracts;
-    using AlneDex.Services.Community.Contracts.AlneDex.Services.CommunityServices.UsersAndOrganizations.DataContracts;
     using AlneDex.Services.Marketplace.Contracts;
-    using AlneDex.Services.Marketplace.Contracts.ProcurementProcedure.ProcurementProcedureDataContracts;
     using AlneDex.Services.Marketplace.Contracts.ExternalIntegration;
     using AlneDex.Mvc.Marketplace.ExternalIntegration.Models;
-    using AlneDex.Mvc.Marketplace.BIBot.Models;
     using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
     using AlneDex.Mvc.Marketplace.ProcedureTeams.Models;
     using AlneDex.Mvc.Marketplace.Workflow.Models;
@@ -54,7 +30,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
     using Newtonsoft.Json;
     using System.Xml.Xsl;
     using AlneDex.Services.Marketplace.Contracts.Tendering;
-    using AlneDex.Mvc.Marketplace.BIBot.Helper;
 
 public partial class ContractInvoiceEditController : AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated.ContractInvoiceEditControllerGenerated
     {

@@ -2,13 +2,10 @@ using System;
 using Newtonsoft.Json;
 using AlneDex.ContractsManagement.Services.Contracts.Tendering;
 using AlneDex.Mvc.Marketplace;
-using AlneDex.Mvc.Marketplace.ContractModel.Models;
 using AlneDex.Mvc.Marketplace.ExternalIntegration.Models;
 using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.Attributes.Actions;
-using AlneDex.ProcurementProcedureProfile.Engine.Utils.DocumentProcedure;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 using Newtonsoft.Json.Linq;
 using System.Linq;
@@ -18,15 +15,8 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Messages;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.Exceptions;
-using Fenlalio.CommonLibrary.MvcLib.Models.Generic.Viewable;
-using Fenlalio.CommonLibrary.MvcLib.Models.Generic;
 using AlneDex.Mvc.Marketplace.Helpers;
-using Fenlalio.CommonLibrary.Translations;
-using AlneDex.Mvc.Marketplace.ProcedureProfile.Base;
-using AlneDex.ContractsManagement.Mvc.Helpers.JOIN;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
-using AlneDex.ProcurementProcedureProfile.Engine.Utils.AttributeMetadata;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
 {

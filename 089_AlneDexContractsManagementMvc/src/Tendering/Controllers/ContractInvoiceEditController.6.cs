@@ -5,24 +5,16 @@ using System.Web.Mvc;
 using System.Web.UI;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Common.Helpers;
-using Fenlalio.CommonLibrary.CommonDataContracts;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.BaseElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ContainerElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.InputElements;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using AlneDex.Services.Marketplace.Contracts.DataContracts;
 using AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated;
 using AlneDex.Entities.Marketplace;
 using Fenlalio.CommonLibrary.Messages;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using Fenlalio.CommonLibrary.Services.Contracts.Documents.DataContracts;
-using Fenlalio.CommonLibrary.Services.Contracts.DocumentsManager.DataContracts;
 using AlneDex.BLTemplate.Mvc.Helpers;
-using AlneDex.Entities.CommonBusinessObjects;
 using AlneDex.Mvc.Marketplace.ExternalIntegration.Models;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers

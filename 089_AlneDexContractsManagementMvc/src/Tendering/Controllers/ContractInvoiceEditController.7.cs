@@ -3,7 +3,6 @@ using System;
 using System.Web;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.TreeModel;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
 using Fenlalio.CommonLibrary.Services.Contracts.Documents;
 using AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated;

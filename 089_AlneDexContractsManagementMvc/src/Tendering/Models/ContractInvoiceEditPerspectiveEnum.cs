@@ -8,5 +8,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Models
     {
         
         Default,
+        Marketplace,
     }
 }

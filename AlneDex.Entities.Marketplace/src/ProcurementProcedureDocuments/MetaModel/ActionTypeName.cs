@@ -97,5 +97,18 @@ namespace AlneDex.ProcurementProcedureDocuments.MetaModel
         SaveReceiptConfirmation,
         WarrantySend,
         CancelInvoice,
+        AcceptContractInvoicesApprovaTaskCompleted,
+        ApproveDocument,
+        CancelContractInvoice,
+        ContractInvoiceApproved,
+        ContractInvoicePaidWithObservations,
+        ContractInvoiceSubmitted,
+        ContractInvoiceWithObservations,
+        ContractInvoice_Confirm,
+        ContractInvoice_Edit,
+        ProcurementContractEditOnBuyerDocumentUpload,
+        Save,
+        SaveContractInvoice,
+        SubmitInvoice,
     }
 }

@@ -31,6 +31,8 @@ namespace AlneDex.ProcurementProcedureDocuments.MetaModel
         messageCreation,
         negotiationRequestList,
         taskCreation,
-        timeline
+        timeline,
+        SupplierInformation,
+        BuyerInformation
     }
 }

@@ -17,6 +17,8 @@ namespace AlneDex.Mvc.Marketplace.ProcedureProfile.Models
             AddChildNode(IsApprovalRegion);
             VisibleConditions = new StepMetaDataConditionModelValueNodeCollectionValueNode();
             AddChildNode(VisibleConditions);
+            DisableAllFields = new BooleanValueNode();
+            AddChildNode(DisableAllFields);
         }
 
         public virtual StringValueNode Name { get; protected set; }
@@ -26,5 +28,8 @@ namespace AlneDex.Mvc.Marketplace.ProcedureProfile.Models
         public virtual BooleanValueNode IsApprovalRegion { get; protected set; }
 
         public virtual StepMetaDataConditionModelValueNodeCollectionValueNode VisibleConditions { get; protected set; }
+
+        /// <summary>Whether the region's fields are all read-only at this step.</summary>
+        public virtual BooleanValueNode DisableAllFields { get; protected set; }
     }
 }

@@ -15,6 +15,7 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
             target.Id.Value = source.Id;
             target.State.Value = source.State;
             target.PerformerComments.Value = source.PerformerComments;
+            target.OwnerCode.Value = source.OwnerCode;
             return target;
         }
 

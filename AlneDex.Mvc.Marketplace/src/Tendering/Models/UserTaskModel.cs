@@ -24,6 +24,8 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
             AddChildNode(ExecutionDate);
             OwnerName = new StringValueNode();
             AddChildNode(OwnerName);
+            OwnerCode = new StringValueNode();
+            AddChildNode(OwnerCode);
             ApprovedDocumentId = new Int64ValueNode();
             AddChildNode(ApprovedDocumentId);
             ApprovalState = new ApprovalStateValueNode();
@@ -47,6 +49,8 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
         public virtual DateTimeValueNode ExecutionDate { get; protected set; }
 
         public virtual StringValueNode OwnerName { get; protected set; }
+
+        public virtual StringValueNode OwnerCode { get; protected set; }
 
         public virtual Int64ValueNode ApprovedDocumentId { get; protected set; }
 

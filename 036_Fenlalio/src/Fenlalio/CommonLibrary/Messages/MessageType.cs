@@ -48,5 +48,7 @@ namespace Fenlalio.CommonLibrary.Messages
         Notice = Info,
         // The warranty purpose update dialog: a purpose without value or end date keeps the dialog open.
         Critical = BlockingError,
+        // The contract invoice edit screen's notices.
+        Alert = Warning,
     }
 }

@@ -1,40 +1,25 @@
-using Fenlalio.CommonLibrary.MvcLib.Fill;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 using System.Web.Mvc;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.CommonBusiness.Mvc;
 
-using Fenlalio.CommonLibrary.BaseClasses.Searching;
-using Fenlalio.CommonLibrary.BaseClasses.Exceptions;
-using Fenlalio.CommonLibrary.Common.Service.Definition;
-using Fenlalio.CommonLibrary.Auxiliaries.Contracts;
 using Fenlalio.ReferenceData.Services.Contracts;
-using Fenlalio.ReferenceData.Services.Contracts.Messages;
 
-using Fenlalio.CommonLibrary.MvcLib.Fill;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.Util;
-using Fenlalio.CommonLibrary.MvcLib.Base;
-using Fenlalio.CommonLibrary.MvcLib.Exceptions;
 
 
-using Fenlalio.ReferenceData.Mvc.Client;
 using Fenlalio.ReferenceData.Mvc;
 using Fenlalio.ReferenceData.Entities;
 using Fenlalio.Translator.Services.Contracts;
 
-using static Fenlalio.Translator.Services.Contracts.Translations.DefaultModuleTranslations;
 
 
-using Fenlalio.CommonLibrary.MvcLib.TreeOperations;
 
-using Fenlalio.CommonLibrary.MvcLib.Attributes;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models.Generated;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using AlneDex.ContractsManagement.Services.Contracts.Tendering;
-using AlneDex.ContractsManagement.Services.Contracts.Tendering.Messages;
 using AlneDex.ContractsManagement.Services.Contracts.Tendering.Generated;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 

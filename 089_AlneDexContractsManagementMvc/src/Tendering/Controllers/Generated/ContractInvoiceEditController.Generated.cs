@@ -1,4 +1,3 @@
-using Microsoft.ApplicationBlocks.Data;
 using AlneDex.Mvc.Marketplace.ExternalIntegration.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
@@ -9,43 +8,23 @@ using System.Web;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ArgumentObjects;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Filtering;
-using Fenlalio.CommonLibrary.MvcLib.MultiLingualism;
-using Fenlalio.CommonLibrary.MvcLib.Security;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Containers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Dialogs;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Interfaces;
 using Fenlalio.CommonLibrary.Collections;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
-using Fenlalio.CommonLibrary.MvcLib.Web.Filters;
 using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 using HtmlTable = System.Web.UI.HtmlControls.HtmlTable;
 using HtmlTableRow = System.Web.UI.HtmlControls.HtmlTableRow;
 using HtmlTableCell = System.Web.UI.HtmlControls.HtmlTableCell;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-using AlneDex.Mvc.Marketplace.Objects.Models;
 using AlneDex.CommonBusiness.Mvc;
-using AlneDex.Archive.Client.PublicAPI;
-using Fenlalio.CommonLibrary.DocumentsManager.Public;
-using Fenlalio.CommonLibrary.Common.Documents.Models;
-using Fenlalio.CommonLibrary.Common.Security.Models.Security;
 using AlneDex.BusinessItemLibrary.MVC;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.Projections;
-using Fenlalio.CommonLibrary.Services.Contracts.Objects;
 using System.Xml.Xsl;
-using Fenlalio.CommonLibrary.MvcLib.Web.UI;
-using Fenlalio.CommonLibrary.Common.CommonLibraryInterfaces.Public.MetaModel.Projections;
-using Fenlalio.CommonLibrary.MetaModels.Public.MetaModel.Projections;
 using Fenlalio.CommonLibrary.MetaModels;
-using AlneDex.DataSheetManager.Public;
-using AlneDex.DataSheetManager.Model;
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {
 	public abstract partial class ContractInvoiceEditControllerGenerated: AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.ContractInvoiceEditModel>

@@ -1,11 +1,8 @@
 using System.Collections.Generic;
 
 using AlneDex.ContractsManagement.Services.Contracts.Tendering;
-using AlneDex.CommonBusiness.Mvc.Tendering.Controllers.Generated;
 using AlneDex.Services.Marketplace.Contracts;
-using OwnedDocumentsModel = AlneDex.ContractsManagement.Mvc.Tendering.Models.OwnedDocumentsModel;
 using ContractInvoiceEditModel = AlneDex.ContractsManagement.Mvc.Tendering.Models.ContractInvoiceEditModel;
-using OwnedDocumentsController = AlneDex.ContractsManagement.Mvc.Tendering.Controllers.OwnedDocumentsController;
 using ContractInvoiceEditController = AlneDex.ContractsManagement.Mvc.Tendering.Controllers.ContractInvoiceEditController;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;

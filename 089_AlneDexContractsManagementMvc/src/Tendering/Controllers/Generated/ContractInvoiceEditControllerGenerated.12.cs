@@ -6,36 +6,17 @@ using System.Xml.Serialization;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Expressions;
-using Fenlalio.CommonLibrary.Formatting;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.ClientSideValidation;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.FormFactories;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.I18n;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.Security;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Events;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Events.Template;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Events.Template.Actions;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Events.Template.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Events.Template.Transformers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Templating;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Templating.Tags;
-using Fenlalio.CommonLibrary.Services.Contracts.Entities;
 using Fenlalio.ReferenceData.Mvc;
-using Fenlalio.ReferenceData.Services.Contracts.Entities;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-using AlneDex.PaymentGateway.Services.Contracts.Payments.Requests;
-using Fenlalio.CommonLibrary.MvcLib.Context;
-using AlneDex.Mvc.Marketplace.JsonContexts;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
-using AlneDex.ContractsManagement.ViewElements.JsonContexts;
 
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated

@@ -1,17 +1,10 @@
 using System.Collections.Generic;
 using System.Web;
 using System.Web.Mvc;
-using Fenlalio.CommonLibrary.Contracts;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.MetaModels.Common;
-using Fenlalio.CommonLibrary.MetaModels.Validation.Rules;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Systems.App.Infrastructure.Controllers.ActionHandlers;
-using Fenlalio.CommonLibrary.MvcLib.Systems.App.Infrastructure.Controllers.Results;
-using Fenlalio.CommonLibrary.MvcLib.Systems.App.Infrastructure.Controllers.ValueProviders;
-using Fenlalio.CommonLibrary.MvcLib.Systems.App.Infrastructure.Controllers.Views;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
@@ -19,30 +12,14 @@ using AlneDex.BLTemplate.Mvc;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Mvc.Marketplace;
-using AlneDex.Mvc.Community.DataSheets;
 using AlneDex.ContractsManagement.Services.Contracts;
-using AlneDex.Services.Community.Contracts.Types;
 using AlneDex.ContractsManagement.Entities;
-using AlneDex.Entities.DataManagement;
-using AlneDex.Entities.DataManagement.QueryModels;
-using AlneDex.Entities.DataManagement.Filtering;
-using AlneDex.Entities.DataManagement.QueryModels.Model;
-using AlneDex.Mvc.Marketplace.Tendering.Models.QueryModels;
-using AlneDex.Mvc.ProcedureDocuments;
-using ContractsManagementMetaModel = AlneDex.ContractsManagement.Entities.ContractsManagementMetaModel;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
-using AlneDex.ReferenceData.Mvc.Client.Controllers;
 using AlneDex.ReferenceData;
-using AlneDex.Mvc.Marketplace.Users;
-using AlneDex.Mvc.Community.Services;
-using AlneDex.ContractsManagement.Mvc.ValueProviders;
-using AlneDex.ContractsManagement.Mvc.Services;
-using AlneDex.BLTemplate.Services.Contracts.Types;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
 using AlneDex.CommonBusiness.Mvc;
 using AlneDex.CommonBusiness.Services.Contracts;
-using Fenlalio.CommonLibrary.MvcLib.Systems.App.Infrastructure.Controllers.Helpers;
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {
 	public abstract partial class ContractInvoiceEditControllerGenerated: AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.ContractInvoiceEditModel> 

@@ -4,24 +4,16 @@ using System.Collections.Generic;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 using AlneDex.ContractsManagement.Services.Contracts.Tendering;
 using AlneDex.Services.Community.Contracts.Tendering;
-using AlneDex.Services.Marketplace.Contracts.Dashboard;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
-using AlneDex.Mvc.Marketplace.SearchComponents.NutsRegion;
-using AlneDex.Mvc.Marketplace.Procurement.Tendering.ControlControllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using System.Linq.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.ValidationHelpers;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Commands;
-using Fenlalio.CommonLibrary.MvcLib.Translation;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Commands;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Core.Contracts.Metadata.Impl.MetaModel;
-using AlneDex.Services.Marketplace.Contracts.Tendering.Extensions;
+using InvoiceStateDataContract = AlneDex.Services.Marketplace.Contracts.Tendering.InvoiceStateDataContract;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 { 

@@ -1,38 +1,23 @@
 using System;
 using System.Collections.Generic;
 using System.Security.Policy;
-using AlneDex.Core.Common;
 using AlneDex.Mvc.Marketplace;
-using AlneDex.Mvc.Marketplace.Base;
 using AlneDex.Services.Marketplace.Contracts.ExternalIntegration;
-using Fenlalio.CommonLibrary.DataAnnotations;
-using Fenlalio.CommonLibrary.Mvc;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.CrudPages.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.Services.DataContracts.ValidationErrorsDataContracts;
 using AlneDex.Mvc.Community;
-using AlneDex.Mvc.Marketplace.ExternalIntegration.Controllers;
 using AlneDex.Mvc.Marketplace.ExternalIntegration.Models;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Abstract;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.List;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using System.Web;
 using System.Web.Mvc;
-using PagingResultInfo = AlneDex.Mvc.Marketplace.ExternalIntegration.Models.PagingResultInfo;
-using AlneDex.Mvc.Marketplace.Tendering.Helpers;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Tendering.Controllers;
-using AlneDex.Services.Marketplace.Contracts.Tendering.Award.External;
-using ValidationItemsDataContract = AlneDex.Services.Marketplace.Contracts.ExternalIntegration.ValidationItemsDataContract;
-using ValidationResultPropertiesDataContract = AlneDex.Services.Marketplace.Contracts.ExternalIntegration.ValidationResultPropertiesDataContract;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {

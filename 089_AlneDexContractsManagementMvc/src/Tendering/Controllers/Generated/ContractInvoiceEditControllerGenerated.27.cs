@@ -3,23 +3,14 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
    using System.Collections.Generic;
    using System.Web;
    using System.Web.Mvc;
-   using Fenlalio.CommonLibrary.MvcLib.Areas;
    using Fenlalio.CommonLibrary.MvcLib.Controllers;
    using Fenlalio.CommonLibrary.MvcLib.Models;
-   using Fenlalio.CommonLibrary.MvcLib.Responses;
    
    using Fenlalio.CommonLibrary.MvcLib.Expressions;
 
    using Fenlalio.CommonLibrary.MvcLib.ViewElements;
    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-   using Fenlalio.CommonLibrary.MvcLib.ViewElements.Cells;
-   using Fenlalio.CommonLibrary.MvcLib.ViewElements.Collections;
    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-   using Fenlalio.CommonLibrary.MvcLib.ViewElements.Parameters;
-   using Fenlalio.CommonLibrary.MvcLib.DataBinding.Executors;
-   using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.DataBinding;
-   using Fenlalio.CommonLibrary.MvcLib.ViewElements.Cells.DataBinding;
-   using Fenlalio.CommonLibrary.MvcLib.DataBinding;
    using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using c = System.Collections.Generic.KeyValuePair<string, string>;
 

@@ -2,7 +2,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {
     using System.Web.Mvc;
     using System.Collections.Generic;
-    using AlneDex.BLTemplate.Util;
     using System.Collections.Specialized;
     using AlneDex.ContractsManagement.Mvc.Tendering.Models;
     using AlneDex.Mvc.Marketplace.ExternalIntegration.Models;
@@ -15,13 +14,10 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-    using Fenlalio.CommonLibrary.MvcLib.Grids.GridConfigurations;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.CommonLibrary.Diagnostics;
     using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-    using Fenlalio.ReferenceData.Mvc.TreeModel;
     using AlneDex.ContractsManagement.Services.Contracts;
     using AlneDex.ContractsManagement.Services.Contracts.Tendering;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;

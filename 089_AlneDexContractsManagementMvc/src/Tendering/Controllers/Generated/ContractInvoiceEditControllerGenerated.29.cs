@@ -1,14 +1,11 @@
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Sessions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.Helpers;
-using AlneDex.Mvc.Marketplace.Tendering.Controllers;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Services.Contracts.Validation;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated

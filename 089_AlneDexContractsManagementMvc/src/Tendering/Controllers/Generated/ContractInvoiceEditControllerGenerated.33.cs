@@ -4,34 +4,24 @@ using System.Web;
 using System.Web.Mvc;
 using System.Web.SessionState;
 
-using Fenlalio.CommonLibrary.MvcLib.Helpers.Generated.HelperClasses;
-using Fenlalio.CommonLibrary.MvcLib.Utilities;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Collections;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 
-using Fenlalio.CommonLibrary.CommonDataEntities;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.Logging;
 
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Helpers;
-using AlneDex.MetaModel.ProcurementProcedureDocuments;
 using AlneDex.Mvc.Marketplace.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Providers;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using System.Linq.Expressions;
 
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Attributes;
 using AlneDex.ContractsManagement.Mvc.Helpers;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using AlneDex.Mvc.Marketplace.Tendering.Controllers;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {

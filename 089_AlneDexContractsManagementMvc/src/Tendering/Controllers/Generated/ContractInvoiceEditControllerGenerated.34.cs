@@ -12,12 +12,9 @@ using AlneDex.BLTemplate.Services.Contracts;
 using AlneDex.PaymentGateway.Services.Contracts;
 using AlneDex.Services.Marketplace.Contracts;
 
-using Fenlalio.CommonLibrary.MvcBase.Extensions;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Integration;
-using Fenlalio.CommonLibrary.MvcLib.ModelState;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;

@@ -4,11 +4,7 @@ using System.Collections.Generic;
 using System.Web;
 using Newtonsoft.Json;
 using Fenlalio.CommonLibrary.Services;
-using Fenlalio.CommonLibrary.Services.Exceptions;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Helpers.Extensions;
-using Fenlalio.CommonLibrary.Multitenancy.Helper;
-using AlneDex.ReferenceData.Mvc.Client.Services;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.DataSheetManager;
@@ -24,12 +20,9 @@ using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 using AlneDex.ContractsManagement.Services.Contracts.Tendering;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using Fenlalio.CommonLibrary.Helpers;
-using AlneDex.ReferenceData.Mvc.Client.Models;
-using AlneDex.ReferenceData.Mvc.Client.Controls;
 using AlneDex.Services.Marketplace.Contracts;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
-using AlneDex.ReferenceData.Entities.Generated;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {

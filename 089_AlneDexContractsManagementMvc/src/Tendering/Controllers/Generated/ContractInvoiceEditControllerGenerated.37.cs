@@ -6,25 +6,9 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
   using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
   using AlneDex.ProcurementProcedureDocuments.MetaModel;
   using AlneDex.Mvc.Marketplace.Tendering.Models;
-  using AlneDex.Mvc.Marketplace.Suppliers.Models;
   using Fenlalio.CommonLibrary.Common;
-  using AlneDex.ReferenceData.Mvc.Client.Models;
-  using AlneDex.Mvc.Marketplace.Shared.Models;
-  using AlneDex.Mvc.Marketplace.Organizations.Models;
-  using AlneDex.Mvc.Marketplace.BusinessItemLibrary.Models;
-  using AlneDex.Mvc.Marketplace.Community.Models;
-  using AlneDex.Mvc.Marketplace.SmartSuggestions.Models;
   using Fenlalio.CommonLibrary.MvcLib.Helpers;
-  using AlneDex.TenderingDocuments.MetaModel;
   using Fenlalio.CommonLibrary.MetaModels;
-  using AlneDex.Mvc.Marketplace.ApprovalManagement.Models;
-  using Fenlalio.ReferenceData.Mvc.Client.Models;
-  using AlneDex.Mvc.Marketplace.DecisionMaking.DecisionProcess.Models;
-  using AlneDex.Mvc.Marketplace.PaymentGateway.Models;
-  using AlneDex.Mvc.Marketplace.DynamicAuction.Models;
-  using AlneDex.Mvc.Marketplace.DynamicAuctionIntegrationServices.Models;
-  using AlneDex.Mvc.Marketplace.WebServices.Models;
-  using Fenlalio.CommonLibrary.MvcLib.HtmlHelpers;
   using AlneDex.Mvc.Marketplace.ExternalIntegration.Models;
   
   

@@ -1,61 +1,27 @@
-using Fenlalio.CommonLibrary.Common.Attributes;
 using System;
 using System.Collections.Generic;
-using Fenlalio.CommonLibrary.Common.Loggable;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.Common.Exceptions;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.ReferenceData.Mvc.Client;
-using Fenlalio.ReferenceData.MvcClient.Piece;
 using Fenlalio.ReferenceData.Services.Contracts;
 
 
 
-using Fenlalio.CommonLibrary.MvcLib.PieceBindings;
-using Fenlalio.CommonLibrary.Client.Messaging;
-using Fenlalio.CommonLibrary.Client.Messaging.Component.Model;
 
-using Fenlalio.CommonLibrary.Client.Messaging.Component.Errors;
-using Fenlalio.CommonLibrary.Client.Messaging.Modal;
-using Fenlalio.CommonLibrary.Client.Messaging.PopUp;
-using Fenlalio.CommonLibrary.MvcLib.Index;
-using Fenlalio.CommonLibrary.MvcLib.Services.FilterService;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Decorators;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Flow;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Gadgets.Heading;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Setups;
-using Fenlalio.CommonLibrary.Translator.Entities;
-using Fenlalio.CommonLibrary.MetaModels.Types.String;
-using Fenlalio.CommonLibrary.MetaModels.Types;
-using Fenlalio.CommonLibrary.MvcLib.Messages;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Holders;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Wrappers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Support.Data;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Loader;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Support;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Table;
-using Fenlalio.CommonLibrary.Translator.Entity.Localizable.Searchable;
 
 using AlneDex.ContractsManagement.Services.Contracts;
 using AlneDex.DataSheetManager;
 using AlneDex.ContractsManagement.Entities;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.CommonBusiness.Services.Contracts;
-using AlneDex.ProcurementProcedureProfile.Engine.Services.Contracts;
-using AlneDex.ProcurementProcedureProfile.Entities;
-using AlneDex.ProcurementProcedureDocuments.Modeller;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Services.Generated.Factory;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
-using AlneDex.ProcurementProcedureDocuments.Entities.DataInstance;
 
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Services;
 
 
 

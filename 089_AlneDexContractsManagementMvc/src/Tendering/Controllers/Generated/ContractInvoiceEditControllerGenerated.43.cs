@@ -5,22 +5,17 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 	using System.Web.Mvc;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
 	using Fenlalio.CommonLibrary.MvcLib.Helpers;
-	using Fenlalio.CommonLibrary.MvcLib.ModuleRegister;
 	using Fenlalio.CommonLibrary.MvcLib.Models;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Renderers.Bootstrap.Elements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 	using Fenlalio.CommonLibrary.Services.Contracts;
-	using Fenlalio.CommonLibrary.Services.Contracts.Faults;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 	using Fenlalio.CommonLibrary.MvcBase.Documents;
 	using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
 	using Fenlalio.CommonLibrary.Helpers;
 	using AlneDex.ContractsManagement.Mvc.Tendering.Models;
-	using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Models;
-	using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Models.Generated;
 	using AlneDex.ContractsManagement.Services.Contracts;
 	using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 	

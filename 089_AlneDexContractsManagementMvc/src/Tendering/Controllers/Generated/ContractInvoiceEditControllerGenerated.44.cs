@@ -2,26 +2,14 @@
 
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-using Fenlalio.CommonLibrary.Common.Exceptions;
-using Fenlalio.CommonLibrary.Common.FlowTracking;
-using Fenlalio.CommonLibrary.Common.UserInteraction;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Compilation;
-using Fenlalio.CommonLibrary.MvcLib.Configuration;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ValueWrappers;
 using AlneDex.ContractsManagement.Services.Contracts.Tendering;
-using AlneDex.ContractsManagement.Services.Contracts.Tendering.Requests;
-using AlneDex.ContractsManagement.Services.Contracts.Tendering.Responses;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.Tendering;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
-using AlneDex.Services.Marketplace.Contracts.Tendering.Requests;
-using AlneDex.Services.Marketplace.Contracts.Tendering.Responses;
-using AlneDex.Mvc.Marketplace.Models.Generated;
 using System;
 using System.Collections.Generic;
 using System.Web;

@@ -12,7 +12,6 @@ using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using Fenlalio.CommonLibrary.Helpers;
 // Services
-using Vortal.ReferenceData.Mvc.Client;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {

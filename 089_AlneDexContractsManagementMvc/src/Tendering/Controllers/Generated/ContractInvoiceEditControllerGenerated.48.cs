@@ -5,7 +5,6 @@ using System.Web.Mvc;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Sessions;
 using Fenlalio.CommonLibrary.SOA;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 using AlneDex.ContractsManagement.Services.Contracts.Tendering;
@@ -15,9 +14,7 @@ using Fenlalio.ReferenceData.Mvc;
 using Fenlalio.ReferenceData.Services.Contracts;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcBase;
-using Fenlalio.CommonLibrary.Common.Exceptions;
 using AlneDex.CommonBusiness.Services.Contracts;
-using AlneDex.CommonBusiness.Services.Contracts.Faults;
 using Fenlalio.ReferenceData.Entities;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated

@@ -14,14 +14,7 @@ using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 
 
 using Fenlalio.ReferenceData.Entities;
-using Fenlalio.ReferenceData.Mvc.Forms;
-using Fenlalio.ReferenceData.Mvc.Client.ReferenceDataListManager;
-using Fenlalio.ReferenceData.Mvc.Models.ReferenceData;
-using Fenlalio.CommonLibrary.MetaModels.Attributes.DataSheetsKeys;
-using Fenlalio.CommonLibrary.MetaModels.Attributes.Flags;
-using Fenlalio.CommonLibrary.MetaModels.Attributes.Methods;
 
-using AlneDex.BLTemplate.Mvc.Forms;
 using AlneDex.BusinessItemLibrary.MVC;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated

@@ -6,7 +6,7 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Documents
 {
     [DataContract(Namespace = "http://www.alnedex.pt/commonlibrary/services/contracts/documents")]
     [Serializable]
-    public class DocumentDataContract : EntityDataContract
+    public partial class DocumentDataContract : EntityDataContract
     {
         [DataMember]
         public long Id { get; set; }

@@ -5,7 +5,7 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Documents
     /// <summary>
     /// Calls the Documents service through the endpoint of the configuration.
     /// </summary>
-    public class DocumentsServiceClient : ServiceClientBase<IDocumentsService>, IDocumentsService
+    public partial class DocumentsServiceClient : ServiceClientBase<IDocumentsService>, IDocumentsService
     {
         public DocumentsServiceClient()
         {

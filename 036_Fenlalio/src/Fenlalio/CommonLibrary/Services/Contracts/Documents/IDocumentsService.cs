@@ -6,7 +6,7 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Documents
     /// The documents service: documents kept in the archive, such as the temporary files of exports.
     /// </summary>
     [ServiceContract]
-    public interface IDocumentsService
+    public partial interface IDocumentsService
     {
         [OperationContract]
         CreateTempDocumentResponseMessage CreateTempDocument(CreateTempDocumentRequestMessage request);
