@@ -109,5 +109,18 @@ namespace AlneDex.ProcurementProcedureDocuments.MetaModel
         RejectSupplierWarranty,
         DownloadIndividualFile,
         ProceedToWorkflow,
+        AcceptContractInvoicesApprovaTaskCompleted,
+        ApproveDocument,
+        CancelContractInvoice,
+        ContractInvoiceApproved,
+        ContractInvoicePaidWithObservations,
+        ContractInvoiceSubmitted,
+        ContractInvoiceWithObservations,
+        ContractInvoice_Confirm,
+        ContractInvoice_Edit,
+        ProcurementContractEditOnBuyerDocumentUpload,
+        Save,
+        SaveContractInvoice,
+        SubmitInvoice,
     }
 }

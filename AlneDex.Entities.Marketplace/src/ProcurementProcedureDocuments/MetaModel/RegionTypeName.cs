@@ -34,5 +34,7 @@ namespace AlneDex.ProcurementProcedureDocuments.MetaModel
         timeline,
         ApprovalWithoutWorkflow,
         DocumentBusinessDataRegion,
+        SupplierInformation,
+        BuyerInformation
     }
 }
