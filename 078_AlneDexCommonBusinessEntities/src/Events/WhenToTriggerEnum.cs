@@ -9,6 +9,9 @@ namespace AlneDex.CommonBusiness.Entities.Events
 		WhenOccurs,
 		AfterOccurs,
 		Before,
-		After
+		After,
+		/// <summary>Named by the contract date events, which report RESPONSIBLE as DEFAULT.</summary>
+		RESPONSIBLE,
+		DEFAULT
 	}
 }

@@ -27,6 +27,8 @@ namespace AlneDex.BLTemplate.Entities.Helpers
             public static string AssessmentStateOfPhaseNotAllowOpenAssessment = "BusinessLine.Tendering.TenderingMessages.AssessmentStateOfPhaseNotAllowOpenAssessment";
             public static string AssessmentStateOfPhaseNotAllowOpenAssessment_DefaultValue = "Assessment state of phase not allow open assessment";
             public static string AttestationDocuments = "BusinessLine.Tendering.TenderingMessages.AttestationDocuments";
+            public static string AwardQualificationItemNoteRemoveActionUserNotAllowed = "BusinessLine.Tendering.TenderingMessages.AwardQualificationItemNoteRemoveActionUserNotAllowed";
+            public static string AwardQualificationItemNoteRemoveActionUserNotAllowed_DefaultValue = "Award qualification item note remove action user not allowed";
             public static string AwardEditConfirmAwardFailure = "BusinessLine.Tendering.TenderingMessages.AwardEditConfirmAwardFailure";
             public static string AwardEditConfirmAwardFailure_DefaultValue = "Award edit confirm award failure";
             public static string AwardEditConfirmAwardFailureReasonAwardState = "BusinessLine.Tendering.TenderingMessages.AwardEditConfirmAwardFailureReasonAwardState";

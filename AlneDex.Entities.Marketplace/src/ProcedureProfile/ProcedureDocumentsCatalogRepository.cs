@@ -19,5 +19,12 @@ namespace AlneDex.Entities.Marketplace.ProcedureProfile
             parameters.AddInParameter("CatalogVersion", DbType.Int32, catalogVersion);
             return GetCustom(parameters, "[dbo].[ProcedureDocumentsCatalogGetByCatalogVersion]", false);
         }
+
+        /// <summary>The versions of the procedure documents catalog ([dbo].[ProcedureDocumentsCatalogIndexedSearch]).</summary>
+        public PagedList<ProcedureDocumentsCatalogIndexedSearchQueryResultSet> ProcedureDocumentsCatalogIndexedSearch(ProcedureDocumentsCatalogIndexedSearchQueryParameters queryParameters)
+        {
+            return new PagedList<ProcedureDocumentsCatalogIndexedSearchQueryResultSet>(
+                GetCustomList<ProcedureDocumentsCatalogIndexedSearchQueryResultSet>("[dbo].[ProcedureDocumentsCatalogIndexedSearch]", false));
+        }
     }
 }

@@ -43,5 +43,21 @@ namespace AlneDex.Entities.Marketplace.ProcedureProfile
             parameters.AddInParameter("EvaluationSheetUniqueIdentifier", DbType.String, evaluationSheetUniqueIdentifier);
             return AlneDex.Entities.Marketplace.Tendering.ComparativeEvaluation.Repository.GetCustom(parameters, "[dbo].[GetComparativeEvaluationsWithActiveApprovalWorkflowByEvaluationSheet]", false);
         }
+
+        /// <summary>
+        /// The total size of the procedure's messages and of its buyer dossier's attachments
+        /// ([dbo].[GetProcedureMessagesAndBuyerDossierAttachmentsSize] with @PPI and @BuyerDossierUniqueIdentifier), or null.
+        /// </summary>
+        public GetProcedureMessagesAndBuyerDossierAttachmentsSizeQueryResultSet GetProcedureMessagesAndBuyerDossierAttachmentsSize(string ppi, string buyerDossierUniqueIdentifier)
+        {
+            RepositoryParameterCollection parameters = new RepositoryParameterCollection();
+            parameters.AddInParameter("PPI", DbType.String, ppi);
+            parameters.AddInParameter("BuyerDossierUniqueIdentifier", DbType.String, buyerDossierUniqueIdentifier);
+            foreach (GetProcedureMessagesAndBuyerDossierAttachmentsSizeQueryResultSet row in GetCustomList<GetProcedureMessagesAndBuyerDossierAttachmentsSizeQueryResultSet>(parameters, "[dbo].[GetProcedureMessagesAndBuyerDossierAttachmentsSize]", false))
+            {
+                return row;
+            }
+            return null;
+        }
     }
 }

@@ -27,6 +27,9 @@ namespace AlneDex.Entities.Marketplace.References
         public virtual string RequestUniqueIdentifier { get { return _RequestUniqueIdentifier; } set { SetValue(ref _RequestUniqueIdentifier, value); } }
         private string _Code;
         public virtual string Code { get { return _Code; } set { SetValue(ref _Code, value); } }
+        private string _TimeZone;
+        /// <summary>The code of the time zone the notice's dates are given in.</summary>
+        public virtual string TimeZone { get { return _TimeZone; } set { SetValue(ref _TimeZone, value); } }
         private string _RequestReference;
         public virtual string RequestReference { get { return _RequestReference; } set { SetValue(ref _RequestReference, value); } }
         private string _ManagingAuthorityCompanyCode;

@@ -5,7 +5,7 @@ using System;
 namespace AlneDex.Entities.Marketplace.Tendering
 {
     [Serializable]
-    public partial class AwardQualificationItemNote : MarketplaceEntity<AwardQualificationItemNote, AwardQualificationItemNoteRepository>
+    public partial class AwardQualificationItemNote : AwardQualificationItemNoteGenerated
     {
 
         private string _UserCode;

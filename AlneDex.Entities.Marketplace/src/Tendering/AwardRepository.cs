@@ -54,5 +54,17 @@ namespace AlneDex.Entities.Marketplace.Tendering
             parameters.AddInParameter("ToId", DbType.Int64, toId);
             return GetCustomList(parameters, "[dbo].[AwardSearchForMigration]", false, false);
         }
+
+        /// <summary>The unique identifier of the request the award was made under ([dbo].[AwardGetAwardRequestUniqueIdentifier] with @AwardUniqueIdentifier), or null.</summary>
+        public GetAwardRequestUniqueIdentifierQueryResultSet GetAwardRequestUniqueIdentifier(string awardUniqueIdentifier)
+        {
+            RepositoryParameterCollection parameters = new RepositoryParameterCollection();
+            parameters.AddInParameter("AwardUniqueIdentifier", DbType.String, awardUniqueIdentifier);
+            foreach (GetAwardRequestUniqueIdentifierQueryResultSet row in GetCustomList<GetAwardRequestUniqueIdentifierQueryResultSet>(parameters, "[dbo].[AwardGetAwardRequestUniqueIdentifier]", false))
+            {
+                return row;
+            }
+            return null;
+        }
 }
 }

@@ -8,5 +8,25 @@ namespace AlneDex.Entities.Marketplace.Tendering
         public EvaluationConfigRepository(string databaseName) : base(databaseName)
         {
         }
+
+        /// <summary>The evaluation config of a procedure request ([dbo].[EvaluationConfigByProcedureRequestEvaluation] with @Id), or null.</summary>
+        public EvaluationConfig ByProcedureRequestEvaluation(long procedureRequestId)
+        {
+            foreach (EvaluationConfig config in GetByRelation("ProcedureRequestEvaluation", procedureRequestId))
+            {
+                return config;
+            }
+            return null;
+        }
+
+        /// <summary>The evaluation config of a request amendment ([dbo].[EvaluationConfigByRequestAmendmentEvaluation] with @Id), or null.</summary>
+        public EvaluationConfig ByRequestAmendmentEvaluation(long requestAmendmentId)
+        {
+            foreach (EvaluationConfig config in GetByRelation("RequestAmendmentEvaluation", requestAmendmentId))
+            {
+                return config;
+            }
+            return null;
+        }
     }
 }

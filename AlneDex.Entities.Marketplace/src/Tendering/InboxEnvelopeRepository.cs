@@ -63,5 +63,13 @@ namespace AlneDex.Entities.Marketplace.Tendering
             return new PagedList<GetInboxEnvelopesByRequestUniqueIdentifierWorkspaceDetailQueryResultSet>(
                 GetCustomList<GetInboxEnvelopesByRequestUniqueIdentifierWorkspaceDetailQueryResultSet>(parameters, "[dbo].[GetInboxEnvelopesByRequestUniqueIdentifierWorkspaceDetail]", false));
         }
+
+        /// <summary>The envelopes of the procedure's reply analyses: [dbo].[InboxEnvelopeGetReplyAnalysisEnvelopesByPPI] with @PPI.</summary>
+        public EntityList<InboxEnvelope> GetReplyAnalysisEnvelopesByPPI(string ppi)
+        {
+            RepositoryParameterCollection parameters = new RepositoryParameterCollection();
+            parameters.AddInParameter("PPI", DbType.String, ppi);
+            return GetCustomList(parameters, "[dbo].[InboxEnvelopeGetReplyAnalysisEnvelopesByPPI]", false);
+        }
     }
 }

@@ -1,3 +1,5 @@
+using System.Data;
+using System.Linq;
 using Fenlalio.CommonLibrary.Entities;
 
 namespace AlneDex.Entities.Marketplace.Tendering
@@ -11,6 +13,15 @@ namespace AlneDex.Entities.Marketplace.Tendering
         {
         }
 
-        public bool UnderDecryptionProcess { get; set; }
+        /// <summary>
+        /// Whether the opening phase's envelopes are still being decrypted
+        /// ([dbo].[OpeningPhaseUnderDecryptionProcess] with @OpeningPhaseId), or null when nothing is found.
+        /// </summary>
+        public UnderDecryptionProcessQueryResultSet UnderDecryptionProcess(long openingPhaseId)
+        {
+            RepositoryParameterCollection parameters = new RepositoryParameterCollection();
+            parameters.AddInParameter("OpeningPhaseId", DbType.Int64, openingPhaseId);
+            return GetCustomList<UnderDecryptionProcessQueryResultSet>(parameters, "[dbo].[OpeningPhaseUnderDecryptionProcess]", false).FirstOrDefault();
+        }
     }
 }

@@ -117,5 +117,54 @@ namespace AlneDex.Entities.Marketplace.Tendering
             parameters.AddInParameter("UniqueIdentifier", DbType.String, uniqueIdentifier);
             return GetCustom<GetProcedureRequestBaseStateByUniqueIdentifierQueryResultSet>(parameters, "[dbo].[GetProcedureRequestBaseStateByUniqueIdentifier]", false);
         }
+
+        /// <summary>The latest request of the procedure profile instance ([dbo].[ProcedureRequestGetLatestByPPI] with @PPI), or null.</summary>
+        public GetLatestProcedureRequestByPPIQueryResultSet GetLatestProcedureRequestByPPI(string ppi)
+        {
+            RepositoryParameterCollection parameters = new RepositoryParameterCollection();
+            parameters.AddInParameter("PPI", DbType.String, ppi);
+            foreach (GetLatestProcedureRequestByPPIQueryResultSet row in GetCustomList<GetLatestProcedureRequestByPPIQueryResultSet>(parameters, "[dbo].[ProcedureRequestGetLatestByPPI]", false))
+            {
+                return row;
+            }
+            return null;
+        }
+
+        /// <summary>The highest lot number of the request ([dbo].[ProcedureRequestGetTopLotNumber] with @Id), or null when it has no lots.</summary>
+        public GetTopLotNumberByProceduRequestQueryResultSet GetTopLotNumberByProceduRequest(long procedureRequestId)
+        {
+            RepositoryParameterCollection parameters = new RepositoryParameterCollection();
+            parameters.AddInParameter("Id", DbType.Int64, procedureRequestId);
+            foreach (GetTopLotNumberByProceduRequestQueryResultSet row in GetCustomList<GetTopLotNumberByProceduRequestQueryResultSet>(parameters, "[dbo].[ProcedureRequestGetTopLotNumber]", false))
+            {
+                return row;
+            }
+            return null;
+        }
+
+        /// <summary>The request's version number ([dbo].[ProcedureRequestGetVersionNumber] with @Id), or null.</summary>
+        public GetProcedureRequestVersionNumberQueryResultSet GetProcedureRequestVersionNumber(long procedureRequestId)
+        {
+            RepositoryParameterCollection parameters = new RepositoryParameterCollection();
+            parameters.AddInParameter("Id", DbType.Int64, procedureRequestId);
+            foreach (GetProcedureRequestVersionNumberQueryResultSet row in GetCustomList<GetProcedureRequestVersionNumberQueryResultSet>(parameters, "[dbo].[ProcedureRequestGetVersionNumber]", false))
+            {
+                return row;
+            }
+            return null;
+        }
+
+        /// <summary>
+        /// Marks the request as defining lots, with its small companies limits
+        /// ([dbo].[ProcedureRequestSetDefineLotsToTrue] with @Id, @LimitRepliesToSmallCompanies and @LimitRepliesToSmallCompaniesByLot).
+        /// </summary>
+        public void SetProcedureRequestDefineLotsToTrue(long procedureRequestId, bool? limitRepliesToSmallCompanies, bool? limitRepliesToSmallCompaniesByLot)
+        {
+            RepositoryParameterCollection parameters = new RepositoryParameterCollection();
+            parameters.AddInParameter("Id", DbType.Int64, procedureRequestId);
+            parameters.AddInParameter("LimitRepliesToSmallCompanies", DbType.Boolean, limitRepliesToSmallCompanies);
+            parameters.AddInParameter("LimitRepliesToSmallCompaniesByLot", DbType.Boolean, limitRepliesToSmallCompaniesByLot);
+            ExecuteNonQuery(parameters, "[dbo].[ProcedureRequestSetDefineLotsToTrue]");
+        }
     }
 }

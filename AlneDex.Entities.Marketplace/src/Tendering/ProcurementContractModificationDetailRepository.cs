@@ -14,5 +14,18 @@ namespace AlneDex.Entities.Marketplace.Tendering
         {
             return GetByRelation("ProcurementContractModification", procurementContractModificationId);
         }
+
+        /// <summary>
+        /// Removes the links of one modification's details to these contract attachment documents
+        /// ([dbo].[ProcurementContractModificationDetailDeleteContractAttachment] with @Ids and
+        /// @ProcurementContractModificationId); the documents themselves stay.
+        /// </summary>
+        public void DeleteProcurementContractModificationDetailContractAttachment(Fenlalio.CommonLibrary.Collections.EntityIdListDataRecord documentIds, long procurementContractModificationId)
+        {
+            RepositoryParameterCollection parameters = new RepositoryParameterCollection();
+            parameters.AddInParameter("Ids", System.Data.DbType.Object, documentIds);
+            parameters.AddInParameter("ProcurementContractModificationId", System.Data.DbType.Int64, procurementContractModificationId);
+            ExecuteNonQuery(parameters, "[dbo].[ProcurementContractModificationDetailDeleteContractAttachment]");
+        }
     }
 }

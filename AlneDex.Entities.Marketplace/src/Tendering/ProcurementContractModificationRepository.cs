@@ -30,5 +30,16 @@ namespace AlneDex.Entities.Marketplace.Tendering
             }
             return last;
         }
+
+        /// <summary>
+        /// Removes the links of the modifications to these attachment documents
+        /// ([dbo].[ProcurementContractModificationDeleteAttachments] with @Ids); the documents themselves stay.
+        /// </summary>
+        public void DeleteProcurementContractModificationAttachments(Fenlalio.CommonLibrary.Collections.EntityIdListDataRecord documentIds)
+        {
+            Fenlalio.CommonLibrary.Entities.RepositoryParameterCollection parameters = new Fenlalio.CommonLibrary.Entities.RepositoryParameterCollection();
+            parameters.AddInParameter("Ids", System.Data.DbType.Object, documentIds);
+            ExecuteNonQuery(parameters, "[dbo].[ProcurementContractModificationDeleteAttachments]");
+        }
     }
 }

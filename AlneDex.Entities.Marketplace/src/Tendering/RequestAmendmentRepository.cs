@@ -63,5 +63,30 @@ namespace AlneDex.Entities.Marketplace.Tendering
             parameters.AddInParameter("State", System.Data.DbType.String, RequestAmendmentStateEnum.Draft.ToString());
             return GetCustomList(parameters, "[dbo].[GetDraftRequestAmendmentByPPI]", false, false);
         }
+
+        /// <summary>The highest lot number of the amendment ([dbo].[RequestAmendmentGetTopLotNumber] with @Id), or null when it has no lots.</summary>
+        public GetTopLotNumberByAmendmentQueryResultSet GetTopLotNumberByAmendment(long requestAmendmentId)
+        {
+            RepositoryParameterCollection parameters = new RepositoryParameterCollection();
+            parameters.AddInParameter("Id", DbType.Int64, requestAmendmentId);
+            foreach (GetTopLotNumberByAmendmentQueryResultSet row in GetCustomList<GetTopLotNumberByAmendmentQueryResultSet>(parameters, "[dbo].[RequestAmendmentGetTopLotNumber]", false))
+            {
+                return row;
+            }
+            return null;
+        }
+
+        /// <summary>
+        /// Marks the amendment as defining lots, with its small companies limits
+        /// ([dbo].[RequestAmendmentSetDefineLotsToTrue] with @Id, @LimitRepliesToSmallCompanies and @LimitRepliesToSmallCompaniesByLot).
+        /// </summary>
+        public void SetRequestAmendmentDefineLotsToTrue(long requestAmendmentId, bool? limitRepliesToSmallCompanies, bool? limitRepliesToSmallCompaniesByLot)
+        {
+            RepositoryParameterCollection parameters = new RepositoryParameterCollection();
+            parameters.AddInParameter("Id", DbType.Int64, requestAmendmentId);
+            parameters.AddInParameter("LimitRepliesToSmallCompanies", DbType.Boolean, limitRepliesToSmallCompanies);
+            parameters.AddInParameter("LimitRepliesToSmallCompaniesByLot", DbType.Boolean, limitRepliesToSmallCompaniesByLot);
+            ExecuteNonQuery(parameters, "[dbo].[RequestAmendmentSetDefineLotsToTrue]");
+        }
 }
 }

@@ -16,7 +16,7 @@ namespace AlneDex.Entities.Marketplace.TenderingSupport
     {
         public DateTypeEnum? EventDataType { get; set; }
 
-        public long DateEventConfigurationId { get; set; }
+        public long? DateEventConfigurationId { get; set; }
 
         public string EventRecipient { get; set; }
 

@@ -91,7 +91,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                 throw new ObjectNotFoundException(typeof(ContractNoticeRef), "ContractNoticeUniqueIdentifier", "Input.ContractNoticeUniqueIdentifier");
             }
             this.Output = new InitWidgetAnnouncementsModelBusinessTransactionOuput();
-            this.Output.CurrentDossier = OpportunityDossierRepository.Repository.GetOpportunityDossierByUniqueIdentifier(this.Input.DossierUniqueIdentifier);
+            this.Output.CurrentDossier = OpportunityDossier.Repository.GetOpportunityDossierByUniqueIdentifier(this.Input.DossierUniqueIdentifier);
             this.Output.CurrentContractNotice = this.Output.CurrentDossier.ContractNotices.Where(x => x.UniqueIdentifier == this.Input.ContractNoticeUniqueIdentifier).FirstOrDefault();
             string messageboxAddress = MessageBoxHelper.BuildMessageBoxAddress(System.Configuration.ConfigurationManager.AppSettings["MarketPlaceName"].ToUpper(), 
                 this.Input.PPIUniqueIdentifier, 

@@ -35,7 +35,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
             }
 
             var note = AlneDex.Entities.Marketplace.Tendering.AwardQualificationItemNoteGenerated.Repository.GetById(Input.NoteId.Value);
-            if (note.User.UserCode != BusinessTransaction.CurrentContext.ResponsibleUser) {
+            if (note.User.Code != BusinessTransaction.CurrentContext.ResponsibleUser) {
                 Output.ErrorMessage = TenderingMessages.AwardQualificationItemNoteRemoveActionUserNotAllowed;
                 return;
             }
