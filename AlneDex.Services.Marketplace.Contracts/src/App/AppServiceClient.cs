@@ -5,7 +5,7 @@ namespace AlneDex.Services.Marketplace.Contracts.App
     /// <summary>
     /// Calls the marketplace App service through the endpoint of the configuration.
     /// </summary>
-    public class AppServiceClient : ServiceClientBase<IAppService>, IAppService
+    public partial class AppServiceClient : ServiceClientBase<IAppService>, IAppService
     {
         public PublishAnnualPurchasingPlanCompleteResponseMessage PublishAnnualPurchasingPlanComplete(PublishAnnualPurchasingPlanCompleteRequestMessage request)
         {

@@ -6,7 +6,7 @@ namespace AlneDex.Services.Marketplace.Contracts.App
     /// The annual purchasing plan (App) service of the marketplace: only the operations its callers use.
     /// </summary>
     [ServiceContract]
-    public interface IAppService
+    public partial interface IAppService
     {
         [OperationContract]
         PublishAnnualPurchasingPlanCompleteResponseMessage PublishAnnualPurchasingPlanComplete(PublishAnnualPurchasingPlanCompleteRequestMessage request);
