@@ -531,5 +531,8 @@ namespace AlneDex.Services.Community.Contracts.Tendering
         [EnumMember] Vote = 1305,
         [EnumMember] Widget = 1306,
         [EnumMember] WizualChemType = 1307,
+        // The line values a sales contract modification view names: the unit price and the negotiated price.
+        [EnumMember] UnitPrice = 1308,
+        [EnumMember] NegotiationPrice = 1309,
     }
 }

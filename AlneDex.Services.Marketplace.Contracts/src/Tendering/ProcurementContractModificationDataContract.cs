@@ -78,5 +78,9 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
 
         [DataMember]
         public DateTime? LiquidationEndDate { get; set; }
+
+        /// <summary>The contract's state when the modification started (a transfer's view names it).</summary>
+        [DataMember]
+        public string ProcurementContractStartState { get; set; }
     }
 }

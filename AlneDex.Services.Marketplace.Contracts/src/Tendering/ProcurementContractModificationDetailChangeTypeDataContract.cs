@@ -148,6 +148,10 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
         MadeConfidential,
 
         [EnumMember]
-        MadePublic
+        MadePublic,
+        [EnumMember]
+        ConfidentialityChange,
+        [EnumMember]
+        ConfidentialityRemove
     }
 }

@@ -6,6 +6,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
     [DataContract]
     public enum ProcurementContractModificationStateDataContract
     {
-        [EnumMember] None
+        [EnumMember] None,
+        [EnumMember] Draft
     }
 }

@@ -73,6 +73,16 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
         [EnumMember] TerminationBeforeSigning,
         [EnumMember] The_rules_for_price_conversion,
         [EnumMember] Time,
-        [EnumMember] Unilateral
+        [EnumMember] Unilateral,
+        [EnumMember] Automatic,
+        [EnumMember] ConsecutiveExecution,
+        [EnumMember] ConsecutiveExecutionOrTerminate,
+        [EnumMember] FinanceRecognitionProtocol,
+        [EnumMember] ImplementationRecognitionProtocol,
+        [EnumMember] IncreasedCategory,
+        [EnumMember] Modification,
+        [EnumMember] Penalty,
+        [EnumMember] Suspend,
+        [EnumMember] Terminate
     }
 }

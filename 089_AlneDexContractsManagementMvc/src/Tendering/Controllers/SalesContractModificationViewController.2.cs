@@ -104,12 +104,12 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
                     case Fenlalio.CommonLibrary.Services.Contracts.Common.ContractDetailModificationDetailFieldTypeDataContract.BankInformation:
                         using (var tenderingService = new AlneDex.Services.Marketplace.Contracts.Tendering.TenderingServiceClient())
                         {
-                            var request = new AlneDex.Services.Marketplace.Contracts.Tendering.ContractSupplierBankInformationGetByUniqueIdentifierRequestMessage(this.CurrentUserContext);
+                            var request = new AlneDex.Services.Community.Contracts.Tendering.ContractSupplierBankInformationGetByUniqueIdentifierRequestMessage(this.CurrentUserContext);
                             // For bank information the display text is the company name held on
                             // the supplier's bank record.
                             request.UniqueIdentifier = item.Value.TargetBankInformation;
 
-                            var response = new AlneDex.Services.Marketplace.Contracts.Tendering.ContractSupplierBankInformationGetByUniqueIdentifierResponseMessage();
+                            var response = new AlneDex.Services.Community.Contracts.Tendering.ContractSupplierBankInformationGetByUniqueIdentifierResponseMessage();
                             response = tenderingService.ContractSupplierBankInformationGetByUniqueIdentifier(request);
                             if (response != null && response.QueryResult != null)
                                 newValue = response.QueryResult.CompanyName;

@@ -1,3 +1,4 @@
+using AlneDex.BLTemplate.Mvc.Helpers;
 using AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated;
 using AlneDex.ContractsManagement.Mvc.Helpers;
 using AlneDex.Mvc.Community.Tendering.Models;

@@ -1,3 +1,4 @@
+using AlneDex.BLTemplate.Mvc.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
@@ -20,7 +21,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
         /// </summary>
         private void HandleAddedOtherField(ProcurementContractModificationDetailModelValueNode item, MVCViewSpan addedOtherFieldSpan)
         {
-            var newValue = item.Value.NewValue;
+            string newValue = item.Value.NewValue;
             ContractDetailModificationDetailFieldTypeDataContract targetFieldName;
             // When the target field name does not parse, targetFieldName keeps the enum's default
             // value, so the branches below compare against that default.

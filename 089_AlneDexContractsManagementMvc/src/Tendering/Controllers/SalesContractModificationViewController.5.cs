@@ -1,5 +1,8 @@
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
 {
+	using TenderingMessages = AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences.TenderingMessages;
+	using NumberFormatOptions = Fenlalio.CommonLibrary.Services.NumberFormatOptions;
+	using BusinessItemLineValuePropertyTypeDataContract = AlneDex.Services.Community.Contracts.Tendering.BusinessItemLineValuePropertyTypeDataContract;
 	using System;
 	using System.Linq;
 	using AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated;

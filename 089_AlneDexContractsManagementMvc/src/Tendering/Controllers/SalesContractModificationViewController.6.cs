@@ -1,5 +1,6 @@
 using core = Fenlalio.CommonLibrary.Services.Contracts;
 using tendering = AlneDex.Mvc.Marketplace.Tendering;
+using AlneDex.BLTemplate.Mvc.Helpers;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models;

@@ -2,6 +2,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
 {
     #region
 
+    using AlneDex.BLTemplate.Mvc.Helpers;
     using AlneDex.Mvc.Marketplace.Helpers;
     using AlneDex.Mvc.Marketplace.Tendering.Models;
     using AlneDex.Services.Marketplace.Contracts.Tendering;

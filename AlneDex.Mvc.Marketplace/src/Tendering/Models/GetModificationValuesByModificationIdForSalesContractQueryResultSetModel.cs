@@ -1,5 +1,6 @@
 using System;
 using Fenlalio.CommonLibrary.MvcLib.Models;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 
 namespace AlneDex.Mvc.Marketplace.Tendering.Models
 {
@@ -7,5 +8,24 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
     [Serializable]
     public class GetModificationValuesByModificationIdForSalesContractQueryResultSetModel : MVCModelBase
     {
+        public GetModificationValuesByModificationIdForSalesContractQueryResultSetModel()
+        {
+            Key = new StringValueNode();
+            AddChildNode(Key);
+            Value = new StringValueNode();
+            AddChildNode(Value);
+            TargetLineId = new StringValueNode();
+            AddChildNode(TargetLineId);
+            NewLineId = new StringValueNode();
+            AddChildNode(NewLineId);
+        }
+
+        public virtual StringValueNode Key { get; protected set; }
+
+        public virtual StringValueNode Value { get; protected set; }
+
+        public virtual StringValueNode TargetLineId { get; protected set; }
+
+        public virtual StringValueNode NewLineId { get; protected set; }
     }
 }

@@ -24,6 +24,10 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
             AddChildNode(ApprovalDate);
             HasSupplierWorkflow = new BooleanValueNode();
             AddChildNode(HasSupplierWorkflow);
+            BaseState = new ProcurementContractModificationStateValueNode();
+            AddChildNode(BaseState);
+            ProcurementContractUniqueIdentifier = new StringValueNode();
+            AddChildNode(ProcurementContractUniqueIdentifier);
         }
 
         public virtual StringValueNode UniqueIdentifier { get; protected set; }
@@ -41,5 +45,11 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
 
         /// <summary>Whether the supplier takes part in the modification's workflow (acknowledges or rejects it).</summary>
         public virtual BooleanValueNode HasSupplierWorkflow { get; protected set; }
+
+        /// <summary>The modification's state as a state (the view checks for a draft).</summary>
+        public virtual ProcurementContractModificationStateValueNode BaseState { get; protected set; }
+
+        /// <summary>The unique identifier of the contract the modification is of.</summary>
+        public virtual StringValueNode ProcurementContractUniqueIdentifier { get; protected set; }
     }
 }

@@ -51,5 +51,25 @@ namespace Fenlalio.CommonLibrary.Helpers
             CultureInfo culture = CultureInfo.GetCultureInfo(cultureCode);
             return culture.IsNeutralCulture || culture.Parent == CultureInfo.InvariantCulture ? culture.Name : culture.Parent.Name;
         }
+
+        /// <summary>
+        /// A number as a culture writes it, with at most maximumDecimals decimals: grouped when useGroupSeparator,
+        /// without trailing decimal zeros when trimTrailingZeros. Null gives null.
+        /// </summary>
+        public static string FormatNumber(object value, CultureInfo culture, bool useGroupSeparator, bool trimTrailingZeros, int maximumDecimals)
+        {
+            if (value == null)
+                return null;
+            decimal number = System.Convert.ToDecimal(value, CultureInfo.InvariantCulture);
+            string text = number.ToString((useGroupSeparator ? "N" : "F") + maximumDecimals, culture ?? CultureInfo.CurrentCulture);
+            if (trimTrailingZeros && maximumDecimals > 0)
+            {
+                string separator = (culture ?? CultureInfo.CurrentCulture).NumberFormat.NumberDecimalSeparator;
+                text = text.TrimEnd('0');
+                if (text.EndsWith(separator))
+                    text = text.Substring(0, text.Length - separator.Length);
+            }
+            return text;
+        }
     }
 }

@@ -8,6 +8,10 @@ namespace Fenlalio.CommonLibrary.Services
     {
         None = 0,
         /// <summary>No thousands separator.</summary>
-        NoGroupCharacter = 1
+        NoGroupCharacter = 1,
+        /// <summary>The decimal places given are a most, not a fixed count.</summary>
+        DEFAULT_LIMIT = 2,
+        /// <summary>A whole number is written without decimals.</summary>
+        DISPLAY_ZERO_WITHOUT_DECIMALS = 4
     }
 }

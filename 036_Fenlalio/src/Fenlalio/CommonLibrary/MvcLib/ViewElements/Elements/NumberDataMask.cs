@@ -43,6 +43,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         NumericAmount = Money,
         Default = DoubleToTwoPrecision,
         // The supplier's financial document bulk action's amount box built by hand: an amount with two decimals.
-        Amount_2_Ah = DoubleToTwoPrecision
+        Amount_2_Ah = DoubleToTwoPrecision,
+        // The sales contract modification view's business item price values.
+        MONEY = Money
     }
 }

@@ -204,5 +204,13 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         // The help and name texts of a screen's elements (the warranty edit screen's date boxes).
         HELP,
         NAME,
+        // The contract modification views' scopes: view sentences, spans, label messages, enum members, entity names, generated texts.
+        ViewSentences,
+        FkDataContractEntity,
+        Enum,
+        LabelMessage,
+        Span,
+        Generated,
+        View,
     }
 }
