@@ -33,5 +33,41 @@ namespace AlneDex.Services.Marketplace.Contracts.ExternalIntegration
                 Channel.AfterRequest("GetCUFEStatus", request);
             }
         }
+
+        public SIIFIntegrationItemGetByUniqueIdentifierResponseMessage SIIFIntegrationItemGetByUniqueIdentifier(SIIFIntegrationItemGetByUniqueIdentifierRequestMessage request)
+        {
+            Channel.BeforeRequest("SIIFIntegrationItemGetByUniqueIdentifier", request);
+            try
+            {
+                return Channel.Service.SIIFIntegrationItemGetByUniqueIdentifier(request);
+            }
+            catch (System.Exception ex)
+            {
+                Channel.OnError("SIIFIntegrationItemGetByUniqueIdentifier", request, ex);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("SIIFIntegrationItemGetByUniqueIdentifier", request);
+            }
+        }
+
+        public SIIFCommitmentIntegrationItemGetByUniqueIdentifierResponseMessage SIIFCommitmentIntegrationItemGetByUniqueIdentifier(SIIFCommitmentIntegrationItemGetByUniqueIdentifierRequestMessage request)
+        {
+            Channel.BeforeRequest("SIIFCommitmentIntegrationItemGetByUniqueIdentifier", request);
+            try
+            {
+                return Channel.Service.SIIFCommitmentIntegrationItemGetByUniqueIdentifier(request);
+            }
+            catch (System.Exception ex)
+            {
+                Channel.OnError("SIIFCommitmentIntegrationItemGetByUniqueIdentifier", request, ex);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("SIIFCommitmentIntegrationItemGetByUniqueIdentifier", request);
+            }
+        }
     }
 }

@@ -10,5 +10,11 @@ namespace AlneDex.Services.Marketplace.Contracts.ExternalIntegration
     {
         [OperationContract]
         GetCUFEStatusResponseMessage GetCUFEStatus(GetCUFEStatusRequestMessage request);
+
+        [OperationContract]
+        SIIFIntegrationItemGetByUniqueIdentifierResponseMessage SIIFIntegrationItemGetByUniqueIdentifier(SIIFIntegrationItemGetByUniqueIdentifierRequestMessage request);
+
+        [OperationContract]
+        SIIFCommitmentIntegrationItemGetByUniqueIdentifierResponseMessage SIIFCommitmentIntegrationItemGetByUniqueIdentifier(SIIFCommitmentIntegrationItemGetByUniqueIdentifierRequestMessage request);
     }
 }

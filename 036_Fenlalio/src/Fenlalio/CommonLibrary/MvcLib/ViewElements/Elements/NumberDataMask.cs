@@ -45,6 +45,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         // The supplier's financial document bulk action's amount box built by hand: an amount with two decimals.
         Amount_2_Ah = DoubleToTwoPrecision,
         // The data sheet contract execution item's quantity to receive: a quantity with decimals (two places).
-        SalesQuantity = DoubleToTwoPrecision
+        SalesQuantity = DoubleToTwoPrecision,
+        // The sales contract modification view's business item price values.
+        MONEY = Money
     }
 }

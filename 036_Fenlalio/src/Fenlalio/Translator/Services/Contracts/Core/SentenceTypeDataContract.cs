@@ -206,5 +206,13 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         NAME,
         // The sales contract bulk action's state names: sentences defined in the translator (a kept key).
         Defined,
+        // The contract modification views' scopes: view sentences, spans, label messages, enum members, entity names, generated texts.
+        ViewSentences,
+        FkDataContractEntity,
+        Enum,
+        LabelMessage,
+        Span,
+        Generated,
+        View,
     }
 }
