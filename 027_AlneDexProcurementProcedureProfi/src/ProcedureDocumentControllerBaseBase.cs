@@ -44,7 +44,9 @@ namespace AlneDex.ProcurementProcedureProfile.Engine.Mvc
 
         #region Methods
         public abstract string GetInitActionName();
-        public abstract void RefresPageElements();
+        public virtual void RefresPageElements()
+        {
+        }
 
         public CustomList<INode> GetDocumentNodesForValidation(string executingOptionName, ActionTypeName? executingActionName)
         {

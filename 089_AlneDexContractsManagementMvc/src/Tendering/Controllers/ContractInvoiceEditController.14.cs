@@ -20,6 +20,7 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.SOA;
 
+using ItemIntegrationStateEnumDataContract = AlneDex.Services.Marketplace.Contracts.ExternalIntegration.ItemIntegrationStateEnumDataContract;
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
 {
     public partial class ContractInvoiceEditController : ContractInvoiceEditControllerGenerated
@@ -49,7 +50,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
                             // PendingValidationError is the only state that is checked here. Every
                             // other state is accepted as it is, and when the state check passes
                             // the method still goes on to the balance check.
-                            case Fenlalio.CommonLibrary.Services.Contracts.Common.ItemIntegrationStateEnumDataContract.PendingValidationError:
+                            case ItemIntegrationStateEnumDataContract.PendingValidationError:
                                 if (!SIIFCommitmentIntegrationItemsIntegrationState()) return false;
                                 break;
                         }

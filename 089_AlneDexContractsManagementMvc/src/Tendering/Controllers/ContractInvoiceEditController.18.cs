@@ -25,12 +25,12 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
     {
         private void ValidateSpreadsheets()
         {
-            if (Model.IsBuyerSide.HasValue && Model.IsBuyerSide.Value)
+            if (Model.IsBuyerSide.HasValue && Model.IsBuyerSide.Value.Value)
             {
                 // When the buyer is shown spreadsheets but the invoice has none, the panel is
                 // hidden. The Approved option is then put first, only if it is not already
                 // present.
-                if (Model.ShowSpreadsheets.HasValue && Model.ShowSpreadsheets.Value && Model.CurrentInvoice.Value.Spreadsheets != null && (!Model.CurrentInvoice.Value.Spreadsheets.HasValue || Model.CurrentInvoice.Value.Spreadsheets.Value.Count() <= 0))
+                if (Model.ShowSpreadsheets.HasValue && Model.ShowSpreadsheets.Value.Value && Model.CurrentInvoice.Value.Spreadsheets != null && (!Model.CurrentInvoice.Value.Spreadsheets.HasValue || Model.CurrentInvoice.Value.Spreadsheets.Value.Count() <= 0))
                 {
                     Model.ShowSpreadsheets.Value = false;
                     if (Model.ApprovalStates.Value.ChildNodes != null && !Model.ApprovalStates.Value.ChildNodes.Any((InvoiceApprovalStateValueNode n) => { return n.Value.Value == InvoiceApprovalStateDataContract.Approved; }))
@@ -39,13 +39,13 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
                 // This runs after the hiding step, and that step only hides when the count is
                 // zero. So an empty invoice is never re-shown here; only an invoice with
                 // spreadsheets is.
-                if (Model.ShowSpreadsheets.HasValue && !Model.ShowSpreadsheets.Value && Model.CurrentInvoice.Value.Spreadsheets != null && Model.CurrentInvoice.Value.Spreadsheets.HasValue && Model.CurrentInvoice.Value.Spreadsheets.Value.Count() > 0)
+                if (Model.ShowSpreadsheets.HasValue && !Model.ShowSpreadsheets.Value.Value && Model.CurrentInvoice.Value.Spreadsheets != null && Model.CurrentInvoice.Value.Spreadsheets.HasValue && Model.CurrentInvoice.Value.Spreadsheets.Value.Count() > 0)
                     Model.ShowSpreadsheets.Value = true;
             }
 
             // Seeding applies only to pending invoices whose spreadsheets node is visible, and it
             // runs after the buyer-side adjustment above.
-            if (Model.CurrentInvoice.HasValue && Model.ShowSpreadsheets.HasValue && Model.ShowSpreadsheets.Value && Model.CurrentInvoice.Value.BaseState.Value == InvoiceStateDataContract.Pending &&
+            if (Model.CurrentInvoice.HasValue && Model.ShowSpreadsheets.HasValue && Model.ShowSpreadsheets.Value.Value && Model.CurrentInvoice.Value.BaseState.Value == InvoiceStateDataContract.Pending &&
                 Model.CurrentInvoice.Value.Spreadsheets != null && Model.CurrentInvoice.Value.Spreadsheets.IsVisible)
             {
                 // A null collection is replaced by an empty one so the count check below can run.
@@ -69,7 +69,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
         /// </summary>
         private void InteroperabilityActiveWarningMessage()
         {
-            if (Model.IsBuyerSide.HasValue && Model.IsBuyerSide.Value)
+            if (Model.IsBuyerSide.HasValue && Model.IsBuyerSide.Value.Value)
             {
                 if(!IsInteroperabilityActive())
                 {

@@ -23,6 +23,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
     using AlneDex.Services.Marketplace.Contracts;
     using AlneDex.Services.Marketplace.Contracts.ExternalIntegration;
     using AlneDex.Mvc.Marketplace.ExternalIntegration.Models;
+    using ProcedureWorkflowHookModelValueNode = AlneDex.Mvc.Marketplace.ProcedureTeams.Models.ApprovalWorkflowHookModelValueNode;
     using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
     using AlneDex.Mvc.Marketplace.ProcedureTeams.Models;
     using AlneDex.Mvc.Marketplace.Workflow.Models;

@@ -95,7 +95,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
                 }
             }
             // Stores the current page so the workflow or confirmation view can return to it.
-            this.Model.PreviousContextUrl = this.Model.CurrentUrl;
+            this.Model.PreviousContextUrl = new Fenlalio.CommonLibrary.MvcLib.Expressions.UrlValueWrapper(this.Model.CurrentUrl != null ? this.Model.CurrentUrl.Value : null);
             // Reads CurrentInvoice.Value before the HasValue check below, so an invoice without a
             // value fails here, not at that check.
             this.Model.ChangeDocStatePostbackArguments.Value = this.Model.CurrentInvoice.Value.BaseState.Value.ToString();

@@ -45,7 +45,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
 
             // The commitment check applies to the buyer side only, and unlike the others it is not
             // skipped when the buyer manages invoices.
-            if (Model.IsBuyerSide.Value)
+            if (Model.IsBuyerSide.Value == true)
             {
                 if (ValidCommitmentCode())
                 {
@@ -122,7 +122,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
                 }
             }
 
-            if (Model.IsBuyerSide.Value)
+            if (Model.IsBuyerSide.Value == true)
             {
                 // If the approval state is missing or has no value, the step is recorded as a
                 // plain submission.

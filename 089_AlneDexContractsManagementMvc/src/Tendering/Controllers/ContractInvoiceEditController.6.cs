@@ -17,6 +17,7 @@ using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using AlneDex.BLTemplate.Mvc.Helpers;
 using AlneDex.Mvc.Marketplace.ExternalIntegration.Models;
 
+using ItemIntegrationStateEnumDataContract = AlneDex.Services.Marketplace.Contracts.ExternalIntegration.ItemIntegrationStateEnumDataContract;
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
 {
     public partial class ContractInvoiceEditController : ContractInvoiceEditControllerGenerated

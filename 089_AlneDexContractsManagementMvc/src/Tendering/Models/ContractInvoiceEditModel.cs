@@ -19,6 +19,12 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Models
             : base(initAction, initPerspective)
         {
         }
+
+        /// <summary>A model with no init action or perspective (the controller's parameterless constructor starts from it).</summary>
+        public ContractInvoiceEditModel()
+            : this(null, null)
+        {
+        }
     }
 
     /// <summary>

@@ -24,8 +24,6 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
             AddChildNode(ExecutionDate);
             OwnerName = new StringValueNode();
             AddChildNode(OwnerName);
-            OwnerCode = new StringValueNode();
-            AddChildNode(OwnerCode);
             ApprovedDocumentId = new Int64ValueNode();
             AddChildNode(ApprovedDocumentId);
             ApprovalState = new ApprovalStateValueNode();
@@ -54,8 +52,6 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
         public virtual DateTimeValueNode ExecutionDate { get; protected set; }
 
         public virtual StringValueNode OwnerName { get; protected set; }
-
-        public virtual StringValueNode OwnerCode { get; protected set; }
 
         public virtual Int64ValueNode ApprovedDocumentId { get; protected set; }
 

@@ -89,7 +89,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                         Id = "txtApprovalInformationUser",
                         Name = "txtApprovalInformationUser",
                         ValueNode = () => Model.ApprovalInformation,
-                        IsEnabled = new BooleanValueWrapper(false),
+                        IsEnabled = new BooleanValueWrapper(false).Value == true,
                         ParentElement = _fdsBuyerInformationFieldsetTblGenericContractInformationTrApprovalInformationRowTdCell2,
                         
                         HelpText = _helpText0To1638731186,
@@ -186,7 +186,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                         Id = "dtmbApprovalInformationDate",
                         Name = "dtmbApprovalInformationDate",
                         ValueNode = () => Model.CurrentInvoice.Value.ApprovalDate,
-                        IsEnabled = new BooleanValueWrapper(false),
+                        IsEnabled = new BooleanValueWrapper(false).Value == true,
                         ParentElement = _fdsBuyerInformationFieldsetTblGenericContractInformationTrApprovalInformationRowTdCell2,
                         
                         HelpText = _helpText2To4196681024,

@@ -238,7 +238,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                                                               Value = this.Model.SupplierInformationEditable
                                                           }
                                               }, 
-                                  CallBackUrl = @MVCHelper.CreateUrl(this.Model.ModelKey, AREA_NAME, @"ContractInvoiceEdit", @"RefreshDocuments")
+                                  CallBackUrl = @MVCHelper.CreateUrl(this.Model.ModelKey.Value, AREA_NAME, @"ContractInvoiceEdit", @"RefreshDocuments")
                               });
              // Resolve rightAction needed for current(element).actions;
              GetServiceActionConfiguration(new List<string>()
@@ -360,7 +360,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                                                                   Value = new StringValueWrapper(@"Public")
                                                               }
                                                   }, 
-                                      CallBackUrl = @MVCHelper.CreateUrl(this.Model.ModelKey, AREA_NAME, @"ContractInvoiceEdit", @"OnSupplierDocumentUploaded")
+                                      CallBackUrl = @MVCHelper.CreateUrl(this.Model.ModelKey.Value, AREA_NAME, @"ContractInvoiceEdit", @"OnSupplierDocumentUploaded")
                                   });
                  // Resolve rightAction needed for current(element).actions;
                  GetServiceActionConfiguration(new List<string>()

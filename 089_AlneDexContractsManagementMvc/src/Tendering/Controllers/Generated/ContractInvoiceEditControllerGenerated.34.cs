@@ -69,7 +69,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 
                 // The percentage mask formats the number. The "%" sign after the box comes from a
                 // separate span, spnAmortizationPercentageSymbol.
-                _nbxAmortizationPercentageValue.MaskType = Fenlalio.CommonLibrary.Common.NumberDataMask.Percentage;
+                _nbxAmortizationPercentageValue.MaskType = NumberDataMask.Percentage;
                 
                 this._nbxAmortizationPercentageValue.Value = ((ContractInvoiceModelGenerated)this.Model.CurrentInvoice.Value).AmortizationPercentage;
 

@@ -42,12 +42,12 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                 vvbox.Controller = this;
                 vvbox.Id = "cbxValueToPayBox";
                 vvbox.Name = "cbxValueToPayBox";
-                vvbox.ValueNode = () => ((ContractInvoiceModelGenerated)this.Model.CurrentInvoice).Value.ValueToPay;
+                vvbox.ValueNode = () => this.Model.CurrentInvoice.Value.ValueToPay;
                 // The visibility test is a delegate, so it reads the current invoice when the page
                 // is rendered, not when the element is built. The empty-dash span uses the exact
                 // opposite test, and only one of the two ever shows.
                 vvbox.IsVisible = new DelegateValueWrapper<Nullable<bool>>(delegate() {
-                            return ((ContractInvoiceModelGenerated)this.Model.CurrentInvoice).Value.ValueToPay.HasValue;
+                            return this.Model.CurrentInvoice.Value.ValueToPay.HasValue;
                         });
                 // The amount is display only here. It shows as a read-only currency field even
                 // when the model node is enabled.
@@ -58,36 +58,36 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                 me._cbxValueToPayBox = vvbox;
                 // The box shares the model node it shows, and the bounds and currency below are
                 // read from the same current invoice.
-                this._cbxValueToPayBox.Value = ((ContractInvoiceModelGenerated)this.Model.CurrentInvoice).Value.ValueToPay;
+                this._cbxValueToPayBox.Value = this.Model.CurrentInvoice.Value.ValueToPay;
                 // Bounds are copied only when the model node carries them; otherwise the box keeps
                 // whatever MinValue and MaxValue it had on construction.
-                if (((((ContractInvoiceModelGenerated)this.Model.CurrentInvoice).Value.ValueToPay != null) 
-                            && (((ContractInvoiceModelGenerated)this.Model.CurrentInvoice).Value.ValueToPay.MinValue != null) 
-                            && ((ContractInvoiceModelGenerated)this.Model.CurrentInvoice).Value.ValueToPay.MinValue.HasValue))
+                if (((this.Model.CurrentInvoice.Value.ValueToPay != null) 
+                            && (this.Model.CurrentInvoice.Value.ValueToPay.MinValue != null) 
+                            && this.Model.CurrentInvoice.Value.ValueToPay.MinValue.HasValue))
                 {
-                    this._cbxValueToPayBox.MinValue = ((ContractInvoiceModelGenerated)this.Model.CurrentInvoice).Value.ValueToPay.MinValue;
+                    this._cbxValueToPayBox.MinValue = this.Model.CurrentInvoice.Value.ValueToPay.MinValue;
                 }
-                if (((((ContractInvoiceModelGenerated)this.Model.CurrentInvoice).Value.ValueToPay != null) 
-                            && (((ContractInvoiceModelGenerated)this.Model.CurrentInvoice).Value.ValueToPay.MaxValue != null) 
-                            && ((ContractInvoiceModelGenerated)this.Model.CurrentInvoice).Value.ValueToPay.MaxValue.HasValue))
+                if (((this.Model.CurrentInvoice.Value.ValueToPay != null) 
+                            && (this.Model.CurrentInvoice.Value.ValueToPay.MaxValue != null) 
+                            && this.Model.CurrentInvoice.Value.ValueToPay.MaxValue.HasValue))
                 {
-                    this._cbxValueToPayBox.MaxValue = ((ContractInvoiceModelGenerated)this.Model.CurrentInvoice).Value.ValueToPay.MaxValue;
+                    this._cbxValueToPayBox.MaxValue = this.Model.CurrentInvoice.Value.ValueToPay.MaxValue;
                 }
                 // The currency comes from the contract, not from the amount node. The amount is
                 // formatted in the contract's currency.
-                this._cbxValueToPayBox.CurrencyCode = ((ContractInvoiceModelGenerated)this.Model.CurrentInvoice).Value.ContractCurrencyCode;
+                this._cbxValueToPayBox.CurrencyCode = this.Model.CurrentInvoice.Value.ContractCurrencyCode;
                 // Only an enabled, non-null amount node gets a node identifier. A disabled amount
                 // is left without one, so nothing can be bound back to it by name.
                 if (((this.Model.CurrentInvoice.HasValue 
-                            && (!(((ContractInvoiceModelGenerated)this.Model.CurrentInvoice).Value.ValueToPay == null)) 
-                            && ((ContractInvoiceModelGenerated)this.Model.CurrentInvoice).Value.ValueToPay.IsEnabled)))
+                            && (!(this.Model.CurrentInvoice.Value.ValueToPay == null)) 
+                            && this.Model.CurrentInvoice.Value.ValueToPay.IsEnabled)))
                 {
-                    MVCViewElementNodeIdentifier identifier = new MVCViewElementNodeIdentifier(((ContractInvoiceModelGenerated)this.Model.CurrentInvoice).Value.ValueToPay);
+                    MVCViewElementNodeIdentifier identifier = new MVCViewElementNodeIdentifier(this.Model.CurrentInvoice.Value.ValueToPay);
                     // The identifier takes the box's name, so it must be set after the name is
                     // assigned above. Renaming the box changes which node the posted value is
                     // matched to.
                     identifier.Name = this._cbxValueToPayBox.Name;
-                    ((ContractInvoiceModelGenerated)this.Model.CurrentInvoice).Value.ValueToPay.NodeId = identifier;
+                    this.Model.CurrentInvoice.Value.ValueToPay.NodeId = identifier;
                 }
             }
         }
@@ -107,7 +107,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                 // The test negates the amount box's own test, so the dash appears exactly when the
                 // box is hidden.
                 vvspan.IsVisible = new DelegateValueWrapper<Nullable<bool>>(delegate() {
-                            return !((ContractInvoiceModelGenerated)this.Model.CurrentInvoice).Value.ValueToPay.HasValue;
+                            return !this.Model.CurrentInvoice.Value.ValueToPay.HasValue;
                         });
                 vvspan.ParentElement = this._fdsBuyerInformationFieldsetTblGenericContractInformationTrValueToPayRowTdCell2;
                 me._spnValueToPayEmpty = vvspan;
@@ -166,7 +166,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                 me3.Controller = this;
                 me3.Id = "fdsBuyerInformationFieldset_tblGenericContractInformation_trBudgetItemRow";
                 me3.IsVisible = new DelegateValueWrapper<Nullable<bool>>(delegate() {
-                            return ((ContractInvoiceModelGenerated)this.Model.CurrentInvoice).Value.AssociatedBudgetItemId.IsVisible;
+                            return this.Model.CurrentInvoice.Value.AssociatedBudgetItemId.IsVisible;
                         });
                 me3.ParentElement = this._fdsBuyerInformationFieldsetTblGenericContractInformation;
                 me._fdsBuyerInformationFieldsetTblGenericContractInformationTrBudgetItemRow = me3;

@@ -123,7 +123,7 @@ return (Model.CurrentInvoice.Value.IsPaid.IsVisible);
 			// Ticking posts back by Ajax to OnMarkAsPaidChange on this controller.
 			// BypassFormSubmit is false, so the form values are sent. BlockForm blocks the form
 			// while the request runs.
-			_chkMarkAsPaidValue.OnClick.Add(new AlneDex.ProcurementProcedureProfile.Engine.Mvc.EExtended.ViewElements.Triggers.MVCViewElementPostBackTrigger() {
+			_chkMarkAsPaidValue.OnClick.Add(new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewElementPostBackTrigger() {
 				AreaName = AreaName, ControllerName = ControllerName, BypassFormSubmit = false, ActionName = "OnMarkAsPaidChange", UseAjax = true, BlockForm = true
 			});
 			// Unlike the text box, the checkbox gets its trigger and service configuration even

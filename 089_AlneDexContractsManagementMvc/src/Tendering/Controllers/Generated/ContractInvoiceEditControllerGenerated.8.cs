@@ -53,7 +53,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 				{
 					Controller = this, Id = "trSupplierCUFESubRow1_tdCell3", CssClass = "Field", ParentElement = _trSupplierCUFESubRow1
 				};
-				this._trSupplierCUFESubRow1TdCell3.AddAttributes["style"] = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("width:20%");
+				this._trSupplierCUFESubRow1TdCell3.AddAttributes[new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("style")] = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("width:20%");
 				// The collection must exist before the Add calls below. The three labels are added
 				// in this order, so the not-validated and validated labels follow the first one in
 				// the cell.
@@ -91,7 +91,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 
 					_lblSupplierCUFEStateWithoutValidationLabel.Attributes["data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute(sentenceValues);
 				}
-				this._lblSupplierCUFEStateWithoutValidationLabel.AddAttributes["style"] = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("text-align: left");
+				this._lblSupplierCUFEStateWithoutValidationLabel.AddAttributes[new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("style")] = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("text-align: left");
 			}
 		}
 
@@ -116,7 +116,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 
 					_lblSupplierCUFEStateNotValidLabel.Attributes["data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute(sentenceValues);
 				}
-				this._lblSupplierCUFEStateNotValidLabel.AddAttributes["style"] = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("text-align: left");
+				this._lblSupplierCUFEStateNotValidLabel.AddAttributes[new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("style")] = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("text-align: left");
 			}
 		}
 
@@ -144,7 +144,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 				}
 				// The green colour is set through the inline style here. The not-validated label
 				// gets its colour from the RedText CSS class instead.
-				this._lblSupplierCUFEStateValidLabel.AddAttributes["style"] = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("text-align: left;color: #6eab27;");
+				this._lblSupplierCUFEStateValidLabel.AddAttributes[new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("style")] = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("text-align: left;color: #6eab27;");
 			}
 		}
 
@@ -161,7 +161,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 					Controller = this, Id = "trSupplierCUFECodeRow_tdCell3", CssClass = "Validation", ParentElement = _trSupplierCUFECodeRow
 				};
 				// The zero width keeps this validation cell from taking space in the code row.
-				this._trSupplierCUFECodeRowTdCell3.AddAttributes["style"] = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("width:0%");
+				this._trSupplierCUFECodeRowTdCell3.AddAttributes[new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("style")] = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("width:0%");
 			}
 		}
 

@@ -29,7 +29,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             // The span writes the style when a width is set; the padding is written on its own otherwise.
             if (!PaddingRight.IsEmpty && Width.IsEmpty)
                 WriteAttribute(writer, "style", "padding-right:" + PaddingRight);
+            if (FontColor != null)
+                WriteAttribute(writer, "style", "color:" + FontColor);
         }
+
+        /// <summary>The colour of the label's text (a CSS colour, such as "#848484"); the page's style decides when null.</summary>
+        public string FontColor { get; set; }
 
         /// <summary>The space kept on the label's right.</summary>
         public System.Web.UI.WebControls.Unit PaddingRight { get; set; }

@@ -1,3 +1,5 @@
+using System.Linq;
+
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 {
     public class MVCViewSpan : MVCViewCompositeElement
@@ -30,6 +32,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         /// <summary>The span's height; the page's style decides when empty.</summary>
         public System.Web.UI.WebControls.Unit Height { get; set; }
 
+        /// <summary>The space kept on the span's left; none when empty.</summary>
+        public System.Web.UI.WebControls.Unit PaddingLeft { get; set; }
+
         /// <summary>The span's alternate text: shown as its tooltip where it has no title or help text.</summary>
         public Expressions.IValueWrapper<string> Alt { get; set; }
 
@@ -40,7 +45,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
                 WriteAttribute(writer, "title", TextOf(Alt));
             string width = Width.IsEmpty ? null : "width:" + Width;
             string height = Height.IsEmpty ? null : "height:" + Height;
-            WriteAttribute(writer, "style", width != null && height != null ? width + ";" + height : width ?? height);
+            string paddingLeft = PaddingLeft.IsEmpty ? null : "padding-left:" + PaddingLeft;
+            string style = string.Join(";", new[] { width, height, paddingLeft }.Where(part => part != null));
+            WriteAttribute(writer, "style", style.Length == 0 ? null : style);
         }
     }
 }

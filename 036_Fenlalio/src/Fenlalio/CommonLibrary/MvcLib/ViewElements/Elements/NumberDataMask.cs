@@ -24,6 +24,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         // euro, and whole numbers.
         Decimal = DoubleToTwoPrecision,
         Decimal2 = DoubleToTwoPrecision,
+        Decimal2Digits = DoubleToTwoPrecision,
         Euro = Money,
         IntegerNoDecimals = Integer,
         // The supplier's financial dossier screen's payment and paid value boxes: a monetary value, as the buyer's screen's.
