@@ -149,5 +149,38 @@ namespace AlneDex.Tests
                 StringAssert.Contains("Integration State", html);
             }
         }
+
+        [Test]
+        public void SignedInSalesContractBulkApprove_RendersItsSearchFormWithTheCreditsMessage()
+        {
+            using (StandInWebHost site = StandInWebHost.Start("044_AlneDexContractsManagementWeb"))
+            {
+                site.SignIn();
+                // The sales contract bulk action (089): unpaid, Approve renders the quick and advanced search
+                // of its contracts with the credits message and approves nothing.
+                HttpResponseMessage page = site.Get("/Tendering/SalesContractManagementBulkAction/Approve");
+                string html = page.Content.ReadAsStringAsync().Result;
+                Assert.AreEqual(HttpStatusCode.OK, page.StatusCode, html);
+                StringAssert.Contains("There are not enough credits to perform this action.", html);
+                StringAssert.Contains("/Tendering/SalesContractManagementBulkAction/QuickSearchAjax", html);
+                StringAssert.Contains("id=\"txtBillingAccountName\"", html);
+            }
+        }
+
+        [Test]
+        public void SignedInDataSheetSummary_RendersItsDivisionsTableWithTheCreditsMessage()
+        {
+            using (StandInWebHost site = StandInWebHost.Start("044_AlneDexContractsManagementWeb"))
+            {
+                site.SignIn();
+                // The DataSheet route reaches 085's summary screen; unpaid, it renders the summary table
+                // with its (empty) divisions repeater and the credits message.
+                HttpResponseMessage page = site.Get("/DataSheet/DataSheetSumary/Index");
+                string html = page.Content.ReadAsStringAsync().Result;
+                Assert.AreEqual(HttpStatusCode.OK, page.StatusCode, html);
+                StringAssert.Contains("There are not enough credits to perform this action.", html);
+                StringAssert.Contains("id=\"tblSummaryTable_rptDivisionsInformations\"", html);
+            }
+        }
     }
 }
