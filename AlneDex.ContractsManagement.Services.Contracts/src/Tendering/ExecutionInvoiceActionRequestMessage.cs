@@ -24,7 +24,7 @@ namespace AlneDex.ContractsManagement.Services.Contracts.Tendering
         public string InvoiceUniqueIdentifier { get; set; }
 
         [MessageBodyMember]
-        public StepMetaDataDataContract CurrentStep { get; set; }
+        public AlneDex.Entities.Marketplace.ProcedureProfile.StepMetaData CurrentStep { get; set; }
 
         [MessageBodyMember]
         public string InvoiceRejectReason { get; set; }

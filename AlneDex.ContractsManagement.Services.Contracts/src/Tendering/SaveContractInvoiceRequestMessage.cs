@@ -25,7 +25,7 @@ namespace AlneDex.ContractsManagement.Services.Contracts.Tendering
         public ContractInvoiceDataContract ContractInvoice { get; set; }
 
         [MessageBodyMember]
-        public StepMetaDataDataContract CurrentStep { get; set; }
+        public AlneDex.Entities.Marketplace.ProcedureProfile.StepMetaData CurrentStep { get; set; }
 
         [MessageBodyMember]
         public bool NotGenerateInbox { get; set; }

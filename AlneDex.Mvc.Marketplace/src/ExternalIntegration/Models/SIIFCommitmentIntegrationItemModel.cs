@@ -11,5 +11,15 @@ namespace AlneDex.Mvc.Marketplace.ExternalIntegration.Models
         {
             return MemberwiseClone();
         }
+
+        /// <summary>
+        /// Stores the item (its changed integration state). No store for a commitment item is reachable
+        /// from the screens (no service operation, the entity has no repository), so this throws; the
+        /// contract invoice screen catches it, logs it and treats the item as not saved.
+        /// </summary>
+        public virtual void Persist()
+        {
+            throw new NotSupportedException("No store for a SIIF commitment integration item is reachable from the screens.");
+        }
     }
 }

@@ -3,12 +3,13 @@ using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using AlneDex.Mvc.Marketplace.ExternalIntegration.Models;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
+using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
 
 namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
 {
     /// <summary>The generated part of a contract invoice: its value nodes (the ones the contract invoice edit screen reads).</summary>
     [Serializable]
-    public abstract class ContractInvoiceModelGenerated : MVCEntityModelBase
+    public abstract class ContractInvoiceModelGenerated : MVCEntityModelBase, IProcedureDocumentModel
     {
         protected ContractInvoiceModelGenerated()
         {
@@ -94,6 +95,10 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
             AddChildNode(UniqueIdentifier);
             IncludeForValidation = new BooleanValueNode();
             AddChildNode(IncludeForValidation);
+            PPI = new StringValueNode();
+            AddChildNode(PPI);
+            ProfileDocUniqueName = new StringValueNode();
+            AddChildNode(ProfileDocUniqueName);
         }
 
         public virtual InvoiceApprovalStateValueNode ApprovalState { get; protected set; }
@@ -177,5 +182,9 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
         public virtual StringValueNode UniqueIdentifier { get; protected set; }
 
         public virtual BooleanValueNode IncludeForValidation { get; protected set; }
+
+        public virtual StringValueNode PPI { get; protected set; }
+
+        public virtual StringValueNode ProfileDocUniqueName { get; protected set; }
     }
 }
