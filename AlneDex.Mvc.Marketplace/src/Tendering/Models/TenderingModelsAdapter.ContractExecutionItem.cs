@@ -9,16 +9,6 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
     /// </summary>
     public static partial class TenderingModelsAdapter
     {
-        /// <summary>The business item lines of a procurement contract, as the init responses hold them.</summary>
-        public static NodeBase<GetBusinessItemLinesByProcurementContractIdQueryResultSetModelValueNode> Transform(NodeBase<GetBusinessItemLinesByProcurementContractIdQueryResultSetModelValueNode> target, CustomList<GetBusinessItemLinesByProcurementContractIdQueryResultSetDataContract> source)
-        {
-            target = target ?? new NodeBase<GetBusinessItemLinesByProcurementContractIdQueryResultSetModelValueNode>();
-            if (source != null)
-                foreach (var item in source)
-                    target.AddChildNode(new GetBusinessItemLinesByProcurementContractIdQueryResultSetModelValueNode(Transform((GetBusinessItemLinesByProcurementContractIdQueryResultSetModel)null, item)));
-            return target;
-        }
-
         /// <summary>A business item line of a sales contract for its execution plan: its id, identifier, code, description, unit, quantity and the quantities to receive and received.</summary>
         public static GetBusinessItemLinesBySalesContractIdForContractExecutionPlanQueryResultSetModel Transform(GetBusinessItemLinesBySalesContractIdForContractExecutionPlanQueryResultSetModel target, GetBusinessItemLinesBySalesContractIdForContractExecutionPlanQueryResultSetDataContract source)
         {

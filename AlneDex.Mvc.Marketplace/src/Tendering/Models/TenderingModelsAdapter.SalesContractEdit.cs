@@ -23,8 +23,8 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
             return target;
         }
 
-        /// <summary>The business item lines of a procurement contract.</summary>
-        public static NodeBase<GetBusinessItemLinesByProcurementContractIdQueryResultSetModelValueNode> Transform(NodeBase<GetBusinessItemLinesByProcurementContractIdQueryResultSetModelValueNode> target, CustomListDataContract<GetBusinessItemLinesByProcurementContractIdQueryResultSetDataContract> source)
+        /// <summary>The business item lines of a procurement contract (as a data contract list or as the init responses' list).</summary>
+        public static NodeBase<GetBusinessItemLinesByProcurementContractIdQueryResultSetModelValueNode> Transform(NodeBase<GetBusinessItemLinesByProcurementContractIdQueryResultSetModelValueNode> target, System.Collections.Generic.IEnumerable<GetBusinessItemLinesByProcurementContractIdQueryResultSetDataContract> source)
         {
             target = target ?? new NodeBase<GetBusinessItemLinesByProcurementContractIdQueryResultSetModelValueNode>();
             if (source != null)

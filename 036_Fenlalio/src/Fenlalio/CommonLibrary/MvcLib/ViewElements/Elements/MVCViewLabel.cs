@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.IO;
 
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
@@ -26,11 +27,17 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         {
             base.WriteAttributes(writer);
             WriteAttribute(writer, "for", AssociatedElementId);
-            // The span writes the style when a width is set; the padding is written on its own otherwise.
-            if (!PaddingRight.IsEmpty && Width.IsEmpty)
-                WriteAttribute(writer, "style", "padding-right:" + PaddingRight);
+        }
+
+        /// <summary>The span's style declarations, then the label's padding-right and text colour where set.</summary>
+        protected override IEnumerable<string> StyleParts()
+        {
+            foreach (string part in base.StyleParts())
+                yield return part;
+            if (!PaddingRight.IsEmpty)
+                yield return "padding-right:" + PaddingRight;
             if (FontColor != null)
-                WriteAttribute(writer, "style", "color:" + FontColor);
+                yield return "color:" + FontColor;
         }
 
         /// <summary>The colour of the label's text (a CSS colour, such as "#848484"); the page's style decides when null.</summary>

@@ -1,4 +1,4 @@
-using System.Linq;
+using System.Collections.Generic;
 
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 {
@@ -43,11 +43,19 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             base.WriteAttributes(writer);
             if (Title == null && HelpText == null)
                 WriteAttribute(writer, "title", TextOf(Alt));
-            string width = Width.IsEmpty ? null : "width:" + Width;
-            string height = Height.IsEmpty ? null : "height:" + Height;
-            string paddingLeft = PaddingLeft.IsEmpty ? null : "padding-left:" + PaddingLeft;
-            string style = string.Join(";", new[] { width, height, paddingLeft }.Where(part => part != null));
+            string style = string.Join(";", StyleParts());
             WriteAttribute(writer, "style", style.Length == 0 ? null : style);
+        }
+
+        /// <summary>The declarations of the element's one style attribute (width, height, padding-left where set).</summary>
+        protected virtual IEnumerable<string> StyleParts()
+        {
+            if (!Width.IsEmpty)
+                yield return "width:" + Width;
+            if (!Height.IsEmpty)
+                yield return "height:" + Height;
+            if (!PaddingLeft.IsEmpty)
+                yield return "padding-left:" + PaddingLeft;
         }
     }
 }

@@ -1,20 +1,15 @@
+using Fenlalio.CommonLibrary.Helpers;
+
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 {
     /// <summary>
-    /// A key and a value, serialized as {"key":..,"value":..} (the values of a sentence written into an
-    /// element's data-sentencevalues attribute).
+    /// A key and its value, as NGram: the name the contract invoice edit screen's pieces give to the sentence value
+    /// pairs they write into an element's data-sentencevalues attribute.
     /// </summary>
-    public class Wrapper<TKey, TValue>
+    public class Wrapper<TKey, TValue> : NGram<TKey, TValue>
     {
-        public Wrapper(TKey key, TValue value)
+        public Wrapper(TKey key, TValue value) : base(key, value)
         {
-            this.key = key;
-            this.value = value;
         }
-
-        // Lower case: the names the page's script reads.
-        public TKey key { get; set; }
-
-        public TValue value { get; set; }
     }
 }
