@@ -4,7 +4,7 @@ namespace AlneDex.ContractsManagement.Mvc
     /// The codes of the screens whose texts a contracts management screen includes (MVCControllerBase.IncludedScreenCodes),
     /// named as the screens' sentence keys are: release, area, screen.
     /// </summary>
-    public static class ScreenCodes
+    public static partial class ScreenCodes
     {
         public static class ContractsManagement
         {

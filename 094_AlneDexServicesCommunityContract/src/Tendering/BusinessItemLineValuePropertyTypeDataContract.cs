@@ -534,5 +534,9 @@ namespace AlneDex.Services.Community.Contracts.Tendering
         // The line values a sales contract modification view names: the unit price and the negotiated price.
         [EnumMember] UnitPrice = 1308,
         [EnumMember] NegotiationPrice = 1309,
+        // The line values the procurement contract modification view names: the unit of measure, the total cost, the current quantity.
+        [EnumMember] UnitOfMeasureId = 1310,
+        [EnumMember] TotalItemCost = 1311,
+        [EnumMember] CurrentQuantity = 1312,
     }
 }

@@ -26,6 +26,12 @@ namespace AlneDex.Services.Marketplace.Contracts.DataSheet
         Document,
         /// <summary>A static text (the warranty cancel confirmation's default origin).</summary>
         [EnumMember]
-        StaticText
+        StaticText,
+        /// <summary>A document of the platform (the contract modification cancellation dialog's default origin).</summary>
+        [EnumMember]
+        Internal,
+        /// <summary>A document the user picks (the contract modification rejection dialog's default origin).</summary>
+        [EnumMember]
+        UserSelectDocument
     }
 }

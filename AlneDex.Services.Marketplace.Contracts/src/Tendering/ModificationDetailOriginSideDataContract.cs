@@ -7,6 +7,8 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
     public enum ModificationDetailOriginSideDataContract
     {
         [EnumMember] Sales,
-        [EnumMember] Marketplace
+        [EnumMember] Marketplace,
+        // The procurement side (the procurement contract modification view's details).
+        [EnumMember] Procurement
     }
 }

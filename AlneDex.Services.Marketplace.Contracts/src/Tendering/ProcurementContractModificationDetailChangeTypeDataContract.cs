@@ -152,6 +152,19 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
         [EnumMember]
         ConfidentialityChange,
         [EnumMember]
-        ConfidentialityRemove
+        ConfidentialityRemove,
+        // The changes the procurement contract modification view lists (a field added, changed or removed, an ABO field added or changed, none).
+        [EnumMember]
+        AddedField,
+        [EnumMember]
+        ChangedField,
+        [EnumMember]
+        RemovedField,
+        [EnumMember]
+        ABOFieldAdded,
+        [EnumMember]
+        ABOFieldChanged,
+        [EnumMember]
+        NoChange
     }
 }

@@ -83,6 +83,27 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
         [EnumMember] Modification,
         [EnumMember] Penalty,
         [EnumMember] Suspend,
-        [EnumMember] Terminate
+        [EnumMember] Terminate,
+        // The kinds the procurement contract modification view and its create type dialog name.
+        [EnumMember] ContractModificationGeneral,
+        [EnumMember] ContractModificationAddValue,
+        [EnumMember] ContractModificationReduceValue,
+        [EnumMember] ContractExtension,
+        [EnumMember] ContractReactivation,
+        [EnumMember] ContractExpiration,
+        [EnumMember] ContractConclusion,
+        [EnumMember] NonCompliance,
+        [EnumMember] ContractCession,
+        [EnumMember] Renovation,
+        [EnumMember] Renewed,
+        [EnumMember] ContractProrogationRejected,
+        [EnumMember] ContractReinforcementRejected,
+        [EnumMember] ExtensionNonMaterialCorrections,
+        [EnumMember] MaterialExecution,
+        [EnumMember] ProrogationFinancialExecutionPeriod,
+        [EnumMember] ProrogationTechnicalExecutionPeriod,
+        [EnumMember] ProrogationFinancialTechnicalExecutionPeriod,
+        [EnumMember] ResolutionContractCalendarMotivation,
+        [EnumMember] SuspendedContract
     }
 }

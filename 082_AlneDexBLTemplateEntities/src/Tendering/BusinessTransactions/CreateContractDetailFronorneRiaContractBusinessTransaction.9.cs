@@ -25,6 +25,7 @@ using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.Entities.Marketplace.Workflow;
 using AlneDex.BLTemplate.Entities.Tendering;
 using AlneDex.BLTemplate.Entities.Workflow;
+using ModificationRejectionTypeDataContract = AlneDex.Services.Community.Contracts.Tendering.ModificationRejectionTypeDataContract;
 
 #endregion
 

@@ -10,6 +10,10 @@ using Fenlalio.Translator.Services.Contracts.Core;
 using AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated;
 using AlneDex.ReferenceData.Mvc.Client.Helpers;
 using AlneDex.Services.Marketplace.Contracts.ExternalIntegration;
+using AlneDex.BLTemplate.Mvc.Helpers;
+using CommonServiceClient = AlneDex.Services.Marketplace.Contracts.Common.CommonServiceClient;
+using ContractSupplierBankInformationGetByUniqueIdentifierRequestMessage = AlneDex.Services.Community.Contracts.Tendering.ContractSupplierBankInformationGetByUniqueIdentifierRequestMessage;
+using ContractSupplierBankInformationGetByUniqueIdentifierResponseMessage = AlneDex.Services.Community.Contracts.Tendering.ContractSupplierBankInformationGetByUniqueIdentifierResponseMessage;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
 {

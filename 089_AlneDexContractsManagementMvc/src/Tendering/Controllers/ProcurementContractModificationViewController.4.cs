@@ -1,5 +1,6 @@
 #region Using Directives
 
+using AlneDex.BLTemplate.Mvc.Helpers;
 using AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using System;

@@ -17,6 +17,9 @@ using Fenlalio.CommonLibrary.DocumentsManager;
 using Fenlalio.ReferenceData.Services.Contracts;
 using Fenlalio.Translator.Services.Contracts.Core;
 using AlneDex.DataSheetManager;
+using AlneDex.BLTemplate.Mvc.Helpers;
+using Fenlalio.CommonLibrary.Services;
+using BusinessItemLineValuePropertyTypeDataContract = AlneDex.Services.Community.Contracts.Tendering.BusinessItemLineValuePropertyTypeDataContract;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
 {
@@ -30,7 +33,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
         public override MVCViewSpan InitializeChangedBusinessItemGenElement(MVCViewElement parent, ProcurementContractModificationDetailModelValueNode item, int rowIdxModificationDetail)
         {
             var span = base.InitializeAddedAddedBusinessItemGenElement(parent, item, rowIdxModificationDetail);
-            var newValue = item.Value.NewValue;
+            string newValue = item.Value.NewValue;
             decimal d = 0;
             // A unit-of-measure change stores an identifier; it is replaced by the unit's symbol
             // so the reader sees a unit rather than an id. If no unit is found the raw value is
@@ -55,7 +58,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
                     {
                         // The user's culture is preferred; the current MVC culture is used only
                         // when the user context has none.
-                        newValue = Fenlalio.CommonLibrary.Services.DataFormatServiceBase.Instance.FormatNumber(d, CurrentUserContext.GetCultureCode() ?? MvcCultureHelper.Current.Name, 2, Fenlalio.CommonLibrary.Common.NumberDataMask.Normal, NumberFormatOptions.DecimalSeperator | NumberFormatOptions.ThousandsSeperator);
+                        newValue = Fenlalio.CommonLibrary.Services.DataFormatServiceBase.Instance.FormatNumber(d, CurrentUserContext.GetCultureCode() ?? MvcCultureHelper.Current.Name, 2, NumberDataMask.Normal, NumberFormatOptions.DecimalSeperator | NumberFormatOptions.ThousandsSeperator);
                     }
                 }
             }

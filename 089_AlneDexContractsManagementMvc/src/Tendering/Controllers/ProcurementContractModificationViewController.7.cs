@@ -1,3 +1,4 @@
+using AlneDex.BLTemplate.Mvc.Helpers;
 using System;
 using System.Web;
 using System.Web.Mvc;

@@ -5,5 +5,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Models
     {
         
         Default,
+        // The perspective the generated base names for the page and package ids: the only one, as Default.
+        Full = Default,
     }
 }

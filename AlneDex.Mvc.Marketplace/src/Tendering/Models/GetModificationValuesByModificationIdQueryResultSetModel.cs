@@ -5,7 +5,7 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
 {
     /// <summary>A value of a contract modification (a row of that query).</summary>
     [Serializable]
-    public class GetModificationValuesByModificationIdQueryResultSetModel : MVCModelBase
+    public partial class GetModificationValuesByModificationIdQueryResultSetModel : MVCModelBase
     {
     }
 }

@@ -5,7 +5,7 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
 {
     /// <summary>A rejection of a contract modification, as logged. (the members are the generated base's).</summary>
     [Serializable]
-    public class ModificationRejectionLogModel : ModificationRejectionLogModelGenerated
+    public partial class ModificationRejectionLogModel : ModificationRejectionLogModelGenerated
     {
         public override object Clone()
         {

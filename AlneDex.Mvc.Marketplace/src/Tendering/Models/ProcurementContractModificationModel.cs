@@ -5,7 +5,7 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
 {
     /// <summary>A modification of a contract, as the screens that record against it hold it.</summary>
     [Serializable]
-    public class ProcurementContractModificationModel : Generated.ProcurementContractModificationModelGenerated
+    public partial class ProcurementContractModificationModel : Generated.ProcurementContractModificationModelGenerated
     {
     }
 }

@@ -1,6 +1,6 @@
 namespace Fenlalio.CommonLibrary.Helpers
 {
-    public static class StringHelper
+    public static partial class StringHelper
     {
         public const string Empty = "";
 

@@ -19,6 +19,9 @@ using System.Web.UI;
 using System.Web.Routing;
 using AlneDex.ContractsManagement.Entities;
 using Newtonsoft.Json;
+using InitActionEnum = AlneDex.ContractsManagement.Mvc.Tendering.Models.ProcurementContractModificationViewInitActionEnum;
+using CurrentPerspectiveEnum = AlneDex.ContractsManagement.Mvc.Tendering.Models.ProcurementContractModificationViewPerspectiveEnum;
+using TenderingServiceClient = AlneDex.ContractsManagement.Services.Contracts.Tendering.TenderingServiceClient;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {

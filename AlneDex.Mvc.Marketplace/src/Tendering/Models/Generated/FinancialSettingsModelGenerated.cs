@@ -6,7 +6,7 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
 {
     /// <summary>The generated part of a contract's financial settings (compliance, warranties, advance payments): its value nodes.</summary>
     [Serializable]
-    public abstract class FinancialSettingsModelGenerated : MVCEntityModelBase
+    public abstract partial class FinancialSettingsModelGenerated : MVCEntityModelBase
     {
         protected FinancialSettingsModelGenerated()
         {

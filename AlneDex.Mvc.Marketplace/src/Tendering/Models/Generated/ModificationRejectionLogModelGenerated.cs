@@ -6,7 +6,7 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
 {
     /// <summary>The generated part of a rejection of a contract modification, as logged: its value nodes.</summary>
     [Serializable]
-    public abstract class ModificationRejectionLogModelGenerated : MVCEntityModelBase
+    public abstract partial class ModificationRejectionLogModelGenerated : MVCEntityModelBase
     {
         protected ModificationRejectionLogModelGenerated()
         {

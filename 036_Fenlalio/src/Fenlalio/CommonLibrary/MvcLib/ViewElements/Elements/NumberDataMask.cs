@@ -48,6 +48,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         // The data sheet contract execution item's quantity to receive: a quantity with decimals (two places).
         SalesQuantity = DoubleToTwoPrecision,
         // The sales contract modification view's business item price values.
-        MONEY = Money
+        MONEY = Money,
+        // The procurement contract modification view's line costs, quantities and prices: two decimals with grouping.
+        Normal = DoubleToTwoPrecision
     }
 }

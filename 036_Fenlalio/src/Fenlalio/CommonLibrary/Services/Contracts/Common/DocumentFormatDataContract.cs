@@ -16,6 +16,11 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
         Undefined,
         /// <summary>A Word document (the warranty cancel confirmation's default).</summary>
         [EnumMember]
-        Doc
+        Doc,
+        /// <summary>Whatever format the document has (the contract modification cancellation dialog's documents).</summary>
+        [EnumMember]
+        Any,
+        /// <summary>No format named (the contract modification rejection dialog's documents): as Undefined.</summary>
+        Unspecified = Undefined
     }
 }

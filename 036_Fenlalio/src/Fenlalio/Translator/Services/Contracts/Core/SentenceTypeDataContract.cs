@@ -161,6 +161,12 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         Web,
         GenericSentence,
         Information,
+        // The procurement contract modification view's and its dialogs' scopes.
+        Singular,
+        Lexical,
+        ExceptionMessage,
+        ViewTitle,
+        DigitalProcurement,
         // The texts of a data contract's properties and of their values (a procedure profile's
         // state names).
         DataContractProperty,
