@@ -8,6 +8,6 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering
     public class AddOtherDocumentToContractResponseMessage : ResponseMessageDataContract
     {
         [MessageBodyMember]
-        public AlneDex.Entities.Marketplace.Tendering.RequestAttestation CreatedAttestationItem { get; set; }
+        public AlneDex.Services.Marketplace.Contracts.Tendering.RequestAttestationDataContract CreatedAttestationItem { get; set; }
     }
 }

@@ -29,6 +29,6 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering
         public string ProcurementContractUniqueIdentifier { get; set; }
 
         [MessageBodyMember]
-        public Fenlalio.CommonLibrary.Collections.CustomList<long> RequestAttestationIds { get; set; }
+        public CustomListDataContract<long> RequestAttestationIds { get; set; }
     }
 }

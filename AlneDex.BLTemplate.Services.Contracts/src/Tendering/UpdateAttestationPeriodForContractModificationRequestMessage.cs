@@ -26,7 +26,7 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering
         public bool? IsContractModification { get; set; }
 
         [MessageBodyMember]
-        public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Marketplace.Tendering.RequestAttestationPeriod> PeriodList { get; set; }
+        public CustomListDataContract<AlneDex.Services.Marketplace.Contracts.Tendering.RequestAttestationPeriodDataContract> PeriodList { get; set; }
 
         [MessageBodyMember]
         public long RequestAttestationId { get; set; }

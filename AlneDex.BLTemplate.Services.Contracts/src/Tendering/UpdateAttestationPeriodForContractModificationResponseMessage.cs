@@ -8,7 +8,7 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering
     public class UpdateAttestationPeriodForContractModificationResponseMessage : ResponseMessageDataContract
     {
         [MessageBodyMember]
-        public AlneDex.Entities.Marketplace.Tendering.RequestAttestation RequestAttestationToRefresh { get; set; }
+        public AlneDex.Services.Marketplace.Contracts.Tendering.RequestAttestationDataContract RequestAttestationToRefresh { get; set; }
 
         [MessageBodyMember]
         public bool Success { get; set; }

@@ -12,5 +12,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Models
         Modification,
         EditViewContract,
         View,
+        // The generator's name of the screen's first perspective (its page id is the one used with no model).
+        Index = Default,
     }
 }

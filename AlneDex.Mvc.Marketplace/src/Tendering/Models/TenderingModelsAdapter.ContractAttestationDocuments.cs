@@ -90,5 +90,22 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
                     target.AddChildNode(new RequiredOtherDocumentModelValueNode(Transform((RequiredOtherDocumentModel)null, item)));
             return target;
         }
+    
+        /// <summary>The periods an attestation is requested for, as the services take them.</summary>
+        public static CustomListDataContract<RequestAttestationPeriodDataContract> Transform(NodeBase<RequestAttestationPeriodModelValueNode> source)
+        {
+            var result = new CustomListDataContract<RequestAttestationPeriodDataContract>();
+            if (source != null)
+                foreach (var node in source)
+                    if (node.Value != null)
+                        result.Add(new RequestAttestationPeriodDataContract
+                        {
+                            Id = node.Value.Id.Value.GetValueOrDefault(),
+                            Year = node.Value.Year.Value,
+                            YearFraction = node.Value.YearFraction.Value,
+                            RequestAttestationPeriodsId = node.Value.RequestAttestationPeriodsId.Value,
+                        });
+            return result;
+        }
     }
 }

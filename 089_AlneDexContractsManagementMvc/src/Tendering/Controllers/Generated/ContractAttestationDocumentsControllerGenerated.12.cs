@@ -107,7 +107,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                     ParentElement = _tdDummyDocContractPhase,
                     HelpText = tooltip,
                     Title = tooltip,
-                    Value = new BooleanValueWrapper(true),
+                    Value = new StringValueWrapper(bool.TrueString),
                 };                 
      
 

@@ -179,7 +179,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                     Name="selDocumentsTemplateFamily",
                     ValueNode = () => Model.SelectedFamily,
                     Width = new System.Web.UI.WebControls.Unit("300px"),
-                    IsEnabled = !(Model.CurrentPerspective.Equals(ContractAttestationDocumentsPerspectiveEnum.View) || Model.CurrentContract != null && Model.CurrentContract.HasValue && (Model.CurrentContract.Value.State == null ? "" : Model.CurrentContract.Value.State.Value).Equals("Approved")), 
+                    IsEnabled = !(Model.CurrentPerspective.Equals(AlneDex.ContractsManagement.Mvc.Tendering.Models.ContractAttestationDocumentsPerspectiveEnum.View) || Model.CurrentContract != null && Model.CurrentContract.HasValue && (Model.CurrentContract.Value.State == null ? "" : Model.CurrentContract.Value.State.Value.ToString()).Equals("Approved")), 
                     ParentElement = _fdsAdminDocsP2GenTblAdminDocsTableTrRowFamilyTdCellFamily2, 
                     HelpText = tempStringValue_0,
 					 Title = tempStringValue_0,

@@ -36,6 +36,8 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
             AddChildNode(State);
             BaseState = new Fenlalio.CommonLibrary.MvcBase.Common.Models.ProcurementContractStateValueNode();
             AddChildNode(BaseState);
+            AttestationDocs = new RequestAttestationModelValueNodeCollectionValueNode();
+            AddChildNode(AttestationDocs);
             AssociationPurpose = new AssociationPurposeTypeValueNode();
             AddChildNode(AssociationPurpose);
             AssociatedToOtherContract = new BooleanValueNode();
@@ -114,6 +116,8 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
         public virtual Fenlalio.CommonLibrary.MvcBase.Common.Models.ProcurementContractStateValueNode State { get; protected set; }
 
         public virtual Fenlalio.CommonLibrary.MvcBase.Common.Models.ProcurementContractStateValueNode BaseState { get; protected set; }
+        /// <summary>The contract's attestation documents (the attestation documents screen's result, with the ids it removed).</summary>
+        public virtual RequestAttestationModelValueNodeCollectionValueNode AttestationDocs { get; protected set; }
 
         public virtual AssociationPurposeTypeValueNode AssociationPurpose { get; protected set; }
 

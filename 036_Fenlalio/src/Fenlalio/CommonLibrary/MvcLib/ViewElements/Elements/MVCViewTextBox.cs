@@ -24,6 +24,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         /// <summary>The box's value may hold HTML (as the text area's): it is shown as text and posted back as it is.</summary>
         public bool AllowHtmlContent { get; set; }
 
+        /// <summary>The box's alternative text (its alt attribute, as an image's).</summary>
+        public IValueWrapper<string> Alt { get; set; }
+
         public override void Render(TextWriter writer)
         {
             if (IsEnabled || UseSpanEllipsisWhenDisabled == null || UseSpanEllipsisWhenDisabled.Value != true)
@@ -52,6 +55,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         {
             base.WriteAttributes(writer);
             WriteAttribute(writer, "maxlength", MaxLength > 0 ? (object)MaxLength : null);
+            WriteAttribute(writer, "alt", TextOf(Alt));
             WriteAttribute(writer, "style", Width.IsEmpty ? null : "width:" + Width);
         }
     }

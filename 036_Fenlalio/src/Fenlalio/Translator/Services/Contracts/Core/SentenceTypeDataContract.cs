@@ -214,5 +214,7 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         Span,
         Generated,
         View,
+        // The attestation documents screen's hints (a text box's alt and title).
+        PortalFriendlyMessage,
     }
 }
