@@ -27,6 +27,13 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
         [EnumMember]
         Remove,
 
+        // The attestation documents a modification updates, and those it removes or replaces (the contract attestation documents screen).
+        [EnumMember]
+        TargetUpdate,
+
+        [EnumMember]
+        TargetRemove,
+
         [EnumMember]
         Modified,
 

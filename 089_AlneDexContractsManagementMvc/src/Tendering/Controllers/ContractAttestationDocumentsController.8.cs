@@ -26,6 +26,7 @@ using Fenlalio.CommonLibrary.MvcLib.Models;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 using AlneDex.ContractsManagement.Services.Contracts.Tendering;
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
+using TenderingServiceClient = AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient;
 // *********************************************** Region Using Statements End *************************************************
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers

@@ -38,6 +38,7 @@ using AlneDex.Services.Marketplace.Contracts;
 using AlneDex.Archive.Client;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models.Generated;
+using TenderingServiceClient = AlneDex.ContractsManagement.Services.Contracts.Tendering.TenderingServiceClient;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers 
 {

@@ -6,7 +6,7 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
 {
     /// <summary>The generated part of a contract modification's detail: how it changes which field.</summary>
     [Serializable]
-    public abstract class ProcurementContractModificationDetailModelGenerated : MVCModelBase
+    public abstract partial class ProcurementContractModificationDetailModelGenerated : MVCModelBase
     {
         protected ProcurementContractModificationDetailModelGenerated()
         {

@@ -6,7 +6,7 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
 {
     /// <summary>The generated part of a procurement contract modification: its kind and the contract values, dates and obligations it changes.</summary>
     [Serializable]
-    public abstract class ProcurementContractModificationModelGenerated : MVCModelBase
+    public abstract partial class ProcurementContractModificationModelGenerated : MVCModelBase
     {
         protected ProcurementContractModificationModelGenerated()
         {
