@@ -33,7 +33,6 @@ using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.ReferenceData.Entities;
 using Fenlalio.ReferenceData.Mvc;
 using Fenlalio.ReferenceData.Services.Contracts;
-using DisplayMode = AlneDex.DataSheetManager.Structures.DisplayMode;
 
 #endregion
 

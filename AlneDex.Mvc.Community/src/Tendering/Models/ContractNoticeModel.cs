@@ -1,5 +1,6 @@
 using System;
 using Fenlalio.CommonLibrary.MvcLib.Models;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 
 namespace AlneDex.Mvc.Community.Tendering.Models
 {
@@ -7,5 +8,12 @@ namespace AlneDex.Mvc.Community.Tendering.Models
     [Serializable]
     public class ContractNoticeModel : MVCModelBase
     {
+        public ContractNoticeModel()
+        {
+            AddChildNode(PPI = new StringValueNode());
+        }
+
+        /// <summary>The request's process code (its PPI).</summary>
+        public virtual StringValueNode PPI { get; protected set; }
     }
 }

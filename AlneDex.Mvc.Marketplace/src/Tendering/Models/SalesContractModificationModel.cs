@@ -6,7 +6,7 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
 {
     /// <summary>A modification of a sales contract, as the sales contract modification view shows it.</summary>
     [Serializable]
-    public class SalesContractModificationModel : MVCModelBase
+    public partial class SalesContractModificationModel : MVCModelBase
     {
         public SalesContractModificationModel()
         {

@@ -6,6 +6,7 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Attributes;
 using AlneDex.ContractsManagement.Mvc.Tendering.Controllers;
+using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 using SalesContractModel = AlneDex.Mvc.Marketplace.Tendering.Models.SalesContractModel;
 using SalesContractModificationModel = AlneDex.Mvc.Marketplace.Tendering.Models.SalesContractModificationModel;

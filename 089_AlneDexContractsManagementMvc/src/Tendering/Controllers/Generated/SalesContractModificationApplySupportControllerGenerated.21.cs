@@ -12,18 +12,12 @@ using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.DataSheetManager;
 using Fenlalio.CommonLibrary.DocumentsManager;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using Nw.CE;
-using Nw.CE.File;
 using AlneDex.Mvc.Community.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Guaranting.Models;
-using Nw.CE.Ip.Restrictions;
-using Nw.Security.De;
 using AlneDex.Mvc.Marketplace.References.Models;
 using AlneDex.Mvc.Marketplace.DataSheet.Models;
-using Nw.CE.Ip.Differences;
-using Nw.Core;
 using AlneDex.Mvc.Marketplace.ExternalIntegration.Models;
-using Nw.Security;
+using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
     public abstract partial class SalesContractModificationApplySupportControllerGenerated: ProcedureDocumentControllerBase<SalesContractEditModel> {
         

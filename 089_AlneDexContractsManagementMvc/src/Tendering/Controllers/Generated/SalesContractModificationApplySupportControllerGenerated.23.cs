@@ -3,6 +3,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
     using AlneDex.Mvc.Marketplace.Tendering;
     using AlneDex.Mvc.Marketplace.Tendering.Models;
     using AlneDex.ContractsManagement.Mvc.Tendering.Controllers;
+    using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
     using AlneDex.ContractsManagement.Mvc.Tendering.Models;
     using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
     using AlneDex.Mvc.Community;

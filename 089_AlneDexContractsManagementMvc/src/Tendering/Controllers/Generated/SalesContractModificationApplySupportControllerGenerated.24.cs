@@ -34,7 +34,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 	using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 	using AlneDex.Services.Marketplace.Contracts.Tendering;
 	using AlneDex.Services.Marketplace.Contracts;
-	using RDU = Fenlalio.CommonLibrary.MvcLib.Routes.RootDomainUtil;
 	using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 	using AlneDex.BusinessItemLibrary.MVC;
 	using AlneDex.Mvc.Marketplace.Tendering.Models;

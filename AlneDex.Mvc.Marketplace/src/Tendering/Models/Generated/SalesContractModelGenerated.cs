@@ -26,6 +26,10 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
             AddChildNode(SalesContractCurrencyCode);
             SPGRIntegration = new AlneDex.Mvc.Marketplace.ExternalIntegration.Models.SPGRIntegrationModelValueNode();
             AddChildNode(SPGRIntegration);
+            PPI = new StringValueNode();
+            AddChildNode(PPI);
+            State = new StringValueNode();
+            AddChildNode(State);
         }
 
         /// <summary>The contract's reference; the standalone edit model makes it required.</summary>
@@ -51,5 +55,11 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
 
         /// <summary>The contract's SPGR integration (its budget items).</summary>
         public virtual AlneDex.Mvc.Marketplace.ExternalIntegration.Models.SPGRIntegrationModelValueNode SPGRIntegration { get; protected set; }
+
+        /// <summary>The contract's process code (its PPI).</summary>
+        public virtual StringValueNode PPI { get; protected set; }
+
+        /// <summary>The contract's state by its name (the screens compare it with "UnderModification" ...).</summary>
+        public virtual StringValueNode State { get; protected set; }
     }
 }
