@@ -78,5 +78,7 @@ namespace AlneDex.Services.Community.Contracts.Rides
 		[EnumMember] Name_CZ_DESC,
 		[EnumMember] VersionDateASC,
 		[EnumMember] VersionDateDESC,
+		[EnumMember] COORDINATORENDDATE,
+		[EnumMember] CREATIONDATE,
 	}
 }

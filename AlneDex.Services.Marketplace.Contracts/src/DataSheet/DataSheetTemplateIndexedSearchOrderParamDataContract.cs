@@ -46,6 +46,16 @@ namespace AlneDex.Services.Marketplace.Contracts.DataSheet
         CreatedAscending,
 
         [EnumMember]
-        CreatedDescending
+        CreatedDescending,
+
+        // the orders the template management inits name
+        [EnumMember]
+        Code,
+
+        [EnumMember]
+        CODE,
+
+        [EnumMember]
+        LASTMODIFIED
     }
 }

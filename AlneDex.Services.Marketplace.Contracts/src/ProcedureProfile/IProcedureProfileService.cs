@@ -6,7 +6,7 @@ namespace AlneDex.Services.Marketplace.Contracts.ProcedureProfile
     /// The procedure profile service of the marketplace: only the operations its callers use.
     /// </summary>
     [ServiceContract]
-    public interface IProcedureProfileService
+    public partial interface IProcedureProfileService
     {
         [OperationContract]
         CallOperationsSupportQueriesOnMarketplaceByRequestUniqueIdentifierResponseMessage CallOperationsSupportQueriesOnMarketplaceByRequestUniqueIdentifier(CallOperationsSupportQueriesOnMarketplaceByRequestUniqueIdentifierRequestMessage request);

@@ -14,5 +14,14 @@ namespace AlneDex.Services.Marketplace.Contracts.ProcedureProfile
 
         [DataMember]
         public string CatalogName { get; set; }
+
+        [DataMember]
+        public ProcedureProfileInstanceIndexedSearchOrderParamDataContract? OrderParam { get; set; }
+
+        [DataMember]
+        public long? StartIdx { get; set; }
+
+        [DataMember]
+        public long? EndIdx { get; set; }
     }
 }

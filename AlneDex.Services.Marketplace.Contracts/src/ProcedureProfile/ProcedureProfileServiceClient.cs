@@ -6,7 +6,7 @@ namespace AlneDex.Services.Marketplace.Contracts.ProcedureProfile
     /// <summary>
     /// Calls the marketplace procedure profile service at the given endpoint (or the configured one).
     /// </summary>
-    public class ProcedureProfileServiceClient : ServiceClientBase<IProcedureProfileService>, IProcedureProfileService
+    public partial class ProcedureProfileServiceClient : ServiceClientBase<IProcedureProfileService>, IProcedureProfileService
     {
         public ProcedureProfileServiceClient()
         {

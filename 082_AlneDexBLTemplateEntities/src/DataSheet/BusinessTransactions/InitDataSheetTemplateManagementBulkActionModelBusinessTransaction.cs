@@ -5,6 +5,7 @@ using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using AlneDex.Entities.Marketplace.DataSheet;
 using Fenlalio.CommonLibrary.Entities.Querybuilder;
+using AlneDex.Services.Marketplace.Contracts.DataSheet;
 
 namespace AlneDex.BLTemplate.Entities.DataSheet.BusinessTransactions
 {
