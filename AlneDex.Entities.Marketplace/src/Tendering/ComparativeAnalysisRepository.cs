@@ -6,7 +6,7 @@ namespace AlneDex.Entities.Marketplace.Tendering
     /// <summary>
     /// Stores and loads the ComparativeAnalysis documents by the naming conventions.
     /// </summary>
-    public class ComparativeAnalysisRepository : ProcedureDocumentRepository<ComparativeAnalysis>, IComparativeAnalysisRepository
+    public partial class ComparativeAnalysisRepository : ProcedureDocumentRepository<ComparativeAnalysis>, IComparativeAnalysisRepository
     {
         public ComparativeAnalysisRepository(string databaseName) : base(databaseName)
         {

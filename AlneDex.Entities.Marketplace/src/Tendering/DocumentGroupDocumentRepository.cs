@@ -7,7 +7,7 @@ using Fenlalio.CommonLibrary.Data;
 namespace AlneDex.Entities.Marketplace.Tendering
 {
     /// <summary>Reads the documents of an opportunity's document groups.</summary>
-    public class DocumentGroupDocumentRepository
+    public partial class DocumentGroupDocumentRepository
     {
         public DocumentGroupDocumentRepository(string databaseName)
         {

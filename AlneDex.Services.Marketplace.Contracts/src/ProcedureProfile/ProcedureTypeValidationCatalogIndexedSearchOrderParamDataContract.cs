@@ -6,6 +6,8 @@ namespace AlneDex.Services.Marketplace.Contracts.ProcedureProfile
     [DataContract]
     public enum ProcedureTypeValidationCatalogIndexedSearchOrderParamDataContract
     {
-        [EnumMember] LastModifiedDateDesc
+        [EnumMember] LastModifiedDateDesc,
+        [EnumMember] NameAsc,
+        [EnumMember] StateAsc
     }
 }

@@ -2,6 +2,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
 {
     public enum ProcedureReplyIndexedSearchOrderParamDataContract
     {
-        ByLastModificationDate
+        ByLastModificationDate,
+        ByFromDate
     }
 }

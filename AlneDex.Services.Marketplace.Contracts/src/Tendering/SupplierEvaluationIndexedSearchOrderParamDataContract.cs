@@ -6,6 +6,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
     [DataContract]
     public enum SupplierEvaluationIndexedSearchOrderParamDataContract
     {
-        [EnumMember] CreatedOnAsc
+        [EnumMember] CreatedOnAsc,
+        [EnumMember] CreatedOnDesc
     }
 }

@@ -6,6 +6,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
     [DataContract]
     public enum SupplierEvaluationQuestIndexedSearchOrderParamDataContract
     {
-        [EnumMember] LastModifiedDateDesc
+        [EnumMember] LastModifiedDateDesc,
+        [EnumMember] NameAsc
     }
 }

@@ -13,6 +13,7 @@ using System.Configuration;
 
 using AlneDex.Entities.Marketplace.ProcedureProfile;
 using AlneDex.Entities.Marketplace.References;
+using AlneDex.Services.Marketplace.Contracts.ProcedureTeams;
 
 
 
