@@ -7,7 +7,7 @@ namespace AlneDex.Services.Marketplace.Contracts.ProcedureTeams
     /// The service contract of the procedure teams service of the marketplace: only what its callers use (the test service pings it).
     /// </summary>
     [ServiceContract]
-    public interface IProcedureTeamsService : IService
+    public partial interface IProcedureTeamsService : IService
     {
         [OperationContract]
         GetUsersAndGroupsPermissionFromTeamResponseMessage GetUsersAndGroupsPermissionFromTeam(GetUsersAndGroupsPermissionFromTeamRequestMessage request);

@@ -48,7 +48,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
 
             if (Model.CurrentStep != null && Model.CurrentStep.HasValue && Model.CurrentStep.Value.Actions.HasValue)
             {
-                action = Model.CurrentStep.Value.Actions.Value.FirstOrDefault(o => o.Name.Value == ActionTypeName.ProceedToWorkflow.ToString());
+                action = Model.CurrentStep.Value.Actions.Value.FirstOrDefault(o => o.Value.Name.Value == ActionTypeName.ProceedToWorkflow.ToString());
 
                 if (action != null && action.HasValue && action.HasValue)
                 {

@@ -122,5 +122,6 @@ namespace AlneDex.ProcurementProcedureDocuments.MetaModel
         Save,
         SaveContractInvoice,
         SubmitInvoice,
+        Workflow,
     }
 }

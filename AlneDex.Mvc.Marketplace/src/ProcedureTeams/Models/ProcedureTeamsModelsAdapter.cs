@@ -29,5 +29,14 @@ namespace AlneDex.Mvc.Marketplace.ProcedureTeams.Models
                     PermissionLevel = m.Value.PermissionLevel.Value
                 }));
         }
+
+        /// <summary>
+        /// The team's data contract for a team model to save (null for a null model). The model holds only the team's
+        /// workflow hooks and documents, which the team's data contract does not carry, so none of its fields is filled.
+        /// </summary>
+        public static ProcedureTeamDataContract Transform(ProcedureTeamModel source)
+        {
+            return source == null ? null : new ProcedureTeamDataContract();
+        }
     }
 }

@@ -1,5 +1,6 @@
 using System;
 using AlneDex.Mvc.Marketplace.ProcedureTeams.Models;
+using AlneDex.Mvc.Marketplace.Workflow.Models;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 
@@ -19,6 +20,7 @@ namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated
             AddChildNode(Team = new ProcedureTeamModelValueNode());
             AddChildNode(TaskOwnersValidation = new BooleanValueNode());
             AddChildNode(SaveTeam = new BooleanValueNode());
+            AddChildNode(OwnerTasksValidation = new TeamDocumentsHelperModelValueNode());
         }
 
         public virtual StringValueNode ApprovalWorkflowUniqueIdentifier { get; protected set; }
@@ -27,5 +29,7 @@ namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated
         public virtual ProcedureTeamModelValueNode Team { get; protected set; }
         public virtual BooleanValueNode TaskOwnersValidation { get; protected set; }
         public virtual BooleanValueNode SaveTeam { get; protected set; }
+        /// <summary>The task-alerts dialogs' last check of the team: the documents whose task owners still need attention.</summary>
+        public virtual TeamDocumentsHelperModelValueNode OwnerTasksValidation { get; protected set; }
     }
 }
