@@ -26,6 +26,9 @@ namespace AlneDex.Services.Marketplace.Contracts.DataSheet
         Document,
         /// <summary>A static text (the warranty cancel confirmation's default origin).</summary>
         [EnumMember]
-        StaticText
+        StaticText,
+        /// <summary>The procurement procedure (the generate-contract-from-template dialog's default origin).</summary>
+        [EnumMember]
+        ProcurementProcedure
     }
 }

@@ -13,6 +13,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
     using Fenlalio.CommonLibrary.Messages;
     using AlneDex.Services.Marketplace.Contracts.Tendering;
     using AlneDex.ContractsManagement.Services.Contracts.Tendering;
+    using TenderingServiceClient = AlneDex.Services.Marketplace.Contracts.Tendering.TenderingServiceClient;
     using AlneDex.Mvc.Marketplace.Helpers;
     using AlneDex.Mvc.Marketplace.Tendering.Models;
     using AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated;

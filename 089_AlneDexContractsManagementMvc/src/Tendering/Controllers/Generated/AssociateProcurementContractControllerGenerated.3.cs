@@ -270,9 +270,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 				this._grdAssociatedProcurementContracts.HeaderColumns.Add(mVCViewGridHeaderColumn7);
 				// The per-row callback is empty, so rows come only from the collection creator's
 				// default handling of each node.
-				this._grdAssociatedProcurementContracts.RowCreator = new MVCViewGridCollectionValueNodeRowsCreator<AssociatedProcurementContractSearchQueryResultSetModelValueNode, AssociatedProcurementContractSearchQueryResultSetModel>(Model.AssociatedProcurementContracts, new MVCViewGridRowCreator<AssociatedProcurementContractSearchQueryResultSetModelValueNode>(row =>
-				{
-				}));
+				this._grdAssociatedProcurementContracts.RowCreator = new MVCViewGridCollectionValueNodeRowsCreator<AssociatedProcurementContractSearchQueryResultSetModelValueNode, AssociatedProcurementContractSearchQueryResultSetModel>(Model.AssociatedProcurementContracts, new MVCViewGridRowCreator<AssociatedProcurementContractSearchQueryResultSetModelValueNode>(h_FillGridAssociatedProcurementContractsRow));
 				// The node id is assigned only to an enabled node, and it is given the grid's name
 				// so posted data can be matched back to this grid.
 				if(Model.AssociatedProcurementContracts != null && Model.AssociatedProcurementContracts.IsEnabled)

@@ -13,7 +13,6 @@ using System.Web.SessionState;
 using Newtonsoft.Json;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 using Fenlalio.CommonLibrary.Exceptions;
-using AcType = Fenlalio.CommonLibrary.MvcLib.Controllers.ActionResults.AcTypeMVC;
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {
     #region Controller ViewModel

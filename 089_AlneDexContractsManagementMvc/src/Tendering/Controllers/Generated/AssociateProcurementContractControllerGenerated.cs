@@ -16,7 +16,6 @@ using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.ReferenceData.Services.Contracts;
 using AlneDex.Services.Marketplace.Contracts;
 using AlneDex.ReferenceData.Mvc.Client;
-using LbsData = Fenlalio.CommonLibrary.MvcLib.DefaultTemplates.UILogic.Models.LbsData;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 
 using System.Collections.Generic;

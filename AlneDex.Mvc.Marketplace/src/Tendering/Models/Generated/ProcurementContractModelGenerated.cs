@@ -86,6 +86,10 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
             AddChildNode(SPGRIntegration);
             TotalDecimalPlaces = new Int32ValueNode();
             AddChildNode(TotalDecimalPlaces);
+            FinancialSettings = new FinancialSettingsModelValueNode();
+            AddChildNode(FinancialSettings);
+            FinalDocumentsIds = new Int64ValueNodeCollection();
+            AddChildNode(FinalDocumentsIds);
         }
 
         public virtual StringValueNode UniqueIdentifier { get; protected set; }
@@ -166,5 +170,11 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
 
         /// <summary>The number of decimal places the contract's values show.</summary>
         public virtual Int32ValueNode TotalDecimalPlaces { get; protected set; }
+
+        /// <summary>The contract's financial settings (the generate-from-template dialog copies its own onto them before printing).</summary>
+        public virtual FinancialSettingsModelValueNode FinancialSettings { get; protected set; }
+
+        /// <summary>The ids of the contract's final documents (a document printed from a template joins them).</summary>
+        public virtual Int64ValueNodeCollection FinalDocumentsIds { get; protected set; }
     }
 }

@@ -78,6 +78,8 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
             AddChildNode(ReversionEndDate);
             ReversionReason = new StringValueNode();
             AddChildNode(ReversionReason);
+            FinalDocumentsIds = new Int64ValueNodeCollection();
+            AddChildNode(FinalDocumentsIds);
         }
 
         public virtual DateTimeValueNode ContractEndDate { get; protected set; }
@@ -150,5 +152,8 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
 
         /// <summary>The SPGR integration the modification sets for the contract.</summary>
         public virtual AlneDex.Mvc.Marketplace.ExternalIntegration.Models.SPGRIntegrationModelValueNode SPGRIntegration { get; protected set; }
+
+        /// <summary>The ids of the modification's final documents (a document printed from a template joins them).</summary>
+        public virtual Int64ValueNodeCollection FinalDocumentsIds { get; protected set; }
     }
 }

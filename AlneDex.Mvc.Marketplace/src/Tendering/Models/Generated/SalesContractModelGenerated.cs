@@ -26,6 +26,8 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
             AddChildNode(SalesContractCurrencyCode);
             SPGRIntegration = new AlneDex.Mvc.Marketplace.ExternalIntegration.Models.SPGRIntegrationModelValueNode();
             AddChildNode(SPGRIntegration);
+            FinalDocumentsIds = new Int64ValueNodeCollection();
+            AddChildNode(FinalDocumentsIds);
         }
 
         /// <summary>The contract's reference; the standalone edit model makes it required.</summary>
@@ -51,5 +53,8 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
 
         /// <summary>The contract's SPGR integration (its budget items).</summary>
         public virtual AlneDex.Mvc.Marketplace.ExternalIntegration.Models.SPGRIntegrationModelValueNode SPGRIntegration { get; protected set; }
+
+        /// <summary>The ids of the contract's final documents (a document printed from a template joins them).</summary>
+        public virtual Int64ValueNodeCollection FinalDocumentsIds { get; protected set; }
     }
 }

@@ -18,6 +18,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         /// <summary>The button that orders the grid by this column, shown when DisplayOrderBy is set.</summary>
         public MVCViewButton OrderByButton { get; set; }
 
+        /// <summary>A check box shown in the heading (a grid's select-all box), after the heading's text.</summary>
+        public MVCViewCheckBox CheckBox { get; set; }
+
         public override System.Web.UI.WebControls.Unit Width { get; set; }
 
         public string ClientId
@@ -36,6 +39,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             base.RenderContent(writer);
             if (DisplayOrderBy && OrderByButton != null)
                 OrderByButton.Render(writer);
+            if (CheckBox != null)
+                CheckBox.Render(writer);
         }
 
         protected override string TagName

@@ -1,0 +1,24 @@
+using System.ServiceModel;
+using AlneDex.Services.Marketplace.Contracts.Tendering;
+using Fenlalio.CommonLibrary.Services.Contracts.Documents;
+using Fenlalio.CommonLibrary.SOA;
+
+namespace AlneDex.ContractsManagement.Services.Contracts.Tendering
+{
+    /// <summary>The printed sales contract: its document, the contract as stored after printing, and whether it worked (else the error to show).</summary>
+    [MessageContract]
+    public class PrintSalesContractTemplateResponseMessage : ResponseMessageDataContract
+    {
+        [MessageBodyMember]
+        public DocumentDataContract ContractDocument { get; set; }
+
+        [MessageBodyMember]
+        public SalesContractDataContract PrintedContract { get; set; }
+
+        [MessageBodyMember]
+        public string ErrorMessage { get; set; }
+
+        [MessageBodyMember]
+        public bool Success { get; set; }
+    }
+}
