@@ -32,6 +32,9 @@ namespace AlneDex.Services.Marketplace.Contracts.DataSheet
         Internal,
         /// <summary>A document the user picks (the contract modification rejection dialog's default origin).</summary>
         [EnumMember]
-        UserSelectDocument
+        UserSelectDocument,
+        /// <summary>The procurement procedure (the generate-contract-from-template dialog's default origin).</summary>
+        [EnumMember]
+        ProcurementProcedure
     }
 }

@@ -30,6 +30,8 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
             AddChildNode(PPI);
             State = new StringValueNode();
             AddChildNode(State);
+            FinalDocumentsIds = new Int64ValueNodeCollection();
+            AddChildNode(FinalDocumentsIds);
         }
 
         /// <summary>The contract's reference; the standalone edit model makes it required.</summary>
@@ -61,5 +63,7 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
 
         /// <summary>The contract's state by its name (the screens compare it with "UnderModification" ...).</summary>
         public virtual StringValueNode State { get; protected set; }
+        /// <summary>The ids of the contract's final documents (a document printed from a template joins them).</summary>
+        public virtual Int64ValueNodeCollection FinalDocumentsIds { get; protected set; }
     }
 }
