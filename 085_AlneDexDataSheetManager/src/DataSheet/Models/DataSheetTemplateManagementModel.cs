@@ -11,7 +11,7 @@ namespace AlneDex.DataSheetManager.DataSheet.Models
     /// Main Generic class
     /// </summary>
     [Serializable]
-    public class DataSheetTemplateManagementModel : Generated.DataSheetTemplateManagementModelGenerated
+    public partial class DataSheetTemplateManagementModel : Generated.DataSheetTemplateManagementModelGenerated
     {
         /// <summary>
         /// Constructor for a new model

@@ -31,6 +31,7 @@ namespace AlneDex.DataSheetManager.DataSheet.Models
         LastModified,
         All,
         Active,
-        Inactive
+        Inactive,
+        MyItems
     }
 }

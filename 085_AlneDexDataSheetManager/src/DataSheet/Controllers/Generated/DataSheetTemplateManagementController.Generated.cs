@@ -39,6 +39,7 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
             Back,
             CreateTopButton,
             ClosePopUp,
+            LastModified,
         }
         #endregion
         

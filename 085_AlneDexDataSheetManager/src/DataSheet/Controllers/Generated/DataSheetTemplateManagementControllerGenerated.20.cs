@@ -150,7 +150,7 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated {
         /// </summary>
         protected override string GetHyperLink() {
             string url = null;
-            if (Model != null && Model.InitAction == InitAction.Index) {
+            if (Model != null && Model.InitAction == DataSheetTemplateManagementInitActionEnum.Index) {
                 url = GetIndexHyperLink();
             }
             return url;

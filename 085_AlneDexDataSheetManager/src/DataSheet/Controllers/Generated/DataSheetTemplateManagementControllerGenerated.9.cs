@@ -47,7 +47,7 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
                     // perspective. When it returns null, the second check always returns false. So
                     // the trailing null return is never reached, and the table stays hidden when
                     // there is no search summary.
-                    if (/*--------BLOCK(visibleMainTableRowMiddleCell1FormSearchFriendlyTextCell1FriendlySearchTable) START-------*/this.GetFriendlySearchResult(perspective: this.Model.CurrentPerspective.Value) != null/*--------BLOCK END-------*/) return true;
+                    if (/*--------BLOCK(visibleMainTableRowMiddleCell1FormSearchFriendlyTextCell1FriendlySearchTable) START-------*/this.GetFriendlySearchResult(perspective: this.Model.CurrentPerspective) != null/*--------BLOCK END-------*/) return true;
                     if (/*--------BLOCK(notVisibleMainTableRowMiddleCell1FormSearchFriendlyTextCell1FriendlySearchTable) START-------*/true/*--------BLOCK END-------*/) return false;
             				return null; }),
 				ParentElement = this._tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1, 
@@ -218,12 +218,12 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
 						           new MVCViewArgument()
 						           {
 						              Name = "perspective",
-						              Value = new StringValueWrapper(this.Model.CurrentPerspective.Value.ToString()),
+						              Value = new StringValueWrapper(this.Model.CurrentPerspective.ToString()),
 						           },
 						           new MVCViewArgument()
 						           {
 						              Name = "initAction",
-						              Value = new StringValueWrapper(this.Model.InitAction.Value.ToString()),
+						              Value = new StringValueWrapper(this.Model.InitAction.ToString()),
 						           }/*--------BLOCK END-------*/),
 								});
 				// Links the ResetSearchAjax service action to this link, using the same
