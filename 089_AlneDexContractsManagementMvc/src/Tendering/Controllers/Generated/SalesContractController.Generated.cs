@@ -9,21 +9,15 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.IdentifierServices;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Collections;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Extensions;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.JQTagModel;
-    using Fenlalio.CommonLibrary.Paging;
     using Fenlalio.Translator.Services.Contracts;
     using System.Collections.Generic;
     using System.Web.Mvc;
     
     using AlneDex.Mvc.Marketplace.ExternalIntegration.Models.Generated;
     using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
-    using AlneDex.BusinessItemLibrary.MVC.Models;
     using System.Web;
     
 	/// <summary>

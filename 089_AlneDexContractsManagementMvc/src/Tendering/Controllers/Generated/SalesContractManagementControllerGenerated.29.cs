@@ -191,7 +191,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
             {
                 // A link is produced only when no init action was performed. Any other init action
                 // leaves the result null, the same as a null model.
-                if (Model.InitAction.Equals(SalesContractManagementModel.InitActionEnum.NonePerformed))
+                if (Model.InitAction.Equals(SalesContractManagementInitActionEnum.Index))
                 {
                     result = GetIndexHyperLink();
                 }
