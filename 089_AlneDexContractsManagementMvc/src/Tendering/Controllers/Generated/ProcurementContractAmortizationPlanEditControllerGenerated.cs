@@ -467,7 +467,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                     HelpText = contextHelpText_nbxPaymentPlanValue,
                     Title = contextHelpText_nbxPaymentPlanValue
                 };
-                _nbxPaymentPlanValue.MaskType = Fenlalio.CommonLibrary.Common.NumberDataMask.Decimals;
+                _nbxPaymentPlanValue.MaskType = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.NumberDataMask.Decimals;
                 _nbxPaymentPlanValue.Value = Model.CurrentAmortizationPlan.Value.PaymentPlanUpdateValue;
                 if (Model.CurrentAmortizationPlan.Value.PaymentPlanUpdateValue != null && Model.CurrentAmortizationPlan.Value.PaymentPlanUpdateValue.MinValue != null
                     && Model.CurrentAmortizationPlan.Value.PaymentPlanUpdateValue.MinValue.HasValue)
@@ -857,7 +857,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                     HelpText = contextHelpText_nbxAmortizationValue,
                     Title = contextHelpText_nbxAmortizationValue
                 };
-                _nbxAmortizationValue.MaskType = Fenlalio.CommonLibrary.Common.NumberDataMask.Decimals;
+                _nbxAmortizationValue.MaskType = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.NumberDataMask.Decimals;
                 _nbxAmortizationValue.Value = Model.CurrentAmortizationPlan.Value.AmortizationUpdateValue;
                 if (Model.CurrentAmortizationPlan.Value.AmortizationUpdateValue != null && Model.CurrentAmortizationPlan.Value.AmortizationUpdateValue.MinValue != null
                     && Model.CurrentAmortizationPlan.Value.AmortizationUpdateValue.MinValue.HasValue)

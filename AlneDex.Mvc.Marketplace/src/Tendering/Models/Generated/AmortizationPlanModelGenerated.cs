@@ -6,7 +6,7 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
 {
     /// <summary>The generated part of an amortization plan instalment: the value nodes the amortization plan editor reads.</summary>
     [Serializable]
-    public abstract class AmortizationPlanModelGenerated : MVCModelBase
+    public abstract partial class AmortizationPlanModelGenerated : MVCModelBase
     {
         protected AmortizationPlanModelGenerated()
         {

@@ -50,6 +50,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         // The sales contract modification view's business item price values.
         MONEY = Money,
         // The procurement contract modification view's line costs, quantities and prices: two decimals with grouping.
-        Normal = DoubleToTwoPrecision
+        Normal = DoubleToTwoPrecision,
+        // The procurement contract amortization plan dialog's percentage boxes: two decimals.
+        Decimals = DoubleToTwoPrecision
     }
 }
