@@ -182,5 +182,39 @@ namespace AlneDex.Tests
                 StringAssert.Contains("id=\"tblSummaryTable_rptDivisionsInformations\"", html);
             }
         }
+
+        [Test]
+        public void SignedInContractAttestationDocuments_RendersTheRequiredDocumentsListWithTheCreditsMessage()
+        {
+            using (StandInWebHost site = StandInWebHost.Start("044_AlneDexContractsManagementWeb"))
+            {
+                site.SignIn();
+                // 089's attestation documents screen: unpaid, it renders its required documents field set
+                // (the help text and the family filter) with the credits message.
+                HttpResponseMessage page = site.Get("/Tendering/ContractAttestationDocuments/Index");
+                string html = page.Content.ReadAsStringAsync().Result;
+                Assert.AreEqual(HttpStatusCode.OK, page.StatusCode, html);
+                StringAssert.Contains("There are not enough credits to perform this action.", html);
+                StringAssert.Contains("id=\"fdsAdminDocsP2Gen\"", html);
+                StringAssert.Contains("id=\"lblFilterByFamilyGen\"", html);
+            }
+        }
+
+        [Test]
+        public void SignedInSupplierWarrantyTaskAlerts_RendersTheApprovalTreeConfirmationWithTheCreditsMessage()
+        {
+            using (StandInWebHost site = StandInWebHost.Start("044_AlneDexContractsManagementWeb"))
+            {
+                site.SignIn();
+                // The warranty edit's continue-with-task-alerts dialog: unpaid, it renders the approval tree
+                // include and its cancel/confirm buttons with the credits message.
+                HttpResponseMessage page = site.Get("/Tendering/SupplierWarrantyEditContinueWithTaskAlertsSupport/Index");
+                string html = page.Content.ReadAsStringAsync().Result;
+                Assert.AreEqual(HttpStatusCode.OK, page.StatusCode, html);
+                StringAssert.Contains("There are not enough credits to perform this action.", html);
+                StringAssert.Contains("id=\"incSupplierWarrantyEditTreeView\"", html);
+                StringAssert.Contains("/Tendering/SupplierWarrantyEditContinueWithTaskAlertsSupport/Confirm", html);
+            }
+        }
     }
 }
