@@ -5,7 +5,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
 {
     /// <summary>A non-compliance recorded on a procurement contract.</summary>
     [DataContract]
-    public class ProcurementContractNonComplianceDataContract : EntityDataContract
+    public partial class ProcurementContractNonComplianceDataContract : EntityDataContract
     {
         [DataMember]
         public System.DateTime? DueDate { get; set; }

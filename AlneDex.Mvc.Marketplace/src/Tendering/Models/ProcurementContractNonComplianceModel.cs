@@ -5,7 +5,7 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
 {
     /// <summary>A non-compliance recorded on a procurement contract.</summary>
     [Serializable]
-    public class ProcurementContractNonComplianceModel : Generated.ProcurementContractNonComplianceModelGenerated
+    public partial class ProcurementContractNonComplianceModel : Generated.ProcurementContractNonComplianceModelGenerated
     {
     }
 }

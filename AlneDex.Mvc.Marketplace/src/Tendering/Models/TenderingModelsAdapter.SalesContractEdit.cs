@@ -79,13 +79,22 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
             return target;
         }
 
-        /// <summary>A procurement contract's non-compliance: its due date, type and value.</summary>
+        /// <summary>A procurement contract's non-compliance: its id, contract and contract modification, due date, type, value and administrative act files.</summary>
         public static ProcurementContractNonComplianceModel Transform(ProcurementContractNonComplianceModel target, ProcurementContractNonComplianceDataContract source)
         {
             target = target ?? new ProcurementContractNonComplianceModel();
+            target.Id.Value = source.Id;
+            target.ProcurementContractUniqueIdentifier.Value = source.ProcurementContractUniqueIdentifier;
+            target.ProcurementContractModificationUniqueIdentifier.Value = source.ProcurementContractModificationUniqueIdentifier;
             target.DueDate.Value = source.DueDate;
             target.Type.Value = source.Type;
             target.Value.Value = source.Value;
+            if (source.AdministrativeActFilesIds != null)
+            {
+                target.AdministrativeActFilesIds.Value = new NodeBase<Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Int64ValueNode>();
+                foreach (long fileId in source.AdministrativeActFilesIds)
+                    target.AdministrativeActFilesIds.Value.AddChildNode(new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Int64ValueNode(fileId));
+            }
             return target;
         }
 

@@ -50,5 +50,7 @@ namespace Fenlalio.CommonLibrary.Messages
         Critical = BlockingError,
         // The contract invoice edit screen's notices.
         Alert = Warning,
+        // No message yet (a caller's start value before a check hands back the type).
+        None = -1,
     }
 }

@@ -5,7 +5,7 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 namespace Fenlalio.CommonLibrary.MvcBase.Documents.Models
 {
     [Serializable]
-    public class DocumentModel : DocumentModelGenerated
+    public partial class DocumentModel : DocumentModelGenerated
     {
         public DocumentModel()
         {
