@@ -110,14 +110,14 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
             }
             Model.ContractSupplierBankInformation.Value.AddChildNode(newItem);
 
-            return CloseModalAndCallOpenerAction("Tendering", "ProcurementContractEdit", "OnBankInformationAdded", ModelKey, new Dictionary<string, object>() { { "PopupModelKey", ModelKey } }, false);
+            return CloseModalAndCallOpenerAction("Tendering", "ProcurementContractEdit", "OnBankInformationAdded", ModelKey.Value, new Dictionary<string, object>() { { "PopupModelKey", ModelKey } }, false);
         }
 
         protected override ActionResult CancelInternal()
         {
             // Cancel calls the same opener action as save, so the edit page refreshes either way;
             // on cancel the entry list is left as it was.
-            return CloseModalAndCallOpenerAction("Tendering", "ProcurementContractEdit", "OnBankInformationAdded", ModelKey, new Dictionary<string, object>() { { "PopupModelKey", ModelKey } }, false);
+            return CloseModalAndCallOpenerAction("Tendering", "ProcurementContractEdit", "OnBankInformationAdded", ModelKey.Value, new Dictionary<string, object>() { { "PopupModelKey", ModelKey } }, false);
         }
     }
 }

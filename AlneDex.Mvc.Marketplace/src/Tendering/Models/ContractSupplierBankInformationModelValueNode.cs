@@ -13,5 +13,21 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
         public ContractSupplierBankInformationModelValueNode(ContractSupplierBankInformationModel value) : base(value)
         {
         }
+
+        // The bank information's members, as the add supplier bank information dialog reads them on the node (as RequestAttestationModelValueNode's).
+        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode CompanyCode
+        {
+            get { return Value == null ? null : Value.CompanyCode; }
+        }
+
+        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode BankName
+        {
+            get { return Value == null ? null : Value.BankName; }
+        }
+
+        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode AccountNumber
+        {
+            get { return Value == null ? null : Value.AccountNumber; }
+        }
     }
 }

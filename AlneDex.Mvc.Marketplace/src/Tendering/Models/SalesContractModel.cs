@@ -11,9 +11,14 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
         {
             ContractRejectionReason = new StringValueNode();
             this.AddChildNode(ContractRejectionReason);
+            ContractSupplierBankInformation = new ContractSupplierBankInformationModelValueNodeCollectionValueNode();
+            this.AddChildNode(ContractSupplierBankInformation);
         }
 
         /// <summary>Why the contract was rejected; the edit model makes it required.</summary>
         public virtual StringValueNode ContractRejectionReason { get; protected set; }
+
+        /// <summary>The suppliers' bank information on the contract, one entry a supplier.</summary>
+        public virtual ContractSupplierBankInformationModelValueNodeCollectionValueNode ContractSupplierBankInformation { get; protected set; }
     }
 }

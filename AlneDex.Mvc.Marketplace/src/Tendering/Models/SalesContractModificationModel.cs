@@ -28,6 +28,8 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
             AddChildNode(BaseState);
             ProcurementContractUniqueIdentifier = new StringValueNode();
             AddChildNode(ProcurementContractUniqueIdentifier);
+            BankInformation = new ContractSupplierBankInformationModelValueNodeCollectionValueNode();
+            AddChildNode(BankInformation);
         }
 
         public virtual StringValueNode UniqueIdentifier { get; protected set; }
@@ -51,5 +53,8 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
 
         /// <summary>The unique identifier of the contract the modification is of.</summary>
         public virtual StringValueNode ProcurementContractUniqueIdentifier { get; protected set; }
+
+        /// <summary>The suppliers' bank information the modification sets (the modification apply dialog edits it).</summary>
+        public virtual ContractSupplierBankInformationModelValueNodeCollectionValueNode BankInformation { get; protected set; }
     }
 }

@@ -23,6 +23,7 @@ using AlneDex.BusinessItemLibrary.MVC;
 using AlneDex.Mvc.Marketplace.References.Models;
 using AlneDex.Mvc.Community.Companies.Models;
 using AlneDex.Services.Community.Contracts.Companies;
+using Fenlalio.CommonLibrary.Collections;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {

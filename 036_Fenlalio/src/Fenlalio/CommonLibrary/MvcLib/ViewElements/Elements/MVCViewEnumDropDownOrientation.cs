@@ -48,5 +48,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         BottomLeft = Down,
         // The financial document edit's type list opens below.
         BottomDropDown = Down,
+        // The supplier bank information dialog's account type list takes its parent's orientation.
+        InheritFromDropDownOrientation = FOLLOW_PARENT,
     }
 }

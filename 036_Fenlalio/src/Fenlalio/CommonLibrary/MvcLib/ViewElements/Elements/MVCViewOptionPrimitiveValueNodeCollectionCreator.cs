@@ -14,10 +14,10 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 
         private readonly Func<TNode, MVCViewOption> create;
 
-        public MVCViewOptionPrimitiveValueNodeCollectionCreator(PrimitiveValueNodeCollectionBase<TNode, TValue> nodes, Func<TNode, MVCViewOption> create)
+        public MVCViewOptionPrimitiveValueNodeCollectionCreator(PrimitiveValueNodeCollectionBase<TNode, TValue> itemsPrimitiveValueNodeCollection, Func<TNode, MVCViewOption> itemCreator)
         {
-            this.nodes = nodes;
-            this.create = create;
+            this.nodes = itemsPrimitiveValueNodeCollection;
+            this.create = itemCreator;
         }
 
         public MVCViewOptionPrimitiveValueNodeCollectionCreator(PrimitiveValueNodeCollectionBase<TNode, TValue> nodes, MVCViewOptionCreator<TNode> creator) : this(nodes, creator.Create)
