@@ -2,8 +2,9 @@ using System;
 
 namespace AlneDex.Entities.Marketplace.OpportunityBudget
 {
+    /// <summary>A supplier's budget for an opportunity dossier: its result sheet (BudgetData) and budget groups.</summary>
     [Serializable]
-    public class Budget
+    public class Budget : BudgetGenerated
     {
     }
 }

@@ -39,5 +39,12 @@ namespace AlneDex.Entities.Marketplace.TenderingSupport
                 { "IntermediumDecimalPlaces", intermediumDecimalPlaces }
             });
         }
+
+        /// <summary>Recalculates each of the lists as UpdatePriceListQuestion(PriceListQuestion, ...) does.</summary>
+        public virtual void UpdatePriceListQuestion(IEnumerable<PriceListQuestion> priceLists, int totalsDecimalPlaces, int intermediumDecimalPlaces)
+        {
+            foreach (PriceListQuestion priceList in priceLists)
+                UpdatePriceListQuestion(priceList, totalsDecimalPlaces, intermediumDecimalPlaces);
+        }
     }
 }

@@ -1,5 +1,6 @@
 using System;
 using Fenlalio.CommonLibrary.BusinessTransactions;
+using AlneDex.Entities.Marketplace.OpportunityBudget;
 
 
 namespace AlneDex.BLTemplate.Entities.OpportunityBudget.BusinessTransactions

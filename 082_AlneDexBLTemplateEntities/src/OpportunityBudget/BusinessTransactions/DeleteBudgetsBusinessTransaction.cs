@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Transactions;
 using Fenlalio.CommonLibrary.BusinessTransactions;
+using AlneDex.Entities.Marketplace.OpportunityBudget;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Logging;
 
