@@ -8,7 +8,7 @@ namespace Fenlalio.CommonLibrary.EntitiesBase.Helpers
     /// Fills the process and event data of the running business transaction, and registers the
     /// receipts (time stamp references) that events carry.
     /// </summary>
-    public static class EventHelper
+    public static partial class EventHelper
     {
         /// <summary>
         /// Tags the transaction with the process it works on (buyer/supplier process codes, the
