@@ -4,33 +4,28 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
 {
     /// <summary>
     /// The row's key and value and the line it belongs to (changed or new), as the data contract carries them and
-    /// the procurement modification view reads them. Each node is made and added to the model the first time it is read.
+    /// the procurement modification view reads them.
     /// </summary>
     public partial class GetModificationValuesByModificationIdQueryResultSetModel
     {
-        private StringValueNode _key;
-        private StringValueNode _value;
-        private StringValueNode _targetLineId;
-        private StringValueNode _newLineId;
-
-        public virtual StringValueNode Key
+        public GetModificationValuesByModificationIdQueryResultSetModel()
         {
-            get { if (_key == null) { _key = new StringValueNode(); AddChildNode(_key); } return _key; }
+            Key = new StringValueNode();
+            AddChildNode(Key);
+            Value = new StringValueNode();
+            AddChildNode(Value);
+            TargetLineId = new StringValueNode();
+            AddChildNode(TargetLineId);
+            NewLineId = new StringValueNode();
+            AddChildNode(NewLineId);
         }
 
-        public virtual StringValueNode Value
-        {
-            get { if (_value == null) { _value = new StringValueNode(); AddChildNode(_value); } return _value; }
-        }
+        public virtual StringValueNode Key { get; protected set; }
 
-        public virtual StringValueNode TargetLineId
-        {
-            get { if (_targetLineId == null) { _targetLineId = new StringValueNode(); AddChildNode(_targetLineId); } return _targetLineId; }
-        }
+        public virtual StringValueNode Value { get; protected set; }
 
-        public virtual StringValueNode NewLineId
-        {
-            get { if (_newLineId == null) { _newLineId = new StringValueNode(); AddChildNode(_newLineId); } return _newLineId; }
-        }
+        public virtual StringValueNode TargetLineId { get; protected set; }
+
+        public virtual StringValueNode NewLineId { get; protected set; }
     }
 }

@@ -7,27 +7,24 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
     /// <summary>What the non-compliance dialog saves: the record's id, the contract (or contract modification) it belongs to, and the model as its data contract.</summary>
     public partial class ProcurementContractNonComplianceModel
     {
-        private Int64ValueNode _id;
-        private StringValueNode _procurementContractUniqueIdentifier;
-        private StringValueNode _procurementContractModificationUniqueIdentifier;
+        public ProcurementContractNonComplianceModel()
+        {
+            Id = new Int64ValueNode();
+            AddChildNode(Id);
+            ProcurementContractUniqueIdentifier = new StringValueNode();
+            AddChildNode(ProcurementContractUniqueIdentifier);
+            ProcurementContractModificationUniqueIdentifier = new StringValueNode();
+            AddChildNode(ProcurementContractModificationUniqueIdentifier);
+        }
 
         /// <summary>The stored record's id (none while the non-compliance is new).</summary>
-        public virtual Int64ValueNode Id
-        {
-            get { if (_id == null) { _id = new Int64ValueNode(); AddChildNode(_id); } return _id; }
-        }
+        public virtual Int64ValueNode Id { get; protected set; }
 
         /// <summary>The unique identifier of the procurement contract the non-compliance belongs to.</summary>
-        public virtual StringValueNode ProcurementContractUniqueIdentifier
-        {
-            get { if (_procurementContractUniqueIdentifier == null) { _procurementContractUniqueIdentifier = new StringValueNode(); AddChildNode(_procurementContractUniqueIdentifier); } return _procurementContractUniqueIdentifier; }
-        }
+        public virtual StringValueNode ProcurementContractUniqueIdentifier { get; protected set; }
 
         /// <summary>The unique identifier of the procurement contract modification the non-compliance belongs to.</summary>
-        public virtual StringValueNode ProcurementContractModificationUniqueIdentifier
-        {
-            get { if (_procurementContractModificationUniqueIdentifier == null) { _procurementContractModificationUniqueIdentifier = new StringValueNode(); AddChildNode(_procurementContractModificationUniqueIdentifier); } return _procurementContractModificationUniqueIdentifier; }
-        }
+        public virtual StringValueNode ProcurementContractModificationUniqueIdentifier { get; protected set; }
 
         /// <summary>The non-compliance as its data contract: the values this model holds, by the data contract's names.</summary>
         public virtual ProcurementContractNonComplianceDataContract Transform()

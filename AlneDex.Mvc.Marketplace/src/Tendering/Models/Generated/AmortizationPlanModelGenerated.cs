@@ -14,6 +14,16 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
             AddChildNode(PaymentPlanUpdateValue);
             AmortizationUpdateValue = new DecimalValueNode();
             AddChildNode(AmortizationUpdateValue);
+            PaymentId = new Int32ValueNode();
+            AddChildNode(PaymentId);
+            PaymentPlanValue = new DecimalValueNode();
+            AddChildNode(PaymentPlanValue);
+            AmortizationValue = new DecimalValueNode();
+            AddChildNode(AmortizationValue);
+            ExpectedTotalValue = new DecimalValueNode();
+            AddChildNode(ExpectedTotalValue);
+            ExpectedInvoiceIssueDate = new DateTimeValueNode();
+            AddChildNode(ExpectedInvoiceIssueDate);
         }
 
         public virtual DecimalValueNode PaymentPlanUpdateValue { get; protected set; }

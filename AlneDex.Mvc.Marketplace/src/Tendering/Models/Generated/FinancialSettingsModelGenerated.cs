@@ -74,6 +74,12 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
             AddChildNode(ComplianceOther);
             ComplianceOtherDescription = new StringValueNode();
             AddChildNode(ComplianceOtherDescription);
+            DefinePaymentPlan = new BooleanValueNode();
+            AddChildNode(DefinePaymentPlan);
+            AmortizationPlan = new AmortizationPlanModelValueNodeCollectionValueNode();
+            AddChildNode(AmortizationPlan);
+            WarrantiesManagedbySupplier = new BooleanValueNode();
+            AddChildNode(WarrantiesManagedbySupplier);
         }
 
         public virtual BooleanValueNode AdvancePayments { get; protected set; }

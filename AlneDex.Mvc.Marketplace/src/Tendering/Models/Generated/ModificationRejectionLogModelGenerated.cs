@@ -12,6 +12,16 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
         {
             Reason = new StringValueNode();
             AddChildNode(Reason);
+            Type = new ModificationRejectionTypeValueNode();
+            AddChildNode(Type);
+            CreationDate = new DateTimeValueNode();
+            AddChildNode(CreationDate);
+            UserCode = new StringValueNode();
+            AddChildNode(UserCode);
+            ProcurementContractModificationCancellationLogId = new Int64ValueNode();
+            AddChildNode(ProcurementContractModificationCancellationLogId);
+            ProcurementContractModificationRejectionLogId = new Int64ValueNode();
+            AddChildNode(ProcurementContractModificationRejectionLogId);
         }
 
         public virtual StringValueNode Reason { get; protected set; }

@@ -4,12 +4,7 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
 {
     public abstract partial class ProcurementContractModificationDetailModelGenerated
     {
-        private StringValueNode _targetAmortizationPlan;
-
         /// <summary>The amortization plan payment a detail changes (its number, as the procurement modification view shows it).</summary>
-        public virtual StringValueNode TargetAmortizationPlan
-        {
-            get { if (_targetAmortizationPlan == null) { _targetAmortizationPlan = new StringValueNode(); AddChildNode(_targetAmortizationPlan); } return _targetAmortizationPlan; }
-        }
+        public virtual StringValueNode TargetAmortizationPlan { get; protected set; }
     }
 }

@@ -40,6 +40,12 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
             AddChildNode(TargetAttachment);
             OriginSide = new ModificationDetailOriginSideValueNode();
             AddChildNode(OriginSide);
+            TargetAmortizationPlan = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode();
+            AddChildNode(TargetAmortizationPlan);
+            TargetAttestationDocument = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode();
+            AddChildNode(TargetAttestationDocument);
+            NewAttestationDocument = new RequestAttestationModelValueNode();
+            AddChildNode(NewAttestationDocument);
         }
 
         public virtual ProcurementContractModificationDetailChangeTypeValueNode ChangeType { get; protected set; }

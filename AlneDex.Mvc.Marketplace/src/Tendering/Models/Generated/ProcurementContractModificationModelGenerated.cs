@@ -80,6 +80,20 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
             AddChildNode(ReversionReason);
             FinalDocumentsIds = new Int64ValueNodeCollection();
             AddChildNode(FinalDocumentsIds);
+            Details = new ProcurementContractModificationDetailModelValueNodeCollectionValueNode();
+            AddChildNode(Details);
+            AttestationDocs = new RequestAttestationModelValueNodeCollectionValueNode();
+            AddChildNode(AttestationDocs);
+            Id = new Int64ValueNode();
+            AddChildNode(Id);
+            PPI = new StringValueNode();
+            AddChildNode(PPI);
+            ProfileDocUniqueName = new StringValueNode();
+            AddChildNode(ProfileDocUniqueName);
+            HasSupplierWorkflow = new BooleanValueNode();
+            AddChildNode(HasSupplierWorkflow);
+            CancellationLog = new ModificationRejectionLogModelValueNode();
+            AddChildNode(CancellationLog);
         }
 
         public virtual DateTimeValueNode ContractEndDate { get; protected set; }

@@ -15,6 +15,10 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Models
             AddChildNode(DocClassificationDesc);
             SaveToCompanyDocs = new BooleanValueNode();
             AddChildNode(SaveToCompanyDocs);
+            IsSigned = new BooleanValueNode();
+            AddChildNode(IsSigned);
+            Type = new StringValueNode();
+            AddChildNode(Type);
         }
 
         /// <summary>The unique identifier of the document's classification (a document group's lookup sets it).</summary>
