@@ -75,6 +75,10 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
         UnderPreparation,
 
         [EnumMember]
-        WaitingPayment
+        WaitingPayment,
+
+        /// <summary>The supplier has been invited to the contract (the modification dialog shows the documents' signatures then).</summary>
+        [EnumMember]
+        Invited
     }
 }

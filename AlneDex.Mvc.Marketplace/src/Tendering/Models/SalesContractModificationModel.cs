@@ -30,6 +30,8 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
             AddChildNode(ProcurementContractUniqueIdentifier);
             BankInformation = new ContractSupplierBankInformationModelValueNodeCollectionValueNode();
             AddChildNode(BankInformation);
+            FinancialSettings = new FinancialSettingsModelValueNode();
+            AddChildNode(FinancialSettings);
         }
 
         public virtual StringValueNode UniqueIdentifier { get; protected set; }
@@ -56,5 +58,8 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
 
         /// <summary>The suppliers' bank information the modification sets (the modification apply dialog edits it).</summary>
         public virtual ContractSupplierBankInformationModelValueNodeCollectionValueNode BankInformation { get; protected set; }
+
+        /// <summary>The financial settings the modification sets (its warranties and proof of deposit).</summary>
+        public virtual FinancialSettingsModelValueNode FinancialSettings { get; protected set; }
     }
 }

@@ -157,7 +157,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 						tdSignatureStatusCol.Id = "grdContractDocumenttd_thSignatureStatusCol";
 						tdSignatureStatusCol.HeaderId = "grdContractDocument_thSignatureStatusCol";
 						trContractDocument.Columns.Add(tdSignatureStatusCol);
-						MVCViewLabel tdSignatureStatusLbl = InitializeSignatureStatusCol2GenValidationMessageElement(tdSignatureStatusCol, item, rowIdxContractDocument);
+						MVCViewImage tdSignatureStatusLbl = InitializeSignatureStatusCol2GenValidationMessageElement(tdSignatureStatusCol, item, rowIdxContractDocument);
 						tdSignatureStatusCol.Elements.Add(tdSignatureStatusLbl);
 						MVCViewImage imgIsSigned = InitializeSignatureStatusCol2GenImgIsSignedElement(tdSignatureStatusCol, item, rowIdxContractDocument);
 						tdSignatureStatusCol.Elements.Add(imgIsSigned);

@@ -119,7 +119,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 					// The field is assigned before the table is initialized because the table
 					// reads it as its parent.
 					_divSupplierWarrantiesListDiv = result;
-					_divSupplierWarrantiesListDiv.AddAttributes["style"] = "overflow:auto;";
+					_divSupplierWarrantiesListDiv.AddAttributes[new StringValueWrapper("style")] = new StringValueWrapper("overflow:auto;");
 					_divSupplierWarrantiesListDiv.ChildElements = new MVCViewElementCollection<MVCViewElement>();
 					InitializeSupplierWarrantiesListModificationTableElement();
 					// The table is created before it is added; the call above must stay first,
@@ -143,7 +143,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 						ParentElement=_divSupplierWarrantiesListDiv,
 					};
 					_tblSupplierWarrantiesListModificationTable = result;
-					_tblSupplierWarrantiesListModificationTable.AddAttributes["style"] = "width: 100%; height:100%; table-layout:fixed";
+					_tblSupplierWarrantiesListModificationTable.AddAttributes[new StringValueWrapper("style")] = new StringValueWrapper("width: 100%; height:100%; table-layout:fixed");
 					_tblSupplierWarrantiesListModificationTable.ChildElements = new MVCViewElementCollection<MVCViewElement>();
 					InitializeSupplierWarrantiesListModificationTableRow1Element();
 					_tblSupplierWarrantiesListModificationTable.ChildElements.Add(_tblSupplierWarrantiesListModificationTableTrRow1);
@@ -191,7 +191,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 					_tblSupplierWarrantiesListModificationTableTrRow1TdCell1 = result;
 					// With the table using a fixed layout, this overflow rule on the cell lets a
 					// wide list scroll inside it.
-					_tblSupplierWarrantiesListModificationTableTrRow1TdCell1.AddAttributes["style"] = "overflow: auto;";
+					_tblSupplierWarrantiesListModificationTableTrRow1TdCell1.AddAttributes[new StringValueWrapper("style")] = new StringValueWrapper("overflow: auto;");
 					_tblSupplierWarrantiesListModificationTableTrRow1TdCell1.ChildElements = new MVCViewElementCollection<MVCViewElement>();
 					InitializeSupplierWarrantiesModificationListElement();
 					// Adds the list built by the call above; if that call leaves its field null, a

@@ -47,7 +47,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                             // this moment. If the container has not been initialized yet, the
                             // button gets a null parent, so the container should be built before
                             // this method runs.
-                            _btnRemoveContractModificationDocument = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewButton(elementId: "ContractsManagement.Tendering.SalesContractModificationApply.btnRemoveContractModificationDocument")
+                            _btnRemoveContractModificationDocument = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewButton("ContractsManagement.Tendering.SalesContractModificationApply.btnRemoveContractModificationDocument")
                             {
                               Controller = this,
                               Id = "btnRemoveContractModificationDocument",
@@ -84,8 +84,8 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                                                                   .Add(
                                                                         new MVCViewElementCallActionTrigger()
                                                                         {
-                                                                          AreaName = this.AREA_NAME,
-                                                                          ControllerName = this.CONTROLLER_NAME,
+                                                                          AreaName = AREA_NAME,
+                                                                          ControllerName = CONTROLLER_NAME,
                                                                           ActionName = "RemoveContractModificationDocuments",
                                                                           UseAjax = true,
                                                                           BlockForm = true,
@@ -115,7 +115,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                             // ParentElement is read from _divContractDocumentActions when this
                             // runs. The shared container must exist first, or the button ends up
                             // with no parent.
-                            _btnAddContractModificationDocument = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewButton(elementId: "ContractsManagement.Tendering.SalesContractModificationApply.btnAddContractModificationDocument")
+                            _btnAddContractModificationDocument = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewButton("ContractsManagement.Tendering.SalesContractModificationApply.btnAddContractModificationDocument")
                             {
                               Controller = this,
                               Id = "btnAddContractModificationDocument",
@@ -154,7 +154,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                                                                           PopupHeight = 550,
                                                                           ShowScrollBars = true,
                                                                           PopupResizable = true,
-                                                                          CallBackUrl = MVCHelper.CreateUrl(modelKey: this.Model.ModelKey.Value, assemblyName: this.AREA_NAME, cName: this.CONTROLLER_NAME, aName: "OnContractModificationDocumentUploaded", useAjax: false)
+                                                                          CallBackUrl = MVCHelper.CreateUrl(this.Model.ModelKey.Value, AREA_NAME, CONTROLLER_NAME, "OnContractModificationDocumentUploaded")
                                                                         });                          
                             
             //we create a configuration validation
@@ -246,7 +246,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                             // ParentElement refers to the button bar. When this method is called
                             // from the bar's initializer, the bar field has already been assigned,
                             // so the parent is set.
-                            _btnCancelModificationApply = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewButton(elementId: "ContractsManagement.Tendering.SalesContractModificationApply.btnCancelModificationApply")
+                            _btnCancelModificationApply = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewButton("ContractsManagement.Tendering.SalesContractModificationApply.btnCancelModificationApply")
                             {
                               Controller = this,
                               Id = "btnCancelModificationApply",
@@ -296,7 +296,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                           {
                             // ParentElement points to the button bar, which must already be
                             // assigned when this runs.
-                            _btnConfirmModificationApply = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewButton(elementId: "ContractsManagement.Tendering.SalesContractModificationApply.btnConfirmModificationApply")
+                            _btnConfirmModificationApply = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewButton("ContractsManagement.Tendering.SalesContractModificationApply.btnConfirmModificationApply")
                             {
                               Controller = this,
                               Id = "btnConfirmModificationApply",

@@ -164,8 +164,8 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                 grdProofOfDepositDocumentsModificationGridHeaderColumnWarrantyValueCol.DisplayOrderBy = false;
                 _grdProofOfDepositDocumentsModificationGrid.HeaderColumns.Add(grdProofOfDepositDocumentsModificationGridHeaderColumnWarrantyValueCol);
                 
-            	// gta is used as given to build each row from a DocumentModelValueNode.
-            	var rowCreator = new MVCViewGridRowCreator<DocumentModelValueNode>(gta);
+            	// Each row is built from a DocumentModelValueNode by CreateProofOfDepositDocumentsModificationGridRow (piece 24).
+            	var rowCreator = new MVCViewGridRowCreator<DocumentModelValueNode>(CreateProofOfDepositDocumentsModificationGridRow);
 	            // Rows are produced per item of the proof-of-deposit collection; an empty
 	            // collection yields a grid with headers and no rows.
 	            _grdProofOfDepositDocumentsModificationGrid.RowCreator = new MVCViewGridCollectionValueNodeRowsCreator<DocumentModelValueNode, DocumentModel>(this.Model.ProofOfDepositDocumentModification, rowCreator);

@@ -80,6 +80,12 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
             AddChildNode(AmortizationPlan);
             WarrantiesManagedbySupplier = new BooleanValueNode();
             AddChildNode(WarrantiesManagedbySupplier);
+            ProofOfDeposit = new BooleanValueNode();
+            AddChildNode(ProofOfDeposit);
+            ProofOfDepositDocumentUploadInSalesContract = new BooleanValueNode();
+            AddChildNode(ProofOfDepositDocumentUploadInSalesContract);
+            ProofOfDepositWarrantyValue = new DecimalValueNode();
+            AddChildNode(ProofOfDepositWarrantyValue);
         }
 
         public virtual BooleanValueNode AdvancePayments { get; protected set; }
@@ -145,5 +151,14 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
         public virtual BooleanValueNode ComplianceOther { get; protected set; }
 
         public virtual StringValueNode ComplianceOtherDescription { get; protected set; }
+
+        /// <summary>Whether the warranties are given as a proof of deposit.</summary>
+        public virtual BooleanValueNode ProofOfDeposit { get; protected set; }
+
+        /// <summary>Whether the proof of deposit document is uploaded on the sales contract.</summary>
+        public virtual BooleanValueNode ProofOfDepositDocumentUploadInSalesContract { get; protected set; }
+
+        /// <summary>The value of the warranty the proof of deposit covers.</summary>
+        public virtual DecimalValueNode ProofOfDepositWarrantyValue { get; protected set; }
     }
 }

@@ -32,6 +32,10 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
             AddChildNode(State);
             FinalDocumentsIds = new Int64ValueNodeCollection();
             AddChildNode(FinalDocumentsIds);
+            BaseState = new SalesContractStateValueNode();
+            AddChildNode(BaseState);
+            TotalDecimalPlaces = new Int32ValueNode();
+            AddChildNode(TotalDecimalPlaces);
         }
 
         /// <summary>The contract's reference; the standalone edit model makes it required.</summary>
@@ -65,5 +69,11 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
         public virtual StringValueNode State { get; protected set; }
         /// <summary>The ids of the contract's final documents (a document printed from a template joins them).</summary>
         public virtual Int64ValueNodeCollection FinalDocumentsIds { get; protected set; }
+
+        /// <summary>The contract's base state (the modification dialog checks for an invited contract).</summary>
+        public virtual SalesContractStateValueNode BaseState { get; protected set; }
+
+        /// <summary>The number of decimal places of the contract's totals (the amount boxes' format).</summary>
+        public virtual Int32ValueNode TotalDecimalPlaces { get; protected set; }
     }
 }

@@ -19,6 +19,12 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Models
             AddChildNode(IsSigned);
             Type = new StringValueNode();
             AddChildNode(Type);
+            State = new DocumentStateValueNode();
+            AddChildNode(State);
+            Signatures = new SignatureModelValueNodeCollectionValueNode();
+            AddChildNode(Signatures);
+            SupplierAddedDocument = new BooleanValueNode();
+            AddChildNode(SupplierAddedDocument);
         }
 
         /// <summary>The unique identifier of the document's classification (a document group's lookup sets it).</summary>

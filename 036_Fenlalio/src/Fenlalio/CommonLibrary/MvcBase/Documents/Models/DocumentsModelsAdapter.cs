@@ -20,6 +20,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Models
             target.File.Value.Name.Value = source.Name;
             target.Size.Value = source.Size;
             target.UploadedDateTime.Value = source.UploadedDateTime;
+            target.State.Value = source.State;
             return target;
         }
 
@@ -86,7 +87,8 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Models
                 FileId = source.FileId.Value,
                 KeyLocation = source.KeyLocation.Value,
                 Size = source.Size.Value.GetValueOrDefault(),
-                UploadedDateTime = source.UploadedDateTime.Value.GetValueOrDefault()
+                UploadedDateTime = source.UploadedDateTime.Value.GetValueOrDefault(),
+                State = source.State.Value
             };
         }
 

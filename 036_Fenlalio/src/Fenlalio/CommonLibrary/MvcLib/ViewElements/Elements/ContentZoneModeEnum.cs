@@ -12,6 +12,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         SpecifyComponentMode,
         /// <summary>The zone's content is asked for after the page has loaded.</summary>
         LazyLoad,
+        /// <summary>The sales contract modification dialog's signature details: as LazyLoad.</summary>
+        Lazy = LazyLoad,
         /// <summary>The zone's content is its MVC instance's action, asked for with the zone's arguments.</summary>
         Dynamic,
         /// <summary>The zone's content is its MVC instance's action, loaded into the zone by an ajax call.</summary>

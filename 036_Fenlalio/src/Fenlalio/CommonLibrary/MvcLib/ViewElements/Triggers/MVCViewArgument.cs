@@ -6,6 +6,16 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers
     /// </summary>
     public class MVCViewArgument
     {
+        public MVCViewArgument()
+        {
+        }
+
+        /// <summary>An argument of that name, its value set after.</summary>
+        public MVCViewArgument(string name)
+        {
+            Name = name;
+        }
+
         public string Name { get; set; }
 
         public object Value { get; set; }

@@ -17,7 +17,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers
         }
 
         /// <summary>A trigger that calls the action of the area's controller with the arguments.</summary>
-        public MVCViewElementCallActionTrigger(string areaName, string controllerName, string actionName, MVCViewArgument[] arguments, bool useAjax = false, bool blockForm = false, HttpVerbs method = HttpVerbs.Post)
+        public MVCViewElementCallActionTrigger(string areaName, string controllerName, string actionName, MVCViewArgument[] arguments = null, bool useAjax = false, bool blockForm = false, HttpVerbs method = HttpVerbs.Post)
             : this()
         {
             AreaName = areaName;
