@@ -542,6 +542,26 @@ namespace AlneDex.Mvc.Marketplace.Helpers
             }
 
             private static string _AddChapter_DefaultValue = "Add chapter";
+
+            private static string _RequirementQuestionDescription = "Marketplace.DataSheet.DataSheetMessages.RequirementQuestionDescription";
+            /// <summary>
+            /// The translatable sentence wrapper for the price list requirement edit's error when
+            /// another requirement of the question has the same description.
+            /// </summary>
+            public static Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper RequirementQuestionDescription
+            {
+                get
+                {
+                    return new Fenlalio.CommonLibrary.MvcLib.Expressions.TranslatorValueWrapper
+                    {
+                        ScreenCode = _RequirementQuestionDescription,
+                        ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Default,
+                        DefaultValue = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper(_RequirementQuestionDescription_DefaultValue)
+                    };
+                }
+            }
+
+            private static string _RequirementQuestionDescription_DefaultValue = "The question already has a requirement with this description";
         }
 
         /// <summary>

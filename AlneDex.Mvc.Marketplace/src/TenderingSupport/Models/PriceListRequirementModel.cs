@@ -7,5 +7,13 @@ namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models
     [Serializable]
     public class PriceListRequirementModel : PriceListRequirementModelGenerated
     {
+        /// <summary>
+        /// Gives the requirement its identifier (the key of the lines' values it sets), taken from
+        /// its description, so that editing the description changes the key.
+        /// </summary>
+        public void AssignIdentifier()
+        {
+            Identifier.Value = Description.Value;
+        }
     }
 }

@@ -39,7 +39,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
                 // The minimum label must already exist here, or the box has no label associated
                 // with it.
                 this._nbxRestrictionMinValue.AssociatedLabel = this._lblMinimumValueGen;
-                this._nbxRestrictionMinValue.MaskType = Fenlalio.CommonLibrary.Common.NumberDataMask.CurrencyValue;
+                this._nbxRestrictionMinValue.MaskType = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.NumberDataMask.CurrencyValue;
                 this._nbxRestrictionMinValue.Value = ((AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.PriceListRequirementModelGenerated)this.Model.RequirementInEdition.Value).RestrictionMinValue;
                 // The MinValue and MaxValue limits are copied only when the restriction and its
                 // bound are present and set; otherwise the numeric box keeps its own default

@@ -9,6 +9,30 @@ namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated
     [Serializable]
     public abstract class PriceListRequirementModelGenerated : MVCEntityModelBase, IMVCViewFlatTreeNode
     {
+        protected PriceListRequirementModelGenerated()
+        {
+            Description = new StringValueNode();
+            AddChildNode(Description);
+            Identifier = new StringValueNode();
+            AddChildNode(Identifier);
+            RequirementType = new PriceListRequirementTypeValueNode();
+            AddChildNode(RequirementType);
+            Obligatoriness = new PriceListRequirementObligatorinessTypeValueNode();
+            AddChildNode(Obligatoriness);
+            HasRestrictions = new BooleanValueNode();
+            AddChildNode(HasRestrictions);
+            RestrictionType = new PriceListRequirementRestrictionTypeValueNode();
+            AddChildNode(RestrictionType);
+            RestrictionMinValue = new DecimalValueNode();
+            AddChildNode(RestrictionMinValue);
+            RestrictionMaxValue = new DecimalValueNode();
+            AddChildNode(RestrictionMaxValue);
+            OptionsList = new PriceListRequirementOptionModelValueNodeCollectionValueNode();
+            AddChildNode(OptionsList);
+            SystemRequirement = new BooleanValueNode();
+            AddChildNode(SystemRequirement);
+        }
+
         public StringValueNode Description { get; set; }
 
         public StringValueNode Identifier { get; set; }

@@ -8,6 +8,12 @@ namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated
     [Serializable]
     public abstract class PriceListRequirementOptionModelGenerated : MVCEntityModelBase, IMVCViewFlatTreeNode
     {
+        protected PriceListRequirementOptionModelGenerated()
+        {
+            OptionValueText = new StringValueNode();
+            AddChildNode(OptionValueText);
+        }
+
         public StringValueNode OptionValueText { get; set; }
 
         public override object Clone()

@@ -34,6 +34,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         BigDecimal = DoubleToTwoPrecision,
         // The tendering support time duration screen's box: no mask given.
         NotSpecified = None,
+        // The price list requirement edit's restriction bounds: a currency amount.
+        CurrencyValue = Money,
         // The tendering support bid value by bidder screen's percentage boxes.
         Percentage = Percent,
         // The contract execution plan by percentage dialog's boxes: a percentage, at most 100 with two decimals.
