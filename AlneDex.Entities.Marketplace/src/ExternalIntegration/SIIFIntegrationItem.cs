@@ -11,5 +11,6 @@ namespace AlneDex.Entities.Marketplace.ExternalIntegration
         public string Code { get; set; }
         public Fenlalio.CommonLibrary.Entities.Common.ItemTypeEnumEnum? ItemType { get; set; }
         public string UniqueIdentifier { get; set; }
+        public Fenlalio.CommonLibrary.Entities.Common.ItemIntegrationStateEnumEnum? IntegrationState { get; set; }
     }
 }

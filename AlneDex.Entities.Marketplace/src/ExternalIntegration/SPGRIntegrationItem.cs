@@ -11,5 +11,6 @@ namespace AlneDex.Entities.Marketplace.ExternalIntegration
         public bool IsValid { get; set; }
         public string CDPCode { get; set; }
         public string PCICode { get; set; }
+        public Fenlalio.CommonLibrary.Entities.Common.SPGRIntegrationStateEnum? IntegrationState { get; set; }
     }
 }
