@@ -30,6 +30,24 @@ namespace AlneDex.Tests
             Assert.IsTrue(Init(planId, null).EditAvailable.Value);
         }
 
+        [Test]
+        public void LogModificationUserApproval_StoresTheApprovalAndTheSupplierAcknowledgement()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioMarketplace");
+            database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE FROM ModificationRejectionLog WHERE ProcurementContractModificationRejectionLogId = 4004"));
+
+            using (new RepositoryContext())
+            using (var bt = new LogModificationUserApprovalBusinessTransaction(new ApplicationInfo(), new SessionInfo { ResponsibleUser = "user-004" }, new ProcessInfo()))
+            {
+                bt.Input = new LogModificationUserApprovalBusinessTransactionInput { ContractModificationId = 4004, IsAckowledgeBySupplier = true };
+                bt.Execute();
+                Assert.IsTrue(bt.Output.Success);
+            }
+
+            Assert.AreEqual("user-004 Approval 10;SupplierDummy Acknowledgment 11", Convert.ToString(database.ExecuteScalar(database.GetSqlStringCommand(
+                "SELECT GROUP_CONCAT(CONCAT(UserCode, ' ', Reason, ' ', Type) ORDER BY Id SEPARATOR ';') FROM ModificationRejectionLog WHERE ProcurementContractModificationRejectionLogId = 4004"))));
+        }
+
         private static InitContractExecutionPlanEditByPercentageModelBusinessTransactionOuput Init(long planId, bool? fromSalesContract)
         {
             using (new RepositoryContext())

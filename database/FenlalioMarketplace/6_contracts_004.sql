@@ -210,3 +210,29 @@ CREATE PROCEDURE FinancialDocumentSearch(CompanyCode VARCHAR(64), Name VARCHAR(2
   ORDER BY d.Id;;
 
 DELIMITER ;
+
+-- The log entries of the procurement contract modifications, stored by the conventions (004's
+-- LogModificationUserApproval writes the user's approval and, when the supplier acknowledged, its acknowledgement).
+CREATE TABLE IF NOT EXISTS ModificationRejectionLog (
+  Id BIGINT AUTO_INCREMENT PRIMARY KEY,
+  VersionNumber INT NOT NULL DEFAULT 0,
+  UniqueIdentifier VARCHAR(64),
+  UserCode VARCHAR(64),
+  Reason VARCHAR(4000),
+  CreationDate DATETIME,
+  Type INT,
+  ProcurementContractModificationRejectionLogId BIGINT
+);
+
+DELIMITER ;;
+
+CREATE PROCEDURE ModificationRejectionLogInsert(UserCode VARCHAR(64), Reason VARCHAR(4000), CreationDate DATETIME, Type INT,
+  ProcurementContractModificationRejectionLogId BIGINT, UniqueIdentifier VARCHAR(64), InternalUID CHAR(36), PersistOrder INT)
+BEGIN
+  INSERT INTO ModificationRejectionLog (UserCode, Reason, CreationDate, Type, ProcurementContractModificationRejectionLogId,
+    UniqueIdentifier)
+  VALUES (UserCode, Reason, CreationDate, Type, ProcurementContractModificationRejectionLogId, UniqueIdentifier);
+  SELECT LAST_INSERT_ID() AS Id;
+END;;
+
+DELIMITER ;

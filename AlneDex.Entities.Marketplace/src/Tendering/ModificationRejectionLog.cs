@@ -3,7 +3,7 @@ using System;
 namespace AlneDex.Entities.Marketplace.Tendering
 {
     [Serializable]
-    public class ModificationRejectionLog
+    public class ModificationRejectionLog : ModificationRejectionLogGenerated
     {
 
         public string UserCode { get; set; }
@@ -11,7 +11,7 @@ namespace AlneDex.Entities.Marketplace.Tendering
         public DateTime CreationDate { get; set; }
         public ModificationRejectionTypeEnum Type { get; set; }
 
-        /// <summary>Whether the entry is new (not stored yet).</summary>
-        public bool IsNew { get; set; }
+        /// <summary>The procurement contract modification whose log this entry is.</summary>
+        public long? ProcurementContractModificationRejectionLogId { get; set; }
     }
 }

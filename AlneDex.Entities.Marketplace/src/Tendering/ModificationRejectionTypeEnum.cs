@@ -16,5 +16,7 @@ namespace AlneDex.Entities.Marketplace.Tendering
         ProlongLegalAppraisal = 7,
         ProlongUrgentEndingProcess = 8,
         RectifyDiffusion = 9,
+        Approval = 10,
+        Acknowledgment = 11,
     }
 }
