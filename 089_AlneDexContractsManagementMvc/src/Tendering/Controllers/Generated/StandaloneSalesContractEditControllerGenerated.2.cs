@@ -19,17 +19,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 		#region Controller Information
 
 		/// <summary>
-		/// Identifies the wizard steps that GetContractToolbarSelectedItem can return.
-		/// </summary>
-		protected enum ContractToolbarEnum
-		{
-			GeneralInfo,
-			ContractCatalogue,
-			ContractDocument,
-			ContractConditions
-		}
-
-		/// <summary>
 		/// Override this method and return a value different than null in order to set the Step to be selected when the view is loaded in the client side
 		/// </summary>
 		/// <returns>Enum value that represents the Step to be selected in the client side</returns>

@@ -380,42 +380,5 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
         }
         #endregion
         
-        /// <summary>
-        /// These are the toolbar entries the Show methods decide on. Back and ClosePopUp have no
-        /// condition in this class.
-        /// </summary>
-        protected enum ContractToolbarEnum
-        {
-            
-            Back,
-            
-            PreviousStepButton,
-            
-            UpdateButton,
-            
-            UpdateAndBackButton,
-            
-            EditButton,
-            
-            SendForApproval,
-            
-            SubmitContract,
-            
-            MarkASPaidContract,
-            
-            ActivateContract,
-            
-            RejectContract,
-            
-            SuspendContract,
-            
-            ReactivateContract,
-            
-            CancelContract,
-            
-            DorviFenButton,
-            
-            ClosePopUp,
-        }
     }
 }

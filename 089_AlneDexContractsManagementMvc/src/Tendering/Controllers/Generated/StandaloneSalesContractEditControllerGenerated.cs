@@ -6,8 +6,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     using System.Web.Mvc;
     using Newtonsoft.Json;
     using AlneDex.ContractsManagement.Mvc.Tendering.Models;
-    using AlneDex.DataSheetManager.DataSheet.Controllers;
-    using AlneDex.DataSheetManager.DataSheet.Models;
     using AlneDex.Mvc.Marketplace.Common.Models;
     using AlneDex.Services.Community.Contracts;
     using AlneDex.Services.Marketplace.Contracts.Tendering;
@@ -442,11 +440,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
         
         protected MVCViewDiv _divContractMainLocationDetailsArea;
         
-        /// <summary>
-        /// The main location details come from an included location-edit controller bound to this
-        /// screen's model type.
-        /// </summary>
-        protected MVCViewInclude<LocationEditInMarketplaceController, LocationEditInMarketplaceModel, StandaloneSalesContractEditModel> _divContractMainLocationDetailsAreaIncContractMainLocationDetails;
         
         protected MVCViewBreakline _stpContractConditionsStepBrkMainLocationsBreak;
         
@@ -755,7 +748,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
         
         protected MVCViewFieldSet _fdsContractCatalogueStepFS;
         
-        protected MVCViewInclude<DataSheetManagerController, DataSheetManagerModel, StandaloneSalesContractEditModel> _incCatalogueItems;
         
         /// <summary>
         /// Fourth step: the contract documents and the supplier signatures.
@@ -1067,5 +1059,43 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
         private static Func<string, string, IValueWrapper<string>> _valueBuilder1;
 
         private static Func<string, string, IValueWrapper<string>> _valueBuilder2;
+        
+        /// <summary>
+        /// These are the toolbar entries the Show methods decide on. Back and ClosePopUp have no
+        /// condition in this class.
+        /// </summary>
+        protected enum ContractToolbarEnum
+        {
+            
+            Back,
+            
+            PreviousStepButton,
+            
+            UpdateButton,
+            
+            UpdateAndBackButton,
+            
+            EditButton,
+            
+            SendForApproval,
+            
+            SubmitContract,
+            
+            MarkASPaidContract,
+            
+            ActivateContract,
+            
+            RejectContract,
+            
+            SuspendContract,
+            
+            ReactivateContract,
+            
+            CancelContract,
+            
+            DorviFenButton,
+            
+            ClosePopUp,
+        }
     }
 }
