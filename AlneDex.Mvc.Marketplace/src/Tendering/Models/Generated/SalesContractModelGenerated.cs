@@ -6,10 +6,68 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
 {
     /// <summary>The generated part of a sales contract: its value nodes.</summary>
     [Serializable]
-    public abstract class SalesContractModelGenerated : MVCModelBase
+    public abstract partial class SalesContractModelGenerated : MVCModelBase
     {
         protected SalesContractModelGenerated()
         {
+            Id = new Int64ValueNode();
+            AddChildNode(Id);
+            Type = new SalesContractTypeValueNode();
+            AddChildNode(Type);
+            BaseState = new SalesContractStateValueNode();
+            AddChildNode(BaseState);
+            Description = new StringValueNode();
+            AddChildNode(Description);
+            FromOpportunityDossier = new BooleanValueNode();
+            AddChildNode(FromOpportunityDossier);
+            HasLegalBinding = new BooleanValueNode();
+            AddChildNode(HasLegalBinding);
+            StartDate = new DateTimeValueNode();
+            AddChildNode(StartDate);
+            EndDate = new DateTimeValueNode();
+            AddChildNode(EndDate);
+            ExpectedDuration = new Int32ValueNode();
+            AddChildNode(ExpectedDuration);
+            ExpectedDurationUnit = new ExpectedDurationUnitsValueNode();
+            AddChildNode(ExpectedDurationUnit);
+            IsRenewable = new BooleanValueNode();
+            AddChildNode(IsRenewable);
+            RenewalDate = new DateTimeValueNode();
+            AddChildNode(RenewalDate);
+            IsBreakable = new BooleanValueNode();
+            AddChildNode(IsBreakable);
+            BreakingDate = new DateTimeValueNode();
+            AddChildNode(BreakingDate);
+            PaymentConditions = new PaymentConditionsValueNode();
+            AddChildNode(PaymentConditions);
+            PaymentMethod = new StringValueNode();
+            AddChildNode(PaymentMethod);
+            PaymentTerm = new StringValueNode();
+            AddChildNode(PaymentTerm);
+            PaymentNoteReference = new StringValueNode();
+            AddChildNode(PaymentNoteReference);
+            SDDAccountDetails = new SalesContractSDDAccountModelValueNode();
+            AddChildNode(SDDAccountDetails);
+            BillingAccountId = new Int64ValueNode();
+            AddChildNode(BillingAccountId);
+            BillingAddressOption = new BillingAddressOptionsValueNode();
+            AddChildNode(BillingAddressOption);
+            BillingAddress = new StringValueNode();
+            AddChildNode(BillingAddress);
+            BillingStartDate = new DateTimeValueNode();
+            AddChildNode(BillingStartDate);
+            BillingEndDate = new DateTimeValueNode();
+            AddChildNode(BillingEndDate);
+            MainLocationUniqueIdentifier = new StringValueNode();
+            AddChildNode(MainLocationUniqueIdentifier);
+            HasDeliveryLocation = new BooleanValueNode();
+            AddChildNode(HasDeliveryLocation);
+            DeliveryStartDate = new DateTimeValueNode();
+            AddChildNode(DeliveryStartDate);
+            DeliveryEndDate = new DateTimeValueNode();
+            AddChildNode(DeliveryEndDate);
+            AttachmentsIds = new Int64ValueNodeCollection();
+            AddChildNode(AttachmentsIds);
             Reference = new StringValueNode();
             AddChildNode(Reference);
             FinancialSettings = new FinancialSettingsModelValueNode();
