@@ -173,23 +173,23 @@ using Fenlalio.CommonLibrary.MetaModels.Elements;
                     	Controller = this,
                         Id = "dtbDeliveryStartDateP3Gen",
                         Name = "dtbDeliveryStartDateP3Gen",
-                    ValueNode = () => { return Base.Model.CurrentContract.Value.DeliveryStartDate; },
+                    ValueNode = () => { return base.Model.CurrentContract.Value.DeliveryStartDate; },
 	                    ParentElement = _tblDeliveryLocationDetailsTableTrDeliveryStartDateRowTdDeliveryStartDateCell,
                         HelpText = helpTextage,
                         Title = helpTextage,
-						Value = Base.Model.CurrentContract.Value.DeliveryStartDate
+						Value = base.Model.CurrentContract.Value.DeliveryStartDate
 	                };
                     // The node identifier is attached only when a contract is present, its
                     // DeliveryStartDate exists and that field is enabled. A missing or disabled
                     // date keeps whatever NodeId it already had.
-                    if(Base.Model.CurrentContract.HasValue && Base.Model.CurrentContract.Value.DeliveryStartDate != null && Base.Model.CurrentContract.Value.DeliveryStartDate.IsEnabled)
+                    if(base.Model.CurrentContract.HasValue && base.Model.CurrentContract.Value.DeliveryStartDate != null && base.Model.CurrentContract.Value.DeliveryStartDate.IsEnabled)
                         { 
                           // The "_txt" suffix links the model node to the date box's text input
                           // rather than to its container id. Keep it in step with the Name given
                           // to the box above.
-                          var nodeId = new MVCViewElementNodeIdentifier(Base.Model.CurrentContract.Value.DeliveryStartDate);
+                          var nodeId = new MVCViewElementNodeIdentifier(base.Model.CurrentContract.Value.DeliveryStartDate);
                             nodeId.Name = "dtbDeliveryStartDateP3Gen_txt";
-                            Base.Model.CurrentContract.Value.DeliveryStartDate.NodeId = nodeId;
+                            base.Model.CurrentContract.Value.DeliveryStartDate.NodeId = nodeId;
                         }
                 }
             }

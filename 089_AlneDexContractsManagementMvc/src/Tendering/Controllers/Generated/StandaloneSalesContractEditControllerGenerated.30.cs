@@ -29,7 +29,6 @@ using AlneDex.PaymentGateway.Services.Contracts;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Services.Marketplace.Contracts;
 using Fenlalio.Translator.Services.Contracts;
-using Archive = AlneDex.Archive.Client.Archive;
 using System.Web.Configuration;
 using System.Security.Cryptography;
 using AlneDex.BusinessItemLibrary.MVC;

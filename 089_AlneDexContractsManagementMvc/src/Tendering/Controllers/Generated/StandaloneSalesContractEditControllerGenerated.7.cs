@@ -21,7 +21,6 @@ using AlneDex.Mvc.Marketplace.Tendering.Models;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using AlneDex.Entities;
 using Fenlalio.CommonLibrary.Entities;
-using MetaModel = Fenlalio.CommonLibrary.MetaModels.Metadata.MetaModel;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {
