@@ -47,9 +47,9 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 			//Avoid re-initializing the model... very helpful in such cases, such as the paginargin state which is different in the model for each request, but must not be reset.
 			if (includeElement.IncludedController.Model == null)
 			{								
-				((MVCControllerBase<ContractAttestationDocumentsModel>)includeElement.IncludedController).AvoidCallingInitTransaction = false;
+				((MVCInstanceControllerBase<ContractAttestationDocumentsModel>)includeElement.IncludedController).AvoidCallingInitTransaction = false;
 
-				((MVCControllerBase)includeElement.IncludedController).AvoidInitializingElements = true;
+				((MVCInstanceControllerBase<ContractAttestationDocumentsModel>)includeElement.IncludedController).AvoidInitializingElements = true;
 
 			    // Exactly one entry action runs: View for the view perspective, Modification for
 			    // the modification perspective, Index for every other perspective.
