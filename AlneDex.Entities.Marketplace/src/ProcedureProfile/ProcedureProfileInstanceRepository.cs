@@ -7,7 +7,7 @@ namespace AlneDex.Entities.Marketplace.ProcedureProfile
     /// Stores and loads the procedure profile instances by the naming conventions, and finds the
     /// documents of an instance.
     /// </summary>
-    public class ProcedureProfileInstanceRepository : ProcedureDocumentRepository<ProcedureProfileInstance>, IProcedureProfileInstanceRepository
+    public class ProcedureProfileInstanceRepository : ProcedureProfileInstanceRepositoryGenerated, IProcedureProfileInstanceRepository
     {
         public ProcedureProfileInstanceRepository(string databaseName) : base(databaseName)
         {

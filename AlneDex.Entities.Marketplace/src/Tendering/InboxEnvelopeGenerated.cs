@@ -56,6 +56,13 @@ namespace AlneDex.Entities.Marketplace.Tendering
             get { return Children(ref _Lots, () => InboxEnvelopeLot.Repository.GetByRelation("InboxEnvelope", Id)); }
             set { _Lots = value; }
         }
+        private EntityList<InboxEnvelopeDocument> _ParsedDocuments;
+        /// <summary>The documents parsed from the envelope's reply.</summary>
+        public virtual EntityList<InboxEnvelopeDocument> ParsedDocuments
+        {
+            get { return Children(ref _ParsedDocuments, () => InboxEnvelopeDocument.Repository.GetByRelation("InboxEnvelope", Id)); }
+            set { _ParsedDocuments = value; }
+        }
         private int? _ArrivalOrder;
         public virtual int? ArrivalOrder { get { return _ArrivalOrder; } set { SetValue(ref _ArrivalOrder, value); } }
         private DateTime? _ArrivalDatetime;

@@ -57,14 +57,14 @@ namespace AlneDex.BLTemplate.Entities.TenderingSupport.BusinessTransactions
 
             // Any status other than ImportInProgress counts as finished, including a request with
             // no status stored at all.
-            if (request.ImportRequestLotsStatus != (short) ImportLotsStatusEnum.ImportInProgress
+            if (request.ImportRequestLotsStatus != (short) ImportRequestLotsStatusLovEnum.ImportInProgress
                 || request.ImportRequestLotsStatus == null)
             {
                 Output.ImportTerminated = true;
                 // Success is reported only for ImportDone. A null status, or any other finished
                 // state, leaves ImportSucess false. ImportSucess is only meaningful when
                 // ImportTerminated is true; otherwise it keeps its default of false.
-                Output.ImportSucess = request.ImportRequestLotsStatus == (short) ImportLotsStatusEnum.ImportDone;
+                Output.ImportSucess = request.ImportRequestLotsStatus == (short) ImportRequestLotsStatusLovEnum.ImportDone;
             }
 }
         #endregion

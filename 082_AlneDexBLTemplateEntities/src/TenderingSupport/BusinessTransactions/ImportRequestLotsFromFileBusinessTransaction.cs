@@ -466,7 +466,7 @@ namespace AlneDex.BLTemplate.Entities.TenderingSupport.BusinessTransactions
                         // After the last sheet the status moves to CalculatingTotals and the
                         // CalculateTotals action is committed in the same transaction, so the
                         // status change and the action land together or not at all.
-                        req.ImportRequestLotsStatus =(short) ImportRequestLotsStatusEnum.CalculatingTotals;
+                        req.ImportRequestLotsStatus =(short) ImportRequestLotsStatusLovEnum.CalculatingTotals;
                         using (CommitDocumentInstanceChangeBusinessTransaction tr = new CommitDocumentInstanceChangeBusinessTransaction(this))
                         {
                             tr.Input = new CommitDocumentInstanceChangeBusinessTransactionInput();

@@ -58,7 +58,7 @@ namespace AlneDex.BLTemplate.Entities.TenderingSupport.BusinessTransactions
             {
                 // Set before the commit so the persisted request shows Processing while the
                 // background import runs.
-                request.ImportRequestLotsStatus = (short?)ImportRequestLotsEnum.Processing;
+                request.ImportRequestLotsStatus = (short?)ImportRequestLotsStatusLovEnum.ImportInProgress;
 
                 using (CommitDocumentInstanceChangeBusinessTransaction ct = new CommitDocumentInstanceChangeBusinessTransaction(this))
                 {
