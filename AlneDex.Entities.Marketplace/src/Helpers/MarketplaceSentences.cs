@@ -16,6 +16,13 @@ namespace AlneDex.Entities.Marketplace.Helpers
             public static string APPRelatedProcedureCannotBeDeleted_DefaultValue = "The annual purchasing plan can not be deleted: a procedure is related to it.";
         }
 
+        public static class CompaniesMessages
+        {
+            public static string CompanyDeactivationSufixName = "Marketplace.Companies.CompaniesMessages.CompanyDeactivationSufixName";
+
+            public static string CompanyDeactivationSufixName_DefaultValue = "(NOT ACTIVE)";
+        }
+
         public static class TenderingMessages
         {
             public static string ExternalIntegrationSettingsNotFound = "Marketplace.Tendering.TenderingMessages.ExternalIntegrationSettingsNotFound";

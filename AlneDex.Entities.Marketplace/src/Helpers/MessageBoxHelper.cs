@@ -16,7 +16,7 @@ namespace AlneDex.Entities.Marketplace.Helpers
         }
 
         /// <summary>The messages of the box at that address, from startIdx to endIdx.</summary>
-        public static CustomList<GetMessagesByMessageBoxAddressQueryResultSet> GetMessagesByMessageBoxAddress(string address, long startIdx = 1, long endIdx = long.MaxValue)
+        public static Fenlalio.CommonLibrary.Entities.PagedList<GetMessagesByMessageBoxAddressQueryResultSet> GetMessagesByMessageBoxAddress(string address, long startIdx = 1, long endIdx = long.MaxValue)
         {
             return FenlalioMessageBoxHelper.GetMessagesByMessageBoxAddress(address, startIdx, endIdx);
         }

@@ -68,6 +68,9 @@ namespace AlneDex.Entities.Marketplace.ProcedureProfile
             }
         }
 
+        /// <summary>The profile's label in the current language, for display; not stored.</summary>
+        public virtual string Label { get; set; }
+
         private string _DefaultLanguage;
         public virtual string DefaultLanguage { get { return _DefaultLanguage; } set { SetValue(ref _DefaultLanguage, value); } }
         private string _Name;

@@ -36,6 +36,15 @@ namespace AlneDex.Entities.Marketplace.ProcedureProfile
             return GetCustomList("[dbo].[ProcedureProfileCatalogGetAllActive]", false);
         }
 
+        /// <summary>
+        /// The catalogs the teams administration's advanced search offers: the active version of each profile's catalog
+        /// (the callers keep those the company has access to).
+        /// </summary>
+        public EntityList<ProcedureProfileCatalog> GetAllActive4TeamsAdminAdvancedSearch()
+        {
+            return GetAllActiveProcedureProfileCatalog();
+        }
+
         /// <summary>The catalogs in the searched state ([dbo].[ProcedureProfileCatalogIndexedSearch] with @State).</summary>
         public Fenlalio.CommonLibrary.Collections.CustomList<ProcedureProfileCatalogIndexedSearchQueryResultSet> ProcedureProfileCatalogIndexedSearch(ProcedureProfileCatalogIndexedSearchQueryParameters queryParameters)
         {

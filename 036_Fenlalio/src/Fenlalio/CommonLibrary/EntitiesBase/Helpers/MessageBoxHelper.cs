@@ -60,9 +60,9 @@ namespace Fenlalio.CommonLibrary.EntitiesBase.Helpers
         }
 
         /// <summary>The messages of the box at that address, from startIdx to endIdx.</summary>
-        public static CustomList<GetMessagesByMessageBoxAddressQueryResultSet> GetMessagesByMessageBoxAddress(string address, long startIdx = 1, long endIdx = long.MaxValue)
+        public static Fenlalio.CommonLibrary.Entities.PagedList<GetMessagesByMessageBoxAddressQueryResultSet> GetMessagesByMessageBoxAddress(string address, long startIdx = 1, long endIdx = long.MaxValue)
         {
-            return new CustomList<GetMessagesByMessageBoxAddressQueryResultSet>(MessageGenerated.Repository.GetMessagesByMessageBoxAddress(address, startIdx, endIdx));
+            return MessageGenerated.Repository.GetMessagesByMessageBoxAddress(address, startIdx, endIdx);
         }
 
         /// <summary>The box of that address; null when there is none.</summary>
