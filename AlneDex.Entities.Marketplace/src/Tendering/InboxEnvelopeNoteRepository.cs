@@ -8,5 +8,16 @@ namespace AlneDex.Entities.Marketplace.Tendering
         public InboxEnvelopeNoteRepository(string databaseName) : base(databaseName)
         {
         }
+
+        /// <summary>
+        /// The note in edition on the inbox envelope of that id, or null
+        /// ([dbo].[GetInboxEnvelopeNoteByEnvelopeId] with @EnvelopeId).
+        /// </summary>
+        public virtual InboxEnvelopeNote GetInboxEnvelopeNoteByEnvelopeId(long envelopeId)
+        {
+            RepositoryParameterCollection parameters = new RepositoryParameterCollection();
+            parameters.AddInParameter("EnvelopeId", System.Data.DbType.Int64, envelopeId);
+            return GetCustom(parameters, "[dbo].[GetInboxEnvelopeNoteByEnvelopeId]", false);
+        }
     }
 }

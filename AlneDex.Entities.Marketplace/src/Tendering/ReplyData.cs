@@ -20,6 +20,23 @@ namespace AlneDex.Entities.Marketplace.Tendering
             get { return Children(ref _DataSheetDivisions, () => AlneDex.Entities.Marketplace.TenderingSupport.BusinessItemOutlineContainer.Repository.GetByRelation("ReplyData", Id)); }
             set { _DataSheetDivisions = value; }
         }
+        private ReplyAnalysis _ReplyAnalysisData;
+        /// <summary>
+        /// The reply analysis whose Data this sheet is, read on first use by the relation convention
+        /// ([dbo].[ReplyAnalysisByData] with @Id, this sheet's id); null when none is.
+        /// </summary>
+        public virtual ReplyAnalysis ReplyAnalysisData
+        {
+            get
+            {
+                if (_ReplyAnalysisData == null && Id > 0)
+                {
+                    EntityList<ReplyAnalysis> analyses = ReplyAnalysis.Repository.GetByRelation("Data", Id);
+                    _ReplyAnalysisData = analyses != null && analyses.Count > 0 ? analyses[0] : null;
+                }
+                return _ReplyAnalysisData;
+            }
+        }
         private bool _HasAmendmentIconography;
         public virtual bool HasAmendmentIconography { get { return _HasAmendmentIconography; } set { SetValue(ref _HasAmendmentIconography, value); } }
         private string _RequestDataUniqueIdentifier;

@@ -50,7 +50,20 @@ namespace AlneDex.Entities.Marketplace.TenderingSupport
         public virtual long? RequestDataDataSheetDivisionsId { get { return _RequestDataDataSheetDivisionsId; } set { SetValue(ref _RequestDataDataSheetDivisionsId, value); } }
 
         private long? _ReplyDataDataSheetDivisionsId;
-        public virtual long? ReplyDataDataSheetDivisionsId { get { return _ReplyDataDataSheetDivisionsId; } set { SetValue(ref _ReplyDataDataSheetDivisionsId, value); } }
+        public virtual long? ReplyDataDataSheetDivisionsId { get { return _ReplyDataDataSheetDivisions != null ? _ReplyDataDataSheetDivisions.Id : _ReplyDataDataSheetDivisionsId; } set { SetValue(ref _ReplyDataDataSheetDivisionsId, value); } }
+
+        private AlneDex.Entities.Marketplace.Tendering.ReplyData _ReplyDataDataSheetDivisions;
+        /// <summary>The reply data sheet this division belongs to, loaded by ReplyDataDataSheetDivisionsId on first use.</summary>
+        public virtual AlneDex.Entities.Marketplace.Tendering.ReplyData ReplyDataDataSheetDivisions
+        {
+            get
+            {
+                if (_ReplyDataDataSheetDivisions == null && _ReplyDataDataSheetDivisionsId.HasValue && _ReplyDataDataSheetDivisionsId.Value > 0)
+                    _ReplyDataDataSheetDivisions = AlneDex.Entities.Marketplace.Tendering.ReplyData.Repository.GetById(_ReplyDataDataSheetDivisionsId.Value);
+                return _ReplyDataDataSheetDivisions;
+            }
+            set { _ReplyDataDataSheetDivisions = value; ReplyDataDataSheetDivisionsId = value == null ? (long?)null : value.Id; }
+        }
 
         private long? _NegotiationReplyDataDataSheetDivisionsId;
         public virtual long? NegotiationReplyDataDataSheetDivisionsId { get { return _NegotiationReplyDataDataSheetDivisionsId; } set { SetValue(ref _NegotiationReplyDataDataSheetDivisionsId, value); } }
