@@ -21,6 +21,32 @@ namespace AlneDex.Entities.Marketplace.TenderingSupport
             Identifier = Guid.NewGuid().ToString("N");
         }
 
+        /// <summary>
+        /// Gives each outline of the division that holds a business item the item's question, read on the
+        /// supplier's side (with the answer members).
+        /// </summary>
+        public void ConvertItemsToQuestionsSupplierSide()
+        {
+            if (Outlines == null)
+                return;
+            foreach (BusinessItemOutline outline in Outlines.Where(o => o.BusinessItem != null))
+                outline.Question = outline.BusinessItem.ConvertToQuestionSupplierSide();
+        }
+
+        /// <summary>
+        /// The divisions as options to choose from, in their order: each one's id, its identifier as the key
+        /// (the value a chosen division is known by) and its description as the value shown.
+        /// </summary>
+        public static Fenlalio.CommonLibrary.Collections.CustomList<Fenlalio.CommonLibrary.Entities.Common.KeyValuePair> CreateDivisionsList(IEnumerable<BusinessItemOutlineContainer> divisions)
+        {
+            var list = new Fenlalio.CommonLibrary.Collections.CustomList<Fenlalio.CommonLibrary.Entities.Common.KeyValuePair>();
+            if (divisions == null)
+                return list;
+            foreach (BusinessItemOutlineContainer division in divisions)
+                list.Add(new Fenlalio.CommonLibrary.Entities.Common.KeyValuePair { Id = division.Id, Key = division.Identifier, Value = division.Description });
+            return list;
+        }
+
         public bool HasChildrens()
         {
             return !string.IsNullOrEmpty(FirstChildLine);
