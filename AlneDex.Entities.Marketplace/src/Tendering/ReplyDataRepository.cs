@@ -18,6 +18,14 @@ namespace AlneDex.Entities.Marketplace.Tendering
             return GetCustomList(parameters, "[dbo].[GetSupplierOutlineContainerByBuyerCatalogId]", false);
         }
 
+        /// <summary>The reply data with this unique identifier, or null ([dbo].[ReplyDataGetByUniqueIdentifier] with @UniqueIdentifier).</summary>
+        public virtual ReplyData ReplyDataGetByUniqueIdentifier(string uniqueIdentifier)
+        {
+            RepositoryParameterCollection parameters = new RepositoryParameterCollection();
+            parameters.AddInParameter("UniqueIdentifier", DbType.String, uniqueIdentifier);
+            return GetCustom(parameters, "[dbo].[ReplyDataGetByUniqueIdentifier]", false);
+        }
+
         /// <summary>The supplier's reply data of one catalog supplier data, or null.</summary>
         public virtual ReplyData ByCatalogSupplierDataSupplierReplyData(long catalogSupplierDataId)
         {

@@ -23,6 +23,18 @@ namespace AlneDex.Entities.Marketplace.TenderingSupport
 
         /// <summary>
         /// Gives each outline of the division that holds a business item the item's question, read on the
+        /// buyer's side (without the answer members).
+        /// </summary>
+        public void ConvertItemsToQuestionsBuyerSide()
+        {
+            if (Outlines == null)
+                return;
+            foreach (BusinessItemOutline outline in Outlines.Where(o => o.BusinessItem != null))
+                outline.Question = outline.BusinessItem.ConvertToQuestionBuyerSide();
+        }
+
+        /// <summary>
+        /// Gives each outline of the division that holds a business item the item's question, read on the
         /// supplier's side (with the answer members).
         /// </summary>
         public void ConvertItemsToQuestionsSupplierSide()
