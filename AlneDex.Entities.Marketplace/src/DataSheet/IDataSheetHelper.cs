@@ -26,24 +26,8 @@ namespace AlneDex.Entities.Marketplace.DataSheet
             if (dataSheet == null || dataSheet.DataSheetDivisions == null)
                 return informations;
 
-            HashSet<string> lotCodes = lots != null ? new HashSet<string>(lots.Select(l => l.Identifier)) : null;
             foreach (BusinessItemOutlineContainer division in dataSheet.DataSheetDivisions)
-            {
-                IEnumerable<BusinessItemOutline> questions = division.Outlines != null
-                    ? division.Outlines.Where(o => o.BusinessItemId.HasValue)
-                    : Enumerable.Empty<BusinessItemOutline>();
-                if (lotCodes != null)
-                    questions = questions.Where(o => string.IsNullOrEmpty(o.LotCode) || o.LotCode == AllLotsCode || lotCodes.Contains(o.LotCode));
-
-                informations.Add(new DataSheetDivisionInformation
-                {
-                    Identifier = division.Identifier,
-                    Id = division.Id,
-                    FirstChildLine = division.FirstChildLine,
-                    Description = division.Description,
-                    QuestionsInformation = new DataSheetDivisionQuestionsInformation { TotalQuestions = questions.Count() }
-                });
-            }
+                informations.Add(new DataSheetDivisionInformation(division, lots, type));
             return informations;
         }
 

@@ -65,6 +65,15 @@ namespace AlneDex.Entities.Marketplace.TenderingSupport
             set { _ReplyDataDataSheetDivisions = value; ReplyDataDataSheetDivisionsId = value == null ? (long?)null : value.Id; }
         }
 
+        private long? _NegotiationRequestDataDataSheetDivisionsId;
+        public virtual long? NegotiationRequestDataDataSheetDivisionsId { get { return _NegotiationRequestDataDataSheetDivisionsId; } set { SetValue(ref _NegotiationRequestDataDataSheetDivisionsId, value); } }
+
+        private long? _ContractDataDataSheetDivisionsId;
+        public virtual long? ContractDataDataSheetDivisionsId { get { return _ContractDataDataSheetDivisionsId; } set { SetValue(ref _ContractDataDataSheetDivisionsId, value); } }
+
+        private long? _DataSheetTemplateDataSheetDivisionsId;
+        public virtual long? DataSheetTemplateDataSheetDivisionsId { get { return _DataSheetTemplateDataSheetDivisionsId; } set { SetValue(ref _DataSheetTemplateDataSheetDivisionsId, value); } }
+
         private long? _NegotiationReplyDataDataSheetDivisionsId;
         public virtual long? NegotiationReplyDataDataSheetDivisionsId { get { return _NegotiationReplyDataDataSheetDivisionsId; } set { SetValue(ref _NegotiationReplyDataDataSheetDivisionsId, value); } }
 
