@@ -1,4 +1,6 @@
 using System;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Entities.Documents;
 
 namespace AlneDex.Entities.Marketplace.Tendering
 {
@@ -8,5 +10,10 @@ namespace AlneDex.Entities.Marketplace.Tendering
     [Serializable]
     public class ReplyEnvelopeItemDoc : ReplyEnvelopeItemDocGenerated
     {
+        /// <summary>The tags of the item's document (its original document; none without one).</summary>
+        public virtual EntityList<Tag> Tags
+        {
+            get { return OriginalDocument != null ? OriginalDocument.Tags : new EntityList<Tag>(); }
+        }
     }
 }
