@@ -23,21 +23,6 @@ namespace Fenlalio.CommonLibrary.MvcLib.Models
         /// <summary>The screen's model whose nodes the steps hold.</summary>
         public object Model { get; set; }
 
-        /// <summary>How the steps are shown (the step links unless a screen sets another mode).</summary>
-        public MVCStepManagerViewMode StepsViewMode { get; set; }
-
-        /// <summary>The first step a user can go to (shown and not passed over); null when there is none.</summary>
-        public MVCStep GetFirstVisibleStep()
-        {
-            return steps.FirstOrDefault(s => s.IsVisible && !s.StepOver);
-        }
-
-        /// <summary>The last step a user can go to (shown and not passed over); null when there is none.</summary>
-        public MVCStep GetLastVisibleStep()
-        {
-            return steps.LastOrDefault(s => s.IsVisible && !s.StepOver);
-        }
-
         /// <summary>The step of the given id (null when none has it).</summary>
         public MVCStep GetStepById(string id)
         {
