@@ -7,7 +7,7 @@ namespace AlneDex.Entities.Marketplace.Eauctions
     /// <summary>
     /// Stores and loads the EAuctionRequest documents by the naming conventions.
     /// </summary>
-    public class EAuctionRequestRepository : EAuctionRequestRepositoryGenerated, IEAuctionRequestRepository
+    public partial class EAuctionRequestRepository : EAuctionRequestRepositoryGenerated, IEAuctionRequestRepository
     {
         public EAuctionRequestRepository(string databaseName) : base(databaseName)
         {

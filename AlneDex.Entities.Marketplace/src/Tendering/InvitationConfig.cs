@@ -6,7 +6,7 @@ namespace AlneDex.Entities.Marketplace.Tendering
     /// The invitation configuration of a procedure; all behaviour comes from InvitationConfigGenerated.
     /// </summary>
     [Serializable]
-    public class InvitationConfig : InvitationConfigGenerated
+    public partial class InvitationConfig : InvitationConfigGenerated
     {
         // Stored values the invitation screen saves (069's adapter copies them to and from the contract).
         private bool? _SelectCategorySuppliers;

@@ -34,7 +34,8 @@ namespace AlneDex.Entities.Marketplace.Tendering
         private int? _Order;
         /// <summary>The party's place in the invitation list.</summary>
         public virtual int? Order { get { return _Order; } set { SetValue(ref _Order, value); } }
-        private string _RemovedBy;
-        public virtual string RemovedBy { get { return _RemovedBy; } set { SetValue(ref _RemovedBy, value); } }
+        private InvitedPartyRemovedByEnum? _RemovedBy;
+        /// <summary>Why the party was removed from the invitation (none while it is invited).</summary>
+        public virtual InvitedPartyRemovedByEnum? RemovedBy { get { return _RemovedBy; } set { SetValue(ref _RemovedBy, value); } }
     }
 }

@@ -1,0 +1,30 @@
+using System.Data;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Entities;
+
+namespace AlneDex.Entities.Marketplace.Eauctions
+{
+    /// <summary>
+    /// Stores and loads the EAuctionBiddersMinimumBid entities by the naming conventions.
+    /// </summary>
+    public class EAuctionBiddersMinimumBidRepository : ConventionRepository<EAuctionBiddersMinimumBid>
+    {
+        public EAuctionBiddersMinimumBidRepository(string databaseName) : base(databaseName)
+        {
+        }
+
+        /// <summary>
+        /// Deletes the minimum bids of these companies in that e-auction request (the request whose
+        /// invitation configuration names it as EAuctionRequestInvitationId), over all its questions:
+        /// [dbo].[DeleteEAuctionBiddersMinimumBidByCompanyCodes] with @EAuctionRequestId and
+        /// @CompanyCodes (comma separated).
+        /// </summary>
+        public void DeleteEAuctionBiddersMinimumBidByCompanyCodes(long eAuctionRequestId, StringListDataRecord companyCodes)
+        {
+            RepositoryParameterCollection parameters = new RepositoryParameterCollection();
+            parameters.AddInParameter("EAuctionRequestId", DbType.Int64, eAuctionRequestId);
+            parameters.AddInParameter("CompanyCodes", DbType.String, string.Join(",", (System.Collections.Generic.IEnumerable<string>)companyCodes));
+            ExecuteNonQuery(parameters, "[dbo].[DeleteEAuctionBiddersMinimumBidByCompanyCodes]");
+        }
+    }
+}
