@@ -8,6 +8,12 @@ namespace AlneDex.ProcurementProcedureDocuments.MetaModel
     {
         public string Name { get; set; }
 
+        /// <summary>The region's label, for display.</summary>
+        public string Label { get; set; }
+
+        /// <summary>Whether a procedure team can hide the region from its members (the team's region choices list only these).</summary>
+        public bool AccessControlledByUser { get; set; }
+
         /// <summary>A sortable region is shown only where a document defines it.</summary>
         public bool Sortable { get; set; }
 
