@@ -2079,10 +2079,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
 
         public static Fenlalio.CommonLibrary.Services.Contracts.Businesscards.BusinessCardDataContract Transform(Fenlalio.CommonLibrary.Entities.Businesscards.BusinessCard ent)
         {
-            if (ent == null)
-                return null;
-            Fenlalio.CommonLibrary.Services.Contracts.Businesscards.BusinessCardDataContract dc = new Fenlalio.CommonLibrary.Services.Contracts.Businesscards.BusinessCardDataContract();
-            return dc;
+            return Fenlalio.CommonLibrary.Services.Implementation.Businesscards.BusinesscardsServiceAdapter.Transform(ent);
         }
 
         public static AlneDex.Services.Community.Contracts.Companies.GetCompaniesByUserActiveMembershipQueryResultSetDataContract Transform(AlneDex.Entities.Community.Companies.GetCompaniesByUserActiveMembershipQueryResultSet ent)

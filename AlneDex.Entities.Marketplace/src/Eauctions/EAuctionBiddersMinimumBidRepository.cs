@@ -14,6 +14,19 @@ namespace AlneDex.Entities.Marketplace.Eauctions
         }
 
         /// <summary>
+        /// The minimum bids set on one line of one e-auction question (the bids kept in the minimum
+        /// bids of the question's outline with that line identifier):
+        /// [dbo].[GetEAuctionBiddersMinimumBidByQuestionAndLineId] with @QuestionId and @LineIdentifier.
+        /// </summary>
+        public CustomList<EAuctionBiddersMinimumBid> GetEAuctionBiddersMinimumBidByQuestionAndLineId(long? questionId, string lineIdentifier)
+        {
+            RepositoryParameterCollection parameters = new RepositoryParameterCollection();
+            parameters.AddInParameter("QuestionId", DbType.Int64, GetDbValue(questionId));
+            parameters.AddInParameter("LineIdentifier", DbType.String, lineIdentifier);
+            return new CustomList<EAuctionBiddersMinimumBid>(GetCustomList(parameters, "[dbo].[GetEAuctionBiddersMinimumBidByQuestionAndLineId]", false));
+        }
+
+        /// <summary>
         /// Deletes the minimum bids of these companies in that e-auction request (the request whose
         /// invitation configuration names it as EAuctionRequestInvitationId), over all its questions:
         /// [dbo].[DeleteEAuctionBiddersMinimumBidByCompanyCodes] with @EAuctionRequestId and

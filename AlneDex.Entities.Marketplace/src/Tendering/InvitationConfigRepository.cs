@@ -6,7 +6,7 @@ namespace AlneDex.Entities.Marketplace.Tendering
     /// <summary>
     /// Stores and loads the InvitationConfig entities by the naming conventions.
     /// </summary>
-    public class InvitationConfigRepository : ConventionRepository<InvitationConfig>
+    public partial class InvitationConfigRepository : ConventionRepository<InvitationConfig>
     {
         public InvitationConfigRepository(string databaseName) : base(databaseName)
         {
