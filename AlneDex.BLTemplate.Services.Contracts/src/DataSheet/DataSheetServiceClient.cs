@@ -482,5 +482,10 @@ namespace AlneDex.BLTemplate.Services.Contracts.DataSheet
         {
             return Call("DataSheetSelectionBaseOperation", request, s => s.DataSheetSelectionBaseOperation(request));
         }
+
+        public InitDataSheetLineEditModelResponseMessage InitDataSheetLineEditModel(InitDataSheetLineEditModelRequestMessage request)
+        {
+            return Call("InitDataSheetLineEditModel", request, s => s.InitDataSheetLineEditModel(request));
+        }
     }
 }

@@ -276,5 +276,8 @@ namespace AlneDex.BLTemplate.Services.Contracts.DataSheet
 
         [OperationContract]
         DataSheetSelectionBaseOperationResponseMessage DataSheetSelectionBaseOperation(DataSheetSelectionBaseOperationRequestMessage request);
+
+        [OperationContract]
+        InitDataSheetLineEditModelResponseMessage InitDataSheetLineEditModel(InitDataSheetLineEditModelRequestMessage request);
     }
 }

@@ -56,7 +56,7 @@ namespace AlneDex.BLTemplate.Services.Contracts.DataSheet
         public string DataSheetIdentifier { get; set; }
 
         [MessageBodyMember]
-        public AlneDex.Entities.Marketplace.DataSheet.DataSheetTypeEnum? DataSheetType { get; set; }
+        public AlneDex.Services.Marketplace.Contracts.DataSheet.DataSheetTypeDataContract? DataSheetType { get; set; }
 
         [MessageBodyMember]
         public string DocumentGroupUniqueIdentifier { get; set; }
@@ -65,7 +65,7 @@ namespace AlneDex.BLTemplate.Services.Contracts.DataSheet
         public string DocumentName { get; set; }
 
         [MessageBodyMember]
-        public AlneDex.Entities.Marketplace.DataSheet.DataSheetDocumentTypeEnum? DocumentType { get; set; }
+        public AlneDex.Services.Marketplace.Contracts.DataSheet.DataSheetDocumentTypeDataContract? DocumentType { get; set; }
 
         [MessageBodyMember]
         public short? IntermediumDecimalPlaces { get; set; }

@@ -16,6 +16,26 @@ namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport
         Request,
 
         [EnumMember]
-        Reply
+        Reply,
+
+        /// <summary>Shown on the buyer's side.</summary>
+        [EnumMember]
+        Buyer,
+
+        /// <summary>Shown on the supplier's side.</summary>
+        [EnumMember]
+        Supplier,
+
+        /// <summary>Shown on the side of whoever wrote the line.</summary>
+        [EnumMember]
+        OriginAuthor,
+
+        /// <summary>Shown in columns beside the line's values.</summary>
+        [EnumMember]
+        Columns,
+
+        /// <summary>Shown without columns.</summary>
+        [EnumMember]
+        NoColumns
     }
 }

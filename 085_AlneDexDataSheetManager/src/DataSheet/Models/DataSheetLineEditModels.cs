@@ -21,6 +21,8 @@ namespace AlneDex.DataSheetManager.DataSheet.Models
     {
         Default,
         Update,
-        View
+        View,
+        Add,
+        BusinessLine
     }
 }

@@ -4,6 +4,7 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
     using Models;
     using AlneDex.BLTemplate.Services.Contracts.DataSheet;
     using Services.Marketplace.Contracts.DataSheet;
+    using DataSheetServiceClient = AlneDex.BLTemplate.Services.Contracts.DataSheet.DataSheetServiceClient;
     using System;
     using System.Web.Mvc;
     using System.Text;

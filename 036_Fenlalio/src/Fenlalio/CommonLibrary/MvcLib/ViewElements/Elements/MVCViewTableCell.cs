@@ -44,6 +44,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 
         public System.Web.UI.WebControls.Unit Height { get; set; }
 
+        /// <summary>The space kept on the cell's left; none when empty.</summary>
+        public System.Web.UI.WebControls.Unit PaddingLeft { get; set; }
+
+        /// <summary>The space kept on the cell's right; none when empty.</summary>
+        public System.Web.UI.WebControls.Unit PaddingRight { get; set; }
+
         protected override string TagName
         {
             get { return "td"; }
@@ -58,6 +64,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
                 WriteAttribute(writer, "rowspan", RowSpan.Value);
             WriteAttribute(writer, "width", Width.IsEmpty ? null : Width.ToString());
             WriteAttribute(writer, "height", Height.IsEmpty ? null : Height.ToString());
+            string padding = (PaddingLeft.IsEmpty ? "" : "padding-left:" + PaddingLeft + ";") + (PaddingRight.IsEmpty ? "" : "padding-right:" + PaddingRight + ";");
+            if (padding.Length > 0 && Display != MVCViewElementDisplay.Hidden)
+                WriteAttribute(writer, "style", padding);
             WriteAttribute(writer, "data-objectid", TextOf(ObjectId));
             WriteAttribute(writer, "data-objecttype", TextOf(ObjectType));
             if (IsDraggable != null && IsDraggable.Value == true)
