@@ -29,13 +29,13 @@ namespace AlneDex.BLTemplate.Services.Contracts.DataSheet
         public System.String DataSheetModelKey { get; set; }
 
         [MessageBodyMember]
-        public System.Nullable<AlneDex.Entities.Marketplace.DataSheet.DataSheetTypeEnum> DataSheetType { get; set; }
+        public System.Nullable<AlneDex.Services.Marketplace.Contracts.DataSheet.DataSheetTypeDataContract> DataSheetType { get; set; }
 
         [MessageBodyMember]
         public System.String Description { get; set; }
 
         [MessageBodyMember]
-        public System.Nullable<AlneDex.Entities.Marketplace.DataSheet.DataSheetDocumentTypeEnum> DocumentType { get; set; }
+        public System.Nullable<AlneDex.Services.Marketplace.Contracts.DataSheet.DataSheetDocumentTypeDataContract> DocumentType { get; set; }
 
         [MessageBodyMember]
         public System.Nullable<System.Boolean> EditVisible { get; set; }

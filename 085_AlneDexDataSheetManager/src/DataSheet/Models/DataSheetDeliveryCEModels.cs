@@ -40,7 +40,11 @@ namespace AlneDex.DataSheetManager.DataSheet.Models
         View,
         Edit,
         Confirm,
-        Update
+        Update,
+        Committed,
+        AddHoc,
+        ConfirmPlan,
+        CreateEditable
     }
 
     /// <summary>

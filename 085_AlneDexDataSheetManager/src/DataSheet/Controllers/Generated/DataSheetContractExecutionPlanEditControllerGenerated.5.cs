@@ -10,6 +10,7 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using AlneDex.DataSheetManager.DataSheet.Models;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
+using AlneDex.Mvc.Marketplace.Tendering.Models;
 
 namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
 {

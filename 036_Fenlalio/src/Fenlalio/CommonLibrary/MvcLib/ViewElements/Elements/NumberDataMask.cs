@@ -54,6 +54,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         // The procurement contract modification view's line costs, quantities and prices: two decimals with grouping.
         Normal = DoubleToTwoPrecision,
         // The procurement contract amortization plan dialog's percentage boxes: two decimals.
-        Decimals = DoubleToTwoPrecision
+        Decimals = DoubleToTwoPrecision,
+        // The data sheet contract execution plan's quantity boxes: whole numbers.
+        NaturalNumberMask = Integer
     }
 }
