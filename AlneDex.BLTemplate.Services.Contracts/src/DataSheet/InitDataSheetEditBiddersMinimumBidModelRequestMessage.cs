@@ -23,7 +23,7 @@ namespace AlneDex.BLTemplate.Services.Contracts.DataSheet
         public string ControllerInitActionName { get; set; }
 
         [MessageBodyMember]
-        public AlneDex.Entities.Marketplace.DataSheet.DataSheetDocumentTypeEnum? DocumentType { get; set; }
+        public AlneDex.Services.Marketplace.Contracts.DataSheet.DataSheetDocumentTypeDataContract? DocumentType { get; set; }
 
         [MessageBodyMember]
         public string LineIdentifier { get; set; }

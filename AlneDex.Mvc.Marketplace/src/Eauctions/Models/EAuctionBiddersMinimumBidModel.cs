@@ -1,5 +1,7 @@
 using System;
+using Fenlalio.CommonLibrary.MvcBase.Businesscards.Models;
 using Fenlalio.CommonLibrary.MvcLib.Models;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 
 namespace AlneDex.Mvc.Marketplace.Eauctions.Models
 {
@@ -7,5 +9,16 @@ namespace AlneDex.Mvc.Marketplace.Eauctions.Models
     [Serializable]
     public class EAuctionBiddersMinimumBidModel : MVCModelBase
     {
+        public EAuctionBiddersMinimumBidModel()
+        {
+            AddChildNode(CompanyBusinessCard = new BusinessCardValueNode());
+            AddChildNode(Bid = new DecimalValueNode());
+        }
+
+        /// <summary>The bidder's business card.</summary>
+        public BusinessCardValueNode CompanyBusinessCard { get; set; }
+
+        /// <summary>The bidder's minimum bid (none when not given).</summary>
+        public DecimalValueNode Bid { get; set; }
     }
 }

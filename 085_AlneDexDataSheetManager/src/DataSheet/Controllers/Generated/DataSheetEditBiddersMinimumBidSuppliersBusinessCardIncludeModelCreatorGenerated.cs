@@ -3,6 +3,7 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
     using System.Linq;
     
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
+    using Fenlalio.CommonLibrary.MvcBase.Businesscards.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
