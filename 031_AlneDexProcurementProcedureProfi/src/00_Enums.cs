@@ -305,6 +305,8 @@ public enum ActionNameEnum {
         OpenAssessment,
         FinishProcedure,
         RegisterToReply,
+        RejectRequestAmendment,
+        FeedbackSupplier,
     }
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]

@@ -35,6 +35,17 @@ namespace AlneDex.Entities.Marketplace.Helpers
             return QuestionConverter.ToBusinessItem(question, true);
         }
 
+        /// <summary>
+        /// Whether the question's price goes into the procedure's total: the value of the business item's
+        /// CountToTotal property ("true", any casing); false when the item has no such property or no value.
+        /// </summary>
+        public static bool QuestionCountsToTotal(BusinessItem item)
+        {
+            BusinessItem countToTotal = item == null ? null : item["CountToTotal"];
+            bool counts;
+            return countToTotal != null && bool.TryParse(countToTotal.SimpleValue, out counts) && counts;
+        }
+
         /// <summary>The question's text as shown in messages: the value of the business item's Content property, or null when it has none.</summary>
         public static string GetQuestionContent(BusinessItem item)
         {

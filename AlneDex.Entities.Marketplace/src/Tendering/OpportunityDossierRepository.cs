@@ -64,6 +64,18 @@ namespace AlneDex.Entities.Marketplace.Tendering
             return GetCustom(parameters, "[dbo].[OpportunityDossierGetByBuyerPPI]", false);
         }
 
+        /// <summary>
+        /// The dossier that the company (companyCode) holds on the buyer's procedure (buyerPPI), or null:
+        /// [dbo].[OpportunityDossierGetByBuyerPPIAndType] with @BuyerPPI and @CompanyCode.
+        /// </summary>
+        public OpportunityDossier GetOpportunityDossierByBuyerPPIAndType(string buyerPPI, string companyCode)
+        {
+            RepositoryParameterCollection parameters = new RepositoryParameterCollection();
+            parameters.AddInParameter("BuyerPPI", DbType.String, buyerPPI);
+            parameters.AddInParameter("CompanyCode", DbType.String, companyCode);
+            return GetCustom(parameters, "[dbo].[OpportunityDossierGetByBuyerPPIAndType]", false);
+        }
+
         /// <summary>The dossiers of all suppliers on one contract notice: [dbo].[OpportunityDossierGetAllByContractNoticeUniqueIdentifier].</summary>
         public EntityList<OpportunityDossier> GetAllOpportunityDossierByContractNoticeUniqueidentifier(string contractNoticeUniqueIdentifier)
         {
