@@ -8,5 +8,8 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Documents
     [Serializable]
     public class TagDataContract : EntityDataContract
     {
+        /// <summary>The tag's name.</summary>
+        [DataMember]
+        public string Name { get; set; }
     }
 }

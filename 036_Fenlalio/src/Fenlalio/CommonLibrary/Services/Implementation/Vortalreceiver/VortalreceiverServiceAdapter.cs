@@ -1,5 +1,7 @@
 using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Entities.Documents;
 using Fenlalio.CommonLibrary.Entities.Vortalreceiver;
+using Fenlalio.CommonLibrary.Services.Contracts.Documents;
 using Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver;
 using Fenlalio.CommonLibrary.Services.Implementation.Common;
 using Fenlalio.CommonLibrary.SOA;
@@ -44,6 +46,16 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Vortalreceiver
             EnvelopeDataContract dc = new EnvelopeDataContract();
             dc.InternalUID = envelope.InternalUID;
             SOAAdapter.SetAuditFieldsInDataContract(envelope, dc);
+            // The envelope's documents go as existing entities, each with the names of its tags.
+            dc.Documents = new CUDListDataContract<DocumentCreateDataContract, DocumentUpdateDataContract>();
+            foreach (Document document in envelope.Documents)
+            {
+                DocumentUpdateDataContract documentDc = new DocumentUpdateDataContract();
+                documentDc.Tags = new TagCUDListDataContract();
+                foreach (Tag tag in document.Tags)
+                    documentDc.Tags.ExistingEntities.Add(new TagDataContract { Name = tag.Name });
+                dc.Documents.ExistingEntities.Add(documentDc);
+            }
             return dc;
         }
 

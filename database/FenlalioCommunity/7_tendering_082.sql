@@ -1,0 +1,26 @@
+-- What 082's tendering transactions read of the framework's messages: the message boxes (by
+-- address) and their messages, as the paid documents widget reads them. Only the columns used.
+CREATE TABLE IF NOT EXISTS MessageBox (
+  Id BIGINT AUTO_INCREMENT PRIMARY KEY,
+  Address VARCHAR(512)
+);
+
+CREATE TABLE IF NOT EXISTS Message (
+  Id BIGINT AUTO_INCREMENT PRIMARY KEY,
+  MessageBoxMessagesId BIGINT,
+  MessageType INT
+);
+
+DELIMITER ;;
+
+-- GetMessagesByMessageBoxAddressAndMessageType: rows StartIdx to EndIdx (all when they are null) of
+-- the messages of type MessageType in the box at MessageBoxAddress, in stored order.
+CREATE PROCEDURE GetMessagesByMessageBoxAddressAndMessageType(MessageBoxAddress VARCHAR(512), MessageType INT, StartIdx BIGINT, EndIdx BIGINT)
+  SELECT Id FROM (
+    SELECT m.Id, ROW_NUMBER() OVER (ORDER BY m.Id) AS RowNumber
+    FROM Message m JOIN MessageBox b ON b.Id = m.MessageBoxMessagesId
+    WHERE b.Address = MessageBoxAddress AND m.MessageType = MessageType) page
+  WHERE (StartIdx IS NULL OR RowNumber >= StartIdx) AND (EndIdx IS NULL OR RowNumber <= EndIdx)
+  ORDER BY RowNumber;;
+
+DELIMITER ;
