@@ -1,6 +1,5 @@
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.Services.Contracts.Businesscards;
 using AlneDex.Entities.Marketplace.Eauctions;
 
 namespace AlneDex.Mvc.Marketplace.Eauctions.Models
@@ -18,7 +17,7 @@ namespace AlneDex.Mvc.Marketplace.Eauctions.Models
                 return target;
             target = target ?? new EAuctionBiddersMinimumBidModel();
             target.Bid.Value = source.Bid;
-            target.CompanyBusinessCard.Value = source.CompanyBusinessCard == null ? null : new BusinessCardDataContract();
+            target.CompanyBusinessCard.Value = Fenlalio.CommonLibrary.Services.Implementation.Businesscards.BusinesscardsServiceAdapter.Transform(source.CompanyBusinessCard);
             return target;
         }
 
