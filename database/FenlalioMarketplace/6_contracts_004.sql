@@ -57,6 +57,7 @@ CREATE TABLE IF NOT EXISTS FinancialDocument (
   State INT,
   Type INT,
   Name VARCHAR(256),
+  Amount DECIMAL(19,4),
   FinancialDossierFinancialDocumentsId BIGINT,
   BuyerCompanyId BIGINT,
   SupplierCompanyId BIGINT
@@ -69,33 +70,51 @@ CREATE TABLE IF NOT EXISTS FinancialDossier (
   ContractValue DECIMAL(19,4),
   ActivationState INT,
   WaitingFirstActivation BIT NOT NULL DEFAULT 0,
+  ProcurementContractUniqueIdentifier VARCHAR(64),
+  AwardUniqueIdentifier VARCHAR(64),
+  ContractStartDate DATETIME,
+  ContractEndDate DATETIME,
+  ContractValueCurrencyCode VARCHAR(16),
+  EstimatedInvoiceConfirmationDays INT,
+  BuyerPartyId BIGINT,
+  BuyerPartyUniqueIdentifier VARCHAR(64),
+  BuyerPartyName VARCHAR(256),
+  SupplierPartyId BIGINT,
+  SupplierPartyUniqueIdentifier VARCHAR(64),
+  SupplierPartyName VARCHAR(256),
+  ValueAddedTax DECIMAL(19,4),
+  ReservedPlafondModifier DECIMAL(19,4),
+  Conditions INT,
   State INT
 );
 
 DELIMITER ;;
 
 CREATE PROCEDURE FinancialDocumentGetByIdWithoutAuditFields(Id BIGINT)
-  SELECT d.Id, d.VersionNumber, d.UniqueIdentifier, d.State, d.Type, d.Name, d.FinancialDossierFinancialDocumentsId,
+  SELECT d.Id, d.VersionNumber, d.UniqueIdentifier, d.State, d.Type, d.Name, d.Amount, d.FinancialDossierFinancialDocumentsId,
     d.BuyerCompanyId, d.SupplierCompanyId
   FROM FinancialDocument d WHERE d.Id = Id;;
 
 CREATE PROCEDURE FinancialDocumentGetById(Id BIGINT)
-  SELECT d.Id, d.VersionNumber, d.UniqueIdentifier, d.State, d.Type, d.Name, d.FinancialDossierFinancialDocumentsId,
+  SELECT d.Id, d.VersionNumber, d.UniqueIdentifier, d.State, d.Type, d.Name, d.Amount, d.FinancialDossierFinancialDocumentsId,
     d.BuyerCompanyId, d.SupplierCompanyId
   FROM FinancialDocument d WHERE d.Id = Id;;
 
-CREATE PROCEDURE FinancialDocumentInsert(State INT, Type INT, Name VARCHAR(256), FinancialDossierFinancialDocumentsId BIGINT,
-  BuyerCompanyId BIGINT, SupplierCompanyId BIGINT, UniqueIdentifier VARCHAR(64), InternalUID CHAR(36), PersistOrder INT)
+CREATE PROCEDURE FinancialDocumentInsert(State INT, Type INT, Name VARCHAR(256), Amount DECIMAL(19,4),
+  FinancialDossierFinancialDocumentsId BIGINT, BuyerCompanyId BIGINT, SupplierCompanyId BIGINT, UniqueIdentifier VARCHAR(64),
+  InternalUID CHAR(36), PersistOrder INT)
 BEGIN
-  INSERT INTO FinancialDocument (State, Type, Name, FinancialDossierFinancialDocumentsId, BuyerCompanyId, SupplierCompanyId,
-    UniqueIdentifier)
-  VALUES (State, Type, Name, FinancialDossierFinancialDocumentsId, BuyerCompanyId, SupplierCompanyId, UniqueIdentifier);
+  INSERT INTO FinancialDocument (State, Type, Name, Amount, FinancialDossierFinancialDocumentsId, BuyerCompanyId,
+    SupplierCompanyId, UniqueIdentifier)
+  VALUES (State, Type, Name, Amount, FinancialDossierFinancialDocumentsId, BuyerCompanyId, SupplierCompanyId, UniqueIdentifier);
   SELECT LAST_INSERT_ID() AS Id;
 END;;
 
-CREATE PROCEDURE FinancialDocumentUpdate(Id BIGINT, State INT, Type INT, FinancialDossierFinancialDocumentsId BIGINT,
-  BuyerCompanyId BIGINT, SupplierCompanyId BIGINT, UniqueIdentifier VARCHAR(64), InternalUID CHAR(36), PersistOrder INT)
+CREATE PROCEDURE FinancialDocumentUpdate(Id BIGINT, State INT, Type INT, Name VARCHAR(256), Amount DECIMAL(19,4),
+  FinancialDossierFinancialDocumentsId BIGINT, BuyerCompanyId BIGINT, SupplierCompanyId BIGINT, UniqueIdentifier VARCHAR(64),
+  InternalUID CHAR(36), PersistOrder INT)
   UPDATE FinancialDocument SET FinancialDocument.State = State, FinancialDocument.Type = Type, FinancialDocument.Name = Name,
+    FinancialDocument.Amount = Amount,
     FinancialDocument.FinancialDossierFinancialDocumentsId = FinancialDossierFinancialDocumentsId,
     FinancialDocument.BuyerCompanyId = BuyerCompanyId, FinancialDocument.SupplierCompanyId = SupplierCompanyId,
     FinancialDocument.UniqueIdentifier = UniqueIdentifier, VersionNumber = VersionNumber + 1
@@ -108,24 +127,58 @@ CREATE PROCEDURE FinancialDocumentBulkUpdateState(FinancialDocumentIds TEXT, Sta
 
 CREATE PROCEDURE FinancialDossierGetByIdWithoutAuditFields(Id BIGINT)
   SELECT f.Id, f.VersionNumber, f.UniqueIdentifier, f.ContractValue, f.ActivationState, f.WaitingFirstActivation,
-    f.State
+    f.ProcurementContractUniqueIdentifier, f.AwardUniqueIdentifier, f.ContractStartDate, f.ContractEndDate,
+    f.ContractValueCurrencyCode, f.EstimatedInvoiceConfirmationDays, f.BuyerPartyId, f.BuyerPartyUniqueIdentifier,
+    f.BuyerPartyName, f.SupplierPartyId, f.SupplierPartyUniqueIdentifier, f.SupplierPartyName, f.ValueAddedTax,
+    f.ReservedPlafondModifier, f.Conditions, f.State
   FROM FinancialDossier f WHERE f.Id = Id;;
 
 CREATE PROCEDURE FinancialDossierInsert(ContractValue DECIMAL(19,4), ActivationState INT, WaitingFirstActivation BIT,
-  State INT, UniqueIdentifier VARCHAR(64), InternalUID CHAR(36), PersistOrder INT)
+  ProcurementContractUniqueIdentifier VARCHAR(64), AwardUniqueIdentifier VARCHAR(64), ContractStartDate DATETIME,
+  ContractEndDate DATETIME, ContractValueCurrencyCode VARCHAR(16), EstimatedInvoiceConfirmationDays INT, BuyerPartyId BIGINT,
+  BuyerPartyUniqueIdentifier VARCHAR(64), BuyerPartyName VARCHAR(256), SupplierPartyId BIGINT,
+  SupplierPartyUniqueIdentifier VARCHAR(64), SupplierPartyName VARCHAR(256), ValueAddedTax DECIMAL(19,4),
+  ReservedPlafondModifier DECIMAL(19,4), Conditions INT, State INT, UniqueIdentifier VARCHAR(64), InternalUID CHAR(36),
+  PersistOrder INT)
 BEGIN
-  INSERT INTO FinancialDossier (ContractValue, ActivationState, WaitingFirstActivation, State, UniqueIdentifier)
-  VALUES (ContractValue, ActivationState, WaitingFirstActivation, State, UniqueIdentifier);
+  INSERT INTO FinancialDossier (ContractValue, ActivationState, WaitingFirstActivation, ProcurementContractUniqueIdentifier,
+    AwardUniqueIdentifier, ContractStartDate, ContractEndDate, ContractValueCurrencyCode, EstimatedInvoiceConfirmationDays,
+    BuyerPartyId, BuyerPartyUniqueIdentifier, BuyerPartyName, SupplierPartyId, SupplierPartyUniqueIdentifier, SupplierPartyName,
+    ValueAddedTax, ReservedPlafondModifier, Conditions, State, UniqueIdentifier)
+  VALUES (ContractValue, ActivationState, WaitingFirstActivation, ProcurementContractUniqueIdentifier, AwardUniqueIdentifier,
+    ContractStartDate, ContractEndDate, ContractValueCurrencyCode, EstimatedInvoiceConfirmationDays, BuyerPartyId,
+    BuyerPartyUniqueIdentifier, BuyerPartyName, SupplierPartyId, SupplierPartyUniqueIdentifier, SupplierPartyName,
+    ValueAddedTax, ReservedPlafondModifier, Conditions, State, UniqueIdentifier);
   SELECT LAST_INSERT_ID() AS Id;
 END;;
 
 CREATE PROCEDURE FinancialDossierUpdate(Id BIGINT, ContractValue DECIMAL(19,4), ActivationState INT,
-  WaitingFirstActivation BIT, State INT, UniqueIdentifier VARCHAR(64), InternalUID CHAR(36), PersistOrder INT)
+  WaitingFirstActivation BIT, ProcurementContractUniqueIdentifier VARCHAR(64), AwardUniqueIdentifier VARCHAR(64),
+  ContractStartDate DATETIME, ContractEndDate DATETIME, ContractValueCurrencyCode VARCHAR(16),
+  EstimatedInvoiceConfirmationDays INT, BuyerPartyId BIGINT, BuyerPartyUniqueIdentifier VARCHAR(64),
+  BuyerPartyName VARCHAR(256), SupplierPartyId BIGINT, SupplierPartyUniqueIdentifier VARCHAR(64),
+  SupplierPartyName VARCHAR(256), ValueAddedTax DECIMAL(19,4), ReservedPlafondModifier DECIMAL(19,4), Conditions INT,
+  State INT, UniqueIdentifier VARCHAR(64), InternalUID CHAR(36), PersistOrder INT)
   UPDATE FinancialDossier SET FinancialDossier.ContractValue = ContractValue,
     FinancialDossier.ActivationState = ActivationState, FinancialDossier.WaitingFirstActivation = WaitingFirstActivation,
+    FinancialDossier.ProcurementContractUniqueIdentifier = ProcurementContractUniqueIdentifier,
+    FinancialDossier.AwardUniqueIdentifier = AwardUniqueIdentifier, FinancialDossier.ContractStartDate = ContractStartDate,
+    FinancialDossier.ContractEndDate = ContractEndDate, FinancialDossier.ContractValueCurrencyCode = ContractValueCurrencyCode,
+    FinancialDossier.EstimatedInvoiceConfirmationDays = EstimatedInvoiceConfirmationDays,
+    FinancialDossier.BuyerPartyId = BuyerPartyId, FinancialDossier.BuyerPartyUniqueIdentifier = BuyerPartyUniqueIdentifier,
+    FinancialDossier.BuyerPartyName = BuyerPartyName, FinancialDossier.SupplierPartyId = SupplierPartyId,
+    FinancialDossier.SupplierPartyUniqueIdentifier = SupplierPartyUniqueIdentifier,
+    FinancialDossier.SupplierPartyName = SupplierPartyName, FinancialDossier.ValueAddedTax = ValueAddedTax,
+    FinancialDossier.ReservedPlafondModifier = ReservedPlafondModifier, FinancialDossier.Conditions = Conditions,
     FinancialDossier.State = State, FinancialDossier.UniqueIdentifier = UniqueIdentifier,
     VersionNumber = VersionNumber + 1
   WHERE FinancialDossier.Id = Id;;
+
+-- FinancialDocumentByFinancialDossierFinancialDocuments: the financial documents kept in one dossier.
+CREATE PROCEDURE FinancialDocumentByFinancialDossierFinancialDocuments(Id BIGINT)
+  SELECT d.Id, d.VersionNumber, d.UniqueIdentifier, d.State, d.Type, d.Name, d.Amount, d.FinancialDossierFinancialDocumentsId,
+    d.BuyerCompanyId, d.SupplierCompanyId
+  FROM FinancialDocument d WHERE d.FinancialDossierFinancialDocumentsId = Id ORDER BY d.Id;;
 
 -- FinancialDossierBulkUpdateState: the dossiers whose ids are in FinancialDossierIds (comma separated) to State.
 CREATE PROCEDURE FinancialDossierBulkUpdateState(FinancialDossierIds TEXT, State INT)
@@ -142,7 +195,10 @@ CREATE TABLE IF NOT EXISTS BuyerGuarantingContract (
   UniqueIdentifier VARCHAR(64),
   PlafondTotal DECIMAL(19,4),
   PlafondCurrencyCode VARCHAR(16),
-  OwnerId BIGINT
+  OwnerId BIGINT,
+  State INT,
+  FinancialEntityId BIGINT NOT NULL DEFAULT 0,
+  InvoiceConfirmationPeriodInDays INT
 );
 
 CREATE TABLE IF NOT EXISTS GuarantingBalance (
@@ -152,7 +208,8 @@ CREATE TABLE IF NOT EXISTS GuarantingBalance (
   ReservedPlafondAmount DECIMAL(19,4),
   UsedReserveAmout DECIMAL(19,4),
   ExtraConsumedAmount DECIMAL(19,4),
-  BuyerGuarantingContractBalanceId BIGINT
+  BuyerGuarantingContractBalanceId BIGINT,
+  FinancialDossierBalanceId BIGINT
 );
 
 DELIMITER ;;
@@ -163,12 +220,37 @@ CREATE PROCEDURE CompanyRefGetIdByCodes(Codes TEXT)
 
 -- BuyerGuarantingContractGetByOwner: the guaranting contracts of one buyer company (its CompanyRef id).
 CREATE PROCEDURE BuyerGuarantingContractGetByOwner(OwnerId BIGINT)
-  SELECT g.Id, g.VersionNumber, g.UniqueIdentifier, g.PlafondTotal, g.PlafondCurrencyCode
+  SELECT g.Id, g.VersionNumber, g.UniqueIdentifier, g.PlafondTotal, g.PlafondCurrencyCode, g.OwnerId, g.State,
+    g.FinancialEntityId, g.InvoiceConfirmationPeriodInDays
   FROM BuyerGuarantingContract g WHERE g.OwnerId = OwnerId ORDER BY g.Id;;
 
 CREATE PROCEDURE BuyerGuarantingContractGetByIdWithoutAuditFields(Id BIGINT)
-  SELECT g.Id, g.VersionNumber, g.UniqueIdentifier, g.PlafondTotal, g.PlafondCurrencyCode
+  SELECT g.Id, g.VersionNumber, g.UniqueIdentifier, g.PlafondTotal, g.PlafondCurrencyCode, g.OwnerId, g.State,
+    g.FinancialEntityId, g.InvoiceConfirmationPeriodInDays
   FROM BuyerGuarantingContract g WHERE g.Id = Id;;
+
+-- BuyerGuarantingContractGetActiveByCompanyCode: the guaranting contract in State (active) of the buyer company with
+-- this code.
+CREATE PROCEDURE BuyerGuarantingContractGetActiveByCompanyCode(CompanyCode VARCHAR(64), State INT)
+  SELECT g.Id, g.VersionNumber, g.UniqueIdentifier, g.PlafondTotal, g.PlafondCurrencyCode, g.OwnerId, g.State,
+    g.FinancialEntityId, g.InvoiceConfirmationPeriodInDays
+  FROM BuyerGuarantingContract g JOIN CompanyRef c ON c.Id = g.OwnerId
+  WHERE c.Code = CompanyCode AND g.State = State ORDER BY g.Id;;
+
+CREATE PROCEDURE BuyerGuarantingContractUpdate(Id BIGINT, PlafondTotal DECIMAL(19,4), PlafondCurrencyCode VARCHAR(16),
+  OwnerId BIGINT, State INT, FinancialEntityId BIGINT, InvoiceConfirmationPeriodInDays INT, UniqueIdentifier VARCHAR(64),
+  InternalUID CHAR(36), PersistOrder INT)
+  UPDATE BuyerGuarantingContract SET BuyerGuarantingContract.PlafondTotal = PlafondTotal,
+    BuyerGuarantingContract.PlafondCurrencyCode = PlafondCurrencyCode, BuyerGuarantingContract.OwnerId = OwnerId,
+    BuyerGuarantingContract.State = State, BuyerGuarantingContract.FinancialEntityId = FinancialEntityId,
+    BuyerGuarantingContract.InvoiceConfirmationPeriodInDays = InvoiceConfirmationPeriodInDays,
+    BuyerGuarantingContract.UniqueIdentifier = UniqueIdentifier, VersionNumber = VersionNumber + 1
+  WHERE BuyerGuarantingContract.Id = Id;;
+
+-- GuarantingBalanceByFinancialDossier: the balance of one financial dossier.
+CREATE PROCEDURE GuarantingBalanceByFinancialDossier(Id BIGINT)
+  SELECT b.Id, b.VersionNumber, b.UniqueIdentifier, b.ReservedPlafondAmount, b.UsedReserveAmout, b.ExtraConsumedAmount
+  FROM GuarantingBalance b WHERE b.FinancialDossierBalanceId = Id ORDER BY b.Id;;
 
 -- GuarantingBalanceByBuyerGuarantingContract: the balance of one guaranting contract.
 CREATE PROCEDURE GuarantingBalanceByBuyerGuarantingContract(Id BIGINT)

@@ -1,4 +1,5 @@
 using System.Data;
+using System.Linq;
 using Fenlalio.CommonLibrary.Entities;
 
 namespace AlneDex.Entities.Marketplace.Guaranting
@@ -18,6 +19,18 @@ namespace AlneDex.Entities.Marketplace.Guaranting
             RepositoryParameterCollection parameters = new RepositoryParameterCollection();
             parameters.AddInParameter("OwnerId", DbType.Int64, ownerId);
             return GetCustomList(parameters, "[dbo].[BuyerGuarantingContractGetByOwner]", false, false);
+        }
+
+        /// <summary>
+        /// The active guaranting contract of the buyer company with this code (null when it has none):
+        /// [dbo].[BuyerGuarantingContractGetActiveByCompanyCode] with @CompanyCode.
+        /// </summary>
+        public BuyerGuarantingContract GetActiveBuyerGuarantingContractByCompanyCode(string companyCode)
+        {
+            RepositoryParameterCollection parameters = new RepositoryParameterCollection();
+            parameters.AddInParameter("CompanyCode", DbType.String, companyCode);
+            parameters.AddInParameter("State", DbType.Int32, (int)GuarantingContractStateEnum.Active);
+            return GetCustomList(parameters, "[dbo].[BuyerGuarantingContractGetActiveByCompanyCode]", false, false).FirstOrDefault();
         }
     }
 }

@@ -9,8 +9,22 @@ namespace AlneDex.Entities.Marketplace.Guaranting
     [Serializable]
     public class GuarantingException : Exception
     {
+        /// <summary>What the broken rule is about.</summary>
+        public enum ErrorTypeEnum
+        {
+            InvalidBuyerGuarantingContract,
+            SupplierOnboarding
+        }
+
         public GuarantingException(string message) : base(message)
         {
         }
+
+        public GuarantingException(string message, ErrorTypeEnum errorType) : base(message)
+        {
+            ErrorType = errorType;
+        }
+
+        public ErrorTypeEnum? ErrorType { get; private set; }
     }
 }

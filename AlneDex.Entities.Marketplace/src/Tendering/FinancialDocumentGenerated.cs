@@ -14,6 +14,10 @@ namespace AlneDex.Entities.Marketplace.Tendering
         private string _Name;
         public virtual string Name { get { return _Name; } set { SetValue(ref _Name, value); } }
 
+        private decimal? _Amount;
+        /// <summary>The document's amount (an invoice's, with VAT).</summary>
+        public virtual decimal? Amount { get { return _Amount; } set { SetValue(ref _Amount, value); } }
+
         private long? _FinancialDossierFinancialDocumentsId;
         /// <summary>The id of the financial dossier the document is kept in (none while in no dossier).</summary>
         public virtual long? FinancialDossierFinancialDocumentsId { get { return _FinancialDossierFinancialDocumentsId; } set { SetValue(ref _FinancialDossierFinancialDocumentsId, value); } }

@@ -8,5 +8,7 @@ namespace AlneDex.Entities.Marketplace.Tendering
     {
         public string PartyUniqueIdentifier { get; set; }
         public string PartyName { get; set; }
+        /// <summary>The party itself.</summary>
+        public Party ReferencedParty { get; set; }
     }
 }

@@ -3,6 +3,7 @@ using AlneDex.Entities.Marketplace;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
 using AlneDex.Entities.Marketplace.References;
 using AlneDex.Entities.Marketplace.Tendering;
+using AlneDex.Entities.Marketplace.Guaranting;
 using AlneDex.Services.Community.Contracts.Common;
 using System;
 using System.Data.SqlClient;

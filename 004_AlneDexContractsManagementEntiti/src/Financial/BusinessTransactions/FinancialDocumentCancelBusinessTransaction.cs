@@ -7,6 +7,7 @@ using Fenlalio.CommonLibrary.Collections;
 using AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions;
 using AlneDex.Entities.Marketplace.References;
 using AlneDex.Entities.Marketplace.Tendering;
+using AlneDex.Entities.Marketplace.Guaranting;
 using Fenlalio.CommonLibrary.Entities;
 using CommonEntities = Fenlalio.CommonLibrary.Entities.Common;
 

@@ -6,7 +6,8 @@ using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
 
-using AlneDex.Entities.Marketplace.Tendering; 
+using AlneDex.Entities.Marketplace.Tendering;
+using AlneDex.Entities.Marketplace.Guaranting; 
 using AlneDex.Entities.Marketplace.References;
 
 namespace AlneDex.ContractsManagement.Entities.Financial.BusinessTransactions

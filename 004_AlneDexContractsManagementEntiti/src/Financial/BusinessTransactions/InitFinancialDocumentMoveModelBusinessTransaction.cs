@@ -6,6 +6,7 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Helpers;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 using AlneDex.Entities.Marketplace.Tendering;
+using AlneDex.Entities.Marketplace.Guaranting;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 
 namespace AlneDex.ContractsManagement.Entities.Financial.BusinessTransactions
