@@ -9,7 +9,7 @@ namespace AlneDex.Entities.Marketplace.Tendering
     /// <summary>
     /// Stores and loads the ProcurementContract documents by the naming conventions.
     /// </summary>
-    public class ProcurementContractRepository : ProcedureDocumentRepository<ProcurementContract>
+    public class ProcurementContractRepository : ProcurementContractRepositoryGenerated
     {
         public ProcurementContractRepository(string databaseName) : base(databaseName)
         {
@@ -154,17 +154,6 @@ namespace AlneDex.Entities.Marketplace.Tendering
             RepositoryParameterCollection parameters = new RepositoryParameterCollection();
             parameters.AddInParameter("ProcurementContractUniqueIdentifier", DbType.String, procurementContractUniqueIdentifier);
             return GetCustomList<GetExecutionDocumentsByProcurementContractUniqueIdentifierQueryResultSet>(parameters, "[dbo].[GetExecutionDocumentsByProcurementContractUniqueIdentifier]", false);
-        }
-
-        /// <summary>
-        /// The tags of one contract's execution documents, by its unique identifier:
-        /// [dbo].[GetExecutionDocumentsTagsByProcurementContractUniqueIdentifier] with @ProcurementContractUniqueIdentifier.
-        /// </summary>
-        public CustomList<GetExecutionDocumentsTagsByProcurementContractUniqueIdentifierQueryResultSet> GetExecutionDocumentsTagsByProcurementContractUniqueIdentifier(string procurementContractUniqueIdentifier)
-        {
-            RepositoryParameterCollection parameters = new RepositoryParameterCollection();
-            parameters.AddInParameter("ProcurementContractUniqueIdentifier", DbType.String, procurementContractUniqueIdentifier);
-            return GetCustomList<GetExecutionDocumentsTagsByProcurementContractUniqueIdentifierQueryResultSet>(parameters, "[dbo].[GetExecutionDocumentsTagsByProcurementContractUniqueIdentifier]", false);
         }
     }
 }

@@ -20,6 +20,7 @@ namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
     using Fenlalio.CommonLibrary.Services.Contracts.Documents;
     using Fenlalio.CommonLibrary.Services.Implementation.Documents;
     using Fenlalio.CommonLibrary.SOA;
+    using AlneDex.Archive.Client;
 
     public class CloneContractExecutionDocumentsBusinessTransaction : CloneContractExecutionDocumentsBusinessTransactionGenerated
     {

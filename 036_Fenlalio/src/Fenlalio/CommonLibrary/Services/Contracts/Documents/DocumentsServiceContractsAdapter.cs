@@ -3,7 +3,7 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Documents
     /// <summary>
     /// Converts between the documents service's own contracts.
     /// </summary>
-    public static class DocumentsServiceContractsAdapter
+    public static partial class DocumentsServiceContractsAdapter
     {
         /// <summary>The create contract of a document contract (its attributes, state and tags); null for null.</summary>
         public static DocumentCreateDataContract TransformToCreateAttributeGroup(DocumentDataContract contract)
