@@ -27,6 +27,10 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
         Lump_Sum,
 
         [EnumMember]
-        Instalments
+        Instalments,
+
+        /// <summary>Paid over time (the standalone contract screen shows the instalments' fields for it).</summary>
+        [EnumMember]
+        PayOverTime
     }
 }

@@ -79,6 +79,26 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
 
         /// <summary>The supplier has been invited to the contract (the modification dialog shows the documents' signatures then).</summary>
         [EnumMember]
-        Invited
+        Invited,
+
+        /// <summary>The standalone contract screen's states: created and waiting for the customer's approval, approved,
+        /// submitted, under modification, and a termination claim under review (its state label and sections test them).</summary>
+        [EnumMember]
+        Initiated,
+
+        [EnumMember]
+        AwaitingApprovalCustomer,
+
+        [EnumMember]
+        Approved,
+
+        [EnumMember]
+        Submitted,
+
+        [EnumMember]
+        Modification,
+
+        [EnumMember]
+        ActiveTerminationClaimReview
     }
 }
