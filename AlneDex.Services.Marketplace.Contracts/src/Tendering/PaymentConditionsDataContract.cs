@@ -27,10 +27,6 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
         Lump_Sum,
 
         [EnumMember]
-        Instalments,
-
-        /// <summary>Paid over time (the standalone contract screen shows the instalments' fields for it).</summary>
-        [EnumMember]
-        PayOverTime
+        Instalments
     }
 }
