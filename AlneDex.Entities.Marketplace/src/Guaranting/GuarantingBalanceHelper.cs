@@ -114,9 +114,6 @@ namespace AlneDex.Entities.Marketplace.Guaranting
         /// </summary>
         public static void ConfirmFinancialDocument(FinancialDocument financialDocument)
         {
-            if (financialDocument.State == FinancialDocumentStateEnum.Approved || financialDocument.State == FinancialDocumentStateEnum.Cancelled)
-                throw new GuarantingException("The financial document " + financialDocument.Name + " cannot be confirmed in its state.");
-
             if (financialDocument.Type == FinancialDocumentTypeEnum.Invoice)
             {
                 BuyerGuarantingContract buyerGuarantingContract = financialDocument.BuyerCompanyId.HasValue
