@@ -1,6 +1,10 @@
 using System;
+using AlneDex.ContractsManagement.Entities.Financial.BusinessTransactions;
 using AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions;
+using AlneDex.Entities.Marketplace.Guaranting;
+using AlneDex.Entities.Marketplace.Tendering;
 using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using NUnit.Framework;
@@ -46,6 +50,46 @@ namespace AlneDex.Tests
 
             Assert.AreEqual("user-004 Approval 10;SupplierDummy Acknowledgment 11", Convert.ToString(database.ExecuteScalar(database.GetSqlStringCommand(
                 "SELECT GROUP_CONCAT(CONCAT(UserCode, ' ', Reason, ' ', Type) ORDER BY Id SEPARATOR ';') FROM ModificationRejectionLog WHERE ProcurementContractModificationRejectionLogId = 4004"))));
+        }
+
+        [Test]
+        public void FinancialDocumentConfirm_UsesTheDossierReserveThenThePlafond_AndRefusesAnInvoiceBeyondThePlafond()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioMarketplace");
+            Func<string, long> id = sql => Convert.ToInt64(database.ExecuteScalar(database.GetSqlStringCommand(sql + "; SELECT LAST_INSERT_ID()")));
+            database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE FROM GuarantingBalance WHERE UniqueIdentifier = 'gb-004-test';"
+                + "DELETE FROM BuyerGuarantingContract WHERE OwnerId = 4005; DELETE FROM FinancialDocument WHERE BuyerCompanyId = 4005"));
+            long contractId = id("INSERT INTO BuyerGuarantingContract (PlafondTotal, OwnerId, State) VALUES (1000, 4005, " + (int)GuarantingContractStateEnum.Active + ")");
+            long dossierId = id("INSERT INTO FinancialDossier (ContractValue) VALUES (5000)");
+            long contractBalanceId = id("INSERT INTO GuarantingBalance (UniqueIdentifier, ReservedPlafondAmount, UsedReserveAmout, ExtraConsumedAmount, BuyerGuarantingContractBalanceId) VALUES ('gb-004-test', 300, 0, 0, " + contractId + ")");
+            long dossierBalanceId = id("INSERT INTO GuarantingBalance (UniqueIdentifier, ReservedPlafondAmount, UsedReserveAmout, ExtraConsumedAmount, FinancialDossierBalanceId) VALUES ('gb-004-test', 300, 0, 0, " + dossierId + ")");
+            Func<decimal, long> invoice = amount => id("INSERT INTO FinancialDocument (State, Type, Name, Amount, FinancialDossierFinancialDocumentsId, BuyerCompanyId) VALUES ("
+                + (int)FinancialDocumentStateEnum.Draft + ", " + (int)FinancialDocumentTypeEnum.Invoice + ", 'invoice', " + amount + ", " + dossierId + ", 4005)");
+            Func<long, string> balance = balanceId => Convert.ToString(database.ExecuteScalar(database.GetSqlStringCommand(
+                "SELECT CONCAT(CAST(UsedReserveAmout AS DECIMAL(10,0)), '/', CAST(ExtraConsumedAmount AS DECIMAL(10,0))) FROM GuarantingBalance WHERE Id = " + balanceId)));
+
+            long first = invoice(400);
+            Assert.IsNull(Confirm(first).ErrorMessage);
+            Assert.AreEqual((int)FinancialDocumentStateEnum.Approved, Convert.ToInt32(database.ExecuteScalar(database.GetSqlStringCommand("SELECT State FROM FinancialDocument WHERE Id = " + first))));
+            Assert.AreEqual("300/100", balance(dossierBalanceId), "the dossier's reserve first, the rest as extra");
+            Assert.AreEqual("300/100", balance(contractBalanceId));
+
+            long second = invoice(700);
+            FinancialDocumentConfirmBusinessTransactionOuput refused = Confirm(second);
+            Assert.AreEqual("The buyers plafond is insufficient.", refused.ErrorMessage, "1000 less the 300 reserved and the 100 extra leaves 600");
+            Assert.AreEqual(0, refused.FinalizedCount);
+            Assert.AreEqual("300/100", balance(contractBalanceId), "the failed run is rolled back");
+        }
+
+        private static FinancialDocumentConfirmBusinessTransactionOuput Confirm(params long[] financialDocumentIds)
+        {
+            using (new RepositoryContext())
+            using (var bt = new FinancialDocumentConfirmBusinessTransaction(new ApplicationInfo(), new SessionInfo(), new ProcessInfo()))
+            {
+                bt.Input = new FinancialDocumentConfirmBusinessTransactionInput { FinancialDocumentIds = new EntityIdListDataRecord(financialDocumentIds) };
+                bt.Execute();
+                return bt.Output;
+            }
         }
 
         private static InitContractExecutionPlanEditByPercentageModelBusinessTransactionOuput Init(long planId, bool? fromSalesContract)
