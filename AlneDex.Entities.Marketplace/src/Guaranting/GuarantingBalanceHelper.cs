@@ -12,7 +12,7 @@ namespace AlneDex.Entities.Marketplace.Guaranting
     /// uses the plafond directly. The contract balance sums the used reserves and every extra (of the dossiers and
     /// outside them), so the plafond still available is the total less the reserves and the extras.
     /// </summary>
-    public static class GuarantingBalanceHelper
+    public static partial class GuarantingBalanceHelper
     {
         /// <summary>The contract exists and is active.</summary>
         public static bool IsBuyerGuarantingContractActive(BuyerGuarantingContract buyerGuarantingContract)

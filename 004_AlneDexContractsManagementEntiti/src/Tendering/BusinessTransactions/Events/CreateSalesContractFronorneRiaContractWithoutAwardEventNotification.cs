@@ -17,6 +17,7 @@ namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions.Ev
     using Fenlalio.CommonLibrary.Entities.Events;
 
     using Fenlalio.CommonLibrary.Exceptions;
+    using System.Linq;
 
     /// <summary>
     /// Raised when a sales contract is created from a procurement contract that has no award.
