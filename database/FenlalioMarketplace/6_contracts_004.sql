@@ -319,32 +319,3 @@ END;;
 
 DELIMITER ;
 
--- The financial dossier by its unique identifier (the send contract to supplier value types reads the contract's dossier).
-DELIMITER ;;
-CREATE PROCEDURE FinancialDossierGetByUniqueIdentifier(UniqueIdentifier VARCHAR(64))
-  SELECT f.Id, f.VersionNumber, f.UniqueIdentifier, f.ContractValue, f.ActivationState, f.WaitingFirstActivation,
-    f.ProcurementContractUniqueIdentifier, f.AwardUniqueIdentifier, f.ContractStartDate, f.ContractEndDate,
-    f.ContractValueCurrencyCode, f.EstimatedInvoiceConfirmationDays, f.BuyerPartyId, f.BuyerPartyUniqueIdentifier,
-    f.BuyerPartyName, f.SupplierPartyId, f.SupplierPartyUniqueIdentifier, f.SupplierPartyName, f.ValueAddedTax,
-    f.ReservedPlafondModifier, f.Conditions, f.State
-  FROM FinancialDossier f WHERE f.UniqueIdentifier = UniqueIdentifier;;
-DELIMITER ;
-
--- The supplier's reply the contract was awarded on (its unique identifier, reference and submission time) and the
--- user who submitted the contract, which the sales contract creation events read; the contract by its unique
--- identifier returns them.
-ALTER TABLE ProcurementContract
-  ADD COLUMN IF NOT EXISTS SupplierReplyUniqueIdentifier VARCHAR(64),
-  ADD COLUMN IF NOT EXISTS ProcedureReplyReference VARCHAR(128),
-  ADD COLUMN IF NOT EXISTS ProcedureReplySubmissionDateTime DATETIME,
-  ADD COLUMN IF NOT EXISTS SubmissionUserCode VARCHAR(64);
-
-DROP PROCEDURE IF EXISTS ProcurementContractGetByUniqueIdentifier;
-DELIMITER ;;
-CREATE PROCEDURE ProcurementContractGetByUniqueIdentifier(UniqueIdentifier VARCHAR(64))
-  SELECT pc.Id, pc.UniqueIdentifier, pc.ContractValue, pc.PPI, pc.ProfileDocUniqueName, pc.State,
-    pc.Reference, pc.Description, pc.RequestUniqueIdentifier, pc.ReplyUniqueIdentifier,
-    pc.BuyerCompanyCode, pc.QuestionnaireHTMLHash, pc.PersistOrder, pc.SendToSupplierDate,
-    pc.SupplierReplyUniqueIdentifier, pc.ProcedureReplyReference, pc.ProcedureReplySubmissionDateTime, pc.SubmissionUserCode
-  FROM ProcurementContract pc WHERE pc.UniqueIdentifier = UniqueIdentifier;;
-DELIMITER ;

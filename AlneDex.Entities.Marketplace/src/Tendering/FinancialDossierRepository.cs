@@ -6,7 +6,7 @@ namespace AlneDex.Entities.Marketplace.Tendering
     /// <summary>
     /// Stores and loads the FinancialDossier entities by the naming conventions.
     /// </summary>
-    public class FinancialDossierRepository : FinancialDossierRepositoryGenerated
+    public class FinancialDossierRepository : ConventionRepository<FinancialDossier>
     {
         public FinancialDossierRepository(string databaseName) : base(databaseName)
         {
