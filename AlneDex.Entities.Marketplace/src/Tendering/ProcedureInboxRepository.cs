@@ -5,7 +5,7 @@ namespace AlneDex.Entities.Marketplace.Tendering
     /// <summary>
     /// Stores and loads the ProcedureInbox documents by the naming conventions.
     /// </summary>
-    public class ProcedureInboxRepository : ProcedureDocumentRepository<ProcedureInbox>, IProcedureInboxRepository
+    public partial class ProcedureInboxRepository : ProcedureDocumentRepository<ProcedureInbox>, IProcedureInboxRepository
     {
         public ProcedureInboxRepository(string databaseName) : base(databaseName)
         {
