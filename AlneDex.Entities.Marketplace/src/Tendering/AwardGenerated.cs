@@ -57,6 +57,22 @@ namespace AlneDex.Entities.Marketplace.Tendering
         public virtual DateTime? PreliminarReportObjectionsDueDate { get { return _PreliminarReportObjectionsDueDate; } set { SetValue(ref _PreliminarReportObjectionsDueDate, value); } }
         private long? _SubmissionUserId;
         public virtual long? SubmissionUserId { get { return _SubmissionUserId; } set { SetValue(ref _SubmissionUserId, value); } }
+        private AlneDex.Entities.Marketplace.References.UserRef _SubmissionUser;
+        /// <summary>The user who submitted the award, loaded by SubmissionUserId on first use; setting it sets the id.</summary>
+        public virtual AlneDex.Entities.Marketplace.References.UserRef SubmissionUser
+        {
+            get
+            {
+                if (_SubmissionUser == null && SubmissionUserId.HasValue && SubmissionUserId.Value > 0)
+                    _SubmissionUser = AlneDex.Entities.Marketplace.References.UserRef.Repository.GetById(SubmissionUserId.Value);
+                return _SubmissionUser;
+            }
+            set
+            {
+                _SubmissionUser = value;
+                SubmissionUserId = value != null ? value.Id : (long?)null;
+            }
+        }
         private DateTime? _DocumentDateTime;
         public virtual DateTime? DocumentDateTime { get { return _DocumentDateTime; } set { SetValue(ref _DocumentDateTime, value); } }
         private Fenlalio.CommonLibrary.Entities.AggregationList _AttachmentsIds;

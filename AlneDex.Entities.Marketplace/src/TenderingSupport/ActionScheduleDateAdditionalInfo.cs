@@ -53,7 +53,10 @@ namespace AlneDex.Entities.Marketplace.TenderingSupport
             }
         }
 
-        public AlneDex.Entities.Marketplace.Tendering.WarrantyTypeEnum? WarrantyType { get; set; }
+        /// <summary>The warranty's purpose type name, as the warranty expiry event translates it.</summary>
+        public string WarrantyType { get; set; }
+        /// <summary>The supplier side's (sales) contract, which a supplier recipient's warranty event names.</summary>
+        public string SalesContractUniqueIdentifier { get; set; }
         public string AwardUniqueIdentifier { get; set; }
         public string ProcedureUniqueIdentifier { get; set; }
         public bool? Approved { get; set; }

@@ -257,7 +257,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions.Events
         protected override string getCustomMailMessageOwnerSide()
         {
             //BODY_VARIABLE_VALUE_getCustomMailMessageOwnerSide
-            return MailOwnerSideDataContract.BuyerSide.ToString();
+            return Fenlalio.CommonLibrary.Entities.Communications.MailOwnerSideEnum.Buyer.ToString();
         }
 
         /// <summary>

@@ -24,7 +24,7 @@ using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.Entities.Vortalreceiver;
 using System.IO;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using TenderingServiceClient = AlneDex.Services.Marketplace.Contracts.Tendering.TenderingServiceClient;
+using TenderingServiceClient = AlneDex.Services.Community.Contracts.Tendering.TenderingServiceClient;
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions.Events
 {
