@@ -68,6 +68,25 @@ namespace Fenlalio.CommonLibrary.BusinessTransactions
         {
         }
 
+        /// <summary>
+        /// A transaction of the generated kind that declares no constructor: named after its type, with the
+        /// infos of the transaction running on this thread (or the defaults), not billable. Its input and
+        /// output are the untyped PropertiesInput and PropertiesOutput.
+        /// </summary>
+        protected BusinessTransaction()
+            : this(null, _currentContext != null ? _currentContext.ApplicationInfo : null,
+                  _currentContext != null ? _currentContext.SessionInfo : null,
+                  _currentContext != null ? _currentContext.ProcessInfo : null, false)
+        {
+            Name = GetType().Name;
+        }
+
+        /// <summary>The input of a transaction that holds it untyped (the generated bases cast it to their Input type).</summary>
+        public object PropertiesInput { get; set; }
+
+        /// <summary>The output of a transaction that holds it untyped (the generated bases cast it to their Output type).</summary>
+        public object PropertiesOutput { get; set; }
+
         /// <summary>The transaction running on this thread, or null.</summary>
         public static BusinessTransaction CurrentContext
         {
@@ -233,6 +252,12 @@ namespace Fenlalio.CommonLibrary.BusinessTransactions
         protected void SetEventResult(BTResultEnum result)
         {
             EventResult = result;
+        }
+
+        /// <summary>Marks the transaction's event as ended with success.</summary>
+        protected void SetEventResult()
+        {
+            SetEventResult(BTResultEnum.Success);
         }
 
         protected void SetFailureReason(string reason)
