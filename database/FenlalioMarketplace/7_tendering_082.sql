@@ -26,8 +26,8 @@ CREATE PROCEDURE OpportunityDossierGetByBuyerPPIAndType(BuyerPPI VARCHAR(64), Co
 
 DELIMITER ;
 
--- The jobs scheduled on documents (082's e-auction request cancel disables the e-auction's pending
--- publish jobs; the request amendment moves the contract notice status jobs): the document, the
+-- The jobs scheduled on documents (050's procedure profile helper deprecates a document's pending
+-- ones): the document, the
 -- action, when and in which execution state (Fenlalio's ExecutionStateEnum as a number).
 CREATE TABLE IF NOT EXISTS ActionSchedule (
   Id BIGINT AUTO_INCREMENT PRIMARY KEY,
@@ -44,17 +44,6 @@ CREATE TABLE IF NOT EXISTS ActionSchedule (
 );
 
 DELIMITER ;;
-
--- ActionScheduleSearch: a document's schedules (the identifier matched as LIKE, so the caller's
--- wildcards apply), in one execution state and for one action name when these are given.
-CREATE PROCEDURE ActionScheduleSearch(DocumentUniqueIdentifier VARCHAR(66), ExecutionState INT, ActionName VARCHAR(130))
-  SELECT a.Id, a.VersionNumber, a.UniqueIdentifier, a.DocumentUniqueIdentifier, a.DocumentType, a.ActionName,
-    a.CompanyCode, a.ExecutionState, a.ExecutionDate, a.TimeMarkerUniqueName, a.AdditionalInfo
-  FROM ActionSchedule a
-  WHERE (DocumentUniqueIdentifier IS NULL OR a.DocumentUniqueIdentifier LIKE DocumentUniqueIdentifier)
-    AND (ExecutionState IS NULL OR a.ExecutionState = ExecutionState)
-    AND (ActionName IS NULL OR a.ActionName LIKE ActionName)
-  ORDER BY a.Id;;
 
 -- SetExecutionStateActionSchedule: the schedules whose ids are in the comma-separated list get the
 -- execution state.

@@ -30,20 +30,6 @@ namespace AlneDex.Entities.Marketplace.TenderingSupport
             return GetCustomList(procedureParameters, "[dbo].[ActionScheduleSearchByDocumentsUniqueIds]", false);
         }
 
-        /// <summary>
-        /// The schedules of a document, in an execution state and for an action name when given
-        /// ([dbo].[ActionScheduleSearch]); with AddJokerCharToTextFields the identifier and the name
-        /// match as parts.
-        /// </summary>
-        public EntityList<ActionSchedule> ActionScheduleSearch(ActionScheduleSearchQueryParameters parameters)
-        {
-            RepositoryParameterCollection procedureParameters = new RepositoryParameterCollection();
-            procedureParameters.AddInParameter("DocumentUniqueIdentifier", DbType.String, parameters.AddJokerCharToTextFields && parameters.DocumentUniqueIdentifier != null ? "%" + parameters.DocumentUniqueIdentifier + "%" : parameters.DocumentUniqueIdentifier);
-            procedureParameters.AddInParameter("ExecutionState", DbType.Int32, parameters.ExecutionState.HasValue ? (object)(int)parameters.ExecutionState.Value : null);
-            procedureParameters.AddInParameter("ActionName", DbType.String, parameters.AddJokerCharToTextFields && parameters.ActionName != null ? "%" + parameters.ActionName + "%" : parameters.ActionName);
-            return GetCustomList(procedureParameters, "[dbo].[ActionScheduleSearch]", false);
-        }
-
         /// <summary>Sets the execution state of the schedules with these ids.</summary>
         public void SetExecutionStateActionSchedule(EntityIdListDataRecord ids, int executionState)
         {

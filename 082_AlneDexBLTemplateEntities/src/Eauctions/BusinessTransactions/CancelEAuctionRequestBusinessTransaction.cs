@@ -98,7 +98,7 @@ namespace AlneDex.BLTemplate.Entities.Eauctions.BusinessTransactions
 
                     if (procedureProfileInstance != null)
                     {
-                        var step = AlneDex.ProcurementProcedureProfile.Engine.Entities.ProcedureProfileHelper.GetStepMetaData(eAuctionRequest, procedureProfileInstance, CurrentContext);
+                        var step = AlneDex.ProcurementProcedureProfile.Engine.Entities.ProcedureProfileHelper.GetStepMetaData(eAuctionRequest, procedureProfileInstance, CurrentContext, refreshMetaData: false);
                         if (step != null)
                         {
                             // Required joins an ambient transaction if there is one. The commit,
@@ -122,7 +122,7 @@ namespace AlneDex.BLTemplate.Entities.Eauctions.BusinessTransactions
                                 // comments.
                                 if (procedureRequest.RequestType == RequestTypeEnum.Variant)
                                 {
-                                    var variantStep = AlneDex.ProcurementProcedureProfile.Engine.Entities.ProcedureProfileHelper.GetStepMetaData(procedureRequest, procedureProfileInstance, CurrentContext);
+                                    var variantStep = AlneDex.ProcurementProcedureProfile.Engine.Entities.ProcedureProfileHelper.GetStepMetaData(procedureRequest, procedureProfileInstance, CurrentContext, refreshMetaData: false);
                                     OnDocumentExecutedAction(ProcurementProcedureDocuments.MetaModel.ActionTypeName.CancelRequestAfterPublish, variantStep);
                                     using (var cancelRequestBT = new Tendering.BusinessTransactions.CancelProcedureRequestAfterPublishBusinessTransaction(CurrentContext))
                                     {

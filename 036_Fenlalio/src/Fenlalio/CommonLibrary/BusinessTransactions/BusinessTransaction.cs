@@ -254,12 +254,6 @@ namespace Fenlalio.CommonLibrary.BusinessTransactions
             EventResult = result;
         }
 
-        /// <summary>Marks the transaction's event as ended with success.</summary>
-        protected void SetEventResult()
-        {
-            SetEventResult(BTResultEnum.Success);
-        }
-
         protected void SetFailureReason(string reason)
         {
             FailureReason = reason;

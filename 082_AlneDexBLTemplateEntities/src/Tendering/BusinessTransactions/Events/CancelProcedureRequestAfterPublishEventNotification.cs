@@ -257,7 +257,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions.Events
         protected override string getCustomMailMessageOwnerSide()
         {
             //BODY_VARIABLE_VALUE_getCustomMailMessageOwnerSide
-            return Fenlalio.CommonLibrary.Entities.Communications.MailOwnerSideEnum.Buyer.ToString();
+            return MailOwnerSideDataContract.BuyerSide.ToString();
         }
 
         /// <summary>

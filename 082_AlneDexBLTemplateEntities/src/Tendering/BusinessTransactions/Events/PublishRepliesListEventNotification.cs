@@ -461,7 +461,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions.Events
         protected override string getCustomMailMessageOwnerSide()
         {
             // Addresses the mail to the buyer side.
-            return Fenlalio.CommonLibrary.Entities.Communications.MailOwnerSideEnum.Buyer.ToString();
+            return MailOwnerSideDataContract.BUYER.ToString();
         }
         /// <summary>
         /// Primary constructor: the buyer company code is passed in and written into the session so
@@ -536,7 +536,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions.Events
             string baseAddress = "";
             // Exact, case-sensitive match on the enum name; the first match wins when several
             // entries share it.
-            Func<GetAllApplicationBaseAddressesQueryResultSetDataContract, bool> emc = (a) => a.ApplicationName.Equals(ApplicationNameEnum.Marketplace.ToString());
+            Func<GetAllApplicationBaseAddressesQueryResultSetDataContract, bool> emc = (a) => a.ApplicationName.Equals(ApplicationNameEnum.MARKETPLACE.ToString());
             GetAllApplicationBaseAddressesRequestMessage applicationBaseAddressRequestMessage = new GetAllApplicationBaseAddressesRequestMessage(BusinessTransaction.CurrentContext);
             GetAllApplicationBaseAddressesResponseMessage applicationBaseAddressResponse = null;
             using (var sc = new ApplicationsServiceClient())
