@@ -58,7 +58,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 				@this.HelpText = titleExpression;
 				@this.Title = titleExpression;
 				instance._nbxComplianceServicePercentageField = @this;
-				_nbxComplianceServicePercentageField.MaskType = Fenlalio.CommonLibrary.Common.NumberDataMask.Percentage;
+				_nbxComplianceServicePercentageField.MaskType = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.NumberDataMask.Percentage;
 				_nbxComplianceServicePercentageField.Value = Model.FinancialSettings.Value.ComplianceServicePercentage;
 				// A lower limit from the settings takes precedence only when it is present and has
 				// a value; otherwise the range falls back to the defaults below.

@@ -86,7 +86,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 					};
 				//				</format>
 				//				<format id="new-control.public-property">
-				_nbxComplianceServiceValueField.MaskType = Fenlalio.CommonLibrary.Common.NumberDataMask.Currency;
+				_nbxComplianceServiceValueField.MaskType = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.NumberDataMask.Currency;
 				// Value is also assigned directly, alongside the ValueNode delegate above.
 				_nbxComplianceServiceValueField.Value = Model.FinancialSettings.Value.ComplianceServiceValue;
 				// Bounds are copied only when the model supplies them; otherwise the control keeps

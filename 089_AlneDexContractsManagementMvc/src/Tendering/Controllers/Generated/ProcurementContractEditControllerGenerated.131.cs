@@ -150,7 +150,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 			};
 			
 			// The currency mask formats the displayed number.
-			nbxPaymentPlanValue.MaskType = Fenlalio.CommonLibrary.Common.NumberDataMask.Currency;
+			nbxPaymentPlanValue.MaskType = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.NumberDataMask.Currency;
 			nbxPaymentPlanValue.Value = item.Value.PaymentPlanValue;
 			
 			// A bound is copied only when the node defines one, so an unset MinValue or MaxValue

@@ -59,7 +59,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
         this._nbxInvoicedContractPercentageField.OnChange.Add(new MVCViewElementPostBackTrigger(){ AreaName = AREA_NAME, ControllerName = "ProcurementContractEdit", ActionName = "MainFormRefreshDynamicViewCurrentContract2", UseAjax = true});
         }
         }
-                  this._nbxInvoicedContractPercentageField.MaskType = Fenlalio.CommonLibrary.Common.NumberDataMask.Decimal;
+                  this._nbxInvoicedContractPercentageField.MaskType = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.NumberDataMask.Decimal;
                   // The box keeps both a ValueNode reader and a value taken now, so the value
                   // shown at build time is the one on the model at this moment.
                   this._nbxInvoicedContractPercentageField.Value = this.Model.CurrentContract.Value.PaymentsBalance.Value.InvoicedContractPercentage;

@@ -103,7 +103,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                                     UseAjax = true});
                     }
                 }
-                _nbxAcceptedContractPercentageField.MaskType = Fenlalio.CommonLibrary.Common.NumberDataMask.Percentage;
+                _nbxAcceptedContractPercentageField.MaskType = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.NumberDataMask.Percentage;
                 // Unlike the bound checks below, this line and the ones after it read
                 // CurrentContract.Value and PaymentsBalance.Value with no HasValue guard.
                 _nbxAcceptedContractPercentageField.Value = Model.CurrentContract.Value.PaymentsBalance.Value.AcceptedContractPercentage;

@@ -97,7 +97,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                 }
                 // The mask type is fixed to the 64-bit integer mask even though the decimal places
                 // are set from the contract below.
-                _nbxPaidContractPercentageField.MaskType = Fenlalio.CommonLibrary.Common.NumberDataMask.Int64Mask;
+                _nbxPaidContractPercentageField.MaskType = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.NumberDataMask.Int64Mask;
                 // Unlike the value node, this copies the current value into the box while the
                 // element is built.
                 _nbxPaidContractPercentageField.Value = this.Model.CurrentContract.Value.PaymentsBalance.Value.PaidContractPercentage;

@@ -70,7 +70,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
 				temporaryElement.HelpText = temporaryValue;
 				temporaryElement.Title = temporaryValue;
 				controller._nbxCivilLiabilityPercentageField = temporaryElement;
-                _nbxCivilLiabilityPercentageField.MaskType = Fenlalio.CommonLibrary.Common.NumberDataMask.Decimal;
+                _nbxCivilLiabilityPercentageField.MaskType = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.NumberDataMask.Decimal;
                 _nbxCivilLiabilityPercentageField.Value = Model.FinancialSettings.Value.CivilLiabilityPercentage;
 				if (((Model.FinancialSettings.Value.CivilLiabilityPercentage != null) 
 							&& (Model.FinancialSettings.Value.CivilLiabilityPercentage.MinValue != null)

@@ -91,7 +91,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                                     });
                     }
                 }
-                this._nbxAmortizedAdvancedPercentageField.MaskType = Fenlalio.CommonLibrary.Common.NumberDataMask.FloatG;
+                this._nbxAmortizedAdvancedPercentageField.MaskType = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.NumberDataMask.FloatG;
                 this._nbxAmortizedAdvancedPercentageField.Value = Model.CurrentContract.Value.PaymentsBalance.Value.AmortizedAdvancedPercentage;
                 // MinValue is copied only when the node carries a lower limit with a value.
                 // Without one, the box keeps its own default minimum rather than receiving null.

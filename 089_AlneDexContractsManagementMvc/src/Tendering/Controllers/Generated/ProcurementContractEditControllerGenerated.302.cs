@@ -92,7 +92,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 						_nbxPendingAmortizationContractPercentageField.OnChange.Add(new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewElementPostBackTrigger(){AreaName = AREA_NAME, ControllerName = @"ProcurementContractEdit", ActionName = @"MainFormRefreshDynamicViewCurrentContract2", UseAjax = true});
 					}
 				}
-				_nbxPendingAmortizationContractPercentageField.MaskType = Fenlalio.CommonLibrary.Common.NumberDataMask.Decimal;
+				_nbxPendingAmortizationContractPercentageField.MaskType = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.NumberDataMask.Decimal;
 				_nbxPendingAmortizationContractPercentageField.Value = base.Model.CurrentContract.Value.PaymentsBalance.Value.PendingAmortizationContractPercentage;
 				// Each null check guards the next access; a limit is copied only when the node
 				// exists and the limit has a value, so a missing MinValue leaves the box without a

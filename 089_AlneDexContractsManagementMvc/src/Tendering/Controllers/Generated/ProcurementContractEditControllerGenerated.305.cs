@@ -75,7 +75,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 		if ((Model.ListMetaObjectContext.Value != null) &&
 			((Model.ListMetaObjectContext.Value.Exists((Fenlalio.CommonLibrary.MvcBase.Common.Models.MetaObjectContextModelValueNode target) => ((target.Value.FieldName.Value == "PaymentsBalance"))))))
 					elem.OnChange.Add(new MVCViewElementPostBackTrigger(){AreaName = AREA_NAME, ControllerName = "ProcurementContractEdit", ActionName = "MainFormRefreshDynamicViewCurrentContract2", UseAjax = true});
-				elem.MaskType = Fenlalio.CommonLibrary.Common.NumberDataMask.IntegerWithDecimalPlaces;
+				elem.MaskType = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.NumberDataMask.IntegerWithDecimalPlaces;
 				// The value is read here and also bound through ValueNode; both point at the same
 				// PendingPaymentContractPercentage node of the payments balance.
 				elem.Value = this.Model.CurrentContract.Value.PaymentsBalance.Value.PendingPaymentContractPercentage;

@@ -36,6 +36,78 @@ namespace AlneDex.Mvc.Marketplace.ExternalIntegration.Models.Generated
             AddChildNode(Items);
             IntegrationDate = new DateTimeValueNode();
             AddChildNode(IntegrationDate);
+            ParticipationForEducation = new DecimalValueNode();
+            AddChildNode(ParticipationForEducation);
+            ParticipationForHealth = new DecimalValueNode();
+            AddChildNode(ParticipationForHealth);
+            GeneralPurposeParticipation = new DecimalValueNode();
+            AddChildNode(GeneralPurposeParticipation);
+            SportsAndRecreation = new DecimalValueNode();
+            AddChildNode(SportsAndRecreation);
+            Culture = new DecimalValueNode();
+            AddChildNode(Culture);
+            GeneralPurposeFreeInvestment = new DecimalValueNode();
+            AddChildNode(GeneralPurposeFreeInvestment);
+            GeneralPurposeUnrestrictedCategories = new DecimalValueNode();
+            AddChildNode(GeneralPurposeUnrestrictedCategories);
+            SpecialAllocations = new DecimalValueNode();
+            AddChildNode(SpecialAllocations);
+            SchoolFeedingPrograms = new DecimalValueNode();
+            AddChildNode(SchoolFeedingPrograms);
+            MunicipalitiesBanksMagdalenaRiver = new DecimalValueNode();
+            AddChildNode(MunicipalitiesBanksMagdalenaRiver);
+            IndigenousReserves = new DecimalValueNode();
+            AddChildNode(IndigenousReserves);
+            DrinkingWaterAndBasicSanitation = new DecimalValueNode();
+            AddChildNode(DrinkingWaterAndBasicSanitation);
+            ComprehensiveEarlyChildhoodCare = new DecimalValueNode();
+            AddChildNode(ComprehensiveEarlyChildhoodCare);
+            GeneralSystemOfParticipationsCheck = new BooleanValueNode();
+            AddChildNode(GeneralSystemOfParticipationsCheck);
+            GeneralRoyaltySystemCheck = new BooleanValueNode();
+            AddChildNode(GeneralRoyaltySystemCheck);
+            OwnResourcesAGRICheck = new BooleanValueNode();
+            AddChildNode(OwnResourcesAGRICheck);
+            CreditResourcesCheck = new BooleanValueNode();
+            AddChildNode(CreditResourcesCheck);
+            OwnResourcesCheck = new BooleanValueNode();
+            AddChildNode(OwnResourcesCheck);
+            ParticipationForEducationCheck = new BooleanValueNode();
+            AddChildNode(ParticipationForEducationCheck);
+            ParticipationForHealthCheck = new BooleanValueNode();
+            AddChildNode(ParticipationForHealthCheck);
+            GeneralPurposeParticipationCheck = new BooleanValueNode();
+            AddChildNode(GeneralPurposeParticipationCheck);
+            SportsAndRecreationCheck = new BooleanValueNode();
+            AddChildNode(SportsAndRecreationCheck);
+            CultureCheck = new BooleanValueNode();
+            AddChildNode(CultureCheck);
+            GeneralPurposeFreeInvestmentCheck = new BooleanValueNode();
+            AddChildNode(GeneralPurposeFreeInvestmentCheck);
+            GeneralPurposeUnrestrictedCategoriesCheck = new BooleanValueNode();
+            AddChildNode(GeneralPurposeUnrestrictedCategoriesCheck);
+            SpecialAllocationsCheck = new BooleanValueNode();
+            AddChildNode(SpecialAllocationsCheck);
+            SchoolFeedingProgramsCheck = new BooleanValueNode();
+            AddChildNode(SchoolFeedingProgramsCheck);
+            MunicipalitiesBanksMagdalenaRiverCheck = new BooleanValueNode();
+            AddChildNode(MunicipalitiesBanksMagdalenaRiverCheck);
+            IndigenousReservesCheck = new BooleanValueNode();
+            AddChildNode(IndigenousReservesCheck);
+            DrinkingWaterAndBasicSanitationCheck = new BooleanValueNode();
+            AddChildNode(DrinkingWaterAndBasicSanitationCheck);
+            ComprehensiveEarlyChildhoodCareCheck = new BooleanValueNode();
+            AddChildNode(ComprehensiveEarlyChildhoodCareCheck);
+            FrameworkAgreement = new BooleanValueNode();
+            AddChildNode(FrameworkAgreement);
+            CDPBalance = new DecimalValueNode();
+            AddChildNode(CDPBalance);
+            VigenciaBalance = new DecimalValueNode();
+            AddChildNode(VigenciaBalance);
+            TotalBalance = new DecimalValueNode();
+            AddChildNode(TotalBalance);
+            AuthorizationCode = new StringValueNode();
+            AddChildNode(AuthorizationCode);
         }
 
         public virtual StringValueNode AgreementPointCode { get; protected set; }
@@ -66,5 +138,82 @@ namespace AlneDex.Mvc.Marketplace.ExternalIntegration.Models.Generated
 
         /// <summary>When the integration was last sent.</summary>
         public virtual DateTimeValueNode IntegrationDate { get; protected set; }
+
+        public virtual DecimalValueNode ParticipationForEducation { get; protected set; }
+
+        public virtual DecimalValueNode ParticipationForHealth { get; protected set; }
+
+        public virtual DecimalValueNode GeneralPurposeParticipation { get; protected set; }
+
+        public virtual DecimalValueNode SportsAndRecreation { get; protected set; }
+
+        public virtual DecimalValueNode Culture { get; protected set; }
+
+        public virtual DecimalValueNode GeneralPurposeFreeInvestment { get; protected set; }
+
+        public virtual DecimalValueNode GeneralPurposeUnrestrictedCategories { get; protected set; }
+
+        public virtual DecimalValueNode SpecialAllocations { get; protected set; }
+
+        public virtual DecimalValueNode SchoolFeedingPrograms { get; protected set; }
+
+        public virtual DecimalValueNode MunicipalitiesBanksMagdalenaRiver { get; protected set; }
+
+        public virtual DecimalValueNode IndigenousReserves { get; protected set; }
+
+        public virtual DecimalValueNode DrinkingWaterAndBasicSanitation { get; protected set; }
+
+        public virtual DecimalValueNode ComprehensiveEarlyChildhoodCare { get; protected set; }
+
+        public virtual BooleanValueNode GeneralSystemOfParticipationsCheck { get; protected set; }
+
+        public virtual BooleanValueNode GeneralRoyaltySystemCheck { get; protected set; }
+
+        public virtual BooleanValueNode OwnResourcesAGRICheck { get; protected set; }
+
+        public virtual BooleanValueNode CreditResourcesCheck { get; protected set; }
+
+        public virtual BooleanValueNode OwnResourcesCheck { get; protected set; }
+
+        public virtual BooleanValueNode ParticipationForEducationCheck { get; protected set; }
+
+        public virtual BooleanValueNode ParticipationForHealthCheck { get; protected set; }
+
+        public virtual BooleanValueNode GeneralPurposeParticipationCheck { get; protected set; }
+
+        public virtual BooleanValueNode SportsAndRecreationCheck { get; protected set; }
+
+        public virtual BooleanValueNode CultureCheck { get; protected set; }
+
+        public virtual BooleanValueNode GeneralPurposeFreeInvestmentCheck { get; protected set; }
+
+        public virtual BooleanValueNode GeneralPurposeUnrestrictedCategoriesCheck { get; protected set; }
+
+        public virtual BooleanValueNode SpecialAllocationsCheck { get; protected set; }
+
+        public virtual BooleanValueNode SchoolFeedingProgramsCheck { get; protected set; }
+
+        public virtual BooleanValueNode MunicipalitiesBanksMagdalenaRiverCheck { get; protected set; }
+
+        public virtual BooleanValueNode IndigenousReservesCheck { get; protected set; }
+
+        public virtual BooleanValueNode DrinkingWaterAndBasicSanitationCheck { get; protected set; }
+
+        public virtual BooleanValueNode ComprehensiveEarlyChildhoodCareCheck { get; protected set; }
+
+        /// <summary>Whether the contract comes under a framework agreement.</summary>
+        public virtual BooleanValueNode FrameworkAgreement { get; protected set; }
+
+        /// <summary>The balance of the budget availability certificate (CDP) in SIIF.</summary>
+        public virtual DecimalValueNode CDPBalance { get; protected set; }
+
+        /// <summary>The balance of the budget period (vigencia) in SIIF.</summary>
+        public virtual DecimalValueNode VigenciaBalance { get; protected set; }
+
+        /// <summary>The total balance in SIIF.</summary>
+        public virtual DecimalValueNode TotalBalance { get; protected set; }
+
+        /// <summary>The authorization code SIIF gave.</summary>
+        public virtual StringValueNode AuthorizationCode { get; protected set; }
     }
 }

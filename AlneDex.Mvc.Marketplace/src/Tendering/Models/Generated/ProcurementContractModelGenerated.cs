@@ -92,6 +92,142 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
             AddChildNode(FinancialSettings);
             FinalDocumentsIds = new Int64ValueNodeCollection();
             AddChildNode(FinalDocumentsIds);
+            ExpenditureApproverCode = new StringValueNode();
+            AddChildNode(ExpenditureApproverCode);
+            ExpenditureApproverName = new StringValueNode();
+            AddChildNode(ExpenditureApproverName);
+            ExpenditureApproverTypeOfDocument = new StringValueNode();
+            AddChildNode(ExpenditureApproverTypeOfDocument);
+            ExpenditureApproverDocumentNumber = new StringValueNode();
+            AddChildNode(ExpenditureApproverDocumentNumber);
+            SupervisorCode = new StringValueNode();
+            AddChildNode(SupervisorCode);
+            SupervisorName = new StringValueNode();
+            AddChildNode(SupervisorName);
+            SupervisorTypeOfDocument = new StringValueNode();
+            AddChildNode(SupervisorTypeOfDocument);
+            SupervisorDocumentNumber = new StringValueNode();
+            AddChildNode(SupervisorDocumentNumber);
+            Description = new StringValueNode();
+            AddChildNode(Description);
+            InternalComments = new StringValueNode();
+            AddChildNode(InternalComments);
+            InternalCommentsOwner = new StringValueNode();
+            AddChildNode(InternalCommentsOwner);
+            InternalCommentsOwnerDispalyName = new StringValueNode();
+            AddChildNode(InternalCommentsOwnerDispalyName);
+            ReversionReason = new StringValueNode();
+            AddChildNode(ReversionReason);
+            EnvironmentObligationReason = new StringValueNode();
+            AddChildNode(EnvironmentObligationReason);
+            PostConsumptionObligationReason = new StringValueNode();
+            AddChildNode(PostConsumptionObligationReason);
+            AwardUniqueIdentifier = new StringValueNode();
+            AddChildNode(AwardUniqueIdentifier);
+            RequestUniqueIdentifier = new StringValueNode();
+            AddChildNode(RequestUniqueIdentifier);
+            SupplierCompanyCode = new StringValueNode();
+            AddChildNode(SupplierCompanyCode);
+            BuyerCompanyCode = new StringValueNode();
+            AddChildNode(BuyerCompanyCode);
+            BPINCode = new StringValueNode();
+            AddChildNode(BPINCode);
+            BPINYear = new StringValueNode();
+            AddChildNode(BPINYear);
+            PPI = new StringValueNode();
+            AddChildNode(PPI);
+            ContractLocationUniqueIdentifier = new StringValueNode();
+            AddChildNode(ContractLocationUniqueIdentifier);
+            FinancialDossierUniqueIdentifier = new StringValueNode();
+            AddChildNode(FinancialDossierUniqueIdentifier);
+            QuestionnaireHTMLHash = new StringValueNode();
+            AddChildNode(QuestionnaireHTMLHash);
+            PaymentMethod = new StringValueNode();
+            AddChildNode(PaymentMethod);
+            PaymentTerm = new StringValueNode();
+            AddChildNode(PaymentTerm);
+            Type = new StringValueNode();
+            AddChildNode(Type);
+            DocumentsTypeClass = new StringValueNode();
+            AddChildNode(DocumentsTypeClass);
+            ExternalPublication = new BooleanValueNode();
+            AddChildNode(ExternalPublication);
+            ExternalNationalPublication = new BooleanValueNode();
+            AddChildNode(ExternalNationalPublication);
+            ExternalJOUEPublication = new BooleanValueNode();
+            AddChildNode(ExternalJOUEPublication);
+            ExternalFormalizationPublication = new BooleanValueNode();
+            AddChildNode(ExternalFormalizationPublication);
+            ExternalFormalizationNationalPublication = new BooleanValueNode();
+            AddChildNode(ExternalFormalizationNationalPublication);
+            ExternalFormalizationJOUEPublication = new BooleanValueNode();
+            AddChildNode(ExternalFormalizationJOUEPublication);
+            HasLegalBinding = new BooleanValueNode();
+            AddChildNode(HasLegalBinding);
+            IsBreakable = new BooleanValueNode();
+            AddChildNode(IsBreakable);
+            IsRenewable = new BooleanValueNode();
+            AddChildNode(IsRenewable);
+            IsDirectOrder = new BooleanValueNode();
+            AddChildNode(IsDirectOrder);
+            ManualCreation = new BooleanValueNode();
+            AddChildNode(ManualCreation);
+            DeferredSend = new BooleanValueNode();
+            AddChildNode(DeferredSend);
+            ProcessAssociatedWithSentenceT302 = new BooleanValueNode();
+            AddChildNode(ProcessAssociatedWithSentenceT302);
+            DocumentsSignedByBuyerAndSupplier = new BooleanValueNode();
+            AddChildNode(DocumentsSignedByBuyerAndSupplier);
+            HasDocumentsTypeClass = new BooleanValueNode();
+            AddChildNode(HasDocumentsTypeClass);
+            ContractDocumentRequired = new BooleanValueNode();
+            AddChildNode(ContractDocumentRequired);
+            SuspendFromIntegration = new BooleanValueNode();
+            AddChildNode(SuspendFromIntegration);
+            UpdateCodeInERP = new BooleanValueNode();
+            AddChildNode(UpdateCodeInERP);
+            DeliverStartDate = new DateTimeValueNode();
+            AddChildNode(DeliverStartDate);
+            DeliverEndDate = new DateTimeValueNode();
+            AddChildNode(DeliverEndDate);
+            BreakingDate = new DateTimeValueNode();
+            AddChildNode(BreakingDate);
+            RenewalDate = new DateTimeValueNode();
+            AddChildNode(RenewalDate);
+            ConfirmDate = new DateTimeValueNode();
+            AddChildNode(ConfirmDate);
+            ContractSignatureDate = new DateTimeValueNode();
+            AddChildNode(ContractSignatureDate);
+            DocumentDateTime = new DateTimeValueNode();
+            AddChildNode(DocumentDateTime);
+            InternalCommentDate = new DateTimeValueNode();
+            AddChildNode(InternalCommentDate);
+            OriginalContractEndDate = new DateTimeValueNode();
+            AddChildNode(OriginalContractEndDate);
+            SendToSupplierDate = new DateTimeValueNode();
+            AddChildNode(SendToSupplierDate);
+            SupplierDocumentsDeliveryDate = new DateTimeValueNode();
+            AddChildNode(SupplierDocumentsDeliveryDate);
+            DeadlineForSupplierToDeliverAwardDocuments = new DateTimeValueNode();
+            AddChildNode(DeadlineForSupplierToDeliverAwardDocuments);
+            InitialContractValue = new DecimalValueNode();
+            AddChildNode(InitialContractValue);
+            ContractConfirmedDocumentId = new Int64ValueNode();
+            AddChildNode(ContractConfirmedDocumentId);
+            ContractInExecutionDocumentId = new Int64ValueNode();
+            AddChildNode(ContractInExecutionDocumentId);
+            IntermediumDecimalPlaces = new Int32ValueNode();
+            AddChildNode(IntermediumDecimalPlaces);
+            PaymentsBalance = new PaymentsBalanceModelValueNode();
+            AddChildNode(PaymentsBalance);
+            ContractExecutionType = new Fenlalio.CommonLibrary.MvcBase.Common.Models.ContractExecutionTypeValueNode();
+            AddChildNode(ContractExecutionType);
+            ResponsiblesForPaymentAuthorization = new ResponsibleForPaymentAuthorizationModelValueNodeCollectionValueNode();
+            AddChildNode(ResponsiblesForPaymentAuthorization);
+            BPINItems = new AlneDex.Mvc.Marketplace.ExternalIntegration.Models.BPINItemModelValueNodeCollectionValueNode();
+            AddChildNode(BPINItems);
+            ContractSupplierBankInformation = new ContractSupplierBankInformationModelValueNodeCollectionValueNode();
+            AddChildNode(ContractSupplierBankInformation);
         }
 
         public virtual StringValueNode UniqueIdentifier { get; protected set; }
@@ -180,5 +316,141 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
 
         /// <summary>The ids of the contract's final documents (a document printed from a template joins them).</summary>
         public virtual Int64ValueNodeCollection FinalDocumentsIds { get; protected set; }
+
+        public virtual StringValueNode ExpenditureApproverCode { get; protected set; }
+
+        public virtual StringValueNode ExpenditureApproverName { get; protected set; }
+
+        public virtual StringValueNode ExpenditureApproverTypeOfDocument { get; protected set; }
+
+        public virtual StringValueNode ExpenditureApproverDocumentNumber { get; protected set; }
+
+        public virtual StringValueNode SupervisorCode { get; protected set; }
+
+        public virtual StringValueNode SupervisorName { get; protected set; }
+
+        public virtual StringValueNode SupervisorTypeOfDocument { get; protected set; }
+
+        public virtual StringValueNode SupervisorDocumentNumber { get; protected set; }
+
+        public virtual StringValueNode Description { get; protected set; }
+
+        public virtual StringValueNode InternalComments { get; protected set; }
+
+        public virtual StringValueNode InternalCommentsOwner { get; protected set; }
+
+        public virtual StringValueNode InternalCommentsOwnerDispalyName { get; protected set; }
+
+        public virtual StringValueNode ReversionReason { get; protected set; }
+
+        public virtual StringValueNode EnvironmentObligationReason { get; protected set; }
+
+        public virtual StringValueNode PostConsumptionObligationReason { get; protected set; }
+
+        public virtual StringValueNode AwardUniqueIdentifier { get; protected set; }
+
+        public virtual StringValueNode RequestUniqueIdentifier { get; protected set; }
+
+        public virtual StringValueNode SupplierCompanyCode { get; protected set; }
+
+        public virtual StringValueNode BuyerCompanyCode { get; protected set; }
+
+        public virtual StringValueNode BPINCode { get; protected set; }
+
+        public virtual StringValueNode BPINYear { get; protected set; }
+
+        public virtual StringValueNode PPI { get; protected set; }
+
+        public virtual StringValueNode ContractLocationUniqueIdentifier { get; protected set; }
+
+        public virtual StringValueNode FinancialDossierUniqueIdentifier { get; protected set; }
+
+        public virtual StringValueNode QuestionnaireHTMLHash { get; protected set; }
+
+        public virtual StringValueNode PaymentMethod { get; protected set; }
+
+        public virtual StringValueNode PaymentTerm { get; protected set; }
+
+        public virtual StringValueNode Type { get; protected set; }
+
+        public virtual StringValueNode DocumentsTypeClass { get; protected set; }
+
+        public virtual BooleanValueNode ExternalPublication { get; protected set; }
+
+        public virtual BooleanValueNode ExternalNationalPublication { get; protected set; }
+
+        public virtual BooleanValueNode ExternalJOUEPublication { get; protected set; }
+
+        public virtual BooleanValueNode ExternalFormalizationPublication { get; protected set; }
+
+        public virtual BooleanValueNode ExternalFormalizationNationalPublication { get; protected set; }
+
+        public virtual BooleanValueNode ExternalFormalizationJOUEPublication { get; protected set; }
+
+        public virtual BooleanValueNode HasLegalBinding { get; protected set; }
+
+        public virtual BooleanValueNode IsBreakable { get; protected set; }
+
+        public virtual BooleanValueNode IsRenewable { get; protected set; }
+
+        public virtual BooleanValueNode IsDirectOrder { get; protected set; }
+
+        public virtual BooleanValueNode ManualCreation { get; protected set; }
+
+        public virtual BooleanValueNode DeferredSend { get; protected set; }
+
+        public virtual BooleanValueNode ProcessAssociatedWithSentenceT302 { get; protected set; }
+
+        public virtual BooleanValueNode DocumentsSignedByBuyerAndSupplier { get; protected set; }
+
+        public virtual BooleanValueNode HasDocumentsTypeClass { get; protected set; }
+
+        public virtual BooleanValueNode ContractDocumentRequired { get; protected set; }
+
+        public virtual BooleanValueNode SuspendFromIntegration { get; protected set; }
+
+        public virtual BooleanValueNode UpdateCodeInERP { get; protected set; }
+
+        public virtual DateTimeValueNode DeliverStartDate { get; protected set; }
+
+        public virtual DateTimeValueNode DeliverEndDate { get; protected set; }
+
+        public virtual DateTimeValueNode BreakingDate { get; protected set; }
+
+        public virtual DateTimeValueNode RenewalDate { get; protected set; }
+
+        public virtual DateTimeValueNode ConfirmDate { get; protected set; }
+
+        public virtual DateTimeValueNode ContractSignatureDate { get; protected set; }
+
+        public virtual DateTimeValueNode DocumentDateTime { get; protected set; }
+
+        public virtual DateTimeValueNode InternalCommentDate { get; protected set; }
+
+        public virtual DateTimeValueNode OriginalContractEndDate { get; protected set; }
+
+        public virtual DateTimeValueNode SendToSupplierDate { get; protected set; }
+
+        public virtual DateTimeValueNode SupplierDocumentsDeliveryDate { get; protected set; }
+
+        public virtual DateTimeValueNode DeadlineForSupplierToDeliverAwardDocuments { get; protected set; }
+
+        public virtual DecimalValueNode InitialContractValue { get; protected set; }
+
+        public virtual Int64ValueNode ContractConfirmedDocumentId { get; protected set; }
+
+        public virtual Int64ValueNode ContractInExecutionDocumentId { get; protected set; }
+
+        public virtual Int32ValueNode IntermediumDecimalPlaces { get; protected set; }
+
+        public virtual PaymentsBalanceModelValueNode PaymentsBalance { get; protected set; }
+
+        public virtual Fenlalio.CommonLibrary.MvcBase.Common.Models.ContractExecutionTypeValueNode ContractExecutionType { get; protected set; }
+
+        public virtual ResponsibleForPaymentAuthorizationModelValueNodeCollectionValueNode ResponsiblesForPaymentAuthorization { get; protected set; }
+
+        public virtual AlneDex.Mvc.Marketplace.ExternalIntegration.Models.BPINItemModelValueNodeCollectionValueNode BPINItems { get; protected set; }
+
+        public virtual ContractSupplierBankInformationModelValueNodeCollectionValueNode ContractSupplierBankInformation { get; protected set; }
     }
 }

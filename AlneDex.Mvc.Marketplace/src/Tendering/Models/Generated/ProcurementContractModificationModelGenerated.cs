@@ -94,6 +94,44 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
             AddChildNode(HasSupplierWorkflow);
             CancellationLog = new ModificationRejectionLogModelValueNode();
             AddChildNode(CancellationLog);
+            SIIFIntegration = new AlneDex.Mvc.Marketplace.ExternalIntegration.Models.SIIFIntegrationModelValueNode();
+            AddChildNode(SIIFIntegration);
+            FinancialSettings = new FinancialSettingsModelValueNode();
+            AddChildNode(FinancialSettings);
+            BaseState = new ProcurementContractModificationStateValueNode();
+            AddChildNode(BaseState);
+            Description = new StringValueNode();
+            AddChildNode(Description);
+            BPINItems = new AlneDex.Mvc.Marketplace.ExternalIntegration.Models.BPINItemModelValueNodeCollectionValueNode();
+            AddChildNode(BPINItems);
+            ProcurementContractReference = new StringValueNode();
+            AddChildNode(ProcurementContractReference);
+            Duration = new Int32ValueNode();
+            AddChildNode(Duration);
+            DurationType = new DurationTypeLovValueNode();
+            AddChildNode(DurationType);
+            ComplyWithMinimalPurchaseFromSmallProducers = new BooleanValueNode();
+            AddChildNode(ComplyWithMinimalPurchaseFromSmallProducers);
+            ProcessAssociatedWithSentenceT302 = new BooleanValueNode();
+            AddChildNode(ProcessAssociatedWithSentenceT302);
+            AssociatedToOtherContract = new BooleanValueNode();
+            AddChildNode(AssociatedToOtherContract);
+            HasItemsNotRelatedToTheArticle = new BooleanValueNode();
+            AddChildNode(HasItemsNotRelatedToTheArticle);
+            DocumentsSignedByBuyerAndSupplier = new BooleanValueNode();
+            AddChildNode(DocumentsSignedByBuyerAndSupplier);
+            PaymentTerm = new StringValueNode();
+            AddChildNode(PaymentTerm);
+            PaymentMethod = new StringValueNode();
+            AddChildNode(PaymentMethod);
+            BPINYear = new StringValueNode();
+            AddChildNode(BPINYear);
+            BPINCode = new StringValueNode();
+            AddChildNode(BPINCode);
+            IsRenewable = new BooleanValueNode();
+            AddChildNode(IsRenewable);
+            ModificationValue = new DecimalValueNode();
+            AddChildNode(ModificationValue);
         }
 
         public virtual DateTimeValueNode ContractEndDate { get; protected set; }
@@ -169,5 +207,43 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
 
         /// <summary>The ids of the modification's final documents (a document printed from a template joins them).</summary>
         public virtual Int64ValueNodeCollection FinalDocumentsIds { get; protected set; }
+
+        public virtual AlneDex.Mvc.Marketplace.ExternalIntegration.Models.SIIFIntegrationModelValueNode SIIFIntegration { get; protected set; }
+
+        public virtual FinancialSettingsModelValueNode FinancialSettings { get; protected set; }
+
+        public virtual ProcurementContractModificationStateValueNode BaseState { get; protected set; }
+
+        public virtual StringValueNode Description { get; protected set; }
+
+        public virtual AlneDex.Mvc.Marketplace.ExternalIntegration.Models.BPINItemModelValueNodeCollectionValueNode BPINItems { get; protected set; }
+
+        public virtual StringValueNode ProcurementContractReference { get; protected set; }
+
+        public virtual Int32ValueNode Duration { get; protected set; }
+
+        public virtual DurationTypeLovValueNode DurationType { get; protected set; }
+
+        public virtual BooleanValueNode ComplyWithMinimalPurchaseFromSmallProducers { get; protected set; }
+
+        public virtual BooleanValueNode ProcessAssociatedWithSentenceT302 { get; protected set; }
+
+        public virtual BooleanValueNode AssociatedToOtherContract { get; protected set; }
+
+        public virtual BooleanValueNode HasItemsNotRelatedToTheArticle { get; protected set; }
+
+        public virtual BooleanValueNode DocumentsSignedByBuyerAndSupplier { get; protected set; }
+
+        public virtual StringValueNode PaymentTerm { get; protected set; }
+
+        public virtual StringValueNode PaymentMethod { get; protected set; }
+
+        public virtual StringValueNode BPINYear { get; protected set; }
+
+        public virtual StringValueNode BPINCode { get; protected set; }
+
+        public virtual BooleanValueNode IsRenewable { get; protected set; }
+
+        public virtual DecimalValueNode ModificationValue { get; protected set; }
     }
 }

@@ -56,6 +56,16 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         // The procurement contract amortization plan dialog's percentage boxes: two decimals.
         Decimals = DoubleToTwoPrecision,
         // The data sheet contract execution plan's quantity boxes: whole numbers.
-        NaturalNumberMask = Integer
+        NaturalNumberMask = Integer,
+        // The procurement contract edit screen's boxes: amounts in the contract's currency, floating numbers,
+        // whole numbers (ids), numbers and amounts with decimals, and a percentage (the reserve modifier).
+        Currency2 = Money,
+        Floating = Float,
+        FloatG = Float,
+        Int64Mask = Integer,
+        IntegerWithDecimalPlaces = DoubleToTwoPrecision,
+        DistributedWithDecimals = DoubleToTwoPrecision,
+        UnsignedDecimal = DoubleToTwoPrecision,
+        Percentage3D = Percent
     }
 }
