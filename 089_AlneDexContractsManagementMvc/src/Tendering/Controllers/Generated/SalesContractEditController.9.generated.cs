@@ -10,7 +10,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     using AlneDex.ContractsManagement.Entities;
     using AlneDex.ContractsManagement.Mvc.Tendering.Models;
     using AlneDex.ContractsManagement.Services.Contracts;
-    using Filters = AlneDex.ContractsManagement.Services.Contracts.Filters;
     using Fenlalio.Translator.Services.Contracts;
     using Fenlalio.CommonLibrary.Services.Contracts;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;

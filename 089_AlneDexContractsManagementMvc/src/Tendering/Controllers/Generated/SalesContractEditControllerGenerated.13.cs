@@ -29,7 +29,6 @@ using Fenlalio.CommonLibrary.MvcLib.Views;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.ReferenceData.Entities;
-using ViewElementExtentions = Fenlalio.CommonLibrary.MvcLib.Views.ViewElementExtentions;
 using Fenlalio.CommonLibrary.Helpers;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated

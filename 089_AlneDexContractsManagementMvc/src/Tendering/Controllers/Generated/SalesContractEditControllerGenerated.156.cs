@@ -15,7 +15,6 @@ using AlneDex.DataSheetManager;
 using AlneDex.Entities.Marketplace;
 using AlneDex.ReferenceData.Mvc.Client;
 using AlneDex.Services.Marketplace.Contracts;
-using AlneDex.Services.Marketplace.Implementation.References;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Helpers;

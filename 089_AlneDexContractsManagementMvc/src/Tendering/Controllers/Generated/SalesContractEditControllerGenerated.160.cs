@@ -26,7 +26,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     using AlneDex.CommonBusiness.Services.Contracts;
     using AlneDex.ContractsManagement.Services.Contracts;
     using AlneDex.ContractsManagement.Mvc.Tendering.Models;
-    using BusinessItemLibrary = AlneDex.BusinessItemLibrary.MVC.BusinessItemLibrary;
     
     
     public abstract partial class SalesContractEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<SalesContractEditModel>

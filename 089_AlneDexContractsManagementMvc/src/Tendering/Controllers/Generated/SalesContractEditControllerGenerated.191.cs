@@ -11,10 +11,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.Exceptions;
-    using Instance = AlneDex.ProcurementProcedureProfile.Engine.Entities.Instance;
-    using Process = AlneDex.ProcurementProcedureProfile.Engine.Entities.Process;
-    using Change = AlneDex.ProcurementProcedureProfile.Engine.Entities.Change;
-    using Contract = AlneDex.Entities.Marketplace.Contract;
     using AlneDex.ContractsManagement.Entities;
     public abstract partial class SalesContractEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.SalesContractEditModel>
     {

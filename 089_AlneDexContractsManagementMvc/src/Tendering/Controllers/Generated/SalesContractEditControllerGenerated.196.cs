@@ -22,7 +22,6 @@ using AlneDex.ContractsManagement.Entities;
 using Fenlalio.ReferenceData.Mvc;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.DocumentsManager;
-using DataSheetManager;
 using AlneDex.ContractsManagement.Mvc.Tendering.Models;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 

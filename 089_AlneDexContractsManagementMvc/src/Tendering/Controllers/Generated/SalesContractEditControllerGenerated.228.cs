@@ -25,8 +25,6 @@ using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using System.Web.UI.WebControls;
-using ServiceMessage = Fenlalio.CommonLibrary.Services.Contracts.ServiceMessage;
-using ServiceResult = Fenlalio.CommonLibrary.Services.Contracts.ServiceResult;
 using System.Linq.Expressions;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;

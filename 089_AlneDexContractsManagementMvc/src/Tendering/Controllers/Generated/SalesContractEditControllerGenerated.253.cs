@@ -22,8 +22,6 @@ using AlneDex.ReferenceData.Mvc.Client;
 using Models = AlneDex.ContractsManagement.Mvc.Tendering.Models;
 using Views = AlneDex.ContractsManagement.Mvc.Tendering.Views;
 using Controllers = AlneDex.ContractsManagement.Mvc.Tendering.Controllers;
-using Helpers = AlneDex.ContractsManagement.Mvc.Tendering.Helpers;
-using Resources = AlneDex.ContractsManagement.Mvc.Tendering.Resources;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.Mvc.Marketplace;
 using AlneDex.BusinessItemLibrary.MVC;

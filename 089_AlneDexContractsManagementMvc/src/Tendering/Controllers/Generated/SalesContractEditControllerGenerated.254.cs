@@ -14,7 +14,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     using AlneDex.Entities.Marketplace;
     using AlneDex.ProcurementProcedureDocuments.MetaModel;
     using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-    using AlneDex.ContractsManagement.MVC.Helpers;
     using AlneDex.ContractsManagement.Services.Contracts;
     using System.Web.Mvc;
     using AlneDex.ContractsManagement.Mvc.Tendering.Controllers;

@@ -31,7 +31,6 @@ using AlneDex.Services.Community.Contracts;
 using AlneDex.BLTemplate.Mvc;
 using AlneDex.ReferenceData.Mvc.Client;
 using AlneDex.Mvc.Community;
-using DataSheetManager;
 using AlneDex.Archive.Client;
 using AlneDex.CommonBusiness.Mvc;
 using System.Web.Security;

@@ -52,20 +52,8 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
             return Fenlalio.CommonLibrary.MvcLib.STS.UserContext.CurrentUserContext.SessionResourceProvider.BuyerEvaluationIsActive != true || Model.CurrentContract.Value.BaseState.Value == SalesContractStateDataContract.Draft || Model.CurrentContract.Value.BaseState.Value == SalesContractStateDataContract.PendingApproval || Model.CurrentContract.Value.BaseState.Value == SalesContractStateDataContract.Rejected || Model.CurrentContract.Value.BaseState.Value == SalesContractStateDataContract.Cancelled ? Fenlalio.CommonLibrary.MvcLib.STS.UserContext.CurrentUserContext.SessionResourceProvider.BuyerEvaluationIsActive != true || Model.CurrentBuyerEvaluationSent != true ? Fenlalio.CommonLibrary.MvcLib.STS.UserContext.CurrentUserContext.SessionResourceProvider.BuyerEvaluationIsActive == true && Model.CurrentBuyerEvaluationSent == false && Model.DaysAfterExpiredFinishedCompleted.HasValue ? (bool?)(Model.DaysAfterExpiredFinishedCompleted.Value.Value < 90.0) : (bool?)false : (bool?)true : (bool?)true;
         }
 
-        private bool? IsPendingApproval(){
-            return Model.CurrentContract.Value.State.Value.Like("PendingApproval");
-        }
 
-        private bool? IsPendingApprovalWithLegalBinding(){
-            // HasLegalBinding is checked for null before its inner value is read. A contract with
-            // no binding information is treated as not legally binding rather than throwing.
-            return Model.CurrentContract.Value.State.Value.Like("PendingApproval") && Model.CurrentContract.Value.HasLegalBinding != null && Model.CurrentContract.Value.HasLegalBinding.Value.Value;
-        }
 
-        private bool? IsModificationUnderAcceptBySupplier(){
-            // With no modification, the result is false and State is never dereferenced.
-            return Model.SalesContractModificationApply != null && Model.SalesContractModificationApply.Value.State.Value.Like("UnderAcceptBySupplier");
-        }
 
         /// <summary>
         /// The static Equals accepts null on either side. The result is false only when the current

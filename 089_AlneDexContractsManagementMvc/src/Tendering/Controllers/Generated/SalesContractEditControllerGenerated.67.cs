@@ -14,7 +14,6 @@ using System.Web.Mvc;
 using System.Xml
 ;
 using System.Xml.Serialization;
-using MetaModel = Fenlalio.CommonLibrary.MetaModels.MetaModel;
 
 namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 {
