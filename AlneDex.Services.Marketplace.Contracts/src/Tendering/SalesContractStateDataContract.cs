@@ -99,6 +99,18 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
         Modification,
 
         [EnumMember]
-        ActiveTerminationClaimReview
+        ActiveTerminationClaimReview,
+        // The sales contract edit screen's sections and rules test these states.
+        [EnumMember] Created,
+        [EnumMember] New,
+        [EnumMember] Open,
+        [EnumMember] Refused,
+        [EnumMember] PendingApproval,
+        [EnumMember] Signed,
+        [EnumMember] Finalized,
+        [EnumMember] OnHold,
+        [EnumMember] StateExecuted,
+        [EnumMember] StateTerminated,
+        [EnumMember] AcceptedWarrantyModifications
     }
 }

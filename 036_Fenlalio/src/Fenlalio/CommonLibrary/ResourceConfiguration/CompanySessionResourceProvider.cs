@@ -200,6 +200,12 @@ namespace Fenlalio.CommonLibrary.ResourceConfiguration
             get { return HasActiveFeature(features => features.EvaluationModel); }
         }
 
+        /// <summary>Whether one of the resources grants the buyer evaluation feature.</summary>
+        public bool BuyerEvaluationIsActive
+        {
+            get { return HasActiveFeature(features => features.BuyerEvaluation); }
+        }
+
         /// <summary>Whether one of the resources hides the Fenlalio Trust (its HideFenlalioTrust feature); false when none does.</summary>
         public bool FenlalioTrustIsHidden
         {

@@ -29,5 +29,8 @@ namespace Fenlalio.CommonLibrary.ResourceConfiguration
 
         /// <summary>The Fenlalio Trust of the companies is hidden from the company's users.</summary>
         public ResourceFeature HideFenlalioTrust { get; set; }
+
+        /// <summary>The company's users evaluate the buyer of a finished contract (the sales contract edit screen's evaluation button).</summary>
+        public ResourceFeature BuyerEvaluation { get; set; }
     }
 }

@@ -82,7 +82,7 @@ public abstract partial class SalesContractEditControllerGenerated : AlneDex.Pro
                 _nbxDurationGen.Title = _stringValue;
             
       _nbxDurationGen.AssociatedLabel = _lblExpectedDurationOfContractGen;
-      _nbxDurationGen.MaskType = Fenlalio.CommonLibrary.Common.NumberDataMask.Decimal;
+      _nbxDurationGen.MaskType = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.NumberDataMask.Decimal;
             // Value is read once, at the moment the element is built, unlike ValueNode above; if
             // the model's Duration node is replaced after this call, Value still points at the old
             // node.

@@ -60,7 +60,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 
 		};
 			_tempThis._nbxCivilLiabilityPercentageField = newNbxCivilLiabilityPercentageField;
-			_nbxCivilLiabilityPercentageField.MaskType = global::Fenlalio.CommonLibrary.Common.NumberDataMask.Ratio;
+			_nbxCivilLiabilityPercentageField.MaskType = global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.NumberDataMask.Ratio;
 			// Value is read from the same node as ValueNode, so this line will throw if
 			// CurrentContract or FinancialSettings is empty, even though the binding check further
 			// down tests HasValue first.

@@ -105,7 +105,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 		        // Stored before the remaining setup because the following lines configure the box
 		        // through the field, not through the local.
 		        controller._nbxCivilLiabilityMinWagesField = instance;
-		        _nbxCivilLiabilityMinWagesField.MaskType = Fenlalio.CommonLibrary.Common.NumberDataMask.Number;
+		        _nbxCivilLiabilityMinWagesField.MaskType = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.NumberDataMask.Number;
 		        _nbxCivilLiabilityMinWagesField.Value = ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.FinancialSettingsModelGenerated)((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.SalesContractModelGenerated)Model.CurrentContract.Value).FinancialSettings.Value).CivilLiabilityMinWages;
 		        // All three checks are needed: the value itself, its MinValue wrapper and the
 		        // wrapped number may each be absent. Only a present number sets a lower limit.

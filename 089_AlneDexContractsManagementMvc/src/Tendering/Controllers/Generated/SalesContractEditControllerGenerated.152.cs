@@ -91,7 +91,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
             __paymentPlanValue.HelpText = paymentPlanValueHelpText;
             __paymentPlanValue.Title = paymentPlanValueHelpText;
             paymentPlanValue = __paymentPlanValue;
-            paymentPlanValue.MaskType = global::Fenlalio.CommonLibrary.Common.NumberDataMask.Integer;
+            paymentPlanValue.MaskType = global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.NumberDataMask.Integer;
             paymentPlanValue.Value = item.Value.PaymentPlanValue;
             // The lower bound is copied only when the wrapper exists and holds a value. Otherwise
             // the box keeps its own default. The upper bound below follows the same rule.

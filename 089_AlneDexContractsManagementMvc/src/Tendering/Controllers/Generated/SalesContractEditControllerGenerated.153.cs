@@ -123,7 +123,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
         					ParentElement = amortizationValueColColumn,
         					HelpText = emptyHelpTextValueWrapper,
         					Title = emptyHelpTextValueWrapper,
-        					MaskType = Fenlalio.CommonLibrary.Common.NumberDataMask.Decimal,
+        					MaskType = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.NumberDataMask.Decimal,
         					Value = item.Value.AmortizationValue,
         				};
         				if (item.Value.AmortizationValue?.MinValue != null && item.Value.AmortizationValue?.MinValue.HasValue == true)

@@ -91,7 +91,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                 this._nbxValueAddedTax.ParentElement = this._fdsGuarantingConditionsTblConditionsTable1TrRow4TdCell2TblTable1TrRow1TdCell1;
                 this._nbxValueAddedTax.HelpText = strValueWrapper_119;
                 this._nbxValueAddedTax.Title = strValueWrapper_119;
-                this._nbxValueAddedTax.MaskType = Fenlalio.CommonLibrary.Common.NumberDataMask.Percentage;
+                this._nbxValueAddedTax.MaskType = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.NumberDataMask.Percentage;
                 this._nbxValueAddedTax.Value = this.Model.CurrentDossier.Value.ValueAddedTax;
                 // A limit is copied only when the node exists and that limit has a value.
                 // Otherwise the box keeps whatever MinValue the box itself starts with, so an

@@ -73,7 +73,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 			_nbxGuaranteedCommissionField = (new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MvcViewNumericBox("ContractsManagement.Tendering.SalesContractEdit.nbxGuaranteedCommissionField") { Controller = this, Id = "nbxGuaranteedCommissionField", Name = "nbxGuaranteedCommissionField", ValueNode = () => Model.GuarantingConditions.Value.GuarantedComission, IsEnabled = false, ParentElement = _fdsGuarantingConditionsTblConditionsTable1TrRow10TdCell2TblTable1TrRow1TdCell1, HelpText = empty, Title = empty});
 			// The mask limits input to the Decimal3To5IntegerPart format. The field is disabled
 			// anyway, so the mask only governs how the value is displayed.
-			_nbxGuaranteedCommissionField.MaskType = Fenlalio.CommonLibrary.Common.NumberDataMask.Decimal3To5IntegerPart;
+			_nbxGuaranteedCommissionField.MaskType = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.NumberDataMask.Decimal3To5IntegerPart;
 			
 			
 			// Reading rendering properties

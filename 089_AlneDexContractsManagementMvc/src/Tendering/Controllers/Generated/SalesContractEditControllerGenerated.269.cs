@@ -42,7 +42,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
             // to the returned box.
             var nbxExpectedPercentageValueTemp = nbxExpectedPercentageValue;
             nbxExpectedPercentageValueTemp.AddAttributes[new StringValueWrapper("style")] = new StringValueWrapper("text-align: left;");
-            nbxExpectedPercentageValueTemp.MaskType = Fenlalio.CommonLibrary.Common.NumberDataMask.WithImmediateDisplayOfMask;
+            nbxExpectedPercentageValueTemp.MaskType = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.NumberDataMask.WithImmediateDisplayOfMask;
             nbxExpectedPercentageValueTemp.Value = item.Value.ExpectedPercentageOfExecution;
             // Bounds are copied only when the node exists and its bound is set, so a missing node
             // or an empty bound leaves the box's own default in place.

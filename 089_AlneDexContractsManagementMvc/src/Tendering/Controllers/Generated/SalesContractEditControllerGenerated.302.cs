@@ -195,7 +195,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
         // onEnvelopeChangeReplyEnvelopeModelKey 
         // onEnvelopeChangeMainDocumentType 
         [AcceptVerbs(HttpVerbs.Get)]
-        public ActionResult OnEnvelopeChange(System.String replyEnvelopeModelKey, System.Nullable<AlneDex.Services.Marketplace.Contracts.Tendering.PlaceDocTypeDataContract> mainDocumentType)
+        public ActionResult OnEnvelopeChange(System.String replyEnvelopeModelKey, System.Nullable<AlneDex.Services.Community.Contracts.Tendering.PlaceDocTypeDataContract> mainDocumentType)
         {
             // Both arguments are stored before ProcessOnEnvelopeChangeBoundArguments runs so that
             // the override sees the values from this request.

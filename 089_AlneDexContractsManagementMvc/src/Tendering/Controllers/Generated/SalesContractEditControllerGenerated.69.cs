@@ -53,7 +53,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                 componentInstance.HelpText = htmlHelp;
                 componentInstance.Title = htmlHelp;
                 current._nbxSeriousnessPercentageField = componentInstance;
-                this._nbxSeriousnessPercentageField.MaskType = Fenlalio.CommonLibrary.Common.NumberDataMask.DecimalNumber;
+                this._nbxSeriousnessPercentageField.MaskType = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.NumberDataMask.DecimalNumber;
                 // This reads CurrentContract.Value and FinancialSettings.Value without the
                 // HasValue checks done further down, so both must already be populated when this
                 // runs.

@@ -37,7 +37,7 @@ public abstract partial class SalesContractEditControllerGenerated : ProcedureDo
 				HelpText = helpText,
 				Title = helpText,
 			};
-			_nbxSeriousnessMinWagesField.MaskType = Fenlalio.CommonLibrary.Common.NumberDataMask.NumericLarge;
+			_nbxSeriousnessMinWagesField.MaskType = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.NumberDataMask.NumericLarge;
 			_nbxSeriousnessMinWagesField.Value = Model.CurrentContract.Value.FinancialSettings.Value.SeriousnessMinWages;
 			// A minimum is set only when the model supplies one; otherwise the box keeps its own
 			// default lower bound.

@@ -86,7 +86,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                 
                   // Value is copied from the node once, at build time. ValueNode is a delegate and
                   // reads the node each time it is called.
-                  this._nbxComplianceInvestPercentageField.MaskType = Fenlalio.CommonLibrary.Common.NumberDataMask.Real;   this._nbxComplianceInvestPercentageField.Value = this.Model.CurrentContract.Value.FinancialSettings.Value.ComplianceInvestPercentage;
+                  this._nbxComplianceInvestPercentageField.MaskType = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.NumberDataMask.Real;   this._nbxComplianceInvestPercentageField.Value = this.Model.CurrentContract.Value.FinancialSettings.Value.ComplianceInvestPercentage;
                   // Bounds set on the model node win. Without them the box falls back to 0, so the
                   // value cannot go below zero.
                   this._nbxComplianceInvestPercentageField.MinValue = this.Model.CurrentContract.Value.FinancialSettings.Value.ComplianceInvestPercentage != null && this.Model.CurrentContract.Value.FinancialSettings.Value.ComplianceInvestPercentage.MinValue != null && this.Model.CurrentContract.Value.FinancialSettings.Value.ComplianceInvestPercentage.MinValue.HasValue ? this.Model.CurrentContract.Value.FinancialSettings.Value.ComplianceInvestPercentage.MinValue : new DecimalValueWrapper(0);

@@ -70,7 +70,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 				// The field is stored before the model-dependent settings so the following lines
 				// work on the same instance.
 				_thisController_._nbxComplianceInvestValueField = _control_;
-				(this._nbxComplianceInvestValueField).MaskType = Fenlalio.CommonLibrary.Common.NumberDataMask.Currency;
+				(this._nbxComplianceInvestValueField).MaskType = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.NumberDataMask.Currency;
 				(this._nbxComplianceInvestValueField).Value = this.Model.CurrentContract.Value.FinancialSettings.Value.ComplianceInvestValue;
 				// Min and max bounds are copied only when the model value exists and carries a
 				// bound with a value; otherwise the numeric box keeps its own default limits.

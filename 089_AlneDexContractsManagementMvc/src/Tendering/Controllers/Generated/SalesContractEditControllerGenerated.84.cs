@@ -40,7 +40,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 					element.HelpText = stringValueWrapper;
 					element.Title = stringValueWrapper;								
 					self._nbxComplianceRepayValueField = element;	
-					_nbxComplianceRepayValueField.MaskType =  Fenlalio.CommonLibrary.Common.NumberDataMask.DecimalNumber;
+					_nbxComplianceRepayValueField.MaskType =  Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.NumberDataMask.DecimalNumber;
 					_nbxComplianceRepayValueField.Value =  Model.CurrentContract.Value.FinancialSettings.Value.ComplianceRepayValue;
 // Only a range the model node itself carries is copied onto the box; when ComplianceRepayValue or
 // either bound is null or has no value, the box keeps whatever range it had by default.

@@ -86,6 +86,122 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
             AddChildNode(ProofOfDepositDocumentUploadInSalesContract);
             ProofOfDepositWarrantyValue = new DecimalValueNode();
             AddChildNode(ProofOfDepositWarrantyValue);
+            AdvancePayBankAccount = new BooleanValueNode();
+            AddChildNode(AdvancePayBankAccount);
+            AdvancePayIndependentProperty = new BooleanValueNode();
+            AddChildNode(AdvancePayIndependentProperty);
+            AdvancePayOtherCheck = new BooleanValueNode();
+            AddChildNode(AdvancePayOtherCheck);
+            AdvancePayOtherDescription = new StringValueNode();
+            AddChildNode(AdvancePayOtherDescription);
+            AdvancePaymentOtherDocumentId = new Int64ValueNode();
+            AddChildNode(AdvancePaymentOtherDocumentId);
+            CivilLiabilityMinWages = new Int64ValueNode();
+            AddChildNode(CivilLiabilityMinWages);
+            CivilLiabilityMinWagesCheck = new BooleanValueNode();
+            AddChildNode(CivilLiabilityMinWagesCheck);
+            CivilLiabilityPercentage = new DecimalValueNode();
+            AddChildNode(CivilLiabilityPercentage);
+            CivilLiabilityPercentageCheck = new BooleanValueNode();
+            AddChildNode(CivilLiabilityPercentageCheck);
+            CivilLiabilityValue = new DecimalValueNode();
+            AddChildNode(CivilLiabilityValue);
+            CivilLiabilityValueCheck = new BooleanValueNode();
+            AddChildNode(CivilLiabilityValueCheck);
+            ComplianceContractPercentage = new DecimalValueNode();
+            AddChildNode(ComplianceContractPercentage);
+            ComplianceContractPercentageCheck = new BooleanValueNode();
+            AddChildNode(ComplianceContractPercentageCheck);
+            ComplianceContractValue = new DecimalValueNode();
+            AddChildNode(ComplianceContractValue);
+            ComplianceContractValueCheck = new BooleanValueNode();
+            AddChildNode(ComplianceContractValueCheck);
+            ComplianceGoodsPercentage = new DecimalValueNode();
+            AddChildNode(ComplianceGoodsPercentage);
+            ComplianceGoodsPercentageCheck = new BooleanValueNode();
+            AddChildNode(ComplianceGoodsPercentageCheck);
+            ComplianceGoodsValue = new DecimalValueNode();
+            AddChildNode(ComplianceGoodsValue);
+            ComplianceGoodsValueCheck = new BooleanValueNode();
+            AddChildNode(ComplianceGoodsValueCheck);
+            ComplianceInvestPercentage = new DecimalValueNode();
+            AddChildNode(ComplianceInvestPercentage);
+            ComplianceInvestPercentageCheck = new BooleanValueNode();
+            AddChildNode(ComplianceInvestPercentageCheck);
+            ComplianceInvestValue = new DecimalValueNode();
+            AddChildNode(ComplianceInvestValue);
+            ComplianceInvestValueCheck = new BooleanValueNode();
+            AddChildNode(ComplianceInvestValueCheck);
+            ComplianceOtherPercentage = new DecimalValueNode();
+            AddChildNode(ComplianceOtherPercentage);
+            ComplianceOtherPercentageCheck = new BooleanValueNode();
+            AddChildNode(ComplianceOtherPercentageCheck);
+            ComplianceOtherValue = new DecimalValueNode();
+            AddChildNode(ComplianceOtherValue);
+            ComplianceOtherValueCheck = new BooleanValueNode();
+            AddChildNode(ComplianceOtherValueCheck);
+            ComplianceRepayPercentage = new DecimalValueNode();
+            AddChildNode(ComplianceRepayPercentage);
+            ComplianceRepayPercentageCheck = new BooleanValueNode();
+            AddChildNode(ComplianceRepayPercentageCheck);
+            ComplianceRepayValue = new DecimalValueNode();
+            AddChildNode(ComplianceRepayValue);
+            ComplianceRepayValueCheck = new BooleanValueNode();
+            AddChildNode(ComplianceRepayValueCheck);
+            ComplianceServicePercentage = new DecimalValueNode();
+            AddChildNode(ComplianceServicePercentage);
+            ComplianceServicePercentageCheck = new BooleanValueNode();
+            AddChildNode(ComplianceServicePercentageCheck);
+            ComplianceServiceValue = new DecimalValueNode();
+            AddChildNode(ComplianceServiceValue);
+            ComplianceServiceValueCheck = new BooleanValueNode();
+            AddChildNode(ComplianceServiceValueCheck);
+            ComplianceWagesPercentage = new DecimalValueNode();
+            AddChildNode(ComplianceWagesPercentage);
+            ComplianceWagesPercentageCheck = new BooleanValueNode();
+            AddChildNode(ComplianceWagesPercentageCheck);
+            ComplianceWagesValue = new DecimalValueNode();
+            AddChildNode(ComplianceWagesValue);
+            ComplianceWagesValueCheck = new BooleanValueNode();
+            AddChildNode(ComplianceWagesValueCheck);
+            ComplianceWorksPercentage = new DecimalValueNode();
+            AddChildNode(ComplianceWorksPercentage);
+            ComplianceWorksPercentageCheck = new BooleanValueNode();
+            AddChildNode(ComplianceWorksPercentageCheck);
+            ComplianceWorksValue = new DecimalValueNode();
+            AddChildNode(ComplianceWorksValue);
+            ComplianceWorksValueCheck = new BooleanValueNode();
+            AddChildNode(ComplianceWorksValueCheck);
+            FiduciaryEntityAccountNumber = new StringValueNode();
+            AddChildNode(FiduciaryEntityAccountNumber);
+            FiduciaryEntityAttachmentId = new Int64ValueNode();
+            AddChildNode(FiduciaryEntityAttachmentId);
+            FiduciaryEntityCode = new StringValueNode();
+            AddChildNode(FiduciaryEntityCode);
+            FiduciaryEntityNIT = new StringValueNode();
+            AddChildNode(FiduciaryEntityNIT);
+            InvoicesRegisteredBySupplier = new BooleanValueNode();
+            AddChildNode(InvoicesRegisteredBySupplier);
+            ProofOfDepositDocumentId = new Int64ValueNode();
+            AddChildNode(ProofOfDepositDocumentId);
+            RegistrationNedded = new BooleanValueNode();
+            AddChildNode(RegistrationNedded);
+            Seriousness = new BooleanValueNode();
+            AddChildNode(Seriousness);
+            SeriousnessMinWages = new Int64ValueNode();
+            AddChildNode(SeriousnessMinWages);
+            SeriousnessMinWagesCheck = new BooleanValueNode();
+            AddChildNode(SeriousnessMinWagesCheck);
+            SeriousnessPercentage = new DecimalValueNode();
+            AddChildNode(SeriousnessPercentage);
+            SeriousnessPercentageCheck = new BooleanValueNode();
+            AddChildNode(SeriousnessPercentageCheck);
+            SeriousnessValue = new DecimalValueNode();
+            AddChildNode(SeriousnessValue);
+            SeriousnessValueCheck = new BooleanValueNode();
+            AddChildNode(SeriousnessValueCheck);
+            WarrantiesDeliveryDate = new DateTimeValueNode();
+            AddChildNode(WarrantiesDeliveryDate);
         }
 
         public virtual BooleanValueNode AdvancePayments { get; protected set; }
@@ -160,5 +276,121 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
 
         /// <summary>The value of the warranty the proof of deposit covers.</summary>
         public virtual DecimalValueNode ProofOfDepositWarrantyValue { get; protected set; }
+
+        public virtual BooleanValueNode AdvancePayBankAccount { get; protected set; }
+
+        public virtual BooleanValueNode AdvancePayIndependentProperty { get; protected set; }
+
+        public virtual BooleanValueNode AdvancePayOtherCheck { get; protected set; }
+
+        public virtual StringValueNode AdvancePayOtherDescription { get; protected set; }
+
+        public virtual Int64ValueNode AdvancePaymentOtherDocumentId { get; protected set; }
+
+        public virtual Int64ValueNode CivilLiabilityMinWages { get; protected set; }
+
+        public virtual BooleanValueNode CivilLiabilityMinWagesCheck { get; protected set; }
+
+        public virtual DecimalValueNode CivilLiabilityPercentage { get; protected set; }
+
+        public virtual BooleanValueNode CivilLiabilityPercentageCheck { get; protected set; }
+
+        public virtual DecimalValueNode CivilLiabilityValue { get; protected set; }
+
+        public virtual BooleanValueNode CivilLiabilityValueCheck { get; protected set; }
+
+        public virtual DecimalValueNode ComplianceContractPercentage { get; protected set; }
+
+        public virtual BooleanValueNode ComplianceContractPercentageCheck { get; protected set; }
+
+        public virtual DecimalValueNode ComplianceContractValue { get; protected set; }
+
+        public virtual BooleanValueNode ComplianceContractValueCheck { get; protected set; }
+
+        public virtual DecimalValueNode ComplianceGoodsPercentage { get; protected set; }
+
+        public virtual BooleanValueNode ComplianceGoodsPercentageCheck { get; protected set; }
+
+        public virtual DecimalValueNode ComplianceGoodsValue { get; protected set; }
+
+        public virtual BooleanValueNode ComplianceGoodsValueCheck { get; protected set; }
+
+        public virtual DecimalValueNode ComplianceInvestPercentage { get; protected set; }
+
+        public virtual BooleanValueNode ComplianceInvestPercentageCheck { get; protected set; }
+
+        public virtual DecimalValueNode ComplianceInvestValue { get; protected set; }
+
+        public virtual BooleanValueNode ComplianceInvestValueCheck { get; protected set; }
+
+        public virtual DecimalValueNode ComplianceOtherPercentage { get; protected set; }
+
+        public virtual BooleanValueNode ComplianceOtherPercentageCheck { get; protected set; }
+
+        public virtual DecimalValueNode ComplianceOtherValue { get; protected set; }
+
+        public virtual BooleanValueNode ComplianceOtherValueCheck { get; protected set; }
+
+        public virtual DecimalValueNode ComplianceRepayPercentage { get; protected set; }
+
+        public virtual BooleanValueNode ComplianceRepayPercentageCheck { get; protected set; }
+
+        public virtual DecimalValueNode ComplianceRepayValue { get; protected set; }
+
+        public virtual BooleanValueNode ComplianceRepayValueCheck { get; protected set; }
+
+        public virtual DecimalValueNode ComplianceServicePercentage { get; protected set; }
+
+        public virtual BooleanValueNode ComplianceServicePercentageCheck { get; protected set; }
+
+        public virtual DecimalValueNode ComplianceServiceValue { get; protected set; }
+
+        public virtual BooleanValueNode ComplianceServiceValueCheck { get; protected set; }
+
+        public virtual DecimalValueNode ComplianceWagesPercentage { get; protected set; }
+
+        public virtual BooleanValueNode ComplianceWagesPercentageCheck { get; protected set; }
+
+        public virtual DecimalValueNode ComplianceWagesValue { get; protected set; }
+
+        public virtual BooleanValueNode ComplianceWagesValueCheck { get; protected set; }
+
+        public virtual DecimalValueNode ComplianceWorksPercentage { get; protected set; }
+
+        public virtual BooleanValueNode ComplianceWorksPercentageCheck { get; protected set; }
+
+        public virtual DecimalValueNode ComplianceWorksValue { get; protected set; }
+
+        public virtual BooleanValueNode ComplianceWorksValueCheck { get; protected set; }
+
+        public virtual StringValueNode FiduciaryEntityAccountNumber { get; protected set; }
+
+        public virtual Int64ValueNode FiduciaryEntityAttachmentId { get; protected set; }
+
+        public virtual StringValueNode FiduciaryEntityCode { get; protected set; }
+
+        public virtual StringValueNode FiduciaryEntityNIT { get; protected set; }
+
+        public virtual BooleanValueNode InvoicesRegisteredBySupplier { get; protected set; }
+
+        public virtual Int64ValueNode ProofOfDepositDocumentId { get; protected set; }
+
+        public virtual BooleanValueNode RegistrationNedded { get; protected set; }
+
+        public virtual BooleanValueNode Seriousness { get; protected set; }
+
+        public virtual Int64ValueNode SeriousnessMinWages { get; protected set; }
+
+        public virtual BooleanValueNode SeriousnessMinWagesCheck { get; protected set; }
+
+        public virtual DecimalValueNode SeriousnessPercentage { get; protected set; }
+
+        public virtual BooleanValueNode SeriousnessPercentageCheck { get; protected set; }
+
+        public virtual DecimalValueNode SeriousnessValue { get; protected set; }
+
+        public virtual BooleanValueNode SeriousnessValueCheck { get; protected set; }
+
+        public virtual DateTimeValueNode WarrantiesDeliveryDate { get; protected set; }
     }
 }

@@ -92,6 +92,102 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
             AddChildNode(FinalDocumentsIds);
             TotalDecimalPlaces = new Int32ValueNode();
             AddChildNode(TotalDecimalPlaces);
+            AcquireEnvironmentalRequirements = new BooleanValueNode();
+            AddChildNode(AcquireEnvironmentalRequirements);
+            AddressOfOperation = new StringValueNode();
+            AddChildNode(AddressOfOperation);
+            AwardUniqueIdentifier = new StringValueNode();
+            AddChildNode(AwardUniqueIdentifier);
+            BPINCode = new StringValueNode();
+            AddChildNode(BPINCode);
+            BPINYear = new StringValueNode();
+            AddChildNode(BPINYear);
+            BidEvaluationCriteriaAssociated = new BooleanValueNode();
+            AddChildNode(BidEvaluationCriteriaAssociated);
+            ComplyWithMinimalPurchaseFromSmallProducers = new BooleanValueNode();
+            AddChildNode(ComplyWithMinimalPurchaseFromSmallProducers);
+            ContractSaleDate = new DateTimeValueNode();
+            AddChildNode(ContractSaleDate);
+            ContractSignatureDate = new DateTimeValueNode();
+            AddChildNode(ContractSignatureDate);
+            ContractValue = new DecimalValueNode();
+            AddChildNode(ContractValue);
+            ContractVersion = new Int32ValueNode();
+            AddChildNode(ContractVersion);
+            ContractualObligationsAssociated = new BooleanValueNode();
+            AddChildNode(ContractualObligationsAssociated);
+            DeadlineForSupplierToDeliverAwardDocuments = new DateTimeValueNode();
+            AddChildNode(DeadlineForSupplierToDeliverAwardDocuments);
+            DocumentsSignedByBuyerAndSupplier = new BooleanValueNode();
+            AddChildNode(DocumentsSignedByBuyerAndSupplier);
+            DocumentsTypeClass = new StringValueNode();
+            AddChildNode(DocumentsTypeClass);
+            Duration = new Int32ValueNode();
+            AddChildNode(Duration);
+            EcoLabelingUsed = new BooleanValueNode();
+            AddChildNode(EcoLabelingUsed);
+            EnvironmentObligation = new BooleanValueNode();
+            AddChildNode(EnvironmentObligation);
+            EnvironmentObligationEndDate = new DateTimeValueNode();
+            AddChildNode(EnvironmentObligationEndDate);
+            EnvironmentObligationReason = new StringValueNode();
+            AddChildNode(EnvironmentObligationReason);
+            EnvironmentObligationStartDate = new DateTimeValueNode();
+            AddChildNode(EnvironmentObligationStartDate);
+            EnvironmentalSustainability = new BooleanValueNode();
+            AddChildNode(EnvironmentalSustainability);
+            ExpenditureApproverDocumentNumber = new StringValueNode();
+            AddChildNode(ExpenditureApproverDocumentNumber);
+            ExpenditureApproverName = new StringValueNode();
+            AddChildNode(ExpenditureApproverName);
+            ExpenditureApproverTypeOfDocument = new StringValueNode();
+            AddChildNode(ExpenditureApproverTypeOfDocument);
+            ExtendedDays = new Int32ValueNode();
+            AddChildNode(ExtendedDays);
+            HasDocumentsTypeClass = new BooleanValueNode();
+            AddChildNode(HasDocumentsTypeClass);
+            HasItemsNotRelatedToTheArticle = new BooleanValueNode();
+            AddChildNode(HasItemsNotRelatedToTheArticle);
+            InternalComments = new StringValueNode();
+            AddChildNode(InternalComments);
+            Liquidation = new BooleanValueNode();
+            AddChildNode(Liquidation);
+            LiquidationEndDate = new DateTimeValueNode();
+            AddChildNode(LiquidationEndDate);
+            LiquidationStartDate = new DateTimeValueNode();
+            AddChildNode(LiquidationStartDate);
+            PostConsumptionObligation = new BooleanValueNode();
+            AddChildNode(PostConsumptionObligation);
+            PostConsumptionObligationEndDate = new DateTimeValueNode();
+            AddChildNode(PostConsumptionObligationEndDate);
+            PostConsumptionObligationReason = new StringValueNode();
+            AddChildNode(PostConsumptionObligationReason);
+            PostConsumptionObligationStartDate = new DateTimeValueNode();
+            AddChildNode(PostConsumptionObligationStartDate);
+            ProcessAssociatedWithSentenceT302 = new BooleanValueNode();
+            AddChildNode(ProcessAssociatedWithSentenceT302);
+            ReplyReference = new StringValueNode();
+            AddChildNode(ReplyReference);
+            Reversion = new BooleanValueNode();
+            AddChildNode(Reversion);
+            ReversionEndDate = new DateTimeValueNode();
+            AddChildNode(ReversionEndDate);
+            ReversionReason = new StringValueNode();
+            AddChildNode(ReversionReason);
+            ReversionStartDate = new DateTimeValueNode();
+            AddChildNode(ReversionStartDate);
+            SIIFIntegration = new AlneDex.Mvc.Marketplace.ExternalIntegration.Models.SIIFIntegrationModelValueNode();
+            AddChildNode(SIIFIntegration);
+            SendToBuyerDate = new DateTimeValueNode();
+            AddChildNode(SendToBuyerDate);
+            StandardDeliveryCondition = new StringValueNode();
+            AddChildNode(StandardDeliveryCondition);
+            SupervisorDocumentNumber = new StringValueNode();
+            AddChildNode(SupervisorDocumentNumber);
+            SupervisorName = new StringValueNode();
+            AddChildNode(SupervisorName);
+            SupervisorTypeOfDocument = new StringValueNode();
+            AddChildNode(SupervisorTypeOfDocument);
         }
 
         /// <summary>The contract's reference; the standalone edit model makes it required.</summary>
@@ -128,5 +224,101 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
 
         /// <summary>The number of decimal places of the contract's totals (the amount boxes' format).</summary>
         public virtual Int32ValueNode TotalDecimalPlaces { get; protected set; }
+
+        public virtual BooleanValueNode AcquireEnvironmentalRequirements { get; protected set; }
+
+        public virtual StringValueNode AddressOfOperation { get; protected set; }
+
+        public virtual StringValueNode AwardUniqueIdentifier { get; protected set; }
+
+        public virtual StringValueNode BPINCode { get; protected set; }
+
+        public virtual StringValueNode BPINYear { get; protected set; }
+
+        public virtual BooleanValueNode BidEvaluationCriteriaAssociated { get; protected set; }
+
+        public virtual BooleanValueNode ComplyWithMinimalPurchaseFromSmallProducers { get; protected set; }
+
+        public virtual DateTimeValueNode ContractSaleDate { get; protected set; }
+
+        public virtual DateTimeValueNode ContractSignatureDate { get; protected set; }
+
+        public virtual DecimalValueNode ContractValue { get; protected set; }
+
+        public virtual Int32ValueNode ContractVersion { get; protected set; }
+
+        public virtual BooleanValueNode ContractualObligationsAssociated { get; protected set; }
+
+        public virtual DateTimeValueNode DeadlineForSupplierToDeliverAwardDocuments { get; protected set; }
+
+        public virtual BooleanValueNode DocumentsSignedByBuyerAndSupplier { get; protected set; }
+
+        public virtual StringValueNode DocumentsTypeClass { get; protected set; }
+
+        public virtual Int32ValueNode Duration { get; protected set; }
+
+        public virtual BooleanValueNode EcoLabelingUsed { get; protected set; }
+
+        public virtual BooleanValueNode EnvironmentObligation { get; protected set; }
+
+        public virtual DateTimeValueNode EnvironmentObligationEndDate { get; protected set; }
+
+        public virtual StringValueNode EnvironmentObligationReason { get; protected set; }
+
+        public virtual DateTimeValueNode EnvironmentObligationStartDate { get; protected set; }
+
+        public virtual BooleanValueNode EnvironmentalSustainability { get; protected set; }
+
+        public virtual StringValueNode ExpenditureApproverDocumentNumber { get; protected set; }
+
+        public virtual StringValueNode ExpenditureApproverName { get; protected set; }
+
+        public virtual StringValueNode ExpenditureApproverTypeOfDocument { get; protected set; }
+
+        public virtual Int32ValueNode ExtendedDays { get; protected set; }
+
+        public virtual BooleanValueNode HasDocumentsTypeClass { get; protected set; }
+
+        public virtual BooleanValueNode HasItemsNotRelatedToTheArticle { get; protected set; }
+
+        public virtual StringValueNode InternalComments { get; protected set; }
+
+        public virtual BooleanValueNode Liquidation { get; protected set; }
+
+        public virtual DateTimeValueNode LiquidationEndDate { get; protected set; }
+
+        public virtual DateTimeValueNode LiquidationStartDate { get; protected set; }
+
+        public virtual BooleanValueNode PostConsumptionObligation { get; protected set; }
+
+        public virtual DateTimeValueNode PostConsumptionObligationEndDate { get; protected set; }
+
+        public virtual StringValueNode PostConsumptionObligationReason { get; protected set; }
+
+        public virtual DateTimeValueNode PostConsumptionObligationStartDate { get; protected set; }
+
+        public virtual BooleanValueNode ProcessAssociatedWithSentenceT302 { get; protected set; }
+
+        public virtual StringValueNode ReplyReference { get; protected set; }
+
+        public virtual BooleanValueNode Reversion { get; protected set; }
+
+        public virtual DateTimeValueNode ReversionEndDate { get; protected set; }
+
+        public virtual StringValueNode ReversionReason { get; protected set; }
+
+        public virtual DateTimeValueNode ReversionStartDate { get; protected set; }
+
+        public virtual AlneDex.Mvc.Marketplace.ExternalIntegration.Models.SIIFIntegrationModelValueNode SIIFIntegration { get; protected set; }
+
+        public virtual DateTimeValueNode SendToBuyerDate { get; protected set; }
+
+        public virtual StringValueNode StandardDeliveryCondition { get; protected set; }
+
+        public virtual StringValueNode SupervisorDocumentNumber { get; protected set; }
+
+        public virtual StringValueNode SupervisorName { get; protected set; }
+
+        public virtual StringValueNode SupervisorTypeOfDocument { get; protected set; }
     }
 }

@@ -50,5 +50,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         BottomDropDown = Down,
         // The supplier bank information dialog's account type list takes its parent's orientation.
         InheritFromDropDownOrientation = FOLLOW_PARENT,
+        ToAutodetect = AutoDetect,
+        LeftToRight = Left
     }
 }

@@ -56,6 +56,14 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         // The procurement contract amortization plan dialog's percentage boxes: two decimals.
         Decimals = DoubleToTwoPrecision,
         // The data sheet contract execution plan's quantity boxes: whole numbers.
-        NaturalNumberMask = Integer
+        NaturalNumberMask = Integer,
+        // The sales contract edit screen's financial settings boxes: amounts with two decimals, money, percentages.
+        Round2TwoDigitsGeneral = DoubleToTwoPrecision,
+        TwoDecimals = DoubleToTwoPrecision,
+        N2_TwoDecimals = DoubleToTwoPrecision,
+        DecimalMask = DoubleToTwoPrecision,
+        DecimalWithoutNegative = DoubleToTwoPrecision,
+        MonetaryUnit = Money,
+        AdvancedPercentWithDecimals = Percent
     }
 }
