@@ -1,3 +1,4 @@
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using System;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 
@@ -7,5 +8,21 @@ namespace AlneDex.Mvc.Marketplace.Guaranting.Models
     [Serializable]
     public class GuarantingConditionModel : MVCModelBase
     {
+        public GuarantingConditionModel()
+        {
+            ManagementComission = new DecimalValueNode();
+            AddChildNode(ManagementComission);
+            Spread = new DecimalValueNode();
+            AddChildNode(Spread);
+            GuarantedComission = new DecimalValueNode();
+            AddChildNode(GuarantedComission);
+        }
+
+
+        public virtual DecimalValueNode ManagementComission { get; protected set; }
+
+        public virtual DecimalValueNode Spread { get; protected set; }
+
+        public virtual DecimalValueNode GuarantedComission { get; protected set; }
     }
 }

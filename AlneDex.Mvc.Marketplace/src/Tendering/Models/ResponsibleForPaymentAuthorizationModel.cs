@@ -1,3 +1,4 @@
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using System;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 
@@ -7,5 +8,21 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
     [Serializable]
     public class ResponsibleForPaymentAuthorizationModel : MVCModelBase
     {
+        public ResponsibleForPaymentAuthorizationModel()
+        {
+            Name = new StringValueNode();
+            AddChildNode(Name);
+            TypeOfDocument = new StringValueNode();
+            AddChildNode(TypeOfDocument);
+            DocumentNumber = new StringValueNode();
+            AddChildNode(DocumentNumber);
+        }
+
+
+        public virtual StringValueNode Name { get; protected set; }
+
+        public virtual StringValueNode TypeOfDocument { get; protected set; }
+
+        public virtual StringValueNode DocumentNumber { get; protected set; }
     }
 }

@@ -32,6 +32,8 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
             AddChildNode(BankInformation);
             FinancialSettings = new FinancialSettingsModelValueNode();
             AddChildNode(FinancialSettings);
+            CreationDate = new DateTimeValueNode();
+            AddChildNode(CreationDate);
         }
 
         public virtual StringValueNode UniqueIdentifier { get; protected set; }
@@ -61,5 +63,7 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
 
         /// <summary>The financial settings the modification sets (its warranties and proof of deposit).</summary>
         public virtual FinancialSettingsModelValueNode FinancialSettings { get; protected set; }
+
+        public virtual DateTimeValueNode CreationDate { get; protected set; }
     }
 }

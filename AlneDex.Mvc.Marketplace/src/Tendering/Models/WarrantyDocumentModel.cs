@@ -1,3 +1,4 @@
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using System;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 
@@ -7,5 +8,21 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
     [Serializable]
     public class WarrantyDocumentModel : MVCModelBase
     {
+        public WarrantyDocumentModel()
+        {
+            DocumentId = new Int64ValueNode();
+            AddChildNode(DocumentId);
+            DocumentName = new StringValueNode();
+            AddChildNode(DocumentName);
+            DocumentDescription = new StringValueNode();
+            AddChildNode(DocumentDescription);
+        }
+
+
+        public virtual Int64ValueNode DocumentId { get; protected set; }
+
+        public virtual StringValueNode DocumentName { get; protected set; }
+
+        public virtual StringValueNode DocumentDescription { get; protected set; }
     }
 }

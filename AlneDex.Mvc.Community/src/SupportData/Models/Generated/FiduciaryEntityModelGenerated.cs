@@ -14,10 +14,14 @@ namespace AlneDex.Mvc.Community.SupportData.Models.Generated
             AddChildNode(UniqueIdentifier);
             Description = new StringValueNode();
             AddChildNode(Description);
+            ExternalID = new StringValueNode();
+            AddChildNode(ExternalID);
         }
 
         public virtual StringValueNode UniqueIdentifier { get; protected set; }
 
         public virtual StringValueNode Description { get; protected set; }
+
+        public virtual StringValueNode ExternalID { get; protected set; }
     }
 }

@@ -1,3 +1,4 @@
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using System;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 
@@ -11,9 +12,17 @@ namespace AlneDex.Mvc.Marketplace.ExternalIntegration.Models.Generated
         {
             Items = new SIIFCommitmentIntegrationItemModelValueNodeCollectionValueNode();
             AddChildNode(Items);
+            CommitedFundsBalance = new DecimalValueNode();
+            AddChildNode(CommitedFundsBalance);
+            FutureFundsBalance = new DecimalValueNode();
+            AddChildNode(FutureFundsBalance);
         }
 
         /// <summary>The integration's commitments.</summary>
         public virtual SIIFCommitmentIntegrationItemModelValueNodeCollectionValueNode Items { get; protected set; }
+
+        public virtual DecimalValueNode CommitedFundsBalance { get; protected set; }
+
+        public virtual DecimalValueNode FutureFundsBalance { get; protected set; }
     }
 }

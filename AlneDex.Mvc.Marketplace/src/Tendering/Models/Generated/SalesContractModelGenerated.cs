@@ -188,6 +188,8 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
             AddChildNode(SupervisorName);
             SupervisorTypeOfDocument = new StringValueNode();
             AddChildNode(SupervisorTypeOfDocument);
+            ResponsiblesForPaymentAuthorization = new ResponsibleForPaymentAuthorizationModelValueNodeCollectionValueNode();
+            AddChildNode(ResponsiblesForPaymentAuthorization);
         }
 
         /// <summary>The contract's reference; the standalone edit model makes it required.</summary>
@@ -320,5 +322,7 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
         public virtual StringValueNode SupervisorName { get; protected set; }
 
         public virtual StringValueNode SupervisorTypeOfDocument { get; protected set; }
+
+        public virtual ResponsibleForPaymentAuthorizationModelValueNodeCollectionValueNode ResponsiblesForPaymentAuthorization { get; protected set; }
     }
 }

@@ -82,6 +82,8 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
             AddChildNode(State);
             ProfileDocUniqueName = new StringValueNode();
             AddChildNode(ProfileDocUniqueName);
+            Id = new Int64ValueNode();
+            AddChildNode(Id);
         }
 
         public virtual StringValueNode CertificateNumber { get; protected set; }
@@ -166,5 +168,7 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
 
         /// <summary>The document's unique name in the procedure profile.</summary>
         public virtual StringValueNode ProfileDocUniqueName { get; protected set; }
+
+        public virtual Int64ValueNode Id { get; protected set; }
     }
 }

@@ -51,6 +51,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         // The supplier bank information dialog's account type list takes its parent's orientation.
         InheritFromDropDownOrientation = FOLLOW_PARENT,
         ToAutodetect = AutoDetect,
-        LeftToRight = Left
+        LeftToRight = Left,
+        Right = DownRight
     }
 }

@@ -64,6 +64,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         DecimalMask = DoubleToTwoPrecision,
         DecimalWithoutNegative = DoubleToTwoPrecision,
         MonetaryUnit = Money,
-        AdvancedPercentWithDecimals = Percent
+        AdvancedPercentWithDecimals = Percent,
+        DecimalNumber = DoubleToTwoPrecision,
+        Real = DoubleToTwoPrecision,
+        Ratio = Percent
     }
 }
