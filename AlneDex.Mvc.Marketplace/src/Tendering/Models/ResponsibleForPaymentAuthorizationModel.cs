@@ -1,3 +1,4 @@
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using System;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
@@ -39,5 +40,10 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
 
         /// <summary>Whether the user was told of the responsibility.</summary>
         public virtual BooleanValueNode WasNotified { get; protected set; }
+        }
+
+
+
+
     }
 }

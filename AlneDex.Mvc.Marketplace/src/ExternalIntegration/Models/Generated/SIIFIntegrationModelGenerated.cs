@@ -215,5 +215,39 @@ namespace AlneDex.Mvc.Marketplace.ExternalIntegration.Models.Generated
 
         /// <summary>The authorization code SIIF gave.</summary>
         public virtual StringValueNode AuthorizationCode { get; protected set; }
+
+
+
+
+
+
+
+
+
+
+
+
+
+
+
+
+
+
+
+
+
+
+
+
+
+
+
+
+
+
+
+
+
+
     }
 }

@@ -96,7 +96,9 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
             AddChildNode(AdvancePayOtherDescription);
             AdvancePaymentsEditable = new BooleanValueNode();
             AddChildNode(AdvancePaymentsEditable);
-            CivilLiabilityMinWages = new DecimalValueNode();
+            AdvancePaymentOtherDocumentId = new Int64ValueNode();
+            AddChildNode(AdvancePaymentOtherDocumentId);
+            CivilLiabilityMinWages = new Int64ValueNode();
             AddChildNode(CivilLiabilityMinWages);
             CivilLiabilityMinWagesCheck = new BooleanValueNode();
             AddChildNode(CivilLiabilityMinWagesCheck);
@@ -174,15 +176,21 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
             AddChildNode(ComplianceWorksValueCheck);
             FiduciaryEntityAccountNumber = new StringValueNode();
             AddChildNode(FiduciaryEntityAccountNumber);
+            FiduciaryEntityAttachmentId = new Int64ValueNode();
+            AddChildNode(FiduciaryEntityAttachmentId);
+            FiduciaryEntityCode = new StringValueNode();
+            AddChildNode(FiduciaryEntityCode);
             FiduciaryEntityNIT = new StringValueNode();
             AddChildNode(FiduciaryEntityNIT);
             InvoicesRegisteredBySupplier = new BooleanValueNode();
             AddChildNode(InvoicesRegisteredBySupplier);
+            ProofOfDepositDocumentId = new Int64ValueNode();
+            AddChildNode(ProofOfDepositDocumentId);
             RegistrationNedded = new BooleanValueNode();
             AddChildNode(RegistrationNedded);
             Seriousness = new BooleanValueNode();
             AddChildNode(Seriousness);
-            SeriousnessMinWages = new DecimalValueNode();
+            SeriousnessMinWages = new Int64ValueNode();
             AddChildNode(SeriousnessMinWages);
             SeriousnessMinWagesCheck = new BooleanValueNode();
             AddChildNode(SeriousnessMinWagesCheck);
@@ -281,7 +289,9 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
 
         public virtual BooleanValueNode AdvancePaymentsEditable { get; protected set; }
 
-        public virtual DecimalValueNode CivilLiabilityMinWages { get; protected set; }
+        public virtual Int64ValueNode AdvancePaymentOtherDocumentId { get; protected set; }
+
+        public virtual Int64ValueNode CivilLiabilityMinWages { get; protected set; }
 
         public virtual BooleanValueNode CivilLiabilityMinWagesCheck { get; protected set; }
 
@@ -359,15 +369,21 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
 
         public virtual StringValueNode FiduciaryEntityAccountNumber { get; protected set; }
 
+        public virtual Int64ValueNode FiduciaryEntityAttachmentId { get; protected set; }
+
+        public virtual StringValueNode FiduciaryEntityCode { get; protected set; }
+
         public virtual StringValueNode FiduciaryEntityNIT { get; protected set; }
 
         public virtual BooleanValueNode InvoicesRegisteredBySupplier { get; protected set; }
+
+        public virtual Int64ValueNode ProofOfDepositDocumentId { get; protected set; }
 
         public virtual BooleanValueNode RegistrationNedded { get; protected set; }
 
         public virtual BooleanValueNode Seriousness { get; protected set; }
 
-        public virtual DecimalValueNode SeriousnessMinWages { get; protected set; }
+        public virtual Int64ValueNode SeriousnessMinWages { get; protected set; }
 
         public virtual BooleanValueNode SeriousnessMinWagesCheck { get; protected set; }
 

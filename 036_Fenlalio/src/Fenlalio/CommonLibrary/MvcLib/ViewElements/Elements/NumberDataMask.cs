@@ -66,6 +66,17 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         IntegerWithDecimalPlaces = DoubleToTwoPrecision,
         DistributedWithDecimals = DoubleToTwoPrecision,
         UnsignedDecimal = DoubleToTwoPrecision,
-        Percentage3D = Percent
+        Percentage3D = Percent,
+        // The sales contract edit screen's financial settings boxes: amounts with two decimals, money, percentages.
+        Round2TwoDigitsGeneral = DoubleToTwoPrecision,
+        TwoDecimals = DoubleToTwoPrecision,
+        N2_TwoDecimals = DoubleToTwoPrecision,
+        DecimalMask = DoubleToTwoPrecision,
+        DecimalWithoutNegative = DoubleToTwoPrecision,
+        MonetaryUnit = Money,
+        AdvancedPercentWithDecimals = Percent,
+        DecimalNumber = DoubleToTwoPrecision,
+        Real = DoubleToTwoPrecision,
+        Ratio = Percent
     }
 }
