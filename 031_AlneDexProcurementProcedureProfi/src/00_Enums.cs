@@ -307,6 +307,10 @@ public enum ActionNameEnum {
         RegisterToReply,
         RejectRequestAmendment,
         FeedbackSupplier,
+        Contracts_DoAction_GenerateWarrantyCessationNotice,
+        CreateSupplierWarrantyCopy,
+        WarrantyExpireReminder,
+        WarrantyExpiredCommunication,
     }
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]

@@ -1027,6 +1027,12 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
         
         /// <remarks/>
         ALL,
+        
+        /// <remarks/>
+        Supplier,
+        
+        /// <remarks/>
+        Contract,
     }
     
     /// <remarks/>

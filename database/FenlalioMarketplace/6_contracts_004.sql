@@ -319,3 +319,53 @@ END;;
 
 DELIMITER ;
 
+
+-- The sales contract's execution documents, stored as links (004's AddOrRemoveSupplierContractDocument adds the
+-- supplier's copies and finds them again by their tags); the documents and their tags are the framework's
+-- (Document, Tag with the document's id in DocumentTags).
+CREATE TABLE IF NOT EXISTS SalesContractExecutionDocument (
+  Id BIGINT AUTO_INCREMENT PRIMARY KEY,
+  SalesContractId BIGINT NOT NULL,
+  DocumentId BIGINT NOT NULL
+);
+
+DELIMITER ;;
+
+CREATE PROCEDURE DocumentBySalesContractExecutionDocuments(Id BIGINT)
+  SELECT d.* FROM Document d JOIN SalesContractExecutionDocument l ON l.DocumentId = d.Id
+  WHERE l.SalesContractId = Id ORDER BY l.Id;;
+
+-- Replaces the links of one sales contract (OwnerId) with the document ids in Ids (comma separated, in order).
+CREATE PROCEDURE SalesContractExecutionDocumentsBulkCUD(OwnerId BIGINT, Ids TEXT, AddedIds TEXT, RemovedIds TEXT)
+BEGIN
+  DECLARE rest TEXT DEFAULT Ids;
+  DELETE FROM SalesContractExecutionDocument WHERE SalesContractId = OwnerId;
+  WHILE rest IS NOT NULL AND rest <> '' DO
+    INSERT INTO SalesContractExecutionDocument (SalesContractId, DocumentId) VALUES (OwnerId, CAST(SUBSTRING_INDEX(rest, ',', 1) AS SIGNED));
+    SET rest = IF(LOCATE(',', rest) > 0, SUBSTRING(rest, LOCATE(',', rest) + 1), '');
+  END WHILE;
+END;;
+
+-- The tags of one sales contract's execution documents, each with the id of the document that carries it.
+CREATE PROCEDURE GetExecutionDocumentsTagsBySalesContractUniqueIdentifier(SalesContractUniqueIdentifier VARCHAR(64))
+  SELECT t.Name, t.DocumentTags
+  FROM Tag t JOIN SalesContractExecutionDocument l ON l.DocumentId = t.DocumentTags
+  JOIN SalesContract s ON s.Id = l.SalesContractId
+  WHERE s.UniqueIdentifier = SalesContractUniqueIdentifier ORDER BY t.Id;;
+
+-- The supplier company's sales contract that answers one procurement contract (none when it has none).
+CREATE PROCEDURE SalesContractGetForProcurementContract(ProcurementContractUniqueIdentifier VARCHAR(64), SupplierCompanyCode VARCHAR(64))
+  SELECT s.* FROM SalesContract s JOIN CompanyRef c ON c.Id = s.SupplierCompanyId
+  WHERE s.ProcurementContractUniqueIdentifier = ProcurementContractUniqueIdentifier AND c.Code = SupplierCompanyCode
+  ORDER BY s.Id LIMIT 1;;
+
+-- The warranty of one contract with this warranty anchor, on the buyer's side (IsBuyerSide) or on the supplier's
+-- (004's CreateOrUpdateBuyerWarranty and CreateOrUpdateSupplierWarranty update that copy instead of adding one).
+CREATE PROCEDURE SupplierWarrantiesGetSupplierWarrantyByWarrantyAnchorAndContractUniqueIdentifier(WarrantyAnchorId INT,
+  ContractUniqueIdentifier VARCHAR(64), IsBuyerSide BIT)
+  SELECT w.* FROM SupplierWarranties w
+  WHERE w.WarrantyAnchorId = WarrantyAnchorId AND w.ContractUniqueIdentifier = ContractUniqueIdentifier
+    AND w.IsBuyerSide = IsBuyerSide
+  ORDER BY w.Id LIMIT 1;;
+
+DELIMITER ;

@@ -250,6 +250,9 @@ namespace AlneDex.Entities.Marketplace.Tendering
             }
             set { _FiduciaryEntityAttachment = value; FiduciaryEntityAttachmentId = value == null ? (long?)null : value.Id; }
         }
+        private bool? _WarrantiesManagedbySupplier;
+        /// <summary>Whether the supplier manages the contract's warranties (false: the buyer submits them for the supplier).</summary>
+        public virtual bool? WarrantiesManagedbySupplier { get { return _WarrantiesManagedbySupplier; } set { SetValue(ref _WarrantiesManagedbySupplier, value); } }
         private bool? _AdvancePaymentsEditable;
         public virtual bool? AdvancePaymentsEditable { get { return _AdvancePaymentsEditable; } set { SetValue(ref _AdvancePaymentsEditable, value); } }
         private long? _ProcedureRequestFinancialSettingsId;

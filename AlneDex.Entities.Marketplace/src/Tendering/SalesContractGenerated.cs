@@ -155,6 +155,16 @@ namespace AlneDex.Entities.Marketplace.Tendering
         /// <summary>Whether the supplier signatures were loaded (set).</summary>
         public virtual bool SupplierSignaturesFilled { get { return _SupplierSignatures != null; } }
 
+        private EntityList<Fenlalio.CommonLibrary.Entities.Documents.Document> _ExecutionDocuments;
+        /// <summary>The documents of the contract's execution; stored as links to the documents.</summary>
+        public virtual EntityList<Fenlalio.CommonLibrary.Entities.Documents.Document> ExecutionDocuments
+        {
+            get { return Children(ref _ExecutionDocuments, () => Repository.BySalesContractExecutionDocuments(Id)); }
+            set { _ExecutionDocuments = value; }
+        }
+        /// <summary>Whether the execution documents were loaded (set).</summary>
+        public virtual bool ExecutionDocumentsFilled { get { return _ExecutionDocuments != null; } }
+
         private string _ProcurementContractUniqueIdentifier;
         /// <summary>The unique identifier of the buyer's procurement contract the sales contract answers.</summary>
         public virtual string ProcurementContractUniqueIdentifier { get { return _ProcurementContractUniqueIdentifier; } set { SetValue(ref _ProcurementContractUniqueIdentifier, value); } }

@@ -78,14 +78,55 @@ namespace AlneDex.Entities.Marketplace.Tendering
             return signatures;
         }
 
+        /// <summary>
+        /// The supplier company's sales contract that answers the procurement contract with that unique identifier, or null:
+        /// [dbo].[SalesContractGetForProcurementContract] with @ProcurementContractUniqueIdentifier and @SupplierCompanyCode.
+        /// </summary>
+        public SalesContract GetSalesContractForProcurementContract(string procurementContractUniqueIdentifier, string supplierCompanyCode)
+        {
+            Fenlalio.CommonLibrary.Entities.RepositoryParameterCollection parameters = new Fenlalio.CommonLibrary.Entities.RepositoryParameterCollection();
+            parameters.AddInParameter("ProcurementContractUniqueIdentifier", System.Data.DbType.String, procurementContractUniqueIdentifier);
+            parameters.AddInParameter("SupplierCompanyCode", System.Data.DbType.String, supplierCompanyCode);
+            return GetCustom(parameters, "[dbo].[SalesContractGetForProcurementContract]", false);
+        }
+
+        /// <summary>
+        /// The tags of a sales contract's execution documents, each with the id of the document that carries it:
+        /// [dbo].[GetExecutionDocumentsTagsBySalesContractUniqueIdentifier] with @SalesContractUniqueIdentifier.
+        /// </summary>
+        public Fenlalio.CommonLibrary.Collections.CustomList<GetExecutionDocumentsTagsBySalesContractUniqueIdentifierQueryResultSet> GetExecutionDocumentsTagsBySalesContractUniqueIdentifier(string salesContractUniqueIdentifier)
+        {
+            Fenlalio.CommonLibrary.Entities.RepositoryParameterCollection parameters = new Fenlalio.CommonLibrary.Entities.RepositoryParameterCollection();
+            parameters.AddInParameter("SalesContractUniqueIdentifier", System.Data.DbType.String, salesContractUniqueIdentifier);
+            return new Fenlalio.CommonLibrary.Collections.CustomList<GetExecutionDocumentsTagsBySalesContractUniqueIdentifierQueryResultSet>(
+                GetCustomList<GetExecutionDocumentsTagsBySalesContractUniqueIdentifierQueryResultSet>(parameters, "[dbo].[GetExecutionDocumentsTagsBySalesContractUniqueIdentifier]", false));
+        }
+
+        /// <summary>The execution documents of a sales contract (its ExecutionDocuments): [dbo].[DocumentBySalesContractExecutionDocuments] with @Id.</summary>
+        public Fenlalio.CommonLibrary.Entities.EntityList<Fenlalio.CommonLibrary.Entities.Documents.Document> BySalesContractExecutionDocuments(long salesContractId)
+        {
+            Fenlalio.CommonLibrary.Entities.RepositoryParameterCollection parameters = new Fenlalio.CommonLibrary.Entities.RepositoryParameterCollection();
+            parameters.AddInParameter("Id", System.Data.DbType.Int64, salesContractId);
+            return Fenlalio.CommonLibrary.Entities.Documents.Document.Repository.GetCustomList(parameters, "[dbo].[DocumentBySalesContractExecutionDocuments]", false);
+        }
+
         protected override void InsertChildren(SalesContract entity)
         {
             SaveSupplierSignatures(entity);
+            SaveExecutionDocuments(entity);
         }
 
         protected override void UpdateChildren(SalesContract entity)
         {
             SaveSupplierSignatures(entity);
+            SaveExecutionDocuments(entity);
+        }
+
+        /// <summary>Stores the links to the loaded (or set) execution documents: [dbo].[SalesContractExecutionDocumentsBulkCUD].</summary>
+        private void SaveExecutionDocuments(SalesContract entity)
+        {
+            if (entity.ExecutionDocumentsFilled)
+                SaveAggregationList(entity.Id, System.Linq.Enumerable.ToList(System.Linq.Enumerable.Select(entity.ExecutionDocuments, document => document.Id)), "[dbo].[SalesContractExecutionDocumentsBulkCUD]");
         }
 
         /// <summary>Stores the links to the loaded (or set) supplier signatures: [dbo].[SalesContractSupplierSignaturesBulkCUD].</summary>

@@ -20,6 +20,20 @@ namespace AlneDex.Entities.Marketplace.Tendering
             return GetCustomList(parameters, "[dbo].[SupplierWarrantiesGetByContractUniqueIdentifierAndSide]", false);
         }
 
+        /// <summary>
+        /// The warranty of the contract with this warranty anchor on the buyer's side (isBuyerSide) or on the
+        /// supplier's, or null: [dbo].[SupplierWarrantiesGetSupplierWarrantyByWarrantyAnchorAndContractUniqueIdentifier]
+        /// with @WarrantyAnchorId, @ContractUniqueIdentifier and @IsBuyerSide.
+        /// </summary>
+        public SupplierWarranties GetSupplierWarrantyByWarrantyAnchorAndContractUniqueIdentifier(int warrantyAnchorId, string contractUniqueIdentifier, bool isBuyerSide)
+        {
+            Fenlalio.CommonLibrary.Entities.RepositoryParameterCollection parameters = new Fenlalio.CommonLibrary.Entities.RepositoryParameterCollection();
+            parameters.AddInParameter("WarrantyAnchorId", System.Data.DbType.Int32, warrantyAnchorId);
+            parameters.AddInParameter("ContractUniqueIdentifier", System.Data.DbType.String, contractUniqueIdentifier);
+            parameters.AddInParameter("IsBuyerSide", System.Data.DbType.Boolean, isBuyerSide);
+            return GetCustom(parameters, "[dbo].[SupplierWarrantiesGetSupplierWarrantyByWarrantyAnchorAndContractUniqueIdentifier]", false);
+        }
+
         protected override void InsertChildren(SupplierWarranties entity)
         {
             SaveWarrantyModifications(entity);

@@ -13,6 +13,10 @@ namespace AlneDex.Entities.Marketplace.Tendering
         XX_ID_004,
         XX_ID_005,
         XX_ID_007,
-        XX_ID_008
+        XX_ID_008,
+        InitialTenderWarranty,
+        BidBondGuarantee,
+        NormalPerformance,
+        RetentionGuarantee
     }
 }

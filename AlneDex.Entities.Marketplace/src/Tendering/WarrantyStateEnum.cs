@@ -55,6 +55,18 @@ namespace AlneDex.Entities.Marketplace.Tendering
         State19_ModificationRequestRejected,
         State20_ModificationRequestSubmitted,
         State21_ModificationRequestConfirmed,
-        Waiting_Execution
+        Waiting_Execution,
+        Waiting_Approval,
+        Waiting_Release,
+        ApprovedBySupplier,
+        ApprovedByProcuringEntity,
+        Reenforced,
+        WaitingForCancellation,
+        CancellationRejected,
+        Enabled,
+        Submitted,
+        SubmittedToBuyer,
+        Blocked,
+        RejectedExtension
     }
 }

@@ -53,7 +53,10 @@ namespace AlneDex.Entities.Marketplace.TenderingSupport
             }
         }
 
-        public AlneDex.Entities.Marketplace.Tendering.WarrantyTypeEnum? WarrantyType { get; set; }
+        /// <summary>The warranty purpose type the date is about, by name.</summary>
+        public string WarrantyType { get; set; }
+        /// <summary>The supplier's sales contract the date is about.</summary>
+        public string SalesContractUniqueIdentifier { get; set; }
         public string AwardUniqueIdentifier { get; set; }
         public string ProcedureUniqueIdentifier { get; set; }
         public bool? Approved { get; set; }

@@ -16,6 +16,7 @@ using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Entities.Documents;
 
 using Document = Fenlalio.CommonLibrary.Entities.Documents.Document;
+using ProcurementContractGenerated = AlneDex.Entities.Marketplace.Tendering.ProcurementContractGenerated;
 
 namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
 {

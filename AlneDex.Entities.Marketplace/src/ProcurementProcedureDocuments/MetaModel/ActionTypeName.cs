@@ -123,5 +123,9 @@ namespace AlneDex.ProcurementProcedureDocuments.MetaModel
         SaveContractInvoice,
         SubmitInvoice,
         Workflow,
+        DocActionApprove,
+        DocActionRelease,
+        WarrantyCommitted,
+        WarrantyBlocked,
     }
 }

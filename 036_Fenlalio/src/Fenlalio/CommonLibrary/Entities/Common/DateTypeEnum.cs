@@ -82,6 +82,9 @@ namespace Fenlalio.CommonLibrary.Entities.Common
         ResultsAnnouncementDate,
         ReversionDate,
         SendQuestions,
-        TentativeDate
+        TentativeDate,
+        Exact,
+        Other,
+        WarrantyNoLongerLockingGuarantee
     }
 }
