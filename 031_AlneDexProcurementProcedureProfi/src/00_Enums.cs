@@ -311,6 +311,7 @@ public enum ActionNameEnum {
         CreateSupplierWarrantyCopy,
         WarrantyExpireReminder,
         WarrantyExpiredCommunication,
+        WarrantyExpireSupplier,
     }
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]

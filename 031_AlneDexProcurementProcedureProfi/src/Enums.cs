@@ -1033,6 +1033,9 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
         
         /// <remarks/>
         Contract,
+        
+        /// <remarks/>
+        Issuer,
     }
     
     /// <remarks/>

@@ -37,6 +37,9 @@ namespace AlneDex.Entities.Marketplace.Tendering
         public virtual AlneDex.Entities.Marketplace.Tendering.ContractDocumentBooleanChangeTypeEnum? ContractDocumentChangeType { get { return _ContractDocumentChangeType; } set { SetValue(ref _ContractDocumentChangeType, value); } }
         private string _TargetContractFinalDocument;
         public virtual string TargetContractFinalDocument { get { return _TargetContractFinalDocument; } set { SetValue(ref _TargetContractFinalDocument, value); } }
+        private string _TargetContractAttachment;
+        /// <summary>The contract attachment the detail adds, changes or removes.</summary>
+        public virtual string TargetContractAttachment { get { return _TargetContractAttachment; } set { SetValue(ref _TargetContractAttachment, value); } }
         private string _TargetWarrantyDocument;
         public virtual string TargetWarrantyDocument { get { return _TargetWarrantyDocument; } set { SetValue(ref _TargetWarrantyDocument, value); } }
         private string _TargetSIIFIntegrationItem;

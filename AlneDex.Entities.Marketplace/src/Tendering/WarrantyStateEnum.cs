@@ -67,6 +67,8 @@ namespace AlneDex.Entities.Marketplace.Tendering
         Submitted,
         SubmittedToBuyer,
         Blocked,
-        RejectedExtension
+        RejectedExtension,
+        OnWorking,
+        Released
     }
 }

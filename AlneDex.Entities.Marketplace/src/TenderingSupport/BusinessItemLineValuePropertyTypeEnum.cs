@@ -579,6 +579,7 @@ namespace AlneDex.Entities.Marketplace.TenderingSupport
         fPrecoSemDesconto = 1485,
         fPrecoUnit = 1486,
         fQuantidade = 1487,
-        fValor = 1488
+        fValor = 1488,
+        NaturalRetention = 1489
     }
 }

@@ -25,6 +25,7 @@ using AlneDex.Entities.Marketplace.ProcedureProfile;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
 using AlneDex.ProcurementProcedureProfile.MetaModel;
 using AlneDex.ProcurementProcedureProfile.Engine.Entities;
+using ProcurementContract = AlneDex.Entities.Marketplace.Tendering.ProcurementContract;
 
 
 namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions

@@ -11,6 +11,7 @@ using AlneDex.ProcurementProcedureProfile.Engine.Entities;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities;
+using SalesContract = AlneDex.Entities.Marketplace.Tendering.SalesContract;
 
 namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
 {

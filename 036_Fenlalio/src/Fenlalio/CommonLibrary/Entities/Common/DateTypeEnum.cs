@@ -85,6 +85,7 @@ namespace Fenlalio.CommonLibrary.Entities.Common
         TentativeDate,
         Exact,
         Other,
-        WarrantyNoLongerLockingGuarantee
+        WarrantyNoLongerLockingGuarantee,
+        FixedDate
     }
 }
