@@ -312,6 +312,8 @@ public enum ActionNameEnum {
         WarrantyExpireReminder,
         WarrantyExpiredCommunication,
         WarrantyExpireSupplier,
+        WarrantyExpires,
+        WarrantyWillExpire,
     }
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]

@@ -1036,6 +1036,12 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
         
         /// <remarks/>
         Issuer,
+        
+        /// <remarks/>
+        Buyer,
+        
+        /// <remarks/>
+        Seller,
     }
     
     /// <remarks/>

@@ -368,4 +368,10 @@ CREATE PROCEDURE SupplierWarrantiesGetSupplierWarrantyByWarrantyAnchorAndContrac
     AND w.IsBuyerSide = IsBuyerSide
   ORDER BY w.Id LIMIT 1;;
 
+-- The highest warranty anchor of one contract's warranties on one side, 0 when it has none (004's
+-- CreateSupplierWarranty numbers a new warranty after it).
+CREATE PROCEDURE SupplierWarrantiesGetMaxWarrantyAnchorIdByContractUniqueIdentifierAndSideCount(ContractUniqueIdentifier VARCHAR(64), IsBuyerSide BIT)
+  SELECT COALESCE(MAX(w.WarrantyAnchorId), 0) AS MaxWarrantyAnchorId FROM SupplierWarranties w
+  WHERE w.ContractUniqueIdentifier = ContractUniqueIdentifier AND w.IsBuyerSide = IsBuyerSide;;
+
 DELIMITER ;

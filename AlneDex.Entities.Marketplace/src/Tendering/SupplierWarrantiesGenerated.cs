@@ -114,5 +114,7 @@ namespace AlneDex.Entities.Marketplace.Tendering
         private EntityList<Fenlalio.CommonLibrary.Entities.Documents.Document> _WarrantySupplierAttachments;
         /// <summary>The documents the supplier attached to the warranty.</summary>
         public virtual EntityList<Fenlalio.CommonLibrary.Entities.Documents.Document> WarrantySupplierAttachments { get { return _WarrantySupplierAttachments; } set { SetValue(ref _WarrantySupplierAttachments, value); } }
+        /// <summary>The attachments sent with the warranty from the screen, which replace the stored ones on save; not stored.</summary>
+        public virtual EntityList<Fenlalio.CommonLibrary.Entities.Documents.Document> SupplierAttachments { get; set; }
     }
 }

@@ -34,6 +34,19 @@ namespace AlneDex.Entities.Marketplace.Tendering
             return GetCustom(parameters, "[dbo].[SupplierWarrantiesGetSupplierWarrantyByWarrantyAnchorAndContractUniqueIdentifier]", false);
         }
 
+        /// <summary>
+        /// The highest warranty anchor among the contract's warranties on the buyer's side (isBuyerSide) or on the
+        /// supplier's (0 when there is none): [dbo].[SupplierWarrantiesGetMaxWarrantyAnchorIdByContractUniqueIdentifierAndSideCount]
+        /// with @ContractUniqueIdentifier and @IsBuyerSide.
+        /// </summary>
+        public GetMaxWarrantyAnchorIdByContractUniqueIdentifierAndSideCountQueryResultSet GetMaxWarrantyAnchorIdByContractUniqueIdentifierAndSideCount(string contractUniqueIdentifier, bool isBuyerSide)
+        {
+            Fenlalio.CommonLibrary.Entities.RepositoryParameterCollection parameters = new Fenlalio.CommonLibrary.Entities.RepositoryParameterCollection();
+            parameters.AddInParameter("ContractUniqueIdentifier", System.Data.DbType.String, contractUniqueIdentifier);
+            parameters.AddInParameter("IsBuyerSide", System.Data.DbType.Boolean, isBuyerSide);
+            return System.Linq.Enumerable.FirstOrDefault(GetCustomList<GetMaxWarrantyAnchorIdByContractUniqueIdentifierAndSideCountQueryResultSet>(parameters, "[dbo].[SupplierWarrantiesGetMaxWarrantyAnchorIdByContractUniqueIdentifierAndSideCount]", false));
+        }
+
         protected override void InsertChildren(SupplierWarranties entity)
         {
             SaveWarrantyModifications(entity);

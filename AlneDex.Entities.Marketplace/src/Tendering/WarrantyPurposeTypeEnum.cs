@@ -17,6 +17,18 @@ namespace AlneDex.Entities.Marketplace.Tendering
         InitialTenderWarranty,
         BidBondGuarantee,
         NormalPerformance,
-        RetentionGuarantee
+        RetentionGuarantee,
+        InvestmentEnd,
+        RepaymentReturn,
+        ContractCompliance,
+        Wages,
+        WorksQuality,
+        ServicesQuality,
+        GoodsQuality,
+        OtherObligations,
+        CivilLiability,
+        OperationalGuarantee,
+        Other,
+        Financial
     }
 }

@@ -69,6 +69,8 @@ namespace AlneDex.Entities.Marketplace.Tendering
         Blocked,
         RejectedExtension,
         OnWorking,
-        Released
+        Released,
+        Waiting,
+        Cancelled
     }
 }

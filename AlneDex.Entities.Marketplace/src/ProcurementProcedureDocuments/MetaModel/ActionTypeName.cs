@@ -127,5 +127,6 @@ namespace AlneDex.ProcurementProcedureDocuments.MetaModel
         DocActionRelease,
         WarrantyCommitted,
         WarrantyBlocked,
+        CancelRequest,
     }
 }

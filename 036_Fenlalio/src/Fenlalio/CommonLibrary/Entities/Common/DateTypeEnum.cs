@@ -86,6 +86,8 @@ namespace Fenlalio.CommonLibrary.Entities.Common
         Exact,
         Other,
         WarrantyNoLongerLockingGuarantee,
-        FixedDate
+        FixedDate,
+        Date,
+        WarrantyPurposeEndDate
     }
 }
