@@ -375,3 +375,17 @@ CREATE PROCEDURE SupplierWarrantiesGetMaxWarrantyAnchorIdByContractUniqueIdentif
   WHERE w.ContractUniqueIdentifier = ContractUniqueIdentifier AND w.IsBuyerSide = IsBuyerSide;;
 
 DELIMITER ;
+
+-- The contract PDFs the supplier's side keeps in step with the buyer's (004's
+-- UpdateProcurementContractPDFsInSalesContract copies them to the sales contract), and whether a company is active
+-- (a deactivated supplier's name is shown with a suffix).
+ALTER TABLE ProcurementContract
+  ADD COLUMN IF NOT EXISTS ContractConfirmedDocumentId BIGINT,
+  ADD COLUMN IF NOT EXISTS ContractInExecutionDocumentId BIGINT;
+
+ALTER TABLE SalesContract
+  ADD COLUMN IF NOT EXISTS ContractConfirmedDocumentId BIGINT,
+  ADD COLUMN IF NOT EXISTS ContractInExecutionDocumentId BIGINT;
+
+ALTER TABLE CompanyRef
+  ADD COLUMN IF NOT EXISTS IsActive BIT NOT NULL DEFAULT 1;

@@ -11,6 +11,10 @@ namespace AlneDex.Entities.Marketplace.References
         private string _Name;
         public virtual string Name { get { return _Name; } set { SetValue(ref _Name, value); } }
 
+        private bool _IsActive = true;
+        /// <summary>Whether the company is active (a deactivated company's name is shown with a suffix).</summary>
+        public virtual bool IsActive { get { return _IsActive; } set { SetValue(ref _IsActive, value); } }
+
         private string _VAT;
         public virtual string VAT { get { return _VAT; } set { SetValue(ref _VAT, value); } }
 

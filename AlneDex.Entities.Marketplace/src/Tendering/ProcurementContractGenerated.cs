@@ -7,6 +7,38 @@ namespace AlneDex.Entities.Marketplace.Tendering
     [Serializable]
     public abstract class ProcurementContractGenerated : MarketplaceEntity<ProcurementContract, ProcurementContractRepository>, IProcedureDocument
     {
+        private long? _ContractConfirmedDocumentId;
+        public virtual long? ContractConfirmedDocumentId { get { return _ContractConfirmedDocument != null ? _ContractConfirmedDocument.Id : _ContractConfirmedDocumentId; } set { SetValue(ref _ContractConfirmedDocumentId, value); } }
+
+        private Fenlalio.CommonLibrary.Entities.Documents.Document _ContractConfirmedDocument;
+        /// <summary>The PDF of the contract as confirmed. Loaded by ContractConfirmedDocumentId on first use.</summary>
+        public virtual Fenlalio.CommonLibrary.Entities.Documents.Document ContractConfirmedDocument
+        {
+            get
+            {
+                if (_ContractConfirmedDocument == null && _ContractConfirmedDocumentId.HasValue && _ContractConfirmedDocumentId.Value > 0)
+                    _ContractConfirmedDocument = Fenlalio.CommonLibrary.Entities.Documents.Document.Repository.GetById(_ContractConfirmedDocumentId.Value);
+                return _ContractConfirmedDocument;
+            }
+            set { _ContractConfirmedDocument = value; ContractConfirmedDocumentId = value == null ? (long?)null : value.Id; }
+        }
+
+        private long? _ContractInExecutionDocumentId;
+        public virtual long? ContractInExecutionDocumentId { get { return _ContractInExecutionDocument != null ? _ContractInExecutionDocument.Id : _ContractInExecutionDocumentId; } set { SetValue(ref _ContractInExecutionDocumentId, value); } }
+
+        private Fenlalio.CommonLibrary.Entities.Documents.Document _ContractInExecutionDocument;
+        /// <summary>The PDF of the contract as put in execution. Loaded by ContractInExecutionDocumentId on first use.</summary>
+        public virtual Fenlalio.CommonLibrary.Entities.Documents.Document ContractInExecutionDocument
+        {
+            get
+            {
+                if (_ContractInExecutionDocument == null && _ContractInExecutionDocumentId.HasValue && _ContractInExecutionDocumentId.Value > 0)
+                    _ContractInExecutionDocument = Fenlalio.CommonLibrary.Entities.Documents.Document.Repository.GetById(_ContractInExecutionDocumentId.Value);
+                return _ContractInExecutionDocument;
+            }
+            set { _ContractInExecutionDocument = value; ContractInExecutionDocumentId = value == null ? (long?)null : value.Id; }
+        }
+
         private string _PPI;
         /// <summary>The unique identifier of the procedure profile instance the document belongs to.</summary>
         public virtual string PPI { get { return _PPI; } set { SetValue(ref _PPI, value); } }

@@ -222,5 +222,7 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         View,
         // The attestation documents screen's hints (a text box's alt and title).
         PortalFriendlyMessage,
+        // The system's own texts (a deactivated company's name suffix).
+        SystemText,
     }
 }
