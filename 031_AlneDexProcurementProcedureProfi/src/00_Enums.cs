@@ -307,6 +307,13 @@ public enum ActionNameEnum {
         RegisterToReply,
         RejectRequestAmendment,
         FeedbackSupplier,
+        Contracts_DoAction_GenerateWarrantyCessationNotice,
+        CreateSupplierWarrantyCopy,
+        WarrantyExpireReminder,
+        WarrantyExpiredCommunication,
+        WarrantyExpireSupplier,
+        WarrantyExpires,
+        WarrantyWillExpire,
     }
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]

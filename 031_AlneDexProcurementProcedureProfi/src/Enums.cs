@@ -1027,6 +1027,21 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
         
         /// <remarks/>
         ALL,
+        
+        /// <remarks/>
+        Supplier,
+        
+        /// <remarks/>
+        Contract,
+        
+        /// <remarks/>
+        Issuer,
+        
+        /// <remarks/>
+        Buyer,
+        
+        /// <remarks/>
+        Seller,
     }
     
     /// <remarks/>

@@ -123,5 +123,10 @@ namespace AlneDex.ProcurementProcedureDocuments.MetaModel
         SaveContractInvoice,
         SubmitInvoice,
         Workflow,
+        DocActionApprove,
+        DocActionRelease,
+        WarrantyCommitted,
+        WarrantyBlocked,
+        CancelRequest,
     }
 }

@@ -82,6 +82,12 @@ namespace Fenlalio.CommonLibrary.Entities.Common
         ResultsAnnouncementDate,
         ReversionDate,
         SendQuestions,
-        TentativeDate
+        TentativeDate,
+        Exact,
+        Other,
+        WarrantyNoLongerLockingGuarantee,
+        FixedDate,
+        Date,
+        WarrantyPurposeEndDate
     }
 }

@@ -226,6 +226,8 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         Globals,
         GridLine,
         Enumerations,
-        GlobalOther
+        GlobalOther,
+        // The system's own texts (a deactivated company's name suffix).
+        SystemText
     }
 }
