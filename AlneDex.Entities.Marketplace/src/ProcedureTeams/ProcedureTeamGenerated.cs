@@ -82,6 +82,10 @@ namespace AlneDex.Entities.Marketplace.ProcedureTeams
         private BuyerDossier _BuyerDossierTeam;
         public virtual BuyerDossier BuyerDossierTeam { get { return _BuyerDossierTeam; } set { SetValue(ref _BuyerDossierTeam, value); } }
 
+        private OpportunityDossier _OpportunityDossierTeam;
+        /// <summary>The opportunity (supplier) dossier the team works on.</summary>
+        public virtual OpportunityDossier OpportunityDossierTeam { get { return _OpportunityDossierTeam; } set { SetValue(ref _OpportunityDossierTeam, value); } }
+
         private ProcedureProfileInstance _PPI;
         /// <summary>The procedure profile instance the team works on; loaded by PPIId on first use.</summary>
         public virtual ProcedureProfileInstance PPI

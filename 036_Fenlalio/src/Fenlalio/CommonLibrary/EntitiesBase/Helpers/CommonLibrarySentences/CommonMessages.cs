@@ -14,5 +14,7 @@ namespace Fenlalio.CommonLibrary.EntitiesBase.Helpers.CommonLibrarySentences
         public static string ContentErrorMessage_DefaultValue = "The content could not be shown.";
         public static string ErrorPageErrorCodeGeneral = "CommonLibrary.CommonMessages.ErrorPageErrorCodeGeneral";
         public static string ErrorPageErrorCodeGeneral_DefaultValue = "An error occurred.";
+        public static string WarningProcedureTeamWithoutDocuments = "CommonLibrary.CommonMessages.WarningProcedureTeamWithoutDocuments";
+        public static string WarningProcedureTeamWithoutDocuments_DefaultValue = "The team has no documents of this procedure.";
     }
 }
