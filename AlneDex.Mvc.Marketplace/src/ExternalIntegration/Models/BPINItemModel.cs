@@ -15,12 +15,10 @@ namespace AlneDex.Mvc.Marketplace.ExternalIntegration.Models
             AddChildNode(Id = new Int64ValueNode());
             AddChildNode(IsSelected = new BooleanValueNode());
             AddChildNode(Year = new StringValueNode());
-            AddChildNode(ProjectName = new StringValueNode());
             AddChildNode(Entity = new StringValueNode());
             AddChildNode(Resources = new StringValueNode());
             AddChildNode(Result = new StringValueNode());
             AddChildNode(Term = new StringValueNode());
-            AddChildNode(FinalTerm = new StringValueNode());
         }
 
         public virtual StringValueNode BPINCode { get; protected set; }
@@ -30,13 +28,11 @@ namespace AlneDex.Mvc.Marketplace.ExternalIntegration.Models
         public virtual Int64ValueNode Id { get; protected set; }
         public virtual BooleanValueNode IsSelected { get; protected set; }
 
-        /// <summary>The project's details as the BPIN grid shows them: year, name, entity, resources, result, term and final term.</summary>
+        /// <summary>The project's details as the BPIN grid shows them: year, entity, resources, result and term.</summary>
         public virtual StringValueNode Year { get; protected set; }
-        public virtual StringValueNode ProjectName { get; protected set; }
         public virtual StringValueNode Entity { get; protected set; }
         public virtual StringValueNode Resources { get; protected set; }
         public virtual StringValueNode Result { get; protected set; }
         public virtual StringValueNode Term { get; protected set; }
-        public virtual StringValueNode FinalTerm { get; protected set; }
     }
 }

@@ -10,19 +10,11 @@ namespace AlneDex.Mvc.Marketplace.Guaranting.Models
     {
         public GuarantingConditionModel()
         {
-            ManagementComission = new DecimalValueNode();
-            AddChildNode(ManagementComission);
             Spread = new DecimalValueNode();
             AddChildNode(Spread);
-            GuarantedComission = new DecimalValueNode();
-            AddChildNode(GuarantedComission);
         }
-
-
-        public virtual DecimalValueNode ManagementComission { get; protected set; }
 
         public virtual DecimalValueNode Spread { get; protected set; }
 
-        public virtual DecimalValueNode GuarantedComission { get; protected set; }
     }
 }

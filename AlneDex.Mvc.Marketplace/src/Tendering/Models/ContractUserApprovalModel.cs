@@ -20,7 +20,6 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
             AddChildNode(BuyerApprovalDate);
         }
 
-
         public virtual StringValueNode SupplierUserName { get; protected set; }
 
         public virtual DateTimeValueNode SupplierApprovalDate { get; protected set; }

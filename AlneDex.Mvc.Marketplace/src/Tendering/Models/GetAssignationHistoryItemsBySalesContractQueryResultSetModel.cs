@@ -20,7 +20,6 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
             AddChildNode(FollowUpDate);
         }
 
-
         public virtual StringValueNode Name { get; protected set; }
 
         public virtual StringValueNode Position { get; protected set; }

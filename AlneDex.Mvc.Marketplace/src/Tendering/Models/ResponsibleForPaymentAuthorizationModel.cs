@@ -1,4 +1,3 @@
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using System;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
@@ -40,10 +39,5 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
 
         /// <summary>Whether the user was told of the responsibility.</summary>
         public virtual BooleanValueNode WasNotified { get; protected set; }
-        }
-
-
-
-
     }
 }

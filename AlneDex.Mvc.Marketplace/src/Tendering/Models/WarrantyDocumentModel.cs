@@ -18,7 +18,6 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
             AddChildNode(DocumentDescription);
         }
 
-
         public virtual Int64ValueNode DocumentId { get; protected set; }
 
         public virtual StringValueNode DocumentName { get; protected set; }

@@ -12,17 +12,10 @@ namespace AlneDex.Mvc.Marketplace.ExternalIntegration.Models.Generated
         {
             Items = new SIIFCommitmentIntegrationItemModelValueNodeCollectionValueNode();
             AddChildNode(Items);
-            CommitedFundsBalance = new DecimalValueNode();
-            AddChildNode(CommitedFundsBalance);
-            FutureFundsBalance = new DecimalValueNode();
-            AddChildNode(FutureFundsBalance);
         }
 
         /// <summary>The integration's commitments.</summary>
         public virtual SIIFCommitmentIntegrationItemModelValueNodeCollectionValueNode Items { get; protected set; }
 
-        public virtual DecimalValueNode CommitedFundsBalance { get; protected set; }
-
-        public virtual DecimalValueNode FutureFundsBalance { get; protected set; }
     }
 }

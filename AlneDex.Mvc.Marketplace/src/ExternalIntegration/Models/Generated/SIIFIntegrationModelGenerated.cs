@@ -100,12 +100,6 @@ namespace AlneDex.Mvc.Marketplace.ExternalIntegration.Models.Generated
             AddChildNode(ComprehensiveEarlyChildhoodCareCheck);
             FrameworkAgreement = new BooleanValueNode();
             AddChildNode(FrameworkAgreement);
-            CDPBalance = new DecimalValueNode();
-            AddChildNode(CDPBalance);
-            VigenciaBalance = new DecimalValueNode();
-            AddChildNode(VigenciaBalance);
-            TotalBalance = new DecimalValueNode();
-            AddChildNode(TotalBalance);
             AuthorizationCode = new StringValueNode();
             AddChildNode(AuthorizationCode);
         }
@@ -204,50 +198,8 @@ namespace AlneDex.Mvc.Marketplace.ExternalIntegration.Models.Generated
         /// <summary>Whether the contract comes under a framework agreement.</summary>
         public virtual BooleanValueNode FrameworkAgreement { get; protected set; }
 
-        /// <summary>The balance of the budget availability certificate (CDP) in SIIF.</summary>
-        public virtual DecimalValueNode CDPBalance { get; protected set; }
-
-        /// <summary>The balance of the budget period (vigencia) in SIIF.</summary>
-        public virtual DecimalValueNode VigenciaBalance { get; protected set; }
-
-        /// <summary>The total balance in SIIF.</summary>
-        public virtual DecimalValueNode TotalBalance { get; protected set; }
-
         /// <summary>The authorization code SIIF gave.</summary>
         public virtual StringValueNode AuthorizationCode { get; protected set; }
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
 
     }
 }

@@ -96,8 +96,6 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
             AddChildNode(AdvancePayOtherDescription);
             AdvancePaymentsEditable = new BooleanValueNode();
             AddChildNode(AdvancePaymentsEditable);
-            AdvancePaymentOtherDocumentId = new Int64ValueNode();
-            AddChildNode(AdvancePaymentOtherDocumentId);
             CivilLiabilityMinWages = new Int64ValueNode();
             AddChildNode(CivilLiabilityMinWages);
             CivilLiabilityMinWagesCheck = new BooleanValueNode();
@@ -288,8 +286,6 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
         public virtual StringValueNode AdvancePayOtherDescription { get; protected set; }
 
         public virtual BooleanValueNode AdvancePaymentsEditable { get; protected set; }
-
-        public virtual Int64ValueNode AdvancePaymentOtherDocumentId { get; protected set; }
 
         public virtual Int64ValueNode CivilLiabilityMinWages { get; protected set; }
 

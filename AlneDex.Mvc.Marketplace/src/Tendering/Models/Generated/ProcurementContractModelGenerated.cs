@@ -150,18 +150,6 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
             AddChildNode(Type);
             DocumentsTypeClass = new StringValueNode();
             AddChildNode(DocumentsTypeClass);
-            ExternalPublication = new BooleanValueNode();
-            AddChildNode(ExternalPublication);
-            ExternalNationalPublication = new BooleanValueNode();
-            AddChildNode(ExternalNationalPublication);
-            ExternalJOUEPublication = new BooleanValueNode();
-            AddChildNode(ExternalJOUEPublication);
-            ExternalFormalizationPublication = new BooleanValueNode();
-            AddChildNode(ExternalFormalizationPublication);
-            ExternalFormalizationNationalPublication = new BooleanValueNode();
-            AddChildNode(ExternalFormalizationNationalPublication);
-            ExternalFormalizationJOUEPublication = new BooleanValueNode();
-            AddChildNode(ExternalFormalizationJOUEPublication);
             HasLegalBinding = new BooleanValueNode();
             AddChildNode(HasLegalBinding);
             IsBreakable = new BooleanValueNode();
@@ -180,12 +168,8 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
             AddChildNode(DocumentsSignedByBuyerAndSupplier);
             HasDocumentsTypeClass = new BooleanValueNode();
             AddChildNode(HasDocumentsTypeClass);
-            ContractDocumentRequired = new BooleanValueNode();
-            AddChildNode(ContractDocumentRequired);
             SuspendFromIntegration = new BooleanValueNode();
             AddChildNode(SuspendFromIntegration);
-            UpdateCodeInERP = new BooleanValueNode();
-            AddChildNode(UpdateCodeInERP);
             DeliverStartDate = new DateTimeValueNode();
             AddChildNode(DeliverStartDate);
             DeliverEndDate = new DateTimeValueNode();
@@ -218,8 +202,6 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
             AddChildNode(ContractInExecutionDocumentId);
             IntermediumDecimalPlaces = new Int32ValueNode();
             AddChildNode(IntermediumDecimalPlaces);
-            PaymentsBalance = new PaymentsBalanceModelValueNode();
-            AddChildNode(PaymentsBalance);
             ContractExecutionType = new Fenlalio.CommonLibrary.MvcBase.Common.Models.ContractExecutionTypeValueNode();
             AddChildNode(ContractExecutionType);
             ResponsiblesForPaymentAuthorization = new ResponsibleForPaymentAuthorizationModelValueNodeCollectionValueNode();
@@ -375,18 +357,6 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
 
         public virtual StringValueNode DocumentsTypeClass { get; protected set; }
 
-        public virtual BooleanValueNode ExternalPublication { get; protected set; }
-
-        public virtual BooleanValueNode ExternalNationalPublication { get; protected set; }
-
-        public virtual BooleanValueNode ExternalJOUEPublication { get; protected set; }
-
-        public virtual BooleanValueNode ExternalFormalizationPublication { get; protected set; }
-
-        public virtual BooleanValueNode ExternalFormalizationNationalPublication { get; protected set; }
-
-        public virtual BooleanValueNode ExternalFormalizationJOUEPublication { get; protected set; }
-
         public virtual BooleanValueNode HasLegalBinding { get; protected set; }
 
         public virtual BooleanValueNode IsBreakable { get; protected set; }
@@ -405,11 +375,7 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
 
         public virtual BooleanValueNode HasDocumentsTypeClass { get; protected set; }
 
-        public virtual BooleanValueNode ContractDocumentRequired { get; protected set; }
-
         public virtual BooleanValueNode SuspendFromIntegration { get; protected set; }
-
-        public virtual BooleanValueNode UpdateCodeInERP { get; protected set; }
 
         public virtual DateTimeValueNode DeliverStartDate { get; protected set; }
 
@@ -442,8 +408,6 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
         public virtual Int64ValueNode ContractInExecutionDocumentId { get; protected set; }
 
         public virtual Int32ValueNode IntermediumDecimalPlaces { get; protected set; }
-
-        public virtual PaymentsBalanceModelValueNode PaymentsBalance { get; protected set; }
 
         public virtual Fenlalio.CommonLibrary.MvcBase.Common.Models.ContractExecutionTypeValueNode ContractExecutionType { get; protected set; }
 

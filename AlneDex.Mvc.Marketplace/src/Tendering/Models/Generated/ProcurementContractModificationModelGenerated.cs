@@ -130,8 +130,6 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
             AddChildNode(BPINCode);
             IsRenewable = new BooleanValueNode();
             AddChildNode(IsRenewable);
-            ModificationValue = new DecimalValueNode();
-            AddChildNode(ModificationValue);
         }
 
         public virtual DateTimeValueNode ContractEndDate { get; protected set; }
@@ -244,6 +242,5 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
 
         public virtual BooleanValueNode IsRenewable { get; protected set; }
 
-        public virtual DecimalValueNode ModificationValue { get; protected set; }
     }
 }

@@ -74,17 +74,5 @@ namespace Fenlalio.CommonLibrary.MvcLib.Models
             CurrentStep = next;
             return true;
         }
-
-        /// <summary>The first step shown (not hidden nor passed over); null when none is. The screens hide their previous button on it.</summary>
-        public MVCStep GetFirstVisibleStep()
-        {
-            return steps.FirstOrDefault(s => s.IsVisible && !s.StepOver);
-        }
-
-        /// <summary>The last step shown (not hidden nor passed over); null when none is. The screens hide their next button on it.</summary>
-        public MVCStep GetLastVisibleStep()
-        {
-            return steps.LastOrDefault(s => s.IsVisible && !s.StepOver);
-        }
     }
 }

@@ -25,10 +25,6 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         /// <summary>The zone's content is the content item named by the zone's item code.</summary>
         ByCode,
         /// <summary>The zone's content is its MVC instance's action, loaded as a control of the page (the financial dossier display's business cards).</summary>
-        MVC_Control,
-        // The sales contract edit screen's zones: rendered by an MVC action or controller, or processed in place.
-        MVCAction = MVC,
-        MVCController = MVC,
-        Execute = ProcessContent
+        MVC_Control
     }
 }

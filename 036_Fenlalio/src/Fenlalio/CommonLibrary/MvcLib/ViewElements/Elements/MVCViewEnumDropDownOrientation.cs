@@ -50,8 +50,5 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         BottomDropDown = Down,
         // The supplier bank information dialog's account type list takes its parent's orientation.
         InheritFromDropDownOrientation = FOLLOW_PARENT,
-        ToAutodetect = AutoDetect,
-        LeftToRight = Left,
-        Right = DownRight
     }
 }

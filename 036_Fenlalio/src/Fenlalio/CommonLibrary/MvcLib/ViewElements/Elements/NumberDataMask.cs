@@ -56,27 +56,6 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         // The procurement contract amortization plan dialog's percentage boxes: two decimals.
         Decimals = DoubleToTwoPrecision,
         // The data sheet contract execution plan's quantity boxes: whole numbers.
-        NaturalNumberMask = Integer,
-        // The procurement contract edit screen's boxes: amounts in the contract's currency, floating numbers,
-        // whole numbers (ids), numbers and amounts with decimals, and a percentage (the reserve modifier).
-        Currency2 = Money,
-        Floating = Float,
-        FloatG = Float,
-        Int64Mask = Integer,
-        IntegerWithDecimalPlaces = DoubleToTwoPrecision,
-        DistributedWithDecimals = DoubleToTwoPrecision,
-        UnsignedDecimal = DoubleToTwoPrecision,
-        Percentage3D = Percent,
-        // The sales contract edit screen's financial settings boxes: amounts with two decimals, money, percentages.
-        Round2TwoDigitsGeneral = DoubleToTwoPrecision,
-        TwoDecimals = DoubleToTwoPrecision,
-        N2_TwoDecimals = DoubleToTwoPrecision,
-        DecimalMask = DoubleToTwoPrecision,
-        DecimalWithoutNegative = DoubleToTwoPrecision,
-        MonetaryUnit = Money,
-        AdvancedPercentWithDecimals = Percent,
-        DecimalNumber = DoubleToTwoPrecision,
-        Real = DoubleToTwoPrecision,
-        Ratio = Percent
+        NaturalNumberMask = Integer
     }
 }

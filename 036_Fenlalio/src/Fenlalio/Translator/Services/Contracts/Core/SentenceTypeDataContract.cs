@@ -222,11 +222,6 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         View,
         // The attestation documents screen's hints (a text box's alt and title).
         PortalFriendlyMessage,
-        // The sales contract edit screen's scopes: global texts, grid lines, enumeration members.
-        Globals,
-        GridLine,
-        Enumerations,
-        GlobalOther,
         // The system's own texts (a deactivated company's name suffix).
         SystemText
     }
