@@ -390,3 +390,157 @@ ALTER TABLE SalesContract
 
 ALTER TABLE CompanyRef
   ADD COLUMN IF NOT EXISTS IsActive BIT NOT NULL DEFAULT 1;
+
+-- The warranties of the contracts, one copy on the buyer's side (IsBuyerSide) and one on the supplier's, stored by
+-- the conventions (004's CreateOrUpdateBuyerWarranty, CreateOrUpdateSupplierWarranty, CreateSupplierWarranty,
+-- SaveSupplierWarranty and ExecutionWarrantyAction store them; their modification logs are WarrantyModification rows).
+-- StateLabel is passed with the others but only shown, not stored.
+CREATE TABLE IF NOT EXISTS SupplierWarranties (
+  Id BIGINT AUTO_INCREMENT PRIMARY KEY,
+  VersionNumber INT NOT NULL DEFAULT 0,
+  PPI VARCHAR(64),
+  ProfileDocUniqueName VARCHAR(128),
+  State VARCHAR(64),
+  Reference VARCHAR(128),
+  SerialNumber VARCHAR(64),
+  BaseState INT,
+  ContractUniqueIdentifier VARCHAR(64),
+  FurtherEndDate DATETIME,
+  WarrantyType INT,
+  WarrantySubType INT,
+  WarrantyNumber VARCHAR(128),
+  WarrantyAnchorId INT NOT NULL DEFAULT 0,
+  ParentUniqueIdentifier VARCHAR(64),
+  SupportDataUniqueIdentifier VARCHAR(64),
+  RejectReason VARCHAR(4000),
+  IsApproved BIT,
+  InsuredCompany VARCHAR(256),
+  InsuredBeneficiary VARCHAR(256),
+  InsurancePolicyNumber VARCHAR(128),
+  InsuranceCompany VARCHAR(256),
+  CreateWarrantyUserCode VARCHAR(64),
+  CreateWarrantyDate DATETIME,
+  CertificateNumber VARCHAR(128),
+  CancelReason VARCHAR(4000),
+  CancelDate DATETIME,
+  CancelUserName VARCHAR(256),
+  SentDate DATETIME,
+  Bank VARCHAR(256),
+  ApprovalUserCode VARCHAR(64),
+  ApprovalDate DATETIME,
+  IsBuyerSide BIT NOT NULL DEFAULT 0,
+  IsSeriousnessOfTheOffer BIT NOT NULL DEFAULT 0,
+  Entity VARCHAR(256),
+  TotalValue DECIMAL(19,4),
+  UniqueIdentifier VARCHAR(64)
+);
+
+-- The purposes of a warranty, read under it (SupplierWarrantiesPurposesId) when a stored warranty's purposes are
+-- asked for; the repository stores no purposes yet, so a stored warranty has none.
+CREATE TABLE IF NOT EXISTS WarrantyPurpose (
+  Id BIGINT AUTO_INCREMENT PRIMARY KEY,
+  VersionNumber INT NOT NULL DEFAULT 0,
+  UniqueIdentifier VARCHAR(64),
+  WarrantyPurposeType INT,
+  IsSelected BIT NOT NULL DEFAULT 0,
+  EndDate DATETIME,
+  Value DECIMAL(19,4),
+  SupplierWarrantiesPurposesId BIGINT
+);
+
+DELIMITER ;;
+
+CREATE PROCEDURE SupplierWarrantiesGetByIdWithoutAuditFields(Id BIGINT)
+  SELECT w.* FROM SupplierWarranties w WHERE w.Id = Id;;
+
+CREATE PROCEDURE SupplierWarrantiesGetById(Id BIGINT)
+  SELECT w.* FROM SupplierWarranties w WHERE w.Id = Id;;
+
+-- The warranty with this unique identifier (none when there is none).
+CREATE PROCEDURE SupplierWarrantiesGetByUniqueIdentifier(UniqueIdentifier VARCHAR(64))
+  SELECT w.* FROM SupplierWarranties w WHERE w.UniqueIdentifier = UniqueIdentifier ORDER BY w.Id LIMIT 1;;
+
+-- The warranties of one contract on the buyer's side (IsBuyerSide) or on the supplier's.
+CREATE PROCEDURE SupplierWarrantiesGetByContractUniqueIdentifierAndSide(ContractUniqueIdentifier VARCHAR(64), IsBuyerSide BIT)
+  SELECT w.* FROM SupplierWarranties w
+  WHERE w.ContractUniqueIdentifier = ContractUniqueIdentifier AND w.IsBuyerSide = IsBuyerSide ORDER BY w.Id;;
+
+CREATE PROCEDURE SupplierWarrantiesInsert(
+  PPI VARCHAR(64), ProfileDocUniqueName VARCHAR(128), State VARCHAR(64), Reference VARCHAR(128),
+  SerialNumber VARCHAR(64), StateLabel VARCHAR(256), BaseState INT, ContractUniqueIdentifier VARCHAR(64),
+  FurtherEndDate DATETIME, WarrantyType INT, WarrantySubType INT, WarrantyNumber VARCHAR(128), WarrantyAnchorId INT,
+  ParentUniqueIdentifier VARCHAR(64), SupportDataUniqueIdentifier VARCHAR(64), RejectReason VARCHAR(4000),
+  IsApproved BIT, InsuredCompany VARCHAR(256), InsuredBeneficiary VARCHAR(256), InsurancePolicyNumber VARCHAR(128),
+  InsuranceCompany VARCHAR(256), CreateWarrantyUserCode VARCHAR(64), CreateWarrantyDate DATETIME,
+  CertificateNumber VARCHAR(128), CancelReason VARCHAR(4000), CancelDate DATETIME, CancelUserName VARCHAR(256),
+  SentDate DATETIME, Bank VARCHAR(256), ApprovalUserCode VARCHAR(64), ApprovalDate DATETIME, IsBuyerSide BIT,
+  IsSeriousnessOfTheOffer BIT, Entity VARCHAR(256), TotalValue DECIMAL(19,4), UniqueIdentifier VARCHAR(64),
+  InternalUID CHAR(36), PersistOrder INT)
+BEGIN
+  INSERT INTO SupplierWarranties (
+    PPI, ProfileDocUniqueName, State, Reference, SerialNumber, BaseState, ContractUniqueIdentifier, FurtherEndDate,
+    WarrantyType, WarrantySubType, WarrantyNumber, WarrantyAnchorId, ParentUniqueIdentifier,
+    SupportDataUniqueIdentifier, RejectReason, IsApproved, InsuredCompany, InsuredBeneficiary, InsurancePolicyNumber,
+    InsuranceCompany, CreateWarrantyUserCode, CreateWarrantyDate, CertificateNumber, CancelReason, CancelDate,
+    CancelUserName, SentDate, Bank, ApprovalUserCode, ApprovalDate, IsBuyerSide, IsSeriousnessOfTheOffer, Entity,
+    TotalValue, UniqueIdentifier)
+  VALUES (
+    PPI, ProfileDocUniqueName, State, Reference, SerialNumber, BaseState, ContractUniqueIdentifier, FurtherEndDate,
+    WarrantyType, WarrantySubType, WarrantyNumber, WarrantyAnchorId, ParentUniqueIdentifier,
+    SupportDataUniqueIdentifier, RejectReason, IsApproved, InsuredCompany, InsuredBeneficiary, InsurancePolicyNumber,
+    InsuranceCompany, CreateWarrantyUserCode, CreateWarrantyDate, CertificateNumber, CancelReason, CancelDate,
+    CancelUserName, SentDate, Bank, ApprovalUserCode, ApprovalDate, IsBuyerSide, IsSeriousnessOfTheOffer, Entity,
+    TotalValue, UniqueIdentifier);
+  SELECT LAST_INSERT_ID() AS Id;
+END;;
+
+CREATE PROCEDURE SupplierWarrantiesUpdate(Id BIGINT,
+  PPI VARCHAR(64), ProfileDocUniqueName VARCHAR(128), State VARCHAR(64), Reference VARCHAR(128),
+  SerialNumber VARCHAR(64), StateLabel VARCHAR(256), BaseState INT, ContractUniqueIdentifier VARCHAR(64),
+  FurtherEndDate DATETIME, WarrantyType INT, WarrantySubType INT, WarrantyNumber VARCHAR(128), WarrantyAnchorId INT,
+  ParentUniqueIdentifier VARCHAR(64), SupportDataUniqueIdentifier VARCHAR(64), RejectReason VARCHAR(4000),
+  IsApproved BIT, InsuredCompany VARCHAR(256), InsuredBeneficiary VARCHAR(256), InsurancePolicyNumber VARCHAR(128),
+  InsuranceCompany VARCHAR(256), CreateWarrantyUserCode VARCHAR(64), CreateWarrantyDate DATETIME,
+  CertificateNumber VARCHAR(128), CancelReason VARCHAR(4000), CancelDate DATETIME, CancelUserName VARCHAR(256),
+  SentDate DATETIME, Bank VARCHAR(256), ApprovalUserCode VARCHAR(64), ApprovalDate DATETIME, IsBuyerSide BIT,
+  IsSeriousnessOfTheOffer BIT, Entity VARCHAR(256), TotalValue DECIMAL(19,4), UniqueIdentifier VARCHAR(64),
+  InternalUID CHAR(36), PersistOrder INT)
+  UPDATE SupplierWarranties SET
+    SupplierWarranties.PPI = PPI, SupplierWarranties.ProfileDocUniqueName = ProfileDocUniqueName,
+    SupplierWarranties.State = State, SupplierWarranties.Reference = Reference,
+    SupplierWarranties.SerialNumber = SerialNumber, SupplierWarranties.BaseState = BaseState,
+    SupplierWarranties.ContractUniqueIdentifier = ContractUniqueIdentifier,
+    SupplierWarranties.FurtherEndDate = FurtherEndDate, SupplierWarranties.WarrantyType = WarrantyType,
+    SupplierWarranties.WarrantySubType = WarrantySubType, SupplierWarranties.WarrantyNumber = WarrantyNumber,
+    SupplierWarranties.WarrantyAnchorId = WarrantyAnchorId,
+    SupplierWarranties.ParentUniqueIdentifier = ParentUniqueIdentifier,
+    SupplierWarranties.SupportDataUniqueIdentifier = SupportDataUniqueIdentifier,
+    SupplierWarranties.RejectReason = RejectReason, SupplierWarranties.IsApproved = IsApproved,
+    SupplierWarranties.InsuredCompany = InsuredCompany, SupplierWarranties.InsuredBeneficiary = InsuredBeneficiary,
+    SupplierWarranties.InsurancePolicyNumber = InsurancePolicyNumber,
+    SupplierWarranties.InsuranceCompany = InsuranceCompany,
+    SupplierWarranties.CreateWarrantyUserCode = CreateWarrantyUserCode,
+    SupplierWarranties.CreateWarrantyDate = CreateWarrantyDate,
+    SupplierWarranties.CertificateNumber = CertificateNumber, SupplierWarranties.CancelReason = CancelReason,
+    SupplierWarranties.CancelDate = CancelDate, SupplierWarranties.CancelUserName = CancelUserName,
+    SupplierWarranties.SentDate = SentDate, SupplierWarranties.Bank = Bank,
+    SupplierWarranties.ApprovalUserCode = ApprovalUserCode, SupplierWarranties.ApprovalDate = ApprovalDate,
+    SupplierWarranties.IsBuyerSide = IsBuyerSide,
+    SupplierWarranties.IsSeriousnessOfTheOffer = IsSeriousnessOfTheOffer, SupplierWarranties.Entity = Entity,
+    SupplierWarranties.TotalValue = TotalValue, SupplierWarranties.UniqueIdentifier = UniqueIdentifier,
+    VersionNumber = VersionNumber + 1
+  WHERE SupplierWarranties.Id = Id;;
+
+-- Deletes one warranty with its modification log.
+CREATE PROCEDURE SupplierWarrantiesDelete(Id BIGINT)
+BEGIN
+  DELETE FROM WarrantyModification WHERE SupplierWarrantiesWarrantyModificationsId = Id;
+  DELETE FROM SupplierWarranties WHERE SupplierWarranties.Id = Id;
+END;;
+
+-- WarrantyPurposeBySupplierWarranties: the purposes of one warranty.
+CREATE PROCEDURE WarrantyPurposeBySupplierWarranties(Id BIGINT)
+  SELECT p.Id, p.VersionNumber, p.UniqueIdentifier, p.WarrantyPurposeType, p.IsSelected, p.EndDate, p.Value
+  FROM WarrantyPurpose p WHERE p.SupplierWarrantiesPurposesId = Id ORDER BY p.Id;;
+
+DELIMITER ;
