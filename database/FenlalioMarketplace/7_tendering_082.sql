@@ -52,3 +52,130 @@ CREATE PROCEDURE SetExecutionStateActionSchedule(Ids TEXT, ExecutionState INT)
   WHERE FIND_IN_SET(a.Id, Ids) > 0;;
 
 DELIMITER ;
+
+-- The awards' supplier reports: what each supplier was awarded in an award (AwardSupplierReportsId,
+-- Award.SupplierReports), per lot when the award is by lot, with its reply analysis, contract,
+-- prices, attachments, internal comments flag (0/1) and award type (AwardReportTypeEnum as a number).
+CREATE TABLE IF NOT EXISTS AwardSupplierReport (
+  Id BIGINT AUTO_INCREMENT PRIMARY KEY,
+  VersionNumber INT NOT NULL DEFAULT 0,
+  UniqueIdentifier VARCHAR(64),
+  AwardSupplierReportsId BIGINT,
+  LotIdentifier VARCHAR(64),
+  ContractUniqueIdentifier VARCHAR(64),
+  ReplyAnalysisUniqueIdentifier VARCHAR(64),
+  SupplierCode VARCHAR(64),
+  AcceptanceDate DATETIME,
+  AwardType INT,
+  LineCount INT,
+  BaseTotalPrice DECIMAL(19,4),
+  AwardTotalPrice DECIMAL(19,4),
+  NumberOfAttachments INT NOT NULL DEFAULT 0,
+  BuyerSideContractComents INT,
+  NumberOfAwardQualificationItem INT,
+  PersistOrder INT
+);
+
+-- What the reports' additional info reads beside them: the award's unique identifier, the lot's
+-- name, whether the supplier company is active and the contract's state (Fenlalio's
+-- ProcurementContractStateEnum as a number).
+CREATE TABLE IF NOT EXISTS Award (
+  Id BIGINT AUTO_INCREMENT PRIMARY KEY,
+  VersionNumber INT NOT NULL DEFAULT 0,
+  UniqueIdentifier VARCHAR(64)
+);
+
+CREATE TABLE IF NOT EXISTS Lot (
+  Id BIGINT AUTO_INCREMENT PRIMARY KEY,
+  Identifier VARCHAR(64),
+  Name VARCHAR(512)
+);
+
+ALTER TABLE CompanyRef ADD COLUMN IF NOT EXISTS IsActive BIT;
+ALTER TABLE ProcurementContract ADD COLUMN IF NOT EXISTS BaseState INT;
+
+DELIMITER ;;
+
+-- AwardSupplierReportInsert / Update / Delete: the stored members by the naming conventions (the
+-- display names LotName, SupplierName, ContractState and ReplyAnalysisReference come in and are not
+-- stored).
+CREATE PROCEDURE AwardSupplierReportInsert(AwardSupplierReportsId BIGINT, LotIdentifier VARCHAR(64),
+  ContractUniqueIdentifier VARCHAR(64), ReplyAnalysisUniqueIdentifier VARCHAR(64), SupplierCode VARCHAR(64),
+  AcceptanceDate DATETIME, AwardType INT, LineCount INT, BaseTotalPrice DECIMAL(19,4), AwardTotalPrice DECIMAL(19,4),
+  NumberOfAttachments INT, BuyerSideContractComents INT, NumberOfAwardQualificationItem INT, LotName VARCHAR(512),
+  SupplierName VARCHAR(256), ContractState INT, ReplyAnalysisReference VARCHAR(128), UniqueIdentifier VARCHAR(64),
+  InternalUID CHAR(36), PersistOrder INT)
+BEGIN
+  INSERT INTO AwardSupplierReport (AwardSupplierReportsId, LotIdentifier, ContractUniqueIdentifier,
+    ReplyAnalysisUniqueIdentifier, SupplierCode, AcceptanceDate, AwardType, LineCount, BaseTotalPrice, AwardTotalPrice,
+    NumberOfAttachments, BuyerSideContractComents, NumberOfAwardQualificationItem, UniqueIdentifier, PersistOrder)
+  VALUES (AwardSupplierReportsId, LotIdentifier, ContractUniqueIdentifier, ReplyAnalysisUniqueIdentifier, SupplierCode,
+    AcceptanceDate, AwardType, LineCount, BaseTotalPrice, AwardTotalPrice, IFNULL(NumberOfAttachments, 0),
+    BuyerSideContractComents, NumberOfAwardQualificationItem, UniqueIdentifier, PersistOrder);
+  SELECT LAST_INSERT_ID() AS Id;
+END;;
+
+CREATE PROCEDURE AwardSupplierReportUpdate(Id BIGINT, AwardSupplierReportsId BIGINT, LotIdentifier VARCHAR(64),
+  ContractUniqueIdentifier VARCHAR(64), ReplyAnalysisUniqueIdentifier VARCHAR(64), SupplierCode VARCHAR(64),
+  AcceptanceDate DATETIME, AwardType INT, LineCount INT, BaseTotalPrice DECIMAL(19,4), AwardTotalPrice DECIMAL(19,4),
+  NumberOfAttachments INT, BuyerSideContractComents INT, NumberOfAwardQualificationItem INT, LotName VARCHAR(512),
+  SupplierName VARCHAR(256), ContractState INT, ReplyAnalysisReference VARCHAR(128), UniqueIdentifier VARCHAR(64),
+  InternalUID CHAR(36), PersistOrder INT)
+  UPDATE AwardSupplierReport r SET r.AwardSupplierReportsId = AwardSupplierReportsId, r.LotIdentifier = LotIdentifier,
+    r.ContractUniqueIdentifier = ContractUniqueIdentifier, r.ReplyAnalysisUniqueIdentifier = ReplyAnalysisUniqueIdentifier,
+    r.SupplierCode = SupplierCode, r.AcceptanceDate = AcceptanceDate, r.AwardType = AwardType, r.LineCount = LineCount,
+    r.BaseTotalPrice = BaseTotalPrice, r.AwardTotalPrice = AwardTotalPrice, r.NumberOfAttachments = IFNULL(NumberOfAttachments, 0),
+    r.BuyerSideContractComents = BuyerSideContractComents, r.NumberOfAwardQualificationItem = NumberOfAwardQualificationItem,
+    r.UniqueIdentifier = UniqueIdentifier, r.PersistOrder = PersistOrder, r.VersionNumber = r.VersionNumber + 1
+  WHERE r.Id = Id;;
+
+CREATE PROCEDURE AwardSupplierReportDelete(Id BIGINT)
+  DELETE FROM AwardSupplierReport WHERE AwardSupplierReport.Id = Id;;
+
+-- AwardSupplierReportByAwardSupplierReports: the reports of one award (Id, the award's id).
+CREATE PROCEDURE AwardSupplierReportByAwardSupplierReports(Id BIGINT)
+  SELECT r.* FROM AwardSupplierReport r WHERE r.AwardSupplierReportsId = Id ORDER BY r.PersistOrder, r.Id;;
+
+-- AwardSupplierReportGetByAwardIds: the reports of the awards whose ids are in the comma-separated list.
+CREATE PROCEDURE AwardSupplierReportGetByAwardIds(AwardIds TEXT)
+  SELECT r.* FROM AwardSupplierReport r WHERE FIND_IN_SET(r.AwardSupplierReportsId, AwardIds) > 0
+  ORDER BY r.AwardSupplierReportsId, r.Id;;
+
+-- AwardSupplierReportGetByContractIdentifier: the award's reports on one contract.
+CREATE PROCEDURE AwardSupplierReportGetByContractIdentifier(AwardId BIGINT, ContractUniqueIdentifier VARCHAR(64))
+  SELECT r.* FROM AwardSupplierReport r
+  WHERE r.AwardSupplierReportsId = AwardId AND r.ContractUniqueIdentifier = ContractUniqueIdentifier
+  ORDER BY r.Id;;
+
+-- AwardSupplierReportGetByReplyIdentifier: the award's report of one reply analysis on one lot (a
+-- null lot matches a report without lot), none when there is none.
+CREATE PROCEDURE AwardSupplierReportGetByReplyIdentifier(AwardId BIGINT, ReplyAnalysisUniqueIdentifier VARCHAR(64),
+  LotIdentifier VARCHAR(64))
+  SELECT r.* FROM AwardSupplierReport r
+  WHERE r.AwardSupplierReportsId = AwardId AND r.ReplyAnalysisUniqueIdentifier = ReplyAnalysisUniqueIdentifier
+    AND r.LotIdentifier <=> LotIdentifier
+  ORDER BY r.Id LIMIT 1;;
+
+-- AwardSupplierReportGetByCompanyCode: how many reports the supplier holds in the award on the lots
+-- of the comma-separated list.
+CREATE PROCEDURE AwardSupplierReportGetByCompanyCode(AwardId BIGINT, SupplierCode VARCHAR(64), LotIdentifiers TEXT)
+  SELECT COUNT(*) AS ReportCount FROM AwardSupplierReport r
+  WHERE r.AwardSupplierReportsId = AwardId AND r.SupplierCode = SupplierCode
+    AND FIND_IN_SET(r.LotIdentifier, LotIdentifiers) > 0;;
+
+-- GetSupplierReportsAditionalInfoByAwardUniqueidentifier: per report of the award, its lot's name,
+-- the supplier's name and activation, the internal comments flag and attachments it records, and its
+-- contract's state.
+CREATE PROCEDURE GetSupplierReportsAditionalInfoByAwardUniqueidentifier(AwardUniqueidentifier VARCHAR(64))
+  SELECT r.Id AS AwardSupplierReportID, l.Name AS LotName, c.Name AS CompanyName,
+    IFNULL(c.IsActive, 1) AS CompanyIsActive, r.BuyerSideContractComents AS HasInternalComments,
+    r.NumberOfAttachments, pc.BaseState AS ContractState
+  FROM AwardSupplierReport r
+  JOIN Award a ON a.Id = r.AwardSupplierReportsId
+  LEFT JOIN Lot l ON l.Identifier = r.LotIdentifier
+  LEFT JOIN CompanyRef c ON c.Code = r.SupplierCode
+  LEFT JOIN ProcurementContract pc ON pc.UniqueIdentifier = r.ContractUniqueIdentifier
+  WHERE a.UniqueIdentifier = AwardUniqueidentifier
+  ORDER BY r.Id;;
+
+DELIMITER ;
