@@ -19,6 +19,12 @@ namespace AlneDex.Entities.Marketplace.Tendering
             return GetByUniqueIdentifier(uniqueIdentifier);
         }
 
+        /// <summary>The stored row of the analysis with this unique identifier (nothing loaded beside it), or null.</summary>
+        public ReplyAnalysis GetReplyAnalysisByUniqueIdentifierSimple(string uniqueIdentifier)
+        {
+            return GetByUniqueIdentifier(uniqueIdentifier);
+        }
+
         /// <summary>
         /// The analyses of the replies to a request that replied to the lot with the given code.
         /// </summary>
