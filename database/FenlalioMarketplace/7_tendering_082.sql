@@ -132,36 +132,10 @@ CREATE PROCEDURE AwardSupplierReportUpdate(Id BIGINT, AwardSupplierReportsId BIG
 CREATE PROCEDURE AwardSupplierReportDelete(Id BIGINT)
   DELETE FROM AwardSupplierReport WHERE AwardSupplierReport.Id = Id;;
 
--- AwardSupplierReportByAwardSupplierReports: the reports of one award (Id, the award's id).
-CREATE PROCEDURE AwardSupplierReportByAwardSupplierReports(Id BIGINT)
-  SELECT r.* FROM AwardSupplierReport r WHERE r.AwardSupplierReportsId = Id ORDER BY r.PersistOrder, r.Id;;
-
 -- AwardSupplierReportGetByAwardIds: the reports of the awards whose ids are in the comma-separated list.
 CREATE PROCEDURE AwardSupplierReportGetByAwardIds(AwardIds TEXT)
   SELECT r.* FROM AwardSupplierReport r WHERE FIND_IN_SET(r.AwardSupplierReportsId, AwardIds) > 0
   ORDER BY r.AwardSupplierReportsId, r.Id;;
-
--- AwardSupplierReportGetByContractIdentifier: the award's reports on one contract.
-CREATE PROCEDURE AwardSupplierReportGetByContractIdentifier(AwardId BIGINT, ContractUniqueIdentifier VARCHAR(64))
-  SELECT r.* FROM AwardSupplierReport r
-  WHERE r.AwardSupplierReportsId = AwardId AND r.ContractUniqueIdentifier = ContractUniqueIdentifier
-  ORDER BY r.Id;;
-
--- AwardSupplierReportGetByReplyIdentifier: the award's report of one reply analysis on one lot (a
--- null lot matches a report without lot), none when there is none.
-CREATE PROCEDURE AwardSupplierReportGetByReplyIdentifier(AwardId BIGINT, ReplyAnalysisUniqueIdentifier VARCHAR(64),
-  LotIdentifier VARCHAR(64))
-  SELECT r.* FROM AwardSupplierReport r
-  WHERE r.AwardSupplierReportsId = AwardId AND r.ReplyAnalysisUniqueIdentifier = ReplyAnalysisUniqueIdentifier
-    AND r.LotIdentifier <=> LotIdentifier
-  ORDER BY r.Id LIMIT 1;;
-
--- AwardSupplierReportGetByCompanyCode: how many reports the supplier holds in the award on the lots
--- of the comma-separated list.
-CREATE PROCEDURE AwardSupplierReportGetByCompanyCode(AwardId BIGINT, SupplierCode VARCHAR(64), LotIdentifiers TEXT)
-  SELECT COUNT(*) AS ReportCount FROM AwardSupplierReport r
-  WHERE r.AwardSupplierReportsId = AwardId AND r.SupplierCode = SupplierCode
-    AND FIND_IN_SET(r.LotIdentifier, LotIdentifiers) > 0;;
 
 -- GetSupplierReportsAditionalInfoByAwardUniqueidentifier: per report of the award, its lot's name,
 -- the supplier's name and activation, the internal comments flag and attachments it records, and its
