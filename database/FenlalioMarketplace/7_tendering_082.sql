@@ -77,7 +77,7 @@ CREATE TABLE IF NOT EXISTS AwardSupplierReport (
 );
 
 -- What the reports' additional info reads beside them: the award's unique identifier, the lot's
--- name, whether the supplier company is active and the contract's state (Fenlalio's
+-- name and the contract's state (Fenlalio's
 -- ProcurementContractStateEnum as a number).
 CREATE TABLE IF NOT EXISTS Award (
   Id BIGINT AUTO_INCREMENT PRIMARY KEY,
@@ -91,7 +91,6 @@ CREATE TABLE IF NOT EXISTS Lot (
   Name VARCHAR(512)
 );
 
-ALTER TABLE CompanyRef ADD COLUMN IF NOT EXISTS IsActive BIT;
 ALTER TABLE ProcurementContract ADD COLUMN IF NOT EXISTS BaseState INT;
 
 DELIMITER ;;
@@ -142,7 +141,7 @@ CREATE PROCEDURE AwardSupplierReportGetByAwardIds(AwardIds TEXT)
 -- contract's state.
 CREATE PROCEDURE GetSupplierReportsAditionalInfoByAwardUniqueidentifier(AwardUniqueidentifier VARCHAR(64))
   SELECT r.Id AS AwardSupplierReportID, l.Name AS LotName, c.Name AS CompanyName,
-    IFNULL(c.IsActive, 1) AS CompanyIsActive, r.BuyerSideContractComents AS HasInternalComments,
+    c.IsActive AS CompanyIsActive, r.BuyerSideContractComents AS HasInternalComments,
     r.NumberOfAttachments, pc.BaseState AS ContractState
   FROM AwardSupplierReport r
   JOIN Award a ON a.Id = r.AwardSupplierReportsId
