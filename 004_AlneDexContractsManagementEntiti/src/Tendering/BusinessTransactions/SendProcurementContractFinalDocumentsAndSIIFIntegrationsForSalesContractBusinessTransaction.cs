@@ -135,7 +135,7 @@ namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions {
         {
             CustomList<long> addIds = new CustomList<long>();
 
-            CustomList<string> removeTags = new CustomList<string>();
+            CustomList<long> removeTags = new CustomList<long>();
 
             foreach (var add in Input.AddDocumentList)
             {
