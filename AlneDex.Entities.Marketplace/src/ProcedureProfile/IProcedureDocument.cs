@@ -35,5 +35,8 @@ namespace AlneDex.Entities.Marketplace.ProcedureProfile
 
         /// <summary>Stores the document.</summary>
         void Persist();
+
+        /// <summary>Writes the document as one XML element (the default configuration when none is given).</summary>
+        void SerializeToXml(System.Xml.XmlWriter writer, Fenlalio.CommonLibrary.Serialization.XmlSerializationConfig config);
     }
 }
