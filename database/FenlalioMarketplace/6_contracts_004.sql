@@ -544,11 +544,3 @@ CREATE PROCEDURE WarrantyPurposeBySupplierWarranties(Id BIGINT)
   FROM WarrantyPurpose p WHERE p.SupplierWarrantiesPurposesId = Id ORDER BY p.Id;;
 
 DELIMITER ;
-
--- The supplier's reply the procurement contract was made from, its reference and submission time kept on the
--- contract, and the contract's submission user (004's sales contract creation events read them).
-ALTER TABLE ProcurementContract
-  ADD COLUMN IF NOT EXISTS SupplierReplyUniqueIdentifier VARCHAR(64),
-  ADD COLUMN IF NOT EXISTS ProcedureReplyReference VARCHAR(128),
-  ADD COLUMN IF NOT EXISTS ProcedureReplySubmissionDateTime DATETIME,
-  ADD COLUMN IF NOT EXISTS SubmissionUserCode VARCHAR(64);
