@@ -35,6 +35,9 @@ namespace AlneDex.Services.Marketplace.Contracts.DataSheet
         UserSelectDocument,
         /// <summary>The procurement procedure (the generate-contract-from-template dialog's default origin).</summary>
         [EnumMember]
-        ProcurementProcedure
+        ProcurementProcedure,
+        /// <summary>The contract itself (the procurement contract task-alerts dialog's default origin).</summary>
+        [EnumMember]
+        LocalContract
     }
 }

@@ -7,6 +7,8 @@ namespace AlneDex.Services.Marketplace.Contracts.ExternalIntegration
     public enum ExpenseTypeEnumDataContract
     {
         [EnumMember] Investimento,
-        [EnumMember] Funcionamento
+        [EnumMember] Funcionamento,
+        /// <summary>The procurement contract edit validator's spelling of <see cref="Investimento"/>.</summary>
+        INVESTIMENT = Investimento
     }
 }

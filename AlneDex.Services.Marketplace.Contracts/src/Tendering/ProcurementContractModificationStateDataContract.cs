@@ -7,6 +7,8 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
     public enum ProcurementContractModificationStateDataContract
     {
         [EnumMember] None,
-        [EnumMember] Draft
+        [EnumMember] Draft,
+        // A modification whose addendum is awaited (the procurement contract edit validator keeps it editable).
+        [EnumMember] WAITING_ADDENDUM
     }
 }

@@ -104,6 +104,11 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
         [EnumMember] ProrogationTechnicalExecutionPeriod,
         [EnumMember] ProrogationFinancialTechnicalExecutionPeriod,
         [EnumMember] ResolutionContractCalendarMotivation,
-        [EnumMember] SuspendedContract
+        [EnumMember] SuspendedContract,
+        // The kinds whose contract base stays editable, as the procurement contract edit validator names them.
+        [EnumMember] ADDITION,
+        [EnumMember] EXTENSION,
+        [EnumMember] EXTENSION_AND_ADDITION,
+        [EnumMember] RESOLUTION_INCORPORATION
     }
 }

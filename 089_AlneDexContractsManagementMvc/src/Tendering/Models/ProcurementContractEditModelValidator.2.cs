@@ -77,7 +77,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Models
             };
             // Never editable from the modification perspective; otherwise only contracts in one of
             // the listed states qualify, and a missing contract or state gives false.
-            return (node.CurrentPerspective != ProcurementContractEditPerspectiveEnum.ProcurementContractModification && node.CurrentContract != null && node.CurrentContract.HasValue && node.CurrentContract.Value.State.HasValue && validStates.Contains(node.CurrentContract.Value.State.Value));
+            return (node.CurrentPerspective != ProcurementContractEditPerspectiveEnum.ProcurementContractModification && node.CurrentContract != null && node.CurrentContract.HasValue && node.CurrentContract.Value.State.HasValue && validStates.Contains(node.CurrentContract.Value.State.Value.ToString()));
         }
 
         private bool IsContractModificationEditable(ProcurementContractEditModel node)

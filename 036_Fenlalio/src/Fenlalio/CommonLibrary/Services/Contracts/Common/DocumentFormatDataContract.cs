@@ -20,6 +20,9 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
         /// <summary>Whatever format the document has (the contract modification cancellation dialog's documents).</summary>
         [EnumMember]
         Any,
+        /// <summary>An ADOC document (the procurement contract task-alerts dialog's default).</summary>
+        [EnumMember]
+        ADOC,
         /// <summary>No format named (the contract modification rejection dialog's documents): as Undefined.</summary>
         Unspecified = Undefined
     }

@@ -223,6 +223,8 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         // The attestation documents screen's hints (a text box's alt and title).
         PortalFriendlyMessage,
         // The system's own texts (a deactivated company's name suffix).
-        SystemText
+        SystemText,
+        // A wizard step's name (the procurement contract edit validator's step labels).
+        Step
     }
 }
