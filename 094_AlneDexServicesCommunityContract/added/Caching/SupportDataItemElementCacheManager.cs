@@ -33,5 +33,12 @@ namespace AlneDex.Services.Community.Contracts.Caching
             CustomListDataContract<UnitOfMeasurementDataContract> units = SupportDataItemCacheManager.Instance.GetUnitOfMeasurementItems(UserContext.CurrentUserContext);
             return units == null ? null : units.Items.Find(u => u.UniqueIdentifier == uniqueIdentifier);
         }
+
+        /// <summary>The payment mode of that unique identifier; null when unknown.</summary>
+        public PaymentModeOptionDataContract GetPaymentModeOption(string uniqueIdentifier)
+        {
+            CustomListDataContract<PaymentModeOptionDataContract> modes = SupportDataItemCacheManager.Instance.GetAllPaymentModesItems(UserContext.CurrentUserContext);
+            return modes == null ? null : modes.Items.Find(m => m.UniqueIdentifier == uniqueIdentifier);
+        }
     }
 }

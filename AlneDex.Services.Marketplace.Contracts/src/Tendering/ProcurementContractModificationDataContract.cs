@@ -61,6 +61,10 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
         [DataMember]
         public bool? Reversion { get; set; }
 
+        /// <summary>The value the modification adds to (or takes from) the contract (as 069's adapters copy it).</summary>
+        [DataMember]
+        public decimal? ModificationValue { get; set; }
+
         [DataMember]
         public DateTime? ReversionStartDate { get; set; }
 

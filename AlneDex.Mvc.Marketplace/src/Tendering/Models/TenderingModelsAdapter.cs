@@ -569,7 +569,44 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
             target.Liquidation.Value = source.Liquidation;
             target.LiquidationStartDate.Value = source.LiquidationStartDate;
             target.LiquidationEndDate.Value = source.LiquidationEndDate;
+            target.ModificationValue.Value = source.ModificationValue;
             return target;
+        }
+
+        /// <summary>
+        /// A contract modification's model as the services take it: the values the model is filled with above, the other
+        /// way round (the procurement contract edit validator sends it to have its questionnaire total worked out).
+        /// </summary>
+        public static ProcurementContractModificationDataContract Transform(ProcurementContractModificationModel source)
+        {
+            if (source == null)
+                return null;
+            return new ProcurementContractModificationDataContract
+            {
+                UniqueIdentifier = source.UniqueIdentifier.Value,
+                ProcurementContractUniqueIdentifier = source.ProcurementContractUniqueIdentifier.Value,
+                State = source.State.Value,
+                ApprovalDate = source.ApprovalDate.Value,
+                Type = source.Type.Value,
+                ContractEndDate = source.ContractEndDate.Value,
+                DeliverEndDate = source.DeliverEndDate.Value,
+                PostConsumptionObligation = source.PostConsumptionObligation.Value,
+                PostConsumptionObligationStartDate = source.PostConsumptionObligationStartDate.Value,
+                PostConsumptionObligationEndDate = source.PostConsumptionObligationEndDate.Value,
+                PostConsumptionObligationReason = source.PostConsumptionObligationReason.Value,
+                EnvironmentObligation = source.EnvironmentObligation.Value,
+                EnvironmentObligationStartDate = source.EnvironmentObligationStartDate.Value,
+                EnvironmentObligationEndDate = source.EnvironmentObligationEndDate.Value,
+                EnvironmentObligationReason = source.EnvironmentObligationReason.Value,
+                Reversion = source.Reversion.Value,
+                ReversionStartDate = source.ReversionStartDate.Value,
+                ReversionEndDate = source.ReversionEndDate.Value,
+                ReversionReason = source.ReversionReason.Value,
+                Liquidation = source.Liquidation.Value,
+                LiquidationStartDate = source.LiquidationStartDate.Value,
+                LiquidationEndDate = source.LiquidationEndDate.Value,
+                ModificationValue = source.ModificationValue.Value
+            };
         }
     }
 }

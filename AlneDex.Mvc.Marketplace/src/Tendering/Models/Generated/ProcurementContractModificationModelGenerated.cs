@@ -86,6 +86,8 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
             AddChildNode(AttestationDocs);
             Id = new Int64ValueNode();
             AddChildNode(Id);
+            ModificationValue = new DecimalValueNode();
+            AddChildNode(ModificationValue);
             PPI = new StringValueNode();
             AddChildNode(PPI);
             ProfileDocUniqueName = new StringValueNode();
@@ -184,6 +186,9 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
         public virtual StringValueNode PostConsumptionObligationReason { get; protected set; }
 
         public virtual BooleanValueNode Liquidation { get; protected set; }
+
+        /// <summary>The value the modification adds to (or takes from) the contract.</summary>
+        public virtual DecimalValueNode ModificationValue { get; protected set; }
 
         public virtual DateTimeValueNode LiquidationStartDate { get; protected set; }
 

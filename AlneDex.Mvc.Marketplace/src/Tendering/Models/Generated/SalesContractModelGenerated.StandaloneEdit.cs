@@ -45,6 +45,9 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
         /// <summary>The unique identifier of the chosen payment term.</summary>
         public virtual StringValueNode PaymentTerm { get; protected set; }
 
+        /// <summary>How often the contract is billed (a support data unique identifier, as the billing account gives it).</summary>
+        public virtual StringValueNode PaymentPeriodicity { get; protected set; }
+
         public virtual StringValueNode PaymentNoteReference { get; protected set; }
 
         /// <summary>The direct debit account, when the payment method is SDD.</summary>

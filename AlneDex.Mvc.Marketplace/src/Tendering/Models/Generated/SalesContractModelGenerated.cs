@@ -44,6 +44,8 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
             AddChildNode(PaymentMethod);
             PaymentTerm = new StringValueNode();
             AddChildNode(PaymentTerm);
+            PaymentPeriodicity = new StringValueNode();
+            AddChildNode(PaymentPeriodicity);
             PaymentNoteReference = new StringValueNode();
             AddChildNode(PaymentNoteReference);
             SDDAccountDetails = new SalesContractSDDAccountModelValueNode();

@@ -107,5 +107,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         // LinkPaginator (numbered pages).
         DataGridPaginator = Infinite,
         LinkPaginator = Numeric,
+        // The billing client picker: its accounts grid pages by page selection (numbered pages).
+        PageSelection = Numeric,
     }
 }
