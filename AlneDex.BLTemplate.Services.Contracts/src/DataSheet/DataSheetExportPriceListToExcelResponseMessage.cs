@@ -1,0 +1,10 @@
+using System;
+using System.ServiceModel;
+
+namespace AlneDex.BLTemplate.Services.Contracts.DataSheet
+{
+    [MessageContract]
+    public class DataSheetExportPriceListToExcelResponseMessage : DataSheetBaseResponseMessage
+    {
+    }
+}
