@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using AlneDex.Mvc.Marketplace.Tendering.Models;
 using System.Web.Mvc;
 using AlneDex.BLTemplate.Services.Contracts.DataSheet;
 using AlneDex.DataSheetManager.DataSheet.Controllers.Generated;

@@ -17,5 +17,26 @@ namespace AlneDex.Mvc.Marketplace.DataSheet.Models
         {
             return TenderingSupportModelsAdapter.Transform(model, source);
         }
+
+        /// <summary>The division's questions information (a new model when null) filled from the service's entity.</summary>
+        public static DataSheetDivisionQuestionsInformationModel Transform(DataSheetDivisionQuestionsInformationModel model, AlneDex.Entities.Marketplace.DataSheet.DataSheetDivisionQuestionsInformation source)
+        {
+            return Transform<DataSheetDivisionQuestionsInformationModel>(model, (object)source);
+        }
+
+        /// <summary>The selection item (a new model when null) filled from the service's selection item entity.</summary>
+        public static DataSheetSelectionItemModel Transform(DataSheetSelectionItemModel model, AlneDex.Entities.Marketplace.DataSheet.DataSheetSelectionItem source)
+        {
+            return Transform<DataSheetSelectionItemModel>(model, (object)source);
+        }
+
+        /// <summary>
+        /// The template as the data sheet service takes it to save: a new template entity whose members take the
+        /// values of the model's nodes of the same name. Null for a null model.
+        /// </summary>
+        public static AlneDex.Entities.Marketplace.DataSheet.IDataSheet Transform(DataSheetTemplateModel model)
+        {
+            return (AlneDex.Entities.Marketplace.DataSheet.DataSheetTemplate)TenderingSupportModelsAdapter.ToEntity(model, typeof(AlneDex.Entities.Marketplace.DataSheet.DataSheetTemplate), 0);
+        }
     }
 }

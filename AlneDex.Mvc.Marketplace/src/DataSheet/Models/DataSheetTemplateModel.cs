@@ -1,12 +1,11 @@
 using System;
-using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+using AlneDex.Mvc.Marketplace.DataSheet.Models.Generated;
 
 namespace AlneDex.Mvc.Marketplace.DataSheet.Models
 {
     /// <summary>A data sheet template, as its edit screen holds it.</summary>
     [Serializable]
-    public class DataSheetTemplateModel : MVCModelBase
+    public class DataSheetTemplateModel : DataSheetTemplateModelGenerated
     {
         public DataSheetTemplateModel()
         {

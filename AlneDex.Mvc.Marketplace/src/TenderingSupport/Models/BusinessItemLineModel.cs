@@ -1,5 +1,6 @@
 using System;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated;
+using AlneDex.Services.Marketplace.Contracts.TenderingSupport;
 
 namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models
 {
@@ -11,6 +12,24 @@ namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models
         public string GetModelKey()
         {
             return "BusinessItemLine_" + (Id != null && Id.HasValue ? Id.Value.ToString() : InternalUID.ToString("N"));
+        }
+
+        /// <summary>The key of the line's row in the data sheet's tree: its identifier.</summary>
+        public string GetFlatTreeUniqueCode()
+        {
+            return Identifier.Value;
+        }
+
+        /// <summary>The id the line's row is known by in the page's script storage (the line's model key).</summary>
+        public string RowContextId
+        {
+            get { return GetModelKey(); }
+        }
+
+        /// <summary>A new line model built from the line the service returned (this line's model is left as it is).</summary>
+        public BusinessItemLineModel Transform(BusinessItemLineDataContract line)
+        {
+            return TenderingSupportModelsAdapter.Transform(new BusinessItemLineModel(), line);
         }
 
         public override object Clone()

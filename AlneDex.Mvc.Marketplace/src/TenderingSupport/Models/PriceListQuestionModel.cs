@@ -5,7 +5,7 @@ namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models
 {
     /// <summary>A price list question of a data sheet.</summary>
     [Serializable]
-    public class PriceListQuestionModel : PriceListQuestionModelGenerated
+    public class PriceListQuestionModel : PriceListQuestionModelGenerated, IReplyTotalValueComponentModel
     {
     }
 }

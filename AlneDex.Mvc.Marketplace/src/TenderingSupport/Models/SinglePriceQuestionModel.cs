@@ -5,7 +5,7 @@ namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models
 {
     /// <summary>A single price question of a data sheet.</summary>
     [Serializable]
-    public class SinglePriceQuestionModel : SinglePriceQuestionModelGenerated
+    public class SinglePriceQuestionModel : SinglePriceQuestionModelGenerated, IReplyTotalValueComponentModel
     {
     }
 }

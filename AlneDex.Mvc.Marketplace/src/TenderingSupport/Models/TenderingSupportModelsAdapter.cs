@@ -113,6 +113,153 @@ namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models
             return entity;
         }
 
+        /// <summary>The line (a new model when null) filled from the service's line entity.</summary>
+        public static BusinessItemLineModel Transform(BusinessItemLineModel model, AlneDex.Entities.Marketplace.TenderingSupport.BusinessItemLine source)
+        {
+            return Transform<BusinessItemLineModel>(model, (object)source);
+        }
+
+        /// <summary>The line (a new model when null) filled from the service's line.</summary>
+        public static BusinessItemLineModel Transform(BusinessItemLineModel model, BusinessItemLineDataContract source)
+        {
+            return Transform<BusinessItemLineModel>(model, (object)source);
+        }
+
+        /// <summary>The business item lines (a new list when null) filled from the service's line entities.</summary>
+        public static NodeBase<BusinessItemLineModelValueNode> Transform(NodeBase<BusinessItemLineModelValueNode> model, Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Marketplace.TenderingSupport.BusinessItemLine> source)
+        {
+            return Transform<NodeBase<BusinessItemLineModelValueNode>>(model ?? new NodeBase<BusinessItemLineModelValueNode>(), (object)source);
+        }
+
+        /// <summary>The outline (a new model when null) filled from the service's outline entity.</summary>
+        public static BusinessItemOutlineModel Transform(BusinessItemOutlineModel model, AlneDex.Entities.Marketplace.TenderingSupport.BusinessItemOutline source)
+        {
+            return Transform<BusinessItemOutlineModel>(model, (object)source);
+        }
+
+        /// <summary>The outline (a new model when null) filled from the service's outline.</summary>
+        public static BusinessItemOutlineModel Transform(BusinessItemOutlineModel model, BusinessItemOutlineDataContract source)
+        {
+            return Transform<BusinessItemOutlineModel>(model, (object)source);
+        }
+
+        /// <summary>The outlines (a new list when null) filled from the service's outlines.</summary>
+        public static NodeBase<BusinessItemOutlineModelValueNode> Transform(NodeBase<BusinessItemOutlineModelValueNode> model, CustomListDataContract<BusinessItemOutlineDataContract> source)
+        {
+            return Transform<NodeBase<BusinessItemOutlineModelValueNode>>(model ?? new NodeBase<BusinessItemOutlineModelValueNode>(), (object)source);
+        }
+
+        /// <summary>The price list question (a new model when null) filled from the service's question entity.</summary>
+        public static PriceListQuestionModel Transform(PriceListQuestionModel model, AlneDex.Entities.Marketplace.TenderingSupport.PriceListQuestion source)
+        {
+            return Transform<PriceListQuestionModel>(model, (object)source);
+        }
+
+        /// <summary>
+        /// The line in edition as the data sheet service takes it: a new entity whose members take the values of the
+        /// model's nodes of the same name (its values and other lists of models, too). Null for a null model.
+        /// </summary>
+        public static AlneDex.Entities.Marketplace.TenderingSupport.BusinessItemLine Transform(BusinessItemLineModel model)
+        {
+            return (AlneDex.Entities.Marketplace.TenderingSupport.BusinessItemLine)ToEntity(model, typeof(AlneDex.Entities.Marketplace.TenderingSupport.BusinessItemLine), 0);
+        }
+
+        /// <summary>
+        /// The question in edition as the data sheet service takes it: the question entity of the model's kind
+        /// (PriceListQuestionModel gives a PriceListQuestion ...) filled from the model's nodes of the same name.
+        /// Null for a null model, or for a model of a kind no question entity has.
+        /// </summary>
+        public static AlneDex.Entities.Marketplace.TenderingSupport.IQuestion Transform(IQuestionModel model)
+        {
+            return ToEntity(model, EntityTypeOf(model, typeof(AlneDex.Entities.Marketplace.TenderingSupport.IQuestion)), 0) as AlneDex.Entities.Marketplace.TenderingSupport.IQuestion;
+        }
+
+        /// <summary>
+        /// A new entity of the type whose members (plain values, linked entities and lists of them) take the
+        /// values of the model's nodes of the same name; members the model lacks stay unset.
+        /// </summary>
+        internal static object ToEntity(object model, Type entityType, int depth)
+        {
+            if (model == null || entityType == null || entityType.IsAbstract || entityType.IsInterface || depth > MaxDepth)
+                return null;
+            object entity = Activator.CreateInstance(entityType, true);
+            foreach (PropertyInfo property in entityType.GetProperties(BindingFlags.Public | BindingFlags.Instance))
+            {
+                if (!property.CanWrite || property.GetSetMethod() == null || property.GetIndexParameters().Length > 0)
+                    continue;
+                PropertyInfo nodeProperty = model.GetType().GetProperty(property.Name, BindingFlags.Public | BindingFlags.Instance);
+                if (nodeProperty == null || !typeof(INode).IsAssignableFrom(nodeProperty.PropertyType) || nodeProperty.GetIndexParameters().Length > 0)
+                    continue;
+                object node = nodeProperty.GetValue(model, null);
+                PropertyInfo valueProperty = node == null ? null : node.GetType().GetProperty("Value", BindingFlags.Public | BindingFlags.Instance);
+                if (valueProperty == null || !valueProperty.CanRead)
+                    continue;
+                object value = valueProperty.GetValue(node, null);
+                Type type = Nullable.GetUnderlyingType(property.PropertyType) ?? property.PropertyType;
+                if (type.IsPrimitive || type.IsEnum || type == typeof(string) || type == typeof(decimal) || type == typeof(DateTime))
+                {
+                    object converted;
+                    if (TryConvert(value, property.PropertyType, out converted))
+                        property.SetValue(entity, converted, null);
+                }
+                else if (value is NodeBase && CollectionItemType(value.GetType()) != null)
+                {
+                    Type itemEntityType = ListItemType(property.PropertyType);
+                    if (itemEntityType == null || property.PropertyType.IsAbstract || property.PropertyType.IsInterface)
+                        continue;
+                    var list = Activator.CreateInstance(property.PropertyType, true) as IList;
+                    if (list == null)
+                        continue;
+                    foreach (object item in ((NodeBase)value).ChildNodes)
+                    {
+                        PropertyInfo itemValueProperty = item == null ? null : item.GetType().GetProperty("Value", BindingFlags.Public | BindingFlags.Instance);
+                        object itemModel = itemValueProperty == null ? null : itemValueProperty.GetValue(item, null);
+                        object itemEntity = ToEntity(itemModel, EntityTypeOf(itemModel, itemEntityType), depth + 1);
+                        if (itemEntity != null)
+                            list.Add(itemEntity);
+                    }
+                    property.SetValue(entity, list, null);
+                }
+                else if (value is INode)
+                {
+                    object linked = ToEntity(value, EntityTypeOf(value, property.PropertyType), depth + 1);
+                    if (linked != null)
+                        property.SetValue(entity, linked, null);
+                }
+            }
+            return entity;
+        }
+
+        /// <summary>
+        /// The entity type a model stands for: the declared type when it can be made, else the type of the same
+        /// name without "Model" beside the declared one (PriceListQuestionModel: PriceListQuestion).
+        /// </summary>
+        private static Type EntityTypeOf(object model, Type declaredType)
+        {
+            if (model == null)
+                return null;
+            if (!declaredType.IsAbstract && !declaredType.IsInterface)
+                return declaredType;
+            string name = model.GetType().Name;
+            if (name.EndsWith("Model", StringComparison.Ordinal))
+                name = name.Substring(0, name.Length - "Model".Length);
+            Type type = declaredType.Assembly.GetType(declaredType.Namespace + "." + name, false);
+            return type != null && declaredType.IsAssignableFrom(type) ? type : null;
+        }
+
+        /// <summary>The item type of a list type (a list of T); null for other types.</summary>
+        private static Type ListItemType(Type listType)
+        {
+            if (!typeof(IList).IsAssignableFrom(listType))
+                return null;
+            for (Type t = listType; t != null && t != typeof(object); t = t.BaseType)
+            {
+                if (t.IsGenericType && t.GetGenericArguments().Length == 1)
+                    return t.GetGenericArguments()[0];
+            }
+            return null;
+        }
+
         private static object Fill(Type modelType, object model, object source, int depth)
         {
             if (source == null || depth > MaxDepth)

@@ -1,6 +1,7 @@
 using System;
 using AlneDex.Mvc.Marketplace.DataSheet.Models;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
+using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;
@@ -39,6 +40,18 @@ namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated
             AddChildNode(BundleItemType);
             BundleLines = new BusinessItemLineModelValueNodeCollectionValueNode();
             AddChildNode(BundleLines);
+            Values = new BusinessItemLineValueModelValueNodeCollectionValueNode();
+            AddChildNode(Values);
+            RequestAttachmentsData = new KeyValuePairModelValueNodeCollectionValueNode();
+            AddChildNode(RequestAttachmentsData);
+            ReplyAttachmentsData = new KeyValuePairModelValueNodeCollectionValueNode();
+            AddChildNode(ReplyAttachmentsData);
+            CreatedOnDocument = new DataSheetDocumentTypeValueNode();
+            AddChildNode(CreatedOnDocument);
+            PreviousItemIdentifier = new StringValueNode();
+            AddChildNode(PreviousItemIdentifier);
+            ExecutionPlansIds = new Int64ValueNodeCollection();
+            AddChildNode(ExecutionPlansIds);
         }
 
         public StringValueNode LotCode { get; set; }
@@ -114,5 +127,23 @@ namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated
 
         /// <summary>The bundle's component lines.</summary>
         public BusinessItemLineModelValueNodeCollectionValueNode BundleLines { get; set; }
+
+        /// <summary>The line's values (one per property of its item configuration: key, text value, kind).</summary>
+        public BusinessItemLineValueModelValueNodeCollectionValueNode Values { get; set; }
+
+        /// <summary>The buyer's attachments of the line (document id and name).</summary>
+        public KeyValuePairModelValueNodeCollectionValueNode RequestAttachmentsData { get; set; }
+
+        /// <summary>The supplier's attachments of the line (document id and name).</summary>
+        public KeyValuePairModelValueNodeCollectionValueNode ReplyAttachmentsData { get; set; }
+
+        /// <summary>The kind of document on which the line was created.</summary>
+        public DataSheetDocumentTypeValueNode CreatedOnDocument { get; set; }
+
+        /// <summary>The identifier of the item line before this one in its question (where the edit form moves back to).</summary>
+        public StringValueNode PreviousItemIdentifier { get; set; }
+
+        /// <summary>The ids of the contract execution plans the line is in (none for a line outside any plan).</summary>
+        public Int64ValueNodeCollection ExecutionPlansIds { get; set; }
     }
 }

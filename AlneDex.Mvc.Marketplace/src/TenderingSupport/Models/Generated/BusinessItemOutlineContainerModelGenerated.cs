@@ -18,6 +18,10 @@ namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated
             AddChildNode(Description);
             Identifier = new StringValueNode();
             AddChildNode(Identifier);
+            IsEditable = new BooleanValueNode();
+            AddChildNode(IsEditable);
+            FirstChildLine = new StringValueNode();
+            AddChildNode(FirstChildLine);
         }
 
         /// <summary>The division's name, as the division edit dialog edits it.</summary>
@@ -31,6 +35,12 @@ namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated
 
         /// <summary>The division's identifier (unique within its data sheet).</summary>
         public virtual StringValueNode Identifier { get; protected set; }
+
+        /// <summary>Whether the division may be edited now (unset when its timeline says nothing).</summary>
+        public virtual BooleanValueNode IsEditable { get; protected set; }
+
+        /// <summary>The division's first outline, from which its outlines are read.</summary>
+        public virtual StringValueNode FirstChildLine { get; protected set; }
 
         public override object Clone()
         {
