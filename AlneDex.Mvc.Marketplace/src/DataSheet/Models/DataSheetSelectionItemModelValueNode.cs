@@ -1,5 +1,6 @@
 using System;
 using Fenlalio.CommonLibrary.MvcLib.Models;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 
 namespace AlneDex.Mvc.Marketplace.DataSheet.Models
 {
@@ -12,6 +13,22 @@ namespace AlneDex.Mvc.Marketplace.DataSheet.Models
 
         public DataSheetSelectionItemModelValueNode(DataSheetSelectionItemModel value) : base(value)
         {
+        }
+
+        // The model's fields, read through the node (the sheet's rows look their selection up on the value).
+        public Int64ValueNode OutlineId
+        {
+            get { return Value == null ? null : Value.OutlineId; }
+        }
+
+        public Int64ValueNode BusinessItemLineId
+        {
+            get { return Value == null ? null : Value.BusinessItemLineId; }
+        }
+
+        public Int64ValueNode BusinessItemId
+        {
+            get { return Value == null ? null : Value.BusinessItemId; }
         }
     }
 }
