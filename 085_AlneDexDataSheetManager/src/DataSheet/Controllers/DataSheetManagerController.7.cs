@@ -1,3 +1,4 @@
+using RowCreatorsBase = AlneDex.DataSheetManager.DataSheet.RowCreators.DataSheetBase.RowCreatorsBase;
 using System;
 using System.Collections.Generic;
 using System.Linq;

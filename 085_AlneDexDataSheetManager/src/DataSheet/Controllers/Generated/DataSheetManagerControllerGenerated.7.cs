@@ -6,14 +6,15 @@ using System.Web.Routing;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
-using DataSheet = AlneDex.DataSheetManager.DataSheet.Models;
 using Fenlalio.CommonLibrary.MvcLib.Resources;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 
 
 namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
 {
-    public abstract partial class DataSheetManagerControllerGenerated : DataSheetControllerBase<DataSheet.Models.DataSheetManagerModel>
+    using DataSheet = AlneDex.DataSheetManager.DataSheet.Models;
+
+    public abstract partial class DataSheetManagerControllerGenerated : DataSheetControllerBase<DataSheet.DataSheetManagerModel>
     {
         [AcceptVerbs(HttpVerbs.Get)]
         public ActionResult Edit()

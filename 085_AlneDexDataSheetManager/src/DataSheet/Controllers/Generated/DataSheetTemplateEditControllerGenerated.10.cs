@@ -1,3 +1,5 @@
+using System;
+using AlneDex.Services.Marketplace.Contracts.DataSheet;
 using AlneDex.Archive.Client;
 using AlneDex.DataSheetManager.DataSheet.Controllers.Generated;
 using AlneDex.DataSheetManager.DataSheet.Models;

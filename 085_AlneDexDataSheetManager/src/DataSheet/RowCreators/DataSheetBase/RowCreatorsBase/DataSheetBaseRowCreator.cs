@@ -25,7 +25,7 @@ namespace AlneDex.DataSheetManager.DataSheet.RowCreators.DataSheetBase.RowCreato
     /// model, and Tag is expected to carry that model.
     /// </summary>
     [Serializable]
-    public class DataSheetBaseRowCreator<T> : MVCViewFlatTreeRowCreator<T>, IDataSheetFlatTreeRowCreator
+    public partial class DataSheetBaseRowCreator<T> : MVCViewFlatTreeRowCreator<T>, IDataSheetFlatTreeRowCreator
         where T : IMVCViewFlatTreeNode, IDataSheetFlatTreeRowModel
     {
         /// <summary>

@@ -1,0 +1,35 @@
+using AlneDex.DataSheetManager.DataSheet.Models;
+using AlneDex.DataSheetManager.DataSheet.RowCreators.DataSheetBase.RowCreatorsBase.QuestionsIncludesModelCreators;
+using AlneDex.DataSheetManager.TenderingSupport.Controllers;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
+
+namespace AlneDex.DataSheetManager.DataSheet.RowCreators.DataSheetBase.RowCreatorsEdit.QuestionsIncludesModelCreators
+{
+    /// <summary>
+    /// Edit-mode creator of the data sheet's DeliveryExecution question include: the base creator builds and
+    /// registers the included supplier controller; this one puts it in update mode.
+    /// </summary>
+    [System.Serializable]
+    public class DeliveryExecutionQuestionPreviewBaseEditModelCreator : DeliveryExecutionQuestionPreviewBaseModelCreator
+    {
+        /// <summary>
+        /// Passes the sheet model, the question and its identifier through to the base creator.
+        /// </summary>
+        public DeliveryExecutionQuestionPreviewBaseEditModelCreator(
+            DataSheetManagerModel parentModel,
+            AlneDex.Mvc.Marketplace.TenderingSupport.Models.DeliveryExecutionQuestionModel deliveryExecutionQuestion,
+            string identifier) : base(parentModel, deliveryExecutionQuestion, identifier) { }
+
+        /// <summary>
+        /// Renders the included supplier controller in update mode, following the sheet's
+        /// save setting, as the acknowledge and bid code edit creators do.
+        /// </summary>
+        override protected void InitIncludeModel(
+            MVCViewInclude<DeliveryExecutionQuestionSupplierController,
+            AlneDex.DataSheetManager.TenderingSupport.Models.DeliveryExecutionQuestionSupplierModel,
+            DataSheetManagerModel> includeElement)
+        {
+            includeElement.IncludedController.Update(ParentModel.SaveBusinessItems.Value);
+        }
+    }
+}
