@@ -153,7 +153,7 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers
                     #region RefreshItemLine
                     // Only the saved line itself is redrawn; refreshChildren false leaves its
                     // child rows untouched.
-                    RefreshItemLine(dataModel.SavedPriceListLine.Value, refreshChildren: false);
+                    RefreshItemLine(dataModel.SavedPriceListLine.Value, renderChilds: false);
                     #endregion
 
                     #region Refresh Rowicons
@@ -200,7 +200,7 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers
                     #endregion
 
                     #region RefreshItemLine
-                    RefreshItemLine(dataModel.SavedPriceListLine.Value, refreshChildren: false);
+                    RefreshItemLine(dataModel.SavedPriceListLine.Value, renderChilds: false);
                     #endregion
 
                     #region Refresh Rowicons

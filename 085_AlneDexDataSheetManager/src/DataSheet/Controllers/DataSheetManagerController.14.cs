@@ -159,7 +159,7 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers
             }
         }
 
-        public void RefreshRow(BusinessItemLineModel rowModel, bool renderChilds = false)
+        public void RefreshRow(BusinessItemLineModel rowModel, bool renderChilds = false, bool render = true)
         {
             // Rows are looked up by the line's flat-tree unique code. A line with no row, or whose
             // creator is not a data-sheet line creator, is left untouched.
@@ -175,7 +175,11 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers
                 dataSheetLineFlatTreeRowModel.UpdateTag(rowModel);
                 dataSheetLineFlatTreeRowModel.Model = rowModel;
 
-                if (rowModel.ExecutionPlansIds != null && rowModel.ExecutionPlansIds.Value != null && rowModel.ExecutionPlansIds.Value.ChildNodesCount > 0)
+                if (!render)
+                {
+                    // With render false only the row data and tag are brought up to date.
+                }
+                else if (rowModel.ExecutionPlansIds != null && rowModel.ExecutionPlansIds.Value != null && rowModel.ExecutionPlansIds.Value.ChildNodesCount > 0)
                 {
                     // A line that has execution plans is re-rendered with all five render flags
                     // set. Any other line gets a plain row render with both flags false.

@@ -8,6 +8,8 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Models
         Default,
         Create,
         Update,
-        View
+        View,
+        /// <summary>The same value: the data sheet's include creator names the editable (Default) perspective Edit.</summary>
+        Edit = Default
     }
 }
