@@ -1,5 +1,6 @@
 namespace AlneDex.DataSheetManager.DataSheet.Controllers
 {
+    using AlneDex.Mvc.Marketplace.Eauctions.Models;
     using System.Linq;
     using System.Web.Mvc;
     

@@ -1,3 +1,4 @@
+using AlneDex.Services.Community.Contracts.Tendering;
 using System;
 using System.Web;
 using System.Web.Mvc;

@@ -1,3 +1,4 @@
+using AlneDex.Services.Community.Contracts.Tendering;
 using System.Web.UI;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;

@@ -1,3 +1,4 @@
+using AlneDex.Mvc.Marketplace.Tendering.Models;
 using System.Web;
 using System.Web.Mvc;
 // Added Usings

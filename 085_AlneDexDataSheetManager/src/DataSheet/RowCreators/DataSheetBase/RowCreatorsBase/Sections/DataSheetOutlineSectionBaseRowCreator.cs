@@ -1,3 +1,4 @@
+using Fenlalio.Translator.Services.Contracts.Core;
 using System;
 using System.Collections.Generic;
 using System.Linq;

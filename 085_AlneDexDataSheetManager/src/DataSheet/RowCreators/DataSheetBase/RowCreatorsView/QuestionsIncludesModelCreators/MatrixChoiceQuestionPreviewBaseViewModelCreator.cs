@@ -1,0 +1,36 @@
+using AlneDex.DataSheetManager.DataSheet.Models;
+using AlneDex.DataSheetManager.DataSheet.RowCreators.DataSheetBase.RowCreatorsBase.QuestionsIncludesModelCreators;
+using AlneDex.DataSheetManager.TenderingSupport.Controllers;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
+
+namespace AlneDex.DataSheetManager.DataSheet.RowCreators.DataSheetBase.RowCreatorsView.QuestionsIncludesModelCreators
+{
+    /// <summary>
+    /// View-mode creator of the data sheet's MatrixChoice question include: the base creator builds and
+    /// registers the included supplier controller; this one puts it in view mode, so the question
+    /// shows as a read-only preview (as the URL question's view creator does).
+    /// </summary>
+    [System.Serializable]
+    public class MatrixChoiceQuestionPreviewBaseViewModelCreator : MatrixChoiceQuestionPreviewBaseModelCreator
+    {
+        /// <summary>
+        /// Passes the sheet model, the question and its identifier through to the base creator.
+        /// </summary>
+        public MatrixChoiceQuestionPreviewBaseViewModelCreator(
+            DataSheetManagerModel parentModel,
+            AlneDex.Mvc.Marketplace.TenderingSupport.Models.MatrixChoiceQuestionModel matrixChoiceQuestion,
+            string identifier) : base(parentModel, matrixChoiceQuestion, identifier) { }
+
+        /// <summary>
+        /// Renders the included supplier controller in view mode, following the sheet's save
+        /// setting.
+        /// </summary>
+        protected override void InitIncludeModel(
+            MVCViewInclude<MatrixChoiceQuestionSupplierController,
+            AlneDex.DataSheetManager.TenderingSupport.Models.MatrixChoiceQuestionSupplierModel,
+            DataSheetManagerModel> includeElement)
+        {
+            includeElement.IncludedController.View(ParentModel.SaveBusinessItems.Value);
+        }
+    }
+}
