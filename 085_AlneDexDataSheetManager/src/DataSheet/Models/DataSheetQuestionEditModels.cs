@@ -30,7 +30,9 @@ namespace AlneDex.DataSheetManager.DataSheet.Models
         /// Create and Update select the two screen titles listed in the summary above.
         /// </summary>
         Create,
-        Update
+        Update,
+        /// <summary>The same value: the data sheet manager names the Create action Add.</summary>
+        Add = Create
     }
 
     /// <summary>

@@ -23,7 +23,9 @@ namespace AlneDex.DataSheetManager.DataSheet.Models
         /// division and template editing.
         /// </summary>
         Create,
-        Update
+        Update,
+        /// <summary>The same value: the data sheet manager names the Create action Add.</summary>
+        Add = Create
     }
 
     /// <summary>
