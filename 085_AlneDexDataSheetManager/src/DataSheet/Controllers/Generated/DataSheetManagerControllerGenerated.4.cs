@@ -134,7 +134,7 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
 				{
 					Controller=this, 
 					Id = "fltDataSheetPrint",
-					IsVisible = new DelegateValueWrapper<bool?>(() => ( ((bool?) Object.Equals (this.Model.CurrentPerspective, DataSheetManagerPerspectiveEnum.PrintView) || Object.Equals (this.Model.CurrentPerspective, DataSheetManagerPerspectiveEnum.PrintPublicView)) )) };
+					IsVisible = new DelegateValueWrapper<bool?>(() => ( ((bool?) (Object.Equals (this.Model.CurrentPerspective, DataSheetManagerPerspectiveEnum.PrintView) || Object.Equals (this.Model.CurrentPerspective, DataSheetManagerPerspectiveEnum.PrintPublicView))) )) };
 				
 				OnAfterDataSheetPrintElementHasInitialized(_fltDataSheetPrint);
 				this.ViewData["fltDataSheetPrint"] = _fltDataSheetPrint;

@@ -8,6 +8,7 @@ using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 
 namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
 {
