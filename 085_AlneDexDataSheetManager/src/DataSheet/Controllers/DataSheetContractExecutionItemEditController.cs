@@ -1,3 +1,4 @@
+using AlneDex.Mvc.Marketplace.Tendering.Models;
 using System;
 using System.Linq;
 using System.Web.Mvc;

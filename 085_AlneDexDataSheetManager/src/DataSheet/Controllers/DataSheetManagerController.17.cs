@@ -1,5 +1,6 @@
 namespace AlneDex.DataSheetManager.DataSheet.Controllers
 {
+    using Fenlalio.CommonLibrary.DocumentsManager.Converters;
     using System;
     using System.Collections.Generic;
     using System.IO;

@@ -1,3 +1,4 @@
+using Fenlalio.CommonLibrary.DocumentsManager.Converters;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -1,5 +1,6 @@
 #region Using Directives
 
+using AlneDex.BLTemplate.Services.Contracts.DataSheet;
 using System.Web.Mvc;
 using AlneDex.BusinessItemLibrary.MVC.DocumentsMathEngine;
 using AlneDex.CommonBusiness.Mvc;

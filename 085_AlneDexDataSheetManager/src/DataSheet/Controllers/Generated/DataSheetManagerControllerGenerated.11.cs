@@ -10,6 +10,7 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Services.Contracts;
+using AlneDex.BLTemplate.Services.Contracts.DataSheet;
 
 namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
 {

@@ -1,3 +1,4 @@
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using AlneDex.DataSheetManager.DataSheet.Controllers;
 using AlneDex.DataSheetManager.DataSheet.Models;
 using AlneDex.DataSheetManager.DataSheet.RowCreators.DataSheetBase.RowCreatorsEdit.Questions;
