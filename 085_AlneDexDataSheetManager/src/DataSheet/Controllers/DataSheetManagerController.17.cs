@@ -15,6 +15,7 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers
     using AlneDex.Services.Marketplace.Contracts.DataSheet;
     using AlneDex.Services.Marketplace.Contracts.Tendering;
     using Fenlalio.CommonLibrary.Messages;
+    using Fenlalio.CommonLibrary.DocumentsManager.Converters;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;

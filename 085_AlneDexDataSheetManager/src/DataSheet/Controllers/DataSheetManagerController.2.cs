@@ -16,6 +16,7 @@ using AlneDex.Services.Community.Contracts;
 using AlneDex.Services.Marketplace.Contracts.DataSheet;
 using AlneDex.Services.Marketplace.Contracts.TenderingSupport;
 using Fenlalio.CommonLibrary.DocumentsManager;
+using Fenlalio.CommonLibrary.DocumentsManager.Converters;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Messages;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;

@@ -25,6 +25,53 @@ namespace Fenlalio.CommonLibrary.DocumentsManager.Converters
 
         public bool Landscape { get; private set; }
 
+        private readonly List<string> header = new List<string>();
+
+        private string skinHeader;
+
+        private string skinFooter;
+
+        /// <summary>
+        /// Takes the skin's header and footer (the files PdfHeader.html and PdfFooter.html of the skin's folder,
+        /// Content/Skins/skinCode) to put around the body; a skin without them gives none.
+        /// </summary>
+        public void LoadSkinHeaderAndFooter(string skinCode)
+        {
+            skinHeader = ReadSkinFile(skinCode, "PdfHeader.html");
+            skinFooter = ReadSkinFile(skinCode, "PdfFooter.html");
+        }
+
+        private static string ReadSkinFile(string skinCode, string fileName)
+        {
+            if (string.IsNullOrEmpty(skinCode) || HttpContext.Current == null)
+                return null;
+            string path = HttpContext.Current.Server.MapPath("~/Content/Skins/" + skinCode + "/" + fileName);
+            return File.Exists(path) ? File.ReadAllText(path) : null;
+        }
+
+        /// <summary>Starts the document's header anew (the styles and scripts added next go in it).</summary>
+        public void StartFillHeaderSimple(HttpRequestBase request)
+        {
+            header.Clear();
+        }
+
+        /// <summary>Closes the document's header.</summary>
+        public void EndFillHeader()
+        {
+        }
+
+        /// <summary>Adds to the header the style sheet of the application's Content/Css folder of the given name.</summary>
+        public void AddCustomCss(string name, Fenlalio.CommonLibrary.MvcLib.Controllers.MVCControllerBase controller)
+        {
+            header.Add("<link rel=\"stylesheet\" type=\"text/css\" href=\"" + HttpUtility.HtmlAttributeEncode(controller.GenerateContentUrl("Css/" + name + ".css")) + "\" />");
+        }
+
+        /// <summary>Adds to the header the script of the application's Content/Scripts folder of the given name.</summary>
+        public void AddCustomJs(string name, Fenlalio.CommonLibrary.MvcLib.Controllers.MVCControllerBase controller)
+        {
+            header.Add("<script type=\"text/javascript\" src=\"" + HttpUtility.HtmlAttributeEncode(controller.GenerateContentUrl("Scripts/" + name + ".js")) + "\"></script>");
+        }
+
         public void AddToBody(MVCViewElement element)
         {
             body.Add(element);
@@ -34,8 +81,12 @@ namespace Fenlalio.CommonLibrary.DocumentsManager.Converters
         public byte[] getPDFByteArrayWithTranslations(string translationResourcePath)
         {
             var html = new StringWriter();
+            foreach (string line in header)
+                html.Write(line);
+            html.Write(skinHeader);
             foreach (MVCViewElement element in body)
                 element.Render(html);
+            html.Write(skinFooter);
             using (var stream = new MemoryStream())
             {
                 var document = new iTextSharp.text.Document(Landscape ? iTextSharp.text.PageSize.A4.Rotate() : iTextSharp.text.PageSize.A4);

@@ -75,6 +75,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
         /// <summary>The controller whose page includes this one; null for a page of its own.</summary>
         public MVCControllerBase ParentController { get; set; }
 
+        /// <summary>The page's model, for callers that don't know its type (null for a controller that keeps none).</summary>
+        public virtual Models.MVCInstanceModelBase UntypedModel
+        {
+            get { return null; }
+        }
+
         /// <summary>The id and name of the screen's main form.</summary>
         public virtual string FormId
         {
@@ -207,6 +213,16 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
         public void AddElementData(string key, object data)
         {
             ViewData["ElementData." + key] = data;
+        }
+
+        /// <summary>Drops the element data kept under the key, for this request and in the page's model.</summary>
+        public void RemoveElementData(string key)
+        {
+            ViewData.Remove("ElementData." + key);
+            var instance = this as MVCInstanceControllerBase;
+            var model = instance == null ? null : instance.UntypedModel;
+            if (model != null)
+                model.RemoveElementData(key);
         }
 
         /// <summary>The element data kept under the key for this request, else the one the page's model keeps, or null.</summary>

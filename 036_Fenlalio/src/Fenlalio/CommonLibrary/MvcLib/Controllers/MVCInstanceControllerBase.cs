@@ -7,7 +7,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
     /// </summary>
     public abstract class MVCInstanceControllerBase : MVCControllerBase
     {
-        public abstract object UntypedModel { get; }
+        public abstract override Models.MVCInstanceModelBase UntypedModel { get; }
 
         /// <summary>The view model type of the given name (the class name without "ViewModel", or an item
         /// collection's Item.TypeName); screens with view models override it, others know none.</summary>

@@ -11,7 +11,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
     /// A controller working on one model instance per page. With model storage enabled the model
     /// is kept in the session between the page's requests; otherwise each request makes its own.
     /// </summary>
-    public abstract class MVCInstanceControllerBase<T> : MVCInstanceControllerBase where T : MVCInstanceModelBase, INode
+    public abstract class MVCInstanceControllerBase<T> : MVCControllerBase<T> where T : MVCInstanceModelBase, INode
     {
         private T model;
 
@@ -32,7 +32,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
             }
         }
 
-        public override object UntypedModel
+        public override MVCInstanceModelBase UntypedModel
         {
             get { return Model; }
         }
@@ -65,6 +65,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
             set
             {
                 model = value;
+                if (value != null)
+                    value.CurrentControllerName = GetType().FullName;
                 if (ModelStorageEnabled && Session != null)
                 {
                     Session[ModelStorageKey] = value;
@@ -207,7 +209,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
             OnAfterModelBinds();
         }
 
-        public virtual void OnAfterModelBinds()
+        public override void OnAfterModelBinds()
         {
         }
 

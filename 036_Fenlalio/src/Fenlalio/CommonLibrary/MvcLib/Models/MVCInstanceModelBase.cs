@@ -49,6 +49,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.Models
         [NonSerialized]
         private System.Collections.Generic.List<ViewElements.MVCViewMessage> messages;
 
+        /// <summary>The full name of the controller working on the model (set when the controller takes it up).</summary>
+        public string CurrentControllerName { get; set; }
+
         /// <summary>The model of the page that includes this one (see AddChildModel).</summary>
         public MVCInstanceModelBase ParentModel { get; set; }
 

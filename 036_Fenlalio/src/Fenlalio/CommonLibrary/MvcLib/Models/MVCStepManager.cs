@@ -23,6 +23,27 @@ namespace Fenlalio.CommonLibrary.MvcLib.Models
         /// <summary>The screen's model whose nodes the steps hold.</summary>
         public object Model { get; set; }
 
+        /// <summary>How the wizard's bar shows the steps.</summary>
+        public MVCStepManagerViewMode StepsViewMode { get; set; }
+
+        /// <summary>The step of the given id (null when none has it).</summary>
+        public MVCStep GetStep(string id)
+        {
+            return GetStepById(id);
+        }
+
+        /// <summary>The first step shown (null when none is).</summary>
+        public MVCStep GetFirstVisibleStep()
+        {
+            return steps.FirstOrDefault(s => s.IsVisible);
+        }
+
+        /// <summary>The last step shown (null when none is).</summary>
+        public MVCStep GetLastVisibleStep()
+        {
+            return steps.LastOrDefault(s => s.IsVisible);
+        }
+
         /// <summary>The step of the given id (null when none has it).</summary>
         public MVCStep GetStepById(string id)
         {

@@ -43,6 +43,18 @@ namespace Fenlalio.CommonLibrary.MvcLib.STS
         }
 
         /// <summary>The code of the company the user works for now.</summary>
+        /// <summary>The code of the signed-in user.</summary>
+        public string GetUserCode()
+        {
+            return UserCode;
+        }
+
+        /// <summary>The code of the user's time zone.</summary>
+        public string GetTimeZoneCode()
+        {
+            return UserTimeZoneCode;
+        }
+
         public string GetCompanyCode()
         {
             return CurrentCompanyCode;

@@ -78,6 +78,24 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements
 
         public string ViewMode { get; set; }
 
+        /// <summary>The element's id on the page.</summary>
+        public string ClientId
+        {
+            get { return Id; }
+        }
+
+        /// <summary>Set when the user's resources (permissions) disable the element.</summary>
+        public bool? DisableByResource { get; set; }
+
+        /// <summary>The type of the object the element stands for (what drop targets accept; data-objecttype).</summary>
+        public IValueWrapper<string> ObjectType { get; set; }
+
+        /// <summary>Whether the element can be dragged (the HTML draggable attribute).</summary>
+        public BooleanValueWrapper IsDraggable { get; set; }
+
+        /// <summary>Whether the element's drag is set up as soon as it is written (data-enabledragonrender).</summary>
+        public BooleanValueWrapper EnableDragOnRender { get; set; }
+
         public MVCViewElementDisplay Display { get; set; }
 
         /// <summary>When disabled, the element shows its text cut to DisabledElemNumOfCharsToDisplay characters.</summary>
@@ -179,6 +197,11 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements
             WriteAttribute(writer, "onmouseover", OnMouseHover.ToScript());
             WriteAttribute(writer, "data-contextvar", ContextVarId);
             WriteAttribute(writer, "data-context", ContextId);
+            WriteAttribute(writer, "data-objecttype", TextOf(ObjectType));
+            if (IsDraggable != null && IsDraggable.Value == true)
+                WriteAttribute(writer, "draggable", "true");
+            if (EnableDragOnRender != null && EnableDragOnRender.Value == true)
+                WriteAttribute(writer, "data-enabledragonrender", "true");
             if (Display == MVCViewElementDisplay.Hidden)
                 WriteAttribute(writer, "style", "display:none");
             foreach (KeyValuePair<string, string> attribute in Attributes)

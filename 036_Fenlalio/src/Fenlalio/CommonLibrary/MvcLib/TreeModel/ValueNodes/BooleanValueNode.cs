@@ -12,5 +12,11 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes
         public BooleanValueNode(bool? value) : base(value)
         {
         }
+
+        /// <summary>The node's value; false when it has none.</summary>
+        public bool GetValueOrDefault()
+        {
+            return Value.GetValueOrDefault();
+        }
     }
 }

@@ -17,6 +17,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         None,
         Inline,
         Align,
+        // The list styled as the Bootstrap dropdown (the data sheet's divisions navigation).
+        Bootstrap,
         Bottom = Down,
         // Other spellings the callers use for a list that opens below its select.
         ShowDownSelectUp = Down,

@@ -35,6 +35,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         /// <summary>The space kept on the span's left; none when empty.</summary>
         public System.Web.UI.WebControls.Unit PaddingLeft { get; set; }
 
+        /// <summary>The space kept on the span's right; none when empty.</summary>
+        public System.Web.UI.WebControls.Unit PaddingRight { get; set; }
+
         /// <summary>The span's alternate text: shown as its tooltip where it has no title or help text.</summary>
         public Expressions.IValueWrapper<string> Alt { get; set; }
 
@@ -56,6 +59,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
                 yield return "height:" + Height;
             if (!PaddingLeft.IsEmpty)
                 yield return "padding-left:" + PaddingLeft;
+            if (!PaddingRight.IsEmpty)
+                yield return "padding-right:" + PaddingRight;
         }
     }
 }

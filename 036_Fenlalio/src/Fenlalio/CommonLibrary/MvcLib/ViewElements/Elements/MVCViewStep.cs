@@ -27,17 +27,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         /// <summary>The step's caption (its label in the step bar and the print view's anchor).</summary>
         public MVCViewLabel AssociatedLabel { get; set; }
 
-        /// <summary>Set when the user's resources (permissions) disable the step.</summary>
-        public bool? DisableByResource { get; set; }
-
         /// <summary>Set when the user's resources (permissions) hide the step.</summary>
         public bool? InvisibleByResource { get; set; }
-
-        /// <summary>The step block's id on the page.</summary>
-        public string ClientId
-        {
-            get { return Id; }
-        }
 
         protected override string TagName
         {

@@ -31,15 +31,6 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         /// <summary>The id of the object the cell stands for, which a drag of the cell carries.</summary>
         public IValueWrapper<string> ObjectId { get; set; }
 
-        /// <summary>The type of the object the cell stands for (what drop targets accept).</summary>
-        public IValueWrapper<string> ObjectType { get; set; }
-
-        /// <summary>Whether the cell can be dragged (the HTML draggable attribute).</summary>
-        public BooleanValueWrapper IsDraggable { get; set; }
-
-        /// <summary>Whether the cell's drag is set up as soon as it is written (data-enabledragonrender).</summary>
-        public BooleanValueWrapper EnableDragOnRender { get; set; }
-
         public System.Web.UI.WebControls.Unit Width { get; set; }
 
         public System.Web.UI.WebControls.Unit Height { get; set; }
@@ -68,11 +59,6 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             if (padding.Length > 0 && Display != MVCViewElementDisplay.Hidden)
                 WriteAttribute(writer, "style", padding);
             WriteAttribute(writer, "data-objectid", TextOf(ObjectId));
-            WriteAttribute(writer, "data-objecttype", TextOf(ObjectType));
-            if (IsDraggable != null && IsDraggable.Value == true)
-                WriteAttribute(writer, "draggable", "true");
-            if (EnableDragOnRender != null && EnableDragOnRender.Value == true)
-                WriteAttribute(writer, "data-enabledragonrender", "true");
         }
     }
 }

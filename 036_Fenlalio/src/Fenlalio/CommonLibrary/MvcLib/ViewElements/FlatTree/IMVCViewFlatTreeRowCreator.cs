@@ -14,5 +14,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree
         CustomList<IMVCViewFlatTreeRowCreator> GetChildNodes(MVCViewFlatTreeRowData rowData);
 
         void ConfigureRowPagingData(IMVCViewFlatTreePagingData paginationData);
+
+        /// <summary>The model the row shows (its item), as a flat tree node.</summary>
+        IMVCViewFlatTreeNode GetTag();
     }
 }

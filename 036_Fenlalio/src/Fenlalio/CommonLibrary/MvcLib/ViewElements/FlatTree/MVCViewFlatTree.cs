@@ -40,20 +40,35 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree
             MVCViewFlatTreeData data = Controller == null || DataKey == null ? null : Controller.GetElementData(DataKey) as MVCViewFlatTreeData;
             if (data == null)
                 return;
+            data.ClientId = Id;
             HtmlTextWriter html = writer as HtmlTextWriter ?? new HtmlTextWriter(writer);
-            foreach (IMVCViewFlatTreeRowCreator item in data.Items)
-                RenderRow(html, item);
+            if (data.FlatTreeHeaderRowCreator != null)
+                RenderHeaderRow(html, data.FlatTreeHeaderRowCreator);
+            if (data.AllChildRows == null)
+                return;
+            foreach (MVCViewFlatTreeRowData rowData in data.AllChildRows)
+                RenderRow(html, rowData);
         }
 
-        private void RenderRow(HtmlTextWriter writer, IMVCViewFlatTreeRowCreator item)
+        private void RenderHeaderRow(HtmlTextWriter writer, IMVCViewFlatTreeHeaderRowCreator creator)
         {
-            MVCViewFlatTreeRow row = new MVCViewFlatTreeRow { Controller = Controller, ParentElement = this, CssClass = "FltRow" };
-            MVCViewTableCell contentCell = new MVCViewTableCell { Controller = Controller, ParentElement = row, CssClass = "FltContentTd" };
-            row.Cells.Add(contentCell);
-            item.AddContent(contentCell);
+            MVCViewFlatTreeHeaderRow row = new MVCViewFlatTreeHeaderRow { Controller = Controller, ParentElement = this, CssClass = "FltHeaderRow" };
+            MVCViewTableHeaderCell cell = new MVCViewTableHeaderCell { Controller = Controller, ParentElement = row, CssClass = "FltHeaderTd" };
+            row.Cells.Add(cell);
+            creator.AddContent(cell);
             row.Render(writer);
-            if (item.HasChildNodes())
-                foreach (IMVCViewFlatTreeRowCreator child in item.GetChildNodes(new MVCViewFlatTreeRowData()))
+        }
+
+        /// <summary>Writes the row and, when its creator says it has child rows, those (loaded once) after it.</summary>
+        private void RenderRow(HtmlTextWriter writer, MVCViewFlatTreeRowData rowData)
+        {
+            MVCViewFlatTreeRow row = rowData.CreateRowElement(Controller);
+            row.ParentElement = this;
+            row.Render(writer);
+            if (rowData.AllChildRows == null && rowData.RowCreator.HasChildNodes())
+                rowData.LoadChildRows(false);
+            if (rowData.AllChildRows != null)
+                foreach (MVCViewFlatTreeRowData child in rowData.AllChildRows)
                     RenderRow(writer, child);
         }
     }

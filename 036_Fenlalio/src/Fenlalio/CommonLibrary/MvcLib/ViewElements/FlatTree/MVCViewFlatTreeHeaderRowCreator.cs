@@ -7,7 +7,10 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree
     [Serializable]
     public abstract class MVCViewFlatTreeHeaderRowCreator<T> : MVCViewFlatTreeRowCreator<T>, IMVCViewFlatTreeHeaderRowCreator
     {
-        public abstract void AddContent(MVCViewTableHeaderCell contentCell);
+        /// <summary>Fills the header row's cell; nothing here, the header row creators add their own content.</summary>
+        public virtual void AddContent(MVCViewTableHeaderCell contentCell)
+        {
+        }
 
         public override void AddContent(MVCViewTableCell contentCell)
         {

@@ -9,6 +9,16 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree
     {
         public IValueWrapper<bool?> UsePaging { get; set; }
 
+        public FlatTreePagingType PagingType { get; set; }
+
+        public int TotalRecordsCount { get; set; }
+
+        /// <summary>How many child rows one load brings.</summary>
+        public int PageSize { get; set; }
+
+        /// <summary>The identifier of the row after which the next rows are loaded (empty before the first load).</summary>
+        public string BaseRowIdentifier { get; set; }
+
         /// <summary>The count of child rows loaded so far.</summary>
         public int EndIndex { get; set; }
 

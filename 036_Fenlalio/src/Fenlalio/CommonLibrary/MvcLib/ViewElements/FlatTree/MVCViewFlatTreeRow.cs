@@ -11,23 +11,27 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree
     {
         public MVCViewFlatTreeRow()
         {
-            Data = new MVCViewFlatTreeBaseData();
+            Data = new MVCViewFlatTreeRowData();
         }
 
-        public MVCViewFlatTreeBaseData Data { get; set; }
+        /// <summary>The row's data: how it shows and behaves, and its place in the tree.</summary>
+        public MVCViewFlatTreeRowData Data { get; set; }
 
         public MVCViewTableCellCollection Columns
         {
             get { return Cells; }
         }
 
-        public BooleanValueWrapper EnableDragOnRender { get; set; }
-
         /// <summary>The cell with the row's check box, checked and enabled as the row data says.</summary>
         public static MVCViewTableCell CreateCheckBoxCell(MVCViewFlatTreeRowData rowData, MVCControllerBase ctrl)
         {
-            var cell = new MVCViewTableCell { CssClass = "FltCheck" };
-            cell.ChildElements.Add(new MVCViewCheckBox());
+            var cell = new MVCViewTableCell { CssClass = "FltCheck", Controller = ctrl, Id = rowData == null ? null : rowData.ClientId + "_chk" };
+            cell.ChildElements.Add(new MVCViewCheckBox
+            {
+                Controller = ctrl,
+                ParentElement = cell,
+                IsChecked = rowData != null && rowData.IsChecked != null && rowData.IsChecked.Value == true
+            });
             return cell;
         }
     }

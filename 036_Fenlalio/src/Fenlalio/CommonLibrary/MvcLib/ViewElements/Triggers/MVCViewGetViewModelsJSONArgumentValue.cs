@@ -8,7 +8,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers
     /// </summary>
     public class MVCViewGetViewModelsJSONArgumentValue : MVCViewArgumentValue
     {
-        public IValueWrapper<string> ViewModelName { get; set; }
+        public StringValueWrapper ViewModelName { get; set; }
 
         public override string ToScript()
         {

@@ -22,6 +22,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets
         /// <summary>Elements shown at the right of the folders (e.g. a page's tool bar buttons).</summary>
         public MVCViewElementCollection RightElements { get; set; }
 
+        /// <summary>The elements written on the left of the folders (before them).</summary>
+        public MVCViewElementCollection LeftElements { get; set; }
+
         /// <summary>The folders (tabs) of the widget, in the order they show.</summary>
         public List<FolderDataContract> Folders { get; } = new List<FolderDataContract>();
 
@@ -38,6 +41,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets
 
         protected override void RenderContent(System.IO.TextWriter writer)
         {
+            if (LeftElements != null)
+                foreach (MVCViewElement element in LeftElements)
+                    element.Render(writer);
             base.RenderContent(writer);
             IEnumerable<FolderDataContract> shown = MaxFolderCount > 0 ? Folders.Take(MaxFolderCount) : Folders;
             foreach (FolderDataContract folder in shown)
