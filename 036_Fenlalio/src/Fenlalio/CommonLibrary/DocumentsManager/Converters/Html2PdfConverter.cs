@@ -12,7 +12,8 @@ namespace Fenlalio.CommonLibrary.DocumentsManager.Converters
     /// </summary>
     public class Html2PdfConverter : IDisposable
     {
-        private readonly List<MVCViewElement> body = new List<MVCViewElement>();
+        /// <summary>The body's parts in order: elements, and HTML given as text.</summary>
+        private readonly List<object> body = new List<object>();
 
         public Html2PdfConverter()
         {
@@ -77,6 +78,12 @@ namespace Fenlalio.CommonLibrary.DocumentsManager.Converters
             body.Add(element);
         }
 
+        /// <summary>Adds HTML, given as text, to the body.</summary>
+        public void AddToBody(string html)
+        {
+            body.Add(html);
+        }
+
         /// <summary>The PDF of the body's elements; translationResourcePath names the screen whose sentences the elements render with.</summary>
         public byte[] getPDFByteArrayWithTranslations(string translationResourcePath)
         {
@@ -84,8 +91,14 @@ namespace Fenlalio.CommonLibrary.DocumentsManager.Converters
             foreach (string line in header)
                 html.Write(line);
             html.Write(skinHeader);
-            foreach (MVCViewElement element in body)
-                element.Render(html);
+            foreach (object part in body)
+            {
+                MVCViewElement element = part as MVCViewElement;
+                if (element != null)
+                    element.Render(html);
+                else
+                    html.Write(part as string);
+            }
             html.Write(skinFooter);
             using (var stream = new MemoryStream())
             {

@@ -66,6 +66,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.Helpers
             return string.IsNullOrEmpty(anchor) ? url : url + "#" + anchor;
         }
 
+        /// <summary>The URL of the action with no route values (see the overload taking them).</summary>
+        public static string CreateUrl(string modelKey, string areaName, string controllerName, string actionName, bool addModelKey, bool encodeValues)
+        {
+            return CreateUrl(modelKey, areaName, controllerName, actionName, addModelKey, encodeValues, (IDictionary<string, object>)null);
+        }
+
         /// <summary>
         /// The URL of an action with the parameters as its arguments (their values URL-encoded with
         /// encodeValues); with absoluteUrl it starts with the scheme and host of the request.

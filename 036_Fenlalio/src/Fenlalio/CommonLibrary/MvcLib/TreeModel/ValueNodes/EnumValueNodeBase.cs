@@ -7,13 +7,13 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes
     /// A node holding an enumeration value.
     /// </summary>
     [Serializable]
-    public abstract class EnumValueNodeBase<T> : ValueNodeBase<T?>, IEnumValueNode where T : struct
+    public class EnumValueNodeBase<T> : ValueNodeBase<T?>, IEnumValueNode where T : struct
     {
-        protected EnumValueNodeBase()
+        public EnumValueNodeBase()
         {
         }
 
-        protected EnumValueNodeBase(T value) : base(value)
+        public EnumValueNodeBase(T value) : base(value)
         {
         }
 

@@ -10,6 +10,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes
             return node == null ? null : node.Value;
         }
 
+        /// <summary>A node holding the text.</summary>
+        public static explicit operator StringValueNode(string value)
+        {
+            return new StringValueNode(value);
+        }
+
         public StringValueNode()
         {
         }
