@@ -250,5 +250,7 @@ namespace AlneDex.Services.Community.Contracts.SupportData {
         CompanySector = CompanySectorList,
         CompanyTaxSystem = CompanyTaxSystemList,
         ScopeOfInfluence = ScopeOfInfluenceList,
+        // The data sheet manager's spelling of the units of measurement (a price list line's unit).
+        UnitOfMeasurement = UnitsOfMeasurement,
     }
 }

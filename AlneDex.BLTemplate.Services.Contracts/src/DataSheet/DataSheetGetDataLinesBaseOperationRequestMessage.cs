@@ -5,7 +5,7 @@ using Fenlalio.CommonLibrary.SOA;
 namespace AlneDex.BLTemplate.Services.Contracts.DataSheet
 {
     [MessageContract]
-    public class DataSheetGetDataLinesBaseOperationRequestMessage : RequestMessageDataContract
+    public class DataSheetGetDataLinesBaseOperationRequestMessage : DataSheetBaseRequestMessage
     {
         public DataSheetGetDataLinesBaseOperationRequestMessage()
         {

@@ -5,7 +5,7 @@ using Fenlalio.CommonLibrary.SOA;
 namespace AlneDex.BLTemplate.Services.Contracts.DataSheet
 {
     [MessageContract]
-    public class DataSheetGetLinesOperationRequestMessage : RequestMessageDataContract
+    public class DataSheetGetLinesOperationRequestMessage : DataSheetGetDataLinesBaseOperationRequestMessage
     {
         public DataSheetGetLinesOperationRequestMessage()
         {

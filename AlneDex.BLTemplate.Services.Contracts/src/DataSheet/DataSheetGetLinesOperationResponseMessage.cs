@@ -5,7 +5,9 @@ using Fenlalio.CommonLibrary.SOA;
 namespace AlneDex.BLTemplate.Services.Contracts.DataSheet
 {
     [MessageContract]
-    public class DataSheetGetLinesOperationResponseMessage : ResponseMessageDataContract
+    public class DataSheetGetLinesOperationResponseMessage : DataSheetGetDataLinesBaseOperationResponseMessage
     {
+        [MessageBodyMember]
+        public CustomListDataContract<AlneDex.Services.Marketplace.Contracts.TenderingSupport.BusinessItemLineDataContract> BusinessItemLines { get; set; }
     }
 }

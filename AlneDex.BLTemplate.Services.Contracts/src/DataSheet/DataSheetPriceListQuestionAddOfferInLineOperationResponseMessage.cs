@@ -5,7 +5,7 @@ using Fenlalio.CommonLibrary.SOA;
 namespace AlneDex.BLTemplate.Services.Contracts.DataSheet
 {
     [MessageContract]
-    public class DataSheetPriceListQuestionAddOfferInLineOperationResponseMessage : ResponseMessageDataContract
+    public class DataSheetPriceListQuestionAddOfferInLineOperationResponseMessage : DataSheetPriceListQuestionAddLineAtLastInLineOperationResponseMessage
     {
     }
 }

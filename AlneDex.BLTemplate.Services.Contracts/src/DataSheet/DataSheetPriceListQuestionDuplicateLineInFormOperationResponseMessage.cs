@@ -5,7 +5,7 @@ using Fenlalio.CommonLibrary.SOA;
 namespace AlneDex.BLTemplate.Services.Contracts.DataSheet
 {
     [MessageContract]
-    public class DataSheetPriceListQuestionDuplicateLineInFormOperationResponseMessage : ResponseMessageDataContract
+    public class DataSheetPriceListQuestionDuplicateLineInFormOperationResponseMessage : DataSheetPriceListQuestionComplexLineInFormOperationResponseMessage
     {
         [MessageBodyMember]
         public AlneDex.Entities.Marketplace.TenderingSupport.BusinessItemLine DuplicatedPriceListLine { get; set; }

@@ -7,5 +7,7 @@ namespace AlneDex.BLTemplate.Services.Contracts.DataSheet
     [MessageContract]
     public class DataSheetSaveDataSheetTemplateOperationResponseMessage : DataSheetSaveDataSheetBaseOperationResponseMessage
     {
+        [MessageBodyMember]
+        public AlneDex.Entities.Marketplace.DataSheet.DataSheetTemplate SavedDataSheetTemplate { get; set; }
     }
 }

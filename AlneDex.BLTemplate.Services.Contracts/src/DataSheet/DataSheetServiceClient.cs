@@ -487,5 +487,20 @@ namespace AlneDex.BLTemplate.Services.Contracts.DataSheet
         {
             return Call("InitDataSheetLineEditModel", request, s => s.InitDataSheetLineEditModel(request));
         }
+
+        public DataSheetGetOutlinesOperationResponseMessage DataSheetGetOutlinesOperation(DataSheetGetOutlinesOperationRequestMessage request)
+        {
+            return Call("DataSheetGetOutlinesOperation", request, s => s.DataSheetGetOutlinesOperation(request));
+        }
+
+        public DataSheetPriceListQuestionMoveToPreviousLineInFormOperationResponseMessage DataSheetPriceListQuestionMoveToPreviousLineInFormOperation(DataSheetPriceListQuestionMoveToPreviousLineInFormOperationRequestMessage request)
+        {
+            return Call("DataSheetPriceListQuestionMoveToPreviousLineInFormOperation", request, s => s.DataSheetPriceListQuestionMoveToPreviousLineInFormOperation(request));
+        }
+
+        public DataSheetPriceListQuestionRemoveLineInFormOperationResponseMessage DataSheetPriceListQuestionRemoveLineInFormOperation(DataSheetPriceListQuestionRemoveLineInFormOperationRequestMessage request)
+        {
+            return Call("DataSheetPriceListQuestionRemoveLineInFormOperation", request, s => s.DataSheetPriceListQuestionRemoveLineInFormOperation(request));
+        }
     }
 }

@@ -279,5 +279,14 @@ namespace AlneDex.BLTemplate.Services.Contracts.DataSheet
 
         [OperationContract]
         InitDataSheetLineEditModelResponseMessage InitDataSheetLineEditModel(InitDataSheetLineEditModelRequestMessage request);
+
+        [OperationContract]
+        DataSheetGetOutlinesOperationResponseMessage DataSheetGetOutlinesOperation(DataSheetGetOutlinesOperationRequestMessage request);
+
+        [OperationContract]
+        DataSheetPriceListQuestionMoveToPreviousLineInFormOperationResponseMessage DataSheetPriceListQuestionMoveToPreviousLineInFormOperation(DataSheetPriceListQuestionMoveToPreviousLineInFormOperationRequestMessage request);
+
+        [OperationContract]
+        DataSheetPriceListQuestionRemoveLineInFormOperationResponseMessage DataSheetPriceListQuestionRemoveLineInFormOperation(DataSheetPriceListQuestionRemoveLineInFormOperationRequestMessage request);
     }
 }

@@ -47,5 +47,10 @@ namespace AlneDex.BLTemplate.Services.Contracts.Eauctions
         {
             return Call("CreateEAuctionRequest", request, s => s.CreateEAuctionRequest(request));
         }
+
+        public UpdateBiddersMinimumBidResponseMessage UpdateBiddersMinimumBid(UpdateBiddersMinimumBidRequestMessage request)
+        {
+            return Call("UpdateBiddersMinimumBid", request, s => s.UpdateBiddersMinimumBid(request));
+        }
     }
 }

@@ -15,5 +15,8 @@ namespace AlneDex.BLTemplate.Services.Contracts.Eauctions
 
         [OperationContract]
         CreateEAuctionRequestResponseMessage CreateEAuctionRequest(CreateEAuctionRequestRequestMessage request);
+
+        [OperationContract]
+        UpdateBiddersMinimumBidResponseMessage UpdateBiddersMinimumBid(UpdateBiddersMinimumBidRequestMessage request);
     }
 }

@@ -40,6 +40,22 @@ namespace AlneDex.Services.Marketplace.Contracts.DataSheet
         OnlyQuantityChanged,
 
         [EnumMember]
-        PriceAndQuantityChanged
+        PriceAndQuantityChanged,
+
+        // The states the data sheet manager's amendment row creators draw an icon for.
+        [EnumMember]
+        ADDED,
+
+        [EnumMember]
+        CANCELLED,
+
+        [EnumMember]
+        DELETED,
+
+        [EnumMember]
+        REMOVED,
+
+        [EnumMember]
+        UPDATED
     }
 }

@@ -35,6 +35,12 @@ namespace AlneDex.Services.Marketplace.Contracts.DataSheet
         UserSelectDocument,
         /// <summary>The procurement procedure (the generate-contract-from-template dialog's default origin).</summary>
         [EnumMember]
-        ProcurementProcedure
+        ProcurementProcedure,
+
+        [EnumMember]
+        BIDDERSIDE,
+
+        [EnumMember]
+        CategoryTemplate
     }
 }

@@ -9,6 +9,49 @@ namespace AlneDex.Services.Marketplace.Contracts.DataSheet
     public enum DataSheetDocumentTypeDataContract
     {
         [EnumMember]
-        Undefined
+        Undefined,
+
+        // The data sheet manager's documents (data sheets, price lists, checklists, amendments, templates ...).
+        [EnumMember]
+        Amendments,
+
+        [EnumMember]
+        AuctionRequest,
+
+        [EnumMember]
+        Checklist,
+
+        [EnumMember]
+        ChecklistAndDataSheet,
+
+        [EnumMember]
+        DataSheetSummary,
+
+        [EnumMember]
+        DataSheetTemplate,
+
+        [EnumMember]
+        DataSheets,
+
+        [EnumMember]
+        EuropeanTenderPriceList,
+
+        [EnumMember]
+        ExternalDocument,
+
+        [EnumMember]
+        None,
+
+        [EnumMember]
+        NotChanged,
+
+        [EnumMember]
+        ORDINARY,
+
+        [EnumMember]
+        PriceList,
+
+        [EnumMember]
+        PriceListDataSheet
     }
 }

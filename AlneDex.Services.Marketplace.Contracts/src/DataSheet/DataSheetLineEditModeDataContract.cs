@@ -25,6 +25,9 @@ namespace AlneDex.Services.Marketplace.Contracts.DataSheet
         AddMode,
 
         [EnumMember]
-        EditMode
+        EditMode,
+
+        [EnumMember]
+        View
     }
 }

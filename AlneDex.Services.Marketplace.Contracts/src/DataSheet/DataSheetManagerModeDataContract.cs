@@ -22,6 +22,19 @@ namespace AlneDex.Services.Marketplace.Contracts.DataSheet
         NotDefined,
 
         [EnumMember]
-        StandardInvoices
+        StandardInvoices,
+
+        // The parts of a data sheet the manager screen shows (all of it, one division, its summary).
+        [EnumMember]
+        DataSheet,
+
+        [EnumMember]
+        Division,
+
+        [EnumMember]
+        Full,
+
+        [EnumMember]
+        Summary
     }
 }

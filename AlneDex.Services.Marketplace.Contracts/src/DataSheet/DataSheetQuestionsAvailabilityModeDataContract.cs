@@ -41,6 +41,9 @@ namespace AlneDex.Services.Marketplace.Contracts.DataSheet
         Default,
 
         [EnumMember]
-        AttachedTemplates
+        AttachedTemplates,
+
+        [EnumMember]
+        Normal
     }
 }

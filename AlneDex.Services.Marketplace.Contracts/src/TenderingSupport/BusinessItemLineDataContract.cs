@@ -8,5 +8,13 @@ namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport
     [DataContract]
     public class BusinessItemLineDataContract
     {
+        [DataMember]
+        public long Id { get; set; }
+
+        [DataMember]
+        public string SiblingLine { get; set; }
+
+        [DataMember]
+        public AlneDex.Services.Marketplace.Contracts.DataSheet.AmendmentLineChangesDataContract? AmendmentState { get; set; }
     }
 }

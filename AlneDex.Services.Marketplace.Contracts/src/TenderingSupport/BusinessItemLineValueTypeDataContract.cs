@@ -22,6 +22,15 @@ namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport
         Package,
 
         [EnumMember]
-        Date
+        Date,
+
+        [EnumMember]
+        DateTime,
+
+        [EnumMember]
+        Decimal,
+
+        [EnumMember]
+        Integer
     }
 }

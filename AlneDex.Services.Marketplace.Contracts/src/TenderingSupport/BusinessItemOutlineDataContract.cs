@@ -8,5 +8,19 @@ namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport
     [DataContract]
     public class BusinessItemOutlineDataContract
     {
+        [DataMember]
+        public long Id { get; set; }
+
+        [DataMember]
+        public string Identifier { get; set; }
+
+        [DataMember]
+        public IQuestionDataContract Question { get; set; }
+
+        [DataMember]
+        public AlneDex.Services.Marketplace.Contracts.DataSheet.DataSheetDocumentTypeDataContract? ChangedOnDocument { get; set; }
+
+        [DataMember]
+        public AlneDex.Services.Marketplace.Contracts.DataSheet.AmendmentLineChangesDataContract? AmendmentState { get; set; }
     }
 }

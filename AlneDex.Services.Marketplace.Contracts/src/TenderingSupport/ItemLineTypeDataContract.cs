@@ -12,6 +12,79 @@ namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport
         Chapter,
 
         [EnumMember]
-        Total
+        Total,
+
+        // The data sheet manager's line kinds (price list, offer, alternative, extra, requirement, billing and total lines).
+        [EnumMember]
+        ALTERNATIVE,
+
+        [EnumMember]
+        ALTERNATIVE_REQUIRED,
+
+        [EnumMember]
+        Addendum,
+
+        [EnumMember]
+        AlternativeLine,
+
+        [EnumMember]
+        Article,
+
+        [EnumMember]
+        Attribute,
+
+        [EnumMember]
+        BillingLine,
+
+        [EnumMember]
+        CHAPTER,
+
+        [EnumMember]
+        EXTRA,
+
+        [EnumMember]
+        EmptyLine,
+
+        [EnumMember]
+        Extra,
+
+        [EnumMember]
+        ExtraItem,
+
+        [EnumMember]
+        GrandTotal,
+
+        [EnumMember]
+        ITEM,
+
+        [EnumMember]
+        Item,
+
+        [EnumMember]
+        Line,
+
+        [EnumMember]
+        OfferItem,
+
+        [EnumMember]
+        OfferLine,
+
+        [EnumMember]
+        PriceListLine,
+
+        [EnumMember]
+        QuestionLine,
+
+        [EnumMember]
+        REQUIRED,
+
+        [EnumMember]
+        RequirementLine,
+
+        [EnumMember]
+        TableItemExtensibleLineType,
+
+        [EnumMember]
+        TableItemLineType
     }
 }

@@ -40,6 +40,19 @@ namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport
         Revise,
 
         [EnumMember]
-        ViewReply
+        ViewReply,
+
+        // The line's context menu actions (its math result, comments, questions, an issue report).
+        [EnumMember]
+        ItemMathResult,
+
+        [EnumMember]
+        MyItemComments,
+
+        [EnumMember]
+        MyLineQuestions,
+
+        [EnumMember]
+        ReportIssue
     }
 }

@@ -36,6 +36,15 @@ namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport
 
         /// <summary>Shown without columns.</summary>
         [EnumMember]
-        NoColumns
+        NoColumns,
+
+        [EnumMember]
+        REPLY,
+
+        [EnumMember]
+        REQUEST,
+
+        [EnumMember]
+        RIGHT
     }
 }

@@ -384,5 +384,41 @@ namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport
                 Channel.AfterRequest("GetAvailableRecycleBinItemsByOwner", request);
             }
         }
+
+        public CancelContractExecutionPlanResponseMessage CancelContractExecutionPlan(CancelContractExecutionPlanRequestMessage request)
+        {
+            Channel.BeforeRequest("CancelContractExecutionPlan", request);
+            try
+            {
+                return Channel.Service.CancelContractExecutionPlan(request);
+            }
+            catch (System.Exception ex)
+            {
+                Channel.OnError("CancelContractExecutionPlan", request, ex);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("CancelContractExecutionPlan", request);
+            }
+        }
+
+        public GetBusinessItemLinePlanSumsResponseMessage GetBusinessItemLinePlanSums(GetBusinessItemLinePlanSumsRequestMessage request)
+        {
+            Channel.BeforeRequest("GetBusinessItemLinePlanSums", request);
+            try
+            {
+                return Channel.Service.GetBusinessItemLinePlanSums(request);
+            }
+            catch (System.Exception ex)
+            {
+                Channel.OnError("GetBusinessItemLinePlanSums", request, ex);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("GetBusinessItemLinePlanSums", request);
+            }
+        }
     }
 }

@@ -5,6 +5,7 @@ using AlneDex.BLTemplate.Services.Contracts.DataSheet;
 using AlneDex.DataSheetManager.DataSheet.Controllers.Generated;
 using AlneDex.DataSheetManager.DataSheet.Models;
 using AlneDex.Mvc.Marketplace;
+using AlneDex.Mvc.Marketplace.Helpers;
 using AlneDex.Services.Marketplace.Contracts.TenderingSupport;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;

@@ -17,6 +17,7 @@ using System.Web.UI;
 using AlneDex.BusinessItemLibrary.MVC;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
+using CommonLibrarySentences = Fenlalio.CommonLibrary.MvcBase.Helpers.CommonLibrarySentences;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;

@@ -8,7 +8,9 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
 
     using AlneDex.Mvc.Marketplace;
+    using AlneDex.BLTemplate.Services.Contracts.Eauctions;
     using Fenlalio.CommonLibrary.SOA;
+    using AlneDex.Mvc.Marketplace.Helpers;
     using AlneDex.DataSheetManager.DataSheet.Models;
 
     using AlneDex.DataSheetManager.DataSheet.Controllers.Generated;

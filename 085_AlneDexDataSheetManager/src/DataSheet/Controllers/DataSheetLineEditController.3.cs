@@ -1,6 +1,7 @@
 using System.Web;
 using System.Web.Mvc;
 
+using AlneDex.BLTemplate.Services.Contracts.DataSheet;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;

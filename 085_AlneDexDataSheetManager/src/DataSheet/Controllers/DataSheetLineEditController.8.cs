@@ -4,6 +4,7 @@ using AlneDex.DataSheetManager.DataSheet.Models;
 using AlneDex.Services.Marketplace.Contracts.TenderingSupport;
 using AlneDex.Services.Marketplace.Contracts.DataSheet;
 using AlneDex.BLTemplate.Services.Contracts.DataSheet;
+using DataSheetServiceClient = AlneDex.BLTemplate.Services.Contracts.DataSheet.DataSheetServiceClient;
 using System.Collections.Generic;
 using System.Web;
 using System.Web.Mvc;

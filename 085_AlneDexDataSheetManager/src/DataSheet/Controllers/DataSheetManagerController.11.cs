@@ -5,6 +5,7 @@ using AlneDex.DataSheetManager.DataSheet.RowCreators.DataSheetBase;
 using AlneDex.DataSheetManager.DataSheet.RowCreators.DataSheetBase.RowCreatorsBase;
 using AlneDex.Mvc.Marketplace.DataSheet.Models;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
+using AlneDex.Mvc.Marketplace.Helpers;
 using AlneDex.Services.Marketplace.Contracts.DataSheet;
 using System;
 using System.Web.UI.HtmlControls;
@@ -26,6 +27,8 @@ using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using AlneDex.Services.Marketplace.Contracts.TenderingSupport;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated;
+using AlneDex.BLTemplate.Services.Contracts.DataSheet.Generated;
+using AlneDex.BLTemplate.Services.Contracts.DataSheet;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;
 
 namespace AlneDex.DataSheetManager.DataSheet.Controllers

@@ -11,6 +11,7 @@ using AlneDex.DataSheetManager.DataSheet.RowCreatorsModel;
 using AlneDex.Mvc.Marketplace.DataSheet.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Services.Marketplace.Contracts.DataSheet;
+using AlneDex.Services.Marketplace.Contracts.DataSheet.Generated;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;

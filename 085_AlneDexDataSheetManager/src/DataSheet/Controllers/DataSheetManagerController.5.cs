@@ -1,6 +1,7 @@
 using AlneDex.Services.Marketplace.Contracts;
 using AlneDex.Services.Marketplace.Contracts.TenderingSupport;
 using AlneDex.BLTemplate.Services.Contracts.DataSheet;
+using DataSheetServiceClient = AlneDex.BLTemplate.Services.Contracts.DataSheet.DataSheetServiceClient;
 using AlneDex.Mvc.Marketplace;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 using AlneDex.Mvc.Marketplace.Tendering.Models;

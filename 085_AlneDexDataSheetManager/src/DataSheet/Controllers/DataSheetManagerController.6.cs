@@ -12,6 +12,7 @@ using AlneDex.Services.Marketplace.Contracts.TenderingSupport;
 using AlneDex.Services.Marketplace.Contracts.DataSheet;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.BLTemplate.Services.Contracts.DataSheet;
+using DataSheetServiceClient = AlneDex.BLTemplate.Services.Contracts.DataSheet.DataSheetServiceClient;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Controllers;
 using AlneDex.Services.Marketplace.Contracts;
 using AlneDex.Mvc.Marketplace;

@@ -14,6 +14,7 @@ using AlneDex.Mvc.Marketplace.DataSheet.Models.Generated;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Services.Marketplace.Contracts.DataSheet;
+using AlneDex.Services.Marketplace.Contracts.DataSheet.Generated;
 using AlneDex.Services.Marketplace.Contracts.TenderingSupport;
 
 namespace AlneDex.DataSheetManager.DataSheet.Controllers

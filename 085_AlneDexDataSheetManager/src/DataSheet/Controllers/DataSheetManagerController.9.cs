@@ -1,6 +1,7 @@
 #region Using Directives
 
 using System.Web.Mvc;
+using AlneDex.BLTemplate.Services.Contracts.DataSheet;
 using AlneDex.BusinessItemLibrary.MVC.DocumentsMathEngine;
 using AlneDex.CommonBusiness.Mvc;
 using AlneDex.Mvc.Marketplace.DataSheet.Models;
@@ -12,6 +13,7 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using System;
 using Fenlalio.CommonLibrary.Messages;
+using AlneDex.Mvc.Marketplace.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.JavaScript.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;

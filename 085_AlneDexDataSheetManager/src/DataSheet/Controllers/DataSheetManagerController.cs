@@ -27,6 +27,7 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers
 	using Fenlalio.ReferenceData.Mvc;
 	using AlneDex.Services.Community.Contracts;
 	using AlneDex.BLTemplate.Services.Contracts.DataSheet;
+	using DataSheetServiceClient = AlneDex.BLTemplate.Services.Contracts.DataSheet.DataSheetServiceClient;
 	using AlneDex.Services.Marketplace.Contracts.Common;
 	using AlneDex.Services.Marketplace.Contracts.DataSheet;
 	using AlneDex.Services.Marketplace.Contracts.Catalogs;

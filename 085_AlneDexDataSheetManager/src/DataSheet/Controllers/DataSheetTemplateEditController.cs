@@ -1,5 +1,6 @@
 using AlneDex.BLTemplate.Mvc.DataSheet.Models;
 using AlneDex.BLTemplate.Services.Contracts.DataSheet;
+using DataSheetServiceClient = AlneDex.BLTemplate.Services.Contracts.DataSheet.DataSheetServiceClient;
 using AlneDex.DataSheetManager.DataSheet.Controllers.Generated;
 using AlneDex.DataSheetManager.DataSheet.Models;
 using AlneDex.Mvc.Marketplace.DataSheet.Models;

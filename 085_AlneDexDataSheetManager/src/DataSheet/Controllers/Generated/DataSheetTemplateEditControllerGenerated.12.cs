@@ -1,4 +1,5 @@
 using AlneDex.BLTemplate.Services.Contracts.DataSheet;
+using AlneDex.BLTemplate.Services.Contracts.DataSheet.Generated;
 using AlneDex.DataSheetManager.DataSheet.Models;
 using AlneDex.Mvc.Marketplace.DataSheet.Models;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models;

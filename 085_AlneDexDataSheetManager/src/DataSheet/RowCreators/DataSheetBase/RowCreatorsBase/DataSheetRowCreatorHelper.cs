@@ -1,3 +1,5 @@
+using AlneDex.BLTemplate.Services.Contracts.DataSheet;
+using DataSheetServiceClient = AlneDex.BLTemplate.Services.Contracts.DataSheet.DataSheetServiceClient;
 using AlneDex.DataSheetManager.DataSheet.RowCreators.DataSheetBase.RowCreatorsBase.Interfaces;
 using AlneDex.DataSheetManager.DataSheet.Models;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models;

@@ -2,6 +2,7 @@ using AlneDex.DataSheetManager.DataSheet.Controllers;
 using AlneDex.DataSheetManager.DataSheet.Models;
 using AlneDex.DataSheetManager.DataSheet.RowCreators.DataSheetBase.RowCreatorsEdit.PriceListQuestionLines;
 using AlneDex.DataSheetManager.DataSheet.RowCreators.DataSheetSupplierReply.RowCreatorsEdit.PriceListQuestionLines;
+using AlneDex.Mvc.Marketplace.Helpers;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
 using AlneDex.Services.Marketplace.Contracts.DataSheet;
 using System;

@@ -223,6 +223,14 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         // The attestation documents screen's hints (a text box's alt and title).
         PortalFriendlyMessage,
         // The system's own texts (a deactivated company's name suffix).
-        SystemText
+        SystemText,
+        // The data sheet manager's scopes: its tendering messages, actions, screen controls, HTML attributes,
+        // product line texts and the system's translations.
+        Tendering,
+        Actions,
+        MvcScreenControl,
+        HTMLAttribute,
+        PRODUCT_LINE,
+        SystemTranslations
     }
 }

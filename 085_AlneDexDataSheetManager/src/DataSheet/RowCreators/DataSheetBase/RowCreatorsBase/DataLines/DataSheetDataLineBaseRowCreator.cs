@@ -4,6 +4,7 @@ namespace AlneDex.DataSheetManager.DataSheet.RowCreators.DataSheetBase.RowCreato
     using AlneDex.DataSheetManager.DataSheet.RowCreators.DataSheetBase.RowCreatorsBase.Interfaces;
     using AlneDex.DataSheetManager.DataSheet.RowCreatorsModel;
     using AlneDex.Mvc.Marketplace.DataSheet.Models;
+    using AlneDex.Mvc.Marketplace.Helpers;
     using AlneDex.Mvc.Marketplace.Tendering.Models;
     using AlneDex.Mvc.Marketplace.OpportunityBudget.Models;
     using AlneDex.Services.Marketplace.Contracts.DataSheet;

@@ -16,6 +16,7 @@ using System.Web.Mvc;
 using AlneDex.DataSheetManager.DataSheet.RowCreatorsManager.Base;
 using Fenlalio.CommonLibrary.Collections;
 using AlneDex.DataSheetManager.DataSheet.Models;
+using AlneDex.Services.Marketplace.Contracts.DataSheet.Generated;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated;
 
 namespace AlneDex.DataSheetManager.DataSheet.RowCreators.DataSheetBase.RowCreatorsBase.DataLines

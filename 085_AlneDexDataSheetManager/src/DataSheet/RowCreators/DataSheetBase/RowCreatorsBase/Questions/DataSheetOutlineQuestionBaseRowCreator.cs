@@ -4,11 +4,13 @@ using AlneDex.DataSheetManager.DataSheet.RowCreators.DataSheetBase.RowCreatorsBa
 using AlneDex.DataSheetManager.DataSheet.RowCreators.DataSheetBase.RowCreatorsBase.Interfaces;
 using AlneDex.DataSheetManager.DataSheet.RowCreatorsModel;
 using AlneDex.DataSheetManager.DataSheet.RowCreatorsModel.OutlinesModel;
+using AlneDex.Mvc.Marketplace.DataSheet.Helpers;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated;
 using AlneDex.Services.Marketplace.Contracts.DataSheet;
 using AlneDex.Services.Marketplace.Contracts.TenderingSupport;
 using System.Linq;
+using AlneDex.Mvc.Marketplace.Helpers;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;

@@ -7,6 +7,7 @@ using System;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;
+using AlneDex.BLTemplate.Services.Contracts.DataSheet;
 using AlneDex.BLTemplate.Services.Contracts;
 
 namespace AlneDex.DataSheetManager.DataSheet.RowCreators.DataSheetBase.RowCreatorsBase.Questions {

@@ -3,6 +3,7 @@ namespace AlneDex.DataSheetManager.DataSheet.RowCreators.DataSheetContract.RowCr
     using System;
     using System.Web.UI.WebControls;
     using AlneDex.DataSheetManager.DataSheet.RowCreators.DataSheetBase.RowCreatorsEdit.PriceListQuestionLines;
+    using AlneDex.Mvc.Marketplace.Helpers;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;

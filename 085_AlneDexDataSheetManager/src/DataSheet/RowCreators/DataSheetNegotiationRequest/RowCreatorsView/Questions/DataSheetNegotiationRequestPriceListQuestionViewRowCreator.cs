@@ -1,6 +1,7 @@
 using System;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using AlneDex.DataSheetManager.DataSheet.RowCreators.DataSheetBase.RowCreatorsView.Questions;
+using AlneDex.Mvc.Marketplace.Helpers;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using AlneDex.DataSheetManager.DataSheet.Models;

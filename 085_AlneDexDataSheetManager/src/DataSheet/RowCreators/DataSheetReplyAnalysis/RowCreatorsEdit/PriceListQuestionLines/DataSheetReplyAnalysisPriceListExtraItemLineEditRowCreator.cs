@@ -5,6 +5,7 @@ using AlneDex.BusinessItemLibrary.MVC;
 using AlneDex.BusinessItemLibrary.MVC.MVCViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
+using AlneDex.Mvc.Marketplace.Helpers;
 
 /// <summary>
 /// RowCreator to be used for Reply Analysis - PriceList Extra Item Line - Edit

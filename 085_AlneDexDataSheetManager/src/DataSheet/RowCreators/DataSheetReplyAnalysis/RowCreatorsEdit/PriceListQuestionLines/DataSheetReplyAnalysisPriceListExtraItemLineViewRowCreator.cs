@@ -8,6 +8,7 @@ using AlneDex.BusinessItemLibrary.MVC;
 using AlneDex.BusinessItemLibrary.MVC.MVCViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
+using AlneDex.Mvc.Marketplace.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 

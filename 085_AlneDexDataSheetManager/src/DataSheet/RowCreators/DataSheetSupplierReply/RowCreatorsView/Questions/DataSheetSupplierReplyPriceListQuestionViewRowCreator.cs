@@ -1,6 +1,7 @@
 using AlneDex.DataSheetManager.DataSheet.RowCreators.DataSheetBase.RowCreatorsView.Questions;
 using System;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
+using AlneDex.Mvc.Marketplace.Helpers;
 
 
 namespace AlneDex.DataSheetManager.DataSheet.RowCreators.DataSheetSupplierReply.RowCreatorsView.Questions
