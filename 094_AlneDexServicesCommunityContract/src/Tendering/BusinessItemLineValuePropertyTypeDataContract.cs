@@ -538,5 +538,13 @@ namespace AlneDex.Services.Community.Contracts.Tendering
         [EnumMember] UnitOfMeasureId = 1310,
         [EnumMember] TotalItemCost = 1311,
         [EnumMember] CurrentQuantity = 1312,
+        // The line values the data sheet manager names: a value's kind of text (a string, a pick list's choice, a text),
+        // the line's item description, material unit code and awarded quantity.
+        [EnumMember] String = 1313,
+        [EnumMember] Picklist = 1314,
+        [EnumMember] TEXT = 1315,
+        [EnumMember] ItemDescription = 1316,
+        [EnumMember] MaterialUnitCode = 1317,
+        [EnumMember] AwardedQuantity = 1318,
     }
 }

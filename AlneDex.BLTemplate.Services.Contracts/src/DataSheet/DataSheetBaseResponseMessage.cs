@@ -11,7 +11,7 @@ namespace AlneDex.BLTemplate.Services.Contracts.DataSheet
         public bool HasMessages { get; set; }
 
         [MessageBodyMember]
-        public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Marketplace.DataSheet.DataSheetAnswerViewModelReturn> LineStates { get; set; }
+        public CustomListDataContract<AlneDex.Services.Marketplace.Contracts.DataSheet.DataSheetAnswerViewModelReturnDataContract> LineStates { get; set; }
 
         [MessageBodyMember]
         public Fenlalio.CommonLibrary.Collections.CustomList<Fenlalio.CommonLibrary.Entities.Common.ValidationMessageObject> Messages { get; set; }
@@ -20,10 +20,10 @@ namespace AlneDex.BLTemplate.Services.Contracts.DataSheet
         public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Marketplace.DataSheet.DataSheetTotalValues> ModelUpdates { get; set; }
 
         [MessageBodyMember]
-        public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Marketplace.TenderingSupport.BusinessItemLine> PriceListTotalLinesToUpdate { get; set; }
+        public CustomListDataContract<AlneDex.Services.Marketplace.Contracts.TenderingSupport.BusinessItemLineDataContract> PriceListTotalLinesToUpdate { get; set; }
 
         [MessageBodyMember]
-        public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Marketplace.DataSheet.DataSheetAnswerViewModelReturn> QuestionStates { get; set; }
+        public CustomListDataContract<AlneDex.Services.Marketplace.Contracts.DataSheet.DataSheetAnswerViewModelReturnDataContract> QuestionStates { get; set; }
 
         [MessageBodyMember]
         public int? SheetOwnerVersionNumber { get; set; }

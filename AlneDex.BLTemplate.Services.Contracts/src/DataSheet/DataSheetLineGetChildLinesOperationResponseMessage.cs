@@ -8,6 +8,6 @@ namespace AlneDex.BLTemplate.Services.Contracts.DataSheet
     public class DataSheetLineGetChildLinesOperationResponseMessage : DataSheetDataLineGetChildLinesBaseOperationResponseMessage
     {
         [MessageBodyMember]
-        public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Marketplace.TenderingSupport.BusinessItemLine> ChildLines { get; set; }
+        public CustomListDataContract<AlneDex.Services.Marketplace.Contracts.TenderingSupport.BusinessItemLineDataContract> ChildLines { get; set; }
     }
 }

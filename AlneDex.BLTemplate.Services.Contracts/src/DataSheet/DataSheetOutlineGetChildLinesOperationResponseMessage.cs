@@ -8,6 +8,6 @@ namespace AlneDex.BLTemplate.Services.Contracts.DataSheet
     public class DataSheetOutlineGetChildLinesOperationResponseMessage : DataSheetDataLineGetChildLinesBaseOperationResponseMessage
     {
         [MessageBodyMember]
-        public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Marketplace.TenderingSupport.BusinessItemOutline> ChildLines { get; set; }
+        public CustomListDataContract<AlneDex.Services.Marketplace.Contracts.TenderingSupport.BusinessItemOutlineDataContract> ChildLines { get; set; }
     }
 }

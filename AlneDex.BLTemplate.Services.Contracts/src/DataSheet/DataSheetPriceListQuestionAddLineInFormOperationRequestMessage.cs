@@ -20,6 +20,6 @@ namespace AlneDex.BLTemplate.Services.Contracts.DataSheet
         }
 
         [MessageBodyMember]
-        public AlneDex.Entities.Marketplace.TenderingSupport.ItemLineTypeEnum? NewItemLineType { get; set; }
+        public AlneDex.Services.Marketplace.Contracts.TenderingSupport.ItemLineTypeDataContract? NewItemLineType { get; set; }
     }
 }

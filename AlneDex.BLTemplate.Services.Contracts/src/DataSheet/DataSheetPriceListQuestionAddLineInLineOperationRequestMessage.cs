@@ -23,7 +23,7 @@ namespace AlneDex.BLTemplate.Services.Contracts.DataSheet
         public AlneDex.Entities.Marketplace.DataSheet.DataSheetAddOptionsEnum? AddLineMode { get; set; }
 
         [MessageBodyMember]
-        public AlneDex.Entities.Marketplace.TenderingSupport.ItemLineTypeEnum? NewItemLineType { get; set; }
+        public AlneDex.Services.Marketplace.Contracts.TenderingSupport.ItemLineTypeDataContract? NewItemLineType { get; set; }
 
         [MessageBodyMember]
         public int? NumberOfNewLines { get; set; }

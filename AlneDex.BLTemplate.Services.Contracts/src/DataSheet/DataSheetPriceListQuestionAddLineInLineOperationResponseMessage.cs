@@ -8,7 +8,7 @@ namespace AlneDex.BLTemplate.Services.Contracts.DataSheet
     public class DataSheetPriceListQuestionAddLineInLineOperationResponseMessage : DataSheetPriceListQuestionComplexLineInLineOperationResponseMessage
     {
         [MessageBodyMember]
-        public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Marketplace.TenderingSupport.BusinessItemLine> NewLines { get; set; }
+        public CustomListDataContract<AlneDex.Services.Marketplace.Contracts.TenderingSupport.BusinessItemLineDataContract> NewLines { get; set; }
 
         [MessageBodyMember]
         public AlneDex.Entities.Marketplace.TenderingSupport.BusinessItemLine ParentLineUpdate { get; set; }

@@ -23,7 +23,7 @@ namespace AlneDex.BLTemplate.Services.Contracts.DataSheet
         public int? OfferQuantity { get; set; }
 
         [MessageBodyMember]
-        public Fenlalio.CommonLibrary.Collections.CustomList<long> OfferVersionIds { get; set; }
+        public CustomListDataContract<long> OfferVersionIds { get; set; }
 
         [MessageBodyMember]
         public long? PriceListId { get; set; }

@@ -20,7 +20,7 @@ namespace AlneDex.BLTemplate.Services.Contracts.DataSheet
         }
 
         [MessageBodyMember]
-        public AlneDex.Entities.Marketplace.DataSheet.DataSheetDocumentTypeEnum? DocumentType { get; set; }
+        public AlneDex.Services.Marketplace.Contracts.DataSheet.DataSheetDocumentTypeDataContract? DocumentType { get; set; }
 
         [MessageBodyMember]
         public long? PriceListQuestionId { get; set; }

@@ -23,7 +23,7 @@ namespace AlneDex.BLTemplate.Services.Contracts.DataSheet
         public string Description { get; set; }
 
         [MessageBodyMember]
-        public AlneDex.Entities.Marketplace.DataSheet.DataSheetLineEditModeEnum FormMode { get; set; }
+        public AlneDex.Services.Marketplace.Contracts.DataSheet.DataSheetLineEditModeDataContract FormMode { get; set; }
 
         [MessageBodyMember]
         public AlneDex.Entities.Marketplace.TenderingSupport.BusinessItemLine PriceListLineInEdition { get; set; }

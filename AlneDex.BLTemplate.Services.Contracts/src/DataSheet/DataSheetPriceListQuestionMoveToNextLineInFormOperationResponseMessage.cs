@@ -7,5 +7,7 @@ namespace AlneDex.BLTemplate.Services.Contracts.DataSheet
     [MessageContract]
     public class DataSheetPriceListQuestionMoveToNextLineInFormOperationResponseMessage : DataSheetPriceListQuestionComplexLineInFormOperationResponseMessage
     {
+        [MessageBodyMember]
+        public AlneDex.Entities.Marketplace.TenderingSupport.BusinessItemLine NextPriceListLine { get; set; }
     }
 }

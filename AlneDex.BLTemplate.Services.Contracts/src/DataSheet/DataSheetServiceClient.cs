@@ -502,5 +502,10 @@ namespace AlneDex.BLTemplate.Services.Contracts.DataSheet
         {
             return Call("DataSheetPriceListQuestionRemoveLineInFormOperation", request, s => s.DataSheetPriceListQuestionRemoveLineInFormOperation(request));
         }
+
+        public DataSheetDivisionRemoveOperationResponseMessage DataSheetDivisionRemoveOperation(DataSheetDivisionRemoveOperationRequestMessage request)
+        {
+            return Call("DataSheetDivisionRemoveOperation", request, s => s.DataSheetDivisionRemoveOperation(request));
+        }
     }
 }

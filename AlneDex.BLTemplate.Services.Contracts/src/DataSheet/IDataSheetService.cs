@@ -288,5 +288,8 @@ namespace AlneDex.BLTemplate.Services.Contracts.DataSheet
 
         [OperationContract]
         DataSheetPriceListQuestionRemoveLineInFormOperationResponseMessage DataSheetPriceListQuestionRemoveLineInFormOperation(DataSheetPriceListQuestionRemoveLineInFormOperationRequestMessage request);
+
+        [OperationContract]
+        DataSheetDivisionRemoveOperationResponseMessage DataSheetDivisionRemoveOperation(DataSheetDivisionRemoveOperationRequestMessage request);
     }
 }

@@ -26,7 +26,7 @@ namespace AlneDex.BLTemplate.Services.Contracts.DataSheet
         public System.Nullable<bool> DataSheetSummaryDisplayed { get; set; }
 
         [MessageBodyMember]
-        public System.Nullable<AlneDex.Entities.Marketplace.DataSheet.DataSheetTypeEnum> DataSheetType { get; set; }
+        public System.Nullable<AlneDex.Services.Marketplace.Contracts.DataSheet.DataSheetTypeDataContract> DataSheetType { get; set; }
 
         [MessageBodyMember]
         public string DataSheetUniqueIdentifier { get; set; }
@@ -62,7 +62,7 @@ namespace AlneDex.BLTemplate.Services.Contracts.DataSheet
         public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Marketplace.TenderingSupport.BusinessItemOutlineContainer> RecycleBinItems { get; set; }
 
         [MessageBodyMember]
-        public System.Nullable<AlneDex.Entities.Marketplace.DataSheet.DataSheetSummaryModeEnum> SummaryMode { get; set; }
+        public System.Nullable<AlneDex.Services.Marketplace.Contracts.DataSheet.DataSheetSummaryModeDataContract> SummaryMode { get; set; }
 
         [MessageBodyMember]
         public AlneDex.Entities.Marketplace.DataSheet.DataSheetTemplate TemplateData { get; set; }

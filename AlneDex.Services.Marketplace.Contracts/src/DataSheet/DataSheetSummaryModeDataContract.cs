@@ -36,6 +36,10 @@ namespace AlneDex.Services.Marketplace.Contracts.DataSheet
         QuestionsAnsweredSection,
 
         [EnumMember]
-        IncompleteAnswerSection
+        IncompleteAnswerSection,
+
+        // The template edit screen's default summary: its actions.
+        [EnumMember]
+        Actions
     }
 }

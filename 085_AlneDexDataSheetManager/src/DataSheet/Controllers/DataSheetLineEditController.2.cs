@@ -9,6 +9,7 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using AlneDex.DataSheetManager.DataSheet.Controllers.Generated;
 using AlneDex.DataSheetManager.DataSheet.Models;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
+using BusinessItemLineValuePropertyTypeDataContract = AlneDex.Services.Community.Contracts.Tendering.BusinessItemLineValuePropertyTypeDataContract;
 
 namespace AlneDex.DataSheetManager.DataSheet.Controllers
 {

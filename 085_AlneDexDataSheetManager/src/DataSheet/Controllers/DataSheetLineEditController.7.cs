@@ -10,6 +10,7 @@ using Fenlalio.CommonLibrary.MvcLib.STS;
 using DataSheetPriceListQuestionComplexLineInFormOperationResponseMessage = AlneDex.BLTemplate.Services.Contracts.DataSheet.DataSheetPriceListQuestionComplexLineInFormOperationResponseMessage;
 using AlneDex.DataSheetManager.DataSheet.Controllers.Generated;
 using System.Web.Mvc;
+using BusinessItemLineValuePropertyTypeDataContract = AlneDex.Services.Community.Contracts.Tendering.BusinessItemLineValuePropertyTypeDataContract;
 using FormMethod = System.Web.Mvc.FormMethod;
 
 

@@ -19,6 +19,7 @@ using System.Collections.Generic;
 
 
 using AlneDex.Mvc.Marketplace.DataSheet.Models;
+using AlneDex.Services.Marketplace.Contracts.DataSheet;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
