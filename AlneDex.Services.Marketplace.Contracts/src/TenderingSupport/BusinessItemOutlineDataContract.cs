@@ -15,6 +15,9 @@ namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport
         public string Identifier { get; set; }
 
         [DataMember]
+        public string SiblingLine { get; set; }
+
+        [DataMember]
         public IQuestionDataContract Question { get; set; }
 
         [DataMember]

@@ -11,6 +11,7 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers
     using AlneDex.BLTemplate.Services.Contracts.Eauctions;
     using Fenlalio.CommonLibrary.SOA;
     using AlneDex.Mvc.Marketplace.Helpers;
+    using AlneDex.Mvc.Marketplace.Eauctions.Models;
     using AlneDex.DataSheetManager.DataSheet.Models;
 
     using AlneDex.DataSheetManager.DataSheet.Controllers.Generated;
