@@ -5,7 +5,7 @@ using Fenlalio.CommonLibrary.SOA;
 namespace AlneDex.BLTemplate.Services.Contracts.DataSheet
 {
     [MessageContract]
-    public class DataSheetPriceListQuestionAddOfferInLineOperationRequestMessage : RequestMessageDataContract
+    public class DataSheetPriceListQuestionAddOfferInLineOperationRequestMessage : DataSheetPriceListQuestionAddLineAtLastInLineOperationRequestMessage
     {
         public DataSheetPriceListQuestionAddOfferInLineOperationRequestMessage()
         {
@@ -23,7 +23,7 @@ namespace AlneDex.BLTemplate.Services.Contracts.DataSheet
         public int? OfferQuantity { get; set; }
 
         [MessageBodyMember]
-        public Fenlalio.CommonLibrary.Collections.CustomList<long> OfferVersionIds { get; set; }
+        public CustomListDataContract<long> OfferVersionIds { get; set; }
 
         [MessageBodyMember]
         public long? PriceListId { get; set; }

@@ -5,7 +5,9 @@ using Fenlalio.CommonLibrary.SOA;
 namespace AlneDex.BLTemplate.Services.Contracts.DataSheet
 {
     [MessageContract]
-    public class DataSheetPriceListQuestionMoveToNextLineInFormOperationResponseMessage : ResponseMessageDataContract
+    public class DataSheetPriceListQuestionMoveToNextLineInFormOperationResponseMessage : DataSheetPriceListQuestionComplexLineInFormOperationResponseMessage
     {
+        [MessageBodyMember]
+        public AlneDex.Entities.Marketplace.TenderingSupport.BusinessItemLine NextPriceListLine { get; set; }
     }
 }

@@ -2,6 +2,7 @@ using AlneDex.Services.Community.Contracts.Tendering;
 using System;
 using System.Web;
 using System.Web.Mvc;
+using AlneDex.BLTemplate.Services.Contracts.DataSheet;
 using AlneDex.Services.Marketplace.Contracts.DataSheet;
 using AlneDex.Services.Marketplace.Contracts.TenderingSupport;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
@@ -9,6 +10,7 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using AlneDex.DataSheetManager.DataSheet.Controllers.Generated;
 using AlneDex.DataSheetManager.DataSheet.Models;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
+using BusinessItemLineValuePropertyTypeDataContract = AlneDex.Services.Community.Contracts.Tendering.BusinessItemLineValuePropertyTypeDataContract;
 
 namespace AlneDex.DataSheetManager.DataSheet.Controllers
 {
