@@ -5,6 +5,7 @@ using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
+using Fenlalio.CommonLibrary.MvcLib.JavaScript.Plugins.jQuery;
 using Fenlalio.CommonLibrary.MvcLib.JavaScript.Plugins.MathEngine;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;

@@ -11,6 +11,7 @@ using AlneDex.DataSheetManager.DataSheet.Controllers.Generated;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;
 using Fenlalio.CommonLibrary.MvcLib.JavaScript.Elements;
+using Fenlalio.CommonLibrary.MvcLib.JavaScript.Plugins.jQuery;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using AlneDex.DataSheetManager.DataSheet.RowCreators.DataSheetBase.RowCreatorsBase;

@@ -34,6 +34,12 @@ namespace Fenlalio.CommonLibrary.Collections
             get { return this; }
         }
 
+        /// <summary>The items (the list itself, as a message's list of items gives them).</summary>
+        public CustomList<T> Items
+        {
+            get { return this; }
+        }
+
         /// <summary>Set on a page of a longer result when more items follow.</summary>
         public bool HasMoreEntities { get; set; }
 

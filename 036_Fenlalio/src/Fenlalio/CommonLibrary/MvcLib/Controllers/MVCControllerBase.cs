@@ -236,6 +236,22 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
             return model == null ? null : model.GetElementData(key);
         }
 
+        /// <summary>Whether element data is kept under the key, for this request or in the page's model.</summary>
+        public bool HasElementData(string key)
+        {
+            if (ViewData["ElementData." + key] != null)
+                return true;
+            var instance = this as MVCInstanceControllerBase;
+            var model = instance == null ? null : instance.UntypedModel;
+            return model != null && model.HasElementData(key);
+        }
+
+        /// <summary>The element data kept under the key (see GetElementData), as the element's data type.</summary>
+        public T GetElementData<T>(string key)
+        {
+            return (T)GetElementData(key);
+        }
+
         /// <summary>The screen codes the bread crumb may show.</summary>
         public virtual List<string> BreadCrumbAvailabledScreenCodes()
         {
@@ -435,6 +451,31 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
             AddMessageToPanel(MessageType.Error, message);
         }
 
+        /// <summary>Adds each validation error given as plain text to the panel.</summary>
+        public void AddGenericValidationErrorMessages(IEnumerable<string> messages)
+        {
+            if (messages == null)
+                return;
+            foreach (string message in messages)
+                AddGenericValidationErrorMessage(message);
+        }
+
+        /// <summary>Adds the messages a service answered with to the panel: warnings as warnings, errors as errors, blockers as blocking errors.</summary>
+        public void AddMessagesToPanel(IEnumerable<Entities.Common.ValidationMessageObject> messages)
+        {
+            if (messages == null)
+                return;
+            foreach (Entities.Common.ValidationMessageObject message in messages)
+            {
+                if (message == null)
+                    continue;
+                MessageType type = message.Type == Entities.Common.ValidationMessageTypeEnum.Warning ? MessageType.Warning
+                    : message.Type == Entities.Common.ValidationMessageTypeEnum.Blocker ? MessageType.BlockingError
+                    : MessageType.Error;
+                AddMessageToPanel(type, message.MessageText);
+            }
+        }
+
         /// <summary>Writes a rebuilt table row back to the page.</summary>
         public void WriteRow(TextWriter writer, MVCViewElement row)
         {
@@ -614,6 +655,19 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
         {
             string url = ViewElements.Triggers.MVCViewArgumentValue.Quote(Helpers.MVCHelper.CreateUrl(modelKey, areaName, controllerName, actionName, false, true, routeValues));
             return Content("<script>if(window.opener){window.opener.location.href=" + url + ";}window.close();</script>", "text/html");
+        }
+
+        /// <summary>
+        /// Has the screen that opened this modal one (the model of openerModelKey) run an action with the given route values,
+        /// the modal staying open: the opener posts to the action and runs the scripts its answer writes.
+        /// </summary>
+        protected void CallOpenerActionFromModal(string areaName, string controllerName, string actionName, string openerModelKey, IDictionary<string, object> parameters)
+        {
+            string url = ViewElements.Triggers.MVCViewArgumentValue.Quote(Helpers.MVCHelper.CreateUrl(openerModelKey, areaName, controllerName, actionName, true, true, parameters));
+            using (TextWriter writer = CreateHtmlTextWriter())
+            {
+                WriteScript("(function(){var o=window.opener||window.parent;if(o&&o!==window&&o.jQuery){o.jQuery.ajax({url:" + url + ",type:'POST',dataType:'html',success:function(h){o.jQuery('body').append(h);}});}})();", writer);
+            }
         }
 
         /// <summary>Whether a date box checks the dates entered against the working hours; the screens that do override this.</summary>
@@ -849,6 +903,18 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
                 foreach (TViewModel item in items)
                     result.Add(item);
             return result;
+        }
+
+        /// <summary>
+        /// Tells the page to drop the view models it keeps (the ones it posts back for GetViewModels), once the controller
+        /// no longer needs them.
+        /// </summary>
+        public void WriteClearViewModelsInstruction()
+        {
+            using (TextWriter writer = CreateHtmlTextWriter())
+            {
+                WriteScript("if(typeof ClearViewModels=='function'){ClearViewModels();}", writer);
+            }
         }
 
         /// <summary>Stops a request that changes what the user may not change (403).</summary>

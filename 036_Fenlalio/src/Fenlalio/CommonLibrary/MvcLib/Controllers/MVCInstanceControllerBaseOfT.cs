@@ -76,6 +76,17 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
             }
         }
 
+        /// <summary>Gives the model a new key of its own (and keeps it in the session under that key, when there is one).</summary>
+        public void CreateModelKey()
+        {
+            T current = model;
+            if (current == null)
+                return;
+            current.ModelKey = new Expressions.StringValueWrapper(Guid.NewGuid().ToString("N"));
+            if (ModelStorageEnabled && Session != null)
+                Session["Model:" + current.ModelKey.Value] = current;
+        }
+
         public bool AvoidInitializingElements { get; set; }
 
         public bool AvoidCallingInitTransaction { get; set; }

@@ -18,5 +18,15 @@ namespace Fenlalio.CommonLibrary.MvcLib.Expressions
         {
             get { return TranslatorManager.GetSentenceValue(ScreenCode, ScopeCode, DefaultValue != null && DefaultValue.HasValue ? DefaultValue.Value : null); }
         }
+
+        /// <summary>The sentence as a format text ({0}, {1}...) filled with the texts of the given values.</summary>
+        public StringFormatValueWrapper GetFormatString(params IValueWrapper<string>[] values)
+        {
+            StringFormatValueWrapper format = new StringFormatValueWrapper { Format = this };
+            if (values != null)
+                foreach (IValueWrapper<string> value in values)
+                    format.Values.Add(value);
+            return format;
+        }
     }
 }

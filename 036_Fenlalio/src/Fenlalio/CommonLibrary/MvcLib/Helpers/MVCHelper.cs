@@ -87,6 +87,20 @@ namespace Fenlalio.CommonLibrary.MvcLib.Helpers
         }
 
         /// <summary>
+        /// The URL of an action called back from a page with its saved state (saveState: the page's model key goes with
+        /// it, so the action works on that model) whose answer is part of a page (partial: partial argument); the
+        /// parameters are its (encoded) arguments. Callers name saveState and partial (the bool forms above keep the
+        /// positional calls).
+        /// </summary>
+        public static string CreateUrl(string modelKey, string areaName, string controllerName, string actionName, bool? saveState, bool? partial, IDictionary<string, object> parameters)
+        {
+            string url = CreateUrl(modelKey, areaName, controllerName, actionName, saveState == true, true, parameters);
+            if (partial == true)
+                url += (url.Contains("?") ? "&" : "?") + "partial=true";
+            return url;
+        }
+
+        /// <summary>
         /// The arguments of a URL's query string, in order: each name with its decoded value as a
         /// string wrapper; an empty list when the URL has none.
         /// </summary>

@@ -49,5 +49,22 @@ namespace Fenlalio.CommonLibrary.MvcLib.Models
         }
 
         public abstract object Clone();
+
+        /// <summary>
+        /// A copy of the model: with deep, one that shares nothing with it (its values and child nodes copied too,
+        /// through serialization); otherwise the copy Clone gives.
+        /// </summary>
+        public object Clone(bool deep)
+        {
+            if (!deep)
+                return Clone();
+            using (System.IO.MemoryStream stream = new System.IO.MemoryStream())
+            {
+                System.Runtime.Serialization.Formatters.Binary.BinaryFormatter formatter = new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter();
+                formatter.Serialize(stream, this);
+                stream.Position = 0;
+                return formatter.Deserialize(stream);
+            }
+        }
     }
 }

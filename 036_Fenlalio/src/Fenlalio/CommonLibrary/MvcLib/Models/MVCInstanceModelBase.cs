@@ -13,11 +13,11 @@ namespace Fenlalio.CommonLibrary.MvcLib.Models
         protected MVCInstanceModelBase()
         {
             DisplayViewAsPopup = new ValueWrapper<bool?>(false);
-            ModelKey = new ValueWrapper<string>(Guid.NewGuid().ToString("N"));
+            ModelKey = new StringValueWrapper(Guid.NewGuid().ToString("N"));
         }
 
         /// <summary>The key the page's model is known by in the URLs of its actions.</summary>
-        public ValueWrapper<string> ModelKey { get; set; }
+        public StringValueWrapper ModelKey { get; set; }
 
         public IValueWrapper<string> CurrentPageName { get; set; }
 

@@ -158,6 +158,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.STS
         /// <summary>The user's name as shown on pages and printed documents.</summary>
         public string DisplayName { get; set; }
 
+        /// <summary>The format the user exports lists and price lists in (the user's own setting).</summary>
+        public Fenlalio.CommonLibrary.Entities.Common.ExportFormatEnum ExportFormat { get; set; }
+
         /// <summary>The id of the user's account in the application.</summary>
         public long CurrentAppUserId { get; set; }
 

@@ -22,7 +22,13 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
             OriginalValue = value;
         }
 
-        public virtual T Value { get; set; }
+        private T value;
+
+        public virtual T Value
+        {
+            get { return value; }
+            set { this.value = value; }
+        }
 
         public T OriginalValue { get; set; }
 
@@ -67,16 +73,38 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
         /// <summary>
         /// Sets the model attribute's value from its owner (a parent screen hands its settings to an
         /// included screen's model this way). Without overrideExisting a value the node already has
-        /// stays; unless markAsDirty, the value is also the node's original one, so a handed-down
-        /// setting does not count as a change.
+        /// stays. The value is also the node's original one, so a handed-down setting does not count
+        /// as a change.
         /// </summary>
-        public void SetAttributeValue(T value, bool overrideExisting = true, bool markAsDirty = false)
+        public void SetAttributeValue(T value, bool overrideExisting = true)
         {
             if (!overrideExisting && HasValue)
                 return;
             Value = value;
-            if (!markAsDirty)
-                OriginalValue = value;
+            OriginalValue = value;
+        }
+
+        /// <summary>
+        /// Sets the model attribute's value from its owner, as the other form does (always overriding): with
+        /// setValuesByReference the node holds the given value itself (a handed model is shared with the owner),
+        /// otherwise a copy of it when the value can be copied (ICloneable). With useSettersIfExists the value goes
+        /// through the node's Value setter (what a derived node's setter does runs too); otherwise it is stored as
+        /// the node's value directly. Either way it is also the original value (not a change).
+        /// </summary>
+        public void SetAttributeValue(T value, bool setValuesByReference, bool useSettersIfExists)
+        {
+            T newValue = value;
+            if (!setValuesByReference)
+            {
+                ICloneable cloneable = value as ICloneable;
+                if (cloneable != null)
+                    newValue = (T)cloneable.Clone();
+            }
+            if (useSettersIfExists)
+                Value = newValue;
+            else
+                this.value = newValue;
+            OriginalValue = newValue;
         }
 
         public void SetAsRequired()

@@ -13,6 +13,19 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree
 
         public T Model { get; set; }
 
+        /// <summary>The row's identifier: the one set, else the model's key in the tree (GetFlatTreeUniqueCode).</summary>
+        public override string Identifier
+        {
+            get { return base.Identifier ?? GetFlatTreeUniqueCode(); }
+            set { base.Identifier = value; }
+        }
+
+        /// <summary>The key of the model's row in the tree (the model's GetFlatTreeUniqueCode); null without a model.</summary>
+        public string GetFlatTreeUniqueCode()
+        {
+            return GetNodeUniqueCode(Model);
+        }
+
         public override void Dispose()
         {
             Model = default(T);

@@ -99,7 +99,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree
         }
 
         /// <summary>Sets each child row's Index to its position.</summary>
-        protected void ReindexChildRows()
+        protected internal void ReindexChildRows()
         {
             if (AllChildRows == null)
                 return;

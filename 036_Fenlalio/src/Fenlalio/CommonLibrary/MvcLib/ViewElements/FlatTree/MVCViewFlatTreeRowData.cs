@@ -161,7 +161,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree
             }
         }
 
-        private void AddShownRowClientIds(List<string> ids)
+        internal void AddShownRowClientIds(List<string> ids)
         {
             if (AllChildRows == null)
                 return;

@@ -1,6 +1,7 @@
+using Fenlalio.CommonLibrary.MvcLib.JavaScript.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 
-namespace Fenlalio.CommonLibrary.MvcLib.JavaScript.Elements
+namespace Fenlalio.CommonLibrary.MvcLib.JavaScript.Plugins.jQuery
 {
     /// <summary>
     /// Binds a script function (Method, e.g. Engine.onChange) to an event (Trigger, e.g. change) of the elements the
