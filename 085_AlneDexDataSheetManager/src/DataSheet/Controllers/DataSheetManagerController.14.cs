@@ -225,8 +225,8 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers
                     // the values returned for this identifier. The icon cell then redraws from
                     // them.
                     tag.ValidationState = new Mvc.Marketplace.TenderingSupport.Models.QuestionStateValueNode() { Value = itemToRefresh.State };
-                    tag.ValidationMessages = itemToRefresh.Messages;
-                    tag.RequiresEvidenceDescription = itemToRefresh.EvidenceDesc;
+                    tag.ValidationMessages = (StringValueNode) itemToRefresh.Messages;
+                    tag.RequiresEvidenceDescription = (StringValueNode) itemToRefresh.EvidenceDesc;
 
                     this.RefreshIconCell(rowData);
                 }

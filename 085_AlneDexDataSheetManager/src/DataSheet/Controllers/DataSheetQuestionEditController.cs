@@ -322,7 +322,7 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers {
 			
 			// Only on add does a price list take its initial line count from the buyer model, and
 			// only when AddDefaultLines is true. An unset NumberQuestionsLines gives 0.
-			if (base.Model.InitAction == AlneDex.Mvc.Marketplace.DataSheet.Enumerations.DataSheetDataContainerEditActionTypeDataContract.DataSheetQuestionAdd) {
+			if (base.Model.InitAction == AlneDex.DataSheetManager.DataSheet.Models.DataSheetQuestionEditInitActionEnum.Add) {
 				if (questionType == AlneDex.Services.Marketplace.Contracts.TenderingSupport.BusinessItemPimTypeDataContract.PriceList) {
 					AlneDex.DataSheetManager.TenderingSupport.Models.PriceListQuestionBuyerModel priceListQuestionBuyerModel = GetModelInstance<AlneDex.DataSheetManager.TenderingSupport.Models.PriceListQuestionBuyerModel>(base.Model.PriceListQuestionBuyerModelKey.Value);
 					if (priceListQuestionBuyerModel.AddDefaultLines.Value.Value) {

@@ -22,7 +22,7 @@ namespace AlneDex.DataSheetManager.DataSheet.FlatTree
     /// Adds the support for the datasheet flat tree.
     /// </summary>
     [Serializable]
-    public class DataSheetFlatTreeData : MVCViewFlatTreeData
+    public partial class DataSheetFlatTreeData : MVCViewFlatTreeData
     {
         #region Fields
 

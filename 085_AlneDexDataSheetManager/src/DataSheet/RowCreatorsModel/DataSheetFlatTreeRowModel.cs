@@ -10,7 +10,7 @@ namespace AlneDex.DataSheetManager.DataSheet.RowCreatorsModel
     /// IDataSheetFlatTreeRowModel.
     /// </summary>
     [Serializable()]
-    public class DataSheetFlatTreeRowModel<T> : FlatTreeRowModelBase<T>, IDataSheetFlatTreeRowModel where T : Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree.IMVCViewFlatTreeNode
+    public partial class DataSheetFlatTreeRowModel<T> : FlatTreeRowModelBase<T>, IDataSheetFlatTreeRowModel where T : Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree.IMVCViewFlatTreeNode
     {
         // Serializable Field
         public String ModelKey { get; set; }

@@ -35,9 +35,9 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
                 // Visibility is a lambda and is checked at render time, but IsEnabled is read from
                 // the model now, so it keeps the summary-displayed state as it stood at
                 // construction.
-                _lnkDataSheetView = new MVCViewLink() { Controller = this, Id = "lnkDataSheetView", CssClass = "DataSheetSummaryLink",IsVisible = () => Model.CurrentDivision.HasValue && Model.DivisionInformations.Count() > 0,IsEnabled = Model.DataSheetSummaryDisplayed.Value.Value  };
+                _lnkDataSheetView = new MVCViewLink() { Controller = this, Id = "lnkDataSheetView", CssClass = "DataSheetSummaryLink",IsVisible = new DelegateValueWrapper<bool?>(() => Model.CurrentDivision.HasValue && Model.DivisionInformations.Count() > 0),IsEnabled = Model.DataSheetSummaryDisplayed.Value.Value  };
                 _lnkDataSheetView.Text = InitializePerspectivePlaceholderValue("QuestionnaireEditView",_lnkDataSheetView);
-                _lnkDataSheetView.OpenInNewWindow = () => false;
+                _lnkDataSheetView.OpenInNewWindow = new DelegateValueWrapper<bool>(() => false);
                 _lnkDataSheetView.HelpText = InitializePerspectivePlaceholderHelpText("QuestionnaireEditView");
                 _lnkDataSheetView.Title = InitializePerspectivePlaceholderToolTip("QuestionnaireEditView");
 
@@ -124,7 +124,7 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
 					selDivisionsNavigation.Width = new Unit("700px");
 					// Shown only while the summary is not displayed and at least one section
 					// exists, so the drop-down and the summary state exclude each other.
-					selDivisionsNavigation.IsVisible = () => !Model.DataSheetSummaryDisplayed.Value.Value && Model.DivisionInformations.Count() > 0;
+					selDivisionsNavigation.IsVisible = new DelegateValueWrapper<bool?>(() => !Model.DataSheetSummaryDisplayed.Value.Value && Model.DivisionInformations.Count() > 0);
 					// Enabled only with two or more sections; with a single section there is
 					// nothing to switch to. This is evaluated once, at construction.
 					selDivisionsNavigation.IsEnabled = Model.DivisionInformations.HasValue && Model.DivisionInformations.Value.Count() > 1;

@@ -7,22 +7,13 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;
 namespace AlneDex.DataSheetManager.DataSheet.RowCreatorsManager.Base
 {
     /// <summary>Makes the flat tree row creators of one kind of data sheet (buyer request, supplier reply, contract ...) for its row models.</summary>
-    public interface IDataSheetRowCreatorsManager
+    public interface IDataSheetRowCreatorsManager : IRowCreatorsManager
     {
-        Boolean UseCustomTreeHeader();
-
         IMVCViewFlatTreeHeaderRowCreator CreateFlatTreeHeaderRowCreator(IMVCViewFlatTreeNode headerNode);
-
-        IMVCViewFlatTreeHeaderRowCreator CreateFlatTreeHeaderRowCreator(IMVCViewFlatTreeNode headerNode, MVCModelBase model);
 
         IMVCViewFlatTreeRowCreator CreateRowCreator(IMVCViewFlatTreeNode rowModel, IMVCViewFlatTreeRowCreator parentRow);
 
-        CustomList<IMVCViewFlatTreeRowCreator> CreateRowCreator(List<IMVCViewFlatTreeNode> rowModels, IMVCViewFlatTreeRowCreator parentRow, MVCModelBase model);
-
-        IMVCViewFlatTreeRowCreator CreateRowCreator(IMVCViewFlatTreeNode rowModel, IMVCViewFlatTreeRowCreator parentRow, MVCModelBase model);
-
         IMVCViewFlatTreeRowCreator CreateHeaderRowCreator(IMVCViewFlatTreeNode rowModel, IMVCViewFlatTreeRowCreator parentRow);
 
-        IMVCViewFlatTreeRowCreator CreateHeaderRowCreator(IMVCViewFlatTreeNode rowModel, IMVCViewFlatTreeRowCreator parentRow, MVCModelBase model);
     }
 }
