@@ -156,7 +156,7 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers
         {
             if (modelUpdates != null && modelUpdates.Count > 0)
             {
-                foreach (var item in modelUpdates)
+                foreach (var item in modelUpdates.Items)
                 {
                     BusinessItemOutlineModel model =
                         TenderingSupportModelsAdapter.Transform(null, item);
@@ -170,7 +170,7 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers
         {
             if (modelUpdates != null && modelUpdates.Count > 0)
             {
-                foreach (var item in modelUpdates)
+                foreach (var item in modelUpdates.Items)
                 {
                     BusinessItemLineModel model =
    TenderingSupportModelsAdapter.Transform(null, item);

@@ -208,7 +208,7 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers {
 			// Without an engine for this sheet type nothing is removed, not even the checkbox
 			// refresh.
 			if (engine != null && modelsToRemove != null && modelsToRemove.Count > 0) {
-				foreach (var item in modelsToRemove) {
+				foreach (var item in modelsToRemove.Items) {
 					// Service identifiers are normalized first, since tree rows are keyed by the
 					// flat-tree form of the identifier.
 					var flatTreeNodeId = NormalizeFlatTreeNodeUniqueIdentifier(item.Identifier);
