@@ -13,5 +13,11 @@ namespace AlneDex.Mvc.Marketplace.DataSheet.Models
         public DataSheetDivisionInformationModelValueNode(DataSheetDivisionInformationModel value) : base(value)
         {
         }
+
+        /// <summary>The division's identifier, read through the node (the summary looks divisions up by it).</summary>
+        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode Identifier
+        {
+            get { return Value == null ? null : Value.Identifier; }
+        }
     }
 }

@@ -18,6 +18,8 @@ namespace AlneDex.Mvc.Marketplace.DataSheet.Models
             AddChildNode(BusinessItemLineId);
             BusinessItemId = new Int64ValueNode();
             AddChildNode(BusinessItemId);
+            ItemType = new SelectionItemTypeValueNode();
+            AddChildNode(ItemType);
         }
 
         public virtual Int64ValueNode Id { get; protected set; }
@@ -30,5 +32,8 @@ namespace AlneDex.Mvc.Marketplace.DataSheet.Models
 
         /// <summary>The id of the question (business item) the selected outline holds.</summary>
         public virtual Int64ValueNode BusinessItemId { get; protected set; }
+
+        /// <summary>The kind of item selected (an item line, an outline, a question ...).</summary>
+        public virtual SelectionItemTypeValueNode ItemType { get; protected set; }
     }
 }

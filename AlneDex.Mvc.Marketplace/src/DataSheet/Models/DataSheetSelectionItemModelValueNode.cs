@@ -30,5 +30,10 @@ namespace AlneDex.Mvc.Marketplace.DataSheet.Models
         {
             get { return Value == null ? null : Value.BusinessItemId; }
         }
+
+        public SelectionItemTypeValueNode ItemType
+        {
+            get { return Value == null ? null : Value.ItemType; }
+        }
     }
 }

@@ -20,6 +20,9 @@ namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models
         /// <summary>The kind of value (a date value is converted to the user's time zone when edited).</summary>
         public BusinessItemLineValueTypeValueNode Type { get; set; } = new BusinessItemLineValueTypeValueNode();
 
+        /// <summary>The property of the line the value is kept for (its text, a picklist's choice, a quantity ...).</summary>
+        public BusinessItemLineValuePropertyTypeValueNode PropertyType { get; set; } = new BusinessItemLineValuePropertyTypeValueNode();
+
         public override object Clone()
         {
             return MemberwiseClone();

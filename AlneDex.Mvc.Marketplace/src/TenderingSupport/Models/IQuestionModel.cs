@@ -24,5 +24,7 @@ namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models
         BooleanValueNode IsExtra { get; }
 
         StringValueNode Content { get; }
+
+        BooleanValueNode IsMandatory { get; }
     }
 }

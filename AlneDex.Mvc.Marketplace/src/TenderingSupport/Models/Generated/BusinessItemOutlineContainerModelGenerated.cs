@@ -22,6 +22,8 @@ namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated
             AddChildNode(IsEditable);
             FirstChildLine = new StringValueNode();
             AddChildNode(FirstChildLine);
+            Confirmed = new BooleanValueNode();
+            AddChildNode(Confirmed);
         }
 
         /// <summary>The division's name, as the division edit dialog edits it.</summary>
@@ -41,6 +43,9 @@ namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated
 
         /// <summary>The division's first outline, from which its outlines are read.</summary>
         public virtual StringValueNode FirstChildLine { get; protected set; }
+
+        /// <summary>Whether the division is confirmed (the sheet is then shown read-only).</summary>
+        public virtual BooleanValueNode Confirmed { get; protected set; }
 
         public override object Clone()
         {

@@ -21,6 +21,8 @@ namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated
             AddChildNode(ChangedOnDocument);
             BusinessItemOutlineContainerOutlinesId = new Int64ValueNode();
             AddChildNode(BusinessItemOutlineContainerOutlinesId);
+            Type = new OutlineTypeValueNode();
+            AddChildNode(Type);
         }
 
         public StringValueNode LotCode { get; set; }
@@ -51,5 +53,8 @@ namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated
 
         /// <summary>The id of the division (outline container) the outline belongs to.</summary>
         public virtual Int64ValueNode BusinessItemOutlineContainerOutlinesId { get; protected set; }
+
+        /// <summary>The kind of outline (a section, a question ...): which row the sheet shows for it.</summary>
+        public virtual OutlineTypeValueNode Type { get; protected set; }
     }
 }
