@@ -87,6 +87,9 @@ using AlneDex.BusinessItemLibrary.MVC.MVCViewElements;
             _properties.Add(DocumentDisplayModeType.Chapter, chapterProperties);
             _properties.Add(DocumentDisplayModeType.Summary, grandTotalProperties);
             _properties.Add(DocumentDisplayModeType.Billing, billings);
+            // The header of the lines of a document in edition shows the item lines' properties.
+            _properties.Add(DocumentDisplayModeType.Edit, itemProperties);
+            _properties.Add(DocumentDisplayModeType.DocumentEdit, itemProperties);
         }
 
         public MVCViewElement CreateHeaderLineViewElement(string configurationName, DocumentDisplayModeType displayTarget, string screenConfigurationName, IBusinessItemSetUpDataSource setUpDataSource, DocumentsType lineOrigin, MVCControllerBase ctrl) {

@@ -39,6 +39,8 @@ namespace AlneDex.BusinessItemLibrary.MVC
         BellowDescription,
         MeasuresAndQuantities,
         Prices,
+        Description_Left,
+        ExtraContent,
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
@@ -50,6 +52,8 @@ namespace AlneDex.BusinessItemLibrary.MVC
         Summary,
         Chapter,
         Billing,
+        Edit,
+        DocumentEdit,
     }
 
     public enum ElementMode
@@ -212,6 +216,8 @@ namespace AlneDex.BusinessItemLibrary.MVC
         EAuction,
         ManualProcurementContract,
         EAuctionProcedure,
+        Demand,
+        ItemReception,
     }
 
     [System.FlagsAttribute()]

@@ -171,8 +171,18 @@ namespace AlneDex.BusinessItemLibrary.MVC.MVCViewElements {
                     // An empty cell keeps the following zones aligned with their columns.
                     MVCViewElementCollection elements;
 
+                    // The description cell starts with what goes at its left (Description_Left).
+                    if (zone == LayoutZoneType.Description && this.ItemElements.TryGetValue(LayoutZoneType.Description_Left, out elements) && elements.Count > 0) {
+                        cell.ChildElements.AddRange(elements);
+                    }
+
                     // Then display all the elements that were supposed to contribute to this zone
                     if (this.ItemElements.TryGetValue(zone, out elements) && elements.Count > 0) {
+                        cell.ChildElements.AddRange(elements);
+                    }
+
+                    // The line's extra content (its comments) goes last in the description cell.
+                    if (zone == LayoutZoneType.Description && this.ItemElements.TryGetValue(LayoutZoneType.ExtraContent, out elements) && elements.Count > 0) {
                         cell.ChildElements.AddRange(elements);
                     }
                 }
