@@ -30,6 +30,12 @@ namespace AlneDex.Mvc.Marketplace.DataSheet.Models
             return Transform<DataSheetSelectionItemModel>(model, (object)source);
         }
 
+        /// <summary>The total values (a new list when null) filled from the service's total values entities.</summary>
+        public static NodeBase<DataSheetTotalValuesModelValueNode> Transform(NodeBase<DataSheetTotalValuesModelValueNode> model, Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Marketplace.DataSheet.DataSheetTotalValues> source)
+        {
+            return Transform<NodeBase<DataSheetTotalValuesModelValueNode>>(model ?? new NodeBase<DataSheetTotalValuesModelValueNode>(), (object)source);
+        }
+
         /// <summary>
         /// The template as the data sheet service takes it to save: a new template entity whose members take the
         /// values of the model's nodes of the same name. Null for a null model.

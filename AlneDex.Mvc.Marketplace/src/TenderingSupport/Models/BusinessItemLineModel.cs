@@ -1,4 +1,6 @@
 using System;
+using System.Linq;
+using AlneDex.BusinessItemLibrary.MVC;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated;
 using AlneDex.Services.Marketplace.Contracts.TenderingSupport;
 
@@ -30,6 +32,36 @@ namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models
         public BusinessItemLineModel Transform(BusinessItemLineDataContract line)
         {
             return TenderingSupportModelsAdapter.Transform(new BusinessItemLineModel(), line);
+        }
+
+        /// <summary>The line's value kept under the key given (a property's name); null when the line has none.</summary>
+        public BusinessItemLineValueModelValueNode GetValue(string key)
+        {
+            if (Values == null || !Values.HasValue)
+                return null;
+            return Values.Value.FirstOrDefault(v => v.HasValue && v.Value.Key.Value == key);
+        }
+
+        /// <summary>
+        /// The display mode of the business item configuration the line is shown with, by its kind: a chapter's,
+        /// a total's (summary), a billing line's, else an item's.
+        /// </summary>
+        public DocumentDisplayModeType GetDisplayTarget()
+        {
+            ItemLineTypeDataContract? itemType = ItemType == null ? null : ItemType.Value;
+            switch (itemType)
+            {
+                case ItemLineTypeDataContract.Chapter:
+                case ItemLineTypeDataContract.CHAPTER:
+                    return DocumentDisplayModeType.Chapter;
+                case ItemLineTypeDataContract.Total:
+                case ItemLineTypeDataContract.GrandTotal:
+                    return DocumentDisplayModeType.Summary;
+                case ItemLineTypeDataContract.BillingLine:
+                    return DocumentDisplayModeType.Billing;
+                default:
+                    return DocumentDisplayModeType.Item;
+            }
         }
 
         public override object Clone()

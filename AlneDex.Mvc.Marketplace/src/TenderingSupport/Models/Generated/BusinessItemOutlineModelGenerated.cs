@@ -23,6 +23,8 @@ namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated
             AddChildNode(BusinessItemOutlineContainerOutlinesId);
             Type = new OutlineTypeValueNode();
             AddChildNode(Type);
+            TotalValues = new DataSheetTotalValuesModelValueNodeCollectionValueNode();
+            AddChildNode(TotalValues);
         }
 
         public StringValueNode LotCode { get; set; }
@@ -56,5 +58,8 @@ namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated
 
         /// <summary>The kind of outline (a section, a question ...): which row the sheet shows for it.</summary>
         public virtual OutlineTypeValueNode Type { get; protected set; }
+
+        /// <summary>The outline's totals, one per lot.</summary>
+        public virtual DataSheetTotalValuesModelValueNodeCollectionValueNode TotalValues { get; protected set; }
     }
 }
