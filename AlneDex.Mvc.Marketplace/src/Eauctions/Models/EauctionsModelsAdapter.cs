@@ -30,5 +30,29 @@ namespace AlneDex.Mvc.Marketplace.Eauctions.Models
                 target.AddChildNode(new EAuctionBiddersMinimumBidModelValueNode(Transform(null, item)));
             return target;
         }
+
+        /// <summary>
+        /// The bidders' minimum bids as the e-auctions service takes them to save: each row's bid and business card
+        /// (and the bidder's company code, from its card). An empty list for a null node.
+        /// </summary>
+        public static CustomList<EAuctionBiddersMinimumBid> Transform(NodeBase<EAuctionBiddersMinimumBidModelValueNode> source)
+        {
+            var result = new CustomList<EAuctionBiddersMinimumBid>();
+            if (source == null)
+                return result;
+            foreach (var node in source)
+            {
+                if (node == null || !node.HasValue)
+                    continue;
+                var card = node.Value.CompanyBusinessCard == null ? null : node.Value.CompanyBusinessCard.Value;
+                result.Add(new EAuctionBiddersMinimumBid
+                {
+                    Bid = node.Value.Bid == null ? null : node.Value.Bid.Value,
+                    CompanyCode = card == null ? null : card.CompanyCode,
+                    CompanyBusinessCard = card == null ? null : Fenlalio.CommonLibrary.Services.Implementation.Businesscards.BusinesscardsServiceAdapter.Transform(card),
+                });
+            }
+            return result;
+        }
     }
 }

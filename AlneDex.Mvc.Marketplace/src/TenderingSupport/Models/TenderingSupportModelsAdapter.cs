@@ -143,6 +143,18 @@ namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models
             return Transform<BusinessItemOutlineModel>(model, (object)source);
         }
 
+        /// <summary>The outlines (a new list when null) filled from the service's outline entities.</summary>
+        public static NodeBase<BusinessItemOutlineModelValueNode> Transform(NodeBase<BusinessItemOutlineModelValueNode> model, Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Marketplace.TenderingSupport.BusinessItemOutline> source)
+        {
+            return Transform<NodeBase<BusinessItemOutlineModelValueNode>>(model ?? new NodeBase<BusinessItemOutlineModelValueNode>(), (object)source);
+        }
+
+        /// <summary>The division (outline container; a new model when null) filled from the service's division entity.</summary>
+        public static BusinessItemOutlineContainerModel Transform(BusinessItemOutlineContainerModel model, AlneDex.Entities.Marketplace.TenderingSupport.BusinessItemOutlineContainer source)
+        {
+            return Transform<BusinessItemOutlineContainerModel>(model, (object)source);
+        }
+
         /// <summary>The outlines (a new list when null) filled from the service's outlines.</summary>
         public static NodeBase<BusinessItemOutlineModelValueNode> Transform(NodeBase<BusinessItemOutlineModelValueNode> model, CustomListDataContract<BusinessItemOutlineDataContract> source)
         {

@@ -18,6 +18,7 @@ using AlneDex.Mvc.Marketplace.DataSheet;
 using AlneDex.Mvc.Marketplace;
 using AlneDex.Services.Marketplace.Contracts;
 using AlneDex.Mvc.Marketplace.DataSheet.Models;
+using AlneDex.Mvc.Marketplace.OpportunityBudget.Models;
 using AlneDex.Services.Marketplace.Contracts.DataSheet;
 using AlneDex.BLTemplate.Services.Contracts.DataSheet;
 using AlneDex.BLTemplate.Services.Contracts.DataSheet.Generated;
