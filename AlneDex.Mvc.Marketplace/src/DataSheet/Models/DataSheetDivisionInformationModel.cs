@@ -12,6 +12,12 @@ namespace AlneDex.Mvc.Marketplace.DataSheet.Models
         /// <summary>The division's totals, one per lot.</summary>
         public DataSheetTotalValuesModelValueNodeCollectionValueNode TotalValues { get; set; } = new DataSheetTotalValuesModelValueNodeCollectionValueNode();
 
+        /// <summary>Takes the division's changed values from the update the service sent (the nodes of the same name).</summary>
+        public void SimpleUpdate(AlneDex.Mvc.Marketplace.TenderingSupport.Models.BusinessItemOutlineContainerModel updates)
+        {
+            AlneDex.Mvc.Marketplace.TenderingSupport.Models.TenderingSupportModelsAdapter.CopyValues(this, updates);
+        }
+
         /// <summary>The division's model key in the page's model storage (as its total values name their owner).</summary>
         public string GetModelKey()
         {

@@ -45,6 +45,22 @@ namespace AlneDex.Mvc.Marketplace.DataSheet.Models
                 LotsInformation.Value.RemoveChildNode(lotInformation);
         }
 
+        /// <summary>
+        /// Counts questions just added to the division: they are new, so they count as questions and as incomplete
+        /// ones, in the division's totals and in their lot's (when they have a listed lot).
+        /// </summary>
+        public void QuestionsAdded(int questionsAdded, Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode questionLotCode)
+        {
+            TotalQuestions.Value = TotalQuestions.Value.GetValueOrDefault() + questionsAdded;
+            TotalIncompleteQuestions.Value = TotalIncompleteQuestions.Value.GetValueOrDefault() + questionsAdded;
+            var lotInformation = questionLotCode != null && questionLotCode.HasValue ? FindLot(questionLotCode.Value) : null;
+            if (lotInformation != null)
+            {
+                lotInformation.Value.TotalQuestions.Value = lotInformation.Value.TotalQuestions.Value.GetValueOrDefault() + questionsAdded;
+                lotInformation.Value.TotalIncompleteQuestions.Value = lotInformation.Value.TotalIncompleteQuestions.Value.GetValueOrDefault() + questionsAdded;
+            }
+        }
+
         private DataSheetDivisionLotInformationModelValueNode FindLot(string lotIdentifier)
         {
             return LotsInformation.HasValue ? LotsInformation.Value.FirstOrDefault(l => l.HasValue && l.Value.Identifier.Value == lotIdentifier) : null;

@@ -20,6 +20,8 @@ namespace AlneDex.Mvc.Marketplace.DataSheet.Models
             AddChildNode(BusinessItemId);
             ItemType = new SelectionItemTypeValueNode();
             AddChildNode(ItemType);
+            Type = new SelectionTypeValueNode();
+            AddChildNode(Type);
         }
 
         public virtual Int64ValueNode Id { get; protected set; }
@@ -35,5 +37,8 @@ namespace AlneDex.Mvc.Marketplace.DataSheet.Models
 
         /// <summary>The kind of item selected (an item line, an outline, a question ...).</summary>
         public virtual SelectionItemTypeValueNode ItemType { get; protected set; }
+
+        /// <summary>How the item is selected (included, excluded, with its children ...).</summary>
+        public virtual SelectionTypeValueNode Type { get; protected set; }
     }
 }

@@ -35,5 +35,10 @@ namespace AlneDex.Mvc.Marketplace.DataSheet.Models
         {
             get { return Value == null ? null : Value.ItemType; }
         }
+
+        public SelectionTypeValueNode Type
+        {
+            get { return Value == null ? null : Value.Type; }
+        }
     }
 }

@@ -7,5 +7,10 @@ namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models
     [Serializable]
     public class BusinessItemOutlineContainerModel : BusinessItemOutlineContainerModelGenerated
     {
+        /// <summary>Takes the division's changed values (name, label, description, flags ...) from the update the service sent; its outlines stay.</summary>
+        public void SimpleUpdate(BusinessItemOutlineContainerModel updates)
+        {
+            TenderingSupportModelsAdapter.CopyValues(this, updates);
+        }
     }
 }

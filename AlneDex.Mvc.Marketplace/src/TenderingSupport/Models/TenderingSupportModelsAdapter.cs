@@ -190,6 +190,37 @@ namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models
         /// A new entity of the type whose members (plain values, linked entities and lists of them) take the
         /// values of the model's nodes of the same name; members the model lacks stay unset.
         /// </summary>
+        /// <summary>
+        /// Gives the target's plain value nodes (texts, numbers, flags, enums, dates) the values of the source's
+        /// nodes of the same name that have one; lists and linked models are left as they are.
+        /// </summary>
+        internal static void CopyValues(INode target, INode source)
+        {
+            if (target == null || source == null)
+                return;
+            foreach (PropertyInfo property in target.GetType().GetProperties(BindingFlags.Public | BindingFlags.Instance))
+            {
+                if (!typeof(INode).IsAssignableFrom(property.PropertyType) || property.GetIndexParameters().Length > 0)
+                    continue;
+                PropertyInfo sourceProperty = source.GetType().GetProperty(property.Name, BindingFlags.Public | BindingFlags.Instance);
+                if (sourceProperty == null || sourceProperty.PropertyType != property.PropertyType || sourceProperty.GetIndexParameters().Length > 0)
+                    continue;
+                object targetNode = property.GetValue(target, null);
+                object sourceNode = sourceProperty.GetValue(source, null);
+                if (targetNode == null || sourceNode == null)
+                    continue;
+                PropertyInfo valueProperty = targetNode.GetType().GetProperty("Value", BindingFlags.Public | BindingFlags.Instance);
+                PropertyInfo hasValueProperty = sourceNode.GetType().GetProperty("HasValue", BindingFlags.Public | BindingFlags.Instance);
+                if (valueProperty == null || !valueProperty.CanWrite || hasValueProperty == null)
+                    continue;
+                Type type = Nullable.GetUnderlyingType(valueProperty.PropertyType) ?? valueProperty.PropertyType;
+                if (!(type.IsPrimitive || type.IsEnum || type == typeof(string) || type == typeof(decimal) || type == typeof(DateTime)))
+                    continue;
+                if ((bool)hasValueProperty.GetValue(sourceNode, null))
+                    valueProperty.SetValue(targetNode, valueProperty.GetValue(sourceNode, null), null);
+            }
+        }
+
         internal static object ToEntity(object model, Type entityType, int depth)
         {
             if (model == null || entityType == null || entityType.IsAbstract || entityType.IsInterface || depth > MaxDepth)
