@@ -18,6 +18,10 @@ namespace AlneDex.Mvc.Marketplace.DataSheet.Models
             AddChildNode(BusinessItemLineId);
             BusinessItemId = new Int64ValueNode();
             AddChildNode(BusinessItemId);
+            ItemType = new SelectionItemTypeValueNode();
+            AddChildNode(ItemType);
+            Type = new SelectionTypeValueNode();
+            AddChildNode(Type);
         }
 
         public virtual Int64ValueNode Id { get; protected set; }
@@ -30,5 +34,11 @@ namespace AlneDex.Mvc.Marketplace.DataSheet.Models
 
         /// <summary>The id of the question (business item) the selected outline holds.</summary>
         public virtual Int64ValueNode BusinessItemId { get; protected set; }
+
+        /// <summary>The kind of item selected (an item line, an outline, a question ...).</summary>
+        public virtual SelectionItemTypeValueNode ItemType { get; protected set; }
+
+        /// <summary>How the item is selected (included, excluded, with its children ...).</summary>
+        public virtual SelectionTypeValueNode Type { get; protected set; }
     }
 }
