@@ -20,7 +20,7 @@ namespace AlneDex.BLTemplate.Services.Contracts.DataSheet
         }
 
         [MessageBodyMember]
-        public Fenlalio.CommonLibrary.Collections.CustomList<Fenlalio.CommonLibrary.Entities.Common.ViewModel> BILViewModel { get; set; }
+        public CustomListDataContract<Fenlalio.CommonLibrary.Services.Contracts.Common.ViewModelDataContract> BILViewModel { get; set; }
 
         [MessageBodyMember]
         public string CategorySystemType { get; set; }
@@ -29,7 +29,7 @@ namespace AlneDex.BLTemplate.Services.Contracts.DataSheet
         public short? IntermediumDecimalPlaces { get; set; }
 
         [MessageBodyMember]
-        public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Marketplace.DataSheet.DataSheetAnswerViewModel> ItemValuesToUpdate { get; set; }
+        public CustomListDataContract<AlneDex.Services.Marketplace.Contracts.DataSheet.DataSheetAnswerViewModelDataContract> ItemValuesToUpdate { get; set; }
 
         [MessageBodyMember]
         public bool ProcessPriceListTotalLines { get; set; }

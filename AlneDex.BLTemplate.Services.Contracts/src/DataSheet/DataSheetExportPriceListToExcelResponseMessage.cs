@@ -6,5 +6,13 @@ namespace AlneDex.BLTemplate.Services.Contracts.DataSheet
     [MessageContract]
     public class DataSheetExportPriceListToExcelResponseMessage : DataSheetBaseResponseMessage
     {
+        [MessageBodyMember]
+        public bool ErrorsDuringExport { get; set; }
+
+        [MessageBodyMember]
+        public string ExportedFileId { get; set; }
+
+        [MessageBodyMember]
+        public string ExportedFileUri { get; set; }
     }
 }

@@ -20,7 +20,7 @@ namespace AlneDex.BLTemplate.Services.Contracts.DataSheet
         }
 
         [MessageBodyMember]
-        public AlneDex.Entities.Marketplace.DataSheet.DataSheetAddOptionsEnum? AddLineMode { get; set; }
+        public AlneDex.Services.Marketplace.Contracts.DataSheet.DataSheetAddOptionsDataContract? AddLineMode { get; set; }
 
         [MessageBodyMember]
         public AlneDex.Services.Marketplace.Contracts.TenderingSupport.ItemLineTypeDataContract? NewItemLineType { get; set; }

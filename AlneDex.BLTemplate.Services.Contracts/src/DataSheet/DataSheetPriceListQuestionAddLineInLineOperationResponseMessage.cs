@@ -11,7 +11,7 @@ namespace AlneDex.BLTemplate.Services.Contracts.DataSheet
         public CustomListDataContract<AlneDex.Services.Marketplace.Contracts.TenderingSupport.BusinessItemLineDataContract> NewLines { get; set; }
 
         [MessageBodyMember]
-        public AlneDex.Entities.Marketplace.TenderingSupport.BusinessItemLine ParentLineUpdate { get; set; }
+        public AlneDex.Services.Marketplace.Contracts.TenderingSupport.BusinessItemLineDataContract ParentLineUpdate { get; set; }
 
         [MessageBodyMember]
         public string ReferenceIdentifier { get; set; }

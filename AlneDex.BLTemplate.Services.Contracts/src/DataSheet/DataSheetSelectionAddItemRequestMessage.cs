@@ -5,7 +5,7 @@ using Fenlalio.CommonLibrary.SOA;
 namespace AlneDex.BLTemplate.Services.Contracts.DataSheet
 {
     [MessageContract]
-    public class DataSheetSelectionAddItemRequestMessage : RequestMessageDataContract
+    public class DataSheetSelectionAddItemRequestMessage : DataSheetSelectionBaseOperationRequestMessage
     {
         public DataSheetSelectionAddItemRequestMessage()
         {
@@ -20,6 +20,6 @@ namespace AlneDex.BLTemplate.Services.Contracts.DataSheet
         }
 
         [MessageBodyMember]
-        public AlneDex.Entities.Marketplace.DataSheet.DataSheetSelectionItem SelectionItem { get; set; }
+        public AlneDex.Services.Marketplace.Contracts.DataSheet.DataSheetSelectionItemDataContract SelectionItem { get; set; }
     }
 }

@@ -507,5 +507,35 @@ namespace AlneDex.BLTemplate.Services.Contracts.DataSheet
         {
             return Call("DataSheetDivisionRemoveOperation", request, s => s.DataSheetDivisionRemoveOperation(request));
         }
+
+        public DataSheetBaseResponseMessage DataSheetBase(DataSheetBaseRequestMessage request)
+        {
+            return Call("DataSheetBase", request, s => s.DataSheetBase(request));
+        }
+
+        public DataSheetAddTemplateBaseOperationResponseMessage DataSheetAddTemplateBaseOperation(DataSheetAddTemplateBaseOperationRequestMessage request)
+        {
+            return Call("DataSheetAddTemplateBaseOperation", request, s => s.DataSheetAddTemplateBaseOperation(request));
+        }
+
+        public DataSheetOutlineRemoveBaseOperationResponseMessage DataSheetOutlineRemoveBaseOperation(DataSheetOutlineRemoveBaseOperationRequestMessage request)
+        {
+            return Call("DataSheetOutlineRemoveBaseOperation", request, s => s.DataSheetOutlineRemoveBaseOperation(request));
+        }
+
+        public DataSheetPriceListQuestionDuplicateLineInLineOperationResponseMessage DataSheetPriceListQuestionDuplicateLineInLineOperation(DataSheetPriceListQuestionDuplicateLineInLineOperationRequestMessage request)
+        {
+            return Call("DataSheetPriceListQuestionDuplicateLineInLineOperation", request, s => s.DataSheetPriceListQuestionDuplicateLineInLineOperation(request));
+        }
+
+        public DataSheetPriceListQuestionGetReplyPriceTotalResponseMessage DataSheetPriceListQuestionGetReplyPriceTotal(DataSheetPriceListQuestionGetReplyPriceTotalRequestMessage request)
+        {
+            return Call("DataSheetPriceListQuestionGetReplyPriceTotal", request, s => s.DataSheetPriceListQuestionGetReplyPriceTotal(request));
+        }
+
+        public DataSheetExportPriceListToExcelResponseMessage DataSheetExportPriceListToExcel(DataSheetExportPriceListToExcelRequestMessage request)
+        {
+            return Call("DataSheetExportPriceListToExcel", request, s => s.DataSheetExportPriceListToExcel(request));
+        }
     }
 }

@@ -291,5 +291,23 @@ namespace AlneDex.BLTemplate.Services.Contracts.DataSheet
 
         [OperationContract]
         DataSheetDivisionRemoveOperationResponseMessage DataSheetDivisionRemoveOperation(DataSheetDivisionRemoveOperationRequestMessage request);
+
+        [OperationContract]
+        DataSheetBaseResponseMessage DataSheetBase(DataSheetBaseRequestMessage request);
+
+        [OperationContract]
+        DataSheetAddTemplateBaseOperationResponseMessage DataSheetAddTemplateBaseOperation(DataSheetAddTemplateBaseOperationRequestMessage request);
+
+        [OperationContract]
+        DataSheetOutlineRemoveBaseOperationResponseMessage DataSheetOutlineRemoveBaseOperation(DataSheetOutlineRemoveBaseOperationRequestMessage request);
+
+        [OperationContract]
+        DataSheetPriceListQuestionDuplicateLineInLineOperationResponseMessage DataSheetPriceListQuestionDuplicateLineInLineOperation(DataSheetPriceListQuestionDuplicateLineInLineOperationRequestMessage request);
+
+        [OperationContract]
+        DataSheetPriceListQuestionGetReplyPriceTotalResponseMessage DataSheetPriceListQuestionGetReplyPriceTotal(DataSheetPriceListQuestionGetReplyPriceTotalRequestMessage request);
+
+        [OperationContract]
+        DataSheetExportPriceListToExcelResponseMessage DataSheetExportPriceListToExcel(DataSheetExportPriceListToExcelRequestMessage request);
     }
 }

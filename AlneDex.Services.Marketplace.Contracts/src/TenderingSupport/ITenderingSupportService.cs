@@ -77,5 +77,8 @@ namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport
 
         [OperationContract]
         GetBusinessItemLinePlanSumsResponseMessage GetBusinessItemLinePlanSums(GetBusinessItemLinePlanSumsRequestMessage request);
+
+        [OperationContract]
+        AlneDex.Services.Community.Contracts.Tendering.ContractExecutionPlanGetByIdResponseMessage ContractExecutionPlanGetById(AlneDex.Services.Community.Contracts.Tendering.ContractExecutionPlanGetByIdRequestMessage request);
     }
 }

@@ -85,6 +85,9 @@ namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport
         TableItemExtensibleLineType,
 
         [EnumMember]
-        TableItemLineType
+        TableItemLineType,
+
+        [EnumMember]
+        AlternativeItemLine
     }
 }

@@ -420,5 +420,23 @@ namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport
                 Channel.AfterRequest("GetBusinessItemLinePlanSums", request);
             }
         }
+
+        public AlneDex.Services.Community.Contracts.Tendering.ContractExecutionPlanGetByIdResponseMessage ContractExecutionPlanGetById(AlneDex.Services.Community.Contracts.Tendering.ContractExecutionPlanGetByIdRequestMessage request)
+        {
+            Channel.BeforeRequest("ContractExecutionPlanGetById", request);
+            try
+            {
+                return Channel.Service.ContractExecutionPlanGetById(request);
+            }
+            catch (System.Exception ex)
+            {
+                Channel.OnError("ContractExecutionPlanGetById", request, ex);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("ContractExecutionPlanGetById", request);
+            }
+        }
     }
 }

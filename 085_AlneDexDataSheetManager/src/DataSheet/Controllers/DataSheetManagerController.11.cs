@@ -52,7 +52,7 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers
 	           foreach (var id in linesToRemove.Items){
                     // Each outline is looked up in the current division by its identifier.
                     // SingleOrDefault throws if two items share the identifier.
-                    var outline = DataSheetRowCreatorHelper.GetBusinessItemOutlines(this.Model, id, this.Model.CurrentDivision.Value.Id.Value).Items.SingleOrDefault(item => item.Identifier.Value == id);
+                    var outline = DataSheetRowCreatorHelper.GetBusinessItemOutlines(this.Model, id, this.Model.CurrentDivision.Value.Id.Value).Items.SingleOrDefault(item => item.Identifier == id);
 		       if(outline.Question.QuestionType.Value.Equals(BusinessItemPimTypeDataContract.PriceListQuestions) || 
 		         outline.ChangedOnDocument.Value.Equals(DataSheetDocumentTypeDataContract.NotChanged))
 		       {

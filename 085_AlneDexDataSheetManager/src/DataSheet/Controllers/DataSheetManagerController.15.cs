@@ -230,9 +230,9 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers
         #endregion
 
         #region Selection methods
-        private AlneDex.Entities.Marketplace.DataSheet.DataSheetSelectionItem CreateSelectionItem(MVCViewFlatTreeRowData rowData)
+        private DataSheetSelectionItemDataContract CreateSelectionItem(MVCViewFlatTreeRowData rowData)
         {
-            AlneDex.Entities.Marketplace.DataSheet.DataSheetSelectionItem selectionItem = new AlneDex.Entities.Marketplace.DataSheet.DataSheetSelectionItem();
+            DataSheetSelectionItemDataContract selectionItem = new DataSheetSelectionItemDataContract();
             // Assumes IsChecked holds a value on the row that raised the check event; an empty
             // nullable here throws InvalidOperationException rather than falling back to REMOVE.
             selectionItem.Type = rowData.IsChecked.Value.Value ? SelectionTypeDataContract.ADD : SelectionTypeDataContract.REMOVE;
@@ -424,7 +424,7 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers
             // otherwise the check state stays on the client and nothing is recorded.
             if (this.Model.CurrentDataSheetSelection.HasValue)
             {
-                AlneDex.Entities.Marketplace.DataSheet.DataSheetSelectionItem item = this.CreateSelectionItem(rowData);
+                DataSheetSelectionItemDataContract item = this.CreateSelectionItem(rowData);
 
                 DataSheetSelectionAddItemResponseMessage selectionResponse = this.CallAddSelectionItem(item);
 

@@ -341,7 +341,7 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers
         /// Adds an item to the selection currently held in the model. CurrentDataSheetSelection and
         /// its Id must have values, or a Value access throws before the request is sent.
         /// </summary>
-        private DataSheetSelectionAddItemResponseMessage CallAddSelectionItem(AlneDex.Entities.Marketplace.DataSheet.DataSheetSelectionItem itemToAdd)
+        private DataSheetSelectionAddItemResponseMessage CallAddSelectionItem(DataSheetSelectionItemDataContract itemToAdd)
         {
             DataSheetSelectionAddItemResponseMessage response;
 

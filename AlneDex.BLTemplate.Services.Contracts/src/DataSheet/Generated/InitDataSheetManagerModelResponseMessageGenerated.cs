@@ -89,7 +89,7 @@ namespace AlneDex.BLTemplate.Services.Contracts.DataSheet.Generated
         public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Marketplace.Tendering.Lot> Lots { get; set; }
 
         [MessageBodyMember]
-        public Fenlalio.CommonLibrary.Collections.CustomList<string> LotsSelectedIdentifier { get; set; }
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<string> LotsSelectedIdentifier { get; set; }
 
         [MessageBodyMember]
         public bool? LotsSelectedIdentifierEnabled { get; set; }
@@ -164,7 +164,7 @@ namespace AlneDex.BLTemplate.Services.Contracts.DataSheet.Generated
         public string DestinationParentIdentifier { get; set; }
 
         [MessageBodyMember]
-        public Fenlalio.CommonLibrary.Collections.CustomList<string> LinesToRemove { get; set; }
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<string> LinesToRemove { get; set; }
 
         [MessageBodyMember]
         public long? SelectedDivisionId { get; set; }

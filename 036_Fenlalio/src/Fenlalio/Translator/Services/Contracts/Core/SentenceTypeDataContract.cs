@@ -231,6 +231,8 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         MvcScreenControl,
         HTMLAttribute,
         PRODUCT_LINE,
-        SystemTranslations
+        SystemTranslations,
+        // The contract execution plan's state labels, looked up by a key made from the state's name.
+        Keyword
     }
 }

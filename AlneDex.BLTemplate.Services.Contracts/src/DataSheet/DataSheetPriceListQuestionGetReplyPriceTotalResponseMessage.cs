@@ -1,0 +1,13 @@
+using System;
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.SOA;
+
+namespace AlneDex.BLTemplate.Services.Contracts.DataSheet
+{
+    [MessageContract]
+    public class DataSheetPriceListQuestionGetReplyPriceTotalResponseMessage : ResponseMessageDataContract
+    {
+        [MessageBodyMember]
+        public decimal ReplyPriceTotal { get; set; }
+    }
+}
