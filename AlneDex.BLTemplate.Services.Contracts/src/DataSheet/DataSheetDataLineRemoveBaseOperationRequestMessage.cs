@@ -20,6 +20,6 @@ namespace AlneDex.BLTemplate.Services.Contracts.DataSheet
         }
 
         [MessageBodyMember]
-        public Fenlalio.CommonLibrary.Collections.CustomList<string> LinesToRemove { get; set; }
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<string> LinesToRemove { get; set; }
     }
 }
