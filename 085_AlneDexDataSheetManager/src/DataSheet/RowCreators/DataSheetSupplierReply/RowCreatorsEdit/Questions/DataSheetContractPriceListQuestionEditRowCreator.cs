@@ -34,7 +34,7 @@ namespace AlneDex.DataSheetManager.DataSheet.RowCreators.DataSheetSupplierReply.
         {
             var dataSheetType = Model.DataSheetType.Value.Value;
             // A null CanBeRemoved counts as false.
-            var optionsCanBeEdited = (OutlineTag.CanBeRemoved != null ? OutlineTag.CanBeRemoved ?? false : false);
+            var optionsCanBeEdited = (OutlineTag.CanBeRemoved != null ? OutlineTag.CanBeRemoved.Value ?? false : false);
 
             // Selectable only when the outline tag allows removal and the sheet is not RFI, RFX or
             // EuropeanTender.
