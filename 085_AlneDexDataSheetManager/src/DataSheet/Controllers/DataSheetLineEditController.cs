@@ -26,7 +26,7 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers {
 		private BusinessItemConfiguration Config {
 			get {
 				if (_config == null) {
-					_config = CacheManager.BusinessItemLibraryCacheManager.Instance.Get(Model.ConfigurationName.Value);
+					_config = BusinessItemLibraryCacheManager.Instance.Get(Model.ConfigurationName.Value);
 				}
 
 				return _config;

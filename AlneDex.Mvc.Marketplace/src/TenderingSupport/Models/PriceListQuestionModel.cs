@@ -1,5 +1,6 @@
 using System;
 using System.Reflection;
+using AlneDex.BusinessItemLibrary.MVC;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated;
 using AlneDex.Services.Marketplace.Contracts.TenderingSupport;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
@@ -32,6 +33,15 @@ namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models
             }
             question.ListType.Value = listType;
             return question;
+        }
+
+        /// <summary>
+        /// The business item configuration of the question's requirements for the document given:
+        /// one form line per requirement, under the question's screen configuration.
+        /// </summary>
+        public BusinessItemConfiguration CreateRequirementsConfiguration(DocumentsType document)
+        {
+            return PriceListRequirementModel.CreateRequirementsConfiguration(Requirements, document, ScreenConfigurationName.Value);
         }
     }
 }
