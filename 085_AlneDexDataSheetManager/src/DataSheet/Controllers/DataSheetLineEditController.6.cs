@@ -1,6 +1,7 @@
 namespace AlneDex.DataSheetManager.DataSheet.Controllers
 {
     using System.Linq;
+    using AlneDex.DataSheetManager.DataSheet.Models;
 
     /// <summary>
     /// DataSheetLineEdit controller.
