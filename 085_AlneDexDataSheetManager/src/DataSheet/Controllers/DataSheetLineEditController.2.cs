@@ -1,4 +1,3 @@
-using AlneDex.Services.Community.Contracts.Tendering;
 using System;
 using System.Web;
 using System.Web.Mvc;
@@ -10,7 +9,6 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using AlneDex.DataSheetManager.DataSheet.Controllers.Generated;
 using AlneDex.DataSheetManager.DataSheet.Models;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
-using BusinessItemLineValuePropertyTypeDataContract = AlneDex.Services.Community.Contracts.Tendering.BusinessItemLineValuePropertyTypeDataContract;
 
 namespace AlneDex.DataSheetManager.DataSheet.Controllers
 {

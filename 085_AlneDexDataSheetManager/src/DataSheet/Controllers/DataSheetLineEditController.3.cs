@@ -1,7 +1,6 @@
 using System.Web;
 using System.Web.Mvc;
 
-using AlneDex.BLTemplate.Services.Contracts.DataSheet;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
@@ -9,6 +8,7 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using AlneDex.CommonBusiness.Mvc;
 using AlneDex.CommonBusiness.Services.Contracts;
 
+using AlneDex.BLTemplate.Services.Contracts.DataSheet;
 
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Services.Marketplace.Contracts.DataSheet;

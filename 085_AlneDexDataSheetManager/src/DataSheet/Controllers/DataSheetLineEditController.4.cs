@@ -3,7 +3,6 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers
     using System.Web.Mvc;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using AlneDex.BLTemplate.Services.Contracts.DataSheet;
-    using DataSheetServiceClient = AlneDex.BLTemplate.Services.Contracts.DataSheet.DataSheetServiceClient;
     using AlneDex.DataSheetManager.DataSheet.Models;
     using Fenlalio.CommonLibrary.MvcLib.STS;
     using AlneDex.Services.Marketplace.Contracts.DataSheet;

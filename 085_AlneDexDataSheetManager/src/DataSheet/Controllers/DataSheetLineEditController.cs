@@ -2,17 +2,22 @@ using AlneDex.BLTemplate.Services.Contracts.DataSheet;
 using System;
 using System.Web.Mvc;
 using AlneDex.BusinessItemLibrary.MVC;
+using AlneDex.CommonBusiness.Mvc.CodeList.Helpers;
 using AlneDex.Mvc.Marketplace;
 using AlneDex.Services.Marketplace.Contracts.DataSheet;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
 using AlneDex.DataSheetManager.DataSheet.Models;
 using AlneDex.CommonBusiness.Mvc.Categories.Models;
+using Fenlalio.CommonLibrary.MvcBase.ValueWrappers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.Translator.Services.Contracts.Core;
 using Fenlalio.ReferenceData.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using AlneDex.Services.Marketplace.Contracts.TenderingSupport;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
+using Fenlalio.CommonLibrary.Services.Contracts.TenderingSupport.Shared;
+using AlneDex.Services.Marketplace.Contracts.CodeListManagement;
+using AlneDex.Services.CommunityModel.Contracts.Data;
 
 namespace AlneDex.DataSheetManager.DataSheet.Controllers {
 	public partial class DataSheetLineEditController : Generated.DataSheetLineEditControllerGenerated {
@@ -26,7 +31,7 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers {
 		private BusinessItemConfiguration Config {
 			get {
 				if (_config == null) {
-					_config = BusinessItemLibraryCacheManager.Instance.Get(Model.ConfigurationName.Value);
+					_config = CacheManager.BusinessItemLibraryCacheManager.Instance.Get(Model.ConfigurationName.Value);
 				}
 
 				return _config;

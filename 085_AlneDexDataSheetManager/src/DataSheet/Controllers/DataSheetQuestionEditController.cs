@@ -5,23 +5,42 @@ using System.Linq;
 using System.Web.Mvc;
 using System.Web.UI;
 using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Common.Entities;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.STS;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
+using Fenlalio.CommonLibrary.Services.ResourceManager.Contracts;
+using Fenlalio.ReferenceData.Services.Contracts.ResolveRuleModes;
+using AlneDex.BLTemplate.Services.Contracts.AdvertisingManager;
 using AlneDex.BLTemplate.Services.Contracts.DataSheet;
 using AlneDex.DataSheetManager.DataSheet.Controllers.Generated;
+using AlneDex.Mvc.Community.AceData.Configurations;
+using AlneDex.Mvc.Community.AceData.Configurations.Generated;
+using AlneDex.Mvc.Community.AceLogic.Configurations;
 using AlneDex.Mvc.Marketplace;
 using AlneDex.Mvc.Marketplace.DataSheet.Models;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
+using AlneDex.Services.Community.Contracts.ResourceManager;
 using AlneDex.Services.Community.Contracts.SupportData;
 using AlneDex.Services.Marketplace.Contracts.DataSheet;
 using AlneDex.Services.Marketplace.Contracts.TenderingSupport;
 using AlneDex.Services.Community.Contracts.SupportData.Generated;
+using AlneDex.Mvc.Marketplace.SupplierQualification.Models;
 using AlneDex.Services.Community.Contracts.ReferenceData.Generated;
+using Fenlalio.Translator.Services.Contracts.SentenceManagement;
+using AlneDex.Services.Marketplace.Contracts.TenderingSupport.Generated;
+using Fenlalio.CommonLibrary.Services.Contracts.ResourceManager.Messages.Authorization;
+using AlneDex.Mvc.Marketplace.Sourcing.Models;
+using Fenlalio.Translator.Services.Contracts.ScreenManagement;
+using Fenlalio.ReferenceData.Services.Contracts.ThesaurusPathInformation.QueryNestedThesaurusPaths;
+using Fenlalio.ReferenceData.Services.Contracts.Concepts;
+using Fenlalio.ReferenceData.Services.Contracts.ResolveRuleModes.Generated;
 using Fenlalio.ReferenceData.Services.Contracts;
+using AlneDex.Mvc.Community.ManagementConsole;
 using Fenlalio.CommonLibrary.Services.Contracts;
+using Fenlalio.Translator.Services.Contracts.TranslationInformation;
 namespace AlneDex.DataSheetManager.DataSheet.Controllers {
 	/// <summary>
 	/// Screen for adding or editing one question of a data sheet. A new question is built from the
@@ -322,7 +341,7 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers {
 			
 			// Only on add does a price list take its initial line count from the buyer model, and
 			// only when AddDefaultLines is true. An unset NumberQuestionsLines gives 0.
-			if (base.Model.InitAction == AlneDex.DataSheetManager.DataSheet.Models.DataSheetQuestionEditInitActionEnum.Add) {
+			if (base.Model.InitAction == AlneDex.Mvc.Marketplace.DataSheet.Enumerations.DataSheetDataContainerEditActionTypeDataContract.DataSheetQuestionAdd) {
 				if (questionType == AlneDex.Services.Marketplace.Contracts.TenderingSupport.BusinessItemPimTypeDataContract.PriceList) {
 					AlneDex.DataSheetManager.TenderingSupport.Models.PriceListQuestionBuyerModel priceListQuestionBuyerModel = GetModelInstance<AlneDex.DataSheetManager.TenderingSupport.Models.PriceListQuestionBuyerModel>(base.Model.PriceListQuestionBuyerModelKey.Value);
 					if (priceListQuestionBuyerModel.AddDefaultLines.Value.Value) {

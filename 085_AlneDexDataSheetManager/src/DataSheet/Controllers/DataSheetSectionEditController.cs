@@ -1,11 +1,14 @@
 using AlneDex.DataSheetManager.DataSheet.Controllers.Generated;
 using AlneDex.DataSheetManager.DataSheet.Models;
 using Fenlalio.CommonLibrary.Services.Contracts;
+using Fenlalio.ReferenceData.Constants.Mvc;
 using System.Web;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib;
+using Fenlalio.CommonLibrary.MvcLib.NavigationTreeVisitors;
 using Fenlalio.CommonLibrary.MvcLib.STS;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.UI.Controls;
 using Fenlalio.Translator.Services.Contracts;
 using DataContracts = global::AlneDex.Services.Marketplace.Contracts;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
