@@ -1,7 +1,6 @@
 namespace AlneDex.DataSheetManager.DataSheet.Controllers
 {
     using System.Linq;
-    using AlneDex.DataSheetManager.DataSheet.Models;
 
     /// <summary>
     /// DataSheetLineEdit controller.
