@@ -20,10 +20,10 @@ namespace AlneDex.BLTemplate.Services.Contracts.DataSheet
         }
 
         [MessageBodyMember]
-        public AlneDex.Entities.Marketplace.DataSheet.DataSheetAddOptionsEnum? AddLineMode { get; set; }
+        public AlneDex.Services.Marketplace.Contracts.DataSheet.DataSheetAddOptionsDataContract? AddLineMode { get; set; }
 
         [MessageBodyMember]
-        public AlneDex.Entities.Marketplace.TenderingSupport.ItemLineTypeEnum? NewItemLineType { get; set; }
+        public AlneDex.Services.Marketplace.Contracts.TenderingSupport.ItemLineTypeDataContract? NewItemLineType { get; set; }
 
         [MessageBodyMember]
         public int? NumberOfNewLines { get; set; }

@@ -8,10 +8,10 @@ namespace AlneDex.BLTemplate.Services.Contracts.DataSheet
     public class DataSheetPriceListQuestionAddLineInLineOperationResponseMessage : DataSheetPriceListQuestionComplexLineInLineOperationResponseMessage
     {
         [MessageBodyMember]
-        public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Marketplace.TenderingSupport.BusinessItemLine> NewLines { get; set; }
+        public CustomListDataContract<AlneDex.Services.Marketplace.Contracts.TenderingSupport.BusinessItemLineDataContract> NewLines { get; set; }
 
         [MessageBodyMember]
-        public AlneDex.Entities.Marketplace.TenderingSupport.BusinessItemLine ParentLineUpdate { get; set; }
+        public AlneDex.Services.Marketplace.Contracts.TenderingSupport.BusinessItemLineDataContract ParentLineUpdate { get; set; }
 
         [MessageBodyMember]
         public string ReferenceIdentifier { get; set; }

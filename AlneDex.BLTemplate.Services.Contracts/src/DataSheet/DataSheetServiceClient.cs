@@ -487,5 +487,55 @@ namespace AlneDex.BLTemplate.Services.Contracts.DataSheet
         {
             return Call("InitDataSheetLineEditModel", request, s => s.InitDataSheetLineEditModel(request));
         }
+
+        public DataSheetGetOutlinesOperationResponseMessage DataSheetGetOutlinesOperation(DataSheetGetOutlinesOperationRequestMessage request)
+        {
+            return Call("DataSheetGetOutlinesOperation", request, s => s.DataSheetGetOutlinesOperation(request));
+        }
+
+        public DataSheetPriceListQuestionMoveToPreviousLineInFormOperationResponseMessage DataSheetPriceListQuestionMoveToPreviousLineInFormOperation(DataSheetPriceListQuestionMoveToPreviousLineInFormOperationRequestMessage request)
+        {
+            return Call("DataSheetPriceListQuestionMoveToPreviousLineInFormOperation", request, s => s.DataSheetPriceListQuestionMoveToPreviousLineInFormOperation(request));
+        }
+
+        public DataSheetPriceListQuestionRemoveLineInFormOperationResponseMessage DataSheetPriceListQuestionRemoveLineInFormOperation(DataSheetPriceListQuestionRemoveLineInFormOperationRequestMessage request)
+        {
+            return Call("DataSheetPriceListQuestionRemoveLineInFormOperation", request, s => s.DataSheetPriceListQuestionRemoveLineInFormOperation(request));
+        }
+
+        public DataSheetDivisionRemoveOperationResponseMessage DataSheetDivisionRemoveOperation(DataSheetDivisionRemoveOperationRequestMessage request)
+        {
+            return Call("DataSheetDivisionRemoveOperation", request, s => s.DataSheetDivisionRemoveOperation(request));
+        }
+
+        public DataSheetBaseResponseMessage DataSheetBase(DataSheetBaseRequestMessage request)
+        {
+            return Call("DataSheetBase", request, s => s.DataSheetBase(request));
+        }
+
+        public DataSheetAddTemplateBaseOperationResponseMessage DataSheetAddTemplateBaseOperation(DataSheetAddTemplateBaseOperationRequestMessage request)
+        {
+            return Call("DataSheetAddTemplateBaseOperation", request, s => s.DataSheetAddTemplateBaseOperation(request));
+        }
+
+        public DataSheetOutlineRemoveBaseOperationResponseMessage DataSheetOutlineRemoveBaseOperation(DataSheetOutlineRemoveBaseOperationRequestMessage request)
+        {
+            return Call("DataSheetOutlineRemoveBaseOperation", request, s => s.DataSheetOutlineRemoveBaseOperation(request));
+        }
+
+        public DataSheetPriceListQuestionDuplicateLineInLineOperationResponseMessage DataSheetPriceListQuestionDuplicateLineInLineOperation(DataSheetPriceListQuestionDuplicateLineInLineOperationRequestMessage request)
+        {
+            return Call("DataSheetPriceListQuestionDuplicateLineInLineOperation", request, s => s.DataSheetPriceListQuestionDuplicateLineInLineOperation(request));
+        }
+
+        public DataSheetPriceListQuestionGetReplyPriceTotalResponseMessage DataSheetPriceListQuestionGetReplyPriceTotal(DataSheetPriceListQuestionGetReplyPriceTotalRequestMessage request)
+        {
+            return Call("DataSheetPriceListQuestionGetReplyPriceTotal", request, s => s.DataSheetPriceListQuestionGetReplyPriceTotal(request));
+        }
+
+        public DataSheetExportPriceListToExcelResponseMessage DataSheetExportPriceListToExcel(DataSheetExportPriceListToExcelRequestMessage request)
+        {
+            return Call("DataSheetExportPriceListToExcel", request, s => s.DataSheetExportPriceListToExcel(request));
+        }
     }
 }

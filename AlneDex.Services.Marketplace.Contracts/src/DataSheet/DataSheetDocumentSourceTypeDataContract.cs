@@ -38,6 +38,12 @@ namespace AlneDex.Services.Marketplace.Contracts.DataSheet
         ProcurementProcedure,
         /// <summary>The contract itself (the procurement contract task-alerts dialog's default origin).</summary>
         [EnumMember]
-        LocalContract
+        LocalContract,
+
+        [EnumMember]
+        BIDDERSIDE,
+
+        [EnumMember]
+        CategoryTemplate
     }
 }

@@ -71,5 +71,14 @@ namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport
 
         [OperationContract]
         GetAvailableRecycleBinItemsByOwnerResponseMessage GetAvailableRecycleBinItemsByOwner(GetAvailableRecycleBinItemsByOwnerRequestMessage request);
+
+        [OperationContract]
+        CancelContractExecutionPlanResponseMessage CancelContractExecutionPlan(CancelContractExecutionPlanRequestMessage request);
+
+        [OperationContract]
+        GetBusinessItemLinePlanSumsResponseMessage GetBusinessItemLinePlanSums(GetBusinessItemLinePlanSumsRequestMessage request);
+
+        [OperationContract]
+        AlneDex.Services.Community.Contracts.Tendering.ContractExecutionPlanGetByIdResponseMessage ContractExecutionPlanGetById(AlneDex.Services.Community.Contracts.Tendering.ContractExecutionPlanGetByIdRequestMessage request);
     }
 }

@@ -1,10 +1,13 @@
+using AlneDex.Mvc.Marketplace.Tendering.Models;
 using System;
 using System.Linq;
+using AlneDex.Mvc.Marketplace.Tendering.Models;
 using System.Web.Mvc;
 using AlneDex.BLTemplate.Services.Contracts.DataSheet;
 using AlneDex.DataSheetManager.DataSheet.Controllers.Generated;
 using AlneDex.DataSheetManager.DataSheet.Models;
 using AlneDex.Mvc.Marketplace;
+using AlneDex.Mvc.Marketplace.Helpers;
 using AlneDex.Services.Marketplace.Contracts.TenderingSupport;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;

@@ -1,3 +1,4 @@
+using AlneDex.Services.Community.Contracts.Tendering;
 using System.Web.UI;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
@@ -10,6 +11,7 @@ using Fenlalio.CommonLibrary.MvcLib.STS;
 using DataSheetPriceListQuestionComplexLineInFormOperationResponseMessage = AlneDex.BLTemplate.Services.Contracts.DataSheet.DataSheetPriceListQuestionComplexLineInFormOperationResponseMessage;
 using AlneDex.DataSheetManager.DataSheet.Controllers.Generated;
 using System.Web.Mvc;
+using BusinessItemLineValuePropertyTypeDataContract = AlneDex.Services.Community.Contracts.Tendering.BusinessItemLineValuePropertyTypeDataContract;
 using FormMethod = System.Web.Mvc.FormMethod;
 
 

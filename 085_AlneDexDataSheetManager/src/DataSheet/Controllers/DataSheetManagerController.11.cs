@@ -5,6 +5,7 @@ using AlneDex.DataSheetManager.DataSheet.RowCreators.DataSheetBase;
 using AlneDex.DataSheetManager.DataSheet.RowCreators.DataSheetBase.RowCreatorsBase;
 using AlneDex.Mvc.Marketplace.DataSheet.Models;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
+using AlneDex.Mvc.Marketplace.Helpers;
 using AlneDex.Services.Marketplace.Contracts.DataSheet;
 using System;
 using System.Web.UI.HtmlControls;
@@ -26,6 +27,8 @@ using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using AlneDex.Services.Marketplace.Contracts.TenderingSupport;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated;
+using AlneDex.BLTemplate.Services.Contracts.DataSheet.Generated;
+using AlneDex.BLTemplate.Services.Contracts.DataSheet;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;
 
 namespace AlneDex.DataSheetManager.DataSheet.Controllers
@@ -49,7 +52,7 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers
 	           foreach (var id in linesToRemove.Items){
                     // Each outline is looked up in the current division by its identifier.
                     // SingleOrDefault throws if two items share the identifier.
-                    var outline = DataSheetRowCreatorHelper.GetBusinessItemOutlines(this.Model, id, this.Model.CurrentDivision.Value.Id.Value).Items.SingleOrDefault(item => item.Identifier.Value == id);
+                    var outline = DataSheetRowCreatorHelper.GetBusinessItemOutlines(this.Model, id, this.Model.CurrentDivision.Value.Id.Value).Items.SingleOrDefault(item => item.Identifier == id);
 		       if(outline.Question.QuestionType.Value.Equals(BusinessItemPimTypeDataContract.PriceListQuestions) || 
 		         outline.ChangedOnDocument.Value.Equals(DataSheetDocumentTypeDataContract.NotChanged))
 		       {

@@ -1,3 +1,5 @@
+using System;
+using AlneDex.Services.Marketplace.Contracts.DataSheet;
 using AlneDex.Archive.Client;
 using AlneDex.DataSheetManager.DataSheet.Controllers.Generated;
 using AlneDex.DataSheetManager.DataSheet.Models;
@@ -19,6 +21,7 @@ using System.Collections.Generic;
 
 
 using AlneDex.Mvc.Marketplace.DataSheet.Models;
+using AlneDex.Services.Marketplace.Contracts.DataSheet;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;

@@ -66,6 +66,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.Helpers
             return string.IsNullOrEmpty(anchor) ? url : url + "#" + anchor;
         }
 
+        /// <summary>The URL of the action with no route values (see the overload taking them).</summary>
+        public static string CreateUrl(string modelKey, string areaName, string controllerName, string actionName, bool addModelKey, bool encodeValues)
+        {
+            return CreateUrl(modelKey, areaName, controllerName, actionName, addModelKey, encodeValues, (IDictionary<string, object>)null);
+        }
+
         /// <summary>
         /// The URL of an action with the parameters as its arguments (their values URL-encoded with
         /// encodeValues); with absoluteUrl it starts with the scheme and host of the request.
@@ -77,6 +83,20 @@ namespace Fenlalio.CommonLibrary.MvcLib.Helpers
                 url += (url.Contains("?") ? "&" : "?") + string.Join("&", parameters.Select(p => p.Key + "=" + (encodeValues ? HttpUtility.UrlEncode(Convert.ToString(p.Value)) : Convert.ToString(p.Value))));
             if (absoluteUrl && HttpContext.Current != null)
                 url = HttpContext.Current.Request.Url.GetLeftPart(UriPartial.Authority) + url;
+            return url;
+        }
+
+        /// <summary>
+        /// The URL of an action called back from a page with its saved state (saveState: the page's model key goes with
+        /// it, so the action works on that model) whose answer is part of a page (partial: partial argument); the
+        /// parameters are its (encoded) arguments. Callers name saveState and partial (the bool forms above keep the
+        /// positional calls).
+        /// </summary>
+        public static string CreateUrl(string modelKey, string areaName, string controllerName, string actionName, bool? saveState, bool? partial, IDictionary<string, object> parameters)
+        {
+            string url = CreateUrl(modelKey, areaName, controllerName, actionName, saveState == true, true, parameters);
+            if (partial == true)
+                url += (url.Contains("?") ? "&" : "?") + "partial=true";
             return url;
         }
 

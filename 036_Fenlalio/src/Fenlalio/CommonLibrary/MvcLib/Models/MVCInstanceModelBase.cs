@@ -13,11 +13,11 @@ namespace Fenlalio.CommonLibrary.MvcLib.Models
         protected MVCInstanceModelBase()
         {
             DisplayViewAsPopup = new ValueWrapper<bool?>(false);
-            ModelKey = new ValueWrapper<string>(Guid.NewGuid().ToString("N"));
+            ModelKey = new StringValueWrapper(Guid.NewGuid().ToString("N"));
         }
 
         /// <summary>The key the page's model is known by in the URLs of its actions.</summary>
-        public ValueWrapper<string> ModelKey { get; set; }
+        public StringValueWrapper ModelKey { get; set; }
 
         public IValueWrapper<string> CurrentPageName { get; set; }
 
@@ -48,6 +48,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.Models
 
         [NonSerialized]
         private System.Collections.Generic.List<ViewElements.MVCViewMessage> messages;
+
+        /// <summary>The full name of the controller working on the model (set when the controller takes it up).</summary>
+        public string CurrentControllerName { get; set; }
 
         /// <summary>The model of the page that includes this one (see AddChildModel).</summary>
         public MVCInstanceModelBase ParentModel { get; set; }

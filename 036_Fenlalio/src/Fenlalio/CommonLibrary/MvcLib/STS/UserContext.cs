@@ -43,6 +43,18 @@ namespace Fenlalio.CommonLibrary.MvcLib.STS
         }
 
         /// <summary>The code of the company the user works for now.</summary>
+        /// <summary>The code of the signed-in user.</summary>
+        public string GetUserCode()
+        {
+            return UserCode;
+        }
+
+        /// <summary>The code of the user's time zone.</summary>
+        public string GetTimeZoneCode()
+        {
+            return UserTimeZoneCode;
+        }
+
         public string GetCompanyCode()
         {
             return CurrentCompanyCode;
@@ -145,6 +157,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.STS
 
         /// <summary>The user's name as shown on pages and printed documents.</summary>
         public string DisplayName { get; set; }
+
+        /// <summary>The format the user exports lists and price lists in (the user's own setting).</summary>
+        public Fenlalio.CommonLibrary.Entities.Common.ExportFormatEnum ExportFormat { get; set; }
 
         /// <summary>The id of the user's account in the application.</summary>
         public long CurrentAppUserId { get; set; }

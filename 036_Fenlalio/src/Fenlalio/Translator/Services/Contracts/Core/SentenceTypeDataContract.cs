@@ -225,6 +225,16 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         // The system's own texts (a deactivated company's name suffix).
         SystemText,
         // A wizard step's name (the procurement contract edit validator's step labels).
-        Step
+        Step,
+        // The data sheet manager's scopes: its tendering messages, actions, screen controls, HTML attributes,
+        // product line texts and the system's translations.
+        Tendering,
+        Actions,
+        MvcScreenControl,
+        HTMLAttribute,
+        PRODUCT_LINE,
+        SystemTranslations,
+        // The contract execution plan's state labels, looked up by a key made from the state's name.
+        Keyword
     }
 }

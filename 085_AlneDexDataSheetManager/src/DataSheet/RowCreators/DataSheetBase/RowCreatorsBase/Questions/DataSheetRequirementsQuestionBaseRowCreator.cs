@@ -1,3 +1,4 @@
+using AlneDex.BLTemplate.Services.Contracts.DataSheet;
 using AlneDex.DataSheetManager.DataSheet.RowCreators.DataSheetBase.RowCreatorsBase.Interfaces;
 using AlneDex.DataSheetManager.DataSheet.Models;
 using AlneDex.DataSheetManager.DataSheet.RowCreatorsModel.QuestionsModel;
@@ -7,6 +8,7 @@ using System;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;
+using AlneDex.BLTemplate.Services.Contracts.DataSheet;
 using AlneDex.BLTemplate.Services.Contracts;
 
 namespace AlneDex.DataSheetManager.DataSheet.RowCreators.DataSheetBase.RowCreatorsBase.Questions {
