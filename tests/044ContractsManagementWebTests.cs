@@ -184,6 +184,22 @@ namespace AlneDex.Tests
         }
 
         [Test]
+        public void SignedInDataSheetManagerView_ReachesItsTreeWhichWantsTheSheetType()
+        {
+            using (StandInWebHost site = StandInWebHost.Start("044_AlneDexContractsManagementWeb"))
+            {
+                site.SignIn();
+                // The DataSheet route reaches 085's main screen; unpaid, it still builds its elements, and its
+                // flat tree asks the model for the sheet type's row creators manager, which no loaded sheet set.
+                HttpResponseMessage page = site.Get("/DataSheet/DataSheetManager/View");
+                string html = page.Content.ReadAsStringAsync().Result;
+                Assert.AreEqual(HttpStatusCode.InternalServerError, page.StatusCode, html);
+                StringAssert.Contains("GetDataSheetRowCreatorsManager : DataSheetType must be set", html);
+                StringAssert.Contains("DataSheetManagerController.get_DataSheetTreeData", html);
+            }
+        }
+
+        [Test]
         public void SignedInContractAttestationDocuments_RendersTheRequiredDocumentsListWithTheCreditsMessage()
         {
             using (StandInWebHost site = StandInWebHost.Start("044_AlneDexContractsManagementWeb"))
