@@ -5,9 +5,7 @@ using Fenlalio.CommonLibrary.SOA;
 namespace AlneDex.BLTemplate.Services.Contracts.DataSheet
 {
     [MessageContract]
-    public class DataSheetPriceListQuestionMoveToNextLineInFormOperationResponseMessage : DataSheetPriceListQuestionComplexLineInFormOperationResponseMessage
+    public class DataSheetPriceListQuestionMoveToNextLineInFormOperationResponseMessage : ResponseMessageDataContract
     {
-        [MessageBodyMember]
-        public AlneDex.Entities.Marketplace.TenderingSupport.BusinessItemLine NextPriceListLine { get; set; }
     }
 }

@@ -26,8 +26,5 @@ namespace AlneDex.Services.Marketplace.Contracts.DataSheet
 
         [DataMember]
         public long? BusinessItemLineId { get; set; }
-
-        [DataMember]
-        public long? DataSheetSelectionItemsId { get; set; }
     }
 }

@@ -18,11 +18,5 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes
         public DecimalValueNode(decimal? value) : base(value)
         {
         }
-
-        /// <summary>The value as a number in the given format, without trailing zeros after the decimal point (null when it has none).</summary>
-        public string ToNumericString(IFormatProvider provider)
-        {
-            return Value.HasValue ? Value.Value.ToString("G29", provider) : null;
-        }
     }
 }
