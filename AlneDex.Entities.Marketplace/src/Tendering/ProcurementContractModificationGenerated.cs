@@ -57,6 +57,22 @@ namespace AlneDex.Entities.Marketplace.Tendering
             }
             set { _FinancialSettings = value; FinancialSettingsId = value == null ? (long?)null : value.Id; }
         }
+        private long? _DataId;
+        /// <summary>The id of the modification's data sheet (a ContractData, as the contract's own).</summary>
+        public virtual long? DataId { get { return _Data != null ? _Data.Id : _DataId; } set { SetValue(ref _DataId, value); } }
+
+        private AlneDex.Entities.Marketplace.Tendering.ContractData _Data;
+        /// <summary>Loaded by DataId on first use.</summary>
+        public virtual AlneDex.Entities.Marketplace.Tendering.ContractData Data
+        {
+            get
+            {
+                if (_Data == null && _DataId.HasValue && _DataId.Value > 0)
+                    _Data = AlneDex.Entities.Marketplace.Tendering.ContractData.Repository.GetById(_DataId.Value);
+                return _Data;
+            }
+            set { _Data = value; DataId = value == null ? (long?)null : value.Id; }
+        }
         private AlneDex.Entities.Marketplace.ExternalIntegration.SIIFIntegration _SIIFIntegration;
         public virtual AlneDex.Entities.Marketplace.ExternalIntegration.SIIFIntegration SIIFIntegration { get { return _SIIFIntegration; } set { SetValue(ref _SIIFIntegration, value); } }
         private DateTime _CreationDate;

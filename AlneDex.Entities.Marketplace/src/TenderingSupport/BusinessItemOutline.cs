@@ -18,6 +18,23 @@ namespace AlneDex.Entities.Marketplace.TenderingSupport
             return Question as T;
         }
 
+        /// <summary>
+        /// Reads the outline's business item as its question (Question): on the supplier's side for a
+        /// tenderer's submission or a reply sheet (reply data, negotiation reply, reply questionnaire,
+        /// public bid), on the buyer's side (without the answer members) otherwise.
+        /// </summary>
+        public void ConvertItemToQuestion(AlneDex.Entities.Marketplace.DataSheet.DataSheetDocumentTypeEnum documentType, AlneDex.Entities.Marketplace.DataSheet.DataSheetTypeEnum sheetType)
+        {
+            if (BusinessItem == null)
+                return;
+            bool supplierSide = documentType == AlneDex.Entities.Marketplace.DataSheet.DataSheetDocumentTypeEnum.TendererSubmissionEnvelope
+                || sheetType == AlneDex.Entities.Marketplace.DataSheet.DataSheetTypeEnum.ReplyData
+                || sheetType == AlneDex.Entities.Marketplace.DataSheet.DataSheetTypeEnum.NegotiationReplyData
+                || sheetType == AlneDex.Entities.Marketplace.DataSheet.DataSheetTypeEnum.ReplyQuestionnaire
+                || sheetType == AlneDex.Entities.Marketplace.DataSheet.DataSheetTypeEnum.PublicBid;
+            Question = supplierSide ? BusinessItem.ConvertToQuestionSupplierSide() : BusinessItem.ConvertToQuestionBuyerSide();
+        }
+
         /// <summary>The type of the outline's question, or null when no question is set.</summary>
         public BusinessItemPimTypeEnum? GetQuestionType()
         {

@@ -8,7 +8,7 @@ namespace AlneDex.Entities.Marketplace.TenderingSupport
     [Serializable]
     public class PriceListQuestion : PriceListQuestionGenerated, IQuestion, IDataLineContainer<BusinessItemLine>, IDataSheetValidatableItem, IReplyTotalValueComponent
     {
-        public static readonly IPriceListQuestionRepository BuyerRepository = new PriceListQuestionConverter(false);
+        public static readonly IPriceListQuestionRepository BuyerRepository = new PriceListQuestionBuyerRepository();
 
         public static readonly IPriceListQuestionRepository SupplierRepository = new PriceListQuestionConverter(true);
 
@@ -22,11 +22,11 @@ namespace AlneDex.Entities.Marketplace.TenderingSupport
         /// <summary>Whether the last UpdateState or Validate changed the list's validation state.</summary>
         public bool HasValidationChanges { get; private set; }
 
-        /// <summary>The reply's price total of the list (its total line's ReplyPriceTotal).</summary>
-        public decimal? GetQuestionTotalValue()
+        /// <summary>The reply's price total of the list (its total line's ReplyPriceTotal; 0 while it has none).</summary>
+        public decimal GetQuestionTotalValue()
         {
             BusinessItemLineValue total = TotalLine == null ? null : TotalLine.GetValue(BusinessItemLineValuePropertyTypeEnum.ReplyPriceTotal);
-            return total == null ? null : total.NumericValue;
+            return total == null || !total.NumericValue.HasValue ? 0m : total.NumericValue.Value;
         }
 
         /// <summary>The requirement the list sets for a line value key, or null.</summary>
