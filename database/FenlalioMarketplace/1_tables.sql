@@ -87,3 +87,12 @@ CREATE TABLE Announcement (
   IsRelatedToRequest BIT NOT NULL DEFAULT 0,
   UniqueIdentifier VARCHAR(64)
 );
+
+-- The store's offers (088's offer detail looks one up by its reference).
+CREATE TABLE Offer (
+  Id BIGINT AUTO_INCREMENT PRIMARY KEY,
+  VersionNumber INT NOT NULL DEFAULT 0,
+  Reference VARCHAR(64),
+  Name VARCHAR(256),
+  UniqueIdentifier VARCHAR(64)
+);

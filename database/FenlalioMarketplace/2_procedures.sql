@@ -97,4 +97,9 @@ CREATE PROCEDURE AnnouncementUpdate(Id BIGINT, InternalReference VARCHAR(64), Ex
     VersionNumber = VersionNumber + 1
   WHERE Announcement.Id = Id;;
 
+-- The offer of a reference (088's InitMarketplaceOfferDetail), or no row.
+CREATE PROCEDURE GetOfferByReference1(Reference VARCHAR(64))
+  SELECT o.Id, o.VersionNumber, o.Reference, o.Name, o.UniqueIdentifier
+  FROM Offer o WHERE o.Reference = Reference;;
+
 DELIMITER ;

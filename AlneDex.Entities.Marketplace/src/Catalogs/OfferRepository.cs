@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Data;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Data;
 using Fenlalio.CommonLibrary.Entities;
@@ -28,6 +29,14 @@ namespace AlneDex.Entities.Marketplace.Catalogs
         public virtual CustomList<Offer> GetAllOffersWhereCustomerCategoryCodeIsNull(GetAllOffersWhereCustomerCategoryCodeIsNullQueryParameters parameters)
         {
             return new CustomList<Offer>(GetCustomList("[dbo].[GetAllOffersWhereCustomerCategoryCodeIsNull]", false));
+        }
+
+        /// <summary>The offer of the reference, or null ([dbo].[GetOfferByReference1] with @Reference).</summary>
+        public virtual Offer GetOfferByReference1(GetOfferByReference1QueryParameters parameters)
+        {
+            RepositoryParameterCollection procedureParameters = new RepositoryParameterCollection();
+            procedureParameters.AddInParameter("Reference", DbType.String, GetDbValue(parameters.Reference));
+            return GetCustom(procedureParameters, "[dbo].[GetOfferByReference1]", false);
         }
     }
 }

@@ -323,5 +323,23 @@ namespace AlneDex.Services.Marketplace.Contracts.Catalogs
                 Channel.AfterRequest("OffersGetAllOffersByCatalogIdAndCompanyCode", request);
             }
         }
+
+        public GetOffersNamesByReferencesResponseMessage GetOffersNamesByReferences(GetOffersNamesByReferencesRequestMessage request)
+        {
+            Channel.BeforeRequest("GetOffersNamesByReferences", request);
+            try
+            {
+                return Channel.Service.GetOffersNamesByReferences(request);
+            }
+            catch (System.Exception ex)
+            {
+                Channel.OnError("GetOffersNamesByReferences", request, ex);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("GetOffersNamesByReferences", request);
+            }
+        }
     }
 }

@@ -31,6 +31,9 @@ namespace AlneDex.Services.Marketplace.Contracts.Catalogs
         GetMarketsResponseMessage GetMarkets(GetMarketsRequestMessage request);
 
         [OperationContract]
+        GetOffersNamesByReferencesResponseMessage GetOffersNamesByReferences(GetOffersNamesByReferencesRequestMessage request);
+
+        [OperationContract]
         MarketplaceContentItemOfferSearchResponseMessage MarketplaceContentItemOfferSearch(MarketplaceContentItemOfferSearchRequestMessage request);
 
         [OperationContract]
