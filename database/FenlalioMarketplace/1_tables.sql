@@ -96,3 +96,18 @@ CREATE TABLE Offer (
   Name VARCHAR(256),
   UniqueIdentifier VARCHAR(64)
 );
+
+-- The store's offers that sell digital signature (088's purchase complete screen asks whether the
+-- cart holds one: then it shows the digital certificate field).
+CREATE TABLE DigitalSignOffer (
+  Id BIGINT AUTO_INCREMENT PRIMARY KEY,
+  VersionNumber INT NOT NULL DEFAULT 0,
+  OfferId BIGINT NOT NULL,
+  OfferReference VARCHAR(64),
+  OfferName VARCHAR(256),
+  OfferGuid VARCHAR(64),
+  Device VARCHAR(256),
+  PSS VARCHAR(256),
+  ClickedOn DATETIME,
+  UniqueIdentifier VARCHAR(64)
+);

@@ -102,4 +102,10 @@ CREATE PROCEDURE GetOfferByReference1(Reference VARCHAR(64))
   SELECT o.Id, o.VersionNumber, o.Reference, o.Name, o.UniqueIdentifier
   FROM Offer o WHERE o.Reference = Reference;;
 
+-- The digital signature offers of the offers of a comma separated id list.
+CREATE PROCEDURE GetDigitalSignOffersByCodes(OfferCodes TEXT)
+  SELECT d.Id, d.VersionNumber, d.OfferId, d.OfferReference, d.OfferName, d.OfferGuid, d.Device, d.PSS,
+    d.ClickedOn, d.UniqueIdentifier
+  FROM DigitalSignOffer d WHERE FIND_IN_SET(d.OfferId, OfferCodes) ORDER BY d.Id;;
+
 DELIMITER ;

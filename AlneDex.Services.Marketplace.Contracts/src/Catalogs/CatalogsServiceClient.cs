@@ -341,5 +341,59 @@ namespace AlneDex.Services.Marketplace.Contracts.Catalogs
                 Channel.AfterRequest("GetOffersNamesByReferences", request);
             }
         }
+
+        public ShoppingCartGetByIdInProviderResponseMessage ShoppingCartGetByIdInProvider(ShoppingCartGetByIdInProviderRequestMessage request)
+        {
+            Channel.BeforeRequest("ShoppingCartGetByIdInProvider", request);
+            try
+            {
+                return Channel.Service.ShoppingCartGetByIdInProvider(request);
+            }
+            catch (System.Exception ex)
+            {
+                Channel.OnError("ShoppingCartGetByIdInProvider", request, ex);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("ShoppingCartGetByIdInProvider", request);
+            }
+        }
+
+        public SalesContractGetByPaymentNoteRefInProviderResponseMessage SalesContractGetByPaymentNoteRefInProvider(SalesContractGetByPaymentNoteRefInProviderRequestMessage request)
+        {
+            Channel.BeforeRequest("SalesContractGetByPaymentNoteRefInProvider", request);
+            try
+            {
+                return Channel.Service.SalesContractGetByPaymentNoteRefInProvider(request);
+            }
+            catch (System.Exception ex)
+            {
+                Channel.OnError("SalesContractGetByPaymentNoteRefInProvider", request, ex);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("SalesContractGetByPaymentNoteRefInProvider", request);
+            }
+        }
+
+        public PurchaseConfirmationResponseMessage PurchaseConfirmation(PurchaseConfirmationRequestMessage request)
+        {
+            Channel.BeforeRequest("PurchaseConfirmation", request);
+            try
+            {
+                return Channel.Service.PurchaseConfirmation(request);
+            }
+            catch (System.Exception ex)
+            {
+                Channel.OnError("PurchaseConfirmation", request, ex);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("PurchaseConfirmation", request);
+            }
+        }
     }
 }

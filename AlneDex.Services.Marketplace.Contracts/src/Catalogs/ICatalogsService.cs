@@ -34,6 +34,15 @@ namespace AlneDex.Services.Marketplace.Contracts.Catalogs
         GetOffersNamesByReferencesResponseMessage GetOffersNamesByReferences(GetOffersNamesByReferencesRequestMessage request);
 
         [OperationContract]
+        ShoppingCartGetByIdInProviderResponseMessage ShoppingCartGetByIdInProvider(ShoppingCartGetByIdInProviderRequestMessage request);
+
+        [OperationContract]
+        SalesContractGetByPaymentNoteRefInProviderResponseMessage SalesContractGetByPaymentNoteRefInProvider(SalesContractGetByPaymentNoteRefInProviderRequestMessage request);
+
+        [OperationContract]
+        PurchaseConfirmationResponseMessage PurchaseConfirmation(PurchaseConfirmationRequestMessage request);
+
+        [OperationContract]
         MarketplaceContentItemOfferSearchResponseMessage MarketplaceContentItemOfferSearch(MarketplaceContentItemOfferSearchRequestMessage request);
 
         [OperationContract]

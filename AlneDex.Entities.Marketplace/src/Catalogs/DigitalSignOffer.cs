@@ -1,0 +1,9 @@
+using System;
+
+namespace AlneDex.Entities.Marketplace.Catalogs
+{
+    [Serializable]
+    public class DigitalSignOffer : DigitalSignOfferGenerated
+    {
+    }
+}
