@@ -52,5 +52,15 @@ namespace AlneDex.BLTemplate.Services.Contracts.Eauctions
         {
             return Call("UpdateBiddersMinimumBid", request, s => s.UpdateBiddersMinimumBid(request));
         }
+
+        public CreateCounterProposalsFromEAuctionResponseMessage CreateCounterProposalsFromEAuction(CreateCounterProposalsFromEAuctionRequestMessage request)
+        {
+            return Call("CreateCounterProposalsFromEAuction", request, s => s.CreateCounterProposalsFromEAuction(request));
+        }
+
+        public CreateAwardFromEAuctionsRequestResponseMessage CreateAwardFromEAuctionsRequest(CreateAwardFromEAuctionsRequestRequestMessage request)
+        {
+            return Call("CreateAwardFromEAuctionsRequest", request, s => s.CreateAwardFromEAuctionsRequest(request));
+        }
     }
 }

@@ -18,5 +18,11 @@ namespace AlneDex.BLTemplate.Services.Contracts.Eauctions
 
         [OperationContract]
         UpdateBiddersMinimumBidResponseMessage UpdateBiddersMinimumBid(UpdateBiddersMinimumBidRequestMessage request);
+
+        [OperationContract]
+        CreateCounterProposalsFromEAuctionResponseMessage CreateCounterProposalsFromEAuction(CreateCounterProposalsFromEAuctionRequestMessage request);
+
+        [OperationContract]
+        CreateAwardFromEAuctionsRequestResponseMessage CreateAwardFromEAuctionsRequest(CreateAwardFromEAuctionsRequestRequestMessage request);
     }
 }

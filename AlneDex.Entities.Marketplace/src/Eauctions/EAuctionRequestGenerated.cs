@@ -160,5 +160,13 @@ namespace AlneDex.Entities.Marketplace.Eauctions
         private EntityList<Lot> _Lots;
         /// <summary>The lots of the procedure the auction is held on.</summary>
         public virtual EntityList<Lot> Lots { get { return Children(ref _Lots, () => Lot.Repository.GetByRelation("EAuctionRequestLots", Id)); } set { _Lots = value; } }
+
+        private bool _IsCounterProposalsCreationLocked;
+        /// <summary>Set while (or once) the counter-proposals of the auction's final bids are created, so they are created once.</summary>
+        public virtual bool IsCounterProposalsCreationLocked { get { return _IsCounterProposalsCreationLocked; } set { SetValue(ref _IsCounterProposalsCreationLocked, value); } }
+
+        private bool _IsAwardCreationLocked;
+        /// <summary>Set while (or once) the award of the auction's procedure request is created, so it is created once.</summary>
+        public virtual bool IsAwardCreationLocked { get { return _IsAwardCreationLocked; } set { SetValue(ref _IsAwardCreationLocked, value); } }
     }
 }

@@ -1,3 +1,6 @@
+using System.Collections.Generic;
+using System.Linq;
+using Fenlalio.CommonLibrary.Data;
 using AlneDex.Entities.Marketplace.Tendering;
 using Fenlalio.CommonLibrary.Entities;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
@@ -17,6 +20,21 @@ namespace AlneDex.Entities.Marketplace.Eauctions
         public EAuctionRequest GetEAuctionRequestByUniqueIdentifier(string uniqueIdentifier)
         {
             return GetByUniqueIdentifier(uniqueIdentifier);
+        }
+
+        /// <summary>
+        /// The company and user that own the auction of the external platform's id (one row, or null):
+        /// [dbo].[GetUserInfoByEAuctionExternalId] with @ExternalId.
+        /// </summary>
+        public GetUserInfoByEAuctionExternalIdQueryResultSet GetUserInfoByEAuctionExternalId(string externalId)
+        {
+            return new ProcedureDatabase(DatabaseName).ExecuteList("GetUserInfoByEAuctionExternalId",
+                new Dictionary<string, object> { { "ExternalId", externalId } },
+                record => new GetUserInfoByEAuctionExternalIdQueryResultSet
+                {
+                    CompanyCode = record["CompanyCode"] as string,
+                    UserCode = record["UserCode"] as string
+                }).FirstOrDefault();
         }
     }
 }

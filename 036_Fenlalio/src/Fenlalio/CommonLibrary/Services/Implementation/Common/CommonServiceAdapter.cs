@@ -113,6 +113,9 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
         public static QueryResultColumnDataContract Transform(QueryResultColumn ent) { return ent == null ? null : new QueryResultColumnDataContract(); }
         public static LongValuePairDataContract Transform(LongValuePair ent) { return ent == null ? null : new LongValuePairDataContract { Key = ent.Key, Value = ent.Value }; }
 
+        public static AuctionBidDataContract Transform(AuctionBid ent) { return ent == null ? null : new AuctionBidDataContract { biddingBidValue = ent.biddingBidValue }; }
+        public static CustomListDataContract<AuctionBidDataContract> Transform(CustomList<AuctionBid> ents) { return ServiceAdapterBase.TransformEntityListToDataContractList<AuctionBidDataContract, AuctionBid>(ents, Transform); }
+
         public static CustomListDataContract<FolderDataContract> Transform(CustomList<Folder> ents)
         {
             return ServiceAdapterBase.TransformEntityListToDataContractList<FolderDataContract, Folder>(ents, Transform);
