@@ -97,4 +97,15 @@ CREATE PROCEDURE AnnouncementUpdate(Id BIGINT, InternalReference VARCHAR(64), Ex
     VersionNumber = VersionNumber + 1
   WHERE Announcement.Id = Id;;
 
+-- The offer of a reference (088's InitMarketplaceOfferDetail), or no row.
+CREATE PROCEDURE GetOfferByReference1(Reference VARCHAR(64))
+  SELECT o.Id, o.VersionNumber, o.Reference, o.Name, o.UniqueIdentifier
+  FROM Offer o WHERE o.Reference = Reference;;
+
+-- The digital signature offers of the offers of a comma separated id list.
+CREATE PROCEDURE GetDigitalSignOffersByCodes(OfferCodes TEXT)
+  SELECT d.Id, d.VersionNumber, d.OfferId, d.OfferReference, d.OfferName, d.OfferGuid, d.Device, d.PSS,
+    d.ClickedOn, d.UniqueIdentifier
+  FROM DigitalSignOffer d WHERE FIND_IN_SET(d.OfferId, OfferCodes) ORDER BY d.Id;;
+
 DELIMITER ;

@@ -31,6 +31,18 @@ namespace AlneDex.Services.Marketplace.Contracts.Catalogs
         GetMarketsResponseMessage GetMarkets(GetMarketsRequestMessage request);
 
         [OperationContract]
+        GetOffersNamesByReferencesResponseMessage GetOffersNamesByReferences(GetOffersNamesByReferencesRequestMessage request);
+
+        [OperationContract]
+        ShoppingCartGetByIdInProviderResponseMessage ShoppingCartGetByIdInProvider(ShoppingCartGetByIdInProviderRequestMessage request);
+
+        [OperationContract]
+        SalesContractGetByPaymentNoteRefInProviderResponseMessage SalesContractGetByPaymentNoteRefInProvider(SalesContractGetByPaymentNoteRefInProviderRequestMessage request);
+
+        [OperationContract]
+        PurchaseConfirmationResponseMessage PurchaseConfirmation(PurchaseConfirmationRequestMessage request);
+
+        [OperationContract]
         MarketplaceContentItemOfferSearchResponseMessage MarketplaceContentItemOfferSearch(MarketplaceContentItemOfferSearchRequestMessage request);
 
         [OperationContract]
