@@ -7,7 +7,7 @@ namespace AlneDex.Entities.Marketplace.Guaranting
     /// A buyer company's guaranting contract: its plafond (total and currency) and the balance kept against it.
     /// </summary>
     [Serializable]
-    public class BuyerGuarantingContract : MarketplaceEntity<BuyerGuarantingContract, BuyerGuarantingContractRepository>
+    public class BuyerGuarantingContract : BuyerGuarantingContractGenerated
     {
         private decimal? _PlafondTotal;
         public virtual decimal? PlafondTotal { get { return _PlafondTotal; } set { SetValue(ref _PlafondTotal, value); } }

@@ -26,6 +26,15 @@ namespace AlneDex.Entities.Marketplace.ProcedureTeams
             if (string.IsNullOrEmpty(companyCode) && context != null)
                 companyCode = context.LoginCompanyCode;
 
+            return CreateNewProcedureTeamForAll(companyCode, originSide, ppi);
+        }
+
+        /// <summary>
+        /// The all users team (as <see cref="CreateAllUsersCompanyTeam"/>) of the company with that code: every
+        /// user of that company works on every document of the procedure's side, with all permission levels.
+        /// </summary>
+        public static ProcedureTeam CreateNewProcedureTeamForAll(string companyCode, ProcedureOriginSideEnum originSide, ProcedureProfileInstance ppi)
+        {
             ProcedureTeam team = new ProcedureTeam();
             team.ProcedureUniqueName = ppi.CatalogName;
             team.ProcedureVersion = ppi.CatalogVersion;
@@ -38,8 +47,8 @@ namespace AlneDex.Entities.Marketplace.ProcedureTeams
             team.AllUsersAccessDownloadAll = true;
             team.AllControl = true;
 
-            // The supplier's side (its opportunity dossier) works on the supplier's documents, any other side on the buyer's.
-            DocBelongsTo teamSide = originSide == ProcedureOriginSideEnum.Supplier || originSide == ProcedureOriginSideEnum.Opportunity ? DocBelongsTo.SUPPLIER : DocBelongsTo.BUYER;
+            // The supplier's side (its opportunity dossier, the sell side) works on the supplier's documents, any other side on the buyer's.
+            DocBelongsTo teamSide = originSide == ProcedureOriginSideEnum.Supplier || originSide == ProcedureOriginSideEnum.Opportunity || originSide == ProcedureOriginSideEnum.SellSide ? DocBelongsTo.SUPPLIER : DocBelongsTo.BUYER;
             ProcedureProfileCatalog catalog = ppi.Catalog;
             if (catalog != null && catalog.MetaModel != null && catalog.MetaModel.Documents != null)
             {

@@ -59,5 +59,9 @@ namespace Fenlalio.CommonLibrary.Entities.Messages
         }
         private string _AddressFriendlyname;
         public virtual string AddressFriendlyname { get { return _AddressFriendlyname; } set { SetValue(ref _AddressFriendlyname, value); } }
+
+        private string _MessageBoxOwnerCompanyCode;
+        /// <summary>The code of the company that owns the box (a dossier's box follows its owner company).</summary>
+        public virtual string MessageBoxOwnerCompanyCode { get { return _MessageBoxOwnerCompanyCode; } set { SetValue(ref _MessageBoxOwnerCompanyCode, value); } }
     }
 }
