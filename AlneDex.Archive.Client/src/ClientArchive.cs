@@ -234,6 +234,50 @@ namespace AlneDex.Archive.Client
                 && System.IO.File.ReadAllText(ownerFile) == OwnerLine(userCode, companyCode);
         }
 
+        /// <summary>
+        /// Builds a zip of the files given (each read from where its KeyLocation says: "Temp" for a
+        /// temporary file, kept without an owner or by that user and company, otherwise a public
+        /// file), each under its original name, and keeps it as a temporary file of that user and
+        /// company named zipFileName; returns its id.
+        /// </summary>
+        public string RetrieveZIPFileID(AlneDex.Services.Archive.FileToZIPInfo[] files, string zipFileName, string userCode, string companyCode)
+        {
+            byte[] zip;
+            using (var output = new MemoryStream())
+            {
+                using (var archive = new System.IO.Compression.ZipArchive(output, System.IO.Compression.ZipArchiveMode.Create, true))
+                {
+                    foreach (var file in files ?? new AlneDex.Services.Archive.FileToZIPInfo[0])
+                    {
+                        byte[] data = string.Equals(file.KeyLocation, "Temp", StringComparison.OrdinalIgnoreCase)
+                            ? RetrieveTempFileDataToZip(file.FileHash, userCode, companyCode)
+                            : RetrievePublicFileData(file.FileHash);
+                        var entry = archive.CreateEntry(string.IsNullOrEmpty(file.OriginalName) ? file.FileHash : file.OriginalName);
+                        using (var entryStream = entry.Open())
+                        {
+                            entryStream.Write(data, 0, data.Length);
+                        }
+                    }
+                }
+                zip = output.ToArray();
+            }
+            return StoreTempFileFromByteArr(zipFileName, zip, userCode, companyCode);
+        }
+
+        /// <summary>
+        /// A temporary file to zip: one kept without an owner (stored with empty user and company)
+        /// or one of that user and company.
+        /// </summary>
+        private byte[] RetrieveTempFileDataToZip(string id, string userCode, string companyCode)
+        {
+            string ownerFile = Path.Combine(rootPath, "temp", SafeName(id ?? string.Empty), OwnerFileName);
+            if (!string.IsNullOrEmpty(id) && System.IO.File.Exists(ownerFile) && System.IO.File.ReadAllText(ownerFile) == OwnerLine(string.Empty, string.Empty))
+            {
+                return RetrieveTempFileData(id, string.Empty, string.Empty);
+            }
+            return RetrieveTempFileData(id, userCode, companyCode);
+        }
+
         #endregion
 
         #region PDF signatures

@@ -17,6 +17,14 @@ namespace AlneDex.CommonBusiness.Entities.Categories
 		UNSPSC_MAIN_OBJECT,
 		UNSPSC_GROUP,
 		UNSPSC_ADDITIONAL_PARENT,
-		UNSPSC_ADDITIONAL_MAIN_ITEM
+		UNSPSC_ADDITIONAL_MAIN_ITEM,
+
+		// The CPV items by their place in the tree (the names the JOUE notice build uses): the main
+		// object and its supplementary code, an additional object and its main and supplementary codes.
+		Parent = CPV_MAIN_OBJECT,
+		SubParent = CPV_SUPPLEMENTARY_OBJECT,
+		Child = CPV_ADDITIONAL_OBJECT,
+		ChildParent = CPV_ADDITIONAL_MAIN_ITEM,
+		ChildSubParent = CPV_ADDITIONAL_SUPPLEMENTAY_ITEM
 	}
 }

@@ -101,5 +101,10 @@ namespace AlneDex.Entities.Marketplace.Tendering
         private Fenlalio.CommonLibrary.Entities.AggregationList _DocumentListIds;
         /// <summary>The ids of the catalog's documents.</summary>
         public virtual Fenlalio.CommonLibrary.Entities.AggregationList DocumentListIds { get { return _DocumentListIds; } set { SetValue(ref _DocumentListIds, value); } }
+        private string _CatalogTitle;
+        public virtual string CatalogTitle { get { return _CatalogTitle; } set { SetValue(ref _CatalogTitle, value); } }
+        private DateTime? _StartDate;
+        /// <summary>When the catalog starts to be in force.</summary>
+        public virtual DateTime? StartDate { get { return _StartDate; } set { SetValue(ref _StartDate, value); } }
     }
 }

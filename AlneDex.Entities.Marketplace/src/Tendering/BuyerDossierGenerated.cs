@@ -247,5 +247,13 @@ namespace AlneDex.Entities.Marketplace.Tendering
 
         private ContractScopeEnum? _ContractScope;
         public virtual ContractScopeEnum? ContractScope { get { return _ContractScope; } set { SetValue(ref _ContractScope, value); } }
+
+        private EntityList<AlneDex.Entities.Marketplace.Tendering.DossierLanguage> _Languages;
+        /// <summary>The dossier's languages ([dbo].[DossierLanguageByBuyerDossier]), loaded once; empty for a new dossier.</summary>
+        public virtual EntityList<AlneDex.Entities.Marketplace.Tendering.DossierLanguage> Languages
+        {
+            get { return Children(ref _Languages, () => AlneDex.Entities.Marketplace.Tendering.DossierLanguage.Repository.GetByRelation("BuyerDossier", Id)); }
+            set { _Languages = value; }
+        }
     }
 }

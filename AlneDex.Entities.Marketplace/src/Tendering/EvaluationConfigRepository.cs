@@ -28,5 +28,14 @@ namespace AlneDex.Entities.Marketplace.Tendering
             }
             return null;
         }
+
+        /// <summary>
+        /// The evaluation config of a procedure request read without taking locks, or null: the same
+        /// [dbo].[EvaluationConfigByProcedureRequestEvaluation] with @Id (the database's plain reads take none).
+        /// </summary>
+        public EvaluationConfig ByProcedureRequestEvaluationWithNoLock(long procedureRequestId)
+        {
+            return ByProcedureRequestEvaluation(procedureRequestId);
+        }
     }
 }

@@ -67,5 +67,14 @@ namespace AlneDex.Entities.Marketplace.Tendering
             parameters.AddInParameter("Id", DbType.Int64, parentId);
             return GetCustomList(parameters, "[dbo].[LotBy" + relation + "]", ignoreCaches, getAuditFields);
         }
+
+        /// <summary>
+        /// The lots of one procedure request, read without taking locks: the same
+        /// [dbo].[LotByProcedureRequest] with @Id (the database's plain reads take none).
+        /// </summary>
+        public EntityList<Lot> ByProcedureRequestLotsWithNoLock(long procedureRequestId)
+        {
+            return ByProcedureRequestLots(procedureRequestId);
+        }
     }
 }

@@ -396,5 +396,23 @@ namespace AlneDex.Entities.Marketplace.Tendering
         public virtual DateTime? DeliveryExecutionEndDate { get { return _DeliveryExecutionEndDate; } set { SetValue(ref _DeliveryExecutionEndDate, value); } }
         private DateTime? _DueDateForReceivingClarifications;
         public virtual DateTime? DueDateForReceivingClarifications { get { return _DueDateForReceivingClarifications; } set { SetValue(ref _DueDateForReceivingClarifications, value); } }
+        private long? _SubmissionUserId;
+        public virtual long? SubmissionUserId { get { return _SubmissionUserId; } set { SetValue(ref _SubmissionUserId, value); } }
+        private AlneDex.Entities.Marketplace.References.UserRef _SubmissionUser;
+        /// <summary>The user who submitted the request, loaded by SubmissionUserId on first use; setting it sets the id.</summary>
+        public virtual AlneDex.Entities.Marketplace.References.UserRef SubmissionUser
+        {
+            get
+            {
+                if (_SubmissionUser == null && SubmissionUserId.HasValue && SubmissionUserId.Value > 0)
+                    _SubmissionUser = AlneDex.Entities.Marketplace.References.UserRef.Repository.GetById(SubmissionUserId.Value);
+                return _SubmissionUser;
+            }
+            set
+            {
+                _SubmissionUser = value;
+                SubmissionUserId = value != null ? value.Id : (long?)null;
+            }
+        }
     }
 }

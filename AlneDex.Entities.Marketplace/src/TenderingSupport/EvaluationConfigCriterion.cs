@@ -34,5 +34,8 @@ namespace AlneDex.Entities.Marketplace.TenderingSupport
         private long? _EvaluationConfigCriterionSubItemsId;
         /// <summary>The id of the criterion whose sub item this is.</summary>
         public virtual long? EvaluationConfigCriterionSubItemsId { get { return _EvaluationConfigCriterionSubItemsId; } set { SetValue(ref _EvaluationConfigCriterionSubItemsId, value); } }
+        private string _Descriptor;
+        /// <summary>The criterion's text, as the notices name it.</summary>
+        public virtual string Descriptor { get { return _Descriptor; } set { SetValue(ref _Descriptor, value); } }
     }
 }

@@ -96,5 +96,23 @@ namespace AlneDex.Services.Marketplace.Contracts.Common
                 Channel.AfterRequest("LocationInstanceGetById", request);
             }
         }
+
+        public ExternalIntegrationIdentifierIndexationResponseMessage ExternalIntegrationIdentifierIndexation(ExternalIntegrationIdentifierIndexationRequestMessage request)
+        {
+            Channel.BeforeRequest("ExternalIntegrationIdentifierIndexation", request);
+            try
+            {
+                return Channel.Service.ExternalIntegrationIdentifierIndexation(request);
+            }
+            catch (System.Exception ex)
+            {
+                Channel.OnError("ExternalIntegrationIdentifierIndexation", request, ex);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("ExternalIntegrationIdentifierIndexation", request);
+            }
+        }
     }
 }

@@ -22,5 +22,9 @@ namespace AlneDex.Services.Marketplace.Contracts.Common
 
         [OperationContract]
         LocationInstanceGetByIdResponseMessage LocationInstanceGetById(LocationInstanceGetByIdRequestMessage request);
+
+        /// <summary>Indexes an external integration identifier created in the community.</summary>
+        [OperationContract]
+        ExternalIntegrationIdentifierIndexationResponseMessage ExternalIntegrationIdentifierIndexation(ExternalIntegrationIdentifierIndexationRequestMessage request);
     }
 }

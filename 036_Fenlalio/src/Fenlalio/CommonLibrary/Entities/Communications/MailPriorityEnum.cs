@@ -7,6 +7,7 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
     {
         Normal = 0,
         Low = 1,
-        High = 2
+        High = 2,
+        Urgent = 3
     }
 }

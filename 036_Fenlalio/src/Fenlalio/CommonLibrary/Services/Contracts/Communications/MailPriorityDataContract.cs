@@ -10,6 +10,7 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Communications
     {
         [EnumMember] Normal,
         [EnumMember] Low,
-        [EnumMember] High
+        [EnumMember] High,
+        [EnumMember] Urgent
     }
 }

@@ -1,0 +1,11 @@
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.SOA;
+
+namespace AlneDex.Services.Marketplace.Contracts.Tendering
+{
+    /// <summary>The answer to setting a contract's international publishing data (no members: its callers read none).</summary>
+    [MessageContract]
+    public class UpdateContractSetInternationalPublishingDataResponseMessage : ResponseMessageDataContract
+    {
+    }
+}
