@@ -39,5 +39,18 @@ namespace AlneDex.Entities.Marketplace.Eauctions
             parameters.AddInParameter("CompanyCodes", DbType.String, string.Join(",", (System.Collections.Generic.IEnumerable<string>)companyCodes));
             ExecuteNonQuery(parameters, "[dbo].[DeleteEAuctionBiddersMinimumBidByCompanyCodes]");
         }
+
+        /// <summary>
+        /// Deletes the minimum bids of these companies in the request with that unique identifier,
+        /// over all its questions: [dbo].[DeleteEAuctionBiddersMinimumBidByCompanyCodesRequest] with
+        /// @RequestUniqueIdentifier and @CompanyCodes (comma separated).
+        /// </summary>
+        public void DeleteEAuctionBiddersMinimumBidByCompanyCodesRequest(string requestUniqueIdentifier, StringListDataRecord companyCodes)
+        {
+            RepositoryParameterCollection parameters = new RepositoryParameterCollection();
+            parameters.AddInParameter("RequestUniqueIdentifier", DbType.String, requestUniqueIdentifier);
+            parameters.AddInParameter("CompanyCodes", DbType.String, string.Join(",", (System.Collections.Generic.IEnumerable<string>)companyCodes));
+            ExecuteNonQuery(parameters, "[dbo].[DeleteEAuctionBiddersMinimumBidByCompanyCodesRequest]");
+        }
     }
 }

@@ -18,8 +18,11 @@ namespace AlneDex.Entities.Marketplace.Tendering
         }
         private int? _NumberInvitedCompanies;
         public virtual int? NumberInvitedCompanies { get { return _NumberInvitedCompanies; } set { SetValue(ref _NumberInvitedCompanies, value); } }
-        private AlneDex.Entities.Marketplace.Tendering.InvitationScopeTypeEnum? _InvitationScope;
-        public virtual AlneDex.Entities.Marketplace.Tendering.InvitationScopeTypeEnum? InvitationScope { get { return _InvitationScope; } set { SetValue(ref _InvitationScope, value); } }
+        private int? _NumberDirectInvitedCompanies;
+        /// <summary>How many of the invited parties (not removed) are direct invitations.</summary>
+        public virtual int? NumberDirectInvitedCompanies { get { return _NumberDirectInvitedCompanies; } set { SetValue(ref _NumberDirectInvitedCompanies, value); } }
+        private AlneDex.Entities.Marketplace.Tendering.InvitationScopeTypeEnum _InvitationScope;
+        public virtual AlneDex.Entities.Marketplace.Tendering.InvitationScopeTypeEnum InvitationScope { get { return _InvitationScope; } set { SetValue(ref _InvitationScope, value); } }
         private string _RequestUniqueIdentifier;
         public virtual string RequestUniqueIdentifier { get { return _RequestUniqueIdentifier; } set { SetValue(ref _RequestUniqueIdentifier, value); } }
         private Fenlalio.ReferenceData.Entities.Core.LocationRefData _CountryOrigin;

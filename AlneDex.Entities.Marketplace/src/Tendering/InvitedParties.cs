@@ -37,5 +37,20 @@ namespace AlneDex.Entities.Marketplace.Tendering
         private InvitedPartyRemovedByEnum? _RemovedBy;
         /// <summary>Why the party was removed from the invitation (none while it is invited).</summary>
         public virtual InvitedPartyRemovedByEnum? RemovedBy { get { return _RemovedBy; } set { SetValue(ref _RemovedBy, value); } }
+        private long? _InvitationConfigInvitedPartiesId;
+        /// <summary>The id of the invitation configuration whose invited parties this one is in.</summary>
+        public virtual long? InvitationConfigInvitedPartiesId { get { return _InvitationConfigInvitedPartiesId; } set { SetValue(ref _InvitationConfigInvitedPartiesId, value); } }
+
+        /// <summary>Whether the party was removed by the region suppliers filter (and so may be restored by it).</summary>
+        public bool IsRemovedByRegionSuppliersFilter()
+        {
+            return IsRemoved() && RemovedBy == InvitedPartyRemovedByEnum.RegionSuppliersFilter;
+        }
+
+        /// <summary>Whether the party was removed by the usual suppliers filter (and so may be restored by it).</summary>
+        public bool IsRemovedByUsualSuppliersFilter()
+        {
+            return IsRemoved() && RemovedBy == InvitedPartyRemovedByEnum.AUTOMATIC_USUAL_SUPPLIERS;
+        }
     }
 }

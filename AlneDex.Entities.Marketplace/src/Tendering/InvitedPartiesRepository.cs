@@ -20,5 +20,14 @@ namespace AlneDex.Entities.Marketplace.Tendering
             parameters.AddInParameter("ListCompanyCode", System.Data.DbType.Object, queryParameters.ListCompanyCode);
             return new Fenlalio.CommonLibrary.Collections.CustomList<InvitedParties>(GetCustomList(parameters, "[dbo].[GetInvitedPartiesByPPICompCode]", false));
         }
+
+        /// <summary>
+        /// The invited parties of one invitation configuration (InvitationConfigInvitedPartiesId):
+        /// [dbo].[InvitedPartiesByInvitationConfigInvitedParties] with @Id, the configuration's id.
+        /// </summary>
+        public EntityList<InvitedParties> ByInvitationConfigInvitedParties(long invitationConfigId)
+        {
+            return GetByRelation("InvitationConfigInvitedParties", invitationConfigId);
+        }
     }
 }

@@ -129,7 +129,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
             Output.NumberDirectInvitedCompanies = invCfg.NumberDirectInvitedCompanies;
 
             // Ties the transaction's event record to the request by its unique identifier.
-            EventHelper.FillBusinessTransactionProcessInfo(BusinessTransaction.CurrentContext, invCfg.ProcedureRequestInvitation.PPI, entityUniqueId: Input.RequestUniqueIdentifier, entityClassName: typeof(ProcedureRequest).ToString());
+            EventHelper.FillBusinessTransactionProcessInfo(BusinessTransaction.CurrentContext, invCfg.ProcedureRequestInvitation.PPI, processUniqueIdentifier: Input.RequestUniqueIdentifier, fatherTypeFullName: typeof(ProcedureRequest).ToString());
             Output.Success = true;
         }
 
