@@ -2,8 +2,10 @@
 -- UpdateBiddersMinimumBid saves them, ToggleEAuctionRequestPartyInvitation deletes a removed
 -- bidder's), stored by the conventions: the bidder's company, the bid, the question line's
 -- identifier and the question's outline (BusinessItemOutlineEAuctionMinimumBidsId). The delete by
--- e-auction request and company codes reaches the bids through the request's data sheet outlines,
--- which have no table here yet, so its procedure waits for them.
+-- e-auction request and company codes, and the one by request unique identifier and company codes
+-- (DeleteEAuctionBiddersMinimumBidByCompanyCodesRequest, 082's RemoveInvitationsFromRequest), reach
+-- the bids through the request's data sheet outlines, which have no table here yet, so their
+-- procedures wait for them.
 CREATE TABLE IF NOT EXISTS EAuctionBiddersMinimumBid (
   Id BIGINT AUTO_INCREMENT PRIMARY KEY,
   VersionNumber INT NOT NULL DEFAULT 0,

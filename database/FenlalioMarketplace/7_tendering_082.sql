@@ -152,3 +152,126 @@ CREATE PROCEDURE GetSupplierReportsAditionalInfoByAwardUniqueidentifier(AwardUni
   ORDER BY r.Id;;
 
 DELIMITER ;
+
+-- The invitation configurations' stored members (1_tables.sql has the table with its id) as 082's
+-- invitation transactions read and write them (remove invitations, add invitation, the region and
+-- usual suppliers filters): the request the configuration is the invitation of (by id and by unique
+-- identifier), its scope and notification mode (the enums as numbers), the supplier selections and
+-- the invited companies counters; and its invited parties (InvitationConfigInvitedPartiesId), each
+-- with its company, how it was chosen, whether the buyer sees it and why it was removed
+-- (InvitedPartyRemovedByEnum as a number).
+ALTER TABLE InvitationConfig
+  ADD COLUMN IF NOT EXISTS VersionNumber INT NOT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS UniqueIdentifier VARCHAR(64),
+  ADD COLUMN IF NOT EXISTS RequestUniqueIdentifier VARCHAR(64),
+  ADD COLUMN IF NOT EXISTS ProcedureRequestInvitationId BIGINT,
+  ADD COLUMN IF NOT EXISTS EAuctionRequestInvitationId BIGINT,
+  ADD COLUMN IF NOT EXISTS InvitationScope INT NOT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS NotificationSenderMode INT,
+  ADD COLUMN IF NOT EXISTS NumberInvitedCompanies INT,
+  ADD COLUMN IF NOT EXISTS NumberDirectInvitedCompanies INT,
+  ADD COLUMN IF NOT EXISTS CountryOriginCode VARCHAR(64),
+  ADD COLUMN IF NOT EXISTS CountryOriginNorm VARCHAR(64),
+  ADD COLUMN IF NOT EXISTS CountryOriginVersion VARCHAR(64),
+  ADD COLUMN IF NOT EXISTS HasImportedCategories BIT NOT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS SelectCategorySuppliers BIT,
+  ADD COLUMN IF NOT EXISTS SelectUsualSuppliers BIT,
+  ADD COLUMN IF NOT EXISTS SelectRegionSuppliers BIT,
+  ADD COLUMN IF NOT EXISTS SelectMarketSuppliers BIT,
+  ADD COLUMN IF NOT EXISTS AllowManualInvitation BIT,
+  ADD COLUMN IF NOT EXISTS MinNumberOfInvitations INT,
+  ADD COLUMN IF NOT EXISTS MaxNumberOfInvitations INT,
+  ADD COLUMN IF NOT EXISTS PersistOrder INT;
+
+CREATE TABLE IF NOT EXISTS InvitedParties (
+  Id BIGINT AUTO_INCREMENT PRIMARY KEY,
+  VersionNumber INT NOT NULL DEFAULT 0,
+  UniqueIdentifier VARCHAR(64),
+  InvitationConfigInvitedPartiesId BIGINT,
+  CompanyCode VARCHAR(64),
+  PPI VARCHAR(64),
+  DirectInvitation BIT NOT NULL DEFAULT 0,
+  ChosenByCategoryMatching BIT NOT NULL DEFAULT 0,
+  IsVisibleToBuyer BIT NOT NULL DEFAULT 0,
+  AlowSelection BIT NOT NULL DEFAULT 0,
+  InvitedDate DATETIME,
+  Removed BIT,
+  RemovedBy INT,
+  `Order` INT,
+  PersistOrder INT
+);
+
+DELIMITER ;;
+
+CREATE PROCEDURE InvitationConfigGetByIdWithoutAuditFields(Id BIGINT)
+  SELECT c.* FROM InvitationConfig c WHERE c.Id = Id;;
+
+-- GetInvitationConfigByRequestUniqueIdentifier: the configuration of the request with that unique identifier.
+CREATE PROCEDURE GetInvitationConfigByRequestUniqueIdentifier(RequestUniqueIdentifier VARCHAR(64))
+  SELECT c.* FROM InvitationConfig c WHERE c.RequestUniqueIdentifier = RequestUniqueIdentifier ORDER BY c.Id;;
+
+CREATE PROCEDURE InvitationConfigUpdate(Id BIGINT, UniqueIdentifier VARCHAR(64), InternalUID CHAR(36), PersistOrder INT,
+  RequestUniqueIdentifier VARCHAR(64), ProcedureRequestInvitationId BIGINT, EAuctionRequestInvitationId BIGINT,
+  InvitationScope INT, NotificationSenderMode INT, NumberInvitedCompanies INT, NumberDirectInvitedCompanies INT,
+  CountryOriginCode VARCHAR(64), CountryOriginNorm VARCHAR(64), CountryOriginVersion VARCHAR(64), HasImportedCategories BIT,
+  SelectCategorySuppliers BIT, SelectUsualSuppliers BIT, SelectRegionSuppliers BIT, SelectMarketSuppliers BIT,
+  AllowManualInvitation BIT, MinNumberOfInvitations INT, MaxNumberOfInvitations INT)
+  UPDATE InvitationConfig c SET c.UniqueIdentifier = UniqueIdentifier, c.PersistOrder = PersistOrder,
+    c.RequestUniqueIdentifier = RequestUniqueIdentifier, c.ProcedureRequestInvitationId = ProcedureRequestInvitationId,
+    c.EAuctionRequestInvitationId = EAuctionRequestInvitationId, c.InvitationScope = IFNULL(InvitationScope, 0),
+    c.NotificationSenderMode = NotificationSenderMode, c.NumberInvitedCompanies = NumberInvitedCompanies,
+    c.NumberDirectInvitedCompanies = NumberDirectInvitedCompanies, c.CountryOriginCode = CountryOriginCode,
+    c.CountryOriginNorm = CountryOriginNorm, c.CountryOriginVersion = CountryOriginVersion,
+    c.HasImportedCategories = IFNULL(HasImportedCategories, 0), c.SelectCategorySuppliers = SelectCategorySuppliers,
+    c.SelectUsualSuppliers = SelectUsualSuppliers, c.SelectRegionSuppliers = SelectRegionSuppliers,
+    c.SelectMarketSuppliers = SelectMarketSuppliers, c.AllowManualInvitation = AllowManualInvitation,
+    c.MinNumberOfInvitations = MinNumberOfInvitations, c.MaxNumberOfInvitations = MaxNumberOfInvitations,
+    c.VersionNumber = c.VersionNumber + 1
+  WHERE c.Id = Id;;
+
+-- InvitationConfigUpdateInvitationCounters: only the two counters of one configuration.
+CREATE PROCEDURE InvitationConfigUpdateInvitationCounters(InvitationConfigId BIGINT, NumberInvitedCompanies INT,
+  NumberDirectInvitedCompanies INT)
+  UPDATE InvitationConfig c SET c.NumberInvitedCompanies = NumberInvitedCompanies,
+    c.NumberDirectInvitedCompanies = NumberDirectInvitedCompanies, c.VersionNumber = c.VersionNumber + 1
+  WHERE c.Id = InvitationConfigId;;
+
+-- The parties of one configuration, by the two relation names the code loads them with.
+CREATE PROCEDURE InvitedPartiesByInvitationConfig(Id BIGINT)
+  SELECT p.* FROM InvitedParties p WHERE p.InvitationConfigInvitedPartiesId = Id ORDER BY p.Id;;
+
+CREATE PROCEDURE InvitedPartiesByInvitationConfigInvitedParties(Id BIGINT)
+  SELECT p.* FROM InvitedParties p WHERE p.InvitationConfigInvitedPartiesId = Id ORDER BY p.Id;;
+
+CREATE PROCEDURE InvitedPartiesGetByIdWithoutAuditFields(Id BIGINT)
+  SELECT p.* FROM InvitedParties p WHERE p.Id = Id;;
+
+CREATE PROCEDURE InvitedPartiesInsert(UniqueIdentifier VARCHAR(64), InternalUID CHAR(36), PersistOrder INT,
+  InvitationConfigInvitedPartiesId BIGINT, CompanyCode VARCHAR(64), PPI VARCHAR(64), DirectInvitation BIT,
+  ChosenByCategoryMatching BIT, IsVisibleToBuyer BIT, AlowSelection BIT, InvitedDate DATETIME, Removed BIT,
+  RemovedBy INT, `Order` INT)
+BEGIN
+  INSERT INTO InvitedParties (UniqueIdentifier, PersistOrder, InvitationConfigInvitedPartiesId, CompanyCode, PPI,
+    DirectInvitation, ChosenByCategoryMatching, IsVisibleToBuyer, AlowSelection, InvitedDate, Removed, RemovedBy, `Order`)
+  VALUES (UniqueIdentifier, PersistOrder, InvitationConfigInvitedPartiesId, CompanyCode, PPI, IFNULL(DirectInvitation, 0),
+    IFNULL(ChosenByCategoryMatching, 0), IFNULL(IsVisibleToBuyer, 0), IFNULL(AlowSelection, 0), InvitedDate, Removed,
+    RemovedBy, `Order`);
+  SELECT LAST_INSERT_ID() AS Id;
+END;;
+
+CREATE PROCEDURE InvitedPartiesUpdate(Id BIGINT, UniqueIdentifier VARCHAR(64), InternalUID CHAR(36), PersistOrder INT,
+  InvitationConfigInvitedPartiesId BIGINT, CompanyCode VARCHAR(64), PPI VARCHAR(64), DirectInvitation BIT,
+  ChosenByCategoryMatching BIT, IsVisibleToBuyer BIT, AlowSelection BIT, InvitedDate DATETIME, Removed BIT,
+  RemovedBy INT, `Order` INT)
+  UPDATE InvitedParties p SET p.UniqueIdentifier = UniqueIdentifier, p.PersistOrder = PersistOrder,
+    p.InvitationConfigInvitedPartiesId = InvitationConfigInvitedPartiesId, p.CompanyCode = CompanyCode, p.PPI = PPI,
+    p.DirectInvitation = IFNULL(DirectInvitation, 0), p.ChosenByCategoryMatching = IFNULL(ChosenByCategoryMatching, 0),
+    p.IsVisibleToBuyer = IFNULL(IsVisibleToBuyer, 0), p.AlowSelection = IFNULL(AlowSelection, 0),
+    p.InvitedDate = InvitedDate, p.Removed = Removed, p.RemovedBy = RemovedBy, p.`Order` = `Order`,
+    p.VersionNumber = p.VersionNumber + 1
+  WHERE p.Id = Id;;
+
+CREATE PROCEDURE InvitedPartiesDelete(Id BIGINT)
+  DELETE FROM InvitedParties WHERE InvitedParties.Id = Id;;
+
+DELIMITER ;
