@@ -275,3 +275,84 @@ CREATE PROCEDURE InvitedPartiesDelete(Id BIGINT)
   DELETE FROM InvitedParties WHERE InvitedParties.Id = Id;;
 
 DELIMITER ;
+
+-- The users groups, their roles and the roles' members (UsersGroupRoleMembersId), and the business
+-- units with their users (BusinessUnitUsers: the unit and the user's UserRef) and the unit each one sits
+-- under (ParentBusinessUnitId), as 082's procedure document access check expands a team member that
+-- is a users group, a group role or a business unit into user codes. Only the columns these
+-- procedures use and the entities' stored members.
+CREATE TABLE IF NOT EXISTS UsersGroup (
+  Id BIGINT AUTO_INCREMENT PRIMARY KEY,
+  VersionNumber INT NOT NULL DEFAULT 0,
+  UniqueIdentifier VARCHAR(64)
+);
+
+CREATE TABLE IF NOT EXISTS UsersGroupRole (
+  Id BIGINT AUTO_INCREMENT PRIMARY KEY,
+  VersionNumber INT NOT NULL DEFAULT 0,
+  UniqueIdentifier VARCHAR(64),
+  UsersGroupId BIGINT
+);
+
+CREATE TABLE IF NOT EXISTS UsersGroupMember (
+  Id BIGINT AUTO_INCREMENT PRIMARY KEY,
+  VersionNumber INT NOT NULL DEFAULT 0,
+  UniqueIdentifier VARCHAR(64),
+  Label VARCHAR(256),
+  `Key` VARCHAR(64),
+  KeyType INT NOT NULL DEFAULT 0,
+  UsersGroupRoleMembersId BIGINT,
+  PersistOrder INT
+);
+
+CREATE TABLE IF NOT EXISTS BusinessUnit (
+  Id BIGINT AUTO_INCREMENT PRIMARY KEY,
+  VersionNumber INT NOT NULL DEFAULT 0,
+  UniqueIdentifier VARCHAR(64),
+  Name VARCHAR(256),
+  ParentBusinessUnitId BIGINT,
+  PersistOrder INT
+);
+
+CREATE TABLE IF NOT EXISTS BusinessUnitUsers (
+  BusinessUnitId BIGINT NOT NULL,
+  UserRefId BIGINT NOT NULL,
+  PRIMARY KEY (BusinessUnitId, UserRefId)
+);
+
+DELIMITER ;;
+
+-- GetUsersGroupMembersByUsersGroupUniqueIdentifier: the member codes (keys) of every role of the
+-- users group with that unique identifier.
+CREATE PROCEDURE GetUsersGroupMembersByUsersGroupUniqueIdentifier(UniqueIdentifier VARCHAR(64))
+  SELECT m.`Key` AS MemberCode FROM UsersGroupMember m
+  JOIN UsersGroupRole r ON r.Id = m.UsersGroupRoleMembersId
+  JOIN UsersGroup g ON g.Id = r.UsersGroupId
+  WHERE g.UniqueIdentifier = UniqueIdentifier ORDER BY m.Id;;
+
+-- GetUsersGroupMembersByUsersGroupRoleUniqueIdentifier: the member codes (keys) of the users group
+-- role with that unique identifier.
+CREATE PROCEDURE GetUsersGroupMembersByUsersGroupRoleUniqueIdentifier(UniqueIdentifier VARCHAR(64))
+  SELECT m.`Key` AS MemberCode FROM UsersGroupMember m
+  JOIN UsersGroupRole r ON r.Id = m.UsersGroupRoleMembersId
+  WHERE r.UniqueIdentifier = UniqueIdentifier ORDER BY m.Id;;
+
+CREATE PROCEDURE UsersGroupMemberGetByIdWithoutAuditFields(Id BIGINT)
+  SELECT m.* FROM UsersGroupMember m WHERE m.Id = Id;;
+
+-- GetBusinessUnitsUsersRecursive: the codes of the users of the units with these unique identifiers
+-- (comma separated) and of every unit below them, at any depth, each once.
+CREATE PROCEDURE GetBusinessUnitsUsersRecursive(BusinessUnitUniqueIdentifiers TEXT)
+  WITH RECURSIVE Units AS (
+    SELECT b.Id FROM BusinessUnit b WHERE FIND_IN_SET(b.UniqueIdentifier, BusinessUnitUniqueIdentifiers)
+    UNION
+    SELECT c.Id FROM BusinessUnit c JOIN Units u ON c.ParentBusinessUnitId = u.Id)
+  SELECT DISTINCT r.Code AS UserCode FROM Units u
+  JOIN BusinessUnitUsers bu ON bu.BusinessUnitId = u.Id
+  JOIN UserRef r ON r.Id = bu.UserRefId
+  ORDER BY r.Code;;
+
+CREATE PROCEDURE BusinessUnitGetByIdWithoutAuditFields(Id BIGINT)
+  SELECT b.* FROM BusinessUnit b WHERE b.Id = Id;;
+
+DELIMITER ;

@@ -12,6 +12,7 @@ using AlneDex.Entities.Community;
 
 using AlneDex.Entities.Marketplace.References;
 using AlneDex.Entities.Marketplace.ProcedureTeams;
+using AlneDex.Entities.Marketplace.Businessunits;
 
 
 namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
