@@ -1,4 +1,6 @@
 using System;
+using System.Linq;
+using AlneDex.Entities.Marketplace.DataSheet;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
 using MM = AlneDex.ProcurementProcedureProfile.MetaModel;
 
@@ -55,6 +57,46 @@ namespace AlneDex.Entities.Marketplace.Tendering
                 : ppi.Catalog.MetaModel.GetDocumentByUniqueName(ProfileDocUniqueName)) as MM.Request;
             return reqDoc != null && reqDoc.Evaluation != null && reqDoc.Evaluation.Rules != null
                 && reqDoc.Evaluation.Rules.Variables != null && reqDoc.Evaluation.Rules.Variables.AllowDependencyOnOtherReplies;
+        }
+
+        /// <summary>
+        /// Brings the request's base prices up to date from its data sheet's totals (kept per lot code by the sheet's
+        /// operations): when the price list values are used, the request's base price becomes the sheet's all lots
+        /// (IDataSheetHelper.AllLotsCode) ceiling price total and, with price boundaries per lot, each lot's base
+        /// price the ceiling price total of its lot (by the lot's identifier).
+        /// With an amendment, its own settings and lots are the ones used, and its base price is set as well.
+        /// Nothing is persisted; the caller saves.
+        /// </summary>
+        public void UpdateTotalValues(RequestAmendment amendment = null)
+        {
+            RequestData data = Data;
+            if (data == null)
+                return;
+
+            var sheetTotals = data.TotalValues;
+            bool usePriceListValues = amendment != null ? amendment.UsePriceListValues.GetValueOrDefault() : UsePriceListValues.GetValueOrDefault();
+            if (!usePriceListValues || sheetTotals == null)
+                return;
+
+            var allLotsTotal = sheetTotals.FirstOrDefault(t => t.LotCode == IDataSheetHelper.AllLotsCode);
+            if (allLotsTotal != null)
+            {
+                BasePrice = allLotsTotal.CeilingPriceTotal;
+                if (amendment != null)
+                    amendment.BasePrice = allLotsTotal.CeilingPriceTotal;
+            }
+
+            bool pricesPerLot = amendment != null ? amendment.PriceBoundariesPerLot.GetValueOrDefault() : PriceBoundariesPerLot.GetValueOrDefault();
+            var lots = amendment != null ? amendment.Lots : Lots;
+            if (!pricesPerLot || lots == null)
+                return;
+
+            foreach (var lot in lots)
+            {
+                var lotTotal = sheetTotals.FirstOrDefault(t => t.LotCode == lot.Identifier);
+                if (lotTotal != null)
+                    lot.BasePrice = lotTotal.CeilingPriceTotal;
+            }
         }
     }
 }
