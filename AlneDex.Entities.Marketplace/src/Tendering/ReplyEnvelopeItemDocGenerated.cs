@@ -105,6 +105,10 @@ namespace AlneDex.Entities.Marketplace.Tendering
         private string _EvidenceLotCode;
         public virtual string EvidenceLotCode { get { return _EvidenceLotCode; } set { SetValue(ref _EvidenceLotCode, value); } }
 
+        private long? _PlaceReferenceId;
+        /// <summary>The id of the document group place the document is in.</summary>
+        public virtual long? PlaceReferenceId { get { return _PlaceReferenceId; } set { SetValue(ref _PlaceReferenceId, value); } }
+
         private string _Name;
         public virtual string Name { get { return _Name; } set { SetValue(ref _Name, value); } }
         private bool _IsSigned;

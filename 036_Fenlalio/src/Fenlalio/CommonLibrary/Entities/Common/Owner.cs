@@ -15,5 +15,13 @@ namespace Fenlalio.CommonLibrary.Entities.Common
 
         /// <summary>The document this owner belongs to (its Owners list).</summary>
         public Fenlalio.CommonLibrary.Entities.Documents.Document DocumentOwners { get; set; }
+
+        private long? _DocumentOwnersId;
+        /// <summary>The id of the document this owner belongs to (DocumentOwners' id while that is set).</summary>
+        public long? DocumentOwnersId
+        {
+            get { return DocumentOwners != null ? DocumentOwners.Id : _DocumentOwnersId; }
+            set { _DocumentOwnersId = value; }
+        }
     }
 }
