@@ -808,6 +808,7 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
         ExternalComparativeEvaluationStepResult,
         EvaluationSheetSaved,
         OnAfterCommitChanges,
+        NewMarketEngagement,
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]

@@ -118,5 +118,8 @@ namespace AlneDex.Entities.Marketplace.App
             }
             set { _Team = value; TeamId = value == null ? (long?)null : value.Id; }
         }
+
+        /// <summary>The plan's relation (its categorization), saved with the plan.</summary>
+        public virtual AnnualPurchasingPlanRelation AnnualPurchasingPlanRelation { get; set; }
     }
 }

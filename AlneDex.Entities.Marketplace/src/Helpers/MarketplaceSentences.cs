@@ -14,6 +14,10 @@ namespace AlneDex.Entities.Marketplace.Helpers
             public static string APPRelatedProcedureCannotBeDeleted = "Marketplace.AnnualPurchasingPlan.AnnualPurchasingPlanMessages.APPRelatedProcedureCannotBeDeleted";
 
             public static string APPRelatedProcedureCannotBeDeleted_DefaultValue = "The annual purchasing plan can not be deleted: a procedure is related to it.";
+
+            public static string APPWasChangedByAnotherUser = "Marketplace.AnnualPurchasingPlan.AnnualPurchasingPlanMessages.APPWasChangedByAnotherUser";
+
+            public static string APPWasChangedByAnotherUser_DefaultValue = "The annual purchasing plan was changed by another user.";
         }
 
         public static class CompaniesMessages

@@ -193,7 +193,7 @@ namespace AlneDex.BLTemplate.Entities.App.BusinessTransactions
             }
 
             // Cached user keys depend on team membership, so they are cleared after the commit.
-            CacheManager.UserKeysCacheManager.Instance.ClearCache();
+            AlneDex.Entities.Marketplace.CacheManager.UserKeysCacheManager.Instance.ClearCache();
         }
 
         #endregion
