@@ -56,5 +56,12 @@ namespace AlneDex.Entities.Marketplace.Tendering
             }
             set { _ProcedureRequestBiddersRepliesList = value; ProcedureRequestBiddersRepliesListId = value == null ? (long?)null : value.Id; }
         }
+        private EntityList<ProcedureBiddersRepliesListToPublishItem> _BiddersRepliesList;
+        /// <summary>The bidders' replies on this list.</summary>
+        public virtual EntityList<ProcedureBiddersRepliesListToPublishItem> BiddersRepliesList
+        {
+            get { return Children(ref _BiddersRepliesList, () => ProcedureBiddersRepliesListToPublishItem.Repository.GetByRelation("ProcedureBiddersRepliesListToPublish", Id)); }
+            set { _BiddersRepliesList = value; }
+        }
     }
 }

@@ -32,6 +32,9 @@ namespace Fenlalio.CommonLibrary.Entities.Vortalreceiver
 
         public DateTime? ItemDate { get; set; }
 
+        /// <summary>How the attached reply was submitted (a bidders list's reply).</summary>
+        public Common.SubmissionTypeEnum? SubmissionType { get; set; }
+
         public bool IsSigned { get; set; }
 
         public bool IsEncrypted { get; set; }
