@@ -356,3 +356,13 @@ CREATE PROCEDURE BusinessUnitGetByIdWithoutAuditFields(Id BIGINT)
   SELECT b.* FROM BusinessUnit b WHERE b.Id = Id;;
 
 DELIMITER ;
+
+DELIMITER ;;
+
+-- UpdateOutlineSimpleValues: writes only the title, description and amendment state of the outline
+-- with that Id (a data sheet section's update).
+CREATE PROCEDURE UpdateOutlineSimpleValues(Id BIGINT, Description TEXT, Title TEXT, AmendmentState INT)
+  UPDATE BusinessItemOutline o SET o.Description = Description, o.Title = Title, o.AmendmentState = AmendmentState
+  WHERE o.Id = Id;;
+
+DELIMITER ;

@@ -133,5 +133,12 @@ namespace AlneDex.Entities.Marketplace.Tendering
                 NewValue = outline.Question.Content;
             }
         }
+
+        /// <summary>Points the detail at the section outline and takes its current title as the new value.</summary>
+        public void UpdateOulineSectionDetail(AlneDex.Entities.Marketplace.TenderingSupport.BusinessItemOutline outline)
+        {
+            TargetOutlineId = outline.Identifier;
+            NewValue = outline.Title;
+        }
     }
 }

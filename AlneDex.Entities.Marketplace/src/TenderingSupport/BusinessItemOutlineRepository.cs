@@ -31,5 +31,19 @@ namespace AlneDex.Entities.Marketplace.TenderingSupport
             procedureParameters.AddInParameter("EndIdx", DbType.Int32, parameters.EndIdx);
             return GetCustomList(procedureParameters, "[dbo].[GetOrderedLinesByBusinessItemOutlineContainerId]", false);
         }
+
+        /// <summary>
+        /// Writes only the outline's title, description and amendment state, leaving the rest of it as stored
+        /// ([dbo].[UpdateOutlineSimpleValues]).
+        /// </summary>
+        public virtual void UpdateOutlineSimpleValues(UpdateOutlineSimpleValuesQueryParameters parameters)
+        {
+            RepositoryParameterCollection procedureParameters = new RepositoryParameterCollection();
+            procedureParameters.AddInParameter("Id", DbType.Int64, parameters.Id);
+            procedureParameters.AddInParameter("Description", DbType.String, GetDbValue(parameters.Description));
+            procedureParameters.AddInParameter("Title", DbType.String, GetDbValue(parameters.Title));
+            procedureParameters.AddInParameter("AmendmentState", DbType.Int32, parameters.AmendmentState.HasValue ? (object)(int)parameters.AmendmentState.Value : null);
+            ExecuteNonQuery(procedureParameters, "[dbo].[UpdateOutlineSimpleValues]");
+        }
     }
 }
