@@ -45,5 +45,21 @@ namespace AlneDex.Entities.Marketplace.TenderingSupport
             procedureParameters.AddInParameter("AmendmentState", DbType.Int32, parameters.AmendmentState.HasValue ? (object)(int)parameters.AmendmentState.Value : null);
             ExecuteNonQuery(procedureParameters, "[dbo].[UpdateOutlineSimpleValues]");
         }
+
+        /// <summary>
+        /// Like GetOrderedLinesByBusinessItemOutlineContainerId, each outline with its position number, counting from
+        /// StartLineIndex ([dbo].[GetOrderedLinesWithPositionNumberByBusinessItemOutlineContainerId]).
+        /// </summary>
+        public virtual Fenlalio.CommonLibrary.Collections.CustomList<OutlinePositionsQueryResultSet> GetOrderedLinesWithPositionNumberByBusinessItemOutlineContainerId(GetOrderedLinesWithPositionNumberByBusinessItemOutlineContainerIdQueryParameters parameters)
+        {
+            RepositoryParameterCollection procedureParameters = new RepositoryParameterCollection();
+            procedureParameters.AddInParameter("BusinessItemOutlineContainerId", DbType.Int64, parameters.BusinessItemOutlineContainerId);
+            procedureParameters.AddInParameter("BaseLineIdentifier", DbType.String, GetDbValue(parameters.BaseLineIdentifier));
+            procedureParameters.AddInParameter("StartIdx", DbType.Int32, parameters.StartIndex);
+            procedureParameters.AddInParameter("EndIdx", DbType.Int32, parameters.EndIndex);
+            procedureParameters.AddInParameter("StartLineIndex", DbType.Int32, parameters.StartLineIndex);
+            return new Fenlalio.CommonLibrary.Collections.CustomList<OutlinePositionsQueryResultSet>(
+                GetCustomList<OutlinePositionsQueryResultSet>(procedureParameters, "[dbo].[GetOrderedLinesWithPositionNumberByBusinessItemOutlineContainerId]", false));
+        }
     }
 }
