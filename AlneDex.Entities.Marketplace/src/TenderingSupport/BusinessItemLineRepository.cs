@@ -58,5 +58,17 @@ namespace AlneDex.Entities.Marketplace.TenderingSupport
             procedureParameters.AddInParameter("LineIdentifier", DbType.String, GetDbValue(parameters.LineIdentifier));
             return GetCustom(procedureParameters, "[dbo].[BusinessItemLineGetByIdentifierAndBusinessItem]", false);
         }
+
+        /// <summary>
+        /// The lines of the business item whose identifiers are listed
+        /// ([dbo].[BusinessItemLineGetByIdentifiersForCatalogues] with @Identifiers (comma separated), @BiId).
+        /// </summary>
+        public virtual EntityList<BusinessItemLine> BusinessItemLineGetByIdentifiersForCatalogues(BusinessItemLineGetByIdentifiersForCataloguesQueryParameters parameters)
+        {
+            RepositoryParameterCollection procedureParameters = new RepositoryParameterCollection();
+            procedureParameters.AddInParameter("Identifiers", DbType.String, parameters.Identifiers == null ? null : string.Join(",", (System.Collections.Generic.IEnumerable<string>)parameters.Identifiers));
+            procedureParameters.AddInParameter("BiId", DbType.Int64, parameters.BiId);
+            return GetCustomList(procedureParameters, "[dbo].[BusinessItemLineGetByIdentifiersForCatalogues]", false);
+        }
     }
 }

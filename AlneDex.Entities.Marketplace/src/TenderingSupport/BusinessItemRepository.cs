@@ -35,5 +35,18 @@ namespace AlneDex.Entities.Marketplace.TenderingSupport
             parameters.AddInParameter("OnlyRequestChildren", DbType.Boolean, GetDbValue(queryParameters.OnlyRequestChildren));
             return GetCustomList(parameters, "[dbo].[BusinessItemByPimId]", false);
         }
+
+        /// <summary>
+        /// The values under that key of every line of the business item, as key and number
+        /// ([dbo].[BusinessItemLineValueGetByBusinessItemIdAndKey] with @BiId, @Key).
+        /// </summary>
+        public virtual PagedList<BusinessItemLineValueGetByBusinessItemIdAndKeyQueryResultSet> BusinessItemLineValueGetByBusinessItemIdAndKey(BusinessItemLineValueGetByBusinessItemIdAndKeyQueryParameters queryParameters)
+        {
+            RepositoryParameterCollection parameters = new RepositoryParameterCollection();
+            parameters.AddInParameter("BiId", DbType.Int64, queryParameters.BiId);
+            parameters.AddInParameter("Key", DbType.String, GetDbValue(queryParameters.Key));
+            return new PagedList<BusinessItemLineValueGetByBusinessItemIdAndKeyQueryResultSet>(
+                GetCustomList<BusinessItemLineValueGetByBusinessItemIdAndKeyQueryResultSet>(parameters, "[dbo].[BusinessItemLineValueGetByBusinessItemIdAndKey]", false));
+        }
     }
 }
