@@ -96,5 +96,13 @@ namespace AlneDex.Entities.Marketplace.Tendering
 
         private EntityList<UserTaskHistoryEntry> _History;
         public virtual EntityList<UserTaskHistoryEntry> History { get { return _History; } set { SetValue(ref _History, value); } }
+
+        private EntityList<UserTaskReassignment> _Reassignments;
+        /// <summary>The handovers of the task to new owners.</summary>
+        public virtual EntityList<UserTaskReassignment> Reassignments
+        {
+            get { return Children(ref _Reassignments, () => UserTaskReassignment.Repository.GetByRelation("UserTask", Id)); }
+            set { _Reassignments = value; }
+        }
     }
 }

@@ -22,5 +22,17 @@ namespace AlneDex.Entities.Marketplace.Tendering
             parameters.AddInParameter("RelatedToObjectKeys", System.Data.DbType.String, string.Join(",", relatedToObjectKeys));
             ExecuteNonQuery(parameters, "[dbo].[UpdateUserTaskStateByRelatedObject]");
         }
+
+        /// <summary>
+        /// The open user tasks made from that task template in the procedure (PPI) with that unique identifier:
+        /// [dbo].[GetOpenUserTasksFromTemplate] with @TaskTemplateUniqueIdentifier and @PPIUniqueIdentifier.
+        /// </summary>
+        public PagedList<UserTask> GetOpenUserTasksFromTemplate(string taskTemplateUniqueIdentifier, string ppiUniqueIdentifier)
+        {
+            RepositoryParameterCollection parameters = new RepositoryParameterCollection();
+            parameters.AddInParameter("TaskTemplateUniqueIdentifier", System.Data.DbType.String, GetDbValue(taskTemplateUniqueIdentifier));
+            parameters.AddInParameter("PPIUniqueIdentifier", System.Data.DbType.String, GetDbValue(ppiUniqueIdentifier));
+            return new PagedList<UserTask>(GetCustomList(parameters, "[dbo].[GetOpenUserTasksFromTemplate]", false));
+        }
     }
 }

@@ -48,5 +48,9 @@ namespace AlneDex.Entities.Marketplace.Tendering
 
         private ReminderPeriodsEnum? _ReminderPeriod;
         public virtual ReminderPeriodsEnum? ReminderPeriod { get { return _ReminderPeriod; } set { SetValue(ref _ReminderPeriod, value); } }
+
+        private string _OwnerLabel;
+        /// <summary>The shown name of the owner (OwnerCode).</summary>
+        public virtual string OwnerLabel { get { return _OwnerLabel; } set { SetValue(ref _OwnerLabel, value); } }
     }
 }

@@ -134,6 +134,24 @@ namespace Fenlalio.CommonLibrary.ResourceConfiguration
             }
         }
 
+        /// <summary>
+        /// Whether a resource sets the UserTaskReassignment feature active with Value "1": a team change that hands a
+        /// user task to a new owner records the reassignment.
+        /// </summary>
+        public bool UserTaskReassignmentIsActive
+        {
+            get
+            {
+                foreach (Resource resource in _resources)
+                {
+                    ResourceFeatures features = resource.ResourceItems == null ? null : resource.ResourceItems.Features;
+                    if (features != null && features.UserTaskReassignment != null && features.UserTaskReassignment.Active && features.UserTaskReassignment.Value == "1")
+                        return true;
+                }
+                return false;
+            }
+        }
+
         /// <summary>Whether one of the resources opens the application of this name.</summary>
         public bool HasAccessToApplication(string applicationName)
         {

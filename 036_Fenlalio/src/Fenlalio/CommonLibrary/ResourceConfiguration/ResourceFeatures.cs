@@ -32,5 +32,8 @@ namespace Fenlalio.CommonLibrary.ResourceConfiguration
 
         /// <summary>The company's users evaluate the buyer of a finished contract (the sales contract edit screen's evaluation button).</summary>
         public ResourceFeature BuyerEvaluation { get; set; }
+
+        /// <summary>The reassignment of a user task to a new owner is recorded (Value "1") when a team change hands the task over.</summary>
+        public ResourceFeature UserTaskReassignment { get; set; }
     }
 }

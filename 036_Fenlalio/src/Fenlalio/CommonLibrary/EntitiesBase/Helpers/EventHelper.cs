@@ -93,6 +93,17 @@ namespace Fenlalio.CommonLibrary.EntitiesBase.Helpers
         }
 
         /// <summary>
+        /// As the overload with the father's type name, the father given as the entity the event is about (its type's
+        /// full name becomes the document type), with the description of the event when given.
+        /// </summary>
+        public static void FillBusinessTransactionProcessInfo(BusinessTransaction context, string processCode, string processUniqueIdentifier, Fenlalio.CommonLibrary.Entities.BaseEntity father, string eventDescription)
+        {
+            FillBusinessTransactionProcessInfo(context, processCode, processUniqueIdentifier, father == null ? null : father.GetType().FullName);
+            if (context != null && eventDescription != null)
+                context.FillEventDescription(eventDescription);
+        }
+
+        /// <summary>
         /// Tags the transaction with the source its event is about: the source reference (code and
         /// description) or, with no code, the free-text reference becomes the process's document.
         /// The icon and the registering IP are shown by the event viewers only and are not kept in
