@@ -28,6 +28,9 @@ namespace AlneDex.Entities.Marketplace.Tendering
         public virtual int? TotalQuestions { get { return _TotalQuestions; } set { SetValue(ref _TotalQuestions, value); } }
         private int? _TotalPriceListQuestions;
         public virtual int? TotalPriceListQuestions { get { return _TotalPriceListQuestions; } set { SetValue(ref _TotalPriceListQuestions, value); } }
+        private bool? _ToBeDeleted;
+        /// <summary>Marks the sheet for removal when its owner is persisted (a cancelled amendment's data).</summary>
+        public virtual bool? ToBeDeleted { get { return _ToBeDeleted; } set { SetValue(ref _ToBeDeleted, value); } }
 
         /// <summary>Reads the questions of the sheet's business items, on the buyer's side.</summary>
         public void ConvertItemsToQuestions()

@@ -23,6 +23,12 @@ namespace AlneDex.Entities.Marketplace.Workflow
             return GetCustom(parameters, "[dbo].[CheckDocumentActiveApprovalWorkflow]", ignoreCaches);
         }
 
+        /// <summary>The document's approval workflow instance that is still active, or null (read from the database).</summary>
+        public ApprovalWorkflowInstance GetActiveApprovalWorkflowInstanceByDocumentUniqueIdentifier(string documentUniqueIdentifier)
+        {
+            return CheckDocumentActiveApprovalWorkflow(documentUniqueIdentifier, true);
+        }
+
         /// <summary>
         /// Sets the state of the approval workflow instances of these documents in one procedure
         /// profile instance: [dbo].[UpdateApprovalWorkflowInstanceByDocumentAndPPIUniqueIdentifiers]
