@@ -356,3 +356,69 @@ CREATE PROCEDURE BusinessUnitGetByIdWithoutAuditFields(Id BIGINT)
   SELECT b.* FROM BusinessUnit b WHERE b.Id = Id;;
 
 DELIMITER ;
+
+-- Supplier evaluations (082's CreateUpdateSupplierEvaluation): a buyer company's evaluation
+-- questionnaire per evaluation location (SupplierEvaluationQuest, its RequestData by DataId), and
+-- the evaluation of a supplier company for one document (SupplierEvaluation, its ReplyData by
+-- DataId, the supplier by SupplierCompanyId), stored by the conventions.
+CREATE TABLE IF NOT EXISTS SupplierEvaluationQuest (
+  Id BIGINT AUTO_INCREMENT PRIMARY KEY,
+  VersionNumber INT NOT NULL DEFAULT 0,
+  UniqueIdentifier VARCHAR(64),
+  Reference VARCHAR(128),
+  EvaluationLocation INT,
+  BuyerCompanyCode VARCHAR(64),
+  OwnerId BIGINT,
+  DataId BIGINT
+);
+
+CREATE TABLE IF NOT EXISTS SupplierEvaluation (
+  Id BIGINT AUTO_INCREMENT PRIMARY KEY,
+  VersionNumber INT NOT NULL DEFAULT 0,
+  UniqueIdentifier VARCHAR(64),
+  RequestUniqueIdentifier VARCHAR(64),
+  DocumentUniqueIdentifier VARCHAR(64),
+  EvaluationLocation INT,
+  OwnerId BIGINT,
+  SupplierCompanyId BIGINT,
+  DataId BIGINT
+);
+
+DELIMITER ;;
+
+CREATE PROCEDURE SupplierEvaluationQuestGetByLocationAndBuyerCompanyCode(EvaluationLocation INT, BuyerCompanyCode VARCHAR(64))
+  SELECT q.* FROM SupplierEvaluationQuest q
+  WHERE q.EvaluationLocation = EvaluationLocation AND q.BuyerCompanyCode = BuyerCompanyCode
+  ORDER BY q.Id DESC LIMIT 1;;
+
+CREATE PROCEDURE SupplierEvaluationGetByDocumentAndSupplierCompanyCode(DocumentUniqueIdentifier VARCHAR(64), SupplierCompanyCode VARCHAR(64))
+  SELECT e.* FROM SupplierEvaluation e JOIN CompanyRef c ON c.Id = e.SupplierCompanyId
+  WHERE e.DocumentUniqueIdentifier = DocumentUniqueIdentifier AND c.Code = SupplierCompanyCode
+  ORDER BY e.Id DESC LIMIT 1;;
+
+CREATE PROCEDURE SupplierEvaluationInsert(UniqueIdentifier VARCHAR(64), InternalUID CHAR(36), PersistOrder INT,
+  RequestUniqueIdentifier VARCHAR(64), DocumentUniqueIdentifier VARCHAR(64), EvaluationLocation INT, OwnerId BIGINT,
+  SupplierCompanyId BIGINT, DataId BIGINT)
+BEGIN
+  INSERT INTO SupplierEvaluation (UniqueIdentifier, RequestUniqueIdentifier, DocumentUniqueIdentifier, EvaluationLocation, OwnerId, SupplierCompanyId, DataId)
+  VALUES (UniqueIdentifier, RequestUniqueIdentifier, DocumentUniqueIdentifier, EvaluationLocation, OwnerId, SupplierCompanyId, DataId);
+  SELECT LAST_INSERT_ID() AS Id;
+END;;
+
+CREATE PROCEDURE SupplierEvaluationUpdate(Id BIGINT, UniqueIdentifier VARCHAR(64), InternalUID CHAR(36), PersistOrder INT,
+  RequestUniqueIdentifier VARCHAR(64), DocumentUniqueIdentifier VARCHAR(64), EvaluationLocation INT, OwnerId BIGINT,
+  SupplierCompanyId BIGINT, DataId BIGINT)
+  UPDATE SupplierEvaluation SET SupplierEvaluation.UniqueIdentifier = UniqueIdentifier,
+    SupplierEvaluation.RequestUniqueIdentifier = RequestUniqueIdentifier,
+    SupplierEvaluation.DocumentUniqueIdentifier = DocumentUniqueIdentifier,
+    SupplierEvaluation.EvaluationLocation = EvaluationLocation,
+    SupplierEvaluation.OwnerId = OwnerId,
+    SupplierEvaluation.SupplierCompanyId = SupplierCompanyId,
+    SupplierEvaluation.DataId = DataId,
+    VersionNumber = VersionNumber + 1
+  WHERE SupplierEvaluation.Id = Id;;
+
+CREATE PROCEDURE SupplierEvaluationDelete(Id BIGINT)
+  DELETE FROM SupplierEvaluation WHERE SupplierEvaluation.Id = Id;;
+
+DELIMITER ;

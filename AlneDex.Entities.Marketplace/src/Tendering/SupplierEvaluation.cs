@@ -2,14 +2,12 @@ using System;
 
 namespace AlneDex.Entities.Marketplace.Tendering
 {
+    /// <summary>
+    /// A buyer's evaluation of a supplier for one document: the reply data of the evaluation
+    /// questionnaire (SupplierEvaluationQuest) the supplier is rated on.
+    /// </summary>
     [Serializable]
-    public class SupplierEvaluation
+    public class SupplierEvaluation : SupplierEvaluationGenerated
     {
-
-        public string RequestUniqueIdentifier { get; set; }
-        public string UniqueIdentifier { get; set; }
-        public AlneDex.Entities.Marketplace.References.CompanyRef SupplierCompany { get; set; }
-        public string DocumentUniqueIdentifier { get; set; }
-        public AlneDex.Entities.Marketplace.Tendering.ReplyData Data { get; set; }
     }
 }

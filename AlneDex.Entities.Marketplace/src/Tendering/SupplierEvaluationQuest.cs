@@ -2,12 +2,12 @@ using System;
 
 namespace AlneDex.Entities.Marketplace.Tendering
 {
+    /// <summary>
+    /// A buyer company's supplier evaluation questionnaire for one evaluation location; supplier
+    /// evaluations answer its request data.
+    /// </summary>
     [Serializable]
-    public class SupplierEvaluationQuest
+    public class SupplierEvaluationQuest : SupplierEvaluationQuestGenerated
     {
-
-        public long Id { get; set; }
-        public string Reference { get; set; }
-        public AlneDex.Entities.Marketplace.Tendering.RequestData Data { get; set; }
     }
 }
