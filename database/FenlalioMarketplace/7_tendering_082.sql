@@ -422,3 +422,20 @@ CREATE PROCEDURE SupplierEvaluationDelete(Id BIGINT)
   DELETE FROM SupplierEvaluation WHERE SupplierEvaluation.Id = Id;;
 
 DELIMITER ;
+
+-- Operation members (082's AddProcedureProfileInstanceKey): the user keys of a business operation,
+-- which refer to it by OperationMembersId.
+CREATE TABLE IF NOT EXISTS OperationMember (
+  Id BIGINT AUTO_INCREMENT PRIMARY KEY,
+  VersionNumber INT NOT NULL DEFAULT 0,
+  UniqueIdentifier VARCHAR(64),
+  `Key` VARCHAR(64),
+  OperationMembersId BIGINT
+);
+
+DELIMITER ;;
+
+CREATE PROCEDURE OperationMemberByOperationMembers(Id BIGINT)
+  SELECT m.* FROM OperationMember m WHERE m.OperationMembersId = Id ORDER BY m.Id;;
+
+DELIMITER ;

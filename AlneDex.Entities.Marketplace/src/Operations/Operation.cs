@@ -20,6 +20,8 @@ namespace AlneDex.Entities.Marketplace.Operations
         public AlneDex.Entities.Marketplace.Common.Contact Contact { get; set; }
         public bool IsSalesOperation { get; set; }
         public bool IsPurchasesOperation { get; set; }
+        /// <summary>Whether every user of the owner company has access to the operation's procedures.</summary>
+        public bool AllUsersHaveAccess { get; set; }
         /// <summary>The public operation the operation stands for (its code), if any.</summary>
         public PublicOperation PublicOperation { get; set; }
     }
