@@ -439,3 +439,30 @@ CREATE PROCEDURE OperationMemberByOperationMembers(Id BIGINT)
   SELECT m.* FROM OperationMember m WHERE m.OperationMembersId = Id ORDER BY m.Id;;
 
 DELIMITER ;
+
+-- The envelopes an opening phase opens (082's CreateProcedureInboxOpeningPhase copies them from the
+-- phase's configuration): a link of the phase (OpeningPhaseId) to the request's envelopes.
+CREATE TABLE IF NOT EXISTS OpeningPhaseEnvelopeToOpen (
+  Id BIGINT AUTO_INCREMENT PRIMARY KEY,
+  OpeningPhaseId BIGINT,
+  ProcedureRequestEnvelopeId BIGINT
+);
+
+DELIMITER ;;
+
+CREATE PROCEDURE OpeningPhaseEnvelopesToOpenConfig(Id BIGINT)
+  SELECT e.* FROM OpeningPhaseEnvelopeToOpen l JOIN ProcedureRequestEnvelope e ON e.Id = l.ProcedureRequestEnvelopeId
+  WHERE l.OpeningPhaseId = Id ORDER BY l.Id;;
+
+-- Replaces the links of one phase (OwnerId) with the envelope ids in Ids (comma separated, in order).
+CREATE PROCEDURE OpeningPhaseEnvelopesToOpenConfigBulkCUD(OwnerId BIGINT, Ids TEXT, AddedIds TEXT, RemovedIds TEXT)
+BEGIN
+  DECLARE rest TEXT DEFAULT Ids;
+  DELETE FROM OpeningPhaseEnvelopeToOpen WHERE OpeningPhaseId = OwnerId;
+  WHILE rest IS NOT NULL AND rest <> '' DO
+    INSERT INTO OpeningPhaseEnvelopeToOpen (OpeningPhaseId, ProcedureRequestEnvelopeId) VALUES (OwnerId, CAST(SUBSTRING_INDEX(rest, ',', 1) AS SIGNED));
+    SET rest = IF(LOCATE(',', rest) > 0, SUBSTRING(rest, LOCATE(',', rest) + 1), '');
+  END WHILE;
+END;;
+
+DELIMITER ;

@@ -19,6 +19,12 @@ namespace AlneDex.Entities.Marketplace.ProcedureProfile
             return GetByUniqueIdentifier(uniqueIdentifier);
         }
 
+        /// <summary>The instance with this unique identifier, or null; reload reads it from the database, not the caches.</summary>
+        public ProcedureProfileInstance GetProcedureProfileInstanceByUniqueIdentifier(string uniqueIdentifier, bool reload)
+        {
+            return GetByUniqueIdentifier(uniqueIdentifier, null, reload);
+        }
+
         /// <summary>
         /// The documents of the instance whose profile document unique name is the given one
         /// ([dbo].[GetDocUniqueIdentifierByNameAndPPI]).

@@ -69,6 +69,9 @@ namespace AlneDex.Entities.Marketplace.Tendering
         public virtual string ProcedureRequestUniqueIdentifier { get { return _ProcedureRequestUniqueIdentifier; } set { SetValue(ref _ProcedureRequestUniqueIdentifier, value); } }
         private DateTime? _NegotiationEndDate;
         public virtual DateTime? NegotiationEndDate { get { return _NegotiationEndDate; } set { SetValue(ref _NegotiationEndDate, value); } }
+        private DateTime? _NegotiationReplyOpenDate;
+        /// <summary>When the negotiation replies are opened.</summary>
+        public virtual DateTime? NegotiationReplyOpenDate { get { return _NegotiationReplyOpenDate; } set { SetValue(ref _NegotiationReplyOpenDate, value); } }
         private string _BuyerDossierUniqueIdentifier;
         public virtual string BuyerDossierUniqueIdentifier { get { return _BuyerDossierUniqueIdentifier; } set { SetValue(ref _BuyerDossierUniqueIdentifier, value); } }
         private DateTime? _NegotiationStartDate;

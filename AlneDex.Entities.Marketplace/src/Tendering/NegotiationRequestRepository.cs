@@ -20,6 +20,12 @@ namespace AlneDex.Entities.Marketplace.Tendering
             return GetByUniqueIdentifier(uniqueIdentifier);
         }
 
+        /// <summary>The document with this unique identifier, or null; reload reads it from the database, not the caches.</summary>
+        public NegotiationRequest GetNegotiationRequestByUniqueIdentifier(string uniqueIdentifier, bool reload)
+        {
+            return GetByUniqueIdentifier(uniqueIdentifier, null, reload);
+        }
+
         /// <summary>
         /// The negotiation requests of one procedure profile instance with one profile document
         /// unique name: [dbo].[GetNegotiationRequestByPPIAndUniqueName] with @PPI and @UniqueName.

@@ -16,6 +16,13 @@ namespace AlneDex.Entities.Marketplace.Tendering
 
         private int? _Index;
         public virtual int? Index { get { return _Index; } set { SetValue(ref _Index, value); } }
+
+        private string _Label;
+        public virtual string Label { get { return _Label; } set { SetValue(ref _Label, value); } }
+
+        private bool _OpenOnlyAfterPreviousPhases;
+        /// <summary>Whether the phase opens only after the phases before it.</summary>
+        public virtual bool OpenOnlyAfterPreviousPhases { get { return _OpenOnlyAfterPreviousPhases; } set { SetValue(ref _OpenOnlyAfterPreviousPhases, value); } }
             private long? _ProcedureRequestOpeningPhasesConfigurationId;
         /// <summary>The id of the procedure request whose opening phases configuration holds this phase.</summary>
         public virtual long? ProcedureRequestOpeningPhasesConfigurationId { get { return _ProcedureRequestOpeningPhasesConfigurationId; } set { SetValue(ref _ProcedureRequestOpeningPhasesConfigurationId, value); } }

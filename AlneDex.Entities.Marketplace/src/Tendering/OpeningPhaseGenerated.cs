@@ -62,5 +62,32 @@ namespace AlneDex.Entities.Marketplace.Tendering
         private long? _ProcedureInboxOpeningPhasesId;
         /// <summary>The id of the procedure inbox whose opening phases hold this one.</summary>
         public virtual long? ProcedureInboxOpeningPhasesId { get { return _ProcedureInboxOpeningPhasesId; } set { SetValue(ref _ProcedureInboxOpeningPhasesId, value); } }
+        private bool _ShowConfidentialityDisclaimer;
+        /// <summary>Whether the reply's confidentiality disclaimer is shown in the phase (from the profile's reply document).</summary>
+        public virtual bool ShowConfidentialityDisclaimer { get { return _ShowConfidentialityDisclaimer; } set { SetValue(ref _ShowConfidentialityDisclaimer, value); } }
+
+        private EntityList<ProcedureRequestEnvelope> _EnvelopesToOpenConfig;
+        /// <summary>The request's envelopes the phase opens, copied from its configuration (a many-to-many link, its ids in EnvelopesToOpenConfigIds).</summary>
+        public virtual EntityList<ProcedureRequestEnvelope> EnvelopesToOpenConfig
+        {
+            get { return Children(ref _EnvelopesToOpenConfig, () => Repository.ByOpeningPhaseEnvelopesToOpenConfig(Id)); }
+            set { _EnvelopesToOpenConfig = value; }
+        }
+
+        private AggregationList _EnvelopesToOpenConfigIds;
+        /// <summary>The ids of the envelopes the phase opens; stored with the phase.</summary>
+        public virtual AggregationList EnvelopesToOpenConfigIds
+        {
+            get
+            {
+                if (_EnvelopesToOpenConfigIds == null)
+                {
+                    _EnvelopesToOpenConfigIds = new AggregationList(EnvelopesToOpenConfig.ConvertAll(envelope => envelope.Id));
+                    _EnvelopesToOpenConfigIds.MarkAsSaved();
+                }
+                return _EnvelopesToOpenConfigIds;
+            }
+            set { SetValue(ref _EnvelopesToOpenConfigIds, value); }
+        }
     }
 }

@@ -13,6 +13,12 @@ namespace AlneDex.Entities.Marketplace.Tendering
         /// <summary>The opening phase being opened, set while an opening is processed (not stored).</summary>
         public OpeningPhase CurrentPhaseBeingOpened { get; set; }
 
+        /// <summary>Drops the loaded opening phases, so the next read loads them again from the database.</summary>
+        public void ForceReloadPhases()
+        {
+            OpeningPhases = null;
+        }
+
         /// <summary>
         /// Whether the phase can be opened now: the inbox is not decrypting envelopes, the phase is
         /// one of the inbox's opening phases and neither opened nor cancelled, every phase before

@@ -20,6 +20,12 @@ namespace AlneDex.Entities.Marketplace.Tendering
             return GetByUniqueIdentifier(uniqueIdentifier);
         }
 
+        /// <summary>The document with this unique identifier, or null; reload reads it from the database, not the caches.</summary>
+        public ProcedureRequest GetProcedureRequestByUniqueIdentifier(string uniqueIdentifier, bool reload)
+        {
+            return GetByUniqueIdentifier(uniqueIdentifier, null, reload);
+        }
+
         /// <summary>The requests of one procedure profile instance: [dbo].[ProcedureRequestGetByPPI] with @PPI.</summary>
         public EntityList<ProcedureRequest> GetProcedureRequestsByPPI(string ppi)
         {
