@@ -267,6 +267,9 @@ namespace AlneDex.Entities.Marketplace.Tendering
         public virtual bool? DefineAdvancedSettings { get { return _DefineAdvancedSettings; } set { SetValue(ref _DefineAdvancedSettings, value); } }
         private int? _BidMaintenanceTerm;
         public virtual int? BidMaintenanceTerm { get { return _BidMaintenanceTerm; } set { SetValue(ref _BidMaintenanceTerm, value); } }
+        private DurationTypeLovEnum? _BidMaintenanceTermType;
+        /// <summary>The unit (days, months ...) of BidMaintenanceTerm.</summary>
+        public virtual DurationTypeLovEnum? BidMaintenanceTermType { get { return _BidMaintenanceTermType; } set { SetValue(ref _BidMaintenanceTermType, value); } }
         private bool? _ProcessAssociatedWithSentenceT302;
         public virtual bool? ProcessAssociatedWithSentenceT302 { get { return _ProcessAssociatedWithSentenceT302; } set { SetValue(ref _ProcessAssociatedWithSentenceT302, value); } }
         private bool? _HasItemsNotRelatedToTheArticle;

@@ -106,6 +106,9 @@ namespace AlneDex.Entities.Marketplace.Tendering
         public virtual bool? RenewableContract { get { return _RenewableContract; } set { SetValue(ref _RenewableContract, value); } }
         private bool? _LimitRepliesToSmallCompanies;
         public virtual bool? LimitRepliesToSmallCompanies { get { return _LimitRepliesToSmallCompanies; } set { SetValue(ref _LimitRepliesToSmallCompanies, value); } }
+        private bool? _LimitRepliesToSmallCompaniesByLot;
+        /// <summary>Whether replies are limited to small companies lot by lot (each lot's own flag).</summary>
+        public virtual bool? LimitRepliesToSmallCompaniesByLot { get { return _LimitRepliesToSmallCompaniesByLot; } set { SetValue(ref _LimitRepliesToSmallCompaniesByLot, value); } }
         private bool? _DefineLots;
         public virtual bool? DefineLots { get { return _DefineLots; } set { SetValue(ref _DefineLots, value); } }
         private DateTime? _EffectiveDate;
@@ -124,6 +127,9 @@ namespace AlneDex.Entities.Marketplace.Tendering
         public virtual DateTime? DueDateForBidMaintenanceTerm { get { return _DueDateForBidMaintenanceTerm; } set { SetValue(ref _DueDateForBidMaintenanceTerm, value); } }
         private int? _BidMaintenanceTerm;
         public virtual int? BidMaintenanceTerm { get { return _BidMaintenanceTerm; } set { SetValue(ref _BidMaintenanceTerm, value); } }
+        private DurationTypeLovEnum? _BidMaintenanceTermType;
+        /// <summary>The unit (days, months ...) of BidMaintenanceTerm.</summary>
+        public virtual DurationTypeLovEnum? BidMaintenanceTermType { get { return _BidMaintenanceTermType; } set { SetValue(ref _BidMaintenanceTermType, value); } }
         private DateTime? _AuctionStartDateTime;
         public virtual DateTime? AuctionStartDateTime { get { return _AuctionStartDateTime; } set { SetValue(ref _AuctionStartDateTime, value); } }
         private DateTime? _AuctionPublishParticipantsDateTime;

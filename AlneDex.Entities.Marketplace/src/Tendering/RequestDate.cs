@@ -18,7 +18,7 @@ namespace AlneDex.Entities.Marketplace.Tendering
         /// The date of the schedule with this type, envelope index and request unique name, or
         /// null.
         /// </summary>
-        public static RequestDate GetDate(IList<RequestDate> schedule, DateTypeEnum type, int? openingEnvelopeIndex, string requestUniqueName)
+        public static RequestDate GetDate(IList<RequestDate> schedule, DateTypeEnum? type, int? openingEnvelopeIndex, string requestUniqueName)
         {
             return schedule.FirstOrDefault(o => o.Type == type && o.OpeningEnvelopeIndex == openingEnvelopeIndex && o.RequestUniqueName == requestUniqueName);
         }
