@@ -365,4 +365,112 @@ CREATE PROCEDURE UpdateOutlineSimpleValues(Id BIGINT, Description TEXT, Title TE
   UPDATE BusinessItemOutline o SET o.Description = Description, o.Title = Title, o.AmendmentState = AmendmentState
   WHERE o.Id = Id;;
 
+-- Supplier evaluations (082's CreateUpdateSupplierEvaluation): a buyer company's evaluation
+-- questionnaire per evaluation location (SupplierEvaluationQuest, its RequestData by DataId), and
+-- the evaluation of a supplier company for one document (SupplierEvaluation, its ReplyData by
+-- DataId, the supplier by SupplierCompanyId), stored by the conventions.
+CREATE TABLE IF NOT EXISTS SupplierEvaluationQuest (
+  Id BIGINT AUTO_INCREMENT PRIMARY KEY,
+  VersionNumber INT NOT NULL DEFAULT 0,
+  UniqueIdentifier VARCHAR(64),
+  Reference VARCHAR(128),
+  EvaluationLocation INT,
+  BuyerCompanyCode VARCHAR(64),
+  OwnerId BIGINT,
+  DataId BIGINT
+);
+
+CREATE TABLE IF NOT EXISTS SupplierEvaluation (
+  Id BIGINT AUTO_INCREMENT PRIMARY KEY,
+  VersionNumber INT NOT NULL DEFAULT 0,
+  UniqueIdentifier VARCHAR(64),
+  RequestUniqueIdentifier VARCHAR(64),
+  DocumentUniqueIdentifier VARCHAR(64),
+  EvaluationLocation INT,
+  OwnerId BIGINT,
+  SupplierCompanyId BIGINT,
+  DataId BIGINT
+);
+
+DELIMITER ;;
+
+CREATE PROCEDURE SupplierEvaluationQuestGetByLocationAndBuyerCompanyCode(EvaluationLocation INT, BuyerCompanyCode VARCHAR(64))
+  SELECT q.* FROM SupplierEvaluationQuest q
+  WHERE q.EvaluationLocation = EvaluationLocation AND q.BuyerCompanyCode = BuyerCompanyCode
+  ORDER BY q.Id DESC LIMIT 1;;
+
+CREATE PROCEDURE SupplierEvaluationGetByDocumentAndSupplierCompanyCode(DocumentUniqueIdentifier VARCHAR(64), SupplierCompanyCode VARCHAR(64))
+  SELECT e.* FROM SupplierEvaluation e JOIN CompanyRef c ON c.Id = e.SupplierCompanyId
+  WHERE e.DocumentUniqueIdentifier = DocumentUniqueIdentifier AND c.Code = SupplierCompanyCode
+  ORDER BY e.Id DESC LIMIT 1;;
+
+CREATE PROCEDURE SupplierEvaluationInsert(UniqueIdentifier VARCHAR(64), InternalUID CHAR(36), PersistOrder INT,
+  RequestUniqueIdentifier VARCHAR(64), DocumentUniqueIdentifier VARCHAR(64), EvaluationLocation INT, OwnerId BIGINT,
+  SupplierCompanyId BIGINT, DataId BIGINT)
+BEGIN
+  INSERT INTO SupplierEvaluation (UniqueIdentifier, RequestUniqueIdentifier, DocumentUniqueIdentifier, EvaluationLocation, OwnerId, SupplierCompanyId, DataId)
+  VALUES (UniqueIdentifier, RequestUniqueIdentifier, DocumentUniqueIdentifier, EvaluationLocation, OwnerId, SupplierCompanyId, DataId);
+  SELECT LAST_INSERT_ID() AS Id;
+END;;
+
+CREATE PROCEDURE SupplierEvaluationUpdate(Id BIGINT, UniqueIdentifier VARCHAR(64), InternalUID CHAR(36), PersistOrder INT,
+  RequestUniqueIdentifier VARCHAR(64), DocumentUniqueIdentifier VARCHAR(64), EvaluationLocation INT, OwnerId BIGINT,
+  SupplierCompanyId BIGINT, DataId BIGINT)
+  UPDATE SupplierEvaluation SET SupplierEvaluation.UniqueIdentifier = UniqueIdentifier,
+    SupplierEvaluation.RequestUniqueIdentifier = RequestUniqueIdentifier,
+    SupplierEvaluation.DocumentUniqueIdentifier = DocumentUniqueIdentifier,
+    SupplierEvaluation.EvaluationLocation = EvaluationLocation,
+    SupplierEvaluation.OwnerId = OwnerId,
+    SupplierEvaluation.SupplierCompanyId = SupplierCompanyId,
+    SupplierEvaluation.DataId = DataId,
+    VersionNumber = VersionNumber + 1
+  WHERE SupplierEvaluation.Id = Id;;
+
+CREATE PROCEDURE SupplierEvaluationDelete(Id BIGINT)
+  DELETE FROM SupplierEvaluation WHERE SupplierEvaluation.Id = Id;;
+
+DELIMITER ;
+
+-- Operation members (082's AddProcedureProfileInstanceKey): the user keys of a business operation,
+-- which refer to it by OperationMembersId.
+CREATE TABLE IF NOT EXISTS OperationMember (
+  Id BIGINT AUTO_INCREMENT PRIMARY KEY,
+  VersionNumber INT NOT NULL DEFAULT 0,
+  UniqueIdentifier VARCHAR(64),
+  `Key` VARCHAR(64),
+  OperationMembersId BIGINT
+);
+
+DELIMITER ;;
+
+CREATE PROCEDURE OperationMemberByOperationMembers(Id BIGINT)
+  SELECT m.* FROM OperationMember m WHERE m.OperationMembersId = Id ORDER BY m.Id;;
+
+DELIMITER ;
+
+-- The envelopes an opening phase opens (082's CreateProcedureInboxOpeningPhase copies them from the
+-- phase's configuration): a link of the phase (OpeningPhaseId) to the request's envelopes.
+CREATE TABLE IF NOT EXISTS OpeningPhaseEnvelopeToOpen (
+  Id BIGINT AUTO_INCREMENT PRIMARY KEY,
+  OpeningPhaseId BIGINT,
+  ProcedureRequestEnvelopeId BIGINT
+);
+
+DELIMITER ;;
+
+CREATE PROCEDURE OpeningPhaseEnvelopesToOpenConfig(Id BIGINT)
+  SELECT e.* FROM OpeningPhaseEnvelopeToOpen l JOIN ProcedureRequestEnvelope e ON e.Id = l.ProcedureRequestEnvelopeId
+  WHERE l.OpeningPhaseId = Id ORDER BY l.Id;;
+
+-- Replaces the links of one phase (OwnerId) with the envelope ids in Ids (comma separated, in order).
+CREATE PROCEDURE OpeningPhaseEnvelopesToOpenConfigBulkCUD(OwnerId BIGINT, Ids TEXT, AddedIds TEXT, RemovedIds TEXT)
+BEGIN
+  DECLARE rest TEXT DEFAULT Ids;
+  DELETE FROM OpeningPhaseEnvelopeToOpen WHERE OpeningPhaseId = OwnerId;
+  WHILE rest IS NOT NULL AND rest <> '' DO
+    INSERT INTO OpeningPhaseEnvelopeToOpen (OpeningPhaseId, ProcedureRequestEnvelopeId) VALUES (OwnerId, CAST(SUBSTRING_INDEX(rest, ',', 1) AS SIGNED));
+    SET rest = IF(LOCATE(',', rest) > 0, SUBSTRING(rest, LOCATE(',', rest) + 1), '');
+  END WHILE;
+END;;
+
 DELIMITER ;
