@@ -365,6 +365,8 @@ CREATE PROCEDURE UpdateOutlineSimpleValues(Id BIGINT, Description TEXT, Title TE
   UPDATE BusinessItemOutline o SET o.Description = Description, o.Title = Title, o.AmendmentState = AmendmentState
   WHERE o.Id = Id;;
 
+DELIMITER ;
+
 -- Supplier evaluations (082's CreateUpdateSupplierEvaluation): a buyer company's evaluation
 -- questionnaire per evaluation location (SupplierEvaluationQuest, its RequestData by DataId), and
 -- the evaluation of a supplier company for one document (SupplierEvaluation, its ReplyData by
