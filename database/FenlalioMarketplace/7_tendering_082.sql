@@ -356,3 +356,51 @@ CREATE PROCEDURE BusinessUnitGetByIdWithoutAuditFields(Id BIGINT)
   SELECT b.* FROM BusinessUnit b WHERE b.Id = Id;;
 
 DELIMITER ;
+
+-- A procedure request's cancellation: why, when and by whom it was cancelled (after its publication
+-- or not), with the receipt of the cancellation (ProcedureRequest.ProcedureRequestCancelDataId).
+CREATE TABLE IF NOT EXISTS ProcedureRequestCancelData (
+  Id BIGINT AUTO_INCREMENT PRIMARY KEY,
+  VersionNumber INT NOT NULL DEFAULT 0,
+  AfterPublish BIT NOT NULL DEFAULT 0,
+  CancelCompanyCode VARCHAR(64),
+  CancelUserCode VARCHAR(64),
+  CancelDate DATETIME,
+  ExternalComments TEXT,
+  InternalComments TEXT,
+  CancelReceiptId BIGINT,
+  PersistOrder INT
+);
+
+CREATE TABLE IF NOT EXISTS ProcedureRequest (
+  Id BIGINT AUTO_INCREMENT PRIMARY KEY,
+  VersionNumber INT NOT NULL DEFAULT 0,
+  UniqueIdentifier VARCHAR(64)
+);
+
+ALTER TABLE ProcedureRequest
+  ADD COLUMN IF NOT EXISTS ProcedureRequestCancelDataId BIGINT;
+
+DELIMITER ;;
+
+-- GetAmendmentsByProcedureRequestUniqueIdentifier: the amendments of the procedure request, oldest
+-- first; one page (PageIndex from 1, PageSize rows) when both are given, else all of them.
+CREATE PROCEDURE GetAmendmentsByProcedureRequestUniqueIdentifier(ProcedureRequestUniqueIdentifier VARCHAR(64), PageIndex INT, PageSize INT)
+BEGIN
+  DECLARE RowCount INT DEFAULT IFNULL(PageSize, 2147483647);
+  DECLARE SkipCount INT DEFAULT IFNULL((PageIndex - 1) * PageSize, 0);
+  SELECT a.Id, a.UniqueIdentifier, a.PPI, a.ProfileDocUniqueName, a.State, a.BaseState, a.RequestUniqueIdentifier
+  FROM RequestAmendment a WHERE a.RequestUniqueIdentifier = ProcedureRequestUniqueIdentifier
+  ORDER BY a.Id LIMIT SkipCount, RowCount;
+END;;
+
+-- GetProcedureRequestCancelationReason: the cancellation of the procedure request with that unique
+-- identifier and the name of the user who cancelled it; none when it was not cancelled.
+CREATE PROCEDURE GetProcedureRequestCancelationReason(UniqueIdentifier VARCHAR(64))
+  SELECT c.AfterPublish, c.CancelDate, c.CancelReceiptId, u.FullName AS CancelUserName, c.InternalComments
+  FROM ProcedureRequest r
+  JOIN ProcedureRequestCancelData c ON c.Id = r.ProcedureRequestCancelDataId
+  LEFT JOIN UserRef u ON u.Code = c.CancelUserCode
+  WHERE r.UniqueIdentifier = UniqueIdentifier;;
+
+DELIMITER ;

@@ -28,6 +28,25 @@ namespace AlneDex.Entities.Marketplace.Tendering
             return GetCustomList(parameters, "[dbo].[ProcedureRequestGetByPPI]", false, false);
         }
 
+        /// <summary>The requests of one procedure profile instance ([dbo].[ProcedureRequestGetByPPI]); ignoreCaches reads them from the database.</summary>
+        public EntityList<ProcedureRequest> GetProcedureRequestsByPPI(string ppi, bool ignoreCaches)
+        {
+            RepositoryParameterCollection parameters = new RepositoryParameterCollection();
+            parameters.AddInParameter("PPI", DbType.String, ppi);
+            return GetCustomList(parameters, "[dbo].[ProcedureRequestGetByPPI]", ignoreCaches, false);
+        }
+
+        /// <summary>
+        /// The cancellation of the request (why, when, by whom, its receipt), or null when it was not
+        /// cancelled: [dbo].[GetProcedureRequestCancelationReason] with @UniqueIdentifier.
+        /// </summary>
+        public GetProcedureRequestCancelationReasonQueryResultSet GetProcedureRequestCancelationReason(GetProcedureRequestCancelationReasonQueryParameters queryParameters)
+        {
+            RepositoryParameterCollection parameters = new RepositoryParameterCollection();
+            parameters.AddInParameter("UniqueIdentifier", DbType.String, queryParameters.UniqueIdentifier);
+            return GetCustom<GetProcedureRequestCancelationReasonQueryResultSet>(parameters, "[dbo].[GetProcedureRequestCancelationReason]", false);
+        }
+
         /// <summary>The requests of one buyer dossier: [dbo].[ProcedureRequestGetByBuyerDossierUniqueIdentifier] with @BuyerDossierUniqueIdentifier.</summary>
         public EntityList<ProcedureRequest> GetProcedureRequestByBuyerDossierUniqueIdentifier(string buyerDossierUniqueIdentifier)
         {

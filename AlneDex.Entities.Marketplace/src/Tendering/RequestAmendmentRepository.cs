@@ -41,7 +41,20 @@ namespace AlneDex.Entities.Marketplace.Tendering
             parameters.AddInParameter("OrderBy", DbType.String, orderBy);
             return GetCustomList<GetAmendmentsByPPIQueryResultSet>(parameters, "[dbo].[GetAmendmentsByPPI]", false);
         }
-    
+
+
+        /// <summary>
+        /// The amendments of one procedure request, oldest first: [dbo].[GetAmendmentsByProcedureRequestUniqueIdentifier]
+        /// with @ProcedureRequestUniqueIdentifier, @PageIndex and @PageSize (every amendment when no page is given).
+        /// </summary>
+        public PagedList<GetAmendmentsByProcedureRequestUniqueIdentifierQueryResultSet> GetAmendmentsByProcedureRequestUniqueIdentifier(string procedureRequestUniqueIdentifier, int? pageIndex = null, int? pageSize = null)
+        {
+            RepositoryParameterCollection parameters = new RepositoryParameterCollection();
+            parameters.AddInParameter("ProcedureRequestUniqueIdentifier", DbType.String, procedureRequestUniqueIdentifier);
+            parameters.AddInParameter("PageIndex", DbType.Int32, pageIndex);
+            parameters.AddInParameter("PageSize", DbType.Int32, pageSize);
+            return GetCustomList<GetAmendmentsByProcedureRequestUniqueIdentifierQueryResultSet>(parameters, "[dbo].[GetAmendmentsByProcedureRequestUniqueIdentifier]", false);
+        }
 
         /// <summary>The amendments of one request in that state: [dbo].[RequestAmendmentGetByRequestUniqueIdentifier].</summary>
         public EntityList<RequestAmendment> GetRequestAmendmentByRequestUniqueIdentifier(string requestUniqueIdentifier, RequestAmendmentStateEnum state, bool? getAuditFields = null, bool ignoreCaches = false)

@@ -67,7 +67,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                     // A document is considered when it belongs to both sides, or when its
                     // BelongsTo value equals the instance's OriginSide as integers. GetHashCode of
                     // an int returns the int itself, so this is a plain numeric comparison.
-                    if (currentDocBase.BelongsTo == AlneDex.ProcurementProcedureProfile.MetaModel.DocBelongsTo.AuthorityAndSupplier || ((int)currentDocBase.BelongsTo).GetHashCode() == ((int)procedureProfileInstance.OriginSide).GetHashCode())
+                    if (currentDocBase.BelongsTo == AlneDex.ProcurementProcedureProfile.MetaModel.DocBelongsTo.ALL || ((int)currentDocBase.BelongsTo).GetHashCode() == ((int)procedureProfileInstance.OriginSide).GetHashCode())
                     {
                         if (currentDocBase.States != null)
                         {
