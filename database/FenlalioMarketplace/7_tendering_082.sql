@@ -381,6 +381,23 @@ CREATE TABLE IF NOT EXISTS ProcedureRequest (
 ALTER TABLE ProcedureRequest
   ADD COLUMN IF NOT EXISTS ProcedureRequestCancelDataId BIGINT;
 
+-- A supplier's reply to a procedure request: its procedure (PPI), profile document, state and
+-- reference, the request it answers and the contract notice version it was made for.
+CREATE TABLE IF NOT EXISTS ProcedureReply (
+  Id BIGINT AUTO_INCREMENT PRIMARY KEY,
+  VersionNumber INT NOT NULL DEFAULT 0,
+  UniqueIdentifier VARCHAR(64)
+);
+
+ALTER TABLE ProcedureReply
+  ADD COLUMN IF NOT EXISTS PPI VARCHAR(64),
+  ADD COLUMN IF NOT EXISTS ProfileDocUniqueName VARCHAR(128),
+  ADD COLUMN IF NOT EXISTS State VARCHAR(64),
+  ADD COLUMN IF NOT EXISTS Reference VARCHAR(256),
+  ADD COLUMN IF NOT EXISTS BaseState INT,
+  ADD COLUMN IF NOT EXISTS RequestUniqueIdentifier VARCHAR(64),
+  ADD COLUMN IF NOT EXISTS ContractNoticeVersion INT;
+
 DELIMITER ;;
 
 -- GetAmendmentsByProcedureRequestUniqueIdentifier: the amendments of the procedure request, oldest
@@ -402,5 +419,12 @@ CREATE PROCEDURE GetProcedureRequestCancelationReason(UniqueIdentifier VARCHAR(6
   JOIN ProcedureRequestCancelData c ON c.Id = r.ProcedureRequestCancelDataId
   LEFT JOIN UserRef u ON u.Code = c.CancelUserCode
   WHERE r.UniqueIdentifier = UniqueIdentifier;;
+
+-- OpportunityDossierWorkAreaProcedureReplyByOpportunityDossier: the replies of the supplier's
+-- procedure PPI, oldest first (a reply keeps no receipt here, so ReceiptId is none).
+CREATE PROCEDURE OpportunityDossierWorkAreaProcedureReplyByOpportunityDossier(PPI VARCHAR(64))
+  SELECT r.Id, r.RequestUniqueIdentifier, r.Reference, NULL AS ReceiptId, r.ProfileDocUniqueName,
+    r.ContractNoticeVersion, r.BaseState, r.State
+  FROM ProcedureReply r WHERE r.PPI = PPI ORDER BY r.Id;;
 
 DELIMITER ;

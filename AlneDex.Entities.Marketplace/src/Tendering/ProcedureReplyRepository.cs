@@ -30,5 +30,16 @@ namespace AlneDex.Entities.Marketplace.Tendering
             parameters.AddInParameter("OpportunityDossierUniqueIdentifier", System.Data.DbType.String, queryParameters.OpportunityDossierUniqueIdentifier);
             return GetCustomList(parameters, "[dbo].[ProcedureReplyByOpportunityDossier]", false);
         }
+
+        /// <summary>
+        /// The replies of a supplier's procedure profile instance, as the opportunity dossier work area
+        /// lists them: [dbo].[OpportunityDossierWorkAreaProcedureReplyByOpportunityDossier] with @PPI.
+        /// </summary>
+        public EntityList<OpportunityDossierWorkAreaProcedureReplyByOpportunityDossierQueryResultSet> OpportunityDossierWorkAreaProcedureReplyByOpportunityDossier(OpportunityDossierWorkAreaProcedureReplyByOpportunityDossierQueryParameters queryParameters)
+        {
+            RepositoryParameterCollection parameters = new RepositoryParameterCollection();
+            parameters.AddInParameter("PPI", System.Data.DbType.String, queryParameters.PPI);
+            return GetCustomList<OpportunityDossierWorkAreaProcedureReplyByOpportunityDossierQueryResultSet>(parameters, "[dbo].[OpportunityDossierWorkAreaProcedureReplyByOpportunityDossier]", false);
+        }
     }
 }
