@@ -314,6 +314,7 @@ public enum ActionNameEnum {
         WarrantyExpireSupplier,
         WarrantyExpires,
         WarrantyWillExpire,
+        ProcessCreation,
     }
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]

@@ -379,7 +379,17 @@ CREATE TABLE IF NOT EXISTS ProcedureRequest (
 );
 
 ALTER TABLE ProcedureRequest
-  ADD COLUMN IF NOT EXISTS ProcedureRequestCancelDataId BIGINT;
+  ADD COLUMN IF NOT EXISTS ProcedureRequestCancelDataId BIGINT,
+  ADD COLUMN IF NOT EXISTS PPI VARCHAR(64),
+  ADD COLUMN IF NOT EXISTS ProfileDocUniqueName VARCHAR(128),
+  ADD COLUMN IF NOT EXISTS State VARCHAR(64),
+  ADD COLUMN IF NOT EXISTS BaseState INT,
+  ADD COLUMN IF NOT EXISTS RequestType INT,
+  ADD COLUMN IF NOT EXISTS RequestOnlinePublishingDate DATETIME,
+  ADD COLUMN IF NOT EXISTS DeadlineToMakeAmendments DATETIME,
+  ADD COLUMN IF NOT EXISTS AllowAuction BIT,
+  ADD COLUMN IF NOT EXISTS AllowAuctionInfo BIT,
+  ADD COLUMN IF NOT EXISTS AcceptedBidsFormat INT;
 
 -- A supplier's reply to a procedure request: its procedure (PPI), profile document, state and
 -- reference, the request it answers and the contract notice version it was made for.
@@ -426,5 +436,12 @@ CREATE PROCEDURE OpportunityDossierWorkAreaProcedureReplyByOpportunityDossier(PP
   SELECT r.Id, r.RequestUniqueIdentifier, r.Reference, NULL AS ReceiptId, r.ProfileDocUniqueName,
     r.ContractNoticeVersion, r.BaseState, r.State
   FROM ProcedureReply r WHERE r.PPI = PPI ORDER BY r.Id;;
+
+-- GetProcedureRequestsByPPIForBuyerDossierWorkArea: the requests of the procedure PPI, oldest first,
+-- with what the buyer dossier work area shows of them.
+CREATE PROCEDURE GetProcedureRequestsByPPIForBuyerDossierWorkArea(PPI VARCHAR(64))
+  SELECT r.Id, r.UniqueIdentifier, r.AllowAuction, r.RequestType, r.RequestOnlinePublishingDate, r.ProfileDocUniqueName,
+    r.DeadlineToMakeAmendments, r.BaseState, r.AcceptedBidsFormat, r.AllowAuctionInfo
+  FROM ProcedureRequest r WHERE r.PPI = PPI ORDER BY r.Id;;
 
 DELIMITER ;

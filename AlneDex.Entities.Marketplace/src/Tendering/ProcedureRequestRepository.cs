@@ -37,6 +37,17 @@ namespace AlneDex.Entities.Marketplace.Tendering
         }
 
         /// <summary>
+        /// The requests of one procedure profile instance as the buyer dossier work area lists them, oldest first:
+        /// [dbo].[GetProcedureRequestsByPPIForBuyerDossierWorkArea] with @PPI.
+        /// </summary>
+        public EntityList<GetProcedureRequestsByPPIForBuyerDossierWorkAreaQueryResultSet> GetProcedureRequestsByPPIForBuyerDossierWorkArea(string ppi)
+        {
+            RepositoryParameterCollection parameters = new RepositoryParameterCollection();
+            parameters.AddInParameter("PPI", DbType.String, ppi);
+            return GetCustomList<GetProcedureRequestsByPPIForBuyerDossierWorkAreaQueryResultSet>(parameters, "[dbo].[GetProcedureRequestsByPPIForBuyerDossierWorkArea]", false);
+        }
+
+        /// <summary>
         /// The cancellation of the request (why, when, by whom, its receipt), or null when it was not
         /// cancelled: [dbo].[GetProcedureRequestCancelationReason] with @UniqueIdentifier.
         /// </summary>

@@ -31,8 +31,8 @@ namespace AlneDex.Entities.Marketplace.Tendering
             return ExecuteScalar<int?>(parameters, "[dbo].[RequestAmendmentGetOpeningEnvelopeIndex]");
         }
 
-        /// <summary>One page of the procedure's amendments: [dbo].[GetAmendmentsByPPI] with @PPI, @PageIndex, @PageSize and @OrderBy.</summary>
-        public PagedList<GetAmendmentsByPPIQueryResultSet> GetAmendmentsByPPI(string ppi, int pageIndex, int pageSize, string orderBy = null)
+        /// <summary>One page of the procedure's amendments (all of them when no page is given): [dbo].[GetAmendmentsByPPI] with @PPI, @PageIndex, @PageSize and @OrderBy.</summary>
+        public PagedList<GetAmendmentsByPPIQueryResultSet> GetAmendmentsByPPI(string ppi, int? pageIndex = null, int? pageSize = null, string orderBy = null)
         {
             RepositoryParameterCollection parameters = new RepositoryParameterCollection();
             parameters.AddInParameter("PPI", DbType.String, ppi);

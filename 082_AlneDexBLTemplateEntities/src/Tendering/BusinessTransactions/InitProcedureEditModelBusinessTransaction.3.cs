@@ -46,7 +46,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 
          if (requestMetaModel != null)
          {
-            RequestRegisterToReplyGridColumnRegion requestRegisterToReply = (RequestRegisterToReplyGridColumnRegion)requestMetaModel.Regions.Find(o => o.Name == RegionNameEnum.RegisterToReply);
+            RequestRegisterToReplyGridColumnRegion requestRegisterToReply = (RequestRegisterToReplyGridColumnRegion)requestMetaModel.Regions.Find(o => o.Name == RegionNameEnum.Request_RegisterToReplyGridColumn);
             // The register-to-reply option follows the visibility of that region in the request
             // metamodel; with no metamodel the flag is left untouched.
             Output.IsRegisterToReplyAvailable = requestRegisterToReply != null && requestRegisterToReply.Visible;

@@ -212,6 +212,12 @@ namespace Fenlalio.CommonLibrary.ResourceConfiguration
             get { return HasActiveFeature(features => features.HideFenlalioTrust); }
         }
 
+        /// <summary>Whether one of the resources grants the copy of procedure requests.</summary>
+        public bool CopyProcedureRequestIsActive
+        {
+            get { return HasActiveFeature(features => features.CopyProcedureRequest); }
+        }
+
         private bool HasActiveFeature(System.Func<ResourceFeatures, ResourceFeature> feature)
         {
             foreach (Resource resource in _resources)

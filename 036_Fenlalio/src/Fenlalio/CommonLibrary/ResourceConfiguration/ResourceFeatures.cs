@@ -32,5 +32,8 @@ namespace Fenlalio.CommonLibrary.ResourceConfiguration
 
         /// <summary>The company's users evaluate the buyer of a finished contract (the sales contract edit screen's evaluation button).</summary>
         public ResourceFeature BuyerEvaluation { get; set; }
+
+        /// <summary>The company's users copy a procedure request into a new one (the procedure edit screen's copy action).</summary>
+        public ResourceFeature CopyProcedureRequest { get; set; }
     }
 }
