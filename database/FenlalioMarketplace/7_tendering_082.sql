@@ -408,6 +408,16 @@ ALTER TABLE ProcedureReply
   ADD COLUMN IF NOT EXISTS RequestUniqueIdentifier VARCHAR(64),
   ADD COLUMN IF NOT EXISTS ContractNoticeVersion INT;
 
+-- An e-auction of a procedure request (ProcedureRequestUniqueIdentifier).
+CREATE TABLE IF NOT EXISTS EAuctionRequest (
+  Id BIGINT AUTO_INCREMENT PRIMARY KEY,
+  VersionNumber INT NOT NULL DEFAULT 0,
+  UniqueIdentifier VARCHAR(64)
+);
+
+ALTER TABLE EAuctionRequest
+  ADD COLUMN IF NOT EXISTS ProcedureRequestUniqueIdentifier VARCHAR(64);
+
 DELIMITER ;;
 
 -- GetAmendmentsByProcedureRequestUniqueIdentifier: the amendments of the procedure request, oldest
@@ -443,5 +453,9 @@ CREATE PROCEDURE GetProcedureRequestsByPPIForBuyerDossierWorkArea(PPI VARCHAR(64
   SELECT r.Id, r.UniqueIdentifier, r.AllowAuction, r.RequestType, r.RequestOnlinePublishingDate, r.ProfileDocUniqueName,
     r.DeadlineToMakeAmendments, r.BaseState, r.AcceptedBidsFormat, r.AllowAuctionInfo
   FROM ProcedureRequest r WHERE r.PPI = PPI ORDER BY r.Id;;
+
+-- EAuctionRequestGetByRequestUniqueIdentifier: the e-auctions of the procedure request, oldest first.
+CREATE PROCEDURE EAuctionRequestGetByRequestUniqueIdentifier(RequestUniqueIdentifier VARCHAR(64))
+  SELECT e.* FROM EAuctionRequest e WHERE e.ProcedureRequestUniqueIdentifier = RequestUniqueIdentifier ORDER BY e.Id;;
 
 DELIMITER ;

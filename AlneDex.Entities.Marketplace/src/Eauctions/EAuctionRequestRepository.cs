@@ -16,6 +16,17 @@ namespace AlneDex.Entities.Marketplace.Eauctions
         {
         }
 
+        /// <summary>
+        /// The e-auctions of one procedure request, oldest first:
+        /// [dbo].[EAuctionRequestGetByRequestUniqueIdentifier] with @RequestUniqueIdentifier.
+        /// </summary>
+        public EntityList<EAuctionRequest> GetEAuctionRequestsByRequestUniqueIdentifier(string requestUniqueIdentifier)
+        {
+            RepositoryParameterCollection parameters = new RepositoryParameterCollection();
+            parameters.AddInParameter("RequestUniqueIdentifier", System.Data.DbType.String, requestUniqueIdentifier);
+            return GetCustomList(parameters, "[dbo].[EAuctionRequestGetByRequestUniqueIdentifier]", false);
+        }
+
         /// <summary>The document with this unique identifier, or null.</summary>
         public EAuctionRequest GetEAuctionRequestByUniqueIdentifier(string uniqueIdentifier)
         {

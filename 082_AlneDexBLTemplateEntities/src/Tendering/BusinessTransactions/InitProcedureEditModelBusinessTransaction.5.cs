@@ -122,7 +122,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 						{
 							if (contractDocument.DocClassificationUI != null)
 							{
-								var props = response.QueryResult.Items.FirstOrDefault(q => q.UniqueID == contractDocument.DocClassificationUI);
+								var props = response.QueryResult.Items.FirstOrDefault(q => q.UniqueIdentifier == contractDocument.DocClassificationUI);
 								// A document keeps its existing description when the service
 								// returns no match or a null description.
 								if (props != null && props.Description != null)
@@ -135,7 +135,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 						{
 							if (warrantyDocument.DocClassificationUI != null)
 							{
-								var props = response.QueryResult.Items.FirstOrDefault(q => q.UniqueID == warrantyDocument.DocClassificationUI);
+								var props = response.QueryResult.Items.FirstOrDefault(q => q.UniqueIdentifier == warrantyDocument.DocClassificationUI);
 								if (props != null && props.Description != null)
 								{
 									warrantyDocument.DocClassificationDesc = props.Description;
@@ -146,7 +146,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 						{
 							if (warrantyDoc.DocClassificationUI != null)
 							{
-								var props = response.QueryResult.Items.FirstOrDefault(q => q.UniqueID == warrantyDoc.DocClassificationUI);
+								var props = response.QueryResult.Items.FirstOrDefault(q => q.UniqueIdentifier == warrantyDoc.DocClassificationUI);
 								if (props != null && props.Description != null)
 								{
 									warrantyDoc.DocClassificationDesc = props.Description;
@@ -160,7 +160,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 
 		private void FillEAuction()
 		{
-			IDocumentRegion auctionRegion = ((Document)requestMetaModel).Regions.ToList().Where(obj => obj.Name == RegionNameEnum.RequestAuctionDetailsRegion).FirstOrDefault();
+			IDocumentRegion auctionRegion = ((Document)requestMetaModel).Regions.ToList().Where(obj => obj.Name == RegionNameEnum.Request_AuctionDetails).FirstOrDefault();
 			// Reset first so a hidden region or missing request always leaves e-auctions switched
 			// off.
 			Output.HasEAuctions = false;
@@ -269,7 +269,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 			// active; a company value of false falls through to the final branch.
 			if (ACMActive.HasValue && ACMActive.Value && CompanySessionResourceCacheManager.Instance.Get(GetCompanyCode()).AdvancedContractManagementActive != null)
 			{
-				if (CompanySessionResourceCacheManager.Instance.Get(GetCompanyCode()).AdvancedContractManagementActive.Value)
+				if (CompanySessionResourceCacheManager.Instance.Get(GetCompanyCode()).AdvancedContractManagementActive)
 				{
 					Output.AdvancedContractManagementExpired = false;
 					Output.WithoutAdvancedContractManagement = false;
