@@ -70,5 +70,8 @@ namespace AlneDex.Services.Community.Contracts.Administrativedocuments
 		BiMonthly,
 		[EnumMember]
 		Daily,
+		// A quarter of a year, the attestation period picker's "T" year fractions.
+		[EnumMember]
+		Quarter,
 	}
 }

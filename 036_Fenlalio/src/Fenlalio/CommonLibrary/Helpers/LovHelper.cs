@@ -23,5 +23,14 @@ namespace Fenlalio.CommonLibrary.Helpers
                 return null;
             return (T)Enum.Parse(typeof(T), value.ToString());
         }
+
+        /// <summary>The label of the enum value (its Label attribute), or its name when it has none.</summary>
+        public static string GetLabelAttribute(Enum value)
+        {
+            System.Reflection.FieldInfo field = value.GetType().GetField(value.ToString());
+            Fenlalio.CommonLibrary.Extensions.LabelAttribute[] attributes = field == null ? new Fenlalio.CommonLibrary.Extensions.LabelAttribute[0]
+                : (Fenlalio.CommonLibrary.Extensions.LabelAttribute[])field.GetCustomAttributes(typeof(Fenlalio.CommonLibrary.Extensions.LabelAttribute), false);
+            return attributes.Length > 0 ? attributes[0].GetLabel() : value.ToString();
+        }
     }
 }
