@@ -73,5 +73,8 @@ namespace AlneDex.Services.Community.Contracts.Administrativedocuments
 		// A quarter of a year, the attestation period picker's "T" year fractions.
 		[EnumMember]
 		Quarter,
+		// The attestation period picker for multiple documents' name for the "T" year fractions.
+		[EnumMember]
+		Trimester,
 	}
 }

@@ -10,5 +10,6 @@ namespace AlneDex.Entities.Marketplace.Tendering
         public string DocumentTemplateName { get; set; }
         public string DocumentTemplateCode { get; set; }
         public EntityList<AlneDex.Entities.Marketplace.Tendering.RequestAttestationPeriod> RequestAttestationPeriods { get; set; }
+        public EntityList<PeriodForMultipleDocuments> AttestationPeriods { get; set; }
     }
 }
