@@ -24,3 +24,20 @@ CREATE PROCEDURE GetMessagesByMessageBoxAddressAndMessageType(MessageBoxAddress 
   ORDER BY RowNumber;;
 
 DELIMITER ;
+
+-- The alert groups (of events) the users subscribe to, each owned by a user or a company
+-- (OwnerType, OwnerCode).
+CREATE TABLE IF NOT EXISTS AlertGroup (
+  Id BIGINT AUTO_INCREMENT PRIMARY KEY,
+  VersionNumber INT NOT NULL DEFAULT 0,
+  OwnerType VARCHAR(64),
+  OwnerCode VARCHAR(64)
+);
+
+DELIMITER ;;
+
+-- AlertGroupSearch: the alert groups of the owner OwnerType/OwnerCode, oldest first.
+CREATE PROCEDURE AlertGroupSearch(OwnerType VARCHAR(64), OwnerCode VARCHAR(64))
+  SELECT g.* FROM AlertGroup g WHERE g.OwnerType = OwnerType AND g.OwnerCode = OwnerCode ORDER BY g.Id;;
+
+DELIMITER ;

@@ -186,12 +186,12 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                     }
 
                     // An EventBox value other than Both, Buyer or Supplier falls through to false.
-                    if (ev.EventBox == EventBoxEnum.Buyer && ppi.OriginSide == global::AlneDex.Entities.Marketplace.ProcedureProfile.ProcedureOriginSideEnum.Buyer)
+                    if (ev.EventBox == EventBoxEnum.BUYER_EVENT_BOX && ppi.OriginSide == global::AlneDex.Entities.Marketplace.ProcedureProfile.ProcedureOriginSideEnum.Buyer)
                     {
                         return true;
                     }
 
-                    if (ev.EventBox == EventBoxEnum.Supplier && ppi.OriginSide == global::AlneDex.Entities.Marketplace.ProcedureProfile.ProcedureOriginSideEnum.Supplier)
+                    if (ev.EventBox == EventBoxEnum.SUPPLIER_EVENT_BOX && ppi.OriginSide == global::AlneDex.Entities.Marketplace.ProcedureProfile.ProcedureOriginSideEnum.Supplier)
                     {
                         return true;
                     }
@@ -199,7 +199,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                 else
                 {
                     // If the event doesn't define a specific event box, we will filter it to the belongsTo property of the document it lies in.
-                    if (doc.BelongsTo == DocBelongsTo.Buyer || doc.BelongsTo == DocBelongsTo.Both)
+                    if (doc.BelongsTo == DocBelongsTo.Buyer || doc.BelongsTo == DocBelongsTo.ALL)
                     {
                         // A document marked Both passes for either side, because both of these
                         // checks accept it.
@@ -209,7 +209,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                         }
                     }
 
-                    if (doc.BelongsTo == DocBelongsTo.Supplier || doc.BelongsTo == DocBelongsTo.Both)
+                    if (doc.BelongsTo == DocBelongsTo.Supplier || doc.BelongsTo == DocBelongsTo.ALL)
                     {
                         if (ppi.OriginSide == global::AlneDex.Entities.Marketplace.ProcedureProfile.ProcedureOriginSideEnum.Supplier)
                         {

@@ -19,5 +19,14 @@ namespace Fenlalio.CommonLibrary.Entities.Alerts
             parameters.AddInParameter("EndIdx", DbType.Int64, EndIdx ?? long.MaxValue);
             return GetCustomList<GetAllAlertGroupIdsQueryResultSet>(parameters, "[dbo].[AlertGroupGetAllAlertGroupIds]", false);
         }
+
+        /// <summary>The alert groups of one owner: [dbo].[AlertGroupSearch] with @OwnerType and @OwnerCode.</summary>
+        public virtual PagedList<AlertGroupSearchQueryResultSet> AlertGroupSearch(AlertGroupSearchQueryParameters queryParameters)
+        {
+            RepositoryParameterCollection parameters = new RepositoryParameterCollection();
+            parameters.AddInParameter("OwnerType", DbType.String, queryParameters.OwnerType);
+            parameters.AddInParameter("OwnerCode", DbType.String, queryParameters.OwnerCode);
+            return GetCustomList<AlertGroupSearchQueryResultSet>(parameters, "[dbo].[AlertGroupSearch]", false);
+        }
     }
 }
