@@ -315,6 +315,7 @@ public enum ActionNameEnum {
         WarrantyExpires,
         WarrantyWillExpire,
         CancelRequestAmendmentBusinessTransaction,
+        ProcessCreation,
     }
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]

@@ -476,3 +476,106 @@ BEGIN
 END;;
 
 DELIMITER ;
+
+-- A procedure request's cancellation: why, when and by whom it was cancelled (after its publication
+-- or not), with the receipt of the cancellation (ProcedureRequest.ProcedureRequestCancelDataId).
+CREATE TABLE IF NOT EXISTS ProcedureRequestCancelData (
+  Id BIGINT AUTO_INCREMENT PRIMARY KEY,
+  VersionNumber INT NOT NULL DEFAULT 0,
+  AfterPublish BIT NOT NULL DEFAULT 0,
+  CancelCompanyCode VARCHAR(64),
+  CancelUserCode VARCHAR(64),
+  CancelDate DATETIME,
+  ExternalComments TEXT,
+  InternalComments TEXT,
+  CancelReceiptId BIGINT,
+  PersistOrder INT
+);
+
+CREATE TABLE IF NOT EXISTS ProcedureRequest (
+  Id BIGINT AUTO_INCREMENT PRIMARY KEY,
+  VersionNumber INT NOT NULL DEFAULT 0,
+  UniqueIdentifier VARCHAR(64)
+);
+
+ALTER TABLE ProcedureRequest
+  ADD COLUMN IF NOT EXISTS ProcedureRequestCancelDataId BIGINT,
+  ADD COLUMN IF NOT EXISTS PPI VARCHAR(64),
+  ADD COLUMN IF NOT EXISTS ProfileDocUniqueName VARCHAR(128),
+  ADD COLUMN IF NOT EXISTS State VARCHAR(64),
+  ADD COLUMN IF NOT EXISTS BaseState INT,
+  ADD COLUMN IF NOT EXISTS RequestType INT,
+  ADD COLUMN IF NOT EXISTS RequestOnlinePublishingDate DATETIME,
+  ADD COLUMN IF NOT EXISTS DeadlineToMakeAmendments DATETIME,
+  ADD COLUMN IF NOT EXISTS AllowAuction BIT,
+  ADD COLUMN IF NOT EXISTS AllowAuctionInfo BIT,
+  ADD COLUMN IF NOT EXISTS AcceptedBidsFormat INT;
+
+-- A supplier's reply to a procedure request: its procedure (PPI), profile document, state and
+-- reference, the request it answers and the contract notice version it was made for.
+CREATE TABLE IF NOT EXISTS ProcedureReply (
+  Id BIGINT AUTO_INCREMENT PRIMARY KEY,
+  VersionNumber INT NOT NULL DEFAULT 0,
+  UniqueIdentifier VARCHAR(64)
+);
+
+ALTER TABLE ProcedureReply
+  ADD COLUMN IF NOT EXISTS PPI VARCHAR(64),
+  ADD COLUMN IF NOT EXISTS ProfileDocUniqueName VARCHAR(128),
+  ADD COLUMN IF NOT EXISTS State VARCHAR(64),
+  ADD COLUMN IF NOT EXISTS Reference VARCHAR(256),
+  ADD COLUMN IF NOT EXISTS BaseState INT,
+  ADD COLUMN IF NOT EXISTS RequestUniqueIdentifier VARCHAR(64),
+  ADD COLUMN IF NOT EXISTS ContractNoticeVersion INT;
+
+-- An e-auction of a procedure request (ProcedureRequestUniqueIdentifier).
+CREATE TABLE IF NOT EXISTS EAuctionRequest (
+  Id BIGINT AUTO_INCREMENT PRIMARY KEY,
+  VersionNumber INT NOT NULL DEFAULT 0,
+  UniqueIdentifier VARCHAR(64)
+);
+
+ALTER TABLE EAuctionRequest
+  ADD COLUMN IF NOT EXISTS ProcedureRequestUniqueIdentifier VARCHAR(64);
+
+DELIMITER ;;
+
+-- GetAmendmentsByProcedureRequestUniqueIdentifier: the amendments of the procedure request, oldest
+-- first; one page (PageIndex from 1, PageSize rows) when both are given, else all of them.
+CREATE PROCEDURE GetAmendmentsByProcedureRequestUniqueIdentifier(ProcedureRequestUniqueIdentifier VARCHAR(64), PageIndex INT, PageSize INT)
+BEGIN
+  DECLARE RowCount INT DEFAULT IFNULL(PageSize, 2147483647);
+  DECLARE SkipCount INT DEFAULT IFNULL((PageIndex - 1) * PageSize, 0);
+  SELECT a.Id, a.UniqueIdentifier, a.PPI, a.ProfileDocUniqueName, a.State, a.BaseState, a.RequestUniqueIdentifier
+  FROM RequestAmendment a WHERE a.RequestUniqueIdentifier = ProcedureRequestUniqueIdentifier
+  ORDER BY a.Id LIMIT SkipCount, RowCount;
+END;;
+
+-- GetProcedureRequestCancelationReason: the cancellation of the procedure request with that unique
+-- identifier and the name of the user who cancelled it; none when it was not cancelled.
+CREATE PROCEDURE GetProcedureRequestCancelationReason(UniqueIdentifier VARCHAR(64))
+  SELECT c.AfterPublish, c.CancelDate, c.CancelReceiptId, u.FullName AS CancelUserName, c.InternalComments
+  FROM ProcedureRequest r
+  JOIN ProcedureRequestCancelData c ON c.Id = r.ProcedureRequestCancelDataId
+  LEFT JOIN UserRef u ON u.Code = c.CancelUserCode
+  WHERE r.UniqueIdentifier = UniqueIdentifier;;
+
+-- OpportunityDossierWorkAreaProcedureReplyByOpportunityDossier: the replies of the supplier's
+-- procedure PPI, oldest first (a reply keeps no receipt here, so ReceiptId is none).
+CREATE PROCEDURE OpportunityDossierWorkAreaProcedureReplyByOpportunityDossier(PPI VARCHAR(64))
+  SELECT r.Id, r.RequestUniqueIdentifier, r.Reference, NULL AS ReceiptId, r.ProfileDocUniqueName,
+    r.ContractNoticeVersion, r.BaseState, r.State
+  FROM ProcedureReply r WHERE r.PPI = PPI ORDER BY r.Id;;
+
+-- GetProcedureRequestsByPPIForBuyerDossierWorkArea: the requests of the procedure PPI, oldest first,
+-- with what the buyer dossier work area shows of them.
+CREATE PROCEDURE GetProcedureRequestsByPPIForBuyerDossierWorkArea(PPI VARCHAR(64))
+  SELECT r.Id, r.UniqueIdentifier, r.AllowAuction, r.RequestType, r.RequestOnlinePublishingDate, r.ProfileDocUniqueName,
+    r.DeadlineToMakeAmendments, r.BaseState, r.AcceptedBidsFormat, r.AllowAuctionInfo
+  FROM ProcedureRequest r WHERE r.PPI = PPI ORDER BY r.Id;;
+
+-- EAuctionRequestGetByRequestUniqueIdentifier: the e-auctions of the procedure request, oldest first.
+CREATE PROCEDURE EAuctionRequestGetByRequestUniqueIdentifier(RequestUniqueIdentifier VARCHAR(64))
+  SELECT e.* FROM EAuctionRequest e WHERE e.ProcedureRequestUniqueIdentifier = RequestUniqueIdentifier ORDER BY e.Id;;
+
+DELIMITER ;

@@ -35,5 +35,8 @@ namespace Fenlalio.CommonLibrary.ResourceConfiguration
 
         /// <summary>The reassignment of a user task to a new owner is recorded (Value "1") when a team change hands the task over.</summary>
         public ResourceFeature UserTaskReassignment { get; set; }
+
+        /// <summary>The company's users copy a procedure request into a new one (the procedure edit screen's copy action).</summary>
+        public ResourceFeature CopyProcedureRequest { get; set; }
     }
 }
