@@ -15,5 +15,14 @@ namespace AlneDex.Entities.Marketplace.Tendering
         {
             get { return OriginalDocument != null ? OriginalDocument.Tags : new EntityList<Tag>(); }
         }
+
+        /// <summary>Fills the fields the screens show from the item's original document: its name and whether it is signed.</summary>
+        public virtual void LoadFieldsForView()
+        {
+            if (OriginalDocument == null)
+                return;
+            Name = OriginalDocument.Name;
+            IsSigned = OriginalDocument.IsSigned || OriginalDocument.Signatures.Count > 0;
+        }
     }
 }

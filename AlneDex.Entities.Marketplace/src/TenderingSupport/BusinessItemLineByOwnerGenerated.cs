@@ -44,6 +44,10 @@ namespace AlneDex.Entities.Marketplace.TenderingSupport
         private string _BudgetGroupIdentifier;
         public virtual string BudgetGroupIdentifier { get { return _BudgetGroupIdentifier; } set { SetValue(ref _BudgetGroupIdentifier, value); } }
 
+        private long? _ComparativeAnalysisSupplierItemsId;
+        /// <summary>The id of the comparative analysis whose supplier items the line group is.</summary>
+        public virtual long? ComparativeAnalysisSupplierItemsId { get { return _ComparativeAnalysisSupplierItemsId; } set { SetValue(ref _ComparativeAnalysisSupplierItemsId, value); } }
+
         private bool _IsActive;
         public virtual bool IsActive { get { return _IsActive; } set { SetValue(ref _IsActive, value); } }
     }

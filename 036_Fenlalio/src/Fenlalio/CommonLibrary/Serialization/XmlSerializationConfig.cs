@@ -36,5 +36,12 @@ namespace Fenlalio.CommonLibrary.Serialization
                     return field.Value;
             return null;
         }
+
+        /// <summary>The element configuration of the given field; false when the field is not written as an element.</summary>
+        public bool GetElementConfig(string fieldName, out ElementXmlSerializationConfig config)
+        {
+            config = GetFieldConfig(fieldName) as ElementXmlSerializationConfig;
+            return config != null;
+        }
     }
 }
