@@ -18,5 +18,12 @@ namespace AlneDex.Entities.Marketplace.TenderingSupport
             get { return Children(ref _Scales, () => AlneDex.Entities.Marketplace.TenderingSupport.RelativeEvaluationScale.Repository.GetByRelation("EvaluationMatrix", Id)); }
             set { _Scales = value; }
         }
+
+        private EntityList<AlneDex.Entities.Marketplace.TenderingSupport.EvaluationMatrixItem> _Items;
+        public virtual EntityList<AlneDex.Entities.Marketplace.TenderingSupport.EvaluationMatrixItem> Items
+        {
+            get { return Children(ref _Items, () => AlneDex.Entities.Marketplace.TenderingSupport.EvaluationMatrixItem.Repository.GetByRelation("EvaluationMatrix", Id)); }
+            set { _Items = value; }
+        }
     }
 }

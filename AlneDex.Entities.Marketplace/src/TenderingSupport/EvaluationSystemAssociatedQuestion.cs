@@ -17,5 +17,21 @@ namespace AlneDex.Entities.Marketplace.TenderingSupport
         private long? _EvaluationConfigCriterionAssociatedQuestionsId;
         /// <summary>The id of the evaluation config criterion the question is associated with.</summary>
         public virtual long? EvaluationConfigCriterionAssociatedQuestionsId { get { return _EvaluationConfigCriterionAssociatedQuestionsId; } set { SetValue(ref _EvaluationConfigCriterionAssociatedQuestionsId, value); } }
+
+        private EvaluationMatrix _EvaluationMatrix;
+        /// <summary>The evaluation matrix of the question, loaded by EvaluationMatrixId on first use; setting it sets EvaluationMatrixId.</summary>
+        public virtual EvaluationMatrix EvaluationMatrix
+        {
+            get
+            {
+                if (_EvaluationMatrix == null && _EvaluationMatrixId.HasValue && _EvaluationMatrixId.Value > 0)
+                    _EvaluationMatrix = EvaluationMatrix.Repository.GetById(_EvaluationMatrixId.Value);
+                return _EvaluationMatrix;
+            }
+            set { _EvaluationMatrix = value; EvaluationMatrixId = value == null ? (long?)null : value.Id; }
+        }
+
+        private long? _EvaluationMatrixId;
+        public virtual long? EvaluationMatrixId { get { return _EvaluationMatrixId; } set { SetValue(ref _EvaluationMatrixId, value); } }
     }
 }

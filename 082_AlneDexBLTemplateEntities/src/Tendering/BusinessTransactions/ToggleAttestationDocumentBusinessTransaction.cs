@@ -331,10 +331,10 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
         {
             var req = requestAttestationDocument;
             // When paper is not specified the value is null rather than false.
-            req.SubmissionAlsoInPaper = cdPT.paperSpecified ? (cdPT.paper == ProcurementProcedureProfile.MetaModel.DocumentPaperType.Permited ? true : false) : (bool?)null;
+            req.SubmissionAlsoInPaper = cdPT.paperSpecified ? (cdPT.paper == ProcurementProcedureProfile.MetaModel.DocumentPaperType.YES ? true : false) : (bool?)null;
 
-            requestAttestationDocument.DeliveredOnAward = cdPT.delivered == ProcurementProcedureProfile.MetaModel.DocumentDeliveredType.Award ? true : false;
-            requestAttestationDocument.Selectable = cdPT.mode == ProcurementProcedureProfile.MetaModel.DocumentModePropertiesType.Optional ? true : false;
+            requestAttestationDocument.DeliveredOnAward = cdPT.delivered == ProcurementProcedureProfile.MetaModel.DocumentDeliveredType.AWARD ? true : false;
+            requestAttestationDocument.Selectable = cdPT.mode == ProcurementProcedureProfile.MetaModel.DocumentModePropertiesType.ENABLED ? true : false;
 
             requestAttestationDocument.Periods = new Fenlalio.CommonLibrary.Entities.EntityList<RequestAttestationPeriod>();
 
