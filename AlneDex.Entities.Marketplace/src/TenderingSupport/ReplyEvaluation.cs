@@ -9,7 +9,7 @@ namespace AlneDex.Entities.Marketplace.TenderingSupport
         public string ReplyAnalysisUniqueIdentifier { get; set; }
         public string ReplyUniqueIdentifier { get; set; }
         public string OriginatorPartyCompanyCode { get; set; }
-        public AlneDex.Entities.Marketplace.Tendering.Party SupplierParty { get; set; }
+        public AlneDex.Entities.Marketplace.Tendering.ReplyAnalysisParty SupplierParty { get; set; }
         public string Name { get; set; }
         public string EvaluationSystemIdentifier { get; set; }
         public string UniqueId { get; set; }
@@ -18,5 +18,13 @@ namespace AlneDex.Entities.Marketplace.TenderingSupport
 
         public string LotUniqueIdentifier { get; set; }
         public decimal? Score { get; set; }
+
+        private Fenlalio.CommonLibrary.Entities.EntityList<Fenlalio.CommonLibrary.Entities.Common.Owner> _Owners;
+        /// <summary>The companies the evaluation belongs to (loaded by [dbo].[OwnerByReplyEvaluation]).</summary>
+        public virtual Fenlalio.CommonLibrary.Entities.EntityList<Fenlalio.CommonLibrary.Entities.Common.Owner> Owners
+        {
+            get { return Children(ref _Owners, () => Fenlalio.CommonLibrary.Entities.Common.Owner.Repository.GetByRelation("ReplyEvaluation", Id)); }
+            set { _Owners = value; }
+        }
     }
 }
