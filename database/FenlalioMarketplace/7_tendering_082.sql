@@ -356,3 +356,48 @@ CREATE PROCEDURE BusinessUnitGetByIdWithoutAuditFields(Id BIGINT)
   SELECT b.* FROM BusinessUnit b WHERE b.Id = Id;;
 
 DELIMITER ;
+
+-- SupplierEvaluationQuest: a buyer company's supplier evaluation questionnaire (its owner is a
+-- FenlalioCommunity Owner, its questionnaire a RequestData).
+CREATE TABLE IF NOT EXISTS SupplierEvaluationQuest (
+  Id BIGINT AUTO_INCREMENT PRIMARY KEY,
+  VersionNumber INT NOT NULL DEFAULT 0,
+  UniqueIdentifier VARCHAR(64),
+  PersistOrder INT,
+  Reference VARCHAR(128),
+  OwnerId BIGINT,
+  DataId BIGINT
+);
+
+DELIMITER ;;
+
+CREATE PROCEDURE SupplierEvaluationQuestInsert(UniqueIdentifier VARCHAR(64), InternalUID CHAR(36), PersistOrder INT,
+  Reference VARCHAR(128), OwnerId BIGINT, DataId BIGINT)
+BEGIN
+  INSERT INTO SupplierEvaluationQuest (UniqueIdentifier, PersistOrder, Reference, OwnerId, DataId)
+  VALUES (UniqueIdentifier, PersistOrder, Reference, OwnerId, DataId);
+  SELECT LAST_INSERT_ID() AS Id;
+END;;
+
+CREATE PROCEDURE SupplierEvaluationQuestUpdate(Id BIGINT, UniqueIdentifier VARCHAR(64), InternalUID CHAR(36),
+  PersistOrder INT, Reference VARCHAR(128), OwnerId BIGINT, DataId BIGINT)
+  UPDATE SupplierEvaluationQuest q SET q.UniqueIdentifier = UniqueIdentifier,
+    q.PersistOrder = PersistOrder, q.Reference = Reference, q.OwnerId = OwnerId, q.DataId = DataId,
+    q.VersionNumber = q.VersionNumber + 1
+  WHERE q.Id = Id;;
+
+CREATE PROCEDURE SupplierEvaluationQuestDelete(Id BIGINT)
+  DELETE FROM SupplierEvaluationQuest WHERE SupplierEvaluationQuest.Id = Id;;
+
+CREATE PROCEDURE SupplierEvaluationQuestGetByIdWithoutAuditFields(Id BIGINT)
+  SELECT q.* FROM SupplierEvaluationQuest q WHERE q.Id = Id;;
+
+-- GetSupplierEvaluationQuestByReferenceAndBuyerCompanyCode: the questionnaire with that reference
+-- whose owner is the company with that code.
+CREATE PROCEDURE GetSupplierEvaluationQuestByReferenceAndBuyerCompanyCode(Reference VARCHAR(128), BuyerCompanyCode VARCHAR(64))
+  SELECT q.* FROM SupplierEvaluationQuest q
+  JOIN FenlalioCommunity.Owner o ON o.Id = q.OwnerId
+  WHERE q.Reference = Reference AND o.Code = BuyerCompanyCode AND o.OwnerType = 'Company'
+  ORDER BY q.Id;;
+
+DELIMITER ;
