@@ -401,3 +401,157 @@ CREATE PROCEDURE GetSupplierEvaluationQuestByReferenceAndBuyerCompanyCode(Refere
   ORDER BY q.Id;;
 
 DELIMITER ;
+
+-- FinalReport / PreliminaryReport: an award's final and preliminary reports, each with its
+-- documents (links to Document ids, in order).
+CREATE TABLE IF NOT EXISTS FinalReport (
+  Id BIGINT AUTO_INCREMENT PRIMARY KEY,
+  VersionNumber INT NOT NULL DEFAULT 0,
+  UniqueIdentifier VARCHAR(64),
+  PersistOrder INT,
+  AwardFinalReportsId BIGINT,
+  Description VARCHAR(1024),
+  IsActive BIT NOT NULL DEFAULT 0,
+  ReportSubmissionDate DATETIME,
+  ReportGeneratedFromTemplate BIT,
+  ReportUri VARCHAR(1024),
+  AnnouncementMessage TEXT
+);
+
+CREATE TABLE IF NOT EXISTS FinalReportDocument (
+  Id BIGINT AUTO_INCREMENT PRIMARY KEY,
+  FinalReportId BIGINT NOT NULL,
+  DocumentId BIGINT NOT NULL
+);
+
+CREATE TABLE IF NOT EXISTS PreliminaryReport (
+  Id BIGINT AUTO_INCREMENT PRIMARY KEY,
+  VersionNumber INT NOT NULL DEFAULT 0,
+  UniqueIdentifier VARCHAR(64),
+  PersistOrder INT,
+  AwardPreliminaryReportsId BIGINT,
+  PreliminarReportObjectionsDueDate DATETIME,
+  OrderNumber INT,
+  IsActive BIT NOT NULL DEFAULT 0,
+  PreliminarReportSubmissionDate DATETIME,
+  PreliminarReportGeneratedFromTemplate BIT,
+  PreliminarReportUri VARCHAR(1024),
+  AnnouncementMessage TEXT,
+  ObjectionsMsgBoxId BIGINT
+);
+
+CREATE TABLE IF NOT EXISTS PreliminaryReportFinalDocument (
+  Id BIGINT AUTO_INCREMENT PRIMARY KEY,
+  PreliminaryReportId BIGINT NOT NULL,
+  DocumentId BIGINT NOT NULL
+);
+
+ALTER TABLE Award ADD COLUMN IF NOT EXISTS PPI VARCHAR(64);
+
+DELIMITER ;;
+
+CREATE PROCEDURE IF NOT EXISTS AwardGetByIdWithoutAuditFields(Id BIGINT)
+  SELECT a.* FROM Award a WHERE a.Id = Id;;
+
+CREATE PROCEDURE FinalReportInsert(UniqueIdentifier VARCHAR(64), InternalUID CHAR(36), PersistOrder INT,
+  AwardFinalReportsId BIGINT, Description VARCHAR(1024), IsActive BIT, ReportSubmissionDate DATETIME,
+  ReportGeneratedFromTemplate BIT, ReportUri VARCHAR(1024), AnnouncementMessage TEXT)
+BEGIN
+  INSERT INTO FinalReport (UniqueIdentifier, PersistOrder, AwardFinalReportsId, Description, IsActive,
+    ReportSubmissionDate, ReportGeneratedFromTemplate, ReportUri, AnnouncementMessage)
+  VALUES (UniqueIdentifier, PersistOrder, AwardFinalReportsId, Description, IFNULL(IsActive, 0),
+    ReportSubmissionDate, ReportGeneratedFromTemplate, ReportUri, AnnouncementMessage);
+  SELECT LAST_INSERT_ID() AS Id;
+END;;
+
+CREATE PROCEDURE FinalReportUpdate(Id BIGINT, UniqueIdentifier VARCHAR(64), InternalUID CHAR(36), PersistOrder INT,
+  AwardFinalReportsId BIGINT, Description VARCHAR(1024), IsActive BIT, ReportSubmissionDate DATETIME,
+  ReportGeneratedFromTemplate BIT, ReportUri VARCHAR(1024), AnnouncementMessage TEXT)
+  UPDATE FinalReport r SET r.UniqueIdentifier = UniqueIdentifier, r.PersistOrder = PersistOrder,
+    r.AwardFinalReportsId = AwardFinalReportsId, r.Description = Description, r.IsActive = IFNULL(IsActive, 0),
+    r.ReportSubmissionDate = ReportSubmissionDate, r.ReportGeneratedFromTemplate = ReportGeneratedFromTemplate,
+    r.ReportUri = ReportUri, r.AnnouncementMessage = AnnouncementMessage, r.VersionNumber = r.VersionNumber + 1
+  WHERE r.Id = Id;;
+
+CREATE PROCEDURE FinalReportDelete(Id BIGINT)
+BEGIN
+  DELETE FROM FinalReportDocument WHERE FinalReportId = Id;
+  DELETE FROM FinalReport WHERE FinalReport.Id = Id;
+END;;
+
+CREATE PROCEDURE FinalReportGetByIdWithoutAuditFields(Id BIGINT)
+  SELECT r.* FROM FinalReport r WHERE r.Id = Id;;
+
+CREATE PROCEDURE FinalReportGetByUniqueIdentifier(UniqueIdentifier VARCHAR(64))
+  SELECT r.* FROM FinalReport r WHERE r.UniqueIdentifier = UniqueIdentifier;;
+
+CREATE PROCEDURE DocumentByFinalReportDocuments(Id BIGINT)
+  SELECT d.* FROM Document d JOIN FinalReportDocument l ON l.DocumentId = d.Id
+  WHERE l.FinalReportId = Id ORDER BY l.Id;;
+
+-- Replaces the links of one final report (OwnerId) with the document ids in Ids (comma separated, in order).
+CREATE PROCEDURE FinalReportDocumentsBulkCUD(OwnerId BIGINT, Ids TEXT, AddedIds TEXT, RemovedIds TEXT)
+BEGIN
+  DECLARE rest TEXT DEFAULT Ids;
+  DELETE FROM FinalReportDocument WHERE FinalReportId = OwnerId;
+  WHILE rest IS NOT NULL AND rest <> '' DO
+    INSERT INTO FinalReportDocument (FinalReportId, DocumentId) VALUES (OwnerId, CAST(SUBSTRING_INDEX(rest, ',', 1) AS SIGNED));
+    SET rest = IF(LOCATE(',', rest) > 0, SUBSTRING(rest, LOCATE(',', rest) + 1), '');
+  END WHILE;
+END;;
+
+CREATE PROCEDURE PreliminaryReportInsert(UniqueIdentifier VARCHAR(64), InternalUID CHAR(36), PersistOrder INT,
+  AwardPreliminaryReportsId BIGINT, PreliminarReportObjectionsDueDate DATETIME, OrderNumber INT, IsActive BIT,
+  PreliminarReportSubmissionDate DATETIME, PreliminarReportGeneratedFromTemplate BIT, PreliminarReportUri VARCHAR(1024),
+  AnnouncementMessage TEXT, ObjectionsMsgBoxId BIGINT)
+BEGIN
+  INSERT INTO PreliminaryReport (UniqueIdentifier, PersistOrder, AwardPreliminaryReportsId,
+    PreliminarReportObjectionsDueDate, OrderNumber, IsActive, PreliminarReportSubmissionDate,
+    PreliminarReportGeneratedFromTemplate, PreliminarReportUri, AnnouncementMessage, ObjectionsMsgBoxId)
+  VALUES (UniqueIdentifier, PersistOrder, AwardPreliminaryReportsId, PreliminarReportObjectionsDueDate, OrderNumber,
+    IFNULL(IsActive, 0), PreliminarReportSubmissionDate, PreliminarReportGeneratedFromTemplate, PreliminarReportUri,
+    AnnouncementMessage, ObjectionsMsgBoxId);
+  SELECT LAST_INSERT_ID() AS Id;
+END;;
+
+CREATE PROCEDURE PreliminaryReportUpdate(Id BIGINT, UniqueIdentifier VARCHAR(64), InternalUID CHAR(36), PersistOrder INT,
+  AwardPreliminaryReportsId BIGINT, PreliminarReportObjectionsDueDate DATETIME, OrderNumber INT, IsActive BIT,
+  PreliminarReportSubmissionDate DATETIME, PreliminarReportGeneratedFromTemplate BIT, PreliminarReportUri VARCHAR(1024),
+  AnnouncementMessage TEXT, ObjectionsMsgBoxId BIGINT)
+  UPDATE PreliminaryReport r SET r.UniqueIdentifier = UniqueIdentifier, r.PersistOrder = PersistOrder,
+    r.AwardPreliminaryReportsId = AwardPreliminaryReportsId,
+    r.PreliminarReportObjectionsDueDate = PreliminarReportObjectionsDueDate, r.OrderNumber = OrderNumber,
+    r.IsActive = IFNULL(IsActive, 0), r.PreliminarReportSubmissionDate = PreliminarReportSubmissionDate,
+    r.PreliminarReportGeneratedFromTemplate = PreliminarReportGeneratedFromTemplate,
+    r.PreliminarReportUri = PreliminarReportUri, r.AnnouncementMessage = AnnouncementMessage,
+    r.ObjectionsMsgBoxId = ObjectionsMsgBoxId, r.VersionNumber = r.VersionNumber + 1
+  WHERE r.Id = Id;;
+
+CREATE PROCEDURE PreliminaryReportDelete(Id BIGINT)
+BEGIN
+  DELETE FROM PreliminaryReportFinalDocument WHERE PreliminaryReportId = Id;
+  DELETE FROM PreliminaryReport WHERE PreliminaryReport.Id = Id;
+END;;
+
+CREATE PROCEDURE PreliminaryReportGetByIdWithoutAuditFields(Id BIGINT)
+  SELECT r.* FROM PreliminaryReport r WHERE r.Id = Id;;
+
+CREATE PROCEDURE PreliminaryReportGetByUniqueIdentifier(UniqueIdentifier VARCHAR(64))
+  SELECT r.* FROM PreliminaryReport r WHERE r.UniqueIdentifier = UniqueIdentifier;;
+
+CREATE PROCEDURE DocumentByPreliminaryReportPreliminarReportFinalDocument(Id BIGINT)
+  SELECT d.* FROM Document d JOIN PreliminaryReportFinalDocument l ON l.DocumentId = d.Id
+  WHERE l.PreliminaryReportId = Id ORDER BY l.Id;;
+
+-- Replaces the links of one preliminary report (OwnerId) with the document ids in Ids (comma separated, in order).
+CREATE PROCEDURE PreliminaryReportPreliminarReportFinalDocumentBulkCUD(OwnerId BIGINT, Ids TEXT, AddedIds TEXT, RemovedIds TEXT)
+BEGIN
+  DECLARE rest TEXT DEFAULT Ids;
+  DELETE FROM PreliminaryReportFinalDocument WHERE PreliminaryReportId = OwnerId;
+  WHILE rest IS NOT NULL AND rest <> '' DO
+    INSERT INTO PreliminaryReportFinalDocument (PreliminaryReportId, DocumentId) VALUES (OwnerId, CAST(SUBSTRING_INDEX(rest, ',', 1) AS SIGNED));
+    SET rest = IF(LOCATE(',', rest) > 0, SUBSTRING(rest, LOCATE(',', rest) + 1), '');
+  END WHILE;
+END;;
+
+DELIMITER ;

@@ -20,5 +20,38 @@ namespace AlneDex.Entities.Marketplace.Tendering
             parameters.AddInParameter("AwardFinalReportsId", DbType.Int64, awardId);
             return GetCustomList(parameters, "[dbo].[FinalReportByAwardFinalReports]", false, false);
         }
+    
+        /// <summary>The report with this unique identifier, or null: [dbo].[FinalReportGetByUniqueIdentifier] with @UniqueIdentifier.</summary>
+        public FinalReport GetByUniqueIdentifier(string uniqueIdentifier)
+        {
+            RepositoryParameterCollection parameters = new RepositoryParameterCollection();
+            parameters.AddInParameter("UniqueIdentifier", DbType.String, uniqueIdentifier);
+            return GetCustom(parameters, "[dbo].[FinalReportGetByUniqueIdentifier]", false);
+        }
+
+        /// <summary>The documents of a report (its Documents): [dbo].[DocumentByFinalReportDocuments] with @Id.</summary>
+        public EntityList<Fenlalio.CommonLibrary.Entities.Documents.Document> ByFinalReportDocuments(long reportId)
+        {
+            RepositoryParameterCollection parameters = new RepositoryParameterCollection();
+            parameters.AddInParameter("Id", DbType.Int64, reportId);
+            return Fenlalio.CommonLibrary.Entities.Documents.Document.Repository.GetCustomList(parameters, "[dbo].[DocumentByFinalReportDocuments]", false);
+        }
+
+        protected override void InsertChildren(FinalReport entity)
+        {
+            SaveDocuments(entity);
+        }
+
+        protected override void UpdateChildren(FinalReport entity)
+        {
+            SaveDocuments(entity);
+        }
+
+        /// <summary>Stores the links to the loaded (or set) documents: [dbo].[FinalReportDocumentsBulkCUD].</summary>
+        private void SaveDocuments(FinalReport entity)
+        {
+            if (entity.DocumentsFilled)
+                SaveAggregationList(entity.Id, System.Linq.Enumerable.ToList(System.Linq.Enumerable.Select(entity.Documents, document => document.Id)), "[dbo].[FinalReportDocumentsBulkCUD]");
+        }
     }
 }

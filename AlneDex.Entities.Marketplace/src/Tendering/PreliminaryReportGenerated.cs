@@ -17,6 +17,19 @@ namespace AlneDex.Entities.Marketplace.Tendering
         private long? _AwardPreliminaryReportsId;
         /// <summary>The award the report belongs to.</summary>
         public virtual long? AwardPreliminaryReportsId { get { return _AwardPreliminaryReportsId; } set { SetValue(ref _AwardPreliminaryReportsId, value); } }
+
+        private Award _AwardPreliminaryReports;
+        /// <summary>The award the report belongs to, loaded by AwardPreliminaryReportsId on first use.</summary>
+        public virtual Award AwardPreliminaryReports
+        {
+            get
+            {
+                if (_AwardPreliminaryReports == null && _AwardPreliminaryReportsId.HasValue && _AwardPreliminaryReportsId.Value > 0)
+                    _AwardPreliminaryReports = Award.Repository.GetById(_AwardPreliminaryReportsId.Value);
+                return _AwardPreliminaryReports;
+            }
+            set { _AwardPreliminaryReports = value; AwardPreliminaryReportsId = value == null ? (long?)null : value.Id; }
+        }
         private bool? _PreliminarReportGeneratedFromTemplate;
         public virtual bool? PreliminarReportGeneratedFromTemplate { get { return _PreliminarReportGeneratedFromTemplate; } set { SetValue(ref _PreliminarReportGeneratedFromTemplate, value); } }
         private string _PreliminarReportUri;
@@ -34,5 +47,16 @@ namespace AlneDex.Entities.Marketplace.Tendering
         private Fenlalio.CommonLibrary.Entities.AggregationList _PreliminarReportFinalDocumentIds;
         /// <summary>The report's final documents.</summary>
         public virtual Fenlalio.CommonLibrary.Entities.AggregationList PreliminarReportFinalDocumentIds { get { return _PreliminarReportFinalDocumentIds; } set { SetValue(ref _PreliminarReportFinalDocumentIds, value); } }
+
+        private Fenlalio.CommonLibrary.Entities.EntityList<Fenlalio.CommonLibrary.Entities.Documents.Document> _PreliminarReportFinalDocument;
+        /// <summary>The report's final documents (loaded by [dbo].[DocumentByPreliminaryReportPreliminarReportFinalDocument]).</summary>
+        public virtual Fenlalio.CommonLibrary.Entities.EntityList<Fenlalio.CommonLibrary.Entities.Documents.Document> PreliminarReportFinalDocument
+        {
+            get { return Children(ref _PreliminarReportFinalDocument, () => Repository.ByPreliminaryReportPreliminarReportFinalDocument(Id)); }
+            set { _PreliminarReportFinalDocument = value; }
+        }
+
+        /// <summary>Whether the final documents were loaded or set (only then are their links stored).</summary>
+        public virtual bool PreliminarReportFinalDocumentFilled { get { return _PreliminarReportFinalDocument != null; } }
     }
 }

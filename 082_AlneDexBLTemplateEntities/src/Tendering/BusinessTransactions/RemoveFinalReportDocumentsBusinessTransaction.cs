@@ -63,8 +63,8 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                         // The event is raised while the document is still in the collection, so
                         // the logged details come from the live document and the report's award.
                         string entityAdditionalInfo = String.Format("FileID: {0}; FileName: {1}; From: {2} ({3})", documentToRemove.FileId, documentToRemove.Name, finalReport.AwardFinalReports.UniqueIdentifier, "Award - Final Report Documents");
-                        EventHelper.FillBusinessTransactionProcessInfo(BusinessTransaction.CurrentContext, finalReport.AwardFinalReports.PPI, entityAdditionalInfo: entityAdditionalInfo, entityUniqueId: documentToRemove.UniqueIdentifier, entityClassName: documentToRemove.ClassName);
-                        EventEngine.RaiseEvent("RemoveDocuments.IndividualDocumentRemove", true, CommonSettings.ApplicationName.ToString(), this.GetType().Name, BusinessTransaction.CurrentContext.ResponsibleUser, BusinessTransaction.CurrentContext.LoginCompanyCode, businessTransaction: this);
+                        EventHelper.FillBusinessTransactionProcessInfo(BusinessTransaction.CurrentContext, finalReport.AwardFinalReports.PPI, null, documentToRemove.UniqueIdentifier, documentToRemove.ClassName, entityAdditionalInfo);
+                        EventEngine.RaiseEvent("RemoveDocuments.IndividualDocumentRemove", true, CommonSettings.ApplicationName.ToString(), this.GetType().Name, BusinessTransaction.CurrentContext.ResponsibleUser, BusinessTransaction.CurrentContext.LoginCompanyCode, sourceBT: this);
 
                         // Removal only changes the in-memory collection; the single Persist after
                         // the loop writes all removals at once.
