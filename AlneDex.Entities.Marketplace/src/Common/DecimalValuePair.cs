@@ -6,7 +6,10 @@ namespace AlneDex.Entities.Marketplace.Common
     public class DecimalValuePair
     {
 
-        public string Key { get; set; }
+        /// <summary>The decimal value (a weight, a lot's value ...).</summary>
+        public decimal? Key { get; set; }
         public long Id { get; set; }
+        /// <summary>A text that goes with the value (for example a version number).</summary>
+        public string Value { get; set; }
     }
 }

@@ -6,7 +6,7 @@ using System;
 namespace AlneDex.Entities.Marketplace.Tendering
 {
     [Serializable]
-    public class EvaluationConfigItem : MarketplaceEntity<EvaluationConfigItem, EvaluationConfigItemRepository>
+    public class EvaluationConfigItem : EvaluationConfigItemGenerated
     {
 
         private EntityList<EvaluationConfigCriterion> _Criteria;

@@ -5,7 +5,7 @@ using System;
 namespace AlneDex.Entities.Marketplace.TenderingSupport
 {
     [Serializable]
-    public class EvaluationConfigCriterion : MarketplaceEntity<EvaluationConfigCriterion, EvaluationConfigCriterionRepository>
+    public class EvaluationConfigCriterion : EvaluationConfigCriterionGenerated
     {
 
         private EntityList<EvaluationConfigCriterion> _SubItems;
