@@ -555,3 +555,82 @@ BEGIN
 END;;
 
 DELIMITER ;
+
+-- ComparativeAnalysisItem: an item (a line's selection or result) of a comparative analysis;
+-- BusinessItemLineByOwner: one owner's (supplier's) lines in a comparative analysis.
+CREATE TABLE IF NOT EXISTS ComparativeAnalysisItem (
+  Id BIGINT AUTO_INCREMENT PRIMARY KEY,
+  VersionNumber INT NOT NULL DEFAULT 0,
+  UniqueIdentifier VARCHAR(64),
+  PersistOrder INT,
+  ComparativeAnalysisSelectedItemsId BIGINT,
+  LineIdentifier VARCHAR(64),
+  Type INT,
+  SupplierCode VARCHAR(64),
+  SourceIdentifier VARCHAR(64),
+  LotIdentifier VARCHAR(64)
+);
+
+CREATE TABLE IF NOT EXISTS BusinessItemLineByOwner (
+  Id BIGINT AUTO_INCREMENT PRIMARY KEY,
+  VersionNumber INT NOT NULL DEFAULT 0,
+  UniqueIdentifier VARCHAR(64),
+  PersistOrder INT,
+  ComparativeAnalysisSupplierItemsId BIGINT,
+  OwnerCode VARCHAR(64),
+  OwnerName VARCHAR(256),
+  SourceUniqueIdentifier VARCHAR(64),
+  SourceClassName VARCHAR(256),
+  ReplyUniqueIdentifier VARCHAR(64),
+  ReplyAnalysisUniqueIdentifier VARCHAR(64),
+  ReplyReference VARCHAR(128),
+  LotIdentifier VARCHAR(64),
+  BudgetGroupIdentifier VARCHAR(64),
+  IsActive BIT NOT NULL DEFAULT 0
+);
+
+DELIMITER ;;
+
+CREATE PROCEDURE ComparativeAnalysisItemInsert(UniqueIdentifier VARCHAR(64), InternalUID CHAR(36), PersistOrder INT,
+  LineIdentifier VARCHAR(64), Type INT, SupplierCode VARCHAR(64), SourceIdentifier VARCHAR(64), LotIdentifier VARCHAR(64),
+  ComparativeAnalysisSelectedItemsId BIGINT)
+BEGIN
+  INSERT INTO ComparativeAnalysisItem (UniqueIdentifier, PersistOrder, LineIdentifier, Type, SupplierCode,
+    SourceIdentifier, LotIdentifier, ComparativeAnalysisSelectedItemsId)
+  VALUES (UniqueIdentifier, PersistOrder, LineIdentifier, Type, SupplierCode, SourceIdentifier, LotIdentifier,
+    ComparativeAnalysisSelectedItemsId);
+  SELECT LAST_INSERT_ID() AS Id;
+END;;
+
+CREATE PROCEDURE ComparativeAnalysisItemUpdate(Id BIGINT, UniqueIdentifier VARCHAR(64), InternalUID CHAR(36),
+  PersistOrder INT, LineIdentifier VARCHAR(64), Type INT, SupplierCode VARCHAR(64), SourceIdentifier VARCHAR(64),
+  LotIdentifier VARCHAR(64), ComparativeAnalysisSelectedItemsId BIGINT)
+  UPDATE ComparativeAnalysisItem i SET i.UniqueIdentifier = UniqueIdentifier, i.PersistOrder = PersistOrder,
+    i.LineIdentifier = LineIdentifier, i.Type = Type, i.SupplierCode = SupplierCode,
+    i.SourceIdentifier = SourceIdentifier, i.LotIdentifier = LotIdentifier,
+    i.ComparativeAnalysisSelectedItemsId = ComparativeAnalysisSelectedItemsId, i.VersionNumber = i.VersionNumber + 1
+  WHERE i.Id = Id;;
+
+CREATE PROCEDURE ComparativeAnalysisItemDelete(Id BIGINT)
+  DELETE FROM ComparativeAnalysisItem WHERE ComparativeAnalysisItem.Id = Id;;
+
+-- ComparativeAnalysisItemSearch: the items of one comparative analysis with that source, supplier
+-- and lot; a null filter does not restrict.
+CREATE PROCEDURE ComparativeAnalysisItemSearch(ComparativeAnalysisId BIGINT, SourceIdentifier VARCHAR(64),
+  SupplierCode VARCHAR(64), LotIdentifier VARCHAR(64))
+  SELECT i.* FROM ComparativeAnalysisItem i
+  WHERE (ComparativeAnalysisId IS NULL OR i.ComparativeAnalysisSelectedItemsId = ComparativeAnalysisId)
+    AND (SourceIdentifier IS NULL OR i.SourceIdentifier = SourceIdentifier)
+    AND (SupplierCode IS NULL OR i.SupplierCode = SupplierCode)
+    AND (LotIdentifier IS NULL OR i.LotIdentifier = LotIdentifier)
+  ORDER BY i.Id;;
+
+-- BusinessItemLineByOwnerGetByComparativeAnalysisIdAndSupplierCode: one supplier's lines of a
+-- comparative analysis (its supplier items with that owner code).
+CREATE PROCEDURE BusinessItemLineByOwnerGetByComparativeAnalysisIdAndSupplierCode(ComparativeAnalysisId BIGINT,
+  SupplierCode VARCHAR(64))
+  SELECT o.* FROM BusinessItemLineByOwner o
+  WHERE o.ComparativeAnalysisSupplierItemsId = ComparativeAnalysisId AND o.OwnerCode = SupplierCode
+  ORDER BY o.Id LIMIT 1;;
+
+DELIMITER ;

@@ -50,5 +50,19 @@ namespace AlneDex.Entities.Marketplace.Tendering
             parameters.AddInParameter("LotIdentifier", System.Data.DbType.String, lotIdentifier);
             return GetCustomList(parameters, "[dbo].[GetComparativeAnalysisSelectionItems2Remove]", false);
         }
+    
+        /// <summary>
+        /// The items of one comparative analysis that match the given source, supplier and lot (a null
+        /// filter does not restrict): [dbo].[ComparativeAnalysisItemSearch].
+        /// </summary>
+        public EntityList<ComparativeAnalysisItem> ComparativeAnalysisItemSearch(ComparativeAnalysisItemSearchQueryParameters parameters)
+        {
+            RepositoryParameterCollection procedureParameters = new RepositoryParameterCollection();
+            procedureParameters.AddInParameter("ComparativeAnalysisId", System.Data.DbType.Int64, GetDbValue(parameters.ComparativeAnalysisId));
+            procedureParameters.AddInParameter("SourceIdentifier", System.Data.DbType.String, GetDbValue(parameters.SourceIdentifier));
+            procedureParameters.AddInParameter("SupplierCode", System.Data.DbType.String, GetDbValue(parameters.SupplierCode));
+            procedureParameters.AddInParameter("LotIdentifier", System.Data.DbType.String, GetDbValue(parameters.LotIdentifier));
+            return GetCustomList(procedureParameters, "[dbo].[ComparativeAnalysisItemSearch]", false, false);
+        }
     }
 }

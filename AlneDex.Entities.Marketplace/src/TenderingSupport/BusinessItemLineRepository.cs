@@ -14,6 +14,12 @@ namespace AlneDex.Entities.Marketplace.TenderingSupport
         {
         }
 
+        /// <summary>The buyer items (lines) of one comparative analysis, as its BuyerItems loads them.</summary>
+        public EntityList<BusinessItemLine> ByComparativeAnalysisBuyerItems(long comparativeAnalysisId)
+        {
+            return GetByRelation("ComparativeAnalysisBuyerItems", comparativeAnalysisId);
+        }
+
         /// <summary>
         /// The lines with those ids together with their main lines and the main lines' alternatives
         /// ([dbo].[GetAlternativesBulk] with @Ids).
