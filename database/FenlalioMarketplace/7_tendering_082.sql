@@ -634,3 +634,106 @@ CREATE PROCEDURE BusinessItemLineByOwnerGetByComparativeAnalysisIdAndSupplierCod
   ORDER BY o.Id LIMIT 1;;
 
 DELIMITER ;
+
+-- AssociatedBuyerDossierPAA: a buyer dossier associated with an annual purchasing plan, with the
+-- reasons given for it (AssociatedBuyerDossierPAAReason, linked in order).
+CREATE TABLE IF NOT EXISTS AssociatedBuyerDossierPAA (
+  Id BIGINT AUTO_INCREMENT PRIMARY KEY,
+  VersionNumber INT NOT NULL DEFAULT 0,
+  UniqueIdentifier VARCHAR(64),
+  PersistOrder INT,
+  AnnualPurchasingPlanId BIGINT NOT NULL DEFAULT 0,
+  BuyerDossierId BIGINT
+);
+
+CREATE TABLE IF NOT EXISTS AssociatedBuyerDossierPAAReason (
+  Id BIGINT AUTO_INCREMENT PRIMARY KEY,
+  VersionNumber INT NOT NULL DEFAULT 0,
+  UniqueIdentifier VARCHAR(64),
+  PersistOrder INT,
+  Description TEXT,
+  `Date` DATETIME,
+  ReasonType INT,
+  `User` VARCHAR(64)
+);
+
+CREATE TABLE IF NOT EXISTS AssociatedBuyerDossierPAAReasonLink (
+  Id BIGINT AUTO_INCREMENT PRIMARY KEY,
+  AssociatedBuyerDossierPAAId BIGINT NOT NULL,
+  AssociatedBuyerDossierPAAReasonId BIGINT NOT NULL
+);
+
+DELIMITER ;;
+
+CREATE PROCEDURE AssociatedBuyerDossierPAAInsert(UniqueIdentifier VARCHAR(64), InternalUID CHAR(36), PersistOrder INT,
+  AnnualPurchasingPlanId BIGINT, BuyerDossierId BIGINT)
+BEGIN
+  INSERT INTO AssociatedBuyerDossierPAA (UniqueIdentifier, PersistOrder, AnnualPurchasingPlanId, BuyerDossierId)
+  VALUES (UniqueIdentifier, PersistOrder, IFNULL(AnnualPurchasingPlanId, 0), BuyerDossierId);
+  SELECT LAST_INSERT_ID() AS Id;
+END;;
+
+CREATE PROCEDURE AssociatedBuyerDossierPAAUpdate(Id BIGINT, UniqueIdentifier VARCHAR(64), InternalUID CHAR(36),
+  PersistOrder INT, AnnualPurchasingPlanId BIGINT, BuyerDossierId BIGINT)
+  UPDATE AssociatedBuyerDossierPAA a SET a.UniqueIdentifier = UniqueIdentifier, a.PersistOrder = PersistOrder,
+    a.AnnualPurchasingPlanId = IFNULL(AnnualPurchasingPlanId, 0), a.BuyerDossierId = BuyerDossierId,
+    a.VersionNumber = a.VersionNumber + 1
+  WHERE a.Id = Id;;
+
+CREATE PROCEDURE AssociatedBuyerDossierPAADelete(Id BIGINT)
+BEGIN
+  DELETE FROM AssociatedBuyerDossierPAAReasonLink WHERE AssociatedBuyerDossierPAAId = Id;
+  DELETE FROM AssociatedBuyerDossierPAA WHERE AssociatedBuyerDossierPAA.Id = Id;
+END;;
+
+CREATE PROCEDURE AssociatedBuyerDossierPAAGetByIdWithoutAuditFields(Id BIGINT)
+  SELECT a.* FROM AssociatedBuyerDossierPAA a WHERE a.Id = Id;;
+
+-- GetAssociatedBuyerDossierPAAByDossierIdAndPAAId: the associations of that buyer dossier with that plan.
+CREATE PROCEDURE GetAssociatedBuyerDossierPAAByDossierIdAndPAAId(BuyerDossierId BIGINT, AnnualPurchasingPlanId BIGINT)
+  SELECT a.* FROM AssociatedBuyerDossierPAA a
+  WHERE a.BuyerDossierId = BuyerDossierId AND a.AnnualPurchasingPlanId = AnnualPurchasingPlanId
+  ORDER BY a.Id;;
+
+-- Replaces the reason links of one association (OwnerId) with the reason ids in Ids (comma separated, in order).
+CREATE PROCEDURE AssociatedBuyerDossierPAAReasonsBulkCUD(OwnerId BIGINT, Ids TEXT, AddedIds TEXT, RemovedIds TEXT)
+BEGIN
+  DECLARE rest TEXT DEFAULT Ids;
+  DELETE FROM AssociatedBuyerDossierPAAReasonLink WHERE AssociatedBuyerDossierPAAId = OwnerId;
+  WHILE rest IS NOT NULL AND rest <> '' DO
+    INSERT INTO AssociatedBuyerDossierPAAReasonLink (AssociatedBuyerDossierPAAId, AssociatedBuyerDossierPAAReasonId)
+    VALUES (OwnerId, CAST(SUBSTRING_INDEX(rest, ',', 1) AS SIGNED));
+    SET rest = IF(LOCATE(',', rest) > 0, SUBSTRING(rest, LOCATE(',', rest) + 1), '');
+  END WHILE;
+END;;
+
+CREATE PROCEDURE AssociatedBuyerDossierPAAReasonByPAA(Id BIGINT)
+  SELECT r.* FROM AssociatedBuyerDossierPAAReason r
+  JOIN AssociatedBuyerDossierPAAReasonLink l ON l.AssociatedBuyerDossierPAAReasonId = r.Id
+  WHERE l.AssociatedBuyerDossierPAAId = Id ORDER BY l.Id;;
+
+CREATE PROCEDURE AssociatedBuyerDossierPAAReasonInsert(UniqueIdentifier VARCHAR(64), InternalUID CHAR(36),
+  PersistOrder INT, Description TEXT, `Date` DATETIME, ReasonType INT, `User` VARCHAR(64))
+BEGIN
+  INSERT INTO AssociatedBuyerDossierPAAReason (UniqueIdentifier, PersistOrder, Description, `Date`, ReasonType, `User`)
+  VALUES (UniqueIdentifier, PersistOrder, Description, `Date`, ReasonType, `User`);
+  SELECT LAST_INSERT_ID() AS Id;
+END;;
+
+CREATE PROCEDURE AssociatedBuyerDossierPAAReasonUpdate(Id BIGINT, UniqueIdentifier VARCHAR(64), InternalUID CHAR(36),
+  PersistOrder INT, Description TEXT, `Date` DATETIME, ReasonType INT, `User` VARCHAR(64))
+  UPDATE AssociatedBuyerDossierPAAReason r SET r.UniqueIdentifier = UniqueIdentifier, r.PersistOrder = PersistOrder,
+    r.Description = Description, r.`Date` = `Date`, r.ReasonType = ReasonType, r.`User` = `User`,
+    r.VersionNumber = r.VersionNumber + 1
+  WHERE r.Id = Id;;
+
+CREATE PROCEDURE AssociatedBuyerDossierPAAReasonDelete(Id BIGINT)
+BEGIN
+  DELETE FROM AssociatedBuyerDossierPAAReasonLink WHERE AssociatedBuyerDossierPAAReasonId = Id;
+  DELETE FROM AssociatedBuyerDossierPAAReason WHERE AssociatedBuyerDossierPAAReason.Id = Id;
+END;;
+
+CREATE PROCEDURE AssociatedBuyerDossierPAAReasonGetByIdWithoutAuditFields(Id BIGINT)
+  SELECT r.* FROM AssociatedBuyerDossierPAAReason r WHERE r.Id = Id;;
+
+DELIMITER ;
