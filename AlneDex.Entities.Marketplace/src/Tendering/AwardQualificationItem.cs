@@ -22,12 +22,16 @@ namespace AlneDex.Entities.Marketplace.Tendering
             get { return Children(ref _AwardNonCompliances, () => AlneDex.Entities.Marketplace.Tendering.AwardQualificationItemNonCompliance.Repository.GetByRelation("AwardQualificationItem", Id)); }
             set { _AwardNonCompliances = value; }
         }
+        /// <summary>Whether the non-compliances were loaded or set.</summary>
+        public virtual bool AwardNonCompliancesFilled { get { return _AwardNonCompliances != null; } }
         private EntityList<AlneDex.Entities.Marketplace.Tendering.AwardQualificationItemNote> _AwardNotes;
         public virtual EntityList<AlneDex.Entities.Marketplace.Tendering.AwardQualificationItemNote> AwardNotes
         {
             get { return Children(ref _AwardNotes, () => AlneDex.Entities.Marketplace.Tendering.AwardQualificationItemNote.Repository.GetByRelation("AwardQualificationItem", Id)); }
             set { _AwardNotes = value; }
         }
+        /// <summary>Whether the notes were loaded or set.</summary>
+        public virtual bool AwardNotesFilled { get { return _AwardNotes != null; } }
         private DateTime? _ReplyDeliveryDateTime;
         public virtual DateTime? ReplyDeliveryDateTime { get { return _ReplyDeliveryDateTime; } set { SetValue(ref _ReplyDeliveryDateTime, value); } }
         private string _Notes;

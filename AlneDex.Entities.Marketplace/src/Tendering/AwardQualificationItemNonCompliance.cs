@@ -10,6 +10,9 @@ namespace AlneDex.Entities.Marketplace.Tendering
 
         private string _UserCode;
         public virtual string UserCode { get { return _UserCode; } set { SetValue(ref _UserCode, value); } }
+        private long? _InboxEnvelopeNonComplianceRefId;
+        /// <summary>The id of the inbox envelope non-compliance the item's non-compliance was made from.</summary>
+        public virtual long? InboxEnvelopeNonComplianceRefId { get { return _InboxEnvelopeNonComplianceRefId; } set { SetValue(ref _InboxEnvelopeNonComplianceRefId, value); } }
         private int? _Index;
         public virtual int? Index { get { return _Index; } set { SetValue(ref _Index, value); } }
         private string _OtherNonCompliance;

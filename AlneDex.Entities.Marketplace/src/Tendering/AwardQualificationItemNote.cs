@@ -10,6 +10,9 @@ namespace AlneDex.Entities.Marketplace.Tendering
 
         private string _UserCode;
         public virtual string UserCode { get { return _UserCode; } set { SetValue(ref _UserCode, value); } }
+        private long? _InboxEnvelopeNoteRefId;
+        /// <summary>The id of the inbox envelope note the item's note was made from.</summary>
+        public virtual long? InboxEnvelopeNoteRefId { get { return _InboxEnvelopeNoteRefId; } set { SetValue(ref _InboxEnvelopeNoteRefId, value); } }
         private string _RoleName;
         public virtual string RoleName { get { return _RoleName; } set { SetValue(ref _RoleName, value); } }
         private int? _Index;
