@@ -26,7 +26,7 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Documents
         }
 
         /// <summary>The contract of a document; null for null.</summary>
-        public static DocumentDataContract Transform(Document document)
+        public static DocumentDataContract Transform(this Document document)
         {
             if (document == null)
             {
@@ -44,6 +44,33 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Documents
                 Size = document.Size,
                 UploadedDateTime = document.UploadedDateTime,
                 IsConfidential = document.IsConfidential
+            };
+        }
+
+        /// <summary>The contract to create a document with the attributes of the given document contract; null for null.</summary>
+        public static DocumentCreateDataContract TransformToCreateAttributeGroup(this DocumentDataContract contract)
+        {
+            if (contract == null)
+            {
+                return null;
+            }
+            return new DocumentCreateDataContract
+            {
+                InternalUID = contract.InternalUID,
+                Id = contract.Id,
+                UniqueIdentifier = contract.UniqueIdentifier,
+                Name = contract.Name,
+                Description = contract.Description,
+                DocClassificationDesc = contract.DocClassificationDesc,
+                FileId = contract.FileId,
+                KeyLocation = contract.KeyLocation,
+                Type = contract.Type,
+                Size = contract.Size,
+                UploadedDateTime = contract.UploadedDateTime,
+                IsConfidential = contract.IsConfidential,
+                State = contract.State,
+                Tags = contract.Tags,
+                File = contract.File
             };
         }
 
