@@ -314,6 +314,10 @@ public enum ActionNameEnum {
         WarrantyExpireSupplier,
         WarrantyExpires,
         WarrantyWillExpire,
+        ApproveContractAmendment,
+        ReOpenContractAmendment,
+        CloseContract,
+        CancelContract,
     }
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]

@@ -809,6 +809,11 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
         EvaluationSheetSaved,
         OnAfterCommitChanges,
         NewMarketEngagement,
+        OnProcurementContractApprove,
+        OnAmendmentContractApprove,
+        OnNewAmendmentContractDraftSaved,
+        OnCloseContractSaved,
+        OnCancelContractSaved,
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
