@@ -316,6 +316,10 @@ public enum ActionNameEnum {
         WarrantyWillExpire,
         CancelRequestAmendmentBusinessTransaction,
         ProcessCreation,
+        ApproveContractAmendment,
+        ReOpenContractAmendment,
+        CloseContract,
+        CancelContract,
     }
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]

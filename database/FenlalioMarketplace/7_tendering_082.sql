@@ -375,6 +375,7 @@ CREATE TABLE IF NOT EXISTS SupplierEvaluationQuest (
   Id BIGINT AUTO_INCREMENT PRIMARY KEY,
   VersionNumber INT NOT NULL DEFAULT 0,
   UniqueIdentifier VARCHAR(64),
+  PersistOrder INT,
   Reference VARCHAR(128),
   EvaluationLocation INT,
   BuyerCompanyCode VARCHAR(64),
@@ -577,5 +578,376 @@ CREATE PROCEDURE GetProcedureRequestsByPPIForBuyerDossierWorkArea(PPI VARCHAR(64
 -- EAuctionRequestGetByRequestUniqueIdentifier: the e-auctions of the procedure request, oldest first.
 CREATE PROCEDURE EAuctionRequestGetByRequestUniqueIdentifier(RequestUniqueIdentifier VARCHAR(64))
   SELECT e.* FROM EAuctionRequest e WHERE e.ProcedureRequestUniqueIdentifier = RequestUniqueIdentifier ORDER BY e.Id;;
+
+DELIMITER ;
+
+-- SupplierEvaluationQuest's insert, update, delete and lookups (its owner is a FenlalioCommunity Owner).
+DELIMITER ;;
+
+CREATE PROCEDURE SupplierEvaluationQuestInsert(UniqueIdentifier VARCHAR(64), InternalUID CHAR(36), PersistOrder INT,
+  Reference VARCHAR(128), EvaluationLocation INT, BuyerCompanyCode VARCHAR(64), OwnerId BIGINT, DataId BIGINT)
+BEGIN
+  INSERT INTO SupplierEvaluationQuest (UniqueIdentifier, PersistOrder, Reference, EvaluationLocation, BuyerCompanyCode, OwnerId, DataId)
+  VALUES (UniqueIdentifier, PersistOrder, Reference, EvaluationLocation, BuyerCompanyCode, OwnerId, DataId);
+  SELECT LAST_INSERT_ID() AS Id;
+END;;
+
+CREATE PROCEDURE SupplierEvaluationQuestUpdate(Id BIGINT, UniqueIdentifier VARCHAR(64), InternalUID CHAR(36),
+  PersistOrder INT, Reference VARCHAR(128), EvaluationLocation INT, BuyerCompanyCode VARCHAR(64), OwnerId BIGINT, DataId BIGINT)
+  UPDATE SupplierEvaluationQuest q SET q.UniqueIdentifier = UniqueIdentifier,
+    q.PersistOrder = PersistOrder, q.Reference = Reference, q.EvaluationLocation = EvaluationLocation,
+    q.BuyerCompanyCode = BuyerCompanyCode, q.OwnerId = OwnerId, q.DataId = DataId,
+    q.VersionNumber = q.VersionNumber + 1
+  WHERE q.Id = Id;;
+
+CREATE PROCEDURE SupplierEvaluationQuestDelete(Id BIGINT)
+  DELETE FROM SupplierEvaluationQuest WHERE SupplierEvaluationQuest.Id = Id;;
+
+CREATE PROCEDURE SupplierEvaluationQuestGetByIdWithoutAuditFields(Id BIGINT)
+  SELECT q.* FROM SupplierEvaluationQuest q WHERE q.Id = Id;;
+
+-- GetSupplierEvaluationQuestByReferenceAndBuyerCompanyCode: the questionnaire with that reference
+-- whose owner is the company with that code.
+CREATE PROCEDURE GetSupplierEvaluationQuestByReferenceAndBuyerCompanyCode(Reference VARCHAR(128), BuyerCompanyCode VARCHAR(64))
+  SELECT q.* FROM SupplierEvaluationQuest q
+  JOIN FenlalioCommunity.Owner o ON o.Id = q.OwnerId
+  WHERE q.Reference = Reference AND o.Code = BuyerCompanyCode AND o.OwnerType = 'Company'
+  ORDER BY q.Id;;
+
+DELIMITER ;
+
+-- FinalReport / PreliminaryReport: an award's final and preliminary reports, each with its
+-- documents (links to Document ids, in order).
+CREATE TABLE IF NOT EXISTS FinalReport (
+  Id BIGINT AUTO_INCREMENT PRIMARY KEY,
+  VersionNumber INT NOT NULL DEFAULT 0,
+  UniqueIdentifier VARCHAR(64),
+  PersistOrder INT,
+  AwardFinalReportsId BIGINT,
+  Description VARCHAR(1024),
+  IsActive BIT NOT NULL DEFAULT 0,
+  ReportSubmissionDate DATETIME,
+  ReportGeneratedFromTemplate BIT,
+  ReportUri VARCHAR(1024),
+  AnnouncementMessage TEXT
+);
+
+CREATE TABLE IF NOT EXISTS FinalReportDocument (
+  Id BIGINT AUTO_INCREMENT PRIMARY KEY,
+  FinalReportId BIGINT NOT NULL,
+  DocumentId BIGINT NOT NULL
+);
+
+CREATE TABLE IF NOT EXISTS PreliminaryReport (
+  Id BIGINT AUTO_INCREMENT PRIMARY KEY,
+  VersionNumber INT NOT NULL DEFAULT 0,
+  UniqueIdentifier VARCHAR(64),
+  PersistOrder INT,
+  AwardPreliminaryReportsId BIGINT,
+  PreliminarReportObjectionsDueDate DATETIME,
+  OrderNumber INT,
+  IsActive BIT NOT NULL DEFAULT 0,
+  PreliminarReportSubmissionDate DATETIME,
+  PreliminarReportGeneratedFromTemplate BIT,
+  PreliminarReportUri VARCHAR(1024),
+  AnnouncementMessage TEXT,
+  ObjectionsMsgBoxId BIGINT
+);
+
+CREATE TABLE IF NOT EXISTS PreliminaryReportFinalDocument (
+  Id BIGINT AUTO_INCREMENT PRIMARY KEY,
+  PreliminaryReportId BIGINT NOT NULL,
+  DocumentId BIGINT NOT NULL
+);
+
+ALTER TABLE Award ADD COLUMN IF NOT EXISTS PPI VARCHAR(64);
+
+DELIMITER ;;
+
+CREATE PROCEDURE IF NOT EXISTS AwardGetByIdWithoutAuditFields(Id BIGINT)
+  SELECT a.* FROM Award a WHERE a.Id = Id;;
+
+CREATE PROCEDURE FinalReportInsert(UniqueIdentifier VARCHAR(64), InternalUID CHAR(36), PersistOrder INT,
+  AwardFinalReportsId BIGINT, Description VARCHAR(1024), IsActive BIT, ReportSubmissionDate DATETIME,
+  ReportGeneratedFromTemplate BIT, ReportUri VARCHAR(1024), AnnouncementMessage TEXT)
+BEGIN
+  INSERT INTO FinalReport (UniqueIdentifier, PersistOrder, AwardFinalReportsId, Description, IsActive,
+    ReportSubmissionDate, ReportGeneratedFromTemplate, ReportUri, AnnouncementMessage)
+  VALUES (UniqueIdentifier, PersistOrder, AwardFinalReportsId, Description, IFNULL(IsActive, 0),
+    ReportSubmissionDate, ReportGeneratedFromTemplate, ReportUri, AnnouncementMessage);
+  SELECT LAST_INSERT_ID() AS Id;
+END;;
+
+CREATE PROCEDURE FinalReportUpdate(Id BIGINT, UniqueIdentifier VARCHAR(64), InternalUID CHAR(36), PersistOrder INT,
+  AwardFinalReportsId BIGINT, Description VARCHAR(1024), IsActive BIT, ReportSubmissionDate DATETIME,
+  ReportGeneratedFromTemplate BIT, ReportUri VARCHAR(1024), AnnouncementMessage TEXT)
+  UPDATE FinalReport r SET r.UniqueIdentifier = UniqueIdentifier, r.PersistOrder = PersistOrder,
+    r.AwardFinalReportsId = AwardFinalReportsId, r.Description = Description, r.IsActive = IFNULL(IsActive, 0),
+    r.ReportSubmissionDate = ReportSubmissionDate, r.ReportGeneratedFromTemplate = ReportGeneratedFromTemplate,
+    r.ReportUri = ReportUri, r.AnnouncementMessage = AnnouncementMessage, r.VersionNumber = r.VersionNumber + 1
+  WHERE r.Id = Id;;
+
+CREATE PROCEDURE FinalReportDelete(Id BIGINT)
+BEGIN
+  DELETE FROM FinalReportDocument WHERE FinalReportId = Id;
+  DELETE FROM FinalReport WHERE FinalReport.Id = Id;
+END;;
+
+CREATE PROCEDURE FinalReportGetByIdWithoutAuditFields(Id BIGINT)
+  SELECT r.* FROM FinalReport r WHERE r.Id = Id;;
+
+CREATE PROCEDURE FinalReportGetByUniqueIdentifier(UniqueIdentifier VARCHAR(64))
+  SELECT r.* FROM FinalReport r WHERE r.UniqueIdentifier = UniqueIdentifier;;
+
+CREATE PROCEDURE DocumentByFinalReportDocuments(Id BIGINT)
+  SELECT d.* FROM Document d JOIN FinalReportDocument l ON l.DocumentId = d.Id
+  WHERE l.FinalReportId = Id ORDER BY l.Id;;
+
+-- Replaces the links of one final report (OwnerId) with the document ids in Ids (comma separated, in order).
+CREATE PROCEDURE FinalReportDocumentsBulkCUD(OwnerId BIGINT, Ids TEXT, AddedIds TEXT, RemovedIds TEXT)
+BEGIN
+  DECLARE rest TEXT DEFAULT Ids;
+  DELETE FROM FinalReportDocument WHERE FinalReportId = OwnerId;
+  WHILE rest IS NOT NULL AND rest <> '' DO
+    INSERT INTO FinalReportDocument (FinalReportId, DocumentId) VALUES (OwnerId, CAST(SUBSTRING_INDEX(rest, ',', 1) AS SIGNED));
+    SET rest = IF(LOCATE(',', rest) > 0, SUBSTRING(rest, LOCATE(',', rest) + 1), '');
+  END WHILE;
+END;;
+
+CREATE PROCEDURE PreliminaryReportInsert(UniqueIdentifier VARCHAR(64), InternalUID CHAR(36), PersistOrder INT,
+  AwardPreliminaryReportsId BIGINT, PreliminarReportObjectionsDueDate DATETIME, OrderNumber INT, IsActive BIT,
+  PreliminarReportSubmissionDate DATETIME, PreliminarReportGeneratedFromTemplate BIT, PreliminarReportUri VARCHAR(1024),
+  AnnouncementMessage TEXT, ObjectionsMsgBoxId BIGINT)
+BEGIN
+  INSERT INTO PreliminaryReport (UniqueIdentifier, PersistOrder, AwardPreliminaryReportsId,
+    PreliminarReportObjectionsDueDate, OrderNumber, IsActive, PreliminarReportSubmissionDate,
+    PreliminarReportGeneratedFromTemplate, PreliminarReportUri, AnnouncementMessage, ObjectionsMsgBoxId)
+  VALUES (UniqueIdentifier, PersistOrder, AwardPreliminaryReportsId, PreliminarReportObjectionsDueDate, OrderNumber,
+    IFNULL(IsActive, 0), PreliminarReportSubmissionDate, PreliminarReportGeneratedFromTemplate, PreliminarReportUri,
+    AnnouncementMessage, ObjectionsMsgBoxId);
+  SELECT LAST_INSERT_ID() AS Id;
+END;;
+
+CREATE PROCEDURE PreliminaryReportUpdate(Id BIGINT, UniqueIdentifier VARCHAR(64), InternalUID CHAR(36), PersistOrder INT,
+  AwardPreliminaryReportsId BIGINT, PreliminarReportObjectionsDueDate DATETIME, OrderNumber INT, IsActive BIT,
+  PreliminarReportSubmissionDate DATETIME, PreliminarReportGeneratedFromTemplate BIT, PreliminarReportUri VARCHAR(1024),
+  AnnouncementMessage TEXT, ObjectionsMsgBoxId BIGINT)
+  UPDATE PreliminaryReport r SET r.UniqueIdentifier = UniqueIdentifier, r.PersistOrder = PersistOrder,
+    r.AwardPreliminaryReportsId = AwardPreliminaryReportsId,
+    r.PreliminarReportObjectionsDueDate = PreliminarReportObjectionsDueDate, r.OrderNumber = OrderNumber,
+    r.IsActive = IFNULL(IsActive, 0), r.PreliminarReportSubmissionDate = PreliminarReportSubmissionDate,
+    r.PreliminarReportGeneratedFromTemplate = PreliminarReportGeneratedFromTemplate,
+    r.PreliminarReportUri = PreliminarReportUri, r.AnnouncementMessage = AnnouncementMessage,
+    r.ObjectionsMsgBoxId = ObjectionsMsgBoxId, r.VersionNumber = r.VersionNumber + 1
+  WHERE r.Id = Id;;
+
+CREATE PROCEDURE PreliminaryReportDelete(Id BIGINT)
+BEGIN
+  DELETE FROM PreliminaryReportFinalDocument WHERE PreliminaryReportId = Id;
+  DELETE FROM PreliminaryReport WHERE PreliminaryReport.Id = Id;
+END;;
+
+CREATE PROCEDURE PreliminaryReportGetByIdWithoutAuditFields(Id BIGINT)
+  SELECT r.* FROM PreliminaryReport r WHERE r.Id = Id;;
+
+CREATE PROCEDURE PreliminaryReportGetByUniqueIdentifier(UniqueIdentifier VARCHAR(64))
+  SELECT r.* FROM PreliminaryReport r WHERE r.UniqueIdentifier = UniqueIdentifier;;
+
+CREATE PROCEDURE DocumentByPreliminaryReportPreliminarReportFinalDocument(Id BIGINT)
+  SELECT d.* FROM Document d JOIN PreliminaryReportFinalDocument l ON l.DocumentId = d.Id
+  WHERE l.PreliminaryReportId = Id ORDER BY l.Id;;
+
+-- Replaces the links of one preliminary report (OwnerId) with the document ids in Ids (comma separated, in order).
+CREATE PROCEDURE PreliminaryReportPreliminarReportFinalDocumentBulkCUD(OwnerId BIGINT, Ids TEXT, AddedIds TEXT, RemovedIds TEXT)
+BEGIN
+  DECLARE rest TEXT DEFAULT Ids;
+  DELETE FROM PreliminaryReportFinalDocument WHERE PreliminaryReportId = OwnerId;
+  WHILE rest IS NOT NULL AND rest <> '' DO
+    INSERT INTO PreliminaryReportFinalDocument (PreliminaryReportId, DocumentId) VALUES (OwnerId, CAST(SUBSTRING_INDEX(rest, ',', 1) AS SIGNED));
+    SET rest = IF(LOCATE(',', rest) > 0, SUBSTRING(rest, LOCATE(',', rest) + 1), '');
+  END WHILE;
+END;;
+
+DELIMITER ;
+
+-- ComparativeAnalysisItem: an item (a line's selection or result) of a comparative analysis;
+-- BusinessItemLineByOwner: one owner's (supplier's) lines in a comparative analysis.
+CREATE TABLE IF NOT EXISTS ComparativeAnalysisItem (
+  Id BIGINT AUTO_INCREMENT PRIMARY KEY,
+  VersionNumber INT NOT NULL DEFAULT 0,
+  UniqueIdentifier VARCHAR(64),
+  PersistOrder INT,
+  ComparativeAnalysisSelectedItemsId BIGINT,
+  LineIdentifier VARCHAR(64),
+  Type INT,
+  SupplierCode VARCHAR(64),
+  SourceIdentifier VARCHAR(64),
+  LotIdentifier VARCHAR(64)
+);
+
+CREATE TABLE IF NOT EXISTS BusinessItemLineByOwner (
+  Id BIGINT AUTO_INCREMENT PRIMARY KEY,
+  VersionNumber INT NOT NULL DEFAULT 0,
+  UniqueIdentifier VARCHAR(64),
+  PersistOrder INT,
+  ComparativeAnalysisSupplierItemsId BIGINT,
+  OwnerCode VARCHAR(64),
+  OwnerName VARCHAR(256),
+  SourceUniqueIdentifier VARCHAR(64),
+  SourceClassName VARCHAR(256),
+  ReplyUniqueIdentifier VARCHAR(64),
+  ReplyAnalysisUniqueIdentifier VARCHAR(64),
+  ReplyReference VARCHAR(128),
+  LotIdentifier VARCHAR(64),
+  BudgetGroupIdentifier VARCHAR(64),
+  IsActive BIT NOT NULL DEFAULT 0
+);
+
+DELIMITER ;;
+
+CREATE PROCEDURE ComparativeAnalysisItemInsert(UniqueIdentifier VARCHAR(64), InternalUID CHAR(36), PersistOrder INT,
+  LineIdentifier VARCHAR(64), Type INT, SupplierCode VARCHAR(64), SourceIdentifier VARCHAR(64), LotIdentifier VARCHAR(64),
+  ComparativeAnalysisSelectedItemsId BIGINT)
+BEGIN
+  INSERT INTO ComparativeAnalysisItem (UniqueIdentifier, PersistOrder, LineIdentifier, Type, SupplierCode,
+    SourceIdentifier, LotIdentifier, ComparativeAnalysisSelectedItemsId)
+  VALUES (UniqueIdentifier, PersistOrder, LineIdentifier, Type, SupplierCode, SourceIdentifier, LotIdentifier,
+    ComparativeAnalysisSelectedItemsId);
+  SELECT LAST_INSERT_ID() AS Id;
+END;;
+
+CREATE PROCEDURE ComparativeAnalysisItemUpdate(Id BIGINT, UniqueIdentifier VARCHAR(64), InternalUID CHAR(36),
+  PersistOrder INT, LineIdentifier VARCHAR(64), Type INT, SupplierCode VARCHAR(64), SourceIdentifier VARCHAR(64),
+  LotIdentifier VARCHAR(64), ComparativeAnalysisSelectedItemsId BIGINT)
+  UPDATE ComparativeAnalysisItem i SET i.UniqueIdentifier = UniqueIdentifier, i.PersistOrder = PersistOrder,
+    i.LineIdentifier = LineIdentifier, i.Type = Type, i.SupplierCode = SupplierCode,
+    i.SourceIdentifier = SourceIdentifier, i.LotIdentifier = LotIdentifier,
+    i.ComparativeAnalysisSelectedItemsId = ComparativeAnalysisSelectedItemsId, i.VersionNumber = i.VersionNumber + 1
+  WHERE i.Id = Id;;
+
+CREATE PROCEDURE ComparativeAnalysisItemDelete(Id BIGINT)
+  DELETE FROM ComparativeAnalysisItem WHERE ComparativeAnalysisItem.Id = Id;;
+
+-- ComparativeAnalysisItemSearch: the items of one comparative analysis with that source, supplier
+-- and lot; a null filter does not restrict.
+CREATE PROCEDURE ComparativeAnalysisItemSearch(ComparativeAnalysisId BIGINT, SourceIdentifier VARCHAR(64),
+  SupplierCode VARCHAR(64), LotIdentifier VARCHAR(64))
+  SELECT i.* FROM ComparativeAnalysisItem i
+  WHERE (ComparativeAnalysisId IS NULL OR i.ComparativeAnalysisSelectedItemsId = ComparativeAnalysisId)
+    AND (SourceIdentifier IS NULL OR i.SourceIdentifier = SourceIdentifier)
+    AND (SupplierCode IS NULL OR i.SupplierCode = SupplierCode)
+    AND (LotIdentifier IS NULL OR i.LotIdentifier = LotIdentifier)
+  ORDER BY i.Id;;
+
+-- BusinessItemLineByOwnerGetByComparativeAnalysisIdAndSupplierCode: one supplier's lines of a
+-- comparative analysis (its supplier items with that owner code).
+CREATE PROCEDURE BusinessItemLineByOwnerGetByComparativeAnalysisIdAndSupplierCode(ComparativeAnalysisId BIGINT,
+  SupplierCode VARCHAR(64))
+  SELECT o.* FROM BusinessItemLineByOwner o
+  WHERE o.ComparativeAnalysisSupplierItemsId = ComparativeAnalysisId AND o.OwnerCode = SupplierCode
+  ORDER BY o.Id LIMIT 1;;
+
+DELIMITER ;
+
+-- AssociatedBuyerDossierPAA: a buyer dossier associated with an annual purchasing plan, with the
+-- reasons given for it (AssociatedBuyerDossierPAAReason, linked in order).
+CREATE TABLE IF NOT EXISTS AssociatedBuyerDossierPAA (
+  Id BIGINT AUTO_INCREMENT PRIMARY KEY,
+  VersionNumber INT NOT NULL DEFAULT 0,
+  UniqueIdentifier VARCHAR(64),
+  PersistOrder INT,
+  AnnualPurchasingPlanId BIGINT NOT NULL DEFAULT 0,
+  BuyerDossierId BIGINT
+);
+
+CREATE TABLE IF NOT EXISTS AssociatedBuyerDossierPAAReason (
+  Id BIGINT AUTO_INCREMENT PRIMARY KEY,
+  VersionNumber INT NOT NULL DEFAULT 0,
+  UniqueIdentifier VARCHAR(64),
+  PersistOrder INT,
+  Description TEXT,
+  `Date` DATETIME,
+  ReasonType INT,
+  `User` VARCHAR(64)
+);
+
+CREATE TABLE IF NOT EXISTS AssociatedBuyerDossierPAAReasonLink (
+  Id BIGINT AUTO_INCREMENT PRIMARY KEY,
+  AssociatedBuyerDossierPAAId BIGINT NOT NULL,
+  AssociatedBuyerDossierPAAReasonId BIGINT NOT NULL
+);
+
+DELIMITER ;;
+
+CREATE PROCEDURE AssociatedBuyerDossierPAAInsert(UniqueIdentifier VARCHAR(64), InternalUID CHAR(36), PersistOrder INT,
+  AnnualPurchasingPlanId BIGINT, BuyerDossierId BIGINT)
+BEGIN
+  INSERT INTO AssociatedBuyerDossierPAA (UniqueIdentifier, PersistOrder, AnnualPurchasingPlanId, BuyerDossierId)
+  VALUES (UniqueIdentifier, PersistOrder, IFNULL(AnnualPurchasingPlanId, 0), BuyerDossierId);
+  SELECT LAST_INSERT_ID() AS Id;
+END;;
+
+CREATE PROCEDURE AssociatedBuyerDossierPAAUpdate(Id BIGINT, UniqueIdentifier VARCHAR(64), InternalUID CHAR(36),
+  PersistOrder INT, AnnualPurchasingPlanId BIGINT, BuyerDossierId BIGINT)
+  UPDATE AssociatedBuyerDossierPAA a SET a.UniqueIdentifier = UniqueIdentifier, a.PersistOrder = PersistOrder,
+    a.AnnualPurchasingPlanId = IFNULL(AnnualPurchasingPlanId, 0), a.BuyerDossierId = BuyerDossierId,
+    a.VersionNumber = a.VersionNumber + 1
+  WHERE a.Id = Id;;
+
+CREATE PROCEDURE AssociatedBuyerDossierPAADelete(Id BIGINT)
+BEGIN
+  DELETE FROM AssociatedBuyerDossierPAAReasonLink WHERE AssociatedBuyerDossierPAAId = Id;
+  DELETE FROM AssociatedBuyerDossierPAA WHERE AssociatedBuyerDossierPAA.Id = Id;
+END;;
+
+CREATE PROCEDURE AssociatedBuyerDossierPAAGetByIdWithoutAuditFields(Id BIGINT)
+  SELECT a.* FROM AssociatedBuyerDossierPAA a WHERE a.Id = Id;;
+
+-- GetAssociatedBuyerDossierPAAByDossierIdAndPAAId: the associations of that buyer dossier with that plan.
+CREATE PROCEDURE GetAssociatedBuyerDossierPAAByDossierIdAndPAAId(BuyerDossierId BIGINT, AnnualPurchasingPlanId BIGINT)
+  SELECT a.* FROM AssociatedBuyerDossierPAA a
+  WHERE a.BuyerDossierId = BuyerDossierId AND a.AnnualPurchasingPlanId = AnnualPurchasingPlanId
+  ORDER BY a.Id;;
+
+-- Replaces the reason links of one association (OwnerId) with the reason ids in Ids (comma separated, in order).
+CREATE PROCEDURE AssociatedBuyerDossierPAAReasonsBulkCUD(OwnerId BIGINT, Ids TEXT, AddedIds TEXT, RemovedIds TEXT)
+BEGIN
+  DECLARE rest TEXT DEFAULT Ids;
+  DELETE FROM AssociatedBuyerDossierPAAReasonLink WHERE AssociatedBuyerDossierPAAId = OwnerId;
+  WHILE rest IS NOT NULL AND rest <> '' DO
+    INSERT INTO AssociatedBuyerDossierPAAReasonLink (AssociatedBuyerDossierPAAId, AssociatedBuyerDossierPAAReasonId)
+    VALUES (OwnerId, CAST(SUBSTRING_INDEX(rest, ',', 1) AS SIGNED));
+    SET rest = IF(LOCATE(',', rest) > 0, SUBSTRING(rest, LOCATE(',', rest) + 1), '');
+  END WHILE;
+END;;
+
+CREATE PROCEDURE AssociatedBuyerDossierPAAReasonByPAA(Id BIGINT)
+  SELECT r.* FROM AssociatedBuyerDossierPAAReason r
+  JOIN AssociatedBuyerDossierPAAReasonLink l ON l.AssociatedBuyerDossierPAAReasonId = r.Id
+  WHERE l.AssociatedBuyerDossierPAAId = Id ORDER BY l.Id;;
+
+CREATE PROCEDURE AssociatedBuyerDossierPAAReasonInsert(UniqueIdentifier VARCHAR(64), InternalUID CHAR(36),
+  PersistOrder INT, Description TEXT, `Date` DATETIME, ReasonType INT, `User` VARCHAR(64))
+BEGIN
+  INSERT INTO AssociatedBuyerDossierPAAReason (UniqueIdentifier, PersistOrder, Description, `Date`, ReasonType, `User`)
+  VALUES (UniqueIdentifier, PersistOrder, Description, `Date`, ReasonType, `User`);
+  SELECT LAST_INSERT_ID() AS Id;
+END;;
+
+CREATE PROCEDURE AssociatedBuyerDossierPAAReasonUpdate(Id BIGINT, UniqueIdentifier VARCHAR(64), InternalUID CHAR(36),
+  PersistOrder INT, Description TEXT, `Date` DATETIME, ReasonType INT, `User` VARCHAR(64))
+  UPDATE AssociatedBuyerDossierPAAReason r SET r.UniqueIdentifier = UniqueIdentifier, r.PersistOrder = PersistOrder,
+    r.Description = Description, r.`Date` = `Date`, r.ReasonType = ReasonType, r.`User` = `User`,
+    r.VersionNumber = r.VersionNumber + 1
+  WHERE r.Id = Id;;
+
+CREATE PROCEDURE AssociatedBuyerDossierPAAReasonDelete(Id BIGINT)
+BEGIN
+  DELETE FROM AssociatedBuyerDossierPAAReasonLink WHERE AssociatedBuyerDossierPAAReasonId = Id;
+  DELETE FROM AssociatedBuyerDossierPAAReason WHERE AssociatedBuyerDossierPAAReason.Id = Id;
+END;;
+
+CREATE PROCEDURE AssociatedBuyerDossierPAAReasonGetByIdWithoutAuditFields(Id BIGINT)
+  SELECT r.* FROM AssociatedBuyerDossierPAAReason r WHERE r.Id = Id;;
 
 DELIMITER ;
