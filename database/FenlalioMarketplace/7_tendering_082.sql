@@ -951,3 +951,13 @@ CREATE PROCEDURE AssociatedBuyerDossierPAAReasonGetByIdWithoutAuditFields(Id BIG
   SELECT r.* FROM AssociatedBuyerDossierPAAReason r WHERE r.Id = Id;;
 
 DELIMITER ;
+
+-- The minimum bids kept on one outline of an e-auction question (BusinessItemOutline.EAuctionMinimumBids, by the relation
+-- name "BusinessItemOutline": the full convention name is longer than MariaDB's 64 characters;
+-- read by 001's CreateEAuctionStartingBid); the table is in 7_eauctions_082.sql.
+DELIMITER ;;
+
+CREATE PROCEDURE EAuctionBiddersMinimumBidByBusinessItemOutline(Id BIGINT)
+  SELECT b.* FROM EAuctionBiddersMinimumBid b WHERE b.BusinessItemOutlineEAuctionMinimumBidsId = Id ORDER BY b.Id;;
+
+DELIMITER ;

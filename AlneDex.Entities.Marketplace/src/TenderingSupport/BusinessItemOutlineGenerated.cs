@@ -89,6 +89,10 @@ namespace AlneDex.Entities.Marketplace.TenderingSupport
         /// <summary>The total values (per lot) of the outline's question.</summary>
         public virtual EntityList<DataSheetTotalValues> TotalValues { get { return Children(ref _TotalValues, () => DataSheetTotalValues.Repository.GetByRelation("BusinessItemOutlineTotalValues", Id)); } set { _TotalValues = value; } }
 
+        private EntityList<AlneDex.Entities.Marketplace.Eauctions.EAuctionBiddersMinimumBid> _EAuctionMinimumBids;
+        /// <summary>The minimum bids the buyer set per bidder on the lines of the outline's e-auction question (BusinessItemOutlineEAuctionMinimumBidsId).</summary>
+        public virtual EntityList<AlneDex.Entities.Marketplace.Eauctions.EAuctionBiddersMinimumBid> EAuctionMinimumBids { get { return Children(ref _EAuctionMinimumBids, () => AlneDex.Entities.Marketplace.Eauctions.EAuctionBiddersMinimumBid.Repository.GetByRelation("BusinessItemOutline", Id)); } set { _EAuctionMinimumBids = value; } }
+
         private BusinessItemOutlineContainer _BusinessItemOutlineContainerOutlines;
         /// <summary>The division the outline is in; loaded by BusinessItemOutlineContainerOutlinesId on first use.</summary>
         public virtual BusinessItemOutlineContainer BusinessItemOutlineContainerOutlines

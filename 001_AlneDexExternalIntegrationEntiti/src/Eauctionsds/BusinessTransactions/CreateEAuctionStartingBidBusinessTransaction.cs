@@ -56,7 +56,7 @@ namespace AlneDex.ExternalIntegration.Entities.Eauctionsds.BusinessTransactions
             Output = new CreateEAuctionStartingBidBusinessTransactionOuput();
             var Auction = this.Input.AuctionContract;
             var AuctionId = this.Input.AuctionId;
-            var auctionRequest = Repository.GetEAuctionRequestByExternalId(this.Input.AuctionId);
+            var auctionRequest = EAuctionRequest.Repository.GetEAuctionRequestByExternalId(this.Input.AuctionId);
             // The supplier must appear exactly once among the bidders. More than one match throws
             // here, and no match leaves theBidder null, so the later LanguageCode access fails
             // before any request is sent.
@@ -298,7 +298,7 @@ namespace AlneDex.ExternalIntegration.Entities.Eauctionsds.BusinessTransactions
                     min.CompanyCode.Equals(Input.SupplierCompanyCode) && min.LineIdentifier.Equals(pricelistItem.InternalId)) : null;
 
                 // Get Item to Bid
-                var container = eAuctionRequest.EAuctionData.DataSheetDivisions.DataLines.SingleOrDefault(container => container.BusinessItem != null && container.Identifier.Equals(biddingList.InternalId));
+                var container = eAuctionRequest.EAuctionData.DataSheetDivisions.GetDivisionOutlines().SingleOrDefault(container => container.BusinessItem != null && container.Identifier.Equals(biddingList.InternalId));
                 if (container != null)
                 {
                     var bIlines = container.BusinessItem.Lines;
@@ -336,7 +336,7 @@ namespace AlneDex.ExternalIntegration.Entities.Eauctionsds.BusinessTransactions
 
 
                 // Get Item to Bid
-                var container = eAuctionRequest.EAuctionData.DataSheetDivisions.DataLines.SingleOrDefault(container => container.BusinessItem != null && container.Identifier.Equals(biddingList.InternalId));
+                var container = eAuctionRequest.EAuctionData.DataSheetDivisions.GetDivisionOutlines().SingleOrDefault(container => container.BusinessItem != null && container.Identifier.Equals(biddingList.InternalId));
                 if (container != null)
                 {
                     var item = container.BusinessItem.Properties.SingleOrDefault(prop => prop.Name.Equals("Answer"));
@@ -477,7 +477,7 @@ namespace AlneDex.ExternalIntegration.Entities.Eauctionsds.BusinessTransactions
             if (bidItem.IsPriceListItem)
             {
                 // Get Item to Bid
-                var container = eAuctionRequest.EAuctionData.DataSheetDivisions.DataLines.SingleOrDefault(container => container.BusinessItem != null && container.Identifier.Equals(biddingList.InternalId));
+                var container = eAuctionRequest.EAuctionData.DataSheetDivisions.GetDivisionOutlines().SingleOrDefault(container => container.BusinessItem != null && container.Identifier.Equals(biddingList.InternalId));
                 if (container != null)
                 {
                     var bIlines = container.BusinessItem.Lines;
@@ -497,7 +497,7 @@ namespace AlneDex.ExternalIntegration.Entities.Eauctionsds.BusinessTransactions
             else
             {
                 // Get Item to Bid
-                var container = eAuctionRequest.EAuctionData.DataSheetDivisions.DataLines.SingleOrDefault(container => container.BusinessItem != null && container.Identifier.Equals(biddingList.InternalId));
+                var container = eAuctionRequest.EAuctionData.DataSheetDivisions.GetDivisionOutlines().SingleOrDefault(container => container.BusinessItem != null && container.Identifier.Equals(biddingList.InternalId));
                 if (container != null)
                 {
                     var item = container.BusinessItem.Properties.SingleOrDefault(prop => prop.Name.Equals("Answer"));
