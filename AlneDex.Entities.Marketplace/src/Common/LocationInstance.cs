@@ -3,10 +3,9 @@ using System;
 namespace AlneDex.Entities.Marketplace.Common
 {
     [Serializable]
-    public class LocationInstance
+    public class LocationInstance : MarketplaceEntity<LocationInstance, LocationInstanceRepository>
     {
 
         public string LocationUniqueIdentifier { get; set; }
-        public long Id { get; set; }
     }
 }

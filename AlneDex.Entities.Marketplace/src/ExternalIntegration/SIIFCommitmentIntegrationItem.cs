@@ -3,13 +3,11 @@ using System;
 namespace AlneDex.Entities.Marketplace.ExternalIntegration
 {
     [Serializable]
-    public class SIIFCommitmentIntegrationItem
+    public class SIIFCommitmentIntegrationItem : MarketplaceEntity<SIIFCommitmentIntegrationItem, SIIFCommitmentIntegrationItemRepository>
     {
 
         public DateTime? IntegrationDate { get; set; }
         public string Code { get; set; }
-        public long Id { get; set; }
-        public string UniqueIdentifier { get; set; }
 
         private long? _RelatedBudgetItemId;
         /// <summary>The id of the SIIF budget item the commitment is charged to.</summary>

@@ -8,6 +8,22 @@ namespace AlneDex.Entities.Marketplace.Tendering
     [Serializable]
     public class ProcurementContractModification : ProcurementContractModificationGenerated
     {
+        private Fenlalio.CommonLibrary.Entities.EntityList<Fenlalio.CommonLibrary.Entities.Documents.Document> _Attachments = new Fenlalio.CommonLibrary.Entities.EntityList<Fenlalio.CommonLibrary.Entities.Documents.Document>();
+        /// <summary>The modification's own attachments (kept in its XML data, section Attachements; never null).</summary>
+        public virtual Fenlalio.CommonLibrary.Entities.EntityList<Fenlalio.CommonLibrary.Entities.Documents.Document> Attachments { get { return _Attachments; } set { _Attachments = value; } }
+
+        private Fenlalio.CommonLibrary.Entities.EntityList<Fenlalio.CommonLibrary.Entities.Documents.Document> _ContractAttachments = new Fenlalio.CommonLibrary.Entities.EntityList<Fenlalio.CommonLibrary.Entities.Documents.Document>();
+        /// <summary>The contract's attachments as the modification changes them (kept in its XML data, section ContractAttachments; never null).</summary>
+        public virtual Fenlalio.CommonLibrary.Entities.EntityList<Fenlalio.CommonLibrary.Entities.Documents.Document> ContractAttachments { get { return _ContractAttachments; } set { _ContractAttachments = value; } }
+
+        private Fenlalio.CommonLibrary.Entities.EntityList<ContractSupplierBankInformation> _BankInformation = new Fenlalio.CommonLibrary.Entities.EntityList<ContractSupplierBankInformation>();
+        /// <summary>The supplier's bank information as the modification sets it (kept in its XML data, section BankInformation; never null).</summary>
+        public virtual Fenlalio.CommonLibrary.Entities.EntityList<ContractSupplierBankInformation> BankInformation { get { return _BankInformation; } set { _BankInformation = value; } }
+
+        private Fenlalio.CommonLibrary.Entities.EntityList<AlneDex.Entities.Marketplace.Common.LocationInstance> _AdditionalContractLocations = new Fenlalio.CommonLibrary.Entities.EntityList<AlneDex.Entities.Marketplace.Common.LocationInstance>();
+        /// <summary>The contract's additional locations as the modification sets them (kept in its XML data, section AdditionalContractLocations; never null).</summary>
+        public virtual Fenlalio.CommonLibrary.Entities.EntityList<AlneDex.Entities.Marketplace.Common.LocationInstance> AdditionalContractLocations { get { return _AdditionalContractLocations; } set { _AdditionalContractLocations = value; } }
+
 
         /// <summary>The modification's detail of that change type for the outline's question (none for its lines), or null.</summary>
         public ProcurementContractModificationDetail this[AlneDex.Entities.Marketplace.TenderingSupport.BusinessItemOutline outline, ProcurementContractModificationDetailChangeTypeEnum changeType]
