@@ -320,6 +320,7 @@ public enum ActionNameEnum {
         ReOpenContractAmendment,
         CloseContract,
         CancelContract,
+        CANCEL_MODIFICATION,
     }
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]

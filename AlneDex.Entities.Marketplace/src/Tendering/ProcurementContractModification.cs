@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 
 namespace AlneDex.Entities.Marketplace.Tendering
 {
@@ -23,6 +24,34 @@ namespace AlneDex.Entities.Marketplace.Tendering
         private Fenlalio.CommonLibrary.Entities.EntityList<AlneDex.Entities.Marketplace.Common.LocationInstance> _AdditionalContractLocations = new Fenlalio.CommonLibrary.Entities.EntityList<AlneDex.Entities.Marketplace.Common.LocationInstance>();
         /// <summary>The contract's additional locations as the modification sets them (kept in its XML data, section AdditionalContractLocations; never null).</summary>
         public virtual Fenlalio.CommonLibrary.Entities.EntityList<AlneDex.Entities.Marketplace.Common.LocationInstance> AdditionalContractLocations { get { return _AdditionalContractLocations; } set { _AdditionalContractLocations = value; } }
+
+        /// <summary>The modification's last cancellation log (of RejectionLog); setting it adds the log to RejectionLog, so it is saved with the modification.</summary>
+        public virtual ModificationRejectionLog CancellationLog
+        {
+            get { return RejectionLog.LastOrDefault(l => l.Type == ModificationRejectionTypeEnum.Cancellation); }
+            set { if (value != null) RejectionLog.Add(value); }
+        }
+
+        private AttestationDocumentHistory _AttestationDocumentHistory;
+        private bool _AttestationDocumentHistoryLoaded;
+        /// <summary>The history of the modification's attestation documents, or null; a stored modification's is loaded on first use (ByProcurementContractModificationAttestationDocumentHistory).</summary>
+        public virtual AttestationDocumentHistory AttestationDocumentHistory
+        {
+            get
+            {
+                if (_AttestationDocumentHistory == null && !_AttestationDocumentHistoryLoaded && Id > 0)
+                {
+                    _AttestationDocumentHistoryLoaded = true;
+                    _AttestationDocumentHistory = AttestationDocumentHistory.Repository.ByProcurementContractModificationAttestationDocumentHistory(Id);
+                }
+                return _AttestationDocumentHistory;
+            }
+            set { _AttestationDocumentHistory = value; _AttestationDocumentHistoryLoaded = true; }
+        }
+
+        private long? _LastModificationRound;
+        /// <summary>The id of the modification's last modification round (not stored; set for the copy sent to the supplier).</summary>
+        public virtual long? LastModificationRound { get { return _LastModificationRound; } set { _LastModificationRound = value; } }
 
 
         /// <summary>The modification's detail of that change type for the outline's question (none for its lines), or null.</summary>
