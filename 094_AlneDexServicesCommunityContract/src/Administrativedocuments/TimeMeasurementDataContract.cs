@@ -76,5 +76,8 @@ namespace AlneDex.Services.Community.Contracts.Administrativedocuments
 		// The attestation period picker for multiple documents' name for the "T" year fractions.
 		[EnumMember]
 		Trimester,
+		// The contracts' attestation period picker's name for the "T" year fractions.
+		[EnumMember]
+		TriMonthly,
 	}
 }

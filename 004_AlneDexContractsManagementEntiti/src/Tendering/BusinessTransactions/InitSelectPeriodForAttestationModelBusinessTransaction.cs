@@ -9,6 +9,8 @@ using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.Services.Marketplace.Contracts.TenderingSupport;
 using AlneDex.Services.Community.Contracts.Administrativedocuments;
 using Fenlalio.CommonLibrary.Helpers;
+using Fenlalio.CommonLibrary.Entities;
+using AlneDex.Entities.Marketplace.Common;
 
 namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
 {
