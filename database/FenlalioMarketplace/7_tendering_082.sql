@@ -378,7 +378,6 @@ CREATE TABLE IF NOT EXISTS SupplierEvaluationQuest (
   PersistOrder INT,
   Reference VARCHAR(128),
   EvaluationLocation INT,
-  BuyerCompanyCode VARCHAR(64),
   OwnerId BIGINT,
   DataId BIGINT
 );
@@ -399,7 +398,8 @@ DELIMITER ;;
 
 CREATE PROCEDURE SupplierEvaluationQuestGetByLocationAndBuyerCompanyCode(EvaluationLocation INT, BuyerCompanyCode VARCHAR(64))
   SELECT q.* FROM SupplierEvaluationQuest q
-  WHERE q.EvaluationLocation = EvaluationLocation AND q.BuyerCompanyCode = BuyerCompanyCode
+  JOIN FenlalioCommunity.Owner o ON o.Id = q.OwnerId
+  WHERE q.EvaluationLocation = EvaluationLocation AND o.Code = BuyerCompanyCode AND o.OwnerType = 'Company'
   ORDER BY q.Id DESC LIMIT 1;;
 
 CREATE PROCEDURE SupplierEvaluationGetByDocumentAndSupplierCompanyCode(DocumentUniqueIdentifier VARCHAR(64), SupplierCompanyCode VARCHAR(64))
@@ -585,18 +585,18 @@ DELIMITER ;
 DELIMITER ;;
 
 CREATE PROCEDURE SupplierEvaluationQuestInsert(UniqueIdentifier VARCHAR(64), InternalUID CHAR(36), PersistOrder INT,
-  Reference VARCHAR(128), EvaluationLocation INT, BuyerCompanyCode VARCHAR(64), OwnerId BIGINT, DataId BIGINT)
+  Reference VARCHAR(128), EvaluationLocation INT, OwnerId BIGINT, DataId BIGINT)
 BEGIN
-  INSERT INTO SupplierEvaluationQuest (UniqueIdentifier, PersistOrder, Reference, EvaluationLocation, BuyerCompanyCode, OwnerId, DataId)
-  VALUES (UniqueIdentifier, PersistOrder, Reference, EvaluationLocation, BuyerCompanyCode, OwnerId, DataId);
+  INSERT INTO SupplierEvaluationQuest (UniqueIdentifier, PersistOrder, Reference, EvaluationLocation, OwnerId, DataId)
+  VALUES (UniqueIdentifier, PersistOrder, Reference, EvaluationLocation, OwnerId, DataId);
   SELECT LAST_INSERT_ID() AS Id;
 END;;
 
 CREATE PROCEDURE SupplierEvaluationQuestUpdate(Id BIGINT, UniqueIdentifier VARCHAR(64), InternalUID CHAR(36),
-  PersistOrder INT, Reference VARCHAR(128), EvaluationLocation INT, BuyerCompanyCode VARCHAR(64), OwnerId BIGINT, DataId BIGINT)
+  PersistOrder INT, Reference VARCHAR(128), EvaluationLocation INT, OwnerId BIGINT, DataId BIGINT)
   UPDATE SupplierEvaluationQuest q SET q.UniqueIdentifier = UniqueIdentifier,
     q.PersistOrder = PersistOrder, q.Reference = Reference, q.EvaluationLocation = EvaluationLocation,
-    q.BuyerCompanyCode = BuyerCompanyCode, q.OwnerId = OwnerId, q.DataId = DataId,
+    q.OwnerId = OwnerId, q.DataId = DataId,
     q.VersionNumber = q.VersionNumber + 1
   WHERE q.Id = Id;;
 

@@ -70,14 +70,5 @@ namespace AlneDex.Services.Community.Contracts.Administrativedocuments
 		BiMonthly,
 		[EnumMember]
 		Daily,
-		// A quarter of a year, the attestation period picker's "T" year fractions.
-		[EnumMember]
-		Quarter,
-		// The attestation period picker for multiple documents' name for the "T" year fractions.
-		[EnumMember]
-		Trimester,
-		// The contracts' attestation period picker's name for the "T" year fractions.
-		[EnumMember]
-		TriMonthly,
 	}
 }

@@ -11,9 +11,6 @@ namespace AlneDex.Entities.Marketplace.Tendering
         private SupplierEvaluationLocationEnum? _EvaluationLocation;
         public virtual SupplierEvaluationLocationEnum? EvaluationLocation { get { return _EvaluationLocation; } set { SetValue(ref _EvaluationLocation, value); } }
 
-        private string _BuyerCompanyCode;
-        public virtual string BuyerCompanyCode { get { return _BuyerCompanyCode; } set { SetValue(ref _BuyerCompanyCode, value); } }
-
         private long? _OwnerId;
         public virtual long? OwnerId { get { return _OwnerId; } set { SetValue(ref _OwnerId, value); } }
 

@@ -81,7 +81,7 @@ namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
                     case TimeMeasurementDataContract.Annual:
                         time = "S";
                         break;
-                    case TimeMeasurementDataContract.TriMonthly:
+                    case TimeMeasurementDataContract.Trimestral:
                         time = "T";
                         break;
                     case TimeMeasurementDataContract.Monthly:

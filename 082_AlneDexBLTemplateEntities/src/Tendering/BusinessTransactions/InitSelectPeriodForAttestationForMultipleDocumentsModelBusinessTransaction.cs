@@ -116,7 +116,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 					case TimeMeasurementDataContract.Month:
 						yearFractionLabel = "M";
 						break;
-					case TimeMeasurementDataContract.Trimester:
+					case TimeMeasurementDataContract.Term:
 						yearFractionLabel = "T";
 						break;
 					case TimeMeasurementDataContract.Semester:

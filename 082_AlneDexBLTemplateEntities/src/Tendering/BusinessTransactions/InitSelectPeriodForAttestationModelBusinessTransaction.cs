@@ -117,7 +117,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                     case TimeMeasurementDataContract.Semester:
                         year = "S";
                         break;
-                    case TimeMeasurementDataContract.Quarter:
+                    case TimeMeasurementDataContract.Term:
                         year = "T";
                         break;
                     case TimeMeasurementDataContract.Month:

@@ -140,16 +140,7 @@ namespace Fenlalio.CommonLibrary.ResourceConfiguration
         /// </summary>
         public bool UserTaskReassignmentIsActive
         {
-            get
-            {
-                foreach (Resource resource in _resources)
-                {
-                    ResourceFeatures features = resource.ResourceItems == null ? null : resource.ResourceItems.Features;
-                    if (features != null && features.UserTaskReassignment != null && features.UserTaskReassignment.Active && features.UserTaskReassignment.Value == "1")
-                        return true;
-                }
-                return false;
-            }
+            get { return HasActiveFeature(features => features.UserTaskReassignment != null && features.UserTaskReassignment.Value == "1" ? features.UserTaskReassignment : null); }
         }
 
         /// <summary>Whether one of the resources opens the application of this name.</summary>
