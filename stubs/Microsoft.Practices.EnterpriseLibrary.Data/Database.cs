@@ -116,11 +116,56 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data
         {
             DbParameter parameter = command.CreateParameter();
             parameter.ParameterName = BuildParameterName(name);
-            parameter.DbType = dbType;
+            var records = IsSqlServer ? null : value as System.Collections.Generic.IEnumerable<Microsoft.SqlServer.Server.SqlDataRecord>;
+            parameter.DbType = records != null ? DbType.String : dbType;
             parameter.Direction = direction;
-            parameter.Value = value ?? System.DBNull.Value;
+            parameter.Value = records != null ? RecordsAsJson(records) : value ?? System.DBNull.Value;
             command.Parameters.Add(parameter);
             return parameter;
+        }
+
+        /// <summary>
+        /// A table-valued parameter (rows of SqlDataRecord) as MariaDB takes a list: JSON text, an array
+        /// with one object per row of its columns by name, e.g. [{"Id":1},{"Id":2}], that the
+        /// procedure reads with JSON_TABLE.
+        /// </summary>
+        private static string RecordsAsJson(System.Collections.Generic.IEnumerable<Microsoft.SqlServer.Server.SqlDataRecord> records)
+        {
+            var json = new System.Text.StringBuilder("[");
+            foreach (var record in records)
+            {
+                json.Append(json.Length == 1 ? "{" : ",{");
+                for (int i = 0; i < record.FieldCount; i++)
+                {
+                    object field = record.IsDBNull(i) ? null : record.GetValue(i);
+                    json.Append(i == 0 ? "" : ",").Append(JsonText(record.GetName(i))).Append(':');
+                    if (field == null)
+                        json.Append("null");
+                    else if (field is bool)
+                        json.Append((bool)field ? "true" : "false");
+                    else if (field is string || field is System.Guid || field is System.DateTime)
+                        json.Append(JsonText(field is System.DateTime ? ((System.DateTime)field).ToString("yyyy-MM-dd HH:mm:ss.ffffff") : field.ToString()));
+                    else
+                        json.Append(System.Convert.ToString(field, System.Globalization.CultureInfo.InvariantCulture));
+                }
+                json.Append('}');
+            }
+            return json.Append(']').ToString();
+        }
+
+        private static string JsonText(string text)
+        {
+            var json = new System.Text.StringBuilder("\"");
+            foreach (char c in text)
+            {
+                if (c == '"' || c == '\\')
+                    json.Append('\\').Append(c);
+                else if (c < ' ')
+                    json.Append("\\u").Append(((int)c).ToString("x4"));
+                else
+                    json.Append(c);
+            }
+            return json.Append('"').ToString();
         }
 
         public int ExecuteNonQuery(DbCommand command)
