@@ -59,6 +59,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (dc == null) return null;
 			AlneDex.Entities.Community.Tendering.BusinessTransactions.GetContractNoticeCancelDataSupplierSideSimpleBusinessTransactionInput btInput = new AlneDex.Entities.Community.Tendering.BusinessTransactions.GetContractNoticeCancelDataSupplierSideSimpleBusinessTransactionInput();
+			btInput.QueryParameters = Transform(dc.QueryParameters);
 			return btInput;
 		}
 
@@ -66,6 +67,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (btOutput == null) return null;
 			AlneDex.Services.Community.Contracts.Tendering.GetContractNoticeCancelDataSupplierSideSimpleResponseMessage dc = new AlneDex.Services.Community.Contracts.Tendering.GetContractNoticeCancelDataSupplierSideSimpleResponseMessage();
+			dc.QueryResult = Transform(btOutput.QueryResult);
 			return dc;
 		}
 
@@ -90,6 +92,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (btOutput == null) return null;
 			AlneDex.Services.Community.Contracts.Tendering.GetContractNoticeInfoByRequestUniqueIdentifierResponseMessage dc = new AlneDex.Services.Community.Contracts.Tendering.GetContractNoticeInfoByRequestUniqueIdentifierResponseMessage();
+			dc.QueryResult = Transform(btOutput.QueryResult);
 			return dc;
 		}
 
@@ -105,6 +108,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (dc == null) return null;
 			AlneDex.Entities.Community.Tendering.BusinessTransactions.GetActiveOpportunitiesCountBusinessTransactionInput btInput = new AlneDex.Entities.Community.Tendering.BusinessTransactions.GetActiveOpportunitiesCountBusinessTransactionInput();
+			btInput.QueryParameters = Transform(dc.QueryParameters);
 			return btInput;
 		}
 
@@ -120,6 +124,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (btOutput == null) return null;
 			AlneDex.Services.Community.Contracts.Tendering.ContractNoticeIndexedSearchResponseMessage dc = new AlneDex.Services.Community.Contracts.Tendering.ContractNoticeIndexedSearchResponseMessage();
+			dc.QueryResult = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Tendering.ContractNoticeIndexedSearchQueryResultSetDataContract, AlneDex.Entities.Community.Tendering.ContractNoticeIndexedSearchQueryResultSet>(btOutput.QueryResult, Transform);
 			return dc;
 		}
 
@@ -135,6 +140,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (dc == null) return null;
 			AlneDex.Entities.Community.Tendering.BusinessTransactions.CUDContractDetailBusinessTransactionInput btInput = new AlneDex.Entities.Community.Tendering.BusinessTransactions.CUDContractDetailBusinessTransactionInput();
+			btInput.EntitiesToUpdate = TransformDataContractListToCustomList<AlneDex.Entities.Community.Tendering.ContractDetail, AlneDex.Services.Community.Contracts.Tendering.ContractDetailUpdateDataContract>(dc.EntitiesToUpdate, Transform);
 			btInput.EntitiesToCreate = Transform(dc.EntitiesToCreate);
 			btInput.EntitiesToDelete = Transform(dc.EntitiesToDelete);
 			return btInput;
@@ -165,6 +171,15 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (btOutput == null) return null;
 			AlneDex.Services.Community.Contracts.Tendering.InitContractNoticeManagementIFrameModelResponseMessage dc = new AlneDex.Services.Community.Contracts.Tendering.InitContractNoticeManagementIFrameModelResponseMessage();
+			dc.AuthorityVatNumbersList = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Companies.CompanyDataContract, AlneDex.Services.Community.Contracts.Companies.CompanyDataContract>(btOutput.AuthorityVatNumbersList, v => v);
+			dc.ContractNoticeStates = TransformEntityListToDataContractList<Fenlalio.CommonLibrary.Services.Contracts.Common.ContractNoticeStateDataContract, Fenlalio.CommonLibrary.Entities.Common.ContractNoticeStateEnum>(btOutput.ContractNoticeStates, Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform);
+			dc.CustomQueryColumns = Transform(btOutput.CustomQueryColumns);
+			dc.CustomQueryResult = Transform(btOutput.CustomQueryResult);
+			dc.ExtraFolders = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(btOutput.ExtraFolders);
+			dc.MainCategoryAutoCompleteDatasource = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(btOutput.MainCategoryAutoCompleteDatasource);
+			dc.MatchingResult = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Tendering.ContractNoticePublicSearchQueryResultSetDataContract, AlneDex.Entities.Community.Tendering.ContractNoticePublicSearchQueryResultSet>(btOutput.MatchingResult, Transform);
+			dc.SelectedAuthorityVATNumber = AlneDex.Services.Community.Implementation.Users.UsersServiceAdapter.Transform(btOutput.SelectedAuthorityVATNumber);
+			dc.SelectedFolder = AlneDex.Services.Community.Implementation.Videotutorial.VideotutorialServiceAdapter.Transform(btOutput.SelectedFolder);
 			dc.SearchCriteria = Transform(btOutput.SearchCriteria);
 			dc.DisplayAdvancedParams = btOutput.DisplayAdvancedParams;
 			dc.SearchExecuted = btOutput.SearchExecuted;
@@ -205,6 +220,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (src == null) return null;
 			AlneDex.Entities.Community.Tendering.RequestExternalIntegrationData dst = new AlneDex.Entities.Community.Tendering.RequestExternalIntegrationData();
+			dst.OtherFunds = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(src.OtherFunds);
 			if (src.Id > 0L) dst.MarkOld();
 			dst.ClassificationOptions = Transform(src.ClassificationOptions);
 			dst.AdmissionCriteria = Transform(src.AdmissionCriteria);
@@ -357,6 +373,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (ent == null) return null;
 			AlneDex.Services.Community.Contracts.Tendering.ContractNoticeDocListDataContract dc = new AlneDex.Services.Community.Contracts.Tendering.ContractNoticeDocListDataContract();
+			dc.ContractNoticeDocuments = Transform(ent.ContractNoticeDocuments);
 			dc.Price = ent.Price;
 			dc.PaymentInfo = ent.PaymentInfo;
 			dc.IsPaid = ent.IsPaid;
@@ -410,6 +427,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (dc == null) return null;
 			AlneDex.Entities.Community.Tendering.ContractNoticeDocList ent = new AlneDex.Entities.Community.Tendering.ContractNoticeDocList();
+			ent.ContractNoticeDocuments = Transform(dc.ContractNoticeDocuments);
 			if (dc.Id > 0L) ent.MarkOld();
 			ent.Price = dc.Price;
 			ent.PaymentInfo = dc.PaymentInfo;
@@ -466,6 +484,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (dc == null) return null;
 			AlneDex.Entities.Community.Tendering.PublicityAmendmentSearchQueryParameters ent = new AlneDex.Entities.Community.Tendering.PublicityAmendmentSearchQueryParameters();
+			ent.State = AlneDex.Services.Community.Implementation.Users.UsersServiceAdapter.Transform(dc.State);
 			ent.CompanyId = dc.CompanyId;
 			ent.ActivationDate = dc.ActivationDate;
 			ent.ExpirationDate = dc.ExpirationDate;
@@ -510,6 +529,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (dc == null) return null;
 			AlneDex.Entities.Community.Tendering.ContractNoticeIndexedSearchQueryParameters ent = new AlneDex.Entities.Community.Tendering.ContractNoticeIndexedSearchQueryParameters();
+			ent.RequestStatus = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(dc.RequestStatus);
 			ent.AuthorityName = dc.AuthorityName;
 			ent.AuthorityVatNumbers = dc.AuthorityVatNumbers;
 			ent.Reference = dc.Reference;
@@ -563,6 +583,8 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (dc == null) return null;
 			AlneDex.Entities.Community.Tendering.AwardContractDetail ent = new AlneDex.Entities.Community.Tendering.AwardContractDetail();
+			ent.ContractBaseState = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(dc.ContractBaseState);
+			ent.ContractDocumentsIds = Transform(dc.ContractDocumentsIds);
 			if (dc.Id > 0L) ent.MarkOld();
 			ent.ContractUniqueIdentifier = dc.ContractUniqueIdentifier;
 			ent.SupplierCode = dc.SupplierCode;
@@ -662,6 +684,10 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (ent == null) return null;
 			AlneDex.Services.Community.Contracts.Tendering.AwardDetailDataContract dc = new AlneDex.Services.Community.Contracts.Tendering.AwardDetailDataContract();
+			dc.AuditFields = ent.AuditFields;
+			dc.Id = ent.Id;
+			dc.InternalUID = ent.InternalUID;
+			dc.VersionNumber = ent.VersionNumber;
 			dc.AwardUniqueIdentifier = ent.AwardUniqueIdentifier;
 			dc.RequestUniqueIdentifier = ent.RequestUniqueIdentifier;
 			dc.AwardReference = ent.AwardReference;
@@ -719,6 +745,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (ent == null) return null;
 			AlneDex.Services.Community.Contracts.SupportData.CommercialAgreementItemDataContract dc = new AlneDex.Services.Community.Contracts.SupportData.CommercialAgreementItemDataContract();
+			dc.Description = Transform(ent.Description);
 			dc.Id = ent.Id;
 			dc.ExternalID = ent.ExternalID;
 			dc.Disabled = ent.Disabled;
@@ -792,6 +819,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (ent == null) return null;
 			AlneDex.Services.Community.Contracts.Tendering.PublicityAmendmentSearchQueryResultSetDataContract dc = new AlneDex.Services.Community.Contracts.Tendering.PublicityAmendmentSearchQueryResultSetDataContract();
+			dc.State = AlneDex.Services.Community.Implementation.Users.UsersServiceAdapter.Transform(ent.State);
 			dc.Id = ent.Id;
 			dc.CompanyName = ent.CompanyName;
 			dc.ActivationDate = ent.ActivationDate;
@@ -1177,6 +1205,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (src == null) return null;
 			AlneDex.Entities.Community.Tendering.ContractDetailModificationDetail dst = new AlneDex.Entities.Community.Tendering.ContractDetailModificationDetail();
+			dst.TargetFieldName = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(src.TargetFieldName);
 			if (src.Id > 0L) dst.MarkOld();
 			dst.TargetPIMId = src.TargetPIMId;
 			dst.TargetOutlineId = src.TargetOutlineId;
@@ -1219,6 +1248,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (src == null) return null;
 			AlneDex.Entities.Community.Tendering.ContractDetailModificationDetail dst = new AlneDex.Entities.Community.Tendering.ContractDetailModificationDetail();
+			dst.TargetFieldName = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(src.TargetFieldName);
 			if (src.Id > 0L) dst.MarkOld();
 			dst.TargetPIMId = src.TargetPIMId;
 			dst.TargetOutlineId = src.TargetOutlineId;
@@ -1302,6 +1332,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (src == null) return null;
 			AlneDex.Entities.Community.Tendering.PublicityAmendment dst = new AlneDex.Entities.Community.Tendering.PublicityAmendment();
+			dst.ActivationState = AlneDex.Services.Community.Implementation.Users.UsersServiceAdapter.Transform(src.ActivationState);
 			if (src.Id > 0L) dst.MarkOld();
 			dst.BuyerCompanyId = src.BuyerCompanyId;
 			dst.ActivationDate = src.ActivationDate;
@@ -1318,6 +1349,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (src == null) return null;
 			AlneDex.Entities.Community.Tendering.PublicityAmendment dst = new AlneDex.Entities.Community.Tendering.PublicityAmendment();
+			dst.ActivationState = AlneDex.Services.Community.Implementation.Users.UsersServiceAdapter.Transform(src.ActivationState);
 			if (src.Id > 0L) dst.MarkOld();
 			dst.BuyerCompanyId = src.BuyerCompanyId;
 			dst.ActivationDate = src.ActivationDate;
@@ -1399,6 +1431,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (src == null) return null;
 			AlneDex.Entities.Community.Tendering.ContractNoticeDocList dst = new AlneDex.Entities.Community.Tendering.ContractNoticeDocList();
+			dst.ContractNoticeDocuments = Transform(src.ContractNoticeDocuments);
 			if (src.Id > 0L) dst.MarkOld();
 			dst.Price = src.Price;
 			dst.PaymentInfo = src.PaymentInfo;
@@ -1518,6 +1551,8 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (src == null) return null;
 			AlneDex.Entities.Community.Tendering.ProcedureBiddersRepliesListItem dst = new AlneDex.Entities.Community.Tendering.ProcedureBiddersRepliesListItem();
+			dst.ReceivedEnvelopesIds = Transform(src.ReceivedEnvelopesIds);
+			dst.SubmissionType = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(src.SubmissionType);
 			if (src.Id > 0L) dst.MarkOld();
 			dst.CompanyName = src.CompanyName;
 			dst.Position = src.Position;
@@ -1671,6 +1706,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (src == null) return null;
 			AlneDex.Entities.Community.Tendering.ContractNoticeDate dst = new AlneDex.Entities.Community.Tendering.ContractNoticeDate();
+			dst.Type = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(src.Type);
 			if (src.Id > 0L) dst.MarkOld();
 			dst.Label = src.Label;
 			dst.LabelTranslatorKey = src.LabelTranslatorKey;
@@ -1794,6 +1830,10 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (src == null) return null;
 			AlneDex.Entities.Community.Tendering.OpportunitiesWidgetConfig dst = new AlneDex.Entities.Community.Tendering.OpportunitiesWidgetConfig();
+			dst.CompanyIds = Transform(src.CompanyIds);
+			dst.MarketsIds = Transform(src.MarketsIds);
+			dst.PPCatalogIds = Transform(src.PPCatalogIds);
+			dst.Title = Transform(src.Title);
 			if (src.Id > 0L) dst.MarkOld();
 			dst.WidgetCode = src.WidgetCode;
 			dst.Description = src.Description;
@@ -2205,6 +2245,8 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (src == null) return null;
 			AlneDex.Entities.Community.Tendering.ContractExecutionPlan dst = new AlneDex.Entities.Community.Tendering.ContractExecutionPlan();
+			dst.ContractExecutionType = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(src.ContractExecutionType);
+			dst.PlanState = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(src.PlanState);
 			if (src.Id > 0L) dst.MarkOld();
 			dst.ExpectedDeliveryDate = src.ExpectedDeliveryDate;
 			dst.QuantityToReceive = src.QuantityToReceive;
@@ -2426,6 +2468,8 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (src == null) return null;
 			AlneDex.Entities.Community.Tendering.ProcedureBiddersRepliesList dst = new AlneDex.Entities.Community.Tendering.ProcedureBiddersRepliesList();
+			dst.BiddersListDetail = Transform(src.BiddersListDetail);
+			dst.RepliesListDetail = Transform(src.RepliesListDetail);
 			if (src.Id > 0L) dst.MarkOld();
 			dst.ListVersion = src.ListVersion;
 			dst.BiddersRepliesList = Transform(src.BiddersRepliesList);
@@ -2441,6 +2485,8 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (src == null) return null;
 			AlneDex.Entities.Community.Tendering.ProcedureBiddersRepliesList dst = new AlneDex.Entities.Community.Tendering.ProcedureBiddersRepliesList();
+			dst.BiddersListDetail = Transform(src.BiddersListDetail);
+			dst.RepliesListDetail = Transform(src.RepliesListDetail);
 			if (src.Id > 0L) dst.MarkOld();
 			dst.ListVersion = src.ListVersion;
 			dst.BiddersRepliesList = Transform(src.BiddersRepliesList);
@@ -2632,6 +2678,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (src == null) return null;
 			AlneDex.Entities.Community.Tendering.ContractNoticeLot dst = new AlneDex.Entities.Community.Tendering.ContractNoticeLot();
+			dst.VirtualCategory = AlneDex.Services.Community.Implementation.Categories.CategoriesServiceAdapter.Transform(src.VirtualCategory);
 			if (src.Id > 0L) dst.MarkOld();
 			dst.Name = src.Name;
 			dst.Description = src.Description;
@@ -2655,6 +2702,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (src == null) return null;
 			AlneDex.Entities.Community.Tendering.ContractNoticeLot dst = new AlneDex.Entities.Community.Tendering.ContractNoticeLot();
+			dst.VirtualCategory = AlneDex.Services.Community.Implementation.Categories.CategoriesServiceAdapter.Transform(src.VirtualCategory);
 			if (src.Id > 0L) dst.MarkOld();
 			dst.Name = src.Name;
 			dst.Description = src.Description;
@@ -2836,6 +2884,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (src == null) return null;
 			AlneDex.Entities.Community.Tendering.AttestationDocumentHistoryItem dst = new AlneDex.Entities.Community.Tendering.AttestationDocumentHistoryItem();
+			dst.OriginalDocumentAux = AlneDex.Services.Community.Implementation.Videotutorial.VideotutorialServiceAdapter.Transform(src.OriginalDocumentAux);
 			if (src.Id > 0L) dst.MarkOld();
 			dst.ContractModificationUniqueIdentifier = src.ContractModificationUniqueIdentifier;
 			dst.SupplierName = src.SupplierName;
@@ -2861,6 +2910,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (src == null) return null;
 			AlneDex.Entities.Community.Tendering.AttestationDocumentHistoryItem dst = new AlneDex.Entities.Community.Tendering.AttestationDocumentHistoryItem();
+			dst.OriginalDocumentAux = AlneDex.Services.Community.Implementation.Videotutorial.VideotutorialServiceAdapter.Transform(src.OriginalDocumentAux);
 			if (src.Id > 0L) dst.MarkOld();
 			dst.ContractModificationUniqueIdentifier = src.ContractModificationUniqueIdentifier;
 			dst.SupplierName = src.SupplierName;
@@ -3065,6 +3115,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (src == null) return null;
 			AlneDex.Entities.Community.Tendering.ReplyEnvelopeItemDoc dst = new AlneDex.Entities.Community.Tendering.ReplyEnvelopeItemDoc();
+			dst.OriginalDocumentAux = AlneDex.Services.Community.Implementation.Videotutorial.VideotutorialServiceAdapter.Transform(src.OriginalDocumentAux);
 			if (src.Id > 0L) dst.MarkOld();
 			dst.Description = src.Description;
 			dst.TranslatedDescription = src.TranslatedDescription;
@@ -3107,6 +3158,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (src == null) return null;
 			AlneDex.Entities.Community.Tendering.ReplyEnvelopeItemDoc dst = new AlneDex.Entities.Community.Tendering.ReplyEnvelopeItemDoc();
+			dst.OriginalDocumentAux = AlneDex.Services.Community.Implementation.Videotutorial.VideotutorialServiceAdapter.Transform(src.OriginalDocumentAux);
 			if (src.Id > 0L) dst.MarkOld();
 			dst.Description = src.Description;
 			dst.TranslatedDescription = src.TranslatedDescription;
@@ -3149,6 +3201,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (ent == null) return null;
 			AlneDex.Services.Community.Contracts.Tendering.ReplyEnvelopeItemDocDataContract dc = new AlneDex.Services.Community.Contracts.Tendering.ReplyEnvelopeItemDocDataContract();
+			dc.OriginalDocumentAux = AlneDex.Services.Community.Implementation.Videotutorial.VideotutorialServiceAdapter.Transform(ent.OriginalDocumentAux);
 			dc.Description = ent.Description;
 			dc.TranslatedDescription = ent.TranslatedDescription;
 			dc.ProcessedDescription = ent.ProcessedDescription;
@@ -3360,6 +3413,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (btOutput == null) return null;
 			AlneDex.Services.Community.Contracts.Tendering.GetProcedureBiddersRepliesListItemByListIdResponseMessage dc = new AlneDex.Services.Community.Contracts.Tendering.GetProcedureBiddersRepliesListItemByListIdResponseMessage();
+			dc.QueryResult = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Tendering.GetProcedureBiddersRepliesListItemByListIdQueryResultSetDataContract, AlneDex.Entities.Community.Tendering.GetProcedureBiddersRepliesListItemByListIdQueryResultSet>(btOutput.QueryResult, Transform);
 			return dc;
 		}
 
@@ -3367,6 +3421,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (dc == null) return null;
 			AlneDex.Entities.Community.Tendering.BusinessTransactions.AddReceiptBusinessTransactionInput btInput = new AlneDex.Entities.Community.Tendering.BusinessTransactions.AddReceiptBusinessTransactionInput();
+			btInput.DocumentsToAddToComunity = Fenlalio.CommonLibrary.Services.Implementation.Documents.DocumentsServiceAdapter.Transform(dc.DocumentsToAddToComunity);
 			btInput.ProcedureRequestUniqueIdentifier = dc.ProcedureRequestUniqueIdentifier;
 			btInput.ContractNoticeUniqueIdentifier = dc.ContractNoticeUniqueIdentifier;
 			return btInput;
@@ -3384,6 +3439,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (dc == null) return null;
 			AlneDex.Entities.Community.Tendering.BusinessTransactions.GetContractNoticeForLeadDetailBusinessTransactionInput btInput = new AlneDex.Entities.Community.Tendering.BusinessTransactions.GetContractNoticeForLeadDetailBusinessTransactionInput();
+			btInput.QueryParameters = Transform(dc.QueryParameters);
 			return btInput;
 		}
 
@@ -3391,6 +3447,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (btOutput == null) return null;
 			AlneDex.Services.Community.Contracts.Tendering.GetContractNoticeForLeadDetailResponseMessage dc = new AlneDex.Services.Community.Contracts.Tendering.GetContractNoticeForLeadDetailResponseMessage();
+			dc.QueryResult = Transform(btOutput.QueryResult);
 			return dc;
 		}
 
@@ -3409,6 +3466,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (btOutput == null) return null;
 			AlneDex.Services.Community.Contracts.Tendering.UpdateAwardDetailFinalReportSentDateResponseMessage dc = new AlneDex.Services.Community.Contracts.Tendering.UpdateAwardDetailFinalReportSentDateResponseMessage();
+			dc.QueryResult = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Tendering.AwardReportDetailDataContract, AlneDex.Entities.Community.Tendering.AwardReportDetail>(btOutput.QueryResult, Transform);
 			return dc;
 		}
 
@@ -3442,6 +3500,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (dc == null) return null;
 			AlneDex.Entities.Community.Tendering.BusinessTransactions.ContractNoticePrivateSearchBusinessTransactionInput btInput = new AlneDex.Entities.Community.Tendering.BusinessTransactions.ContractNoticePrivateSearchBusinessTransactionInput();
+			btInput.QueryParameters = Transform(dc.QueryParameters);
 			return btInput;
 		}
 
@@ -3506,6 +3565,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (btOutput == null) return null;
 			AlneDex.Services.Community.Contracts.Tendering.DateTermGetAllResponseMessage dc = new AlneDex.Services.Community.Contracts.Tendering.DateTermGetAllResponseMessage();
+			dc.QueryResult = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Tendering.DateTermDataContract, AlneDex.Entities.Community.Tendering.DateTerm>(btOutput.QueryResult, Transform);
 			return dc;
 		}
 
@@ -3513,6 +3573,8 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (dc == null) return null;
 			AlneDex.Entities.Community.Tendering.BusinessTransactions.CUDStaticTermBusinessTransactionInput btInput = new AlneDex.Entities.Community.Tendering.BusinessTransactions.CUDStaticTermBusinessTransactionInput();
+			btInput.EntitiesToCreate = TransformDataContractListToCustomList<AlneDex.Entities.Community.Tendering.StaticTerm, AlneDex.Services.Community.Contracts.Tendering.StaticTermCreateDataContract>(dc.EntitiesToCreate, Transform);
+			btInput.EntitiesToUpdate = TransformDataContractListToCustomList<AlneDex.Entities.Community.Tendering.StaticTerm, AlneDex.Services.Community.Contracts.Tendering.StaticTermUpdateDataContract>(dc.EntitiesToUpdate, Transform);
 			btInput.EntitiesToDelete = Transform(dc.EntitiesToDelete);
 			return btInput;
 		}
@@ -3521,6 +3583,8 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (btOutput == null) return null;
 			AlneDex.Services.Community.Contracts.Tendering.CUDStaticTermResponseMessage dc = new AlneDex.Services.Community.Contracts.Tendering.CUDStaticTermResponseMessage();
+			dc.CreatedEntities = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Tendering.StaticTermDataContract, AlneDex.Entities.Community.Tendering.StaticTerm>(btOutput.CreatedEntities, Transform);
+			dc.UpdatedEntities = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Tendering.StaticTermDataContract, AlneDex.Entities.Community.Tendering.StaticTerm>(btOutput.UpdatedEntities, Transform);
 			return dc;
 		}
 
@@ -3528,6 +3592,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (btOutput == null) return null;
 			AlneDex.Services.Community.Contracts.Tendering.ContractNoticesFilteredByCategoriesResponseMessage dc = new AlneDex.Services.Community.Contracts.Tendering.ContractNoticesFilteredByCategoriesResponseMessage();
+			dc.ContractNotice = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Tendering.ContractNoticeGetByInterestFiltersQueryResultSetDataContract, AlneDex.Entities.Community.Tendering.ContractNoticeGetByInterestFiltersQueryResultSet>(btOutput.ContractNotice, Transform);
 			return dc;
 		}
 
@@ -3544,6 +3609,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (btOutput == null) return null;
 			AlneDex.Services.Community.Contracts.Tendering.GetContractNoticeDateByContractUniqueIdentifierAndContractUniqueNameResponseMessage dc = new AlneDex.Services.Community.Contracts.Tendering.GetContractNoticeDateByContractUniqueIdentifierAndContractUniqueNameResponseMessage();
+			dc.QueryResult = Transform(btOutput.QueryResult);
 			return dc;
 		}
 
@@ -3551,6 +3617,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (dc == null) return null;
 			AlneDex.Entities.Community.Tendering.BusinessTransactions.UncancelContractNoticeAfterPublishBusinessTransactionInput btInput = new AlneDex.Entities.Community.Tendering.BusinessTransactions.UncancelContractNoticeAfterPublishBusinessTransactionInput();
+			btInput.PreviousContractNoticeState = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(dc.PreviousContractNoticeState);
 			btInput.RequestUniqueIdentifier = dc.RequestUniqueIdentifier;
 			btInput.ContractNoticeCancelDataId = dc.ContractNoticeCancelDataId;
 			return btInput;
@@ -3560,6 +3627,8 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (dc == null) return null;
 			AlneDex.Entities.Community.Tendering.BusinessTransactions.PublishAmendmentBusinessTransactionInput btInput = new AlneDex.Entities.Community.Tendering.BusinessTransactions.PublishAmendmentBusinessTransactionInput();
+			btInput.Receipt = Fenlalio.CommonLibrary.Services.Implementation.Vortalreceiver.VortalreceiverServiceAdapter.Transform(dc.Receipt);
+			btInput.UpdatedContractNoticeSchedule = TransformDataContractListToCustomList<AlneDex.Entities.Community.Tendering.ContractNoticeDate, AlneDex.Services.Community.Contracts.Tendering.ContractNoticeDateDataContract>(dc.UpdatedContractNoticeSchedule, Transform);
 			btInput.ProcedureRequestUniqueIdentifier = dc.ProcedureRequestUniqueIdentifier;
 			btInput.RequestAmendmentUniqueIdentifier = dc.RequestAmendmentUniqueIdentifier;
 			btInput.NewQuestionnaire = dc.NewQuestionnaire;
@@ -3595,6 +3664,8 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (btOutput == null) return null;
 			AlneDex.Services.Community.Contracts.Tendering.CUDContractEnvelopeResponseMessage dc = new AlneDex.Services.Community.Contracts.Tendering.CUDContractEnvelopeResponseMessage();
+			dc.CreatedEntities = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Tendering.ContractEnvelopeDataContract, AlneDex.Entities.Community.Tendering.ContractEnvelope>(btOutput.CreatedEntities, Transform);
+			dc.UpdatedEntities = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Tendering.ContractEnvelopeDataContract, AlneDex.Entities.Community.Tendering.ContractEnvelope>(btOutput.UpdatedEntities, Transform);
 			return dc;
 		}
 
@@ -3634,6 +3705,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (btOutput == null) return null;
 			AlneDex.Services.Community.Contracts.Tendering.GetProcedureLabelsResponseMessage dc = new AlneDex.Services.Community.Contracts.Tendering.GetProcedureLabelsResponseMessage();
+			dc.QueryResult = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Tendering.GetProcedureLabelsQueryResultSetDataContract, AlneDex.Entities.Community.Tendering.GetProcedureLabelsQueryResultSet>(btOutput.QueryResult, Transform);
 			return dc;
 		}
 
@@ -3641,6 +3713,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (dc == null) return null;
 			AlneDex.Entities.Community.Tendering.BusinessTransactions.ContractNoticeAccessListSupplierExistsBusinessTransactionInput btInput = new AlneDex.Entities.Community.Tendering.BusinessTransactions.ContractNoticeAccessListSupplierExistsBusinessTransactionInput();
+			btInput.QueryParameters = Transform(dc.QueryParameters);
 			return btInput;
 		}
 
@@ -3648,6 +3721,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (btOutput == null) return null;
 			AlneDex.Services.Community.Contracts.Tendering.ContractNoticeAccessListSupplierExistsResponseMessage dc = new AlneDex.Services.Community.Contracts.Tendering.ContractNoticeAccessListSupplierExistsResponseMessage();
+			dc.QueryResult = Transform(btOutput.QueryResult);
 			return dc;
 		}
 
@@ -3655,6 +3729,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (dc == null) return null;
 			AlneDex.Entities.Community.Tendering.BusinessTransactions.GetNegotiationRoundNoticeByCodeInMarketplaceBusinessTransactionInput btInput = new AlneDex.Entities.Community.Tendering.BusinessTransactions.GetNegotiationRoundNoticeByCodeInMarketplaceBusinessTransactionInput();
+			btInput.QueryParameters = Transform(dc.QueryParameters);
 			return btInput;
 		}
 
@@ -3734,6 +3809,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (btOutput == null) return null;
 			AlneDex.Services.Community.Contracts.Tendering.GetCommunityReceiptResponseMessage dc = new AlneDex.Services.Community.Contracts.Tendering.GetCommunityReceiptResponseMessage();
+			dc.Receipt = Transform(btOutput.Receipt);
 			return dc;
 		}
 
@@ -3775,6 +3851,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (btOutput == null) return null;
 			AlneDex.Services.Community.Contracts.Tendering.GetContractNoticeCancelDataSupplierSideResponseMessage dc = new AlneDex.Services.Community.Contracts.Tendering.GetContractNoticeCancelDataSupplierSideResponseMessage();
+			dc.QueryResult = Transform(btOutput.QueryResult);
 			return dc;
 		}
 
@@ -3801,6 +3878,8 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (btOutput == null) return null;
 			AlneDex.Services.Community.Contracts.Tendering.UpdateContractNoticeSetRequestClosedForRepliesResponseMessage dc = new AlneDex.Services.Community.Contracts.Tendering.UpdateContractNoticeSetRequestClosedForRepliesResponseMessage();
+			dc.FailureMessage = Transform(btOutput.FailureMessage);
+			dc.PreviousState = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(btOutput.PreviousState);
 			dc.Success = btOutput.Success;
 			return dc;
 		}
@@ -3819,6 +3898,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (dc == null) return null;
 			AlneDex.Entities.Community.Tendering.BusinessTransactions.CUDReplyEnvelopeBusinessTransactionInput btInput = new AlneDex.Entities.Community.Tendering.BusinessTransactions.CUDReplyEnvelopeBusinessTransactionInput();
+			btInput.EntitiesToCreate = TransformDataContractListToCustomList<AlneDex.Entities.Community.Tendering.ReplyEnvelope, AlneDex.Services.Community.Contracts.Tendering.ReplyEnvelopeCreateDataContract>(dc.EntitiesToCreate, Transform);
 			btInput.EntitiesToUpdate = Transform(dc.EntitiesToUpdate);
 			btInput.EntitiesToDelete = Transform(dc.EntitiesToDelete);
 			return btInput;
@@ -3879,6 +3959,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (btOutput == null) return null;
 			AlneDex.Services.Community.Contracts.Tendering.GetContractNoticeStateByUniqueIdentifierResponseMessage dc = new AlneDex.Services.Community.Contracts.Tendering.GetContractNoticeStateByUniqueIdentifierResponseMessage();
+			dc.QueryResult = Transform(btOutput.QueryResult);
 			return dc;
 		}
 
@@ -3894,6 +3975,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (btOutput == null) return null;
 			AlneDex.Services.Community.Contracts.Tendering.GetContractNoticeDirectInvitationsByCompanyCodeResponseMessage dc = new AlneDex.Services.Community.Contracts.Tendering.GetContractNoticeDirectInvitationsByCompanyCodeResponseMessage();
+			dc.QueryResult = Transform(btOutput.QueryResult);
 			return dc;
 		}
 
@@ -3901,6 +3983,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (dc == null) return null;
 			AlneDex.Entities.Community.Tendering.BusinessTransactions.CUDAwardDetailBusinessTransactionInput btInput = new AlneDex.Entities.Community.Tendering.BusinessTransactions.CUDAwardDetailBusinessTransactionInput();
+			btInput.EntitiesToUpdate = TransformDataContractListToCustomList<AlneDex.Entities.Community.Tendering.AwardDetail, AlneDex.Services.Community.Contracts.Tendering.AwardDetailUpdateDataContract>(dc.EntitiesToUpdate, Transform);
 			btInput.EntitiesToCreate = Transform(dc.EntitiesToCreate);
 			btInput.EntitiesToDelete = Transform(dc.EntitiesToDelete);
 			return btInput;
@@ -3935,6 +4018,8 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (dc == null) return null;
 			AlneDex.Entities.Community.Tendering.BusinessTransactions.CUDDateTermBusinessTransactionInput btInput = new AlneDex.Entities.Community.Tendering.BusinessTransactions.CUDDateTermBusinessTransactionInput();
+			btInput.EntitiesToCreate = TransformDataContractListToCustomList<AlneDex.Entities.Community.Tendering.DateTerm, AlneDex.Services.Community.Contracts.Tendering.DateTermCreateDataContract>(dc.EntitiesToCreate, Transform);
+			btInput.EntitiesToUpdate = TransformDataContractListToCustomList<AlneDex.Entities.Community.Tendering.DateTerm, AlneDex.Services.Community.Contracts.Tendering.DateTermUpdateDataContract>(dc.EntitiesToUpdate, Transform);
 			btInput.EntitiesToDelete = Transform(dc.EntitiesToDelete);
 			return btInput;
 		}
@@ -3943,6 +4028,8 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (btOutput == null) return null;
 			AlneDex.Services.Community.Contracts.Tendering.CUDDateTermResponseMessage dc = new AlneDex.Services.Community.Contracts.Tendering.CUDDateTermResponseMessage();
+			dc.CreatedEntities = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Tendering.DateTermDataContract, AlneDex.Entities.Community.Tendering.DateTerm>(btOutput.CreatedEntities, Transform);
+			dc.UpdatedEntities = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Tendering.DateTermDataContract, AlneDex.Entities.Community.Tendering.DateTerm>(btOutput.UpdatedEntities, Transform);
 			return dc;
 		}
 
@@ -3985,6 +4072,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (btOutput == null) return null;
 			AlneDex.Services.Community.Contracts.Tendering.GetReplyDocumentsByRequestReferenceResponseMessage dc = new AlneDex.Services.Community.Contracts.Tendering.GetReplyDocumentsByRequestReferenceResponseMessage();
+			dc.QueryResult = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Tendering.GetReplyDocumentsByRequestReferenceQueryResultSetDataContract, AlneDex.Entities.Community.Tendering.GetReplyDocumentsByRequestReferenceQueryResultSet>(btOutput.QueryResult, Transform);
 			return dc;
 		}
 
@@ -4051,6 +4139,8 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (btOutput == null) return null;
 			AlneDex.Services.Community.Contracts.Tendering.CUDContractSupplierBankInformationResponseMessage dc = new AlneDex.Services.Community.Contracts.Tendering.CUDContractSupplierBankInformationResponseMessage();
+			dc.CreatedEntities = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Tendering.ContractSupplierBankInformationDataContract, AlneDex.Entities.Community.Tendering.ContractSupplierBankInformation>(btOutput.CreatedEntities, Transform);
+			dc.UpdatedEntities = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Tendering.ContractSupplierBankInformationDataContract, AlneDex.Entities.Community.Tendering.ContractSupplierBankInformation>(btOutput.UpdatedEntities, Transform);
 			return dc;
 		}
 
@@ -4070,6 +4160,11 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (btOutput == null) return null;
 			AlneDex.Services.Community.Contracts.Tendering.InitHolidayManagementBulkActionModelResponseMessage dc = new AlneDex.Services.Community.Contracts.Tendering.InitHolidayManagementBulkActionModelResponseMessage();
+			dc.CustomQueryColumns = Transform(btOutput.CustomQueryColumns);
+			dc.CustomQueryResult = Transform(btOutput.CustomQueryResult);
+			dc.ExtraFolders = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(btOutput.ExtraFolders);
+			dc.MatchingResult = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Tendering.HolidayIndexedSearchQueryResultSetDataContract, AlneDex.Entities.Community.Tendering.HolidayIndexedSearchQueryResultSet>(btOutput.MatchingResult, Transform);
+			dc.SelectedFolder = AlneDex.Services.Community.Implementation.Videotutorial.VideotutorialServiceAdapter.Transform(btOutput.SelectedFolder);
 			dc.SearchCriteria = Transform(btOutput.SearchCriteria);
 			dc.DisplayAdvancedParams = btOutput.DisplayAdvancedParams;
 			dc.SearchExecuted = btOutput.SearchExecuted;
@@ -4170,6 +4265,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (btOutput == null) return null;
 			AlneDex.Services.Community.Contracts.Tendering.InitContractExecutionPlanEditModelResponseMessage dc = new AlneDex.Services.Community.Contracts.Tendering.InitContractExecutionPlanEditModelResponseMessage();
+			dc.SelectedBusinessItemLines = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Tendering.GetItemLinesByContractDetailIdQueryResultSetDataContract, AlneDex.Services.Community.Contracts.Tendering.GetItemLinesByContractDetailIdQueryResultSetDataContract>(btOutput.SelectedBusinessItemLines, v => v);
 			dc.CurrentPlan = Transform(btOutput.CurrentPlan);
 			dc.DataSheetId = btOutput.DataSheetId;
 			dc.DataSheetIdentifier = btOutput.DataSheetIdentifier;
@@ -4186,6 +4282,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (btOutput == null) return null;
 			AlneDex.Services.Community.Contracts.Tendering.StaticTermGetByIdResponseMessage dc = new AlneDex.Services.Community.Contracts.Tendering.StaticTermGetByIdResponseMessage();
+			dc.QueryResult = Transform(btOutput.QueryResult);
 			return dc;
 		}
 
@@ -4228,6 +4325,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (btOutput == null) return null;
 			AlneDex.Services.Community.Contracts.Tendering.GetAttestationDocumentsByProcurementContractReferenceResponseMessage dc = new AlneDex.Services.Community.Contracts.Tendering.GetAttestationDocumentsByProcurementContractReferenceResponseMessage();
+			dc.QueryResult = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Tendering.GetAttestationDocumentsByProcurementContractReferenceQueryResultSetDataContract, AlneDex.Entities.Community.Tendering.GetAttestationDocumentsByProcurementContractReferenceQueryResultSet>(btOutput.QueryResult, Transform);
 			return dc;
 		}
 
@@ -4268,6 +4366,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (dc == null) return null;
 			AlneDex.Entities.Community.Tendering.BusinessTransactions.ContractNoticeGetUniqueIdentifiersBetweenDueDateForRepliesBusinessTransactionInput btInput = new AlneDex.Entities.Community.Tendering.BusinessTransactions.ContractNoticeGetUniqueIdentifiersBetweenDueDateForRepliesBusinessTransactionInput();
+			btInput.QueryParameters = Transform(dc.QueryParameters);
 			return btInput;
 		}
 
@@ -4301,6 +4400,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (dc == null) return null;
 			AlneDex.Entities.Community.Tendering.BusinessTransactions.CUDOpportunitiesWidgetConfigBusinessTransactionInput btInput = new AlneDex.Entities.Community.Tendering.BusinessTransactions.CUDOpportunitiesWidgetConfigBusinessTransactionInput();
+			btInput.EntitiesToUpdate = TransformDataContractListToCustomList<AlneDex.Entities.Community.Tendering.OpportunitiesWidgetConfig, AlneDex.Services.Community.Contracts.Tendering.OpportunitiesWidgetConfigUpdateDataContract>(dc.EntitiesToUpdate, Transform);
 			btInput.EntitiesToCreate = Transform(dc.EntitiesToCreate);
 			btInput.EntitiesToDelete = Transform(dc.EntitiesToDelete);
 			return btInput;
@@ -4310,6 +4410,8 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (btOutput == null) return null;
 			AlneDex.Services.Community.Contracts.Tendering.CUDOpportunitiesWidgetConfigResponseMessage dc = new AlneDex.Services.Community.Contracts.Tendering.CUDOpportunitiesWidgetConfigResponseMessage();
+			dc.CreatedEntities = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Tendering.OpportunitiesWidgetConfigDataContract, AlneDex.Entities.Community.Tendering.OpportunitiesWidgetConfig>(btOutput.CreatedEntities, Transform);
+			dc.UpdatedEntities = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Tendering.OpportunitiesWidgetConfigDataContract, AlneDex.Entities.Community.Tendering.OpportunitiesWidgetConfig>(btOutput.UpdatedEntities, Transform);
 			return dc;
 		}
 
@@ -4317,6 +4419,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (dc == null) return null;
 			AlneDex.Entities.Community.Tendering.BusinessTransactions.GetPublicMessagesInContractNoticeBusinessTransactionInput btInput = new AlneDex.Entities.Community.Tendering.BusinessTransactions.GetPublicMessagesInContractNoticeBusinessTransactionInput();
+			btInput.QueryParameters = Transform(dc.QueryParameters);
 			return btInput;
 		}
 
@@ -4324,6 +4427,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (btOutput == null) return null;
 			AlneDex.Services.Community.Contracts.Tendering.GetPublicMessagesInContractNoticeResponseMessage dc = new AlneDex.Services.Community.Contracts.Tendering.GetPublicMessagesInContractNoticeResponseMessage();
+			dc.QueryResult = TransformEntityListToDataContractList<Fenlalio.CommonLibrary.Services.Contracts.Messages.MessageDataContract, Fenlalio.CommonLibrary.Entities.Messages.Message>(btOutput.QueryResult, Fenlalio.CommonLibrary.Services.Implementation.Messages.MessagesServiceAdapter.Transform);
 			return dc;
 		}
 
@@ -4331,6 +4435,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (btOutput == null) return null;
 			AlneDex.Services.Community.Contracts.Tendering.GetProcedureBiddersRepliesListItemByIdResponseMessage dc = new AlneDex.Services.Community.Contracts.Tendering.GetProcedureBiddersRepliesListItemByIdResponseMessage();
+			dc.QueryResult = Transform(btOutput.QueryResult);
 			return dc;
 		}
 
@@ -4367,6 +4472,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (btOutput == null) return null;
 			AlneDex.Services.Community.Contracts.Tendering.GetContractExecutionPlansByContractDetailIdResponseMessage dc = new AlneDex.Services.Community.Contracts.Tendering.GetContractExecutionPlansByContractDetailIdResponseMessage();
+			dc.QueryResult = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Tendering.GetContractExecutionPlansByContractDetailIdQueryResultSetDataContract, AlneDex.Entities.Community.Tendering.GetContractExecutionPlansByContractDetailIdQueryResultSet>(btOutput.QueryResult, Transform);
 			return dc;
 		}
 
@@ -4410,6 +4516,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (dc == null) return null;
 			AlneDex.Entities.Community.Tendering.BusinessTransactions.GetPublicContractNoticeBusinessTransactionInput btInput = new AlneDex.Entities.Community.Tendering.BusinessTransactions.GetPublicContractNoticeBusinessTransactionInput();
+			btInput.QueryParameters = Transform(dc.QueryParameters);
 			return btInput;
 		}
 
@@ -4441,6 +4548,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (dc == null) return null;
 			AlneDex.Entities.Community.Tendering.BusinessTransactions.ContractNoticeWidgetOpportunitiesBusinessTransactionInput btInput = new AlneDex.Entities.Community.Tendering.BusinessTransactions.ContractNoticeWidgetOpportunitiesBusinessTransactionInput();
+			btInput.QueryParameters = Transform(dc.QueryParameters);
 			return btInput;
 		}
 
@@ -4448,6 +4556,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (btOutput == null) return null;
 			AlneDex.Services.Community.Contracts.Tendering.ContractNoticeWidgetOpportunitiesResponseMessage dc = new AlneDex.Services.Community.Contracts.Tendering.ContractNoticeWidgetOpportunitiesResponseMessage();
+			dc.QueryResult = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Tendering.ContractNoticeWidgetOpportunitiesQueryResultSetDataContract, AlneDex.Entities.Community.Tendering.ContractNoticeWidgetOpportunitiesQueryResultSet>(btOutput.QueryResult, Transform);
 			return dc;
 		}
 
@@ -4455,6 +4564,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (btOutput == null) return null;
 			AlneDex.Services.Community.Contracts.Tendering.GetContractNoticeOpportunitiesByCategoryByCompanyResponseMessage dc = new AlneDex.Services.Community.Contracts.Tendering.GetContractNoticeOpportunitiesByCategoryByCompanyResponseMessage();
+			dc.QueryResult = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Tendering.GetContractNoticeOpportunitiesByCategoryByCompanyQueryResultSetDataContract, AlneDex.Entities.Community.Tendering.GetContractNoticeOpportunitiesByCategoryByCompanyQueryResultSet>(btOutput.QueryResult, Transform);
 			return dc;
 		}
 
@@ -4506,6 +4616,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (btOutput == null) return null;
 			AlneDex.Services.Community.Contracts.Tendering.GetContractNoticeDatesByContractUniqueIdentifierResponseMessage dc = new AlneDex.Services.Community.Contracts.Tendering.GetContractNoticeDatesByContractUniqueIdentifierResponseMessage();
+			dc.QueryResult = Transform(btOutput.QueryResult);
 			return dc;
 		}
 
@@ -4513,6 +4624,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (btOutput == null) return null;
 			AlneDex.Services.Community.Contracts.Tendering.GetHolidaysByDateResponseMessage dc = new AlneDex.Services.Community.Contracts.Tendering.GetHolidaysByDateResponseMessage();
+			dc.QueryResult = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Tendering.HolidayDataContract, AlneDex.Entities.Community.Tendering.Holiday>(btOutput.QueryResult, Transform);
 			return dc;
 		}
 
@@ -4520,6 +4632,8 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (dc == null) return null;
 			AlneDex.Entities.Community.Tendering.BusinessTransactions.CUDContractExecutionPlanItemLineBusinessTransactionInput btInput = new AlneDex.Entities.Community.Tendering.BusinessTransactions.CUDContractExecutionPlanItemLineBusinessTransactionInput();
+			btInput.EntitiesToCreate = TransformDataContractListToCustomList<AlneDex.Entities.Community.Tendering.ContractExecutionPlanItemLine, AlneDex.Services.Community.Contracts.Tendering.ContractExecutionPlanItemLineCreateDataContract>(dc.EntitiesToCreate, Transform);
+			btInput.EntitiesToUpdate = TransformDataContractListToCustomList<AlneDex.Entities.Community.Tendering.ContractExecutionPlanItemLine, AlneDex.Services.Community.Contracts.Tendering.ContractExecutionPlanItemLineUpdateDataContract>(dc.EntitiesToUpdate, Transform);
 			btInput.EntitiesToDelete = Transform(dc.EntitiesToDelete);
 			return btInput;
 		}
@@ -4528,6 +4642,8 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (btOutput == null) return null;
 			AlneDex.Services.Community.Contracts.Tendering.CUDContractExecutionPlanItemLineResponseMessage dc = new AlneDex.Services.Community.Contracts.Tendering.CUDContractExecutionPlanItemLineResponseMessage();
+			dc.CreatedEntities = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Tendering.ContractExecutionPlanItemLineDataContract, AlneDex.Entities.Community.Tendering.ContractExecutionPlanItemLine>(btOutput.CreatedEntities, Transform);
+			dc.UpdatedEntities = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Tendering.ContractExecutionPlanItemLineDataContract, AlneDex.Entities.Community.Tendering.ContractExecutionPlanItemLine>(btOutput.UpdatedEntities, Transform);
 			return dc;
 		}
 
@@ -4535,6 +4651,8 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (dc == null) return null;
 			AlneDex.Entities.Community.Tendering.BusinessTransactions.CUDPublicityAmendmentBusinessTransactionInput btInput = new AlneDex.Entities.Community.Tendering.BusinessTransactions.CUDPublicityAmendmentBusinessTransactionInput();
+			btInput.EntitiesToCreate = TransformDataContractListToCustomList<AlneDex.Entities.Community.Tendering.PublicityAmendment, AlneDex.Services.Community.Contracts.Tendering.PublicityAmendmentCreateDataContract>(dc.EntitiesToCreate, Transform);
+			btInput.EntitiesToUpdate = TransformDataContractListToCustomList<AlneDex.Entities.Community.Tendering.PublicityAmendment, AlneDex.Services.Community.Contracts.Tendering.PublicityAmendmentUpdateDataContract>(dc.EntitiesToUpdate, Transform);
 			btInput.EntitiesToDelete = Transform(dc.EntitiesToDelete);
 			return btInput;
 		}
@@ -4543,6 +4661,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (btOutput == null) return null;
 			AlneDex.Services.Community.Contracts.Tendering.ContractNoticeOpportunitiesWidgetSearchResponseMessage dc = new AlneDex.Services.Community.Contracts.Tendering.ContractNoticeOpportunitiesWidgetSearchResponseMessage();
+			dc.QueryResult = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Tendering.ContractNoticeOpportunitiesWidgetSearchQueryResultSetDataContract, AlneDex.Entities.Community.Tendering.ContractNoticeOpportunitiesWidgetSearchQueryResultSet>(btOutput.QueryResult, Transform);
 			return dc;
 		}
 
@@ -4576,6 +4695,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (btOutput == null) return null;
 			AlneDex.Services.Community.Contracts.Tendering.GetContractNoticePossibleOpportunitiesByCompanyResponseMessage dc = new AlneDex.Services.Community.Contracts.Tendering.GetContractNoticePossibleOpportunitiesByCompanyResponseMessage();
+			dc.QueryResult = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Tendering.GetContractNoticePossibleOpportunitiesByCompanyQueryResultSetDataContract, AlneDex.Entities.Community.Tendering.GetContractNoticePossibleOpportunitiesByCompanyQueryResultSet>(btOutput.QueryResult, Transform);
 			return dc;
 		}
 
@@ -4583,6 +4703,8 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (dc == null) return null;
 			AlneDex.Entities.Community.Tendering.BusinessTransactions.CUDHolidayBusinessTransactionInput btInput = new AlneDex.Entities.Community.Tendering.BusinessTransactions.CUDHolidayBusinessTransactionInput();
+			btInput.EntitiesToCreate = TransformDataContractListToCustomList<AlneDex.Entities.Community.Tendering.Holiday, AlneDex.Services.Community.Contracts.Tendering.HolidayCreateDataContract>(dc.EntitiesToCreate, Transform);
+			btInput.EntitiesToUpdate = TransformDataContractListToCustomList<AlneDex.Entities.Community.Tendering.Holiday, AlneDex.Services.Community.Contracts.Tendering.HolidayUpdateDataContract>(dc.EntitiesToUpdate, Transform);
 			btInput.EntitiesToDelete = Transform(dc.EntitiesToDelete);
 			return btInput;
 		}
@@ -4591,6 +4713,8 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (btOutput == null) return null;
 			AlneDex.Services.Community.Contracts.Tendering.CUDHolidayResponseMessage dc = new AlneDex.Services.Community.Contracts.Tendering.CUDHolidayResponseMessage();
+			dc.CreatedEntities = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Tendering.HolidayDataContract, AlneDex.Entities.Community.Tendering.Holiday>(btOutput.CreatedEntities, Transform);
+			dc.UpdatedEntities = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Tendering.HolidayDataContract, AlneDex.Entities.Community.Tendering.Holiday>(btOutput.UpdatedEntities, Transform);
 			return dc;
 		}
 
@@ -4598,6 +4722,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (dc == null) return null;
 			AlneDex.Entities.Community.Tendering.BusinessTransactions.CUDPPCatalogBusinessTransactionInput btInput = new AlneDex.Entities.Community.Tendering.BusinessTransactions.CUDPPCatalogBusinessTransactionInput();
+			btInput.EntitiesToCreate = TransformDataContractListToCustomList<AlneDex.Entities.Community.Tendering.PPCatalog, AlneDex.Services.Community.Contracts.Tendering.PPCatalogCreateDataContract>(dc.EntitiesToCreate, Transform);
 			btInput.EntitiesToUpdate = Transform(dc.EntitiesToUpdate);
 			btInput.EntitiesToDelete = Transform(dc.EntitiesToDelete);
 			return btInput;
@@ -4607,6 +4732,8 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (btOutput == null) return null;
 			AlneDex.Services.Community.Contracts.Tendering.CUDPPCatalogResponseMessage dc = new AlneDex.Services.Community.Contracts.Tendering.CUDPPCatalogResponseMessage();
+			dc.CreatedEntities = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Tendering.PPCatalogDataContract, AlneDex.Entities.Community.Tendering.PPCatalog>(btOutput.CreatedEntities, Transform);
+			dc.UpdatedEntities = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Tendering.PPCatalogDataContract, AlneDex.Entities.Community.Tendering.PPCatalog>(btOutput.UpdatedEntities, Transform);
 			return dc;
 		}
 
@@ -4614,6 +4741,8 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (dc == null) return null;
 			AlneDex.Entities.Community.Tendering.BusinessTransactions.SendPublishedProcedureInterestedListToContractNoticeBusinessTransactionInput btInput = new AlneDex.Entities.Community.Tendering.BusinessTransactions.SendPublishedProcedureInterestedListToContractNoticeBusinessTransactionInput();
+			btInput.ListItems = TransformDataContractListToCustomList<AlneDex.Entities.Community.Tendering.PublishedProcedureInterestedListItem, AlneDex.Services.Community.Contracts.Tendering.PublishedProcedureInterestedListItemDataContract>(dc.ListItems, Transform);
+			btInput.ProcedureInterestedList = Transform(dc.ProcedureInterestedList);
 			btInput.RequestUniqueIdentifier = dc.RequestUniqueIdentifier;
 			btInput.CanceledInterest = Transform(dc.CanceledInterest);
 			return btInput;
@@ -4632,6 +4761,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (btOutput == null) return null;
 			AlneDex.Services.Community.Contracts.Tendering.GetMessagesDocumentsByRequestReferenceResponseMessage dc = new AlneDex.Services.Community.Contracts.Tendering.GetMessagesDocumentsByRequestReferenceResponseMessage();
+			dc.QueryResult = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Tendering.GetMessagesDocumentsByRequestReferenceQueryResultSetDataContract, AlneDex.Entities.Community.Tendering.GetMessagesDocumentsByRequestReferenceQueryResultSet>(btOutput.QueryResult, Transform);
 			return dc;
 		}
 
@@ -4684,6 +4814,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (btOutput == null) return null;
 			AlneDex.Services.Community.Contracts.Tendering.InitSupplierWarrantyViewModelResponseMessage dc = new AlneDex.Services.Community.Contracts.Tendering.InitSupplierWarrantyViewModelResponseMessage();
+			dc.FiduciaryEntitiesChoices = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.SupportData.FiduciaryEntityDataContract, AlneDex.Services.Community.Contracts.SupportData.FiduciaryEntityDataContract>(btOutput.FiduciaryEntitiesChoices, v => v);
 			dc.IsFromMarketplace = btOutput.IsFromMarketplace;
 			dc.CurrentWarranty = Transform(btOutput.CurrentWarranty);
 			dc.WarrantyPurposesAuxList = Transform(btOutput.WarrantyPurposesAuxList);
@@ -4761,6 +4892,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (dc == null) return null;
 			AlneDex.Entities.Community.Tendering.BusinessTransactions.CUDAwardReportDocumentDetailBusinessTransactionInput btInput = new AlneDex.Entities.Community.Tendering.BusinessTransactions.CUDAwardReportDocumentDetailBusinessTransactionInput();
+			btInput.EntitiesToUpdate = TransformDataContractListToCustomList<AlneDex.Entities.Community.Tendering.AwardReportDocumentDetail, AlneDex.Services.Community.Contracts.Tendering.AwardReportDocumentDetailUpdateDataContract>(dc.EntitiesToUpdate, Transform);
 			btInput.EntitiesToCreate = Transform(dc.EntitiesToCreate);
 			btInput.EntitiesToDelete = Transform(dc.EntitiesToDelete);
 			return btInput;
@@ -4787,6 +4919,8 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (btOutput == null) return null;
 			AlneDex.Services.Community.Contracts.Tendering.GetContractNoticeGeneralPublicMessagesResponseMessage dc = new AlneDex.Services.Community.Contracts.Tendering.GetContractNoticeGeneralPublicMessagesResponseMessage();
+			dc.MessagesAttachments = TransformEntityListToDataContractList<Fenlalio.CommonLibrary.Services.Contracts.Messages.MessageAttachsDataContract, Fenlalio.CommonLibrary.Entities.Messages.MessageAttachs>(btOutput.MessagesAttachments, Transform);
+			dc.MessagesList = TransformEntityListToDataContractList<Fenlalio.CommonLibrary.Services.Contracts.Messages.MessageDataContract, Fenlalio.CommonLibrary.Entities.Messages.Message>(btOutput.MessagesList, Fenlalio.CommonLibrary.Services.Implementation.Messages.MessagesServiceAdapter.Transform);
 			return dc;
 		}
 
@@ -4827,6 +4961,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (btOutput == null) return null;
 			AlneDex.Services.Community.Contracts.Tendering.GetContractNoticeModelByRequestUniqueIdentifierResponseMessage dc = new AlneDex.Services.Community.Contracts.Tendering.GetContractNoticeModelByRequestUniqueIdentifierResponseMessage();
+			dc.QueryResult = Transform(btOutput.QueryResult);
 			return dc;
 		}
 
@@ -4843,6 +4978,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (btOutput == null) return null;
 			AlneDex.Services.Community.Contracts.Tendering.RetroCompatibilityGetContractNoticeRequestDocUniqueNameForUniqueIdentifierResponseMessage dc = new AlneDex.Services.Community.Contracts.Tendering.RetroCompatibilityGetContractNoticeRequestDocUniqueNameForUniqueIdentifierResponseMessage();
+			dc.QueryResult = Transform(btOutput.QueryResult);
 			return dc;
 		}
 
@@ -4867,6 +5003,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (dc == null) return null;
 			AlneDex.Entities.Community.Tendering.BusinessTransactions.NotifyInvitedSuppliersBusinessTransactionInput btInput = new AlneDex.Entities.Community.Tendering.BusinessTransactions.NotifyInvitedSuppliersBusinessTransactionInput();
+			btInput.AddedParties = TransformDataContractListToCustomList<AlneDex.Entities.Community.Tendering.Party, AlneDex.Services.Community.Contracts.Tendering.PartyDataContract>(dc.AddedParties, Transform);
 			btInput.ContractNotice = Transform(dc.ContractNotice);
 			btInput.ContractNoticeUniqueIdentifier = dc.ContractNoticeUniqueIdentifier;
 			btInput.LegalFrameworkCountryCode = dc.LegalFrameworkCountryCode;
@@ -4890,6 +5027,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (dc == null) return null;
 			AlneDex.Entities.Community.Tendering.BusinessTransactions.GetContractNoticeRefByRequestUniqueIdentifierBusinessTransactionInput btInput = new AlneDex.Entities.Community.Tendering.BusinessTransactions.GetContractNoticeRefByRequestUniqueIdentifierBusinessTransactionInput();
+			btInput.QueryParameters = Transform(dc.QueryParameters);
 			return btInput;
 		}
 
@@ -4939,6 +5077,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (btOutput == null) return null;
 			AlneDex.Services.Community.Contracts.Tendering.ContractNoticeGetByInterestFiltersResponseMessage dc = new AlneDex.Services.Community.Contracts.Tendering.ContractNoticeGetByInterestFiltersResponseMessage();
+			dc.QueryResult = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Tendering.ContractNoticeGetByInterestFiltersQueryResultSetDataContract, AlneDex.Entities.Community.Tendering.ContractNoticeGetByInterestFiltersQueryResultSet>(btOutput.QueryResult, Transform);
 			return dc;
 		}
 
@@ -4955,6 +5094,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (btOutput == null) return null;
 			AlneDex.Services.Community.Contracts.Tendering.GetContractNoticeRequiredEnvelopesResponseMessage dc = new AlneDex.Services.Community.Contracts.Tendering.GetContractNoticeRequiredEnvelopesResponseMessage();
+			dc.QueryResult = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Tendering.ContractEnvelopeDataContract, AlneDex.Entities.Community.Tendering.ContractEnvelope>(btOutput.QueryResult, Transform);
 			return dc;
 		}
 
@@ -5003,6 +5143,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (dc == null) return null;
 			AlneDex.Entities.Community.Tendering.BusinessTransactions.CUDAuctionDescriptionUserAttributeBusinessTransactionInput btInput = new AlneDex.Entities.Community.Tendering.BusinessTransactions.CUDAuctionDescriptionUserAttributeBusinessTransactionInput();
+			btInput.EntitiesToCreate = TransformDataContractListToCustomList<AlneDex.Entities.Community.Tendering.AuctionDescriptionUserAttribute, AlneDex.Services.Community.Contracts.Tendering.AuctionDescriptionUserAttributeCreateDataContract>(dc.EntitiesToCreate, Transform);
 			btInput.EntitiesToUpdate = Transform(dc.EntitiesToUpdate);
 			btInput.EntitiesToDelete = Transform(dc.EntitiesToDelete);
 			return btInput;
@@ -5012,6 +5153,8 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (btOutput == null) return null;
 			AlneDex.Services.Community.Contracts.Tendering.CUDAuctionDescriptionUserAttributeResponseMessage dc = new AlneDex.Services.Community.Contracts.Tendering.CUDAuctionDescriptionUserAttributeResponseMessage();
+			dc.CreatedEntities = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Tendering.AuctionDescriptionUserAttributeDataContract, AlneDex.Entities.Community.Tendering.AuctionDescriptionUserAttribute>(btOutput.CreatedEntities, Transform);
+			dc.UpdatedEntities = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Tendering.AuctionDescriptionUserAttributeDataContract, AlneDex.Entities.Community.Tendering.AuctionDescriptionUserAttribute>(btOutput.UpdatedEntities, Transform);
 			return dc;
 		}
 
@@ -5029,6 +5172,8 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (btOutput == null) return null;
 			AlneDex.Services.Community.Contracts.Tendering.InitHolidayQuickPreviewModelResponseMessage dc = new AlneDex.Services.Community.Contracts.Tendering.InitHolidayQuickPreviewModelResponseMessage();
+			dc.CurrentHoliday = Transform(btOutput.CurrentHoliday);
+			dc.CurrentHolidayList = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Tendering.HolidayDataContract, AlneDex.Entities.Community.Tendering.Holiday>(btOutput.CurrentHolidayList, Transform);
 			dc.prevCtxUrl = btOutput.prevCtxUrl;
 			dc.CurrentPage = btOutput.CurrentPage;
 			dc.ViewMode = btOutput.ViewMode;
@@ -5065,6 +5210,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (btOutput == null) return null;
 			AlneDex.Services.Community.Contracts.Tendering.ContractNoticesTotalCountResponseMessage dc = new AlneDex.Services.Community.Contracts.Tendering.ContractNoticesTotalCountResponseMessage();
+			dc.QueryResult = Transform(btOutput.QueryResult);
 			return dc;
 		}
 
@@ -5093,6 +5239,10 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (btOutput == null) return null;
 			AlneDex.Services.Community.Contracts.Tendering.InitPageRedirectionManagementBulkActionModelResponseMessage dc = new AlneDex.Services.Community.Contracts.Tendering.InitPageRedirectionManagementBulkActionModelResponseMessage();
+			dc.CustomQueryColumns = Transform(btOutput.CustomQueryColumns);
+			dc.CustomQueryResult = Transform(btOutput.CustomQueryResult);
+			dc.ExtraFolders = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(btOutput.ExtraFolders);
+			dc.SelectedFolder = AlneDex.Services.Community.Implementation.Videotutorial.VideotutorialServiceAdapter.Transform(btOutput.SelectedFolder);
 			dc.MatchingResult = Transform(btOutput.MatchingResult);
 			dc.SearchCriteria = Transform(btOutput.SearchCriteria);
 			dc.DisplayAdvancedParams = btOutput.DisplayAdvancedParams;
@@ -5111,6 +5261,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (btOutput == null) return null;
 			AlneDex.Services.Community.Contracts.Tendering.ContractNoticePublicSearchResponseMessage dc = new AlneDex.Services.Community.Contracts.Tendering.ContractNoticePublicSearchResponseMessage();
+			dc.QueryResult = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Tendering.ContractNoticePublicSearchQueryResultSetDataContract, AlneDex.Entities.Community.Tendering.ContractNoticePublicSearchQueryResultSet>(btOutput.QueryResult, Transform);
 			return dc;
 		}
 
@@ -5127,6 +5278,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (btOutput == null) return null;
 			AlneDex.Services.Community.Contracts.Tendering.GetContractNoticeOpportunitiesByCompanyCodeCounterResponseMessage dc = new AlneDex.Services.Community.Contracts.Tendering.GetContractNoticeOpportunitiesByCompanyCodeCounterResponseMessage();
+			dc.QueryResult = Transform(btOutput.QueryResult);
 			return dc;
 		}
 
@@ -5134,6 +5286,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (dc == null) return null;
 			AlneDex.Entities.Community.Tendering.BusinessTransactions.PlanedAcquisitionsSupplierCountBusinessTransactionInput btInput = new AlneDex.Entities.Community.Tendering.BusinessTransactions.PlanedAcquisitionsSupplierCountBusinessTransactionInput();
+			btInput.QueryParameters = Transform(dc.QueryParameters);
 			return btInput;
 		}
 
@@ -5193,6 +5346,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (dc == null) return null;
 			AlneDex.Entities.Community.Tendering.BusinessTransactions.SendEnvelopeInfoToContractNoticeBusinessTransactionInput btInput = new AlneDex.Entities.Community.Tendering.BusinessTransactions.SendEnvelopeInfoToContractNoticeBusinessTransactionInput();
+			btInput.EnvelopesList = TransformDataContractListToCustomList<AlneDex.Entities.Community.Tendering.ContractNoticeDeliveredEnvelope, AlneDex.Services.Community.Contracts.Tendering.ContractNoticeDeliveredEnvelopeDataContract>(dc.EnvelopesList, Transform);
 			return btInput;
 		}
 
@@ -5217,6 +5371,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (btOutput == null) return null;
 			AlneDex.Services.Community.Contracts.Tendering.InitPageRedirectionEditModelResponseMessage dc = new AlneDex.Services.Community.Contracts.Tendering.InitPageRedirectionEditModelResponseMessage();
+			dc.RecurrenceTypeEnumList = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Tendering.RecurrenceTypeDataContract, AlneDex.Entities.Community.Tendering.RecurrenceTypeEnum>(btOutput.RecurrenceTypeEnumList, Transform);
 			dc.CurrentPageRedirection = Transform(btOutput.CurrentPageRedirection);
 			dc.RedirectionScopeTypeEnumList = Transform(btOutput.RedirectionScopeTypeEnumList);
 			dc.LastActiveUntil = btOutput.LastActiveUntil;
@@ -5245,6 +5400,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (dc == null) return null;
 			AlneDex.Entities.Community.Tendering.BusinessTransactions.PersistBTLogListBusinessTransactionInput btInput = new AlneDex.Entities.Community.Tendering.BusinessTransactions.PersistBTLogListBusinessTransactionInput();
+			btInput.BTLogs = TransformDataContractListToCustomList<Fenlalio.CommonLibrary.Entities.Logging.BTLog, Fenlalio.CommonLibrary.Services.Contracts.Logging.BTLogDataContract>(dc.BTLogs, Transform);
 			return btInput;
 		}
 
@@ -5277,6 +5433,8 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (btOutput == null) return null;
 			AlneDex.Services.Community.Contracts.Tendering.InitContractNoticeViewModelResponseMessage dc = new AlneDex.Services.Community.Contracts.Tendering.InitContractNoticeViewModelResponseMessage();
+			dc.AwardDocuments = TransformEntityListToDataContractList<Fenlalio.CommonLibrary.Services.Contracts.Documents.DocumentDataContract, Fenlalio.CommonLibrary.Services.Contracts.Documents.DocumentDataContract>(btOutput.AwardDocuments, v => v);
+			dc.CurrentCategory = AlneDex.Services.Community.Implementation.Categories.CategoriesServiceAdapter.Transform(btOutput.CurrentCategory);
 			dc.CurrentNotice = Transform(btOutput.CurrentNotice);
 			dc.CanReadContractNotice = btOutput.CanReadContractNotice;
 			dc.RelatedAwards = Transform(btOutput.RelatedAwards);
@@ -5330,6 +5488,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (btOutput == null) return null;
 			AlneDex.Services.Community.Contracts.Tendering.PPCatalogGetAllResponseMessage dc = new AlneDex.Services.Community.Contracts.Tendering.PPCatalogGetAllResponseMessage();
+			dc.QueryResult = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Tendering.PPCatalogDataContract, AlneDex.Entities.Community.Tendering.PPCatalog>(btOutput.QueryResult, Transform);
 			return dc;
 		}
 
@@ -5345,6 +5504,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (btOutput == null) return null;
 			AlneDex.Services.Community.Contracts.Tendering.GetActivePageRedirectionResponseMessage dc = new AlneDex.Services.Community.Contracts.Tendering.GetActivePageRedirectionResponseMessage();
+			dc.QueryResult = Transform(btOutput.QueryResult);
 			return dc;
 		}
 
@@ -5369,6 +5529,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (dc == null) return null;
 			AlneDex.Entities.Community.Tendering.BusinessTransactions.UpdateContractNoticeStateBusinessTransactionInput btInput = new AlneDex.Entities.Community.Tendering.BusinessTransactions.UpdateContractNoticeStateBusinessTransactionInput();
+			btInput.NewState = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(dc.NewState);
 			btInput.RequestUniqueIdentifier = dc.RequestUniqueIdentifier;
 			btInput.GetAuditFields = dc.GetAuditFields;
 			return btInput;
@@ -5404,6 +5565,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (btOutput == null) return null;
 			AlneDex.Services.Community.Contracts.Tendering.ContractSupplierBankInformationGetByUniqueIdentifierResponseMessage dc = new AlneDex.Services.Community.Contracts.Tendering.ContractSupplierBankInformationGetByUniqueIdentifierResponseMessage();
+			dc.QueryResult = Transform(btOutput.QueryResult);
 			return dc;
 		}
 
@@ -5419,6 +5581,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (dc == null) return null;
 			AlneDex.Entities.Community.Tendering.BusinessTransactions.CUDAuctionRoundUserAttributeBusinessTransactionInput btInput = new AlneDex.Entities.Community.Tendering.BusinessTransactions.CUDAuctionRoundUserAttributeBusinessTransactionInput();
+			btInput.EntitiesToUpdate = TransformDataContractListToCustomList<AlneDex.Entities.Community.Tendering.AuctionRoundUserAttribute, AlneDex.Services.Community.Contracts.Tendering.AuctionRoundUserAttributeUpdateDataContract>(dc.EntitiesToUpdate, Transform);
 			btInput.EntitiesToCreate = Transform(dc.EntitiesToCreate);
 			btInput.EntitiesToDelete = Transform(dc.EntitiesToDelete);
 			return btInput;
@@ -5428,6 +5591,8 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (btOutput == null) return null;
 			AlneDex.Services.Community.Contracts.Tendering.CUDAuctionRoundUserAttributeResponseMessage dc = new AlneDex.Services.Community.Contracts.Tendering.CUDAuctionRoundUserAttributeResponseMessage();
+			dc.CreatedEntities = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Tendering.AuctionRoundUserAttributeDataContract, AlneDex.Entities.Community.Tendering.AuctionRoundUserAttribute>(btOutput.CreatedEntities, Transform);
+			dc.UpdatedEntities = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Tendering.AuctionRoundUserAttributeDataContract, AlneDex.Entities.Community.Tendering.AuctionRoundUserAttribute>(btOutput.UpdatedEntities, Transform);
 			return dc;
 		}
 
@@ -5435,6 +5600,8 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (dc == null) return null;
 			AlneDex.Entities.Community.Tendering.BusinessTransactions.AddMessageToContractNoticeBusinessTransactionInput btInput = new AlneDex.Entities.Community.Tendering.BusinessTransactions.AddMessageToContractNoticeBusinessTransactionInput();
+			btInput.Attachments = Fenlalio.CommonLibrary.Services.Implementation.Documents.DocumentsServiceAdapter.Transform(dc.Attachments);
+			btInput.PublicMessage = Transform(dc.PublicMessage);
 			btInput.ProcedureRequestUniqueIdentifier = dc.ProcedureRequestUniqueIdentifier;
 			return btInput;
 		}
@@ -5451,6 +5618,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (dc == null) return null;
 			AlneDex.Entities.Community.Tendering.BusinessTransactions.GetHolidaysByCountryBusinessTransactionInput btInput = new AlneDex.Entities.Community.Tendering.BusinessTransactions.GetHolidaysByCountryBusinessTransactionInput();
+			btInput.QueryParameters = Transform(dc.QueryParameters);
 			return btInput;
 		}
 
@@ -5458,6 +5626,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (btOutput == null) return null;
 			AlneDex.Services.Community.Contracts.Tendering.GetHolidaysByCountryResponseMessage dc = new AlneDex.Services.Community.Contracts.Tendering.GetHolidaysByCountryResponseMessage();
+			dc.QueryResult = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Tendering.HolidayDataContract, AlneDex.Entities.Community.Tendering.Holiday>(btOutput.QueryResult, Transform);
 			return dc;
 		}
 
@@ -5474,6 +5643,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (dc == null) return null;
 			AlneDex.Entities.Community.Tendering.BusinessTransactions.UpdateHolidayBusinessTransactionInput btInput = new AlneDex.Entities.Community.Tendering.BusinessTransactions.UpdateHolidayBusinessTransactionInput();
+			btInput.Holiday = Transform(dc.Holiday);
 			return btInput;
 		}
 
@@ -5481,6 +5651,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (btOutput == null) return null;
 			AlneDex.Services.Community.Contracts.Tendering.UpdateHolidayResponseMessage dc = new AlneDex.Services.Community.Contracts.Tendering.UpdateHolidayResponseMessage();
+			dc.HolidayUpdated = Transform(btOutput.HolidayUpdated);
 			dc.Success = btOutput.Success;
 			dc.ErrorMessage = btOutput.ErrorMessage;
 			dc.ErrorMessageCode = btOutput.ErrorMessageCode;
@@ -5532,6 +5703,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (btOutput == null) return null;
 			AlneDex.Services.Community.Contracts.Tendering.BusinessIndicatorsLatestProposalAndAwardResponseMessage dc = new AlneDex.Services.Community.Contracts.Tendering.BusinessIndicatorsLatestProposalAndAwardResponseMessage();
+			dc.QueryResult = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Tendering.BusinessIndicatorsLatestProposalAndAwardQueryResultSetDataContract, AlneDex.Entities.Community.Tendering.BusinessIndicatorsLatestProposalAndAwardQueryResultSet>(btOutput.QueryResult, Transform);
 			return dc;
 		}
 
@@ -5575,6 +5747,10 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (btOutput == null) return null;
 			AlneDex.Services.Community.Contracts.Tendering.GetContractNoticeFullDataResponseMessage dc = new AlneDex.Services.Community.Contracts.Tendering.GetContractNoticeFullDataResponseMessage();
+			dc.AdditionalContractLocations = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Common.LocationContractNoticeViewDataContract, AlneDex.Entities.Community.Common.LocationContractNoticeView>(btOutput.AdditionalContractLocations, AlneDex.Services.Community.Implementation.Common.CommonServiceAdapter.Transform);
+			dc.BiddersRepliesList = Transform(btOutput.BiddersRepliesList);
+			dc.Category = AlneDex.Services.Community.Implementation.Categories.CategoriesServiceAdapter.Transform(btOutput.Category);
+			dc.MainCategorizationItem = AlneDex.Services.Community.Implementation.Categories.CategoriesServiceAdapter.Transform(btOutput.MainCategorizationItem);
 			dc.Notice = Transform(btOutput.Notice);
 			dc.PublishedInterestedList = Transform(btOutput.PublishedInterestedList);
 			dc.PublishedInterestedListFirstItems = Transform(btOutput.PublishedInterestedListFirstItems);
@@ -5602,6 +5778,8 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (dc == null) return null;
 			AlneDex.Entities.Community.Tendering.BusinessTransactions.CUDAuctionRoundBusinessTransactionInput btInput = new AlneDex.Entities.Community.Tendering.BusinessTransactions.CUDAuctionRoundBusinessTransactionInput();
+			btInput.EntitiesToCreate = TransformDataContractListToCustomList<AlneDex.Entities.Community.Tendering.AuctionRound, AlneDex.Services.Community.Contracts.Tendering.AuctionRoundCreateDataContract>(dc.EntitiesToCreate, Transform);
+			btInput.EntitiesToUpdate = TransformDataContractListToCustomList<AlneDex.Entities.Community.Tendering.AuctionRound, AlneDex.Services.Community.Contracts.Tendering.AuctionRoundUpdateDataContract>(dc.EntitiesToUpdate, Transform);
 			btInput.EntitiesToDelete = Transform(dc.EntitiesToDelete);
 			return btInput;
 		}
@@ -5644,6 +5822,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (btOutput == null) return null;
 			AlneDex.Services.Community.Contracts.Tendering.ProcedureBiddersRepliesListItemGetByIdResponseMessage dc = new AlneDex.Services.Community.Contracts.Tendering.ProcedureBiddersRepliesListItemGetByIdResponseMessage();
+			dc.QueryResult = Transform(btOutput.QueryResult);
 			return dc;
 		}
 
@@ -5704,6 +5883,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (btOutput == null) return null;
 			AlneDex.Services.Community.Contracts.Tendering.InitContractInvoiceViewModelResponseMessage dc = new AlneDex.Services.Community.Contracts.Tendering.InitContractInvoiceViewModelResponseMessage();
+			dc.ApprovalStates = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Tendering.InvoiceApprovalStateDataContract, AlneDex.Entities.Community.Tendering.InvoiceApprovalStateEnum>(btOutput.ApprovalStates, Transform);
 			dc.CurrentInvoice = Transform(btOutput.CurrentInvoice);
 			dc.RegistrationNeeded = btOutput.RegistrationNeeded;
 			dc.AdvancePayments = btOutput.AdvancePayments;
@@ -5730,6 +5910,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (btOutput == null) return null;
 			AlneDex.Services.Community.Contracts.Tendering.PPCatalogNamesDistinctResponseMessage dc = new AlneDex.Services.Community.Contracts.Tendering.PPCatalogNamesDistinctResponseMessage();
+			dc.QueryResult = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Tendering.PPCatalogNamesDistinctQueryResultSetDataContract, AlneDex.Entities.Community.Tendering.PPCatalogNamesDistinctQueryResultSet>(btOutput.QueryResult, Transform);
 			return dc;
 		}
 
@@ -5737,6 +5918,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (dc == null) return null;
 			AlneDex.Entities.Community.Tendering.BusinessTransactions.ChangeContractNoticeStateBusinessTransactionInput btInput = new AlneDex.Entities.Community.Tendering.BusinessTransactions.ChangeContractNoticeStateBusinessTransactionInput();
+			btInput.NewContractNoticeState = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(dc.NewContractNoticeState);
 			btInput.RequestUniqueIdentifierAux = dc.RequestUniqueIdentifierAux;
 			btInput.GetAuditFields = dc.GetAuditFields;
 			return btInput;
@@ -5779,6 +5961,10 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (dc == null) return null;
 			AlneDex.Entities.Community.Tendering.BusinessTransactions.PublishBiddersListBusinessTransactionInput btInput = new AlneDex.Entities.Community.Tendering.BusinessTransactions.PublishBiddersListBusinessTransactionInput();
+			btInput.BiddersList = Transform(dc.BiddersList);
+			btInput.NonCompliances = TransformDataContractListToCustomList<AlneDex.Entities.Community.Tendering.ProcedureBiddersRepliesListItemNonCompliance, AlneDex.Services.Community.Contracts.Tendering.ProcedureBiddersRepliesListItemNonComplianceDataContract>(dc.NonCompliances, Transform);
+			btInput.PublicMessage = Transform(dc.PublicMessage);
+			btInput.Receipt = Fenlalio.CommonLibrary.Services.Implementation.Vortalreceiver.VortalreceiverServiceAdapter.Transform(dc.Receipt);
 			btInput.RequestUniqueIdentifier = dc.RequestUniqueIdentifier;
 			btInput.IsPublic = dc.IsPublic;
 			return btInput;
@@ -5797,6 +5983,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (dc == null) return null;
 			AlneDex.Entities.Community.Tendering.BusinessTransactions.CUDNumericTermBusinessTransactionInput btInput = new AlneDex.Entities.Community.Tendering.BusinessTransactions.CUDNumericTermBusinessTransactionInput();
+			btInput.EntitiesToCreate = TransformDataContractListToCustomList<AlneDex.Entities.Community.Tendering.NumericTerm, AlneDex.Services.Community.Contracts.Tendering.NumericTermCreateDataContract>(dc.EntitiesToCreate, Transform);
 			btInput.EntitiesToUpdate = Transform(dc.EntitiesToUpdate);
 			btInput.EntitiesToDelete = Transform(dc.EntitiesToDelete);
 			return btInput;
@@ -5806,6 +5993,8 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (btOutput == null) return null;
 			AlneDex.Services.Community.Contracts.Tendering.CUDNumericTermResponseMessage dc = new AlneDex.Services.Community.Contracts.Tendering.CUDNumericTermResponseMessage();
+			dc.CreatedEntities = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Tendering.NumericTermDataContract, AlneDex.Entities.Community.Tendering.NumericTerm>(btOutput.CreatedEntities, Transform);
+			dc.UpdatedEntities = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Tendering.NumericTermDataContract, AlneDex.Entities.Community.Tendering.NumericTerm>(btOutput.UpdatedEntities, Transform);
 			return dc;
 		}
 
@@ -5830,6 +6019,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (btOutput == null) return null;
 			AlneDex.Services.Community.Contracts.Tendering.DateTermGetByIdResponseMessage dc = new AlneDex.Services.Community.Contracts.Tendering.DateTermGetByIdResponseMessage();
+			dc.QueryResult = Transform(btOutput.QueryResult);
 			return dc;
 		}
 
@@ -5955,6 +6145,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (dc == null) return null;
 			AlneDex.Entities.Community.Tendering.BusinessTransactions.OpportunitiesWidgetIndexedSearchBusinessTransactionInput btInput = new AlneDex.Entities.Community.Tendering.BusinessTransactions.OpportunitiesWidgetIndexedSearchBusinessTransactionInput();
+			btInput.QueryParameters = Transform(dc.QueryParameters);
 			return btInput;
 		}
 
@@ -5979,6 +6170,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (btOutput == null) return null;
 			AlneDex.Services.Community.Contracts.Tendering.InitHolidayEditModelResponseMessage dc = new AlneDex.Services.Community.Contracts.Tendering.InitHolidayEditModelResponseMessage();
+			dc.HolidayToEdit = Transform(btOutput.HolidayToEdit);
 			return dc;
 		}
 
@@ -6061,6 +6253,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (dc == null) return null;
 			AlneDex.Entities.Community.Tendering.BusinessTransactions.CUDPublicContractDetailBusinessTransactionInput btInput = new AlneDex.Entities.Community.Tendering.BusinessTransactions.CUDPublicContractDetailBusinessTransactionInput();
+			btInput.EntitiesToUpdate = TransformDataContractListToCustomList<AlneDex.Entities.Community.Tendering.PublicContractDetail, AlneDex.Services.Community.Contracts.Tendering.PublicContractDetailUpdateDataContract>(dc.EntitiesToUpdate, Transform);
 			btInput.EntitiesToCreate = Transform(dc.EntitiesToCreate);
 			btInput.EntitiesToDelete = Transform(dc.EntitiesToDelete);
 			return btInput;
@@ -6103,6 +6296,9 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (dc == null) return null;
 			AlneDex.Entities.Community.Tendering.BusinessTransactions.SaveContractDetailBusinessTransactionInput btInput = new AlneDex.Entities.Community.Tendering.BusinessTransactions.SaveContractDetailBusinessTransactionInput();
+			btInput.ContractDetailModifications = TransformDataContractListToCustomList<AlneDex.Entities.Community.Tendering.ContractDetailModification, AlneDex.Services.Community.Contracts.Tendering.ContractDetailModificationDataContract>(dc.ContractDetailModifications, Transform);
+			btInput.ContractUserApproval = Transform(dc.ContractUserApproval);
+			btInput.FiduciaryDocument = AlneDex.Services.Community.Implementation.Videotutorial.VideotutorialServiceAdapter.Transform(dc.FiduciaryDocument);
 			btInput.ContractDetail = Transform(dc.ContractDetail);
 			btInput.ContractExecutionPlans = Transform(dc.ContractExecutionPlans);
 			btInput.FinalDocumentIds = dc.FinalDocumentIds;
@@ -6131,6 +6327,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (btOutput == null) return null;
 			AlneDex.Services.Community.Contracts.Tendering.StaticTermGetAllResponseMessage dc = new AlneDex.Services.Community.Contracts.Tendering.StaticTermGetAllResponseMessage();
+			dc.QueryResult = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Tendering.StaticTermDataContract, AlneDex.Entities.Community.Tendering.StaticTerm>(btOutput.QueryResult, Transform);
 			return dc;
 		}
 
@@ -6198,6 +6395,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (btOutput == null) return null;
 			AlneDex.Services.Community.Contracts.Tendering.GetContractNoticeForOpportunityDossierWorkAreaResponseMessage dc = new AlneDex.Services.Community.Contracts.Tendering.GetContractNoticeForOpportunityDossierWorkAreaResponseMessage();
+			dc.QueryResult = Transform(btOutput.QueryResult);
 			return dc;
 		}
 
@@ -6251,6 +6449,9 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (btOutput == null) return null;
 			AlneDex.Services.Community.Contracts.Tendering.InitContractDetailModificationViewModelResponseMessage dc = new AlneDex.Services.Community.Contracts.Tendering.InitContractDetailModificationViewModelResponseMessage();
+			dc.BuyerDetails = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Tendering.ContractDetailModificationDetailDataContract, AlneDex.Entities.Community.Tendering.ContractDetailModificationDetail>(btOutput.BuyerDetails, Transform);
+			dc.ModificationDocuments = Fenlalio.CommonLibrary.Services.Implementation.Documents.DocumentsServiceAdapter.Transform(btOutput.ModificationDocuments);
+			dc.SupplierDetails = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Tendering.ContractDetailModificationDetailDataContract, AlneDex.Entities.Community.Tendering.ContractDetailModificationDetail>(btOutput.SupplierDetails, Transform);
 			dc.CurrentModification = Transform(btOutput.CurrentModification);
 			dc.ProcessCodeBuyer = btOutput.ProcessCodeBuyer;
 			dc.ProcessCodeSupplier = btOutput.ProcessCodeSupplier;
@@ -6270,6 +6471,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (dc == null) return null;
 			AlneDex.Entities.Community.Tendering.BusinessTransactions.UpdateContractNoticeRevertRequestClosedForRepliesBusinessTransactionInput btInput = new AlneDex.Entities.Community.Tendering.BusinessTransactions.UpdateContractNoticeRevertRequestClosedForRepliesBusinessTransactionInput();
+			btInput.PreviousState = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(dc.PreviousState);
 			btInput.RequestUniqueIdentifier = dc.RequestUniqueIdentifier;
 			return btInput;
 		}
@@ -6278,6 +6480,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (btOutput == null) return null;
 			AlneDex.Services.Community.Contracts.Tendering.UpdateContractNoticeRevertRequestClosedForRepliesResponseMessage dc = new AlneDex.Services.Community.Contracts.Tendering.UpdateContractNoticeRevertRequestClosedForRepliesResponseMessage();
+			dc.FailureMessage = Transform(btOutput.FailureMessage);
 			dc.Success = btOutput.Success;
 			return dc;
 		}
@@ -6302,6 +6505,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (btOutput == null) return null;
 			AlneDex.Services.Community.Contracts.Tendering.ContractSearchQueryResponseMessage dc = new AlneDex.Services.Community.Contracts.Tendering.ContractSearchQueryResponseMessage();
+			dc.QueryResult = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Tendering.ContractSearchQueryQueryResultSetDataContract, AlneDex.Entities.Community.Tendering.ContractSearchQueryQueryResultSet>(btOutput.QueryResult, Transform);
 			return dc;
 		}
 
@@ -6309,6 +6513,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (btOutput == null) return null;
 			AlneDex.Services.Community.Contracts.Tendering.ContractNoticeGetUniqueIdentifierResponseMessage dc = new AlneDex.Services.Community.Contracts.Tendering.ContractNoticeGetUniqueIdentifierResponseMessage();
+			dc.QueryResult = Transform(btOutput.QueryResult);
 			return dc;
 		}
 
@@ -6350,6 +6555,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (btOutput == null) return null;
 			AlneDex.Services.Community.Contracts.Tendering.ContractNoticeOpeningPhaseConfigGetByIdResponseMessage dc = new AlneDex.Services.Community.Contracts.Tendering.ContractNoticeOpeningPhaseConfigGetByIdResponseMessage();
+			dc.QueryResult = Transform(btOutput.QueryResult);
 			return dc;
 		}
 
@@ -6390,6 +6596,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (dc == null) return null;
 			AlneDex.Entities.Community.Tendering.BusinessTransactions.PPCatalogsSearchQueryBusinessTransactionInput btInput = new AlneDex.Entities.Community.Tendering.BusinessTransactions.PPCatalogsSearchQueryBusinessTransactionInput();
+			btInput.QueryParameters = Transform(dc.QueryParameters);
 			return btInput;
 		}
 
@@ -6439,6 +6646,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (btOutput == null) return null;
 			AlneDex.Services.Community.Contracts.Tendering.GetBiddersRepliesListByContractNoticeForAttGroupResponseMessage dc = new AlneDex.Services.Community.Contracts.Tendering.GetBiddersRepliesListByContractNoticeForAttGroupResponseMessage();
+			dc.QueryResult = Transform(btOutput.QueryResult);
 			return dc;
 		}
 
@@ -6446,6 +6654,8 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (dc == null) return null;
 			AlneDex.Entities.Community.Tendering.BusinessTransactions.PublishNegotiationRoundNoticeBusinessTransactionInput btInput = new AlneDex.Entities.Community.Tendering.BusinessTransactions.PublishNegotiationRoundNoticeBusinessTransactionInput();
+			btInput.AuctionDescription = Transform(dc.AuctionDescription);
+			btInput.NegotiationRoundNotice = Transform(dc.NegotiationRoundNotice);
 			btInput.NegotiationRequestDocUniqueName = dc.NegotiationRequestDocUniqueName;
 			return btInput;
 		}
@@ -6454,6 +6664,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (dc == null) return null;
 			AlneDex.Entities.Community.Tendering.BusinessTransactions.CUDContractExecutionPlanBusinessTransactionInput btInput = new AlneDex.Entities.Community.Tendering.BusinessTransactions.CUDContractExecutionPlanBusinessTransactionInput();
+			btInput.EntitiesToCreate = TransformDataContractListToCustomList<AlneDex.Entities.Community.Tendering.ContractExecutionPlan, AlneDex.Services.Community.Contracts.Tendering.ContractExecutionPlanCreateDataContract>(dc.EntitiesToCreate, Transform);
 			btInput.EntitiesToUpdate = Transform(dc.EntitiesToUpdate);
 			btInput.EntitiesToDelete = Transform(dc.EntitiesToDelete);
 			return btInput;
@@ -6490,6 +6701,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (dc == null) return null;
 			AlneDex.Entities.Community.Tendering.BusinessTransactions.PlanedAcquisitionsSupplierBusinessTransactionInput btInput = new AlneDex.Entities.Community.Tendering.BusinessTransactions.PlanedAcquisitionsSupplierBusinessTransactionInput();
+			btInput.QueryParameters = Transform(dc.QueryParameters);
 			return btInput;
 		}
 
@@ -6524,6 +6736,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (dc == null) return null;
 			AlneDex.Entities.Community.Tendering.BusinessTransactions.ContractIndexedSearchQueryBusinessTransactionInput btInput = new AlneDex.Entities.Community.Tendering.BusinessTransactions.ContractIndexedSearchQueryBusinessTransactionInput();
+			btInput.QueryParameters = Transform(dc.QueryParameters);
 			return btInput;
 		}
 
@@ -6539,6 +6752,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (dc == null) return null;
 			AlneDex.Entities.Community.Tendering.BusinessTransactions.GetContractNoticeMessagesBusinessTransactionInput btInput = new AlneDex.Entities.Community.Tendering.BusinessTransactions.GetContractNoticeMessagesBusinessTransactionInput();
+			btInput.QueryParameters = Transform(dc.QueryParameters);
 			return btInput;
 		}
 
@@ -6546,6 +6760,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (btOutput == null) return null;
 			AlneDex.Services.Community.Contracts.Tendering.GetContractNoticeMessagesResponseMessage dc = new AlneDex.Services.Community.Contracts.Tendering.GetContractNoticeMessagesResponseMessage();
+			dc.QueryResult = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Tendering.GetContractNoticeMessagesQueryResultSetDataContract, AlneDex.Entities.Community.Tendering.GetContractNoticeMessagesQueryResultSet>(btOutput.QueryResult, Transform);
 			return dc;
 		}
 
@@ -6562,6 +6777,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (btOutput == null) return null;
 			AlneDex.Services.Community.Contracts.Tendering.InitOpportunitiesWidgetModelResponseMessage dc = new AlneDex.Services.Community.Contracts.Tendering.InitOpportunitiesWidgetModelResponseMessage();
+			dc.CurrentOpportunities = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Tendering.ContractNoticeOpportunitiesWidgetSearchQueryResultSetDataContract, AlneDex.Entities.Community.Tendering.ContractNoticeOpportunitiesWidgetSearchQueryResultSet>(btOutput.CurrentOpportunities, Transform);
 			dc.WidgetCode = btOutput.WidgetCode;
 			dc.WidgetTitle = btOutput.WidgetTitle;
 			dc.BuyerName = btOutput.BuyerName;
@@ -6595,6 +6811,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (btOutput == null) return null;
 			AlneDex.Services.Community.Contracts.Tendering.GetContractNoticeReceiptsQueryResponseMessage dc = new AlneDex.Services.Community.Contracts.Tendering.GetContractNoticeReceiptsQueryResponseMessage();
+			dc.QueryResult = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Tendering.GetContractNoticeReceiptsQueryQueryResultSetDataContract, AlneDex.Entities.Community.Tendering.GetContractNoticeReceiptsQueryQueryResultSet>(btOutput.QueryResult, Transform);
 			return dc;
 		}
 
@@ -6628,6 +6845,8 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (dc == null) return null;
 			AlneDex.Entities.Community.Tendering.BusinessTransactions.PublishContractBusinessTransactionInput btInput = new AlneDex.Entities.Community.Tendering.BusinessTransactions.PublishContractBusinessTransactionInput();
+			btInput.AuctionDescription = Transform(dc.AuctionDescription);
+			btInput.InvitedParties = TransformDataContractListToCustomList<AlneDex.Entities.Community.Tendering.Party, AlneDex.Services.Community.Contracts.Tendering.PartyDataContract>(dc.InvitedParties, Transform);
 			btInput.ContractNotice = Transform(dc.ContractNotice);
 			btInput.SerializedLocation = dc.SerializedLocation;
 			btInput.AAPAcquisitionsUniqueIdentifiers = dc.AAPAcquisitionsUniqueIdentifiers;
@@ -6711,6 +6930,10 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (ent == null) return null;
 			AlneDex.Services.Community.Contracts.Tendering.OpportunitiesWidgetConfigDataContract dc = new AlneDex.Services.Community.Contracts.Tendering.OpportunitiesWidgetConfigDataContract();
+			dc.CompanyIds = Transform(ent.CompanyIds);
+			dc.MarketsIds = Transform(ent.MarketsIds);
+			dc.PPCatalogIds = Transform(ent.PPCatalogIds);
+			dc.Title = Transform(ent.Title);
 			dc.WidgetCode = ent.WidgetCode;
 			dc.Description = ent.Description;
 			dc.HasBuyerName = ent.HasBuyerName;
@@ -6772,6 +6995,8 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (dc == null) return null;
 			AlneDex.Entities.Community.Tendering.BusinessTransactions.CUDContractNoticeUserApprovalBusinessTransactionInput btInput = new AlneDex.Entities.Community.Tendering.BusinessTransactions.CUDContractNoticeUserApprovalBusinessTransactionInput();
+			btInput.EntitiesToCreate = TransformDataContractListToCustomList<AlneDex.Entities.Community.Tendering.ContractNoticeUserApproval, AlneDex.Services.Community.Contracts.Tendering.ContractNoticeUserApprovalCreateDataContract>(dc.EntitiesToCreate, Transform);
+			btInput.EntitiesToUpdate = TransformDataContractListToCustomList<AlneDex.Entities.Community.Tendering.ContractNoticeUserApproval, AlneDex.Services.Community.Contracts.Tendering.ContractNoticeUserApprovalUpdateDataContract>(dc.EntitiesToUpdate, Transform);
 			btInput.EntitiesToDelete = Transform(dc.EntitiesToDelete);
 			return btInput;
 		}
@@ -6780,6 +7005,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (btOutput == null) return null;
 			AlneDex.Services.Community.Contracts.Tendering.InitPageRedirectionDetailModelResponseMessage dc = new AlneDex.Services.Community.Contracts.Tendering.InitPageRedirectionDetailModelResponseMessage();
+			dc.RecurrenceTypeEnumList = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Tendering.RecurrenceTypeDataContract, AlneDex.Entities.Community.Tendering.RecurrenceTypeEnum>(btOutput.RecurrenceTypeEnumList, Transform);
 			dc.CurrentRedirection = Transform(btOutput.CurrentRedirection);
 			dc.RedirectionScopeTypeEnumList = Transform(btOutput.RedirectionScopeTypeEnumList);
 			return dc;
@@ -7124,6 +7350,17 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 
 		public static void Fill(AlneDex.Services.Community.Contracts.Tendering.InitContractNoticeManagementModelResponseMessage dc, AlneDex.Entities.Community.Tendering.BusinessTransactions.InitContractNoticeManagementModelBusinessTransactionOuput btOutput)
 		{
+			dc.AuthorityVatNumbersList = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Companies.CompanyDataContract, AlneDex.Services.Community.Contracts.Companies.CompanyDataContract>(btOutput.AuthorityVatNumbersList, v => v);
+			dc.ContractNoticeStates = TransformEntityListToDataContractList<Fenlalio.CommonLibrary.Services.Contracts.Common.ContractNoticeStateDataContract, Fenlalio.CommonLibrary.Entities.Common.ContractNoticeStateEnum>(btOutput.ContractNoticeStates, Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform);
+			dc.CustomQueryColumns = Transform(btOutput.CustomQueryColumns);
+			dc.CustomQueryResult = Transform(btOutput.CustomQueryResult);
+			dc.ExtraFolders = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(btOutput.ExtraFolders);
+			dc.MainCategoryAutoCompleteDatasource = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(btOutput.MainCategoryAutoCompleteDatasource);
+			dc.MatchingResult = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Tendering.ContractNoticePublicSearchQueryResultSetDataContract, AlneDex.Entities.Community.Tendering.ContractNoticePublicSearchQueryResultSet>(btOutput.MatchingResult, Transform);
+			dc.ProcedureProfiles = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Tendering.PPCatalogNamesDistinctQueryResultSetDataContract, AlneDex.Entities.Community.Tendering.PPCatalogNamesDistinctQueryResultSet>(btOutput.ProcedureProfiles, Transform);
+			dc.SelectedAuthorityVATNumber = AlneDex.Services.Community.Implementation.Users.UsersServiceAdapter.Transform(btOutput.SelectedAuthorityVATNumber);
+			dc.SelectedCompanyCodes = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Companies.GetCompaniesInSearchViewByCodesQueryResultSetDataContract, AlneDex.Services.Community.Contracts.Companies.GetCompaniesInSearchViewByCodesQueryResultSetDataContract>(btOutput.SelectedCompanyCodes, v => v);
+			dc.SelectedFolder = AlneDex.Services.Community.Implementation.Videotutorial.VideotutorialServiceAdapter.Transform(btOutput.SelectedFolder);
 			dc.SearchCriteria = Transform(btOutput.SearchCriteria);
 			dc.DisplayAdvancedParams = btOutput.DisplayAdvancedParams;
 			dc.SearchExecuted = btOutput.SearchExecuted;
@@ -7145,6 +7382,8 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (src == null) return null;
 			AlneDex.Entities.Community.Tendering.AuctionRoundUserAttribute dst = new AlneDex.Entities.Community.Tendering.AuctionRoundUserAttribute();
+			dst.Event = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(src.Event);
+			dst.EventLevel = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(src.EventLevel);
 			if (src.Id > 0L) dst.MarkOld();
 			dst.Name = src.Name;
 			dst.Key = src.Key;
@@ -7171,6 +7410,8 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (src == null) return null;
 			AlneDex.Entities.Community.Tendering.AuctionDescriptionUserAttribute dst = new AlneDex.Entities.Community.Tendering.AuctionDescriptionUserAttribute();
+			dst.Event = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(src.Event);
+			dst.EventLevel = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(src.EventLevel);
 			if (src.Id > 0L) dst.MarkOld();
 			dst.Name = src.Name;
 			dst.Key = src.Key;
@@ -7191,6 +7432,1435 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 			dst.InternalUID = src.InternalUID;
 			dst.AuditFields = src.AuditFields;
 			return dst;
+		}
+
+		public static AlneDex.Entities.Community.Tendering.GetContractNoticeCancelDataSupplierSideSimpleQueryParameters Transform(AlneDex.Services.Community.Contracts.Tendering.GetContractNoticeCancelDataSupplierSideSimpleQueryParametersDataContract dc)
+		{
+			if (dc == null) return null;
+			AlneDex.Entities.Community.Tendering.GetContractNoticeCancelDataSupplierSideSimpleQueryParameters ent = new AlneDex.Entities.Community.Tendering.GetContractNoticeCancelDataSupplierSideSimpleQueryParameters();
+			ent.ContractNoticeUniqueIdentifier = dc.ContractNoticeUniqueIdentifier;
+			return ent;
+		}
+
+		public static AlneDex.Services.Community.Contracts.Tendering.GetContractNoticeCancelDataSupplierSideSimpleQueryResultSetDataContract Transform(AlneDex.Entities.Community.Tendering.GetContractNoticeCancelDataSupplierSideSimpleQueryResultSet ent)
+		{
+			if (ent == null) return null;
+			AlneDex.Services.Community.Contracts.Tendering.GetContractNoticeCancelDataSupplierSideSimpleQueryResultSetDataContract dc = new AlneDex.Services.Community.Contracts.Tendering.GetContractNoticeCancelDataSupplierSideSimpleQueryResultSetDataContract();
+			dc.ContractNoticeUniqueIdentifier = ent.ContractNoticeUniqueIdentifier;
+			dc.ContractNoticeMarket = ent.ContractNoticeMarket;
+			dc.CancelDate = ent.CancelDate;
+			dc.CancelCompanyName = ent.CancelCompanyName;
+			dc.CancelReceiptUniqueIdentifier = ent.CancelReceiptUniqueIdentifier;
+			return dc;
+		}
+
+		public static AlneDex.Services.Community.Contracts.Tendering.ContractNoticeInfoDataContract Transform(AlneDex.Entities.Community.Tendering.ContractNoticeInfo ent)
+		{
+			if (ent == null) return null;
+			AlneDex.Services.Community.Contracts.Tendering.ContractNoticeInfoDataContract dc = new AlneDex.Services.Community.Contracts.Tendering.ContractNoticeInfoDataContract();
+			dc.Id = ent.Id;
+			dc.RequestReference = ent.RequestReference;
+			dc.Description = ent.Description;
+			dc.RequestName = ent.RequestName;
+			dc.ManagingAuthority = Transform(ent.ManagingAuthority);
+			dc.BusinessOperationName = ent.BusinessOperationName;
+			dc.DueDateForReceivingReplies = ent.DueDateForReceivingReplies;
+			dc.Market = ent.Market;
+			dc.PhaseUniqueName = ent.PhaseUniqueName;
+			dc.ContractEndDate = ent.ContractEndDate;
+			dc.InternalUID = ent.InternalUID;
+			return dc;
+		}
+
+		public static AlneDex.Entities.Community.Tendering.GetActiveOpportunitiesCountQueryParameters Transform(AlneDex.Services.Community.Contracts.Tendering.GetActiveOpportunitiesCountQueryParametersDataContract dc)
+		{
+			if (dc == null) return null;
+			AlneDex.Entities.Community.Tendering.GetActiveOpportunitiesCountQueryParameters ent = new AlneDex.Entities.Community.Tendering.GetActiveOpportunitiesCountQueryParameters();
+			ent.CompanyIds = dc.CompanyIds;
+			ent.MarketIds = dc.MarketIds;
+			ent.PPCatalogNames = dc.PPCatalogNames;
+			return ent;
+		}
+
+		public static AlneDex.Services.Community.Contracts.Tendering.ContractNoticeIndexedSearchQueryResultSetDataContract Transform(AlneDex.Entities.Community.Tendering.ContractNoticeIndexedSearchQueryResultSet ent)
+		{
+			if (ent == null) return null;
+			AlneDex.Services.Community.Contracts.Tendering.ContractNoticeIndexedSearchQueryResultSetDataContract dc = new AlneDex.Services.Community.Contracts.Tendering.ContractNoticeIndexedSearchQueryResultSetDataContract();
+			dc.UniqueIdentifier = ent.UniqueIdentifier;
+			dc.AuthorityName = ent.AuthorityName;
+			dc.Reference = ent.Reference;
+			dc.Description = ent.Description;
+			dc.Country = ent.Country;
+			dc.PublishDate = ent.PublishDate;
+			dc.Deadline = ent.Deadline;
+			dc.Id = ent.Id;
+			dc.ImageUrl = ent.ImageUrl;
+			dc.CountryTenderCode = ent.CountryTenderCode;
+			dc.CountryTenderNorm = ent.CountryTenderNorm;
+			dc.CountryTenderVersion = ent.CountryTenderVersion;
+			dc.ContractNoticeState = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(ent.ContractNoticeState);
+			dc.ContractLocation = ent.ContractLocation;
+			dc.BusinessOperationName = ent.BusinessOperationName;
+			dc.ProcedureCountryCode = ent.ProcedureCountryCode;
+			dc.DefineBasePrice = ent.DefineBasePrice;
+			dc.BasePrice = ent.BasePrice;
+			dc.ProcedureCurrencyCode = ent.ProcedureCurrencyCode;
+			dc.TotalDecimalPlaces = ent.TotalDecimalPlaces;
+			dc.TimeZone = ent.TimeZone;
+			dc.PhaseCode = ent.PhaseCode;
+			dc.PhaseName = ent.PhaseName;
+			return dc;
+		}
+
+		public static AlneDex.Services.Community.Contracts.Tendering.ContractNoticePublicSearchQueryResultSetDataContract Transform(AlneDex.Entities.Community.Tendering.ContractNoticePublicSearchQueryResultSet ent)
+		{
+			if (ent == null) return null;
+			AlneDex.Services.Community.Contracts.Tendering.ContractNoticePublicSearchQueryResultSetDataContract dc = new AlneDex.Services.Community.Contracts.Tendering.ContractNoticePublicSearchQueryResultSetDataContract();
+			dc.UniqueIdentifier = ent.UniqueIdentifier;
+			dc.AuthorityName = ent.AuthorityName;
+			dc.Reference = ent.Reference;
+			dc.Description = ent.Description;
+			dc.Country = ent.Country;
+			dc.ImageUrl = ent.ImageUrl;
+			dc.CountryTenderCode = ent.CountryTenderCode;
+			dc.CountryTenderNorm = ent.CountryTenderNorm;
+			dc.CountryTenderVersion = ent.CountryTenderVersion;
+			dc.ContractLocation = ent.ContractLocation;
+			dc.BusinessOperationName = ent.BusinessOperationName;
+			dc.ProcedureCountryCode = ent.ProcedureCountryCode;
+			dc.ProcedureCurrencyCode = ent.ProcedureCurrencyCode;
+			dc.TotalDecimalPlaces = ent.TotalDecimalPlaces;
+			dc.TimeZone = ent.TimeZone;
+			dc.PhaseCode = ent.PhaseCode;
+			dc.PhaseName = ent.PhaseName;
+			return dc;
+		}
+
+		public static AlneDex.Entities.Community.Tendering.ProcedureBiddersRepliesListDetail Transform(AlneDex.Services.Community.Contracts.Tendering.ProcedureBiddersRepliesListDetailDataContract dc)
+		{
+			if (dc == null) return null;
+			AlneDex.Entities.Community.Tendering.ProcedureBiddersRepliesListDetail ent = new AlneDex.Entities.Community.Tendering.ProcedureBiddersRepliesListDetail();
+			ent.PublishDate = dc.PublishDate;
+			ent.IsPublic = dc.IsPublic;
+			ent.ProcedureBiddersRepliesListBiddersListDetailId = dc.ProcedureBiddersRepliesListBiddersListDetailId;
+			ent.ProcedureBiddersRepliesListRepliesListDetailId = dc.ProcedureBiddersRepliesListRepliesListDetailId;
+			ent.Id = dc.Id;
+			ent.VersionNumber = dc.VersionNumber;
+			ent.InternalUID = dc.InternalUID;
+			ent.AuditFields = dc.AuditFields;
+			return ent;
+		}
+
+		public static AlneDex.Services.Community.Contracts.Tendering.GetProcedureBiddersRepliesListItemByListIdQueryResultSetDataContract Transform(AlneDex.Entities.Community.Tendering.GetProcedureBiddersRepliesListItemByListIdQueryResultSet ent)
+		{
+			if (ent == null) return null;
+			AlneDex.Services.Community.Contracts.Tendering.GetProcedureBiddersRepliesListItemByListIdQueryResultSetDataContract dc = new AlneDex.Services.Community.Contracts.Tendering.GetProcedureBiddersRepliesListItemByListIdQueryResultSetDataContract();
+			dc.CompanyCode = ent.CompanyCode;
+			dc.Id = ent.Id;
+			dc.ArrivalDateTime = ent.ArrivalDateTime;
+			dc.SubmissionType = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(ent.SubmissionType);
+			dc.ReplyReference = ent.ReplyReference;
+			dc.SubmissionReceiptId = ent.SubmissionReceiptId;
+			dc.ContractNoticeReference = ent.ContractNoticeReference;
+			dc.Position = ent.Position;
+			dc.CompanyName = ent.CompanyName;
+			dc.LotsRepliedTo = ent.LotsRepliedTo;
+			dc.HasEnvelopes = ent.HasEnvelopes;
+			return dc;
+		}
+
+		public static AlneDex.Entities.Community.Tendering.GetContractNoticeForLeadDetailQueryParameters Transform(AlneDex.Services.Community.Contracts.Tendering.GetContractNoticeForLeadDetailQueryParametersDataContract dc)
+		{
+			if (dc == null) return null;
+			AlneDex.Entities.Community.Tendering.GetContractNoticeForLeadDetailQueryParameters ent = new AlneDex.Entities.Community.Tendering.GetContractNoticeForLeadDetailQueryParameters();
+			ent.ContractNoticeUniqueIdentifier = dc.ContractNoticeUniqueIdentifier;
+			return ent;
+		}
+
+		public static AlneDex.Services.Community.Contracts.Tendering.GetContractNoticeForLeadDetailQueryResultSetDataContract Transform(AlneDex.Entities.Community.Tendering.GetContractNoticeForLeadDetailQueryResultSet ent)
+		{
+			if (ent == null) return null;
+			AlneDex.Services.Community.Contracts.Tendering.GetContractNoticeForLeadDetailQueryResultSetDataContract dc = new AlneDex.Services.Community.Contracts.Tendering.GetContractNoticeForLeadDetailQueryResultSetDataContract();
+			dc.UniqueIdentifier = ent.UniqueIdentifier;
+			dc.Description = ent.Description;
+			dc.RequestUniqueIdentifier = ent.RequestUniqueIdentifier;
+			dc.RequestReference = ent.RequestReference;
+			dc.RequestName = ent.RequestName;
+			dc.Market = ent.Market;
+			return dc;
+		}
+
+		public static AlneDex.Entities.Community.Tendering.ContractNoticePrivateSearchQueryParameters Transform(AlneDex.Services.Community.Contracts.Tendering.ContractNoticePrivateSearchQueryParametersDataContract dc)
+		{
+			if (dc == null) return null;
+			AlneDex.Entities.Community.Tendering.ContractNoticePrivateSearchQueryParameters ent = new AlneDex.Entities.Community.Tendering.ContractNoticePrivateSearchQueryParameters();
+			ent.CompanyCode = dc.CompanyCode;
+			ent.Buyer = dc.Buyer;
+			ent.BuyerFiscalId = dc.BuyerFiscalId;
+			ent.RequestReference = dc.RequestReference;
+			ent.RequestName = dc.RequestName;
+			ent.RequestDescription = dc.RequestDescription;
+			ent.MainCategory = dc.MainCategory;
+			ent.Categories = dc.Categories;
+			ent.SearchingCategories = dc.SearchingCategories;
+			ent.Country = dc.Country;
+			ent.Region = dc.Region;
+			ent.RequestType = dc.RequestType;
+			ent.RequestStatus = dc.RequestStatus;
+			ent.Market = dc.Market;
+			ent.PublishDateFrom = dc.PublishDateFrom;
+			ent.PublishDateTo = dc.PublishDateTo;
+			ent.RepliesDeadlineFrom = dc.RepliesDeadlineFrom;
+			ent.RepliesDeadlineTo = dc.RepliesDeadlineTo;
+			ent.PublishDateDrFrom = dc.PublishDateDrFrom;
+			ent.PublishDateDrTo = dc.PublishDateDrTo;
+			ent.PublishDateJoueFrom = dc.PublishDateJoueFrom;
+			ent.PublishDateJoueTo = dc.PublishDateJoueTo;
+			ent.EstimatedOpeningDateFrom = dc.EstimatedOpeningDateFrom;
+			ent.EstimatedOpeningDateTo = dc.EstimatedOpeningDateTo;
+			ent.Starred = dc.Starred;
+			ent.FavoriteIds = dc.FavoriteIds;
+			ent.OrderParam = Transform(dc.OrderParam);
+			ent.AllWords2Search = dc.AllWords2Search;
+			ent.StartIdx = dc.StartIdx;
+			ent.EndIdx = dc.EndIdx;
+			return ent;
+		}
+
+		public static AlneDex.Services.Community.Contracts.Tendering.DateTermDataContract Transform(AlneDex.Entities.Community.Tendering.DateTerm ent)
+		{
+			if (ent == null) return null;
+			AlneDex.Services.Community.Contracts.Tendering.DateTermDataContract dc = new AlneDex.Services.Community.Contracts.Tendering.DateTermDataContract();
+			dc.Date = ent.Date;
+			dc.Days = ent.Days;
+			dc.Months = ent.Months;
+			dc.Years = ent.Years;
+			dc.Id = ent.Id;
+			dc.Value = ent.Value;
+			dc.InternalUID = ent.InternalUID;
+			dc.AuditFields = ent.AuditFields;
+			dc.VersionNumber = ent.VersionNumber;
+			return dc;
+		}
+
+		public static AlneDex.Services.Community.Contracts.Tendering.StaticTermDataContract Transform(AlneDex.Entities.Community.Tendering.StaticTerm ent)
+		{
+			if (ent == null) return null;
+			AlneDex.Services.Community.Contracts.Tendering.StaticTermDataContract dc = new AlneDex.Services.Community.Contracts.Tendering.StaticTermDataContract();
+			dc.Id = ent.Id;
+			dc.Value = ent.Value;
+			dc.InternalUID = ent.InternalUID;
+			dc.AuditFields = ent.AuditFields;
+			dc.VersionNumber = ent.VersionNumber;
+			return dc;
+		}
+
+		public static AlneDex.Services.Community.Contracts.Tendering.ContractNoticeGetByInterestFiltersQueryResultSetDataContract Transform(AlneDex.Entities.Community.Tendering.ContractNoticeGetByInterestFiltersQueryResultSet ent)
+		{
+			if (ent == null) return null;
+			AlneDex.Services.Community.Contracts.Tendering.ContractNoticeGetByInterestFiltersQueryResultSetDataContract dc = new AlneDex.Services.Community.Contracts.Tendering.ContractNoticeGetByInterestFiltersQueryResultSetDataContract();
+			dc.Description = ent.Description;
+			dc.Province = ent.Province;
+			dc.LocationUniqueIdentifier = ent.LocationUniqueIdentifier;
+			dc.RequestType = ent.RequestType;
+			dc.RequestStartDate = ent.RequestStartDate;
+			dc.DueDateForReceivingReplies = ent.DueDateForReceivingReplies;
+			dc.UniqueIdentifier = ent.UniqueIdentifier;
+			dc.RequestUniqueIdentifier = ent.RequestUniqueIdentifier;
+			dc.BuyerDossierUniqueIdentifier = ent.BuyerDossierUniqueIdentifier;
+			dc.PPI = ent.PPI;
+			dc.RequestOnlinePublishingDate = ent.RequestOnlinePublishingDate;
+			dc.ProcedureProfileName = ent.ProcedureProfileName;
+			dc.ProcedureProfileVersion = ent.ProcedureProfileVersion;
+			dc.ProfileDocUniqueName = ent.ProfileDocUniqueName;
+			return dc;
+		}
+
+		public static AlneDex.Services.Community.Contracts.Tendering.GetContractNoticeDateByContractUniqueIdentifierAndContractUniqueNameQueryResultSetDataContract Transform(AlneDex.Entities.Community.Tendering.GetContractNoticeDateByContractUniqueIdentifierAndContractUniqueNameQueryResultSet ent)
+		{
+			if (ent == null) return null;
+			AlneDex.Services.Community.Contracts.Tendering.GetContractNoticeDateByContractUniqueIdentifierAndContractUniqueNameQueryResultSetDataContract dc = new AlneDex.Services.Community.Contracts.Tendering.GetContractNoticeDateByContractUniqueIdentifierAndContractUniqueNameQueryResultSetDataContract();
+			dc.SelectedDateTimeOnContractNotice = ent.SelectedDateTimeOnContractNotice;
+			return dc;
+		}
+
+		public static AlneDex.Entities.Community.Tendering.ContractNoticeDate Transform(AlneDex.Services.Community.Contracts.Tendering.ContractNoticeDateDataContract dc)
+		{
+			if (dc == null) return null;
+			AlneDex.Entities.Community.Tendering.ContractNoticeDate ent = new AlneDex.Entities.Community.Tendering.ContractNoticeDate();
+			ent.Label = dc.Label;
+			ent.LabelTranslatorKey = dc.LabelTranslatorKey;
+			ent.SelectedDateTime = dc.SelectedDateTime;
+			ent.Order = dc.Order;
+			ent.Type = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(dc.Type);
+			ent.ShowInContractNotice = dc.ShowInContractNotice;
+			ent.OpeningEnvelopeIndex = dc.OpeningEnvelopeIndex;
+			ent.RequestUniqueName = dc.RequestUniqueName;
+			ent.ContractNoticeScheduleId = dc.ContractNoticeScheduleId;
+			ent.Id = dc.Id;
+			ent.VersionNumber = dc.VersionNumber;
+			ent.InternalUID = dc.InternalUID;
+			ent.AuditFields = dc.AuditFields;
+			return ent;
+		}
+
+		public static AlneDex.Services.Community.Contracts.Tendering.ContractEnvelopeDataContract Transform(AlneDex.Entities.Community.Tendering.ContractEnvelope ent)
+		{
+			if (ent == null) return null;
+			AlneDex.Services.Community.Contracts.Tendering.ContractEnvelopeDataContract dc = new AlneDex.Services.Community.Contracts.Tendering.ContractEnvelopeDataContract();
+			dc.Reference = ent.Reference;
+			dc.Description = ent.Description;
+			dc.Name = ent.Name;
+			dc.IsEncrypted = ent.IsEncrypted;
+			dc.IsSigned = ent.IsSigned;
+			dc.Items = Transform(ent.Items);
+			dc.Id = ent.Id;
+			dc.NegotiationRoundNoticeRequiredEnvelopesId = ent.NegotiationRoundNoticeRequiredEnvelopesId;
+			dc.ContractNoticeRequiredEnvelopesId = ent.ContractNoticeRequiredEnvelopesId;
+			dc.InternalUID = ent.InternalUID;
+			dc.AuditFields = ent.AuditFields;
+			dc.VersionNumber = ent.VersionNumber;
+			return dc;
+		}
+
+		public static AlneDex.Services.Community.Contracts.Tendering.GetProcedureLabelsQueryResultSetDataContract Transform(AlneDex.Entities.Community.Tendering.GetProcedureLabelsQueryResultSet ent)
+		{
+			if (ent == null) return null;
+			AlneDex.Services.Community.Contracts.Tendering.GetProcedureLabelsQueryResultSetDataContract dc = new AlneDex.Services.Community.Contracts.Tendering.GetProcedureLabelsQueryResultSetDataContract();
+			dc.Code = ent.Code;
+			dc.Label = ent.Label;
+			return dc;
+		}
+
+		public static AlneDex.Entities.Community.Tendering.ContractNoticeAccessListSupplierExistsQueryParameters Transform(AlneDex.Services.Community.Contracts.Tendering.ContractNoticeAccessListSupplierExistsQueryParametersDataContract dc)
+		{
+			if (dc == null) return null;
+			AlneDex.Entities.Community.Tendering.ContractNoticeAccessListSupplierExistsQueryParameters ent = new AlneDex.Entities.Community.Tendering.ContractNoticeAccessListSupplierExistsQueryParameters();
+			ent.CompanyCode = dc.CompanyCode;
+			ent.ContractNoticeUniqueIdentifier = dc.ContractNoticeUniqueIdentifier;
+			return ent;
+		}
+
+		public static AlneDex.Services.Community.Contracts.Tendering.ContractNoticeAccessListSupplierExistsQueryResultSetDataContract Transform(AlneDex.Entities.Community.Tendering.ContractNoticeAccessListSupplierExistsQueryResultSet ent)
+		{
+			if (ent == null) return null;
+			AlneDex.Services.Community.Contracts.Tendering.ContractNoticeAccessListSupplierExistsQueryResultSetDataContract dc = new AlneDex.Services.Community.Contracts.Tendering.ContractNoticeAccessListSupplierExistsQueryResultSetDataContract();
+			dc.ContractNoticeAccessListId = ent.ContractNoticeAccessListId;
+			return dc;
+		}
+
+		public static AlneDex.Entities.Community.Tendering.GetNegotiationRoundNoticeByCodeInMarketplaceQueryParameters Transform(AlneDex.Services.Community.Contracts.Tendering.GetNegotiationRoundNoticeByCodeInMarketplaceQueryParametersDataContract dc)
+		{
+			if (dc == null) return null;
+			AlneDex.Entities.Community.Tendering.GetNegotiationRoundNoticeByCodeInMarketplaceQueryParameters ent = new AlneDex.Entities.Community.Tendering.GetNegotiationRoundNoticeByCodeInMarketplaceQueryParameters();
+			ent.Codes = dc.Codes;
+			return ent;
+		}
+
+		public static Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.FenlalioReceiptDataContract Transform(Fenlalio.CommonLibrary.Entities.Vortalreceiver.FenlalioReceipt ent)
+		{
+			if (ent == null) return null;
+			Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.FenlalioReceiptDataContract dc = new Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.FenlalioReceiptDataContract();
+			dc.InternalUID = ent.InternalUID;
+			dc.AuditFields = ent.AuditFields;
+			dc.VersionNumber = ent.VersionNumber;
+			return dc;
+		}
+
+		public static AlneDex.Services.Community.Contracts.Tendering.GetContractNoticeCancelDataSupplierSideQueryResultSetDataContract Transform(AlneDex.Entities.Community.Tendering.GetContractNoticeCancelDataSupplierSideQueryResultSet ent)
+		{
+			if (ent == null) return null;
+			AlneDex.Services.Community.Contracts.Tendering.GetContractNoticeCancelDataSupplierSideQueryResultSetDataContract dc = new AlneDex.Services.Community.Contracts.Tendering.GetContractNoticeCancelDataSupplierSideQueryResultSetDataContract();
+			dc.ContractNoticeUniqueIdentifier = ent.ContractNoticeUniqueIdentifier;
+			dc.ContractNoticeMarket = ent.ContractNoticeMarket;
+			dc.CancelDate = ent.CancelDate;
+			dc.CancelCompanyName = ent.CancelCompanyName;
+			dc.ExternalComments = ent.ExternalComments;
+			dc.CancelReceiptUniqueIdentifier = ent.CancelReceiptUniqueIdentifier;
+			return dc;
+		}
+
+		public static Fenlalio.CommonLibrary.Services.Contracts.Common.ValidationMessageObjectDataContract Transform(Fenlalio.CommonLibrary.Entities.Common.ValidationMessageObject ent)
+		{
+			if (ent == null) return null;
+			Fenlalio.CommonLibrary.Services.Contracts.Common.ValidationMessageObjectDataContract dc = new Fenlalio.CommonLibrary.Services.Contracts.Common.ValidationMessageObjectDataContract();
+			dc.MessageText = ent.MessageText;
+			return dc;
+		}
+
+		public static AlneDex.Services.Community.Contracts.Tendering.GetContractNoticeStateByUniqueIdentifierQueryResultSetDataContract Transform(AlneDex.Entities.Community.Tendering.GetContractNoticeStateByUniqueIdentifierQueryResultSet ent)
+		{
+			if (ent == null) return null;
+			AlneDex.Services.Community.Contracts.Tendering.GetContractNoticeStateByUniqueIdentifierQueryResultSetDataContract dc = new AlneDex.Services.Community.Contracts.Tendering.GetContractNoticeStateByUniqueIdentifierQueryResultSetDataContract();
+			dc.ContractNoticeState = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(ent.ContractNoticeState);
+			dc.IsSuspended = ent.IsSuspended;
+			return dc;
+		}
+
+		public static AlneDex.Services.Community.Contracts.Tendering.GetContractNoticeDirectInvitationsByCompanyCodeQueryResultSetDataContract Transform(AlneDex.Entities.Community.Tendering.GetContractNoticeDirectInvitationsByCompanyCodeQueryResultSet ent)
+		{
+			if (ent == null) return null;
+			AlneDex.Services.Community.Contracts.Tendering.GetContractNoticeDirectInvitationsByCompanyCodeQueryResultSetDataContract dc = new AlneDex.Services.Community.Contracts.Tendering.GetContractNoticeDirectInvitationsByCompanyCodeQueryResultSetDataContract();
+			dc.CountOfDirectInvitations = ent.CountOfDirectInvitations;
+			return dc;
+		}
+
+		public static AlneDex.Entities.Community.Tendering.AwardDetail Transform(AlneDex.Services.Community.Contracts.Tendering.AwardDetailUpdateDataContract dc)
+		{
+			if (dc == null) return null;
+			AlneDex.Entities.Community.Tendering.AwardDetail ent = new AlneDex.Entities.Community.Tendering.AwardDetail();
+			if (dc.Id > 0L) ent.MarkOld();
+			ent.AwardUniqueIdentifier = dc.AwardUniqueIdentifier;
+			ent.RequestUniqueIdentifier = dc.RequestUniqueIdentifier;
+			ent.AwardReference = dc.AwardReference;
+			ent.AcceptanceDate = dc.AcceptanceDate;
+			ent.AwardTotalPrice = dc.AwardTotalPrice;
+			ent.PreliminaryReport = dc.PreliminaryReport;
+			ent.PreliminaryReportSentDate = dc.PreliminaryReportSentDate;
+			ent.FinalReport = dc.FinalReport;
+			ent.FinalReportSentDate = dc.FinalReportSentDate;
+			ent.FinalReportSentUserCode = dc.FinalReportSentUserCode;
+			ent.AwardState = Transform(dc.AwardState);
+			ent.AwardContractDetail = Transform(dc.AwardContractDetail);
+			ent.AwardReportDetails = Transform(dc.AwardReportDetails);
+			ent.Id = dc.Id;
+			ent.VersionNumber = dc.VersionNumber;
+			ent.InternalUID = dc.InternalUID;
+			ent.AuditFields = dc.AuditFields;
+			return ent;
+		}
+
+		public static AlneDex.Entities.Community.Tendering.DateTerm Transform(AlneDex.Services.Community.Contracts.Tendering.DateTermCreateDataContract dc)
+		{
+			if (dc == null) return null;
+			AlneDex.Entities.Community.Tendering.DateTerm ent = new AlneDex.Entities.Community.Tendering.DateTerm();
+			ent.Date = dc.Date;
+			ent.Days = dc.Days;
+			ent.Months = dc.Months;
+			ent.Value = dc.Value;
+			ent.Years = dc.Years;
+			ent.Id = dc.Id;
+			ent.VersionNumber = dc.VersionNumber;
+			ent.InternalUID = dc.InternalUID;
+			ent.AuditFields = dc.AuditFields;
+			return ent;
+		}
+
+		public static AlneDex.Entities.Community.Tendering.DateTerm Transform(AlneDex.Services.Community.Contracts.Tendering.DateTermUpdateDataContract dc)
+		{
+			if (dc == null) return null;
+			AlneDex.Entities.Community.Tendering.DateTerm ent = new AlneDex.Entities.Community.Tendering.DateTerm();
+			if (dc.Id > 0L) ent.MarkOld();
+			ent.Date = dc.Date;
+			ent.Days = dc.Days;
+			ent.Months = dc.Months;
+			ent.Value = dc.Value;
+			ent.Years = dc.Years;
+			ent.Id = dc.Id;
+			ent.VersionNumber = dc.VersionNumber;
+			ent.InternalUID = dc.InternalUID;
+			ent.AuditFields = dc.AuditFields;
+			return ent;
+		}
+
+		public static AlneDex.Services.Community.Contracts.Tendering.GetReplyDocumentsByRequestReferenceQueryResultSetDataContract Transform(AlneDex.Entities.Community.Tendering.GetReplyDocumentsByRequestReferenceQueryResultSet ent)
+		{
+			if (ent == null) return null;
+			AlneDex.Services.Community.Contracts.Tendering.GetReplyDocumentsByRequestReferenceQueryResultSetDataContract dc = new AlneDex.Services.Community.Contracts.Tendering.GetReplyDocumentsByRequestReferenceQueryResultSetDataContract();
+			dc.TagId = ent.TagId;
+			dc.TagName = ent.TagName;
+			dc.TagDocId = ent.TagDocId;
+			dc.DocumentId = ent.DocumentId;
+			dc.Description = ent.Description;
+			return dc;
+		}
+
+		public static AlneDex.Services.Community.Contracts.Tendering.ContractSupplierBankInformationDataContract Transform(AlneDex.Entities.Community.Tendering.ContractSupplierBankInformation ent)
+		{
+			if (ent == null) return null;
+			AlneDex.Services.Community.Contracts.Tendering.ContractSupplierBankInformationDataContract dc = new AlneDex.Services.Community.Contracts.Tendering.ContractSupplierBankInformationDataContract();
+			dc.CompanyCode = ent.CompanyCode;
+			dc.CompanyName = ent.CompanyName;
+			dc.BankName = ent.BankName;
+			dc.AccountType = ent.AccountType;
+			dc.AccountNumber = ent.AccountNumber;
+			dc.Id = ent.Id;
+			dc.UniqueIdentifier = ent.UniqueIdentifier;
+			dc.ContractDetailContractSupplierBankInformationId = ent.ContractDetailContractSupplierBankInformationId;
+			dc.InternalUID = ent.InternalUID;
+			dc.AuditFields = ent.AuditFields;
+			dc.VersionNumber = ent.VersionNumber;
+			return dc;
+		}
+
+		public static AlneDex.Services.Community.Contracts.Tendering.GetAttestationDocumentsByProcurementContractReferenceQueryResultSetDataContract Transform(AlneDex.Entities.Community.Tendering.GetAttestationDocumentsByProcurementContractReferenceQueryResultSet ent)
+		{
+			if (ent == null) return null;
+			AlneDex.Services.Community.Contracts.Tendering.GetAttestationDocumentsByProcurementContractReferenceQueryResultSetDataContract dc = new AlneDex.Services.Community.Contracts.Tendering.GetAttestationDocumentsByProcurementContractReferenceQueryResultSetDataContract();
+			dc.IsConfidential = ent.IsConfidential;
+			dc.DocumentId = ent.DocumentId;
+			dc.Description = ent.Description;
+			return dc;
+		}
+
+		public static AlneDex.Entities.Community.Tendering.ContractNoticeGetUniqueIdentifiersBetweenDueDateForRepliesQueryParameters Transform(AlneDex.Services.Community.Contracts.Tendering.ContractNoticeGetUniqueIdentifiersBetweenDueDateForRepliesQueryParametersDataContract dc)
+		{
+			if (dc == null) return null;
+			AlneDex.Entities.Community.Tendering.ContractNoticeGetUniqueIdentifiersBetweenDueDateForRepliesQueryParameters ent = new AlneDex.Entities.Community.Tendering.ContractNoticeGetUniqueIdentifiersBetweenDueDateForRepliesQueryParameters();
+			ent.CompanyCode = dc.CompanyCode;
+			ent.DueDateForRecievingRepliesFrom = dc.DueDateForRecievingRepliesFrom;
+			ent.DueDateForRecievingRepliesTo = dc.DueDateForRecievingRepliesTo;
+			return ent;
+		}
+
+		public static AlneDex.Entities.Community.Tendering.GetPublicMessagesInContractNoticeQueryParameters Transform(AlneDex.Services.Community.Contracts.Tendering.GetPublicMessagesInContractNoticeQueryParametersDataContract dc)
+		{
+			if (dc == null) return null;
+			AlneDex.Entities.Community.Tendering.GetPublicMessagesInContractNoticeQueryParameters ent = new AlneDex.Entities.Community.Tendering.GetPublicMessagesInContractNoticeQueryParameters();
+			ent.ContractUniqueIdentifier = dc.ContractUniqueIdentifier;
+			ent.PortalCode = dc.PortalCode;
+			return ent;
+		}
+
+		public static AlneDex.Services.Community.Contracts.Tendering.GetProcedureBiddersRepliesListItemByIdQueryResultSetDataContract Transform(AlneDex.Entities.Community.Tendering.GetProcedureBiddersRepliesListItemByIdQueryResultSet ent)
+		{
+			if (ent == null) return null;
+			AlneDex.Services.Community.Contracts.Tendering.GetProcedureBiddersRepliesListItemByIdQueryResultSetDataContract dc = new AlneDex.Services.Community.Contracts.Tendering.GetProcedureBiddersRepliesListItemByIdQueryResultSetDataContract();
+			dc.CompanyCode = ent.CompanyCode;
+			dc.ArrivalDateTime = ent.ArrivalDateTime;
+			dc.SubmissionType = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(ent.SubmissionType);
+			dc.ReplyReference = ent.ReplyReference;
+			dc.SubmissionReceiptId = ent.SubmissionReceiptId;
+			dc.ContractNoticeReference = ent.ContractNoticeReference;
+			dc.ReplyUniqueIdentifier = ent.ReplyUniqueIdentifier;
+			dc.BuyerPPI = ent.BuyerPPI;
+			return dc;
+		}
+
+		public static AlneDex.Services.Community.Contracts.Tendering.GetContractExecutionPlansByContractDetailIdQueryResultSetDataContract Transform(AlneDex.Entities.Community.Tendering.GetContractExecutionPlansByContractDetailIdQueryResultSet ent)
+		{
+			if (ent == null) return null;
+			AlneDex.Services.Community.Contracts.Tendering.GetContractExecutionPlansByContractDetailIdQueryResultSetDataContract dc = new AlneDex.Services.Community.Contracts.Tendering.GetContractExecutionPlansByContractDetailIdQueryResultSetDataContract();
+			dc.PlanId = ent.PlanId;
+			dc.PlanUniqueIdentifier = ent.PlanUniqueIdentifier;
+			dc.ExpectedDeliveryDate = ent.ExpectedDeliveryDate;
+			dc.RealDeliveryDate = ent.RealDeliveryDate;
+			dc.QuantityToReceive = ent.QuantityToReceive;
+			dc.ReceivedQuanity = ent.ReceivedQuanity;
+			dc.PlanState = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(ent.PlanState);
+			dc.ExpectedPercentageOfExecution = ent.ExpectedPercentageOfExecution;
+			dc.RealPercentageOfExecution = ent.RealPercentageOfExecution;
+			return dc;
+		}
+
+		public static AlneDex.Entities.Community.Tendering.GetPublicContractNoticeQueryParameters Transform(AlneDex.Services.Community.Contracts.Tendering.GetPublicContractNoticeQueryParametersDataContract dc)
+		{
+			if (dc == null) return null;
+			AlneDex.Entities.Community.Tendering.GetPublicContractNoticeQueryParameters ent = new AlneDex.Entities.Community.Tendering.GetPublicContractNoticeQueryParameters();
+			ent.ContractNoticeId = dc.ContractNoticeId;
+			ent.GetAuditFields = dc.GetAuditFields;
+			return ent;
+		}
+
+		public static AlneDex.Entities.Community.Tendering.ContractNoticeWidgetOpportunitiesQueryParameters Transform(AlneDex.Services.Community.Contracts.Tendering.ContractNoticeWidgetOpportunitiesQueryParametersDataContract dc)
+		{
+			if (dc == null) return null;
+			AlneDex.Entities.Community.Tendering.ContractNoticeWidgetOpportunitiesQueryParameters ent = new AlneDex.Entities.Community.Tendering.ContractNoticeWidgetOpportunitiesQueryParameters();
+			ent.ContractNoticeState = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(dc.ContractNoticeState);
+			return ent;
+		}
+
+		public static AlneDex.Services.Community.Contracts.Tendering.ContractNoticeWidgetOpportunitiesQueryResultSetDataContract Transform(AlneDex.Entities.Community.Tendering.ContractNoticeWidgetOpportunitiesQueryResultSet ent)
+		{
+			if (ent == null) return null;
+			AlneDex.Services.Community.Contracts.Tendering.ContractNoticeWidgetOpportunitiesQueryResultSetDataContract dc = new AlneDex.Services.Community.Contracts.Tendering.ContractNoticeWidgetOpportunitiesQueryResultSetDataContract();
+			dc.AuthorityName = ent.AuthorityName;
+			dc.Reference = ent.Reference;
+			dc.Description = ent.Description;
+			dc.Country = ent.Country;
+			dc.CountryTenderCode = ent.CountryTenderCode;
+			dc.CountryTenderNorm = ent.CountryTenderNorm;
+			dc.CountryTenderVersion = ent.CountryTenderVersion;
+			dc.CreateDate = ent.CreateDate;
+			dc.Totals = ent.Totals;
+			return dc;
+		}
+
+		public static AlneDex.Services.Community.Contracts.Tendering.GetContractNoticeOpportunitiesByCategoryByCompanyQueryResultSetDataContract Transform(AlneDex.Entities.Community.Tendering.GetContractNoticeOpportunitiesByCategoryByCompanyQueryResultSet ent)
+		{
+			if (ent == null) return null;
+			AlneDex.Services.Community.Contracts.Tendering.GetContractNoticeOpportunitiesByCategoryByCompanyQueryResultSetDataContract dc = new AlneDex.Services.Community.Contracts.Tendering.GetContractNoticeOpportunitiesByCategoryByCompanyQueryResultSetDataContract();
+			dc.UniqueIdentifier = ent.UniqueIdentifier;
+			dc.ManagingAuthorityCompanyCode = ent.ManagingAuthorityCompanyCode;
+			dc.ManagingAuthorityName = ent.ManagingAuthorityName;
+			dc.ProcedureProfileName = ent.ProcedureProfileName;
+			dc.RequestReference = ent.RequestReference;
+			dc.Description = ent.Description;
+			dc.FullLocation = ent.FullLocation;
+			dc.RequestOnlinePublishingDate = ent.RequestOnlinePublishingDate;
+			dc.DueDateForReceivingReplies = ent.DueDateForReceivingReplies;
+			return dc;
+		}
+
+		public static AlneDex.Services.Community.Contracts.Tendering.GetContractNoticeDatesByContractUniqueIdentifierQueryResultSetDataContract Transform(AlneDex.Entities.Community.Tendering.GetContractNoticeDatesByContractUniqueIdentifierQueryResultSet ent)
+		{
+			if (ent == null) return null;
+			AlneDex.Services.Community.Contracts.Tendering.GetContractNoticeDatesByContractUniqueIdentifierQueryResultSetDataContract dc = new AlneDex.Services.Community.Contracts.Tendering.GetContractNoticeDatesByContractUniqueIdentifierQueryResultSetDataContract();
+			dc.ContractExecutionStartDate = ent.ContractExecutionStartDate;
+			dc.ContractExecutionEndDate = ent.ContractExecutionEndDate;
+			dc.RequestStartDate = ent.RequestStartDate;
+			dc.RequestOnlinePublishingDate = ent.RequestOnlinePublishingDate;
+			dc.NationalOfficialPublishingDate = ent.NationalOfficialPublishingDate;
+			dc.InternationalOfficialPublishingDate = ent.InternationalOfficialPublishingDate;
+			dc.DueDateForReceivingReplies = ent.DueDateForReceivingReplies;
+			dc.DueDateForReceivingClarifications = ent.DueDateForReceivingClarifications;
+			dc.DueDateForReceivingObjections = ent.DueDateForReceivingObjections;
+			dc.PreliminarReportObjectionsDueDate = ent.PreliminarReportObjectionsDueDate;
+			dc.OpeningRepliesDate = ent.OpeningRepliesDate;
+			dc.DueDateForVisits = ent.DueDateForVisits;
+			dc.DeadlineToShowInterest = ent.DeadlineToShowInterest;
+			dc.DeadlineToSubmitClarificationsAboutReplies = ent.DeadlineToSubmitClarificationsAboutReplies;
+			dc.DeadlineToRequireSMELimitation = ent.DeadlineToRequireSMELimitation;
+			dc.DeadlineToReplyClarificationsAboutDraftSpecifications = ent.DeadlineToReplyClarificationsAboutDraftSpecifications;
+			dc.AuctionStartDateTime = ent.AuctionStartDateTime;
+			dc.AuctionEndDateTime = ent.AuctionEndDateTime;
+			dc.Deadline2SubmitClarificationsAboutFinalSpecs = ent.Deadline2SubmitClarificationsAboutFinalSpecs;
+			dc.Deadline2ReplyClarificationsAboutFinalSpecs = ent.Deadline2ReplyClarificationsAboutFinalSpecs;
+			dc.AwardDecisioPublishingDate = ent.AwardDecisioPublishingDate;
+			dc.LotteryPublication = ent.LotteryPublication;
+			dc.ContractSignatureDate = ent.ContractSignatureDate;
+			dc.OfferAcceptancePublishingDate = ent.OfferAcceptancePublishingDate;
+			dc.DueDateForReceivingObservations = ent.DueDateForReceivingObservations;
+			return dc;
+		}
+
+		public static AlneDex.Services.Community.Contracts.Tendering.HolidayDataContract Transform(AlneDex.Entities.Community.Tendering.Holiday ent)
+		{
+			if (ent == null) return null;
+			AlneDex.Services.Community.Contracts.Tendering.HolidayDataContract dc = new AlneDex.Services.Community.Contracts.Tendering.HolidayDataContract();
+			dc.PublicHolidayId = ent.PublicHolidayId;
+			dc.Name = ent.Name;
+			dc.Description = ent.Description;
+			dc.Date = ent.Date;
+			dc.Year = ent.Year;
+			dc.Id = ent.Id;
+			dc.CountryCode = ent.CountryCode;
+			dc.CountryVersion = ent.CountryVersion;
+			dc.CountryNorm = ent.CountryNorm;
+			dc.InternalUID = ent.InternalUID;
+			dc.AuditFields = ent.AuditFields;
+			dc.VersionNumber = ent.VersionNumber;
+			return dc;
+		}
+
+		public static AlneDex.Services.Community.Contracts.Tendering.ContractNoticeOpportunitiesWidgetSearchQueryResultSetDataContract Transform(AlneDex.Entities.Community.Tendering.ContractNoticeOpportunitiesWidgetSearchQueryResultSet ent)
+		{
+			if (ent == null) return null;
+			AlneDex.Services.Community.Contracts.Tendering.ContractNoticeOpportunitiesWidgetSearchQueryResultSetDataContract dc = new AlneDex.Services.Community.Contracts.Tendering.ContractNoticeOpportunitiesWidgetSearchQueryResultSetDataContract();
+			dc.BuyerName = ent.BuyerName;
+			dc.BuyerCompanyLogo = ent.BuyerCompanyLogo;
+			dc.ContractLocation = ent.ContractLocation;
+			dc.ContractLocationCountryFlag = ent.ContractLocationCountryFlag;
+			dc.RequestUniqueIdentifier = ent.RequestUniqueIdentifier;
+			dc.RequestName = ent.RequestName;
+			dc.RequestPublishDate = ent.RequestPublishDate;
+			dc.ReplySubmissionDeadlineDate = ent.ReplySubmissionDeadlineDate;
+			dc.RequestDescription = ent.RequestDescription;
+			dc.CompanyCode = ent.CompanyCode;
+			return dc;
+		}
+
+		public static AlneDex.Services.Community.Contracts.Tendering.GetContractNoticePossibleOpportunitiesByCompanyQueryResultSetDataContract Transform(AlneDex.Entities.Community.Tendering.GetContractNoticePossibleOpportunitiesByCompanyQueryResultSet ent)
+		{
+			if (ent == null) return null;
+			AlneDex.Services.Community.Contracts.Tendering.GetContractNoticePossibleOpportunitiesByCompanyQueryResultSetDataContract dc = new AlneDex.Services.Community.Contracts.Tendering.GetContractNoticePossibleOpportunitiesByCompanyQueryResultSetDataContract();
+			dc.UniqueIdentifier = ent.UniqueIdentifier;
+			dc.ManagingAuthorityCompanyCode = ent.ManagingAuthorityCompanyCode;
+			dc.ManagingAuthorityName = ent.ManagingAuthorityName;
+			dc.ProcedureProfileName = ent.ProcedureProfileName;
+			dc.RequestReference = ent.RequestReference;
+			dc.Description = ent.Description;
+			dc.FullLocation = ent.FullLocation;
+			dc.RequestOnlinePublishingDate = ent.RequestOnlinePublishingDate;
+			dc.DueDateForReceivingReplies = ent.DueDateForReceivingReplies;
+			return dc;
+		}
+
+		public static AlneDex.Entities.Community.Tendering.PublishedProcedureInterestedList Transform(AlneDex.Services.Community.Contracts.Tendering.PublishedProcedureInterestedListDataContract dc)
+		{
+			if (dc == null) return null;
+			AlneDex.Entities.Community.Tendering.PublishedProcedureInterestedList ent = new AlneDex.Entities.Community.Tendering.PublishedProcedureInterestedList();
+			ent.ListVersion = dc.ListVersion;
+			ent.PublishedByUserCode = dc.PublishedByUserCode;
+			ent.PublishDate = dc.PublishDate;
+			ent.RealizedLottery = dc.RealizedLottery;
+			ent.ContractNoticePublishedInterestedListId = dc.ContractNoticePublishedInterestedListId;
+			ent.Id = dc.Id;
+			ent.VersionNumber = dc.VersionNumber;
+			ent.InternalUID = dc.InternalUID;
+			ent.AuditFields = dc.AuditFields;
+			return ent;
+		}
+
+		public static AlneDex.Entities.Community.Tendering.PublishedProcedureInterestedListItem Transform(AlneDex.Services.Community.Contracts.Tendering.PublishedProcedureInterestedListItemDataContract dc)
+		{
+			if (dc == null) return null;
+			AlneDex.Entities.Community.Tendering.PublishedProcedureInterestedListItem ent = new AlneDex.Entities.Community.Tendering.PublishedProcedureInterestedListItem();
+			ent.Order = dc.Order;
+			ent.CompanyCode = dc.CompanyCode;
+			ent.ConfirmedInterestInReplying = dc.ConfirmedInterestInReplying;
+			ent.ExcludedByBuyer = dc.ExcludedByBuyer;
+			ent.InterestInReplyingDate = dc.InterestInReplyingDate;
+			ent.PublishedProcedureInterestedListItemsId = dc.PublishedProcedureInterestedListItemsId;
+			ent.Id = dc.Id;
+			ent.VersionNumber = dc.VersionNumber;
+			ent.InternalUID = dc.InternalUID;
+			ent.AuditFields = dc.AuditFields;
+			return ent;
+		}
+
+		public static AlneDex.Services.Community.Contracts.Tendering.GetMessagesDocumentsByRequestReferenceQueryResultSetDataContract Transform(AlneDex.Entities.Community.Tendering.GetMessagesDocumentsByRequestReferenceQueryResultSet ent)
+		{
+			if (ent == null) return null;
+			AlneDex.Services.Community.Contracts.Tendering.GetMessagesDocumentsByRequestReferenceQueryResultSetDataContract dc = new AlneDex.Services.Community.Contracts.Tendering.GetMessagesDocumentsByRequestReferenceQueryResultSetDataContract();
+			dc.TagId = ent.TagId;
+			dc.TagName = ent.TagName;
+			dc.TagDocId = ent.TagDocId;
+			dc.DocumentId = ent.DocumentId;
+			dc.Description = ent.Description;
+			return dc;
+		}
+
+		public static Fenlalio.CommonLibrary.Services.Contracts.Messages.MessageAttachsDataContract Transform(Fenlalio.CommonLibrary.Entities.Messages.MessageAttachs ent)
+		{
+			if (ent == null) return null;
+			Fenlalio.CommonLibrary.Services.Contracts.Messages.MessageAttachsDataContract dc = new Fenlalio.CommonLibrary.Services.Contracts.Messages.MessageAttachsDataContract();
+			dc.InternalUID = ent.InternalUID;
+			dc.AuditFields = ent.AuditFields;
+			dc.VersionNumber = ent.VersionNumber;
+			return dc;
+		}
+
+		public static AlneDex.Services.Community.Contracts.Tendering.GetContractNoticeModelByRequestUniqueIdentifierQueryResultSetDataContract Transform(AlneDex.Entities.Community.Tendering.GetContractNoticeModelByRequestUniqueIdentifierQueryResultSet ent)
+		{
+			if (ent == null) return null;
+			AlneDex.Services.Community.Contracts.Tendering.GetContractNoticeModelByRequestUniqueIdentifierQueryResultSetDataContract dc = new AlneDex.Services.Community.Contracts.Tendering.GetContractNoticeModelByRequestUniqueIdentifierQueryResultSetDataContract();
+			dc.Id = ent.Id;
+			dc.UniqueIdentifier = ent.UniqueIdentifier;
+			return dc;
+		}
+
+		public static AlneDex.Services.Community.Contracts.Tendering.RetroCompatibilityGetContractNoticeRequestDocUniqueNameForUniqueIdentifierQueryResultSetDataContract Transform(AlneDex.Entities.Community.Tendering.RetroCompatibilityGetContractNoticeRequestDocUniqueNameForUniqueIdentifierQueryResultSet ent)
+		{
+			if (ent == null) return null;
+			AlneDex.Services.Community.Contracts.Tendering.RetroCompatibilityGetContractNoticeRequestDocUniqueNameForUniqueIdentifierQueryResultSetDataContract dc = new AlneDex.Services.Community.Contracts.Tendering.RetroCompatibilityGetContractNoticeRequestDocUniqueNameForUniqueIdentifierQueryResultSetDataContract();
+			dc.RequestDocUniqueName = ent.RequestDocUniqueName;
+			return dc;
+		}
+
+		public static AlneDex.Entities.Community.Tendering.GetContractNoticeRefByRequestUniqueIdentifierQueryParameters Transform(AlneDex.Services.Community.Contracts.Tendering.GetContractNoticeRefByRequestUniqueIdentifierQueryParametersDataContract dc)
+		{
+			if (dc == null) return null;
+			AlneDex.Entities.Community.Tendering.GetContractNoticeRefByRequestUniqueIdentifierQueryParameters ent = new AlneDex.Entities.Community.Tendering.GetContractNoticeRefByRequestUniqueIdentifierQueryParameters();
+			ent.RequestUniqueIdentifier = dc.RequestUniqueIdentifier;
+			return ent;
+		}
+
+		public static AlneDex.Services.Community.Contracts.Tendering.ContractNoticesTotalCountQueryResultSetDataContract Transform(AlneDex.Entities.Community.Tendering.ContractNoticesTotalCountQueryResultSet ent)
+		{
+			if (ent == null) return null;
+			AlneDex.Services.Community.Contracts.Tendering.ContractNoticesTotalCountQueryResultSetDataContract dc = new AlneDex.Services.Community.Contracts.Tendering.ContractNoticesTotalCountQueryResultSetDataContract();
+			dc.TotalContractNotices = ent.TotalContractNotices;
+			return dc;
+		}
+
+		public static AlneDex.Services.Community.Contracts.Tendering.GetContractNoticeOpportunitiesByCompanyCodeCounterQueryResultSetDataContract Transform(AlneDex.Entities.Community.Tendering.GetContractNoticeOpportunitiesByCompanyCodeCounterQueryResultSet ent)
+		{
+			if (ent == null) return null;
+			AlneDex.Services.Community.Contracts.Tendering.GetContractNoticeOpportunitiesByCompanyCodeCounterQueryResultSetDataContract dc = new AlneDex.Services.Community.Contracts.Tendering.GetContractNoticeOpportunitiesByCompanyCodeCounterQueryResultSetDataContract();
+			dc.NumberOfOpportunitiesWithAccess = ent.NumberOfOpportunitiesWithAccess;
+			return dc;
+		}
+
+		public static AlneDex.Entities.Community.Tendering.PlanedAcquisitionsSupplierCountQueryParameters Transform(AlneDex.Services.Community.Contracts.Tendering.PlanedAcquisitionsSupplierCountQueryParametersDataContract dc)
+		{
+			if (dc == null) return null;
+			AlneDex.Entities.Community.Tendering.PlanedAcquisitionsSupplierCountQueryParameters ent = new AlneDex.Entities.Community.Tendering.PlanedAcquisitionsSupplierCountQueryParameters();
+			ent.PPI = dc.PPI;
+			return ent;
+		}
+
+		public static AlneDex.Entities.Community.Tendering.ContractNoticeDeliveredEnvelope Transform(AlneDex.Services.Community.Contracts.Tendering.ContractNoticeDeliveredEnvelopeDataContract dc)
+		{
+			if (dc == null) return null;
+			AlneDex.Entities.Community.Tendering.ContractNoticeDeliveredEnvelope ent = new AlneDex.Entities.Community.Tendering.ContractNoticeDeliveredEnvelope();
+			ent.ContractNoticeUniqueIdentifier = dc.ContractNoticeUniqueIdentifier;
+			ent.ReplyUniqueIdentifier = dc.ReplyUniqueIdentifier;
+			ent.ReplyCompanyCode = dc.ReplyCompanyCode;
+			ent.IsOpenedReply = dc.IsOpenedReply;
+			ent.LatestAction = Transform(dc.LatestAction);
+			ent.Id = dc.Id;
+			ent.VersionNumber = dc.VersionNumber;
+			ent.InternalUID = dc.InternalUID;
+			ent.AuditFields = dc.AuditFields;
+			return ent;
+		}
+
+		public static Fenlalio.CommonLibrary.Entities.Logging.BTLog Transform(Fenlalio.CommonLibrary.Services.Contracts.Logging.BTLogDataContract dc)
+		{
+			if (dc == null) return null;
+			Fenlalio.CommonLibrary.Entities.Logging.BTLog ent = new Fenlalio.CommonLibrary.Entities.Logging.BTLog();
+			ent.DocumentIdentifier = dc.DocumentIdentifier;
+			ent.DocumentType = dc.DocumentType;
+			ent.EventType = dc.EventType;
+			ent.FailureReason = dc.FailureReason;
+			ent.ProcessCodeBuyerSide = dc.ProcessCodeBuyerSide;
+			ent.ProcessCodeSupplierSide = dc.ProcessCodeSupplierSide;
+			ent.VersionNumber = dc.VersionNumber;
+			ent.InternalUID = dc.InternalUID;
+			ent.AuditFields = dc.AuditFields;
+			return ent;
+		}
+
+		public static AlneDex.Services.Community.Contracts.Tendering.GetActivePageRedirectionQueryResultSetDataContract Transform(AlneDex.Entities.Community.Tendering.GetActivePageRedirectionQueryResultSet ent)
+		{
+			if (ent == null) return null;
+			AlneDex.Services.Community.Contracts.Tendering.GetActivePageRedirectionQueryResultSetDataContract dc = new AlneDex.Services.Community.Contracts.Tendering.GetActivePageRedirectionQueryResultSetDataContract();
+			dc.Id = ent.Id;
+			dc.Title = ent.Title;
+			dc.ActiveFrom = ent.ActiveFrom;
+			dc.ActiveUntil = ent.ActiveUntil;
+			dc.RedirectionScope = Transform(ent.RedirectionScope);
+			dc.Recurrence = Transform(ent.Recurrence);
+			return dc;
+		}
+
+		public static Fenlalio.CommonLibrary.Entities.Messages.MessageRecipient Transform(Fenlalio.CommonLibrary.Services.Contracts.Messages.MessageRecipientDataContract dc)
+		{
+			if (dc == null) return null;
+			Fenlalio.CommonLibrary.Entities.Messages.MessageRecipient ent = new Fenlalio.CommonLibrary.Entities.Messages.MessageRecipient();
+			ent.MessageBoxUniqueIdentifier = dc.MessageBoxUniqueIdentifier;
+			ent.Friendlyname = dc.Friendlyname;
+			ent.CompanyCode = dc.CompanyCode;
+			return ent;
+		}
+
+		public static Fenlalio.CommonLibrary.Entities.Messages.Message Transform(Fenlalio.CommonLibrary.Services.Contracts.Messages.MessageDataContract dc)
+		{
+			if (dc == null) return null;
+			Fenlalio.CommonLibrary.Entities.Messages.Message ent = new Fenlalio.CommonLibrary.Entities.Messages.Message();
+			ent.SentByCompanyCode = dc.SentByCompanyCode;
+			ent.Recipients = TransformDataContractListToEntityList<Fenlalio.CommonLibrary.Entities.Messages.MessageRecipient, Fenlalio.CommonLibrary.Services.Contracts.Messages.MessageRecipientDataContract>(dc.Recipients, Transform);
+			ent.UniqueIdentifier = dc.UniqueIdentifier;
+			ent.MessageDate = dc.MessageDate;
+			ent.Id = dc.Id;
+			ent.VersionNumber = dc.VersionNumber;
+			ent.InternalUID = dc.InternalUID;
+			ent.AuditFields = dc.AuditFields;
+			return ent;
+		}
+
+		public static AlneDex.Entities.Community.Tendering.GetHolidaysByCountryQueryParameters Transform(AlneDex.Services.Community.Contracts.Tendering.GetHolidaysByCountryQueryParametersDataContract dc)
+		{
+			if (dc == null) return null;
+			AlneDex.Entities.Community.Tendering.GetHolidaysByCountryQueryParameters ent = new AlneDex.Entities.Community.Tendering.GetHolidaysByCountryQueryParameters();
+			ent.CountryCode = dc.CountryCode;
+			ent.GetAuditFields = dc.GetAuditFields;
+			return ent;
+		}
+
+		public static AlneDex.Entities.Community.Tendering.Holiday Transform(AlneDex.Services.Community.Contracts.Tendering.HolidayDataContract dc)
+		{
+			if (dc == null) return null;
+			AlneDex.Entities.Community.Tendering.Holiday ent = new AlneDex.Entities.Community.Tendering.Holiday();
+			ent.PublicHolidayId = dc.PublicHolidayId;
+			ent.Name = dc.Name;
+			ent.Description = dc.Description;
+			ent.Date = dc.Date;
+			ent.Year = dc.Year;
+			ent.CountryCode = dc.CountryCode;
+			ent.CountryVersion = dc.CountryVersion;
+			ent.CountryNorm = dc.CountryNorm;
+			ent.Id = dc.Id;
+			ent.VersionNumber = dc.VersionNumber;
+			ent.InternalUID = dc.InternalUID;
+			ent.AuditFields = dc.AuditFields;
+			return ent;
+		}
+
+		public static AlneDex.Services.Community.Contracts.Tendering.BusinessIndicatorsLatestProposalAndAwardQueryResultSetDataContract Transform(AlneDex.Entities.Community.Tendering.BusinessIndicatorsLatestProposalAndAwardQueryResultSet ent)
+		{
+			if (ent == null) return null;
+			AlneDex.Services.Community.Contracts.Tendering.BusinessIndicatorsLatestProposalAndAwardQueryResultSetDataContract dc = new AlneDex.Services.Community.Contracts.Tendering.BusinessIndicatorsLatestProposalAndAwardQueryResultSetDataContract();
+			dc.LatestSubmittedProposalDate = ent.LatestSubmittedProposalDate;
+			dc.LatestSubmittedProposalVersionDate = ent.LatestSubmittedProposalVersionDate;
+			dc.LatestAwardDate = ent.LatestAwardDate;
+			dc.LatestAwardVersionDate = ent.LatestAwardVersionDate;
+			return dc;
+		}
+
+		public static AlneDex.Services.Community.Contracts.Tendering.ProcedureBiddersRepliesListDetailPublishingDateDataContract Transform(AlneDex.Entities.Community.Tendering.ProcedureBiddersRepliesListDetailPublishingDate ent)
+		{
+			if (ent == null) return null;
+			AlneDex.Services.Community.Contracts.Tendering.ProcedureBiddersRepliesListDetailPublishingDateDataContract dc = new AlneDex.Services.Community.Contracts.Tendering.ProcedureBiddersRepliesListDetailPublishingDateDataContract();
+			dc.PublishDate = ent.PublishDate;
+			dc.IsPublic = ent.IsPublic;
+			dc.InternalUID = ent.InternalUID;
+			return dc;
+		}
+
+		public static AlneDex.Services.Community.Contracts.Tendering.ProcedureBiddersRepliesListItemNonCompliancePBRLINonComplianceDataContract Transform(AlneDex.Entities.Community.Tendering.ProcedureBiddersRepliesListItemNonCompliancePBRLINonCompliance ent)
+		{
+			if (ent == null) return null;
+			AlneDex.Services.Community.Contracts.Tendering.ProcedureBiddersRepliesListItemNonCompliancePBRLINonComplianceDataContract dc = new AlneDex.Services.Community.Contracts.Tendering.ProcedureBiddersRepliesListItemNonCompliancePBRLINonComplianceDataContract();
+			dc.OtherNonCompliance = ent.OtherNonCompliance;
+			dc.Notes = ent.Notes;
+			dc.UserCode = ent.UserCode;
+			dc.NonComplianceType = Transform(ent.NonComplianceType);
+			dc.Index = ent.Index;
+			dc.ReplyUniqueIdentifier = ent.ReplyUniqueIdentifier;
+			dc.InternalUID = ent.InternalUID;
+			return dc;
+		}
+
+		public static AlneDex.Services.Community.Contracts.Tendering.ProcedureBiddersRepliesListItemCNDetailViewDataContract Transform(AlneDex.Entities.Community.Tendering.ProcedureBiddersRepliesListItemCNDetailView ent)
+		{
+			if (ent == null) return null;
+			AlneDex.Services.Community.Contracts.Tendering.ProcedureBiddersRepliesListItemCNDetailViewDataContract dc = new AlneDex.Services.Community.Contracts.Tendering.ProcedureBiddersRepliesListItemCNDetailViewDataContract();
+			dc.Id = ent.Id;
+			dc.Position = ent.Position;
+			dc.Accepted = ent.Accepted;
+			dc.ArrivalDateTime = ent.ArrivalDateTime;
+			dc.CompanyCode = ent.CompanyCode;
+			dc.AssessmentState = Transform(ent.AssessmentState);
+			dc.HasNonConformity = ent.HasNonConformity;
+			dc.NonCompliances = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Tendering.ProcedureBiddersRepliesListItemNonCompliancePBRLINonComplianceDataContract, AlneDex.Entities.Community.Tendering.ProcedureBiddersRepliesListItemNonCompliancePBRLINonCompliance>(ent.NonCompliances, Transform);
+			dc.InternalUID = ent.InternalUID;
+			return dc;
+		}
+
+		public static AlneDex.Services.Community.Contracts.Tendering.ProcedureBiddersRepliesListCNVAttGDetailDataContract Transform(AlneDex.Entities.Community.Tendering.ProcedureBiddersRepliesListCNVAttGDetail ent)
+		{
+			if (ent == null) return null;
+			AlneDex.Services.Community.Contracts.Tendering.ProcedureBiddersRepliesListCNVAttGDetailDataContract dc = new AlneDex.Services.Community.Contracts.Tendering.ProcedureBiddersRepliesListCNVAttGDetailDataContract();
+			dc.Id = ent.Id;
+			dc.BiddersListDetail = Transform(ent.BiddersListDetail);
+			dc.RepliesListDetail = Transform(ent.RepliesListDetail);
+			dc.BiddersRepliesList = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Tendering.ProcedureBiddersRepliesListItemCNDetailViewDataContract, AlneDex.Entities.Community.Tendering.ProcedureBiddersRepliesListItemCNDetailView>(ent.BiddersRepliesList, Transform);
+			dc.InternalUID = ent.InternalUID;
+			return dc;
+		}
+
+		public static AlneDex.Services.Community.Contracts.Tendering.ProcedureBiddersRepliesListItemDataContract Transform(AlneDex.Entities.Community.Tendering.ProcedureBiddersRepliesListItem ent)
+		{
+			if (ent == null) return null;
+			AlneDex.Services.Community.Contracts.Tendering.ProcedureBiddersRepliesListItemDataContract dc = new AlneDex.Services.Community.Contracts.Tendering.ProcedureBiddersRepliesListItemDataContract();
+			dc.Position = ent.Position;
+			dc.Accepted = ent.Accepted;
+			dc.ArrivalDateTime = ent.ArrivalDateTime;
+			dc.PartyUniqueIdentifier = ent.PartyUniqueIdentifier;
+			dc.ReplyUniqueIdentifier = ent.ReplyUniqueIdentifier;
+			dc.ReplyReference = ent.ReplyReference;
+			dc.CompanyCode = ent.CompanyCode;
+			dc.CompanyName = ent.CompanyName;
+			dc.LotsRepliedTo = ent.LotsRepliedTo;
+			dc.SubmissionType = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(ent.SubmissionType);
+			dc.ReceivedEnvelopesIds = Transform(ent.ReceivedEnvelopesIds);
+			dc.SerializedEnvelopes = Transform(ent.SerializedEnvelopes);
+			dc.SubmissionReceiptId = ent.SubmissionReceiptId;
+			dc.SerializedReceipt = ent.SerializedReceipt;
+			dc.AssessmentState = Transform(ent.AssessmentState);
+			dc.HasNonConformity = ent.HasNonConformity;
+			dc.NonCompliances = Transform(ent.NonCompliances);
+			dc.Id = ent.Id;
+			dc.ProcedureBiddersRepliesListBiddersRepliesListId = ent.ProcedureBiddersRepliesListBiddersRepliesListId;
+			dc.InternalUID = ent.InternalUID;
+			dc.AuditFields = ent.AuditFields;
+			dc.VersionNumber = ent.VersionNumber;
+			return dc;
+		}
+
+		public static AlneDex.Services.Community.Contracts.Tendering.PPCatalogNamesDistinctQueryResultSetDataContract Transform(AlneDex.Entities.Community.Tendering.PPCatalogNamesDistinctQueryResultSet ent)
+		{
+			if (ent == null) return null;
+			AlneDex.Services.Community.Contracts.Tendering.PPCatalogNamesDistinctQueryResultSetDataContract dc = new AlneDex.Services.Community.Contracts.Tendering.PPCatalogNamesDistinctQueryResultSetDataContract();
+			dc.Name = ent.Name;
+			return dc;
+		}
+
+		public static AlneDex.Entities.Community.Tendering.ProcedureBiddersRepliesList Transform(AlneDex.Services.Community.Contracts.Tendering.ProcedureBiddersRepliesListDataContract dc)
+		{
+			if (dc == null) return null;
+			AlneDex.Entities.Community.Tendering.ProcedureBiddersRepliesList ent = new AlneDex.Entities.Community.Tendering.ProcedureBiddersRepliesList();
+			ent.ListVersion = dc.ListVersion;
+			ent.BiddersListDetail = Transform(dc.BiddersListDetail);
+			ent.RepliesListDetail = Transform(dc.RepliesListDetail);
+			ent.BiddersRepliesList = Transform(dc.BiddersRepliesList);
+			ent.ContractNoticeBiddersRepliesListId = dc.ContractNoticeBiddersRepliesListId;
+			ent.Id = dc.Id;
+			ent.VersionNumber = dc.VersionNumber;
+			ent.InternalUID = dc.InternalUID;
+			ent.AuditFields = dc.AuditFields;
+			return ent;
+		}
+
+		public static AlneDex.Entities.Community.Tendering.ProcedureBiddersRepliesListItemNonCompliance Transform(AlneDex.Services.Community.Contracts.Tendering.ProcedureBiddersRepliesListItemNonComplianceDataContract dc)
+		{
+			if (dc == null) return null;
+			AlneDex.Entities.Community.Tendering.ProcedureBiddersRepliesListItemNonCompliance ent = new AlneDex.Entities.Community.Tendering.ProcedureBiddersRepliesListItemNonCompliance();
+			ent.OtherNonCompliance = dc.OtherNonCompliance;
+			ent.Notes = dc.Notes;
+			ent.UserCode = dc.UserCode;
+			ent.NonComplianceType = Transform(dc.NonComplianceType);
+			ent.Index = dc.Index;
+			ent.ReplyUniqueIdentifier = dc.ReplyUniqueIdentifier;
+			ent.ProcedureBiddersRepliesListItemNonCompliancesId = dc.ProcedureBiddersRepliesListItemNonCompliancesId;
+			ent.Id = dc.Id;
+			ent.VersionNumber = dc.VersionNumber;
+			ent.InternalUID = dc.InternalUID;
+			ent.AuditFields = dc.AuditFields;
+			return ent;
+		}
+
+		public static AlneDex.Entities.Community.Tendering.ContractDetailModification Transform(AlneDex.Services.Community.Contracts.Tendering.ContractDetailModificationDataContract dc)
+		{
+			if (dc == null) return null;
+			AlneDex.Entities.Community.Tendering.ContractDetailModification ent = new AlneDex.Entities.Community.Tendering.ContractDetailModification();
+			ent.UniqueIdentifier = dc.UniqueIdentifier;
+			ent.ContractModificationUniqueIdentifier = dc.ContractModificationUniqueIdentifier;
+			ent.ProcurementContractUniqueIdentifier = dc.ProcurementContractUniqueIdentifier;
+			ent.Type = Transform(dc.Type);
+			ent.CreationDate = dc.CreationDate;
+			ent.ApprovalDate = dc.ApprovalDate;
+			ent.BaseState = Transform(dc.BaseState);
+			ent.ContractPreviousVersion = dc.ContractPreviousVersion;
+			ent.ContractPreviousVersionFileId = dc.ContractPreviousVersionFileId;
+			ent.ModificationPurpose = dc.ModificationPurpose;
+			ent.ModificationDocumentsIds = Transform(dc.ModificationDocumentsIds);
+			ent.Details = Transform(dc.Details);
+			ent.HasSupplierWorkflow = dc.HasSupplierWorkflow;
+			ent.RejectionLog = Transform(dc.RejectionLog);
+			ent.ContractDetailStartState = dc.ContractDetailStartState;
+			ent.Id = dc.Id;
+			ent.VersionNumber = dc.VersionNumber;
+			ent.InternalUID = dc.InternalUID;
+			ent.AuditFields = dc.AuditFields;
+			return ent;
+		}
+
+		public static AlneDex.Entities.Community.Tendering.ContractNoticeUserApproval Transform(AlneDex.Services.Community.Contracts.Tendering.ContractNoticeUserApprovalDataContract dc)
+		{
+			if (dc == null) return null;
+			AlneDex.Entities.Community.Tendering.ContractNoticeUserApproval ent = new AlneDex.Entities.Community.Tendering.ContractNoticeUserApproval();
+			ent.IsFieldsetVisible = dc.IsFieldsetVisible;
+			ent.ProcurementContractUniqueIdentifier = dc.ProcurementContractUniqueIdentifier;
+			ent.BuyerUserCode = dc.BuyerUserCode;
+			ent.BuyerUserName = dc.BuyerUserName;
+			ent.BuyerApprovalDate = dc.BuyerApprovalDate;
+			ent.SupplierUserCode = dc.SupplierUserCode;
+			ent.SupplierUserName = dc.SupplierUserName;
+			ent.SupplierApprovalDate = dc.SupplierApprovalDate;
+			ent.Id = dc.Id;
+			ent.VersionNumber = dc.VersionNumber;
+			ent.InternalUID = dc.InternalUID;
+			ent.AuditFields = dc.AuditFields;
+			return ent;
+		}
+
+		public static AlneDex.Services.Community.Contracts.Tendering.GetContractNoticeForOpportunityDossierWorkAreaQueryResultSetDataContract Transform(AlneDex.Entities.Community.Tendering.GetContractNoticeForOpportunityDossierWorkAreaQueryResultSet ent)
+		{
+			if (ent == null) return null;
+			AlneDex.Services.Community.Contracts.Tendering.GetContractNoticeForOpportunityDossierWorkAreaQueryResultSetDataContract dc = new AlneDex.Services.Community.Contracts.Tendering.GetContractNoticeForOpportunityDossierWorkAreaQueryResultSetDataContract();
+			dc.DueDateForReceivingClarifications = ent.DueDateForReceivingClarifications;
+			dc.DueDateForReceivingReplies = ent.DueDateForReceivingReplies;
+			dc.DueDateForReceivingObjections = ent.DueDateForReceivingObjections;
+			dc.DeadlineToShowInterest = ent.DeadlineToShowInterest;
+			dc.DeadlineToSubmitClarificationsAboutReplies = ent.DeadlineToSubmitClarificationsAboutReplies;
+			dc.Deadline2SubmitClarificationsAboutFinalSpecs = ent.Deadline2SubmitClarificationsAboutFinalSpecs;
+			dc.TimeZone = ent.TimeZone;
+			dc.ContractNoticeState = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(ent.ContractNoticeState);
+			dc.CancelDate = ent.CancelDate;
+			dc.CancelCompanyName = ent.CancelCompanyName;
+			dc.LegalFrameWorkName = ent.LegalFrameWorkName;
+			dc.Market = ent.Market;
+			dc.ProcedureCountryCode = ent.ProcedureCountryCode;
+			dc.IsPublic = ent.IsPublic;
+			dc.InvitationScope = Transform(ent.InvitationScope);
+			dc.AllowNegotiation = ent.AllowNegotiation;
+			dc.IsSuspended = ent.IsSuspended;
+			dc.LimitRepliesToSmallCompanies = ent.LimitRepliesToSmallCompanies;
+			dc.AllowReplies = ent.AllowReplies;
+			dc.ProfileDocUniqueName = ent.ProfileDocUniqueName;
+			dc.ClosedForClarifications = ent.ClosedForClarifications;
+			dc.PreviousPhaseContractNotice = ent.PreviousPhaseContractNotice;
+			dc.RequestUniqueIdentifier = ent.RequestUniqueIdentifier;
+			dc.ClarificationFormat = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(ent.ClarificationFormat);
+			dc.AllowAuctionInfo = ent.AllowAuctionInfo;
+			dc.AllowAuction = ent.AllowAuction;
+			dc.DueDateForReceivingObservations = ent.DueDateForReceivingObservations;
+			return dc;
+		}
+
+		public static AlneDex.Services.Community.Contracts.Tendering.ContractDetailModificationDetailDataContract Transform(AlneDex.Entities.Community.Tendering.ContractDetailModificationDetail ent)
+		{
+			if (ent == null) return null;
+			AlneDex.Services.Community.Contracts.Tendering.ContractDetailModificationDetailDataContract dc = new AlneDex.Services.Community.Contracts.Tendering.ContractDetailModificationDetailDataContract();
+			dc.TargetPIMId = ent.TargetPIMId;
+			dc.TargetOutlineId = ent.TargetOutlineId;
+			dc.TargetLineId = ent.TargetLineId;
+			dc.TargetFieldName = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(ent.TargetFieldName);
+			dc.TargetAttachment = ent.TargetAttachment;
+			dc.TargetBankInformation = ent.TargetBankInformation;
+			dc.TargetSPGRIntegrationItem = ent.TargetSPGRIntegrationItem;
+			dc.TargetSIIFIntegrationItem = ent.TargetSIIFIntegrationItem;
+			dc.TargetSIIFCommitmentIntegrationItem = ent.TargetSIIFCommitmentIntegrationItem;
+			dc.TargetContractAttachment = ent.TargetContractAttachment;
+			dc.TargetContractFinalDocument = ent.TargetContractFinalDocument;
+			dc.TargetAdditionalContractLocation = ent.TargetAdditionalContractLocation;
+			dc.ContractDocumentChangeType = Transform(ent.ContractDocumentChangeType);
+			dc.NewPIMId = ent.NewPIMId;
+			dc.NewOutlineId = ent.NewOutlineId;
+			dc.NewLineId = ent.NewLineId;
+			dc.ChangeType = Transform(ent.ChangeType);
+			dc.OldValue = ent.OldValue;
+			dc.NewValue = ent.NewValue;
+			dc.QuestionType = ent.QuestionType;
+			dc.TargetType = ent.TargetType;
+			dc.AuxiliaryText = ent.AuxiliaryText;
+			dc.ResponsibleUserId = ent.ResponsibleUserId;
+			dc.ExtraInfo = ent.ExtraInfo;
+			dc.BusinessItemDescription = ent.BusinessItemDescription;
+			dc.BusinessItemLOT = ent.BusinessItemLOT;
+			dc.BusinessItemChangedColumnName = ent.BusinessItemChangedColumnName;
+			dc.BusinessItemCode = ent.BusinessItemCode;
+			dc.TargetAmortizationPlan = ent.TargetAmortizationPlan;
+			dc.IsBuyerSide = ent.IsBuyerSide;
+			dc.Id = ent.Id;
+			dc.ContractDetailModificationDetailsId = ent.ContractDetailModificationDetailsId;
+			dc.InternalUID = ent.InternalUID;
+			dc.AuditFields = ent.AuditFields;
+			dc.VersionNumber = ent.VersionNumber;
+			return dc;
+		}
+
+		public static AlneDex.Services.Community.Contracts.Tendering.ContractSearchQueryQueryResultSetDataContract Transform(AlneDex.Entities.Community.Tendering.ContractSearchQueryQueryResultSet ent)
+		{
+			if (ent == null) return null;
+			AlneDex.Services.Community.Contracts.Tendering.ContractSearchQueryQueryResultSetDataContract dc = new AlneDex.Services.Community.Contracts.Tendering.ContractSearchQueryQueryResultSetDataContract();
+			dc.UniqueIdentifier = ent.UniqueIdentifier;
+			dc.Market = ent.Market;
+			dc.BuyerDossierUniqueIdentifier = ent.BuyerDossierUniqueIdentifier;
+			dc.RequestDescription = ent.RequestDescription;
+			dc.ManagingAuthorityCompanyCode = ent.ManagingAuthorityCompanyCode;
+			dc.ManagingAuthorityCompanyName = ent.ManagingAuthorityCompanyName;
+			dc.ProcedureCountryCode = ent.ProcedureCountryCode;
+			dc.RegionCode = ent.RegionCode;
+			return dc;
+		}
+
+		public static AlneDex.Services.Community.Contracts.Tendering.ContractNoticeGetUniqueIdentifierQueryResultSetDataContract Transform(AlneDex.Entities.Community.Tendering.ContractNoticeGetUniqueIdentifierQueryResultSet ent)
+		{
+			if (ent == null) return null;
+			AlneDex.Services.Community.Contracts.Tendering.ContractNoticeGetUniqueIdentifierQueryResultSetDataContract dc = new AlneDex.Services.Community.Contracts.Tendering.ContractNoticeGetUniqueIdentifierQueryResultSetDataContract();
+			dc.UniqueIdentifier = ent.UniqueIdentifier;
+			return dc;
+		}
+
+		public static AlneDex.Services.Community.Contracts.Tendering.ContractNoticeOpeningPhaseConfigDataContract Transform(AlneDex.Entities.Community.Tendering.ContractNoticeOpeningPhaseConfig ent)
+		{
+			if (ent == null) return null;
+			AlneDex.Services.Community.Contracts.Tendering.ContractNoticeOpeningPhaseConfigDataContract dc = new AlneDex.Services.Community.Contracts.Tendering.ContractNoticeOpeningPhaseConfigDataContract();
+			dc.Label = ent.Label;
+			dc.TranslatedLabel = ent.TranslatedLabel;
+			dc.EstimatedOpeningDateTime = ent.EstimatedOpeningDateTime;
+			dc.Index = ent.Index;
+			dc.Id = ent.Id;
+			dc.ContractNoticeOpeningPhasesConfigurationId = ent.ContractNoticeOpeningPhasesConfigurationId;
+			dc.InternalUID = ent.InternalUID;
+			dc.AuditFields = ent.AuditFields;
+			dc.VersionNumber = ent.VersionNumber;
+			return dc;
+		}
+
+		public static AlneDex.Entities.Community.Tendering.PPCatalogsSearchQueryQueryParameters Transform(AlneDex.Services.Community.Contracts.Tendering.PPCatalogsSearchQueryQueryParametersDataContract dc)
+		{
+			if (dc == null) return null;
+			AlneDex.Entities.Community.Tendering.PPCatalogsSearchQueryQueryParameters ent = new AlneDex.Entities.Community.Tendering.PPCatalogsSearchQueryQueryParameters();
+			ent.QuickSearch = dc.QuickSearch;
+			ent.Label = dc.Label;
+			ent.OrderParam = Transform(dc.OrderParam);
+			ent.StartIdx = dc.StartIdx;
+			ent.EndIdx = dc.EndIdx;
+			return ent;
+		}
+
+		public static AlneDex.Entities.Community.Tendering.NegotiationRoundNotice Transform(AlneDex.Services.Community.Contracts.Tendering.NegotiationRoundNoticeDataContract dc)
+		{
+			if (dc == null) return null;
+			AlneDex.Entities.Community.Tendering.NegotiationRoundNotice ent = new AlneDex.Entities.Community.Tendering.NegotiationRoundNotice();
+			ent.RequestName = dc.RequestName;
+			ent.RequestDescription = dc.RequestDescription;
+			ent.RoundNumber = dc.RoundNumber;
+			ent.UniqueIdentifier = dc.UniqueIdentifier;
+			ent.PPI = dc.PPI;
+			ent.NegotiationRequestUniqueIdentifier = dc.NegotiationRequestUniqueIdentifier;
+			ent.BuyerDossierUniqueIdentifier = dc.BuyerDossierUniqueIdentifier;
+			ent.ProcedureRequestUniqueIdentifier = dc.ProcedureRequestUniqueIdentifier;
+			ent.BusinessOperationName = dc.BusinessOperationName;
+			ent.LegalFrameWorkName = dc.LegalFrameWorkName;
+			ent.ProcedureProfileName = dc.ProcedureProfileName;
+			ent.ProcedureProfileLabel = dc.ProcedureProfileLabel;
+			ent.ProcedureProfileVersion = dc.ProcedureProfileVersion;
+			ent.Market = dc.Market;
+			ent.NegotiationStartDate = dc.NegotiationStartDate;
+			ent.NegotiationEndDate = dc.NegotiationEndDate;
+			ent.InvitedParties = Transform(dc.InvitedParties);
+			ent.RepliesToNegotiate = Transform(dc.RepliesToNegotiate);
+			ent.QuestionnaireFileId = dc.QuestionnaireFileId;
+			ent.QuestionnaireKeyLocation = dc.QuestionnaireKeyLocation;
+			ent.RequiredEnvelopes = Transform(dc.RequiredEnvelopes);
+			ent.LimitRepliesToSmallCompanies = dc.LimitRepliesToSmallCompanies;
+			ent.NumberOfInvitesKnown = dc.NumberOfInvitesKnown;
+			ent.OtherBiddersKnown = dc.OtherBiddersKnown;
+			ent.RankingBeforeNegotiationKnown = dc.RankingBeforeNegotiationKnown;
+			ent.ScoreBeforeNegotiationKnown = dc.ScoreBeforeNegotiationKnown;
+			ent.RankingDuringNegotiationKnown = dc.RankingDuringNegotiationKnown;
+			ent.ScoreAfterNegotiationKnown = dc.ScoreAfterNegotiationKnown;
+			ent.ManagingAuthority = Transform(dc.ManagingAuthority);
+			ent.ContractingAuthority = Transform(dc.ContractingAuthority);
+			ent.ManagingAuthorityCompanyCode = dc.ManagingAuthorityCompanyCode;
+			ent.ContractingAuthorityCompanyCode = dc.ContractingAuthorityCompanyCode;
+			ent.NotificationMessage = dc.NotificationMessage;
+			ent.NegotiationRoundNoticeType = Transform(dc.NegotiationRoundNoticeType);
+			ent.BaseState = Transform(dc.BaseState);
+			ent.ProcedureCurrencyCode = dc.ProcedureCurrencyCode;
+			ent.ProcedureCountryCode = dc.ProcedureCountryCode;
+			ent.ProcedureCountryVersion = dc.ProcedureCountryVersion;
+			ent.ProcedureCountryNorm = dc.ProcedureCountryNorm;
+			ent.NegotiationTimeZoneCode = dc.NegotiationTimeZoneCode;
+			ent.Code = dc.Code;
+			ent.Id = dc.Id;
+			ent.VersionNumber = dc.VersionNumber;
+			ent.InternalUID = dc.InternalUID;
+			ent.AuditFields = dc.AuditFields;
+			return ent;
+		}
+
+		public static AlneDex.Entities.Community.Tendering.AuctionDescription Transform(AlneDex.Services.Community.Contracts.Tendering.AuctionDescriptionDataContract dc)
+		{
+			if (dc == null) return null;
+			AlneDex.Entities.Community.Tendering.AuctionDescription ent = new AlneDex.Entities.Community.Tendering.AuctionDescription();
+			ent.ContractNoticeId = dc.ContractNoticeId;
+			ent.NegotiationRoundNoticeId = dc.NegotiationRoundNoticeId;
+			ent.RequestUniqueIdentifier = dc.RequestUniqueIdentifier;
+			ent.NumberOfRounds = dc.NumberOfRounds;
+			ent.AllowEachBidderToViewTheirCurrentSubmitedValues = dc.AllowEachBidderToViewTheirCurrentSubmitedValues;
+			ent.AllowEachBidderToViewTheirRankingPosition = dc.AllowEachBidderToViewTheirRankingPosition;
+			ent.AllowEachBidderToViewBestAuctionValue = dc.AllowEachBidderToViewBestAuctionValue;
+			ent.AllowEachBidderToKnowTheNumberOfParticipants = dc.AllowEachBidderToKnowTheNumberOfParticipants;
+			ent.AllowEachBidderToViewTheirEvaluationScore = dc.AllowEachBidderToViewTheirEvaluationScore;
+			ent.AllowEachBidderToViewOtherParticipantsEvaluation = dc.AllowEachBidderToViewOtherParticipantsEvaluation;
+			ent.AllowEachBidderToViewOtherParticipantsSubmittedValues = dc.AllowEachBidderToViewOtherParticipantsSubmittedValues;
+			ent.ExtensionMethod = Transform(dc.ExtensionMethod);
+			ent.AuctionRound = Transform(dc.AuctionRound);
+			ent.AuctionStartDateTime = dc.AuctionStartDateTime;
+			ent.AuctionEndDateTime = dc.AuctionEndDateTime;
+			ent.ManualyInsertedNumberOfRounds = dc.ManualyInsertedNumberOfRounds;
+			ent.MinimumPercentage = dc.MinimumPercentage;
+			ent.MaximumPercentage = dc.MaximumPercentage;
+			ent.AuctionMinProcedureValue = dc.AuctionMinProcedureValue;
+			ent.AuctionMaxProcedureValue = dc.AuctionMaxProcedureValue;
+			ent.AuctionPublishParticipantsDateTime = dc.AuctionPublishParticipantsDateTime;
+			ent.AuctionPublishingDate = dc.AuctionPublishingDate;
+			ent.AuctionDescriptionUserAttribute = Transform(dc.AuctionDescriptionUserAttribute);
+			ent.Id = dc.Id;
+			ent.VersionNumber = dc.VersionNumber;
+			ent.InternalUID = dc.InternalUID;
+			ent.AuditFields = dc.AuditFields;
+			return ent;
+		}
+
+		public static AlneDex.Entities.Community.Tendering.PlanedAcquisitionsSupplierQueryParameters Transform(AlneDex.Services.Community.Contracts.Tendering.PlanedAcquisitionsSupplierQueryParametersDataContract dc)
+		{
+			if (dc == null) return null;
+			AlneDex.Entities.Community.Tendering.PlanedAcquisitionsSupplierQueryParameters ent = new AlneDex.Entities.Community.Tendering.PlanedAcquisitionsSupplierQueryParameters();
+			ent.PPI = dc.PPI;
+			ent.APPId = dc.APPId;
+			ent.StartIdx = dc.StartIdx;
+			ent.EndIdx = dc.EndIdx;
+			return ent;
+		}
+
+		public static AlneDex.Entities.Community.Tendering.ContractIndexedSearchQueryQueryParameters Transform(AlneDex.Services.Community.Contracts.Tendering.ContractIndexedSearchQueryQueryParametersDataContract dc)
+		{
+			if (dc == null) return null;
+			AlneDex.Entities.Community.Tendering.ContractIndexedSearchQueryQueryParameters ent = new AlneDex.Entities.Community.Tendering.ContractIndexedSearchQueryQueryParameters();
+			ent.ContractNoticeIds = dc.ContractNoticeIds;
+			ent.CompanyData = dc.CompanyData;
+			ent.ProcedureData = dc.ProcedureData;
+			ent.CompanyCode = dc.CompanyCode;
+			ent.Buyer = dc.Buyer;
+			ent.BuyerFiscalId = dc.BuyerFiscalId;
+			ent.RequestReference = dc.RequestReference;
+			ent.RequestName = dc.RequestName;
+			ent.RequestDescription = dc.RequestDescription;
+			ent.SelectedCompanyCodes = dc.SelectedCompanyCodes;
+			ent.MainCategory = dc.MainCategory;
+			ent.Categories = dc.Categories;
+			ent.SearchingCategories = dc.SearchingCategories;
+			ent.Country = dc.Country;
+			ent.Region = dc.Region;
+			ent.RequestType = dc.RequestType;
+			ent.RequestStatus = dc.RequestStatus;
+			ent.Market = dc.Market;
+			ent.PublishDateFrom = dc.PublishDateFrom;
+			ent.PublishDateTo = dc.PublishDateTo;
+			ent.RepliesDeadlineFrom = dc.RepliesDeadlineFrom;
+			ent.RepliesDeadlineTo = dc.RepliesDeadlineTo;
+			ent.PublishDateDrFrom = dc.PublishDateDrFrom;
+			ent.PublishDateDrTo = dc.PublishDateDrTo;
+			ent.PublishDateJoueFrom = dc.PublishDateJoueFrom;
+			ent.PublishDateJoueTo = dc.PublishDateJoueTo;
+			ent.EstimatedOpeningDateFrom = dc.EstimatedOpeningDateFrom;
+			ent.EstimatedOpeningDateTo = dc.EstimatedOpeningDateTo;
+			ent.Starred = dc.Starred;
+			ent.FavoriteIds = dc.FavoriteIds;
+			ent.OrderParam = TransformEnumByName<AlneDex.Services.Community.Contracts.Tendering.ContractIndexedSearchQueryOrderParamDataContract, AlneDex.Entities.Community.Tendering.ContractIndexedSearchQueryOrderParamEnum>(dc.OrderParam);
+			ent.AllWords2Search = dc.AllWords2Search;
+			ent.StartIdx = dc.StartIdx;
+			ent.EndIdx = dc.EndIdx;
+			return ent;
+		}
+
+		public static AlneDex.Entities.Community.Tendering.GetContractNoticeMessagesQueryParameters Transform(AlneDex.Services.Community.Contracts.Tendering.GetContractNoticeMessagesQueryParametersDataContract dc)
+		{
+			if (dc == null) return null;
+			AlneDex.Entities.Community.Tendering.GetContractNoticeMessagesQueryParameters ent = new AlneDex.Entities.Community.Tendering.GetContractNoticeMessagesQueryParameters();
+			ent.ContractUniqueIdentifier = dc.ContractUniqueIdentifier;
+			ent.StartIdx = dc.StartIdx;
+			ent.EndIdx = dc.EndIdx;
+			return ent;
+		}
+
+		public static AlneDex.Services.Community.Contracts.Tendering.GetContractNoticeMessagesQueryResultSetDataContract Transform(AlneDex.Entities.Community.Tendering.GetContractNoticeMessagesQueryResultSet ent)
+		{
+			if (ent == null) return null;
+			AlneDex.Services.Community.Contracts.Tendering.GetContractNoticeMessagesQueryResultSetDataContract dc = new AlneDex.Services.Community.Contracts.Tendering.GetContractNoticeMessagesQueryResultSetDataContract();
+			dc.MessageId = ent.MessageId;
+			dc.MessageType = Fenlalio.CommonLibrary.Services.Implementation.Messages.MessagesServiceAdapter.Transform(ent.MessageType);
+			dc.ObjectReference = ent.ObjectReference;
+			dc.Subject = ent.Subject;
+			dc.MessageDate = ent.MessageDate;
+			dc.AmendmentUniqueIdentifier = ent.AmendmentUniqueIdentifier;
+			return dc;
+		}
+
+		public static AlneDex.Services.Community.Contracts.Tendering.GetContractNoticeReceiptsQueryQueryResultSetDataContract Transform(AlneDex.Entities.Community.Tendering.GetContractNoticeReceiptsQueryQueryResultSet ent)
+		{
+			if (ent == null) return null;
+			AlneDex.Services.Community.Contracts.Tendering.GetContractNoticeReceiptsQueryQueryResultSetDataContract dc = new AlneDex.Services.Community.Contracts.Tendering.GetContractNoticeReceiptsQueryQueryResultSetDataContract();
+			dc.UniqueIdentifier = ent.UniqueIdentifier;
+			dc.DocumentType = Fenlalio.CommonLibrary.Services.Implementation.Vortalreceiver.VortalreceiverServiceAdapter.Transform(ent.DocumentType);
+			dc.DocumentDescription = ent.DocumentDescription;
+			dc.CreatedDate = ent.CreatedDate;
+			dc.DocumentReference = ent.DocumentReference;
+			dc.ReceiptId = ent.ReceiptId;
+			return dc;
+		}
+
+		public static AlneDex.Services.Community.Contracts.Tendering.ContractNoticeAccessListDataContract Transform(AlneDex.Entities.Community.Tendering.ContractNoticeAccessList ent)
+		{
+			if (ent == null) return null;
+			AlneDex.Services.Community.Contracts.Tendering.ContractNoticeAccessListDataContract dc = new AlneDex.Services.Community.Contracts.Tendering.ContractNoticeAccessListDataContract();
+			dc.CompanyId = ent.CompanyId;
+			dc.MarketplaceConfigurationId = ent.MarketplaceConfigurationId;
+			dc.ContractNoticeId = ent.ContractNoticeId;
+			dc.HasAccess = ent.HasAccess;
+			dc.AccessMethod = Transform(ent.AccessMethod);
+			dc.Id = ent.Id;
+			dc.InternalUID = ent.InternalUID;
+			dc.AuditFields = ent.AuditFields;
+			dc.VersionNumber = ent.VersionNumber;
+			return dc;
+		}
+
+		public static AlneDex.Entities.Community.Tendering.CheckContractNoticesCanceledQueryParameters Transform(AlneDex.Services.Community.Contracts.Tendering.CheckContractNoticesCanceledQueryParametersDataContract dc)
+		{
+			if (dc == null) return null;
+			AlneDex.Entities.Community.Tendering.CheckContractNoticesCanceledQueryParameters ent = new AlneDex.Entities.Community.Tendering.CheckContractNoticesCanceledQueryParameters();
+			ent.ContractNoticeUniqueIdentifiers = dc.ContractNoticeUniqueIdentifiers;
+			return ent;
+		}
+
+		public static AlneDex.Services.Community.Contracts.Tendering.CountProcedureBiddersRepliesListItemQueryResultSetDataContract Transform(AlneDex.Entities.Community.Tendering.CountProcedureBiddersRepliesListItemQueryResultSet ent)
+		{
+			if (ent == null) return null;
+			AlneDex.Services.Community.Contracts.Tendering.CountProcedureBiddersRepliesListItemQueryResultSetDataContract dc = new AlneDex.Services.Community.Contracts.Tendering.CountProcedureBiddersRepliesListItemQueryResultSetDataContract();
+			dc.ItemsTotal = ent.ItemsTotal;
+			return dc;
+		}
+
+		public static AlneDex.Services.Community.Contracts.Tendering.CountProcedureBiddersRepliesListItemByListIdQueryResultSetDataContract Transform(AlneDex.Entities.Community.Tendering.CountProcedureBiddersRepliesListItemByListIdQueryResultSet ent)
+		{
+			if (ent == null) return null;
+			AlneDex.Services.Community.Contracts.Tendering.CountProcedureBiddersRepliesListItemByListIdQueryResultSetDataContract dc = new AlneDex.Services.Community.Contracts.Tendering.CountProcedureBiddersRepliesListItemByListIdQueryResultSetDataContract();
+			dc.ItemsTotal = ent.ItemsTotal;
+			return dc;
+		}
+
+		public static AlneDex.Entities.Community.Tendering.GetContractNoticeByCodeInMarketplaceQueryParameters Transform(AlneDex.Services.Community.Contracts.Tendering.GetContractNoticeByCodeInMarketplaceQueryParametersDataContract dc)
+		{
+			if (dc == null) return null;
+			AlneDex.Entities.Community.Tendering.GetContractNoticeByCodeInMarketplaceQueryParameters ent = new AlneDex.Entities.Community.Tendering.GetContractNoticeByCodeInMarketplaceQueryParameters();
+			ent.Codes = dc.Codes;
+			return ent;
+		}
+
+		public static AlneDex.Entities.Community.Tendering.ContractNoticeDocument Transform(AlneDex.Services.Community.Contracts.Tendering.ContractNoticeDocumentDataContract dc)
+		{
+			if (dc == null) return null;
+			AlneDex.Entities.Community.Tendering.ContractNoticeDocument ent = new AlneDex.Entities.Community.Tendering.ContractNoticeDocument();
+			ent.DocumentName = dc.DocumentName;
+			ent.DocumentFileId = dc.DocumentFileId;
+			ent.DocumentDescription = dc.DocumentDescription;
+			ent.DocumentKeyLocation = dc.DocumentKeyLocation;
+			ent.Order = dc.Order;
+			ent.DocumentId = dc.DocumentId;
+			ent.IsPaid = dc.IsPaid;
+			ent.IsPublic = dc.IsPublic;
+			ent.QuestionnaireDoc = dc.QuestionnaireDoc;
+			ent.DocumentSize = dc.DocumentSize;
+			ent.DocumentUploadedDateTime = dc.DocumentUploadedDateTime;
+			ent.SubmissionAlsoInPaper = dc.SubmissionAlsoInPaper;
+			ent.ShowAdditionalInformation = dc.ShowAdditionalInformation;
+			ent.AdditionalInformation = dc.AdditionalInformation;
+			ent.ContractDocumentUniqueIdentifier = dc.ContractDocumentUniqueIdentifier;
+			ent.WarrantyDocumentUniqueIdentifier = dc.WarrantyDocumentUniqueIdentifier;
+			ent.DocumentFileHash = dc.DocumentFileHash;
+			ent.DocumentFileHashSha1 = dc.DocumentFileHashSha1;
+			ent.TagUploadedBy = dc.TagUploadedBy;
+			ent.SerializedSignatures = dc.SerializedSignatures;
+			ent.ContractNoticeDocListContractNoticeDocumentsId = dc.ContractNoticeDocListContractNoticeDocumentsId;
+			ent.Id = dc.Id;
+			ent.VersionNumber = dc.VersionNumber;
+			ent.InternalUID = dc.InternalUID;
+			ent.AuditFields = dc.AuditFields;
+			return ent;
+		}
+
+		public static AlneDex.Services.Community.Contracts.Tendering.ProcedureBiddersRepliesListDetailDataContract Transform(AlneDex.Entities.Community.Tendering.ProcedureBiddersRepliesListDetail ent)
+		{
+			if (ent == null) return null;
+			AlneDex.Services.Community.Contracts.Tendering.ProcedureBiddersRepliesListDetailDataContract dc = new AlneDex.Services.Community.Contracts.Tendering.ProcedureBiddersRepliesListDetailDataContract();
+			dc.PublishDate = ent.PublishDate;
+			dc.IsPublic = ent.IsPublic;
+			dc.Id = ent.Id;
+			dc.ProcedureBiddersRepliesListBiddersListDetailId = ent.ProcedureBiddersRepliesListBiddersListDetailId;
+			dc.ProcedureBiddersRepliesListRepliesListDetailId = ent.ProcedureBiddersRepliesListRepliesListDetailId;
+			dc.InternalUID = ent.InternalUID;
+			dc.AuditFields = ent.AuditFields;
+			dc.VersionNumber = ent.VersionNumber;
+			return dc;
 		}
 	}
 }

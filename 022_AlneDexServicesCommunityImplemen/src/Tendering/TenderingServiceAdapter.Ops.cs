@@ -176,6 +176,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 			if (dc != null)
 			{
 				btInput = new BTIns.BulkCancelBusinessTransactionInput();
+				btInput.PageRedirectionIds = dc.PageRedirectionIds;
 				btInput.GetAuditFields = dc.GetAuditFields;
 			}
 			return btInput;
@@ -199,6 +200,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 			if (dc != null)
 			{
 				btInput = new BTIns.BulkDeleteBusinessTransactionInput();
+				btInput.PageRedirectionIds = dc.PageRedirectionIds;
 				btInput.GetAuditFields = dc.GetAuditFields;
 			}
 			return btInput;
@@ -235,6 +237,8 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 			if (dc != null)
 			{
 				btInput = new BTIns.CUDAuctionDescriptionBusinessTransactionInput();
+				btInput.EntitiesToCreate = TransformDataContractListToCustomList<AlneDex.Entities.Community.Tendering.AuctionDescription, AlneDex.Services.Community.Contracts.Tendering.AuctionDescriptionCreateDataContract>(dc.EntitiesToCreate, Transform);
+				btInput.EntitiesToUpdate = TransformDataContractListToCustomList<AlneDex.Entities.Community.Tendering.AuctionDescription, AlneDex.Services.Community.Contracts.Tendering.AuctionDescriptionUpdateDataContract>(dc.EntitiesToUpdate, Transform);
 				if (dc.EntitiesToDelete != null) btInput.EntitiesToDelete = Transform(dc.EntitiesToDelete);
 			}
 			return btInput;
@@ -273,6 +277,9 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 			if (dc != null)
 			{
 				btInput = new BTIns.CUDContractNoticeAccessListBusinessTransactionInput();
+				btInput.EntitiesToCreate = Transform(dc.EntitiesToCreate);
+				btInput.EntitiesToDelete = Transform(dc.EntitiesToDelete);
+				btInput.EntitiesToUpdate = TransformDataContractListToCustomList<AlneDex.Entities.Community.Tendering.ContractNoticeAccessList, AlneDex.Services.Community.Contracts.Tendering.ContractNoticeAccessListUpdateDataContract>(dc.EntitiesToUpdate, Transform);
 			}
 			return btInput;
 		}
@@ -282,6 +289,8 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 			if (btOutput != null)
 			{
 				dc = new DCIns.CUDContractNoticeAccessListResponseMessage();
+				dc.CreatedEntities = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Tendering.ContractNoticeAccessListDataContract, AlneDex.Entities.Community.Tendering.ContractNoticeAccessList>(btOutput.CreatedEntities, Transform);
+				dc.UpdatedEntities = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Tendering.ContractNoticeAccessListDataContract, AlneDex.Entities.Community.Tendering.ContractNoticeAccessList>(btOutput.UpdatedEntities, Transform);
 			}
 			return dc;
 		}
@@ -294,6 +303,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 			if (dc != null)
 			{
 				btInput = new BTIns.CUDPageRedirectionBusinessTransactionInput();
+				btInput.EntitiesToCreate = TransformDataContractListToCustomList<AlneDex.Entities.Community.Tendering.PageRedirection, AlneDex.Services.Community.Contracts.Tendering.PageRedirectionCreateDataContract>(dc.EntitiesToCreate, Transform);
 				if (dc.EntitiesToUpdate != null) btInput.EntitiesToUpdate = Transform(dc.EntitiesToUpdate);
 				if (dc.EntitiesToDelete != null) btInput.EntitiesToDelete = Transform(dc.EntitiesToDelete);
 			}
@@ -308,6 +318,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 			if (dc != null)
 			{
 				btInput = new BTIns.CUDResponsibleForPaymentAuthorizationBusinessTransactionInput();
+				btInput.EntitiesToCreate = TransformDataContractListToCustomList<AlneDex.Entities.Community.Tendering.ResponsibleForPaymentAuthorization, AlneDex.Services.Community.Contracts.Tendering.ResponsibleForPaymentAuthorizationCreateDataContract>(dc.EntitiesToCreate, Transform);
 				if (dc.EntitiesToUpdate != null) btInput.EntitiesToUpdate = Transform(dc.EntitiesToUpdate);
 				if (dc.EntitiesToDelete != null) btInput.EntitiesToDelete = Transform(dc.EntitiesToDelete);
 			}
@@ -372,6 +383,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 			if (btOutput != null)
 			{
 				dc = new DCIns.CancelContractNoticeAfterPublishResponseMessage();
+				dc.PreviousContractNoticeState = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(btOutput.PreviousContractNoticeState);
 				dc.ContractNoticeCancelDataId = btOutput.ContractNoticeCancelDataId;
 			}
 			return dc;
@@ -408,6 +420,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 			if (dc != null)
 			{
 				btInput = new BTIns.CheckContractNoticesCanceledBusinessTransactionInput();
+				btInput.QueryParameters = Transform(dc.QueryParameters);
 			}
 			return btInput;
 		}
@@ -556,6 +569,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 			if (btOutput != null)
 			{
 				dc = new DCIns.CountProcedureBiddersRepliesListItemResponseMessage();
+				dc.QueryResult = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Tendering.CountProcedureBiddersRepliesListItemQueryResultSetDataContract, AlneDex.Entities.Community.Tendering.CountProcedureBiddersRepliesListItemQueryResultSet>(btOutput.QueryResult, Transform);
 			}
 			return dc;
 		}
@@ -568,6 +582,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 			if (dc != null)
 			{
 				btInput = new BTIns.CountProcedureBiddersRepliesListItemByListIdBusinessTransactionInput();
+				btInput.Ids = dc.Ids;
 			}
 			return btInput;
 		}
@@ -577,6 +592,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 			if (btOutput != null)
 			{
 				dc = new DCIns.CountProcedureBiddersRepliesListItemByListIdResponseMessage();
+				dc.QueryResult = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Tendering.CountProcedureBiddersRepliesListItemByListIdQueryResultSetDataContract, AlneDex.Entities.Community.Tendering.CountProcedureBiddersRepliesListItemByListIdQueryResultSet>(btOutput.QueryResult, Transform);
 			}
 			return dc;
 		}
@@ -589,6 +605,8 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 			if (dc != null)
 			{
 				btInput = new BTIns.CreateContractNoticePublicMessageBusinessTransactionInput();
+				btInput.Attachments = Fenlalio.CommonLibrary.Services.Implementation.Documents.DocumentsServiceAdapter.Transform(dc.Attachments);
+				btInput.Message = Transform(dc.Message);
 				btInput.SentByCompanyCode = dc.SentByCompanyCode;
 				btInput.SentByUserCode = dc.SentByUserCode;
 			}
@@ -859,6 +877,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 			if (dc != null)
 			{
 				btInput = new BTIns.GetContractNoticeByCodeInMarketplaceBusinessTransactionInput();
+				btInput.QueryParameters = Transform(dc.QueryParameters);
 			}
 			return btInput;
 		}
@@ -1089,6 +1108,8 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 			if (btOutput != null)
 			{
 				dc = new DCIns.GetMessageByIdResponseMessage();
+				dc.Message = Fenlalio.CommonLibrary.Services.Implementation.Messages.MessagesServiceAdapter.Transform(btOutput.Message);
+				dc.MessageAttachments = Fenlalio.CommonLibrary.Services.Implementation.Documents.DocumentsServiceAdapter.Transform(btOutput.MessageAttachments);
 			}
 			return dc;
 		}
@@ -1438,6 +1459,24 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 			if (btOutput != null)
 			{
 				dc = new DCIns.InitContractDetailViewModelResponseMessage();
+				dc.AdditionalLocationsList = AlneDex.Services.Community.Implementation.Operations.OperationsServiceAdapter.Transform(btOutput.AdditionalLocationsList);
+				dc.ContractBuyerSignatures = Fenlalio.CommonLibrary.Services.Implementation.Documents.DocumentsServiceAdapter.Transform(btOutput.ContractBuyerSignatures);
+				dc.ContractConfirmedDocument = AlneDex.Services.Community.Implementation.Videotutorial.VideotutorialServiceAdapter.Transform(btOutput.ContractConfirmedDocument);
+				dc.ContractExecutionPlans = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Tendering.GetContractExecutionPlansByContractDetailIdQueryResultSetDataContract, AlneDex.Services.Community.Contracts.Tendering.GetContractExecutionPlansByContractDetailIdQueryResultSetDataContract>(btOutput.ContractExecutionPlans, v => v);
+				dc.ContractExecutionPlansByPercentage = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Tendering.GetContractExecutionPlansByContractDetailQueryResultSetDataContract, AlneDex.Services.Community.Contracts.Tendering.GetContractExecutionPlansByContractDetailQueryResultSetDataContract>(btOutput.ContractExecutionPlansByPercentage, v => v);
+				dc.ContractExecutionTypes = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(btOutput.ContractExecutionTypes);
+				dc.ContractFinalDocuments = Fenlalio.CommonLibrary.Services.Implementation.Documents.DocumentsServiceAdapter.Transform(btOutput.ContractFinalDocuments);
+				dc.ContractInExecutionDocument = AlneDex.Services.Community.Implementation.Videotutorial.VideotutorialServiceAdapter.Transform(btOutput.ContractInExecutionDocument);
+				dc.ContractSupplierSignatures = Fenlalio.CommonLibrary.Services.Implementation.Documents.DocumentsServiceAdapter.Transform(btOutput.ContractSupplierSignatures);
+				dc.DossierMainLocation = AlneDex.Services.Community.Implementation.Operations.OperationsServiceAdapter.Transform(btOutput.DossierMainLocation);
+				dc.FiduciaryDocument = AlneDex.Services.Community.Implementation.Videotutorial.VideotutorialServiceAdapter.Transform(btOutput.FiduciaryDocument);
+				dc.LiquidationMinuteDocument = AlneDex.Services.Community.Implementation.Videotutorial.VideotutorialServiceAdapter.Transform(btOutput.LiquidationMinuteDocument);
+				dc.NonCompliances = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Directory.GetCompanyFeedbacksByContractQueryResultSetDataContract, AlneDex.Services.Community.Contracts.Directory.GetCompanyFeedbacksByContractQueryResultSetDataContract>(btOutput.NonCompliances, v => v);
+				dc.PaymentMethods = AlneDex.Services.Community.Implementation.SupportData.SupportDataServiceAdapter.Transform(btOutput.PaymentMethods);
+				dc.PaymentTerms = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.SupportData.PaymentTermOptionDataContract, AlneDex.Services.Community.Contracts.SupportData.PaymentTermOptionDataContract>(btOutput.PaymentTerms, v => v);
+				dc.ProofOfDepositDocument = Fenlalio.CommonLibrary.Services.Implementation.Documents.DocumentsServiceAdapter.Transform(btOutput.ProofOfDepositDocument);
+				dc.StandardDeliveryConditions = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.SupportData.DeliveryConditionItemDataContract, AlneDex.Services.Community.Contracts.SupportData.DeliveryConditionItemDataContract>(btOutput.StandardDeliveryConditions, v => v);
+				dc.WarrantyDocuments = Fenlalio.CommonLibrary.Services.Implementation.Documents.DocumentsServiceAdapter.Transform(btOutput.WarrantyDocuments);
 				if (btOutput.CurrentContractUserApproval != null) dc.CurrentContractUserApproval = Transform(btOutput.CurrentContractUserApproval);
 				dc.IsFromMarketplace = btOutput.IsFromMarketplace;
 				if (btOutput.ContractDetail != null) dc.ContractDetail = Transform(btOutput.ContractDetail);
@@ -1533,6 +1572,10 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 			if (btOutput != null)
 			{
 				dc = new DCIns.InitHolidayManagementModelResponseMessage();
+				dc.CustomQueryColumns = Transform(btOutput.CustomQueryColumns);
+				dc.CustomQueryResult = Transform(btOutput.CustomQueryResult);
+				dc.ExtraFolders = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(btOutput.ExtraFolders);
+				dc.SelectedFolder = AlneDex.Services.Community.Implementation.Videotutorial.VideotutorialServiceAdapter.Transform(btOutput.SelectedFolder);
 				if (btOutput.SearchCriteria != null) dc.SearchCriteria = Transform(btOutput.SearchCriteria);
 				if (btOutput.MatchingResult != null) dc.MatchingResult = TransformEntityListToDataContractList(btOutput.MatchingResult, (System.Func<AlneDex.Entities.Community.Tendering.HolidayIndexedSearchQueryResultSet, DCIns.HolidayIndexedSearchQueryResultSetDataContract>)Transform);
 				dc.DisplayAdvancedParams = btOutput.DisplayAdvancedParams;
@@ -1568,6 +1611,15 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 			if (btOutput != null)
 			{
 				dc = new DCIns.InitOpportunityDetailModelResponseMessage();
+				dc.AllNonCompliances = Transform(btOutput.AllNonCompliances);
+				dc.AnnualPurchasingPlan = AlneDex.Services.Community.Implementation.App.AppServiceAdapter.Transform(btOutput.AnnualPurchasingPlan);
+				dc.AwardDetails = Transform(btOutput.AwardDetails);
+				dc.BuyerDossierCommercialAgreements = Transform(btOutput.BuyerDossierCommercialAgreements);
+				dc.ContractDetail = Transform(btOutput.ContractDetail);
+				dc.ContractNoticeBaseState = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(btOutput.ContractNoticeBaseState);
+				dc.CurrentCategory = AlneDex.Services.Community.Implementation.Categories.CategoriesServiceAdapter.Transform(btOutput.CurrentCategory);
+				dc.FinancialSettingsDoc = AlneDex.Services.Community.Implementation.Videotutorial.VideotutorialServiceAdapter.Transform(btOutput.FinancialSettingsDoc);
+				dc.LoadAsyncCategoryDescriptionFromCache = TransformEnumByName<AlneDex.CommonBusiness.Entities.Categories.LoadCategoriesAsyncStateEnum, AlneDex.CommonBusiness.Services.Contracts.Categories.LoadCategoriesAsyncStateDataContract>(btOutput.LoadAsyncCategoryDescriptionFromCache);
 				if (btOutput.CurrentPublishedInterestedList != null) dc.CurrentPublishedInterestedList = Transform(btOutput.CurrentPublishedInterestedList);
 				if (btOutput.CurrentBiddersRepliesList != null) dc.CurrentBiddersRepliesList = Transform(btOutput.CurrentBiddersRepliesList);
 				if (btOutput.ContractNoticeCancelData != null) dc.ContractNoticeCancelData = Transform(btOutput.ContractNoticeCancelData);
@@ -1792,6 +1844,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 			if (btOutput != null)
 			{
 				dc = new DCIns.InitPublicityAmendmentEditModelResponseMessage();
+				dc.AutoCompleteCompanies = AlneDex.Services.Community.Implementation.Companies.CompaniesServiceAdapter.Transform(btOutput.AutoCompleteCompanies);
 				if (btOutput.CurrentPublicityAmendment != null) dc.CurrentPublicityAmendment = Transform(btOutput.CurrentPublicityAmendment);
 				dc.OwnerCompanyName = btOutput.OwnerCompanyName;
 			}
@@ -1806,6 +1859,13 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 			if (btOutput != null)
 			{
 				dc = new DCIns.InitPublicityAmendmentManagementBulkActionModelResponseMessage();
+				dc.BaseStates = AlneDex.Services.Community.Implementation.Users.UsersServiceAdapter.Transform(btOutput.BaseStates);
+				dc.CompanyIdAutoCompleteDatasource = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(btOutput.CompanyIdAutoCompleteDatasource);
+				dc.CustomQueryColumns = Transform(btOutput.CustomQueryColumns);
+				dc.CustomQueryResult = Transform(btOutput.CustomQueryResult);
+				dc.ExtraFolders = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(btOutput.ExtraFolders);
+				dc.MatchingResult = Transform(btOutput.MatchingResult);
+				dc.SelectedFolder = AlneDex.Services.Community.Implementation.Videotutorial.VideotutorialServiceAdapter.Transform(btOutput.SelectedFolder);
 				if (btOutput.SearchCriteria != null) dc.SearchCriteria = Transform(btOutput.SearchCriteria);
 				dc.DisplayAdvancedParams = btOutput.DisplayAdvancedParams;
 				dc.SearchExecuted = btOutput.SearchExecuted;
@@ -1925,6 +1985,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 			if (btOutput != null)
 			{
 				dc = new DCIns.PublicityAmendmentSearchResponseMessage();
+				dc.QueryResult = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Tendering.PublicityAmendmentSearchQueryResultSetDataContract, AlneDex.Entities.Community.Tendering.PublicityAmendmentSearchQueryResultSet>(btOutput.QueryResult, Transform);
 			}
 			return dc;
 		}
@@ -1948,6 +2009,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 			if (btOutput != null)
 			{
 				dc = new DCIns.ReplyEnvelopeItemDocByDocumentIdResponseMessage();
+				dc.QueryResult = Transform(btOutput.QueryResult);
 			}
 			return dc;
 		}
@@ -2009,6 +2071,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 			if (dc != null)
 			{
 				btInput = new BTIns.SaveContractNoticeDocumentBusinessTransactionInput();
+				btInput.ContractNoticeDocumentList = TransformDataContractListToCustomList<AlneDex.Entities.Community.Tendering.ContractNoticeDocument, AlneDex.Services.Community.Contracts.Tendering.ContractNoticeDocumentDataContract>(dc.ContractNoticeDocumentList, Transform);
 			}
 			return btInput;
 		}
@@ -2078,6 +2141,8 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 			if (dc != null)
 			{
 				btInput = new BTIns.SendPublicMessageToContractNoticeBusinessTransactionInput();
+				btInput.Attachments = Fenlalio.CommonLibrary.Services.Implementation.Documents.DocumentsServiceAdapter.Transform(dc.Attachments);
+				btInput.PublicMessage = Transform(dc.PublicMessage);
 				btInput.RequestUniqueIdentifier = dc.RequestUniqueIdentifier;
 			}
 			return btInput;
@@ -2273,6 +2338,8 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 			if (dc != null)
 			{
 				btInput = new BTIns.UpdateProcurementContractPDFsInContractDetailBusinessTransactionInput();
+				btInput.ContractConfirmedDocument = AlneDex.Services.Community.Implementation.Videotutorial.VideotutorialServiceAdapter.Transform(dc.ContractConfirmedDocument);
+				btInput.ContractInExecutionDocument = AlneDex.Services.Community.Implementation.Videotutorial.VideotutorialServiceAdapter.Transform(dc.ContractInExecutionDocument);
 				btInput.ProcurementContractUniqueIdentifier = dc.ProcurementContractUniqueIdentifier;
 			}
 			return btInput;
@@ -2330,6 +2397,9 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (ent == null) return null;
 			DCIns.AuctionDescriptionUserAttributeDataContract dc = new DCIns.AuctionDescriptionUserAttributeDataContract();
+			dc.AuditFields = ent.AuditFields;
+			dc.Event = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(ent.Event);
+			dc.EventLevel = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(ent.EventLevel);
 			dc.Name = ent.Name;
 			dc.Key = ent.Key;
 			dc.Value = ent.Value;
@@ -2353,6 +2423,9 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (ent == null) return null;
 			DCIns.AuctionRoundUserAttributeDataContract dc = new DCIns.AuctionRoundUserAttributeDataContract();
+			dc.AuditFields = ent.AuditFields;
+			dc.Event = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(ent.Event);
+			dc.EventLevel = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(ent.EventLevel);
 			dc.Name = ent.Name;
 			dc.Key = ent.Key;
 			dc.Value = ent.Value;
@@ -2376,6 +2449,9 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (ent == null) return null;
 			DCIns.PageRedirectionDataContract dc = new DCIns.PageRedirectionDataContract();
+			dc.AuditFields = ent.AuditFields;
+			dc.Recurrence = Transform(ent.Recurrence);
+			dc.RedirectionScope = Transform(ent.RedirectionScope);
 			dc.Title = ent.Title;
 			dc.ActiveFrom = ent.ActiveFrom;
 			dc.ActiveUntil = ent.ActiveUntil;
@@ -2404,6 +2480,9 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (ent == null) return null;
 			DCIns.AuctionDescriptionDataContract dc = new DCIns.AuctionDescriptionDataContract();
+			dc.AuctionRound = Transform(ent.AuctionRound);
+			dc.AuditFields = ent.AuditFields;
+			dc.ExtensionMethod = Transform(ent.ExtensionMethod);
 			dc.ContractNoticeId = ent.ContractNoticeId;
 			dc.NegotiationRoundNoticeId = ent.NegotiationRoundNoticeId;
 			dc.RequestUniqueIdentifier = ent.RequestUniqueIdentifier;
@@ -2433,6 +2512,9 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (ent == null) return null;
 			DCIns.AwardReportDetailDataContract dc = new DCIns.AwardReportDetailDataContract();
+			dc.AuditFields = ent.AuditFields;
+			dc.DocumentIDs = Transform(ent.DocumentIDs);
+			dc.ReportDetailType = Transform(ent.ReportDetailType);
 			dc.ReportUniqueIdentifier = ent.ReportUniqueIdentifier;
 			dc.ReportID = ent.ReportID;
 			dc.ReportSentDate = ent.ReportSentDate;
@@ -2447,6 +2529,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (ent == null) return null;
 			DCIns.ResponsibleForPaymentAuthorizationDataContract dc = new DCIns.ResponsibleForPaymentAuthorizationDataContract();
+			dc.AuditFields = ent.AuditFields;
 			dc.Name = ent.Name;
 			dc.Code = ent.Code;
 			dc.TypeOfDocument = ent.TypeOfDocument;
@@ -2463,6 +2546,15 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (ent == null) return null;
 			DCIns.ContractInvoiceDataContract dc = new DCIns.ContractInvoiceDataContract();
+			dc.ApprovalState = Transform(ent.ApprovalState);
+			dc.AuditFields = ent.AuditFields;
+			dc.BaseState = Transform(ent.BaseState);
+			dc.BuyerAttachments = Fenlalio.CommonLibrary.Services.Implementation.Documents.DocumentsServiceAdapter.Transform(ent.BuyerAttachments);
+			dc.InvoiceBuyerAttachmentsIds = Transform(ent.InvoiceBuyerAttachmentsIds);
+			dc.InvoiceSupplierAttachmentsIds = Transform(ent.InvoiceSupplierAttachmentsIds);
+			dc.IsIBCValid = Transform(ent.IsIBCValid);
+			dc.Spreadsheets = Transform(ent.Spreadsheets);
+			dc.SupplierAttachments = Fenlalio.CommonLibrary.Services.Implementation.Documents.DocumentsServiceAdapter.Transform(ent.SupplierAttachments);
 			dc.ApprovalDate = ent.ApprovalDate;
 			dc.ApprovalUser = ent.ApprovalUser;
 			dc.AssociatedBudgetItemCode = ent.AssociatedBudgetItemCode;
@@ -2529,6 +2621,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (ent == null) return null;
 			DCIns.GetContractExecutionPlansByContractDetailQueryResultSetDataContract dc = new DCIns.GetContractExecutionPlansByContractDetailQueryResultSetDataContract();
+			dc.PlanState = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(ent.PlanState);
 			dc.PlanId = ent.PlanId;
 			dc.PlanReference = ent.PlanReference;
 			dc.PlanUniqueIdentifier = ent.PlanUniqueIdentifier;
@@ -2543,6 +2636,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (ent == null) return null;
 			DCIns.PartyInfoDataContract dc = new DCIns.PartyInfoDataContract();
+			dc.InvitationSentType = Transform(ent.InvitationSentType);
 			dc.CompanyCode = ent.CompanyCode;
 			dc.InternalUID = ent.InternalUID;
 			return dc;
@@ -2551,6 +2645,8 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (ent == null) return null;
 			DCIns.GetContractNoticeInfoByPPIQueryResultSetDataContract dc = new DCIns.GetContractNoticeInfoByPPIQueryResultSetDataContract();
+			dc.ContractNoticeState = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(ent.ContractNoticeState);
+			dc.InvitationScope = Transform(ent.InvitationScope);
 			dc.Id = ent.Id;
 			dc.RequestName = ent.RequestName;
 			dc.UniqueIdentifier = ent.UniqueIdentifier;
@@ -2637,6 +2733,12 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (ent == null) return null;
 			DCIns.ContractDetailModificationDataContract dc = new DCIns.ContractDetailModificationDataContract();
+			dc.AuditFields = ent.AuditFields;
+			dc.BaseState = Transform(ent.BaseState);
+			dc.Details = Transform(ent.Details);
+			dc.ModificationDocumentsIds = Transform(ent.ModificationDocumentsIds);
+			dc.RejectionLog = Transform(ent.RejectionLog);
+			dc.Type = Transform(ent.Type);
 			dc.UniqueIdentifier = ent.UniqueIdentifier;
 			dc.ContractModificationUniqueIdentifier = ent.ContractModificationUniqueIdentifier;
 			dc.ProcurementContractUniqueIdentifier = ent.ProcurementContractUniqueIdentifier;
@@ -2666,6 +2768,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (ent == null) return null;
 			DCIns.PlanedAcquisitionsSupplierQueryResultSetDataContract dc = new DCIns.PlanedAcquisitionsSupplierQueryResultSetDataContract();
+			dc.BudgetOrigin = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(ent.BudgetOrigin);
 			dc.Id = ent.Id;
 			dc.Categories = ent.Categories;
 			dc.Description = ent.Description;
@@ -2679,6 +2782,8 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (ent == null) return null;
 			DCIns.ContractNoticeDateDataContract dc = new DCIns.ContractNoticeDateDataContract();
+			dc.AuditFields = ent.AuditFields;
+			dc.Type = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(ent.Type);
 			dc.Label = ent.Label;
 			dc.LabelTranslatorKey = ent.LabelTranslatorKey;
 			dc.SelectedDateTime = ent.SelectedDateTime;
@@ -2696,6 +2801,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (ent == null) return null;
 			DCIns.ContractNoticeDocumentDataContract dc = new DCIns.ContractNoticeDocumentDataContract();
+			dc.AuditFields = ent.AuditFields;
 			dc.DocumentName = ent.DocumentName;
 			dc.DocumentFileId = ent.DocumentFileId;
 			dc.DocumentDescription = ent.DocumentDescription;
@@ -2726,6 +2832,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (ent == null) return null;
 			DCIns.NumericTermDataContract dc = new DCIns.NumericTermDataContract();
+			dc.AuditFields = ent.AuditFields;
 			dc.SignificativeDigits = ent.SignificativeDigits;
 			dc.Value = ent.Value;
 			dc.Id = ent.Id;
@@ -2746,6 +2853,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (ent == null) return null;
 			DCIns.WarrantyModificationDataContract dc = new DCIns.WarrantyModificationDataContract();
+			dc.AuditFields = ent.AuditFields;
 			dc.UserCode = ent.UserCode;
 			dc.Date = ent.Date;
 			dc.UniqueIdentifier = ent.UniqueIdentifier;
@@ -2758,6 +2866,14 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (ent == null) return null;
 			DCIns.NegotiationRoundNoticeDataContract dc = new DCIns.NegotiationRoundNoticeDataContract();
+			dc.AuditFields = ent.AuditFields;
+			dc.BaseState = Transform(ent.BaseState);
+			dc.ContractingAuthority = Transform(ent.ContractingAuthority);
+			dc.InvitedParties = Transform(ent.InvitedParties);
+			dc.ManagingAuthority = Transform(ent.ManagingAuthority);
+			dc.NegotiationRoundNoticeType = Transform(ent.NegotiationRoundNoticeType);
+			dc.RepliesToNegotiate = Transform(ent.RepliesToNegotiate);
+			dc.RequiredEnvelopes = Transform(ent.RequiredEnvelopes);
 			dc.RequestName = ent.RequestName;
 			dc.RequestDescription = ent.RequestDescription;
 			dc.RoundNumber = ent.RoundNumber;
@@ -2801,6 +2917,8 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (ent == null) return null;
 			DCIns.PartyDataContract dc = new DCIns.PartyDataContract();
+			dc.AuditFields = ent.AuditFields;
+			dc.InvitationSentType = Transform(ent.InvitationSentType);
 			dc.Name = ent.Name;
 			dc.CompanyCode = ent.CompanyCode;
 			dc.CompanyId = ent.CompanyId;
@@ -2854,6 +2972,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (dc == null) return null;
 			AlneDex.Entities.Community.Tendering.HolidayIndexedSearchQueryParameters ent = new AlneDex.Entities.Community.Tendering.HolidayIndexedSearchQueryParameters();
+			ent.OrderParam = Transform(dc.OrderParam);
 			ent.CountryCode = dc.CountryCode;
 			ent.Name = dc.Name;
 			ent.PublicHolidayId = dc.PublicHolidayId;
@@ -2868,6 +2987,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (ent == null) return null;
 			DCIns.ContractNoticeUserApprovalDataContract dc = new DCIns.ContractNoticeUserApprovalDataContract();
+			dc.AuditFields = ent.AuditFields;
 			dc.IsFieldsetVisible = ent.IsFieldsetVisible;
 			dc.ProcurementContractUniqueIdentifier = ent.ProcurementContractUniqueIdentifier;
 			dc.BuyerUserCode = ent.BuyerUserCode;
@@ -2885,6 +3005,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (ent == null) return null;
 			DCIns.HolidayIndexedSearchQueryParametersDataContract dc = new DCIns.HolidayIndexedSearchQueryParametersDataContract();
+			dc.OrderParam = Transform(ent.OrderParam);
 			dc.CountryCode = ent.CountryCode;
 			dc.Name = ent.Name;
 			dc.PublicHolidayId = ent.PublicHolidayId;
@@ -2899,6 +3020,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (ent == null) return null;
 			DCIns.PublishedProcedureInterestedListDataContract dc = new DCIns.PublishedProcedureInterestedListDataContract();
+			dc.AuditFields = ent.AuditFields;
 			dc.ListVersion = ent.ListVersion;
 			dc.PublishedByUserCode = ent.PublishedByUserCode;
 			dc.PublishDate = ent.PublishDate;
@@ -2913,6 +3035,10 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (ent == null) return null;
 			DCIns.ProcedureBiddersRepliesListDataContract dc = new DCIns.ProcedureBiddersRepliesListDataContract();
+			dc.AuditFields = ent.AuditFields;
+			dc.BiddersListDetail = Transform(ent.BiddersListDetail);
+			dc.BiddersRepliesList = Transform(ent.BiddersRepliesList);
+			dc.RepliesListDetail = Transform(ent.RepliesListDetail);
 			dc.ListVersion = ent.ListVersion;
 			dc.ContractNoticeBiddersRepliesListId = ent.ContractNoticeBiddersRepliesListId;
 			dc.Id = ent.Id;
@@ -2924,6 +3050,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (ent == null) return null;
 			DCIns.ContractNoticeCancelDataDataContract dc = new DCIns.ContractNoticeCancelDataDataContract();
+			dc.AuditFields = ent.AuditFields;
 			dc.CancelDate = ent.CancelDate;
 			dc.CancelUserCode = ent.CancelUserCode;
 			dc.CancelCompanyCode = ent.CancelCompanyCode;
@@ -2940,6 +3067,8 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (dc == null) return null;
 			AlneDex.Entities.Community.Tendering.SearchQueryParameters ent = new AlneDex.Entities.Community.Tendering.SearchQueryParameters();
+			ent.OrderParam = Transform(dc.OrderParam);
+			ent.Status = Transform(dc.Status);
 			ent.Id = dc.Id;
 			ent.Title = dc.Title;
 			ent.ActiveFrom = dc.ActiveFrom;
@@ -2955,6 +3084,8 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (ent == null) return null;
 			DCIns.PublicityAmendmentDataContract dc = new DCIns.PublicityAmendmentDataContract();
+			dc.ActivationState = AlneDex.Services.Community.Implementation.Users.UsersServiceAdapter.Transform(ent.ActivationState);
+			dc.AuditFields = ent.AuditFields;
 			dc.BuyerCompanyId = ent.BuyerCompanyId;
 			dc.ActivationDate = ent.ActivationDate;
 			dc.ExpirationDate = ent.ExpirationDate;
@@ -2968,6 +3099,8 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (ent == null) return null;
 			DCIns.PublicityAmendmentSearchQueryParametersDataContract dc = new DCIns.PublicityAmendmentSearchQueryParametersDataContract();
+			dc.OrderParam = Transform(ent.OrderParam);
+			dc.State = AlneDex.Services.Community.Implementation.Users.UsersServiceAdapter.Transform(ent.State);
 			dc.CompanyId = ent.CompanyId;
 			dc.ActivationDate = ent.ActivationDate;
 			dc.ExpirationDate = ent.ExpirationDate;
@@ -2980,6 +3113,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (dc == null) return null;
 			AlneDex.Entities.Community.Tendering.PPCatalogSearchQueryParameters ent = new AlneDex.Entities.Community.Tendering.PPCatalogSearchQueryParameters();
+			ent.OrderParam = Transform(dc.OrderParam);
 			ent.Name = dc.Name;
 			ent.Label = dc.Label;
 			ent.QuickSearch = dc.QuickSearch;
@@ -2998,6 +3132,8 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (ent == null) return null;
 			DCIns.ContractNoticeInfoByPPIQueryResultSetDataContract dc = new DCIns.ContractNoticeInfoByPPIQueryResultSetDataContract();
+			dc.BaseState = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(ent.BaseState);
+			dc.InvitationScope = Transform(ent.InvitationScope);
 			dc.Id = ent.Id;
 			dc.RequestUniqueIdentifier = ent.RequestUniqueIdentifier;
 			dc.UniqueIdentifier = ent.UniqueIdentifier;
@@ -3011,6 +3147,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (ent == null) return null;
 			DCIns.AssignationHistoryItemDataContract dc = new DCIns.AssignationHistoryItemDataContract();
+			dc.AuditFields = ent.AuditFields;
 			dc.Position = ent.Position;
 			dc.Name = ent.Name;
 			dc.FollowUpDate = ent.FollowUpDate;
@@ -3040,6 +3177,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (dc == null) return null;
 			AlneDex.Entities.Community.Tendering.OpportunitiesWidgetIndexedSearchQueryParameters ent = new AlneDex.Entities.Community.Tendering.OpportunitiesWidgetIndexedSearchQueryParameters();
+			ent.AllWords2Search = dc.AllWords2Search;
 			ent.Title = dc.Title;
 			ent.Description = dc.Description;
 			ent.WidgetCode = dc.WidgetCode;
@@ -3055,6 +3193,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (ent == null) return null;
 			DCIns.OpportunitiesWidgetIndexedSearchQueryParametersDataContract dc = new DCIns.OpportunitiesWidgetIndexedSearchQueryParametersDataContract();
+			dc.AllWords2Search = ent.AllWords2Search;
 			dc.Title = ent.Title;
 			dc.Description = ent.Description;
 			dc.WidgetCode = ent.WidgetCode;
