@@ -1,7 +1,9 @@
 using System;
+using System.Linq;
 using System.ServiceModel;
 using AlneDex.Entities.Community.Credits;
 using AlneDex.Services.Community.Contracts.Credits;
+using AlneDex.Services.Community.Contracts.Tendering;
 using AlneDex.Services.Community.Contracts.Users;
 using AlneDex.Services.Community.Implementation.Credits;
 using Fenlalio.CommonLibrary.Common;
@@ -47,6 +49,45 @@ namespace AlneDex.Tests
 
             filter.OrderParam = CreditsTransactionsRuleSearchOrderParamDataContract.IdASC;
             Assert.Throws<NotSupportedException>(() => CreditsServiceAdapter.Transform(filter));
+        }
+
+        [Test]
+        public void TenderingService_GetHolidaysByDate_AnswersTheStoredHolidaysOfTheRange()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE FROM Holiday WHERE Year = 2031"));
+            database.ExecuteNonQuery(database.GetSqlStringCommand(
+                "INSERT INTO Holiday (Id, Name, Date, Year, CountryCode) VALUES (9022, 'Dia 022', '2031-06-10', 2031, 'PT'), (9023, 'Fora', '2031-07-10', 2031, 'PT')"));
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "SYSTEM", UserCode = "SYSTEM" };
+
+            using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost"))
+            using (var client = new TenderingServiceClient(new EndpointAddress(host.Url + "/Tendering/TenderingService.svc"), new BasicHttpBinding()))
+            {
+                var query = new GetHolidaysByDateQueryParametersDataContract { DateStart = new DateTime(2031, 6, 1), DateEnd = new DateTime(2031, 6, 30) };
+                HolidayDataContract holiday = client.GetHolidaysByDate(new GetHolidaysByDateRequestMessage(info) { QueryParameters = query }).QueryResult.Single();
+
+                Assert.AreEqual(9022, holiday.Id);
+                Assert.AreEqual("Dia 022", holiday.Name);
+            }
+        }
+
+        [Test]
+        public void TenderingService_CUDHoliday_StoresTheNewHoliday_AndAnswersItAsCreated()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE FROM Holiday WHERE Year = 2032"));
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "SYSTEM", UserCode = "SYSTEM" };
+            var request = new CUDHolidayRequestMessage(info) { EntitiesToCreate = new CustomListDataContract<HolidayCreateDataContract>() };
+            request.EntitiesToCreate.Add(new HolidayCreateDataContract { PublicHolidayId = "P022", Name = "Dia novo", Date = new DateTime(2032, 5, 1), Year = 2032, CountryCode = "PT" });
+
+            using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost"))
+            using (var client = new TenderingServiceClient(new EndpointAddress(host.Url + "/Tendering/TenderingService.svc"), new BasicHttpBinding()))
+            {
+                HolidayDataContract created = client.CUDHoliday(request).CreatedEntities.Single();
+
+                Assert.AreEqual("Dia novo", created.Name);
+                Assert.AreEqual("Dia novo", database.ExecuteScalar(database.GetSqlStringCommand("SELECT Name FROM Holiday WHERE Year = 2032")));
+            }
         }
     }
 }
