@@ -171,6 +171,10 @@ CREATE PROCEDURE RideGetAll()
 CREATE PROCEDURE AmendmentNoticeGetAll()
   SELECT a.* FROM AmendmentNotice a ORDER BY a.Id;;
 
+-- ContractNoticeGetByIdWithoutAuditFields: a contract notice by its id (an amendment's notice).
+CREATE PROCEDURE ContractNoticeGetByIdWithoutAuditFields(Id BIGINT)
+  SELECT c.* FROM ContractNotice c WHERE c.Id = Id;;
+
 CREATE PROCEDURE NegotiationRoundNoticeGetAll()
   SELECT n.* FROM NegotiationRoundNotice n ORDER BY n.Id;;
 
