@@ -28,5 +28,23 @@ namespace AlneDex.Tests
             StringAssert.Contains("1 Categories Persisted.", log.ToString());
             StringAssert.Contains("0 Categories Persisted.", log.ToString());
         }
+
+        [Test]
+        public void Process_DeletesAStoredCategoryNoLongerSelected_ThroughTheIdListParameter()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioMarketplace");
+            database.ExecuteNonQuery(database.GetSqlStringCommand(
+                "DELETE FROM CalvalioObject; DELETE FROM InvitationCategory; DELETE FROM InvitationConfig; INSERT INTO InvitationConfig (Id) VALUES (36); " +
+                "INSERT INTO InvitationCategory (CategoryCode, CategoryVersion, CategoryNorm, InvitationConfigManuallyIntroducedCategoriesId) VALUES ('03000000', '2008', 'CALVALIO', 36); " +
+                "INSERT INTO CalvalioObject (ClassificationCALVALIOCode, ClassificationCALVALIOVersion, ClassificationCALVALIONorm, InvitationConfigCategoriesSelectionId) " +
+                "VALUES ('03000000', '2008', 'CALVALIO', 36), ('09000000', '2008', 'CALVALIO', 36)"));
+
+            var log = new StringWriter();
+            InvitationConfigCategoryUpdater.Process(log);
+
+            Assert.AreEqual("03000000", database.ExecuteScalar(database.GetSqlStringCommand(
+                "SELECT GROUP_CONCAT(ClassificationCALVALIOCode) FROM CalvalioObject WHERE InvitationConfigCategoriesSelectionId = 36")));
+            StringAssert.Contains("1 Categories Deleted.", log.ToString());
+        }
     }
 }
