@@ -216,6 +216,9 @@ namespace AlneDex.Services.Community.Implementation.Administration
             target.SelectedPortal = source.SelectedPortal;
             target.SelectedCompany = source.SelectedCompany;
             target.ScopeCriteriaResults = Transform(source.ScopeCriteriaResults);
+            target.AllMarkets = global::AlneDex.Services.Community.Implementation.Operations.OperationsServiceAdapter.Transform(source.AllMarkets);
+            target.AllPortals = global::AlneDex.Services.Community.Implementation.Operations.OperationsServiceAdapter.Transform(source.AllPortals);
+            target.AllCompanies = global::AlneDex.Services.Community.Implementation.Operations.OperationsServiceAdapter.Transform(source.AllCompanies);
             return target;
         }
 
@@ -255,6 +258,13 @@ namespace AlneDex.Services.Community.Implementation.Administration
             target.MultiLanguageSelectedMenuOption = source.MultiLanguageSelectedMenuOption;
             target.MultiLanguageSelectedFooterOption = source.MultiLanguageSelectedFooterOption;
             target.STSUrl = source.STSUrl;
+            target.Companies = global::AlneDex.Services.Community.Implementation.Users.UsersServiceAdapter.Transform(source.Companies);
+            target.SkinCompanies = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(source.SkinCompanies);
+            target.OriginalSkinCompanies = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(source.OriginalSkinCompanies);
+            target.SkinPortals = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(source.SkinPortals);
+            target.OriginalSkinPortals = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(source.OriginalSkinPortals);
+            target.SkinMarkets = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(source.SkinMarkets);
+            target.OriginalSkinMarkets = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(source.OriginalSkinMarkets);
             if (source.ConfirmMessages != null)
                 target.ConfirmMessages = new global::Fenlalio.CommonLibrary.SOA.CustomListDataContract<string>(source.ConfirmMessages);
             return target;
@@ -278,6 +288,12 @@ namespace AlneDex.Services.Community.Implementation.Administration
             target.CompanyIdText = source.CompanyIdText;
             target.MarketIdText = source.MarketIdText;
             target.Portals = Transform(source.Portals);
+            target.SelectedFolder = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(source.SelectedFolder);
+            target.CompanyIdAutoCompleteDatasource = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(source.CompanyIdAutoCompleteDatasource);
+            target.MarketIdAutoCompleteDatasource = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(source.MarketIdAutoCompleteDatasource);
+            target.ExtraFolders = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(source.ExtraFolders);
+            target.CustomQueryResult = Transform(source.CustomQueryResult);
+            target.CustomQueryColumns = Transform(source.CustomQueryColumns);
             return target;
         }
 
@@ -314,6 +330,10 @@ namespace AlneDex.Services.Community.Implementation.Administration
             target.CurrentPagingStyle = source.CurrentPagingStyle;
             target.CustomSearchMode = source.CustomSearchMode;
             target.TargetTypess = Transform(source.TargetTypess);
+            target.SelectedFolder = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(source.SelectedFolder);
+            target.ExtraFolders = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(source.ExtraFolders);
+            target.CustomQueryResult = Transform(source.CustomQueryResult);
+            target.CustomQueryColumns = Transform(source.CustomQueryColumns);
             return target;
         }
 
@@ -664,6 +684,9 @@ namespace AlneDex.Services.Community.Implementation.Administration
             target.Id = source.Id;
             target.ActivationState = Transform(source.ActivationState);
             target.Code = source.Code;
+            target.InternalUID = source.InternalUID;
+            target.AuditFields = source.AuditFields;
+            target.VersionNumber = source.VersionNumber;
             return target;
         }
 
@@ -680,6 +703,9 @@ namespace AlneDex.Services.Community.Implementation.Administration
             target.CommonServiceEndpointName = source.CommonServiceEndpointName;
             target.Id = source.Id;
             target.PortalMarketplacesId = source.PortalMarketplacesId;
+            target.InternalUID = source.InternalUID;
+            target.AuditFields = source.AuditFields;
+            target.VersionNumber = source.VersionNumber;
             return target;
         }
 
@@ -693,6 +719,11 @@ namespace AlneDex.Services.Community.Implementation.Administration
             target.Id = source.Id;
             target.ActivationState = Transform(source.ActivationState);
             target.DefaultLanguage = source.DefaultLanguage;
+            target.Email = Transform(source.Email);
+            target.ScheduleInfo = Transform(source.ScheduleInfo);
+            target.InternalUID = source.InternalUID;
+            target.AuditFields = source.AuditFields;
+            target.VersionNumber = source.VersionNumber;
             return target;
         }
 
@@ -713,6 +744,7 @@ namespace AlneDex.Services.Community.Implementation.Administration
             target.StartIdx = source.StartIdx;
             target.EndIdx = source.EndIdx;
             target.OrderParam = Transform(source.OrderParam);
+            target.AllWords2Search = source.AllWords2Search;
             return target;
         }
 
@@ -729,6 +761,10 @@ namespace AlneDex.Services.Community.Implementation.Administration
             target.UniqueIdentifier = source.UniqueIdentifier;
             target.Id = source.Id;
             target.DefaultLanguage = source.DefaultLanguage;
+            target.Name = Transform(source.Name);
+            target.InternalUID = source.InternalUID;
+            target.AuditFields = source.AuditFields;
+            target.VersionNumber = source.VersionNumber;
             return target;
         }
 
@@ -742,6 +778,8 @@ namespace AlneDex.Services.Community.Implementation.Administration
             target.VirtualDirectoryName = source.VirtualDirectoryName;
             target.Id = source.Id;
             target.VersionNumber = source.VersionNumber;
+            target.InternalUID = source.InternalUID;
+            target.AuditFields = source.AuditFields;
             return target;
         }
 
@@ -755,6 +793,8 @@ namespace AlneDex.Services.Community.Implementation.Administration
             target.VirtualDirectoryName = source.VirtualDirectoryName;
             target.Id = source.Id;
             target.VersionNumber = source.VersionNumber;
+            target.InternalUID = source.InternalUID;
+            target.AuditFields = source.AuditFields;
             return target;
         }
 
@@ -1309,6 +1349,8 @@ namespace AlneDex.Services.Community.Implementation.Administration
             target.MarketCountriesId = source.MarketCountriesId;
             target.Id = source.Id;
             target.VersionNumber = source.VersionNumber;
+            target.InternalUID = source.InternalUID;
+            target.AuditFields = source.AuditFields;
             return target;
         }
 
@@ -1323,6 +1365,8 @@ namespace AlneDex.Services.Community.Implementation.Administration
             target.MarketCountriesId = source.MarketCountriesId;
             target.Id = source.Id;
             target.VersionNumber = source.VersionNumber;
+            target.InternalUID = source.InternalUID;
+            target.AuditFields = source.AuditFields;
             return target;
         }
 
@@ -1344,6 +1388,8 @@ namespace AlneDex.Services.Community.Implementation.Administration
             target.Code = source.Code;
             target.Id = source.Id;
             target.VersionNumber = source.VersionNumber;
+            target.InternalUID = source.InternalUID;
+            target.AuditFields = source.AuditFields;
             return target;
         }
 
@@ -1411,6 +1457,8 @@ namespace AlneDex.Services.Community.Implementation.Administration
             target.Code = source.Code;
             target.Id = source.Id;
             target.VersionNumber = source.VersionNumber;
+            target.InternalUID = source.InternalUID;
+            target.AuditFields = source.AuditFields;
             return target;
         }
 
@@ -1428,6 +1476,8 @@ namespace AlneDex.Services.Community.Implementation.Administration
             target.PortalMarketplacesId = source.PortalMarketplacesId;
             target.Id = source.Id;
             target.VersionNumber = source.VersionNumber;
+            target.InternalUID = source.InternalUID;
+            target.AuditFields = source.AuditFields;
             return target;
         }
 
@@ -1464,6 +1514,8 @@ namespace AlneDex.Services.Community.Implementation.Administration
             target.PortalMarketplacesId = source.PortalMarketplacesId;
             target.Id = source.Id;
             target.VersionNumber = source.VersionNumber;
+            target.InternalUID = source.InternalUID;
+            target.AuditFields = source.AuditFields;
             return target;
         }
 
@@ -1504,6 +1556,9 @@ namespace AlneDex.Services.Community.Implementation.Administration
             target.Code = source.Code;
             target.Id = source.Id;
             target.VersionNumber = source.VersionNumber;
+            target.MarketsIds = Transform(source.MarketsIds);
+            target.InternalUID = source.InternalUID;
+            target.AuditFields = source.AuditFields;
             return target;
         }
 
@@ -1572,6 +1627,9 @@ namespace AlneDex.Services.Community.Implementation.Administration
             target.Code = source.Code;
             target.Id = source.Id;
             target.VersionNumber = source.VersionNumber;
+            target.MarketsIds = Transform(source.MarketsIds);
+            target.InternalUID = source.InternalUID;
+            target.AuditFields = source.AuditFields;
             return target;
         }
 
@@ -1586,6 +1644,8 @@ namespace AlneDex.Services.Community.Implementation.Administration
             target.AlternativeIssue = source.AlternativeIssue;
             target.Id = source.Id;
             target.VersionNumber = source.VersionNumber;
+            target.InternalUID = source.InternalUID;
+            target.AuditFields = source.AuditFields;
             return target;
         }
 
@@ -1609,6 +1669,8 @@ namespace AlneDex.Services.Community.Implementation.Administration
             target.AlternativeIssue = source.AlternativeIssue;
             target.Id = source.Id;
             target.VersionNumber = source.VersionNumber;
+            target.InternalUID = source.InternalUID;
+            target.AuditFields = source.AuditFields;
             return target;
         }
 
@@ -1635,6 +1697,8 @@ namespace AlneDex.Services.Community.Implementation.Administration
             target.ScopeCriteriaType = Transform(source.ScopeCriteriaType);
             target.Id = source.Id;
             target.VersionNumber = source.VersionNumber;
+            target.InternalUID = source.InternalUID;
+            target.AuditFields = source.AuditFields;
             return target;
         }
 
@@ -1649,6 +1713,8 @@ namespace AlneDex.Services.Community.Implementation.Administration
             target.ScopeCriteriaType = Transform(source.ScopeCriteriaType);
             target.Id = source.Id;
             target.VersionNumber = source.VersionNumber;
+            target.InternalUID = source.InternalUID;
+            target.AuditFields = source.AuditFields;
             return target;
         }
 
@@ -1742,6 +1808,8 @@ namespace AlneDex.Services.Community.Implementation.Administration
             target.DefaultLanguage = source.DefaultLanguage;
             target.Id = source.Id;
             target.VersionNumber = source.VersionNumber;
+            target.InternalUID = source.InternalUID;
+            target.AuditFields = source.AuditFields;
             return target;
         }
 
@@ -1779,6 +1847,8 @@ namespace AlneDex.Services.Community.Implementation.Administration
             target.DefaultLanguage = source.DefaultLanguage;
             target.Id = source.Id;
             target.VersionNumber = source.VersionNumber;
+            target.InternalUID = source.InternalUID;
+            target.AuditFields = source.AuditFields;
             return target;
         }
 
@@ -1814,6 +1884,8 @@ namespace AlneDex.Services.Community.Implementation.Administration
             target.DefaultLanguage = source.DefaultLanguage;
             target.Id = source.Id;
             target.VersionNumber = source.VersionNumber;
+            target.InternalUID = source.InternalUID;
+            target.AuditFields = source.AuditFields;
             return target;
         }
 
@@ -1851,6 +1923,8 @@ namespace AlneDex.Services.Community.Implementation.Administration
             target.DefaultLanguage = source.DefaultLanguage;
             target.Id = source.Id;
             target.VersionNumber = source.VersionNumber;
+            target.InternalUID = source.InternalUID;
+            target.AuditFields = source.AuditFields;
             return target;
         }
 
@@ -2007,6 +2081,8 @@ namespace AlneDex.Services.Community.Implementation.Administration
             target.UniqueIdentifier = source.UniqueIdentifier;
             target.Id = source.Id;
             target.VersionNumber = source.VersionNumber;
+            target.InternalUID = source.InternalUID;
+            target.AuditFields = source.AuditFields;
             return target;
         }
 
@@ -2044,6 +2120,8 @@ namespace AlneDex.Services.Community.Implementation.Administration
             target.UniqueIdentifier = source.UniqueIdentifier;
             target.Id = source.Id;
             target.VersionNumber = source.VersionNumber;
+            target.InternalUID = source.InternalUID;
+            target.AuditFields = source.AuditFields;
             return target;
         }
 
@@ -2156,6 +2234,9 @@ namespace AlneDex.Services.Community.Implementation.Administration
             target.Certificate = source.Certificate;
             target.AlternativeIssue = source.AlternativeIssue;
             target.Id = source.Id;
+            target.InternalUID = source.InternalUID;
+            target.AuditFields = source.AuditFields;
+            target.VersionNumber = source.VersionNumber;
             return target;
         }
 
@@ -2191,6 +2272,10 @@ namespace AlneDex.Services.Community.Implementation.Administration
             target.HasDefaultCountryCode = source.HasDefaultCountryCode;
             target.Id = source.Id;
             target.Code = source.Code;
+            target.MarketsIds = global::Fenlalio.CommonLibrary.SOA.SOAAdapter.Transform(source.MarketsIds);
+            target.InternalUID = source.InternalUID;
+            target.AuditFields = source.AuditFields;
+            target.VersionNumber = source.VersionNumber;
             return target;
         }
 
@@ -2211,6 +2296,11 @@ namespace AlneDex.Services.Community.Implementation.Administration
             target.Id = source.Id;
             target.ActivationState = Transform(source.ActivationState);
             target.DefaultLanguage = source.DefaultLanguage;
+            target.Name = Transform(source.Name);
+            target.URL = Transform(source.URL);
+            target.InternalUID = source.InternalUID;
+            target.AuditFields = source.AuditFields;
+            target.VersionNumber = source.VersionNumber;
             return target;
         }
 
@@ -2348,6 +2438,22 @@ namespace AlneDex.Services.Community.Implementation.Administration
             target.MainCategoryDefaultCategoryCode = source.MainCategoryDefaultCategoryCode;
             target.TimeZoneRefDataCode = source.TimeZoneRefDataCode;
             target.Code = source.Code;
+            target.GroupCompanies = global::AlneDex.Services.Community.Implementation.Companies.CompaniesServiceAdapter.Transform(source.GroupCompanies);
+            target.ResizedLogoImages = global::AlneDex.Services.Community.Implementation.Common.CommonServiceAdapter.Transform(source.ResizedLogoImages);
+            target.CALVALIOMainCategory = global::AlneDex.Services.Community.Implementation.Tendering.TenderingServiceAdapter.Transform(source.CALVALIOMainCategory);
+            target.FinancialRecords = global::AlneDex.Services.Community.Implementation.Companies.CompaniesServiceAdapter.Transform(source.FinancialRecords);
+            target.PortalsIds = global::Fenlalio.CommonLibrary.SOA.SOAAdapter.Transform(source.PortalsIds);
+            target.AdditionalContacts = global::AlneDex.Services.Community.Implementation.Common.CommonServiceAdapter.Transform(source.AdditionalContacts);
+            target.MainSubjectOfActivityIds = global::Fenlalio.CommonLibrary.SOA.SOAAdapter.Transform(source.MainSubjectOfActivityIds);
+            target.ExtraAttributes = global::AlneDex.Services.Community.Implementation.Companies.CompaniesServiceAdapter.Transform(source.ExtraAttributes);
+            target.IndustrialClassifications = global::AlneDex.Services.Community.Implementation.Companies.CompaniesServiceAdapter.Transform(source.IndustrialClassifications);
+            target.PartnerCompanies = global::AlneDex.Services.Community.Implementation.Companies.CompaniesServiceAdapter.Transform(source.PartnerCompanies);
+            target.RelatedDocumentsIds = global::Fenlalio.CommonLibrary.SOA.SOAAdapter.Transform(source.RelatedDocumentsIds);
+            target.CentralPurchasingBodiesIds = global::Fenlalio.CommonLibrary.SOA.SOAAdapter.Transform(source.CentralPurchasingBodiesIds);
+            target.Details = global::AlneDex.Services.Community.Implementation.Companies.CompaniesServiceAdapter.Transform(source.Details);
+            target.InternalUID = source.InternalUID;
+            target.AuditFields = source.AuditFields;
+            target.VersionNumber = source.VersionNumber;
             return target;
         }
 
@@ -2379,6 +2485,7 @@ namespace AlneDex.Services.Community.Implementation.Administration
             target.StartIdx = source.StartIdx;
             target.EndIdx = source.EndIdx;
             target.OrderParam = Transform(source.OrderParam);
+            target.AllWords2Search = source.AllWords2Search;
             return target;
         }
 
@@ -2429,6 +2536,9 @@ namespace AlneDex.Services.Community.Implementation.Administration
             target.ContractNoticeContactId = source.ContractNoticeContactId;
             target.UserContactId = source.UserContactId;
             target.UserAccessContactId = source.UserAccessContactId;
+            target.InternalUID = source.InternalUID;
+            target.AuditFields = source.AuditFields;
+            target.VersionNumber = source.VersionNumber;
             return target;
         }
 
@@ -2597,6 +2707,7 @@ namespace AlneDex.Services.Community.Implementation.Administration
             target.OrderParam = Transform(source.OrderParam);
             target.StartIdx = source.StartIdx;
             target.EndIdx = source.EndIdx;
+            target.AllWords2Search = source.AllWords2Search;
             return target;
         }
 
@@ -2613,6 +2724,7 @@ namespace AlneDex.Services.Community.Implementation.Administration
             target.OrderParam = Transform(source.OrderParam);
             target.StartIdx = source.StartIdx;
             target.EndIdx = source.EndIdx;
+            target.AllWords2Search = source.AllWords2Search;
             return target;
         }
 
@@ -2649,6 +2761,8 @@ namespace AlneDex.Services.Community.Implementation.Administration
             target.UserAccessContactId = source.UserAccessContactId;
             target.Id = source.Id;
             target.VersionNumber = source.VersionNumber;
+            target.InternalUID = source.InternalUID;
+            target.AuditFields = source.AuditFields;
             return target;
         }
 
@@ -2694,6 +2808,7 @@ namespace AlneDex.Services.Community.Implementation.Administration
             target.OrderParam = Transform(source.OrderParam);
             target.StartIdx = source.StartIdx;
             target.EndIdx = source.EndIdx;
+            target.AllWords2Search = source.AllWords2Search;
             return target;
         }
 
@@ -2719,6 +2834,7 @@ namespace AlneDex.Services.Community.Implementation.Administration
             target.OrderParam = Transform(source.OrderParam);
             target.StartIdx = source.StartIdx;
             target.EndIdx = source.EndIdx;
+            target.AllWords2Search = source.AllWords2Search;
             return target;
         }
 
@@ -2833,6 +2949,9 @@ namespace AlneDex.Services.Community.Implementation.Administration
             target.UserCode = source.UserCode;
             target.CompanyCode = source.CompanyCode;
             target.Id = source.Id;
+            target.InternalUID = source.InternalUID;
+            target.AuditFields = source.AuditFields;
+            target.VersionNumber = source.VersionNumber;
             return target;
         }
 
@@ -2947,6 +3066,9 @@ namespace AlneDex.Services.Community.Implementation.Administration
             target.Id = source.Id;
             target.CompanyDisabilitiesId = source.CompanyDisabilitiesId;
             target.UserDisabilitiesId = source.UserDisabilitiesId;
+            target.InternalUID = source.InternalUID;
+            target.AuditFields = source.AuditFields;
+            target.VersionNumber = source.VersionNumber;
             return target;
         }
 
@@ -3019,6 +3141,8 @@ namespace AlneDex.Services.Community.Implementation.Administration
             target.DefaultLanguage = source.DefaultLanguage;
             target.Id = source.Id;
             target.VersionNumber = source.VersionNumber;
+            target.InternalUID = source.InternalUID;
+            target.AuditFields = source.AuditFields;
             return target;
         }
 
@@ -3035,6 +3159,8 @@ namespace AlneDex.Services.Community.Implementation.Administration
             target.DefaultLanguage = source.DefaultLanguage;
             target.Id = source.Id;
             target.VersionNumber = source.VersionNumber;
+            target.InternalUID = source.InternalUID;
+            target.AuditFields = source.AuditFields;
             return target;
         }
 
@@ -3080,6 +3206,9 @@ namespace AlneDex.Services.Community.Implementation.Administration
             target.SkinContactsSkinId = source.SkinContactsSkinId;
             target.Id = source.Id;
             target.VersionNumber = source.VersionNumber;
+            target.PreOrPostLogin = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(source.PreOrPostLogin);
+            target.InternalUID = source.InternalUID;
+            target.AuditFields = source.AuditFields;
             return target;
         }
 
@@ -3125,6 +3254,9 @@ namespace AlneDex.Services.Community.Implementation.Administration
             target.SkinContactsSkinId = source.SkinContactsSkinId;
             target.Id = source.Id;
             target.VersionNumber = source.VersionNumber;
+            target.PreOrPostLogin = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(source.PreOrPostLogin);
+            target.InternalUID = source.InternalUID;
+            target.AuditFields = source.AuditFields;
             return target;
         }
 
@@ -3138,6 +3270,8 @@ namespace AlneDex.Services.Community.Implementation.Administration
             target.ActivationState = Transform(source.ActivationState);
             target.Id = source.Id;
             target.VersionNumber = source.VersionNumber;
+            target.InternalUID = source.InternalUID;
+            target.AuditFields = source.AuditFields;
             return target;
         }
 
@@ -3151,6 +3285,8 @@ namespace AlneDex.Services.Community.Implementation.Administration
             target.ActivationState = Transform(source.ActivationState);
             target.Id = source.Id;
             target.VersionNumber = source.VersionNumber;
+            target.InternalUID = source.InternalUID;
+            target.AuditFields = source.AuditFields;
             return target;
         }
 
@@ -3164,6 +3300,8 @@ namespace AlneDex.Services.Community.Implementation.Administration
             target.CompanyCode = source.CompanyCode;
             target.Id = source.Id;
             target.VersionNumber = source.VersionNumber;
+            target.InternalUID = source.InternalUID;
+            target.AuditFields = source.AuditFields;
             return target;
         }
 
@@ -3177,6 +3315,8 @@ namespace AlneDex.Services.Community.Implementation.Administration
             target.CompanyCode = source.CompanyCode;
             target.Id = source.Id;
             target.VersionNumber = source.VersionNumber;
+            target.InternalUID = source.InternalUID;
+            target.AuditFields = source.AuditFields;
             return target;
         }
 
@@ -3195,6 +3335,8 @@ namespace AlneDex.Services.Community.Implementation.Administration
             target.DefaultLanguage = source.DefaultLanguage;
             target.Id = source.Id;
             target.VersionNumber = source.VersionNumber;
+            target.InternalUID = source.InternalUID;
+            target.AuditFields = source.AuditFields;
             return target;
         }
 
@@ -3213,6 +3355,8 @@ namespace AlneDex.Services.Community.Implementation.Administration
             target.DefaultLanguage = source.DefaultLanguage;
             target.Id = source.Id;
             target.VersionNumber = source.VersionNumber;
+            target.InternalUID = source.InternalUID;
+            target.AuditFields = source.AuditFields;
             return target;
         }
 
@@ -3389,6 +3533,9 @@ namespace AlneDex.Services.Community.Implementation.Administration
             target.SkinContactsSkinId = source.SkinContactsSkinId;
             target.Id = source.Id;
             target.VersionNumber = source.VersionNumber;
+            target.PreOrPostLogin = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(source.PreOrPostLogin);
+            target.InternalUID = source.InternalUID;
+            target.AuditFields = source.AuditFields;
             return target;
         }
 
@@ -3407,6 +3554,7 @@ namespace AlneDex.Services.Community.Implementation.Administration
 
         public static void Fill(global::AlneDex.Services.Community.Contracts.Administration.GetPortalByCodeInMarketplaceResponseMessage target, global::AlneDex.Entities.Community.Administration.BusinessTransactions.GetPortalByCodeInMarketplaceBusinessTransactionOuput source)
         {
+            target.QueryResult = TransformEntityListToDataContractList<global::AlneDex.Services.Community.Contracts.Administration.GetPortalByCodeInMarketplaceQueryResultSetDataContract, global::AlneDex.Entities.Community.Administration.GetPortalByCodeInMarketplaceQueryResultSet>(source.QueryResult, Transform);
         }
 
         public static global::AlneDex.Services.Community.Contracts.Administration.GetPortalByCodeInMarketplaceQueryResultSetDataContract Transform(global::AlneDex.Entities.Community.Administration.GetPortalByCodeInMarketplaceQueryResultSet source)
@@ -3430,6 +3578,8 @@ namespace AlneDex.Services.Community.Implementation.Administration
             target.SignatureType = Transform(source.SignatureType);
             target.Id = source.Id;
             target.VersionNumber = source.VersionNumber;
+            target.InternalUID = source.InternalUID;
+            target.AuditFields = source.AuditFields;
             return target;
         }
 
@@ -3452,6 +3602,9 @@ namespace AlneDex.Services.Community.Implementation.Administration
             target.Id = source.Id;
             target.Code = source.Code;
             target.VersionNumber = source.VersionNumber;
+            target.MarketsIds = global::Fenlalio.CommonLibrary.SOA.SOAAdapter.Transform(source.MarketsIds);
+            target.InternalUID = source.InternalUID;
+            target.AuditFields = source.AuditFields;
             return target;
         }
 
@@ -3466,6 +3619,8 @@ namespace AlneDex.Services.Community.Implementation.Administration
             target.ScopeCriteriaType = Transform(source.ScopeCriteriaType);
             target.Id = source.Id;
             target.VersionNumber = source.VersionNumber;
+            target.InternalUID = source.InternalUID;
+            target.AuditFields = source.AuditFields;
             return target;
         }
 
@@ -3480,6 +3635,8 @@ namespace AlneDex.Services.Community.Implementation.Administration
             target.AlternativeIssue = source.AlternativeIssue;
             target.Id = source.Id;
             target.VersionNumber = source.VersionNumber;
+            target.InternalUID = source.InternalUID;
+            target.AuditFields = source.AuditFields;
             return target;
         }
 
@@ -3493,6 +3650,8 @@ namespace AlneDex.Services.Community.Implementation.Administration
             target.VirtualDirectoryName = source.VirtualDirectoryName;
             target.Id = source.Id;
             target.VersionNumber = source.VersionNumber;
+            target.InternalUID = source.InternalUID;
+            target.AuditFields = source.AuditFields;
             return target;
         }
 
@@ -3509,6 +3668,10 @@ namespace AlneDex.Services.Community.Implementation.Administration
             target.ActivationState = Transform(source.ActivationState);
             target.DefaultLanguage = source.DefaultLanguage;
             target.VersionNumber = source.VersionNumber;
+            target.Name = Transform(source.Name);
+            target.URL = Transform(source.URL);
+            target.InternalUID = source.InternalUID;
+            target.AuditFields = source.AuditFields;
             return target;
         }
 
@@ -3525,6 +3688,9 @@ namespace AlneDex.Services.Community.Implementation.Administration
             target.TermsOfUseVersionsId = source.TermsOfUseVersionsId;
             target.DefaultLanguage = source.DefaultLanguage;
             target.VersionNumber = source.VersionNumber;
+            target.Content = Transform(source.Content);
+            target.InternalUID = source.InternalUID;
+            target.AuditFields = source.AuditFields;
             return target;
         }
 
@@ -3539,6 +3705,8 @@ namespace AlneDex.Services.Community.Implementation.Administration
             target.CountryNorm = source.CountryNorm;
             target.MarketCountriesId = source.MarketCountriesId;
             target.VersionNumber = source.VersionNumber;
+            target.InternalUID = source.InternalUID;
+            target.AuditFields = source.AuditFields;
             return target;
         }
 
@@ -3555,6 +3723,10 @@ namespace AlneDex.Services.Community.Implementation.Administration
             target.ActivationState = Transform(source.ActivationState);
             target.DefaultLanguage = source.DefaultLanguage;
             target.VersionNumber = source.VersionNumber;
+            target.Name = Transform(source.Name);
+            target.URL = Transform(source.URL);
+            target.InternalUID = source.InternalUID;
+            target.AuditFields = source.AuditFields;
             return target;
         }
 
@@ -3572,6 +3744,8 @@ namespace AlneDex.Services.Community.Implementation.Administration
             target.Id = source.Id;
             target.PortalMarketplacesId = source.PortalMarketplacesId;
             target.VersionNumber = source.VersionNumber;
+            target.InternalUID = source.InternalUID;
+            target.AuditFields = source.AuditFields;
             return target;
         }
 
@@ -3593,6 +3767,8 @@ namespace AlneDex.Services.Community.Implementation.Administration
             target.ActivationState = Transform(source.ActivationState);
             target.Code = source.Code;
             target.VersionNumber = source.VersionNumber;
+            target.InternalUID = source.InternalUID;
+            target.AuditFields = source.AuditFields;
             return target;
         }
 
@@ -3863,6 +4039,8 @@ namespace AlneDex.Services.Community.Implementation.Administration
             target.DefaultLanguage = source.DefaultLanguage;
             target.Id = source.Id;
             target.VersionNumber = source.VersionNumber;
+            target.InternalUID = source.InternalUID;
+            target.AuditFields = source.AuditFields;
             return target;
         }
 
@@ -3891,6 +4069,8 @@ namespace AlneDex.Services.Community.Implementation.Administration
             target.DefaultLanguage = source.DefaultLanguage;
             target.Id = source.Id;
             target.VersionNumber = source.VersionNumber;
+            target.InternalUID = source.InternalUID;
+            target.AuditFields = source.AuditFields;
             return target;
         }
 

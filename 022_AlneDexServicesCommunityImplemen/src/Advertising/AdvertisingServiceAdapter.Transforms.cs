@@ -29,6 +29,7 @@ namespace AlneDex.Services.Community.Implementation.Advertising
             ent.OrderParam = Transform(dc.OrderParam);
             ent.StartIdx = dc.StartIdx;
             ent.EndIdx = dc.EndIdx;
+            ent.AllWords2Search = dc.AllWords2Search;
             return ent;
         }
 
@@ -59,6 +60,7 @@ namespace AlneDex.Services.Community.Implementation.Advertising
             dc.StartIdx = ent.StartIdx;
             dc.EndIdx = ent.EndIdx;
             dc.OrderParam = Transform(ent.OrderParam);
+            dc.AllWords2Search = ent.AllWords2Search;
             return dc;
         }
 
@@ -74,6 +76,7 @@ namespace AlneDex.Services.Community.Implementation.Advertising
             dc.StartIdx = ent.StartIdx;
             dc.EndIdx = ent.EndIdx;
             dc.OrderParam = Transform(ent.OrderParam);
+            dc.AllWords2Search = ent.AllWords2Search;
             return dc;
         }
 
@@ -94,6 +97,7 @@ namespace AlneDex.Services.Community.Implementation.Advertising
             dc.PlafondCurrencyCode = ent.PlafondCurrencyCode;
             dc.InternalUID = ent.InternalUID;
             dc.VersionNumber = ent.VersionNumber;
+            dc.AuditFields = ent.AuditFields;
             return dc;
         }
 
@@ -109,6 +113,7 @@ namespace AlneDex.Services.Community.Implementation.Advertising
             ent.Id = dc.Id;
             ent.VersionNumber = dc.VersionNumber;
             ent.InternalUID = dc.InternalUID;
+            ent.AuditFields = dc.AuditFields;
             if (dc.Id > 0)
                 ent.MarkOld();
             return ent;
@@ -126,6 +131,7 @@ namespace AlneDex.Services.Community.Implementation.Advertising
             ent.Id = dc.Id;
             ent.VersionNumber = dc.VersionNumber;
             ent.InternalUID = dc.InternalUID;
+            ent.AuditFields = dc.AuditFields;
             if (dc.Id > 0)
                 ent.MarkOld();
             return ent;
@@ -143,6 +149,7 @@ namespace AlneDex.Services.Community.Implementation.Advertising
             dc.SmartyTipTipResourceId = ent.SmartyTipTipResourceId;
             dc.VersionNumber = ent.VersionNumber;
             dc.InternalUID = ent.InternalUID;
+            dc.AuditFields = ent.AuditFields;
             return dc;
         }
 
@@ -1171,6 +1178,7 @@ namespace AlneDex.Services.Community.Implementation.Advertising
             dc.DefaultLanguage = ent.DefaultLanguage;
             dc.InternalUID = ent.InternalUID;
             dc.VersionNumber = ent.VersionNumber;
+            dc.AuditFields = ent.AuditFields;
             return dc;
         }
 
@@ -1187,6 +1195,7 @@ namespace AlneDex.Services.Community.Implementation.Advertising
             dc.ActivationState = CommonServiceAdapter.Transform(ent.ActivationState);
             dc.InternalUID = ent.InternalUID;
             dc.VersionNumber = ent.VersionNumber;
+            dc.AuditFields = ent.AuditFields;
             return dc;
         }
 
@@ -1207,6 +1216,7 @@ namespace AlneDex.Services.Community.Implementation.Advertising
             dc.ActivationState = CommonServiceAdapter.Transform(ent.ActivationState);
             dc.InternalUID = ent.InternalUID;
             dc.VersionNumber = ent.VersionNumber;
+            dc.AuditFields = ent.AuditFields;
             return dc;
         }
 
@@ -1232,6 +1242,7 @@ namespace AlneDex.Services.Community.Implementation.Advertising
             dc.CampaignId = ent.CampaignId;
             dc.InternalUID = ent.InternalUID;
             dc.VersionNumber = ent.VersionNumber;
+            dc.AuditFields = ent.AuditFields;
             return dc;
         }
 
@@ -1267,6 +1278,7 @@ namespace AlneDex.Services.Community.Implementation.Advertising
             dc.EndIdx = ent.EndIdx;
             dc.OrderParam = Transform(ent.OrderParam);
             dc.CampaignId = ent.CampaignId;
+            dc.AllWords2Search = ent.AllWords2Search;
             return dc;
         }
 
@@ -1306,6 +1318,7 @@ namespace AlneDex.Services.Community.Implementation.Advertising
             ent.OrderParam = Transform(dc.OrderParam);
             ent.StartIdx = dc.StartIdx;
             ent.EndIdx = dc.EndIdx;
+            ent.AllWords2Search = dc.AllWords2Search;
             return ent;
         }
 
@@ -1329,6 +1342,7 @@ namespace AlneDex.Services.Community.Implementation.Advertising
             ent.OrderParam = Transform(dc.OrderParam);
             ent.StartIdx = dc.StartIdx;
             ent.EndIdx = dc.EndIdx;
+            ent.AllWords2Search = dc.AllWords2Search;
             return ent;
         }
 
@@ -1366,6 +1380,7 @@ namespace AlneDex.Services.Community.Implementation.Advertising
             ent.OrderParam = Transform(dc.OrderParam);
             ent.StartIdx = dc.StartIdx;
             ent.EndIdx = dc.EndIdx;
+            ent.AllWords2Search = dc.AllWords2Search;
             return ent;
         }
 
@@ -1381,6 +1396,7 @@ namespace AlneDex.Services.Community.Implementation.Advertising
             dc.StartIdx = ent.StartIdx;
             dc.EndIdx = ent.EndIdx;
             dc.OrderParam = Transform(ent.OrderParam);
+            dc.AllWords2Search = ent.AllWords2Search;
             return dc;
         }
 

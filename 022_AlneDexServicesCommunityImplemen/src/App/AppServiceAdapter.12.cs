@@ -203,6 +203,7 @@ namespace AlneDex.Services.Community.Implementation.App
                 result.Id = source.Id;
                 result.VersionNumber = source.VersionNumber;
                 result.InternalUID = source.InternalUID;
+                result.AuditFields = source.AuditFields;
                 if (source.Id > 0) result.MarkOld();
             }
             return result;
@@ -219,6 +220,7 @@ namespace AlneDex.Services.Community.Implementation.App
                 result.Id = source.Id;
                 result.VersionNumber = source.VersionNumber;
                 result.InternalUID = source.InternalUID;
+                result.AuditFields = source.AuditFields;
                 if (source.Id > 0) result.MarkOld();
             }
             return result;
@@ -236,6 +238,7 @@ namespace AlneDex.Services.Community.Implementation.App
                 result.Id = source.Id;
                 result.VersionNumber = source.VersionNumber;
                 result.InternalUID = source.InternalUID;
+                result.AuditFields = source.AuditFields;
                 if (source.Id > 0) result.MarkOld();
             }
             return result;
@@ -253,6 +256,7 @@ namespace AlneDex.Services.Community.Implementation.App
                 result.Id = source.Id;
                 result.VersionNumber = source.VersionNumber;
                 result.InternalUID = source.InternalUID;
+                result.AuditFields = source.AuditFields;
                 if (source.Id > 0) result.MarkOld();
             }
             return result;
@@ -272,6 +276,7 @@ namespace AlneDex.Services.Community.Implementation.App
                 result.Id = source.Id;
                 result.VersionNumber = source.VersionNumber;
                 result.InternalUID = source.InternalUID;
+                result.AuditFields = source.AuditFields;
                 if (source.Id > 0) result.MarkOld();
             }
             return result;
@@ -291,6 +296,7 @@ namespace AlneDex.Services.Community.Implementation.App
                 result.Id = source.Id;
                 result.VersionNumber = source.VersionNumber;
                 result.InternalUID = source.InternalUID;
+                result.AuditFields = source.AuditFields;
                 if (source.Id > 0) result.MarkOld();
             }
             return result;
@@ -306,6 +312,7 @@ namespace AlneDex.Services.Community.Implementation.App
                 result.Id = source.Id;
                 result.VersionNumber = source.VersionNumber;
                 result.InternalUID = source.InternalUID;
+                result.AuditFields = source.AuditFields;
                 if (source.Id > 0) result.MarkOld();
             }
             return result;
@@ -321,6 +328,7 @@ namespace AlneDex.Services.Community.Implementation.App
                 result.Id = source.Id;
                 result.VersionNumber = source.VersionNumber;
                 result.InternalUID = source.InternalUID;
+                result.AuditFields = source.AuditFields;
                 if (source.Id > 0) result.MarkOld();
             }
             return result;
@@ -374,6 +382,7 @@ namespace AlneDex.Services.Community.Implementation.App
                 result.Id = source.Id;
                 result.VersionNumber = source.VersionNumber;
                 result.InternalUID = source.InternalUID;
+                result.AuditFields = source.AuditFields;
                 if (source.Id > 0) result.MarkOld();
             }
             return result;
@@ -427,6 +436,7 @@ namespace AlneDex.Services.Community.Implementation.App
                 result.Id = source.Id;
                 result.VersionNumber = source.VersionNumber;
                 result.InternalUID = source.InternalUID;
+                result.AuditFields = source.AuditFields;
                 if (source.Id > 0) result.MarkOld();
             }
             return result;
@@ -534,6 +544,7 @@ namespace AlneDex.Services.Community.Implementation.App
                 result.ListRelatedNotices = TransformEntityListToDataContractList<global::AlneDex.Services.Community.Contracts.App.AcquisitionRelatedNoticesDataContract, global::AlneDex.Entities.Community.App.AcquisitionRelatedNotices>(source.ListRelatedNotices, Transform);
                 result.LoadedAcquisitionPage = source.LoadedAcquisitionPage;
                 result.LoadedNeedPage = source.LoadedNeedPage;
+                result.ProcedureSelection = Transform(source.ProcedureSelection);
             }
             return result;
         }
@@ -620,6 +631,7 @@ namespace AlneDex.Services.Community.Implementation.App
                 result = new global::AlneDex.Entities.Community.App.BusinessTransactions.CUDAnnualPurchasingPlanNASupplierBusinessTransactionInput();
                 result.EntitiesToCreate = TransformDataContractListToCustomList<global::AlneDex.Entities.Community.App.AnnualPurchasingPlanNASupplier, global::AlneDex.Services.Community.Contracts.App.AnnualPurchasingPlanNASupplierCreateDataContract>(source.EntitiesToCreate, Transform);
                 result.EntitiesToUpdate = TransformDataContractListToCustomList<global::AlneDex.Entities.Community.App.AnnualPurchasingPlanNASupplier, global::AlneDex.Services.Community.Contracts.App.AnnualPurchasingPlanNASupplierUpdateDataContract>(source.EntitiesToUpdate, Transform);
+                result.EntitiesToDelete = Transform(source.EntitiesToDelete);
             }
             return result;
         }
@@ -905,6 +917,7 @@ namespace AlneDex.Services.Community.Implementation.App
                 result = new global::AlneDex.Entities.Community.App.BusinessTransactions.CUDAnnualPurchasingPlanNAContractNoticeBusinessTransactionInput();
                 result.EntitiesToCreate = TransformDataContractListToCustomList<global::AlneDex.Entities.Community.App.AnnualPurchasingPlanNAContractNotice, global::AlneDex.Services.Community.Contracts.App.AnnualPurchasingPlanNAContractNoticeCreateDataContract>(source.EntitiesToCreate, Transform);
                 result.EntitiesToUpdate = TransformDataContractListToCustomList<global::AlneDex.Entities.Community.App.AnnualPurchasingPlanNAContractNotice, global::AlneDex.Services.Community.Contracts.App.AnnualPurchasingPlanNAContractNoticeUpdateDataContract>(source.EntitiesToUpdate, Transform);
+                result.EntitiesToDelete = Transform(source.EntitiesToDelete);
             }
             return result;
         }
@@ -917,6 +930,7 @@ namespace AlneDex.Services.Community.Implementation.App
                 result = new global::AlneDex.Entities.Community.App.BusinessTransactions.CUDAcquisitionRelatedNoticesBusinessTransactionInput();
                 result.EntitiesToCreate = TransformDataContractListToCustomList<global::AlneDex.Entities.Community.App.AcquisitionRelatedNotices, global::AlneDex.Services.Community.Contracts.App.AcquisitionRelatedNoticesCreateDataContract>(source.EntitiesToCreate, Transform);
                 result.EntitiesToUpdate = TransformDataContractListToCustomList<global::AlneDex.Entities.Community.App.AcquisitionRelatedNotices, global::AlneDex.Services.Community.Contracts.App.AcquisitionRelatedNoticesUpdateDataContract>(source.EntitiesToUpdate, Transform);
+                result.EntitiesToDelete = Transform(source.EntitiesToDelete);
             }
             return result;
         }
@@ -976,6 +990,7 @@ namespace AlneDex.Services.Community.Implementation.App
                 result = new global::AlneDex.Services.Community.Contracts.App.SupplierAnnualPurchasingPlanExportAppSearchToExcelResponseMessage();
                 result.FileId = source.FileId;
                 result.FileName = source.FileName;
+                result.ErrorList = Transform(source.ErrorList);
             }
             return result;
         }
@@ -1032,6 +1047,7 @@ namespace AlneDex.Services.Community.Implementation.App
                 result = new global::AlneDex.Entities.Community.App.BusinessTransactions.CUDAnnualPurchasingPlanSupplierBusinessTransactionInput();
                 result.EntitiesToCreate = TransformDataContractListToCustomList<global::AlneDex.Entities.Community.App.AnnualPurchasingPlanSupplier, global::AlneDex.Services.Community.Contracts.App.AnnualPurchasingPlanSupplierCreateDataContract>(source.EntitiesToCreate, Transform);
                 result.EntitiesToUpdate = TransformDataContractListToCustomList<global::AlneDex.Entities.Community.App.AnnualPurchasingPlanSupplier, global::AlneDex.Services.Community.Contracts.App.AnnualPurchasingPlanSupplierUpdateDataContract>(source.EntitiesToUpdate, Transform);
+                result.EntitiesToDelete = Transform(source.EntitiesToDelete);
             }
             return result;
         }
@@ -1078,6 +1094,7 @@ namespace AlneDex.Services.Community.Implementation.App
                 result = new global::AlneDex.Entities.Community.App.BusinessTransactions.CUDAnnualPurchasingPlanRelationSupplierBusinessTransactionInput();
                 result.EntitiesToCreate = TransformDataContractListToCustomList<global::AlneDex.Entities.Community.App.AnnualPurchasingPlanRelationSupplier, global::AlneDex.Services.Community.Contracts.App.AnnualPurchasingPlanRelationSupplierCreateDataContract>(source.EntitiesToCreate, Transform);
                 result.EntitiesToUpdate = TransformDataContractListToCustomList<global::AlneDex.Entities.Community.App.AnnualPurchasingPlanRelationSupplier, global::AlneDex.Services.Community.Contracts.App.AnnualPurchasingPlanRelationSupplierUpdateDataContract>(source.EntitiesToUpdate, Transform);
+                result.EntitiesToDelete = Transform(source.EntitiesToDelete);
             }
             return result;
         }
@@ -1172,6 +1189,7 @@ namespace AlneDex.Services.Community.Implementation.App
                 result = new global::AlneDex.Entities.Community.App.BusinessTransactions.CUDNoticeRelatedToAcquisitionBusinessTransactionInput();
                 result.EntitiesToCreate = TransformDataContractListToCustomList<global::AlneDex.Entities.Community.App.NoticeRelatedToAcquisition, global::AlneDex.Services.Community.Contracts.App.NoticeRelatedToAcquisitionCreateDataContract>(source.EntitiesToCreate, Transform);
                 result.EntitiesToUpdate = TransformDataContractListToCustomList<global::AlneDex.Entities.Community.App.NoticeRelatedToAcquisition, global::AlneDex.Services.Community.Contracts.App.NoticeRelatedToAcquisitionUpdateDataContract>(source.EntitiesToUpdate, Transform);
+                result.EntitiesToDelete = Transform(source.EntitiesToDelete);
             }
             return result;
         }
@@ -1208,6 +1226,7 @@ namespace AlneDex.Services.Community.Implementation.App
                 result.Id = source.Id;
                 result.VersionNumber = source.VersionNumber;
                 result.InternalUID = source.InternalUID;
+                result.AuditFields = source.AuditFields;
                 if (source.Id > 0) result.MarkOld();
             }
             return result;

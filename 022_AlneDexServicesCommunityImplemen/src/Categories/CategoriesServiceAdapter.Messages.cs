@@ -376,6 +376,9 @@ namespace AlneDex.Services.Community.Implementation.Categories
 				r.Name = x.Name;
 				r.State = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(x.State);
 				r.OrderParam = Transform(x.OrderParam);
+				r.AllWords2Search = x.AllWords2Search;
+				r.StartIdx = x.StartIdx;
+				r.EndIdx = x.EndIdx;
 			}
 			return r;
 		}
@@ -487,6 +490,7 @@ namespace AlneDex.Services.Community.Implementation.Categories
 				r.ActivationState = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(x.ActivationState);
 				r.Id = x.Id;
 				r.VersionNumber = x.VersionNumber;
+				r.AuditFields = x.AuditFields;
 			}
 			return r;
 		}
@@ -509,6 +513,7 @@ namespace AlneDex.Services.Community.Implementation.Categories
 				r.ActivationState = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(x.ActivationState);
 				r.Id = x.Id;
 				r.VersionNumber = x.VersionNumber;
+				r.AuditFields = x.AuditFields;
 			}
 			return r;
 		}
@@ -609,6 +614,7 @@ namespace AlneDex.Services.Community.Implementation.Categories
 				r.ActivationState = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(x.ActivationState);
 				r.Id = x.Id;
 				r.VersionNumber = x.VersionNumber;
+				r.AuditFields = x.AuditFields;
 			}
 			return r;
 		}
@@ -747,6 +753,9 @@ namespace AlneDex.Services.Community.Implementation.Categories
 				r.Name = x.Name;
 				r.State = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(x.State);
 				r.OrderParam = Transform(x.OrderParam);
+				r.StartIdx = x.StartIdx;
+				r.EndIdx = x.EndIdx;
+				r.AllWords2Search = x.AllWords2Search;
 			}
 			return r;
 		}
@@ -834,6 +843,10 @@ namespace AlneDex.Services.Community.Implementation.Categories
 			if (x != null)
 			{
 				r = new Fenlalio.ReferenceData.Entities.Core.CategoryRefData();
+				r.Code = x.Code;
+				r.Version = x.Version;
+				r.Norm = x.Norm;
+				r.Description = Transform(x.Description);
 
 			}
 			return r;

@@ -77,6 +77,10 @@ namespace AlneDex.Services.Community.Implementation.Certificatekb
 				r.Id = x.Id;
 				r.Code = x.Code;
 				r.VersionNumber = x.VersionNumber;
+				r.TechnicalSupportContact = Transform(x.TechnicalSupportContact);
+				r.OperationalSupportContact = Transform(x.OperationalSupportContact);
+				r.Countries = AlneDex.Services.Community.Implementation.Administration.AdministrationServiceAdapter.Transform(x.Countries);
+				r.ActivationState = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(x.ActivationState);
 			}
 			return r;
 		}
@@ -100,6 +104,10 @@ namespace AlneDex.Services.Community.Implementation.Certificatekb
 				r.Id = x.Id;
 				r.Code = x.Code;
 				r.VersionNumber = x.VersionNumber;
+				r.MarketsIds = Fenlalio.CommonLibrary.SOA.SOAAdapter.Transform(x.MarketsIds);
+				r.Marketplaces = AlneDex.Services.Community.Implementation.Administration.AdministrationServiceAdapter.Transform(x.Marketplaces);
+				r.State = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(x.State);
+				r.Type = AlneDex.Services.Community.Implementation.Users.UsersServiceAdapter.Transform(x.Type);
 			}
 			return r;
 		}
@@ -200,6 +208,9 @@ namespace AlneDex.Services.Community.Implementation.Certificatekb
 				r.LastChangeDateTo = x.LastChangeDateTo;
 				r.State = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(x.State);
 				r.OrderParam = Transform(x.OrderParam);
+				r.StartIdx = x.StartIdx;
+				r.EndIdx = x.EndIdx;
+				r.AllWords2Search = x.AllWords2Search;
 			}
 			return r;
 		}
@@ -508,6 +519,9 @@ namespace AlneDex.Services.Community.Implementation.Certificatekb
 				r.LogDateFrom = x.LogDateFrom;
 				r.LogDateTo = x.LogDateTo;
 				r.OrderParam = Transform(x.OrderParam);
+				r.StartIdx = x.StartIdx;
+				r.EndIdx = x.EndIdx;
+				r.AllWords2Search = x.AllWords2Search;
 			}
 			return r;
 		}
@@ -582,6 +596,7 @@ namespace AlneDex.Services.Community.Implementation.Certificatekb
 				r.RecognizedCertificateDriversId = x.RecognizedCertificateDriversId;
 				r.Id = x.Id;
 				r.VersionNumber = x.VersionNumber;
+				r.AuditFields = x.AuditFields;
 			}
 			return r;
 		}
@@ -606,6 +621,7 @@ namespace AlneDex.Services.Community.Implementation.Certificatekb
 				r.RecognizedCertificateDriversId = x.RecognizedCertificateDriversId;
 				r.Id = x.Id;
 				r.VersionNumber = x.VersionNumber;
+				r.AuditFields = x.AuditFields;
 			}
 			return r;
 		}
@@ -640,6 +656,7 @@ namespace AlneDex.Services.Community.Implementation.Certificatekb
 				r.RecognizedCertificateCertificateValidationRulesId = x.RecognizedCertificateCertificateValidationRulesId;
 				r.Id = x.Id;
 				r.VersionNumber = x.VersionNumber;
+				r.AuditFields = x.AuditFields;
 			}
 			return r;
 		}
@@ -664,6 +681,7 @@ namespace AlneDex.Services.Community.Implementation.Certificatekb
 				r.RecognizedCertificateCertificateValidationRulesId = x.RecognizedCertificateCertificateValidationRulesId;
 				r.Id = x.Id;
 				r.VersionNumber = x.VersionNumber;
+				r.AuditFields = x.AuditFields;
 			}
 			return r;
 		}
@@ -710,6 +728,7 @@ namespace AlneDex.Services.Community.Implementation.Certificatekb
 				r.LogDate = x.LogDate;
 				r.Id = x.Id;
 				r.VersionNumber = x.VersionNumber;
+				r.AuditFields = x.AuditFields;
 			}
 			return r;
 		}
@@ -730,6 +749,9 @@ namespace AlneDex.Services.Community.Implementation.Certificatekb
 				r.LogDateFrom = x.LogDateFrom;
 				r.LogDateTo = x.LogDateTo;
 				r.OrderParam = Transform(x.OrderParam);
+				r.AllWords2Search = x.AllWords2Search;
+				r.StartIdx = x.StartIdx;
+				r.EndIdx = x.EndIdx;
 			}
 			return r;
 		}
@@ -783,6 +805,7 @@ namespace AlneDex.Services.Community.Implementation.Certificatekb
 				r.ActivationState = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(x.ActivationState);
 				r.Id = x.Id;
 				r.VersionNumber = x.VersionNumber;
+				r.AuditFields = x.AuditFields;
 			}
 			return r;
 		}
@@ -814,6 +837,7 @@ namespace AlneDex.Services.Community.Implementation.Certificatekb
 				r.RecognizedCertificateCertificateIssuersId = x.RecognizedCertificateCertificateIssuersId;
 				r.Id = x.Id;
 				r.VersionNumber = x.VersionNumber;
+				r.AuditFields = x.AuditFields;
 			}
 			return r;
 		}
@@ -870,6 +894,9 @@ namespace AlneDex.Services.Community.Implementation.Certificatekb
 				r.LastChangeDateTo = x.LastChangeDateTo;
 				r.State = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(x.State);
 				r.OrderParam = Transform(x.OrderParam);
+				r.AllWords2Search = x.AllWords2Search;
+				r.StartIdx = x.StartIdx;
+				r.EndIdx = x.EndIdx;
 			}
 			return r;
 		}
@@ -923,6 +950,7 @@ namespace AlneDex.Services.Community.Implementation.Certificatekb
 				r.ActivationState = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(x.ActivationState);
 				r.Id = x.Id;
 				r.VersionNumber = x.VersionNumber;
+				r.AuditFields = x.AuditFields;
 			}
 			return r;
 		}

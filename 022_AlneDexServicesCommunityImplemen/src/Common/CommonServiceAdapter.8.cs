@@ -269,6 +269,7 @@ namespace AlneDex.Services.Community.Implementation.Common
                 result.Id = source.Id;
                 result.VersionNumber = source.VersionNumber;
                 result.InternalUID = source.InternalUID;
+                result.AuditFields = source.AuditFields;
                 if (source.Id > 0) result.MarkOld();
             }
             return result;
@@ -295,6 +296,7 @@ namespace AlneDex.Services.Community.Implementation.Common
                 result.Id = source.Id;
                 result.VersionNumber = source.VersionNumber;
                 result.InternalUID = source.InternalUID;
+                result.AuditFields = source.AuditFields;
                 if (source.Id > 0) result.MarkOld();
             }
             return result;
@@ -310,6 +312,7 @@ namespace AlneDex.Services.Community.Implementation.Common
                 result.Id = source.Id;
                 result.VersionNumber = source.VersionNumber;
                 result.InternalUID = source.InternalUID;
+                result.AuditFields = source.AuditFields;
                 if (source.Id > 0) result.MarkOld();
             }
             return result;
@@ -325,6 +328,7 @@ namespace AlneDex.Services.Community.Implementation.Common
                 result.Id = source.Id;
                 result.VersionNumber = source.VersionNumber;
                 result.InternalUID = source.InternalUID;
+                result.AuditFields = source.AuditFields;
                 if (source.Id > 0) result.MarkOld();
             }
             return result;
@@ -567,6 +571,7 @@ namespace AlneDex.Services.Community.Implementation.Common
                 result.Id = source.Id;
                 result.VersionNumber = source.VersionNumber;
                 result.InternalUID = source.InternalUID;
+                result.AuditFields = source.AuditFields;
                 if (source.Id > 0) result.MarkOld();
             }
             return result;
@@ -594,6 +599,7 @@ namespace AlneDex.Services.Community.Implementation.Common
                 result.Id = source.Id;
                 result.VersionNumber = source.VersionNumber;
                 result.InternalUID = source.InternalUID;
+                result.AuditFields = source.AuditFields;
                 if (source.Id > 0) result.MarkOld();
             }
             return result;
@@ -610,6 +616,7 @@ namespace AlneDex.Services.Community.Implementation.Common
                 result.Id = source.Id;
                 result.VersionNumber = source.VersionNumber;
                 result.InternalUID = source.InternalUID;
+                result.AuditFields = source.AuditFields;
                 if (source.Id > 0) result.MarkOld();
             }
             return result;
@@ -627,6 +634,7 @@ namespace AlneDex.Services.Community.Implementation.Common
                 result.Id = source.Id;
                 result.VersionNumber = source.VersionNumber;
                 result.InternalUID = source.InternalUID;
+                result.AuditFields = source.AuditFields;
                 if (source.Id > 0) result.MarkOld();
             }
             return result;
@@ -644,6 +652,7 @@ namespace AlneDex.Services.Community.Implementation.Common
                 result.Id = source.Id;
                 result.VersionNumber = source.VersionNumber;
                 result.InternalUID = source.InternalUID;
+                result.AuditFields = source.AuditFields;
                 if (source.Id > 0) result.MarkOld();
             }
             return result;
@@ -665,6 +674,7 @@ namespace AlneDex.Services.Community.Implementation.Common
                 result.Id = source.Id;
                 result.VersionNumber = source.VersionNumber;
                 result.InternalUID = source.InternalUID;
+                result.AuditFields = source.AuditFields;
                 if (source.Id > 0) result.MarkOld();
             }
             return result;
@@ -686,6 +696,7 @@ namespace AlneDex.Services.Community.Implementation.Common
                 result.Id = source.Id;
                 result.VersionNumber = source.VersionNumber;
                 result.InternalUID = source.InternalUID;
+                result.AuditFields = source.AuditFields;
                 if (source.Id > 0) result.MarkOld();
             }
             return result;
@@ -704,6 +715,7 @@ namespace AlneDex.Services.Community.Implementation.Common
                 result.Id = source.Id;
                 result.VersionNumber = source.VersionNumber;
                 result.InternalUID = source.InternalUID;
+                result.AuditFields = source.AuditFields;
                 if (source.Id > 0) result.MarkOld();
             }
             return result;
@@ -722,6 +734,7 @@ namespace AlneDex.Services.Community.Implementation.Common
                 result.Id = source.Id;
                 result.VersionNumber = source.VersionNumber;
                 result.InternalUID = source.InternalUID;
+                result.AuditFields = source.AuditFields;
                 if (source.Id > 0) result.MarkOld();
             }
             return result;
@@ -745,6 +758,7 @@ namespace AlneDex.Services.Community.Implementation.Common
                 result.Id = source.Id;
                 result.VersionNumber = source.VersionNumber;
                 result.InternalUID = source.InternalUID;
+                result.AuditFields = source.AuditFields;
                 if (source.Id > 0) result.MarkOld();
             }
             return result;
@@ -891,6 +905,7 @@ namespace AlneDex.Services.Community.Implementation.Common
                 result = new global::AlneDex.Entities.Community.Common.BusinessTransactions.CUDExternalIntegrationMessageBusinessTransactionInput();
                 result.EntitiesToCreate = TransformDataContractListToCustomList<global::AlneDex.Entities.Community.Common.ExternalIntegrationMessage, global::AlneDex.Services.Community.Contracts.Common.ExternalIntegrationMessageCreateDataContract>(source.EntitiesToCreate, Transform);
                 result.EntitiesToUpdate = TransformDataContractListToCustomList<global::AlneDex.Entities.Community.Common.ExternalIntegrationMessage, global::AlneDex.Services.Community.Contracts.Common.ExternalIntegrationMessageUpdateDataContract>(source.EntitiesToUpdate, Transform);
+                result.EntitiesToDelete = Transform(source.EntitiesToDelete);
             }
             return result;
         }
@@ -903,6 +918,7 @@ namespace AlneDex.Services.Community.Implementation.Common
                 result = new global::AlneDex.Entities.Community.Common.BusinessTransactions.CUDDisabilitiesBusinessTransactionInput();
                 result.EntitiesToCreate = TransformDataContractListToCustomList<global::AlneDex.Entities.Community.Common.Disabilities, global::AlneDex.Services.Community.Contracts.Common.DisabilitiesCreateDataContract>(source.EntitiesToCreate, Transform);
                 result.EntitiesToUpdate = TransformDataContractListToCustomList<global::AlneDex.Entities.Community.Common.Disabilities, global::AlneDex.Services.Community.Contracts.Common.DisabilitiesUpdateDataContract>(source.EntitiesToUpdate, Transform);
+                result.EntitiesToDelete = Transform(source.EntitiesToDelete);
             }
             return result;
         }
@@ -1082,6 +1098,8 @@ namespace AlneDex.Services.Community.Implementation.Common
             if (source != null)
             {
                 result = new global::AlneDex.Services.Community.Contracts.Common.GetCompanyFaxsAndEmailsByCompanyCodeResponseMessage();
+                result.Emails = TransformToEmailContactAttributeGroup(source.Emails);
+                result.MobilePhones = TransformEntityListToDataContractList<global::AlneDex.Services.Community.Contracts.Common.ContactMobilePhoneContactDataContract, global::AlneDex.Entities.Community.Common.Contact>(source.MobilePhones, TransformToMobilePhoneContactAttributeGroup);
             }
             return result;
         }
@@ -1235,6 +1253,7 @@ namespace AlneDex.Services.Community.Implementation.Common
                 result = new global::AlneDex.Entities.Community.Common.BusinessTransactions.CUDContactBusinessTransactionInput();
                 result.EntitiesToCreate = TransformDataContractListToCustomList<global::AlneDex.Entities.Community.Common.Contact, global::AlneDex.Services.Community.Contracts.Common.ContactCreateDataContract>(source.EntitiesToCreate, Transform);
                 result.EntitiesToUpdate = TransformDataContractListToCustomList<global::AlneDex.Entities.Community.Common.Contact, global::AlneDex.Services.Community.Contracts.Common.ContactUpdateDataContract>(source.EntitiesToUpdate, Transform);
+                result.EntitiesToDelete = Transform(source.EntitiesToDelete);
             }
             return result;
         }
@@ -1246,6 +1265,7 @@ namespace AlneDex.Services.Community.Implementation.Common
             {
                 result = new global::AlneDex.Services.Community.Contracts.Common.GetCipherPrivateKeyResponseMessage();
                 result.Error = source.Error;
+                result.PrivateKey = Transform(source.PrivateKey);
             }
             return result;
         }
@@ -1269,6 +1289,7 @@ namespace AlneDex.Services.Community.Implementation.Common
                 result = new global::AlneDex.Entities.Community.Common.BusinessTransactions.CUDCustomSettingBusinessTransactionInput();
                 result.EntitiesToCreate = TransformDataContractListToCustomList<global::AlneDex.Entities.Community.Common.CustomSetting, global::AlneDex.Services.Community.Contracts.Common.CustomSettingCreateDataContract>(source.EntitiesToCreate, Transform);
                 result.EntitiesToUpdate = TransformDataContractListToCustomList<global::AlneDex.Entities.Community.Common.CustomSetting, global::AlneDex.Services.Community.Contracts.Common.CustomSettingUpdateDataContract>(source.EntitiesToUpdate, Transform);
+                result.EntitiesToDelete = Transform(source.EntitiesToDelete);
             }
             return result;
         }
@@ -1451,6 +1472,7 @@ namespace AlneDex.Services.Community.Implementation.Common
                 result = new global::AlneDex.Entities.Community.Common.BusinessTransactions.CUDLocationBusinessTransactionInput();
                 result.EntitiesToCreate = TransformDataContractListToCustomList<global::AlneDex.Entities.Community.Common.Location, global::AlneDex.Services.Community.Contracts.Common.LocationCreateDataContract>(source.EntitiesToCreate, Transform);
                 result.EntitiesToUpdate = TransformDataContractListToCustomList<global::AlneDex.Entities.Community.Common.Location, global::AlneDex.Services.Community.Contracts.Common.LocationUpdateDataContract>(source.EntitiesToUpdate, Transform);
+                result.EntitiesToDelete = Transform(source.EntitiesToDelete);
             }
             return result;
         }
@@ -1507,6 +1529,7 @@ namespace AlneDex.Services.Community.Implementation.Common
                 result = new global::AlneDex.Entities.Community.Common.BusinessTransactions.CUDErrorMessageBusinessTransactionInput();
                 result.EntitiesToCreate = TransformDataContractListToCustomList<global::AlneDex.Entities.Community.Common.ErrorMessage, global::AlneDex.Services.Community.Contracts.Common.ErrorMessageCreateDataContract>(source.EntitiesToCreate, Transform);
                 result.EntitiesToUpdate = TransformDataContractListToCustomList<global::AlneDex.Entities.Community.Common.ErrorMessage, global::AlneDex.Services.Community.Contracts.Common.ErrorMessageUpdateDataContract>(source.EntitiesToUpdate, Transform);
+                result.EntitiesToDelete = Transform(source.EntitiesToDelete);
             }
             return result;
         }
@@ -1670,6 +1693,7 @@ namespace AlneDex.Services.Community.Implementation.Common
                 result.LongitudeDegrees = source.LongitudeDegrees;
                 result.LongitudeMinutes = source.LongitudeMinutes;
                 result.LongitudeSeconds = source.LongitudeSeconds;
+                result.InternalUID = source.InternalUID;
             }
             return result;
         }
@@ -1712,6 +1736,10 @@ namespace AlneDex.Services.Community.Implementation.Common
                 result.InternalUID = source.InternalUID;
                 result.AuditFields = source.AuditFields;
                 result.VersionNumber = source.VersionNumber;
+                result.Code = source.Code;
+                result.CAT = source.CAT;
+                result.DisplayName = source.DisplayName;
+                result.DefaultApplicationUserProfileName = source.DefaultApplicationUserProfileName;
                 SetAuditFieldsInDataContract(source, result);
             }
             return result;
@@ -1738,6 +1766,7 @@ namespace AlneDex.Services.Community.Implementation.Common
                 result.ContractEndDate = source.ContractEndDate;
                 result.MostRecent = source.MostRecent;
                 result.LimitRepliesToSmallCompaniesByLot = source.LimitRepliesToSmallCompaniesByLot;
+                result.InternalUID = source.InternalUID;
             }
             return result;
         }
@@ -1841,6 +1870,8 @@ namespace AlneDex.Services.Community.Implementation.Common
                 result = new global::Fenlalio.CommonLibrary.Entities.Documents.Tag();
                 result.VersionNumber = source.VersionNumber;
                 result.InternalUID = source.InternalUID;
+                result.Name = source.Name;
+                result.AuditFields = source.AuditFields;
             }
             return result;
         }
@@ -1889,6 +1920,7 @@ namespace AlneDex.Services.Community.Implementation.Common
                 result.Id = source.Id;
                 result.VersionNumber = source.VersionNumber;
                 result.InternalUID = source.InternalUID;
+                result.AuditFields = source.AuditFields;
                 if (source.Id > 0) result.MarkOld();
             }
             return result;
@@ -1958,6 +1990,7 @@ namespace AlneDex.Services.Community.Implementation.Common
                 result.Id = source.Id;
                 result.VersionNumber = source.VersionNumber;
                 result.InternalUID = source.InternalUID;
+                result.AuditFields = source.AuditFields;
                 if (source.Id > 0) result.MarkOld();
             }
             return result;
@@ -1998,6 +2031,7 @@ namespace AlneDex.Services.Community.Implementation.Common
                 result.Id = source.Id;
                 result.VersionNumber = source.VersionNumber;
                 result.InternalUID = source.InternalUID;
+                result.AuditFields = source.AuditFields;
                 if (source.Id > 0) result.MarkOld();
             }
             return result;
@@ -2070,6 +2104,7 @@ namespace AlneDex.Services.Community.Implementation.Common
                 result.OrderParam = source.OrderParam.HasValue ? global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::AlneDex.Entities.Community.Common.ErrorMessageSearchOrderParamEnum>(source.OrderParam.Value) : (global::AlneDex.Entities.Community.Common.ErrorMessageSearchOrderParamEnum?)null;
                 result.StartIdx = source.StartIdx;
                 result.EndIdx = source.EndIdx;
+                result.AllWords2Search = source.AllWords2Search;
             }
             return result;
         }
@@ -2102,6 +2137,8 @@ namespace AlneDex.Services.Community.Implementation.Common
             if (source != null)
             {
                 result = new global::Fenlalio.CommonLibrary.Services.Contracts.Common.ErrorsImportDataContract();
+                result.IdError = global::AlneDex.Services.Community.Implementation.Users.UsersServiceAdapter.Transform(source.IdError);
+                result.ErrorValue = source.ErrorValue;
             }
             return result;
         }

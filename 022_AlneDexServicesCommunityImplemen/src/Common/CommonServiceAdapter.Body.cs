@@ -41,6 +41,7 @@ namespace AlneDex.Services.Community.Implementation.Common
                 result.Id = source.Id;
                 result.VersionNumber = source.VersionNumber;
                 result.InternalUID = source.InternalUID;
+                result.AuditFields = source.AuditFields;
                 if (source.Id > 0) result.MarkOld();
             }
             return result;
@@ -64,6 +65,7 @@ namespace AlneDex.Services.Community.Implementation.Common
                 result.Id = source.Id;
                 result.VersionNumber = source.VersionNumber;
                 result.InternalUID = source.InternalUID;
+                result.AuditFields = source.AuditFields;
                 if (source.Id > 0) result.MarkOld();
             }
             return result;

@@ -67,6 +67,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
                 result = new ServiceProvisionItem();
                 result.VersionNumber = source.VersionNumber;
                 result.InternalUID = source.InternalUID;
+                result.AuditFields = source.AuditFields;
             }
             return result;
         }

@@ -391,6 +391,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
                 return null;
             CompanyRegistrationConfirmationSaveBusinessTransactionInput btInput = new CompanyRegistrationConfirmationSaveBusinessTransactionInput();
             btInput.SaveAsNew = dc.SaveAsNew;
+            btInput.SelectedCountries = Fenlalio.ReferenceData.Services.Implementation.Core.CoreServiceAdapter.Transform(dc.SelectedCountries);
             return btInput;
         }
 
@@ -664,6 +665,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
                 return null;
             CreateCompanyTypeBusinessTransactionInput btInput = new CreateCompanyTypeBusinessTransactionInput();
             btInput.CompanyType = Transform(dc.CompanyType);
+            btInput.SelectedCountries = Fenlalio.ReferenceData.Services.Implementation.Core.CoreServiceAdapter.Transform(dc.SelectedCountries);
             return btInput;
         }
 
@@ -1442,6 +1444,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
             dc.ExtraFolders = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(btOutput.ExtraFolders);
             dc.CustomQueryResult = Fenlalio.CommonLibrary.Services.Implementation.Querybuilder.QuerybuilderServiceAdapter.Transform(btOutput.CustomQueryResult);
             dc.ErrImport = TransformEntityListToDataContractList<Fenlalio.CommonLibrary.Services.Contracts.Common.ErrorsImportDataContract, Fenlalio.CommonLibrary.Entities.Common.ErrorsImport>(btOutput.ErrImport, AlneDex.Services.Community.Implementation.Common.CommonServiceAdapter.Transform);
+            dc.CustomQueryColumns = Transform(btOutput.CustomQueryColumns);
             return dc;
         }
 
@@ -1533,6 +1536,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
             dc.BaseStates = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(btOutput.BaseStates);
             dc.ExtraFolders = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(btOutput.ExtraFolders);
             dc.CustomQueryResult = Fenlalio.CommonLibrary.Services.Implementation.Querybuilder.QuerybuilderServiceAdapter.Transform(btOutput.CustomQueryResult);
+            dc.CustomQueryColumns = Transform(btOutput.CustomQueryColumns);
             return dc;
         }
 
@@ -1656,6 +1660,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
             dc.BaseStates = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(btOutput.BaseStates);
             dc.ExtraFolders = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(btOutput.ExtraFolders);
             dc.CustomQueryResult = Fenlalio.CommonLibrary.Services.Implementation.Querybuilder.QuerybuilderServiceAdapter.Transform(btOutput.CustomQueryResult);
+            dc.CustomQueryColumns = Transform(btOutput.CustomQueryColumns);
             return dc;
         }
 
@@ -1690,6 +1695,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
             dc.BaseStates = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(btOutput.BaseStates);
             dc.ExtraFolders = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(btOutput.ExtraFolders);
             dc.CustomQueryResult = Fenlalio.CommonLibrary.Services.Implementation.Querybuilder.QuerybuilderServiceAdapter.Transform(btOutput.CustomQueryResult);
+            dc.CustomQueryColumns = Transform(btOutput.CustomQueryColumns);
             return dc;
         }
 
@@ -1723,6 +1729,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
             dc.SelectedFolder = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(btOutput.SelectedFolder);
             dc.ExtraFolders = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(btOutput.ExtraFolders);
             dc.CustomQueryResult = Fenlalio.CommonLibrary.Services.Implementation.Querybuilder.QuerybuilderServiceAdapter.Transform(btOutput.CustomQueryResult);
+            dc.CustomQueryColumns = Transform(btOutput.CustomQueryColumns);
             return dc;
         }
 
@@ -1927,6 +1934,8 @@ namespace AlneDex.Services.Community.Implementation.Companies
             ent.IBAN = dc.IBAN;
             ent.Active = dc.Active;
             ent.OrderParam = TransformEnumByName<AlneDex.Services.Community.Contracts.Companies.CompanyMemberSearchOrderParamDataContract, AlneDex.Entities.Community.Companies.CompanyMemberSearchOrderParamEnum>(dc.OrderParam);
+            ent.StartIdx = dc.StartIdx;
+            ent.EndIdx = dc.EndIdx;
             return ent;
         }
 
@@ -1941,6 +1950,9 @@ namespace AlneDex.Services.Community.Implementation.Companies
             ent.CreateDate = dc.CreateDate;
             ent.VersionDate = dc.VersionDate;
             ent.OrderParam = TransformEnumByName<AlneDex.Services.Community.Contracts.Companies.CompanyRegistrationConfirmationIndexedSearchOrderParamDataContract, AlneDex.Entities.Community.Companies.CompanyRegistrationConfirmationIndexedSearchOrderParamEnum>(dc.OrderParam);
+            ent.AllWords2Search = dc.AllWords2Search;
+            ent.StartIdx = dc.StartIdx;
+            ent.EndIdx = dc.EndIdx;
             return ent;
         }
 
@@ -1982,6 +1994,8 @@ namespace AlneDex.Services.Community.Implementation.Companies
             ent.NameVAT = dc.NameVAT;
             ent.CreationType = TransformEnumByName<AlneDex.Services.Community.Contracts.Companies.CreationTypeDataContract, AlneDex.Entities.Community.Companies.CreationTypeEnum>(dc.CreationType);
             ent.OrderParam = TransformEnumByName<AlneDex.Services.Community.Contracts.Companies.CompanySearchAllCompaniesOrderParamDataContract, AlneDex.Entities.Community.Companies.CompanySearchAllCompaniesOrderParamEnum>(dc.OrderParam);
+            ent.StartIdx = dc.StartIdx;
+            ent.EndIdx = dc.EndIdx;
             return ent;
         }
 
@@ -2012,6 +2026,8 @@ namespace AlneDex.Services.Community.Implementation.Companies
             AlneDex.Entities.Community.Companies.CompanyVATSearchQueryQueryParameters ent = new AlneDex.Entities.Community.Companies.CompanyVATSearchQueryQueryParameters();
             ent.Words2Search = dc.Words2Search;
             ent.OrderParam = TransformEnumByName<AlneDex.Services.Community.Contracts.Companies.CompanyVATSearchQueryOrderParamDataContract, AlneDex.Entities.Community.Companies.CompanyVATSearchQueryOrderParamEnum>(dc.OrderParam);
+            ent.StartIdx = dc.StartIdx;
+            ent.EndIdx = dc.EndIdx;
             return ent;
         }
 
@@ -2159,6 +2175,8 @@ namespace AlneDex.Services.Community.Implementation.Companies
             ent.UserCode = dc.UserCode;
             ent.PortalCode = dc.PortalCode;
             ent.OrderParam = TransformEnumByName<AlneDex.Services.Community.Contracts.Companies.GetCompanyByTextforNewMembershipOrderParamDataContract, AlneDex.Entities.Community.Companies.GetCompanyByTextforNewMembershipOrderParamEnum>(dc.OrderParam);
+            ent.StartIdx = dc.StartIdx;
+            ent.EndIdx = dc.EndIdx;
             return ent;
         }
 
@@ -2194,6 +2212,8 @@ namespace AlneDex.Services.Community.Implementation.Companies
             dc.BlockActionsAfterValidationErrors = ent.BlockActionsAfterValidationErrors;
             dc.ShowSuppliersGlobalEvaluation = ent.ShowSuppliersGlobalEvaluation;
             dc.DisableQuantityEditing = ent.DisableQuantityEditing;
+            dc.Id = ent.Id;
+            dc.InternalUID = ent.InternalUID;
             return dc;
         }
 
@@ -2281,6 +2301,9 @@ namespace AlneDex.Services.Community.Implementation.Companies
             ent.ResourceName = dc.ResourceName;
             ent.Name = dc.Name;
             ent.OrderParam = TransformEnumByName<AlneDex.Services.Community.Contracts.Companies.GetCompanyNameByResourcesOrderParamDataContract, AlneDex.Entities.Community.Companies.GetCompanyNameByResourcesOrderParamEnum>(dc.OrderParam);
+            ent.AllWords2Search = dc.AllWords2Search;
+            ent.StartIdx = dc.StartIdx;
+            ent.EndIdx = dc.EndIdx;
             return ent;
         }
 
@@ -2455,6 +2478,8 @@ namespace AlneDex.Services.Community.Implementation.Companies
             dc.NameVAT = ent.NameVAT;
             dc.CreationType = TransformEnumByName<AlneDex.Entities.Community.Companies.CreationTypeEnum, AlneDex.Services.Community.Contracts.Companies.CreationTypeDataContract>(ent.CreationType);
             dc.OrderParam = TransformEnumByName<AlneDex.Entities.Community.Companies.CompanySearchAllCompaniesOrderParamEnum, AlneDex.Services.Community.Contracts.Companies.CompanySearchAllCompaniesOrderParamDataContract>(ent.OrderParam);
+            dc.StartIdx = ent.StartIdx;
+            dc.EndIdx = ent.EndIdx;
             return dc;
         }
 
@@ -2469,6 +2494,9 @@ namespace AlneDex.Services.Community.Implementation.Companies
             dc.CreateDate = ent.CreateDate;
             dc.VersionDate = ent.VersionDate;
             dc.OrderParam = TransformEnumByName<AlneDex.Entities.Community.Companies.CompanyRegistrationConfirmationIndexedSearchOrderParamEnum, AlneDex.Services.Community.Contracts.Companies.CompanyRegistrationConfirmationIndexedSearchOrderParamDataContract>(ent.OrderParam);
+            dc.StartIdx = ent.StartIdx;
+            dc.EndIdx = ent.EndIdx;
+            dc.AllWords2Search = ent.AllWords2Search;
             return dc;
         }
 
@@ -2497,6 +2525,12 @@ namespace AlneDex.Services.Community.Implementation.Companies
             dc.AvailableToSuppliers = ent.AvailableToSuppliers;
             dc.CompanyRegistryConfigDocumentsId = ent.CompanyRegistryConfigDocumentsId;
             dc.DefaultLanguage = ent.DefaultLanguage;
+            dc.CustomDocName = Transform(ent.CustomDocName);
+            dc.Id = ent.Id;
+            dc.UniqueIdentifier = ent.UniqueIdentifier;
+            dc.InternalUID = ent.InternalUID;
+            dc.AuditFields = ent.AuditFields;
+            dc.VersionNumber = ent.VersionNumber;
             return dc;
         }
 
@@ -2550,6 +2584,9 @@ namespace AlneDex.Services.Community.Implementation.Companies
             dc.ResourceName = ent.ResourceName;
             dc.Name = ent.Name;
             dc.OrderParam = TransformEnumByName<AlneDex.Entities.Community.Companies.GetCompanyNameByResourcesOrderParamEnum, AlneDex.Services.Community.Contracts.Companies.GetCompanyNameByResourcesOrderParamDataContract>(ent.OrderParam);
+            dc.StartIdx = ent.StartIdx;
+            dc.EndIdx = ent.EndIdx;
+            dc.AllWords2Search = ent.AllWords2Search;
             return dc;
         }
 

@@ -488,6 +488,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
             ent.Id = dc.Id;
             ent.VersionNumber = dc.VersionNumber;
             ent.InternalUID = dc.InternalUID;
+            ent.AuditFields = dc.AuditFields;
             if (dc.Id > 0)
                 ent.MarkOld();
             return ent;
@@ -507,6 +508,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
             ent.OrderParam = Transform(dc.OrderParam);
             ent.StartIdx = dc.StartIdx;
             ent.EndIdx = dc.EndIdx;
+            ent.AllWords2Search = dc.AllWords2Search;
             return ent;
         }
 
@@ -523,6 +525,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
             ent.OrderParam = Transform(dc.OrderParam);
             ent.StartIdx = dc.StartIdx;
             ent.EndIdx = dc.EndIdx;
+            ent.AllWords2Search = dc.AllWords2Search;
             return ent;
         }
 
@@ -620,6 +623,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
             dc.ActivationState = CommonServiceAdapter.Transform(ent.ActivationState);
             dc.InternalUID = ent.InternalUID;
             dc.VersionNumber = ent.VersionNumber;
+            dc.AuditFields = ent.AuditFields;
             return dc;
         }
 
@@ -639,6 +643,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
             dc.StartIdx = ent.StartIdx;
             dc.EndIdx = ent.EndIdx;
             dc.OrderParam = Transform(ent.OrderParam);
+            dc.AllWords2Search = ent.AllWords2Search;
             return dc;
         }
 
@@ -666,6 +671,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
             dc.CompanyFinancialRecordsId = ent.CompanyFinancialRecordsId;
             dc.InternalUID = ent.InternalUID;
             dc.VersionNumber = ent.VersionNumber;
+            dc.AuditFields = ent.AuditFields;
             return dc;
         }
 
@@ -699,6 +705,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
             dc.TypeCountryNorm = ent.TypeCountryNorm;
             dc.InternalUID = ent.InternalUID;
             dc.VersionNumber = ent.VersionNumber;
+            dc.AuditFields = ent.AuditFields;
             return dc;
         }
 
@@ -780,6 +787,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
             dc.ActivationState = CommonServiceAdapter.Transform(ent.ActivationState);
             dc.InternalUID = ent.InternalUID;
             dc.VersionNumber = ent.VersionNumber;
+            dc.AuditFields = ent.AuditFields;
             return dc;
         }
 
@@ -833,6 +841,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
             dc.DefaultLanguage = ent.DefaultLanguage;
             dc.VersionNumber = ent.VersionNumber;
             dc.InternalUID = ent.InternalUID;
+            dc.AuditFields = ent.AuditFields;
             return dc;
         }
 
@@ -850,6 +859,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
             ent.Id = dc.Id;
             ent.VersionNumber = dc.VersionNumber;
             ent.InternalUID = dc.InternalUID;
+            ent.AuditFields = dc.AuditFields;
             if (dc.Id > 0)
                 ent.MarkOld();
             return ent;
@@ -869,6 +879,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
             ent.Id = dc.Id;
             ent.VersionNumber = dc.VersionNumber;
             ent.InternalUID = dc.InternalUID;
+            ent.AuditFields = dc.AuditFields;
             if (dc.Id > 0)
                 ent.MarkOld();
             return ent;
@@ -888,6 +899,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
             dc.CompanyGroupCompaniesId = ent.CompanyGroupCompaniesId;
             dc.VersionNumber = ent.VersionNumber;
             dc.InternalUID = ent.InternalUID;
+            dc.AuditFields = ent.AuditFields;
             return dc;
         }
 
@@ -901,6 +913,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
             dc.ActivationState = CommonServiceAdapter.Transform(ent.ActivationState);
             dc.VersionNumber = ent.VersionNumber;
             dc.InternalUID = ent.InternalUID;
+            dc.AuditFields = ent.AuditFields;
             return dc;
         }
 
@@ -920,6 +933,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
             ent.Id = dc.Id;
             ent.VersionNumber = dc.VersionNumber;
             ent.InternalUID = dc.InternalUID;
+            ent.AuditFields = dc.AuditFields;
             if (dc.Id > 0)
                 ent.MarkOld();
             return ent;
@@ -941,6 +955,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
             dc.DefaultLanguage = ent.DefaultLanguage;
             dc.VersionNumber = ent.VersionNumber;
             dc.InternalUID = ent.InternalUID;
+            dc.AuditFields = ent.AuditFields;
             return dc;
         }
 
@@ -959,6 +974,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
             ent.Id = dc.Id;
             ent.VersionNumber = dc.VersionNumber;
             ent.InternalUID = dc.InternalUID;
+            ent.AuditFields = dc.AuditFields;
             if (dc.Id > 0)
                 ent.MarkOld();
             return ent;
@@ -975,6 +991,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
             ent.Id = dc.Id;
             ent.VersionNumber = dc.VersionNumber;
             ent.InternalUID = dc.InternalUID;
+            ent.AuditFields = dc.AuditFields;
             if (dc.Id > 0)
                 ent.MarkOld();
             return ent;
@@ -1128,6 +1145,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
             ent.Id = dc.Id;
             ent.VersionNumber = dc.VersionNumber;
             ent.InternalUID = dc.InternalUID;
+            ent.AuditFields = dc.AuditFields;
             if (dc.Id > 0)
                 ent.MarkOld();
             return ent;
@@ -1145,6 +1163,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
             ent.Id = dc.Id;
             ent.VersionNumber = dc.VersionNumber;
             ent.InternalUID = dc.InternalUID;
+            ent.AuditFields = dc.AuditFields;
             if (dc.Id > 0)
                 ent.MarkOld();
             return ent;
@@ -1162,6 +1181,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
             dc.ActivationState = CommonServiceAdapter.Transform(ent.ActivationState);
             dc.VersionNumber = ent.VersionNumber;
             dc.InternalUID = ent.InternalUID;
+            dc.AuditFields = ent.AuditFields;
             return dc;
         }
 
@@ -1180,6 +1200,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
             ent.Id = dc.Id;
             ent.VersionNumber = dc.VersionNumber;
             ent.InternalUID = dc.InternalUID;
+            ent.AuditFields = dc.AuditFields;
             if (dc.Id > 0)
                 ent.MarkOld();
             return ent;
@@ -1200,6 +1221,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
             ent.Id = dc.Id;
             ent.VersionNumber = dc.VersionNumber;
             ent.InternalUID = dc.InternalUID;
+            ent.AuditFields = dc.AuditFields;
             if (dc.Id > 0)
                 ent.MarkOld();
             return ent;
@@ -1220,6 +1242,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
             dc.DefaultLanguage = ent.DefaultLanguage;
             dc.VersionNumber = ent.VersionNumber;
             dc.InternalUID = ent.InternalUID;
+            dc.AuditFields = ent.AuditFields;
             return dc;
         }
 
@@ -1247,6 +1270,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
             ent.Id = dc.Id;
             ent.VersionNumber = dc.VersionNumber;
             ent.InternalUID = dc.InternalUID;
+            ent.AuditFields = dc.AuditFields;
             if (dc.Id > 0)
                 ent.MarkOld();
             return ent;
@@ -1276,6 +1300,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
             ent.Id = dc.Id;
             ent.VersionNumber = dc.VersionNumber;
             ent.InternalUID = dc.InternalUID;
+            ent.AuditFields = dc.AuditFields;
             if (dc.Id > 0)
                 ent.MarkOld();
             return ent;
@@ -1305,6 +1330,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
             dc.CompanyFinancialRecordsId = ent.CompanyFinancialRecordsId;
             dc.VersionNumber = ent.VersionNumber;
             dc.InternalUID = ent.InternalUID;
+            dc.AuditFields = ent.AuditFields;
             return dc;
         }
 
@@ -1337,6 +1363,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
             ent.Id = dc.Id;
             ent.VersionNumber = dc.VersionNumber;
             ent.InternalUID = dc.InternalUID;
+            ent.AuditFields = dc.AuditFields;
             if (dc.Id > 0)
                 ent.MarkOld();
             return ent;
@@ -1353,6 +1380,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
             ent.Id = dc.Id;
             ent.VersionNumber = dc.VersionNumber;
             ent.InternalUID = dc.InternalUID;
+            ent.AuditFields = dc.AuditFields;
             if (dc.Id > 0)
                 ent.MarkOld();
             return ent;
@@ -1369,6 +1397,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
             ent.Id = dc.Id;
             ent.VersionNumber = dc.VersionNumber;
             ent.InternalUID = dc.InternalUID;
+            ent.AuditFields = dc.AuditFields;
             if (dc.Id > 0)
                 ent.MarkOld();
             return ent;
@@ -1385,6 +1414,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
             dc.Id = ent.Id;
             dc.VersionNumber = ent.VersionNumber;
             dc.InternalUID = ent.InternalUID;
+            dc.AuditFields = ent.AuditFields;
             return dc;
         }
 
@@ -1404,6 +1434,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
             ent.Id = dc.Id;
             ent.VersionNumber = dc.VersionNumber;
             ent.InternalUID = dc.InternalUID;
+            ent.AuditFields = dc.AuditFields;
             if (dc.Id > 0)
                 ent.MarkOld();
             return ent;
@@ -1425,6 +1456,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
             dc.CompanyExtraAttributesId = ent.CompanyExtraAttributesId;
             dc.VersionNumber = ent.VersionNumber;
             dc.InternalUID = ent.InternalUID;
+            dc.AuditFields = ent.AuditFields;
             return dc;
         }
 
@@ -1445,6 +1477,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
             ent.Id = dc.Id;
             ent.VersionNumber = dc.VersionNumber;
             ent.InternalUID = dc.InternalUID;
+            ent.AuditFields = dc.AuditFields;
             if (dc.Id > 0)
                 ent.MarkOld();
             return ent;
@@ -1467,6 +1500,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
             ent.Id = dc.Id;
             ent.VersionNumber = dc.VersionNumber;
             ent.InternalUID = dc.InternalUID;
+            ent.AuditFields = dc.AuditFields;
             if (dc.Id > 0)
                 ent.MarkOld();
             return ent;
@@ -1489,6 +1523,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
             dc.CompanyDetailsId = ent.CompanyDetailsId;
             dc.VersionNumber = ent.VersionNumber;
             dc.InternalUID = ent.InternalUID;
+            dc.AuditFields = ent.AuditFields;
             return dc;
         }
 
@@ -1513,6 +1548,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
             ent.Id = dc.Id;
             ent.VersionNumber = dc.VersionNumber;
             ent.InternalUID = dc.InternalUID;
+            ent.AuditFields = dc.AuditFields;
             if (dc.Id > 0)
                 ent.MarkOld();
             return ent;
@@ -1531,6 +1567,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
             ent.Id = dc.Id;
             ent.VersionNumber = dc.VersionNumber;
             ent.InternalUID = dc.InternalUID;
+            ent.AuditFields = dc.AuditFields;
             if (dc.Id > 0)
                 ent.MarkOld();
             return ent;
@@ -1549,6 +1586,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
             ent.Id = dc.Id;
             ent.VersionNumber = dc.VersionNumber;
             ent.InternalUID = dc.InternalUID;
+            ent.AuditFields = dc.AuditFields;
             if (dc.Id > 0)
                 ent.MarkOld();
             return ent;
@@ -1567,6 +1605,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
             dc.CompanyId = ent.CompanyId;
             dc.VersionNumber = ent.VersionNumber;
             dc.InternalUID = ent.InternalUID;
+            dc.AuditFields = ent.AuditFields;
             return dc;
         }
 
@@ -1580,6 +1619,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
             ent.Id = dc.Id;
             ent.VersionNumber = dc.VersionNumber;
             ent.InternalUID = dc.InternalUID;
+            ent.AuditFields = dc.AuditFields;
             if (dc.Id > 0)
                 ent.MarkOld();
             return ent;
@@ -1595,6 +1635,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
             ent.Id = dc.Id;
             ent.VersionNumber = dc.VersionNumber;
             ent.InternalUID = dc.InternalUID;
+            ent.AuditFields = dc.AuditFields;
             if (dc.Id > 0)
                 ent.MarkOld();
             return ent;
@@ -1610,6 +1651,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
             dc.ActivationState = CommonServiceAdapter.Transform(ent.ActivationState);
             dc.VersionNumber = ent.VersionNumber;
             dc.InternalUID = ent.InternalUID;
+            dc.AuditFields = ent.AuditFields;
             return dc;
         }
 
@@ -1633,6 +1675,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
             ent.Id = dc.Id;
             ent.VersionNumber = dc.VersionNumber;
             ent.InternalUID = dc.InternalUID;
+            ent.AuditFields = dc.AuditFields;
             if (dc.Id > 0)
                 ent.MarkOld();
             return ent;
@@ -1658,6 +1701,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
             ent.Id = dc.Id;
             ent.VersionNumber = dc.VersionNumber;
             ent.InternalUID = dc.InternalUID;
+            ent.AuditFields = dc.AuditFields;
             if (dc.Id > 0)
                 ent.MarkOld();
             return ent;
@@ -1683,6 +1727,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
             dc.DefaultLanguage = ent.DefaultLanguage;
             dc.VersionNumber = ent.VersionNumber;
             dc.InternalUID = ent.InternalUID;
+            dc.AuditFields = ent.AuditFields;
             return dc;
         }
 
@@ -1694,6 +1739,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
             ent.Id = dc.Id;
             ent.VersionNumber = dc.VersionNumber;
             ent.InternalUID = dc.InternalUID;
+            ent.AuditFields = dc.AuditFields;
             if (dc.Id > 0)
                 ent.MarkOld();
             return ent;
@@ -1707,6 +1753,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
             ent.Id = dc.Id;
             ent.VersionNumber = dc.VersionNumber;
             ent.InternalUID = dc.InternalUID;
+            ent.AuditFields = dc.AuditFields;
             if (dc.Id > 0)
                 ent.MarkOld();
             return ent;
@@ -1720,6 +1767,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
             dc.Id = ent.Id;
             dc.VersionNumber = ent.VersionNumber;
             dc.InternalUID = ent.InternalUID;
+            dc.AuditFields = ent.AuditFields;
             return dc;
         }
 
@@ -1743,6 +1791,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
             ent.Id = dc.Id;
             ent.VersionNumber = dc.VersionNumber;
             ent.InternalUID = dc.InternalUID;
+            ent.AuditFields = dc.AuditFields;
             if (dc.Id > 0)
                 ent.MarkOld();
             return ent;
@@ -1768,6 +1817,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
             dc.DefaultLanguage = ent.DefaultLanguage;
             dc.InternalUID = ent.InternalUID;
             dc.VersionNumber = ent.VersionNumber;
+            dc.AuditFields = ent.AuditFields;
             return dc;
         }
 
@@ -1786,6 +1836,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
             dc.CompanyRegistryConfigAllowedPlatformActionsId = ent.CompanyRegistryConfigAllowedPlatformActionsId;
             dc.InternalUID = ent.InternalUID;
             dc.VersionNumber = ent.VersionNumber;
+            dc.AuditFields = ent.AuditFields;
             return dc;
         }
 
@@ -3343,6 +3394,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
             dc.CompanyRegistryConfigAllowedPlatformActionsId = ent.CompanyRegistryConfigAllowedPlatformActionsId;
             dc.VersionNumber = ent.VersionNumber;
             dc.InternalUID = ent.InternalUID;
+            dc.AuditFields = ent.AuditFields;
             return dc;
         }
 
@@ -3362,6 +3414,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
             ent.OrderParam = Transform(dc.OrderParam);
             ent.StartIdx = dc.StartIdx;
             ent.EndIdx = dc.EndIdx;
+            ent.AllWords2Search = dc.AllWords2Search;
             return ent;
         }
 
@@ -3464,6 +3517,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
             ent.Id = dc.Id;
             ent.VersionNumber = dc.VersionNumber;
             ent.InternalUID = dc.InternalUID;
+            ent.AuditFields = dc.AuditFields;
             if (dc.Id > 0)
                 ent.MarkOld();
             return ent;
@@ -3613,6 +3667,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
             dc.DefaultLanguage = ent.DefaultLanguage;
             dc.InternalUID = ent.InternalUID;
             dc.VersionNumber = ent.VersionNumber;
+            dc.AuditFields = ent.AuditFields;
             return dc;
         }
 
@@ -3714,6 +3769,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
             ent.Id = dc.Id;
             ent.VersionNumber = dc.VersionNumber;
             ent.InternalUID = dc.InternalUID;
+            ent.AuditFields = dc.AuditFields;
             if (dc.Id > 0)
                 ent.MarkOld();
             return ent;
@@ -3748,6 +3804,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
             dc.DefaultLanguage = ent.DefaultLanguage;
             dc.InternalUID = ent.InternalUID;
             dc.VersionNumber = ent.VersionNumber;
+            dc.AuditFields = ent.AuditFields;
             return dc;
         }
 
@@ -3771,6 +3828,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
             dc.ActivationState = CommonServiceAdapter.Transform(ent.ActivationState);
             dc.InternalUID = ent.InternalUID;
             dc.VersionNumber = ent.VersionNumber;
+            dc.AuditFields = ent.AuditFields;
             return dc;
         }
 
@@ -3824,6 +3882,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
             dc.StartIdx = ent.StartIdx;
             dc.EndIdx = ent.EndIdx;
             dc.OrderParam = Transform(ent.OrderParam);
+            dc.AllWords2Search = ent.AllWords2Search;
             return dc;
         }
 
@@ -3890,6 +3949,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
             ent.OrderParam = Transform(dc.OrderParam);
             ent.StartIdx = dc.StartIdx;
             ent.EndIdx = dc.EndIdx;
+            ent.AllWords2Search = dc.AllWords2Search;
             return ent;
         }
 
@@ -3944,6 +4004,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
             dc.DefaultLanguage = ent.DefaultLanguage;
             dc.InternalUID = ent.InternalUID;
             dc.VersionNumber = ent.VersionNumber;
+            dc.AuditFields = ent.AuditFields;
             return dc;
         }
 
@@ -4068,6 +4129,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
             dc.CompanyPartnerCompaniesId = ent.CompanyPartnerCompaniesId;
             dc.InternalUID = ent.InternalUID;
             dc.VersionNumber = ent.VersionNumber;
+            dc.AuditFields = ent.AuditFields;
             return dc;
         }
 
@@ -4096,6 +4158,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
             ent.Id = dc.Id;
             ent.VersionNumber = dc.VersionNumber;
             ent.InternalUID = dc.InternalUID;
+            ent.AuditFields = dc.AuditFields;
             if (dc.Id > 0)
                 ent.MarkOld();
             return ent;
@@ -4139,6 +4202,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
             dc.CompanyGroupCompaniesId = ent.CompanyGroupCompaniesId;
             dc.InternalUID = ent.InternalUID;
             dc.VersionNumber = ent.VersionNumber;
+            dc.AuditFields = ent.AuditFields;
             return dc;
         }
 
@@ -4259,6 +4323,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
             ent.Id = dc.Id;
             ent.VersionNumber = dc.VersionNumber;
             ent.InternalUID = dc.InternalUID;
+            ent.AuditFields = dc.AuditFields;
             if (dc.Id > 0)
                 ent.MarkOld();
             return ent;
@@ -4280,6 +4345,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
             ent.Id = dc.Id;
             ent.VersionNumber = dc.VersionNumber;
             ent.InternalUID = dc.InternalUID;
+            ent.AuditFields = dc.AuditFields;
             if (dc.Id > 0)
                 ent.MarkOld();
             return ent;
@@ -4306,6 +4372,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
             dc.GroupShareApprovalInfoHistoryId = ent.GroupShareApprovalInfoHistoryId;
             dc.InternalUID = ent.InternalUID;
             dc.VersionNumber = ent.VersionNumber;
+            dc.AuditFields = ent.AuditFields;
             return dc;
         }
 

@@ -29,6 +29,7 @@ namespace AlneDex.Services.Community.Implementation.Directory
             ent.Id = dc.Id;
             ent.VersionNumber = dc.VersionNumber;
             ent.InternalUID = dc.InternalUID;
+            ent.AuditFields = dc.AuditFields;
             if (dc.Id > 0)
                 ent.MarkOld();
             return ent;
@@ -49,6 +50,7 @@ namespace AlneDex.Services.Community.Implementation.Directory
             ent.Id = dc.Id;
             ent.VersionNumber = dc.VersionNumber;
             ent.InternalUID = dc.InternalUID;
+            ent.AuditFields = dc.AuditFields;
             if (dc.Id > 0)
                 ent.MarkOld();
             return ent;
@@ -69,6 +71,7 @@ namespace AlneDex.Services.Community.Implementation.Directory
             ent.Id = dc.Id;
             ent.VersionNumber = dc.VersionNumber;
             ent.InternalUID = dc.InternalUID;
+            ent.AuditFields = dc.AuditFields;
             if (dc.Id > 0)
                 ent.MarkOld();
             return ent;
@@ -89,6 +92,7 @@ namespace AlneDex.Services.Community.Implementation.Directory
             ent.Id = dc.Id;
             ent.VersionNumber = dc.VersionNumber;
             ent.InternalUID = dc.InternalUID;
+            ent.AuditFields = dc.AuditFields;
             if (dc.Id > 0)
                 ent.MarkOld();
             return ent;
@@ -104,6 +108,7 @@ namespace AlneDex.Services.Community.Implementation.Directory
             ent.Id = dc.Id;
             ent.VersionNumber = dc.VersionNumber;
             ent.InternalUID = dc.InternalUID;
+            ent.AuditFields = dc.AuditFields;
             if (dc.Id > 0)
                 ent.MarkOld();
             return ent;
@@ -119,6 +124,7 @@ namespace AlneDex.Services.Community.Implementation.Directory
             ent.Id = dc.Id;
             ent.VersionNumber = dc.VersionNumber;
             ent.InternalUID = dc.InternalUID;
+            ent.AuditFields = dc.AuditFields;
             if (dc.Id > 0)
                 ent.MarkOld();
             return ent;
@@ -156,6 +162,7 @@ namespace AlneDex.Services.Community.Implementation.Directory
             ent.Id = dc.Id;
             ent.VersionNumber = dc.VersionNumber;
             ent.InternalUID = dc.InternalUID;
+            ent.AuditFields = dc.AuditFields;
             if (dc.Id > 0)
                 ent.MarkOld();
             return ent;
@@ -193,6 +200,7 @@ namespace AlneDex.Services.Community.Implementation.Directory
             ent.Id = dc.Id;
             ent.VersionNumber = dc.VersionNumber;
             ent.InternalUID = dc.InternalUID;
+            ent.AuditFields = dc.AuditFields;
             if (dc.Id > 0)
                 ent.MarkOld();
             return ent;
@@ -213,6 +221,7 @@ namespace AlneDex.Services.Community.Implementation.Directory
             ent.Id = dc.Id;
             ent.VersionNumber = dc.VersionNumber;
             ent.InternalUID = dc.InternalUID;
+            ent.AuditFields = dc.AuditFields;
             if (dc.Id > 0)
                 ent.MarkOld();
             return ent;
@@ -233,6 +242,7 @@ namespace AlneDex.Services.Community.Implementation.Directory
             ent.Id = dc.Id;
             ent.VersionNumber = dc.VersionNumber;
             ent.InternalUID = dc.InternalUID;
+            ent.AuditFields = dc.AuditFields;
             if (dc.Id > 0)
                 ent.MarkOld();
             return ent;
@@ -249,6 +259,7 @@ namespace AlneDex.Services.Community.Implementation.Directory
             ent.Id = dc.Id;
             ent.VersionNumber = dc.VersionNumber;
             ent.InternalUID = dc.InternalUID;
+            ent.AuditFields = dc.AuditFields;
             if (dc.Id > 0)
                 ent.MarkOld();
             return ent;
@@ -265,6 +276,7 @@ namespace AlneDex.Services.Community.Implementation.Directory
             ent.Id = dc.Id;
             ent.VersionNumber = dc.VersionNumber;
             ent.InternalUID = dc.InternalUID;
+            ent.AuditFields = dc.AuditFields;
             if (dc.Id > 0)
                 ent.MarkOld();
             return ent;
@@ -280,6 +292,7 @@ namespace AlneDex.Services.Community.Implementation.Directory
             ent.Id = dc.Id;
             ent.VersionNumber = dc.VersionNumber;
             ent.InternalUID = dc.InternalUID;
+            ent.AuditFields = dc.AuditFields;
             if (dc.Id > 0)
                 ent.MarkOld();
             return ent;
@@ -295,6 +308,7 @@ namespace AlneDex.Services.Community.Implementation.Directory
             ent.Id = dc.Id;
             ent.VersionNumber = dc.VersionNumber;
             ent.InternalUID = dc.InternalUID;
+            ent.AuditFields = dc.AuditFields;
             if (dc.Id > 0)
                 ent.MarkOld();
             return ent;
@@ -318,6 +332,7 @@ namespace AlneDex.Services.Community.Implementation.Directory
             ent.Id = dc.Id;
             ent.VersionNumber = dc.VersionNumber;
             ent.InternalUID = dc.InternalUID;
+            ent.AuditFields = dc.AuditFields;
             if (dc.Id > 0)
                 ent.MarkOld();
             return ent;
@@ -341,6 +356,7 @@ namespace AlneDex.Services.Community.Implementation.Directory
             ent.Id = dc.Id;
             ent.VersionNumber = dc.VersionNumber;
             ent.InternalUID = dc.InternalUID;
+            ent.AuditFields = dc.AuditFields;
             if (dc.Id > 0)
                 ent.MarkOld();
             return ent;
@@ -378,6 +394,7 @@ namespace AlneDex.Services.Community.Implementation.Directory
             ent.Id = dc.Id;
             ent.VersionNumber = dc.VersionNumber;
             ent.InternalUID = dc.InternalUID;
+            ent.AuditFields = dc.AuditFields;
             if (dc.Id > 0)
                 ent.MarkOld();
             return ent;
@@ -404,6 +421,7 @@ namespace AlneDex.Services.Community.Implementation.Directory
             ent.OrderParam = Transform(dc.OrderParam);
             ent.StartIdx = dc.StartIdx;
             ent.EndIdx = dc.EndIdx;
+            ent.AllWords2Search = dc.AllWords2Search;
             return ent;
         }
 
@@ -453,6 +471,7 @@ namespace AlneDex.Services.Community.Implementation.Directory
             ent.Id = dc.Id;
             ent.VersionNumber = dc.VersionNumber;
             ent.InternalUID = dc.InternalUID;
+            ent.AuditFields = dc.AuditFields;
             if (dc.Id > 0)
                 ent.MarkOld();
             return ent;
@@ -474,6 +493,7 @@ namespace AlneDex.Services.Community.Implementation.Directory
             ent.Id = dc.Id;
             ent.VersionNumber = dc.VersionNumber;
             ent.InternalUID = dc.InternalUID;
+            ent.AuditFields = dc.AuditFields;
             if (dc.Id > 0)
                 ent.MarkOld();
             return ent;
@@ -498,6 +518,7 @@ namespace AlneDex.Services.Community.Implementation.Directory
             dc.ProfileId = ent.ProfileId;
             dc.VersionNumber = ent.VersionNumber;
             dc.InternalUID = ent.InternalUID;
+            dc.AuditFields = ent.AuditFields;
             return dc;
         }
 
@@ -519,6 +540,7 @@ namespace AlneDex.Services.Community.Implementation.Directory
             dc.ProfileId = ent.ProfileId;
             dc.InternalUID = ent.InternalUID;
             dc.VersionNumber = ent.VersionNumber;
+            dc.AuditFields = ent.AuditFields;
             return dc;
         }
 
@@ -532,6 +554,7 @@ namespace AlneDex.Services.Community.Implementation.Directory
             dc.ProfileId = ent.ProfileId;
             dc.InternalUID = ent.InternalUID;
             dc.VersionNumber = ent.VersionNumber;
+            dc.AuditFields = ent.AuditFields;
             return dc;
         }
 
@@ -546,6 +569,7 @@ namespace AlneDex.Services.Community.Implementation.Directory
             dc.ProfileId = ent.ProfileId;
             dc.InternalUID = ent.InternalUID;
             dc.VersionNumber = ent.VersionNumber;
+            dc.AuditFields = ent.AuditFields;
             return dc;
         }
 
@@ -568,6 +592,7 @@ namespace AlneDex.Services.Community.Implementation.Directory
             ent.Id = dc.Id;
             ent.VersionNumber = dc.VersionNumber;
             ent.InternalUID = dc.InternalUID;
+            ent.AuditFields = dc.AuditFields;
             if (dc.Id > 0)
                 ent.MarkOld();
             return ent;
@@ -587,6 +612,7 @@ namespace AlneDex.Services.Community.Implementation.Directory
             ent.Id = dc.Id;
             ent.VersionNumber = dc.VersionNumber;
             ent.InternalUID = dc.InternalUID;
+            ent.AuditFields = dc.AuditFields;
             if (dc.Id > 0)
                 ent.MarkOld();
             return ent;
@@ -610,6 +636,7 @@ namespace AlneDex.Services.Community.Implementation.Directory
             ent.Id = dc.Id;
             ent.VersionNumber = dc.VersionNumber;
             ent.InternalUID = dc.InternalUID;
+            ent.AuditFields = dc.AuditFields;
             if (dc.Id > 0)
                 ent.MarkOld();
             return ent;
@@ -625,6 +652,7 @@ namespace AlneDex.Services.Community.Implementation.Directory
             ent.Id = dc.Id;
             ent.VersionNumber = dc.VersionNumber;
             ent.InternalUID = dc.InternalUID;
+            ent.AuditFields = dc.AuditFields;
             if (dc.Id > 0)
                 ent.MarkOld();
             return ent;
@@ -641,6 +669,7 @@ namespace AlneDex.Services.Community.Implementation.Directory
             ent.Id = dc.Id;
             ent.VersionNumber = dc.VersionNumber;
             ent.InternalUID = dc.InternalUID;
+            ent.AuditFields = dc.AuditFields;
             if (dc.Id > 0)
                 ent.MarkOld();
             return ent;
@@ -1532,6 +1561,7 @@ namespace AlneDex.Services.Community.Implementation.Directory
             dc.ProfileId = ent.ProfileId;
             dc.VersionNumber = ent.VersionNumber;
             dc.InternalUID = ent.InternalUID;
+            dc.AuditFields = ent.AuditFields;
             return dc;
         }
 
@@ -1550,6 +1580,7 @@ namespace AlneDex.Services.Community.Implementation.Directory
             dc.ProfileId = ent.ProfileId;
             dc.VersionNumber = ent.VersionNumber;
             dc.InternalUID = ent.InternalUID;
+            dc.AuditFields = ent.AuditFields;
             return dc;
         }
 
@@ -1568,6 +1599,7 @@ namespace AlneDex.Services.Community.Implementation.Directory
             dc.CompanyFeedbackLogsId = ent.CompanyFeedbackLogsId;
             dc.VersionNumber = ent.VersionNumber;
             dc.InternalUID = ent.InternalUID;
+            dc.AuditFields = ent.AuditFields;
             return dc;
         }
 
@@ -1581,6 +1613,7 @@ namespace AlneDex.Services.Community.Implementation.Directory
             dc.ProfileId = ent.ProfileId;
             dc.VersionNumber = ent.VersionNumber;
             dc.InternalUID = ent.InternalUID;
+            dc.AuditFields = ent.AuditFields;
             return dc;
         }
 
@@ -1616,6 +1649,7 @@ namespace AlneDex.Services.Community.Implementation.Directory
             dc.PaidCurrencyCode = ent.PaidCurrencyCode;
             dc.VersionNumber = ent.VersionNumber;
             dc.InternalUID = ent.InternalUID;
+            dc.AuditFields = ent.AuditFields;
             return dc;
         }
 
@@ -1634,6 +1668,7 @@ namespace AlneDex.Services.Community.Implementation.Directory
             dc.ProfileId = ent.ProfileId;
             dc.VersionNumber = ent.VersionNumber;
             dc.InternalUID = ent.InternalUID;
+            dc.AuditFields = ent.AuditFields;
             return dc;
         }
 
@@ -1648,6 +1683,7 @@ namespace AlneDex.Services.Community.Implementation.Directory
             dc.Id = ent.Id;
             dc.VersionNumber = ent.VersionNumber;
             dc.InternalUID = ent.InternalUID;
+            dc.AuditFields = ent.AuditFields;
             return dc;
         }
 
@@ -1661,6 +1697,7 @@ namespace AlneDex.Services.Community.Implementation.Directory
             dc.Id = ent.Id;
             dc.VersionNumber = ent.VersionNumber;
             dc.InternalUID = ent.InternalUID;
+            dc.AuditFields = ent.AuditFields;
             return dc;
         }
 
@@ -1696,6 +1733,7 @@ namespace AlneDex.Services.Community.Implementation.Directory
             dc.PaidCurrencyCode = ent.PaidCurrencyCode;
             dc.InternalUID = ent.InternalUID;
             dc.VersionNumber = ent.VersionNumber;
+            dc.AuditFields = ent.AuditFields;
             return dc;
         }
 
@@ -1776,6 +1814,7 @@ namespace AlneDex.Services.Community.Implementation.Directory
             dc.ProfileId = ent.ProfileId;
             dc.InternalUID = ent.InternalUID;
             dc.VersionNumber = ent.VersionNumber;
+            dc.AuditFields = ent.AuditFields;
             return dc;
         }
 
@@ -1897,6 +1936,7 @@ namespace AlneDex.Services.Community.Implementation.Directory
             ent.Id = dc.Id;
             ent.VersionNumber = dc.VersionNumber;
             ent.InternalUID = dc.InternalUID;
+            ent.AuditFields = dc.AuditFields;
             if (dc.Id > 0)
                 ent.MarkOld();
             return ent;
@@ -1926,6 +1966,7 @@ namespace AlneDex.Services.Community.Implementation.Directory
             ent.Id = dc.Id;
             ent.VersionNumber = dc.VersionNumber;
             ent.InternalUID = dc.InternalUID;
+            ent.AuditFields = dc.AuditFields;
             if (dc.Id > 0)
                 ent.MarkOld();
             return ent;
@@ -1975,6 +2016,7 @@ namespace AlneDex.Services.Community.Implementation.Directory
             dc.Id = ent.Id;
             dc.InternalUID = ent.InternalUID;
             dc.VersionNumber = ent.VersionNumber;
+            dc.AuditFields = ent.AuditFields;
             return dc;
         }
 
@@ -2079,6 +2121,7 @@ namespace AlneDex.Services.Community.Implementation.Directory
             dc.StartIdx = ent.StartIdx;
             dc.EndIdx = ent.EndIdx;
             dc.OrderParam = Transform(ent.OrderParam);
+            dc.AllWords2Search = ent.AllWords2Search;
             return dc;
         }
 

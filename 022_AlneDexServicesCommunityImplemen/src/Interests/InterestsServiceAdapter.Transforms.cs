@@ -31,6 +31,7 @@ namespace AlneDex.Services.Community.Implementation.Interests
             ent.Id = dc.Id;
             ent.VersionNumber = dc.VersionNumber;
             ent.InternalUID = dc.InternalUID;
+            ent.AuditFields = dc.AuditFields;
             if (dc.Id > 0)
                 ent.MarkOld();
             return ent;
@@ -56,6 +57,7 @@ namespace AlneDex.Services.Community.Implementation.Interests
             ent.Id = dc.Id;
             ent.VersionNumber = dc.VersionNumber;
             ent.InternalUID = dc.InternalUID;
+            ent.AuditFields = dc.AuditFields;
             if (dc.Id > 0)
                 ent.MarkOld();
             return ent;
@@ -103,6 +105,7 @@ namespace AlneDex.Services.Community.Implementation.Interests
             dc.InterestTenderProcedureProfilesId = ent.InterestTenderProcedureProfilesId;
             dc.VersionNumber = ent.VersionNumber;
             dc.InternalUID = ent.InternalUID;
+            dc.AuditFields = ent.AuditFields;
             return dc;
         }
 
@@ -403,6 +406,7 @@ namespace AlneDex.Services.Community.Implementation.Interests
             ent.Id = dc.Id;
             ent.VersionNumber = dc.VersionNumber;
             ent.InternalUID = dc.InternalUID;
+            ent.AuditFields = dc.AuditFields;
             if (dc.Id > 0)
                 ent.MarkOld();
             return ent;

@@ -113,6 +113,10 @@ namespace AlneDex.Services.Community.Implementation.Operations
             target.CurrentPagingStyle = source.CurrentPagingStyle;
             target.CustomSearchMode = source.CustomSearchMode;
             target.BaseStates = Transform(source.BaseStates);
+            target.SelectedFolder = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(source.SelectedFolder);
+            target.ExtraFolders = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(source.ExtraFolders);
+            target.CustomQueryResult = Transform(source.CustomQueryResult);
+            target.CustomQueryColumns = Transform(source.CustomQueryColumns);
             if (source.OperationTypesSelected != null)
                 target.OperationTypesSelected = new global::Fenlalio.CommonLibrary.SOA.CustomListDataContract<long>(source.OperationTypesSelected);
             return target;
@@ -133,6 +137,10 @@ namespace AlneDex.Services.Community.Implementation.Operations
             target.CurrentPagingStyle = source.CurrentPagingStyle;
             target.CustomSearchMode = source.CustomSearchMode;
             target.BaseStates = Transform(source.BaseStates);
+            target.SelectedFolder = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(source.SelectedFolder);
+            target.ExtraFolders = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(source.ExtraFolders);
+            target.CustomQueryResult = Transform(source.CustomQueryResult);
+            target.CustomQueryColumns = Transform(source.CustomQueryColumns);
             return target;
         }
 
@@ -571,6 +579,9 @@ namespace AlneDex.Services.Community.Implementation.Operations
             target.SelectedLocationVersion = source.SelectedLocationVersion;
             target.SelectedLocationNorm = source.SelectedLocationNorm;
             target.UniqueIdentifier = source.UniqueIdentifier;
+            target.InternalUID = source.InternalUID;
+            target.AuditFields = source.AuditFields;
+            target.VersionNumber = source.VersionNumber;
             return target;
         }
 
@@ -587,6 +598,9 @@ namespace AlneDex.Services.Community.Implementation.Operations
             target.Id = source.Id;
             target.Code = source.Code;
             target.Name = source.Name;
+            target.InternalUID = source.InternalUID;
+            target.AuditFields = source.AuditFields;
+            target.VersionNumber = source.VersionNumber;
             return target;
         }
 
@@ -638,6 +652,9 @@ namespace AlneDex.Services.Community.Implementation.Operations
             target.Id = source.Id;
             target.Code = source.Code;
             target.Name = source.Name;
+            target.InternalUID = source.InternalUID;
+            target.AuditFields = source.AuditFields;
+            target.VersionNumber = source.VersionNumber;
             return target;
         }
 
@@ -649,6 +666,9 @@ namespace AlneDex.Services.Community.Implementation.Operations
             target.Id = source.Id;
             target.Code = source.Code;
             target.Name = source.Name;
+            target.InternalUID = source.InternalUID;
+            target.AuditFields = source.AuditFields;
+            target.VersionNumber = source.VersionNumber;
             return target;
         }
 
@@ -678,6 +698,11 @@ namespace AlneDex.Services.Community.Implementation.Operations
             target.DefaultLanguage = source.DefaultLanguage;
             target.Id = source.Id;
             target.VersionNumber = source.VersionNumber;
+            target.BusinessProcessesIds = Transform(source.BusinessProcessesIds);
+            target.MarketsIds = Transform(source.MarketsIds);
+            target.PortalsIds = Transform(source.PortalsIds);
+            target.InternalUID = source.InternalUID;
+            target.AuditFields = source.AuditFields;
             return target;
         }
 
@@ -693,6 +718,11 @@ namespace AlneDex.Services.Community.Implementation.Operations
             target.DefaultLanguage = source.DefaultLanguage;
             target.Id = source.Id;
             target.VersionNumber = source.VersionNumber;
+            target.BusinessProcessesIds = Transform(source.BusinessProcessesIds);
+            target.MarketsIds = Transform(source.MarketsIds);
+            target.PortalsIds = Transform(source.PortalsIds);
+            target.InternalUID = source.InternalUID;
+            target.AuditFields = source.AuditFields;
             return target;
         }
 
@@ -732,6 +762,9 @@ namespace AlneDex.Services.Community.Implementation.Operations
             target.Description = source.Description;
             target.Id = source.Id;
             target.VersionNumber = source.VersionNumber;
+            target.MarketsIds = Transform(source.MarketsIds);
+            target.InternalUID = source.InternalUID;
+            target.AuditFields = source.AuditFields;
             return target;
         }
 
@@ -745,6 +778,9 @@ namespace AlneDex.Services.Community.Implementation.Operations
             target.Description = source.Description;
             target.Id = source.Id;
             target.VersionNumber = source.VersionNumber;
+            target.MarketsIds = Transform(source.MarketsIds);
+            target.InternalUID = source.InternalUID;
+            target.AuditFields = source.AuditFields;
             return target;
         }
 
@@ -758,6 +794,13 @@ namespace AlneDex.Services.Community.Implementation.Operations
             target.Code = source.Code;
             target.DefaultLanguage = source.DefaultLanguage;
             target.VersionNumber = source.VersionNumber;
+            target.Name = Transform(source.Name);
+            target.Description = Transform(source.Description);
+            target.BusinessProcessesIds = global::Fenlalio.CommonLibrary.SOA.SOAAdapter.Transform(source.BusinessProcessesIds);
+            target.MarketsIds = global::Fenlalio.CommonLibrary.SOA.SOAAdapter.Transform(source.MarketsIds);
+            target.PortalsIds = global::Fenlalio.CommonLibrary.SOA.SOAAdapter.Transform(source.PortalsIds);
+            target.InternalUID = source.InternalUID;
+            target.AuditFields = source.AuditFields;
             return target;
         }
 
@@ -771,6 +814,9 @@ namespace AlneDex.Services.Community.Implementation.Operations
             target.Description = source.Description;
             target.Id = source.Id;
             target.VersionNumber = source.VersionNumber;
+            target.MarketsIds = global::Fenlalio.CommonLibrary.SOA.SOAAdapter.Transform(source.MarketsIds);
+            target.InternalUID = source.InternalUID;
+            target.AuditFields = source.AuditFields;
             return target;
         }
 

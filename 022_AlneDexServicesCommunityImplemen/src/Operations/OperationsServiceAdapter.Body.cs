@@ -31,6 +31,7 @@ namespace AlneDex.Services.Community.Implementation.Operations
                 result.Id = source.Id;
                 result.VersionNumber = source.VersionNumber;
                 result.InternalUID = source.InternalUID;
+                result.AuditFields = source.AuditFields;
                 if (source.Id > 0) result.MarkOld();
             }
             return result;
@@ -62,6 +63,7 @@ namespace AlneDex.Services.Community.Implementation.Operations
                 result.Id = source.Id;
                 result.VersionNumber = source.VersionNumber;
                 result.InternalUID = source.InternalUID;
+                result.AuditFields = source.AuditFields;
                 if (source.Id > 0) result.MarkOld();
             }
             return result;

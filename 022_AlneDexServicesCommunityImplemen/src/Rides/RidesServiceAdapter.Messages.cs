@@ -453,6 +453,8 @@ namespace AlneDex.Services.Community.Implementation.Rides
 				r = new AlneDex.Entities.Community.Rides.GetAuthorizedCompaniesByRideUniqueIdentifierQueryParameters();
 				r.RideUniqueIdentifier = x.RideUniqueIdentifier;
 				r.OrderParam = Transform(x.OrderParam);
+				r.StartIdx = x.StartIdx;
+				r.EndIdx = x.EndIdx;
 			}
 			return r;
 		}
@@ -475,6 +477,9 @@ namespace AlneDex.Services.Community.Implementation.Rides
 				r.PublishDateTo = x.PublishDateTo;
 				r.State = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(x.State);
 				r.OrderParam = Transform(x.OrderParam);
+				r.AllWords2Search = x.AllWords2Search;
+				r.StartIdx = x.StartIdx;
+				r.EndIdx = x.EndIdx;
 			}
 			return r;
 		}
@@ -487,6 +492,9 @@ namespace AlneDex.Services.Community.Implementation.Rides
 				r = new AlneDex.Entities.Community.Rides.RidesRequestSearchQueryParameters();
 				r.RideId = x.RideId;
 				r.OrderParam = Transform(x.OrderParam);
+				r.AllWords2Search = x.AllWords2Search;
+				r.StartIdx = x.StartIdx;
+				r.EndIdx = x.EndIdx;
 			}
 			return r;
 		}

@@ -55,6 +55,8 @@ namespace AlneDex.Services.Community.Implementation.SimpleQuestionnaire
 				r.Side = Transform(x.Side);
 				r.AllWords2Search = x.AllWords2Search;
 				r.OrderParam = Transform(x.OrderParam);
+				r.StartIdx = x.StartIdx;
+				r.EndIdx = x.EndIdx;
 			}
 			return r;
 		}
@@ -127,6 +129,7 @@ namespace AlneDex.Services.Community.Implementation.SimpleQuestionnaire
 				r.QuestionAnswerSelectedOptionsId = x.QuestionAnswerSelectedOptionsId;
 				r.Id = x.Id;
 				r.VersionNumber = x.VersionNumber;
+				r.AuditFields = x.AuditFields;
 			}
 			return r;
 		}
@@ -147,6 +150,7 @@ namespace AlneDex.Services.Community.Implementation.SimpleQuestionnaire
 				r.QuestionAnswerSelectedOptionsId = x.QuestionAnswerSelectedOptionsId;
 				r.Id = x.Id;
 				r.VersionNumber = x.VersionNumber;
+				r.AuditFields = x.AuditFields;
 			}
 			return r;
 		}
@@ -302,6 +306,8 @@ namespace AlneDex.Services.Community.Implementation.SimpleQuestionnaire
 				r.ActivationState = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(x.ActivationState);
 				r.Id = x.Id;
 				r.VersionNumber = x.VersionNumber;
+				r.UniqueIdentifier = x.UniqueIdentifier;
+				r.AuditFields = x.AuditFields;
 			}
 			return r;
 		}
@@ -341,6 +347,7 @@ namespace AlneDex.Services.Community.Implementation.SimpleQuestionnaire
 				r.Id = x.Id;
 				r.ActivationState = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(x.ActivationState);
 				r.VersionNumber = x.VersionNumber;
+				r.UniqueIdentifier = x.UniqueIdentifier;
 			}
 			return r;
 		}
@@ -382,6 +389,8 @@ namespace AlneDex.Services.Community.Implementation.SimpleQuestionnaire
 				r.DefaultLanguage = x.DefaultLanguage;
 				r.Id = x.Id;
 				r.VersionNumber = x.VersionNumber;
+				r.UniqueIdentifier = x.UniqueIdentifier;
+				r.AuditFields = x.AuditFields;
 			}
 			return r;
 		}
@@ -419,6 +428,7 @@ namespace AlneDex.Services.Community.Implementation.SimpleQuestionnaire
 				r.CompanyEvaluationQuestionnaireQuestionGroupsId = x.CompanyEvaluationQuestionnaireQuestionGroupsId;
 				r.DefaultLanguage = x.DefaultLanguage;
 				r.VersionNumber = x.VersionNumber;
+				r.UniqueIdentifier = x.UniqueIdentifier;
 			}
 			return r;
 		}
@@ -483,6 +493,7 @@ namespace AlneDex.Services.Community.Implementation.SimpleQuestionnaire
 				r.Market = x.Market;
 				r.Id = x.Id;
 				r.VersionNumber = x.VersionNumber;
+				r.UniqueIdentifier = x.UniqueIdentifier;
 			}
 			return r;
 		}
@@ -535,6 +546,7 @@ namespace AlneDex.Services.Community.Implementation.SimpleQuestionnaire
 				r.QuestionLinesId = x.QuestionLinesId;
 				r.DefaultLanguage = x.DefaultLanguage;
 				r.VersionNumber = x.VersionNumber;
+				r.UniqueIdentifier = x.UniqueIdentifier;
 			}
 			return r;
 		}
@@ -584,6 +596,8 @@ namespace AlneDex.Services.Community.Implementation.SimpleQuestionnaire
 				r.DefaultLanguage = x.DefaultLanguage;
 				r.Id = x.Id;
 				r.VersionNumber = x.VersionNumber;
+				r.UniqueIdentifier = x.UniqueIdentifier;
+				r.AuditFields = x.AuditFields;
 			}
 			return r;
 		}
@@ -617,6 +631,8 @@ namespace AlneDex.Services.Community.Implementation.SimpleQuestionnaire
 				r.DefaultLanguage = x.DefaultLanguage;
 				r.Id = x.Id;
 				r.VersionNumber = x.VersionNumber;
+				r.UniqueIdentifier = x.UniqueIdentifier;
+				r.AuditFields = x.AuditFields;
 			}
 			return r;
 		}
@@ -665,6 +681,7 @@ namespace AlneDex.Services.Community.Implementation.SimpleQuestionnaire
 				r.QuestionGroupQuestionsId = x.QuestionGroupQuestionsId;
 				r.DefaultLanguage = x.DefaultLanguage;
 				r.VersionNumber = x.VersionNumber;
+				r.UniqueIdentifier = x.UniqueIdentifier;
 			}
 			return r;
 		}
@@ -841,6 +858,9 @@ namespace AlneDex.Services.Community.Implementation.SimpleQuestionnaire
 				r.State = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(x.State);
 				r.CreateDateFrom = x.CreateDateFrom;
 				r.CreateDateTo = x.CreateDateTo;
+				r.AllWords2Search = x.AllWords2Search;
+				r.StartIdx = x.StartIdx;
+				r.EndIdx = x.EndIdx;
 			}
 			return r;
 		}
@@ -946,6 +966,8 @@ namespace AlneDex.Services.Community.Implementation.SimpleQuestionnaire
 				r.Side = Transform(x.Side);
 				r.AllWords2Search = x.AllWords2Search;
 				r.OrderParam = Transform(x.OrderParam);
+				r.StartIdx = x.StartIdx;
+				r.EndIdx = x.EndIdx;
 			}
 			return r;
 		}
@@ -1135,6 +1157,8 @@ namespace AlneDex.Services.Community.Implementation.SimpleQuestionnaire
 				r.ActivationState = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(x.ActivationState);
 				r.Id = x.Id;
 				r.VersionNumber = x.VersionNumber;
+				r.UniqueIdentifier = x.UniqueIdentifier;
+				r.AuditFields = x.AuditFields;
 			}
 			return r;
 		}
@@ -1268,6 +1292,8 @@ namespace AlneDex.Services.Community.Implementation.SimpleQuestionnaire
 				r.Market = x.Market;
 				r.Id = x.Id;
 				r.VersionNumber = x.VersionNumber;
+				r.UniqueIdentifier = x.UniqueIdentifier;
+				r.AuditFields = x.AuditFields;
 			}
 			return r;
 		}
@@ -1327,6 +1353,8 @@ namespace AlneDex.Services.Community.Implementation.SimpleQuestionnaire
 				r.DefaultLanguage = x.DefaultLanguage;
 				r.Id = x.Id;
 				r.VersionNumber = x.VersionNumber;
+				r.UniqueIdentifier = x.UniqueIdentifier;
+				r.AuditFields = x.AuditFields;
 			}
 			return r;
 		}
@@ -1350,6 +1378,8 @@ namespace AlneDex.Services.Community.Implementation.SimpleQuestionnaire
 				r.DefaultLanguage = x.DefaultLanguage;
 				r.Id = x.Id;
 				r.VersionNumber = x.VersionNumber;
+				r.UniqueIdentifier = x.UniqueIdentifier;
+				r.AuditFields = x.AuditFields;
 			}
 			return r;
 		}
@@ -1538,6 +1568,8 @@ namespace AlneDex.Services.Community.Implementation.SimpleQuestionnaire
 				r.DefaultLanguage = x.DefaultLanguage;
 				r.Id = x.Id;
 				r.VersionNumber = x.VersionNumber;
+				r.UniqueIdentifier = x.UniqueIdentifier;
+				r.AuditFields = x.AuditFields;
 			}
 			return r;
 		}
@@ -1560,6 +1592,8 @@ namespace AlneDex.Services.Community.Implementation.SimpleQuestionnaire
 				r.DefaultLanguage = x.DefaultLanguage;
 				r.Id = x.Id;
 				r.VersionNumber = x.VersionNumber;
+				r.UniqueIdentifier = x.UniqueIdentifier;
+				r.AuditFields = x.AuditFields;
 			}
 			return r;
 		}
@@ -1882,6 +1916,8 @@ namespace AlneDex.Services.Community.Implementation.SimpleQuestionnaire
 				r.DefaultLanguage = x.DefaultLanguage;
 				r.Id = x.Id;
 				r.VersionNumber = x.VersionNumber;
+				r.UniqueIdentifier = x.UniqueIdentifier;
+				r.AuditFields = x.AuditFields;
 			}
 			return r;
 		}
@@ -1903,6 +1939,8 @@ namespace AlneDex.Services.Community.Implementation.SimpleQuestionnaire
 				r.DefaultLanguage = x.DefaultLanguage;
 				r.Id = x.Id;
 				r.VersionNumber = x.VersionNumber;
+				r.UniqueIdentifier = x.UniqueIdentifier;
+				r.AuditFields = x.AuditFields;
 			}
 			return r;
 		}
@@ -1970,6 +2008,8 @@ namespace AlneDex.Services.Community.Implementation.SimpleQuestionnaire
 				r.Market = x.Market;
 				r.Id = x.Id;
 				r.VersionNumber = x.VersionNumber;
+				r.UniqueIdentifier = x.UniqueIdentifier;
+				r.AuditFields = x.AuditFields;
 			}
 			return r;
 		}
@@ -2002,6 +2042,8 @@ namespace AlneDex.Services.Community.Implementation.SimpleQuestionnaire
 				r.Market = x.Market;
 				r.Id = x.Id;
 				r.VersionNumber = x.VersionNumber;
+				r.UniqueIdentifier = x.UniqueIdentifier;
+				r.AuditFields = x.AuditFields;
 			}
 			return r;
 		}
@@ -2185,6 +2227,7 @@ namespace AlneDex.Services.Community.Implementation.SimpleQuestionnaire
 				r.Market = x.Market;
 				r.Id = x.Id;
 				r.VersionNumber = x.VersionNumber;
+				r.UniqueIdentifier = x.UniqueIdentifier;
 			}
 			return r;
 		}
@@ -2215,6 +2258,7 @@ namespace AlneDex.Services.Community.Implementation.SimpleQuestionnaire
 				r.QuestionGroupQuestionsId = x.QuestionGroupQuestionsId;
 				r.DefaultLanguage = x.DefaultLanguage;
 				r.VersionNumber = x.VersionNumber;
+				r.UniqueIdentifier = x.UniqueIdentifier;
 			}
 			return r;
 		}
@@ -2257,6 +2301,7 @@ namespace AlneDex.Services.Community.Implementation.SimpleQuestionnaire
 				r.CompanyEvaluationQuestionnaireQuestionGroupsId = x.CompanyEvaluationQuestionnaireQuestionGroupsId;
 				r.DefaultLanguage = x.DefaultLanguage;
 				r.VersionNumber = x.VersionNumber;
+				r.UniqueIdentifier = x.UniqueIdentifier;
 			}
 			return r;
 		}
@@ -2276,6 +2321,7 @@ namespace AlneDex.Services.Community.Implementation.SimpleQuestionnaire
 				r.QuestionOptionsId = x.QuestionOptionsId;
 				r.DefaultLanguage = x.DefaultLanguage;
 				r.VersionNumber = x.VersionNumber;
+				r.UniqueIdentifier = x.UniqueIdentifier;
 			}
 			return r;
 		}
@@ -2318,6 +2364,7 @@ namespace AlneDex.Services.Community.Implementation.SimpleQuestionnaire
 				r.CompanyEvaluationInstanceQuestionAnswersId = x.CompanyEvaluationInstanceQuestionAnswersId;
 				r.Id = x.Id;
 				r.VersionNumber = x.VersionNumber;
+				r.AuditFields = x.AuditFields;
 			}
 			return r;
 		}
@@ -2343,6 +2390,7 @@ namespace AlneDex.Services.Community.Implementation.SimpleQuestionnaire
 				r.CompanyEvaluationInstanceQuestionAnswersId = x.CompanyEvaluationInstanceQuestionAnswersId;
 				r.Id = x.Id;
 				r.VersionNumber = x.VersionNumber;
+				r.AuditFields = x.AuditFields;
 			}
 			return r;
 		}
@@ -2376,6 +2424,7 @@ namespace AlneDex.Services.Community.Implementation.SimpleQuestionnaire
 				r.QuestionLinesId = x.QuestionLinesId;
 				r.DefaultLanguage = x.DefaultLanguage;
 				r.VersionNumber = x.VersionNumber;
+				r.UniqueIdentifier = x.UniqueIdentifier;
 			}
 			return r;
 		}

@@ -43,6 +43,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
             if (source != null)
             {
                 result = new global::AlneDex.Services.Community.Contracts.SupportData.DocumentsTypeClassGetByIdResponseMessage();
+                result.QueryResult = Transform(source.QueryResult);
             }
             return result;
         }
@@ -87,6 +88,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 result = new global::AlneDex.Entities.Community.SupportData.BusinessTransactions.CUDFiduciaryEntityBusinessTransactionInput();
                 result.EntitiesToCreate = TransformDataContractListToCustomList<global::AlneDex.Entities.Community.SupportData.FiduciaryEntity, global::AlneDex.Services.Community.Contracts.SupportData.FiduciaryEntityCreateDataContract>(source.EntitiesToCreate, Transform);
                 result.EntitiesToUpdate = TransformDataContractListToCustomList<global::AlneDex.Entities.Community.SupportData.FiduciaryEntity, global::AlneDex.Services.Community.Contracts.SupportData.FiduciaryEntityUpdateDataContract>(source.EntitiesToUpdate, Transform);
+                result.EntitiesToDelete = Transform(source.EntitiesToDelete);
             }
             return result;
         }
@@ -121,6 +123,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
             if (source != null)
             {
                 result = new global::AlneDex.Services.Community.Contracts.SupportData.FrameworkAgreementPointListGetByUniqueIdentifierResponseMessage();
+                result.QueryResult = Transform(source.QueryResult);
             }
             return result;
         }
@@ -176,6 +179,8 @@ namespace AlneDex.Services.Community.Implementation.SupportData
             if (source != null)
             {
                 result = new global::AlneDex.Services.Community.Contracts.SupportData.CUDLegalFrameworkItemResponseMessage();
+                result.CreatedEntities = TransformEntityListToDataContractList<global::AlneDex.Services.Community.Contracts.SupportData.LegalFrameworkItemDataContract, global::AlneDex.Entities.Community.SupportData.LegalFrameworkItem>(source.CreatedEntities, Transform);
+                result.UpdatedEntities = TransformEntityListToDataContractList<global::AlneDex.Services.Community.Contracts.SupportData.LegalFrameworkItemDataContract, global::AlneDex.Entities.Community.SupportData.LegalFrameworkItem>(source.UpdatedEntities, Transform);
             }
             return result;
         }
@@ -198,6 +203,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
             if (source != null)
             {
                 result = new global::AlneDex.Services.Community.Contracts.SupportData.CommercialAgreementListGetByUniqueIdentifierResponseMessage();
+                result.QueryResult = Transform(source.QueryResult);
             }
             return result;
         }
@@ -254,6 +260,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 result.Id = source.Id;
                 result.VersionNumber = source.VersionNumber;
                 result.InternalUID = source.InternalUID;
+                result.AuditFields = source.AuditFields;
                 if (source.Id > 0) result.MarkOld();
             }
             return result;
@@ -279,6 +286,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 result.Id = source.Id;
                 result.VersionNumber = source.VersionNumber;
                 result.InternalUID = source.InternalUID;
+                result.AuditFields = source.AuditFields;
                 if (source.Id > 0) result.MarkOld();
             }
             return result;
@@ -304,6 +312,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 result.Id = source.Id;
                 result.VersionNumber = source.VersionNumber;
                 result.InternalUID = source.InternalUID;
+                result.AuditFields = source.AuditFields;
                 if (source.Id > 0) result.MarkOld();
             }
             return result;
@@ -327,6 +336,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 result.Id = source.Id;
                 result.VersionNumber = source.VersionNumber;
                 result.InternalUID = source.InternalUID;
+                result.AuditFields = source.AuditFields;
                 if (source.Id > 0) result.MarkOld();
             }
             return result;
@@ -350,6 +360,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 result.Id = source.Id;
                 result.VersionNumber = source.VersionNumber;
                 result.InternalUID = source.InternalUID;
+                result.AuditFields = source.AuditFields;
                 if (source.Id > 0) result.MarkOld();
             }
             return result;
@@ -373,6 +384,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 result.Id = source.Id;
                 result.VersionNumber = source.VersionNumber;
                 result.InternalUID = source.InternalUID;
+                result.AuditFields = source.AuditFields;
                 if (source.Id > 0) result.MarkOld();
             }
             return result;
@@ -396,6 +408,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 result.Id = source.Id;
                 result.VersionNumber = source.VersionNumber;
                 result.InternalUID = source.InternalUID;
+                result.AuditFields = source.AuditFields;
                 if (source.Id > 0) result.MarkOld();
             }
             return result;
@@ -441,6 +454,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 result.Id = source.Id;
                 result.VersionNumber = source.VersionNumber;
                 result.InternalUID = source.InternalUID;
+                result.AuditFields = source.AuditFields;
                 if (source.Id > 0) result.MarkOld();
             }
             return result;
@@ -462,6 +476,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 result.Id = source.Id;
                 result.VersionNumber = source.VersionNumber;
                 result.InternalUID = source.InternalUID;
+                result.AuditFields = source.AuditFields;
                 if (source.Id > 0) result.MarkOld();
             }
             return result;
@@ -483,6 +498,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 result.Id = source.Id;
                 result.VersionNumber = source.VersionNumber;
                 result.InternalUID = source.InternalUID;
+                result.AuditFields = source.AuditFields;
                 if (source.Id > 0) result.MarkOld();
             }
             return result;
@@ -500,6 +516,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 result.Id = source.Id;
                 result.VersionNumber = source.VersionNumber;
                 result.InternalUID = source.InternalUID;
+                result.AuditFields = source.AuditFields;
                 if (source.Id > 0) result.MarkOld();
             }
             return result;
@@ -517,6 +534,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 result.Id = source.Id;
                 result.VersionNumber = source.VersionNumber;
                 result.InternalUID = source.InternalUID;
+                result.AuditFields = source.AuditFields;
                 if (source.Id > 0) result.MarkOld();
             }
             return result;
@@ -558,6 +576,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 result.Id = source.Id;
                 result.VersionNumber = source.VersionNumber;
                 result.InternalUID = source.InternalUID;
+                result.AuditFields = source.AuditFields;
                 if (source.Id > 0) result.MarkOld();
             }
             return result;
@@ -581,6 +600,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 result.Id = source.Id;
                 result.VersionNumber = source.VersionNumber;
                 result.InternalUID = source.InternalUID;
+                result.AuditFields = source.AuditFields;
                 if (source.Id > 0) result.MarkOld();
             }
             return result;
@@ -630,6 +650,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 result.Id = source.Id;
                 result.VersionNumber = source.VersionNumber;
                 result.InternalUID = source.InternalUID;
+                result.AuditFields = source.AuditFields;
                 if (source.Id > 0) result.MarkOld();
             }
             return result;
@@ -655,6 +676,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 result.Id = source.Id;
                 result.VersionNumber = source.VersionNumber;
                 result.InternalUID = source.InternalUID;
+                result.AuditFields = source.AuditFields;
                 if (source.Id > 0) result.MarkOld();
             }
             return result;
@@ -696,6 +718,8 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 result.Id = source.Id;
                 result.VersionNumber = source.VersionNumber;
                 result.InternalUID = source.InternalUID;
+                result.PPCatalogsIds = Transform(source.PPCatalogsIds);
+                result.AuditFields = source.AuditFields;
                 if (source.Id > 0) result.MarkOld();
             }
             return result;
@@ -712,6 +736,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 result.VersionNumber = source.VersionNumber;
                 result.InternalUID = source.InternalUID;
                 result.AuditFields = source.AuditFields;
+                result.PPCatalogsIds = global::Fenlalio.CommonLibrary.SOA.SOAAdapter.Transform(source.PPCatalogsIds);
                 SetAuditFieldsInDataContract(source, result);
             }
             return result;
@@ -734,6 +759,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 result.Id = source.Id;
                 result.VersionNumber = source.VersionNumber;
                 result.InternalUID = source.InternalUID;
+                result.AuditFields = source.AuditFields;
                 if (source.Id > 0) result.MarkOld();
             }
             return result;
@@ -756,6 +782,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 result.Id = source.Id;
                 result.VersionNumber = source.VersionNumber;
                 result.InternalUID = source.InternalUID;
+                result.AuditFields = source.AuditFields;
                 if (source.Id > 0) result.MarkOld();
             }
             return result;
@@ -802,6 +829,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 result.Id = source.Id;
                 result.VersionNumber = source.VersionNumber;
                 result.InternalUID = source.InternalUID;
+                result.AuditFields = source.AuditFields;
                 if (source.Id > 0) result.MarkOld();
             }
             return result;
@@ -825,6 +853,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 result.Id = source.Id;
                 result.VersionNumber = source.VersionNumber;
                 result.InternalUID = source.InternalUID;
+                result.AuditFields = source.AuditFields;
                 if (source.Id > 0) result.MarkOld();
             }
             return result;
@@ -848,6 +877,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 result.Id = source.Id;
                 result.VersionNumber = source.VersionNumber;
                 result.InternalUID = source.InternalUID;
+                result.AuditFields = source.AuditFields;
                 if (source.Id > 0) result.MarkOld();
             }
             return result;
@@ -871,6 +901,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 result.Id = source.Id;
                 result.VersionNumber = source.VersionNumber;
                 result.InternalUID = source.InternalUID;
+                result.AuditFields = source.AuditFields;
                 if (source.Id > 0) result.MarkOld();
             }
             return result;
@@ -894,6 +925,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 result.Id = source.Id;
                 result.VersionNumber = source.VersionNumber;
                 result.InternalUID = source.InternalUID;
+                result.AuditFields = source.AuditFields;
                 if (source.Id > 0) result.MarkOld();
             }
             return result;
@@ -917,6 +949,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 result.Id = source.Id;
                 result.VersionNumber = source.VersionNumber;
                 result.InternalUID = source.InternalUID;
+                result.AuditFields = source.AuditFields;
                 if (source.Id > 0) result.MarkOld();
             }
             return result;
@@ -955,6 +988,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 result.Id = source.Id;
                 result.VersionNumber = source.VersionNumber;
                 result.InternalUID = source.InternalUID;
+                result.AuditFields = source.AuditFields;
                 if (source.Id > 0) result.MarkOld();
             }
             return result;
@@ -1000,6 +1034,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 result.Id = source.Id;
                 result.VersionNumber = source.VersionNumber;
                 result.InternalUID = source.InternalUID;
+                result.AuditFields = source.AuditFields;
                 if (source.Id > 0) result.MarkOld();
             }
             return result;
@@ -1021,6 +1056,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 result.Id = source.Id;
                 result.VersionNumber = source.VersionNumber;
                 result.InternalUID = source.InternalUID;
+                result.AuditFields = source.AuditFields;
                 if (source.Id > 0) result.MarkOld();
             }
             return result;
@@ -1043,6 +1079,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 result.Id = source.Id;
                 result.VersionNumber = source.VersionNumber;
                 result.InternalUID = source.InternalUID;
+                result.AuditFields = source.AuditFields;
                 if (source.Id > 0) result.MarkOld();
             }
             return result;
@@ -1059,6 +1096,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 result.Id = source.Id;
                 result.VersionNumber = source.VersionNumber;
                 result.InternalUID = source.InternalUID;
+                result.AuditFields = source.AuditFields;
                 if (source.Id > 0) result.MarkOld();
             }
             return result;
@@ -1075,6 +1113,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 result.Id = source.Id;
                 result.VersionNumber = source.VersionNumber;
                 result.InternalUID = source.InternalUID;
+                result.AuditFields = source.AuditFields;
                 if (source.Id > 0) result.MarkOld();
             }
             return result;
@@ -1114,6 +1153,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 result.Id = source.Id;
                 result.VersionNumber = source.VersionNumber;
                 result.InternalUID = source.InternalUID;
+                result.AuditFields = source.AuditFields;
                 if (source.Id > 0) result.MarkOld();
             }
             return result;
@@ -1136,6 +1176,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 result.Id = source.Id;
                 result.VersionNumber = source.VersionNumber;
                 result.InternalUID = source.InternalUID;
+                result.AuditFields = source.AuditFields;
                 if (source.Id > 0) result.MarkOld();
             }
             return result;
@@ -1159,6 +1200,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 result.Id = source.Id;
                 result.VersionNumber = source.VersionNumber;
                 result.InternalUID = source.InternalUID;
+                result.AuditFields = source.AuditFields;
                 if (source.Id > 0) result.MarkOld();
             }
             return result;
@@ -1182,6 +1224,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 result.Id = source.Id;
                 result.VersionNumber = source.VersionNumber;
                 result.InternalUID = source.InternalUID;
+                result.AuditFields = source.AuditFields;
                 if (source.Id > 0) result.MarkOld();
             }
             return result;
@@ -1229,6 +1272,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 result.Id = source.Id;
                 result.VersionNumber = source.VersionNumber;
                 result.InternalUID = source.InternalUID;
+                result.AuditFields = source.AuditFields;
                 if (source.Id > 0) result.MarkOld();
             }
             return result;
@@ -1252,6 +1296,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 result.Id = source.Id;
                 result.VersionNumber = source.VersionNumber;
                 result.InternalUID = source.InternalUID;
+                result.AuditFields = source.AuditFields;
                 if (source.Id > 0) result.MarkOld();
             }
             return result;
@@ -1275,6 +1320,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 result.Id = source.Id;
                 result.VersionNumber = source.VersionNumber;
                 result.InternalUID = source.InternalUID;
+                result.AuditFields = source.AuditFields;
                 if (source.Id > 0) result.MarkOld();
             }
             return result;
@@ -1297,6 +1343,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 result.Id = source.Id;
                 result.VersionNumber = source.VersionNumber;
                 result.InternalUID = source.InternalUID;
+                result.AuditFields = source.AuditFields;
                 if (source.Id > 0) result.MarkOld();
             }
             return result;
@@ -1319,6 +1366,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 result.Id = source.Id;
                 result.VersionNumber = source.VersionNumber;
                 result.InternalUID = source.InternalUID;
+                result.AuditFields = source.AuditFields;
                 if (source.Id > 0) result.MarkOld();
             }
             return result;
@@ -1365,6 +1413,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 result.Id = source.Id;
                 result.VersionNumber = source.VersionNumber;
                 result.InternalUID = source.InternalUID;
+                result.AuditFields = source.AuditFields;
                 if (source.Id > 0) result.MarkOld();
             }
             return result;
@@ -1388,6 +1437,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 result.Id = source.Id;
                 result.VersionNumber = source.VersionNumber;
                 result.InternalUID = source.InternalUID;
+                result.AuditFields = source.AuditFields;
                 if (source.Id > 0) result.MarkOld();
             }
             return result;
@@ -1434,6 +1484,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 result.Id = source.Id;
                 result.VersionNumber = source.VersionNumber;
                 result.InternalUID = source.InternalUID;
+                result.AuditFields = source.AuditFields;
                 if (source.Id > 0) result.MarkOld();
             }
             return result;
@@ -1456,6 +1507,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 result.Id = source.Id;
                 result.VersionNumber = source.VersionNumber;
                 result.InternalUID = source.InternalUID;
+                result.AuditFields = source.AuditFields;
                 if (source.Id > 0) result.MarkOld();
             }
             return result;
@@ -1479,6 +1531,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 result.Id = source.Id;
                 result.VersionNumber = source.VersionNumber;
                 result.InternalUID = source.InternalUID;
+                result.AuditFields = source.AuditFields;
                 if (source.Id > 0) result.MarkOld();
             }
             return result;
@@ -1502,6 +1555,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 result.Id = source.Id;
                 result.VersionNumber = source.VersionNumber;
                 result.InternalUID = source.InternalUID;
+                result.AuditFields = source.AuditFields;
                 if (source.Id > 0) result.MarkOld();
             }
             return result;
@@ -1550,6 +1604,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 result.Id = source.Id;
                 result.VersionNumber = source.VersionNumber;
                 result.InternalUID = source.InternalUID;
+                result.AuditFields = source.AuditFields;
                 if (source.Id > 0) result.MarkOld();
             }
             return result;
@@ -1575,6 +1630,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 result.Id = source.Id;
                 result.VersionNumber = source.VersionNumber;
                 result.InternalUID = source.InternalUID;
+                result.AuditFields = source.AuditFields;
                 if (source.Id > 0) result.MarkOld();
             }
             return result;
@@ -1617,6 +1673,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 result.Id = source.Id;
                 result.VersionNumber = source.VersionNumber;
                 result.InternalUID = source.InternalUID;
+                result.AuditFields = source.AuditFields;
                 if (source.Id > 0) result.MarkOld();
             }
             return result;
@@ -1633,6 +1690,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 result.Id = source.Id;
                 result.VersionNumber = source.VersionNumber;
                 result.InternalUID = source.InternalUID;
+                result.AuditFields = source.AuditFields;
                 if (source.Id > 0) result.MarkOld();
             }
             return result;
@@ -1654,6 +1712,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 result.Id = source.Id;
                 result.VersionNumber = source.VersionNumber;
                 result.InternalUID = source.InternalUID;
+                result.AuditFields = source.AuditFields;
                 if (source.Id > 0) result.MarkOld();
             }
             return result;
@@ -1675,6 +1734,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 result.Id = source.Id;
                 result.VersionNumber = source.VersionNumber;
                 result.InternalUID = source.InternalUID;
+                result.AuditFields = source.AuditFields;
                 if (source.Id > 0) result.MarkOld();
             }
             return result;
@@ -1721,6 +1781,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 result.Id = source.Id;
                 result.VersionNumber = source.VersionNumber;
                 result.InternalUID = source.InternalUID;
+                result.AuditFields = source.AuditFields;
                 if (source.Id > 0) result.MarkOld();
             }
             return result;
@@ -1746,6 +1807,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 result.Id = source.Id;
                 result.VersionNumber = source.VersionNumber;
                 result.InternalUID = source.InternalUID;
+                result.AuditFields = source.AuditFields;
                 if (source.Id > 0) result.MarkOld();
             }
             return result;
@@ -1797,6 +1859,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 result.Id = source.Id;
                 result.VersionNumber = source.VersionNumber;
                 result.InternalUID = source.InternalUID;
+                result.AuditFields = source.AuditFields;
                 if (source.Id > 0) result.MarkOld();
             }
             return result;
@@ -1820,6 +1883,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 result.Id = source.Id;
                 result.VersionNumber = source.VersionNumber;
                 result.InternalUID = source.InternalUID;
+                result.AuditFields = source.AuditFields;
                 if (source.Id > 0) result.MarkOld();
             }
             return result;
@@ -1843,6 +1907,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 result.Id = source.Id;
                 result.VersionNumber = source.VersionNumber;
                 result.InternalUID = source.InternalUID;
+                result.AuditFields = source.AuditFields;
                 if (source.Id > 0) result.MarkOld();
             }
             return result;
@@ -1888,6 +1953,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 result.Id = source.Id;
                 result.VersionNumber = source.VersionNumber;
                 result.InternalUID = source.InternalUID;
+                result.AuditFields = source.AuditFields;
                 if (source.Id > 0) result.MarkOld();
             }
             return result;
@@ -1935,6 +2001,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 result.Id = source.Id;
                 result.VersionNumber = source.VersionNumber;
                 result.InternalUID = source.InternalUID;
+                result.AuditFields = source.AuditFields;
                 if (source.Id > 0) result.MarkOld();
             }
             return result;
@@ -1960,6 +2027,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 result.Id = source.Id;
                 result.VersionNumber = source.VersionNumber;
                 result.InternalUID = source.InternalUID;
+                result.AuditFields = source.AuditFields;
                 if (source.Id > 0) result.MarkOld();
             }
             return result;
@@ -2009,6 +2077,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 result.Id = source.Id;
                 result.VersionNumber = source.VersionNumber;
                 result.InternalUID = source.InternalUID;
+                result.AuditFields = source.AuditFields;
                 if (source.Id > 0) result.MarkOld();
             }
             return result;
@@ -2032,6 +2101,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 result.Id = source.Id;
                 result.VersionNumber = source.VersionNumber;
                 result.InternalUID = source.InternalUID;
+                result.AuditFields = source.AuditFields;
                 if (source.Id > 0) result.MarkOld();
             }
             return result;
@@ -2073,6 +2143,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 result.Id = source.Id;
                 result.VersionNumber = source.VersionNumber;
                 result.InternalUID = source.InternalUID;
+                result.AuditFields = source.AuditFields;
                 if (source.Id > 0) result.MarkOld();
             }
             return result;
@@ -2090,6 +2161,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 result.Id = source.Id;
                 result.VersionNumber = source.VersionNumber;
                 result.InternalUID = source.InternalUID;
+                result.AuditFields = source.AuditFields;
                 if (source.Id > 0) result.MarkOld();
             }
             return result;
@@ -2114,6 +2186,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 result.Id = source.Id;
                 result.VersionNumber = source.VersionNumber;
                 result.InternalUID = source.InternalUID;
+                result.AuditFields = source.AuditFields;
                 if (source.Id > 0) result.MarkOld();
             }
             return result;
@@ -2137,6 +2210,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 result.Id = source.Id;
                 result.VersionNumber = source.VersionNumber;
                 result.InternalUID = source.InternalUID;
+                result.AuditFields = source.AuditFields;
                 if (source.Id > 0) result.MarkOld();
             }
             return result;
@@ -2217,6 +2291,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 result = new global::AlneDex.Entities.Community.SupportData.BusinessTransactions.CUDCompanyTaxSystemItemBusinessTransactionInput();
                 result.EntitiesToCreate = TransformDataContractListToCustomList<global::AlneDex.Entities.Community.SupportData.CompanyTaxSystemItem, global::AlneDex.Services.Community.Contracts.SupportData.CompanyTaxSystemItemCreateDataContract>(source.EntitiesToCreate, Transform);
                 result.EntitiesToUpdate = TransformDataContractListToCustomList<global::AlneDex.Entities.Community.SupportData.CompanyTaxSystemItem, global::AlneDex.Services.Community.Contracts.SupportData.CompanyTaxSystemItemUpdateDataContract>(source.EntitiesToUpdate, Transform);
+                result.EntitiesToDelete = Transform(source.EntitiesToDelete);
             }
             return result;
         }
@@ -2383,6 +2458,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
             if (source != null)
             {
                 result = new global::AlneDex.Services.Community.Contracts.SupportData.SpecificLegalFrameworkListGetByIdResponseMessage();
+                result.QueryResult = Transform(source.QueryResult);
             }
             return result;
         }
@@ -2447,6 +2523,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
             if (source != null)
             {
                 result = new global::AlneDex.Services.Community.Contracts.SupportData.UnitOfMeasurementGetAllResponseMessage();
+                result.QueryResult = Transform(source.QueryResult);
             }
             return result;
         }
@@ -2459,6 +2536,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 result = new global::AlneDex.Entities.Community.SupportData.BusinessTransactions.CUDCompanyBranchItemBusinessTransactionInput();
                 result.EntitiesToCreate = TransformDataContractListToCustomList<global::AlneDex.Entities.Community.SupportData.CompanyBranchItem, global::AlneDex.Services.Community.Contracts.SupportData.CompanyBranchItemCreateDataContract>(source.EntitiesToCreate, Transform);
                 result.EntitiesToUpdate = TransformDataContractListToCustomList<global::AlneDex.Entities.Community.SupportData.CompanyBranchItem, global::AlneDex.Services.Community.Contracts.SupportData.CompanyBranchItemUpdateDataContract>(source.EntitiesToUpdate, Transform);
+                result.EntitiesToDelete = Transform(source.EntitiesToDelete);
             }
             return result;
         }
@@ -2469,6 +2547,8 @@ namespace AlneDex.Services.Community.Implementation.SupportData
             if (source != null)
             {
                 result = new global::AlneDex.Services.Community.Contracts.SupportData.CUDCompanyBranchItemResponseMessage();
+                result.CreatedEntities = TransformEntityListToDataContractList<global::AlneDex.Services.Community.Contracts.SupportData.CompanyBranchItemDataContract, global::AlneDex.Entities.Community.SupportData.CompanyBranchItem>(source.CreatedEntities, Transform);
+                result.UpdatedEntities = TransformEntityListToDataContractList<global::AlneDex.Services.Community.Contracts.SupportData.CompanyBranchItemDataContract, global::AlneDex.Entities.Community.SupportData.CompanyBranchItem>(source.UpdatedEntities, Transform);
             }
             return result;
         }
@@ -2623,6 +2703,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
             if (source != null)
             {
                 result = new global::AlneDex.Services.Community.Contracts.SupportData.CompanyBranchListGetByIdResponseMessage();
+                result.QueryResult = Transform(source.QueryResult);
             }
             return result;
         }
@@ -2644,6 +2725,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
             if (source != null)
             {
                 result = new global::AlneDex.Services.Community.Contracts.SupportData.SpecificLegalFrameworkListGetAllResponseMessage();
+                result.QueryResult = Transform(source.QueryResult);
             }
             return result;
         }
@@ -2654,6 +2736,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
             if (source != null)
             {
                 result = new global::AlneDex.Services.Community.Contracts.SupportData.DocClassificationGetAllResponseMessage();
+                result.QueryResult = Transform(source.QueryResult);
             }
             return result;
         }
@@ -2686,6 +2769,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
             if (source != null)
             {
                 result = new global::AlneDex.Services.Community.Contracts.SupportData.LegalFrameworkItemGetAllResponseMessage();
+                result.QueryResult = TransformEntityListToDataContractList<global::AlneDex.Services.Community.Contracts.SupportData.LegalFrameworkItemDataContract, global::AlneDex.Entities.Community.SupportData.LegalFrameworkItem>(source.QueryResult, Transform);
             }
             return result;
         }
@@ -2774,6 +2858,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
             if (source != null)
             {
                 result = new global::AlneDex.Services.Community.Contracts.SupportData.BaseContractTypeItemGetByUniqueIdentifierResponseMessage();
+                result.QueryResult = Transform(source.QueryResult);
             }
             return result;
         }
@@ -2818,6 +2903,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
             if (source != null)
             {
                 result = new global::AlneDex.Services.Community.Contracts.SupportData.GetLegalFrameworkItemsByUniqueIdentifierListResponseMessage();
+                result.QueryResult = TransformEntityListToDataContractList<global::AlneDex.Services.Community.Contracts.SupportData.LegalFrameworkItemDataContract, global::AlneDex.Entities.Community.SupportData.LegalFrameworkItem>(source.QueryResult, Transform);
             }
             return result;
         }
@@ -2850,6 +2936,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
             if (source != null)
             {
                 result = new global::AlneDex.Services.Community.Contracts.SupportData.DeliveryConditionItemGetByUniqueIdentifierResponseMessage();
+                result.QueryResult = Transform(source.QueryResult);
             }
             return result;
         }
@@ -2872,6 +2959,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
             if (source != null)
             {
                 result = new global::AlneDex.Services.Community.Contracts.SupportData.FrameworkAgreementPointItemGetByIdResponseMessage();
+                result.QueryResult = Transform(source.QueryResult);
             }
             return result;
         }
@@ -2882,6 +2970,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
             if (source != null)
             {
                 result = new global::AlneDex.Services.Community.Contracts.SupportData.GetBaseContractTypeItemMappingResponseMessage();
+                result.QueryResult = TransformEntityListToDataContractList<global::AlneDex.Services.Community.Contracts.SupportData.BaseContractTypeItemDataContract, global::AlneDex.Entities.Community.SupportData.BaseContractTypeItem>(source.QueryResult, Transform);
             }
             return result;
         }
@@ -2958,6 +3047,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
             if (source != null)
             {
                 result = new global::AlneDex.Services.Community.Contracts.SupportData.GetFilteredUnitOfMeasurementItemsByUniqueIdentifierResponseMessage();
+                result.QueryResult = Transform(source.QueryResult);
             }
             return result;
         }
@@ -3025,6 +3115,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
             if (source != null)
             {
                 result = new global::AlneDex.Services.Community.Contracts.SupportData.TypeOfContractListGetByIdResponseMessage();
+                result.QueryResult = Transform(source.QueryResult);
             }
             return result;
         }
@@ -3037,6 +3128,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 result = new global::AlneDex.Entities.Community.SupportData.BusinessTransactions.CUDFrameworkAgreementPillarListBusinessTransactionInput();
                 result.EntitiesToCreate = TransformDataContractListToCustomList<global::AlneDex.Entities.Community.SupportData.FrameworkAgreementPillarList, global::AlneDex.Services.Community.Contracts.SupportData.FrameworkAgreementPillarListCreateDataContract>(source.EntitiesToCreate, Transform);
                 result.EntitiesToUpdate = TransformDataContractListToCustomList<global::AlneDex.Entities.Community.SupportData.FrameworkAgreementPillarList, global::AlneDex.Services.Community.Contracts.SupportData.FrameworkAgreementPillarListUpdateDataContract>(source.EntitiesToUpdate, Transform);
+                result.EntitiesToDelete = Transform(source.EntitiesToDelete);
             }
             return result;
         }
@@ -3253,6 +3345,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
             if (source != null)
             {
                 result = new global::AlneDex.Services.Community.Contracts.SupportData.BaseCompanyTypeItemGetByUniqueIdentifierResponseMessage();
+                result.QueryResult = Transform(source.QueryResult);
             }
             return result;
         }
@@ -3320,6 +3413,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 result = new global::AlneDex.Entities.Community.SupportData.BusinessTransactions.CUDDeliveryConditionItemBusinessTransactionInput();
                 result.EntitiesToCreate = TransformDataContractListToCustomList<global::AlneDex.Entities.Community.SupportData.DeliveryConditionItem, global::AlneDex.Services.Community.Contracts.SupportData.DeliveryConditionItemCreateDataContract>(source.EntitiesToCreate, Transform);
                 result.EntitiesToUpdate = TransformDataContractListToCustomList<global::AlneDex.Entities.Community.SupportData.DeliveryConditionItem, global::AlneDex.Services.Community.Contracts.SupportData.DeliveryConditionItemUpdateDataContract>(source.EntitiesToUpdate, Transform);
+                result.EntitiesToDelete = Transform(source.EntitiesToDelete);
             }
             return result;
         }
@@ -3330,6 +3424,8 @@ namespace AlneDex.Services.Community.Implementation.SupportData
             if (source != null)
             {
                 result = new global::AlneDex.Services.Community.Contracts.SupportData.CUDDeliveryConditionItemResponseMessage();
+                result.CreatedEntities = TransformEntityListToDataContractList<global::AlneDex.Services.Community.Contracts.SupportData.DeliveryConditionItemDataContract, global::AlneDex.Entities.Community.SupportData.DeliveryConditionItem>(source.CreatedEntities, Transform);
+                result.UpdatedEntities = TransformEntityListToDataContractList<global::AlneDex.Services.Community.Contracts.SupportData.DeliveryConditionItemDataContract, global::AlneDex.Entities.Community.SupportData.DeliveryConditionItem>(source.UpdatedEntities, Transform);
             }
             return result;
         }
@@ -3473,6 +3569,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 result = new global::AlneDex.Entities.Community.SupportData.BusinessTransactions.CUDCompanySectorListBusinessTransactionInput();
                 result.EntitiesToCreate = TransformDataContractListToCustomList<global::AlneDex.Entities.Community.SupportData.CompanySectorList, global::AlneDex.Services.Community.Contracts.SupportData.CompanySectorListCreateDataContract>(source.EntitiesToCreate, Transform);
                 result.EntitiesToUpdate = TransformDataContractListToCustomList<global::AlneDex.Entities.Community.SupportData.CompanySectorList, global::AlneDex.Services.Community.Contracts.SupportData.CompanySectorListUpdateDataContract>(source.EntitiesToUpdate, Transform);
+                result.EntitiesToDelete = Transform(source.EntitiesToDelete);
             }
             return result;
         }
@@ -3507,6 +3604,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
             if (source != null)
             {
                 result = new global::AlneDex.Services.Community.Contracts.SupportData.DocClassificationGetByUniqueIdentifierResponseMessage();
+                result.QueryResult = Transform(source.QueryResult);
             }
             return result;
         }
@@ -3550,6 +3648,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
             if (source != null)
             {
                 result = new global::AlneDex.Services.Community.Contracts.SupportData.CompanyBranchItemGetAllResponseMessage();
+                result.QueryResult = TransformEntityListToDataContractList<global::AlneDex.Services.Community.Contracts.SupportData.CompanyBranchItemDataContract, global::AlneDex.Entities.Community.SupportData.CompanyBranchItem>(source.QueryResult, Transform);
             }
             return result;
         }
@@ -3673,6 +3772,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
             if (source != null)
             {
                 result = new global::AlneDex.Services.Community.Contracts.SupportData.TypeOfDocumentItemGetByIdResponseMessage();
+                result.QueryResult = Transform(source.QueryResult);
             }
             return result;
         }
@@ -3729,6 +3829,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
             if (source != null)
             {
                 result = new global::AlneDex.Services.Community.Contracts.SupportData.BaseCompanyTypeItemGetByIdResponseMessage();
+                result.QueryResult = Transform(source.QueryResult);
             }
             return result;
         }
@@ -3763,6 +3864,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 result = new global::AlneDex.Entities.Community.SupportData.BusinessTransactions.CUDCompanyTaxSystemListBusinessTransactionInput();
                 result.EntitiesToCreate = TransformDataContractListToCustomList<global::AlneDex.Entities.Community.SupportData.CompanyTaxSystemList, global::AlneDex.Services.Community.Contracts.SupportData.CompanyTaxSystemListCreateDataContract>(source.EntitiesToCreate, Transform);
                 result.EntitiesToUpdate = TransformDataContractListToCustomList<global::AlneDex.Entities.Community.SupportData.CompanyTaxSystemList, global::AlneDex.Services.Community.Contracts.SupportData.CompanyTaxSystemListUpdateDataContract>(source.EntitiesToUpdate, Transform);
+                result.EntitiesToDelete = Transform(source.EntitiesToDelete);
             }
             return result;
         }
@@ -3796,6 +3898,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
             if (source != null)
             {
                 result = new global::AlneDex.Services.Community.Contracts.SupportData.GetAllUnitOfMeasurementItemsByUniqueIdentifierResponseMessage();
+                result.QueryResult = Transform(source.QueryResult);
             }
             return result;
         }
@@ -3893,6 +3996,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
             if (source != null)
             {
                 result = new global::AlneDex.Services.Community.Contracts.SupportData.GetDeliveryConditionsItemsByUniqueIdentifierResponseMessage();
+                result.QueryResult = TransformEntityListToDataContractList<global::AlneDex.Services.Community.Contracts.SupportData.DeliveryConditionItemDataContract, global::AlneDex.Entities.Community.SupportData.DeliveryConditionItem>(source.QueryResult, Transform);
             }
             return result;
         }
@@ -3916,6 +4020,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 result = new global::AlneDex.Entities.Community.SupportData.BusinessTransactions.CUDFrameworkAgreementPillarItemBusinessTransactionInput();
                 result.EntitiesToCreate = TransformDataContractListToCustomList<global::AlneDex.Entities.Community.SupportData.FrameworkAgreementPillarItem, global::AlneDex.Services.Community.Contracts.SupportData.FrameworkAgreementPillarItemCreateDataContract>(source.EntitiesToCreate, Transform);
                 result.EntitiesToUpdate = TransformDataContractListToCustomList<global::AlneDex.Entities.Community.SupportData.FrameworkAgreementPillarItem, global::AlneDex.Services.Community.Contracts.SupportData.FrameworkAgreementPillarItemUpdateDataContract>(source.EntitiesToUpdate, Transform);
+                result.EntitiesToDelete = Transform(source.EntitiesToDelete);
             }
             return result;
         }
@@ -3940,6 +4045,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 result = new global::AlneDex.Entities.Community.SupportData.BusinessTransactions.CUDBaseAnnouncementTypeListBusinessTransactionInput();
                 result.EntitiesToCreate = TransformDataContractListToCustomList<global::AlneDex.Entities.Community.SupportData.BaseAnnouncementTypeList, global::AlneDex.Services.Community.Contracts.SupportData.BaseAnnouncementTypeListCreateDataContract>(source.EntitiesToCreate, Transform);
                 result.EntitiesToUpdate = TransformDataContractListToCustomList<global::AlneDex.Entities.Community.SupportData.BaseAnnouncementTypeList, global::AlneDex.Services.Community.Contracts.SupportData.BaseAnnouncementTypeListUpdateDataContract>(source.EntitiesToUpdate, Transform);
+                result.EntitiesToDelete = Transform(source.EntitiesToDelete);
             }
             return result;
         }
@@ -3964,6 +4070,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 result = new global::AlneDex.Entities.Community.SupportData.BusinessTransactions.CUDDocClassificationBusinessTransactionInput();
                 result.EntitiesToCreate = TransformDataContractListToCustomList<global::AlneDex.Entities.Community.SupportData.DocClassification, global::AlneDex.Services.Community.Contracts.SupportData.DocClassificationCreateDataContract>(source.EntitiesToCreate, Transform);
                 result.EntitiesToUpdate = TransformDataContractListToCustomList<global::AlneDex.Entities.Community.SupportData.DocClassification, global::AlneDex.Services.Community.Contracts.SupportData.DocClassificationUpdateDataContract>(source.EntitiesToUpdate, Transform);
+                result.EntitiesToDelete = Transform(source.EntitiesToDelete);
             }
             return result;
         }
@@ -4032,6 +4139,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
             if (source != null)
             {
                 result = new global::AlneDex.Services.Community.Contracts.SupportData.ScopeOfInfluenceListGetByIdResponseMessage();
+                result.QueryResult = Transform(source.QueryResult);
             }
             return result;
         }
@@ -4064,6 +4172,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
             if (source != null)
             {
                 result = new global::AlneDex.Services.Community.Contracts.SupportData.SpecificLegalFrameworkListGetByUniqueIdentifierResponseMessage();
+                result.QueryResult = Transform(source.QueryResult);
             }
             return result;
         }
@@ -4129,6 +4238,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
             if (source != null)
             {
                 result = new global::AlneDex.Services.Community.Contracts.SupportData.GetActiveFrameworkAgreementPointListResponseMessage();
+                result.QueryResult = Transform(source.QueryResult);
             }
             return result;
         }
@@ -4139,6 +4249,8 @@ namespace AlneDex.Services.Community.Implementation.SupportData
             if (source != null)
             {
                 result = new global::AlneDex.Services.Community.Contracts.SupportData.CUDFrameworkAgreementPointItemResponseMessage();
+                result.CreatedEntities = TransformEntityListToDataContractList<global::AlneDex.Services.Community.Contracts.SupportData.FrameworkAgreementPointItemDataContract, global::AlneDex.Entities.Community.SupportData.FrameworkAgreementPointItem>(source.CreatedEntities, Transform);
+                result.UpdatedEntities = TransformEntityListToDataContractList<global::AlneDex.Services.Community.Contracts.SupportData.FrameworkAgreementPointItemDataContract, global::AlneDex.Entities.Community.SupportData.FrameworkAgreementPointItem>(source.UpdatedEntities, Transform);
             }
             return result;
         }
@@ -4151,6 +4263,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 result = new global::AlneDex.Entities.Community.SupportData.BusinessTransactions.CUDJustificationTypeOfContractItemBusinessTransactionInput();
                 result.EntitiesToCreate = TransformDataContractListToCustomList<global::AlneDex.Entities.Community.SupportData.JustificationTypeOfContractItem, global::AlneDex.Services.Community.Contracts.SupportData.JustificationTypeOfContractItemCreateDataContract>(source.EntitiesToCreate, Transform);
                 result.EntitiesToUpdate = TransformDataContractListToCustomList<global::AlneDex.Entities.Community.SupportData.JustificationTypeOfContractItem, global::AlneDex.Services.Community.Contracts.SupportData.JustificationTypeOfContractItemUpdateDataContract>(source.EntitiesToUpdate, Transform);
+                result.EntitiesToDelete = Transform(source.EntitiesToDelete);
             }
             return result;
         }
@@ -4173,6 +4286,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
             if (source != null)
             {
                 result = new global::AlneDex.Services.Community.Contracts.SupportData.GetLegalFrameworkItemByUniqueIdentifierResponseMessage();
+                result.QueryResult = Transform(source.QueryResult);
             }
             return result;
         }
@@ -4185,6 +4299,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 result = new global::AlneDex.Entities.Community.SupportData.BusinessTransactions.CUDCompanyBranchListBusinessTransactionInput();
                 result.EntitiesToCreate = TransformDataContractListToCustomList<global::AlneDex.Entities.Community.SupportData.CompanyBranchList, global::AlneDex.Services.Community.Contracts.SupportData.CompanyBranchListCreateDataContract>(source.EntitiesToCreate, Transform);
                 result.EntitiesToUpdate = TransformDataContractListToCustomList<global::AlneDex.Entities.Community.SupportData.CompanyBranchList, global::AlneDex.Services.Community.Contracts.SupportData.CompanyBranchListUpdateDataContract>(source.EntitiesToUpdate, Transform);
+                result.EntitiesToDelete = Transform(source.EntitiesToDelete);
             }
             return result;
         }
@@ -4195,6 +4310,8 @@ namespace AlneDex.Services.Community.Implementation.SupportData
             if (source != null)
             {
                 result = new global::AlneDex.Services.Community.Contracts.SupportData.CUDCompanyBranchListResponseMessage();
+                result.CreatedEntities = TransformEntityListToDataContractList<global::AlneDex.Services.Community.Contracts.SupportData.CompanyBranchListDataContract, global::AlneDex.Entities.Community.SupportData.CompanyBranchList>(source.CreatedEntities, Transform);
+                result.UpdatedEntities = TransformEntityListToDataContractList<global::AlneDex.Services.Community.Contracts.SupportData.CompanyBranchListDataContract, global::AlneDex.Entities.Community.SupportData.CompanyBranchList>(source.UpdatedEntities, Transform);
             }
             return result;
         }
@@ -4332,6 +4449,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
             if (source != null)
             {
                 result = new global::AlneDex.Services.Community.Contracts.SupportData.GetBaseCompanyTypeItemMappingResponseMessage();
+                result.QueryResult = TransformEntityListToDataContractList<global::AlneDex.Services.Community.Contracts.SupportData.BaseCompanyTypeItemDataContract, global::AlneDex.Entities.Community.SupportData.BaseCompanyTypeItem>(source.QueryResult, Transform);
             }
             return result;
         }
@@ -4352,6 +4470,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
             if (source != null)
             {
                 result = new global::AlneDex.Services.Community.Contracts.SupportData.GetDocumentsTypeClassResponseMessage();
+                result.DocsTypeClass = TransformEntityListToDataContractList<global::AlneDex.Services.Community.Contracts.SupportData.DocumentsTypeClassDataContract, global::AlneDex.Entities.Community.SupportData.DocumentsTypeClass>(source.DocsTypeClass, Transform);
             }
             return result;
         }
@@ -4384,6 +4503,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
             if (source != null)
             {
                 result = new global::AlneDex.Services.Community.Contracts.SupportData.GetUnitOfMeasurementItemsResponseMessage();
+                result.Items = Transform(source.Items);
             }
             return result;
         }
@@ -4451,6 +4571,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
             if (source != null)
             {
                 result = new global::AlneDex.Services.Community.Contracts.SupportData.GetAllDocClassificationsByUniqueIDsResponseMessage();
+                result.QueryResult = Transform(source.QueryResult);
             }
             return result;
         }
@@ -4494,6 +4615,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
             if (source != null)
             {
                 result = new global::AlneDex.Services.Community.Contracts.SupportData.GetActiveSubProcedureTypesResponseMessage();
+                result.QueryResult = Transform(source.QueryResult);
             }
             return result;
         }
@@ -4573,6 +4695,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
             if (source != null)
             {
                 result = new global::AlneDex.Services.Community.Contracts.SupportData.FrameworkAgreementPointItemGetAllResponseMessage();
+                result.QueryResult = TransformEntityListToDataContractList<global::AlneDex.Services.Community.Contracts.SupportData.FrameworkAgreementPointItemDataContract, global::AlneDex.Entities.Community.SupportData.FrameworkAgreementPointItem>(source.QueryResult, Transform);
             }
             return result;
         }
@@ -4595,6 +4718,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
             if (source != null)
             {
                 result = new global::AlneDex.Services.Community.Contracts.SupportData.TypeOfContractListGetByUniqueIdentifierResponseMessage();
+                result.QueryResult = Transform(source.QueryResult);
             }
             return result;
         }
@@ -4628,6 +4752,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 result = new global::AlneDex.Entities.Community.SupportData.BusinessTransactions.CUDPaymentTermOptionBusinessTransactionInput();
                 result.EntitiesToCreate = TransformDataContractListToCustomList<global::AlneDex.Entities.Community.SupportData.PaymentTermOption, global::AlneDex.Services.Community.Contracts.SupportData.PaymentTermOptionCreateDataContract>(source.EntitiesToCreate, Transform);
                 result.EntitiesToUpdate = TransformDataContractListToCustomList<global::AlneDex.Entities.Community.SupportData.PaymentTermOption, global::AlneDex.Services.Community.Contracts.SupportData.PaymentTermOptionUpdateDataContract>(source.EntitiesToUpdate, Transform);
+                result.EntitiesToDelete = Transform(source.EntitiesToDelete);
             }
             return result;
         }
@@ -4730,6 +4855,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
             if (source != null)
             {
                 result = new global::AlneDex.Services.Community.Contracts.SupportData.LegalFrameworkItemGetByUniqueIdentifierResponseMessage();
+                result.QueryResult = Transform(source.QueryResult);
             }
             return result;
         }
@@ -4742,6 +4868,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 result = new global::AlneDex.Entities.Community.SupportData.BusinessTransactions.CUDTypeOfDocumentItemBusinessTransactionInput();
                 result.EntitiesToCreate = TransformDataContractListToCustomList<global::AlneDex.Entities.Community.SupportData.TypeOfDocumentItem, global::AlneDex.Services.Community.Contracts.SupportData.TypeOfDocumentItemCreateDataContract>(source.EntitiesToCreate, Transform);
                 result.EntitiesToUpdate = TransformDataContractListToCustomList<global::AlneDex.Entities.Community.SupportData.TypeOfDocumentItem, global::AlneDex.Services.Community.Contracts.SupportData.TypeOfDocumentItemUpdateDataContract>(source.EntitiesToUpdate, Transform);
+                result.EntitiesToDelete = Transform(source.EntitiesToDelete);
             }
             return result;
         }
@@ -4752,6 +4879,8 @@ namespace AlneDex.Services.Community.Implementation.SupportData
             if (source != null)
             {
                 result = new global::AlneDex.Services.Community.Contracts.SupportData.CUDTypeOfDocumentItemResponseMessage();
+                result.CreatedEntities = TransformEntityListToDataContractList<global::AlneDex.Services.Community.Contracts.SupportData.TypeOfDocumentItemDataContract, global::AlneDex.Entities.Community.SupportData.TypeOfDocumentItem>(source.CreatedEntities, Transform);
+                result.UpdatedEntities = TransformEntityListToDataContractList<global::AlneDex.Services.Community.Contracts.SupportData.TypeOfDocumentItemDataContract, global::AlneDex.Entities.Community.SupportData.TypeOfDocumentItem>(source.UpdatedEntities, Transform);
             }
             return result;
         }
@@ -4774,6 +4903,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
             if (source != null)
             {
                 result = new global::AlneDex.Services.Community.Contracts.SupportData.PaymentTermsGetByUniqueIdentifierResponseMessage();
+                result.QueryResult = Transform(source.QueryResult);
             }
             return result;
         }
@@ -4784,6 +4914,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
             if (source != null)
             {
                 result = new global::AlneDex.Services.Community.Contracts.SupportData.TypeOfDocumentItemGetAllResponseMessage();
+                result.QueryResult = TransformEntityListToDataContractList<global::AlneDex.Services.Community.Contracts.SupportData.TypeOfDocumentItemDataContract, global::AlneDex.Entities.Community.SupportData.TypeOfDocumentItem>(source.QueryResult, Transform);
             }
             return result;
         }
@@ -4796,6 +4927,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 result = new global::AlneDex.Entities.Community.SupportData.BusinessTransactions.CUDPaymentModeOptionBusinessTransactionInput();
                 result.EntitiesToCreate = TransformDataContractListToCustomList<global::AlneDex.Entities.Community.SupportData.PaymentModeOption, global::AlneDex.Services.Community.Contracts.SupportData.PaymentModeOptionCreateDataContract>(source.EntitiesToCreate, Transform);
                 result.EntitiesToUpdate = TransformDataContractListToCustomList<global::AlneDex.Entities.Community.SupportData.PaymentModeOption, global::AlneDex.Services.Community.Contracts.SupportData.PaymentModeOptionUpdateDataContract>(source.EntitiesToUpdate, Transform);
+                result.EntitiesToDelete = Transform(source.EntitiesToDelete);
             }
             return result;
         }
@@ -4842,6 +4974,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 result = new global::AlneDex.Entities.Community.SupportData.BusinessTransactions.CUDFiduciaryEntityListBusinessTransactionInput();
                 result.EntitiesToCreate = TransformDataContractListToCustomList<global::AlneDex.Entities.Community.SupportData.FiduciaryEntityList, global::AlneDex.Services.Community.Contracts.SupportData.FiduciaryEntityListCreateDataContract>(source.EntitiesToCreate, Transform);
                 result.EntitiesToUpdate = TransformDataContractListToCustomList<global::AlneDex.Entities.Community.SupportData.FiduciaryEntityList, global::AlneDex.Services.Community.Contracts.SupportData.FiduciaryEntityListUpdateDataContract>(source.EntitiesToUpdate, Transform);
+                result.EntitiesToDelete = Transform(source.EntitiesToDelete);
             }
             return result;
         }
@@ -4942,6 +5075,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
             if (source != null)
             {
                 result = new global::AlneDex.Services.Community.Contracts.SupportData.GetAllCompanyBranchItemsByUniqueIdentifierResponseMessage();
+                result.QueryResult = TransformEntityListToDataContractList<global::AlneDex.Services.Community.Contracts.SupportData.CompanyBranchItemDataContract, global::AlneDex.Entities.Community.SupportData.CompanyBranchItem>(source.QueryResult, Transform);
             }
             return result;
         }
@@ -5008,6 +5142,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
             if (source != null)
             {
                 result = new global::AlneDex.Services.Community.Contracts.SupportData.ScopeOfInfluenceListGetAllResponseMessage();
+                result.QueryResult = TransformEntityListToDataContractList<global::AlneDex.Services.Community.Contracts.SupportData.ScopeOfInfluenceListDataContract, global::AlneDex.Entities.Community.SupportData.ScopeOfInfluenceList>(source.QueryResult, Transform);
             }
             return result;
         }
@@ -5020,6 +5155,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 result = new global::AlneDex.Entities.Community.SupportData.BusinessTransactions.CUDClarificationQuestionTypeListBusinessTransactionInput();
                 result.EntitiesToCreate = TransformDataContractListToCustomList<global::AlneDex.Entities.Community.SupportData.ClarificationQuestionTypeList, global::AlneDex.Services.Community.Contracts.SupportData.ClarificationQuestionTypeListCreateDataContract>(source.EntitiesToCreate, Transform);
                 result.EntitiesToUpdate = TransformDataContractListToCustomList<global::AlneDex.Entities.Community.SupportData.ClarificationQuestionTypeList, global::AlneDex.Services.Community.Contracts.SupportData.ClarificationQuestionTypeListUpdateDataContract>(source.EntitiesToUpdate, Transform);
+                result.EntitiesToDelete = Transform(source.EntitiesToDelete);
             }
             return result;
         }
@@ -5077,6 +5213,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
             if (source != null)
             {
                 result = new global::AlneDex.Services.Community.Contracts.SupportData.ScopeOfInfluenceListGetByUniqueIdentifierResponseMessage();
+                result.QueryResult = Transform(source.QueryResult);
             }
             return result;
         }
@@ -5149,6 +5286,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 result.ExtraFolders = TransformEntityListToDataContractList<global::Fenlalio.CommonLibrary.Services.Contracts.Common.FolderDataContract, global::Fenlalio.CommonLibrary.Entities.Common.Folder>(source.ExtraFolders, Transform);
                 result.CustomQueryResult = TransformEntityListToDataContractList<global::Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.QueryResultRowDataContract, global::Fenlalio.CommonLibrary.Entities.Querybuilder.QueryResultRow>(source.CustomQueryResult, Transform);
                 result.CustomQueryColumns = TransformEntityListToDataContractList<global::Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.QueryResultColumnDataContract, global::Fenlalio.CommonLibrary.Entities.Querybuilder.QueryResultColumn>(source.CustomQueryColumns, Transform);
+                result.DocumentsTypeClasssSelected = Transform(source.DocumentsTypeClasssSelected);
             }
             return result;
         }
@@ -5194,6 +5332,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 result = new global::AlneDex.Entities.Community.SupportData.BusinessTransactions.CUDDeliveryConditionsBusinessTransactionInput();
                 result.EntitiesToCreate = TransformDataContractListToCustomList<global::AlneDex.Entities.Community.SupportData.DeliveryConditions, global::AlneDex.Services.Community.Contracts.SupportData.DeliveryConditionsCreateDataContract>(source.EntitiesToCreate, Transform);
                 result.EntitiesToUpdate = TransformDataContractListToCustomList<global::AlneDex.Entities.Community.SupportData.DeliveryConditions, global::AlneDex.Services.Community.Contracts.SupportData.DeliveryConditionsUpdateDataContract>(source.EntitiesToUpdate, Transform);
+                result.EntitiesToDelete = Transform(source.EntitiesToDelete);
             }
             return result;
         }
@@ -5272,6 +5411,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
             if (source != null)
             {
                 result = new global::AlneDex.Services.Community.Contracts.SupportData.TypeOfContractListGetAllResponseMessage();
+                result.QueryResult = TransformEntityListToDataContractList<global::AlneDex.Services.Community.Contracts.SupportData.TypeOfContractListDataContract, global::AlneDex.Entities.Community.SupportData.TypeOfContractList>(source.QueryResult, Transform);
             }
             return result;
         }
@@ -5324,6 +5464,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 result.TypeContractParents = TransformEntityListToDataContractList<global::AlneDex.Services.Community.Contracts.SupportData.TypeOfContractItemDataContract, global::AlneDex.Entities.Community.SupportData.TypeOfContractItem>(source.TypeContractParents, Transform);
                 result.SupportDataType = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::AlneDex.Services.Community.Contracts.SupportData.SupportDataTypeDataContract>(source.SupportDataType);
                 result.SelectedLanguage = source.SelectedLanguage;
+                result.ActivationStates = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(source.ActivationStates);
             }
             return result;
         }
@@ -5336,6 +5477,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 result = new global::AlneDex.Entities.Community.SupportData.BusinessTransactions.CUDBaseCompanyTypeItemBusinessTransactionInput();
                 result.EntitiesToCreate = TransformDataContractListToCustomList<global::AlneDex.Entities.Community.SupportData.BaseCompanyTypeItem, global::AlneDex.Services.Community.Contracts.SupportData.BaseCompanyTypeItemCreateDataContract>(source.EntitiesToCreate, Transform);
                 result.EntitiesToUpdate = TransformDataContractListToCustomList<global::AlneDex.Entities.Community.SupportData.BaseCompanyTypeItem, global::AlneDex.Services.Community.Contracts.SupportData.BaseCompanyTypeItemUpdateDataContract>(source.EntitiesToUpdate, Transform);
+                result.EntitiesToDelete = Transform(source.EntitiesToDelete);
             }
             return result;
         }
@@ -5346,6 +5488,8 @@ namespace AlneDex.Services.Community.Implementation.SupportData
             if (source != null)
             {
                 result = new global::AlneDex.Services.Community.Contracts.SupportData.CUDBaseCompanyTypeItemResponseMessage();
+                result.CreatedEntities = TransformEntityListToDataContractList<global::AlneDex.Services.Community.Contracts.SupportData.BaseCompanyTypeItemDataContract, global::AlneDex.Entities.Community.SupportData.BaseCompanyTypeItem>(source.CreatedEntities, Transform);
+                result.UpdatedEntities = TransformEntityListToDataContractList<global::AlneDex.Services.Community.Contracts.SupportData.BaseCompanyTypeItemDataContract, global::AlneDex.Entities.Community.SupportData.BaseCompanyTypeItem>(source.UpdatedEntities, Transform);
             }
             return result;
         }
@@ -5457,6 +5601,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
             if (source != null)
             {
                 result = new global::AlneDex.Services.Community.Contracts.SupportData.FrameworkAgreementPointListGetByIdResponseMessage();
+                result.QueryResult = Transform(source.QueryResult);
             }
             return result;
         }
@@ -5469,6 +5614,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 result = new global::AlneDex.Entities.Community.SupportData.BusinessTransactions.CUDBaseAnnouncementTypeItemBusinessTransactionInput();
                 result.EntitiesToCreate = TransformDataContractListToCustomList<global::AlneDex.Entities.Community.SupportData.BaseAnnouncementTypeItem, global::AlneDex.Services.Community.Contracts.SupportData.BaseAnnouncementTypeItemCreateDataContract>(source.EntitiesToCreate, Transform);
                 result.EntitiesToUpdate = TransformDataContractListToCustomList<global::AlneDex.Entities.Community.SupportData.BaseAnnouncementTypeItem, global::AlneDex.Services.Community.Contracts.SupportData.BaseAnnouncementTypeItemUpdateDataContract>(source.EntitiesToUpdate, Transform);
+                result.EntitiesToDelete = Transform(source.EntitiesToDelete);
             }
             return result;
         }
@@ -5629,6 +5775,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 result.InternalUID = source.InternalUID;
                 result.AuditFields = source.AuditFields;
                 result.VersionNumber = source.VersionNumber;
+                result.Id = source.Id;
                 SetAuditFieldsInDataContract(source, result);
             }
             return result;
@@ -5817,6 +5964,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 result.OrderParam = source.OrderParam.HasValue ? global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::AlneDex.Entities.Community.SupportData.DocumentsTypeClassSearchOrderParamEnum>(source.OrderParam.Value) : (global::AlneDex.Entities.Community.SupportData.DocumentsTypeClassSearchOrderParamEnum?)null;
                 result.StartIdx = source.StartIdx;
                 result.EndIdx = source.EndIdx;
+                result.AllWords2Search = source.AllWords2Search;
             }
             return result;
         }
@@ -5843,6 +5991,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 result.StartIdx = source.StartIdx;
                 result.EndIdx = source.EndIdx;
                 result.OrderParam = source.OrderParam.HasValue ? global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::AlneDex.Services.Community.Contracts.SupportData.DocumentsTypeClassSearchOrderParamDataContract>(source.OrderParam.Value) : (global::AlneDex.Services.Community.Contracts.SupportData.DocumentsTypeClassSearchOrderParamDataContract?)null;
+                result.AllWords2Search = source.AllWords2Search;
             }
             return result;
         }
@@ -5946,6 +6095,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 result.Id = source.Id;
                 result.VersionNumber = source.VersionNumber;
                 result.InternalUID = source.InternalUID;
+                result.AuditFields = source.AuditFields;
                 if (source.Id > 0) result.MarkOld();
             }
             return result;
@@ -5969,6 +6119,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 result.Id = source.Id;
                 result.VersionNumber = source.VersionNumber;
                 result.InternalUID = source.InternalUID;
+                result.AuditFields = source.AuditFields;
                 if (source.Id > 0) result.MarkOld();
             }
             return result;
@@ -6014,6 +6165,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 result.Id = source.Id;
                 result.VersionNumber = source.VersionNumber;
                 result.InternalUID = source.InternalUID;
+                result.AuditFields = source.AuditFields;
                 if (source.Id > 0) result.MarkOld();
             }
             return result;
@@ -6035,6 +6187,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 result.Id = source.Id;
                 result.VersionNumber = source.VersionNumber;
                 result.InternalUID = source.InternalUID;
+                result.AuditFields = source.AuditFields;
                 if (source.Id > 0) result.MarkOld();
             }
             return result;
@@ -6058,6 +6211,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 result.Id = source.Id;
                 result.VersionNumber = source.VersionNumber;
                 result.InternalUID = source.InternalUID;
+                result.AuditFields = source.AuditFields;
                 if (source.Id > 0) result.MarkOld();
             }
             return result;
@@ -6081,6 +6235,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 result.Id = source.Id;
                 result.VersionNumber = source.VersionNumber;
                 result.InternalUID = source.InternalUID;
+                result.AuditFields = source.AuditFields;
                 if (source.Id > 0) result.MarkOld();
             }
             return result;
@@ -6163,6 +6318,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 result.Id = source.Id;
                 result.VersionNumber = source.VersionNumber;
                 result.InternalUID = source.InternalUID;
+                result.AuditFields = source.AuditFields;
                 if (source.Id > 0) result.MarkOld();
             }
             return result;
@@ -6186,6 +6342,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 result.Id = source.Id;
                 result.VersionNumber = source.VersionNumber;
                 result.InternalUID = source.InternalUID;
+                result.AuditFields = source.AuditFields;
                 if (source.Id > 0) result.MarkOld();
             }
             return result;
@@ -6244,6 +6401,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 result.Id = source.Id;
                 result.VersionNumber = source.VersionNumber;
                 result.InternalUID = source.InternalUID;
+                result.AuditFields = source.AuditFields;
                 if (source.Id > 0) result.MarkOld();
             }
             return result;
@@ -6267,6 +6425,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 result.Id = source.Id;
                 result.VersionNumber = source.VersionNumber;
                 result.InternalUID = source.InternalUID;
+                result.AuditFields = source.AuditFields;
                 if (source.Id > 0) result.MarkOld();
             }
             return result;
@@ -6315,6 +6474,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 result.Id = source.Id;
                 result.VersionNumber = source.VersionNumber;
                 result.InternalUID = source.InternalUID;
+                result.AuditFields = source.AuditFields;
                 if (source.Id > 0) result.MarkOld();
             }
             return result;
@@ -6351,6 +6511,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 result.Id = source.Id;
                 result.VersionNumber = source.VersionNumber;
                 result.InternalUID = source.InternalUID;
+                result.AuditFields = source.AuditFields;
                 if (source.Id > 0) result.MarkOld();
             }
             return result;
@@ -6376,6 +6537,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 result.Id = source.Id;
                 result.VersionNumber = source.VersionNumber;
                 result.InternalUID = source.InternalUID;
+                result.AuditFields = source.AuditFields;
                 if (source.Id > 0) result.MarkOld();
             }
             return result;

@@ -151,6 +151,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 result.VersionNumber = source.VersionNumber;
                 result.InternalUID = source.InternalUID;
                 result.AuditFields = source.AuditFields;
+                result.PPCatalogsIds = global::Fenlalio.CommonLibrary.SOA.SOAAdapter.Transform(source.PPCatalogsIds);
                 SetAuditFieldsInDataContract(source, result);
             }
             return result;

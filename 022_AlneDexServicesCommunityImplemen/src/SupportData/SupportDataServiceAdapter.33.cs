@@ -65,6 +65,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
             if (source != null)
             {
                 result = new global::AlneDex.Services.Community.Contracts.SupportData.BaseCompanyTypeItemGetAllResponseMessage();
+                result.QueryResult = TransformEntityListToDataContractList<global::AlneDex.Services.Community.Contracts.SupportData.BaseCompanyTypeItemDataContract, global::AlneDex.Entities.Community.SupportData.BaseCompanyTypeItem>(source.QueryResult, Transform);
             }
             return result;
         }
@@ -109,6 +110,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
             if (source != null)
             {
                 result = new global::AlneDex.Services.Community.Contracts.SupportData.BaseContractTypeItemGetAllResponseMessage();
+                result.QueryResult = TransformEntityListToDataContractList<global::AlneDex.Services.Community.Contracts.SupportData.BaseContractTypeItemDataContract, global::AlneDex.Entities.Community.SupportData.BaseContractTypeItem>(source.QueryResult, Transform);
             }
             return result;
         }
@@ -201,6 +203,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 result = new global::AlneDex.Entities.Community.SupportData.BusinessTransactions.CUDBaseContractTypeItemBusinessTransactionInput();
                 result.EntitiesToCreate = TransformDataContractListToCustomList<global::AlneDex.Entities.Community.SupportData.BaseContractTypeItem, global::AlneDex.Services.Community.Contracts.SupportData.BaseContractTypeItemCreateDataContract>(source.EntitiesToCreate, Transform);
                 result.EntitiesToUpdate = TransformDataContractListToCustomList<global::AlneDex.Entities.Community.SupportData.BaseContractTypeItem, global::AlneDex.Services.Community.Contracts.SupportData.BaseContractTypeItemUpdateDataContract>(source.EntitiesToUpdate, Transform);
+                result.EntitiesToDelete = Transform(source.EntitiesToDelete);
             }
             return result;
         }
@@ -211,6 +214,8 @@ namespace AlneDex.Services.Community.Implementation.SupportData
             if (source != null)
             {
                 result = new global::AlneDex.Services.Community.Contracts.SupportData.CUDBaseContractTypeItemResponseMessage();
+                result.CreatedEntities = TransformEntityListToDataContractList<global::AlneDex.Services.Community.Contracts.SupportData.BaseContractTypeItemDataContract, global::AlneDex.Entities.Community.SupportData.BaseContractTypeItem>(source.CreatedEntities, Transform);
+                result.UpdatedEntities = TransformEntityListToDataContractList<global::AlneDex.Services.Community.Contracts.SupportData.BaseContractTypeItemDataContract, global::AlneDex.Entities.Community.SupportData.BaseContractTypeItem>(source.UpdatedEntities, Transform);
             }
             return result;
         }
@@ -223,6 +228,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 result = new global::AlneDex.Entities.Community.SupportData.BusinessTransactions.CUDBaseContractTypeListBusinessTransactionInput();
                 result.EntitiesToCreate = TransformDataContractListToCustomList<global::AlneDex.Entities.Community.SupportData.BaseContractTypeList, global::AlneDex.Services.Community.Contracts.SupportData.BaseContractTypeListCreateDataContract>(source.EntitiesToCreate, Transform);
                 result.EntitiesToUpdate = TransformDataContractListToCustomList<global::AlneDex.Entities.Community.SupportData.BaseContractTypeList, global::AlneDex.Services.Community.Contracts.SupportData.BaseContractTypeListUpdateDataContract>(source.EntitiesToUpdate, Transform);
+                result.EntitiesToDelete = Transform(source.EntitiesToDelete);
             }
             return result;
         }
@@ -247,6 +253,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 result = new global::AlneDex.Entities.Community.SupportData.BusinessTransactions.CUDBaseLegalFrameworkItemBusinessTransactionInput();
                 result.EntitiesToCreate = TransformDataContractListToCustomList<global::AlneDex.Entities.Community.SupportData.BaseLegalFrameworkItem, global::AlneDex.Services.Community.Contracts.SupportData.BaseLegalFrameworkItemCreateDataContract>(source.EntitiesToCreate, Transform);
                 result.EntitiesToUpdate = TransformDataContractListToCustomList<global::AlneDex.Entities.Community.SupportData.BaseLegalFrameworkItem, global::AlneDex.Services.Community.Contracts.SupportData.BaseLegalFrameworkItemUpdateDataContract>(source.EntitiesToUpdate, Transform);
+                result.EntitiesToDelete = Transform(source.EntitiesToDelete);
             }
             return result;
         }
@@ -271,6 +278,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 result = new global::AlneDex.Entities.Community.SupportData.BusinessTransactions.CUDBaseLegalFrameworkListBusinessTransactionInput();
                 result.EntitiesToCreate = TransformDataContractListToCustomList<global::AlneDex.Entities.Community.SupportData.BaseLegalFrameworkList, global::AlneDex.Services.Community.Contracts.SupportData.BaseLegalFrameworkListCreateDataContract>(source.EntitiesToCreate, Transform);
                 result.EntitiesToUpdate = TransformDataContractListToCustomList<global::AlneDex.Entities.Community.SupportData.BaseLegalFrameworkList, global::AlneDex.Services.Community.Contracts.SupportData.BaseLegalFrameworkListUpdateDataContract>(source.EntitiesToUpdate, Transform);
+                result.EntitiesToDelete = Transform(source.EntitiesToDelete);
             }
             return result;
         }
@@ -319,6 +327,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 result = new global::AlneDex.Entities.Community.SupportData.BusinessTransactions.CUDClarificationQuestionTypeBusinessTransactionInput();
                 result.EntitiesToCreate = TransformDataContractListToCustomList<global::AlneDex.Entities.Community.SupportData.ClarificationQuestionType, global::AlneDex.Services.Community.Contracts.SupportData.ClarificationQuestionTypeCreateDataContract>(source.EntitiesToCreate, Transform);
                 result.EntitiesToUpdate = TransformDataContractListToCustomList<global::AlneDex.Entities.Community.SupportData.ClarificationQuestionType, global::AlneDex.Services.Community.Contracts.SupportData.ClarificationQuestionTypeUpdateDataContract>(source.EntitiesToUpdate, Transform);
+                result.EntitiesToDelete = Transform(source.EntitiesToDelete);
             }
             return result;
         }
@@ -343,6 +352,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 result = new global::AlneDex.Entities.Community.SupportData.BusinessTransactions.CUDCommercialAgreementItemBusinessTransactionInput();
                 result.EntitiesToCreate = TransformDataContractListToCustomList<global::AlneDex.Entities.Community.SupportData.CommercialAgreementItem, global::AlneDex.Services.Community.Contracts.SupportData.CommercialAgreementItemCreateDataContract>(source.EntitiesToCreate, Transform);
                 result.EntitiesToUpdate = TransformDataContractListToCustomList<global::AlneDex.Entities.Community.SupportData.CommercialAgreementItem, global::AlneDex.Services.Community.Contracts.SupportData.CommercialAgreementItemUpdateDataContract>(source.EntitiesToUpdate, Transform);
+                result.EntitiesToDelete = Transform(source.EntitiesToDelete);
             }
             return result;
         }
@@ -367,6 +377,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 result = new global::AlneDex.Entities.Community.SupportData.BusinessTransactions.CUDCommercialAgreementListBusinessTransactionInput();
                 result.EntitiesToCreate = TransformDataContractListToCustomList<global::AlneDex.Entities.Community.SupportData.CommercialAgreementList, global::AlneDex.Services.Community.Contracts.SupportData.CommercialAgreementListCreateDataContract>(source.EntitiesToCreate, Transform);
                 result.EntitiesToUpdate = TransformDataContractListToCustomList<global::AlneDex.Entities.Community.SupportData.CommercialAgreementList, global::AlneDex.Services.Community.Contracts.SupportData.CommercialAgreementListUpdateDataContract>(source.EntitiesToUpdate, Transform);
+                result.EntitiesToDelete = Transform(source.EntitiesToDelete);
             }
             return result;
         }
@@ -377,6 +388,8 @@ namespace AlneDex.Services.Community.Implementation.SupportData
             if (source != null)
             {
                 result = new global::AlneDex.Services.Community.Contracts.SupportData.CUDCommercialAgreementListResponseMessage();
+                result.CreatedEntities = TransformEntityListToDataContractList<global::AlneDex.Services.Community.Contracts.SupportData.CommercialAgreementListDataContract, global::AlneDex.Entities.Community.SupportData.CommercialAgreementList>(source.CreatedEntities, Transform);
+                result.UpdatedEntities = TransformEntityListToDataContractList<global::AlneDex.Services.Community.Contracts.SupportData.CommercialAgreementListDataContract, global::AlneDex.Entities.Community.SupportData.CommercialAgreementList>(source.UpdatedEntities, Transform);
             }
             return result;
         }
@@ -389,6 +402,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 result = new global::AlneDex.Entities.Community.SupportData.BusinessTransactions.CUDCompanySectorItemBusinessTransactionInput();
                 result.EntitiesToCreate = TransformDataContractListToCustomList<global::AlneDex.Entities.Community.SupportData.CompanySectorItem, global::AlneDex.Services.Community.Contracts.SupportData.CompanySectorItemCreateDataContract>(source.EntitiesToCreate, Transform);
                 result.EntitiesToUpdate = TransformDataContractListToCustomList<global::AlneDex.Entities.Community.SupportData.CompanySectorItem, global::AlneDex.Services.Community.Contracts.SupportData.CompanySectorItemUpdateDataContract>(source.EntitiesToUpdate, Transform);
+                result.EntitiesToDelete = Transform(source.EntitiesToDelete);
             }
             return result;
         }
@@ -413,6 +427,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 result = new global::AlneDex.Entities.Community.SupportData.BusinessTransactions.CUDDocClassificationListBusinessTransactionInput();
                 result.EntitiesToCreate = TransformDataContractListToCustomList<global::AlneDex.Entities.Community.SupportData.DocClassificationList, global::AlneDex.Services.Community.Contracts.SupportData.DocClassificationListCreateDataContract>(source.EntitiesToCreate, Transform);
                 result.EntitiesToUpdate = TransformDataContractListToCustomList<global::AlneDex.Entities.Community.SupportData.DocClassificationList, global::AlneDex.Services.Community.Contracts.SupportData.DocClassificationListUpdateDataContract>(source.EntitiesToUpdate, Transform);
+                result.EntitiesToDelete = Transform(source.EntitiesToDelete);
             }
             return result;
         }
@@ -437,6 +452,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 result = new global::AlneDex.Entities.Community.SupportData.BusinessTransactions.CUDDocumentsTypeClassBusinessTransactionInput();
                 result.EntitiesToCreate = TransformDataContractListToCustomList<global::AlneDex.Entities.Community.SupportData.DocumentsTypeClass, global::AlneDex.Services.Community.Contracts.SupportData.DocumentsTypeClassCreateDataContract>(source.EntitiesToCreate, Transform);
                 result.EntitiesToUpdate = TransformDataContractListToCustomList<global::AlneDex.Entities.Community.SupportData.DocumentsTypeClass, global::AlneDex.Services.Community.Contracts.SupportData.DocumentsTypeClassUpdateDataContract>(source.EntitiesToUpdate, Transform);
+                result.EntitiesToDelete = Transform(source.EntitiesToDelete);
             }
             return result;
         }
@@ -447,6 +463,8 @@ namespace AlneDex.Services.Community.Implementation.SupportData
             if (source != null)
             {
                 result = new global::AlneDex.Services.Community.Contracts.SupportData.CUDDocumentsTypeClassResponseMessage();
+                result.CreatedEntities = TransformEntityListToDataContractList<global::AlneDex.Services.Community.Contracts.SupportData.DocumentsTypeClassDataContract, global::AlneDex.Entities.Community.SupportData.DocumentsTypeClass>(source.CreatedEntities, Transform);
+                result.UpdatedEntities = TransformEntityListToDataContractList<global::AlneDex.Services.Community.Contracts.SupportData.DocumentsTypeClassDataContract, global::AlneDex.Entities.Community.SupportData.DocumentsTypeClass>(source.UpdatedEntities, Transform);
             }
             return result;
         }
@@ -459,6 +477,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 result = new global::AlneDex.Entities.Community.SupportData.BusinessTransactions.CUDFrameworkAgreementPointListBusinessTransactionInput();
                 result.EntitiesToCreate = TransformDataContractListToCustomList<global::AlneDex.Entities.Community.SupportData.FrameworkAgreementPointList, global::AlneDex.Services.Community.Contracts.SupportData.FrameworkAgreementPointListCreateDataContract>(source.EntitiesToCreate, Transform);
                 result.EntitiesToUpdate = TransformDataContractListToCustomList<global::AlneDex.Entities.Community.SupportData.FrameworkAgreementPointList, global::AlneDex.Services.Community.Contracts.SupportData.FrameworkAgreementPointListUpdateDataContract>(source.EntitiesToUpdate, Transform);
+                result.EntitiesToDelete = Transform(source.EntitiesToDelete);
             }
             return result;
         }
@@ -483,6 +502,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 result = new global::AlneDex.Entities.Community.SupportData.BusinessTransactions.CUDLegalFrameworkListBusinessTransactionInput();
                 result.EntitiesToCreate = TransformDataContractListToCustomList<global::AlneDex.Entities.Community.SupportData.LegalFrameworkList, global::AlneDex.Services.Community.Contracts.SupportData.LegalFrameworkListCreateDataContract>(source.EntitiesToCreate, Transform);
                 result.EntitiesToUpdate = TransformDataContractListToCustomList<global::AlneDex.Entities.Community.SupportData.LegalFrameworkList, global::AlneDex.Services.Community.Contracts.SupportData.LegalFrameworkListUpdateDataContract>(source.EntitiesToUpdate, Transform);
+                result.EntitiesToDelete = Transform(source.EntitiesToDelete);
             }
             return result;
         }
@@ -507,6 +527,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 result = new global::AlneDex.Entities.Community.SupportData.BusinessTransactions.CUDPaymentModesBusinessTransactionInput();
                 result.EntitiesToCreate = TransformDataContractListToCustomList<global::AlneDex.Entities.Community.SupportData.PaymentModes, global::AlneDex.Services.Community.Contracts.SupportData.PaymentModesCreateDataContract>(source.EntitiesToCreate, Transform);
                 result.EntitiesToUpdate = TransformDataContractListToCustomList<global::AlneDex.Entities.Community.SupportData.PaymentModes, global::AlneDex.Services.Community.Contracts.SupportData.PaymentModesUpdateDataContract>(source.EntitiesToUpdate, Transform);
+                result.EntitiesToDelete = Transform(source.EntitiesToDelete);
             }
             return result;
         }
@@ -531,6 +552,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 result = new global::AlneDex.Entities.Community.SupportData.BusinessTransactions.CUDPaymentTermsBusinessTransactionInput();
                 result.EntitiesToCreate = TransformDataContractListToCustomList<global::AlneDex.Entities.Community.SupportData.PaymentTerms, global::AlneDex.Services.Community.Contracts.SupportData.PaymentTermsCreateDataContract>(source.EntitiesToCreate, Transform);
                 result.EntitiesToUpdate = TransformDataContractListToCustomList<global::AlneDex.Entities.Community.SupportData.PaymentTerms, global::AlneDex.Services.Community.Contracts.SupportData.PaymentTermsUpdateDataContract>(source.EntitiesToUpdate, Transform);
+                result.EntitiesToDelete = Transform(source.EntitiesToDelete);
             }
             return result;
         }
@@ -541,6 +563,8 @@ namespace AlneDex.Services.Community.Implementation.SupportData
             if (source != null)
             {
                 result = new global::AlneDex.Services.Community.Contracts.SupportData.CUDPaymentTermsResponseMessage();
+                result.CreatedEntities = TransformEntityListToDataContractList<global::AlneDex.Services.Community.Contracts.SupportData.PaymentTermsDataContract, global::AlneDex.Entities.Community.SupportData.PaymentTerms>(source.CreatedEntities, Transform);
+                result.UpdatedEntities = TransformEntityListToDataContractList<global::AlneDex.Services.Community.Contracts.SupportData.PaymentTermsDataContract, global::AlneDex.Entities.Community.SupportData.PaymentTerms>(source.UpdatedEntities, Transform);
             }
             return result;
         }
@@ -553,6 +577,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 result = new global::AlneDex.Entities.Community.SupportData.BusinessTransactions.CUDScopeOfInfluenceListBusinessTransactionInput();
                 result.EntitiesToCreate = TransformDataContractListToCustomList<global::AlneDex.Entities.Community.SupportData.ScopeOfInfluenceList, global::AlneDex.Services.Community.Contracts.SupportData.ScopeOfInfluenceListCreateDataContract>(source.EntitiesToCreate, Transform);
                 result.EntitiesToUpdate = TransformDataContractListToCustomList<global::AlneDex.Entities.Community.SupportData.ScopeOfInfluenceList, global::AlneDex.Services.Community.Contracts.SupportData.ScopeOfInfluenceListUpdateDataContract>(source.EntitiesToUpdate, Transform);
+                result.EntitiesToDelete = Transform(source.EntitiesToDelete);
             }
             return result;
         }
@@ -563,6 +588,8 @@ namespace AlneDex.Services.Community.Implementation.SupportData
             if (source != null)
             {
                 result = new global::AlneDex.Services.Community.Contracts.SupportData.CUDScopeOfInfluenceListResponseMessage();
+                result.CreatedEntities = TransformEntityListToDataContractList<global::AlneDex.Services.Community.Contracts.SupportData.ScopeOfInfluenceListDataContract, global::AlneDex.Entities.Community.SupportData.ScopeOfInfluenceList>(source.CreatedEntities, Transform);
+                result.UpdatedEntities = TransformEntityListToDataContractList<global::AlneDex.Services.Community.Contracts.SupportData.ScopeOfInfluenceListDataContract, global::AlneDex.Entities.Community.SupportData.ScopeOfInfluenceList>(source.UpdatedEntities, Transform);
             }
             return result;
         }
@@ -575,6 +602,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 result = new global::AlneDex.Entities.Community.SupportData.BusinessTransactions.CUDSpecificLegalFrameworkListBusinessTransactionInput();
                 result.EntitiesToCreate = TransformDataContractListToCustomList<global::AlneDex.Entities.Community.SupportData.SpecificLegalFrameworkList, global::AlneDex.Services.Community.Contracts.SupportData.SpecificLegalFrameworkListCreateDataContract>(source.EntitiesToCreate, Transform);
                 result.EntitiesToUpdate = TransformDataContractListToCustomList<global::AlneDex.Entities.Community.SupportData.SpecificLegalFrameworkList, global::AlneDex.Services.Community.Contracts.SupportData.SpecificLegalFrameworkListUpdateDataContract>(source.EntitiesToUpdate, Transform);
+                result.EntitiesToDelete = Transform(source.EntitiesToDelete);
             }
             return result;
         }
@@ -587,6 +615,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 result = new global::AlneDex.Entities.Community.SupportData.BusinessTransactions.CUDSubProcedureTypeItemBusinessTransactionInput();
                 result.EntitiesToCreate = TransformDataContractListToCustomList<global::AlneDex.Entities.Community.SupportData.SubProcedureTypeItem, global::AlneDex.Services.Community.Contracts.SupportData.SubProcedureTypeItemCreateDataContract>(source.EntitiesToCreate, Transform);
                 result.EntitiesToUpdate = TransformDataContractListToCustomList<global::AlneDex.Entities.Community.SupportData.SubProcedureTypeItem, global::AlneDex.Services.Community.Contracts.SupportData.SubProcedureTypeItemUpdateDataContract>(source.EntitiesToUpdate, Transform);
+                result.EntitiesToDelete = Transform(source.EntitiesToDelete);
             }
             return result;
         }
@@ -611,6 +640,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 result = new global::AlneDex.Entities.Community.SupportData.BusinessTransactions.CUDSubProcedureTypeListBusinessTransactionInput();
                 result.EntitiesToCreate = TransformDataContractListToCustomList<global::AlneDex.Entities.Community.SupportData.SubProcedureTypeList, global::AlneDex.Services.Community.Contracts.SupportData.SubProcedureTypeListCreateDataContract>(source.EntitiesToCreate, Transform);
                 result.EntitiesToUpdate = TransformDataContractListToCustomList<global::AlneDex.Entities.Community.SupportData.SubProcedureTypeList, global::AlneDex.Services.Community.Contracts.SupportData.SubProcedureTypeListUpdateDataContract>(source.EntitiesToUpdate, Transform);
+                result.EntitiesToDelete = Transform(source.EntitiesToDelete);
             }
             return result;
         }
@@ -621,6 +651,8 @@ namespace AlneDex.Services.Community.Implementation.SupportData
             if (source != null)
             {
                 result = new global::AlneDex.Services.Community.Contracts.SupportData.CUDSubProcedureTypeListResponseMessage();
+                result.CreatedEntities = TransformEntityListToDataContractList<global::AlneDex.Services.Community.Contracts.SupportData.SubProcedureTypeListDataContract, global::AlneDex.Entities.Community.SupportData.SubProcedureTypeList>(source.CreatedEntities, Transform);
+                result.UpdatedEntities = TransformEntityListToDataContractList<global::AlneDex.Services.Community.Contracts.SupportData.SubProcedureTypeListDataContract, global::AlneDex.Entities.Community.SupportData.SubProcedureTypeList>(source.UpdatedEntities, Transform);
             }
             return result;
         }
@@ -633,6 +665,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 result = new global::AlneDex.Entities.Community.SupportData.BusinessTransactions.CUDTypeOfContractItemBusinessTransactionInput();
                 result.EntitiesToCreate = TransformDataContractListToCustomList<global::AlneDex.Entities.Community.SupportData.TypeOfContractItem, global::AlneDex.Services.Community.Contracts.SupportData.TypeOfContractItemCreateDataContract>(source.EntitiesToCreate, Transform);
                 result.EntitiesToUpdate = TransformDataContractListToCustomList<global::AlneDex.Entities.Community.SupportData.TypeOfContractItem, global::AlneDex.Services.Community.Contracts.SupportData.TypeOfContractItemUpdateDataContract>(source.EntitiesToUpdate, Transform);
+                result.EntitiesToDelete = Transform(source.EntitiesToDelete);
             }
             return result;
         }
@@ -657,6 +690,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 result = new global::AlneDex.Entities.Community.SupportData.BusinessTransactions.CUDTypeOfContractListBusinessTransactionInput();
                 result.EntitiesToCreate = TransformDataContractListToCustomList<global::AlneDex.Entities.Community.SupportData.TypeOfContractList, global::AlneDex.Services.Community.Contracts.SupportData.TypeOfContractListCreateDataContract>(source.EntitiesToCreate, Transform);
                 result.EntitiesToUpdate = TransformDataContractListToCustomList<global::AlneDex.Entities.Community.SupportData.TypeOfContractList, global::AlneDex.Services.Community.Contracts.SupportData.TypeOfContractListUpdateDataContract>(source.EntitiesToUpdate, Transform);
+                result.EntitiesToDelete = Transform(source.EntitiesToDelete);
             }
             return result;
         }
@@ -667,6 +701,8 @@ namespace AlneDex.Services.Community.Implementation.SupportData
             if (source != null)
             {
                 result = new global::AlneDex.Services.Community.Contracts.SupportData.CUDTypeOfContractListResponseMessage();
+                result.CreatedEntities = TransformEntityListToDataContractList<global::AlneDex.Services.Community.Contracts.SupportData.TypeOfContractListDataContract, global::AlneDex.Entities.Community.SupportData.TypeOfContractList>(source.CreatedEntities, Transform);
+                result.UpdatedEntities = TransformEntityListToDataContractList<global::AlneDex.Services.Community.Contracts.SupportData.TypeOfContractListDataContract, global::AlneDex.Entities.Community.SupportData.TypeOfContractList>(source.UpdatedEntities, Transform);
             }
             return result;
         }
@@ -679,6 +715,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 result = new global::AlneDex.Entities.Community.SupportData.BusinessTransactions.CUDTypeOfDocumentsListBusinessTransactionInput();
                 result.EntitiesToCreate = TransformDataContractListToCustomList<global::AlneDex.Entities.Community.SupportData.TypeOfDocumentsList, global::AlneDex.Services.Community.Contracts.SupportData.TypeOfDocumentsListCreateDataContract>(source.EntitiesToCreate, Transform);
                 result.EntitiesToUpdate = TransformDataContractListToCustomList<global::AlneDex.Entities.Community.SupportData.TypeOfDocumentsList, global::AlneDex.Services.Community.Contracts.SupportData.TypeOfDocumentsListUpdateDataContract>(source.EntitiesToUpdate, Transform);
+                result.EntitiesToDelete = Transform(source.EntitiesToDelete);
             }
             return result;
         }
@@ -701,6 +738,8 @@ namespace AlneDex.Services.Community.Implementation.SupportData
             if (source != null)
             {
                 result = new global::AlneDex.Services.Community.Contracts.SupportData.CUDUnitOfMeasurementResponseMessage();
+                result.CreatedEntities = Transform(source.CreatedEntities);
+                result.UpdatedEntities = Transform(source.UpdatedEntities);
             }
             return result;
         }
@@ -799,6 +838,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
             if (source != null)
             {
                 result = new global::AlneDex.Services.Community.Contracts.SupportData.CommercialAgreementListGetAllResponseMessage();
+                result.QueryResult = TransformEntityListToDataContractList<global::AlneDex.Services.Community.Contracts.SupportData.CommercialAgreementListDataContract, global::AlneDex.Entities.Community.SupportData.CommercialAgreementList>(source.QueryResult, Transform);
             }
             return result;
         }
@@ -821,6 +861,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
             if (source != null)
             {
                 result = new global::AlneDex.Services.Community.Contracts.SupportData.CommercialAgreementListGetByIdResponseMessage();
+                result.QueryResult = Transform(source.QueryResult);
             }
             return result;
         }
@@ -843,6 +884,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
             if (source != null)
             {
                 result = new global::AlneDex.Services.Community.Contracts.SupportData.CompanyBranchItemGetByIdResponseMessage();
+                result.QueryResult = Transform(source.QueryResult);
             }
             return result;
         }
@@ -864,6 +906,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
             if (source != null)
             {
                 result = new global::AlneDex.Services.Community.Contracts.SupportData.CompanyBranchListGetAllResponseMessage();
+                result.QueryResult = TransformEntityListToDataContractList<global::AlneDex.Services.Community.Contracts.SupportData.CompanyBranchListDataContract, global::AlneDex.Entities.Community.SupportData.CompanyBranchList>(source.QueryResult, Transform);
             }
             return result;
         }
@@ -886,6 +929,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
             if (source != null)
             {
                 result = new global::AlneDex.Services.Community.Contracts.SupportData.CompanyBranchListGetByUniqueIdentifierResponseMessage();
+                result.QueryResult = Transform(source.QueryResult);
             }
             return result;
         }
@@ -975,6 +1019,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
             if (source != null)
             {
                 result = new global::AlneDex.Services.Community.Contracts.SupportData.DeliveryConditionItemGetAllResponseMessage();
+                result.QueryResult = TransformEntityListToDataContractList<global::AlneDex.Services.Community.Contracts.SupportData.DeliveryConditionItemDataContract, global::AlneDex.Entities.Community.SupportData.DeliveryConditionItem>(source.QueryResult, Transform);
             }
             return result;
         }
@@ -997,6 +1042,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
             if (source != null)
             {
                 result = new global::AlneDex.Services.Community.Contracts.SupportData.DeliveryConditionItemGetByIdResponseMessage();
+                result.QueryResult = Transform(source.QueryResult);
             }
             return result;
         }
@@ -1324,6 +1370,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
             if (source != null)
             {
                 result = new global::AlneDex.Services.Community.Contracts.SupportData.FrameworkAgreementPointItemGetByUniqueIdentifierResponseMessage();
+                result.QueryResult = Transform(source.QueryResult);
             }
             return result;
         }
@@ -1367,6 +1414,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
             if (source != null)
             {
                 result = new global::AlneDex.Services.Community.Contracts.SupportData.GetActiveCommercialAgreementListResponseMessage();
+                result.QueryResult = Transform(source.QueryResult);
             }
             return result;
         }
@@ -1388,6 +1436,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
             if (source != null)
             {
                 result = new global::AlneDex.Services.Community.Contracts.SupportData.GetActiveCompanyBranchListResponseMessage();
+                result.QueryResult = Transform(source.QueryResult);
             }
             return result;
         }
@@ -1475,6 +1524,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
             if (source != null)
             {
                 result = new global::AlneDex.Services.Community.Contracts.SupportData.GetActivePaymentTermsResponseMessage();
+                result.QueryResult = Transform(source.QueryResult);
             }
             return result;
         }
@@ -1496,6 +1546,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
             if (source != null)
             {
                 result = new global::AlneDex.Services.Community.Contracts.SupportData.GetActiveSpecificLegalFrameworkListResponseMessage();
+                result.QueryResult = Transform(source.QueryResult);
             }
             return result;
         }
@@ -1605,6 +1656,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
             if (source != null)
             {
                 result = new global::AlneDex.Services.Community.Contracts.SupportData.GetAllDocClassificationsByOwnerUniqueIDResponseMessage();
+                result.QueryResult = Transform(source.QueryResult);
             }
             return result;
         }
@@ -1649,6 +1701,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
             if (source != null)
             {
                 result = new global::AlneDex.Services.Community.Contracts.SupportData.GetAllFrameworkAgreementPointItemsByUniqueIdentifierResponseMessage();
+                result.QueryResult = TransformEntityListToDataContractList<global::AlneDex.Services.Community.Contracts.SupportData.FrameworkAgreementPointItemDataContract, global::AlneDex.Entities.Community.SupportData.FrameworkAgreementPointItem>(source.QueryResult, Transform);
             }
             return result;
         }
@@ -1818,6 +1871,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
             if (source != null)
             {
                 result = new global::AlneDex.Services.Community.Contracts.SupportData.GetDeliveryConditionItemsResponseMessage();
+                result.Items = TransformEntityListToDataContractList<global::AlneDex.Services.Community.Contracts.SupportData.DeliveryConditionItemDataContract, global::AlneDex.Entities.Community.SupportData.DeliveryConditionItem>(source.Items, Transform);
             }
             return result;
         }
@@ -1861,6 +1915,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
             if (source != null)
             {
                 result = new global::AlneDex.Services.Community.Contracts.SupportData.GetDocumentsTypeClassByCatalogNameResponseMessage();
+                result.QueryResult = TransformEntityListToDataContractList<global::AlneDex.Services.Community.Contracts.SupportData.DocumentsTypeClassDataContract, global::AlneDex.Entities.Community.SupportData.DocumentsTypeClass>(source.QueryResult, Transform);
             }
             return result;
         }
@@ -1918,6 +1973,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
             if (source != null)
             {
                 result = new global::AlneDex.Services.Community.Contracts.SupportData.GetFrameworkAgreementPointItemByExternalIDResponseMessage();
+                result.QueryResult = Transform(source.QueryResult);
             }
             return result;
         }
@@ -1940,6 +1996,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
             if (source != null)
             {
                 result = new global::AlneDex.Services.Community.Contracts.SupportData.GetFrameworkAgreementPointItemByUniqueIdentifierResponseMessage();
+                result.QueryResult = Transform(source.QueryResult);
             }
             return result;
         }
@@ -2085,6 +2142,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
             if (source != null)
             {
                 result = new global::AlneDex.Services.Community.Contracts.SupportData.GetUnitOfMeasurementItemsByUniqueIdentifierResponseMessage();
+                result.QueryResult = Transform(source.QueryResult);
             }
             return result;
         }
@@ -2129,6 +2187,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
             {
                 result = new global::AlneDex.Services.Community.Contracts.SupportData.GetUnitsOfMeasurementForVortalConnectResponseMessage();
                 result.PackUniqueIdentifier = source.PackUniqueIdentifier;
+                result.Units = TransformToSimpleVCAttributeGroup(source.Units);
             }
             return result;
         }
@@ -2171,6 +2230,8 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 result.PageNumber = source.PageNumber;
                 result.StartIndex = source.StartIndex;
                 result.EndIndex = source.EndIndex;
+                result.CurrentDocTypeClass = Transform(source.CurrentDocTypeClass);
+                result.SelectedConditions = Transform(source.SelectedConditions);
             }
             return result;
         }
@@ -2383,6 +2444,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
             if (source != null)
             {
                 result = new global::AlneDex.Services.Community.Contracts.SupportData.PaymentTermsGetAllResponseMessage();
+                result.QueryResult = TransformEntityListToDataContractList<global::AlneDex.Services.Community.Contracts.SupportData.PaymentTermsDataContract, global::AlneDex.Entities.Community.SupportData.PaymentTerms>(source.QueryResult, Transform);
             }
             return result;
         }
@@ -2405,6 +2467,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
             if (source != null)
             {
                 result = new global::AlneDex.Services.Community.Contracts.SupportData.PaymentTermsGetByIdResponseMessage();
+                result.QueryResult = Transform(source.QueryResult);
             }
             return result;
         }
@@ -2518,6 +2581,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
             if (source != null)
             {
                 result = new global::AlneDex.Services.Community.Contracts.SupportData.SubProcedureTypeListGetAllResponseMessage();
+                result.QueryResult = TransformEntityListToDataContractList<global::AlneDex.Services.Community.Contracts.SupportData.SubProcedureTypeListDataContract, global::AlneDex.Entities.Community.SupportData.SubProcedureTypeList>(source.QueryResult, Transform);
             }
             return result;
         }
@@ -2528,6 +2592,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
             if (source != null)
             {
                 result = new global::AlneDex.Services.Community.Contracts.SupportData.SubProcedureTypeListGetByIdResponseMessage();
+                result.QueryResult = Transform(source.QueryResult);
             }
             return result;
         }
@@ -2538,6 +2603,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
             if (source != null)
             {
                 result = new global::AlneDex.Services.Community.Contracts.SupportData.SubProcedureTypeListGetByUniqueIdentifierResponseMessage();
+                result.QueryResult = Transform(source.QueryResult);
             }
             return result;
         }
@@ -2592,6 +2658,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
             if (source != null)
             {
                 result = new global::AlneDex.Services.Community.Contracts.SupportData.TypeOfDocumentItemGetByUniqueIdentifierResponseMessage();
+                result.QueryResult = Transform(source.QueryResult);
             }
             return result;
         }
@@ -2679,6 +2746,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
             if (source != null)
             {
                 result = new global::AlneDex.Services.Community.Contracts.SupportData.UnitOfMeasurementGetByIdResponseMessage();
+                result.QueryResult = Transform(source.QueryResult);
             }
             return result;
         }
@@ -2701,6 +2769,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
             if (source != null)
             {
                 result = new global::AlneDex.Services.Community.Contracts.SupportData.UnitOfMeasurementGetByUniqueIdentifierResponseMessage();
+                result.QueryResult = Transform(source.QueryResult);
             }
             return result;
         }
@@ -2744,6 +2813,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 result.Id = source.Id;
                 result.VersionNumber = source.VersionNumber;
                 result.InternalUID = source.InternalUID;
+                result.AuditFields = source.AuditFields;
                 if (source.Id > 0) result.MarkOld();
             }
             return result;
@@ -2767,6 +2837,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 result.Id = source.Id;
                 result.VersionNumber = source.VersionNumber;
                 result.InternalUID = source.InternalUID;
+                result.AuditFields = source.AuditFields;
                 if (source.Id > 0) result.MarkOld();
             }
             return result;
@@ -2788,6 +2859,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 result.Id = source.Id;
                 result.VersionNumber = source.VersionNumber;
                 result.InternalUID = source.InternalUID;
+                result.AuditFields = source.AuditFields;
                 if (source.Id > 0) result.MarkOld();
             }
             return result;
@@ -2809,6 +2881,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 result.Id = source.Id;
                 result.VersionNumber = source.VersionNumber;
                 result.InternalUID = source.InternalUID;
+                result.AuditFields = source.AuditFields;
                 if (source.Id > 0) result.MarkOld();
             }
             return result;
@@ -2832,6 +2905,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 result.Id = source.Id;
                 result.VersionNumber = source.VersionNumber;
                 result.InternalUID = source.InternalUID;
+                result.AuditFields = source.AuditFields;
                 if (source.Id > 0) result.MarkOld();
             }
             return result;
@@ -2855,6 +2929,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 result.Id = source.Id;
                 result.VersionNumber = source.VersionNumber;
                 result.InternalUID = source.InternalUID;
+                result.AuditFields = source.AuditFields;
                 if (source.Id > 0) result.MarkOld();
             }
             return result;

@@ -19,6 +19,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
             if (source != null)
             {
                 result = new global::AlneDex.Services.Community.Contracts.SupportData.DocClassificationGetByIdResponseMessage();
+                result.QueryResult = Transform(source.QueryResult);
             }
             return result;
         }
@@ -40,6 +41,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
             if (source != null)
             {
                 result = new global::AlneDex.Services.Community.Contracts.SupportData.GetActiveScopeOfInfluenceListResponseMessage();
+                result.QueryResult = Transform(source.QueryResult);
             }
             return result;
         }
@@ -62,6 +64,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
             if (source != null)
             {
                 result = new global::AlneDex.Services.Community.Contracts.SupportData.BaseContractTypeItemGetByIdResponseMessage();
+                result.QueryResult = Transform(source.QueryResult);
             }
             return result;
         }

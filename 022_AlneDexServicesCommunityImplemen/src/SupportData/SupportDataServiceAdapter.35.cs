@@ -10,6 +10,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 result = new global::AlneDex.Entities.Community.SupportData.BusinessTransactions.CUDScopeOfInfluenceItemBusinessTransactionInput();
                 result.EntitiesToCreate = TransformDataContractListToCustomList<global::AlneDex.Entities.Community.SupportData.ScopeOfInfluenceItem, global::AlneDex.Services.Community.Contracts.SupportData.ScopeOfInfluenceItemCreateDataContract>(source.EntitiesToCreate, Transform);
                 result.EntitiesToUpdate = TransformDataContractListToCustomList<global::AlneDex.Entities.Community.SupportData.ScopeOfInfluenceItem, global::AlneDex.Services.Community.Contracts.SupportData.ScopeOfInfluenceItemUpdateDataContract>(source.EntitiesToUpdate, Transform);
+                result.EntitiesToDelete = Transform(source.EntitiesToDelete);
             }
             return result;
         }
@@ -54,6 +55,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 result.Id = source.Id;
                 result.VersionNumber = source.VersionNumber;
                 result.InternalUID = source.InternalUID;
+                result.AuditFields = source.AuditFields;
                 if (source.Id > 0) result.MarkOld();
             }
             return result;
@@ -75,6 +77,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 result.Id = source.Id;
                 result.VersionNumber = source.VersionNumber;
                 result.InternalUID = source.InternalUID;
+                result.AuditFields = source.AuditFields;
                 if (source.Id > 0) result.MarkOld();
             }
             return result;

@@ -293,6 +293,8 @@ namespace AlneDex.Services.Community.Implementation.Tsaproxy
 				r.CreateDateTo = x.CreateDateTo;
 				r.State = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(x.State);
 				r.OrderParam = Transform(x.OrderParam);
+				r.StartIdx = x.StartIdx;
+				r.EndIdx = x.EndIdx;
 			}
 			return r;
 		}
@@ -360,6 +362,9 @@ namespace AlneDex.Services.Community.Implementation.Tsaproxy
 				r.CreateDateTo = x.CreateDateTo;
 				r.State = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(x.State);
 				r.OrderParam = Transform(x.OrderParam);
+				r.AllWords2Search = x.AllWords2Search;
+				r.StartIdx = x.StartIdx;
+				r.EndIdx = x.EndIdx;
 			}
 			return r;
 		}
@@ -476,6 +481,8 @@ namespace AlneDex.Services.Community.Implementation.Tsaproxy
 				r.EventUniqueId = x.EventUniqueId;
 				r.State = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(x.State);
 				r.OrderParam = Transform(x.OrderParam);
+				r.StartIdx = x.StartIdx;
+				r.EndIdx = x.EndIdx;
 			}
 			return r;
 		}
@@ -537,6 +544,9 @@ namespace AlneDex.Services.Community.Implementation.Tsaproxy
 				r.EventUniqueId = x.EventUniqueId;
 				r.State = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(x.State);
 				r.OrderParam = Transform(x.OrderParam);
+				r.AllWords2Search = x.AllWords2Search;
+				r.StartIdx = x.StartIdx;
+				r.EndIdx = x.EndIdx;
 			}
 			return r;
 		}
@@ -602,6 +612,8 @@ namespace AlneDex.Services.Community.Implementation.Tsaproxy
 				r.CreateDateFrom = x.CreateDateFrom;
 				r.CreateDateTo = x.CreateDateTo;
 				r.OrderParam = Transform(x.OrderParam);
+				r.StartIdx = x.StartIdx;
+				r.EndIdx = x.EndIdx;
 			}
 			return r;
 		}
@@ -761,6 +773,9 @@ namespace AlneDex.Services.Community.Implementation.Tsaproxy
 				r.CreateDateTo = x.CreateDateTo;
 				r.State = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(x.State);
 				r.OrderParam = Transform(x.OrderParam);
+				r.StartIdx = x.StartIdx;
+				r.EndIdx = x.EndIdx;
+				r.AllWords2Search = x.AllWords2Search;
 			}
 			return r;
 		}
@@ -882,6 +897,10 @@ namespace AlneDex.Services.Community.Implementation.Tsaproxy
 				r.Id = x.Id;
 				r.Code = x.Code;
 				r.VersionNumber = x.VersionNumber;
+				r.MarketsIds = Fenlalio.CommonLibrary.SOA.SOAAdapter.Transform(x.MarketsIds);
+				r.Marketplaces = AlneDex.Services.Community.Implementation.Administration.AdministrationServiceAdapter.Transform(x.Marketplaces);
+				r.State = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(x.State);
+				r.Type = AlneDex.Services.Community.Implementation.Users.UsersServiceAdapter.Transform(x.Type);
 			}
 			return r;
 		}
@@ -943,6 +962,10 @@ namespace AlneDex.Services.Community.Implementation.Tsaproxy
 				r.Id = x.Id;
 				r.Code = x.Code;
 				r.VersionNumber = x.VersionNumber;
+				r.TechnicalSupportContact = Transform(x.TechnicalSupportContact);
+				r.OperationalSupportContact = Transform(x.OperationalSupportContact);
+				r.Countries = AlneDex.Services.Community.Implementation.Administration.AdministrationServiceAdapter.Transform(x.Countries);
+				r.ActivationState = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(x.ActivationState);
 			}
 			return r;
 		}
@@ -974,6 +997,7 @@ namespace AlneDex.Services.Community.Implementation.Tsaproxy
 				r.Description = x.Description;
 				r.Id = x.Id;
 				r.VersionNumber = x.VersionNumber;
+				r.UniqueIdentifier = x.UniqueIdentifier;
 			}
 			return r;
 		}
@@ -1105,6 +1129,9 @@ namespace AlneDex.Services.Community.Implementation.Tsaproxy
 				r.EventUniqueId = x.EventUniqueId;
 				r.State = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(x.State);
 				r.OrderParam = Transform(x.OrderParam);
+				r.StartIdx = x.StartIdx;
+				r.EndIdx = x.EndIdx;
+				r.AllWords2Search = x.AllWords2Search;
 			}
 			return r;
 		}
@@ -1626,6 +1653,7 @@ namespace AlneDex.Services.Community.Implementation.Tsaproxy
 				r.TSAEvents = SOAAdapter.Transform(x.TSAEvents);
 				r.Id = x.Id;
 				r.VersionNumber = x.VersionNumber;
+				r.AuditFields = x.AuditFields;
 			}
 			return r;
 		}
@@ -1647,6 +1675,7 @@ namespace AlneDex.Services.Community.Implementation.Tsaproxy
 				r.TSAEvents = SOAAdapter.Transform(x.TSAEvents);
 				r.Id = x.Id;
 				r.VersionNumber = x.VersionNumber;
+				r.AuditFields = x.AuditFields;
 			}
 			return r;
 		}
@@ -1736,6 +1765,7 @@ namespace AlneDex.Services.Community.Implementation.Tsaproxy
 				r.TSAEvents = SOAAdapter.Transform(x.TSAEvents);
 				r.Id = x.Id;
 				r.VersionNumber = x.VersionNumber;
+				r.AuditFields = x.AuditFields;
 			}
 			return r;
 		}
@@ -1791,6 +1821,7 @@ namespace AlneDex.Services.Community.Implementation.Tsaproxy
 				r.TSAEvents = SOAAdapter.Transform(x.TSAEvents);
 				r.Id = x.Id;
 				r.VersionNumber = x.VersionNumber;
+				r.AuditFields = x.AuditFields;
 			}
 			return r;
 		}
@@ -1811,6 +1842,7 @@ namespace AlneDex.Services.Community.Implementation.Tsaproxy
 				r.TSAEvents = SOAAdapter.Transform(x.TSAEvents);
 				r.Id = x.Id;
 				r.VersionNumber = x.VersionNumber;
+				r.AuditFields = x.AuditFields;
 			}
 			return r;
 		}
@@ -2013,6 +2045,7 @@ namespace AlneDex.Services.Community.Implementation.Tsaproxy
 				r.ActivationState = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(x.ActivationState);
 				r.Id = x.Id;
 				r.VersionNumber = x.VersionNumber;
+				r.AuditFields = x.AuditFields;
 			}
 			return r;
 		}
@@ -2038,6 +2071,7 @@ namespace AlneDex.Services.Community.Implementation.Tsaproxy
 				r.ActivationState = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(x.ActivationState);
 				r.Id = x.Id;
 				r.VersionNumber = x.VersionNumber;
+				r.AuditFields = x.AuditFields;
 			}
 			return r;
 		}
@@ -2447,6 +2481,7 @@ namespace AlneDex.Services.Community.Implementation.Tsaproxy
 				r.Description = x.Description;
 				r.Id = x.Id;
 				r.VersionNumber = x.VersionNumber;
+				r.UniqueIdentifier = x.UniqueIdentifier;
 			}
 			return r;
 		}
@@ -2487,6 +2522,7 @@ namespace AlneDex.Services.Community.Implementation.Tsaproxy
 				r.TimeStampToken = x.TimeStampToken;
 				r.Id = x.Id;
 				r.VersionNumber = x.VersionNumber;
+				r.AuditFields = x.AuditFields;
 			}
 			return r;
 		}
@@ -2506,6 +2542,7 @@ namespace AlneDex.Services.Community.Implementation.Tsaproxy
 				r.TimeStampToken = x.TimeStampToken;
 				r.Id = x.Id;
 				r.VersionNumber = x.VersionNumber;
+				r.AuditFields = x.AuditFields;
 			}
 			return r;
 		}
@@ -2524,6 +2561,8 @@ namespace AlneDex.Services.Community.Implementation.Tsaproxy
 				r.Description = x.Description;
 				r.Id = x.Id;
 				r.VersionNumber = x.VersionNumber;
+				r.UniqueIdentifier = x.UniqueIdentifier;
+				r.AuditFields = x.AuditFields;
 			}
 			return r;
 		}
@@ -2542,6 +2581,8 @@ namespace AlneDex.Services.Community.Implementation.Tsaproxy
 				r.Description = x.Description;
 				r.Id = x.Id;
 				r.VersionNumber = x.VersionNumber;
+				r.UniqueIdentifier = x.UniqueIdentifier;
+				r.AuditFields = x.AuditFields;
 			}
 			return r;
 		}
@@ -2566,6 +2607,7 @@ namespace AlneDex.Services.Community.Implementation.Tsaproxy
 				r.ResultType = Transform(x.ResultType);
 				r.Id = x.Id;
 				r.VersionNumber = x.VersionNumber;
+				r.AuditFields = x.AuditFields;
 			}
 			return r;
 		}
@@ -2590,6 +2632,7 @@ namespace AlneDex.Services.Community.Implementation.Tsaproxy
 				r.ResultType = Transform(x.ResultType);
 				r.Id = x.Id;
 				r.VersionNumber = x.VersionNumber;
+				r.AuditFields = x.AuditFields;
 			}
 			return r;
 		}

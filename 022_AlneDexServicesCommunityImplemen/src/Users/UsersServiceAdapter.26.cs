@@ -12,6 +12,9 @@ namespace AlneDex.Services.Community.Implementation.Users
             target.IP = source.IP;
             target.Name = source.Name;
             target.Id = source.Id;
+            target.InternalUID = source.InternalUID;
+            target.AuditFields = source.AuditFields;
+            target.VersionNumber = source.VersionNumber;
             return target;
         }
 
@@ -24,6 +27,7 @@ namespace AlneDex.Services.Community.Implementation.Users
             target.StartIdx = source.StartIdx;
             target.EndIdx = source.EndIdx;
             target.OrderParam = Transform(source.OrderParam);
+            target.AllWords2Search = source.AllWords2Search;
             return target;
         }
 
@@ -688,6 +692,7 @@ namespace AlneDex.Services.Community.Implementation.Users
             global::AlneDex.Services.Community.Contracts.Users.ImportUsersResponseMessage target = new global::AlneDex.Services.Community.Contracts.Users.ImportUsersResponseMessage();
             target.IdError = Transform(source.IdError);
             target.LinesSucesso = source.LinesSucesso;
+            target.ImportErrors = TransformEntityListToDataContractList<global::Fenlalio.CommonLibrary.Services.Contracts.Common.ErrorsImportDataContract, global::Fenlalio.CommonLibrary.Entities.Common.ErrorsImport>(source.ImportErrors, global::AlneDex.Services.Community.Implementation.Common.CommonServiceAdapter.Transform);
             return target;
         }
 
@@ -705,6 +710,10 @@ namespace AlneDex.Services.Community.Implementation.Users
             target.EndIndex = source.EndIndex;
             target.CurrentPagingStyle = source.CurrentPagingStyle;
             target.CustomSearchMode = source.CustomSearchMode;
+            target.SelectedFolder = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(source.SelectedFolder);
+            target.ExtraFolders = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(source.ExtraFolders);
+            target.CustomQueryResult = Transform(source.CustomQueryResult);
+            target.CustomQueryColumns = Transform(source.CustomQueryColumns);
             return target;
         }
 
@@ -750,6 +759,11 @@ namespace AlneDex.Services.Community.Implementation.Users
             target.CustomSearchMode = source.CustomSearchMode;
             target.CompanyText = source.CompanyText;
             target.BaseStates = Transform(source.BaseStates);
+            target.SelectedFolder = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(source.SelectedFolder);
+            target.CompanyAutoCompleteDatasource = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(source.CompanyAutoCompleteDatasource);
+            target.ExtraFolders = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(source.ExtraFolders);
+            target.CustomQueryResult = Transform(source.CustomQueryResult);
+            target.CustomQueryColumns = Transform(source.CustomQueryColumns);
             return target;
         }
 
@@ -765,6 +779,7 @@ namespace AlneDex.Services.Community.Implementation.Users
             target.ValidFrom = source.ValidFrom;
             target.ValidTo = source.ValidTo;
             target.KeyUsage = source.KeyUsage;
+            target.BusinessCertificate = global::Fenlalio.CommonLibrary.Services.Implementation.Certificatekb.CertificatekbServiceAdapter.Transform(source.BusinessCertificate);
             return target;
         }
 
@@ -783,6 +798,10 @@ namespace AlneDex.Services.Community.Implementation.Users
             target.CurrentPagingStyle = source.CurrentPagingStyle;
             target.CustomSearchMode = source.CustomSearchMode;
             target.CertificateRequestStates = Transform(source.CertificateRequestStates);
+            target.SelectedFolder = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(source.SelectedFolder);
+            target.ExtraFolders = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(source.ExtraFolders);
+            target.CustomQueryResult = Transform(source.CustomQueryResult);
+            target.CustomQueryColumns = Transform(source.CustomQueryColumns);
             return target;
         }
 
@@ -817,6 +836,8 @@ namespace AlneDex.Services.Community.Implementation.Users
             target.PreviousLoginUserName = source.PreviousLoginUserName;
             target.UserNameField = source.UserNameField;
             target.PasswordField = source.PasswordField;
+            target.Accounts = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(source.Accounts);
+            target.Companies = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(source.Companies);
             return target;
         }
 
@@ -876,6 +897,10 @@ namespace AlneDex.Services.Community.Implementation.Users
             target.CurrentPagingStyle = source.CurrentPagingStyle;
             target.CustomSearchMode = source.CustomSearchMode;
             target.AllPortals = Transform(source.AllPortals);
+            target.SelectedFolder = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(source.SelectedFolder);
+            target.ExtraFolders = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(source.ExtraFolders);
+            target.CustomQueryResult = Transform(source.CustomQueryResult);
+            target.CustomQueryColumns = Transform(source.CustomQueryColumns);
             return target;
         }
 
@@ -897,6 +922,11 @@ namespace AlneDex.Services.Community.Implementation.Users
             target.MarketplaceConfigurations = Transform(source.MarketplaceConfigurations);
             target.CompanyText = source.CompanyText;
             target.BaseStates = Transform(source.BaseStates);
+            target.SelectedFolder = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(source.SelectedFolder);
+            target.CompanyAutoCompleteDatasource = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(source.CompanyAutoCompleteDatasource);
+            target.ExtraFolders = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(source.ExtraFolders);
+            target.CustomQueryResult = Transform(source.CustomQueryResult);
+            target.CustomQueryColumns = Transform(source.CustomQueryColumns);
             if (source.PasswordPolicysSelected != null)
                 target.PasswordPolicysSelected = new global::Fenlalio.CommonLibrary.SOA.CustomListDataContract<long>(source.PasswordPolicysSelected);
             return target;
@@ -930,6 +960,7 @@ namespace AlneDex.Services.Community.Implementation.Users
             target.MembershipsToDisplay = Transform(source.MembershipsToDisplay);
             target.CurrentPortalCode = source.CurrentPortalCode;
             target.DisplayYoungGroupInfo = source.DisplayYoungGroupInfo;
+            target.TimeZone = global::Fenlalio.ReferenceData.Services.Implementation.Core.CoreServiceAdapter.Transform(source.TimeZone);
             return target;
         }
 
@@ -950,6 +981,12 @@ namespace AlneDex.Services.Community.Implementation.Users
             target.MemberInText = source.MemberInText;
             target.BaseStates = Transform(source.BaseStates);
             target.Genderss = Transform(source.Genderss);
+            target.SelectedFolder = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(source.SelectedFolder);
+            target.MemberInAutoCompleteDatasource = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(source.MemberInAutoCompleteDatasource);
+            target.ExtraFolders = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(source.ExtraFolders);
+            target.CustomQueryResult = Transform(source.CustomQueryResult);
+            target.CustomQueryColumns = Transform(source.CustomQueryColumns);
+            target.ErrorsImportAttr = TransformEntityListToDataContractList<global::Fenlalio.CommonLibrary.Services.Contracts.Common.ErrorsImportDataContract, global::Fenlalio.CommonLibrary.Entities.Common.ErrorsImport>(source.ErrorsImportAttr, global::AlneDex.Services.Community.Implementation.Common.CommonServiceAdapter.Transform);
             if (source.UsersSelected != null)
                 target.UsersSelected = new global::Fenlalio.CommonLibrary.SOA.CustomListDataContract<long>(source.UsersSelected);
             return target;
@@ -972,6 +1009,12 @@ namespace AlneDex.Services.Community.Implementation.Users
             target.MemberInText = source.MemberInText;
             target.BaseStates = Transform(source.BaseStates);
             target.Genderss = Transform(source.Genderss);
+            target.SelectedFolder = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(source.SelectedFolder);
+            target.MemberInAutoCompleteDatasource = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(source.MemberInAutoCompleteDatasource);
+            target.ExtraFolders = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(source.ExtraFolders);
+            target.CustomQueryResult = Transform(source.CustomQueryResult);
+            target.CustomQueryColumns = Transform(source.CustomQueryColumns);
+            target.ErrorsImportAttr = TransformEntityListToDataContractList<global::Fenlalio.CommonLibrary.Services.Contracts.Common.ErrorsImportDataContract, global::Fenlalio.CommonLibrary.Entities.Common.ErrorsImport>(source.ErrorsImportAttr, global::AlneDex.Services.Community.Implementation.Common.CommonServiceAdapter.Transform);
             return target;
         }
 
@@ -1037,6 +1080,9 @@ namespace AlneDex.Services.Community.Implementation.Users
             target.EducationalLevelList = Transform(source.EducationalLevelList);
             target.GenderList = Transform(source.GenderList);
             target.DisplayYoungGroupInfo = source.DisplayYoungGroupInfo;
+            target.TimeZoneList = global::Fenlalio.ReferenceData.Services.Implementation.Core.CoreServiceAdapter.Transform(source.TimeZoneList);
+            target.SecurityQuestionList = TransformEntityListToDataContractList<global::Fenlalio.CommonLibrary.Services.Contracts.Common.UserRegisterSecurityQuestionDataContract, global::Fenlalio.CommonLibrary.Entities.Common.UserRegisterSecurityQuestionEnum>(source.SecurityQuestionList, global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform);
+            target.LocationsList = global::Fenlalio.ReferenceData.Services.Implementation.Core.CoreServiceAdapter.Transform(source.LocationsList);
             return target;
         }
 
@@ -1088,6 +1134,10 @@ namespace AlneDex.Services.Community.Implementation.Users
             target.SuggestedUsernames = Transform(source.SuggestedUsernames);
             target.NewUserId = source.NewUserId;
             target.TitleImageUploader = source.TitleImageUploader;
+            target.BusinessCertificate = global::Fenlalio.CommonLibrary.Services.Implementation.Certificatekb.CertificatekbServiceAdapter.Transform(source.BusinessCertificate);
+            target.SecurityQuestionList = TransformEntityListToDataContractList<global::Fenlalio.CommonLibrary.Services.Contracts.Common.UserRegisterSecurityQuestionDataContract, global::Fenlalio.CommonLibrary.Entities.Common.UserRegisterSecurityQuestionEnum>(source.SecurityQuestionList, global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform);
+            target.TimeZoneList = global::Fenlalio.ReferenceData.Services.Implementation.Core.CoreServiceAdapter.Transform(source.TimeZoneList);
+            target.LocationsList = global::Fenlalio.ReferenceData.Services.Implementation.Core.CoreServiceAdapter.Transform(source.LocationsList);
             return target;
         }
 
@@ -1468,6 +1518,7 @@ namespace AlneDex.Services.Community.Implementation.Users
             if (source == null)
                 return null;
             global::AlneDex.Services.Community.Contracts.Users.UserAccessLoggingGetByUserCodeAndCompanyCodeResponseMessage target = new global::AlneDex.Services.Community.Contracts.Users.UserAccessLoggingGetByUserCodeAndCompanyCodeResponseMessage();
+            target.QueryResult = TransformToSimpleViewGroupAttributeGroup(source.QueryResult);
             return target;
         }
 
@@ -1476,6 +1527,7 @@ namespace AlneDex.Services.Community.Implementation.Users
             if (source == null)
                 return null;
             global::AlneDex.Services.Community.Contracts.Users.UserAccessLoggingGetLatestByUserCodeAndCompanyCodeResponseMessage target = new global::AlneDex.Services.Community.Contracts.Users.UserAccessLoggingGetLatestByUserCodeAndCompanyCodeResponseMessage();
+            target.QueryResult = TransformToSimpleViewGroupAttributeGroup(source.QueryResult);
             return target;
         }
 
@@ -1635,6 +1687,7 @@ namespace AlneDex.Services.Community.Implementation.Users
             target.StartIdx = source.StartIdx;
             target.EndIdx = source.EndIdx;
             target.OrderParam = Transform(source.OrderParam);
+            target.AllWords2Search = source.AllWords2Search;
             return target;
         }
 
@@ -1778,6 +1831,9 @@ namespace AlneDex.Services.Community.Implementation.Users
             target.IssueLocation = source.IssueLocation;
             target.Id = source.Id;
             target.UserIDCardId = source.UserIDCardId;
+            target.InternalUID = source.InternalUID;
+            target.AuditFields = source.AuditFields;
+            target.VersionNumber = source.VersionNumber;
             return target;
         }
 
@@ -1832,6 +1888,11 @@ namespace AlneDex.Services.Community.Implementation.Users
             target.CountryNorm = source.CountryNorm;
             target.TimeZoneRefDataCode = source.TimeZoneRefDataCode;
             target.Code = source.Code;
+            target.SelectedSecurityQuestion = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(source.SelectedSecurityQuestion);
+            target.UsersAccess = Transform(source.UsersAccess);
+            target.InternalUID = source.InternalUID;
+            target.AuditFields = source.AuditFields;
+            target.VersionNumber = source.VersionNumber;
             return target;
         }
 
@@ -1874,6 +1935,7 @@ namespace AlneDex.Services.Community.Implementation.Users
             target.OrderParam = Transform(source.OrderParam);
             target.StartIdx = source.StartIdx;
             target.EndIdx = source.EndIdx;
+            target.AllWords2Search = source.AllWords2Search;
             return target;
         }
 
@@ -2050,6 +2112,7 @@ namespace AlneDex.Services.Community.Implementation.Users
             target.OrderParam = Transform(source.OrderParam);
             target.StartIdx = source.StartIdx;
             target.EndIdx = source.EndIdx;
+            target.AllWords2Search = source.AllWords2Search;
             return target;
         }
 
@@ -3543,6 +3606,9 @@ namespace AlneDex.Services.Community.Implementation.Users
             target.Code = source.Code;
             target.Id = source.Id;
             target.VersionNumber = source.VersionNumber;
+            target.SelectedSecurityQuestion = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(source.SelectedSecurityQuestion);
+            target.InternalUID = source.InternalUID;
+            target.AuditFields = source.AuditFields;
             return target;
         }
 
@@ -3699,6 +3765,7 @@ namespace AlneDex.Services.Community.Implementation.Users
             target.OrderParam = Transform(source.OrderParam);
             target.StartIdx = source.StartIdx;
             target.EndIdx = source.EndIdx;
+            target.AllWords2Search = source.AllWords2Search;
             return target;
         }
 
@@ -4004,6 +4071,12 @@ namespace AlneDex.Services.Community.Implementation.Users
             target.Id = source.Id;
             target.CompanyId = source.CompanyId;
             target.UserId = source.UserId;
+            target.PortalsIds = Transform(source.PortalsIds);
+            target.MarketplacesIds = Transform(source.MarketplacesIds);
+            target.CompaniesIds = Transform(source.CompaniesIds);
+            target.InternalUID = source.InternalUID;
+            target.AuditFields = source.AuditFields;
+            target.VersionNumber = source.VersionNumber;
             return target;
         }
 
@@ -4193,6 +4266,7 @@ namespace AlneDex.Services.Community.Implementation.Users
             target.StartIdx = source.StartIdx;
             target.EndIdx = source.EndIdx;
             target.OrderParam = Transform(source.OrderParam);
+            target.AllWords2Search = source.AllWords2Search;
             return target;
         }
 
@@ -4350,6 +4424,22 @@ namespace AlneDex.Services.Community.Implementation.Users
             target.MainCategoryDefaultCategoryCode = source.MainCategoryDefaultCategoryCode;
             target.TimeZoneRefDataCode = source.TimeZoneRefDataCode;
             target.Code = source.Code;
+            target.GroupCompanies = global::AlneDex.Services.Community.Implementation.Companies.CompaniesServiceAdapter.Transform(source.GroupCompanies);
+            target.ResizedLogoImages = global::AlneDex.Services.Community.Implementation.Common.CommonServiceAdapter.Transform(source.ResizedLogoImages);
+            target.CALVALIOMainCategory = global::AlneDex.Services.Community.Implementation.Tendering.TenderingServiceAdapter.Transform(source.CALVALIOMainCategory);
+            target.FinancialRecords = global::AlneDex.Services.Community.Implementation.Companies.CompaniesServiceAdapter.Transform(source.FinancialRecords);
+            target.PortalsIds = Transform(source.PortalsIds);
+            target.AdditionalContacts = global::AlneDex.Services.Community.Implementation.Common.CommonServiceAdapter.Transform(source.AdditionalContacts);
+            target.MainSubjectOfActivityIds = Transform(source.MainSubjectOfActivityIds);
+            target.ExtraAttributes = global::AlneDex.Services.Community.Implementation.Companies.CompaniesServiceAdapter.Transform(source.ExtraAttributes);
+            target.IndustrialClassifications = global::AlneDex.Services.Community.Implementation.Companies.CompaniesServiceAdapter.Transform(source.IndustrialClassifications);
+            target.PartnerCompanies = global::AlneDex.Services.Community.Implementation.Companies.CompaniesServiceAdapter.Transform(source.PartnerCompanies);
+            target.RelatedDocumentsIds = Transform(source.RelatedDocumentsIds);
+            target.CentralPurchasingBodiesIds = Transform(source.CentralPurchasingBodiesIds);
+            target.Details = global::AlneDex.Services.Community.Implementation.Companies.CompaniesServiceAdapter.Transform(source.Details);
+            target.InternalUID = source.InternalUID;
+            target.AuditFields = source.AuditFields;
+            target.VersionNumber = source.VersionNumber;
             return target;
         }
 
@@ -4376,6 +4466,7 @@ namespace AlneDex.Services.Community.Implementation.Users
             target.StartIdx = source.StartIdx;
             target.EndIdx = source.EndIdx;
             target.OrderParam = Transform(source.OrderParam);
+            target.AllWords2Search = source.AllWords2Search;
             return target;
         }
 
@@ -4393,6 +4484,7 @@ namespace AlneDex.Services.Community.Implementation.Users
             target.StartIdx = source.StartIdx;
             target.EndIdx = source.EndIdx;
             target.OrderParam = Transform(source.OrderParam);
+            target.AllWords2Search = source.AllWords2Search;
             return target;
         }
 
@@ -4404,6 +4496,10 @@ namespace AlneDex.Services.Community.Implementation.Users
             target.AttemptsLimit = source.AttemptsLimit;
             target.CaptchaEnable = source.CaptchaEnable;
             target.Id = source.Id;
+            target.RecoveryConfigurationIds = Transform(source.RecoveryConfigurationIds);
+            target.InternalUID = source.InternalUID;
+            target.AuditFields = source.AuditFields;
+            target.VersionNumber = source.VersionNumber;
             return target;
         }
 
@@ -4455,6 +4551,7 @@ namespace AlneDex.Services.Community.Implementation.Users
             target.StartIdx = source.StartIdx;
             target.EndIdx = source.EndIdx;
             target.OrderParam = Transform(source.OrderParam);
+            target.AllWords2Search = source.AllWords2Search;
             return target;
         }
 
@@ -4636,6 +4733,9 @@ namespace AlneDex.Services.Community.Implementation.Users
             target.ContractNoticeContactId = source.ContractNoticeContactId;
             target.UserContactId = source.UserContactId;
             target.UserAccessContactId = source.UserAccessContactId;
+            target.InternalUID = source.InternalUID;
+            target.AuditFields = source.AuditFields;
+            target.VersionNumber = source.VersionNumber;
             return target;
         }
 
@@ -4654,6 +4754,9 @@ namespace AlneDex.Services.Community.Implementation.Users
             target.Id = source.Id;
             target.CompanyDisabilitiesId = source.CompanyDisabilitiesId;
             target.UserDisabilitiesId = source.UserDisabilitiesId;
+            target.InternalUID = source.InternalUID;
+            target.AuditFields = source.AuditFields;
+            target.VersionNumber = source.VersionNumber;
             return target;
         }
 
@@ -4695,6 +4798,7 @@ namespace AlneDex.Services.Community.Implementation.Users
             target.OrderParam = Transform(source.OrderParam);
             target.StartIdx = source.StartIdx;
             target.EndIdx = source.EndIdx;
+            target.AllWords2Search = source.AllWords2Search;
             return target;
         }
 
@@ -4843,6 +4947,7 @@ namespace AlneDex.Services.Community.Implementation.Users
             target.OrderParam = Transform(source.OrderParam);
             target.StartIdx = source.StartIdx;
             target.EndIdx = source.EndIdx;
+            target.AllWords2Search = source.AllWords2Search;
             return target;
         }
 
@@ -4860,6 +4965,7 @@ namespace AlneDex.Services.Community.Implementation.Users
             target.OrderParam = Transform(source.OrderParam);
             target.StartIdx = source.StartIdx;
             target.EndIdx = source.EndIdx;
+            target.AllWords2Search = source.AllWords2Search;
             return target;
         }
 
@@ -4891,6 +4997,7 @@ namespace AlneDex.Services.Community.Implementation.Users
             target.OrderParam = Transform(source.OrderParam);
             target.StartIdx = source.StartIdx;
             target.EndIdx = source.EndIdx;
+            target.AllWords2Search = source.AllWords2Search;
             return target;
         }
 
@@ -4947,6 +5054,8 @@ namespace AlneDex.Services.Community.Implementation.Users
             target.Name = source.Name;
             target.Id = source.Id;
             target.VersionNumber = source.VersionNumber;
+            target.InternalUID = source.InternalUID;
+            target.AuditFields = source.AuditFields;
             return target;
         }
 
@@ -5026,6 +5135,8 @@ namespace AlneDex.Services.Community.Implementation.Users
             target.UserAccessContactId = source.UserAccessContactId;
             target.Id = source.Id;
             target.VersionNumber = source.VersionNumber;
+            target.InternalUID = source.InternalUID;
+            target.AuditFields = source.AuditFields;
             return target;
         }
 
@@ -5043,6 +5154,8 @@ namespace AlneDex.Services.Community.Implementation.Users
             target.UserIDCardId = source.UserIDCardId;
             target.Id = source.Id;
             target.VersionNumber = source.VersionNumber;
+            target.InternalUID = source.InternalUID;
+            target.AuditFields = source.AuditFields;
             return target;
         }
 
@@ -5067,6 +5180,8 @@ namespace AlneDex.Services.Community.Implementation.Users
             target.UserDisabilitiesId = source.UserDisabilitiesId;
             target.Id = source.Id;
             target.VersionNumber = source.VersionNumber;
+            target.InternalUID = source.InternalUID;
+            target.AuditFields = source.AuditFields;
             return target;
         }
 
@@ -5347,6 +5462,8 @@ namespace AlneDex.Services.Community.Implementation.Users
             target.ThumbPrint = source.ThumbPrint;
             target.Id = source.Id;
             target.VersionNumber = source.VersionNumber;
+            target.InternalUID = source.InternalUID;
+            target.AuditFields = source.AuditFields;
             return target;
         }
 
@@ -5694,6 +5811,11 @@ namespace AlneDex.Services.Community.Implementation.Users
             target.HasDefaultCountryCode = source.HasDefaultCountryCode;
             target.Id = source.Id;
             target.Code = source.Code;
+            target.MarketsIds = Transform(source.MarketsIds);
+            target.Marketplaces = global::AlneDex.Services.Community.Implementation.Administration.AdministrationServiceAdapter.Transform(source.Marketplaces);
+            target.InternalUID = source.InternalUID;
+            target.AuditFields = source.AuditFields;
+            target.VersionNumber = source.VersionNumber;
             return target;
         }
 
@@ -5710,6 +5832,9 @@ namespace AlneDex.Services.Community.Implementation.Users
             target.CommonServiceEndpointName = source.CommonServiceEndpointName;
             target.Id = source.Id;
             target.PortalMarketplacesId = source.PortalMarketplacesId;
+            target.InternalUID = source.InternalUID;
+            target.AuditFields = source.AuditFields;
+            target.VersionNumber = source.VersionNumber;
             return target;
         }
 
@@ -5786,6 +5911,9 @@ namespace AlneDex.Services.Community.Implementation.Users
             target.CompanyCode = source.CompanyCode;
             target.CompanyName = source.CompanyName;
             target.CompanyId = source.CompanyId;
+            target.InternalUID = source.InternalUID;
+            target.AuditFields = source.AuditFields;
+            target.VersionNumber = source.VersionNumber;
             return target;
         }
 
@@ -5810,6 +5938,9 @@ namespace AlneDex.Services.Community.Implementation.Users
             global::AlneDex.Services.Community.Contracts.Users.PasswordRecoveryDataContract target = new global::AlneDex.Services.Community.Contracts.Users.PasswordRecoveryDataContract();
             target.RecoveryType = Transform(source.RecoveryType);
             target.Id = source.Id;
+            target.InternalUID = source.InternalUID;
+            target.AuditFields = source.AuditFields;
+            target.VersionNumber = source.VersionNumber;
             return target;
         }
 
@@ -5827,6 +5958,9 @@ namespace AlneDex.Services.Community.Implementation.Users
             target.UniqueIdentifier = source.UniqueIdentifier;
             target.TypeOfDocumentsId = source.TypeOfDocumentsId;
             target.DefaultLanguage = source.DefaultLanguage;
+            target.InternalUID = source.InternalUID;
+            target.AuditFields = source.AuditFields;
+            target.VersionNumber = source.VersionNumber;
             return target;
         }
 
@@ -5838,6 +5972,9 @@ namespace AlneDex.Services.Community.Implementation.Users
             target.Code = source.Code;
             target.Name = source.Name;
             target.BaseState = source.BaseState;
+            target.InternalUID = source.InternalUID;
+            target.AuditFields = source.AuditFields;
+            target.VersionNumber = source.VersionNumber;
             return target;
         }
 
@@ -5886,6 +6023,9 @@ namespace AlneDex.Services.Community.Implementation.Users
                 return null;
             global::AlneDex.Services.Community.Contracts.Administration.RelyingPartyIdsDataContract target = new global::AlneDex.Services.Community.Contracts.Administration.RelyingPartyIdsDataContract();
             target.Id = source.Id;
+            target.InternalUID = source.InternalUID;
+            target.AuditFields = source.AuditFields;
+            target.VersionNumber = source.VersionNumber;
             return target;
         }
 
@@ -5917,6 +6057,9 @@ namespace AlneDex.Services.Community.Implementation.Users
             target.Key = source.Key;
             target.Value = source.Value;
             target.Id = source.Id;
+            target.InternalUID = source.InternalUID;
+            target.AuditFields = source.AuditFields;
+            target.VersionNumber = source.VersionNumber;
             return target;
         }
 
@@ -6078,6 +6221,8 @@ namespace AlneDex.Services.Community.Implementation.Users
             target.Name = source.Name;
             target.Id = source.Id;
             target.VersionNumber = source.VersionNumber;
+            target.InternalUID = source.InternalUID;
+            target.AuditFields = source.AuditFields;
             return target;
         }
 
@@ -6094,6 +6239,8 @@ namespace AlneDex.Services.Community.Implementation.Users
             target.UniqueIdentifier = source.UniqueIdentifier;
             target.Id = source.Id;
             target.VersionNumber = source.VersionNumber;
+            target.InternalUID = source.InternalUID;
+            target.AuditFields = source.AuditFields;
             return target;
         }
 
@@ -6110,6 +6257,8 @@ namespace AlneDex.Services.Community.Implementation.Users
             target.UniqueIdentifier = source.UniqueIdentifier;
             target.Id = source.Id;
             target.VersionNumber = source.VersionNumber;
+            target.InternalUID = source.InternalUID;
+            target.AuditFields = source.AuditFields;
             return target;
         }
 
@@ -6125,6 +6274,11 @@ namespace AlneDex.Services.Community.Implementation.Users
             target.UserId = source.UserId;
             target.Id = source.Id;
             target.VersionNumber = source.VersionNumber;
+            target.PortalsIds = Transform(source.PortalsIds);
+            target.MarketplacesIds = Transform(source.MarketplacesIds);
+            target.CompaniesIds = Transform(source.CompaniesIds);
+            target.InternalUID = source.InternalUID;
+            target.AuditFields = source.AuditFields;
             return target;
         }
 
@@ -6140,6 +6294,11 @@ namespace AlneDex.Services.Community.Implementation.Users
             target.UserId = source.UserId;
             target.Id = source.Id;
             target.VersionNumber = source.VersionNumber;
+            target.PortalsIds = Transform(source.PortalsIds);
+            target.MarketplacesIds = Transform(source.MarketplacesIds);
+            target.CompaniesIds = Transform(source.CompaniesIds);
+            target.InternalUID = source.InternalUID;
+            target.AuditFields = source.AuditFields;
             return target;
         }
 
@@ -6163,6 +6322,11 @@ namespace AlneDex.Services.Community.Implementation.Users
             target.Code = source.Code;
             target.Id = source.Id;
             target.VersionNumber = source.VersionNumber;
+            target.MarketplacesIds = Transform(source.MarketplacesIds);
+            target.PortalsIds = Transform(source.PortalsIds);
+            target.CompaniesIds = Transform(source.CompaniesIds);
+            target.InternalUID = source.InternalUID;
+            target.AuditFields = source.AuditFields;
             return target;
         }
 
@@ -6186,6 +6350,11 @@ namespace AlneDex.Services.Community.Implementation.Users
             target.Code = source.Code;
             target.Id = source.Id;
             target.VersionNumber = source.VersionNumber;
+            target.MarketplacesIds = Transform(source.MarketplacesIds);
+            target.PortalsIds = Transform(source.PortalsIds);
+            target.CompaniesIds = Transform(source.CompaniesIds);
+            target.InternalUID = source.InternalUID;
+            target.AuditFields = source.AuditFields;
             return target;
         }
 
@@ -6199,6 +6368,8 @@ namespace AlneDex.Services.Community.Implementation.Users
             target.Code = source.Code;
             target.Id = source.Id;
             target.VersionNumber = source.VersionNumber;
+            target.InternalUID = source.InternalUID;
+            target.AuditFields = source.AuditFields;
             return target;
         }
 
@@ -6212,6 +6383,8 @@ namespace AlneDex.Services.Community.Implementation.Users
             target.Code = source.Code;
             target.Id = source.Id;
             target.VersionNumber = source.VersionNumber;
+            target.InternalUID = source.InternalUID;
+            target.AuditFields = source.AuditFields;
             return target;
         }
 
@@ -6240,6 +6413,8 @@ namespace AlneDex.Services.Community.Implementation.Users
             target.UserId = source.UserId;
             target.Id = source.Id;
             target.VersionNumber = source.VersionNumber;
+            target.InternalUID = source.InternalUID;
+            target.AuditFields = source.AuditFields;
             return target;
         }
 
@@ -6268,6 +6443,8 @@ namespace AlneDex.Services.Community.Implementation.Users
             target.UserId = source.UserId;
             target.Id = source.Id;
             target.VersionNumber = source.VersionNumber;
+            target.InternalUID = source.InternalUID;
+            target.AuditFields = source.AuditFields;
             return target;
         }
 
@@ -6323,6 +6500,9 @@ namespace AlneDex.Services.Community.Implementation.Users
             target.Code = source.Code;
             target.Id = source.Id;
             target.VersionNumber = source.VersionNumber;
+            target.SelectedSecurityQuestion = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(source.SelectedSecurityQuestion);
+            target.InternalUID = source.InternalUID;
+            target.AuditFields = source.AuditFields;
             return target;
         }
 
@@ -6378,6 +6558,9 @@ namespace AlneDex.Services.Community.Implementation.Users
             target.Code = source.Code;
             target.Id = source.Id;
             target.VersionNumber = source.VersionNumber;
+            target.SelectedSecurityQuestion = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(source.SelectedSecurityQuestion);
+            target.InternalUID = source.InternalUID;
+            target.AuditFields = source.AuditFields;
             return target;
         }
 

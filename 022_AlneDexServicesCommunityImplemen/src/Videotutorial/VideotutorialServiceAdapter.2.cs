@@ -10,6 +10,7 @@ namespace AlneDex.Services.Community.Implementation.Videotutorial
                 result = new global::AlneDex.Entities.Community.Videotutorial.BusinessTransactions.CUDVideoTutorialBusinessTransactionInput();
                 result.EntitiesToCreate = TransformDataContractListToCustomList<global::AlneDex.Entities.Community.Videotutorial.VideoTutorial, global::AlneDex.Services.Community.Contracts.Videotutorial.VideoTutorialCreateDataContract>(source.EntitiesToCreate, Transform);
                 result.EntitiesToUpdate = TransformDataContractListToCustomList<global::AlneDex.Entities.Community.Videotutorial.VideoTutorial, global::AlneDex.Services.Community.Contracts.Videotutorial.VideoTutorialUpdateDataContract>(source.EntitiesToUpdate, Transform);
+                result.EntitiesToDelete = Transform(source.EntitiesToDelete);
             }
             return result;
         }
@@ -45,6 +46,7 @@ namespace AlneDex.Services.Community.Implementation.Videotutorial
             {
                 result = new global::AlneDex.Services.Community.Contracts.Videotutorial.CreateVideoTutorialByBatchResponseMessage();
                 result.Success = source.Success;
+                result.ErrorMessages = Transform(source.ErrorMessages);
             }
             return result;
         }
@@ -219,6 +221,7 @@ namespace AlneDex.Services.Community.Implementation.Videotutorial
                 result.ExtraFolders = TransformEntityListToDataContractList<global::Fenlalio.CommonLibrary.Services.Contracts.Common.FolderDataContract, global::Fenlalio.CommonLibrary.Entities.Common.Folder>(source.ExtraFolders, Transform);
                 result.CustomQueryResult = TransformEntityListToDataContractList<global::Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.QueryResultRowDataContract, global::Fenlalio.CommonLibrary.Entities.Querybuilder.QueryResultRow>(source.CustomQueryResult, Transform);
                 result.CustomQueryColumns = TransformEntityListToDataContractList<global::Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.QueryResultColumnDataContract, global::Fenlalio.CommonLibrary.Entities.Querybuilder.QueryResultColumn>(source.CustomQueryColumns, Transform);
+                result.BaseStates = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(source.BaseStates);
             }
             return result;
         }
@@ -243,6 +246,8 @@ namespace AlneDex.Services.Community.Implementation.Videotutorial
                 result = new global::AlneDex.Services.Community.Contracts.Videotutorial.InitVideoTutorialEditModelResponseMessage();
                 result.CurrentVideoTutorial = Transform(source.CurrentVideoTutorial);
                 result.ActivePortals = TransformEntityListToDataContractList<global::AlneDex.Services.Community.Contracts.Videotutorial.VideoTutorialTargetPortalsSearchQueryResultSetDataContract, global::AlneDex.Entities.Community.Videotutorial.VideoTutorialTargetPortalsSearchQueryResultSet>(source.ActivePortals, Transform);
+                result.ActivePortalsSelected = Transform(source.ActivePortalsSelected);
+                result.SelectableLanguages = global::AlneDex.Services.Community.Implementation.Users.UsersServiceAdapter.Transform(source.SelectableLanguages);
             }
             return result;
         }
@@ -281,6 +286,8 @@ namespace AlneDex.Services.Community.Implementation.Videotutorial
                 result.ExtraFolders = TransformEntityListToDataContractList<global::Fenlalio.CommonLibrary.Services.Contracts.Common.FolderDataContract, global::Fenlalio.CommonLibrary.Entities.Common.Folder>(source.ExtraFolders, Transform);
                 result.CustomQueryResult = TransformEntityListToDataContractList<global::Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.QueryResultRowDataContract, global::Fenlalio.CommonLibrary.Entities.Querybuilder.QueryResultRow>(source.CustomQueryResult, Transform);
                 result.CustomQueryColumns = TransformEntityListToDataContractList<global::Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.QueryResultColumnDataContract, global::Fenlalio.CommonLibrary.Entities.Querybuilder.QueryResultColumn>(source.CustomQueryColumns, Transform);
+                result.BaseStates = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(source.BaseStates);
+                result.VideoTutorialsSelected = Transform(source.VideoTutorialsSelected);
             }
             return result;
         }
@@ -403,6 +410,7 @@ namespace AlneDex.Services.Community.Implementation.Videotutorial
                 result = new global::AlneDex.Entities.Community.Videotutorial.BusinessTransactions.CUDVideoTutorialAcknowledgeBusinessTransactionInput();
                 result.EntitiesToCreate = TransformDataContractListToCustomList<global::AlneDex.Entities.Community.Videotutorial.VideoTutorialAcknowledge, global::AlneDex.Services.Community.Contracts.Videotutorial.VideoTutorialAcknowledgeCreateDataContract>(source.EntitiesToCreate, Transform);
                 result.EntitiesToUpdate = TransformDataContractListToCustomList<global::AlneDex.Entities.Community.Videotutorial.VideoTutorialAcknowledge, global::AlneDex.Services.Community.Contracts.Videotutorial.VideoTutorialAcknowledgeUpdateDataContract>(source.EntitiesToUpdate, Transform);
+                result.EntitiesToDelete = Transform(source.EntitiesToDelete);
             }
             return result;
         }
@@ -458,6 +466,8 @@ namespace AlneDex.Services.Community.Implementation.Videotutorial
                 result.Id = source.Id;
                 result.VersionNumber = source.VersionNumber;
                 result.InternalUID = source.InternalUID;
+                result.PortalsIds = Transform(source.PortalsIds);
+                result.AuditFields = source.AuditFields;
                 if (source.Id > 0) result.MarkOld();
             }
             return result;
@@ -481,6 +491,7 @@ namespace AlneDex.Services.Community.Implementation.Videotutorial
                 result.Id = source.Id;
                 result.VersionNumber = source.VersionNumber;
                 result.InternalUID = source.InternalUID;
+                result.AuditFields = source.AuditFields;
                 if (source.Id > 0) result.MarkOld();
             }
             return result;
@@ -505,6 +516,7 @@ namespace AlneDex.Services.Community.Implementation.Videotutorial
                 result.InternalUID = source.InternalUID;
                 result.AuditFields = source.AuditFields;
                 result.VersionNumber = source.VersionNumber;
+                result.State = global::Fenlalio.CommonLibrary.Services.Implementation.Documents.DocumentsServiceAdapter.Transform(source.State);
                 SetAuditFieldsInDataContract(source, result);
             }
             return result;
@@ -525,6 +537,7 @@ namespace AlneDex.Services.Community.Implementation.Videotutorial
                 result.OrderParam = source.OrderParam.HasValue ? global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::AlneDex.Entities.Community.Videotutorial.VideoTutorialSearchOrderParamEnum>(source.OrderParam.Value) : (global::AlneDex.Entities.Community.Videotutorial.VideoTutorialSearchOrderParamEnum?)null;
                 result.StartIdx = source.StartIdx;
                 result.EndIdx = source.EndIdx;
+                result.AllWords2Search = source.AllWords2Search;
             }
             return result;
         }
@@ -608,6 +621,7 @@ namespace AlneDex.Services.Community.Implementation.Videotutorial
                 result.StartIdx = source.StartIdx;
                 result.EndIdx = source.EndIdx;
                 result.OrderParam = source.OrderParam.HasValue ? global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::AlneDex.Services.Community.Contracts.Videotutorial.VideoTutorialSearchOrderParamDataContract>(source.OrderParam.Value) : (global::AlneDex.Services.Community.Contracts.Videotutorial.VideoTutorialSearchOrderParamDataContract?)null;
+                result.AllWords2Search = source.AllWords2Search;
             }
             return result;
         }
@@ -624,6 +638,7 @@ namespace AlneDex.Services.Community.Implementation.Videotutorial
                 result.InternalUID = source.InternalUID;
                 result.AuditFields = source.AuditFields;
                 result.VersionNumber = source.VersionNumber;
+                result.Id = source.Id;
                 SetAuditFieldsInDataContract(source, result);
             }
             return result;
@@ -760,6 +775,7 @@ namespace AlneDex.Services.Community.Implementation.Videotutorial
                 result.Id = source.Id;
                 result.VersionNumber = source.VersionNumber;
                 result.InternalUID = source.InternalUID;
+                result.AuditFields = source.AuditFields;
                 if (source.Id > 0) result.MarkOld();
             }
             return result;
