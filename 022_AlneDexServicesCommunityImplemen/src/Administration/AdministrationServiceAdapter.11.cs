@@ -193,6 +193,7 @@ namespace AlneDex.Services.Community.Implementation.Administration
             global::AlneDex.Services.Community.Contracts.Administration.InitMarketEditManagementConsoleResponseMessage target = new global::AlneDex.Services.Community.Contracts.Administration.InitMarketEditManagementConsoleResponseMessage();
             target.MarketToEdit = Transform(source.MarketToEdit);
             target.Responsibles = Transform(source.Responsibles);
+            target.Skins = TransformEntityListToDataContractList<global::AlneDex.Services.Community.Contracts.Administration.SkinDropDownDataContract, global::AlneDex.Entities.Community.Administration.Skin>(source.Skins, TransformToDropDownAttributeGroup);
             return target;
         }
 
@@ -203,6 +204,7 @@ namespace AlneDex.Services.Community.Implementation.Administration
             global::AlneDex.Services.Community.Contracts.Administration.InitPortalEditManagementConsoleResponseMessage target = new global::AlneDex.Services.Community.Contracts.Administration.InitPortalEditManagementConsoleResponseMessage();
             target.PortalToEdit = Transform(source.PortalToEdit);
             target.Markets = Transform(source.Markets);
+            target.Skins = TransformEntityListToDataContractList<global::AlneDex.Services.Community.Contracts.Administration.SkinDropDownDataContract, global::AlneDex.Entities.Community.Administration.Skin>(source.Skins, TransformToDropDownAttributeGroup);
             return target;
         }
 
@@ -395,6 +397,7 @@ namespace AlneDex.Services.Community.Implementation.Administration
             if (source == null)
                 return null;
             global::AlneDex.Services.Community.Contracts.Administration.MarketsSearchResponseMessage target = new global::AlneDex.Services.Community.Contracts.Administration.MarketsSearchResponseMessage();
+            target.QueryResult = TransformEntityListToDataContractList<global::AlneDex.Services.Community.Contracts.Administration.MarketGlobalSearchDataContract, global::AlneDex.Entities.Community.Administration.Market>(source.QueryResult, TransformToGlobalSearchAttributeGroup);
             return target;
         }
 
@@ -455,6 +458,7 @@ namespace AlneDex.Services.Community.Implementation.Administration
             if (source == null)
                 return null;
             global::AlneDex.Services.Community.Contracts.Administration.SignatureConfigurationSearchResponseMessage target = new global::AlneDex.Services.Community.Contracts.Administration.SignatureConfigurationSearchResponseMessage();
+            target.QueryResult = TransformEntityListToDataContractList<global::AlneDex.Services.Community.Contracts.Administration.SignatureConfigurationSearchDataContract, global::AlneDex.Entities.Community.Administration.SignatureConfiguration>(source.QueryResult, TransformToSearchAttributeGroup);
             return target;
         }
 
@@ -4111,6 +4115,52 @@ namespace AlneDex.Services.Community.Implementation.Administration
             global::AlneDex.Services.Community.Contracts.Administration.GetUrlForApplicationInMarketplaceConfigurationQueryResultSetDataContract target = new global::AlneDex.Services.Community.Contracts.Administration.GetUrlForApplicationInMarketplaceConfigurationQueryResultSetDataContract();
             target.BaseAddress = source.BaseAddress;
             return target;
+        }
+
+        public static global::AlneDex.Services.Community.Contracts.Administration.SkinDropDownDataContract TransformToDropDownAttributeGroup(global::AlneDex.Entities.Community.Administration.Skin source)
+        {
+            global::AlneDex.Services.Community.Contracts.Administration.SkinDropDownDataContract result = null;
+            if (source != null)
+            {
+                result = new global::AlneDex.Services.Community.Contracts.Administration.SkinDropDownDataContract();
+                result.Id = source.Id;
+                result.Code = source.Code;
+                result.Name = source.Name;
+                result.DefaultLanguage = source.DefaultLanguage;
+                result.InternalUID = source.InternalUID;
+                result.AuditFields = source.AuditFields;
+                result.VersionNumber = source.VersionNumber;
+            }
+            return result;
+        }
+
+        public static global::AlneDex.Services.Community.Contracts.Administration.MarketGlobalSearchDataContract TransformToGlobalSearchAttributeGroup(global::AlneDex.Entities.Community.Administration.Market source)
+        {
+            global::AlneDex.Services.Community.Contracts.Administration.MarketGlobalSearchDataContract result = null;
+            if (source != null)
+            {
+                result = new global::AlneDex.Services.Community.Contracts.Administration.MarketGlobalSearchDataContract();
+                result.Id = source.Id;
+                result.Name = source.Name;
+                result.InternalUID = source.InternalUID;
+                result.AuditFields = source.AuditFields;
+                result.VersionNumber = source.VersionNumber;
+            }
+            return result;
+        }
+
+        public static global::AlneDex.Services.Community.Contracts.Administration.SignatureConfigurationSearchDataContract TransformToSearchAttributeGroup(global::AlneDex.Entities.Community.Administration.SignatureConfiguration source)
+        {
+            global::AlneDex.Services.Community.Contracts.Administration.SignatureConfigurationSearchDataContract result = null;
+            if (source != null)
+            {
+                result = new global::AlneDex.Services.Community.Contracts.Administration.SignatureConfigurationSearchDataContract();
+                result.SignatureType = Transform(source.SignatureType);
+                result.InternalUID = source.InternalUID;
+                result.AuditFields = source.AuditFields;
+                result.VersionNumber = source.VersionNumber;
+            }
+            return result;
         }
     }
 }

@@ -545,6 +545,8 @@ namespace AlneDex.Services.Community.Implementation.App
                 result.LoadedAcquisitionPage = source.LoadedAcquisitionPage;
                 result.LoadedNeedPage = source.LoadedNeedPage;
                 result.ProcedureSelection = Transform(source.ProcedureSelection);
+                result.AcquisitionsSearchResult = global::Fenlalio.CommonLibrary.SOA.SOAAdapter.Transform(source.AcquisitionsSearchResult);
+                result.NeedsSearchResult = global::Fenlalio.CommonLibrary.SOA.SOAAdapter.Transform(source.NeedsSearchResult);
             }
             return result;
         }

@@ -1100,6 +1100,8 @@ namespace AlneDex.Services.Community.Implementation.Common
                 result = new global::AlneDex.Services.Community.Contracts.Common.GetCompanyFaxsAndEmailsByCompanyCodeResponseMessage();
                 result.Emails = TransformToEmailContactAttributeGroup(source.Emails);
                 result.MobilePhones = TransformEntityListToDataContractList<global::AlneDex.Services.Community.Contracts.Common.ContactMobilePhoneContactDataContract, global::AlneDex.Entities.Community.Common.Contact>(source.MobilePhones, TransformToMobilePhoneContactAttributeGroup);
+                result.Faxs = TransformEntityListToDataContractList<global::AlneDex.Services.Community.Contracts.Common.ContactFaxContactDataContract, global::AlneDex.Entities.Community.Common.Contact>(source.Faxs, TransformToFaxContactAttributeGroup);
+                result.PhoneNumbers = TransformEntityListToDataContractList<global::AlneDex.Services.Community.Contracts.Common.ContactPhoneNumberContactDataContract, global::AlneDex.Entities.Community.Common.Contact>(source.PhoneNumbers, TransformToPhoneNumberContactAttributeGroup);
             }
             return result;
         }
@@ -1145,6 +1147,7 @@ namespace AlneDex.Services.Community.Implementation.Common
             {
                 result = new global::AlneDex.Entities.Community.Common.BusinessTransactions.UpdateProcedureDocumentsConfidentialityBusinessTransactionInput();
                 result.ListTags = TransformDataContractListToCustomList<global::Fenlalio.CommonLibrary.Entities.Documents.Tag, global::Fenlalio.CommonLibrary.Services.Contracts.Documents.TagDataContract>(source.ListTags, Transform);
+                result.ProcedureDocuments = global::Fenlalio.CommonLibrary.SOA.SOAAdapter.Transform(source.ProcedureDocuments);
             }
             return result;
         }
@@ -1201,6 +1204,7 @@ namespace AlneDex.Services.Community.Implementation.Common
             {
                 result = new global::AlneDex.Entities.Community.Common.BusinessTransactions.UpdateContractDocumentsConfidentialityBusinessTransactionInput();
                 result.ListTags = TransformDataContractListToCustomList<global::Fenlalio.CommonLibrary.Entities.Documents.Tag, global::Fenlalio.CommonLibrary.Services.Contracts.Documents.TagDataContract>(source.ListTags, Transform);
+                result.ContractDocuments = global::Fenlalio.CommonLibrary.SOA.SOAAdapter.Transform(source.ContractDocuments);
             }
             return result;
         }
@@ -1370,6 +1374,7 @@ namespace AlneDex.Services.Community.Implementation.Common
             if (source != null)
             {
                 result = new global::AlneDex.Services.Community.Contracts.Common.PhoneGetCompanyPhoneNumbersByCompanyCodeResponseMessage();
+                result.QueryResult = TransformEntityListToDataContractList<global::AlneDex.Services.Community.Contracts.Common.ContactPhoneNumberContactDataContract, global::AlneDex.Entities.Community.Common.Contact>(source.QueryResult, TransformToPhoneNumberContactAttributeGroup);
             }
             return result;
         }
@@ -1460,6 +1465,7 @@ namespace AlneDex.Services.Community.Implementation.Common
             if (source != null)
             {
                 result = new global::AlneDex.Services.Community.Contracts.Common.PhoneGetCompanyFaxsByCompanyCodeResponseMessage();
+                result.QueryResult = TransformEntityListToDataContractList<global::AlneDex.Services.Community.Contracts.Common.ContactFaxContactDataContract, global::AlneDex.Entities.Community.Common.Contact>(source.QueryResult, TransformToFaxContactAttributeGroup);
             }
             return result;
         }
@@ -2153,5 +2159,33 @@ namespace AlneDex.Services.Community.Implementation.Common
             return result;
         }
 
+
+        public static global::AlneDex.Services.Community.Contracts.Common.ContactFaxContactDataContract TransformToFaxContactAttributeGroup(global::AlneDex.Entities.Community.Common.Contact source)
+        {
+            global::AlneDex.Services.Community.Contracts.Common.ContactFaxContactDataContract result = null;
+            if (source != null)
+            {
+                result = new global::AlneDex.Services.Community.Contracts.Common.ContactFaxContactDataContract();
+                result.FaxNumber = source.FaxNumber;
+                result.InternalUID = source.InternalUID;
+                result.AuditFields = source.AuditFields;
+                result.VersionNumber = source.VersionNumber;
+            }
+            return result;
+        }
+
+        public static global::AlneDex.Services.Community.Contracts.Common.ContactPhoneNumberContactDataContract TransformToPhoneNumberContactAttributeGroup(global::AlneDex.Entities.Community.Common.Contact source)
+        {
+            global::AlneDex.Services.Community.Contracts.Common.ContactPhoneNumberContactDataContract result = null;
+            if (source != null)
+            {
+                result = new global::AlneDex.Services.Community.Contracts.Common.ContactPhoneNumberContactDataContract();
+                result.PhoneNumber = source.PhoneNumber;
+                result.InternalUID = source.InternalUID;
+                result.AuditFields = source.AuditFields;
+                result.VersionNumber = source.VersionNumber;
+            }
+            return result;
+        }
     }
 }

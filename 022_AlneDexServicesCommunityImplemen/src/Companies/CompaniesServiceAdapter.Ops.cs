@@ -1211,6 +1211,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
             if (btOutput == null)
                 return null;
             GetCompanyTeamInformationResponseMessage dc = new GetCompanyTeamInformationResponseMessage();
+            dc.CurrentCompany = TransformToCompanyTeamInformationAttributeGroup(btOutput.CurrentCompany);
             return dc;
         }
 
@@ -2717,6 +2718,22 @@ namespace AlneDex.Services.Community.Implementation.Companies
             dc.IsGroup = ent.IsGroup;
             dc.ExportFormat = TransformEnumByName<Fenlalio.CommonLibrary.Services.Contracts.Common.ExportFormatDataContract>(ent.ExportFormat);
             return dc;
+        }
+
+        public static CompanyCompanyTeamInformationDataContract TransformToCompanyTeamInformationAttributeGroup(Company source)
+        {
+            CompanyCompanyTeamInformationDataContract result = null;
+            if (source != null)
+            {
+                result = new CompanyCompanyTeamInformationDataContract();
+                result.Code = source.Code;
+                result.TeamsManagementSettingsTeams = source.TeamsManagementSettingsTeams;
+                result.TeamsManagementSettingsTeamsForAPP = source.TeamsManagementSettingsTeamsForAPP;
+                result.InternalUID = source.InternalUID;
+                result.AuditFields = source.AuditFields;
+                result.VersionNumber = source.VersionNumber;
+            }
+            return result;
         }
     }
 }

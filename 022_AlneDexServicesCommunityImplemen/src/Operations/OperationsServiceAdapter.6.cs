@@ -9,6 +9,7 @@ namespace AlneDex.Services.Community.Implementation.Operations
             if (source == null)
                 return null;
             global::AlneDex.Services.Community.Contracts.Operations.AllOperationTypesResponseMessage target = new global::AlneDex.Services.Community.Contracts.Operations.AllOperationTypesResponseMessage();
+            target.OperationTypes = TransformEntityListToDataContractList<global::AlneDex.Services.Community.Contracts.Operations.OperationTypeDropDownDataContract, global::AlneDex.Entities.Community.Operations.OperationType>(source.OperationTypes, TransformToDropDownAttributeGroup);
             return target;
         }
 
@@ -36,6 +37,7 @@ namespace AlneDex.Services.Community.Implementation.Operations
             if (source == null)
                 return null;
             global::AlneDex.Services.Community.Contracts.Operations.GetActivePublicOperationsResponseMessage target = new global::AlneDex.Services.Community.Contracts.Operations.GetActivePublicOperationsResponseMessage();
+            target.PublicOperationList = TransformEntityListToDataContractList<global::AlneDex.Services.Community.Contracts.Operations.PublicOperationFlatTreeDataContract, global::AlneDex.Entities.Community.Operations.PublicOperation>(source.PublicOperationList, TransformToFlatTreeAttributeGroup);
             return target;
         }
 
@@ -73,6 +75,7 @@ namespace AlneDex.Services.Community.Implementation.Operations
             global::AlneDex.Services.Community.Contracts.Operations.InitOperationEditMarketplaceResponseMessage target = new global::AlneDex.Services.Community.Contracts.Operations.InitOperationEditMarketplaceResponseMessage();
             target.OperationTypes = Transform(source.OperationTypes);
             target.Companies = Transform(source.Companies);
+            target.BusinessProcesses = TransformEntityListToDataContractList<global::AlneDex.Services.Community.Contracts.Operations.BusinessProcessDropDownDataContract, global::AlneDex.Entities.Community.Operations.BusinessProcess>(source.BusinessProcesses, TransformToDropDownAttributeGroup);
             return target;
         }
 
@@ -820,5 +823,54 @@ namespace AlneDex.Services.Community.Implementation.Operations
             return target;
         }
 
+
+        public static global::AlneDex.Services.Community.Contracts.Operations.OperationTypeDropDownDataContract TransformToDropDownAttributeGroup(global::AlneDex.Entities.Community.Operations.OperationType source)
+        {
+            global::AlneDex.Services.Community.Contracts.Operations.OperationTypeDropDownDataContract result = null;
+            if (source != null)
+            {
+                result = new global::AlneDex.Services.Community.Contracts.Operations.OperationTypeDropDownDataContract();
+                result.Id = source.Id;
+                result.Code = source.Code;
+                result.Name = Transform(source.Name);
+                result.DefaultLanguage = source.DefaultLanguage;
+                result.InternalUID = source.InternalUID;
+                result.AuditFields = source.AuditFields;
+                result.VersionNumber = source.VersionNumber;
+            }
+            return result;
+        }
+
+        public static global::AlneDex.Services.Community.Contracts.Operations.PublicOperationFlatTreeDataContract TransformToFlatTreeAttributeGroup(global::AlneDex.Entities.Community.Operations.PublicOperation source)
+        {
+            global::AlneDex.Services.Community.Contracts.Operations.PublicOperationFlatTreeDataContract result = null;
+            if (source != null)
+            {
+                result = new global::AlneDex.Services.Community.Contracts.Operations.PublicOperationFlatTreeDataContract();
+                result.Id = source.Id;
+                result.Code = source.Code;
+                result.Name = source.Name;
+                result.InternalUID = source.InternalUID;
+                result.AuditFields = source.AuditFields;
+                result.VersionNumber = source.VersionNumber;
+            }
+            return result;
+        }
+
+        public static global::AlneDex.Services.Community.Contracts.Operations.BusinessProcessDropDownDataContract TransformToDropDownAttributeGroup(global::AlneDex.Entities.Community.Operations.BusinessProcess source)
+        {
+            global::AlneDex.Services.Community.Contracts.Operations.BusinessProcessDropDownDataContract result = null;
+            if (source != null)
+            {
+                result = new global::AlneDex.Services.Community.Contracts.Operations.BusinessProcessDropDownDataContract();
+                result.Id = source.Id;
+                result.Code = source.Code;
+                result.Name = source.Name;
+                result.InternalUID = source.InternalUID;
+                result.AuditFields = source.AuditFields;
+                result.VersionNumber = source.VersionNumber;
+            }
+            return result;
+        }
     }
 }

@@ -780,6 +780,7 @@ namespace AlneDex.Services.Community.Implementation.Users
             target.ValidTo = source.ValidTo;
             target.KeyUsage = source.KeyUsage;
             target.BusinessCertificate = global::Fenlalio.CommonLibrary.Services.Implementation.Certificatekb.CertificatekbServiceAdapter.Transform(source.BusinessCertificate);
+            target.UsersList = TransformEntityListToDataContractList<global::AlneDex.Services.Community.Contracts.Users.UserAccessDropDownDataContract, global::AlneDex.Entities.Community.Users.UserAccess>(source.UsersList, TransformToDropDownAttributeGroup);
             return target;
         }
 
@@ -961,6 +962,7 @@ namespace AlneDex.Services.Community.Implementation.Users
             target.CurrentPortalCode = source.CurrentPortalCode;
             target.DisplayYoungGroupInfo = source.DisplayYoungGroupInfo;
             target.TimeZone = global::Fenlalio.ReferenceData.Services.Implementation.Core.CoreServiceAdapter.Transform(source.TimeZone);
+            target.CertificatesToDisplay = global::Fenlalio.CommonLibrary.SOA.SOAAdapter.Transform(source.CertificatesToDisplay);
             return target;
         }
 
@@ -6846,5 +6848,20 @@ namespace AlneDex.Services.Community.Implementation.Users
             return target;
         }
 
+
+        public static global::AlneDex.Services.Community.Contracts.Users.UserAccessDropDownDataContract TransformToDropDownAttributeGroup(global::AlneDex.Entities.Community.Users.UserAccess source)
+        {
+            global::AlneDex.Services.Community.Contracts.Users.UserAccessDropDownDataContract result = null;
+            if (source != null)
+            {
+                result = new global::AlneDex.Services.Community.Contracts.Users.UserAccessDropDownDataContract();
+                result.Id = source.Id;
+                result.UserName = source.UserName;
+                result.InternalUID = source.InternalUID;
+                result.AuditFields = source.AuditFields;
+                result.VersionNumber = source.VersionNumber;
+            }
+            return result;
+        }
     }
 }
