@@ -1,7 +1,10 @@
 using System;
 using System.ServiceModel;
+using System.Linq;
 using AlneDex.Entities.Community.Credits;
+using AlneDex.Services.Community.Contracts.Companies;
 using AlneDex.Services.Community.Contracts.Credits;
+using AlneDex.Services.Community.Contracts.SupportData;
 using AlneDex.Services.Community.Contracts.Users;
 using AlneDex.Services.Community.Implementation.Credits;
 using Fenlalio.CommonLibrary.Common;
@@ -35,6 +38,47 @@ namespace AlneDex.Tests
 
                 Assert.IsNull(client.GetUserByUserCode(new GetUserByUserCodeRequestMessage(info) { UserCode = "NOBODY" }).QueryResult);
                 Assert.Catch<FaultException>(() => client.GetUserByUserCode(new GetUserByUserCodeRequestMessage((RequestMessageInfo)null) { UserCode = "U022" }));
+            }
+        }
+
+        [Test]
+        public void CompaniesService_GetCompanyTeamInformation_AnswersTheStoredCompanysTeamSettings()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            database.ExecuteNonQuery(database.GetSqlStringCommand(
+                "REPLACE INTO Company (Id, Code, Name, TeamsManagementSettingsTeams, TeamsManagementSettingsTeamsForAPP) VALUES (9022, 'C022', 'Teams Lda', 1, 0)"));
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "SYSTEM", UserCode = "SYSTEM" };
+
+            using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost"))
+            using (var client = new CompaniesServiceClient(new EndpointAddress(host.Url + "/Companies/CompaniesService.svc"), new BasicHttpBinding()))
+            {
+                CompanyCompanyTeamInformationDataContract company = client.GetCompanyTeamInformation(new GetCompanyTeamInformationRequestMessage(info) { CompanyCode = "C022" }).CurrentCompany;
+                Assert.AreEqual("C022", company.Code);
+                Assert.IsTrue(company.TeamsManagementSettingsTeams);
+                Assert.IsFalse(company.TeamsManagementSettingsTeamsForAPP);
+            }
+        }
+
+        [Test]
+        public void SupportDataService_AnswersTheStoredItemsWithTheirUniqueIdentifier()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            database.ExecuteNonQuery(database.GetSqlStringCommand(
+                "REPLACE INTO SupportData (Id, UniqueIdentifier, Description, DefaultLanguage, Type) VALUES (9022, 'TAX-LIST-022', 'Tax systems', 'en', 9)"));
+            database.ExecuteNonQuery(database.GetSqlStringCommand(
+                "REPLACE INTO CompanyTaxSystemItem (Id, UniqueIdentifier, Description, DefaultLanguage, Parent) VALUES (9022, 'TAX-ITEM-022', 'Simplified', 'en', 9022)"));
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "SYSTEM", UserCode = "SYSTEM" };
+
+            using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost"))
+            using (var client = new SupportDataServiceClient(new EndpointAddress(host.Url + "/SupportData/SupportDataService.svc"), new BasicHttpBinding()))
+            {
+                var request = new GetAllCompanyTaxSystemItemsByUniqueIdentifierRequestMessage(info)
+                {
+                    QueryParameters = new GetAllCompanyTaxSystemItemsByUniqueIdentifierQueryParametersDataContract { UniqueIdentifier = "TAX-LIST-022" }
+                };
+                CompanyTaxSystemItemDataContract item = client.GetAllCompanyTaxSystemItemsByUniqueIdentifier(request).QueryResult.Items.Single();
+                Assert.AreEqual(9022, item.Id);
+                Assert.AreEqual("TAX-ITEM-022", item.UniqueIdentifier);
             }
         }
 

@@ -12,6 +12,7 @@ namespace AlneDex.Services.Community.Implementation.Categories
 				r = new AlneDex.CommonBusiness.Entities.Categories.Categorization();
 				r.InternalUID = x.InternalUID;
 				r.VersionNumber = x.VersionNumber;
+				r.AuditFields = x.AuditFields;
 			}
 			return r;
 		}
@@ -38,8 +39,10 @@ namespace AlneDex.Services.Community.Implementation.Categories
 				r.InternalUID = x.InternalUID;
 				r.Identifier = x.Identifier;
 				r.CategoryTypeRefDataCode = x.CategoryTypeRefDataCode;
+				r.Type = Transform(x.Type);
 				r.IsMain = x.IsMain;
 				r.VersionNumber = x.VersionNumber;
+				r.AuditFields = x.AuditFields;
 			}
 			return r;
 		}
@@ -168,6 +171,7 @@ namespace AlneDex.Services.Community.Implementation.Categories
 				SOAAdapter.SetAuditFieldsInDataContract(x, r);
 				r.Identifier = x.Identifier;
 				r.CategoryTypeRefDataCode = x.CategoryTypeRefDataCode;
+				r.Type = Transform(x.Type);
 				r.IsMain = x.IsMain;
 				r.VersionNumber = x.VersionNumber;
 			}

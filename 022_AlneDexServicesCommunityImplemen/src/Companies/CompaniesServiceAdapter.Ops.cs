@@ -391,6 +391,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
                 return null;
             CompanyRegistrationConfirmationSaveBusinessTransactionInput btInput = new CompanyRegistrationConfirmationSaveBusinessTransactionInput();
             btInput.SaveAsNew = dc.SaveAsNew;
+            btInput.CompRegConf = Transform(dc.CompRegConf);
             btInput.SelectedCountries = Fenlalio.ReferenceData.Services.Implementation.Core.CoreServiceAdapter.Transform(dc.SelectedCountries);
             return btInput;
         }

@@ -4008,6 +4008,28 @@ namespace AlneDex.Services.Community.Implementation.Companies
             return dc;
         }
 
+        public static CompanyRegistrationConfirmation Transform(CompanyRegistrationConfirmationDataContract dc)
+        {
+            if (dc == null)
+                return null;
+            CompanyRegistrationConfirmation ent = new CompanyRegistrationConfirmation();
+            if (dc.Id > 0)
+                ent.MarkOld();
+            ent.Name = dc.Name;
+            ent.Description = dc.Description;
+            ent.HTMLCode = Transform(dc.HTMLCode);
+            ent.WantToDOsIds = Transform(dc.WantToDOsIds);
+            ent.ScopesIds = Transform(dc.ScopesIds);
+            ent.AllowedCountriesIds = Transform(dc.AllowedCountriesIds);
+            ent.Id = dc.Id;
+            ent.ActivationState = CommonServiceAdapter.Transform(dc.ActivationState);
+            ent.DefaultLanguage = dc.DefaultLanguage;
+            ent.InternalUID = dc.InternalUID;
+            ent.VersionNumber = dc.VersionNumber;
+            ent.AuditFields = dc.AuditFields;
+            return ent;
+        }
+
         public static FenlalioTrustByCompanyCodesQueryParameters Transform(FenlalioTrustByCompanyCodesQueryParametersDataContract dc)
         {
             if (dc == null)

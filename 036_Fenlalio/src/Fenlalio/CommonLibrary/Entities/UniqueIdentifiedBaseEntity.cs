@@ -20,5 +20,12 @@ namespace Fenlalio.CommonLibrary.Entities
         {
             UniqueIdentifier = GenerateUniqueIdentifier();
         }
+
+        protected override void FillInternal(System.Data.IDataReader dr)
+        {
+            base.FillInternal(dr);
+            if (DataRecordValues.HasColumn(dr, "UniqueIdentifier") && !dr.IsDBNull(dr.GetOrdinal("UniqueIdentifier")))
+                UniqueIdentifier = GetString(dr, "UniqueIdentifier");
+        }
     }
 }
