@@ -12,6 +12,7 @@ namespace AlneDex.Services.Community.Implementation.Categories
 				r = new AlneDex.CommonBusiness.Entities.Categories.Categorization();
 				r.InternalUID = x.InternalUID;
 				r.VersionNumber = x.VersionNumber;
+				r.AuditFields = x.AuditFields;
 			}
 			return r;
 		}
@@ -38,8 +39,10 @@ namespace AlneDex.Services.Community.Implementation.Categories
 				r.InternalUID = x.InternalUID;
 				r.Identifier = x.Identifier;
 				r.CategoryTypeRefDataCode = x.CategoryTypeRefDataCode;
+				r.Type = Transform(x.Type);
 				r.IsMain = x.IsMain;
 				r.VersionNumber = x.VersionNumber;
+				r.AuditFields = x.AuditFields;
 			}
 			return r;
 		}
@@ -168,6 +171,7 @@ namespace AlneDex.Services.Community.Implementation.Categories
 				SOAAdapter.SetAuditFieldsInDataContract(x, r);
 				r.Identifier = x.Identifier;
 				r.CategoryTypeRefDataCode = x.CategoryTypeRefDataCode;
+				r.Type = Transform(x.Type);
 				r.IsMain = x.IsMain;
 				r.VersionNumber = x.VersionNumber;
 			}
@@ -376,6 +380,9 @@ namespace AlneDex.Services.Community.Implementation.Categories
 				r.Name = x.Name;
 				r.State = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(x.State);
 				r.OrderParam = Transform(x.OrderParam);
+				r.AllWords2Search = x.AllWords2Search;
+				r.StartIdx = x.StartIdx;
+				r.EndIdx = x.EndIdx;
 			}
 			return r;
 		}
@@ -487,6 +494,7 @@ namespace AlneDex.Services.Community.Implementation.Categories
 				r.ActivationState = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(x.ActivationState);
 				r.Id = x.Id;
 				r.VersionNumber = x.VersionNumber;
+				r.AuditFields = x.AuditFields;
 			}
 			return r;
 		}
@@ -509,6 +517,7 @@ namespace AlneDex.Services.Community.Implementation.Categories
 				r.ActivationState = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(x.ActivationState);
 				r.Id = x.Id;
 				r.VersionNumber = x.VersionNumber;
+				r.AuditFields = x.AuditFields;
 			}
 			return r;
 		}
@@ -609,6 +618,7 @@ namespace AlneDex.Services.Community.Implementation.Categories
 				r.ActivationState = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(x.ActivationState);
 				r.Id = x.Id;
 				r.VersionNumber = x.VersionNumber;
+				r.AuditFields = x.AuditFields;
 			}
 			return r;
 		}
@@ -747,6 +757,9 @@ namespace AlneDex.Services.Community.Implementation.Categories
 				r.Name = x.Name;
 				r.State = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(x.State);
 				r.OrderParam = Transform(x.OrderParam);
+				r.StartIdx = x.StartIdx;
+				r.EndIdx = x.EndIdx;
+				r.AllWords2Search = x.AllWords2Search;
 			}
 			return r;
 		}
@@ -834,6 +847,10 @@ namespace AlneDex.Services.Community.Implementation.Categories
 			if (x != null)
 			{
 				r = new Fenlalio.ReferenceData.Entities.Core.CategoryRefData();
+				r.Code = x.Code;
+				r.Version = x.Version;
+				r.Norm = x.Norm;
+				r.Description = Transform(x.Description);
 
 			}
 			return r;

@@ -9,6 +9,7 @@ namespace AlneDex.Services.Community.Implementation.Operations
             if (source == null)
                 return null;
             global::AlneDex.Services.Community.Contracts.Operations.AllOperationTypesResponseMessage target = new global::AlneDex.Services.Community.Contracts.Operations.AllOperationTypesResponseMessage();
+            target.OperationTypes = TransformEntityListToDataContractList<global::AlneDex.Services.Community.Contracts.Operations.OperationTypeDropDownDataContract, global::AlneDex.Entities.Community.Operations.OperationType>(source.OperationTypes, TransformToDropDownAttributeGroup);
             return target;
         }
 
@@ -36,6 +37,7 @@ namespace AlneDex.Services.Community.Implementation.Operations
             if (source == null)
                 return null;
             global::AlneDex.Services.Community.Contracts.Operations.GetActivePublicOperationsResponseMessage target = new global::AlneDex.Services.Community.Contracts.Operations.GetActivePublicOperationsResponseMessage();
+            target.PublicOperationList = TransformEntityListToDataContractList<global::AlneDex.Services.Community.Contracts.Operations.PublicOperationFlatTreeDataContract, global::AlneDex.Entities.Community.Operations.PublicOperation>(source.PublicOperationList, TransformToFlatTreeAttributeGroup);
             return target;
         }
 
@@ -73,6 +75,7 @@ namespace AlneDex.Services.Community.Implementation.Operations
             global::AlneDex.Services.Community.Contracts.Operations.InitOperationEditMarketplaceResponseMessage target = new global::AlneDex.Services.Community.Contracts.Operations.InitOperationEditMarketplaceResponseMessage();
             target.OperationTypes = Transform(source.OperationTypes);
             target.Companies = Transform(source.Companies);
+            target.BusinessProcesses = TransformEntityListToDataContractList<global::AlneDex.Services.Community.Contracts.Operations.BusinessProcessDropDownDataContract, global::AlneDex.Entities.Community.Operations.BusinessProcess>(source.BusinessProcesses, TransformToDropDownAttributeGroup);
             return target;
         }
 
@@ -113,6 +116,10 @@ namespace AlneDex.Services.Community.Implementation.Operations
             target.CurrentPagingStyle = source.CurrentPagingStyle;
             target.CustomSearchMode = source.CustomSearchMode;
             target.BaseStates = Transform(source.BaseStates);
+            target.SelectedFolder = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(source.SelectedFolder);
+            target.ExtraFolders = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(source.ExtraFolders);
+            target.CustomQueryResult = Transform(source.CustomQueryResult);
+            target.CustomQueryColumns = Transform(source.CustomQueryColumns);
             if (source.OperationTypesSelected != null)
                 target.OperationTypesSelected = new global::Fenlalio.CommonLibrary.SOA.CustomListDataContract<long>(source.OperationTypesSelected);
             return target;
@@ -133,6 +140,10 @@ namespace AlneDex.Services.Community.Implementation.Operations
             target.CurrentPagingStyle = source.CurrentPagingStyle;
             target.CustomSearchMode = source.CustomSearchMode;
             target.BaseStates = Transform(source.BaseStates);
+            target.SelectedFolder = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(source.SelectedFolder);
+            target.ExtraFolders = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(source.ExtraFolders);
+            target.CustomQueryResult = Transform(source.CustomQueryResult);
+            target.CustomQueryColumns = Transform(source.CustomQueryColumns);
             return target;
         }
 
@@ -571,6 +582,9 @@ namespace AlneDex.Services.Community.Implementation.Operations
             target.SelectedLocationVersion = source.SelectedLocationVersion;
             target.SelectedLocationNorm = source.SelectedLocationNorm;
             target.UniqueIdentifier = source.UniqueIdentifier;
+            target.InternalUID = source.InternalUID;
+            target.AuditFields = source.AuditFields;
+            target.VersionNumber = source.VersionNumber;
             return target;
         }
 
@@ -587,6 +601,9 @@ namespace AlneDex.Services.Community.Implementation.Operations
             target.Id = source.Id;
             target.Code = source.Code;
             target.Name = source.Name;
+            target.InternalUID = source.InternalUID;
+            target.AuditFields = source.AuditFields;
+            target.VersionNumber = source.VersionNumber;
             return target;
         }
 
@@ -638,6 +655,9 @@ namespace AlneDex.Services.Community.Implementation.Operations
             target.Id = source.Id;
             target.Code = source.Code;
             target.Name = source.Name;
+            target.InternalUID = source.InternalUID;
+            target.AuditFields = source.AuditFields;
+            target.VersionNumber = source.VersionNumber;
             return target;
         }
 
@@ -649,6 +669,9 @@ namespace AlneDex.Services.Community.Implementation.Operations
             target.Id = source.Id;
             target.Code = source.Code;
             target.Name = source.Name;
+            target.InternalUID = source.InternalUID;
+            target.AuditFields = source.AuditFields;
+            target.VersionNumber = source.VersionNumber;
             return target;
         }
 
@@ -678,6 +701,11 @@ namespace AlneDex.Services.Community.Implementation.Operations
             target.DefaultLanguage = source.DefaultLanguage;
             target.Id = source.Id;
             target.VersionNumber = source.VersionNumber;
+            target.BusinessProcessesIds = Transform(source.BusinessProcessesIds);
+            target.MarketsIds = Transform(source.MarketsIds);
+            target.PortalsIds = Transform(source.PortalsIds);
+            target.InternalUID = source.InternalUID;
+            target.AuditFields = source.AuditFields;
             return target;
         }
 
@@ -693,6 +721,11 @@ namespace AlneDex.Services.Community.Implementation.Operations
             target.DefaultLanguage = source.DefaultLanguage;
             target.Id = source.Id;
             target.VersionNumber = source.VersionNumber;
+            target.BusinessProcessesIds = Transform(source.BusinessProcessesIds);
+            target.MarketsIds = Transform(source.MarketsIds);
+            target.PortalsIds = Transform(source.PortalsIds);
+            target.InternalUID = source.InternalUID;
+            target.AuditFields = source.AuditFields;
             return target;
         }
 
@@ -732,6 +765,9 @@ namespace AlneDex.Services.Community.Implementation.Operations
             target.Description = source.Description;
             target.Id = source.Id;
             target.VersionNumber = source.VersionNumber;
+            target.MarketsIds = Transform(source.MarketsIds);
+            target.InternalUID = source.InternalUID;
+            target.AuditFields = source.AuditFields;
             return target;
         }
 
@@ -745,6 +781,9 @@ namespace AlneDex.Services.Community.Implementation.Operations
             target.Description = source.Description;
             target.Id = source.Id;
             target.VersionNumber = source.VersionNumber;
+            target.MarketsIds = Transform(source.MarketsIds);
+            target.InternalUID = source.InternalUID;
+            target.AuditFields = source.AuditFields;
             return target;
         }
 
@@ -758,6 +797,13 @@ namespace AlneDex.Services.Community.Implementation.Operations
             target.Code = source.Code;
             target.DefaultLanguage = source.DefaultLanguage;
             target.VersionNumber = source.VersionNumber;
+            target.Name = Transform(source.Name);
+            target.Description = Transform(source.Description);
+            target.BusinessProcessesIds = global::Fenlalio.CommonLibrary.SOA.SOAAdapter.Transform(source.BusinessProcessesIds);
+            target.MarketsIds = global::Fenlalio.CommonLibrary.SOA.SOAAdapter.Transform(source.MarketsIds);
+            target.PortalsIds = global::Fenlalio.CommonLibrary.SOA.SOAAdapter.Transform(source.PortalsIds);
+            target.InternalUID = source.InternalUID;
+            target.AuditFields = source.AuditFields;
             return target;
         }
 
@@ -771,8 +817,60 @@ namespace AlneDex.Services.Community.Implementation.Operations
             target.Description = source.Description;
             target.Id = source.Id;
             target.VersionNumber = source.VersionNumber;
+            target.MarketsIds = global::Fenlalio.CommonLibrary.SOA.SOAAdapter.Transform(source.MarketsIds);
+            target.InternalUID = source.InternalUID;
+            target.AuditFields = source.AuditFields;
             return target;
         }
 
+
+        public static global::AlneDex.Services.Community.Contracts.Operations.OperationTypeDropDownDataContract TransformToDropDownAttributeGroup(global::AlneDex.Entities.Community.Operations.OperationType source)
+        {
+            global::AlneDex.Services.Community.Contracts.Operations.OperationTypeDropDownDataContract result = null;
+            if (source != null)
+            {
+                result = new global::AlneDex.Services.Community.Contracts.Operations.OperationTypeDropDownDataContract();
+                result.Id = source.Id;
+                result.Code = source.Code;
+                result.Name = Transform(source.Name);
+                result.DefaultLanguage = source.DefaultLanguage;
+                result.InternalUID = source.InternalUID;
+                result.AuditFields = source.AuditFields;
+                result.VersionNumber = source.VersionNumber;
+            }
+            return result;
+        }
+
+        public static global::AlneDex.Services.Community.Contracts.Operations.PublicOperationFlatTreeDataContract TransformToFlatTreeAttributeGroup(global::AlneDex.Entities.Community.Operations.PublicOperation source)
+        {
+            global::AlneDex.Services.Community.Contracts.Operations.PublicOperationFlatTreeDataContract result = null;
+            if (source != null)
+            {
+                result = new global::AlneDex.Services.Community.Contracts.Operations.PublicOperationFlatTreeDataContract();
+                result.Id = source.Id;
+                result.Code = source.Code;
+                result.Name = source.Name;
+                result.InternalUID = source.InternalUID;
+                result.AuditFields = source.AuditFields;
+                result.VersionNumber = source.VersionNumber;
+            }
+            return result;
+        }
+
+        public static global::AlneDex.Services.Community.Contracts.Operations.BusinessProcessDropDownDataContract TransformToDropDownAttributeGroup(global::AlneDex.Entities.Community.Operations.BusinessProcess source)
+        {
+            global::AlneDex.Services.Community.Contracts.Operations.BusinessProcessDropDownDataContract result = null;
+            if (source != null)
+            {
+                result = new global::AlneDex.Services.Community.Contracts.Operations.BusinessProcessDropDownDataContract();
+                result.Id = source.Id;
+                result.Code = source.Code;
+                result.Name = source.Name;
+                result.InternalUID = source.InternalUID;
+                result.AuditFields = source.AuditFields;
+                result.VersionNumber = source.VersionNumber;
+            }
+            return result;
+        }
     }
 }
