@@ -85,6 +85,25 @@ namespace AlneDex.Tests
             return generator.Generate(TspAlgorithms.Sha256, digest, BigInteger.ValueOf(4711));
         }
 
+        /// <summary>A POST without a body (as `curl -X POST` sends it) is answered by the listener itself; the host goes on serving.</summary>
+        [Test]
+        public void APostWithoutBody_LeavesTheHostServing()
+        {
+            using (StandInWebHost site = StandInWebHost.Start(Part))
+            {
+                using (var client = new System.Net.Sockets.TcpClient("127.0.0.1", new Uri(site.Url).Port))
+                using (var stream = client.GetStream())
+                {
+                    byte[] post = System.Text.Encoding.ASCII.GetBytes("POST /Default.aspx HTTP/1.1\r\nHost: 127.0.0.1\r\n\r\n");
+                    stream.Write(post, 0, post.Length);
+                    StringAssert.StartsWith("HTTP/1.1 411", new StreamReader(stream).ReadLine());
+                }
+                System.Threading.Thread.Sleep(1000);
+
+                Assert.AreEqual(HttpStatusCode.NotFound, site.Get("/none.aspx").StatusCode);
+            }
+        }
+
         [Test]
         public void TimeStampRequest_IsAnsweredWithAStampOfTheFenlalioTSAProvidersCertificate()
         {

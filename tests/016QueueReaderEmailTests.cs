@@ -2,10 +2,12 @@ using System;
 using System.Collections.Generic;
 using System.Configuration;
 using System.IO;
+using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.ServiceModel;
 using System.Threading;
+using AlneDex.ManagementConsole.Entities.Communication;
 using AlneDex.POT.Services.Contracts.Pot;
 using AlneDex.WindowsServices.QueueReaderEmail;
 using Fenlalio.CommonLibrary.Entities;
@@ -77,6 +79,68 @@ namespace AlneDex.Tests
             {
                 smtp.Stop();
             }
+            Assert.That(MessageQueueHelper.ReceiveMessage(queue, 100, out id), Is.Null);
+        }
+
+        /// <summary>A mail the SMTP server refuses (none answers) on its last retry is handed to the management console's Communication service (030).</summary>
+        [Test]
+        public void RunHandsAMailRefusedPastRetrialsToTheConsole()
+        {
+            QueueReaderLogTests.OnOwnThread(HandOverToTheConsole);
+        }
+
+        private class RecordingQueueMessages : QueueMessageToProcessRepository
+        {
+            public readonly List<QueueMessageToProcess> Saved = new List<QueueMessageToProcess>();
+
+            public RecordingQueueMessages() : base("none")
+            {
+            }
+
+            public override void Save(QueueMessageToProcess entity, bool forceUpSert)
+            {
+                Saved.Add(entity);
+            }
+        }
+
+        private static void HandOverToTheConsole()
+        {
+            string queue = ConfigurationManager.AppSettings["EmailMessageQueuePath"], id;
+            while (MessageQueueHelper.ReceiveMessage(queue, 100, out id) != null)
+            {
+            }
+            var mail = new MailMessage
+            {
+                Sender = new MailContact { EmailAddress = "platform@example.org" },
+                Receivers = new EntityList<MailContact> { new MailContact { EmailAddress = "r@example.org" } },
+                Subject = "Refused",
+                Body = "<p>Body</p>"
+            };
+            int retrials = int.Parse(ConfigurationManager.AppSettings["Retrials"]);
+            MessageQueueHelper.SendMessage(queue, new MessageQueueItem { Type = MessageQueueTypeEnum.Email, Data = mail.SerializeToXml(), RetryCounter = retrials - 1, Application = "test" }, "test", true);
+            QueueMessageToProcessRepository original = QueueMessageToProcess.Repository;
+            var saved = new RecordingQueueMessages();
+            QueueMessageToProcess.Repository = saved;
+            try
+            {
+                using (var pot = new ServiceHost(new QueueReaderLogTests.PotService(), new Uri("http://127.0.0.1:18766/pot")))
+                using (var console = new ServiceHost(typeof(AlneDex.ManagementConsole.Services.Implementation.Communication.CommunicationService), new Uri("http://127.0.0.1:18768/communication")))
+                {
+                    pot.AddServiceEndpoint(typeof(IPotService), new BasicHttpBinding(), "");
+                    pot.Open();
+                    console.AddServiceEndpoint(typeof(AlneDex.ManagementConsole.Services.Contracts.Communication.ICommunicationService), new BasicHttpBinding(), "");
+                    console.Open();
+
+                    new QueueReaderEmailService().RunThreadInternal();
+                }
+            }
+            finally
+            {
+                QueueMessageToProcess.Repository = original;
+            }
+            QueueMessageToProcess handed = saved.Saved.Single();
+            Assert.That(handed.Data, Is.EqualTo(mail.SerializeToXml()));
+            Assert.That(handed.State, Is.EqualTo(QueueMessageStateEnum.Failed));
             Assert.That(MessageQueueHelper.ReceiveMessage(queue, 100, out id), Is.Null);
         }
 

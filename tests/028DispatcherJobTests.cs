@@ -6,6 +6,7 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Communications;
 using Fenlalio.Communication.Library.DispatcherAgent;
+using Fenlalio.CommonLibrary.WindowsServicesBase.Jobs;
 using NUnit.Framework;
 
 namespace AlneDex.Tests
@@ -66,6 +67,41 @@ namespace AlneDex.Tests
         private static object Call(object job, string method, object argument)
         {
             return job.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(job, new[] { argument });
+        }
+
+        [Test]
+        public void RunHandsOutTheWholeBatch_AnItemWithoutContentClassGoingToErrorAsOneWithNoAgent()
+        {
+            OutboxItemRepository originalItems = OutboxItem.Repository;
+            EntityRepository<OutboxItemDispatcherGroup> originalGroups = OutboxItemDispatcherGroup.Repository;
+            var items = new ItemRepository
+            {
+                Rows = new List<OutboxItemDispatcherGroup>
+                {
+                    new OutboxItemDispatcherGroup { Id = 5, ContentClassName = null },
+                    new OutboxItemDispatcherGroup { Id = 6, ContentClassName = "DispatcherJobTest" }
+                }
+            };
+            var groups = new GroupRepository();
+            OutboxItem.Repository = items;
+            OutboxItemDispatcherGroup.Repository = groups;
+            try
+            {
+                var job = (SelfMonitoringPooledAgentJob<OutboxItemDispatcherGroup>)Activator.CreateInstance(Type.GetType("AlneDex.Communication.DispatcherJob.Service.DispatcherJob, AlneDex.Communication.DispatcherJob", true), true);
+                RecordingAgent.Sent.Clear();
+
+                job.RunThreadInternal();
+
+                Assert.That(RecordingAgent.Sent, Is.EqualTo(new long[] { 6 }));
+                OutboxItemDispatcherGroup failed = groups.Updated.Single();
+                Assert.That(failed.Id, Is.EqualTo(5));
+                Assert.That(failed.State, Is.EqualTo(OutboxStateEnum.Error));
+            }
+            finally
+            {
+                OutboxItem.Repository = originalItems;
+                OutboxItemDispatcherGroup.Repository = originalGroups;
+            }
         }
 
         [Test]

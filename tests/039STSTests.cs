@@ -94,7 +94,7 @@ namespace AlneDex.Tests
             database.ExecuteNonQuery(access);
             var service = new WebPOTTests.PotService();
 
-            using (var pot = new ServiceHost(service, new Uri("http://127.0.0.1:8080/POT/PotService.svc")))
+            using (var pot = new ServiceHost(service, new Uri("http://127.0.0.1:8084/POT/PotService.svc")))
             using (StandInWebHost.Start("033_AlneDexServicesCommunityHost", 8081))
             using (StandInWebHost.Start("039_AlneDex", 8083))
             using (StandInWebHost site = StandInWebHost.Start("063_AlneDexWebPOT"))
@@ -116,7 +116,7 @@ namespace AlneDex.Tests
                 // issue.aspx answers with the form that posts the token to the realm (the application
                 // runs here on a port of its own: the form goes to it).
                 Dictionary<string, string> token = StandInWebHost.Form(site.Post(login.RequestMessage.RequestUri.AbsoluteUri, new FormUrlEncodedContent(form)).Content.ReadAsStringAsync().Result);
-                Assert.AreEqual("http://127.0.0.1:8080/", token[""]);
+                Assert.AreEqual("http://127.0.0.1:8084/", token[""]);
                 token.Remove("");
                 StringAssert.Contains("POT (Platform Operations Tracker)", site.Post("/", new FormUrlEncodedContent(token)).Content.ReadAsStringAsync().Result);
 

@@ -6,7 +6,10 @@ using System.Net.Http;
 using System.ServiceModel;
 using AlneDex.POT.Services.Contracts.Pot;
 using AlneDex.Web.POT;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Entities.Logging;
 using Fenlalio.CommonLibrary.Services.Contracts.Logging;
+using Fenlalio.CommonLibrary.Services.Implementation.Logging;
 using Fenlalio.CommonLibrary.SOA;
 using NUnit.Framework;
 
@@ -67,7 +70,7 @@ namespace AlneDex.Tests
         public void Root_RendersThePOTManagementScreen_WhosePagingAsksThePotServiceForTheRowsNotYetLoaded()
         {
             var service = new PotService();
-            using (var pot = new ServiceHost(service, new Uri("http://127.0.0.1:8080/POT/PotService.svc")))
+            using (var pot = new ServiceHost(service, new Uri("http://127.0.0.1:8084/POT/PotService.svc")))
             using (StandInWebHost site = StandInWebHost.Start("063_AlneDexWebPOT"))
             {
                 site.SignIn();
@@ -92,7 +95,7 @@ namespace AlneDex.Tests
         public void PETManagement_AnswersThroughItsController_WithTheCreditsMessageWhileTheCreditsAreUnpaid()
         {
             var service = new PotService();
-            using (var pot = new ServiceHost(service, new Uri("http://127.0.0.1:8080/POT/PotService.svc")))
+            using (var pot = new ServiceHost(service, new Uri("http://127.0.0.1:8084/POT/PotService.svc")))
             using (StandInWebHost site = StandInWebHost.Start("063_AlneDexWebPOT"))
             {
                 site.SignIn();
@@ -141,6 +144,31 @@ namespace AlneDex.Tests
                 Assert.AreEqual("Test", found.EventTypeName);
                 var display = new InitPOTDisplayModelRequestMessage { DatabaseName = database, Id = found.EventId, Info = new RequestMessageInfo() };
                 Assert.AreEqual(uniqueId, client.InitPOTDisplayModel(display).BTLog.UniqueId);
+            }
+        }
+
+        /// <summary>The log queue reader (021) sends each log's result by BTResultEnum's name (e.g. "Failed" under Mono); the search by result type finds it.</summary>
+        [Test]
+        public void PotService_FindsAStoredLogByItsResultType_AndShowsThatType()
+        {
+            string docId = Guid.NewGuid().ToString();
+            using (StandInWebHost site = StandInWebHost.Start("063_AlneDexWebPOT"))
+            using (var client = new PotServiceClient(new EndpointAddress(site.Url + "/POT/PotService.svc")))
+            {
+                var logs = new CustomList<BTLog>
+                {
+                    new BTLog { TransactionUniqueId = Guid.NewGuid(), EventType = "Test", DocumentIdentifier = docId, Result = BTResultEnum.Failure, Date = DateTime.Now },
+                    new BTLog { TransactionUniqueId = Guid.NewGuid(), EventType = "Test", DocumentIdentifier = docId, Result = BTResultEnum.Success, Date = DateTime.Now }
+                };
+                client.PersistBTLogList(new PersistBTLogListRequestMessage(new RequestMessageInfo()) { BTLogs = LoggingServiceAdapter.Transform(logs) });
+
+                var search = new POTDatabaseSearchV2RequestMessage(new RequestMessageInfo())
+                {
+                    DatabaseName = client.InitPOTManagementV2Model(new InitPOTManagementV2ModelRequestMessage(new RequestMessageInfo())).DatabaseSelected,
+                    SearchParameters = new POTSearchV2QueryParametersDataContract { DocUID = docId, ResultType = BTResultDataContract.Failure, StartIdx = 1, EndIdx = 20 }
+                };
+
+                Assert.AreEqual(BTResultDataContract.Failure, client.POTDatabaseSearchV2(search).POTSearchResults.Items.Single().ResultType);
             }
         }
 

@@ -21,5 +21,20 @@ namespace AlneDex.Tests
                 "SELECT GROUP_CONCAT(CONCAT_WS(' ', r.AwardDetailAwardReportDetails, r.ReportDetailType, DATE(r.ReportSentDate), d.ReportDocID)) " +
                 "FROM AwardReportDetail r JOIN AwardReportDocumentDetail d ON d.AwardReportDetailDocumentIDs = r.Id")));
         }
+
+        /// <summary>The award details are read a page (CHUNK_SIZE, 3 when not set) at a time, as long as the page says more follow.</summary>
+        [Test]
+        public void Main_ReadsPageAfterPage_UntilTheLastAwardDetail()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            database.ExecuteNonQuery(database.GetSqlStringCommand(
+                "DELETE FROM AwardReportDocumentDetail; DELETE FROM AwardReportDetail; DELETE FROM AwardDetail; " +
+                "INSERT INTO AwardDetail (Id, AwardUniqueIdentifier, PreliminaryReport) VALUES (71, 'AW071', 7101), (72, 'AW072', 7102), (73, 'AW073', 7103), (74, 'AW074', 7104), (75, 'AW075', 7105)"));
+
+            ConsoleRun.Main("AlneDex.Database.Community.Migration.AwardReports.Migrate");
+
+            Assert.AreEqual("7101,7102,7103,7104,7105", database.ExecuteScalar(database.GetSqlStringCommand(
+                "SELECT GROUP_CONCAT(ReportDocID ORDER BY ReportDocID) FROM AwardReportDocumentDetail")));
+        }
     }
 }

@@ -94,7 +94,14 @@ namespace WebHost
             catch (Exception e)
             {
                 Console.Error.WriteLine(e);
-                response.StatusCode = 500;
+                try
+                {
+                    response.StatusCode = 500;
+                }
+                catch (ObjectDisposedException)
+                {
+                    // The listener has answered and closed the request itself (411 for a POST without a body).
+                }
             }
             finally
             {

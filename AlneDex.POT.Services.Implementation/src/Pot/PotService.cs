@@ -6,6 +6,7 @@ using System.Linq;
 using AlneDex.POT.Services.Contracts.Pot;
 using AlneDex.Services.Community.Contracts.Quanotec;
 using Fenlalio.CommonLibrary.Data;
+using Fenlalio.CommonLibrary.Entities.Logging;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.Services.Contracts.Communications;
 using Fenlalio.CommonLibrary.Services.Contracts.Logging;
@@ -40,7 +41,7 @@ namespace AlneDex.POT.Services.Implementation.Pot
                     { "UniqueId", log.UniqueId }, { "EventType", log.EventType }, { "EventDescription", log.EventDescription },
                     { "DocumentType", log.DocumentType }, { "DocumentIdentifier", log.DocumentIdentifier },
                     { "ProcessCodeBuyerSide", log.ProcessCodeBuyerSide }, { "ProcessCodeSupplierSide", log.ProcessCodeSupplierSide },
-                    { "Result", log.Result }, { "FailureReason", log.FailureReason }, { "FrontEndAddress", log.FrontEndAddress },
+                    { "Result", ResultName(log.Result) }, { "FailureReason", log.FailureReason }, { "FrontEndAddress", log.FrontEndAddress },
                     { "BackEndAddress", log.BackEndAddress }, { "RemoteHostAddress", log.RemoteHostAddress },
                     { "ClientApplicationDateTime", log.ClientApplicationDateTime },
                     { "CompanyCode", request.Info == null ? null : request.Info.CompanyCode }, { "UserCode", request.Info == null ? null : request.Info.UserCode }
@@ -304,10 +305,18 @@ namespace AlneDex.POT.Services.Implementation.Pot
             return string.IsNullOrEmpty(value) ? null : value;
         }
 
+        /// <summary>The result as the sender names it (BTResultEnum's names and other spellings, e.g. "Successful", "Failed"), as a BTResultDataContract.</summary>
         private static BTResultDataContract? ResultType(string result)
         {
-            BTResultDataContract value;
-            return Enum.TryParse(result, out value) ? value : (BTResultDataContract?)null;
+            BTResultEnum value;
+            return Enum.TryParse(result, true, out value) ? (BTResultDataContract)value : (BTResultDataContract?)null;
+        }
+
+        /// <summary>The result stored and searched by its BTResultDataContract name; a text that names none is kept as given.</summary>
+        private static string ResultName(string result)
+        {
+            BTResultDataContract? type = ResultType(result);
+            return type == null ? result : type.ToString();
         }
     }
 }

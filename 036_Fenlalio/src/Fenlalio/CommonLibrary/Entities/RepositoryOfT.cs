@@ -1,3 +1,4 @@
+using System;
 using System.Data;
 using System.Data.Common;
 
@@ -52,15 +53,18 @@ namespace Fenlalio.CommonLibrary.Entities
             return GetCustomList(null, procedureName, ignoreCaches, getAuditFields, maxRows);
         }
 
-        /// <summary>One stored, clean entity per row the procedure returns.</summary>
+        /// <summary>One stored, clean entity per row the procedure returns (HasMoreEntities from a HasMoreEntities column, as the base's GetCustomList).</summary>
         public EntityList<T> GetCustomList(RepositoryParameterCollection parameters, string procedureName, bool ignoreCaches, bool withAuditFields)
         {
             EntityList<T> result = new EntityList<T>();
             using (DbCommand command = CreateCommand(procedureName, parameters))
             using (IDataReader dr = Database.ExecuteReader(command))
             {
+                bool hasMore = DataRecordValues.HasColumn(dr, "HasMoreEntities");
                 while (dr.Read())
                 {
+                    if (hasMore)
+                        result.HasMoreEntities = Convert.ToBoolean(dr["HasMoreEntities"]);
                     T entity = new T();
                     entity.Fill(dr);
                     OnAfterExecuteUpdateCustom(procedureName, ref entity, dr, ignoreCaches, withAuditFields);

@@ -19,6 +19,10 @@ namespace Fenlalio.Communication.Library.DispatcherAgent
         public static IDispatcherAgent GetDispatcherAgent(string contentClassName)
         {
             IDispatcherAgent agent;
+            if (contentClassName == null)
+            {
+                return null;
+            }
             if (agents.TryGetValue(contentClassName, out agent))
             {
                 return agent;
