@@ -192,6 +192,15 @@ namespace AlneDex.Services.Community.Implementation.Administration
             {
                 return MarketSearchOrderParamEnum.UpdatedAtDesc;
             }
+            // The console's combined orders (068), by their first key.
+            else if (enumDcValue == MarketSearchOrderParamDataContract.IdDescUpdatedDescState)
+            {
+                return MarketSearchOrderParamEnum.IdDESC;
+            }
+            else if (enumDcValue == MarketSearchOrderParamDataContract.UpdatedDescStateIdDesc)
+            {
+                return MarketSearchOrderParamEnum.UpdatedAtDesc;
+            }
 
             // A client value with no matching branch is rejected here rather than cast through.
             // This covers an unknown number as well as a member added only to the contract.
@@ -252,6 +261,14 @@ namespace AlneDex.Services.Community.Implementation.Administration
                     return MarketSearchOrderParamEnum.UpdatedAtAsc;
                 }
                 else if (enumDcValue == MarketSearchOrderParamDataContract.UpdatedAtDesc)
+                {
+                    return MarketSearchOrderParamEnum.UpdatedAtDesc;
+                }
+                else if (enumDcValue == MarketSearchOrderParamDataContract.IdDescUpdatedDescState)
+                {
+                    return MarketSearchOrderParamEnum.IdDESC;
+                }
+                else if (enumDcValue == MarketSearchOrderParamDataContract.UpdatedDescStateIdDesc)
                 {
                     return MarketSearchOrderParamEnum.UpdatedAtDesc;
                 }

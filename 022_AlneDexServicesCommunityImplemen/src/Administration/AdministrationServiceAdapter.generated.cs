@@ -51,6 +51,11 @@ namespace AlneDex.Services.Community.Implementation.Administration
                 return Entities.Administration.PortalSearchOrderParamEnum.EmailDesc;
             if (enumDcValue == PortalSearchOrderParamDataContract.EmailAsc)
                 return Entities.Administration.PortalSearchOrderParamEnum.EmailAsc;
+            // The console's orders (068): by name descending, by creation (id) descending.
+            if (enumDcValue == PortalSearchOrderParamDataContract.NAME_DESC)
+                return Entities.Administration.PortalSearchOrderParamEnum.NameDESC;
+            if (enumDcValue == PortalSearchOrderParamDataContract.CREATEION_DATE_DESC)
+                return Entities.Administration.PortalSearchOrderParamEnum.IdDESC;
             throw new NotSupportedException();
         }
 

@@ -1197,7 +1197,7 @@ namespace AlneDex.ManagementConsole.Entities.Communication
 		}
 		#endregion
 
-		private static string dataBaseName = "VortalManagementConsole";
+		private static string dataBaseName = "FenlalioManagementConsole";
 	}
 }
 namespace AlneDex.ManagementConsole.Entities.Communication

@@ -1,0 +1,100 @@
+-- The management console's (005, 030) reads of the common database: the markets and portals its
+-- Administration screens list (through the community Administration service, 033), the platform's
+-- nodes (Core's dashboard) and the cache instances (AdvancedAdmin's cache management).
+
+-- The markets: code, name, responsible user (a User's Id) and activation state.
+CREATE TABLE IF NOT EXISTS Market (
+  Id BIGINT AUTO_INCREMENT PRIMARY KEY,
+  Code VARCHAR(64),
+  Name VARCHAR(256),
+  ResponsibleUser BIGINT,
+  ActivationState INT,
+  VersionNumber INT NOT NULL DEFAULT 0
+);
+
+-- The portals: code, type, name and state.
+CREATE TABLE IF NOT EXISTS Portal (
+  Id BIGINT AUTO_INCREMENT PRIMARY KEY,
+  Code VARCHAR(64),
+  Type INT,
+  Name VARCHAR(256),
+  State INT,
+  VersionNumber INT NOT NULL DEFAULT 0
+);
+
+-- The platform's nodes (NodeConfigurationRepository, by convention): a node's unique id, type
+-- (0 community, 1 marketplace), name, service base addresses and endpoint names.
+CREATE TABLE IF NOT EXISTS NodeConfiguration (
+  Id BIGINT AUTO_INCREMENT PRIMARY KEY,
+  NodeUniqueId VARCHAR(128) NOT NULL,
+  NodeType INT NOT NULL,
+  Name VARCHAR(256),
+  CommonServiceBaseURL VARCHAR(512),
+  BaseServiceURL VARCHAR(512),
+  BusinessLineBaseServiceURL VARCHAR(512),
+  CommonCommunicationsServiceEndpointName VARCHAR(256),
+  CommonCommonServiceEndpointName VARCHAR(256),
+  VersionNumber INT NOT NULL DEFAULT 0
+);
+
+-- The cache instances (CacheInstanceRepository, by convention): the full name of a cache class.
+CREATE TABLE IF NOT EXISTS CacheInstance (
+  Id BIGINT AUTO_INCREMENT PRIMARY KEY,
+  FullName VARCHAR(512) NOT NULL,
+  VersionNumber INT NOT NULL DEFAULT 0
+);
+
+DELIMITER ;;
+
+-- MarketSearch without free text: rows StartIdx to EndIdx of the markets whose code, name and
+-- responsible's name are like the given ones and whose state is State (each when given), by
+-- id, code or name (OrderParam 0-5: IdASC, IdDESC, CodeASC, CodeDESC, NameASC, NameDESC; else by id).
+CREATE PROCEDURE MarketMarketSearch_1(Code VARCHAR(256), Name VARCHAR(256), ResponsibleName VARCHAR(256), State INT,
+  StartIdx BIGINT, EndIdx BIGINT, OrderParam INT, AllWords2Search VARCHAR(1024))
+  SELECT Id, Code, Name, ResponsibleName, State FROM (
+    SELECT m.Id, m.Code, m.Name, u.DisplayName AS ResponsibleName, m.ActivationState AS State,
+      ROW_NUMBER() OVER (ORDER BY
+        CASE OrderParam WHEN 2 THEN m.Code WHEN 4 THEN m.Name END,
+        CASE OrderParam WHEN 3 THEN m.Code WHEN 5 THEN m.Name END DESC,
+        CASE WHEN OrderParam = 1 THEN m.Id END DESC, m.Id) AS RowNumber
+    FROM Market m LEFT JOIN `User` u ON u.Id = m.ResponsibleUser
+    WHERE (Code IS NULL OR m.Code LIKE Code) AND (Name IS NULL OR m.Name LIKE Name)
+      AND (ResponsibleName IS NULL OR u.DisplayName LIKE ResponsibleName)
+      AND (State IS NULL OR m.ActivationState = State)) page
+  WHERE RowNumber BETWEEN StartIdx AND EndIdx ORDER BY RowNumber;;
+
+-- MarketSearchByCodeOrName: rows StartIdx to EndIdx of the markets of that code or that name, by id.
+CREATE PROCEDURE MarketMarketSearchByCodeOrName(Code VARCHAR(256), Name VARCHAR(256), StartIdx BIGINT, EndIdx BIGINT, OrderParam INT)
+  SELECT Id, Code, Name, State FROM (
+    SELECT m.Id, m.Code, m.Name, m.ActivationState AS State, ROW_NUMBER() OVER (ORDER BY m.Id) AS RowNumber
+    FROM Market m WHERE m.Code = Code OR m.Name = Name) page
+  WHERE RowNumber BETWEEN StartIdx AND EndIdx ORDER BY RowNumber;;
+
+-- PortalSearch without free text: rows StartIdx to EndIdx of the portals whose code and name are
+-- like the given ones and whose state is State (each when given), ordered as MarketMarketSearch_1.
+CREATE PROCEDURE PortalPortalSearch_1(Code VARCHAR(256), Name VARCHAR(256), Description VARCHAR(1024), State INT,
+  StartIdx BIGINT, EndIdx BIGINT, OrderParam INT, AllWords2Search VARCHAR(1024))
+  SELECT Id, Code, Type, Name, State FROM (
+    SELECT p.Id, p.Code, p.Type, p.Name, p.State,
+      ROW_NUMBER() OVER (ORDER BY
+        CASE OrderParam WHEN 2 THEN p.Code WHEN 4 THEN p.Name END,
+        CASE OrderParam WHEN 3 THEN p.Code WHEN 5 THEN p.Name END DESC,
+        CASE WHEN OrderParam = 1 THEN p.Id END DESC, p.Id) AS RowNumber
+    FROM Portal p
+    WHERE (Code IS NULL OR p.Code LIKE Code) AND (Name IS NULL OR p.Name LIKE Name)
+      AND (State IS NULL OR p.State = State)) page
+  WHERE RowNumber BETWEEN StartIdx AND EndIdx ORDER BY RowNumber;;
+
+-- NodeConfigurationGetAll: all the nodes, by id.
+CREATE PROCEDURE NodeConfigurationGetAll()
+  SELECT * FROM NodeConfiguration ORDER BY Id;;
+
+-- NodeConfigurationGetByIdWithoutAuditFields: the node of that id.
+CREATE PROCEDURE NodeConfigurationGetByIdWithoutAuditFields(Id BIGINT)
+  SELECT * FROM NodeConfiguration n WHERE n.Id = Id;;
+
+-- CacheInstanceGetAll: all the cache instances, by id.
+CREATE PROCEDURE CacheInstanceGetAll()
+  SELECT Id, FullName, VersionNumber FROM CacheInstance ORDER BY Id;;
+
+DELIMITER ;
