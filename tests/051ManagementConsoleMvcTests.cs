@@ -1,9 +1,13 @@
+using System.Linq;
 using System.Net;
 using System.Net.Http;
 using System.ServiceModel;
+using AlneDex.ManagementConsole.Services.Contracts.Administration;
+using AlneDex.ManagementConsole.Services.Contracts.AdvancedAdmin;
 using AlneDex.ManagementConsole.Services.Contracts.Indexing;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.SOA;
+using Microsoft.Practices.EnterpriseLibrary.Data;
 using Moq;
 using NUnit.Framework;
 
@@ -126,6 +130,87 @@ namespace AlneDex.Tests
                 Assert.AreEqual(HttpStatusCode.OK, response.StatusCode, html);
                 StringAssert.Contains("There are not enough credits to perform this action.", html);
                 StringAssert.Contains(expected, html);
+            }
+        }
+
+        private static IRequestCaller Caller()
+        {
+            var caller = new Mock<IRequestCaller>();
+            caller.Setup(c => c.SessionInfo).Returns(new SessionInfo { ResponsibleUser = "U-WEB", LoggedCompanyCode = "C-WEB" });
+            return caller.Object;
+        }
+
+        private static void Sql(string database, string sql)
+        {
+            Database db = DatabaseFactory.CreateDatabase(database);
+            db.ExecuteNonQuery(db.GetSqlStringCommand(sql));
+        }
+
+        /// <summary>The screens' URLs, signed in, answer 200 (with the credits message); the console on 8080,
+        /// where its Web.config points the screens' service clients.</summary>
+        private static void AssertScreensAnswer(StandInWebHost site, params string[] urls)
+        {
+            site.SignIn();
+            foreach (string url in urls)
+            {
+                HttpResponseMessage response = site.Get(url);
+                string html = response.Content.ReadAsStringAsync().Result;
+                Assert.AreEqual(HttpStatusCode.OK, response.StatusCode, url + ": " + html);
+                StringAssert.Contains("There are not enough credits to perform this action.", html, url);
+            }
+        }
+
+        [Test]
+        public void AdministrationPortals_IndexAndBulkAction_AnswerFromTheStoredPortal()
+        {
+            Sql("FenlalioCommunity", "REPLACE INTO Portal (Id, Code, Type, Name, State) VALUES (9051, 'P051', 5, 'Portal 051', 0)");
+            using (StandInWebHost.Start("033_AlneDexServicesCommunityHost", 8081))
+            using (StandInWebHost site = StandInWebHost.Start("005_AlneDexManagementConsoleWeb", 8080))
+            using (var client = new AdministrationServiceClient(new EndpointAddress(site.Url + "/Services/AdministrationService.svc"), new BasicHttpBinding()))
+            {
+                // 030 asks the community service (033), which reads the portals.
+                var portal = client.InitPortalManagementModel(new InitPortalManagementModelRequestMessage(Caller())).MatchingResult.Items.Single(p => p.Id == 9051);
+                Assert.AreEqual("P051", portal.Code);
+                Assert.AreEqual("Portal 051", portal.Name);
+
+                AssertScreensAnswer(site, "/Administration/PortalManagementBulkAction/Delete?perspective=Delete");
+            }
+        }
+
+        [Test]
+        public void AdministrationMarkets_IndexBulkActionAndExistenceCheck_AnswerFromTheStoredMarket()
+        {
+            Sql("FenlalioCommunity", "REPLACE INTO `User` (Id, Code, DisplayName) VALUES (9051, 'U051', 'Rui Costa');"
+                + "REPLACE INTO Market (Id, Code, Name, ResponsibleUser, ActivationState) VALUES (9051, 'M051', 'Market 051', 9051, 0)");
+            using (StandInWebHost.Start("033_AlneDexServicesCommunityHost", 8081))
+            using (StandInWebHost site = StandInWebHost.Start("005_AlneDexManagementConsoleWeb", 8080))
+            using (var client = new AdministrationServiceClient(new EndpointAddress(site.Url + "/Services/AdministrationService.svc"), new BasicHttpBinding()))
+            {
+                var market = client.InitMarketManagementModel(new InitMarketManagementModelRequestMessage(Caller())).MatchingResult.Items.Single(m => m.Id == 9051);
+                Assert.AreEqual("M051", market.Code);
+                Assert.AreEqual("Rui Costa", market.ResponsibleName);
+
+                // A market of that code exists: creating another with it is refused, by name too.
+                var check = client.ValidateMarketExistence(new ValidateMarketExistenceRequestMessage(Caller()) { MarketCode = "M051", MarketName = "Market 051", CurrentPrespective = "Create" });
+                Assert.IsTrue(check.MarketAlreadyExists);
+                Assert.AreEqual(9051, check.MarketId);
+                Assert.AreEqual(2, check.ErrorMessages.Count);
+
+                AssertScreensAnswer(site, "/Administration/MarketManagementBulkAction/Activate?perspective=Activate");
+            }
+        }
+
+        [Test]
+        public void CacheManagement_IndexAnswers_AndTheCacheInstancesAreTheStoredOnes()
+        {
+            Sql("FenlalioCommunity", "REPLACE INTO CacheInstance (Id, FullName) VALUES (9051, 'AlneDex.Caching.Cache051')");
+            using (StandInWebHost site = StandInWebHost.Start("005_AlneDexManagementConsoleWeb", 8080))
+            using (var client = new AdvancedAdminServiceClient(new EndpointAddress(site.Url + "/Services/AdvancedAdminService.svc"), new BasicHttpBinding()))
+            {
+                GetAllCacheInstancesResponseMessage response = client.GetAllCacheInstances(new GetAllCacheInstancesRequestMessage(Caller()));
+                Assert.AreEqual("AlneDex.Caching.Cache051", response.Result.Items.Single(c => c.Id == 9051).FullName);
+
+                AssertScreensAnswer(site, "/AdvancedAdmin/CacheManagementV2/Index");
             }
         }
     }

@@ -1,6 +1,6 @@
 -- The management console's (005, 030) reads of the common database: the markets and portals its
 -- Administration screens list (through the community Administration service, 033), the platform's
--- nodes (Core's dashboard) and the cache instances (AdvancedAdmin's cache management).
+-- nodes (Core's dashboard), the cache instances (AdvancedAdmin's cache management) and the screens' folders.
 
 -- The markets: code, name, responsible user (a User's Id) and activation state.
 CREATE TABLE IF NOT EXISTS Market (
@@ -44,14 +44,31 @@ CREATE TABLE IF NOT EXISTS CacheInstance (
   VersionNumber INT NOT NULL DEFAULT 0
 );
 
+-- The folders (saved views) a user keeps for a console screen, in a company (framework's Folder).
+CREATE TABLE IF NOT EXISTS Folder (
+  Id BIGINT AUTO_INCREMENT PRIMARY KEY,
+  FolderCode VARCHAR(128),
+  Name VARCHAR(256),
+  Label VARCHAR(256),
+  UserCode VARCHAR(64),
+  CompanyCode VARCHAR(64),
+  ScreenCode VARCHAR(128),
+  VersionNumber INT NOT NULL DEFAULT 0
+);
+
 DELIMITER ;;
+
+-- FolderGetFoldersByUserCode: the folders of that user, company and screen, by id.
+CREATE PROCEDURE FolderGetFoldersByUserCode(UserCode VARCHAR(64), CompanyCode VARCHAR(64), ScreenCode VARCHAR(128))
+  SELECT f.Id, f.FolderCode, f.Name, f.Label, f.VersionNumber FROM Folder f
+  WHERE f.UserCode = UserCode AND f.CompanyCode = CompanyCode AND f.ScreenCode = ScreenCode ORDER BY f.Id;;
 
 -- MarketSearch without free text: rows StartIdx to EndIdx of the markets whose code, name and
 -- responsible's name are like the given ones and whose state is State (each when given), by
 -- id, code or name (OrderParam 0-5: IdASC, IdDESC, CodeASC, CodeDESC, NameASC, NameDESC; else by id).
 CREATE PROCEDURE MarketMarketSearch_1(Code VARCHAR(256), Name VARCHAR(256), ResponsibleName VARCHAR(256), State INT,
   StartIdx BIGINT, EndIdx BIGINT, OrderParam INT, AllWords2Search VARCHAR(1024))
-  SELECT Id, Code, Name, ResponsibleName, State FROM (
+  SELECT page.Id, page.Code, page.Name, page.ResponsibleName, page.State FROM (
     SELECT m.Id, m.Code, m.Name, u.DisplayName AS ResponsibleName, m.ActivationState AS State,
       ROW_NUMBER() OVER (ORDER BY
         CASE OrderParam WHEN 2 THEN m.Code WHEN 4 THEN m.Name END,
@@ -65,7 +82,7 @@ CREATE PROCEDURE MarketMarketSearch_1(Code VARCHAR(256), Name VARCHAR(256), Resp
 
 -- MarketSearchByCodeOrName: rows StartIdx to EndIdx of the markets of that code or that name, by id.
 CREATE PROCEDURE MarketMarketSearchByCodeOrName(Code VARCHAR(256), Name VARCHAR(256), StartIdx BIGINT, EndIdx BIGINT, OrderParam INT)
-  SELECT Id, Code, Name, State FROM (
+  SELECT page.Id, page.Code, page.Name, page.State FROM (
     SELECT m.Id, m.Code, m.Name, m.ActivationState AS State, ROW_NUMBER() OVER (ORDER BY m.Id) AS RowNumber
     FROM Market m WHERE m.Code = Code OR m.Name = Name) page
   WHERE RowNumber BETWEEN StartIdx AND EndIdx ORDER BY RowNumber;;
@@ -74,7 +91,7 @@ CREATE PROCEDURE MarketMarketSearchByCodeOrName(Code VARCHAR(256), Name VARCHAR(
 -- like the given ones and whose state is State (each when given), ordered as MarketMarketSearch_1.
 CREATE PROCEDURE PortalPortalSearch_1(Code VARCHAR(256), Name VARCHAR(256), Description VARCHAR(1024), State INT,
   StartIdx BIGINT, EndIdx BIGINT, OrderParam INT, AllWords2Search VARCHAR(1024))
-  SELECT Id, Code, Type, Name, State FROM (
+  SELECT page.Id, page.Code, page.Type, page.Name, page.State FROM (
     SELECT p.Id, p.Code, p.Type, p.Name, p.State,
       ROW_NUMBER() OVER (ORDER BY
         CASE OrderParam WHEN 2 THEN p.Code WHEN 4 THEN p.Name END,
