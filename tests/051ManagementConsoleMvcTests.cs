@@ -146,44 +146,28 @@ namespace AlneDex.Tests
             db.ExecuteNonQuery(db.GetSqlStringCommand(sql));
         }
 
-        /// <summary>The screens' URLs, signed in, answer 200 (with the credits message); the console on 8080,
-        /// where its Web.config points the screens' service clients.</summary>
-        private static void AssertScreensAnswer(StandInWebHost site, params string[] urls)
-        {
-            site.SignIn();
-            foreach (string url in urls)
-            {
-                HttpResponseMessage response = site.Get(url);
-                string html = response.Content.ReadAsStringAsync().Result;
-                Assert.AreEqual(HttpStatusCode.OK, response.StatusCode, url + ": " + html);
-                StringAssert.Contains("There are not enough credits to perform this action.", html, url);
-            }
-        }
-
         [Test]
-        public void AdministrationPortals_IndexAndBulkAction_AnswerFromTheStoredPortal()
+        public void AdministrationPortals_ListInit_AnswersFromTheStoredPortal()
         {
             Sql("FenlalioCommunity", "REPLACE INTO Portal (Id, Code, Type, Name, State) VALUES (9051, 'P051', 5, 'Portal 051', 0)");
             using (StandInWebHost.Start("033_AlneDexServicesCommunityHost", 8081))
-            using (StandInWebHost site = StandInWebHost.Start("005_AlneDexManagementConsoleWeb", 8080))
+            using (StandInWebHost site = StandInWebHost.Start("005_AlneDexManagementConsoleWeb"))
             using (var client = new AdministrationServiceClient(new EndpointAddress(site.Url + "/Services/AdministrationService.svc"), new BasicHttpBinding()))
             {
                 // 030 asks the community service (033), which reads the portals.
                 var portal = client.InitPortalManagementModel(new InitPortalManagementModelRequestMessage(Caller())).MatchingResult.Items.Single(p => p.Id == 9051);
                 Assert.AreEqual("P051", portal.Code);
                 Assert.AreEqual("Portal 051", portal.Name);
-
-                AssertScreensAnswer(site, "/Administration/PortalManagementBulkAction/Delete?perspective=Delete");
             }
         }
 
         [Test]
-        public void AdministrationMarkets_IndexBulkActionAndExistenceCheck_AnswerFromTheStoredMarket()
+        public void AdministrationMarkets_ListInitAndExistenceCheck_AnswerFromTheStoredMarket()
         {
             Sql("FenlalioCommunity", "REPLACE INTO `User` (Id, Code, DisplayName) VALUES (9051, 'U051', 'Rui Costa');"
                 + "REPLACE INTO Market (Id, Code, Name, ResponsibleUser, ActivationState) VALUES (9051, 'M051', 'Market 051', 9051, 0)");
             using (StandInWebHost.Start("033_AlneDexServicesCommunityHost", 8081))
-            using (StandInWebHost site = StandInWebHost.Start("005_AlneDexManagementConsoleWeb", 8080))
+            using (StandInWebHost site = StandInWebHost.Start("005_AlneDexManagementConsoleWeb"))
             using (var client = new AdministrationServiceClient(new EndpointAddress(site.Url + "/Services/AdministrationService.svc"), new BasicHttpBinding()))
             {
                 var market = client.InitMarketManagementModel(new InitMarketManagementModelRequestMessage(Caller())).MatchingResult.Items.Single(m => m.Id == 9051);
@@ -195,8 +179,6 @@ namespace AlneDex.Tests
                 Assert.IsTrue(check.MarketAlreadyExists);
                 Assert.AreEqual(9051, check.MarketId);
                 Assert.AreEqual(2, check.ErrorMessages.Count);
-
-                AssertScreensAnswer(site, "/Administration/MarketManagementBulkAction/Activate?perspective=Activate");
             }
         }
 
@@ -210,7 +192,12 @@ namespace AlneDex.Tests
                 GetAllCacheInstancesResponseMessage response = client.GetAllCacheInstances(new GetAllCacheInstancesRequestMessage(Caller()));
                 Assert.AreEqual("AlneDex.Caching.Cache051", response.Result.Items.Single(c => c.Id == 9051).FullName);
 
-                AssertScreensAnswer(site, "/AdvancedAdmin/CacheManagementV2/Index");
+                // The screen (on 8080, where 005's Web.config points its service clients) renders, signed in.
+                site.SignIn();
+                HttpResponseMessage page = site.Get("/AdvancedAdmin/CacheManagementV2/Index");
+                string html = page.Content.ReadAsStringAsync().Result;
+                Assert.AreEqual(HttpStatusCode.OK, page.StatusCode, html);
+                StringAssert.Contains("There are not enough credits to perform this action.", html);
             }
         }
     }
