@@ -139,8 +139,19 @@ BEGIN
   SELECT LAST_INSERT_ID() AS Id;
 END;;
 
+-- Into the entity's own <Entity>_Resources table, which its LoadResources reads, where there is one.
 CREATE PROCEDURE usp_RefreshEntityResources(Entity VARCHAR(128), Id BIGINT, Name VARCHAR(128), Culture VARCHAR(16), Value TEXT)
-  REPLACE INTO EntityResources (Entity, InstanceId, ColumnName, Culture, Value) VALUES (Entity, Id, Name, Culture, Value);;
+BEGIN
+  IF EXISTS (SELECT 1 FROM information_schema.TABLES t WHERE t.TABLE_SCHEMA = DATABASE() AND t.TABLE_NAME = CONCAT(Entity, '_Resources')) THEN
+    SET @refresh = CONCAT('REPLACE INTO `', Entity, '_Resources` (InstanceId, ColumnName, ColumnLanguage, ColumnValue) VALUES (?, ?, ?, ?)');
+    SET @id = Id, @name = Name, @culture = Culture, @value = Value;
+    PREPARE refresh FROM @refresh;
+    EXECUTE refresh USING @id, @name, @culture, @value;
+    DEALLOCATE PREPARE refresh;
+  ELSE
+    REPLACE INTO EntityResources (Entity, InstanceId, ColumnName, Culture, Value) VALUES (Entity, Id, Name, Culture, Value);
+  END IF;
+END;;
 
 CREATE PROCEDURE FenlalioDeployedApplicationGetAll()
   SELECT Id, ApplicationName, NodeId, Environment, Version, IsActive, ApplicationUrl, IsFrontEndApplication, PortalId, ClusterId FROM FenlalioDeployedApplication ORDER BY Id;;

@@ -310,7 +310,7 @@ using System.Linq;
                 entity.DefaultLanguage = "en";
                 entity.UniqueIdentifier = null;
                 entity.Description = dataList.Description.CreateAttribute();
-                entity.Type = SupportDataTypeEnum.BaseAnnouncementType;
+                entity.Type = SupportDataTypeEnum.BaseCompanyType;
                 entity.BaseCompanyTypes = new Fenlalio.CommonLibrary.Entities.EntityList<BaseCompanyTypeItem>();
 
                 entity.OwnerCompanyCode = string.IsNullOrEmpty(dataList.OwnerCompanyCode)
