@@ -4,6 +4,7 @@ using System.Linq;
 using System.Reflection;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using NUnit.Framework;
+using AlneDex.Entities.Community.SupportData.Model;
 using CommunityLoader = DatabaseTools::AlneDex.DataBase.Loader.AlneDexDBLoader;
 
 namespace AlneDex.Tests
@@ -36,6 +37,32 @@ namespace AlneDex.Tests
                     stored.Add(reader.GetString(0));
             }
             CollectionAssert.AreEqual(expected, stored.OrderBy(name => name, StringComparer.Ordinal).ToArray());
+        }
+    
+
+        [Test]
+        public void LoadSupportDataLists_StoresEachListOnce_WithItsNewItems()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE FROM SupportData; DELETE FROM PaymentModeOption"));
+            System.IO.Directory.CreateDirectory("/tmp/alnedex-024-tests/XmlFiles");
+            var item = new SupportDataListItem { ExternalID = "CASH", EN = new MultilanguageItem { Description = "Cash" } };
+            var list = new SupportDataList { AccessTypeSpecified = true, OwnerPortalCode = "PUBLICO", Description = new MultilanguageDescription { EN = "Modes" },
+                Items = new System.Collections.Generic.List<SupportDataListItem> { item } };
+            var lists = new SupportDataCollection { PaymentModes = new PaymentModesDataList { Data = new System.Collections.Generic.List<SupportDataList> { list } } };
+            using (var file = System.IO.File.Create("/tmp/alnedex-024-tests/XmlFiles/SupportDataLists.xml"))
+                new System.Xml.Serialization.XmlSerializer(typeof(SupportDataCollection)).Serialize(file, lists);
+
+            using (var loader = new CommunityLoader())
+            {
+                typeof(CommunityLoader).GetField("_executableDir", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(loader, "/tmp/alnedex-024-tests");
+                MethodInfo step = typeof(CommunityLoader).GetMethod("LoadSupportDataLists", BindingFlags.Instance | BindingFlags.NonPublic);
+                step.Invoke(loader, null);
+                step.Invoke(loader, null);
+            }
+
+            Assert.AreEqual("2 PUBLICO", database.ExecuteScalar(database.GetSqlStringCommand("SELECT GROUP_CONCAT(CONCAT_WS(' ', Type, OwnerPortalCode)) FROM SupportData")));
+            Assert.AreEqual("CASH", database.ExecuteScalar(database.GetSqlStringCommand("SELECT GROUP_CONCAT(o.ExternalID) FROM PaymentModeOption o JOIN SupportData s ON s.Id = o.PaymentModesOptions")));
         }
     }
 }

@@ -1,3 +1,5 @@
+using Microsoft.Practices.EnterpriseLibrary.Data;
+using System.IO;
 using NUnit.Framework;
 
 namespace AlneDex.Tests
@@ -14,6 +16,28 @@ namespace AlneDex.Tests
             StringAssert.StartsWith("You must specify event catalog data source file path", ConsoleRun.Main(Tool, "/tmp/alnedex-045-none.xml"));
             StringAssert.StartsWith("Could not find event catalog data source on path '/tmp/alnedex-045-none.xml'",
                 ConsoleRun.Main(Tool, "/tmp/alnedex-045-none.xml", "EventCatalogs('Tendering')"));
+        }
+    
+
+        [Test]
+        public void Main_LoadsACatalogWithItsParameters_AndItsDeleteExpiresTheSystemsSubscriptions()
+        {
+            Directory.CreateDirectory("/tmp/alnedex-045-tests");
+            File.WriteAllText("/tmp/alnedex-045-tests/ExcludeEvents.xml", "<Portals />");
+            File.WriteAllText("/tmp/alnedex-045-tests/Events.xml", "<ImplicitEvents><Event id='E045'><Name>N</Name><Description>D</Description>" +
+                "<Category>C</Category><Params><Param name='P1' description='first' /><Param name='P2' description='second' /></Params></Event></ImplicitEvents>");
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE FROM EventCatalog; DELETE FROM EventCatalogParameter; DELETE FROM EventSubscription; DELETE FROM EventOwner; " +
+                "INSERT INTO EventSubscription (Id, Name, EventCatalog, ActivationState) VALUES (1, 'S1', 'E045', 1), (2, 'S2', 'E045', 1); " +
+                "INSERT INTO EventOwner (EventSubscriptionOwners, `Key`) VALUES (1, 'SYSTEM'), (2, 'C045')"));
+
+            ConsoleRun.Run("y\n", Tool, "/tmp/alnedex-045-tests/Events.xml", "EventCatalogs('E045')");
+            Assert.AreEqual(2L, database.ExecuteScalar(database.GetSqlStringCommand(
+                "SELECT COUNT(*) FROM EventCatalogParameter p JOIN EventCatalog c ON c.Id = p.EventCatalogExposedParameters WHERE c.UniqueIdentifier = 'E045'")));
+
+            ConsoleRun.Run("y\ny\n", Tool, "/tmp/alnedex-045-tests/Events.xml", "EventCatalogs('!E045')");
+            Assert.AreEqual(0L, database.ExecuteScalar(database.GetSqlStringCommand("SELECT COUNT(*) FROM EventCatalog")));
+            Assert.AreEqual("0,1", database.ExecuteScalar(database.GetSqlStringCommand("SELECT GROUP_CONCAT(ActivationState ORDER BY Id) FROM EventSubscription")));
         }
     }
 }

@@ -26,5 +26,26 @@ namespace AlneDex.Tests
             Assert.IsNull(part.Attribute("TotalFiles"));
             CollectionAssert.AreEqual(new[] { "A1", "A2" }, part.Elements("File").Select(f => (string)f.Element("FileId")));
         }
+    
+
+        [Test]
+        public void Import_StoresTheMapsOfTheKnownLocations_ButNotThoseStoredAlready()
+        {
+            string folder = "/tmp/alnedex-081-tests";
+            if (System.IO.Directory.Exists(folder))
+                System.IO.Directory.Delete(folder, true);
+            System.IO.Directory.CreateDirectory(folder);
+            new XElement("Files", new XAttribute("TotalFiles", "3"),
+                new XElement("File", new XElement("FileId", "A1"), new XElement("KeyLocation", "Public")),
+                new XElement("File", new XElement("FileId", "A2"), new XElement("KeyLocation", "Temp")),
+                new XElement("File", new XElement("FileId", "A3"), new XElement("KeyLocation", "Elsewhere"))).Save(Path.Combine(folder, "export.xml"));
+            var database = Microsoft.Practices.EnterpriseLibrary.Data.DatabaseFactory.CreateDatabase("FenlalioArchive");
+            database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE FROM ArchiveFileResourceMap; INSERT INTO ArchiveFileResourceMap (FileId, FolderPath) VALUES ('A1', 3)"));
+
+            ConsoleRun.Main("AlneDex.Database.Archive.Migration.Documents.Import");
+
+            Assert.AreEqual("A1 3 0,A2 4 1", database.ExecuteScalar(database.GetSqlStringCommand(
+                "SELECT GROUP_CONCAT(CONCAT_WS(' ', FileId, FolderPath, CanBeDeleted) ORDER BY Id) FROM ArchiveFileResourceMap")));
+        }
     }
 }

@@ -20,11 +20,23 @@ namespace AlneDex.Tests
 
         public static string Main(string assemblyName, out object result, params string[] args)
         {
+            return Run("\n", assemblyName, out result, args);
+        }
+
+        /// <summary>As Main, with the console input given (the answers to the tool's prompts).</summary>
+        public static string Run(string answers, string assemblyName, params string[] args)
+        {
+            object ignored;
+            return Run(answers, assemblyName, out ignored, args);
+        }
+
+        private static string Run(string answers, string assemblyName, out object result, params string[] args)
+        {
             TextWriter output = Console.Out;
             TextReader input = Console.In;
             var captured = new StringWriter();
             Console.SetOut(captured);
-            Console.SetIn(new StringReader("\n"));
+            Console.SetIn(new StringReader(answers));
             object returned = null;
             Exception failure = null;
             var thread = new Thread(() =>
