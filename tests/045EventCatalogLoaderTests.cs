@@ -22,7 +22,7 @@ namespace AlneDex.Tests
         [Test]
         public void Main_LoadsACatalogWithItsParameters_AndItsDeleteExpiresTheSystemsSubscriptions()
         {
-            Directory.CreateDirectory("/tmp/alnedex-045-tests");
+            System.IO.Directory.CreateDirectory("/tmp/alnedex-045-tests");
             File.WriteAllText("/tmp/alnedex-045-tests/ExcludeEvents.xml", "<Portals />");
             File.WriteAllText("/tmp/alnedex-045-tests/Events.xml", "<ImplicitEvents><Event id='E045'><Name>N</Name><Description>D</Description>" +
                 "<Category>C</Category><Params><Param name='P1' description='first' /><Param name='P2' description='second' /></Params></Event></ImplicitEvents>");

@@ -29,9 +29,9 @@ namespace AlneDex.Tests
         public void Main_AddsTheCompaniesOfTheWorkbooksVATsAsUsualSuppliers()
         {
             string folder = "/tmp/alnedex-056-tests/";
-            if (Directory.Exists(folder))
-                Directory.Delete(folder, true);
-            Directory.CreateDirectory(folder);
+            if (System.IO.Directory.Exists(folder))
+                System.IO.Directory.Delete(folder, true);
+            System.IO.Directory.CreateDirectory(folder);
             var database = Microsoft.Practices.EnterpriseLibrary.Data.DatabaseFactory.CreateDatabase("FenlalioCommunity");
             database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE FROM CompanyUsualSuppliersList; DELETE FROM Company WHERE Code LIKE '%056'; " +
                 "INSERT INTO Company (Code, VAT) VALUES ('B056', 'PT0'), ('S1056', 'PT1'), ('S2056', 'PT2')"));
