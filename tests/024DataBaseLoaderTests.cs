@@ -49,11 +49,16 @@ namespace AlneDex.Tests
             var item = new SupportDataListItem { ExternalID = "CASH", EN = new MultilanguageItem { Description = "Cash" } };
             var list = new SupportDataList { AccessTypeSpecified = true, OwnerPortalCode = "PUBLICO", Description = new MultilanguageDescription { EN = "Modes" },
                 Items = new System.Collections.Generic.List<SupportDataListItem> { item } };
-            var lists = new SupportDataCollection { PaymentModes = new PaymentModesDataList { Data = new System.Collections.Generic.List<SupportDataList> { list } } };
+            var lists = new SupportDataCollection();
+            foreach (PropertyInfo type in typeof(SupportDataCollection).GetProperties().Where(p => typeof(SimpleDataList).IsAssignableFrom(p.PropertyType)))
+                type.SetValue(lists, Activator.CreateInstance(type.PropertyType), null);
+            lists.PaymentModes.Data = new System.Collections.Generic.List<SupportDataList> { list };
             using (var file = System.IO.File.Create("/tmp/alnedex-024-tests/XmlFiles/SupportDataLists.xml"))
                 new System.Xml.Serialization.XmlSerializer(typeof(SupportDataCollection)).Serialize(file, lists);
 
             using (var loader = new CommunityLoader())
+            using (new Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction("LoadSupportDataLists", new Fenlalio.CommonLibrary.BusinessTransactions.ApplicationInfo(),
+                new Fenlalio.CommonLibrary.BusinessTransactions.SessionInfo(), new Fenlalio.CommonLibrary.BusinessTransactions.ProcessInfo()))
             {
                 typeof(CommunityLoader).GetField("_executableDir", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(loader, "/tmp/alnedex-024-tests");
                 MethodInfo step = typeof(CommunityLoader).GetMethod("LoadSupportDataLists", BindingFlags.Instance | BindingFlags.NonPublic);

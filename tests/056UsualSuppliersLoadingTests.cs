@@ -8,7 +8,7 @@ namespace AlneDex.Tests
     public class UsualSuppliersLoadingTests
     {
         [Test]
-        public void Main_SkipsTheWorkbookOfACompanyCodeNotStored_AndFilesThatAreNoWorkbooks()
+        public void Main_SkipsTheWorkbookOfACompanyCodeNotStored_AndFilesThatAreNoWorkbooks_AndAddsTheSuppliersOfAKnownOne()
         {
             string folder = "/tmp/alnedex-056-tests/";
             if (System.IO.Directory.Exists(folder))
@@ -16,22 +16,6 @@ namespace AlneDex.Tests
             System.IO.Directory.CreateDirectory(folder);
             File.WriteAllBytes(folder + "NOCOMPANY056.xlsx", new byte[0]);
             File.WriteAllText(folder + "notes.txt", "");
-
-            string output = ConsoleRun.Main("AlneDex.Database.Marketplace.Migration.UsualSuppliersFromExcel.Loading");
-
-            StringAssert.Contains("Company Code:NOCOMPANY056 doesn't exists.", output);
-            StringAssert.DoesNotContain("notes", output);
-            StringAssert.Contains("Import Usual Suppliers: Finished", output);
-        }
-    
-
-        [Test]
-        public void Main_AddsTheCompaniesOfTheWorkbooksVATsAsUsualSuppliers()
-        {
-            string folder = "/tmp/alnedex-056-tests/";
-            if (System.IO.Directory.Exists(folder))
-                System.IO.Directory.Delete(folder, true);
-            System.IO.Directory.CreateDirectory(folder);
             var database = Microsoft.Practices.EnterpriseLibrary.Data.DatabaseFactory.CreateDatabase("FenlalioCommunity");
             database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE FROM CompanyUsualSuppliersList; DELETE FROM Company WHERE Code LIKE '%056'; " +
                 "INSERT INTO Company (Code, VAT) VALUES ('B056', 'PT0'), ('S1056', 'PT1'), ('S2056', 'PT2')"));
@@ -42,15 +26,14 @@ namespace AlneDex.Tests
             workbook.Worksheets[0].Cells[3, 0].PutValue("PT9");
             workbook.Save(folder + "B056.xlsx");
 
-            StringAssert.Contains("Transaction Result: True", ConsoleRun.Run("0\n\n", "AlneDex.Database.Marketplace.Migration.UsualSuppliersFromExcel.Loading"));
+            // The log writer the tool opens is never closed, so it runs once per test process: 0 adds the workbook's suppliers.
+            string output = ConsoleRun.Run("0\n\n", "AlneDex.Database.Marketplace.Migration.UsualSuppliersFromExcel.Loading");
 
-            var suppliers = new System.Collections.Generic.List<string>();
-            using (var reader = database.ExecuteReader(database.GetSqlStringCommand("SELECT CompanyUsualSupplier FROM CompanyUsualSuppliersList WHERE CompanyBuyer = 'B056' ORDER BY 1")))
-            {
-                while (reader.Read())
-                    suppliers.Add(reader.GetString(0));
-            }
-            CollectionAssert.AreEqual(new[] { "S1056", "S2056" }, suppliers);
+            StringAssert.Contains("Company Code:NOCOMPANY056 doesn't exists.", output);
+            StringAssert.DoesNotContain("notes", output);
+            StringAssert.Contains("Import Usual Suppliers: Finished", output);
+            Assert.AreEqual("S1056,S2056", database.ExecuteScalar(database.GetSqlStringCommand(
+                "SELECT GROUP_CONCAT(CompanyUsualSupplier ORDER BY CompanyUsualSupplier) FROM CompanyUsualSuppliersList WHERE CompanyBuyer = 'B056'")));
         }
     }
 }
