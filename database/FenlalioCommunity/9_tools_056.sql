@@ -1,4 +1,4 @@
--- The companies (022): the team information of a company (Companies GetCompanyTeamInformation) reads the whole company.
+-- Tables and procedures of the usual suppliers loader (056); the company by code is also what the community companies service (022) reads.
 
 -- The company columns that a company's fill reads (besides those of 1_tables.sql).
 ALTER TABLE Company
@@ -53,6 +53,10 @@ ALTER TABLE Company
   ADD COLUMN IF NOT EXISTS ExportFormat INT,
   ADD COLUMN IF NOT EXISTS ExternalId TEXT,
   ADD COLUMN IF NOT EXISTS FacebookUrl TEXT,
+  ADD COLUMN IF NOT EXISTS FenlalioTrust BOOLEAN,
+  ADD COLUMN IF NOT EXISTS FenlalioTrustDocument BIGINT,
+  ADD COLUMN IF NOT EXISTS FenlalioTrustEndDate DATETIME,
+  ADD COLUMN IF NOT EXISTS FenlalioTrustStartDate DATETIME,
   ADD COLUMN IF NOT EXISTS HasDisabilities BOOLEAN,
   ADD COLUMN IF NOT EXISTS IBAN TEXT,
   ADD COLUMN IF NOT EXISTS IdentifierTypeCode TEXT,
@@ -113,20 +117,49 @@ ALTER TABLE Company
   ADD COLUMN IF NOT EXISTS TypeOfDocument BIGINT,
   ADD COLUMN IF NOT EXISTS VAT TEXT,
   ADD COLUMN IF NOT EXISTS VKZType TEXT,
-  ADD COLUMN IF NOT EXISTS FenlalioTrust BOOLEAN,
-  ADD COLUMN IF NOT EXISTS FenlalioTrustDocument BIGINT,
-  ADD COLUMN IF NOT EXISTS FenlalioTrustEndDate DATETIME,
-  ADD COLUMN IF NOT EXISTS FenlalioTrustStartDate DATETIME,
   ADD COLUMN IF NOT EXISTS WantToDO INT,
   ADD COLUMN IF NOT EXISTS WebAddress TEXT,
   ADD COLUMN IF NOT EXISTS YouTubeUrl TEXT,
   ADD COLUMN IF NOT EXISTS RepresentativeCertificate LONGBLOB
 ;
 
+-- The usual suppliers of a buyer company, by company codes.
+CREATE TABLE IF NOT EXISTS CompanyUsualSuppliersList (
+  Id BIGINT AUTO_INCREMENT PRIMARY KEY,
+  CompanyBuyer VARCHAR(64) NOT NULL,
+  CompanyUsualSupplier VARCHAR(64) NOT NULL,
+  PersistOrder INT
+);
+
 DELIMITER ;;
 
 -- The company with that code (no row for an unknown code).
 CREATE PROCEDURE CompanyGetCompanyByCodeWithoutAuditFields(Code VARCHAR(64))
   SELECT c.* FROM Company c WHERE c.Code = Code;;
+
+-- The companies whose VAT is in the list (JSON rows of Value), compared lower-cased and trimmed.
+CREATE PROCEDURE CompanyGetCompaniesByVATListWithoutAuditFields(VATList LONGTEXT)
+  SELECT c.* FROM Company c
+  WHERE LOWER(TRIM(c.VAT)) IN (SELECT v.Value FROM JSON_TABLE(VATList, '$[*]' COLUMNS (Value VARCHAR(256) PATH '$.Value')) v);;
+
+-- The usual suppliers of a buyer company.
+CREATE PROCEDURE CompanyUsualSuppliersListGetUsualSupplierListByBuyerCompanyCodeW(BuyerCompanyCode VARCHAR(64))
+  SELECT l.* FROM CompanyUsualSuppliersList l WHERE l.CompanyBuyer = BuyerCompanyCode ORDER BY l.PersistOrder, l.Id;;
+
+-- Stores a usual supplier of a buyer company; returns its id.
+CREATE PROCEDURE CompanyUsualSuppliersListInsert(CompanyBuyer VARCHAR(64), CompanyUsualSupplier VARCHAR(64), PersistOrder INT)
+BEGIN
+  INSERT INTO CompanyUsualSuppliersList (CompanyBuyer, CompanyUsualSupplier, PersistOrder) VALUES (CompanyBuyer, CompanyUsualSupplier, PersistOrder);
+  SELECT LAST_INSERT_ID() AS Id;
+END;;
+
+-- Updates a usual supplier of a buyer company.
+CREATE PROCEDURE CompanyUsualSuppliersListUpdate(Id BIGINT, CompanyBuyer VARCHAR(64), CompanyUsualSupplier VARCHAR(64), PersistOrder INT)
+  UPDATE CompanyUsualSuppliersList l SET l.CompanyBuyer = CompanyBuyer, l.CompanyUsualSupplier = CompanyUsualSupplier,
+    l.PersistOrder = PersistOrder WHERE l.Id = Id;;
+
+-- Removes a usual supplier of a buyer company.
+CREATE PROCEDURE CompanyUsualSuppliersListDelete(Id BIGINT)
+  DELETE FROM CompanyUsualSuppliersList WHERE CompanyUsualSuppliersList.Id = Id;;
 
 DELIMITER ;
