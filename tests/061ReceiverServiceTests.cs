@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.ServiceModel;
 using AlneDex.Services.Communication.Contracts;
 using AlneDex.Services.Communication.Implementation;
 using Fenlalio.CommonLibrary.Collections;
@@ -8,6 +9,7 @@ using Fenlalio.CommonLibrary.Entities.Communications;
 using Fenlalio.CommonLibrary.Services.Contracts.Communications;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.Communication.Library.ConsumerAgent;
+using Microsoft.Practices.EnterpriseLibrary.Data;
 using NUnit.Framework;
 
 namespace AlneDex.Tests
@@ -124,6 +126,32 @@ namespace AlneDex.Tests
 
             Assert.That(response, Is.Null);
             Assert.That(inbox.SavedStates, Is.EqualTo(new[] { InboxStateEnum.Processing, InboxStateEnum.Failed }));
+        }
+
+        private static object Sql(string sql)
+        {
+            Database database = DatabaseFactory.CreateDatabase(InboxItem.dataBaseName);
+            return database.ExecuteScalar(database.GetSqlStringCommand(sql));
+        }
+
+        [Test]
+        public void DeliveryIsStoredAsInboxItemAndAProcessedAcknowledgementRecordedThroughTheCommunityHost()
+        {
+            var request = Request("Reply", true);
+            var recipient = Guid.NewGuid();
+            Sql("INSERT INTO CommunicationAddress (GlobalIdentifier) VALUES ('" + recipient + "')");
+
+            using (StandInWebHost site = StandInWebHost.Start("033_AlneDexServicesCommunityHost"))
+            {
+                var factory = new ChannelFactory<IReceiverService>(new BasicHttpBinding(), site.Url + "/Communication/ReceiverService.svc");
+                IReceiverService service = factory.CreateChannel();
+                Assert.That(service.DeliverMessage(request).AcknowledgeInfo, Is.EqualTo(AcknowledgeTypeDataContract.Reception));
+                service.AcknowledgeMessage(new AcknowledgeMessageRequestMessage(request.Info) { AcknowledgeInfo = AcknowledgeTypeDataContract.Message, RecipientIdentifiers = new CustomList<Guid> { recipient } });
+                factory.Close();
+            }
+
+            Assert.That(Sql("SELECT CONCAT(State, ':', ContentClassName, ':', CompanyCode) FROM InboxItem WHERE GlobalIdentifier = '" + request.Envelope.GlobalIdentifier + "'"), Is.EqualTo("0:Reply:C1"));
+            Assert.That(Sql("SELECT COUNT(*) FROM CommunicationAddress WHERE AcknowledgeDate IS NOT NULL AND GlobalIdentifier = '" + recipient + "'"), Is.EqualTo(1));
         }
 
         [Test]

@@ -13,7 +13,7 @@ namespace AlneDex.Services.Communication.Implementation
     {
         /// <summary>
         /// A new item (state New, received now in UTC) with the envelope's content, addresses and
-        /// the acknowledgement the sender asked for.
+        /// the acknowledgement the sender asked for; stored while new, it goes to the consumer queue.
         /// </summary>
         public static InboxItem Transform(EnvelopeDataContract envelope, AcknowledgeTypeDataContract acknowledgeType)
         {
@@ -31,7 +31,8 @@ namespace AlneDex.Services.Communication.Implementation
                 ContentClassName = envelope.ContentClassName,
                 ContentData = envelope.ContentData,
                 IsExternalTransaction = envelope.IsExternalTransaction,
-                AcknowledgeType = CommunicationsServiceAdapter.Transform(acknowledgeType)
+                AcknowledgeType = CommunicationsServiceAdapter.Transform(acknowledgeType),
+                IsSendQueue = true
             };
         }
     }

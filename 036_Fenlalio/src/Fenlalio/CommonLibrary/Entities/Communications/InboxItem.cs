@@ -57,7 +57,7 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
 
         public OutboxPriorityEnum Priority { get; set; }
 
-        /// <summary>Whether Persist also puts the item on the consumer queue.</summary>
+        /// <summary>Whether Persist also puts the item, while it is new, on the consumer queue.</summary>
         public bool IsSendQueue { get; set; }
 
         public static InboxItemRepository Repository
@@ -85,7 +85,7 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
         public override void Persist()
         {
             Repository.Save(this);
-            if (IsSendQueue)
+            if (IsSendQueue && State == InboxStateEnum.New)
                 InboxItemQueueHelper.SendToQueue(ContentClassName, Id, (int)Priority);
         }
 

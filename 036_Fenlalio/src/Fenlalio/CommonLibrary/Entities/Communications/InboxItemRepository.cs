@@ -55,7 +55,7 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
             }
         }
 
-        /// <summary>The stored item of that id; null when there is none.</summary>
+        /// <summary>The stored item of that id (all that Save writes); null when there is none.</summary>
         public virtual InboxItem GetById(long id)
         {
             var items = new ProcedureDatabase(databaseName).ExecuteList("InboxItemGetById", new Dictionary<string, object> { { "Id", id } },
@@ -63,15 +63,37 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
                 {
                     Id = Convert.ToInt64(record["Id"]),
                     State = (InboxStateEnum)Convert.ToInt32(record["State"]),
+                    Timestamp = Convert.ToDateTime(record["Timestamp"]),
                     CompanyCode = record["CompanyCode"] as string,
                     UserCode = record["UserCode"] as string,
+                    Sender = FromXml<CommunicationAddress>(record["Sender"] as string),
+                    Recipients = FromXml<EntityList<CommunicationAddress>>(record["Recipients"] as string),
+                    GlobalIdentifier = (Guid)record["GlobalIdentifier"],
                     ContentType = (ContentTypeEnum)Convert.ToInt32(record["ContentType"]),
                     OriginalContentType = record["OriginalContentType"] is DBNull ? (ContentTypeEnum?)null : (ContentTypeEnum)Convert.ToInt32(record["OriginalContentType"]),
                     ContentClassName = record["ContentClassName"] as string,
                     AcknowledgeType = (AcknowledgeTypeEnum)Convert.ToInt32(record["AcknowledgeType"]),
-                    ContentData = record["ContentData"] as string
+                    ContentData = record["ContentData"] as string,
+                    IsExternalTransaction = Convert.ToBoolean(record["IsExternalTransaction"]),
+                    EventDescription = record["EventDescription"] as string,
+                    ErrorMessage = record["ErrorMessage"] as string,
+                    EventType = record["EventType"] is string eventType ? (PETEventTypeEnum)Enum.Parse(typeof(PETEventTypeEnum), eventType) : (PETEventTypeEnum?)null,
+                    InternalId = record["InternalId"] as string,
+                    ExternalId = record["ExternalId"] as string
                 });
             return items.Count > 0 ? items[0] : null;
+        }
+
+        private static T FromXml<T>(string xml) where T : class
+        {
+            if (string.IsNullOrEmpty(xml))
+            {
+                return null;
+            }
+            using (var reader = new StringReader(xml))
+            {
+                return (T)new XmlSerializer(typeof(T)).Deserialize(reader);
+            }
         }
 
         private static string ToXml(object value)
