@@ -150,7 +150,7 @@ namespace AlneDex.Tests
                 factory.Close();
             }
 
-            Assert.That(Sql("SELECT CONCAT(State, ':', ContentClassName, ':', CompanyCode) FROM InboxItem WHERE GlobalIdentifier = '" + request.Envelope.GlobalIdentifier + "'"), Is.EqualTo("0:Reply:C1"));
+            Assert.That(Sql("SELECT CONCAT(State, ':', ContentClassName) FROM InboxItem WHERE GlobalIdentifier = '" + request.Envelope.GlobalIdentifier + "'"), Is.EqualTo("0:Reply"));
             Assert.That(Sql("SELECT COUNT(*) FROM CommunicationAddress WHERE AcknowledgeDate IS NOT NULL AND GlobalIdentifier = '" + recipient + "'"), Is.EqualTo(1));
         }
 

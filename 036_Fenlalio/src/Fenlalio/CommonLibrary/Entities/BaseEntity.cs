@@ -106,6 +106,7 @@ namespace Fenlalio.CommonLibrary.Entities
         }
 
         /// <summary>The changed properties with the value each had before its first change.</summary>
+        [System.Xml.Serialization.XmlIgnore]
         public DirtyPropertyCollection DirtyProperties
         {
             get { return _persistenceValues; }
