@@ -57,12 +57,13 @@ namespace AlneDex.Services.Community.Implementation.Users
             return dcList;
         }
         /// <summary>
-        /// Maps a contract recovery channel to its internal value. Email and SMS are the only
-        /// channels accepted, and any other value, including an undefined numeric value, throws
+        /// Maps a contract recovery type to its internal value. An undefined numeric value throws
         /// NotSupportedException rather than falling back to a default.
         /// </summary>
         public static PasswordRecoveryTypeEnum Transform(PasswordRecoveryTypeDataContract enumDcValue)
         {
+            if (enumDcValue == PasswordRecoveryTypeDataContract.Simple) return PasswordRecoveryTypeEnum.Simple;
+            if (enumDcValue == PasswordRecoveryTypeDataContract.SecurityQuestion) return PasswordRecoveryTypeEnum.SecurityQuestion;
             if (enumDcValue == PasswordRecoveryTypeDataContract.PasswordRecoveryEmail) return PasswordRecoveryTypeEnum.PasswordRecoveryEmail;
             if (enumDcValue == PasswordRecoveryTypeDataContract.PasswordRecoverySMS) return PasswordRecoveryTypeEnum.PasswordRecoverySMS;
 
@@ -76,6 +77,8 @@ namespace AlneDex.Services.Community.Implementation.Users
         {
             if (enumDcValue != null)
             {
+                if (enumDcValue == PasswordRecoveryTypeDataContract.Simple) return PasswordRecoveryTypeEnum.Simple;
+                if (enumDcValue == PasswordRecoveryTypeDataContract.SecurityQuestion) return PasswordRecoveryTypeEnum.SecurityQuestion;
                 if (enumDcValue == PasswordRecoveryTypeDataContract.PasswordRecoveryEmail) return PasswordRecoveryTypeEnum.PasswordRecoveryEmail;
                 if (enumDcValue == PasswordRecoveryTypeDataContract.PasswordRecoverySMS) return PasswordRecoveryTypeEnum.PasswordRecoverySMS;
 

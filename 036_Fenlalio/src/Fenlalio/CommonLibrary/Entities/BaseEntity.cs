@@ -106,6 +106,7 @@ namespace Fenlalio.CommonLibrary.Entities
         }
 
         /// <summary>The changed properties with the value each had before its first change.</summary>
+        [System.Xml.Serialization.XmlIgnore]
         public DirtyPropertyCollection DirtyProperties
         {
             get { return _persistenceValues; }
@@ -336,11 +337,12 @@ namespace Fenlalio.CommonLibrary.Entities
 
         /// <summary>
         /// Reads bytes of a binary column from fieldOffset into buffer at bufferOffset; with a null
-        /// buffer it gives the length of the column's value.
+        /// buffer it gives the length of the column's value. A length past the buffer's end (the
+        /// generated readers ask for Int32.MaxValue) reads up to its end.
         /// </summary>
         public static long GetBytes(IDataRecord dr, string column, long fieldOffset, byte[] buffer, int bufferOffset, int length)
         {
-            return dr.GetBytes(dr.GetOrdinal(column), fieldOffset, buffer, bufferOffset, length);
+            return dr.GetBytes(dr.GetOrdinal(column), fieldOffset, buffer, bufferOffset, buffer == null ? length : Math.Min(length, buffer.Length - bufferOffset));
         }
 
         #endregion
