@@ -8,6 +8,7 @@ using System.ServiceModel.Channels;
 using System.ServiceModel.Description;
 using AlneDex.Services.Community.Contracts.Tsaproxy;
 using Fenlalio.CommonLibrary.SOA;
+using Microsoft.Practices.EnterpriseLibrary.Data;
 using NUnit.Framework;
 using Org.BouncyCastle.Asn1.X509;
 using Org.BouncyCastle.Crypto;
@@ -85,8 +86,8 @@ namespace AlneDex.Tests
             return generator.Generate(TspAlgorithms.Sha256, digest, BigInteger.ValueOf(4711));
         }
 
-        [Test]
-        public void TimeStampRequest_IsAnsweredWithAStampOfTheFenlalioTSAProvidersCertificate()
+        /// <summary>A PKCS#12 file (password "pw", alias "tsa") of a time-stamping certificate (serial 42).</summary>
+        private X509Certificate WriteProviderFile(string p12)
         {
             var keys = new RsaKeyPairGenerator();
             keys.Init(new KeyGenerationParameters(new SecureRandom(), 2048));
@@ -103,11 +104,18 @@ namespace AlneDex.Tests
             X509Certificate certificate = certificateGenerator.Generate(new Asn1SignatureFactory("SHA256WITHRSA", pair.Private));
             Pkcs12Store store = new Pkcs12StoreBuilder().Build();
             store.SetKeyEntry("tsa", new AsymmetricKeyEntry(pair.Private), new[] { new X509CertificateEntry(certificate) });
-            string p12 = Path.Combine(folder, "tsa.p12");
             using (FileStream file = File.Create(p12))
             {
                 store.Save(file, "pw".ToCharArray(), new SecureRandom());
             }
+            return certificate;
+        }
+
+        [Test]
+        public void TimeStampRequest_IsAnsweredWithAStampOfTheFenlalioTSAProvidersCertificate()
+        {
+            string p12 = Path.Combine(folder, "tsa.p12");
+            X509Certificate certificate = WriteProviderFile(p12);
 
             var provider = new TSAProviderDataContract { ProviderName = "FenlalioTSA", InternalCertFilePath = p12, CertPassword = "pw", CertAlias = "tsa", KeyCertAlias = "tsa" };
             TimeStampRequest request = Request();
@@ -144,6 +152,34 @@ namespace AlneDex.Tests
             Assert.AreEqual(HttpStatusCode.OK, answer.StatusCode, answer.Content.ReadAsStringAsync().Result);
             Assert.AreEqual("text/html", answer.Content.Headers.ContentType.MediaType);
             StringAssert.Contains("id=\"form1\"", answer.Content.ReadAsStringAsync().Result);
+        }
+
+        /// <summary>
+        /// On its real start: the community host (8081) answers the page's TSA proxy call with the
+        /// stored provider FenlalioTSA, whose PKCS#12 file signs a granted stamp.
+        /// </summary>
+        [Test]
+        public void TimeStampRequest_ThroughTheCommunityHost_IsStampedWithTheStoredProvider()
+        {
+            string p12 = Path.Combine(folder, "stored.p12");
+            X509Certificate certificate = WriteProviderFile(p12);
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            System.Data.Common.DbCommand insert = database.GetSqlStringCommand("DELETE FROM TSAProvider WHERE ProviderName = 'FenlalioTSA';"
+                + "INSERT INTO TSAProvider (ProviderName, InternalCertFilePath, CertPassword, CertAlias, KeyCertAlias) VALUES ('FenlalioTSA', @Path, 'pw', 'tsa', 'tsa')");
+            database.AddInParameter(insert, "Path", System.Data.DbType.String, p12);
+            database.ExecuteNonQuery(insert);
+            TimeStampRequest request = Request();
+            HttpResponseMessage answer;
+            using (StandInWebHost.Start("033_AlneDexServicesCommunityHost", 8081))
+            {
+                answer = Send(WebRoot("http://127.0.0.1:8081/Tsaproxy/TsaproxyService.svc"), request);
+            }
+
+            Assert.AreEqual("application/timestamp-reply", answer.Content.Headers.ContentType.MediaType, answer.Content.ReadAsStringAsync().Result);
+            var response = new TimeStampResponse(answer.Content.ReadAsByteArrayAsync().Result);
+            response.Validate(request);
+            Assert.AreEqual(0, response.Status);
+            Assert.AreEqual(certificate.GetPublicKey(), response.TimeStampToken.GetCertificates().EnumerateMatches(null).Single().GetPublicKey());
         }
     }
 }
