@@ -143,6 +143,10 @@ CREATE PROCEDURE UserGetByIdWithoutAuditFields(Id BIGINT)
 CREATE PROCEDURE ContactByUserContactWithoutAuditFields(UserId BIGINT)
   SELECT c.* FROM Contact c WHERE c.UserContact = UserId;;
 
+-- A user access's contact.
+CREATE PROCEDURE ContactByUserAccessContactWithoutAuditFields(UserAccessId BIGINT)
+  SELECT c.* FROM Contact c WHERE c.UserAccessContact = UserAccessId;;
+
 -- GetUserAccessByUserName: the user accesses of that user name (User is the user's Id).
 CREATE PROCEDURE UserAccessGetUserAccessByUserNameWithoutAuditFields(UserName VARCHAR(256))
   SELECT ua.*, ua.UserId AS `User` FROM UserAccess ua WHERE ua.UserName = UserName ORDER BY ua.Id;;
@@ -172,6 +176,18 @@ BEGIN
   VALUES (State, Timestamp, CompanyCode, UserCode, Sender, Recipients, GlobalIdentifier, ContentType,
     OriginalContentType, ContentClassName, AcknowledgeType, ContentData, IsExternalTransaction, EventDescription,
     ErrorMessage, EventType, InternalId, ExternalId);
+  SELECT LAST_INSERT_ID() AS Id;
+END;;
+
+-- Stores a receipt (FenlalioReceipt, 3_tools_025.sql) of a raised event (e.g. the password recovery
+-- mail's) and answers its new Id.
+CREATE PROCEDURE FenlalioReceiptInsert(UniqueIdentifier VARCHAR(64), ProcedureUniqueIdentifier VARCHAR(64), ReceiptEvent INT,
+  DocumentType INT, Description VARCHAR(512), GeneratedTime DATETIME, TimeStampToken TEXT, CompanyCode VARCHAR(64), PersistOrder INT)
+BEGIN
+  INSERT INTO FenlalioReceipt (UniqueIdentifier, ProcedureUniqueIdentifier, ReceiptEvent, DocumentType, Description, GeneratedTime,
+    TimeStampToken, CompanyCode, PersistOrder)
+  VALUES (UniqueIdentifier, ProcedureUniqueIdentifier, ReceiptEvent, DocumentType, Description, GeneratedTime,
+    TimeStampToken, CompanyCode, PersistOrder);
   SELECT LAST_INSERT_ID() AS Id;
 END;;
 
