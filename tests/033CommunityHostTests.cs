@@ -42,10 +42,10 @@ namespace AlneDex.Tests
 
         /// <summary>
         /// On the host's own address (its users client calls 8081), the user operations answer on a
-        /// stored user: its phone number, its status, its user name found again and its unlocking.
+        /// stored user: its phone number, its status, its user name found again, its unlocking and its password recovery.
         /// </summary>
         [Test]
-        public void UserOperations_OnAStoredUser_ValidateItRecoverItsNameReportItsStatusAndUnlockIt()
+        public void UserOperations_OnAStoredUser_AnswerAllFiveOperations()
         {
             Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
             database.ExecuteNonQuery(database.GetSqlStringCommand("REPLACE INTO `User` (Id, Code, CompleteName, ActivationState, BlockingReason) VALUES (9054, 'U054', 'Ana Silva', 1, 0);"
@@ -63,7 +63,10 @@ namespace AlneDex.Tests
                 StringAssert.Contains(">200</", Call(site, "RecoverUsername", who));
                 StringAssert.Contains(">Active</", Call(site, "CheckUserStatus", who));
                 StringAssert.Contains(">200</", Call(site, "UnlockUser", "<userName>ana054</userName>"));
+                StringAssert.Contains(">200</", Call(site, "RecoverPassword", "<username>ana054</username>"));
             }
+
+            Assert.IsInstanceOf<string>(database.ExecuteScalar(database.GetSqlStringCommand("SELECT ConfirmationGuid FROM UserAccess WHERE Id = 9054")));
 
             Assert.IsInstanceOf<System.DBNull>(database.ExecuteScalar(database.GetSqlStringCommand("SELECT BlockingReason FROM `User` WHERE Id = 9054")));
         }

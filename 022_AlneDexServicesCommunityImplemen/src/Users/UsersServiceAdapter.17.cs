@@ -381,11 +381,14 @@ namespace AlneDex.Services.Community.Implementation.Users
             return dcList;
         }
         /// <summary>
-        /// Maps a contract access state to its internal value. DefaultAccess, Blocked and
-        /// PasswordExpired are accepted, and anything else throws NotSupportedException.
+        /// Maps a contract access state to its internal value; an undefined value throws
+        /// NotSupportedException.
         /// </summary>
         public static AccessTypesEnum Transform(AccessTypesDataContract enumDcValue)
         {
+            if (enumDcValue == AccessTypesDataContract.Username) return AccessTypesEnum.Username;
+            if (enumDcValue == AccessTypesDataContract.Certificate) return AccessTypesEnum.Certificate;
+            if (enumDcValue == AccessTypesDataContract.Delegate) return AccessTypesEnum.Delegate;
             if (enumDcValue == AccessTypesDataContract.DefaultAccess) return AccessTypesEnum.DefaultAccess;
             if (enumDcValue == AccessTypesDataContract.Blocked) return AccessTypesEnum.Blocked;
             if (enumDcValue == AccessTypesDataContract.PasswordExpired) return AccessTypesEnum.PasswordExpired;
@@ -399,6 +402,9 @@ namespace AlneDex.Services.Community.Implementation.Users
         {
             if (enumDcValue != null)
             {
+                if (enumDcValue == AccessTypesDataContract.Username) return AccessTypesEnum.Username;
+                if (enumDcValue == AccessTypesDataContract.Certificate) return AccessTypesEnum.Certificate;
+                if (enumDcValue == AccessTypesDataContract.Delegate) return AccessTypesEnum.Delegate;
                 if (enumDcValue == AccessTypesDataContract.DefaultAccess) return AccessTypesEnum.DefaultAccess;
                 if (enumDcValue == AccessTypesDataContract.Blocked) return AccessTypesEnum.Blocked;
                 if (enumDcValue == AccessTypesDataContract.PasswordExpired) return AccessTypesEnum.PasswordExpired;
@@ -431,11 +437,14 @@ namespace AlneDex.Services.Community.Implementation.Users
             return enumList;
         }
         /// <summary>
-        /// Maps an internal access state to the contract. This has to list the same three states as
-        /// the contract-to-internal mapping.
+        /// Maps an internal access state to the contract. This has to list the same states as the
+        /// contract-to-internal mapping.
         /// </summary>
         public static AccessTypesDataContract Transform(AccessTypesEnum enumValue)
         {
+            if (enumValue == AccessTypesEnum.Username) return AccessTypesDataContract.Username;
+            if (enumValue == AccessTypesEnum.Certificate) return AccessTypesDataContract.Certificate;
+            if (enumValue == AccessTypesEnum.Delegate) return AccessTypesDataContract.Delegate;
             if (enumValue == AccessTypesEnum.DefaultAccess) return AccessTypesDataContract.DefaultAccess;
             if (enumValue == AccessTypesEnum.Blocked) return AccessTypesDataContract.Blocked;
             if (enumValue == AccessTypesEnum.PasswordExpired) return AccessTypesDataContract.PasswordExpired;
@@ -446,6 +455,9 @@ namespace AlneDex.Services.Community.Implementation.Users
         {
             if (enumValue != null)
             {
+                if (enumValue == AccessTypesEnum.Username) return AccessTypesDataContract.Username;
+                if (enumValue == AccessTypesEnum.Certificate) return AccessTypesDataContract.Certificate;
+                if (enumValue == AccessTypesEnum.Delegate) return AccessTypesDataContract.Delegate;
                 if (enumValue == AccessTypesEnum.DefaultAccess) return AccessTypesDataContract.DefaultAccess;
                 if (enumValue == AccessTypesEnum.Blocked) return AccessTypesDataContract.Blocked;
                 if (enumValue == AccessTypesEnum.PasswordExpired) return AccessTypesDataContract.PasswordExpired;
