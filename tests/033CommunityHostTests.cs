@@ -66,7 +66,7 @@ namespace AlneDex.Tests
                 StringAssert.Contains(">200</", Call(site, "RecoverPassword", "<username>ana054</username>"));
             }
 
-            Assert.IsInstanceOf<string>(database.ExecuteScalar(database.GetSqlStringCommand("SELECT ConfirmationGuid FROM UserAccess WHERE Id = 9054")));
+            Assert.IsInstanceOf<System.Guid>(database.ExecuteScalar(database.GetSqlStringCommand("SELECT ConfirmationGuid FROM UserAccess WHERE Id = 9054")));
 
             Assert.IsInstanceOf<System.DBNull>(database.ExecuteScalar(database.GetSqlStringCommand("SELECT BlockingReason FROM `User` WHERE Id = 9054")));
         }
