@@ -74,8 +74,8 @@ namespace AlneDex.Tests
         {
             repository.Pending = () => new EntityList<OutboxItemError>
             {
-                // No content class: the queue does not take the item.
-                new OutboxItemError { Id = 7, IdOutboxItem = 70, ContentClassName = null, Priority = OutboxPriorityEnum.High }
+                // A content class longer than the queue's column: the queue does not take the item.
+                new OutboxItemError { Id = 7, IdOutboxItem = 70, ContentClassName = new string('x', 300), Priority = OutboxPriorityEnum.High }
             };
 
             Assert.DoesNotThrow(() => CreateJob().RunThreadInternal());

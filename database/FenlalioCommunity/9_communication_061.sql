@@ -1,5 +1,6 @@
--- Received communications (the receiver service's inbox items, sender and recipients as XML), as the
--- framework's InboxItemRepository writes and reads them.
+-- Received communications (the receiver service's inbox items, and the user operations' records of
+-- exchanges with outside systems; sender and recipients as XML), as the framework's InboxItemRepository
+-- writes and reads them.
 CREATE TABLE IF NOT EXISTS InboxItem (
   Id BIGINT AUTO_INCREMENT PRIMARY KEY,
   State INT NOT NULL,
@@ -17,7 +18,7 @@ CREATE TABLE IF NOT EXISTS InboxItem (
   IsExternalTransaction BOOLEAN NOT NULL DEFAULT 0,
   EventDescription TEXT,
   ErrorMessage TEXT,
-  EventType VARCHAR(64),
+  EventType VARCHAR(128),
   InternalId VARCHAR(256),
   ExternalId VARCHAR(256)
 );
@@ -42,7 +43,7 @@ CREATE TABLE IF NOT EXISTS CommunicationAddress (
 DELIMITER ;;
 
 -- Stores a received item; answers its new Id.
-CREATE PROCEDURE InboxItemInsert(State INT, Timestamp DATETIME, CompanyCode VARCHAR(256), UserCode VARCHAR(256), Sender LONGTEXT, Recipients LONGTEXT, GlobalIdentifier CHAR(36), ContentType INT, OriginalContentType INT, ContentClassName VARCHAR(256), AcknowledgeType INT, ContentData LONGTEXT, IsExternalTransaction BOOLEAN, EventDescription TEXT, ErrorMessage TEXT, EventType VARCHAR(64), InternalId VARCHAR(256), ExternalId VARCHAR(256))
+CREATE PROCEDURE InboxItemInsert(State INT, Timestamp DATETIME, CompanyCode VARCHAR(256), UserCode VARCHAR(256), Sender LONGTEXT, Recipients LONGTEXT, GlobalIdentifier CHAR(36), ContentType INT, OriginalContentType INT, ContentClassName VARCHAR(256), AcknowledgeType INT, ContentData LONGTEXT, IsExternalTransaction BOOLEAN, EventDescription TEXT, ErrorMessage TEXT, EventType VARCHAR(128), InternalId VARCHAR(256), ExternalId VARCHAR(256))
 BEGIN
   INSERT INTO InboxItem (State, Timestamp, CompanyCode, UserCode, Sender, Recipients, GlobalIdentifier, ContentType, OriginalContentType, ContentClassName, AcknowledgeType, ContentData, IsExternalTransaction, EventDescription, ErrorMessage, EventType, InternalId, ExternalId)
   VALUES (State, Timestamp, CompanyCode, UserCode, Sender, Recipients, GlobalIdentifier, ContentType, OriginalContentType, ContentClassName, AcknowledgeType, ContentData, IsExternalTransaction, EventDescription, ErrorMessage, EventType, InternalId, ExternalId);
@@ -50,7 +51,7 @@ BEGIN
 END;;
 
 -- Saves a stored item again (state, content, error).
-CREATE PROCEDURE InboxItemUpdate(Id BIGINT, State INT, Timestamp DATETIME, CompanyCode VARCHAR(256), UserCode VARCHAR(256), Sender LONGTEXT, Recipients LONGTEXT, GlobalIdentifier CHAR(36), ContentType INT, OriginalContentType INT, ContentClassName VARCHAR(256), AcknowledgeType INT, ContentData LONGTEXT, IsExternalTransaction BOOLEAN, EventDescription TEXT, ErrorMessage TEXT, EventType VARCHAR(64), InternalId VARCHAR(256), ExternalId VARCHAR(256))
+CREATE PROCEDURE InboxItemUpdate(Id BIGINT, State INT, Timestamp DATETIME, CompanyCode VARCHAR(256), UserCode VARCHAR(256), Sender LONGTEXT, Recipients LONGTEXT, GlobalIdentifier CHAR(36), ContentType INT, OriginalContentType INT, ContentClassName VARCHAR(256), AcknowledgeType INT, ContentData LONGTEXT, IsExternalTransaction BOOLEAN, EventDescription TEXT, ErrorMessage TEXT, EventType VARCHAR(128), InternalId VARCHAR(256), ExternalId VARCHAR(256))
   UPDATE InboxItem SET InboxItem.State = State, InboxItem.Timestamp = Timestamp, InboxItem.CompanyCode = CompanyCode,
     InboxItem.UserCode = UserCode, InboxItem.Sender = Sender, InboxItem.Recipients = Recipients,
     InboxItem.GlobalIdentifier = GlobalIdentifier, InboxItem.ContentType = ContentType,

@@ -165,8 +165,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
         }
 
         /// <summary>
-        /// Makes the page's model: created, its attributes and default values set, the action's
-        /// bound arguments applied, then (when asked) filled by the screen's init transaction.
+        /// Makes the page's model: created, its attributes set, the action's bound arguments applied,
+        /// then the default values of what they left empty, then (when asked) filled by the screen's init transaction.
         /// </summary>
         /// <summary>
         /// Makes the page's model, the grid's selection posted with the action given to the
@@ -197,9 +197,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
             Model = CreateModel();
             AfterModelInstanciation();
             InitializeModelAttributes();
-            SetModelDefaultValues();
             if (processBoundArguments != null)
                 processBoundArguments();
+            SetModelDefaultValues();
             if (beforeInit != null)
                 beforeInit();
             if (callInitTransaction)
