@@ -24,3 +24,22 @@ CREATE PROCEDURE ProcurementContractGetByUniqueIdentifier(UniqueIdentifier VARCH
   FROM ProcurementContract pc WHERE pc.UniqueIdentifier = UniqueIdentifier;;
 
 DELIMITER ;
+
+-- The procedure profile catalog's configuration (its metamodel as XML), which 080's contract
+-- detail creation reads through the contract's profile instance. The table is 1_tables.sql's.
+ALTER TABLE ProcedureProfileCatalog
+  ADD COLUMN IF NOT EXISTS MetaModelXml LONGTEXT;
+
+DELIMITER ;;
+
+-- ProcedureProfileInstanceGetByUniqueIdentifier: the profile instance with this unique identifier
+-- (its PPI; none when there is no such instance). The table is 5_tools_082.sql's.
+CREATE PROCEDURE ProcedureProfileInstanceGetByUniqueIdentifier(UniqueIdentifier VARCHAR(64))
+  SELECT p.* FROM ProcedureProfileInstance p WHERE p.UniqueIdentifier = UniqueIdentifier;;
+
+-- ProcedureProfileCatalogGetByUniqueNameAndVersion: the catalog of this profile and version (none
+-- when there is no such version).
+CREATE PROCEDURE ProcedureProfileCatalogGetByUniqueNameAndVersion(UniqueName VARCHAR(256), CatalogVersion INT)
+  SELECT c.* FROM ProcedureProfileCatalog c WHERE c.UniqueName = UniqueName AND c.CatalogVersion = CatalogVersion;;
+
+DELIMITER ;
