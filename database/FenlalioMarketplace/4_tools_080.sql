@@ -11,7 +11,8 @@ ALTER TABLE ProcurementContract
   ADD COLUMN IF NOT EXISTS RequestUniqueIdentifier VARCHAR(64),
   ADD COLUMN IF NOT EXISTS ReplyUniqueIdentifier VARCHAR(64),
   ADD COLUMN IF NOT EXISTS BuyerCompanyCode VARCHAR(64),
-  ADD COLUMN IF NOT EXISTS QuestionnaireHTMLHash VARCHAR(128);
+  ADD COLUMN IF NOT EXISTS QuestionnaireHTMLHash VARCHAR(128),
+  ADD COLUMN IF NOT EXISTS SupplierId BIGINT;
 
 DELIMITER ;;
 
@@ -20,7 +21,7 @@ DELIMITER ;;
 CREATE PROCEDURE ProcurementContractGetByUniqueIdentifier(UniqueIdentifier VARCHAR(64))
   SELECT pc.Id, pc.UniqueIdentifier, pc.ContractValue, pc.PPI, pc.ProfileDocUniqueName, pc.State,
     pc.Reference, pc.Description, pc.RequestUniqueIdentifier, pc.ReplyUniqueIdentifier,
-    pc.BuyerCompanyCode, pc.QuestionnaireHTMLHash, pc.PersistOrder
+    pc.BuyerCompanyCode, pc.QuestionnaireHTMLHash, pc.SupplierId, pc.PersistOrder
   FROM ProcurementContract pc WHERE pc.UniqueIdentifier = UniqueIdentifier;;
 
 DELIMITER ;
@@ -41,5 +42,33 @@ CREATE PROCEDURE ProcedureProfileInstanceGetByUniqueIdentifier(UniqueIdentifier 
 -- when there is no such version).
 CREATE PROCEDURE ProcedureProfileCatalogGetByUniqueNameAndVersion(UniqueName VARCHAR(256), CatalogVersion INT)
   SELECT c.* FROM ProcedureProfileCatalog c WHERE c.UniqueName = UniqueName AND c.CatalogVersion = CatalogVersion;;
+
+DELIMITER ;
+
+-- The reply analyses (ReplyAnalysis): the contract detail takes its reply reference from the one of
+-- the contract's reply.
+CREATE TABLE IF NOT EXISTS ReplyAnalysis (
+  Id BIGINT AUTO_INCREMENT PRIMARY KEY,
+  UniqueIdentifier VARCHAR(64),
+  Reference VARCHAR(128)
+);
+
+-- The procedures' parties (Party): the contract's supplier, by id.
+CREATE TABLE IF NOT EXISTS Party (
+  Id BIGINT AUTO_INCREMENT PRIMARY KEY,
+  CompanyCode VARCHAR(64),
+  Name VARCHAR(256)
+);
+
+DELIMITER ;;
+
+-- ReplyAnalysisGetByUniqueIdentifier: the reply analysis with this unique identifier (none when
+-- there is no such analysis).
+CREATE PROCEDURE ReplyAnalysisGetByUniqueIdentifier(UniqueIdentifier VARCHAR(64))
+  SELECT r.* FROM ReplyAnalysis r WHERE r.UniqueIdentifier = UniqueIdentifier;;
+
+-- PartyGetByIdWithoutAuditFields: the party with this id (none when there is no such party).
+CREATE PROCEDURE PartyGetByIdWithoutAuditFields(Id BIGINT)
+  SELECT p.* FROM Party p WHERE p.Id = Id;;
 
 DELIMITER ;
