@@ -72,3 +72,37 @@ CREATE PROCEDURE PartyGetByIdWithoutAuditFields(Id BIGINT)
   SELECT p.* FROM Party p WHERE p.Id = Id;;
 
 DELIMITER ;
+
+-- The procurement contract modifications (ProcurementContractModification): the contract detail
+-- copies the contract's versions that are not finished or approved by the supplier.
+CREATE TABLE IF NOT EXISTS ProcurementContractModification (
+  Id BIGINT AUTO_INCREMENT PRIMARY KEY,
+  UniqueIdentifier VARCHAR(64),
+  ProcurementContractUniqueIdentifier VARCHAR(64),
+  State VARCHAR(64)
+);
+
+-- The contract's user approvals (ContractUserApproval): the supplier's and buyer's users who
+-- approve the contract, which the contract detail's approval settings take.
+CREATE TABLE IF NOT EXISTS ContractUserApproval (
+  Id BIGINT AUTO_INCREMENT PRIMARY KEY,
+  ProcurementContractUniqueIdentifier VARCHAR(64),
+  SupplierUserCode VARCHAR(64),
+  BuyerUserCode VARCHAR(64)
+);
+
+DELIMITER ;;
+
+-- ProcurementContractModificationGetByContractUniqueIdentifier: the contract's modifications,
+-- oldest first.
+CREATE PROCEDURE ProcurementContractModificationGetByContractUniqueIdentifier(ProcurementContractUniqueIdentifier VARCHAR(64))
+  SELECT m.* FROM ProcurementContractModification m
+  WHERE m.ProcurementContractUniqueIdentifier = ProcurementContractUniqueIdentifier ORDER BY m.Id;;
+
+-- ContractUserApprovalGetByProcurementContractUniqueIdentifier: the contract's user approval (none
+-- when it has none).
+CREATE PROCEDURE ContractUserApprovalGetByProcurementContractUniqueIdentifier(ProcurementContractUniqueIdentifier VARCHAR(64))
+  SELECT a.* FROM ContractUserApproval a
+  WHERE a.ProcurementContractUniqueIdentifier = ProcurementContractUniqueIdentifier ORDER BY a.Id LIMIT 1;;
+
+DELIMITER ;
