@@ -43,6 +43,8 @@ namespace AlneDex.Database.Marketplace.AwardReports.Exporter
                         // The contract's questionnaire hash is passed in as the questionnaire
                         // input.
                         bt.Input.QuestionnaireHTML = procCont.QuestionnaireHTMLHash;
+                        // This run stores no questionnaire on external storage (as SaveProcurementContract tells it when it stored none).
+                        bt.Input.PublicFilesIsOnExternalStorage = false;
                         bt.Execute();
                     }
                     #endregion
