@@ -12,7 +12,8 @@ ALTER TABLE ProcurementContract
   ADD COLUMN IF NOT EXISTS ReplyUniqueIdentifier VARCHAR(64),
   ADD COLUMN IF NOT EXISTS BuyerCompanyCode VARCHAR(64),
   ADD COLUMN IF NOT EXISTS QuestionnaireHTMLHash VARCHAR(128),
-  ADD COLUMN IF NOT EXISTS SupplierId BIGINT;
+  ADD COLUMN IF NOT EXISTS SupplierId BIGINT,
+  ADD COLUMN IF NOT EXISTS FinancialSettingsId BIGINT;
 
 DELIMITER ;;
 
@@ -21,7 +22,7 @@ DELIMITER ;;
 CREATE PROCEDURE ProcurementContractGetByUniqueIdentifier(UniqueIdentifier VARCHAR(64))
   SELECT pc.Id, pc.UniqueIdentifier, pc.ContractValue, pc.PPI, pc.ProfileDocUniqueName, pc.State,
     pc.Reference, pc.Description, pc.RequestUniqueIdentifier, pc.ReplyUniqueIdentifier,
-    pc.BuyerCompanyCode, pc.QuestionnaireHTMLHash, pc.SupplierId, pc.PersistOrder
+    pc.BuyerCompanyCode, pc.QuestionnaireHTMLHash, pc.SupplierId, pc.FinancialSettingsId, pc.PersistOrder
   FROM ProcurementContract pc WHERE pc.UniqueIdentifier = UniqueIdentifier;;
 
 DELIMITER ;
@@ -104,5 +105,19 @@ CREATE PROCEDURE ProcurementContractModificationGetByContractUniqueIdentifier(Pr
 CREATE PROCEDURE ContractUserApprovalGetByProcurementContractUniqueIdentifier(ProcurementContractUniqueIdentifier VARCHAR(64))
   SELECT a.* FROM ContractUserApproval a
   WHERE a.ProcurementContractUniqueIdentifier = ProcurementContractUniqueIdentifier ORDER BY a.Id LIMIT 1;;
+
+DELIMITER ;
+
+-- The contracts' financial settings (FinancialSettings), which the contract detail copies.
+CREATE TABLE IF NOT EXISTS FinancialSettings (
+  Id BIGINT AUTO_INCREMENT PRIMARY KEY
+);
+
+DELIMITER ;;
+
+-- FinancialSettingsGetByIdWithoutAuditFields: the financial settings with this id (none when there
+-- are no such settings).
+CREATE PROCEDURE FinancialSettingsGetByIdWithoutAuditFields(Id BIGINT)
+  SELECT f.* FROM FinancialSettings f WHERE f.Id = Id;;
 
 DELIMITER ;
