@@ -121,3 +121,27 @@ CREATE PROCEDURE FinancialSettingsGetByIdWithoutAuditFields(Id BIGINT)
   SELECT f.* FROM FinancialSettings f WHERE f.Id = Id;;
 
 DELIMITER ;
+
+-- The financial settings' warranty documents (WarrantyDocument) and amortization plan lines
+-- (AmortizationPlan), which the contract detail copies with its financial settings.
+CREATE TABLE IF NOT EXISTS WarrantyDocument (
+  Id BIGINT AUTO_INCREMENT PRIMARY KEY,
+  FinancialSettingsWarrantyDocumentsId BIGINT
+);
+
+CREATE TABLE IF NOT EXISTS AmortizationPlan (
+  Id BIGINT AUTO_INCREMENT PRIMARY KEY,
+  FinancialSettingsAmortizationPlanId BIGINT
+);
+
+DELIMITER ;;
+
+-- WarrantyDocumentByFinancialSettings: the warranty documents of the financial settings @Id.
+CREATE PROCEDURE WarrantyDocumentByFinancialSettings(Id BIGINT)
+  SELECT w.* FROM WarrantyDocument w WHERE w.FinancialSettingsWarrantyDocumentsId = Id ORDER BY w.Id;;
+
+-- AmortizationPlanByFinancialSettings: the amortization plan lines of the financial settings @Id.
+CREATE PROCEDURE AmortizationPlanByFinancialSettings(Id BIGINT)
+  SELECT a.* FROM AmortizationPlan a WHERE a.FinancialSettingsAmortizationPlanId = Id ORDER BY a.Id;;
+
+DELIMITER ;
