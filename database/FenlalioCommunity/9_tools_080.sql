@@ -17,3 +17,13 @@ CREATE PROCEDURE ContractDetailGetContractDetailByProcurementContractUniqueIdent
   ORDER BY d.Id LIMIT 1;;
 
 DELIMITER ;
+
+DELIMITER ;;
+
+-- DocumentGetByIds: the documents with the ids of @Ids (a JSON list of {"Id":..}), as 080's
+-- contract detail creation reads the documents of the contract's warranties.
+CREATE PROCEDURE DocumentGetByIds(Ids LONGTEXT)
+  SELECT d.* FROM Document d
+  JOIN JSON_TABLE(Ids, '$[*]' COLUMNS (Id BIGINT PATH '$.Id')) i ON i.Id = d.Id ORDER BY d.Id;;
+
+DELIMITER ;
