@@ -95,3 +95,65 @@ BEGIN
 END;;
 
 DELIMITER ;
+
+-- The financial settings of a contract detail (ContractNoticeViewFinancialSettings, linked by
+-- ContractDetailFinancialSettings, the detail's id), as 080's contract detail creation saves them.
+CREATE TABLE IF NOT EXISTS ContractNoticeViewFinancialSettings (
+  Id BIGINT AUTO_INCREMENT PRIMARY KEY,
+  ContractDetailFinancialSettings BIGINT,
+  DefinePaymentPlan BOOLEAN,
+  PersistOrder INT
+);
+
+DELIMITER ;;
+
+-- ContractNoticeViewFinancialSettingsInsert: new financial settings, by the repository's parameters (those the table holds are stored); answers its Id.
+CREATE PROCEDURE ContractNoticeViewFinancialSettingsInsert(
+  `IsDefinePaymentPlanVisible` BOOLEAN, `DefinePaymentPlan` BOOLEAN, `AdvancePayments` BOOLEAN,
+  `AdvancePaymentsPercentage` DECIMAL(19,4), `RepaymentPlan` BIGINT, `AdvancePayIndependentProperty` BOOLEAN,
+  `AdvancePayBankAccount` BOOLEAN, `AdvancePayOtherCheck` BOOLEAN, `AdvancePayOtherDescription` TEXT,
+  `FiduciaryEntityCode` TEXT, `FiduciaryEntityAccountNumber` TEXT, `FiduciaryEntityNIT` TEXT,
+  `FiduciaryEntityAttachment` BIGINT, `Warranties` BOOLEAN, `Seriousness` BOOLEAN,
+  `SeriousnessPercentageCheck` BOOLEAN, `SeriousnessPercentage` DECIMAL(19,4),
+  `SeriousnessMinWagesCheck` BOOLEAN, `SeriousnessMinWages` BIGINT, `Compliance` BOOLEAN,
+  `WarrantiesByLotsGroupsStages` BOOLEAN, `SeriousnessValueCheck` BOOLEAN, `SeriousnessValue` DECIMAL(19,4),
+  `ComplianceInvestPercentageCheck` BOOLEAN, `ComplianceInvestment` BOOLEAN,
+  `ComplianceInvestPercentage` DECIMAL(19,4), `ComplianceInvestValueCheck` BOOLEAN,
+  `ComplianceInvestValue` DECIMAL(19,4), `ComplianceRepayPercentageCheck` BOOLEAN,
+  `ComplianceInvestStartDate` DATETIME, `ComplianceInvestEndDate` DATETIME, `ComplianceRepayment` BOOLEAN,
+  `ComplianceRepayPercentage` DECIMAL(19,4), `ComplianceRepayValueCheck` BOOLEAN,
+  `ComplianceRepayValue` DECIMAL(19,4), `ComplianceRepayStartDate` DATETIME,
+  `ComplianceRepayEndDate` DATETIME, `ComplianceContract` BOOLEAN,
+  `ComplianceContractPercentageCheck` BOOLEAN, `ComplianceContractPercentage` DECIMAL(19,4),
+  `ComplianceContractValueCheck` BOOLEAN, `ComplianceContractValue` DECIMAL(19,4),
+  `ComplianceContractStartDate` DATETIME, `ComplianceContractEndDate` DATETIME, `ComplianceWages` BOOLEAN,
+  `ComplianceWagesPercentageCheck` BOOLEAN, `ComplianceWagesPercentage` DECIMAL(19,4),
+  `ComplianceWagesValueCheck` BOOLEAN, `ComplianceWagesValue` DECIMAL(19,4),
+  `ComplianceWagesStartDate` DATETIME, `ComplianceWagesEndDate` DATETIME, `ComplianceWorksQuality` BOOLEAN,
+  `ComplianceWorksPercentageCheck` BOOLEAN, `ComplianceWorksPercentage` DECIMAL(19,4),
+  `ComplianceWorksValueCheck` BOOLEAN, `ComplianceWorksValue` DECIMAL(19,4),
+  `ComplianceWorksStartDate` DATETIME, `ComplianceWorksEndDate` DATETIME, `ComplianceServiceQuality` BOOLEAN,
+  `ComplianceServicePercentageCheck` BOOLEAN, `ComplianceServicePercentage` DECIMAL(19,4),
+  `ComplianceServiceValueCheck` BOOLEAN, `ComplianceServiceValue` DECIMAL(19,4),
+  `ComplianceServiceStartDate` DATETIME, `ComplianceServiceEndDate` DATETIME,
+  `ComplianceGoodsQuality` BOOLEAN, `ComplianceGoodsPercentageCheck` BOOLEAN,
+  `ComplianceGoodsPercentage` DECIMAL(19,4), `ComplianceGoodsValueCheck` BOOLEAN,
+  `ComplianceGoodsValue` DECIMAL(19,4), `ComplianceGoodsStartDate` DATETIME,
+  `ComplianceGoodsEndDate` DATETIME, `ComplianceOther` BOOLEAN, `ComplianceOtherDescription` TEXT,
+  `ComplianceOtherPercentageCheck` BOOLEAN, `ComplianceOtherPercentage` DECIMAL(19,4),
+  `ComplianceOtherValueCheck` BOOLEAN, `ComplianceOtherValue` DECIMAL(19,4),
+  `ComplianceOtherStartDate` DATETIME, `ComplianceOtherEndDate` DATETIME, `CivilLiability` BOOLEAN,
+  `CivilLiabilityValueCheck` BOOLEAN, `CivilLiabilityValue` DECIMAL(19,4),
+  `CivilLiabilityPercentageCheck` BOOLEAN, `CivilLiabilityPercentage` DECIMAL(19,4),
+  `CivilLiabilityMinWagesCheck` BOOLEAN, `CivilLiabilityMinWages` BIGINT, `ProofOfDeposit` BOOLEAN,
+  `ProofOfDepositDocument` BIGINT, `ProofOfDepositWarrantyValue` DECIMAL(19,4),
+  `ProofOfDepositDocumentUploadInSalesContract` BOOLEAN, `DueDateToDeliverWarranties` DATETIME,
+  `WarrantiesDeliveryDate` DATETIME, `ContractDetailFinancialSettings` BIGINT,
+  `ContractNoticeFinancialSettings` BIGINT, `PersistOrder` INT)
+BEGIN
+  INSERT INTO ContractNoticeViewFinancialSettings (ContractDetailFinancialSettings, DefinePaymentPlan, PersistOrder)
+  VALUES (`ContractDetailFinancialSettings`, `DefinePaymentPlan`, `PersistOrder`);
+  SELECT LAST_INSERT_ID() AS Id;
+END;;
+
+DELIMITER ;
