@@ -157,3 +157,22 @@ BEGIN
 END;;
 
 DELIMITER ;
+
+-- The community's contract execution plans (ContractExecutionPlan): the plans of a procurement
+-- contract, which a saved contract detail takes as its own.
+CREATE TABLE IF NOT EXISTS ContractExecutionPlan (
+  Id BIGINT AUTO_INCREMENT PRIMARY KEY,
+  UniqueIdentifier VARCHAR(64),
+  ProcurementContractUniqueIdentifier VARCHAR(64),
+  ContractDetailExecutionPlanId BIGINT
+);
+
+DELIMITER ;;
+
+-- ContractExecutionPlanGetContractExecutionPlansByProcurementContractUniqueIdentifier(WithoutAuditFields)
+-- (both cut at 64 characters to one name): the plans of the procurement contract.
+CREATE PROCEDURE ContractExecutionPlanGetContractExecutionPlansByProcurementContr(ProcurementContractUniqueIdentifier VARCHAR(64))
+  SELECT p.* FROM ContractExecutionPlan p
+  WHERE p.ProcurementContractUniqueIdentifier = ProcurementContractUniqueIdentifier ORDER BY p.Id;;
+
+DELIMITER ;
