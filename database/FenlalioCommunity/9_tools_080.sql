@@ -176,3 +176,76 @@ CREATE PROCEDURE ContractExecutionPlanGetContractExecutionPlansByProcurementCont
   WHERE p.ProcurementContractUniqueIdentifier = ProcurementContractUniqueIdentifier ORDER BY p.Id;;
 
 DELIMITER ;
+
+-- The contract details' aggregation lists (a link of the detail, ContractDetailId, to a document or
+-- signature each): attachments, final, warranty and execution documents, supplier and buyer
+-- signatures, as a saved detail reads them back.
+CREATE TABLE IF NOT EXISTS ContractDetailAttachments (
+  Id BIGINT AUTO_INCREMENT PRIMARY KEY,
+  ContractDetailId BIGINT,
+  DocumentId BIGINT
+);
+
+CREATE TABLE IF NOT EXISTS ContractDetailFinalDocuments (
+  Id BIGINT AUTO_INCREMENT PRIMARY KEY,
+  ContractDetailId BIGINT,
+  DocumentId BIGINT
+);
+
+CREATE TABLE IF NOT EXISTS ContractDetailWarrantyDocuments (
+  Id BIGINT AUTO_INCREMENT PRIMARY KEY,
+  ContractDetailId BIGINT,
+  DocumentId BIGINT
+);
+
+CREATE TABLE IF NOT EXISTS ContractDetailExecutionDocuments (
+  Id BIGINT AUTO_INCREMENT PRIMARY KEY,
+  ContractDetailId BIGINT,
+  DocumentId BIGINT
+);
+
+CREATE TABLE IF NOT EXISTS ContractDetailSupplierSignatures (
+  Id BIGINT AUTO_INCREMENT PRIMARY KEY,
+  ContractDetailId BIGINT,
+  SignatureId BIGINT
+);
+
+CREATE TABLE IF NOT EXISTS ContractDetailBuyerSignatures (
+  Id BIGINT AUTO_INCREMENT PRIMARY KEY,
+  ContractDetailId BIGINT,
+  SignatureId BIGINT
+);
+
+DELIMITER ;;
+
+-- ContractDetailByContractDetailAttachmentsWithoutAuditFields: the detail's Attachments.
+CREATE PROCEDURE ContractDetailByContractDetailAttachmentsWithoutAuditFields(ContractDetailId BIGINT)
+  SELECT x.* FROM ContractDetailAttachments l JOIN Document x ON x.Id = l.DocumentId
+  WHERE l.ContractDetailId = ContractDetailId ORDER BY l.Id;;
+
+-- ContractDetailByContractDetailFinalDocumentsWithoutAuditFields: the detail's FinalDocuments.
+CREATE PROCEDURE ContractDetailByContractDetailFinalDocumentsWithoutAuditFields(ContractDetailId BIGINT)
+  SELECT x.* FROM ContractDetailFinalDocuments l JOIN Document x ON x.Id = l.DocumentId
+  WHERE l.ContractDetailId = ContractDetailId ORDER BY l.Id;;
+
+-- ContractDetailByContractDetailWarrantyDocumentsWithoutAuditField (ContractDetailByContractDetailWarrantyDocumentsWithoutAuditFields, cut at 64 characters): the detail's WarrantyDocuments.
+CREATE PROCEDURE ContractDetailByContractDetailWarrantyDocumentsWithoutAuditField(ContractDetailId BIGINT)
+  SELECT x.* FROM ContractDetailWarrantyDocuments l JOIN Document x ON x.Id = l.DocumentId
+  WHERE l.ContractDetailId = ContractDetailId ORDER BY l.Id;;
+
+-- ContractDetailByContractDetailExecutionDocumentsWithoutAuditFiel (ContractDetailByContractDetailExecutionDocumentsWithoutAuditFields, cut at 64 characters): the detail's ExecutionDocuments.
+CREATE PROCEDURE ContractDetailByContractDetailExecutionDocumentsWithoutAuditFiel(ContractDetailId BIGINT)
+  SELECT x.* FROM ContractDetailExecutionDocuments l JOIN Document x ON x.Id = l.DocumentId
+  WHERE l.ContractDetailId = ContractDetailId ORDER BY l.Id;;
+
+-- ContractDetailByContractDetailSupplierSignaturesWithoutAuditFiel (ContractDetailByContractDetailSupplierSignaturesWithoutAuditFields, cut at 64 characters): the detail's SupplierSignatures.
+CREATE PROCEDURE ContractDetailByContractDetailSupplierSignaturesWithoutAuditFiel(ContractDetailId BIGINT)
+  SELECT x.* FROM ContractDetailSupplierSignatures l JOIN Signature x ON x.Id = l.SignatureId
+  WHERE l.ContractDetailId = ContractDetailId ORDER BY l.Id;;
+
+-- ContractDetailByContractDetailBuyerSignaturesWithoutAuditFields: the detail's BuyerSignatures.
+CREATE PROCEDURE ContractDetailByContractDetailBuyerSignaturesWithoutAuditFields(ContractDetailId BIGINT)
+  SELECT x.* FROM ContractDetailBuyerSignatures l JOIN Signature x ON x.Id = l.SignatureId
+  WHERE l.ContractDetailId = ContractDetailId ORDER BY l.Id;;
+
+DELIMITER ;
