@@ -97,10 +97,10 @@ END;;
 DELIMITER ;
 
 -- The financial settings of a contract detail (ContractNoticeViewFinancialSettings, linked by
--- ContractDetailFinancialSettings, the detail's id), as 080's contract detail creation saves them.
+-- ContractDetailFinancialSettingsId, the detail's id), as 080's contract detail creation saves them.
 CREATE TABLE IF NOT EXISTS ContractNoticeViewFinancialSettings (
   Id BIGINT AUTO_INCREMENT PRIMARY KEY,
-  ContractDetailFinancialSettings BIGINT,
+  ContractDetailFinancialSettingsId BIGINT,
   DefinePaymentPlan BOOLEAN,
   PersistOrder INT
 );
@@ -151,7 +151,7 @@ CREATE PROCEDURE ContractNoticeViewFinancialSettingsInsert(
   `WarrantiesDeliveryDate` DATETIME, `ContractDetailFinancialSettings` BIGINT,
   `ContractNoticeFinancialSettings` BIGINT, `PersistOrder` INT)
 BEGIN
-  INSERT INTO ContractNoticeViewFinancialSettings (ContractDetailFinancialSettings, DefinePaymentPlan, PersistOrder)
+  INSERT INTO ContractNoticeViewFinancialSettings (ContractDetailFinancialSettingsId, DefinePaymentPlan, PersistOrder)
   VALUES (`ContractDetailFinancialSettings`, `DefinePaymentPlan`, `PersistOrder`);
   SELECT LAST_INSERT_ID() AS Id;
 END;;
@@ -247,5 +247,56 @@ CREATE PROCEDURE ContractDetailByContractDetailSupplierSignaturesWithoutAuditFie
 CREATE PROCEDURE ContractDetailByContractDetailBuyerSignaturesWithoutAuditFields(ContractDetailId BIGINT)
   SELECT x.* FROM ContractDetailBuyerSignatures l JOIN Signature x ON x.Id = l.SignatureId
   WHERE l.ContractDetailId = ContractDetailId ORDER BY l.Id;;
+
+DELIMITER ;
+
+-- The contract details' children (linked by ContractDetail<Member>Id, the detail's id): its reply
+-- envelope, bank information, payment authorization responsibles and assignation history (the execution
+-- plans and financial settings tables are above), as a saved detail reads them back.
+CREATE TABLE IF NOT EXISTS ReplyEnvelope (
+  Id BIGINT AUTO_INCREMENT PRIMARY KEY,
+  ContractDetailContractReplyEnvelopesId BIGINT
+);
+
+CREATE TABLE IF NOT EXISTS ContractSupplierBankInformation (
+  Id BIGINT AUTO_INCREMENT PRIMARY KEY,
+  ContractDetailContractSupplierBankInformationId BIGINT
+);
+
+CREATE TABLE IF NOT EXISTS ResponsibleForPaymentAuthorization (
+  Id BIGINT AUTO_INCREMENT PRIMARY KEY,
+  ContractDetailResponsiblesForPaymentAuthorizationId BIGINT
+);
+
+CREATE TABLE IF NOT EXISTS AssignationHistory (
+  Id BIGINT AUTO_INCREMENT PRIMARY KEY,
+  ContractDetailAssignationHistoryId BIGINT
+);
+
+DELIMITER ;;
+
+-- ReplyEnvelopeByContractDetailContractReplyEnvelopesWithoutAuditFields (cut at 64 characters): the detail's ContractReplyEnvelopes.
+CREATE PROCEDURE ReplyEnvelopeByContractDetailContractReplyEnvelopesWithoutAuditF(ContractDetailId BIGINT)
+  SELECT c.* FROM ReplyEnvelope c WHERE c.ContractDetailContractReplyEnvelopesId = ContractDetailId ORDER BY c.Id;;
+
+-- ContractExecutionPlanByContractDetailExecutionPlanWithoutAuditFields (cut at 64 characters): the detail's ExecutionPlan.
+CREATE PROCEDURE ContractExecutionPlanByContractDetailExecutionPlanWithoutAuditFi(ContractDetailId BIGINT)
+  SELECT c.* FROM ContractExecutionPlan c WHERE c.ContractDetailExecutionPlanId = ContractDetailId ORDER BY c.Id;;
+
+-- ContractSupplierBankInformationByContractDetailContractSupplierBankInformationWithoutAuditFields (cut at 64 characters): the detail's ContractSupplierBankInformation.
+CREATE PROCEDURE ContractSupplierBankInformationByContractDetailContractSupplierB(ContractDetailId BIGINT)
+  SELECT c.* FROM ContractSupplierBankInformation c WHERE c.ContractDetailContractSupplierBankInformationId = ContractDetailId ORDER BY c.Id;;
+
+-- ResponsibleForPaymentAuthorizationByContractDetailResponsiblesForPaymentAuthorizationWithoutAuditFields (cut at 64 characters): the detail's ResponsiblesForPaymentAuthorization.
+CREATE PROCEDURE ResponsibleForPaymentAuthorizationByContractDetailResponsiblesFo(ContractDetailId BIGINT)
+  SELECT c.* FROM ResponsibleForPaymentAuthorization c WHERE c.ContractDetailResponsiblesForPaymentAuthorizationId = ContractDetailId ORDER BY c.Id;;
+
+-- ContractNoticeViewFinancialSettingsByContractDetailFinancialSettingsWithoutAuditFields (cut at 64 characters): the detail's FinancialSettings.
+CREATE PROCEDURE ContractNoticeViewFinancialSettingsByContractDetailFinancialSett(ContractDetailId BIGINT)
+  SELECT c.* FROM ContractNoticeViewFinancialSettings c WHERE c.ContractDetailFinancialSettingsId = ContractDetailId ORDER BY c.Id;;
+
+-- AssignationHistoryByContractDetailAssignationHistoryWithoutAuditFields (cut at 64 characters): the detail's AssignationHistory.
+CREATE PROCEDURE AssignationHistoryByContractDetailAssignationHistoryWithoutAudit(ContractDetailId BIGINT)
+  SELECT c.* FROM AssignationHistory c WHERE c.ContractDetailAssignationHistoryId = ContractDetailId ORDER BY c.Id;;
 
 DELIMITER ;
