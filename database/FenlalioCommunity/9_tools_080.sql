@@ -300,3 +300,30 @@ CREATE PROCEDURE AssignationHistoryByContractDetailAssignationHistoryWithoutAudi
   SELECT c.* FROM AssignationHistory c WHERE c.ContractDetailAssignationHistoryId = ContractDetailId ORDER BY c.Id;;
 
 DELIMITER ;
+
+-- The financial settings' supplier warranties and amortization plan lines (linked by
+-- ContractNoticeViewFinancialSettings<Member>Id, cut at 64 characters), as saved financial settings
+-- read them back.
+CREATE TABLE IF NOT EXISTS SupplierWarranties (
+  Id BIGINT AUTO_INCREMENT PRIMARY KEY,
+  ContractNoticeViewFinancialSettingsSupplierWarrantiesId BIGINT
+);
+
+CREATE TABLE IF NOT EXISTS ContractNoticeViewAmortizationPlan (
+  Id BIGINT AUTO_INCREMENT PRIMARY KEY,
+  ContractNoticeViewFinancialSettingsContractNoticeViewAmortizatio BIGINT
+);
+
+DELIMITER ;;
+
+-- SupplierWarrantiesByContractNoticeViewFinancialSettingsSupplierWarrantiesWithoutAuditFields (cut at 64 characters): the settings' SupplierWarranties.
+CREATE PROCEDURE SupplierWarrantiesByContractNoticeViewFinancialSettingsSupplierW(ContractNoticeViewFinancialSettingsId BIGINT)
+  SELECT c.* FROM SupplierWarranties c
+  WHERE c.ContractNoticeViewFinancialSettingsSupplierWarrantiesId = ContractNoticeViewFinancialSettingsId ORDER BY c.Id;;
+
+-- ContractNoticeViewAmortizationPlanByContractNoticeViewFinancialSettingsContractNoticeViewAmortizationPlanWithoutAuditFields (cut at 64 characters): the settings' ContractNoticeViewAmortizationPlan.
+CREATE PROCEDURE ContractNoticeViewAmortizationPlanByContractNoticeViewFinancialS(ContractNoticeViewFinancialSettingsId BIGINT)
+  SELECT c.* FROM ContractNoticeViewAmortizationPlan c
+  WHERE c.ContractNoticeViewFinancialSettingsContractNoticeViewAmortizatio = ContractNoticeViewFinancialSettingsId ORDER BY c.Id;;
+
+DELIMITER ;
