@@ -327,3 +327,17 @@ CREATE PROCEDURE ContractNoticeViewAmortizationPlanByContractNoticeViewFinancial
   WHERE c.ContractNoticeViewFinancialSettingsContractNoticeViewAmortizatio = ContractNoticeViewFinancialSettingsId ORDER BY c.Id;;
 
 DELIMITER ;
+
+-- The contract details' attestation document history (linked by ContractDetailAttestationDocumentHistoryId).
+CREATE TABLE IF NOT EXISTS AttestationDocumentHistory (
+  Id BIGINT AUTO_INCREMENT PRIMARY KEY,
+  ContractDetailAttestationDocumentHistoryId BIGINT
+);
+
+DELIMITER ;;
+
+-- AttestationDocumentHistoryByContractDetailAttestationDocumentHistoryWithoutAuditFields (cut at 64 characters): the detail's attestation document history.
+CREATE PROCEDURE AttestationDocumentHistoryByContractDetailAttestationDocumentHis(ContractDetailId BIGINT)
+  SELECT c.* FROM AttestationDocumentHistory c WHERE c.ContractDetailAttestationDocumentHistoryId = ContractDetailId ORDER BY c.Id;;
+
+DELIMITER ;
