@@ -341,3 +341,26 @@ CREATE PROCEDURE AttestationDocumentHistoryByContractDetailAttestationDocumentHi
   SELECT c.* FROM AttestationDocumentHistory c WHERE c.ContractDetailAttestationDocumentHistoryId = ContractDetailId ORDER BY c.Id;;
 
 DELIMITER ;
+
+-- The community's locations (Location) and the contract details' additional contract locations (a
+-- link of the detail, ContractDetailId, to a location each).
+CREATE TABLE IF NOT EXISTS Location (
+  Id BIGINT AUTO_INCREMENT PRIMARY KEY,
+  UniqueIdentifier VARCHAR(64)
+);
+
+CREATE TABLE IF NOT EXISTS ContractDetailAdditionalContractLocations (
+  Id BIGINT AUTO_INCREMENT PRIMARY KEY,
+  ContractDetailId BIGINT,
+  LocationId BIGINT
+);
+
+DELIMITER ;;
+
+-- ContractDetailByContractDetailAdditionalContractLocationsWithoutAuditFields (cut at 64
+-- characters): the detail's additional contract locations.
+CREATE PROCEDURE ContractDetailByContractDetailAdditionalContractLocationsWithout(ContractDetailId BIGINT)
+  SELECT x.* FROM ContractDetailAdditionalContractLocations l JOIN Location x ON x.Id = l.LocationId
+  WHERE l.ContractDetailId = ContractDetailId ORDER BY l.Id;;
+
+DELIMITER ;
