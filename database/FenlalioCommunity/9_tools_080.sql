@@ -364,3 +364,20 @@ CREATE PROCEDURE ContractDetailByContractDetailAdditionalContractLocationsWithou
   WHERE l.ContractDetailId = ContractDetailId ORDER BY l.Id;;
 
 DELIMITER ;
+
+-- The administrative dossier templates (AdministrativeDossierTemplate): a country's template, whose
+-- code a contract detail's reply envelope documents take.
+CREATE TABLE IF NOT EXISTS AdministrativeDossierTemplate (
+  Id BIGINT AUTO_INCREMENT PRIMARY KEY,
+  Code VARCHAR(64),
+  CountryCode VARCHAR(16)
+);
+
+DELIMITER ;;
+
+-- AdministrativeDossierTemplateAdministrativeDossierTemplateCodeByCountryCode (cut at 64
+-- characters): the template codes of the country (none without a country).
+CREATE PROCEDURE AdministrativeDossierTemplateAdministrativeDossierTemplateCodeBy(CountryCode VARCHAR(16))
+  SELECT t.Code AS TemplateCode FROM AdministrativeDossierTemplate t WHERE t.CountryCode = CountryCode ORDER BY t.Id;;
+
+DELIMITER ;
