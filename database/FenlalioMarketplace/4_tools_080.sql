@@ -145,3 +145,13 @@ CREATE PROCEDURE AmortizationPlanByFinancialSettings(Id BIGINT)
   SELECT a.* FROM AmortizationPlan a WHERE a.FinancialSettingsAmortizationPlanId = Id ORDER BY a.Id;;
 
 DELIMITER ;
+
+DELIMITER ;;
+
+-- ProcedureReplyGetByUniqueIdentifier: the reply with this unique identifier (none when there is no
+-- such reply); the contract detail keeps the first envelope of the contract's reply. The table is
+-- 7_tendering_082.sql's.
+CREATE PROCEDURE ProcedureReplyGetByUniqueIdentifier(UniqueIdentifier VARCHAR(64))
+  SELECT r.* FROM ProcedureReply r WHERE r.UniqueIdentifier = UniqueIdentifier;;
+
+DELIMITER ;
