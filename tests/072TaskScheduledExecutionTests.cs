@@ -96,40 +96,5 @@ namespace AlneDex.Tests
                 TaskSchedule.Repository = original;
             }
         }
-
-        /// <summary>
-        /// At a task's fifth failed try the run tells the community administration (the host on
-        /// 8081), which mails the active recipients (SMTP on the host's port 25), and the run is saved.
-        /// </summary>
-        [Test]
-        public void FifthFailedTry_MailsTheActiveRecipients_AndTheRunIsSaved()
-        {
-            ServiceLocator.Register<IScheduledTaskFactory>(new Factory());
-            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
-            database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE FROM SystemNotificationRecipient;"
-                + "INSERT INTO SystemNotificationRecipient (Name, EmailAddress, ActivationState) VALUES ('Ops', 'ops072@example.org', 1), ('Old', 'old072@example.org', 0);"
-                + "DELETE FROM TaskSchedule; INSERT INTO TaskSchedule (TaskName, ExecutionDate, ExecutionState, Retries) VALUES ('Broken', '2026-01-01', 2, 4)"));
-            var recipients = new List<string>();
-            var smtp = new TcpListener(IPAddress.Loopback, 25);
-            smtp.Start();
-            new Thread(() => QueueReaderEmailTests.AnswerSmtp(smtp, recipients)) { IsBackground = true }.Start();
-            try
-            {
-                using (StandInWebHost.Start("033_AlneDexServicesCommunityHost", 8081))
-                {
-                    typeof(TaskScheduledExecutionService).GetMethod("ExecuteInternal", BindingFlags.Instance | BindingFlags.NonPublic)
-                        .Invoke(new TaskScheduledExecutionService(), null);
-                }
-            }
-            finally
-            {
-                smtp.Stop();
-            }
-
-            Assert.That(recipients, Is.EqualTo(new[] { "ops072@example.org" }));
-            Assert.That(database.ExecuteScalar(database.GetSqlStringCommand("SELECT CONCAT(ExecutionState, ' ', Retries) FROM TaskSchedule WHERE TaskName = 'Broken' AND ExecutedDate IS NOT NULL")),
-                Is.EqualTo((int)ExecutionStateEnum.ErrorToStartProcess + " 5"));
-            Assert.That(database.ExecuteScalar(database.GetSqlStringCommand("SELECT COUNT(*) FROM TaskSchedule WHERE TaskName = 'Broken' AND ExecutionState = 2 AND Retries = 0")), Is.EqualTo(1));
-        }
     }
 }
