@@ -151,13 +151,20 @@ namespace AlneDex.Tests
         {
             Sql("FenlalioCommunity", "REPLACE INTO Portal (Id, Code, Type, Name, State) VALUES (9051, 'P051', 5, 'Portal 051', 0)");
             using (StandInWebHost.Start("033_AlneDexServicesCommunityHost", 8081))
-            using (StandInWebHost site = StandInWebHost.Start("005_AlneDexManagementConsoleWeb"))
+            using (StandInWebHost site = StandInWebHost.Start("005_AlneDexManagementConsoleWeb", 8080))
             using (var client = new AdministrationServiceClient(new EndpointAddress(site.Url + "/Services/AdministrationService.svc"), new BasicHttpBinding()))
             {
                 // 030 asks the community service (033), which reads the portals.
                 var portal = client.InitPortalManagementModel(new InitPortalManagementModelRequestMessage(Caller())).MatchingResult.Items.Single(p => p.Id == 9051);
                 Assert.AreEqual("P051", portal.Code);
                 Assert.AreEqual("Portal 051", portal.Name);
+
+                // The screen's Index (its clients on 8080) renders, signed in.
+                site.SignIn();
+                HttpResponseMessage page = site.Get("/Administration/PortalManagement/Index");
+                string html = page.Content.ReadAsStringAsync().Result;
+                Assert.AreEqual(HttpStatusCode.OK, page.StatusCode, html);
+                StringAssert.Contains("There are not enough credits to perform this action.", html);
             }
         }
 
