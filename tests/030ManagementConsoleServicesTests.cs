@@ -1,12 +1,16 @@
 using System;
+using System.Collections.Generic;
+using System.ServiceModel;
 using AlneDex.ManagementConsole.Entities.Communication;
 using AlneDex.ManagementConsole.Services.Contracts.AdvancedAdmin;
+using AlneDex.ManagementConsole.Services.Contracts.Indexing;
 using AlneDex.ManagementConsole.Services.Implementation.AdvancedAdmin;
 using AlneDex.ManagementConsole.Services.Implementation.Communication;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Configuration;
 using Fenlalio.CommonLibrary.SOA;
+using Microsoft.Practices.EnterpriseLibrary.Data;
 using Moq;
 using NUnit.Framework;
 using Dcs = AlneDex.ManagementConsole.Services.Contracts.Communication;
@@ -76,6 +80,44 @@ namespace AlneDex.Tests
             finally
             {
                 NodeConfigurationGenerated.Repository = previous;
+            }
+        }
+    
+        /// <summary>
+        /// The indexing service (005) asks the configuration service of the community host (033 on 8081, as 005's Web.config
+        /// names it) for the stored node, then the community global search service its endpoint name names, which asks the
+        /// framework's global search service of the same host for the stored system objects.
+        /// </summary>
+        [Test]
+        public void IndexingService_GetSystemObjects_OfAStoredCommunityNode_AnswersTheStoredSystemObjects()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            database.ExecuteNonQuery(database.GetSqlStringCommand("REPLACE INTO NodeConfiguration (Id, NodeUniqueId, NodeType, Name, GlobalSearchServiceEndpointName) "
+                + "VALUES (9030, 'IndexingTestNode', 0, 'Indexing test node', 'CommunityGlobalsearchService');"
+                + "DELETE FROM SystemObject WHERE Name = 'IndexingTestObject'; INSERT INTO SystemObject (Name) VALUES ('IndexingTestObject')"));
+            var stored = new List<string>();
+            using (var reader = database.ExecuteReader(database.GetSqlStringCommand("SELECT Name FROM SystemObject ORDER BY Id")))
+            {
+                while (reader.Read())
+                    stored.Add(reader.GetString(0));
+            }
+            var caller = new Mock<IRequestCaller>();
+            caller.Setup(c => c.SessionInfo).Returns(new SessionInfo { ResponsibleUser = "U-WEB", LoggedCompanyCode = "C-WEB" });
+            try
+            {
+                using (StandInWebHost community = StandInWebHost.Start("033_AlneDexServicesCommunityHost", 8081))
+                using (StandInWebHost console = StandInWebHost.Start("005_AlneDexManagementConsoleWeb"))
+                using (var client = new IndexingServiceClient(new EndpointAddress(console.Url + "/Services/IndexingService.svc"), new BasicHttpBinding()))
+                {
+                    GetSystemObjectsResponseMessage response = client.GetSystemObjects(new GetSystemObjectsRequestMessage(caller.Object) { DatabaseName = "IndexingTestNode" });
+
+                    CollectionAssert.AreEqual(stored, response.SystemObjects.Items);
+                    Assert.AreEqual("CommunityGlobalsearchService", response.GlobalSearchServiceEndpointName);
+                }
+            }
+            finally
+            {
+                database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE FROM NodeConfiguration WHERE Id = 9030; DELETE FROM SystemObject WHERE Name = 'IndexingTestObject'"));
             }
         }
     }

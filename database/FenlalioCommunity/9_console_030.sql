@@ -23,7 +23,8 @@ CREATE TABLE IF NOT EXISTS Portal (
 );
 
 -- The platform's nodes (NodeConfigurationRepository, by convention): a node's unique id, type
--- (0 community, 1 marketplace), name, service base addresses and endpoint names.
+-- (0 community, 1 marketplace), name, service base addresses and endpoint names (the global search
+-- service's: the client endpoint configuration the management console's indexing calls it by).
 CREATE TABLE IF NOT EXISTS NodeConfiguration (
   Id BIGINT AUTO_INCREMENT PRIMARY KEY,
   NodeUniqueId VARCHAR(128) NOT NULL,
@@ -34,6 +35,7 @@ CREATE TABLE IF NOT EXISTS NodeConfiguration (
   BusinessLineBaseServiceURL VARCHAR(512),
   CommonCommunicationsServiceEndpointName VARCHAR(256),
   CommonCommonServiceEndpointName VARCHAR(256),
+  GlobalSearchServiceEndpointName VARCHAR(256),
   VersionNumber INT NOT NULL DEFAULT 0
 );
 
@@ -109,6 +111,10 @@ CREATE PROCEDURE NodeConfigurationGetAll()
 -- NodeConfigurationGetByIdWithoutAuditFields: the node of that id.
 CREATE PROCEDURE NodeConfigurationGetByIdWithoutAuditFields(Id BIGINT)
   SELECT * FROM NodeConfiguration n WHERE n.Id = Id;;
+
+-- NodeConfigurationGetByUniqueId: the node of that unique id (the framework's configuration service).
+CREATE PROCEDURE NodeConfigurationGetByUniqueId(NodeUniqueId VARCHAR(128))
+  SELECT * FROM NodeConfiguration n WHERE n.NodeUniqueId = NodeUniqueId;;
 
 -- CacheInstanceGetAll: all the cache instances, by id.
 CREATE PROCEDURE CacheInstanceGetAll()

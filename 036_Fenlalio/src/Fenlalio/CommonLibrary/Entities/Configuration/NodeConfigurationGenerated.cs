@@ -40,5 +40,8 @@ namespace Fenlalio.CommonLibrary.Entities.Configuration
 
         /// <summary>The base URL of the node's business line services (ends with "/"; the service path is appended).</summary>
         public string BusinessLineBaseServiceURL { get; set; }
+
+        /// <summary>The name of the client endpoint configuration of the node's global search service.</summary>
+        public string GlobalSearchServiceEndpointName { get; set; }
     }
 }

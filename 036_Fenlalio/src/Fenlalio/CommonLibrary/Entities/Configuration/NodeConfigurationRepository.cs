@@ -42,6 +42,19 @@ namespace Fenlalio.CommonLibrary.Entities.Configuration
                 })).FirstOrDefault();
         }
 
+        /// <summary>The node of that unique id (e.g. a database's name); null when there is none.</summary>
+        public virtual NodeConfiguration GetByUniqueId(string nodeUniqueId)
+        {
+            var parameters = new System.Collections.Generic.Dictionary<string, object> { { "NodeUniqueId", nodeUniqueId } };
+            return new ProcedureDatabase(databaseName).ExecuteList("NodeConfigurationGetByUniqueId", parameters,
+                record => ReadNames(record, new NodeConfiguration
+                {
+                    Id = Convert.ToInt64(record["Id"]),
+                    NodeUniqueId = Convert.ToString(record["NodeUniqueId"]),
+                    NodeType = (NodeTypeEnum)Convert.ToInt32(record["NodeType"])
+                })).FirstOrDefault();
+        }
+
         /// <summary>Fills the node's name, endpoint names and business line URL from the columns the procedure returns.</summary>
         private static NodeConfiguration ReadNames(System.Data.IDataRecord record, NodeConfiguration node)
         {
@@ -49,6 +62,7 @@ namespace Fenlalio.CommonLibrary.Entities.Configuration
             node.CommonCommunicationsServiceEndpointName = OptionalString(record, "CommonCommunicationsServiceEndpointName");
             node.CommonCommonServiceEndpointName = OptionalString(record, "CommonCommonServiceEndpointName");
             node.BusinessLineBaseServiceURL = OptionalString(record, "BusinessLineBaseServiceURL");
+            node.GlobalSearchServiceEndpointName = OptionalString(record, "GlobalSearchServiceEndpointName");
             if (node.BaseServiceURL == null)
             {
                 node.BaseServiceURL = OptionalString(record, "BaseServiceURL");

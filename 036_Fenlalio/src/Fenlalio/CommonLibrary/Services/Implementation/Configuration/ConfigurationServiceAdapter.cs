@@ -15,7 +15,7 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Configuration
     {
         public static NodeConfigurationDataContract Transform(NodeConfiguration ent)
         {
-            return ent == null ? null : new NodeConfigurationDataContract { Id = ent.Id, Name = ent.Name, NodeUniqueId = ent.NodeUniqueId, NodeType = Transform(ent.NodeType) };
+            return ent == null ? null : new NodeConfigurationDataContract { Id = ent.Id, Name = ent.Name, NodeUniqueId = ent.NodeUniqueId, NodeType = Transform(ent.NodeType), GlobalSearchServiceEndpointName = ent.GlobalSearchServiceEndpointName };
         }
 
         public static NodeConfiguration Transform(NodeConfigurationDataContract dc)
