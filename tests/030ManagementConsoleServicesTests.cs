@@ -37,7 +37,7 @@ namespace AlneDex.Tests
             Assert.AreEqual(true, search.GetAuditFields);
             Assert.IsNull(CommunicationServiceAdapter.Transform(new Dcs.QueueMessageDashboardSearchQueryParametersDataContract()).OrderParam);
 
-            dc.QueueMessageState = Dcs.QueueMessageStateDataContract.Sent;
+            dc.QueueMessageState = Dcs.QueueMessageStateDataContract.NEW;
             Assert.Throws<NotSupportedException>(() => CommunicationServiceAdapter.Transform(dc));
         }
 

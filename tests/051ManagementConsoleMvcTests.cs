@@ -4,6 +4,7 @@ using System.Net.Http;
 using System.ServiceModel;
 using AlneDex.ManagementConsole.Services.Contracts.Administration;
 using AlneDex.ManagementConsole.Services.Contracts.AdvancedAdmin;
+using AlneDex.ManagementConsole.Services.Contracts.Core;
 using AlneDex.ManagementConsole.Services.Contracts.Indexing;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.SOA;
@@ -205,6 +206,28 @@ namespace AlneDex.Tests
                 string html = page.Content.ReadAsStringAsync().Result;
                 Assert.AreEqual(HttpStatusCode.OK, page.StatusCode, html);
                 StringAssert.Contains("There are not enough credits to perform this action.", html);
+            }
+        }
+
+        [Test]
+        public void Dashboard_InitAnswersTheStoredNodeWithTheJobsAndItemsItsCommunityHostServes()
+        {
+            Sql("FenlalioCommunity", "REPLACE INTO NodeConfiguration (Id, NodeUniqueId, NodeType, Name, CommonServiceBaseURL) VALUES (9051, 'NODE-051', 0, 'Node 051', 'http://127.0.0.1:8081/');"
+                + "REPLACE INTO JobReport (Id, JobName, HostName, LastLogMessage, LastLogDateTime, LastLogEvent) VALUES (9051, 'Job051', 'host051', 'Alive 051', '2099-01-01', 1);"
+                + "REPLACE INTO OutboxItem (Id, State, ContentClassName, Timestamp) VALUES (9051, 10, 'Outbox051', '2099-01-01');"
+                + "REPLACE INTO InboxItem (Id, State, Timestamp, GlobalIdentifier, ContentType, ContentClassName, AcknowledgeType) VALUES (9051, 3, '2099-01-01', UUID(), 0, 'Inbox051', 0)");
+            Sql("FenlalioManagementConsole", "REPLACE INTO QueueMessageToProcess (Id, Application, State) VALUES (9051, 'Console051', 0)");
+            using (StandInWebHost.Start("033_AlneDexServicesCommunityHost", 8081))
+            using (StandInWebHost site = StandInWebHost.Start("005_AlneDexManagementConsoleWeb", 8080))
+            using (var client = new CoreServiceClient(new EndpointAddress(site.Url + "/Services/CoreService.svc"), new BasicHttpBinding()))
+            {
+                // 030 reads the node and asks its Selfmonitoring and Communications services (033) for their first five.
+                var node = client.InitDashboardModel(new InitDashboardModelRequestMessage(Caller())).NodesInformation.Items.Single(i => i.Node.Id == 9051);
+                Assert.AreEqual("Node 051", node.Node.Name);
+                Assert.AreEqual("Alive 051", node.JobsReports.ExistingEntities.Items.Single(j => j.JobName == "Job051").LastLogMessage);
+                Assert.AreEqual(Fenlalio.CommonLibrary.Services.Contracts.Communications.OutboxStateDataContract.Created, node.Outbox.ExistingEntities.Items.First().State);
+                Assert.AreEqual("Inbox051", node.Inbox.ExistingEntities.Items.First().ContentClassName);
+                Assert.AreEqual(AlneDex.ManagementConsole.Services.Contracts.Communication.QueueMessageStateDataContract.Sent, node.QueueMessageItem.ExistingEntities.Items.Single(m => m.Id == 9051).State);
             }
         }
     }

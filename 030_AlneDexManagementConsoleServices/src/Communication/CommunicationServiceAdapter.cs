@@ -1072,11 +1072,19 @@ namespace AlneDex.ManagementConsole.Services.Implementation.Communication
 		#region QueueMessageStateEnum
 			
 		/// <summary>
-		/// Only ToProcess and Processing are mapped. Any other state throws NotSupportedException,
+		/// Sent, Failed, ToProcess and Processing are mapped. Any other state throws NotSupportedException,
 		/// which also breaks the conversion of any queue message in that state.
 		/// </summary>
 		public static QueueMessageStateEnum Transform(Dcs.QueueMessageStateDataContract enumDcValue)
 		{
+			if (enumDcValue == Dcs.QueueMessageStateDataContract.Sent)
+			{
+				return QueueMessageStateEnum.Sent;
+			}
+			if (enumDcValue == Dcs.QueueMessageStateDataContract.Failed)
+			{
+				return QueueMessageStateEnum.Failed;
+			}
 			if (enumDcValue == Dcs.QueueMessageStateDataContract.ToProcess)
 			{
 				return QueueMessageStateEnum.ToProcess;
@@ -1089,13 +1097,21 @@ namespace AlneDex.ManagementConsole.Services.Implementation.Communication
 		}
 		
 		/// <summary>
-		/// Returns null when there is no state. A state value outside the two mapped ones throws
+		/// Returns null when there is no state. A state value outside the four mapped ones throws
 		/// NotSupportedException.
 		/// </summary>
 		public static QueueMessageStateEnum? Transform(Dcs.QueueMessageStateDataContract? enumDcValue)
 		{
 			if (enumDcValue != null)
 			{
+				if (enumDcValue.Value == Dcs.QueueMessageStateDataContract.Sent)
+				{
+					return QueueMessageStateEnum.Sent;
+				}
+				if (enumDcValue.Value == Dcs.QueueMessageStateDataContract.Failed)
+				{
+					return QueueMessageStateEnum.Failed;
+				}
 				if (enumDcValue.Value == Dcs.QueueMessageStateDataContract.ToProcess)
 				{
 					return QueueMessageStateEnum.ToProcess;
@@ -1132,6 +1148,14 @@ namespace AlneDex.ManagementConsole.Services.Implementation.Communication
 		public static Dcs.QueueMessageStateDataContract Transform(QueueMessageStateEnum enumValue)
 		{
 			
+			if (enumValue == QueueMessageStateEnum.Sent)
+			{
+				return Dcs.QueueMessageStateDataContract.Sent;
+			}
+			if (enumValue == QueueMessageStateEnum.Failed)
+			{
+				return Dcs.QueueMessageStateDataContract.Failed;
+			}
 			if (enumValue == QueueMessageStateEnum.ToProcess)
 			{
 				return Dcs.QueueMessageStateDataContract.ToProcess;
@@ -1147,6 +1171,14 @@ namespace AlneDex.ManagementConsole.Services.Implementation.Communication
 		{
 			if (enumValue != null)
 			{
+				if (enumValue.Value == QueueMessageStateEnum.Sent)
+				{
+					return Dcs.QueueMessageStateDataContract.Sent;
+				}
+				if (enumValue.Value == QueueMessageStateEnum.Failed)
+				{
+					return Dcs.QueueMessageStateDataContract.Failed;
+				}
 				if (enumValue.Value == QueueMessageStateEnum.ToProcess)
 				{
 					return Dcs.QueueMessageStateDataContract.ToProcess;

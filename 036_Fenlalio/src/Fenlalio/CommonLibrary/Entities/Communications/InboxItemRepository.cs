@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Data;
 using System.IO;
 using System.Xml.Serialization;
 using Fenlalio.CommonLibrary.Data;
@@ -58,8 +59,40 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
         /// <summary>The stored item of that id (all that Save writes); null when there is none.</summary>
         public virtual InboxItem GetById(long id)
         {
-            var items = new ProcedureDatabase(databaseName).ExecuteList("InboxItemGetById", new Dictionary<string, object> { { "Id", id } },
-                record => new InboxItem
+            var items = new ProcedureDatabase(databaseName).ExecuteList("InboxItemGetById", new Dictionary<string, object> { { "Id", id } }, Read);
+            return items.Count > 0 ? items[0] : null;
+        }
+
+        /// <summary>
+        /// The communication management screen's search: the items from StartIdx to EndIdx (1 and
+        /// the last one when not given), newest first.
+        /// </summary>
+        public virtual PagedList<InboxItem> InboxItemSearch(InboxItemSearchQueryParameters args)
+        {
+            args = args ?? new InboxItemSearchQueryParameters();
+            return new PagedList<InboxItem>(new ProcedureDatabase(databaseName).ExecuteList("InboxItemInboxItemSearch", new Dictionary<string, object>
+            {
+                { "StartIdx", args.StartIdx ?? 1L },
+                { "EndIdx", args.EndIdx ?? long.MaxValue },
+                { "OrderParam", (int?)args.OrderParam }
+            }, Read));
+        }
+
+        /// <summary>The dashboard's search: the items in the given state (all when none), from StartIdx to EndIdx, newest first.</summary>
+        public virtual PagedList<InboxItem> InboxItemDashboardSearch(InboxItemDashboardSearchQueryParameters args)
+        {
+            args = args ?? new InboxItemDashboardSearchQueryParameters();
+            return new PagedList<InboxItem>(new ProcedureDatabase(databaseName).ExecuteList("InboxItemInboxItemDashboardSearch", new Dictionary<string, object>
+            {
+                { "StartIdx", args.StartIdx ?? 1L },
+                { "EndIdx", args.EndIdx ?? long.MaxValue },
+                { "State", (int?)args.State }
+            }, Read));
+        }
+
+        private static InboxItem Read(IDataRecord record)
+        {
+            return new InboxItem
                 {
                     Id = Convert.ToInt64(record["Id"]),
                     State = (InboxStateEnum)Convert.ToInt32(record["State"]),
@@ -80,8 +113,7 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
                     EventType = record["EventType"] is string eventType ? (PETEventTypeEnum)Enum.Parse(typeof(PETEventTypeEnum), eventType) : (PETEventTypeEnum?)null,
                     InternalId = record["InternalId"] as string,
                     ExternalId = record["ExternalId"] as string
-                });
-            return items.Count > 0 ? items[0] : null;
+                };
         }
 
         private static T FromXml<T>(string xml) where T : class

@@ -61,8 +61,44 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
         public virtual OutboxItem GetById(long id)
         {
             var parameters = new Dictionary<string, object> { { "Id", id } };
-            var items = new ProcedureDatabase(databaseName).ExecuteList("OutboxItemGetById", parameters,
-                record => new OutboxItem
+            var items = new ProcedureDatabase(databaseName).ExecuteList("OutboxItemGetById", parameters, Read);
+            foreach (var item in items)
+            {
+                return item;
+            }
+            return null;
+        }
+
+        /// <summary>
+        /// The communication management screen's search: the items from StartIdx to EndIdx (1 and
+        /// the last one when not given), newest first.
+        /// </summary>
+        public virtual PagedList<OutboxItem> OutboxItemSearch(OutboxItemSearchQueryParameters args)
+        {
+            args = args ?? new OutboxItemSearchQueryParameters();
+            return new PagedList<OutboxItem>(new ProcedureDatabase(databaseName).ExecuteList("OutboxItemOutboxItemSearch", new Dictionary<string, object>
+            {
+                { "StartIdx", args.StartIdx ?? 1L },
+                { "EndIdx", args.EndIdx ?? long.MaxValue },
+                { "OrderParam", (int?)args.OrderParam }
+            }, Read));
+        }
+
+        /// <summary>The dashboard's search: the items in the given state (all when none), from StartIdx to EndIdx, newest first.</summary>
+        public virtual PagedList<OutboxItem> OutboxItemDashboardSearch(OutboxItemDashboardSearchQueryParameters args)
+        {
+            args = args ?? new OutboxItemDashboardSearchQueryParameters();
+            return new PagedList<OutboxItem>(new ProcedureDatabase(databaseName).ExecuteList("OutboxItemOutboxItemDashboardSearch", new Dictionary<string, object>
+            {
+                { "StartIdx", args.StartIdx ?? 1L },
+                { "EndIdx", args.EndIdx ?? long.MaxValue },
+                { "State", (int?)args.State }
+            }, Read));
+        }
+
+        private static OutboxItem Read(IDataRecord record)
+        {
+            return new OutboxItem
                 {
                     Id = Convert.ToInt64(record["Id"]),
                     State = (OutboxStateEnum)Convert.ToInt32(record["State"]),
@@ -80,12 +116,7 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
                     IsExternalTransaction = Convert.ToBoolean(record["IsExternalTransaction"]),
                     Priority = (OutboxPriorityEnum)Convert.ToInt32(record["Priority"]),
                     FailureReason = record["FailureReason"] as string
-                });
-            foreach (var item in items)
-            {
-                return item;
-            }
-            return null;
+                };
         }
 
         /// <summary>Runs a stored procedure and fills one row object per result row.</summary>

@@ -27,5 +27,30 @@ namespace Fenlalio.CommonLibrary.Entities.Selfmonitoring
             parameters.AddInParameter("OrderParam", DbType.Int32, GetDbValue(args.OrderParam));
             return GetCustomList<JobReportSearch4MVCMANQueryResultSet>(parameters, "[dbo].[JobReportJobReportSearch4MVCMAN]", false);
         }
+
+        /// <summary>
+        /// The dashboard's job report search: [dbo].[JobReportJobReportSearchQuery] with the page
+        /// (1 and the last row when not given) and the last event as its number (null for all).
+        /// </summary>
+        public virtual PagedList<JobReport> JobReportSearchQuery(JobReportSearchQueryQueryParameters args)
+        {
+            if (args == null)
+            {
+                args = new JobReportSearchQueryQueryParameters();
+            }
+            RepositoryParameterCollection parameters = new RepositoryParameterCollection();
+            parameters.AddInParameter("StartIdx", DbType.Int64, args.StartIdx ?? 1L);
+            parameters.AddInParameter("EndIdx", DbType.Int64, args.EndIdx ?? long.MaxValue);
+            parameters.AddInParameter("LogEventStatus", DbType.Int32, GetDbValue(args.LogEventStatus));
+            return GetCustomList(parameters, "[dbo].[JobReportJobReportSearchQuery]", false);
+        }
+
+        /// <summary>The job report of that id ([dbo].[JobReportGetByIdWithoutAuditFields]); null when there is none.</summary>
+        public virtual JobReport GetById(long id)
+        {
+            RepositoryParameterCollection parameters = new RepositoryParameterCollection();
+            parameters.AddInParameter("Id", DbType.Int64, id);
+            return GetCustom(parameters, "[dbo].[JobReportGetByIdWithoutAuditFields]", false);
+        }
     }
 }

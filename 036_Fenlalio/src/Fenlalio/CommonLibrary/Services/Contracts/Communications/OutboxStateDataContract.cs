@@ -26,5 +26,7 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Communications
         Pooled,
         [EnumMember]
         ExecutionPending,
+        [EnumMember]
+        Created,
     }
 }

@@ -66,9 +66,15 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Selfmonitoring
 
         private static JobReportManagementConsoleDataContract TransformToManagementConsoleAttributeGroup(JobReport report)
         {
-            JobReportManagementConsoleDataContract dc = new JobReportManagementConsoleDataContract { Id = report.Id };
+            JobReportManagementConsoleDataContract dc = new JobReportManagementConsoleDataContract { Id = report.Id, JobName = report.JobName, LastLogMessage = report.LastLogMessage, LastLogDateTime = report.LastLogDateTime, LastLogEvent = Transform(report.LastLogEvent) };
             ServiceAdapterBase.SetAuditFieldsInDataContract(report, dc);
             return dc;
+        }
+
+        /// <summary>The job report as a node answers it by id (null stays null).</summary>
+        public static JobReportDataContract Transform(JobReport report)
+        {
+            return report == null ? null : new JobReportDataContract { Id = report.Id, JobName = report.JobName, HostName = report.HostName };
         }
 
         private static JobReport Transform(JobReportManagementConsoleDataContract dc) { return new JobReport { Id = dc.Id, VersionNumber = dc.VersionNumber }; }
