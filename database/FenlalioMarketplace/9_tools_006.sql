@@ -47,6 +47,9 @@ CREATE TABLE IF NOT EXISTS ProcedureTeamDocumentRegion (
   ProcedureTeamMemberId BIGINT NOT NULL,
   UniqueIdentifier VARCHAR(64),
   Region VARCHAR(256),
+  Label VARCHAR(256),
+  Selected BOOLEAN,
+  SentenceCode VARCHAR(256),
   PersistOrder INT
 );
 
@@ -114,5 +117,45 @@ CREATE PROCEDURE UsersDocumentAccessByProcedureTeam(Id BIGINT)
 -- The approval workflow hooks of a procedure team.
 CREATE PROCEDURE ProcedureWorkflowHookByProcedureTeamApprovalWorkflowHooks(Id BIGINT)
   SELECT h.* FROM ProcedureWorkflowHook h WHERE h.ProcedureTeamId = Id ORDER BY h.PersistOrder, h.Id;;
+
+-- Stores a procedure team's document, member, hidden region, download user or hook (a new unique
+-- identifier when it has none), pointing at its parent; each returns its id.
+CREATE PROCEDURE ProcedureTeamDocumentInsert(UniqueIdentifier VARCHAR(64), DocumentName VARCHAR(256), ProcedureTeamId BIGINT, PersistOrder INT)
+BEGIN
+  INSERT INTO ProcedureTeamDocument (UniqueIdentifier, DocumentName, ProcedureTeamId, PersistOrder)
+  VALUES (COALESCE(UniqueIdentifier, UUID()), DocumentName, ProcedureTeamId, PersistOrder);
+  SELECT LAST_INSERT_ID() AS Id;
+END;;
+
+CREATE PROCEDURE ProcedureTeamMemberInsert(UniqueIdentifier VARCHAR(64), `Key` VARCHAR(64), KeyType INT, PermissionLevel SMALLINT,
+  ProcedureTeamDocumentId BIGINT, PersistOrder INT)
+BEGIN
+  INSERT INTO ProcedureTeamMember (UniqueIdentifier, `Key`, KeyType, PermissionLevel, ProcedureTeamDocumentId, PersistOrder)
+  VALUES (COALESCE(UniqueIdentifier, UUID()), `Key`, KeyType, PermissionLevel, ProcedureTeamDocumentId, PersistOrder);
+  SELECT LAST_INSERT_ID() AS Id;
+END;;
+
+CREATE PROCEDURE ProcedureTeamDocumentRegionInsert(UniqueIdentifier VARCHAR(64), Region VARCHAR(256), Label VARCHAR(256), Selected BOOLEAN,
+  SentenceCode VARCHAR(256), ProcedureTeamMemberId BIGINT, PersistOrder INT)
+BEGIN
+  INSERT INTO ProcedureTeamDocumentRegion (UniqueIdentifier, Region, Label, Selected, SentenceCode, ProcedureTeamMemberId, PersistOrder)
+  VALUES (COALESCE(UniqueIdentifier, UUID()), Region, Label, Selected, SentenceCode, ProcedureTeamMemberId, PersistOrder);
+  SELECT LAST_INSERT_ID() AS Id;
+END;;
+
+CREATE PROCEDURE UsersDocumentAccessInsert(UniqueIdentifier VARCHAR(64), UserCode VARCHAR(64), ProcedureTeamId BIGINT, PersistOrder INT)
+BEGIN
+  INSERT INTO UsersDocumentAccess (UniqueIdentifier, UserCode, ProcedureTeamId, PersistOrder)
+  VALUES (COALESCE(UniqueIdentifier, UUID()), UserCode, ProcedureTeamId, PersistOrder);
+  SELECT LAST_INSERT_ID() AS Id;
+END;;
+
+CREATE PROCEDURE ProcedureWorkflowHookInsert(UniqueIdentifier VARCHAR(64), ProcedureHookName VARCHAR(256), ProcedureHookType VARCHAR(256),
+  ProcedureTeamId BIGINT, PersistOrder INT)
+BEGIN
+  INSERT INTO ProcedureWorkflowHook (UniqueIdentifier, ProcedureHookName, ProcedureHookType, ProcedureTeamId, PersistOrder)
+  VALUES (COALESCE(UniqueIdentifier, UUID()), ProcedureHookName, ProcedureHookType, ProcedureTeamId, PersistOrder);
+  SELECT LAST_INSERT_ID() AS Id;
+END;;
 
 DELIMITER ;

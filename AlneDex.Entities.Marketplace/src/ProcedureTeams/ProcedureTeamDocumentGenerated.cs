@@ -17,5 +17,10 @@ namespace AlneDex.Entities.Marketplace.ProcedureTeams
             get { return Children(ref _ProcedureMembers, () => ProcedureTeamMember.Repository.GetByRelation("ProcedureTeamDocument", Id)); }
             set { _ProcedureMembers = value; }
         }
+        public virtual bool ProcedureMembersFilled { get { return _ProcedureMembers != null; } }
+
+        private long? _ProcedureTeamId;
+        /// <summary>The team the document belongs to.</summary>
+        public virtual long? ProcedureTeamId { get { return _ProcedureTeamId; } set { SetValue(ref _ProcedureTeamId, value); } }
     }
 }

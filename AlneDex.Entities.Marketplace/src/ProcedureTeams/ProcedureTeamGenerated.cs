@@ -33,6 +33,7 @@ namespace AlneDex.Entities.Marketplace.ProcedureTeams
             get { return Children(ref _ProcedureDocuments, () => ProcedureTeamDocument.Repository.GetByRelation("ProcedureTeam", Id)); }
             set { _ProcedureDocuments = value; }
         }
+        public virtual bool ProcedureDocumentsFilled { get { return _ProcedureDocuments != null; } }
 
         private EntityList<UsersDocumentAccess> _UsersDocumentAccess;
         /// <summary>The users who may download all the documents when not all the team's users may (AllUsersAccessDownloadAll false).</summary>
@@ -41,6 +42,7 @@ namespace AlneDex.Entities.Marketplace.ProcedureTeams
             get { return Children(ref _UsersDocumentAccess, () => AlneDex.Entities.Marketplace.ProcedureTeams.UsersDocumentAccess.Repository.GetByRelation("ProcedureTeam", Id)); }
             set { _UsersDocumentAccess = value; }
         }
+        public virtual bool UsersDocumentAccessFilled { get { return _UsersDocumentAccess != null; } }
 
         private EntityList<ProcedureWorkflowHook> _ApprovalWorkflowHooks;
         /// <summary>The procedure's workflow hooks, each with the workflow the team set for it.</summary>
@@ -49,6 +51,8 @@ namespace AlneDex.Entities.Marketplace.ProcedureTeams
             get { return Children(ref _ApprovalWorkflowHooks, () => ProcedureWorkflowHook.Repository.ByProcedureTeamApprovalWorkflowHooks(Id)); }
             set { _ApprovalWorkflowHooks = value; }
         }
+        public virtual bool ApprovalWorkflowHooksFilled { get { return _ApprovalWorkflowHooks != null; } }
+
         private string _PPIUniqueIdentifier;
         public virtual string PPIUniqueIdentifier { get { return _PPIUniqueIdentifier; } set { SetValue(ref _PPIUniqueIdentifier, value); } }
 

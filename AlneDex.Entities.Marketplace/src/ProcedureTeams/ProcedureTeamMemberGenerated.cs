@@ -25,5 +25,10 @@ namespace AlneDex.Entities.Marketplace.ProcedureTeams
             get { return Children(ref _HiddenRegions, () => ProcedureTeamDocumentRegion.Repository.GetByRelation("ProcedureTeamMember", Id)); }
             set { _HiddenRegions = value; }
         }
+        public virtual bool HiddenRegionsFilled { get { return _HiddenRegions != null; } }
+
+        private long? _ProcedureTeamDocumentId;
+        /// <summary>The team document the member belongs to.</summary>
+        public virtual long? ProcedureTeamDocumentId { get { return _ProcedureTeamDocumentId; } set { SetValue(ref _ProcedureTeamDocumentId, value); } }
     }
 }

@@ -21,5 +21,9 @@ namespace AlneDex.Entities.Marketplace.Workflow
         private ApprovalWorkflow _RedefinedWorkflow;
         /// <summary>The workflow that redefines the hook's workflow for the team (null: none).</summary>
         public virtual ApprovalWorkflow RedefinedWorkflow { get { return _RedefinedWorkflow; } set { SetValue(ref _RedefinedWorkflow, value); } }
+
+        private long? _ProcedureTeamId;
+        /// <summary>The team the hook belongs to.</summary>
+        public virtual long? ProcedureTeamId { get { return _ProcedureTeamId; } set { SetValue(ref _ProcedureTeamId, value); } }
     }
 }

@@ -11,12 +11,17 @@ namespace Fenlalio.CommonLibrary.Entities
     /// A repository that follows the naming conventions instead of generated code: it stores an
     /// entity through [dbo].[TypeInsert], [dbo].[TypeUpdate] and [dbo].[TypeDelete] with one
     /// parameter per simple property (text, number, date, flag, enum, multi-language text in its
-    /// default culture), and fills those properties from the columns of the same name.
+    /// default culture), and fills those properties from the columns of the same name. The child
+    /// lists the entity has filled are saved after it, each child pointing at it.
     /// </summary>
     public class ConventionRepository<T> : EntityRepository<T> where T : BaseEntity, new()
     {
         private static readonly PropertyInfo[] _properties = typeof(T).GetProperties(BindingFlags.Public | BindingFlags.Instance)
             .Where(p => p.CanRead && p.CanWrite && p.GetIndexParameters().Length == 0 && IsSimple(p.PropertyType) && p.Name != "Id" && p.Name != "VersionNumber" && p.Name != "RuntimeState" && p.Name != "IsDirty")
+            .ToArray();
+
+        private static readonly PropertyInfo[] _childLists = typeof(T).GetProperties(BindingFlags.Public | BindingFlags.Instance)
+            .Where(p => p.PropertyType.IsGenericType && p.PropertyType.GetGenericTypeDefinition() == typeof(EntityList<>) && typeof(T).GetProperty(p.Name + "Filled") != null)
             .ToArray();
 
         public ConventionRepository(string databaseName) : base(databaseName)
@@ -90,6 +95,36 @@ namespace Fenlalio.CommonLibrary.Entities
                 property.SetValue(entity, value, null);
             }
             entity.IsDirty = false;
+        }
+
+        /// <summary>The children of the child lists the entity has filled (ListFilled); the others are not loaded.</summary>
+        private static IEnumerable<BaseEntity> FilledChildren(T entity)
+        {
+            return _childLists.Where(p => (bool)typeof(T).GetProperty(p.Name + "Filled").GetValue(entity, null))
+                .SelectMany(p => ((System.Collections.IEnumerable)p.GetValue(entity, null)).Cast<BaseEntity>());
+        }
+
+        /// <summary>Each child of a filled list points at the entity: its TypeId (e.g. ProcedureTeamId) is the entity's id.</summary>
+        public override void UpdateChildrenReference(T entity)
+        {
+            foreach (BaseEntity child in FilledChildren(entity))
+            {
+                PropertyInfo parentId = child.GetType().GetProperty(typeof(T).Name + "Id");
+                if (parentId != null)
+                    parentId.SetValue(child, entity.Id, null);
+            }
+        }
+
+        /// <summary>The children of the filled lists are saved after the entity, each by its own repository.</summary>
+        protected override void InsertChildren(T entity)
+        {
+            foreach (BaseEntity child in FilledChildren(entity))
+                child.Persist();
+        }
+
+        protected override void UpdateChildren(T entity)
+        {
+            InsertChildren(entity);
         }
 
         /// <summary>The entities of one parent: [dbo].[TypeByRelation] with @Id, the parent's id.</summary>
