@@ -145,7 +145,7 @@ namespace AlneDex.Tests
         }
 
         // The SMTP dialogue of one mail per connection, as SmtpClient holds it; the recipients are recorded.
-        private static void AnswerSmtp(TcpListener listener, List<string> recipients)
+        internal static void AnswerSmtp(TcpListener listener, List<string> recipients)
         {
             try
             {

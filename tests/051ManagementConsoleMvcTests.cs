@@ -57,7 +57,7 @@ namespace AlneDex.Tests
             {
                 site.SignIn();
                 // The folder action builds the list's model without the init transaction (Index
-                // asks the console's Administration service, whose market search the community service refuses).
+                // asks the console's Administration service, which asks the community host).
                 HttpResponseMessage response = site.Get("/Administration/MarketManagement/Folder?perspective=AllMarkets&folderName=AllMarkets");
                 string html = response.Content.ReadAsStringAsync().Result;
 
@@ -165,6 +165,27 @@ namespace AlneDex.Tests
                 string html = page.Content.ReadAsStringAsync().Result;
                 Assert.AreEqual(HttpStatusCode.OK, page.StatusCode, html);
                 StringAssert.Contains("There are not enough credits to perform this action.", html);
+            }
+        }
+
+        [Test]
+        public void AdministrationMarkets_IndexAndBulkActionFreeTextSearch_AnswerFromTheStoredMarkets()
+        {
+            Sql("FenlalioCommunity", "REPLACE INTO Market (Id, Code, Name, ActivationState) VALUES (9052, 'M052', 'Harbour 052', 1), (9053, 'M053', 'Airport 053', 1)");
+            using (StandInWebHost.Start("033_AlneDexServicesCommunityHost", 8081))
+            using (StandInWebHost site = StandInWebHost.Start("005_AlneDexManagementConsoleWeb", 8080))
+            {
+                site.SignIn();
+                string index = site.Get("/Administration/MarketManagement/Index").Content.ReadAsStringAsync().Result;
+                StringAssert.Contains("Harbour 052", index);
+                StringAssert.Contains("Airport 053", index);
+
+                // The Deactivate bulk action lists the active markets that hold the words (MarketMarketSearch_2).
+                HttpResponseMessage page = site.Get("/Administration/MarketManagementBulkAction/Deactivate?perspective=Deactivate&allWords2Search=Harb");
+                string html = page.Content.ReadAsStringAsync().Result;
+                Assert.AreEqual(HttpStatusCode.OK, page.StatusCode, html);
+                StringAssert.Contains("Harbour 052", html);
+                StringAssert.DoesNotContain("Airport 053", html);
             }
         }
 

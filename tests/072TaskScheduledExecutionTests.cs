@@ -1,5 +1,7 @@
 using System;
 using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
@@ -95,6 +97,49 @@ namespace AlneDex.Tests
             {
                 TaskSchedule.Repository = original;
             }
+        }
+
+        /// <summary>
+        /// At a task's fifth failed try (no task factory is configured, so the task fails) the
+        /// scheduler, run as its own service process on its own configuration, tells the community
+        /// administration (the host on 8081), which mails the active recipients (SMTP on the host's
+        /// port 25), and the run is saved with the next one booked an hour ahead.
+        /// </summary>
+        [Test]
+        public void FifthFailedTry_MailsTheActiveRecipients_AndTheRunIsSaved()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE FROM SystemNotificationRecipient;"
+                + "INSERT INTO SystemNotificationRecipient (Name, EmailAddress, ActivationState) VALUES ('Ops', 'ops072@example.org', 1), ('Old', 'old072@example.org', 0);"
+                + "DELETE FROM TaskSchedule; INSERT INTO TaskSchedule (TaskName, ExecutionDate, ExecutionState, Retries) VALUES ('Broken', '2026-01-01', 2, 4)"));
+            var recipients = new List<string>();
+            var smtp = new TcpListener(IPAddress.Loopback, 25);
+            smtp.Start();
+            new Thread(() => QueueReaderEmailTests.AnswerSmtp(smtp, recipients)) { IsBackground = true }.Start();
+            string folder = TestContext.CurrentContext.TestDirectory, lockFile = Path.Combine(Path.GetTempPath(), "072-" + Guid.NewGuid() + ".lock");
+            try
+            {
+                using (StandInWebHost.Start("033_AlneDexServicesCommunityHost", 8081))
+                using (Process scheduler = Process.Start(new ProcessStartInfo("mono-service", "--no-daemon -l:" + lockFile + " \"" + Path.Combine(folder, "AlneDex.WindowsServices.TaskScheduledExecution.exe") + "\"") { UseShellExecute = false, WorkingDirectory = folder }))
+                {
+                    // The first run starts at once; its next run is booked once the run is saved.
+                    for (int tries = 0; tries < 600 && !scheduler.HasExited && Convert.ToInt32(database.ExecuteScalar(database.GetSqlStringCommand("SELECT COUNT(*) FROM TaskSchedule"))) < 2; tries++)
+                        Thread.Sleep(100);
+                    if (!scheduler.HasExited)
+                        scheduler.Kill();
+                    scheduler.WaitForExit();
+                    File.Delete(lockFile);
+                }
+            }
+            finally
+            {
+                smtp.Stop();
+            }
+
+            Assert.That(recipients, Is.EqualTo(new[] { "ops072@example.org" }));
+            Assert.That(database.ExecuteScalar(database.GetSqlStringCommand("SELECT CONCAT(ExecutionState, ' ', Retries) FROM TaskSchedule WHERE TaskName = 'Broken' AND ExecutedDate IS NOT NULL")),
+                Is.EqualTo((int)ExecutionStateEnum.ErrorToStartProcess + " 5"));
+            Assert.That(database.ExecuteScalar(database.GetSqlStringCommand("SELECT COUNT(*) FROM TaskSchedule WHERE TaskName = 'Broken' AND ExecutionState = 2 AND Retries = 0 AND ExecutionDate > UTC_TIMESTAMP() + INTERVAL 50 MINUTE")), Is.EqualTo(1));
         }
     }
 }

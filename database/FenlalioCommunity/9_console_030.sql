@@ -9,7 +9,8 @@ CREATE TABLE IF NOT EXISTS Market (
   Name VARCHAR(256),
   ResponsibleUser BIGINT,
   ActivationState INT,
-  VersionNumber INT NOT NULL DEFAULT 0
+  VersionNumber INT NOT NULL DEFAULT 0,
+  FULLTEXT (Code, Name)
 );
 
 -- The portals: code, type, name and state.
@@ -63,8 +64,9 @@ CREATE PROCEDURE FolderGetFoldersByUserCode(UserCode VARCHAR(64), CompanyCode VA
   SELECT f.Id, f.FolderCode, f.Name, f.Label, f.VersionNumber FROM Folder f
   WHERE f.UserCode = UserCode AND f.CompanyCode = CompanyCode AND f.ScreenCode = ScreenCode ORDER BY f.Id;;
 
--- MarketSearch without free text: rows StartIdx to EndIdx of the markets whose code, name and
--- responsible's name are like the given ones and whose state is State (each when given), by
+-- MarketSearch: rows StartIdx to EndIdx of the markets whose code, name and responsible's name
+-- are like the given ones, whose state is State and whose code or name hold each word of the free
+-- text (AllWords2Search, as the repository gives it: "word*" AND "word*") (each when given), by
 -- id, code or name (OrderParam 0-5: IdASC, IdDESC, CodeASC, CodeDESC, NameASC, NameDESC; else by id).
 CREATE PROCEDURE MarketMarketSearch_1(Code VARCHAR(256), Name VARCHAR(256), ResponsibleName VARCHAR(256), State INT,
   StartIdx BIGINT, EndIdx BIGINT, OrderParam INT, AllWords2Search VARCHAR(1024))
@@ -77,8 +79,14 @@ CREATE PROCEDURE MarketMarketSearch_1(Code VARCHAR(256), Name VARCHAR(256), Resp
     FROM Market m LEFT JOIN `User` u ON u.Id = m.ResponsibleUser
     WHERE (Code IS NULL OR m.Code LIKE Code) AND (Name IS NULL OR m.Name LIKE Name)
       AND (ResponsibleName IS NULL OR u.DisplayName LIKE ResponsibleName)
-      AND (State IS NULL OR m.ActivationState = State)) page
+      AND (State IS NULL OR m.ActivationState = State)
+      AND (AllWords2Search IS NULL OR MATCH (m.Code, m.Name) AGAINST (CONCAT('+', REPLACE(REPLACE(AllWords2Search, '"', ''), ' AND ', ' +')) IN BOOLEAN MODE))) page
   WHERE RowNumber BETWEEN StartIdx AND EndIdx ORDER BY RowNumber;;
+
+-- MarketSearch with free text: as MarketMarketSearch_1.
+CREATE PROCEDURE MarketMarketSearch_2(Code VARCHAR(256), Name VARCHAR(256), ResponsibleName VARCHAR(256), State INT,
+  StartIdx BIGINT, EndIdx BIGINT, OrderParam INT, AllWords2Search VARCHAR(1024))
+  CALL MarketMarketSearch_1(Code, Name, ResponsibleName, State, StartIdx, EndIdx, OrderParam, AllWords2Search);;
 
 -- MarketSearchByCodeOrName: rows StartIdx to EndIdx of the markets of that code or that name, by id.
 CREATE PROCEDURE MarketMarketSearchByCodeOrName(Code VARCHAR(256), Name VARCHAR(256), StartIdx BIGINT, EndIdx BIGINT, OrderParam INT)
