@@ -20,7 +20,8 @@ CREATE TABLE IF NOT EXISTS Portal (
   Type INT,
   Name VARCHAR(256),
   State INT,
-  VersionNumber INT NOT NULL DEFAULT 0
+  VersionNumber INT NOT NULL DEFAULT 0,
+  FULLTEXT (Code, Name)
 );
 
 -- The platform's nodes (NodeConfigurationRepository, by convention): a node's unique id, type
@@ -97,8 +98,9 @@ CREATE PROCEDURE MarketMarketSearchByCodeOrName(Code VARCHAR(256), Name VARCHAR(
     FROM Market m WHERE m.Code = Code OR m.Name = Name) page
   WHERE RowNumber BETWEEN StartIdx AND EndIdx ORDER BY RowNumber;;
 
--- PortalSearch without free text: rows StartIdx to EndIdx of the portals whose code and name are
--- like the given ones and whose state is State (each when given), ordered as MarketMarketSearch_1.
+-- PortalSearch: rows StartIdx to EndIdx of the portals whose code and name are like the given ones,
+-- whose state is State and whose code or name hold each word of the free text (as
+-- MarketMarketSearch_1) (each when given), ordered as MarketMarketSearch_1.
 CREATE PROCEDURE PortalPortalSearch_1(Code VARCHAR(256), Name VARCHAR(256), Description VARCHAR(1024), State INT,
   StartIdx BIGINT, EndIdx BIGINT, OrderParam INT, AllWords2Search VARCHAR(1024))
   SELECT page.Id, page.Code, page.Type, page.Name, page.State FROM (
@@ -109,8 +111,14 @@ CREATE PROCEDURE PortalPortalSearch_1(Code VARCHAR(256), Name VARCHAR(256), Desc
         CASE WHEN OrderParam = 1 THEN p.Id END DESC, p.Id) AS RowNumber
     FROM Portal p
     WHERE (Code IS NULL OR p.Code LIKE Code) AND (Name IS NULL OR p.Name LIKE Name)
-      AND (State IS NULL OR p.State = State)) page
+      AND (State IS NULL OR p.State = State)
+      AND (AllWords2Search IS NULL OR MATCH (p.Code, p.Name) AGAINST (CONCAT('+', REPLACE(REPLACE(AllWords2Search, '"', ''), ' AND ', ' +')) IN BOOLEAN MODE))) page
   WHERE RowNumber BETWEEN StartIdx AND EndIdx ORDER BY RowNumber;;
+
+-- PortalSearch with free text: as PortalPortalSearch_1.
+CREATE PROCEDURE PortalPortalSearch_2(Code VARCHAR(256), Name VARCHAR(256), Description VARCHAR(1024), State INT,
+  StartIdx BIGINT, EndIdx BIGINT, OrderParam INT, AllWords2Search VARCHAR(1024))
+  CALL PortalPortalSearch_1(Code, Name, Description, State, StartIdx, EndIdx, OrderParam, AllWords2Search);;
 
 -- NodeConfigurationGetAll: all the nodes, by id.
 CREATE PROCEDURE NodeConfigurationGetAll()
