@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Configuration;
+using System.Data;
 using System.IO;
 using System.Linq;
 using System.Net;
@@ -15,6 +16,7 @@ using Fenlalio.CommonLibrary.Entities.Communications;
 using Fenlalio.CommonLibrary.Entities.Messages;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Services.Contracts.Communications;
+using Microsoft.Practices.EnterpriseLibrary.Data;
 using NUnit.Framework;
 
 namespace AlneDex.Tests
@@ -82,25 +84,11 @@ namespace AlneDex.Tests
             Assert.That(MessageQueueHelper.ReceiveMessage(queue, 100, out id), Is.Null);
         }
 
-        /// <summary>A mail the SMTP server refuses (none answers) on its last retry is handed to the management console's Communication service (030).</summary>
+        /// <summary>A mail the SMTP server refuses (none answers) on its last retry is handed to the management console's Communication service (030), which stores it as a failed queue message.</summary>
         [Test]
         public void RunHandsAMailRefusedPastRetrialsToTheConsole()
         {
             QueueReaderLogTests.OnOwnThread(HandOverToTheConsole);
-        }
-
-        private class RecordingQueueMessages : QueueMessageToProcessRepository
-        {
-            public readonly List<QueueMessageToProcess> Saved = new List<QueueMessageToProcess>();
-
-            public RecordingQueueMessages() : base("none")
-            {
-            }
-
-            public override void Save(QueueMessageToProcess entity, bool forceUpSert)
-            {
-                Saved.Add(entity);
-            }
         }
 
         private static void HandOverToTheConsole()
@@ -118,29 +106,30 @@ namespace AlneDex.Tests
             };
             int retrials = int.Parse(ConfigurationManager.AppSettings["Retrials"]);
             MessageQueueHelper.SendMessage(queue, new MessageQueueItem { Type = MessageQueueTypeEnum.Email, Data = mail.SerializeToXml(), RetryCounter = retrials - 1, Application = "test" }, "test", true);
-            QueueMessageToProcessRepository original = QueueMessageToProcess.Repository;
-            var saved = new RecordingQueueMessages();
-            QueueMessageToProcess.Repository = saved;
-            try
+            Database database = DatabaseFactory.CreateDatabase("FenlalioManagementConsole");
+            database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE FROM QueueMessageToProcess WHERE Application = 'test'"));
+            using (var pot = new ServiceHost(new QueueReaderLogTests.PotService(), new Uri("http://127.0.0.1:18766/pot")))
+            using (var console = new ServiceHost(typeof(AlneDex.ManagementConsole.Services.Implementation.Communication.CommunicationService), new Uri("http://127.0.0.1:18768/communication")))
             {
-                using (var pot = new ServiceHost(new QueueReaderLogTests.PotService(), new Uri("http://127.0.0.1:18766/pot")))
-                using (var console = new ServiceHost(typeof(AlneDex.ManagementConsole.Services.Implementation.Communication.CommunicationService), new Uri("http://127.0.0.1:18768/communication")))
-                {
-                    pot.AddServiceEndpoint(typeof(IPotService), new BasicHttpBinding(), "");
-                    pot.Open();
-                    console.AddServiceEndpoint(typeof(AlneDex.ManagementConsole.Services.Contracts.Communication.ICommunicationService), new BasicHttpBinding(), "");
-                    console.Open();
+                pot.AddServiceEndpoint(typeof(IPotService), new BasicHttpBinding(), "");
+                pot.Open();
+                console.AddServiceEndpoint(typeof(AlneDex.ManagementConsole.Services.Contracts.Communication.ICommunicationService), new BasicHttpBinding(), "");
+                console.Open();
 
-                    new QueueReaderEmailService().RunThreadInternal();
-                }
+                new QueueReaderEmailService().RunThreadInternal();
             }
-            finally
+            // The service calls leave a completed scope on this thread: the row is read on another.
+            QueueReaderLogTests.OnOwnThread(() =>
             {
-                QueueMessageToProcess.Repository = original;
-            }
-            QueueMessageToProcess handed = saved.Saved.Single();
-            Assert.That(handed.Data, Is.EqualTo(mail.SerializeToXml()));
-            Assert.That(handed.State, Is.EqualTo(QueueMessageStateEnum.Failed));
+                using (IDataReader stored = database.ExecuteReader(database.GetSqlStringCommand("SELECT Data, State, Type FROM QueueMessageToProcess WHERE Application = 'test'")))
+                {
+                    Assert.That(stored.Read(), Is.True);
+                    Assert.That(stored.GetString(0), Is.EqualTo(mail.SerializeToXml()));
+                    Assert.That(stored.GetInt32(1), Is.EqualTo((int)QueueMessageStateEnum.Failed));
+                    Assert.That(stored.GetInt32(2), Is.EqualTo((int)MessageQueueTypeEnum.Email));
+                    Assert.That(stored.Read(), Is.False);
+                }
+            });
             Assert.That(MessageQueueHelper.ReceiveMessage(queue, 100, out id), Is.Null);
         }
 

@@ -41,4 +41,13 @@ CREATE PROCEDURE QueueMessageToProcessQueueMessageDashboardSearchWithoutAuditFie
     FROM QueueMessageToProcess q WHERE QueueMessageState IS NULL OR q.State = QueueMessageState) page
   WHERE RowNumber BETWEEN StartIdx AND EndIdx ORDER BY RowNumber;;
 
+-- Stores a queue message (030's SaveQueueMessagesToProcess: a mail 016 could not send); answers its new Id.
+CREATE PROCEDURE QueueMessageToProcessInsert(Type INT, ErrorMessage TEXT, Application VARCHAR(128), Data LONGTEXT, State INT,
+  CompanyCode VARCHAR(64), UserCode VARCHAR(64), PersistOrder INT)
+BEGIN
+  INSERT INTO QueueMessageToProcess (Application, CompanyCode, UserCode, Data, State, Type, ErrorMessage)
+  VALUES (Application, CompanyCode, UserCode, Data, State, Type, ErrorMessage);
+  SELECT LAST_INSERT_ID() AS Id;
+END;;
+
 DELIMITER ;
