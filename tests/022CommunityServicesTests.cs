@@ -132,5 +132,41 @@ namespace AlneDex.Tests
                 Assert.AreEqual("Dia novo", database.ExecuteScalar(database.GetSqlStringCommand("SELECT Name FROM Holiday WHERE Year = 2032")));
             }
         }
+
+        [Test]
+        public void CompaniesService_GetCompanyByCode_AnswersTheStoredCompanyWithItsMembershipOption()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            database.ExecuteNonQuery(database.GetSqlStringCommand(
+                "REPLACE INTO Company (Id, Code, Name, MembershipOption) VALUES (9059, 'C059', 'Membros Lda', 2)"));
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "SYSTEM", UserCode = "SYSTEM" };
+
+            using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost"))
+            using (var client = new CompaniesServiceClient(new EndpointAddress(host.Url + "/Companies/CompaniesService.svc"), new BasicHttpBinding()))
+            {
+                var company = client.GetCompanyByCode(new GetCompanyByCodeRequestMessage(info) { Code = "C059" }).QueryResult;
+                Assert.AreEqual("Membros Lda", company.Name);
+                Assert.AreEqual(MembershipOptionDataContract.FreeMember, company.MembershipOption);
+            }
+        }
+
+        [Test]
+        public void TenderingService_CUDContractSupplierBankInformation_StoresTheRowThroughItsGeneratedInsert()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE FROM ContractSupplierBankInformation WHERE CompanyCode = 'C059'"));
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "SYSTEM", UserCode = "SYSTEM" };
+            var request = new CUDContractSupplierBankInformationRequestMessage(info) { EntitiesToCreate = new CustomListDataContract<ContractSupplierBankInformationCreateDataContract>() };
+            request.EntitiesToCreate.Add(new ContractSupplierBankInformationCreateDataContract { CompanyCode = "C059", BankName = "Banco 059", AccountNumber = "0059" });
+
+            using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost"))
+            using (var client = new TenderingServiceClient(new EndpointAddress(host.Url + "/Tendering/TenderingService.svc"), new BasicHttpBinding()))
+            {
+                long id = client.CUDContractSupplierBankInformation(request).CreatedEntities.Single().Id;
+
+                Assert.AreEqual("Banco 059", database.ExecuteScalar(database.GetSqlStringCommand("SELECT BankName FROM ContractSupplierBankInformation WHERE Id = " + id)));
+                database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE FROM ContractSupplierBankInformation WHERE CompanyCode = 'C059'"));
+            }
+        }
     }
 }

@@ -283,6 +283,9 @@ namespace AlneDex.Entities.Community.Companies {
             if ((dr.IsDBNull(dr.GetOrdinal("MainMarket")) == false)) {
                 this._MainMarketId = ((long)(GetInt64(dr, "MainMarket")));
             }
+            if ((dr.IsDBNull(dr.GetOrdinal("MembershipOption")) == false)) {
+                this._MembershipOption = ((AlneDex.Entities.Community.Companies.MembershipOptionEnum)(GetInt32(dr, "MembershipOption")));
+            }
             if ((dr.IsDBNull(dr.GetOrdinal("NARP")) == false)) {
                 this._NARP = ((AlneDex.Entities.Community.Companies.NARPTypeEnum)(GetInt32(dr, "NARP")));
             }

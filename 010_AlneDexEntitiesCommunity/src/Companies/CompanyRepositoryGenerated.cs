@@ -99,6 +99,7 @@ namespace AlneDex.Entities.Community.Companies
             Database.AddInParameter(command, "CommercialName", System.Data.DbType.String, GetDbValue(entity.CommercialName));
             Database.AddInParameter(command, "PaymentAccount", System.Data.DbType.String, GetDbValue(entity.PaymentAccount));
             Database.AddInParameter(command, "MainMarket", System.Data.DbType.Int64, GetDbValue(entity.MainMarketId));
+            Database.AddInParameter(command, "MembershipOption", System.Data.DbType.Int32, GetDbValue(entity.MembershipOption));
             Database.AddInParameter(command, "Skin", System.Data.DbType.Int64, GetDbValue(entity.SkinId));
             Database.AddInParameter(command, "IsActive", System.Data.DbType.Boolean, GetDbValue(entity.IsActive));
             Database.AddInParameter(command, "IsGroup", System.Data.DbType.Boolean, GetDbValue(entity.IsGroup));

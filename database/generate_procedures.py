@@ -1,0 +1,438 @@
+#!/usr/bin/env python3
+"""Writes, for MariaDB, the tables and the procedures that the community entities' repositories
+(010_AlneDexEntitiesCommunity) call and that the hand-written .sql files of FenlalioCommunity don't
+hold. The repositories were generated from the entity models, and so are these, from the same
+sources: an entity's table has the columns its FillInternal reads and its repository writes; a
+procedure follows the pattern of its name and the parameters its caller passes.
+
+  generate_procedures.py SOURCE_DIR          SQL on standard output (setup.sh pipes it into the database)
+  generate_procedures.py SOURCE_DIR --check  after setup.sh: each called name that no procedure of the
+                                             database answers, with why, one per line
+
+Everything is created IF NOT EXISTS (tables, columns, procedures), so the hand-written files, run
+first, keep their own definitions. Patterns (<E> the repository's entity):
+  <E>Insert/Update/Delete         the columns as parameters; an insert answers the new Id
+  <E>GetById/GetAll[...]          one row by Id, all rows
+  <E>BulkLoad / <E>GetByIds       the rows of a list of ids (JSON, as the framework passes a table)
+  <E>BulkUpdateActivationState    sets the state of the rows of a list of ids
+  <O><L>BulkCUD (aggregations)    the link rows (OwnerId, ItemId) of an owner's id list <L>
+  <E>By<Column> / <E>By[<O>]<L>   a child list by its parent column, an aggregation from either side
+  any other read                  the rows whose columns equal the parameters that name them; with
+                                  StartIdx/EndIdx a page (TotalRows, HasMoreEntities) where those
+                                  filters match when NULL, texts LIKE, <C>Lower/<C>Upper a range, and
+                                  AllWords2Search over a FULLTEXT index of the text columns read.
+"""
+import os
+import re
+import subprocess
+import sys
+
+AUDIT = ['VersionNumber', 'CreateDate', 'VersionDate', 'VersionAuthor', 'PersistOrder']
+PAGING = {'StartIdx', 'EndIdx', 'OrderParam', 'GetAuditFields', 'AuditIsVisible', 'VersionAuthor',
+          'VersionCompanyCode', 'VersionDate', 'VersionSubstitute', 'VersionSubstituteRole', 'LanguageCode',
+          'VersionTransactionId', 'VersionAppName'}
+WORDS = ['AllWords2Search', 'QuickSearch', 'ExactPhrase2Search', 'OneOrMoreWords2Search', 'WordsToExclude2Search']
+READ_TYPES = {'String': 'TEXT', 'Int32': 'INT', 'Int64': 'BIGINT', 'Int16': 'SMALLINT', 'Boolean': 'BOOLEAN',
+              'DateTime': 'DATETIME(6)', 'Decimal': 'DECIMAL(28,8)', 'Double': 'DOUBLE', 'Float': 'FLOAT',
+              'Guid': 'CHAR(36)', 'Bytes': 'LONGBLOB'}
+DB_TYPES = {'String': 'TEXT', 'NVarChar': 'TEXT', 'VarChar': 'TEXT', 'Xml': 'LONGTEXT', 'AnsiString': 'TEXT',
+            'Int64': 'BIGINT', 'BigInt': 'BIGINT', 'Int32': 'INT', 'Int': 'INT', 'Int16': 'SMALLINT',
+            'SmallInt': 'SMALLINT', 'Byte': 'TINYINT', 'Bit': 'BOOLEAN', 'Boolean': 'BOOLEAN',
+            'DateTime': 'DATETIME(6)', 'DateTime2': 'DATETIME(6)', 'Date': 'DATE', 'Timestamp': 'DATETIME(6)',
+            'Decimal': 'DECIMAL(28,8)', 'Currency': 'DECIMAL(28,8)', 'Double': 'DOUBLE', 'Float': 'DOUBLE',
+            'Real': 'FLOAT', 'Single': 'FLOAT', 'Guid': 'CHAR(36)', 'UniqueIdentifier': 'CHAR(36)',
+            'Binary': 'LONGBLOB', 'VarBinary': 'LONGBLOB', 'Object': 'LONGTEXT', 'Structured': 'LONGTEXT'}
+PROC_NAME = re.compile(r'"(?:\[dbo\]\.\[([A-Za-z0-9_]+)\]|dbo\.([A-Za-z0-9_]+))"')
+PARAM = re.compile(r'AddInParameter\((?:\w+,\s*)?"@?(\w+)",\s*(?:System\.Data\.)?(?:Sql)?DbType\.(\w+)')
+READ = re.compile(r'Get(\w+?)\(dr, "(\w+)"\)')
+ORDINAL = re.compile(r'GetOrdinal\("(\w+)"\)')
+CLASS = re.compile(r'^\s*(?:(?:public|internal|abstract|partial|sealed)\s+)+class (\w+)\s*(?::\s*([\w.<>]+))?', re.M)
+
+
+def hand_written_columns():
+    """The column types that the hand-written .sql files of FenlalioCommunity give, by (table, column)."""
+    types, folder = {}, os.path.join(os.path.dirname(os.path.abspath(__file__)), 'FenlalioCommunity')
+    for name in os.listdir(folder):
+        with open(os.path.join(folder, name), encoding='utf-8', errors='replace') as f:
+            text = f.read()
+        for m in re.finditer(r'CREATE TABLE (?:IF NOT EXISTS )?`?(\w+)`? \((.*?)\n\);', text, re.S):
+            for c in re.finditer(r'^\s*`?(\w+)`? (\w+)', m.group(2), re.M):
+                types[(m.group(1).lower(), c.group(1).lower())] = c.group(2)
+        for m in re.finditer(r'ALTER TABLE `?(\w+)`? ADD (?:COLUMN )?(?:IF NOT EXISTS )?`?(\w+)`? (\w+)', text):
+            types[(m.group(1).lower(), m.group(2).lower())] = m.group(3)
+    return types
+
+
+HAND = hand_written_columns()
+
+
+def q(name):
+    return '`' + name[:64] + '`'
+
+
+class Entity:
+    def __init__(self, name):
+        self.name, self.base, self.columns, self.reads, self.written = name, None, {}, [], []
+        self.insert, self.update, self.delete = [], [], []
+
+    def add(self, column, sqltype):
+        if column not in self.columns or self.columns[column] == 'TEXT' and sqltype != 'TEXT':
+            self.columns[column] = sqltype
+
+    def column(self, name):
+        """The column a parameter or result name stands for: itself, without the entity's name before
+        it or Id after it (a reference column holds the id), or None."""
+        lower = {c.lower(): c for c in self.all_columns()}
+        for candidate in (name, name[len(self.name):] if name.startswith(self.name) else None,
+                          name[:-2] if name.endswith('Id') else None, name[8:] if name.startswith('FilterBy') else None):
+            if candidate and candidate.lower() in lower:
+                return lower[candidate.lower()]
+        if name.lower() in ('id', self.name.lower() + 'id'):
+            return 'Id'
+        return None
+
+    def all_columns(self):
+        return ['Id'] + [c for c in self.columns if c != 'Id']
+
+
+def read_sources(root):
+    files = {}
+    for folder, _, names in os.walk(root):
+        for name in names:
+            if name.endswith('.cs'):
+                with open(os.path.join(folder, name), encoding='utf-8-sig', errors='replace') as f:
+                    files[os.path.join(folder, name)] = f.read()
+    return files
+
+
+def bodies(text, method):
+    """The bodies of the methods of that name, each to its matching brace."""
+    for m in re.finditer(r'void ' + method + r'\(', text):
+        start = text.find('{', m.end())
+        depth, i = 0, start
+        while i < len(text):
+            depth += {'{': 1, '}': -1}.get(text[i], 0)
+            if depth == 0:
+                break
+            i += 1
+        yield text[start:i + 1]
+
+
+def class_of(text):
+    m = CLASS.search(text)
+    return (m.group(1), m.group(2)) if m else (None, None)
+
+
+def plain(cls):
+    return re.sub(r'(Generated|Genrated)$', '', cls or '')
+
+
+def load(root):
+    files = read_sources(root)
+    entities, results = {}, {}
+    names = {}
+    for text in files.values():
+        cls, _ = class_of(text)
+        for m in re.finditer(r'const string (\w+) = "(\w+)"', text):
+            names[(cls, m.group(1))] = m.group(2)
+    # The entities and result sets: what their FillInternal reads.
+    for path, text in files.items():
+        cls, base = class_of(text)
+        if not cls or 'FillInternal' not in text:
+            continue
+        name = plain(cls)
+        reads = []
+        for body in bodies(text, 'FillInternal'):
+            types = {c: READ_TYPES.get(t, 'TEXT') for t, c in READ.findall(body)}
+            reads += [(c, types.get(c, 'TEXT')) for c in ORDINAL.findall(body)]
+            reads += [(names[k], 'TEXT') for k in re.findall(r'GetOrdinal\((\w+)\.(\w+)\)', body) if k in names]
+            reads += [(c, t) for c, t in types.items()]
+        if not reads:
+            continue
+        if 'QueryResultSet' in name or 'BaseEntity4Search' in (base or ''):
+            results.setdefault(name, [])
+            results[name] += [c for c, _ in reads if c not in results[name]]
+            continue
+        e = entities.setdefault(name, Entity(name))
+        if base and plain(base.split('.')[-1]) not in ('BaseEntity', name):
+            e.base = plain(base.split('.')[-1])
+        for c, t in reads:
+            e.add(c, t)
+            if c not in e.reads:
+                e.reads.append(c)
+    # The repositories: insert, update and delete parameters, and the calls.
+    for text in files.values():
+        m = re.search(r'class (\w+?)Repository\w*\s*:\s*EntityRepository<(\w+)>', text)
+        if m and m.group(1) == m.group(2):
+            entities.setdefault(m.group(1), Entity(m.group(1)))
+    calls = []
+    for path, text in files.items():
+        decls = [(m.start(), m.group(1)) for m in CLASS.finditer(text)]
+        for i, (at, cls) in enumerate(decls):
+            part = text[at:decls[i + 1][0] if i + 1 < len(decls) else len(text)]
+            m = re.match(r'(\w+?)Repository', cls)
+            owner = m.group(1) if m and m.group(1) in entities else None
+            if owner:
+                e = entities[owner]
+                common = next(bodies(part, 'AddCommonParameters'), None)
+                insert = PARAM.findall(common) if common else PARAM.findall(next(bodies(part, 'AddInsertParameters'), ''))
+                if insert:
+                    e.insert = [p for p in insert if p[0] != 'Id']
+                    update = PARAM.findall(next(bodies(part, 'AddUpdateParameters'), '')) if not common else []
+                    e.update = update if any(p == 'Id' for p, _ in update) else [('Id', 'Int64')] + e.insert
+                    for p, t in e.insert:
+                        e.add(p, DB_TYPES.get(t, 'TEXT'))
+                delete = PARAM.findall(next(bodies(part, 'AddDeleteParameters'), ''))
+                if delete:
+                    e.delete = delete
+            for m in PROC_NAME.finditer(part):
+                name = m.group(1) or m.group(2)
+                start = max(part.rfind('RepositoryParameterCollection', 0, m.start()),
+                            part.rfind('\n        public ', 0, m.start()), part.rfind('\n\t\tpublic ', 0, m.start()))
+                before = part[start:m.start()] if start >= 0 else ''
+                params = [] if re.search(r'GetCustom(List)?(<[\w.]+>)?\(\s*$', part[max(0, m.start() - 80):m.start()]) \
+                    else PARAM.findall(before)
+                call = re.search(r'(GetCustomList|GetCustom|SaveAggregationList|ExecuteUpdateCustom|ExecuteNonQuery|'
+                                 r'GetStoredProcCommand)(?:<([\w.]+)>)?\([^;]*$', part[max(0, m.start() - 300):m.start()])
+                other = re.search(r'(\w+?)(?:Generated)?\.Repository\.\w+(?:<[\w.]+>)?\([^;]*$', part[max(0, m.start() - 300):m.start()])
+                calls.append((name, other.group(1) if other and other.group(1) in entities else owner, params,
+                              call.group(1) if call else None,
+                              call.group(2).split('.')[-1] if call and call.group(2) else None))
+    # A derived entity's table holds its base's columns too.
+    for e in entities.values():
+        seen, base = set(), e.base
+        while base in entities and base not in seen:
+            seen.add(base)
+            for c, t in entities[base].columns.items():
+                e.add(c, t)
+            base = entities[base].base
+    return entities, results, calls
+
+
+def short(name):
+    return name[:64]
+
+
+class Writer:
+    def __init__(self, entities, results):
+        self.entities, self.results, self.out, self.done, self.links = entities, results, [], set(), {}
+        self.left = {}
+
+    def proc(self, name, params, body):
+        name = short(name)
+        if name in self.done:
+            return
+        self.done.add(name)
+        declared = ', '.join('%s %s' % (q(p), DB_TYPES.get(t, 'TEXT')) for p, t in dedupe(params) if len(p) <= 64)
+        self.out.append('CREATE PROCEDURE IF NOT EXISTS %s(%s)\n%s;;\n' % (q(name), declared, body))
+
+    def table(self, e):
+        cols = ['  Id BIGINT AUTO_INCREMENT PRIMARY KEY']
+        self.out.append('CREATE TABLE IF NOT EXISTS %s (\n%s\n);;\n' % (q(e.name), ',\n'.join(cols + [
+            '  VersionNumber INT NOT NULL DEFAULT 1', '  CreateDate DATETIME(6) DEFAULT CURRENT_TIMESTAMP(6)',
+            '  VersionDate DATETIME(6) DEFAULT CURRENT_TIMESTAMP(6)', '  VersionAuthor VARCHAR(256)',
+            '  PersistOrder INT'])))
+        for c, t in [('VersionNumber', 'INT NOT NULL DEFAULT 1'), ('CreateDate', 'DATETIME(6) DEFAULT CURRENT_TIMESTAMP(6)'),
+                     ('VersionDate', 'DATETIME(6) DEFAULT CURRENT_TIMESTAMP(6)'), ('VersionAuthor', 'VARCHAR(256)'),
+                     ('PersistOrder', 'INT')] + [(c, t) for c, t in e.columns.items() if c not in AUDIT]:
+            if c != 'Id':
+                self.out.append('ALTER TABLE %s ADD COLUMN IF NOT EXISTS %s %s;;\n' % (q(e.name), q(short(c)), t))
+
+    def link(self, name):
+        """An aggregation's link table: <Owner><List>(OwnerId, ItemId)."""
+        if name not in self.links:
+            self.links[name] = True
+            self.out.append('CREATE TABLE IF NOT EXISTS %s (OwnerId BIGINT NOT NULL, ItemId BIGINT NOT NULL, '
+                            'PRIMARY KEY (OwnerId, ItemId), KEY (ItemId));;\n' % q(name))
+
+    def cud(self, e):
+        if e.insert:
+            cols = [p for p, _ in e.insert]
+            self.proc(e.name + 'Insert', e.insert,
+                      'BEGIN\n  INSERT INTO %s (%s) VALUES (%s);\n  SELECT LAST_INSERT_ID() AS Id;\nEND'
+                      % (q(e.name), ', '.join(map(q, cols)), ', '.join(map(q, cols))))
+            self.proc(e.name + 'Update', e.update, '  UPDATE %s t SET %s, t.VersionNumber = t.VersionNumber + 1, '
+                      't.VersionDate = CURRENT_TIMESTAMP(6) WHERE t.Id = `Id`'
+                      % (q(e.name), ', '.join('t.%s = %s' % (q(c), q(c)) for c in cols)))
+        self.proc(e.name + 'Delete', e.delete or [('Id', 'Int64')], '  DELETE t FROM %s t WHERE t.Id = `Id`' % q(e.name))
+        for suffix in ('', 'WithoutAuditFields'):
+            self.proc(e.name + 'GetById' + suffix, [('Id', 'Int64')], '  SELECT %s FROM %s t WHERE t.Id = `Id`' % (self.select_list(e, None), q(e.name)))
+            self.proc(e.name + 'GetAll' + suffix, [], '  SELECT %s FROM %s t ORDER BY t.PersistOrder, t.Id' % (self.select_list(e, None), q(e.name)))
+
+    def select_list(self, e, result):
+        """The result set's columns from the entity's: the same name, the name after a prefix (PackName:
+        Name), a reference's id (MainMarketId: MainMarket), <prefix>Id for the row's Id; else NULL."""
+        if result not in self.results:
+            return ', '.join(['t.*'] + ['t.%s AS `%s`' % (q(c), c) for c in e.columns if len(c) > 64])
+        names, cols = [], e.all_columns()
+        for r in self.results[result]:
+            if r in ('TotalRows', 'HasMoreEntities'):
+                continue
+            c = e.column(r)
+            if not c:
+                ends = sorted((c for c in cols if len(c) >= 3 and r.lower().endswith(c.lower())), key=len, reverse=True)
+                c = ends[0] if ends else ('Id' if r.endswith('Id') and r[:-2] and r[:-2] in e.name else None)
+            names.append('%s AS %s' % ('t.' + q(c) if c else 'NULL', q(r)))
+        return ', '.join(names) or 't.*'
+
+    def reference(self, e, p):
+        """<Reference><Field> (CompanyCode): the rows whose reference column points at a row of that
+        entity with that field (a Company column at the company of that Code)."""
+        for cut in range(len(p) - 1, 1, -1):
+            ref, field = e.column(p[:cut]), p[cut:]
+            target = self.entities.get(p[:cut])
+            if ref and target and ref != 'Id' and target.column(field) and e.columns.get(ref) == 'BIGINT':
+                return 't.%s IN (SELECT r.Id FROM %s r WHERE r.%s = %s)' % (q(ref), q(target.name), q(target.column(field)), q(p))
+        return None
+
+    def read(self, name, e, params, result):
+        base = re.sub(r'WithoutAuditFields$', '', name)
+        rel = base[len(e.name) + 2:] if base.startswith(e.name + 'By') else base.split('By', 1)[1] if 'By' in base else None
+        ids = [p for p, t in params if t in ('Object', 'Structured')]
+        filters, unknown = [], []
+        paged = any(p == 'StartIdx' for p, _ in params)
+        for p, t in params:
+            if p in PAGING or p in WORDS:
+                continue
+            if p in ids:
+                c = 'Id' if p.lower().endswith(e.name.lower() + 'ids') or p == 'Ids' else e.column(p[:-1]) or e.column(p[:-3])
+                if not c:
+                    unknown.append(p)
+                    continue
+                filters.append('(%s IS NULL OR t.%s IN (SELECT COALESCE(j.Id, j.Value) FROM JSON_TABLE(%s, \'$[*]\' COLUMNS '
+                               '(Id VARCHAR(256) PATH \'$.Id\', Value VARCHAR(256) PATH \'$.Value\')) j))' % (q(p), q(c), q(p)))
+                continue
+            ref = self.reference(e, p)
+            if ref:
+                filters.append('(%s IS NULL OR %s)' % (q(p), ref) if paged else ref)
+                continue
+            bound = re.match(r'(\w+?)(Lower|Upper|From|To|Min|Max)$', p)
+            c = e.column(p)
+            if rel and not c:
+                c = e.column(rel) if len([x for x in params if x[0] not in PAGING]) == 1 else None
+                if not c and rel in self.links:
+                    filters.append('t.Id IN (SELECT l.ItemId FROM %s l WHERE l.OwnerId = %s)' % (q(rel), q(p)))
+                    continue
+                if not c and (e.name + rel) in self.links:
+                    filters.append('t.Id IN (SELECT l.OwnerId FROM %s l WHERE l.ItemId = %s)' % (q(e.name + rel), q(p)))
+                    continue
+                if not c:
+                    link = [l for l in self.links if rel.endswith(l) or l == rel]
+                    if link:
+                        filters.append('t.Id IN (SELECT l.ItemId FROM %s l WHERE l.OwnerId = %s)' % (q(link[0]), q(p)))
+                        continue
+            if not c and p.endswith('Id'):
+                refs = [x for x, t in e.columns.items() if t == 'BIGINT' and p[:-2] in x]
+                c = refs[0] if len(refs) == 1 else None
+            if not c and paged and bound:
+                c = e.column(bound.group(1))
+                if c:
+                    op = '>=' if bound.group(2) in ('Lower', 'From', 'Min') else '<='
+                    filters.append('(%s IS NULL OR t.%s %s %s)' % (q(p), q(c), op, q(p)))
+                    continue
+            if not c:
+                unknown.append(p)
+                continue
+            text = DB_TYPES.get(t) == 'TEXT'
+            test = 't.%s %s %s' % (q(c), 'LIKE' if text and paged else '=', q(p))
+            filters.append('(%s IS NULL OR %s)' % (q(p), test) if paged else test)
+        if unknown and not paged:
+            return 'its parameters %s name no column of %s' % (', '.join(unknown), e.name)
+        words = [p for p, _ in params if p in ('AllWords2Search', 'QuickSearch')]
+        if words:
+            texts = [c for c, t in e.columns.items() if t == 'TEXT' and c in (e.reads or e.columns)
+                     and re.match(r'(VAR)?CHAR|(LONG|MEDIUM|TINY)?TEXT', HAND.get((e.name.lower(), c.lower()), 'TEXT'), re.I)][:16]
+            if texts:
+                index = 'ft_' + e.name[:50]
+                self.out.append('ALTER TABLE %s ADD FULLTEXT INDEX IF NOT EXISTS %s (%s);;\n'
+                                % (q(e.name), q(index), ', '.join(map(q, texts))))
+                filters.append('(%s IS NULL OR %s = \'\' OR MATCH(%s) AGAINST (%s IN BOOLEAN MODE))'
+                               % (q(words[0]), q(words[0]), ', '.join('t.' + q(c) for c in texts), q(words[0])))
+        where = ' WHERE ' + ' AND '.join(filters) if filters else ''
+        columns = self.select_list(e, result)
+        if paged:
+            body = ('  SELECT p.*, COUNT(*) OVER () AS TotalRows, (SELECT COUNT(*) FROM %s t%s) > `EndIdx` AS HasMoreEntities FROM (\n'
+                    '    SELECT %s, ROW_NUMBER() OVER (ORDER BY t.Id) AS RowNumber FROM %s t%s) p\n'
+                    '  WHERE p.RowNumber BETWEEN `StartIdx` AND `EndIdx` ORDER BY p.RowNumber'
+                    % (q(e.name), where, columns, q(e.name), where))
+        else:
+            body = '  SELECT %s FROM %s t%s ORDER BY t.PersistOrder, t.Id' % (columns, q(e.name), where)
+        self.proc(name, params, body)
+        return None
+
+
+def dedupe(params):
+    seen, out = set(), []
+    for p, t in params:
+        if p.lower() not in seen:
+            seen.add(p.lower())
+            out.append((p, t))
+    return out
+
+
+def generate(root):
+    entities, results, calls = load(root)
+    w = Writer(entities, results)
+    w.out.append('DELIMITER ;;\n')
+    for e in sorted(entities.values(), key=lambda e: e.name):
+        w.table(e)
+    for name, owner, params, call, result in calls:
+        if call == 'SaveAggregationList':
+            w.link(re.sub(r'BulkCUD$', '', name))
+    for e in sorted(entities.values(), key=lambda e: e.name):
+        w.cud(e)
+    for name, owner, params, call, result in sorted(calls, key=lambda c: c[0]):
+        if short(name) in w.done:
+            continue
+        if call == 'SaveAggregationList':
+            link = q(re.sub(r'BulkCUD$', '', name))
+            w.proc(name, [('OwnerId', 'Int64'), ('Ids', 'String'), ('AddedIds', 'String'), ('RemovedIds', 'String')],
+                   'BEGIN\n  IF `AddedIds` IS NULL AND `RemovedIds` IS NULL THEN\n'
+                   '    DELETE l FROM %s l WHERE l.OwnerId = `OwnerId`;\n'
+                   '    INSERT IGNORE INTO %s (OwnerId, ItemId) SELECT `OwnerId`, j.Id FROM JSON_TABLE(CONCAT(\'[\', `Ids`, \']\'), '
+                   '\'$[*]\' COLUMNS (Id BIGINT PATH \'$\')) j;\n  ELSE\n'
+                   '    DELETE l FROM %s l WHERE l.OwnerId = `OwnerId` AND FIND_IN_SET(l.ItemId, `RemovedIds`);\n'
+                   '    INSERT IGNORE INTO %s (OwnerId, ItemId) SELECT `OwnerId`, j.Id FROM JSON_TABLE(CONCAT(\'[\', `AddedIds`, \']\'), '
+                   '\'$[*]\' COLUMNS (Id BIGINT PATH \'$\')) j;\n  END IF;\nEND' % (link, link, link, link))
+            continue
+        e = entities.get(owner) or entities.get(next((n for n in sorted(entities, key=len, reverse=True)
+                                                      if name.startswith(n)), None))
+        if not e:
+            w.left[short(name)] = 'no community entity owns it'
+            continue
+        if re.search(r'BulkUpdateActivationState$', name):
+            state = e.column('ActivationState') or e.column('State') or e.column('IsActive')
+            ids = next((p for p, t in params if t in ('Object', 'Structured')), None)
+            if state and ids:
+                w.proc(name, params, '  UPDATE %s t SET t.%s = `ActivationState` WHERE t.Id IN (SELECT j.Id FROM JSON_TABLE(%s, '
+                       '\'$[*]\' COLUMNS (Id BIGINT PATH \'$.Id\')) j)' % (q(e.name), q(state), q(ids)))
+            else:
+                w.left[short(name)] = '%s has no state column' % e.name
+            continue
+        if call in ('GetCustomList', 'GetCustom') or (call is None and re.search(r'(Get|By|Search|Load)', name)):
+            why = w.read(name, e, params, result)
+            if why:
+                w.left[short(name)] = why
+        elif name.endswith('BulkCUD') and call is None:
+            w.left[short(name)] = 'nothing calls it: the framework saves a list entity by entity (%sInsert/Update/Delete)' % e.name
+        else:
+            w.left[short(name)] = 'it writes (%s), with no pattern to follow' % (call or 'no call')
+    return w
+
+
+def main():
+    root = sys.argv[1]
+    w = generate(root)
+    if '--check' in sys.argv:
+        existing = set(subprocess.run(['mariadb', '-N', '-e', "SELECT ROUTINE_NAME FROM information_schema.ROUTINES "
+                                       "WHERE ROUTINE_SCHEMA = 'FenlalioCommunity'"], capture_output=True, text=True,
+                                      check=True).stdout.split())
+        _, _, calls = load(root)
+        for name in sorted({short(c[0]) for c in calls} - existing):
+            print('%s: %s' % (name, w.left.get(name, 'not created')))
+        return
+    sys.stdout.write(''.join(w.out))
+
+
+if __name__ == '__main__':
+    main()
