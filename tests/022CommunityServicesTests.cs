@@ -2,6 +2,7 @@ using System;
 using System.Linq;
 using System.ServiceModel;
 using AlneDex.Entities.Community.Credits;
+using AlneDex.Services.Community.Contracts.Categories;
 using AlneDex.Services.Community.Contracts.Companies;
 using AlneDex.Services.Community.Contracts.Credits;
 using AlneDex.Services.Community.Contracts.SupportData;
@@ -10,6 +11,7 @@ using AlneDex.Services.Community.Contracts.Users;
 using AlneDex.Services.Community.Implementation.Credits;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.ReferenceData.Services.Contracts.Core;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using NUnit.Framework;
 
@@ -130,6 +132,24 @@ namespace AlneDex.Tests
 
                 Assert.AreEqual("Dia novo", created.Name);
                 Assert.AreEqual("Dia novo", database.ExecuteScalar(database.GetSqlStringCommand("SELECT Name FROM Holiday WHERE Year = 2032")));
+            }
+        }
+
+        [Test]
+        public void CategoriesService_GetCategoryMappings_ToAnotherNormThanCALVALIO_AnswersTheStoredMapping()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            database.ExecuteNonQuery(database.GetSqlStringCommand(
+                "REPLACE INTO CategoryMapping (Id, FromCode, FromVersion, FromNorm, ToCode, ToVersion, ToNorm) VALUES (9022, 'F022', '1', 'UNSPSC', '03000000', '2008', 'CPV')"));
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "SYSTEM", UserCode = "SYSTEM" };
+            var request = new GetCategoryMappingsRequestMessage(info) { ToNorm = "CPV", CategoryRefDatas = new CustomListDataContract<CategoryRefDataDataContract>() };
+            request.CategoryRefDatas.Add(new CategoryRefDataDataContract { Code = "F022", Version = "1", Norm = "UNSPSC" });
+
+            using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost"))
+            using (var client = new CategoriesServiceClient(new EndpointAddress(host.Url + "/Categories/CategoriesService.svc"), new BasicHttpBinding()))
+            {
+                CategoryMappingDataContract mapping = client.GetCategoryMappings(request).CategoryMapppings.Single();
+                Assert.AreEqual("03000000 2008 CPV", mapping.ToCode + " " + mapping.ToVersion + " " + mapping.ToNorm);
             }
         }
     }

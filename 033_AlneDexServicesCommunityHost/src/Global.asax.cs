@@ -1,5 +1,7 @@
 using System;
 using System.Net;
+using AlneDex.Entities.Community.Categories;
+using AlneDex.ReferenceData.Entities.Client.Helpers;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Vortalreceiver;
 
@@ -12,6 +14,7 @@ namespace AlneDex.Services.Community.Host
         {
             ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls12;
             BaseEntityDeserializer.AddAssemblyTypes(typeof(VortalPackage).Assembly);
+            CategoryMappingCache.Instance.Loader = CategoryMapping.GetAllAsDataContracts;
         }
 
         protected void Session_Start(object sender, EventArgs e)

@@ -1,6 +1,8 @@
 using System;
 using System.Configuration;
 using System.IO;
+using AlneDex.Entities.Community.Categories;
+using AlneDex.ReferenceData.Entities.Client.Helpers;
 
 namespace Alnedex.Database.Marketplace.Migration.Categories.CALVALIOMappingUpdater
 {
@@ -23,6 +25,7 @@ namespace Alnedex.Database.Marketplace.Migration.Categories.CALVALIOMappingUpdat
                 DateTime programBeginning = DateTime.Now;
 
                 consoleWriter.WriteLine($"Started Marketplace CALVALIO Mapping Updater - {programBeginning}");
+                CategoryMappingCache.Instance.Loader = CategoryMapping.GetAllAsDataContracts;
                 InvitationConfigCategoryUpdater.Process(consoleWriter);
 
                 consoleWriter.WriteLine($"Finished Marketplace CALVALIO Mapping Updater - {DateTime.Now.Subtract(programBeginning)}");

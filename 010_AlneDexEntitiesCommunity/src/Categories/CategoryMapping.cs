@@ -1,11 +1,14 @@
 using System;
 using System.Collections.Generic;
+using System.Data;
 using System.Data.Common;
+using System.Linq;
 using System.IO;
 using System.Xml;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Serialization;
 using System.Transactions;
+using AlneDex.Services.Community.Contracts.Categories;
 
 namespace AlneDex.Entities.Community.Categories
 {
@@ -1009,6 +1012,37 @@ namespace AlneDex.Entities.Community.Categories
             //Do nothing
         }
         /// <summary>
+        /// See BaseEntity.FillInternal.
+        /// </summary>
+        protected override void FillInternal(IDataReader dr)
+        {
+            base.FillInternal(dr);
+            if (!dr.IsDBNull(dr.GetOrdinal("FromCode")))
+            {
+                this._FromCode = BaseEntity.GetString(dr, "FromCode");
+            }
+            if (!dr.IsDBNull(dr.GetOrdinal("FromNorm")))
+            {
+                this._FromNorm = BaseEntity.GetString(dr, "FromNorm");
+            }
+            if (!dr.IsDBNull(dr.GetOrdinal("FromVersion")))
+            {
+                this._FromVersion = BaseEntity.GetString(dr, "FromVersion");
+            }
+            if (!dr.IsDBNull(dr.GetOrdinal("ToCode")))
+            {
+                this._ToCode = BaseEntity.GetString(dr, "ToCode");
+            }
+            if (!dr.IsDBNull(dr.GetOrdinal("ToNorm")))
+            {
+                this._ToNorm = BaseEntity.GetString(dr, "ToNorm");
+            }
+            if (!dr.IsDBNull(dr.GetOrdinal("ToVersion")))
+            {
+                this._ToVersion = BaseEntity.GetString(dr, "ToVersion");
+            }
+        }
+        /// <summary>
         /// Whether to index this entity in search engine
         /// </summary>
         public static bool IsIndexable
@@ -1118,5 +1152,14 @@ namespace AlneDex.Entities.Community.Categories
         /// Instantiate CategoryMapping
         /// </summary>
         public CategoryMapping() : base() { }
+
+        /// <summary>
+        /// The stored mappings as the category mapping cache keeps them (CategoryMappingCache's
+        /// Loader, set where the programs that use the cache start).
+        /// </summary>
+        public static IEnumerable<CategoryMappingDataContract> GetAllAsDataContracts()
+        {
+            return Repository.GetAll().Select(x => new CategoryMappingDataContract { Id = x.Id, FromCode = x.FromCode, FromVersion = x.FromVersion, FromNorm = x.FromNorm, ToCode = x.ToCode, ToVersion = x.ToVersion, ToNorm = x.ToNorm });
+        }
 	}
 }
