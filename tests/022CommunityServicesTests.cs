@@ -152,5 +152,28 @@ namespace AlneDex.Tests
                 Assert.AreEqual("03000000 2008 CPV", mapping.ToCode + " " + mapping.ToVersion + " " + mapping.ToNorm);
             }
         }
+
+        [Test]
+        public void TenderingService_GetContractDetailByProcurementContractUniqueIdentifier_AnswersTheStoredDetailsMembers()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE FROM ContractDetail WHERE ProcurementContractUniqueIdentifier = 'PC.022'; " +
+                "INSERT INTO ContractDetail (UniqueIdentifier, ProcurementContractUniqueIdentifier, Reference, Description, ContractValue, ClientCompanyCode) " +
+                "VALUES ('CD.022', 'PC.022', 'REF-022', 'Cleaning services', 1234.5, 'C022')"));
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "SYSTEM", UserCode = "SYSTEM" };
+
+            using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost"))
+            using (var client = new TenderingServiceClient(new EndpointAddress(host.Url + "/Tendering/TenderingService.svc"), new BasicHttpBinding()))
+            {
+                ContractDetailDataContract detail = client.GetContractDetailByProcurementContractUniqueIdentifier(
+                    new GetContractDetailByProcurementContractUniqueIdentifierRequestMessage(info) { ProcurementContractUniqueIdentifier = "PC.022" }).QueryResult;
+
+                Assert.AreEqual("CD.022", detail.UniqueIdentifier);
+                Assert.AreEqual("REF-022", detail.Reference);
+                Assert.AreEqual("Cleaning services", detail.Description);
+                Assert.AreEqual(1234.5m, detail.ContractValue);
+                Assert.AreEqual("C022", detail.ClientCompanyCode);
+            }
+        }
     }
 }

@@ -276,6 +276,133 @@ namespace AlneDex.Entities.Community.Tendering
 
         }
 
+        /// <summary>
+        /// Reads the columns the repository writes (the parameters of its insert and update), each
+        /// left at its default when the column is null.
+        /// </summary>
+        protected override void FillInternal(System.Data.IDataReader dr)
+        {
+            base.FillInternal(dr);
+            if (!dr.IsDBNull(dr.GetOrdinal("RequestUniqueIdentifier"))) _RequestUniqueIdentifier = BaseEntity.GetString(dr, "RequestUniqueIdentifier");
+            if (!dr.IsDBNull(dr.GetOrdinal("AwardUniqueIdentifier"))) _AwardUniqueIdentifier = BaseEntity.GetString(dr, "AwardUniqueIdentifier");
+            if (!dr.IsDBNull(dr.GetOrdinal("ProcurementContractUniqueIdentifier"))) _ProcurementContractUniqueIdentifier = BaseEntity.GetString(dr, "ProcurementContractUniqueIdentifier");
+            if (!dr.IsDBNull(dr.GetOrdinal("OpportunityDossierUniqueIdentifier"))) _OpportunityDossierUniqueIdentifier = BaseEntity.GetString(dr, "OpportunityDossierUniqueIdentifier");
+            if (!dr.IsDBNull(dr.GetOrdinal("TotalDecimalPlaces"))) _TotalDecimalPlaces = BaseEntity.GetInt16(dr, "TotalDecimalPlaces");
+            if (!dr.IsDBNull(dr.GetOrdinal("IntermediumDecimalPlaces"))) _IntermediumDecimalPlaces = BaseEntity.GetInt16(dr, "IntermediumDecimalPlaces");
+            if (!dr.IsDBNull(dr.GetOrdinal("RequestState"))) _RequestState = BaseEntity.GetString(dr, "RequestState");
+            if (!dr.IsDBNull(dr.GetOrdinal("ReplyUniqueIdentifier"))) _ReplyUniqueIdentifier = BaseEntity.GetString(dr, "ReplyUniqueIdentifier");
+            if (!dr.IsDBNull(dr.GetOrdinal("ReplyReference"))) _ReplyReference = BaseEntity.GetString(dr, "ReplyReference");
+            if (!dr.IsDBNull(dr.GetOrdinal("FromOpportunityDossier"))) _FromOpportunityDossier = BaseEntity.GetBoolean(dr, "FromOpportunityDossier");
+            if (!dr.IsDBNull(dr.GetOrdinal("Reference"))) _Reference = BaseEntity.GetString(dr, "Reference");
+            if (!dr.IsDBNull(dr.GetOrdinal("Description"))) _Description = BaseEntity.GetString(dr, "Description");
+            if (!dr.IsDBNull(dr.GetOrdinal("ContractValue"))) _ContractValue = BaseEntity.GetDecimal(dr, "ContractValue");
+            if (!dr.IsDBNull(dr.GetOrdinal("Type"))) _Type = (ContractDetailTypeEnum)BaseEntity.GetInt32(dr, "Type");
+            if (!dr.IsDBNull(dr.GetOrdinal("ContractDuration"))) _ContractDuration = BaseEntity.GetInt32(dr, "ContractDuration");
+            if (!dr.IsDBNull(dr.GetOrdinal("ContractDurationType"))) _ContractDurationType = (DurationTypeEnum)BaseEntity.GetInt32(dr, "ContractDurationType");
+            if (!dr.IsDBNull(dr.GetOrdinal("StartDate"))) _StartDate = BaseEntity.GetDateTime(dr, "StartDate");
+            if (!dr.IsDBNull(dr.GetOrdinal("EndDate"))) _EndDate = BaseEntity.GetDateTime(dr, "EndDate");
+            if (!dr.IsDBNull(dr.GetOrdinal("ExtendedDays"))) _ExtendedDays = BaseEntity.GetInt32(dr, "ExtendedDays");
+            if (!dr.IsDBNull(dr.GetOrdinal("SaleDate"))) _SaleDate = BaseEntity.GetDateTime(dr, "SaleDate");
+            if (!dr.IsDBNull(dr.GetOrdinal("HasLegalBinding"))) _HasLegalBinding = BaseEntity.GetBoolean(dr, "HasLegalBinding");
+            if (!dr.IsDBNull(dr.GetOrdinal("FinancialDossierUniqueIdentifier"))) _FinancialDossierUniqueIdentifier = BaseEntity.GetString(dr, "FinancialDossierUniqueIdentifier");
+            if (!dr.IsDBNull(dr.GetOrdinal("SupplierCompany"))) _SupplierCompanyId = BaseEntity.GetInt64(dr, "SupplierCompany");
+            if (!dr.IsDBNull(dr.GetOrdinal("ClientCompanyCode"))) _ClientCompanyCode = BaseEntity.GetString(dr, "ClientCompanyCode");
+            if (!dr.IsDBNull(dr.GetOrdinal("ClientVIPAccount"))) _ClientVIPAccount = BaseEntity.GetBoolean(dr, "ClientVIPAccount");
+            if (!dr.IsDBNull(dr.GetOrdinal("SubmissionUser"))) _SubmissionUserId = BaseEntity.GetInt64(dr, "SubmissionUser");
+            if (!dr.IsDBNull(dr.GetOrdinal("BusinessOperationName"))) _BusinessOperationName = BaseEntity.GetString(dr, "BusinessOperationName");
+            if (!dr.IsDBNull(dr.GetOrdinal("BusinessOperationReference"))) _BusinessOperationReference = BaseEntity.GetString(dr, "BusinessOperationReference");
+            if (!dr.IsDBNull(dr.GetOrdinal("BusinessOperationDescription"))) _BusinessOperationDescription = BaseEntity.GetString(dr, "BusinessOperationDescription");
+            if (!dr.IsDBNull(dr.GetOrdinal("PublicOperationCode"))) _PublicOperationCode = BaseEntity.GetString(dr, "PublicOperationCode");
+            if (!dr.IsDBNull(dr.GetOrdinal("OperationUniqueIdentifier"))) _OperationUniqueIdentifier = BaseEntity.GetString(dr, "OperationUniqueIdentifier");
+            if (!dr.IsDBNull(dr.GetOrdinal("OperationTypeCode"))) _OperationTypeCode = BaseEntity.GetString(dr, "OperationTypeCode");
+            if (!dr.IsDBNull(dr.GetOrdinal("HasDeliveryLocation"))) _HasDeliveryLocation = BaseEntity.GetBoolean(dr, "HasDeliveryLocation");
+            if (!dr.IsDBNull(dr.GetOrdinal("SameAddressOfOperation"))) _SameAddressOfOperation = BaseEntity.GetBoolean(dr, "SameAddressOfOperation");
+            if (!dr.IsDBNull(dr.GetOrdinal("AddressOfOperation"))) _AddressOfOperation = BaseEntity.GetString(dr, "AddressOfOperation");
+            if (!dr.IsDBNull(dr.GetOrdinal("MainLocationUniqueIdentifier"))) _MainLocationUniqueIdentifier = BaseEntity.GetString(dr, "MainLocationUniqueIdentifier");
+            if (!dr.IsDBNull(dr.GetOrdinal("SupplierComments"))) _SupplierComments = BaseEntity.GetString(dr, "SupplierComments");
+            if (!dr.IsDBNull(dr.GetOrdinal("InternalComments"))) _InternalComments = BaseEntity.GetString(dr, "InternalComments");
+            if (!dr.IsDBNull(dr.GetOrdinal("ContractTemplate"))) _ContractTemplateId = BaseEntity.GetInt64(dr, "ContractTemplate");
+            if (!dr.IsDBNull(dr.GetOrdinal("OtherPaymentTerm"))) _OtherPaymentTerm = BaseEntity.GetString(dr, "OtherPaymentTerm");
+            if (!dr.IsDBNull(dr.GetOrdinal("BaseState"))) _BaseState = (ContractDetailStateEnum)BaseEntity.GetInt32(dr, "BaseState");
+            if (!dr.IsDBNull(dr.GetOrdinal("DeliveryStartDate"))) _DeliveryStartDate = BaseEntity.GetDateTime(dr, "DeliveryStartDate");
+            if (!dr.IsDBNull(dr.GetOrdinal("DeliveryEndDate"))) _DeliveryEndDate = BaseEntity.GetDateTime(dr, "DeliveryEndDate");
+            if (!dr.IsDBNull(dr.GetOrdinal("ExpectedDuration"))) _ExpectedDuration = BaseEntity.GetInt32(dr, "ExpectedDuration");
+            if (!dr.IsDBNull(dr.GetOrdinal("ExpectedDurationUnit"))) _ExpectedDurationUnit = (ContractDetailExpectedDurationUnitsEnum)BaseEntity.GetInt32(dr, "ExpectedDurationUnit");
+            if (!dr.IsDBNull(dr.GetOrdinal("Incoterm"))) _Incoterm = (ContractDetailIncotermsEnum)BaseEntity.GetInt32(dr, "Incoterm");
+            if (!dr.IsDBNull(dr.GetOrdinal("StandardDeliveryCondition"))) _StandardDeliveryCondition = BaseEntity.GetString(dr, "StandardDeliveryCondition");
+            if (!dr.IsDBNull(dr.GetOrdinal("DeliveryMethod"))) _DeliveryMethod = (ContractDetailDeliveryMethodsEnum)BaseEntity.GetInt32(dr, "DeliveryMethod");
+            if (!dr.IsDBNull(dr.GetOrdinal("PaymentConditions"))) _PaymentConditions = (ContractDetailPaymentConditionsEnum)BaseEntity.GetInt32(dr, "PaymentConditions");
+            if (!dr.IsDBNull(dr.GetOrdinal("PaymentMethod"))) _PaymentMethod = BaseEntity.GetString(dr, "PaymentMethod");
+            if (!dr.IsDBNull(dr.GetOrdinal("PaymentPeriodicity"))) _PaymentPeriodicity = (ContractDetailPaymentPeriodsEnum)BaseEntity.GetInt32(dr, "PaymentPeriodicity");
+            if (!dr.IsDBNull(dr.GetOrdinal("BillingStartDate"))) _BillingStartDate = BaseEntity.GetDateTime(dr, "BillingStartDate");
+            if (!dr.IsDBNull(dr.GetOrdinal("BillingEndDate"))) _BillingEndDate = BaseEntity.GetDateTime(dr, "BillingEndDate");
+            if (!dr.IsDBNull(dr.GetOrdinal("BillingAddressOption"))) _BillingAddressOption = (ContractDetailBillingAddressOptionsEnum)BaseEntity.GetInt32(dr, "BillingAddressOption");
+            if (!dr.IsDBNull(dr.GetOrdinal("BillingAddress"))) _BillingAddress = BaseEntity.GetString(dr, "BillingAddress");
+            if (!dr.IsDBNull(dr.GetOrdinal("PaymentTerm"))) _PaymentTerm = BaseEntity.GetString(dr, "PaymentTerm");
+            if (!dr.IsDBNull(dr.GetOrdinal("IsRenewable"))) _IsRenewable = BaseEntity.GetBoolean(dr, "IsRenewable");
+            if (!dr.IsDBNull(dr.GetOrdinal("RenewalDate"))) _RenewalDate = BaseEntity.GetDateTime(dr, "RenewalDate");
+            if (!dr.IsDBNull(dr.GetOrdinal("IsBreakable"))) _IsBreakable = BaseEntity.GetBoolean(dr, "IsBreakable");
+            if (!dr.IsDBNull(dr.GetOrdinal("BreakingDate"))) _BreakingDate = BaseEntity.GetDateTime(dr, "BreakingDate");
+            if (!dr.IsDBNull(dr.GetOrdinal("SendToBuyerDate"))) _SendToBuyerDate = BaseEntity.GetDateTime(dr, "SendToBuyerDate");
+            if (!dr.IsDBNull(dr.GetOrdinal("IsERPIntegrated"))) _IsERPIntegrated = BaseEntity.GetBoolean(dr, "IsERPIntegrated");
+            if (!dr.IsDBNull(dr.GetOrdinal("PaymentNoteReference"))) _PaymentNoteReference = BaseEntity.GetString(dr, "PaymentNoteReference");
+            if (!dr.IsDBNull(dr.GetOrdinal("IsCounterProposal"))) _IsCounterProposal = BaseEntity.GetBoolean(dr, "IsCounterProposal");
+            if (!dr.IsDBNull(dr.GetOrdinal("BuyerDossierTypeOfContract"))) _BuyerDossierTypeOfContract = BaseEntity.GetString(dr, "BuyerDossierTypeOfContract");
+            if (!dr.IsDBNull(dr.GetOrdinal("Liquidation"))) _Liquidation = BaseEntity.GetBoolean(dr, "Liquidation");
+            if (!dr.IsDBNull(dr.GetOrdinal("EnvironmentObligation"))) _EnvironmentObligation = BaseEntity.GetBoolean(dr, "EnvironmentObligation");
+            if (!dr.IsDBNull(dr.GetOrdinal("PostConsumptionObligation"))) _PostConsumptionObligation = BaseEntity.GetBoolean(dr, "PostConsumptionObligation");
+            if (!dr.IsDBNull(dr.GetOrdinal("Reversion"))) _Reversion = BaseEntity.GetBoolean(dr, "Reversion");
+            if (!dr.IsDBNull(dr.GetOrdinal("LiquidationDate"))) _LiquidationDate = BaseEntity.GetDateTime(dr, "LiquidationDate");
+            if (!dr.IsDBNull(dr.GetOrdinal("EnvironmentObligationDate"))) _EnvironmentObligationDate = BaseEntity.GetDateTime(dr, "EnvironmentObligationDate");
+            if (!dr.IsDBNull(dr.GetOrdinal("PostConsumptionObligationDate"))) _PostConsumptionObligationDate = BaseEntity.GetDateTime(dr, "PostConsumptionObligationDate");
+            if (!dr.IsDBNull(dr.GetOrdinal("ReversionDate"))) _ReversionDate = BaseEntity.GetDateTime(dr, "ReversionDate");
+            if (!dr.IsDBNull(dr.GetOrdinal("QuestionnaireHTMLHash"))) _QuestionnaireHTMLHash = BaseEntity.GetString(dr, "QuestionnaireHTMLHash");
+            if (!dr.IsDBNull(dr.GetOrdinal("EProcurementProfileName"))) _EProcurementProfileName = BaseEntity.GetString(dr, "EProcurementProfileName");
+            if (!dr.IsDBNull(dr.GetOrdinal("StateLabel"))) _StateLabel = BaseEntity.GetString(dr, "StateLabel");
+            if (!dr.IsDBNull(dr.GetOrdinal("ContractVersion"))) _ContractVersion = BaseEntity.GetInt32(dr, "ContractVersion");
+            if (!dr.IsDBNull(dr.GetOrdinal("LiquidationEndDate"))) _LiquidationEndDate = BaseEntity.GetDateTime(dr, "LiquidationEndDate");
+            if (!dr.IsDBNull(dr.GetOrdinal("EnvironmentObligationEndDate"))) _EnvironmentObligationEndDate = BaseEntity.GetDateTime(dr, "EnvironmentObligationEndDate");
+            if (!dr.IsDBNull(dr.GetOrdinal("EnvironmentObligationReason"))) _EnvironmentObligationReason = BaseEntity.GetString(dr, "EnvironmentObligationReason");
+            if (!dr.IsDBNull(dr.GetOrdinal("PostConsumptionObligationEndDate"))) _PostConsumptionObligationEndDate = BaseEntity.GetDateTime(dr, "PostConsumptionObligationEndDate");
+            if (!dr.IsDBNull(dr.GetOrdinal("PostConsumptionObligationReason"))) _PostConsumptionObligationReason = BaseEntity.GetString(dr, "PostConsumptionObligationReason");
+            if (!dr.IsDBNull(dr.GetOrdinal("ReversionEndDate"))) _ReversionEndDate = BaseEntity.GetDateTime(dr, "ReversionEndDate");
+            if (!dr.IsDBNull(dr.GetOrdinal("ReversionReason"))) _ReversionReason = BaseEntity.GetString(dr, "ReversionReason");
+            if (!dr.IsDBNull(dr.GetOrdinal("LiquidationMinute"))) _LiquidationMinuteId = BaseEntity.GetInt64(dr, "LiquidationMinute");
+            if (!dr.IsDBNull(dr.GetOrdinal("DocumentsSignedByBuyerAndSupplier"))) _DocumentsSignedByBuyerAndSupplier = BaseEntity.GetBoolean(dr, "DocumentsSignedByBuyerAndSupplier");
+            if (!dr.IsDBNull(dr.GetOrdinal("ContractSignatureDate"))) _ContractSignatureDate = BaseEntity.GetDateTime(dr, "ContractSignatureDate");
+            if (!dr.IsDBNull(dr.GetOrdinal("ExpenditureApproverName"))) _ExpenditureApproverName = BaseEntity.GetString(dr, "ExpenditureApproverName");
+            if (!dr.IsDBNull(dr.GetOrdinal("ExpenditureApproverTypeOfDocument"))) _ExpenditureApproverTypeOfDocument = BaseEntity.GetString(dr, "ExpenditureApproverTypeOfDocument");
+            if (!dr.IsDBNull(dr.GetOrdinal("ExpenditureApproverDocumentNumber"))) _ExpenditureApproverDocumentNumber = BaseEntity.GetString(dr, "ExpenditureApproverDocumentNumber");
+            if (!dr.IsDBNull(dr.GetOrdinal("SupervisorName"))) _SupervisorName = BaseEntity.GetString(dr, "SupervisorName");
+            if (!dr.IsDBNull(dr.GetOrdinal("SupervisorTypeOfDocument"))) _SupervisorTypeOfDocument = BaseEntity.GetString(dr, "SupervisorTypeOfDocument");
+            if (!dr.IsDBNull(dr.GetOrdinal("SupervisorDocumentNumber"))) _SupervisorDocumentNumber = BaseEntity.GetString(dr, "SupervisorDocumentNumber");
+            if (!dr.IsDBNull(dr.GetOrdinal("BudgetSettingsHTMLHash"))) _BudgetSettingsHTMLHash = BaseEntity.GetString(dr, "BudgetSettingsHTMLHash");
+            if (!dr.IsDBNull(dr.GetOrdinal("BudgetCommitmentSettingsHTMLHash"))) _BudgetCommitmentSettingsHTMLHash = BaseEntity.GetString(dr, "BudgetCommitmentSettingsHTMLHash");
+            if (!dr.IsDBNull(dr.GetOrdinal("ContractExecutionType"))) _ContractExecutionType = (ContractExecutionTypeEnum)BaseEntity.GetInt32(dr, "ContractExecutionType");
+            if (!dr.IsDBNull(dr.GetOrdinal("ContractLocationUniqueIdentifier"))) _ContractLocationUniqueIdentifier = BaseEntity.GetString(dr, "ContractLocationUniqueIdentifier");
+            if (!dr.IsDBNull(dr.GetOrdinal("ContractExecutionIsVisible"))) _ContractExecutionIsVisible = BaseEntity.GetBoolean(dr, "ContractExecutionIsVisible");
+            if (!dr.IsDBNull(dr.GetOrdinal("HasDocumentsTypeClass"))) _HasDocumentsTypeClass = BaseEntity.GetBoolean(dr, "HasDocumentsTypeClass");
+            if (!dr.IsDBNull(dr.GetOrdinal("DocumentsTypeClass"))) _DocumentsTypeClass = BaseEntity.GetString(dr, "DocumentsTypeClass");
+            if (!dr.IsDBNull(dr.GetOrdinal("ContractConfirmedDocument"))) _ContractConfirmedDocumentId = BaseEntity.GetInt64(dr, "ContractConfirmedDocument");
+            if (!dr.IsDBNull(dr.GetOrdinal("ContractInExecutionDocument"))) _ContractInExecutionDocumentId = BaseEntity.GetInt64(dr, "ContractInExecutionDocument");
+            if (!dr.IsDBNull(dr.GetOrdinal("ComplyWithMinimalPurchaseFromSmallProducers"))) _ComplyWithMinimalPurchaseFromSmallProducers = BaseEntity.GetBoolean(dr, "ComplyWithMinimalPurchaseFromSmallProducers");
+            if (!dr.IsDBNull(dr.GetOrdinal("HasItemsNotRelatedToTheArticle"))) _HasItemsNotRelatedToTheArticle = BaseEntity.GetBoolean(dr, "HasItemsNotRelatedToTheArticle");
+            if (!dr.IsDBNull(dr.GetOrdinal("EnvironmentalSustainability"))) _EnvironmentalSustainability = BaseEntity.GetBoolean(dr, "EnvironmentalSustainability");
+            if (!dr.IsDBNull(dr.GetOrdinal("AcquireEnvironmentalRequirements"))) _AcquireEnvironmentalRequirements = BaseEntity.GetBoolean(dr, "AcquireEnvironmentalRequirements");
+            if (!dr.IsDBNull(dr.GetOrdinal("BidEvaluationCriteriaAssociated"))) _BidEvaluationCriteriaAssociated = BaseEntity.GetBoolean(dr, "BidEvaluationCriteriaAssociated");
+            if (!dr.IsDBNull(dr.GetOrdinal("ContractualObligationsAssociated"))) _ContractualObligationsAssociated = BaseEntity.GetBoolean(dr, "ContractualObligationsAssociated");
+            if (!dr.IsDBNull(dr.GetOrdinal("EcoLabelingUsed"))) _EcoLabelingUsed = BaseEntity.GetBoolean(dr, "EcoLabelingUsed");
+            if (!dr.IsDBNull(dr.GetOrdinal("ProcessAssociatedWithSentenceT302"))) _ProcessAssociatedWithSentenceT302 = BaseEntity.GetBoolean(dr, "ProcessAssociatedWithSentenceT302");
+            if (!dr.IsDBNull(dr.GetOrdinal("PublicFilesIsOnExternalStorage"))) _PublicFilesIsOnExternalStorage = BaseEntity.GetBoolean(dr, "PublicFilesIsOnExternalStorage");
+            if (!dr.IsDBNull(dr.GetOrdinal("SalesContractCurrencyCode"))) _SalesContractCurrencyCode = BaseEntity.GetString(dr, "SalesContractCurrencyCode");
+            if (!dr.IsDBNull(dr.GetOrdinal("CategorizationCode"))) _CategorizationCode = BaseEntity.GetString(dr, "CategorizationCode");
+            if (!dr.IsDBNull(dr.GetOrdinal("CategorizationVersion"))) _CategorizationVersion = BaseEntity.GetString(dr, "CategorizationVersion");
+            if (!dr.IsDBNull(dr.GetOrdinal("CategorizationNorm"))) _CategorizationNorm = BaseEntity.GetString(dr, "CategorizationNorm");
+            if (!dr.IsDBNull(dr.GetOrdinal("ProcedureCountryCode"))) _ProcedureCountryCode = BaseEntity.GetString(dr, "ProcedureCountryCode");
+            if (!dr.IsDBNull(dr.GetOrdinal("ProcedureCountryVersion"))) _ProcedureCountryVersion = BaseEntity.GetString(dr, "ProcedureCountryVersion");
+            if (!dr.IsDBNull(dr.GetOrdinal("ProcedureCountryNorm"))) _ProcedureCountryNorm = BaseEntity.GetString(dr, "ProcedureCountryNorm");
+        }
+
 
 		#endregion
 
