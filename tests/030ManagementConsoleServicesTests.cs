@@ -4,11 +4,13 @@ using System.ServiceModel;
 using AlneDex.ManagementConsole.Entities.Communication;
 using AlneDex.ManagementConsole.Services.Contracts.AdvancedAdmin;
 using AlneDex.ManagementConsole.Services.Contracts.Indexing;
+using AlneDex.ManagementConsole.Services.Contracts.Jobs;
 using AlneDex.ManagementConsole.Services.Implementation.AdvancedAdmin;
 using AlneDex.ManagementConsole.Services.Implementation.Communication;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Configuration;
+using Fenlalio.CommonLibrary.Services.Contracts.Selfmonitoring;
 using Fenlalio.CommonLibrary.SOA;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using Moq;
@@ -118,6 +120,37 @@ namespace AlneDex.Tests
             finally
             {
                 database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE FROM NodeConfiguration WHERE Id = 9030; DELETE FROM SystemObject WHERE Name = 'IndexingTestObject'"));
+            }
+        }
+
+        /// <summary>
+        /// The jobs service (005) asks the self-monitoring service at the CommonServiceBaseURL of a node its init lists
+        /// (the stored node, on the community host 033 on 8081) for the node's job reports.
+        /// </summary>
+        [Test]
+        public void JobsService_RetrieveJobsReports_OfAStoredNode_AnswersItsStoredJobReport()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            database.ExecuteNonQuery(database.GetSqlStringCommand("REPLACE INTO NodeConfiguration (Id, NodeUniqueId, NodeType, Name, CommonServiceBaseURL) "
+                + "VALUES (9031, 'JobsTestNode', 0, 'Jobs test node', 'http://127.0.0.1:8081/');"
+                + "REPLACE INTO JobReport (Id, JobName, HostName, LastLogMessage, LastLogDateTime, LastLogEvent) VALUES (9031, 'Job030', 'host030', 'Alive 030', '2099-01-01', 1)"));
+            var caller = new Mock<IRequestCaller>();
+            caller.Setup(c => c.SessionInfo).Returns(new SessionInfo { ResponsibleUser = "U-WEB", LoggedCompanyCode = "C-WEB" });
+            try
+            {
+                using (StandInWebHost.Start("033_AlneDexServicesCommunityHost", 8081))
+                using (StandInWebHost console = StandInWebHost.Start("005_AlneDexManagementConsoleWeb"))
+                using (var client = new JobsServiceClient(new EndpointAddress(console.Url + "/Services/JobsService.svc"), new BasicHttpBinding()))
+                {
+                    var node = client.InitJobManagementModel(new InitJobManagementModelRequestMessage(caller.Object)).NodesList.Items.Find(n => n.Id == 9031);
+                    var request = new RetrieveJobsReportsRequestMessage(caller.Object) { TargetNode = node, QueryParameters = new JobReportSearchQueryQueryParametersDataContract { StartIdx = 1, EndIdx = 1000 } };
+
+                    Assert.AreEqual("Alive 030", client.RetrieveJobsReports(request).JobReports.Items.Find(j => j.Id == 9031).LastLogMessage);
+                }
+            }
+            finally
+            {
+                database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE FROM NodeConfiguration WHERE Id = 9031; DELETE FROM JobReport WHERE Id = 9031"));
             }
         }
     }

@@ -6,7 +6,9 @@ using AlneDex.ManagementConsole.Services.Contracts.Administration;
 using AlneDex.ManagementConsole.Services.Contracts.AdvancedAdmin;
 using AlneDex.ManagementConsole.Services.Contracts.Core;
 using AlneDex.ManagementConsole.Services.Contracts.Indexing;
+using AlneDex.ManagementConsole.Services.Implementation.AdvancedAdmin;
 using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.MvcBase.Configuration.Models;
 using Fenlalio.CommonLibrary.SOA;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using Moq;
@@ -227,6 +229,23 @@ namespace AlneDex.Tests
                 string html = page.Content.ReadAsStringAsync().Result;
                 Assert.AreEqual(HttpStatusCode.OK, page.StatusCode, html);
                 StringAssert.Contains("There are not enough credits to perform this action.", html);
+            }
+        }
+
+        [Test]
+        public void CacheManagement_GridRowsOfTheServicesCacheInstances_CarryTheStoredFriendlyName()
+        {
+            Sql("FenlalioCommunity", "REPLACE INTO CacheInstance (Id, FullName, FriendlyName) VALUES (9052, 'AlneDex.Caching.Cache052', 'Cache 052')");
+            try
+            {
+                // As the screen's grid init: the AdvancedAdmin service's cache instances into the grid's rows.
+                GetAllCacheInstancesResponseMessage response = new AdvancedAdminService().GetAllCacheInstances(new GetAllCacheInstancesRequestMessage(Caller()));
+                var row = ConfigurationModelsAdapter.Transform(null, response.Result).Single(r => r.Value.Id.Value == 9052);
+                Assert.AreEqual("Cache 052", row.Value.FriendlyName.Value);
+            }
+            finally
+            {
+                Sql("FenlalioCommunity", "DELETE FROM CacheInstance WHERE Id = 9052");
             }
         }
 

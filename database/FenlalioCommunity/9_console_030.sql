@@ -41,10 +41,12 @@ CREATE TABLE IF NOT EXISTS NodeConfiguration (
   VersionNumber INT NOT NULL DEFAULT 0
 );
 
--- The cache instances (CacheInstanceRepository, by convention): the full name of a cache class.
+-- The cache instances (CacheInstanceRepository, by convention): the full name of a cache class and
+-- the name the cache management screen shows.
 CREATE TABLE IF NOT EXISTS CacheInstance (
   Id BIGINT AUTO_INCREMENT PRIMARY KEY,
   FullName VARCHAR(512) NOT NULL,
+  FriendlyName VARCHAR(256),
   VersionNumber INT NOT NULL DEFAULT 0
 );
 
@@ -134,6 +136,6 @@ CREATE PROCEDURE NodeConfigurationGetByUniqueId(NodeUniqueId VARCHAR(128))
 
 -- CacheInstanceGetAll: all the cache instances, by id.
 CREATE PROCEDURE CacheInstanceGetAll()
-  SELECT Id, FullName, VersionNumber FROM CacheInstance ORDER BY Id;;
+  SELECT Id, FullName, FriendlyName, VersionNumber FROM CacheInstance ORDER BY Id;;
 
 DELIMITER ;

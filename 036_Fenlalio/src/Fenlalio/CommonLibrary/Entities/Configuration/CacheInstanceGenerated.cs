@@ -9,6 +9,9 @@ namespace Fenlalio.CommonLibrary.Entities.Configuration
         /// <summary>The full name of the cache class (what an invalidation names).</summary>
         public string FullName { get; set; }
 
+        /// <summary>The name the cache management screen shows.</summary>
+        public string FriendlyName { get; set; }
+
         public static CacheInstanceRepository Repository
         {
             get

@@ -55,12 +55,13 @@ namespace Fenlalio.CommonLibrary.Entities.Configuration
                 })).FirstOrDefault();
         }
 
-        /// <summary>Fills the node's name, endpoint names and business line URL from the columns the procedure returns.</summary>
+        /// <summary>Fills the node's name, endpoint names, common services' and business line URLs from the columns the procedure returns.</summary>
         private static NodeConfiguration ReadNames(System.Data.IDataRecord record, NodeConfiguration node)
         {
             node.Name = OptionalString(record, "Name");
             node.CommonCommunicationsServiceEndpointName = OptionalString(record, "CommonCommunicationsServiceEndpointName");
             node.CommonCommonServiceEndpointName = OptionalString(record, "CommonCommonServiceEndpointName");
+            node.CommonServiceBaseURL = OptionalString(record, "CommonServiceBaseURL");
             node.BusinessLineBaseServiceURL = OptionalString(record, "BusinessLineBaseServiceURL");
             node.GlobalSearchServiceEndpointName = OptionalString(record, "GlobalSearchServiceEndpointName");
             if (node.BaseServiceURL == null)

@@ -15,6 +15,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Configuration.Models
             model.Id.Value = dc.Id;
             model.Name.Value = dc.Name;
             model.NodeUniqueId.Value = dc.NodeUniqueId;
+            model.CommonServiceBaseURL.Value = dc.CommonServiceBaseURL;
             return model;
         }
 
@@ -52,7 +53,8 @@ namespace Fenlalio.CommonLibrary.MvcBase.Configuration.Models
             {
                 Id = model.Id.Value.GetValueOrDefault(),
                 Name = model.Name.Value,
-                NodeUniqueId = model.NodeUniqueId.Value
+                NodeUniqueId = model.NodeUniqueId.Value,
+                CommonServiceBaseURL = model.CommonServiceBaseURL.Value
             };
         }
 

@@ -19,5 +19,9 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Configuration
 
         [DataMember]
         public NodeTypeDataContract NodeType { get; set; }
+
+        /// <summary>The base address of the node's common services (ends with "/"; the jobs service calls the node's self-monitoring there).</summary>
+        [DataMember]
+        public string CommonServiceBaseURL { get; set; }
     }
 }

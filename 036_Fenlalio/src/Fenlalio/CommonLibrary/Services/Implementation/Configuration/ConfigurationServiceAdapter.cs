@@ -25,12 +25,12 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Configuration
 
         public static NodeConfiguration Transform(NodeConfigurationCommonDataDataContract dc)
         {
-            return dc == null ? null : new NodeConfiguration { Id = dc.Id, NodeUniqueId = dc.NodeUniqueId, Name = dc.Name, NodeType = Transform(dc.NodeType) };
+            return dc == null ? null : new NodeConfiguration { Id = dc.Id, NodeUniqueId = dc.NodeUniqueId, Name = dc.Name, NodeType = Transform(dc.NodeType), CommonServiceBaseURL = dc.CommonServiceBaseURL };
         }
 
         public static NodeConfigurationCommonDataDataContract TransformToCommonDataAttributeGroup(NodeConfiguration ent)
         {
-            return ent == null ? null : new NodeConfigurationCommonDataDataContract { Id = ent.Id, NodeUniqueId = ent.NodeUniqueId, Name = ent.Name, NodeType = Transform(ent.NodeType) };
+            return ent == null ? null : new NodeConfigurationCommonDataDataContract { Id = ent.Id, NodeUniqueId = ent.NodeUniqueId, Name = ent.Name, NodeType = Transform(ent.NodeType), CommonServiceBaseURL = ent.CommonServiceBaseURL };
         }
 
         public static CustomListDataContract<NodeConfigurationCommonDataDataContract> TransformToCommonDataAttributeGroup(CustomList<NodeConfiguration> ents)
@@ -45,7 +45,7 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Configuration
 
         public static CacheInstanceDataContract Transform(CacheInstance ent)
         {
-            return ent == null ? null : new CacheInstanceDataContract { Id = ent.Id, FullName = ent.FullName };
+            return ent == null ? null : new CacheInstanceDataContract { Id = ent.Id, FullName = ent.FullName, FriendlyName = ent.FriendlyName };
         }
 
         public static CustomListDataContract<CacheInstanceDataContract> Transform(CustomList<CacheInstance> ents)
