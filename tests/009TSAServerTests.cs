@@ -189,9 +189,19 @@ namespace AlneDex.Tests
             database.ExecuteNonQuery(insert);
             TimeStampRequest request = Request();
             HttpResponseMessage answer;
-            using (StandInWebHost.Start("033_AlneDexServicesCommunityHost", 8081))
+            try
             {
-                answer = Send(WebRoot("http://127.0.0.1:8081/Tsaproxy/TsaproxyService.svc"), request);
+                using (StandInWebHost.Start("033_AlneDexServicesCommunityHost", 8081))
+                {
+                    answer = Send(WebRoot("http://127.0.0.1:8081/Tsaproxy/TsaproxyService.svc"), request);
+                }
+            }
+            finally
+            {
+                // The row names a file the fixture deletes: left behind, it would be the provider every stamp request fails on.
+                System.Data.Common.DbCommand delete = database.GetSqlStringCommand("DELETE FROM TSAProvider WHERE InternalCertFilePath = @Path");
+                database.AddInParameter(delete, "Path", System.Data.DbType.String, p12);
+                database.ExecuteNonQuery(delete);
             }
 
             Assert.AreEqual("application/timestamp-reply", answer.Content.Headers.ContentType.MediaType, answer.Content.ReadAsStringAsync().Result);
