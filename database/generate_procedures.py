@@ -162,7 +162,7 @@ def load(root):
                 e.reads.append(c)
     # The repositories: insert, update and delete parameters, and the calls.
     for text in files.values():
-        m = re.search(r'class (\w+?)Repository\w*\s*:\s*EntityRepository<(\w+)>', text)
+        m = re.search(r'class (\w+?)Repository\w*\s*:\s*(?:[\w.]+\.)?EntityRepository\s*<(\w+)>', text)
         if m and m.group(1) == m.group(2):
             entities.setdefault(m.group(1), Entity(m.group(1)))
     calls = []
