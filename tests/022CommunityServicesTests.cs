@@ -9,6 +9,8 @@ using AlneDex.Services.Community.Contracts.Tendering;
 using AlneDex.Services.Community.Contracts.Users;
 using AlneDex.Services.Community.Implementation.Credits;
 using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Entities.Vortalreceiver;
+using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.SOA;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using NUnit.Framework;
@@ -130,6 +132,74 @@ namespace AlneDex.Tests
 
                 Assert.AreEqual("Dia novo", created.Name);
                 Assert.AreEqual("Dia novo", database.ExecuteScalar(database.GetSqlStringCommand("SELECT Name FROM Holiday WHERE Year = 2032")));
+            }
+        }
+
+        [Test]
+        public void TenderingService_GetCommunityReceipt_AnswersTheStoredReceiptsValues()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            database.ExecuteNonQuery(database.GetSqlStringCommand(
+                "REPLACE INTO FenlalioReceipt (Id, UniqueIdentifier, ProcedureUniqueIdentifier, ReceiptEvent, DocumentType, Description, GeneratedTime, TimeStampToken, CompanyCode) "
+                + "VALUES (9022, 'RCPT-022', 'PROC-022', 9, 5, 'Receipt 022', '2031-03-04 05:06:07', 'TST022', 'C022')"));
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "SYSTEM", UserCode = "SYSTEM" };
+
+            using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost"))
+            using (var client = new TenderingServiceClient(new EndpointAddress(host.Url + "/Tendering/TenderingService.svc"), new BasicHttpBinding()))
+            {
+                var receipt = client.GetCommunityReceipt(new GetCommunityReceiptRequestMessage(info) { ReceiptId = 9022 }).Receipt;
+                database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE FROM FenlalioReceipt WHERE Id = 9022"));
+
+                Assert.AreEqual(9022, receipt.Id);
+                Assert.AreEqual("RCPT-022", receipt.UniqueIdentifier);
+                Assert.AreEqual("PROC-022", receipt.ProcedureUniqueIdentifier);
+                Assert.AreEqual(ReceiptEventEnum.Submission, receipt.ReceiptEvent);
+                Assert.AreEqual(DocumentTypeEnum.ContractNotice, receipt.DocumentType);
+                Assert.AreEqual("Receipt 022", receipt.Description);
+                Assert.AreEqual(new DateTime(2031, 3, 4, 5, 6, 7), receipt.GeneratedTime);
+                Assert.AreEqual("TST022", receipt.TimeStampToken);
+                Assert.AreEqual("C022", receipt.CompanyCode);
+            }
+        }
+
+        [Test]
+        public void SupportDataService_GetActiveCompanySectorList_AnswersTheListStoredWithTheRequestedAccessType()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            database.ExecuteNonQuery(database.GetSqlStringCommand(
+                "REPLACE INTO SupportData (Id, UniqueIdentifier, Description, DefaultLanguage, Type, ActivationState, AccessType, OwnerPortalCode, OwnerCompanyCode) "
+                + "VALUES (9023, 'SECTOR-LIST-022', 'Sectors', 'en', 8, 1, 3, 'P022', 'C022')"));
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "SYSTEM", UserCode = "SYSTEM" };
+            var query = new GetActiveCompanySectorListQueryParametersDataContract { AccessType = SupportDataAccessTypeDataContract.InternallyAccessible, OwnerPortalCode = "P022", OwnerCompanyCode = "C022" };
+
+            using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost"))
+            using (var client = new SupportDataServiceClient(new EndpointAddress(host.Url + "/SupportData/SupportDataService.svc"), new BasicHttpBinding()))
+            {
+                CompanySectorListDataContract list = client.GetActiveCompanySectorList(new GetActiveCompanySectorListRequestMessage(info) { QueryParameters = query }).QueryResult;
+
+                Assert.AreEqual(9023, list.Id);
+                Assert.AreEqual(SupportDataAccessTypeDataContract.InternallyAccessible, list.AccessType);
+            }
+        }
+
+        [Test]
+        public void SupportDataService_AnswersAListStoredActive_AsActive_NotByAnotherNameOfItsValue()
+        {
+            // BaseStateEnum's 1 is named Active, ACTIVE, VALID...; the contract has them all. A stored
+            // market's state (022's Certificatekb and Tsaproxy markets) crosses by the same transform.
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            database.ExecuteNonQuery(database.GetSqlStringCommand(
+                "REPLACE INTO SupportData (Id, UniqueIdentifier, Description, DefaultLanguage, Type, ActivationState, AccessType, OwnerPortalCode, OwnerCompanyCode) "
+                + "VALUES (9024, 'SECTOR-LIST-022B', 'Sectors', 'en', 8, 1, 5, 'P022', 'C022')"));
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "SYSTEM", UserCode = "SYSTEM" };
+            var query = new GetActiveCompanySectorListQueryParametersDataContract { AccessType = SupportDataAccessTypeDataContract.PubliclyAccessible, OwnerPortalCode = "P022", OwnerCompanyCode = "C022" };
+
+            using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost"))
+            using (var client = new SupportDataServiceClient(new EndpointAddress(host.Url + "/SupportData/SupportDataService.svc"), new BasicHttpBinding()))
+            {
+                CompanySectorListDataContract list = client.GetActiveCompanySectorList(new GetActiveCompanySectorListRequestMessage(info) { QueryParameters = query }).QueryResult;
+
+                Assert.AreEqual(BaseStateDataContract.Active, list.ActivationState);
             }
         }
     }

@@ -1,3 +1,4 @@
+using System.Linq;
 using System.ServiceModel;
 using AlneDex.PaymentGateway.Entities.Receiverdata;
 using AlneDex.PaymentGateway.Services.Contracts.Core;
@@ -44,6 +45,26 @@ namespace AlneDex.Tests
                 // An unknown reference is refused ("PaymentNote not found"); Mono's WCF sends the fault
                 // without its reason, as the host includes no exception details.
                 Assert.Catch<FaultException>(() => client.CheckPaymentNote(new CheckPaymentNoteRequestMessage(info) { Reference = "NONE" }));
+            }
+        }
+
+        [Test]
+        public void GetPaymentNoteByReference_ThroughThePaymentGatewayHost_AnswersTheStoredNote()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioPaymentGateway");
+            database.ExecuteNonQuery(database.GetSqlStringCommand(
+                "REPLACE INTO PaymentNote (Id, Reference, Value, CurrencyCode, Status) VALUES (9048, 'PN-048', 20.00, 'EUR', 7)"));
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "SYSTEM", UserCode = "SYSTEM" };
+            var query = new GetPaymentNoteByReferenceQueryParametersDataContract { Reference = "PN-048" };
+
+            using (StandInWebHost host = StandInWebHost.Start("093_AlneDexPaymentGatewayWeb"))
+            using (var client = new CoreServiceClient(new EndpointAddress(host.Url + "/Core/CoreService.svc"), new BasicHttpBinding()))
+            {
+                PaymentNoteDataContract note = client.GetPaymentNoteByReference(new GetPaymentNoteByReferenceRequestMessage(info) { QueryParameters = query }).QueryResult.Items.Single();
+
+                Assert.AreEqual(9048, note.Id);
+                Assert.AreEqual(20.00m, note.Value);
+                Assert.AreEqual("EUR", note.CurrencyCode);
             }
         }
     }

@@ -445,6 +445,15 @@ CREATE TABLE IF NOT EXISTS CompanySectorItem_Resources (
   PRIMARY KEY (InstanceId, ColumnName, ColumnLanguage)
 );
 
+-- The texts of a CompanySectorList's multi-language fields (its Description) by culture, as its LoadResources reads them.
+CREATE TABLE IF NOT EXISTS CompanySectorList_Resources (
+  InstanceId BIGINT NOT NULL,
+  ColumnName VARCHAR(64) NOT NULL,
+  ColumnLanguage VARCHAR(16) NOT NULL,
+  ColumnValue TEXT,
+  PRIMARY KEY (InstanceId, ColumnName, ColumnLanguage)
+);
+
 -- The texts of a CompanyBranchItem's multi-language fields by culture, as its LoadResources reads them.
 CREATE TABLE IF NOT EXISTS CompanyBranchItem_Resources (
   InstanceId BIGINT NOT NULL,

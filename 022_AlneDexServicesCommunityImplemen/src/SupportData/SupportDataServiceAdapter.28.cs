@@ -35,6 +35,10 @@ namespace AlneDex.Services.Community.Implementation.SupportData
 	        {
 		        return SupportDataTypeDataContract.Company;
 	        }
+	        if (enumValue == SupportDataTypeEnum.CompanySectorList)
+	        {
+		        return SupportDataTypeDataContract.CompanySectorList;
+	        }
 	        if (enumValue == SupportDataTypeEnum.Connotation)
 	        {
 		        return SupportDataTypeDataContract.Connotation;
@@ -160,6 +164,10 @@ namespace AlneDex.Services.Community.Implementation.SupportData
 		        if (enumValue.Value == SupportDataTypeEnum.Company)
 		        {
 			        return SupportDataTypeDataContract.Company;
+		        }
+		        if (enumValue.Value == SupportDataTypeEnum.CompanySectorList)
+		        {
+			        return SupportDataTypeDataContract.CompanySectorList;
 		        }
 		        if (enumValue.Value == SupportDataTypeEnum.Connotation)
 		        {

@@ -37,10 +37,10 @@ namespace AlneDex.Services.Community.Implementation.SupportData
         }
 
         /// <summary>
-        /// Maps each internal access level to the contract value with the same name. Only All,
-        /// AllExceptPublic and None are handled. Any other value, including a member added to the
-        /// enum later, throws NotSupportedException, so a new member needs a branch here and in the
-        /// nullable overload.
+        /// Maps each internal access level to the contract value with the same name. All,
+        /// AllExceptPublic, None and the three access types a request takes (Internally/Publicly)
+        /// are handled. Any other value, including a member added to the enum later, throws
+        /// NotSupportedException, so a new member needs a branch here and in the nullable overload.
         /// </summary>
         public static SupportDataAccessTypeDataContract Transform(SupportDataAccessTypeEnum enumValue)
         {
@@ -50,6 +50,12 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 return SupportDataAccessTypeDataContract.AllExceptPublic;
             else if (enumValue == SupportDataAccessTypeEnum.None)
                 return SupportDataAccessTypeDataContract.None;
+            else if (enumValue == SupportDataAccessTypeEnum.InternallyAccessible)
+                return SupportDataAccessTypeDataContract.InternallyAccessible;
+            else if (enumValue == SupportDataAccessTypeEnum.InternallyAndCachedAccessible)
+                return SupportDataAccessTypeDataContract.InternallyAndCachedAccessible;
+            else if (enumValue == SupportDataAccessTypeEnum.PubliclyAccessible)
+                return SupportDataAccessTypeDataContract.PubliclyAccessible;
 
             // Reached only when the value matched none of the branches above, for example an
             // undefined numeric cast of the enum.
@@ -71,6 +77,12 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                     return SupportDataAccessTypeDataContract.AllExceptPublic;
                 else if (enumValue.Value == SupportDataAccessTypeEnum.None)
                     return SupportDataAccessTypeDataContract.None;
+                else if (enumValue.Value == SupportDataAccessTypeEnum.InternallyAccessible)
+                    return SupportDataAccessTypeDataContract.InternallyAccessible;
+                else if (enumValue.Value == SupportDataAccessTypeEnum.InternallyAndCachedAccessible)
+                    return SupportDataAccessTypeDataContract.InternallyAndCachedAccessible;
+                else if (enumValue.Value == SupportDataAccessTypeEnum.PubliclyAccessible)
+                    return SupportDataAccessTypeDataContract.PubliclyAccessible;
 
                 throw new System.NotSupportedException();
             }

@@ -7764,6 +7764,33 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 			dc.InternalUID = ent.InternalUID;
 			dc.AuditFields = ent.AuditFields;
 			dc.VersionNumber = ent.VersionNumber;
+			dc.Id = ent.Id;
+			dc.UniqueIdentifier = ent.UniqueIdentifier;
+			dc.ProcedureUniqueIdentifier = ent.ProcedureUniqueIdentifier;
+			dc.ReceiptEvent = ent.ReceiptEvent;
+			dc.DocumentType = ent.DocumentType;
+			dc.Description = ent.Description;
+			dc.GeneratedTime = ent.GeneratedTime;
+			dc.TimeStampToken = ent.TimeStampToken;
+			dc.CompanyCode = ent.CompanyCode;
+			dc.ProcedureReference = ent.ProcedureReference;
+			dc.DocumentReference = ent.DocumentReference;
+			dc.DocumentDescription = ent.DocumentDescription;
+			dc.BuyerCompany = ent.BuyerCompany;
+			dc.BuyerCountry = ent.BuyerCountry;
+			dc.CompanyThatExecute = ent.CompanyThatExecute;
+			dc.UserThatExecute = ent.UserThatExecute;
+			dc.CreatedDate = ent.CreatedDate;
+			dc.HashData = ent.HashData;
+			dc.IsSigned = ent.IsSigned;
+			dc.Hidden = ent.Hidden;
+			dc.NumberOfAttachements = ent.NumberOfAttachements;
+			dc.Scope = ent.Scope;
+			dc.ProviderName = ent.ProviderName;
+			dc.SupplierPPI = ent.SupplierPPI;
+			dc.ReceiptSide = ent.ReceiptSide;
+			dc.DestinationCompanyCode = ent.DestinationCompanyCode;
+			dc.MessageType = ent.MessageType;
 			return dc;
 		}
 

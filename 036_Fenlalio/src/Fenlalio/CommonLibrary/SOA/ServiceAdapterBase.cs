@@ -173,6 +173,11 @@ namespace Fenlalio.CommonLibrary.SOA
 
         public static TEnum TransformEnumByName<TEnum>(Enum value) where TEnum : struct
         {
+            // A value of several names (BaseStateEnum's Active, VALID, ...) crosses by the first of
+            // them declared that TEnum has; its ToString may give any of them.
+            foreach (System.Reflection.FieldInfo field in value.GetType().GetFields(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static))
+                if (field.GetValue(null).Equals(value) && Enum.IsDefined(typeof(TEnum), field.Name))
+                    return (TEnum)Enum.Parse(typeof(TEnum), field.Name);
             TEnum result;
             if (!Enum.TryParse(value.ToString(), false, out result) || !Enum.IsDefined(typeof(TEnum), result))
                 throw new NotSupportedException(value.GetType().Name + "." + value + " has no " + typeof(TEnum).Name + " counterpart.");

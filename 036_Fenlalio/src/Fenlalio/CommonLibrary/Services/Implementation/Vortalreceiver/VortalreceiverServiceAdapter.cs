@@ -10,7 +10,7 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Vortalreceiver
 {
     /// <summary>
     /// Maps the receiver's own entities and contracts (document types, receipts, envelopes); the
-    /// receipt and envelope contracts carry the identity and version only.
+    /// receipt contract comes in with the receipt's members, the envelope's carries the identity and version only.
     /// </summary>
     public class VortalreceiverServiceAdapter : ServiceAdapterBase
     {
@@ -26,6 +26,33 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Vortalreceiver
             FenlalioReceipt receipt = new FenlalioReceipt();
             receipt.InternalUID = dc.InternalUID;
             receipt.VersionNumber = dc.VersionNumber;
+            receipt.Id = dc.Id;
+            receipt.UniqueIdentifier = dc.UniqueIdentifier;
+            receipt.ProcedureUniqueIdentifier = dc.ProcedureUniqueIdentifier;
+            receipt.ReceiptEvent = dc.ReceiptEvent;
+            receipt.DocumentType = dc.DocumentType;
+            receipt.Description = dc.Description;
+            receipt.GeneratedTime = dc.GeneratedTime;
+            receipt.TimeStampToken = dc.TimeStampToken;
+            receipt.CompanyCode = dc.CompanyCode;
+            receipt.ProcedureReference = dc.ProcedureReference;
+            receipt.DocumentReference = dc.DocumentReference;
+            receipt.DocumentDescription = dc.DocumentDescription;
+            receipt.BuyerCompany = dc.BuyerCompany;
+            receipt.BuyerCountry = dc.BuyerCountry;
+            receipt.CompanyThatExecute = dc.CompanyThatExecute;
+            receipt.UserThatExecute = dc.UserThatExecute;
+            receipt.CreatedDate = dc.CreatedDate;
+            receipt.HashData = dc.HashData;
+            receipt.IsSigned = dc.IsSigned;
+            receipt.Hidden = dc.Hidden;
+            receipt.NumberOfAttachements = dc.NumberOfAttachements;
+            receipt.Scope = dc.Scope;
+            receipt.ProviderName = dc.ProviderName;
+            receipt.SupplierPPI = dc.SupplierPPI;
+            receipt.ReceiptSide = dc.ReceiptSide;
+            receipt.DestinationCompanyCode = dc.DestinationCompanyCode;
+            receipt.MessageType = dc.MessageType;
             return receipt;
         }
 
