@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.ServiceModel;
 using AlneDex.Services.Communication.Contracts;
 using AlneDex.Services.Communication.Implementation;
@@ -152,6 +153,30 @@ namespace AlneDex.Tests
 
             Assert.That(Sql("SELECT CONCAT(State, ':', ContentClassName) FROM InboxItem WHERE GlobalIdentifier = '" + request.Envelope.GlobalIdentifier + "'"), Is.EqualTo("0:Reply"));
             Assert.That(Sql("SELECT COUNT(*) FROM CommunicationAddress WHERE AcknowledgeDate IS NOT NULL AND GlobalIdentifier = '" + recipient + "'"), Is.EqualTo(1));
+        }
+
+        [Test]
+        public void DeliveriesFromTheFirstOnAFreshlyStartedCommunityHostAreStored()
+        {
+            var requests = Enumerable.Range(0, 16).Select(i => Request("Reply", true)).ToList();
+            string identifiers = "'" + string.Join("','", requests.Select(request => request.Envelope.GlobalIdentifier)) + "'";
+
+            using (StandInWebHost site = StandInWebHost.Start("033_AlneDexServicesCommunityHost"))
+            {
+                var factory = new ChannelFactory<IReceiverService>(new BasicHttpBinding(), site.Url + "/Communication/ReceiverService.svc");
+                IReceiverService service = factory.CreateChannel();
+                requests.ForEach(request => service.DeliverMessage(request));
+                factory.Close();
+            }
+
+            try
+            {
+                Assert.That(Sql("SELECT COUNT(*) FROM InboxItem WHERE State = 0 AND GlobalIdentifier IN (" + identifiers + ")"), Is.EqualTo(requests.Count));
+            }
+            finally
+            {
+                Sql("DELETE FROM InboxItem WHERE GlobalIdentifier IN (" + identifiers + ")");
+            }
         }
 
         [Test]

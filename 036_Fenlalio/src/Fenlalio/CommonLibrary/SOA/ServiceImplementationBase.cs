@@ -16,8 +16,9 @@ namespace Fenlalio.CommonLibrary.SOA
         {
             try
             {
-                // No ambient transaction flows into an operation: Mono's opening of a service host
-                // leaves one on its thread, in which the operation's database calls would never commit.
+                // No ambient transaction flows into an operation, as under WCF (a host that leaves
+                // Mono's help page on its default, transaction-flowing binding leaves one on the
+                // thread that opened it; 033's Web.config gives it basicHttpBinding).
                 using (new TransactionScope(TransactionScopeOption.Suppress))
                 {
                     return implementation(request);
