@@ -39,5 +39,23 @@ namespace AlneDex.Tests
             Assert.AreEqual(0L, database.ExecuteScalar(database.GetSqlStringCommand("SELECT COUNT(*) FROM EventCatalog")));
             Assert.AreEqual("0,1", database.ExecuteScalar(database.GetSqlStringCommand("SELECT GROUP_CONCAT(ActivationState ORDER BY Id) FROM EventSubscription")));
         }
+
+        [Test]
+        public void Main_LoadsACatalogWithItsSubscriptions_StoredWithTheirOwner()
+        {
+            System.IO.Directory.CreateDirectory("/tmp/alnedex-045-tests");
+            File.WriteAllText("/tmp/alnedex-045-tests/ExcludeEvents.xml", "<Portals />");
+            File.WriteAllText("/tmp/alnedex-045-tests/Notice_en.html", "<p>Body</p>");
+            File.WriteAllText("/tmp/alnedex-045-tests/Events.xml", "<ImplicitEvents><Event id='E045S'><Name>N</Name><Description>D</Description><Category>C</Category>" +
+                "<Subscriptions><Subscription><Name>S045</Name><Subject>Subject</Subject><Body Path='Notice_en.html' /></Subscription></Subscriptions></Event></ImplicitEvents>");
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE FROM EventCatalog; DELETE FROM EventCatalogParameter; DELETE FROM EventSubscription; DELETE FROM EventOwner"));
+
+            ConsoleRun.Run("y\n", Tool, "/tmp/alnedex-045-tests/Events.xml", "EventCatalogs('E045S')");
+            Assert.AreEqual("S045:Subject:<p>Body</p>:SYSTEM", database.ExecuteScalar(database.GetSqlStringCommand(
+                "SELECT CONCAT(s.Name, ':', s.MessageSubject, ':', s.MessageBody, ':', o.`Key`) FROM EventSubscription s JOIN EventOwner o ON o.EventSubscriptionOwners = s.Id WHERE s.EventCatalog = 'E045S'")));
+
+            database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE FROM EventCatalog; DELETE FROM EventSubscription; DELETE FROM EventOwner"));
+        }
     }
 }

@@ -60,7 +60,9 @@ CREATE TABLE IF NOT EXISTS EventSubscription (
 CREATE TABLE IF NOT EXISTS EventOwner (
   Id BIGINT AUTO_INCREMENT PRIMARY KEY,
   EventSubscriptionOwners BIGINT NOT NULL,
-  `Key` VARCHAR(256)
+  `Key` VARCHAR(256),
+  PersistOrder INT,
+  VersionNumber INT NOT NULL DEFAULT 1
 );
 
 DELIMITER ;;
@@ -106,6 +108,29 @@ CREATE PROCEDURE EventSubscriptionGetEventsBySubscriptionWithoutAuditFields(cata
   WHERE s.EventCatalog = catalogList AND EXISTS (SELECT 1 FROM EventOwner o WHERE o.EventSubscriptionOwners = s.Id
     AND o.`Key` IN (SELECT l.Value FROM JSON_TABLE(ownerList, '$[*]' COLUMNS (Value VARCHAR(256) PATH '$.Value')) l))
   ORDER BY s.Id;;
+
+-- Stores an event subscription; returns its id.
+CREATE PROCEDURE EventSubscriptionInsert(Name VARCHAR(256), Code VARCHAR(256), Description TEXT, BeginDate DATETIME,
+  EndDate DATETIME, EventCatalog VARCHAR(256), JobType INT, MessageSubject TEXT, MessageBody LONGTEXT, ParametersEvaluationMode INT,
+  MailPriority INT, CloseTaskUID VARCHAR(256), RelatedToObjectKey VARCHAR(256), SenderEmailAddress VARCHAR(256),
+  CertificateThumbprint VARCHAR(256), EmailEventType INT, EmailContentId BIGINT, IsEventAdmin BOOLEAN, ActivationState INT,
+  UniqueIdentifier VARCHAR(256), PersistOrder INT)
+BEGIN
+  INSERT INTO EventSubscription (Name, Code, Description, BeginDate, EndDate, EventCatalog, JobType, MessageSubject, MessageBody,
+    ParametersEvaluationMode, MailPriority, CloseTaskUID, RelatedToObjectKey, SenderEmailAddress, CertificateThumbprint,
+    EmailEventType, EmailContentId, IsEventAdmin, ActivationState, UniqueIdentifier, PersistOrder)
+  VALUES (Name, Code, Description, BeginDate, EndDate, EventCatalog, JobType, MessageSubject, MessageBody,
+    ParametersEvaluationMode, MailPriority, CloseTaskUID, RelatedToObjectKey, SenderEmailAddress, CertificateThumbprint,
+    EmailEventType, EmailContentId, IsEventAdmin, ActivationState, UniqueIdentifier, PersistOrder);
+  SELECT LAST_INSERT_ID() AS Id;
+END;;
+
+-- Stores an owner (key) of an event subscription; returns its id.
+CREATE PROCEDURE EventOwnerInsert(`Key` VARCHAR(256), EventSubscriptionOwners BIGINT, PersistOrder INT)
+BEGIN
+  INSERT INTO EventOwner (`Key`, EventSubscriptionOwners, PersistOrder) VALUES (`Key`, EventSubscriptionOwners, PersistOrder);
+  SELECT LAST_INSERT_ID() AS Id;
+END;;
 
 -- Updates an event subscription.
 CREATE PROCEDURE EventSubscriptionUpdate(Id BIGINT, Name VARCHAR(256), Code VARCHAR(256), Description TEXT, BeginDate DATETIME,
