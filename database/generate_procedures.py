@@ -107,7 +107,7 @@ def read_sources(root):
 
 def bodies(text, method):
     """The bodies of the methods of that name, each to its matching brace."""
-    for m in re.finditer(r'void ' + method + r'\(', text):
+    for m in re.finditer(r'void ' + method + r'\s*\(', text):
         start = text.find('{', m.end())
         depth, i = 0, start
         while i < len(text):
@@ -413,6 +413,8 @@ def generate(root):
             why = w.read(name, e, params, result)
             if why:
                 w.left[short(name)] = why
+        elif re.search(r'(Insert|Update)$', name) and call is None and not e.insert:
+            w.left[short(name)] = "%s's repository writes no parameters" % e.name
         elif name.endswith('BulkCUD') and call is None:
             w.left[short(name)] = 'nothing calls it: the framework saves a list entity by entity (%sInsert/Update/Delete)' % e.name
         else:
