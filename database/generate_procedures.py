@@ -285,7 +285,7 @@ class Writer:
                 return 't.%s IN (SELECT r.Id FROM %s r WHERE r.%s = %s)' % (q(ref), q(target.name), q(target.column(field)), q(p))
         return None
 
-    def read(self, name, e, params, result):
+    def read(self, name, e, params, result, delete=False):
         base = re.sub(r'WithoutAuditFields$', '', name)
         rel = base[len(e.name) + 2:] if base.startswith(e.name + 'By') else base.split('By', 1)[1] if 'By' in base else None
         ids = [p for p, t in params if t in ('Object', 'Structured')]
@@ -299,8 +299,9 @@ class Writer:
                 if not c:
                     unknown.append(p)
                     continue
-                filters.append('(%s IS NULL OR t.%s IN (SELECT COALESCE(j.Id, j.Value) FROM JSON_TABLE(%s, \'$[*]\' COLUMNS '
-                               '(Id VARCHAR(256) PATH \'$.Id\', Value VARCHAR(256) PATH \'$.Value\')) j))' % (q(p), q(c), q(p)))
+                filters.append('(%s t.%s IN (SELECT COALESCE(j.Id, j.Value) FROM JSON_TABLE(%s, \'$[*]\' COLUMNS '
+                               '(Id VARCHAR(256) PATH \'$.Id\', Value VARCHAR(256) PATH \'$.Value\')) j))'
+                               % ('' if delete else q(p) + ' IS NULL OR', q(c), q(p)))
                 continue
             ref = self.reference(e, p)
             if ref:
@@ -350,7 +351,11 @@ class Writer:
                                % (q(words[0]), q(words[0]), ', '.join('t.' + q(c) for c in texts), q(words[0])))
         where = ' WHERE ' + ' AND '.join(filters) if filters else ''
         columns = self.select_list(e, result)
-        if paged:
+        if delete:
+            if not filters or unknown:
+                return 'its parameters name no column of %s to delete by' % e.name
+            body = '  DELETE t FROM %s t%s' % (q(e.name), where)
+        elif paged:
             body = ('  SELECT p.*, COUNT(*) OVER () AS TotalRows, (SELECT COUNT(*) FROM %s t%s) > `EndIdx` AS HasMoreEntities FROM (\n'
                     '    SELECT %s, ROW_NUMBER() OVER (ORDER BY t.Id) AS RowNumber FROM %s t%s) p\n'
                     '  WHERE p.RowNumber BETWEEN `StartIdx` AND `EndIdx` ORDER BY p.RowNumber'
@@ -411,6 +416,10 @@ def generate(root):
             continue
         if call in ('GetCustomList', 'GetCustom') or (call is None and re.search(r'(Get|By|Search|Load)', name)):
             why = w.read(name, e, params, result)
+            if why:
+                w.left[short(name)] = why
+        elif call == 'ExecuteNonQuery' and 'Delete' in name:
+            why = w.read(name, e, params, None, delete=True)
             if why:
                 w.left[short(name)] = why
         elif re.search(r'(Insert|Update)$', name) and call is None and not e.insert:
