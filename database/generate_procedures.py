@@ -324,6 +324,7 @@ class Writer:
                         continue
             if not c and p.endswith('Id'):
                 refs = [x for x, t in e.columns.items() if t == 'BIGINT' and p[:-2] in x]
+                refs = refs or [x for x, t in e.columns.items() if t == 'BIGINT' and p[:-2].endswith(x)]
                 c = refs[0] if len(refs) == 1 else None
             if not c and paged and bound:
                 c = e.column(bound.group(1))
