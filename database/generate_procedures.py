@@ -89,10 +89,11 @@ class Entity:
                 return lower[candidate.lower()]
         if name.lower() in ('id', self.name.lower() + 'id'):
             return 'Id'
-        return None
+        synonym = {'lastchangedate': 'VersionDate', 'state': 'ActivationState'}.get(name.lower())
+        return synonym if synonym and synonym.lower() in lower else None
 
     def all_columns(self):
-        return ['Id'] + [c for c in self.columns if c != 'Id']
+        return ['Id'] + [c for c in self.columns if c != 'Id'] + [c for c in AUDIT if c not in self.columns]
 
 
 def read_sources(root):
@@ -138,18 +139,19 @@ def load(root):
     # The entities and result sets: what their FillInternal reads.
     for path, text in files.items():
         cls, base = class_of(text)
-        if not cls or 'FillInternal' not in text:
+        if not cls or not re.search(r'void Fill(Internal)?\s*\(', text):
             continue
         name = plain(cls)
         reads = []
-        for body in bodies(text, 'FillInternal'):
+        result = 'QueryResultSet' in name or 'BaseEntity4Search' in (base or '')
+        for body in list(bodies(text, 'FillInternal')) + (list(bodies(text, 'Fill')) if result else []):
             types = {c: READ_TYPES.get(t, 'TEXT') for t, c in READ.findall(body)}
             reads += [(c, types.get(c, 'TEXT')) for c in ORDINAL.findall(body)]
             reads += [(names[k], 'TEXT') for k in re.findall(r'GetOrdinal\((\w+)\.(\w+)\)', body) if k in names]
             reads += [(c, t) for c, t in types.items()]
         if not reads:
             continue
-        if 'QueryResultSet' in name or 'BaseEntity4Search' in (base or ''):
+        if result:
             results.setdefault(name, [])
             results[name] += [c for c, _ in reads if c not in results[name]]
             continue
@@ -309,6 +311,9 @@ class Writer:
                 continue
             bound = re.match(r'(\w+?)(Lower|Upper|From|To|Min|Max)$', p)
             c = e.column(p)
+            tail = re.search(r'By(\w+)$', base)
+            if tail and e.column(tail.group(1)) and len([x for x in params if x[0] not in PAGING]) == 1:
+                c = e.column(tail.group(1))
             if rel and not c:
                 c = e.column(rel) if len([x for x in params if x[0] not in PAGING]) == 1 else None
                 if not c and rel in self.links:
@@ -357,10 +362,10 @@ class Writer:
                 return 'its parameters name no column of %s to delete by' % e.name
             body = '  DELETE t FROM %s t%s' % (q(e.name), where)
         elif paged:
-            body = ('  SELECT p.*, COUNT(*) OVER () AS TotalRows, (SELECT COUNT(*) FROM %s t%s) > `EndIdx` AS HasMoreEntities FROM (\n'
-                    '    SELECT %s, ROW_NUMBER() OVER (ORDER BY t.Id) AS RowNumber FROM %s t%s) p\n'
+            body = ('  SELECT p.*, p.TotalRows > `EndIdx` AS HasMoreEntities FROM (\n'
+                    '    SELECT %s, ROW_NUMBER() OVER (ORDER BY t.Id) AS RowNumber, COUNT(*) OVER () AS TotalRows FROM %s t%s) p\n'
                     '  WHERE p.RowNumber BETWEEN `StartIdx` AND `EndIdx` ORDER BY p.RowNumber'
-                    % (q(e.name), where, columns, q(e.name), where))
+                    % (columns, q(e.name), where))
         else:
             body = '  SELECT %s FROM %s t%s ORDER BY t.PersistOrder, t.Id' % (columns, q(e.name), where)
         self.proc(name, params, body)
