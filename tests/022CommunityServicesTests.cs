@@ -16,6 +16,12 @@ using Microsoft.Practices.EnterpriseLibrary.Data;
 using NUnit.Framework;
 using AlneDex.Services.Community.Contracts.Categories;
 using Fenlalio.ReferenceData.Services.Contracts.Core;
+using AlneDex.Services.Community.Contracts.Administration;
+using AlneDex.Services.Community.Contracts.Administrativedocuments;
+using AlneDex.Services.Community.Contracts.Advertising;
+using AlneDex.Services.Community.Contracts.App;
+using AlneDex.Services.Community.Contracts.Applications;
+using AlneDex.Services.Community.Contracts.Certificatekb;
 
 namespace AlneDex.Tests
 {
@@ -278,6 +284,152 @@ namespace AlneDex.Tests
 
                 Assert.AreEqual("Banco 059", database.ExecuteScalar(database.GetSqlStringCommand("SELECT BankName FROM ContractSupplierBankInformation WHERE Id = " + id)));
                 database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE FROM ContractSupplierBankInformation WHERE CompanyCode = 'C059'"));
+            }
+        }
+
+        [Test]
+        public void CategoriesService_CUDCategoriesGroup_StoresTheGroup_AndCategoriesGroupGetByIdAnswersIt()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "SYSTEM", UserCode = "SYSTEM" };
+            var request = new CUDCategoriesGroupRequestMessage(info) { EntitiesToCreate = new CustomListDataContract<CategoriesGroupCreateDataContract>() };
+            request.EntitiesToCreate.Add(new CategoriesGroupCreateDataContract { Name = "Grupo 059", Active = true, ActivationState = BaseStateDataContract.Active });
+
+            using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost"))
+            using (var client = new CategoriesServiceClient(new EndpointAddress(host.Url + "/Categories/CategoriesService.svc"), new BasicHttpBinding()))
+            {
+                long id = client.CUDCategoriesGroup(request).CreatedEntities.Single().Id;
+                CategoriesGroupDataContract group = client.CategoriesGroupGetById(new CategoriesGroupGetByIdRequestMessage(info) { Id = id }).QueryResult;
+                database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE FROM CategoriesGroup WHERE Id = " + id));
+
+                Assert.AreEqual("Grupo 059", group.Name);
+                Assert.IsTrue(group.Active);
+            }
+        }
+
+        [Test]
+        public void AdministrationService_CUDMarketplaceConfiguration_StoresTheConfiguration_AndMarketplaceConfigurationGetByIdAnswersIt()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "SYSTEM", UserCode = "SYSTEM" };
+            var request = new CUDMarketplaceConfigurationRequestMessage(info) { EntitiesToCreate = new CustomListDataContract<MarketplaceConfigurationCreateDataContract>() };
+            request.EntitiesToCreate.Add(new MarketplaceConfigurationCreateDataContract { Code = "MPC059", Name = "Marketplace 059", BaseURL = "https://mp059.example/", PortalMarketplacesId = 9059 });
+
+            using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost"))
+            using (var client = new AdministrationServiceClient(new EndpointAddress(host.Url + "/Administration/AdministrationService.svc"), new BasicHttpBinding()))
+            {
+                long id = client.CUDMarketplaceConfiguration(request).CreatedEntities.Single().Id;
+                MarketplaceConfigurationDataContract configuration = client.MarketplaceConfigurationGetById(new MarketplaceConfigurationGetByIdRequestMessage(info) { Id = id }).QueryResult;
+                database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE FROM MarketplaceConfiguration WHERE Id = " + id));
+
+                Assert.AreEqual("MPC059", configuration.Code);
+                Assert.AreEqual("https://mp059.example/", configuration.BaseURL);
+                Assert.AreEqual(9059, configuration.PortalMarketplacesId);
+            }
+        }
+
+        [Test]
+        public void AdministrativedocumentsService_CUDAdministrativeDossierTemplate_StoresTheTemplate_AndAdministrativeDossierTemplateByCodeAnswersIt()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "SYSTEM", UserCode = "SYSTEM" };
+            var request = new CUDAdministrativeDossierTemplateRequestMessage(info) { EntitiesToCreate = new CustomListDataContract<AdministrativeDossierTemplateCreateDataContract>() };
+            request.EntitiesToCreate.Add(new AdministrativeDossierTemplateCreateDataContract { Code = "DOS059", Name = "Dossier 059", Description = "Dossier", CountryCode = "PT", ActivationState = BaseStateDataContract.Active });
+
+            using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost"))
+            using (var client = new AdministrativedocumentsServiceClient(new EndpointAddress(host.Url + "/Administrativedocuments/AdministrativedocumentsService.svc"), new BasicHttpBinding()))
+            {
+                long id = client.CUDAdministrativeDossierTemplate(request).CreatedEntities.Single().Id;
+                var query = new AdministrativeDossierTemplateByCodeQueryParametersDataContract { Code = "DOS059" };
+                var dossier = client.AdministrativeDossierTemplateByCode(new AdministrativeDossierTemplateByCodeRequestMessage(info) { QueryParameters = query }).QueryResult.Single();
+                database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE FROM AdministrativeDossierTemplate WHERE Id = " + id));
+
+                Assert.AreEqual(id, dossier.Id);
+                Assert.AreEqual("Dossier 059", dossier.Name);
+            }
+        }
+
+        [Test]
+        public void AdvertisingService_CUDAdType_StoresTheType_AndAdTypeSearchAnswersIt()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "SYSTEM", UserCode = "SYSTEM" };
+            var request = new CUDAdTypeRequestMessage(info) { EntitiesToCreate = new CustomListDataContract<AdTypeCreateDataContract>() };
+            request.EntitiesToCreate.Add(new AdTypeCreateDataContract { Name = "Tipo 059", Format = AdTypeFormatTypeDataContract.Text, DisplayTextOnly = true, ActivationState = BaseStateDataContract.Active });
+
+            using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost"))
+            using (var client = new AdvertisingServiceClient(new EndpointAddress(host.Url + "/Advertising/AdvertisingService.svc"), new BasicHttpBinding()))
+            {
+                long id = client.CUDAdType(request).CreatedEntities.Single().Id;
+                var query = new AdTypeSearchQueryParametersDataContract { Name = "Tipo 059" };
+                AdTypeSearchQueryResultSetDataContract type = client.AdTypeSearch(new AdTypeSearchRequestMessage(info) { QueryParameters = query }).QueryResult.Single();
+                database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE FROM AdType WHERE Id = " + id));
+
+                Assert.AreEqual(id, type.Id);
+                Assert.AreEqual(AdTypeFormatTypeDataContract.Text, type.Format);
+                Assert.AreEqual(true, type.DisplayTextOnly);
+            }
+        }
+
+        [Test]
+        public void AppService_CUDAnnualPurchasingPlanNAContractNotice_StoresTheNotice_AndAnnualPurchasingPlanNAContractNoticeGetByIdAnswersIt()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "SYSTEM", UserCode = "SYSTEM" };
+            var request = new CUDAnnualPurchasingPlanNAContractNoticeRequestMessage(info) { EntitiesToCreate = new CustomListDataContract<AnnualPurchasingPlanNAContractNoticeCreateDataContract>() };
+            request.EntitiesToCreate.Add(new AnnualPurchasingPlanNAContractNoticeCreateDataContract { AcquisitionUniqueIdentifier = "ACQ.059", PPI = "PPI059", APPId = 9059 });
+
+            using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost"))
+            using (var client = new AppServiceClient(new EndpointAddress(host.Url + "/App/AppService.svc"), new BasicHttpBinding()))
+            {
+                long id = client.CUDAnnualPurchasingPlanNAContractNotice(request).CreatedEntities.Single().Id;
+                var notice = client.AnnualPurchasingPlanNAContractNoticeGetById(new AnnualPurchasingPlanNAContractNoticeGetByIdRequestMessage(info) { Id = id }).QueryResult;
+                database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE FROM AnnualPurchasingPlanNAContractNotice WHERE Id = " + id));
+
+                Assert.AreEqual("ACQ.059", notice.AcquisitionUniqueIdentifier);
+                Assert.AreEqual("PPI059", notice.PPI);
+                Assert.AreEqual(9059, notice.APPId);
+            }
+        }
+
+        [Test]
+        public void CertificatekbService_CUDRecognizedCertificate_StoresTheCertificate_AndRecognizedCertificateSearchQueryAnswersIt()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "SYSTEM", UserCode = "SYSTEM" };
+            var request = new CUDRecognizedCertificateRequestMessage(info) { EntitiesToCreate = new CustomListDataContract<RecognizedCertificateCreateDataContract>() };
+            request.EntitiesToCreate.Add(new RecognizedCertificateCreateDataContract { Reference = "CERT059", Name = "Certificado 059", CertificateType = CertificateTypeDataContract.CA, RegisterUser = true, ActivationState = BaseStateDataContract.Active });
+
+            using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost"))
+            using (var client = new CertificatekbServiceClient(new EndpointAddress(host.Url + "/Certificatekb/CertificatekbService.svc"), new BasicHttpBinding()))
+            {
+                long id = client.CUDRecognizedCertificate(request).CreatedEntities.Single().Id;
+                var query = new RecognizedCertificateSearchQueryQueryParametersDataContract { Reference = "CERT059" };
+                var certificate = client.RecognizedCertificateSearchQuery(new RecognizedCertificateSearchQueryRequestMessage(info) { QueryParameters = query }).QueryResult.Single();
+                database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE FROM RecognizedCertificate WHERE Id = " + id));
+
+                Assert.AreEqual(id, certificate.Id);
+                Assert.AreEqual("Certificado 059", certificate.Name);
+                Assert.AreEqual(CertificateTypeDataContract.CA, certificate.CertificateType);
+                Assert.AreEqual(true, certificate.RegisterUser);
+            }
+        }
+
+        [Test]
+        public void ApplicationsService_GetApplicationAddressByApplicationName_AnswersTheStoredBaseAddress()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            database.ExecuteNonQuery(database.GetSqlStringCommand(
+                "REPLACE INTO ApplicationBaseAddress (Id, ApplicationName, BaseAddress) VALUES (9059, 'App059', 'https://app059.example/')"));
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "SYSTEM", UserCode = "SYSTEM" };
+
+            using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost"))
+            using (var client = new ApplicationsServiceClient(new EndpointAddress(host.Url + "/Applications/ApplicationsService.svc"), new BasicHttpBinding()))
+            {
+                var address = client.GetApplicationAddressByApplicationName(new GetApplicationAddressByApplicationNameRequestMessage(info) { ApplicationName = "App059" }).QueryResult.Single();
+                database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE FROM ApplicationBaseAddress WHERE Id = 9059"));
+
+                Assert.AreEqual("https://app059.example/", address.BaseAddress);
             }
         }
     }
