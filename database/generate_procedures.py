@@ -196,7 +196,7 @@ def load(root):
                     else PARAM.findall(before)
                 call = re.search(r'(GetCustomList|GetCustom|SaveAggregationList|ExecuteUpdateCustom|ExecuteNonQuery|'
                                  r'GetStoredProcCommand)(?:<([\w.]+)>)?\([^;]*$', part[max(0, m.start() - 300):m.start()])
-                other = re.search(r'(\w+?)(?:Generated)?\.Repository\.\w+(?:<[\w.]+>)?\([^;]*$', part[max(0, m.start() - 300):m.start()])
+                other = re.search(r'(\w+?)(?:Generated)?\.Repository\)?\.\w+(?:<[\w.]+>)?\([^;]*$', part[max(0, m.start() - 300):m.start()])
                 calls.append((name, other.group(1) if other and other.group(1) in entities else owner, params,
                               call.group(1) if call else None,
                               call.group(2).split('.')[-1] if call and call.group(2) else None))
