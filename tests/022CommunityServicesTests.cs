@@ -16,6 +16,7 @@ using Microsoft.Practices.EnterpriseLibrary.Data;
 using NUnit.Framework;
 using AlneDex.Services.Community.Contracts.Categories;
 using Fenlalio.ReferenceData.Services.Contracts.Core;
+using AlneDex.Services.Community.Contracts.Help;
 
 namespace AlneDex.Tests
 {
@@ -278,6 +279,26 @@ namespace AlneDex.Tests
 
                 Assert.AreEqual("Banco 059", database.ExecuteScalar(database.GetSqlStringCommand("SELECT BankName FROM ContractSupplierBankInformation WHERE Id = " + id)));
                 database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE FROM ContractSupplierBankInformation WHERE CompanyCode = 'C059'"));
+            }
+        }
+
+        [Test]
+        public void HelpService_CUDHelpManager_StoresThePage_AndHelpManagerGetWikiUrlAnswersItsUrls()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE FROM HelpManager WHERE PageId = 'PAGE-059'"));
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "SYSTEM", UserCode = "SYSTEM" };
+            var request = new CUDHelpManagerRequestMessage(info) { EntitiesToCreate = new CustomListDataContract<HelpManagerCreateDataContract>() };
+            request.EntitiesToCreate.Add(new HelpManagerCreateDataContract { PageId = "PAGE-059", PageTitle = "Ajuda 059", CustomerWikiUrl = "http://wiki/c059", SupplierWikiUrl = "http://wiki/s059", PublicWikiUrl = "http://wiki/p059" });
+
+            using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost"))
+            using (var client = new HelpServiceClient(new EndpointAddress(host.Url + "/Help/HelpService.svc"), new BasicHttpBinding()))
+            {
+                client.CUDHelpManager(request);
+                HelpManagerGetWikiUrlQueryResultSetDataContract page = client.HelpManagerGetWikiUrl(new HelpManagerGetWikiUrlRequestMessage(info) { PageId = "PAGE-059" }).QueryResult.Single();
+                database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE FROM HelpManager WHERE PageId = 'PAGE-059'"));
+
+                Assert.AreEqual("http://wiki/c059 http://wiki/s059 http://wiki/p059", page.CustomerWikiUrl + " " + page.SupplierWikiUrl + " " + page.PublicWikiUrl);
             }
         }
     }
