@@ -17,6 +17,7 @@ using NUnit.Framework;
 using AlneDex.Services.Community.Contracts.Categories;
 using Fenlalio.ReferenceData.Services.Contracts.Core;
 using AlneDex.Services.Community.Contracts.Help;
+using AlneDex.Services.Community.Contracts.Interests;
 
 namespace AlneDex.Tests
 {
@@ -299,6 +300,28 @@ namespace AlneDex.Tests
                 database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE FROM HelpManager WHERE PageId = 'PAGE-059'"));
 
                 Assert.AreEqual("http://wiki/c059 http://wiki/s059 http://wiki/p059", page.CustomerWikiUrl + " " + page.SupplierWikiUrl + " " + page.PublicWikiUrl);
+            }
+        }
+
+        [Test]
+        public void InterestsService_CUDInterest_StoresTheInterest_AndInterestGetByIdAnswersIt()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE FROM Interest WHERE Reference = 'INT-059'"));
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "SYSTEM", UserCode = "SYSTEM" };
+            var request = new CUDInterestRequestMessage(info) { EntitiesToCreate = new CustomListDataContract<InterestCreateDataContract>() };
+            request.EntitiesToCreate.Add(new InterestCreateDataContract { Scope = InterestScopeDataContract.Global, OwnerId = 9059, Reference = "INT-059", Title = "Limpeza 059", Description = "Servicos de limpeza", MaxPriceValue = 590m, ActivationState = BaseStateDataContract.Active });
+
+            using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost"))
+            using (var client = new InterestsServiceClient(new EndpointAddress(host.Url + "/Interests/InterestsService.svc"), new BasicHttpBinding()))
+            {
+                long id = client.CUDInterest(request).CreatedEntities.Single().Id;
+                InterestDataContract interest = client.InterestGetById(new InterestGetByIdRequestMessage(info) { Id = id }).QueryResult;
+                database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE FROM Interest WHERE Reference = 'INT-059'"));
+
+                Assert.AreEqual("Limpeza 059", interest.Title);
+                Assert.AreEqual(590m, interest.MaxPriceValue);
+                Assert.AreEqual(9059, interest.OwnerId);
             }
         }
     }
