@@ -18,6 +18,7 @@ using AlneDex.Services.Community.Contracts.Categories;
 using Fenlalio.ReferenceData.Services.Contracts.Core;
 using AlneDex.Services.Community.Contracts.Help;
 using AlneDex.Services.Community.Contracts.Interests;
+using AlneDex.Services.Community.Contracts.MarketplaceSupport;
 
 namespace AlneDex.Tests
 {
@@ -322,6 +323,25 @@ namespace AlneDex.Tests
                 Assert.AreEqual("Limpeza 059", interest.Title);
                 Assert.AreEqual(590m, interest.MaxPriceValue);
                 Assert.AreEqual(9059, interest.OwnerId);
+            }
+        }
+
+        [Test]
+        public void MarketplaceSupportService_GetAccountCompanyDirectoryData_AnswersTheStoredCompany()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            database.ExecuteNonQuery(database.GetSqlStringCommand(
+                "REPLACE INTO Company (Id, Code, Name, MembershipOption) VALUES (9592, 'C059M', 'Diretorio Lda', 2)"));
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "SYSTEM", UserCode = "SYSTEM" };
+
+            using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost"))
+            using (var client = new MarketplaceSupportServiceClient(new EndpointAddress(host.Url + "/MarketplaceSupport/MarketplaceSupportService.svc"), new BasicHttpBinding()))
+            {
+                var company = client.GetAccountCompanyDirectoryData(new GetAccountCompanyDirectoryDataRequestMessage(info) { CompanyCode = "C059M" }).CompanyData;
+                database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE FROM Company WHERE Id = 9592"));
+
+                Assert.AreEqual(9592, company.Id);
+                Assert.AreEqual("Diretorio Lda", company.Name);
             }
         }
     }
