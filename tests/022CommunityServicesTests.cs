@@ -19,6 +19,7 @@ using Fenlalio.ReferenceData.Services.Contracts.Core;
 using AlneDex.Services.Community.Contracts.Help;
 using AlneDex.Services.Community.Contracts.Interests;
 using AlneDex.Services.Community.Contracts.MarketplaceSupport;
+using AlneDex.Services.Community.Contracts.Operations;
 
 namespace AlneDex.Tests
 {
@@ -342,6 +343,28 @@ namespace AlneDex.Tests
 
                 Assert.AreEqual(9592, company.Id);
                 Assert.AreEqual("Diretorio Lda", company.Name);
+            }
+        }
+
+        [Test]
+        public void OperationsService_CUDOperationType_StoresTheType_AndOperationTypeGetByCodeAnswersItsName()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE r FROM OperationType_Resources r JOIN OperationType t ON t.Id = r.InstanceId WHERE t.Code = 'OT059'; DELETE FROM OperationType WHERE Code = 'OT059'"));
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "SYSTEM", UserCode = "SYSTEM" };
+            var request = new CUDOperationTypeRequestMessage(info) { EntitiesToCreate = new CustomListDataContract<OperationTypeCreateDataContract>() };
+            request.EntitiesToCreate.Add(new OperationTypeCreateDataContract { Code = "OT059", DefaultLanguage = "en", ActivationState = BaseStateDataContract.Active,
+                Name = new MultiLanguageDataContractValueCollection<string> { { "en", "Works 059" } }, Description = new MultiLanguageDataContractValueCollection<string> { { "en", "Public works" } } });
+
+            using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost"))
+            using (var client = new OperationsServiceClient(new EndpointAddress(host.Url + "/Operations/OperationsService.svc"), new BasicHttpBinding()))
+            {
+                client.CUDOperationType(request);
+                OperationTypeDataContract type = client.OperationTypeGetByCode(new OperationTypeGetByCodeRequestMessage(info) { OperationTypeCode = "OT059" }).QueryResult;
+                database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE r FROM OperationType_Resources r JOIN OperationType t ON t.Id = r.InstanceId WHERE t.Code = 'OT059'; DELETE FROM OperationType WHERE Code = 'OT059'"));
+
+                Assert.AreEqual("OT059", type.Code);
+                Assert.AreEqual("Works 059", type.Name.Value);
             }
         }
     }
