@@ -20,6 +20,7 @@ using AlneDex.Services.Community.Contracts.Help;
 using AlneDex.Services.Community.Contracts.Interests;
 using AlneDex.Services.Community.Contracts.MarketplaceSupport;
 using AlneDex.Services.Community.Contracts.Operations;
+using AlneDex.Services.Community.Contracts.Quanotec;
 
 namespace AlneDex.Tests
 {
@@ -365,6 +366,25 @@ namespace AlneDex.Tests
 
                 Assert.AreEqual("OT059", type.Code);
                 Assert.AreEqual("Works 059", type.Name.Value);
+            }
+        }
+
+        [Test]
+        public void QuanotecService_MarketplaceConfigGetAll_AnswersTheStoredMarketplace()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            database.ExecuteNonQuery(database.GetSqlStringCommand(
+                "REPLACE INTO MarketplaceConfig (Code, Name, BaseServiceURL) VALUES ('MKT059', 'Mercado 059', 'http://127.0.0.1/mkt059')"));
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "SYSTEM", UserCode = "SYSTEM" };
+
+            using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost"))
+            using (var client = new QuanotecServiceClient(new EndpointAddress(host.Url + "/Quanotec/QuanotecService.svc"), new BasicHttpBinding()))
+            {
+                var configs = client.MarketplaceConfigGetAll(new MarketplaceConfigGetAllRequestMessage(info)).QueryResult;
+                database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE FROM MarketplaceConfig WHERE Code = 'MKT059'"));
+
+                var config = configs.Single(c => c.Code == "MKT059");
+                Assert.AreEqual("Mercado 059 http://127.0.0.1/mkt059", config.Name + " " + config.BaseServiceURL);
             }
         }
     }
