@@ -21,6 +21,7 @@ using AlneDex.Services.Community.Contracts.Interests;
 using AlneDex.Services.Community.Contracts.MarketplaceSupport;
 using AlneDex.Services.Community.Contracts.Operations;
 using AlneDex.Services.Community.Contracts.Quanotec;
+using AlneDex.Services.Community.Contracts.Rides;
 
 namespace AlneDex.Tests
 {
@@ -385,6 +386,29 @@ namespace AlneDex.Tests
 
                 var config = configs.Single(c => c.Code == "MKT059");
                 Assert.AreEqual("Mercado 059 http://127.0.0.1/mkt059", config.Name + " " + config.BaseServiceURL);
+            }
+        }
+
+        [Test]
+        public void RidesService_SaveRide_StoresTheRideOnItsPublicOperation_AndRideGetByUniqueIdentifierAnswersIt()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE FROM Ride WHERE PublicOperationCode = 'PO059'; DELETE FROM PublicOperation WHERE Code = 'PO059'; " +
+                "REPLACE INTO Company (Id, Code, Name, MembershipOption) VALUES (9591, 'C059R', 'Boleias Lda', 2); " +
+                "INSERT INTO PublicOperation (Code, Name, OwnerCompanyCode, OwnerCompany) VALUES ('PO059', 'Obra 059', 'C059R', 9591)"));
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "C059R", UserCode = "SYSTEM" };
+            var ride = new RideDataContract { Name = "Boleia 059", Description = "Ride 059", SupplierOwnerCode = "C059R", PublishDate = new DateTime(2031, 5, 9), BaseState = RideStateDataContract.Active };
+
+            using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost"))
+            using (var client = new RidesServiceClient(new EndpointAddress(host.Url + "/Rides/RidesService.svc"), new BasicHttpBinding()))
+            {
+                string uniqueIdentifier = client.SaveRide(new SaveRideRequestMessage(info) { Ride = ride, PublicOperationCode = "PO059" }).UniqueIdentifier;
+                RideDataContract saved = client.RideGetByUniqueIdentifier(new RideGetByUniqueIdentifierRequestMessage(info) { UniqueIdentifier = uniqueIdentifier }).QueryResult;
+                database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE FROM Ride WHERE PublicOperationCode = 'PO059'; DELETE FROM PublicOperation WHERE Code = 'PO059'; DELETE FROM Company WHERE Id = 9591"));
+
+                Assert.AreEqual("Boleia 059", saved.Name);
+                Assert.AreEqual("PO059", saved.PublicOperationCode);
+                Assert.AreEqual(new DateTime(2031, 5, 9), saved.PublishDate);
             }
         }
     }
