@@ -16,6 +16,12 @@ using Microsoft.Practices.EnterpriseLibrary.Data;
 using NUnit.Framework;
 using AlneDex.Services.Community.Contracts.Categories;
 using Fenlalio.ReferenceData.Services.Contracts.Core;
+using AlneDex.Services.Community.Contracts.Help;
+using AlneDex.Services.Community.Contracts.Interests;
+using AlneDex.Services.Community.Contracts.MarketplaceSupport;
+using AlneDex.Services.Community.Contracts.Operations;
+using AlneDex.Services.Community.Contracts.Quanotec;
+using AlneDex.Services.Community.Contracts.Rides;
 using AlneDex.Services.Community.Contracts.Administration;
 using AlneDex.Services.Community.Contracts.Administrativedocuments;
 using AlneDex.Services.Community.Contracts.Advertising;
@@ -287,6 +293,130 @@ namespace AlneDex.Tests
             }
         }
 
+        [Test]
+        public void HelpService_CUDHelpManager_StoresThePage_AndHelpManagerGetWikiUrlAnswersItsUrls()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE FROM HelpManager WHERE PageId = 'PAGE-059'"));
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "SYSTEM", UserCode = "SYSTEM" };
+            var request = new CUDHelpManagerRequestMessage(info) { EntitiesToCreate = new CustomListDataContract<HelpManagerCreateDataContract>() };
+            request.EntitiesToCreate.Add(new HelpManagerCreateDataContract { PageId = "PAGE-059", PageTitle = "Ajuda 059", CustomerWikiUrl = "http://wiki/c059", SupplierWikiUrl = "http://wiki/s059", PublicWikiUrl = "http://wiki/p059" });
+
+            using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost"))
+            using (var client = new HelpServiceClient(new EndpointAddress(host.Url + "/Help/HelpService.svc"), new BasicHttpBinding()))
+            {
+                client.CUDHelpManager(request);
+                HelpManagerGetWikiUrlQueryResultSetDataContract page = client.HelpManagerGetWikiUrl(new HelpManagerGetWikiUrlRequestMessage(info) { PageId = "PAGE-059" }).QueryResult.Single();
+                database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE FROM HelpManager WHERE PageId = 'PAGE-059'"));
+
+                Assert.AreEqual("http://wiki/c059 http://wiki/s059 http://wiki/p059", page.CustomerWikiUrl + " " + page.SupplierWikiUrl + " " + page.PublicWikiUrl);
+            }
+        }
+
+        [Test]
+        public void InterestsService_CUDInterest_StoresTheInterest_AndInterestGetByIdAnswersIt()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE FROM Interest WHERE Reference = 'INT-059'"));
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "SYSTEM", UserCode = "SYSTEM" };
+            var request = new CUDInterestRequestMessage(info) { EntitiesToCreate = new CustomListDataContract<InterestCreateDataContract>() };
+            request.EntitiesToCreate.Add(new InterestCreateDataContract { Scope = InterestScopeDataContract.Global, OwnerId = 9059, Reference = "INT-059", Title = "Limpeza 059", Description = "Servicos de limpeza", MaxPriceValue = 590m, ActivationState = BaseStateDataContract.Active });
+
+            using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost"))
+            using (var client = new InterestsServiceClient(new EndpointAddress(host.Url + "/Interests/InterestsService.svc"), new BasicHttpBinding()))
+            {
+                long id = client.CUDInterest(request).CreatedEntities.Single().Id;
+                InterestDataContract interest = client.InterestGetById(new InterestGetByIdRequestMessage(info) { Id = id }).QueryResult;
+                database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE FROM Interest WHERE Reference = 'INT-059'"));
+
+                Assert.AreEqual("Limpeza 059", interest.Title);
+                Assert.AreEqual(590m, interest.MaxPriceValue);
+                Assert.AreEqual(9059, interest.OwnerId);
+            }
+        }
+
+        [Test]
+        public void MarketplaceSupportService_GetAccountCompanyDirectoryData_AnswersTheStoredCompany()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            database.ExecuteNonQuery(database.GetSqlStringCommand(
+                "REPLACE INTO Company (Id, Code, Name, MembershipOption) VALUES (9592, 'C059M', 'Diretorio Lda', 2)"));
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "SYSTEM", UserCode = "SYSTEM" };
+
+            using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost"))
+            using (var client = new MarketplaceSupportServiceClient(new EndpointAddress(host.Url + "/MarketplaceSupport/MarketplaceSupportService.svc"), new BasicHttpBinding()))
+            {
+                var company = client.GetAccountCompanyDirectoryData(new GetAccountCompanyDirectoryDataRequestMessage(info) { CompanyCode = "C059M" }).CompanyData;
+                database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE FROM Company WHERE Id = 9592"));
+
+                Assert.AreEqual(9592, company.Id);
+                Assert.AreEqual("Diretorio Lda", company.Name);
+            }
+        }
+
+        [Test]
+        public void OperationsService_CUDOperationType_StoresTheType_AndOperationTypeGetByCodeAnswersItsName()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE r FROM OperationType_Resources r JOIN OperationType t ON t.Id = r.InstanceId WHERE t.Code = 'OT059'; DELETE FROM OperationType WHERE Code = 'OT059'"));
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "SYSTEM", UserCode = "SYSTEM" };
+            var request = new CUDOperationTypeRequestMessage(info) { EntitiesToCreate = new CustomListDataContract<OperationTypeCreateDataContract>() };
+            request.EntitiesToCreate.Add(new OperationTypeCreateDataContract { Code = "OT059", DefaultLanguage = "en", ActivationState = BaseStateDataContract.Active,
+                Name = new MultiLanguageDataContractValueCollection<string> { { "en", "Works 059" } }, Description = new MultiLanguageDataContractValueCollection<string> { { "en", "Public works" } } });
+
+            using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost"))
+            using (var client = new OperationsServiceClient(new EndpointAddress(host.Url + "/Operations/OperationsService.svc"), new BasicHttpBinding()))
+            {
+                client.CUDOperationType(request);
+                OperationTypeDataContract type = client.OperationTypeGetByCode(new OperationTypeGetByCodeRequestMessage(info) { OperationTypeCode = "OT059" }).QueryResult;
+                database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE r FROM OperationType_Resources r JOIN OperationType t ON t.Id = r.InstanceId WHERE t.Code = 'OT059'; DELETE FROM OperationType WHERE Code = 'OT059'"));
+
+                Assert.AreEqual("OT059", type.Code);
+                Assert.AreEqual("Works 059", type.Name.Value);
+            }
+        }
+
+        [Test]
+        public void QuanotecService_MarketplaceConfigGetAll_AnswersTheStoredMarketplace()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            database.ExecuteNonQuery(database.GetSqlStringCommand(
+                "REPLACE INTO MarketplaceConfig (Code, Name, BaseServiceURL) VALUES ('MKT059', 'Mercado 059', 'http://127.0.0.1/mkt059')"));
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "SYSTEM", UserCode = "SYSTEM" };
+
+            using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost"))
+            using (var client = new QuanotecServiceClient(new EndpointAddress(host.Url + "/Quanotec/QuanotecService.svc"), new BasicHttpBinding()))
+            {
+                var configs = client.MarketplaceConfigGetAll(new MarketplaceConfigGetAllRequestMessage(info)).QueryResult;
+                database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE FROM MarketplaceConfig WHERE Code = 'MKT059'"));
+
+                var config = configs.Single(c => c.Code == "MKT059");
+                Assert.AreEqual("Mercado 059 http://127.0.0.1/mkt059", config.Name + " " + config.BaseServiceURL);
+            }
+        }
+
+        [Test]
+        public void RidesService_SaveRide_StoresTheRideOnItsPublicOperation_AndRideGetByUniqueIdentifierAnswersIt()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE FROM Ride WHERE PublicOperationCode = 'PO059'; DELETE FROM PublicOperation WHERE Code = 'PO059'; " +
+                "REPLACE INTO Company (Id, Code, Name, MembershipOption) VALUES (9591, 'C059R', 'Boleias Lda', 2); " +
+                "INSERT INTO PublicOperation (Code, Name, OwnerCompanyCode, OwnerCompany) VALUES ('PO059', 'Obra 059', 'C059R', 9591)"));
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "C059R", UserCode = "SYSTEM" };
+            var ride = new RideDataContract { Name = "Boleia 059", Description = "Ride 059", SupplierOwnerCode = "C059R", PublishDate = new DateTime(2031, 5, 9), BaseState = RideStateDataContract.Active };
+
+            using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost"))
+            using (var client = new RidesServiceClient(new EndpointAddress(host.Url + "/Rides/RidesService.svc"), new BasicHttpBinding()))
+            {
+                string uniqueIdentifier = client.SaveRide(new SaveRideRequestMessage(info) { Ride = ride, PublicOperationCode = "PO059" }).UniqueIdentifier;
+                RideDataContract saved = client.RideGetByUniqueIdentifier(new RideGetByUniqueIdentifierRequestMessage(info) { UniqueIdentifier = uniqueIdentifier }).QueryResult;
+                database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE FROM Ride WHERE PublicOperationCode = 'PO059'; DELETE FROM PublicOperation WHERE Code = 'PO059'; DELETE FROM Company WHERE Id = 9591"));
+
+                Assert.AreEqual("Boleia 059", saved.Name);
+                Assert.AreEqual("PO059", saved.PublicOperationCode);
+                Assert.AreEqual(new DateTime(2031, 5, 9), saved.PublishDate);
+            }
+        }
         [Test]
         public void CategoriesService_CUDCategoriesGroup_StoresTheGroup_AndCategoriesGroupGetByIdAnswersIt()
         {
