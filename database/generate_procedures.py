@@ -167,6 +167,7 @@ def load(root):
         m = re.search(r'class (\w+?)Repository\w*\s*:\s*(?:[\w.]+\.)?EntityRepository\s*<(\w+)>', text)
         if m and m.group(1) == m.group(2):
             entities.setdefault(m.group(1), Entity(m.group(1)))
+    resources = sorted({m for text in files.values() for m in re.findall(r'\b([A-Z]\w*_Resources)\b', text)})
     calls = []
     for path, text in files.items():
         decls = [(m.start(), m.group(1)) for m in CLASS.finditer(text)]
@@ -208,7 +209,7 @@ def load(root):
             for c, t in entities[base].columns.items():
                 e.add(c, t)
             base = entities[base].base
-    return entities, results, calls
+    return entities, results, calls, resources
 
 
 def short(name):
@@ -382,9 +383,13 @@ def dedupe(params):
 
 
 def generate(root):
-    entities, results, calls = load(root)
+    entities, results, calls, resources = load(root)
     w = Writer(entities, results)
     w.out.append('DELIMITER ;;\n')
+    for name in resources:
+        w.out.append('CREATE TABLE IF NOT EXISTS %s (InstanceId BIGINT NOT NULL, ColumnName VARCHAR(64) NOT NULL, '
+                     'ColumnLanguage VARCHAR(16) NOT NULL, ColumnValue TEXT, PRIMARY KEY (InstanceId, ColumnName, '
+                     'ColumnLanguage));;\n' % q(name))
     for e in sorted(entities.values(), key=lambda e: e.name):
         w.table(e)
     for name, owner, params, call, result in calls:
@@ -444,7 +449,7 @@ def main():
         existing = set(subprocess.run(['mariadb', '-N', '-e', "SELECT ROUTINE_NAME FROM information_schema.ROUTINES "
                                        "WHERE ROUTINE_SCHEMA = 'FenlalioCommunity'"], capture_output=True, text=True,
                                       check=True).stdout.split())
-        _, _, calls = load(root)
+        _, _, calls, _ = load(root)
         for name in sorted({short(c[0]) for c in calls} - existing):
             print('%s: %s' % (name, w.left.get(name, 'not created')))
         return
