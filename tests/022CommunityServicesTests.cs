@@ -6,7 +6,9 @@ using AlneDex.Services.Community.Contracts.Companies;
 using AlneDex.Services.Community.Contracts.Credits;
 using AlneDex.Services.Community.Contracts.SupportData;
 using AlneDex.Services.Community.Contracts.Tendering;
+using AlneDex.Services.Community.Contracts.SimpleQuestionnaire;
 using AlneDex.Services.Community.Contracts.Users;
+using AlneDex.Services.Community.Contracts.Videotutorial;
 using AlneDex.Services.Community.Implementation.Credits;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities.Vortalreceiver;
@@ -278,6 +280,48 @@ namespace AlneDex.Tests
 
                 Assert.AreEqual("Banco 059", database.ExecuteScalar(database.GetSqlStringCommand("SELECT BankName FROM ContractSupplierBankInformation WHERE Id = " + id)));
                 database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE FROM ContractSupplierBankInformation WHERE CompanyCode = 'C059'"));
+            }
+        }
+
+        [Test]
+        public void VideotutorialService_CUDVideoTutorial_StoresTheTutorial_AndVideoTutorialGetByIdAnswersIt()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "SYSTEM", UserCode = "SYSTEM" };
+            var request = new CUDVideoTutorialRequestMessage(info) { EntitiesToCreate = new CustomListDataContract<VideoTutorialCreateDataContract>() };
+            request.EntitiesToCreate.Add(new VideoTutorialCreateDataContract { Message = "Video 059", PageId = "PAGE-059", PublishingCode = "PUB-059", Description = "Tutorial 059", Width = 640, Height = 480, ActivationState = BaseStateDataContract.Active, LanguageCode = "pt" });
+
+            using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost"))
+            using (var client = new VideotutorialServiceClient(new EndpointAddress(host.Url + "/Videotutorial/VideotutorialService.svc"), new BasicHttpBinding()))
+            {
+                long id = client.CUDVideoTutorial(request).CreatedEntities.Single().Id;
+                VideoTutorialDataContract tutorial = client.VideoTutorialGetById(new VideoTutorialGetByIdRequestMessage(info) { Id = id }).QueryResult;
+                database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE FROM VideoTutorial WHERE PageId = 'PAGE-059'"));
+
+                Assert.AreEqual("Video 059", tutorial.Message);
+                Assert.AreEqual("PAGE-059", tutorial.PageId);
+                Assert.AreEqual(640, tutorial.Width);
+            }
+        }
+
+        [Test]
+        public void SimpleQuestionnaireService_CUDQuestionOption_StoresTheOption_AndQuestionOptionGetByIdAnswersIt()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "SYSTEM", UserCode = "SYSTEM" };
+            var request = new CUDQuestionOptionRequestMessage(info) { EntitiesToCreate = new CustomListDataContract<QuestionOptionCreateDataContract>() };
+            request.EntitiesToCreate.Add(new QuestionOptionCreateDataContract { UniqueIdentifier = "QO-059", Position = 3, Selected = true, DefaultLanguage = "en", Value = new MultiLanguageDataContractValueCollection<string> { { "en", "Yes" } } });
+
+            using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost"))
+            using (var client = new SimpleQuestionnaireServiceClient(new EndpointAddress(host.Url + "/SimpleQuestionnaire/SimpleQuestionnaireService.svc"), new BasicHttpBinding()))
+            {
+                long id = client.CUDQuestionOption(request).CreatedEntities.Single().Id;
+                QuestionOptionDataContract option = client.QuestionOptionGetById(new QuestionOptionGetByIdRequestMessage(info) { Id = id }).QueryResult;
+                database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE FROM QuestionOption_Resources WHERE InstanceId = " + id + "; DELETE FROM QuestionOption WHERE Id = " + id));
+
+                Assert.AreEqual("QO-059", option.UniqueIdentifier);
+                Assert.AreEqual(3, option.Position);
+                Assert.AreEqual("Yes", option.Value["en"]);
             }
         }
     }
