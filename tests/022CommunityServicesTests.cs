@@ -6,6 +6,7 @@ using AlneDex.Services.Community.Contracts.Companies;
 using AlneDex.Services.Community.Contracts.Credits;
 using AlneDex.Services.Community.Contracts.SupportData;
 using AlneDex.Services.Community.Contracts.Tendering;
+using AlneDex.Services.Community.Contracts.Tsaproxy;
 using AlneDex.Services.Community.Contracts.SimpleQuestionnaire;
 using AlneDex.Services.Community.Contracts.Users;
 using AlneDex.Services.Community.Contracts.Videotutorial;
@@ -322,6 +323,28 @@ namespace AlneDex.Tests
                 Assert.AreEqual("QO-059", option.UniqueIdentifier);
                 Assert.AreEqual(3, option.Position);
                 Assert.AreEqual("Yes", option.Value["en"]);
+            }
+        }
+
+        [Test]
+        public void TsaproxyService_CUDTSAProvider_StoresTheProvider_AndTSAProviderGetByIdAnswersIt()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "SYSTEM", UserCode = "SYSTEM" };
+            var request = new CUDTSAProviderRequestMessage(info) { EntitiesToCreate = new CustomListDataContract<TSAProviderCreateDataContract>() };
+            request.EntitiesToCreate.Add(new TSAProviderCreateDataContract { ProviderName = "TSA 059", ProviderCountryCode = "PT", TimeStampMode = TimeStampModesDataContract.External, NumberOfTries = 3, ServerURL = "http://127.0.0.1:59/tsa", ActivationState = BaseStateDataContract.Active });
+
+            using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost"))
+            using (var client = new TsaproxyServiceClient(new EndpointAddress(host.Url + "/Tsaproxy/TsaproxyService.svc"), new BasicHttpBinding()))
+            {
+                long id = client.CUDTSAProvider(request).CreatedEntities.Single().Id;
+                TSAProviderDataContract provider = client.TSAProviderGetById(new TSAProviderGetByIdRequestMessage(info) { Id = id }).QueryResult;
+                database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE FROM TSAProvider WHERE Id = " + id));
+
+                Assert.AreEqual("TSA 059", provider.ProviderName);
+                Assert.AreEqual(TimeStampModesDataContract.External, provider.TimeStampMode);
+                Assert.AreEqual(3, provider.NumberOfTries);
+                Assert.AreEqual("http://127.0.0.1:59/tsa", provider.ServerURL);
             }
         }
     }
