@@ -10,13 +10,16 @@ using AlneDex.Services.Community.Contracts.Tsaproxy;
 using AlneDex.Services.Community.Contracts.SimpleQuestionnaire;
 using AlneDex.Services.Community.Contracts.Users;
 using AlneDex.Services.Community.Contracts.Videotutorial;
+using AlneDex.Services.Community.Contracts.Vortalreceiver;
 using AlneDex.Services.Community.Implementation.Credits;
 using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Vortalreceiver;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.SOA;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using NUnit.Framework;
+using VortalreceiverServiceClient = AlneDex.Services.Community.Contracts.Vortalreceiver.VortalreceiverServiceClient;
 using AlneDex.Services.Community.Contracts.Categories;
 using Fenlalio.ReferenceData.Services.Contracts.Core;
 
@@ -345,6 +348,32 @@ namespace AlneDex.Tests
                 Assert.AreEqual(TimeStampModesDataContract.External, provider.TimeStampMode);
                 Assert.AreEqual(3, provider.NumberOfTries);
                 Assert.AreEqual("http://127.0.0.1:59/tsa", provider.ServerURL);
+            }
+        }
+
+        [Test]
+        public void VortalreceiverService_PersistReceipt_StoresTheReceipt_AndGetFenlalioPackageByRideUniqueIdentifierAnswersItsPackage()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "SYSTEM", UserCode = "SYSTEM" };
+            var receipt = new Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.FenlalioReceiptDataContract { UniqueIdentifier = "RCPT-059", ProcedureUniqueIdentifier = "PROC-059", ReceiptEvent = ReceiptEventEnum.Submission, Description = "Receipt 059", GeneratedTime = new DateTime(2031, 5, 9), CompanyCode = "C059" };
+
+            using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost"))
+            using (var client = new VortalreceiverServiceClient(new EndpointAddress(host.Url + "/Vortalreceiver/VortalreceiverService.svc"), new BasicHttpBinding()))
+            {
+                Assert.IsTrue(client.PersistReceipt(new PersistReceiptRequestMessage(info) { Receipt = receipt }).Success);
+                object receiptId = database.ExecuteScalar(database.GetSqlStringCommand("SELECT Id FROM FenlalioReceipt WHERE UniqueIdentifier = 'RCPT-059'"));
+                database.ExecuteNonQuery(database.GetSqlStringCommand(
+                    "INSERT INTO FenlalioPackage (UniqueIdentifier, RideUniqueIdentifier, FromPartyUniqueIdentifier, PackageReference, ReceiptId) VALUES ('PKG-059', 'RIDE-059', 'PARTY-059', 'REF-059', " + receiptId + ")"));
+                string serialized = client.GetFenlalioPackageByRideUniqueIdentifier(new GetFenlalioPackageByRideUniqueIdentifierRequestMessage(info) { RideUniqueIdentifier = "RIDE-059" }).SerializedPackage;
+                database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE FROM FenlalioPackage WHERE RideUniqueIdentifier = 'RIDE-059'; DELETE FROM FenlalioReceipt WHERE UniqueIdentifier = 'RCPT-059'"));
+
+                FenlalioPackage package = BaseEntityDeserializer.DeserializeFromXml<FenlalioPackage>(serialized);
+                Assert.AreEqual("PKG-059", package.UniqueIdentifier);
+                Assert.AreEqual("REF-059", package.PackageReference);
+                Assert.AreEqual("PARTY-059", package.From.PartyUniqueIdentifier);
+                Assert.AreEqual("Receipt 059", package.Receipt.Description);
+                Assert.AreEqual("C059", package.Receipt.CompanyCode);
             }
         }
     }

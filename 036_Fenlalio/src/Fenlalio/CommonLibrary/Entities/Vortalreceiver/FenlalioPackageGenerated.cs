@@ -1,5 +1,8 @@
 using System;
 using System.Data;
+using System.Globalization;
+using System.Xml;
+using Fenlalio.CommonLibrary.Serialization;
 
 namespace Fenlalio.CommonLibrary.Entities.Vortalreceiver
 {
@@ -75,6 +78,40 @@ namespace Fenlalio.CommonLibrary.Entities.Vortalreceiver
                 DeliverTo.PartyExternalId = GetString(dr, "DeliverToPartyExternalId");
             if (DataRecordValues.HasColumn(dr, "DeliverToProcedureDocumentId") && !dr.IsDBNull(dr.GetOrdinal("DeliverToProcedureDocumentId")))
                 DeliverTo.ProcedureDocumentId = GetInt64(dr, "DeliverToProcedureDocumentId");
+        }
+
+        /// <summary>
+        /// A party (no entity) is written as the attributes of its element, so that it reads back
+        /// from the package's XML (GetFenlalioPackageByRideUniqueIdentifier answers that text).
+        /// </summary>
+        protected override void SerializeFieldAsXmlElement(XmlWriter writer, ElementXmlSerializationConfig elemConfig, string fieldName, string elementName)
+        {
+            if (fieldName != "From" && fieldName != "DeliverTo")
+            {
+                base.SerializeFieldAsXmlElement(writer, elemConfig, fieldName, elementName);
+                return;
+            }
+            FenlalioPackageParty party = fieldName == "From" ? From : DeliverTo;
+            writer.WriteStartElement(elementName);
+            if (party.PartyUniqueIdentifier != null)
+                writer.WriteAttributeString("PartyUniqueIdentifier", party.PartyUniqueIdentifier);
+            if (party.PartyExternalId != null)
+                writer.WriteAttributeString("PartyExternalId", party.PartyExternalId);
+            writer.WriteAttributeString("ProcedureDocumentId", party.ProcedureDocumentId.ToString(CultureInfo.InvariantCulture));
+            writer.WriteEndElement();
+        }
+
+        protected override void DeserializeFieldFromXmlElement(XmlReader reader, string fieldName, ElementXmlSerializationConfig elemConfig)
+        {
+            if (fieldName != "From" && fieldName != "DeliverTo")
+            {
+                base.DeserializeFieldFromXmlElement(reader, fieldName, elemConfig);
+                return;
+            }
+            FenlalioPackageParty party = fieldName == "From" ? From : DeliverTo;
+            party.PartyUniqueIdentifier = reader.GetAttribute("PartyUniqueIdentifier");
+            party.PartyExternalId = reader.GetAttribute("PartyExternalId");
+            party.ProcedureDocumentId = long.Parse(reader.GetAttribute("ProcedureDocumentId") ?? "0", CultureInfo.InvariantCulture);
         }
 
         /// <summary>
