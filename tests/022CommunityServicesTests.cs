@@ -376,5 +376,30 @@ namespace AlneDex.Tests
                 Assert.AreEqual("C059", package.Receipt.CompanyCode);
             }
         }
+
+        [Test]
+        public void SupportDataService_CUDCompanyTaxSystemItem_StoresTheItemInItsList_AndTheListAnswersIt()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            database.ExecuteNonQuery(database.GetSqlStringCommand(
+                "REPLACE INTO SupportData (Id, UniqueIdentifier, Description, DefaultLanguage, Type) VALUES (9059, 'TAX-LIST-059', 'Tax systems', 'en', 9)"));
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "SYSTEM", UserCode = "SYSTEM" };
+            var request = new CUDCompanyTaxSystemItemRequestMessage(info) { EntitiesToCreate = new CustomListDataContract<CompanyTaxSystemItemCreateDataContract>() };
+            request.EntitiesToCreate.Add(new CompanyTaxSystemItemCreateDataContract { UniqueIdentifier = "TAX-ITEM-059", ExternalID = "EXT-059", ParentId = 9059, DefaultLanguage = "en", Description = new MultiLanguageDataContractValueCollection<string> { { "en", "Normal" } } });
+
+            using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost"))
+            using (var client = new SupportDataServiceClient(new EndpointAddress(host.Url + "/SupportData/SupportDataService.svc"), new BasicHttpBinding()))
+            {
+                long id = client.CUDCompanyTaxSystemItem(request).CreatedEntities.Single().Id;
+                var query = new GetAllCompanyTaxSystemItemsByUniqueIdentifierQueryParametersDataContract { UniqueIdentifier = "TAX-LIST-059" };
+                CompanyTaxSystemItemDataContract item = client.GetAllCompanyTaxSystemItemsByUniqueIdentifier(new GetAllCompanyTaxSystemItemsByUniqueIdentifierRequestMessage(info) { QueryParameters = query }).QueryResult.Items.Single();
+                database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE FROM CompanyTaxSystemItem_Resources WHERE InstanceId = " + id + "; DELETE FROM CompanyTaxSystemItem WHERE Id = " + id + "; DELETE FROM SupportData WHERE Id = 9059"));
+
+                Assert.AreEqual(id, item.Id);
+                Assert.AreEqual("TAX-ITEM-059", item.UniqueIdentifier);
+                Assert.AreEqual("EXT-059", item.ExternalID);
+                Assert.AreEqual("Normal", item.Description["en"]);
+            }
+        }
     }
 }

@@ -5650,8 +5650,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
             global::Fenlalio.CommonLibrary.Entities.MultiLanguageAttribute<string> result = null;
             if (source != null)
             {
-                result = new global::Fenlalio.CommonLibrary.Entities.MultiLanguageAttribute<string>();
-                result.Value = source.Value;
+                result = source;
             }
             return result;
         }
@@ -5661,7 +5660,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
             global::Fenlalio.CommonLibrary.SOA.MultiLanguageDataContractValueCollection<string> result = null;
             if (source != null)
             {
-                result = new global::Fenlalio.CommonLibrary.SOA.MultiLanguageDataContractValueCollection<string>();
+                result = source;
             }
             return result;
         }
