@@ -401,5 +401,27 @@ namespace AlneDex.Tests
                 Assert.AreEqual("Normal", item.Description["en"]);
             }
         }
+
+        [Test]
+        public void UsersService_CUDBlockingPolicy_StoresThePolicy_AndBlockingPolicyGetByIdAnswersIt()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "SYSTEM", UserCode = "SYSTEM" };
+            var request = new CUDBlockingPolicyRequestMessage(info) { EntitiesToCreate = new CustomListDataContract<BlockingPolicyCreateDataContract>() };
+            request.EntitiesToCreate.Add(new BlockingPolicyCreateDataContract { Code = "BP-059", Name = "Bloqueio 059", BlockingPeriod = 2, BlockingPeriodType = BlockingPeriodDataContract.Day, EmailToUnblockUser = "unblock059@example.com", ActivationState = BaseStateDataContract.Active });
+
+            using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost"))
+            using (var client = new UsersServiceClient(new EndpointAddress(host.Url + "/Users/UsersService.svc"), new BasicHttpBinding()))
+            {
+                long id = client.CUDBlockingPolicy(request).CreatedEntities.Single().Id;
+                BlockingPolicyDataContract policy = client.BlockingPolicyGetById(new BlockingPolicyGetByIdRequestMessage(info) { Id = id }).QueryResult;
+                database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE FROM BlockingPolicy WHERE Id = " + id));
+
+                Assert.AreEqual("BP-059", policy.Code);
+                Assert.AreEqual("Bloqueio 059", policy.Name);
+                Assert.AreEqual(2, policy.BlockingPeriod);
+                Assert.AreEqual(BlockingPeriodDataContract.Day, policy.BlockingPeriodType);
+            }
+        }
     }
 }
