@@ -6,14 +6,20 @@ using AlneDex.Services.Community.Contracts.Companies;
 using AlneDex.Services.Community.Contracts.Credits;
 using AlneDex.Services.Community.Contracts.SupportData;
 using AlneDex.Services.Community.Contracts.Tendering;
+using AlneDex.Services.Community.Contracts.Tsaproxy;
+using AlneDex.Services.Community.Contracts.SimpleQuestionnaire;
 using AlneDex.Services.Community.Contracts.Users;
+using AlneDex.Services.Community.Contracts.Videotutorial;
+using AlneDex.Services.Community.Contracts.Vortalreceiver;
 using AlneDex.Services.Community.Implementation.Credits;
 using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Vortalreceiver;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.SOA;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using NUnit.Framework;
+using VortalreceiverServiceClient = AlneDex.Services.Community.Contracts.Vortalreceiver.VortalreceiverServiceClient;
 using AlneDex.Services.Community.Contracts.Categories;
 using Fenlalio.ReferenceData.Services.Contracts.Core;
 using AlneDex.Services.Community.Contracts.Help;
@@ -294,6 +300,142 @@ namespace AlneDex.Tests
         }
 
         [Test]
+        public void VideotutorialService_CUDVideoTutorial_StoresTheTutorial_AndVideoTutorialGetByIdAnswersIt()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "SYSTEM", UserCode = "SYSTEM" };
+            var request = new CUDVideoTutorialRequestMessage(info) { EntitiesToCreate = new CustomListDataContract<VideoTutorialCreateDataContract>() };
+            request.EntitiesToCreate.Add(new VideoTutorialCreateDataContract { Message = "Video 059", PageId = "PAGE-059", PublishingCode = "PUB-059", Description = "Tutorial 059", Width = 640, Height = 480, ActivationState = BaseStateDataContract.Active, LanguageCode = "pt" });
+
+            using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost"))
+            using (var client = new VideotutorialServiceClient(new EndpointAddress(host.Url + "/Videotutorial/VideotutorialService.svc"), new BasicHttpBinding()))
+            {
+                long id = client.CUDVideoTutorial(request).CreatedEntities.Single().Id;
+                VideoTutorialDataContract tutorial = client.VideoTutorialGetById(new VideoTutorialGetByIdRequestMessage(info) { Id = id }).QueryResult;
+                database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE FROM VideoTutorial WHERE PageId = 'PAGE-059'"));
+
+                Assert.AreEqual("Video 059", tutorial.Message);
+                Assert.AreEqual("PAGE-059", tutorial.PageId);
+                Assert.AreEqual(640, tutorial.Width);
+            }
+        }
+
+        [Test]
+        public void SimpleQuestionnaireService_CUDQuestionOption_StoresTheOption_AndQuestionOptionGetByIdAnswersIt()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "SYSTEM", UserCode = "SYSTEM" };
+            var request = new CUDQuestionOptionRequestMessage(info) { EntitiesToCreate = new CustomListDataContract<QuestionOptionCreateDataContract>() };
+            request.EntitiesToCreate.Add(new QuestionOptionCreateDataContract { UniqueIdentifier = "QO-059", Position = 3, Selected = true, DefaultLanguage = "en", Value = new MultiLanguageDataContractValueCollection<string> { { "en", "Yes" } } });
+
+            using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost"))
+            using (var client = new SimpleQuestionnaireServiceClient(new EndpointAddress(host.Url + "/SimpleQuestionnaire/SimpleQuestionnaireService.svc"), new BasicHttpBinding()))
+            {
+                long id = client.CUDQuestionOption(request).CreatedEntities.Single().Id;
+                QuestionOptionDataContract option = client.QuestionOptionGetById(new QuestionOptionGetByIdRequestMessage(info) { Id = id }).QueryResult;
+                database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE FROM QuestionOption_Resources WHERE InstanceId = " + id + "; DELETE FROM QuestionOption WHERE Id = " + id));
+
+                Assert.AreEqual("QO-059", option.UniqueIdentifier);
+                Assert.AreEqual(3, option.Position);
+                Assert.AreEqual("Yes", option.Value["en"]);
+            }
+        }
+
+        [Test]
+        public void TsaproxyService_CUDTSAProvider_StoresTheProvider_AndTSAProviderGetByIdAnswersIt()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "SYSTEM", UserCode = "SYSTEM" };
+            var request = new CUDTSAProviderRequestMessage(info) { EntitiesToCreate = new CustomListDataContract<TSAProviderCreateDataContract>() };
+            request.EntitiesToCreate.Add(new TSAProviderCreateDataContract { ProviderName = "TSA 059", ProviderCountryCode = "PT", TimeStampMode = TimeStampModesDataContract.External, NumberOfTries = 3, ServerURL = "http://127.0.0.1:59/tsa", ActivationState = BaseStateDataContract.Active });
+
+            using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost"))
+            using (var client = new TsaproxyServiceClient(new EndpointAddress(host.Url + "/Tsaproxy/TsaproxyService.svc"), new BasicHttpBinding()))
+            {
+                long id = client.CUDTSAProvider(request).CreatedEntities.Single().Id;
+                TSAProviderDataContract provider = client.TSAProviderGetById(new TSAProviderGetByIdRequestMessage(info) { Id = id }).QueryResult;
+                database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE FROM TSAProvider WHERE Id = " + id));
+
+                Assert.AreEqual("TSA 059", provider.ProviderName);
+                Assert.AreEqual(TimeStampModesDataContract.External, provider.TimeStampMode);
+                Assert.AreEqual(3, provider.NumberOfTries);
+                Assert.AreEqual("http://127.0.0.1:59/tsa", provider.ServerURL);
+            }
+        }
+
+        [Test]
+        public void VortalreceiverService_PersistReceipt_StoresTheReceipt_AndGetFenlalioPackageByRideUniqueIdentifierAnswersItsPackage()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "SYSTEM", UserCode = "SYSTEM" };
+            var receipt = new Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.FenlalioReceiptDataContract { UniqueIdentifier = "RCPT-059", ProcedureUniqueIdentifier = "PROC-059", ReceiptEvent = ReceiptEventEnum.Submission, Description = "Receipt 059", GeneratedTime = new DateTime(2031, 5, 9), CompanyCode = "C059" };
+
+            using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost"))
+            using (var client = new VortalreceiverServiceClient(new EndpointAddress(host.Url + "/Vortalreceiver/VortalreceiverService.svc"), new BasicHttpBinding()))
+            {
+                Assert.IsTrue(client.PersistReceipt(new PersistReceiptRequestMessage(info) { Receipt = receipt }).Success);
+                object receiptId = database.ExecuteScalar(database.GetSqlStringCommand("SELECT Id FROM FenlalioReceipt WHERE UniqueIdentifier = 'RCPT-059'"));
+                database.ExecuteNonQuery(database.GetSqlStringCommand(
+                    "INSERT INTO FenlalioPackage (UniqueIdentifier, RideUniqueIdentifier, FromPartyUniqueIdentifier, PackageReference, ReceiptId) VALUES ('PKG-059', 'RIDE-059', 'PARTY-059', 'REF-059', " + receiptId + ")"));
+                string serialized = client.GetFenlalioPackageByRideUniqueIdentifier(new GetFenlalioPackageByRideUniqueIdentifierRequestMessage(info) { RideUniqueIdentifier = "RIDE-059" }).SerializedPackage;
+                database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE FROM FenlalioPackage WHERE RideUniqueIdentifier = 'RIDE-059'; DELETE FROM FenlalioReceipt WHERE UniqueIdentifier = 'RCPT-059'"));
+
+                FenlalioPackage package = BaseEntityDeserializer.DeserializeFromXml<FenlalioPackage>(serialized);
+                Assert.AreEqual("PKG-059", package.UniqueIdentifier);
+                Assert.AreEqual("REF-059", package.PackageReference);
+                Assert.AreEqual("PARTY-059", package.From.PartyUniqueIdentifier);
+                Assert.AreEqual("Receipt 059", package.Receipt.Description);
+                Assert.AreEqual("C059", package.Receipt.CompanyCode);
+            }
+        }
+
+        [Test]
+        public void SupportDataService_CUDCompanyTaxSystemItem_StoresTheItemInItsList_AndTheListAnswersIt()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            database.ExecuteNonQuery(database.GetSqlStringCommand(
+                "REPLACE INTO SupportData (Id, UniqueIdentifier, Description, DefaultLanguage, Type) VALUES (9059, 'TAX-LIST-059', 'Tax systems', 'en', 9)"));
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "SYSTEM", UserCode = "SYSTEM" };
+            var request = new CUDCompanyTaxSystemItemRequestMessage(info) { EntitiesToCreate = new CustomListDataContract<CompanyTaxSystemItemCreateDataContract>() };
+            request.EntitiesToCreate.Add(new CompanyTaxSystemItemCreateDataContract { UniqueIdentifier = "TAX-ITEM-059", ExternalID = "EXT-059", ParentId = 9059, DefaultLanguage = "en", Description = new MultiLanguageDataContractValueCollection<string> { { "en", "Normal" } } });
+
+            using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost"))
+            using (var client = new SupportDataServiceClient(new EndpointAddress(host.Url + "/SupportData/SupportDataService.svc"), new BasicHttpBinding()))
+            {
+                long id = client.CUDCompanyTaxSystemItem(request).CreatedEntities.Single().Id;
+                var query = new GetAllCompanyTaxSystemItemsByUniqueIdentifierQueryParametersDataContract { UniqueIdentifier = "TAX-LIST-059" };
+                CompanyTaxSystemItemDataContract item = client.GetAllCompanyTaxSystemItemsByUniqueIdentifier(new GetAllCompanyTaxSystemItemsByUniqueIdentifierRequestMessage(info) { QueryParameters = query }).QueryResult.Items.Single();
+                database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE FROM CompanyTaxSystemItem_Resources WHERE InstanceId = " + id + "; DELETE FROM CompanyTaxSystemItem WHERE Id = " + id + "; DELETE FROM SupportData WHERE Id = 9059"));
+
+                Assert.AreEqual(id, item.Id);
+                Assert.AreEqual("TAX-ITEM-059", item.UniqueIdentifier);
+                Assert.AreEqual("EXT-059", item.ExternalID);
+                Assert.AreEqual("Normal", item.Description["en"]);
+            }
+        }
+
+        [Test]
+        public void UsersService_CUDBlockingPolicy_StoresThePolicy_AndBlockingPolicyGetByIdAnswersIt()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "SYSTEM", UserCode = "SYSTEM" };
+            var request = new CUDBlockingPolicyRequestMessage(info) { EntitiesToCreate = new CustomListDataContract<BlockingPolicyCreateDataContract>() };
+            request.EntitiesToCreate.Add(new BlockingPolicyCreateDataContract { Code = "BP-059", Name = "Bloqueio 059", BlockingPeriod = 2, BlockingPeriodType = BlockingPeriodDataContract.Day, EmailToUnblockUser = "unblock059@example.com", ActivationState = BaseStateDataContract.Active });
+
+            using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost"))
+            using (var client = new UsersServiceClient(new EndpointAddress(host.Url + "/Users/UsersService.svc"), new BasicHttpBinding()))
+            {
+                long id = client.CUDBlockingPolicy(request).CreatedEntities.Single().Id;
+                BlockingPolicyDataContract policy = client.BlockingPolicyGetById(new BlockingPolicyGetByIdRequestMessage(info) { Id = id }).QueryResult;
+                database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE FROM BlockingPolicy WHERE Id = " + id));
+
+                Assert.AreEqual("BP-059", policy.Code);
+                Assert.AreEqual("Bloqueio 059", policy.Name);
+                Assert.AreEqual(2, policy.BlockingPeriod);
+                Assert.AreEqual(BlockingPeriodDataContract.Day, policy.BlockingPeriodType);
+            }
+        }
+        [Test]
         public void HelpService_CUDHelpManager_StoresThePage_AndHelpManagerGetWikiUrlAnswersItsUrls()
         {
             Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
@@ -417,6 +559,7 @@ namespace AlneDex.Tests
                 Assert.AreEqual(new DateTime(2031, 5, 9), saved.PublishDate);
             }
         }
+
         [Test]
         public void CategoriesService_CUDCategoriesGroup_StoresTheGroup_AndCategoriesGroupGetByIdAnswersIt()
         {
