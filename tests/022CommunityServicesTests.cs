@@ -2,8 +2,11 @@ using System;
 using System.Linq;
 using System.ServiceModel;
 using AlneDex.Entities.Community.Credits;
+using AlneDex.Services.Community.Contracts.Common;
 using AlneDex.Services.Community.Contracts.Companies;
 using AlneDex.Services.Community.Contracts.Credits;
+using AlneDex.Services.Community.Contracts.Directory;
+using AlneDex.Services.Community.Contracts.Events;
 using AlneDex.Services.Community.Contracts.SupportData;
 using AlneDex.Services.Community.Contracts.Tendering;
 using AlneDex.Services.Community.Contracts.Users;
@@ -278,6 +281,102 @@ namespace AlneDex.Tests
 
                 Assert.AreEqual("Banco 059", database.ExecuteScalar(database.GetSqlStringCommand("SELECT BankName FROM ContractSupplierBankInformation WHERE Id = " + id)));
                 database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE FROM ContractSupplierBankInformation WHERE CompanyCode = 'C059'"));
+            }
+        }
+
+        [Test]
+        public void CommonService_CUDCustomSetting_StoresTheSetting_AndCustomSettingGetByIdAnswersIt()
+        {
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "SYSTEM", UserCode = "SYSTEM" };
+            var request = new CUDCustomSettingRequestMessage(info) { EntitiesToCreate = new CustomListDataContract<CustomSettingCreateDataContract>() };
+            request.EntitiesToCreate.Add(new CustomSettingCreateDataContract { Property = CustomSettingPropertyDataContract.DisplayName, Type = CustomSettingTypeDataContract.Text, Value = "Setting 059" });
+
+            using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost"))
+            using (var client = new AlneDex.Services.Community.Contracts.Common.CommonServiceClient(new EndpointAddress(host.Url + "/Common/CommonService.svc"), new BasicHttpBinding()))
+            {
+                long id = client.CUDCustomSetting(request).CreatedEntities.Single().Id;
+                CustomSettingDataContract setting = client.CustomSettingGetById(new CustomSettingGetByIdRequestMessage(info) { Id = id }).QueryResult;
+                client.CUDCustomSetting(new CUDCustomSettingRequestMessage(info) { EntitiesToDelete = new CustomListDataContract<long> { id } });
+
+                Assert.AreEqual("Setting 059", setting.Value);
+                Assert.AreEqual(CustomSettingPropertyDataContract.DisplayName, setting.Property);
+            }
+        }
+
+        [Test]
+        public void CompaniesService_CUDPartnerCompany_StoresThePartner_AndPartnerCompanyGetByIdAnswersIt()
+        {
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "SYSTEM", UserCode = "SYSTEM" };
+            var request = new CUDPartnerCompanyRequestMessage(info) { EntitiesToCreate = new CustomListDataContract<PartnerCompanyCreateDataContract>() };
+            request.EntitiesToCreate.Add(new PartnerCompanyCreateDataContract { Code = "P059", PartnerName = "Parceiro 059", PartnerContactName = "Rui" });
+
+            using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost"))
+            using (var client = new CompaniesServiceClient(new EndpointAddress(host.Url + "/Companies/CompaniesService.svc"), new BasicHttpBinding()))
+            {
+                long id = client.CUDPartnerCompany(request).CreatedEntities.Single().Id;
+                PartnerCompanyDataContract partner = client.PartnerCompanyGetById(new PartnerCompanyGetByIdRequestMessage(info) { Id = id }).QueryResult;
+                client.CUDPartnerCompany(new CUDPartnerCompanyRequestMessage(info) { EntitiesToDelete = new CustomListDataContract<long> { id } });
+
+                Assert.AreEqual("Parceiro 059", partner.PartnerName);
+                Assert.AreEqual("Rui", partner.PartnerContactName);
+            }
+        }
+
+        [Test]
+        public void CreditsService_CUDCreditPack_StoresThePack_AndCreditPackGetByCodeAnswersIt()
+        {
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "SYSTEM", UserCode = "SYSTEM" };
+            var request = new CUDCreditPackRequestMessage(info) { EntitiesToCreate = new CustomListDataContract<CreditPackCreateDataContract>() };
+            request.EntitiesToCreate.Add(new CreditPackCreateDataContract { Code = "CP059", Name = "Pack 059", Description = "Pack", Credits = 59, State = BaseStateDataContract.Active, CurrencyValue = 10, CurrencyCode = "EUR" });
+
+            using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost"))
+            using (var client = new CreditsServiceClient(new EndpointAddress(host.Url + "/Credits/CreditsService.svc"), new BasicHttpBinding()))
+            {
+                long id = client.CUDCreditPack(request).CreatedEntities.Single().Id;
+                CreditPackDataContract pack = client.CreditPackGetByCode(new CreditPackGetByCodeRequestMessage(info) { CreditPackCode = "CP059" }).QueryResult.Single();
+                client.CUDCreditPack(new CUDCreditPackRequestMessage(info) { EntitiesToDelete = new CustomListDataContract<long> { id } });
+
+                Assert.AreEqual(id, pack.Id);
+                Assert.AreEqual("Pack 059", pack.Name);
+                Assert.AreEqual(59, pack.Credits);
+            }
+        }
+
+        [Test]
+        public void EventsService_CUDAlertConfiguration_StoresTheConfiguration_AndAlertConfigurationGetAllAnswersIt()
+        {
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "SYSTEM", UserCode = "SYSTEM" };
+            var request = new CUDAlertConfigurationRequestMessage(info) { EntitiesToCreate = new CustomListDataContract<AlertConfigurationCreateDataContract>() };
+            request.EntitiesToCreate.Add(new AlertConfigurationCreateDataContract { WeeklyNotificationDay = WeekDaysDataContract.Thursday, WeeklyNotificationTime = new DateTime(2031, 1, 2, 9, 30, 0) });
+
+            using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost"))
+            using (var client = new AlneDex.Services.Community.Contracts.Events.EventsServiceClient(new EndpointAddress(host.Url + "/Events/EventsService.svc"), new BasicHttpBinding()))
+            {
+                long id = client.CUDAlertConfiguration(request).CreatedEntities.Single().Id;
+                AlertConfigurationDataContract configuration = client.AlertConfigurationGetAll(new AlertConfigurationGetAllRequestMessage(info)).QueryResult.Single(c => c.Id == id);
+                client.CUDAlertConfiguration(new CUDAlertConfigurationRequestMessage(info) { EntitiesToDelete = new CustomListDataContract<long> { id } });
+
+                Assert.AreEqual(WeekDaysDataContract.Thursday, configuration.WeeklyNotificationDay);
+                Assert.AreEqual(new DateTime(2031, 1, 2, 9, 30, 0), configuration.WeeklyNotificationTime);
+            }
+        }
+
+        [Test]
+        public void DirectoryService_CUDCompanyProfile_StoresTheProfile_AndCompanyProfileGetByOwnerWithNolockAnswersIt()
+        {
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "SYSTEM", UserCode = "SYSTEM" };
+            var request = new CUDCompanyProfileRequestMessage(info) { EntitiesToCreate = new CustomListDataContract<CompanyProfileCreateDataContract>() };
+            request.EntitiesToCreate.Add(new CompanyProfileCreateDataContract { OwnerId = 9059, ExpertiseInfo = "Limpeza 059" });
+
+            using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost"))
+            using (var client = new DirectoryServiceClient(new EndpointAddress(host.Url + "/Directory/DirectoryService.svc"), new BasicHttpBinding()))
+            {
+                long id = client.CUDCompanyProfile(request).CreatedEntities.Single().Id;
+                CompanyProfileDataContract profile = client.CompanyProfileGetByOwnerWithNolock(new CompanyProfileGetByOwnerWithNolockRequestMessage(info) { OwnerId = 9059 }).QueryResult.Single();
+                client.CUDCompanyProfile(new CUDCompanyProfileRequestMessage(info) { EntitiesToDelete = new CustomListDataContract<long> { id } });
+
+                Assert.AreEqual(id, profile.Id);
+                Assert.AreEqual("Limpeza 059", profile.ExpertiseInfo);
             }
         }
     }
