@@ -2,6 +2,7 @@ using System;
 using System.Linq;
 using System.ServiceModel;
 using AlneDex.Entities.Community.Credits;
+using AlneDex.Directory.Services.Contracts.CompanyProfiles;
 using AlneDex.Services.Community.Contracts.Common;
 using AlneDex.Services.Community.Contracts.Companies;
 using AlneDex.Services.Community.Contracts.Credits;
@@ -377,6 +378,29 @@ namespace AlneDex.Tests
 
                 Assert.AreEqual(id, profile.Id);
                 Assert.AreEqual("Limpeza 059", profile.ExpertiseInfo);
+            }
+        }
+
+        [Test]
+        public void CompanyProfilesService_InitCompanyGroupEditModel_AnswersTheStoredGroup()
+        {
+            // 037's company profiles service has no operation that stores rows.
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            database.ExecuteNonQuery(database.GetSqlStringCommand(
+                "REPLACE INTO Company (Id, Code, Name, MembershipOption, IsGroup) VALUES (9159, 'G059', 'Grupo Lda', 2, 1), (9160, 'M059', 'Membro Lda', 2, 0); "
+                + "REPLACE INTO GroupShare (Id, CompanyGroupCompanies, CompanyGroup, IsLeader, GroupQuota, ApprovalState) VALUES (9159, 9159, 9160, 1, 50, 4)"));
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "SYSTEM", UserCode = "SYSTEM" };
+
+            // On 8081, where the host's own support data client (types of document) calls.
+            using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost", 8081))
+            using (var factory = new ChannelFactory<ICompanyProfilesService>(new BasicHttpBinding(), new EndpointAddress(host.Url + "/CompanyProfiles/CompanyProfilesService.svc")))
+            {
+                var model = factory.CreateChannel().InitCompanyGroupEditModel(new InitCompanyGroupEditModelRequestMessage(info) { Code = "G059" });
+                database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE FROM GroupShare WHERE Id = 9159; DELETE FROM Company WHERE Id IN (9159, 9160)"));
+
+                Assert.AreEqual("Grupo Lda", model.CompanyGroup.Name);
+                Assert.AreEqual("M059", model.Members.Single().CompanyCode);
+                Assert.AreEqual(50m, model.Members.Single().GroupQuota);
             }
         }
     }
