@@ -15,6 +15,7 @@ using AlneDex.Services.Community.Implementation.Credits;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities.Vortalreceiver;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
+using Fenlalio.CommonLibrary.Services.Contracts.Logging;
 using Fenlalio.CommonLibrary.SOA;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using NUnit.Framework;
@@ -401,6 +402,28 @@ namespace AlneDex.Tests
                 Assert.AreEqual("Grupo Lda", model.CompanyGroup.Name);
                 Assert.AreEqual("M059", model.Members.Single().CompanyCode);
                 Assert.AreEqual(50m, model.Members.Single().GroupQuota);
+            }
+        }
+
+        [Test]
+        public void GlobalsearchService_IndexItemsById_StoresTheEntitysLogRow_AndGetSystemObjectsAnswersTheStoredObjects()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE FROM NIELog WHERE NIEId = 9059; INSERT INTO SystemObject (Name) VALUES ('Object059')"));
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "SYSTEM", UserCode = "SYSTEM" };
+
+            // On 8081, where the host's own framework global search client (system objects) calls.
+            using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost", 8081))
+            using (var client = new AlneDex.Services.Community.Contracts.Globalsearch.GlobalsearchServiceClient(new EndpointAddress(host.Url + "/Globalsearch/GlobalsearchService.svc"), new BasicHttpBinding()))
+            {
+                bool indexed = client.IndexItems(new AlneDex.Services.Community.Contracts.Globalsearch.IndexItemsRequestMessage(info) { SystemObject = "Company", NIEIdToIndex = 9059, IndexingMethod = IndexingMethodTypeDataContract.ById }).Success;
+                object className = database.ExecuteScalar(database.GetSqlStringCommand("SELECT NIEClassName FROM NIELog WHERE NIEId = 9059"));
+                var objects = client.GetSystemObjects(new AlneDex.Services.Community.Contracts.Globalsearch.GetSystemObjectsRequestMessage(info)).SystemObjects;
+                database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE FROM NIELog WHERE NIEId = 9059; DELETE FROM SystemObject WHERE Name = 'Object059'"));
+
+                Assert.IsTrue(indexed);
+                Assert.AreEqual("AlneDex.Entities.Community.Companies.Company", className);
+                CollectionAssert.Contains(objects.Items, "Object059");
             }
         }
     }

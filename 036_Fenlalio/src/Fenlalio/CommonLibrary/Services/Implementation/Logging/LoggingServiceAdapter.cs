@@ -34,6 +34,8 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Logging
             return result;
         }
 
-        public static IndexingMethodTypeEnum Transform(IndexingMethodTypeDataContract value) { return ServiceAdapterBase.TransformEnumByName<IndexingMethodTypeEnum>(value); }
+        // The members differ in names (NotIndexed and NOT_INDEXED, ById and BY_ID ...): they cross
+        // by value, as 068's indexing transaction sends them.
+        public static IndexingMethodTypeEnum Transform(IndexingMethodTypeDataContract value) { return (IndexingMethodTypeEnum)(int)value; }
     }
 }
