@@ -2,26 +2,31 @@ using System;
 using System.Linq;
 using System.ServiceModel;
 using AlneDex.Entities.Community.Credits;
+using AlneDex.Directory.Services.Contracts.CompanyProfiles;
+using AlneDex.Services.Community.Contracts.Common;
 using AlneDex.Services.Community.Contracts.Companies;
 using AlneDex.Services.Community.Contracts.Credits;
+using AlneDex.Services.Community.Contracts.Directory;
+using AlneDex.Services.Community.Contracts.Events;
 using AlneDex.Services.Community.Contracts.SupportData;
 using AlneDex.Services.Community.Contracts.Tendering;
-using AlneDex.Services.Community.Contracts.Tsaproxy;
-using AlneDex.Services.Community.Contracts.SimpleQuestionnaire;
 using AlneDex.Services.Community.Contracts.Users;
-using AlneDex.Services.Community.Contracts.Videotutorial;
-using AlneDex.Services.Community.Contracts.Vortalreceiver;
 using AlneDex.Services.Community.Implementation.Credits;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Vortalreceiver;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
+using Fenlalio.CommonLibrary.Services.Contracts.Logging;
 using Fenlalio.CommonLibrary.SOA;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using NUnit.Framework;
-using VortalreceiverServiceClient = AlneDex.Services.Community.Contracts.Vortalreceiver.VortalreceiverServiceClient;
 using AlneDex.Services.Community.Contracts.Categories;
 using Fenlalio.ReferenceData.Services.Contracts.Core;
+using AlneDex.Services.Community.Contracts.Tsaproxy;
+using AlneDex.Services.Community.Contracts.SimpleQuestionnaire;
+using AlneDex.Services.Community.Contracts.Videotutorial;
+using AlneDex.Services.Community.Contracts.Vortalreceiver;
+using Fenlalio.CommonLibrary.Entities;
+using VortalreceiverServiceClient = AlneDex.Services.Community.Contracts.Vortalreceiver.VortalreceiverServiceClient;
 using AlneDex.Services.Community.Contracts.Help;
 using AlneDex.Services.Community.Contracts.Interests;
 using AlneDex.Services.Community.Contracts.MarketplaceSupport;
@@ -300,6 +305,146 @@ namespace AlneDex.Tests
         }
 
         [Test]
+        public void CommonService_CUDCustomSetting_StoresTheSetting_AndCustomSettingGetByIdAnswersIt()
+        {
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "SYSTEM", UserCode = "SYSTEM" };
+            var request = new CUDCustomSettingRequestMessage(info) { EntitiesToCreate = new CustomListDataContract<CustomSettingCreateDataContract>() };
+            request.EntitiesToCreate.Add(new CustomSettingCreateDataContract { Property = CustomSettingPropertyDataContract.DisplayName, Type = CustomSettingTypeDataContract.Text, Value = "Setting 059" });
+
+            using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost"))
+            using (var client = new AlneDex.Services.Community.Contracts.Common.CommonServiceClient(new EndpointAddress(host.Url + "/Common/CommonService.svc"), new BasicHttpBinding()))
+            {
+                long id = client.CUDCustomSetting(request).CreatedEntities.Single().Id;
+                CustomSettingDataContract setting = client.CustomSettingGetById(new CustomSettingGetByIdRequestMessage(info) { Id = id }).QueryResult;
+                client.CUDCustomSetting(new CUDCustomSettingRequestMessage(info) { EntitiesToDelete = new CustomListDataContract<long> { id } });
+
+                Assert.AreEqual("Setting 059", setting.Value);
+                Assert.AreEqual(CustomSettingPropertyDataContract.DisplayName, setting.Property);
+            }
+        }
+
+        [Test]
+        public void CompaniesService_CUDPartnerCompany_StoresThePartner_AndPartnerCompanyGetByIdAnswersIt()
+        {
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "SYSTEM", UserCode = "SYSTEM" };
+            var request = new CUDPartnerCompanyRequestMessage(info) { EntitiesToCreate = new CustomListDataContract<PartnerCompanyCreateDataContract>() };
+            request.EntitiesToCreate.Add(new PartnerCompanyCreateDataContract { Code = "P059", PartnerName = "Parceiro 059", PartnerContactName = "Rui" });
+
+            using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost"))
+            using (var client = new CompaniesServiceClient(new EndpointAddress(host.Url + "/Companies/CompaniesService.svc"), new BasicHttpBinding()))
+            {
+                long id = client.CUDPartnerCompany(request).CreatedEntities.Single().Id;
+                PartnerCompanyDataContract partner = client.PartnerCompanyGetById(new PartnerCompanyGetByIdRequestMessage(info) { Id = id }).QueryResult;
+                client.CUDPartnerCompany(new CUDPartnerCompanyRequestMessage(info) { EntitiesToDelete = new CustomListDataContract<long> { id } });
+
+                Assert.AreEqual("Parceiro 059", partner.PartnerName);
+                Assert.AreEqual("Rui", partner.PartnerContactName);
+            }
+        }
+
+        [Test]
+        public void CreditsService_CUDCreditPack_StoresThePack_AndCreditPackGetByCodeAnswersIt()
+        {
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "SYSTEM", UserCode = "SYSTEM" };
+            var request = new CUDCreditPackRequestMessage(info) { EntitiesToCreate = new CustomListDataContract<CreditPackCreateDataContract>() };
+            request.EntitiesToCreate.Add(new CreditPackCreateDataContract { Code = "CP059", Name = "Pack 059", Description = "Pack", Credits = 59, State = BaseStateDataContract.Active, CurrencyValue = 10, CurrencyCode = "EUR" });
+
+            using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost"))
+            using (var client = new CreditsServiceClient(new EndpointAddress(host.Url + "/Credits/CreditsService.svc"), new BasicHttpBinding()))
+            {
+                long id = client.CUDCreditPack(request).CreatedEntities.Single().Id;
+                CreditPackDataContract pack = client.CreditPackGetByCode(new CreditPackGetByCodeRequestMessage(info) { CreditPackCode = "CP059" }).QueryResult.Single();
+                client.CUDCreditPack(new CUDCreditPackRequestMessage(info) { EntitiesToDelete = new CustomListDataContract<long> { id } });
+
+                Assert.AreEqual(id, pack.Id);
+                Assert.AreEqual("Pack 059", pack.Name);
+                Assert.AreEqual(59, pack.Credits);
+            }
+        }
+
+        [Test]
+        public void EventsService_CUDAlertConfiguration_StoresTheConfiguration_AndAlertConfigurationGetAllAnswersIt()
+        {
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "SYSTEM", UserCode = "SYSTEM" };
+            var request = new CUDAlertConfigurationRequestMessage(info) { EntitiesToCreate = new CustomListDataContract<AlertConfigurationCreateDataContract>() };
+            request.EntitiesToCreate.Add(new AlertConfigurationCreateDataContract { WeeklyNotificationDay = WeekDaysDataContract.Thursday, WeeklyNotificationTime = new DateTime(2031, 1, 2, 9, 30, 0) });
+
+            using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost"))
+            using (var client = new AlneDex.Services.Community.Contracts.Events.EventsServiceClient(new EndpointAddress(host.Url + "/Events/EventsService.svc"), new BasicHttpBinding()))
+            {
+                long id = client.CUDAlertConfiguration(request).CreatedEntities.Single().Id;
+                AlertConfigurationDataContract configuration = client.AlertConfigurationGetAll(new AlertConfigurationGetAllRequestMessage(info)).QueryResult.Single(c => c.Id == id);
+                client.CUDAlertConfiguration(new CUDAlertConfigurationRequestMessage(info) { EntitiesToDelete = new CustomListDataContract<long> { id } });
+
+                Assert.AreEqual(WeekDaysDataContract.Thursday, configuration.WeeklyNotificationDay);
+                Assert.AreEqual(new DateTime(2031, 1, 2, 9, 30, 0), configuration.WeeklyNotificationTime);
+            }
+        }
+
+        [Test]
+        public void DirectoryService_CUDCompanyProfile_StoresTheProfile_AndCompanyProfileGetByOwnerWithNolockAnswersIt()
+        {
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "SYSTEM", UserCode = "SYSTEM" };
+            var request = new CUDCompanyProfileRequestMessage(info) { EntitiesToCreate = new CustomListDataContract<CompanyProfileCreateDataContract>() };
+            request.EntitiesToCreate.Add(new CompanyProfileCreateDataContract { OwnerId = 9059, ExpertiseInfo = "Limpeza 059" });
+
+            using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost"))
+            using (var client = new DirectoryServiceClient(new EndpointAddress(host.Url + "/Directory/DirectoryService.svc"), new BasicHttpBinding()))
+            {
+                long id = client.CUDCompanyProfile(request).CreatedEntities.Single().Id;
+                CompanyProfileDataContract profile = client.CompanyProfileGetByOwnerWithNolock(new CompanyProfileGetByOwnerWithNolockRequestMessage(info) { OwnerId = 9059 }).QueryResult.Single();
+                client.CUDCompanyProfile(new CUDCompanyProfileRequestMessage(info) { EntitiesToDelete = new CustomListDataContract<long> { id } });
+
+                Assert.AreEqual(id, profile.Id);
+                Assert.AreEqual("Limpeza 059", profile.ExpertiseInfo);
+            }
+        }
+
+        [Test]
+        public void CompanyProfilesService_InitCompanyGroupEditModel_AnswersTheStoredGroup()
+        {
+            // 037's company profiles service has no operation that stores rows.
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            database.ExecuteNonQuery(database.GetSqlStringCommand(
+                "REPLACE INTO Company (Id, Code, Name, MembershipOption, IsGroup) VALUES (9159, 'G059', 'Grupo Lda', 2, 1), (9160, 'M059', 'Membro Lda', 2, 0); "
+                + "REPLACE INTO GroupShare (Id, CompanyGroupCompanies, CompanyGroup, IsLeader, GroupQuota, ApprovalState) VALUES (9159, 9159, 9160, 1, 50, 4)"));
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "SYSTEM", UserCode = "SYSTEM" };
+
+            // On 8081, where the host's own support data client (types of document) calls.
+            using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost", 8081))
+            using (var factory = new ChannelFactory<ICompanyProfilesService>(new BasicHttpBinding(), new EndpointAddress(host.Url + "/CompanyProfiles/CompanyProfilesService.svc")))
+            {
+                var model = factory.CreateChannel().InitCompanyGroupEditModel(new InitCompanyGroupEditModelRequestMessage(info) { Code = "G059" });
+                database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE FROM GroupShare WHERE Id = 9159; DELETE FROM Company WHERE Id IN (9159, 9160)"));
+
+                Assert.AreEqual("Grupo Lda", model.CompanyGroup.Name);
+                Assert.AreEqual("M059", model.Members.Single().CompanyCode);
+                Assert.AreEqual(50m, model.Members.Single().GroupQuota);
+            }
+        }
+
+        [Test]
+        public void GlobalsearchService_IndexItemsById_StoresTheEntitysLogRow_AndGetSystemObjectsAnswersTheStoredObjects()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE FROM NIELog WHERE NIEId = 9059; INSERT INTO SystemObject (Name) VALUES ('Object059')"));
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "SYSTEM", UserCode = "SYSTEM" };
+
+            // On 8081, where the host's own framework global search client (system objects) calls.
+            using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost", 8081))
+            using (var client = new AlneDex.Services.Community.Contracts.Globalsearch.GlobalsearchServiceClient(new EndpointAddress(host.Url + "/Globalsearch/GlobalsearchService.svc"), new BasicHttpBinding()))
+            {
+                bool indexed = client.IndexItems(new AlneDex.Services.Community.Contracts.Globalsearch.IndexItemsRequestMessage(info) { SystemObject = "Company", NIEIdToIndex = 9059, IndexingMethod = IndexingMethodTypeDataContract.ById }).Success;
+                object className = database.ExecuteScalar(database.GetSqlStringCommand("SELECT NIEClassName FROM NIELog WHERE NIEId = 9059"));
+                var objects = client.GetSystemObjects(new AlneDex.Services.Community.Contracts.Globalsearch.GetSystemObjectsRequestMessage(info)).SystemObjects;
+                database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE FROM NIELog WHERE NIEId = 9059; DELETE FROM SystemObject WHERE Name = 'Object059'"));
+
+                Assert.IsTrue(indexed);
+                Assert.AreEqual("AlneDex.Entities.Community.Companies.Company", className);
+                CollectionAssert.Contains(objects.Items, "Object059");
+            }
+        }
+        [Test]
         public void VideotutorialService_CUDVideoTutorial_StoresTheTutorial_AndVideoTutorialGetByIdAnswersIt()
         {
             Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
@@ -435,6 +580,7 @@ namespace AlneDex.Tests
                 Assert.AreEqual(BlockingPeriodDataContract.Day, policy.BlockingPeriodType);
             }
         }
+
         [Test]
         public void HelpService_CUDHelpManager_StoresThePage_AndHelpManagerGetWikiUrlAnswersItsUrls()
         {
