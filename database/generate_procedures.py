@@ -153,7 +153,9 @@ def load(root):
             continue
         if result:
             results.setdefault(name, [])
-            results[name] += [c for c, _ in reads if c not in results[name]]
+            for c, _ in reads:
+                if c not in results[name]:
+                    results[name].append(c)
             continue
         e = entities.setdefault(name, Entity(name))
         if base and plain(base.split('.')[-1]) not in ('BaseEntity', name):
@@ -269,7 +271,7 @@ class Writer:
             return ', '.join(['t.*'] + ['t.%s AS `%s`' % (q(c), c) for c in e.columns if len(c) > 64])
         names, cols = [], e.all_columns()
         for r in self.results[result]:
-            if r in ('TotalRows', 'HasMoreEntities'):
+            if r in ('TotalRows', 'HasMoreEntities', 'RowNumber'):
                 continue
             c = e.column(r)
             if not c:
