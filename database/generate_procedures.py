@@ -72,7 +72,7 @@ def q(name):
 
 class Entity:
     def __init__(self, name):
-        self.name, self.base, self.columns, self.reads, self.written = name, None, {}, [], []
+        self.name, self.base, self.columns, self.reads = name, None, {}, []
         self.insert, self.update, self.delete = [], [], []
 
     def add(self, column, sqltype):
