@@ -38,6 +38,7 @@ using AlneDex.Services.Community.Contracts.Administrativedocuments;
 using AlneDex.Services.Community.Contracts.Advertising;
 using AlneDex.Services.Community.Contracts.App;
 using AlneDex.Services.Community.Contracts.Applications;
+using AlneDex.Services.Community.Contracts.ReferenceData;
 using AlneDex.Services.Community.Contracts.Certificatekb;
 
 namespace AlneDex.Tests
@@ -849,6 +850,34 @@ namespace AlneDex.Tests
                 database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE FROM ApplicationBaseAddress WHERE Id = 9059"));
 
                 Assert.AreEqual("https://app059.example/", address.BaseAddress);
+            }
+        }
+
+        [Test]
+        public void ReferenceDataService_AnswersTheStoredItemsOfAList_AndTheSearchsPage()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE FROM ReferenceDataItem WHERE Code LIKE 'ZZ59%'"));
+            database.ExecuteNonQuery(database.GetSqlStringCommand(
+                "INSERT INTO ReferenceDataItem (Type, Code, Version, Norm, Description) VALUES (0, 'ZZ59A', '1', 'ISO 4217', 'Moeda A'), (0, 'ZZ59B', '1', 'ISO 4217', 'Moeda B'), (1, 'ZZ59T', '1', 'IANA', 'Fuso')"));
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "SYSTEM", UserCode = "SYSTEM" };
+
+            // On 8081, where the host's own reference-data core client calls.
+            using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost", 8081))
+            using (var client = new ReferenceDataServiceClient(new EndpointAddress(host.Url + "/ReferenceData/ReferenceDataService.svc"), new BasicHttpBinding()))
+            {
+                var currencies = client.InitReferenceDataEditModel(new InitReferenceDataEditModelRequestMessage(info) { ReferenceDataType = ReferenceDataTypeDataContract.Currency })
+                    .CurrentReferenceDataList.Items.Where(item => item.Code.StartsWith("ZZ59")).ToList();
+                CollectionAssert.AreEqual(new[] { "ZZ59B", "ZZ59A" }, currencies.Select(item => item.Code));
+                Assert.IsInstanceOf<CurrencyRefDataDataContract>(currencies[0]);
+
+                var search = new ReferenceDataSearchQueryParametersDataContract { StartIdx = 1, EndIdx = 1, OrderParam = ReferenceDataSearchOrderParamDataContract.Field1Desc };
+                var page = client.ReferenceDataSearch(new ReferenceDataSearchRequestMessage(info) { QueryParameters = search }).QueryResult;
+                Assert.AreEqual("ZZ59T", page.Items.Single().Field1);
+                Assert.IsTrue(page.HasMoreEntities);
+
+                var management = client.InitReferenceDataManagementModel(new InitReferenceDataManagementModelRequestMessage(info) { PerpectiveName = "All", LoggedUserCode = "SYSTEM", ControllerScreenCode = "ReferenceData" });
+                CollectionAssert.IsSubsetOf(new[] { "ZZ59T", "ZZ59B", "ZZ59A" }, management.MatchingResult.Items.Select(row => row.Field1));
             }
         }
     }

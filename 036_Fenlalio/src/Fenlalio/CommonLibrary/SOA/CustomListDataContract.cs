@@ -1,6 +1,7 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.Linq;
 using System.Runtime.Serialization;
 using Fenlalio.CommonLibrary.Collections;
 
@@ -11,9 +12,19 @@ namespace Fenlalio.CommonLibrary.SOA
     /// page of what matched.
     /// </summary>
     [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/Fenlalio.CommonLibrary.SOA")]
+    [KnownType("ItemTypes")]
     [Serializable]
     public class CustomListDataContract<T> : IEnumerable<T>
     {
+        /// <summary>
+        /// The classes an item can be when T is an interface (those of T's assembly that implement
+        /// it), so that the serializer knows them.
+        /// </summary>
+        private static IEnumerable<Type> ItemTypes()
+        {
+            return typeof(T).IsInterface ? typeof(T).Assembly.GetTypes().Where(t => t.IsClass && !t.IsAbstract && typeof(T).IsAssignableFrom(t)) : Type.EmptyTypes;
+        }
+
         private CustomList<T> _items;
 
         private bool _hasMoreEntities;

@@ -8,5 +8,8 @@ namespace Fenlalio.ReferenceData.Services.Contracts.Core
     [Serializable]
     public class ReferenceDataSearchQueryResultSetDataContract : EntityDataContract
     {
+        /// <summary>The item's code: the column the search orders by (Field1Asc, Field1Desc).</summary>
+        [DataMember]
+        public string Field1 { get; set; }
     }
 }
