@@ -139,6 +139,9 @@ namespace WebHost
         {
             response.StatusCode = answer.Status;
             response.StatusDescription = answer.StatusDescription;
+            // Each connection serves one request: HttpListener closes a kept-alive connection after
+            // 15 s idle, and a client that sends on it just then loses its request.
+            response.KeepAlive = false;
             for (int i = 0; i < answer.HeaderNames.Count; i++)
             {
                 string name = answer.HeaderNames[i];
