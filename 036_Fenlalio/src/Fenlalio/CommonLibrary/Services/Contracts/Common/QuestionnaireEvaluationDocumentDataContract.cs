@@ -14,6 +14,12 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
         Contract_Contract,
 
         [EnumMember]
-        TenderingContractToSupplier
+        TenderingContractToSupplier,
+
+        [EnumMember]
+        Supplier,
+
+        [EnumMember]
+        ProductQualitySpecification
     }
 }
