@@ -488,6 +488,26 @@ namespace AlneDex.Tests
         }
 
         [Test]
+        public void SimpleQuestionnaireService_CUDCompanyEvaluationQuestionnaire_StoresTheScope_AndCompanyEvaluationQuestionnaireGetByIdAnswersIt()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "SYSTEM", UserCode = "SYSTEM" };
+            var request = new CUDCompanyEvaluationQuestionnaireRequestMessage(info) { EntitiesToCreate = new CustomListDataContract<CompanyEvaluationQuestionnaireCreateDataContract>() };
+            request.EntitiesToCreate.Add(new CompanyEvaluationQuestionnaireCreateDataContract { UniqueIdentifier = "CEQ-064", Reference = "Q064", Description = "Suppliers 064", Side = QuestionnaireEvaluationSideDataContract.Supplier, Scope = SimpleQuestionnaireScopeDataContract.SupplierEvaluation, ActivationState = BaseStateDataContract.Active });
+
+            using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost"))
+            using (var client = new SimpleQuestionnaireServiceClient(new EndpointAddress(host.Url + "/SimpleQuestionnaire/SimpleQuestionnaireService.svc"), new BasicHttpBinding()))
+            {
+                long id = client.CUDCompanyEvaluationQuestionnaire(request).CreatedEntities.Single().Id;
+                CompanyEvaluationQuestionnaireDataContract questionnaire = client.CompanyEvaluationQuestionnaireGetById(new CompanyEvaluationQuestionnaireGetByIdRequestMessage(info) { Id = id }).QueryResult;
+                database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE FROM CompanyEvaluationQuestionnaire WHERE Id = " + id));
+
+                Assert.AreEqual("Q064", questionnaire.Reference);
+                Assert.AreEqual(SimpleQuestionnaireScopeDataContract.SupplierEvaluation, questionnaire.Scope);
+            }
+        }
+
+        [Test]
         public void TsaproxyService_CUDTSAProvider_StoresTheProvider_AndTSAProviderGetByIdAnswersIt()
         {
             Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
@@ -579,6 +599,21 @@ namespace AlneDex.Tests
                 Assert.AreEqual("Bloqueio 059", policy.Name);
                 Assert.AreEqual(2, policy.BlockingPeriod);
                 Assert.AreEqual(BlockingPeriodDataContract.Day, policy.BlockingPeriodType);
+            }
+        }
+
+        [Test]
+        public void UsersService_GetIsAdminByIp_AnswersWhetherTheIpIsAStoredAdminIp()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            database.ExecuteNonQuery(database.GetSqlStringCommand("REPLACE INTO AdminIp (Id, IP, Name) VALUES (9064, '10.64.0.1', 'Office 064')"));
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "SYSTEM", UserCode = "SYSTEM" };
+
+            using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost"))
+            using (var client = new UsersServiceClient(new EndpointAddress(host.Url + "/Users/UsersService.svc"), new BasicHttpBinding()))
+            {
+                Assert.AreEqual(true, client.GetIsAdminByIp(new GetIsAdminByIpRequestMessage(info) { Ip = "10.64.0.1" }).IsAdmin);
+                Assert.AreEqual(false, client.GetIsAdminByIp(new GetIsAdminByIpRequestMessage(info) { Ip = "10.64.0.2" }).IsAdmin);
             }
         }
 

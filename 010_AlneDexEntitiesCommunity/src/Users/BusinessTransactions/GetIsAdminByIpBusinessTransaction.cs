@@ -6,7 +6,7 @@ using AlneDex.Entities.Community.Users;
 namespace AlneDex.Entities.Community.Users.BusinessTransactions
 {
 	/// <summary>
-	/// Adds only constructors; no query is run for Ip in the code shown here.
+	/// Answers whether Ip is one of the stored admin Ips (the rows GetAdminIps reads).
 	/// </summary>
 	public class GetIsAdminByIpBusinessTransaction : GetIsAdminByIpBusinessTransactionGenerated
 	{
@@ -25,6 +25,11 @@ namespace AlneDex.Entities.Community.Users.BusinessTransactions
 			: base(btName, applicationInfo, sessionInfo, processInfo, isBillable) { SetEventInfo();}
 
 		#endregion
+
+		protected override void ExecuteInternal()
+		{
+			Output = new GetIsAdminByIpBusinessTransactionOuput { IsAdmin = AdminIpGenerated.Repository.GetAdminIps(Input.Ip) != null };
+		}
     }
 
 	public class GetIsAdminByIpBusinessTransactionInput : GetIsAdminByIpBusinessTransactionInputGenerated
