@@ -749,6 +749,30 @@ namespace AlneDex.Tests
         }
 
         [Test]
+        public void AdministrationService_CUDMarketUpdate_AndTenderingService_UpdateHoliday_ChangeTheStoredRow_WithoutStoringAnother()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE FROM Market WHERE Code LIKE 'E64%'; DELETE FROM Holiday WHERE PublicHolidayId LIKE 'E64%';"
+                + "INSERT INTO Market (Id, Code, Name, ActivationState) VALUES (64500, 'E64M1', 'Market E64', 1);"
+                + "INSERT INTO Holiday (Id, PublicHolidayId, Name, Date, Year, CountryCode) VALUES (64500, 'E64H1', 'Dia E64', '2033-05-01', 2033, 'PT')"));
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "SYSTEM", UserCode = "SYSTEM" };
+            var request = new CUDMarketRequestMessage(info) { EntitiesToUpdate = new CustomListDataContract<MarketUpdateDataContract>() };
+            request.EntitiesToUpdate.Add(new MarketUpdateDataContract { Id = 64500, Code = "E64M1", Name = "Market E64 changed", ActivationState = BaseStateDataContract.Active });
+            var holiday = new HolidayDataContract { Id = 64500, PublicHolidayId = "E64H1", Name = "Dia E64 changed", Date = new DateTime(2033, 5, 1), Year = 2033, CountryCode = "PT" };
+
+            using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost"))
+            using (var client = new AdministrationServiceClient(new EndpointAddress(host.Url + "/Administration/AdministrationService.svc"), new BasicHttpBinding()))
+            using (var tendering = new TenderingServiceClient(new EndpointAddress(host.Url + "/Tendering/TenderingService.svc"), new BasicHttpBinding()))
+            {
+                client.CUDMarket(request);
+                tendering.UpdateHoliday(new UpdateHolidayRequestMessage(info) { Holiday = holiday });
+
+                Assert.AreEqual("Market E64 changed", database.ExecuteScalar(database.GetSqlStringCommand("SELECT GROUP_CONCAT(Name) FROM Market WHERE Code LIKE 'E64%'")));
+                Assert.AreEqual("Dia E64 changed", database.ExecuteScalar(database.GetSqlStringCommand("SELECT GROUP_CONCAT(Name) FROM Holiday WHERE PublicHolidayId LIKE 'E64%'")));
+            }
+        }
+
+        [Test]
         public void AdministrativedocumentsService_CUDAdministrativeDossierTemplate_StoresTheTemplate_AndAdministrativeDossierTemplateByCodeAnswersIt()
         {
             Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");

@@ -799,6 +799,7 @@ namespace AlneDex.Services.Community.Implementation.Administration
             target.VersionNumber = source.VersionNumber;
             target.InternalUID = source.InternalUID;
             target.AuditFields = source.AuditFields;
+            if (source.Id > 0) target.MarkOld();
             return target;
         }
 
@@ -1371,6 +1372,7 @@ namespace AlneDex.Services.Community.Implementation.Administration
             target.VersionNumber = source.VersionNumber;
             target.InternalUID = source.InternalUID;
             target.AuditFields = source.AuditFields;
+            if (source.Id > 0) target.MarkOld();
             return target;
         }
 
@@ -1463,6 +1465,7 @@ namespace AlneDex.Services.Community.Implementation.Administration
             target.VersionNumber = source.VersionNumber;
             target.InternalUID = source.InternalUID;
             target.AuditFields = source.AuditFields;
+            if (source.Id > 0) target.MarkOld();
             return target;
         }
 
@@ -1520,6 +1523,7 @@ namespace AlneDex.Services.Community.Implementation.Administration
             target.VersionNumber = source.VersionNumber;
             target.InternalUID = source.InternalUID;
             target.AuditFields = source.AuditFields;
+            if (source.Id > 0) target.MarkOld();
             return target;
         }
 
@@ -1634,6 +1638,7 @@ namespace AlneDex.Services.Community.Implementation.Administration
             target.MarketsIds = Transform(source.MarketsIds);
             target.InternalUID = source.InternalUID;
             target.AuditFields = source.AuditFields;
+            if (source.Id > 0) target.MarkOld();
             return target;
         }
 
@@ -1675,6 +1680,7 @@ namespace AlneDex.Services.Community.Implementation.Administration
             target.VersionNumber = source.VersionNumber;
             target.InternalUID = source.InternalUID;
             target.AuditFields = source.AuditFields;
+            if (source.Id > 0) target.MarkOld();
             return target;
         }
 
@@ -1719,6 +1725,7 @@ namespace AlneDex.Services.Community.Implementation.Administration
             target.VersionNumber = source.VersionNumber;
             target.InternalUID = source.InternalUID;
             target.AuditFields = source.AuditFields;
+            if (source.Id > 0) target.MarkOld();
             return target;
         }
 
@@ -1853,6 +1860,7 @@ namespace AlneDex.Services.Community.Implementation.Administration
             target.VersionNumber = source.VersionNumber;
             target.InternalUID = source.InternalUID;
             target.AuditFields = source.AuditFields;
+            if (source.Id > 0) target.MarkOld();
             return target;
         }
 
@@ -1929,6 +1937,7 @@ namespace AlneDex.Services.Community.Implementation.Administration
             target.VersionNumber = source.VersionNumber;
             target.InternalUID = source.InternalUID;
             target.AuditFields = source.AuditFields;
+            if (source.Id > 0) target.MarkOld();
             return target;
         }
 
@@ -2126,6 +2135,7 @@ namespace AlneDex.Services.Community.Implementation.Administration
             target.VersionNumber = source.VersionNumber;
             target.InternalUID = source.InternalUID;
             target.AuditFields = source.AuditFields;
+            if (source.Id > 0) target.MarkOld();
             return target;
         }
 
@@ -3165,6 +3175,7 @@ namespace AlneDex.Services.Community.Implementation.Administration
             target.VersionNumber = source.VersionNumber;
             target.InternalUID = source.InternalUID;
             target.AuditFields = source.AuditFields;
+            if (source.Id > 0) target.MarkOld();
             return target;
         }
 
@@ -3261,6 +3272,7 @@ namespace AlneDex.Services.Community.Implementation.Administration
             target.PreOrPostLogin = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(source.PreOrPostLogin);
             target.InternalUID = source.InternalUID;
             target.AuditFields = source.AuditFields;
+            if (source.Id > 0) target.MarkOld();
             return target;
         }
 
@@ -3291,6 +3303,7 @@ namespace AlneDex.Services.Community.Implementation.Administration
             target.VersionNumber = source.VersionNumber;
             target.InternalUID = source.InternalUID;
             target.AuditFields = source.AuditFields;
+            if (source.Id > 0) target.MarkOld();
             return target;
         }
 
@@ -3321,6 +3334,7 @@ namespace AlneDex.Services.Community.Implementation.Administration
             target.VersionNumber = source.VersionNumber;
             target.InternalUID = source.InternalUID;
             target.AuditFields = source.AuditFields;
+            if (source.Id > 0) target.MarkOld();
             return target;
         }
 
@@ -3361,6 +3375,7 @@ namespace AlneDex.Services.Community.Implementation.Administration
             target.VersionNumber = source.VersionNumber;
             target.InternalUID = source.InternalUID;
             target.AuditFields = source.AuditFields;
+            if (source.Id > 0) target.MarkOld();
             return target;
         }
 

@@ -726,6 +726,7 @@ namespace AlneDex.Services.Community.Implementation.Operations
             target.PortalsIds = Transform(source.PortalsIds);
             target.InternalUID = source.InternalUID;
             target.AuditFields = source.AuditFields;
+            if (source.Id > 0) target.MarkOld();
             return target;
         }
 
@@ -784,6 +785,7 @@ namespace AlneDex.Services.Community.Implementation.Operations
             target.MarketsIds = Transform(source.MarketsIds);
             target.InternalUID = source.InternalUID;
             target.AuditFields = source.AuditFields;
+            if (source.Id > 0) target.MarkOld();
             return target;
         }
 

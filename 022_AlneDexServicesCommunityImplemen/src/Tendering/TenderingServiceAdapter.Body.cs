@@ -8312,6 +8312,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 			ent.VersionNumber = dc.VersionNumber;
 			ent.InternalUID = dc.InternalUID;
 			ent.AuditFields = dc.AuditFields;
+			if (dc.Id > 0L) ent.MarkOld();
 			return ent;
 		}
 

@@ -5466,6 +5466,7 @@ namespace AlneDex.Services.Community.Implementation.Users
             target.VersionNumber = source.VersionNumber;
             target.InternalUID = source.InternalUID;
             target.AuditFields = source.AuditFields;
+            if (source.Id > 0) target.MarkOld();
             return target;
         }
 
@@ -6261,6 +6262,7 @@ namespace AlneDex.Services.Community.Implementation.Users
             target.VersionNumber = source.VersionNumber;
             target.InternalUID = source.InternalUID;
             target.AuditFields = source.AuditFields;
+            if (source.Id > 0) target.MarkOld();
             return target;
         }
 
@@ -6301,6 +6303,7 @@ namespace AlneDex.Services.Community.Implementation.Users
             target.CompaniesIds = Transform(source.CompaniesIds);
             target.InternalUID = source.InternalUID;
             target.AuditFields = source.AuditFields;
+            if (source.Id > 0) target.MarkOld();
             return target;
         }
 
@@ -6357,6 +6360,7 @@ namespace AlneDex.Services.Community.Implementation.Users
             target.CompaniesIds = Transform(source.CompaniesIds);
             target.InternalUID = source.InternalUID;
             target.AuditFields = source.AuditFields;
+            if (source.Id > 0) target.MarkOld();
             return target;
         }
 
@@ -6387,6 +6391,7 @@ namespace AlneDex.Services.Community.Implementation.Users
             target.VersionNumber = source.VersionNumber;
             target.InternalUID = source.InternalUID;
             target.AuditFields = source.AuditFields;
+            if (source.Id > 0) target.MarkOld();
             return target;
         }
 
@@ -6447,6 +6452,7 @@ namespace AlneDex.Services.Community.Implementation.Users
             target.VersionNumber = source.VersionNumber;
             target.InternalUID = source.InternalUID;
             target.AuditFields = source.AuditFields;
+            if (source.Id > 0) target.MarkOld();
             return target;
         }
 
@@ -6563,6 +6569,7 @@ namespace AlneDex.Services.Community.Implementation.Users
             target.SelectedSecurityQuestion = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(source.SelectedSecurityQuestion);
             target.InternalUID = source.InternalUID;
             target.AuditFields = source.AuditFields;
+            if (source.Id > 0) target.MarkOld();
             return target;
         }
 
