@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Linq;
 using System.Net;
 using System.Net.Http;
@@ -210,6 +211,25 @@ namespace AlneDex.Tests
                 Assert.IsTrue(check.MarketAlreadyExists);
                 Assert.AreEqual(9051, check.MarketId);
                 Assert.AreEqual(2, check.ErrorMessages.Count);
+            }
+        }
+
+        [Test]
+        public void AdministrationMarketsBulkActions_ThePostsOfActivateDeactivateAndDelete_ReachTheirActions()
+        {
+            Sql("FenlalioCommunity", "REPLACE INTO Market (Id, Code, Name, ActivationState) VALUES (64500, 'E64M1', 'Market E64', 0)");
+            using (StandInWebHost.Start("033_AlneDexServicesCommunityHost", 8081))
+            using (StandInWebHost site = StandInWebHost.Start("005_AlneDexManagementConsoleWeb", 8080))
+            {
+                site.SignIn();
+                foreach (string action in new[] { "ActivateMarkets", "DeactivateMarkets", "DeleteMarkets" })
+                {
+                    // As the buttons post the grid's selection; the console answers its actions unpaid.
+                    HttpResponseMessage page = site.Post("/Administration/MarketManagementBulkAction/" + action, new FormUrlEncodedContent(new Dictionary<string, string> { { "tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListSelection", "64500" } }));
+                    string html = page.Content.ReadAsStringAsync().Result;
+                    Assert.AreEqual(HttpStatusCode.OK, page.StatusCode, action + ": " + html);
+                    StringAssert.Contains("There are not enough credits to perform this action.", html, action);
+                }
             }
         }
 

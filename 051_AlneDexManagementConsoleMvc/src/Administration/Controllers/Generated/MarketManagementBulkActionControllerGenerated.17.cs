@@ -40,7 +40,7 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
             Model.SearchCriteria.Value.ResponsibleName.Value = _advancedSearchAjaxResponsibleName;
         }
 
-        [AcceptVerbs(HttpVerbs.Get)]
+        [AcceptVerbs(HttpVerbs.Post | HttpVerbs.Get)]
         public ActionResult ActivateMarkets(MarketManagementBulkActionPerspectiveEnum? perspective, MarketManagementBulkActionInitActionEnum? currentInitAction, string tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListSelection)
         { 
             _currentPerspective = perspective;
@@ -115,7 +115,7 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
             Model.MarketsSelected.SetValueFromSelectionList(base.ParseGridSelection(tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListSelection));
         }
 
-        [AcceptVerbs(HttpVerbs.Get)]
+        [AcceptVerbs(HttpVerbs.Post | HttpVerbs.Get)]
         public ActionResult DeactivateMarkets(MarketManagementBulkActionPerspectiveEnum? perspective, MarketManagementBulkActionInitActionEnum? currentInitAction, string tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListSelection)
         { 
             _currentPerspective = perspective;
@@ -173,7 +173,7 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
             Model.MarketsSelected.SetValueFromSelectionList(base.ParseGridSelection(tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListSelection));
         }
 
-        [AcceptVerbs(HttpVerbs.Get)]
+        [AcceptVerbs(HttpVerbs.Post | HttpVerbs.Get)]
         public ActionResult DeleteMarkets(MarketManagementBulkActionPerspectiveEnum? perspective, MarketManagementBulkActionInitActionEnum? currentInitAction, string tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListSelection)
         { 
             _currentPerspective = perspective;
