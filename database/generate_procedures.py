@@ -300,7 +300,7 @@ class Writer:
             if p in PAGING or p in WORDS:
                 continue
             if p in ids:
-                c = 'Id' if p.lower().endswith(e.name.lower() + 'ids') or p == 'Ids' else e.column(p[:-1]) or e.column(p[:-3])
+                c = 'Id' if p.lower().endswith(e.name.lower() + 'ids') or p == 'Ids' else e.column(p[:-1]) or e.column(p[:-3]) or e.column(p)
                 if not c:
                     unknown.append(p)
                     continue

@@ -880,5 +880,192 @@ namespace AlneDex.Tests
                 CollectionAssert.IsSubsetOf(new[] { "ZZ59T", "ZZ59B", "ZZ59A" }, management.MatchingResult.Items.Select(row => row.Field1));
             }
         }
+
+        [Test]
+        public void InterestsService_InterestGetByCompanyCode_AnswersTheInterestsTheCompanyOwns()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            database.ExecuteNonQuery(database.GetSqlStringCommand(
+                "REPLACE INTO Company (Id, Code, Name, MembershipOption) VALUES (64201, 'B64C1', 'Interesses B64', 2); " +
+                "REPLACE INTO Interest (Id, Owner, Scope, Reference, Title, ActivationState) VALUES (64201, 64201, 2, 'B64INT1', 'Limpeza B64', 1), (64202, 64202, 2, 'B64INT2', 'Outra B64', 1)"));
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "SYSTEM", UserCode = "SYSTEM" };
+
+            using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost"))
+            using (var client = new InterestsServiceClient(new EndpointAddress(host.Url + "/Interests/InterestsService.svc"), new BasicHttpBinding()))
+            {
+                var interests = client.InterestGetByCompanyCode(new InterestGetByCompanyCodeRequestMessage(info) { CompanyCode = "B64C1" }).QueryResult.ToList();
+                database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE FROM Interest WHERE Id IN (64201, 64202); DELETE FROM Company WHERE Id = 64201"));
+
+                Assert.AreEqual("Limpeza B64", interests.Single().Title);
+            }
+        }
+
+        [Test]
+        public void QuanotecService_GetInvitedParties_AnswersThePartiesInvitedToTheRequestsNotice()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            database.ExecuteNonQuery(database.GetSqlStringCommand(
+                "REPLACE INTO Company (Id, Code, Name, VAT, MembershipOption) VALUES (64203, 'B64C3', 'Convidada B64', 'PT64203', 2); " +
+                "REPLACE INTO ContractNotice (Id, RequestUniqueIdentifier, MarketplaceName) VALUES (64201, 'B64REQ', 'Mercado B64'); " +
+                "REPLACE INTO Party (Id, CompanyCode, Company, ContractNoticeInvitedParties, DirectInvitation, InvitedDate) VALUES (64201, 'B64C3', 64203, 64201, 1, '2031-05-09'), (64202, 'B64C3', 64203, 64202, 1, '2031-05-09')"));
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "SYSTEM", UserCode = "SYSTEM" };
+
+            using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost"))
+            using (var client = new QuanotecServiceClient(new EndpointAddress(host.Url + "/Quanotec/QuanotecService.svc"), new BasicHttpBinding()))
+            {
+                var query = new GetInvitedPartiesQueryParametersDataContract { RequestUniqueIdentifier = "B64REQ" };
+                var party = client.GetInvitedParties(new GetInvitedPartiesRequestMessage(info) { QueryParameters = query }).QueryResult.Single();
+                database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE FROM Party WHERE Id IN (64201, 64202); DELETE FROM ContractNotice WHERE Id = 64201; DELETE FROM Company WHERE Id = 64203"));
+
+                Assert.AreEqual("B64C3 Convidada B64 PT64203 Mercado B64", party.CompanyCode + " " + party.Name + " " + party.VAT + " " + party.MKTConfiguration);
+                Assert.IsTrue(party.InvitationType);
+                Assert.AreEqual(new DateTime(2031, 5, 9), party.InvitationDateTime);
+            }
+        }
+
+        [Test]
+        public void RidesService_RidesSearch_CountsTheRidesBuyers_AndGetRidesByPublicOperationCodeAnswersTheCompanysRequest()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            database.ExecuteNonQuery(database.GetSqlStringCommand(
+                "REPLACE INTO Company (Id, Code, Name, MembershipOption) VALUES (64204, 'B64C4', 'Boleias B64', 2); " +
+                "REPLACE INTO PublicOperation (Id, Code, Name, OwnerCompanyCode) VALUES (64201, 'B64PO', 'Obra B64', 'B64C5'); " +
+                "REPLACE INTO Ride (Id, Name, Description, PublicOperationCode, SupplierOwnerCode, PublishDate, RequiresAuthorization, UniqueIdentifier) VALUES " +
+                "(64201, 'Boleia B64', 'Ride B64', 'B64PO', 'B64C4', '2031-05-09', 1, 'B64RIDE1'), (64202, 'Outra B64', 'Ride B64', 'B64PO', 'B64C6', '2031-05-10', 0, 'B64RIDE2'); " +
+                "REPLACE INTO RideRequests (Id, RideRideRequests, CompanyCode, RideRequestStatus) VALUES (64201, 64201, 'B64C7', 10), (64202, 64201, 'B64C8', 20), (64203, 64201, 'B64C9', 10)"));
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "SYSTEM", UserCode = "SYSTEM" };
+
+            using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost"))
+            using (var client = new RidesServiceClient(new EndpointAddress(host.Url + "/Rides/RidesService.svc"), new BasicHttpBinding()))
+            {
+                var search = new RidesSearchQueryParametersDataContract { CompanyCode = "B64C4", StartIdx = 1, EndIdx = 10 };
+                var found = client.RidesSearch(new RidesSearchRequestMessage(info) { QueryParameters = search }).QueryResult.Single();
+                var rides = client.GetRidesByPublicOperationCode(new GetRidesByPublicOperationCodeRequestMessage(info)
+                    { QueryParameters = new GetRidesByPublicOperationCodeQueryParametersDataContract { PublicOperationCode = "B64PO", CompanyCode = "B64C8", StartIdx = 1, EndIdx = 10 } }).QueryResult.ToList();
+                database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE FROM RideRequests WHERE Id IN (64201, 64202, 64203); DELETE FROM Ride WHERE Id IN (64201, 64202); DELETE FROM PublicOperation WHERE Id = 64201; DELETE FROM Company WHERE Id = 64204"));
+
+                Assert.AreEqual("Boleia B64", found.Name);
+                Assert.AreEqual(2, found.TotalBuyersWaiting);
+                Assert.AreEqual(1, found.TotalBuyersWithRide);
+                CollectionAssert.AreEqual(new[] { "Boleia B64", "Outra B64" }, rides.Select(ride => ride.RideName));
+                Assert.AreEqual("Boleias B64 Obra B64 B64C5", rides[0].CompanyName + " " + rides[0].POName + " " + rides[0].POOwner);
+                Assert.AreEqual(RideRequestStatusDataContract.AccessGranted, rides[0].RideRequestStatus);
+                Assert.AreEqual(RideRequestStatusDataContract.Public, rides[1].RideRequestStatus);
+            }
+        }
+
+        [Test]
+        public void TsaproxyService_TSAProvidersGetByNames_AnswersTheProvidersOfTheGivenNames()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            database.ExecuteNonQuery(database.GetSqlStringCommand(
+                "REPLACE INTO TSAProvider (Id, ProviderName, ActivationState) VALUES (64201, 'B64 TSA 1', 1), (64202, 'B64 TSA 2', 1), (64203, 'B64 TSA 3', 1)"));
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "SYSTEM", UserCode = "SYSTEM" };
+
+            using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost"))
+            using (var client = new TsaproxyServiceClient(new EndpointAddress(host.Url + "/Tsaproxy/TsaproxyService.svc"), new BasicHttpBinding()))
+            {
+                var names = new Fenlalio.CommonLibrary.Collections.StringListDataRecord { "B64 TSA 1", "B64 TSA 3" };
+                var providers = client.TSAProvidersGetByNames(new TSAProvidersGetByNamesRequestMessage(info) { ProviderName = names }).QueryResult;
+                database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE FROM TSAProvider WHERE Id IN (64201, 64202, 64203)"));
+
+                CollectionAssert.AreEqual(new[] { "B64 TSA 1", "B64 TSA 3" }, providers.Select(provider => provider.ProviderName));
+            }
+        }
+
+        [Test]
+        public void VortalreceiverService_PersistReceipt_StoresTheDocumentsFields_FenlalioReceiptByDocumentSearchFindsIt_AndGetFenlalioProcedureInformationListsTheCompanysNotices()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            database.ExecuteNonQuery(database.GetSqlStringCommand(
+                "REPLACE INTO Company (Id, Code, Name, MembershipOption) VALUES (64205, 'B64C10', 'Entidade B64', 2); " +
+                "REPLACE INTO ContractNotice (Id, ContractingAuthorityCompanyCode, UniqueIdentifier, RequestName) VALUES (64202, 'B64C10', 'B64CN', 'Pedido B64')"));
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "SYSTEM", UserCode = "SYSTEM" };
+            var receipt = new Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.FenlalioReceiptDataContract { UniqueIdentifier = "B64RCPT", ReceiptEvent = ReceiptEventEnum.Submission, GeneratedTime = new DateTime(2031, 5, 9),
+                DocumentReference = "B64DOCREF", DocumentDescription = "Documento B64", HashData = "B64HASH" };
+
+            using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost"))
+            using (var client = new VortalreceiverServiceClient(new EndpointAddress(host.Url + "/Vortalreceiver/VortalreceiverService.svc"), new BasicHttpBinding()))
+            {
+                Assert.IsTrue(client.PersistReceipt(new PersistReceiptRequestMessage(info) { Receipt = receipt }).Success);
+                object receiptId = database.ExecuteScalar(database.GetSqlStringCommand("SELECT Id FROM FenlalioReceipt WHERE UniqueIdentifier = 'B64RCPT'"));
+                database.ExecuteNonQuery(database.GetSqlStringCommand("INSERT INTO FenlalioPackage (UniqueIdentifier, RideUniqueIdentifier, ReceiptId) VALUES ('B64PKG', 'B64RIDE', " + receiptId + ")"));
+                DateTime? created = client.FenlalioReceiptByDocumentSearch(new FenlalioReceiptByDocumentSearchRequestMessage(info) { DocumentDescription = "Documento B64", DocumentReference = "B64DOCREF", HashData = "B64HASH" }).CreateDate;
+                string serialized = client.GetFenlalioPackageByRideUniqueIdentifier(new GetFenlalioPackageByRideUniqueIdentifierRequestMessage(info) { RideUniqueIdentifier = "B64RIDE" }).SerializedPackage;
+                string information = client.GetFenlalioProcedureInformation(new GetFenlalioProcedureInformationRequestMessage(info) { CompanyCode = "B64C10" }).FenlalioProcedureInformation;
+                database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE FROM FenlalioPackage WHERE RideUniqueIdentifier = 'B64RIDE'; DELETE FROM FenlalioReceipt WHERE UniqueIdentifier = 'B64RCPT'; " +
+                    "DELETE FROM ContractNotice WHERE Id = 64202; DELETE FROM Company WHERE Id = 64205"));
+
+                Assert.AreEqual(new DateTime(2031, 5, 9), created);
+                FenlalioReceipt stored = BaseEntityDeserializer.DeserializeFromXml<FenlalioPackage>(serialized).Receipt;
+                Assert.AreEqual("B64DOCREF Documento B64 B64HASH", stored.DocumentReference + " " + stored.DocumentDescription + " " + stored.HashData);
+                var procedure = Fenlalio.CommonLibrary.Helpers.DeserializeObjects.DeserializeObject<AlneDex.Entities.Community.FenlalioReceiver.FenlalioInformation>(information).Procedures.Single();
+                Assert.AreEqual("B64CN Pedido B64", procedure.Reference + " " + procedure.Name);
+            }
+        }
+
+        [Test]
+        public void VideotutorialService_CreateVideoTutorial_StoresTheTutorial_AndRefusesAnotherOfTheSamePageAndLanguage()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE FROM VideoTutorial WHERE PageId = 'B64PAGE'"));
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "SYSTEM", UserCode = "SYSTEM" };
+
+            using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost"))
+            using (var client = new VideotutorialServiceClient(new EndpointAddress(host.Url + "/Videotutorial/VideotutorialService.svc"), new BasicHttpBinding()))
+            {
+                var first = client.CreateVideoTutorial(new CreateVideoTutorialRequestMessage(info) { VideoTutorial = new VideoTutorialDataContract { Message = "Video B64", PageId = "B64PAGE", LanguageCode = "pt", Width = 640, Height = 480 } });
+                var second = client.CreateVideoTutorial(new CreateVideoTutorialRequestMessage(info) { VideoTutorial = new VideoTutorialDataContract { Message = "Outro B64", PageId = "B64PAGE", LanguageCode = "pt", Width = 640, Height = 480 } });
+                object stored = database.ExecuteScalar(database.GetSqlStringCommand("SELECT COUNT(*) FROM VideoTutorial WHERE PageId = 'B64PAGE'"));
+                database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE FROM VideoTutorial WHERE PageId = 'B64PAGE'"));
+
+                Assert.IsTrue(first.Success);
+                Assert.IsFalse(second.Success);
+                Assert.AreEqual("Global.Notifications.CannotAddAnotherVideoTutorialWithSamePageId", second.ErrorMessage);
+                Assert.AreEqual(1L, Convert.ToInt64(stored));
+            }
+        }
+
+        [Test]
+        public void AdministrativedocumentsService_AdministrativeDocumentTemplateByCode_AnswersTheTemplateOfTheCode()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            database.ExecuteNonQuery(database.GetSqlStringCommand(
+                "REPLACE INTO AdministrativeDocumentTemplate (Id, Code, Name) VALUES (64201, 'B64ADT1', 'Certidao B64'), (64202, 'B64ADT2', 'Outra B64')"));
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "SYSTEM", UserCode = "SYSTEM" };
+
+            using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost"))
+            using (var client = new AdministrativedocumentsServiceClient(new EndpointAddress(host.Url + "/Administrativedocuments/AdministrativedocumentsService.svc"), new BasicHttpBinding()))
+            {
+                var query = new AdministrativeDocumentTemplateByCodeQueryParametersDataContract { Code = "B64ADT1" };
+                var template = client.AdministrativeDocumentTemplateByCode(new AdministrativeDocumentTemplateByCodeRequestMessage(info) { QueryParameters = query }).QueryResult.Single();
+                database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE FROM AdministrativeDocumentTemplate WHERE Id IN (64201, 64202)"));
+
+                Assert.AreEqual(64201, template.Id);
+                Assert.AreEqual("Certidao B64", template.Name);
+            }
+        }
+
+        [Test]
+        public void ApplicationsService_GetAllApplicationBaseAddresses_AnswersThePortalsAndTheGeneralAddresses()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            database.ExecuteNonQuery(database.GetSqlStringCommand(
+                "REPLACE INTO Portal (Id, Code, Name) VALUES (64201, 'B64P1', 'Portal B64'), (64202, 'B64P2', 'Outro B64'); " +
+                "REPLACE INTO MarketplaceConfiguration (Id, Code, PortalMarketplaces) VALUES (64201, 'B64MKT1', 64201), (64202, 'B64MKT2', 64202); " +
+                "REPLACE INTO ApplicationBaseAddress (Id, ApplicationName, BaseAddress, MarketplaceConfiguration) VALUES " +
+                "(64201, 'B64Market', 'https://b64mkt1.example/', 64201), (64202, 'B64Market', 'https://b64mkt2.example/', 64202), (64203, 'B64App', 'https://b64app.example/', NULL)"));
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "SYSTEM", UserCode = "SYSTEM" };
+
+            using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost"))
+            using (var client = new ApplicationsServiceClient(new EndpointAddress(host.Url + "/Applications/ApplicationsService.svc"), new BasicHttpBinding()))
+            {
+                var addresses = client.GetAllApplicationBaseAddresses(new GetAllApplicationBaseAddressesRequestMessage(info) { PortalCode = "B64P1" }).QueryResult
+                    .Where(address => address.ApplicationName.StartsWith("B64")).ToList();
+                database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE FROM ApplicationBaseAddress WHERE Id IN (64201, 64202, 64203); DELETE FROM MarketplaceConfiguration WHERE Id IN (64201, 64202); DELETE FROM Portal WHERE Id IN (64201, 64202)"));
+
+                CollectionAssert.AreEqual(new[] { "https://b64mkt1.example/ B64MKT1", "https://b64app.example/ " }, addresses.Select(address => address.BaseAddress + " " + address.MarketplaceCode));
+            }
+        }
     }
 }

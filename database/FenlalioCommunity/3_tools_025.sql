@@ -10,6 +10,9 @@ CREATE TABLE FenlalioReceipt (
   GeneratedTime DATETIME,
   TimeStampToken TEXT,
   CompanyCode VARCHAR(64),
+  DocumentReference VARCHAR(256),
+  DocumentDescription VARCHAR(512),
+  HashData VARCHAR(512),
   PersistOrder INT
 );
 

@@ -143,12 +143,13 @@ CREATE PROCEDURE UserAccessUpdate(Id BIGINT, UserName VARCHAR(256), Password VAR
 -- Stores a receipt (FenlalioReceipt, 3_tools_025.sql) of a raised event (e.g. the password recovery
 -- mail's) and answers its new Id.
 CREATE PROCEDURE FenlalioReceiptInsert(UniqueIdentifier VARCHAR(64), ProcedureUniqueIdentifier VARCHAR(64), ReceiptEvent INT,
-  DocumentType INT, Description VARCHAR(512), GeneratedTime DATETIME, TimeStampToken TEXT, CompanyCode VARCHAR(64), PersistOrder INT)
+  DocumentType INT, Description VARCHAR(512), GeneratedTime DATETIME, TimeStampToken TEXT, CompanyCode VARCHAR(64),
+  DocumentReference VARCHAR(256), DocumentDescription VARCHAR(512), HashData VARCHAR(512), PersistOrder INT)
 BEGIN
   INSERT INTO FenlalioReceipt (UniqueIdentifier, ProcedureUniqueIdentifier, ReceiptEvent, DocumentType, Description, GeneratedTime,
-    TimeStampToken, CompanyCode, PersistOrder)
+    TimeStampToken, CompanyCode, DocumentReference, DocumentDescription, HashData, PersistOrder)
   VALUES (UniqueIdentifier, ProcedureUniqueIdentifier, ReceiptEvent, DocumentType, Description, GeneratedTime,
-    TimeStampToken, CompanyCode, PersistOrder);
+    TimeStampToken, CompanyCode, DocumentReference, DocumentDescription, HashData, PersistOrder);
   SELECT LAST_INSERT_ID() AS Id;
 END;;
 

@@ -151,6 +151,12 @@ namespace Fenlalio.CommonLibrary.Entities.Vortalreceiver
                 TimeStampToken = GetString(dr, "TimeStampToken");
             if (DataRecordValues.HasColumn(dr, "CompanyCode") && !dr.IsDBNull(dr.GetOrdinal("CompanyCode")))
                 CompanyCode = GetString(dr, "CompanyCode");
+            if (DataRecordValues.HasColumn(dr, "DocumentReference") && !dr.IsDBNull(dr.GetOrdinal("DocumentReference")))
+                DocumentReference = GetString(dr, "DocumentReference");
+            if (DataRecordValues.HasColumn(dr, "DocumentDescription") && !dr.IsDBNull(dr.GetOrdinal("DocumentDescription")))
+                DocumentDescription = GetString(dr, "DocumentDescription");
+            if (DataRecordValues.HasColumn(dr, "HashData") && !dr.IsDBNull(dr.GetOrdinal("HashData")))
+                HashData = GetString(dr, "HashData");
         }
     }
 }

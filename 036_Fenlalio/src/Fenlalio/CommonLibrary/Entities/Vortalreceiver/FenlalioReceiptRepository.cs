@@ -29,6 +29,9 @@ namespace Fenlalio.CommonLibrary.Entities.Vortalreceiver
             Database.AddInParameter(command, "GeneratedTime", DbType.DateTime, entity.GeneratedTime);
             Database.AddInParameter(command, "TimeStampToken", DbType.String, GetDbValue(entity.TimeStampToken));
             Database.AddInParameter(command, "CompanyCode", DbType.String, GetDbValue(entity.CompanyCode));
+            Database.AddInParameter(command, "DocumentReference", DbType.String, GetDbValue(entity.DocumentReference));
+            Database.AddInParameter(command, "DocumentDescription", DbType.String, GetDbValue(entity.DocumentDescription));
+            Database.AddInParameter(command, "HashData", DbType.String, GetDbValue(entity.HashData));
             Database.AddInParameter(command, "PersistOrder", DbType.Int32, entity.PersistOrder);
         }
 
