@@ -21,6 +21,8 @@ first, keep their own definitions. Patterns (<E> the repository's entity):
                                   StartIdx/EndIdx a page (TotalRows, HasMoreEntities) where those
                                   filters match when NULL, texts LIKE, <C>Lower/<C>Upper a range, and
                                   AllWords2Search over a FULLTEXT index of the text columns read.
+  a support data list             read from the table its hand-written insert writes (SupportData), of
+                                  its Type; its items by their list's UniqueIdentifier or id
 """
 import os
 import re
@@ -43,7 +45,7 @@ DB_TYPES = {'String': 'TEXT', 'NVarChar': 'TEXT', 'VarChar': 'TEXT', 'Xml': 'LON
             'Real': 'FLOAT', 'Single': 'FLOAT', 'Guid': 'CHAR(36)', 'UniqueIdentifier': 'CHAR(36)',
             'Binary': 'LONGBLOB', 'VarBinary': 'LONGBLOB', 'Object': 'LONGTEXT', 'Structured': 'LONGTEXT'}
 PROC_NAME = re.compile(r'"(?:\[dbo\]\.\[([A-Za-z0-9_]+)\]|dbo\.([A-Za-z0-9_]+))"')
-PARAM = re.compile(r'AddInParameter\s*\((?:\w+,\s*)?"@?(\w+)",\s*(?:System\.Data\.)?(?:Sql)?DbType\.(\w+)')
+PARAM = re.compile(r'AddInParameter\s*\(\s*(?:\w+,\s*)?"@?(\w+)",\s*(?:System\.Data\.)?(?:Sql)?DbType\.(\w+)')
 READ = re.compile(r'Get(\w+?)\(dr, "(\w+)"\)')
 ORDINAL = re.compile(r'GetOrdinal\("(\w+)"\)')
 CLASS = re.compile(r'^\s*(?:(?:public|internal|abstract|partial|sealed)\s+)+class (\w+)\s*(?::\s*([\w.<>]+))?', re.M)
@@ -64,6 +66,21 @@ def hand_written_columns():
 
 
 HAND = hand_written_columns()
+
+
+def hand_written_tables():
+    """The entities whose hand-written insert writes a table of another name (each support data list: a
+    SupportData row), with the Type their hand-written reads of it take, by entity."""
+    tables, types, folder = {}, {}, os.path.join(os.path.dirname(os.path.abspath(__file__)), 'FenlalioCommunity')
+    for name in os.listdir(folder):
+        with open(os.path.join(folder, name), encoding='utf-8', errors='replace') as f:
+            text = f.read()
+        for m in re.finditer(r'CREATE PROCEDURE (\w+)Insert\([^;]*?INSERT INTO (\w+) ', text):
+            if m.group(1) != m.group(2):
+                tables[m.group(1)] = m.group(2)
+        for m in re.finditer(r'CREATE PROCEDURE (\w+?)GetActive\w*\(.*\)\s+SELECT \w+\.\* FROM \w+ \w+ WHERE \w+\.Type = (\d+)', text):
+            types[m.group(1)] = m.group(2)
+    return {e: (t, types.get(e)) for e, t in tables.items()}
 
 
 def q(name):
@@ -221,7 +238,15 @@ def short(name):
 class Writer:
     def __init__(self, entities, results):
         self.entities, self.results, self.out, self.done, self.links = entities, results, [], set(), {}
-        self.left = {}
+        self.left, self.kept, self.parents = {}, {}, {}
+
+    def source(self, e):
+        """The entity's table: its own, or the one its hand-written insert writes (SupportData for a list)."""
+        return q(self.kept.get(e.name, (e.name,))[0])
+
+    def typed(self, e):
+        """A list kept in SupportData: its rows of its Type."""
+        return ['t.Type = %s' % self.kept[e.name][1]] if self.kept.get(e.name, (0, None))[1] else []
 
     def proc(self, name, params, body):
         name = short(name)
@@ -233,7 +258,7 @@ class Writer:
 
     def table(self, e):
         cols = ['  Id BIGINT AUTO_INCREMENT PRIMARY KEY']
-        self.out.append('CREATE TABLE IF NOT EXISTS %s (\n%s\n);;\n' % (q(e.name), ',\n'.join(cols + [
+        self.out.append('' if e.name in self.kept else 'CREATE TABLE IF NOT EXISTS %s (\n%s\n);;\n' % (q(e.name), ',\n'.join(cols + [
             '  VersionNumber INT NOT NULL DEFAULT 1', '  CreateDate DATETIME(6) DEFAULT CURRENT_TIMESTAMP(6)',
             '  VersionDate DATETIME(6) DEFAULT CURRENT_TIMESTAMP(6)', '  VersionAuthor VARCHAR(256)',
             '  PersistOrder INT'])))
@@ -241,7 +266,7 @@ class Writer:
                      ('VersionDate', 'DATETIME(6) DEFAULT CURRENT_TIMESTAMP(6)'), ('VersionAuthor', 'VARCHAR(256)'),
                      ('PersistOrder', 'INT')] + [(c, t) for c, t in e.columns.items() if c not in AUDIT]:
             if c != 'Id':
-                self.out.append('ALTER TABLE %s ADD COLUMN IF NOT EXISTS %s %s;;\n' % (q(e.name), q(short(c)), t))
+                self.out.append('ALTER TABLE %s ADD COLUMN IF NOT EXISTS %s %s;;\n' % (self.source(e), q(short(c)), t))
 
     def link(self, name):
         """An aggregation's link table: <Owner><List>(OwnerId, ItemId)."""
@@ -259,10 +284,11 @@ class Writer:
             self.proc(e.name + 'Update', e.update, '  UPDATE %s t SET %s, t.VersionNumber = t.VersionNumber + 1, '
                       't.VersionDate = CURRENT_TIMESTAMP(6) WHERE t.Id = `Id`'
                       % (q(e.name), ', '.join('t.%s = %s' % (q(c), q(c)) for c in cols)))
-        self.proc(e.name + 'Delete', e.delete or [('Id', 'Int64')], '  DELETE t FROM %s t WHERE t.Id = `Id`' % q(e.name))
+        self.proc(e.name + 'Delete', e.delete or [('Id', 'Int64')], '  DELETE t FROM %s t WHERE t.Id = `Id`' % self.source(e))
         for suffix in ('', 'WithoutAuditFields'):
-            self.proc(e.name + 'GetById' + suffix, [('Id', 'Int64')], '  SELECT %s FROM %s t WHERE t.Id = `Id`' % (self.select_list(e, None), q(e.name)))
-            self.proc(e.name + 'GetAll' + suffix, [], '  SELECT %s FROM %s t ORDER BY t.PersistOrder, t.Id' % (self.select_list(e, None), q(e.name)))
+            self.proc(e.name + 'GetById' + suffix, [('Id', 'Int64')], '  SELECT %s FROM %s t WHERE t.Id = `Id`' % (self.select_list(e, None), self.source(e)))
+            self.proc(e.name + 'GetAll' + suffix, [], '  SELECT %s FROM %s t%s ORDER BY t.PersistOrder, t.Id'
+                      % (self.select_list(e, None), self.source(e), ''.join(' WHERE ' + f for f in self.typed(e))))
 
     def select_list(self, e, result):
         """The result set's columns from the entity's: the same name, the name after a prefix (PackName:
@@ -290,7 +316,7 @@ class Writer:
                 return 't.%s IN (SELECT r.Id FROM %s r WHERE r.%s = %s)' % (q(ref), q(target.name), q(target.column(field)), q(p))
         return None
 
-    def read(self, name, e, params, result, delete=False):
+    def read(self, name, e, params, result, delete=False, many=False):
         base = re.sub(r'WithoutAuditFields$', '', name)
         rel = base[len(e.name) + 2:] if base.startswith(e.name + 'By') else base.split('By', 1)[1] if 'By' in base else None
         ids = [p for p, t in params if t in ('Object', 'Structured')]
@@ -308,12 +334,18 @@ class Writer:
                                '(Id VARCHAR(256) PATH \'$.Id\', Value VARCHAR(256) PATH \'$.Value\')) j))'
                                % ('' if delete else q(p) + ' IS NULL OR', q(c), q(p)))
                 continue
+            if many and p == 'UniqueIdentifier' and e.name in self.parents:
+                c, table, _ = self.parents[e.name]
+                filters.append('t.%s IN (SELECT s.Id FROM %s s WHERE s.UniqueIdentifier = %s)' % (q(c), q(table), q(p)))
+                continue
             ref = self.reference(e, p)
             if ref:
                 filters.append('(%s IS NULL OR %s)' % (q(p), ref) if paged else ref)
                 continue
             bound = re.match(r'(\w+?)(Lower|Upper|From|To|Min|Max)$', p)
             c = e.column(p)
+            if not c and e.name in self.parents and p == self.parents[e.name][2] + 'Id':
+                c = self.parents[e.name][0]
             tail = re.search(r'By(\w+)$', base)
             if tail and e.column(tail.group(1)) and len([x for x in params if x[0] not in PAGING]) == 1:
                 c = e.column(tail.group(1))
@@ -355,22 +387,22 @@ class Writer:
             if texts:
                 index = 'ft_' + e.name[:50]
                 self.out.append('ALTER TABLE %s ADD FULLTEXT INDEX IF NOT EXISTS %s (%s);;\n'
-                                % (q(e.name), q(index), ', '.join(map(q, texts))))
+                                % (self.source(e), q(index), ', '.join(map(q, texts))))
                 filters.append('(%s IS NULL OR %s = \'\' OR MATCH(%s) AGAINST (%s IN BOOLEAN MODE))'
                                % (q(words[0]), q(words[0]), ', '.join('t.' + q(c) for c in texts), q(words[0])))
-        where = ' WHERE ' + ' AND '.join(filters) if filters else ''
+        where = ' WHERE ' + ' AND '.join(filters + self.typed(e)) if filters or self.typed(e) else ''
         columns = self.select_list(e, result)
         if delete:
             if not filters or unknown:
                 return 'its parameters name no column of %s to delete by' % e.name
-            body = '  DELETE t FROM %s t%s' % (q(e.name), where)
+            body = '  DELETE t FROM %s t%s' % (self.source(e), where)
         elif paged:
             body = ('  SELECT p.*, p.TotalRows > `EndIdx` AS HasMoreEntities FROM (\n'
                     '    SELECT %s, ROW_NUMBER() OVER (ORDER BY t.Id) AS RowNumber, COUNT(*) OVER () AS TotalRows FROM %s t%s) p\n'
                     '  WHERE p.RowNumber BETWEEN `StartIdx` AND `EndIdx` ORDER BY p.RowNumber'
-                    % (columns, q(e.name), where))
+                    % (columns, self.source(e), where))
         else:
-            body = '  SELECT %s FROM %s t%s ORDER BY t.PersistOrder, t.Id' % (columns, q(e.name), where)
+            body = '  SELECT %s FROM %s t%s ORDER BY t.PersistOrder, t.Id' % (columns, self.source(e), where)
         self.proc(name, params, body)
         return None
 
@@ -387,6 +419,21 @@ def dedupe(params):
 def generate(root):
     entities, results, calls, resources = load(root)
     w = Writer(entities, results)
+    w.kept = {n: k for n, k in hand_written_tables().items() if n in entities}
+    # The <T>Manager entity (SupportDataManager) searches the rows of the lists kept in T, with their columns.
+    for n, (table, _) in list(w.kept.items()):
+        if table + 'Manager' in entities:
+            w.kept[table + 'Manager'] = (table, None)
+            for c, t in entities[n].columns.items():
+                entities[table + 'Manager'].add(c, t)
+    # A list's items (<I>By<List><Prop>): the column that holds their list's id, <Prop>, <List><Prop> or their only id.
+    for name, owner, params, call, result in calls:
+        lst = next((n for n in w.kept if owner and name.startswith(owner + 'By' + n)), None)
+        if lst:
+            prop, e = re.sub(r'WithoutAuditFields$', '', name[len(owner + 'By' + lst):]), entities[owner]
+            refs = [c for c in (prop, lst + prop) if c in e.columns] or [c for c, t in e.columns.items() if t == 'BIGINT']
+            if len(refs) == 1:
+                w.parents[owner] = (refs[0], w.kept[lst][0], lst)
     w.out.append('DELIMITER ;;\n')
     for name in resources:
         w.out.append('CREATE TABLE IF NOT EXISTS %s (InstanceId BIGINT NOT NULL, ColumnName VARCHAR(64) NOT NULL, '
@@ -428,7 +475,7 @@ def generate(root):
                 w.left[short(name)] = '%s has no state column' % e.name
             continue
         if call in ('GetCustomList', 'GetCustom') or (call is None and re.search(r'(Get|By|Search|Load)', name)):
-            why = w.read(name, e, params, result)
+            why = w.read(name, e, params, result, many=call == 'GetCustomList')
             if why:
                 w.left[short(name)] = why
         elif call == 'ExecuteNonQuery' and 'Delete' in name:

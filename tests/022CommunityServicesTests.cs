@@ -561,6 +561,33 @@ namespace AlneDex.Tests
         }
 
         [Test]
+        public void SupportDataService_CUDCompanyBranchList_StoresTheList_AndItAnswersByItsUniqueIdentifier_WithItsItems_AndInTheSearch()
+        {
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "SYSTEM", UserCode = "SYSTEM" };
+            var request = new CUDCompanyBranchListRequestMessage(info) { EntitiesToCreate = new CustomListDataContract<CompanyBranchListCreateDataContract>() };
+            request.EntitiesToCreate.Add(new CompanyBranchListCreateDataContract { UniqueIdentifier = "A64-BRANCHES", Type = SupportDataTypeDataContract.CompanyBranchList, DefaultLanguage = "en", Description = new MultiLanguageDataContractValueCollection<string> { { "en", "A64 branches" } } });
+
+            using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost"))
+            using (var client = new SupportDataServiceClient(new EndpointAddress(host.Url + "/SupportData/SupportDataService.svc"), new BasicHttpBinding()))
+            {
+                long id = client.CUDCompanyBranchList(request).CreatedEntities.Single().Id;
+                var item = new CUDCompanyBranchItemRequestMessage(info) { EntitiesToCreate = new CustomListDataContract<CompanyBranchItemCreateDataContract>() };
+                item.EntitiesToCreate.Add(new CompanyBranchItemCreateDataContract { UniqueIdentifier = "A64-BRANCH", ParentId = id, DefaultLanguage = "en", Description = new MultiLanguageDataContractValueCollection<string> { { "en", "Retail" } } });
+                long itemId = client.CUDCompanyBranchItem(item).CreatedEntities.Single().Id;
+                CompanyBranchListDataContract list = client.CompanyBranchListGetByUniqueIdentifier(new CompanyBranchListGetByUniqueIdentifierRequestMessage(info) { UniqueIdentifier = "A64-BRANCHES" }).QueryResult;
+                var items = client.GetAllCompanyBranchItemsByUniqueIdentifier(new GetAllCompanyBranchItemsByUniqueIdentifierRequestMessage(info) { QueryParameters = new GetAllCompanyBranchItemsByUniqueIdentifierQueryParametersDataContract { UniqueIdentifier = "A64-BRANCHES" } }).QueryResult.Items;
+                var found = client.SupportDataSearch(new SupportDataSearchRequestMessage(info) { QueryParameters = new SupportDataSearchQueryParametersDataContract { UniqueIdentifier = "A64-BRANCHES" } }).QueryResult.Items;
+                Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+                database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE FROM CompanyBranchItem WHERE Id = " + itemId + "; DELETE FROM SupportData WHERE Id = " + id));
+
+                Assert.AreEqual(id, list.Id);
+                Assert.AreEqual(SupportDataTypeDataContract.CompanyBranchList, list.Type);
+                Assert.AreEqual("A64-BRANCH", items.Single().UniqueIdentifier);
+                Assert.AreEqual(id, found.Single().Id);
+            }
+        }
+
+        [Test]
         public void UsersService_CUDBlockingPolicy_StoresThePolicy_AndBlockingPolicyGetByIdAnswersIt()
         {
             Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");

@@ -1,5 +1,10 @@
+using System.Linq;
 using System.Net;
 using System.Net.Http;
+using System.ServiceModel;
+using AlneDex.Services.Community.Contracts.Directory;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.SOA;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using NUnit.Framework;
 
@@ -157,6 +162,34 @@ namespace AlneDex.Tests
                 StringAssert.Contains("txaRecommendationRequestMessageTeGen", html);
                 StringAssert.Contains("asked for a recommendation", html);
                 StringAssert.Contains("/CompanyProfiles/AskForARecommendationSupport/RequestRecommendation", html);
+            }
+        }
+
+        [Test]
+        public void SignedInStoredCompany_EditProfileReadsItsSectors_AndTheCommunityHostAnswersItsOwnProfilesNewsAndNonCompliances()
+        {
+            // The edit profile model reads the company sectors from the community host (8081); the own profile's News and
+            // NonCompliances folders read the company's news and feedbacks from its directory service.
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            database.ExecuteNonQuery(database.GetSqlStringCommand(
+                "REPLACE INTO Company (Id, Code, Name) VALUES (64101, 'A64C1', 'A64 Lda'); REPLACE INTO CompanyProfile (Id, Owner) VALUES (64101, 64101); "
+                + "REPLACE INTO News (Id, Profile, Title, PublishDate, Type) VALUES (64101, 64101, 'A64 news', '2026-01-02', 0); "
+                + "REPLACE INTO CompanyFeedback (Id, SelectedCompany, ActNumber, Type, State) VALUES (64101, 'A64C1', 'A64-ACT', 0, 24)"));
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "A64C1", UserCode = "U-A64" };
+
+            using (StandInWebHost.Start("033_AlneDexServicesCommunityHost", 8081))
+            using (StandInWebHost site = StandInWebHost.Start("087_AlneDexDirectoryMvcCompanyProfil"))
+            using (var client = new DirectoryServiceClient(new EndpointAddress("http://127.0.0.1:8081/Directory/DirectoryService.svc"), new BasicHttpBinding()))
+            {
+                site.SignIn("U-A64", "A64C1");
+                // Its elements then read the company that the credits check's refused init leaves empty (500).
+                string html = site.Get("/CompanyProfiles/DynamicEditCompanyProfile/Index?code=A64C1").Content.ReadAsStringAsync().Result;
+                StringAssert.DoesNotContain("GetAllCompanySectorItemsByUniqueIdentifier", html);
+                StringAssert.Contains("DynamicEditCompanyProfileController.InitializeElements", html);
+
+                Assert.AreEqual("A64 news", client.GetCompanyNews(new GetCompanyNewsRequestMessage(info) { CompanyCode = "A64C1" }).QueryResult.Items.Single().Title);
+                var feedbacks = client.GetCompanyFeedbacksByCompany(new GetCompanyFeedbacksByCompanyRequestMessage(info) { CompanyCode = "A64C1" }).QueryResult.Items;
+                Assert.AreEqual("A64-ACT", feedbacks.Single().ActNumber);
             }
         }
     }
