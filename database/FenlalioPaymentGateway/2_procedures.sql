@@ -12,3 +12,5 @@ CREATE PROCEDURE UserPaymentDataByPaymentNoteUsedPaymentMethodsWithoutAuditField
 -- The items of that payment note (its PaymentSummary).
 CREATE PROCEDURE PaymentItemByPaymentNotePaymentSummaryWithoutAuditFields(PaymentNoteId BIGINT)
   SELECT i.* FROM PaymentItem i WHERE i.PaymentNotePaymentSummary = PaymentNoteId ORDER BY i.PersistOrder, i.Id;;
+
+DELIMITER ;

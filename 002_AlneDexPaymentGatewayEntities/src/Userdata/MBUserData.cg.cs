@@ -234,7 +234,7 @@ namespace AlneDex.PaymentGateway.Entities.Userdata
 	#endregion
 
 		private static MBUserDataRepository repository;
-		private static string dataBaseName = "VortalPaymentGateway";
+		private static string dataBaseName = "FenlalioPaymentGateway";
 		public static MBUserDataRepository Repository
 		{
 			get
