@@ -21,10 +21,10 @@ namespace Fenlalio.CommonLibrary.Entities
             RemovedIds = new CustomList<long>();
         }
 
-        /// <summary>A list of the given ids, all counted as added.</summary>
+        /// <summary>A list of the given ids, all counted as existing (saved); ids added later are new.</summary>
         public AggregationList(IEnumerable<long> ids) : this()
         {
-            AddRange(ids);
+            base.AddRange(ids);
         }
 
         /// <summary>A list restored with its pending changes (as written by a serializer).</summary>
