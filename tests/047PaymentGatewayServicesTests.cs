@@ -3,6 +3,7 @@ using System.ServiceModel;
 using AlneDex.PaymentGateway.Entities.Receiverdata;
 using AlneDex.PaymentGateway.Services.Contracts.Core;
 using AlneDex.PaymentGateway.Services.Contracts.Receiverdata;
+using AlneDex.PaymentGateway.Services.Contracts.Userdata;
 using AlneDex.PaymentGateway.Services.Implementation.Receiverdata;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.SOA;
@@ -65,6 +66,36 @@ namespace AlneDex.Tests
                 Assert.AreEqual(9048, note.Id);
                 Assert.AreEqual(20.00m, note.Value);
                 Assert.AreEqual("EUR", note.CurrencyCode);
+            }
+        }
+        [Test]
+        public void GetPaymentNoteByReference_AnswersTheUsedMethodsCardData_AndTheStoredProofDocumentAsExisting()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioPaymentGateway");
+            database.ExecuteNonQuery(database.GetSqlStringCommand(
+                "REPLACE INTO PaymentNote (Id, Reference, Value, CurrencyCode, Status) VALUES (64400, 'D64-PN', 30.00, 'EUR', 7)"));
+            database.ExecuteNonQuery(database.GetSqlStringCommand(
+                "REPLACE INTO UserPaymentData (Id, `User`, PaymentNoteUsedPaymentMethods) VALUES (64400, 'D64USER', 64400)"));
+            database.ExecuteNonQuery(database.GetSqlStringCommand(
+                "REPLACE INTO CreditCardUserData (Id, CardHolder, CardNumber, ExpiryDate, UserPaymentDataCreditCards) VALUES (64400, 'D64 Holder', '4111111111111111', '2030-12-31', 64400)"));
+            Database community = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            community.ExecuteNonQuery(community.GetSqlStringCommand("REPLACE INTO Document (Id, KeyLocation, State) VALUES (64400, 'D64', 1)"));
+            community.ExecuteNonQuery(community.GetSqlStringCommand("REPLACE INTO PaymentNoteProofDocument (Id, PaymentNoteId, DocumentId) VALUES (64400, 64400, 64400)"));
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "SYSTEM", UserCode = "SYSTEM" };
+            var query = new GetPaymentNoteByReferenceQueryParametersDataContract { Reference = "D64-PN" };
+
+            using (StandInWebHost host = StandInWebHost.Start("093_AlneDexPaymentGatewayWeb"))
+            using (var client = new CoreServiceClient(new EndpointAddress(host.Url + "/Core/CoreService.svc"), new BasicHttpBinding()))
+            {
+                PaymentNoteDataContract note = client.GetPaymentNoteByReference(new GetPaymentNoteByReferenceRequestMessage(info) { QueryParameters = query }).QueryResult.Items.Single();
+
+                UserPaymentDataUpdateDataContract method = note.UsedPaymentMethods.ExistingEntities.Items.Single();
+                Assert.AreEqual("D64USER", method.User);
+                Assert.AreEqual("D64 Holder", method.CreditCards.CardHolder);
+                Assert.AreEqual("4111111111111111", method.CreditCards.CardNumber);
+                Assert.IsNull(method.PayPal);
+                CollectionAssert.AreEqual(new long[] { 64400 }, note.ProofDocumentIds.ExistingAggregationIds);
+                CollectionAssert.IsEmpty(note.ProofDocumentIds.NewAggregationIds);
             }
         }
     }
