@@ -880,5 +880,64 @@ namespace AlneDex.Tests
                 CollectionAssert.IsSubsetOf(new[] { "ZZ59T", "ZZ59B", "ZZ59A" }, management.MatchingResult.Items.Select(row => row.Field1));
             }
         }
+
+        [Test]
+        public void TenderingService_ContractNoticeIndexedSearch_AnswersEachNoticeWithItsAuthorityCompanysName()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            database.ExecuteNonQuery(database.GetSqlStringCommand("REPLACE INTO Company (Id, Code, Name, MembershipOption) VALUES (64301, 'C64A', 'Camara C64', 2); " +
+                "REPLACE INTO ContractNotice (Id, UniqueIdentifier, ManagingAuthorityCompanyCode, RequestReference, Description) VALUES (64301, 'C64-CN', 'C64A', 'REF-C64', 'Obra C64')"));
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "SYSTEM", UserCode = "SYSTEM" };
+            var search = new ContractNoticeIndexedSearchQueryParametersDataContract { Description = "Obra C64" };
+
+            using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost"))
+            using (var client = new TenderingServiceClient(new EndpointAddress(host.Url + "/Tendering/TenderingService.svc"), new BasicHttpBinding()))
+            {
+                var found = client.ContractNoticeIndexedSearch(new ContractNoticeIndexedSearchRequestMessage(info) { QueryParameters = search }).QueryResult;
+                database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE FROM ContractNotice WHERE Id = 64301; DELETE FROM Company WHERE Id = 64301"));
+
+                Assert.AreEqual("Camara C64", found.Items.Single(n => n.UniqueIdentifier == "C64-CN").AuthorityName);
+            }
+        }
+
+        [Test]
+        public void OperationsService_PublicOperationSearch_AnswersEachOperationWithItsCompanysName()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            database.ExecuteNonQuery(database.GetSqlStringCommand("REPLACE INTO Company (Id, Code, Name, MembershipOption) VALUES (64302, 'C64O', 'Obras C64 Lda', 2); " +
+                "REPLACE INTO PublicOperation (Id, Code, Name, OwnerCompanyCode, OwnerCompany, ActivationState) VALUES (64302, 'C64PO', 'Operacao C64', 'C64O', 64302, 1)"));
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "C64O", UserCode = "SYSTEM" };
+            var search = new PublicOperationSearchQueryParametersDataContract { OwnerCompanyCode = "C64O" };
+
+            using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost"))
+            using (var client = new OperationsServiceClient(new EndpointAddress(host.Url + "/Operations/OperationsService.svc"), new BasicHttpBinding()))
+            {
+                var found = client.PublicOperationSearch(new PublicOperationSearchRequestMessage(info) { QueryParameters = search }).QueryResult;
+                database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE FROM PublicOperation WHERE Id = 64302; DELETE FROM Company WHERE Id = 64302"));
+
+                var operation = found.Items.Single();
+                Assert.AreEqual("Operacao C64 Obras C64 Lda", operation.Name + " " + operation.CompanyName);
+            }
+        }
+
+        [Test]
+        public void TsaproxyService_TSARuleSearch_AnswersEachRuleWithItsProvider()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            database.ExecuteNonQuery(database.GetSqlStringCommand("REPLACE INTO TSARule (Id, Name, ActivationState) VALUES (64303, 'C64 rule one', 1), (64304, 'C64 rule two', 1); " +
+                "REPLACE INTO TSARuleParameter (Id, TSARuleTSARuleParameters, EventUniqueId, TSAProviderName) VALUES (64303, 64303, 'C64E1', 'TSA C64'), (64304, 64303, 'C64E2', 'TSA C64'), " +
+                "(64305, 64304, 'C64E1', 'TSA C64'), (64306, 64304, 'C64E2', 'Other C64')"));
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "SYSTEM", UserCode = "SYSTEM" };
+            var search = new TSARuleSearchQueryParametersDataContract { Name = "C64 rule%" };
+
+            using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost"))
+            using (var client = new TsaproxyServiceClient(new EndpointAddress(host.Url + "/Tsaproxy/TsaproxyService.svc"), new BasicHttpBinding()))
+            {
+                var found = client.TSARuleSearch(new TSARuleSearchRequestMessage(info) { QueryParameters = search }).QueryResult;
+                database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE FROM TSARuleParameter WHERE Id BETWEEN 64303 AND 64306; DELETE FROM TSARule WHERE Id IN (64303, 64304)"));
+
+                CollectionAssert.AreEqual(new[] { "C64 rule one TSA C64", "C64 rule two Multiple" }, found.Items.OrderBy(r => r.Id).Select(r => r.Name + " " + r.Provider));
+            }
+        }
     }
 }
