@@ -939,5 +939,61 @@ namespace AlneDex.Tests
                 CollectionAssert.AreEqual(new[] { "C64 rule one TSA C64", "C64 rule two Multiple" }, found.Items.OrderBy(r => r.Id).Select(r => r.Name + " " + r.Provider));
             }
         }
+
+        [Test]
+        public void SimpleQuestionnaireService_CUDQuestionGroup_StoresTheGroup_AndQuestionGroupGetByUniqueIdentifierAnswersItAsSent()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "SYSTEM", UserCode = "SYSTEM" };
+            var request = new CUDQuestionGroupRequestMessage(info) { EntitiesToCreate = new CustomListDataContract<QuestionGroupCreateDataContract>() };
+            request.EntitiesToCreate.Add(new QuestionGroupCreateDataContract { UniqueIdentifier = "C64-QG", Position = 4, DefaultLanguage = "en",
+                GroupName = new MultiLanguageDataContractValueCollection<string> { { "en", "Group C64" } } });
+
+            using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost"))
+            using (var client = new SimpleQuestionnaireServiceClient(new EndpointAddress(host.Url + "/SimpleQuestionnaire/SimpleQuestionnaireService.svc"), new BasicHttpBinding()))
+            {
+                long id = client.CUDQuestionGroup(request).CreatedEntities.Single().Id;
+                QuestionGroupDataContract group;
+                try
+                {
+                    group = client.QuestionGroupGetByUniqueIdentifier(new QuestionGroupGetByUniqueIdentifierRequestMessage(info) { UniqueIdentifier = "C64-QG" }).QueryResult;
+                }
+                finally
+                {
+                    database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE FROM QuestionGroup_Resources WHERE InstanceId = " + id + "; DELETE FROM QuestionGroup WHERE Id = " + id));
+                }
+
+                Assert.AreEqual("C64-QG", group.UniqueIdentifier);
+                Assert.AreEqual(4, group.Position);
+                Assert.AreEqual("Group C64", group.GroupName["en"]);
+            }
+        }
+
+        [Test]
+        public void TenderingService_CUDSpreadsheet_StoresTheStateSent_AndSpreadsheetGetByUniqueIdentifierAnswersItAsSent()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "SYSTEM", UserCode = "SYSTEM" };
+            var request = new CUDSpreadsheetRequestMessage(info) { EntitiesToCreate = new CustomListDataContract<SpreadsheetCreateDataContract>() };
+            request.EntitiesToCreate.Add(new SpreadsheetCreateDataContract { UniqueIdentifier = "C64-SS", Code = "C64S", Period = "2031-05", State = SpreadsheetStateDataContract.NotSet });
+
+            using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost"))
+            using (var client = new TenderingServiceClient(new EndpointAddress(host.Url + "/Tendering/TenderingService.svc"), new BasicHttpBinding()))
+            {
+                long id = client.CUDSpreadsheet(request).CreatedEntities.Single().Id;
+                SpreadsheetDataContract spreadsheet;
+                try
+                {
+                    spreadsheet = client.SpreadsheetGetByUniqueIdentifier(new SpreadsheetGetByUniqueIdentifierRequestMessage(info) { UniqueIdentifier = "C64-SS" }).QueryResult;
+                }
+                finally
+                {
+                    database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE FROM Spreadsheet WHERE Id = " + id));
+                }
+
+                Assert.AreEqual("C64S 2031-05", spreadsheet.Code + " " + spreadsheet.Period);
+                Assert.AreEqual(SpreadsheetStateDataContract.NotSet, spreadsheet.State);
+            }
+        }
     }
 }

@@ -24,12 +24,12 @@ namespace AlneDex.Services.Community.Contracts.Tendering
         WithoutConsult,
         [EnumMember()]
         EntitySuccessfulConsultation,
-        [EnumMember] BillsOfQuantities = 1,
-        [EnumMember] CertificatesAndDeclarations = 2,
-        [EnumMember] CompetitiveBidding = 3,
-        [EnumMember] ConformityAssessment = 4,
-        [EnumMember] NotSet = 5,
-        [EnumMember] ProcurementOfInnovation = 6,
-        [EnumMember] TechnicalSpecification = 7,
+        [EnumMember] BillsOfQuantities,
+        [EnumMember] CertificatesAndDeclarations,
+        [EnumMember] CompetitiveBidding,
+        [EnumMember] ConformityAssessment,
+        [EnumMember] NotSet,
+        [EnumMember] ProcurementOfInnovation,
+        [EnumMember] TechnicalSpecification,
     }
 }

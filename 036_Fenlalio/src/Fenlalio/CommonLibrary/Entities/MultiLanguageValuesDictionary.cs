@@ -4,22 +4,21 @@ using System.Globalization;
 
 namespace Fenlalio.CommonLibrary.Entities
 {
-    /// <summary>The values of a multi-language attribute, by culture.</summary>
+    /// <summary>The values of a multi-language attribute, by culture: the values a repository loads
+    /// (a Dictionary) convert to it, and it back to the attribute's Values.</summary>
     [Serializable]
-    public class MultiLanguageValuesDictionary<T> : Dictionary<CultureInfo, T>
+    public class MultiLanguageValuesDictionary<T>
     {
-        public MultiLanguageValuesDictionary()
+        private Dictionary<CultureInfo, T> values;
+
+        public static explicit operator MultiLanguageValuesDictionary<T>(Dictionary<CultureInfo, T> values)
         {
+            return new MultiLanguageValuesDictionary<T> { values = values };
         }
 
-        public MultiLanguageValuesDictionary(IDictionary<CultureInfo, T> values)
-            : base(values)
+        public static implicit operator Dictionary<CultureInfo, T>(MultiLanguageValuesDictionary<T> values)
         {
-        }
-
-        protected MultiLanguageValuesDictionary(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context)
-            : base(info, context)
-        {
+            return values == null ? null : values.values;
         }
     }
 }
