@@ -1,6 +1,13 @@
+using System.Linq;
 using System.Net;
 using System.Net.Http;
+using System.ServiceModel;
 using System.Text;
+using AlneDex.Services.Community.Contracts.Companies;
+using AlneDex.Services.Community.Contracts.Directory;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.SOA;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using NUnit.Framework;
 
@@ -69,6 +76,88 @@ namespace AlneDex.Tests
             Assert.IsInstanceOf<System.Guid>(database.ExecuteScalar(database.GetSqlStringCommand("SELECT ConfirmationGuid FROM UserAccess WHERE Id = 9054")));
 
             Assert.IsInstanceOf<System.DBNull>(database.ExecuteScalar(database.GetSqlStringCommand("SELECT BlockingReason FROM `User` WHERE Id = 9054")));
+        }
+
+        /// <summary>
+        /// The company searches of the POT and directory screens leave out the companies their filters exclude:
+        /// inactive ones and names or VATs unlike NameVAT; in the directory, the inactive ones, other countries,
+        /// categories and markets, and companies of profiles not ticked (Other: neither buyer nor supplier).
+        /// </summary>
+        [Test]
+        public void CompaniesService_CompanySearches_LeaveOutTheCompaniesTheirFiltersExclude()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            database.ExecuteNonQuery(database.GetSqlStringCommand("REPLACE INTO Company (Id, Code, Name, VAT, IsActive, IsBuyer, IsSupplier, "
+                + "CommercialName, CountryOriginCode, MainCategoryCode, MainMarket) VALUES (67501, 'H67E1', 'H67E Alfa', 'PT67501', 1, 1, 0, 'H67E1', 'PT', 'H67EC1', 67501), "
+                + "(67502, 'H67E2', 'H67E Beta', 'PT67502', 0, 0, 1, 'H67E2', 'PT', 'H67EC1', 67501), (67503, 'H67E3', 'H67E Gama', 'ES67503', 1, 0, 0, 'H67E3', 'ES', 'H67EC2', 67502)"));
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "H67E1", UserCode = "SYSTEM" };
+
+            using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost"))
+            using (var client = new CompaniesServiceClient(new EndpointAddress(host.Url + "/Companies/CompaniesService.svc"), new BasicHttpBinding()))
+            {
+                System.Func<CompanySearchQueryQueryParametersDataContract, string> search = filter => string.Join(" ", client.CompanySearchQuery(
+                    new CompanySearchQueryRequestMessage(info) { QueryParameters = filter }).QueryResult.Items.Select(c => c.CompanyCode).Where(c => c.StartsWith("H67E")));
+                System.Func<DirectoryCompanySearchQueryQueryParametersDataContract, string> directory = filter => string.Join(" ", client.DirectoryCompanySearchQuery(
+                    new DirectoryCompanySearchQueryRequestMessage(info) { QueryParameters = filter }).QueryResult.Items.Select(c => c.CompanyCode).Where(c => c.StartsWith("H67E")));
+                try
+                {
+                    Assert.AreEqual("H67E1 H67E3", search(new CompanySearchQueryQueryParametersDataContract { Active = true, NameVAT = "%H67E%" }));
+                    Assert.AreEqual("H67E3", search(new CompanySearchQueryQueryParametersDataContract { NameVAT = "ES675%" }));
+
+                    Assert.AreEqual("H67E1", directory(new DirectoryCompanySearchQueryQueryParametersDataContract { CurrentCompanyCode = "H67E1",
+                        CountryCodes = new StringListDataRecord { "PT" }, FilterByActivationState = true }));
+                    Assert.AreEqual("H67E2", directory(new DirectoryCompanySearchQueryQueryParametersDataContract { CurrentCompanyCode = "H67E1",
+                        CategoryCodes = new StringListDataRecord { "H67EC1", "H67EC2" }, MarketIds = new EntityIdListDataRecord { 67501 }, IsSupplier = true }));
+                    Assert.AreEqual("H67E3", directory(new DirectoryCompanySearchQueryQueryParametersDataContract { CurrentCompanyCode = "H67E1",
+                        CategoryCodes = new StringListDataRecord { "H67EC1", "H67EC2" }, IsOther = true }));
+                }
+                finally
+                {
+                    database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE FROM Company WHERE Id IN (67501, 67502, 67503)"));
+                }
+            }
+        }
+
+        /// <summary>
+        /// The directory's searches over a company's network (its CompanyNetworkLink rows, either way): the companies it may ask
+        /// for a recommendation, and the last updates of their event boxes, the latest first, but those kept off the wall
+        /// and those the user dismissed.
+        /// </summary>
+        [Test]
+        public void DirectoryService_NetworkSearches_AnswerOnlyTheCompanysNetwork()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            database.ExecuteNonQuery(database.GetSqlStringCommand("REPLACE INTO Company (Id, Code, Name, VAT) VALUES (67511, 'H67E11', 'H67E One', 'V11'), "
+                + "(67512, 'H67E12', 'H67E Two', 'V12'), (67513, 'H67E13', 'H67E Three', 'V13'), (67514, 'H67E14', 'H67E Four', 'V14'); "
+                + "REPLACE INTO CompanyNetworkLink (Id, SourceCompanyCode, TargetCompanyCode, Type) VALUES (67511, 'H67E11', 'H67E12', 0), (67512, 'H67E13', 'H67E11', 1); "
+                + "REPLACE INTO BusinessEventBox (Id, Address) VALUES (67511, 'CP:H67E12'), (67512, 'CP:H67E13'), (67513, 'CP:H67E14'); "
+                + "REPLACE INTO BusinessEvent (Id, UniqueIdentifier, Label, EffectiveDate, AuthorCompanyCode, HideFromWall, BusinessEventBoxEvents) VALUES "
+                + "(67511, 'H67E-E1', 'ExpertiseUpdate', '2024-01-01', 'H67E12', 0, 67511), (67512, 'H67E-E2', 'ContactsUpdate', '2024-02-01', 'H67E13', NULL, 67512), "
+                + "(67513, 'H67E-E3', 'Hidden', '2024-03-01', 'H67E13', 1, 67512), (67514, 'H67E-E4', 'Outside', '2024-04-01', 'H67E14', 0, 67513), "
+                + "(67515, 'H67E-E5', 'Dismissed', '2024-05-01', 'H67E12', 0, 67511); "
+                + "REPLACE INTO DismissedLastUpdates (Id, BusinessEvent, CompanyCode, UserCode) VALUES (67511, 67515, 'H67E11', 'H67EU')"));
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "H67E11", UserCode = "H67EU" };
+
+            using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost"))
+            using (var client = new DirectoryServiceClient(new EndpointAddress(host.Url + "/Directory/DirectoryService.svc"), new BasicHttpBinding()))
+            {
+                try
+                {
+                    var network = client.GetAskForARecommendationPossibleCompaniesFromNetwork(
+                        new GetAskForARecommendationPossibleCompaniesFromNetworkRequestMessage(info) { CompanyCode = "H67E11" }).QueryResult.Items;
+                    Assert.AreEqual("H67E12 H67E13", string.Join(" ", network.Select(c => c.CompanyCode)));
+                    Assert.AreEqual("H67E Three V13", client.GetAskForARecommendationPossibleCompaniesFromNetwork(new GetAskForARecommendationPossibleCompaniesFromNetworkRequestMessage(info)
+                        { CompanyCode = "H67E11", QuickSearch = "%Three%" }).QueryResult.Items.Select(c => c.CompanyName + " " + c.CompanyVAT).Single());
+
+                    var updates = client.GetLastUpdates(new GetLastUpdatesRequestMessage(info) { CompanyCode = "H67E11", UserCode = "H67EU", StartIdx = 1, EndIdx = 5 }).QueryResult.Items;
+                    Assert.AreEqual("H67E-E2 H67E-E1", string.Join(" ", updates.Select(u => u.UniqueIdentifier)));
+                }
+                finally
+                {
+                    database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE FROM DismissedLastUpdates WHERE Id = 67511; DELETE FROM BusinessEvent WHERE Id BETWEEN 67511 AND 67515; "
+                        + "DELETE FROM BusinessEventBox WHERE Id BETWEEN 67511 AND 67513; DELETE FROM CompanyNetworkLink WHERE Id IN (67511, 67512); DELETE FROM Company WHERE Id BETWEEN 67511 AND 67514"));
+                }
+            }
         }
     }
 }
