@@ -98,5 +98,52 @@ namespace AlneDex.Tests
                 CollectionAssert.IsEmpty(note.ProofDocumentIds.NewAggregationIds);
             }
         }
+
+        [Test]
+        public void GetMBReference_ThroughThePaymentGatewayHost_AnswersTheProvidersEntityAndReference_StoresTheUsedMBMethod_AndCheckMBStatusAnswersUnpaid()
+        {
+            // The receiver accepts MB (channel 67200); the connectivity test takes the MB method of channel id 3 (PaymentChannelsEnum.MB).
+            Database database = DatabaseFactory.CreateDatabase("FenlalioPaymentGateway");
+            database.ExecuteNonQuery(database.GetSqlStringCommand(
+                "REPLACE INTO Channel (Id, ChannelName, PaymentChannel) VALUES (67200, 'H67B MB', 3); REPLACE INTO Account (Id, AccountRef, Name) VALUES (67200, 'H67B-RCV', 'H67B receiver'); "
+                + "REPLACE INTO PaymentMethod (Id, AccountAcceptedReceiverMethods, PaymentChannel) VALUES (67200, 67200, 67200), (67201, NULL, 3); "
+                + "REPLACE INTO MBReceiverData (Id, UserName, Password, PaymentMethodMB) VALUES (67200, 'H67B-user', 'H67B-pass', 67200), (67201, 'H67B-user', 'H67B-pass', 67201); "
+                + "REPLACE INTO PaymentNote (Id, Reference, ReceiverAccount, Value, CurrencyCode, Status) VALUES (67200, 'H67B-PN', 67200, 10.00, 'EUR', 7); "
+                + "DELETE u, m FROM UserPaymentData u LEFT JOIN MBUserData m ON m.UserPaymentDataMB = u.Id WHERE u.PaymentNoteUsedPaymentMethods = 67200"));
+            Database community = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            community.ExecuteNonQuery(community.GetSqlStringCommand("REPLACE INTO GeneralConfiguration (Id, GlobalId, Value) VALUES (67200, 'IVA', '23')"));
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "SYSTEM", UserCode = "SYSTEM" };
+
+            // The provider's stand-in on the port of 093's Web.config; the IVA setting from the community host (8081).
+            System.Diagnostics.Process valmeVan = CommonBusinessEntitiesTests.StartStandIn("ValmeVanServices.exe", 8079);
+            try
+            {
+                using (StandInWebHost.Start("033_AlneDexServicesCommunityHost", 8081))
+                using (StandInWebHost host = StandInWebHost.Start("093_AlneDexPaymentGatewayWeb"))
+                using (var client = new CoreServiceClient(new EndpointAddress(host.Url + "/Core/CoreService.svc"), new BasicHttpBinding()))
+                {
+                    GetMBReferenceResponseMessage mb = client.GetMBReference(new GetMBReferenceRequestMessage(info) { PayNoteReference = "H67B-PN", ContactEmail = "h67b@example.org" });
+
+                    Assert.IsNull(mb.ErrorMessage);
+                    Assert.AreEqual("21810", mb.MBEntity);
+                    StringAssert.IsMatch("^[0-9]{9}$", mb.MBReference);
+                    Assert.AreEqual(12.30m, mb.MBValueWithIVA);
+                    Assert.AreEqual("21810 " + mb.MBReference + " h67b@example.org 3", database.ExecuteScalar(database.GetSqlStringCommand(
+                        "SELECT CONCAT(m.Entity, ' ', m.Reference, ' ', m.Email, ' ', c.PaymentChannel) FROM UserPaymentData u JOIN MBUserData m ON m.UserPaymentDataMB = u.Id "
+                        + "JOIN Channel c ON c.Id = u.PaymentChannel WHERE u.PaymentNoteUsedPaymentMethods = 67200")));
+                    Assert.IsFalse(client.CheckMBStatus(new CheckMBStatusRequestMessage(info) { PayNoteReference = "H67B-PN" }).isPayed);
+
+                    ValmeVanConnectivityTestResponseMessage test = client.ValmeVanConnectivityTest(new ValmeVanConnectivityTestRequestMessage(info));
+                    Assert.IsNull(test.ErrorMessage);
+                    Assert.AreEqual("21810", test.MBEntity);
+                    StringAssert.IsMatch("^[0-9]{9}$", test.MBReference);
+                }
+            }
+            finally
+            {
+                valmeVan.Kill();
+                community.ExecuteNonQuery(community.GetSqlStringCommand("DELETE FROM GeneralConfiguration WHERE Id = 67200"));
+            }
+        }
     }
 }

@@ -382,7 +382,7 @@ namespace AlneDex.Tests
         /// A stand-in copied beside this assembly (its data sources) with this test configuration
         /// (and the data sources' folder), run by mono on the port, the test output on its path.
         /// </summary>
-        private static System.Diagnostics.Process StartStandIn(string exe, int port)
+        internal static System.Diagnostics.Process StartStandIn(string exe, int port)
         {
             string folder = System.IO.Directory.CreateDirectory(Path.Combine(TestFolder, "standins")).FullName;
             File.Copy(Path.Combine(TestContext.CurrentContext.TestDirectory, exe), Path.Combine(folder, exe), true);
