@@ -1,13 +1,14 @@
 #!/usr/bin/env python3
-"""Writes, for MariaDB, the tables and the procedures that the community entities' repositories
-(010_AlneDexEntitiesCommunity) call and that the hand-written .sql files of FenlalioCommunity don't
-hold. The repositories were generated from the entity models, and so are these, from the same
+"""Writes, for MariaDB, the tables and the procedures that the entities' repositories of a part
+(010_AlneDexEntitiesCommunity, 002_AlneDexPaymentGatewayEntities) call in the database they name (their
+dataBaseName: FenlalioCommunity, FenlalioPaymentGateway) and that the hand-written .sql files of that
+database don't hold. The repositories were generated from the entity models, and so are these, from the same
 sources: an entity's table has the columns its FillInternal reads and its repository writes; a
 procedure follows the pattern of its name and the parameters its caller passes.
 
   generate_procedures.py SOURCE_DIR          SQL on standard output (setup.sh pipes it into the database)
   generate_procedures.py SOURCE_DIR --check  after setup.sh: each called name that no procedure of the
-                                             database answers, with why, one per line
+                                             database its repository names answers, with why, one per line
 
 Everything is created IF NOT EXISTS (tables, columns, procedures), so the hand-written files, run
 first, keep their own definitions. Patterns (<E> the repository's entity):
@@ -51,9 +52,9 @@ ORDINAL = re.compile(r'GetOrdinal\("(\w+)"\)')
 CLASS = re.compile(r'^\s*(?:(?:public|internal|abstract|partial|sealed)\s+)+class (\w+)\s*(?::\s*([\w.<>]+))?', re.M)
 
 
-def hand_written_columns():
-    """The column types that the hand-written .sql files of FenlalioCommunity give, by (table, column)."""
-    types, folder = {}, os.path.join(os.path.dirname(os.path.abspath(__file__)), 'FenlalioCommunity')
+def hand_written_columns(database):
+    """The column types that the hand-written .sql files of the database give, by (table, column)."""
+    types, folder = {}, os.path.join(os.path.dirname(os.path.abspath(__file__)), database)
     for name in os.listdir(folder):
         with open(os.path.join(folder, name), encoding='utf-8', errors='replace') as f:
             text = f.read()
@@ -65,13 +66,25 @@ def hand_written_columns():
     return types
 
 
-HAND = hand_written_columns()
+HAND = {}
 
 
-def hand_written_tables():
+def databases(root):
+    """The database that each entity's repository names (its dataBaseName), of the part and of the
+    framework's entities (036: documents, messages, ...), by entity."""
+    found = {}
+    for folder in (root, os.path.join(os.path.dirname(os.path.abspath(__file__)), '..', '036_Fenlalio', 'src')):
+        for text in read_sources(folder).values():
+            m = re.search(r'dataBaseName\s*=\s*@?"(\w+)"', text)
+            if m and class_of(text)[0]:
+                found.setdefault(plain(class_of(text)[0]), m.group(1))
+    return found
+
+
+def hand_written_tables(database):
     """The entities whose hand-written insert writes a table of another name (each support data list: a
     SupportData row), with the Type their hand-written reads of it take, by entity."""
-    tables, types, folder = {}, {}, os.path.join(os.path.dirname(os.path.abspath(__file__)), 'FenlalioCommunity')
+    tables, types, folder = {}, {}, os.path.join(os.path.dirname(os.path.abspath(__file__)), database)
     for name in os.listdir(folder):
         with open(os.path.join(folder, name), encoding='utf-8', errors='replace') as f:
             text = f.read()
@@ -187,7 +200,11 @@ def load(root):
         if m and m.group(1) == m.group(2):
             entities.setdefault(m.group(1), Entity(m.group(1)))
     resources = sorted({m for text in files.values() for m in re.findall(r'\b([A-Z]\w*_Resources)\b', text)})
-    calls = []
+    calls, dbs = [], databases(root)
+    named = [dbs[n] for n in entities if n in dbs]
+    database = max(set(named), key=named.count)
+    # The calls made through a repository that names another database (the framework's documents' from 002).
+    elsewhere = {}
     for path, text in files.items():
         decls = [(m.start(), m.group(1)) for m in CLASS.finditer(text)]
         for i, (at, cls) in enumerate(decls):
@@ -217,6 +234,9 @@ def load(root):
                 call = re.search(r'(GetCustomList|GetCustom|SaveAggregationList|ExecuteUpdateCustom|ExecuteNonQuery|'
                                  r'GetStoredProcCommand)(?:<([\w.]+)>)?\([^;]*$', part[max(0, m.start() - 300):m.start()])
                 other = re.search(r'(\w+?)(?:Generated)?\.Repository\)?\.\w+(?:<[\w.]+>)?\([^;]*$', part[max(0, m.start() - 300):m.start()])
+                repository = other.group(1) if other else owner
+                if dbs.get(repository, database) != database:
+                    elsewhere[short(name)] = (repository, dbs[repository])
                 calls.append((name, other.group(1) if other and other.group(1) in entities else owner, params,
                               call.group(1) if call else None,
                               call.group(2).split('.')[-1] if call and call.group(2) else None))
@@ -228,7 +248,7 @@ def load(root):
             for c, t in entities[base].columns.items():
                 e.add(c, t)
             base = entities[base].base
-    return entities, results, calls, resources
+    return entities, results, calls, resources, (database, elsewhere)
 
 
 def short(name):
@@ -417,9 +437,15 @@ def dedupe(params):
 
 
 def generate(root):
-    entities, results, calls, resources = load(root)
+    global HAND
+    entities, results, calls, resources, (database, elsewhere) = load(root)
+    HAND = hand_written_columns(database)
     w = Writer(entities, results)
-    w.kept = {n: k for n, k in hand_written_tables().items() if n in entities}
+    w.database, w.elsewhere = database, elsewhere
+    for name, (repository, other) in elsewhere.items():
+        w.left[name] = "called through %s's repository, so a procedure of %s, not written from this part" % (repository, other)
+    calls = [c for c in calls if short(c[0]) not in elsewhere]
+    w.kept = {n: k for n, k in hand_written_tables(database).items() if n in entities}
     # The <T>Manager entity (SupportDataManager) searches the rows of the lists kept in T, with their columns.
     for n, (table, _) in list(w.kept.items()):
         if table + 'Manager' in entities:
@@ -495,11 +521,12 @@ def main():
     root = sys.argv[1]
     w = generate(root)
     if '--check' in sys.argv:
-        existing = set(subprocess.run(['mariadb', '-N', '-e', "SELECT ROUTINE_NAME FROM information_schema.ROUTINES "
-                                       "WHERE ROUTINE_SCHEMA = 'FenlalioCommunity'"], capture_output=True, text=True,
-                                      check=True).stdout.split())
-        _, _, calls, _ = load(root)
-        for name in sorted({short(c[0]) for c in calls} - existing):
+        rows = subprocess.run(['mariadb', '-N', '-e', "SELECT ROUTINE_SCHEMA, ROUTINE_NAME FROM information_schema.ROUTINES"],
+                              capture_output=True, text=True, check=True).stdout.split()
+        existing = set(zip(rows[0::2], rows[1::2]))
+        calls = load(root)[2]
+        for name in sorted(n for n in {short(c[0]) for c in calls}
+                           if (w.elsewhere.get(n, (None, w.database))[1], n) not in existing):
             print('%s: %s' % (name, w.left.get(name, 'not created')))
         return
     sys.stdout.write(''.join(w.out))

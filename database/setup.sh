@@ -11,6 +11,7 @@ for dir in */; do
     CREATE USER IF NOT EXISTS alnedex@'127.0.0.1'; GRANT ALL ON $db.* TO alnedex@'127.0.0.1';"
   cat "$dir"*.sql | mariadb "$db"
 done
-# The community entities' standard tables and procedures, from their repositories (after the
-# hand-written ones, which keep their own definitions).
+# The community and payment gateway entities' standard tables and procedures, from their
+# repositories (after the hand-written ones, which keep their own definitions).
 python3 generate_procedures.py ../010_AlneDexEntitiesCommunity | mariadb FenlalioCommunity
+python3 generate_procedures.py ../002_AlneDexPaymentGatewayEntities | mariadb FenlalioPaymentGateway

@@ -1,11 +1,19 @@
+using System;
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
 using System.ServiceModel;
+using System.Text;
+using System.Threading.Tasks;
 using AlneDex.PaymentGateway.Entities.Receiverdata;
 using AlneDex.PaymentGateway.Services.Contracts.Core;
 using AlneDex.PaymentGateway.Services.Contracts.Receiverdata;
 using AlneDex.PaymentGateway.Services.Contracts.Userdata;
 using AlneDex.PaymentGateway.Services.Implementation.Receiverdata;
+using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Services.Contracts.Common;
+using Fenlalio.CommonLibrary.Services.Contracts.Documents;
 using Fenlalio.CommonLibrary.SOA;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using NUnit.Framework;
@@ -97,6 +105,111 @@ namespace AlneDex.Tests
                 CollectionAssert.AreEqual(new long[] { 64400 }, note.ProofDocumentIds.ExistingAggregationIds);
                 CollectionAssert.IsEmpty(note.ProofDocumentIds.NewAggregationIds);
             }
+        }
+
+        [Test]
+        public void APaymentNote_IsCreatedFoundGivenAProofAndConfirmed_AndAnotherCancelled_ThroughThePaymentGatewayHost()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioPaymentGateway");
+            database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE FROM PaymentNote WHERE IssuerReference LIKE 'H67A%'; " +
+                "REPLACE INTO Account (Id, AccountRef, Name, ActivationState) VALUES (67100, 'H67A-RECEIVER', 'H67A Receiver', 1), (67101, 'H67A-PAYER', 'H67A Payer', 1)"));
+            Database community = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            community.ExecuteNonQuery(community.GetSqlStringCommand("DELETE FROM PaymentNoteProofDocument WHERE DocumentId IN (SELECT Id FROM Document WHERE KeyLocation LIKE 'H67A%'); " +
+                "DELETE FROM Document WHERE KeyLocation = 'H67A-PROOF'; REPLACE INTO Document (Id, KeyLocation, State) VALUES (67100, 'H67A-STORED', 1)"));
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "SYSTEM", UserCode = "SYSTEM" };
+
+            using (HttpListener callback = AnswersOK())
+            using (StandInWebHost host = StandInWebHost.Start("093_AlneDexPaymentGatewayWeb"))
+            using (var client = new CoreServiceClient(new EndpointAddress(host.Url + "/Core/CoreService.svc"), new BasicHttpBinding()))
+            {
+                string url = callback.Prefixes.Single();
+                string reference = client.CreatePaymentNote(new CreatePaymentNoteRequestMessage(info) { ReceiverAccountRef = "H67A-RECEIVER", PayingAccountRef = "H67A-PAYER",
+                    Value = 67.10m, CurrencyCode = "EUR", IssuerReference = "H67A-ISSUED", ExpirationDate = new DateTime(2031, 1, 1), CallbackURL = url,
+                    PaymentSummary = new CustomListDataContract<PaymentItemCreateDataContract>() }).Reference;
+                Assert.IsTrue(client.UpdatePaymentNoteStatus(new UpdatePaymentNoteStatusRequestMessage(info) { Reference = reference, Status = PaymentNoteStatusDataContract.AwaitingPayment }).Success);
+
+                // Found by each search, with its accounts' names; and among the paying account's notes.
+                PaymentNoteSearchQueryResultSetDataContract found = client.PaymentNoteSearch(new PaymentNoteSearchRequestMessage(info) { QueryParameters = new PaymentNoteSearchQueryParametersDataContract { Reference = reference } }).QueryResult.Items.Single();
+                Assert.AreEqual(PaymentNoteStatusDataContract.AwaitingPayment, found.Status);
+                Assert.AreEqual("H67A Receiver", found.ReceiverAccountName);
+                Assert.AreEqual("H67A Payer", client.SentPaymentNotesSearch(new SentPaymentNotesSearchRequestMessage(info) { QueryParameters = new SentPaymentNotesSearchQueryParametersDataContract { Reference = reference } }).QueryResult.Items.Single().PayingAccountName);
+                Assert.AreEqual("H67A-ISSUED", client.ReceivedPaymentNotesSearch(new ReceivedPaymentNotesSearchRequestMessage(info) { QueryParameters = new ReceivedPaymentNotesSearchQueryParametersDataContract { Reference = reference } }).QueryResult.Items.Single().IssuerReference);
+                Assert.AreEqual("H67A-PAYER", client.GetAllPaymentNotesByAccount(new GetAllPaymentNotesByAccountRequestMessage(info) { QueryParameters = new GetAllPaymentNotesByAccountQueryParametersDataContract { AccountID = 67101 } }).QueryResult.Items.Single(n => n.PaymentNoteRef == reference).AccountRef);
+
+                // A new proof document is linked beside the stored one.
+                community.ExecuteNonQuery(community.GetSqlStringCommand("INSERT INTO PaymentNoteProofDocument (PaymentNoteId, DocumentId) VALUES (" + found.Id + ", 67100)"));
+                DocumentDataContract added = client.AddPaymentProofToPaymentNote(new AddPaymentProofToPaymentNoteRequestMessage(info) { PaymentNoteId = found.Id,
+                    DocumentToAdd = new DocumentDataContract { Name = "H67A proof", KeyLocation = "H67A-PROOF", State = DocumentStateDataContract.Active } }).DocumentAdded;
+                Assert.AreEqual(2, client.ReceivedPaymentNotesSearch(new ReceivedPaymentNotesSearchRequestMessage(info) { QueryParameters = new ReceivedPaymentNotesSearchQueryParametersDataContract { Reference = reference, ProofOfPayment = true } }).QueryResult.Items.Single().ProofDocumentCount);
+                Assert.AreEqual(1, Convert.ToInt32(community.ExecuteScalar(community.GetSqlStringCommand("SELECT COUNT(*) FROM PaymentNoteProofDocument WHERE PaymentNoteId = " + found.Id + " AND DocumentId = " + added.Id))));
+
+                // Confirmed (its callback answers OK); another, stored through CUDPaymentNote, cancelled.
+                Assert.AreEqual("OK", client.PaymentNoteConfirm(new PaymentNoteConfirmRequestMessage(info) { PaymentNotesToConfirm = new CustomListDataContract<long> { found.Id } }).ResultMessage);
+                client.CUDPaymentNote(new CUDPaymentNoteRequestMessage(info) { EntitiesToCreate = new CustomListDataContract<PaymentNoteCreateDataContract> { new PaymentNoteCreateDataContract {
+                    Reference = "H67A-CUD", IssuerReference = "H67A-CUD", ReceiverAccountId = 67100, PayingAccountId = 67101, Value = 1m, CurrencyCode = "EUR",
+                    Status = PaymentNoteStatusDataContract.AwaitingPayment, CancelCallbackURL = url } } });
+                long other = client.PaymentNoteSearch(new PaymentNoteSearchRequestMessage(info) { QueryParameters = new PaymentNoteSearchQueryParametersDataContract { Reference = "H67A-CUD" } }).QueryResult.Items.Single().Id;
+                Assert.AreEqual("OK", client.PaymentNoteCancel(new PaymentNoteCancelRequestMessage(info) { PaymentNotesToCancel = new CustomListDataContract<long> { other } }).ResultMessage);
+                Assert.AreEqual(2, Convert.ToInt32(database.ExecuteScalar(database.GetSqlStringCommand("SELECT Status FROM PaymentNote WHERE Id = " + found.Id))));
+                Assert.AreEqual(3, Convert.ToInt32(database.ExecuteScalar(database.GetSqlStringCommand("SELECT Status FROM PaymentNote WHERE Id = " + other))));
+            }
+        }
+
+        [Test]
+        public void AnAccount_IsCreatedFoundDeactivatedAndActivated_AndChannelsRead_ThroughThePaymentGatewayHost()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioPaymentGateway");
+            database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE FROM Account WHERE Name = 'H67A Created'; " +
+                "REPLACE INTO Channel (Id, ChannelName, PaymentChannel, ActivationState) VALUES (67100, 'H67A Channel', 13, 1), (67101, 'H67A Inactive', 13, 0)"));
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "SYSTEM", UserCode = "SYSTEM" };
+
+            using (StandInWebHost host = StandInWebHost.Start("093_AlneDexPaymentGatewayWeb"))
+            using (var client = new CoreServiceClient(new EndpointAddress(host.Url + "/Core/CoreService.svc"), new BasicHttpBinding()))
+            {
+                client.CreateAccount(new CreateAccountRequestMessage(info) { Account = new AccountCreateDataContract { Name = "H67A Created", BankName = "H67A Bank" } });
+                AccountSearchQueryResultSetDataContract found = client.AccountSearch(new AccountSearchRequestMessage(info) { QueryParameters = new AccountSearchQueryParametersDataContract { Name = "H67A Created" } }).QueryResult.Items.Single();
+                Assert.AreEqual(BaseStateDataContract.Active, found.State);
+                Func<AccountDataContract> byReference = () => client.GetAccountByReference(new GetAccountByReferenceRequestMessage(info) { QueryParameters = new GetAccountByReferenceQueryParametersDataContract { AccountRef = found.AccountRef } }).QueryResult.Items.Single();
+                Assert.AreEqual("H67A Bank", byReference().BankName);
+
+                client.AccountDeactivate(new AccountDeactivateRequestMessage(info) { AccountsToDeactivate = new EntityIdListDataRecord { found.Id } });
+                Assert.AreEqual(BaseStateDataContract.Inactive, byReference().ActivationState);
+                client.AccountActivate(new AccountActivateRequestMessage(info) { AccountsToActivate = new EntityIdListDataRecord { found.Id } });
+                Assert.AreEqual(BaseStateDataContract.Active, byReference().ActivationState);
+
+                // The channels (DraroRexCredit, 13, one 047 answers): the active ones searched (with their names), by id, the active ones.
+                var channels = client.ChannelSearch(new ChannelSearchRequestMessage(info) { QueryParameters = new ChannelSearchQueryParametersDataContract { State = BaseStateDataContract.Active } }).QueryResult.Items;
+                Assert.AreEqual("H67A Channel", channels.Single(c => c.Id == 67100).Name);
+                Assert.IsFalse(channels.Any(c => c.Id == 67101));
+                Assert.AreEqual("H67A Channel", client.ChannelGetById(new ChannelGetByIdRequestMessage(info) { Id = 67100 }).QueryResult.ChannelName);
+                var active = client.GetActiveChannels(new GetActiveChannelsRequestMessage(info)).QueryResult.Items.Select(c => c.Id).ToList();
+                CollectionAssert.Contains(active, 67100L);
+                CollectionAssert.DoesNotContain(active, 67101L);
+            }
+        }
+
+        /// <summary>A callback address on a free port that answers OK, as a payment note's callback expects.</summary>
+        private static HttpListener AnswersOK()
+        {
+            var probe = new TcpListener(IPAddress.Loopback, 0);
+            probe.Start();
+            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
+            var listener = new HttpListener();
+            listener.Prefixes.Add("http://127.0.0.1:" + port + "/callback/");
+            listener.Start();
+            Task.Run(() =>
+            {
+                byte[] ok = Encoding.ASCII.GetBytes("OK");
+                while (listener.IsListening)
+                {
+                    HttpListenerContext context;
+                    try { context = listener.GetContext(); } catch (Exception) { return; }
+                    context.Response.OutputStream.Write(ok, 0, ok.Length);
+                    context.Response.Close();
+                }
+            });
+            return listener;
         }
     }
 }
