@@ -1,6 +1,11 @@
+using System.Linq;
 using System.Net;
 using System.Net.Http;
+using System.ServiceModel;
 using System.Text;
+using AlneDex.Services.Community.Contracts.Companies;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.SOA;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using NUnit.Framework;
 
@@ -69,6 +74,51 @@ namespace AlneDex.Tests
             Assert.IsInstanceOf<System.Guid>(database.ExecuteScalar(database.GetSqlStringCommand("SELECT ConfirmationGuid FROM UserAccess WHERE Id = 9054")));
 
             Assert.IsInstanceOf<System.DBNull>(database.ExecuteScalar(database.GetSqlStringCommand("SELECT BlockingReason FROM `User` WHERE Id = 9054")));
+        }
+
+        /// <summary>
+        /// GetCompanyRegisterData with scope Global answers the published version of the companies' terms of
+        /// use, the portal's active registry configuration (its field groups and allowed markets), the active
+        /// company types and the calling user; once the version is obsolete, no version (and the test's
+        /// company type is left inactive).
+        /// </summary>
+        [Test]
+        public void CompaniesService_GetCompanyRegisterData_AnswersTheActiveTermsVersionAndTheRegisterData()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            database.ExecuteNonQuery(database.GetSqlStringCommand("REPLACE INTO Company (Id, Code, Name) VALUES (67400, 'H67D-C', 'Registo Lda');"
+                + "REPLACE INTO `User` (Id, Code, DisplayName, ActivationState) VALUES (67400, 'H67D-U', 'Rita H67D', 1);"
+                + "REPLACE INTO Portal (Id, Code, Name) VALUES (67400, 'H67D-P', 'Portal H67D');"
+                + "REPLACE INTO CompanyRegistryConfig (Id, ActivationState, Portal) VALUES (67400, 0, 67400), (67401, 1, 67400);"
+                + "REPLACE INTO CompanyRegistryFieldGroup (Id, CompanyRegistryConfigFieldGroups, GroupName, Position) VALUES (67400, 67401, 'H67D group', 1);"
+                + "REPLACE INTO CompanyRegistryField (Id, CompanyRegistryFieldGroupFields, FieldName, AvailableToSuppliers, DisplayInRegistry, Position) VALUES (67400, 67400, 'H67D field', 1, 1, 1);"
+                + "REPLACE INTO CompanyRegistryFieldDoc (Id, CompanyRegistryConfigDocuments, CustomDocName, AvailableToSuppliers, DisplayInRegistry, UniqueIdentifier) VALUES (67400, 67401, 'H67D doc', 1, 1, 'H67D-DOC');"
+                + "REPLACE INTO Market (Id, Code, Name) VALUES (67400, 'H67D-M', 'Market H67D');"
+                + "DELETE FROM CompanyRegistryConfigAllowedMarkets WHERE OwnerId = 67401; INSERT INTO CompanyRegistryConfigAllowedMarkets (OwnerId, ItemId) VALUES (67401, 67400);"
+                + "REPLACE INTO CompanyType (Id, ActivationState, Name, Reference) VALUES (67400, 1, 'H67D active', 'H67D-T1'), (67401, 0, 'H67D inactive', 'H67D-T2');"
+                + "REPLACE INTO TermsOfUse (Id, Name, Target, UniqueIdentifier) VALUES (67400, 'H67D terms', 1, 'H67D-TOU');"
+                + "REPLACE INTO TermsOfUseVersion (Id, TermsOfUseVersions, Status, PublishDate, UniqueIdentifier) VALUES (67400, 67400, 3, '2020-01-01', 'H67D-V1'), (67401, 67400, 1, '2021-01-01', 'H67D-V2')"));
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "H67D-C", UserCode = "H67D-U" };
+            var request = new GetCompanyRegisterDataRequestMessage(info) { PortalCode = "H67D-P", CountryCode = "PT", Scope = CompanyRegistryConfigScopeDataContract.Global, WantToDO = WantToDODataContract.Sell };
+
+            using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost"))
+            using (var client = new CompaniesServiceClient(new EndpointAddress(host.Url + "/Companies/CompaniesService.svc"), new BasicHttpBinding()))
+            {
+                GetCompanyRegisterDataResponseMessage data = client.GetCompanyRegisterData(request);
+                Assert.AreEqual(67401, data.ActiveTermsOfUseVersionId);
+                Assert.AreEqual(67400, data.ActiveTermsOfUseId);
+                Assert.AreEqual(67401, data.Config.Id);
+                Assert.AreEqual(67400, data.Config.FieldGroups.ExistingEntities.Items.Single().Id);
+                Assert.AreEqual("H67D-M", data.MarketList.Items.Single().Code);
+                Assert.AreEqual("H67D-U", data.CurrentUser.Code);
+                CollectionAssert.Contains(data.ActiveCompanyTypes.Items.Select(t => t.Id).ToList(), 67400L);
+                CollectionAssert.DoesNotContain(data.ActiveCompanyTypes.Items.Select(t => t.Id).ToList(), 67401L);
+
+                database.ExecuteNonQuery(database.GetSqlStringCommand("UPDATE TermsOfUseVersion SET Status = 3 WHERE Id = 67401; UPDATE CompanyType SET ActivationState = 0 WHERE Id = 67400"));
+                data = client.GetCompanyRegisterData(request);
+                Assert.AreEqual(0, data.ActiveTermsOfUseVersionId);
+                Assert.AreEqual(67401, data.Config.Id);
+            }
         }
     }
 }
