@@ -69,5 +69,30 @@ namespace AlneDex.Tests
             Assert.AreEqual("2 PUBLICO", database.ExecuteScalar(database.GetSqlStringCommand("SELECT GROUP_CONCAT(CONCAT_WS(' ', Type, OwnerPortalCode)) FROM SupportData")));
             Assert.AreEqual("CASH", database.ExecuteScalar(database.GetSqlStringCommand("SELECT GROUP_CONCAT(o.ExternalID) FROM PaymentModeOption o JOIN SupportData s ON s.Id = o.PaymentModesOptions")));
         }
+
+        /// <summary>
+        /// The loader picks a company's primary contact among that company's members (Membership), never a
+        /// member of another company.
+        /// </summary>
+        [Test]
+        public void GetCompanyMember_PicksAMemberOfThatCompanyOnly()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            database.ExecuteNonQuery(database.GetSqlStringCommand(
+                "REPLACE INTO Company (Id, Code, Name) VALUES (67603, 'H67F-C3', 'Membros H67F'), (67604, 'H67F-C4', 'Outros H67F');"
+                + "REPLACE INTO `User` (Id, Code, DisplayName) VALUES (67602, 'H67F-U3', 'Eva H67F'), (67603, 'H67F-U4', 'Rui H67F');"
+                + "REPLACE INTO Membership (UserId, CompanyId) VALUES (67602, 67603), (67603, 67604)"));
+
+            var members = AlneDex.Entities.Community.Users.User.Repository.GetActiveMembersByCompanyCode("H67F-C3", null, null, null, null);
+            AlneDex.Entities.Community.Users.User picked;
+            using (var loader = new CommunityLoader())
+                picked = (AlneDex.Entities.Community.Users.User)typeof(CommunityLoader).GetMethod("GetCompanyMember", BindingFlags.Instance | BindingFlags.NonPublic)
+                    .Invoke(loader, new object[] { "H67F-C3", new Random() });
+            database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE FROM Company WHERE Id IN (67603, 67604);"
+                + "DELETE FROM `User` WHERE Id IN (67602, 67603); DELETE FROM Membership WHERE UserId IN (67602, 67603)"));
+
+            Assert.AreEqual("H67F-U3 Eva H67F", string.Join(" ", members.Select(m => m.UserCode + " " + m.UserDisplayName)));
+            Assert.AreEqual("H67F-U3", picked.Code);
+        }
     }
 }

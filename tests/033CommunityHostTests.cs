@@ -1,6 +1,13 @@
+using System;
+using System.Linq;
 using System.Net;
 using System.Net.Http;
+using System.ServiceModel;
 using System.Text;
+using AlneDex.Services.Community.Contracts.Tendering;
+using AlneDex.Services.Community.Contracts.Users;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.SOA;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using NUnit.Framework;
 
@@ -69,6 +76,52 @@ namespace AlneDex.Tests
             Assert.IsInstanceOf<System.Guid>(database.ExecuteScalar(database.GetSqlStringCommand("SELECT ConfirmationGuid FROM UserAccess WHERE Id = 9054")));
 
             Assert.IsInstanceOf<System.DBNull>(database.ExecuteScalar(database.GetSqlStringCommand("SELECT BlockingReason FROM `User` WHERE Id = 9054")));
+        }
+
+        /// <summary>
+        /// The business indicators search (087's advanced search) and the company members search (089's
+        /// user selection) leave out the rows that the filters their screens set exclude: a supplier's
+        /// replies by their buyer's name and VAT, reply date and award date, and the members of other companies.
+        /// </summary>
+        [Test]
+        public void Searches_OfTheScreens_LeaveOutTheRowsTheirFiltersExclude()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            database.ExecuteNonQuery(database.GetSqlStringCommand("REPLACE INTO Company (Id, Code, Name, VAT) VALUES (67601, 'H67F-B1', 'Camara H67F', 'PT67601'), (67602, 'H67F-B2', 'Outra H67F', 'PT67602');"
+                + "REPLACE INTO ContractNotice (Id, UniqueIdentifier, RequestUniqueIdentifier, ManagingAuthorityCompanyCode) VALUES (67600, 'H67F-CN1', 'H67F-R1', 'H67F-B1'), (67601, 'H67F-CN2', 'H67F-R2', 'H67F-B2');"
+                + "REPLACE INTO ReplyDetail (Id, SupplierCode, RequestUniqueIdentifier, SubmissionDate, IsSubmitted) VALUES (67600, 'H67F-S', 'H67F-R1', '2031-03-10', 1), (67601, 'H67F-S', 'H67F-R2', '2031-05-10', 1), (67602, 'H67F-X', 'H67F-R2', '2031-05-10', 1);"
+                + "REPLACE INTO AwardDetail (Id, RequestUniqueIdentifier, AcceptanceDate) VALUES (67600, 'H67F-R1', '2031-04-01');"
+                + "REPLACE INTO AwardContractDetail (Id, AwardDetailAwardContractDetail, SupplierCode, ContractValue) VALUES (67600, 67600, 'H67F-S', 1000);"
+                + "REPLACE INTO `User` (Id, Code, DisplayName) VALUES (67600, 'H67F-U1', 'Ana H67F'), (67601, 'H67F-U2', 'Rui H67F');"
+                + "REPLACE INTO Membership (UserId, CompanyId) VALUES (67600, 67601), (67601, 67602)"));
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "H67F-B1", UserCode = "H67F-U1" };
+
+            using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost"))
+            using (var tendering = new TenderingServiceClient(new EndpointAddress(host.Url + "/Tendering/TenderingService.svc"), new BasicHttpBinding()))
+            using (var users = new UsersServiceClient(new EndpointAddress(host.Url + "/Users/UsersService.svc"), new BasicHttpBinding()))
+            {
+                Func<BusinessIndicatorsIndexedSearchQueryParametersDataContract, string> found = search =>
+                {
+                    search.SupplierCode = "H67F-S";
+                    var rows = tendering.BusinessIndicatorsIndexedSearch(new BusinessIndicatorsIndexedSearchRequestMessage(info) { QueryParameters = search }).QueryResult.Items;
+                    return string.Join(" ", rows.Select(r => string.Format("{0} {1} {2:0}", r.ContractNoticeUniqueIdentifier, r.BuyerName, r.AwardValue)));
+                };
+                string byName = found(new BusinessIndicatorsIndexedSearchQueryParametersDataContract { BuyerName = "%Camara%" });
+                string byVat = found(new BusinessIndicatorsIndexedSearchQueryParametersDataContract { BuyerVat = "%67602%" });
+                string byReply = found(new BusinessIndicatorsIndexedSearchQueryParametersDataContract { RepliesDateFrom = new DateTime(2031, 5, 1), RepliesDateTo = new DateTime(2031, 5, 31) });
+                string byAward = found(new BusinessIndicatorsIndexedSearchQueryParametersDataContract { AwardDateFrom = new DateTime(2031, 3, 20), AwardDateTo = new DateTime(2031, 4, 20) });
+                var members = users.CompanyUserMembersSearch(new CompanyUserMembersSearchRequestMessage(info)
+                    { QueryParameters = new CompanyUserMembersSearchQueryParametersDataContract { CompanyCode = "H67F-B1" } }).QueryResult.Items;
+                database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE FROM Company WHERE Id IN (67601, 67602); DELETE FROM ContractNotice WHERE Id IN (67600, 67601);"
+                    + "DELETE FROM ReplyDetail WHERE Id IN (67600, 67601, 67602); DELETE FROM AwardDetail WHERE Id = 67600; DELETE FROM AwardContractDetail WHERE Id = 67600;"
+                    + "DELETE FROM `User` WHERE Id IN (67600, 67601); DELETE FROM Membership WHERE UserId IN (67600, 67601)"));
+
+                Assert.AreEqual("H67F-CN1 Camara H67F 1000", byName);
+                Assert.AreEqual("H67F-CN2 Outra H67F ", byVat);
+                Assert.AreEqual("H67F-CN2 Outra H67F ", byReply);
+                Assert.AreEqual("H67F-CN1 Camara H67F 1000", byAward);
+                Assert.AreEqual("H67F-U1", members.Single().UserCode);
+            }
         }
     }
 }
