@@ -608,6 +608,33 @@ namespace AlneDex.Tests
         }
 
         [Test]
+        public void SupportDataService_SectorListsOwnedByACompanyOrTheSystem_AreStored_AndAnswerByTheirUniqueIdentifier_WithTheirAccessType()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            database.ExecuteNonQuery(database.GetSqlStringCommand(
+                "REPLACE INTO SupportData (Id, UniqueIdentifier, Description, DefaultLanguage, Type, ActivationState, AccessType) VALUES (67300, 'H67C-SYSTEM', 'H67C system sectors', 'en', 8, 1, 0)"));
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "SYSTEM", UserCode = "SYSTEM" };
+            var request = new CUDCompanySectorListRequestMessage(info) { EntitiesToCreate = new CustomListDataContract<CompanySectorListCreateDataContract>() };
+            request.EntitiesToCreate.Add(new CompanySectorListCreateDataContract { UniqueIdentifier = "H67C-SECTORS", Type = SupportDataTypeDataContract.CompanySectorList, AccessType = SupportDataAccessTypeDataContract.Company, OwnerCompanyCode = "H67C", ActivationState = BaseStateDataContract.Active, DefaultLanguage = "en", Description = new MultiLanguageDataContractValueCollection<string> { { "en", "H67C sectors" } } });
+
+            using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost"))
+            using (var client = new SupportDataServiceClient(new EndpointAddress(host.Url + "/SupportData/SupportDataService.svc"), new BasicHttpBinding()))
+            {
+                CompanySectorListDataContract created = client.CUDCompanySectorList(request).CreatedEntities.Single();
+                CompanySectorListDataContract sectors = client.CompanySectorListGetByUniqueIdentifier(new CompanySectorListGetByUniqueIdentifierRequestMessage(info) { UniqueIdentifier = "H67C-SECTORS" }).QueryResult;
+                CompanySectorListDataContract system = client.CompanySectorListGetByUniqueIdentifier(new CompanySectorListGetByUniqueIdentifierRequestMessage(info) { UniqueIdentifier = "H67C-SYSTEM" }).QueryResult;
+                database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE FROM SupportData WHERE Id IN (67300, " + created.Id + ")"));
+
+                Assert.AreEqual(SupportDataAccessTypeDataContract.Company, created.AccessType);
+                Assert.AreEqual(created.Id, sectors.Id);
+                Assert.AreEqual(SupportDataAccessTypeDataContract.Company, sectors.AccessType);
+                Assert.AreEqual("H67C", sectors.OwnerCompanyCode);
+                Assert.AreEqual(67300, system.Id);
+                Assert.AreEqual(SupportDataAccessTypeDataContract.System, system.AccessType);
+            }
+        }
+
+        [Test]
         public void UsersService_CUDBlockingPolicy_StoresThePolicy_AndBlockingPolicyGetByIdAnswersIt()
         {
             Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
@@ -1210,6 +1237,29 @@ namespace AlneDex.Tests
                 database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE FROM TSARuleParameter WHERE Id BETWEEN 64303 AND 64306; DELETE FROM TSARule WHERE Id IN (64303, 64304)"));
 
                 CollectionAssert.AreEqual(new[] { "C64 rule one TSA C64", "C64 rule two Multiple" }, found.Items.OrderBy(r => r.Id).Select(r => r.Name + " " + r.Provider));
+            }
+        }
+
+        [Test]
+        public void TsaproxyService_TSAProviderSetDefault_StoresTheProviderAsDefault_AndInitTSARuleEditModelAnswersIt()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            database.ExecuteNonQuery(database.GetSqlStringCommand("REPLACE INTO TSAProvider (Id, ProviderName, ActivationState) VALUES (67300, 'H67C TSA', 1), (67301, 'H67C other', 1); "
+                + "REPLACE INTO GeneralConfiguration (Id, Description, Value) VALUES (67300, 'DefaultTSAProvider', 'H67C other')"));
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "SYSTEM", UserCode = "SYSTEM" };
+
+            using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost"))
+            using (var client = new TsaproxyServiceClient(new EndpointAddress(host.Url + "/Tsaproxy/TsaproxyService.svc"), new BasicHttpBinding()))
+            {
+                var set = client.TSAProviderSetDefault(new TSAProviderSetDefaultRequestMessage(info) { TSAProviderName = "H67C TSA" }).QueryResult;
+                TSAProviderDataContract provider = client.InitTSARuleEditModel(new InitTSARuleEditModelRequestMessage(info)).DefualtProvider;
+                object stored = database.ExecuteScalar(database.GetSqlStringCommand("SELECT Value FROM GeneralConfiguration WHERE Id = 67300"));
+                database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE FROM GeneralConfiguration WHERE Id = 67300; DELETE FROM TSAProvider WHERE Id IN (67300, 67301)"));
+
+                Assert.AreEqual(67300, set.Single().Id);
+                Assert.AreEqual("H67C TSA", stored);
+                Assert.AreEqual(67300, provider.Id);
+                Assert.AreEqual("H67C TSA", provider.ProviderName);
             }
         }
 

@@ -37,14 +37,21 @@ namespace AlneDex.Services.Community.Implementation.SupportData
         }
 
         /// <summary>
-        /// Maps each internal access level to the contract value with the same name. All,
-        /// AllExceptPublic, None and the three access types a request takes (Internally/Publicly)
-        /// are handled. Any other value, including a member added to the enum later, throws
-        /// NotSupportedException, so a new member needs a branch here and in the nullable overload.
+        /// Maps each internal access level to the contract value with the same name: the owner
+        /// types System, Portal and Company, All, AllExceptPublic, None and the three access types
+        /// a request takes (Internally/Publicly). Any other value, including a member added to the
+        /// enum later, throws NotSupportedException, so a new member needs a branch here and in the
+        /// nullable overload.
         /// </summary>
         public static SupportDataAccessTypeDataContract Transform(SupportDataAccessTypeEnum enumValue)
         {
-            if (enumValue == SupportDataAccessTypeEnum.All)
+            if (enumValue == SupportDataAccessTypeEnum.System)
+                return SupportDataAccessTypeDataContract.System;
+            else if (enumValue == SupportDataAccessTypeEnum.Portal)
+                return SupportDataAccessTypeDataContract.Portal;
+            else if (enumValue == SupportDataAccessTypeEnum.Company)
+                return SupportDataAccessTypeDataContract.Company;
+            else if (enumValue == SupportDataAccessTypeEnum.All)
                 return SupportDataAccessTypeDataContract.All;
             else if (enumValue == SupportDataAccessTypeEnum.AllExceptPublic)
                 return SupportDataAccessTypeDataContract.AllExceptPublic;
@@ -71,7 +78,13 @@ namespace AlneDex.Services.Community.Implementation.SupportData
         {
             if (enumValue != null)
             {
-                if (enumValue.Value == SupportDataAccessTypeEnum.All)
+                if (enumValue.Value == SupportDataAccessTypeEnum.System)
+                    return SupportDataAccessTypeDataContract.System;
+                else if (enumValue.Value == SupportDataAccessTypeEnum.Portal)
+                    return SupportDataAccessTypeDataContract.Portal;
+                else if (enumValue.Value == SupportDataAccessTypeEnum.Company)
+                    return SupportDataAccessTypeDataContract.Company;
+                else if (enumValue.Value == SupportDataAccessTypeEnum.All)
                     return SupportDataAccessTypeDataContract.All;
                 else if (enumValue.Value == SupportDataAccessTypeEnum.AllExceptPublic)
                     return SupportDataAccessTypeDataContract.AllExceptPublic;
