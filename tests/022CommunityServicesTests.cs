@@ -608,11 +608,12 @@ namespace AlneDex.Tests
         }
 
         [Test]
-        public void SupportDataService_SectorListsOwnedByACompanyOrTheSystem_AreStored_AndAnswerByTheirUniqueIdentifier_WithTheirAccessType()
+        public void SupportDataService_SectorAndTaxSystemListsOwnedByACompanyOrTheSystem_AreStored_AndAnswerByTheirUniqueIdentifier_WithTheirAccessType()
         {
             Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
             database.ExecuteNonQuery(database.GetSqlStringCommand(
-                "REPLACE INTO SupportData (Id, UniqueIdentifier, Description, DefaultLanguage, Type, ActivationState, AccessType) VALUES (67300, 'H67C-SYSTEM', 'H67C system sectors', 'en', 8, 1, 0)"));
+                "REPLACE INTO SupportData (Id, UniqueIdentifier, Description, DefaultLanguage, Type, ActivationState, AccessType) VALUES (67300, 'H67C-SYSTEM', 'H67C system sectors', 'en', 8, 1, 0), "
+                + "(67301, 'H67C-TAX', 'H67C system taxes', 'en', 9, 1, 0)"));
             var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "SYSTEM", UserCode = "SYSTEM" };
             var request = new CUDCompanySectorListRequestMessage(info) { EntitiesToCreate = new CustomListDataContract<CompanySectorListCreateDataContract>() };
             request.EntitiesToCreate.Add(new CompanySectorListCreateDataContract { UniqueIdentifier = "H67C-SECTORS", Type = SupportDataTypeDataContract.CompanySectorList, AccessType = SupportDataAccessTypeDataContract.Company, OwnerCompanyCode = "H67C", ActivationState = BaseStateDataContract.Active, DefaultLanguage = "en", Description = new MultiLanguageDataContractValueCollection<string> { { "en", "H67C sectors" } } });
@@ -623,7 +624,8 @@ namespace AlneDex.Tests
                 CompanySectorListDataContract created = client.CUDCompanySectorList(request).CreatedEntities.Single();
                 CompanySectorListDataContract sectors = client.CompanySectorListGetByUniqueIdentifier(new CompanySectorListGetByUniqueIdentifierRequestMessage(info) { UniqueIdentifier = "H67C-SECTORS" }).QueryResult;
                 CompanySectorListDataContract system = client.CompanySectorListGetByUniqueIdentifier(new CompanySectorListGetByUniqueIdentifierRequestMessage(info) { UniqueIdentifier = "H67C-SYSTEM" }).QueryResult;
-                database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE FROM SupportData WHERE Id IN (67300, " + created.Id + ")"));
+                CompanyTaxSystemListDataContract taxes = client.CompanyTaxSystemListGetByUniqueIdentifier(new CompanyTaxSystemListGetByUniqueIdentifierRequestMessage(info) { UniqueIdentifier = "H67C-TAX" }).QueryResult;
+                database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE FROM SupportData WHERE Id IN (67300, 67301, " + created.Id + ")"));
 
                 Assert.AreEqual(SupportDataAccessTypeDataContract.Company, created.AccessType);
                 Assert.AreEqual(created.Id, sectors.Id);
@@ -631,6 +633,8 @@ namespace AlneDex.Tests
                 Assert.AreEqual("H67C", sectors.OwnerCompanyCode);
                 Assert.AreEqual(67300, system.Id);
                 Assert.AreEqual(SupportDataAccessTypeDataContract.System, system.AccessType);
+                Assert.AreEqual(67301, taxes.Id);
+                Assert.AreEqual(SupportDataAccessTypeDataContract.System, taxes.AccessType);
             }
         }
 

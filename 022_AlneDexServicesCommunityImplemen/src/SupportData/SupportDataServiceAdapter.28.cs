@@ -39,6 +39,10 @@ namespace AlneDex.Services.Community.Implementation.SupportData
 	        {
 		        return SupportDataTypeDataContract.CompanySectorList;
 	        }
+	        if (enumValue == SupportDataTypeEnum.CompanyTaxSystemList)
+	        {
+		        return SupportDataTypeDataContract.CompanyTaxSystemList;
+	        }
 	        if (enumValue == SupportDataTypeEnum.Connotation)
 	        {
 		        return SupportDataTypeDataContract.Connotation;
@@ -168,6 +172,10 @@ namespace AlneDex.Services.Community.Implementation.SupportData
 		        if (enumValue.Value == SupportDataTypeEnum.CompanySectorList)
 		        {
 			        return SupportDataTypeDataContract.CompanySectorList;
+		        }
+		        if (enumValue.Value == SupportDataTypeEnum.CompanyTaxSystemList)
+		        {
+			        return SupportDataTypeDataContract.CompanyTaxSystemList;
 		        }
 		        if (enumValue.Value == SupportDataTypeEnum.Connotation)
 		        {
