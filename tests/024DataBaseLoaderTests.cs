@@ -4,7 +4,11 @@ using System.Linq;
 using System.Reflection;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using NUnit.Framework;
+using AlneDex.Entities.Community.Companies;
 using AlneDex.Entities.Community.SupportData.Model;
+using AlneDex.Entities.Community.Users;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Entities.Common;
 using CommunityLoader = DatabaseTools::AlneDex.DataBase.Loader.AlneDexDBLoader;
 
 namespace AlneDex.Tests
@@ -71,25 +75,28 @@ namespace AlneDex.Tests
         }
 
         /// <summary>
-        /// The loader picks a company's primary contact among that company's members (Membership), never a
-        /// member of another company.
+        /// The loader stores a user's membership and picks a company's primary contact among that company's
+        /// members (Membership), never a member of another company.
         /// </summary>
         [Test]
-        public void GetCompanyMember_PicksAMemberOfThatCompanyOnly()
+        public void StoredMembership_GetCompanyMemberPicksAMemberOfThatCompanyOnly()
         {
             Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
             database.ExecuteNonQuery(database.GetSqlStringCommand(
                 "REPLACE INTO Company (Id, Code, Name) VALUES (67603, 'H67F-C3', 'Membros H67F'), (67604, 'H67F-C4', 'Outros H67F');"
                 + "REPLACE INTO `User` (Id, Code, DisplayName) VALUES (67602, 'H67F-U3', 'Eva H67F'), (67603, 'H67F-U4', 'Rui H67F');"
-                + "REPLACE INTO Membership (UserId, CompanyId) VALUES (67602, 67603), (67603, 67604)"));
+                + "DELETE FROM Membership WHERE `User` IN (67602, 67603); REPLACE INTO Membership (Id, `User`, Company) VALUES (67603, 67603, 67604)"));
+            // The member of the company is stored as the loader stores its users' memberships.
+            var membership = new Membership { Company = Company.Repository.GetById(67603), User = User.Repository.GetById(67602), CAT = "0067602", State = MembershipStateEnum.Invited };
+            MembershipGenerated.Repository.Save(new EntityList<Membership> { membership });
 
-            var members = AlneDex.Entities.Community.Users.User.Repository.GetActiveMembersByCompanyCode("H67F-C3", null, null, null, null);
-            AlneDex.Entities.Community.Users.User picked;
+            var members = User.Repository.GetActiveMembersByCompanyCode("H67F-C3", null, null, null, null);
+            User picked;
             using (var loader = new CommunityLoader())
-                picked = (AlneDex.Entities.Community.Users.User)typeof(CommunityLoader).GetMethod("GetCompanyMember", BindingFlags.Instance | BindingFlags.NonPublic)
+                picked = (User)typeof(CommunityLoader).GetMethod("GetCompanyMember", BindingFlags.Instance | BindingFlags.NonPublic)
                     .Invoke(loader, new object[] { "H67F-C3", new Random() });
             database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE FROM Company WHERE Id IN (67603, 67604);"
-                + "DELETE FROM `User` WHERE Id IN (67602, 67603); DELETE FROM Membership WHERE UserId IN (67602, 67603)"));
+                + "DELETE FROM `User` WHERE Id IN (67602, 67603); DELETE FROM Membership WHERE `User` IN (67602, 67603)"));
 
             Assert.AreEqual("H67F-U3 Eva H67F", string.Join(" ", members.Select(m => m.UserCode + " " + m.UserDisplayName)));
             Assert.AreEqual("H67F-U3", picked.Code);

@@ -223,7 +223,7 @@ namespace AlneDex.Tests
                 + "REPLACE INTO AwardDetail (Id, RequestUniqueIdentifier, AcceptanceDate) VALUES (67600, 'H67F-R1', '2031-04-01');"
                 + "REPLACE INTO AwardContractDetail (Id, AwardDetailAwardContractDetail, SupplierCode, ContractValue) VALUES (67600, 67600, 'H67F-S', 1000);"
                 + "REPLACE INTO `User` (Id, Code, DisplayName) VALUES (67600, 'H67F-U1', 'Ana H67F'), (67601, 'H67F-U2', 'Rui H67F');"
-                + "REPLACE INTO Membership (UserId, CompanyId) VALUES (67600, 67601), (67601, 67602)"));
+                + "REPLACE INTO Membership (Id, `User`, Company) VALUES (67600, 67600, 67601), (67601, 67601, 67602)"));
             var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "H67F-B1", UserCode = "H67F-U1" };
 
             using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost"))
@@ -244,7 +244,7 @@ namespace AlneDex.Tests
                     { QueryParameters = new CompanyUserMembersSearchQueryParametersDataContract { CompanyCode = "H67F-B1" } }).QueryResult.Items;
                 database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE FROM Company WHERE Id IN (67601, 67602); DELETE FROM ContractNotice WHERE Id IN (67600, 67601);"
                     + "DELETE FROM ReplyDetail WHERE Id IN (67600, 67601, 67602); DELETE FROM AwardDetail WHERE Id = 67600; DELETE FROM AwardContractDetail WHERE Id = 67600;"
-                    + "DELETE FROM `User` WHERE Id IN (67600, 67601); DELETE FROM Membership WHERE UserId IN (67600, 67601)"));
+                    + "DELETE FROM `User` WHERE Id IN (67600, 67601); DELETE FROM Membership WHERE Id IN (67600, 67601)"));
 
                 Assert.AreEqual("H67F-CN1 Camara H67F 1000", byName);
                 Assert.AreEqual("H67F-CN2 Outra H67F ", byVat);

@@ -125,9 +125,10 @@ CREATE TABLE Company (
 );
 
 CREATE TABLE Membership (
-  UserId BIGINT NOT NULL,
-  CompanyId BIGINT NOT NULL,
-  PRIMARY KEY (UserId, CompanyId)
+  Id BIGINT AUTO_INCREMENT PRIMARY KEY,
+  `User` BIGINT NOT NULL,
+  Company BIGINT NOT NULL,
+  KEY (`User`, Company)
 );
 
 -- The marketplaces (by configuration) a company works in, and their addresses.

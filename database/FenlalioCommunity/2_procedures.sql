@@ -112,13 +112,13 @@ CREATE PROCEDURE UserGetUserDefaultSettingsByUserCode(UserCode VARCHAR(64))
 -- The companies a user is a member of.
 CREATE PROCEDURE UserRENVITECGetUserCompaniesByUserCode(UserCode VARCHAR(64))
   SELECT c.Id AS CompanyId, c.Code AS CompanyCode, c.Name AS CompanyName, c.IsBuyer, c.IsSupplier
-  FROM `User` u JOIN Membership m ON m.UserId = u.Id JOIN Company c ON c.Id = m.CompanyId
+  FROM `User` u JOIN Membership m ON m.`User` = u.Id JOIN Company c ON c.Id = m.Company
   WHERE u.Code = UserCode ORDER BY c.Name;;
 
 -- The companies of the user a user name and password hash sign in as.
 CREATE PROCEDURE UserRENVITECGetUserCompaniesByUsernamePassword(Username VARCHAR(256), Password VARBINARY(64))
   SELECT c.Id AS CompanyId, c.Code AS CompanyCode, c.Name AS CompanyName, c.IsBuyer, c.IsSupplier, NULL AS LoginDate
-  FROM UserAccess ua JOIN Membership m ON m.UserId = ua.UserId JOIN Company c ON c.Id = m.CompanyId
+  FROM UserAccess ua JOIN Membership m ON m.`User` = ua.UserId JOIN Company c ON c.Id = m.Company
   WHERE ua.UserName = Username AND ua.Password = Password ORDER BY c.Name;;
 
 -- The addresses of the marketplaces a company works in (the name cut at MariaDB's 64 characters).

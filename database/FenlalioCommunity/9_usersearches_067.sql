@@ -50,7 +50,7 @@ CREATE PROCEDURE UserGetActiveMembersByCompanyCode(CompanyCode TEXT, AllWords2Se
       NULL AS EmailAddress, NULL AS PhoneNumber, NULL AS MobilePhoneNumber, NULL AS FaxNumber,
       ROW_NUMBER() OVER (ORDER BY t.Id) AS RowNumber, COUNT(*) OVER () AS TotalRows
     FROM `User` t
-    WHERE (CompanyCode IS NULL OR t.Id IN (SELECT m.UserId FROM Membership m JOIN Company c ON c.Id = m.CompanyId WHERE c.Code = CompanyCode))
+    WHERE (CompanyCode IS NULL OR t.Id IN (SELECT m.`User` FROM Membership m JOIN Company c ON c.Id = m.Company WHERE c.Code = CompanyCode))
       AND (AllWords2Search IS NULL OR AllWords2Search = '' OR MATCH(t.CAT, t.Code, t.CompleteName, t.CountryCode, t.CountryNorm,
         t.CountryVersion, t.CultureCode, t.DefaultApplicationUserProfileName, t.DefaultMarketplaceConfiguration, t.DisplayName,
         t.EmployeeNumber, t.JobTitle, t.LanguageCode, t.OldId, t.SecurityAnswer, t.SecurityQuestion) AGAINST (AllWords2Search IN BOOLEAN MODE))) p
@@ -62,7 +62,7 @@ CREATE PROCEDURE UserCompanyUserMembersSearch(AllWords2Search TEXT, CompanyCode 
     SELECT t.Id AS UserId, t.Code AS UserCode, t.DisplayName, t.VersionDate, NULL AS DocumentNumber, NULL AS TypeOfDocument,
       ROW_NUMBER() OVER (ORDER BY t.Id) AS RowNumber, COUNT(*) OVER () AS TotalRows
     FROM `User` t
-    WHERE (CompanyCode IS NULL OR t.Id IN (SELECT m.UserId FROM Membership m JOIN Company c ON c.Id = m.CompanyId WHERE c.Code = CompanyCode))
+    WHERE (CompanyCode IS NULL OR t.Id IN (SELECT m.`User` FROM Membership m JOIN Company c ON c.Id = m.Company WHERE c.Code = CompanyCode))
       AND (AllWords2Search IS NULL OR AllWords2Search = '' OR MATCH(t.CAT, t.Code, t.CompleteName, t.CountryCode, t.CountryNorm,
         t.CountryVersion, t.CultureCode, t.DefaultApplicationUserProfileName, t.DefaultMarketplaceConfiguration, t.DisplayName,
         t.EmployeeNumber, t.JobTitle, t.LanguageCode, t.OldId, t.SecurityAnswer, t.SecurityQuestion) AGAINST (AllWords2Search IN BOOLEAN MODE))) p
@@ -77,7 +77,7 @@ CREATE PROCEDURE UserUserGetActiveMembersByCompanyCodeSearch(CompanyCode TEXT, U
       NULL AS MobilePhoneNumber, NULL AS FaxNumber, t.DefaultApplicationUserProfileName,
       ROW_NUMBER() OVER (ORDER BY t.Id) AS RowNumber, COUNT(*) OVER () AS TotalRows
     FROM `User` t
-    WHERE (CompanyCode IS NULL OR t.Id IN (SELECT m.UserId FROM Membership m JOIN Company c ON c.Id = m.CompanyId WHERE c.Code = CompanyCode))
+    WHERE (CompanyCode IS NULL OR t.Id IN (SELECT m.`User` FROM Membership m JOIN Company c ON c.Id = m.Company WHERE c.Code = CompanyCode))
       AND (UserCode IS NULL OR t.Code LIKE UserCode)) p
   WHERE p.RowNumber BETWEEN StartIdx AND EndIdx ORDER BY p.RowNumber;;
 
