@@ -639,6 +639,46 @@ namespace AlneDex.Tests
         }
 
         [Test]
+        public void SupportDataService_PaymentModesAndBaseCompanyTypeLists_OwnedByAPortal_AreStoredWithTwoItems_AndAnswerByTheirUniqueIdentifier_WithTheirType()
+        {
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "SYSTEM", UserCode = "SYSTEM" };
+            var description = new MultiLanguageDataContractValueCollection<string> { { "en", "L73 list" } };
+            var modes = new CUDPaymentModesRequestMessage(info) { EntitiesToCreate = new CustomListDataContract<PaymentModesCreateDataContract> { new PaymentModesCreateDataContract { UniqueIdentifier = "L73-MODES",
+                Type = SupportDataTypeDataContract.PaymentModes, AccessType = SupportDataAccessTypeDataContract.Portal, OwnerPortalCode = "L73", ActivationState = BaseStateDataContract.Active, DefaultLanguage = "en", Description = description } } };
+            var types = new CUDBaseCompanyTypeListRequestMessage(info) { EntitiesToCreate = new CustomListDataContract<BaseCompanyTypeListCreateDataContract> { new BaseCompanyTypeListCreateDataContract { UniqueIdentifier = "L73-TYPES",
+                Type = SupportDataTypeDataContract.BaseCompanyType, AccessType = SupportDataAccessTypeDataContract.Portal, OwnerPortalCode = "L73", ActivationState = BaseStateDataContract.Active, DefaultLanguage = "en", Description = description,
+                BaseCompanyTypes = new BaseCompanyTypeItemCUDListDataContract { NewEntities = new CustomListDataContract<BaseCompanyTypeItemCreateDataContract> {
+                    new BaseCompanyTypeItemCreateDataContract { UniqueIdentifier = "L73-TYPE1", BaseId = "1", BaseDescription = "Public", DefaultLanguage = "en", Description = description },
+                    new BaseCompanyTypeItemCreateDataContract { UniqueIdentifier = "L73-TYPE2", BaseId = "2", BaseDescription = "Private", DefaultLanguage = "en", Description = description } } } } } };
+
+            using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost"))
+            using (var client = new SupportDataServiceClient(new EndpointAddress(host.Url + "/SupportData/SupportDataService.svc"), new BasicHttpBinding()))
+            {
+                long modesId = client.CUDPaymentModes(modes).CreatedEntities.Single().Id;
+                var options = new CUDPaymentModeOptionRequestMessage(info) { EntitiesToCreate = new CustomListDataContract<PaymentModeOptionCreateDataContract> {
+                    new PaymentModeOptionCreateDataContract { UniqueIdentifier = "L73-CASH", PaymentModesOptionsId = modesId, DefaultLanguage = "en", Description = description },
+                    new PaymentModeOptionCreateDataContract { UniqueIdentifier = "L73-CARD", PaymentModesOptionsId = modesId, DefaultLanguage = "en", Description = description } } };
+                client.CUDPaymentModeOption(options);
+                long typesId = client.CUDBaseCompanyTypeList(types).CreatedEntities.Single().Id;
+                PaymentModesDataContract readModes = client.PaymentModesGetByUniqueIdentifier(new PaymentModesGetByUniqueIdentifierRequestMessage(info) { UniqueIdentifier = "L73-MODES" }).QueryResult;
+                var readOptions = client.GetPaymentModesItemsByUniqueIdentifier(new GetPaymentModesItemsByUniqueIdentifierRequestMessage(info) { QueryParameters = new GetPaymentModesItemsByUniqueIdentifierQueryParametersDataContract { UniqueIdentifier = "L73-MODES" } }).QueryResult.Items;
+                BaseCompanyTypeListDataContract readTypes = client.BaseCompanyTypeListGetByUniqueIdentifier(new BaseCompanyTypeListGetByUniqueIdentifierRequestMessage(info) { UniqueIdentifier = "L73-TYPES" }).QueryResult;
+                Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+                database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE FROM PaymentModeOption WHERE UniqueIdentifier LIKE 'L73-%'; DELETE FROM BaseCompanyTypeItem WHERE UniqueIdentifier LIKE 'L73-%'; "
+                    + "DELETE FROM SupportData WHERE Id IN (" + modesId + ", " + typesId + ")"));
+
+                Assert.AreEqual(modesId, readModes.Id);
+                Assert.AreEqual(SupportDataTypeDataContract.PaymentModes, readModes.Type);
+                Assert.AreEqual(SupportDataAccessTypeDataContract.Portal, readModes.AccessType);
+                CollectionAssert.AreEquivalent(new[] { "L73-CASH", "L73-CARD" }, readOptions.Select(o => o.UniqueIdentifier));
+                Assert.AreEqual(typesId, readTypes.Id);
+                Assert.AreEqual(SupportDataTypeDataContract.BaseCompanyType, readTypes.Type);
+                Assert.AreEqual(SupportDataAccessTypeDataContract.Portal, readTypes.AccessType);
+                CollectionAssert.AreEquivalent(new[] { "L73-TYPE1", "L73-TYPE2" }, readTypes.BaseCompanyTypes.ExistingEntities.Select(o => o.UniqueIdentifier));
+            }
+        }
+
+        [Test]
         public void UsersService_CUDBlockingPolicy_StoresThePolicy_AndBlockingPolicyGetByIdAnswersIt()
         {
             Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");

@@ -76,7 +76,7 @@ namespace AlneDex.Tests
 
         /// <summary>
         /// The loader stores a user's membership and picks a company's primary contact among that company's
-        /// members (Membership), never a member of another company.
+        /// active members (Membership), never a member of another company nor one whose user is deactivated.
         /// </summary>
         [Test]
         public void StoredMembership_GetCompanyMemberPicksAMemberOfThatCompanyOnly()
@@ -84,8 +84,8 @@ namespace AlneDex.Tests
             Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
             database.ExecuteNonQuery(database.GetSqlStringCommand(
                 "REPLACE INTO Company (Id, Code, Name) VALUES (67603, 'H67F-C3', 'Membros H67F'), (67604, 'H67F-C4', 'Outros H67F');"
-                + "REPLACE INTO `User` (Id, Code, DisplayName) VALUES (67602, 'H67F-U3', 'Eva H67F'), (67603, 'H67F-U4', 'Rui H67F');"
-                + "DELETE FROM Membership WHERE `User` IN (67602, 67603); REPLACE INTO Membership (Id, `User`, Company) VALUES (67603, 67603, 67604)"));
+                + "REPLACE INTO `User` (Id, Code, DisplayName, ActivationState) VALUES (67602, 'H67F-U3', 'Eva H67F', 1), (67603, 'H67F-U4', 'Rui H67F', 1), (67604, 'H67F-U5', 'Ana H67F', 2);"
+                + "DELETE FROM Membership WHERE `User` IN (67602, 67603, 67604); REPLACE INTO Membership (Id, `User`, Company) VALUES (67603, 67603, 67604), (67604, 67604, 67603)"));
             // The member of the company is stored as the loader stores its users' memberships.
             var membership = new Membership { Company = Company.Repository.GetById(67603), User = User.Repository.GetById(67602), CAT = "0067602", State = MembershipStateEnum.Invited };
             MembershipGenerated.Repository.Save(new EntityList<Membership> { membership });
@@ -96,7 +96,7 @@ namespace AlneDex.Tests
                 picked = (User)typeof(CommunityLoader).GetMethod("GetCompanyMember", BindingFlags.Instance | BindingFlags.NonPublic)
                     .Invoke(loader, new object[] { "H67F-C3", new Random() });
             database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE FROM Company WHERE Id IN (67603, 67604);"
-                + "DELETE FROM `User` WHERE Id IN (67602, 67603); DELETE FROM Membership WHERE `User` IN (67602, 67603)"));
+                + "DELETE FROM `User` WHERE Id IN (67602, 67603, 67604); DELETE FROM Membership WHERE `User` IN (67602, 67603, 67604)"));
 
             Assert.AreEqual("H67F-U3 Eva H67F", string.Join(" ", members.Select(m => m.UserCode + " " + m.UserDisplayName)));
             Assert.AreEqual("H67F-U3", picked.Code);

@@ -189,6 +189,8 @@ namespace AlneDex.Tests
                     DocumentToAdd = new DocumentDataContract { Name = "H67A proof", KeyLocation = "H67A-PROOF", State = DocumentStateDataContract.Active } }).DocumentAdded;
                 Assert.AreEqual(2, client.ReceivedPaymentNotesSearch(new ReceivedPaymentNotesSearchRequestMessage(info) { QueryParameters = new ReceivedPaymentNotesSearchQueryParametersDataContract { Reference = reference, ProofOfPayment = true } }).QueryResult.Items.Single().ProofDocumentCount);
                 Assert.AreEqual(1, Convert.ToInt32(community.ExecuteScalar(community.GetSqlStringCommand("SELECT COUNT(*) FROM PaymentNoteProofDocument WHERE PaymentNoteId = " + found.Id + " AND DocumentId = " + added.Id))));
+                Assert.AreEqual(DocumentStateDataContract.Active, added.State);
+                Assert.AreEqual(1, Convert.ToInt32(community.ExecuteScalar(community.GetSqlStringCommand("SELECT State FROM Document WHERE Id = " + added.Id))), "stored as sent, Active");
 
                 // Confirmed (its callback answers OK); another, stored through CUDPaymentNote, cancelled.
                 Assert.AreEqual("OK", client.PaymentNoteConfirm(new PaymentNoteConfirmRequestMessage(info) { PaymentNotesToConfirm = new CustomListDataContract<long> { found.Id } }).ResultMessage);

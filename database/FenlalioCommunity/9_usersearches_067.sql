@@ -41,8 +41,8 @@ CREATE PROCEDURE ContractNoticeBusinessIndicatorsIndexedSearch_2(SupplierCode TE
   CALL ContractNoticeBusinessIndicatorsIndexedSearch_1(SupplierCode, BuyerName, BuyerVat, RepliesDateFrom, RepliesDateTo,
     AwardDateFrom, AwardDateTo, RequestReference, RequestName, StartIdx, EndIdx, OrderParam, AllWords2Search);;
 
--- GetActiveMembersByCompanyCode: the users that are members (Membership) of the company of
--- CompanyCode.
+-- GetActiveMembersByCompanyCode: the active users (ActivationState Active) that are members (Membership)
+-- of the company of CompanyCode.
 CREATE PROCEDURE UserGetActiveMembersByCompanyCode(CompanyCode TEXT, AllWords2Search TEXT, StartIdx BIGINT, EndIdx BIGINT,
   OrderParam INT)
   SELECT p.*, p.TotalRows > EndIdx AS HasMoreEntities FROM (
@@ -50,7 +50,7 @@ CREATE PROCEDURE UserGetActiveMembersByCompanyCode(CompanyCode TEXT, AllWords2Se
       NULL AS EmailAddress, NULL AS PhoneNumber, NULL AS MobilePhoneNumber, NULL AS FaxNumber,
       ROW_NUMBER() OVER (ORDER BY t.Id) AS RowNumber, COUNT(*) OVER () AS TotalRows
     FROM `User` t
-    WHERE (CompanyCode IS NULL OR t.Id IN (SELECT m.`User` FROM Membership m JOIN Company c ON c.Id = m.Company WHERE c.Code = CompanyCode))
+    WHERE t.ActivationState = 1 AND (CompanyCode IS NULL OR t.Id IN (SELECT m.`User` FROM Membership m JOIN Company c ON c.Id = m.Company WHERE c.Code = CompanyCode))
       AND (AllWords2Search IS NULL OR AllWords2Search = '' OR MATCH(t.CAT, t.Code, t.CompleteName, t.CountryCode, t.CountryNorm,
         t.CountryVersion, t.CultureCode, t.DefaultApplicationUserProfileName, t.DefaultMarketplaceConfiguration, t.DisplayName,
         t.EmployeeNumber, t.JobTitle, t.LanguageCode, t.OldId, t.SecurityAnswer, t.SecurityQuestion) AGAINST (AllWords2Search IN BOOLEAN MODE))) p
@@ -68,8 +68,8 @@ CREATE PROCEDURE UserCompanyUserMembersSearch(AllWords2Search TEXT, CompanyCode 
         t.EmployeeNumber, t.JobTitle, t.LanguageCode, t.OldId, t.SecurityAnswer, t.SecurityQuestion) AGAINST (AllWords2Search IN BOOLEAN MODE))) p
   WHERE p.RowNumber BETWEEN StartIdx AND EndIdx ORDER BY p.RowNumber;;
 
--- UserGetActiveMembersByCompanyCodeSearch: the members of the company of CompanyCode, each with its
--- user's Id (UserComId).
+-- UserGetActiveMembersByCompanyCodeSearch: the active users (ActivationState Active) among the members of the
+-- company of CompanyCode, each with its user's Id (UserComId).
 CREATE PROCEDURE UserUserGetActiveMembersByCompanyCodeSearch(CompanyCode TEXT, UserCode TEXT, SearchText TEXT, StartIdx BIGINT,
   EndIdx BIGINT, OrderParam INT)
   SELECT p.*, p.TotalRows > EndIdx AS HasMoreEntities FROM (
@@ -77,7 +77,7 @@ CREATE PROCEDURE UserUserGetActiveMembersByCompanyCodeSearch(CompanyCode TEXT, U
       NULL AS MobilePhoneNumber, NULL AS FaxNumber, t.DefaultApplicationUserProfileName,
       ROW_NUMBER() OVER (ORDER BY t.Id) AS RowNumber, COUNT(*) OVER () AS TotalRows
     FROM `User` t
-    WHERE (CompanyCode IS NULL OR t.Id IN (SELECT m.`User` FROM Membership m JOIN Company c ON c.Id = m.Company WHERE c.Code = CompanyCode))
+    WHERE t.ActivationState = 1 AND (CompanyCode IS NULL OR t.Id IN (SELECT m.`User` FROM Membership m JOIN Company c ON c.Id = m.Company WHERE c.Code = CompanyCode))
       AND (UserCode IS NULL OR t.Code LIKE UserCode)) p
   WHERE p.RowNumber BETWEEN StartIdx AND EndIdx ORDER BY p.RowNumber;;
 

@@ -162,6 +162,31 @@ namespace AlneDex.Services.Community.Implementation.SupportData
             else if (enumDcValue == SupportDataTypeDataContract.Service) return SupportDataTypeEnum.Service;
             else if (enumDcValue == SupportDataTypeDataContract.Title) return SupportDataTypeEnum.Title;
             else if (enumDcValue == SupportDataTypeDataContract.UnitOfMeasure) return SupportDataTypeEnum.UnitOfMeasure;
+            else if (enumDcValue == SupportDataTypeDataContract.UnitsOfMeasurement) return SupportDataTypeEnum.UnitsOfMeasurement;
+            else if (enumDcValue == SupportDataTypeDataContract.DeliveryConditions) return SupportDataTypeEnum.DeliveryConditions;
+            else if (enumDcValue == SupportDataTypeDataContract.PaymentModes) return SupportDataTypeEnum.PaymentModes;
+            else if (enumDcValue == SupportDataTypeDataContract.PaymentTerms) return SupportDataTypeEnum.PaymentTerms;
+            else if (enumDcValue == SupportDataTypeDataContract.LegalFrameworkList) return SupportDataTypeEnum.LegalFrameworkList;
+            else if (enumDcValue == SupportDataTypeDataContract.SpecificLegalFrameworkList) return SupportDataTypeEnum.SpecificLegalFrameworkList;
+            else if (enumDcValue == SupportDataTypeDataContract.TypeOfContractList) return SupportDataTypeEnum.TypeOfContractList;
+            else if (enumDcValue == SupportDataTypeDataContract.CompanyBranchList) return SupportDataTypeEnum.CompanyBranchList;
+            else if (enumDcValue == SupportDataTypeDataContract.CompanySectorList) return SupportDataTypeEnum.CompanySectorList;
+            else if (enumDcValue == SupportDataTypeDataContract.CompanyTaxSystemList) return SupportDataTypeEnum.CompanyTaxSystemList;
+            else if (enumDcValue == SupportDataTypeDataContract.ScopeOfInfluenceList) return SupportDataTypeEnum.ScopeOfInfluenceList;
+            else if (enumDcValue == SupportDataTypeDataContract.CommercialAgreementList) return SupportDataTypeEnum.CommercialAgreementList;
+            else if (enumDcValue == SupportDataTypeDataContract.SubProcedureType) return SupportDataTypeEnum.SubProcedureType;
+            else if (enumDcValue == SupportDataTypeDataContract.JustificationTypeOfContract) return SupportDataTypeEnum.JustificationTypeOfContract;
+            else if (enumDcValue == SupportDataTypeDataContract.BaseAnnouncementType) return SupportDataTypeEnum.BaseAnnouncementType;
+            else if (enumDcValue == SupportDataTypeDataContract.BaseCompanyType) return SupportDataTypeEnum.BaseCompanyType;
+            else if (enumDcValue == SupportDataTypeDataContract.BaseContractType) return SupportDataTypeEnum.BaseContractType;
+            else if (enumDcValue == SupportDataTypeDataContract.BaseLegalFramework) return SupportDataTypeEnum.BaseLegalFramework;
+            else if (enumDcValue == SupportDataTypeDataContract.BaseProcedureType) return SupportDataTypeEnum.BaseProcedureType;
+            else if (enumDcValue == SupportDataTypeDataContract.DocClassifications) return SupportDataTypeEnum.DocClassifications;
+            else if (enumDcValue == SupportDataTypeDataContract.FiduciaryEntities) return SupportDataTypeEnum.FiduciaryEntities;
+            else if (enumDcValue == SupportDataTypeDataContract.ClarificationQuestionType) return SupportDataTypeEnum.ClarificationQuestionType;
+            else if (enumDcValue == SupportDataTypeDataContract.TypeOfDocumentsList) return SupportDataTypeEnum.TypeOfDocumentsList;
+            else if (enumDcValue == SupportDataTypeDataContract.FrameworkAgreementPointList) return SupportDataTypeEnum.FrameworkAgreementPointList;
+            else if (enumDcValue == SupportDataTypeDataContract.FrameworkAgreementPillarList) return SupportDataTypeEnum.FrameworkAgreementPillarList;
             
             // Reached for any contract value not listed above, including a raw integer a client
             // sent that matches no member.
@@ -200,6 +225,31 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 else if (enumDcValue.Value == SupportDataTypeDataContract.Service) return SupportDataTypeEnum.Service;
                 else if (enumDcValue.Value == SupportDataTypeDataContract.Title) return SupportDataTypeEnum.Title;
                 else if (enumDcValue.Value == SupportDataTypeDataContract.UnitOfMeasure) return SupportDataTypeEnum.UnitOfMeasure;
+                else if (enumDcValue.Value == SupportDataTypeDataContract.UnitsOfMeasurement) return SupportDataTypeEnum.UnitsOfMeasurement;
+                else if (enumDcValue.Value == SupportDataTypeDataContract.DeliveryConditions) return SupportDataTypeEnum.DeliveryConditions;
+                else if (enumDcValue.Value == SupportDataTypeDataContract.PaymentModes) return SupportDataTypeEnum.PaymentModes;
+                else if (enumDcValue.Value == SupportDataTypeDataContract.PaymentTerms) return SupportDataTypeEnum.PaymentTerms;
+                else if (enumDcValue.Value == SupportDataTypeDataContract.LegalFrameworkList) return SupportDataTypeEnum.LegalFrameworkList;
+                else if (enumDcValue.Value == SupportDataTypeDataContract.SpecificLegalFrameworkList) return SupportDataTypeEnum.SpecificLegalFrameworkList;
+                else if (enumDcValue.Value == SupportDataTypeDataContract.TypeOfContractList) return SupportDataTypeEnum.TypeOfContractList;
+                else if (enumDcValue.Value == SupportDataTypeDataContract.CompanyBranchList) return SupportDataTypeEnum.CompanyBranchList;
+                else if (enumDcValue.Value == SupportDataTypeDataContract.CompanySectorList) return SupportDataTypeEnum.CompanySectorList;
+                else if (enumDcValue.Value == SupportDataTypeDataContract.CompanyTaxSystemList) return SupportDataTypeEnum.CompanyTaxSystemList;
+                else if (enumDcValue.Value == SupportDataTypeDataContract.ScopeOfInfluenceList) return SupportDataTypeEnum.ScopeOfInfluenceList;
+                else if (enumDcValue.Value == SupportDataTypeDataContract.CommercialAgreementList) return SupportDataTypeEnum.CommercialAgreementList;
+                else if (enumDcValue.Value == SupportDataTypeDataContract.SubProcedureType) return SupportDataTypeEnum.SubProcedureType;
+                else if (enumDcValue.Value == SupportDataTypeDataContract.JustificationTypeOfContract) return SupportDataTypeEnum.JustificationTypeOfContract;
+                else if (enumDcValue.Value == SupportDataTypeDataContract.BaseAnnouncementType) return SupportDataTypeEnum.BaseAnnouncementType;
+                else if (enumDcValue.Value == SupportDataTypeDataContract.BaseCompanyType) return SupportDataTypeEnum.BaseCompanyType;
+                else if (enumDcValue.Value == SupportDataTypeDataContract.BaseContractType) return SupportDataTypeEnum.BaseContractType;
+                else if (enumDcValue.Value == SupportDataTypeDataContract.BaseLegalFramework) return SupportDataTypeEnum.BaseLegalFramework;
+                else if (enumDcValue.Value == SupportDataTypeDataContract.BaseProcedureType) return SupportDataTypeEnum.BaseProcedureType;
+                else if (enumDcValue.Value == SupportDataTypeDataContract.DocClassifications) return SupportDataTypeEnum.DocClassifications;
+                else if (enumDcValue.Value == SupportDataTypeDataContract.FiduciaryEntities) return SupportDataTypeEnum.FiduciaryEntities;
+                else if (enumDcValue.Value == SupportDataTypeDataContract.ClarificationQuestionType) return SupportDataTypeEnum.ClarificationQuestionType;
+                else if (enumDcValue.Value == SupportDataTypeDataContract.TypeOfDocumentsList) return SupportDataTypeEnum.TypeOfDocumentsList;
+                else if (enumDcValue.Value == SupportDataTypeDataContract.FrameworkAgreementPointList) return SupportDataTypeEnum.FrameworkAgreementPointList;
+                else if (enumDcValue.Value == SupportDataTypeDataContract.FrameworkAgreementPillarList) return SupportDataTypeEnum.FrameworkAgreementPillarList;
 
                 throw new NotSupportedException();
             }

@@ -27,6 +27,98 @@ namespace AlneDex.Services.Community.Implementation.SupportData
 	        // Each member is matched by name, not by numeric value, so the two enumerations may
 	        // number their members differently. A member added to SupportDataTypeEnum without its
 	        // own branch here falls through to the exception below.
+	        if (enumValue == SupportDataTypeEnum.UnitsOfMeasurement)
+	        {
+		        return SupportDataTypeDataContract.UnitsOfMeasurement;
+	        }
+	        if (enumValue == SupportDataTypeEnum.DeliveryConditions)
+	        {
+		        return SupportDataTypeDataContract.DeliveryConditions;
+	        }
+	        if (enumValue == SupportDataTypeEnum.PaymentModes)
+	        {
+		        return SupportDataTypeDataContract.PaymentModes;
+	        }
+	        if (enumValue == SupportDataTypeEnum.PaymentTerms)
+	        {
+		        return SupportDataTypeDataContract.PaymentTerms;
+	        }
+	        if (enumValue == SupportDataTypeEnum.LegalFrameworkList)
+	        {
+		        return SupportDataTypeDataContract.LegalFrameworkList;
+	        }
+	        if (enumValue == SupportDataTypeEnum.SpecificLegalFrameworkList)
+	        {
+		        return SupportDataTypeDataContract.SpecificLegalFrameworkList;
+	        }
+	        if (enumValue == SupportDataTypeEnum.TypeOfContractList)
+	        {
+		        return SupportDataTypeDataContract.TypeOfContractList;
+	        }
+	        if (enumValue == SupportDataTypeEnum.CompanyBranchList)
+	        {
+		        return SupportDataTypeDataContract.CompanyBranchList;
+	        }
+	        if (enumValue == SupportDataTypeEnum.ScopeOfInfluenceList)
+	        {
+		        return SupportDataTypeDataContract.ScopeOfInfluenceList;
+	        }
+	        if (enumValue == SupportDataTypeEnum.CommercialAgreementList)
+	        {
+		        return SupportDataTypeDataContract.CommercialAgreementList;
+	        }
+	        if (enumValue == SupportDataTypeEnum.SubProcedureType)
+	        {
+		        return SupportDataTypeDataContract.SubProcedureType;
+	        }
+	        if (enumValue == SupportDataTypeEnum.JustificationTypeOfContract)
+	        {
+		        return SupportDataTypeDataContract.JustificationTypeOfContract;
+	        }
+	        if (enumValue == SupportDataTypeEnum.BaseAnnouncementType)
+	        {
+		        return SupportDataTypeDataContract.BaseAnnouncementType;
+	        }
+	        if (enumValue == SupportDataTypeEnum.BaseCompanyType)
+	        {
+		        return SupportDataTypeDataContract.BaseCompanyType;
+	        }
+	        if (enumValue == SupportDataTypeEnum.BaseContractType)
+	        {
+		        return SupportDataTypeDataContract.BaseContractType;
+	        }
+	        if (enumValue == SupportDataTypeEnum.BaseLegalFramework)
+	        {
+		        return SupportDataTypeDataContract.BaseLegalFramework;
+	        }
+	        if (enumValue == SupportDataTypeEnum.BaseProcedureType)
+	        {
+		        return SupportDataTypeDataContract.BaseProcedureType;
+	        }
+	        if (enumValue == SupportDataTypeEnum.DocClassifications)
+	        {
+		        return SupportDataTypeDataContract.DocClassifications;
+	        }
+	        if (enumValue == SupportDataTypeEnum.FiduciaryEntities)
+	        {
+		        return SupportDataTypeDataContract.FiduciaryEntities;
+	        }
+	        if (enumValue == SupportDataTypeEnum.ClarificationQuestionType)
+	        {
+		        return SupportDataTypeDataContract.ClarificationQuestionType;
+	        }
+	        if (enumValue == SupportDataTypeEnum.TypeOfDocumentsList)
+	        {
+		        return SupportDataTypeDataContract.TypeOfDocumentsList;
+	        }
+	        if (enumValue == SupportDataTypeEnum.FrameworkAgreementPointList)
+	        {
+		        return SupportDataTypeDataContract.FrameworkAgreementPointList;
+	        }
+	        if (enumValue == SupportDataTypeEnum.FrameworkAgreementPillarList)
+	        {
+		        return SupportDataTypeDataContract.FrameworkAgreementPillarList;
+	        }
 	        if (enumValue == SupportDataTypeEnum.BatchAssignments)
 	        {
 		        return SupportDataTypeDataContract.BatchAssignments;
@@ -161,6 +253,98 @@ namespace AlneDex.Services.Community.Implementation.SupportData
 	        // null.
 	        if (enumValue.HasValue)
 	        {
+		        if (enumValue.Value == SupportDataTypeEnum.UnitsOfMeasurement)
+		        {
+			        return SupportDataTypeDataContract.UnitsOfMeasurement;
+		        }
+		        if (enumValue.Value == SupportDataTypeEnum.DeliveryConditions)
+		        {
+			        return SupportDataTypeDataContract.DeliveryConditions;
+		        }
+		        if (enumValue.Value == SupportDataTypeEnum.PaymentModes)
+		        {
+			        return SupportDataTypeDataContract.PaymentModes;
+		        }
+		        if (enumValue.Value == SupportDataTypeEnum.PaymentTerms)
+		        {
+			        return SupportDataTypeDataContract.PaymentTerms;
+		        }
+		        if (enumValue.Value == SupportDataTypeEnum.LegalFrameworkList)
+		        {
+			        return SupportDataTypeDataContract.LegalFrameworkList;
+		        }
+		        if (enumValue.Value == SupportDataTypeEnum.SpecificLegalFrameworkList)
+		        {
+			        return SupportDataTypeDataContract.SpecificLegalFrameworkList;
+		        }
+		        if (enumValue.Value == SupportDataTypeEnum.TypeOfContractList)
+		        {
+			        return SupportDataTypeDataContract.TypeOfContractList;
+		        }
+		        if (enumValue.Value == SupportDataTypeEnum.CompanyBranchList)
+		        {
+			        return SupportDataTypeDataContract.CompanyBranchList;
+		        }
+		        if (enumValue.Value == SupportDataTypeEnum.ScopeOfInfluenceList)
+		        {
+			        return SupportDataTypeDataContract.ScopeOfInfluenceList;
+		        }
+		        if (enumValue.Value == SupportDataTypeEnum.CommercialAgreementList)
+		        {
+			        return SupportDataTypeDataContract.CommercialAgreementList;
+		        }
+		        if (enumValue.Value == SupportDataTypeEnum.SubProcedureType)
+		        {
+			        return SupportDataTypeDataContract.SubProcedureType;
+		        }
+		        if (enumValue.Value == SupportDataTypeEnum.JustificationTypeOfContract)
+		        {
+			        return SupportDataTypeDataContract.JustificationTypeOfContract;
+		        }
+		        if (enumValue.Value == SupportDataTypeEnum.BaseAnnouncementType)
+		        {
+			        return SupportDataTypeDataContract.BaseAnnouncementType;
+		        }
+		        if (enumValue.Value == SupportDataTypeEnum.BaseCompanyType)
+		        {
+			        return SupportDataTypeDataContract.BaseCompanyType;
+		        }
+		        if (enumValue.Value == SupportDataTypeEnum.BaseContractType)
+		        {
+			        return SupportDataTypeDataContract.BaseContractType;
+		        }
+		        if (enumValue.Value == SupportDataTypeEnum.BaseLegalFramework)
+		        {
+			        return SupportDataTypeDataContract.BaseLegalFramework;
+		        }
+		        if (enumValue.Value == SupportDataTypeEnum.BaseProcedureType)
+		        {
+			        return SupportDataTypeDataContract.BaseProcedureType;
+		        }
+		        if (enumValue.Value == SupportDataTypeEnum.DocClassifications)
+		        {
+			        return SupportDataTypeDataContract.DocClassifications;
+		        }
+		        if (enumValue.Value == SupportDataTypeEnum.FiduciaryEntities)
+		        {
+			        return SupportDataTypeDataContract.FiduciaryEntities;
+		        }
+		        if (enumValue.Value == SupportDataTypeEnum.ClarificationQuestionType)
+		        {
+			        return SupportDataTypeDataContract.ClarificationQuestionType;
+		        }
+		        if (enumValue.Value == SupportDataTypeEnum.TypeOfDocumentsList)
+		        {
+			        return SupportDataTypeDataContract.TypeOfDocumentsList;
+		        }
+		        if (enumValue.Value == SupportDataTypeEnum.FrameworkAgreementPointList)
+		        {
+			        return SupportDataTypeDataContract.FrameworkAgreementPointList;
+		        }
+		        if (enumValue.Value == SupportDataTypeEnum.FrameworkAgreementPillarList)
+		        {
+			        return SupportDataTypeDataContract.FrameworkAgreementPillarList;
+		        }
 		        if (enumValue.Value == SupportDataTypeEnum.BatchAssignments)
 		        {
 			        return SupportDataTypeDataContract.BatchAssignments;

@@ -43,7 +43,8 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Documents
                 Type = document.Type,
                 Size = document.Size,
                 UploadedDateTime = document.UploadedDateTime,
-                IsConfidential = document.IsConfidential
+                IsConfidential = document.IsConfidential,
+                State = Transform(document.State)
             };
         }
 
@@ -92,7 +93,8 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Documents
                 Type = contract.Type,
                 Size = contract.Size,
                 UploadedDateTime = contract.UploadedDateTime,
-                IsConfidential = contract.IsConfidential
+                IsConfidential = contract.IsConfidential,
+                State = contract.State.HasValue ? Transform(contract.State.Value) : default(DocumentStateEnum)
             };
         }
 
