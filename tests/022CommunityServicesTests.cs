@@ -676,6 +676,36 @@ namespace AlneDex.Tests
         }
 
         [Test]
+        public void UsersService_MembersReads_AnswerTheCompanysMembers_TheUsersMembershipsNotCancelled_AndTheUnusedUserNames()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            database.ExecuteNonQuery(database.GetSqlStringCommand("REPLACE INTO Company (Id, Code, Name) VALUES (71400, 'H71C-C1', 'H71C Alfa'), (71401, 'H71C-C2', 'H71C Beta');"
+                + "REPLACE INTO `User` (Id, Code, CompleteName, Type) VALUES (71400, 'H71C-U1', 'Ana H71C', 3), (71401, 'H71C-U2', 'Rui H71C', 3), (71402, 'H71C-U3', 'Eva H71C', 3);"
+                + "REPLACE INTO Membership (Id, `User`, Company, State) VALUES (71400, 71400, 71400, 1), (71401, 71401, 71400, 1), (71402, 71402, 71401, 1), (71403, 71400, 71401, 3);"
+                + "REPLACE INTO UserAccess (Id, Code, UserName, Password, `User`) VALUES (71400, 'H71C-A1', 'h71c.ana', x'00', 71400)"));
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "H71C-C1", UserCode = "H71C-U1" };
+
+            using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost"))
+            using (var client = new UsersServiceClient(new EndpointAddress(host.Url + "/Users/UsersService.svc"), new BasicHttpBinding()))
+            {
+                try
+                {
+                    Assert.AreEqual("H71C-U1 H71C-U2", string.Join(" ", client.GetUsersByCompanyCode(new GetUsersByCompanyCodeRequestMessage(info) { CompanyCode = "H71C-C1" })
+                        .QueryResult.Items.Select(u => u.UserCode)));
+                    Assert.AreEqual("H71C-C1", string.Join(" ", client.MembershipGetNotCancelledByUser(new MembershipGetNotCancelledByUserRequestMessage(info) { UserCode = "H71C-U1" })
+                        .QueryResult.Items.Select(m => m.CompanyCode)));
+                    Assert.AreEqual("h71c.new h71c.nova", string.Join(" ", client.UserAccessCheckUnusedUsernames(new UserAccessCheckUnusedUsernamesRequestMessage(info)
+                        { GeneratedUsernames = new CustomListDataContract<string> { "h71c.ana", "h71c.new", "h71c.nova" } }).UnusedUsernames));
+                }
+                finally
+                {
+                    database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE FROM Company WHERE Id IN (71400, 71401); DELETE FROM `User` WHERE Id IN (71400, 71401, 71402);"
+                        + "DELETE FROM Membership WHERE Id IN (71400, 71401, 71402, 71403); DELETE FROM UserAccess WHERE Id = 71400"));
+                }
+            }
+        }
+
+        [Test]
         public void HelpService_CUDHelpManager_StoresThePage_AndHelpManagerGetWikiUrlAnswersItsUrls()
         {
             Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
@@ -862,6 +892,24 @@ namespace AlneDex.Tests
 
                 Assert.AreEqual("Market E64 changed", database.ExecuteScalar(database.GetSqlStringCommand("SELECT GROUP_CONCAT(Name) FROM Market WHERE Code LIKE 'E64%'")));
                 Assert.AreEqual("Dia E64 changed", database.ExecuteScalar(database.GetSqlStringCommand("SELECT GROUP_CONCAT(Name) FROM Holiday WHERE PublicHolidayId LIKE 'E64%'")));
+            }
+        }
+
+        [Test]
+        public void AdministrationService_GetPortalsByCompany_AnswersTheCompanysPortals()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            database.ExecuteNonQuery(database.GetSqlStringCommand("REPLACE INTO Portal (Id, Code, Name) VALUES (71400, 'H71C-P1', 'H71C Um'), (71401, 'H71C-P2', 'H71C Dois'), (71402, 'H71C-P3', 'H71C Tres');"
+                + "DELETE FROM CompanyPortals WHERE OwnerId IN (71400, 71401); INSERT INTO CompanyPortals (OwnerId, ItemId) VALUES (71400, 71400), (71400, 71401), (71401, 71402)"));
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "SYSTEM", UserCode = "SYSTEM" };
+
+            using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost"))
+            using (var client = new AdministrationServiceClient(new EndpointAddress(host.Url + "/Administration/AdministrationService.svc"), new BasicHttpBinding()))
+            {
+                var portals = client.GetPortalsByCompany(new GetPortalsByCompanyRequestMessage(info) { CompanyId = 71400 }).QueryResult.Items;
+                database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE FROM Portal WHERE Id IN (71400, 71401, 71402); DELETE FROM CompanyPortals WHERE OwnerId IN (71400, 71401)"));
+
+                Assert.AreEqual("H71C-P1 H71C-P2", string.Join(" ", portals.Select(p => p.Code)));
             }
         }
 
