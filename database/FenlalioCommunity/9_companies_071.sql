@@ -40,12 +40,13 @@ CREATE PROCEDURE CompanyGetCompaniesByUserActiveMembership(UserId BIGINT)
   WHERE m.`User` = UserId AND m.State IN (0, 6) ORDER BY c.Name, c.Id;;
 
 -- ...AndPortalCode: of those, the companies of the portal of PortalCode (the company's Portals),
--- with the company's default marketplace configuration and its base address on that portal.
+-- with the company's default marketplace configuration and its base address on that portal (the
+-- company's CompanyMarketplaceConfigurations, by codes).
 DROP PROCEDURE IF EXISTS CompanyGetCompaniesByUserActiveMembershipAndPortalCode;;
 CREATE PROCEDURE CompanyGetCompaniesByUserActiveMembershipAndPortalCode(UserId BIGINT, PortalCode TEXT)
   SELECT c.Id, c.Code, c.Name, m.AdministrativeUser, c.DefaultMarketplaceConfiguration,
     (SELECT MIN(k.BaseUrl) FROM CompanyMarketplaceConfigurations k
-     WHERE k.Company = c.Id AND k.Portal = p.Id AND k.MarketplaceConfigurationCode = c.DefaultMarketplaceConfiguration) AS DefaultMarketplaceURL
+     WHERE k.Company = c.Code AND k.Portal = p.Code AND k.MarketplaceConfiguration = c.DefaultMarketplaceConfiguration) AS DefaultMarketplaceURL
   FROM Membership m JOIN Company c ON c.Id = m.Company
     JOIN CompanyPortals cp ON cp.OwnerId = c.Id JOIN Portal p ON p.Id = cp.ItemId
   WHERE m.`User` = UserId AND m.State IN (0, 6) AND p.Code = PortalCode ORDER BY c.Name, c.Id;;
