@@ -287,6 +287,53 @@ namespace AlneDex.Tests
         }
 
         [Test]
+        public void CompaniesService_CompanyReadsByMembershipTypeAndAction_AnswerTheRowsTheirFiltersKeep()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            const string cleanup = "DELETE FROM Membership WHERE Id BETWEEN 71000 AND 71199; DELETE FROM `User` WHERE Id BETWEEN 71000 AND 71199; "
+                + "DELETE FROM Company WHERE Id BETWEEN 71000 AND 71199; DELETE FROM CompanyTypeWantToDOs WHERE OwnerId BETWEEN 71000 AND 71199; "
+                + "DELETE FROM CompanyTypeScopes WHERE OwnerId BETWEEN 71000 AND 71199; DELETE FROM CompanyType WHERE Id BETWEEN 71000 AND 71199; "
+                + "DELETE FROM CompanyTypeWantToDO WHERE Id BETWEEN 71000 AND 71199; DELETE FROM CompanyTypeScope WHERE Id BETWEEN 71000 AND 71199; "
+                + "DELETE FROM CompanyRegistryFieldAction WHERE Id BETWEEN 71000 AND 71199; DELETE FROM CompanyRegistryConfig WHERE Id BETWEEN 71000 AND 71199; "
+                + "DELETE FROM Portal WHERE Id BETWEEN 71000 AND 71199";
+            database.ExecuteNonQuery(database.GetSqlStringCommand(cleanup));
+            database.ExecuteNonQuery(database.GetSqlStringCommand(
+                "INSERT INTO Company (Id, Code, Name) VALUES (71000, 'H71A-C1', 'H71A Alfa'), (71001, 'H71A-C2', 'H71A Beta'), (71002, 'H71A-C3', 'H71A Gama'); "
+                + "INSERT INTO `User` (Id, Code, DisplayName) VALUES (71000, 'H71A-U1', 'H71A Ana'); "
+                + "INSERT INTO Membership (Id, `User`, Company, State, AdministrativeUser) VALUES (71000, 71000, 71000, 0, 1), (71001, 71000, 71001, 6, 0), (71002, 71000, 71002, 2, 0); "
+                + "INSERT INTO CompanyType (Id, Name, ActivationState) VALUES (71000, 'H71A Public buyer', 1), (71001, 'H71A Private buyer', 1), (71002, 'H71A Seller', 1); "
+                + "INSERT INTO CompanyTypeWantToDO (Id, WantToDO, ActivationState) VALUES (71000, 0, 1), (71001, 1, 1); "
+                + "INSERT INTO CompanyTypeScope (Id, Scope, ActivationState) VALUES (71000, 3, 1); "
+                + "INSERT INTO CompanyTypeWantToDOs (OwnerId, ItemId) VALUES (71000, 71000), (71001, 71000), (71002, 71001); "
+                + "INSERT INTO CompanyTypeScopes (OwnerId, ItemId) VALUES (71000, 71000), (71001, 71000), (71002, 71000); "
+                + "INSERT INTO Portal (Id, Code, Name) VALUES (71000, 'H71A-P', 'H71A Portal'); "
+                + "INSERT INTO CompanyRegistryConfig (Id, Portal, ActivationState) VALUES (71000, 71000, 1), (71001, 71000, 1); "
+                + "INSERT INTO CompanyRegistryFieldAction (Id, ActionType, CompanyRegistryConfigAllowedPlatformActions) VALUES (71000, 1, 71000), (71001, 0, 71001)"));
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "SYSTEM", UserCode = "SYSTEM" };
+
+            try
+            {
+                using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost"))
+                using (var client = new CompaniesServiceClient(new EndpointAddress(host.Url + "/Companies/CompaniesService.svc"), new BasicHttpBinding()))
+                {
+                    var companies = client.GetCompaniesByUserActiveMembership(new GetCompaniesByUserActiveMembershipRequestMessage(info) { UserId = 71000 }).QueryResult;
+                    CollectionAssert.AreEquivalent(new[] { "H71A-C1", "H71A-C2" }, companies.Items.Select(c => c.Code).ToArray());
+
+                    var query = new GetCompanyTypesQueryParametersDataContract { WantToDO = WantToDODataContract.Buy, Scope = ScopeDataContract.Global, State = BaseStateDataContract.Active };
+                    var types = client.GetCompanyTypes(new GetCompanyTypesRequestMessage(info) { QueryParameters = query }).QueryResult;
+                    CollectionAssert.AreEquivalent(new[] { "H71A Public buyer", "H71A Private buyer" }, types.Items.Where(t => t.CompanyTypeId >= 71000 && t.CompanyTypeId < 71200).Select(t => t.CompanyTypeName).ToArray());
+
+                    var config = client.GetActiveCompanyRegistryConfig(new GetActiveCompanyRegistryConfigRequestMessage(info) { PortalCode = "H71A-P", WantToDO = WantToDODataContract.Buy }).QueryResult;
+                    Assert.AreEqual(71001, config.Id);
+                }
+            }
+            finally
+            {
+                database.ExecuteNonQuery(database.GetSqlStringCommand(cleanup));
+            }
+        }
+
+        [Test]
         public void TenderingService_CUDContractSupplierBankInformation_StoresTheRowThroughItsGeneratedInsert()
         {
             Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
