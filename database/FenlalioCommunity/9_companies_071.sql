@@ -170,21 +170,22 @@ CREATE PROCEDURE CompanyGetCompanyCodesByUserListActiveMembership(UserCodes LONG
     AND u.Code IN (SELECT v.Value FROM JSON_TABLE(UserCodes, '$[*]' COLUMNS (Value VARCHAR(256) PATH '$.Value')) v)
   ORDER BY u.Code, c.Code;;
 
--- GetCompanyGroupInfo: the member companies of the group of GroupCompanyCode (its GroupShare
--- rows: CompanyGroupCompanies the group, CompanyGroup the member) with their share.
+-- GetCompanyGroupInfo: the member companies of the group (IsGroup) of GroupCompanyCode (its
+-- GroupShare rows: CompanyGroupCompanies the group, CompanyGroup the member) with their share, as
+-- the result set's query definition reads them.
 DROP PROCEDURE IF EXISTS CompanyGetCompanyGroupInfo;;
 CREATE PROCEDURE CompanyGetCompanyGroupInfo(GroupCompanyCode TEXT)
   SELECT s.ApprovalState, c.Code AS ChildCompanyCode, s.GroupQuota, s.IsLeader
   FROM GroupShare s JOIN Company g ON g.Id = s.CompanyGroupCompanies JOIN Company c ON c.Id = s.CompanyGroup
-  WHERE g.Code = GroupCompanyCode ORDER BY s.PersistOrder, s.Id;;
+  WHERE g.Code = GroupCompanyCode AND g.IsGroup ORDER BY s.PersistOrder, s.Id;;
 
--- GetCompanyGroupShare: the members of the group of BusinessUnitCompanyCodeOwner that the company
--- of CurrentCompanyCode takes part in, each with whether it leads the group.
+-- GetCompanyGroupShare: the members of the group (IsGroup) of BusinessUnitCompanyCodeOwner that the
+-- company of CurrentCompanyCode takes part in, each with whether it leads the group.
 DROP PROCEDURE IF EXISTS CompanyGetCompanyGroupShare;;
 CREATE PROCEDURE CompanyGetCompanyGroupShare(BusinessUnitCompanyCodeOwner TEXT, CurrentCompanyCode TEXT)
   SELECT c.Code AS CompanyCode, s.IsLeader AS Leader
   FROM GroupShare s JOIN Company g ON g.Id = s.CompanyGroupCompanies JOIN Company c ON c.Id = s.CompanyGroup
-  WHERE g.Code = BusinessUnitCompanyCodeOwner
+  WHERE g.Code = BusinessUnitCompanyCodeOwner AND g.IsGroup
     AND EXISTS (SELECT 1 FROM GroupShare o JOIN Company oc ON oc.Id = o.CompanyGroup
       WHERE o.CompanyGroupCompanies = g.Id AND oc.Code = CurrentCompanyCode)
   ORDER BY s.PersistOrder, s.Id;;
