@@ -270,6 +270,27 @@ namespace AlneDex.Tests
         }
 
         [Test]
+        public void TenderingService_GetUnappliedAmendmentNotices_AnswersTheRequestsAmendmentsSinceTheReplysVersion()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            database.ExecuteNonQuery(database.GetSqlStringCommand(
+                "REPLACE INTO ContractNotice (Id, UniqueIdentifier, RequestUniqueIdentifier) VALUES (71700, 'H71D-CN7', 'H71D-R7'); " +
+                "REPLACE INTO AmendmentNotice (Id, ContractNoticeAmendments, RequestAmendmentUniqueIdentifier, OldContractNoticeVersion, DispatchText) VALUES " +
+                "(71700, 71700, 'H71D-AM1', 1, 'Prazo'), (71701, 71700, 'H71D-AM2', 2, 'Lotes'), (71702, 71700, 'H71D-AM3', 3, 'Preco')"));
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "SYSTEM", UserCode = "SYSTEM" };
+
+            using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost"))
+            using (var client = new TenderingServiceClient(new EndpointAddress(host.Url + "/Tendering/TenderingService.svc"), new BasicHttpBinding()))
+            {
+                var amendments = client.GetUnappliedAmendmentNotices(new GetUnappliedAmendmentNoticesRequestMessage(info) { ProcedureRequestUniqueIdentifier = "H71D-R7", CurrentReplyVersion = 2 }).QueryResult.ToList();
+                database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE FROM AmendmentNotice WHERE Id BETWEEN 71700 AND 71702; DELETE FROM ContractNotice WHERE Id = 71700"));
+
+                CollectionAssert.AreEqual(new[] { "H71D-AM2", "H71D-AM3" }, amendments.Select(amendment => amendment.RequestAmendmentUniqueIdentifier));
+                CollectionAssert.AreEqual(new[] { "Lotes", "Preco" }, amendments.Select(amendment => amendment.DispatchText));
+            }
+        }
+
+        [Test]
         public void CompaniesService_GetCompanyByCode_AnswersTheStoredCompanyWithItsMembershipOption()
         {
             Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
@@ -926,6 +947,27 @@ namespace AlneDex.Tests
                 Assert.AreEqual("ACQ.059", notice.AcquisitionUniqueIdentifier);
                 Assert.AreEqual("PPI059", notice.PPI);
                 Assert.AreEqual(9059, notice.APPId);
+            }
+        }
+
+        [Test]
+        public void AppService_GetPublishedPAASupplierInCurrentYear_AnswersTheCompanysPublishedPlansOfTheYear_NotItsDraft()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            database.ExecuteNonQuery(database.GetSqlStringCommand(
+                "REPLACE INTO Company (Id, Code, Name) VALUES (71700, 'H71D-C7', 'Planos H71D'); " +
+                "REPLACE INTO AnnualPurchasingPlanSupplier (Id, Company, Year, BaseState, PublishingDate) VALUES " +
+                "(71700, 71700, 2031, 1, '2031-02-01'), (71701, 71700, 2031, 1, '2031-03-01'), (71702, 71700, 2031, 0, NULL)"));
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "SYSTEM", UserCode = "SYSTEM" };
+
+            using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost"))
+            using (var client = new AppServiceClient(new EndpointAddress(host.Url + "/App/AppService.svc"), new BasicHttpBinding()))
+            {
+                var plans = client.GetPublishedPAASupplierInCurrentYear(new GetPublishedPAASupplierInCurrentYearRequestMessage(info) { CompanyCode = "H71D-C7", APPYear = 2031 }).QueryResult.ToList();
+                database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE FROM AnnualPurchasingPlanSupplier WHERE Id BETWEEN 71700 AND 71702; DELETE FROM Company WHERE Id = 71700"));
+
+                CollectionAssert.AreEqual(new long[] { 71701, 71700 }, plans.Select(plan => plan.Id));
+                Assert.AreEqual(new DateTime(2031, 3, 1), plans[0].PublishingDate);
             }
         }
 
