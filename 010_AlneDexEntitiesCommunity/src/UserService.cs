@@ -169,7 +169,7 @@ namespace AlneDex.Entities.Community
             // Check if the company owns the contract notice
             if (!hasAccess)
             {
-                AlneDex.Entities.Community.Tendering.IsContractNoticeOwnerQueryResultSet result = AlneDex.Entities.Community.Tendering.ContractNoticeGenerated.Repository.IsContractNoticeOwner(ctx.GetCompanyCode(), contractNoticeUniqueIdentifier);
+                AlneDex.Entities.Community.Tendering.IsContractNoticeOwnerQueryResultSet result = AlneDex.Entities.Community.Tendering.ContractNoticeGenerated.Repository.IsContractNoticeOwner(contractNoticeUniqueIdentifier, ctx.GetCompanyCode());
                 // The company is the owner when the query returns a row with a non-null unique
                 // identifier.
                 if (result != null && result.UniqueIdentifier != null)
