@@ -122,6 +122,48 @@ namespace AlneDex.Tests
         }
 
         /// <summary>
+        /// The directory's count answers as many companies as its search of the same filters (an inactive one left out, another
+        /// country left out), and the network screen (InitNetworkModel) answers that count with the companies, the company's
+        /// network to ask for a recommendation, the companies of its main category that may interest it and the top countries.
+        /// </summary>
+        [Test]
+        public void DirectoryCompanySearchCountQuery_AndInitNetworkModel_AnswerTheSearchsCount()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            database.ExecuteNonQuery(database.GetSqlStringCommand("REPLACE INTO Company (Id, Code, Name, IsActive, IsBuyer, IsSupplier, CommercialName, "
+                + "CountryOriginCode, MainCategoryCode) VALUES (71201, 'H71B1', 'H71B Alfa', 1, 1, 0, 'H71B1 H71Bnet', 'PT', 'H71BC1'), "
+                + "(71202, 'H71B2', 'H71B Beta', 1, 0, 1, 'H71B2 H71Bnet', 'PT', 'H71BC1'), (71203, 'H71B3', 'H71B Gama', 0, 0, 1, 'H71B3 H71Bnet', 'ES', 'H71BC2'); "
+                + "REPLACE INTO CompanyNetworkLink (Id, SourceCompanyCode, TargetCompanyCode, Type) VALUES (71201, 'H71B3', 'H71B1', 0)"));
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "H71B1", UserCode = "SYSTEM" };
+
+            using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost"))
+            using (var client = new CompaniesServiceClient(new EndpointAddress(host.Url + "/Companies/CompaniesService.svc"), new BasicHttpBinding()))
+            using (var factory = new ChannelFactory<AlneDex.Directory.Services.Contracts.CompanyProfiles.ICompanyProfilesService>(new BasicHttpBinding(),
+                new EndpointAddress(host.Url + "/CompanyProfiles/CompanyProfilesService.svc")))
+            {
+                try
+                {
+                    Assert.AreEqual(2, client.DirectoryCompanySearchCountQuery(new DirectoryCompanySearchCountQueryRequestMessage(info) { QuickSearch = "H71Bnet",
+                        FilterByActivationState = true }).QueryResult.Count);
+                    Assert.AreEqual(1, client.DirectoryCompanySearchCountQuery(new DirectoryCompanySearchCountQueryRequestMessage(info) { QuickSearch = "H71Bnet",
+                        CountryCodes = new StringListDataRecord { "ES" } }).QueryResult.Count);
+
+                    var model = factory.CreateChannel().InitNetworkModel(new AlneDex.Directory.Services.Contracts.CompanyProfiles.InitNetworkModelRequestMessage(info)
+                        { Find = "H71Bnet", By = DirectorySearchOptionsDataContract.CompanyName });
+                    Assert.AreEqual(2, model.ResultsCount);
+                    Assert.AreEqual("H71B1 H71B2", string.Join(" ", model.Results.Items.Select(c => c.CompanyCode)));
+                    Assert.AreEqual("H71B3", model.AskForARecommendationList.Items.Single().Code);
+                    Assert.AreEqual("H71B2", model.CompaniesMayInterestYouList.Items.Single().CompanyCode);
+                    Assert.AreEqual("PT:2 ES:1", string.Join(" ", model.CountryFilter.Items.Select(c => c.CountryCode + ":" + c.CompanyCount)));
+                }
+                finally
+                {
+                    database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE FROM CompanyNetworkLink WHERE Id = 71201; DELETE FROM Company WHERE Id IN (71201, 71202, 71203)"));
+                }
+            }
+        }
+
+        /// <summary>
         /// The directory's searches over a company's network (its CompanyNetworkLink rows, either way): the companies it may ask
         /// for a recommendation, and the last updates of their event boxes, the latest first, but those kept off the wall
         /// and those the user dismissed.

@@ -358,13 +358,23 @@ namespace AlneDex.Services.Community.Implementation.Directory
         #region [ DirectorySearchOptionsEnum ]
 
         /// <summary>
-        /// Maps the five search options by name, so the wire enum and the internal enum may use
+        /// Maps the search options by name, so the wire enum and the internal enum may use
         /// different numeric values. Any other value throws NotSupportedException.
         /// </summary>
         public static DirectorySearchOptionsEnum Transform(Contracts.Directory.DirectorySearchOptionsDataContract enumDcValue)
         {
             switch (enumDcValue)
             {
+                case Contracts.Directory.DirectorySearchOptionsDataContract.CompanyName:
+                    return DirectorySearchOptionsEnum.CompanyName;
+                case Contracts.Directory.DirectorySearchOptionsDataContract.Country:
+                    return DirectorySearchOptionsEnum.Country;
+                case Contracts.Directory.DirectorySearchOptionsDataContract.Category:
+                    return DirectorySearchOptionsEnum.Category;
+                case Contracts.Directory.DirectorySearchOptionsDataContract.FiscalId:
+                    return DirectorySearchOptionsEnum.FiscalId;
+                case Contracts.Directory.DirectorySearchOptionsDataContract.DUNS:
+                    return DirectorySearchOptionsEnum.DUNS;
                 case Contracts.Directory.DirectorySearchOptionsDataContract.ContainsSearch:
                     return DirectorySearchOptionsEnum.ContainsSearch;
                 case Contracts.Directory.DirectorySearchOptionsDataContract.NameSearch:
@@ -390,6 +400,16 @@ namespace AlneDex.Services.Community.Implementation.Directory
             {
                 switch (enumDcValue.Value)
                 {
+                    case Contracts.Directory.DirectorySearchOptionsDataContract.CompanyName:
+                        return DirectorySearchOptionsEnum.CompanyName;
+                    case Contracts.Directory.DirectorySearchOptionsDataContract.Country:
+                        return DirectorySearchOptionsEnum.Country;
+                    case Contracts.Directory.DirectorySearchOptionsDataContract.Category:
+                        return DirectorySearchOptionsEnum.Category;
+                    case Contracts.Directory.DirectorySearchOptionsDataContract.FiscalId:
+                        return DirectorySearchOptionsEnum.FiscalId;
+                    case Contracts.Directory.DirectorySearchOptionsDataContract.DUNS:
+                        return DirectorySearchOptionsEnum.DUNS;
                     case Contracts.Directory.DirectorySearchOptionsDataContract.ContainsSearch:
                         return DirectorySearchOptionsEnum.ContainsSearch;
                     case Contracts.Directory.DirectorySearchOptionsDataContract.NameSearch:
@@ -433,12 +453,22 @@ namespace AlneDex.Services.Community.Implementation.Directory
         }
 
         /// <summary>
-        /// Outgoing mapping for search options. Only the five named members are accepted.
+        /// Outgoing mapping for search options. Only the members both enums name are accepted.
         /// </summary>
         public static Contracts.Directory.DirectorySearchOptionsDataContract Transform(DirectorySearchOptionsEnum enumValue)
         {
             switch (enumValue)
             {
+                case DirectorySearchOptionsEnum.CompanyName:
+                    return Contracts.Directory.DirectorySearchOptionsDataContract.CompanyName;
+                case DirectorySearchOptionsEnum.Country:
+                    return Contracts.Directory.DirectorySearchOptionsDataContract.Country;
+                case DirectorySearchOptionsEnum.Category:
+                    return Contracts.Directory.DirectorySearchOptionsDataContract.Category;
+                case DirectorySearchOptionsEnum.FiscalId:
+                    return Contracts.Directory.DirectorySearchOptionsDataContract.FiscalId;
+                case DirectorySearchOptionsEnum.DUNS:
+                    return Contracts.Directory.DirectorySearchOptionsDataContract.DUNS;
                 case DirectorySearchOptionsEnum.ContainsSearch:
                     return Contracts.Directory.DirectorySearchOptionsDataContract.ContainsSearch;
                 case DirectorySearchOptionsEnum.NameSearch:
@@ -455,7 +485,7 @@ namespace AlneDex.Services.Community.Implementation.Directory
         }
 
         /// <summary>
-        /// Null is returned unchanged. Any non-null value outside the five members throws.
+        /// Null is returned unchanged. Any non-null value that the contract does not name throws.
         /// </summary>
         public static Contracts.Directory.DirectorySearchOptionsDataContract? Transform(DirectorySearchOptionsEnum? enumValue)
         {
@@ -463,6 +493,16 @@ namespace AlneDex.Services.Community.Implementation.Directory
             {
                 switch (enumValue.Value)
                 {
+                    case DirectorySearchOptionsEnum.CompanyName:
+                        return Contracts.Directory.DirectorySearchOptionsDataContract.CompanyName;
+                    case DirectorySearchOptionsEnum.Country:
+                        return Contracts.Directory.DirectorySearchOptionsDataContract.Country;
+                    case DirectorySearchOptionsEnum.Category:
+                        return Contracts.Directory.DirectorySearchOptionsDataContract.Category;
+                    case DirectorySearchOptionsEnum.FiscalId:
+                        return Contracts.Directory.DirectorySearchOptionsDataContract.FiscalId;
+                    case DirectorySearchOptionsEnum.DUNS:
+                        return Contracts.Directory.DirectorySearchOptionsDataContract.DUNS;
                     case DirectorySearchOptionsEnum.ContainsSearch:
                         return Contracts.Directory.DirectorySearchOptionsDataContract.ContainsSearch;
                     case DirectorySearchOptionsEnum.NameSearch:

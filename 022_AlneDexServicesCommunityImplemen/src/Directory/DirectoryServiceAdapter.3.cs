@@ -17,6 +17,12 @@ namespace AlneDex.Services.Community.Implementation.Directory
 		public static NetworkProfileOptionsEnum Transform(NetworkProfileOptionsDataContract enumDcValue)
 		{
 			switch (enumDcValue) {
+				case NetworkProfileOptionsDataContract.Buyer:
+					return NetworkProfileOptionsEnum.Buyer;
+				case NetworkProfileOptionsDataContract.Supplier:
+					return NetworkProfileOptionsEnum.Supplier;
+				case NetworkProfileOptionsDataContract.Other:
+					return NetworkProfileOptionsEnum.Other;
 				case NetworkProfileOptionsDataContract.IVType:
 					return NetworkProfileOptionsEnum.IVType;
 				case NetworkProfileOptionsDataContract.OVType:
@@ -38,6 +44,12 @@ namespace AlneDex.Services.Community.Implementation.Directory
 			switch (enumDcValue) {
 				case null:
 					return null;
+				case NetworkProfileOptionsDataContract.Buyer:
+					return NetworkProfileOptionsEnum.Buyer;
+				case NetworkProfileOptionsDataContract.Supplier:
+					return NetworkProfileOptionsEnum.Supplier;
+				case NetworkProfileOptionsDataContract.Other:
+					return NetworkProfileOptionsEnum.Other;
 				case NetworkProfileOptionsDataContract.IVType:
 					return NetworkProfileOptionsEnum.IVType;
 				case NetworkProfileOptionsDataContract.OVType:
@@ -77,6 +89,12 @@ namespace AlneDex.Services.Community.Implementation.Directory
 		public static NetworkProfileOptionsDataContract Transform(NetworkProfileOptionsEnum enumValue)
 		{
 			switch (enumValue) {
+				case NetworkProfileOptionsEnum.Buyer:
+					return NetworkProfileOptionsDataContract.Buyer;
+				case NetworkProfileOptionsEnum.Supplier:
+					return NetworkProfileOptionsDataContract.Supplier;
+				case NetworkProfileOptionsEnum.Other:
+					return NetworkProfileOptionsDataContract.Other;
 				case NetworkProfileOptionsEnum.IVType:
 					return NetworkProfileOptionsDataContract.IVType;
 				case NetworkProfileOptionsEnum.OVType:
@@ -92,6 +110,12 @@ namespace AlneDex.Services.Community.Implementation.Directory
 			switch (enumValue) {
 				case null:
 					return null;
+				case NetworkProfileOptionsEnum.Buyer:
+					return NetworkProfileOptionsDataContract.Buyer;
+				case NetworkProfileOptionsEnum.Supplier:
+					return NetworkProfileOptionsDataContract.Supplier;
+				case NetworkProfileOptionsEnum.Other:
+					return NetworkProfileOptionsDataContract.Other;
 				case NetworkProfileOptionsEnum.IVType:
 					return NetworkProfileOptionsDataContract.IVType;
 				case NetworkProfileOptionsEnum.OVType:
@@ -130,6 +154,18 @@ namespace AlneDex.Services.Community.Implementation.Directory
 		public static DirectoryOrderOptionsEnum Transform(DirectoryOrderOptionsDataContract enumDcValue)
 		{
 			switch (enumDcValue) {
+				case DirectoryOrderOptionsDataContract.FENLALIOTrust:
+					return DirectoryOrderOptionsEnum.FENLALIOTrust;
+				case DirectoryOrderOptionsDataContract.CompanyName:
+					return DirectoryOrderOptionsEnum.CompanyName;
+				case DirectoryOrderOptionsDataContract.Region:
+					return DirectoryOrderOptionsEnum.Region;
+				case DirectoryOrderOptionsDataContract.Ranking:
+					return DirectoryOrderOptionsEnum.Ranking;
+				case DirectoryOrderOptionsDataContract.Recommendations:
+					return DirectoryOrderOptionsEnum.Recommendations;
+				case DirectoryOrderOptionsDataContract.Habitual:
+					return DirectoryOrderOptionsEnum.Habitual;
 				case DirectoryOrderOptionsDataContract.NameLocalNameAsc:
 					return DirectoryOrderOptionsEnum.NameLocalNameAsc;
 				case DirectoryOrderOptionsDataContract.NameLocalNameDesc:
@@ -151,6 +187,18 @@ namespace AlneDex.Services.Community.Implementation.Directory
 			switch (enumDcValue) {
 				case null:
 					return null;
+				case DirectoryOrderOptionsDataContract.FENLALIOTrust:
+					return DirectoryOrderOptionsEnum.FENLALIOTrust;
+				case DirectoryOrderOptionsDataContract.CompanyName:
+					return DirectoryOrderOptionsEnum.CompanyName;
+				case DirectoryOrderOptionsDataContract.Region:
+					return DirectoryOrderOptionsEnum.Region;
+				case DirectoryOrderOptionsDataContract.Ranking:
+					return DirectoryOrderOptionsEnum.Ranking;
+				case DirectoryOrderOptionsDataContract.Recommendations:
+					return DirectoryOrderOptionsEnum.Recommendations;
+				case DirectoryOrderOptionsDataContract.Habitual:
+					return DirectoryOrderOptionsEnum.Habitual;
 				case DirectoryOrderOptionsDataContract.NameLocalNameAsc:
 					return DirectoryOrderOptionsEnum.NameLocalNameAsc;
 				case DirectoryOrderOptionsDataContract.NameLocalNameDesc:
@@ -187,6 +235,18 @@ namespace AlneDex.Services.Community.Implementation.Directory
 		public static DirectoryOrderOptionsDataContract Transform(DirectoryOrderOptionsEnum enumValue)
 		{
 			switch (enumValue) {
+				case DirectoryOrderOptionsEnum.FENLALIOTrust:
+					return DirectoryOrderOptionsDataContract.FENLALIOTrust;
+				case DirectoryOrderOptionsEnum.CompanyName:
+					return DirectoryOrderOptionsDataContract.CompanyName;
+				case DirectoryOrderOptionsEnum.Region:
+					return DirectoryOrderOptionsDataContract.Region;
+				case DirectoryOrderOptionsEnum.Ranking:
+					return DirectoryOrderOptionsDataContract.Ranking;
+				case DirectoryOrderOptionsEnum.Recommendations:
+					return DirectoryOrderOptionsDataContract.Recommendations;
+				case DirectoryOrderOptionsEnum.Habitual:
+					return DirectoryOrderOptionsDataContract.Habitual;
 				case DirectoryOrderOptionsEnum.NameLocalNameAsc:
 					return DirectoryOrderOptionsDataContract.NameLocalNameAsc;
 				case DirectoryOrderOptionsEnum.NameLocalNameDesc:
@@ -208,6 +268,18 @@ namespace AlneDex.Services.Community.Implementation.Directory
 			switch (enumValue) {
 				case null:
 					return null;
+				case DirectoryOrderOptionsEnum.FENLALIOTrust:
+					return DirectoryOrderOptionsDataContract.FENLALIOTrust;
+				case DirectoryOrderOptionsEnum.CompanyName:
+					return DirectoryOrderOptionsDataContract.CompanyName;
+				case DirectoryOrderOptionsEnum.Region:
+					return DirectoryOrderOptionsDataContract.Region;
+				case DirectoryOrderOptionsEnum.Ranking:
+					return DirectoryOrderOptionsDataContract.Ranking;
+				case DirectoryOrderOptionsEnum.Recommendations:
+					return DirectoryOrderOptionsDataContract.Recommendations;
+				case DirectoryOrderOptionsEnum.Habitual:
+					return DirectoryOrderOptionsDataContract.Habitual;
 				case DirectoryOrderOptionsEnum.NameLocalNameAsc:
 					return DirectoryOrderOptionsDataContract.NameLocalNameAsc;
 				case DirectoryOrderOptionsEnum.NameLocalNameDesc:
