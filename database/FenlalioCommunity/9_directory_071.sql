@@ -135,4 +135,75 @@ CREATE PROCEDURE CompanyProfileGetCompaniesMayInterestYou(CompanyCode TEXT)
       OR (l.TargetCompanyCode = CompanyCode AND l.SourceCompanyCode = c.Code))
   ORDER BY c.Id$$
 
+-- GetCompanyRecommendations: the recommendations (Recomendation) of the profile of the company of that code, hidden
+-- or not (its owner's screen hides and shows them), with the author company's name and the author user's display
+-- name and job title, in their order.
+DROP PROCEDURE IF EXISTS CompanyProfileGetCompanyRecommendations$$
+CREATE PROCEDURE CompanyProfileGetCompanyRecommendations(CompanyCode TEXT)
+  SELECT r.Id, r.IsHidden, r.IssueDate, r.`Order`, a.Name AS CompanyName, r.Content, u.DisplayName, u.JobTitle
+  FROM Recomendation r JOIN CompanyProfile p ON p.Id = r.Profile JOIN Company c ON c.Id = p.Owner
+    LEFT JOIN Company a ON a.Id = r.Author LEFT JOIN `User` u ON u.Id = r.AuthorUser
+  WHERE c.Code = CompanyCode ORDER BY r.`Order`, r.IssueDate DESC, r.Id$$
+
+-- UpdateRecommendationsQuery: hides or shows (IsHidden) the recommendations of the list; answers their profiles.
+DROP PROCEDURE IF EXISTS CompanyProfileUpdateRecommendationsQuery$$
+CREATE PROCEDURE CompanyProfileUpdateRecommendationsQuery(RecommendationIds LONGTEXT, IsHidden BOOLEAN, AuditIsVisible BOOLEAN,
+  VersionAuthor TEXT, VersionCompanyCode TEXT, VersionDate DATETIME(6), VersionSubstitute TEXT, VersionSubstituteRole SMALLINT,
+  VersionAppName TEXT, VersionTransactionId CHAR(36))
+BEGIN
+  UPDATE Recomendation r SET r.IsHidden = IsHidden
+  WHERE r.Id IN (SELECT j.Id FROM JSON_TABLE(RecommendationIds, '$[*]' COLUMNS (Id BIGINT PATH '$.Id')) j);
+  SELECT t.* FROM CompanyProfile t
+  WHERE t.Id IN (SELECT r.Profile FROM Recomendation r
+    WHERE r.Id IN (SELECT j.Id FROM JSON_TABLE(RecommendationIds, '$[*]' COLUMNS (Id BIGINT PATH '$.Id')) j))
+  ORDER BY t.PersistOrder, t.Id;
+END$$
+
+-- GetDirectoryDataToImport (_1 to _4, one per list given or not; a list sent as NULL is no filter): the companies of
+-- those codes and external ids with their profile's id and its ratings' and icons' ids (NULL where there is none).
+DROP PROCEDURE IF EXISTS CompanyProfileGetDirectoryDataToImport_1$$
+CREATE PROCEDURE CompanyProfileGetDirectoryDataToImport_1(CompanyCodes LONGTEXT, CompanyExternalIds LONGTEXT)
+  SELECT c.Code, c.ExternalId, c.Id AS CompanyId, p.Id AS CompanyProfileId,
+    (SELECT MIN(r.Id) FROM CompanyRatings r WHERE r.Profile = p.Id) AS CompanyRatingId,
+    (SELECT MIN(i.Id) FROM CompanyIcons i WHERE i.Profile = p.Id) AS CompanyIconsId
+  FROM Company c LEFT JOIN CompanyProfile p ON p.Id = (SELECT MIN(o.Id) FROM CompanyProfile o WHERE o.Owner = c.Id)
+  WHERE (CompanyCodes IS NULL OR c.Code IN (SELECT j.Value FROM JSON_TABLE(CompanyCodes, '$[*]' COLUMNS (Value VARCHAR(256) PATH '$.Value')) j))
+    AND (CompanyExternalIds IS NULL OR c.ExternalId IN (SELECT j.Value FROM JSON_TABLE(CompanyExternalIds, '$[*]' COLUMNS (Value VARCHAR(256) PATH '$.Value')) j))
+  ORDER BY c.Id$$
+
+DROP PROCEDURE IF EXISTS CompanyProfileGetDirectoryDataToImport_2$$
+CREATE PROCEDURE CompanyProfileGetDirectoryDataToImport_2(CompanyCodes LONGTEXT, CompanyExternalIds LONGTEXT)
+  CALL CompanyProfileGetDirectoryDataToImport_1(CompanyCodes, CompanyExternalIds)$$
+
+DROP PROCEDURE IF EXISTS CompanyProfileGetDirectoryDataToImport_3$$
+CREATE PROCEDURE CompanyProfileGetDirectoryDataToImport_3(CompanyCodes LONGTEXT, CompanyExternalIds LONGTEXT)
+  CALL CompanyProfileGetDirectoryDataToImport_1(CompanyCodes, CompanyExternalIds)$$
+
+DROP PROCEDURE IF EXISTS CompanyProfileGetDirectoryDataToImport_4$$
+CREATE PROCEDURE CompanyProfileGetDirectoryDataToImport_4(CompanyCodes LONGTEXT, CompanyExternalIds LONGTEXT)
+  CALL CompanyProfileGetDirectoryDataToImport_1(CompanyCodes, CompanyExternalIds)$$
+
+-- GetCompanyFeedbacksByContractByCompany: the feedbacks of that procurement contract over the company of that code
+-- (SelectedCompany), the latest issued first.
+DROP PROCEDURE IF EXISTS CompanyFeedbackGetCompanyFeedbacksByContractByCompany$$
+CREATE PROCEDURE CompanyFeedbackGetCompanyFeedbacksByContractByCompany(ProcurementContract TEXT, CompanyCode TEXT)
+  SELECT f.Id, f.Type, f.ModifiedDate, f.IssueDate, f.EndDate, f.FineValue, f.FineCurrencyCode, f.State
+  FROM CompanyFeedback f
+  WHERE f.ProcurementContract = ProcurementContract AND f.SelectedCompany = CompanyCode ORDER BY f.IssueDate DESC, f.Id$$
+
+-- GetInabilitiesOverCompany: the inability feedbacks (Type Inability, 5) in force (State Published, 5, or Modified,
+-- 10) over the company of that code, as the feedback's company (SelectedCompany) or one of its target companies.
+DROP PROCEDURE IF EXISTS CompanyFeedbackGetInabilitiesOverCompany$$
+CREATE PROCEDURE CompanyFeedbackGetInabilitiesOverCompany(CompanyCode TEXT)
+  SELECT f.Id, f.State FROM CompanyFeedback f
+  WHERE f.Type = 5 AND f.State IN (5, 10) AND (f.SelectedCompany = CompanyCode OR EXISTS (SELECT 1
+    FROM CompanyFeedbackTargetCompanies tc JOIN Company c ON c.Id = tc.ItemId WHERE tc.OwnerId = f.Id AND c.Code = CompanyCode))
+  ORDER BY f.Id$$
+
+-- GetUsualSupplierListByBuyerCompanyCode: the usual suppliers of a buyer company (as its WithoutAuditFields twin in
+-- 9_tools_056.sql).
+DROP PROCEDURE IF EXISTS CompanyUsualSuppliersListGetUsualSupplierListByBuyerCompanyCode$$
+CREATE PROCEDURE CompanyUsualSuppliersListGetUsualSupplierListByBuyerCompanyCode(BuyerCompanyCode VARCHAR(64))
+  SELECT l.* FROM CompanyUsualSuppliersList l WHERE l.CompanyBuyer = BuyerCompanyCode ORDER BY l.PersistOrder, l.Id$$
+
 DELIMITER ;
