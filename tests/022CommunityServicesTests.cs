@@ -325,6 +325,35 @@ namespace AlneDex.Tests
         }
 
         [Test]
+        public void CommonService_CompanyContactReads_AnswerTheCompanysContacts_AndItsContactModel()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            database.ExecuteNonQuery(database.GetSqlStringCommand("REPLACE INTO Company (Id, Code, Name, LegalName) VALUES (71211, 'H71B11', 'H71B Um', 'H71B Um Lda'), "
+                + "(71212, 'H71B12', 'H71B Dois', 'H71B Dois SA'); DELETE FROM Contact WHERE Id IN (71211, 71212, 71213); "
+                + "INSERT INTO Contact (Id, StreetAddress, ZipCode, PhoneNumber, EmailAddress, CompanyContact, CompanyAdditionalContacts) VALUES "
+                + "(71211, 'Rua A 1', '1000-001', '210071211', 'um@h71b.example', 71211, NULL), (71212, NULL, NULL, NULL, 'outro@h71b.example', NULL, 71211), "
+                + "(71213, 'Rua B 2', '4000-002', NULL, 'dois@h71b.example', 71212, NULL)"));
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "SYSTEM", UserCode = "SYSTEM" };
+
+            using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost"))
+            using (var client = new AlneDex.Services.Community.Contracts.Common.CommonServiceClient(new EndpointAddress(host.Url + "/Common/CommonService.svc"), new BasicHttpBinding()))
+            {
+                try
+                {
+                    var emails = client.EmailGetCompanyEmailsByCompanyCode(new EmailGetCompanyEmailsByCompanyCodeRequestMessage(info) { CompanyCode = "H71B11" }).QueryResult;
+                    var model = client.GetContactModelByCompanyCode(new GetContactModelByCompanyCodeRequestMessage(info) { CompanyCode = "H71B11" }).QueryResult;
+
+                    Assert.AreEqual("um@h71b.example outro@h71b.example", string.Join(" ", emails.Items.Select(e => e.EmailAddress)));
+                    Assert.AreEqual("H71B Um Lda 1000-001 210071211", model.LegalName + " " + model.ZipCode + " " + model.PhoneNumber);
+                }
+                finally
+                {
+                    database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE FROM Contact WHERE Id IN (71211, 71212, 71213); DELETE FROM Company WHERE Id IN (71211, 71212)"));
+                }
+            }
+        }
+
+        [Test]
         public void CompaniesService_CUDPartnerCompany_StoresThePartner_AndPartnerCompanyGetByIdAnswersIt()
         {
             var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "SYSTEM", UserCode = "SYSTEM" };
