@@ -12,6 +12,7 @@ using AlneDex.Services.Community.Contracts.SupportData;
 using AlneDex.Services.Community.Contracts.Tendering;
 using AlneDex.Services.Community.Contracts.Users;
 using AlneDex.Services.Community.Implementation.Credits;
+using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities.Vortalreceiver;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
@@ -161,6 +162,26 @@ namespace AlneDex.Tests
             }
         }
 
+
+        [Test]
+        public void TenderingService_HolidayGetByCountryDivisionCodesAndYear_AnswersTheHolidaysOfTheCodesInThatYear()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            database.ExecuteNonQuery(database.GetSqlStringCommand("REPLACE INTO Holiday (Id, Name, Description, Date, Year, CountryCode) VALUES "
+                + "(71800, 'H71E', 'H71E A', '2071-01-02', 2071, 'H71E-A'), (71801, 'H71E', 'H71E B', '2071-03-04', 2071, 'H71E-B'), "
+                + "(71802, 'H71E', 'H71E C', '2071-05-06', 2071, 'H71E-C'), (71803, 'H71E', 'H71E A next', '2072-01-02', 2072, 'H71E-A')"));
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "SYSTEM", UserCode = "SYSTEM" };
+
+            using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost"))
+            using (var client = new TenderingServiceClient(new EndpointAddress(host.Url + "/Tendering/TenderingService.svc"), new BasicHttpBinding()))
+            {
+                var request = new HolidayGetByCountryDivisionCodesAndYearRequestMessage(info) { CountryDivisionCodes = new StringListDataRecord { "H71E-A", "H71E-B" }, Year = 2071 };
+                var holidays = client.HolidayGetByCountryDivisionCodesAndYear(request).QueryResult;
+                database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE FROM Holiday WHERE Id BETWEEN 71800 AND 71803"));
+
+                CollectionAssert.AreEqual(new[] { "H71E A", "H71E B" }, holidays.Items.Select(h => h.Description));
+            }
+        }
         [Test]
         public void TenderingService_GetCommunityReceipt_AnswersTheStoredReceiptsValues()
         {
@@ -638,6 +659,25 @@ namespace AlneDex.Tests
             }
         }
 
+
+        [Test]
+        public void SupportDataService_GetAllFiduciaryEntitiesByUniqueIDs_AnswersTheItemsOfTheGivenUniqueIdentifiers()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            database.ExecuteNonQuery(database.GetSqlStringCommand("REPLACE INTO FiduciaryEntity (Id, UniqueIdentifier, Description, ActivationState) VALUES "
+                + "(71800, 'H71E-F1', 'H71E one', 1), (71801, 'H71E-F2', 'H71E two', 1), (71802, 'H71E-F3', 'H71E three', 1)"));
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "SYSTEM", UserCode = "SYSTEM" };
+
+            using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost"))
+            using (var client = new SupportDataServiceClient(new EndpointAddress(host.Url + "/SupportData/SupportDataService.svc"), new BasicHttpBinding()))
+            {
+                var request = new GetAllFiduciaryEntitiesByUniqueIDsRequestMessage(info) { UniqueIDs = new StringListDataRecord { "H71E-F1", "H71E-F2" } };
+                var entities = client.GetAllFiduciaryEntitiesByUniqueIDs(request).QueryResult;
+                database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE FROM FiduciaryEntity WHERE Id BETWEEN 71800 AND 71802"));
+
+                CollectionAssert.AreEqual(new long[] { 71800, 71801 }, entities.Items.Select(f => f.Id));
+            }
+        }
         [Test]
         public void UsersService_CUDBlockingPolicy_StoresThePolicy_AndBlockingPolicyGetByIdAnswersIt()
         {
@@ -865,6 +905,24 @@ namespace AlneDex.Tests
             }
         }
 
+
+        [Test]
+        public void AdministrationService_GetSkinCodeByMarketId_AnswersTheCodeOfTheMarketsDefaultSkin()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            database.ExecuteNonQuery(database.GetSqlStringCommand("REPLACE INTO Skin (Id, Code, Name) VALUES (71800, 'H71E-S1', 'Skin H71E one'), (71801, 'H71E-S2', 'Skin H71E two'); "
+                + "REPLACE INTO Market (Id, Code, Name, ActivationState, DefaultSkin) VALUES (71800, 'H71EM1', 'Market H71E one', 1, 71800), (71801, 'H71EM2', 'Market H71E two', 1, 71801)"));
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "SYSTEM", UserCode = "SYSTEM" };
+
+            using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost"))
+            using (var client = new AdministrationServiceClient(new EndpointAddress(host.Url + "/Administration/AdministrationService.svc"), new BasicHttpBinding()))
+            {
+                var skin = client.GetSkinCodeByMarketId(new GetSkinCodeByMarketIdRequestMessage(info) { MarketId = 71801 }).QueryResult;
+                database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE FROM Market WHERE Id IN (71800, 71801); DELETE FROM Skin WHERE Id IN (71800, 71801)"));
+
+                Assert.AreEqual("H71E-S2", skin.SkinCode);
+            }
+        }
         [Test]
         public void AdministrativedocumentsService_CUDAdministrativeDossierTemplate_StoresTheTemplate_AndAdministrativeDossierTemplateByCodeAnswersIt()
         {
@@ -1017,6 +1075,27 @@ namespace AlneDex.Tests
             }
         }
 
+
+        [Test]
+        public void InterestsService_InterestGetByFilters_AnswersTheActiveInterestsOfTheRequestsCategories_WithTheirCompany()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            database.ExecuteNonQuery(database.GetSqlStringCommand(
+                "REPLACE INTO Company (Id, Code, Name, MembershipOption) VALUES (71800, 'H71EC1', 'Interesses H71E', 2); " +
+                "REPLACE INTO Interest (Id, Owner, Scope, Title, ActivationState) VALUES (71800, 71800, 2, 'H71E one', 1), (71801, 71800, 2, 'H71E two', 1), (71802, 71800, 2, 'H71E off', 0); " +
+                "REPLACE INTO InterestCategoryRefData (Id, InterestInterestCategories, InterestCategoryCode) VALUES (71800, 71800, 'H71E-CAT'), (71801, 71801, 'H71E-CAT'), (71802, 71802, 'H71E-CAT')"));
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "SYSTEM", UserCode = "SYSTEM" };
+
+            using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost"))
+            using (var client = new InterestsServiceClient(new EndpointAddress(host.Url + "/Interests/InterestsService.svc"), new BasicHttpBinding()))
+            {
+                var query = new InterestGetByFiltersQueryParametersDataContract { CategoryCodes = new StringListDataRecord { "H71E-CAT" } };
+                var interests = client.InterestGetByFilters(new InterestGetByFiltersRequestMessage(info) { QueryParameters = query }).QueryResult;
+                database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE FROM InterestCategoryRefData WHERE Id BETWEEN 71800 AND 71802; DELETE FROM Interest WHERE Id BETWEEN 71800 AND 71802; DELETE FROM Company WHERE Id = 71800"));
+
+                CollectionAssert.AreEqual(new[] { "71800 H71EC1", "71801 H71EC1" }, interests.Items.Select(i => i.InterestId + " " + i.CompanyCode));
+            }
+        }
         [Test]
         public void QuanotecService_GetInvitedParties_AnswersThePartiesInvitedToTheRequestsNotice()
         {
@@ -1267,6 +1346,24 @@ namespace AlneDex.Tests
             }
         }
 
+
+        [Test]
+        public void TsaproxyService_TSARulesGetByEventUniqueId_AnswersTheRulesWithAParameterForTheEvent()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            database.ExecuteNonQuery(database.GetSqlStringCommand("REPLACE INTO TSARule (Id, Name, ActivationState) VALUES (71800, 'H71E rule one', 1), (71801, 'H71E rule two', 0), (71802, 'H71E rule other', 1); " +
+                "REPLACE INTO TSARuleParameter (Id, TSARuleTSARuleParameters, EventUniqueId, TSAProviderName) VALUES (71800, 71800, 'H71E-EV', 'TSA H71E'), (71801, 71801, 'H71E-EV', 'TSA H71E'), (71802, 71802, 'H71E-OTHER', 'TSA H71E')"));
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "SYSTEM", UserCode = "SYSTEM" };
+
+            using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost"))
+            using (var client = new TsaproxyServiceClient(new EndpointAddress(host.Url + "/Tsaproxy/TsaproxyService.svc"), new BasicHttpBinding()))
+            {
+                var rules = client.TSARulesGetByEventUniqueId(new TSARulesGetByEventUniqueIdRequestMessage(info) { UniqueId = "H71E-EV" }).QueryResult;
+                database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE FROM TSARuleParameter WHERE Id BETWEEN 71800 AND 71802; DELETE FROM TSARule WHERE Id BETWEEN 71800 AND 71802"));
+
+                CollectionAssert.AreEqual(new long[] { 71800, 71801 }, rules.Items.Select(r => r.Id));
+            }
+        }
         [Test]
         public void SimpleQuestionnaireService_CUDQuestionGroup_StoresTheGroup_AndQuestionGroupGetByUniqueIdentifierAnswersItAsSent()
         {

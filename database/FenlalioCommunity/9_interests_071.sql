@@ -16,21 +16,21 @@ DROP PROCEDURE IF EXISTS InterestInterestGetByFilters_1;;
 CREATE PROCEDURE InterestInterestGetByFilters_1(CategoryCodes LONGTEXT, MarketCode TEXT, ProcedureProfileCode TEXT,
   ProcedureProfileCountry TEXT, BasePrice DECIMAL(28,8), BasePriceCurrency TEXT, RequestCountry TEXT, RequestRegion TEXT,
   RequestRegionChilds LONGTEXT, BuyerCompanyCode TEXT, ScopeFilter INT, VisibleToBuyer BOOLEAN)
-  SELECT i.Id AS InterestId, i.Scope, c.Code AS CompanyCode, c.Id AS CompanyId, c.Name AS CompanyName, i.ByBuyer AS IsVisibleToBuyer
+  SELECT i.Id AS InterestId, i.Scope, c.Code AS CompanyCode, c.Id AS CompanyId, c.Name AS CompanyName, i.ByBuyer IS TRUE AS IsVisibleToBuyer
   FROM Interest i JOIN Company c ON c.Id = i.Owner
-  WHERE i.ActivationState = 1 AND (ScopeFilter IS NULL OR i.Scope = ScopeFilter) AND (VisibleToBuyer IS NULL OR i.ByBuyer <=> VisibleToBuyer)
+  WHERE i.ActivationState = 1 AND (ScopeFilter IS NULL OR i.Scope = ScopeFilter) AND (VisibleToBuyer IS NULL OR (i.ByBuyer IS TRUE) = VisibleToBuyer)
     AND (CategoryCodes IS NULL OR EXISTS (SELECT 1 FROM InterestCategoryRefData r WHERE i.Id IN (r.InterestInterestCategories,
       r.InterestManuallyIntroducedCategories) AND r.InterestCategoryCode IN (SELECT COALESCE(j.Id, j.Value) FROM JSON_TABLE(CategoryCodes,
       '$[*]' COLUMNS (Id VARCHAR(256) PATH '$.Id', Value VARCHAR(256) PATH '$.Value')) j)))
-    AND (NOT i.ByMarket OR EXISTS (SELECT 1 FROM Market m WHERE m.Id = i.TenderMarket AND m.Code = MarketCode))
-    AND (NOT i.ByBusinessProcess OR EXISTS (SELECT 1 FROM InterestProcedureProfile p WHERE p.InterestTenderProcedureProfiles = i.Id
+    AND (i.ByMarket IS NOT TRUE OR EXISTS (SELECT 1 FROM Market m WHERE m.Id = i.TenderMarket AND m.Code = MarketCode))
+    AND (i.ByBusinessProcess IS NOT TRUE OR EXISTS (SELECT 1 FROM InterestProcedureProfile p WHERE p.InterestTenderProcedureProfiles = i.Id
       AND p.Code = ProcedureProfileCode))
-    AND (NOT i.ByValue OR BasePrice IS NULL OR ((i.MinPriceValue IS NULL OR i.MinPriceValue <= BasePrice)
+    AND (i.ByValue IS NOT TRUE OR BasePrice IS NULL OR ((i.MinPriceValue IS NULL OR i.MinPriceValue <= BasePrice)
       AND (i.MaxPriceValue IS NULL OR BasePrice <= i.MaxPriceValue) AND (i.PriceCurrencyCode IS NULL OR i.PriceCurrencyCode = BasePriceCurrency)))
-    AND (NOT i.ByArea OR EXISTS (SELECT 1 FROM InterestCountryAndRegions a WHERE a.Interest = i.Id AND (a.SelectedLocationCode IN
+    AND (i.ByArea IS NOT TRUE OR EXISTS (SELECT 1 FROM InterestCountryAndRegions a WHERE a.Interest = i.Id AND (a.SelectedLocationCode IN
       (RequestCountry, RequestRegion) OR a.SelectedLocationCode IN (SELECT COALESCE(j.Id, j.Value) FROM JSON_TABLE(RequestRegionChilds,
       '$[*]' COLUMNS (Id VARCHAR(256) PATH '$.Id', Value VARCHAR(256) PATH '$.Value')) j))))
-    AND (NOT i.ByBuyer OR EXISTS (SELECT 1 FROM InterestInterestBuyers b JOIN Company k ON k.Id = b.ItemId WHERE b.OwnerId = i.Id
+    AND (i.ByBuyer IS NOT TRUE OR EXISTS (SELECT 1 FROM InterestInterestBuyers b JOIN Company k ON k.Id = b.ItemId WHERE b.OwnerId = i.Id
       AND k.Code = BuyerCompanyCode))
   ORDER BY i.PersistOrder, i.Id;;
 
@@ -38,21 +38,21 @@ DROP PROCEDURE IF EXISTS InterestInterestGetByFilters_2;;
 CREATE PROCEDURE InterestInterestGetByFilters_2(CategoryCodes LONGTEXT, MarketCode TEXT, ProcedureProfileCode TEXT,
   ProcedureProfileCountry TEXT, BasePrice DECIMAL(28,8), BasePriceCurrency TEXT, RequestCountry TEXT, RequestRegion TEXT,
   RequestRegionChilds LONGTEXT, BuyerCompanyCode TEXT, ScopeFilter INT, VisibleToBuyer BOOLEAN)
-  SELECT i.Id AS InterestId, i.Scope, c.Code AS CompanyCode, c.Id AS CompanyId, c.Name AS CompanyName, i.ByBuyer AS IsVisibleToBuyer
+  SELECT i.Id AS InterestId, i.Scope, c.Code AS CompanyCode, c.Id AS CompanyId, c.Name AS CompanyName, i.ByBuyer IS TRUE AS IsVisibleToBuyer
   FROM Interest i JOIN Company c ON c.Id = i.Owner
-  WHERE i.ActivationState = 1 AND (ScopeFilter IS NULL OR i.Scope = ScopeFilter) AND (VisibleToBuyer IS NULL OR i.ByBuyer <=> VisibleToBuyer)
+  WHERE i.ActivationState = 1 AND (ScopeFilter IS NULL OR i.Scope = ScopeFilter) AND (VisibleToBuyer IS NULL OR (i.ByBuyer IS TRUE) = VisibleToBuyer)
     AND (CategoryCodes IS NULL OR EXISTS (SELECT 1 FROM InterestCategoryRefData r WHERE i.Id IN (r.InterestInterestCategories,
       r.InterestManuallyIntroducedCategories) AND r.InterestCategoryCode IN (SELECT COALESCE(j.Id, j.Value) FROM JSON_TABLE(CategoryCodes,
       '$[*]' COLUMNS (Id VARCHAR(256) PATH '$.Id', Value VARCHAR(256) PATH '$.Value')) j)))
-    AND (NOT i.ByMarket OR EXISTS (SELECT 1 FROM Market m WHERE m.Id = i.TenderMarket AND m.Code = MarketCode))
-    AND (NOT i.ByBusinessProcess OR EXISTS (SELECT 1 FROM InterestProcedureProfile p WHERE p.InterestTenderProcedureProfiles = i.Id
+    AND (i.ByMarket IS NOT TRUE OR EXISTS (SELECT 1 FROM Market m WHERE m.Id = i.TenderMarket AND m.Code = MarketCode))
+    AND (i.ByBusinessProcess IS NOT TRUE OR EXISTS (SELECT 1 FROM InterestProcedureProfile p WHERE p.InterestTenderProcedureProfiles = i.Id
       AND p.Code = ProcedureProfileCode))
-    AND (NOT i.ByValue OR BasePrice IS NULL OR ((i.MinPriceValue IS NULL OR i.MinPriceValue <= BasePrice)
+    AND (i.ByValue IS NOT TRUE OR BasePrice IS NULL OR ((i.MinPriceValue IS NULL OR i.MinPriceValue <= BasePrice)
       AND (i.MaxPriceValue IS NULL OR BasePrice <= i.MaxPriceValue) AND (i.PriceCurrencyCode IS NULL OR i.PriceCurrencyCode = BasePriceCurrency)))
-    AND (NOT i.ByArea OR EXISTS (SELECT 1 FROM InterestCountryAndRegions a WHERE a.Interest = i.Id AND (a.SelectedLocationCode IN
+    AND (i.ByArea IS NOT TRUE OR EXISTS (SELECT 1 FROM InterestCountryAndRegions a WHERE a.Interest = i.Id AND (a.SelectedLocationCode IN
       (RequestCountry, RequestRegion) OR a.SelectedLocationCode IN (SELECT COALESCE(j.Id, j.Value) FROM JSON_TABLE(RequestRegionChilds,
       '$[*]' COLUMNS (Id VARCHAR(256) PATH '$.Id', Value VARCHAR(256) PATH '$.Value')) j))))
-    AND (NOT i.ByBuyer OR EXISTS (SELECT 1 FROM InterestInterestBuyers b JOIN Company k ON k.Id = b.ItemId WHERE b.OwnerId = i.Id
+    AND (i.ByBuyer IS NOT TRUE OR EXISTS (SELECT 1 FROM InterestInterestBuyers b JOIN Company k ON k.Id = b.ItemId WHERE b.OwnerId = i.Id
       AND k.Code = BuyerCompanyCode))
   ORDER BY i.PersistOrder, i.Id;;
 
