@@ -157,6 +157,24 @@ CREATE PROCEDURE TypeOfContractItemGetAllTypeOfContractItemsByUniqueIdentifierWi
     AND (ParentCode IS NULL OR p.UniqueIdentifier = ParentCode)
   ORDER BY t.PersistOrder, t.Id;;
 
+-- ByTypeOfContractItemChildElements: the child items of the item of that id (their ParentType), as the
+-- repository saves them; the generated one, by the item's own Id, answered the item itself, whose
+-- children then held it again without end (the service answering the list's items overflowed its stack).
+DROP PROCEDURE IF EXISTS TypeOfContractItemByTypeOfContractItemChildElements;;
+CREATE PROCEDURE TypeOfContractItemByTypeOfContractItemChildElements(TypeOfContractItemId BIGINT)
+  SELECT t.* FROM TypeOfContractItem t WHERE t.ParentType = TypeOfContractItemId ORDER BY t.PersistOrder, t.Id;;
+
+DROP PROCEDURE IF EXISTS TypeOfContractItemByTypeOfContractItemChildElementsWithoutAuditF;;
+CREATE PROCEDURE TypeOfContractItemByTypeOfContractItemChildElementsWithoutAuditF(TypeOfContractItemId BIGINT)
+  SELECT t.* FROM TypeOfContractItem t WHERE t.ParentType = TypeOfContractItemId ORDER BY t.PersistOrder, t.Id;;
+
+-- ByTypeOfContractItemAllowedJustifications: the justifications allowed for the contract type item of that
+-- id (their Parent), which the item reads with its children when the service answers it. With and without
+-- audit fields the name is the same once cut at 64 characters.
+DROP PROCEDURE IF EXISTS JustificationToTypeOfContractByTypeOfContractItemAllowedJustific;;
+CREATE PROCEDURE JustificationToTypeOfContractByTypeOfContractItemAllowedJustific(TypeOfContractItemId BIGINT)
+  SELECT t.* FROM JustificationToTypeOfContract t WHERE t.Parent = TypeOfContractItemId ORDER BY t.PersistOrder, t.Id;;
+
 -- ByTypeOfDocumentsListTypeOfDocuments: the document types of the list of that id.
 DROP PROCEDURE IF EXISTS TypeOfDocumentItemByTypeOfDocumentsListTypeOfDocuments;;
 CREATE PROCEDURE TypeOfDocumentItemByTypeOfDocumentsListTypeOfDocuments(TypeOfDocumentsListId BIGINT)
