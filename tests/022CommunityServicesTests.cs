@@ -403,6 +403,26 @@ namespace AlneDex.Tests
             }
         }
 
+
+        [Test]
+        public void EventsService_GetSubjectByEmailContentIdAndLanguage_AnswersTheContentsSubjectInThatLanguage()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            database.ExecuteNonQuery(database.GetSqlStringCommand("REPLACE INTO EmailContent (Id, Name, Subject, DefaultLanguage) VALUES (71800, 'H71E mail', 'H71E subject', 'en'), (71801, 'H71E other', 'H71E other subject', 'en'); "
+                + "REPLACE INTO EmailContent_Resources (InstanceId, ColumnName, ColumnLanguage, ColumnValue) VALUES (71800, 'Subject', 'pt', 'H71E assunto'), (71801, 'Subject', 'pt', 'H71E outro')"));
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "SYSTEM", UserCode = "SYSTEM" };
+
+            using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost"))
+            using (var client = new EventsServiceClient(new EndpointAddress(host.Url + "/Events/EventsService.svc"), new BasicHttpBinding()))
+            {
+                var portuguese = client.GetSubjectByEmailContentIdAndLanguage(new GetSubjectByEmailContentIdAndLanguageRequestMessage(info) { Id = 71800, Language = "pt" }).QueryResult;
+                var english = client.GetSubjectByEmailContentIdAndLanguage(new GetSubjectByEmailContentIdAndLanguageRequestMessage(info) { Id = 71800, Language = "en" }).QueryResult;
+                database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE FROM EmailContent_Resources WHERE InstanceId IN (71800, 71801); DELETE FROM EmailContent WHERE Id IN (71800, 71801)"));
+
+                Assert.AreEqual("H71E assunto", portuguese.Subject);
+                Assert.AreEqual("H71E subject", english.Subject);
+            }
+        }
         [Test]
         public void DirectoryService_CUDCompanyProfile_StoresTheProfile_AndCompanyProfileGetByOwnerWithNolockAnswersIt()
         {
