@@ -149,6 +149,17 @@ def bodies(text, method):
         yield text[start:i + 1]
 
 
+def closing(text, at):
+    """Where the block that opens first after at closes."""
+    depth, i = 0, text.find('{', at)
+    while 0 <= i < len(text):
+        depth += {'{': 1, '}': -1}.get(text[i], 0)
+        if depth == 0:
+            break
+        i += 1
+    return i
+
+
 def class_of(text):
     m = CLASS.search(text)
     return (m.group(1), m.group(2)) if m else (None, None)
@@ -224,13 +235,15 @@ def load(root):
                 delete = PARAM.findall(next(bodies(part, 'AddDeleteParameters'), ''))
                 if delete:
                     e.delete = delete
+            consts = dict(re.findall(r'const string (\w+) = "(\w+)"', part))
             for m in PROC_NAME.finditer(part):
                 name = m.group(1) or m.group(2)
-                start = max(part.rfind('RepositoryParameterCollection', 0, m.start()),
-                            part.rfind('\n        public ', 0, m.start()), part.rfind('\n\t\tpublic ', 0, m.start()))
-                before = part[start:m.start()] if start >= 0 else ''
+                method = max(part.rfind('\n        public ', 0, m.start()), part.rfind('\n\t\tpublic ', 0, m.start()))
+                start = max(part.rfind('RepositoryParameterCollection', 0, m.start()), method)
+                # The parameters the method adds before the name and after it (a name held in a constant).
+                added = (part[start:m.start()] if start >= 0 else '') + (part[m.end():closing(part, method)] if method >= 0 else '')
                 params = [] if re.search(r'GetCustom(List)?(<[\w.]+>)?\(\s*$', part[max(0, m.start() - 80):m.start()]) \
-                    else PARAM.findall(before)
+                    else PARAM.findall(re.sub(r'\b[A-Z_]+\b', lambda w: '"%s"' % consts[w.group()] if w.group() in consts else w.group(), added))
                 call = re.search(r'(GetCustomList|GetCustom|SaveAggregationList|ExecuteUpdateCustom|ExecuteNonQuery|'
                                  r'GetStoredProcCommand)(?:<([\w.]+)>)?\([^;]*$', part[max(0, m.start() - 300):m.start()])
                 other = re.search(r'(\w+?)(?:Generated)?\.Repository\)?\.\w+(?:<[\w.]+>)?\([^;]*$', part[max(0, m.start() - 300):m.start()])
