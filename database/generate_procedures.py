@@ -243,7 +243,7 @@ def load(root):
                 # The parameters the method adds before the name and after it (a name held in a constant).
                 added = (part[start:m.start()] if start >= 0 else '') + (part[m.end():closing(part, method)] if method >= 0 else '')
                 params = [] if re.search(r'GetCustom(List)?(<[\w.]+>)?\(\s*$', part[max(0, m.start() - 80):m.start()]) \
-                    else PARAM.findall(re.sub(r'\b[A-Z_]+\b', lambda w: '"%s"' % consts[w.group()] if w.group() in consts else w.group(), added))
+                    else PARAM.findall(re.sub(r'\b[A-Z_][A-Z0-9_]*\b', lambda w: '"%s"' % consts[w.group()] if w.group() in consts else w.group(), added))
                 call = re.search(r'(GetCustomList|GetCustom|SaveAggregationList|ExecuteUpdateCustom|ExecuteNonQuery|'
                                  r'GetStoredProcCommand)(?:<([\w.]+)>)?\([^;]*$', part[max(0, m.start() - 300):m.start()])
                 other = re.search(r'(\w+?)(?:Generated)?\.Repository\)?\.\w+(?:<[\w.]+>)?\([^;]*$', part[max(0, m.start() - 300):m.start()])
@@ -324,8 +324,9 @@ class Writer:
                       % (self.select_list(e, None), self.source(e), ''.join(' WHERE ' + f for f in self.typed(e))))
 
     def select_list(self, e, result):
-        """The result set's columns from the entity's: the same name, the name after a prefix (PackName:
-        Name), a reference's id (MainMarketId: MainMarket), <prefix>Id for the row's Id; else NULL."""
+        """The result set's columns from the entity's: the same name, the name after a prefix that is part
+        of the entity's name (PackName: Name), a reference's id (MainMarketId: MainMarket), <prefix>Id for
+        the row's Id, a field of the row a reference names (CompanyCode: its Company's Code); else NULL."""
         if result not in self.results:
             return ', '.join(['t.*'] + ['t.%s AS `%s`' % (q(c), c) for c in e.columns if len(c) > 64])
         names, cols = [], e.all_columns()
@@ -334,20 +335,29 @@ class Writer:
                 continue
             c = e.column(r)
             if not c:
-                ends = sorted((c for c in cols if len(c) >= 3 and r.lower().endswith(c.lower())), key=len, reverse=True)
+                ends = sorted((c for c in cols if len(c) >= 3 and r.lower().endswith(c.lower()) and r[:-len(c)] in e.name),
+                              key=len, reverse=True)
                 c = ends[0] if ends else ('Id' if r.endswith('Id') and r[:-2] and r[:-2] in e.name else None)
-            names.append('%s AS %s' % ('t.' + q(c) if c else 'NULL', q(r)))
+            ref = None if c else self.referenced(e, r)
+            names.append('%s AS %s' % ('t.' + q(c) if c else '(SELECT r.%s FROM %s r WHERE r.Id = t.%s)' % (q(ref[2]), q(ref[1]), q(ref[0]))
+                                       if ref else 'NULL', q(r)))
         return ', '.join(names) or 't.*'
 
-    def reference(self, e, p):
-        """<Reference><Field> (CompanyCode): the rows whose reference column points at a row of that
-        entity with that field (a Company column at the company of that Code)."""
+    def referenced(self, e, p):
+        """<Reference><Field> (CompanyCode): the entity's reference column, the entity it names and that
+        entity's column of the field (the Company column, Company, Code); or None."""
         for cut in range(len(p) - 1, 1, -1):
             ref, field = e.column(p[:cut]), p[cut:]
             target = self.entities.get(p[:cut])
             if ref and target and ref != 'Id' and target.column(field) and e.columns.get(ref) == 'BIGINT':
-                return 't.%s IN (SELECT r.Id FROM %s r WHERE r.%s = %s)' % (q(ref), q(target.name), q(target.column(field)), q(p))
+                return ref, target.name, target.column(field)
         return None
+
+    def reference(self, e, p):
+        """The rows whose reference column points at a row of that entity with that field (a Company
+        column at the company of that Code)."""
+        ref = self.referenced(e, p)
+        return 't.%s IN (SELECT r.Id FROM %s r WHERE r.%s = %s)' % (q(ref[0]), q(ref[1]), q(ref[2]), q(p)) if ref else None
 
     def read(self, name, e, params, result, delete=False, many=False):
         base = re.sub(r'WithoutAuditFields$', '', name)
