@@ -287,6 +287,26 @@ namespace AlneDex.Tests
         }
 
         [Test]
+        public void CompaniesService_GetCompanyContactFromCompanyCode_AnswersTheCompanysContactAndLocation()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            database.ExecuteNonQuery(database.GetSqlStringCommand(
+                "REPLACE INTO Company (Id, Code, Name) VALUES (73000, 'H73C', 'H73 Contacto Lda'); " +
+                "REPLACE INTO Contact (Id, CompanyContact, StreetAddress, ZipCode, CountryCode, PhoneNumber, SelectedLocationCode) " +
+                "VALUES (73000, 73000, 'Rua H73, 7', '1000-073', 'PT', '+351 210 000 073', 'PT-11')"));
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "SYSTEM", UserCode = "SYSTEM" };
+
+            using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost"))
+            using (var client = new CompaniesServiceClient(new EndpointAddress(host.Url + "/Companies/CompaniesService.svc"), new BasicHttpBinding()))
+            {
+                var contact = client.GetCompanyContactFromCompanyCode(new GetCompanyContactFromCompanyCodeRequestMessage(info) { CompanyCode = "H73C" }).QueryResult;
+                Assert.AreEqual("Rua H73, 7 1000-073 PT +351 210 000 073 PT-11",
+                    string.Join(" ", contact.StreetAddress, contact.ZipCode, contact.CountryCode, contact.PhoneNumber, contact.SelectedLocationCode));
+            }
+            database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE FROM Contact WHERE Id = 73000; DELETE FROM Company WHERE Id = 73000"));
+        }
+
+        [Test]
         public void TenderingService_CUDContractSupplierBankInformation_StoresTheRowThroughItsGeneratedInsert()
         {
             Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");

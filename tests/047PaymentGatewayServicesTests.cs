@@ -235,6 +235,28 @@ namespace AlneDex.Tests
             }
         }
 
+        [Test]
+        public void GetAccountByReference_ThroughThePaymentGatewayHost_AnswersEachAccountWithItsOwnPartyOnly()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioPaymentGateway");
+            database.ExecuteNonQuery(database.GetSqlStringCommand(
+                "REPLACE INTO Account (Id, AccountRef, Name, ActivationState, AccountScope) VALUES (73000, 'H73-A', 'H73 A', 1, 5), (73001, 'H73-B', 'H73 B', 1, 5); " +
+                "REPLACE INTO Party (Id, AccountParty, CompanyCode, PartyType) VALUES (73000, 73000, 'H73-CA', 2), (73001, 73001, 'H73-CB', 2)"));
+            // Scope IncludeRelatedEntities (5), which 047 answers; parties of type ONA (2), whose name is not asked of the community host.
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "SYSTEM", UserCode = "SYSTEM" };
+
+            using (StandInWebHost host = StandInWebHost.Start("093_AlneDexPaymentGatewayWeb"))
+            using (var client = new CoreServiceClient(new EndpointAddress(host.Url + "/Core/CoreService.svc"), new BasicHttpBinding()))
+            {
+                foreach (string letter in new[] { "A", "B" })
+                {
+                    AccountDataContract account = client.GetAccountByReference(new GetAccountByReferenceRequestMessage(info) { QueryParameters = new GetAccountByReferenceQueryParametersDataContract { AccountRef = "H73-" + letter } }).QueryResult.Items.Single();
+                    Assert.AreEqual("H73-C" + letter, account.Party.ExistingEntities.Items.Single().CompanyCode);
+                }
+            }
+            database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE FROM Party WHERE Id IN (73000, 73001); DELETE FROM Account WHERE Id IN (73000, 73001)"));
+        }
+
         /// <summary>A callback address on a free port that answers OK, as a payment note's callback expects.</summary>
         private static HttpListener AnswersOK()
         {
