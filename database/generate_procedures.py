@@ -160,6 +160,16 @@ def closing(text, at):
     return i
 
 
+def apart(text):
+    """The text without the blocks that call another procedure (the other branch of an if)."""
+    out, i = '', 0
+    while text.find('{', i) >= 0:
+        j = text.find('{', i)
+        k = closing(text, j)
+        out, i = (out + text[i:j], k + 1) if k < len(text) and PROC_NAME.search(text, j, k) else (out + text[i:j + 1], j + 1)
+    return out + text[i:]
+
+
 def class_of(text):
     m = CLASS.search(text)
     return (m.group(1), m.group(2)) if m else (None, None)
@@ -241,7 +251,7 @@ def load(root):
                 method = max(part.rfind('\n        public ', 0, m.start()), part.rfind('\n\t\tpublic ', 0, m.start()))
                 start = max(part.rfind('RepositoryParameterCollection', 0, m.start()), method)
                 # The parameters the method adds before the name and after it (a name held in a constant).
-                added = (part[start:m.start()] if start >= 0 else '') + (part[m.end():closing(part, method)] if method >= 0 else '')
+                added = apart(part[start:m.start()] if start >= 0 else '') + apart(part[m.end():closing(part, method)] if method >= 0 else '')
                 params = [] if re.search(r'GetCustom(List)?(<[\w.]+>)?\(\s*$', part[max(0, m.start() - 80):m.start()]) \
                     else PARAM.findall(re.sub(r'\b[A-Z_][A-Z0-9_]*\b', lambda w: '"%s"' % consts[w.group()] if w.group() in consts else w.group(), added))
                 call = re.search(r'(GetCustomList|GetCustom|SaveAggregationList|ExecuteUpdateCustom|ExecuteNonQuery|'
