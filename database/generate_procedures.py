@@ -45,7 +45,7 @@ DB_TYPES = {'String': 'TEXT', 'NVarChar': 'TEXT', 'VarChar': 'TEXT', 'Xml': 'LON
             'Decimal': 'DECIMAL(28,8)', 'Currency': 'DECIMAL(28,8)', 'Double': 'DOUBLE', 'Float': 'DOUBLE',
             'Real': 'FLOAT', 'Single': 'FLOAT', 'Guid': 'CHAR(36)', 'UniqueIdentifier': 'CHAR(36)',
             'Binary': 'LONGBLOB', 'VarBinary': 'LONGBLOB', 'Object': 'LONGTEXT', 'Structured': 'LONGTEXT'}
-PROC_NAME = re.compile(r'"(?:\[dbo\]\.\[([A-Za-z0-9_]+)\]|dbo\.([A-Za-z0-9_]+))"')
+PROC_NAME = re.compile(r'"(?:\[dbo\]\.\[([A-Za-z0-9_]+)\]|dbo\.([A-Za-z0-9_]+)|\[dbo\]\.\[\{"([A-Za-z0-9_]+)"\}\])"')
 PARAM = re.compile(r'AddInParameter\s*\(\s*(?:\w+,\s*)?"@?(\w+)",\s*(?:System\.Data\.)?(?:Sql)?DbType\.(\w+)')
 READ = re.compile(r'Get(\w+?)\(dr, "(\w+)"\)')
 ORDINAL = re.compile(r'GetOrdinal\("(\w+)"\)')
@@ -247,7 +247,7 @@ def load(root):
                     e.delete = delete
             consts = dict(re.findall(r'const string (\w+) = "(\w+)"', part))
             for m in PROC_NAME.finditer(part):
-                name = m.group(1) or m.group(2)
+                name = m.group(1) or m.group(2) or m.group(3)
                 method = max(part.rfind('\n        public ', 0, m.start()), part.rfind('\n\t\tpublic ', 0, m.start()))
                 start = max(part.rfind('RepositoryParameterCollection', 0, m.start()), method)
                 # The parameters the method adds before the name and after it (a name held in a constant).

@@ -483,4 +483,19 @@ CREATE PROCEDURE RidePublicOperationRidesSearch(PublicOperationName TEXT, Catego
   ORDER BY CASE WHEN OrderParam IN (0, 2) THEN r.Name END, CASE WHEN OrderParam IN (1, 3) THEN r.Name END DESC,
     CASE WHEN OrderParam = 4 THEN r.VersionDate END, CASE WHEN OrderParam = 5 THEN r.VersionDate END DESC, r.Id$$
 
+-- A notice's invited parties (Party rows of its InvitedParties list), each with its company's code and
+-- how it was invited; and the one of them of CompanyCode.
+DROP PROCEDURE IF EXISTS PartyGetContractNoticeInvitedPartiesInfoByContractNoticeId$$
+CREATE PROCEDURE PartyGetContractNoticeInvitedPartiesInfoByContractNoticeId(ContractNoticeId BIGINT)
+  SELECT COALESCE(t.CompanyCode, c.Code) AS CompanyCode, t.InvitationSentType
+  FROM Party t LEFT JOIN Company c ON c.Id = t.Company
+  WHERE t.ContractNoticeInvitedParties = ContractNoticeId ORDER BY t.PersistOrder, t.Id$$
+
+DROP PROCEDURE IF EXISTS PartyGetContractNoticeSelectedInvitedPartyInfoByContractNoticeId$$
+CREATE PROCEDURE PartyGetContractNoticeSelectedInvitedPartyInfoByContractNoticeId(ContractNoticeId BIGINT, CompanyCode TEXT)
+  SELECT COALESCE(t.CompanyCode, c.Code) AS CompanyCode, t.InvitationSentType
+  FROM Party t LEFT JOIN Company c ON c.Id = t.Company
+  WHERE t.ContractNoticeInvitedParties = ContractNoticeId AND COALESCE(t.CompanyCode, c.Code) = CompanyCode
+  ORDER BY t.PersistOrder, t.Id LIMIT 1$$
+
 DELIMITER ;
