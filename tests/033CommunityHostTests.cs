@@ -59,7 +59,7 @@ namespace AlneDex.Tests
         {
             Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
             database.ExecuteNonQuery(database.GetSqlStringCommand("REPLACE INTO `User` (Id, Code, CompleteName, ActivationState, BlockingReason) VALUES (9054, 'U054', 'Ana Silva', 1, 0);"
-                + "REPLACE INTO UserAccess (Id, Code, UserName, Password, UserId, IsConfirmed) VALUES (9054, 'UA054', 'ana054', x'00', 9054, 1);"
+                + "REPLACE INTO UserAccess (Id, Code, UserName, Password, `User`, IsConfirmed) VALUES (9054, 'UA054', 'ana054', x'00', 9054, 1);"
                 + "DELETE FROM IDCard WHERE UserIDCard = 9054; INSERT INTO IDCard (Number, UserIDCard) VALUES ('ID-054', 9054);"
                 + "DELETE FROM Contact WHERE UserContact = 9054; INSERT INTO Contact (PhoneNumber, EmailAddress, UserContact) VALUES ('210000054', 'ana054@example.org', 9054)"));
             const string who = "<userId>ID-054</userId><phoneNumber>210000054</phoneNumber><email>ana054@example.org</email>";

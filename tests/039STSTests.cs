@@ -26,7 +26,7 @@ namespace AlneDex.Tests
         {
             Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
             database.ExecuteNonQuery(database.GetSqlStringCommand("REPLACE INTO `User` (Id, Code, DisplayName) VALUES (9039, 'U039', 'Rita')"));
-            DbCommand access = database.GetSqlStringCommand("REPLACE INTO UserAccess (Id, Code, UserName, Password, UserId) VALUES (9039, 'UA039', 'rita039', @Password, 9039)");
+            DbCommand access = database.GetSqlStringCommand("REPLACE INTO UserAccess (Id, Code, UserName, Password, `User`) VALUES (9039, 'UA039', 'rita039', @Password, 9039)");
             database.AddInParameter(access, "Password", DbType.Binary, SignatureHelper.PasswordHash("secret"));
             database.ExecuteNonQuery(access);
             long id;
@@ -52,7 +52,7 @@ namespace AlneDex.Tests
         {
             Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
             database.ExecuteNonQuery(database.GetSqlStringCommand("REPLACE INTO `User` (Id, Code, DisplayName) VALUES (9040, 'U040', 'Rui')"));
-            DbCommand access = database.GetSqlStringCommand("REPLACE INTO UserAccess (Id, Code, UserName, Password, UserId) VALUES (9040, 'UA040', 'rui040', @Password, 9040)");
+            DbCommand access = database.GetSqlStringCommand("REPLACE INTO UserAccess (Id, Code, UserName, Password, `User`) VALUES (9040, 'UA040', 'rui040', @Password, 9040)");
             database.AddInParameter(access, "Password", DbType.Binary, SignatureHelper.PasswordHash("secret"));
             database.ExecuteNonQuery(access);
             database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE FROM PasswordSecuritySettings"));
@@ -89,7 +89,7 @@ namespace AlneDex.Tests
         {
             Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
             database.ExecuteNonQuery(database.GetSqlStringCommand("REPLACE INTO `User` (Id, Code, DisplayName) VALUES (9041, 'U041', 'Rosa')"));
-            DbCommand access = database.GetSqlStringCommand("REPLACE INTO UserAccess (Id, Code, UserName, Password, UserId) VALUES (9041, 'UA041', 'rosa041', @Password, 9041)");
+            DbCommand access = database.GetSqlStringCommand("REPLACE INTO UserAccess (Id, Code, UserName, Password, `User`) VALUES (9041, 'UA041', 'rosa041', @Password, 9041)");
             database.AddInParameter(access, "Password", DbType.Binary, SignatureHelper.PasswordHash("secret"));
             database.ExecuteNonQuery(access);
             var service = new WebPOTTests.PotService();

@@ -93,7 +93,7 @@ CREATE TABLE `User` (
   DefaultMarketplaceURL VARCHAR(512),
   BlockingReason INT,
   AccessUnlockDate DATETIME,
-  HasAccessToAllProcedures BOOLEAN NOT NULL DEFAULT 0
+  HasAccessToAllProcedures BOOLEAN
 );
 
 -- The sign-in accounts (user accesses): a user name and its password's hash (SHA-256), for a user,
@@ -103,7 +103,7 @@ CREATE TABLE UserAccess (
   Code VARCHAR(64) NOT NULL UNIQUE,
   UserName VARCHAR(256) NOT NULL UNIQUE,
   Password VARBINARY(64) NOT NULL,
-  UserId BIGINT NOT NULL,
+  `User` BIGINT NOT NULL,
   FailedLoginAttempts INT,
   LimitFailedLoginAttempts INT
 );
@@ -120,8 +120,8 @@ CREATE TABLE Company (
   Id BIGINT AUTO_INCREMENT PRIMARY KEY,
   Code VARCHAR(64) NOT NULL UNIQUE,
   Name VARCHAR(256),
-  IsBuyer BOOLEAN NOT NULL DEFAULT 0,
-  IsSupplier BOOLEAN NOT NULL DEFAULT 0
+  IsBuyer BOOLEAN,
+  IsSupplier BOOLEAN
 );
 
 CREATE TABLE Membership (
@@ -131,12 +131,14 @@ CREATE TABLE Membership (
   KEY (`User`, Company)
 );
 
--- The marketplaces (by configuration) a company works in, and their addresses.
+-- The marketplaces (by configuration) a company (by code) works in, and their addresses.
 CREATE TABLE CompanyMarketplaceConfigurations (
-  CompanyId BIGINT NOT NULL,
-  MarketplaceConfigurationCode VARCHAR(256) NOT NULL,
+  Id BIGINT AUTO_INCREMENT PRIMARY KEY,
+  Company VARCHAR(64),
+  Portal VARCHAR(64),
+  MarketplaceConfiguration VARCHAR(256),
   BaseUrl VARCHAR(512),
-  PRIMARY KEY (CompanyId, MarketplaceConfigurationCode)
+  KEY (Company)
 );
 
 -- The business events raised (EventEngine), for the events job to dispatch; Parameters is XML.

@@ -62,7 +62,7 @@ CREATE PROCEDURE UserGetUserByUserCode(UserCode VARCHAR(64))
 
 -- The user access of a user name and password hash (none when they do not match).
 CREATE PROCEDURE UserGetUserIdByUsernamePassword(UserName VARCHAR(256), Password VARBINARY(64))
-  SELECT ua.UserId, ua.Id AS UserAccessId, ua.Code AS UserAccessCode
+  SELECT ua.`User` AS UserId, ua.Id AS UserAccessId, ua.Code AS UserAccessCode
   FROM UserAccess ua WHERE ua.UserName = UserName AND ua.Password = Password;;
 
 -- The user a user name signs in as.
@@ -70,16 +70,16 @@ CREATE PROCEDURE UserGetUserByUserName(UserName VARCHAR(256))
   SELECT u.DisplayName, u.BlockingReason IS NOT NULL AS IsBlocked, ua.UserName, u.Id AS UserId, u.Code AS UserCode,
     NULL AS Question, NULL AS Answer, u.DefaultMarketplaceURL, u.DefaultMarketplaceConfiguration,
     NULL AS LanguageCode, u.BlockingReason
-  FROM UserAccess ua JOIN `User` u ON u.Id = ua.UserId WHERE ua.UserName = UserName;;
+  FROM UserAccess ua JOIN `User` u ON u.Id = ua.`User` WHERE ua.UserName = UserName;;
 
 -- A user access's failed sign-ins and their limit (Code is the user's or the access's code).
 CREATE PROCEDURE UserAccessGetUserAccessPasswordSecuritySettings(Code VARCHAR(64), UserName VARCHAR(256))
   SELECT ua.Id, ua.FailedLoginAttempts, ua.LimitFailedLoginAttempts
-  FROM UserAccess ua JOIN `User` u ON u.Id = ua.UserId
+  FROM UserAccess ua JOIN `User` u ON u.Id = ua.`User`
   WHERE ua.UserName = UserName AND Code IN (ua.Code, u.Code);;
 
 CREATE PROCEDURE UserAccessUpdatePasswordSecuritySettingsUserAccess(Code VARCHAR(64), UserName VARCHAR(256), LimitFailedLoginAttempts INT, FailedLoginAttempts INT)
-  UPDATE UserAccess ua JOIN `User` u ON u.Id = ua.UserId
+  UPDATE UserAccess ua JOIN `User` u ON u.Id = ua.`User`
   SET ua.LimitFailedLoginAttempts = LimitFailedLoginAttempts, ua.FailedLoginAttempts = FailedLoginAttempts
   WHERE ua.UserName = UserName AND Code IN (ua.Code, u.Code);;
 
@@ -94,7 +94,7 @@ CREATE PROCEDURE UserUpdateAccessUnlockDateField(Code VARCHAR(64), UnlockDate DA
   UPDATE `User` u SET u.AccessUnlockDate = UnlockDate WHERE u.Code = Code;;
 
 CREATE PROCEDURE UserGetUserNameByCode(UserCode VARCHAR(64))
-  SELECT ua.UserName FROM UserAccess ua JOIN `User` u ON u.Id = ua.UserId WHERE u.Code = UserCode;;
+  SELECT ua.UserName FROM UserAccess ua JOIN `User` u ON u.Id = ua.`User` WHERE u.Code = UserCode;;
 
 CREATE PROCEDURE EventRaisedInsert(EventName VARCHAR(256), Notify BOOLEAN, ApplicationName VARCHAR(256), ClassName VARCHAR(256),
   UserCode VARCHAR(64), CompanyCode VARCHAR(64), EventInfo TEXT, TimeStampReference VARCHAR(256), ProductCode VARCHAR(64),
@@ -118,12 +118,12 @@ CREATE PROCEDURE UserRENVITECGetUserCompaniesByUserCode(UserCode VARCHAR(64))
 -- The companies of the user a user name and password hash sign in as.
 CREATE PROCEDURE UserRENVITECGetUserCompaniesByUsernamePassword(Username VARCHAR(256), Password VARBINARY(64))
   SELECT c.Id AS CompanyId, c.Code AS CompanyCode, c.Name AS CompanyName, c.IsBuyer, c.IsSupplier, NULL AS LoginDate
-  FROM UserAccess ua JOIN Membership m ON m.`User` = ua.UserId JOIN Company c ON c.Id = m.Company
+  FROM UserAccess ua JOIN Membership m ON m.`User` = ua.`User` JOIN Company c ON c.Id = m.Company
   WHERE ua.UserName = Username AND ua.Password = Password ORDER BY c.Name;;
 
 -- The addresses of the marketplaces a company works in (the name cut at MariaDB's 64 characters).
 CREATE PROCEDURE CompanyMarketplaceConfigurationsGetMarketplaceEndpointByCompanyC(CompanyCode VARCHAR(64))
-  SELECT mc.BaseUrl FROM Company c JOIN CompanyMarketplaceConfigurations mc ON mc.CompanyId = c.Id
+  SELECT mc.BaseUrl FROM Company c JOIN CompanyMarketplaceConfigurations mc ON mc.Company = c.Code
   WHERE c.Code = CompanyCode;;
 
 -- The communication dispatcher (028): the next pending (0) outbox items, oldest first, with the

@@ -108,7 +108,7 @@ CREATE PROCEDURE UserGetUserPhoneNumberByNameUserIdAndEmail(Name VARCHAR(512), U
 CREATE PROCEDURE UserGetStatusOfUser(UserIdCard VARCHAR(64), PhoneNumber VARCHAR(64), EmailAddress VARCHAR(256))
   SELECT ua.UserName, u.ActivationState, u.Code AS UserCode, u.LanguageCode
   FROM `User` u JOIN IDCard i ON i.UserIDCard = u.Id JOIN Contact c ON c.UserContact = u.Id
-    JOIN UserAccess ua ON ua.UserId = u.Id
+    JOIN UserAccess ua ON ua.`User` = u.Id
   WHERE i.Number = UserIdCard AND c.PhoneNumber = PhoneNumber AND c.EmailAddress = EmailAddress;;
 
 -- A user by its Id.
@@ -125,7 +125,7 @@ CREATE PROCEDURE ContactByUserAccessContactWithoutAuditFields(UserAccessId BIGIN
 
 -- GetUserAccessByUserName: the user accesses of that user name (User is the user's Id).
 CREATE PROCEDURE UserAccessGetUserAccessByUserNameWithoutAuditFields(UserName VARCHAR(256))
-  SELECT ua.*, ua.UserId AS `User` FROM UserAccess ua WHERE ua.UserName = UserName ORDER BY ua.Id;;
+  SELECT ua.* FROM UserAccess ua WHERE ua.UserName = UserName ORDER BY ua.Id;;
 
 CREATE PROCEDURE UserAccessUpdate(Id BIGINT, UserName VARCHAR(256), Password VARBINARY(64), Certificate BIGINT,
   IsConfirmed BOOLEAN, PasswordDate DATETIME, StartDate DATETIME, EndDate DATETIME, ConfirmationGuid CHAR(36),
@@ -136,7 +136,7 @@ CREATE PROCEDURE UserAccessUpdate(Id BIGINT, UserName VARCHAR(256), Password VAR
     ua.ConfirmationGuid = ConfirmationGuid, ua.DelegatedUserId = DelegatedUserId, ua.AccessType = AccessType,
     ua.LimitFailedLoginAttempts = LimitFailedLoginAttempts, ua.FailedLoginAttempts = FailedLoginAttempts,
     ua.RecoveryAttempts = RecoveryAttempts, ua.RecoveryBlockedDate = RecoveryBlockedDate,
-    ua.ActivationState = ActivationState, ua.Code = Code, ua.UserId = `User`, ua.PersistOrder = PersistOrder,
+    ua.ActivationState = ActivationState, ua.Code = Code, ua.`User` = `User`, ua.PersistOrder = PersistOrder,
     ua.VersionNumber = ua.VersionNumber + 1
   WHERE ua.Id = Id;;
 
