@@ -5674,6 +5674,7 @@ namespace AlneDex.Services.Community.Implementation.Users
         {
             switch (value)
             {
+                case global::Fenlalio.CommonLibrary.Entities.Common.MembershipStateEnum.Accepted: return global::Fenlalio.CommonLibrary.Services.Contracts.Common.MembershipStateDataContract.Member;
                 case global::Fenlalio.CommonLibrary.Entities.Common.MembershipStateEnum.Pending: return global::Fenlalio.CommonLibrary.Services.Contracts.Common.MembershipStateDataContract.Pending;
                 case global::Fenlalio.CommonLibrary.Entities.Common.MembershipStateEnum.Rejected: return global::Fenlalio.CommonLibrary.Services.Contracts.Common.MembershipStateDataContract.Rejected;
                 case global::Fenlalio.CommonLibrary.Entities.Common.MembershipStateEnum.Cancelled: return global::Fenlalio.CommonLibrary.Services.Contracts.Common.MembershipStateDataContract.Cancelled;
@@ -6577,6 +6578,7 @@ namespace AlneDex.Services.Community.Implementation.Users
         {
             switch (value)
             {
+                case global::Fenlalio.CommonLibrary.Services.Contracts.Common.MembershipStateDataContract.Member: return global::Fenlalio.CommonLibrary.Entities.Common.MembershipStateEnum.Accepted;
                 case global::Fenlalio.CommonLibrary.Services.Contracts.Common.MembershipStateDataContract.Pending: return global::Fenlalio.CommonLibrary.Entities.Common.MembershipStateEnum.Pending;
                 case global::Fenlalio.CommonLibrary.Services.Contracts.Common.MembershipStateDataContract.Rejected: return global::Fenlalio.CommonLibrary.Entities.Common.MembershipStateEnum.Rejected;
                 case global::Fenlalio.CommonLibrary.Services.Contracts.Common.MembershipStateDataContract.Cancelled: return global::Fenlalio.CommonLibrary.Entities.Common.MembershipStateEnum.Cancelled;

@@ -80,8 +80,8 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
         public static StyleDefinitionEnum? Transform(StyleDefinitionDataContract? value) { return value.HasValue ? MapByName<StyleDefinitionEnum>(value.Value) : (StyleDefinitionEnum?)null; }
         public static PreOrPostLoginDataContract Transform(PreOrPostLoginEnum value) { return MapByName<PreOrPostLoginDataContract>(value); }
         public static PreOrPostLoginEnum Transform(PreOrPostLoginDataContract value) { return MapByName<PreOrPostLoginEnum>(value); }
-        public static MembershipStateDataContract Transform(MembershipStateEnum value) { return MapByName<MembershipStateDataContract>(value); }
-        public static MembershipStateEnum Transform(MembershipStateDataContract value) { return MapByName<MembershipStateEnum>(value); }
+        public static MembershipStateDataContract Transform(MembershipStateEnum value) { return value == MembershipStateEnum.Accepted ? MembershipStateDataContract.Member : MapByName<MembershipStateDataContract>(value); }
+        public static MembershipStateEnum Transform(MembershipStateDataContract value) { return value == MembershipStateDataContract.Member ? MembershipStateEnum.Accepted : MapByName<MembershipStateEnum>(value); }
         public static CustomListDataContract<MembershipStateDataContract> Transform(CustomList<MembershipStateEnum> values) { return TransformEntityListToDataContractList<MembershipStateDataContract, MembershipStateEnum>(values, Transform); }
         public static AdministrativeModesDataContract Transform(AdministrativeModesEnum value) { return MapByName<AdministrativeModesDataContract>(value); }
         public static AdministrativeModesEnum Transform(AdministrativeModesDataContract value) { return MapByName<AdministrativeModesEnum>(value); }
