@@ -253,5 +253,96 @@ namespace AlneDex.Tests
                 Assert.AreEqual("H67F-U1", members.Single().UserCode);
             }
         }
+
+        /// <summary>
+        /// A company stored and renamed through the host is indexed on the search server (its stand-in), where
+        /// a word of its new name finds its code, and not another company's; its unset buyer and supplier flags stay unset.
+        /// </summary>
+        [Test]
+        public void CompaniesService_CUDCompany_StoresAndRenamesACompany_WhichCompanyDataElasticSearchFindsByAWordOfItsName()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "SYSTEM", UserCode = "SYSTEM" };
+            System.Diagnostics.Process search = CommonBusinessEntitiesTests.StartStandIn("ElasticSearchServer.exe", 9200);
+            try
+            {
+                using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost"))
+                using (var client = new CompaniesServiceClient(new EndpointAddress(host.Url + "/Companies/CompaniesService.svc"), new BasicHttpBinding()))
+                {
+                    CompanyDataContract created = client.CUDCompany(new CUDCompanyRequestMessage(info) { EntitiesToCreate = new CustomListDataContract<CompanyCreateDataContract> {
+                        new CompanyCreateDataContract { Code = "H70T1", Name = "H70 Albatroz Lda", IsActive = true, MembershipOption = MembershipOptionDataContract.FreeMember },
+                        new CompanyCreateDataContract { Code = "H70T2", Name = "H70 Borboleta SA", IsActive = true, MembershipOption = MembershipOptionDataContract.FreeMember } } }).CreatedEntities.Single(c => c.Code == "H70T1");
+                    client.CUDCompany(new CUDCompanyRequestMessage(info) { EntitiesToUpdate = new CustomListDataContract<CompanyUpdateDataContract> {
+                        new CompanyUpdateDataContract { Id = created.Id, Code = "H70T1", VersionNumber = created.VersionNumber, Name = "H70 Cegonha Lda", IsActive = true, MembershipOption = MembershipOptionDataContract.FreeMember } } });
+                    Func<string, string> find = word => string.Join(" ", client.CompanyDataElasticSearch(new CompanyDataElasticSearchRequestMessage(info) { Word2Search = word }).CompanyCodes);
+
+                    Assert.AreEqual("H70 Cegonha Lda", database.ExecuteScalar(database.GetSqlStringCommand("SELECT CONCAT(Name, IFNULL(IsBuyer, ''), IFNULL(IsSupplier, '')) FROM Company WHERE Code = 'H70T1'")));
+                    Assert.AreEqual("H70T1", find("cegonha"));
+                    Assert.AreEqual("H70T2", find("Borboleta"));
+                    Assert.AreEqual("", find("albatroz"));
+                }
+            }
+            finally
+            {
+                search.Kill();
+                database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE FROM Company WHERE Code IN ('H70T1', 'H70T2')"));
+            }
+        }
+
+        /// <summary>
+        /// A company registered with its user's membership (Member), a marketplace configuration of it, a user access
+        /// that then signs in through the STS, a second user's pending membership and its acceptance, all through the
+        /// host (on its own address, 8081; the STS's users client calls 18797); an unknown company code stores nothing.
+        /// </summary>
+        [Test]
+        public void CompaniesAndUsersServices_RegisterACompanyWithItsMember_GiveAnAccessThatSignsIn_AndAcceptAPendingMember()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            Func<string, object> sql = text => database.ExecuteScalar(database.GetSqlStringCommand(text));
+            const string clean = "DELETE m FROM Membership m JOIN Company c ON c.Id = m.Company WHERE c.Code = 'H70T3'; DELETE FROM CompanyMarketplaceConfigurations WHERE Company = 'H70T3'; "
+                + "DELETE FROM OutboxItem WHERE CompanyCode = 'H70T3' OR ContentData LIKE '%H70T3%'; DELETE FROM Company WHERE Code = 'H70T3'; DELETE FROM UserAccess WHERE Code = 'H70UA11'";
+            database.ExecuteNonQuery(database.GetSqlStringCommand(clean + "; REPLACE INTO `User` (Id, Code, DisplayName, ActivationState) VALUES (70011, 'H70U11', 'H70 Rita', 1), (70012, 'H70U12', 'H70 Rui', 1)"));
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "SYSTEM", UserCode = "SYSTEM" };
+            var member = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "H70T3", UserCode = "H70U11" };
+            const string memberships = "SELECT GROUP_CONCAT(CONCAT(m.`User`, ':', m.State, IF(m.CAT IS NULL, '', '+CAT')) ORDER BY m.`User`) FROM Membership m JOIN Company c ON c.Id = m.Company WHERE c.Code = 'H70T3'";
+            System.Diagnostics.Process search = CommonBusinessEntitiesTests.StartStandIn("ElasticSearchServer.exe", 9200);
+            try
+            {
+                using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost", 8081))
+                using (StandInWebHost.Start("033_AlneDexServicesCommunityHost", 18797))
+                using (var companies = new CompaniesServiceClient(new EndpointAddress(host.Url + "/Companies/CompaniesService.svc"), new BasicHttpBinding()))
+                using (var users = new UsersServiceClient(new EndpointAddress(host.Url + "/Users/UsersService.svc"), new BasicHttpBinding()))
+                {
+                    companies.RegisterCompanyAndMembershipMarketplace(new RegisterCompanyAndMembershipMarketplaceRequestMessage(info) { UserCode = "H70U11",
+                        CompanyToCreate = new CompanyDataContract { Code = "H70T3", Name = "H70 Rouxinol Lda", IsActive = true, MembershipOption = MembershipOptionDataContract.FreeMember, DefaultMarketplaceConfiguration = "H70MC" },
+                        MembershipState = Fenlalio.CommonLibrary.Services.Contracts.Common.MembershipStateDataContract.Member });
+                    companies.CUDCompanyMarketplaceConfigurations(new CUDCompanyMarketplaceConfigurationsRequestMessage(info) { EntitiesToCreate = new CustomListDataContract<CompanyMarketplaceConfigurationsCreateDataContract> {
+                        new CompanyMarketplaceConfigurationsCreateDataContract { Company = "H70T3", Portal = "H70P", MarketplaceConfiguration = "H70MC2" } } });
+                    users.CUDUserAccess(new CUDUserAccessRequestMessage(info) { EntitiesToCreate = new CustomListDataContract<UserAccessCreateDataContract> {
+                        new UserAccessCreateDataContract { Code = "H70UA11", UserName = "h70rita11", Password = Fenlalio.CommonLibrary.Helpers.SignatureHelper.PasswordHash("segredo70"), UserId = 70011, IsConfirmed = true } } });
+
+                    Assert.AreEqual("H70 Rouxinol Lda", sql("SELECT Name FROM Company WHERE Code = 'H70T3'"));
+                    Assert.AreEqual("H70MC H70MC2", sql("SELECT GROUP_CONCAT(MarketplaceConfiguration ORDER BY Id SEPARATOR ' ') FROM CompanyMarketplaceConfigurations WHERE Company = 'H70T3'"));
+                    Assert.AreEqual("70011:0+CAT", sql(memberships));
+                    long id;
+                    string code;
+                    Assert.IsTrue(AlneDex.STS.Security.AlneDexMembershipProvider.ValidateUser("h70rita11", "segredo70", out id, out code, true));
+                    Assert.AreEqual("H70UA11", code);
+
+                    users.MembershipCreateAndUpdateUserAccess(new MembershipCreateAndUpdateUserAccessRequestMessage(member) { CompanyCode = "H70T3", UserCode = "H70U12", UserName = "h70rui12" });
+                    Assert.AreEqual("70011:0+CAT,70012:1", sql(memberships));
+                    users.MembershipAccept(new MembershipAcceptRequestMessage(member) { MembershipsToAccept = new CustomListDataContract<long> { 70012 } });
+                    Assert.AreEqual("70011:0+CAT,70012:0+CAT", sql(memberships));
+
+                    Assert.Catch<FaultException>(() => users.MembershipCreateAndUpdateUserAccess(new MembershipCreateAndUpdateUserAccessRequestMessage(member) { CompanyCode = "H70-NONE", UserCode = "H70U12", UserName = "h70rui" }));
+                    Assert.AreEqual(0L, sql("SELECT COUNT(*) FROM Membership m LEFT JOIN Company c ON c.Id = m.Company WHERE m.`User` = 70012 AND (c.Code IS NULL OR c.Code <> 'H70T3')"));
+                }
+            }
+            finally
+            {
+                search.Kill();
+                database.ExecuteNonQuery(database.GetSqlStringCommand(clean + "; DELETE FROM `User` WHERE Id IN (70011, 70012)"));
+            }
+        }
     }
 }
