@@ -212,10 +212,10 @@ namespace AlneDex.DataBase.Loader
         {
             Console.Out.Write(string.Format("Loading Master Company"));
             DateTime start = DateTime.UtcNow;
-            if (_marketplaceList.Count < 0)
+            if (_marketplaceList.Count <= 0)
                 _marketplaceList.AddRange(MarketplaceConfigurationGenerated.Repository.GetAll());
 
-            if (_companyTypeList.Count < 0)
+            if (_companyTypeList.Count <= 0)
                 _companyTypeList.AddRange(CompanyTypeGenerated.Repository.GetAll());
 
             if (_marketList.Count <= 0)
@@ -318,10 +318,10 @@ namespace AlneDex.DataBase.Loader
         {
             Console.Out.Write(string.Format("Loading Test Companies"));
             DateTime start = DateTime.UtcNow;
-            if (_marketplaceList.Count < 0)
+            if (_marketplaceList.Count <= 0)
                 _marketplaceList.AddRange(MarketplaceConfigurationGenerated.Repository.GetAll());
 
-            if (_companyTypeList.Count < 0)
+            if (_companyTypeList.Count <= 0)
                 _companyTypeList.AddRange(CompanyTypeGenerated.Repository.GetAll());
 
             if (_marketList.Count <= 0)

@@ -330,7 +330,7 @@ namespace AlneDex.DataBase.Loader {
                             btm.Input = new SaveCategorizationSystemBusinessTransactionInput();
                             btm.Input.Categorization = new AlneDex.Entities.Community.Categories.CategorizationSystem();
                             btm.Input.Categorization.ActivationState = BaseStateEnum.Enabled;
-                            btm.Input.Categorization.ConfigurationFileId = document.Id;
+                            btm.Input.Categorization.ConfigurationFile = document;
 
                             btm.Execute();
 

@@ -1,5 +1,8 @@
 #region Namespaces
+using System.Linq;
+using AlneDex.ReferenceData.Entities.Client.Helpers;
 using Fenlalio.CommonLibrary.DBLoaderBase;
+using Fenlalio.ReferenceData.Entities.Core;
 #endregion
 namespace AlneDex.DataBase.Loader
 {
@@ -27,5 +30,15 @@ namespace AlneDex.DataBase.Loader
         private long CATCounter = 0;
         #endregion
         #endregion
+
+        /// <summary>
+        /// The reference data caches read the reference data of the database the loader writes, as
+        /// 033's reference-data core service answers them.
+        /// </summary>
+        public AlneDexDBLoader()
+        {
+            CurrencyRefDataCache.Instance.Loader = () => ReferenceDataItem.Repository.GetByType(ReferenceDataTypeEnum.Currency)
+                .Select(item => new CurrencyRefData { Code = item.Code, Version = item.Version, Norm = item.Norm, Description = item.Description });
+        }
     }
 }

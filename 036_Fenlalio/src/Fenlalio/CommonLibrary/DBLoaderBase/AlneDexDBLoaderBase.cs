@@ -6,8 +6,8 @@ namespace Fenlalio.CommonLibrary.DBLoaderBase
 {
     /// <summary>
     /// The database loader: a business transaction whose run loads one kind of data, named on the
-    /// command line: <c>Static</c> (the static data, then each portal's), <c>Test</c> (the test
-    /// data, then each portal's) or <c>Evolutive</c> (the data rerun on updates, then each
+    /// command line: <c>Static</c> (the static data, then each portal's), <c>Test</c> (each
+    /// portal's test data, then the common) or <c>Evolutive</c> (the data rerun on updates, then each
     /// portal's), followed by the codes of the portals (PortalCode) to load; with no portal code
     /// only the common step runs. Derived loaders write the steps.
     /// </summary>
@@ -48,9 +48,10 @@ namespace Fenlalio.CommonLibrary.DBLoaderBase
                         LoadStaticSpecificData(portal);
                     break;
                 case "Test":
-                    LoadTestData();
+                    // The common test data (company profiles, network) reads the portals' companies.
                     foreach (PortalCode portal in portals)
                         LoadTestSpecificData(portal);
+                    LoadTestData();
                     break;
                 case "Evolutive":
                     LoadEvolutiveData();
