@@ -297,10 +297,10 @@ namespace AlneDex.DataBase.Loader
             var name = string.Empty;
             var fileName = $"{ExecutableDir}\\{"ProcessDatesEmailTemplates"}\\{"ContentSubjects.xml"}";
 
-            // The exact-path match only succeeds when ExecutableDir is written the same way
-            // Directory.GetFiles writes it. If no file matches, the variable stays null.
+            // Matched by file name, as Directory.GetFiles writes the folder its own way. If no
+            // file matches, the variable stays null.
             var file = Directory.GetFiles(string.Format("{0}\\{1}", ExecutableDir, "ProcessDatesEmailTemplates"))
-                .FirstOrDefault(name1 => name1.Equals(fileName));
+                .FirstOrDefault(name1 => Path.GetFileName(name1).Equals("ContentSubjects.xml"));
 
             var aoXML = new XmlDocument();
             try
@@ -356,7 +356,7 @@ namespace AlneDex.DataBase.Loader
             var fileName = $"{ExecutableDir}\\{"ProcessDatesEmailTemplates"}\\{"ContentTitles.xml"}";
 
             var file = Directory.GetFiles(string.Format("{0}\\{1}", ExecutableDir, "ProcessDatesEmailTemplates"))
-                .FirstOrDefault(name1 => name1.Equals(fileName));
+                .FirstOrDefault(name1 => Path.GetFileName(name1).Equals("ContentTitles.xml"));
 
             var aoXML = new XmlDocument();
             try

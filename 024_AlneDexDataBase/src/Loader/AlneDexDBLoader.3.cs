@@ -317,12 +317,12 @@ namespace AlneDex.DataBase.Loader
 
                 
                 // Expects logo.png and logoHC.png in a folder named after the skin code under
-                // ExecutableDir\Skins; Image.FromFile throws if either file is missing.
+                // ExecutableDir\Skins; File.OpenRead throws if either file is missing.
                 folderPath = string.Format(@"{0}\Skins\{1}\logo.png", this.ExecutableDir, serializedSkin.code);
 
                 this.StorePublicFileInArchive("logo.png", folderPath, out fileId, out fileSize, out hexValue);
 
-                image = Image.FromFile(folderPath);
+                image = Image.FromStream(File.OpenRead(folderPath));
 
                 skin.LogoFileId = fileId;
                 skin.LogoImage = hexValue;
@@ -337,7 +337,7 @@ namespace AlneDex.DataBase.Loader
                 folderPath = string.Format(@"{0}\Skins\{1}\logoHC.png", this.ExecutableDir, serializedSkin.code);
 
                 this.StorePublicFileInArchive("logoHC.png", folderPath, out fileId, out fileSize, out hexValue);
-                image = Image.FromFile(folderPath);
+                image = Image.FromStream(File.OpenRead(folderPath));
 
                 skin.HCLogoFileId = fileId;
                 skin.HCLogoImage = hexValue;
