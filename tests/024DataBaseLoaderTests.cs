@@ -101,5 +101,75 @@ namespace AlneDex.Tests
             Assert.AreEqual("H67F-U3 Eva H67F", string.Join(" ", members.Select(m => m.UserCode + " " + m.UserDisplayName)));
             Assert.AreEqual("H67F-U3", picked.Code);
         }
+    
+        /// <summary>Static: each relying party of RelyingParty.xml is stored with the certificate embedded under its name.</summary>
+        [Test]
+        public void LoadRelyingParty_StoresEachRelyingPartyWithItsEmbeddedCertificate()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            string inputs = System.IO.Path.Combine(TestContext.CurrentContext.TestDirectory, "024LoaderInputs");
+            using (var loader = new CommunityLoader())
+            {
+                typeof(CommunityLoader).GetField("_executableDir", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(loader, inputs);
+                typeof(CommunityLoader).GetMethod("LoadRelyingParty", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(loader, null);
+            }
+
+            var stored = new System.Collections.Generic.Dictionary<string, byte[]>();
+            using (var reader = database.ExecuteReader(database.GetSqlStringCommand(
+                "SELECT CONCAT(Name, ' ', Realm, ' ', AlternativeIssue), Certificate FROM RelyingParty WHERE Realm IN ('http://127.0.0.1:8084/', 'http://127.0.0.1:8097/')")))
+            {
+                while (reader.Read())
+                    stored[reader.GetString(0)] = (byte[])reader[1];
+            }
+            database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE FROM RelyingParty WHERE Realm IN ('http://127.0.0.1:8084/', 'http://127.0.0.1:8097/')"));
+
+            CollectionAssert.AreEquivalent(new[] { "POT http://127.0.0.1:8084/ 0", "Directory http://127.0.0.1:8097/ 1" }, stored.Keys);
+            string certificates = System.IO.Path.Combine(TestContext.CurrentContext.TestDirectory, "..", "..", "..", "..", "024_AlneDexDataBase", "src", "Community", "Loader", "Certificates");
+            CollectionAssert.AreEqual(System.IO.File.ReadAllBytes(System.IO.Path.Combine(certificates, "POT.cer")), stored["POT http://127.0.0.1:8084/ 0"]);
+            CollectionAssert.AreEqual(System.IO.File.ReadAllBytes(System.IO.Path.Combine(certificates, "Directory.cer")), stored["Directory http://127.0.0.1:8097/ 1"]);
+        }
+
+        /// <summary>
+        /// Evolutive with a portal: the skins (with their logos), markets, email templates, event catalogs (less the
+        /// excluded) and process dates' email contents of the kept inputs are stored.
+        /// </summary>
+        [Test]
+        public void LoadEvolutiveSpecificData_StoresTheSkinsMarketsTemplatesAndEventsOfItsInputs()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            const string cleanup = "DELETE FROM Market WHERE Code LIKE 'H72%'; DELETE FROM Skin WHERE Code LIKE 'H72%';"
+                + "DELETE FROM EmailTemplate_Resources WHERE InstanceId IN (SELECT Id FROM EmailTemplate WHERE Name LIKE 'H72%'); DELETE FROM EmailTemplate WHERE Name LIKE 'H72%';"
+                + "DELETE FROM EmailContent_Resources WHERE InstanceId IN (SELECT Id FROM EmailContent WHERE Name LIKE '%\\_H72%'); DELETE FROM EmailContent WHERE Name LIKE '%\\_H72%';"
+                + "DELETE FROM EventCatalogParameter WHERE EventCatalogExposedParameters IN (SELECT Id FROM EventCatalog WHERE UniqueIdentifier LIKE 'H72.%'); DELETE FROM EventCatalog WHERE UniqueIdentifier LIKE 'H72.%';"
+                + "DELETE FROM CompanyRegistryFieldOption WHERE UniqueIdentifier LIKE 'H72-%'; DELETE FROM CompanyRegistryField WHERE SystemCustomFieldUniqueIdentifier LIKE 'H72-%'";
+            database.ExecuteNonQuery(database.GetSqlStringCommand(cleanup));
+            System.IO.Directory.SetCurrentDirectory(TestContext.CurrentContext.TestDirectory);
+            // The portals, categorization system and registry configurations it adds are dropped after.
+            string[] added = { "Portal", "CategorizationSystem", "Document", "CompanyRegistryConfig", "CompanyRegistryFieldGroup", "CompanyRegistryField" };
+            var before = added.ToDictionary(table => table, table => Convert.ToInt64(database.ExecuteScalar(database.GetSqlStringCommand("SELECT COALESCE(MAX(Id), 0) FROM " + table))));
+
+            using (var loader = new CommunityLoader())
+            {
+                typeof(CommunityLoader).GetField("_executableDir", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(loader, "024LoaderInputs");
+                loader.LoadEvolutiveSpecificData(Fenlalio.CommonLibrary.DBLoaderBase.PortalCode.PUBLICO);
+            }
+
+            string Read(string sql) => Convert.ToString(database.ExecuteScalar(database.GetSqlStringCommand(sql)));
+            string skins = Read("SELECT GROUP_CONCAT(CONCAT_WS(' ', Code, LogoCropData) ORDER BY Code) FROM Skin WHERE Code LIKE 'H72%'");
+            string markets = Read("SELECT GROUP_CONCAT(CONCAT_WS(' ', m.Code, s.Code) ORDER BY m.Code) FROM Market m LEFT JOIN Skin s ON s.Id = m.DefaultSkin WHERE m.Code LIKE 'H72%'");
+            string templates = Read("SELECT GROUP_CONCAT(CONCAT_WS(' ', t.Name, r.ColumnLanguage) ORDER BY t.Name, r.ColumnLanguage) FROM EmailTemplate t JOIN EmailTemplate_Resources r ON r.InstanceId = t.Id WHERE t.Name LIKE 'H72%'");
+            string events = Read("SELECT GROUP_CONCAT(UniqueIdentifier ORDER BY UniqueIdentifier) FROM EventCatalog WHERE UniqueIdentifier LIKE 'H72.%'");
+            string contents = Read("SELECT GROUP_CONCAT(CONCAT_WS(' ', Name, Subject) ORDER BY Name) FROM EmailContent WHERE Name LIKE '%\\_H72%'");
+            database.ExecuteNonQuery(database.GetSqlStringCommand(cleanup));
+            foreach (string table in added)
+                database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE FROM " + table + " WHERE Id > " + before[table]));
+
+            Assert.AreEqual("H72Default {\"x1\":0,\"y1\":0,\"width\":120,\"height\":40,\"x2\":120,\"y2\":40},H72Public {\"x1\":0,\"y1\":0,\"width\":120,\"height\":40,\"x2\":120,\"y2\":40}", skins);
+            Assert.AreEqual("H72Corporate,H72GovPt H72Public", markets);
+            Assert.AreEqual("H72Default en,H72Default pt,H72Invite en", templates);
+            Assert.AreEqual("H72.CompanyRegistered,H72.UserInvited", events);
+            StringAssert.Contains("ProcessDateEvents_H72Closing H72 closing date", contents);
+            StringAssert.Contains("ProcessDateEvents_H72Opening H72 opening date", contents);
+        }
     }
 }
