@@ -306,7 +306,10 @@ namespace AlneDex.DataBase.Loader {
                                            };
 
                         // The document must be persisted before the transaction so that
-                        // document.Id is assigned for ConfigurationFileId.
+                        // document.Id is assigned for ConfigurationFileId; its file first, whose
+                        // archive id the next run compares.
+                        document.File.Persist();
+                        document.FileRefId = document.File.Id;
                         document.Persist();
 
                         var info = new ApplicationInfo
@@ -366,6 +369,8 @@ namespace AlneDex.DataBase.Loader {
                                                State = DocumentStateEnum.Active
                                            };
 
+                        document.File.Persist();
+                        document.FileRefId = document.File.Id;
                         document.Persist();
 
                         loadedCategorization.ConfigurationFile = document;
