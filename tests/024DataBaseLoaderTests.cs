@@ -150,7 +150,7 @@ namespace AlneDex.Tests
 
             using (var loader = new CommunityLoader())
             {
-                typeof(CommunityLoader).GetField("_executableDir", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(loader, "024LoaderInputs");
+                typeof(CommunityLoader).GetField("_executableDir", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(loader, System.IO.Path.Combine(TestContext.CurrentContext.TestDirectory, "024LoaderInputs"));
                 loader.LoadEvolutiveSpecificData(Fenlalio.CommonLibrary.DBLoaderBase.PortalCode.PUBLICO);
             }
 

@@ -3,7 +3,8 @@
 
 DELIMITER ;;
 
-CREATE PROCEDURE IF NOT EXISTS CategorizationSystemCategorizationSystemByUniqueName(UniqueName TEXT)
+DROP PROCEDURE IF EXISTS CategorizationSystemCategorizationSystemByUniqueName;;
+CREATE PROCEDURE CategorizationSystemCategorizationSystemByUniqueName(UniqueName TEXT)
   SELECT c.*, f.FileId FROM CategorizationSystem c LEFT JOIN Document d ON d.Id = c.ConfigurationFile
     LEFT JOIN File f ON f.Id = d.FileRefId WHERE c.UniqueName = UniqueName ORDER BY c.PersistOrder, c.Id;;
 

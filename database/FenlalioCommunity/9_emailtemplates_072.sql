@@ -51,15 +51,18 @@ CREATE TABLE IF NOT EXISTS EmailContent_Resources (
 DELIMITER ;;
 
 -- All the email templates.
-CREATE PROCEDURE IF NOT EXISTS EmailTemplateGetAllWithoutAuditFields()
+DROP PROCEDURE IF EXISTS EmailTemplateGetAllWithoutAuditFields;;
+CREATE PROCEDURE EmailTemplateGetAllWithoutAuditFields()
   SELECT t.* FROM EmailTemplate t ORDER BY t.Id;;
 
 -- The email template of that id.
-CREATE PROCEDURE IF NOT EXISTS EmailTemplateGetByIdWithoutAuditFields(Id BIGINT)
+DROP PROCEDURE IF EXISTS EmailTemplateGetByIdWithoutAuditFields;;
+CREATE PROCEDURE EmailTemplateGetByIdWithoutAuditFields(Id BIGINT)
   SELECT t.* FROM EmailTemplate t WHERE t.Id = Id;;
 
 -- Stores an email template; answers its id.
-CREATE PROCEDURE IF NOT EXISTS EmailTemplateInsert(Name VARCHAR(256), Description TEXT, HTMLCode LONGTEXT, DefaultLanguage VARCHAR(16), PersistOrder INT)
+DROP PROCEDURE IF EXISTS EmailTemplateInsert;;
+CREATE PROCEDURE EmailTemplateInsert(Name VARCHAR(256), Description TEXT, HTMLCode LONGTEXT, DefaultLanguage VARCHAR(16), PersistOrder INT)
 BEGIN
   INSERT INTO EmailTemplate (Name, Description, HTMLCode, DefaultLanguage, PersistOrder)
   VALUES (Name, Description, HTMLCode, DefaultLanguage, PersistOrder);
@@ -67,16 +70,19 @@ BEGIN
 END;;
 
 -- Updates an email template.
-CREATE PROCEDURE IF NOT EXISTS EmailTemplateUpdate(Id BIGINT, Name VARCHAR(256), Description TEXT, HTMLCode LONGTEXT, DefaultLanguage VARCHAR(16), PersistOrder INT)
+DROP PROCEDURE IF EXISTS EmailTemplateUpdate;;
+CREATE PROCEDURE EmailTemplateUpdate(Id BIGINT, Name VARCHAR(256), Description TEXT, HTMLCode LONGTEXT, DefaultLanguage VARCHAR(16), PersistOrder INT)
   UPDATE EmailTemplate t SET t.Name = Name, t.Description = Description, t.HTMLCode = HTMLCode, t.DefaultLanguage = DefaultLanguage,
     t.PersistOrder = PersistOrder, t.VersionNumber = t.VersionNumber + 1, t.VersionDate = CURRENT_TIMESTAMP(6) WHERE t.Id = Id;;
 
 -- The email content of that name.
-CREATE PROCEDURE IF NOT EXISTS EmailContentGetEmailContentByNameWithoutAuditFields(EmailContentName VARCHAR(256))
+DROP PROCEDURE IF EXISTS EmailContentGetEmailContentByNameWithoutAuditFields;;
+CREATE PROCEDURE EmailContentGetEmailContentByNameWithoutAuditFields(EmailContentName VARCHAR(256))
   SELECT c.* FROM EmailContent c WHERE c.Name = EmailContentName;;
 
 -- Stores an email content; answers its id.
-CREATE PROCEDURE IF NOT EXISTS EmailContentInsert(Name VARCHAR(256), Code VARCHAR(256), Description TEXT, Template BIGINT,
+DROP PROCEDURE IF EXISTS EmailContentInsert;;
+CREATE PROCEDURE EmailContentInsert(Name VARCHAR(256), Code VARCHAR(256), Description TEXT, Template BIGINT,
   BodyHTMLCode LONGTEXT, TitleHTMLCode TEXT, Subject TEXT, DefaultLanguage VARCHAR(16), PersistOrder INT)
 BEGIN
   INSERT INTO EmailContent (Name, Code, Description, Template, BodyHTMLCode, TitleHTMLCode, Subject, DefaultLanguage, PersistOrder)
@@ -85,7 +91,8 @@ BEGIN
 END;;
 
 -- Updates an email content.
-CREATE PROCEDURE IF NOT EXISTS EmailContentUpdate(Id BIGINT, Name VARCHAR(256), Code VARCHAR(256), Description TEXT, Template BIGINT,
+DROP PROCEDURE IF EXISTS EmailContentUpdate;;
+CREATE PROCEDURE EmailContentUpdate(Id BIGINT, Name VARCHAR(256), Code VARCHAR(256), Description TEXT, Template BIGINT,
   BodyHTMLCode LONGTEXT, TitleHTMLCode TEXT, Subject TEXT, DefaultLanguage VARCHAR(16), PersistOrder INT)
   UPDATE EmailContent c SET c.Name = Name, c.Code = Code, c.Description = Description, c.Template = Template,
     c.BodyHTMLCode = BodyHTMLCode, c.TitleHTMLCode = TitleHTMLCode, c.Subject = Subject, c.DefaultLanguage = DefaultLanguage,

@@ -4,7 +4,8 @@
 DELIMITER ;;
 
 -- OutboxItemInsert: stores an outbox item; answers its id.
-CREATE PROCEDURE IF NOT EXISTS OutboxItemInsert(State INT, `Timestamp` DATETIME, AcknowledgeType INT, CompanyCode VARCHAR(256),
+DROP PROCEDURE IF EXISTS OutboxItemInsert;;
+CREATE PROCEDURE OutboxItemInsert(State INT, `Timestamp` DATETIME, AcknowledgeType INT, CompanyCode VARCHAR(256),
   UserCode VARCHAR(256), Sender LONGTEXT, Recipients LONGTEXT, GlobalIdentifier CHAR(36), ContentType INT, OriginalContentType INT,
   ContentClassName VARCHAR(256), ContentData LONGTEXT, IsExternalTransaction BOOLEAN, Priority INT, FailureReason TEXT)
 BEGIN
@@ -17,7 +18,8 @@ BEGIN
 END;;
 
 -- OutboxItemUpdate: updates a stored outbox item.
-CREATE PROCEDURE IF NOT EXISTS OutboxItemUpdate(Id BIGINT, State INT, `Timestamp` DATETIME, AcknowledgeType INT, CompanyCode VARCHAR(256),
+DROP PROCEDURE IF EXISTS OutboxItemUpdate;;
+CREATE PROCEDURE OutboxItemUpdate(Id BIGINT, State INT, `Timestamp` DATETIME, AcknowledgeType INT, CompanyCode VARCHAR(256),
   UserCode VARCHAR(256), Sender LONGTEXT, Recipients LONGTEXT, GlobalIdentifier CHAR(36), ContentType INT, OriginalContentType INT,
   ContentClassName VARCHAR(256), ContentData LONGTEXT, IsExternalTransaction BOOLEAN, Priority INT, FailureReason TEXT)
   UPDATE OutboxItem o SET o.State = State, o.`Timestamp` = COALESCE(`Timestamp`, o.`Timestamp`), o.AcknowledgeType = AcknowledgeType,
