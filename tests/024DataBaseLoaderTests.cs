@@ -171,5 +171,47 @@ namespace AlneDex.Tests
             StringAssert.Contains("ProcessDateEvents_H72Closing H72 closing date", contents);
             StringAssert.Contains("ProcessDateEvents_H72Opening H72 opening date", contents);
         }
+    
+        /// <summary>
+        /// Test's portal part: the companies of Companies.xml are stored with the marketplace, company types and markets
+        /// the database holds (loaded when the loader's lists are empty) and financial records in one of its currencies.
+        /// </summary>
+        [Test]
+        public void LoadTestSpecificCompanies_StoresTheCompaniesOfItsInputsOnTheStoredMarketplace()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            const string cleanup = "DELETE FROM Financial WHERE CompanyFinancialRecords IN (SELECT Id FROM Company WHERE Code LIKE 'H72-%');"
+                + "DELETE FROM CompanyPortals WHERE OwnerId IN (SELECT Id FROM Company WHERE Code LIKE 'H72-%');"
+                + "DELETE FROM Contact WHERE CompanyContact IN (SELECT Id FROM Company WHERE Code LIKE 'H72-%');"
+                + "DELETE FROM CompanyMarketplaceConfigurations WHERE Company LIKE 'H72-%'; DELETE FROM Company WHERE Code LIKE 'H72-%';"
+                + "DELETE FROM Portal WHERE Id = 72001; DELETE FROM MarketplaceConfiguration WHERE Id = 72001; DELETE FROM CompanyType WHERE Id IN (72001, 72002);"
+                + "DELETE FROM Market WHERE Id IN (72001, 72002); DELETE FROM ReferenceDataItem WHERE Code = 'ZZ72'";
+            database.ExecuteNonQuery(database.GetSqlStringCommand(cleanup
+                + ";INSERT INTO Portal (Id, Code, Name) VALUES (72001, 'H72Portal', 'H72 portal');"
+                + "INSERT INTO MarketplaceConfiguration (Id, Code, Name, PortalMarketplaces) VALUES (72001, 'H72Marketplace', 'H72 marketplace', 72001);"
+                + "INSERT INTO CompanyType (Id, Reference, ActivationState, DefaultLanguage) VALUES (72001, 'H72-PUBLIC-ENTITY', 1, 'en'), (72002, 'H72-PRIVATE-COMPANY', 1, 'en');"
+                + "INSERT INTO Market (Id, Code, Name, ActivationState) VALUES (72001, 'H72GovPt', 'H72 Government PT', 1), (72002, 'H72Corporate', 'H72 Corporate', 1);"
+                + "INSERT INTO ReferenceDataItem (Type, Code, Version, Norm, Description) VALUES (0, 'ZZ72', '1', 'ISO 4217', 'H72 currency')"));
+            // The search server the stored companies are indexed on (ElasticSearchUrl).
+            new System.Threading.Thread(() => ElasticSearchServer.Program.Main(new[] { "18772" })) { IsBackground = true }.Start();
+            System.Threading.Thread.Sleep(500);
+
+            using (var loader = new CommunityLoader())
+            {
+                AlneDex.ReferenceData.Entities.Client.Helpers.CurrencyRefDataCache.Instance.Clear();
+                typeof(CommunityLoader).GetField("_executableDir", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(loader, System.IO.Path.Combine(TestContext.CurrentContext.TestDirectory, "024LoaderInputs"));
+                typeof(CommunityLoader).GetMethod("LoadTestCompanies", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(loader, new object[] { Fenlalio.CommonLibrary.DBLoaderBase.PortalCode.PUBLICO });
+            }
+
+            string companies = Convert.ToString(database.ExecuteScalar(database.GetSqlStringCommand(
+                "SELECT GROUP_CONCAT(CONCAT_WS(' ', c.Code, c.VAT, c.IsBuyer, c.IsSupplier, m.Code, t.Reference, mc.MarketplaceConfiguration, mc.Portal,"
+                + " (SELECT COUNT(*) FROM Financial f WHERE f.CompanyFinancialRecords = c.Id)) ORDER BY c.Code) FROM Company c JOIN Market m ON m.Id = c.MainMarket"
+                + " JOIN CompanyType t ON t.Id = c.CompanyType JOIN CompanyMarketplaceConfigurations mc ON mc.Company = c.Code WHERE c.Code LIKE 'H72-%'")));
+            database.ExecuteNonQuery(database.GetSqlStringCommand(cleanup));
+            AlneDex.ReferenceData.Entities.Client.Helpers.CurrencyRefDataCache.Instance.Clear();
+
+            Assert.AreEqual("H72-BUYER PT500000072 1 0 H72GovPt H72-PUBLIC-ENTITY H72Marketplace H72Portal 3,"
+                + "H72-SUPPLIER PT500000172 0 1 H72Corporate H72-PRIVATE-COMPANY H72Marketplace H72Portal 3", companies);
+        }
     }
 }
