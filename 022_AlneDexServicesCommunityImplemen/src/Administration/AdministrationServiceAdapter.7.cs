@@ -224,6 +224,12 @@ namespace AlneDex.Services.Community.Implementation.Administration
 		/// </summary>
 		public static PortalTypeEnum Transform(ServicesADC.PortalTypeDataContract enumDcValue)
 		{
+			if (enumDcValue == ServicesADC.PortalTypeDataContract.Public)
+				return PortalTypeEnum.Public;
+			if (enumDcValue == ServicesADC.PortalTypeDataContract.Private)
+				return PortalTypeEnum.Private;
+			if (enumDcValue == ServicesADC.PortalTypeDataContract.Corporate)
+				return PortalTypeEnum.Corporate;
 			if (enumDcValue == ServicesADC.PortalTypeDataContract.ExternalSupplier)
 				return PortalTypeEnum.ExternalSupplier;
 			if (enumDcValue == ServicesADC.PortalTypeDataContract.ExternalBuyer)
@@ -242,6 +248,12 @@ namespace AlneDex.Services.Community.Implementation.Administration
 		{
 			if (enumDcValue != null)
 			{
+				if (enumDcValue == ServicesADC.PortalTypeDataContract.Public)
+					return PortalTypeEnum.Public;
+				if (enumDcValue == ServicesADC.PortalTypeDataContract.Private)
+					return PortalTypeEnum.Private;
+				if (enumDcValue == ServicesADC.PortalTypeDataContract.Corporate)
+					return PortalTypeEnum.Corporate;
 				if (enumDcValue == ServicesADC.PortalTypeDataContract.ExternalSupplier)
 					return PortalTypeEnum.ExternalSupplier;
 				if (enumDcValue == ServicesADC.PortalTypeDataContract.ExternalBuyer)
@@ -280,6 +292,12 @@ namespace AlneDex.Services.Community.Implementation.Administration
 		/// </summary>
 		public static ServicesADC.PortalTypeDataContract Transform(PortalTypeEnum enumValue)
 		{
+			if (enumValue == PortalTypeEnum.Public)
+				return ServicesADC.PortalTypeDataContract.Public;
+			if (enumValue == PortalTypeEnum.Private)
+				return ServicesADC.PortalTypeDataContract.Private;
+			if (enumValue == PortalTypeEnum.Corporate)
+				return ServicesADC.PortalTypeDataContract.Corporate;
 			if (enumValue == PortalTypeEnum.ExternalSupplier)
 				return ServicesADC.PortalTypeDataContract.ExternalSupplier;
 			if (enumValue == PortalTypeEnum.ExternalBuyer)
@@ -300,6 +318,12 @@ namespace AlneDex.Services.Community.Implementation.Administration
 			if (enumValue != null)
 			{
 
+				if (enumValue == PortalTypeEnum.Public)
+					return ServicesADC.PortalTypeDataContract.Public;
+				if (enumValue == PortalTypeEnum.Private)
+					return ServicesADC.PortalTypeDataContract.Private;
+				if (enumValue == PortalTypeEnum.Corporate)
+					return ServicesADC.PortalTypeDataContract.Corporate;
 				if (enumValue == PortalTypeEnum.ExternalSupplier)
 					return ServicesADC.PortalTypeDataContract.ExternalSupplier;
 				if (enumValue == PortalTypeEnum.ExternalBuyer)
