@@ -101,5 +101,117 @@ namespace AlneDex.Tests
             Assert.AreEqual("H67F-U3 Eva H67F", string.Join(" ", members.Select(m => m.UserCode + " " + m.UserDisplayName)));
             Assert.AreEqual("H67F-U3", picked.Code);
         }
+    
+        /// <summary>Static: each relying party of RelyingParty.xml is stored with the certificate embedded under its name.</summary>
+        [Test]
+        public void LoadRelyingParty_StoresEachRelyingPartyWithItsEmbeddedCertificate()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            string inputs = System.IO.Path.Combine(TestContext.CurrentContext.TestDirectory, "024LoaderInputs");
+            using (var loader = new CommunityLoader())
+            {
+                typeof(CommunityLoader).GetField("_executableDir", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(loader, inputs);
+                typeof(CommunityLoader).GetMethod("LoadRelyingParty", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(loader, null);
+            }
+
+            var stored = new System.Collections.Generic.Dictionary<string, byte[]>();
+            using (var reader = database.ExecuteReader(database.GetSqlStringCommand(
+                "SELECT CONCAT(Name, ' ', Realm, ' ', AlternativeIssue), Certificate FROM RelyingParty WHERE Realm IN ('http://127.0.0.1:8084/', 'http://127.0.0.1:8097/')")))
+            {
+                while (reader.Read())
+                    stored[reader.GetString(0)] = (byte[])reader[1];
+            }
+            database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE FROM RelyingParty WHERE Realm IN ('http://127.0.0.1:8084/', 'http://127.0.0.1:8097/')"));
+
+            CollectionAssert.AreEquivalent(new[] { "POT http://127.0.0.1:8084/ 0", "Directory http://127.0.0.1:8097/ 1" }, stored.Keys);
+            string certificates = System.IO.Path.Combine(TestContext.CurrentContext.TestDirectory, "..", "..", "..", "..", "024_AlneDexDataBase", "src", "Community", "Loader", "Certificates");
+            CollectionAssert.AreEqual(System.IO.File.ReadAllBytes(System.IO.Path.Combine(certificates, "POT.cer")), stored["POT http://127.0.0.1:8084/ 0"]);
+            CollectionAssert.AreEqual(System.IO.File.ReadAllBytes(System.IO.Path.Combine(certificates, "Directory.cer")), stored["Directory http://127.0.0.1:8097/ 1"]);
+        }
+
+        /// <summary>
+        /// Evolutive with a portal: the skins (with their logos), markets, email templates, event catalogs (less the
+        /// excluded) and process dates' email contents of the kept inputs are stored.
+        /// </summary>
+        [Test]
+        public void LoadEvolutiveSpecificData_StoresTheSkinsMarketsTemplatesAndEventsOfItsInputs()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            const string cleanup = "DELETE FROM Market WHERE Code LIKE 'H72%'; DELETE FROM Skin WHERE Code LIKE 'H72%';"
+                + "DELETE FROM EmailTemplate_Resources WHERE InstanceId IN (SELECT Id FROM EmailTemplate WHERE Name LIKE 'H72%'); DELETE FROM EmailTemplate WHERE Name LIKE 'H72%';"
+                + "DELETE FROM EmailContent_Resources WHERE InstanceId IN (SELECT Id FROM EmailContent WHERE Name LIKE '%\\_H72%'); DELETE FROM EmailContent WHERE Name LIKE '%\\_H72%';"
+                + "DELETE FROM EventCatalogParameter WHERE EventCatalogExposedParameters IN (SELECT Id FROM EventCatalog WHERE UniqueIdentifier LIKE 'H72.%'); DELETE FROM EventCatalog WHERE UniqueIdentifier LIKE 'H72.%';"
+                + "DELETE FROM CompanyRegistryFieldOption WHERE UniqueIdentifier LIKE 'H72-%'; DELETE FROM CompanyRegistryField WHERE SystemCustomFieldUniqueIdentifier LIKE 'H72-%'";
+            database.ExecuteNonQuery(database.GetSqlStringCommand(cleanup));
+            System.IO.Directory.SetCurrentDirectory(TestContext.CurrentContext.TestDirectory);
+            // The portals, categorization system and registry configurations it adds are dropped after.
+            string[] added = { "Portal", "CategorizationSystem", "Document", "CompanyRegistryConfig", "CompanyRegistryFieldGroup", "CompanyRegistryField" };
+            var before = added.ToDictionary(table => table, table => Convert.ToInt64(database.ExecuteScalar(database.GetSqlStringCommand("SELECT COALESCE(MAX(Id), 0) FROM " + table))));
+
+            using (var loader = new CommunityLoader())
+            {
+                typeof(CommunityLoader).GetField("_executableDir", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(loader, System.IO.Path.Combine(TestContext.CurrentContext.TestDirectory, "024LoaderInputs"));
+                loader.LoadEvolutiveSpecificData(Fenlalio.CommonLibrary.DBLoaderBase.PortalCode.PUBLICO);
+            }
+
+            string Read(string sql) => Convert.ToString(database.ExecuteScalar(database.GetSqlStringCommand(sql)));
+            string skins = Read("SELECT GROUP_CONCAT(CONCAT_WS(' ', Code, LogoCropData) ORDER BY Code) FROM Skin WHERE Code LIKE 'H72%'");
+            string markets = Read("SELECT GROUP_CONCAT(CONCAT_WS(' ', m.Code, s.Code) ORDER BY m.Code) FROM Market m LEFT JOIN Skin s ON s.Id = m.DefaultSkin WHERE m.Code LIKE 'H72%'");
+            string templates = Read("SELECT GROUP_CONCAT(CONCAT_WS(' ', t.Name, r.ColumnLanguage) ORDER BY t.Name, r.ColumnLanguage) FROM EmailTemplate t JOIN EmailTemplate_Resources r ON r.InstanceId = t.Id WHERE t.Name LIKE 'H72%'");
+            string events = Read("SELECT GROUP_CONCAT(UniqueIdentifier ORDER BY UniqueIdentifier) FROM EventCatalog WHERE UniqueIdentifier LIKE 'H72.%'");
+            string contents = Read("SELECT GROUP_CONCAT(CONCAT_WS(' ', Name, Subject) ORDER BY Name) FROM EmailContent WHERE Name LIKE '%\\_H72%'");
+            database.ExecuteNonQuery(database.GetSqlStringCommand(cleanup));
+            foreach (string table in added)
+                database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE FROM " + table + " WHERE Id > " + before[table]));
+
+            Assert.AreEqual("H72Default {\"x1\":0,\"y1\":0,\"width\":120,\"height\":40,\"x2\":120,\"y2\":40},H72Public {\"x1\":0,\"y1\":0,\"width\":120,\"height\":40,\"x2\":120,\"y2\":40}", skins);
+            Assert.AreEqual("H72Corporate,H72GovPt H72Public", markets);
+            Assert.AreEqual("H72Default en,H72Default pt,H72Invite en", templates);
+            Assert.AreEqual("H72.CompanyRegistered,H72.UserInvited", events);
+            StringAssert.Contains("ProcessDateEvents_H72Closing H72 closing date", contents);
+            StringAssert.Contains("ProcessDateEvents_H72Opening H72 opening date", contents);
+        }
+    
+        /// <summary>
+        /// Test's portal part: the companies of Companies.xml are stored with the marketplace, company types and markets
+        /// the database holds (loaded when the loader's lists are empty) and financial records in one of its currencies.
+        /// </summary>
+        [Test]
+        public void LoadTestSpecificCompanies_StoresTheCompaniesOfItsInputsOnTheStoredMarketplace()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            const string cleanup = "DELETE FROM Financial WHERE CompanyFinancialRecords IN (SELECT Id FROM Company WHERE Code LIKE 'H72-%');"
+                + "DELETE FROM CompanyPortals WHERE OwnerId IN (SELECT Id FROM Company WHERE Code LIKE 'H72-%');"
+                + "DELETE FROM Contact WHERE CompanyContact IN (SELECT Id FROM Company WHERE Code LIKE 'H72-%');"
+                + "DELETE FROM CompanyMarketplaceConfigurations WHERE Company LIKE 'H72-%'; DELETE FROM Company WHERE Code LIKE 'H72-%';"
+                + "DELETE FROM Portal WHERE Id = 72001; DELETE FROM MarketplaceConfiguration WHERE Id = 72001; DELETE FROM CompanyType WHERE Id IN (72001, 72002);"
+                + "DELETE FROM Market WHERE Id IN (72001, 72002); DELETE FROM ReferenceDataItem WHERE Code = 'ZZ72'";
+            database.ExecuteNonQuery(database.GetSqlStringCommand(cleanup
+                + ";INSERT INTO Portal (Id, Code, Name) VALUES (72001, 'H72Portal', 'H72 portal');"
+                + "INSERT INTO MarketplaceConfiguration (Id, Code, Name, PortalMarketplaces) VALUES (72001, 'H72Marketplace', 'H72 marketplace', 72001);"
+                + "INSERT INTO CompanyType (Id, Reference, ActivationState, DefaultLanguage) VALUES (72001, 'H72-PUBLIC-ENTITY', 1, 'en'), (72002, 'H72-PRIVATE-COMPANY', 1, 'en');"
+                + "INSERT INTO Market (Id, Code, Name, ActivationState) VALUES (72001, 'H72GovPt', 'H72 Government PT', 1), (72002, 'H72Corporate', 'H72 Corporate', 1);"
+                + "INSERT INTO ReferenceDataItem (Type, Code, Version, Norm, Description) VALUES (0, 'ZZ72', '1', 'ISO 4217', 'H72 currency')"));
+            // The search server the stored companies are indexed on (ElasticSearchUrl).
+            new System.Threading.Thread(() => ElasticSearchServer.Program.Main(new[] { "18772" })) { IsBackground = true }.Start();
+            System.Threading.Thread.Sleep(500);
+
+            using (var loader = new CommunityLoader())
+            {
+                AlneDex.ReferenceData.Entities.Client.Helpers.CurrencyRefDataCache.Instance.Clear();
+                typeof(CommunityLoader).GetField("_executableDir", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(loader, System.IO.Path.Combine(TestContext.CurrentContext.TestDirectory, "024LoaderInputs"));
+                typeof(CommunityLoader).GetMethod("LoadTestCompanies", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(loader, new object[] { Fenlalio.CommonLibrary.DBLoaderBase.PortalCode.PUBLICO });
+            }
+
+            string companies = Convert.ToString(database.ExecuteScalar(database.GetSqlStringCommand(
+                "SELECT GROUP_CONCAT(CONCAT_WS(' ', c.Code, c.VAT, c.IsBuyer, c.IsSupplier, m.Code, t.Reference, mc.MarketplaceConfiguration, mc.Portal,"
+                + " (SELECT COUNT(*) FROM Financial f WHERE f.CompanyFinancialRecords = c.Id)) ORDER BY c.Code) FROM Company c JOIN Market m ON m.Id = c.MainMarket"
+                + " JOIN CompanyType t ON t.Id = c.CompanyType JOIN CompanyMarketplaceConfigurations mc ON mc.Company = c.Code WHERE c.Code LIKE 'H72-%'")));
+            database.ExecuteNonQuery(database.GetSqlStringCommand(cleanup));
+            AlneDex.ReferenceData.Entities.Client.Helpers.CurrencyRefDataCache.Instance.Clear();
+
+            Assert.AreEqual("H72-BUYER PT500000072 1 0 H72GovPt H72-PUBLIC-ENTITY H72Marketplace H72Portal 3,"
+                + "H72-SUPPLIER PT500000172 0 1 H72Corporate H72-PRIVATE-COMPANY H72Marketplace H72Portal 3", companies);
+        }
     }
 }
