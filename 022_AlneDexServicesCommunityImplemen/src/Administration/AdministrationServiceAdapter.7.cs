@@ -224,12 +224,6 @@ namespace AlneDex.Services.Community.Implementation.Administration
 		/// </summary>
 		public static PortalTypeEnum Transform(ServicesADC.PortalTypeDataContract enumDcValue)
 		{
-			if (enumDcValue == ServicesADC.PortalTypeDataContract.Public)
-				return PortalTypeEnum.Public;
-			if (enumDcValue == ServicesADC.PortalTypeDataContract.Private)
-				return PortalTypeEnum.Private;
-			if (enumDcValue == ServicesADC.PortalTypeDataContract.Corporate)
-				return PortalTypeEnum.Corporate;
 			if (enumDcValue == ServicesADC.PortalTypeDataContract.ExternalSupplier)
 				return PortalTypeEnum.ExternalSupplier;
 			if (enumDcValue == ServicesADC.PortalTypeDataContract.ExternalBuyer)
@@ -248,12 +242,6 @@ namespace AlneDex.Services.Community.Implementation.Administration
 		{
 			if (enumDcValue != null)
 			{
-				if (enumDcValue == ServicesADC.PortalTypeDataContract.Public)
-					return PortalTypeEnum.Public;
-				if (enumDcValue == ServicesADC.PortalTypeDataContract.Private)
-					return PortalTypeEnum.Private;
-				if (enumDcValue == ServicesADC.PortalTypeDataContract.Corporate)
-					return PortalTypeEnum.Corporate;
 				if (enumDcValue == ServicesADC.PortalTypeDataContract.ExternalSupplier)
 					return PortalTypeEnum.ExternalSupplier;
 				if (enumDcValue == ServicesADC.PortalTypeDataContract.ExternalBuyer)
@@ -292,12 +280,6 @@ namespace AlneDex.Services.Community.Implementation.Administration
 		/// </summary>
 		public static ServicesADC.PortalTypeDataContract Transform(PortalTypeEnum enumValue)
 		{
-			if (enumValue == PortalTypeEnum.Public)
-				return ServicesADC.PortalTypeDataContract.Public;
-			if (enumValue == PortalTypeEnum.Private)
-				return ServicesADC.PortalTypeDataContract.Private;
-			if (enumValue == PortalTypeEnum.Corporate)
-				return ServicesADC.PortalTypeDataContract.Corporate;
 			if (enumValue == PortalTypeEnum.ExternalSupplier)
 				return ServicesADC.PortalTypeDataContract.ExternalSupplier;
 			if (enumValue == PortalTypeEnum.ExternalBuyer)
@@ -318,12 +300,6 @@ namespace AlneDex.Services.Community.Implementation.Administration
 			if (enumValue != null)
 			{
 
-				if (enumValue == PortalTypeEnum.Public)
-					return ServicesADC.PortalTypeDataContract.Public;
-				if (enumValue == PortalTypeEnum.Private)
-					return ServicesADC.PortalTypeDataContract.Private;
-				if (enumValue == PortalTypeEnum.Corporate)
-					return ServicesADC.PortalTypeDataContract.Corporate;
 				if (enumValue == PortalTypeEnum.ExternalSupplier)
 					return ServicesADC.PortalTypeDataContract.ExternalSupplier;
 				if (enumValue == PortalTypeEnum.ExternalBuyer)

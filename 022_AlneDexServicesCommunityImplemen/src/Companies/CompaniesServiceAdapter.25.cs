@@ -162,8 +162,6 @@ namespace AlneDex.Services.Community.Implementation.Companies
         /// </summary>
         public static AlneDex.Entities.Community.Companies.MembershipOptionEnum Transform(AlneDex.Services.Community.Contracts.Companies.MembershipOptionDataContract enumDcValue)
         {
-            if (enumDcValue == AlneDex.Services.Community.Contracts.Companies.MembershipOptionDataContract.MakeMember) return AlneDex.Entities.Community.Companies.MembershipOptionEnum.MakeMember;
-            if (enumDcValue == AlneDex.Services.Community.Contracts.Companies.MembershipOptionDataContract.SendRequest) return AlneDex.Entities.Community.Companies.MembershipOptionEnum.SendRequest;
             if (enumDcValue == AlneDex.Services.Community.Contracts.Companies.MembershipOptionDataContract.FreeMember) return AlneDex.Entities.Community.Companies.MembershipOptionEnum.FreeMember;
             if (enumDcValue == AlneDex.Services.Community.Contracts.Companies.MembershipOptionDataContract.PaidMember) return AlneDex.Entities.Community.Companies.MembershipOptionEnum.PaidMember;
             throw new NotSupportedException();
@@ -177,8 +175,6 @@ namespace AlneDex.Services.Community.Implementation.Companies
         {
             if (enumDcValue.HasValue)
             {
-                if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Companies.MembershipOptionDataContract.MakeMember) return AlneDex.Entities.Community.Companies.MembershipOptionEnum.MakeMember;
-                if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Companies.MembershipOptionDataContract.SendRequest) return AlneDex.Entities.Community.Companies.MembershipOptionEnum.SendRequest;
                 if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Companies.MembershipOptionDataContract.FreeMember) return AlneDex.Entities.Community.Companies.MembershipOptionEnum.FreeMember;
                 if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Companies.MembershipOptionDataContract.PaidMember) return AlneDex.Entities.Community.Companies.MembershipOptionEnum.PaidMember;
                 throw new NotSupportedException();
@@ -218,8 +214,6 @@ namespace AlneDex.Services.Community.Implementation.Companies
         /// </summary>
         public static AlneDex.Services.Community.Contracts.Companies.MembershipOptionDataContract Transform(AlneDex.Entities.Community.Companies.MembershipOptionEnum enumValue)
         {
-            if (enumValue == AlneDex.Entities.Community.Companies.MembershipOptionEnum.MakeMember) return AlneDex.Services.Community.Contracts.Companies.MembershipOptionDataContract.MakeMember;
-            if (enumValue == AlneDex.Entities.Community.Companies.MembershipOptionEnum.SendRequest) return AlneDex.Services.Community.Contracts.Companies.MembershipOptionDataContract.SendRequest;
             if (enumValue == AlneDex.Entities.Community.Companies.MembershipOptionEnum.FreeMember) return AlneDex.Services.Community.Contracts.Companies.MembershipOptionDataContract.FreeMember;
             if (enumValue == AlneDex.Entities.Community.Companies.MembershipOptionEnum.PaidMember) return AlneDex.Services.Community.Contracts.Companies.MembershipOptionDataContract.PaidMember;
             throw new NotSupportedException();
@@ -232,8 +226,6 @@ namespace AlneDex.Services.Community.Implementation.Companies
         {
             if (enumValue.HasValue)
             {
-                if (enumValue.Value == AlneDex.Entities.Community.Companies.MembershipOptionEnum.MakeMember) return AlneDex.Services.Community.Contracts.Companies.MembershipOptionDataContract.MakeMember;
-                if (enumValue.Value == AlneDex.Entities.Community.Companies.MembershipOptionEnum.SendRequest) return AlneDex.Services.Community.Contracts.Companies.MembershipOptionDataContract.SendRequest;
                 if (enumValue.Value == AlneDex.Entities.Community.Companies.MembershipOptionEnum.FreeMember) return AlneDex.Services.Community.Contracts.Companies.MembershipOptionDataContract.FreeMember;
                 if (enumValue.Value == AlneDex.Entities.Community.Companies.MembershipOptionEnum.PaidMember) return AlneDex.Services.Community.Contracts.Companies.MembershipOptionDataContract.PaidMember;
                 throw new NotSupportedException();
