@@ -225,7 +225,7 @@ def load(root):
     named = [dbs[n] for n in entities if n in dbs]
     database = max(set(named), key=named.count)
     # The calls made through a repository that names another database (the framework's documents' from 002).
-    elsewhere = {}
+    elsewhere, through = {}, {}
     for path, text in files.items():
         decls = [(m.start(), m.group(1)) for m in CLASS.finditer(text)]
         for i, (at, cls) in enumerate(decls):
@@ -260,6 +260,8 @@ def load(root):
                 repository = other.group(1) if other else owner
                 if dbs.get(repository, database) != database:
                     elsewhere[short(name)] = (repository, dbs[repository])
+                elif other and repository not in entities:
+                    through[short(name)] = repository
                 calls.append((name, other.group(1) if other and other.group(1) in entities else owner, params,
                               call.group(1) if call else None,
                               call.group(2).split('.')[-1] if call and call.group(2) else None))
@@ -271,7 +273,7 @@ def load(root):
             for c, t in entities[base].columns.items():
                 e.add(c, t)
             base = entities[base].base
-    return entities, results, calls, resources, (database, elsewhere)
+    return entities, results, calls, resources, (database, elsewhere, through)
 
 
 def short(name):
@@ -471,7 +473,7 @@ def dedupe(params):
 
 def generate(root):
     global HAND
-    entities, results, calls, resources, (database, elsewhere) = load(root)
+    entities, results, calls, resources, (database, elsewhere, through) = load(root)
     HAND = hand_written_columns(database)
     w = Writer(entities, results)
     w.database, w.elsewhere = database, elsewhere
@@ -532,6 +534,12 @@ def generate(root):
                        '\'$[*]\' COLUMNS (Id BIGINT PATH \'$.Id\')) j)' % (q(e.name), q(state), q(ids)))
             else:
                 w.left[short(name)] = '%s has no state column' % e.name
+            continue
+        # An aggregation's items read through their own (the framework's) repository: its rows, by the link.
+        link = next((l for l in w.links if short(name) in (short(e.name + 'By' + l), short(e.name + 'By' + l + 'WithoutAuditFields'))), None)
+        if link and short(name) in through and len(params) == 1 and any(t == through[short(name)].lower() for t, _ in HAND):
+            w.proc(name, params, '  SELECT t.* FROM %s t WHERE t.Id IN (SELECT l.ItemId FROM %s l WHERE l.OwnerId = %s) ORDER BY t.Id'
+                   % (q(through[short(name)]), q(link), q(params[0][0])))
             continue
         if call in ('GetCustomList', 'GetCustom') or (call is None and re.search(r'(Get|By|Search|Load)', name)):
             why = w.read(name, e, params, result, many=call == 'GetCustomList')
