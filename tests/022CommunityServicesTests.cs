@@ -312,6 +312,29 @@ namespace AlneDex.Tests
         }
 
         [Test]
+        public void TenderingService_Top6GetContractNoticeDirectInvitationsByCompanyCode_AnswersThePublishedNoticesTheCompanyIsDirectlyInvitedTo()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            database.ExecuteNonQuery(database.GetSqlStringCommand(
+                "REPLACE INTO Company (Id, Code, Name) VALUES (72400, 'G3-SUP', 'G3 Supplier'), (72401, 'G3-BUY', 'G3 Buyer'); " +
+                "REPLACE INTO ContractNotice (Id, UniqueIdentifier, ContractNoticeState, ManagingAuthorityCompanyCode, RequestOnlinePublishingDate) VALUES " +
+                "(72400, 'G3-CN1', 6, 'G3-BUY', '2026-01-01'), (72401, 'G3-CN2', 6, 'G3-BUY', '2026-01-02'), (72402, 'G3-CN3', 6, 'G3-BUY', '2026-01-03'); " +
+                "REPLACE INTO ContractNoticeAccessList (Id, Company, ContractNotice, HasAccess, AccessMethod) VALUES (72400, 72400, 72400, 1, 0), (72401, 72400, 72401, 1, 0), (72402, 72400, 72402, 1, 10)"));
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "SYSTEM", UserCode = "SYSTEM" };
+
+            using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost"))
+            using (var client = new TenderingServiceClient(new EndpointAddress(host.Url + "/Tendering/TenderingService.svc"), new BasicHttpBinding()))
+            {
+                var invitations = client.Top6GetContractNoticeDirectInvitationsByCompanyCode(new Top6GetContractNoticeDirectInvitationsByCompanyCodeRequestMessage(info) { CompanyCode = "G3-SUP" }).QueryResult.ToList();
+                database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE FROM ContractNoticeAccessList WHERE Id BETWEEN 72400 AND 72402; " +
+                    "DELETE FROM ContractNotice WHERE Id BETWEEN 72400 AND 72402; DELETE FROM Company WHERE Id BETWEEN 72400 AND 72401"));
+
+                CollectionAssert.AreEqual(new[] { "G3-CN2", "G3-CN1" }, invitations.Select(invitation => invitation.UniqueIdentifier));
+                CollectionAssert.AreEqual(new[] { "G3 Buyer", "G3 Buyer" }, invitations.Select(invitation => invitation.ManagingAuthorityName));
+            }
+        }
+
+        [Test]
         public void CompaniesService_GetCompanyByCode_AnswersTheStoredCompanyWithItsMembershipOption()
         {
             Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
