@@ -60,6 +60,14 @@ CREATE PROCEDURE FrameworkAgreementPointItemGetAllFrameworkAgreementPointItemsBy
     AND (ParentCode IS NULL OR p.UniqueIdentifier = ParentCode)
   ORDER BY t.PersistOrder, t.Id;;
 
+-- ByFrameworkAgreementPointItemChildElements: the child items of the item of that id (their ParentType), as the
+-- repository saves them; the generated one, by the item's own Id, answered the item itself, whose children then
+-- held it again without end (the service answering a list's items overflowed its stack). With and without audit
+-- fields the name is the same once cut at 64 characters.
+DROP PROCEDURE IF EXISTS FrameworkAgreementPointItemByFrameworkAgreementPointItemChildEle;;
+CREATE PROCEDURE FrameworkAgreementPointItemByFrameworkAgreementPointItemChildEle(FrameworkAgreementPointItemId BIGINT)
+  SELECT t.* FROM FrameworkAgreementPointItem t WHERE t.ParentType = FrameworkAgreementPointItemId ORDER BY t.PersistOrder, t.Id;;
+
 -- ByFrameworkAgreementPointItemAllowedPillars: the pillars allowed for the framework agreement point item of that
 -- id (their Parent), which the item reads when the service answers it.
 DROP PROCEDURE IF EXISTS PillarToAgreementPointByFrameworkAgreementPointItemAllowedPillar;;
