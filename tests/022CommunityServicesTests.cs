@@ -815,6 +815,35 @@ namespace AlneDex.Tests
                 CollectionAssert.AreEqual(new long[] { 71800, 71801 }, entities.Items.Select(f => f.Id));
             }
         }
+
+        [Test]
+        public void SupportDataService_DocClassificationsOfTheCompanysLists_AndAFrameworkAgreementPointListsItems_WithTheirPillars_AreAnswered()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            string clean = "DELETE FROM SupportData WHERE Id BETWEEN 72600 AND 72602; DELETE FROM DocClassification WHERE Id BETWEEN 72600 AND 72602; "
+                + "DELETE FROM FrameworkAgreementPointItem WHERE Id BETWEEN 72600 AND 72602; DELETE FROM PillarToAgreementPoint WHERE Id BETWEEN 72600 AND 72601";
+            database.ExecuteNonQuery(database.GetSqlStringCommand(clean));
+            database.ExecuteNonQuery(database.GetSqlStringCommand("INSERT INTO SupportData (Id, UniqueIdentifier, Description, DefaultLanguage, Type, ActivationState, OwnerCompanyCode) VALUES "
+                + "(72600, 'G4-DOC', 'G4', 'en', 19, 1, 'G4C'), (72601, 'G4-DOCX', 'G4', 'en', 19, 1, 'G4OTHER'), (72602, 'G4-FAP', 'G4', 'en', 23, 1, 'G4C'); "
+                + "INSERT INTO DocClassification (Id, UniqueIdentifier, Description, ActivationState, DocClassifications) VALUES (72600, 'G4-D1', 'D1', 1, 72600), (72601, 'G4-D2', 'D2', 1, 72600), (72602, 'G4-D3', 'D3', 1, 72601); "
+                + "INSERT INTO FrameworkAgreementPointItem (Id, UniqueIdentifier, Description, FrameworkAgreementPoints) VALUES (72600, 'G4-F1', 'F1', 72602), (72601, 'G4-F2', 'F2', 72602), (72602, 'G4-F3', 'F3', NULL); "
+                + "INSERT INTO PillarToAgreementPoint (Id, Parent, PillarExternalID) VALUES (72600, 72600, 'G4-P1'), (72601, 72601, 'G4-P2')"));
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "G4C", UserCode = "SYSTEM" };
+
+            using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost"))
+            using (var client = new SupportDataServiceClient(new EndpointAddress(host.Url + "/SupportData/SupportDataService.svc"), new BasicHttpBinding()))
+            {
+                var docs = client.DocClassificationsSelectSearchNoPaging(new DocClassificationsSelectSearchNoPagingRequestMessage(info) { QueryParameters =
+                    new DocClassificationsSelectSearchNoPagingQueryParametersDataContract { OwnerPortalCode = "G4P", OwnerCompanyCode = "G4C", Language = "en", OnlyActive = false } }).QueryResult;
+                var points = client.GetAllFrameworkAgreementPointItemsByUniqueIdentifier(new GetAllFrameworkAgreementPointItemsByUniqueIdentifierRequestMessage(info) { QueryParameters =
+                    new GetAllFrameworkAgreementPointItemsByUniqueIdentifierQueryParametersDataContract { UniqueIdentifier = "G4-FAP" } }).QueryResult;
+                database.ExecuteNonQuery(database.GetSqlStringCommand(clean));
+
+                CollectionAssert.AreEqual(new[] { "G4-D1", "G4-D2" }, docs.Items.Select(d => d.UniqueIdentifier));
+                CollectionAssert.AreEqual(new[] { "G4-F1", "G4-F2" }, points.Items.Select(f => f.UniqueIdentifier));
+                Assert.AreEqual("G4-P1", points.Items[0].AllowedPillars.ExistingEntities.Items.Single().PillarExternalID);
+            }
+        }
         [Test]
         public void SupportDataService_PaymentModesAndBaseCompanyTypeLists_OwnedByAPortal_AreStoredWithTwoItems_AndAnswerByTheirUniqueIdentifier_WithTheirType()
         {
