@@ -1234,6 +1234,28 @@ namespace AlneDex.Tests
         }
 
         [Test]
+        public void AppService_InitAnnualPurchasingPlanEditPublicModel_CountsThePlansAcquisitions_NotItsNeeds()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            database.ExecuteNonQuery(database.GetSqlStringCommand(
+                "REPLACE INTO Company (Id, Code, Name) VALUES (72000, 'G1-C', 'Planos G1'); " +
+                "REPLACE INTO AnnualPurchasingPlanSupplier (Id, Company, Year, BaseState, APPVersionNumber, APPCreateCompanyCode) VALUES (72000, 72000, 2072, 0, 1, 'G1-C'); " +
+                "REPLACE INTO AnnualPurchasingPlanNASupplier (Id, AnnualPurchasingPlanSupplierAPPId, Type, Description) VALUES " +
+                "(72000, 72000, 1, 'G1 acq A'), (72001, 72000, 1, 'G1 acq B'), (72002, 72000, 0, 'G1 need')"));
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "SYSTEM", UserCode = "SYSTEM" };
+
+            using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost"))
+            using (var client = new AppServiceClient(new EndpointAddress(host.Url + "/App/AppService.svc"), new BasicHttpBinding()))
+            {
+                var model = client.InitAnnualPurchasingPlanEditPublicModel(new InitAnnualPurchasingPlanEditPublicModelRequestMessage(info) { Id = 72000 });
+                database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE FROM AnnualPurchasingPlanNASupplier WHERE Id BETWEEN 72000 AND 72002; " +
+                    "DELETE FROM AnnualPurchasingPlanSupplier WHERE Id = 72000; DELETE FROM Company WHERE Id = 72000"));
+
+                Assert.AreEqual(2, model.PlanedAcquisitionCurrentCount);
+            }
+        }
+
+        [Test]
         public void CertificatekbService_CUDRecognizedCertificate_StoresTheCertificate_AndRecognizedCertificateSearchQueryAnswersIt()
         {
             Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
@@ -1271,6 +1293,29 @@ namespace AlneDex.Tests
                 database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE FROM ApplicationBaseAddress WHERE Id = 9059"));
 
                 Assert.AreEqual("https://app059.example/", address.BaseAddress);
+            }
+        }
+
+        [Test]
+        public void ApplicationsService_GetApplicationAddressByApplicationNameAndCompanyCode_AnswersTheAddressInTheCompanysMarketplace()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            database.ExecuteNonQuery(database.GetSqlStringCommand(
+                "REPLACE INTO MarketplaceConfiguration (Id, Code, Name) VALUES (72000, 'G1-M1', 'G1 um'), (72001, 'G1-M2', 'G1 dois'); " +
+                "REPLACE INTO ApplicationBaseAddress (Id, ApplicationName, BaseAddress, MarketplaceConfiguration) VALUES " +
+                "(72000, 'G1App', 'https://g1a.example/', 72000), (72001, 'G1App', 'https://g1b.example/', 72001); " +
+                "REPLACE INTO CompanyMarketplaceConfigurations (Id, Company, Portal, MarketplaceConfiguration) VALUES (72000, 'G1-C', 'G1-P', 'G1-M2')"));
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "SYSTEM", UserCode = "SYSTEM" };
+
+            using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost"))
+            using (var client = new ApplicationsServiceClient(new EndpointAddress(host.Url + "/Applications/ApplicationsService.svc"), new BasicHttpBinding()))
+            {
+                var request = new GetApplicationAddressByApplicationNameAndCompanyCodeRequestMessage(info) { ApplicationName = "G1App", CompanyCode = "G1-C", PortalCode = "G1-P" };
+                var address = client.GetApplicationAddressByApplicationNameAndCompanyCode(request).QueryResult;
+                database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE FROM CompanyMarketplaceConfigurations WHERE Id = 72000; " +
+                    "DELETE FROM ApplicationBaseAddress WHERE Id IN (72000, 72001); DELETE FROM MarketplaceConfiguration WHERE Id IN (72000, 72001)"));
+
+                Assert.AreEqual("https://g1b.example/", address.BaseAddress);
             }
         }
 
