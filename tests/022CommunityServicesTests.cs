@@ -329,6 +329,33 @@ namespace AlneDex.Tests
         }
 
         [Test]
+        public void CompaniesService_CompanyGetMarketplaceConfigurationByPortal_AnswersTheListedCompaniesConfigurationsOnThePortal()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            const string cleanup = "DELETE FROM CompanyMarketplaceConfigurations WHERE Id BETWEEN 72200 AND 72399; DELETE FROM MarketplaceConfiguration WHERE Id BETWEEN 72200 AND 72399";
+            database.ExecuteNonQuery(database.GetSqlStringCommand(cleanup + "; INSERT INTO MarketplaceConfiguration (Id, Code, Name, BaseServiceURL) VALUES (72200, 'G2-M1', 'G2 M1', 'http://g2-m1.example/'); "
+                + "INSERT INTO CompanyMarketplaceConfigurations (Id, Company, Portal, MarketplaceConfiguration) VALUES (72200, 'G2-C1', 'G2-P', 'G2-M1'), "
+                + "(72201, 'G2-C2', 'G2-P', 'G2-M2'), (72202, 'G2-C1', 'G2-Q', 'G2-M1'), (72203, 'G2-C3', 'G2-P', 'G2-M1')"));
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "SYSTEM", UserCode = "SYSTEM" };
+
+            using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost"))
+            using (var client = new CompaniesServiceClient(new EndpointAddress(host.Url + "/Companies/CompaniesService.svc"), new BasicHttpBinding()))
+            {
+                try
+                {
+                    var result = client.CompanyGetMarketplaceConfigurationByPortal(new CompanyGetMarketplaceConfigurationByPortalRequestMessage(info)
+                        { CompanyCodes = new StringListDataRecord { "G2-C1", "G2-C2" }, PortalCode = "G2-P" }).QueryResult;
+
+                    Assert.AreEqual("G2-C1 G2-M1 http://g2-m1.example/|G2-C2 G2-M2 ", string.Join("|", result.Items.Select(c => c.CompanyCode + " " + c.MarketplaceConfigurationCode + " " + c.BaseServiceURL)));
+                }
+                finally
+                {
+                    database.ExecuteNonQuery(database.GetSqlStringCommand(cleanup));
+                }
+            }
+        }
+
+        [Test]
         public void CompaniesService_CompanyReadsByMembershipTypeAndAction_AnswerTheRowsTheirFiltersKeep()
         {
             Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
@@ -520,6 +547,31 @@ namespace AlneDex.Tests
             }
         }
 
+
+        [Test]
+        public void CommonService_GetExternalIdentifierByDocumentUniqueIdentifier_AnswersTheDocumentsExternalIdentifiers()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            const string cleanup = "DELETE FROM ExternalIntegrationIdentifier WHERE Id BETWEEN 72200 AND 72399";
+            database.ExecuteNonQuery(database.GetSqlStringCommand(cleanup + "; INSERT INTO ExternalIntegrationIdentifier (Id, InternalUniqueIdentifier, ExternalUniqueIdentifier, IntegrationType) VALUES "
+                + "(72210, 'G2-DOC-1', 'G2-EXT-1', 'VORTALCONNET'), (72211, 'G2-DOC-1', 'G2-EXT-2', 'FICHAS'), (72212, 'G2-DOC-2', 'G2-EXT-3', 'VORTALCONNET')"));
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "SYSTEM", UserCode = "SYSTEM" };
+
+            using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost"))
+            using (var client = new AlneDex.Services.Community.Contracts.Common.CommonServiceClient(new EndpointAddress(host.Url + "/Common/CommonService.svc"), new BasicHttpBinding()))
+            {
+                try
+                {
+                    var result = client.GetExternalIdentifierByDocumentUniqueIdentifier(new GetExternalIdentifierByDocumentUniqueIdentifierRequestMessage(info) { DocumentUniqueIdentifier = "G2-DOC-1" }).QueryResult;
+
+                    Assert.AreEqual("G2-DOC-1 G2-EXT-1 VORTALCONNET|G2-DOC-1 G2-EXT-2 FICHAS", string.Join("|", result.Items.Select(e => e.DocumentUniqueIdentifier + " " + e.ExternalUniqueIdentifier + " " + e.IntegrationType)));
+                }
+                finally
+                {
+                    database.ExecuteNonQuery(database.GetSqlStringCommand(cleanup));
+                }
+            }
+        }
 
         [Test]
         public void EventsService_GetSubjectByEmailContentIdAndLanguage_AnswersTheContentsSubjectInThatLanguage()

@@ -7,19 +7,16 @@
 
 DELIMITER ;;
 
--- CompanyGetMarketplaceConfigurationByCompanyCode and ...ByPortal are the same name once cut at 64
--- characters: by CompanyCode, the company's configurations with their portal; by CompanyCodes and
--- PortalCode, those of the companies of CompanyCodes on that portal, with the configuration's
--- service address.
+-- CompanyGetMarketplaceConfigurationByPortal: the configurations of the companies of CompanyCodes on
+-- the portal of PortalCode, with the configuration's service address. CompanyGetMarketplaceConfiguration-
+-- ByCompanyCode is the same name once cut at 64 characters but sends CompanyCode alone, which a
+-- procedure of these parameters can't take: it stays unanswered.
 DROP PROCEDURE IF EXISTS CompanyMarketplaceConfigurationsCompanyGetMarketplaceConfigurati;;
-CREATE PROCEDURE CompanyMarketplaceConfigurationsCompanyGetMarketplaceConfigurati(CompanyCode TEXT, CompanyCodes LONGTEXT, PortalCode TEXT)
-  SELECT k.Company AS CompanyCode, k.Portal AS PortalCode, k.MarketplaceConfiguration AS MarketplaceConfigurationCode,
-    mc.BaseServiceURL
+CREATE PROCEDURE CompanyMarketplaceConfigurationsCompanyGetMarketplaceConfigurati(CompanyCodes LONGTEXT, PortalCode TEXT)
+  SELECT k.Company AS CompanyCode, k.MarketplaceConfiguration AS MarketplaceConfigurationCode, mc.BaseServiceURL
   FROM CompanyMarketplaceConfigurations k LEFT JOIN MarketplaceConfiguration mc ON mc.Code = k.MarketplaceConfiguration
-  WHERE (CompanyCode IS NULL OR k.Company = CompanyCode)
-    AND (CompanyCodes IS NULL OR k.Company IN (SELECT v.Value FROM JSON_TABLE(CompanyCodes, '$[*]' COLUMNS (Value VARCHAR(256) PATH '$.Value')) v))
-    AND (PortalCode IS NULL OR k.Portal = PortalCode)
-    AND (CompanyCode IS NOT NULL OR CompanyCodes IS NOT NULL)
+  WHERE k.Company IN (SELECT v.Value FROM JSON_TABLE(CompanyCodes, '$[*]' COLUMNS (Value VARCHAR(256) PATH '$.Value')) v)
+    AND k.Portal = PortalCode
   ORDER BY k.Company, k.Id;;
 
 -- GetCompanyMarketplaceConfigurationCode: the marketplace configuration of the company on the portal.
