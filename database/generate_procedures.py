@@ -537,9 +537,13 @@ def generate(root):
             continue
         # An aggregation's items read through their own (the framework's) repository: its rows, by the link.
         link = next((l for l in w.links if short(name) in (short(e.name + 'By' + l), short(e.name + 'By' + l + 'WithoutAuditFields'))), None)
-        if link and short(name) in through and len(params) == 1 and any(t == through[short(name)].lower() for t, _ in HAND):
-            w.proc(name, params, '  SELECT t.* FROM %s t WHERE t.Id IN (SELECT l.ItemId FROM %s l WHERE l.OwnerId = %s) ORDER BY t.Id'
-                   % (q(through[short(name)]), q(link), q(params[0][0])))
+        # (A hand-written link table names its columns <Owner>Id and <Item>Id.)
+        cols = {c for t, c in HAND if link and t == link.lower()}
+        owner_c, item_c = ('OwnerId', 'ItemId') if not cols or 'ownerid' in cols else (e.name + 'Id', through.get(short(name), '') + 'Id')
+        if link and short(name) in through and len(params) == 1 and any(t == through[short(name)].lower() for t, _ in HAND) \
+                and (not cols or {owner_c.lower(), item_c.lower()} <= cols):
+            w.proc(name, params, '  SELECT t.* FROM %s t WHERE t.Id IN (SELECT l.%s FROM %s l WHERE l.%s = %s) ORDER BY t.Id'
+                   % (q(through[short(name)]), item_c, q(link), owner_c, q(params[0][0])))
             continue
         if call in ('GetCustomList', 'GetCustom') or (call is None and re.search(r'(Get|By|Search|Load)', name)):
             why = w.read(name, e, params, result, many=call == 'GetCustomList')
