@@ -3,32 +3,8 @@
 -- which the event dispatcher (052) asks for: an e-mail content's name and subject by language name no
 -- column of the alert group.
 
--- An e-mail content: the columns its FillInternal reads; its texts by culture (Subject, BodyHTMLCode,
--- TitleHTMLCode) in EmailContent_Resources, as the other entities' (usp_RefreshEntityResources).
-CREATE TABLE IF NOT EXISTS EmailContent (
-  Id BIGINT AUTO_INCREMENT PRIMARY KEY,
-  Code VARCHAR(256),
-  Name VARCHAR(512),
-  Description TEXT,
-  Subject TEXT,
-  BodyHTMLCode LONGTEXT,
-  TitleHTMLCode LONGTEXT,
-  Template BIGINT,
-  DefaultLanguage VARCHAR(16),
-  PersistOrder INT,
-  VersionNumber INT NOT NULL DEFAULT 1,
-  CreateDate DATETIME(6) DEFAULT CURRENT_TIMESTAMP(6),
-  VersionDate DATETIME(6) DEFAULT CURRENT_TIMESTAMP(6),
-  VersionAuthor VARCHAR(256)
-);
-
-CREATE TABLE IF NOT EXISTS EmailContent_Resources (
-  InstanceId BIGINT NOT NULL,
-  ColumnName VARCHAR(64) NOT NULL,
-  ColumnLanguage VARCHAR(16) NOT NULL,
-  ColumnValue LONGTEXT,
-  PRIMARY KEY (InstanceId, ColumnName, ColumnLanguage)
-);
+-- The e-mail contents' tables (EmailContent, EmailContent_Resources) are 9_emailtemplates_072.sql's, where
+-- 024's loader stores them.
 
 DELIMITER ;;
 
