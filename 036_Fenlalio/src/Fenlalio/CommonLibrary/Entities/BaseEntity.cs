@@ -425,7 +425,8 @@ namespace Fenlalio.CommonLibrary.Entities
 
         /// <summary>
         /// Id and VersionNumber as attributes, then, as elements, the public read/write properties
-        /// that the entity's own classes declare. Generated entities replace it with their fields.
+        /// that the entity's own classes declare, less those marked XmlIgnore (an item's owner). Generated
+        /// entities replace it with their fields.
         /// </summary>
         public virtual XmlSerializationConfig GetDefaultXmlSerializationConfiguration()
         {
@@ -442,7 +443,8 @@ namespace Fenlalio.CommonLibrary.Entities
             ElementXmlSerializationConfig element = new ElementXmlSerializationConfig();
             for (Type type = GetType(); type != typeof(BaseEntity); type = type.BaseType)
                 foreach (PropertyInfo property in type.GetProperties(BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly))
-                    if (property.CanRead && property.CanWrite && property.GetIndexParameters().Length == 0)
+                    if (property.CanRead && property.CanWrite && property.GetIndexParameters().Length == 0
+                        && !property.IsDefined(typeof(System.Xml.Serialization.XmlIgnoreAttribute), true))
                         config.AddFieldSerialization(property.Name, element);
             return config;
         }
