@@ -192,9 +192,7 @@ namespace AlneDex.Tests
                 + "INSERT INTO CompanyType (Id, Reference, ActivationState, DefaultLanguage) VALUES (72001, 'H72-PUBLIC-ENTITY', 1, 'en'), (72002, 'H72-PRIVATE-COMPANY', 1, 'en');"
                 + "INSERT INTO Market (Id, Code, Name, ActivationState) VALUES (72001, 'H72GovPt', 'H72 Government PT', 1), (72002, 'H72Corporate', 'H72 Corporate', 1);"
                 + "INSERT INTO ReferenceDataItem (Type, Code, Version, Norm, Description) VALUES (0, 'ZZ72', '1', 'ISO 4217', 'H72 currency')"));
-            // The search server the stored companies are indexed on (ElasticSearchUrl).
-            new System.Threading.Thread(() => ElasticSearchServer.Program.Main(new[] { "18772" })) { IsBackground = true }.Start();
-            System.Threading.Thread.Sleep(500);
+            StartSearchServer();
 
             using (var loader = new CommunityLoader())
             {
@@ -212,6 +210,107 @@ namespace AlneDex.Tests
 
             Assert.AreEqual("H72-BUYER PT500000072 1 0 H72GovPt H72-PUBLIC-ENTITY H72Marketplace H72Portal 3,"
                 + "H72-SUPPLIER PT500000172 0 1 H72Corporate H72-PRIVATE-COMPANY H72Marketplace H72Portal 3", companies);
+        }
+
+        /// <summary>
+        /// Static: the recognized certificates of RecognizedCertificates.xml are stored (with their drivers) through 033's
+        /// certificate knowledge base, which hands each one's XML to the receiver (stubs/Receiver on 8077), and the countries
+        /// of the reference data go to the receiver's core service.
+        /// </summary>
+        [Test]
+        public void LoadRecognizedCertificates_StoresEachThroughTheKnowledgeBase_WhichHandsItToTheReceiver()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            string[] added = { "RecognizedCertificate", "CertificateDrivers", "CertificateValidationRules", "RecognizedCertificateIssuers" };
+            var before = added.ToDictionary(table => table, table => Convert.ToInt64(database.ExecuteScalar(database.GetSqlStringCommand("SELECT COALESCE(MAX(Id), 0) FROM " + table))));
+            new System.Threading.Thread(() => ReceiverServer.Program.Main(new[] { "8077" })) { IsBackground = true }.Start();
+            string certificates;
+            try
+            {
+                using (StandInWebHost.Start("033_AlneDexServicesCommunityHost", 8081))
+                using (var loader = new CommunityLoader())
+                {
+                    typeof(CommunityLoader).GetField("_executableDir", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(loader, System.IO.Path.Combine(TestContext.CurrentContext.TestDirectory, "024LoaderInputs"));
+                    typeof(CommunityLoader).GetMethod("LoadRecognizedCertificates", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(loader, null);
+                    typeof(CommunityLoader).GetMethod("LoadCountriesXMLReceiver", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(loader, null);
+                }
+                certificates = Convert.ToString(database.ExecuteScalar(database.GetSqlStringCommand("SELECT GROUP_CONCAT(CONCAT_WS(' ', c.Reference, c.ActivationState, "
+                    + "(SELECT GROUP_CONCAT(d.Driver ORDER BY d.Id) FROM CertificateDrivers d WHERE d.RecognizedCertificateDrivers = c.Id)) ORDER BY c.Reference) FROM RecognizedCertificate c WHERE c.Id > " + before["RecognizedCertificate"])));
+            }
+            finally
+            {
+                foreach (string table in added)
+                    database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE FROM " + table + " WHERE Id > " + before[table]));
+            }
+
+            Assert.AreEqual("H72-CC 1 /usr/lib/h72-pkcs11.so,/Library/h72-pkcs11.dylib,H72-QC 0", certificates);
+        }
+
+        /// <summary>
+        /// Static's portal part: the first company of MasterCompany.xml is stored with the users of MasterUser.xml as its
+        /// members, one of them its primary contact; a master user then signs in through the STS with the password the loader
+        /// gives it (Nw + the file's password + #).
+        /// </summary>
+        [Test]
+        public void LoadMasterCompanyAndUser_StoreTheOperatorWithItsUsers_WhoSignInThroughTheSTS()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            Func<string, string> read = sql => Convert.ToString(database.ExecuteScalar(database.GetSqlStringCommand(sql)));
+            const string cleanup = "DELETE FROM Financial WHERE CompanyFinancialRecords IN (SELECT Id FROM Company WHERE Code LIKE 'H72-MASTER%');"
+                + "DELETE FROM CompanyPortals WHERE OwnerId IN (SELECT Id FROM Company WHERE Code LIKE 'H72-MASTER%');"
+                + "DELETE FROM Membership WHERE Company IN (SELECT Id FROM Company WHERE Code LIKE 'H72-MASTER%');"
+                + "DELETE FROM Contact WHERE CompanyContact IN (SELECT Id FROM Company WHERE Code LIKE 'H72-MASTER%');"
+                + "DELETE FROM CompanyMarketplaceConfigurations WHERE Company LIKE 'H72-MASTER%'; DELETE FROM Company WHERE Code LIKE 'H72-MASTER%';"
+                + "DELETE FROM Password WHERE UserAccess IN (SELECT Id FROM UserAccess WHERE UserName IN ('h72admin', 'h72ops'));"
+                + "DELETE FROM UserAccess WHERE UserName IN ('h72admin', 'h72ops'); DELETE FROM `User` WHERE Code IN ('H72-U-ADMIN', 'H72-U-OPS');"
+                + "DELETE FROM Portal WHERE Id = 72011; DELETE FROM MarketplaceConfiguration WHERE Id = 72011; DELETE FROM CompanyType WHERE Id = 72011;"
+                + "DELETE FROM Market WHERE Id = 72011; DELETE FROM ReferenceDataItem WHERE Code = 'ZZ72'";
+            database.ExecuteNonQuery(database.GetSqlStringCommand(cleanup
+                + ";INSERT INTO Portal (Id, Code, Name) VALUES (72011, 'H72Portal', 'H72 portal');"
+                + "INSERT INTO MarketplaceConfiguration (Id, Code, Name, PortalMarketplaces) VALUES (72011, 'H72Marketplace', 'H72 marketplace', 72011);"
+                + "INSERT INTO CompanyType (Id, Reference, ActivationState, DefaultLanguage) VALUES (72011, 'H72-PRIVATE-COMPANY', 1, 'en');"
+                + "INSERT INTO Market (Id, Code, Name, ActivationState) VALUES (72011, 'H72GovPt', 'H72 Government PT', 1);"
+                + "INSERT INTO ReferenceDataItem (Type, Code, Version, Norm, Description) VALUES (0, 'ZZ72', '1', 'ISO 4217', 'H72 currency')"));
+            StartSearchServer();
+            try
+            {
+                using (var loader = new CommunityLoader())
+                {
+                    AlneDex.ReferenceData.Entities.Client.Helpers.CurrencyRefDataCache.Instance.Clear();
+                    typeof(CommunityLoader).GetField("_executableDir", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(loader, System.IO.Path.Combine(TestContext.CurrentContext.TestDirectory, "024LoaderInputs"));
+                    foreach (string step in new[] { "LoadMasterCompany", "LoadMasterUser" })
+                        typeof(CommunityLoader).GetMethod(step, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(loader, new object[] { Fenlalio.CommonLibrary.DBLoaderBase.PortalCode.PUBLICO });
+                    typeof(CommunityLoader).GetMethod("LoadCompanyPrimaryContactsFromMembers", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(loader, null);
+                }
+                Assert.AreEqual("H72-MASTER", read("SELECT GROUP_CONCAT(Code) FROM Company WHERE Code LIKE 'H72-MASTER%'"));
+                Assert.AreEqual("H72-U-ADMIN,H72-U-OPS", read("SELECT GROUP_CONCAT(u.Code ORDER BY u.Code) FROM Membership m JOIN `User` u ON u.Id = m.`User` JOIN Company c ON c.Id = m.Company WHERE c.Code = 'H72-MASTER'"));
+                StringAssert.StartsWith("H72-U-", read("SELECT u.Code FROM Company c JOIN `User` u ON u.Id = c.PrimaryContact WHERE c.Code = 'H72-MASTER'"));
+
+                using (StandInWebHost.Start("033_AlneDexServicesCommunityHost", 18797))
+                {
+                    long id;
+                    string code;
+                    Assert.IsTrue(AlneDex.STS.Security.AlneDexMembershipProvider.ValidateUser("h72admin", "NwSecret72m#", out id, out code, true));
+                    Assert.IsFalse(AlneDex.STS.Security.AlneDexMembershipProvider.ValidateUser("h72ops", "Secret72o", out id, out code, true));
+                }
+            }
+            finally
+            {
+                database.ExecuteNonQuery(database.GetSqlStringCommand(cleanup));
+                AlneDex.ReferenceData.Entities.Client.Helpers.CurrencyRefDataCache.Instance.Clear();
+            }
+        }
+
+        private static bool searchServerStarted;
+
+        /// <summary>The search server the stored companies are indexed on (ElasticSearchUrl), started once.</summary>
+        private static void StartSearchServer()
+        {
+            if (searchServerStarted)
+                return;
+            searchServerStarted = true;
+            new System.Threading.Thread(() => ElasticSearchServer.Program.Main(new[] { "18772" })) { IsBackground = true }.Start();
+            System.Threading.Thread.Sleep(500);
         }
     }
 }
