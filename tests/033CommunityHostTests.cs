@@ -164,6 +164,46 @@ namespace AlneDex.Tests
         }
 
         /// <summary>
+        /// With the company profiles of a buyer and of a supplier stored, the network screen (InitNetworkModel) answers its
+        /// results and count, the companies counted by network profile option as many as the directory counts for that
+        /// profile's filter, and those counted by main market.
+        /// </summary>
+        [Test]
+        public void InitNetworkModel_WithCompanyProfilesOfTwoNetworkProfiles_AnswersTheCompaniesCountedByProfile()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            database.ExecuteNonQuery(database.GetSqlStringCommand("REPLACE INTO Market (Id, Code, Name) VALUES (77201, 'H77BM1', 'H77B Market'); "
+                + "REPLACE INTO Company (Id, Code, Name, IsActive, IsBuyer, IsSupplier, CommercialName, MainMarket) VALUES "
+                + "(77201, 'H77B1', 'H77B Alfa', 1, 1, 0, 'H77B1 H77Bnet', 77201), (77202, 'H77B2', 'H77B Beta', 1, 0, 1, 'H77B2 H77Bnet', 77201); "
+                + "REPLACE INTO CompanyProfile (Id, Owner) VALUES (77201, 77201), (77202, 77202)"));
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "H77B1", UserCode = "SYSTEM" };
+
+            using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost"))
+            using (var client = new CompaniesServiceClient(new EndpointAddress(host.Url + "/Companies/CompaniesService.svc"), new BasicHttpBinding()))
+            using (var factory = new ChannelFactory<AlneDex.Directory.Services.Contracts.CompanyProfiles.ICompanyProfilesService>(new BasicHttpBinding(),
+                new EndpointAddress(host.Url + "/CompanyProfiles/CompanyProfilesService.svc")))
+            {
+                try
+                {
+                    var model = factory.CreateChannel().InitNetworkModel(new AlneDex.Directory.Services.Contracts.CompanyProfiles.InitNetworkModelRequestMessage(info)
+                        { Find = "H77Bnet", By = DirectorySearchOptionsDataContract.CompanyName });
+                    Assert.AreEqual(2, model.ResultsCount);
+                    Assert.AreEqual("H77B1 H77B2", string.Join(" ", model.Results.Items.Select(c => c.CompanyCode)));
+                    Func<bool, bool, bool, int> count = (buyer, supplier, other) => client.DirectoryCompanySearchCountQuery(
+                        new DirectoryCompanySearchCountQueryRequestMessage(info) { IsBuyer = buyer, IsSupplier = supplier, IsOther = other }).QueryResult.Count;
+                    Assert.AreEqual("Buyer:" + count(true, false, false) + " Supplier:" + count(false, true, false) + " Other:" + count(false, false, true),
+                        string.Join(" ", model.ProfileFilter.Items.Select(p => p.ProfileId + ":" + p.CompanyCount)));
+                    Assert.AreEqual("H77B Market:2", model.MarketFilter.Items.Where(m => m.MarketId == 77201).Select(m => m.MarketName + ":" + m.CompanyCount).Single());
+                }
+                finally
+                {
+                    database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE FROM CompanyProfile WHERE Id IN (77201, 77202); "
+                        + "DELETE FROM Company WHERE Id IN (77201, 77202); DELETE FROM Market WHERE Id = 77201"));
+                }
+            }
+        }
+
+        /// <summary>
         /// The directory's searches over a company's network (its CompanyNetworkLink rows, either way): the companies it may ask
         /// for a recommendation, and the last updates of their event boxes, the latest first, but those kept off the wall
         /// and those the user dismissed.
