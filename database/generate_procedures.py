@@ -127,8 +127,10 @@ class Entity:
 
 
 def read_sources(root):
+    """The .cs files under root: a folder, or several joined by os.pathsep (010's with 078's categorizations,
+    whose repositories name the community database through CommonDataBaseName)."""
     files = {}
-    for folder, _, names in os.walk(root):
+    for folder, _, names in (w for top in root.split(os.pathsep) for w in os.walk(top)):
         for name in names:
             if name.endswith('.cs'):
                 with open(os.path.join(folder, name), encoding='utf-8-sig', errors='replace') as f:

@@ -12,6 +12,7 @@ for dir in */; do
   cat "$dir"*.sql | mariadb "$db"
 done
 # The community and payment gateway entities' standard tables and procedures, from their
-# repositories (after the hand-written ones, which keep their own definitions).
-python3 generate_procedures.py ../010_AlneDexEntitiesCommunity | mariadb FenlalioCommunity
+# repositories (after the hand-written ones, which keep their own definitions); the community's with
+# 078's categorizations, whose repositories name the community database (CommonDataBaseName).
+python3 generate_procedures.py ../010_AlneDexEntitiesCommunity:../078_AlneDexCommonBusinessEntities/src/Categories | mariadb FenlalioCommunity
 python3 generate_procedures.py ../002_AlneDexPaymentGatewayEntities | mariadb FenlalioPaymentGateway
