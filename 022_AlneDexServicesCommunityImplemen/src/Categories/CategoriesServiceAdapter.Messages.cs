@@ -11,6 +11,7 @@ namespace AlneDex.Services.Community.Implementation.Categories
 			{
 				r = new AlneDex.CommonBusiness.Entities.Categories.Categorization();
 				r.InternalUID = x.InternalUID;
+				r.Items = TransformCUDDataContractListToEntityList<Fenlalio.CommonLibrary.SOA.CUDListDataContract<AlneDex.CommonBusiness.Services.Contracts.Categories.CategorizationItemDataContract, AlneDex.CommonBusiness.Services.Contracts.Categories.CategorizationItemDataContract>, AlneDex.CommonBusiness.Services.Contracts.Categories.CategorizationItemDataContract, AlneDex.CommonBusiness.Services.Contracts.Categories.CategorizationItemDataContract, AlneDex.CommonBusiness.Entities.Categories.CategorizationItem>(x.Items, Transform, Transform);
 				r.VersionNumber = x.VersionNumber;
 				r.AuditFields = x.AuditFields;
 			}
@@ -39,6 +40,7 @@ namespace AlneDex.Services.Community.Implementation.Categories
 				r.InternalUID = x.InternalUID;
 				r.Identifier = x.Identifier;
 				r.CategoryTypeRefDataCode = x.CategoryTypeRefDataCode;
+				r.CategoryRefDataCode = x.CategoryRefDataCode;
 				r.Type = Transform(x.Type);
 				r.IsMain = x.IsMain;
 				r.VersionNumber = x.VersionNumber;
@@ -489,7 +491,7 @@ namespace AlneDex.Services.Community.Implementation.Categories
 				}
 				r.VirtualCategory = Transform(x.VirtualCategory);
 				r.Name = x.Name;
-				r.CategoryId = x.CategoryId;
+				r.CategoryId = x.CategoryId ?? r.CategoryId; // without an id the group keeps its VirtualCategory (its Category)
 				r.Active = x.Active;
 				r.ActivationState = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(x.ActivationState);
 				r.Id = x.Id;
@@ -512,7 +514,7 @@ namespace AlneDex.Services.Community.Implementation.Categories
 				}
 				r.VirtualCategory = Transform(x.VirtualCategory);
 				r.Name = x.Name;
-				r.CategoryId = x.CategoryId;
+				r.CategoryId = x.CategoryId ?? r.CategoryId; // without an id the group keeps its VirtualCategory (its Category)
 				r.Active = x.Active;
 				r.ActivationState = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(x.ActivationState);
 				r.Id = x.Id;

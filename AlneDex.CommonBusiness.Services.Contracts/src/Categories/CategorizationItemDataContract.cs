@@ -18,6 +18,9 @@ namespace AlneDex.CommonBusiness.Services.Contracts.Categories
         public string CategoryTypeRefDataCode { get; set; }
 
         [DataMember]
+        public string CategoryRefDataCode { get; set; }
+
+        [DataMember]
         public bool IsMain { get; set; }
     }
 }
