@@ -21,6 +21,7 @@ using Fenlalio.CommonLibrary.SOA;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using NUnit.Framework;
 using AlneDex.Services.Community.Contracts.Categories;
+using CommonCategories = AlneDex.CommonBusiness.Services.Contracts.Categories;
 using Fenlalio.ReferenceData.Services.Contracts.Core;
 using AlneDex.Services.Community.Contracts.Tsaproxy;
 using AlneDex.Services.Community.Contracts.SimpleQuestionnaire;
@@ -1168,6 +1169,61 @@ namespace AlneDex.Tests
 
                 Assert.AreEqual("Grupo 059", group.Name);
                 Assert.IsTrue(group.Active);
+            }
+        }
+
+        [Test]
+        public void CategoriesService_SaveCategoriesGroup_StoresTheGroupWithItsCategorization_RefusesACategoryOfAnotherGroup_TheGroupsReadsAnswerTheirCategories_AndCUDCategoriesGroupKeepsIt()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            const string clean = "DELETE i FROM CategorizationItem i JOIN CategoriesGroup g ON i.CategorizationItems = g.Category WHERE g.Name LIKE 'H78A%'; "
+                + "DELETE c FROM Categorization c JOIN CategoriesGroup g ON c.Id = g.Category WHERE g.Name LIKE 'H78A%'; DELETE FROM CategoriesGroup WHERE Name LIKE 'H78A%'";
+            database.ExecuteNonQuery(database.GetSqlStringCommand(clean));
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "SYSTEM", UserCode = "SYSTEM" };
+            Func<string, string[], SaveCategoriesGroupRequestMessage> save = (name, codes) =>
+            {
+                var category = new CommonCategories.CategorizationDataContract();
+                foreach (string code in codes)
+                    category.Items.NewEntities.Add(new CommonCategories.CategorizationItemDataContract { Type = CommonCategories.CategorizationItemTypeDataContract.Simple, CategoryRefDataCode = code });
+                return new SaveCategoriesGroupRequestMessage(info) { CategoriesGroupName = name, CategorizationSystemUniqueName = "H78A-CPV", CategoriesGroupVirtualCategory = category };
+            };
+            Func<string, string> read = sql => Convert.ToString(database.ExecuteScalar(database.GetSqlStringCommand(sql)));
+
+            using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost"))
+            using (var client = new CategoriesServiceClient(new EndpointAddress(host.Url + "/Categories/CategoriesService.svc"), new BasicHttpBinding()))
+            {
+                try
+                {
+                    Assert.IsTrue(client.SaveCategoriesGroup(save("H78A one", new[] { "H78A-1", "H78A-2" })).Success);
+                    Assert.IsTrue(client.SaveCategoriesGroup(save("H78A two", new[] { "H78A-3" })).Success);
+                    SaveCategoriesGroupResponseMessage refused = client.SaveCategoriesGroup(save("H78A three", new[] { "H78A-2", "H78A-4" }));
+                    long one = Convert.ToInt64(read("SELECT Id FROM CategoriesGroup WHERE Name = 'H78A one'")), two = Convert.ToInt64(read("SELECT Id FROM CategoriesGroup WHERE Name = 'H78A two'"));
+                    long categorization = Convert.ToInt64(read("SELECT Category FROM CategoriesGroup WHERE Id = " + one));
+
+                    Assert.AreEqual("H78A-CPV H78A-1,H78A-2", read("SELECT CONCAT(c.MetaModelUniqueName, ' ', GROUP_CONCAT(i.CategoryRefDataCode ORDER BY i.CategoryRefDataCode)) FROM Categorization c JOIN CategorizationItem i ON i.CategorizationItems = c.Id WHERE c.Id = " + categorization));
+                    Assert.IsFalse(refused.Success);
+                    Assert.AreEqual(1, refused.ErrorMessages.Count);
+                    Assert.AreEqual("0", read("SELECT COUNT(*) FROM CategoriesGroup WHERE Name = 'H78A three'"));
+                    var ids = new GetAllCategoriesFromGivenGoupsQueryParametersDataContract { CategoriesGroupsIds = new EntityIdListDataRecord(new[] { one, two }) };
+                    Assert.AreEqual("H78A-1 H78A-2 H78A-3", string.Join(" ", client.GetAllCategoriesFromGivenGoups(new GetAllCategoriesFromGivenGoupsRequestMessage(info) { QueryParameters = ids }).QueryResult.Select(c => c.CategoryCode)));
+                    var candidates = new StringListDataRecord(new[] { "H78A-1", "H78A-3", "H78A-4" });
+                    Assert.AreEqual("H78A-1 H78A-4", string.Join(" ", client.GetUnusedCategoriesInGroups(new GetUnusedCategoriesInGroupsRequestMessage(info) { GroupUnderUpdate = categorization, NewGroupCategories = candidates }).QueryResult.Select(c => c.CategoryCode)));
+                    Assert.AreEqual(2, client.TotalRepeatedCategoriesInGroups(new TotalRepeatedCategoriesInGroupsRequestMessage(info) { NewGroupCategories = candidates }).QueryResult.Single().Count);
+
+                    var rename = new CUDCategoriesGroupRequestMessage(info) { EntitiesToUpdate = new CustomListDataContract<CategoriesGroupUpdateDataContract>() };
+                    rename.EntitiesToUpdate.Add(new CategoriesGroupUpdateDataContract { Id = one, Name = "H78A one renamed", CategoryId = categorization, Active = true, ActivationState = BaseStateDataContract.Active, VersionNumber = 1 });
+                    client.CUDCategoriesGroup(rename);
+                    Assert.AreEqual(categorization, client.CategoriesGroupGetById(new CategoriesGroupGetByIdRequestMessage(info) { Id = one }).QueryResult.CategoryId);
+                    Assert.AreEqual("H78A one renamed", client.InitCategoriesGroupEditModel(new InitCategoriesGroupEditModelRequestMessage(info) { Id = one }).CurrentGroupName);
+                    var create = new CUDCategoriesGroupRequestMessage(info) { EntitiesToCreate = new CustomListDataContract<CategoriesGroupCreateDataContract>() };
+                    create.EntitiesToCreate.Add(new CategoriesGroupCreateDataContract { Name = "H78A four", VirtualCategory = save("", new[] { "H78A-5" }).CategoriesGroupVirtualCategory, Active = true });
+                    long four = client.CUDCategoriesGroup(create).CreatedEntities.Single().Id;
+                    Assert.AreEqual("H78A-5", read("SELECT i.CategoryRefDataCode FROM CategoriesGroup g JOIN CategorizationItem i ON i.CategorizationItems = g.Category WHERE g.Id = " + four));
+                }
+                finally
+                {
+                    database.ExecuteNonQuery(database.GetSqlStringCommand(clean));
+                }
             }
         }
 
