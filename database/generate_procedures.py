@@ -8,7 +8,8 @@ procedure follows the pattern of its name and the parameters its caller passes.
 
   generate_procedures.py SOURCE_DIR          SQL on standard output (setup.sh pipes it into the database)
   generate_procedures.py SOURCE_DIR --check  after setup.sh: each called name that no procedure of the
-                                             database its repository names answers, with why, one per line
+                                             database its repository names answers, with why, one per line,
+                                             and each generated read that answers NULL for result columns
 
 Everything is created IF NOT EXISTS (tables, columns, procedures), so the hand-written files, run
 first, keep their own definitions. Patterns (<E> the repository's entity):
@@ -49,6 +50,8 @@ PROC_NAME = re.compile(r'"(?:\[dbo\]\.\[([A-Za-z0-9_]+)\]|dbo\.([A-Za-z0-9_]+)|\
 PARAM = re.compile(r'AddInParameter\s*\(\s*(?:\w+,\s*)?"@?(\w+)",\s*(?:System\.Data\.)?(?:Sql)?DbType\.(\w+)')
 READ = re.compile(r'Get(\w+?)\(dr, "(\w+)"\)')
 ORDINAL = re.compile(r'GetOrdinal\("(\w+)"\)')
+CAST = re.compile(r'\(\s*(?:[\w.]+\.)?(\w+Enum)\??\s*\)\s*\(?\s*(?:BaseEntity\.)?Get\w+\(\s*dr\s*,\s*"(\w+)"')
+MEMBER = re.compile(r'public\s+(?:virtual\s+|override\s+)*(?:[\w.]+\.)?(\w+)\s+(\w+)\s*(?:\{|\n)')
 CLASS = re.compile(r'^\s*(?:(?:public|internal|abstract|partial|sealed)\s+)+class (\w+)\s*(?::\s*([\w.<>]+))?', re.M)
 
 
@@ -67,6 +70,7 @@ def hand_written_columns(database):
 
 
 HAND = {}
+SELECTED = {}
 
 
 def databases(root):
@@ -103,6 +107,7 @@ def q(name):
 class Entity:
     def __init__(self, name):
         self.name, self.base, self.columns, self.reads = name, None, {}, []
+        self.enums, self.members = {}, {}
         self.insert, self.update, self.delete = [], [], []
 
     def add(self, column, sqltype):
@@ -193,22 +198,27 @@ def load(root):
         if not cls or not re.search(r'void Fill(Internal)?\s*\(', text):
             continue
         name = plain(cls)
-        reads = []
+        reads, enums = [], {}
         result = 'QueryResultSet' in name or 'BaseEntity4Search' in (base or '')
         for body in list(bodies(text, 'FillInternal')) + (list(bodies(text, 'Fill')) if result else []):
             types = {c: READ_TYPES.get(t, 'TEXT') for t, c in READ.findall(body)}
             reads += [(c, types.get(c, 'TEXT')) for c in ORDINAL.findall(body)]
             reads += [(names[k], 'TEXT') for k in re.findall(r'GetOrdinal\((\w+)\.(\w+)\)', body) if k in names]
             reads += [(c, t) for c, t in types.items()]
+            enums.update({c: t for t, c in CAST.findall(body)})
+        # The query that a result set's summary gives: the table and column each member is selected from.
+        query = re.sub(r'\n\s*///', '\n', ''.join(re.findall(r'<pre>(.*?)</pre>', text, re.S)))
+        tables = dict((a.lower(), t) for t, a in re.findall(r'(?:FROM|JOIN)\s+(\w+)\s+(?:AS\s+)?(\w+)', query, re.I))
+        SELECTED.update({(name, m): (tables.get(a.lower(), ''), c) for a, c, m in re.findall(r"\b(\w+)\.\[?(\w+)\]?\s+AS\s+'?(\w+)", query, re.I)})
         if not reads:
             continue
         if result:
-            results.setdefault(name, [])
-            for c, _ in reads:
-                if c not in results[name]:
-                    results[name].append(c)
+            results.setdefault(name, {})
+            for c, t in reads:
+                results[name].setdefault(c, enums.get(c, t))
             continue
         e = entities.setdefault(name, Entity(name))
+        e.enums.update(enums)
         if base and plain(base.split('.')[-1]) not in ('BaseEntity', name):
             e.base = plain(base.split('.')[-1])
         for c, t in reads:
@@ -265,6 +275,11 @@ def load(root):
                 calls.append((name, other.group(1) if other and other.group(1) in entities else owner, params,
                               call.group(1) if call else None,
                               call.group(2).split('.')[-1] if call and call.group(2) else None))
+    # The members that hold another entity (Company's MainMarket is a Market, User's IDCard an IDCard).
+    for text in files.values():
+        e = entities.get(plain(class_of(text)[0]))
+        if e:
+            e.members.update({m: t for t, m in MEMBER.findall(text) if t in entities})
     # A derived entity's table holds its base's columns too.
     for e in entities.values():
         seen, base = set(), e.base
@@ -272,6 +287,8 @@ def load(root):
             seen.add(base)
             for c, t in entities[base].columns.items():
                 e.add(c, t)
+            e.enums.update({c: t for c, t in entities[base].enums.items() if c not in e.enums})
+            e.members.update({c: t for c, t in entities[base].members.items() if c not in e.members})
             base = entities[base].base
     return entities, results, calls, resources, (database, elsewhere, through)
 
@@ -283,7 +300,7 @@ def short(name):
 class Writer:
     def __init__(self, entities, results):
         self.entities, self.results, self.out, self.done, self.links = entities, results, [], set(), {}
-        self.left, self.kept, self.parents = {}, {}, {}
+        self.left, self.kept, self.parents, self.nulls = {}, {}, {}, {}
 
     def source(self, e):
         """The entity's table: its own, or the one its hand-written insert writes (SupportData for a list)."""
@@ -350,26 +367,58 @@ class Writer:
                 ends = sorted((c for c in cols if len(c) >= 3 and r.lower().endswith(c.lower()) and r[:-len(c)] in e.name),
                               key=len, reverse=True)
                 c = ends[0] if ends else ('Id' if r.endswith('Id') and r[:-2] and r[:-2] in e.name else None)
+            c = c or self.alias(e, result, r)
             ref = None if c else self.referenced(e, r)
-            names.append('%s AS %s' % ('t.' + q(c) if c else '(SELECT r.%s FROM %s r WHERE r.Id = t.%s)' % (q(ref[2]), q(ref[1]), q(ref[0]))
-                                       if ref else 'NULL', q(r)))
+            names.append('%s AS %s' % ('t.' + q(c) if c else '(SELECT r.%s FROM %s r WHERE r.%s = t.%s%s)' % (
+                q(ref[2]), q(ref[1]), ref[3], q(ref[0]), '' if ref[3] == 'Id' else ' LIMIT 1') if ref else 'NULL', q(r)))
         return ', '.join(names) or 't.*'
 
+    def alias(self, e, result, r):
+        """The entity's column that a result member stands for under another name: the one that the query
+        in the result set's summary selects as it from the entity's table (c.AccountIBAN as
+        SupplierAccountNumber, from Companies c); else, for <P><C>, where C is not the row's identity or
+        audit column (a ZipCode is no company's Code), P names no other row (IDCardType) and the two are
+        read as the same type (an enum as the same enum), C when P is Nr (NrCredits: the number of its
+        Credits), C is of that enum (CreditsType: its Type), its other columns carry P (RequestDescription:
+        its Description, beside RequestName) or the result answers another <Q><C> from its own column
+        (SIIFPCICode: its PCICode, beside SGRPCICode); or None."""
+        table, column = SELECTED.get((result, r), ('', ''))
+        if table.lower() in (e.name.lower(), e.name.lower() + 's', e.name.lower()[:-1] + 'ies'):
+            return e.column(column)
+        for c in sorted(e.columns, key=len, reverse=True):
+            p = r[:-len(c)]
+            if not p or r[len(p):] != c or c in ['Id', 'Code', 'Name', 'UniqueIdentifier'] + AUDIT or p in e.members \
+                    or p in self.entities or self.results[result].get(r) != e.enums.get(c, e.columns[c]):
+                continue
+            if p == 'Nr' or c in e.enums or any(x.startswith(p) and x[len(p):len(p) + 1].isupper() for x in e.columns) \
+                    or any(x != c and x.endswith(c) and x in e.columns for x in self.results[result]):
+                return c
+        return None
+
     def referenced(self, e, p):
-        """<Reference><Field> (CompanyCode): the entity's reference column, the entity it names and that
-        entity's column of the field (the Company column, Company, Code); or None."""
+        """<Reference><Field> (CompanyCode): the entity's reference column, the entity it names (by the
+        column's name, or the type of its member: a company's MainMarket is a Market), that entity's column
+        of the field and the column of that row it matches (the Company column, Company, Code, Id); a member
+        that holds a row pointing back at the entity's (a user's IDCard, whose UserIDCard is the user) the
+        same from that row (Id, IDCard, Type, UserIDCard); or None."""
         for cut in range(len(p) - 1, 1, -1):
             ref, field = e.column(p[:cut]), p[cut:]
-            target = self.entities.get(p[:cut])
+            # (By a member's type only a field that is neither the id nor a column of the entity's own.)
+            member = None if field == 'Id' or e.column(p) else e.members.get(p[:cut])
+            target = self.entities.get(p[:cut]) or (self.entities.get(member) if ref else None)
             if ref and target and ref != 'Id' and target.column(field) and e.columns.get(ref) == 'BIGINT':
-                return ref, target.name, target.column(field)
+                return ref, target.name, target.column(field), 'Id'
+            child = None if ref else self.entities.get(member)
+            back = [c for c, t in child.members.items() if t == e.name and child.columns.get(c) == 'BIGINT'] if child else []
+            if len(back) == 1 and child.column(field):
+                return 'Id', child.name, child.column(field), q(back[0])
         return None
 
     def reference(self, e, p):
         """The rows whose reference column points at a row of that entity with that field (a Company
         column at the company of that Code)."""
         ref = self.referenced(e, p)
-        return 't.%s IN (SELECT r.Id FROM %s r WHERE r.%s = %s)' % (q(ref[0]), q(ref[1]), q(ref[2]), q(p)) if ref else None
+        return 't.%s IN (SELECT r.%s FROM %s r WHERE r.%s = %s)' % (q(ref[0]), ref[3], q(ref[1]), q(ref[2]), q(p)) if ref else None
 
     def read(self, name, e, params, result, delete=False, many=False):
         base = re.sub(r'WithoutAuditFields$', '', name)
@@ -447,6 +496,9 @@ class Writer:
                                % (q(words[0]), q(words[0]), ', '.join('t.' + q(c) for c in texts), q(words[0])))
         where = ' WHERE ' + ' AND '.join(filters + self.typed(e)) if filters or self.typed(e) else ''
         columns = self.select_list(e, result)
+        nulls = re.findall(r'\bNULL AS `(\w+)`', columns)
+        if nulls and not delete:
+            self.nulls[short(name)] = (e.name, nulls)
         if delete:
             if not filters or unknown:
                 return 'its parameters name no column of %s to delete by' % e.name
@@ -573,6 +625,13 @@ def main():
         for name in sorted(n for n in {short(c[0]) for c in calls}
                            if (w.elsewhere.get(n, (None, w.database))[1], n) not in existing):
             print('%s: %s' % (name, w.left.get(name, 'not created')))
+        # The generated reads (a hand-written one of that name stands in their place) that answer NULL.
+        folder = os.path.join(os.path.dirname(os.path.abspath(__file__)), w.database)
+        hand = {n for f in os.listdir(folder) for n in re.findall(r'CREATE PROCEDURE (?:IF NOT EXISTS )?`?(\w+)',
+                                                                  open(os.path.join(folder, f), encoding='utf-8', errors='replace').read(), re.I)}
+        for name, (entity, columns) in sorted(w.nulls.items()):
+            if name not in hand:
+                print('%s: answers NULL for %s: no column of %s, nor of a row it references, holds them' % (name, ', '.join(columns), entity))
         return
     sys.stdout.write(''.join(w.out))
 
