@@ -277,9 +277,10 @@ def load(root):
                               call.group(2).split('.')[-1] if call and call.group(2) else None))
     # The members that hold another entity (Company's MainMarket is a Market, User's IDCard an IDCard).
     for text in files.values():
-        e = entities.get(plain(class_of(text)[0]))
-        if e:
-            e.members.update({m: t for t, m in MEMBER.findall(text) if t in entities})
+        decls = [(m.start(), plain(m.group(1))) for m in CLASS.finditer(text)] + [(len(text), None)]
+        for (at, cls), (end, _) in zip(decls, decls[1:]):
+            if cls in entities:
+                entities[cls].members.update({m: t for t, m in MEMBER.findall(text, at, end) if t in entities})
     # A derived entity's table holds its base's columns too.
     for e in entities.values():
         seen, base = set(), e.base
