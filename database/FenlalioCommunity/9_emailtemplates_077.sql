@@ -1,0 +1,9 @@
+-- Issue 77: an e-mail content by its id, from the EmailContent rows (9_emailtemplates_072.sql).
+
+DELIMITER ;;
+
+DROP PROCEDURE IF EXISTS EmailAlertGroupGetEmailContentById;;
+CREATE PROCEDURE EmailAlertGroupGetEmailContentById(EmailContentId BIGINT)
+  SELECT t.Id, t.BodyHTMLCode, t.TitleHTMLCode, t.Subject, t.DefaultLanguage, t.Template FROM EmailContent t WHERE t.Id = EmailContentId;;
+
+DELIMITER ;
