@@ -552,6 +552,33 @@ namespace AlneDex.Tests
         }
 
         [Test]
+        public void CreditsService_CreditPackSearch_AnswersThePacksCreditsTypeAndDays()
+        {
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "SYSTEM", UserCode = "SYSTEM" };
+            var request = new CUDCreditPackRequestMessage(info) { EntitiesToCreate = new CustomListDataContract<CreditPackCreateDataContract>() };
+            request.EntitiesToCreate.Add(new CreditPackCreateDataContract { Code = "H77A-CP", Name = "H77A pack", Description = "H77A pack", Credits = 77, Type = CreditPackTypeDataContract.None, Days = 30, State = BaseStateDataContract.Active, CurrencyValue = 10, CurrencyCode = "EUR" });
+
+            using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost"))
+            using (var client = new CreditsServiceClient(new EndpointAddress(host.Url + "/Credits/CreditsService.svc"), new BasicHttpBinding()))
+            {
+                long id = client.CUDCreditPack(request).CreatedEntities.Single().Id;
+                try
+                {
+                    var search = new CreditPackSearchRequestMessage(info) { QueryParameters = new CreditPackSearchQueryParametersDataContract { Description = "H77A pack" } };
+                    CreditPackSearchQueryResultSetDataContract pack = client.CreditPackSearch(search).QueryResult.Items.Single(p => p.PackCode == "H77A-CP");
+
+                    Assert.AreEqual(77, pack.NrCredits);
+                    Assert.AreEqual(CreditPackTypeDataContract.None, pack.CreditsType);
+                    Assert.AreEqual(30, pack.NrDays);
+                }
+                finally
+                {
+                    client.CUDCreditPack(new CUDCreditPackRequestMessage(info) { EntitiesToDelete = new CustomListDataContract<long> { id } });
+                }
+            }
+        }
+
+        [Test]
         public void EventsService_CUDAlertConfiguration_StoresTheConfiguration_AndAlertConfigurationGetAllAnswersIt()
         {
             var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "SYSTEM", UserCode = "SYSTEM" };
