@@ -630,7 +630,7 @@ def main():
             print('%s: %s' % (name, w.left.get(name, 'not created')))
         # The generated reads (a hand-written one of that name stands in their place) that answer NULL.
         folder = os.path.join(os.path.dirname(os.path.abspath(__file__)), w.database)
-        hand = {n for f in os.listdir(folder) for n in re.findall(r'CREATE PROCEDURE (?:IF NOT EXISTS )?`?(\w+)',
+        hand = {n for f in os.listdir(folder) for n in re.findall(r'CREATE (?:OR REPLACE )?PROCEDURE (?:IF NOT EXISTS )?`?(\w+)',
                                                                   open(os.path.join(folder, f), encoding='utf-8', errors='replace').read(), re.I)}
         for name, (entity, columns) in sorted(w.nulls.items()):
             if name not in hand:

@@ -42,4 +42,19 @@ CREATE PROCEDURE PasswordSecuritySettingsPasswordRecoveryActiveTypes()
     JOIN PasswordSecuritySettingsRecoveryConfiguration l ON l.OwnerId = t.Id JOIN PasswordRecovery r ON r.Id = l.ItemId
   ORDER BY t.PersistOrder, t.Id, r.PersistOrder, r.Id;;
 
+-- GetActiveMembersByCompanyCodeOrderedByName: the active users (ActivationState Active) among the members of the
+-- company of CompanyCode, by display name, each with its user's Id (UserComId) and its ID card.
+DROP PROCEDURE IF EXISTS UserUserGetActiveMembersByCompanyCodeOrderedByName;;
+CREATE PROCEDURE UserUserGetActiveMembersByCompanyCodeOrderedByName(CompanyCode TEXT, UserCode TEXT, SearchText TEXT,
+  StartIdx BIGINT, EndIdx BIGINT)
+  SELECT p.*, p.TotalRows > EndIdx AS HasMoreEntities FROM (
+    SELECT t.Id AS UserComId, t.Code AS UserCode, t.Title, t.DisplayName, t.JobTitle, NULL AS EmailAddress, NULL AS PhoneNumber,
+      NULL AS MobilePhoneNumber, NULL AS FaxNumber, t.DefaultApplicationUserProfileName, t.CreateDate, i.Number AS IDCardNumber,
+      i.Type AS IDCardType, i.IssueDate AS IDCardIssueDate, i.ExpireDate AS IDCardExpireDate, i.IssueLocation AS IDCardIssueLocation,
+      ROW_NUMBER() OVER (ORDER BY t.DisplayName, t.Id) AS RowNumber, COUNT(*) OVER () AS TotalRows
+    FROM `User` t LEFT JOIN IDCard i ON i.Id = (SELECT MIN(x.Id) FROM IDCard x WHERE x.UserIDCard = t.Id)
+    WHERE t.ActivationState = 1 AND t.Id IN (SELECT m.`User` FROM Membership m JOIN Company c ON c.Id = m.Company WHERE c.Code = CompanyCode)
+      AND (UserCode IS NULL OR t.Code LIKE UserCode)) p
+  WHERE p.RowNumber BETWEEN StartIdx AND EndIdx ORDER BY p.RowNumber;;
+
 DELIMITER ;
