@@ -89,7 +89,7 @@ CREATE PROCEDURE CompanyGetCompanyBusinessCardFull(Code TEXT, Location TEXT, Cur
       WHERE l.CompanyBuyer = CurrentCompanyCode AND l.CompanyUsualSupplier = c.Code)) AS Habitual,
     NULL AS Service, NULL AS FiscalYearRevenue, NULL AS FinancialCurrencyCode, c.Inability, NULL AS InabilityId,
     ct.PhoneNumber, ct.FaxNumber, ct.EmailAddress, c.IsActive, c.DUNS, c.IsSupplier, c.IsGroup
-  FROM Company c LEFT JOIN Contact ct ON ct.Id = c.PrimaryContact
+  FROM Company c LEFT JOIN Contact ct ON ct.Id = (SELECT MIN(x.Id) FROM Contact x WHERE x.UserContact = c.PrimaryContact)
     LEFT JOIN ResizedImage r ON r.Id = (SELECT MAX(i.Id) FROM ResizedImage i WHERE i.OwnerCompany = c.Id AND i.Location = Location)
   WHERE c.Code = Code;;
 
