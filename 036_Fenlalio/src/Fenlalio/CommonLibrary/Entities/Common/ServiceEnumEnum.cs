@@ -5,7 +5,8 @@ namespace Fenlalio.CommonLibrary.Entities.Common
     /// </summary>
     public enum ServiceEnumEnum
     {
-        Blue = 0,
-        Green = 1
+        None = 0,
+        Blue = 1,
+        Green = 2
     }
 }

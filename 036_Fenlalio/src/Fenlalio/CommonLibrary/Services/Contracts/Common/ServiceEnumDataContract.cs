@@ -8,6 +8,10 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
     public enum ServiceEnumDataContract
     {
         [EnumMember]
-        None
+        None,
+        [EnumMember]
+        Blue,
+        [EnumMember]
+        Green
     }
 }
