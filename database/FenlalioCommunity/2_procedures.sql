@@ -25,8 +25,13 @@ BEGIN
   SELECT LAST_INSERT_ID() AS Id;
 END;;
 
-CREATE PROCEDURE DocumentInsert(UniqueIdentifier VARCHAR(64), Description TEXT, KeyLocation VARCHAR(64), Type VARCHAR(64), Size BIGINT, UploadedDateTime DATETIME, IsConfidential BOOLEAN, State INT, FileRefId BIGINT, MessageAttachmentsId BIGINT, EnvelopeDocumentsId BIGINT, PersistOrder INT)
+-- A document given a file id or name but no file record gets one with them (as the reads by file find it).
+CREATE PROCEDURE DocumentInsert(UniqueIdentifier VARCHAR(64), Description TEXT, KeyLocation VARCHAR(64), Type VARCHAR(64), Size BIGINT, UploadedDateTime DATETIME, IsConfidential BOOLEAN, State INT, FileRefId BIGINT, MessageAttachmentsId BIGINT, EnvelopeDocumentsId BIGINT, PersistOrder INT, FileId VARCHAR(256), Name VARCHAR(512))
 BEGIN
+  IF FileRefId IS NULL AND COALESCE(FileId, Name) IS NOT NULL THEN
+    INSERT INTO File (FileId, Name, State) VALUES (FileId, Name, 1);
+    SET FileRefId = LAST_INSERT_ID();
+  END IF;
   INSERT INTO Document (UniqueIdentifier, Description, KeyLocation, Type, Size, UploadedDateTime, IsConfidential, State, FileRefId, MessageAttachmentsId, EnvelopeDocumentsId, PersistOrder)
   VALUES (UniqueIdentifier, Description, KeyLocation, Type, Size, UploadedDateTime, IsConfidential, State, FileRefId, MessageAttachmentsId, EnvelopeDocumentsId, PersistOrder);
   SELECT LAST_INSERT_ID() AS Id;

@@ -144,9 +144,9 @@ CREATE PROCEDURE SignatureSignatureSearchForMigration(StartIdx BIGINT, EndIdx BI
   SELECT * FROM (SELECT s.*, ROW_NUMBER() OVER (ORDER BY s.Name, s.Id) AS RowNumber, COUNT(*) OVER () >= EndIdx AS HasMoreEntities FROM Signature s) page
   WHERE RowNumber >= StartIdx AND RowNumber < EndIdx ORDER BY RowNumber;;
 
--- A document by its id, the documents on a file record.
+-- A document by its id (with its file record's archive id and name), the documents on a file record.
 CREATE PROCEDURE DocumentGetByIdWithoutAuditFields(Id BIGINT)
-  SELECT d.* FROM Document d WHERE d.Id = Id;;
+  SELECT d.*, f.FileId, f.Name FROM Document d LEFT JOIN File f ON f.Id = d.FileRefId WHERE d.Id = Id;;
 
 CREATE PROCEDURE DocumentGetByFileRefId(FileRefId BIGINT)
   SELECT d.* FROM Document d WHERE d.FileRefId = FileRefId ORDER BY d.Id;;

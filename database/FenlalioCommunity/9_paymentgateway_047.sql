@@ -8,10 +8,11 @@ CREATE TABLE IF NOT EXISTS PaymentNoteProofDocument (
 
 DELIMITER ;;
 
--- The proof documents of that payment note (its ProofDocument), in the order they were linked.
+-- The proof documents of that payment note (its ProofDocument, with their file records' archive id and
+-- name), in the order they were linked.
 CREATE PROCEDURE PaymentNoteByPaymentNoteProofDocumentWithoutAuditFields(PaymentNoteId BIGINT)
-  SELECT d.* FROM Document d JOIN PaymentNoteProofDocument l ON l.DocumentId = d.Id
-  WHERE l.PaymentNoteId = PaymentNoteId ORDER BY l.Id;;
+  SELECT d.*, f.FileId, f.Name FROM Document d JOIN PaymentNoteProofDocument l ON l.DocumentId = d.Id
+  LEFT JOIN File f ON f.Id = d.FileRefId WHERE l.PaymentNoteId = PaymentNoteId ORDER BY l.Id;;
 
 -- Saves that payment note's proof documents (002's PaymentNote, through the documents' repository):
 -- the links of RemovedIds go and those of AddedIds come, the others stay; given Ids alone, the

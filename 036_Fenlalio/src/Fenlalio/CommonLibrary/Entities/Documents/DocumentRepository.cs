@@ -21,6 +21,8 @@ namespace Fenlalio.CommonLibrary.Entities.Documents
         protected override void AddInsertParameters(DbCommand command, Document entity)
         {
             entity.AddParameters(Database, command, this);
+            Database.AddInParameter(command, "FileId", DbType.String, GetDbValue(entity.FileId));
+            Database.AddInParameter(command, "Name", DbType.String, GetDbValue(entity.Name));
         }
 
         protected override void AddUpdateParameters(DbCommand command, Document entity)
