@@ -386,5 +386,42 @@ namespace AlneDex.Tests
                 database.ExecuteNonQuery(database.GetSqlStringCommand(clean + "; DELETE FROM `User` WHERE Id IN (70011, 70012)"));
             }
         }
+
+        /// <summary>
+        /// A company registered through the host with no marketplace configuration in the request gets the installation's
+        /// (MarketPlaceName on PortalCode, the rows setup.sh stores), and a second user's membership of it then answers.
+        /// </summary>
+        [Test]
+        public void CompaniesAndUsersServices_RegisterACompanyWithoutAMarketplaceConfiguration_GetTheInstallationsAndThenAMember()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            Func<string, object> sql = text => database.ExecuteScalar(database.GetSqlStringCommand(text));
+            const string clean = "DELETE m FROM Membership m JOIN Company c ON c.Id = m.Company WHERE c.Code = 'H78BT1'; DELETE FROM CompanyMarketplaceConfigurations WHERE Company = 'H78BT1'; "
+                + "DELETE FROM OutboxItem WHERE CompanyCode = 'H78BT1' OR ContentData LIKE '%H78BT1%'; DELETE FROM Company WHERE Code = 'H78BT1'";
+            database.ExecuteNonQuery(database.GetSqlStringCommand(clean + "; REPLACE INTO `User` (Id, Code, DisplayName, ActivationState) VALUES (78001, 'H78BU1', 'H78B Rita', 1), (78002, 'H78BU2', 'H78B Rui', 1)"));
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "SYSTEM", UserCode = "SYSTEM" };
+            var member = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "H78BT1", UserCode = "H78BU1" };
+            System.Diagnostics.Process search = CommonBusinessEntitiesTests.StartStandIn("ElasticSearchServer.exe", 9200);
+            try
+            {
+                using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost", 8081))
+                using (var companies = new CompaniesServiceClient(new EndpointAddress(host.Url + "/Companies/CompaniesService.svc"), new BasicHttpBinding()))
+                using (var users = new UsersServiceClient(new EndpointAddress(host.Url + "/Users/UsersService.svc"), new BasicHttpBinding()))
+                {
+                    companies.RegisterCompanyAndMembershipMarketplace(new RegisterCompanyAndMembershipMarketplaceRequestMessage(info) { UserCode = "H78BU1",
+                        CompanyToCreate = new CompanyDataContract { Code = "H78BT1", Name = "H78B Pardal Lda", IsActive = true, MembershipOption = MembershipOptionDataContract.FreeMember },
+                        MembershipState = Fenlalio.CommonLibrary.Services.Contracts.Common.MembershipStateDataContract.Member });
+                    Assert.AreEqual("Default Public", sql("SELECT GROUP_CONCAT(CONCAT_WS(' ', MarketplaceConfiguration, Portal)) FROM CompanyMarketplaceConfigurations WHERE Company = 'H78BT1'"));
+
+                    users.MembershipCreateAndUpdateUserAccess(new MembershipCreateAndUpdateUserAccessRequestMessage(member) { CompanyCode = "H78BT1", UserCode = "H78BU2", UserName = "h78bu2" });
+                    Assert.AreEqual("78001:0,78002:1", sql("SELECT GROUP_CONCAT(CONCAT(m.`User`, ':', m.State) ORDER BY m.`User`) FROM Membership m JOIN Company c ON c.Id = m.Company WHERE c.Code = 'H78BT1'"));
+                }
+            }
+            finally
+            {
+                search.Kill();
+                database.ExecuteNonQuery(database.GetSqlStringCommand(clean + "; DELETE FROM `User` WHERE Id IN (78001, 78002)"));
+            }
+        }
     }
 }
