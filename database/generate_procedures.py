@@ -628,7 +628,7 @@ def main():
         for name in sorted(n for n in {short(c[0]) for c in calls}
                            if (w.elsewhere.get(n, (None, w.database))[1], n) not in existing):
             print('%s: %s' % (name, w.left.get(name, 'not created')))
-        # The generated reads (a hand-written one of that name stands in their place) that answer NULL.
+        # The generated reads that answer NULL, but those that a hand-written one of their name stands in for.
         folder = os.path.join(os.path.dirname(os.path.abspath(__file__)), w.database)
         hand = {n for f in os.listdir(folder) for n in re.findall(r'CREATE (?:OR REPLACE )?PROCEDURE (?:IF NOT EXISTS )?`?(\w+)',
                                                                   open(os.path.join(folder, f), encoding='utf-8', errors='replace').read(), re.I)}
