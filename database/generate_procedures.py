@@ -26,6 +26,7 @@ first, keep their own definitions. Patterns (<E> the repository's entity):
   a support data list             read from the table its hand-written insert writes (SupportData), of
                                   its Type; its items by their list's UniqueIdentifier or id
 """
+import hashlib
 import os
 import re
 import subprocess
@@ -83,6 +84,13 @@ def databases(root):
             if m and class_of(text)[0]:
                 found.setdefault(plain(class_of(text)[0]), m.group(1))
     return found
+
+
+def hand_written_procedures(database):
+    """The names of the procedures that the hand-written .sql files of the database create."""
+    folder = os.path.join(os.path.dirname(os.path.abspath(__file__)), database)
+    return {n for f in os.listdir(folder) for n in re.findall(r'CREATE (?:OR REPLACE )?PROCEDURE (?:IF NOT EXISTS )?`?(\w+)',
+                                                              open(os.path.join(folder, f), encoding='utf-8', errors='replace').read(), re.I)}
 
 
 def hand_written_tables(database):
@@ -297,7 +305,9 @@ def load(root):
 
 
 def short(name):
-    return name[:64]
+    """A procedure's name as MariaDB holds it (at most 64 characters): a longer one becomes its first 55,
+    '_' and the first 8 hex digits of the whole name's MD5, as the stand-in's Database.PlainName calls it."""
+    return name if len(name) <= 64 else name[:55] + '_' + hashlib.md5(name.encode('utf-8')).hexdigest()[:8]
 
 
 class Writer:
@@ -331,7 +341,7 @@ class Writer:
                      ('VersionDate', 'DATETIME(6) DEFAULT CURRENT_TIMESTAMP(6)'), ('VersionAuthor', 'VARCHAR(256)'),
                      ('PersistOrder', 'INT')] + [(c, t) for c, t in e.columns.items() if c not in AUDIT]:
             if c != 'Id':
-                self.out.append('ALTER TABLE %s ADD COLUMN IF NOT EXISTS %s %s;;\n' % (self.source(e), q(short(c)), t))
+                self.out.append('ALTER TABLE %s ADD COLUMN IF NOT EXISTS %s %s;;\n' % (self.source(e), q(c[:64]), t))
 
     def link(self, name):
         """An aggregation's link table: <Owner><List>(OwnerId, ItemId)."""
@@ -501,7 +511,7 @@ class Writer:
         columns = self.select_list(e, result)
         nulls = re.findall(r'\bNULL AS `(\w+)`', columns)
         if nulls and not delete:
-            self.nulls[short(name)] = (e.name, nulls)
+            self.nulls[name] = (e.name, nulls)
         if delete:
             if not filters or unknown:
                 return 'its parameters name no column of %s to delete by' % e.name
@@ -562,8 +572,16 @@ def generate(root):
             w.link(re.sub(r'BulkCUD$', '', name))
     for e in sorted(entities.values(), key=lambda e: e.name):
         w.cud(e)
+    hand = hand_written_procedures(database)
     for name, owner, params, call, result in sorted(calls, key=lambda c: c[0]):
         if short(name) in w.done:
+            continue
+        # A read of the same parameters as a hand-written one whose name has the same first 64 characters
+        # (XWithoutAuditFields beside X, X_2 beside X_1) answers as it does.
+        twin = next((c[0] for c in calls if c[0][:64] == name[:64] and short(c[0]) in hand and short(name) not in hand
+                     and [p.lower() for p, _ in c[2]] == [p.lower() for p, _ in params]), None)
+        if twin:
+            w.proc(name, params, '  CALL %s(%s)' % (q(short(twin)), ', '.join(q(p) for p, _ in dedupe(params))))
             continue
         if call == 'SaveAggregationList':
             link = q(re.sub(r'BulkCUD$', '', name))
@@ -625,15 +643,13 @@ def main():
                               capture_output=True, text=True, check=True).stdout.split()
         existing = set(zip(rows[0::2], rows[1::2]))
         calls = load(root)[2]
-        for name in sorted(n for n in {short(c[0]) for c in calls}
-                           if (w.elsewhere.get(n, (None, w.database))[1], n) not in existing):
-            print('%s: %s' % (name, w.left.get(name, 'not created')))
+        for name in sorted(n for n in {c[0] for c in calls}
+                           if (w.elsewhere.get(short(n), (None, w.database))[1], short(n)) not in existing):
+            print('%s: %s' % (name, w.left.get(short(name), 'not created')))
         # The generated reads that answer NULL, but those that a hand-written one of their name stands in for.
-        folder = os.path.join(os.path.dirname(os.path.abspath(__file__)), w.database)
-        hand = {n for f in os.listdir(folder) for n in re.findall(r'CREATE (?:OR REPLACE )?PROCEDURE (?:IF NOT EXISTS )?`?(\w+)',
-                                                                  open(os.path.join(folder, f), encoding='utf-8', errors='replace').read(), re.I)}
+        hand = hand_written_procedures(w.database)
         for name, (entity, columns) in sorted(w.nulls.items()):
-            if name not in hand:
+            if short(name) not in hand:
                 print('%s: answers NULL for %s: no column of %s, nor of a row it references, holds them' % (name, ', '.join(columns), entity))
         return
     sys.stdout.write(''.join(w.out))

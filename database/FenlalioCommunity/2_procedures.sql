@@ -127,7 +127,7 @@ CREATE PROCEDURE UserRENVITECGetUserCompaniesByUsernamePassword(Username VARCHAR
   WHERE ua.UserName = Username AND ua.Password = Password ORDER BY c.Name;;
 
 -- The addresses of the marketplaces a company works in (the name cut at MariaDB's 64 characters).
-CREATE PROCEDURE CompanyMarketplaceConfigurationsGetMarketplaceEndpointByCompanyC(CompanyCode VARCHAR(64))
+CREATE PROCEDURE CompanyMarketplaceConfigurationsGetMarketplaceEndpointB_3de5a48c(CompanyCode VARCHAR(64))
   SELECT mc.BaseUrl FROM Company c JOIN CompanyMarketplaceConfigurations mc ON mc.Company = c.Code
   WHERE c.Code = CompanyCode;;
 

@@ -51,7 +51,7 @@ CREATE PROCEDURE SupportDataManagerGetBestMatchSupportData(CompanyCode VARCHAR(6
 
 -- The tax system items of the list of that unique identifier, in their stored order. The names of the procedure
 -- with and without audit fields are the same once cut at MariaDB's 64 characters, so this one serves both.
-CREATE PROCEDURE CompanyTaxSystemItemGetAllCompanyTaxSystemItemsByUniqueIdentifie(UniqueIdentifier VARCHAR(64))
+CREATE PROCEDURE CompanyTaxSystemItemGetAllCompanyTaxSystemItemsByUnique_affe9859(UniqueIdentifier VARCHAR(64))
   SELECT i.Id, i.UniqueIdentifier, i.Description, i.DefaultLanguage, i.ExternalID, i.Disabled, i.MappingID, i.Parent,
     i.PersistOrder, i.VersionNumber
   FROM CompanyTaxSystemItem i JOIN SupportData s ON s.Id = i.Parent

@@ -102,7 +102,7 @@ CREATE PROCEDURE AwardDetailUpdate(Id BIGINT, AwardUniqueIdentifier VARCHAR(64),
   WHERE a.Id = Id;;
 
 -- (AwardReportDetailByAwardDetailAwardReportDetailsWithoutAuditFields, cut to MariaDB's 64 characters)
-CREATE PROCEDURE AwardReportDetailByAwardDetailAwardReportDetailsWithoutAuditFiel(AwardDetailId BIGINT)
+CREATE PROCEDURE AwardReportDetailByAwardDetailAwardReportDetailsWithout_fe69915d(AwardDetailId BIGINT)
   SELECT r.* FROM AwardReportDetail r WHERE r.AwardDetailAwardReportDetails = AwardDetailId ORDER BY r.PersistOrder, r.Id;;
 
 CREATE PROCEDURE AwardReportDetailInsert(ReportUniqueIdentifier VARCHAR(64), ReportID BIGINT, ReportSentDate DATETIME,

@@ -9,8 +9,8 @@ DELIMITER ;;
 -- and their dossier template's), of the given flags, created between CreateDateFrom and CreateDateTo, of the
 -- dossier template of DossierTemplateId and country of CountryCode, of State (each when given), the latest
 -- created first, a page of them.
-DROP PROCEDURE IF EXISTS AdministrativeDocumentTemplateLastAdministrativeDocumentTemplate;;
-CREATE PROCEDURE AdministrativeDocumentTemplateLastAdministrativeDocumentTemplate(DocumentTemplateName TEXT, DocumentTemplateCode TEXT,
+DROP PROCEDURE IF EXISTS AdministrativeDocumentTemplateLastAdministrativeDocumen_1369f0fc;;
+CREATE PROCEDURE AdministrativeDocumentTemplateLastAdministrativeDocumen_1369f0fc(DocumentTemplateName TEXT, DocumentTemplateCode TEXT,
   DossierTemplateName TEXT, ValidationTime BOOLEAN, Periodicity BOOLEAN, SpecificLanguage BOOLEAN, CreateDateFrom DATETIME(6),
   CreateDateTo DATETIME(6), DossierTemplateCode TEXT, DossierTemplateId BIGINT, CountryCode TEXT, Added BOOLEAN,
   DocumentsAddedCount BIGINT, LessThanXDocuments BIGINT, MoreThanXDocuments BIGINT, State INT, StartIdx BIGINT, EndIdx BIGINT,

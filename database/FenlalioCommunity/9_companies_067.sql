@@ -24,7 +24,7 @@ CREATE PROCEDURE CompanyRegistryConfigGetActiveCompanyRegistryConfigByPortal(Por
   SELECT t.* FROM CompanyRegistryConfig t JOIN Portal p ON p.Id = t.Portal
   WHERE p.Code = PortalCode AND t.ActivationState = 1 ORDER BY t.PersistOrder, t.Id;;
 
-CREATE PROCEDURE CompanyRegistryConfigGetActiveCompanyRegistryConfigByPortalWitho(PortalCode TEXT)
+CREATE PROCEDURE CompanyRegistryConfigGetActiveCompanyRegistryConfigByPo_3e7a0ed8(PortalCode TEXT)
   SELECT t.* FROM CompanyRegistryConfig t JOIN Portal p ON p.Id = t.Portal
   WHERE p.Code = PortalCode AND t.ActivationState = 1 ORDER BY t.PersistOrder, t.Id;;
 

@@ -215,8 +215,8 @@ CREATE PROCEDURE CompanyRegistryConfigGetActiveCompanyRegistryConfig(PortalCode 
     WHERE a.CompanyRegistryConfigAllowedPlatformActions = t.Id AND a.ActionType = WantToDO)
   ORDER BY t.PersistOrder, t.Id LIMIT 1;;
 
-DROP PROCEDURE IF EXISTS CompanyRegistryConfigGetActiveCompanyRegistryConfigWithoutAuditF;;
-CREATE PROCEDURE CompanyRegistryConfigGetActiveCompanyRegistryConfigWithoutAuditF(PortalCode TEXT, WantToDO INT)
+DROP PROCEDURE IF EXISTS CompanyRegistryConfigGetActiveCompanyRegistryConfigWith_9c92fbce;;
+CREATE PROCEDURE CompanyRegistryConfigGetActiveCompanyRegistryConfigWith_9c92fbce(PortalCode TEXT, WantToDO INT)
   CALL CompanyRegistryConfigGetActiveCompanyRegistryConfig(PortalCode, WantToDO);;
 
 -- GetCompanyTypes: the company types of State for the country of TypeCountryCode (among their

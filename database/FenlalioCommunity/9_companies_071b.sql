@@ -11,8 +11,8 @@ DELIMITER ;;
 -- the portal of PortalCode, with the configuration's service address. CompanyGetMarketplaceConfiguration-
 -- ByCompanyCode is the same name once cut at 64 characters but sends CompanyCode alone, which a
 -- procedure of these parameters can't take: it stays unanswered.
-DROP PROCEDURE IF EXISTS CompanyMarketplaceConfigurationsCompanyGetMarketplaceConfigurati;;
-CREATE PROCEDURE CompanyMarketplaceConfigurationsCompanyGetMarketplaceConfigurati(CompanyCodes LONGTEXT, PortalCode TEXT)
+DROP PROCEDURE IF EXISTS CompanyMarketplaceConfigurationsCompanyGetMarketplaceCo_b9ead555;;
+CREATE PROCEDURE CompanyMarketplaceConfigurationsCompanyGetMarketplaceCo_b9ead555(CompanyCodes LONGTEXT, PortalCode TEXT)
   SELECT k.Company AS CompanyCode, k.MarketplaceConfiguration AS MarketplaceConfigurationCode, mc.BaseServiceURL
   FROM CompanyMarketplaceConfigurations k LEFT JOIN MarketplaceConfiguration mc ON mc.Code = k.MarketplaceConfiguration
   WHERE k.Company IN (SELECT v.Value FROM JSON_TABLE(CompanyCodes, '$[*]' COLUMNS (Value VARCHAR(256) PATH '$.Value')) v)
@@ -20,16 +20,16 @@ CREATE PROCEDURE CompanyMarketplaceConfigurationsCompanyGetMarketplaceConfigurat
   ORDER BY k.Company, k.Id;;
 
 -- GetCompanyMarketplaceConfigurationCode: the marketplace configuration of the company on the portal.
-DROP PROCEDURE IF EXISTS CompanyMarketplaceConfigurationsGetCompanyMarketplaceConfigurati;;
-CREATE PROCEDURE CompanyMarketplaceConfigurationsGetCompanyMarketplaceConfigurati(CompanyCode TEXT, PortalCode TEXT)
+DROP PROCEDURE IF EXISTS CompanyMarketplaceConfigurationsGetCompanyMarketplaceCo_fc33e4dd;;
+CREATE PROCEDURE CompanyMarketplaceConfigurationsGetCompanyMarketplaceCo_fc33e4dd(CompanyCode TEXT, PortalCode TEXT)
   SELECT k.MarketplaceConfiguration AS MarketplaceConfigurationCode FROM CompanyMarketplaceConfigurations k
   WHERE k.Company = CompanyCode AND k.Portal = PortalCode ORDER BY k.Id LIMIT 1;;
 
 -- GetCompanyRegistrationConfirmation: the confirmations for the country of CompanyCountryCode (among
 -- their allowed countries, or none listed), the action CompanyWantToDo and the scope CompanyScope
 -- (among their WantToDOs and Scopes), with the HTML in Language where translated.
-DROP PROCEDURE IF EXISTS CompanyRegistrationConfirmationGetCompanyRegistrationConfirmatio;;
-CREATE PROCEDURE CompanyRegistrationConfirmationGetCompanyRegistrationConfirmatio(CompanyCountryCode TEXT, CompanyWantToDo INT, CompanyScope INT, Language TEXT)
+DROP PROCEDURE IF EXISTS CompanyRegistrationConfirmationGetCompanyRegistrationCo_ac1dba45;;
+CREATE PROCEDURE CompanyRegistrationConfirmationGetCompanyRegistrationCo_ac1dba45(CompanyCountryCode TEXT, CompanyWantToDo INT, CompanyScope INT, Language TEXT)
   SELECT t.Name, COALESCE((SELECT r.ColumnValue FROM CompanyRegistrationConfirmation_Resources r
       WHERE r.InstanceId = t.Id AND r.ColumnName = 'HTMLCode' AND r.ColumnLanguage = Language), t.HTMLCode) AS HTMLCode
   FROM CompanyRegistrationConfirmation t
@@ -43,21 +43,21 @@ CREATE PROCEDURE CompanyRegistrationConfirmationGetCompanyRegistrationConfirmati
   ORDER BY t.PersistOrder, t.Id;;
 
 -- CompanyUsualSuppliersListByBuyerCompanyCode: the codes of the usual suppliers of the buyer company.
-DROP PROCEDURE IF EXISTS CompanyUsualSuppliersListCompanyUsualSuppliersListByBuyerCompany;;
-CREATE PROCEDURE CompanyUsualSuppliersListCompanyUsualSuppliersListByBuyerCompany(CompanyCode VARCHAR(64))
+DROP PROCEDURE IF EXISTS CompanyUsualSuppliersListCompanyUsualSuppliersListByBuy_c37bd9b0;;
+CREATE PROCEDURE CompanyUsualSuppliersListCompanyUsualSuppliersListByBuy_c37bd9b0(CompanyCode VARCHAR(64))
   SELECT l.CompanyUsualSupplier FROM CompanyUsualSuppliersList l WHERE l.CompanyBuyer = CompanyCode
   ORDER BY l.PersistOrder, l.Id;;
 
 -- GetCompanyComparativeAnalsysisFenlalioConnectSettings: the Fenlalio Connect settings of the company
 -- of CompanyCode.
-DROP PROCEDURE IF EXISTS FenlalioConnectCompanySettingsGetCompanyComparativeAnalsysisFenl;;
-CREATE PROCEDURE FenlalioConnectCompanySettingsGetCompanyComparativeAnalsysisFenl(CompanyCode TEXT)
+DROP PROCEDURE IF EXISTS FenlalioConnectCompanySettingsGetCompanyComparativeAnal_86057242;;
+CREATE PROCEDURE FenlalioConnectCompanySettingsGetCompanyComparativeAnal_86057242(CompanyCode TEXT)
   SELECT s.* FROM FenlalioConnectCompanySettings s JOIN Company c ON c.Id = s.CompanyFenlalioConnectSettings
   WHERE c.Code = CompanyCode ORDER BY s.Id LIMIT 1;;
 
 -- GetFenlalioConnectCompanySettingsDeliveryDatesValidationByCompanyCode: its delivery date checks.
-DROP PROCEDURE IF EXISTS FenlalioConnectCompanySettingsGetFenlalioConnectCompanySettingsD;;
-CREATE PROCEDURE FenlalioConnectCompanySettingsGetFenlalioConnectCompanySettingsD(CompanyCode TEXT)
+DROP PROCEDURE IF EXISTS FenlalioConnectCompanySettingsGetFenlalioConnectCompany_6e3b1573;;
+CREATE PROCEDURE FenlalioConnectCompanySettingsGetFenlalioConnectCompany_6e3b1573(CompanyCode TEXT)
   SELECT s.RefuseContractIfDeliveryDateIsInThePast, s.ValidateIfDeliveryDateIsInFuture
   FROM FenlalioConnectCompanySettings s JOIN Company c ON c.Id = s.CompanyFenlalioConnectSettings
   WHERE c.Code = CompanyCode ORDER BY s.Id LIMIT 1;;
@@ -65,8 +65,8 @@ CREATE PROCEDURE FenlalioConnectCompanySettingsGetFenlalioConnectCompanySettings
 -- CompanyEvaluationQuestionnaireCheckIfReferenceIsValid: whether another questionnaire of the owner
 -- company (and of Scope, when given) already has Reference (ReferenceExists), the questionnaire of
 -- UniqueIdentifier left out.
-DROP PROCEDURE IF EXISTS CompanyEvaluationQuestionnaireCompanyEvaluationQuestionnaireChec;;
-CREATE PROCEDURE CompanyEvaluationQuestionnaireCompanyEvaluationQuestionnaireChec(Reference TEXT, OwnerCompany TEXT, Scope INT, UniqueIdentifier TEXT)
+DROP PROCEDURE IF EXISTS CompanyEvaluationQuestionnaireCompanyEvaluationQuestion_2085f9ea;;
+CREATE PROCEDURE CompanyEvaluationQuestionnaireCompanyEvaluationQuestion_2085f9ea(Reference TEXT, OwnerCompany TEXT, Scope INT, UniqueIdentifier TEXT)
   SELECT EXISTS (SELECT 1 FROM CompanyEvaluationQuestionnaire q
     WHERE q.Reference = Reference AND q.OwnerCompanyCode = OwnerCompany AND (Scope IS NULL OR q.Scope = Scope)
       AND (UniqueIdentifier IS NULL OR NOT q.UniqueIdentifier <=> UniqueIdentifier)) AS ReferenceExists;;

@@ -6,22 +6,22 @@ DELIMITER ;;
 
 -- ExternalIntegrationIdentifierGetByExternalTransactionId (with and without audit fields the same
 -- name once cut at 64 characters): the identifiers of the external transaction.
-DROP PROCEDURE IF EXISTS ExternalIntegrationIdentifierExternalIntegrationIdentifierGetByE;;
-CREATE PROCEDURE ExternalIntegrationIdentifierExternalIntegrationIdentifierGetByE(ExternalTransactionId TEXT)
+DROP PROCEDURE IF EXISTS ExternalIntegrationIdentifierExternalIntegrationIdentif_b5a9c5d9;;
+CREATE PROCEDURE ExternalIntegrationIdentifierExternalIntegrationIdentif_b5a9c5d9(ExternalTransactionId TEXT)
   SELECT t.* FROM ExternalIntegrationIdentifier t WHERE t.ExternalTransactionUniqueIdentifier = ExternalTransactionId
   ORDER BY t.PersistOrder, t.Id;;
 
 -- GetExternalIdentifierByDocumentUniqueIdentifier: the external identifiers of the document.
-DROP PROCEDURE IF EXISTS ExternalIntegrationIdentifierGetExternalIdentifierByDocumentUniq;;
-CREATE PROCEDURE ExternalIntegrationIdentifierGetExternalIdentifierByDocumentUniq(DocumentUniqueIdentifier TEXT)
+DROP PROCEDURE IF EXISTS ExternalIntegrationIdentifierGetExternalIdentifierByDoc_9f743268;;
+CREATE PROCEDURE ExternalIntegrationIdentifierGetExternalIdentifierByDoc_9f743268(DocumentUniqueIdentifier TEXT)
   SELECT t.InternalUniqueIdentifier AS DocumentUniqueIdentifier, t.ExternalUniqueIdentifier, t.IntegrationType
   FROM ExternalIntegrationIdentifier t WHERE t.InternalUniqueIdentifier = DocumentUniqueIdentifier
   ORDER BY t.PersistOrder, t.Id;;
 
 -- GetFichasHabilitacaoExternalIdentifiersByContractUniqueIdentifiers: the external identifiers of
 -- the contracts of the list, of that identifier type, integration and operation.
-DROP PROCEDURE IF EXISTS ExternalIntegrationIdentifierGetFichasHabilitacaoExternalIdentif;;
-CREATE PROCEDURE ExternalIntegrationIdentifierGetFichasHabilitacaoExternalIdentif(ProcurementContractUniqueIdentifiers LONGTEXT,
+DROP PROCEDURE IF EXISTS ExternalIntegrationIdentifierGetFichasHabilitacaoExtern_06d4c16f;;
+CREATE PROCEDURE ExternalIntegrationIdentifierGetFichasHabilitacaoExtern_06d4c16f(ProcurementContractUniqueIdentifiers LONGTEXT,
     InternalIdentifierType TEXT, IntegrationType TEXT, OperationType TEXT)
   SELECT t.ExternalUniqueIdentifier FROM ExternalIntegrationIdentifier t
   WHERE t.InternalUniqueIdentifier IN (SELECT v.Value FROM JSON_TABLE(ProcurementContractUniqueIdentifiers, '$[*]' COLUMNS (Value VARCHAR(256) PATH '$.Value')) v)
@@ -34,8 +34,8 @@ CREATE PROCEDURE ExternalIntegrationIdentifierGetFichasHabilitacaoExternalIdenti
 -- same name once cut at 64 characters: the Fenlalio Connect identifier of the procurement contract
 -- (integration VORTALCONNET, as FenlalioConnectIntegrateProcurementContractExternalId stores it),
 -- the entity's columns with the contract's identifier as DocumentUniqueIdentifier.
-DROP PROCEDURE IF EXISTS ExternalIntegrationIdentifierGetProcurementContractFenlalioConne;;
-CREATE PROCEDURE ExternalIntegrationIdentifierGetProcurementContractFenlalioConne(ProcurementContractUniqueIdentifier TEXT)
+DROP PROCEDURE IF EXISTS ExternalIntegrationIdentifierGetProcurementContractFenl_d1ff989f;;
+CREATE PROCEDURE ExternalIntegrationIdentifierGetProcurementContractFenl_d1ff989f(ProcurementContractUniqueIdentifier TEXT)
   SELECT t.*, t.InternalUniqueIdentifier AS DocumentUniqueIdentifier FROM ExternalIntegrationIdentifier t
   WHERE t.InternalUniqueIdentifier = ProcurementContractUniqueIdentifier
     AND t.InternalIdentifierType = 'ProcurementContractUniqueIdentifier' AND t.IntegrationType = 'VORTALCONNET'

@@ -10,9 +10,9 @@ CREATE PROCEDURE MembershipGetMembershipByCompanyCodeAndUserCode(CurrentCompanyC
   SELECT t.* FROM Membership t JOIN Company c ON c.Id = t.Company JOIN `User` u ON u.Id = t.`User`
   WHERE c.Code = CurrentCompanyCode AND u.Code = CurrentUserCode ORDER BY t.PersistOrder, t.Id;;
 
-DROP PROCEDURE IF EXISTS MembershipGetMembershipByCompanyCodeAndUserCodeWithoutAuditField;;
+DROP PROCEDURE IF EXISTS MembershipGetMembershipByCompanyCodeAndUserCodeWithoutA_6fa183d7;;
 -- (The name cut at MariaDB's 64 characters, as the procedure is called.)
-CREATE PROCEDURE MembershipGetMembershipByCompanyCodeAndUserCodeWithoutAuditField(CurrentCompanyCode VARCHAR(64), CurrentUserCode VARCHAR(64))
+CREATE PROCEDURE MembershipGetMembershipByCompanyCodeAndUserCodeWithoutA_6fa183d7(CurrentCompanyCode VARCHAR(64), CurrentUserCode VARCHAR(64))
   SELECT t.* FROM Membership t JOIN Company c ON c.Id = t.Company JOIN `User` u ON u.Id = t.`User`
   WHERE c.Code = CurrentCompanyCode AND u.Code = CurrentUserCode ORDER BY t.PersistOrder, t.Id;;
 

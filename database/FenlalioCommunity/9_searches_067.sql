@@ -131,7 +131,7 @@ CREATE PROCEDURE CompanyDirectoryCompanySearchQuery_8(CurrentCompanyCode TEXT, Q
 -- GetAskForARecommendationPossibleCompaniesFromNetwork (name cut at 64 characters): the companies of
 -- the network of the company of that code (linked with it by a CompanyNetworkLink, either way), with
 -- the name like QuickSearch when given.
-CREATE PROCEDURE CompanyProfileGetAskForARecommendationPossibleCompaniesFromNetwo(CompanyCode TEXT, QuickSearch TEXT,
+CREATE PROCEDURE CompanyProfileGetAskForARecommendationPossibleCompanies_c8d5629e(CompanyCode TEXT, QuickSearch TEXT,
   StartIdx BIGINT, EndIdx BIGINT)
   SELECT p.*, p.TotalRows > EndIdx AS HasMoreEntities FROM (
     SELECT c.Code AS CompanyCode, c.Name AS CompanyName, c.VAT AS CompanyVAT, c.DUNS AS CompanyDUNS,

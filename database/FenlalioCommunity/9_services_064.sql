@@ -95,7 +95,7 @@ CREATE PROCEDURE IF NOT EXISTS VideoTutorialVideoTutorialByPortalsSearch(Message
   ORDER BY t.PersistOrder, t.Id;;
 
 -- The administrative document templates of that code and id (each when given).
-CREATE PROCEDURE IF NOT EXISTS AdministrativeDocumentTemplateAdministrativeDocumentTemplateByCo(Code TEXT, TemplateID BIGINT)
+CREATE PROCEDURE IF NOT EXISTS AdministrativeDocumentTemplateAdministrativeDocumentTem_19b93a4f(Code TEXT, TemplateID BIGINT)
   SELECT t.Id, t.Code, t.Name FROM AdministrativeDocumentTemplate t
   WHERE (Code IS NULL OR t.Code = Code) AND (TemplateID IS NULL OR t.Id = TemplateID) ORDER BY t.PersistOrder, t.Id;;
 

@@ -19,8 +19,8 @@ DROP PROCEDURE IF EXISTS MarketplaceConfigurationGetConfigurationsByRealm;;
 CREATE PROCEDURE MarketplaceConfigurationGetConfigurationsByRealm(Realm TEXT)
   SELECT t.* FROM MarketplaceConfiguration t WHERE t.BaseURL = Realm ORDER BY t.PersistOrder, t.Id;;
 
-DROP PROCEDURE IF EXISTS MarketplaceConfigurationGetConfigurationsByRealmWithoutAuditFiel;;
-CREATE PROCEDURE MarketplaceConfigurationGetConfigurationsByRealmWithoutAuditFiel(Realm TEXT)
+DROP PROCEDURE IF EXISTS MarketplaceConfigurationGetConfigurationsByRealmWithout_9d2b017f;;
+CREATE PROCEDURE MarketplaceConfigurationGetConfigurationsByRealmWithout_9d2b017f(Realm TEXT)
   SELECT t.* FROM MarketplaceConfiguration t WHERE t.BaseURL = Realm ORDER BY t.PersistOrder, t.Id;;
 
 -- TermsOfUseExists: whether terms of use of that target (TargetTypesEnum) and unique identifier exist
@@ -37,8 +37,8 @@ CREATE PROCEDURE TermsOfUseVersionTermsOfUseGetActiveVersionByTargetType(TargetT
   SELECT v.* FROM TermsOfUseVersion v JOIN TermsOfUse t ON t.Id = v.TermsOfUseVersions
   WHERE t.Target = TargetType AND v.Status = 1 ORDER BY v.PublishDate DESC, v.Id DESC;;
 
-DROP PROCEDURE IF EXISTS TermsOfUseVersionTermsOfUseGetActiveVersionByTargetTypeWithoutAu;;
-CREATE PROCEDURE TermsOfUseVersionTermsOfUseGetActiveVersionByTargetTypeWithoutAu(TargetType INT)
+DROP PROCEDURE IF EXISTS TermsOfUseVersionTermsOfUseGetActiveVersionByTargetType_0d40d2ab;;
+CREATE PROCEDURE TermsOfUseVersionTermsOfUseGetActiveVersionByTargetType_0d40d2ab(TargetType INT)
   SELECT v.* FROM TermsOfUseVersion v JOIN TermsOfUse t ON t.Id = v.TermsOfUseVersions
   WHERE t.Target = TargetType AND v.Status = 1 ORDER BY v.PublishDate DESC, v.Id DESC;;
 

@@ -7,8 +7,8 @@ DELIMITER ;;
 -- GetApplicationAddressByApplicationNameAndCompanyCode: the base address of the application of that name
 -- in the marketplace configuration of the company of CompanyCode on the portal of PortalCode (the
 -- company's CompanyMarketplaceConfigurations, by codes).
-DROP PROCEDURE IF EXISTS ApplicationBaseAddressGetApplicationAddressByApplicationNameAndC;;
-CREATE PROCEDURE ApplicationBaseAddressGetApplicationAddressByApplicationNameAndC(ApplicationName TEXT, CompanyCode TEXT, PortalCode TEXT)
+DROP PROCEDURE IF EXISTS ApplicationBaseAddressGetApplicationAddressByApplicatio_da12de5c;;
+CREATE PROCEDURE ApplicationBaseAddressGetApplicationAddressByApplicatio_da12de5c(ApplicationName TEXT, CompanyCode TEXT, PortalCode TEXT)
   SELECT t.BaseAddress FROM ApplicationBaseAddress t JOIN MarketplaceConfiguration m ON m.Id = t.MarketplaceConfiguration
     JOIN CompanyMarketplaceConfigurations k ON k.MarketplaceConfiguration = m.Code
   WHERE t.ApplicationName = ApplicationName AND k.Company = CompanyCode AND k.Portal = PortalCode
@@ -16,15 +16,15 @@ CREATE PROCEDURE ApplicationBaseAddressGetApplicationAddressByApplicationNameAnd
 
 -- GetMarketplaceConfigurationIdByApplicationBaseAddress: the marketplace configuration of the
 -- application of that base address.
-DROP PROCEDURE IF EXISTS ApplicationBaseAddressGetMarketplaceConfigurationIdByApplication;;
-CREATE PROCEDURE ApplicationBaseAddressGetMarketplaceConfigurationIdByApplication(ApplicationBaseAddress TEXT)
+DROP PROCEDURE IF EXISTS ApplicationBaseAddressGetMarketplaceConfigurationIdByAp_722d6a7b;;
+CREATE PROCEDURE ApplicationBaseAddressGetMarketplaceConfigurationIdByAp_722d6a7b(ApplicationBaseAddress TEXT)
   SELECT t.MarketplaceConfiguration AS MarketplaceConfigurationId FROM ApplicationBaseAddress t
   WHERE t.BaseAddress = ApplicationBaseAddress ORDER BY t.PersistOrder, t.Id;;
 
 -- GetUrlForApplicationInMarketplaceConfiguration: the base address, in the marketplace configuration of
 -- the company of CompanyCode on the portal of PortalCode, of the application whose base address is Realm.
-DROP PROCEDURE IF EXISTS MarketplaceConfigurationGetUrlForApplicationInMarketplaceConfigu;;
-CREATE PROCEDURE MarketplaceConfigurationGetUrlForApplicationInMarketplaceConfigu(CompanyCode TEXT, PortalCode TEXT, Realm TEXT)
+DROP PROCEDURE IF EXISTS MarketplaceConfigurationGetUrlForApplicationInMarketpla_3f510d2a;;
+CREATE PROCEDURE MarketplaceConfigurationGetUrlForApplicationInMarketpla_3f510d2a(CompanyCode TEXT, PortalCode TEXT, Realm TEXT)
   SELECT t.BaseAddress FROM ApplicationBaseAddress t JOIN MarketplaceConfiguration m ON m.Id = t.MarketplaceConfiguration
     JOIN CompanyMarketplaceConfigurations k ON k.MarketplaceConfiguration = m.Code
   WHERE k.Company = CompanyCode AND k.Portal = PortalCode
@@ -32,8 +32,8 @@ CREATE PROCEDURE MarketplaceConfigurationGetUrlForApplicationInMarketplaceConfig
   ORDER BY t.PersistOrder, t.Id;;
 
 -- CreditsTransactionsRuleGetEventConfiguration: the credit rules of the event (BTM) of that name.
-DROP PROCEDURE IF EXISTS CreditsTransactionsRuleCreditsTransactionsRuleGetEventConfigurat;;
-CREATE PROCEDURE CreditsTransactionsRuleCreditsTransactionsRuleGetEventConfigurat(EventName TEXT)
+DROP PROCEDURE IF EXISTS CreditsTransactionsRuleCreditsTransactionsRuleGetEventC_1151f534;;
+CREATE PROCEDURE CreditsTransactionsRuleCreditsTransactionsRuleGetEventC_1151f534(EventName TEXT)
   SELECT t.Id, b.Name AS Event, t.CreditType, t.NoCharge, t.Credits AS NrCredits, t.TransactionType
   FROM CreditsTransactionsRule t JOIN BTM b ON b.Id = t.Event WHERE b.Name = EventName ORDER BY t.PersistOrder, t.Id;;
 
@@ -47,8 +47,8 @@ CREATE PROCEDURE PageRedirectionGetActivePageRedirection(SystemDate DATETIME(6))
 
 -- TermsOfUseGetActiveVersionByTargetAndUniqueIdentifier: the published version (Status Published, 1)
 -- of the terms of use of that target and unique identifier; the latest published first.
-DROP PROCEDURE IF EXISTS TermsOfUseVersionTermsOfUseGetActiveVersionByTargetAndUniqueIden;;
-CREATE PROCEDURE TermsOfUseVersionTermsOfUseGetActiveVersionByTargetAndUniqueIden(UniqueIdentifier TEXT, TermsTarget INT)
+DROP PROCEDURE IF EXISTS TermsOfUseVersionTermsOfUseGetActiveVersionByTargetAndU_3656b8ff;;
+CREATE PROCEDURE TermsOfUseVersionTermsOfUseGetActiveVersionByTargetAndU_3656b8ff(UniqueIdentifier TEXT, TermsTarget INT)
   SELECT v.* FROM TermsOfUseVersion v JOIN TermsOfUse t ON t.Id = v.TermsOfUseVersions
   WHERE t.Target = TermsTarget AND t.UniqueIdentifier = UniqueIdentifier AND v.Status = 1
   ORDER BY v.PublishDate DESC, v.Id DESC;;

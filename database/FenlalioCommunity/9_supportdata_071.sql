@@ -27,8 +27,8 @@ CREATE PROCEDURE UnitOfMeasurementGetUnitOfMeasurementByCompanyCodeAndSymbol1(Co
     ORDER BY s.OwnerCompanyCode IS NULL, s.Id LIMIT 1)
   ORDER BY u.PersistOrder, u.Id;;
 
-DROP PROCEDURE IF EXISTS UnitOfMeasurementGetUnitOfMeasurementByCompanyCodeAndSymbol1With;;
-CREATE PROCEDURE UnitOfMeasurementGetUnitOfMeasurementByCompanyCodeAndSymbol1With(CompanyCode TEXT, Symbol TEXT)
+DROP PROCEDURE IF EXISTS UnitOfMeasurementGetUnitOfMeasurementByCompanyCodeAndSy_cf093386;;
+CREATE PROCEDURE UnitOfMeasurementGetUnitOfMeasurementByCompanyCodeAndSy_cf093386(CompanyCode TEXT, Symbol TEXT)
   SELECT u.* FROM UnitOfMeasurement u
   WHERE u.Symbol = Symbol AND u.UnitOfMeasurementPackUnitsOfMeasurement = (SELECT s.Id FROM SupportData s
     WHERE s.Type = 0 AND s.ActivationState = 1 AND (s.OwnerCompanyCode = CompanyCode OR (s.OwnerCompanyCode IS NULL AND s.OwnerPortalCode IS NULL))
@@ -58,8 +58,8 @@ DROP PROCEDURE IF EXISTS UnitOfMeasurementPackGetUnitOfMeasurementPackByCompanyC
 CREATE PROCEDURE UnitOfMeasurementPackGetUnitOfMeasurementPackByCompanyCode(CompanyCode TEXT)
   SELECT s.* FROM SupportData s WHERE s.Type = 0 AND s.OwnerCompanyCode = CompanyCode ORDER BY s.PersistOrder, s.Id;;
 
-DROP PROCEDURE IF EXISTS UnitOfMeasurementPackGetUnitOfMeasurementPackByCompanyCodeWithou;;
-CREATE PROCEDURE UnitOfMeasurementPackGetUnitOfMeasurementPackByCompanyCodeWithou(CompanyCode TEXT)
+DROP PROCEDURE IF EXISTS UnitOfMeasurementPackGetUnitOfMeasurementPackByCompanyC_ae821118;;
+CREATE PROCEDURE UnitOfMeasurementPackGetUnitOfMeasurementPackByCompanyC_ae821118(CompanyCode TEXT)
   SELECT s.* FROM SupportData s WHERE s.Type = 0 AND s.OwnerCompanyCode = CompanyCode ORDER BY s.PersistOrder, s.Id;;
 
 -- GetUnitOfMeasurementPackVCForProcessRFQ: the unit pack that fits the company of CompanyCode best (its
@@ -117,8 +117,8 @@ CREATE PROCEDURE FiduciaryEntityGetAllFiduciaryEntitiesByUniqueIDs(UniqueIDs LON
   SELECT t.* FROM FiduciaryEntity t WHERE t.UniqueIdentifier IN (SELECT COALESCE(j.Id, j.Value) FROM JSON_TABLE(UniqueIDs,
     '$[*]' COLUMNS (Id VARCHAR(256) PATH '$.Id', Value VARCHAR(256) PATH '$.Value')) j) ORDER BY t.PersistOrder, t.Id;;
 
-DROP PROCEDURE IF EXISTS FiduciaryEntityGetAllFiduciaryEntitiesByUniqueIDsWithoutAuditFie;;
-CREATE PROCEDURE FiduciaryEntityGetAllFiduciaryEntitiesByUniqueIDsWithoutAuditFie(UniqueIDs LONGTEXT)
+DROP PROCEDURE IF EXISTS FiduciaryEntityGetAllFiduciaryEntitiesByUniqueIDsWithou_7726f82b;;
+CREATE PROCEDURE FiduciaryEntityGetAllFiduciaryEntitiesByUniqueIDsWithou_7726f82b(UniqueIDs LONGTEXT)
   SELECT t.* FROM FiduciaryEntity t WHERE t.UniqueIdentifier IN (SELECT COALESCE(j.Id, j.Value) FROM JSON_TABLE(UniqueIDs,
     '$[*]' COLUMNS (Id VARCHAR(256) PATH '$.Id', Value VARCHAR(256) PATH '$.Value')) j) ORDER BY t.PersistOrder, t.Id;;
 
@@ -127,8 +127,8 @@ CREATE PROCEDURE LegalFrameworkItemGetLegalFrameworkItemsByUniqueIdentifierList(
   SELECT t.* FROM LegalFrameworkItem t WHERE t.UniqueIdentifier IN (SELECT COALESCE(j.Id, j.Value) FROM JSON_TABLE(UniqueIdentifierList,
     '$[*]' COLUMNS (Id VARCHAR(256) PATH '$.Id', Value VARCHAR(256) PATH '$.Value')) j) ORDER BY t.PersistOrder, t.Id;;
 
-DROP PROCEDURE IF EXISTS LegalFrameworkItemGetLegalFrameworkItemsByUniqueIdentifierListWi;;
-CREATE PROCEDURE LegalFrameworkItemGetLegalFrameworkItemsByUniqueIdentifierListWi(UniqueIdentifierList LONGTEXT)
+DROP PROCEDURE IF EXISTS LegalFrameworkItemGetLegalFrameworkItemsByUniqueIdentif_77a98b69;;
+CREATE PROCEDURE LegalFrameworkItemGetLegalFrameworkItemsByUniqueIdentif_77a98b69(UniqueIdentifierList LONGTEXT)
   SELECT t.* FROM LegalFrameworkItem t WHERE t.UniqueIdentifier IN (SELECT COALESCE(j.Id, j.Value) FROM JSON_TABLE(UniqueIdentifierList,
     '$[*]' COLUMNS (Id VARCHAR(256) PATH '$.Id', Value VARCHAR(256) PATH '$.Value')) j) ORDER BY t.PersistOrder, t.Id;;
 
@@ -150,8 +150,8 @@ CREATE PROCEDURE TypeOfContractItemGetAllTypeOfContractItemsByUniqueIdentifier(U
     AND (ParentCode IS NULL OR p.UniqueIdentifier = ParentCode)
   ORDER BY t.PersistOrder, t.Id;;
 
-DROP PROCEDURE IF EXISTS TypeOfContractItemGetAllTypeOfContractItemsByUniqueIdentifierWit;;
-CREATE PROCEDURE TypeOfContractItemGetAllTypeOfContractItemsByUniqueIdentifierWit(UniqueIdentifier TEXT, ParentCode TEXT)
+DROP PROCEDURE IF EXISTS TypeOfContractItemGetAllTypeOfContractItemsByUniqueIden_20237edf;;
+CREATE PROCEDURE TypeOfContractItemGetAllTypeOfContractItemsByUniqueIden_20237edf(UniqueIdentifier TEXT, ParentCode TEXT)
   SELECT t.* FROM TypeOfContractItem t LEFT JOIN TypeOfContractItem p ON p.Id = t.ParentType
   WHERE t.TypeOfContracts IN (SELECT s.Id FROM SupportData s WHERE s.Type = 6 AND s.UniqueIdentifier = UniqueIdentifier)
     AND (ParentCode IS NULL OR p.UniqueIdentifier = ParentCode)
@@ -164,15 +164,15 @@ DROP PROCEDURE IF EXISTS TypeOfContractItemByTypeOfContractItemChildElements;;
 CREATE PROCEDURE TypeOfContractItemByTypeOfContractItemChildElements(TypeOfContractItemId BIGINT)
   SELECT t.* FROM TypeOfContractItem t WHERE t.ParentType = TypeOfContractItemId ORDER BY t.PersistOrder, t.Id;;
 
-DROP PROCEDURE IF EXISTS TypeOfContractItemByTypeOfContractItemChildElementsWithoutAuditF;;
-CREATE PROCEDURE TypeOfContractItemByTypeOfContractItemChildElementsWithoutAuditF(TypeOfContractItemId BIGINT)
+DROP PROCEDURE IF EXISTS TypeOfContractItemByTypeOfContractItemChildElementsWith_e166c790;;
+CREATE PROCEDURE TypeOfContractItemByTypeOfContractItemChildElementsWith_e166c790(TypeOfContractItemId BIGINT)
   SELECT t.* FROM TypeOfContractItem t WHERE t.ParentType = TypeOfContractItemId ORDER BY t.PersistOrder, t.Id;;
 
 -- ByTypeOfContractItemAllowedJustifications: the justifications allowed for the contract type item of that
 -- id (their Parent), which the item reads with its children when the service answers it. With and without
 -- audit fields the name is the same once cut at 64 characters.
-DROP PROCEDURE IF EXISTS JustificationToTypeOfContractByTypeOfContractItemAllowedJustific;;
-CREATE PROCEDURE JustificationToTypeOfContractByTypeOfContractItemAllowedJustific(TypeOfContractItemId BIGINT)
+DROP PROCEDURE IF EXISTS JustificationToTypeOfContractByTypeOfContractItemAllowe_a3368c8d;;
+CREATE PROCEDURE JustificationToTypeOfContractByTypeOfContractItemAllowe_a3368c8d(TypeOfContractItemId BIGINT)
   SELECT t.* FROM JustificationToTypeOfContract t WHERE t.Parent = TypeOfContractItemId ORDER BY t.PersistOrder, t.Id;;
 
 -- ByTypeOfDocumentsListTypeOfDocuments: the document types of the list of that id.
@@ -180,8 +180,8 @@ DROP PROCEDURE IF EXISTS TypeOfDocumentItemByTypeOfDocumentsListTypeOfDocuments;
 CREATE PROCEDURE TypeOfDocumentItemByTypeOfDocumentsListTypeOfDocuments(TypeOfDocumentsListId BIGINT)
   SELECT t.* FROM TypeOfDocumentItem t WHERE t.TypeOfDocuments = TypeOfDocumentsListId ORDER BY t.PersistOrder, t.Id;;
 
-DROP PROCEDURE IF EXISTS TypeOfDocumentItemByTypeOfDocumentsListTypeOfDocumentsWithoutAud;;
-CREATE PROCEDURE TypeOfDocumentItemByTypeOfDocumentsListTypeOfDocumentsWithoutAud(TypeOfDocumentsListId BIGINT)
+DROP PROCEDURE IF EXISTS TypeOfDocumentItemByTypeOfDocumentsListTypeOfDocumentsW_9824ac95;;
+CREATE PROCEDURE TypeOfDocumentItemByTypeOfDocumentsListTypeOfDocumentsW_9824ac95(TypeOfDocumentsListId BIGINT)
   SELECT t.* FROM TypeOfDocumentItem t WHERE t.TypeOfDocuments = TypeOfDocumentsListId ORDER BY t.PersistOrder, t.Id;;
 
 -- GetDocumentsTypeClassByCatalogName: the document type classes of the procedure profile catalog
@@ -191,8 +191,8 @@ CREATE PROCEDURE DocumentsTypeClassGetDocumentsTypeClassByCatalogName(CatalogNam
   SELECT t.* FROM DocumentsTypeClass t WHERE t.Id IN (SELECT a.OwnerId FROM DocumentsTypeClassPPCatalogs a
     JOIN PPCatalog c ON c.Id = a.ItemId WHERE c.Name = CatalogName) ORDER BY t.PersistOrder, t.Id;;
 
-DROP PROCEDURE IF EXISTS DocumentsTypeClassGetDocumentsTypeClassByCatalogNameWithoutAudit;;
-CREATE PROCEDURE DocumentsTypeClassGetDocumentsTypeClassByCatalogNameWithoutAudit(CatalogName TEXT)
+DROP PROCEDURE IF EXISTS DocumentsTypeClassGetDocumentsTypeClassByCatalogNameWit_c43c6e0e;;
+CREATE PROCEDURE DocumentsTypeClassGetDocumentsTypeClassByCatalogNameWit_c43c6e0e(CatalogName TEXT)
   SELECT t.* FROM DocumentsTypeClass t WHERE t.Id IN (SELECT a.OwnerId FROM DocumentsTypeClassPPCatalogs a
     JOIN PPCatalog c ON c.Id = a.ItemId WHERE c.Name = CatalogName) ORDER BY t.PersistOrder, t.Id;;
 
@@ -203,8 +203,8 @@ CREATE PROCEDURE BaseAnnouncementTypeItemGetBaseAnnouncementTypeItemMapping(Obje
   SELECT t.* FROM BaseAnnouncementTypeItem t WHERE t.FenlalioId = ObjectId OR t.VortalId = ObjectId OR (t.IsFallback
     AND NOT EXISTS (SELECT 1 FROM BaseAnnouncementTypeItem m WHERE m.FenlalioId = ObjectId OR m.VortalId = ObjectId)) ORDER BY t.PersistOrder, t.Id;;
 
-DROP PROCEDURE IF EXISTS BaseAnnouncementTypeItemGetBaseAnnouncementTypeItemMappingWithou;;
-CREATE PROCEDURE BaseAnnouncementTypeItemGetBaseAnnouncementTypeItemMappingWithou(ObjectId TEXT)
+DROP PROCEDURE IF EXISTS BaseAnnouncementTypeItemGetBaseAnnouncementTypeItemMapp_a6ed25e4;;
+CREATE PROCEDURE BaseAnnouncementTypeItemGetBaseAnnouncementTypeItemMapp_a6ed25e4(ObjectId TEXT)
   SELECT t.* FROM BaseAnnouncementTypeItem t WHERE t.FenlalioId = ObjectId OR t.VortalId = ObjectId OR (t.IsFallback
     AND NOT EXISTS (SELECT 1 FROM BaseAnnouncementTypeItem m WHERE m.FenlalioId = ObjectId OR m.VortalId = ObjectId)) ORDER BY t.PersistOrder, t.Id;;
 
@@ -213,8 +213,8 @@ CREATE PROCEDURE BaseCompanyTypeItemGetBaseCompanyTypeItemMapping(ObjectId TEXT)
   SELECT t.* FROM BaseCompanyTypeItem t WHERE t.FenlalioId = ObjectId OR t.VortalId = ObjectId OR (t.IsFallback
     AND NOT EXISTS (SELECT 1 FROM BaseCompanyTypeItem m WHERE m.FenlalioId = ObjectId OR m.VortalId = ObjectId)) ORDER BY t.PersistOrder, t.Id;;
 
-DROP PROCEDURE IF EXISTS BaseCompanyTypeItemGetBaseCompanyTypeItemMappingWithoutAuditFiel;;
-CREATE PROCEDURE BaseCompanyTypeItemGetBaseCompanyTypeItemMappingWithoutAuditFiel(ObjectId TEXT)
+DROP PROCEDURE IF EXISTS BaseCompanyTypeItemGetBaseCompanyTypeItemMappingWithout_045c0105;;
+CREATE PROCEDURE BaseCompanyTypeItemGetBaseCompanyTypeItemMappingWithout_045c0105(ObjectId TEXT)
   SELECT t.* FROM BaseCompanyTypeItem t WHERE t.FenlalioId = ObjectId OR t.VortalId = ObjectId OR (t.IsFallback
     AND NOT EXISTS (SELECT 1 FROM BaseCompanyTypeItem m WHERE m.FenlalioId = ObjectId OR m.VortalId = ObjectId)) ORDER BY t.PersistOrder, t.Id;;
 
@@ -223,8 +223,8 @@ CREATE PROCEDURE BaseContractTypeItemGetBaseContractTypeItemMapping(ObjectId TEX
   SELECT t.* FROM BaseContractTypeItem t WHERE t.VortalId = ObjectId OR (t.IsFallback
     AND NOT EXISTS (SELECT 1 FROM BaseContractTypeItem m WHERE m.VortalId = ObjectId)) ORDER BY t.PersistOrder, t.Id;;
 
-DROP PROCEDURE IF EXISTS BaseContractTypeItemGetBaseContractTypeItemMappingWithoutAuditFi;;
-CREATE PROCEDURE BaseContractTypeItemGetBaseContractTypeItemMappingWithoutAuditFi(ObjectId TEXT)
+DROP PROCEDURE IF EXISTS BaseContractTypeItemGetBaseContractTypeItemMappingWitho_7989e1dc;;
+CREATE PROCEDURE BaseContractTypeItemGetBaseContractTypeItemMappingWitho_7989e1dc(ObjectId TEXT)
   SELECT t.* FROM BaseContractTypeItem t WHERE t.VortalId = ObjectId OR (t.IsFallback
     AND NOT EXISTS (SELECT 1 FROM BaseContractTypeItem m WHERE m.VortalId = ObjectId)) ORDER BY t.PersistOrder, t.Id;;
 
@@ -233,8 +233,8 @@ CREATE PROCEDURE BaseLegalFrameworkItemGetBaseLegalFrameworkItemMapping(ObjectId
   SELECT t.* FROM BaseLegalFrameworkItem t WHERE t.FenlalioId = ObjectId OR (t.IsFallback
     AND NOT EXISTS (SELECT 1 FROM BaseLegalFrameworkItem m WHERE m.FenlalioId = ObjectId)) ORDER BY t.PersistOrder, t.Id;;
 
-DROP PROCEDURE IF EXISTS BaseLegalFrameworkItemGetBaseLegalFrameworkItemMappingWithoutAud;;
-CREATE PROCEDURE BaseLegalFrameworkItemGetBaseLegalFrameworkItemMappingWithoutAud(ObjectId TEXT)
+DROP PROCEDURE IF EXISTS BaseLegalFrameworkItemGetBaseLegalFrameworkItemMappingW_704164f8;;
+CREATE PROCEDURE BaseLegalFrameworkItemGetBaseLegalFrameworkItemMappingW_704164f8(ObjectId TEXT)
   SELECT t.* FROM BaseLegalFrameworkItem t WHERE t.FenlalioId = ObjectId OR (t.IsFallback
     AND NOT EXISTS (SELECT 1 FROM BaseLegalFrameworkItem m WHERE m.FenlalioId = ObjectId)) ORDER BY t.PersistOrder, t.Id;;
 
@@ -243,8 +243,8 @@ CREATE PROCEDURE BaseProcedureTypeItemGetBaseProcedureTypeItemMapping(ObjectId T
   SELECT t.* FROM BaseProcedureTypeItem t WHERE t.FenlalioId = ObjectId OR (t.IsFallback
     AND NOT EXISTS (SELECT 1 FROM BaseProcedureTypeItem m WHERE m.FenlalioId = ObjectId)) ORDER BY t.PersistOrder, t.Id;;
 
-DROP PROCEDURE IF EXISTS BaseProcedureTypeItemGetBaseProcedureTypeItemMappingWithoutAudit;;
-CREATE PROCEDURE BaseProcedureTypeItemGetBaseProcedureTypeItemMappingWithoutAudit(ObjectId TEXT)
+DROP PROCEDURE IF EXISTS BaseProcedureTypeItemGetBaseProcedureTypeItemMappingWit_1fbb08ce;;
+CREATE PROCEDURE BaseProcedureTypeItemGetBaseProcedureTypeItemMappingWit_1fbb08ce(ObjectId TEXT)
   SELECT t.* FROM BaseProcedureTypeItem t WHERE t.FenlalioId = ObjectId OR (t.IsFallback
     AND NOT EXISTS (SELECT 1 FROM BaseProcedureTypeItem m WHERE m.FenlalioId = ObjectId)) ORDER BY t.PersistOrder, t.Id;;
 

@@ -7,8 +7,8 @@
 DELIMITER ;;
 
 -- The items of the unique identifiers of a list.
-DROP PROCEDURE IF EXISTS ClarificationQuestionTypeGetAllClarificationQuestionTypesByUniqu;;
-CREATE PROCEDURE ClarificationQuestionTypeGetAllClarificationQuestionTypesByUniqu(UniqueIDs LONGTEXT)
+DROP PROCEDURE IF EXISTS ClarificationQuestionTypeGetAllClarificationQuestionTyp_0ffd938a;;
+CREATE PROCEDURE ClarificationQuestionTypeGetAllClarificationQuestionTyp_0ffd938a(UniqueIDs LONGTEXT)
   SELECT t.* FROM ClarificationQuestionType t WHERE t.UniqueIdentifier IN (SELECT COALESCE(j.Id, j.Value) FROM JSON_TABLE(UniqueIDs,
     '$[*]' COLUMNS (Id VARCHAR(256) PATH '$.Id', Value VARCHAR(256) PATH '$.Value')) j) ORDER BY t.PersistOrder, t.Id;;
 
@@ -17,13 +17,13 @@ CREATE PROCEDURE DocClassificationGetAllDocClassificationsByUniqueIDs(UniqueIDs 
   SELECT t.* FROM DocClassification t WHERE t.UniqueIdentifier IN (SELECT COALESCE(j.Id, j.Value) FROM JSON_TABLE(UniqueIDs,
     '$[*]' COLUMNS (Id VARCHAR(256) PATH '$.Id', Value VARCHAR(256) PATH '$.Value')) j) ORDER BY t.PersistOrder, t.Id;;
 
-DROP PROCEDURE IF EXISTS DocClassificationGetAllDocClassificationsByUniqueIDsWithoutAudit;;
-CREATE PROCEDURE DocClassificationGetAllDocClassificationsByUniqueIDsWithoutAudit(UniqueIDs LONGTEXT)
+DROP PROCEDURE IF EXISTS DocClassificationGetAllDocClassificationsByUniqueIDsWit_b219d132;;
+CREATE PROCEDURE DocClassificationGetAllDocClassificationsByUniqueIDsWit_b219d132(UniqueIDs LONGTEXT)
   SELECT t.* FROM DocClassification t WHERE t.UniqueIdentifier IN (SELECT COALESCE(j.Id, j.Value) FROM JSON_TABLE(UniqueIDs,
     '$[*]' COLUMNS (Id VARCHAR(256) PATH '$.Id', Value VARCHAR(256) PATH '$.Value')) j) ORDER BY t.PersistOrder, t.Id;;
 
-DROP PROCEDURE IF EXISTS SpecificLegalFrameworkItemGetSpecificLegalFrameworkItemsByUnique;;
-CREATE PROCEDURE SpecificLegalFrameworkItemGetSpecificLegalFrameworkItemsByUnique(UniqueIdentifierList LONGTEXT)
+DROP PROCEDURE IF EXISTS SpecificLegalFrameworkItemGetSpecificLegalFrameworkItem_30cfe528;;
+CREATE PROCEDURE SpecificLegalFrameworkItemGetSpecificLegalFrameworkItem_30cfe528(UniqueIdentifierList LONGTEXT)
   SELECT t.* FROM SpecificLegalFrameworkItem t WHERE t.UniqueIdentifier IN (SELECT COALESCE(j.Id, j.Value) FROM JSON_TABLE(UniqueIdentifierList,
     '$[*]' COLUMNS (Id VARCHAR(256) PATH '$.Id', Value VARCHAR(256) PATH '$.Value')) j) ORDER BY t.PersistOrder, t.Id;;
 
@@ -53,8 +53,8 @@ CREATE PROCEDURE DocClassificationDocClassificationsSelectSearchNoPaging(OwnerPo
 
 -- GetAllFrameworkAgreementPointItemsByUniqueIdentifier: the items of the framework agreement point list of that
 -- unique identifier; with ParentCode, those whose parent item (ParentType) has that unique identifier.
-DROP PROCEDURE IF EXISTS FrameworkAgreementPointItemGetAllFrameworkAgreementPointItemsByU;;
-CREATE PROCEDURE FrameworkAgreementPointItemGetAllFrameworkAgreementPointItemsByU(UniqueIdentifier TEXT, ParentCode TEXT)
+DROP PROCEDURE IF EXISTS FrameworkAgreementPointItemGetAllFrameworkAgreementPoin_08e0e0da;;
+CREATE PROCEDURE FrameworkAgreementPointItemGetAllFrameworkAgreementPoin_08e0e0da(UniqueIdentifier TEXT, ParentCode TEXT)
   SELECT t.* FROM FrameworkAgreementPointItem t LEFT JOIN FrameworkAgreementPointItem p ON p.Id = t.ParentType
   WHERE t.FrameworkAgreementPoints IN (SELECT s.Id FROM SupportData s WHERE s.Type = 23 AND s.UniqueIdentifier = UniqueIdentifier)
     AND (ParentCode IS NULL OR p.UniqueIdentifier = ParentCode)
@@ -64,26 +64,26 @@ CREATE PROCEDURE FrameworkAgreementPointItemGetAllFrameworkAgreementPointItemsBy
 -- repository saves them; the generated one, by the item's own Id, answered the item itself, whose children then
 -- held it again without end (the service answering a list's items overflowed its stack). With and without audit
 -- fields the name is the same once cut at 64 characters.
-DROP PROCEDURE IF EXISTS FrameworkAgreementPointItemByFrameworkAgreementPointItemChildEle;;
-CREATE PROCEDURE FrameworkAgreementPointItemByFrameworkAgreementPointItemChildEle(FrameworkAgreementPointItemId BIGINT)
+DROP PROCEDURE IF EXISTS FrameworkAgreementPointItemByFrameworkAgreementPointIte_19888cc1;;
+CREATE PROCEDURE FrameworkAgreementPointItemByFrameworkAgreementPointIte_19888cc1(FrameworkAgreementPointItemId BIGINT)
   SELECT t.* FROM FrameworkAgreementPointItem t WHERE t.ParentType = FrameworkAgreementPointItemId ORDER BY t.PersistOrder, t.Id;;
 
 -- ByFrameworkAgreementPointItemAllowedPillars: the pillars allowed for the framework agreement point item of that
 -- id (their Parent), which the item reads when the service answers it.
-DROP PROCEDURE IF EXISTS PillarToAgreementPointByFrameworkAgreementPointItemAllowedPillar;;
-CREATE PROCEDURE PillarToAgreementPointByFrameworkAgreementPointItemAllowedPillar(FrameworkAgreementPointItemId BIGINT)
+DROP PROCEDURE IF EXISTS PillarToAgreementPointByFrameworkAgreementPointItemAllo_ed25e3a9;;
+CREATE PROCEDURE PillarToAgreementPointByFrameworkAgreementPointItemAllo_ed25e3a9(FrameworkAgreementPointItemId BIGINT)
   SELECT t.* FROM PillarToAgreementPoint t WHERE t.Parent = FrameworkAgreementPointItemId ORDER BY t.PersistOrder, t.Id;;
 
 -- BySubProcedureTypeItemAllowedTypeOfContracts: the contract types allowed for the sub procedure type item of
 -- that id (their Parent), which the item reads when the service answers it.
-DROP PROCEDURE IF EXISTS TypeOfContractToSubProcedureTypeBySubProcedureTypeItemAllowedTyp;;
-CREATE PROCEDURE TypeOfContractToSubProcedureTypeBySubProcedureTypeItemAllowedTyp(SubProcedureTypeItemId BIGINT)
+DROP PROCEDURE IF EXISTS TypeOfContractToSubProcedureTypeBySubProcedureTypeItemA_9db89f66;;
+CREATE PROCEDURE TypeOfContractToSubProcedureTypeBySubProcedureTypeItemA_9db89f66(SubProcedureTypeItemId BIGINT)
   SELECT t.* FROM TypeOfContractToSubProcedureType t WHERE t.Parent = SubProcedureTypeItemId ORDER BY t.PersistOrder, t.Id;;
 
 -- GetFilteredUnitOfMeasurementItemsByUniqueIdentifier: the units of the unit pack of that unique identifier whose
 -- unique identifiers are in UnitsList (all of the pack when NULL).
-DROP PROCEDURE IF EXISTS UnitOfMeasurementGetFilteredUnitOfMeasurementItemsByUniqueIdenti;;
-CREATE PROCEDURE UnitOfMeasurementGetFilteredUnitOfMeasurementItemsByUniqueIdenti(UniqueIdentifier TEXT, UnitsList LONGTEXT)
+DROP PROCEDURE IF EXISTS UnitOfMeasurementGetFilteredUnitOfMeasurementItemsByUni_a8134f64;;
+CREATE PROCEDURE UnitOfMeasurementGetFilteredUnitOfMeasurementItemsByUni_a8134f64(UniqueIdentifier TEXT, UnitsList LONGTEXT)
   SELECT t.* FROM UnitOfMeasurement t
   WHERE t.UnitOfMeasurementPackUnitsOfMeasurement IN (SELECT s.Id FROM SupportData s WHERE s.Type = 0 AND s.UniqueIdentifier = UniqueIdentifier)
     AND (UnitsList IS NULL OR t.UniqueIdentifier IN (SELECT COALESCE(j.Id, j.Value) FROM JSON_TABLE(UnitsList,

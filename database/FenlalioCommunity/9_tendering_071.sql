@@ -15,8 +15,8 @@ CREATE PROCEDURE AmendmentNoticeGetAmendmentNoticeByUniqueIdentifier(RequestAmen
   SELECT t.* FROM AmendmentNotice t WHERE t.RequestAmendmentUniqueIdentifier = RequestAmendmentUniqueIdentifer
   ORDER BY t.PersistOrder, t.Id$$
 
-DROP PROCEDURE IF EXISTS AmendmentNoticeGetAmendmentNoticeByUniqueIdentifierWithoutAuditF$$
-CREATE PROCEDURE AmendmentNoticeGetAmendmentNoticeByUniqueIdentifierWithoutAuditF(RequestAmendmentUniqueIdentifer TEXT)
+DROP PROCEDURE IF EXISTS AmendmentNoticeGetAmendmentNoticeByUniqueIdentifierWith_b31c74c6$$
+CREATE PROCEDURE AmendmentNoticeGetAmendmentNoticeByUniqueIdentifierWith_b31c74c6(RequestAmendmentUniqueIdentifer TEXT)
   SELECT t.* FROM AmendmentNotice t WHERE t.RequestAmendmentUniqueIdentifier = RequestAmendmentUniqueIdentifer
   ORDER BY t.PersistOrder, t.Id$$
 
@@ -42,8 +42,8 @@ CREATE PROCEDURE AuctionDescriptionGetAuctionByContractUniqueIdentifier(UniqueId
   SELECT t.* FROM AuctionDescription t JOIN ContractNotice c ON c.Id = t.ContractNotice
   WHERE c.UniqueIdentifier = UniqueIdentifier ORDER BY t.PersistOrder, t.Id$$
 
-DROP PROCEDURE IF EXISTS AuctionDescriptionGetAuctionByContractUniqueIdentifierWithoutAud$$
-CREATE PROCEDURE AuctionDescriptionGetAuctionByContractUniqueIdentifierWithoutAud(UniqueIdentifier TEXT)
+DROP PROCEDURE IF EXISTS AuctionDescriptionGetAuctionByContractUniqueIdentifierW_34e6524a$$
+CREATE PROCEDURE AuctionDescriptionGetAuctionByContractUniqueIdentifierW_34e6524a(UniqueIdentifier TEXT)
   SELECT t.* FROM AuctionDescription t JOIN ContractNotice c ON c.Id = t.ContractNotice
   WHERE c.UniqueIdentifier = UniqueIdentifier ORDER BY t.PersistOrder, t.Id$$
 
@@ -53,8 +53,8 @@ CREATE PROCEDURE AuctionDescriptionGetAuctionByNegotiationUniqueIdentifier(Uniqu
   SELECT t.* FROM AuctionDescription t JOIN NegotiationRoundNotice n ON n.Id = t.NegotiationRoundNotice
   WHERE n.UniqueIdentifier = UniqueIdentifier ORDER BY t.PersistOrder, t.Id$$
 
-DROP PROCEDURE IF EXISTS AuctionDescriptionGetAuctionByNegotiationUniqueIdentifierWithout$$
-CREATE PROCEDURE AuctionDescriptionGetAuctionByNegotiationUniqueIdentifierWithout(UniqueIdentifier TEXT)
+DROP PROCEDURE IF EXISTS AuctionDescriptionGetAuctionByNegotiationUniqueIdentifi_c323dd41$$
+CREATE PROCEDURE AuctionDescriptionGetAuctionByNegotiationUniqueIdentifi_c323dd41(UniqueIdentifier TEXT)
   SELECT t.* FROM AuctionDescription t JOIN NegotiationRoundNotice n ON n.Id = t.NegotiationRoundNotice
   WHERE n.UniqueIdentifier = UniqueIdentifier ORDER BY t.PersistOrder, t.Id$$
 
@@ -121,8 +121,8 @@ CREATE PROCEDURE ContractInvoiceGetContractInvoicesForContractDetail(ContractUni
   SELECT t.* FROM ContractInvoice t WHERE t.ContractUniqueIdentifer = ContractUniqueIdentifier
     AND (IsBuyerSide IS NULL OR t.IsBuyerSide = IsBuyerSide) ORDER BY t.PersistOrder, t.Id$$
 
-DROP PROCEDURE IF EXISTS ContractInvoiceGetContractInvoicesForContractDetailWithoutAuditF$$
-CREATE PROCEDURE ContractInvoiceGetContractInvoicesForContractDetailWithoutAuditF(ContractUniqueIdentifier TEXT, IsBuyerSide BOOLEAN)
+DROP PROCEDURE IF EXISTS ContractInvoiceGetContractInvoicesForContractDetailWith_fc5fc840$$
+CREATE PROCEDURE ContractInvoiceGetContractInvoicesForContractDetailWith_fc5fc840(ContractUniqueIdentifier TEXT, IsBuyerSide BOOLEAN)
   SELECT t.* FROM ContractInvoice t WHERE t.ContractUniqueIdentifer = ContractUniqueIdentifier
     AND (IsBuyerSide IS NULL OR t.IsBuyerSide = IsBuyerSide) ORDER BY t.PersistOrder, t.Id$$
 
@@ -133,8 +133,8 @@ CREATE PROCEDURE ContractModificationNoticeGetByContractUIDAndModificationUID(Co
   SELECT t.* FROM ContractModificationNotice t WHERE t.ProcurementContractUniqueIdentifier = ContractUniqueIdentifier
     AND t.ContractModificationUniqueIdentifier = ModificationUniqueIdentifier ORDER BY t.PersistOrder, t.Id$$
 
-DROP PROCEDURE IF EXISTS ContractModificationNoticeGetByContractUIDAndModificationUIDWith$$
-CREATE PROCEDURE ContractModificationNoticeGetByContractUIDAndModificationUIDWith(ContractUniqueIdentifier TEXT,
+DROP PROCEDURE IF EXISTS ContractModificationNoticeGetByContractUIDAndModificati_66deb3d7$$
+CREATE PROCEDURE ContractModificationNoticeGetByContractUIDAndModificati_66deb3d7(ContractUniqueIdentifier TEXT,
   ModificationUniqueIdentifier TEXT)
   SELECT t.* FROM ContractModificationNotice t WHERE t.ProcurementContractUniqueIdentifier = ContractUniqueIdentifier
     AND t.ContractModificationUniqueIdentifier = ModificationUniqueIdentifier ORDER BY t.PersistOrder, t.Id$$
@@ -184,8 +184,8 @@ CREATE PROCEDURE ContractNoticeContractNoticeGetAllContractsForCompany(CompanyCo
     AND (PublishDateFromEndInterval IS NULL OR t.RequestOnlinePublishingDate <= PublishDateFromEndInterval)
   ORDER BY t.PersistOrder, t.Id$$
 
-DROP PROCEDURE IF EXISTS ContractNoticeContractNoticeGetAllContractsForCompanyWithoutAudi$$
-CREATE PROCEDURE ContractNoticeContractNoticeGetAllContractsForCompanyWithoutAudi(CompanyCode TEXT, InputText TEXT,
+DROP PROCEDURE IF EXISTS ContractNoticeContractNoticeGetAllContractsForCompanyWi_e5cba359$$
+CREATE PROCEDURE ContractNoticeContractNoticeGetAllContractsForCompanyWi_e5cba359(CompanyCode TEXT, InputText TEXT,
   PublishDateFromStartInterval DATETIME(6), PublishDateFromEndInterval DATETIME(6))
   CALL ContractNoticeContractNoticeGetAllContractsForCompany(CompanyCode, InputText, PublishDateFromStartInterval,
     PublishDateFromEndInterval)$$
@@ -414,8 +414,8 @@ CREATE PROCEDURE ContractNoticeUserApprovalGetByUniqueIdentifier(UniqueIdentifie
   SELECT t.* FROM ContractNoticeUserApproval t WHERE t.ProcurementContractUniqueIdentifier = UniqueIdentifier
   ORDER BY t.PersistOrder, t.Id$$
 
-DROP PROCEDURE IF EXISTS ContractNoticeUserApprovalGetByUniqueIdentifierWithoutAuditField$$
-CREATE PROCEDURE ContractNoticeUserApprovalGetByUniqueIdentifierWithoutAuditField(UniqueIdentifier TEXT)
+DROP PROCEDURE IF EXISTS ContractNoticeUserApprovalGetByUniqueIdentifierWithoutA_765c3fec$$
+CREATE PROCEDURE ContractNoticeUserApprovalGetByUniqueIdentifierWithoutA_765c3fec(UniqueIdentifier TEXT)
   SELECT t.* FROM ContractNoticeUserApproval t WHERE t.ProcurementContractUniqueIdentifier = UniqueIdentifier
   ORDER BY t.PersistOrder, t.Id$$
 
@@ -424,8 +424,8 @@ DROP PROCEDURE IF EXISTS OpportunitiesWidgetConfigGetOpportunitiesWidgetConfigBy
 CREATE PROCEDURE OpportunitiesWidgetConfigGetOpportunitiesWidgetConfigByGuid(OpportunitiesWidgetConfigGuid CHAR(36))
   SELECT t.* FROM OpportunitiesWidgetConfig t WHERE t.UniqueIdentifier = OpportunitiesWidgetConfigGuid ORDER BY t.PersistOrder, t.Id$$
 
-DROP PROCEDURE IF EXISTS OpportunitiesWidgetConfigGetOpportunitiesWidgetConfigByGuidWitho$$
-CREATE PROCEDURE OpportunitiesWidgetConfigGetOpportunitiesWidgetConfigByGuidWitho(OpportunitiesWidgetConfigGuid CHAR(36))
+DROP PROCEDURE IF EXISTS OpportunitiesWidgetConfigGetOpportunitiesWidgetConfigBy_ab95be93$$
+CREATE PROCEDURE OpportunitiesWidgetConfigGetOpportunitiesWidgetConfigBy_ab95be93(OpportunitiesWidgetConfigGuid CHAR(36))
   SELECT t.* FROM OpportunitiesWidgetConfig t WHERE t.UniqueIdentifier = OpportunitiesWidgetConfigGuid ORDER BY t.PersistOrder, t.Id$$
 
 -- The bidders and replies lists of the notice of that unique identifier, the latest version first.
@@ -439,8 +439,8 @@ DROP PROCEDURE IF EXISTS ReplyEnvelopeItemDocReplyEnvelopeItemDocByDocumentId$$
 CREATE PROCEDURE ReplyEnvelopeItemDocReplyEnvelopeItemDocByDocumentId(DocumentId BIGINT)
   SELECT t.* FROM ReplyEnvelopeItemDoc t WHERE t.OriginalDocument = DocumentId ORDER BY t.PersistOrder, t.Id$$
 
-DROP PROCEDURE IF EXISTS ReplyEnvelopeItemDocReplyEnvelopeItemDocByDocumentIdWithoutAudit$$
-CREATE PROCEDURE ReplyEnvelopeItemDocReplyEnvelopeItemDocByDocumentIdWithoutAudit(DocumentId BIGINT)
+DROP PROCEDURE IF EXISTS ReplyEnvelopeItemDocReplyEnvelopeItemDocByDocumentIdWit_ee17a2c6$$
+CREATE PROCEDURE ReplyEnvelopeItemDocReplyEnvelopeItemDocByDocumentIdWit_ee17a2c6(DocumentId BIGINT)
   SELECT t.* FROM ReplyEnvelopeItemDoc t WHERE t.OriginalDocument = DocumentId ORDER BY t.PersistOrder, t.Id$$
 
 -- The reply document of that marketplace item document in the envelopes (ReplyEnvelope, through its
@@ -452,8 +452,8 @@ CREATE PROCEDURE ReplyEnvelopeItemDocReplyEnvelopeItemDocByItemDocMarketplaceId(
   WHERE t.ItemDocMarketplaceId = ItemDocMarketplaceId AND e.ContractDetailContractReplyEnvelopes = ContractDetailId
   ORDER BY t.PersistOrder, t.Id$$
 
-DROP PROCEDURE IF EXISTS ReplyEnvelopeItemDocReplyEnvelopeItemDocByItemDocMarketplaceIdWi$$
-CREATE PROCEDURE ReplyEnvelopeItemDocReplyEnvelopeItemDocByItemDocMarketplaceIdWi(ItemDocMarketplaceId BIGINT, ContractDetailId BIGINT)
+DROP PROCEDURE IF EXISTS ReplyEnvelopeItemDocReplyEnvelopeItemDocByItemDocMarket_32eb40e4$$
+CREATE PROCEDURE ReplyEnvelopeItemDocReplyEnvelopeItemDocByItemDocMarket_32eb40e4(ItemDocMarketplaceId BIGINT, ContractDetailId BIGINT)
   CALL ReplyEnvelopeItemDocReplyEnvelopeItemDocByItemDocMarketplaceId(ItemDocMarketplaceId, ContractDetailId)$$
 
 -- The rides of public operations (of that name, owned by POCompanyCode) whose name, description,

@@ -9,15 +9,15 @@
 DELIMITER $$
 
 -- The awarded contracts of that procurement contract unique identifier.
-DROP PROCEDURE IF EXISTS AwardContractDetailGetAwardContractDetailByProcurementContractUn$$
-CREATE PROCEDURE AwardContractDetailGetAwardContractDetailByProcurementContractUn(ProcurementContractUniqueIdentifier TEXT)
+DROP PROCEDURE IF EXISTS AwardContractDetailGetAwardContractDetailByProcurementC_cec15cf5$$
+CREATE PROCEDURE AwardContractDetailGetAwardContractDetailByProcurementC_cec15cf5(ProcurementContractUniqueIdentifier TEXT)
   SELECT t.* FROM AwardContractDetail t WHERE t.ContractUniqueIdentifier = ProcurementContractUniqueIdentifier
   ORDER BY t.PersistOrder, t.Id$$
 
 -- The attestation documents (AttestationDocumentHistoryItem's original document) of the contract of
 -- that reference whose client or supplier is the company of CompanyCode.
-DROP PROCEDURE IF EXISTS ContractDetailGetAttestationDocumentsByProcurementContractRefere$$
-CREATE PROCEDURE ContractDetailGetAttestationDocumentsByProcurementContractRefere(CompanyCode TEXT,
+DROP PROCEDURE IF EXISTS ContractDetailGetAttestationDocumentsByProcurementContr_09c5e098$$
+CREATE PROCEDURE ContractDetailGetAttestationDocumentsByProcurementContr_09c5e098(CompanyCode TEXT,
   ProcurementContractReference TEXT)
   SELECT COALESCE(i.IsConfidential, d.IsConfidential) AS IsConfidential, i.OriginalDocument AS DocumentId,
     COALESCE(i.Description, d.Description) AS Description
@@ -32,8 +32,8 @@ CREATE PROCEDURE ContractDetailGetAttestationDocumentsByProcurementContractRefer
 
 -- The execution documents of the contract of that reference whose client or supplier is the company of
 -- CompanyCode; no document tags are kept, so the tag is empty.
-DROP PROCEDURE IF EXISTS ContractDetailGetContractExecutionDocumentsByProcurementContract$$
-CREATE PROCEDURE ContractDetailGetContractExecutionDocumentsByProcurementContract(CompanyCode TEXT,
+DROP PROCEDURE IF EXISTS ContractDetailGetContractExecutionDocumentsByProcuremen_4614eb38$$
+CREATE PROCEDURE ContractDetailGetContractExecutionDocumentsByProcuremen_4614eb38(CompanyCode TEXT,
   ProcurementContractReference TEXT)
   SELECT NULL AS TagId, NULL AS TagName, NULL AS TagDocId, d.Id AS DocumentId, d.Description
   FROM ContractDetail c JOIN ContractDetailExecutionDocuments l ON l.ContractDetailId = c.Id
@@ -44,14 +44,14 @@ CREATE PROCEDURE ContractDetailGetContractExecutionDocumentsByProcurementContrac
   ORDER BY d.Id$$
 
 -- The modifications of the contract of that unique identifier.
-DROP PROCEDURE IF EXISTS ContractDetailModificationGetContractDetailModificationsByContra$$
-CREATE PROCEDURE ContractDetailModificationGetContractDetailModificationsByContra(ContractUniqueIdentifier TEXT)
+DROP PROCEDURE IF EXISTS ContractDetailModificationGetContractDetailModification_20692fc2$$
+CREATE PROCEDURE ContractDetailModificationGetContractDetailModification_20692fc2(ContractUniqueIdentifier TEXT)
   SELECT t.* FROM ContractDetailModification t WHERE t.ProcurementContractUniqueIdentifier = ContractUniqueIdentifier
   ORDER BY t.PersistOrder, t.Id$$
 
 -- The latest modification (by creation date) of that type of the contract of that unique identifier.
-DROP PROCEDURE IF EXISTS ContractDetailModificationGetLastContractDetailModificationByCon$$
-CREATE PROCEDURE ContractDetailModificationGetLastContractDetailModificationByCon(ContractUniqueIdentifier TEXT,
+DROP PROCEDURE IF EXISTS ContractDetailModificationGetLastContractDetailModifica_74a095fb$$
+CREATE PROCEDURE ContractDetailModificationGetLastContractDetailModifica_74a095fb(ContractUniqueIdentifier TEXT,
   ContractDetailModificationType INT)
   SELECT t.* FROM ContractDetailModification t WHERE t.ProcurementContractUniqueIdentifier = ContractUniqueIdentifier
     AND t.Type = ContractDetailModificationType
@@ -60,8 +60,8 @@ CREATE PROCEDURE ContractDetailModificationGetLastContractDetailModificationByCo
 -- The execution plan of unique identifier ContractExecutionPlanUID moved to the contract of unique
 -- identifier ContractIdentifier (and to its contract detail, when one is stored), a new version;
 -- answers the plan.
-DROP PROCEDURE IF EXISTS ContractExecutionPlanUpdateContractExecutionPlansByUniqueIdentif$$
-CREATE PROCEDURE ContractExecutionPlanUpdateContractExecutionPlansByUniqueIdentif(ContractExecutionPlanUID TEXT,
+DROP PROCEDURE IF EXISTS ContractExecutionPlanUpdateContractExecutionPlansByUniq_e2bfac72$$
+CREATE PROCEDURE ContractExecutionPlanUpdateContractExecutionPlansByUniq_e2bfac72(ContractExecutionPlanUID TEXT,
   ContractIdentifier TEXT, AuditIsVisible BOOLEAN, VersionAuthor TEXT, VersionCompanyCode TEXT, VersionDate DATETIME(6),
   VersionSubstitute TEXT, VersionSubstituteRole SMALLINT, VersionAppName TEXT, VersionTransactionId CHAR(36))
 BEGIN
@@ -76,16 +76,16 @@ BEGIN
 END$$
 
 -- The invoice of that payment of the contract of that unique identifier on that side.
-DROP PROCEDURE IF EXISTS ContractInvoiceGetPublicContractInvoiceByPaymentIdAndContractUni$$
-CREATE PROCEDURE ContractInvoiceGetPublicContractInvoiceByPaymentIdAndContractUni(PaymentId INT,
+DROP PROCEDURE IF EXISTS ContractInvoiceGetPublicContractInvoiceByPaymentIdAndCo_4304dc0b$$
+CREATE PROCEDURE ContractInvoiceGetPublicContractInvoiceByPaymentIdAndCo_4304dc0b(PaymentId INT,
   ContractUniqueIdentifier TEXT, IsBuyerSide BOOLEAN)
   SELECT t.* FROM ContractInvoice t WHERE t.PaymentId = PaymentId AND t.ContractUniqueIdentifer = ContractUniqueIdentifier
     AND (IsBuyerSide IS NULL OR t.IsBuyerSide = IsBuyerSide) ORDER BY t.PersistOrder, t.Id LIMIT 1$$
 
 -- The access of the company of CompanyCode to each notice of the list of unique identifiers, with the
 -- notice's market, profile, country, scope and state; the company keeps no region, so RegionCode is empty.
-DROP PROCEDURE IF EXISTS ContractNoticeAccessListContractNoticeAccessListByCompanyCodeAnd$$
-CREATE PROCEDURE ContractNoticeAccessListContractNoticeAccessListByCompanyCodeAnd(CompanyCode TEXT,
+DROP PROCEDURE IF EXISTS ContractNoticeAccessListContractNoticeAccessListByCompa_cd1dec5e$$
+CREATE PROCEDURE ContractNoticeAccessListContractNoticeAccessListByCompa_cd1dec5e(CompanyCode TEXT,
   ListContractNoticesIdentifiers LONGTEXT)
   SELECT m.Code AS MarketCode, c.Code AS CompanyCode, NULL AS RegionCode, n.UniqueIdentifier AS ContractNoticeUniqueIdentifier,
     n.Market AS ContractNoticeMarket, n.ProcedureProfileName, n.ProcedureCountryCode, a.HasAccess, a.AccessMethod,
@@ -99,8 +99,8 @@ CREATE PROCEDURE ContractNoticeAccessListContractNoticeAccessListByCompanyCodeAn
 
 -- The unique identifiers and due dates for replies of the notices of the contracting (or managing)
 -- authority of CompanyCode whose due date for replies falls within the interval (each end when given).
-DROP PROCEDURE IF EXISTS ContractNoticeContractNoticeGetUniqueIdentifiersBetweenDueDateFo$$
-CREATE PROCEDURE ContractNoticeContractNoticeGetUniqueIdentifiersBetweenDueDateFo(CompanyCode TEXT,
+DROP PROCEDURE IF EXISTS ContractNoticeContractNoticeGetUniqueIdentifiersBetween_f44a2a9f$$
+CREATE PROCEDURE ContractNoticeContractNoticeGetUniqueIdentifiersBetween_f44a2a9f(CompanyCode TEXT,
   DueDateForRecievingRepliesFrom DATETIME(6), DueDateForRecievingRepliesTo DATETIME(6))
   SELECT t.UniqueIdentifier, t.DueDateForReceivingReplies FROM ContractNotice t
   WHERE (CompanyCode IS NULL OR t.ContractingAuthorityCompanyCode = CompanyCode OR t.ManagingAuthorityCompanyCode = CompanyCode)
@@ -109,8 +109,8 @@ CREATE PROCEDURE ContractNoticeContractNoticeGetUniqueIdentifiersBetweenDueDateF
   ORDER BY t.DueDateForReceivingReplies, t.Id$$
 
 -- The delivered envelopes (reply and latest action) of the notices of the requests of the list.
-DROP PROCEDURE IF EXISTS ContractNoticeDeliveredEnvelopeGetEnvelopesInfoByRequestUniqueId$$
-CREATE PROCEDURE ContractNoticeDeliveredEnvelopeGetEnvelopesInfoByRequestUniqueId(ProcedureRequestUniqueIdentifierList LONGTEXT)
+DROP PROCEDURE IF EXISTS ContractNoticeDeliveredEnvelopeGetEnvelopesInfoByReques_4dc0b4a3$$
+CREATE PROCEDURE ContractNoticeDeliveredEnvelopeGetEnvelopesInfoByReques_4dc0b4a3(ProcedureRequestUniqueIdentifierList LONGTEXT)
   SELECT n.RequestUniqueIdentifier, t.ReplyUniqueIdentifier, t.LatestAction
   FROM ContractNoticeDeliveredEnvelope t JOIN ContractNotice n ON n.UniqueIdentifier = t.ContractNoticeUniqueIdentifier
   WHERE n.RequestUniqueIdentifier IN (SELECT j.Value FROM JSON_TABLE(ProcedureRequestUniqueIdentifierList, '$[*]'
@@ -119,16 +119,16 @@ CREATE PROCEDURE ContractNoticeDeliveredEnvelopeGetEnvelopesInfoByRequestUniqueI
 
 -- The date of that type (DateTypeEnum: 1 opening of replies, 2 due date for replies, 4 due date for
 -- objections, 64 contract end; the notice keeps no other) of the notice of that unique identifier.
-DROP PROCEDURE IF EXISTS ContractNoticeGetContractNoticeDateByContractUniqueIdentifierAnd$$
-CREATE PROCEDURE ContractNoticeGetContractNoticeDateByContractUniqueIdentifierAnd(CNDateType INT, CNUniqueIdentifier TEXT)
+DROP PROCEDURE IF EXISTS ContractNoticeGetContractNoticeDateByContractUniqueIden_ce3771e2$$
+CREATE PROCEDURE ContractNoticeGetContractNoticeDateByContractUniqueIden_ce3771e2(CNDateType INT, CNUniqueIdentifier TEXT)
   SELECT CASE CNDateType WHEN 1 THEN t.OpeningRepliesDate WHEN 2 THEN t.DueDateForReceivingReplies
     WHEN 4 THEN t.DueDateForReceivingObjections WHEN 64 THEN t.ContractEndDate END AS SelectedDateTimeOnContractNotice
   FROM ContractNotice t WHERE t.UniqueIdentifier = CNUniqueIdentifier ORDER BY t.Id DESC LIMIT 1$$
 
 -- The unique identifiers of the notices whose due date for replies falls within the interval (each end
 -- when given).
-DROP PROCEDURE IF EXISTS ContractNoticeGetContractNoticeUniqueIdentifiersByDueDateForRece$$
-CREATE PROCEDURE ContractNoticeGetContractNoticeUniqueIdentifiersByDueDateForRece(ReplySubmissionDeadlineFrom DATETIME(6),
+DROP PROCEDURE IF EXISTS ContractNoticeGetContractNoticeUniqueIdentifiersByDueDa_c6ad47c9$$
+CREATE PROCEDURE ContractNoticeGetContractNoticeUniqueIdentifiersByDueDa_c6ad47c9(ReplySubmissionDeadlineFrom DATETIME(6),
   ReplySubmissionDeadlineTo DATETIME(6))
   SELECT t.UniqueIdentifier AS ContractNoticeUniqueIdentifier FROM ContractNotice t
   WHERE (ReplySubmissionDeadlineFrom IS NULL OR t.DueDateForReceivingReplies >= ReplySubmissionDeadlineFrom)
@@ -137,8 +137,8 @@ CREATE PROCEDURE ContractNoticeGetContractNoticeUniqueIdentifiersByDueDateForRec
 
 -- The 6 latest published notices to which the company of CompanyCode was directly invited
 -- (ContractNoticeAccessList, AccessMethod DirectInvitation, 0, with access), with their managing authority.
-DROP PROCEDURE IF EXISTS ContractNoticeTop6GetContractNoticeDirectInvitationsByCompanyCod$$
-CREATE PROCEDURE ContractNoticeTop6GetContractNoticeDirectInvitationsByCompanyCod(CompanyCode TEXT)
+DROP PROCEDURE IF EXISTS ContractNoticeTop6GetContractNoticeDirectInvitationsByC_3670335d$$
+CREATE PROCEDURE ContractNoticeTop6GetContractNoticeDirectInvitationsByC_3670335d(CompanyCode TEXT)
   SELECT t.UniqueIdentifier, t.RequestReference, t.Description, t.ManagingAuthorityCompanyCode, b.Name AS ManagingAuthorityName,
     t.ProcedureProfileName, t.FullLocation, t.RequestOnlinePublishingDate, t.DueDateForReceivingReplies
   FROM ContractNotice t LEFT JOIN Company b ON b.Code = t.ManagingAuthorityCompanyCode
@@ -147,8 +147,8 @@ CREATE PROCEDURE ContractNoticeTop6GetContractNoticeDirectInvitationsByCompanyCo
   ORDER BY t.RequestOnlinePublishingDate DESC, t.Id DESC LIMIT 6$$
 
 -- Sets the public operation code of the notices of that operation, a new version each; answers them.
-DROP PROCEDURE IF EXISTS ContractNoticeUpdateContractNoticePublicOperationByOperationUniq$$
-CREATE PROCEDURE ContractNoticeUpdateContractNoticePublicOperationByOperationUniq(OperationUniqueIdentifier TEXT,
+DROP PROCEDURE IF EXISTS ContractNoticeUpdateContractNoticePublicOperationByOper_959a4d5b$$
+CREATE PROCEDURE ContractNoticeUpdateContractNoticePublicOperationByOper_959a4d5b(OperationUniqueIdentifier TEXT,
   NewPublicOperationCode TEXT, AuditIsVisible BOOLEAN, VersionAuthor TEXT, VersionCompanyCode TEXT, VersionDate DATETIME(6),
   VersionSubstitute TEXT, VersionSubstituteRole INT, VersionAppName TEXT, VersionTransactionId CHAR(36))
 BEGIN
@@ -161,8 +161,8 @@ END$$
 -- The negotiation round notices of that buyer dossier to which the company of InvitedPartyCompanyCode
 -- (any, when not given) is invited (a NegotiationRoundNoticeItem of its code), with their request's
 -- reference.
-DROP PROCEDURE IF EXISTS NegotiationRoundNoticeGetNegotiationRoundNoticesByBuyerDossierUn$$
-CREATE PROCEDURE NegotiationRoundNoticeGetNegotiationRoundNoticesByBuyerDossierUn(BuyerDossierUniqueIdentifier TEXT,
+DROP PROCEDURE IF EXISTS NegotiationRoundNoticeGetNegotiationRoundNoticesByBuyer_b6ecb9c5$$
+CREATE PROCEDURE NegotiationRoundNoticeGetNegotiationRoundNoticesByBuyer_b6ecb9c5(BuyerDossierUniqueIdentifier TEXT,
   InvitedPartyCompanyCode TEXT)
   SELECT t.UniqueIdentifier, t.Code, t.RoundNumber, (SELECT c.RequestReference FROM ContractNotice c
       WHERE c.RequestUniqueIdentifier = t.ProcedureRequestUniqueIdentifier ORDER BY c.Id DESC LIMIT 1) AS Reference,

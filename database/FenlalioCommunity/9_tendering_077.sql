@@ -24,8 +24,8 @@ CREATE PROCEDURE ContractDetailHasContractDetailForProcurementContract(Procureme
 
 -- GetProcedureBiddersRepliesListItemById: the item of ItemId, with its list's contract notice's reference
 -- (its request's reference, as 082 takes a notice's) and PPI.
-DROP PROCEDURE IF EXISTS ProcedureBiddersRepliesListItemGetProcedureBiddersRepliesListIte;;
-CREATE PROCEDURE ProcedureBiddersRepliesListItemGetProcedureBiddersRepliesListIte(ItemId BIGINT)
+DROP PROCEDURE IF EXISTS ProcedureBiddersRepliesListItemGetProcedureBiddersRepli_5ed35bce;;
+CREATE PROCEDURE ProcedureBiddersRepliesListItemGetProcedureBiddersRepli_5ed35bce(ItemId BIGINT)
   SELECT t.CompanyCode, t.ArrivalDateTime, t.SubmissionType, t.ReplyReference, t.SubmissionReceipt AS SubmissionReceiptId,
     n.RequestReference AS ContractNoticeReference, t.ReplyUniqueIdentifier, n.PPI AS BuyerPPI
   FROM ProcedureBiddersRepliesListItem t

@@ -590,7 +590,7 @@ BEGIN
 END;;
 
 -- The UnitOfMeasurementPack list (not inactive or deactivated) of that access type and owners (no row for none).
-CREATE PROCEDURE UnitOfMeasurementPackGetActiveUnitOfMeasurementPackWithoutAuditF(AccessType INT, OwnerPortalCode VARCHAR(64), OwnerCompanyCode VARCHAR(64))
+CREATE PROCEDURE UnitOfMeasurementPackGetActiveUnitOfMeasurementPackWith_09f538cc(AccessType INT, OwnerPortalCode VARCHAR(64), OwnerCompanyCode VARCHAR(64))
   SELECT s.* FROM SupportData s WHERE s.Type = 0 AND s.ActivationState NOT IN (0, 2) AND s.AccessType = AccessType
     AND s.OwnerPortalCode <=> OwnerPortalCode AND s.OwnerCompanyCode <=> OwnerCompanyCode ORDER BY s.Id LIMIT 1;;
 
@@ -611,7 +611,7 @@ CREATE PROCEDURE UnitOfMeasurementPackUpdate(Id BIGINT, ActivationState INT, Des
     s.VersionNumber = s.VersionNumber + 1 WHERE s.Id = Id;;
 
 -- The items of a UnitOfMeasurementPack list.
-CREATE PROCEDURE UnitOfMeasurementByUnitOfMeasurementPackUnitsOfMeasurementWithou(UnitOfMeasurementPackId BIGINT)
+CREATE PROCEDURE UnitOfMeasurementByUnitOfMeasurementPackUnitsOfMeasurem_3135d807(UnitOfMeasurementPackId BIGINT)
   SELECT i.* FROM UnitOfMeasurement i WHERE i.UnitOfMeasurementPackUnitsOfMeasurement = UnitOfMeasurementPackId ORDER BY i.PersistOrder, i.Id;;
 
 -- Stores an item of a UnitOfMeasurementPack list; returns its id.
@@ -648,7 +648,7 @@ CREATE PROCEDURE DeliveryConditionsUpdate(Id BIGINT, ActivationState INT, Descri
     s.VersionNumber = s.VersionNumber + 1 WHERE s.Id = Id;;
 
 -- The items of a DeliveryConditions list.
-CREATE PROCEDURE DeliveryConditionItemByDeliveryConditionsOptionsWithoutAuditFiel(DeliveryConditionsId BIGINT)
+CREATE PROCEDURE DeliveryConditionItemByDeliveryConditionsOptionsWithout_cfbd1aec(DeliveryConditionsId BIGINT)
   SELECT i.* FROM DeliveryConditionItem i WHERE i.DeliveryConditionsOptions = DeliveryConditionsId ORDER BY i.PersistOrder, i.Id;;
 
 -- Stores an item of a DeliveryConditions list; returns its id.
@@ -759,7 +759,7 @@ CREATE PROCEDURE LegalFrameworkListUpdate(Id BIGINT, ActivationState INT, Descri
     s.VersionNumber = s.VersionNumber + 1 WHERE s.Id = Id;;
 
 -- The items of a LegalFrameworkList list.
-CREATE PROCEDURE LegalFrameworkItemByLegalFrameworkListLegalFrameworksWithoutAudi(LegalFrameworkListId BIGINT)
+CREATE PROCEDURE LegalFrameworkItemByLegalFrameworkListLegalFrameworksWi_16c95d88(LegalFrameworkListId BIGINT)
   SELECT i.* FROM LegalFrameworkItem i WHERE i.LegalFrameworks = LegalFrameworkListId ORDER BY i.PersistOrder, i.Id;;
 
 -- Stores an item of a LegalFrameworkList list; returns its id.
@@ -775,7 +775,7 @@ CREATE PROCEDURE LegalFrameworkItemUpdate(Id BIGINT, Name VARCHAR(512), CountryC
   UPDATE LegalFrameworkItem i SET i.Name = Name, i.CountryCode = CountryCode, i.CountryVersion = CountryVersion, i.CountryNorm = CountryNorm, i.Description = Description, i.ExternalID = ExternalID, i.Disabled = Disabled, i.MappingID = MappingID, i.UniqueIdentifier = UniqueIdentifier, i.LegalFrameworks = LegalFrameworks, i.DefaultLanguage = DefaultLanguage, i.PersistOrder = PersistOrder, i.VersionNumber = i.VersionNumber + 1 WHERE i.Id = Id;;
 
 -- The SpecificLegalFrameworkList list (not inactive or deactivated) of that access type and owners (no row for none).
-CREATE PROCEDURE SpecificLegalFrameworkListGetActiveSpecificLegalFrameworkListWit(AccessType INT, OwnerPortalCode VARCHAR(64), OwnerCompanyCode VARCHAR(64))
+CREATE PROCEDURE SpecificLegalFrameworkListGetActiveSpecificLegalFramewo_61e482cc(AccessType INT, OwnerPortalCode VARCHAR(64), OwnerCompanyCode VARCHAR(64))
   SELECT s.* FROM SupportData s WHERE s.Type = 5 AND s.ActivationState NOT IN (0, 2) AND s.AccessType = AccessType
     AND s.OwnerPortalCode <=> OwnerPortalCode AND s.OwnerCompanyCode <=> OwnerCompanyCode ORDER BY s.Id LIMIT 1;;
 
@@ -796,7 +796,7 @@ CREATE PROCEDURE SpecificLegalFrameworkListUpdate(Id BIGINT, ActivationState INT
     s.VersionNumber = s.VersionNumber + 1 WHERE s.Id = Id;;
 
 -- The items of a SpecificLegalFrameworkList list.
-CREATE PROCEDURE SpecificLegalFrameworkItemBySpecificLegalFrameworkListSpecificLe(SpecificLegalFrameworkListId BIGINT)
+CREATE PROCEDURE SpecificLegalFrameworkItemBySpecificLegalFrameworkListS_90b5aa73(SpecificLegalFrameworkListId BIGINT)
   SELECT i.* FROM SpecificLegalFrameworkItem i WHERE i.SpecificLegalFrameworks = SpecificLegalFrameworkListId ORDER BY i.PersistOrder, i.Id;;
 
 -- Stores an item of a SpecificLegalFrameworkList list; returns its id.
@@ -833,7 +833,7 @@ CREATE PROCEDURE TypeOfContractListUpdate(Id BIGINT, ActivationState INT, Descri
     s.VersionNumber = s.VersionNumber + 1 WHERE s.Id = Id;;
 
 -- The items of a TypeOfContractList list.
-CREATE PROCEDURE TypeOfContractItemByTypeOfContractListTypeOfContractsWithoutAudi(TypeOfContractListId BIGINT)
+CREATE PROCEDURE TypeOfContractItemByTypeOfContractListTypeOfContractsWi_317dbd6f(TypeOfContractListId BIGINT)
   SELECT i.* FROM TypeOfContractItem i WHERE i.TypeOfContracts = TypeOfContractListId ORDER BY i.PersistOrder, i.Id;;
 
 -- Stores an item of a TypeOfContractList list; returns its id.
@@ -849,7 +849,7 @@ CREATE PROCEDURE TypeOfContractItemUpdate(Id BIGINT, Description TEXT, ExternalI
   UPDATE TypeOfContractItem i SET i.Description = Description, i.ExternalID = ExternalID, i.Disabled = Disabled, i.MappingID = MappingID, i.UniqueIdentifier = UniqueIdentifier, i.TypeOfContracts = TypeOfContracts, i.ParentType = ParentType, i.DefaultLanguage = DefaultLanguage, i.PersistOrder = PersistOrder, i.VersionNumber = i.VersionNumber + 1 WHERE i.Id = Id;;
 
 -- The ScopeOfInfluenceList list (not inactive or deactivated) of that access type and owners (no row for none).
-CREATE PROCEDURE ScopeOfInfluenceListGetActiveScopeOfInfluenceListWithoutAuditFie(AccessType INT, OwnerPortalCode VARCHAR(64), OwnerCompanyCode VARCHAR(64))
+CREATE PROCEDURE ScopeOfInfluenceListGetActiveScopeOfInfluenceListWithou_08357285(AccessType INT, OwnerPortalCode VARCHAR(64), OwnerCompanyCode VARCHAR(64))
   SELECT s.* FROM SupportData s WHERE s.Type = 10 AND s.ActivationState NOT IN (0, 2) AND s.AccessType = AccessType
     AND s.OwnerPortalCode <=> OwnerPortalCode AND s.OwnerCompanyCode <=> OwnerCompanyCode ORDER BY s.Id LIMIT 1;;
 
@@ -870,7 +870,7 @@ CREATE PROCEDURE ScopeOfInfluenceListUpdate(Id BIGINT, ActivationState INT, Desc
     s.VersionNumber = s.VersionNumber + 1 WHERE s.Id = Id;;
 
 -- The items of a ScopeOfInfluenceList list.
-CREATE PROCEDURE ScopeOfInfluenceItemByScopeOfInfluenceListScopesWithoutAuditFiel(ScopeOfInfluenceListId BIGINT)
+CREATE PROCEDURE ScopeOfInfluenceItemByScopeOfInfluenceListScopesWithout_261f1690(ScopeOfInfluenceListId BIGINT)
   SELECT i.* FROM ScopeOfInfluenceItem i WHERE i.Parent = ScopeOfInfluenceListId ORDER BY i.PersistOrder, i.Id;;
 
 -- Stores an item of a ScopeOfInfluenceList list; returns its id.
@@ -886,7 +886,7 @@ CREATE PROCEDURE ScopeOfInfluenceItemUpdate(Id BIGINT, Description TEXT, Externa
   UPDATE ScopeOfInfluenceItem i SET i.Description = Description, i.ExternalID = ExternalID, i.Disabled = Disabled, i.MappingID = MappingID, i.UniqueIdentifier = UniqueIdentifier, i.Parent = Parent, i.DefaultLanguage = DefaultLanguage, i.PersistOrder = PersistOrder, i.VersionNumber = i.VersionNumber + 1 WHERE i.Id = Id;;
 
 -- The CompanyTaxSystemList list (not inactive or deactivated) of that access type and owners (no row for none).
-CREATE PROCEDURE CompanyTaxSystemListGetActiveCompanyTaxSystemListWithoutAuditFie(AccessType INT, OwnerPortalCode VARCHAR(64), OwnerCompanyCode VARCHAR(64))
+CREATE PROCEDURE CompanyTaxSystemListGetActiveCompanyTaxSystemListWithou_83897d78(AccessType INT, OwnerPortalCode VARCHAR(64), OwnerCompanyCode VARCHAR(64))
   SELECT s.* FROM SupportData s WHERE s.Type = 9 AND s.ActivationState NOT IN (0, 2) AND s.AccessType = AccessType
     AND s.OwnerPortalCode <=> OwnerPortalCode AND s.OwnerCompanyCode <=> OwnerCompanyCode ORDER BY s.Id LIMIT 1;;
 
@@ -907,7 +907,7 @@ CREATE PROCEDURE CompanyTaxSystemListUpdate(Id BIGINT, ActivationState INT, Desc
     s.VersionNumber = s.VersionNumber + 1 WHERE s.Id = Id;;
 
 -- The items of a CompanyTaxSystemList list.
-CREATE PROCEDURE CompanyTaxSystemItemByCompanyTaxSystemListTaxSystemsWithoutAudit(CompanyTaxSystemListId BIGINT)
+CREATE PROCEDURE CompanyTaxSystemItemByCompanyTaxSystemListTaxSystemsWit_d78da8fc(CompanyTaxSystemListId BIGINT)
   SELECT i.* FROM CompanyTaxSystemItem i WHERE i.Parent = CompanyTaxSystemListId ORDER BY i.PersistOrder, i.Id;;
 
 -- Stores an item of a CompanyTaxSystemList list; returns its id.
@@ -997,7 +997,7 @@ CREATE PROCEDURE CompanyBranchItemUpdate(Id BIGINT, Description TEXT, ExternalID
   UPDATE CompanyBranchItem i SET i.Description = Description, i.ExternalID = ExternalID, i.Disabled = Disabled, i.MappingID = MappingID, i.UniqueIdentifier = UniqueIdentifier, i.Parent = Parent, i.DefaultLanguage = DefaultLanguage, i.PersistOrder = PersistOrder, i.VersionNumber = i.VersionNumber + 1 WHERE i.Id = Id;;
 
 -- The CommercialAgreementList list (not inactive or deactivated) of that access type and owners (no row for none).
-CREATE PROCEDURE CommercialAgreementListGetActiveCommercialAgreementListWithoutAu(AccessType INT, OwnerPortalCode VARCHAR(64), OwnerCompanyCode VARCHAR(64))
+CREATE PROCEDURE CommercialAgreementListGetActiveCommercialAgreementList_2552db94(AccessType INT, OwnerPortalCode VARCHAR(64), OwnerCompanyCode VARCHAR(64))
   SELECT s.* FROM SupportData s WHERE s.Type = 11 AND s.ActivationState NOT IN (0, 2) AND s.AccessType = AccessType
     AND s.OwnerPortalCode <=> OwnerPortalCode AND s.OwnerCompanyCode <=> OwnerCompanyCode ORDER BY s.Id LIMIT 1;;
 
@@ -1018,7 +1018,7 @@ CREATE PROCEDURE CommercialAgreementListUpdate(Id BIGINT, ActivationState INT, D
     s.VersionNumber = s.VersionNumber + 1 WHERE s.Id = Id;;
 
 -- The items of a CommercialAgreementList list.
-CREATE PROCEDURE CommercialAgreementItemByCommercialAgreementListAgreementsWithou(CommercialAgreementListId BIGINT)
+CREATE PROCEDURE CommercialAgreementItemByCommercialAgreementListAgreeme_d283b0db(CommercialAgreementListId BIGINT)
   SELECT i.* FROM CommercialAgreementItem i WHERE i.Parent = CommercialAgreementListId ORDER BY i.PersistOrder, i.Id;;
 
 -- Stores an item of a CommercialAgreementList list; returns its id.
@@ -1055,7 +1055,7 @@ CREATE PROCEDURE SubProcedureTypeListUpdate(Id BIGINT, ActivationState INT, Desc
     s.VersionNumber = s.VersionNumber + 1 WHERE s.Id = Id;;
 
 -- The items of a SubProcedureTypeList list.
-CREATE PROCEDURE SubProcedureTypeItemBySubProcedureTypeListSubProcedureTypesWitho(SubProcedureTypeListId BIGINT)
+CREATE PROCEDURE SubProcedureTypeItemBySubProcedureTypeListSubProcedureT_ee734cd8(SubProcedureTypeListId BIGINT)
   SELECT i.* FROM SubProcedureTypeItem i WHERE i.SubProcedureTypes = SubProcedureTypeListId ORDER BY i.PersistOrder, i.Id;;
 
 -- Stores an item of a SubProcedureTypeList list; returns its id.
@@ -1071,7 +1071,7 @@ CREATE PROCEDURE SubProcedureTypeItemUpdate(Id BIGINT, Description TEXT, Externa
   UPDATE SubProcedureTypeItem i SET i.Description = Description, i.ExternalID = ExternalID, i.Disabled = Disabled, i.MappingID = MappingID, i.UniqueIdentifier = UniqueIdentifier, i.SubProcedureTypes = SubProcedureTypes, i.DefaultLanguage = DefaultLanguage, i.PersistOrder = PersistOrder, i.VersionNumber = i.VersionNumber + 1 WHERE i.Id = Id;;
 
 -- The JustificationTypeOfContractList list (not inactive or deactivated) of that access type and owners (no row for none).
-CREATE PROCEDURE JustificationTypeOfContractListGetActiveJustificationTypeOfContr(AccessType INT, OwnerPortalCode VARCHAR(64), OwnerCompanyCode VARCHAR(64))
+CREATE PROCEDURE JustificationTypeOfContractListGetActiveJustificationTy_ee7aeb1c(AccessType INT, OwnerPortalCode VARCHAR(64), OwnerCompanyCode VARCHAR(64))
   SELECT s.* FROM SupportData s WHERE s.Type = 13 AND s.ActivationState NOT IN (0, 2) AND s.AccessType = AccessType
     AND s.OwnerPortalCode <=> OwnerPortalCode AND s.OwnerCompanyCode <=> OwnerCompanyCode ORDER BY s.Id LIMIT 1;;
 
@@ -1092,7 +1092,7 @@ CREATE PROCEDURE JustificationTypeOfContractListUpdate(Id BIGINT, ActivationStat
     s.VersionNumber = s.VersionNumber + 1 WHERE s.Id = Id;;
 
 -- The items of a JustificationTypeOfContractList list.
-CREATE PROCEDURE JustificationTypeOfContractItemByJustificationTypeOfContractList(JustificationTypeOfContractListId BIGINT)
+CREATE PROCEDURE JustificationTypeOfContractItemByJustificationTypeOfCon_f8d6c224(JustificationTypeOfContractListId BIGINT)
   SELECT i.* FROM JustificationTypeOfContractItem i WHERE i.JustificationTypeOfContracts = JustificationTypeOfContractListId ORDER BY i.PersistOrder, i.Id;;
 
 -- Stores an item of a JustificationTypeOfContractList list; returns its id.
@@ -1108,7 +1108,7 @@ CREATE PROCEDURE JustificationTypeOfContractItemUpdate(Id BIGINT, Description TE
   UPDATE JustificationTypeOfContractItem i SET i.Description = Description, i.ExternalID = ExternalID, i.Disabled = Disabled, i.MappingID = MappingID, i.UniqueIdentifier = UniqueIdentifier, i.JustificationTypeOfContracts = JustificationTypeOfContracts, i.DefaultLanguage = DefaultLanguage, i.PersistOrder = PersistOrder, i.VersionNumber = i.VersionNumber + 1 WHERE i.Id = Id;;
 
 -- The DocClassificationList list (not inactive or deactivated) of that access type and owners (no row for none).
-CREATE PROCEDURE DocClassificationListGetActiveDocClassificationListWithoutAuditF(AccessType INT, OwnerPortalCode VARCHAR(64), OwnerCompanyCode VARCHAR(64))
+CREATE PROCEDURE DocClassificationListGetActiveDocClassificationListWith_24062d69(AccessType INT, OwnerPortalCode VARCHAR(64), OwnerCompanyCode VARCHAR(64))
   SELECT s.* FROM SupportData s WHERE s.Type = 19 AND s.ActivationState NOT IN (0, 2) AND s.AccessType = AccessType
     AND s.OwnerPortalCode <=> OwnerPortalCode AND s.OwnerCompanyCode <=> OwnerCompanyCode ORDER BY s.Id LIMIT 1;;
 
@@ -1129,7 +1129,7 @@ CREATE PROCEDURE DocClassificationListUpdate(Id BIGINT, ActivationState INT, Des
     s.VersionNumber = s.VersionNumber + 1 WHERE s.Id = Id;;
 
 -- The items of a DocClassificationList list.
-CREATE PROCEDURE DocClassificationByDocClassificationListDocClassificationsWithou(DocClassificationListId BIGINT)
+CREATE PROCEDURE DocClassificationByDocClassificationListDocClassificati_749192cd(DocClassificationListId BIGINT)
   SELECT i.* FROM DocClassification i WHERE i.DocClassifications = DocClassificationListId ORDER BY i.PersistOrder, i.Id;;
 
 -- Stores an item of a DocClassificationList list; returns its id.
@@ -1145,7 +1145,7 @@ CREATE PROCEDURE DocClassificationUpdate(Id BIGINT, ActivationState INT, Descrip
   UPDATE DocClassification i SET i.ActivationState = ActivationState, i.Description = Description, i.ExternalID = ExternalID, i.Disabled = Disabled, i.MappingID = MappingID, i.UniqueIdentifier = UniqueIdentifier, i.DocClassifications = DocClassifications, i.DefaultLanguage = DefaultLanguage, i.PersistOrder = PersistOrder, i.VersionNumber = i.VersionNumber + 1 WHERE i.Id = Id;;
 
 -- The FiduciaryEntityList list (not inactive or deactivated) of that access type and owners (no row for none).
-CREATE PROCEDURE FiduciaryEntityListGetActiveFiduciaryEntitiesListWithoutAuditFie(AccessType INT, OwnerPortalCode VARCHAR(64), OwnerCompanyCode VARCHAR(64))
+CREATE PROCEDURE FiduciaryEntityListGetActiveFiduciaryEntitiesListWithou_cdb934d7(AccessType INT, OwnerPortalCode VARCHAR(64), OwnerCompanyCode VARCHAR(64))
   SELECT s.* FROM SupportData s WHERE s.Type = 20 AND s.ActivationState NOT IN (0, 2) AND s.AccessType = AccessType
     AND s.OwnerPortalCode <=> OwnerPortalCode AND s.OwnerCompanyCode <=> OwnerCompanyCode ORDER BY s.Id LIMIT 1;;
 
@@ -1166,7 +1166,7 @@ CREATE PROCEDURE FiduciaryEntityListUpdate(Id BIGINT, ActivationState INT, Descr
     s.VersionNumber = s.VersionNumber + 1 WHERE s.Id = Id;;
 
 -- The items of a FiduciaryEntityList list.
-CREATE PROCEDURE FiduciaryEntityByFiduciaryEntityListFiduciaryEntitiesWithoutAudi(FiduciaryEntityListId BIGINT)
+CREATE PROCEDURE FiduciaryEntityByFiduciaryEntityListFiduciaryEntitiesWi_d5073a81(FiduciaryEntityListId BIGINT)
   SELECT i.* FROM FiduciaryEntity i WHERE i.FiduciaryEntities = FiduciaryEntityListId ORDER BY i.PersistOrder, i.Id;;
 
 -- Stores an item of a FiduciaryEntityList list; returns its id.
@@ -1182,7 +1182,7 @@ CREATE PROCEDURE FiduciaryEntityUpdate(Id BIGINT, ActivationState INT, Descripti
   UPDATE FiduciaryEntity i SET i.ActivationState = ActivationState, i.Description = Description, i.ExternalID = ExternalID, i.Disabled = Disabled, i.MappingID = MappingID, i.UniqueIdentifier = UniqueIdentifier, i.FiduciaryEntities = FiduciaryEntities, i.DefaultLanguage = DefaultLanguage, i.PersistOrder = PersistOrder, i.VersionNumber = i.VersionNumber + 1 WHERE i.Id = Id;;
 
 -- The ClarificationQuestionTypeList list (not inactive or deactivated) of that access type and owners (no row for none).
-CREATE PROCEDURE ClarificationQuestionTypeListGetActiveClarificationQuestionTypeL(AccessType INT, OwnerPortalCode VARCHAR(64), OwnerCompanyCode VARCHAR(64))
+CREATE PROCEDURE ClarificationQuestionTypeListGetActiveClarificationQues_2faca829(AccessType INT, OwnerPortalCode VARCHAR(64), OwnerCompanyCode VARCHAR(64))
   SELECT s.* FROM SupportData s WHERE s.Type = 21 AND s.ActivationState NOT IN (0, 2) AND s.AccessType = AccessType
     AND s.OwnerPortalCode <=> OwnerPortalCode AND s.OwnerCompanyCode <=> OwnerCompanyCode ORDER BY s.Id LIMIT 1;;
 
@@ -1203,7 +1203,7 @@ CREATE PROCEDURE ClarificationQuestionTypeListUpdate(Id BIGINT, ActivationState 
     s.VersionNumber = s.VersionNumber + 1 WHERE s.Id = Id;;
 
 -- The items of a ClarificationQuestionTypeList list.
-CREATE PROCEDURE ClarificationQuestionTypeByClarificationQuestionTypeListClarific(ClarificationQuestionTypeListId BIGINT)
+CREATE PROCEDURE ClarificationQuestionTypeByClarificationQuestionTypeLis_b0df55b4(ClarificationQuestionTypeListId BIGINT)
   SELECT i.* FROM ClarificationQuestionType i WHERE i.ClarificationQuestionTypes = ClarificationQuestionTypeListId ORDER BY i.PersistOrder, i.Id;;
 
 -- Stores an item of a ClarificationQuestionTypeList list; returns its id.
@@ -1219,7 +1219,7 @@ CREATE PROCEDURE ClarificationQuestionTypeUpdate(Id BIGINT, ActivationState INT,
   UPDATE ClarificationQuestionType i SET i.ActivationState = ActivationState, i.Description = Description, i.ExternalID = ExternalID, i.Disabled = Disabled, i.MappingID = MappingID, i.UniqueIdentifier = UniqueIdentifier, i.ClarificationQuestionTypes = ClarificationQuestionTypes, i.DefaultLanguage = DefaultLanguage, i.PersistOrder = PersistOrder, i.VersionNumber = i.VersionNumber + 1 WHERE i.Id = Id;;
 
 -- The BaseAnnouncementTypeList list (not inactive or deactivated) of that access type and owners (no row for none).
-CREATE PROCEDURE BaseAnnouncementTypeListGetActiveBaseAnnouncementTypeListWithout(AccessType INT, OwnerPortalCode VARCHAR(64), OwnerCompanyCode VARCHAR(64))
+CREATE PROCEDURE BaseAnnouncementTypeListGetActiveBaseAnnouncementTypeLi_5eff02ba(AccessType INT, OwnerPortalCode VARCHAR(64), OwnerCompanyCode VARCHAR(64))
   SELECT s.* FROM SupportData s WHERE s.Type = 14 AND s.ActivationState NOT IN (0, 2) AND s.AccessType = AccessType
     AND s.OwnerPortalCode <=> OwnerPortalCode AND s.OwnerCompanyCode <=> OwnerCompanyCode ORDER BY s.Id LIMIT 1;;
 
@@ -1240,7 +1240,7 @@ CREATE PROCEDURE BaseAnnouncementTypeListUpdate(Id BIGINT, ActivationState INT, 
     s.VersionNumber = s.VersionNumber + 1 WHERE s.Id = Id;;
 
 -- The items of a BaseAnnouncementTypeList list.
-CREATE PROCEDURE BaseAnnouncementTypeItemByBaseAnnouncementTypeListBaseAnnounceme(BaseAnnouncementTypeListId BIGINT)
+CREATE PROCEDURE BaseAnnouncementTypeItemByBaseAnnouncementTypeListBaseA_81b1aa4f(BaseAnnouncementTypeListId BIGINT)
   SELECT i.* FROM BaseAnnouncementTypeItem i WHERE i.BaseAnnouncementTypes = BaseAnnouncementTypeListId ORDER BY i.PersistOrder, i.Id;;
 
 -- Stores an item of a BaseAnnouncementTypeList list; returns its id.
@@ -1256,7 +1256,7 @@ CREATE PROCEDURE BaseAnnouncementTypeItemUpdate(Id BIGINT, BaseId VARCHAR(512), 
   UPDATE BaseAnnouncementTypeItem i SET i.BaseId = BaseId, i.BaseDescription = BaseDescription, i.IsFallback = IsFallback, i.Description = Description, i.ExternalID = ExternalID, i.Disabled = Disabled, i.MappingID = MappingID, i.UniqueIdentifier = UniqueIdentifier, i.BaseAnnouncementTypes = BaseAnnouncementTypes, i.DefaultLanguage = DefaultLanguage, i.PersistOrder = PersistOrder, i.VersionNumber = i.VersionNumber + 1 WHERE i.Id = Id;;
 
 -- The BaseCompanyTypeList list (not inactive or deactivated) of that access type and owners (no row for none).
-CREATE PROCEDURE BaseCompanyTypeListGetActiveBaseCompanyTypeListWithoutAuditField(AccessType INT, OwnerPortalCode VARCHAR(64), OwnerCompanyCode VARCHAR(64))
+CREATE PROCEDURE BaseCompanyTypeListGetActiveBaseCompanyTypeListWithoutA_414a520a(AccessType INT, OwnerPortalCode VARCHAR(64), OwnerCompanyCode VARCHAR(64))
   SELECT s.* FROM SupportData s WHERE s.Type = 15 AND s.ActivationState NOT IN (0, 2) AND s.AccessType = AccessType
     AND s.OwnerPortalCode <=> OwnerPortalCode AND s.OwnerCompanyCode <=> OwnerCompanyCode ORDER BY s.Id LIMIT 1;;
 
@@ -1277,7 +1277,7 @@ CREATE PROCEDURE BaseCompanyTypeListUpdate(Id BIGINT, ActivationState INT, Descr
     s.VersionNumber = s.VersionNumber + 1 WHERE s.Id = Id;;
 
 -- The items of a BaseCompanyTypeList list.
-CREATE PROCEDURE BaseCompanyTypeItemByBaseCompanyTypeListBaseCompanyTypesWithoutA(BaseCompanyTypeListId BIGINT)
+CREATE PROCEDURE BaseCompanyTypeItemByBaseCompanyTypeListBaseCompanyType_5f1b15cf(BaseCompanyTypeListId BIGINT)
   SELECT i.* FROM BaseCompanyTypeItem i WHERE i.BaseCompanyTypes = BaseCompanyTypeListId ORDER BY i.PersistOrder, i.Id;;
 
 -- Stores an item of a BaseCompanyTypeList list; returns its id.
@@ -1293,7 +1293,7 @@ CREATE PROCEDURE BaseCompanyTypeItemUpdate(Id BIGINT, BaseId VARCHAR(512), BaseD
   UPDATE BaseCompanyTypeItem i SET i.BaseId = BaseId, i.BaseDescription = BaseDescription, i.IsFallback = IsFallback, i.Description = Description, i.ExternalID = ExternalID, i.Disabled = Disabled, i.MappingID = MappingID, i.UniqueIdentifier = UniqueIdentifier, i.BaseCompanyTypes = BaseCompanyTypes, i.DefaultLanguage = DefaultLanguage, i.PersistOrder = PersistOrder, i.VersionNumber = i.VersionNumber + 1 WHERE i.Id = Id;;
 
 -- The BaseContractTypeList list (not inactive or deactivated) of that access type and owners (no row for none).
-CREATE PROCEDURE BaseContractTypeListGetActiveBaseContractTypeListWithoutAuditFie(AccessType INT, OwnerPortalCode VARCHAR(64), OwnerCompanyCode VARCHAR(64))
+CREATE PROCEDURE BaseContractTypeListGetActiveBaseContractTypeListWithou_e3cc3183(AccessType INT, OwnerPortalCode VARCHAR(64), OwnerCompanyCode VARCHAR(64))
   SELECT s.* FROM SupportData s WHERE s.Type = 16 AND s.ActivationState NOT IN (0, 2) AND s.AccessType = AccessType
     AND s.OwnerPortalCode <=> OwnerPortalCode AND s.OwnerCompanyCode <=> OwnerCompanyCode ORDER BY s.Id LIMIT 1;;
 
@@ -1314,7 +1314,7 @@ CREATE PROCEDURE BaseContractTypeListUpdate(Id BIGINT, ActivationState INT, Desc
     s.VersionNumber = s.VersionNumber + 1 WHERE s.Id = Id;;
 
 -- The items of a BaseContractTypeList list.
-CREATE PROCEDURE BaseContractTypeItemByBaseContractTypeListBaseContractTypesWitho(BaseContractTypeListId BIGINT)
+CREATE PROCEDURE BaseContractTypeItemByBaseContractTypeListBaseContractT_7977a8cd(BaseContractTypeListId BIGINT)
   SELECT i.* FROM BaseContractTypeItem i WHERE i.BaseContractTypes = BaseContractTypeListId ORDER BY i.PersistOrder, i.Id;;
 
 -- Stores an item of a BaseContractTypeList list; returns its id.
@@ -1330,7 +1330,7 @@ CREATE PROCEDURE BaseContractTypeItemUpdate(Id BIGINT, VortalId VARCHAR(512), Ba
   UPDATE BaseContractTypeItem i SET i.VortalId = VortalId, i.BaseId = BaseId, i.BaseDescription = BaseDescription, i.IsFallback = IsFallback, i.Description = Description, i.ExternalID = ExternalID, i.Disabled = Disabled, i.MappingID = MappingID, i.UniqueIdentifier = UniqueIdentifier, i.BaseContractTypes = BaseContractTypes, i.DefaultLanguage = DefaultLanguage, i.PersistOrder = PersistOrder, i.VersionNumber = i.VersionNumber + 1 WHERE i.Id = Id;;
 
 -- The BaseLegalFrameworkList list (not inactive or deactivated) of that access type and owners (no row for none).
-CREATE PROCEDURE BaseLegalFrameworkListGetActiveBaseLegalFrameworkListWithoutAudi(AccessType INT, OwnerPortalCode VARCHAR(64), OwnerCompanyCode VARCHAR(64))
+CREATE PROCEDURE BaseLegalFrameworkListGetActiveBaseLegalFrameworkListWi_614be3fe(AccessType INT, OwnerPortalCode VARCHAR(64), OwnerCompanyCode VARCHAR(64))
   SELECT s.* FROM SupportData s WHERE s.Type = 17 AND s.ActivationState NOT IN (0, 2) AND s.AccessType = AccessType
     AND s.OwnerPortalCode <=> OwnerPortalCode AND s.OwnerCompanyCode <=> OwnerCompanyCode ORDER BY s.Id LIMIT 1;;
 
@@ -1351,7 +1351,7 @@ CREATE PROCEDURE BaseLegalFrameworkListUpdate(Id BIGINT, ActivationState INT, De
     s.VersionNumber = s.VersionNumber + 1 WHERE s.Id = Id;;
 
 -- The items of a BaseLegalFrameworkList list.
-CREATE PROCEDURE BaseLegalFrameworkItemByBaseLegalFrameworkListBaseLegalFramework(BaseLegalFrameworkListId BIGINT)
+CREATE PROCEDURE BaseLegalFrameworkItemByBaseLegalFrameworkListBaseLegal_cb80ecdb(BaseLegalFrameworkListId BIGINT)
   SELECT i.* FROM BaseLegalFrameworkItem i WHERE i.BaseLegalFrameworks = BaseLegalFrameworkListId ORDER BY i.PersistOrder, i.Id;;
 
 -- Stores an item of a BaseLegalFrameworkList list; returns its id.
@@ -1367,7 +1367,7 @@ CREATE PROCEDURE BaseLegalFrameworkItemUpdate(Id BIGINT, FenlalioId VARCHAR(512)
   UPDATE BaseLegalFrameworkItem i SET i.FenlalioId = FenlalioId, i.BaseId = BaseId, i.BaseDescription = BaseDescription, i.IsFallback = IsFallback, i.Description = Description, i.ExternalID = ExternalID, i.Disabled = Disabled, i.MappingID = MappingID, i.UniqueIdentifier = UniqueIdentifier, i.BaseLegalFrameworks = BaseLegalFrameworks, i.DefaultLanguage = DefaultLanguage, i.PersistOrder = PersistOrder, i.VersionNumber = i.VersionNumber + 1 WHERE i.Id = Id;;
 
 -- The BaseProcedureTypeList list (not inactive or deactivated) of that access type and owners (no row for none).
-CREATE PROCEDURE BaseProcedureTypeListGetActiveBaseProcedureTypeListWithoutAuditF(AccessType INT, OwnerPortalCode VARCHAR(64), OwnerCompanyCode VARCHAR(64))
+CREATE PROCEDURE BaseProcedureTypeListGetActiveBaseProcedureTypeListWith_cb63da1a(AccessType INT, OwnerPortalCode VARCHAR(64), OwnerCompanyCode VARCHAR(64))
   SELECT s.* FROM SupportData s WHERE s.Type = 18 AND s.ActivationState NOT IN (0, 2) AND s.AccessType = AccessType
     AND s.OwnerPortalCode <=> OwnerPortalCode AND s.OwnerCompanyCode <=> OwnerCompanyCode ORDER BY s.Id LIMIT 1;;
 
@@ -1388,7 +1388,7 @@ CREATE PROCEDURE BaseProcedureTypeListUpdate(Id BIGINT, ActivationState INT, Des
     s.VersionNumber = s.VersionNumber + 1 WHERE s.Id = Id;;
 
 -- The items of a BaseProcedureTypeList list.
-CREATE PROCEDURE BaseProcedureTypeItemByBaseProcedureTypeListBaseProcedureTypesWi(BaseProcedureTypeListId BIGINT)
+CREATE PROCEDURE BaseProcedureTypeItemByBaseProcedureTypeListBaseProcedu_7a655e8a(BaseProcedureTypeListId BIGINT)
   SELECT i.* FROM BaseProcedureTypeItem i WHERE i.BaseProcedureTypes = BaseProcedureTypeListId ORDER BY i.PersistOrder, i.Id;;
 
 -- Stores an item of a BaseProcedureTypeList list; returns its id.
@@ -1404,7 +1404,7 @@ CREATE PROCEDURE BaseProcedureTypeItemUpdate(Id BIGINT, FenlalioId VARCHAR(512),
   UPDATE BaseProcedureTypeItem i SET i.FenlalioId = FenlalioId, i.BaseId = BaseId, i.BaseDescription = BaseDescription, i.IsFallback = IsFallback, i.Description = Description, i.ExternalID = ExternalID, i.Disabled = Disabled, i.MappingID = MappingID, i.UniqueIdentifier = UniqueIdentifier, i.BaseProcedureTypes = BaseProcedureTypes, i.DefaultLanguage = DefaultLanguage, i.PersistOrder = PersistOrder, i.VersionNumber = i.VersionNumber + 1 WHERE i.Id = Id;;
 
 -- The FrameworkAgreementPointList list (not inactive or deactivated) of that access type and owners (no row for none).
-CREATE PROCEDURE FrameworkAgreementPointListGetActiveFrameworkAgreementPointListW(AccessType INT, OwnerPortalCode VARCHAR(64), OwnerCompanyCode VARCHAR(64))
+CREATE PROCEDURE FrameworkAgreementPointListGetActiveFrameworkAgreementP_ad7951eb(AccessType INT, OwnerPortalCode VARCHAR(64), OwnerCompanyCode VARCHAR(64))
   SELECT s.* FROM SupportData s WHERE s.Type = 23 AND s.ActivationState NOT IN (0, 2) AND s.AccessType = AccessType
     AND s.OwnerPortalCode <=> OwnerPortalCode AND s.OwnerCompanyCode <=> OwnerCompanyCode ORDER BY s.Id LIMIT 1;;
 
@@ -1425,7 +1425,7 @@ CREATE PROCEDURE FrameworkAgreementPointListUpdate(Id BIGINT, ActivationState IN
     s.VersionNumber = s.VersionNumber + 1 WHERE s.Id = Id;;
 
 -- The items of a FrameworkAgreementPointList list.
-CREATE PROCEDURE FrameworkAgreementPointItemByFrameworkAgreementPointListFramewor(FrameworkAgreementPointListId BIGINT)
+CREATE PROCEDURE FrameworkAgreementPointItemByFrameworkAgreementPointLis_cda9d91d(FrameworkAgreementPointListId BIGINT)
   SELECT i.* FROM FrameworkAgreementPointItem i WHERE i.FrameworkAgreementPoints = FrameworkAgreementPointListId ORDER BY i.PersistOrder, i.Id;;
 
 -- Stores an item of a FrameworkAgreementPointList list; returns its id.
@@ -1441,7 +1441,7 @@ CREATE PROCEDURE FrameworkAgreementPointItemUpdate(Id BIGINT, Description TEXT, 
   UPDATE FrameworkAgreementPointItem i SET i.Description = Description, i.ExternalID = ExternalID, i.Disabled = Disabled, i.MappingID = MappingID, i.UniqueIdentifier = UniqueIdentifier, i.FrameworkAgreementPoints = FrameworkAgreementPoints, i.ParentType = ParentType, i.DefaultLanguage = DefaultLanguage, i.PersistOrder = PersistOrder, i.VersionNumber = i.VersionNumber + 1 WHERE i.Id = Id;;
 
 -- The FrameworkAgreementPillarList list (not inactive or deactivated) of that access type and owners (no row for none).
-CREATE PROCEDURE FrameworkAgreementPillarListGetActiveFrameworkAgreementPillarsWi(AccessType INT, OwnerPortalCode VARCHAR(64), OwnerCompanyCode VARCHAR(64))
+CREATE PROCEDURE FrameworkAgreementPillarListGetActiveFrameworkAgreement_5f4497f3(AccessType INT, OwnerPortalCode VARCHAR(64), OwnerCompanyCode VARCHAR(64))
   SELECT s.* FROM SupportData s WHERE s.Type = 24 AND s.ActivationState NOT IN (0, 2) AND s.AccessType = AccessType
     AND s.OwnerPortalCode <=> OwnerPortalCode AND s.OwnerCompanyCode <=> OwnerCompanyCode ORDER BY s.Id LIMIT 1;;
 
@@ -1462,7 +1462,7 @@ CREATE PROCEDURE FrameworkAgreementPillarListUpdate(Id BIGINT, ActivationState I
     s.VersionNumber = s.VersionNumber + 1 WHERE s.Id = Id;;
 
 -- The items of a FrameworkAgreementPillarList list.
-CREATE PROCEDURE FrameworkAgreementPillarItemByFrameworkAgreementPillarListFramew(FrameworkAgreementPillarListId BIGINT)
+CREATE PROCEDURE FrameworkAgreementPillarItemByFrameworkAgreementPillarL_0fda7918(FrameworkAgreementPillarListId BIGINT)
   SELECT i.* FROM FrameworkAgreementPillarItem i WHERE i.FrameworkAgreementPillars = FrameworkAgreementPillarListId ORDER BY i.PersistOrder, i.Id;;
 
 -- Stores an item of a FrameworkAgreementPillarList list; returns its id.

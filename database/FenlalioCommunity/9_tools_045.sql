@@ -86,7 +86,7 @@ CREATE PROCEDURE EventCatalogDelete(Id BIGINT)
   DELETE FROM EventCatalog WHERE EventCatalog.Id = Id;;
 
 -- The parameters an event catalog exposes.
-CREATE PROCEDURE EventCatalogParameterByEventCatalogExposedParametersWithoutAudit(EventCatalogId BIGINT)
+CREATE PROCEDURE EventCatalogParameterByEventCatalogExposedParametersWit_fce976b9(EventCatalogId BIGINT)
   SELECT p.* FROM EventCatalogParameter p WHERE p.EventCatalogExposedParameters = EventCatalogId ORDER BY p.PersistOrder, p.Id;;
 
 -- Stores a parameter an event catalog exposes; returns its id.

@@ -143,7 +143,7 @@ CREATE PROCEDURE CompanyGetCompaniesByVATListWithoutAuditFields(VATList LONGTEXT
   WHERE LOWER(TRIM(c.VAT)) IN (SELECT v.Value FROM JSON_TABLE(VATList, '$[*]' COLUMNS (Value VARCHAR(256) PATH '$.Value')) v);;
 
 -- The usual suppliers of a buyer company.
-CREATE PROCEDURE CompanyUsualSuppliersListGetUsualSupplierListByBuyerCompanyCodeW(BuyerCompanyCode VARCHAR(64))
+CREATE PROCEDURE CompanyUsualSuppliersListGetUsualSupplierListByBuyerCom_473bec26(BuyerCompanyCode VARCHAR(64))
   SELECT l.* FROM CompanyUsualSuppliersList l WHERE l.CompanyBuyer = BuyerCompanyCode ORDER BY l.PersistOrder, l.Id;;
 
 -- Stores a usual supplier of a buyer company; returns its id.

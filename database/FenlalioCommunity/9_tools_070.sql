@@ -2,7 +2,7 @@ DELIMITER ;;
 
 -- ContractNoticeGetContractByRequestUniqueIdentifierWithoutAuditFields (cut at 64 characters): the
 -- last stored contract notice of the procedure request (none when it has none).
-CREATE PROCEDURE ContractNoticeGetContractByRequestUniqueIdentifierWithoutAuditFi(RequestUniqueIdentifier VARCHAR(64))
+CREATE PROCEDURE ContractNoticeGetContractByRequestUniqueIdentifierWitho_6378a12c(RequestUniqueIdentifier VARCHAR(64))
   SELECT c.* FROM ContractNotice c WHERE c.RequestUniqueIdentifier = RequestUniqueIdentifier ORDER BY c.Id DESC LIMIT 1;;
 
 -- ContractNoticeUpdate: stores every column of the contract notice Id.

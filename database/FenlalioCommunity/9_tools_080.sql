@@ -12,7 +12,7 @@ DELIMITER ;;
 
 -- ContractDetailGetContractDetailByProcurementContractUniqueIdentifierWithoutAuditFields (cut at 64
 -- characters): the detail of the procurement contract (none when it has none).
-CREATE PROCEDURE ContractDetailGetContractDetailByProcurementContractUniqueIdenti(ProcurementContractUniqueIdentifier VARCHAR(64))
+CREATE PROCEDURE ContractDetailGetContractDetailByProcurementContractUni_dc3ee588(ProcurementContractUniqueIdentifier VARCHAR(64))
   SELECT d.* FROM ContractDetail d WHERE d.ProcurementContractUniqueIdentifier = ProcurementContractUniqueIdentifier
   ORDER BY d.Id LIMIT 1;;
 
@@ -341,7 +341,7 @@ DELIMITER ;;
 
 -- ContractExecutionPlanGetContractExecutionPlansByProcurementContractUniqueIdentifier(WithoutAuditFields)
 -- (both cut at 64 characters to one name): the plans of the procurement contract.
-CREATE PROCEDURE ContractExecutionPlanGetContractExecutionPlansByProcurementContr(ProcurementContractUniqueIdentifier VARCHAR(64))
+CREATE PROCEDURE ContractExecutionPlanGetContractExecutionPlansByProcure_086eba56(ProcurementContractUniqueIdentifier VARCHAR(64))
   SELECT p.* FROM ContractExecutionPlan p
   WHERE p.ProcurementContractUniqueIdentifier = ProcurementContractUniqueIdentifier ORDER BY p.Id;;
 
@@ -399,17 +399,17 @@ CREATE PROCEDURE ContractDetailByContractDetailFinalDocumentsWithoutAuditFields(
   WHERE l.ContractDetailId = ContractDetailId ORDER BY l.Id;;
 
 -- ContractDetailByContractDetailWarrantyDocumentsWithoutAuditField (ContractDetailByContractDetailWarrantyDocumentsWithoutAuditFields, cut at 64 characters): the detail's WarrantyDocuments.
-CREATE PROCEDURE ContractDetailByContractDetailWarrantyDocumentsWithoutAuditField(ContractDetailId BIGINT)
+CREATE PROCEDURE ContractDetailByContractDetailWarrantyDocumentsWithoutA_c169b105(ContractDetailId BIGINT)
   SELECT x.* FROM ContractDetailWarrantyDocuments l JOIN Document x ON x.Id = l.DocumentId
   WHERE l.ContractDetailId = ContractDetailId ORDER BY l.Id;;
 
 -- ContractDetailByContractDetailExecutionDocumentsWithoutAuditFiel (ContractDetailByContractDetailExecutionDocumentsWithoutAuditFields, cut at 64 characters): the detail's ExecutionDocuments.
-CREATE PROCEDURE ContractDetailByContractDetailExecutionDocumentsWithoutAuditFiel(ContractDetailId BIGINT)
+CREATE PROCEDURE ContractDetailByContractDetailExecutionDocumentsWithout_cdcf3018(ContractDetailId BIGINT)
   SELECT x.* FROM ContractDetailExecutionDocuments l JOIN Document x ON x.Id = l.DocumentId
   WHERE l.ContractDetailId = ContractDetailId ORDER BY l.Id;;
 
 -- ContractDetailByContractDetailSupplierSignaturesWithoutAuditFiel (ContractDetailByContractDetailSupplierSignaturesWithoutAuditFields, cut at 64 characters): the detail's SupplierSignatures.
-CREATE PROCEDURE ContractDetailByContractDetailSupplierSignaturesWithoutAuditFiel(ContractDetailId BIGINT)
+CREATE PROCEDURE ContractDetailByContractDetailSupplierSignaturesWithout_0578702d(ContractDetailId BIGINT)
   SELECT x.* FROM ContractDetailSupplierSignatures l JOIN Signature x ON x.Id = l.SignatureId
   WHERE l.ContractDetailId = ContractDetailId ORDER BY l.Id;;
 
@@ -446,27 +446,27 @@ CREATE TABLE IF NOT EXISTS AssignationHistory (
 DELIMITER ;;
 
 -- ReplyEnvelopeByContractDetailContractReplyEnvelopesWithoutAuditFields (cut at 64 characters): the detail's ContractReplyEnvelopes.
-CREATE PROCEDURE ReplyEnvelopeByContractDetailContractReplyEnvelopesWithoutAuditF(ContractDetailId BIGINT)
+CREATE PROCEDURE ReplyEnvelopeByContractDetailContractReplyEnvelopesWith_e1bf1d23(ContractDetailId BIGINT)
   SELECT c.* FROM ReplyEnvelope c WHERE c.ContractDetailContractReplyEnvelopesId = ContractDetailId ORDER BY c.Id;;
 
 -- ContractExecutionPlanByContractDetailExecutionPlanWithoutAuditFields (cut at 64 characters): the detail's ExecutionPlan.
-CREATE PROCEDURE ContractExecutionPlanByContractDetailExecutionPlanWithoutAuditFi(ContractDetailId BIGINT)
+CREATE PROCEDURE ContractExecutionPlanByContractDetailExecutionPlanWitho_f735d258(ContractDetailId BIGINT)
   SELECT c.* FROM ContractExecutionPlan c WHERE c.ContractDetailExecutionPlanId = ContractDetailId ORDER BY c.Id;;
 
 -- ContractSupplierBankInformationByContractDetailContractSupplierBankInformationWithoutAuditFields (cut at 64 characters): the detail's ContractSupplierBankInformation.
-CREATE PROCEDURE ContractSupplierBankInformationByContractDetailContractSupplierB(ContractDetailId BIGINT)
+CREATE PROCEDURE ContractSupplierBankInformationByContractDetailContract_c36732d1(ContractDetailId BIGINT)
   SELECT c.* FROM ContractSupplierBankInformation c WHERE c.ContractDetailContractSupplierBankInformationId = ContractDetailId ORDER BY c.Id;;
 
 -- ResponsibleForPaymentAuthorizationByContractDetailResponsiblesForPaymentAuthorizationWithoutAuditFields (cut at 64 characters): the detail's ResponsiblesForPaymentAuthorization.
-CREATE PROCEDURE ResponsibleForPaymentAuthorizationByContractDetailResponsiblesFo(ContractDetailId BIGINT)
+CREATE PROCEDURE ResponsibleForPaymentAuthorizationByContractDetailRespo_82c20c59(ContractDetailId BIGINT)
   SELECT c.* FROM ResponsibleForPaymentAuthorization c WHERE c.ContractDetailResponsiblesForPaymentAuthorizationId = ContractDetailId ORDER BY c.Id;;
 
 -- ContractNoticeViewFinancialSettingsByContractDetailFinancialSettingsWithoutAuditFields (cut at 64 characters): the detail's FinancialSettings.
-CREATE PROCEDURE ContractNoticeViewFinancialSettingsByContractDetailFinancialSett(ContractDetailId BIGINT)
+CREATE PROCEDURE ContractNoticeViewFinancialSettingsByContractDetailFina_97d2a621(ContractDetailId BIGINT)
   SELECT c.* FROM ContractNoticeViewFinancialSettings c WHERE c.ContractDetailFinancialSettingsId = ContractDetailId ORDER BY c.Id;;
 
 -- AssignationHistoryByContractDetailAssignationHistoryWithoutAuditFields (cut at 64 characters): the detail's AssignationHistory.
-CREATE PROCEDURE AssignationHistoryByContractDetailAssignationHistoryWithoutAudit(ContractDetailId BIGINT)
+CREATE PROCEDURE AssignationHistoryByContractDetailAssignationHistoryWit_e840a647(ContractDetailId BIGINT)
   SELECT c.* FROM AssignationHistory c WHERE c.ContractDetailAssignationHistoryId = ContractDetailId ORDER BY c.Id;;
 
 DELIMITER ;
@@ -487,12 +487,12 @@ CREATE TABLE IF NOT EXISTS ContractNoticeViewAmortizationPlan (
 DELIMITER ;;
 
 -- SupplierWarrantiesByContractNoticeViewFinancialSettingsSupplierWarrantiesWithoutAuditFields (cut at 64 characters): the settings' SupplierWarranties.
-CREATE PROCEDURE SupplierWarrantiesByContractNoticeViewFinancialSettingsSupplierW(ContractNoticeViewFinancialSettingsId BIGINT)
+CREATE PROCEDURE SupplierWarrantiesByContractNoticeViewFinancialSettings_f08569aa(ContractNoticeViewFinancialSettingsId BIGINT)
   SELECT c.* FROM SupplierWarranties c
   WHERE c.ContractNoticeViewFinancialSettingsSupplierWarrantiesId = ContractNoticeViewFinancialSettingsId ORDER BY c.Id;;
 
 -- ContractNoticeViewAmortizationPlanByContractNoticeViewFinancialSettingsContractNoticeViewAmortizationPlanWithoutAuditFields (cut at 64 characters): the settings' ContractNoticeViewAmortizationPlan.
-CREATE PROCEDURE ContractNoticeViewAmortizationPlanByContractNoticeViewFinancialS(ContractNoticeViewFinancialSettingsId BIGINT)
+CREATE PROCEDURE ContractNoticeViewAmortizationPlanByContractNoticeViewF_6ec8f213(ContractNoticeViewFinancialSettingsId BIGINT)
   SELECT c.* FROM ContractNoticeViewAmortizationPlan c
   WHERE c.ContractNoticeViewFinancialSettingsContractNoticeViewAmortizatio = ContractNoticeViewFinancialSettingsId ORDER BY c.Id;;
 
@@ -506,9 +506,11 @@ CREATE TABLE IF NOT EXISTS AttestationDocumentHistory (
 
 DELIMITER ;;
 
--- AttestationDocumentHistoryByContractDetailAttestationDocumentHistoryWithoutAuditFields (cut at 64 characters): the detail's attestation document history.
-CREATE PROCEDURE AttestationDocumentHistoryByContractDetailAttestationDocumentHis(ContractDetailId BIGINT)
+-- AttestationDocumentHistoryByContractDetailAttestationDocumentHistory and its WithoutAuditFields twin: the detail's attestation document history.
+CREATE PROCEDURE AttestationDocumentHistoryByContractDetailAttestationDo_79d4b7e1(ContractDetailId BIGINT)
   SELECT c.* FROM AttestationDocumentHistory c WHERE c.ContractDetailAttestationDocumentHistoryId = ContractDetailId ORDER BY c.Id;;
+CREATE PROCEDURE AttestationDocumentHistoryByContractDetailAttestationDo_86fe1a60(ContractDetailId BIGINT)
+  CALL AttestationDocumentHistoryByContractDetailAttestationDo_79d4b7e1(ContractDetailId);;
 
 DELIMITER ;
 
@@ -529,7 +531,7 @@ DELIMITER ;;
 
 -- ContractDetailByContractDetailAdditionalContractLocationsWithoutAuditFields (cut at 64
 -- characters): the detail's additional contract locations.
-CREATE PROCEDURE ContractDetailByContractDetailAdditionalContractLocationsWithout(ContractDetailId BIGINT)
+CREATE PROCEDURE ContractDetailByContractDetailAdditionalContractLocatio_fae22bff(ContractDetailId BIGINT)
   SELECT x.* FROM ContractDetailAdditionalContractLocations l JOIN Location x ON x.Id = l.LocationId
   WHERE l.ContractDetailId = ContractDetailId ORDER BY l.Id;;
 
@@ -547,7 +549,7 @@ DELIMITER ;;
 
 -- AdministrativeDossierTemplateAdministrativeDossierTemplateCodeByCountryCode (cut at 64
 -- characters): the template codes of the country (none without a country).
-CREATE PROCEDURE AdministrativeDossierTemplateAdministrativeDossierTemplateCodeBy(CountryCode VARCHAR(16))
+CREATE PROCEDURE AdministrativeDossierTemplateAdministrativeDossierTempl_8dd728d2(CountryCode VARCHAR(16))
   SELECT t.Code AS TemplateCode FROM AdministrativeDossierTemplate t WHERE t.CountryCode = CountryCode ORDER BY t.Id;;
 
 DELIMITER ;

@@ -243,8 +243,8 @@ CREATE PROCEDURE UserRENVITECGetUserPlatformResourcesPerCompanyByUsernamePasswor
   FROM UserAccess a JOIN `User` t ON t.Id = a.`User` JOIN Membership m ON m.`User` = t.Id JOIN Company c ON c.Id = m.Company
   WHERE a.UserName = Username AND a.Password = Password ORDER BY c.Name, c.Id $$
 
-DROP PROCEDURE IF EXISTS UserRENVITECGetUserPlatformResourcesAndCompaniesByUsernamePasswo $$
-CREATE PROCEDURE UserRENVITECGetUserPlatformResourcesAndCompaniesByUsernamePasswo(Username TEXT, Password LONGBLOB)
+DROP PROCEDURE IF EXISTS UserRENVITECGetUserPlatformResourcesAndCompaniesByUsern_576c74ea $$
+CREATE PROCEDURE UserRENVITECGetUserPlatformResourcesAndCompaniesByUsern_576c74ea(Username TEXT, Password LONGBLOB)
   SELECT c.Code AS CompanyCode, c.Name AS CompanyName, t.Code AS UserCode, t.DisplayName AS UserDisplayName, t.LanguageCode AS UserLanguageCode,
     r.Id AS ResourceId, r.ResourceName
   FROM UserAccess a JOIN `User` t ON t.Id = a.`User` JOIN Membership m ON m.`User` = t.Id JOIN Company c ON c.Id = m.Company

@@ -35,7 +35,7 @@ CREATE PROCEDURE EventReportEventReportGetNewEvents(Type INT, NodeUniqueId VARCH
 
 -- QueueMessageDashboardSearch: rows StartIdx to EndIdx of the queue messages in that state (all
 -- when it is null), newest first.
-CREATE PROCEDURE QueueMessageToProcessQueueMessageDashboardSearchWithoutAuditFiel(QueueMessageState INT, StartIdx BIGINT, EndIdx BIGINT, OrderParam INT)
+CREATE PROCEDURE QueueMessageToProcessQueueMessageDashboardSearchWithout_b5915138(QueueMessageState INT, StartIdx BIGINT, EndIdx BIGINT, OrderParam INT)
   SELECT Id, Application, CompanyCode, UserCode, Data, State, Type, ErrorMessage, VersionNumber FROM (
     SELECT q.*, ROW_NUMBER() OVER (ORDER BY q.Id DESC) AS RowNumber
     FROM QueueMessageToProcess q WHERE QueueMessageState IS NULL OR q.State = QueueMessageState) page

@@ -22,7 +22,7 @@ DELIMITER ;;
 -- ContractInvoiceGetContractInvoiceUniqueIdentifierWhereStateIsSentToBuyerOrSentBySupplier: the
 -- invoices sent to the buyer or by the supplier whose net value is greater than their contract's
 -- value.
-CREATE PROCEDURE ContractInvoiceGetContractInvoiceUniqueIdentifierWhereStateIsSen()
+CREATE PROCEDURE ContractInvoiceGetContractInvoiceUniqueIdentifierWhereS_ac5b6459()
   SELECT ci.UniqueIdentifier FROM ContractInvoice ci
   JOIN ProcurementContract pc ON pc.UniqueIdentifier = ci.ContractUniqueIdentifer
   WHERE ci.State IN ('SentToBuyer', 'SentBySupplier') AND ci.NetValue > pc.ContractValue
@@ -30,7 +30,7 @@ CREATE PROCEDURE ContractInvoiceGetContractInvoiceUniqueIdentifierWhereStateIsSe
 
 -- ProcurementContractGetProcurementContractUniqueIdentifierWhereContractInvoiceStateIsPaid: the
 -- contracts with a paid invoice, with that invoice.
-CREATE PROCEDURE ProcurementContractGetProcurementContractUniqueIdentifierWhereCo()
+CREATE PROCEDURE ProcurementContractGetProcurementContractUniqueIdentifi_c97e55aa()
   SELECT pc.UniqueIdentifier AS UniqueIdentifierPC, ci.UniqueIdentifier AS UniqueIdentifierCI
   FROM ProcurementContract pc JOIN ContractInvoice ci ON ci.ContractUniqueIdentifer = pc.UniqueIdentifier
   WHERE ci.State = 'Paid'

@@ -362,7 +362,7 @@ CREATE PROCEDURE SalesContractGetForProcurementContract(ProcurementContractUniqu
 -- The warranty of one contract with this warranty anchor, on the buyer's side (IsBuyerSide) or on the supplier's
 -- (004's CreateOrUpdateBuyerWarranty and CreateOrUpdateSupplierWarranty update that copy instead of adding one).
 -- This name and the next are cut to MariaDB's 64 characters, as the data stub cuts the names it calls.
-CREATE PROCEDURE SupplierWarrantiesGetSupplierWarrantyByWarrantyAnchorAndContract(WarrantyAnchorId INT,
+CREATE PROCEDURE SupplierWarrantiesGetSupplierWarrantyByWarrantyAnchorAn_6df7a983(WarrantyAnchorId INT,
   ContractUniqueIdentifier VARCHAR(64), IsBuyerSide BIT)
   SELECT w.* FROM SupplierWarranties w
   WHERE w.WarrantyAnchorId = WarrantyAnchorId AND w.ContractUniqueIdentifier = ContractUniqueIdentifier
@@ -371,7 +371,7 @@ CREATE PROCEDURE SupplierWarrantiesGetSupplierWarrantyByWarrantyAnchorAndContrac
 
 -- The highest warranty anchor of one contract's warranties on one side, 0 when it has none (004's
 -- CreateSupplierWarranty numbers a new warranty after it).
-CREATE PROCEDURE SupplierWarrantiesGetMaxWarrantyAnchorIdByContractUniqueIdentifi(ContractUniqueIdentifier VARCHAR(64), IsBuyerSide BIT)
+CREATE PROCEDURE SupplierWarrantiesGetMaxWarrantyAnchorIdByContractUniqu_75ff5016(ContractUniqueIdentifier VARCHAR(64), IsBuyerSide BIT)
   SELECT COALESCE(MAX(w.WarrantyAnchorId), 0) AS MaxWarrantyAnchorId FROM SupplierWarranties w
   WHERE w.ContractUniqueIdentifier = ContractUniqueIdentifier AND w.IsBuyerSide = IsBuyerSide;;
 

@@ -75,7 +75,7 @@ CREATE TABLE IF NOT EXISTS ProcedureWorkflowHook (
 DELIMITER ;;
 
 -- The standard teams (of no procedure instance) of a profile version that have no copy at NewVersion yet.
-CREATE PROCEDURE ProcedureTeamGetAllStandardProcedureTeamByProfileUniqueNameAndVe(UniqueName VARCHAR(256), Version INT, NewVersion INT)
+CREATE PROCEDURE ProcedureTeamGetAllStandardProcedureTeamByProfileUnique_06aac875(UniqueName VARCHAR(256), Version INT, NewVersion INT)
   SELECT t.* FROM ProcedureTeam t
   WHERE t.ProcedureUniqueName = UniqueName AND t.ProcedureVersion = Version AND t.PPIUniqueIdentifier IS NULL AND t.PPIId IS NULL
     AND NOT EXISTS (SELECT 1 FROM ProcedureTeam c WHERE c.CopiedFrom = t.UniqueIdentifier AND c.ProcedureVersion = NewVersion)

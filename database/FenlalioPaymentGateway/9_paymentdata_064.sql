@@ -97,7 +97,7 @@ CREATE PROCEDURE MBUserDataDelete(Id BIGINT)
 
 -- The bank transfer data of that used payment method (its BankTransfer); the name is cut to MariaDB's
 -- 64 characters, as the data stub cuts the names it calls.
-CREATE PROCEDURE BankTransferUserDataByUserPaymentDataBankTransferWithoutAuditFie(UserPaymentDataId BIGINT)
+CREATE PROCEDURE BankTransferUserDataByUserPaymentDataBankTransferWithou_95587a9a(UserPaymentDataId BIGINT)
   SELECT b.* FROM BankTransferUserData b WHERE b.UserPaymentDataBankTransfer = UserPaymentDataId ORDER BY b.PersistOrder, b.Id;;
 
 CREATE PROCEDURE BankTransferUserDataInsert(UserPaymentDataBankTransfer BIGINT, PersistOrder INT)

@@ -58,7 +58,9 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data
 
         /// <summary>
         /// "[dbo].[Name]" becomes "Name" for databases without SQL Server's schemas; a name longer
-        /// than MariaDB's 64 characters is cut to its first 64, as its procedure is created.
+        /// than MariaDB's 64 characters becomes its first 55, "_" and the first 8 hex digits of the
+        /// whole name's MD5, as its procedure is created (database/generate_procedures.py, short()),
+        /// so that two names never meet.
         /// </summary>
         private static string PlainName(string name)
         {
@@ -69,7 +71,11 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data
             else if (plain.StartsWith("dbo.", System.StringComparison.OrdinalIgnoreCase))
                 plain = plain.Substring(4);
             plain = plain.Trim('[', ']');
-            return plain.Length > 64 ? plain.Substring(0, 64) : plain;
+            if (plain.Length <= 64)
+                return plain;
+            using (var md5 = System.Security.Cryptography.MD5.Create())
+                return plain.Substring(0, 55) + "_" + System.BitConverter.ToString(
+                    md5.ComputeHash(System.Text.Encoding.UTF8.GetBytes(plain)), 0, 4).Replace("-", string.Empty).ToLowerInvariant();
         }
 
         public DbCommand GetSqlStringCommand(string query)
