@@ -126,7 +126,7 @@ CREATE PROCEDURE UserRENVITECGetUserCompaniesByUsernamePassword(Username VARCHAR
   FROM UserAccess ua JOIN Membership m ON m.`User` = ua.`User` JOIN Company c ON c.Id = m.Company
   WHERE ua.UserName = Username AND ua.Password = Password ORDER BY c.Name;;
 
--- The addresses of the marketplaces a company works in (the name cut at MariaDB's 64 characters).
+-- The addresses of the marketplaces a company works in (the name shortened to MariaDB's 64 characters).
 CREATE PROCEDURE CompanyMarketplaceConfigurationsGetMarketplaceEndpointB_3de5a48c(CompanyCode VARCHAR(64))
   SELECT mc.BaseUrl FROM Company c JOIN CompanyMarketplaceConfigurations mc ON mc.Company = c.Code
   WHERE c.Code = CompanyCode;;

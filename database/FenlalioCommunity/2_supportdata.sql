@@ -49,8 +49,8 @@ CREATE PROCEDURE SupportDataManagerGetBestMatchSupportData(CompanyCode VARCHAR(6
   ORDER BY CASE WHEN s.OwnerCompanyCode IS NOT NULL THEN 0 WHEN s.OwnerPortalCode IS NOT NULL THEN 1 ELSE 2 END, s.Id
   LIMIT 1;;
 
--- The tax system items of the list of that unique identifier, in their stored order. The names of the procedure
--- with and without audit fields are the same once cut at MariaDB's 64 characters, so this one serves both.
+-- The tax system items of the list of that unique identifier, in their stored order. The procedure
+-- without audit fields calls this one (generate_procedures.py).
 CREATE PROCEDURE CompanyTaxSystemItemGetAllCompanyTaxSystemItemsByUnique_affe9859(UniqueIdentifier VARCHAR(64))
   SELECT i.Id, i.UniqueIdentifier, i.Description, i.DefaultLanguage, i.ExternalID, i.Disabled, i.MappingID, i.Parent,
     i.PersistOrder, i.VersionNumber

@@ -101,7 +101,7 @@ CREATE PROCEDURE AwardDetailUpdate(Id BIGINT, AwardUniqueIdentifier VARCHAR(64),
     a.PersistOrder = PersistOrder
   WHERE a.Id = Id;;
 
--- (AwardReportDetailByAwardDetailAwardReportDetailsWithoutAuditFields, cut to MariaDB's 64 characters)
+-- (AwardReportDetailByAwardDetailAwardReportDetailsWithoutAuditFields, shortened to MariaDB's 64 characters)
 CREATE PROCEDURE AwardReportDetailByAwardDetailAwardReportDetailsWithout_fe69915d(AwardDetailId BIGINT)
   SELECT r.* FROM AwardReportDetail r WHERE r.AwardDetailAwardReportDetails = AwardDetailId ORDER BY r.PersistOrder, r.Id;;
 

@@ -4,8 +4,8 @@
 
 DELIMITER ;;
 
--- ExternalIntegrationIdentifierGetByExternalTransactionId (with and without audit fields the same
--- name once cut at 64 characters): the identifiers of the external transaction.
+-- ExternalIntegrationIdentifierGetByExternalTransactionId (the read without audit fields calls
+-- it, generate_procedures.py): the identifiers of the external transaction.
 DROP PROCEDURE IF EXISTS ExternalIntegrationIdentifierExternalIntegrationIdentif_b5a9c5d9;;
 CREATE PROCEDURE ExternalIntegrationIdentifierExternalIntegrationIdentif_b5a9c5d9(ExternalTransactionId TEXT)
   SELECT t.* FROM ExternalIntegrationIdentifier t WHERE t.ExternalTransactionUniqueIdentifier = ExternalTransactionId
@@ -30,8 +30,8 @@ CREATE PROCEDURE ExternalIntegrationIdentifierGetFichasHabilitacaoExtern_06d4c16
     AND (OperationType IS NULL OR t.OperationType = OperationType)
   ORDER BY t.PersistOrder, t.Id;;
 
--- GetProcurementContractFenlalioConnectExternalId, its WithoutAuditFields twin and ...Simple are the
--- same name once cut at 64 characters: the Fenlalio Connect identifier of the procurement contract
+-- GetProcurementContractFenlalioConnectExternalId, its WithoutAuditFields twin and ...Simple (which
+-- call it, generate_procedures.py): the Fenlalio Connect identifier of the procurement contract
 -- (integration VORTALCONNET, as FenlalioConnectIntegrateProcurementContractExternalId stores it),
 -- the entity's columns with the contract's identifier as DocumentUniqueIdentifier.
 DROP PROCEDURE IF EXISTS ExternalIntegrationIdentifierGetProcurementContractFenl_d1ff989f;;

@@ -11,7 +11,7 @@ CREATE PROCEDURE MembershipGetMembershipByCompanyCodeAndUserCode(CurrentCompanyC
   WHERE c.Code = CurrentCompanyCode AND u.Code = CurrentUserCode ORDER BY t.PersistOrder, t.Id;;
 
 DROP PROCEDURE IF EXISTS MembershipGetMembershipByCompanyCodeAndUserCodeWithoutA_6fa183d7;;
--- (The name cut at MariaDB's 64 characters, as the procedure is called.)
+-- (The name shortened to MariaDB's 64 characters, as the procedure is called.)
 CREATE PROCEDURE MembershipGetMembershipByCompanyCodeAndUserCodeWithoutA_6fa183d7(CurrentCompanyCode VARCHAR(64), CurrentUserCode VARCHAR(64))
   SELECT t.* FROM Membership t JOIN Company c ON c.Id = t.Company JOIN `User` u ON u.Id = t.`User`
   WHERE c.Code = CurrentCompanyCode AND u.Code = CurrentUserCode ORDER BY t.PersistOrder, t.Id;;

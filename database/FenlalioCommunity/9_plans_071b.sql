@@ -1,11 +1,11 @@
 -- Issue 71 (more names): the suppliers' annual purchasing plans' reads and delete that 033's operations
--- reach and whose parameters name no column of their entity (names cut at MariaDB's 64 characters, as
--- the data layer cuts them). A published plan has BaseState Published (AppStateEnum, 1); a plan's
+-- reach and whose parameters name no column of their entity (names shortened to MariaDB's 64 characters, as
+-- the data layer shortens them). A published plan has BaseState Published (AppStateEnum, 1); a plan's
 -- acquisitions are its AnnualPurchasingPlanNASupplier rows of Type Acquisition (TypeLOVEnum, 1).
 
 DELIMITER $$
 
--- SupplierAcquisitionsSearchTotalRows (_1 and _2, both cut to this name): the number of acquisitions of
+-- SupplierAcquisitionsSearchTotalRows (_1, whose twin _2 calls it): the number of acquisitions of
 -- the plan of APPId, with QuickSearch in their description or operation name, of one of the
 -- ProceduresTypes (a list, as JSON [{"Value":...}]) as their sub procedure type and one of the comma
 -- separated CategoryCodes in their categories (each when given).

@@ -128,7 +128,7 @@ CREATE PROCEDURE CompanyDirectoryCompanySearchQuery_8(CurrentCompanyCode TEXT, Q
   CALL CompanyDirectoryCompanySearchQuery_1(CurrentCompanyCode, QuickSearch, CountryCodes, CategoryCodes, MarketIds,
     IsBuyer, IsSupplier, IsOther, FilterByActivationState, StartIdx, EndIdx, OrderParam);;
 
--- GetAskForARecommendationPossibleCompaniesFromNetwork (name cut at 64 characters): the companies of
+-- GetAskForARecommendationPossibleCompaniesFromNetwork (name shortened to 64 characters): the companies of
 -- the network of the company of that code (linked with it by a CompanyNetworkLink, either way), with
 -- the name like QuickSearch when given.
 CREATE PROCEDURE CompanyProfileGetAskForARecommendationPossibleCompanies_c8d5629e(CompanyCode TEXT, QuickSearch TEXT,

@@ -1,6 +1,6 @@
 -- Issue 71 (more names): reads of more operations that 033 serves (applications, administration,
--- credits, tendering) whose parameters name no column of their entity (names cut at MariaDB's 64
--- characters, as the data layer cuts them; a WithoutAuditFields twin cut to the same name is this one).
+-- credits, tendering) whose parameters name no column of their entity (names shortened to MariaDB's 64
+-- characters, as the data layer shortens them; a WithoutAuditFields twin of the same parameters calls this one).
 
 DELIMITER ;;
 

@@ -169,8 +169,8 @@ CREATE PROCEDURE TypeOfContractItemByTypeOfContractItemChildElementsWith_e166c79
   SELECT t.* FROM TypeOfContractItem t WHERE t.ParentType = TypeOfContractItemId ORDER BY t.PersistOrder, t.Id;;
 
 -- ByTypeOfContractItemAllowedJustifications: the justifications allowed for the contract type item of that
--- id (their Parent), which the item reads with its children when the service answers it. With and without
--- audit fields the name is the same once cut at 64 characters.
+-- id (their Parent), which the item reads with its children when the service answers it. The read without
+-- audit fields calls this one (generate_procedures.py).
 DROP PROCEDURE IF EXISTS JustificationToTypeOfContractByTypeOfContractItemAllowe_a3368c8d;;
 CREATE PROCEDURE JustificationToTypeOfContractByTypeOfContractItemAllowe_a3368c8d(TypeOfContractItemId BIGINT)
   SELECT t.* FROM JustificationToTypeOfContract t WHERE t.Parent = TypeOfContractItemId ORDER BY t.PersistOrder, t.Id;;

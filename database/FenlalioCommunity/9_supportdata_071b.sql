@@ -2,7 +2,7 @@
 -- or an owning item, which name no column of the item: a list is a SupportData row of its Type
 -- (UnitOfMeasurementPack 0, DocClassificationList 19, FrameworkAgreementPointList 23); an item's texts by
 -- culture are in its <Entity>_Resources table. Lists of values arrive as JSON ([{"Value":..}] or [{"Id":..}]).
--- With and without audit fields the names cut at 64 characters are the same, but for GetAllDocClassificationsByUniqueIDs.
+-- The reads without audit fields whose names are longer than 64 characters call these (generate_procedures.py).
 
 DELIMITER ;;
 
@@ -62,8 +62,8 @@ CREATE PROCEDURE FrameworkAgreementPointItemGetAllFrameworkAgreementPoin_08e0e0d
 
 -- ByFrameworkAgreementPointItemChildElements: the child items of the item of that id (their ParentType), as the
 -- repository saves them; the generated one, by the item's own Id, answered the item itself, whose children then
--- held it again without end (the service answering a list's items overflowed its stack). With and without audit
--- fields the name is the same once cut at 64 characters.
+-- held it again without end (the service answering a list's items overflowed its stack). The read without audit
+-- fields calls this one (generate_procedures.py).
 DROP PROCEDURE IF EXISTS FrameworkAgreementPointItemByFrameworkAgreementPointIte_19888cc1;;
 CREATE PROCEDURE FrameworkAgreementPointItemByFrameworkAgreementPointIte_19888cc1(FrameworkAgreementPointItemId BIGINT)
   SELECT t.* FROM FrameworkAgreementPointItem t WHERE t.ParentType = FrameworkAgreementPointItemId ORDER BY t.PersistOrder, t.Id;;

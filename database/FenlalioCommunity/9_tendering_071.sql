@@ -67,7 +67,7 @@ CREATE PROCEDURE AwardContractDetailGetAwardContractDetailByAwardUniqueIdentifie
     AND (ContractUniqueIdentifier IS NULL OR t.ContractUniqueIdentifier = ContractUniqueIdentifier)
   ORDER BY t.PersistOrder, t.Id$$
 
--- The WithoutAuditFields twin's name, cut at 64 characters, is the same name: the one above answers it.
+-- The WithoutAuditFields twin (its name longer than 64 characters) calls the one above (generate_procedures.py).
 
 -- Sets the sent date and user of the report of ReportUniqueIdentifier, and of its award's final report;
 -- answers the report.

@@ -1,9 +1,9 @@
--- Issue 71 (names cut at 64 characters that the first scan missed): the tendering reads and updates
+-- Issue 71 (names shortened to 64 characters that the first scan missed): the tendering reads and updates
 -- that 033's operations reach and whose parameters name no column of their entity (awarded contracts,
 -- contract details' documents and modifications, execution plans, invoices, notices' access lists, due
 -- dates, dates, envelopes and direct invitations, public operations, negotiation round notices),
--- written from their names, parameters and result sets. Where a WithoutAuditFields twin's name, cut at
--- 64 characters, is the name itself, the one procedure answers both. List parameters come as the data
+-- written from their names, parameters and result sets. A WithoutAuditFields twin of the same parameters
+-- calls the one procedure (generate_procedures.py). List parameters come as the data
 -- layer sends them (JSON: texts as {"Value": "..."}).
 
 DELIMITER $$

@@ -180,7 +180,7 @@ CREATE PROCEDURE NegotiationRoundNoticeGetAll()
 
 -- The searches for migration: rows StartIdx to EndIdx (the end left out, as the next page starts
 -- there), oldest first (ContractNoticeDocumentContractNoticeDocumentSearchForMigrationWithoutAuditFields
--- cut at 64 characters).
+-- shortened to 64 characters).
 CREATE PROCEDURE ContractNoticeDocumentContractNoticeDocumentSearchForMi_841fc8ae(StartIdx BIGINT, EndIdx BIGINT, OrderParam INT)
   SELECT * FROM (SELECT d.*, ROW_NUMBER() OVER (ORDER BY d.CreateDate, d.Id) AS RowNumber, COUNT(*) OVER () >= EndIdx AS HasMoreEntities
     FROM ContractNoticeDocument d) page

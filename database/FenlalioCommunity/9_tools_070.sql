@@ -1,6 +1,6 @@
 DELIMITER ;;
 
--- ContractNoticeGetContractByRequestUniqueIdentifierWithoutAuditFields (cut at 64 characters): the
+-- ContractNoticeGetContractByRequestUniqueIdentifierWithoutAuditFields (shortened to 64 characters): the
 -- last stored contract notice of the procedure request (none when it has none).
 CREATE PROCEDURE ContractNoticeGetContractByRequestUniqueIdentifierWitho_6378a12c(RequestUniqueIdentifier VARCHAR(64))
   SELECT c.* FROM ContractNotice c WHERE c.RequestUniqueIdentifier = RequestUniqueIdentifier ORDER BY c.Id DESC LIMIT 1;;

@@ -10,7 +10,7 @@ CREATE TABLE IF NOT EXISTS ContractDetail (
 
 DELIMITER ;;
 
--- ContractDetailGetContractDetailByProcurementContractUniqueIdentifierWithoutAuditFields (cut at 64
+-- ContractDetailGetContractDetailByProcurementContractUniqueIdentifierWithoutAuditFields (shortened to 64
 -- characters): the detail of the procurement contract (none when it has none).
 CREATE PROCEDURE ContractDetailGetContractDetailByProcurementContractUni_dc3ee588(ProcurementContractUniqueIdentifier VARCHAR(64))
   SELECT d.* FROM ContractDetail d WHERE d.ProcurementContractUniqueIdentifier = ProcurementContractUniqueIdentifier
@@ -340,7 +340,7 @@ CREATE TABLE IF NOT EXISTS ContractExecutionPlan (
 DELIMITER ;;
 
 -- ContractExecutionPlanGetContractExecutionPlansByProcurementContractUniqueIdentifier(WithoutAuditFields)
--- (both cut at 64 characters to one name): the plans of the procurement contract.
+-- (the second calls the first, generate_procedures.py): the plans of the procurement contract.
 CREATE PROCEDURE ContractExecutionPlanGetContractExecutionPlansByProcure_086eba56(ProcurementContractUniqueIdentifier VARCHAR(64))
   SELECT p.* FROM ContractExecutionPlan p
   WHERE p.ProcurementContractUniqueIdentifier = ProcurementContractUniqueIdentifier ORDER BY p.Id;;
@@ -398,17 +398,17 @@ CREATE PROCEDURE ContractDetailByContractDetailFinalDocumentsWithoutAuditFields(
   SELECT x.* FROM ContractDetailFinalDocuments l JOIN Document x ON x.Id = l.DocumentId
   WHERE l.ContractDetailId = ContractDetailId ORDER BY l.Id;;
 
--- ContractDetailByContractDetailWarrantyDocumentsWithoutAuditField (ContractDetailByContractDetailWarrantyDocumentsWithoutAuditFields, cut at 64 characters): the detail's WarrantyDocuments.
+-- ContractDetailByContractDetailWarrantyDocumentsWithoutAuditFields (shortened to 64 characters): the detail's WarrantyDocuments.
 CREATE PROCEDURE ContractDetailByContractDetailWarrantyDocumentsWithoutA_c169b105(ContractDetailId BIGINT)
   SELECT x.* FROM ContractDetailWarrantyDocuments l JOIN Document x ON x.Id = l.DocumentId
   WHERE l.ContractDetailId = ContractDetailId ORDER BY l.Id;;
 
--- ContractDetailByContractDetailExecutionDocumentsWithoutAuditFiel (ContractDetailByContractDetailExecutionDocumentsWithoutAuditFields, cut at 64 characters): the detail's ExecutionDocuments.
+-- ContractDetailByContractDetailExecutionDocumentsWithoutAuditFields (shortened to 64 characters): the detail's ExecutionDocuments.
 CREATE PROCEDURE ContractDetailByContractDetailExecutionDocumentsWithout_cdcf3018(ContractDetailId BIGINT)
   SELECT x.* FROM ContractDetailExecutionDocuments l JOIN Document x ON x.Id = l.DocumentId
   WHERE l.ContractDetailId = ContractDetailId ORDER BY l.Id;;
 
--- ContractDetailByContractDetailSupplierSignaturesWithoutAuditFiel (ContractDetailByContractDetailSupplierSignaturesWithoutAuditFields, cut at 64 characters): the detail's SupplierSignatures.
+-- ContractDetailByContractDetailSupplierSignaturesWithoutAuditFields (shortened to 64 characters): the detail's SupplierSignatures.
 CREATE PROCEDURE ContractDetailByContractDetailSupplierSignaturesWithout_0578702d(ContractDetailId BIGINT)
   SELECT x.* FROM ContractDetailSupplierSignatures l JOIN Signature x ON x.Id = l.SignatureId
   WHERE l.ContractDetailId = ContractDetailId ORDER BY l.Id;;
@@ -445,34 +445,34 @@ CREATE TABLE IF NOT EXISTS AssignationHistory (
 
 DELIMITER ;;
 
--- ReplyEnvelopeByContractDetailContractReplyEnvelopesWithoutAuditFields (cut at 64 characters): the detail's ContractReplyEnvelopes.
+-- ReplyEnvelopeByContractDetailContractReplyEnvelopesWithoutAuditFields (shortened to 64 characters): the detail's ContractReplyEnvelopes.
 CREATE PROCEDURE ReplyEnvelopeByContractDetailContractReplyEnvelopesWith_e1bf1d23(ContractDetailId BIGINT)
   SELECT c.* FROM ReplyEnvelope c WHERE c.ContractDetailContractReplyEnvelopesId = ContractDetailId ORDER BY c.Id;;
 
--- ContractExecutionPlanByContractDetailExecutionPlanWithoutAuditFields (cut at 64 characters): the detail's ExecutionPlan.
+-- ContractExecutionPlanByContractDetailExecutionPlanWithoutAuditFields (shortened to 64 characters): the detail's ExecutionPlan.
 CREATE PROCEDURE ContractExecutionPlanByContractDetailExecutionPlanWitho_f735d258(ContractDetailId BIGINT)
   SELECT c.* FROM ContractExecutionPlan c WHERE c.ContractDetailExecutionPlanId = ContractDetailId ORDER BY c.Id;;
 
--- ContractSupplierBankInformationByContractDetailContractSupplierBankInformationWithoutAuditFields (cut at 64 characters): the detail's ContractSupplierBankInformation.
+-- ContractSupplierBankInformationByContractDetailContractSupplierBankInformationWithoutAuditFields (shortened to 64 characters): the detail's ContractSupplierBankInformation.
 CREATE PROCEDURE ContractSupplierBankInformationByContractDetailContract_c36732d1(ContractDetailId BIGINT)
   SELECT c.* FROM ContractSupplierBankInformation c WHERE c.ContractDetailContractSupplierBankInformationId = ContractDetailId ORDER BY c.Id;;
 
--- ResponsibleForPaymentAuthorizationByContractDetailResponsiblesForPaymentAuthorizationWithoutAuditFields (cut at 64 characters): the detail's ResponsiblesForPaymentAuthorization.
+-- ResponsibleForPaymentAuthorizationByContractDetailResponsiblesForPaymentAuthorizationWithoutAuditFields (shortened to 64 characters): the detail's ResponsiblesForPaymentAuthorization.
 CREATE PROCEDURE ResponsibleForPaymentAuthorizationByContractDetailRespo_82c20c59(ContractDetailId BIGINT)
   SELECT c.* FROM ResponsibleForPaymentAuthorization c WHERE c.ContractDetailResponsiblesForPaymentAuthorizationId = ContractDetailId ORDER BY c.Id;;
 
--- ContractNoticeViewFinancialSettingsByContractDetailFinancialSettingsWithoutAuditFields (cut at 64 characters): the detail's FinancialSettings.
+-- ContractNoticeViewFinancialSettingsByContractDetailFinancialSettingsWithoutAuditFields (shortened to 64 characters): the detail's FinancialSettings.
 CREATE PROCEDURE ContractNoticeViewFinancialSettingsByContractDetailFina_97d2a621(ContractDetailId BIGINT)
   SELECT c.* FROM ContractNoticeViewFinancialSettings c WHERE c.ContractDetailFinancialSettingsId = ContractDetailId ORDER BY c.Id;;
 
--- AssignationHistoryByContractDetailAssignationHistoryWithoutAuditFields (cut at 64 characters): the detail's AssignationHistory.
+-- AssignationHistoryByContractDetailAssignationHistoryWithoutAuditFields (shortened to 64 characters): the detail's AssignationHistory.
 CREATE PROCEDURE AssignationHistoryByContractDetailAssignationHistoryWit_e840a647(ContractDetailId BIGINT)
   SELECT c.* FROM AssignationHistory c WHERE c.ContractDetailAssignationHistoryId = ContractDetailId ORDER BY c.Id;;
 
 DELIMITER ;
 
 -- The financial settings' supplier warranties and amortization plan lines (linked by
--- ContractNoticeViewFinancialSettings<Member>Id, cut at 64 characters), as saved financial settings
+-- ContractNoticeViewFinancialSettings<Member>Id, shortened to 64 characters), as saved financial settings
 -- read them back.
 CREATE TABLE IF NOT EXISTS SupplierWarranties (
   Id BIGINT AUTO_INCREMENT PRIMARY KEY,
@@ -486,12 +486,12 @@ CREATE TABLE IF NOT EXISTS ContractNoticeViewAmortizationPlan (
 
 DELIMITER ;;
 
--- SupplierWarrantiesByContractNoticeViewFinancialSettingsSupplierWarrantiesWithoutAuditFields (cut at 64 characters): the settings' SupplierWarranties.
+-- SupplierWarrantiesByContractNoticeViewFinancialSettingsSupplierWarrantiesWithoutAuditFields (shortened to 64 characters): the settings' SupplierWarranties.
 CREATE PROCEDURE SupplierWarrantiesByContractNoticeViewFinancialSettings_f08569aa(ContractNoticeViewFinancialSettingsId BIGINT)
   SELECT c.* FROM SupplierWarranties c
   WHERE c.ContractNoticeViewFinancialSettingsSupplierWarrantiesId = ContractNoticeViewFinancialSettingsId ORDER BY c.Id;;
 
--- ContractNoticeViewAmortizationPlanByContractNoticeViewFinancialSettingsContractNoticeViewAmortizationPlanWithoutAuditFields (cut at 64 characters): the settings' ContractNoticeViewAmortizationPlan.
+-- ContractNoticeViewAmortizationPlanByContractNoticeViewFinancialSettingsContractNoticeViewAmortizationPlanWithoutAuditFields (shortened to 64 characters): the settings' ContractNoticeViewAmortizationPlan.
 CREATE PROCEDURE ContractNoticeViewAmortizationPlanByContractNoticeViewF_6ec8f213(ContractNoticeViewFinancialSettingsId BIGINT)
   SELECT c.* FROM ContractNoticeViewAmortizationPlan c
   WHERE c.ContractNoticeViewFinancialSettingsContractNoticeViewAmortizatio = ContractNoticeViewFinancialSettingsId ORDER BY c.Id;;
@@ -529,7 +529,7 @@ CREATE TABLE IF NOT EXISTS ContractDetailAdditionalContractLocations (
 
 DELIMITER ;;
 
--- ContractDetailByContractDetailAdditionalContractLocationsWithoutAuditFields (cut at 64
+-- ContractDetailByContractDetailAdditionalContractLocationsWithoutAuditFields (shortened to 64
 -- characters): the detail's additional contract locations.
 CREATE PROCEDURE ContractDetailByContractDetailAdditionalContractLocatio_fae22bff(ContractDetailId BIGINT)
   SELECT x.* FROM ContractDetailAdditionalContractLocations l JOIN Location x ON x.Id = l.LocationId
@@ -547,7 +547,7 @@ CREATE TABLE IF NOT EXISTS AdministrativeDossierTemplate (
 
 DELIMITER ;;
 
--- AdministrativeDossierTemplateAdministrativeDossierTemplateCodeByCountryCode (cut at 64
+-- AdministrativeDossierTemplateAdministrativeDossierTemplateCodeByCountryCode (shortened to 64
 -- characters): the template codes of the country (none without a country).
 CREATE PROCEDURE AdministrativeDossierTemplateAdministrativeDossierTempl_8dd728d2(CountryCode VARCHAR(16))
   SELECT t.Code AS TemplateCode FROM AdministrativeDossierTemplate t WHERE t.CountryCode = CountryCode ORDER BY t.Id;;

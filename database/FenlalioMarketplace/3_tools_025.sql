@@ -1,6 +1,6 @@
 -- The contract invoices and procurement contracts as 025's invoice check (InformationInvoice) reads
 -- them: an invoice's state, net value and contract, a contract's value. (The names of the two
--- searches are cut at MariaDB's 64 characters, as the data stand-in calls them.)
+-- searches are shortened to MariaDB's 64 characters, as the data stand-in calls them.)
 CREATE TABLE IF NOT EXISTS ContractInvoice (
   Id BIGINT AUTO_INCREMENT PRIMARY KEY,
   UniqueIdentifier VARCHAR(64),

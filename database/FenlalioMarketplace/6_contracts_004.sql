@@ -361,7 +361,7 @@ CREATE PROCEDURE SalesContractGetForProcurementContract(ProcurementContractUniqu
 
 -- The warranty of one contract with this warranty anchor, on the buyer's side (IsBuyerSide) or on the supplier's
 -- (004's CreateOrUpdateBuyerWarranty and CreateOrUpdateSupplierWarranty update that copy instead of adding one).
--- This name and the next are cut to MariaDB's 64 characters, as the data stub cuts the names it calls.
+-- This name and the next are shortened to MariaDB's 64 characters, as the data stub shortens the names it calls.
 CREATE PROCEDURE SupplierWarrantiesGetSupplierWarrantyByWarrantyAnchorAn_6df7a983(WarrantyAnchorId INT,
   ContractUniqueIdentifier VARCHAR(64), IsBuyerSide BIT)
   SELECT w.* FROM SupplierWarranties w

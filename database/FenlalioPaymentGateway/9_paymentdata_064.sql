@@ -95,8 +95,8 @@ CREATE PROCEDURE MBUserDataUpdate(Id BIGINT, Email VARCHAR(100), Entity VARCHAR(
 CREATE PROCEDURE MBUserDataDelete(Id BIGINT)
   DELETE m FROM MBUserData m WHERE m.Id = Id;;
 
--- The bank transfer data of that used payment method (its BankTransfer); the name is cut to MariaDB's
--- 64 characters, as the data stub cuts the names it calls.
+-- The bank transfer data of that used payment method (its BankTransfer); the name is shortened to MariaDB's
+-- 64 characters, as the data stub shortens the names it calls.
 CREATE PROCEDURE BankTransferUserDataByUserPaymentDataBankTransferWithou_95587a9a(UserPaymentDataId BIGINT)
   SELECT b.* FROM BankTransferUserData b WHERE b.UserPaymentDataBankTransfer = UserPaymentDataId ORDER BY b.PersistOrder, b.Id;;
 
