@@ -463,5 +463,53 @@ namespace AlneDex.Tests
                 database.ExecuteNonQuery(database.GetSqlStringCommand(clean + "; DELETE FROM `User` WHERE Id IN (78001, 78002)"));
             }
         }
+
+        /// <summary>
+        /// The host reads the installation's shipped service mappings and resources (its Web.config's ServiceMappingsFolder and
+        /// ResourcesFolder): a company with no resource of its own gets the portal's default (Rest.mapping: Supplier, which opens
+        /// the Marketplace application), so its user's context on the Marketplace's realm is valid and another application is
+        /// refused; a company's stored Buyer resource makes it a buyer; the resource search lists the shipped resources a tip
+        /// names; an unknown company code is neither buyer nor supplier.
+        /// </summary>
+        [Test]
+        public void AdministrationAndCompanies_UserContextAndApplicationAccess_ComeFromTheShippedServiceMappingAndResources()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            const string clean = "DELETE FROM `User` WHERE Id = 82001; DELETE FROM Company WHERE Id IN (82001, 82002); DELETE FROM CompanyPlatformResource WHERE CompanyCode = 'H82AC2'; "
+                + "DELETE FROM ApplicationBaseAddress WHERE Id IN (82001, 82002); DELETE FROM SmartyTip WHERE Id = 82001; DELETE FROM SmartyTipResource WHERE SmartyTipTipResource = 82001";
+            database.ExecuteNonQuery(database.GetSqlStringCommand(clean + "; INSERT INTO `User` (Id, Code, DisplayName, ActivationState, DefaultMarketplaceConfiguration) VALUES (82001, 'H82AU1', 'H82A Rita', 1, 'Default');"
+                + "INSERT INTO Company (Id, Code, Name, IsActive) VALUES (82001, 'H82AC1', 'H82A Alfa', 1), (82002, 'H82AC2', 'H82A Beta', 1);"
+                + "INSERT INTO CompanyPlatformResource (CompanyCode, ResourceName, IsActive) VALUES ('H82AC2', 'Buyer', 1);"
+                + "INSERT INTO ApplicationBaseAddress (Id, ApplicationName, BaseAddress, MarketplaceConfiguration) SELECT 82001, 'Marketplace', 'http://127.0.0.1:8084/', Id FROM MarketplaceConfiguration WHERE Code = 'Default' "
+                + "UNION ALL SELECT 82002, 'Console', 'http://127.0.0.1:8080/', Id FROM MarketplaceConfiguration WHERE Code = 'Default';"
+                + "INSERT INTO SmartyTip (Id, Title, ActivationState) VALUES (82001, 'H82A tip', 1); INSERT INTO SmartyTipResource (SmartyTipTipResource, Title) VALUES (82001, 'Buyer'), (82001, 'Supplier'), (82001, 'H82A none')"));
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "H82AC1", UserCode = "H82AU1" };
+            try
+            {
+                using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost"))
+                using (var administration = new AlneDex.Services.Community.Contracts.Administration.AdministrationServiceClient(new EndpointAddress(host.Url + "/Administration/AdministrationService.svc"), new BasicHttpBinding()))
+                using (var companies = new CompaniesServiceClient(new EndpointAddress(host.Url + "/Companies/CompaniesService.svc"), new BasicHttpBinding()))
+                using (var common = new AlneDex.Services.Community.Contracts.Common.CommonServiceClient(new EndpointAddress(host.Url + "/Common/CommonService.svc"), new BasicHttpBinding()))
+                using (var advertising = new AlneDex.Services.Community.Contracts.Advertising.AdvertisingServiceClient(new EndpointAddress(host.Url + "/Advertising/AdvertisingService.svc"), new BasicHttpBinding()))
+                {
+                    Assert.IsTrue(administration.ValidateUserContext(new AlneDex.Services.Community.Contracts.Administration.ValidateUserContextRequestMessage(info) {
+                        UserCode = "H82AU1", CompanyCode = "H82AC1", PortalCode = "Public", Realm = "http://127.0.0.1:8084/" }).IsValid);
+                    Func<string, CompanyUserHasAccessToApplicationResponseMessage> access = realm => companies.CompanyUserHasAccessToApplication(
+                        new CompanyUserHasAccessToApplicationRequestMessage(info) { CompanyCode = "H82AC1", DefaultMarketplaceConfiguration = "Default", ApplicationName = realm });
+                    Assert.IsTrue(access("http://127.0.0.1:8084/").HasAccess);
+                    CompanyUserHasAccessToApplicationResponseMessage refused = access("http://127.0.0.1:8080/");
+                    Assert.AreEqual("False http://127.0.0.1:8084/Common/ErrorPage/Index?UnauthorizeAccess=true", refused.HasAccess + " " + refused.RedirectURL);
+
+                    Func<string, string> clientType = code => { var type = common.GetClientType(new AlneDex.Services.Community.Contracts.Common.GetClientTypeRequestMessage(info) { CompanyCode = code }); return type.IsBuyer + " " + type.IsSupplier; };
+                    Assert.AreEqual("True False", clientType("H82AC2"));
+                    Assert.AreEqual(2, advertising.InitSmartyTipEditModel(new AlneDex.Services.Community.Contracts.Advertising.InitSmartyTipEditModelRequestMessage(info) { Id = 82001 }).Resources.Count);
+                    Assert.AreEqual("False False", clientType("H82A-NONE"));
+                }
+            }
+            finally
+            {
+                database.ExecuteNonQuery(database.GetSqlStringCommand(clean));
+            }
+        }
     }
 }
