@@ -428,6 +428,45 @@ namespace AlneDex.Tests
         }
 
         /// <summary>
+        /// The active members by name of a company registered through the host (on 8081): its member, with no ID card, and
+        /// not a user whose membership of it is cancelled; an unknown company code answers none.
+        /// </summary>
+        [Test]
+        public void UsersService_UserGetActiveMembersByCompanyCodeOrderedByName_AnswersARegisteredMemberWithNoIDCard_AndNotACancelledOne()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            const string clean = "DELETE m FROM Membership m JOIN Company c ON c.Id = m.Company WHERE c.Code = 'H82T1'; DELETE FROM CompanyMarketplaceConfigurations WHERE Company = 'H82T1'; "
+                + "DELETE FROM OutboxItem WHERE CompanyCode = 'H82T1' OR ContentData LIKE '%H82T1%'; DELETE FROM Company WHERE Code = 'H82T1'";
+            database.ExecuteNonQuery(database.GetSqlStringCommand(clean + "; REPLACE INTO `User` (Id, Code, DisplayName, ActivationState) VALUES (82001, 'H82U1', 'H82 Rita', 1), (82002, 'H82U2', 'H82 Rui', 1)"));
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "SYSTEM", UserCode = "SYSTEM" };
+            System.Diagnostics.Process search = CommonBusinessEntitiesTests.StartStandIn("ElasticSearchServer.exe", 9200);
+            try
+            {
+                using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost", 8081))
+                using (var companies = new CompaniesServiceClient(new EndpointAddress(host.Url + "/Companies/CompaniesService.svc"), new BasicHttpBinding()))
+                using (var users = new UsersServiceClient(new EndpointAddress(host.Url + "/Users/UsersService.svc"), new BasicHttpBinding()))
+                {
+                    companies.RegisterCompanyAndMembershipMarketplace(new RegisterCompanyAndMembershipMarketplaceRequestMessage(info) { UserCode = "H82U1",
+                        CompanyToCreate = new CompanyDataContract { Code = "H82T1", Name = "H82 Melro Lda", IsActive = true, MembershipOption = MembershipOptionDataContract.FreeMember },
+                        MembershipState = Fenlalio.CommonLibrary.Services.Contracts.Common.MembershipStateDataContract.Member });
+                    database.ExecuteNonQuery(database.GetSqlStringCommand("INSERT INTO Membership (`User`, Company, State) SELECT 82002, Id, 3 FROM Company WHERE Code = 'H82T1'"));
+                    Func<string, CustomListDataContract<UserGetActiveMembersByCompanyCodeOrderedByNameQueryResultSetDataContract>> members = code => users.UserGetActiveMembersByCompanyCodeOrderedByName(
+                        new UserGetActiveMembersByCompanyCodeOrderedByNameRequestMessage(info) { QueryParameters = new UserGetActiveMembersByCompanyCodeOrderedByNameQueryParametersDataContract { CompanyCode = code } }).QueryResult;
+
+                    UserGetActiveMembersByCompanyCodeOrderedByNameQueryResultSetDataContract member = members("H82T1").Items.Single();
+                    Assert.AreEqual("H82U1", member.UserCode);
+                    Assert.IsNull(member.IDCardNumber);
+                    Assert.IsEmpty(members("H82-NONE").Items);
+                }
+            }
+            finally
+            {
+                search.Kill();
+                database.ExecuteNonQuery(database.GetSqlStringCommand(clean + "; DELETE FROM `User` WHERE Id IN (82001, 82002)"));
+            }
+        }
+
+        /// <summary>
         /// A company registered through the host with no marketplace configuration in the request gets the installation's
         /// (MarketPlaceName on PortalCode, the rows setup.sh stores), and a second user's membership of it then answers.
         /// </summary>

@@ -42,8 +42,9 @@ CREATE PROCEDURE PasswordSecuritySettingsPasswordRecoveryActiveTypes()
     JOIN PasswordSecuritySettingsRecoveryConfiguration l ON l.OwnerId = t.Id JOIN PasswordRecovery r ON r.Id = l.ItemId
   ORDER BY t.PersistOrder, t.Id, r.PersistOrder, r.Id;;
 
--- GetActiveMembersByCompanyCodeOrderedByName: the active users (ActivationState Active) among the members of the
--- company of CompanyCode, by display name, each with its user's Id (UserComId) and its ID card.
+-- GetActiveMembersByCompanyCodeOrderedByName: the active users (ActivationState Active) of an active membership
+-- (Accepted or Active) of the company of CompanyCode, by display name, each with its user's Id (UserComId) and its
+-- ID card (none when it has none).
 DROP PROCEDURE IF EXISTS UserUserGetActiveMembersByCompanyCodeOrderedByName;;
 CREATE PROCEDURE UserUserGetActiveMembersByCompanyCodeOrderedByName(CompanyCode TEXT, UserCode TEXT, SearchText TEXT,
   StartIdx BIGINT, EndIdx BIGINT)
@@ -53,7 +54,7 @@ CREATE PROCEDURE UserUserGetActiveMembersByCompanyCodeOrderedByName(CompanyCode 
       i.Type AS IDCardType, i.IssueDate AS IDCardIssueDate, i.ExpireDate AS IDCardExpireDate, i.IssueLocation AS IDCardIssueLocation,
       ROW_NUMBER() OVER (ORDER BY t.DisplayName, t.Id) AS RowNumber, COUNT(*) OVER () AS TotalRows
     FROM `User` t LEFT JOIN IDCard i ON i.Id = (SELECT MIN(x.Id) FROM IDCard x WHERE x.UserIDCard = t.Id)
-    WHERE t.ActivationState = 1 AND t.Id IN (SELECT m.`User` FROM Membership m JOIN Company c ON c.Id = m.Company WHERE c.Code = CompanyCode)
+    WHERE t.ActivationState = 1 AND t.Id IN (SELECT m.`User` FROM Membership m JOIN Company c ON c.Id = m.Company WHERE c.Code = CompanyCode AND m.State IN (0, 6))
       AND (UserCode IS NULL OR t.Code LIKE UserCode)) p
   WHERE p.RowNumber BETWEEN StartIdx AND EndIdx ORDER BY p.RowNumber;;
 

@@ -6191,7 +6191,8 @@ namespace AlneDex.Services.Community.Implementation.Users
             target.DefaultApplicationUserProfileName = source.DefaultApplicationUserProfileName;
             target.CreateDate = source.CreateDate;
             target.IDCardNumber = source.IDCardNumber;
-            target.IDCardType = Transform(source.IDCardType);
+            if (source.IDCardNumber != null)
+                target.IDCardType = Transform(source.IDCardType);
             target.IDCardIssueDate = source.IDCardIssueDate;
             target.IDCardExpireDate = source.IDCardExpireDate;
             target.IDCardIssueLocation = source.IDCardIssueLocation;
