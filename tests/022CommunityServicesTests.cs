@@ -558,23 +558,30 @@ namespace AlneDex.Tests
             var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "SYSTEM", UserCode = "SYSTEM" };
             var request = new CUDCreditPackRequestMessage(info) { EntitiesToCreate = new CustomListDataContract<CreditPackCreateDataContract>() };
             request.EntitiesToCreate.Add(new CreditPackCreateDataContract { Code = "H77A-CP", Name = "H77A pack", Description = "H77A pack", Credits = 77, Type = CreditPackTypeDataContract.None, Days = 30, State = BaseStateDataContract.Active, CurrencyValue = 10, CurrencyCode = "EUR" });
+            request.EntitiesToCreate.Add(new CreditPackCreateDataContract { Code = "H82-CP", Name = "H82 pack", Description = "H77A pack", Credits = 8, State = BaseStateDataContract.Active, CurrencyValue = 2, CurrencyCode = "USD" });
 
             using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost"))
             using (var client = new CreditsServiceClient(new EndpointAddress(host.Url + "/Credits/CreditsService.svc"), new BasicHttpBinding()))
             {
-                long id = client.CUDCreditPack(request).CreatedEntities.Single().Id;
+                var ids = new CustomListDataContract<long>();
+                foreach (CreditPackDataContract created in client.CUDCreditPack(request).CreatedEntities)
+                    ids.Add(created.Id);
                 try
                 {
-                    var search = new CreditPackSearchRequestMessage(info) { QueryParameters = new CreditPackSearchQueryParametersDataContract { Description = "H77A pack" } };
-                    CreditPackSearchQueryResultSetDataContract pack = client.CreditPackSearch(search).QueryResult.Items.Single(p => p.PackCode == "H77A-CP");
+                    Func<CreditPackSearchQueryParametersDataContract, CreditPackSearchQueryResultSetDataContract> single = parameters =>
+                        client.CreditPackSearch(new CreditPackSearchRequestMessage(info) { QueryParameters = parameters }).QueryResult.Items.Single();
+                    CreditPackSearchQueryResultSetDataContract pack = single(new CreditPackSearchQueryParametersDataContract { Description = "H77A pack", NrCreditsLower = 50 });
 
+                    Assert.AreEqual("H77A-CP", pack.PackCode);
                     Assert.AreEqual(77, pack.NrCredits);
                     Assert.AreEqual(CreditPackTypeDataContract.None, pack.CreditsType);
                     Assert.AreEqual(30, pack.NrDays);
+                    pack = single(new CreditPackSearchQueryParametersDataContract { PackName = "H82 pack" });
+                    Assert.AreEqual(new object[] { "H82-CP", 2, "USD", BaseStateDataContract.Active }, new object[] { pack.PackCode, pack.PackPrice, pack.PackCurrency, pack.Status });
                 }
                 finally
                 {
-                    client.CUDCreditPack(new CUDCreditPackRequestMessage(info) { EntitiesToDelete = new CustomListDataContract<long> { id } });
+                    client.CUDCreditPack(new CUDCreditPackRequestMessage(info) { EntitiesToDelete = ids });
                 }
             }
         }
