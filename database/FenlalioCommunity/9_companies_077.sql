@@ -30,4 +30,20 @@ CREATE PROCEDURE CompanySkinGetByCompanyCode(CompanyCode TEXT)
   SELECT s.Code AS SkinCodeComp FROM Company c LEFT JOIN Skin s ON s.Id = c.Skin WHERE c.Code = CompanyCode
   ORDER BY c.PersistOrder, c.Id;;
 
+-- GetCompanyEventDataByCode(s): the company of CompanyCode (of CompanyCodes, JSON rows of Id or Value) with its default
+-- marketplace configuration (MarketplaceCode), its main market's code and its default language.
+DROP PROCEDURE IF EXISTS CompanyGetCompanyEventDataByCode;;
+CREATE PROCEDURE CompanyGetCompanyEventDataByCode(CompanyCode TEXT)
+  SELECT t.Name AS CompanyName, t.DefaultMarketplaceConfiguration AS MarketplaceCode, m.Code AS MainMarketCode,
+    t.DefaultLanguageCode AS LanguageCode, t.CountryOriginCode, t.CountryTenderCode, t.TimeZoneRefDataCode
+  FROM Company t LEFT JOIN Market m ON m.Id = t.MainMarket WHERE t.Code = CompanyCode ORDER BY t.PersistOrder, t.Id;;
+
+DROP PROCEDURE IF EXISTS CompanyGetCompanyEventDataByCodes;;
+CREATE PROCEDURE CompanyGetCompanyEventDataByCodes(CompanyCodes LONGTEXT)
+  SELECT t.Code AS CompanyCode, t.Name AS CompanyName, t.DefaultMarketplaceConfiguration AS MarketplaceCode, m.Code AS MainMarketCode,
+    t.DefaultLanguageCode AS LanguageCode, t.CountryOriginCode, t.CountryTenderCode, t.TimeZoneRefDataCode
+  FROM Company t LEFT JOIN Market m ON m.Id = t.MainMarket
+  WHERE CompanyCodes IS NULL OR t.Code IN (SELECT COALESCE(j.Id, j.Value) FROM JSON_TABLE(CompanyCodes, '$[*]' COLUMNS (Id VARCHAR(256) PATH '$.Id',
+    Value VARCHAR(256) PATH '$.Value')) j) ORDER BY t.PersistOrder, t.Id;;
+
 DELIMITER ;

@@ -26,4 +26,9 @@ CREATE PROCEDURE RecomendationCompanyProfileGetRecomendations(CompanyProfileId B
   FROM Recomendation r LEFT JOIN Company a ON a.Id = r.Author LEFT JOIN `User` u ON u.Id = r.AuthorUser
   WHERE r.Profile = CompanyProfileId ORDER BY r.PersistOrder, r.Id;;
 
+-- CompanyProfileGetTopRecomendations: the same recommendations, with their authors.
+DROP PROCEDURE IF EXISTS RecomendationCompanyProfileGetTopRecomendations;;
+CREATE PROCEDURE RecomendationCompanyProfileGetTopRecomendations(CompanyProfileId BIGINT)
+  CALL RecomendationCompanyProfileGetRecomendations(CompanyProfileId);;
+
 DELIMITER ;
