@@ -337,6 +337,48 @@ namespace AlneDex.Tests
         }
 
         /// <summary>
+        /// Reads whose names share their first 64 characters (MariaDB's longest) each reach their own procedure:
+        /// a bidders' replies list's items by its id (with their company's name and notice's reference), one item
+        /// by its id, by its receipt and their count; the list of a notice answers its bidders and replies lists' own details.
+        /// </summary>
+        [Test]
+        public void TenderingService_BiddersRepliesListReadsOfNamesSharingTheirFirst64Characters_AnswerTheirOwnRows()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            const string clean = "DELETE FROM Company WHERE Id IN (81101, 81102); DELETE FROM ContractNotice WHERE Id = 81100; DELETE FROM ProcedureBiddersRepliesList WHERE Id = 81100;"
+                + "DELETE FROM ProcedureBiddersRepliesListItem WHERE Id IN (81101, 81102); DELETE FROM ProcedureBiddersRepliesListItemReceivedEnvelopes WHERE OwnerId = 81101;"
+                + "DELETE FROM ProcedureBiddersRepliesListDetail WHERE Id IN (81101, 81102)";
+            database.ExecuteNonQuery(database.GetSqlStringCommand(clean + "; INSERT INTO Company (Id, Code, Name) VALUES (81101, 'H81B-S1', 'Pardal H81B'), (81102, 'H81B-S2', 'Melro H81B');"
+                + "INSERT INTO ContractNotice (Id, UniqueIdentifier, RequestReference) VALUES (81100, 'H81B-CN', 'H81B-REF');"
+                + "INSERT INTO ProcedureBiddersRepliesList (Id, ContractNoticeBiddersRepliesList, ListVersion) VALUES (81100, 81100, 1);"
+                + "INSERT INTO ProcedureBiddersRepliesListItem (Id, ProcedureBiddersRepliesListBiddersRepliesList, CompanyCode, SubmissionReceipt, Position) VALUES (81101, 81100, 'H81B-S1', 81111, 1), (81102, 81100, 'H81B-S2', 81112, 2);"
+                + "INSERT INTO ProcedureBiddersRepliesListItemReceivedEnvelopes (OwnerId, ItemId) VALUES (81101, 81190);"
+                + "INSERT INTO ProcedureBiddersRepliesListDetail (Id, PublishDate, IsPublic, ProcedureBiddersRepliesListBiddersListDetail, ProcedureBiddersRepliesListRepliesListDetail) VALUES (81101, '2031-02-01', 1, 81100, NULL), (81102, '2031-03-01', 0, NULL, 81100)"));
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "H81B-S1", UserCode = "H81B-U1" };
+            try
+            {
+                using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost"))
+                using (var tendering = new TenderingServiceClient(new EndpointAddress(host.Url + "/Tendering/TenderingService.svc"), new BasicHttpBinding()))
+                {
+                    var items = tendering.GetProcedureBiddersRepliesListItemByListId(new GetProcedureBiddersRepliesListItemByListIdRequestMessage(info) { ListId = 81100 }).QueryResult.Items;
+                    Assert.AreEqual("81101 Pardal H81B H81B-REF True, 81102 Melro H81B H81B-REF False",
+                        string.Join(", ", items.Select(i => string.Join(" ", i.Id, i.CompanyName, i.ContractNoticeReference, i.HasEnvelopes))));
+                    Assert.IsEmpty(tendering.GetProcedureBiddersRepliesListItemByListId(new GetProcedureBiddersRepliesListItemByListIdRequestMessage(info) { ListId = 81199 }).QueryResult.Items);
+                    Assert.AreEqual("H81B-S2", tendering.GetProcedureBiddersRepliesListItemById(new GetProcedureBiddersRepliesListItemByIdRequestMessage(info) { ItemId = 81102 }).QueryResult.CompanyCode);
+                    Assert.AreEqual("H81B-REF", tendering.GetProcedureBiddersRepliesListItemByReceiptId(new GetProcedureBiddersRepliesListItemByReceiptIdRequestMessage(info) { ReceiptId = 81112 }).QueryResult.ContractNoticeReference);
+                    Assert.AreEqual(2, tendering.CountProcedureBiddersRepliesListItemByListId(new CountProcedureBiddersRepliesListItemByListIdRequestMessage(info) { Ids = new IntListDataRecord { 81101, 81102 } }).QueryResult.Items.Single().ItemsTotal);
+                    var list = tendering.GetBiddersRepliesListByContractNoticeForAttGroup(new GetBiddersRepliesListByContractNoticeForAttGroupRequestMessage(info) { ContractNoticeUniqueIdentifier = "H81B-CN" }).QueryResult;
+                    Assert.AreEqual("2031-02-01 True, 2031-03-01 False", string.Format("{0:yyyy-MM-dd} {1}, {2:yyyy-MM-dd} {3}",
+                        list.BiddersListDetail.PublishDate, list.BiddersListDetail.IsPublic, list.RepliesListDetail.PublishDate, list.RepliesListDetail.IsPublic));
+                }
+            }
+            finally
+            {
+                database.ExecuteNonQuery(database.GetSqlStringCommand(clean));
+            }
+        }
+
+        /// <summary>
         /// A company stored and renamed through the host is indexed on the search server (its stand-in), where
         /// a word of its new name finds its code, and not another company's; its unset buyer and supplier flags stay unset.
         /// </summary>
