@@ -8,9 +8,7 @@
 DELIMITER ;;
 
 -- CompanyGetMarketplaceConfigurationByPortal: the configurations of the companies of CompanyCodes on
--- the portal of PortalCode, with the configuration's service address. CompanyGetMarketplaceConfiguration-
--- ByCompanyCode is the same name once cut at 64 characters but sends CompanyCode alone, which a
--- procedure of these parameters can't take: it stays unanswered.
+-- the portal of PortalCode, with the configuration's service address.
 DROP PROCEDURE IF EXISTS CompanyMarketplaceConfigurationsCompanyGetMarketplaceCo_b9ead555;;
 CREATE PROCEDURE CompanyMarketplaceConfigurationsCompanyGetMarketplaceCo_b9ead555(CompanyCodes LONGTEXT, PortalCode TEXT)
   SELECT k.Company AS CompanyCode, k.MarketplaceConfiguration AS MarketplaceConfigurationCode, mc.BaseServiceURL
