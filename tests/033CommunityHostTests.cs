@@ -246,6 +246,41 @@ namespace AlneDex.Tests
         }
 
         /// <summary>
+        /// On the installation's rows (setup.sh's system company SYSTEM), the directory's CreatePartnerCompany stores the
+        /// partner, named by its commercial name and created by the inviting company, with the installation's marketplace
+        /// configuration on its portal.
+        /// </summary>
+        [Test]
+        public void DirectoryService_CreatePartnerCompany_OnTheInstallationsSystemCompany_StoresThePartner()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            Func<string, object> sql = text => database.ExecuteScalar(database.GetSqlStringCommand(text));
+            const string partner = "SELECT Code FROM Company WHERE VAT = 'PT582001'";
+            const string clean = "DELETE FROM CompanyMarketplaceConfigurations WHERE Company IN (" + partner + "); DELETE FROM Contact WHERE CompanyContact IN "
+                + "(SELECT Id FROM Company WHERE VAT = 'PT582001'); DELETE FROM Company WHERE VAT = 'PT582001' OR Id = 82001; DELETE FROM `User` WHERE Id = 82001";
+            database.ExecuteNonQuery(database.GetSqlStringCommand(clean + "; INSERT INTO Company (Id, Code, Name, IsActive) VALUES (82001, 'H82B1', 'H82B Inviter', 1); "
+                + "INSERT INTO `User` (Id, Code, DisplayName, ActivationState) VALUES (82001, 'H82BU1', 'H82B Rita', 1)"));
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "H82B1", UserCode = "H82BU1" };
+            System.Diagnostics.Process search = CommonBusinessEntitiesTests.StartStandIn("ElasticSearchServer.exe", 9200);
+            try
+            {
+                using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost", 8081))
+                using (var client = new DirectoryServiceClient(new EndpointAddress(host.Url + "/Directory/DirectoryService.svc"), new BasicHttpBinding()))
+                {
+                    Assert.IsTrue(client.CreatePartnerCompany(new CreatePartnerCompanyRequestMessage(info) { InvitorCompanyName = "H82B Inviter", PartnerCompany = new CompanyDataContract
+                        { Code = "H82BP1", CommercialName = "H82B Parceiro", VAT = "PT582001", MembershipOption = MembershipOptionDataContract.FreeMember, Contact = new AlneDex.Services.Community.Contracts.Common.ContactDataContract { CountryCode = "PT" } } }).Result);
+                    Assert.AreEqual("H82B Parceiro H82B1 Default Public", sql("SELECT CONCAT_WS(' ', c.Name, c.CreatedByCompanyCode, k.MarketplaceConfiguration, k.Portal) "
+                        + "FROM Company c JOIN CompanyMarketplaceConfigurations k ON k.Company = c.Code WHERE c.VAT = 'PT582001'"));
+                }
+            }
+            finally
+            {
+                search.Kill();
+                database.ExecuteNonQuery(database.GetSqlStringCommand(clean));
+            }
+        }
+
+        /// <summary>
         /// GetCompanyRegisterData with scope Global answers the published version of the companies' terms of
         /// use, the portal's active registry configuration (its field groups and allowed markets), the active
         /// company types and the calling user; once the version is obsolete, no version (and the test's
