@@ -1240,8 +1240,12 @@ namespace AlneDex.Tests
                     var rename = new CUDCategoriesGroupRequestMessage(info) { EntitiesToUpdate = new CustomListDataContract<CategoriesGroupUpdateDataContract>() };
                     rename.EntitiesToUpdate.Add(new CategoriesGroupUpdateDataContract { Id = one, Name = "H78A one renamed", CategoryId = categorization, Active = true, ActivationState = BaseStateDataContract.Active, VersionNumber = 1 });
                     client.CUDCategoriesGroup(rename);
-                    Assert.AreEqual(categorization, client.CategoriesGroupGetById(new CategoriesGroupGetByIdRequestMessage(info) { Id = one }).QueryResult.CategoryId);
-                    Assert.AreEqual("H78A one renamed", client.InitCategoriesGroupEditModel(new InitCategoriesGroupEditModelRequestMessage(info) { Id = one }).CurrentGroupName);
+                    CategoriesGroupDataContract stored = client.CategoriesGroupGetById(new CategoriesGroupGetByIdRequestMessage(info) { Id = one }).QueryResult;
+                    Assert.AreEqual(categorization, stored.CategoryId);
+                    Assert.AreEqual("H78A-1 H78A-2", string.Join(" ", stored.VirtualCategory.Items.ExistingEntities.Select(i => i.CategoryRefDataCode).OrderBy(c => c)));
+                    InitCategoriesGroupEditModelResponseMessage edit = client.InitCategoriesGroupEditModel(new InitCategoriesGroupEditModelRequestMessage(info) { Id = one });
+                    Assert.AreEqual("H78A one renamed", edit.CurrentGroupName);
+                    Assert.AreEqual("H78A-1 H78A-2", string.Join(" ", edit.CurrentGroupVirtualCategory.Items.ExistingEntities.Select(i => i.CategoryRefDataCode).OrderBy(c => c)));
                     var create = new CUDCategoriesGroupRequestMessage(info) { EntitiesToCreate = new CustomListDataContract<CategoriesGroupCreateDataContract>() };
                     create.EntitiesToCreate.Add(new CategoriesGroupCreateDataContract { Name = "H78A four", VirtualCategory = save("", new[] { "H78A-5" }).CategoriesGroupVirtualCategory, Active = true });
                     long four = client.CUDCategoriesGroup(create).CreatedEntities.Single().Id;

@@ -145,6 +145,7 @@ namespace AlneDex.Services.Community.Implementation.Categories
 				r = new AlneDex.CommonBusiness.Services.Contracts.Categories.CategorizationDataContract();
 				r.InternalUID = x.InternalUID;
 				SOAAdapter.SetAuditFieldsInDataContract(x, r);
+				r.Items = TransformEntityListToCUDDataContractList<Fenlalio.CommonLibrary.SOA.CUDListDataContract<AlneDex.CommonBusiness.Services.Contracts.Categories.CategorizationItemDataContract, AlneDex.CommonBusiness.Services.Contracts.Categories.CategorizationItemDataContract>, AlneDex.CommonBusiness.Services.Contracts.Categories.CategorizationItemDataContract, AlneDex.CommonBusiness.Services.Contracts.Categories.CategorizationItemDataContract, AlneDex.CommonBusiness.Entities.Categories.CategorizationItem>(x.Items, Transform);
 				r.VersionNumber = x.VersionNumber;
 			}
 			return r;
@@ -173,6 +174,7 @@ namespace AlneDex.Services.Community.Implementation.Categories
 				SOAAdapter.SetAuditFieldsInDataContract(x, r);
 				r.Identifier = x.Identifier;
 				r.CategoryTypeRefDataCode = x.CategoryTypeRefDataCode;
+				r.CategoryRefDataCode = x.CategoryRefDataCode;
 				r.Type = Transform(x.Type);
 				r.IsMain = x.IsMain;
 				r.VersionNumber = x.VersionNumber;

@@ -67,11 +67,14 @@ namespace AlneDex.Entities.Community.Categories.BusinessTransactions
                     // so the view never receives a null Categorization for an existing group.
                     Output.CurrentGroupVirtualCategory = new Categorization();
                     // CategoryId and Category are checked separately: an Id can be present while
-                    // the loaded Category is null, which leaves MetaModelUniqueName unset.
+                    // the loaded Category is null, which leaves MetaModelUniqueName and the items unset.
                     if (group.CategoryId != null)
                         Output.CurrentGroupVirtualCategory.Id = (long)group.CategoryId.Value;
                     if (group.Category != null)
+                    {
                         Output.CurrentGroupVirtualCategory.MetaModelUniqueName = group.Category.MetaModelUniqueName;
+                        Output.CurrentGroupVirtualCategory.Items = group.Category.Items;
+                    }
                 } else
                     throw new Exception("No Categories Group Found");
             }
