@@ -549,7 +549,7 @@ DELIMITER ;;
 
 -- AdministrativeDossierTemplateAdministrativeDossierTemplateCodeByCountryCode (shortened to 64
 -- characters): the template codes of the country (none without a country).
-CREATE PROCEDURE AdministrativeDossierTemplateAdministrativeDossierTempl_8dd728d2(CountryCode VARCHAR(16))
+CREATE PROCEDURE AdministrativeDossierTemplateAdministrativeDossierTempl_25356416(CountryCode VARCHAR(16))
   SELECT t.Code AS TemplateCode FROM AdministrativeDossierTemplate t WHERE t.CountryCode = CountryCode ORDER BY t.Id;;
 
 DELIMITER ;
