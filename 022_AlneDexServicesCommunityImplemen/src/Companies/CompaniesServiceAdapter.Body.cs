@@ -68,6 +68,31 @@ namespace AlneDex.Services.Community.Implementation.Companies
                 result.VersionNumber = source.VersionNumber;
                 result.InternalUID = source.InternalUID;
                 result.AuditFields = source.AuditFields;
+                result.Action = source.Action;
+                result.Reference = source.Reference;
+                result.HasExternalIntegration = source.HasExternalIntegration;
+                result.CompanyCode = source.CompanyCode;
+                result.UserCode = source.UserCode;
+                result.ResponsibleCompanyCode = source.ResponsibleCompanyCode;
+                result.ResponsibleUserCode = source.ResponsibleUserCode;
+                result.ServiceItems = TransformDataContractListToEntityList<ServiceProvisionOfferItem, ServiceProvisionOfferItemDataContract>(source.ServiceItems, Transform);
+            }
+            return result;
+        }
+
+        public static ServiceProvisionOfferItem Transform(ServiceProvisionOfferItemDataContract source)
+        {
+            ServiceProvisionOfferItem result = null;
+            if (source != null)
+            {
+                result = new ServiceProvisionOfferItem();
+                result.VersionNumber = source.VersionNumber;
+                result.InternalUID = source.InternalUID;
+                result.AuditFields = source.AuditFields;
+                result.OfferReference = source.OfferReference;
+                result.ResourceName = source.ResourceName;
+                result.StartDate = source.StartDate;
+                result.ExpireDate = source.ExpireDate;
             }
             return result;
         }
