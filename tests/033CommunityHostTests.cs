@@ -592,5 +592,40 @@ namespace AlneDex.Tests
                 database.ExecuteNonQuery(database.GetSqlStringCommand(clean));
             }
         }
+
+        /// <summary>
+        /// A service provision through the host (Action Provision, the offer Supplier) for a company with a marketplace
+        /// configuration on the portal Public stores the resource the shipped Portal.mapping grants (Supplier) for that
+        /// company's marketplace, and answers Success (the company is indexed on the search stand-in).
+        /// </summary>
+        [Test]
+        public void CompaniesService_ServiceProvision_StoresTheOffersResourceForTheCompanysMarketplace()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            const string clean = "DELETE FROM CompanyPlatformResource WHERE CompanyCode = 'H81DC1'; DELETE FROM CompanyMarketplaceConfigurations WHERE Company = 'H81DC1'; "
+                + "DELETE q FROM OutboxQueue q JOIN OutboxItem o ON o.Id = q.OutboxItemId WHERE o.CompanyCode = 'H81DC1'; DELETE FROM OutboxItem WHERE CompanyCode = 'H81DC1'; DELETE FROM CompanyProfile WHERE Owner = 81901; DELETE FROM Company WHERE Id = 81901";
+            database.ExecuteNonQuery(database.GetSqlStringCommand(clean + "; INSERT INTO Company (Id, Code, Name, IsActive) VALUES (81901, 'H81DC1', 'H81D Gaio Lda', 1);"
+                + "INSERT INTO CompanyMarketplaceConfigurations (Company, Portal, MarketplaceConfiguration) VALUES ('H81DC1', 'Public', 'Default')"));
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "SYSTEM", UserCode = "SYSTEM" };
+            System.Diagnostics.Process search = CommonBusinessEntitiesTests.StartStandIn("ElasticSearchServer.exe", 9200);
+            try
+            {
+                using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost"))
+                using (var companies = new CompaniesServiceClient(new EndpointAddress(host.Url + "/Companies/CompaniesService.svc"), new BasicHttpBinding()))
+                {
+                    var offers = new CustomListDataContract<Fenlalio.CommonLibrary.Services.Contracts.AppProfiles.ServiceProvisionOfferItemDataContract>();
+                    offers.Add(new Fenlalio.CommonLibrary.Services.Contracts.AppProfiles.ServiceProvisionOfferItemDataContract { OfferReference = "Supplier" });
+                    Assert.IsTrue(companies.ServiceProvision(new ServiceProvisionRequestMessage(info) { ServiceProvisionItem = new Fenlalio.CommonLibrary.Services.Contracts.AppProfiles.ServiceProvisionItemDataContract {
+                        Action = Fenlalio.CommonLibrary.Entities.AppProfiles.ServiceActionEnum.Provision, CompanyCode = "H81DC1", UserCode = "SYSTEM", ServiceItems = offers } }).Success);
+                    Assert.AreEqual("Supplier Default 1", database.ExecuteScalar(database.GetSqlStringCommand(
+                        "SELECT GROUP_CONCAT(CONCAT_WS(' ', ResourceName, Marketplace, IsActive)) FROM CompanyPlatformResource WHERE CompanyCode = 'H81DC1'")));
+                }
+            }
+            finally
+            {
+                search.Kill();
+                database.ExecuteNonQuery(database.GetSqlStringCommand(clean));
+            }
+        }
     }
 }
