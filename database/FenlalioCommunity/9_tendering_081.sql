@@ -51,28 +51,26 @@ CREATE PROCEDURE ProcedureBiddersRepliesListItemCountProcedureBiddersRep_b270988
   WHERE t.Id IN (SELECT j.Id FROM JSON_TABLE(Ids, '$[*]' COLUMNS (Id BIGINT PATH '$.Id')) j);;
 
 -- ProcedureBiddersRepliesListDetailByProcedureBiddersRepliesListPublishingDateBiddersListDetail: the
--- bidders list's detail of the list of ProcedureBiddersRepliesListId.
+-- bidders list's detail of the list of ProcedureBiddersRepliesListId (as the read below).
 DROP PROCEDURE IF EXISTS ProcedureBiddersRepliesListDetailByProcedureBiddersRepl_3cd59dda;;
 CREATE PROCEDURE ProcedureBiddersRepliesListDetailByProcedureBiddersRepl_3cd59dda(ProcedureBiddersRepliesListId BIGINT)
-  SELECT t.* FROM ProcedureBiddersRepliesListDetail t
-  WHERE t.ProcedureBiddersRepliesListBiddersListDetail = ProcedureBiddersRepliesListId ORDER BY t.PersistOrder, t.Id;;
+  CALL ProcedureBiddersRepliesListDetailByProcedureBiddersRepl_bc6130fb(ProcedureBiddersRepliesListId);;
 
 -- ProcedureBiddersRepliesListDetailByProcedureBiddersRepliesListPublishingDateRepliesListDetail: the
--- replies list's detail of the list of ProcedureBiddersRepliesListId.
+-- replies list's detail of the list of ProcedureBiddersRepliesListId (as the read below).
 DROP PROCEDURE IF EXISTS ProcedureBiddersRepliesListDetailByProcedureBiddersRepl_9316b522;;
 CREATE PROCEDURE ProcedureBiddersRepliesListDetailByProcedureBiddersRepl_9316b522(ProcedureBiddersRepliesListId BIGINT)
-  SELECT t.* FROM ProcedureBiddersRepliesListDetail t
-  WHERE t.ProcedureBiddersRepliesListRepliesListDetail = ProcedureBiddersRepliesListId ORDER BY t.PersistOrder, t.Id;;
+  CALL ProcedureBiddersRepliesListDetailByProcedureBiddersRepl_5b6f3176(ProcedureBiddersRepliesListId);;
 
--- ProcedureBiddersRepliesListDetailByProcedureBiddersRepliesListBiddersListDetail: the same bidders
--- list's detail (its WithoutAuditFields twin calls it).
+-- ProcedureBiddersRepliesListDetailByProcedureBiddersRepliesListBiddersListDetail: the bidders
+-- list's detail (its WithoutAuditFields twin and the PublishingDate read call it).
 DROP PROCEDURE IF EXISTS ProcedureBiddersRepliesListDetailByProcedureBiddersRepl_bc6130fb;;
 CREATE PROCEDURE ProcedureBiddersRepliesListDetailByProcedureBiddersRepl_bc6130fb(ProcedureBiddersRepliesListId BIGINT)
   SELECT t.* FROM ProcedureBiddersRepliesListDetail t
   WHERE t.ProcedureBiddersRepliesListBiddersListDetail = ProcedureBiddersRepliesListId ORDER BY t.PersistOrder, t.Id;;
 
--- ProcedureBiddersRepliesListDetailByProcedureBiddersRepliesListRepliesListDetail: the same replies
--- list's detail (its WithoutAuditFields twin calls it).
+-- ProcedureBiddersRepliesListDetailByProcedureBiddersRepliesListRepliesListDetail: the replies
+-- list's detail (its WithoutAuditFields twin and the PublishingDate read call it).
 DROP PROCEDURE IF EXISTS ProcedureBiddersRepliesListDetailByProcedureBiddersRepl_5b6f3176;;
 CREATE PROCEDURE ProcedureBiddersRepliesListDetailByProcedureBiddersRepl_5b6f3176(ProcedureBiddersRepliesListId BIGINT)
   SELECT t.* FROM ProcedureBiddersRepliesListDetail t
