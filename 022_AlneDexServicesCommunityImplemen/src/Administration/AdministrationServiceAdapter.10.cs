@@ -29,6 +29,14 @@ namespace AlneDex.Services.Community.Implementation.Administration
             {
                 return Entities.MarketSearchQueryOrderParamEnum.CreatedOn;
             }
+            else if (enumDcValue == DCs.Administration.MarketSearchQueryOrderParamDataContract.NameASC) 
+            {
+                return Entities.MarketSearchQueryOrderParamEnum.NameASC;
+            }
+            else if (enumDcValue == DCs.Administration.MarketSearchQueryOrderParamDataContract.NameDESC) 
+            {
+                return Entities.MarketSearchQueryOrderParamEnum.NameDESC;
+            }
 
             throw new System.NotSupportedException();
         }
@@ -48,6 +56,14 @@ namespace AlneDex.Services.Community.Implementation.Administration
                 else if (enumDcValue.Value == DCs.Administration.MarketSearchQueryOrderParamDataContract.CreatedOn) 
                 {
                     return Entities.MarketSearchQueryOrderParamEnum.CreatedOn;
+                }
+                else if (enumDcValue.Value == DCs.Administration.MarketSearchQueryOrderParamDataContract.NameASC) 
+                {
+                    return Entities.MarketSearchQueryOrderParamEnum.NameASC;
+                }
+                else if (enumDcValue.Value == DCs.Administration.MarketSearchQueryOrderParamDataContract.NameDESC) 
+                {
+                    return Entities.MarketSearchQueryOrderParamEnum.NameDESC;
                 }
 
                 throw new System.NotSupportedException();
@@ -97,6 +113,14 @@ namespace AlneDex.Services.Community.Implementation.Administration
             {
                 return DCs.Administration.MarketSearchQueryOrderParamDataContract.CreatedOn;
             }
+            else if (enumValue == Entities.MarketSearchQueryOrderParamEnum.NameASC) 
+            {
+                return DCs.Administration.MarketSearchQueryOrderParamDataContract.NameASC;
+            }
+            else if (enumValue == Entities.MarketSearchQueryOrderParamEnum.NameDESC) 
+            {
+                return DCs.Administration.MarketSearchQueryOrderParamDataContract.NameDESC;
+            }
 
             throw new System.NotSupportedException();
         }
@@ -115,6 +139,14 @@ namespace AlneDex.Services.Community.Implementation.Administration
                 else if (enumValue.Value == Entities.MarketSearchQueryOrderParamEnum.CreatedOn) 
                 {
                     return DCs.Administration.MarketSearchQueryOrderParamDataContract.CreatedOn;
+                }
+                else if (enumValue.Value == Entities.MarketSearchQueryOrderParamEnum.NameASC) 
+                {
+                    return DCs.Administration.MarketSearchQueryOrderParamDataContract.NameASC;
+                }
+                else if (enumValue.Value == Entities.MarketSearchQueryOrderParamEnum.NameDESC) 
+                {
+                    return DCs.Administration.MarketSearchQueryOrderParamDataContract.NameDESC;
                 }
 
                 throw new System.NotSupportedException();
@@ -187,6 +219,30 @@ namespace AlneDex.Services.Community.Implementation.Administration
             {
                 return Entities.TermsOfUseLogSearchOrderParamEnum.GdprApprovedOnDesc;
             }
+            else if (enumDcValue == DCs.Administration.TermsOfUseLogSearchOrderParamDataContract.CreateDateASC) 
+            {
+                return Entities.TermsOfUseLogSearchOrderParamEnum.CreateDateASC;
+            }
+            else if (enumDcValue == DCs.Administration.TermsOfUseLogSearchOrderParamDataContract.CreateDateDESC) 
+            {
+                return Entities.TermsOfUseLogSearchOrderParamEnum.CreateDateDESC;
+            }
+            else if (enumDcValue == DCs.Administration.TermsOfUseLogSearchOrderParamDataContract.UserCodeASC) 
+            {
+                return Entities.TermsOfUseLogSearchOrderParamEnum.UserCodeASC;
+            }
+            else if (enumDcValue == DCs.Administration.TermsOfUseLogSearchOrderParamDataContract.UserCodeDESC) 
+            {
+                return Entities.TermsOfUseLogSearchOrderParamEnum.UserCodeDESC;
+            }
+            else if (enumDcValue == DCs.Administration.TermsOfUseLogSearchOrderParamDataContract.VersionIdASC) 
+            {
+                return Entities.TermsOfUseLogSearchOrderParamEnum.VersionIdASC;
+            }
+            else if (enumDcValue == DCs.Administration.TermsOfUseLogSearchOrderParamDataContract.VersionIdDESC) 
+            {
+                return Entities.TermsOfUseLogSearchOrderParamEnum.VersionIdDESC;
+            }
 
             throw new System.NotSupportedException();
         }
@@ -222,6 +278,30 @@ namespace AlneDex.Services.Community.Implementation.Administration
                 else if (enumDcValue.Value == DCs.Administration.TermsOfUseLogSearchOrderParamDataContract.GdprApprovedOnDesc) 
                 {
                     return Entities.TermsOfUseLogSearchOrderParamEnum.GdprApprovedOnDesc;
+                }
+                else if (enumDcValue.Value == DCs.Administration.TermsOfUseLogSearchOrderParamDataContract.CreateDateASC) 
+                {
+                    return Entities.TermsOfUseLogSearchOrderParamEnum.CreateDateASC;
+                }
+                else if (enumDcValue.Value == DCs.Administration.TermsOfUseLogSearchOrderParamDataContract.CreateDateDESC) 
+                {
+                    return Entities.TermsOfUseLogSearchOrderParamEnum.CreateDateDESC;
+                }
+                else if (enumDcValue.Value == DCs.Administration.TermsOfUseLogSearchOrderParamDataContract.UserCodeASC) 
+                {
+                    return Entities.TermsOfUseLogSearchOrderParamEnum.UserCodeASC;
+                }
+                else if (enumDcValue.Value == DCs.Administration.TermsOfUseLogSearchOrderParamDataContract.UserCodeDESC) 
+                {
+                    return Entities.TermsOfUseLogSearchOrderParamEnum.UserCodeDESC;
+                }
+                else if (enumDcValue.Value == DCs.Administration.TermsOfUseLogSearchOrderParamDataContract.VersionIdASC) 
+                {
+                    return Entities.TermsOfUseLogSearchOrderParamEnum.VersionIdASC;
+                }
+                else if (enumDcValue.Value == DCs.Administration.TermsOfUseLogSearchOrderParamDataContract.VersionIdDESC) 
+                {
+                    return Entities.TermsOfUseLogSearchOrderParamEnum.VersionIdDESC;
                 }
 
                 throw new System.NotSupportedException();
@@ -285,6 +365,30 @@ namespace AlneDex.Services.Community.Implementation.Administration
             {
                 return DCs.Administration.TermsOfUseLogSearchOrderParamDataContract.GdprApprovedOnDesc;
             }
+            else if (enumValue == Entities.TermsOfUseLogSearchOrderParamEnum.CreateDateASC) 
+            {
+                return DCs.Administration.TermsOfUseLogSearchOrderParamDataContract.CreateDateASC;
+            }
+            else if (enumValue == Entities.TermsOfUseLogSearchOrderParamEnum.CreateDateDESC) 
+            {
+                return DCs.Administration.TermsOfUseLogSearchOrderParamDataContract.CreateDateDESC;
+            }
+            else if (enumValue == Entities.TermsOfUseLogSearchOrderParamEnum.UserCodeASC) 
+            {
+                return DCs.Administration.TermsOfUseLogSearchOrderParamDataContract.UserCodeASC;
+            }
+            else if (enumValue == Entities.TermsOfUseLogSearchOrderParamEnum.UserCodeDESC) 
+            {
+                return DCs.Administration.TermsOfUseLogSearchOrderParamDataContract.UserCodeDESC;
+            }
+            else if (enumValue == Entities.TermsOfUseLogSearchOrderParamEnum.VersionIdASC) 
+            {
+                return DCs.Administration.TermsOfUseLogSearchOrderParamDataContract.VersionIdASC;
+            }
+            else if (enumValue == Entities.TermsOfUseLogSearchOrderParamEnum.VersionIdDESC) 
+            {
+                return DCs.Administration.TermsOfUseLogSearchOrderParamDataContract.VersionIdDESC;
+            }
 
             throw new System.NotSupportedException();
         }
@@ -319,6 +423,30 @@ namespace AlneDex.Services.Community.Implementation.Administration
                 else if (enumValue.Value == Entities.TermsOfUseLogSearchOrderParamEnum.GdprApprovedOnDesc) 
                 {
                     return DCs.Administration.TermsOfUseLogSearchOrderParamDataContract.GdprApprovedOnDesc;
+                }
+                else if (enumValue.Value == Entities.TermsOfUseLogSearchOrderParamEnum.CreateDateASC) 
+                {
+                    return DCs.Administration.TermsOfUseLogSearchOrderParamDataContract.CreateDateASC;
+                }
+                else if (enumValue.Value == Entities.TermsOfUseLogSearchOrderParamEnum.CreateDateDESC) 
+                {
+                    return DCs.Administration.TermsOfUseLogSearchOrderParamDataContract.CreateDateDESC;
+                }
+                else if (enumValue.Value == Entities.TermsOfUseLogSearchOrderParamEnum.UserCodeASC) 
+                {
+                    return DCs.Administration.TermsOfUseLogSearchOrderParamDataContract.UserCodeASC;
+                }
+                else if (enumValue.Value == Entities.TermsOfUseLogSearchOrderParamEnum.UserCodeDESC) 
+                {
+                    return DCs.Administration.TermsOfUseLogSearchOrderParamDataContract.UserCodeDESC;
+                }
+                else if (enumValue.Value == Entities.TermsOfUseLogSearchOrderParamEnum.VersionIdASC) 
+                {
+                    return DCs.Administration.TermsOfUseLogSearchOrderParamDataContract.VersionIdASC;
+                }
+                else if (enumValue.Value == Entities.TermsOfUseLogSearchOrderParamEnum.VersionIdDESC) 
+                {
+                    return DCs.Administration.TermsOfUseLogSearchOrderParamDataContract.VersionIdDESC;
                 }
 
                 throw new System.NotSupportedException();

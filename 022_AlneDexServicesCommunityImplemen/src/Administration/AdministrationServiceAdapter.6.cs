@@ -232,6 +232,26 @@ namespace AlneDex.Services.Community.Implementation.Administration
                     return TermsOfUseSearchOrderParamEnum.UserLastModificationDate;
                 case TermsOfUseSearchOrderParamDataContract.UserLastModificationDateAscending:
                     return TermsOfUseSearchOrderParamEnum.UserLastModificationDateAscending;
+                case TermsOfUseSearchOrderParamDataContract.IdASC:
+                    return TermsOfUseSearchOrderParamEnum.IdASC;
+                case TermsOfUseSearchOrderParamDataContract.IdDESC:
+                    return TermsOfUseSearchOrderParamEnum.IdDESC;
+                case TermsOfUseSearchOrderParamDataContract.NameASC:
+                    return TermsOfUseSearchOrderParamEnum.NameASC;
+                case TermsOfUseSearchOrderParamDataContract.NameDESC:
+                    return TermsOfUseSearchOrderParamEnum.NameDESC;
+                case TermsOfUseSearchOrderParamDataContract.PublishDateASC:
+                    return TermsOfUseSearchOrderParamEnum.PublishDateASC;
+                case TermsOfUseSearchOrderParamDataContract.PublishDateDESC:
+                    return TermsOfUseSearchOrderParamEnum.PublishDateDESC;
+                case TermsOfUseSearchOrderParamDataContract.TargetASC:
+                    return TermsOfUseSearchOrderParamEnum.TargetASC;
+                case TermsOfUseSearchOrderParamDataContract.TargetDESC:
+                    return TermsOfUseSearchOrderParamEnum.TargetDESC;
+                case TermsOfUseSearchOrderParamDataContract.VersionDateASC:
+                    return TermsOfUseSearchOrderParamEnum.VersionDateASC;
+                case TermsOfUseSearchOrderParamDataContract.VersionDateDESC:
+                    return TermsOfUseSearchOrderParamEnum.VersionDateDESC;
                 default:
                     // Any value without a case, including an undefined number cast to the enum, is
                     // rejected rather than mapped to a default sort.
@@ -270,6 +290,26 @@ namespace AlneDex.Services.Community.Implementation.Administration
                         return TermsOfUseSearchOrderParamEnum.UserLastModificationDate;
                     case TermsOfUseSearchOrderParamDataContract.UserLastModificationDateAscending:
                         return TermsOfUseSearchOrderParamEnum.UserLastModificationDateAscending;
+                    case TermsOfUseSearchOrderParamDataContract.IdASC:
+                        return TermsOfUseSearchOrderParamEnum.IdASC;
+                    case TermsOfUseSearchOrderParamDataContract.IdDESC:
+                        return TermsOfUseSearchOrderParamEnum.IdDESC;
+                    case TermsOfUseSearchOrderParamDataContract.NameASC:
+                        return TermsOfUseSearchOrderParamEnum.NameASC;
+                    case TermsOfUseSearchOrderParamDataContract.NameDESC:
+                        return TermsOfUseSearchOrderParamEnum.NameDESC;
+                    case TermsOfUseSearchOrderParamDataContract.PublishDateASC:
+                        return TermsOfUseSearchOrderParamEnum.PublishDateASC;
+                    case TermsOfUseSearchOrderParamDataContract.PublishDateDESC:
+                        return TermsOfUseSearchOrderParamEnum.PublishDateDESC;
+                    case TermsOfUseSearchOrderParamDataContract.TargetASC:
+                        return TermsOfUseSearchOrderParamEnum.TargetASC;
+                    case TermsOfUseSearchOrderParamDataContract.TargetDESC:
+                        return TermsOfUseSearchOrderParamEnum.TargetDESC;
+                    case TermsOfUseSearchOrderParamDataContract.VersionDateASC:
+                        return TermsOfUseSearchOrderParamEnum.VersionDateASC;
+                    case TermsOfUseSearchOrderParamDataContract.VersionDateDESC:
+                        return TermsOfUseSearchOrderParamEnum.VersionDateDESC;
                     default:
                         throw new NotSupportedException();
                 }
@@ -328,6 +368,26 @@ namespace AlneDex.Services.Community.Implementation.Administration
                     return TermsOfUseSearchOrderParamDataContract.UserLastModificationDate;
                 case TermsOfUseSearchOrderParamEnum.UserLastModificationDateAscending:
                     return TermsOfUseSearchOrderParamDataContract.UserLastModificationDateAscending;
+                case TermsOfUseSearchOrderParamEnum.IdASC:
+                    return TermsOfUseSearchOrderParamDataContract.IdASC;
+                case TermsOfUseSearchOrderParamEnum.IdDESC:
+                    return TermsOfUseSearchOrderParamDataContract.IdDESC;
+                case TermsOfUseSearchOrderParamEnum.NameASC:
+                    return TermsOfUseSearchOrderParamDataContract.NameASC;
+                case TermsOfUseSearchOrderParamEnum.NameDESC:
+                    return TermsOfUseSearchOrderParamDataContract.NameDESC;
+                case TermsOfUseSearchOrderParamEnum.PublishDateASC:
+                    return TermsOfUseSearchOrderParamDataContract.PublishDateASC;
+                case TermsOfUseSearchOrderParamEnum.PublishDateDESC:
+                    return TermsOfUseSearchOrderParamDataContract.PublishDateDESC;
+                case TermsOfUseSearchOrderParamEnum.TargetASC:
+                    return TermsOfUseSearchOrderParamDataContract.TargetASC;
+                case TermsOfUseSearchOrderParamEnum.TargetDESC:
+                    return TermsOfUseSearchOrderParamDataContract.TargetDESC;
+                case TermsOfUseSearchOrderParamEnum.VersionDateASC:
+                    return TermsOfUseSearchOrderParamDataContract.VersionDateASC;
+                case TermsOfUseSearchOrderParamEnum.VersionDateDESC:
+                    return TermsOfUseSearchOrderParamDataContract.VersionDateDESC;
                 default:
                     // Rejects unmapped entity values just as the inbound direction does.
                     throw new NotSupportedException();

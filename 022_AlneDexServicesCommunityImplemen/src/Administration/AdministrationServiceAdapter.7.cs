@@ -41,6 +41,26 @@ namespace AlneDex.Services.Community.Implementation.Administration
 					return ServicesADC.TermsOfUseSearchOrderParamDataContract.Description;   
 		    	if (enumValue == TermsOfUseSearchOrderParamEnum.ModificationDate)
 					return ServicesADC.TermsOfUseSearchOrderParamDataContract.ModificationDate;
+		    	if (enumValue == TermsOfUseSearchOrderParamEnum.IdASC)
+					return ServicesADC.TermsOfUseSearchOrderParamDataContract.IdASC;
+		    	if (enumValue == TermsOfUseSearchOrderParamEnum.IdDESC)
+					return ServicesADC.TermsOfUseSearchOrderParamDataContract.IdDESC;
+		    	if (enumValue == TermsOfUseSearchOrderParamEnum.NameASC)
+					return ServicesADC.TermsOfUseSearchOrderParamDataContract.NameASC;
+		    	if (enumValue == TermsOfUseSearchOrderParamEnum.NameDESC)
+					return ServicesADC.TermsOfUseSearchOrderParamDataContract.NameDESC;
+		    	if (enumValue == TermsOfUseSearchOrderParamEnum.PublishDateASC)
+					return ServicesADC.TermsOfUseSearchOrderParamDataContract.PublishDateASC;
+		    	if (enumValue == TermsOfUseSearchOrderParamEnum.PublishDateDESC)
+					return ServicesADC.TermsOfUseSearchOrderParamDataContract.PublishDateDESC;
+		    	if (enumValue == TermsOfUseSearchOrderParamEnum.TargetASC)
+					return ServicesADC.TermsOfUseSearchOrderParamDataContract.TargetASC;
+		    	if (enumValue == TermsOfUseSearchOrderParamEnum.TargetDESC)
+					return ServicesADC.TermsOfUseSearchOrderParamDataContract.TargetDESC;
+		    	if (enumValue == TermsOfUseSearchOrderParamEnum.VersionDateASC)
+					return ServicesADC.TermsOfUseSearchOrderParamDataContract.VersionDateASC;
+		    	if (enumValue == TermsOfUseSearchOrderParamEnum.VersionDateDESC)
+					return ServicesADC.TermsOfUseSearchOrderParamDataContract.VersionDateDESC;
 			// This throw is inside the null check, so it is reached only for a non-null value that
 			// matched none of the cases above, such as an integer cast to the enum that names no
 			// member.
@@ -100,6 +120,14 @@ namespace AlneDex.Services.Community.Implementation.Administration
 				return VersionStatusEnum.Invalid;
 			if (enumDcValue == ServicesADC.VersionStatusDataContract.Cancelled)
 				return VersionStatusEnum.Cancelled;
+			if (enumDcValue == ServicesADC.VersionStatusDataContract.Draft)
+				return VersionStatusEnum.Draft;
+			if (enumDcValue == ServicesADC.VersionStatusDataContract.Obsolete)
+				return VersionStatusEnum.Obsolete;
+			if (enumDcValue == ServicesADC.VersionStatusDataContract.Published)
+				return VersionStatusEnum.Published;
+			if (enumDcValue == ServicesADC.VersionStatusDataContract.Scheduled)
+				return VersionStatusEnum.Scheduled;
 
 			throw new NotSupportedException();
 		}
@@ -120,6 +148,14 @@ namespace AlneDex.Services.Community.Implementation.Administration
 					return VersionStatusEnum.Invalid;
 				if (enumDcValue == ServicesADC.VersionStatusDataContract.Cancelled)
 					return VersionStatusEnum.Cancelled;
+				if (enumDcValue == ServicesADC.VersionStatusDataContract.Draft)
+					return VersionStatusEnum.Draft;
+				if (enumDcValue == ServicesADC.VersionStatusDataContract.Obsolete)
+					return VersionStatusEnum.Obsolete;
+				if (enumDcValue == ServicesADC.VersionStatusDataContract.Published)
+					return VersionStatusEnum.Published;
+				if (enumDcValue == ServicesADC.VersionStatusDataContract.Scheduled)
+					return VersionStatusEnum.Scheduled;
 
 				throw new NotSupportedException();
 			}
@@ -163,6 +199,14 @@ namespace AlneDex.Services.Community.Implementation.Administration
 				return ServicesADC.VersionStatusDataContract.Invalid;
 			if (enumValue == VersionStatusEnum.Cancelled)
 				return ServicesADC.VersionStatusDataContract.Cancelled;
+			if (enumValue == VersionStatusEnum.Draft)
+				return ServicesADC.VersionStatusDataContract.Draft;
+			if (enumValue == VersionStatusEnum.Obsolete)
+				return ServicesADC.VersionStatusDataContract.Obsolete;
+			if (enumValue == VersionStatusEnum.Published)
+				return ServicesADC.VersionStatusDataContract.Published;
+			if (enumValue == VersionStatusEnum.Scheduled)
+				return ServicesADC.VersionStatusDataContract.Scheduled;
 
 			throw new NotSupportedException();
 
@@ -186,6 +230,14 @@ namespace AlneDex.Services.Community.Implementation.Administration
 					return ServicesADC.VersionStatusDataContract.Invalid;
 				if (enumValue == VersionStatusEnum.Cancelled)
 					return ServicesADC.VersionStatusDataContract.Cancelled;
+				if (enumValue == VersionStatusEnum.Draft)
+					return ServicesADC.VersionStatusDataContract.Draft;
+				if (enumValue == VersionStatusEnum.Obsolete)
+					return ServicesADC.VersionStatusDataContract.Obsolete;
+				if (enumValue == VersionStatusEnum.Published)
+					return ServicesADC.VersionStatusDataContract.Published;
+				if (enumValue == VersionStatusEnum.Scheduled)
+					return ServicesADC.VersionStatusDataContract.Scheduled;
 
 				throw new NotSupportedException();
 				
@@ -230,6 +282,12 @@ namespace AlneDex.Services.Community.Implementation.Administration
 				return PortalTypeEnum.ExternalBuyer;
 			if (enumDcValue == ServicesADC.PortalTypeDataContract.Internal)
 				return PortalTypeEnum.Internal;
+			if (enumDcValue == ServicesADC.PortalTypeDataContract.Corporate)
+				return PortalTypeEnum.Corporate;
+			if (enumDcValue == ServicesADC.PortalTypeDataContract.Private)
+				return PortalTypeEnum.Private;
+			if (enumDcValue == ServicesADC.PortalTypeDataContract.Public)
+				return PortalTypeEnum.Public;
 
 			throw new NotSupportedException();
 		}
@@ -248,6 +306,12 @@ namespace AlneDex.Services.Community.Implementation.Administration
 					return PortalTypeEnum.ExternalBuyer;
 				if (enumDcValue == ServicesADC.PortalTypeDataContract.Internal)
 					return PortalTypeEnum.Internal;
+				if (enumDcValue == ServicesADC.PortalTypeDataContract.Corporate)
+					return PortalTypeEnum.Corporate;
+				if (enumDcValue == ServicesADC.PortalTypeDataContract.Private)
+					return PortalTypeEnum.Private;
+				if (enumDcValue == ServicesADC.PortalTypeDataContract.Public)
+					return PortalTypeEnum.Public;
 
 				throw new NotSupportedException();
 			}
@@ -286,6 +350,12 @@ namespace AlneDex.Services.Community.Implementation.Administration
 				return ServicesADC.PortalTypeDataContract.ExternalBuyer;
 			if (enumValue == PortalTypeEnum.Internal)
 				return ServicesADC.PortalTypeDataContract.Internal;
+			if (enumValue == PortalTypeEnum.Corporate)
+				return ServicesADC.PortalTypeDataContract.Corporate;
+			if (enumValue == PortalTypeEnum.Private)
+				return ServicesADC.PortalTypeDataContract.Private;
+			if (enumValue == PortalTypeEnum.Public)
+				return ServicesADC.PortalTypeDataContract.Public;
 
 			throw new NotSupportedException();
 
@@ -306,6 +376,12 @@ namespace AlneDex.Services.Community.Implementation.Administration
 					return ServicesADC.PortalTypeDataContract.ExternalBuyer;
 				if (enumValue == PortalTypeEnum.Internal)
 					return ServicesADC.PortalTypeDataContract.Internal;
+				if (enumValue == PortalTypeEnum.Corporate)
+					return ServicesADC.PortalTypeDataContract.Corporate;
+				if (enumValue == PortalTypeEnum.Private)
+					return ServicesADC.PortalTypeDataContract.Private;
+				if (enumValue == PortalTypeEnum.Public)
+					return ServicesADC.PortalTypeDataContract.Public;
 
 				throw new NotSupportedException();
 
@@ -361,6 +437,22 @@ namespace AlneDex.Services.Community.Implementation.Administration
 				return MarketSearchByCodeOrNameOrderParamEnum.StatusId;
 			if (enumDcValue == ServicesADC.MarketSearchByCodeOrNameOrderParamDataContract.StatusName)
 				return MarketSearchByCodeOrNameOrderParamEnum.StatusName;
+			if (enumDcValue == ServicesADC.MarketSearchByCodeOrNameOrderParamDataContract.CodeASC)
+				return MarketSearchByCodeOrNameOrderParamEnum.CodeASC;
+			if (enumDcValue == ServicesADC.MarketSearchByCodeOrNameOrderParamDataContract.CodeDESC)
+				return MarketSearchByCodeOrNameOrderParamEnum.CodeDESC;
+			if (enumDcValue == ServicesADC.MarketSearchByCodeOrNameOrderParamDataContract.IdASC)
+				return MarketSearchByCodeOrNameOrderParamEnum.IdASC;
+			if (enumDcValue == ServicesADC.MarketSearchByCodeOrNameOrderParamDataContract.IdDESC)
+				return MarketSearchByCodeOrNameOrderParamEnum.IdDESC;
+			if (enumDcValue == ServicesADC.MarketSearchByCodeOrNameOrderParamDataContract.NameASC)
+				return MarketSearchByCodeOrNameOrderParamEnum.NameASC;
+			if (enumDcValue == ServicesADC.MarketSearchByCodeOrNameOrderParamDataContract.NameDESC)
+				return MarketSearchByCodeOrNameOrderParamEnum.NameDESC;
+			if (enumDcValue == ServicesADC.MarketSearchByCodeOrNameOrderParamDataContract.VersionDateASC)
+				return MarketSearchByCodeOrNameOrderParamEnum.VersionDateASC;
+			if (enumDcValue == ServicesADC.MarketSearchByCodeOrNameOrderParamDataContract.VersionDateDESC)
+				return MarketSearchByCodeOrNameOrderParamEnum.VersionDateDESC;
 
 			throw new NotSupportedException();
 		}
@@ -389,6 +481,22 @@ namespace AlneDex.Services.Community.Implementation.Administration
 					return MarketSearchByCodeOrNameOrderParamEnum.StatusId;
 				if (enumDcValue == ServicesADC.MarketSearchByCodeOrNameOrderParamDataContract.StatusName)
 					return MarketSearchByCodeOrNameOrderParamEnum.StatusName;
+				if (enumDcValue == ServicesADC.MarketSearchByCodeOrNameOrderParamDataContract.CodeASC)
+					return MarketSearchByCodeOrNameOrderParamEnum.CodeASC;
+				if (enumDcValue == ServicesADC.MarketSearchByCodeOrNameOrderParamDataContract.CodeDESC)
+					return MarketSearchByCodeOrNameOrderParamEnum.CodeDESC;
+				if (enumDcValue == ServicesADC.MarketSearchByCodeOrNameOrderParamDataContract.IdASC)
+					return MarketSearchByCodeOrNameOrderParamEnum.IdASC;
+				if (enumDcValue == ServicesADC.MarketSearchByCodeOrNameOrderParamDataContract.IdDESC)
+					return MarketSearchByCodeOrNameOrderParamEnum.IdDESC;
+				if (enumDcValue == ServicesADC.MarketSearchByCodeOrNameOrderParamDataContract.NameASC)
+					return MarketSearchByCodeOrNameOrderParamEnum.NameASC;
+				if (enumDcValue == ServicesADC.MarketSearchByCodeOrNameOrderParamDataContract.NameDESC)
+					return MarketSearchByCodeOrNameOrderParamEnum.NameDESC;
+				if (enumDcValue == ServicesADC.MarketSearchByCodeOrNameOrderParamDataContract.VersionDateASC)
+					return MarketSearchByCodeOrNameOrderParamEnum.VersionDateASC;
+				if (enumDcValue == ServicesADC.MarketSearchByCodeOrNameOrderParamDataContract.VersionDateDESC)
+					return MarketSearchByCodeOrNameOrderParamEnum.VersionDateDESC;
 
 				throw new NotSupportedException();
 			}
@@ -437,6 +545,22 @@ namespace AlneDex.Services.Community.Implementation.Administration
 				return ServicesADC.MarketSearchByCodeOrNameOrderParamDataContract.StatusId;
 			if (enumValue == MarketSearchByCodeOrNameOrderParamEnum.StatusName)
 				return ServicesADC.MarketSearchByCodeOrNameOrderParamDataContract.StatusName;
+			if (enumValue == MarketSearchByCodeOrNameOrderParamEnum.CodeASC)
+				return ServicesADC.MarketSearchByCodeOrNameOrderParamDataContract.CodeASC;
+			if (enumValue == MarketSearchByCodeOrNameOrderParamEnum.CodeDESC)
+				return ServicesADC.MarketSearchByCodeOrNameOrderParamDataContract.CodeDESC;
+			if (enumValue == MarketSearchByCodeOrNameOrderParamEnum.IdASC)
+				return ServicesADC.MarketSearchByCodeOrNameOrderParamDataContract.IdASC;
+			if (enumValue == MarketSearchByCodeOrNameOrderParamEnum.IdDESC)
+				return ServicesADC.MarketSearchByCodeOrNameOrderParamDataContract.IdDESC;
+			if (enumValue == MarketSearchByCodeOrNameOrderParamEnum.NameASC)
+				return ServicesADC.MarketSearchByCodeOrNameOrderParamDataContract.NameASC;
+			if (enumValue == MarketSearchByCodeOrNameOrderParamEnum.NameDESC)
+				return ServicesADC.MarketSearchByCodeOrNameOrderParamDataContract.NameDESC;
+			if (enumValue == MarketSearchByCodeOrNameOrderParamEnum.VersionDateASC)
+				return ServicesADC.MarketSearchByCodeOrNameOrderParamDataContract.VersionDateASC;
+			if (enumValue == MarketSearchByCodeOrNameOrderParamEnum.VersionDateDESC)
+				return ServicesADC.MarketSearchByCodeOrNameOrderParamDataContract.VersionDateDESC;
 
 			throw new NotSupportedException();
 
@@ -468,6 +592,22 @@ namespace AlneDex.Services.Community.Implementation.Administration
 					return ServicesADC.MarketSearchByCodeOrNameOrderParamDataContract.StatusId;
 				if (enumValue == MarketSearchByCodeOrNameOrderParamEnum.StatusName)
 					return ServicesADC.MarketSearchByCodeOrNameOrderParamDataContract.StatusName;
+				if (enumValue == MarketSearchByCodeOrNameOrderParamEnum.CodeASC)
+					return ServicesADC.MarketSearchByCodeOrNameOrderParamDataContract.CodeASC;
+				if (enumValue == MarketSearchByCodeOrNameOrderParamEnum.CodeDESC)
+					return ServicesADC.MarketSearchByCodeOrNameOrderParamDataContract.CodeDESC;
+				if (enumValue == MarketSearchByCodeOrNameOrderParamEnum.IdASC)
+					return ServicesADC.MarketSearchByCodeOrNameOrderParamDataContract.IdASC;
+				if (enumValue == MarketSearchByCodeOrNameOrderParamEnum.IdDESC)
+					return ServicesADC.MarketSearchByCodeOrNameOrderParamDataContract.IdDESC;
+				if (enumValue == MarketSearchByCodeOrNameOrderParamEnum.NameASC)
+					return ServicesADC.MarketSearchByCodeOrNameOrderParamDataContract.NameASC;
+				if (enumValue == MarketSearchByCodeOrNameOrderParamEnum.NameDESC)
+					return ServicesADC.MarketSearchByCodeOrNameOrderParamDataContract.NameDESC;
+				if (enumValue == MarketSearchByCodeOrNameOrderParamEnum.VersionDateASC)
+					return ServicesADC.MarketSearchByCodeOrNameOrderParamDataContract.VersionDateASC;
+				if (enumValue == MarketSearchByCodeOrNameOrderParamEnum.VersionDateDESC)
+					return ServicesADC.MarketSearchByCodeOrNameOrderParamDataContract.VersionDateDESC;
 
 				throw new NotSupportedException();
 

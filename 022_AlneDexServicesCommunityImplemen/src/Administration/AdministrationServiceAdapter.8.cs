@@ -34,6 +34,22 @@ namespace AlneDex.Services.Community.Implementation.Administration
 					return TermsOfUseGetVersionsByIdOrderParamDataContract.STORE_ASC;
 				if (enumValue == TermsOfUseGetVersionsByIdOrderParamEnum.STORE_DESC)
 					return TermsOfUseGetVersionsByIdOrderParamDataContract.STORE_DESC;
+				if (enumValue == TermsOfUseGetVersionsByIdOrderParamEnum.NameASC)
+					return TermsOfUseGetVersionsByIdOrderParamDataContract.NameASC;
+				if (enumValue == TermsOfUseGetVersionsByIdOrderParamEnum.NameDESC)
+					return TermsOfUseGetVersionsByIdOrderParamDataContract.NameDESC;
+				if (enumValue == TermsOfUseGetVersionsByIdOrderParamEnum.PublishDateASC)
+					return TermsOfUseGetVersionsByIdOrderParamDataContract.PublishDateASC;
+				if (enumValue == TermsOfUseGetVersionsByIdOrderParamEnum.PublishDateDESC)
+					return TermsOfUseGetVersionsByIdOrderParamDataContract.PublishDateDESC;
+				if (enumValue == TermsOfUseGetVersionsByIdOrderParamEnum.StatusASC)
+					return TermsOfUseGetVersionsByIdOrderParamDataContract.StatusASC;
+				if (enumValue == TermsOfUseGetVersionsByIdOrderParamEnum.StatusDESC)
+					return TermsOfUseGetVersionsByIdOrderParamDataContract.StatusDESC;
+				if (enumValue == TermsOfUseGetVersionsByIdOrderParamEnum.VersionDateASC)
+					return TermsOfUseGetVersionsByIdOrderParamDataContract.VersionDateASC;
+				if (enumValue == TermsOfUseGetVersionsByIdOrderParamEnum.VersionDateDESC)
+					return TermsOfUseGetVersionsByIdOrderParamDataContract.VersionDateDESC;
 
 				// Reached only by an enum value not listed above. Adding a member to the enum
 				// needs a matching branch here, or callers get NotSupportedException.
@@ -86,6 +102,12 @@ namespace AlneDex.Services.Community.Implementation.Administration
 				return ScopeCriteriaTypeEnum.APPROVE_TERMS_OF_USE;
 			if (enumDcValue == ScopeCriteriaTypeDataContract.CLIENT)
 				return ScopeCriteriaTypeEnum.CLIENT;
+			if (enumDcValue == ScopeCriteriaTypeDataContract.Company)
+				return ScopeCriteriaTypeEnum.Company;
+			if (enumDcValue == ScopeCriteriaTypeDataContract.Market)
+				return ScopeCriteriaTypeEnum.Market;
+			if (enumDcValue == ScopeCriteriaTypeDataContract.Portal)
+				return ScopeCriteriaTypeEnum.Portal;
 
 			throw new NotSupportedException();
 		}
@@ -104,6 +126,12 @@ namespace AlneDex.Services.Community.Implementation.Administration
 					return ScopeCriteriaTypeEnum.APPROVE_TERMS_OF_USE;
 				if (enumDcValue == ScopeCriteriaTypeDataContract.CLIENT)
 					return ScopeCriteriaTypeEnum.CLIENT;
+				if (enumDcValue == ScopeCriteriaTypeDataContract.Company)
+					return ScopeCriteriaTypeEnum.Company;
+				if (enumDcValue == ScopeCriteriaTypeDataContract.Market)
+					return ScopeCriteriaTypeEnum.Market;
+				if (enumDcValue == ScopeCriteriaTypeDataContract.Portal)
+					return ScopeCriteriaTypeEnum.Portal;
 
 				throw new NotSupportedException();
 			}
@@ -146,6 +174,12 @@ namespace AlneDex.Services.Community.Implementation.Administration
 				return ScopeCriteriaTypeDataContract.APPROVE_TERMS_OF_USE;
 			if (enumValue == ScopeCriteriaTypeEnum.CLIENT)
 				return ScopeCriteriaTypeDataContract.CLIENT;
+			if (enumValue == ScopeCriteriaTypeEnum.Company)
+				return ScopeCriteriaTypeDataContract.Company;
+			if (enumValue == ScopeCriteriaTypeEnum.Market)
+				return ScopeCriteriaTypeDataContract.Market;
+			if (enumValue == ScopeCriteriaTypeEnum.Portal)
+				return ScopeCriteriaTypeDataContract.Portal;
 
 			throw new NotSupportedException();
 		}
@@ -164,6 +198,12 @@ namespace AlneDex.Services.Community.Implementation.Administration
 					return ScopeCriteriaTypeDataContract.APPROVE_TERMS_OF_USE;
 				if (enumValue == ScopeCriteriaTypeEnum.CLIENT)
 					return ScopeCriteriaTypeDataContract.CLIENT;
+				if (enumValue == ScopeCriteriaTypeEnum.Company)
+					return ScopeCriteriaTypeDataContract.Company;
+				if (enumValue == ScopeCriteriaTypeEnum.Market)
+					return ScopeCriteriaTypeDataContract.Market;
+				if (enumValue == ScopeCriteriaTypeEnum.Portal)
+					return ScopeCriteriaTypeDataContract.Portal;
 
 				throw new NotSupportedException();
 			}
@@ -204,6 +244,10 @@ namespace AlneDex.Services.Community.Implementation.Administration
 				return BlockTargetTypesEnum.STORE;
 			if (enumDcValue == BlockTargetTypesDataContract.USER)
 				return BlockTargetTypesEnum.USER;
+			if (enumDcValue == BlockTargetTypesDataContract.Members)
+				return BlockTargetTypesEnum.Members;
+			if (enumDcValue == BlockTargetTypesDataContract.Responsible)
+				return BlockTargetTypesEnum.Responsible;
 
 			throw new NotSupportedException();
 		}
@@ -219,6 +263,10 @@ namespace AlneDex.Services.Community.Implementation.Administration
 					return BlockTargetTypesEnum.STORE;
 				if (enumDcValue == BlockTargetTypesDataContract.USER)
 					return BlockTargetTypesEnum.USER;
+				if (enumDcValue == BlockTargetTypesDataContract.Members)
+					return BlockTargetTypesEnum.Members;
+				if (enumDcValue == BlockTargetTypesDataContract.Responsible)
+					return BlockTargetTypesEnum.Responsible;
 
 				throw new NotSupportedException();
 			}
@@ -257,6 +305,10 @@ namespace AlneDex.Services.Community.Implementation.Administration
 				return BlockTargetTypesDataContract.STORE;
 			if (enumValue == BlockTargetTypesEnum.USER)
 				return BlockTargetTypesDataContract.USER;
+			if (enumValue == BlockTargetTypesEnum.Members)
+				return BlockTargetTypesDataContract.Members;
+			if (enumValue == BlockTargetTypesEnum.Responsible)
+				return BlockTargetTypesDataContract.Responsible;
 
 			throw new NotSupportedException();
 		}
@@ -269,6 +321,10 @@ namespace AlneDex.Services.Community.Implementation.Administration
 					return BlockTargetTypesDataContract.STORE;
 				if (enumValue == BlockTargetTypesEnum.USER)
 					return BlockTargetTypesDataContract.USER;
+				if (enumValue == BlockTargetTypesEnum.Members)
+					return BlockTargetTypesDataContract.Members;
+				if (enumValue == BlockTargetTypesEnum.Responsible)
+					return BlockTargetTypesDataContract.Responsible;
 
 				throw new NotSupportedException();
 			}
@@ -334,6 +390,34 @@ namespace AlneDex.Services.Community.Implementation.Administration
 				return SkinSearchOrderParamEnum.PATH_PUB_ASC;
 			if (enumDcValue == SkinSearchOrderParamDataContract.PATH_PUB_DESC)
 				return SkinSearchOrderParamEnum.PATH_PUB_DESC;
+			if (enumDcValue == SkinSearchOrderParamDataContract.CodeASC)
+				return SkinSearchOrderParamEnum.CodeASC;
+			if (enumDcValue == SkinSearchOrderParamDataContract.CodeDESC)
+				return SkinSearchOrderParamEnum.CodeDESC;
+			if (enumDcValue == SkinSearchOrderParamDataContract.DescriptionASC)
+				return SkinSearchOrderParamEnum.DescriptionASC;
+			if (enumDcValue == SkinSearchOrderParamDataContract.DescriptionDESC)
+				return SkinSearchOrderParamEnum.DescriptionDESC;
+			if (enumDcValue == SkinSearchOrderParamDataContract.IdASC)
+				return SkinSearchOrderParamEnum.IdASC;
+			if (enumDcValue == SkinSearchOrderParamDataContract.IdDESC)
+				return SkinSearchOrderParamEnum.IdDESC;
+			if (enumDcValue == SkinSearchOrderParamDataContract.IsLockedASC)
+				return SkinSearchOrderParamEnum.IsLockedASC;
+			if (enumDcValue == SkinSearchOrderParamDataContract.IsLockedDESC)
+				return SkinSearchOrderParamEnum.IsLockedDESC;
+			if (enumDcValue == SkinSearchOrderParamDataContract.NameASC)
+				return SkinSearchOrderParamEnum.NameASC;
+			if (enumDcValue == SkinSearchOrderParamDataContract.NameDESC)
+				return SkinSearchOrderParamEnum.NameDESC;
+			if (enumDcValue == SkinSearchOrderParamDataContract.StateASC)
+				return SkinSearchOrderParamEnum.StateASC;
+			if (enumDcValue == SkinSearchOrderParamDataContract.StateDESC)
+				return SkinSearchOrderParamEnum.StateDESC;
+			if (enumDcValue == SkinSearchOrderParamDataContract.VersionDateASC)
+				return SkinSearchOrderParamEnum.VersionDateASC;
+			if (enumDcValue == SkinSearchOrderParamDataContract.VersionDateDESC)
+				return SkinSearchOrderParamEnum.VersionDateDESC;
 
 			// Unlisted values throw instead of falling back to a default order.
 			throw new NotSupportedException();
@@ -374,6 +458,34 @@ namespace AlneDex.Services.Community.Implementation.Administration
 					return SkinSearchOrderParamEnum.PATH_PUB_ASC;
 				if (enumDcValue == SkinSearchOrderParamDataContract.PATH_PUB_DESC)
 					return SkinSearchOrderParamEnum.PATH_PUB_DESC;
+				if (enumDcValue == SkinSearchOrderParamDataContract.CodeASC)
+					return SkinSearchOrderParamEnum.CodeASC;
+				if (enumDcValue == SkinSearchOrderParamDataContract.CodeDESC)
+					return SkinSearchOrderParamEnum.CodeDESC;
+				if (enumDcValue == SkinSearchOrderParamDataContract.DescriptionASC)
+					return SkinSearchOrderParamEnum.DescriptionASC;
+				if (enumDcValue == SkinSearchOrderParamDataContract.DescriptionDESC)
+					return SkinSearchOrderParamEnum.DescriptionDESC;
+				if (enumDcValue == SkinSearchOrderParamDataContract.IdASC)
+					return SkinSearchOrderParamEnum.IdASC;
+				if (enumDcValue == SkinSearchOrderParamDataContract.IdDESC)
+					return SkinSearchOrderParamEnum.IdDESC;
+				if (enumDcValue == SkinSearchOrderParamDataContract.IsLockedASC)
+					return SkinSearchOrderParamEnum.IsLockedASC;
+				if (enumDcValue == SkinSearchOrderParamDataContract.IsLockedDESC)
+					return SkinSearchOrderParamEnum.IsLockedDESC;
+				if (enumDcValue == SkinSearchOrderParamDataContract.NameASC)
+					return SkinSearchOrderParamEnum.NameASC;
+				if (enumDcValue == SkinSearchOrderParamDataContract.NameDESC)
+					return SkinSearchOrderParamEnum.NameDESC;
+				if (enumDcValue == SkinSearchOrderParamDataContract.StateASC)
+					return SkinSearchOrderParamEnum.StateASC;
+				if (enumDcValue == SkinSearchOrderParamDataContract.StateDESC)
+					return SkinSearchOrderParamEnum.StateDESC;
+				if (enumDcValue == SkinSearchOrderParamDataContract.VersionDateASC)
+					return SkinSearchOrderParamEnum.VersionDateASC;
+				if (enumDcValue == SkinSearchOrderParamDataContract.VersionDateDESC)
+					return SkinSearchOrderParamEnum.VersionDateDESC;
 
 				throw new NotSupportedException();
 			}
@@ -437,6 +549,34 @@ namespace AlneDex.Services.Community.Implementation.Administration
 				return SkinSearchOrderParamDataContract.PATH_PUB_ASC;
 			if (enumValue == SkinSearchOrderParamEnum.PATH_PUB_DESC)
 				return SkinSearchOrderParamDataContract.PATH_PUB_DESC;
+			if (enumValue == SkinSearchOrderParamEnum.CodeASC)
+				return SkinSearchOrderParamDataContract.CodeASC;
+			if (enumValue == SkinSearchOrderParamEnum.CodeDESC)
+				return SkinSearchOrderParamDataContract.CodeDESC;
+			if (enumValue == SkinSearchOrderParamEnum.DescriptionASC)
+				return SkinSearchOrderParamDataContract.DescriptionASC;
+			if (enumValue == SkinSearchOrderParamEnum.DescriptionDESC)
+				return SkinSearchOrderParamDataContract.DescriptionDESC;
+			if (enumValue == SkinSearchOrderParamEnum.IdASC)
+				return SkinSearchOrderParamDataContract.IdASC;
+			if (enumValue == SkinSearchOrderParamEnum.IdDESC)
+				return SkinSearchOrderParamDataContract.IdDESC;
+			if (enumValue == SkinSearchOrderParamEnum.IsLockedASC)
+				return SkinSearchOrderParamDataContract.IsLockedASC;
+			if (enumValue == SkinSearchOrderParamEnum.IsLockedDESC)
+				return SkinSearchOrderParamDataContract.IsLockedDESC;
+			if (enumValue == SkinSearchOrderParamEnum.NameASC)
+				return SkinSearchOrderParamDataContract.NameASC;
+			if (enumValue == SkinSearchOrderParamEnum.NameDESC)
+				return SkinSearchOrderParamDataContract.NameDESC;
+			if (enumValue == SkinSearchOrderParamEnum.StateASC)
+				return SkinSearchOrderParamDataContract.StateASC;
+			if (enumValue == SkinSearchOrderParamEnum.StateDESC)
+				return SkinSearchOrderParamDataContract.StateDESC;
+			if (enumValue == SkinSearchOrderParamEnum.VersionDateASC)
+				return SkinSearchOrderParamDataContract.VersionDateASC;
+			if (enumValue == SkinSearchOrderParamEnum.VersionDateDESC)
+				return SkinSearchOrderParamDataContract.VersionDateDESC;
 
 			throw new NotSupportedException();
 		}

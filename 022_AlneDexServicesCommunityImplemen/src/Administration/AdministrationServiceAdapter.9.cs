@@ -86,6 +86,62 @@ namespace AlneDex.Services.Community.Implementation.Administration
                 {
                     return SkinSearchOrderParamDataContract.UpdatedAtDesc;
                 }
+                else if (enumValue == SkinSearchOrderParamEnum.CodeASC)
+                {
+                    return SkinSearchOrderParamDataContract.CodeASC;
+                }
+                else if (enumValue == SkinSearchOrderParamEnum.CodeDESC)
+                {
+                    return SkinSearchOrderParamDataContract.CodeDESC;
+                }
+                else if (enumValue == SkinSearchOrderParamEnum.DescriptionASC)
+                {
+                    return SkinSearchOrderParamDataContract.DescriptionASC;
+                }
+                else if (enumValue == SkinSearchOrderParamEnum.DescriptionDESC)
+                {
+                    return SkinSearchOrderParamDataContract.DescriptionDESC;
+                }
+                else if (enumValue == SkinSearchOrderParamEnum.IdASC)
+                {
+                    return SkinSearchOrderParamDataContract.IdASC;
+                }
+                else if (enumValue == SkinSearchOrderParamEnum.IdDESC)
+                {
+                    return SkinSearchOrderParamDataContract.IdDESC;
+                }
+                else if (enumValue == SkinSearchOrderParamEnum.IsLockedASC)
+                {
+                    return SkinSearchOrderParamDataContract.IsLockedASC;
+                }
+                else if (enumValue == SkinSearchOrderParamEnum.IsLockedDESC)
+                {
+                    return SkinSearchOrderParamDataContract.IsLockedDESC;
+                }
+                else if (enumValue == SkinSearchOrderParamEnum.NameASC)
+                {
+                    return SkinSearchOrderParamDataContract.NameASC;
+                }
+                else if (enumValue == SkinSearchOrderParamEnum.NameDESC)
+                {
+                    return SkinSearchOrderParamDataContract.NameDESC;
+                }
+                else if (enumValue == SkinSearchOrderParamEnum.StateASC)
+                {
+                    return SkinSearchOrderParamDataContract.StateASC;
+                }
+                else if (enumValue == SkinSearchOrderParamEnum.StateDESC)
+                {
+                    return SkinSearchOrderParamDataContract.StateDESC;
+                }
+                else if (enumValue == SkinSearchOrderParamEnum.VersionDateASC)
+                {
+                    return SkinSearchOrderParamDataContract.VersionDateASC;
+                }
+                else if (enumValue == SkinSearchOrderParamEnum.VersionDateDESC)
+                {
+                    return SkinSearchOrderParamDataContract.VersionDateDESC;
+                }
 
                 // Any value that matches no branch lands here, including a number cast to the enum
                 // that is not a named member. A member added to SkinSearchOrderParamEnum without a
@@ -201,6 +257,50 @@ namespace AlneDex.Services.Community.Implementation.Administration
             {
                 return MarketSearchOrderParamEnum.UpdatedAtDesc;
             }
+            else if (enumDcValue == MarketSearchOrderParamDataContract.CodeASC)
+            {
+                return MarketSearchOrderParamEnum.CodeASC;
+            }
+            else if (enumDcValue == MarketSearchOrderParamDataContract.CodeDESC)
+            {
+                return MarketSearchOrderParamEnum.CodeDESC;
+            }
+            else if (enumDcValue == MarketSearchOrderParamDataContract.DisplayNameASC)
+            {
+                return MarketSearchOrderParamEnum.DisplayNameASC;
+            }
+            else if (enumDcValue == MarketSearchOrderParamDataContract.DisplayNameDESC)
+            {
+                return MarketSearchOrderParamEnum.DisplayNameDESC;
+            }
+            else if (enumDcValue == MarketSearchOrderParamDataContract.DisplayName_CZ_ASC)
+            {
+                return MarketSearchOrderParamEnum.DisplayName_CZ_ASC;
+            }
+            else if (enumDcValue == MarketSearchOrderParamDataContract.DisplayName_CZ_DESC)
+            {
+                return MarketSearchOrderParamEnum.DisplayName_CZ_DESC;
+            }
+            else if (enumDcValue == MarketSearchOrderParamDataContract.IdASC)
+            {
+                return MarketSearchOrderParamEnum.IdASC;
+            }
+            else if (enumDcValue == MarketSearchOrderParamDataContract.NameASC)
+            {
+                return MarketSearchOrderParamEnum.NameASC;
+            }
+            else if (enumDcValue == MarketSearchOrderParamDataContract.NameDESC)
+            {
+                return MarketSearchOrderParamEnum.NameDESC;
+            }
+            else if (enumDcValue == MarketSearchOrderParamDataContract.VersionDateASC)
+            {
+                return MarketSearchOrderParamEnum.VersionDateASC;
+            }
+            else if (enumDcValue == MarketSearchOrderParamDataContract.VersionDateDESC)
+            {
+                return MarketSearchOrderParamEnum.VersionDateDESC;
+            }
 
             // A client value with no matching branch is rejected here rather than cast through.
             // This covers an unknown number as well as a member added only to the contract.
@@ -271,6 +371,50 @@ namespace AlneDex.Services.Community.Implementation.Administration
                 else if (enumDcValue == MarketSearchOrderParamDataContract.UpdatedDescStateIdDesc)
                 {
                     return MarketSearchOrderParamEnum.UpdatedAtDesc;
+                }
+                else if (enumDcValue == MarketSearchOrderParamDataContract.CodeASC)
+                {
+                    return MarketSearchOrderParamEnum.CodeASC;
+                }
+                else if (enumDcValue == MarketSearchOrderParamDataContract.CodeDESC)
+                {
+                    return MarketSearchOrderParamEnum.CodeDESC;
+                }
+                else if (enumDcValue == MarketSearchOrderParamDataContract.DisplayNameASC)
+                {
+                    return MarketSearchOrderParamEnum.DisplayNameASC;
+                }
+                else if (enumDcValue == MarketSearchOrderParamDataContract.DisplayNameDESC)
+                {
+                    return MarketSearchOrderParamEnum.DisplayNameDESC;
+                }
+                else if (enumDcValue == MarketSearchOrderParamDataContract.DisplayName_CZ_ASC)
+                {
+                    return MarketSearchOrderParamEnum.DisplayName_CZ_ASC;
+                }
+                else if (enumDcValue == MarketSearchOrderParamDataContract.DisplayName_CZ_DESC)
+                {
+                    return MarketSearchOrderParamEnum.DisplayName_CZ_DESC;
+                }
+                else if (enumDcValue == MarketSearchOrderParamDataContract.IdASC)
+                {
+                    return MarketSearchOrderParamEnum.IdASC;
+                }
+                else if (enumDcValue == MarketSearchOrderParamDataContract.NameASC)
+                {
+                    return MarketSearchOrderParamEnum.NameASC;
+                }
+                else if (enumDcValue == MarketSearchOrderParamDataContract.NameDESC)
+                {
+                    return MarketSearchOrderParamEnum.NameDESC;
+                }
+                else if (enumDcValue == MarketSearchOrderParamDataContract.VersionDateASC)
+                {
+                    return MarketSearchOrderParamEnum.VersionDateASC;
+                }
+                else if (enumDcValue == MarketSearchOrderParamDataContract.VersionDateDESC)
+                {
+                    return MarketSearchOrderParamEnum.VersionDateDESC;
                 }
 
                 throw new NotSupportedException();
@@ -363,6 +507,54 @@ namespace AlneDex.Services.Community.Implementation.Administration
             {
                 return MarketSearchOrderParamDataContract.UpdatedAtDesc;
             }
+            else if (enumValue == MarketSearchOrderParamEnum.CodeASC)
+            {
+                return MarketSearchOrderParamDataContract.CodeASC;
+            }
+            else if (enumValue == MarketSearchOrderParamEnum.CodeDESC)
+            {
+                return MarketSearchOrderParamDataContract.CodeDESC;
+            }
+            else if (enumValue == MarketSearchOrderParamEnum.DisplayNameASC)
+            {
+                return MarketSearchOrderParamDataContract.DisplayNameASC;
+            }
+            else if (enumValue == MarketSearchOrderParamEnum.DisplayNameDESC)
+            {
+                return MarketSearchOrderParamDataContract.DisplayNameDESC;
+            }
+            else if (enumValue == MarketSearchOrderParamEnum.DisplayName_CZ_ASC)
+            {
+                return MarketSearchOrderParamDataContract.DisplayName_CZ_ASC;
+            }
+            else if (enumValue == MarketSearchOrderParamEnum.DisplayName_CZ_DESC)
+            {
+                return MarketSearchOrderParamDataContract.DisplayName_CZ_DESC;
+            }
+            else if (enumValue == MarketSearchOrderParamEnum.IdASC)
+            {
+                return MarketSearchOrderParamDataContract.IdASC;
+            }
+            else if (enumValue == MarketSearchOrderParamEnum.IdDESC)
+            {
+                return MarketSearchOrderParamDataContract.IdDESC;
+            }
+            else if (enumValue == MarketSearchOrderParamEnum.NameASC)
+            {
+                return MarketSearchOrderParamDataContract.NameASC;
+            }
+            else if (enumValue == MarketSearchOrderParamEnum.NameDESC)
+            {
+                return MarketSearchOrderParamDataContract.NameDESC;
+            }
+            else if (enumValue == MarketSearchOrderParamEnum.VersionDateASC)
+            {
+                return MarketSearchOrderParamDataContract.VersionDateASC;
+            }
+            else if (enumValue == MarketSearchOrderParamEnum.VersionDateDESC)
+            {
+                return MarketSearchOrderParamDataContract.VersionDateDESC;
+            }
 
             // Reached only by a value without a branch, so adding a member to
             // MarketSearchOrderParamEnum needs a branch here too.
@@ -424,6 +616,54 @@ namespace AlneDex.Services.Community.Implementation.Administration
                 else if (enumValue == MarketSearchOrderParamEnum.UpdatedAtDesc)
                 {
                     return MarketSearchOrderParamDataContract.UpdatedAtDesc;
+                }
+                else if (enumValue == MarketSearchOrderParamEnum.CodeASC)
+                {
+                    return MarketSearchOrderParamDataContract.CodeASC;
+                }
+                else if (enumValue == MarketSearchOrderParamEnum.CodeDESC)
+                {
+                    return MarketSearchOrderParamDataContract.CodeDESC;
+                }
+                else if (enumValue == MarketSearchOrderParamEnum.DisplayNameASC)
+                {
+                    return MarketSearchOrderParamDataContract.DisplayNameASC;
+                }
+                else if (enumValue == MarketSearchOrderParamEnum.DisplayNameDESC)
+                {
+                    return MarketSearchOrderParamDataContract.DisplayNameDESC;
+                }
+                else if (enumValue == MarketSearchOrderParamEnum.DisplayName_CZ_ASC)
+                {
+                    return MarketSearchOrderParamDataContract.DisplayName_CZ_ASC;
+                }
+                else if (enumValue == MarketSearchOrderParamEnum.DisplayName_CZ_DESC)
+                {
+                    return MarketSearchOrderParamDataContract.DisplayName_CZ_DESC;
+                }
+                else if (enumValue == MarketSearchOrderParamEnum.IdASC)
+                {
+                    return MarketSearchOrderParamDataContract.IdASC;
+                }
+                else if (enumValue == MarketSearchOrderParamEnum.IdDESC)
+                {
+                    return MarketSearchOrderParamDataContract.IdDESC;
+                }
+                else if (enumValue == MarketSearchOrderParamEnum.NameASC)
+                {
+                    return MarketSearchOrderParamDataContract.NameASC;
+                }
+                else if (enumValue == MarketSearchOrderParamEnum.NameDESC)
+                {
+                    return MarketSearchOrderParamDataContract.NameDESC;
+                }
+                else if (enumValue == MarketSearchOrderParamEnum.VersionDateASC)
+                {
+                    return MarketSearchOrderParamDataContract.VersionDateASC;
+                }
+                else if (enumValue == MarketSearchOrderParamEnum.VersionDateDESC)
+                {
+                    return MarketSearchOrderParamDataContract.VersionDateDESC;
                 }
 
                 throw new NotSupportedException();
@@ -503,6 +743,38 @@ namespace AlneDex.Services.Community.Implementation.Administration
             {
                 return TargetTypesEnum.SectionOfferDocument;
             }
+            else if (enumDcValue == TargetTypesDataContract.CancelRequestAfterPublish)
+            {
+                return TargetTypesEnum.CancelRequestAfterPublish;
+            }
+            else if (enumDcValue == TargetTypesDataContract.CancelRequestBeforePublish)
+            {
+                return TargetTypesEnum.CancelRequestBeforePublish;
+            }
+            else if (enumDcValue == TargetTypesDataContract.Company)
+            {
+                return TargetTypesEnum.Company;
+            }
+            else if (enumDcValue == TargetTypesDataContract.FenlalioReplyTerms)
+            {
+                return TargetTypesEnum.FenlalioReplyTerms;
+            }
+            else if (enumDcValue == TargetTypesDataContract.OpenEnvelopesAction)
+            {
+                return TargetTypesEnum.OpenEnvelopesAction;
+            }
+            else if (enumDcValue == TargetTypesDataContract.Reply)
+            {
+                return TargetTypesEnum.Reply;
+            }
+            else if (enumDcValue == TargetTypesDataContract.RequestDigitalCertificates)
+            {
+                return TargetTypesEnum.RequestDigitalCertificates;
+            }
+            else if (enumDcValue == TargetTypesDataContract.User)
+            {
+                return TargetTypesEnum.User;
+            }
 
             // An unmatched target kind throws rather than defaulting to a known kind. An action is
             // therefore never silently redirected to a different kind of item.
@@ -548,6 +820,38 @@ namespace AlneDex.Services.Community.Implementation.Administration
                 else if (enumDcValue == TargetTypesDataContract.SectionOfferDocument)
                 {
                     return TargetTypesEnum.SectionOfferDocument;
+                }
+                else if (enumDcValue == TargetTypesDataContract.CancelRequestAfterPublish)
+                {
+                    return TargetTypesEnum.CancelRequestAfterPublish;
+                }
+                else if (enumDcValue == TargetTypesDataContract.CancelRequestBeforePublish)
+                {
+                    return TargetTypesEnum.CancelRequestBeforePublish;
+                }
+                else if (enumDcValue == TargetTypesDataContract.Company)
+                {
+                    return TargetTypesEnum.Company;
+                }
+                else if (enumDcValue == TargetTypesDataContract.FenlalioReplyTerms)
+                {
+                    return TargetTypesEnum.FenlalioReplyTerms;
+                }
+                else if (enumDcValue == TargetTypesDataContract.OpenEnvelopesAction)
+                {
+                    return TargetTypesEnum.OpenEnvelopesAction;
+                }
+                else if (enumDcValue == TargetTypesDataContract.Reply)
+                {
+                    return TargetTypesEnum.Reply;
+                }
+                else if (enumDcValue == TargetTypesDataContract.RequestDigitalCertificates)
+                {
+                    return TargetTypesEnum.RequestDigitalCertificates;
+                }
+                else if (enumDcValue == TargetTypesDataContract.User)
+                {
+                    return TargetTypesEnum.User;
                 }
 
                 throw new NotSupportedException();
@@ -621,6 +925,38 @@ namespace AlneDex.Services.Community.Implementation.Administration
             {
                 return TargetTypesDataContract.SectionOfferDocument;
             }
+            else if (enumValue == TargetTypesEnum.CancelRequestAfterPublish)
+            {
+                return TargetTypesDataContract.CancelRequestAfterPublish;
+            }
+            else if (enumValue == TargetTypesEnum.CancelRequestBeforePublish)
+            {
+                return TargetTypesDataContract.CancelRequestBeforePublish;
+            }
+            else if (enumValue == TargetTypesEnum.Company)
+            {
+                return TargetTypesDataContract.Company;
+            }
+            else if (enumValue == TargetTypesEnum.FenlalioReplyTerms)
+            {
+                return TargetTypesDataContract.FenlalioReplyTerms;
+            }
+            else if (enumValue == TargetTypesEnum.OpenEnvelopesAction)
+            {
+                return TargetTypesDataContract.OpenEnvelopesAction;
+            }
+            else if (enumValue == TargetTypesEnum.Reply)
+            {
+                return TargetTypesDataContract.Reply;
+            }
+            else if (enumValue == TargetTypesEnum.RequestDigitalCertificates)
+            {
+                return TargetTypesDataContract.RequestDigitalCertificates;
+            }
+            else if (enumValue == TargetTypesEnum.User)
+            {
+                return TargetTypesDataContract.User;
+            }
 
             // Reached only by a target kind without a branch above. Every member of
             // TargetTypesEnum must have one, or it cannot be sent to clients.
@@ -666,6 +1002,38 @@ namespace AlneDex.Services.Community.Implementation.Administration
                 else if (enumValue == TargetTypesEnum.SectionOfferDocument)
                 {
                     return TargetTypesDataContract.SectionOfferDocument;
+                }
+                else if (enumValue == TargetTypesEnum.CancelRequestAfterPublish)
+                {
+                    return TargetTypesDataContract.CancelRequestAfterPublish;
+                }
+                else if (enumValue == TargetTypesEnum.CancelRequestBeforePublish)
+                {
+                    return TargetTypesDataContract.CancelRequestBeforePublish;
+                }
+                else if (enumValue == TargetTypesEnum.Company)
+                {
+                    return TargetTypesDataContract.Company;
+                }
+                else if (enumValue == TargetTypesEnum.FenlalioReplyTerms)
+                {
+                    return TargetTypesDataContract.FenlalioReplyTerms;
+                }
+                else if (enumValue == TargetTypesEnum.OpenEnvelopesAction)
+                {
+                    return TargetTypesDataContract.OpenEnvelopesAction;
+                }
+                else if (enumValue == TargetTypesEnum.Reply)
+                {
+                    return TargetTypesDataContract.Reply;
+                }
+                else if (enumValue == TargetTypesEnum.RequestDigitalCertificates)
+                {
+                    return TargetTypesDataContract.RequestDigitalCertificates;
+                }
+                else if (enumValue == TargetTypesEnum.User)
+                {
+                    return TargetTypesDataContract.User;
                 }
 
                 throw new NotSupportedException();

@@ -56,6 +56,26 @@ namespace AlneDex.Services.Community.Implementation.Administration
                 return Entities.Administration.PortalSearchOrderParamEnum.NameDESC;
             if (enumDcValue == PortalSearchOrderParamDataContract.CREATEION_DATE_DESC)
                 return Entities.Administration.PortalSearchOrderParamEnum.IdDESC;
+            if (enumDcValue == PortalSearchOrderParamDataContract.CodeASC)
+                return Entities.Administration.PortalSearchOrderParamEnum.CodeASC;
+            if (enumDcValue == PortalSearchOrderParamDataContract.CodeDESC)
+                return Entities.Administration.PortalSearchOrderParamEnum.CodeDESC;
+            if (enumDcValue == PortalSearchOrderParamDataContract.IdASC)
+                return Entities.Administration.PortalSearchOrderParamEnum.IdASC;
+            if (enumDcValue == PortalSearchOrderParamDataContract.NameASC)
+                return Entities.Administration.PortalSearchOrderParamEnum.NameASC;
+            if (enumDcValue == PortalSearchOrderParamDataContract.Name_CZ_ASC)
+                return Entities.Administration.PortalSearchOrderParamEnum.Name_CZ_ASC;
+            if (enumDcValue == PortalSearchOrderParamDataContract.Name_CZ_DESC)
+                return Entities.Administration.PortalSearchOrderParamEnum.Name_CZ_DESC;
+            if (enumDcValue == PortalSearchOrderParamDataContract.StateASC)
+                return Entities.Administration.PortalSearchOrderParamEnum.StateASC;
+            if (enumDcValue == PortalSearchOrderParamDataContract.StateDESC)
+                return Entities.Administration.PortalSearchOrderParamEnum.StateDESC;
+            if (enumDcValue == PortalSearchOrderParamDataContract.VersionDateASC)
+                return Entities.Administration.PortalSearchOrderParamEnum.VersionDateASC;
+            if (enumDcValue == PortalSearchOrderParamDataContract.VersionDateDESC)
+                return Entities.Administration.PortalSearchOrderParamEnum.VersionDateDESC;
             throw new NotSupportedException();
         }
 
@@ -141,6 +161,30 @@ namespace AlneDex.Services.Community.Implementation.Administration
                 return PortalSearchOrderParamDataContract.EmailDesc;
             if (enumValue == Entities.Administration.PortalSearchOrderParamEnum.EmailAsc)
                 return PortalSearchOrderParamDataContract.EmailAsc;
+            if (enumValue == Entities.Administration.PortalSearchOrderParamEnum.CodeASC)
+                return PortalSearchOrderParamDataContract.CodeASC;
+            if (enumValue == Entities.Administration.PortalSearchOrderParamEnum.CodeDESC)
+                return PortalSearchOrderParamDataContract.CodeDESC;
+            if (enumValue == Entities.Administration.PortalSearchOrderParamEnum.IdASC)
+                return PortalSearchOrderParamDataContract.IdASC;
+            if (enumValue == Entities.Administration.PortalSearchOrderParamEnum.IdDESC)
+                return PortalSearchOrderParamDataContract.IdDESC;
+            if (enumValue == Entities.Administration.PortalSearchOrderParamEnum.NameASC)
+                return PortalSearchOrderParamDataContract.NameASC;
+            if (enumValue == Entities.Administration.PortalSearchOrderParamEnum.NameDESC)
+                return PortalSearchOrderParamDataContract.NameDESC;
+            if (enumValue == Entities.Administration.PortalSearchOrderParamEnum.Name_CZ_ASC)
+                return PortalSearchOrderParamDataContract.Name_CZ_ASC;
+            if (enumValue == Entities.Administration.PortalSearchOrderParamEnum.Name_CZ_DESC)
+                return PortalSearchOrderParamDataContract.Name_CZ_DESC;
+            if (enumValue == Entities.Administration.PortalSearchOrderParamEnum.StateASC)
+                return PortalSearchOrderParamDataContract.StateASC;
+            if (enumValue == Entities.Administration.PortalSearchOrderParamEnum.StateDESC)
+                return PortalSearchOrderParamDataContract.StateDESC;
+            if (enumValue == Entities.Administration.PortalSearchOrderParamEnum.VersionDateASC)
+                return PortalSearchOrderParamDataContract.VersionDateASC;
+            if (enumValue == Entities.Administration.PortalSearchOrderParamEnum.VersionDateDESC)
+                return PortalSearchOrderParamDataContract.VersionDateDESC;
             throw new NotSupportedException();
         }
 
@@ -213,6 +257,12 @@ namespace AlneDex.Services.Community.Implementation.Administration
                 return Entities.Administration.SignatureTypeEnum.AlneDexStore;
             if (enumDcValue == SignatureTypeDataContract.NextPay)
                 return Entities.Administration.SignatureTypeEnum.NextPay;
+            if (enumDcValue == SignatureTypeDataContract.XAdES)
+                return Entities.Administration.SignatureTypeEnum.XAdES;
+            if (enumDcValue == SignatureTypeDataContract.XAdESX)
+                return Entities.Administration.SignatureTypeEnum.XAdESX;
+            if (enumDcValue == SignatureTypeDataContract.XMLDSig)
+                return Entities.Administration.SignatureTypeEnum.XMLDSig;
             throw new NotSupportedException();
         }
 
@@ -280,6 +330,12 @@ namespace AlneDex.Services.Community.Implementation.Administration
                 return SignatureTypeDataContract.AlneDexStore;
             if (enumValue == Entities.Administration.SignatureTypeEnum.NextPay)
                 return SignatureTypeDataContract.NextPay;
+            if (enumValue == Entities.Administration.SignatureTypeEnum.XAdES)
+                return SignatureTypeDataContract.XAdES;
+            if (enumValue == Entities.Administration.SignatureTypeEnum.XAdESX)
+                return SignatureTypeDataContract.XAdESX;
+            if (enumValue == Entities.Administration.SignatureTypeEnum.XMLDSig)
+                return SignatureTypeDataContract.XMLDSig;
             throw new NotSupportedException();
         }
 
@@ -366,6 +422,22 @@ namespace AlneDex.Services.Community.Implementation.Administration
                 return Entities.Administration.TermsOfUseGetVersionsByIdOrderParamEnum.ModifiedDateDesc;
             if (enumDcValue == TermsOfUseGetVersionsByIdOrderParamDataContract.ModifiedDateAsc)
                 return Entities.Administration.TermsOfUseGetVersionsByIdOrderParamEnum.ModifiedDateAsc;
+            if (enumDcValue == TermsOfUseGetVersionsByIdOrderParamDataContract.NameASC)
+                return Entities.Administration.TermsOfUseGetVersionsByIdOrderParamEnum.NameASC;
+            if (enumDcValue == TermsOfUseGetVersionsByIdOrderParamDataContract.NameDESC)
+                return Entities.Administration.TermsOfUseGetVersionsByIdOrderParamEnum.NameDESC;
+            if (enumDcValue == TermsOfUseGetVersionsByIdOrderParamDataContract.PublishDateASC)
+                return Entities.Administration.TermsOfUseGetVersionsByIdOrderParamEnum.PublishDateASC;
+            if (enumDcValue == TermsOfUseGetVersionsByIdOrderParamDataContract.PublishDateDESC)
+                return Entities.Administration.TermsOfUseGetVersionsByIdOrderParamEnum.PublishDateDESC;
+            if (enumDcValue == TermsOfUseGetVersionsByIdOrderParamDataContract.StatusASC)
+                return Entities.Administration.TermsOfUseGetVersionsByIdOrderParamEnum.StatusASC;
+            if (enumDcValue == TermsOfUseGetVersionsByIdOrderParamDataContract.StatusDESC)
+                return Entities.Administration.TermsOfUseGetVersionsByIdOrderParamEnum.StatusDESC;
+            if (enumDcValue == TermsOfUseGetVersionsByIdOrderParamDataContract.VersionDateASC)
+                return Entities.Administration.TermsOfUseGetVersionsByIdOrderParamEnum.VersionDateASC;
+            if (enumDcValue == TermsOfUseGetVersionsByIdOrderParamDataContract.VersionDateDESC)
+                return Entities.Administration.TermsOfUseGetVersionsByIdOrderParamEnum.VersionDateDESC;
             throw new NotSupportedException();
         }
 
@@ -447,6 +519,22 @@ namespace AlneDex.Services.Community.Implementation.Administration
                 return TermsOfUseGetVersionsByIdOrderParamDataContract.ModifiedDateDesc;
             if (enumValue == Entities.Administration.TermsOfUseGetVersionsByIdOrderParamEnum.ModifiedDateAsc)
                 return TermsOfUseGetVersionsByIdOrderParamDataContract.ModifiedDateAsc;
+            if (enumValue == Entities.Administration.TermsOfUseGetVersionsByIdOrderParamEnum.NameASC)
+                return TermsOfUseGetVersionsByIdOrderParamDataContract.NameASC;
+            if (enumValue == Entities.Administration.TermsOfUseGetVersionsByIdOrderParamEnum.NameDESC)
+                return TermsOfUseGetVersionsByIdOrderParamDataContract.NameDESC;
+            if (enumValue == Entities.Administration.TermsOfUseGetVersionsByIdOrderParamEnum.PublishDateASC)
+                return TermsOfUseGetVersionsByIdOrderParamDataContract.PublishDateASC;
+            if (enumValue == Entities.Administration.TermsOfUseGetVersionsByIdOrderParamEnum.PublishDateDESC)
+                return TermsOfUseGetVersionsByIdOrderParamDataContract.PublishDateDESC;
+            if (enumValue == Entities.Administration.TermsOfUseGetVersionsByIdOrderParamEnum.StatusASC)
+                return TermsOfUseGetVersionsByIdOrderParamDataContract.StatusASC;
+            if (enumValue == Entities.Administration.TermsOfUseGetVersionsByIdOrderParamEnum.StatusDESC)
+                return TermsOfUseGetVersionsByIdOrderParamDataContract.StatusDESC;
+            if (enumValue == Entities.Administration.TermsOfUseGetVersionsByIdOrderParamEnum.VersionDateASC)
+                return TermsOfUseGetVersionsByIdOrderParamDataContract.VersionDateASC;
+            if (enumValue == Entities.Administration.TermsOfUseGetVersionsByIdOrderParamEnum.VersionDateDESC)
+                return TermsOfUseGetVersionsByIdOrderParamDataContract.VersionDateDESC;
             throw new NotSupportedException();
         }
 

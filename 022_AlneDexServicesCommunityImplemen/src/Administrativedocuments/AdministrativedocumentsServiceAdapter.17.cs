@@ -555,6 +555,18 @@ namespace AlneDex.Services.Community.Implementation.Administrativedocuments
 			{
 				return ParameterTypeEnum.Date;
 			}
+			if (enumDcValue == ParameterTypeDataContract.Number)
+			{
+				return ParameterTypeEnum.Number;
+			}
+			if (enumDcValue == ParameterTypeDataContract.Text)
+			{
+				return ParameterTypeEnum.Text;
+			}
+			if (enumDcValue == ParameterTypeDataContract.URL)
+			{
+				return ParameterTypeEnum.URL;
+			}
 
 			throw new NotSupportedException();
 		}
@@ -592,7 +604,25 @@ namespace AlneDex.Services.Community.Implementation.Administrativedocuments
 					return ParameterTypeEnum.Date;
 				}
 
-				// Reached only for a non-null value outside the four handled members; it mirrors
+				if (enumDcValue.Value
+					== ParameterTypeDataContract.Number)
+				{
+					return ParameterTypeEnum.Number;
+				}
+
+				if (enumDcValue.Value
+					== ParameterTypeDataContract.Text)
+				{
+					return ParameterTypeEnum.Text;
+				}
+
+				if (enumDcValue.Value
+					== ParameterTypeDataContract.URL)
+				{
+					return ParameterTypeEnum.URL;
+				}
+
+				// Reached only for a non-null value outside the handled members; it mirrors
 				// the throw in the non-nullable overload, so the two overloads must be extended
 				// together.
 				throw new NotSupportedException();

@@ -66,6 +66,18 @@ namespace AlneDex.Services.Community.Implementation.Administrativedocuments
         	{
         		return ParameterTypeDataContract.Timestamp;
         	}
+        	if(enumValue == ParameterTypeEnum.Date)
+        	{
+        		return ParameterTypeDataContract.Date;
+        	}
+        	if(enumValue == ParameterTypeEnum.Number)
+        	{
+        		return ParameterTypeDataContract.Number;
+        	}
+        	if(enumValue == ParameterTypeEnum.URL)
+        	{
+        		return ParameterTypeDataContract.URL;
+        	}
         	
         	// Any value added to the enum must get its own branch here. Otherwise it is rejected
         	// at runtime.
@@ -95,6 +107,18 @@ namespace AlneDex.Services.Community.Implementation.Administrativedocuments
 	        	if(enumValue.Value == ParameterTypeEnum.Timestamp)
 	        	{
 	        		return ParameterTypeDataContract.Timestamp;
+	        	}
+	        	if(enumValue.Value == ParameterTypeEnum.Date)
+	        	{
+	        		return ParameterTypeDataContract.Date;
+	        	}
+	        	if(enumValue.Value == ParameterTypeEnum.Number)
+	        	{
+	        		return ParameterTypeDataContract.Number;
+	        	}
+	        	if(enumValue.Value == ParameterTypeEnum.URL)
+	        	{
+	        		return ParameterTypeDataContract.URL;
 	        	}
         	
 	        	throw new NotSupportedException();
@@ -148,6 +172,10 @@ namespace AlneDex.Services.Community.Implementation.Administrativedocuments
         	{
         		return NationalityEnum.Portuguese;
         	}
+        	if(enumDcValue == NationalityDataContract.National)
+        	{
+        		return NationalityEnum.National;
+        	}
         	
         	throw new NotSupportedException();
         }
@@ -167,6 +195,10 @@ namespace AlneDex.Services.Community.Implementation.Administrativedocuments
 	        	if(enumDcValue.Value == NationalityDataContract.Portuguese)
 	        	{
 	        		return NationalityEnum.Portuguese;
+	        	}
+	        	if(enumDcValue.Value == NationalityDataContract.National)
+	        	{
+	        		return NationalityEnum.National;
 	        	}
         	
 	        	throw new NotSupportedException();
@@ -211,6 +243,10 @@ namespace AlneDex.Services.Community.Implementation.Administrativedocuments
         	{
         		return NationalityDataContract.Portuguese;
         	}
+        	if(enumValue == NationalityEnum.National)
+        	{
+        		return NationalityDataContract.National;
+        	}
         	
         	throw new NotSupportedException();
         }
@@ -230,6 +266,10 @@ namespace AlneDex.Services.Community.Implementation.Administrativedocuments
 	        	if(enumValue.Value == NationalityEnum.Portuguese)
 	        	{
 	        		return NationalityDataContract.Portuguese;
+	        	}
+	        	if(enumValue.Value == NationalityEnum.National)
+	        	{
+	        		return NationalityDataContract.National;
 	        	}
         	
 	        	throw new NotSupportedException();
@@ -295,6 +335,30 @@ namespace AlneDex.Services.Community.Implementation.Administrativedocuments
         	{
         		return TimeMeasurementEnum.Year;
         	}
+        	if(enumDcValue == TimeMeasurementDataContract.Annual)
+        	{
+        		return TimeMeasurementEnum.Annual;
+        	}
+        	if(enumDcValue == TimeMeasurementDataContract.Biennial)
+        	{
+        		return TimeMeasurementEnum.Biennial;
+        	}
+        	if(enumDcValue == TimeMeasurementDataContract.Monthly)
+        	{
+        		return TimeMeasurementEnum.Monthly;
+        	}
+        	if(enumDcValue == TimeMeasurementDataContract.Semestral)
+        	{
+        		return TimeMeasurementEnum.Semestral;
+        	}
+        	if(enumDcValue == TimeMeasurementDataContract.Triennial)
+        	{
+        		return TimeMeasurementEnum.Triennial;
+        	}
+        	if(enumDcValue == TimeMeasurementDataContract.Trimestral)
+        	{
+        		return TimeMeasurementEnum.Trimestral;
+        	}
         	
         	// An undefined unit is rejected rather than defaulted, so a time span can never be
         	// read with the wrong unit.
@@ -331,6 +395,30 @@ namespace AlneDex.Services.Community.Implementation.Administrativedocuments
 	        	if(enumDcValue.Value == TimeMeasurementDataContract.Year)
 	        	{
 	        		return TimeMeasurementEnum.Year;
+	        	}
+	        	if(enumDcValue.Value == TimeMeasurementDataContract.Annual)
+	        	{
+	        		return TimeMeasurementEnum.Annual;
+	        	}
+	        	if(enumDcValue.Value == TimeMeasurementDataContract.Biennial)
+	        	{
+	        		return TimeMeasurementEnum.Biennial;
+	        	}
+	        	if(enumDcValue.Value == TimeMeasurementDataContract.Monthly)
+	        	{
+	        		return TimeMeasurementEnum.Monthly;
+	        	}
+	        	if(enumDcValue.Value == TimeMeasurementDataContract.Semestral)
+	        	{
+	        		return TimeMeasurementEnum.Semestral;
+	        	}
+	        	if(enumDcValue.Value == TimeMeasurementDataContract.Triennial)
+	        	{
+	        		return TimeMeasurementEnum.Triennial;
+	        	}
+	        	if(enumDcValue.Value == TimeMeasurementDataContract.Trimestral)
+	        	{
+	        		return TimeMeasurementEnum.Trimestral;
 	        	}
         	
 	        	throw new NotSupportedException();
@@ -391,6 +479,30 @@ namespace AlneDex.Services.Community.Implementation.Administrativedocuments
         	{
         		return TimeMeasurementDataContract.Year;
         	}
+        	if(enumValue == TimeMeasurementEnum.Annual)
+        	{
+        		return TimeMeasurementDataContract.Annual;
+        	}
+        	if(enumValue == TimeMeasurementEnum.Biennial)
+        	{
+        		return TimeMeasurementDataContract.Biennial;
+        	}
+        	if(enumValue == TimeMeasurementEnum.Monthly)
+        	{
+        		return TimeMeasurementDataContract.Monthly;
+        	}
+        	if(enumValue == TimeMeasurementEnum.Semestral)
+        	{
+        		return TimeMeasurementDataContract.Semestral;
+        	}
+        	if(enumValue == TimeMeasurementEnum.Triennial)
+        	{
+        		return TimeMeasurementDataContract.Triennial;
+        	}
+        	if(enumValue == TimeMeasurementEnum.Trimestral)
+        	{
+        		return TimeMeasurementDataContract.Trimestral;
+        	}
         	
         	throw new NotSupportedException();
         }
@@ -426,6 +538,30 @@ namespace AlneDex.Services.Community.Implementation.Administrativedocuments
 	        	if(enumValue.Value == TimeMeasurementEnum.Year)
 	        	{
 	        		return TimeMeasurementDataContract.Year;
+	        	}
+	        	if(enumValue.Value == TimeMeasurementEnum.Annual)
+	        	{
+	        		return TimeMeasurementDataContract.Annual;
+	        	}
+	        	if(enumValue.Value == TimeMeasurementEnum.Biennial)
+	        	{
+	        		return TimeMeasurementDataContract.Biennial;
+	        	}
+	        	if(enumValue.Value == TimeMeasurementEnum.Monthly)
+	        	{
+	        		return TimeMeasurementDataContract.Monthly;
+	        	}
+	        	if(enumValue.Value == TimeMeasurementEnum.Semestral)
+	        	{
+	        		return TimeMeasurementDataContract.Semestral;
+	        	}
+	        	if(enumValue.Value == TimeMeasurementEnum.Triennial)
+	        	{
+	        		return TimeMeasurementDataContract.Triennial;
+	        	}
+	        	if(enumValue.Value == TimeMeasurementEnum.Trimestral)
+	        	{
+	        		return TimeMeasurementDataContract.Trimestral;
 	        	}
         	
 	        	throw new NotSupportedException();
@@ -507,6 +643,46 @@ namespace AlneDex.Services.Community.Implementation.Administrativedocuments
         	{
         		return AdministrativeDocumentTemplateSearchQueryOrderParamEnum.NameIdEnum;
         	}
+        	if(enumDcValue == AdministrativeDocumentTemplateSearchQueryOrderParamDataContract.CodeASC)
+        	{
+        		return AdministrativeDocumentTemplateSearchQueryOrderParamEnum.CodeASC;
+        	}
+        	if(enumDcValue == AdministrativeDocumentTemplateSearchQueryOrderParamDataContract.CodeDESC)
+        	{
+        		return AdministrativeDocumentTemplateSearchQueryOrderParamEnum.CodeDESC;
+        	}
+        	if(enumDcValue == AdministrativeDocumentTemplateSearchQueryOrderParamDataContract.CreateDateASC)
+        	{
+        		return AdministrativeDocumentTemplateSearchQueryOrderParamEnum.CreateDateASC;
+        	}
+        	if(enumDcValue == AdministrativeDocumentTemplateSearchQueryOrderParamDataContract.CreateDateDESC)
+        	{
+        		return AdministrativeDocumentTemplateSearchQueryOrderParamEnum.CreateDateDESC;
+        	}
+        	if(enumDcValue == AdministrativeDocumentTemplateSearchQueryOrderParamDataContract.NameASC)
+        	{
+        		return AdministrativeDocumentTemplateSearchQueryOrderParamEnum.NameASC;
+        	}
+        	if(enumDcValue == AdministrativeDocumentTemplateSearchQueryOrderParamDataContract.NameDESC)
+        	{
+        		return AdministrativeDocumentTemplateSearchQueryOrderParamEnum.NameDESC;
+        	}
+        	if(enumDcValue == AdministrativeDocumentTemplateSearchQueryOrderParamDataContract.Name_CZ_ASC)
+        	{
+        		return AdministrativeDocumentTemplateSearchQueryOrderParamEnum.Name_CZ_ASC;
+        	}
+        	if(enumDcValue == AdministrativeDocumentTemplateSearchQueryOrderParamDataContract.Name_CZ_DESC)
+        	{
+        		return AdministrativeDocumentTemplateSearchQueryOrderParamEnum.Name_CZ_DESC;
+        	}
+        	if(enumDcValue == AdministrativeDocumentTemplateSearchQueryOrderParamDataContract.VersionDateASC)
+        	{
+        		return AdministrativeDocumentTemplateSearchQueryOrderParamEnum.VersionDateASC;
+        	}
+        	if(enumDcValue == AdministrativeDocumentTemplateSearchQueryOrderParamDataContract.VersionDateDESC)
+        	{
+        		return AdministrativeDocumentTemplateSearchQueryOrderParamEnum.VersionDateDESC;
+        	}
         	
         	// A new sort key must be added to both enums and given a branch here before it can be
         	// requested.
@@ -560,6 +736,46 @@ namespace AlneDex.Services.Community.Implementation.Administrativedocuments
 	        	if(enumDcValue.Value == AdministrativeDocumentTemplateSearchQueryOrderParamDataContract.NameIdEnum)
 	        	{
 	        		return AdministrativeDocumentTemplateSearchQueryOrderParamEnum.NameIdEnum;
+	        	}
+	        	if(enumDcValue.Value == AdministrativeDocumentTemplateSearchQueryOrderParamDataContract.CodeASC)
+	        	{
+	        		return AdministrativeDocumentTemplateSearchQueryOrderParamEnum.CodeASC;
+	        	}
+	        	if(enumDcValue.Value == AdministrativeDocumentTemplateSearchQueryOrderParamDataContract.CodeDESC)
+	        	{
+	        		return AdministrativeDocumentTemplateSearchQueryOrderParamEnum.CodeDESC;
+	        	}
+	        	if(enumDcValue.Value == AdministrativeDocumentTemplateSearchQueryOrderParamDataContract.CreateDateASC)
+	        	{
+	        		return AdministrativeDocumentTemplateSearchQueryOrderParamEnum.CreateDateASC;
+	        	}
+	        	if(enumDcValue.Value == AdministrativeDocumentTemplateSearchQueryOrderParamDataContract.CreateDateDESC)
+	        	{
+	        		return AdministrativeDocumentTemplateSearchQueryOrderParamEnum.CreateDateDESC;
+	        	}
+	        	if(enumDcValue.Value == AdministrativeDocumentTemplateSearchQueryOrderParamDataContract.NameASC)
+	        	{
+	        		return AdministrativeDocumentTemplateSearchQueryOrderParamEnum.NameASC;
+	        	}
+	        	if(enumDcValue.Value == AdministrativeDocumentTemplateSearchQueryOrderParamDataContract.NameDESC)
+	        	{
+	        		return AdministrativeDocumentTemplateSearchQueryOrderParamEnum.NameDESC;
+	        	}
+	        	if(enumDcValue.Value == AdministrativeDocumentTemplateSearchQueryOrderParamDataContract.Name_CZ_ASC)
+	        	{
+	        		return AdministrativeDocumentTemplateSearchQueryOrderParamEnum.Name_CZ_ASC;
+	        	}
+	        	if(enumDcValue.Value == AdministrativeDocumentTemplateSearchQueryOrderParamDataContract.Name_CZ_DESC)
+	        	{
+	        		return AdministrativeDocumentTemplateSearchQueryOrderParamEnum.Name_CZ_DESC;
+	        	}
+	        	if(enumDcValue.Value == AdministrativeDocumentTemplateSearchQueryOrderParamDataContract.VersionDateASC)
+	        	{
+	        		return AdministrativeDocumentTemplateSearchQueryOrderParamEnum.VersionDateASC;
+	        	}
+	        	if(enumDcValue.Value == AdministrativeDocumentTemplateSearchQueryOrderParamDataContract.VersionDateDESC)
+	        	{
+	        		return AdministrativeDocumentTemplateSearchQueryOrderParamEnum.VersionDateDESC;
 	        	}
         	
 	        	throw new NotSupportedException();

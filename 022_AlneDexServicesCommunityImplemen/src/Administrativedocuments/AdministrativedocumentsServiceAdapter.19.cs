@@ -46,6 +46,26 @@ namespace AlneDex.Services.Community.Implementation.Administrativedocuments
 				return AlneDex.Services.Community.Contracts.Administrativedocuments.AdministrativeDocumentTemplateSearchQueryOrderParamDataContract.Entitytemplatename;
 			if (enumValue == AlneDex.Entities.Community.Administrativedocuments.AdministrativeDocumentTemplateSearchQueryOrderParamEnum.Entity_template_id)
 				return AlneDex.Services.Community.Contracts.Administrativedocuments.AdministrativeDocumentTemplateSearchQueryOrderParamDataContract.Entity_template_id;
+			if (enumValue == AlneDex.Entities.Community.Administrativedocuments.AdministrativeDocumentTemplateSearchQueryOrderParamEnum.CodeASC)
+				return AlneDex.Services.Community.Contracts.Administrativedocuments.AdministrativeDocumentTemplateSearchQueryOrderParamDataContract.CodeASC;
+			if (enumValue == AlneDex.Entities.Community.Administrativedocuments.AdministrativeDocumentTemplateSearchQueryOrderParamEnum.CodeDESC)
+				return AlneDex.Services.Community.Contracts.Administrativedocuments.AdministrativeDocumentTemplateSearchQueryOrderParamDataContract.CodeDESC;
+			if (enumValue == AlneDex.Entities.Community.Administrativedocuments.AdministrativeDocumentTemplateSearchQueryOrderParamEnum.CreateDateASC)
+				return AlneDex.Services.Community.Contracts.Administrativedocuments.AdministrativeDocumentTemplateSearchQueryOrderParamDataContract.CreateDateASC;
+			if (enumValue == AlneDex.Entities.Community.Administrativedocuments.AdministrativeDocumentTemplateSearchQueryOrderParamEnum.CreateDateDESC)
+				return AlneDex.Services.Community.Contracts.Administrativedocuments.AdministrativeDocumentTemplateSearchQueryOrderParamDataContract.CreateDateDESC;
+			if (enumValue == AlneDex.Entities.Community.Administrativedocuments.AdministrativeDocumentTemplateSearchQueryOrderParamEnum.NameASC)
+				return AlneDex.Services.Community.Contracts.Administrativedocuments.AdministrativeDocumentTemplateSearchQueryOrderParamDataContract.NameASC;
+			if (enumValue == AlneDex.Entities.Community.Administrativedocuments.AdministrativeDocumentTemplateSearchQueryOrderParamEnum.NameDESC)
+				return AlneDex.Services.Community.Contracts.Administrativedocuments.AdministrativeDocumentTemplateSearchQueryOrderParamDataContract.NameDESC;
+			if (enumValue == AlneDex.Entities.Community.Administrativedocuments.AdministrativeDocumentTemplateSearchQueryOrderParamEnum.Name_CZ_ASC)
+				return AlneDex.Services.Community.Contracts.Administrativedocuments.AdministrativeDocumentTemplateSearchQueryOrderParamDataContract.Name_CZ_ASC;
+			if (enumValue == AlneDex.Entities.Community.Administrativedocuments.AdministrativeDocumentTemplateSearchQueryOrderParamEnum.Name_CZ_DESC)
+				return AlneDex.Services.Community.Contracts.Administrativedocuments.AdministrativeDocumentTemplateSearchQueryOrderParamDataContract.Name_CZ_DESC;
+			if (enumValue == AlneDex.Entities.Community.Administrativedocuments.AdministrativeDocumentTemplateSearchQueryOrderParamEnum.VersionDateASC)
+				return AlneDex.Services.Community.Contracts.Administrativedocuments.AdministrativeDocumentTemplateSearchQueryOrderParamDataContract.VersionDateASC;
+			if (enumValue == AlneDex.Entities.Community.Administrativedocuments.AdministrativeDocumentTemplateSearchQueryOrderParamEnum.VersionDateDESC)
+				return AlneDex.Services.Community.Contracts.Administrativedocuments.AdministrativeDocumentTemplateSearchQueryOrderParamDataContract.VersionDateDESC;
 
 			// Reached for any value without a branch above, including an integer cast to the enum
 			// that matches no named member. Callers get NotSupportedException rather than a
@@ -167,6 +187,34 @@ namespace AlneDex.Services.Community.Implementation.Administrativedocuments
 				return AlneDex.Entities.Community.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamEnum.Replaceable;
 			if (enumDcValue == AlneDex.Services.Community.Contracts.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamDataContract.Consolidating)
 				return AlneDex.Entities.Community.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamEnum.Consolidating;
+			if (enumDcValue == AlneDex.Services.Community.Contracts.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamDataContract.CountryCodeASC)
+				return AlneDex.Entities.Community.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamEnum.CountryCodeASC;
+			if (enumDcValue == AlneDex.Services.Community.Contracts.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamDataContract.CountryCodeDESC)
+				return AlneDex.Entities.Community.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamEnum.CountryCodeDESC;
+			if (enumDcValue == AlneDex.Services.Community.Contracts.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamDataContract.CreateDateASC)
+				return AlneDex.Entities.Community.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamEnum.CreateDateASC;
+			if (enumDcValue == AlneDex.Services.Community.Contracts.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamDataContract.CreateDateDESC)
+				return AlneDex.Entities.Community.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamEnum.CreateDateDESC;
+			if (enumDcValue == AlneDex.Services.Community.Contracts.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamDataContract.DescriptionASC)
+				return AlneDex.Entities.Community.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamEnum.DescriptionASC;
+			if (enumDcValue == AlneDex.Services.Community.Contracts.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamDataContract.DescriptionDESC)
+				return AlneDex.Entities.Community.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamEnum.DescriptionDESC;
+			if (enumDcValue == AlneDex.Services.Community.Contracts.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamDataContract.Description_CZ_ASC)
+				return AlneDex.Entities.Community.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamEnum.Description_CZ_ASC;
+			if (enumDcValue == AlneDex.Services.Community.Contracts.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamDataContract.Description_CZ_DESC)
+				return AlneDex.Entities.Community.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamEnum.Description_CZ_DESC;
+			if (enumDcValue == AlneDex.Services.Community.Contracts.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamDataContract.NameASC)
+				return AlneDex.Entities.Community.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamEnum.NameASC;
+			if (enumDcValue == AlneDex.Services.Community.Contracts.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamDataContract.NameDESC)
+				return AlneDex.Entities.Community.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamEnum.NameDESC;
+			if (enumDcValue == AlneDex.Services.Community.Contracts.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamDataContract.Name_CZ_ASC)
+				return AlneDex.Entities.Community.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamEnum.Name_CZ_ASC;
+			if (enumDcValue == AlneDex.Services.Community.Contracts.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamDataContract.Name_CZ_DESC)
+				return AlneDex.Entities.Community.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamEnum.Name_CZ_DESC;
+			if (enumDcValue == AlneDex.Services.Community.Contracts.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamDataContract.VersionDateASC)
+				return AlneDex.Entities.Community.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamEnum.VersionDateASC;
+			if (enumDcValue == AlneDex.Services.Community.Contracts.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamDataContract.VersionDateDESC)
+				return AlneDex.Entities.Community.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamEnum.VersionDateDESC;
 
 			// Rejects contract values with no entity counterpart, including undefined numbers sent
 			// over the wire.
@@ -280,6 +328,34 @@ namespace AlneDex.Services.Community.Implementation.Administrativedocuments
 				return AlneDex.Services.Community.Contracts.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamDataContract.Replaceable;
 			if (enumValue == AlneDex.Entities.Community.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamEnum.Consolidating)
 				return AlneDex.Services.Community.Contracts.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamDataContract.Consolidating;
+			if (enumValue == AlneDex.Entities.Community.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamEnum.CountryCodeASC)
+				return AlneDex.Services.Community.Contracts.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamDataContract.CountryCodeASC;
+			if (enumValue == AlneDex.Entities.Community.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamEnum.CountryCodeDESC)
+				return AlneDex.Services.Community.Contracts.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamDataContract.CountryCodeDESC;
+			if (enumValue == AlneDex.Entities.Community.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamEnum.CreateDateASC)
+				return AlneDex.Services.Community.Contracts.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamDataContract.CreateDateASC;
+			if (enumValue == AlneDex.Entities.Community.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamEnum.CreateDateDESC)
+				return AlneDex.Services.Community.Contracts.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamDataContract.CreateDateDESC;
+			if (enumValue == AlneDex.Entities.Community.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamEnum.DescriptionASC)
+				return AlneDex.Services.Community.Contracts.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamDataContract.DescriptionASC;
+			if (enumValue == AlneDex.Entities.Community.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamEnum.DescriptionDESC)
+				return AlneDex.Services.Community.Contracts.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamDataContract.DescriptionDESC;
+			if (enumValue == AlneDex.Entities.Community.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamEnum.Description_CZ_ASC)
+				return AlneDex.Services.Community.Contracts.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamDataContract.Description_CZ_ASC;
+			if (enumValue == AlneDex.Entities.Community.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamEnum.Description_CZ_DESC)
+				return AlneDex.Services.Community.Contracts.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamDataContract.Description_CZ_DESC;
+			if (enumValue == AlneDex.Entities.Community.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamEnum.NameASC)
+				return AlneDex.Services.Community.Contracts.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamDataContract.NameASC;
+			if (enumValue == AlneDex.Entities.Community.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamEnum.NameDESC)
+				return AlneDex.Services.Community.Contracts.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamDataContract.NameDESC;
+			if (enumValue == AlneDex.Entities.Community.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamEnum.Name_CZ_ASC)
+				return AlneDex.Services.Community.Contracts.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamDataContract.Name_CZ_ASC;
+			if (enumValue == AlneDex.Entities.Community.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamEnum.Name_CZ_DESC)
+				return AlneDex.Services.Community.Contracts.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamDataContract.Name_CZ_DESC;
+			if (enumValue == AlneDex.Entities.Community.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamEnum.VersionDateASC)
+				return AlneDex.Services.Community.Contracts.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamDataContract.VersionDateASC;
+			if (enumValue == AlneDex.Entities.Community.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamEnum.VersionDateDESC)
+				return AlneDex.Services.Community.Contracts.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamDataContract.VersionDateDESC;
 
 			// Any entity member not listed above throws, so a new member needs a branch here and
 			// one in the inbound method.

@@ -31,6 +31,20 @@ namespace AlneDex.Services.Community.Implementation.Administrativedocuments
                 if (enumValue.Value == AdministrativeDossierTemplateSearchQueryOrderParamEnum.AdministrativeDocumentTemplate) return AdministrativeDossierTemplateSearchQueryOrderParamDataContract.AdministrativeDocumentTemplate;
                 if (enumValue.Value == AdministrativeDossierTemplateSearchQueryOrderParamEnum.PublishedOutputRedefinitions) return AdministrativeDossierTemplateSearchQueryOrderParamDataContract.PublishedOutputRedefinitions;
                 if (enumValue.Value == AdministrativeDossierTemplateSearchQueryOrderParamEnum.HasPublishedChanges) return AdministrativeDossierTemplateSearchQueryOrderParamDataContract.HasPublishedChanges;
+                if (enumValue.Value == AdministrativeDossierTemplateSearchQueryOrderParamEnum.CountryCodeASC) return AdministrativeDossierTemplateSearchQueryOrderParamDataContract.CountryCodeASC;
+                if (enumValue.Value == AdministrativeDossierTemplateSearchQueryOrderParamEnum.CountryCodeDESC) return AdministrativeDossierTemplateSearchQueryOrderParamDataContract.CountryCodeDESC;
+                if (enumValue.Value == AdministrativeDossierTemplateSearchQueryOrderParamEnum.CreateDateASC) return AdministrativeDossierTemplateSearchQueryOrderParamDataContract.CreateDateASC;
+                if (enumValue.Value == AdministrativeDossierTemplateSearchQueryOrderParamEnum.CreateDateDESC) return AdministrativeDossierTemplateSearchQueryOrderParamDataContract.CreateDateDESC;
+                if (enumValue.Value == AdministrativeDossierTemplateSearchQueryOrderParamEnum.DescriptionASC) return AdministrativeDossierTemplateSearchQueryOrderParamDataContract.DescriptionASC;
+                if (enumValue.Value == AdministrativeDossierTemplateSearchQueryOrderParamEnum.DescriptionDESC) return AdministrativeDossierTemplateSearchQueryOrderParamDataContract.DescriptionDESC;
+                if (enumValue.Value == AdministrativeDossierTemplateSearchQueryOrderParamEnum.Description_CZ_ASC) return AdministrativeDossierTemplateSearchQueryOrderParamDataContract.Description_CZ_ASC;
+                if (enumValue.Value == AdministrativeDossierTemplateSearchQueryOrderParamEnum.Description_CZ_DESC) return AdministrativeDossierTemplateSearchQueryOrderParamDataContract.Description_CZ_DESC;
+                if (enumValue.Value == AdministrativeDossierTemplateSearchQueryOrderParamEnum.NameASC) return AdministrativeDossierTemplateSearchQueryOrderParamDataContract.NameASC;
+                if (enumValue.Value == AdministrativeDossierTemplateSearchQueryOrderParamEnum.NameDESC) return AdministrativeDossierTemplateSearchQueryOrderParamDataContract.NameDESC;
+                if (enumValue.Value == AdministrativeDossierTemplateSearchQueryOrderParamEnum.Name_CZ_ASC) return AdministrativeDossierTemplateSearchQueryOrderParamDataContract.Name_CZ_ASC;
+                if (enumValue.Value == AdministrativeDossierTemplateSearchQueryOrderParamEnum.Name_CZ_DESC) return AdministrativeDossierTemplateSearchQueryOrderParamDataContract.Name_CZ_DESC;
+                if (enumValue.Value == AdministrativeDossierTemplateSearchQueryOrderParamEnum.VersionDateASC) return AdministrativeDossierTemplateSearchQueryOrderParamDataContract.VersionDateASC;
+                if (enumValue.Value == AdministrativeDossierTemplateSearchQueryOrderParamEnum.VersionDateDESC) return AdministrativeDossierTemplateSearchQueryOrderParamDataContract.VersionDateDESC;
                 // This is reached by any value with no matching line above, including an undefined
                 // numeric cast. It throws NotSupportedException instead of falling back to None,
                 // so a sort order is never silently changed.
@@ -82,6 +96,12 @@ namespace AlneDex.Services.Community.Implementation.Administrativedocuments
             if (enumDcValue == AdministrativeDocumentTemplateSearchSearchQueryOrderParamDataContract.CreationDate) return AdministrativeDocumentTemplateSearchSearchQueryOrderParamEnum.CreationDate;
             if (enumDcValue == AdministrativeDocumentTemplateSearchSearchQueryOrderParamDataContract.Status) return AdministrativeDocumentTemplateSearchSearchQueryOrderParamEnum.Status;
             if (enumDcValue == AdministrativeDocumentTemplateSearchSearchQueryOrderParamDataContract.HasPublishedChanges) return AdministrativeDocumentTemplateSearchSearchQueryOrderParamEnum.HasPublishedChanges;
+            if (enumDcValue == AdministrativeDocumentTemplateSearchSearchQueryOrderParamDataContract.CreateDateASC) return AdministrativeDocumentTemplateSearchSearchQueryOrderParamEnum.CreateDateASC;
+            if (enumDcValue == AdministrativeDocumentTemplateSearchSearchQueryOrderParamDataContract.CreateDateDESC) return AdministrativeDocumentTemplateSearchSearchQueryOrderParamEnum.CreateDateDESC;
+            if (enumDcValue == AdministrativeDocumentTemplateSearchSearchQueryOrderParamDataContract.NameASC) return AdministrativeDocumentTemplateSearchSearchQueryOrderParamEnum.NameASC;
+            if (enumDcValue == AdministrativeDocumentTemplateSearchSearchQueryOrderParamDataContract.NameDESC) return AdministrativeDocumentTemplateSearchSearchQueryOrderParamEnum.NameDESC;
+            if (enumDcValue == AdministrativeDocumentTemplateSearchSearchQueryOrderParamDataContract.Name_CZ_ASC) return AdministrativeDocumentTemplateSearchSearchQueryOrderParamEnum.Name_CZ_ASC;
+            if (enumDcValue == AdministrativeDocumentTemplateSearchSearchQueryOrderParamDataContract.Name_CZ_DESC) return AdministrativeDocumentTemplateSearchSearchQueryOrderParamEnum.Name_CZ_DESC;
 
             // An unknown client value throws rather than defaulting, so an unsupported sort option
             // is rejected at the service boundary.
@@ -102,6 +122,12 @@ namespace AlneDex.Services.Community.Implementation.Administrativedocuments
                 if (enumDcValue.Value == AdministrativeDocumentTemplateSearchSearchQueryOrderParamDataContract.CreationDate) return AdministrativeDocumentTemplateSearchSearchQueryOrderParamEnum.CreationDate;
                 if (enumDcValue.Value == AdministrativeDocumentTemplateSearchSearchQueryOrderParamDataContract.Status) return AdministrativeDocumentTemplateSearchSearchQueryOrderParamEnum.Status;
                 if (enumDcValue.Value == AdministrativeDocumentTemplateSearchSearchQueryOrderParamDataContract.HasPublishedChanges) return AdministrativeDocumentTemplateSearchSearchQueryOrderParamEnum.HasPublishedChanges;
+                if (enumDcValue.Value == AdministrativeDocumentTemplateSearchSearchQueryOrderParamDataContract.CreateDateASC) return AdministrativeDocumentTemplateSearchSearchQueryOrderParamEnum.CreateDateASC;
+                if (enumDcValue.Value == AdministrativeDocumentTemplateSearchSearchQueryOrderParamDataContract.CreateDateDESC) return AdministrativeDocumentTemplateSearchSearchQueryOrderParamEnum.CreateDateDESC;
+                if (enumDcValue.Value == AdministrativeDocumentTemplateSearchSearchQueryOrderParamDataContract.NameASC) return AdministrativeDocumentTemplateSearchSearchQueryOrderParamEnum.NameASC;
+                if (enumDcValue.Value == AdministrativeDocumentTemplateSearchSearchQueryOrderParamDataContract.NameDESC) return AdministrativeDocumentTemplateSearchSearchQueryOrderParamEnum.NameDESC;
+                if (enumDcValue.Value == AdministrativeDocumentTemplateSearchSearchQueryOrderParamDataContract.Name_CZ_ASC) return AdministrativeDocumentTemplateSearchSearchQueryOrderParamEnum.Name_CZ_ASC;
+                if (enumDcValue.Value == AdministrativeDocumentTemplateSearchSearchQueryOrderParamDataContract.Name_CZ_DESC) return AdministrativeDocumentTemplateSearchSearchQueryOrderParamEnum.Name_CZ_DESC;
                 throw new System.NotSupportedException();
             }
             return null;
@@ -145,6 +171,12 @@ namespace AlneDex.Services.Community.Implementation.Administrativedocuments
             if (enumValue == AdministrativeDocumentTemplateSearchSearchQueryOrderParamEnum.CreationDate) return AdministrativeDocumentTemplateSearchSearchQueryOrderParamDataContract.CreationDate;
             if (enumValue == AdministrativeDocumentTemplateSearchSearchQueryOrderParamEnum.Status) return AdministrativeDocumentTemplateSearchSearchQueryOrderParamDataContract.Status;
             if (enumValue == AdministrativeDocumentTemplateSearchSearchQueryOrderParamEnum.HasPublishedChanges) return AdministrativeDocumentTemplateSearchSearchQueryOrderParamDataContract.HasPublishedChanges;
+            if (enumValue == AdministrativeDocumentTemplateSearchSearchQueryOrderParamEnum.CreateDateASC) return AdministrativeDocumentTemplateSearchSearchQueryOrderParamDataContract.CreateDateASC;
+            if (enumValue == AdministrativeDocumentTemplateSearchSearchQueryOrderParamEnum.CreateDateDESC) return AdministrativeDocumentTemplateSearchSearchQueryOrderParamDataContract.CreateDateDESC;
+            if (enumValue == AdministrativeDocumentTemplateSearchSearchQueryOrderParamEnum.NameASC) return AdministrativeDocumentTemplateSearchSearchQueryOrderParamDataContract.NameASC;
+            if (enumValue == AdministrativeDocumentTemplateSearchSearchQueryOrderParamEnum.NameDESC) return AdministrativeDocumentTemplateSearchSearchQueryOrderParamDataContract.NameDESC;
+            if (enumValue == AdministrativeDocumentTemplateSearchSearchQueryOrderParamEnum.Name_CZ_ASC) return AdministrativeDocumentTemplateSearchSearchQueryOrderParamDataContract.Name_CZ_ASC;
+            if (enumValue == AdministrativeDocumentTemplateSearchSearchQueryOrderParamEnum.Name_CZ_DESC) return AdministrativeDocumentTemplateSearchSearchQueryOrderParamDataContract.Name_CZ_DESC;
             // Throwing here keeps internal values that clients cannot represent from being sent to
             // them.
             throw new System.NotSupportedException();
@@ -164,6 +196,12 @@ namespace AlneDex.Services.Community.Implementation.Administrativedocuments
                 if (enumValue.Value == AdministrativeDocumentTemplateSearchSearchQueryOrderParamEnum.CreationDate) return AdministrativeDocumentTemplateSearchSearchQueryOrderParamDataContract.CreationDate;
                 if (enumValue.Value == AdministrativeDocumentTemplateSearchSearchQueryOrderParamEnum.Status) return AdministrativeDocumentTemplateSearchSearchQueryOrderParamDataContract.Status;
                 if (enumValue.Value == AdministrativeDocumentTemplateSearchSearchQueryOrderParamEnum.HasPublishedChanges) return AdministrativeDocumentTemplateSearchSearchQueryOrderParamDataContract.HasPublishedChanges;
+                if (enumValue.Value == AdministrativeDocumentTemplateSearchSearchQueryOrderParamEnum.CreateDateASC) return AdministrativeDocumentTemplateSearchSearchQueryOrderParamDataContract.CreateDateASC;
+                if (enumValue.Value == AdministrativeDocumentTemplateSearchSearchQueryOrderParamEnum.CreateDateDESC) return AdministrativeDocumentTemplateSearchSearchQueryOrderParamDataContract.CreateDateDESC;
+                if (enumValue.Value == AdministrativeDocumentTemplateSearchSearchQueryOrderParamEnum.NameASC) return AdministrativeDocumentTemplateSearchSearchQueryOrderParamDataContract.NameASC;
+                if (enumValue.Value == AdministrativeDocumentTemplateSearchSearchQueryOrderParamEnum.NameDESC) return AdministrativeDocumentTemplateSearchSearchQueryOrderParamDataContract.NameDESC;
+                if (enumValue.Value == AdministrativeDocumentTemplateSearchSearchQueryOrderParamEnum.Name_CZ_ASC) return AdministrativeDocumentTemplateSearchSearchQueryOrderParamDataContract.Name_CZ_ASC;
+                if (enumValue.Value == AdministrativeDocumentTemplateSearchSearchQueryOrderParamEnum.Name_CZ_DESC) return AdministrativeDocumentTemplateSearchSearchQueryOrderParamDataContract.Name_CZ_DESC;
                 throw new System.NotSupportedException();
             }
             return null;

@@ -31,6 +31,14 @@ namespace AlneDex.Services.Community.Implementation.Advertising
             {
                 return AdTypeFormatTypeEnum.Text;
             }
+            if (enumDcValue == AdTypeFormatTypeDataContract.Flash)
+            {
+                return AdTypeFormatTypeEnum.Flash;
+            }
+            if (enumDcValue == AdTypeFormatTypeDataContract.Image)
+            {
+                return AdTypeFormatTypeEnum.Image;
+            }
             // Any value outside the three known formats, including a number cast straight into the
             // enum, is rejected rather than passed through.
             throw new NotSupportedException();
@@ -55,6 +63,14 @@ namespace AlneDex.Services.Community.Implementation.Advertising
                 if (enumDcValue.Value == AdTypeFormatTypeDataContract.Text)
                 {
                     return AdTypeFormatTypeEnum.Text;
+                }
+                if (enumDcValue.Value == AdTypeFormatTypeDataContract.Flash)
+                {
+                    return AdTypeFormatTypeEnum.Flash;
+                }
+                if (enumDcValue.Value == AdTypeFormatTypeDataContract.Image)
+                {
+                    return AdTypeFormatTypeEnum.Image;
                 }
                 throw new NotSupportedException();
             }
@@ -105,6 +121,14 @@ namespace AlneDex.Services.Community.Implementation.Advertising
             {
                 return AdTypeFormatTypeDataContract.Text;
             }
+            if (enumValue == AdTypeFormatTypeEnum.Flash)
+            {
+                return AdTypeFormatTypeDataContract.Flash;
+            }
+            if (enumValue == AdTypeFormatTypeEnum.Image)
+            {
+                return AdTypeFormatTypeDataContract.Image;
+            }
             throw new NotSupportedException();
         }
 
@@ -127,6 +151,14 @@ namespace AlneDex.Services.Community.Implementation.Advertising
                 if (enumValue.Value == AdTypeFormatTypeEnum.Text)
                 {
                     return AdTypeFormatTypeDataContract.Text;
+                }
+                if (enumValue.Value == AdTypeFormatTypeEnum.Flash)
+                {
+                    return AdTypeFormatTypeDataContract.Flash;
+                }
+                if (enumValue.Value == AdTypeFormatTypeEnum.Image)
+                {
+                    return AdTypeFormatTypeDataContract.Image;
                 }
                 throw new NotSupportedException();
             }
@@ -213,6 +245,54 @@ namespace AlneDex.Services.Community.Implementation.Advertising
             {
                 return AdInstanceByCampaignSearchOrderParamEnum.ImpressionsMade;
             }
+            if (enumDcValue == AdInstanceByCampaignSearchOrderParamDataContract.ContentASC)
+            {
+                return AdInstanceByCampaignSearchOrderParamEnum.ContentASC;
+            }
+            if (enumDcValue == AdInstanceByCampaignSearchOrderParamDataContract.ContentDESC)
+            {
+                return AdInstanceByCampaignSearchOrderParamEnum.ContentDESC;
+            }
+            if (enumDcValue == AdInstanceByCampaignSearchOrderParamDataContract.Content_CZ_ASC)
+            {
+                return AdInstanceByCampaignSearchOrderParamEnum.Content_CZ_ASC;
+            }
+            if (enumDcValue == AdInstanceByCampaignSearchOrderParamDataContract.Content_CZ_DESC)
+            {
+                return AdInstanceByCampaignSearchOrderParamEnum.Content_CZ_DESC;
+            }
+            if (enumDcValue == AdInstanceByCampaignSearchOrderParamDataContract.NameASC)
+            {
+                return AdInstanceByCampaignSearchOrderParamEnum.NameASC;
+            }
+            if (enumDcValue == AdInstanceByCampaignSearchOrderParamDataContract.NameDESC)
+            {
+                return AdInstanceByCampaignSearchOrderParamEnum.NameDESC;
+            }
+            if (enumDcValue == AdInstanceByCampaignSearchOrderParamDataContract.Name_CZ_ASC)
+            {
+                return AdInstanceByCampaignSearchOrderParamEnum.Name_CZ_ASC;
+            }
+            if (enumDcValue == AdInstanceByCampaignSearchOrderParamDataContract.Name_CZ_DESC)
+            {
+                return AdInstanceByCampaignSearchOrderParamEnum.Name_CZ_DESC;
+            }
+            if (enumDcValue == AdInstanceByCampaignSearchOrderParamDataContract.TargetCategoryCodeASC)
+            {
+                return AdInstanceByCampaignSearchOrderParamEnum.TargetCategoryCodeASC;
+            }
+            if (enumDcValue == AdInstanceByCampaignSearchOrderParamDataContract.TargetCategoryCodeDESC)
+            {
+                return AdInstanceByCampaignSearchOrderParamEnum.TargetCategoryCodeDESC;
+            }
+            if (enumDcValue == AdInstanceByCampaignSearchOrderParamDataContract.VersionDateASC)
+            {
+                return AdInstanceByCampaignSearchOrderParamEnum.VersionDateASC;
+            }
+            if (enumDcValue == AdInstanceByCampaignSearchOrderParamDataContract.VersionDateDESC)
+            {
+                return AdInstanceByCampaignSearchOrderParamEnum.VersionDateDESC;
+            }
             // Only the twelve listed sort fields are accepted; any other value, such as a number
             // cast into the enum, is rejected here instead of reaching the search.
             throw new NotSupportedException();
@@ -273,6 +353,54 @@ namespace AlneDex.Services.Community.Implementation.Advertising
                 if (enumDcValue.Value == AdInstanceByCampaignSearchOrderParamDataContract.ImpressionsMade)
                 {
                     return AdInstanceByCampaignSearchOrderParamEnum.ImpressionsMade;
+                }
+                if (enumDcValue.Value == AdInstanceByCampaignSearchOrderParamDataContract.ContentASC)
+                {
+                    return AdInstanceByCampaignSearchOrderParamEnum.ContentASC;
+                }
+                if (enumDcValue.Value == AdInstanceByCampaignSearchOrderParamDataContract.ContentDESC)
+                {
+                    return AdInstanceByCampaignSearchOrderParamEnum.ContentDESC;
+                }
+                if (enumDcValue.Value == AdInstanceByCampaignSearchOrderParamDataContract.Content_CZ_ASC)
+                {
+                    return AdInstanceByCampaignSearchOrderParamEnum.Content_CZ_ASC;
+                }
+                if (enumDcValue.Value == AdInstanceByCampaignSearchOrderParamDataContract.Content_CZ_DESC)
+                {
+                    return AdInstanceByCampaignSearchOrderParamEnum.Content_CZ_DESC;
+                }
+                if (enumDcValue.Value == AdInstanceByCampaignSearchOrderParamDataContract.NameASC)
+                {
+                    return AdInstanceByCampaignSearchOrderParamEnum.NameASC;
+                }
+                if (enumDcValue.Value == AdInstanceByCampaignSearchOrderParamDataContract.NameDESC)
+                {
+                    return AdInstanceByCampaignSearchOrderParamEnum.NameDESC;
+                }
+                if (enumDcValue.Value == AdInstanceByCampaignSearchOrderParamDataContract.Name_CZ_ASC)
+                {
+                    return AdInstanceByCampaignSearchOrderParamEnum.Name_CZ_ASC;
+                }
+                if (enumDcValue.Value == AdInstanceByCampaignSearchOrderParamDataContract.Name_CZ_DESC)
+                {
+                    return AdInstanceByCampaignSearchOrderParamEnum.Name_CZ_DESC;
+                }
+                if (enumDcValue.Value == AdInstanceByCampaignSearchOrderParamDataContract.TargetCategoryCodeASC)
+                {
+                    return AdInstanceByCampaignSearchOrderParamEnum.TargetCategoryCodeASC;
+                }
+                if (enumDcValue.Value == AdInstanceByCampaignSearchOrderParamDataContract.TargetCategoryCodeDESC)
+                {
+                    return AdInstanceByCampaignSearchOrderParamEnum.TargetCategoryCodeDESC;
+                }
+                if (enumDcValue.Value == AdInstanceByCampaignSearchOrderParamDataContract.VersionDateASC)
+                {
+                    return AdInstanceByCampaignSearchOrderParamEnum.VersionDateASC;
+                }
+                if (enumDcValue.Value == AdInstanceByCampaignSearchOrderParamDataContract.VersionDateDESC)
+                {
+                    return AdInstanceByCampaignSearchOrderParamEnum.VersionDateDESC;
                 }
                 throw new NotSupportedException();
             }
@@ -352,6 +480,54 @@ namespace AlneDex.Services.Community.Implementation.Advertising
             {
                 return AdInstanceByCampaignSearchOrderParamDataContract.ImpressionsMade;
             }
+            if (enumValue == AdInstanceByCampaignSearchOrderParamEnum.ContentASC)
+            {
+                return AdInstanceByCampaignSearchOrderParamDataContract.ContentASC;
+            }
+            if (enumValue == AdInstanceByCampaignSearchOrderParamEnum.ContentDESC)
+            {
+                return AdInstanceByCampaignSearchOrderParamDataContract.ContentDESC;
+            }
+            if (enumValue == AdInstanceByCampaignSearchOrderParamEnum.Content_CZ_ASC)
+            {
+                return AdInstanceByCampaignSearchOrderParamDataContract.Content_CZ_ASC;
+            }
+            if (enumValue == AdInstanceByCampaignSearchOrderParamEnum.Content_CZ_DESC)
+            {
+                return AdInstanceByCampaignSearchOrderParamDataContract.Content_CZ_DESC;
+            }
+            if (enumValue == AdInstanceByCampaignSearchOrderParamEnum.NameASC)
+            {
+                return AdInstanceByCampaignSearchOrderParamDataContract.NameASC;
+            }
+            if (enumValue == AdInstanceByCampaignSearchOrderParamEnum.NameDESC)
+            {
+                return AdInstanceByCampaignSearchOrderParamDataContract.NameDESC;
+            }
+            if (enumValue == AdInstanceByCampaignSearchOrderParamEnum.Name_CZ_ASC)
+            {
+                return AdInstanceByCampaignSearchOrderParamDataContract.Name_CZ_ASC;
+            }
+            if (enumValue == AdInstanceByCampaignSearchOrderParamEnum.Name_CZ_DESC)
+            {
+                return AdInstanceByCampaignSearchOrderParamDataContract.Name_CZ_DESC;
+            }
+            if (enumValue == AdInstanceByCampaignSearchOrderParamEnum.TargetCategoryCodeASC)
+            {
+                return AdInstanceByCampaignSearchOrderParamDataContract.TargetCategoryCodeASC;
+            }
+            if (enumValue == AdInstanceByCampaignSearchOrderParamEnum.TargetCategoryCodeDESC)
+            {
+                return AdInstanceByCampaignSearchOrderParamDataContract.TargetCategoryCodeDESC;
+            }
+            if (enumValue == AdInstanceByCampaignSearchOrderParamEnum.VersionDateASC)
+            {
+                return AdInstanceByCampaignSearchOrderParamDataContract.VersionDateASC;
+            }
+            if (enumValue == AdInstanceByCampaignSearchOrderParamEnum.VersionDateDESC)
+            {
+                return AdInstanceByCampaignSearchOrderParamDataContract.VersionDateDESC;
+            }
             throw new NotSupportedException();
         }
 
@@ -410,6 +586,54 @@ namespace AlneDex.Services.Community.Implementation.Advertising
                 if (enumValue.Value == AdInstanceByCampaignSearchOrderParamEnum.ImpressionsMade)
                 {
                     return AdInstanceByCampaignSearchOrderParamDataContract.ImpressionsMade;
+                }
+                if (enumValue.Value == AdInstanceByCampaignSearchOrderParamEnum.ContentASC)
+                {
+                    return AdInstanceByCampaignSearchOrderParamDataContract.ContentASC;
+                }
+                if (enumValue.Value == AdInstanceByCampaignSearchOrderParamEnum.ContentDESC)
+                {
+                    return AdInstanceByCampaignSearchOrderParamDataContract.ContentDESC;
+                }
+                if (enumValue.Value == AdInstanceByCampaignSearchOrderParamEnum.Content_CZ_ASC)
+                {
+                    return AdInstanceByCampaignSearchOrderParamDataContract.Content_CZ_ASC;
+                }
+                if (enumValue.Value == AdInstanceByCampaignSearchOrderParamEnum.Content_CZ_DESC)
+                {
+                    return AdInstanceByCampaignSearchOrderParamDataContract.Content_CZ_DESC;
+                }
+                if (enumValue.Value == AdInstanceByCampaignSearchOrderParamEnum.NameASC)
+                {
+                    return AdInstanceByCampaignSearchOrderParamDataContract.NameASC;
+                }
+                if (enumValue.Value == AdInstanceByCampaignSearchOrderParamEnum.NameDESC)
+                {
+                    return AdInstanceByCampaignSearchOrderParamDataContract.NameDESC;
+                }
+                if (enumValue.Value == AdInstanceByCampaignSearchOrderParamEnum.Name_CZ_ASC)
+                {
+                    return AdInstanceByCampaignSearchOrderParamDataContract.Name_CZ_ASC;
+                }
+                if (enumValue.Value == AdInstanceByCampaignSearchOrderParamEnum.Name_CZ_DESC)
+                {
+                    return AdInstanceByCampaignSearchOrderParamDataContract.Name_CZ_DESC;
+                }
+                if (enumValue.Value == AdInstanceByCampaignSearchOrderParamEnum.TargetCategoryCodeASC)
+                {
+                    return AdInstanceByCampaignSearchOrderParamDataContract.TargetCategoryCodeASC;
+                }
+                if (enumValue.Value == AdInstanceByCampaignSearchOrderParamEnum.TargetCategoryCodeDESC)
+                {
+                    return AdInstanceByCampaignSearchOrderParamDataContract.TargetCategoryCodeDESC;
+                }
+                if (enumValue.Value == AdInstanceByCampaignSearchOrderParamEnum.VersionDateASC)
+                {
+                    return AdInstanceByCampaignSearchOrderParamDataContract.VersionDateASC;
+                }
+                if (enumValue.Value == AdInstanceByCampaignSearchOrderParamEnum.VersionDateDESC)
+                {
+                    return AdInstanceByCampaignSearchOrderParamDataContract.VersionDateDESC;
                 }
                 throw new NotSupportedException();
             }
@@ -489,6 +713,54 @@ namespace AlneDex.Services.Community.Implementation.Advertising
             if (enumDcValue == AdInstanceSearchOrderParamDataContract.ImpressionsMade)
             {
                 return AdInstanceSearchOrderParamEnum.ImpressionsMade;
+            }
+            if (enumDcValue == AdInstanceSearchOrderParamDataContract.ContentASC)
+            {
+                return AdInstanceSearchOrderParamEnum.ContentASC;
+            }
+            if (enumDcValue == AdInstanceSearchOrderParamDataContract.ContentDESC)
+            {
+                return AdInstanceSearchOrderParamEnum.ContentDESC;
+            }
+            if (enumDcValue == AdInstanceSearchOrderParamDataContract.Content_CZ_ASC)
+            {
+                return AdInstanceSearchOrderParamEnum.Content_CZ_ASC;
+            }
+            if (enumDcValue == AdInstanceSearchOrderParamDataContract.Content_CZ_DESC)
+            {
+                return AdInstanceSearchOrderParamEnum.Content_CZ_DESC;
+            }
+            if (enumDcValue == AdInstanceSearchOrderParamDataContract.NameASC)
+            {
+                return AdInstanceSearchOrderParamEnum.NameASC;
+            }
+            if (enumDcValue == AdInstanceSearchOrderParamDataContract.NameDESC)
+            {
+                return AdInstanceSearchOrderParamEnum.NameDESC;
+            }
+            if (enumDcValue == AdInstanceSearchOrderParamDataContract.Name_CZ_ASC)
+            {
+                return AdInstanceSearchOrderParamEnum.Name_CZ_ASC;
+            }
+            if (enumDcValue == AdInstanceSearchOrderParamDataContract.Name_CZ_DESC)
+            {
+                return AdInstanceSearchOrderParamEnum.Name_CZ_DESC;
+            }
+            if (enumDcValue == AdInstanceSearchOrderParamDataContract.TargetCategoryCodeASC)
+            {
+                return AdInstanceSearchOrderParamEnum.TargetCategoryCodeASC;
+            }
+            if (enumDcValue == AdInstanceSearchOrderParamDataContract.TargetCategoryCodeDESC)
+            {
+                return AdInstanceSearchOrderParamEnum.TargetCategoryCodeDESC;
+            }
+            if (enumDcValue == AdInstanceSearchOrderParamDataContract.VersionDateASC)
+            {
+                return AdInstanceSearchOrderParamEnum.VersionDateASC;
+            }
+            if (enumDcValue == AdInstanceSearchOrderParamDataContract.VersionDateDESC)
+            {
+                return AdInstanceSearchOrderParamEnum.VersionDateDESC;
             }
             // Any value other than the twelve listed sort fields is rejected with
             // NotSupportedException.

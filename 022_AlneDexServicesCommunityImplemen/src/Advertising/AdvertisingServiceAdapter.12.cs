@@ -59,6 +59,30 @@ namespace AlneDex.Services.Community.Implementation.Advertising
                     return AdInstanceSearchOrderParamEnum.Price;
                 case AdInstanceSearchOrderParamDataContract.ValidUntil:
                     return AdInstanceSearchOrderParamEnum.ValidUntil;
+                case AdInstanceSearchOrderParamDataContract.ContentASC:
+                    return AdInstanceSearchOrderParamEnum.ContentASC;
+                case AdInstanceSearchOrderParamDataContract.ContentDESC:
+                    return AdInstanceSearchOrderParamEnum.ContentDESC;
+                case AdInstanceSearchOrderParamDataContract.Content_CZ_ASC:
+                    return AdInstanceSearchOrderParamEnum.Content_CZ_ASC;
+                case AdInstanceSearchOrderParamDataContract.Content_CZ_DESC:
+                    return AdInstanceSearchOrderParamEnum.Content_CZ_DESC;
+                case AdInstanceSearchOrderParamDataContract.NameASC:
+                    return AdInstanceSearchOrderParamEnum.NameASC;
+                case AdInstanceSearchOrderParamDataContract.NameDESC:
+                    return AdInstanceSearchOrderParamEnum.NameDESC;
+                case AdInstanceSearchOrderParamDataContract.Name_CZ_ASC:
+                    return AdInstanceSearchOrderParamEnum.Name_CZ_ASC;
+                case AdInstanceSearchOrderParamDataContract.Name_CZ_DESC:
+                    return AdInstanceSearchOrderParamEnum.Name_CZ_DESC;
+                case AdInstanceSearchOrderParamDataContract.TargetCategoryCodeASC:
+                    return AdInstanceSearchOrderParamEnum.TargetCategoryCodeASC;
+                case AdInstanceSearchOrderParamDataContract.TargetCategoryCodeDESC:
+                    return AdInstanceSearchOrderParamEnum.TargetCategoryCodeDESC;
+                case AdInstanceSearchOrderParamDataContract.VersionDateASC:
+                    return AdInstanceSearchOrderParamEnum.VersionDateASC;
+                case AdInstanceSearchOrderParamDataContract.VersionDateDESC:
+                    return AdInstanceSearchOrderParamEnum.VersionDateDESC;
             }
             // Reached for any value outside the listed names, such as an integer cast to the enum
             // or a member added to the data contract but not mapped here. The caller gets an
@@ -139,6 +163,30 @@ namespace AlneDex.Services.Community.Implementation.Advertising
                     return AdInstanceSearchOrderParamDataContract.Price;
                 case AdInstanceSearchOrderParamEnum.ValidUntil:
                     return AdInstanceSearchOrderParamDataContract.ValidUntil;
+                case AdInstanceSearchOrderParamEnum.ContentASC:
+                    return AdInstanceSearchOrderParamDataContract.ContentASC;
+                case AdInstanceSearchOrderParamEnum.ContentDESC:
+                    return AdInstanceSearchOrderParamDataContract.ContentDESC;
+                case AdInstanceSearchOrderParamEnum.Content_CZ_ASC:
+                    return AdInstanceSearchOrderParamDataContract.Content_CZ_ASC;
+                case AdInstanceSearchOrderParamEnum.Content_CZ_DESC:
+                    return AdInstanceSearchOrderParamDataContract.Content_CZ_DESC;
+                case AdInstanceSearchOrderParamEnum.NameASC:
+                    return AdInstanceSearchOrderParamDataContract.NameASC;
+                case AdInstanceSearchOrderParamEnum.NameDESC:
+                    return AdInstanceSearchOrderParamDataContract.NameDESC;
+                case AdInstanceSearchOrderParamEnum.Name_CZ_ASC:
+                    return AdInstanceSearchOrderParamDataContract.Name_CZ_ASC;
+                case AdInstanceSearchOrderParamEnum.Name_CZ_DESC:
+                    return AdInstanceSearchOrderParamDataContract.Name_CZ_DESC;
+                case AdInstanceSearchOrderParamEnum.TargetCategoryCodeASC:
+                    return AdInstanceSearchOrderParamDataContract.TargetCategoryCodeASC;
+                case AdInstanceSearchOrderParamEnum.TargetCategoryCodeDESC:
+                    return AdInstanceSearchOrderParamDataContract.TargetCategoryCodeDESC;
+                case AdInstanceSearchOrderParamEnum.VersionDateASC:
+                    return AdInstanceSearchOrderParamDataContract.VersionDateASC;
+                case AdInstanceSearchOrderParamEnum.VersionDateDESC:
+                    return AdInstanceSearchOrderParamDataContract.VersionDateDESC;
             }
             // Reached for entity values with no data contract counterpart, including integers cast
             // to the enum.
@@ -187,6 +235,30 @@ namespace AlneDex.Services.Community.Implementation.Advertising
                     return AdInstanceSearchOrderParamDataContract.Price;
                 case AdInstanceSearchOrderParamEnum.ValidUntil:
                     return AdInstanceSearchOrderParamDataContract.ValidUntil;
+                case AdInstanceSearchOrderParamEnum.ContentASC:
+                    return AdInstanceSearchOrderParamDataContract.ContentASC;
+                case AdInstanceSearchOrderParamEnum.ContentDESC:
+                    return AdInstanceSearchOrderParamDataContract.ContentDESC;
+                case AdInstanceSearchOrderParamEnum.Content_CZ_ASC:
+                    return AdInstanceSearchOrderParamDataContract.Content_CZ_ASC;
+                case AdInstanceSearchOrderParamEnum.Content_CZ_DESC:
+                    return AdInstanceSearchOrderParamDataContract.Content_CZ_DESC;
+                case AdInstanceSearchOrderParamEnum.NameASC:
+                    return AdInstanceSearchOrderParamDataContract.NameASC;
+                case AdInstanceSearchOrderParamEnum.NameDESC:
+                    return AdInstanceSearchOrderParamDataContract.NameDESC;
+                case AdInstanceSearchOrderParamEnum.Name_CZ_ASC:
+                    return AdInstanceSearchOrderParamDataContract.Name_CZ_ASC;
+                case AdInstanceSearchOrderParamEnum.Name_CZ_DESC:
+                    return AdInstanceSearchOrderParamDataContract.Name_CZ_DESC;
+                case AdInstanceSearchOrderParamEnum.TargetCategoryCodeASC:
+                    return AdInstanceSearchOrderParamDataContract.TargetCategoryCodeASC;
+                case AdInstanceSearchOrderParamEnum.TargetCategoryCodeDESC:
+                    return AdInstanceSearchOrderParamDataContract.TargetCategoryCodeDESC;
+                case AdInstanceSearchOrderParamEnum.VersionDateASC:
+                    return AdInstanceSearchOrderParamDataContract.VersionDateASC;
+                case AdInstanceSearchOrderParamEnum.VersionDateDESC:
+                    return AdInstanceSearchOrderParamDataContract.VersionDateDESC;
             }
             // Same rule as the non-nullable overload: an unmapped value throws instead of
             // returning null, so null always means "not given".

@@ -73,6 +73,26 @@ namespace AlneDex.Services.Community.Implementation.Advertising
                 return AlneDex.Entities.Community.Advertising.AdTypeSearchOrderParamEnum.MaxFileHeight;
             else if (enumDcValue == AlneDex.Services.Community.Contracts.Advertising.AdTypeSearchOrderParamDataContract.MaxFileWidth)
                 return AlneDex.Entities.Community.Advertising.AdTypeSearchOrderParamEnum.MaxFileWidth;
+            else if (enumDcValue == AlneDex.Services.Community.Contracts.Advertising.AdTypeSearchOrderParamDataContract.DisplayTextOnlyASC)
+                return AlneDex.Entities.Community.Advertising.AdTypeSearchOrderParamEnum.DisplayTextOnlyASC;
+            else if (enumDcValue == AlneDex.Services.Community.Contracts.Advertising.AdTypeSearchOrderParamDataContract.DisplayTextOnlyDESC)
+                return AlneDex.Entities.Community.Advertising.AdTypeSearchOrderParamEnum.DisplayTextOnlyDESC;
+            else if (enumDcValue == AlneDex.Services.Community.Contracts.Advertising.AdTypeSearchOrderParamDataContract.FormatASC)
+                return AlneDex.Entities.Community.Advertising.AdTypeSearchOrderParamEnum.FormatASC;
+            else if (enumDcValue == AlneDex.Services.Community.Contracts.Advertising.AdTypeSearchOrderParamDataContract.FormatDESC)
+                return AlneDex.Entities.Community.Advertising.AdTypeSearchOrderParamEnum.FormatDESC;
+            else if (enumDcValue == AlneDex.Services.Community.Contracts.Advertising.AdTypeSearchOrderParamDataContract.NameASC)
+                return AlneDex.Entities.Community.Advertising.AdTypeSearchOrderParamEnum.NameASC;
+            else if (enumDcValue == AlneDex.Services.Community.Contracts.Advertising.AdTypeSearchOrderParamDataContract.NameDESC)
+                return AlneDex.Entities.Community.Advertising.AdTypeSearchOrderParamEnum.NameDESC;
+            else if (enumDcValue == AlneDex.Services.Community.Contracts.Advertising.AdTypeSearchOrderParamDataContract.Name_CZ_ASC)
+                return AlneDex.Entities.Community.Advertising.AdTypeSearchOrderParamEnum.Name_CZ_ASC;
+            else if (enumDcValue == AlneDex.Services.Community.Contracts.Advertising.AdTypeSearchOrderParamDataContract.Name_CZ_DESC)
+                return AlneDex.Entities.Community.Advertising.AdTypeSearchOrderParamEnum.Name_CZ_DESC;
+            else if (enumDcValue == AlneDex.Services.Community.Contracts.Advertising.AdTypeSearchOrderParamDataContract.VersionDateASC)
+                return AlneDex.Entities.Community.Advertising.AdTypeSearchOrderParamEnum.VersionDateASC;
+            else if (enumDcValue == AlneDex.Services.Community.Contracts.Advertising.AdTypeSearchOrderParamDataContract.VersionDateDESC)
+                return AlneDex.Entities.Community.Advertising.AdTypeSearchOrderParamEnum.VersionDateDESC;
             else
                 throw new NotSupportedException();
         }
@@ -110,6 +130,26 @@ namespace AlneDex.Services.Community.Implementation.Advertising
                     return AlneDex.Entities.Community.Advertising.AdTypeSearchOrderParamEnum.MaxFileHeight;
                 else if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Advertising.AdTypeSearchOrderParamDataContract.MaxFileWidth)
                     return AlneDex.Entities.Community.Advertising.AdTypeSearchOrderParamEnum.MaxFileWidth;
+                else if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Advertising.AdTypeSearchOrderParamDataContract.DisplayTextOnlyASC)
+                    return AlneDex.Entities.Community.Advertising.AdTypeSearchOrderParamEnum.DisplayTextOnlyASC;
+                else if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Advertising.AdTypeSearchOrderParamDataContract.DisplayTextOnlyDESC)
+                    return AlneDex.Entities.Community.Advertising.AdTypeSearchOrderParamEnum.DisplayTextOnlyDESC;
+                else if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Advertising.AdTypeSearchOrderParamDataContract.FormatASC)
+                    return AlneDex.Entities.Community.Advertising.AdTypeSearchOrderParamEnum.FormatASC;
+                else if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Advertising.AdTypeSearchOrderParamDataContract.FormatDESC)
+                    return AlneDex.Entities.Community.Advertising.AdTypeSearchOrderParamEnum.FormatDESC;
+                else if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Advertising.AdTypeSearchOrderParamDataContract.NameASC)
+                    return AlneDex.Entities.Community.Advertising.AdTypeSearchOrderParamEnum.NameASC;
+                else if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Advertising.AdTypeSearchOrderParamDataContract.NameDESC)
+                    return AlneDex.Entities.Community.Advertising.AdTypeSearchOrderParamEnum.NameDESC;
+                else if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Advertising.AdTypeSearchOrderParamDataContract.Name_CZ_ASC)
+                    return AlneDex.Entities.Community.Advertising.AdTypeSearchOrderParamEnum.Name_CZ_ASC;
+                else if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Advertising.AdTypeSearchOrderParamDataContract.Name_CZ_DESC)
+                    return AlneDex.Entities.Community.Advertising.AdTypeSearchOrderParamEnum.Name_CZ_DESC;
+                else if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Advertising.AdTypeSearchOrderParamDataContract.VersionDateASC)
+                    return AlneDex.Entities.Community.Advertising.AdTypeSearchOrderParamEnum.VersionDateASC;
+                else if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Advertising.AdTypeSearchOrderParamDataContract.VersionDateDESC)
+                    return AlneDex.Entities.Community.Advertising.AdTypeSearchOrderParamEnum.VersionDateDESC;
                 else
                     throw new NotSupportedException();
             }
@@ -175,6 +215,26 @@ namespace AlneDex.Services.Community.Implementation.Advertising
                 return AlneDex.Services.Community.Contracts.Advertising.AdTypeSearchOrderParamDataContract.MaxFileHeight;
             else if (enumValue == AlneDex.Entities.Community.Advertising.AdTypeSearchOrderParamEnum.MaxFileWidth)
                 return AlneDex.Services.Community.Contracts.Advertising.AdTypeSearchOrderParamDataContract.MaxFileWidth;
+            else if (enumValue == AlneDex.Entities.Community.Advertising.AdTypeSearchOrderParamEnum.DisplayTextOnlyASC)
+                return AlneDex.Services.Community.Contracts.Advertising.AdTypeSearchOrderParamDataContract.DisplayTextOnlyASC;
+            else if (enumValue == AlneDex.Entities.Community.Advertising.AdTypeSearchOrderParamEnum.DisplayTextOnlyDESC)
+                return AlneDex.Services.Community.Contracts.Advertising.AdTypeSearchOrderParamDataContract.DisplayTextOnlyDESC;
+            else if (enumValue == AlneDex.Entities.Community.Advertising.AdTypeSearchOrderParamEnum.FormatASC)
+                return AlneDex.Services.Community.Contracts.Advertising.AdTypeSearchOrderParamDataContract.FormatASC;
+            else if (enumValue == AlneDex.Entities.Community.Advertising.AdTypeSearchOrderParamEnum.FormatDESC)
+                return AlneDex.Services.Community.Contracts.Advertising.AdTypeSearchOrderParamDataContract.FormatDESC;
+            else if (enumValue == AlneDex.Entities.Community.Advertising.AdTypeSearchOrderParamEnum.NameASC)
+                return AlneDex.Services.Community.Contracts.Advertising.AdTypeSearchOrderParamDataContract.NameASC;
+            else if (enumValue == AlneDex.Entities.Community.Advertising.AdTypeSearchOrderParamEnum.NameDESC)
+                return AlneDex.Services.Community.Contracts.Advertising.AdTypeSearchOrderParamDataContract.NameDESC;
+            else if (enumValue == AlneDex.Entities.Community.Advertising.AdTypeSearchOrderParamEnum.Name_CZ_ASC)
+                return AlneDex.Services.Community.Contracts.Advertising.AdTypeSearchOrderParamDataContract.Name_CZ_ASC;
+            else if (enumValue == AlneDex.Entities.Community.Advertising.AdTypeSearchOrderParamEnum.Name_CZ_DESC)
+                return AlneDex.Services.Community.Contracts.Advertising.AdTypeSearchOrderParamDataContract.Name_CZ_DESC;
+            else if (enumValue == AlneDex.Entities.Community.Advertising.AdTypeSearchOrderParamEnum.VersionDateASC)
+                return AlneDex.Services.Community.Contracts.Advertising.AdTypeSearchOrderParamDataContract.VersionDateASC;
+            else if (enumValue == AlneDex.Entities.Community.Advertising.AdTypeSearchOrderParamEnum.VersionDateDESC)
+                return AlneDex.Services.Community.Contracts.Advertising.AdTypeSearchOrderParamDataContract.VersionDateDESC;
             else
                 throw new NotSupportedException();
         }
@@ -209,6 +269,26 @@ namespace AlneDex.Services.Community.Implementation.Advertising
                     return AlneDex.Services.Community.Contracts.Advertising.AdTypeSearchOrderParamDataContract.MaxFileHeight;
                 else if (enumValue.Value == AlneDex.Entities.Community.Advertising.AdTypeSearchOrderParamEnum.MaxFileWidth)
                     return AlneDex.Services.Community.Contracts.Advertising.AdTypeSearchOrderParamDataContract.MaxFileWidth;
+                else if (enumValue.Value == AlneDex.Entities.Community.Advertising.AdTypeSearchOrderParamEnum.DisplayTextOnlyASC)
+                    return AlneDex.Services.Community.Contracts.Advertising.AdTypeSearchOrderParamDataContract.DisplayTextOnlyASC;
+                else if (enumValue.Value == AlneDex.Entities.Community.Advertising.AdTypeSearchOrderParamEnum.DisplayTextOnlyDESC)
+                    return AlneDex.Services.Community.Contracts.Advertising.AdTypeSearchOrderParamDataContract.DisplayTextOnlyDESC;
+                else if (enumValue.Value == AlneDex.Entities.Community.Advertising.AdTypeSearchOrderParamEnum.FormatASC)
+                    return AlneDex.Services.Community.Contracts.Advertising.AdTypeSearchOrderParamDataContract.FormatASC;
+                else if (enumValue.Value == AlneDex.Entities.Community.Advertising.AdTypeSearchOrderParamEnum.FormatDESC)
+                    return AlneDex.Services.Community.Contracts.Advertising.AdTypeSearchOrderParamDataContract.FormatDESC;
+                else if (enumValue.Value == AlneDex.Entities.Community.Advertising.AdTypeSearchOrderParamEnum.NameASC)
+                    return AlneDex.Services.Community.Contracts.Advertising.AdTypeSearchOrderParamDataContract.NameASC;
+                else if (enumValue.Value == AlneDex.Entities.Community.Advertising.AdTypeSearchOrderParamEnum.NameDESC)
+                    return AlneDex.Services.Community.Contracts.Advertising.AdTypeSearchOrderParamDataContract.NameDESC;
+                else if (enumValue.Value == AlneDex.Entities.Community.Advertising.AdTypeSearchOrderParamEnum.Name_CZ_ASC)
+                    return AlneDex.Services.Community.Contracts.Advertising.AdTypeSearchOrderParamDataContract.Name_CZ_ASC;
+                else if (enumValue.Value == AlneDex.Entities.Community.Advertising.AdTypeSearchOrderParamEnum.Name_CZ_DESC)
+                    return AlneDex.Services.Community.Contracts.Advertising.AdTypeSearchOrderParamDataContract.Name_CZ_DESC;
+                else if (enumValue.Value == AlneDex.Entities.Community.Advertising.AdTypeSearchOrderParamEnum.VersionDateASC)
+                    return AlneDex.Services.Community.Contracts.Advertising.AdTypeSearchOrderParamDataContract.VersionDateASC;
+                else if (enumValue.Value == AlneDex.Entities.Community.Advertising.AdTypeSearchOrderParamEnum.VersionDateDESC)
+                    return AlneDex.Services.Community.Contracts.Advertising.AdTypeSearchOrderParamDataContract.VersionDateDESC;
                 else
                     throw new NotSupportedException();
             }
@@ -272,6 +352,18 @@ namespace AlneDex.Services.Community.Implementation.Advertising
                 return AlneDex.Entities.Community.Advertising.AdInstanceTargetCompaniesSearchOrderParamEnum.UrlDestionation;
             else if (enumDcValue == AlneDex.Services.Community.Contracts.Advertising.AdInstanceTargetCompaniesSearchOrderParamDataContract.ViewCount)
                 return AlneDex.Entities.Community.Advertising.AdInstanceTargetCompaniesSearchOrderParamEnum.ViewCount;
+            else if (enumDcValue == AlneDex.Services.Community.Contracts.Advertising.AdInstanceTargetCompaniesSearchOrderParamDataContract.NameASC)
+                return AlneDex.Entities.Community.Advertising.AdInstanceTargetCompaniesSearchOrderParamEnum.NameASC;
+            else if (enumDcValue == AlneDex.Services.Community.Contracts.Advertising.AdInstanceTargetCompaniesSearchOrderParamDataContract.NameDESC)
+                return AlneDex.Entities.Community.Advertising.AdInstanceTargetCompaniesSearchOrderParamEnum.NameDESC;
+            else if (enumDcValue == AlneDex.Services.Community.Contracts.Advertising.AdInstanceTargetCompaniesSearchOrderParamDataContract.Name_CZ_ASC)
+                return AlneDex.Entities.Community.Advertising.AdInstanceTargetCompaniesSearchOrderParamEnum.Name_CZ_ASC;
+            else if (enumDcValue == AlneDex.Services.Community.Contracts.Advertising.AdInstanceTargetCompaniesSearchOrderParamDataContract.Name_CZ_DESC)
+                return AlneDex.Entities.Community.Advertising.AdInstanceTargetCompaniesSearchOrderParamEnum.Name_CZ_DESC;
+            else if (enumDcValue == AlneDex.Services.Community.Contracts.Advertising.AdInstanceTargetCompaniesSearchOrderParamDataContract.VersionDateASC)
+                return AlneDex.Entities.Community.Advertising.AdInstanceTargetCompaniesSearchOrderParamEnum.VersionDateASC;
+            else if (enumDcValue == AlneDex.Services.Community.Contracts.Advertising.AdInstanceTargetCompaniesSearchOrderParamDataContract.VersionDateDESC)
+                return AlneDex.Entities.Community.Advertising.AdInstanceTargetCompaniesSearchOrderParamEnum.VersionDateDESC;
             else
                 throw new NotSupportedException();
         }
@@ -298,6 +390,18 @@ namespace AlneDex.Services.Community.Implementation.Advertising
                     return AlneDex.Entities.Community.Advertising.AdInstanceTargetCompaniesSearchOrderParamEnum.UrlDestionation;
                 else if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Advertising.AdInstanceTargetCompaniesSearchOrderParamDataContract.ViewCount)
                     return AlneDex.Entities.Community.Advertising.AdInstanceTargetCompaniesSearchOrderParamEnum.ViewCount;
+                else if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Advertising.AdInstanceTargetCompaniesSearchOrderParamDataContract.NameASC)
+                    return AlneDex.Entities.Community.Advertising.AdInstanceTargetCompaniesSearchOrderParamEnum.NameASC;
+                else if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Advertising.AdInstanceTargetCompaniesSearchOrderParamDataContract.NameDESC)
+                    return AlneDex.Entities.Community.Advertising.AdInstanceTargetCompaniesSearchOrderParamEnum.NameDESC;
+                else if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Advertising.AdInstanceTargetCompaniesSearchOrderParamDataContract.Name_CZ_ASC)
+                    return AlneDex.Entities.Community.Advertising.AdInstanceTargetCompaniesSearchOrderParamEnum.Name_CZ_ASC;
+                else if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Advertising.AdInstanceTargetCompaniesSearchOrderParamDataContract.Name_CZ_DESC)
+                    return AlneDex.Entities.Community.Advertising.AdInstanceTargetCompaniesSearchOrderParamEnum.Name_CZ_DESC;
+                else if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Advertising.AdInstanceTargetCompaniesSearchOrderParamDataContract.VersionDateASC)
+                    return AlneDex.Entities.Community.Advertising.AdInstanceTargetCompaniesSearchOrderParamEnum.VersionDateASC;
+                else if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Advertising.AdInstanceTargetCompaniesSearchOrderParamDataContract.VersionDateDESC)
+                    return AlneDex.Entities.Community.Advertising.AdInstanceTargetCompaniesSearchOrderParamEnum.VersionDateDESC;
                 else
                     throw new NotSupportedException();
             }
@@ -352,6 +456,18 @@ namespace AlneDex.Services.Community.Implementation.Advertising
                 return AlneDex.Services.Community.Contracts.Advertising.AdInstanceTargetCompaniesSearchOrderParamDataContract.UrlDestionation;
             else if (enumValue == AlneDex.Entities.Community.Advertising.AdInstanceTargetCompaniesSearchOrderParamEnum.ViewCount)
                 return AlneDex.Services.Community.Contracts.Advertising.AdInstanceTargetCompaniesSearchOrderParamDataContract.ViewCount;
+            else if (enumValue == AlneDex.Entities.Community.Advertising.AdInstanceTargetCompaniesSearchOrderParamEnum.NameASC)
+                return AlneDex.Services.Community.Contracts.Advertising.AdInstanceTargetCompaniesSearchOrderParamDataContract.NameASC;
+            else if (enumValue == AlneDex.Entities.Community.Advertising.AdInstanceTargetCompaniesSearchOrderParamEnum.NameDESC)
+                return AlneDex.Services.Community.Contracts.Advertising.AdInstanceTargetCompaniesSearchOrderParamDataContract.NameDESC;
+            else if (enumValue == AlneDex.Entities.Community.Advertising.AdInstanceTargetCompaniesSearchOrderParamEnum.Name_CZ_ASC)
+                return AlneDex.Services.Community.Contracts.Advertising.AdInstanceTargetCompaniesSearchOrderParamDataContract.Name_CZ_ASC;
+            else if (enumValue == AlneDex.Entities.Community.Advertising.AdInstanceTargetCompaniesSearchOrderParamEnum.Name_CZ_DESC)
+                return AlneDex.Services.Community.Contracts.Advertising.AdInstanceTargetCompaniesSearchOrderParamDataContract.Name_CZ_DESC;
+            else if (enumValue == AlneDex.Entities.Community.Advertising.AdInstanceTargetCompaniesSearchOrderParamEnum.VersionDateASC)
+                return AlneDex.Services.Community.Contracts.Advertising.AdInstanceTargetCompaniesSearchOrderParamDataContract.VersionDateASC;
+            else if (enumValue == AlneDex.Entities.Community.Advertising.AdInstanceTargetCompaniesSearchOrderParamEnum.VersionDateDESC)
+                return AlneDex.Services.Community.Contracts.Advertising.AdInstanceTargetCompaniesSearchOrderParamDataContract.VersionDateDESC;
             else
                 throw new NotSupportedException();
         }
@@ -376,6 +492,18 @@ namespace AlneDex.Services.Community.Implementation.Advertising
                     return AlneDex.Services.Community.Contracts.Advertising.AdInstanceTargetCompaniesSearchOrderParamDataContract.UrlDestionation;
                 else if (enumValue.Value == AlneDex.Entities.Community.Advertising.AdInstanceTargetCompaniesSearchOrderParamEnum.ViewCount)
                     return AlneDex.Services.Community.Contracts.Advertising.AdInstanceTargetCompaniesSearchOrderParamDataContract.ViewCount;
+                else if (enumValue.Value == AlneDex.Entities.Community.Advertising.AdInstanceTargetCompaniesSearchOrderParamEnum.NameASC)
+                    return AlneDex.Services.Community.Contracts.Advertising.AdInstanceTargetCompaniesSearchOrderParamDataContract.NameASC;
+                else if (enumValue.Value == AlneDex.Entities.Community.Advertising.AdInstanceTargetCompaniesSearchOrderParamEnum.NameDESC)
+                    return AlneDex.Services.Community.Contracts.Advertising.AdInstanceTargetCompaniesSearchOrderParamDataContract.NameDESC;
+                else if (enumValue.Value == AlneDex.Entities.Community.Advertising.AdInstanceTargetCompaniesSearchOrderParamEnum.Name_CZ_ASC)
+                    return AlneDex.Services.Community.Contracts.Advertising.AdInstanceTargetCompaniesSearchOrderParamDataContract.Name_CZ_ASC;
+                else if (enumValue.Value == AlneDex.Entities.Community.Advertising.AdInstanceTargetCompaniesSearchOrderParamEnum.Name_CZ_DESC)
+                    return AlneDex.Services.Community.Contracts.Advertising.AdInstanceTargetCompaniesSearchOrderParamDataContract.Name_CZ_DESC;
+                else if (enumValue.Value == AlneDex.Entities.Community.Advertising.AdInstanceTargetCompaniesSearchOrderParamEnum.VersionDateASC)
+                    return AlneDex.Services.Community.Contracts.Advertising.AdInstanceTargetCompaniesSearchOrderParamDataContract.VersionDateASC;
+                else if (enumValue.Value == AlneDex.Entities.Community.Advertising.AdInstanceTargetCompaniesSearchOrderParamEnum.VersionDateDESC)
+                    return AlneDex.Services.Community.Contracts.Advertising.AdInstanceTargetCompaniesSearchOrderParamDataContract.VersionDateDESC;
                 else
                     throw new NotSupportedException();
             }
@@ -445,6 +573,26 @@ namespace AlneDex.Services.Community.Implementation.Advertising
                 return AlneDex.Entities.Community.Advertising.AdCampaignSearchOrderParamEnum.StartTime;
             else if (enumDcValue == AlneDex.Services.Community.Contracts.Advertising.AdCampaignSearchOrderParamDataContract.Status)
                 return AlneDex.Entities.Community.Advertising.AdCampaignSearchOrderParamEnum.Status;
+            else if (enumDcValue == AlneDex.Services.Community.Contracts.Advertising.AdCampaignSearchOrderParamDataContract.NameASC)
+                return AlneDex.Entities.Community.Advertising.AdCampaignSearchOrderParamEnum.NameASC;
+            else if (enumDcValue == AlneDex.Services.Community.Contracts.Advertising.AdCampaignSearchOrderParamDataContract.NameDESC)
+                return AlneDex.Entities.Community.Advertising.AdCampaignSearchOrderParamEnum.NameDESC;
+            else if (enumDcValue == AlneDex.Services.Community.Contracts.Advertising.AdCampaignSearchOrderParamDataContract.Name_CZ_ASC)
+                return AlneDex.Entities.Community.Advertising.AdCampaignSearchOrderParamEnum.Name_CZ_ASC;
+            else if (enumDcValue == AlneDex.Services.Community.Contracts.Advertising.AdCampaignSearchOrderParamDataContract.Name_CZ_DESC)
+                return AlneDex.Entities.Community.Advertising.AdCampaignSearchOrderParamEnum.Name_CZ_DESC;
+            else if (enumDcValue == AlneDex.Services.Community.Contracts.Advertising.AdCampaignSearchOrderParamDataContract.StartDateASC)
+                return AlneDex.Entities.Community.Advertising.AdCampaignSearchOrderParamEnum.StartDateASC;
+            else if (enumDcValue == AlneDex.Services.Community.Contracts.Advertising.AdCampaignSearchOrderParamDataContract.StartDateDESC)
+                return AlneDex.Entities.Community.Advertising.AdCampaignSearchOrderParamEnum.StartDateDESC;
+            else if (enumDcValue == AlneDex.Services.Community.Contracts.Advertising.AdCampaignSearchOrderParamDataContract.TargetASC)
+                return AlneDex.Entities.Community.Advertising.AdCampaignSearchOrderParamEnum.TargetASC;
+            else if (enumDcValue == AlneDex.Services.Community.Contracts.Advertising.AdCampaignSearchOrderParamDataContract.TargetDESC)
+                return AlneDex.Entities.Community.Advertising.AdCampaignSearchOrderParamEnum.TargetDESC;
+            else if (enumDcValue == AlneDex.Services.Community.Contracts.Advertising.AdCampaignSearchOrderParamDataContract.VersionDateASC)
+                return AlneDex.Entities.Community.Advertising.AdCampaignSearchOrderParamEnum.VersionDateASC;
+            else if (enumDcValue == AlneDex.Services.Community.Contracts.Advertising.AdCampaignSearchOrderParamDataContract.VersionDateDESC)
+                return AlneDex.Entities.Community.Advertising.AdCampaignSearchOrderParamEnum.VersionDateDESC;
             else
                 throw new NotSupportedException();
         }

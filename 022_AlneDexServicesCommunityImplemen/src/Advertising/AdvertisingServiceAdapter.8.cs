@@ -63,6 +63,46 @@ namespace AlneDex.Services.Community.Implementation.Advertising
                 {
                     return Entities.Community.Advertising.AdCampaignSearchOrderParamEnum.VisitsQuantity;
                 }
+                if (enumDcValue == AdCampaignSearchOrderParamDataContract.NameASC)
+                {
+                    return Entities.Community.Advertising.AdCampaignSearchOrderParamEnum.NameASC;
+                }
+                if (enumDcValue == AdCampaignSearchOrderParamDataContract.NameDESC)
+                {
+                    return Entities.Community.Advertising.AdCampaignSearchOrderParamEnum.NameDESC;
+                }
+                if (enumDcValue == AdCampaignSearchOrderParamDataContract.Name_CZ_ASC)
+                {
+                    return Entities.Community.Advertising.AdCampaignSearchOrderParamEnum.Name_CZ_ASC;
+                }
+                if (enumDcValue == AdCampaignSearchOrderParamDataContract.Name_CZ_DESC)
+                {
+                    return Entities.Community.Advertising.AdCampaignSearchOrderParamEnum.Name_CZ_DESC;
+                }
+                if (enumDcValue == AdCampaignSearchOrderParamDataContract.StartDateASC)
+                {
+                    return Entities.Community.Advertising.AdCampaignSearchOrderParamEnum.StartDateASC;
+                }
+                if (enumDcValue == AdCampaignSearchOrderParamDataContract.StartDateDESC)
+                {
+                    return Entities.Community.Advertising.AdCampaignSearchOrderParamEnum.StartDateDESC;
+                }
+                if (enumDcValue == AdCampaignSearchOrderParamDataContract.TargetASC)
+                {
+                    return Entities.Community.Advertising.AdCampaignSearchOrderParamEnum.TargetASC;
+                }
+                if (enumDcValue == AdCampaignSearchOrderParamDataContract.TargetDESC)
+                {
+                    return Entities.Community.Advertising.AdCampaignSearchOrderParamEnum.TargetDESC;
+                }
+                if (enumDcValue == AdCampaignSearchOrderParamDataContract.VersionDateASC)
+                {
+                    return Entities.Community.Advertising.AdCampaignSearchOrderParamEnum.VersionDateASC;
+                }
+                if (enumDcValue == AdCampaignSearchOrderParamDataContract.VersionDateDESC)
+                {
+                    return Entities.Community.Advertising.AdCampaignSearchOrderParamEnum.VersionDateDESC;
+                }
 
                 // Reached only for a present value that matches no known member.
                 throw new System.NotSupportedException();
@@ -145,6 +185,46 @@ namespace AlneDex.Services.Community.Implementation.Advertising
             {
                 return AdCampaignSearchOrderParamDataContract.VisitsQuantity;
             }
+            if (enumValue == Entities.Community.Advertising.AdCampaignSearchOrderParamEnum.NameASC)
+            {
+                return AdCampaignSearchOrderParamDataContract.NameASC;
+            }
+            if (enumValue == Entities.Community.Advertising.AdCampaignSearchOrderParamEnum.NameDESC)
+            {
+                return AdCampaignSearchOrderParamDataContract.NameDESC;
+            }
+            if (enumValue == Entities.Community.Advertising.AdCampaignSearchOrderParamEnum.Name_CZ_ASC)
+            {
+                return AdCampaignSearchOrderParamDataContract.Name_CZ_ASC;
+            }
+            if (enumValue == Entities.Community.Advertising.AdCampaignSearchOrderParamEnum.Name_CZ_DESC)
+            {
+                return AdCampaignSearchOrderParamDataContract.Name_CZ_DESC;
+            }
+            if (enumValue == Entities.Community.Advertising.AdCampaignSearchOrderParamEnum.StartDateASC)
+            {
+                return AdCampaignSearchOrderParamDataContract.StartDateASC;
+            }
+            if (enumValue == Entities.Community.Advertising.AdCampaignSearchOrderParamEnum.StartDateDESC)
+            {
+                return AdCampaignSearchOrderParamDataContract.StartDateDESC;
+            }
+            if (enumValue == Entities.Community.Advertising.AdCampaignSearchOrderParamEnum.TargetASC)
+            {
+                return AdCampaignSearchOrderParamDataContract.TargetASC;
+            }
+            if (enumValue == Entities.Community.Advertising.AdCampaignSearchOrderParamEnum.TargetDESC)
+            {
+                return AdCampaignSearchOrderParamDataContract.TargetDESC;
+            }
+            if (enumValue == Entities.Community.Advertising.AdCampaignSearchOrderParamEnum.VersionDateASC)
+            {
+                return AdCampaignSearchOrderParamDataContract.VersionDateASC;
+            }
+            if (enumValue == Entities.Community.Advertising.AdCampaignSearchOrderParamEnum.VersionDateDESC)
+            {
+                return AdCampaignSearchOrderParamDataContract.VersionDateDESC;
+            }
 
             // Reached for internal values with no contract counterpart.
             throw new System.NotSupportedException();
@@ -197,6 +277,46 @@ namespace AlneDex.Services.Community.Implementation.Advertising
                 if (enumValue == Entities.Community.Advertising.AdCampaignSearchOrderParamEnum.VisitsQuantity)
                 {
                     return AdCampaignSearchOrderParamDataContract.VisitsQuantity;
+                }
+                if (enumValue == Entities.Community.Advertising.AdCampaignSearchOrderParamEnum.NameASC)
+                {
+                    return AdCampaignSearchOrderParamDataContract.NameASC;
+                }
+                if (enumValue == Entities.Community.Advertising.AdCampaignSearchOrderParamEnum.NameDESC)
+                {
+                    return AdCampaignSearchOrderParamDataContract.NameDESC;
+                }
+                if (enumValue == Entities.Community.Advertising.AdCampaignSearchOrderParamEnum.Name_CZ_ASC)
+                {
+                    return AdCampaignSearchOrderParamDataContract.Name_CZ_ASC;
+                }
+                if (enumValue == Entities.Community.Advertising.AdCampaignSearchOrderParamEnum.Name_CZ_DESC)
+                {
+                    return AdCampaignSearchOrderParamDataContract.Name_CZ_DESC;
+                }
+                if (enumValue == Entities.Community.Advertising.AdCampaignSearchOrderParamEnum.StartDateASC)
+                {
+                    return AdCampaignSearchOrderParamDataContract.StartDateASC;
+                }
+                if (enumValue == Entities.Community.Advertising.AdCampaignSearchOrderParamEnum.StartDateDESC)
+                {
+                    return AdCampaignSearchOrderParamDataContract.StartDateDESC;
+                }
+                if (enumValue == Entities.Community.Advertising.AdCampaignSearchOrderParamEnum.TargetASC)
+                {
+                    return AdCampaignSearchOrderParamDataContract.TargetASC;
+                }
+                if (enumValue == Entities.Community.Advertising.AdCampaignSearchOrderParamEnum.TargetDESC)
+                {
+                    return AdCampaignSearchOrderParamDataContract.TargetDESC;
+                }
+                if (enumValue == Entities.Community.Advertising.AdCampaignSearchOrderParamEnum.VersionDateASC)
+                {
+                    return AdCampaignSearchOrderParamDataContract.VersionDateASC;
+                }
+                if (enumValue == Entities.Community.Advertising.AdCampaignSearchOrderParamEnum.VersionDateDESC)
+                {
+                    return AdCampaignSearchOrderParamDataContract.VersionDateDESC;
                 }
 
                 // A present but unknown value throws rather than returning null.
@@ -255,6 +375,18 @@ namespace AlneDex.Services.Community.Implementation.Advertising
             {
                 return Entities.Community.Advertising.AdCampaignTargetTypeEnum.Marketplace;
             }
+            if (enumDcValue == AdCampaignTargetTypeDataContract.Buyer)
+            {
+                return Entities.Community.Advertising.AdCampaignTargetTypeEnum.Buyer;
+            }
+            if (enumDcValue == AdCampaignTargetTypeDataContract.Cross)
+            {
+                return Entities.Community.Advertising.AdCampaignTargetTypeEnum.Cross;
+            }
+            if (enumDcValue == AdCampaignTargetTypeDataContract.Supplier)
+            {
+                return Entities.Community.Advertising.AdCampaignTargetTypeEnum.Supplier;
+            }
             
             // Only values outside the three listed members reach here.
             throw new System.NotSupportedException();
@@ -278,6 +410,18 @@ namespace AlneDex.Services.Community.Implementation.Advertising
                 if (enumDcValue == AdCampaignTargetTypeDataContract.Marketplace)
                 {
                     return Entities.Community.Advertising.AdCampaignTargetTypeEnum.Marketplace;
+                }
+                if (enumDcValue == AdCampaignTargetTypeDataContract.Buyer)
+                {
+                    return Entities.Community.Advertising.AdCampaignTargetTypeEnum.Buyer;
+                }
+                if (enumDcValue == AdCampaignTargetTypeDataContract.Cross)
+                {
+                    return Entities.Community.Advertising.AdCampaignTargetTypeEnum.Cross;
+                }
+                if (enumDcValue == AdCampaignTargetTypeDataContract.Supplier)
+                {
+                    return Entities.Community.Advertising.AdCampaignTargetTypeEnum.Supplier;
                 }
                 
                 throw new System.NotSupportedException();
@@ -328,6 +472,18 @@ namespace AlneDex.Services.Community.Implementation.Advertising
             {
                 return AdCampaignTargetTypeDataContract.Marketplace;
             }
+            if (enumValue == Entities.Community.Advertising.AdCampaignTargetTypeEnum.Buyer)
+            {
+                return AdCampaignTargetTypeDataContract.Buyer;
+            }
+            if (enumValue == Entities.Community.Advertising.AdCampaignTargetTypeEnum.Cross)
+            {
+                return AdCampaignTargetTypeDataContract.Cross;
+            }
+            if (enumValue == Entities.Community.Advertising.AdCampaignTargetTypeEnum.Supplier)
+            {
+                return AdCampaignTargetTypeDataContract.Supplier;
+            }
 
             throw new System.NotSupportedException();
         }
@@ -350,6 +506,18 @@ namespace AlneDex.Services.Community.Implementation.Advertising
                 if (enumValue == Entities.Community.Advertising.AdCampaignTargetTypeEnum.Marketplace)
                 {
                     return AdCampaignTargetTypeDataContract.Marketplace;
+                }
+                if (enumValue == Entities.Community.Advertising.AdCampaignTargetTypeEnum.Buyer)
+                {
+                    return AdCampaignTargetTypeDataContract.Buyer;
+                }
+                if (enumValue == Entities.Community.Advertising.AdCampaignTargetTypeEnum.Cross)
+                {
+                    return AdCampaignTargetTypeDataContract.Cross;
+                }
+                if (enumValue == Entities.Community.Advertising.AdCampaignTargetTypeEnum.Supplier)
+                {
+                    return AdCampaignTargetTypeDataContract.Supplier;
                 }
 
                 // A present value outside the known members throws instead of passing through.
@@ -431,6 +599,46 @@ namespace AlneDex.Services.Community.Implementation.Advertising
             {
                 return Entities.Community.Advertising.AdCampaignIndexedSearchOrderParamEnum.VisitsQuantity;
             }
+            if (enumDcValue == AdCampaignIndexedSearchOrderParamDataContract.NameASC)
+            {
+                return Entities.Community.Advertising.AdCampaignIndexedSearchOrderParamEnum.NameASC;
+            }
+            if (enumDcValue == AdCampaignIndexedSearchOrderParamDataContract.NameDESC)
+            {
+                return Entities.Community.Advertising.AdCampaignIndexedSearchOrderParamEnum.NameDESC;
+            }
+            if (enumDcValue == AdCampaignIndexedSearchOrderParamDataContract.Name_CZ_ASC)
+            {
+                return Entities.Community.Advertising.AdCampaignIndexedSearchOrderParamEnum.Name_CZ_ASC;
+            }
+            if (enumDcValue == AdCampaignIndexedSearchOrderParamDataContract.Name_CZ_DESC)
+            {
+                return Entities.Community.Advertising.AdCampaignIndexedSearchOrderParamEnum.Name_CZ_DESC;
+            }
+            if (enumDcValue == AdCampaignIndexedSearchOrderParamDataContract.StartDateASC)
+            {
+                return Entities.Community.Advertising.AdCampaignIndexedSearchOrderParamEnum.StartDateASC;
+            }
+            if (enumDcValue == AdCampaignIndexedSearchOrderParamDataContract.StartDateDESC)
+            {
+                return Entities.Community.Advertising.AdCampaignIndexedSearchOrderParamEnum.StartDateDESC;
+            }
+            if (enumDcValue == AdCampaignIndexedSearchOrderParamDataContract.TargetASC)
+            {
+                return Entities.Community.Advertising.AdCampaignIndexedSearchOrderParamEnum.TargetASC;
+            }
+            if (enumDcValue == AdCampaignIndexedSearchOrderParamDataContract.TargetDESC)
+            {
+                return Entities.Community.Advertising.AdCampaignIndexedSearchOrderParamEnum.TargetDESC;
+            }
+            if (enumDcValue == AdCampaignIndexedSearchOrderParamDataContract.VersionDateASC)
+            {
+                return Entities.Community.Advertising.AdCampaignIndexedSearchOrderParamEnum.VersionDateASC;
+            }
+            if (enumDcValue == AdCampaignIndexedSearchOrderParamDataContract.VersionDateDESC)
+            {
+                return Entities.Community.Advertising.AdCampaignIndexedSearchOrderParamEnum.VersionDateDESC;
+            }
             
             // An unlisted value, such as an out-of-range integer cast, ends here.
             throw new System.NotSupportedException();
@@ -482,6 +690,46 @@ namespace AlneDex.Services.Community.Implementation.Advertising
                 if (enumDcValue == AdCampaignIndexedSearchOrderParamDataContract.VisitsQuantity)
                 {
                     return Entities.Community.Advertising.AdCampaignIndexedSearchOrderParamEnum.VisitsQuantity;
+                }
+                if (enumDcValue == AdCampaignIndexedSearchOrderParamDataContract.NameASC)
+                {
+                    return Entities.Community.Advertising.AdCampaignIndexedSearchOrderParamEnum.NameASC;
+                }
+                if (enumDcValue == AdCampaignIndexedSearchOrderParamDataContract.NameDESC)
+                {
+                    return Entities.Community.Advertising.AdCampaignIndexedSearchOrderParamEnum.NameDESC;
+                }
+                if (enumDcValue == AdCampaignIndexedSearchOrderParamDataContract.Name_CZ_ASC)
+                {
+                    return Entities.Community.Advertising.AdCampaignIndexedSearchOrderParamEnum.Name_CZ_ASC;
+                }
+                if (enumDcValue == AdCampaignIndexedSearchOrderParamDataContract.Name_CZ_DESC)
+                {
+                    return Entities.Community.Advertising.AdCampaignIndexedSearchOrderParamEnum.Name_CZ_DESC;
+                }
+                if (enumDcValue == AdCampaignIndexedSearchOrderParamDataContract.StartDateASC)
+                {
+                    return Entities.Community.Advertising.AdCampaignIndexedSearchOrderParamEnum.StartDateASC;
+                }
+                if (enumDcValue == AdCampaignIndexedSearchOrderParamDataContract.StartDateDESC)
+                {
+                    return Entities.Community.Advertising.AdCampaignIndexedSearchOrderParamEnum.StartDateDESC;
+                }
+                if (enumDcValue == AdCampaignIndexedSearchOrderParamDataContract.TargetASC)
+                {
+                    return Entities.Community.Advertising.AdCampaignIndexedSearchOrderParamEnum.TargetASC;
+                }
+                if (enumDcValue == AdCampaignIndexedSearchOrderParamDataContract.TargetDESC)
+                {
+                    return Entities.Community.Advertising.AdCampaignIndexedSearchOrderParamEnum.TargetDESC;
+                }
+                if (enumDcValue == AdCampaignIndexedSearchOrderParamDataContract.VersionDateASC)
+                {
+                    return Entities.Community.Advertising.AdCampaignIndexedSearchOrderParamEnum.VersionDateASC;
+                }
+                if (enumDcValue == AdCampaignIndexedSearchOrderParamDataContract.VersionDateDESC)
+                {
+                    return Entities.Community.Advertising.AdCampaignIndexedSearchOrderParamEnum.VersionDateDESC;
                 }
                 
                 throw new System.NotSupportedException();
@@ -558,6 +806,46 @@ namespace AlneDex.Services.Community.Implementation.Advertising
             if (enumValue == Entities.Community.Advertising.AdCampaignIndexedSearchOrderParamEnum.VisitsQuantity)
             {
                 return AdCampaignIndexedSearchOrderParamDataContract.VisitsQuantity;
+            }
+            if (enumValue == Entities.Community.Advertising.AdCampaignIndexedSearchOrderParamEnum.NameASC)
+            {
+                return AdCampaignIndexedSearchOrderParamDataContract.NameASC;
+            }
+            if (enumValue == Entities.Community.Advertising.AdCampaignIndexedSearchOrderParamEnum.NameDESC)
+            {
+                return AdCampaignIndexedSearchOrderParamDataContract.NameDESC;
+            }
+            if (enumValue == Entities.Community.Advertising.AdCampaignIndexedSearchOrderParamEnum.Name_CZ_ASC)
+            {
+                return AdCampaignIndexedSearchOrderParamDataContract.Name_CZ_ASC;
+            }
+            if (enumValue == Entities.Community.Advertising.AdCampaignIndexedSearchOrderParamEnum.Name_CZ_DESC)
+            {
+                return AdCampaignIndexedSearchOrderParamDataContract.Name_CZ_DESC;
+            }
+            if (enumValue == Entities.Community.Advertising.AdCampaignIndexedSearchOrderParamEnum.StartDateASC)
+            {
+                return AdCampaignIndexedSearchOrderParamDataContract.StartDateASC;
+            }
+            if (enumValue == Entities.Community.Advertising.AdCampaignIndexedSearchOrderParamEnum.StartDateDESC)
+            {
+                return AdCampaignIndexedSearchOrderParamDataContract.StartDateDESC;
+            }
+            if (enumValue == Entities.Community.Advertising.AdCampaignIndexedSearchOrderParamEnum.TargetASC)
+            {
+                return AdCampaignIndexedSearchOrderParamDataContract.TargetASC;
+            }
+            if (enumValue == Entities.Community.Advertising.AdCampaignIndexedSearchOrderParamEnum.TargetDESC)
+            {
+                return AdCampaignIndexedSearchOrderParamDataContract.TargetDESC;
+            }
+            if (enumValue == Entities.Community.Advertising.AdCampaignIndexedSearchOrderParamEnum.VersionDateASC)
+            {
+                return AdCampaignIndexedSearchOrderParamDataContract.VersionDateASC;
+            }
+            if (enumValue == Entities.Community.Advertising.AdCampaignIndexedSearchOrderParamEnum.VersionDateDESC)
+            {
+                return AdCampaignIndexedSearchOrderParamDataContract.VersionDateDESC;
             }
 
             throw new System.NotSupportedException();

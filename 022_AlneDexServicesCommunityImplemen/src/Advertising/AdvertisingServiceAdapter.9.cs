@@ -44,6 +44,26 @@ namespace AlneDex.Services.Community.Implementation.Advertising
                     // two enums may number their members differently; any member added to the
                     // entity enum but not listed here throws NotSupportedException until a case is
                     // added.
+                    case AdCampaignIndexedSearchOrderParamEnum.NameASC:
+                        return AdCampaignIndexedSearchOrderParamDataContract.NameASC;
+                    case AdCampaignIndexedSearchOrderParamEnum.NameDESC:
+                        return AdCampaignIndexedSearchOrderParamDataContract.NameDESC;
+                    case AdCampaignIndexedSearchOrderParamEnum.Name_CZ_ASC:
+                        return AdCampaignIndexedSearchOrderParamDataContract.Name_CZ_ASC;
+                    case AdCampaignIndexedSearchOrderParamEnum.Name_CZ_DESC:
+                        return AdCampaignIndexedSearchOrderParamDataContract.Name_CZ_DESC;
+                    case AdCampaignIndexedSearchOrderParamEnum.StartDateASC:
+                        return AdCampaignIndexedSearchOrderParamDataContract.StartDateASC;
+                    case AdCampaignIndexedSearchOrderParamEnum.StartDateDESC:
+                        return AdCampaignIndexedSearchOrderParamDataContract.StartDateDESC;
+                    case AdCampaignIndexedSearchOrderParamEnum.TargetASC:
+                        return AdCampaignIndexedSearchOrderParamDataContract.TargetASC;
+                    case AdCampaignIndexedSearchOrderParamEnum.TargetDESC:
+                        return AdCampaignIndexedSearchOrderParamDataContract.TargetDESC;
+                    case AdCampaignIndexedSearchOrderParamEnum.VersionDateASC:
+                        return AdCampaignIndexedSearchOrderParamDataContract.VersionDateASC;
+                    case AdCampaignIndexedSearchOrderParamEnum.VersionDateDESC:
+                        return AdCampaignIndexedSearchOrderParamDataContract.VersionDateDESC;
                     default:
                         throw new System.NotSupportedException();
                 }
@@ -125,6 +145,30 @@ namespace AlneDex.Services.Community.Implementation.Advertising
                 // A contract value outside the listed members, such as an undefined number
                 // arriving in a service message, is rejected here rather than passed on as an
                 // unknown entity value.
+                case AdInstanceByCampaignIndexedSearchOrderParamDataContract.ContentASC:
+                    return AdInstanceByCampaignIndexedSearchOrderParamEnum.ContentASC;
+                case AdInstanceByCampaignIndexedSearchOrderParamDataContract.ContentDESC:
+                    return AdInstanceByCampaignIndexedSearchOrderParamEnum.ContentDESC;
+                case AdInstanceByCampaignIndexedSearchOrderParamDataContract.Content_CZ_ASC:
+                    return AdInstanceByCampaignIndexedSearchOrderParamEnum.Content_CZ_ASC;
+                case AdInstanceByCampaignIndexedSearchOrderParamDataContract.Content_CZ_DESC:
+                    return AdInstanceByCampaignIndexedSearchOrderParamEnum.Content_CZ_DESC;
+                case AdInstanceByCampaignIndexedSearchOrderParamDataContract.NameASC:
+                    return AdInstanceByCampaignIndexedSearchOrderParamEnum.NameASC;
+                case AdInstanceByCampaignIndexedSearchOrderParamDataContract.NameDESC:
+                    return AdInstanceByCampaignIndexedSearchOrderParamEnum.NameDESC;
+                case AdInstanceByCampaignIndexedSearchOrderParamDataContract.Name_CZ_ASC:
+                    return AdInstanceByCampaignIndexedSearchOrderParamEnum.Name_CZ_ASC;
+                case AdInstanceByCampaignIndexedSearchOrderParamDataContract.Name_CZ_DESC:
+                    return AdInstanceByCampaignIndexedSearchOrderParamEnum.Name_CZ_DESC;
+                case AdInstanceByCampaignIndexedSearchOrderParamDataContract.TargetCategoryCodeASC:
+                    return AdInstanceByCampaignIndexedSearchOrderParamEnum.TargetCategoryCodeASC;
+                case AdInstanceByCampaignIndexedSearchOrderParamDataContract.TargetCategoryCodeDESC:
+                    return AdInstanceByCampaignIndexedSearchOrderParamEnum.TargetCategoryCodeDESC;
+                case AdInstanceByCampaignIndexedSearchOrderParamDataContract.VersionDateASC:
+                    return AdInstanceByCampaignIndexedSearchOrderParamEnum.VersionDateASC;
+                case AdInstanceByCampaignIndexedSearchOrderParamDataContract.VersionDateDESC:
+                    return AdInstanceByCampaignIndexedSearchOrderParamEnum.VersionDateDESC;
                 default:
                     throw new System.NotSupportedException();
             }
@@ -169,6 +213,30 @@ namespace AlneDex.Services.Community.Implementation.Advertising
                         return AdInstanceByCampaignIndexedSearchOrderParamEnum.InsertedAt;
                     case AdInstanceByCampaignIndexedSearchOrderParamDataContract.UpdatedAt:
                         return AdInstanceByCampaignIndexedSearchOrderParamEnum.UpdatedAt;
+                    case AdInstanceByCampaignIndexedSearchOrderParamDataContract.ContentASC:
+                        return AdInstanceByCampaignIndexedSearchOrderParamEnum.ContentASC;
+                    case AdInstanceByCampaignIndexedSearchOrderParamDataContract.ContentDESC:
+                        return AdInstanceByCampaignIndexedSearchOrderParamEnum.ContentDESC;
+                    case AdInstanceByCampaignIndexedSearchOrderParamDataContract.Content_CZ_ASC:
+                        return AdInstanceByCampaignIndexedSearchOrderParamEnum.Content_CZ_ASC;
+                    case AdInstanceByCampaignIndexedSearchOrderParamDataContract.Content_CZ_DESC:
+                        return AdInstanceByCampaignIndexedSearchOrderParamEnum.Content_CZ_DESC;
+                    case AdInstanceByCampaignIndexedSearchOrderParamDataContract.NameASC:
+                        return AdInstanceByCampaignIndexedSearchOrderParamEnum.NameASC;
+                    case AdInstanceByCampaignIndexedSearchOrderParamDataContract.NameDESC:
+                        return AdInstanceByCampaignIndexedSearchOrderParamEnum.NameDESC;
+                    case AdInstanceByCampaignIndexedSearchOrderParamDataContract.Name_CZ_ASC:
+                        return AdInstanceByCampaignIndexedSearchOrderParamEnum.Name_CZ_ASC;
+                    case AdInstanceByCampaignIndexedSearchOrderParamDataContract.Name_CZ_DESC:
+                        return AdInstanceByCampaignIndexedSearchOrderParamEnum.Name_CZ_DESC;
+                    case AdInstanceByCampaignIndexedSearchOrderParamDataContract.TargetCategoryCodeASC:
+                        return AdInstanceByCampaignIndexedSearchOrderParamEnum.TargetCategoryCodeASC;
+                    case AdInstanceByCampaignIndexedSearchOrderParamDataContract.TargetCategoryCodeDESC:
+                        return AdInstanceByCampaignIndexedSearchOrderParamEnum.TargetCategoryCodeDESC;
+                    case AdInstanceByCampaignIndexedSearchOrderParamDataContract.VersionDateASC:
+                        return AdInstanceByCampaignIndexedSearchOrderParamEnum.VersionDateASC;
+                    case AdInstanceByCampaignIndexedSearchOrderParamDataContract.VersionDateDESC:
+                        return AdInstanceByCampaignIndexedSearchOrderParamEnum.VersionDateDESC;
                     default:
                         throw new System.NotSupportedException();
                 }
@@ -243,6 +311,30 @@ namespace AlneDex.Services.Community.Implementation.Advertising
                     return AdInstanceByCampaignIndexedSearchOrderParamDataContract.InsertedAt;
                 case AdInstanceByCampaignIndexedSearchOrderParamEnum.UpdatedAt:
                     return AdInstanceByCampaignIndexedSearchOrderParamDataContract.UpdatedAt;
+                case AdInstanceByCampaignIndexedSearchOrderParamEnum.ContentASC:
+                    return AdInstanceByCampaignIndexedSearchOrderParamDataContract.ContentASC;
+                case AdInstanceByCampaignIndexedSearchOrderParamEnum.ContentDESC:
+                    return AdInstanceByCampaignIndexedSearchOrderParamDataContract.ContentDESC;
+                case AdInstanceByCampaignIndexedSearchOrderParamEnum.Content_CZ_ASC:
+                    return AdInstanceByCampaignIndexedSearchOrderParamDataContract.Content_CZ_ASC;
+                case AdInstanceByCampaignIndexedSearchOrderParamEnum.Content_CZ_DESC:
+                    return AdInstanceByCampaignIndexedSearchOrderParamDataContract.Content_CZ_DESC;
+                case AdInstanceByCampaignIndexedSearchOrderParamEnum.NameASC:
+                    return AdInstanceByCampaignIndexedSearchOrderParamDataContract.NameASC;
+                case AdInstanceByCampaignIndexedSearchOrderParamEnum.NameDESC:
+                    return AdInstanceByCampaignIndexedSearchOrderParamDataContract.NameDESC;
+                case AdInstanceByCampaignIndexedSearchOrderParamEnum.Name_CZ_ASC:
+                    return AdInstanceByCampaignIndexedSearchOrderParamDataContract.Name_CZ_ASC;
+                case AdInstanceByCampaignIndexedSearchOrderParamEnum.Name_CZ_DESC:
+                    return AdInstanceByCampaignIndexedSearchOrderParamDataContract.Name_CZ_DESC;
+                case AdInstanceByCampaignIndexedSearchOrderParamEnum.TargetCategoryCodeASC:
+                    return AdInstanceByCampaignIndexedSearchOrderParamDataContract.TargetCategoryCodeASC;
+                case AdInstanceByCampaignIndexedSearchOrderParamEnum.TargetCategoryCodeDESC:
+                    return AdInstanceByCampaignIndexedSearchOrderParamDataContract.TargetCategoryCodeDESC;
+                case AdInstanceByCampaignIndexedSearchOrderParamEnum.VersionDateASC:
+                    return AdInstanceByCampaignIndexedSearchOrderParamDataContract.VersionDateASC;
+                case AdInstanceByCampaignIndexedSearchOrderParamEnum.VersionDateDESC:
+                    return AdInstanceByCampaignIndexedSearchOrderParamDataContract.VersionDateDESC;
                 default:
                     throw new System.NotSupportedException();
             }
@@ -285,6 +377,30 @@ namespace AlneDex.Services.Community.Implementation.Advertising
                         return AdInstanceByCampaignIndexedSearchOrderParamDataContract.InsertedAt;
                     case AdInstanceByCampaignIndexedSearchOrderParamEnum.UpdatedAt:
                         return AdInstanceByCampaignIndexedSearchOrderParamDataContract.UpdatedAt;
+                    case AdInstanceByCampaignIndexedSearchOrderParamEnum.ContentASC:
+                        return AdInstanceByCampaignIndexedSearchOrderParamDataContract.ContentASC;
+                    case AdInstanceByCampaignIndexedSearchOrderParamEnum.ContentDESC:
+                        return AdInstanceByCampaignIndexedSearchOrderParamDataContract.ContentDESC;
+                    case AdInstanceByCampaignIndexedSearchOrderParamEnum.Content_CZ_ASC:
+                        return AdInstanceByCampaignIndexedSearchOrderParamDataContract.Content_CZ_ASC;
+                    case AdInstanceByCampaignIndexedSearchOrderParamEnum.Content_CZ_DESC:
+                        return AdInstanceByCampaignIndexedSearchOrderParamDataContract.Content_CZ_DESC;
+                    case AdInstanceByCampaignIndexedSearchOrderParamEnum.NameASC:
+                        return AdInstanceByCampaignIndexedSearchOrderParamDataContract.NameASC;
+                    case AdInstanceByCampaignIndexedSearchOrderParamEnum.NameDESC:
+                        return AdInstanceByCampaignIndexedSearchOrderParamDataContract.NameDESC;
+                    case AdInstanceByCampaignIndexedSearchOrderParamEnum.Name_CZ_ASC:
+                        return AdInstanceByCampaignIndexedSearchOrderParamDataContract.Name_CZ_ASC;
+                    case AdInstanceByCampaignIndexedSearchOrderParamEnum.Name_CZ_DESC:
+                        return AdInstanceByCampaignIndexedSearchOrderParamDataContract.Name_CZ_DESC;
+                    case AdInstanceByCampaignIndexedSearchOrderParamEnum.TargetCategoryCodeASC:
+                        return AdInstanceByCampaignIndexedSearchOrderParamDataContract.TargetCategoryCodeASC;
+                    case AdInstanceByCampaignIndexedSearchOrderParamEnum.TargetCategoryCodeDESC:
+                        return AdInstanceByCampaignIndexedSearchOrderParamDataContract.TargetCategoryCodeDESC;
+                    case AdInstanceByCampaignIndexedSearchOrderParamEnum.VersionDateASC:
+                        return AdInstanceByCampaignIndexedSearchOrderParamDataContract.VersionDateASC;
+                    case AdInstanceByCampaignIndexedSearchOrderParamEnum.VersionDateDESC:
+                        return AdInstanceByCampaignIndexedSearchOrderParamDataContract.VersionDateDESC;
                     default:
                         throw new System.NotSupportedException();
                 }
@@ -358,6 +474,26 @@ namespace AlneDex.Services.Community.Implementation.Advertising
                     return AdZoneSearchOrderParamEnum.UpdatedAt;
                 // An unmapped zone order value from the contract side fails with
                 // NotSupportedException instead of silently picking a default sort.
+                case AdZoneSearchOrderParamDataContract.HeightASC:
+                    return AdZoneSearchOrderParamEnum.HeightASC;
+                case AdZoneSearchOrderParamDataContract.HeightDESC:
+                    return AdZoneSearchOrderParamEnum.HeightDESC;
+                case AdZoneSearchOrderParamDataContract.NameASC:
+                    return AdZoneSearchOrderParamEnum.NameASC;
+                case AdZoneSearchOrderParamDataContract.NameDESC:
+                    return AdZoneSearchOrderParamEnum.NameDESC;
+                case AdZoneSearchOrderParamDataContract.Name_CZ_ASC:
+                    return AdZoneSearchOrderParamEnum.Name_CZ_ASC;
+                case AdZoneSearchOrderParamDataContract.Name_CZ_DESC:
+                    return AdZoneSearchOrderParamEnum.Name_CZ_DESC;
+                case AdZoneSearchOrderParamDataContract.VersionDateASC:
+                    return AdZoneSearchOrderParamEnum.VersionDateASC;
+                case AdZoneSearchOrderParamDataContract.VersionDateDESC:
+                    return AdZoneSearchOrderParamEnum.VersionDateDESC;
+                case AdZoneSearchOrderParamDataContract.WidthASC:
+                    return AdZoneSearchOrderParamEnum.WidthASC;
+                case AdZoneSearchOrderParamDataContract.WidthDESC:
+                    return AdZoneSearchOrderParamEnum.WidthDESC;
                 default:
                     throw new System.NotSupportedException();
             }
@@ -396,6 +532,26 @@ namespace AlneDex.Services.Community.Implementation.Advertising
                         return AdZoneSearchOrderParamEnum.InsertedAt;
                     case AdZoneSearchOrderParamDataContract.UpdatedAt:
                         return AdZoneSearchOrderParamEnum.UpdatedAt;
+                    case AdZoneSearchOrderParamDataContract.HeightASC:
+                        return AdZoneSearchOrderParamEnum.HeightASC;
+                    case AdZoneSearchOrderParamDataContract.HeightDESC:
+                        return AdZoneSearchOrderParamEnum.HeightDESC;
+                    case AdZoneSearchOrderParamDataContract.NameASC:
+                        return AdZoneSearchOrderParamEnum.NameASC;
+                    case AdZoneSearchOrderParamDataContract.NameDESC:
+                        return AdZoneSearchOrderParamEnum.NameDESC;
+                    case AdZoneSearchOrderParamDataContract.Name_CZ_ASC:
+                        return AdZoneSearchOrderParamEnum.Name_CZ_ASC;
+                    case AdZoneSearchOrderParamDataContract.Name_CZ_DESC:
+                        return AdZoneSearchOrderParamEnum.Name_CZ_DESC;
+                    case AdZoneSearchOrderParamDataContract.VersionDateASC:
+                        return AdZoneSearchOrderParamEnum.VersionDateASC;
+                    case AdZoneSearchOrderParamDataContract.VersionDateDESC:
+                        return AdZoneSearchOrderParamEnum.VersionDateDESC;
+                    case AdZoneSearchOrderParamDataContract.WidthASC:
+                        return AdZoneSearchOrderParamEnum.WidthASC;
+                    case AdZoneSearchOrderParamDataContract.WidthDESC:
+                        return AdZoneSearchOrderParamEnum.WidthDESC;
                     default:
                         // An unknown zone value fails here even though the parameter is optional,
                         // so only an absent value is tolerated.

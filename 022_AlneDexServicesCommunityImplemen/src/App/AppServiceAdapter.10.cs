@@ -56,6 +56,38 @@ namespace AlneDex.Services.Community.Implementation.App
 	    		{
 			  return SupplierAnnualPurchasingPlanSearchByAPPOrderParamDataContract.Year;
 		    	}
+		   if (enumValue.Value == entities.SupplierAnnualPurchasingPlanSearchByAPPOrderParamEnum.APPLastModifyDateASC)
+	    		{
+			  return SupplierAnnualPurchasingPlanSearchByAPPOrderParamDataContract.APPLastModifyDateASC;
+		    	}
+		   if (enumValue.Value == entities.SupplierAnnualPurchasingPlanSearchByAPPOrderParamEnum.APPLastModifyDateDESC)
+	    		{
+			  return SupplierAnnualPurchasingPlanSearchByAPPOrderParamDataContract.APPLastModifyDateDESC;
+		    	}
+		   if (enumValue.Value == entities.SupplierAnnualPurchasingPlanSearchByAPPOrderParamEnum.NameASC)
+	    		{
+			  return SupplierAnnualPurchasingPlanSearchByAPPOrderParamDataContract.NameASC;
+		    	}
+		   if (enumValue.Value == entities.SupplierAnnualPurchasingPlanSearchByAPPOrderParamEnum.NameDESC)
+	    		{
+			  return SupplierAnnualPurchasingPlanSearchByAPPOrderParamDataContract.NameDESC;
+		    	}
+		   if (enumValue.Value == entities.SupplierAnnualPurchasingPlanSearchByAPPOrderParamEnum.Name_CZ_ASC)
+	    		{
+			  return SupplierAnnualPurchasingPlanSearchByAPPOrderParamDataContract.Name_CZ_ASC;
+		    	}
+		   if (enumValue.Value == entities.SupplierAnnualPurchasingPlanSearchByAPPOrderParamEnum.Name_CZ_DESC)
+	    		{
+			  return SupplierAnnualPurchasingPlanSearchByAPPOrderParamDataContract.Name_CZ_DESC;
+		    	}
+		   if (enumValue.Value == entities.SupplierAnnualPurchasingPlanSearchByAPPOrderParamEnum.PublishingDateASC)
+	    		{
+			  return SupplierAnnualPurchasingPlanSearchByAPPOrderParamDataContract.PublishingDateASC;
+		    	}
+		   if (enumValue.Value == entities.SupplierAnnualPurchasingPlanSearchByAPPOrderParamEnum.PublishingDateDESC)
+	    		{
+			  return SupplierAnnualPurchasingPlanSearchByAPPOrderParamDataContract.PublishingDateDESC;
+		    	}
 		   // Reached only by a present value with no matching branch, for example a new member or
 		   // an undefined number cast into the enum.
 		   throw new NotSupportedException();
@@ -140,6 +172,38 @@ namespace AlneDex.Services.Community.Implementation.App
 	   {
 	         return entities.SupplierAnnualPurchasingPlanNASearchOrderParamEnum.StatusSubm;
 	   }
+	   if (enumDcValue == SupplierAnnualPurchasingPlanNASearchOrderParamDataContract.BeginDateASC)
+	   {
+	         return entities.SupplierAnnualPurchasingPlanNASearchOrderParamEnum.BeginDateASC;
+	   }
+	   if (enumDcValue == SupplierAnnualPurchasingPlanNASearchOrderParamDataContract.BeginDateDESC)
+	   {
+	         return entities.SupplierAnnualPurchasingPlanNASearchOrderParamEnum.BeginDateDESC;
+	   }
+	   if (enumDcValue == SupplierAnnualPurchasingPlanNASearchOrderParamDataContract.DescriptionASC)
+	   {
+	         return entities.SupplierAnnualPurchasingPlanNASearchOrderParamEnum.DescriptionASC;
+	   }
+	   if (enumDcValue == SupplierAnnualPurchasingPlanNASearchOrderParamDataContract.DescriptionDESC)
+	   {
+	         return entities.SupplierAnnualPurchasingPlanNASearchOrderParamEnum.DescriptionDESC;
+	   }
+	   if (enumDcValue == SupplierAnnualPurchasingPlanNASearchOrderParamDataContract.EntityASC)
+	   {
+	         return entities.SupplierAnnualPurchasingPlanNASearchOrderParamEnum.EntityASC;
+	   }
+	   if (enumDcValue == SupplierAnnualPurchasingPlanNASearchOrderParamDataContract.EntityDESC)
+	   {
+	         return entities.SupplierAnnualPurchasingPlanNASearchOrderParamEnum.EntityDESC;
+	   }
+	   if (enumDcValue == SupplierAnnualPurchasingPlanNASearchOrderParamDataContract.ProcedureTypeNameASC)
+	   {
+	         return entities.SupplierAnnualPurchasingPlanNASearchOrderParamEnum.ProcedureTypeNameASC;
+	   }
+	   if (enumDcValue == SupplierAnnualPurchasingPlanNASearchOrderParamDataContract.ProcedureTypeNameDESC)
+	   {
+	         return entities.SupplierAnnualPurchasingPlanNASearchOrderParamEnum.ProcedureTypeNameDESC;
+	   }
 	   // An undefined or newly added contract value is rejected here rather than passed on with a
 	   // guessed meaning.
 	   throw new NotSupportedException();
@@ -187,6 +251,38 @@ namespace AlneDex.Services.Community.Implementation.App
 	   	  if (enumDcValue.Value == SupplierAnnualPurchasingPlanNASearchOrderParamDataContract.StatusSubm)
 	   	  {
 	               return entities.SupplierAnnualPurchasingPlanNASearchOrderParamEnum.StatusSubm;
+	   	  }
+	   	  if (enumDcValue.Value == SupplierAnnualPurchasingPlanNASearchOrderParamDataContract.BeginDateASC)
+	   	  {
+	               return entities.SupplierAnnualPurchasingPlanNASearchOrderParamEnum.BeginDateASC;
+	   	  }
+	   	  if (enumDcValue.Value == SupplierAnnualPurchasingPlanNASearchOrderParamDataContract.BeginDateDESC)
+	   	  {
+	               return entities.SupplierAnnualPurchasingPlanNASearchOrderParamEnum.BeginDateDESC;
+	   	  }
+	   	  if (enumDcValue.Value == SupplierAnnualPurchasingPlanNASearchOrderParamDataContract.DescriptionASC)
+	   	  {
+	               return entities.SupplierAnnualPurchasingPlanNASearchOrderParamEnum.DescriptionASC;
+	   	  }
+	   	  if (enumDcValue.Value == SupplierAnnualPurchasingPlanNASearchOrderParamDataContract.DescriptionDESC)
+	   	  {
+	               return entities.SupplierAnnualPurchasingPlanNASearchOrderParamEnum.DescriptionDESC;
+	   	  }
+	   	  if (enumDcValue.Value == SupplierAnnualPurchasingPlanNASearchOrderParamDataContract.EntityASC)
+	   	  {
+	               return entities.SupplierAnnualPurchasingPlanNASearchOrderParamEnum.EntityASC;
+	   	  }
+	   	  if (enumDcValue.Value == SupplierAnnualPurchasingPlanNASearchOrderParamDataContract.EntityDESC)
+	   	  {
+	               return entities.SupplierAnnualPurchasingPlanNASearchOrderParamEnum.EntityDESC;
+	   	  }
+	   	  if (enumDcValue.Value == SupplierAnnualPurchasingPlanNASearchOrderParamDataContract.ProcedureTypeNameASC)
+	   	  {
+	               return entities.SupplierAnnualPurchasingPlanNASearchOrderParamEnum.ProcedureTypeNameASC;
+	   	  }
+	   	  if (enumDcValue.Value == SupplierAnnualPurchasingPlanNASearchOrderParamDataContract.ProcedureTypeNameDESC)
+	   	  {
+	               return entities.SupplierAnnualPurchasingPlanNASearchOrderParamEnum.ProcedureTypeNameDESC;
 	   	  }
 	   	  throw new NotSupportedException();
   	     }
@@ -262,6 +358,38 @@ namespace AlneDex.Services.Community.Implementation.App
 		{
 		    return SupplierAnnualPurchasingPlanNASearchOrderParamDataContract.StatusSubm;
 		}
+		if (enumValue == entities.SupplierAnnualPurchasingPlanNASearchOrderParamEnum.BeginDateASC)
+		{
+		    return SupplierAnnualPurchasingPlanNASearchOrderParamDataContract.BeginDateASC;
+		}
+		if (enumValue == entities.SupplierAnnualPurchasingPlanNASearchOrderParamEnum.BeginDateDESC)
+		{
+		    return SupplierAnnualPurchasingPlanNASearchOrderParamDataContract.BeginDateDESC;
+		}
+		if (enumValue == entities.SupplierAnnualPurchasingPlanNASearchOrderParamEnum.DescriptionASC)
+		{
+		    return SupplierAnnualPurchasingPlanNASearchOrderParamDataContract.DescriptionASC;
+		}
+		if (enumValue == entities.SupplierAnnualPurchasingPlanNASearchOrderParamEnum.DescriptionDESC)
+		{
+		    return SupplierAnnualPurchasingPlanNASearchOrderParamDataContract.DescriptionDESC;
+		}
+		if (enumValue == entities.SupplierAnnualPurchasingPlanNASearchOrderParamEnum.EntityASC)
+		{
+		    return SupplierAnnualPurchasingPlanNASearchOrderParamDataContract.EntityASC;
+		}
+		if (enumValue == entities.SupplierAnnualPurchasingPlanNASearchOrderParamEnum.EntityDESC)
+		{
+		    return SupplierAnnualPurchasingPlanNASearchOrderParamDataContract.EntityDESC;
+		}
+		if (enumValue == entities.SupplierAnnualPurchasingPlanNASearchOrderParamEnum.ProcedureTypeNameASC)
+		{
+		    return SupplierAnnualPurchasingPlanNASearchOrderParamDataContract.ProcedureTypeNameASC;
+		}
+		if (enumValue == entities.SupplierAnnualPurchasingPlanNASearchOrderParamEnum.ProcedureTypeNameDESC)
+		{
+		    return SupplierAnnualPurchasingPlanNASearchOrderParamDataContract.ProcedureTypeNameDESC;
+		}
 		throw new NotSupportedException();
 	}
 	/// <summary>
@@ -306,6 +434,38 @@ namespace AlneDex.Services.Community.Implementation.App
 	   	  if (enumValue.Value == entities.SupplierAnnualPurchasingPlanNASearchOrderParamEnum.StatusSubm)
 	   	  {
 	               return SupplierAnnualPurchasingPlanNASearchOrderParamDataContract.StatusSubm;
+	   	  }
+	   	  if (enumValue.Value == entities.SupplierAnnualPurchasingPlanNASearchOrderParamEnum.BeginDateASC)
+	   	  {
+	               return SupplierAnnualPurchasingPlanNASearchOrderParamDataContract.BeginDateASC;
+	   	  }
+	   	  if (enumValue.Value == entities.SupplierAnnualPurchasingPlanNASearchOrderParamEnum.BeginDateDESC)
+	   	  {
+	               return SupplierAnnualPurchasingPlanNASearchOrderParamDataContract.BeginDateDESC;
+	   	  }
+	   	  if (enumValue.Value == entities.SupplierAnnualPurchasingPlanNASearchOrderParamEnum.DescriptionASC)
+	   	  {
+	               return SupplierAnnualPurchasingPlanNASearchOrderParamDataContract.DescriptionASC;
+	   	  }
+	   	  if (enumValue.Value == entities.SupplierAnnualPurchasingPlanNASearchOrderParamEnum.DescriptionDESC)
+	   	  {
+	               return SupplierAnnualPurchasingPlanNASearchOrderParamDataContract.DescriptionDESC;
+	   	  }
+	   	  if (enumValue.Value == entities.SupplierAnnualPurchasingPlanNASearchOrderParamEnum.EntityASC)
+	   	  {
+	               return SupplierAnnualPurchasingPlanNASearchOrderParamDataContract.EntityASC;
+	   	  }
+	   	  if (enumValue.Value == entities.SupplierAnnualPurchasingPlanNASearchOrderParamEnum.EntityDESC)
+	   	  {
+	               return SupplierAnnualPurchasingPlanNASearchOrderParamDataContract.EntityDESC;
+	   	  }
+	   	  if (enumValue.Value == entities.SupplierAnnualPurchasingPlanNASearchOrderParamEnum.ProcedureTypeNameASC)
+	   	  {
+	               return SupplierAnnualPurchasingPlanNASearchOrderParamDataContract.ProcedureTypeNameASC;
+	   	  }
+	   	  if (enumValue.Value == entities.SupplierAnnualPurchasingPlanNASearchOrderParamEnum.ProcedureTypeNameDESC)
+	   	  {
+	               return SupplierAnnualPurchasingPlanNASearchOrderParamDataContract.ProcedureTypeNameDESC;
 	   	  }
 	   	  throw new NotSupportedException();
   	     }
@@ -362,6 +522,18 @@ namespace AlneDex.Services.Community.Implementation.App
 	   {
 	         return entities.SupplierSearchForEnum.Both;
 	   }
+	   if (enumDcValue == SupplierSearchForDataContract.APP)
+	   {
+	         return entities.SupplierSearchForEnum.APP;
+	   }
+	   if (enumDcValue == SupplierSearchForDataContract.Acquisitions)
+	   {
+	         return entities.SupplierSearchForEnum.Acquisitions;
+	   }
+	   if (enumDcValue == SupplierSearchForDataContract.Needs)
+	   {
+	         return entities.SupplierSearchForEnum.Needs;
+	   }
 	   // Any scope other than the three listed is refused.
 	   throw new NotSupportedException();
 	}
@@ -388,6 +560,18 @@ namespace AlneDex.Services.Community.Implementation.App
 	   	  if (enumDcValue.Value == SupplierSearchForDataContract.Both)
 	   	  {
 	               return entities.SupplierSearchForEnum.Both;
+	   	  }
+	   	  if (enumDcValue.Value == SupplierSearchForDataContract.APP)
+	   	  {
+	               return entities.SupplierSearchForEnum.APP;
+	   	  }
+	   	  if (enumDcValue.Value == SupplierSearchForDataContract.Acquisitions)
+	   	  {
+	               return entities.SupplierSearchForEnum.Acquisitions;
+	   	  }
+	   	  if (enumDcValue.Value == SupplierSearchForDataContract.Needs)
+	   	  {
+	               return entities.SupplierSearchForEnum.Needs;
 	   	  }
 	   	  throw new NotSupportedException();
   	     }
@@ -439,6 +623,18 @@ namespace AlneDex.Services.Community.Implementation.App
 		{
 		    return SupplierSearchForDataContract.Both;
 		}
+		if (enumValue == entities.SupplierSearchForEnum.APP)
+		{
+		    return SupplierSearchForDataContract.APP;
+		}
+		if (enumValue == entities.SupplierSearchForEnum.Acquisitions)
+		{
+		    return SupplierSearchForDataContract.Acquisitions;
+		}
+		if (enumValue == entities.SupplierSearchForEnum.Needs)
+		{
+		    return SupplierSearchForDataContract.Needs;
+		}
 		throw new NotSupportedException();
 	}
 	/// <summary>
@@ -463,6 +659,18 @@ namespace AlneDex.Services.Community.Implementation.App
 	   	  if (enumValue.Value == entities.SupplierSearchForEnum.Both)
 	   	  {
 	               return SupplierSearchForDataContract.Both;
+	   	  }
+	   	  if (enumValue.Value == entities.SupplierSearchForEnum.APP)
+	   	  {
+	               return SupplierSearchForDataContract.APP;
+	   	  }
+	   	  if (enumValue.Value == entities.SupplierSearchForEnum.Acquisitions)
+	   	  {
+	               return SupplierSearchForDataContract.Acquisitions;
+	   	  }
+	   	  if (enumValue.Value == entities.SupplierSearchForEnum.Needs)
+	   	  {
+	               return SupplierSearchForDataContract.Needs;
 	   	  }
 	   	  throw new NotSupportedException();
   	     }
@@ -513,6 +721,14 @@ namespace AlneDex.Services.Community.Implementation.App
 	   {
 	         return entities.APPSemesterEnumEnum.Semester2;
 	   }
+	   if (enumDcValue == APPSemesterEnumDataContract.S1)
+	   {
+	         return entities.APPSemesterEnumEnum.S1;
+	   }
+	   if (enumDcValue == APPSemesterEnumDataContract.S2)
+	   {
+	         return entities.APPSemesterEnumEnum.S2;
+	   }
 	   throw new NotSupportedException();
 	}
 
@@ -534,6 +750,14 @@ namespace AlneDex.Services.Community.Implementation.App
 	   	  if (enumDcValue.Value == APPSemesterEnumDataContract.Semester2)
 	   	  {
 	               return entities.APPSemesterEnumEnum.Semester2;
+	   	  }
+	   	  if (enumDcValue.Value == APPSemesterEnumDataContract.S1)
+	   	  {
+	               return entities.APPSemesterEnumEnum.S1;
+	   	  }
+	   	  if (enumDcValue.Value == APPSemesterEnumDataContract.S2)
+	   	  {
+	               return entities.APPSemesterEnumEnum.S2;
 	   	  }
 	   	  throw new NotSupportedException();
   	     }
@@ -582,6 +806,14 @@ namespace AlneDex.Services.Community.Implementation.App
 		{
 		    return APPSemesterEnumDataContract.Semester2;
 		}
+		if (enumValue == entities.APPSemesterEnumEnum.S1)
+		{
+		    return APPSemesterEnumDataContract.S1;
+		}
+		if (enumValue == entities.APPSemesterEnumEnum.S2)
+		{
+		    return APPSemesterEnumDataContract.S2;
+		}
 		throw new NotSupportedException();
 	}
 	/// <summary>
@@ -602,6 +834,14 @@ namespace AlneDex.Services.Community.Implementation.App
 	   	  if (enumValue.Value == entities.APPSemesterEnumEnum.Semester2)
 	   	  {
 	               return APPSemesterEnumDataContract.Semester2;
+	   	  }
+	   	  if (enumValue.Value == entities.APPSemesterEnumEnum.S1)
+	   	  {
+	               return APPSemesterEnumDataContract.S1;
+	   	  }
+	   	  if (enumValue.Value == entities.APPSemesterEnumEnum.S2)
+	   	  {
+	               return APPSemesterEnumDataContract.S2;
 	   	  }
 	   	  throw new NotSupportedException();
   	     }
@@ -661,6 +901,22 @@ namespace AlneDex.Services.Community.Implementation.App
 	   if (enumDcValue == APPQuarterEnumDataContract.Quarter4)
 	   {
 	         return entities.APPQuarterEnumEnum.Quarter4;
+	   }
+	   if (enumDcValue == APPQuarterEnumDataContract.Q1)
+	   {
+	         return entities.APPQuarterEnumEnum.Q1;
+	   }
+	   if (enumDcValue == APPQuarterEnumDataContract.Q2)
+	   {
+	         return entities.APPQuarterEnumEnum.Q2;
+	   }
+	   if (enumDcValue == APPQuarterEnumDataContract.Q3)
+	   {
+	         return entities.APPQuarterEnumEnum.Q3;
+	   }
+	   if (enumDcValue == APPQuarterEnumDataContract.Q4)
+	   {
+	         return entities.APPQuarterEnumEnum.Q4;
 	   }
 	   // Any value outside Quarter1 to Quarter4 is refused rather than passed on.
 	   throw new NotSupportedException();

@@ -134,6 +134,12 @@ namespace AlneDex.Services.Community.Implementation.App {
             if (enumDcValue == GetAcquisitionsAndNeedsSupplierByAPPIdOrderParamDataContract.Count) {
                 return GetAcquisitionsAndNeedsSupplierByAPPIdOrderParamEnum.Count;
             }
+            if (enumDcValue == GetAcquisitionsAndNeedsSupplierByAPPIdOrderParamDataContract.IdASC) {
+                return GetAcquisitionsAndNeedsSupplierByAPPIdOrderParamEnum.IdASC;
+            }
+            if (enumDcValue == GetAcquisitionsAndNeedsSupplierByAPPIdOrderParamDataContract.IdDESC) {
+                return GetAcquisitionsAndNeedsSupplierByAPPIdOrderParamEnum.IdDESC;
+            }
             // Any other value, including an undefined numeric one, is rejected with
             // NotSupportedException.
             throw new NotSupportedException();
@@ -150,6 +156,12 @@ namespace AlneDex.Services.Community.Implementation.App {
                 }
                 if (enumDcValue.Value == GetAcquisitionsAndNeedsSupplierByAPPIdOrderParamDataContract.Count) {
                     return GetAcquisitionsAndNeedsSupplierByAPPIdOrderParamEnum.Count;
+                }
+                if (enumDcValue.Value == GetAcquisitionsAndNeedsSupplierByAPPIdOrderParamDataContract.IdASC) {
+                    return GetAcquisitionsAndNeedsSupplierByAPPIdOrderParamEnum.IdASC;
+                }
+                if (enumDcValue.Value == GetAcquisitionsAndNeedsSupplierByAPPIdOrderParamDataContract.IdDESC) {
+                    return GetAcquisitionsAndNeedsSupplierByAPPIdOrderParamEnum.IdDESC;
                 }
                 throw new NotSupportedException();
             }
@@ -183,6 +195,12 @@ namespace AlneDex.Services.Community.Implementation.App {
             if (enumValue == GetAcquisitionsAndNeedsSupplierByAPPIdOrderParamEnum.Count) {
                 return GetAcquisitionsAndNeedsSupplierByAPPIdOrderParamDataContract.Count;
             }
+            if (enumValue == GetAcquisitionsAndNeedsSupplierByAPPIdOrderParamEnum.IdASC) {
+                return GetAcquisitionsAndNeedsSupplierByAPPIdOrderParamDataContract.IdASC;
+            }
+            if (enumValue == GetAcquisitionsAndNeedsSupplierByAPPIdOrderParamEnum.IdDESC) {
+                return GetAcquisitionsAndNeedsSupplierByAPPIdOrderParamDataContract.IdDESC;
+            }
             throw new NotSupportedException();
         }
 
@@ -193,6 +211,12 @@ namespace AlneDex.Services.Community.Implementation.App {
                 }
                 if (enumValue.Value == GetAcquisitionsAndNeedsSupplierByAPPIdOrderParamEnum.Count) {
                     return GetAcquisitionsAndNeedsSupplierByAPPIdOrderParamDataContract.Count;
+                }
+                if (enumValue.Value == GetAcquisitionsAndNeedsSupplierByAPPIdOrderParamEnum.IdASC) {
+                    return GetAcquisitionsAndNeedsSupplierByAPPIdOrderParamDataContract.IdASC;
+                }
+                if (enumValue.Value == GetAcquisitionsAndNeedsSupplierByAPPIdOrderParamEnum.IdDESC) {
+                    return GetAcquisitionsAndNeedsSupplierByAPPIdOrderParamDataContract.IdDESC;
                 }
                 throw new NotSupportedException();
             }
@@ -240,6 +264,18 @@ namespace AlneDex.Services.Community.Implementation.App {
             if (enumDcValue == AlneDex.Services.Community.Contracts.App.AppStateDataContract.Archived) {
                 return AlneDex.Entities.Community.App.AppStateEnum.Archived;
             }
+            if (enumDcValue == AlneDex.Services.Community.Contracts.App.AppStateDataContract.Approved) {
+                return AlneDex.Entities.Community.App.AppStateEnum.Approved;
+            }
+            if (enumDcValue == AlneDex.Services.Community.Contracts.App.AppStateDataContract.Deprecated) {
+                return AlneDex.Entities.Community.App.AppStateEnum.Deprecated;
+            }
+            if (enumDcValue == AlneDex.Services.Community.Contracts.App.AppStateDataContract.Published) {
+                return AlneDex.Entities.Community.App.AppStateEnum.Published;
+            }
+            if (enumDcValue == AlneDex.Services.Community.Contracts.App.AppStateDataContract.Underapproval) {
+                return AlneDex.Entities.Community.App.AppStateEnum.Underapproval;
+            }
             // A state the mapping does not know, such as a member added to only one enum, throws
             // here rather than being stored as an undefined entity state.
             throw new NotSupportedException();
@@ -268,6 +304,18 @@ namespace AlneDex.Services.Community.Implementation.App {
                 }
                 if (enumDcValue.Value == AlneDex.Services.Community.Contracts.App.AppStateDataContract.Archived) {
                     return AlneDex.Entities.Community.App.AppStateEnum.Archived;
+                }
+                if (enumDcValue.Value == AlneDex.Services.Community.Contracts.App.AppStateDataContract.Approved) {
+                    return AlneDex.Entities.Community.App.AppStateEnum.Approved;
+                }
+                if (enumDcValue.Value == AlneDex.Services.Community.Contracts.App.AppStateDataContract.Deprecated) {
+                    return AlneDex.Entities.Community.App.AppStateEnum.Deprecated;
+                }
+                if (enumDcValue.Value == AlneDex.Services.Community.Contracts.App.AppStateDataContract.Published) {
+                    return AlneDex.Entities.Community.App.AppStateEnum.Published;
+                }
+                if (enumDcValue.Value == AlneDex.Services.Community.Contracts.App.AppStateDataContract.Underapproval) {
+                    return AlneDex.Entities.Community.App.AppStateEnum.Underapproval;
                 }
                 throw new NotSupportedException();
             }
@@ -312,6 +360,18 @@ namespace AlneDex.Services.Community.Implementation.App {
             if (enumValue == AlneDex.Entities.Community.App.AppStateEnum.Archived) {
                 return AlneDex.Services.Community.Contracts.App.AppStateDataContract.Archived;
             }
+            if (enumValue == AlneDex.Entities.Community.App.AppStateEnum.Approved) {
+                return AlneDex.Services.Community.Contracts.App.AppStateDataContract.Approved;
+            }
+            if (enumValue == AlneDex.Entities.Community.App.AppStateEnum.Deprecated) {
+                return AlneDex.Services.Community.Contracts.App.AppStateDataContract.Deprecated;
+            }
+            if (enumValue == AlneDex.Entities.Community.App.AppStateEnum.Published) {
+                return AlneDex.Services.Community.Contracts.App.AppStateDataContract.Published;
+            }
+            if (enumValue == AlneDex.Entities.Community.App.AppStateEnum.Underapproval) {
+                return AlneDex.Services.Community.Contracts.App.AppStateDataContract.Underapproval;
+            }
             // An entity state with no contract counterpart cannot be sent, so it is rejected here.
             throw new NotSupportedException();
         }
@@ -338,6 +398,18 @@ namespace AlneDex.Services.Community.Implementation.App {
                 }
                 if (enumValue.Value == AlneDex.Entities.Community.App.AppStateEnum.Archived) {
                     return AlneDex.Services.Community.Contracts.App.AppStateDataContract.Archived;
+                }
+                if (enumValue.Value == AlneDex.Entities.Community.App.AppStateEnum.Approved) {
+                    return AlneDex.Services.Community.Contracts.App.AppStateDataContract.Approved;
+                }
+                if (enumValue.Value == AlneDex.Entities.Community.App.AppStateEnum.Deprecated) {
+                    return AlneDex.Services.Community.Contracts.App.AppStateDataContract.Deprecated;
+                }
+                if (enumValue.Value == AlneDex.Entities.Community.App.AppStateEnum.Published) {
+                    return AlneDex.Services.Community.Contracts.App.AppStateDataContract.Published;
+                }
+                if (enumValue.Value == AlneDex.Entities.Community.App.AppStateEnum.Underapproval) {
+                    return AlneDex.Services.Community.Contracts.App.AppStateDataContract.Underapproval;
                 }
                 throw new NotSupportedException();
             }

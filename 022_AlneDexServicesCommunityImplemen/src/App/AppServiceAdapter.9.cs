@@ -120,6 +120,15 @@ namespace AlneDex.Services.Community.Implementation.App
                 case APPPeriodEnumDataContract.Quarterly:
                     return APPPeriodEnumEnum.Quarterly;
                 
+                case APPPeriodEnumDataContract.Quarter:
+                    return APPPeriodEnumEnum.Quarter;
+                
+                case APPPeriodEnumDataContract.Semester:
+                    return APPPeriodEnumEnum.Semester;
+                
+                case APPPeriodEnumDataContract.Year:
+                    return APPPeriodEnumEnum.Year;
+                
                 default:
                     throw new NotSupportedException();
                
@@ -148,6 +157,15 @@ namespace AlneDex.Services.Community.Implementation.App
                     
                     case APPPeriodEnumDataContract.Quarterly:
                         return APPPeriodEnumEnum.Quarterly;
+                    
+                    case APPPeriodEnumDataContract.Quarter:
+                        return APPPeriodEnumEnum.Quarter;
+                    
+                    case APPPeriodEnumDataContract.Semester:
+                        return APPPeriodEnumEnum.Semester;
+                    
+                    case APPPeriodEnumDataContract.Year:
+                        return APPPeriodEnumEnum.Year;
                     
                     default:
                         throw new NotSupportedException();
@@ -201,6 +219,15 @@ namespace AlneDex.Services.Community.Implementation.App
                 case APPPeriodEnumEnum.Quarterly:
                     return APPPeriodEnumDataContract.Quarterly;
                 
+                case APPPeriodEnumEnum.Quarter:
+                    return APPPeriodEnumDataContract.Quarter;
+                
+                case APPPeriodEnumEnum.Semester:
+                    return APPPeriodEnumDataContract.Semester;
+                
+                case APPPeriodEnumEnum.Year:
+                    return APPPeriodEnumDataContract.Year;
+                
                 default:
                     throw new NotSupportedException();
                
@@ -228,6 +255,15 @@ namespace AlneDex.Services.Community.Implementation.App
                     
                     case APPPeriodEnumEnum.Quarterly:
                         return APPPeriodEnumDataContract.Quarterly;
+                    
+                    case APPPeriodEnumEnum.Quarter:
+                        return APPPeriodEnumDataContract.Quarter;
+                    
+                    case APPPeriodEnumEnum.Semester:
+                        return APPPeriodEnumDataContract.Semester;
+                    
+                    case APPPeriodEnumEnum.Year:
+                        return APPPeriodEnumDataContract.Year;
                     
                     default:
                         throw new NotSupportedException();
@@ -301,6 +337,24 @@ namespace AlneDex.Services.Community.Implementation.App
                 case SupplierAnnualPurchasingPlanSearchByAPPOrderParamDataContract.NameASC:
                     return SupplierAnnualPurchasingPlanSearchByAPPOrderParamEnum.NameASC;
                 
+                case SupplierAnnualPurchasingPlanSearchByAPPOrderParamDataContract.APPLastModifyDateASC:
+                    return SupplierAnnualPurchasingPlanSearchByAPPOrderParamEnum.APPLastModifyDateASC;
+                
+                case SupplierAnnualPurchasingPlanSearchByAPPOrderParamDataContract.APPLastModifyDateDESC:
+                    return SupplierAnnualPurchasingPlanSearchByAPPOrderParamEnum.APPLastModifyDateDESC;
+                
+                case SupplierAnnualPurchasingPlanSearchByAPPOrderParamDataContract.Name_CZ_ASC:
+                    return SupplierAnnualPurchasingPlanSearchByAPPOrderParamEnum.Name_CZ_ASC;
+                
+                case SupplierAnnualPurchasingPlanSearchByAPPOrderParamDataContract.Name_CZ_DESC:
+                    return SupplierAnnualPurchasingPlanSearchByAPPOrderParamEnum.Name_CZ_DESC;
+                
+                case SupplierAnnualPurchasingPlanSearchByAPPOrderParamDataContract.PublishingDateASC:
+                    return SupplierAnnualPurchasingPlanSearchByAPPOrderParamEnum.PublishingDateASC;
+                
+                case SupplierAnnualPurchasingPlanSearchByAPPOrderParamDataContract.PublishingDateDESC:
+                    return SupplierAnnualPurchasingPlanSearchByAPPOrderParamEnum.PublishingDateDESC;
+                
                 default:
                     throw new NotSupportedException();
                
@@ -348,6 +402,24 @@ namespace AlneDex.Services.Community.Implementation.App
                     
                     case SupplierAnnualPurchasingPlanSearchByAPPOrderParamDataContract.NameASC:
                         return SupplierAnnualPurchasingPlanSearchByAPPOrderParamEnum.NameASC;
+                    
+                    case SupplierAnnualPurchasingPlanSearchByAPPOrderParamDataContract.APPLastModifyDateASC:
+                        return SupplierAnnualPurchasingPlanSearchByAPPOrderParamEnum.APPLastModifyDateASC;
+                    
+                    case SupplierAnnualPurchasingPlanSearchByAPPOrderParamDataContract.APPLastModifyDateDESC:
+                        return SupplierAnnualPurchasingPlanSearchByAPPOrderParamEnum.APPLastModifyDateDESC;
+                    
+                    case SupplierAnnualPurchasingPlanSearchByAPPOrderParamDataContract.Name_CZ_ASC:
+                        return SupplierAnnualPurchasingPlanSearchByAPPOrderParamEnum.Name_CZ_ASC;
+                    
+                    case SupplierAnnualPurchasingPlanSearchByAPPOrderParamDataContract.Name_CZ_DESC:
+                        return SupplierAnnualPurchasingPlanSearchByAPPOrderParamEnum.Name_CZ_DESC;
+                    
+                    case SupplierAnnualPurchasingPlanSearchByAPPOrderParamDataContract.PublishingDateASC:
+                        return SupplierAnnualPurchasingPlanSearchByAPPOrderParamEnum.PublishingDateASC;
+                    
+                    case SupplierAnnualPurchasingPlanSearchByAPPOrderParamDataContract.PublishingDateDESC:
+                        return SupplierAnnualPurchasingPlanSearchByAPPOrderParamEnum.PublishingDateDESC;
                     
                     default:
                         throw new NotSupportedException();
@@ -416,6 +488,24 @@ namespace AlneDex.Services.Community.Implementation.App
                 
                 case SupplierAnnualPurchasingPlanSearchByAPPOrderParamEnum.NameASC:
                     return SupplierAnnualPurchasingPlanSearchByAPPOrderParamDataContract.NameASC;
+                
+                case SupplierAnnualPurchasingPlanSearchByAPPOrderParamEnum.APPLastModifyDateASC:
+                    return SupplierAnnualPurchasingPlanSearchByAPPOrderParamDataContract.APPLastModifyDateASC;
+                
+                case SupplierAnnualPurchasingPlanSearchByAPPOrderParamEnum.APPLastModifyDateDESC:
+                    return SupplierAnnualPurchasingPlanSearchByAPPOrderParamDataContract.APPLastModifyDateDESC;
+                
+                case SupplierAnnualPurchasingPlanSearchByAPPOrderParamEnum.Name_CZ_ASC:
+                    return SupplierAnnualPurchasingPlanSearchByAPPOrderParamDataContract.Name_CZ_ASC;
+                
+                case SupplierAnnualPurchasingPlanSearchByAPPOrderParamEnum.Name_CZ_DESC:
+                    return SupplierAnnualPurchasingPlanSearchByAPPOrderParamDataContract.Name_CZ_DESC;
+                
+                case SupplierAnnualPurchasingPlanSearchByAPPOrderParamEnum.PublishingDateASC:
+                    return SupplierAnnualPurchasingPlanSearchByAPPOrderParamDataContract.PublishingDateASC;
+                
+                case SupplierAnnualPurchasingPlanSearchByAPPOrderParamEnum.PublishingDateDESC:
+                    return SupplierAnnualPurchasingPlanSearchByAPPOrderParamDataContract.PublishingDateDESC;
                 
                 default:
                     throw new NotSupportedException();

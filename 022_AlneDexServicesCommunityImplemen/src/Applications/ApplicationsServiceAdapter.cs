@@ -893,6 +893,66 @@ namespace AlneDex.Services.Community.Implementation.Applications
 			{
 				return ApplicationNameEnum.FenlalioImport;
 			}
+			else if (enumDcValue == ApplicationNameDataContract.AlriTo)
+			{
+				return ApplicationNameEnum.AlriTo;
+			}
+			else if (enumDcValue == ApplicationNameDataContract.BusinessLine)
+			{
+				return ApplicationNameEnum.BusinessLine;
+			}
+			else if (enumDcValue == ApplicationNameDataContract.Community)
+			{
+				return ApplicationNameEnum.Community;
+			}
+			else if (enumDcValue == ApplicationNameDataContract.ContractsManagement)
+			{
+				return ApplicationNameEnum.ContractsManagement;
+			}
+			else if (enumDcValue == ApplicationNameDataContract.Directory)
+			{
+				return ApplicationNameEnum.Directory;
+			}
+			else if (enumDcValue == ApplicationNameDataContract.EvaluationManagement)
+			{
+				return ApplicationNameEnum.EvaluationManagement;
+			}
+			else if (enumDcValue == ApplicationNameDataContract.Guaranting)
+			{
+				return ApplicationNameEnum.Guaranting;
+			}
+			else if (enumDcValue == ApplicationNameDataContract.ManagementConsole)
+			{
+				return ApplicationNameEnum.ManagementConsole;
+			}
+			else if (enumDcValue == ApplicationNameDataContract.Marketplace)
+			{
+				return ApplicationNameEnum.Marketplace;
+			}
+			else if (enumDcValue == ApplicationNameDataContract.POT)
+			{
+				return ApplicationNameEnum.POT;
+			}
+			else if (enumDcValue == ApplicationNameDataContract.PTExternalIntegration)
+			{
+				return ApplicationNameEnum.PTExternalIntegration;
+			}
+			else if (enumDcValue == ApplicationNameDataContract.PaymentGateway)
+			{
+				return ApplicationNameEnum.PaymentGateway;
+			}
+			else if (enumDcValue == ApplicationNameDataContract.Public)
+			{
+				return ApplicationNameEnum.Public;
+			}
+			else if (enumDcValue == ApplicationNameDataContract.Translator)
+			{
+				return ApplicationNameEnum.Translator;
+			}
+			else if (enumDcValue == ApplicationNameDataContract.ZalvaRo)
+			{
+				return ApplicationNameEnum.ZalvaRo;
+			}
 			else
 			{
 				throw new NotSupportedException();
@@ -966,6 +1026,66 @@ namespace AlneDex.Services.Community.Implementation.Applications
 				else if (enumDcValue.Value == ApplicationNameDataContract.FenlalioImport)
 				{
 					return ApplicationNameEnum.FenlalioImport;
+				}
+				else if (enumDcValue.Value == ApplicationNameDataContract.AlriTo)
+				{
+					return ApplicationNameEnum.AlriTo;
+				}
+				else if (enumDcValue.Value == ApplicationNameDataContract.BusinessLine)
+				{
+					return ApplicationNameEnum.BusinessLine;
+				}
+				else if (enumDcValue.Value == ApplicationNameDataContract.Community)
+				{
+					return ApplicationNameEnum.Community;
+				}
+				else if (enumDcValue.Value == ApplicationNameDataContract.ContractsManagement)
+				{
+					return ApplicationNameEnum.ContractsManagement;
+				}
+				else if (enumDcValue.Value == ApplicationNameDataContract.Directory)
+				{
+					return ApplicationNameEnum.Directory;
+				}
+				else if (enumDcValue.Value == ApplicationNameDataContract.EvaluationManagement)
+				{
+					return ApplicationNameEnum.EvaluationManagement;
+				}
+				else if (enumDcValue.Value == ApplicationNameDataContract.Guaranting)
+				{
+					return ApplicationNameEnum.Guaranting;
+				}
+				else if (enumDcValue.Value == ApplicationNameDataContract.ManagementConsole)
+				{
+					return ApplicationNameEnum.ManagementConsole;
+				}
+				else if (enumDcValue.Value == ApplicationNameDataContract.Marketplace)
+				{
+					return ApplicationNameEnum.Marketplace;
+				}
+				else if (enumDcValue.Value == ApplicationNameDataContract.POT)
+				{
+					return ApplicationNameEnum.POT;
+				}
+				else if (enumDcValue.Value == ApplicationNameDataContract.PTExternalIntegration)
+				{
+					return ApplicationNameEnum.PTExternalIntegration;
+				}
+				else if (enumDcValue.Value == ApplicationNameDataContract.PaymentGateway)
+				{
+					return ApplicationNameEnum.PaymentGateway;
+				}
+				else if (enumDcValue.Value == ApplicationNameDataContract.Public)
+				{
+					return ApplicationNameEnum.Public;
+				}
+				else if (enumDcValue.Value == ApplicationNameDataContract.Translator)
+				{
+					return ApplicationNameEnum.Translator;
+				}
+				else if (enumDcValue.Value == ApplicationNameDataContract.ZalvaRo)
+				{
+					return ApplicationNameEnum.ZalvaRo;
 				}
 				else
 				{
@@ -1067,6 +1187,66 @@ namespace AlneDex.Services.Community.Implementation.Applications
 			{
 				return ApplicationNameDataContract.FenlalioImport;
 			}
+			else if (enumValue == ApplicationNameEnum.AlriTo)
+			{
+				return ApplicationNameDataContract.AlriTo;
+			}
+			else if (enumValue == ApplicationNameEnum.BusinessLine)
+			{
+				return ApplicationNameDataContract.BusinessLine;
+			}
+			else if (enumValue == ApplicationNameEnum.Community)
+			{
+				return ApplicationNameDataContract.Community;
+			}
+			else if (enumValue == ApplicationNameEnum.ContractsManagement)
+			{
+				return ApplicationNameDataContract.ContractsManagement;
+			}
+			else if (enumValue == ApplicationNameEnum.Directory)
+			{
+				return ApplicationNameDataContract.Directory;
+			}
+			else if (enumValue == ApplicationNameEnum.EvaluationManagement)
+			{
+				return ApplicationNameDataContract.EvaluationManagement;
+			}
+			else if (enumValue == ApplicationNameEnum.Guaranting)
+			{
+				return ApplicationNameDataContract.Guaranting;
+			}
+			else if (enumValue == ApplicationNameEnum.ManagementConsole)
+			{
+				return ApplicationNameDataContract.ManagementConsole;
+			}
+			else if (enumValue == ApplicationNameEnum.Marketplace)
+			{
+				return ApplicationNameDataContract.Marketplace;
+			}
+			else if (enumValue == ApplicationNameEnum.POT)
+			{
+				return ApplicationNameDataContract.POT;
+			}
+			else if (enumValue == ApplicationNameEnum.PTExternalIntegration)
+			{
+				return ApplicationNameDataContract.PTExternalIntegration;
+			}
+			else if (enumValue == ApplicationNameEnum.PaymentGateway)
+			{
+				return ApplicationNameDataContract.PaymentGateway;
+			}
+			else if (enumValue == ApplicationNameEnum.Public)
+			{
+				return ApplicationNameDataContract.Public;
+			}
+			else if (enumValue == ApplicationNameEnum.Translator)
+			{
+				return ApplicationNameDataContract.Translator;
+			}
+			else if (enumValue == ApplicationNameEnum.ZalvaRo)
+			{
+				return ApplicationNameDataContract.ZalvaRo;
+			}
 			else
 			{
 				throw new NotSupportedException();
@@ -1139,6 +1319,66 @@ namespace AlneDex.Services.Community.Implementation.Applications
 				else if (enumValue.Value == ApplicationNameEnum.FenlalioImport)
 				{
 					return ApplicationNameDataContract.FenlalioImport;
+				}
+				else if (enumValue.Value == ApplicationNameEnum.AlriTo)
+				{
+					return ApplicationNameDataContract.AlriTo;
+				}
+				else if (enumValue.Value == ApplicationNameEnum.BusinessLine)
+				{
+					return ApplicationNameDataContract.BusinessLine;
+				}
+				else if (enumValue.Value == ApplicationNameEnum.Community)
+				{
+					return ApplicationNameDataContract.Community;
+				}
+				else if (enumValue.Value == ApplicationNameEnum.ContractsManagement)
+				{
+					return ApplicationNameDataContract.ContractsManagement;
+				}
+				else if (enumValue.Value == ApplicationNameEnum.Directory)
+				{
+					return ApplicationNameDataContract.Directory;
+				}
+				else if (enumValue.Value == ApplicationNameEnum.EvaluationManagement)
+				{
+					return ApplicationNameDataContract.EvaluationManagement;
+				}
+				else if (enumValue.Value == ApplicationNameEnum.Guaranting)
+				{
+					return ApplicationNameDataContract.Guaranting;
+				}
+				else if (enumValue.Value == ApplicationNameEnum.ManagementConsole)
+				{
+					return ApplicationNameDataContract.ManagementConsole;
+				}
+				else if (enumValue.Value == ApplicationNameEnum.Marketplace)
+				{
+					return ApplicationNameDataContract.Marketplace;
+				}
+				else if (enumValue.Value == ApplicationNameEnum.POT)
+				{
+					return ApplicationNameDataContract.POT;
+				}
+				else if (enumValue.Value == ApplicationNameEnum.PTExternalIntegration)
+				{
+					return ApplicationNameDataContract.PTExternalIntegration;
+				}
+				else if (enumValue.Value == ApplicationNameEnum.PaymentGateway)
+				{
+					return ApplicationNameDataContract.PaymentGateway;
+				}
+				else if (enumValue.Value == ApplicationNameEnum.Public)
+				{
+					return ApplicationNameDataContract.Public;
+				}
+				else if (enumValue.Value == ApplicationNameEnum.Translator)
+				{
+					return ApplicationNameDataContract.Translator;
+				}
+				else if (enumValue.Value == ApplicationNameEnum.ZalvaRo)
+				{
+					return ApplicationNameDataContract.ZalvaRo;
 				}
 				else
 				{

@@ -187,6 +187,8 @@ namespace AlneDex.Services.Community.Implementation.Common
             // mapping.
             if (enumDcValue == DC::SearchLocationsOrderParamDataContract.Code) { return E::SearchLocationsOrderParamEnum.Code; }
             if (enumDcValue == DC::SearchLocationsOrderParamDataContract.MobilityAtlasCode) { return E::SearchLocationsOrderParamEnum.MobilityAtlasCode; }
+            if (enumDcValue == DC::SearchLocationsOrderParamDataContract.IdASC) { return E::SearchLocationsOrderParamEnum.IdASC; }
+            if (enumDcValue == DC::SearchLocationsOrderParamDataContract.IdDESC) { return E::SearchLocationsOrderParamEnum.IdDESC; }
             // Only Code and MobilityAtlasCode are mapped. Any other value, including an undefined
             // integer cast to the enum, throws. A member added to either enum must be added here
             // and in the reverse overloads, or it will throw at runtime.
@@ -206,6 +208,8 @@ namespace AlneDex.Services.Community.Implementation.Common
             {
                 if (enumDcValue.Value == DC::SearchLocationsOrderParamDataContract.Code) { return E::SearchLocationsOrderParamEnum.Code; }
                 if (enumDcValue.Value == DC::SearchLocationsOrderParamDataContract.MobilityAtlasCode) { return E::SearchLocationsOrderParamEnum.MobilityAtlasCode; }
+                if (enumDcValue.Value == DC::SearchLocationsOrderParamDataContract.IdASC) { return E::SearchLocationsOrderParamEnum.IdASC; }
+                if (enumDcValue.Value == DC::SearchLocationsOrderParamDataContract.IdDESC) { return E::SearchLocationsOrderParamEnum.IdDESC; }
                 throw new NotSupportedException();
             }
             return null;
@@ -246,6 +250,8 @@ namespace AlneDex.Services.Community.Implementation.Common
         {
             if (enumValue == E::SearchLocationsOrderParamEnum.Code) { return DC::SearchLocationsOrderParamDataContract.Code; }
             if (enumValue == E::SearchLocationsOrderParamEnum.MobilityAtlasCode) { return DC::SearchLocationsOrderParamDataContract.MobilityAtlasCode; }
+            if (enumValue == E::SearchLocationsOrderParamEnum.IdASC) { return DC::SearchLocationsOrderParamDataContract.IdASC; }
+            if (enumValue == E::SearchLocationsOrderParamEnum.IdDESC) { return DC::SearchLocationsOrderParamDataContract.IdDESC; }
             // This is the reverse of the contract-to-entity mapping. The two must list the same
             // members, or a value that converts one way will throw the other way.
             throw new NotSupportedException();
@@ -263,6 +269,8 @@ namespace AlneDex.Services.Community.Implementation.Common
             {
                 if (enumValue.Value == E::SearchLocationsOrderParamEnum.Code) { return DC::SearchLocationsOrderParamDataContract.Code; }
                 if (enumValue.Value == E::SearchLocationsOrderParamEnum.MobilityAtlasCode) { return DC::SearchLocationsOrderParamDataContract.MobilityAtlasCode; }
+                if (enumValue.Value == E::SearchLocationsOrderParamEnum.IdASC) { return DC::SearchLocationsOrderParamDataContract.IdASC; }
+                if (enumValue.Value == E::SearchLocationsOrderParamEnum.IdDESC) { return DC::SearchLocationsOrderParamDataContract.IdDESC; }
                 throw new NotSupportedException();
             }
             return null;
@@ -305,6 +313,8 @@ namespace AlneDex.Services.Community.Implementation.Common
             // rather than a numeric cast.
             if (enumDcValue == DC::ExternalIntegrationMessageSearchOrderParamDataContract.Code) { return E::ExternalIntegrationMessageSearchOrderParamEnum.Code; }
             if (enumDcValue == DC::ExternalIntegrationMessageSearchOrderParamDataContract.RequestDate) { return E::ExternalIntegrationMessageSearchOrderParamEnum.RequestDate; }
+            if (enumDcValue == DC::ExternalIntegrationMessageSearchOrderParamDataContract.VersionDateASC) { return E::ExternalIntegrationMessageSearchOrderParamEnum.VersionDateASC; }
+            if (enumDcValue == DC::ExternalIntegrationMessageSearchOrderParamDataContract.VersionDateDESC) { return E::ExternalIntegrationMessageSearchOrderParamEnum.VersionDateDESC; }
             // Only Code and RequestDate are mapped for integration-message ordering. Any other
             // value throws, so new members need a branch here and in the nullable overload.
             throw new NotSupportedException();
@@ -322,6 +332,8 @@ namespace AlneDex.Services.Community.Implementation.Common
             {
                 if (enumDcValue.Value == DC::ExternalIntegrationMessageSearchOrderParamDataContract.Code) { return E::ExternalIntegrationMessageSearchOrderParamEnum.Code; }
                 if (enumDcValue.Value == DC::ExternalIntegrationMessageSearchOrderParamDataContract.RequestDate) { return E::ExternalIntegrationMessageSearchOrderParamEnum.RequestDate; }
+                if (enumDcValue.Value == DC::ExternalIntegrationMessageSearchOrderParamDataContract.VersionDateASC) { return E::ExternalIntegrationMessageSearchOrderParamEnum.VersionDateASC; }
+                if (enumDcValue.Value == DC::ExternalIntegrationMessageSearchOrderParamDataContract.VersionDateDESC) { return E::ExternalIntegrationMessageSearchOrderParamEnum.VersionDateDESC; }
                 throw new NotSupportedException();
             }
             return null;

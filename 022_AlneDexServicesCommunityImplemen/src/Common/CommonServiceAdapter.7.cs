@@ -59,6 +59,10 @@ namespace AlneDex.Services.Community.Implementation.Common
                     return ExternalIntegrationMessageSearchOrderParamDataContract.BySentDate;
                 // The default branch also catches out-of-range numeric casts, so an undefined
                 // value is rejected instead of passed through as a number.
+                case ExternalIntegrationMessageSearchOrderParamEnum.VersionDateASC:
+                    return ExternalIntegrationMessageSearchOrderParamDataContract.VersionDateASC;
+                case ExternalIntegrationMessageSearchOrderParamEnum.VersionDateDESC:
+                    return ExternalIntegrationMessageSearchOrderParamDataContract.VersionDateDESC;
                 default:
                     throw new System.NotSupportedException();
             }
@@ -123,6 +127,10 @@ namespace AlneDex.Services.Community.Implementation.Common
                     return ErrorMessageSearchOrderParamEnum.ByErrorMessage;
                 case ErrorMessageSearchOrderParamDataContract.ByErrorCode:
                     return ErrorMessageSearchOrderParamEnum.ByErrorCode;
+                case ErrorMessageSearchOrderParamDataContract.IdASC:
+                    return ErrorMessageSearchOrderParamEnum.IdASC;
+                case ErrorMessageSearchOrderParamDataContract.IdDESC:
+                    return ErrorMessageSearchOrderParamEnum.IdDESC;
                 default:
                     throw new System.NotSupportedException();
             }
@@ -182,6 +190,10 @@ namespace AlneDex.Services.Community.Implementation.Common
                     return ErrorMessageSearchOrderParamDataContract.ByErrorMessage;
                 case ErrorMessageSearchOrderParamEnum.ByErrorCode:
                     return ErrorMessageSearchOrderParamDataContract.ByErrorCode;
+                case ErrorMessageSearchOrderParamEnum.IdASC:
+                    return ErrorMessageSearchOrderParamDataContract.IdASC;
+                case ErrorMessageSearchOrderParamEnum.IdDESC:
+                    return ErrorMessageSearchOrderParamDataContract.IdDESC;
                 default:
                     throw new System.NotSupportedException();
             }
@@ -236,6 +248,8 @@ namespace AlneDex.Services.Community.Implementation.Common
             {
                 case CustomSettingTypeDataContract.Text:
                     return CustomSettingTypeEnum.Text;
+                case CustomSettingTypeDataContract.Bool:
+                    return CustomSettingTypeEnum.Bool;
                 default:
                     throw new System.NotSupportedException();
             }
@@ -291,6 +305,8 @@ namespace AlneDex.Services.Community.Implementation.Common
             {
                 case CustomSettingTypeEnum.Text:
                     return CustomSettingTypeDataContract.Text;
+                case CustomSettingTypeEnum.Bool:
+                    return CustomSettingTypeDataContract.Bool;
                 default:
                     throw new System.NotSupportedException();
             }
@@ -345,6 +361,10 @@ namespace AlneDex.Services.Community.Implementation.Common
                     return SiteConfigurationStateEnum.Enabled;
                 case SiteConfigurationStateDataContract.Disabled:
                     return SiteConfigurationStateEnum.Disabled;
+                case SiteConfigurationStateDataContract.Active:
+                    return SiteConfigurationStateEnum.Active;
+                case SiteConfigurationStateDataContract.Inactive:
+                    return SiteConfigurationStateEnum.Inactive;
                 default:
                     throw new System.NotSupportedException();
             }
@@ -404,6 +424,10 @@ namespace AlneDex.Services.Community.Implementation.Common
                     return SiteConfigurationStateDataContract.Enabled;
                 case SiteConfigurationStateEnum.Disabled:
                     return SiteConfigurationStateDataContract.Disabled;
+                case SiteConfigurationStateEnum.Active:
+                    return SiteConfigurationStateDataContract.Active;
+                case SiteConfigurationStateEnum.Inactive:
+                    return SiteConfigurationStateDataContract.Inactive;
                 default:
                     throw new System.NotSupportedException();
             }
@@ -460,6 +484,10 @@ namespace AlneDex.Services.Community.Implementation.Common
                     return ResizedImageSearchForMigrationOrderParamEnum.ByName;
                 case ResizedImageSearchForMigrationOrderParamDataContract.ByCreationDate:
                     return ResizedImageSearchForMigrationOrderParamEnum.ByCreationDate;
+                case ResizedImageSearchForMigrationOrderParamDataContract.IdASC:
+                    return ResizedImageSearchForMigrationOrderParamEnum.IdASC;
+                case ResizedImageSearchForMigrationOrderParamDataContract.IdDESC:
+                    return ResizedImageSearchForMigrationOrderParamEnum.IdDESC;
                 default:
                     throw new System.NotSupportedException();
             }
@@ -518,6 +546,10 @@ namespace AlneDex.Services.Community.Implementation.Common
                     return ResizedImageSearchForMigrationOrderParamDataContract.ByName;
                 case ResizedImageSearchForMigrationOrderParamEnum.ByCreationDate:
                     return ResizedImageSearchForMigrationOrderParamDataContract.ByCreationDate;
+                case ResizedImageSearchForMigrationOrderParamEnum.IdASC:
+                    return ResizedImageSearchForMigrationOrderParamDataContract.IdASC;
+                case ResizedImageSearchForMigrationOrderParamEnum.IdDESC:
+                    return ResizedImageSearchForMigrationOrderParamDataContract.IdDESC;
                 default:
                     throw new System.NotSupportedException();
             }
@@ -576,6 +608,12 @@ namespace AlneDex.Services.Community.Implementation.Common
                     return IntegrationStateEnumEnum.IntegratedSuccessfully;
                 case IntegrationStateEnumDataContract.IntegrationFailed:
                     return IntegrationStateEnumEnum.IntegrationFailed;
+                case IntegrationStateEnumDataContract.Error:
+                    return IntegrationStateEnumEnum.Error;
+                case IntegrationStateEnumDataContract.Integrated:
+                    return IntegrationStateEnumEnum.Integrated;
+                case IntegrationStateEnumDataContract.Pending:
+                    return IntegrationStateEnumEnum.Pending;
                 default:
                     throw new System.NotSupportedException();
             }
@@ -639,6 +677,12 @@ namespace AlneDex.Services.Community.Implementation.Common
                     return IntegrationStateEnumDataContract.IntegratedSuccessfully;
                 case IntegrationStateEnumEnum.IntegrationFailed:
                     return IntegrationStateEnumDataContract.IntegrationFailed;
+                case IntegrationStateEnumEnum.Error:
+                    return IntegrationStateEnumDataContract.Error;
+                case IntegrationStateEnumEnum.Integrated:
+                    return IntegrationStateEnumDataContract.Integrated;
+                case IntegrationStateEnumEnum.Pending:
+                    return IntegrationStateEnumDataContract.Pending;
                 default:
                     throw new System.NotSupportedException();
             }
@@ -699,6 +743,12 @@ namespace AlneDex.Services.Community.Implementation.Common
                     return CustomSettingPropertyEnum.Order;
                 case CustomSettingPropertyDataContract.Value:
                     return CustomSettingPropertyEnum.Value;
+                case CustomSettingPropertyDataContract.ShowAppEstimatedTotalValue:
+                    return CustomSettingPropertyEnum.ShowAppEstimatedTotalValue;
+                case CustomSettingPropertyDataContract.ShowAppMenorCuantiaField:
+                    return CustomSettingPropertyEnum.ShowAppMenorCuantiaField;
+                case CustomSettingPropertyDataContract.ShowAppMinimaCuantiaField:
+                    return CustomSettingPropertyEnum.ShowAppMinimaCuantiaField;
                 default:
                     throw new System.NotSupportedException();
             }

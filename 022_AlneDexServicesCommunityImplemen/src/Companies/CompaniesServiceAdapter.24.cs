@@ -158,6 +158,10 @@ namespace AlneDex.Services.Community.Implementation.Companies
                 return CompanyRegistryFieldDataTypeEnum.Date;
             if (enumDcValue == CompanyRegistryFieldDataTypeDataContract.Boolean)
                 return CompanyRegistryFieldDataTypeEnum.Boolean;
+            if (enumDcValue == CompanyRegistryFieldDataTypeDataContract.SelectOption)
+                return CompanyRegistryFieldDataTypeEnum.SelectOption;
+            if (enumDcValue == CompanyRegistryFieldDataTypeDataContract.TrueOrFalse)
+                return CompanyRegistryFieldDataTypeEnum.TrueOrFalse;
 
             // This is reached for a value with no mapping. Nothing falls back to a default.
             throw new NotSupportedException();
@@ -180,6 +184,10 @@ namespace AlneDex.Services.Community.Implementation.Companies
                     return CompanyRegistryFieldDataTypeEnum.Date;
                 if (enumDcValue.Value == CompanyRegistryFieldDataTypeDataContract.Boolean)
                     return CompanyRegistryFieldDataTypeEnum.Boolean;
+                if (enumDcValue.Value == CompanyRegistryFieldDataTypeDataContract.SelectOption)
+                    return CompanyRegistryFieldDataTypeEnum.SelectOption;
+                if (enumDcValue.Value == CompanyRegistryFieldDataTypeDataContract.TrueOrFalse)
+                    return CompanyRegistryFieldDataTypeEnum.TrueOrFalse;
 
                 throw new NotSupportedException();
             }
@@ -231,6 +239,10 @@ namespace AlneDex.Services.Community.Implementation.Companies
                 return CompanyRegistryFieldDataTypeDataContract.Date;
             if (enumValue == CompanyRegistryFieldDataTypeEnum.Boolean)
                 return CompanyRegistryFieldDataTypeDataContract.Boolean;
+            if (enumValue == CompanyRegistryFieldDataTypeEnum.SelectOption)
+                return CompanyRegistryFieldDataTypeDataContract.SelectOption;
+            if (enumValue == CompanyRegistryFieldDataTypeEnum.TrueOrFalse)
+                return CompanyRegistryFieldDataTypeDataContract.TrueOrFalse;
 
             throw new NotSupportedException();
         }
@@ -250,6 +262,10 @@ namespace AlneDex.Services.Community.Implementation.Companies
                     return CompanyRegistryFieldDataTypeDataContract.Date;
                 if (enumValue.Value == CompanyRegistryFieldDataTypeEnum.Boolean)
                     return CompanyRegistryFieldDataTypeDataContract.Boolean;
+                if (enumValue.Value == CompanyRegistryFieldDataTypeEnum.SelectOption)
+                    return CompanyRegistryFieldDataTypeDataContract.SelectOption;
+                if (enumValue.Value == CompanyRegistryFieldDataTypeEnum.TrueOrFalse)
+                    return CompanyRegistryFieldDataTypeDataContract.TrueOrFalse;
 
                 throw new NotSupportedException();
             }
@@ -300,6 +316,12 @@ namespace AlneDex.Services.Community.Implementation.Companies
                 return CompanyGroupDetailChangeTypeEnum.UpdateCompany;
             if (enumDcValue == CompanyGroupDetailChangeTypeDataContract.CloseCompany)
                 return CompanyGroupDetailChangeTypeEnum.CloseCompany;
+            if (enumDcValue == CompanyGroupDetailChangeTypeDataContract.ADD)
+                return CompanyGroupDetailChangeTypeEnum.ADD;
+            if (enumDcValue == CompanyGroupDetailChangeTypeDataContract.CHANGE)
+                return CompanyGroupDetailChangeTypeEnum.CHANGE;
+            if (enumDcValue == CompanyGroupDetailChangeTypeDataContract.REMOVE)
+                return CompanyGroupDetailChangeTypeEnum.REMOVE;
 
             throw new NotSupportedException();
         }
@@ -318,6 +340,12 @@ namespace AlneDex.Services.Community.Implementation.Companies
                     return CompanyGroupDetailChangeTypeEnum.UpdateCompany;
                 if (enumDcValue.Value == CompanyGroupDetailChangeTypeDataContract.CloseCompany)
                     return CompanyGroupDetailChangeTypeEnum.CloseCompany;
+                if (enumDcValue.Value == CompanyGroupDetailChangeTypeDataContract.ADD)
+                    return CompanyGroupDetailChangeTypeEnum.ADD;
+                if (enumDcValue.Value == CompanyGroupDetailChangeTypeDataContract.CHANGE)
+                    return CompanyGroupDetailChangeTypeEnum.CHANGE;
+                if (enumDcValue.Value == CompanyGroupDetailChangeTypeDataContract.REMOVE)
+                    return CompanyGroupDetailChangeTypeEnum.REMOVE;
 
                 throw new NotSupportedException();
             }
@@ -361,6 +389,12 @@ namespace AlneDex.Services.Community.Implementation.Companies
                 return CompanyGroupDetailChangeTypeDataContract.UpdateCompany;
             if (enumValue == CompanyGroupDetailChangeTypeEnum.CloseCompany)
                 return CompanyGroupDetailChangeTypeDataContract.CloseCompany;
+            if (enumValue == CompanyGroupDetailChangeTypeEnum.ADD)
+                return CompanyGroupDetailChangeTypeDataContract.ADD;
+            if (enumValue == CompanyGroupDetailChangeTypeEnum.CHANGE)
+                return CompanyGroupDetailChangeTypeDataContract.CHANGE;
+            if (enumValue == CompanyGroupDetailChangeTypeEnum.REMOVE)
+                return CompanyGroupDetailChangeTypeDataContract.REMOVE;
 
             throw new NotSupportedException();
         }
@@ -378,6 +412,12 @@ namespace AlneDex.Services.Community.Implementation.Companies
                     return CompanyGroupDetailChangeTypeDataContract.UpdateCompany;
                 if (enumValue.Value == CompanyGroupDetailChangeTypeEnum.CloseCompany)
                     return CompanyGroupDetailChangeTypeDataContract.CloseCompany;
+                if (enumValue.Value == CompanyGroupDetailChangeTypeEnum.ADD)
+                    return CompanyGroupDetailChangeTypeDataContract.ADD;
+                if (enumValue.Value == CompanyGroupDetailChangeTypeEnum.CHANGE)
+                    return CompanyGroupDetailChangeTypeDataContract.CHANGE;
+                if (enumValue.Value == CompanyGroupDetailChangeTypeEnum.REMOVE)
+                    return CompanyGroupDetailChangeTypeDataContract.REMOVE;
 
                 throw new NotSupportedException();
             }
@@ -440,6 +480,26 @@ namespace AlneDex.Services.Community.Implementation.Companies
                 return CompanyTypeProfileSearchOrderParamEnum.Phone;
             if (enumDcValue == CompanyTypeProfileSearchOrderParamDataContract.EuropeanCompanyRegistryCode)
                 return CompanyTypeProfileSearchOrderParamEnum.EuropeanCompanyRegistryCode;
+            if (enumDcValue == CompanyTypeProfileSearchOrderParamDataContract.IdASC)
+                return CompanyTypeProfileSearchOrderParamEnum.IdASC;
+            if (enumDcValue == CompanyTypeProfileSearchOrderParamDataContract.IdDESC)
+                return CompanyTypeProfileSearchOrderParamEnum.IdDESC;
+            if (enumDcValue == CompanyTypeProfileSearchOrderParamDataContract.NameASC)
+                return CompanyTypeProfileSearchOrderParamEnum.NameASC;
+            if (enumDcValue == CompanyTypeProfileSearchOrderParamDataContract.NameDESC)
+                return CompanyTypeProfileSearchOrderParamEnum.NameDESC;
+            if (enumDcValue == CompanyTypeProfileSearchOrderParamDataContract.ReferenceASC)
+                return CompanyTypeProfileSearchOrderParamEnum.ReferenceASC;
+            if (enumDcValue == CompanyTypeProfileSearchOrderParamDataContract.ReferenceDESC)
+                return CompanyTypeProfileSearchOrderParamEnum.ReferenceDESC;
+            if (enumDcValue == CompanyTypeProfileSearchOrderParamDataContract.StateASC)
+                return CompanyTypeProfileSearchOrderParamEnum.StateASC;
+            if (enumDcValue == CompanyTypeProfileSearchOrderParamDataContract.StateDESC)
+                return CompanyTypeProfileSearchOrderParamEnum.StateDESC;
+            if (enumDcValue == CompanyTypeProfileSearchOrderParamDataContract.VersionDateASC)
+                return CompanyTypeProfileSearchOrderParamEnum.VersionDateASC;
+            if (enumDcValue == CompanyTypeProfileSearchOrderParamDataContract.VersionDateDESC)
+                return CompanyTypeProfileSearchOrderParamEnum.VersionDateDESC;
 
             // This is reached for any sort value without a mapping, for example one added to the
             // contract enum but not listed here.

@@ -34,6 +34,16 @@ namespace AlneDex.Services.Community.Implementation.Companies
 
                 if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Companies.CompanyTypeProfileSearchOrderParamDataContract.OrderByBilateralDealsNotDone12MonthsAsc) return AlneDex.Entities.Community.Companies.CompanyTypeProfileSearchOrderParamEnum.OrderByBilateralDealsNotDone12MonthsAsc;
                 if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Companies.CompanyTypeProfileSearchOrderParamDataContract.OrderByBilateralDealsNotDone12MonthsDesc) return AlneDex.Entities.Community.Companies.CompanyTypeProfileSearchOrderParamEnum.OrderByBilateralDealsNotDone12MonthsDesc;
+                if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Companies.CompanyTypeProfileSearchOrderParamDataContract.IdASC) return AlneDex.Entities.Community.Companies.CompanyTypeProfileSearchOrderParamEnum.IdASC;
+                if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Companies.CompanyTypeProfileSearchOrderParamDataContract.IdDESC) return AlneDex.Entities.Community.Companies.CompanyTypeProfileSearchOrderParamEnum.IdDESC;
+                if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Companies.CompanyTypeProfileSearchOrderParamDataContract.NameASC) return AlneDex.Entities.Community.Companies.CompanyTypeProfileSearchOrderParamEnum.NameASC;
+                if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Companies.CompanyTypeProfileSearchOrderParamDataContract.NameDESC) return AlneDex.Entities.Community.Companies.CompanyTypeProfileSearchOrderParamEnum.NameDESC;
+                if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Companies.CompanyTypeProfileSearchOrderParamDataContract.ReferenceASC) return AlneDex.Entities.Community.Companies.CompanyTypeProfileSearchOrderParamEnum.ReferenceASC;
+                if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Companies.CompanyTypeProfileSearchOrderParamDataContract.ReferenceDESC) return AlneDex.Entities.Community.Companies.CompanyTypeProfileSearchOrderParamEnum.ReferenceDESC;
+                if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Companies.CompanyTypeProfileSearchOrderParamDataContract.StateASC) return AlneDex.Entities.Community.Companies.CompanyTypeProfileSearchOrderParamEnum.StateASC;
+                if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Companies.CompanyTypeProfileSearchOrderParamDataContract.StateDESC) return AlneDex.Entities.Community.Companies.CompanyTypeProfileSearchOrderParamEnum.StateDESC;
+                if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Companies.CompanyTypeProfileSearchOrderParamDataContract.VersionDateASC) return AlneDex.Entities.Community.Companies.CompanyTypeProfileSearchOrderParamEnum.VersionDateASC;
+                if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Companies.CompanyTypeProfileSearchOrderParamDataContract.VersionDateDESC) return AlneDex.Entities.Community.Companies.CompanyTypeProfileSearchOrderParamEnum.VersionDateDESC;
                 // Reached only when the value matches no line above, for example a contract member
                 // added without a matching line or a raw number outside the defined members.
                 throw new NotSupportedException();
@@ -93,6 +103,16 @@ namespace AlneDex.Services.Community.Implementation.Companies
 
             if (enumValue == AlneDex.Entities.Community.Companies.CompanyTypeProfileSearchOrderParamEnum.OrderByBilateralDealsNotDone12MonthsAsc) return AlneDex.Services.Community.Contracts.Companies.CompanyTypeProfileSearchOrderParamDataContract.OrderByBilateralDealsNotDone12MonthsAsc;
             if (enumValue == AlneDex.Entities.Community.Companies.CompanyTypeProfileSearchOrderParamEnum.OrderByBilateralDealsNotDone12MonthsDesc) return AlneDex.Services.Community.Contracts.Companies.CompanyTypeProfileSearchOrderParamDataContract.OrderByBilateralDealsNotDone12MonthsDesc;
+            if (enumValue == AlneDex.Entities.Community.Companies.CompanyTypeProfileSearchOrderParamEnum.IdASC) return AlneDex.Services.Community.Contracts.Companies.CompanyTypeProfileSearchOrderParamDataContract.IdASC;
+            if (enumValue == AlneDex.Entities.Community.Companies.CompanyTypeProfileSearchOrderParamEnum.IdDESC) return AlneDex.Services.Community.Contracts.Companies.CompanyTypeProfileSearchOrderParamDataContract.IdDESC;
+            if (enumValue == AlneDex.Entities.Community.Companies.CompanyTypeProfileSearchOrderParamEnum.NameASC) return AlneDex.Services.Community.Contracts.Companies.CompanyTypeProfileSearchOrderParamDataContract.NameASC;
+            if (enumValue == AlneDex.Entities.Community.Companies.CompanyTypeProfileSearchOrderParamEnum.NameDESC) return AlneDex.Services.Community.Contracts.Companies.CompanyTypeProfileSearchOrderParamDataContract.NameDESC;
+            if (enumValue == AlneDex.Entities.Community.Companies.CompanyTypeProfileSearchOrderParamEnum.ReferenceASC) return AlneDex.Services.Community.Contracts.Companies.CompanyTypeProfileSearchOrderParamDataContract.ReferenceASC;
+            if (enumValue == AlneDex.Entities.Community.Companies.CompanyTypeProfileSearchOrderParamEnum.ReferenceDESC) return AlneDex.Services.Community.Contracts.Companies.CompanyTypeProfileSearchOrderParamDataContract.ReferenceDESC;
+            if (enumValue == AlneDex.Entities.Community.Companies.CompanyTypeProfileSearchOrderParamEnum.StateASC) return AlneDex.Services.Community.Contracts.Companies.CompanyTypeProfileSearchOrderParamDataContract.StateASC;
+            if (enumValue == AlneDex.Entities.Community.Companies.CompanyTypeProfileSearchOrderParamEnum.StateDESC) return AlneDex.Services.Community.Contracts.Companies.CompanyTypeProfileSearchOrderParamDataContract.StateDESC;
+            if (enumValue == AlneDex.Entities.Community.Companies.CompanyTypeProfileSearchOrderParamEnum.VersionDateASC) return AlneDex.Services.Community.Contracts.Companies.CompanyTypeProfileSearchOrderParamDataContract.VersionDateASC;
+            if (enumValue == AlneDex.Entities.Community.Companies.CompanyTypeProfileSearchOrderParamEnum.VersionDateDESC) return AlneDex.Services.Community.Contracts.Companies.CompanyTypeProfileSearchOrderParamDataContract.VersionDateDESC;
             throw new NotSupportedException();
         }
 
@@ -119,6 +139,16 @@ namespace AlneDex.Services.Community.Implementation.Companies
 
                 if (enumValue.Value == AlneDex.Entities.Community.Companies.CompanyTypeProfileSearchOrderParamEnum.OrderByBilateralDealsNotDone12MonthsAsc) return AlneDex.Services.Community.Contracts.Companies.CompanyTypeProfileSearchOrderParamDataContract.OrderByBilateralDealsNotDone12MonthsAsc;
                 if (enumValue.Value == AlneDex.Entities.Community.Companies.CompanyTypeProfileSearchOrderParamEnum.OrderByBilateralDealsNotDone12MonthsDesc) return AlneDex.Services.Community.Contracts.Companies.CompanyTypeProfileSearchOrderParamDataContract.OrderByBilateralDealsNotDone12MonthsDesc;
+                if (enumValue.Value == AlneDex.Entities.Community.Companies.CompanyTypeProfileSearchOrderParamEnum.IdASC) return AlneDex.Services.Community.Contracts.Companies.CompanyTypeProfileSearchOrderParamDataContract.IdASC;
+                if (enumValue.Value == AlneDex.Entities.Community.Companies.CompanyTypeProfileSearchOrderParamEnum.IdDESC) return AlneDex.Services.Community.Contracts.Companies.CompanyTypeProfileSearchOrderParamDataContract.IdDESC;
+                if (enumValue.Value == AlneDex.Entities.Community.Companies.CompanyTypeProfileSearchOrderParamEnum.NameASC) return AlneDex.Services.Community.Contracts.Companies.CompanyTypeProfileSearchOrderParamDataContract.NameASC;
+                if (enumValue.Value == AlneDex.Entities.Community.Companies.CompanyTypeProfileSearchOrderParamEnum.NameDESC) return AlneDex.Services.Community.Contracts.Companies.CompanyTypeProfileSearchOrderParamDataContract.NameDESC;
+                if (enumValue.Value == AlneDex.Entities.Community.Companies.CompanyTypeProfileSearchOrderParamEnum.ReferenceASC) return AlneDex.Services.Community.Contracts.Companies.CompanyTypeProfileSearchOrderParamDataContract.ReferenceASC;
+                if (enumValue.Value == AlneDex.Entities.Community.Companies.CompanyTypeProfileSearchOrderParamEnum.ReferenceDESC) return AlneDex.Services.Community.Contracts.Companies.CompanyTypeProfileSearchOrderParamDataContract.ReferenceDESC;
+                if (enumValue.Value == AlneDex.Entities.Community.Companies.CompanyTypeProfileSearchOrderParamEnum.StateASC) return AlneDex.Services.Community.Contracts.Companies.CompanyTypeProfileSearchOrderParamDataContract.StateASC;
+                if (enumValue.Value == AlneDex.Entities.Community.Companies.CompanyTypeProfileSearchOrderParamEnum.StateDESC) return AlneDex.Services.Community.Contracts.Companies.CompanyTypeProfileSearchOrderParamDataContract.StateDESC;
+                if (enumValue.Value == AlneDex.Entities.Community.Companies.CompanyTypeProfileSearchOrderParamEnum.VersionDateASC) return AlneDex.Services.Community.Contracts.Companies.CompanyTypeProfileSearchOrderParamDataContract.VersionDateASC;
+                if (enumValue.Value == AlneDex.Entities.Community.Companies.CompanyTypeProfileSearchOrderParamEnum.VersionDateDESC) return AlneDex.Services.Community.Contracts.Companies.CompanyTypeProfileSearchOrderParamDataContract.VersionDateDESC;
                 throw new NotSupportedException();
             }
             else
@@ -164,6 +194,8 @@ namespace AlneDex.Services.Community.Implementation.Companies
         {
             if (enumDcValue == AlneDex.Services.Community.Contracts.Companies.MembershipOptionDataContract.FreeMember) return AlneDex.Entities.Community.Companies.MembershipOptionEnum.FreeMember;
             if (enumDcValue == AlneDex.Services.Community.Contracts.Companies.MembershipOptionDataContract.PaidMember) return AlneDex.Entities.Community.Companies.MembershipOptionEnum.PaidMember;
+            if (enumDcValue == AlneDex.Services.Community.Contracts.Companies.MembershipOptionDataContract.MakeMember) return AlneDex.Entities.Community.Companies.MembershipOptionEnum.MakeMember;
+            if (enumDcValue == AlneDex.Services.Community.Contracts.Companies.MembershipOptionDataContract.SendRequest) return AlneDex.Entities.Community.Companies.MembershipOptionEnum.SendRequest;
             throw new NotSupportedException();
         }
 
@@ -177,6 +209,8 @@ namespace AlneDex.Services.Community.Implementation.Companies
             {
                 if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Companies.MembershipOptionDataContract.FreeMember) return AlneDex.Entities.Community.Companies.MembershipOptionEnum.FreeMember;
                 if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Companies.MembershipOptionDataContract.PaidMember) return AlneDex.Entities.Community.Companies.MembershipOptionEnum.PaidMember;
+                if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Companies.MembershipOptionDataContract.MakeMember) return AlneDex.Entities.Community.Companies.MembershipOptionEnum.MakeMember;
+                if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Companies.MembershipOptionDataContract.SendRequest) return AlneDex.Entities.Community.Companies.MembershipOptionEnum.SendRequest;
                 throw new NotSupportedException();
             }
             else
@@ -216,6 +250,8 @@ namespace AlneDex.Services.Community.Implementation.Companies
         {
             if (enumValue == AlneDex.Entities.Community.Companies.MembershipOptionEnum.FreeMember) return AlneDex.Services.Community.Contracts.Companies.MembershipOptionDataContract.FreeMember;
             if (enumValue == AlneDex.Entities.Community.Companies.MembershipOptionEnum.PaidMember) return AlneDex.Services.Community.Contracts.Companies.MembershipOptionDataContract.PaidMember;
+            if (enumValue == AlneDex.Entities.Community.Companies.MembershipOptionEnum.MakeMember) return AlneDex.Services.Community.Contracts.Companies.MembershipOptionDataContract.MakeMember;
+            if (enumValue == AlneDex.Entities.Community.Companies.MembershipOptionEnum.SendRequest) return AlneDex.Services.Community.Contracts.Companies.MembershipOptionDataContract.SendRequest;
             throw new NotSupportedException();
         }
 
@@ -228,6 +264,8 @@ namespace AlneDex.Services.Community.Implementation.Companies
             {
                 if (enumValue.Value == AlneDex.Entities.Community.Companies.MembershipOptionEnum.FreeMember) return AlneDex.Services.Community.Contracts.Companies.MembershipOptionDataContract.FreeMember;
                 if (enumValue.Value == AlneDex.Entities.Community.Companies.MembershipOptionEnum.PaidMember) return AlneDex.Services.Community.Contracts.Companies.MembershipOptionDataContract.PaidMember;
+                if (enumValue.Value == AlneDex.Entities.Community.Companies.MembershipOptionEnum.MakeMember) return AlneDex.Services.Community.Contracts.Companies.MembershipOptionDataContract.MakeMember;
+                if (enumValue.Value == AlneDex.Entities.Community.Companies.MembershipOptionEnum.SendRequest) return AlneDex.Services.Community.Contracts.Companies.MembershipOptionDataContract.SendRequest;
                 throw new NotSupportedException();
             }
             else
@@ -269,6 +307,9 @@ namespace AlneDex.Services.Community.Implementation.Companies
             if (enumDcValue == AlneDex.Services.Community.Contracts.Companies.PaymentConditionDataContract.Pay30Days) return AlneDex.Entities.Community.Companies.PaymentConditionEnum.Pay30Days;
             if (enumDcValue == AlneDex.Services.Community.Contracts.Companies.PaymentConditionDataContract.Pay60Days) return AlneDex.Entities.Community.Companies.PaymentConditionEnum.Pay60Days;
             if (enumDcValue == AlneDex.Services.Community.Contracts.Companies.PaymentConditionDataContract.Pay90Days) return AlneDex.Entities.Community.Companies.PaymentConditionEnum.Pay90Days;
+            if (enumDcValue == AlneDex.Services.Community.Contracts.Companies.PaymentConditionDataContract.Credit) return AlneDex.Entities.Community.Companies.PaymentConditionEnum.Credit;
+            if (enumDcValue == AlneDex.Services.Community.Contracts.Companies.PaymentConditionDataContract.CreditCard) return AlneDex.Entities.Community.Companies.PaymentConditionEnum.CreditCard;
+            if (enumDcValue == AlneDex.Services.Community.Contracts.Companies.PaymentConditionDataContract.MoneyOrder) return AlneDex.Entities.Community.Companies.PaymentConditionEnum.MoneyOrder;
             throw new NotSupportedException();
         }
 
@@ -283,6 +324,9 @@ namespace AlneDex.Services.Community.Implementation.Companies
                 if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Companies.PaymentConditionDataContract.Pay30Days) return AlneDex.Entities.Community.Companies.PaymentConditionEnum.Pay30Days;
                 if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Companies.PaymentConditionDataContract.Pay60Days) return AlneDex.Entities.Community.Companies.PaymentConditionEnum.Pay60Days;
                 if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Companies.PaymentConditionDataContract.Pay90Days) return AlneDex.Entities.Community.Companies.PaymentConditionEnum.Pay90Days;
+                if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Companies.PaymentConditionDataContract.Credit) return AlneDex.Entities.Community.Companies.PaymentConditionEnum.Credit;
+                if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Companies.PaymentConditionDataContract.CreditCard) return AlneDex.Entities.Community.Companies.PaymentConditionEnum.CreditCard;
+                if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Companies.PaymentConditionDataContract.MoneyOrder) return AlneDex.Entities.Community.Companies.PaymentConditionEnum.MoneyOrder;
                 throw new NotSupportedException();
             }
             else
@@ -322,6 +366,9 @@ namespace AlneDex.Services.Community.Implementation.Companies
             if (enumValue == AlneDex.Entities.Community.Companies.PaymentConditionEnum.Pay30Days) return AlneDex.Services.Community.Contracts.Companies.PaymentConditionDataContract.Pay30Days;
             if (enumValue == AlneDex.Entities.Community.Companies.PaymentConditionEnum.Pay60Days) return AlneDex.Services.Community.Contracts.Companies.PaymentConditionDataContract.Pay60Days;
             if (enumValue == AlneDex.Entities.Community.Companies.PaymentConditionEnum.Pay90Days) return AlneDex.Services.Community.Contracts.Companies.PaymentConditionDataContract.Pay90Days;
+            if (enumValue == AlneDex.Entities.Community.Companies.PaymentConditionEnum.Credit) return AlneDex.Services.Community.Contracts.Companies.PaymentConditionDataContract.Credit;
+            if (enumValue == AlneDex.Entities.Community.Companies.PaymentConditionEnum.CreditCard) return AlneDex.Services.Community.Contracts.Companies.PaymentConditionDataContract.CreditCard;
+            if (enumValue == AlneDex.Entities.Community.Companies.PaymentConditionEnum.MoneyOrder) return AlneDex.Services.Community.Contracts.Companies.PaymentConditionDataContract.MoneyOrder;
             throw new NotSupportedException();
         }
 
@@ -335,6 +382,9 @@ namespace AlneDex.Services.Community.Implementation.Companies
                 if (enumValue.Value == AlneDex.Entities.Community.Companies.PaymentConditionEnum.Pay30Days) return AlneDex.Services.Community.Contracts.Companies.PaymentConditionDataContract.Pay30Days;
                 if (enumValue.Value == AlneDex.Entities.Community.Companies.PaymentConditionEnum.Pay60Days) return AlneDex.Services.Community.Contracts.Companies.PaymentConditionDataContract.Pay60Days;
                 if (enumValue.Value == AlneDex.Entities.Community.Companies.PaymentConditionEnum.Pay90Days) return AlneDex.Services.Community.Contracts.Companies.PaymentConditionDataContract.Pay90Days;
+                if (enumValue.Value == AlneDex.Entities.Community.Companies.PaymentConditionEnum.Credit) return AlneDex.Services.Community.Contracts.Companies.PaymentConditionDataContract.Credit;
+                if (enumValue.Value == AlneDex.Entities.Community.Companies.PaymentConditionEnum.CreditCard) return AlneDex.Services.Community.Contracts.Companies.PaymentConditionDataContract.CreditCard;
+                if (enumValue.Value == AlneDex.Entities.Community.Companies.PaymentConditionEnum.MoneyOrder) return AlneDex.Services.Community.Contracts.Companies.PaymentConditionDataContract.MoneyOrder;
                 throw new NotSupportedException();
             }
             else
@@ -375,6 +425,9 @@ namespace AlneDex.Services.Community.Implementation.Companies
             if (enumDcValue == AlneDex.Services.Community.Contracts.Companies.CompanyRegistryConfigScopeDataContract.Global) return AlneDex.Entities.Community.Companies.CompanyRegistryConfigScopeEnum.Global;
             if (enumDcValue == AlneDex.Services.Community.Contracts.Companies.CompanyRegistryConfigScopeDataContract.Continent) return AlneDex.Entities.Community.Companies.CompanyRegistryConfigScopeEnum.Continent;
             if (enumDcValue == AlneDex.Services.Community.Contracts.Companies.CompanyRegistryConfigScopeDataContract.Country) return AlneDex.Entities.Community.Companies.CompanyRegistryConfigScopeEnum.Country;
+            if (enumDcValue == AlneDex.Services.Community.Contracts.Companies.CompanyRegistryConfigScopeDataContract.DirectoryPage) return AlneDex.Entities.Community.Companies.CompanyRegistryConfigScopeEnum.DirectoryPage;
+            if (enumDcValue == AlneDex.Services.Community.Contracts.Companies.CompanyRegistryConfigScopeDataContract.EditProfile) return AlneDex.Entities.Community.Companies.CompanyRegistryConfigScopeEnum.EditProfile;
+            if (enumDcValue == AlneDex.Services.Community.Contracts.Companies.CompanyRegistryConfigScopeDataContract.Registry) return AlneDex.Entities.Community.Companies.CompanyRegistryConfigScopeEnum.Registry;
             throw new NotSupportedException();
         }
 
@@ -388,6 +441,9 @@ namespace AlneDex.Services.Community.Implementation.Companies
                 if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Companies.CompanyRegistryConfigScopeDataContract.Global) return AlneDex.Entities.Community.Companies.CompanyRegistryConfigScopeEnum.Global;
                 if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Companies.CompanyRegistryConfigScopeDataContract.Continent) return AlneDex.Entities.Community.Companies.CompanyRegistryConfigScopeEnum.Continent;
                 if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Companies.CompanyRegistryConfigScopeDataContract.Country) return AlneDex.Entities.Community.Companies.CompanyRegistryConfigScopeEnum.Country;
+                if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Companies.CompanyRegistryConfigScopeDataContract.DirectoryPage) return AlneDex.Entities.Community.Companies.CompanyRegistryConfigScopeEnum.DirectoryPage;
+                if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Companies.CompanyRegistryConfigScopeDataContract.EditProfile) return AlneDex.Entities.Community.Companies.CompanyRegistryConfigScopeEnum.EditProfile;
+                if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Companies.CompanyRegistryConfigScopeDataContract.Registry) return AlneDex.Entities.Community.Companies.CompanyRegistryConfigScopeEnum.Registry;
                 throw new NotSupportedException();
             }
             else
@@ -427,6 +483,9 @@ namespace AlneDex.Services.Community.Implementation.Companies
             if (enumValue == AlneDex.Entities.Community.Companies.CompanyRegistryConfigScopeEnum.Global) return AlneDex.Services.Community.Contracts.Companies.CompanyRegistryConfigScopeDataContract.Global;
             if (enumValue == AlneDex.Entities.Community.Companies.CompanyRegistryConfigScopeEnum.Continent) return AlneDex.Services.Community.Contracts.Companies.CompanyRegistryConfigScopeDataContract.Continent;
             if (enumValue == AlneDex.Entities.Community.Companies.CompanyRegistryConfigScopeEnum.Country) return AlneDex.Services.Community.Contracts.Companies.CompanyRegistryConfigScopeDataContract.Country;
+            if (enumValue == AlneDex.Entities.Community.Companies.CompanyRegistryConfigScopeEnum.DirectoryPage) return AlneDex.Services.Community.Contracts.Companies.CompanyRegistryConfigScopeDataContract.DirectoryPage;
+            if (enumValue == AlneDex.Entities.Community.Companies.CompanyRegistryConfigScopeEnum.EditProfile) return AlneDex.Services.Community.Contracts.Companies.CompanyRegistryConfigScopeDataContract.EditProfile;
+            if (enumValue == AlneDex.Entities.Community.Companies.CompanyRegistryConfigScopeEnum.Registry) return AlneDex.Services.Community.Contracts.Companies.CompanyRegistryConfigScopeDataContract.Registry;
             throw new NotSupportedException();
         }
 
@@ -441,6 +500,9 @@ namespace AlneDex.Services.Community.Implementation.Companies
                 if (enumValue.Value == AlneDex.Entities.Community.Companies.CompanyRegistryConfigScopeEnum.Global) return AlneDex.Services.Community.Contracts.Companies.CompanyRegistryConfigScopeDataContract.Global;
                 if (enumValue.Value == AlneDex.Entities.Community.Companies.CompanyRegistryConfigScopeEnum.Continent) return AlneDex.Services.Community.Contracts.Companies.CompanyRegistryConfigScopeDataContract.Continent;
                 if (enumValue.Value == AlneDex.Entities.Community.Companies.CompanyRegistryConfigScopeEnum.Country) return AlneDex.Services.Community.Contracts.Companies.CompanyRegistryConfigScopeDataContract.Country;
+                if (enumValue.Value == AlneDex.Entities.Community.Companies.CompanyRegistryConfigScopeEnum.DirectoryPage) return AlneDex.Services.Community.Contracts.Companies.CompanyRegistryConfigScopeDataContract.DirectoryPage;
+                if (enumValue.Value == AlneDex.Entities.Community.Companies.CompanyRegistryConfigScopeEnum.EditProfile) return AlneDex.Services.Community.Contracts.Companies.CompanyRegistryConfigScopeDataContract.EditProfile;
+                if (enumValue.Value == AlneDex.Entities.Community.Companies.CompanyRegistryConfigScopeEnum.Registry) return AlneDex.Services.Community.Contracts.Companies.CompanyRegistryConfigScopeDataContract.Registry;
                 throw new NotSupportedException();
             }
             else
@@ -481,6 +543,8 @@ namespace AlneDex.Services.Community.Implementation.Companies
         {
             if (enumDcValue == AlneDex.Services.Community.Contracts.Companies.GetCompanyInfoForAutocompleteOrderParamDataContract.OrderByNameAsc) return AlneDex.Entities.Community.Companies.GetCompanyInfoForAutocompleteOrderParamEnum.OrderByNameAsc;
             if (enumDcValue == AlneDex.Services.Community.Contracts.Companies.GetCompanyInfoForAutocompleteOrderParamDataContract.OrderByCompanyNameDesc) return AlneDex.Entities.Community.Companies.GetCompanyInfoForAutocompleteOrderParamEnum.OrderByCompanyNameDesc;
+            if (enumDcValue == AlneDex.Services.Community.Contracts.Companies.GetCompanyInfoForAutocompleteOrderParamDataContract.IdASC) return AlneDex.Entities.Community.Companies.GetCompanyInfoForAutocompleteOrderParamEnum.IdASC;
+            if (enumDcValue == AlneDex.Services.Community.Contracts.Companies.GetCompanyInfoForAutocompleteOrderParamDataContract.IdDESC) return AlneDex.Entities.Community.Companies.GetCompanyInfoForAutocompleteOrderParamEnum.IdDESC;
             throw new NotSupportedException();
         }
     }

@@ -21,6 +21,8 @@ namespace AlneDex.Services.Community.Implementation.Companies
 				// through.
 				if (enumDcValue.Value == GetCompanyInfoForAutocompleteOrderParamDataContract.CompanyName) return GetCompanyInfoForAutocompleteOrderParamEnum.CompanyName;
 				if (enumDcValue.Value == GetCompanyInfoForAutocompleteOrderParamDataContract.Relation) return GetCompanyInfoForAutocompleteOrderParamEnum.Relation;
+				else if (enumDcValue.Value == GetCompanyInfoForAutocompleteOrderParamDataContract.IdASC) return GetCompanyInfoForAutocompleteOrderParamEnum.IdASC;
+				else if (enumDcValue.Value == GetCompanyInfoForAutocompleteOrderParamDataContract.IdDESC) return GetCompanyInfoForAutocompleteOrderParamEnum.IdDESC;
 				else throw new System.NotSupportedException();
 			}
 			// A missing value stays missing; only a present value that has no mapping throws.
@@ -56,6 +58,8 @@ namespace AlneDex.Services.Community.Implementation.Companies
 			// member is added, or a round trip throws on the new value.
 			if (enumValue == GetCompanyInfoForAutocompleteOrderParamEnum.CompanyName) return GetCompanyInfoForAutocompleteOrderParamDataContract.CompanyName;
 			if (enumValue == GetCompanyInfoForAutocompleteOrderParamEnum.Relation) return GetCompanyInfoForAutocompleteOrderParamDataContract.Relation;
+			else if (enumValue == GetCompanyInfoForAutocompleteOrderParamEnum.IdASC) return GetCompanyInfoForAutocompleteOrderParamDataContract.IdASC;
+			else if (enumValue == GetCompanyInfoForAutocompleteOrderParamEnum.IdDESC) return GetCompanyInfoForAutocompleteOrderParamDataContract.IdDESC;
 			else throw new System.NotSupportedException();
 		}
 		public static GetCompanyInfoForAutocompleteOrderParamDataContract? Transform(GetCompanyInfoForAutocompleteOrderParamEnum? enumValue)
@@ -64,6 +68,8 @@ namespace AlneDex.Services.Community.Implementation.Companies
 			{
 				if (enumValue.Value == GetCompanyInfoForAutocompleteOrderParamEnum.CompanyName) return GetCompanyInfoForAutocompleteOrderParamDataContract.CompanyName;
 				if (enumValue.Value == GetCompanyInfoForAutocompleteOrderParamEnum.Relation) return GetCompanyInfoForAutocompleteOrderParamDataContract.Relation;
+				else if (enumValue.Value == GetCompanyInfoForAutocompleteOrderParamEnum.IdASC) return GetCompanyInfoForAutocompleteOrderParamDataContract.IdASC;
+				else if (enumValue.Value == GetCompanyInfoForAutocompleteOrderParamEnum.IdDESC) return GetCompanyInfoForAutocompleteOrderParamDataContract.IdDESC;
 				else throw new System.NotSupportedException();
 			}
 			return null;
@@ -99,6 +105,8 @@ namespace AlneDex.Services.Community.Implementation.Companies
             // an unnamed number, throws NotSupportedException.
             if (enumDcValue == CompanySearchQueryOrderParamDataContract.LegalName) return CompanySearchQueryOrderParamEnum.LegalName;
             if (enumDcValue == CompanySearchQueryOrderParamDataContract.ShortName) return CompanySearchQueryOrderParamEnum.ShortName;
+            else if (enumDcValue == CompanySearchQueryOrderParamDataContract.IdASC) return CompanySearchQueryOrderParamEnum.IdASC;
+            else if (enumDcValue == CompanySearchQueryOrderParamDataContract.IdDESC) return CompanySearchQueryOrderParamEnum.IdDESC;
             else throw new System.NotSupportedException();
         }
         public static CompanySearchQueryOrderParamEnum? Transform(CompanySearchQueryOrderParamDataContract? enumDcValue)
@@ -107,6 +115,8 @@ namespace AlneDex.Services.Community.Implementation.Companies
             {
                 if (enumDcValue.Value == CompanySearchQueryOrderParamDataContract.LegalName) return CompanySearchQueryOrderParamEnum.LegalName;
                 if (enumDcValue.Value == CompanySearchQueryOrderParamDataContract.ShortName) return CompanySearchQueryOrderParamEnum.ShortName;
+                else if (enumDcValue.Value == CompanySearchQueryOrderParamDataContract.IdASC) return CompanySearchQueryOrderParamEnum.IdASC;
+                else if (enumDcValue.Value == CompanySearchQueryOrderParamDataContract.IdDESC) return CompanySearchQueryOrderParamEnum.IdDESC;
                 else throw new System.NotSupportedException();
             }
             return null;
@@ -135,6 +145,8 @@ namespace AlneDex.Services.Community.Implementation.Companies
         {
             if (enumValue == CompanySearchQueryOrderParamEnum.LegalName) return CompanySearchQueryOrderParamDataContract.LegalName;
             if (enumValue == CompanySearchQueryOrderParamEnum.ShortName) return CompanySearchQueryOrderParamDataContract.ShortName;
+            else if (enumValue == CompanySearchQueryOrderParamEnum.IdASC) return CompanySearchQueryOrderParamDataContract.IdASC;
+            else if (enumValue == CompanySearchQueryOrderParamEnum.IdDESC) return CompanySearchQueryOrderParamDataContract.IdDESC;
             else throw new System.NotSupportedException();
         }
         public static CompanySearchQueryOrderParamDataContract? Transform(CompanySearchQueryOrderParamEnum? enumValue)
@@ -143,6 +155,8 @@ namespace AlneDex.Services.Community.Implementation.Companies
             {
                 if (enumValue.Value == CompanySearchQueryOrderParamEnum.LegalName) return CompanySearchQueryOrderParamDataContract.LegalName;
                 if (enumValue.Value == CompanySearchQueryOrderParamEnum.ShortName) return CompanySearchQueryOrderParamDataContract.ShortName;
+                else if (enumValue.Value == CompanySearchQueryOrderParamEnum.IdASC) return CompanySearchQueryOrderParamDataContract.IdASC;
+                else if (enumValue.Value == CompanySearchQueryOrderParamEnum.IdDESC) return CompanySearchQueryOrderParamDataContract.IdDESC;
                 else throw new System.NotSupportedException();
             }
             return null;
@@ -174,6 +188,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
             if (enumDcValue == WantToDODataContract.Sell) return WantToDOEnum.Sell;
             if (enumDcValue == WantToDODataContract.Buy) return WantToDOEnum.Buy;
             if (enumDcValue == WantToDODataContract.SellAndBuy) return WantToDOEnum.SellAndBuy;
+            else if (enumDcValue == WantToDODataContract.BuySell) return WantToDOEnum.BuySell;
             else throw new System.NotSupportedException();
         }
         public static WantToDOEnum? Transform(WantToDODataContract? enumDcValue)
@@ -184,6 +199,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
                 if (enumDcValue.Value == WantToDODataContract.Sell) return WantToDOEnum.Sell;
                 if (enumDcValue.Value == WantToDODataContract.Buy) return WantToDOEnum.Buy;
                 if (enumDcValue.Value == WantToDODataContract.SellAndBuy) return WantToDOEnum.SellAndBuy;
+                else if (enumDcValue.Value == WantToDODataContract.BuySell) return WantToDOEnum.BuySell;
                 else throw new System.NotSupportedException();
             }
             return null;
@@ -213,6 +229,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
             if (enumValue == WantToDOEnum.Sell) return WantToDODataContract.Sell;
             if (enumValue == WantToDOEnum.Buy) return WantToDODataContract.Buy;
             if (enumValue == WantToDOEnum.SellAndBuy) return WantToDODataContract.SellAndBuy;
+            else if (enumValue == WantToDOEnum.BuySell) return WantToDODataContract.BuySell;
             else throw new System.NotSupportedException();
         }
         public static WantToDODataContract? Transform(WantToDOEnum? enumValue)
@@ -222,6 +239,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
                 if (enumValue.Value == WantToDOEnum.Sell) return WantToDODataContract.Sell;
                 if (enumValue.Value == WantToDOEnum.Buy) return WantToDODataContract.Buy;
                 if (enumValue.Value == WantToDOEnum.SellAndBuy) return WantToDODataContract.SellAndBuy;
+                else if (enumValue.Value == WantToDOEnum.BuySell) return WantToDODataContract.BuySell;
                 else throw new System.NotSupportedException();
             }
             return null;
@@ -251,6 +269,8 @@ namespace AlneDex.Services.Community.Implementation.Companies
             // Only Suggest and Claim are mapped; anything else throws NotSupportedException.
             if (enumDcValue == CreationTypeDataContract.Suggest) return CreationTypeEnum.Suggest;
             if (enumDcValue == CreationTypeDataContract.Claim) return CreationTypeEnum.Claim;
+            else if (enumDcValue == CreationTypeDataContract.BatchImport) return CreationTypeEnum.BatchImport;
+            else if (enumDcValue == CreationTypeDataContract.Manual) return CreationTypeEnum.Manual;
             else throw new System.NotSupportedException();
         }
         public static CreationTypeEnum? Transform(CreationTypeDataContract? enumDcValue)
@@ -259,6 +279,8 @@ namespace AlneDex.Services.Community.Implementation.Companies
             {
                 if (enumDcValue.Value == CreationTypeDataContract.Suggest) return CreationTypeEnum.Suggest;
                 if (enumDcValue.Value == CreationTypeDataContract.Claim) return CreationTypeEnum.Claim;
+                else if (enumDcValue.Value == CreationTypeDataContract.BatchImport) return CreationTypeEnum.BatchImport;
+                else if (enumDcValue.Value == CreationTypeDataContract.Manual) return CreationTypeEnum.Manual;
                 else throw new System.NotSupportedException();
             }
             return null;
@@ -287,6 +309,8 @@ namespace AlneDex.Services.Community.Implementation.Companies
             // out is unchanged.
             if (enumValue == CreationTypeEnum.Suggest) return CreationTypeDataContract.Suggest;
             if (enumValue == CreationTypeEnum.Claim) return CreationTypeDataContract.Claim;
+            else if (enumValue == CreationTypeEnum.BatchImport) return CreationTypeDataContract.BatchImport;
+            else if (enumValue == CreationTypeEnum.Manual) return CreationTypeDataContract.Manual;
             else throw new System.NotSupportedException();
         }
         public static CreationTypeDataContract? Transform(CreationTypeEnum? enumValue)
@@ -295,6 +319,8 @@ namespace AlneDex.Services.Community.Implementation.Companies
             {
                 if (enumValue.Value == CreationTypeEnum.Suggest) return CreationTypeDataContract.Suggest;
                 if (enumValue.Value == CreationTypeEnum.Claim) return CreationTypeDataContract.Claim;
+                else if (enumValue.Value == CreationTypeEnum.BatchImport) return CreationTypeDataContract.BatchImport;
+                else if (enumValue.Value == CreationTypeEnum.Manual) return CreationTypeDataContract.Manual;
                 else throw new System.NotSupportedException();
             }
             return null;
@@ -331,6 +357,14 @@ namespace AlneDex.Services.Community.Implementation.Companies
             if (enumDcValue == CompanySearchAllCompaniesOrderParamDataContract.CompanyType) return CompanySearchAllCompaniesOrderParamEnum.CompanyType;
             if (enumDcValue == CompanySearchAllCompaniesOrderParamDataContract.DepartmentName) return CompanySearchAllCompaniesOrderParamEnum.DepartmentName;
             if (enumDcValue == CompanySearchAllCompaniesOrderParamDataContract.Position) return CompanySearchAllCompaniesOrderParamEnum.Position;
+            else if (enumDcValue == CompanySearchAllCompaniesOrderParamDataContract.IdASC) return CompanySearchAllCompaniesOrderParamEnum.IdASC;
+            else if (enumDcValue == CompanySearchAllCompaniesOrderParamDataContract.IdDESC) return CompanySearchAllCompaniesOrderParamEnum.IdDESC;
+            else if (enumDcValue == CompanySearchAllCompaniesOrderParamDataContract.NameASC) return CompanySearchAllCompaniesOrderParamEnum.NameASC;
+            else if (enumDcValue == CompanySearchAllCompaniesOrderParamDataContract.NameDESC) return CompanySearchAllCompaniesOrderParamEnum.NameDESC;
+            else if (enumDcValue == CompanySearchAllCompaniesOrderParamDataContract.Name_CZ_ASC) return CompanySearchAllCompaniesOrderParamEnum.Name_CZ_ASC;
+            else if (enumDcValue == CompanySearchAllCompaniesOrderParamDataContract.Name_CZ_DESC) return CompanySearchAllCompaniesOrderParamEnum.Name_CZ_DESC;
+            else if (enumDcValue == CompanySearchAllCompaniesOrderParamDataContract.VersionDateASC) return CompanySearchAllCompaniesOrderParamEnum.VersionDateASC;
+            else if (enumDcValue == CompanySearchAllCompaniesOrderParamDataContract.VersionDateDESC) return CompanySearchAllCompaniesOrderParamEnum.VersionDateDESC;
             else throw new System.NotSupportedException();
         }
         public static CompanySearchAllCompaniesOrderParamEnum? Transform(CompanySearchAllCompaniesOrderParamDataContract? enumDcValue)
@@ -347,6 +381,14 @@ namespace AlneDex.Services.Community.Implementation.Companies
                 if (enumDcValue.Value == CompanySearchAllCompaniesOrderParamDataContract.CompanyType) return CompanySearchAllCompaniesOrderParamEnum.CompanyType;
                 if (enumDcValue.Value == CompanySearchAllCompaniesOrderParamDataContract.DepartmentName) return CompanySearchAllCompaniesOrderParamEnum.DepartmentName;
                 if (enumDcValue.Value == CompanySearchAllCompaniesOrderParamDataContract.Position) return CompanySearchAllCompaniesOrderParamEnum.Position;
+                else if (enumDcValue.Value == CompanySearchAllCompaniesOrderParamDataContract.IdASC) return CompanySearchAllCompaniesOrderParamEnum.IdASC;
+                else if (enumDcValue.Value == CompanySearchAllCompaniesOrderParamDataContract.IdDESC) return CompanySearchAllCompaniesOrderParamEnum.IdDESC;
+                else if (enumDcValue.Value == CompanySearchAllCompaniesOrderParamDataContract.NameASC) return CompanySearchAllCompaniesOrderParamEnum.NameASC;
+                else if (enumDcValue.Value == CompanySearchAllCompaniesOrderParamDataContract.NameDESC) return CompanySearchAllCompaniesOrderParamEnum.NameDESC;
+                else if (enumDcValue.Value == CompanySearchAllCompaniesOrderParamDataContract.Name_CZ_ASC) return CompanySearchAllCompaniesOrderParamEnum.Name_CZ_ASC;
+                else if (enumDcValue.Value == CompanySearchAllCompaniesOrderParamDataContract.Name_CZ_DESC) return CompanySearchAllCompaniesOrderParamEnum.Name_CZ_DESC;
+                else if (enumDcValue.Value == CompanySearchAllCompaniesOrderParamDataContract.VersionDateASC) return CompanySearchAllCompaniesOrderParamEnum.VersionDateASC;
+                else if (enumDcValue.Value == CompanySearchAllCompaniesOrderParamDataContract.VersionDateDESC) return CompanySearchAllCompaniesOrderParamEnum.VersionDateDESC;
                 else throw new System.NotSupportedException();
             }
             return null;
@@ -383,6 +425,14 @@ namespace AlneDex.Services.Community.Implementation.Companies
             if (enumValue == CompanySearchAllCompaniesOrderParamEnum.CompanyType) return CompanySearchAllCompaniesOrderParamDataContract.CompanyType;
             if (enumValue == CompanySearchAllCompaniesOrderParamEnum.DepartmentName) return CompanySearchAllCompaniesOrderParamDataContract.DepartmentName;
             if (enumValue == CompanySearchAllCompaniesOrderParamEnum.Position) return CompanySearchAllCompaniesOrderParamDataContract.Position;
+            else if (enumValue == CompanySearchAllCompaniesOrderParamEnum.IdASC) return CompanySearchAllCompaniesOrderParamDataContract.IdASC;
+            else if (enumValue == CompanySearchAllCompaniesOrderParamEnum.IdDESC) return CompanySearchAllCompaniesOrderParamDataContract.IdDESC;
+            else if (enumValue == CompanySearchAllCompaniesOrderParamEnum.NameASC) return CompanySearchAllCompaniesOrderParamDataContract.NameASC;
+            else if (enumValue == CompanySearchAllCompaniesOrderParamEnum.NameDESC) return CompanySearchAllCompaniesOrderParamDataContract.NameDESC;
+            else if (enumValue == CompanySearchAllCompaniesOrderParamEnum.Name_CZ_ASC) return CompanySearchAllCompaniesOrderParamDataContract.Name_CZ_ASC;
+            else if (enumValue == CompanySearchAllCompaniesOrderParamEnum.Name_CZ_DESC) return CompanySearchAllCompaniesOrderParamDataContract.Name_CZ_DESC;
+            else if (enumValue == CompanySearchAllCompaniesOrderParamEnum.VersionDateASC) return CompanySearchAllCompaniesOrderParamDataContract.VersionDateASC;
+            else if (enumValue == CompanySearchAllCompaniesOrderParamEnum.VersionDateDESC) return CompanySearchAllCompaniesOrderParamDataContract.VersionDateDESC;
             else throw new System.NotSupportedException();
         }
     }

@@ -90,6 +90,38 @@ namespace AlneDex.Services.Community.Implementation.Companies
                                             }
                                             else
                                             {
+                                                if (enumValue == CompanySearchAllCompaniesOrderParamEnum.IdASC)
+                                                {
+                                                    return CompanySearchAllCompaniesOrderParamDataContract.IdASC;
+                                                }
+                                                if (enumValue == CompanySearchAllCompaniesOrderParamEnum.IdDESC)
+                                                {
+                                                    return CompanySearchAllCompaniesOrderParamDataContract.IdDESC;
+                                                }
+                                                if (enumValue == CompanySearchAllCompaniesOrderParamEnum.NameASC)
+                                                {
+                                                    return CompanySearchAllCompaniesOrderParamDataContract.NameASC;
+                                                }
+                                                if (enumValue == CompanySearchAllCompaniesOrderParamEnum.NameDESC)
+                                                {
+                                                    return CompanySearchAllCompaniesOrderParamDataContract.NameDESC;
+                                                }
+                                                if (enumValue == CompanySearchAllCompaniesOrderParamEnum.Name_CZ_ASC)
+                                                {
+                                                    return CompanySearchAllCompaniesOrderParamDataContract.Name_CZ_ASC;
+                                                }
+                                                if (enumValue == CompanySearchAllCompaniesOrderParamEnum.Name_CZ_DESC)
+                                                {
+                                                    return CompanySearchAllCompaniesOrderParamDataContract.Name_CZ_DESC;
+                                                }
+                                                if (enumValue == CompanySearchAllCompaniesOrderParamEnum.VersionDateASC)
+                                                {
+                                                    return CompanySearchAllCompaniesOrderParamDataContract.VersionDateASC;
+                                                }
+                                                if (enumValue == CompanySearchAllCompaniesOrderParamEnum.VersionDateDESC)
+                                                {
+                                                    return CompanySearchAllCompaniesOrderParamDataContract.VersionDateDESC;
+                                                }
                                                 // Any order value not listed above ends here. A
                                                 // member added to the entity enum without a branch
                                                 // here throws NotSupportedException at run time.
@@ -173,6 +205,18 @@ namespace AlneDex.Services.Community.Implementation.Companies
                     {
                         return CompanySizeTypeEnum.Third;
                     }
+                    else if (enumDcValue == CompanySizeTypeDataContract.Median)
+                    {
+                        return CompanySizeTypeEnum.Median;
+                    }
+                    else if (enumDcValue == CompanySizeTypeDataContract.Micro)
+                    {
+                        return CompanySizeTypeEnum.Micro;
+                    }
+                    else if (enumDcValue == CompanySizeTypeDataContract.Small)
+                    {
+                        return CompanySizeTypeEnum.Small;
+                    }
                     else
                     {
                         // Unmapped size values, such as a member added to only one of the two
@@ -210,6 +254,18 @@ namespace AlneDex.Services.Community.Implementation.Companies
                         if (enumDcValue == CompanySizeTypeDataContract.Third)
                         {
                             return CompanySizeTypeEnum.Third;
+                        }
+                        else if (enumDcValue == CompanySizeTypeDataContract.Median)
+                        {
+                            return CompanySizeTypeEnum.Median;
+                        }
+                        else if (enumDcValue == CompanySizeTypeDataContract.Micro)
+                        {
+                            return CompanySizeTypeEnum.Micro;
+                        }
+                        else if (enumDcValue == CompanySizeTypeDataContract.Small)
+                        {
+                            return CompanySizeTypeEnum.Small;
                         }
                         else
                         {
@@ -279,6 +335,18 @@ namespace AlneDex.Services.Community.Implementation.Companies
                     {
                         return CompanySizeTypeDataContract.Third;
                     }
+                    else if (enumValue == CompanySizeTypeEnum.Median)
+                    {
+                        return CompanySizeTypeDataContract.Median;
+                    }
+                    else if (enumValue == CompanySizeTypeEnum.Micro)
+                    {
+                        return CompanySizeTypeDataContract.Micro;
+                    }
+                    else if (enumValue == CompanySizeTypeEnum.Small)
+                    {
+                        return CompanySizeTypeDataContract.Small;
+                    }
                     else
                     {
                         // Thrown for any entity size with no contract counterpart listed here.
@@ -316,6 +384,18 @@ namespace AlneDex.Services.Community.Implementation.Companies
                         if (enumValue == CompanySizeTypeEnum.Third)
                         {
                             return CompanySizeTypeDataContract.Third;
+                        }
+                        else if (enumValue == CompanySizeTypeEnum.Median)
+                        {
+                            return CompanySizeTypeDataContract.Median;
+                        }
+                        else if (enumValue == CompanySizeTypeEnum.Micro)
+                        {
+                            return CompanySizeTypeDataContract.Micro;
+                        }
+                        else if (enumValue == CompanySizeTypeEnum.Small)
+                        {
+                            return CompanySizeTypeDataContract.Small;
                         }
                         else
                         {
@@ -385,6 +465,18 @@ namespace AlneDex.Services.Community.Implementation.Companies
                     {
                         return GroupShareApprovalStatesEnum.Reject;
                     }
+                    else if (enumDcValue == GroupShareApprovalStatesDataContract.Confirmed)
+                    {
+                        return GroupShareApprovalStatesEnum.Confirmed;
+                    }
+                    else if (enumDcValue == GroupShareApprovalStatesDataContract.Pending)
+                    {
+                        return GroupShareApprovalStatesEnum.Pending;
+                    }
+                    else if (enumDcValue == GroupShareApprovalStatesDataContract.Rejected)
+                    {
+                        return GroupShareApprovalStatesEnum.Rejected;
+                    }
                     else
                     {
                         // A state added to the contract without a branch here is rejected with
@@ -423,6 +515,18 @@ namespace AlneDex.Services.Community.Implementation.Companies
                         if (enumDcValue == GroupShareApprovalStatesDataContract.Reject)
                         {
                             return GroupShareApprovalStatesEnum.Reject;
+                        }
+                        else if (enumDcValue == GroupShareApprovalStatesDataContract.Confirmed)
+                        {
+                            return GroupShareApprovalStatesEnum.Confirmed;
+                        }
+                        else if (enumDcValue == GroupShareApprovalStatesDataContract.Pending)
+                        {
+                            return GroupShareApprovalStatesEnum.Pending;
+                        }
+                        else if (enumDcValue == GroupShareApprovalStatesDataContract.Rejected)
+                        {
+                            return GroupShareApprovalStatesEnum.Rejected;
                         }
                         else
                         {
@@ -485,6 +589,18 @@ namespace AlneDex.Services.Community.Implementation.Companies
                     {
                         return GroupShareApprovalStatesDataContract.Reject;
                     }
+                    else if (enumValue == GroupShareApprovalStatesEnum.Confirmed)
+                    {
+                        return GroupShareApprovalStatesDataContract.Confirmed;
+                    }
+                    else if (enumValue == GroupShareApprovalStatesEnum.Pending)
+                    {
+                        return GroupShareApprovalStatesDataContract.Pending;
+                    }
+                    else if (enumValue == GroupShareApprovalStatesEnum.Rejected)
+                    {
+                        return GroupShareApprovalStatesDataContract.Rejected;
+                    }
                     else
                     {
                         throw new NotSupportedException();
@@ -520,6 +636,18 @@ namespace AlneDex.Services.Community.Implementation.Companies
                         if (enumValue == GroupShareApprovalStatesEnum.Reject)
                         {
                             return GroupShareApprovalStatesDataContract.Reject;
+                        }
+                        else if (enumValue == GroupShareApprovalStatesEnum.Confirmed)
+                        {
+                            return GroupShareApprovalStatesDataContract.Confirmed;
+                        }
+                        else if (enumValue == GroupShareApprovalStatesEnum.Pending)
+                        {
+                            return GroupShareApprovalStatesDataContract.Pending;
+                        }
+                        else if (enumValue == GroupShareApprovalStatesEnum.Rejected)
+                        {
+                            return GroupShareApprovalStatesDataContract.Rejected;
                         }
                         else
                         {
@@ -579,6 +707,14 @@ namespace AlneDex.Services.Community.Implementation.Companies
                 {
                     return PaymentMethodEnum.CreditCard;
                 }
+                else if (enumDcValue == PaymentMethodDataContract.DirectDebit)
+                {
+                    return PaymentMethodEnum.DirectDebit;
+                }
+                else if (enumDcValue == PaymentMethodDataContract.MoneyTransfer)
+                {
+                    return PaymentMethodEnum.MoneyTransfer;
+                }
                 else
                 {
                     // NotSupportedException signals a contract value that this adapter cannot
@@ -609,6 +745,14 @@ namespace AlneDex.Services.Community.Implementation.Companies
                     if (enumDcValue == PaymentMethodDataContract.CreditCard)
                     {
                         return PaymentMethodEnum.CreditCard;
+                    }
+                    else if (enumDcValue == PaymentMethodDataContract.DirectDebit)
+                    {
+                        return PaymentMethodEnum.DirectDebit;
+                    }
+                    else if (enumDcValue == PaymentMethodDataContract.MoneyTransfer)
+                    {
+                        return PaymentMethodEnum.MoneyTransfer;
                     }
                     else
                     {
@@ -662,6 +806,14 @@ namespace AlneDex.Services.Community.Implementation.Companies
                 {
                     return PaymentMethodDataContract.CreditCard;
                 }
+                else if (enumValue == PaymentMethodEnum.DirectDebit)
+                {
+                    return PaymentMethodDataContract.DirectDebit;
+                }
+                else if (enumValue == PaymentMethodEnum.MoneyTransfer)
+                {
+                    return PaymentMethodDataContract.MoneyTransfer;
+                }
                 else
                 {
                     throw new NotSupportedException();
@@ -690,6 +842,14 @@ namespace AlneDex.Services.Community.Implementation.Companies
                     if (enumValue == PaymentMethodEnum.CreditCard)
                     {
                         return PaymentMethodDataContract.CreditCard;
+                    }
+                    else if (enumValue == PaymentMethodEnum.DirectDebit)
+                    {
+                        return PaymentMethodDataContract.DirectDebit;
+                    }
+                    else if (enumValue == PaymentMethodEnum.MoneyTransfer)
+                    {
+                        return PaymentMethodDataContract.MoneyTransfer;
                     }
                     else
                     {
@@ -750,6 +910,14 @@ namespace AlneDex.Services.Community.Implementation.Companies
                 {
                     return BankAccountTypeEnum.Aba;
                 }
+                else if (enumDcValue == BankAccountTypeDataContract.Current)
+                {
+                    return BankAccountTypeEnum.Current;
+                }
+                else if (enumDcValue == BankAccountTypeDataContract.Savings)
+                {
+                    return BankAccountTypeEnum.Savings;
+                }
                 else
                 {
                     // Any account type other than the two listed throws NotSupportedException.
@@ -779,6 +947,14 @@ namespace AlneDex.Services.Community.Implementation.Companies
                     if (enumDcValue == BankAccountTypeDataContract.ABA)
                     {
                         return BankAccountTypeEnum.Aba;
+                    }
+                    else if (enumDcValue == BankAccountTypeDataContract.Current)
+                    {
+                        return BankAccountTypeEnum.Current;
+                    }
+                    else if (enumDcValue == BankAccountTypeDataContract.Savings)
+                    {
+                        return BankAccountTypeEnum.Savings;
                     }
                     else
                     {
@@ -832,6 +1008,14 @@ namespace AlneDex.Services.Community.Implementation.Companies
                 {
                     return BankAccountTypeDataContract.ABA;
                 }
+                else if (enumValue == BankAccountTypeEnum.Current)
+                {
+                    return BankAccountTypeDataContract.Current;
+                }
+                else if (enumValue == BankAccountTypeEnum.Savings)
+                {
+                    return BankAccountTypeDataContract.Savings;
+                }
                 else
                 {
                     throw new NotSupportedException();
@@ -860,6 +1044,14 @@ namespace AlneDex.Services.Community.Implementation.Companies
                     if (enumValue == BankAccountTypeEnum.Aba)
                     {
                         return BankAccountTypeDataContract.ABA;
+                    }
+                    else if (enumValue == BankAccountTypeEnum.Current)
+                    {
+                        return BankAccountTypeDataContract.Current;
+                    }
+                    else if (enumValue == BankAccountTypeEnum.Savings)
+                    {
+                        return BankAccountTypeDataContract.Savings;
                     }
                     else
                     {
@@ -965,6 +1157,46 @@ namespace AlneDex.Services.Community.Implementation.Companies
                                                 if (enumDcValue == CompanyTypeSearchOrderParamDataContract.ByCompanyAlias)
                                                 {
                                                     return CompanyTypeSearchOrderParamEnum.ByCompanyAlias;
+                                                }
+                                                else if (enumDcValue == CompanyTypeSearchOrderParamDataContract.ActivationStateASC)
+                                                {
+                                                    return CompanyTypeSearchOrderParamEnum.ActivationStateASC;
+                                                }
+                                                else if (enumDcValue == CompanyTypeSearchOrderParamDataContract.ActivationStateDESC)
+                                                {
+                                                    return CompanyTypeSearchOrderParamEnum.ActivationStateDESC;
+                                                }
+                                                else if (enumDcValue == CompanyTypeSearchOrderParamDataContract.NameASC)
+                                                {
+                                                    return CompanyTypeSearchOrderParamEnum.NameASC;
+                                                }
+                                                else if (enumDcValue == CompanyTypeSearchOrderParamDataContract.NameDESC)
+                                                {
+                                                    return CompanyTypeSearchOrderParamEnum.NameDESC;
+                                                }
+                                                else if (enumDcValue == CompanyTypeSearchOrderParamDataContract.Name_CZ_ASC)
+                                                {
+                                                    return CompanyTypeSearchOrderParamEnum.Name_CZ_ASC;
+                                                }
+                                                else if (enumDcValue == CompanyTypeSearchOrderParamDataContract.Name_CZ_DESC)
+                                                {
+                                                    return CompanyTypeSearchOrderParamEnum.Name_CZ_DESC;
+                                                }
+                                                else if (enumDcValue == CompanyTypeSearchOrderParamDataContract.ReferenceASC)
+                                                {
+                                                    return CompanyTypeSearchOrderParamEnum.ReferenceASC;
+                                                }
+                                                else if (enumDcValue == CompanyTypeSearchOrderParamDataContract.ReferenceDESC)
+                                                {
+                                                    return CompanyTypeSearchOrderParamEnum.ReferenceDESC;
+                                                }
+                                                else if (enumDcValue == CompanyTypeSearchOrderParamDataContract.VersionDateASC)
+                                                {
+                                                    return CompanyTypeSearchOrderParamEnum.VersionDateASC;
+                                                }
+                                                else if (enumDcValue == CompanyTypeSearchOrderParamDataContract.VersionDateDESC)
+                                                {
+                                                    return CompanyTypeSearchOrderParamEnum.VersionDateDESC;
                                                 }
                                                 else
                                                 {

@@ -23,6 +23,16 @@ namespace AlneDex.Services.Community.Implementation.Companies {
 				if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Companies.CompanyTypeSearchOrderParamDataContract.LastName) return AlneDex.Entities.Community.Companies.CompanyTypeSearchOrderParamEnum.LastName;
 				if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Companies.CompanyTypeSearchOrderParamDataContract.Email) return AlneDex.Entities.Community.Companies.CompanyTypeSearchOrderParamEnum.Email;
 				if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Companies.CompanyTypeSearchOrderParamDataContract.Phone1) return AlneDex.Entities.Community.Companies.CompanyTypeSearchOrderParamEnum.Phone1;
+				if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Companies.CompanyTypeSearchOrderParamDataContract.ActivationStateASC) return AlneDex.Entities.Community.Companies.CompanyTypeSearchOrderParamEnum.ActivationStateASC;
+				if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Companies.CompanyTypeSearchOrderParamDataContract.ActivationStateDESC) return AlneDex.Entities.Community.Companies.CompanyTypeSearchOrderParamEnum.ActivationStateDESC;
+				if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Companies.CompanyTypeSearchOrderParamDataContract.NameASC) return AlneDex.Entities.Community.Companies.CompanyTypeSearchOrderParamEnum.NameASC;
+				if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Companies.CompanyTypeSearchOrderParamDataContract.NameDESC) return AlneDex.Entities.Community.Companies.CompanyTypeSearchOrderParamEnum.NameDESC;
+				if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Companies.CompanyTypeSearchOrderParamDataContract.Name_CZ_ASC) return AlneDex.Entities.Community.Companies.CompanyTypeSearchOrderParamEnum.Name_CZ_ASC;
+				if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Companies.CompanyTypeSearchOrderParamDataContract.Name_CZ_DESC) return AlneDex.Entities.Community.Companies.CompanyTypeSearchOrderParamEnum.Name_CZ_DESC;
+				if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Companies.CompanyTypeSearchOrderParamDataContract.ReferenceASC) return AlneDex.Entities.Community.Companies.CompanyTypeSearchOrderParamEnum.ReferenceASC;
+				if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Companies.CompanyTypeSearchOrderParamDataContract.ReferenceDESC) return AlneDex.Entities.Community.Companies.CompanyTypeSearchOrderParamEnum.ReferenceDESC;
+				if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Companies.CompanyTypeSearchOrderParamDataContract.VersionDateASC) return AlneDex.Entities.Community.Companies.CompanyTypeSearchOrderParamEnum.VersionDateASC;
+				if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Companies.CompanyTypeSearchOrderParamDataContract.VersionDateDESC) return AlneDex.Entities.Community.Companies.CompanyTypeSearchOrderParamEnum.VersionDateDESC;
 
 				// Any value not listed above ends here. That includes a member added to the
 				// contract enum without a branch here, and a number cast into the enum that names
@@ -82,6 +92,16 @@ namespace AlneDex.Services.Community.Implementation.Companies {
 			if (enumValue == AlneDex.Entities.Community.Companies.CompanyTypeSearchOrderParamEnum.LastName) return AlneDex.Services.Community.Contracts.Companies.CompanyTypeSearchOrderParamDataContract.LastName;
 			if (enumValue == AlneDex.Entities.Community.Companies.CompanyTypeSearchOrderParamEnum.Email) return AlneDex.Services.Community.Contracts.Companies.CompanyTypeSearchOrderParamDataContract.Email;
 			if (enumValue == AlneDex.Entities.Community.Companies.CompanyTypeSearchOrderParamEnum.Phone1) return AlneDex.Services.Community.Contracts.Companies.CompanyTypeSearchOrderParamDataContract.Phone1;
+			if (enumValue == AlneDex.Entities.Community.Companies.CompanyTypeSearchOrderParamEnum.ActivationStateASC) return AlneDex.Services.Community.Contracts.Companies.CompanyTypeSearchOrderParamDataContract.ActivationStateASC;
+			if (enumValue == AlneDex.Entities.Community.Companies.CompanyTypeSearchOrderParamEnum.ActivationStateDESC) return AlneDex.Services.Community.Contracts.Companies.CompanyTypeSearchOrderParamDataContract.ActivationStateDESC;
+			if (enumValue == AlneDex.Entities.Community.Companies.CompanyTypeSearchOrderParamEnum.NameASC) return AlneDex.Services.Community.Contracts.Companies.CompanyTypeSearchOrderParamDataContract.NameASC;
+			if (enumValue == AlneDex.Entities.Community.Companies.CompanyTypeSearchOrderParamEnum.NameDESC) return AlneDex.Services.Community.Contracts.Companies.CompanyTypeSearchOrderParamDataContract.NameDESC;
+			if (enumValue == AlneDex.Entities.Community.Companies.CompanyTypeSearchOrderParamEnum.Name_CZ_ASC) return AlneDex.Services.Community.Contracts.Companies.CompanyTypeSearchOrderParamDataContract.Name_CZ_ASC;
+			if (enumValue == AlneDex.Entities.Community.Companies.CompanyTypeSearchOrderParamEnum.Name_CZ_DESC) return AlneDex.Services.Community.Contracts.Companies.CompanyTypeSearchOrderParamDataContract.Name_CZ_DESC;
+			if (enumValue == AlneDex.Entities.Community.Companies.CompanyTypeSearchOrderParamEnum.ReferenceASC) return AlneDex.Services.Community.Contracts.Companies.CompanyTypeSearchOrderParamDataContract.ReferenceASC;
+			if (enumValue == AlneDex.Entities.Community.Companies.CompanyTypeSearchOrderParamEnum.ReferenceDESC) return AlneDex.Services.Community.Contracts.Companies.CompanyTypeSearchOrderParamDataContract.ReferenceDESC;
+			if (enumValue == AlneDex.Entities.Community.Companies.CompanyTypeSearchOrderParamEnum.VersionDateASC) return AlneDex.Services.Community.Contracts.Companies.CompanyTypeSearchOrderParamDataContract.VersionDateASC;
+			if (enumValue == AlneDex.Entities.Community.Companies.CompanyTypeSearchOrderParamEnum.VersionDateDESC) return AlneDex.Services.Community.Contracts.Companies.CompanyTypeSearchOrderParamDataContract.VersionDateDESC;
 
 			// A business value with no contract counterpart is rejected here rather than sent to
 			// callers under some other name.
@@ -104,6 +124,16 @@ namespace AlneDex.Services.Community.Implementation.Companies {
 				if (enumValue.Value == AlneDex.Entities.Community.Companies.CompanyTypeSearchOrderParamEnum.LastName) return AlneDex.Services.Community.Contracts.Companies.CompanyTypeSearchOrderParamDataContract.LastName;
 				if (enumValue.Value == AlneDex.Entities.Community.Companies.CompanyTypeSearchOrderParamEnum.Email) return AlneDex.Services.Community.Contracts.Companies.CompanyTypeSearchOrderParamDataContract.Email;
 				if (enumValue.Value == AlneDex.Entities.Community.Companies.CompanyTypeSearchOrderParamEnum.Phone1) return AlneDex.Services.Community.Contracts.Companies.CompanyTypeSearchOrderParamDataContract.Phone1;
+				if (enumValue.Value == AlneDex.Entities.Community.Companies.CompanyTypeSearchOrderParamEnum.ActivationStateASC) return AlneDex.Services.Community.Contracts.Companies.CompanyTypeSearchOrderParamDataContract.ActivationStateASC;
+				if (enumValue.Value == AlneDex.Entities.Community.Companies.CompanyTypeSearchOrderParamEnum.ActivationStateDESC) return AlneDex.Services.Community.Contracts.Companies.CompanyTypeSearchOrderParamDataContract.ActivationStateDESC;
+				if (enumValue.Value == AlneDex.Entities.Community.Companies.CompanyTypeSearchOrderParamEnum.NameASC) return AlneDex.Services.Community.Contracts.Companies.CompanyTypeSearchOrderParamDataContract.NameASC;
+				if (enumValue.Value == AlneDex.Entities.Community.Companies.CompanyTypeSearchOrderParamEnum.NameDESC) return AlneDex.Services.Community.Contracts.Companies.CompanyTypeSearchOrderParamDataContract.NameDESC;
+				if (enumValue.Value == AlneDex.Entities.Community.Companies.CompanyTypeSearchOrderParamEnum.Name_CZ_ASC) return AlneDex.Services.Community.Contracts.Companies.CompanyTypeSearchOrderParamDataContract.Name_CZ_ASC;
+				if (enumValue.Value == AlneDex.Entities.Community.Companies.CompanyTypeSearchOrderParamEnum.Name_CZ_DESC) return AlneDex.Services.Community.Contracts.Companies.CompanyTypeSearchOrderParamDataContract.Name_CZ_DESC;
+				if (enumValue.Value == AlneDex.Entities.Community.Companies.CompanyTypeSearchOrderParamEnum.ReferenceASC) return AlneDex.Services.Community.Contracts.Companies.CompanyTypeSearchOrderParamDataContract.ReferenceASC;
+				if (enumValue.Value == AlneDex.Entities.Community.Companies.CompanyTypeSearchOrderParamEnum.ReferenceDESC) return AlneDex.Services.Community.Contracts.Companies.CompanyTypeSearchOrderParamDataContract.ReferenceDESC;
+				if (enumValue.Value == AlneDex.Entities.Community.Companies.CompanyTypeSearchOrderParamEnum.VersionDateASC) return AlneDex.Services.Community.Contracts.Companies.CompanyTypeSearchOrderParamDataContract.VersionDateASC;
+				if (enumValue.Value == AlneDex.Entities.Community.Companies.CompanyTypeSearchOrderParamEnum.VersionDateDESC) return AlneDex.Services.Community.Contracts.Companies.CompanyTypeSearchOrderParamDataContract.VersionDateDESC;
 
 				throw new System.NotSupportedException();
 			} else {
@@ -141,6 +171,8 @@ namespace AlneDex.Services.Community.Implementation.Companies {
 		public static AlneDex.Entities.Community.Companies.CompanyMemberSearchOrderParamEnum Transform(AlneDex.Services.Community.Contracts.Companies.CompanyMemberSearchOrderParamDataContract enumDcValue) {
 			if (enumDcValue == AlneDex.Services.Community.Contracts.Companies.CompanyMemberSearchOrderParamDataContract.Index) return AlneDex.Entities.Community.Companies.CompanyMemberSearchOrderParamEnum.Index;
 			if (enumDcValue == AlneDex.Services.Community.Contracts.Companies.CompanyMemberSearchOrderParamDataContract.LastUpdateTimestamp) return AlneDex.Entities.Community.Companies.CompanyMemberSearchOrderParamEnum.LastUpdateTimestamp;
+			if (enumDcValue == AlneDex.Services.Community.Contracts.Companies.CompanyMemberSearchOrderParamDataContract.IdASC) return AlneDex.Entities.Community.Companies.CompanyMemberSearchOrderParamEnum.IdASC;
+			if (enumDcValue == AlneDex.Services.Community.Contracts.Companies.CompanyMemberSearchOrderParamDataContract.IdDESC) return AlneDex.Entities.Community.Companies.CompanyMemberSearchOrderParamEnum.IdDESC;
 
 			// This makes a request fail instead of sorting members by some order the caller did
 			// not ask for.
@@ -155,6 +187,8 @@ namespace AlneDex.Services.Community.Implementation.Companies {
 			if (enumDcValue.HasValue) {
 				if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Companies.CompanyMemberSearchOrderParamDataContract.Index) return AlneDex.Entities.Community.Companies.CompanyMemberSearchOrderParamEnum.Index;
 				if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Companies.CompanyMemberSearchOrderParamDataContract.LastUpdateTimestamp) return AlneDex.Entities.Community.Companies.CompanyMemberSearchOrderParamEnum.LastUpdateTimestamp;
+				if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Companies.CompanyMemberSearchOrderParamDataContract.IdASC) return AlneDex.Entities.Community.Companies.CompanyMemberSearchOrderParamEnum.IdASC;
+				if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Companies.CompanyMemberSearchOrderParamDataContract.IdDESC) return AlneDex.Entities.Community.Companies.CompanyMemberSearchOrderParamEnum.IdDESC;
 
 				throw new System.NotSupportedException();
 			} else {
@@ -189,6 +223,8 @@ namespace AlneDex.Services.Community.Implementation.Companies {
 		public static AlneDex.Services.Community.Contracts.Companies.CompanyMemberSearchOrderParamDataContract Transform(AlneDex.Entities.Community.Companies.CompanyMemberSearchOrderParamEnum enumValue) {
 			if (enumValue == AlneDex.Entities.Community.Companies.CompanyMemberSearchOrderParamEnum.Index) return AlneDex.Services.Community.Contracts.Companies.CompanyMemberSearchOrderParamDataContract.Index;
 			if (enumValue == AlneDex.Entities.Community.Companies.CompanyMemberSearchOrderParamEnum.LastUpdateTimestamp) return AlneDex.Services.Community.Contracts.Companies.CompanyMemberSearchOrderParamDataContract.LastUpdateTimestamp;
+			if (enumValue == AlneDex.Entities.Community.Companies.CompanyMemberSearchOrderParamEnum.IdASC) return AlneDex.Services.Community.Contracts.Companies.CompanyMemberSearchOrderParamDataContract.IdASC;
+			if (enumValue == AlneDex.Entities.Community.Companies.CompanyMemberSearchOrderParamEnum.IdDESC) return AlneDex.Services.Community.Contracts.Companies.CompanyMemberSearchOrderParamDataContract.IdDESC;
 
 			throw new System.NotSupportedException();
 		}
@@ -197,6 +233,8 @@ namespace AlneDex.Services.Community.Implementation.Companies {
 			if (enumValue.HasValue) {
 				if (enumValue.Value == AlneDex.Entities.Community.Companies.CompanyMemberSearchOrderParamEnum.Index) return AlneDex.Services.Community.Contracts.Companies.CompanyMemberSearchOrderParamDataContract.Index;
 				if (enumValue.Value == AlneDex.Entities.Community.Companies.CompanyMemberSearchOrderParamEnum.LastUpdateTimestamp) return AlneDex.Services.Community.Contracts.Companies.CompanyMemberSearchOrderParamDataContract.LastUpdateTimestamp;
+				if (enumValue.Value == AlneDex.Entities.Community.Companies.CompanyMemberSearchOrderParamEnum.IdASC) return AlneDex.Services.Community.Contracts.Companies.CompanyMemberSearchOrderParamDataContract.IdASC;
+				if (enumValue.Value == AlneDex.Entities.Community.Companies.CompanyMemberSearchOrderParamEnum.IdDESC) return AlneDex.Services.Community.Contracts.Companies.CompanyMemberSearchOrderParamDataContract.IdDESC;
 
 				throw new System.NotSupportedException();
 			} else {
@@ -231,6 +269,8 @@ namespace AlneDex.Services.Community.Implementation.Companies {
 		public static AlneDex.Entities.Community.Companies.GetCompaniesByVersionDateOrderParamEnum Transform(AlneDex.Services.Community.Contracts.Companies.GetCompaniesByVersionDateOrderParamDataContract enumDcValue) {
 			if (enumDcValue == AlneDex.Services.Community.Contracts.Companies.GetCompaniesByVersionDateOrderParamDataContract.Index) return AlneDex.Entities.Community.Companies.GetCompaniesByVersionDateOrderParamEnum.Index;
 			if (enumDcValue == AlneDex.Services.Community.Contracts.Companies.GetCompaniesByVersionDateOrderParamDataContract.LastUpdateTimestamp) return AlneDex.Entities.Community.Companies.GetCompaniesByVersionDateOrderParamEnum.LastUpdateTimestamp;
+			if (enumDcValue == AlneDex.Services.Community.Contracts.Companies.GetCompaniesByVersionDateOrderParamDataContract.VersionDateASC) return AlneDex.Entities.Community.Companies.GetCompaniesByVersionDateOrderParamEnum.VersionDateASC;
+			if (enumDcValue == AlneDex.Services.Community.Contracts.Companies.GetCompaniesByVersionDateOrderParamDataContract.VersionDateDESC) return AlneDex.Entities.Community.Companies.GetCompaniesByVersionDateOrderParamEnum.VersionDateDESC;
 
 			throw new System.NotSupportedException();
 		}
@@ -239,6 +279,8 @@ namespace AlneDex.Services.Community.Implementation.Companies {
 			if (enumDcValue.HasValue) {
 				if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Companies.GetCompaniesByVersionDateOrderParamDataContract.Index) return AlneDex.Entities.Community.Companies.GetCompaniesByVersionDateOrderParamEnum.Index;
 				if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Companies.GetCompaniesByVersionDateOrderParamDataContract.LastUpdateTimestamp) return AlneDex.Entities.Community.Companies.GetCompaniesByVersionDateOrderParamEnum.LastUpdateTimestamp;
+				if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Companies.GetCompaniesByVersionDateOrderParamDataContract.VersionDateASC) return AlneDex.Entities.Community.Companies.GetCompaniesByVersionDateOrderParamEnum.VersionDateASC;
+				if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Companies.GetCompaniesByVersionDateOrderParamDataContract.VersionDateDESC) return AlneDex.Entities.Community.Companies.GetCompaniesByVersionDateOrderParamEnum.VersionDateDESC;
 
 				throw new System.NotSupportedException();
 			} else {
@@ -273,6 +315,8 @@ namespace AlneDex.Services.Community.Implementation.Companies {
 		public static AlneDex.Services.Community.Contracts.Companies.GetCompaniesByVersionDateOrderParamDataContract Transform(AlneDex.Entities.Community.Companies.GetCompaniesByVersionDateOrderParamEnum enumValue) {
 			if (enumValue == AlneDex.Entities.Community.Companies.GetCompaniesByVersionDateOrderParamEnum.Index) return AlneDex.Services.Community.Contracts.Companies.GetCompaniesByVersionDateOrderParamDataContract.Index;
 			if (enumValue == AlneDex.Entities.Community.Companies.GetCompaniesByVersionDateOrderParamEnum.LastUpdateTimestamp) return AlneDex.Services.Community.Contracts.Companies.GetCompaniesByVersionDateOrderParamDataContract.LastUpdateTimestamp;
+			if (enumValue == AlneDex.Entities.Community.Companies.GetCompaniesByVersionDateOrderParamEnum.VersionDateASC) return AlneDex.Services.Community.Contracts.Companies.GetCompaniesByVersionDateOrderParamDataContract.VersionDateASC;
+			if (enumValue == AlneDex.Entities.Community.Companies.GetCompaniesByVersionDateOrderParamEnum.VersionDateDESC) return AlneDex.Services.Community.Contracts.Companies.GetCompaniesByVersionDateOrderParamDataContract.VersionDateDESC;
 
 			throw new System.NotSupportedException();
 		}
@@ -281,6 +325,8 @@ namespace AlneDex.Services.Community.Implementation.Companies {
 			if (enumValue.HasValue) {
 				if (enumValue.Value == AlneDex.Entities.Community.Companies.GetCompaniesByVersionDateOrderParamEnum.Index) return AlneDex.Services.Community.Contracts.Companies.GetCompaniesByVersionDateOrderParamDataContract.Index;
 				if (enumValue.Value == AlneDex.Entities.Community.Companies.GetCompaniesByVersionDateOrderParamEnum.LastUpdateTimestamp) return AlneDex.Services.Community.Contracts.Companies.GetCompaniesByVersionDateOrderParamDataContract.LastUpdateTimestamp;
+				if (enumValue.Value == AlneDex.Entities.Community.Companies.GetCompaniesByVersionDateOrderParamEnum.VersionDateASC) return AlneDex.Services.Community.Contracts.Companies.GetCompaniesByVersionDateOrderParamDataContract.VersionDateASC;
+				if (enumValue.Value == AlneDex.Entities.Community.Companies.GetCompaniesByVersionDateOrderParamEnum.VersionDateDESC) return AlneDex.Services.Community.Contracts.Companies.GetCompaniesByVersionDateOrderParamDataContract.VersionDateDESC;
 
 				throw new System.NotSupportedException();
 			} else {
@@ -326,6 +372,18 @@ namespace AlneDex.Services.Community.Implementation.Companies {
 			if (enumDcValue == AlneDex.Services.Community.Contracts.Companies.CompanyRegistrationConfirmationIndexedSearchOrderParamDataContract.Status) return AlneDex.Entities.Community.Companies.CompanyRegistrationConfirmationIndexedSearchOrderParamEnum.Status;
 			if (enumDcValue == AlneDex.Services.Community.Contracts.Companies.CompanyRegistrationConfirmationIndexedSearchOrderParamDataContract.RegistrationWorkflowStatus) return AlneDex.Entities.Community.Companies.CompanyRegistrationConfirmationIndexedSearchOrderParamEnum.RegistrationWorkflowStatus;
 			if (enumDcValue == AlneDex.Services.Community.Contracts.Companies.CompanyRegistrationConfirmationIndexedSearchOrderParamDataContract.LastUpdateTimestamp) return AlneDex.Entities.Community.Companies.CompanyRegistrationConfirmationIndexedSearchOrderParamEnum.LastUpdateTimestamp;
+			if (enumDcValue == AlneDex.Services.Community.Contracts.Companies.CompanyRegistrationConfirmationIndexedSearchOrderParamDataContract.ActivationStateASC) return AlneDex.Entities.Community.Companies.CompanyRegistrationConfirmationIndexedSearchOrderParamEnum.ActivationStateASC;
+			if (enumDcValue == AlneDex.Services.Community.Contracts.Companies.CompanyRegistrationConfirmationIndexedSearchOrderParamDataContract.ActivationStateDESC) return AlneDex.Entities.Community.Companies.CompanyRegistrationConfirmationIndexedSearchOrderParamEnum.ActivationStateDESC;
+			if (enumDcValue == AlneDex.Services.Community.Contracts.Companies.CompanyRegistrationConfirmationIndexedSearchOrderParamDataContract.CreateDateASC) return AlneDex.Entities.Community.Companies.CompanyRegistrationConfirmationIndexedSearchOrderParamEnum.CreateDateASC;
+			if (enumDcValue == AlneDex.Services.Community.Contracts.Companies.CompanyRegistrationConfirmationIndexedSearchOrderParamDataContract.CreateDateDESC) return AlneDex.Entities.Community.Companies.CompanyRegistrationConfirmationIndexedSearchOrderParamEnum.CreateDateDESC;
+			if (enumDcValue == AlneDex.Services.Community.Contracts.Companies.CompanyRegistrationConfirmationIndexedSearchOrderParamDataContract.DescriptionASC) return AlneDex.Entities.Community.Companies.CompanyRegistrationConfirmationIndexedSearchOrderParamEnum.DescriptionASC;
+			if (enumDcValue == AlneDex.Services.Community.Contracts.Companies.CompanyRegistrationConfirmationIndexedSearchOrderParamDataContract.DescriptionDESC) return AlneDex.Entities.Community.Companies.CompanyRegistrationConfirmationIndexedSearchOrderParamEnum.DescriptionDESC;
+			if (enumDcValue == AlneDex.Services.Community.Contracts.Companies.CompanyRegistrationConfirmationIndexedSearchOrderParamDataContract.NameASC) return AlneDex.Entities.Community.Companies.CompanyRegistrationConfirmationIndexedSearchOrderParamEnum.NameASC;
+			if (enumDcValue == AlneDex.Services.Community.Contracts.Companies.CompanyRegistrationConfirmationIndexedSearchOrderParamDataContract.NameDESC) return AlneDex.Entities.Community.Companies.CompanyRegistrationConfirmationIndexedSearchOrderParamEnum.NameDESC;
+			if (enumDcValue == AlneDex.Services.Community.Contracts.Companies.CompanyRegistrationConfirmationIndexedSearchOrderParamDataContract.Name_CZ_ASC) return AlneDex.Entities.Community.Companies.CompanyRegistrationConfirmationIndexedSearchOrderParamEnum.Name_CZ_ASC;
+			if (enumDcValue == AlneDex.Services.Community.Contracts.Companies.CompanyRegistrationConfirmationIndexedSearchOrderParamDataContract.Name_CZ_DESC) return AlneDex.Entities.Community.Companies.CompanyRegistrationConfirmationIndexedSearchOrderParamEnum.Name_CZ_DESC;
+			if (enumDcValue == AlneDex.Services.Community.Contracts.Companies.CompanyRegistrationConfirmationIndexedSearchOrderParamDataContract.VersionDateASC) return AlneDex.Entities.Community.Companies.CompanyRegistrationConfirmationIndexedSearchOrderParamEnum.VersionDateASC;
+			if (enumDcValue == AlneDex.Services.Community.Contracts.Companies.CompanyRegistrationConfirmationIndexedSearchOrderParamDataContract.VersionDateDESC) return AlneDex.Entities.Community.Companies.CompanyRegistrationConfirmationIndexedSearchOrderParamEnum.VersionDateDESC;
 
 			// An unlisted value, including one added to the contract enum only, is rejected rather
 			// than mapped to a default order.

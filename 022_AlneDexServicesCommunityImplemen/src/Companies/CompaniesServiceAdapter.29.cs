@@ -76,6 +76,54 @@ namespace AlneDex.Services.Community.Implementation.Companies
 				{
 					return CompanyRegistrationConfirmationIndexedSearchOrderParamEnum.RegistrationNumberAscending;
 				}
+				else if (enumDcValue.Value == CompanyRegistrationConfirmationIndexedSearchOrderParamDataContract.ActivationStateASC)
+				{
+					return CompanyRegistrationConfirmationIndexedSearchOrderParamEnum.ActivationStateASC;
+				}
+				else if (enumDcValue.Value == CompanyRegistrationConfirmationIndexedSearchOrderParamDataContract.ActivationStateDESC)
+				{
+					return CompanyRegistrationConfirmationIndexedSearchOrderParamEnum.ActivationStateDESC;
+				}
+				else if (enumDcValue.Value == CompanyRegistrationConfirmationIndexedSearchOrderParamDataContract.CreateDateASC)
+				{
+					return CompanyRegistrationConfirmationIndexedSearchOrderParamEnum.CreateDateASC;
+				}
+				else if (enumDcValue.Value == CompanyRegistrationConfirmationIndexedSearchOrderParamDataContract.CreateDateDESC)
+				{
+					return CompanyRegistrationConfirmationIndexedSearchOrderParamEnum.CreateDateDESC;
+				}
+				else if (enumDcValue.Value == CompanyRegistrationConfirmationIndexedSearchOrderParamDataContract.DescriptionASC)
+				{
+					return CompanyRegistrationConfirmationIndexedSearchOrderParamEnum.DescriptionASC;
+				}
+				else if (enumDcValue.Value == CompanyRegistrationConfirmationIndexedSearchOrderParamDataContract.DescriptionDESC)
+				{
+					return CompanyRegistrationConfirmationIndexedSearchOrderParamEnum.DescriptionDESC;
+				}
+				else if (enumDcValue.Value == CompanyRegistrationConfirmationIndexedSearchOrderParamDataContract.NameASC)
+				{
+					return CompanyRegistrationConfirmationIndexedSearchOrderParamEnum.NameASC;
+				}
+				else if (enumDcValue.Value == CompanyRegistrationConfirmationIndexedSearchOrderParamDataContract.NameDESC)
+				{
+					return CompanyRegistrationConfirmationIndexedSearchOrderParamEnum.NameDESC;
+				}
+				else if (enumDcValue.Value == CompanyRegistrationConfirmationIndexedSearchOrderParamDataContract.Name_CZ_ASC)
+				{
+					return CompanyRegistrationConfirmationIndexedSearchOrderParamEnum.Name_CZ_ASC;
+				}
+				else if (enumDcValue.Value == CompanyRegistrationConfirmationIndexedSearchOrderParamDataContract.Name_CZ_DESC)
+				{
+					return CompanyRegistrationConfirmationIndexedSearchOrderParamEnum.Name_CZ_DESC;
+				}
+				else if (enumDcValue.Value == CompanyRegistrationConfirmationIndexedSearchOrderParamDataContract.VersionDateASC)
+				{
+					return CompanyRegistrationConfirmationIndexedSearchOrderParamEnum.VersionDateASC;
+				}
+				else if (enumDcValue.Value == CompanyRegistrationConfirmationIndexedSearchOrderParamDataContract.VersionDateDESC)
+				{
+					return CompanyRegistrationConfirmationIndexedSearchOrderParamEnum.VersionDateDESC;
+				}
 				else
 				{
 					// A contract enum can hold any integer, not only its named members. Any value
@@ -176,6 +224,54 @@ namespace AlneDex.Services.Community.Implementation.Companies
 			{
 				return CompanyRegistrationConfirmationIndexedSearchOrderParamDataContract.RegistrationNumberAscending;
 			}
+			else if (enumValue == CompanyRegistrationConfirmationIndexedSearchOrderParamEnum.ActivationStateASC)
+			{
+				return CompanyRegistrationConfirmationIndexedSearchOrderParamDataContract.ActivationStateASC;
+			}
+			else if (enumValue == CompanyRegistrationConfirmationIndexedSearchOrderParamEnum.ActivationStateDESC)
+			{
+				return CompanyRegistrationConfirmationIndexedSearchOrderParamDataContract.ActivationStateDESC;
+			}
+			else if (enumValue == CompanyRegistrationConfirmationIndexedSearchOrderParamEnum.CreateDateASC)
+			{
+				return CompanyRegistrationConfirmationIndexedSearchOrderParamDataContract.CreateDateASC;
+			}
+			else if (enumValue == CompanyRegistrationConfirmationIndexedSearchOrderParamEnum.CreateDateDESC)
+			{
+				return CompanyRegistrationConfirmationIndexedSearchOrderParamDataContract.CreateDateDESC;
+			}
+			else if (enumValue == CompanyRegistrationConfirmationIndexedSearchOrderParamEnum.DescriptionASC)
+			{
+				return CompanyRegistrationConfirmationIndexedSearchOrderParamDataContract.DescriptionASC;
+			}
+			else if (enumValue == CompanyRegistrationConfirmationIndexedSearchOrderParamEnum.DescriptionDESC)
+			{
+				return CompanyRegistrationConfirmationIndexedSearchOrderParamDataContract.DescriptionDESC;
+			}
+			else if (enumValue == CompanyRegistrationConfirmationIndexedSearchOrderParamEnum.NameASC)
+			{
+				return CompanyRegistrationConfirmationIndexedSearchOrderParamDataContract.NameASC;
+			}
+			else if (enumValue == CompanyRegistrationConfirmationIndexedSearchOrderParamEnum.NameDESC)
+			{
+				return CompanyRegistrationConfirmationIndexedSearchOrderParamDataContract.NameDESC;
+			}
+			else if (enumValue == CompanyRegistrationConfirmationIndexedSearchOrderParamEnum.Name_CZ_ASC)
+			{
+				return CompanyRegistrationConfirmationIndexedSearchOrderParamDataContract.Name_CZ_ASC;
+			}
+			else if (enumValue == CompanyRegistrationConfirmationIndexedSearchOrderParamEnum.Name_CZ_DESC)
+			{
+				return CompanyRegistrationConfirmationIndexedSearchOrderParamDataContract.Name_CZ_DESC;
+			}
+			else if (enumValue == CompanyRegistrationConfirmationIndexedSearchOrderParamEnum.VersionDateASC)
+			{
+				return CompanyRegistrationConfirmationIndexedSearchOrderParamDataContract.VersionDateASC;
+			}
+			else if (enumValue == CompanyRegistrationConfirmationIndexedSearchOrderParamEnum.VersionDateDESC)
+			{
+				return CompanyRegistrationConfirmationIndexedSearchOrderParamDataContract.VersionDateDESC;
+			}
 			else
 			{
 				// This is reached only by an integer cast to the enum that matches none of its
@@ -240,6 +336,54 @@ namespace AlneDex.Services.Community.Implementation.Companies
 				{
 					return CompanyRegistrationConfirmationIndexedSearchOrderParamDataContract.RegistrationNumberAscending;
 				}
+				else if (enumValue.Value == CompanyRegistrationConfirmationIndexedSearchOrderParamEnum.ActivationStateASC)
+				{
+					return CompanyRegistrationConfirmationIndexedSearchOrderParamDataContract.ActivationStateASC;
+				}
+				else if (enumValue.Value == CompanyRegistrationConfirmationIndexedSearchOrderParamEnum.ActivationStateDESC)
+				{
+					return CompanyRegistrationConfirmationIndexedSearchOrderParamDataContract.ActivationStateDESC;
+				}
+				else if (enumValue.Value == CompanyRegistrationConfirmationIndexedSearchOrderParamEnum.CreateDateASC)
+				{
+					return CompanyRegistrationConfirmationIndexedSearchOrderParamDataContract.CreateDateASC;
+				}
+				else if (enumValue.Value == CompanyRegistrationConfirmationIndexedSearchOrderParamEnum.CreateDateDESC)
+				{
+					return CompanyRegistrationConfirmationIndexedSearchOrderParamDataContract.CreateDateDESC;
+				}
+				else if (enumValue.Value == CompanyRegistrationConfirmationIndexedSearchOrderParamEnum.DescriptionASC)
+				{
+					return CompanyRegistrationConfirmationIndexedSearchOrderParamDataContract.DescriptionASC;
+				}
+				else if (enumValue.Value == CompanyRegistrationConfirmationIndexedSearchOrderParamEnum.DescriptionDESC)
+				{
+					return CompanyRegistrationConfirmationIndexedSearchOrderParamDataContract.DescriptionDESC;
+				}
+				else if (enumValue.Value == CompanyRegistrationConfirmationIndexedSearchOrderParamEnum.NameASC)
+				{
+					return CompanyRegistrationConfirmationIndexedSearchOrderParamDataContract.NameASC;
+				}
+				else if (enumValue.Value == CompanyRegistrationConfirmationIndexedSearchOrderParamEnum.NameDESC)
+				{
+					return CompanyRegistrationConfirmationIndexedSearchOrderParamDataContract.NameDESC;
+				}
+				else if (enumValue.Value == CompanyRegistrationConfirmationIndexedSearchOrderParamEnum.Name_CZ_ASC)
+				{
+					return CompanyRegistrationConfirmationIndexedSearchOrderParamDataContract.Name_CZ_ASC;
+				}
+				else if (enumValue.Value == CompanyRegistrationConfirmationIndexedSearchOrderParamEnum.Name_CZ_DESC)
+				{
+					return CompanyRegistrationConfirmationIndexedSearchOrderParamDataContract.Name_CZ_DESC;
+				}
+				else if (enumValue.Value == CompanyRegistrationConfirmationIndexedSearchOrderParamEnum.VersionDateASC)
+				{
+					return CompanyRegistrationConfirmationIndexedSearchOrderParamDataContract.VersionDateASC;
+				}
+				else if (enumValue.Value == CompanyRegistrationConfirmationIndexedSearchOrderParamEnum.VersionDateDESC)
+				{
+					return CompanyRegistrationConfirmationIndexedSearchOrderParamDataContract.VersionDateDESC;
+				}
 				else
 				{
 					throw new NotSupportedException();
@@ -299,6 +443,22 @@ namespace AlneDex.Services.Community.Implementation.Companies
 			{
 				return CompanyBusinessUnitsSearchOrderParamEnum.TimelineIdAscending;
 			}
+			else if (enumDcValue == CompanyBusinessUnitsSearchOrderParamDataContract.CodeASC)
+			{
+				return CompanyBusinessUnitsSearchOrderParamEnum.CodeASC;
+			}
+			else if (enumDcValue == CompanyBusinessUnitsSearchOrderParamDataContract.CodeDESC)
+			{
+				return CompanyBusinessUnitsSearchOrderParamEnum.CodeDESC;
+			}
+			else if (enumDcValue == CompanyBusinessUnitsSearchOrderParamDataContract.VersionDateASC)
+			{
+				return CompanyBusinessUnitsSearchOrderParamEnum.VersionDateASC;
+			}
+			else if (enumDcValue == CompanyBusinessUnitsSearchOrderParamDataContract.VersionDateDESC)
+			{
+				return CompanyBusinessUnitsSearchOrderParamEnum.VersionDateDESC;
+			}
 			else
 			{
 				throw new NotSupportedException();
@@ -328,6 +488,22 @@ namespace AlneDex.Services.Community.Implementation.Companies
 				else if (enumDcValue.Value == CompanyBusinessUnitsSearchOrderParamDataContract.TimelineIdAscending)
 				{
 					return CompanyBusinessUnitsSearchOrderParamEnum.TimelineIdAscending;
+				}
+				else if (enumDcValue.Value == CompanyBusinessUnitsSearchOrderParamDataContract.CodeASC)
+				{
+					return CompanyBusinessUnitsSearchOrderParamEnum.CodeASC;
+				}
+				else if (enumDcValue.Value == CompanyBusinessUnitsSearchOrderParamDataContract.CodeDESC)
+				{
+					return CompanyBusinessUnitsSearchOrderParamEnum.CodeDESC;
+				}
+				else if (enumDcValue.Value == CompanyBusinessUnitsSearchOrderParamDataContract.VersionDateASC)
+				{
+					return CompanyBusinessUnitsSearchOrderParamEnum.VersionDateASC;
+				}
+				else if (enumDcValue.Value == CompanyBusinessUnitsSearchOrderParamDataContract.VersionDateDESC)
+				{
+					return CompanyBusinessUnitsSearchOrderParamEnum.VersionDateDESC;
 				}
 				else
 				{
@@ -385,6 +561,22 @@ namespace AlneDex.Services.Community.Implementation.Companies
 			{
 				return CompanyBusinessUnitsSearchOrderParamDataContract.TimelineIdAscending;
 			}
+			else if (enumValue == CompanyBusinessUnitsSearchOrderParamEnum.CodeASC)
+			{
+				return CompanyBusinessUnitsSearchOrderParamDataContract.CodeASC;
+			}
+			else if (enumValue == CompanyBusinessUnitsSearchOrderParamEnum.CodeDESC)
+			{
+				return CompanyBusinessUnitsSearchOrderParamDataContract.CodeDESC;
+			}
+			else if (enumValue == CompanyBusinessUnitsSearchOrderParamEnum.VersionDateASC)
+			{
+				return CompanyBusinessUnitsSearchOrderParamDataContract.VersionDateASC;
+			}
+			else if (enumValue == CompanyBusinessUnitsSearchOrderParamEnum.VersionDateDESC)
+			{
+				return CompanyBusinessUnitsSearchOrderParamDataContract.VersionDateDESC;
+			}
 			else
 			{
 				throw new NotSupportedException();
@@ -414,6 +606,22 @@ namespace AlneDex.Services.Community.Implementation.Companies
 				else if (enumValue.Value == CompanyBusinessUnitsSearchOrderParamEnum.TimelineIdAscending)
 				{
 					return CompanyBusinessUnitsSearchOrderParamDataContract.TimelineIdAscending;
+				}
+				else if (enumValue.Value == CompanyBusinessUnitsSearchOrderParamEnum.CodeASC)
+				{
+					return CompanyBusinessUnitsSearchOrderParamDataContract.CodeASC;
+				}
+				else if (enumValue.Value == CompanyBusinessUnitsSearchOrderParamEnum.CodeDESC)
+				{
+					return CompanyBusinessUnitsSearchOrderParamDataContract.CodeDESC;
+				}
+				else if (enumValue.Value == CompanyBusinessUnitsSearchOrderParamEnum.VersionDateASC)
+				{
+					return CompanyBusinessUnitsSearchOrderParamDataContract.VersionDateASC;
+				}
+				else if (enumValue.Value == CompanyBusinessUnitsSearchOrderParamEnum.VersionDateDESC)
+				{
+					return CompanyBusinessUnitsSearchOrderParamDataContract.VersionDateDESC;
 				}
 				else
 				{
@@ -475,6 +683,26 @@ namespace AlneDex.Services.Community.Implementation.Companies
 			{
 				return PartnerTypeEnumEnum.InstantFenlalioIntegration;
 			}
+			else if (enumDcValue == PartnerTypeEnumDataContract.CedulaCiudadania)
+			{
+				return PartnerTypeEnumEnum.CedulaCiudadania;
+			}
+			else if (enumDcValue == PartnerTypeEnumDataContract.CedulaExtranjeria)
+			{
+				return PartnerTypeEnumEnum.CedulaExtranjeria;
+			}
+			else if (enumDcValue == PartnerTypeEnumDataContract.NIT)
+			{
+				return PartnerTypeEnumEnum.NIT;
+			}
+			else if (enumDcValue == PartnerTypeEnumDataContract.Otro)
+			{
+				return PartnerTypeEnumEnum.Otro;
+			}
+			else if (enumDcValue == PartnerTypeEnumDataContract.Pasaporte)
+			{
+				return PartnerTypeEnumEnum.Pasaporte;
+			}
 			else
 			{
 				// An unrecognised partner type is refused rather than mapped to a default, so a
@@ -510,6 +738,26 @@ namespace AlneDex.Services.Community.Implementation.Companies
 				else if (enumDcValue.Value == PartnerTypeEnumDataContract.InstantFenlalioIntegration)
 				{
 					return PartnerTypeEnumEnum.InstantFenlalioIntegration;
+				}
+				else if (enumDcValue.Value == PartnerTypeEnumDataContract.CedulaCiudadania)
+				{
+					return PartnerTypeEnumEnum.CedulaCiudadania;
+				}
+				else if (enumDcValue.Value == PartnerTypeEnumDataContract.CedulaExtranjeria)
+				{
+					return PartnerTypeEnumEnum.CedulaExtranjeria;
+				}
+				else if (enumDcValue.Value == PartnerTypeEnumDataContract.NIT)
+				{
+					return PartnerTypeEnumEnum.NIT;
+				}
+				else if (enumDcValue.Value == PartnerTypeEnumDataContract.Otro)
+				{
+					return PartnerTypeEnumEnum.Otro;
+				}
+				else if (enumDcValue.Value == PartnerTypeEnumDataContract.Pasaporte)
+				{
+					return PartnerTypeEnumEnum.Pasaporte;
 				}
 				else
 				{
@@ -569,6 +817,26 @@ namespace AlneDex.Services.Community.Implementation.Companies
 			else if (enumValue == PartnerTypeEnumEnum.InstantFenlalioIntegration)
 			{
 				return PartnerTypeEnumDataContract.InstantFenlalioIntegration;
+			}
+			else if (enumValue == PartnerTypeEnumEnum.CedulaCiudadania)
+			{
+				return PartnerTypeEnumDataContract.CedulaCiudadania;
+			}
+			else if (enumValue == PartnerTypeEnumEnum.CedulaExtranjeria)
+			{
+				return PartnerTypeEnumDataContract.CedulaExtranjeria;
+			}
+			else if (enumValue == PartnerTypeEnumEnum.NIT)
+			{
+				return PartnerTypeEnumDataContract.NIT;
+			}
+			else if (enumValue == PartnerTypeEnumEnum.Otro)
+			{
+				return PartnerTypeEnumDataContract.Otro;
+			}
+			else if (enumValue == PartnerTypeEnumEnum.Pasaporte)
+			{
+				return PartnerTypeEnumDataContract.Pasaporte;
 			}
 			else
 			{

@@ -51,6 +51,26 @@ namespace AlneDex.Services.Community.Implementation.Companies
                 {
                     return PartnerTypeEnumDataContract.Partner;
                 }
+                if (enumValue.Value == PartnerTypeEnumEnum.CedulaCiudadania)
+                {
+                    return PartnerTypeEnumDataContract.CedulaCiudadania;
+                }
+                if (enumValue.Value == PartnerTypeEnumEnum.CedulaExtranjeria)
+                {
+                    return PartnerTypeEnumDataContract.CedulaExtranjeria;
+                }
+                if (enumValue.Value == PartnerTypeEnumEnum.NIT)
+                {
+                    return PartnerTypeEnumDataContract.NIT;
+                }
+                if (enumValue.Value == PartnerTypeEnumEnum.Otro)
+                {
+                    return PartnerTypeEnumDataContract.Otro;
+                }
+                if (enumValue.Value == PartnerTypeEnumEnum.Pasaporte)
+                {
+                    return PartnerTypeEnumDataContract.Pasaporte;
+                }
 
                 // Every entity member without an explicit branch lands here. A new
                 // PartnerTypeEnumEnum member must get its own branch, otherwise each call carrying
@@ -118,6 +138,26 @@ namespace AlneDex.Services.Community.Implementation.Companies
             {
                 return PaymentFrequencyEnum.AtTheEndOfWork;
             }
+            if (enumDcValue == AlneDex.Services.Community.Contracts.Companies.PaymentFrequencyDataContract.Annually)
+            {
+                return PaymentFrequencyEnum.Annually;
+            }
+            if (enumDcValue == AlneDex.Services.Community.Contracts.Companies.PaymentFrequencyDataContract.Daily)
+            {
+                return PaymentFrequencyEnum.Daily;
+            }
+            if (enumDcValue == AlneDex.Services.Community.Contracts.Companies.PaymentFrequencyDataContract.Monthly)
+            {
+                return PaymentFrequencyEnum.Monthly;
+            }
+            if (enumDcValue == AlneDex.Services.Community.Contracts.Companies.PaymentFrequencyDataContract.Quadrimonthly)
+            {
+                return PaymentFrequencyEnum.Quadrimonthly;
+            }
+            if (enumDcValue == AlneDex.Services.Community.Contracts.Companies.PaymentFrequencyDataContract.Trimonthly)
+            {
+                return PaymentFrequencyEnum.Trimonthly;
+            }
             throw new NotSupportedException();
         }
 
@@ -151,6 +191,26 @@ namespace AlneDex.Services.Community.Implementation.Companies
                 if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Companies.PaymentFrequencyDataContract.AtTheEndOfWork)
                 {
                     return PaymentFrequencyEnum.AtTheEndOfWork;
+                }
+                if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Companies.PaymentFrequencyDataContract.Annually)
+                {
+                    return PaymentFrequencyEnum.Annually;
+                }
+                if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Companies.PaymentFrequencyDataContract.Daily)
+                {
+                    return PaymentFrequencyEnum.Daily;
+                }
+                if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Companies.PaymentFrequencyDataContract.Monthly)
+                {
+                    return PaymentFrequencyEnum.Monthly;
+                }
+                if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Companies.PaymentFrequencyDataContract.Quadrimonthly)
+                {
+                    return PaymentFrequencyEnum.Quadrimonthly;
+                }
+                if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Companies.PaymentFrequencyDataContract.Trimonthly)
+                {
+                    return PaymentFrequencyEnum.Trimonthly;
                 }
                 throw new NotSupportedException();
             }
@@ -213,6 +273,26 @@ namespace AlneDex.Services.Community.Implementation.Companies
             {
                 return AlneDex.Services.Community.Contracts.Companies.PaymentFrequencyDataContract.AtTheEndOfWork;
             }
+            if (enumValue == PaymentFrequencyEnum.Annually)
+            {
+                return AlneDex.Services.Community.Contracts.Companies.PaymentFrequencyDataContract.Annually;
+            }
+            if (enumValue == PaymentFrequencyEnum.Daily)
+            {
+                return AlneDex.Services.Community.Contracts.Companies.PaymentFrequencyDataContract.Daily;
+            }
+            if (enumValue == PaymentFrequencyEnum.Monthly)
+            {
+                return AlneDex.Services.Community.Contracts.Companies.PaymentFrequencyDataContract.Monthly;
+            }
+            if (enumValue == PaymentFrequencyEnum.Quadrimonthly)
+            {
+                return AlneDex.Services.Community.Contracts.Companies.PaymentFrequencyDataContract.Quadrimonthly;
+            }
+            if (enumValue == PaymentFrequencyEnum.Trimonthly)
+            {
+                return AlneDex.Services.Community.Contracts.Companies.PaymentFrequencyDataContract.Trimonthly;
+            }
             throw new NotSupportedException();
         }
 
@@ -243,6 +323,26 @@ namespace AlneDex.Services.Community.Implementation.Companies
                 if (enumValue.Value == PaymentFrequencyEnum.AtTheEndOfWork)
                 {
                     return AlneDex.Services.Community.Contracts.Companies.PaymentFrequencyDataContract.AtTheEndOfWork;
+                }
+                if (enumValue.Value == PaymentFrequencyEnum.Annually)
+                {
+                    return AlneDex.Services.Community.Contracts.Companies.PaymentFrequencyDataContract.Annually;
+                }
+                if (enumValue.Value == PaymentFrequencyEnum.Daily)
+                {
+                    return AlneDex.Services.Community.Contracts.Companies.PaymentFrequencyDataContract.Daily;
+                }
+                if (enumValue.Value == PaymentFrequencyEnum.Monthly)
+                {
+                    return AlneDex.Services.Community.Contracts.Companies.PaymentFrequencyDataContract.Monthly;
+                }
+                if (enumValue.Value == PaymentFrequencyEnum.Quadrimonthly)
+                {
+                    return AlneDex.Services.Community.Contracts.Companies.PaymentFrequencyDataContract.Quadrimonthly;
+                }
+                if (enumValue.Value == PaymentFrequencyEnum.Trimonthly)
+                {
+                    return AlneDex.Services.Community.Contracts.Companies.PaymentFrequencyDataContract.Trimonthly;
                 }
                 throw new NotSupportedException();
             }
@@ -333,6 +433,54 @@ namespace AlneDex.Services.Community.Implementation.Companies
             {
                 return MainSubjectOfActivityValuesEnum.Tourism;
             }
+            if (enumDcValue == AlneDex.Services.Community.Contracts.Companies.MainSubjectOfActivityValuesDataContract.Defense)
+            {
+                return MainSubjectOfActivityValuesEnum.Defense;
+            }
+            if (enumDcValue == AlneDex.Services.Community.Contracts.Companies.MainSubjectOfActivityValuesDataContract.EconomicAndFinancialAffairs)
+            {
+                return MainSubjectOfActivityValuesEnum.EconomicAndFinancialAffairs;
+            }
+            if (enumDcValue == AlneDex.Services.Community.Contracts.Companies.MainSubjectOfActivityValuesDataContract.Education)
+            {
+                return MainSubjectOfActivityValuesEnum.Education;
+            }
+            if (enumDcValue == AlneDex.Services.Community.Contracts.Companies.MainSubjectOfActivityValuesDataContract.Energy)
+            {
+                return MainSubjectOfActivityValuesEnum.Energy;
+            }
+            if (enumDcValue == AlneDex.Services.Community.Contracts.Companies.MainSubjectOfActivityValuesDataContract.Enviroment)
+            {
+                return MainSubjectOfActivityValuesEnum.Enviroment;
+            }
+            if (enumDcValue == AlneDex.Services.Community.Contracts.Companies.MainSubjectOfActivityValuesDataContract.GeneralPublicServices)
+            {
+                return MainSubjectOfActivityValuesEnum.GeneralPublicServices;
+            }
+            if (enumDcValue == AlneDex.Services.Community.Contracts.Companies.MainSubjectOfActivityValuesDataContract.Health)
+            {
+                return MainSubjectOfActivityValuesEnum.Health;
+            }
+            if (enumDcValue == AlneDex.Services.Community.Contracts.Companies.MainSubjectOfActivityValuesDataContract.HousingAndFacilities)
+            {
+                return MainSubjectOfActivityValuesEnum.HousingAndFacilities;
+            }
+            if (enumDcValue == AlneDex.Services.Community.Contracts.Companies.MainSubjectOfActivityValuesDataContract.Industry)
+            {
+                return MainSubjectOfActivityValuesEnum.Industry;
+            }
+            if (enumDcValue == AlneDex.Services.Community.Contracts.Companies.MainSubjectOfActivityValuesDataContract.PublicOrderAndSafety)
+            {
+                return MainSubjectOfActivityValuesEnum.PublicOrderAndSafety;
+            }
+            if (enumDcValue == AlneDex.Services.Community.Contracts.Companies.MainSubjectOfActivityValuesDataContract.RecreationCultureAndReligion)
+            {
+                return MainSubjectOfActivityValuesEnum.RecreationCultureAndReligion;
+            }
+            if (enumDcValue == AlneDex.Services.Community.Contracts.Companies.MainSubjectOfActivityValuesDataContract.SocialServices)
+            {
+                return MainSubjectOfActivityValuesEnum.SocialServices;
+            }
             // This is reached only by a value that none of the thirteen branches names, for
             // example a numeric value with no defined member.
             throw new NotSupportedException();
@@ -399,6 +547,54 @@ namespace AlneDex.Services.Community.Implementation.Companies
                 if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Companies.MainSubjectOfActivityValuesDataContract.Tourism)
                 {
                     return MainSubjectOfActivityValuesEnum.Tourism;
+                }
+                if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Companies.MainSubjectOfActivityValuesDataContract.Defense)
+                {
+                    return MainSubjectOfActivityValuesEnum.Defense;
+                }
+                if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Companies.MainSubjectOfActivityValuesDataContract.EconomicAndFinancialAffairs)
+                {
+                    return MainSubjectOfActivityValuesEnum.EconomicAndFinancialAffairs;
+                }
+                if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Companies.MainSubjectOfActivityValuesDataContract.Education)
+                {
+                    return MainSubjectOfActivityValuesEnum.Education;
+                }
+                if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Companies.MainSubjectOfActivityValuesDataContract.Energy)
+                {
+                    return MainSubjectOfActivityValuesEnum.Energy;
+                }
+                if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Companies.MainSubjectOfActivityValuesDataContract.Enviroment)
+                {
+                    return MainSubjectOfActivityValuesEnum.Enviroment;
+                }
+                if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Companies.MainSubjectOfActivityValuesDataContract.GeneralPublicServices)
+                {
+                    return MainSubjectOfActivityValuesEnum.GeneralPublicServices;
+                }
+                if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Companies.MainSubjectOfActivityValuesDataContract.Health)
+                {
+                    return MainSubjectOfActivityValuesEnum.Health;
+                }
+                if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Companies.MainSubjectOfActivityValuesDataContract.HousingAndFacilities)
+                {
+                    return MainSubjectOfActivityValuesEnum.HousingAndFacilities;
+                }
+                if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Companies.MainSubjectOfActivityValuesDataContract.Industry)
+                {
+                    return MainSubjectOfActivityValuesEnum.Industry;
+                }
+                if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Companies.MainSubjectOfActivityValuesDataContract.PublicOrderAndSafety)
+                {
+                    return MainSubjectOfActivityValuesEnum.PublicOrderAndSafety;
+                }
+                if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Companies.MainSubjectOfActivityValuesDataContract.RecreationCultureAndReligion)
+                {
+                    return MainSubjectOfActivityValuesEnum.RecreationCultureAndReligion;
+                }
+                if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Companies.MainSubjectOfActivityValuesDataContract.SocialServices)
+                {
+                    return MainSubjectOfActivityValuesEnum.SocialServices;
                 }
                 throw new NotSupportedException();
             }
@@ -484,6 +680,54 @@ namespace AlneDex.Services.Community.Implementation.Companies
             {
                 return AlneDex.Services.Community.Contracts.Companies.MainSubjectOfActivityValuesDataContract.Tourism;
             }
+            if (enumValue == MainSubjectOfActivityValuesEnum.Defense)
+            {
+                return AlneDex.Services.Community.Contracts.Companies.MainSubjectOfActivityValuesDataContract.Defense;
+            }
+            if (enumValue == MainSubjectOfActivityValuesEnum.EconomicAndFinancialAffairs)
+            {
+                return AlneDex.Services.Community.Contracts.Companies.MainSubjectOfActivityValuesDataContract.EconomicAndFinancialAffairs;
+            }
+            if (enumValue == MainSubjectOfActivityValuesEnum.Education)
+            {
+                return AlneDex.Services.Community.Contracts.Companies.MainSubjectOfActivityValuesDataContract.Education;
+            }
+            if (enumValue == MainSubjectOfActivityValuesEnum.Energy)
+            {
+                return AlneDex.Services.Community.Contracts.Companies.MainSubjectOfActivityValuesDataContract.Energy;
+            }
+            if (enumValue == MainSubjectOfActivityValuesEnum.Enviroment)
+            {
+                return AlneDex.Services.Community.Contracts.Companies.MainSubjectOfActivityValuesDataContract.Enviroment;
+            }
+            if (enumValue == MainSubjectOfActivityValuesEnum.GeneralPublicServices)
+            {
+                return AlneDex.Services.Community.Contracts.Companies.MainSubjectOfActivityValuesDataContract.GeneralPublicServices;
+            }
+            if (enumValue == MainSubjectOfActivityValuesEnum.Health)
+            {
+                return AlneDex.Services.Community.Contracts.Companies.MainSubjectOfActivityValuesDataContract.Health;
+            }
+            if (enumValue == MainSubjectOfActivityValuesEnum.HousingAndFacilities)
+            {
+                return AlneDex.Services.Community.Contracts.Companies.MainSubjectOfActivityValuesDataContract.HousingAndFacilities;
+            }
+            if (enumValue == MainSubjectOfActivityValuesEnum.Industry)
+            {
+                return AlneDex.Services.Community.Contracts.Companies.MainSubjectOfActivityValuesDataContract.Industry;
+            }
+            if (enumValue == MainSubjectOfActivityValuesEnum.PublicOrderAndSafety)
+            {
+                return AlneDex.Services.Community.Contracts.Companies.MainSubjectOfActivityValuesDataContract.PublicOrderAndSafety;
+            }
+            if (enumValue == MainSubjectOfActivityValuesEnum.RecreationCultureAndReligion)
+            {
+                return AlneDex.Services.Community.Contracts.Companies.MainSubjectOfActivityValuesDataContract.RecreationCultureAndReligion;
+            }
+            if (enumValue == MainSubjectOfActivityValuesEnum.SocialServices)
+            {
+                return AlneDex.Services.Community.Contracts.Companies.MainSubjectOfActivityValuesDataContract.SocialServices;
+            }
             throw new NotSupportedException();
         }
 
@@ -547,6 +791,54 @@ namespace AlneDex.Services.Community.Implementation.Companies
                 {
                     return AlneDex.Services.Community.Contracts.Companies.MainSubjectOfActivityValuesDataContract.Tourism;
                 }
+                if (enumValue.Value == MainSubjectOfActivityValuesEnum.Defense)
+                {
+                    return AlneDex.Services.Community.Contracts.Companies.MainSubjectOfActivityValuesDataContract.Defense;
+                }
+                if (enumValue.Value == MainSubjectOfActivityValuesEnum.EconomicAndFinancialAffairs)
+                {
+                    return AlneDex.Services.Community.Contracts.Companies.MainSubjectOfActivityValuesDataContract.EconomicAndFinancialAffairs;
+                }
+                if (enumValue.Value == MainSubjectOfActivityValuesEnum.Education)
+                {
+                    return AlneDex.Services.Community.Contracts.Companies.MainSubjectOfActivityValuesDataContract.Education;
+                }
+                if (enumValue.Value == MainSubjectOfActivityValuesEnum.Energy)
+                {
+                    return AlneDex.Services.Community.Contracts.Companies.MainSubjectOfActivityValuesDataContract.Energy;
+                }
+                if (enumValue.Value == MainSubjectOfActivityValuesEnum.Enviroment)
+                {
+                    return AlneDex.Services.Community.Contracts.Companies.MainSubjectOfActivityValuesDataContract.Enviroment;
+                }
+                if (enumValue.Value == MainSubjectOfActivityValuesEnum.GeneralPublicServices)
+                {
+                    return AlneDex.Services.Community.Contracts.Companies.MainSubjectOfActivityValuesDataContract.GeneralPublicServices;
+                }
+                if (enumValue.Value == MainSubjectOfActivityValuesEnum.Health)
+                {
+                    return AlneDex.Services.Community.Contracts.Companies.MainSubjectOfActivityValuesDataContract.Health;
+                }
+                if (enumValue.Value == MainSubjectOfActivityValuesEnum.HousingAndFacilities)
+                {
+                    return AlneDex.Services.Community.Contracts.Companies.MainSubjectOfActivityValuesDataContract.HousingAndFacilities;
+                }
+                if (enumValue.Value == MainSubjectOfActivityValuesEnum.Industry)
+                {
+                    return AlneDex.Services.Community.Contracts.Companies.MainSubjectOfActivityValuesDataContract.Industry;
+                }
+                if (enumValue.Value == MainSubjectOfActivityValuesEnum.PublicOrderAndSafety)
+                {
+                    return AlneDex.Services.Community.Contracts.Companies.MainSubjectOfActivityValuesDataContract.PublicOrderAndSafety;
+                }
+                if (enumValue.Value == MainSubjectOfActivityValuesEnum.RecreationCultureAndReligion)
+                {
+                    return AlneDex.Services.Community.Contracts.Companies.MainSubjectOfActivityValuesDataContract.RecreationCultureAndReligion;
+                }
+                if (enumValue.Value == MainSubjectOfActivityValuesEnum.SocialServices)
+                {
+                    return AlneDex.Services.Community.Contracts.Companies.MainSubjectOfActivityValuesDataContract.SocialServices;
+                }
                 throw new NotSupportedException();
             }
             return null;
@@ -596,6 +888,22 @@ namespace AlneDex.Services.Community.Implementation.Companies
 			if (enumDcValue == AlneDex.Services.Community.Contracts.Companies.GetCompanyByTextforNewMembershipOrderParamDataContract.UIC)
 			{
 				return GetCompanyByTextforNewMembershipOrderParamEnum.UIC;
+			}
+			if (enumDcValue == AlneDex.Services.Community.Contracts.Companies.GetCompanyByTextforNewMembershipOrderParamDataContract.NameASC)
+			{
+				return GetCompanyByTextforNewMembershipOrderParamEnum.NameASC;
+			}
+			if (enumDcValue == AlneDex.Services.Community.Contracts.Companies.GetCompanyByTextforNewMembershipOrderParamDataContract.NameDESC)
+			{
+				return GetCompanyByTextforNewMembershipOrderParamEnum.NameDESC;
+			}
+			if (enumDcValue == AlneDex.Services.Community.Contracts.Companies.GetCompanyByTextforNewMembershipOrderParamDataContract.Name_CZ_ASC)
+			{
+				return GetCompanyByTextforNewMembershipOrderParamEnum.Name_CZ_ASC;
+			}
+			if (enumDcValue == AlneDex.Services.Community.Contracts.Companies.GetCompanyByTextforNewMembershipOrderParamDataContract.Name_CZ_DESC)
+			{
+				return GetCompanyByTextforNewMembershipOrderParamEnum.Name_CZ_DESC;
 			}
 			// Any search field other than the four listed ones is rejected rather than falling
 			// back to a default field.

@@ -29,6 +29,18 @@ namespace AlneDex.Services.Community.Implementation.Companies {
                 if (enumDcValue.Value == GetCompanyByTextforNewMembershipOrderParamDataContract.VATNumber) {
                     return GetCompanyByTextforNewMembershipOrderParamEnum.VATNumber;
                 }
+                if (enumDcValue.Value == GetCompanyByTextforNewMembershipOrderParamDataContract.NameASC) {
+                    return GetCompanyByTextforNewMembershipOrderParamEnum.NameASC;
+                }
+                if (enumDcValue.Value == GetCompanyByTextforNewMembershipOrderParamDataContract.NameDESC) {
+                    return GetCompanyByTextforNewMembershipOrderParamEnum.NameDESC;
+                }
+                if (enumDcValue.Value == GetCompanyByTextforNewMembershipOrderParamDataContract.Name_CZ_ASC) {
+                    return GetCompanyByTextforNewMembershipOrderParamEnum.Name_CZ_ASC;
+                }
+                if (enumDcValue.Value == GetCompanyByTextforNewMembershipOrderParamDataContract.Name_CZ_DESC) {
+                    return GetCompanyByTextforNewMembershipOrderParamEnum.Name_CZ_DESC;
+                }
                 // Adding a member to either enum needs a branch in every direction here, or that
                 // value will throw at run time.
                 throw new NotSupportedException();
@@ -73,6 +85,18 @@ namespace AlneDex.Services.Community.Implementation.Companies {
             if (enumValue == GetCompanyByTextforNewMembershipOrderParamEnum.VATNumber) {
                 return GetCompanyByTextforNewMembershipOrderParamDataContract.VATNumber;
             }
+            if (enumValue == GetCompanyByTextforNewMembershipOrderParamEnum.NameASC) {
+                return GetCompanyByTextforNewMembershipOrderParamDataContract.NameASC;
+            }
+            if (enumValue == GetCompanyByTextforNewMembershipOrderParamEnum.NameDESC) {
+                return GetCompanyByTextforNewMembershipOrderParamDataContract.NameDESC;
+            }
+            if (enumValue == GetCompanyByTextforNewMembershipOrderParamEnum.Name_CZ_ASC) {
+                return GetCompanyByTextforNewMembershipOrderParamDataContract.Name_CZ_ASC;
+            }
+            if (enumValue == GetCompanyByTextforNewMembershipOrderParamEnum.Name_CZ_DESC) {
+                return GetCompanyByTextforNewMembershipOrderParamDataContract.Name_CZ_DESC;
+            }
             throw new NotSupportedException();
         }
         
@@ -92,6 +116,18 @@ namespace AlneDex.Services.Community.Implementation.Companies {
                 }
                 if (enumValue.Value == GetCompanyByTextforNewMembershipOrderParamEnum.VATNumber) {
                     return GetCompanyByTextforNewMembershipOrderParamDataContract.VATNumber;
+                }
+                if (enumValue.Value == GetCompanyByTextforNewMembershipOrderParamEnum.NameASC) {
+                    return GetCompanyByTextforNewMembershipOrderParamDataContract.NameASC;
+                }
+                if (enumValue.Value == GetCompanyByTextforNewMembershipOrderParamEnum.NameDESC) {
+                    return GetCompanyByTextforNewMembershipOrderParamDataContract.NameDESC;
+                }
+                if (enumValue.Value == GetCompanyByTextforNewMembershipOrderParamEnum.Name_CZ_ASC) {
+                    return GetCompanyByTextforNewMembershipOrderParamDataContract.Name_CZ_ASC;
+                }
+                if (enumValue.Value == GetCompanyByTextforNewMembershipOrderParamEnum.Name_CZ_DESC) {
+                    return GetCompanyByTextforNewMembershipOrderParamDataContract.Name_CZ_DESC;
                 }
                 throw new NotSupportedException();
             }
@@ -129,6 +165,12 @@ namespace AlneDex.Services.Community.Implementation.Companies {
             if (enumDcValue == CompanyVATSearchQueryOrderParamDataContract.VATNumber) {
                 return CompanyVATSearchQueryOrderParamEnum.VATNumber;
             }
+            if (enumDcValue == CompanyVATSearchQueryOrderParamDataContract.VATASC) {
+                return CompanyVATSearchQueryOrderParamEnum.VATASC;
+            }
+            if (enumDcValue == CompanyVATSearchQueryOrderParamDataContract.VATDESC) {
+                return CompanyVATSearchQueryOrderParamEnum.VATDESC;
+            }
             throw new NotSupportedException();
         }
         
@@ -142,6 +184,12 @@ namespace AlneDex.Services.Community.Implementation.Companies {
                 }
                 if (enumDcValue.Value == CompanyVATSearchQueryOrderParamDataContract.VATNumber) {
                     return CompanyVATSearchQueryOrderParamEnum.VATNumber;
+                }
+                if (enumDcValue.Value == CompanyVATSearchQueryOrderParamDataContract.VATASC) {
+                    return CompanyVATSearchQueryOrderParamEnum.VATASC;
+                }
+                if (enumDcValue.Value == CompanyVATSearchQueryOrderParamDataContract.VATDESC) {
+                    return CompanyVATSearchQueryOrderParamEnum.VATDESC;
                 }
                 throw new NotSupportedException();
             }
@@ -176,6 +224,12 @@ namespace AlneDex.Services.Community.Implementation.Companies {
             if (enumValue == CompanyVATSearchQueryOrderParamEnum.VATNumber) {
                 return CompanyVATSearchQueryOrderParamDataContract.VATNumber;
             }
+            if (enumValue == CompanyVATSearchQueryOrderParamEnum.VATASC) {
+                return CompanyVATSearchQueryOrderParamDataContract.VATASC;
+            }
+            if (enumValue == CompanyVATSearchQueryOrderParamEnum.VATDESC) {
+                return CompanyVATSearchQueryOrderParamDataContract.VATDESC;
+            }
             throw new NotSupportedException();
         }
         
@@ -189,6 +243,12 @@ namespace AlneDex.Services.Community.Implementation.Companies {
                 }
                 if (enumValue.Value == CompanyVATSearchQueryOrderParamEnum.VATNumber) {
                     return CompanyVATSearchQueryOrderParamDataContract.VATNumber;
+                }
+                if (enumValue.Value == CompanyVATSearchQueryOrderParamEnum.VATASC) {
+                    return CompanyVATSearchQueryOrderParamDataContract.VATASC;
+                }
+                if (enumValue.Value == CompanyVATSearchQueryOrderParamEnum.VATDESC) {
+                    return CompanyVATSearchQueryOrderParamDataContract.VATDESC;
                 }
                 throw new NotSupportedException();
             }
@@ -226,6 +286,15 @@ namespace AlneDex.Services.Community.Implementation.Companies {
             if (enumDcValue == ScopeDataContract.Personal) {
                 return ScopeEnum.Personal;
             }
+            if (enumDcValue == ScopeDataContract.Private) {
+                return ScopeEnum.Private;
+            }
+            if (enumDcValue == ScopeDataContract.Public) {
+                return ScopeEnum.Public;
+            }
+            if (enumDcValue == ScopeDataContract.PublicPrivate) {
+                return ScopeEnum.PublicPrivate;
+            }
             throw new NotSupportedException();
         }
         
@@ -242,6 +311,15 @@ namespace AlneDex.Services.Community.Implementation.Companies {
                 }
                 if (enumDcValue.Value == ScopeDataContract.Personal) {
                     return ScopeEnum.Personal;
+                }
+                if (enumDcValue.Value == ScopeDataContract.Private) {
+                    return ScopeEnum.Private;
+                }
+                if (enumDcValue.Value == ScopeDataContract.Public) {
+                    return ScopeEnum.Public;
+                }
+                if (enumDcValue.Value == ScopeDataContract.PublicPrivate) {
+                    return ScopeEnum.PublicPrivate;
                 }
                 throw new NotSupportedException();
             }
@@ -279,6 +357,15 @@ namespace AlneDex.Services.Community.Implementation.Companies {
             if (enumValue == ScopeEnum.Personal) {
                 return ScopeDataContract.Personal;
             }
+            if (enumValue == ScopeEnum.Private) {
+                return ScopeDataContract.Private;
+            }
+            if (enumValue == ScopeEnum.Public) {
+                return ScopeDataContract.Public;
+            }
+            if (enumValue == ScopeEnum.PublicPrivate) {
+                return ScopeDataContract.PublicPrivate;
+            }
             throw new NotSupportedException();
         }
         
@@ -295,6 +382,15 @@ namespace AlneDex.Services.Community.Implementation.Companies {
                 }
                 if (enumValue.Value == ScopeEnum.Personal) {
                     return ScopeDataContract.Personal;
+                }
+                if (enumValue.Value == ScopeEnum.Private) {
+                    return ScopeDataContract.Private;
+                }
+                if (enumValue.Value == ScopeEnum.Public) {
+                    return ScopeDataContract.Public;
+                }
+                if (enumValue.Value == ScopeEnum.PublicPrivate) {
+                    return ScopeDataContract.PublicPrivate;
                 }
                 throw new NotSupportedException();
             }
@@ -332,6 +428,15 @@ namespace AlneDex.Services.Community.Implementation.Companies {
             if (enumDcValue == SpecialConditionsTypeDataContract.ForEveryone) {
                 return SpecialConditionsTypeEnum.ForEveryone;
             }
+            if (enumDcValue == SpecialConditionsTypeDataContract.DisplacedByViolence) {
+                return SpecialConditionsTypeEnum.DisplacedByViolence;
+            }
+            if (enumDcValue == SpecialConditionsTypeDataContract.NotApplicable) {
+                return SpecialConditionsTypeEnum.NotApplicable;
+            }
+            if (enumDcValue == SpecialConditionsTypeDataContract.Reinstated) {
+                return SpecialConditionsTypeEnum.Reinstated;
+            }
             throw new NotSupportedException();
         }
         
@@ -348,6 +453,15 @@ namespace AlneDex.Services.Community.Implementation.Companies {
                 }
                 if (enumDcValue.Value == SpecialConditionsTypeDataContract.ForEveryone) {
                     return SpecialConditionsTypeEnum.ForEveryone;
+                }
+                if (enumDcValue.Value == SpecialConditionsTypeDataContract.DisplacedByViolence) {
+                    return SpecialConditionsTypeEnum.DisplacedByViolence;
+                }
+                if (enumDcValue.Value == SpecialConditionsTypeDataContract.NotApplicable) {
+                    return SpecialConditionsTypeEnum.NotApplicable;
+                }
+                if (enumDcValue.Value == SpecialConditionsTypeDataContract.Reinstated) {
+                    return SpecialConditionsTypeEnum.Reinstated;
                 }
                 throw new NotSupportedException();
             }
@@ -385,6 +499,15 @@ namespace AlneDex.Services.Community.Implementation.Companies {
             if (enumValue == SpecialConditionsTypeEnum.ForEveryone) {
                 return SpecialConditionsTypeDataContract.ForEveryone;
             }
+            if (enumValue == SpecialConditionsTypeEnum.DisplacedByViolence) {
+                return SpecialConditionsTypeDataContract.DisplacedByViolence;
+            }
+            if (enumValue == SpecialConditionsTypeEnum.NotApplicable) {
+                return SpecialConditionsTypeDataContract.NotApplicable;
+            }
+            if (enumValue == SpecialConditionsTypeEnum.Reinstated) {
+                return SpecialConditionsTypeDataContract.Reinstated;
+            }
             throw new NotSupportedException();
         }
         
@@ -401,6 +524,15 @@ namespace AlneDex.Services.Community.Implementation.Companies {
                 }
                 if (enumValue.Value == SpecialConditionsTypeEnum.ForEveryone) {
                     return SpecialConditionsTypeDataContract.ForEveryone;
+                }
+                if (enumValue.Value == SpecialConditionsTypeEnum.DisplacedByViolence) {
+                    return SpecialConditionsTypeDataContract.DisplacedByViolence;
+                }
+                if (enumValue.Value == SpecialConditionsTypeEnum.NotApplicable) {
+                    return SpecialConditionsTypeDataContract.NotApplicable;
+                }
+                if (enumValue.Value == SpecialConditionsTypeEnum.Reinstated) {
+                    return SpecialConditionsTypeDataContract.Reinstated;
                 }
                 throw new NotSupportedException();
             }

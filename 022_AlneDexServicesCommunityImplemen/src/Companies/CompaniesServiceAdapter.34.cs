@@ -309,6 +309,282 @@ namespace AlneDex.Services.Community.Implementation.Companies
                 {
                     return Companies.CompanyRegistryKnownFieldDataContract.Turnover29CorrectionAmount;
                 }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.AcceptTermsAndConditions)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.AcceptTermsAndConditions;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.AccountBankCode)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.AccountBankCode;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.AccountBankName)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.AccountBankName;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.AccountName)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.AccountName;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.AccountNumber)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.AccountNumber;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.AccountNumberPrefix)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.AccountNumberPrefix;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.AccountSWIFT)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.AccountSWIFT;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.AdditionalContacts)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.AdditionalContacts;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.BankAccountType)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.BankAccountType;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.BelongsToEthnicGroup)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.BelongsToEthnicGroup;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.CategorizationSystem)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.CategorizationSystem;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.CommercialName)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.CommercialName;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.CompanyBranch)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.CompanyBranch;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.CompanyCode)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.CompanyCode;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.CompanyGroupMembers)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.CompanyGroupMembers;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.CompanyRegisteredInSGR)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.CompanyRegisteredInSGR;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.CompanyResponsibleEmail)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.CompanyResponsibleEmail;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.CompanyResponsibleFax)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.CompanyResponsibleFax;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.CompanyResponsibleJobTitle)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.CompanyResponsibleJobTitle;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.CompanyResponsiblePhone)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.CompanyResponsiblePhone;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.CompanyResponsibleTitle)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.CompanyResponsibleTitle;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.CompanyResponsibleUser)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.CompanyResponsibleUser;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.CompanySector)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.CompanySector;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.CompanyType)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.CompanyType;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.ContactInfoCountry)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.ContactInfoCountry;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.ContactInfoLocation)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.ContactInfoLocation;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.ContactInfoOfficeEmail)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.ContactInfoOfficeEmail;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.ContactInfoOfficeFax)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.ContactInfoOfficeFax;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.ContactInfoOfficePhone)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.ContactInfoOfficePhone;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.ContactInfoStreetAddress)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.ContactInfoStreetAddress;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.ContactInfoZipCode)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.ContactInfoZipCode;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.DUNS)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.DUNS;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.DefaultCulture)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.DefaultCulture;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.DefaultCurrency)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.DefaultCurrency;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.DefaultLanguage)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.DefaultLanguage;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.DocumentNumber)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.DocumentNumber;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.Expertise)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.Expertise;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.FacebookUrl)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.FacebookUrl;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.FinancialInformation)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.FinancialInformation;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.HasDisabilities)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.HasDisabilities;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.IBAN)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.IBAN;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.Incorporation)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.Incorporation;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.IndependentWorker)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.IndependentWorker;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.IndustrialClassification)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.IndustrialClassification;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.InvitationCode)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.InvitationCode;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.IsSmallCompany)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.IsSmallCompany;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.LegalName)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.LegalName;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.LinkedinUrl)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.LinkedinUrl;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.Logo)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.Logo;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.MainCategory)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.MainCategory;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.MainMarket)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.MainMarket;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.MainSubjectsOfActivity)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.MainSubjectsOfActivity;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.Name)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.Name;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.NotificationsEmailAddress)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.NotificationsEmailAddress;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.NotificationsEmailAddressConfirmation)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.NotificationsEmailAddressConfirmation;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.PCICode)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.PCICode;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.ParentCompany)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.ParentCompany;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.Partnership)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.Partnership;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.RegisterNumber)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.RegisterNumber;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.RelatedDocuments)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.RelatedDocuments;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.ScopeOfInfluence)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.ScopeOfInfluence;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.SocialSecurityNumber)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.SocialSecurityNumber;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.SpecialConditions)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.SpecialConditions;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.TaxSystem)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.TaxSystem;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.TimeZone)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.TimeZone;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.TwitterUrl)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.TwitterUrl;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.TypeOfDocument)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.TypeOfDocument;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.WebAddress)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.WebAddress;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.YouTubeUrl)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.YouTubeUrl;
+                }
                 else
                 {
                     // Reached by any value with no branch above, including integer casts that name
@@ -402,6 +678,12 @@ namespace AlneDex.Services.Community.Implementation.Companies
                 return Companies.NARPTypeDataContract.Customer;
             else if (enumValue == AlneDex.Entities.Community.Companies.NARPTypeEnum.Supplier)
                 return Companies.NARPTypeDataContract.Supplier;
+            else if (enumValue == AlneDex.Entities.Community.Companies.NARPTypeEnum.NegrosMulatosAfrodescendientesAfrocolombianos)
+                return Companies.NARPTypeDataContract.NegrosMulatosAfrodescendientesAfrocolombianos;
+            else if (enumValue == AlneDex.Entities.Community.Companies.NARPTypeEnum.PalenquerosSanBasilio)
+                return Companies.NARPTypeDataContract.PalenquerosSanBasilio;
+            else if (enumValue == AlneDex.Entities.Community.Companies.NARPTypeEnum.RaizalesDelArchipielagoDeSanAndresProvidencia)
+                return Companies.NARPTypeDataContract.RaizalesDelArchipielagoDeSanAndresProvidencia;
             #endregion
 
             // Reached only by a value outside the three mapped members, for example an integer
@@ -428,6 +710,12 @@ namespace AlneDex.Services.Community.Implementation.Companies
                     return Companies.NARPTypeDataContract.Customer;
                 else if (enumValue.Value == AlneDex.Entities.Community.Companies.NARPTypeEnum.Supplier)
                     return Companies.NARPTypeDataContract.Supplier;
+                else if (enumValue.Value == AlneDex.Entities.Community.Companies.NARPTypeEnum.NegrosMulatosAfrodescendientesAfrocolombianos)
+                    return Companies.NARPTypeDataContract.NegrosMulatosAfrodescendientesAfrocolombianos;
+                else if (enumValue.Value == AlneDex.Entities.Community.Companies.NARPTypeEnum.PalenquerosSanBasilio)
+                    return Companies.NARPTypeDataContract.PalenquerosSanBasilio;
+                else if (enumValue.Value == AlneDex.Entities.Community.Companies.NARPTypeEnum.RaizalesDelArchipielagoDeSanAndresProvidencia)
+                    return Companies.NARPTypeDataContract.RaizalesDelArchipielagoDeSanAndresProvidencia;
                 #endregion
 
                 // Thrown for a present but unmapped value so it is not mistaken for an absent one.
@@ -452,6 +740,12 @@ namespace AlneDex.Services.Community.Implementation.Companies
                 return AlneDex.Entities.Community.Companies.NARPTypeEnum.Customer;
             else if (enumDcValue == Companies.NARPTypeDataContract.Supplier)
                 return AlneDex.Entities.Community.Companies.NARPTypeEnum.Supplier;
+            else if (enumDcValue == Companies.NARPTypeDataContract.NegrosMulatosAfrodescendientesAfrocolombianos)
+                return AlneDex.Entities.Community.Companies.NARPTypeEnum.NegrosMulatosAfrodescendientesAfrocolombianos;
+            else if (enumDcValue == Companies.NARPTypeDataContract.PalenquerosSanBasilio)
+                return AlneDex.Entities.Community.Companies.NARPTypeEnum.PalenquerosSanBasilio;
+            else if (enumDcValue == Companies.NARPTypeDataContract.RaizalesDelArchipielagoDeSanAndresProvidencia)
+                return AlneDex.Entities.Community.Companies.NARPTypeEnum.RaizalesDelArchipielagoDeSanAndresProvidencia;
             #endregion
 
             // Rejects any contract value outside the three mapped members instead of guessing a
@@ -476,6 +770,12 @@ namespace AlneDex.Services.Community.Implementation.Companies
                     return AlneDex.Entities.Community.Companies.NARPTypeEnum.Customer;
                 else if (enumDcValue.Value == Companies.NARPTypeDataContract.Supplier)
                     return AlneDex.Entities.Community.Companies.NARPTypeEnum.Supplier;
+                else if (enumDcValue.Value == Companies.NARPTypeDataContract.NegrosMulatosAfrodescendientesAfrocolombianos)
+                    return AlneDex.Entities.Community.Companies.NARPTypeEnum.NegrosMulatosAfrodescendientesAfrocolombianos;
+                else if (enumDcValue.Value == Companies.NARPTypeDataContract.PalenquerosSanBasilio)
+                    return AlneDex.Entities.Community.Companies.NARPTypeEnum.PalenquerosSanBasilio;
+                else if (enumDcValue.Value == Companies.NARPTypeDataContract.RaizalesDelArchipielagoDeSanAndresProvidencia)
+                    return AlneDex.Entities.Community.Companies.NARPTypeEnum.RaizalesDelArchipielagoDeSanAndresProvidencia;
                 #endregion
 
                 // Kept inside the HasValue block so that only present values can fail; null never

@@ -31,6 +31,17 @@ namespace AlneDex.Services.Community.Implementation.Companies
 			if (enumDcValue == MainActivityDataContract.MainActivity9_FOOD) return MainActivityEnum.MainActivity9_FOOD;
 			if (enumDcValue == MainActivityDataContract.MainActivity10_FORESTRY) return MainActivityEnum.MainActivity10_FORESTRY;
 			if (enumDcValue == MainActivityDataContract.MainActivity11_IT_SERVICES) return MainActivityEnum.MainActivity11_IT_SERVICES;
+			if (enumDcValue == MainActivityDataContract.Defence) return MainActivityEnum.Defence;
+			if (enumDcValue == MainActivityDataContract.EconomicAndFinancialAffairs) return MainActivityEnum.EconomicAndFinancialAffairs;
+			if (enumDcValue == MainActivityDataContract.Education) return MainActivityEnum.Education;
+			if (enumDcValue == MainActivityDataContract.Environment) return MainActivityEnum.Environment;
+			if (enumDcValue == MainActivityDataContract.GeneralPublicServices) return MainActivityEnum.GeneralPublicServices;
+			if (enumDcValue == MainActivityDataContract.Health) return MainActivityEnum.Health;
+			if (enumDcValue == MainActivityDataContract.HousingAndCommunityAmenities) return MainActivityEnum.HousingAndCommunityAmenities;
+			if (enumDcValue == MainActivityDataContract.OtherActivity) return MainActivityEnum.OtherActivity;
+			if (enumDcValue == MainActivityDataContract.PublicOrderAndSafety) return MainActivityEnum.PublicOrderAndSafety;
+			if (enumDcValue == MainActivityDataContract.RecreationCultureAndReligion) return MainActivityEnum.RecreationCultureAndReligion;
+			if (enumDcValue == MainActivityDataContract.SocialProtection) return MainActivityEnum.SocialProtection;
 			// Any value not listed above, including an integer cast to the enum that matches no
 			// named member, ends here and is rejected rather than passed through.
 			throw new NotSupportedException();
@@ -55,6 +66,17 @@ namespace AlneDex.Services.Community.Implementation.Companies
 				if (enumDcValue.Value == MainActivityDataContract.MainActivity9_FOOD) return MainActivityEnum.MainActivity9_FOOD;
 				if (enumDcValue.Value == MainActivityDataContract.MainActivity10_FORESTRY) return MainActivityEnum.MainActivity10_FORESTRY;
 				if (enumDcValue.Value == MainActivityDataContract.MainActivity11_IT_SERVICES) return MainActivityEnum.MainActivity11_IT_SERVICES;
+				if (enumDcValue.Value == MainActivityDataContract.Defence) return MainActivityEnum.Defence;
+				if (enumDcValue.Value == MainActivityDataContract.EconomicAndFinancialAffairs) return MainActivityEnum.EconomicAndFinancialAffairs;
+				if (enumDcValue.Value == MainActivityDataContract.Education) return MainActivityEnum.Education;
+				if (enumDcValue.Value == MainActivityDataContract.Environment) return MainActivityEnum.Environment;
+				if (enumDcValue.Value == MainActivityDataContract.GeneralPublicServices) return MainActivityEnum.GeneralPublicServices;
+				if (enumDcValue.Value == MainActivityDataContract.Health) return MainActivityEnum.Health;
+				if (enumDcValue.Value == MainActivityDataContract.HousingAndCommunityAmenities) return MainActivityEnum.HousingAndCommunityAmenities;
+				if (enumDcValue.Value == MainActivityDataContract.OtherActivity) return MainActivityEnum.OtherActivity;
+				if (enumDcValue.Value == MainActivityDataContract.PublicOrderAndSafety) return MainActivityEnum.PublicOrderAndSafety;
+				if (enumDcValue.Value == MainActivityDataContract.RecreationCultureAndReligion) return MainActivityEnum.RecreationCultureAndReligion;
+				if (enumDcValue.Value == MainActivityDataContract.SocialProtection) return MainActivityEnum.SocialProtection;
 				// Only reached for a non-null value that matches no mapping; null never reaches
 				// this point.
 				throw new NotSupportedException();
@@ -105,6 +127,17 @@ namespace AlneDex.Services.Community.Implementation.Companies
 			if (enumValue == MainActivityEnum.MainActivity9_FOOD) return MainActivityDataContract.MainActivity9_FOOD;
 			if (enumValue == MainActivityEnum.MainActivity10_FORESTRY) return MainActivityDataContract.MainActivity10_FORESTRY;
 			if (enumValue == MainActivityEnum.MainActivity11_IT_SERVICES) return MainActivityDataContract.MainActivity11_IT_SERVICES;
+			if (enumValue == MainActivityEnum.Defence) return MainActivityDataContract.Defence;
+			if (enumValue == MainActivityEnum.EconomicAndFinancialAffairs) return MainActivityDataContract.EconomicAndFinancialAffairs;
+			if (enumValue == MainActivityEnum.Education) return MainActivityDataContract.Education;
+			if (enumValue == MainActivityEnum.Environment) return MainActivityDataContract.Environment;
+			if (enumValue == MainActivityEnum.GeneralPublicServices) return MainActivityDataContract.GeneralPublicServices;
+			if (enumValue == MainActivityEnum.Health) return MainActivityDataContract.Health;
+			if (enumValue == MainActivityEnum.HousingAndCommunityAmenities) return MainActivityDataContract.HousingAndCommunityAmenities;
+			if (enumValue == MainActivityEnum.OtherActivity) return MainActivityDataContract.OtherActivity;
+			if (enumValue == MainActivityEnum.PublicOrderAndSafety) return MainActivityDataContract.PublicOrderAndSafety;
+			if (enumValue == MainActivityEnum.RecreationCultureAndReligion) return MainActivityDataContract.RecreationCultureAndReligion;
+			if (enumValue == MainActivityEnum.SocialProtection) return MainActivityDataContract.SocialProtection;
 			// An enum value with no contract counterpart is rejected here rather than sent to the
 			// service client.
 			throw new NotSupportedException();
@@ -129,6 +162,17 @@ namespace AlneDex.Services.Community.Implementation.Companies
 				if (enumValue.Value == MainActivityEnum.MainActivity9_FOOD) return MainActivityDataContract.MainActivity9_FOOD;
 				if (enumValue.Value == MainActivityEnum.MainActivity10_FORESTRY) return MainActivityDataContract.MainActivity10_FORESTRY;
 				if (enumValue.Value == MainActivityEnum.MainActivity11_IT_SERVICES) return MainActivityDataContract.MainActivity11_IT_SERVICES;
+				if (enumValue.Value == MainActivityEnum.Defence) return MainActivityDataContract.Defence;
+				if (enumValue.Value == MainActivityEnum.EconomicAndFinancialAffairs) return MainActivityDataContract.EconomicAndFinancialAffairs;
+				if (enumValue.Value == MainActivityEnum.Education) return MainActivityDataContract.Education;
+				if (enumValue.Value == MainActivityEnum.Environment) return MainActivityDataContract.Environment;
+				if (enumValue.Value == MainActivityEnum.GeneralPublicServices) return MainActivityDataContract.GeneralPublicServices;
+				if (enumValue.Value == MainActivityEnum.Health) return MainActivityDataContract.Health;
+				if (enumValue.Value == MainActivityEnum.HousingAndCommunityAmenities) return MainActivityDataContract.HousingAndCommunityAmenities;
+				if (enumValue.Value == MainActivityEnum.OtherActivity) return MainActivityDataContract.OtherActivity;
+				if (enumValue.Value == MainActivityEnum.PublicOrderAndSafety) return MainActivityDataContract.PublicOrderAndSafety;
+				if (enumValue.Value == MainActivityEnum.RecreationCultureAndReligion) return MainActivityDataContract.RecreationCultureAndReligion;
+				if (enumValue.Value == MainActivityEnum.SocialProtection) return MainActivityDataContract.SocialProtection;
 				throw new NotSupportedException();
 			}
 			return null;
@@ -174,6 +218,16 @@ namespace AlneDex.Services.Community.Implementation.Companies
 			if (enumDcValue == DirectoryCompanySearchQueryOrderParamDataContract.Member_address_DESC) return DirectoryCompanySearchQueryOrderParamEnum.Member_address_DESC;
 			if (enumDcValue == DirectoryCompanySearchQueryOrderParamDataContract.Member_website_ASC) return DirectoryCompanySearchQueryOrderParamEnum.Member_website_ASC;
 			if (enumDcValue == DirectoryCompanySearchQueryOrderParamDataContract.Member_website_DESC) return DirectoryCompanySearchQueryOrderParamEnum.Member_website_DESC;
+			if (enumDcValue == DirectoryCompanySearchQueryOrderParamDataContract.CommercialNameASC) return DirectoryCompanySearchQueryOrderParamEnum.CommercialNameASC;
+			if (enumDcValue == DirectoryCompanySearchQueryOrderParamDataContract.CommercialNameDESC) return DirectoryCompanySearchQueryOrderParamEnum.CommercialNameDESC;
+			if (enumDcValue == DirectoryCompanySearchQueryOrderParamDataContract.CompanyRatingASC) return DirectoryCompanySearchQueryOrderParamEnum.CompanyRatingASC;
+			if (enumDcValue == DirectoryCompanySearchQueryOrderParamDataContract.CompanyRatingDESC) return DirectoryCompanySearchQueryOrderParamEnum.CompanyRatingDESC;
+			if (enumDcValue == DirectoryCompanySearchQueryOrderParamDataContract.CountryOriginCodeASC) return DirectoryCompanySearchQueryOrderParamEnum.CountryOriginCodeASC;
+			if (enumDcValue == DirectoryCompanySearchQueryOrderParamDataContract.CountryOriginCodeDESC) return DirectoryCompanySearchQueryOrderParamEnum.CountryOriginCodeDESC;
+			if (enumDcValue == DirectoryCompanySearchQueryOrderParamDataContract.HabitualASC) return DirectoryCompanySearchQueryOrderParamEnum.HabitualASC;
+			if (enumDcValue == DirectoryCompanySearchQueryOrderParamDataContract.HabitualDESC) return DirectoryCompanySearchQueryOrderParamEnum.HabitualDESC;
+			if (enumDcValue == DirectoryCompanySearchQueryOrderParamDataContract.RecommendationsCountASC) return DirectoryCompanySearchQueryOrderParamEnum.RecommendationsCountASC;
+			if (enumDcValue == DirectoryCompanySearchQueryOrderParamDataContract.RecommendationsCountDESC) return DirectoryCompanySearchQueryOrderParamEnum.RecommendationsCountDESC;
 			// An ordering the business layer does not support is rejected here instead of falling
 			// back to a default sort order.
 			throw new NotSupportedException();
@@ -199,6 +253,16 @@ namespace AlneDex.Services.Community.Implementation.Companies
 				if (enumDcValue.Value == DirectoryCompanySearchQueryOrderParamDataContract.Member_address_DESC) return DirectoryCompanySearchQueryOrderParamEnum.Member_address_DESC;
 				if (enumDcValue.Value == DirectoryCompanySearchQueryOrderParamDataContract.Member_website_ASC) return DirectoryCompanySearchQueryOrderParamEnum.Member_website_ASC;
 				if (enumDcValue.Value == DirectoryCompanySearchQueryOrderParamDataContract.Member_website_DESC) return DirectoryCompanySearchQueryOrderParamEnum.Member_website_DESC;
+				if (enumDcValue.Value == DirectoryCompanySearchQueryOrderParamDataContract.CommercialNameASC) return DirectoryCompanySearchQueryOrderParamEnum.CommercialNameASC;
+				if (enumDcValue.Value == DirectoryCompanySearchQueryOrderParamDataContract.CommercialNameDESC) return DirectoryCompanySearchQueryOrderParamEnum.CommercialNameDESC;
+				if (enumDcValue.Value == DirectoryCompanySearchQueryOrderParamDataContract.CompanyRatingASC) return DirectoryCompanySearchQueryOrderParamEnum.CompanyRatingASC;
+				if (enumDcValue.Value == DirectoryCompanySearchQueryOrderParamDataContract.CompanyRatingDESC) return DirectoryCompanySearchQueryOrderParamEnum.CompanyRatingDESC;
+				if (enumDcValue.Value == DirectoryCompanySearchQueryOrderParamDataContract.CountryOriginCodeASC) return DirectoryCompanySearchQueryOrderParamEnum.CountryOriginCodeASC;
+				if (enumDcValue.Value == DirectoryCompanySearchQueryOrderParamDataContract.CountryOriginCodeDESC) return DirectoryCompanySearchQueryOrderParamEnum.CountryOriginCodeDESC;
+				if (enumDcValue.Value == DirectoryCompanySearchQueryOrderParamDataContract.HabitualASC) return DirectoryCompanySearchQueryOrderParamEnum.HabitualASC;
+				if (enumDcValue.Value == DirectoryCompanySearchQueryOrderParamDataContract.HabitualDESC) return DirectoryCompanySearchQueryOrderParamEnum.HabitualDESC;
+				if (enumDcValue.Value == DirectoryCompanySearchQueryOrderParamDataContract.RecommendationsCountASC) return DirectoryCompanySearchQueryOrderParamEnum.RecommendationsCountASC;
+				if (enumDcValue.Value == DirectoryCompanySearchQueryOrderParamDataContract.RecommendationsCountDESC) return DirectoryCompanySearchQueryOrderParamEnum.RecommendationsCountDESC;
 				throw new NotSupportedException();
 			}
 			return null;
@@ -243,6 +307,16 @@ namespace AlneDex.Services.Community.Implementation.Companies
 			if (enumValue == DirectoryCompanySearchQueryOrderParamEnum.Member_address_DESC) return DirectoryCompanySearchQueryOrderParamDataContract.Member_address_DESC;
 			if (enumValue == DirectoryCompanySearchQueryOrderParamEnum.Member_website_ASC) return DirectoryCompanySearchQueryOrderParamDataContract.Member_website_ASC;
 			if (enumValue == DirectoryCompanySearchQueryOrderParamEnum.Member_website_DESC) return DirectoryCompanySearchQueryOrderParamDataContract.Member_website_DESC;
+			if (enumValue == DirectoryCompanySearchQueryOrderParamEnum.CommercialNameASC) return DirectoryCompanySearchQueryOrderParamDataContract.CommercialNameASC;
+			if (enumValue == DirectoryCompanySearchQueryOrderParamEnum.CommercialNameDESC) return DirectoryCompanySearchQueryOrderParamDataContract.CommercialNameDESC;
+			if (enumValue == DirectoryCompanySearchQueryOrderParamEnum.CompanyRatingASC) return DirectoryCompanySearchQueryOrderParamDataContract.CompanyRatingASC;
+			if (enumValue == DirectoryCompanySearchQueryOrderParamEnum.CompanyRatingDESC) return DirectoryCompanySearchQueryOrderParamDataContract.CompanyRatingDESC;
+			if (enumValue == DirectoryCompanySearchQueryOrderParamEnum.CountryOriginCodeASC) return DirectoryCompanySearchQueryOrderParamDataContract.CountryOriginCodeASC;
+			if (enumValue == DirectoryCompanySearchQueryOrderParamEnum.CountryOriginCodeDESC) return DirectoryCompanySearchQueryOrderParamDataContract.CountryOriginCodeDESC;
+			if (enumValue == DirectoryCompanySearchQueryOrderParamEnum.HabitualASC) return DirectoryCompanySearchQueryOrderParamDataContract.HabitualASC;
+			if (enumValue == DirectoryCompanySearchQueryOrderParamEnum.HabitualDESC) return DirectoryCompanySearchQueryOrderParamDataContract.HabitualDESC;
+			if (enumValue == DirectoryCompanySearchQueryOrderParamEnum.RecommendationsCountASC) return DirectoryCompanySearchQueryOrderParamDataContract.RecommendationsCountASC;
+			if (enumValue == DirectoryCompanySearchQueryOrderParamEnum.RecommendationsCountDESC) return DirectoryCompanySearchQueryOrderParamDataContract.RecommendationsCountDESC;
 			// A business-layer sort option with no contract counterpart cannot be sent to the
 			// client and is rejected.
 			throw new NotSupportedException();
@@ -267,6 +341,16 @@ namespace AlneDex.Services.Community.Implementation.Companies
 				if (enumValue.Value == DirectoryCompanySearchQueryOrderParamEnum.Member_address_DESC) return DirectoryCompanySearchQueryOrderParamDataContract.Member_address_DESC;
 				if (enumValue.Value == DirectoryCompanySearchQueryOrderParamEnum.Member_website_ASC) return DirectoryCompanySearchQueryOrderParamDataContract.Member_website_ASC;
 				if (enumValue.Value == DirectoryCompanySearchQueryOrderParamEnum.Member_website_DESC) return DirectoryCompanySearchQueryOrderParamDataContract.Member_website_DESC;
+				if (enumValue.Value == DirectoryCompanySearchQueryOrderParamEnum.CommercialNameASC) return DirectoryCompanySearchQueryOrderParamDataContract.CommercialNameASC;
+				if (enumValue.Value == DirectoryCompanySearchQueryOrderParamEnum.CommercialNameDESC) return DirectoryCompanySearchQueryOrderParamDataContract.CommercialNameDESC;
+				if (enumValue.Value == DirectoryCompanySearchQueryOrderParamEnum.CompanyRatingASC) return DirectoryCompanySearchQueryOrderParamDataContract.CompanyRatingASC;
+				if (enumValue.Value == DirectoryCompanySearchQueryOrderParamEnum.CompanyRatingDESC) return DirectoryCompanySearchQueryOrderParamDataContract.CompanyRatingDESC;
+				if (enumValue.Value == DirectoryCompanySearchQueryOrderParamEnum.CountryOriginCodeASC) return DirectoryCompanySearchQueryOrderParamDataContract.CountryOriginCodeASC;
+				if (enumValue.Value == DirectoryCompanySearchQueryOrderParamEnum.CountryOriginCodeDESC) return DirectoryCompanySearchQueryOrderParamDataContract.CountryOriginCodeDESC;
+				if (enumValue.Value == DirectoryCompanySearchQueryOrderParamEnum.HabitualASC) return DirectoryCompanySearchQueryOrderParamDataContract.HabitualASC;
+				if (enumValue.Value == DirectoryCompanySearchQueryOrderParamEnum.HabitualDESC) return DirectoryCompanySearchQueryOrderParamDataContract.HabitualDESC;
+				if (enumValue.Value == DirectoryCompanySearchQueryOrderParamEnum.RecommendationsCountASC) return DirectoryCompanySearchQueryOrderParamDataContract.RecommendationsCountASC;
+				if (enumValue.Value == DirectoryCompanySearchQueryOrderParamEnum.RecommendationsCountDESC) return DirectoryCompanySearchQueryOrderParamDataContract.RecommendationsCountDESC;
 				throw new NotSupportedException();
 			}
 			return null;

@@ -32,6 +32,14 @@ namespace AlneDex.Services.Community.Implementation.Companies
                 return GetCompanyNameByResourcesOrderParamEnum.NAME_ASCENDING;
             if (enumDcValue == GetCompanyNameByResourcesOrderParamDataContract.NAME_DESCENDING)
                 return GetCompanyNameByResourcesOrderParamEnum.NAME_DESCENDING;
+            if (enumDcValue == GetCompanyNameByResourcesOrderParamDataContract.NameASC)
+                return GetCompanyNameByResourcesOrderParamEnum.NameASC;
+            if (enumDcValue == GetCompanyNameByResourcesOrderParamDataContract.NameDESC)
+                return GetCompanyNameByResourcesOrderParamEnum.NameDESC;
+            if (enumDcValue == GetCompanyNameByResourcesOrderParamDataContract.Name_CZ_ASC)
+                return GetCompanyNameByResourcesOrderParamEnum.Name_CZ_ASC;
+            if (enumDcValue == GetCompanyNameByResourcesOrderParamDataContract.Name_CZ_DESC)
+                return GetCompanyNameByResourcesOrderParamEnum.Name_CZ_DESC;
             
             // This is reached by any number cast or deserialized into the enum that has no named
             // member here. It is also reached by a member added to the enum without adding a
@@ -58,6 +66,14 @@ namespace AlneDex.Services.Community.Implementation.Companies
                     return GetCompanyNameByResourcesOrderParamEnum.NAME_ASCENDING;
                 if (enumDcValue.Value == GetCompanyNameByResourcesOrderParamDataContract.NAME_DESCENDING)
                     return GetCompanyNameByResourcesOrderParamEnum.NAME_DESCENDING;
+                if (enumDcValue.Value == GetCompanyNameByResourcesOrderParamDataContract.NameASC)
+                    return GetCompanyNameByResourcesOrderParamEnum.NameASC;
+                if (enumDcValue.Value == GetCompanyNameByResourcesOrderParamDataContract.NameDESC)
+                    return GetCompanyNameByResourcesOrderParamEnum.NameDESC;
+                if (enumDcValue.Value == GetCompanyNameByResourcesOrderParamDataContract.Name_CZ_ASC)
+                    return GetCompanyNameByResourcesOrderParamEnum.Name_CZ_ASC;
+                if (enumDcValue.Value == GetCompanyNameByResourcesOrderParamDataContract.Name_CZ_DESC)
+                    return GetCompanyNameByResourcesOrderParamEnum.Name_CZ_DESC;
             
                 // A present but unknown value throws NotSupportedException instead of being turned
                 // into null. Null is kept to mean that no order was given.
@@ -111,6 +127,14 @@ namespace AlneDex.Services.Community.Implementation.Companies
                 return GetCompanyNameByResourcesOrderParamDataContract.NAME_ASCENDING;
             if (enumValue == GetCompanyNameByResourcesOrderParamEnum.NAME_DESCENDING)
                 return GetCompanyNameByResourcesOrderParamDataContract.NAME_DESCENDING;
+            if (enumValue == GetCompanyNameByResourcesOrderParamEnum.NameASC)
+                return GetCompanyNameByResourcesOrderParamDataContract.NameASC;
+            if (enumValue == GetCompanyNameByResourcesOrderParamEnum.NameDESC)
+                return GetCompanyNameByResourcesOrderParamDataContract.NameDESC;
+            if (enumValue == GetCompanyNameByResourcesOrderParamEnum.Name_CZ_ASC)
+                return GetCompanyNameByResourcesOrderParamDataContract.Name_CZ_ASC;
+            if (enumValue == GetCompanyNameByResourcesOrderParamEnum.Name_CZ_DESC)
+                return GetCompanyNameByResourcesOrderParamDataContract.Name_CZ_DESC;
             
             // This is reached by an internal value that has no data contract counterpart. Add a
             // branch here whenever a member is added to the internal enum.
@@ -135,6 +159,14 @@ namespace AlneDex.Services.Community.Implementation.Companies
                     return GetCompanyNameByResourcesOrderParamDataContract.NAME_ASCENDING;
                 if (enumValue.Value == GetCompanyNameByResourcesOrderParamEnum.NAME_DESCENDING)
                     return GetCompanyNameByResourcesOrderParamDataContract.NAME_DESCENDING;
+                if (enumValue.Value == GetCompanyNameByResourcesOrderParamEnum.NameASC)
+                    return GetCompanyNameByResourcesOrderParamDataContract.NameASC;
+                if (enumValue.Value == GetCompanyNameByResourcesOrderParamEnum.NameDESC)
+                    return GetCompanyNameByResourcesOrderParamDataContract.NameDESC;
+                if (enumValue.Value == GetCompanyNameByResourcesOrderParamEnum.Name_CZ_ASC)
+                    return GetCompanyNameByResourcesOrderParamDataContract.Name_CZ_ASC;
+                if (enumValue.Value == GetCompanyNameByResourcesOrderParamEnum.Name_CZ_DESC)
+                    return GetCompanyNameByResourcesOrderParamDataContract.Name_CZ_DESC;
             
                 // A present but unknown value throws NotSupportedException rather than becoming
                 // null.
@@ -199,6 +231,22 @@ namespace AlneDex.Services.Community.Implementation.Companies
                 return CompanyRegistryConfigSearchOrderParamEnum.COUNTRY_ASCENDING;
             if (enumDcValue == CompanyRegistryConfigSearchOrderParamDataContract.COUNTRY_DESCENDING)
                 return CompanyRegistryConfigSearchOrderParamEnum.COUNTRY_DESCENDING;
+            if (enumDcValue == CompanyRegistryConfigSearchOrderParamDataContract.CreateDateASC)
+                return CompanyRegistryConfigSearchOrderParamEnum.CreateDateASC;
+            if (enumDcValue == CompanyRegistryConfigSearchOrderParamDataContract.CreateDateDESC)
+                return CompanyRegistryConfigSearchOrderParamEnum.CreateDateDESC;
+            if (enumDcValue == CompanyRegistryConfigSearchOrderParamDataContract.IdASC)
+                return CompanyRegistryConfigSearchOrderParamEnum.IdASC;
+            if (enumDcValue == CompanyRegistryConfigSearchOrderParamDataContract.IdDESC)
+                return CompanyRegistryConfigSearchOrderParamEnum.IdDESC;
+            if (enumDcValue == CompanyRegistryConfigSearchOrderParamDataContract.StateASC)
+                return CompanyRegistryConfigSearchOrderParamEnum.StateASC;
+            if (enumDcValue == CompanyRegistryConfigSearchOrderParamDataContract.StateDESC)
+                return CompanyRegistryConfigSearchOrderParamEnum.StateDESC;
+            if (enumDcValue == CompanyRegistryConfigSearchOrderParamDataContract.VersionDateASC)
+                return CompanyRegistryConfigSearchOrderParamEnum.VersionDateASC;
+            if (enumDcValue == CompanyRegistryConfigSearchOrderParamDataContract.VersionDateDESC)
+                return CompanyRegistryConfigSearchOrderParamEnum.VersionDateDESC;
             
             // This is reached by any number cast or deserialized into the enum that has no named
             // member here. It is also reached by a new member added without a branch.
@@ -231,6 +279,22 @@ namespace AlneDex.Services.Community.Implementation.Companies
                     return CompanyRegistryConfigSearchOrderParamEnum.COUNTRY_ASCENDING;
                 if (enumDcValue.Value == CompanyRegistryConfigSearchOrderParamDataContract.COUNTRY_DESCENDING)
                     return CompanyRegistryConfigSearchOrderParamEnum.COUNTRY_DESCENDING;
+                if (enumDcValue.Value == CompanyRegistryConfigSearchOrderParamDataContract.CreateDateASC)
+                    return CompanyRegistryConfigSearchOrderParamEnum.CreateDateASC;
+                if (enumDcValue.Value == CompanyRegistryConfigSearchOrderParamDataContract.CreateDateDESC)
+                    return CompanyRegistryConfigSearchOrderParamEnum.CreateDateDESC;
+                if (enumDcValue.Value == CompanyRegistryConfigSearchOrderParamDataContract.IdASC)
+                    return CompanyRegistryConfigSearchOrderParamEnum.IdASC;
+                if (enumDcValue.Value == CompanyRegistryConfigSearchOrderParamDataContract.IdDESC)
+                    return CompanyRegistryConfigSearchOrderParamEnum.IdDESC;
+                if (enumDcValue.Value == CompanyRegistryConfigSearchOrderParamDataContract.StateASC)
+                    return CompanyRegistryConfigSearchOrderParamEnum.StateASC;
+                if (enumDcValue.Value == CompanyRegistryConfigSearchOrderParamDataContract.StateDESC)
+                    return CompanyRegistryConfigSearchOrderParamEnum.StateDESC;
+                if (enumDcValue.Value == CompanyRegistryConfigSearchOrderParamDataContract.VersionDateASC)
+                    return CompanyRegistryConfigSearchOrderParamEnum.VersionDateASC;
+                if (enumDcValue.Value == CompanyRegistryConfigSearchOrderParamDataContract.VersionDateDESC)
+                    return CompanyRegistryConfigSearchOrderParamEnum.VersionDateDESC;
             
                 // A present but unknown value throws NotSupportedException instead of falling back
                 // to null.
@@ -288,6 +352,22 @@ namespace AlneDex.Services.Community.Implementation.Companies
                 return CompanyRegistryConfigSearchOrderParamDataContract.COUNTRY_ASCENDING;
             if (enumValue == CompanyRegistryConfigSearchOrderParamEnum.COUNTRY_DESCENDING)
                 return CompanyRegistryConfigSearchOrderParamDataContract.COUNTRY_DESCENDING;
+            if (enumValue == CompanyRegistryConfigSearchOrderParamEnum.CreateDateASC)
+                return CompanyRegistryConfigSearchOrderParamDataContract.CreateDateASC;
+            if (enumValue == CompanyRegistryConfigSearchOrderParamEnum.CreateDateDESC)
+                return CompanyRegistryConfigSearchOrderParamDataContract.CreateDateDESC;
+            if (enumValue == CompanyRegistryConfigSearchOrderParamEnum.IdASC)
+                return CompanyRegistryConfigSearchOrderParamDataContract.IdASC;
+            if (enumValue == CompanyRegistryConfigSearchOrderParamEnum.IdDESC)
+                return CompanyRegistryConfigSearchOrderParamDataContract.IdDESC;
+            if (enumValue == CompanyRegistryConfigSearchOrderParamEnum.StateASC)
+                return CompanyRegistryConfigSearchOrderParamDataContract.StateASC;
+            if (enumValue == CompanyRegistryConfigSearchOrderParamEnum.StateDESC)
+                return CompanyRegistryConfigSearchOrderParamDataContract.StateDESC;
+            if (enumValue == CompanyRegistryConfigSearchOrderParamEnum.VersionDateASC)
+                return CompanyRegistryConfigSearchOrderParamDataContract.VersionDateASC;
+            if (enumValue == CompanyRegistryConfigSearchOrderParamEnum.VersionDateDESC)
+                return CompanyRegistryConfigSearchOrderParamDataContract.VersionDateDESC;
             
             // This is reached by an internal value with no data contract counterpart.
             throw new NotSupportedException();
@@ -319,6 +399,22 @@ namespace AlneDex.Services.Community.Implementation.Companies
                     return CompanyRegistryConfigSearchOrderParamDataContract.COUNTRY_ASCENDING;
                 if (enumValue.Value == CompanyRegistryConfigSearchOrderParamEnum.COUNTRY_DESCENDING)
                     return CompanyRegistryConfigSearchOrderParamDataContract.COUNTRY_DESCENDING;
+                if (enumValue.Value == CompanyRegistryConfigSearchOrderParamEnum.CreateDateASC)
+                    return CompanyRegistryConfigSearchOrderParamDataContract.CreateDateASC;
+                if (enumValue.Value == CompanyRegistryConfigSearchOrderParamEnum.CreateDateDESC)
+                    return CompanyRegistryConfigSearchOrderParamDataContract.CreateDateDESC;
+                if (enumValue.Value == CompanyRegistryConfigSearchOrderParamEnum.IdASC)
+                    return CompanyRegistryConfigSearchOrderParamDataContract.IdASC;
+                if (enumValue.Value == CompanyRegistryConfigSearchOrderParamEnum.IdDESC)
+                    return CompanyRegistryConfigSearchOrderParamDataContract.IdDESC;
+                if (enumValue.Value == CompanyRegistryConfigSearchOrderParamEnum.StateASC)
+                    return CompanyRegistryConfigSearchOrderParamDataContract.StateASC;
+                if (enumValue.Value == CompanyRegistryConfigSearchOrderParamEnum.StateDESC)
+                    return CompanyRegistryConfigSearchOrderParamDataContract.StateDESC;
+                if (enumValue.Value == CompanyRegistryConfigSearchOrderParamEnum.VersionDateASC)
+                    return CompanyRegistryConfigSearchOrderParamDataContract.VersionDateASC;
+                if (enumValue.Value == CompanyRegistryConfigSearchOrderParamEnum.VersionDateDESC)
+                    return CompanyRegistryConfigSearchOrderParamDataContract.VersionDateDESC;
             
                 throw new NotSupportedException();
             }
@@ -405,6 +501,50 @@ namespace AlneDex.Services.Community.Implementation.Companies
                 return CompanyGroupDetailFieldTypeEnum.COMPANY_COUNTRY;
             if (enumDcValue == CompanyGroupDetailFieldTypeDataContract.COMPANY_REGION)
                 return CompanyGroupDetailFieldTypeEnum.COMPANY_REGION;
+            if (enumDcValue == CompanyGroupDetailFieldTypeDataContract.CompanyGroupMembers)
+                return CompanyGroupDetailFieldTypeEnum.CompanyGroupMembers;
+            if (enumDcValue == CompanyGroupDetailFieldTypeDataContract.CompanyType)
+                return CompanyGroupDetailFieldTypeEnum.CompanyType;
+            if (enumDcValue == CompanyGroupDetailFieldTypeDataContract.CountryOriginCode)
+                return CompanyGroupDetailFieldTypeEnum.CountryOriginCode;
+            if (enumDcValue == CompanyGroupDetailFieldTypeDataContract.DefaultLanguageCode)
+                return CompanyGroupDetailFieldTypeEnum.DefaultLanguageCode;
+            if (enumDcValue == CompanyGroupDetailFieldTypeDataContract.EmailAddress)
+                return CompanyGroupDetailFieldTypeEnum.EmailAddress;
+            if (enumDcValue == CompanyGroupDetailFieldTypeDataContract.FaxNumber)
+                return CompanyGroupDetailFieldTypeEnum.FaxNumber;
+            if (enumDcValue == CompanyGroupDetailFieldTypeDataContract.LegalName)
+                return CompanyGroupDetailFieldTypeEnum.LegalName;
+            if (enumDcValue == CompanyGroupDetailFieldTypeDataContract.Location)
+                return CompanyGroupDetailFieldTypeEnum.Location;
+            if (enumDcValue == CompanyGroupDetailFieldTypeDataContract.LogoImageKey)
+                return CompanyGroupDetailFieldTypeEnum.LogoImageKey;
+            if (enumDcValue == CompanyGroupDetailFieldTypeDataContract.MemberApprovalInfo)
+                return CompanyGroupDetailFieldTypeEnum.MemberApprovalInfo;
+            if (enumDcValue == CompanyGroupDetailFieldTypeDataContract.MemberApprovalState)
+                return CompanyGroupDetailFieldTypeEnum.MemberApprovalState;
+            if (enumDcValue == CompanyGroupDetailFieldTypeDataContract.MemberGroupQuota)
+                return CompanyGroupDetailFieldTypeEnum.MemberGroupQuota;
+            if (enumDcValue == CompanyGroupDetailFieldTypeDataContract.MemberIsLeader)
+                return CompanyGroupDetailFieldTypeEnum.MemberIsLeader;
+            if (enumDcValue == CompanyGroupDetailFieldTypeDataContract.Name)
+                return CompanyGroupDetailFieldTypeEnum.Name;
+            if (enumDcValue == CompanyGroupDetailFieldTypeDataContract.PhoneNumber)
+                return CompanyGroupDetailFieldTypeEnum.PhoneNumber;
+            if (enumDcValue == CompanyGroupDetailFieldTypeDataContract.RelatedDocuments)
+                return CompanyGroupDetailFieldTypeEnum.RelatedDocuments;
+            if (enumDcValue == CompanyGroupDetailFieldTypeDataContract.StreetAddress)
+                return CompanyGroupDetailFieldTypeEnum.StreetAddress;
+            if (enumDcValue == CompanyGroupDetailFieldTypeDataContract.TimeZoneRefDataCode)
+                return CompanyGroupDetailFieldTypeEnum.TimeZoneRefDataCode;
+            if (enumDcValue == CompanyGroupDetailFieldTypeDataContract.TypeOfDocument)
+                return CompanyGroupDetailFieldTypeEnum.TypeOfDocument;
+            if (enumDcValue == CompanyGroupDetailFieldTypeDataContract.VAT)
+                return CompanyGroupDetailFieldTypeEnum.VAT;
+            if (enumDcValue == CompanyGroupDetailFieldTypeDataContract.WebAddress)
+                return CompanyGroupDetailFieldTypeEnum.WebAddress;
+            if (enumDcValue == CompanyGroupDetailFieldTypeDataContract.ZipCode)
+                return CompanyGroupDetailFieldTypeEnum.ZipCode;
             
             // This is reached by any value with no matching name above, including numbers cast
             // into the enum. The caller receives NotSupportedException rather than a default field

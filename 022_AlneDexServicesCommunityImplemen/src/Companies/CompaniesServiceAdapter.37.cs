@@ -247,6 +247,90 @@ namespace AlneDex.Services.Community.Implementation.Companies
 				{
 					return CompanyGroupDetailFieldTypeDataContract.Description;
 				}
+				if (enumValue == CompanyGroupDetailFieldTypeEnum.CompanyGroupMembers)
+				{
+					return CompanyGroupDetailFieldTypeDataContract.CompanyGroupMembers;
+				}
+				if (enumValue == CompanyGroupDetailFieldTypeEnum.CompanyType)
+				{
+					return CompanyGroupDetailFieldTypeDataContract.CompanyType;
+				}
+				if (enumValue == CompanyGroupDetailFieldTypeEnum.CountryOriginCode)
+				{
+					return CompanyGroupDetailFieldTypeDataContract.CountryOriginCode;
+				}
+				if (enumValue == CompanyGroupDetailFieldTypeEnum.DefaultLanguageCode)
+				{
+					return CompanyGroupDetailFieldTypeDataContract.DefaultLanguageCode;
+				}
+				if (enumValue == CompanyGroupDetailFieldTypeEnum.EmailAddress)
+				{
+					return CompanyGroupDetailFieldTypeDataContract.EmailAddress;
+				}
+				if (enumValue == CompanyGroupDetailFieldTypeEnum.FaxNumber)
+				{
+					return CompanyGroupDetailFieldTypeDataContract.FaxNumber;
+				}
+				if (enumValue == CompanyGroupDetailFieldTypeEnum.LegalName)
+				{
+					return CompanyGroupDetailFieldTypeDataContract.LegalName;
+				}
+				if (enumValue == CompanyGroupDetailFieldTypeEnum.Location)
+				{
+					return CompanyGroupDetailFieldTypeDataContract.Location;
+				}
+				if (enumValue == CompanyGroupDetailFieldTypeEnum.LogoImageKey)
+				{
+					return CompanyGroupDetailFieldTypeDataContract.LogoImageKey;
+				}
+				if (enumValue == CompanyGroupDetailFieldTypeEnum.MemberApprovalInfo)
+				{
+					return CompanyGroupDetailFieldTypeDataContract.MemberApprovalInfo;
+				}
+				if (enumValue == CompanyGroupDetailFieldTypeEnum.MemberApprovalState)
+				{
+					return CompanyGroupDetailFieldTypeDataContract.MemberApprovalState;
+				}
+				if (enumValue == CompanyGroupDetailFieldTypeEnum.MemberGroupQuota)
+				{
+					return CompanyGroupDetailFieldTypeDataContract.MemberGroupQuota;
+				}
+				if (enumValue == CompanyGroupDetailFieldTypeEnum.MemberIsLeader)
+				{
+					return CompanyGroupDetailFieldTypeDataContract.MemberIsLeader;
+				}
+				if (enumValue == CompanyGroupDetailFieldTypeEnum.Name)
+				{
+					return CompanyGroupDetailFieldTypeDataContract.Name;
+				}
+				if (enumValue == CompanyGroupDetailFieldTypeEnum.RelatedDocuments)
+				{
+					return CompanyGroupDetailFieldTypeDataContract.RelatedDocuments;
+				}
+				if (enumValue == CompanyGroupDetailFieldTypeEnum.StreetAddress)
+				{
+					return CompanyGroupDetailFieldTypeDataContract.StreetAddress;
+				}
+				if (enumValue == CompanyGroupDetailFieldTypeEnum.TimeZoneRefDataCode)
+				{
+					return CompanyGroupDetailFieldTypeDataContract.TimeZoneRefDataCode;
+				}
+				if (enumValue == CompanyGroupDetailFieldTypeEnum.TypeOfDocument)
+				{
+					return CompanyGroupDetailFieldTypeDataContract.TypeOfDocument;
+				}
+				if (enumValue == CompanyGroupDetailFieldTypeEnum.VAT)
+				{
+					return CompanyGroupDetailFieldTypeDataContract.VAT;
+				}
+				if (enumValue == CompanyGroupDetailFieldTypeEnum.WebAddress)
+				{
+					return CompanyGroupDetailFieldTypeDataContract.WebAddress;
+				}
+				if (enumValue == CompanyGroupDetailFieldTypeEnum.ZipCode)
+				{
+					return CompanyGroupDetailFieldTypeDataContract.ZipCode;
+				}
 			}
 			// Reached for a business value that has no service counterpart, for example a numeric
 			// value with no named member.
@@ -403,6 +487,14 @@ namespace AlneDex.Services.Community.Implementation.Companies
 				{
 					return CompanyGetCompaniesWithExclusionListOrderParamEnum.Name;
 				}
+				if (enumDcValue == CompanyGetCompaniesWithExclusionListOrderParamDataContract.IdASC)
+				{
+					return CompanyGetCompaniesWithExclusionListOrderParamEnum.IdASC;
+				}
+				if (enumDcValue == CompanyGetCompaniesWithExclusionListOrderParamDataContract.IdDESC)
+				{
+					return CompanyGetCompaniesWithExclusionListOrderParamEnum.IdDESC;
+				}
 			}
 			throw new System.NotSupportedException();
 		}
@@ -466,6 +558,14 @@ namespace AlneDex.Services.Community.Implementation.Companies
 				if (enumValue == CompanyGetCompaniesWithExclusionListOrderParamEnum.Name)
 				{
 					return CompanyGetCompaniesWithExclusionListOrderParamDataContract.Name;
+				}
+				if (enumValue == CompanyGetCompaniesWithExclusionListOrderParamEnum.IdASC)
+				{
+					return CompanyGetCompaniesWithExclusionListOrderParamDataContract.IdASC;
+				}
+				if (enumValue == CompanyGetCompaniesWithExclusionListOrderParamEnum.IdDESC)
+				{
+					return CompanyGetCompaniesWithExclusionListOrderParamDataContract.IdDESC;
 				}
 			}
 			throw new System.NotSupportedException();

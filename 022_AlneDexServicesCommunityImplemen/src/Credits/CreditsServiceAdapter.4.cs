@@ -370,6 +370,118 @@ namespace AlneDex.Services.Community.Implementation.Credits
             {
                 return CreditPackSearchOrderParamEnum.CreditPackSearchOrderNoChargeDesc;
             }
+            if (enumDcValue == CreditPackSearchOrderParamDataContract.CreditsASC)
+            {
+                return CreditPackSearchOrderParamEnum.CreditsASC;
+            }
+            if (enumDcValue == CreditPackSearchOrderParamDataContract.CreditsDESC)
+            {
+                return CreditPackSearchOrderParamEnum.CreditsDESC;
+            }
+            if (enumDcValue == CreditPackSearchOrderParamDataContract.CurrencyCodeASC)
+            {
+                return CreditPackSearchOrderParamEnum.CurrencyCodeASC;
+            }
+            if (enumDcValue == CreditPackSearchOrderParamDataContract.CurrencyCodeDESC)
+            {
+                return CreditPackSearchOrderParamEnum.CurrencyCodeDESC;
+            }
+            if (enumDcValue == CreditPackSearchOrderParamDataContract.CurrencyValueASC)
+            {
+                return CreditPackSearchOrderParamEnum.CurrencyValueASC;
+            }
+            if (enumDcValue == CreditPackSearchOrderParamDataContract.CurrencyValueDESC)
+            {
+                return CreditPackSearchOrderParamEnum.CurrencyValueDESC;
+            }
+            if (enumDcValue == CreditPackSearchOrderParamDataContract.DaysASC)
+            {
+                return CreditPackSearchOrderParamEnum.DaysASC;
+            }
+            if (enumDcValue == CreditPackSearchOrderParamDataContract.DaysDESC)
+            {
+                return CreditPackSearchOrderParamEnum.DaysDESC;
+            }
+            if (enumDcValue == CreditPackSearchOrderParamDataContract.DescriptionASC)
+            {
+                return CreditPackSearchOrderParamEnum.DescriptionASC;
+            }
+            if (enumDcValue == CreditPackSearchOrderParamDataContract.DescriptionDESC)
+            {
+                return CreditPackSearchOrderParamEnum.DescriptionDESC;
+            }
+            if (enumDcValue == CreditPackSearchOrderParamDataContract.Description_CZ_ASC)
+            {
+                return CreditPackSearchOrderParamEnum.Description_CZ_ASC;
+            }
+            if (enumDcValue == CreditPackSearchOrderParamDataContract.Description_CZ_DESC)
+            {
+                return CreditPackSearchOrderParamEnum.Description_CZ_DESC;
+            }
+            if (enumDcValue == CreditPackSearchOrderParamDataContract.EndDateASC)
+            {
+                return CreditPackSearchOrderParamEnum.EndDateASC;
+            }
+            if (enumDcValue == CreditPackSearchOrderParamDataContract.EndDateDESC)
+            {
+                return CreditPackSearchOrderParamEnum.EndDateDESC;
+            }
+            if (enumDcValue == CreditPackSearchOrderParamDataContract.IdASC)
+            {
+                return CreditPackSearchOrderParamEnum.IdASC;
+            }
+            if (enumDcValue == CreditPackSearchOrderParamDataContract.IdDESC)
+            {
+                return CreditPackSearchOrderParamEnum.IdDESC;
+            }
+            if (enumDcValue == CreditPackSearchOrderParamDataContract.NameASC)
+            {
+                return CreditPackSearchOrderParamEnum.NameASC;
+            }
+            if (enumDcValue == CreditPackSearchOrderParamDataContract.NameDESC)
+            {
+                return CreditPackSearchOrderParamEnum.NameDESC;
+            }
+            if (enumDcValue == CreditPackSearchOrderParamDataContract.Name_CZ_ASC)
+            {
+                return CreditPackSearchOrderParamEnum.Name_CZ_ASC;
+            }
+            if (enumDcValue == CreditPackSearchOrderParamDataContract.Name_CZ_DESC)
+            {
+                return CreditPackSearchOrderParamEnum.Name_CZ_DESC;
+            }
+            if (enumDcValue == CreditPackSearchOrderParamDataContract.StartDateASC)
+            {
+                return CreditPackSearchOrderParamEnum.StartDateASC;
+            }
+            if (enumDcValue == CreditPackSearchOrderParamDataContract.StartDateDESC)
+            {
+                return CreditPackSearchOrderParamEnum.StartDateDESC;
+            }
+            if (enumDcValue == CreditPackSearchOrderParamDataContract.StateASC)
+            {
+                return CreditPackSearchOrderParamEnum.StateASC;
+            }
+            if (enumDcValue == CreditPackSearchOrderParamDataContract.StateDESC)
+            {
+                return CreditPackSearchOrderParamEnum.StateDESC;
+            }
+            if (enumDcValue == CreditPackSearchOrderParamDataContract.TypeASC)
+            {
+                return CreditPackSearchOrderParamEnum.TypeASC;
+            }
+            if (enumDcValue == CreditPackSearchOrderParamDataContract.TypeDESC)
+            {
+                return CreditPackSearchOrderParamEnum.TypeDESC;
+            }
+            if (enumDcValue == CreditPackSearchOrderParamDataContract.VersionDateASC)
+            {
+                return CreditPackSearchOrderParamEnum.VersionDateASC;
+            }
+            if (enumDcValue == CreditPackSearchOrderParamDataContract.VersionDateDESC)
+            {
+                return CreditPackSearchOrderParamEnum.VersionDateDESC;
+            }
             // Any value without a branch above ends up here, including a member added to the
             // contract enum later, so each new sort option needs a matching branch or requests
             // using it fail with NotSupportedException.

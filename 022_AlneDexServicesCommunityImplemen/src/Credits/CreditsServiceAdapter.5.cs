@@ -140,6 +140,118 @@ namespace AlneDex.Services.Community.Implementation.Credits
                 {
                     return Entities.Community.Credits.CreditPackSearchOrderParamEnum.NumOfOverallPackCreditPrice;
                 }
+                else if (enumDcValue.Value == Contracts.Credits.CreditPackSearchOrderParamDataContract.CreditsASC)
+                {
+                    return Entities.Community.Credits.CreditPackSearchOrderParamEnum.CreditsASC;
+                }
+                else if (enumDcValue.Value == Contracts.Credits.CreditPackSearchOrderParamDataContract.CreditsDESC)
+                {
+                    return Entities.Community.Credits.CreditPackSearchOrderParamEnum.CreditsDESC;
+                }
+                else if (enumDcValue.Value == Contracts.Credits.CreditPackSearchOrderParamDataContract.CurrencyCodeASC)
+                {
+                    return Entities.Community.Credits.CreditPackSearchOrderParamEnum.CurrencyCodeASC;
+                }
+                else if (enumDcValue.Value == Contracts.Credits.CreditPackSearchOrderParamDataContract.CurrencyCodeDESC)
+                {
+                    return Entities.Community.Credits.CreditPackSearchOrderParamEnum.CurrencyCodeDESC;
+                }
+                else if (enumDcValue.Value == Contracts.Credits.CreditPackSearchOrderParamDataContract.CurrencyValueASC)
+                {
+                    return Entities.Community.Credits.CreditPackSearchOrderParamEnum.CurrencyValueASC;
+                }
+                else if (enumDcValue.Value == Contracts.Credits.CreditPackSearchOrderParamDataContract.CurrencyValueDESC)
+                {
+                    return Entities.Community.Credits.CreditPackSearchOrderParamEnum.CurrencyValueDESC;
+                }
+                else if (enumDcValue.Value == Contracts.Credits.CreditPackSearchOrderParamDataContract.DaysASC)
+                {
+                    return Entities.Community.Credits.CreditPackSearchOrderParamEnum.DaysASC;
+                }
+                else if (enumDcValue.Value == Contracts.Credits.CreditPackSearchOrderParamDataContract.DaysDESC)
+                {
+                    return Entities.Community.Credits.CreditPackSearchOrderParamEnum.DaysDESC;
+                }
+                else if (enumDcValue.Value == Contracts.Credits.CreditPackSearchOrderParamDataContract.DescriptionASC)
+                {
+                    return Entities.Community.Credits.CreditPackSearchOrderParamEnum.DescriptionASC;
+                }
+                else if (enumDcValue.Value == Contracts.Credits.CreditPackSearchOrderParamDataContract.DescriptionDESC)
+                {
+                    return Entities.Community.Credits.CreditPackSearchOrderParamEnum.DescriptionDESC;
+                }
+                else if (enumDcValue.Value == Contracts.Credits.CreditPackSearchOrderParamDataContract.Description_CZ_ASC)
+                {
+                    return Entities.Community.Credits.CreditPackSearchOrderParamEnum.Description_CZ_ASC;
+                }
+                else if (enumDcValue.Value == Contracts.Credits.CreditPackSearchOrderParamDataContract.Description_CZ_DESC)
+                {
+                    return Entities.Community.Credits.CreditPackSearchOrderParamEnum.Description_CZ_DESC;
+                }
+                else if (enumDcValue.Value == Contracts.Credits.CreditPackSearchOrderParamDataContract.EndDateASC)
+                {
+                    return Entities.Community.Credits.CreditPackSearchOrderParamEnum.EndDateASC;
+                }
+                else if (enumDcValue.Value == Contracts.Credits.CreditPackSearchOrderParamDataContract.EndDateDESC)
+                {
+                    return Entities.Community.Credits.CreditPackSearchOrderParamEnum.EndDateDESC;
+                }
+                else if (enumDcValue.Value == Contracts.Credits.CreditPackSearchOrderParamDataContract.IdASC)
+                {
+                    return Entities.Community.Credits.CreditPackSearchOrderParamEnum.IdASC;
+                }
+                else if (enumDcValue.Value == Contracts.Credits.CreditPackSearchOrderParamDataContract.IdDESC)
+                {
+                    return Entities.Community.Credits.CreditPackSearchOrderParamEnum.IdDESC;
+                }
+                else if (enumDcValue.Value == Contracts.Credits.CreditPackSearchOrderParamDataContract.NameASC)
+                {
+                    return Entities.Community.Credits.CreditPackSearchOrderParamEnum.NameASC;
+                }
+                else if (enumDcValue.Value == Contracts.Credits.CreditPackSearchOrderParamDataContract.NameDESC)
+                {
+                    return Entities.Community.Credits.CreditPackSearchOrderParamEnum.NameDESC;
+                }
+                else if (enumDcValue.Value == Contracts.Credits.CreditPackSearchOrderParamDataContract.Name_CZ_ASC)
+                {
+                    return Entities.Community.Credits.CreditPackSearchOrderParamEnum.Name_CZ_ASC;
+                }
+                else if (enumDcValue.Value == Contracts.Credits.CreditPackSearchOrderParamDataContract.Name_CZ_DESC)
+                {
+                    return Entities.Community.Credits.CreditPackSearchOrderParamEnum.Name_CZ_DESC;
+                }
+                else if (enumDcValue.Value == Contracts.Credits.CreditPackSearchOrderParamDataContract.StartDateASC)
+                {
+                    return Entities.Community.Credits.CreditPackSearchOrderParamEnum.StartDateASC;
+                }
+                else if (enumDcValue.Value == Contracts.Credits.CreditPackSearchOrderParamDataContract.StartDateDESC)
+                {
+                    return Entities.Community.Credits.CreditPackSearchOrderParamEnum.StartDateDESC;
+                }
+                else if (enumDcValue.Value == Contracts.Credits.CreditPackSearchOrderParamDataContract.StateASC)
+                {
+                    return Entities.Community.Credits.CreditPackSearchOrderParamEnum.StateASC;
+                }
+                else if (enumDcValue.Value == Contracts.Credits.CreditPackSearchOrderParamDataContract.StateDESC)
+                {
+                    return Entities.Community.Credits.CreditPackSearchOrderParamEnum.StateDESC;
+                }
+                else if (enumDcValue.Value == Contracts.Credits.CreditPackSearchOrderParamDataContract.TypeASC)
+                {
+                    return Entities.Community.Credits.CreditPackSearchOrderParamEnum.TypeASC;
+                }
+                else if (enumDcValue.Value == Contracts.Credits.CreditPackSearchOrderParamDataContract.TypeDESC)
+                {
+                    return Entities.Community.Credits.CreditPackSearchOrderParamEnum.TypeDESC;
+                }
+                else if (enumDcValue.Value == Contracts.Credits.CreditPackSearchOrderParamDataContract.VersionDateASC)
+                {
+                    return Entities.Community.Credits.CreditPackSearchOrderParamEnum.VersionDateASC;
+                }
+                else if (enumDcValue.Value == Contracts.Credits.CreditPackSearchOrderParamDataContract.VersionDateDESC)
+                {
+                    return Entities.Community.Credits.CreditPackSearchOrderParamEnum.VersionDateDESC;
+                }
                 else
                 {
                     // This is reached when a contract value has no business counterpart listed
@@ -307,6 +419,118 @@ namespace AlneDex.Services.Community.Implementation.Credits
             {
                 return AlneDex.Services.Community.Contracts.Credits.CreditPackSearchOrderParamDataContract.NumOfOverallPackCreditPrice;
             }
+            else if (enumValue == global::AlneDex.Entities.Community.Credits.CreditPackSearchOrderParamEnum.CreditsASC)
+            {
+                return AlneDex.Services.Community.Contracts.Credits.CreditPackSearchOrderParamDataContract.CreditsASC;
+            }
+            else if (enumValue == global::AlneDex.Entities.Community.Credits.CreditPackSearchOrderParamEnum.CreditsDESC)
+            {
+                return AlneDex.Services.Community.Contracts.Credits.CreditPackSearchOrderParamDataContract.CreditsDESC;
+            }
+            else if (enumValue == global::AlneDex.Entities.Community.Credits.CreditPackSearchOrderParamEnum.CurrencyCodeASC)
+            {
+                return AlneDex.Services.Community.Contracts.Credits.CreditPackSearchOrderParamDataContract.CurrencyCodeASC;
+            }
+            else if (enumValue == global::AlneDex.Entities.Community.Credits.CreditPackSearchOrderParamEnum.CurrencyCodeDESC)
+            {
+                return AlneDex.Services.Community.Contracts.Credits.CreditPackSearchOrderParamDataContract.CurrencyCodeDESC;
+            }
+            else if (enumValue == global::AlneDex.Entities.Community.Credits.CreditPackSearchOrderParamEnum.CurrencyValueASC)
+            {
+                return AlneDex.Services.Community.Contracts.Credits.CreditPackSearchOrderParamDataContract.CurrencyValueASC;
+            }
+            else if (enumValue == global::AlneDex.Entities.Community.Credits.CreditPackSearchOrderParamEnum.CurrencyValueDESC)
+            {
+                return AlneDex.Services.Community.Contracts.Credits.CreditPackSearchOrderParamDataContract.CurrencyValueDESC;
+            }
+            else if (enumValue == global::AlneDex.Entities.Community.Credits.CreditPackSearchOrderParamEnum.DaysASC)
+            {
+                return AlneDex.Services.Community.Contracts.Credits.CreditPackSearchOrderParamDataContract.DaysASC;
+            }
+            else if (enumValue == global::AlneDex.Entities.Community.Credits.CreditPackSearchOrderParamEnum.DaysDESC)
+            {
+                return AlneDex.Services.Community.Contracts.Credits.CreditPackSearchOrderParamDataContract.DaysDESC;
+            }
+            else if (enumValue == global::AlneDex.Entities.Community.Credits.CreditPackSearchOrderParamEnum.DescriptionASC)
+            {
+                return AlneDex.Services.Community.Contracts.Credits.CreditPackSearchOrderParamDataContract.DescriptionASC;
+            }
+            else if (enumValue == global::AlneDex.Entities.Community.Credits.CreditPackSearchOrderParamEnum.DescriptionDESC)
+            {
+                return AlneDex.Services.Community.Contracts.Credits.CreditPackSearchOrderParamDataContract.DescriptionDESC;
+            }
+            else if (enumValue == global::AlneDex.Entities.Community.Credits.CreditPackSearchOrderParamEnum.Description_CZ_ASC)
+            {
+                return AlneDex.Services.Community.Contracts.Credits.CreditPackSearchOrderParamDataContract.Description_CZ_ASC;
+            }
+            else if (enumValue == global::AlneDex.Entities.Community.Credits.CreditPackSearchOrderParamEnum.Description_CZ_DESC)
+            {
+                return AlneDex.Services.Community.Contracts.Credits.CreditPackSearchOrderParamDataContract.Description_CZ_DESC;
+            }
+            else if (enumValue == global::AlneDex.Entities.Community.Credits.CreditPackSearchOrderParamEnum.EndDateASC)
+            {
+                return AlneDex.Services.Community.Contracts.Credits.CreditPackSearchOrderParamDataContract.EndDateASC;
+            }
+            else if (enumValue == global::AlneDex.Entities.Community.Credits.CreditPackSearchOrderParamEnum.EndDateDESC)
+            {
+                return AlneDex.Services.Community.Contracts.Credits.CreditPackSearchOrderParamDataContract.EndDateDESC;
+            }
+            else if (enumValue == global::AlneDex.Entities.Community.Credits.CreditPackSearchOrderParamEnum.IdASC)
+            {
+                return AlneDex.Services.Community.Contracts.Credits.CreditPackSearchOrderParamDataContract.IdASC;
+            }
+            else if (enumValue == global::AlneDex.Entities.Community.Credits.CreditPackSearchOrderParamEnum.IdDESC)
+            {
+                return AlneDex.Services.Community.Contracts.Credits.CreditPackSearchOrderParamDataContract.IdDESC;
+            }
+            else if (enumValue == global::AlneDex.Entities.Community.Credits.CreditPackSearchOrderParamEnum.NameASC)
+            {
+                return AlneDex.Services.Community.Contracts.Credits.CreditPackSearchOrderParamDataContract.NameASC;
+            }
+            else if (enumValue == global::AlneDex.Entities.Community.Credits.CreditPackSearchOrderParamEnum.NameDESC)
+            {
+                return AlneDex.Services.Community.Contracts.Credits.CreditPackSearchOrderParamDataContract.NameDESC;
+            }
+            else if (enumValue == global::AlneDex.Entities.Community.Credits.CreditPackSearchOrderParamEnum.Name_CZ_ASC)
+            {
+                return AlneDex.Services.Community.Contracts.Credits.CreditPackSearchOrderParamDataContract.Name_CZ_ASC;
+            }
+            else if (enumValue == global::AlneDex.Entities.Community.Credits.CreditPackSearchOrderParamEnum.Name_CZ_DESC)
+            {
+                return AlneDex.Services.Community.Contracts.Credits.CreditPackSearchOrderParamDataContract.Name_CZ_DESC;
+            }
+            else if (enumValue == global::AlneDex.Entities.Community.Credits.CreditPackSearchOrderParamEnum.StartDateASC)
+            {
+                return AlneDex.Services.Community.Contracts.Credits.CreditPackSearchOrderParamDataContract.StartDateASC;
+            }
+            else if (enumValue == global::AlneDex.Entities.Community.Credits.CreditPackSearchOrderParamEnum.StartDateDESC)
+            {
+                return AlneDex.Services.Community.Contracts.Credits.CreditPackSearchOrderParamDataContract.StartDateDESC;
+            }
+            else if (enumValue == global::AlneDex.Entities.Community.Credits.CreditPackSearchOrderParamEnum.StateASC)
+            {
+                return AlneDex.Services.Community.Contracts.Credits.CreditPackSearchOrderParamDataContract.StateASC;
+            }
+            else if (enumValue == global::AlneDex.Entities.Community.Credits.CreditPackSearchOrderParamEnum.StateDESC)
+            {
+                return AlneDex.Services.Community.Contracts.Credits.CreditPackSearchOrderParamDataContract.StateDESC;
+            }
+            else if (enumValue == global::AlneDex.Entities.Community.Credits.CreditPackSearchOrderParamEnum.TypeASC)
+            {
+                return AlneDex.Services.Community.Contracts.Credits.CreditPackSearchOrderParamDataContract.TypeASC;
+            }
+            else if (enumValue == global::AlneDex.Entities.Community.Credits.CreditPackSearchOrderParamEnum.TypeDESC)
+            {
+                return AlneDex.Services.Community.Contracts.Credits.CreditPackSearchOrderParamDataContract.TypeDESC;
+            }
+            else if (enumValue == global::AlneDex.Entities.Community.Credits.CreditPackSearchOrderParamEnum.VersionDateASC)
+            {
+                return AlneDex.Services.Community.Contracts.Credits.CreditPackSearchOrderParamDataContract.VersionDateASC;
+            }
+            else if (enumValue == global::AlneDex.Entities.Community.Credits.CreditPackSearchOrderParamEnum.VersionDateDESC)
+            {
+                return AlneDex.Services.Community.Contracts.Credits.CreditPackSearchOrderParamDataContract.VersionDateDESC;
+            }
             else
             {
                 // A business value with no contract counterpart throws instead of being sent out
@@ -438,6 +662,118 @@ namespace AlneDex.Services.Community.Implementation.Credits
                 {
                     return AlneDex.Services.Community.Contracts.Credits.CreditPackSearchOrderParamDataContract.NumOfOverallPackCreditPrice;
                 }
+                else if (enumValue.Value == global::AlneDex.Entities.Community.Credits.CreditPackSearchOrderParamEnum.CreditsASC)
+                {
+                    return AlneDex.Services.Community.Contracts.Credits.CreditPackSearchOrderParamDataContract.CreditsASC;
+                }
+                else if (enumValue.Value == global::AlneDex.Entities.Community.Credits.CreditPackSearchOrderParamEnum.CreditsDESC)
+                {
+                    return AlneDex.Services.Community.Contracts.Credits.CreditPackSearchOrderParamDataContract.CreditsDESC;
+                }
+                else if (enumValue.Value == global::AlneDex.Entities.Community.Credits.CreditPackSearchOrderParamEnum.CurrencyCodeASC)
+                {
+                    return AlneDex.Services.Community.Contracts.Credits.CreditPackSearchOrderParamDataContract.CurrencyCodeASC;
+                }
+                else if (enumValue.Value == global::AlneDex.Entities.Community.Credits.CreditPackSearchOrderParamEnum.CurrencyCodeDESC)
+                {
+                    return AlneDex.Services.Community.Contracts.Credits.CreditPackSearchOrderParamDataContract.CurrencyCodeDESC;
+                }
+                else if (enumValue.Value == global::AlneDex.Entities.Community.Credits.CreditPackSearchOrderParamEnum.CurrencyValueASC)
+                {
+                    return AlneDex.Services.Community.Contracts.Credits.CreditPackSearchOrderParamDataContract.CurrencyValueASC;
+                }
+                else if (enumValue.Value == global::AlneDex.Entities.Community.Credits.CreditPackSearchOrderParamEnum.CurrencyValueDESC)
+                {
+                    return AlneDex.Services.Community.Contracts.Credits.CreditPackSearchOrderParamDataContract.CurrencyValueDESC;
+                }
+                else if (enumValue.Value == global::AlneDex.Entities.Community.Credits.CreditPackSearchOrderParamEnum.DaysASC)
+                {
+                    return AlneDex.Services.Community.Contracts.Credits.CreditPackSearchOrderParamDataContract.DaysASC;
+                }
+                else if (enumValue.Value == global::AlneDex.Entities.Community.Credits.CreditPackSearchOrderParamEnum.DaysDESC)
+                {
+                    return AlneDex.Services.Community.Contracts.Credits.CreditPackSearchOrderParamDataContract.DaysDESC;
+                }
+                else if (enumValue.Value == global::AlneDex.Entities.Community.Credits.CreditPackSearchOrderParamEnum.DescriptionASC)
+                {
+                    return AlneDex.Services.Community.Contracts.Credits.CreditPackSearchOrderParamDataContract.DescriptionASC;
+                }
+                else if (enumValue.Value == global::AlneDex.Entities.Community.Credits.CreditPackSearchOrderParamEnum.DescriptionDESC)
+                {
+                    return AlneDex.Services.Community.Contracts.Credits.CreditPackSearchOrderParamDataContract.DescriptionDESC;
+                }
+                else if (enumValue.Value == global::AlneDex.Entities.Community.Credits.CreditPackSearchOrderParamEnum.Description_CZ_ASC)
+                {
+                    return AlneDex.Services.Community.Contracts.Credits.CreditPackSearchOrderParamDataContract.Description_CZ_ASC;
+                }
+                else if (enumValue.Value == global::AlneDex.Entities.Community.Credits.CreditPackSearchOrderParamEnum.Description_CZ_DESC)
+                {
+                    return AlneDex.Services.Community.Contracts.Credits.CreditPackSearchOrderParamDataContract.Description_CZ_DESC;
+                }
+                else if (enumValue.Value == global::AlneDex.Entities.Community.Credits.CreditPackSearchOrderParamEnum.EndDateASC)
+                {
+                    return AlneDex.Services.Community.Contracts.Credits.CreditPackSearchOrderParamDataContract.EndDateASC;
+                }
+                else if (enumValue.Value == global::AlneDex.Entities.Community.Credits.CreditPackSearchOrderParamEnum.EndDateDESC)
+                {
+                    return AlneDex.Services.Community.Contracts.Credits.CreditPackSearchOrderParamDataContract.EndDateDESC;
+                }
+                else if (enumValue.Value == global::AlneDex.Entities.Community.Credits.CreditPackSearchOrderParamEnum.IdASC)
+                {
+                    return AlneDex.Services.Community.Contracts.Credits.CreditPackSearchOrderParamDataContract.IdASC;
+                }
+                else if (enumValue.Value == global::AlneDex.Entities.Community.Credits.CreditPackSearchOrderParamEnum.IdDESC)
+                {
+                    return AlneDex.Services.Community.Contracts.Credits.CreditPackSearchOrderParamDataContract.IdDESC;
+                }
+                else if (enumValue.Value == global::AlneDex.Entities.Community.Credits.CreditPackSearchOrderParamEnum.NameASC)
+                {
+                    return AlneDex.Services.Community.Contracts.Credits.CreditPackSearchOrderParamDataContract.NameASC;
+                }
+                else if (enumValue.Value == global::AlneDex.Entities.Community.Credits.CreditPackSearchOrderParamEnum.NameDESC)
+                {
+                    return AlneDex.Services.Community.Contracts.Credits.CreditPackSearchOrderParamDataContract.NameDESC;
+                }
+                else if (enumValue.Value == global::AlneDex.Entities.Community.Credits.CreditPackSearchOrderParamEnum.Name_CZ_ASC)
+                {
+                    return AlneDex.Services.Community.Contracts.Credits.CreditPackSearchOrderParamDataContract.Name_CZ_ASC;
+                }
+                else if (enumValue.Value == global::AlneDex.Entities.Community.Credits.CreditPackSearchOrderParamEnum.Name_CZ_DESC)
+                {
+                    return AlneDex.Services.Community.Contracts.Credits.CreditPackSearchOrderParamDataContract.Name_CZ_DESC;
+                }
+                else if (enumValue.Value == global::AlneDex.Entities.Community.Credits.CreditPackSearchOrderParamEnum.StartDateASC)
+                {
+                    return AlneDex.Services.Community.Contracts.Credits.CreditPackSearchOrderParamDataContract.StartDateASC;
+                }
+                else if (enumValue.Value == global::AlneDex.Entities.Community.Credits.CreditPackSearchOrderParamEnum.StartDateDESC)
+                {
+                    return AlneDex.Services.Community.Contracts.Credits.CreditPackSearchOrderParamDataContract.StartDateDESC;
+                }
+                else if (enumValue.Value == global::AlneDex.Entities.Community.Credits.CreditPackSearchOrderParamEnum.StateASC)
+                {
+                    return AlneDex.Services.Community.Contracts.Credits.CreditPackSearchOrderParamDataContract.StateASC;
+                }
+                else if (enumValue.Value == global::AlneDex.Entities.Community.Credits.CreditPackSearchOrderParamEnum.StateDESC)
+                {
+                    return AlneDex.Services.Community.Contracts.Credits.CreditPackSearchOrderParamDataContract.StateDESC;
+                }
+                else if (enumValue.Value == global::AlneDex.Entities.Community.Credits.CreditPackSearchOrderParamEnum.TypeASC)
+                {
+                    return AlneDex.Services.Community.Contracts.Credits.CreditPackSearchOrderParamDataContract.TypeASC;
+                }
+                else if (enumValue.Value == global::AlneDex.Entities.Community.Credits.CreditPackSearchOrderParamEnum.TypeDESC)
+                {
+                    return AlneDex.Services.Community.Contracts.Credits.CreditPackSearchOrderParamDataContract.TypeDESC;
+                }
+                else if (enumValue.Value == global::AlneDex.Entities.Community.Credits.CreditPackSearchOrderParamEnum.VersionDateASC)
+                {
+                    return AlneDex.Services.Community.Contracts.Credits.CreditPackSearchOrderParamDataContract.VersionDateASC;
+                }
+                else if (enumValue.Value == global::AlneDex.Entities.Community.Credits.CreditPackSearchOrderParamEnum.VersionDateDESC)
+                {
+                    return AlneDex.Services.Community.Contracts.Credits.CreditPackSearchOrderParamDataContract.VersionDateDESC;
+                }
                 else
                 {
                     // This is reached for a present business value that matches no branch. It
@@ -549,6 +885,62 @@ namespace AlneDex.Services.Community.Implementation.Credits
             else if (enumDcValue == Contracts.Credits.CreditsTransactionsRuleSearchOrderParamDataContract.CreditRuleMaxPackQuantity)
             {
                 return Entities.Community.Credits.CreditsTransactionsRuleSearchOrderParamEnum.CreditRuleMaxPackQuantity;
+            }
+            else if (enumDcValue == Contracts.Credits.CreditsTransactionsRuleSearchOrderParamDataContract.CreditTypeASC)
+            {
+                return Entities.Community.Credits.CreditsTransactionsRuleSearchOrderParamEnum.CreditTypeASC;
+            }
+            else if (enumDcValue == Contracts.Credits.CreditsTransactionsRuleSearchOrderParamDataContract.CreditTypeDESC)
+            {
+                return Entities.Community.Credits.CreditsTransactionsRuleSearchOrderParamEnum.CreditTypeDESC;
+            }
+            else if (enumDcValue == Contracts.Credits.CreditsTransactionsRuleSearchOrderParamDataContract.CreditsASC)
+            {
+                return Entities.Community.Credits.CreditsTransactionsRuleSearchOrderParamEnum.CreditsASC;
+            }
+            else if (enumDcValue == Contracts.Credits.CreditsTransactionsRuleSearchOrderParamDataContract.CreditsDESC)
+            {
+                return Entities.Community.Credits.CreditsTransactionsRuleSearchOrderParamEnum.CreditsDESC;
+            }
+            else if (enumDcValue == Contracts.Credits.CreditsTransactionsRuleSearchOrderParamDataContract.IdASC)
+            {
+                return Entities.Community.Credits.CreditsTransactionsRuleSearchOrderParamEnum.IdASC;
+            }
+            else if (enumDcValue == Contracts.Credits.CreditsTransactionsRuleSearchOrderParamDataContract.IdDESC)
+            {
+                return Entities.Community.Credits.CreditsTransactionsRuleSearchOrderParamEnum.IdDESC;
+            }
+            else if (enumDcValue == Contracts.Credits.CreditsTransactionsRuleSearchOrderParamDataContract.NameASC)
+            {
+                return Entities.Community.Credits.CreditsTransactionsRuleSearchOrderParamEnum.NameASC;
+            }
+            else if (enumDcValue == Contracts.Credits.CreditsTransactionsRuleSearchOrderParamDataContract.NameDESC)
+            {
+                return Entities.Community.Credits.CreditsTransactionsRuleSearchOrderParamEnum.NameDESC;
+            }
+            else if (enumDcValue == Contracts.Credits.CreditsTransactionsRuleSearchOrderParamDataContract.StateASC)
+            {
+                return Entities.Community.Credits.CreditsTransactionsRuleSearchOrderParamEnum.StateASC;
+            }
+            else if (enumDcValue == Contracts.Credits.CreditsTransactionsRuleSearchOrderParamDataContract.StateDESC)
+            {
+                return Entities.Community.Credits.CreditsTransactionsRuleSearchOrderParamEnum.StateDESC;
+            }
+            else if (enumDcValue == Contracts.Credits.CreditsTransactionsRuleSearchOrderParamDataContract.TransactionTypeASC)
+            {
+                return Entities.Community.Credits.CreditsTransactionsRuleSearchOrderParamEnum.TransactionTypeASC;
+            }
+            else if (enumDcValue == Contracts.Credits.CreditsTransactionsRuleSearchOrderParamDataContract.TransactionTypeDESC)
+            {
+                return Entities.Community.Credits.CreditsTransactionsRuleSearchOrderParamEnum.TransactionTypeDESC;
+            }
+            else if (enumDcValue == Contracts.Credits.CreditsTransactionsRuleSearchOrderParamDataContract.VersionDateASC)
+            {
+                return Entities.Community.Credits.CreditsTransactionsRuleSearchOrderParamEnum.VersionDateASC;
+            }
+            else if (enumDcValue == Contracts.Credits.CreditsTransactionsRuleSearchOrderParamDataContract.VersionDateDESC)
+            {
+                return Entities.Community.Credits.CreditsTransactionsRuleSearchOrderParamEnum.VersionDateDESC;
             }
             else
             {

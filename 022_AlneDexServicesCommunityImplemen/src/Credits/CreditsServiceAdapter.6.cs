@@ -39,6 +39,20 @@ namespace AlneDex.Services.Community.Implementation.Credits
                 if (enumDcValue == CreditsTransactionsRuleSearchOrderParamDataContract.OrderByValueTypeDescr) return CreditsTransactionsRuleSearchOrderParamEnum.OrderByValueTypeDescr;
                 if (enumDcValue == CreditsTransactionsRuleSearchOrderParamDataContract.OrderByValueTransactionsType) return CreditsTransactionsRuleSearchOrderParamEnum.OrderByValueTransactionsType;
                 if (enumDcValue == CreditsTransactionsRuleSearchOrderParamDataContract.OrderByValueTransactionsTypeDescr) return CreditsTransactionsRuleSearchOrderParamEnum.OrderByValueTransactionsTypeDescr;
+                if (enumDcValue == CreditsTransactionsRuleSearchOrderParamDataContract.CreditTypeASC) return CreditsTransactionsRuleSearchOrderParamEnum.CreditTypeASC;
+                if (enumDcValue == CreditsTransactionsRuleSearchOrderParamDataContract.CreditTypeDESC) return CreditsTransactionsRuleSearchOrderParamEnum.CreditTypeDESC;
+                if (enumDcValue == CreditsTransactionsRuleSearchOrderParamDataContract.CreditsASC) return CreditsTransactionsRuleSearchOrderParamEnum.CreditsASC;
+                if (enumDcValue == CreditsTransactionsRuleSearchOrderParamDataContract.CreditsDESC) return CreditsTransactionsRuleSearchOrderParamEnum.CreditsDESC;
+                if (enumDcValue == CreditsTransactionsRuleSearchOrderParamDataContract.IdASC) return CreditsTransactionsRuleSearchOrderParamEnum.IdASC;
+                if (enumDcValue == CreditsTransactionsRuleSearchOrderParamDataContract.IdDESC) return CreditsTransactionsRuleSearchOrderParamEnum.IdDESC;
+                if (enumDcValue == CreditsTransactionsRuleSearchOrderParamDataContract.NameASC) return CreditsTransactionsRuleSearchOrderParamEnum.NameASC;
+                if (enumDcValue == CreditsTransactionsRuleSearchOrderParamDataContract.NameDESC) return CreditsTransactionsRuleSearchOrderParamEnum.NameDESC;
+                if (enumDcValue == CreditsTransactionsRuleSearchOrderParamDataContract.StateASC) return CreditsTransactionsRuleSearchOrderParamEnum.StateASC;
+                if (enumDcValue == CreditsTransactionsRuleSearchOrderParamDataContract.StateDESC) return CreditsTransactionsRuleSearchOrderParamEnum.StateDESC;
+                if (enumDcValue == CreditsTransactionsRuleSearchOrderParamDataContract.TransactionTypeASC) return CreditsTransactionsRuleSearchOrderParamEnum.TransactionTypeASC;
+                if (enumDcValue == CreditsTransactionsRuleSearchOrderParamDataContract.TransactionTypeDESC) return CreditsTransactionsRuleSearchOrderParamEnum.TransactionTypeDESC;
+                if (enumDcValue == CreditsTransactionsRuleSearchOrderParamDataContract.VersionDateASC) return CreditsTransactionsRuleSearchOrderParamEnum.VersionDateASC;
+                if (enumDcValue == CreditsTransactionsRuleSearchOrderParamDataContract.VersionDateDESC) return CreditsTransactionsRuleSearchOrderParamEnum.VersionDateDESC;
                 // Reached only for a non-null value with no mapping, such as a newly added member
                 // or a number cast into the enum.
                 throw new NotSupportedException();
@@ -94,6 +108,20 @@ namespace AlneDex.Services.Community.Implementation.Credits
             if (enumValue == CreditsTransactionsRuleSearchOrderParamEnum.OrderByValueTypeDescr) return CreditsTransactionsRuleSearchOrderParamDataContract.OrderByValueTypeDescr;
             if (enumValue == CreditsTransactionsRuleSearchOrderParamEnum.OrderByValueTransactionsType) return CreditsTransactionsRuleSearchOrderParamDataContract.OrderByValueTransactionsType;
             if (enumValue == CreditsTransactionsRuleSearchOrderParamEnum.OrderByValueTransactionsTypeDescr) return CreditsTransactionsRuleSearchOrderParamDataContract.OrderByValueTransactionsTypeDescr;
+            if (enumValue == CreditsTransactionsRuleSearchOrderParamEnum.CreditTypeASC) return CreditsTransactionsRuleSearchOrderParamDataContract.CreditTypeASC;
+            if (enumValue == CreditsTransactionsRuleSearchOrderParamEnum.CreditTypeDESC) return CreditsTransactionsRuleSearchOrderParamDataContract.CreditTypeDESC;
+            if (enumValue == CreditsTransactionsRuleSearchOrderParamEnum.CreditsASC) return CreditsTransactionsRuleSearchOrderParamDataContract.CreditsASC;
+            if (enumValue == CreditsTransactionsRuleSearchOrderParamEnum.CreditsDESC) return CreditsTransactionsRuleSearchOrderParamDataContract.CreditsDESC;
+            if (enumValue == CreditsTransactionsRuleSearchOrderParamEnum.IdASC) return CreditsTransactionsRuleSearchOrderParamDataContract.IdASC;
+            if (enumValue == CreditsTransactionsRuleSearchOrderParamEnum.IdDESC) return CreditsTransactionsRuleSearchOrderParamDataContract.IdDESC;
+            if (enumValue == CreditsTransactionsRuleSearchOrderParamEnum.NameASC) return CreditsTransactionsRuleSearchOrderParamDataContract.NameASC;
+            if (enumValue == CreditsTransactionsRuleSearchOrderParamEnum.NameDESC) return CreditsTransactionsRuleSearchOrderParamDataContract.NameDESC;
+            if (enumValue == CreditsTransactionsRuleSearchOrderParamEnum.StateASC) return CreditsTransactionsRuleSearchOrderParamDataContract.StateASC;
+            if (enumValue == CreditsTransactionsRuleSearchOrderParamEnum.StateDESC) return CreditsTransactionsRuleSearchOrderParamDataContract.StateDESC;
+            if (enumValue == CreditsTransactionsRuleSearchOrderParamEnum.TransactionTypeASC) return CreditsTransactionsRuleSearchOrderParamDataContract.TransactionTypeASC;
+            if (enumValue == CreditsTransactionsRuleSearchOrderParamEnum.TransactionTypeDESC) return CreditsTransactionsRuleSearchOrderParamDataContract.TransactionTypeDESC;
+            if (enumValue == CreditsTransactionsRuleSearchOrderParamEnum.VersionDateASC) return CreditsTransactionsRuleSearchOrderParamDataContract.VersionDateASC;
+            if (enumValue == CreditsTransactionsRuleSearchOrderParamEnum.VersionDateDESC) return CreditsTransactionsRuleSearchOrderParamDataContract.VersionDateDESC;
             // Reached for any business value not listed above, including undefined numeric values.
             throw new NotSupportedException();
         }
@@ -120,6 +148,20 @@ namespace AlneDex.Services.Community.Implementation.Credits
                 if (enumValue == CreditsTransactionsRuleSearchOrderParamEnum.OrderByValueTypeDescr) return CreditsTransactionsRuleSearchOrderParamDataContract.OrderByValueTypeDescr;
                 if (enumValue == CreditsTransactionsRuleSearchOrderParamEnum.OrderByValueTransactionsType) return CreditsTransactionsRuleSearchOrderParamDataContract.OrderByValueTransactionsType;
                 if (enumValue == CreditsTransactionsRuleSearchOrderParamEnum.OrderByValueTransactionsTypeDescr) return CreditsTransactionsRuleSearchOrderParamDataContract.OrderByValueTransactionsTypeDescr;
+                if (enumValue == CreditsTransactionsRuleSearchOrderParamEnum.CreditTypeASC) return CreditsTransactionsRuleSearchOrderParamDataContract.CreditTypeASC;
+                if (enumValue == CreditsTransactionsRuleSearchOrderParamEnum.CreditTypeDESC) return CreditsTransactionsRuleSearchOrderParamDataContract.CreditTypeDESC;
+                if (enumValue == CreditsTransactionsRuleSearchOrderParamEnum.CreditsASC) return CreditsTransactionsRuleSearchOrderParamDataContract.CreditsASC;
+                if (enumValue == CreditsTransactionsRuleSearchOrderParamEnum.CreditsDESC) return CreditsTransactionsRuleSearchOrderParamDataContract.CreditsDESC;
+                if (enumValue == CreditsTransactionsRuleSearchOrderParamEnum.IdASC) return CreditsTransactionsRuleSearchOrderParamDataContract.IdASC;
+                if (enumValue == CreditsTransactionsRuleSearchOrderParamEnum.IdDESC) return CreditsTransactionsRuleSearchOrderParamDataContract.IdDESC;
+                if (enumValue == CreditsTransactionsRuleSearchOrderParamEnum.NameASC) return CreditsTransactionsRuleSearchOrderParamDataContract.NameASC;
+                if (enumValue == CreditsTransactionsRuleSearchOrderParamEnum.NameDESC) return CreditsTransactionsRuleSearchOrderParamDataContract.NameDESC;
+                if (enumValue == CreditsTransactionsRuleSearchOrderParamEnum.StateASC) return CreditsTransactionsRuleSearchOrderParamDataContract.StateASC;
+                if (enumValue == CreditsTransactionsRuleSearchOrderParamEnum.StateDESC) return CreditsTransactionsRuleSearchOrderParamDataContract.StateDESC;
+                if (enumValue == CreditsTransactionsRuleSearchOrderParamEnum.TransactionTypeASC) return CreditsTransactionsRuleSearchOrderParamDataContract.TransactionTypeASC;
+                if (enumValue == CreditsTransactionsRuleSearchOrderParamEnum.TransactionTypeDESC) return CreditsTransactionsRuleSearchOrderParamDataContract.TransactionTypeDESC;
+                if (enumValue == CreditsTransactionsRuleSearchOrderParamEnum.VersionDateASC) return CreditsTransactionsRuleSearchOrderParamDataContract.VersionDateASC;
+                if (enumValue == CreditsTransactionsRuleSearchOrderParamEnum.VersionDateDESC) return CreditsTransactionsRuleSearchOrderParamDataContract.VersionDateDESC;
                 // A non-null value with no mapping throws instead of turning into null, so a null
                 // result always means "no sort choice given".
                 throw new NotSupportedException();

@@ -224,6 +224,10 @@ namespace AlneDex.Services.Community.Implementation.Directory
                     return CompanyFeedbackTypeFilterEnum.OnlyNegative;
                 case Contracts.Directory.CompanyFeedbackTypeFilterDataContract.OnlyPositive:
                     return CompanyFeedbackTypeFilterEnum.OnlyPositive;
+                case Contracts.Directory.CompanyFeedbackTypeFilterDataContract.Inability:
+                    return CompanyFeedbackTypeFilterEnum.Inability;
+                case Contracts.Directory.CompanyFeedbackTypeFilterDataContract.Sanction:
+                    return CompanyFeedbackTypeFilterEnum.Sanction;
                 default:
                     throw new NotSupportedException();
             }
@@ -245,6 +249,10 @@ namespace AlneDex.Services.Community.Implementation.Directory
                         return CompanyFeedbackTypeFilterEnum.OnlyNegative;
                     case Contracts.Directory.CompanyFeedbackTypeFilterDataContract.OnlyPositive:
                         return CompanyFeedbackTypeFilterEnum.OnlyPositive;
+                    case Contracts.Directory.CompanyFeedbackTypeFilterDataContract.Inability:
+                        return CompanyFeedbackTypeFilterEnum.Inability;
+                    case Contracts.Directory.CompanyFeedbackTypeFilterDataContract.Sanction:
+                        return CompanyFeedbackTypeFilterEnum.Sanction;
                     default:
                         throw new NotSupportedException();
                 }
@@ -296,6 +304,10 @@ namespace AlneDex.Services.Community.Implementation.Directory
                     return Contracts.Directory.CompanyFeedbackTypeFilterDataContract.OnlyNegative;
                 case CompanyFeedbackTypeFilterEnum.OnlyPositive:
                     return Contracts.Directory.CompanyFeedbackTypeFilterDataContract.OnlyPositive;
+                case CompanyFeedbackTypeFilterEnum.Inability:
+                    return Contracts.Directory.CompanyFeedbackTypeFilterDataContract.Inability;
+                case CompanyFeedbackTypeFilterEnum.Sanction:
+                    return Contracts.Directory.CompanyFeedbackTypeFilterDataContract.Sanction;
                 default:
                     throw new NotSupportedException();
             }
@@ -317,6 +329,10 @@ namespace AlneDex.Services.Community.Implementation.Directory
                         return Contracts.Directory.CompanyFeedbackTypeFilterDataContract.OnlyNegative;
                     case CompanyFeedbackTypeFilterEnum.OnlyPositive:
                         return Contracts.Directory.CompanyFeedbackTypeFilterDataContract.OnlyPositive;
+                    case CompanyFeedbackTypeFilterEnum.Inability:
+                        return Contracts.Directory.CompanyFeedbackTypeFilterDataContract.Inability;
+                    case CompanyFeedbackTypeFilterEnum.Sanction:
+                        return Contracts.Directory.CompanyFeedbackTypeFilterDataContract.Sanction;
                     default:
                         throw new NotSupportedException();
                 }

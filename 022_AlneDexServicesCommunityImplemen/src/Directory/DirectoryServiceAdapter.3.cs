@@ -331,6 +331,16 @@ namespace AlneDex.Services.Community.Implementation.Directory
 					return CompanyFeedbackStateEnum.Approved;
 				case CompanyFeedbackStateDataContract.Withdrawn:
 					return CompanyFeedbackStateEnum.Withdrawn;
+				case CompanyFeedbackStateDataContract.Canceled:
+					return CompanyFeedbackStateEnum.Canceled;
+				case CompanyFeedbackStateDataContract.Draft:
+					return CompanyFeedbackStateEnum.Draft;
+				case CompanyFeedbackStateDataContract.Expired:
+					return CompanyFeedbackStateEnum.Expired;
+				case CompanyFeedbackStateDataContract.Modified:
+					return CompanyFeedbackStateEnum.Modified;
+				case CompanyFeedbackStateDataContract.Published:
+					return CompanyFeedbackStateEnum.Published;
 			}
 			throw new NotSupportedException();
 		}
@@ -350,6 +360,16 @@ namespace AlneDex.Services.Community.Implementation.Directory
 					return CompanyFeedbackStateEnum.Approved;
 				case CompanyFeedbackStateDataContract.Withdrawn:
 					return CompanyFeedbackStateEnum.Withdrawn;
+				case CompanyFeedbackStateDataContract.Canceled:
+					return CompanyFeedbackStateEnum.Canceled;
+				case CompanyFeedbackStateDataContract.Draft:
+					return CompanyFeedbackStateEnum.Draft;
+				case CompanyFeedbackStateDataContract.Expired:
+					return CompanyFeedbackStateEnum.Expired;
+				case CompanyFeedbackStateDataContract.Modified:
+					return CompanyFeedbackStateEnum.Modified;
+				case CompanyFeedbackStateDataContract.Published:
+					return CompanyFeedbackStateEnum.Published;
 			}
 			throw new NotSupportedException();
 		}
@@ -384,6 +404,16 @@ namespace AlneDex.Services.Community.Implementation.Directory
 					return CompanyFeedbackStateDataContract.Approved;
 				case CompanyFeedbackStateEnum.Withdrawn:
 					return CompanyFeedbackStateDataContract.Withdrawn;
+				case CompanyFeedbackStateEnum.Canceled:
+					return CompanyFeedbackStateDataContract.Canceled;
+				case CompanyFeedbackStateEnum.Draft:
+					return CompanyFeedbackStateDataContract.Draft;
+				case CompanyFeedbackStateEnum.Expired:
+					return CompanyFeedbackStateDataContract.Expired;
+				case CompanyFeedbackStateEnum.Modified:
+					return CompanyFeedbackStateDataContract.Modified;
+				case CompanyFeedbackStateEnum.Published:
+					return CompanyFeedbackStateDataContract.Published;
 			}
 			throw new NotSupportedException();
 		}
@@ -403,6 +433,16 @@ namespace AlneDex.Services.Community.Implementation.Directory
 					return CompanyFeedbackStateDataContract.Approved;
 				case CompanyFeedbackStateEnum.Withdrawn:
 					return CompanyFeedbackStateDataContract.Withdrawn;
+				case CompanyFeedbackStateEnum.Canceled:
+					return CompanyFeedbackStateDataContract.Canceled;
+				case CompanyFeedbackStateEnum.Draft:
+					return CompanyFeedbackStateDataContract.Draft;
+				case CompanyFeedbackStateEnum.Expired:
+					return CompanyFeedbackStateDataContract.Expired;
+				case CompanyFeedbackStateEnum.Modified:
+					return CompanyFeedbackStateDataContract.Modified;
+				case CompanyFeedbackStateEnum.Published:
+					return CompanyFeedbackStateDataContract.Published;
 			}
 			throw new NotSupportedException();
 		}
@@ -444,6 +484,18 @@ namespace AlneDex.Services.Community.Implementation.Directory
 					return CompanyProfileEventTypeEnum.Book;
 				case CompanyProfileEventTypeDataContract.Invoice:
 					return CompanyProfileEventTypeEnum.Invoice;
+				case CompanyProfileEventTypeDataContract.ContactsUpdate:
+					return CompanyProfileEventTypeEnum.ContactsUpdate;
+				case CompanyProfileEventTypeDataContract.ExpertiseUpdate:
+					return CompanyProfileEventTypeEnum.ExpertiseUpdate;
+				case CompanyProfileEventTypeDataContract.FinancialDataUpdate:
+					return CompanyProfileEventTypeEnum.FinancialDataUpdate;
+				case CompanyProfileEventTypeDataContract.GeneralInformationUpdate:
+					return CompanyProfileEventTypeEnum.GeneralInformationUpdate;
+				case CompanyProfileEventTypeDataContract.ResponsibleUserUpdate:
+					return CompanyProfileEventTypeEnum.ResponsibleUserUpdate;
+				case CompanyProfileEventTypeDataContract.WebAddressesUpdate:
+					return CompanyProfileEventTypeEnum.WebAddressesUpdate;
 			}
 			throw new NotSupportedException();
 		}
@@ -465,6 +517,18 @@ namespace AlneDex.Services.Community.Implementation.Directory
 					return CompanyProfileEventTypeEnum.Book;
 				case CompanyProfileEventTypeDataContract.Invoice:
 					return CompanyProfileEventTypeEnum.Invoice;
+				case CompanyProfileEventTypeDataContract.ContactsUpdate:
+					return CompanyProfileEventTypeEnum.ContactsUpdate;
+				case CompanyProfileEventTypeDataContract.ExpertiseUpdate:
+					return CompanyProfileEventTypeEnum.ExpertiseUpdate;
+				case CompanyProfileEventTypeDataContract.FinancialDataUpdate:
+					return CompanyProfileEventTypeEnum.FinancialDataUpdate;
+				case CompanyProfileEventTypeDataContract.GeneralInformationUpdate:
+					return CompanyProfileEventTypeEnum.GeneralInformationUpdate;
+				case CompanyProfileEventTypeDataContract.ResponsibleUserUpdate:
+					return CompanyProfileEventTypeEnum.ResponsibleUserUpdate;
+				case CompanyProfileEventTypeDataContract.WebAddressesUpdate:
+					return CompanyProfileEventTypeEnum.WebAddressesUpdate;
 			}
 			throw new NotSupportedException();
 		}
@@ -504,6 +568,18 @@ namespace AlneDex.Services.Community.Implementation.Directory
 					return CompanyProfileEventTypeDataContract.Book;
 				case CompanyProfileEventTypeEnum.Invoice:
 					return CompanyProfileEventTypeDataContract.Invoice;
+				case CompanyProfileEventTypeEnum.ContactsUpdate:
+					return CompanyProfileEventTypeDataContract.ContactsUpdate;
+				case CompanyProfileEventTypeEnum.ExpertiseUpdate:
+					return CompanyProfileEventTypeDataContract.ExpertiseUpdate;
+				case CompanyProfileEventTypeEnum.FinancialDataUpdate:
+					return CompanyProfileEventTypeDataContract.FinancialDataUpdate;
+				case CompanyProfileEventTypeEnum.GeneralInformationUpdate:
+					return CompanyProfileEventTypeDataContract.GeneralInformationUpdate;
+				case CompanyProfileEventTypeEnum.ResponsibleUserUpdate:
+					return CompanyProfileEventTypeDataContract.ResponsibleUserUpdate;
+				case CompanyProfileEventTypeEnum.WebAddressesUpdate:
+					return CompanyProfileEventTypeDataContract.WebAddressesUpdate;
 			}
 			throw new NotSupportedException();
 		}

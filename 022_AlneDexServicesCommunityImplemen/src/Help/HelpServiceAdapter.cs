@@ -1425,6 +1425,38 @@ namespace AlneDex.Services.Community.Implementation.Help
             {
                 return AlneDex.Entities.Community.Help.HelpManagerSearchOrderParamEnum.UrlForWikiDesc;
             }
+            if (enumDcValue == AlneDex.Services.Community.Contracts.Help.HelpManagerSearchOrderParamDataContract.PageIdASC)
+            {
+                return AlneDex.Entities.Community.Help.HelpManagerSearchOrderParamEnum.PageIdASC;
+            }
+            if (enumDcValue == AlneDex.Services.Community.Contracts.Help.HelpManagerSearchOrderParamDataContract.PageIdDESC)
+            {
+                return AlneDex.Entities.Community.Help.HelpManagerSearchOrderParamEnum.PageIdDESC;
+            }
+            if (enumDcValue == AlneDex.Services.Community.Contracts.Help.HelpManagerSearchOrderParamDataContract.PageTitleASC)
+            {
+                return AlneDex.Entities.Community.Help.HelpManagerSearchOrderParamEnum.PageTitleASC;
+            }
+            if (enumDcValue == AlneDex.Services.Community.Contracts.Help.HelpManagerSearchOrderParamDataContract.PageTitleDESC)
+            {
+                return AlneDex.Entities.Community.Help.HelpManagerSearchOrderParamEnum.PageTitleDESC;
+            }
+            if (enumDcValue == AlneDex.Services.Community.Contracts.Help.HelpManagerSearchOrderParamDataContract.PageTitle_CZ_ASC)
+            {
+                return AlneDex.Entities.Community.Help.HelpManagerSearchOrderParamEnum.PageTitle_CZ_ASC;
+            }
+            if (enumDcValue == AlneDex.Services.Community.Contracts.Help.HelpManagerSearchOrderParamDataContract.PageTitle_CZ_DESC)
+            {
+                return AlneDex.Entities.Community.Help.HelpManagerSearchOrderParamEnum.PageTitle_CZ_DESC;
+            }
+            if (enumDcValue == AlneDex.Services.Community.Contracts.Help.HelpManagerSearchOrderParamDataContract.VersionDateASC)
+            {
+                return AlneDex.Entities.Community.Help.HelpManagerSearchOrderParamEnum.VersionDateASC;
+            }
+            if (enumDcValue == AlneDex.Services.Community.Contracts.Help.HelpManagerSearchOrderParamDataContract.VersionDateDESC)
+            {
+                return AlneDex.Entities.Community.Help.HelpManagerSearchOrderParamEnum.VersionDateDESC;
+            }
         
             // Any contract value not listed above, such as a member added to the contract enum
             // without a matching branch here, ends in NotSupportedException rather than a default
@@ -1479,6 +1511,38 @@ namespace AlneDex.Services.Community.Implementation.Help
                 if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Help.HelpManagerSearchOrderParamDataContract.UrlForWikiDesc)
                 {
                     return AlneDex.Entities.Community.Help.HelpManagerSearchOrderParamEnum.UrlForWikiDesc;
+                }
+                if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Help.HelpManagerSearchOrderParamDataContract.PageIdASC)
+                {
+                    return AlneDex.Entities.Community.Help.HelpManagerSearchOrderParamEnum.PageIdASC;
+                }
+                if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Help.HelpManagerSearchOrderParamDataContract.PageIdDESC)
+                {
+                    return AlneDex.Entities.Community.Help.HelpManagerSearchOrderParamEnum.PageIdDESC;
+                }
+                if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Help.HelpManagerSearchOrderParamDataContract.PageTitleASC)
+                {
+                    return AlneDex.Entities.Community.Help.HelpManagerSearchOrderParamEnum.PageTitleASC;
+                }
+                if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Help.HelpManagerSearchOrderParamDataContract.PageTitleDESC)
+                {
+                    return AlneDex.Entities.Community.Help.HelpManagerSearchOrderParamEnum.PageTitleDESC;
+                }
+                if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Help.HelpManagerSearchOrderParamDataContract.PageTitle_CZ_ASC)
+                {
+                    return AlneDex.Entities.Community.Help.HelpManagerSearchOrderParamEnum.PageTitle_CZ_ASC;
+                }
+                if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Help.HelpManagerSearchOrderParamDataContract.PageTitle_CZ_DESC)
+                {
+                    return AlneDex.Entities.Community.Help.HelpManagerSearchOrderParamEnum.PageTitle_CZ_DESC;
+                }
+                if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Help.HelpManagerSearchOrderParamDataContract.VersionDateASC)
+                {
+                    return AlneDex.Entities.Community.Help.HelpManagerSearchOrderParamEnum.VersionDateASC;
+                }
+                if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Help.HelpManagerSearchOrderParamDataContract.VersionDateDESC)
+                {
+                    return AlneDex.Entities.Community.Help.HelpManagerSearchOrderParamEnum.VersionDateDESC;
                 }
         
                 // A value that is present but has no branch above throws NotSupportedException.
@@ -1565,6 +1629,38 @@ namespace AlneDex.Services.Community.Implementation.Help
             {
                 return AlneDex.Services.Community.Contracts.Help.HelpManagerSearchOrderParamDataContract.UrlForWikiDesc;
             }
+            if (enumValue == AlneDex.Entities.Community.Help.HelpManagerSearchOrderParamEnum.PageIdASC)
+            {
+                return AlneDex.Services.Community.Contracts.Help.HelpManagerSearchOrderParamDataContract.PageIdASC;
+            }
+            if (enumValue == AlneDex.Entities.Community.Help.HelpManagerSearchOrderParamEnum.PageIdDESC)
+            {
+                return AlneDex.Services.Community.Contracts.Help.HelpManagerSearchOrderParamDataContract.PageIdDESC;
+            }
+            if (enumValue == AlneDex.Entities.Community.Help.HelpManagerSearchOrderParamEnum.PageTitleASC)
+            {
+                return AlneDex.Services.Community.Contracts.Help.HelpManagerSearchOrderParamDataContract.PageTitleASC;
+            }
+            if (enumValue == AlneDex.Entities.Community.Help.HelpManagerSearchOrderParamEnum.PageTitleDESC)
+            {
+                return AlneDex.Services.Community.Contracts.Help.HelpManagerSearchOrderParamDataContract.PageTitleDESC;
+            }
+            if (enumValue == AlneDex.Entities.Community.Help.HelpManagerSearchOrderParamEnum.PageTitle_CZ_ASC)
+            {
+                return AlneDex.Services.Community.Contracts.Help.HelpManagerSearchOrderParamDataContract.PageTitle_CZ_ASC;
+            }
+            if (enumValue == AlneDex.Entities.Community.Help.HelpManagerSearchOrderParamEnum.PageTitle_CZ_DESC)
+            {
+                return AlneDex.Services.Community.Contracts.Help.HelpManagerSearchOrderParamDataContract.PageTitle_CZ_DESC;
+            }
+            if (enumValue == AlneDex.Entities.Community.Help.HelpManagerSearchOrderParamEnum.VersionDateASC)
+            {
+                return AlneDex.Services.Community.Contracts.Help.HelpManagerSearchOrderParamDataContract.VersionDateASC;
+            }
+            if (enumValue == AlneDex.Entities.Community.Help.HelpManagerSearchOrderParamEnum.VersionDateDESC)
+            {
+                return AlneDex.Services.Community.Contracts.Help.HelpManagerSearchOrderParamDataContract.VersionDateDESC;
+            }
         
             // Any entity enum value without a branch above throws NotSupportedException, so both
             // enums must gain a member and a branch together.
@@ -1618,6 +1714,38 @@ namespace AlneDex.Services.Community.Implementation.Help
                 if (enumValue.Value == AlneDex.Entities.Community.Help.HelpManagerSearchOrderParamEnum.UrlForWikiDesc)
                 {
                     return AlneDex.Services.Community.Contracts.Help.HelpManagerSearchOrderParamDataContract.UrlForWikiDesc;
+                }
+                if (enumValue.Value == AlneDex.Entities.Community.Help.HelpManagerSearchOrderParamEnum.PageIdASC)
+                {
+                    return AlneDex.Services.Community.Contracts.Help.HelpManagerSearchOrderParamDataContract.PageIdASC;
+                }
+                if (enumValue.Value == AlneDex.Entities.Community.Help.HelpManagerSearchOrderParamEnum.PageIdDESC)
+                {
+                    return AlneDex.Services.Community.Contracts.Help.HelpManagerSearchOrderParamDataContract.PageIdDESC;
+                }
+                if (enumValue.Value == AlneDex.Entities.Community.Help.HelpManagerSearchOrderParamEnum.PageTitleASC)
+                {
+                    return AlneDex.Services.Community.Contracts.Help.HelpManagerSearchOrderParamDataContract.PageTitleASC;
+                }
+                if (enumValue.Value == AlneDex.Entities.Community.Help.HelpManagerSearchOrderParamEnum.PageTitleDESC)
+                {
+                    return AlneDex.Services.Community.Contracts.Help.HelpManagerSearchOrderParamDataContract.PageTitleDESC;
+                }
+                if (enumValue.Value == AlneDex.Entities.Community.Help.HelpManagerSearchOrderParamEnum.PageTitle_CZ_ASC)
+                {
+                    return AlneDex.Services.Community.Contracts.Help.HelpManagerSearchOrderParamDataContract.PageTitle_CZ_ASC;
+                }
+                if (enumValue.Value == AlneDex.Entities.Community.Help.HelpManagerSearchOrderParamEnum.PageTitle_CZ_DESC)
+                {
+                    return AlneDex.Services.Community.Contracts.Help.HelpManagerSearchOrderParamDataContract.PageTitle_CZ_DESC;
+                }
+                if (enumValue.Value == AlneDex.Entities.Community.Help.HelpManagerSearchOrderParamEnum.VersionDateASC)
+                {
+                    return AlneDex.Services.Community.Contracts.Help.HelpManagerSearchOrderParamDataContract.VersionDateASC;
+                }
+                if (enumValue.Value == AlneDex.Entities.Community.Help.HelpManagerSearchOrderParamEnum.VersionDateDESC)
+                {
+                    return AlneDex.Services.Community.Contracts.Help.HelpManagerSearchOrderParamDataContract.VersionDateDESC;
                 }
         
                 // A present value without a matching branch throws NotSupportedException; only an

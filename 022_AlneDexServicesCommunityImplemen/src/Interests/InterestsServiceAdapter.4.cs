@@ -56,6 +56,36 @@ namespace AlneDex.Services.Community.Implementation.Interests
                 if (enumDcValue.Value.Equals(InterestSearchOrderParamDataContract.InterestMKPSegmentName)) return InterestSearchOrderParamEnum.InterestMKPSegmentName;
                 if (enumDcValue.Value.Equals(InterestSearchOrderParamDataContract.InterestMKPCommodityCode)) return InterestSearchOrderParamEnum.InterestMKPCommodityCode;
                 if (enumDcValue.Value.Equals(InterestSearchOrderParamDataContract.InterestMKPCommodityName)) return InterestSearchOrderParamEnum.InterestMKPCommodityName;
+                if (enumDcValue.Value.Equals(InterestSearchOrderParamDataContract.AccessedByAllUsersASC)) return InterestSearchOrderParamEnum.AccessedByAllUsersASC;
+                if (enumDcValue.Value.Equals(InterestSearchOrderParamDataContract.AccessedByAllUsersDESC)) return InterestSearchOrderParamEnum.AccessedByAllUsersDESC;
+                if (enumDcValue.Value.Equals(InterestSearchOrderParamDataContract.ActivationStateASC)) return InterestSearchOrderParamEnum.ActivationStateASC;
+                if (enumDcValue.Value.Equals(InterestSearchOrderParamDataContract.ActivationStateDESC)) return InterestSearchOrderParamEnum.ActivationStateDESC;
+                if (enumDcValue.Value.Equals(InterestSearchOrderParamDataContract.CreateDateASC)) return InterestSearchOrderParamEnum.CreateDateASC;
+                if (enumDcValue.Value.Equals(InterestSearchOrderParamDataContract.CreateDateDESC)) return InterestSearchOrderParamEnum.CreateDateDESC;
+                if (enumDcValue.Value.Equals(InterestSearchOrderParamDataContract.DescriptionASC)) return InterestSearchOrderParamEnum.DescriptionASC;
+                if (enumDcValue.Value.Equals(InterestSearchOrderParamDataContract.DescriptionDESC)) return InterestSearchOrderParamEnum.DescriptionDESC;
+                if (enumDcValue.Value.Equals(InterestSearchOrderParamDataContract.Description_CZ_ASC)) return InterestSearchOrderParamEnum.Description_CZ_ASC;
+                if (enumDcValue.Value.Equals(InterestSearchOrderParamDataContract.Description_CZ_DESC)) return InterestSearchOrderParamEnum.Description_CZ_DESC;
+                if (enumDcValue.Value.Equals(InterestSearchOrderParamDataContract.DisplayNameASC)) return InterestSearchOrderParamEnum.DisplayNameASC;
+                if (enumDcValue.Value.Equals(InterestSearchOrderParamDataContract.DisplayNameDESC)) return InterestSearchOrderParamEnum.DisplayNameDESC;
+                if (enumDcValue.Value.Equals(InterestSearchOrderParamDataContract.DisplayName_CZ_ASC)) return InterestSearchOrderParamEnum.DisplayName_CZ_ASC;
+                if (enumDcValue.Value.Equals(InterestSearchOrderParamDataContract.DisplayName_CZ_DESC)) return InterestSearchOrderParamEnum.DisplayName_CZ_DESC;
+                if (enumDcValue.Value.Equals(InterestSearchOrderParamDataContract.ReferenceASC)) return InterestSearchOrderParamEnum.ReferenceASC;
+                if (enumDcValue.Value.Equals(InterestSearchOrderParamDataContract.ReferenceDESC)) return InterestSearchOrderParamEnum.ReferenceDESC;
+                if (enumDcValue.Value.Equals(InterestSearchOrderParamDataContract.Reference_CZ_ASC)) return InterestSearchOrderParamEnum.Reference_CZ_ASC;
+                if (enumDcValue.Value.Equals(InterestSearchOrderParamDataContract.Reference_CZ_DESC)) return InterestSearchOrderParamEnum.Reference_CZ_DESC;
+                if (enumDcValue.Value.Equals(InterestSearchOrderParamDataContract.ScopeASC)) return InterestSearchOrderParamEnum.ScopeASC;
+                if (enumDcValue.Value.Equals(InterestSearchOrderParamDataContract.ScopeDESC)) return InterestSearchOrderParamEnum.ScopeDESC;
+                if (enumDcValue.Value.Equals(InterestSearchOrderParamDataContract.StarterUsersGroupASC)) return InterestSearchOrderParamEnum.StarterUsersGroupASC;
+                if (enumDcValue.Value.Equals(InterestSearchOrderParamDataContract.StarterUsersGroupDESC)) return InterestSearchOrderParamEnum.StarterUsersGroupDESC;
+                if (enumDcValue.Value.Equals(InterestSearchOrderParamDataContract.StarterUsersGroup_CZ_ASC)) return InterestSearchOrderParamEnum.StarterUsersGroup_CZ_ASC;
+                if (enumDcValue.Value.Equals(InterestSearchOrderParamDataContract.StarterUsersGroup_CZ_DESC)) return InterestSearchOrderParamEnum.StarterUsersGroup_CZ_DESC;
+                if (enumDcValue.Value.Equals(InterestSearchOrderParamDataContract.TitleASC)) return InterestSearchOrderParamEnum.TitleASC;
+                if (enumDcValue.Value.Equals(InterestSearchOrderParamDataContract.TitleDESC)) return InterestSearchOrderParamEnum.TitleDESC;
+                if (enumDcValue.Value.Equals(InterestSearchOrderParamDataContract.Title_CZ_ASC)) return InterestSearchOrderParamEnum.Title_CZ_ASC;
+                if (enumDcValue.Value.Equals(InterestSearchOrderParamDataContract.Title_CZ_DESC)) return InterestSearchOrderParamEnum.Title_CZ_DESC;
+                if (enumDcValue.Value.Equals(InterestSearchOrderParamDataContract.VersionDateASC)) return InterestSearchOrderParamEnum.VersionDateASC;
+                if (enumDcValue.Value.Equals(InterestSearchOrderParamDataContract.VersionDateDESC)) return InterestSearchOrderParamEnum.VersionDateDESC;
                 // Reached for any value not listed above, such as an integer cast to the enum that
                 // matches no declared member, or a member added to the contract but not mapped
                 // here.
@@ -128,6 +158,36 @@ namespace AlneDex.Services.Community.Implementation.Interests
             if (enumValue.Equals(InterestSearchOrderParamEnum.InterestMKPSegmentName)) return InterestSearchOrderParamDataContract.InterestMKPSegmentName;
             if (enumValue.Equals(InterestSearchOrderParamEnum.InterestMKPCommodityCode)) return InterestSearchOrderParamDataContract.InterestMKPCommodityCode;
             if (enumValue.Equals(InterestSearchOrderParamEnum.InterestMKPCommodityName)) return InterestSearchOrderParamDataContract.InterestMKPCommodityName;
+            if (enumValue.Equals(InterestSearchOrderParamEnum.AccessedByAllUsersASC)) return InterestSearchOrderParamDataContract.AccessedByAllUsersASC;
+            if (enumValue.Equals(InterestSearchOrderParamEnum.AccessedByAllUsersDESC)) return InterestSearchOrderParamDataContract.AccessedByAllUsersDESC;
+            if (enumValue.Equals(InterestSearchOrderParamEnum.ActivationStateASC)) return InterestSearchOrderParamDataContract.ActivationStateASC;
+            if (enumValue.Equals(InterestSearchOrderParamEnum.ActivationStateDESC)) return InterestSearchOrderParamDataContract.ActivationStateDESC;
+            if (enumValue.Equals(InterestSearchOrderParamEnum.CreateDateASC)) return InterestSearchOrderParamDataContract.CreateDateASC;
+            if (enumValue.Equals(InterestSearchOrderParamEnum.CreateDateDESC)) return InterestSearchOrderParamDataContract.CreateDateDESC;
+            if (enumValue.Equals(InterestSearchOrderParamEnum.DescriptionASC)) return InterestSearchOrderParamDataContract.DescriptionASC;
+            if (enumValue.Equals(InterestSearchOrderParamEnum.DescriptionDESC)) return InterestSearchOrderParamDataContract.DescriptionDESC;
+            if (enumValue.Equals(InterestSearchOrderParamEnum.Description_CZ_ASC)) return InterestSearchOrderParamDataContract.Description_CZ_ASC;
+            if (enumValue.Equals(InterestSearchOrderParamEnum.Description_CZ_DESC)) return InterestSearchOrderParamDataContract.Description_CZ_DESC;
+            if (enumValue.Equals(InterestSearchOrderParamEnum.DisplayNameASC)) return InterestSearchOrderParamDataContract.DisplayNameASC;
+            if (enumValue.Equals(InterestSearchOrderParamEnum.DisplayNameDESC)) return InterestSearchOrderParamDataContract.DisplayNameDESC;
+            if (enumValue.Equals(InterestSearchOrderParamEnum.DisplayName_CZ_ASC)) return InterestSearchOrderParamDataContract.DisplayName_CZ_ASC;
+            if (enumValue.Equals(InterestSearchOrderParamEnum.DisplayName_CZ_DESC)) return InterestSearchOrderParamDataContract.DisplayName_CZ_DESC;
+            if (enumValue.Equals(InterestSearchOrderParamEnum.ReferenceASC)) return InterestSearchOrderParamDataContract.ReferenceASC;
+            if (enumValue.Equals(InterestSearchOrderParamEnum.ReferenceDESC)) return InterestSearchOrderParamDataContract.ReferenceDESC;
+            if (enumValue.Equals(InterestSearchOrderParamEnum.Reference_CZ_ASC)) return InterestSearchOrderParamDataContract.Reference_CZ_ASC;
+            if (enumValue.Equals(InterestSearchOrderParamEnum.Reference_CZ_DESC)) return InterestSearchOrderParamDataContract.Reference_CZ_DESC;
+            if (enumValue.Equals(InterestSearchOrderParamEnum.ScopeASC)) return InterestSearchOrderParamDataContract.ScopeASC;
+            if (enumValue.Equals(InterestSearchOrderParamEnum.ScopeDESC)) return InterestSearchOrderParamDataContract.ScopeDESC;
+            if (enumValue.Equals(InterestSearchOrderParamEnum.StarterUsersGroupASC)) return InterestSearchOrderParamDataContract.StarterUsersGroupASC;
+            if (enumValue.Equals(InterestSearchOrderParamEnum.StarterUsersGroupDESC)) return InterestSearchOrderParamDataContract.StarterUsersGroupDESC;
+            if (enumValue.Equals(InterestSearchOrderParamEnum.StarterUsersGroup_CZ_ASC)) return InterestSearchOrderParamDataContract.StarterUsersGroup_CZ_ASC;
+            if (enumValue.Equals(InterestSearchOrderParamEnum.StarterUsersGroup_CZ_DESC)) return InterestSearchOrderParamDataContract.StarterUsersGroup_CZ_DESC;
+            if (enumValue.Equals(InterestSearchOrderParamEnum.TitleASC)) return InterestSearchOrderParamDataContract.TitleASC;
+            if (enumValue.Equals(InterestSearchOrderParamEnum.TitleDESC)) return InterestSearchOrderParamDataContract.TitleDESC;
+            if (enumValue.Equals(InterestSearchOrderParamEnum.Title_CZ_ASC)) return InterestSearchOrderParamDataContract.Title_CZ_ASC;
+            if (enumValue.Equals(InterestSearchOrderParamEnum.Title_CZ_DESC)) return InterestSearchOrderParamDataContract.Title_CZ_DESC;
+            if (enumValue.Equals(InterestSearchOrderParamEnum.VersionDateASC)) return InterestSearchOrderParamDataContract.VersionDateASC;
+            if (enumValue.Equals(InterestSearchOrderParamEnum.VersionDateDESC)) return InterestSearchOrderParamDataContract.VersionDateDESC;
             // Reached for any business value not listed above, including an undefined numeric
             // value.
             throw new NotSupportedException();
@@ -171,6 +231,36 @@ namespace AlneDex.Services.Community.Implementation.Interests
                 if (enumValue.Value.Equals(InterestSearchOrderParamEnum.InterestMKPSegmentName)) return InterestSearchOrderParamDataContract.InterestMKPSegmentName;
                 if (enumValue.Value.Equals(InterestSearchOrderParamEnum.InterestMKPCommodityCode)) return InterestSearchOrderParamDataContract.InterestMKPCommodityCode;
                 if (enumValue.Value.Equals(InterestSearchOrderParamEnum.InterestMKPCommodityName)) return InterestSearchOrderParamDataContract.InterestMKPCommodityName;
+                if (enumValue.Value.Equals(InterestSearchOrderParamEnum.AccessedByAllUsersASC)) return InterestSearchOrderParamDataContract.AccessedByAllUsersASC;
+                if (enumValue.Value.Equals(InterestSearchOrderParamEnum.AccessedByAllUsersDESC)) return InterestSearchOrderParamDataContract.AccessedByAllUsersDESC;
+                if (enumValue.Value.Equals(InterestSearchOrderParamEnum.ActivationStateASC)) return InterestSearchOrderParamDataContract.ActivationStateASC;
+                if (enumValue.Value.Equals(InterestSearchOrderParamEnum.ActivationStateDESC)) return InterestSearchOrderParamDataContract.ActivationStateDESC;
+                if (enumValue.Value.Equals(InterestSearchOrderParamEnum.CreateDateASC)) return InterestSearchOrderParamDataContract.CreateDateASC;
+                if (enumValue.Value.Equals(InterestSearchOrderParamEnum.CreateDateDESC)) return InterestSearchOrderParamDataContract.CreateDateDESC;
+                if (enumValue.Value.Equals(InterestSearchOrderParamEnum.DescriptionASC)) return InterestSearchOrderParamDataContract.DescriptionASC;
+                if (enumValue.Value.Equals(InterestSearchOrderParamEnum.DescriptionDESC)) return InterestSearchOrderParamDataContract.DescriptionDESC;
+                if (enumValue.Value.Equals(InterestSearchOrderParamEnum.Description_CZ_ASC)) return InterestSearchOrderParamDataContract.Description_CZ_ASC;
+                if (enumValue.Value.Equals(InterestSearchOrderParamEnum.Description_CZ_DESC)) return InterestSearchOrderParamDataContract.Description_CZ_DESC;
+                if (enumValue.Value.Equals(InterestSearchOrderParamEnum.DisplayNameASC)) return InterestSearchOrderParamDataContract.DisplayNameASC;
+                if (enumValue.Value.Equals(InterestSearchOrderParamEnum.DisplayNameDESC)) return InterestSearchOrderParamDataContract.DisplayNameDESC;
+                if (enumValue.Value.Equals(InterestSearchOrderParamEnum.DisplayName_CZ_ASC)) return InterestSearchOrderParamDataContract.DisplayName_CZ_ASC;
+                if (enumValue.Value.Equals(InterestSearchOrderParamEnum.DisplayName_CZ_DESC)) return InterestSearchOrderParamDataContract.DisplayName_CZ_DESC;
+                if (enumValue.Value.Equals(InterestSearchOrderParamEnum.ReferenceASC)) return InterestSearchOrderParamDataContract.ReferenceASC;
+                if (enumValue.Value.Equals(InterestSearchOrderParamEnum.ReferenceDESC)) return InterestSearchOrderParamDataContract.ReferenceDESC;
+                if (enumValue.Value.Equals(InterestSearchOrderParamEnum.Reference_CZ_ASC)) return InterestSearchOrderParamDataContract.Reference_CZ_ASC;
+                if (enumValue.Value.Equals(InterestSearchOrderParamEnum.Reference_CZ_DESC)) return InterestSearchOrderParamDataContract.Reference_CZ_DESC;
+                if (enumValue.Value.Equals(InterestSearchOrderParamEnum.ScopeASC)) return InterestSearchOrderParamDataContract.ScopeASC;
+                if (enumValue.Value.Equals(InterestSearchOrderParamEnum.ScopeDESC)) return InterestSearchOrderParamDataContract.ScopeDESC;
+                if (enumValue.Value.Equals(InterestSearchOrderParamEnum.StarterUsersGroupASC)) return InterestSearchOrderParamDataContract.StarterUsersGroupASC;
+                if (enumValue.Value.Equals(InterestSearchOrderParamEnum.StarterUsersGroupDESC)) return InterestSearchOrderParamDataContract.StarterUsersGroupDESC;
+                if (enumValue.Value.Equals(InterestSearchOrderParamEnum.StarterUsersGroup_CZ_ASC)) return InterestSearchOrderParamDataContract.StarterUsersGroup_CZ_ASC;
+                if (enumValue.Value.Equals(InterestSearchOrderParamEnum.StarterUsersGroup_CZ_DESC)) return InterestSearchOrderParamDataContract.StarterUsersGroup_CZ_DESC;
+                if (enumValue.Value.Equals(InterestSearchOrderParamEnum.TitleASC)) return InterestSearchOrderParamDataContract.TitleASC;
+                if (enumValue.Value.Equals(InterestSearchOrderParamEnum.TitleDESC)) return InterestSearchOrderParamDataContract.TitleDESC;
+                if (enumValue.Value.Equals(InterestSearchOrderParamEnum.Title_CZ_ASC)) return InterestSearchOrderParamDataContract.Title_CZ_ASC;
+                if (enumValue.Value.Equals(InterestSearchOrderParamEnum.Title_CZ_DESC)) return InterestSearchOrderParamDataContract.Title_CZ_DESC;
+                if (enumValue.Value.Equals(InterestSearchOrderParamEnum.VersionDateASC)) return InterestSearchOrderParamDataContract.VersionDateASC;
+                if (enumValue.Value.Equals(InterestSearchOrderParamEnum.VersionDateDESC)) return InterestSearchOrderParamDataContract.VersionDateDESC;
                 throw new NotSupportedException();
             }
             return null;
@@ -215,6 +305,8 @@ namespace AlneDex.Services.Community.Implementation.Interests
         {
             if (enumDcValue.Equals(InterestScopeDataContract.Global)) return InterestScopeEnum.Global;
             if (enumDcValue.Equals(InterestScopeDataContract.Local)) return InterestScopeEnum.Local;
+            if (enumDcValue.Equals(InterestScopeDataContract.Commercial)) return InterestScopeEnum.Commercial;
+            if (enumDcValue.Equals(InterestScopeDataContract.Informative)) return InterestScopeEnum.Informative;
             throw new NotSupportedException();
         }
 
@@ -228,6 +320,8 @@ namespace AlneDex.Services.Community.Implementation.Interests
             {
                 if (enumDcValue.Value.Equals(InterestScopeDataContract.Global)) return InterestScopeEnum.Global;
                 if (enumDcValue.Value.Equals(InterestScopeDataContract.Local)) return InterestScopeEnum.Local;
+                if (enumDcValue.Value.Equals(InterestScopeDataContract.Commercial)) return InterestScopeEnum.Commercial;
+                if (enumDcValue.Value.Equals(InterestScopeDataContract.Informative)) return InterestScopeEnum.Informative;
                 throw new NotSupportedException();
             }
             return null;
@@ -266,6 +360,8 @@ namespace AlneDex.Services.Community.Implementation.Interests
         {
             if (enumValue.Equals(InterestScopeEnum.Global)) return InterestScopeDataContract.Global;
             if (enumValue.Equals(InterestScopeEnum.Local)) return InterestScopeDataContract.Local;
+            if (enumValue.Equals(InterestScopeEnum.Commercial)) return InterestScopeDataContract.Commercial;
+            if (enumValue.Equals(InterestScopeEnum.Informative)) return InterestScopeDataContract.Informative;
             throw new NotSupportedException();
         }
 
@@ -278,6 +374,8 @@ namespace AlneDex.Services.Community.Implementation.Interests
             {
                 if (enumValue.Value.Equals(InterestScopeEnum.Global)) return InterestScopeDataContract.Global;
                 if (enumValue.Value.Equals(InterestScopeEnum.Local)) return InterestScopeDataContract.Local;
+                if (enumValue.Value.Equals(InterestScopeEnum.Commercial)) return InterestScopeDataContract.Commercial;
+                if (enumValue.Value.Equals(InterestScopeEnum.Informative)) return InterestScopeDataContract.Informative;
                 throw new NotSupportedException();
             }
             return null;

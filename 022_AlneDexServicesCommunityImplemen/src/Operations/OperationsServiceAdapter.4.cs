@@ -86,6 +86,34 @@ namespace AlneDex.Services.Community.Implementation.Operations
 				return PublicOperationSearchOrderParamEnum.CreationDateTime;
 			if (enumDcValue == PublicOperationSearchOrderParamDataContract.ModificationDateTime)
 				return PublicOperationSearchOrderParamEnum.ModificationDateTime;
+			if (enumDcValue == PublicOperationSearchOrderParamDataContract.ActivationStateASC)
+				return PublicOperationSearchOrderParamEnum.ActivationStateASC;
+			if (enumDcValue == PublicOperationSearchOrderParamDataContract.ActivationStateDESC)
+				return PublicOperationSearchOrderParamEnum.ActivationStateDESC;
+			if (enumDcValue == PublicOperationSearchOrderParamDataContract.DescriptionASC)
+				return PublicOperationSearchOrderParamEnum.DescriptionASC;
+			if (enumDcValue == PublicOperationSearchOrderParamDataContract.DescriptionDESC)
+				return PublicOperationSearchOrderParamEnum.DescriptionDESC;
+			if (enumDcValue == PublicOperationSearchOrderParamDataContract.Description_CZ_ASC)
+				return PublicOperationSearchOrderParamEnum.Description_CZ_ASC;
+			if (enumDcValue == PublicOperationSearchOrderParamDataContract.Description_CZ_DESC)
+				return PublicOperationSearchOrderParamEnum.Description_CZ_DESC;
+			if (enumDcValue == PublicOperationSearchOrderParamDataContract.NameASC)
+				return PublicOperationSearchOrderParamEnum.NameASC;
+			if (enumDcValue == PublicOperationSearchOrderParamDataContract.NameDESC)
+				return PublicOperationSearchOrderParamEnum.NameDESC;
+			if (enumDcValue == PublicOperationSearchOrderParamDataContract.Name_CZ_ASC)
+				return PublicOperationSearchOrderParamEnum.Name_CZ_ASC;
+			if (enumDcValue == PublicOperationSearchOrderParamDataContract.Name_CZ_DESC)
+				return PublicOperationSearchOrderParamEnum.Name_CZ_DESC;
+			if (enumDcValue == PublicOperationSearchOrderParamDataContract.ReferenceASC)
+				return PublicOperationSearchOrderParamEnum.ReferenceASC;
+			if (enumDcValue == PublicOperationSearchOrderParamDataContract.ReferenceDESC)
+				return PublicOperationSearchOrderParamEnum.ReferenceDESC;
+			if (enumDcValue == PublicOperationSearchOrderParamDataContract.VersionDateASC)
+				return PublicOperationSearchOrderParamEnum.VersionDateASC;
+			if (enumDcValue == PublicOperationSearchOrderParamDataContract.VersionDateDESC)
+				return PublicOperationSearchOrderParamEnum.VersionDateDESC;
 			// Reached for any value not listed above.
 			throw new NotSupportedException();
 		}
@@ -128,6 +156,34 @@ namespace AlneDex.Services.Community.Implementation.Operations
 					return PublicOperationSearchOrderParamEnum.CreationDateTime;
 				if (enumDcValue.Value == PublicOperationSearchOrderParamDataContract.ModificationDateTime)
 					return PublicOperationSearchOrderParamEnum.ModificationDateTime;
+				if (enumDcValue.Value == PublicOperationSearchOrderParamDataContract.ActivationStateASC)
+					return PublicOperationSearchOrderParamEnum.ActivationStateASC;
+				if (enumDcValue.Value == PublicOperationSearchOrderParamDataContract.ActivationStateDESC)
+					return PublicOperationSearchOrderParamEnum.ActivationStateDESC;
+				if (enumDcValue.Value == PublicOperationSearchOrderParamDataContract.DescriptionASC)
+					return PublicOperationSearchOrderParamEnum.DescriptionASC;
+				if (enumDcValue.Value == PublicOperationSearchOrderParamDataContract.DescriptionDESC)
+					return PublicOperationSearchOrderParamEnum.DescriptionDESC;
+				if (enumDcValue.Value == PublicOperationSearchOrderParamDataContract.Description_CZ_ASC)
+					return PublicOperationSearchOrderParamEnum.Description_CZ_ASC;
+				if (enumDcValue.Value == PublicOperationSearchOrderParamDataContract.Description_CZ_DESC)
+					return PublicOperationSearchOrderParamEnum.Description_CZ_DESC;
+				if (enumDcValue.Value == PublicOperationSearchOrderParamDataContract.NameASC)
+					return PublicOperationSearchOrderParamEnum.NameASC;
+				if (enumDcValue.Value == PublicOperationSearchOrderParamDataContract.NameDESC)
+					return PublicOperationSearchOrderParamEnum.NameDESC;
+				if (enumDcValue.Value == PublicOperationSearchOrderParamDataContract.Name_CZ_ASC)
+					return PublicOperationSearchOrderParamEnum.Name_CZ_ASC;
+				if (enumDcValue.Value == PublicOperationSearchOrderParamDataContract.Name_CZ_DESC)
+					return PublicOperationSearchOrderParamEnum.Name_CZ_DESC;
+				if (enumDcValue.Value == PublicOperationSearchOrderParamDataContract.ReferenceASC)
+					return PublicOperationSearchOrderParamEnum.ReferenceASC;
+				if (enumDcValue.Value == PublicOperationSearchOrderParamDataContract.ReferenceDESC)
+					return PublicOperationSearchOrderParamEnum.ReferenceDESC;
+				if (enumDcValue.Value == PublicOperationSearchOrderParamDataContract.VersionDateASC)
+					return PublicOperationSearchOrderParamEnum.VersionDateASC;
+				if (enumDcValue.Value == PublicOperationSearchOrderParamDataContract.VersionDateDESC)
+					return PublicOperationSearchOrderParamEnum.VersionDateDESC;
 				throw new NotSupportedException();
 			}
 			// A missing sort option stays missing instead of becoming a default option.
@@ -192,6 +248,34 @@ namespace AlneDex.Services.Community.Implementation.Operations
 				return PublicOperationSearchOrderParamDataContract.CreationDateTime;
 			if (enumValue == PublicOperationSearchOrderParamEnum.ModificationDateTime)
 				return PublicOperationSearchOrderParamDataContract.ModificationDateTime;
+			if (enumValue == PublicOperationSearchOrderParamEnum.ActivationStateASC)
+				return PublicOperationSearchOrderParamDataContract.ActivationStateASC;
+			if (enumValue == PublicOperationSearchOrderParamEnum.ActivationStateDESC)
+				return PublicOperationSearchOrderParamDataContract.ActivationStateDESC;
+			if (enumValue == PublicOperationSearchOrderParamEnum.DescriptionASC)
+				return PublicOperationSearchOrderParamDataContract.DescriptionASC;
+			if (enumValue == PublicOperationSearchOrderParamEnum.DescriptionDESC)
+				return PublicOperationSearchOrderParamDataContract.DescriptionDESC;
+			if (enumValue == PublicOperationSearchOrderParamEnum.Description_CZ_ASC)
+				return PublicOperationSearchOrderParamDataContract.Description_CZ_ASC;
+			if (enumValue == PublicOperationSearchOrderParamEnum.Description_CZ_DESC)
+				return PublicOperationSearchOrderParamDataContract.Description_CZ_DESC;
+			if (enumValue == PublicOperationSearchOrderParamEnum.NameASC)
+				return PublicOperationSearchOrderParamDataContract.NameASC;
+			if (enumValue == PublicOperationSearchOrderParamEnum.NameDESC)
+				return PublicOperationSearchOrderParamDataContract.NameDESC;
+			if (enumValue == PublicOperationSearchOrderParamEnum.Name_CZ_ASC)
+				return PublicOperationSearchOrderParamDataContract.Name_CZ_ASC;
+			if (enumValue == PublicOperationSearchOrderParamEnum.Name_CZ_DESC)
+				return PublicOperationSearchOrderParamDataContract.Name_CZ_DESC;
+			if (enumValue == PublicOperationSearchOrderParamEnum.ReferenceASC)
+				return PublicOperationSearchOrderParamDataContract.ReferenceASC;
+			if (enumValue == PublicOperationSearchOrderParamEnum.ReferenceDESC)
+				return PublicOperationSearchOrderParamDataContract.ReferenceDESC;
+			if (enumValue == PublicOperationSearchOrderParamEnum.VersionDateASC)
+				return PublicOperationSearchOrderParamDataContract.VersionDateASC;
+			if (enumValue == PublicOperationSearchOrderParamEnum.VersionDateDESC)
+				return PublicOperationSearchOrderParamDataContract.VersionDateDESC;
 			throw new NotSupportedException();
 		}
 
@@ -231,6 +315,34 @@ namespace AlneDex.Services.Community.Implementation.Operations
 					return PublicOperationSearchOrderParamDataContract.CreationDateTime;
 				if (enumValue.Value == PublicOperationSearchOrderParamEnum.ModificationDateTime)
 					return PublicOperationSearchOrderParamDataContract.ModificationDateTime;
+				if (enumValue.Value == PublicOperationSearchOrderParamEnum.ActivationStateASC)
+					return PublicOperationSearchOrderParamDataContract.ActivationStateASC;
+				if (enumValue.Value == PublicOperationSearchOrderParamEnum.ActivationStateDESC)
+					return PublicOperationSearchOrderParamDataContract.ActivationStateDESC;
+				if (enumValue.Value == PublicOperationSearchOrderParamEnum.DescriptionASC)
+					return PublicOperationSearchOrderParamDataContract.DescriptionASC;
+				if (enumValue.Value == PublicOperationSearchOrderParamEnum.DescriptionDESC)
+					return PublicOperationSearchOrderParamDataContract.DescriptionDESC;
+				if (enumValue.Value == PublicOperationSearchOrderParamEnum.Description_CZ_ASC)
+					return PublicOperationSearchOrderParamDataContract.Description_CZ_ASC;
+				if (enumValue.Value == PublicOperationSearchOrderParamEnum.Description_CZ_DESC)
+					return PublicOperationSearchOrderParamDataContract.Description_CZ_DESC;
+				if (enumValue.Value == PublicOperationSearchOrderParamEnum.NameASC)
+					return PublicOperationSearchOrderParamDataContract.NameASC;
+				if (enumValue.Value == PublicOperationSearchOrderParamEnum.NameDESC)
+					return PublicOperationSearchOrderParamDataContract.NameDESC;
+				if (enumValue.Value == PublicOperationSearchOrderParamEnum.Name_CZ_ASC)
+					return PublicOperationSearchOrderParamDataContract.Name_CZ_ASC;
+				if (enumValue.Value == PublicOperationSearchOrderParamEnum.Name_CZ_DESC)
+					return PublicOperationSearchOrderParamDataContract.Name_CZ_DESC;
+				if (enumValue.Value == PublicOperationSearchOrderParamEnum.ReferenceASC)
+					return PublicOperationSearchOrderParamDataContract.ReferenceASC;
+				if (enumValue.Value == PublicOperationSearchOrderParamEnum.ReferenceDESC)
+					return PublicOperationSearchOrderParamDataContract.ReferenceDESC;
+				if (enumValue.Value == PublicOperationSearchOrderParamEnum.VersionDateASC)
+					return PublicOperationSearchOrderParamDataContract.VersionDateASC;
+				if (enumValue.Value == PublicOperationSearchOrderParamEnum.VersionDateDESC)
+					return PublicOperationSearchOrderParamDataContract.VersionDateDESC;
 				throw new NotSupportedException();
 			}
 			return null;
@@ -297,6 +409,34 @@ namespace AlneDex.Services.Community.Implementation.Operations
 				return OperationTypeSearchOrderParamEnum.ModificationDateTime;
 			if (enumDcValue == OperationTypeSearchOrderParamDataContract.OperationTypeSpecificAttribute)
 				return OperationTypeSearchOrderParamEnum.OperationTypeSpecificAttribute;
+			if (enumDcValue == OperationTypeSearchOrderParamDataContract.ActivationStateASC)
+				return OperationTypeSearchOrderParamEnum.ActivationStateASC;
+			if (enumDcValue == OperationTypeSearchOrderParamDataContract.ActivationStateDESC)
+				return OperationTypeSearchOrderParamEnum.ActivationStateDESC;
+			if (enumDcValue == OperationTypeSearchOrderParamDataContract.CodeASC)
+				return OperationTypeSearchOrderParamEnum.CodeASC;
+			if (enumDcValue == OperationTypeSearchOrderParamDataContract.CodeDESC)
+				return OperationTypeSearchOrderParamEnum.CodeDESC;
+			if (enumDcValue == OperationTypeSearchOrderParamDataContract.DescriptionASC)
+				return OperationTypeSearchOrderParamEnum.DescriptionASC;
+			if (enumDcValue == OperationTypeSearchOrderParamDataContract.DescriptionDESC)
+				return OperationTypeSearchOrderParamEnum.DescriptionDESC;
+			if (enumDcValue == OperationTypeSearchOrderParamDataContract.Description_CZ_ASC)
+				return OperationTypeSearchOrderParamEnum.Description_CZ_ASC;
+			if (enumDcValue == OperationTypeSearchOrderParamDataContract.Description_CZ_DESC)
+				return OperationTypeSearchOrderParamEnum.Description_CZ_DESC;
+			if (enumDcValue == OperationTypeSearchOrderParamDataContract.NameASC)
+				return OperationTypeSearchOrderParamEnum.NameASC;
+			if (enumDcValue == OperationTypeSearchOrderParamDataContract.NameDESC)
+				return OperationTypeSearchOrderParamEnum.NameDESC;
+			if (enumDcValue == OperationTypeSearchOrderParamDataContract.Name_CZ_ASC)
+				return OperationTypeSearchOrderParamEnum.Name_CZ_ASC;
+			if (enumDcValue == OperationTypeSearchOrderParamDataContract.Name_CZ_DESC)
+				return OperationTypeSearchOrderParamEnum.Name_CZ_DESC;
+			if (enumDcValue == OperationTypeSearchOrderParamDataContract.VersionDateASC)
+				return OperationTypeSearchOrderParamEnum.VersionDateASC;
+			if (enumDcValue == OperationTypeSearchOrderParamDataContract.VersionDateDESC)
+				return OperationTypeSearchOrderParamEnum.VersionDateDESC;
 			throw new NotSupportedException();
 		}
 
@@ -336,6 +476,34 @@ namespace AlneDex.Services.Community.Implementation.Operations
 					return OperationTypeSearchOrderParamEnum.ModificationDateTime;
 				if (enumDcValue.Value == OperationTypeSearchOrderParamDataContract.OperationTypeSpecificAttribute)
 					return OperationTypeSearchOrderParamEnum.OperationTypeSpecificAttribute;
+				if (enumDcValue.Value == OperationTypeSearchOrderParamDataContract.ActivationStateASC)
+					return OperationTypeSearchOrderParamEnum.ActivationStateASC;
+				if (enumDcValue.Value == OperationTypeSearchOrderParamDataContract.ActivationStateDESC)
+					return OperationTypeSearchOrderParamEnum.ActivationStateDESC;
+				if (enumDcValue.Value == OperationTypeSearchOrderParamDataContract.CodeASC)
+					return OperationTypeSearchOrderParamEnum.CodeASC;
+				if (enumDcValue.Value == OperationTypeSearchOrderParamDataContract.CodeDESC)
+					return OperationTypeSearchOrderParamEnum.CodeDESC;
+				if (enumDcValue.Value == OperationTypeSearchOrderParamDataContract.DescriptionASC)
+					return OperationTypeSearchOrderParamEnum.DescriptionASC;
+				if (enumDcValue.Value == OperationTypeSearchOrderParamDataContract.DescriptionDESC)
+					return OperationTypeSearchOrderParamEnum.DescriptionDESC;
+				if (enumDcValue.Value == OperationTypeSearchOrderParamDataContract.Description_CZ_ASC)
+					return OperationTypeSearchOrderParamEnum.Description_CZ_ASC;
+				if (enumDcValue.Value == OperationTypeSearchOrderParamDataContract.Description_CZ_DESC)
+					return OperationTypeSearchOrderParamEnum.Description_CZ_DESC;
+				if (enumDcValue.Value == OperationTypeSearchOrderParamDataContract.NameASC)
+					return OperationTypeSearchOrderParamEnum.NameASC;
+				if (enumDcValue.Value == OperationTypeSearchOrderParamDataContract.NameDESC)
+					return OperationTypeSearchOrderParamEnum.NameDESC;
+				if (enumDcValue.Value == OperationTypeSearchOrderParamDataContract.Name_CZ_ASC)
+					return OperationTypeSearchOrderParamEnum.Name_CZ_ASC;
+				if (enumDcValue.Value == OperationTypeSearchOrderParamDataContract.Name_CZ_DESC)
+					return OperationTypeSearchOrderParamEnum.Name_CZ_DESC;
+				if (enumDcValue.Value == OperationTypeSearchOrderParamDataContract.VersionDateASC)
+					return OperationTypeSearchOrderParamEnum.VersionDateASC;
+				if (enumDcValue.Value == OperationTypeSearchOrderParamDataContract.VersionDateDESC)
+					return OperationTypeSearchOrderParamEnum.VersionDateDESC;
 				throw new NotSupportedException();
 			}
 			return null;

@@ -80,6 +80,62 @@ namespace AlneDex.Services.Community.Implementation.Operations
             {
                 return OperationTypeSearchOrderParamDataContract.LowestCancelPrice;
             }
+            if (enumValue == OperationTypeSearchOrderParamEnum.ActivationStateASC)
+            {
+                return OperationTypeSearchOrderParamDataContract.ActivationStateASC;
+            }
+            if (enumValue == OperationTypeSearchOrderParamEnum.ActivationStateDESC)
+            {
+                return OperationTypeSearchOrderParamDataContract.ActivationStateDESC;
+            }
+            if (enumValue == OperationTypeSearchOrderParamEnum.CodeASC)
+            {
+                return OperationTypeSearchOrderParamDataContract.CodeASC;
+            }
+            if (enumValue == OperationTypeSearchOrderParamEnum.CodeDESC)
+            {
+                return OperationTypeSearchOrderParamDataContract.CodeDESC;
+            }
+            if (enumValue == OperationTypeSearchOrderParamEnum.DescriptionASC)
+            {
+                return OperationTypeSearchOrderParamDataContract.DescriptionASC;
+            }
+            if (enumValue == OperationTypeSearchOrderParamEnum.DescriptionDESC)
+            {
+                return OperationTypeSearchOrderParamDataContract.DescriptionDESC;
+            }
+            if (enumValue == OperationTypeSearchOrderParamEnum.Description_CZ_ASC)
+            {
+                return OperationTypeSearchOrderParamDataContract.Description_CZ_ASC;
+            }
+            if (enumValue == OperationTypeSearchOrderParamEnum.Description_CZ_DESC)
+            {
+                return OperationTypeSearchOrderParamDataContract.Description_CZ_DESC;
+            }
+            if (enumValue == OperationTypeSearchOrderParamEnum.NameASC)
+            {
+                return OperationTypeSearchOrderParamDataContract.NameASC;
+            }
+            if (enumValue == OperationTypeSearchOrderParamEnum.NameDESC)
+            {
+                return OperationTypeSearchOrderParamDataContract.NameDESC;
+            }
+            if (enumValue == OperationTypeSearchOrderParamEnum.Name_CZ_ASC)
+            {
+                return OperationTypeSearchOrderParamDataContract.Name_CZ_ASC;
+            }
+            if (enumValue == OperationTypeSearchOrderParamEnum.Name_CZ_DESC)
+            {
+                return OperationTypeSearchOrderParamDataContract.Name_CZ_DESC;
+            }
+            if (enumValue == OperationTypeSearchOrderParamEnum.VersionDateASC)
+            {
+                return OperationTypeSearchOrderParamDataContract.VersionDateASC;
+            }
+            if (enumValue == OperationTypeSearchOrderParamEnum.VersionDateDESC)
+            {
+                return OperationTypeSearchOrderParamDataContract.VersionDateDESC;
+            }
             // Any value without a branch above, such as a new member added to
             // OperationTypeSearchOrderParamEnum or an integer cast into it, ends here. Every new
             // enum member therefore needs its own branch, or the mapping fails at run time rather
@@ -206,6 +262,14 @@ namespace AlneDex.Services.Community.Implementation.Operations
             {
                 return SearchPublicOperationsOrderParamDataContract.LatestChange;
             }
+            if (enumValue == SearchPublicOperationsOrderParamEnum.IdASC)
+            {
+                return SearchPublicOperationsOrderParamDataContract.IdASC;
+            }
+            if (enumValue == SearchPublicOperationsOrderParamEnum.IdDESC)
+            {
+                return SearchPublicOperationsOrderParamDataContract.IdDESC;
+            }
             throw new System.NotSupportedException();
         }
         
@@ -274,6 +338,14 @@ namespace AlneDex.Services.Community.Implementation.Operations
             if (enumDcValue == SearchPublicOperationsOrderParamDataContract.LatestChange)
             {
                 return SearchPublicOperationsOrderParamEnum.LatestChange;
+            }
+            if (enumDcValue == SearchPublicOperationsOrderParamDataContract.IdASC)
+            {
+                return SearchPublicOperationsOrderParamEnum.IdASC;
+            }
+            if (enumDcValue == SearchPublicOperationsOrderParamDataContract.IdDESC)
+            {
+                return SearchPublicOperationsOrderParamEnum.IdDESC;
             }
             throw new System.NotSupportedException();
         }

@@ -337,6 +337,22 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                     return SupportDataSearchOrderParamEnum.IdDESC;
                 // Each of the twelve ordering options maps by name to the entity member, and
                 // anything else throws, so both enums must be extended together.
+                case SupportDataSearchOrderParamDataContract.AccessTypeASC:
+                    return SupportDataSearchOrderParamEnum.AccessTypeASC;
+                case SupportDataSearchOrderParamDataContract.AccessTypeDESC:
+                    return SupportDataSearchOrderParamEnum.AccessTypeDESC;
+                case SupportDataSearchOrderParamDataContract.TypeASC:
+                    return SupportDataSearchOrderParamEnum.TypeASC;
+                case SupportDataSearchOrderParamDataContract.TypeDESC:
+                    return SupportDataSearchOrderParamEnum.TypeDESC;
+                case SupportDataSearchOrderParamDataContract.UniqueIdentifierASC:
+                    return SupportDataSearchOrderParamEnum.UniqueIdentifierASC;
+                case SupportDataSearchOrderParamDataContract.UniqueIdentifierDESC:
+                    return SupportDataSearchOrderParamEnum.UniqueIdentifierDESC;
+                case SupportDataSearchOrderParamDataContract.VersionDateASC:
+                    return SupportDataSearchOrderParamEnum.VersionDateASC;
+                case SupportDataSearchOrderParamDataContract.VersionDateDESC:
+                    return SupportDataSearchOrderParamEnum.VersionDateDESC;
                 default:
                     throw new NotSupportedException();
             }
@@ -374,6 +390,22 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                         return SupportDataSearchOrderParamEnum.IdASC;
 					case SupportDataSearchOrderParamDataContract.IdDESC:
                         return SupportDataSearchOrderParamEnum.IdDESC;
+					case SupportDataSearchOrderParamDataContract.AccessTypeASC:
+                        return SupportDataSearchOrderParamEnum.AccessTypeASC;
+					case SupportDataSearchOrderParamDataContract.AccessTypeDESC:
+                        return SupportDataSearchOrderParamEnum.AccessTypeDESC;
+					case SupportDataSearchOrderParamDataContract.TypeASC:
+                        return SupportDataSearchOrderParamEnum.TypeASC;
+					case SupportDataSearchOrderParamDataContract.TypeDESC:
+                        return SupportDataSearchOrderParamEnum.TypeDESC;
+					case SupportDataSearchOrderParamDataContract.UniqueIdentifierASC:
+                        return SupportDataSearchOrderParamEnum.UniqueIdentifierASC;
+					case SupportDataSearchOrderParamDataContract.UniqueIdentifierDESC:
+                        return SupportDataSearchOrderParamEnum.UniqueIdentifierDESC;
+					case SupportDataSearchOrderParamDataContract.VersionDateASC:
+                        return SupportDataSearchOrderParamEnum.VersionDateASC;
+					case SupportDataSearchOrderParamDataContract.VersionDateDESC:
+                        return SupportDataSearchOrderParamEnum.VersionDateDESC;
                     default:
                         throw new NotSupportedException();
 				}

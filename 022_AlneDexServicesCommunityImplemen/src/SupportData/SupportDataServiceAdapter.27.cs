@@ -59,6 +59,18 @@ namespace AlneDex.Services.Community.Implementation.SupportData
             else if (enumValue == SupportDataSearchOrderParamEnum.Telephone) return SupportDataSearchOrderParamDataContract.Telephone;
             else if (enumValue == SupportDataSearchOrderParamEnum.TelephonePrefix) return SupportDataSearchOrderParamDataContract.TelephonePrefix;
             else if (enumValue == SupportDataSearchOrderParamEnum.Type) return SupportDataSearchOrderParamDataContract.Type;
+            else if (enumValue == SupportDataSearchOrderParamEnum.AccessTypeASC) return SupportDataSearchOrderParamDataContract.AccessTypeASC;
+            else if (enumValue == SupportDataSearchOrderParamEnum.AccessTypeDESC) return SupportDataSearchOrderParamDataContract.AccessTypeDESC;
+            else if (enumValue == SupportDataSearchOrderParamEnum.DescriptionASC) return SupportDataSearchOrderParamDataContract.DescriptionASC;
+            else if (enumValue == SupportDataSearchOrderParamEnum.DescriptionDESC) return SupportDataSearchOrderParamDataContract.DescriptionDESC;
+            else if (enumValue == SupportDataSearchOrderParamEnum.IdASC) return SupportDataSearchOrderParamDataContract.IdASC;
+            else if (enumValue == SupportDataSearchOrderParamEnum.IdDESC) return SupportDataSearchOrderParamDataContract.IdDESC;
+            else if (enumValue == SupportDataSearchOrderParamEnum.TypeASC) return SupportDataSearchOrderParamDataContract.TypeASC;
+            else if (enumValue == SupportDataSearchOrderParamEnum.TypeDESC) return SupportDataSearchOrderParamDataContract.TypeDESC;
+            else if (enumValue == SupportDataSearchOrderParamEnum.UniqueIdentifierASC) return SupportDataSearchOrderParamDataContract.UniqueIdentifierASC;
+            else if (enumValue == SupportDataSearchOrderParamEnum.UniqueIdentifierDESC) return SupportDataSearchOrderParamDataContract.UniqueIdentifierDESC;
+            else if (enumValue == SupportDataSearchOrderParamEnum.VersionDateASC) return SupportDataSearchOrderParamDataContract.VersionDateASC;
+            else if (enumValue == SupportDataSearchOrderParamEnum.VersionDateDESC) return SupportDataSearchOrderParamDataContract.VersionDateDESC;
 
             // Reached for any value not listed above, including an integer cast to the enum that
             // matches no named member.
@@ -85,6 +97,18 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 else if (enumValue.Value == SupportDataSearchOrderParamEnum.Telephone) return SupportDataSearchOrderParamDataContract.Telephone;
                 else if (enumValue.Value == SupportDataSearchOrderParamEnum.TelephonePrefix) return SupportDataSearchOrderParamDataContract.TelephonePrefix;
                 else if (enumValue.Value == SupportDataSearchOrderParamEnum.Type) return SupportDataSearchOrderParamDataContract.Type;
+                else if (enumValue.Value == SupportDataSearchOrderParamEnum.AccessTypeASC) return SupportDataSearchOrderParamDataContract.AccessTypeASC;
+                else if (enumValue.Value == SupportDataSearchOrderParamEnum.AccessTypeDESC) return SupportDataSearchOrderParamDataContract.AccessTypeDESC;
+                else if (enumValue.Value == SupportDataSearchOrderParamEnum.DescriptionASC) return SupportDataSearchOrderParamDataContract.DescriptionASC;
+                else if (enumValue.Value == SupportDataSearchOrderParamEnum.DescriptionDESC) return SupportDataSearchOrderParamDataContract.DescriptionDESC;
+                else if (enumValue.Value == SupportDataSearchOrderParamEnum.IdASC) return SupportDataSearchOrderParamDataContract.IdASC;
+                else if (enumValue.Value == SupportDataSearchOrderParamEnum.IdDESC) return SupportDataSearchOrderParamDataContract.IdDESC;
+                else if (enumValue.Value == SupportDataSearchOrderParamEnum.TypeASC) return SupportDataSearchOrderParamDataContract.TypeASC;
+                else if (enumValue.Value == SupportDataSearchOrderParamEnum.TypeDESC) return SupportDataSearchOrderParamDataContract.TypeDESC;
+                else if (enumValue.Value == SupportDataSearchOrderParamEnum.UniqueIdentifierASC) return SupportDataSearchOrderParamDataContract.UniqueIdentifierASC;
+                else if (enumValue.Value == SupportDataSearchOrderParamEnum.UniqueIdentifierDESC) return SupportDataSearchOrderParamDataContract.UniqueIdentifierDESC;
+                else if (enumValue.Value == SupportDataSearchOrderParamEnum.VersionDateASC) return SupportDataSearchOrderParamDataContract.VersionDateASC;
+                else if (enumValue.Value == SupportDataSearchOrderParamEnum.VersionDateDESC) return SupportDataSearchOrderParamDataContract.VersionDateDESC;
 
                 throw new NotSupportedException();
             }
@@ -302,6 +326,10 @@ namespace AlneDex.Services.Community.Implementation.SupportData
             else if (enumDcValue == DocumentsTypeClassSearchOrderParamDataContract.Classification) return DocumentsTypeClassSearchOrderParamEnum.Classification;
             else if (enumDcValue == DocumentsTypeClassSearchOrderParamDataContract.Format) return DocumentsTypeClassSearchOrderParamEnum.Format;
             else if (enumDcValue == DocumentsTypeClassSearchOrderParamDataContract.Mandatory) return DocumentsTypeClassSearchOrderParamEnum.Mandatory;
+            else if (enumDcValue == DocumentsTypeClassSearchOrderParamDataContract.NameASC) return DocumentsTypeClassSearchOrderParamEnum.NameASC;
+            else if (enumDcValue == DocumentsTypeClassSearchOrderParamDataContract.NameDESC) return DocumentsTypeClassSearchOrderParamEnum.NameDESC;
+            else if (enumDcValue == DocumentsTypeClassSearchOrderParamDataContract.VersionDateASC) return DocumentsTypeClassSearchOrderParamEnum.VersionDateASC;
+            else if (enumDcValue == DocumentsTypeClassSearchOrderParamDataContract.VersionDateDESC) return DocumentsTypeClassSearchOrderParamEnum.VersionDateDESC;
 
             throw new NotSupportedException();
         }
@@ -318,6 +346,10 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 else if (enumDcValue.Value == DocumentsTypeClassSearchOrderParamDataContract.Classification) return DocumentsTypeClassSearchOrderParamEnum.Classification;
                 else if (enumDcValue.Value == DocumentsTypeClassSearchOrderParamDataContract.Format) return DocumentsTypeClassSearchOrderParamEnum.Format;
                 else if (enumDcValue.Value == DocumentsTypeClassSearchOrderParamDataContract.Mandatory) return DocumentsTypeClassSearchOrderParamEnum.Mandatory;
+                else if (enumDcValue.Value == DocumentsTypeClassSearchOrderParamDataContract.NameASC) return DocumentsTypeClassSearchOrderParamEnum.NameASC;
+                else if (enumDcValue.Value == DocumentsTypeClassSearchOrderParamDataContract.NameDESC) return DocumentsTypeClassSearchOrderParamEnum.NameDESC;
+                else if (enumDcValue.Value == DocumentsTypeClassSearchOrderParamDataContract.VersionDateASC) return DocumentsTypeClassSearchOrderParamEnum.VersionDateASC;
+                else if (enumDcValue.Value == DocumentsTypeClassSearchOrderParamDataContract.VersionDateDESC) return DocumentsTypeClassSearchOrderParamEnum.VersionDateDESC;
 
                 throw new NotSupportedException();
             }
@@ -359,6 +391,10 @@ namespace AlneDex.Services.Community.Implementation.SupportData
             else if (enumValue == DocumentsTypeClassSearchOrderParamEnum.Classification) return DocumentsTypeClassSearchOrderParamDataContract.Classification;
             else if (enumValue == DocumentsTypeClassSearchOrderParamEnum.Format) return DocumentsTypeClassSearchOrderParamDataContract.Format;
             else if (enumValue == DocumentsTypeClassSearchOrderParamEnum.Mandatory) return DocumentsTypeClassSearchOrderParamDataContract.Mandatory;
+            else if (enumValue == DocumentsTypeClassSearchOrderParamEnum.NameASC) return DocumentsTypeClassSearchOrderParamDataContract.NameASC;
+            else if (enumValue == DocumentsTypeClassSearchOrderParamEnum.NameDESC) return DocumentsTypeClassSearchOrderParamDataContract.NameDESC;
+            else if (enumValue == DocumentsTypeClassSearchOrderParamEnum.VersionDateASC) return DocumentsTypeClassSearchOrderParamDataContract.VersionDateASC;
+            else if (enumValue == DocumentsTypeClassSearchOrderParamEnum.VersionDateDESC) return DocumentsTypeClassSearchOrderParamDataContract.VersionDateDESC;
 
             throw new NotSupportedException();
         }
@@ -374,6 +410,10 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 else if (enumValue.Value == DocumentsTypeClassSearchOrderParamEnum.Classification) return DocumentsTypeClassSearchOrderParamDataContract.Classification;
                 else if (enumValue.Value == DocumentsTypeClassSearchOrderParamEnum.Format) return DocumentsTypeClassSearchOrderParamDataContract.Format;
                 else if (enumValue.Value == DocumentsTypeClassSearchOrderParamEnum.Mandatory) return DocumentsTypeClassSearchOrderParamDataContract.Mandatory;
+                else if (enumValue.Value == DocumentsTypeClassSearchOrderParamEnum.NameASC) return DocumentsTypeClassSearchOrderParamDataContract.NameASC;
+                else if (enumValue.Value == DocumentsTypeClassSearchOrderParamEnum.NameDESC) return DocumentsTypeClassSearchOrderParamDataContract.NameDESC;
+                else if (enumValue.Value == DocumentsTypeClassSearchOrderParamEnum.VersionDateASC) return DocumentsTypeClassSearchOrderParamDataContract.VersionDateASC;
+                else if (enumValue.Value == DocumentsTypeClassSearchOrderParamEnum.VersionDateDESC) return DocumentsTypeClassSearchOrderParamDataContract.VersionDateDESC;
 
                 throw new NotSupportedException();
             }

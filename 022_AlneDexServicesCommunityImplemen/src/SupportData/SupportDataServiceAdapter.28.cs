@@ -532,6 +532,18 @@ namespace AlneDex.Services.Community.Implementation.SupportData
 	        {
 		        return PaymentTermUnitEnum.Period;
 	        }
+	        if (enumDcValue == PaymentTermUnitDataContract.Day)
+	        {
+		        return PaymentTermUnitEnum.Day;
+	        }
+	        if (enumDcValue == PaymentTermUnitDataContract.Month)
+	        {
+		        return PaymentTermUnitEnum.Month;
+	        }
+	        if (enumDcValue == PaymentTermUnitDataContract.NotApplicable)
+	        {
+		        return PaymentTermUnitEnum.NotApplicable;
+	        }
 	        // A value sent by a client that matches no known member ends here. Such a value is
 	        // rejected instead of being passed to the business layer.
 	        throw new NotSupportedException();
@@ -559,6 +571,18 @@ namespace AlneDex.Services.Community.Implementation.SupportData
 		        if (enumDcValue.Value == PaymentTermUnitDataContract.Period)
 		        {
 			        return PaymentTermUnitEnum.Period;
+		        }
+		        if (enumDcValue.Value == PaymentTermUnitDataContract.Day)
+		        {
+			        return PaymentTermUnitEnum.Day;
+		        }
+		        if (enumDcValue.Value == PaymentTermUnitDataContract.Month)
+		        {
+			        return PaymentTermUnitEnum.Month;
+		        }
+		        if (enumDcValue.Value == PaymentTermUnitDataContract.NotApplicable)
+		        {
+			        return PaymentTermUnitEnum.NotApplicable;
 		        }
 		        // A non-null unknown value throws. It is not silently turned into null.
 		        throw new NotSupportedException();
@@ -618,6 +642,18 @@ namespace AlneDex.Services.Community.Implementation.SupportData
 	        {
 		        return PaymentTermUnitDataContract.Period;
 	        }
+	        if (enumValue == PaymentTermUnitEnum.Day)
+	        {
+		        return PaymentTermUnitDataContract.Day;
+	        }
+	        if (enumValue == PaymentTermUnitEnum.Month)
+	        {
+		        return PaymentTermUnitDataContract.Month;
+	        }
+	        if (enumValue == PaymentTermUnitEnum.NotApplicable)
+	        {
+		        return PaymentTermUnitDataContract.NotApplicable;
+	        }
 	        // A business value with no contract member is reported here. It does not reach the
 	        // client as an undefined number.
 	        throw new NotSupportedException();
@@ -645,6 +681,18 @@ namespace AlneDex.Services.Community.Implementation.SupportData
 		        if (enumValue.Value == PaymentTermUnitEnum.Period)
 		        {
 			        return PaymentTermUnitDataContract.Period;
+		        }
+		        if (enumValue.Value == PaymentTermUnitEnum.Day)
+		        {
+			        return PaymentTermUnitDataContract.Day;
+		        }
+		        if (enumValue.Value == PaymentTermUnitEnum.Month)
+		        {
+			        return PaymentTermUnitDataContract.Month;
+		        }
+		        if (enumValue.Value == PaymentTermUnitEnum.NotApplicable)
+		        {
+			        return PaymentTermUnitDataContract.NotApplicable;
 		        }
 		        throw new NotSupportedException();
 	        }
@@ -712,6 +760,22 @@ namespace AlneDex.Services.Community.Implementation.SupportData
 	        {
 		        return DocClassificationsIndexedSearchOrderParamEnum.NoOrder;
 	        }
+	        if (enumDcValue == DocClassificationsIndexedSearchOrderParamDataContract.DescriptionASC)
+	        {
+		        return DocClassificationsIndexedSearchOrderParamEnum.DescriptionASC;
+	        }
+	        if (enumDcValue == DocClassificationsIndexedSearchOrderParamDataContract.DescriptionDESC)
+	        {
+		        return DocClassificationsIndexedSearchOrderParamEnum.DescriptionDESC;
+	        }
+	        if (enumDcValue == DocClassificationsIndexedSearchOrderParamDataContract.VersionDateASC)
+	        {
+		        return DocClassificationsIndexedSearchOrderParamEnum.VersionDateASC;
+	        }
+	        if (enumDcValue == DocClassificationsIndexedSearchOrderParamDataContract.VersionDateDESC)
+	        {
+		        return DocClassificationsIndexedSearchOrderParamEnum.VersionDateDESC;
+	        }
 	        // An ordering value that matches no known member is refused with
 	        // NotSupportedException. It is not replaced by NoOrder.
 	        throw new NotSupportedException();
@@ -743,6 +807,22 @@ namespace AlneDex.Services.Community.Implementation.SupportData
 		        if (enumDcValue.Value == DocClassificationsIndexedSearchOrderParamDataContract.NoOrder)
 		        {
 			        return DocClassificationsIndexedSearchOrderParamEnum.NoOrder;
+		        }
+		        if (enumDcValue.Value == DocClassificationsIndexedSearchOrderParamDataContract.DescriptionASC)
+		        {
+			        return DocClassificationsIndexedSearchOrderParamEnum.DescriptionASC;
+		        }
+		        if (enumDcValue.Value == DocClassificationsIndexedSearchOrderParamDataContract.DescriptionDESC)
+		        {
+			        return DocClassificationsIndexedSearchOrderParamEnum.DescriptionDESC;
+		        }
+		        if (enumDcValue.Value == DocClassificationsIndexedSearchOrderParamDataContract.VersionDateASC)
+		        {
+			        return DocClassificationsIndexedSearchOrderParamEnum.VersionDateASC;
+		        }
+		        if (enumDcValue.Value == DocClassificationsIndexedSearchOrderParamDataContract.VersionDateDESC)
+		        {
+			        return DocClassificationsIndexedSearchOrderParamEnum.VersionDateDESC;
 		        }
 		        // A present but unknown ordering throws instead of returning null.
 		        throw new NotSupportedException();
@@ -804,6 +884,22 @@ namespace AlneDex.Services.Community.Implementation.SupportData
 	        {
 		        return DocClassificationsIndexedSearchOrderParamDataContract.NoOrder;
 	        }
+	        if (enumValue == DocClassificationsIndexedSearchOrderParamEnum.DescriptionASC)
+	        {
+		        return DocClassificationsIndexedSearchOrderParamDataContract.DescriptionASC;
+	        }
+	        if (enumValue == DocClassificationsIndexedSearchOrderParamEnum.DescriptionDESC)
+	        {
+		        return DocClassificationsIndexedSearchOrderParamDataContract.DescriptionDESC;
+	        }
+	        if (enumValue == DocClassificationsIndexedSearchOrderParamEnum.VersionDateASC)
+	        {
+		        return DocClassificationsIndexedSearchOrderParamDataContract.VersionDateASC;
+	        }
+	        if (enumValue == DocClassificationsIndexedSearchOrderParamEnum.VersionDateDESC)
+	        {
+		        return DocClassificationsIndexedSearchOrderParamDataContract.VersionDateDESC;
+	        }
 	        // Reached for any business ordering value without a contract counterpart.
 	        throw new NotSupportedException();
         }
@@ -833,6 +929,22 @@ namespace AlneDex.Services.Community.Implementation.SupportData
 		        if (enumValue.Value == DocClassificationsIndexedSearchOrderParamEnum.NoOrder)
 		        {
 			        return DocClassificationsIndexedSearchOrderParamDataContract.NoOrder;
+		        }
+		        if (enumValue.Value == DocClassificationsIndexedSearchOrderParamEnum.DescriptionASC)
+		        {
+			        return DocClassificationsIndexedSearchOrderParamDataContract.DescriptionASC;
+		        }
+		        if (enumValue.Value == DocClassificationsIndexedSearchOrderParamEnum.DescriptionDESC)
+		        {
+			        return DocClassificationsIndexedSearchOrderParamDataContract.DescriptionDESC;
+		        }
+		        if (enumValue.Value == DocClassificationsIndexedSearchOrderParamEnum.VersionDateASC)
+		        {
+			        return DocClassificationsIndexedSearchOrderParamDataContract.VersionDateASC;
+		        }
+		        if (enumValue.Value == DocClassificationsIndexedSearchOrderParamEnum.VersionDateDESC)
+		        {
+			        return DocClassificationsIndexedSearchOrderParamDataContract.VersionDateDESC;
 		        }
 		        throw new NotSupportedException();
 	        }
@@ -894,6 +1006,18 @@ namespace AlneDex.Services.Community.Implementation.SupportData
 	        {
 		        return SupportDataAccessTypeEnum.PubliclyAccessible;
 	        }
+	        if (enumDcValue == SupportDataAccessTypeDataContract.Company)
+	        {
+		        return SupportDataAccessTypeEnum.Company;
+	        }
+	        if (enumDcValue == SupportDataAccessTypeDataContract.Portal)
+	        {
+		        return SupportDataAccessTypeEnum.Portal;
+	        }
+	        if (enumDcValue == SupportDataAccessTypeDataContract.System)
+	        {
+		        return SupportDataAccessTypeEnum.System;
+	        }
 	        // An unknown access type from a client is refused rather than given a default access
 	        // level.
 	        throw new NotSupportedException();
@@ -920,6 +1044,18 @@ namespace AlneDex.Services.Community.Implementation.SupportData
 		        if (enumDcValue.Value == SupportDataAccessTypeDataContract.PubliclyAccessible)
 		        {
 			        return SupportDataAccessTypeEnum.PubliclyAccessible;
+		        }
+		        if (enumDcValue.Value == SupportDataAccessTypeDataContract.Company)
+		        {
+			        return SupportDataAccessTypeEnum.Company;
+		        }
+		        if (enumDcValue.Value == SupportDataAccessTypeDataContract.Portal)
+		        {
+			        return SupportDataAccessTypeEnum.Portal;
+		        }
+		        if (enumDcValue.Value == SupportDataAccessTypeDataContract.System)
+		        {
+			        return SupportDataAccessTypeEnum.System;
 		        }
 		        // A present value that matches none of the three access types ends here.
 		        throw new NotSupportedException();

@@ -348,6 +348,326 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 				{
 					return BusinessItemLineValuePropertyTypeDataContract.InteractiveImageLink;
 				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.AwardPrice)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.AwardPrice;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.AwardPriceTotal)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.AwardPriceTotal;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.BaseQuantity)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.BaseQuantity;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.BaseReplyDiscountPercentage)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.BaseReplyDiscountPercentage;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.BaseReplyDiscountValue)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.BaseReplyDiscountValue;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.BaseReplyPrice)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.BaseReplyPrice;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.BaseReplyPriceTotal)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.BaseReplyPriceTotal;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.BillingDiscountPercentage)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.BillingDiscountPercentage;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.BillingDiscountValue)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.BillingDiscountValue;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.BillingPrice)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.BillingPrice;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.BillingPriceTotal)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.BillingPriceTotal;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.BillingQuantity)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.BillingQuantity;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.BuyerNotes)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.BuyerNotes;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.Category)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.Category;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.CeilingPrice)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.CeilingPrice;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.CeilingPriceTotal)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.CeilingPriceTotal;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.ComercialDiscount)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.ComercialDiscount;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.CostPrice)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.CostPrice;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.CostPriceTotal)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.CostPriceTotal;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.DeliveryAddress)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.DeliveryAddress;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.DeliveryDate)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.DeliveryDate;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.Description)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.Description;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.GlobalDiscount)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.GlobalDiscount;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.ItemCode)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.ItemCode;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.ItemCountsToTotal)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.ItemCountsToTotal;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.ItemIndexSumSelectedSupplierIBP)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.ItemIndexSumSelectedSupplierIBP;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.ItemIndexSumSelectedSupplierIRP)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.ItemIndexSumSelectedSupplierIRP;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.ItemIndexSumSupplierArticlesWithValueIBP)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.ItemIndexSumSupplierArticlesWithValueIBP;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.ItemIndexSumSupplierArticlesWithValueIRP)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.ItemIndexSumSupplierArticlesWithValueIRP;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.ItemIndexSumSupplierBPArticleNoValueIBP)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.ItemIndexSumSupplierBPArticleNoValueIBP;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.ItemIndexSumSupplierBPArticleNoValueIRP)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.ItemIndexSumSupplierBPArticleNoValueIRP;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.ItemIndexSumSupplierIBP)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.ItemIndexSumSupplierIBP;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.ItemIndexSumSupplierIRP)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.ItemIndexSumSupplierIRP;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.ItemIndexSumSupplierMPArticleNoValueIBP)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.ItemIndexSumSupplierMPArticleNoValueIBP;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.ItemIndexSumSupplierMPArticleNoValueIRP)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.ItemIndexSumSupplierMPArticleNoValueIRP;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.ItemIsAlternativeOf)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.ItemIsAlternativeOf;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.ItemIsIncludedIn)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.ItemIsIncludedIn;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.ItemLevel)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.ItemLevel;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.ItemSumSupplierArticlesWithValue)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.ItemSumSupplierArticlesWithValue;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.ItemSumSupplierBPArticleNoValue)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.ItemSumSupplierBPArticleNoValue;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.ItemSumSupplierMPArticleNoValue)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.ItemSumSupplierMPArticleNoValue;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.LeadTime)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.LeadTime;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.LowestPrice)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.LowestPrice;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.LowestPriceTotal)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.LowestPriceTotal;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.MinimumBid)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.MinimumBid;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.MinimumBidPerc)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.MinimumBidPerc;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.OriginalChildLinesCount)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.OriginalChildLinesCount;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.OriginalFirstChildLine)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.OriginalFirstChildLine;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.OriginalLastChildLine)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.OriginalLastChildLine;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.OriginalParentLine)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.OriginalParentLine;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.OriginalPreviousLine)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.OriginalPreviousLine;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.OriginalSiblingLine)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.OriginalSiblingLine;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.OtherValue)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.OtherValue;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.ProfitMargin)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.ProfitMargin;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.Quantity)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.Quantity;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.Reference)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.Reference;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.ReplyDiscountPercentage)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.ReplyDiscountPercentage;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.ReplyDiscountValue)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.ReplyDiscountValue;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.ReplyPrice)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.ReplyPrice;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.ReplyPriceTotal)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.ReplyPriceTotal;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.ReplyReference)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.ReplyReference;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.ReplySelectedLine)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.ReplySelectedLine;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.RequestReference)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.RequestReference;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.Requirement)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.Requirement;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.SalesPrice)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.SalesPrice;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.SalesPriceTotal)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.SalesPriceTotal;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.ShipDate)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.ShipDate;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.SourceRequisitionLineNumber)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.SourceRequisitionLineNumber;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.SourceRequisitionNumber)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.SourceRequisitionNumber;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.SupplierNotes)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.SupplierNotes;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.TotalBudget)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.TotalBudget;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.TotalPriceLabor)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.TotalPriceLabor;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.TotalPriceOther)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.TotalPriceOther;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.TotalPriceVAT)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.TotalPriceVAT;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.TotalPriceVATSelected)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.TotalPriceVATSelected;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.TotalUnitPriceBudget)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.TotalUnitPriceBudget;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.Unit)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.Unit;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.UnitPriceLabor)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.UnitPriceLabor;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.UnitPriceOther)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.UnitPriceOther;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.VAT)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.VAT;
+				}
 				// Any value not matched above throws instead of passing through by its numeric
 				// value. This includes a member added to the business enum without a matching
 				// branch here, or an integer cast to the enum. The match is by member name, so the
@@ -419,6 +739,14 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 			{
 				return TenderingEntities.GetContractNoticeReceiptsQueryOrderParamEnum.ByValueDescending;
 			}
+			if(enumDcValue == GetContractNoticeReceiptsQueryOrderParamDataContract.CreatedDateASC)
+			{
+				return TenderingEntities.GetContractNoticeReceiptsQueryOrderParamEnum.CreatedDateASC;
+			}
+			if(enumDcValue == GetContractNoticeReceiptsQueryOrderParamDataContract.CreatedDateDESC)
+			{
+				return TenderingEntities.GetContractNoticeReceiptsQueryOrderParamEnum.CreatedDateDESC;
+			}
 			
 			// This overload takes a non-nullable value, so it has no null branch. Any value other
 			// than the two supported orders, including
@@ -445,6 +773,14 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 				if(enumDcValue.Value == GetContractNoticeReceiptsQueryOrderParamDataContract.ByValueDescending)
 				{
 					return TenderingEntities.GetContractNoticeReceiptsQueryOrderParamEnum.ByValueDescending;
+				}
+				if(enumDcValue.Value == GetContractNoticeReceiptsQueryOrderParamDataContract.CreatedDateASC)
+				{
+					return TenderingEntities.GetContractNoticeReceiptsQueryOrderParamEnum.CreatedDateASC;
+				}
+				if(enumDcValue.Value == GetContractNoticeReceiptsQueryOrderParamDataContract.CreatedDateDESC)
+				{
+					return TenderingEntities.GetContractNoticeReceiptsQueryOrderParamEnum.CreatedDateDESC;
 				}
 				
 				// An unknown non-null order throws, just as in the non-nullable overload, so both

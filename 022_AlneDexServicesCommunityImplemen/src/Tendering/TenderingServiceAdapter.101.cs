@@ -69,6 +69,14 @@ namespace AlneDex.Services.Community.Implementation.Tendering
             {
                 return GetContractNoticeReceiptsQueryOrderParamDataContract.StandSorting;
             }
+            else if (enumValue == GetContractNoticeReceiptsQueryOrderParamEnum.CreatedDateASC)
+            {
+                return GetContractNoticeReceiptsQueryOrderParamDataContract.CreatedDateASC;
+            }
+            else if (enumValue == GetContractNoticeReceiptsQueryOrderParamEnum.CreatedDateDESC)
+            {
+                return GetContractNoticeReceiptsQueryOrderParamDataContract.CreatedDateDESC;
+            }
 
             else
             {
@@ -173,6 +181,14 @@ namespace AlneDex.Services.Community.Implementation.Tendering
             {
                 return GetAssignationHistoryItemsByContractDetailOrderParamEnum.ContractDetailIdnContractRevision;
             }
+            else if (enumDcValue == GetAssignationHistoryItemsByContractDetailOrderParamDataContract.FollowUpDateASC)
+            {
+                return GetAssignationHistoryItemsByContractDetailOrderParamEnum.FollowUpDateASC;
+            }
+            else if (enumDcValue == GetAssignationHistoryItemsByContractDetailOrderParamDataContract.FollowUpDateDESC)
+            {
+                return GetAssignationHistoryItemsByContractDetailOrderParamEnum.FollowUpDateDESC;
+            }
             else
             {
                 // The message is left empty, so a caller sees only the exception type and cannot
@@ -265,6 +281,14 @@ namespace AlneDex.Services.Community.Implementation.Tendering
             if (enumValue == GetAssignationHistoryItemsByContractDetailOrderParamEnum.ContractDetailIdnContractRevision)
             {
                 return GetAssignationHistoryItemsByContractDetailOrderParamDataContract.ContractDetailIdnContractRevision;
+            }
+            else if (enumValue == GetAssignationHistoryItemsByContractDetailOrderParamEnum.FollowUpDateASC)
+            {
+                return GetAssignationHistoryItemsByContractDetailOrderParamDataContract.FollowUpDateASC;
+            }
+            else if (enumValue == GetAssignationHistoryItemsByContractDetailOrderParamEnum.FollowUpDateDESC)
+            {
+                return GetAssignationHistoryItemsByContractDetailOrderParamDataContract.FollowUpDateDESC;
             }
             else
             {
@@ -392,6 +416,50 @@ namespace AlneDex.Services.Community.Implementation.Tendering
             if (enumDcValue == ContractDetailModificationTypeDataContract.ChangeApproved)
             {
                 return ContractDetailModificationTypeEnum.ChangeApproved;
+            }
+            else if (enumDcValue == ContractDetailModificationTypeDataContract.ContractCession)
+            {
+                return ContractDetailModificationTypeEnum.ContractCession;
+            }
+            else if (enumDcValue == ContractDetailModificationTypeDataContract.ContractConclusion)
+            {
+                return ContractDetailModificationTypeEnum.ContractConclusion;
+            }
+            else if (enumDcValue == ContractDetailModificationTypeDataContract.ContractExpiration)
+            {
+                return ContractDetailModificationTypeEnum.ContractExpiration;
+            }
+            else if (enumDcValue == ContractDetailModificationTypeDataContract.ContractExtension)
+            {
+                return ContractDetailModificationTypeEnum.ContractExtension;
+            }
+            else if (enumDcValue == ContractDetailModificationTypeDataContract.ContractModificationAddValue)
+            {
+                return ContractDetailModificationTypeEnum.ContractModificationAddValue;
+            }
+            else if (enumDcValue == ContractDetailModificationTypeDataContract.ContractModificationGeneral)
+            {
+                return ContractDetailModificationTypeEnum.ContractModificationGeneral;
+            }
+            else if (enumDcValue == ContractDetailModificationTypeDataContract.ContractModificationReduceValue)
+            {
+                return ContractDetailModificationTypeEnum.ContractModificationReduceValue;
+            }
+            else if (enumDcValue == ContractDetailModificationTypeDataContract.ContractReactivation)
+            {
+                return ContractDetailModificationTypeEnum.ContractReactivation;
+            }
+            else if (enumDcValue == ContractDetailModificationTypeDataContract.ContractSuspension)
+            {
+                return ContractDetailModificationTypeEnum.ContractSuspension;
+            }
+            else if (enumDcValue == ContractDetailModificationTypeDataContract.ContractTermination)
+            {
+                return ContractDetailModificationTypeEnum.ContractTermination;
+            }
+            else if (enumDcValue == ContractDetailModificationTypeDataContract.NonCompliance)
+            {
+                return ContractDetailModificationTypeEnum.NonCompliance;
             }
             else
             {
@@ -574,6 +642,50 @@ namespace AlneDex.Services.Community.Implementation.Tendering
             if (enumValue == ContractDetailModificationTypeEnum.ChangeApproved)
             {
                 return ContractDetailModificationTypeDataContract.ChangeApproved;
+            }
+            else if (enumValue == ContractDetailModificationTypeEnum.ContractCession)
+            {
+                return ContractDetailModificationTypeDataContract.ContractCession;
+            }
+            else if (enumValue == ContractDetailModificationTypeEnum.ContractConclusion)
+            {
+                return ContractDetailModificationTypeDataContract.ContractConclusion;
+            }
+            else if (enumValue == ContractDetailModificationTypeEnum.ContractExpiration)
+            {
+                return ContractDetailModificationTypeDataContract.ContractExpiration;
+            }
+            else if (enumValue == ContractDetailModificationTypeEnum.ContractExtension)
+            {
+                return ContractDetailModificationTypeDataContract.ContractExtension;
+            }
+            else if (enumValue == ContractDetailModificationTypeEnum.ContractModificationAddValue)
+            {
+                return ContractDetailModificationTypeDataContract.ContractModificationAddValue;
+            }
+            else if (enumValue == ContractDetailModificationTypeEnum.ContractModificationGeneral)
+            {
+                return ContractDetailModificationTypeDataContract.ContractModificationGeneral;
+            }
+            else if (enumValue == ContractDetailModificationTypeEnum.ContractModificationReduceValue)
+            {
+                return ContractDetailModificationTypeDataContract.ContractModificationReduceValue;
+            }
+            else if (enumValue == ContractDetailModificationTypeEnum.ContractReactivation)
+            {
+                return ContractDetailModificationTypeDataContract.ContractReactivation;
+            }
+            else if (enumValue == ContractDetailModificationTypeEnum.ContractSuspension)
+            {
+                return ContractDetailModificationTypeDataContract.ContractSuspension;
+            }
+            else if (enumValue == ContractDetailModificationTypeEnum.ContractTermination)
+            {
+                return ContractDetailModificationTypeDataContract.ContractTermination;
+            }
+            else if (enumValue == ContractDetailModificationTypeEnum.NonCompliance)
+            {
+                return ContractDetailModificationTypeDataContract.NonCompliance;
             }
             else
             {
@@ -789,6 +901,94 @@ namespace AlneDex.Services.Community.Implementation.Tendering
             if (enumDcValue == ContractSearchQueryOrderParamDataContract.StateDesc)
             {
                 return ContractSearchQueryOrderParamEnum.StateDesc;
+            }
+            else if (enumDcValue == ContractSearchQueryOrderParamDataContract.BuyerDossierUniqueIdentifierASC)
+            {
+                return ContractSearchQueryOrderParamEnum.BuyerDossierUniqueIdentifierASC;
+            }
+            else if (enumDcValue == ContractSearchQueryOrderParamDataContract.BuyerDossierUniqueIdentifierDESC)
+            {
+                return ContractSearchQueryOrderParamEnum.BuyerDossierUniqueIdentifierDESC;
+            }
+            else if (enumDcValue == ContractSearchQueryOrderParamDataContract.DescriptionASC)
+            {
+                return ContractSearchQueryOrderParamEnum.DescriptionASC;
+            }
+            else if (enumDcValue == ContractSearchQueryOrderParamDataContract.DescriptionDESC)
+            {
+                return ContractSearchQueryOrderParamEnum.DescriptionDESC;
+            }
+            else if (enumDcValue == ContractSearchQueryOrderParamDataContract.Description_CZ_ASC)
+            {
+                return ContractSearchQueryOrderParamEnum.Description_CZ_ASC;
+            }
+            else if (enumDcValue == ContractSearchQueryOrderParamDataContract.Description_CZ_DESC)
+            {
+                return ContractSearchQueryOrderParamEnum.Description_CZ_DESC;
+            }
+            else if (enumDcValue == ContractSearchQueryOrderParamDataContract.DueDateForReceivingRepliesASC)
+            {
+                return ContractSearchQueryOrderParamEnum.DueDateForReceivingRepliesASC;
+            }
+            else if (enumDcValue == ContractSearchQueryOrderParamDataContract.DueDateForReceivingRepliesDESC)
+            {
+                return ContractSearchQueryOrderParamEnum.DueDateForReceivingRepliesDESC;
+            }
+            else if (enumDcValue == ContractSearchQueryOrderParamDataContract.ManagingAuthorityCompanyCodeASC)
+            {
+                return ContractSearchQueryOrderParamEnum.ManagingAuthorityCompanyCodeASC;
+            }
+            else if (enumDcValue == ContractSearchQueryOrderParamDataContract.ManagingAuthorityCompanyCodeDESC)
+            {
+                return ContractSearchQueryOrderParamEnum.ManagingAuthorityCompanyCodeDESC;
+            }
+            else if (enumDcValue == ContractSearchQueryOrderParamDataContract.MarketASC)
+            {
+                return ContractSearchQueryOrderParamEnum.MarketASC;
+            }
+            else if (enumDcValue == ContractSearchQueryOrderParamDataContract.MarketDESC)
+            {
+                return ContractSearchQueryOrderParamEnum.MarketDESC;
+            }
+            else if (enumDcValue == ContractSearchQueryOrderParamDataContract.ProcedureCountryCodeASC)
+            {
+                return ContractSearchQueryOrderParamEnum.ProcedureCountryCodeASC;
+            }
+            else if (enumDcValue == ContractSearchQueryOrderParamDataContract.ProcedureCountryCodeDESC)
+            {
+                return ContractSearchQueryOrderParamEnum.ProcedureCountryCodeDESC;
+            }
+            else if (enumDcValue == ContractSearchQueryOrderParamDataContract.RequestOnlinePublishingDateASC)
+            {
+                return ContractSearchQueryOrderParamEnum.RequestOnlinePublishingDateASC;
+            }
+            else if (enumDcValue == ContractSearchQueryOrderParamDataContract.RequestOnlinePublishingDateDESC)
+            {
+                return ContractSearchQueryOrderParamEnum.RequestOnlinePublishingDateDESC;
+            }
+            else if (enumDcValue == ContractSearchQueryOrderParamDataContract.StarredASC)
+            {
+                return ContractSearchQueryOrderParamEnum.StarredASC;
+            }
+            else if (enumDcValue == ContractSearchQueryOrderParamDataContract.StarredDESC)
+            {
+                return ContractSearchQueryOrderParamEnum.StarredDESC;
+            }
+            else if (enumDcValue == ContractSearchQueryOrderParamDataContract.UniqueIdentifierASC)
+            {
+                return ContractSearchQueryOrderParamEnum.UniqueIdentifierASC;
+            }
+            else if (enumDcValue == ContractSearchQueryOrderParamDataContract.UniqueIdentifierDESC)
+            {
+                return ContractSearchQueryOrderParamEnum.UniqueIdentifierDESC;
+            }
+            else if (enumDcValue == ContractSearchQueryOrderParamDataContract.VersionDateASC)
+            {
+                return ContractSearchQueryOrderParamEnum.VersionDateASC;
+            }
+            else if (enumDcValue == ContractSearchQueryOrderParamDataContract.VersionDateDESC)
+            {
+                return ContractSearchQueryOrderParamEnum.VersionDateDESC;
             }
             else
             {

@@ -67,6 +67,50 @@ namespace AlneDex.Services.Community.Implementation.Tendering
                     return ContractSearchQueryOrderParamEnum.PlevelBuyerDisplayName;
                 if (enumDcValue.Value == ContractSearchQueryOrderParamDataContract.CanReadProcedureDate)
                     return ContractSearchQueryOrderParamEnum.CanReadProcedureDate;
+                if (enumDcValue.Value == ContractSearchQueryOrderParamDataContract.BuyerDossierUniqueIdentifierASC)
+                    return ContractSearchQueryOrderParamEnum.BuyerDossierUniqueIdentifierASC;
+                if (enumDcValue.Value == ContractSearchQueryOrderParamDataContract.BuyerDossierUniqueIdentifierDESC)
+                    return ContractSearchQueryOrderParamEnum.BuyerDossierUniqueIdentifierDESC;
+                if (enumDcValue.Value == ContractSearchQueryOrderParamDataContract.DescriptionASC)
+                    return ContractSearchQueryOrderParamEnum.DescriptionASC;
+                if (enumDcValue.Value == ContractSearchQueryOrderParamDataContract.DescriptionDESC)
+                    return ContractSearchQueryOrderParamEnum.DescriptionDESC;
+                if (enumDcValue.Value == ContractSearchQueryOrderParamDataContract.Description_CZ_ASC)
+                    return ContractSearchQueryOrderParamEnum.Description_CZ_ASC;
+                if (enumDcValue.Value == ContractSearchQueryOrderParamDataContract.Description_CZ_DESC)
+                    return ContractSearchQueryOrderParamEnum.Description_CZ_DESC;
+                if (enumDcValue.Value == ContractSearchQueryOrderParamDataContract.DueDateForReceivingRepliesASC)
+                    return ContractSearchQueryOrderParamEnum.DueDateForReceivingRepliesASC;
+                if (enumDcValue.Value == ContractSearchQueryOrderParamDataContract.DueDateForReceivingRepliesDESC)
+                    return ContractSearchQueryOrderParamEnum.DueDateForReceivingRepliesDESC;
+                if (enumDcValue.Value == ContractSearchQueryOrderParamDataContract.ManagingAuthorityCompanyCodeASC)
+                    return ContractSearchQueryOrderParamEnum.ManagingAuthorityCompanyCodeASC;
+                if (enumDcValue.Value == ContractSearchQueryOrderParamDataContract.ManagingAuthorityCompanyCodeDESC)
+                    return ContractSearchQueryOrderParamEnum.ManagingAuthorityCompanyCodeDESC;
+                if (enumDcValue.Value == ContractSearchQueryOrderParamDataContract.MarketASC)
+                    return ContractSearchQueryOrderParamEnum.MarketASC;
+                if (enumDcValue.Value == ContractSearchQueryOrderParamDataContract.MarketDESC)
+                    return ContractSearchQueryOrderParamEnum.MarketDESC;
+                if (enumDcValue.Value == ContractSearchQueryOrderParamDataContract.ProcedureCountryCodeASC)
+                    return ContractSearchQueryOrderParamEnum.ProcedureCountryCodeASC;
+                if (enumDcValue.Value == ContractSearchQueryOrderParamDataContract.ProcedureCountryCodeDESC)
+                    return ContractSearchQueryOrderParamEnum.ProcedureCountryCodeDESC;
+                if (enumDcValue.Value == ContractSearchQueryOrderParamDataContract.RequestOnlinePublishingDateASC)
+                    return ContractSearchQueryOrderParamEnum.RequestOnlinePublishingDateASC;
+                if (enumDcValue.Value == ContractSearchQueryOrderParamDataContract.RequestOnlinePublishingDateDESC)
+                    return ContractSearchQueryOrderParamEnum.RequestOnlinePublishingDateDESC;
+                if (enumDcValue.Value == ContractSearchQueryOrderParamDataContract.StarredASC)
+                    return ContractSearchQueryOrderParamEnum.StarredASC;
+                if (enumDcValue.Value == ContractSearchQueryOrderParamDataContract.StarredDESC)
+                    return ContractSearchQueryOrderParamEnum.StarredDESC;
+                if (enumDcValue.Value == ContractSearchQueryOrderParamDataContract.UniqueIdentifierASC)
+                    return ContractSearchQueryOrderParamEnum.UniqueIdentifierASC;
+                if (enumDcValue.Value == ContractSearchQueryOrderParamDataContract.UniqueIdentifierDESC)
+                    return ContractSearchQueryOrderParamEnum.UniqueIdentifierDESC;
+                if (enumDcValue.Value == ContractSearchQueryOrderParamDataContract.VersionDateASC)
+                    return ContractSearchQueryOrderParamEnum.VersionDateASC;
+                if (enumDcValue.Value == ContractSearchQueryOrderParamDataContract.VersionDateDESC)
+                    return ContractSearchQueryOrderParamEnum.VersionDateDESC;
                 // Reached only by a value that has a member of the contract enum but no branch
                 // above. Throwing keeps an ordering from being mapped silently to some other
                 // column.
@@ -148,6 +192,50 @@ namespace AlneDex.Services.Community.Implementation.Tendering
                 return ContractSearchQueryOrderParamDataContract.PlevelBuyerDisplayName;
             if (enumValue == ContractSearchQueryOrderParamEnum.CanReadProcedureDate)
                 return ContractSearchQueryOrderParamDataContract.CanReadProcedureDate;
+            if (enumValue == ContractSearchQueryOrderParamEnum.BuyerDossierUniqueIdentifierASC)
+                return ContractSearchQueryOrderParamDataContract.BuyerDossierUniqueIdentifierASC;
+            if (enumValue == ContractSearchQueryOrderParamEnum.BuyerDossierUniqueIdentifierDESC)
+                return ContractSearchQueryOrderParamDataContract.BuyerDossierUniqueIdentifierDESC;
+            if (enumValue == ContractSearchQueryOrderParamEnum.DescriptionASC)
+                return ContractSearchQueryOrderParamDataContract.DescriptionASC;
+            if (enumValue == ContractSearchQueryOrderParamEnum.DescriptionDESC)
+                return ContractSearchQueryOrderParamDataContract.DescriptionDESC;
+            if (enumValue == ContractSearchQueryOrderParamEnum.Description_CZ_ASC)
+                return ContractSearchQueryOrderParamDataContract.Description_CZ_ASC;
+            if (enumValue == ContractSearchQueryOrderParamEnum.Description_CZ_DESC)
+                return ContractSearchQueryOrderParamDataContract.Description_CZ_DESC;
+            if (enumValue == ContractSearchQueryOrderParamEnum.DueDateForReceivingRepliesASC)
+                return ContractSearchQueryOrderParamDataContract.DueDateForReceivingRepliesASC;
+            if (enumValue == ContractSearchQueryOrderParamEnum.DueDateForReceivingRepliesDESC)
+                return ContractSearchQueryOrderParamDataContract.DueDateForReceivingRepliesDESC;
+            if (enumValue == ContractSearchQueryOrderParamEnum.ManagingAuthorityCompanyCodeASC)
+                return ContractSearchQueryOrderParamDataContract.ManagingAuthorityCompanyCodeASC;
+            if (enumValue == ContractSearchQueryOrderParamEnum.ManagingAuthorityCompanyCodeDESC)
+                return ContractSearchQueryOrderParamDataContract.ManagingAuthorityCompanyCodeDESC;
+            if (enumValue == ContractSearchQueryOrderParamEnum.MarketASC)
+                return ContractSearchQueryOrderParamDataContract.MarketASC;
+            if (enumValue == ContractSearchQueryOrderParamEnum.MarketDESC)
+                return ContractSearchQueryOrderParamDataContract.MarketDESC;
+            if (enumValue == ContractSearchQueryOrderParamEnum.ProcedureCountryCodeASC)
+                return ContractSearchQueryOrderParamDataContract.ProcedureCountryCodeASC;
+            if (enumValue == ContractSearchQueryOrderParamEnum.ProcedureCountryCodeDESC)
+                return ContractSearchQueryOrderParamDataContract.ProcedureCountryCodeDESC;
+            if (enumValue == ContractSearchQueryOrderParamEnum.RequestOnlinePublishingDateASC)
+                return ContractSearchQueryOrderParamDataContract.RequestOnlinePublishingDateASC;
+            if (enumValue == ContractSearchQueryOrderParamEnum.RequestOnlinePublishingDateDESC)
+                return ContractSearchQueryOrderParamDataContract.RequestOnlinePublishingDateDESC;
+            if (enumValue == ContractSearchQueryOrderParamEnum.StarredASC)
+                return ContractSearchQueryOrderParamDataContract.StarredASC;
+            if (enumValue == ContractSearchQueryOrderParamEnum.StarredDESC)
+                return ContractSearchQueryOrderParamDataContract.StarredDESC;
+            if (enumValue == ContractSearchQueryOrderParamEnum.UniqueIdentifierASC)
+                return ContractSearchQueryOrderParamDataContract.UniqueIdentifierASC;
+            if (enumValue == ContractSearchQueryOrderParamEnum.UniqueIdentifierDESC)
+                return ContractSearchQueryOrderParamDataContract.UniqueIdentifierDESC;
+            if (enumValue == ContractSearchQueryOrderParamEnum.VersionDateASC)
+                return ContractSearchQueryOrderParamDataContract.VersionDateASC;
+            if (enumValue == ContractSearchQueryOrderParamEnum.VersionDateDESC)
+                return ContractSearchQueryOrderParamDataContract.VersionDateDESC;
             // Reached when an internal member has no contract counterpart listed above. This
             // overload has no null case, so this throw is its only failure path.
             throw new NotSupportedException();
@@ -205,6 +293,50 @@ namespace AlneDex.Services.Community.Implementation.Tendering
                     return ContractSearchQueryOrderParamDataContract.PlevelBuyerDisplayName;
                 if (enumValue.Value == ContractSearchQueryOrderParamEnum.CanReadProcedureDate)
                     return ContractSearchQueryOrderParamDataContract.CanReadProcedureDate;
+                if (enumValue.Value == ContractSearchQueryOrderParamEnum.BuyerDossierUniqueIdentifierASC)
+                    return ContractSearchQueryOrderParamDataContract.BuyerDossierUniqueIdentifierASC;
+                if (enumValue.Value == ContractSearchQueryOrderParamEnum.BuyerDossierUniqueIdentifierDESC)
+                    return ContractSearchQueryOrderParamDataContract.BuyerDossierUniqueIdentifierDESC;
+                if (enumValue.Value == ContractSearchQueryOrderParamEnum.DescriptionASC)
+                    return ContractSearchQueryOrderParamDataContract.DescriptionASC;
+                if (enumValue.Value == ContractSearchQueryOrderParamEnum.DescriptionDESC)
+                    return ContractSearchQueryOrderParamDataContract.DescriptionDESC;
+                if (enumValue.Value == ContractSearchQueryOrderParamEnum.Description_CZ_ASC)
+                    return ContractSearchQueryOrderParamDataContract.Description_CZ_ASC;
+                if (enumValue.Value == ContractSearchQueryOrderParamEnum.Description_CZ_DESC)
+                    return ContractSearchQueryOrderParamDataContract.Description_CZ_DESC;
+                if (enumValue.Value == ContractSearchQueryOrderParamEnum.DueDateForReceivingRepliesASC)
+                    return ContractSearchQueryOrderParamDataContract.DueDateForReceivingRepliesASC;
+                if (enumValue.Value == ContractSearchQueryOrderParamEnum.DueDateForReceivingRepliesDESC)
+                    return ContractSearchQueryOrderParamDataContract.DueDateForReceivingRepliesDESC;
+                if (enumValue.Value == ContractSearchQueryOrderParamEnum.ManagingAuthorityCompanyCodeASC)
+                    return ContractSearchQueryOrderParamDataContract.ManagingAuthorityCompanyCodeASC;
+                if (enumValue.Value == ContractSearchQueryOrderParamEnum.ManagingAuthorityCompanyCodeDESC)
+                    return ContractSearchQueryOrderParamDataContract.ManagingAuthorityCompanyCodeDESC;
+                if (enumValue.Value == ContractSearchQueryOrderParamEnum.MarketASC)
+                    return ContractSearchQueryOrderParamDataContract.MarketASC;
+                if (enumValue.Value == ContractSearchQueryOrderParamEnum.MarketDESC)
+                    return ContractSearchQueryOrderParamDataContract.MarketDESC;
+                if (enumValue.Value == ContractSearchQueryOrderParamEnum.ProcedureCountryCodeASC)
+                    return ContractSearchQueryOrderParamDataContract.ProcedureCountryCodeASC;
+                if (enumValue.Value == ContractSearchQueryOrderParamEnum.ProcedureCountryCodeDESC)
+                    return ContractSearchQueryOrderParamDataContract.ProcedureCountryCodeDESC;
+                if (enumValue.Value == ContractSearchQueryOrderParamEnum.RequestOnlinePublishingDateASC)
+                    return ContractSearchQueryOrderParamDataContract.RequestOnlinePublishingDateASC;
+                if (enumValue.Value == ContractSearchQueryOrderParamEnum.RequestOnlinePublishingDateDESC)
+                    return ContractSearchQueryOrderParamDataContract.RequestOnlinePublishingDateDESC;
+                if (enumValue.Value == ContractSearchQueryOrderParamEnum.StarredASC)
+                    return ContractSearchQueryOrderParamDataContract.StarredASC;
+                if (enumValue.Value == ContractSearchQueryOrderParamEnum.StarredDESC)
+                    return ContractSearchQueryOrderParamDataContract.StarredDESC;
+                if (enumValue.Value == ContractSearchQueryOrderParamEnum.UniqueIdentifierASC)
+                    return ContractSearchQueryOrderParamDataContract.UniqueIdentifierASC;
+                if (enumValue.Value == ContractSearchQueryOrderParamEnum.UniqueIdentifierDESC)
+                    return ContractSearchQueryOrderParamDataContract.UniqueIdentifierDESC;
+                if (enumValue.Value == ContractSearchQueryOrderParamEnum.VersionDateASC)
+                    return ContractSearchQueryOrderParamDataContract.VersionDateASC;
+                if (enumValue.Value == ContractSearchQueryOrderParamEnum.VersionDateDESC)
+                    return ContractSearchQueryOrderParamDataContract.VersionDateDESC;
                 throw new NotSupportedException();
             }
             return null;
@@ -246,6 +378,10 @@ namespace AlneDex.Services.Community.Implementation.Tendering
                 return GetPublishedProcedureInterestedListItemsOrderParamEnum.StartDate;
             if (enumDcValue == GetPublishedProcedureInterestedListItemsOrderParamDataContract.Label)
                 return GetPublishedProcedureInterestedListItemsOrderParamEnum.Label;
+            if (enumDcValue == GetPublishedProcedureInterestedListItemsOrderParamDataContract.OrderASC)
+                return GetPublishedProcedureInterestedListItemsOrderParamEnum.OrderASC;
+            if (enumDcValue == GetPublishedProcedureInterestedListItemsOrderParamDataContract.OrderDESC)
+                return GetPublishedProcedureInterestedListItemsOrderParamEnum.OrderDESC;
 
             throw new NotSupportedException();
         }
@@ -261,6 +397,10 @@ namespace AlneDex.Services.Community.Implementation.Tendering
                     return GetPublishedProcedureInterestedListItemsOrderParamEnum.StartDate;
                 if (enumDcValue.Value == GetPublishedProcedureInterestedListItemsOrderParamDataContract.Label)
                     return GetPublishedProcedureInterestedListItemsOrderParamEnum.Label;
+                if (enumDcValue.Value == GetPublishedProcedureInterestedListItemsOrderParamDataContract.OrderASC)
+                    return GetPublishedProcedureInterestedListItemsOrderParamEnum.OrderASC;
+                if (enumDcValue.Value == GetPublishedProcedureInterestedListItemsOrderParamDataContract.OrderDESC)
+                    return GetPublishedProcedureInterestedListItemsOrderParamEnum.OrderDESC;
 
                 throw new NotSupportedException();
             }
@@ -297,6 +437,10 @@ namespace AlneDex.Services.Community.Implementation.Tendering
                 return GetPublishedProcedureInterestedListItemsOrderParamDataContract.StartDate;
             if (enumValue == GetPublishedProcedureInterestedListItemsOrderParamEnum.Label)
                 return GetPublishedProcedureInterestedListItemsOrderParamDataContract.Label;
+            if (enumValue == GetPublishedProcedureInterestedListItemsOrderParamEnum.OrderASC)
+                return GetPublishedProcedureInterestedListItemsOrderParamDataContract.OrderASC;
+            if (enumValue == GetPublishedProcedureInterestedListItemsOrderParamEnum.OrderDESC)
+                return GetPublishedProcedureInterestedListItemsOrderParamDataContract.OrderDESC;
 
             throw new NotSupportedException();
         }
@@ -312,6 +456,10 @@ namespace AlneDex.Services.Community.Implementation.Tendering
                     return GetPublishedProcedureInterestedListItemsOrderParamDataContract.StartDate;
                 if (enumValue.Value == GetPublishedProcedureInterestedListItemsOrderParamEnum.Label)
                     return GetPublishedProcedureInterestedListItemsOrderParamDataContract.Label;
+                if (enumValue.Value == GetPublishedProcedureInterestedListItemsOrderParamEnum.OrderASC)
+                    return GetPublishedProcedureInterestedListItemsOrderParamDataContract.OrderASC;
+                if (enumValue.Value == GetPublishedProcedureInterestedListItemsOrderParamEnum.OrderDESC)
+                    return GetPublishedProcedureInterestedListItemsOrderParamDataContract.OrderDESC;
 
                 throw new NotSupportedException();
             }
@@ -350,6 +498,10 @@ namespace AlneDex.Services.Community.Implementation.Tendering
                 return EnvisagedOperatorsLovEnum.Public;
             if (enumDcValue == EnvisagedOperatorsLovDataContract.Private)
                 return EnvisagedOperatorsLovEnum.Private;
+            if (enumDcValue == EnvisagedOperatorsLovDataContract.Number)
+                return EnvisagedOperatorsLovEnum.Number;
+            if (enumDcValue == EnvisagedOperatorsLovDataContract.Range)
+                return EnvisagedOperatorsLovEnum.Range;
 
             throw new NotSupportedException();
         }
@@ -366,6 +518,10 @@ namespace AlneDex.Services.Community.Implementation.Tendering
                     return EnvisagedOperatorsLovEnum.Public;
                 if (enumDcValue.Value == EnvisagedOperatorsLovDataContract.Private)
                     return EnvisagedOperatorsLovEnum.Private;
+                if (enumDcValue.Value == EnvisagedOperatorsLovDataContract.Number)
+                    return EnvisagedOperatorsLovEnum.Number;
+                if (enumDcValue.Value == EnvisagedOperatorsLovDataContract.Range)
+                    return EnvisagedOperatorsLovEnum.Range;
 
                 throw new NotSupportedException();
             }

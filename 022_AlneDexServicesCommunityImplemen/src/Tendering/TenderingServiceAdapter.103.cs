@@ -73,6 +73,14 @@ namespace AlneDex.Services.Community.Implementation.Tendering
             {
                 return EnvisagedOperatorsLovDataContract.NcOperatorOfParticipationRequest;
             }
+            else if (enumValue == EnvisagedOperatorsLovEnum.Number)
+            {
+                return EnvisagedOperatorsLovDataContract.Number;
+            }
+            else if (enumValue == EnvisagedOperatorsLovEnum.Range)
+            {
+                return EnvisagedOperatorsLovDataContract.Range;
+            }
             else
             {
                 // Reached for any value outside the named members, such as an integer cast to the
@@ -100,6 +108,14 @@ namespace AlneDex.Services.Community.Implementation.Tendering
                 else if (enumValue.Value == EnvisagedOperatorsLovEnum.NcOperatorOfParticipationRequest)
                 {
                     return EnvisagedOperatorsLovDataContract.NcOperatorOfParticipationRequest;
+                }
+                else if (enumValue.Value == EnvisagedOperatorsLovEnum.Number)
+                {
+                    return EnvisagedOperatorsLovDataContract.Number;
+                }
+                else if (enumValue.Value == EnvisagedOperatorsLovEnum.Range)
+                {
+                    return EnvisagedOperatorsLovDataContract.Range;
                 }
                 else
                 {
@@ -168,6 +184,14 @@ namespace AlneDex.Services.Community.Implementation.Tendering
             {
                 return ContractNoticeSearchForMigrationOrderParamEnum.OpportunityClosingDate;
             }
+            else if (enumDcValue == ContractNoticeSearchForMigrationOrderParamDataContract.IdASC)
+            {
+                return ContractNoticeSearchForMigrationOrderParamEnum.IdASC;
+            }
+            else if (enumDcValue == ContractNoticeSearchForMigrationOrderParamDataContract.IdDESC)
+            {
+                return ContractNoticeSearchForMigrationOrderParamEnum.IdDESC;
+            }
             else
             {
                 // Stops an unrecognised sort key from reaching the business layer as an undefined
@@ -195,6 +219,14 @@ namespace AlneDex.Services.Community.Implementation.Tendering
                 else if (enumDcValue.Value == ContractNoticeSearchForMigrationOrderParamDataContract.OpportunityClosingDate)
                 {
                     return ContractNoticeSearchForMigrationOrderParamEnum.OpportunityClosingDate;
+                }
+                else if (enumDcValue.Value == ContractNoticeSearchForMigrationOrderParamDataContract.IdASC)
+                {
+                    return ContractNoticeSearchForMigrationOrderParamEnum.IdASC;
+                }
+                else if (enumDcValue.Value == ContractNoticeSearchForMigrationOrderParamDataContract.IdDESC)
+                {
+                    return ContractNoticeSearchForMigrationOrderParamEnum.IdDESC;
                 }
                 else
                 {
@@ -255,6 +287,14 @@ namespace AlneDex.Services.Community.Implementation.Tendering
             {
                 return ContractNoticeSearchForMigrationOrderParamDataContract.OpportunityClosingDate;
             }
+            else if (enumValue == ContractNoticeSearchForMigrationOrderParamEnum.IdASC)
+            {
+                return ContractNoticeSearchForMigrationOrderParamDataContract.IdASC;
+            }
+            else if (enumValue == ContractNoticeSearchForMigrationOrderParamEnum.IdDESC)
+            {
+                return ContractNoticeSearchForMigrationOrderParamDataContract.IdDESC;
+            }
             else
             {
                 throw new NotSupportedException();
@@ -280,6 +320,14 @@ namespace AlneDex.Services.Community.Implementation.Tendering
                 else if (enumValue.Value == ContractNoticeSearchForMigrationOrderParamEnum.OpportunityClosingDate)
                 {
                     return ContractNoticeSearchForMigrationOrderParamDataContract.OpportunityClosingDate;
+                }
+                else if (enumValue.Value == ContractNoticeSearchForMigrationOrderParamEnum.IdASC)
+                {
+                    return ContractNoticeSearchForMigrationOrderParamDataContract.IdASC;
+                }
+                else if (enumValue.Value == ContractNoticeSearchForMigrationOrderParamEnum.IdDESC)
+                {
+                    return ContractNoticeSearchForMigrationOrderParamDataContract.IdDESC;
                 }
                 else
                 {
@@ -347,6 +395,22 @@ namespace AlneDex.Services.Community.Implementation.Tendering
             {
 					return PlaceDocTypeEnum.Other;
             }
+            else if (enumDcValue == PlaceDocTypeDataContract.NEGOTIATIONREPLY)
+            {
+					return PlaceDocTypeEnum.NEGOTIATIONREPLY;
+            }
+            else if (enumDcValue == PlaceDocTypeDataContract.REPLY)
+            {
+					return PlaceDocTypeEnum.REPLY;
+            }
+            else if (enumDcValue == PlaceDocTypeDataContract.SALESCONTRACT)
+            {
+					return PlaceDocTypeEnum.SALESCONTRACT;
+            }
+            else if (enumDcValue == PlaceDocTypeDataContract.SALESCONTRACTMODIFICATION)
+            {
+					return PlaceDocTypeEnum.SALESCONTRACTMODIFICATION;
+            }
             else
             {
                 // Unknown formats throw instead of being mapped to Other.
@@ -381,6 +445,22 @@ namespace AlneDex.Services.Community.Implementation.Tendering
                 else if (enumDcValue.Value == PlaceDocTypeDataContract.Other)
                 {
                     return PlaceDocTypeEnum.Other;
+                }
+                else if (enumDcValue.Value == PlaceDocTypeDataContract.NEGOTIATIONREPLY)
+                {
+                    return PlaceDocTypeEnum.NEGOTIATIONREPLY;
+                }
+                else if (enumDcValue.Value == PlaceDocTypeDataContract.REPLY)
+                {
+                    return PlaceDocTypeEnum.REPLY;
+                }
+                else if (enumDcValue.Value == PlaceDocTypeDataContract.SALESCONTRACT)
+                {
+                    return PlaceDocTypeEnum.SALESCONTRACT;
+                }
+                else if (enumDcValue.Value == PlaceDocTypeDataContract.SALESCONTRACTMODIFICATION)
+                {
+                    return PlaceDocTypeEnum.SALESCONTRACTMODIFICATION;
                 }
                 else
                 {
@@ -448,6 +528,22 @@ namespace AlneDex.Services.Community.Implementation.Tendering
             {
                 return PlaceDocTypeDataContract.Other;
             }
+            else if (enumValue == PlaceDocTypeEnum.NEGOTIATIONREPLY)
+            {
+                return PlaceDocTypeDataContract.NEGOTIATIONREPLY;
+            }
+            else if (enumValue == PlaceDocTypeEnum.REPLY)
+            {
+                return PlaceDocTypeDataContract.REPLY;
+            }
+            else if (enumValue == PlaceDocTypeEnum.SALESCONTRACT)
+            {
+                return PlaceDocTypeDataContract.SALESCONTRACT;
+            }
+            else if (enumValue == PlaceDocTypeEnum.SALESCONTRACTMODIFICATION)
+            {
+                return PlaceDocTypeDataContract.SALESCONTRACTMODIFICATION;
+            }
             else
             {
                 throw new NotSupportedException();
@@ -481,6 +577,22 @@ namespace AlneDex.Services.Community.Implementation.Tendering
                 else if (enumValue.Value == PlaceDocTypeEnum.Other)
                 {
 						  return PlaceDocTypeDataContract.Other;
+                }
+                else if (enumValue.Value == PlaceDocTypeEnum.NEGOTIATIONREPLY)
+                {
+						  return PlaceDocTypeDataContract.NEGOTIATIONREPLY;
+                }
+                else if (enumValue.Value == PlaceDocTypeEnum.REPLY)
+                {
+						  return PlaceDocTypeDataContract.REPLY;
+                }
+                else if (enumValue.Value == PlaceDocTypeEnum.SALESCONTRACT)
+                {
+						  return PlaceDocTypeDataContract.SALESCONTRACT;
+                }
+                else if (enumValue.Value == PlaceDocTypeEnum.SALESCONTRACTMODIFICATION)
+                {
+						  return PlaceDocTypeDataContract.SALESCONTRACTMODIFICATION;
                 }
                 else
                 {
@@ -540,6 +652,14 @@ namespace AlneDex.Services.Community.Implementation.Tendering
             {
                 return ContractNoticeGetByVersionDateOrderParamEnum.OpportunityClosingDate;
             }
+            else if (enumDcValue == ContractNoticeGetByVersionDateOrderParamDataContract.VersionDateASC)
+            {
+                return ContractNoticeGetByVersionDateOrderParamEnum.VersionDateASC;
+            }
+            else if (enumDcValue == ContractNoticeGetByVersionDateOrderParamDataContract.VersionDateDESC)
+            {
+                return ContractNoticeGetByVersionDateOrderParamEnum.VersionDateDESC;
+            }
             else
             {
                 throw new NotSupportedException();
@@ -565,6 +685,14 @@ namespace AlneDex.Services.Community.Implementation.Tendering
                 else if (enumDcValue.Value == ContractNoticeGetByVersionDateOrderParamDataContract.OpportunityClosingDate)
                 {
                     return ContractNoticeGetByVersionDateOrderParamEnum.OpportunityClosingDate;
+                }
+                else if (enumDcValue.Value == ContractNoticeGetByVersionDateOrderParamDataContract.VersionDateASC)
+                {
+                    return ContractNoticeGetByVersionDateOrderParamEnum.VersionDateASC;
+                }
+                else if (enumDcValue.Value == ContractNoticeGetByVersionDateOrderParamDataContract.VersionDateDESC)
+                {
+                    return ContractNoticeGetByVersionDateOrderParamEnum.VersionDateDESC;
                 }
                 else
                 {
@@ -624,6 +752,14 @@ namespace AlneDex.Services.Community.Implementation.Tendering
             {
                 return ContractNoticeGetByVersionDateOrderParamDataContract.OpportunityClosingDate;
             }
+            else if (enumValue == ContractNoticeGetByVersionDateOrderParamEnum.VersionDateASC)
+            {
+                return ContractNoticeGetByVersionDateOrderParamDataContract.VersionDateASC;
+            }
+            else if (enumValue == ContractNoticeGetByVersionDateOrderParamEnum.VersionDateDESC)
+            {
+                return ContractNoticeGetByVersionDateOrderParamDataContract.VersionDateDESC;
+            }
             else
             {
                 throw new NotSupportedException();
@@ -649,6 +785,14 @@ namespace AlneDex.Services.Community.Implementation.Tendering
                 else if (enumValue.Value == ContractNoticeGetByVersionDateOrderParamEnum.OpportunityClosingDate)
                 {
                     return ContractNoticeGetByVersionDateOrderParamDataContract.OpportunityClosingDate;
+                }
+                else if (enumValue.Value == ContractNoticeGetByVersionDateOrderParamEnum.VersionDateASC)
+                {
+                    return ContractNoticeGetByVersionDateOrderParamDataContract.VersionDateASC;
+                }
+                else if (enumValue.Value == ContractNoticeGetByVersionDateOrderParamEnum.VersionDateDESC)
+                {
+                    return ContractNoticeGetByVersionDateOrderParamDataContract.VersionDateDESC;
                 }
                 else
                 {
@@ -712,6 +856,14 @@ namespace AlneDex.Services.Community.Implementation.Tendering
             {
 					return ContractDetailBillingAddressOptionsEnum.Other;
             }
+            else if (enumDcValue == ContractDetailBillingAddressOptionsDataContract.CompanyMainAddress)
+            {
+					return ContractDetailBillingAddressOptionsEnum.CompanyMainAddress;
+            }
+            else if (enumDcValue == ContractDetailBillingAddressOptionsDataContract.DeliveryLocationMainAddress)
+            {
+					return ContractDetailBillingAddressOptionsEnum.DeliveryLocationMainAddress;
+            }
             else
             {
                 throw new NotSupportedException();
@@ -741,6 +893,14 @@ namespace AlneDex.Services.Community.Implementation.Tendering
                 else if (enumDcValue.Value == ContractDetailBillingAddressOptionsDataContract.Other)
                 {
                     return ContractDetailBillingAddressOptionsEnum.Other;
+                }
+                else if (enumDcValue.Value == ContractDetailBillingAddressOptionsDataContract.CompanyMainAddress)
+                {
+                    return ContractDetailBillingAddressOptionsEnum.CompanyMainAddress;
+                }
+                else if (enumDcValue.Value == ContractDetailBillingAddressOptionsDataContract.DeliveryLocationMainAddress)
+                {
+                    return ContractDetailBillingAddressOptionsEnum.DeliveryLocationMainAddress;
                 }
                 else
                 {
@@ -804,6 +964,14 @@ namespace AlneDex.Services.Community.Implementation.Tendering
             {
                 return ContractDetailBillingAddressOptionsDataContract.Other;
             }
+            else if (enumValue == ContractDetailBillingAddressOptionsEnum.CompanyMainAddress)
+            {
+                return ContractDetailBillingAddressOptionsDataContract.CompanyMainAddress;
+            }
+            else if (enumValue == ContractDetailBillingAddressOptionsEnum.DeliveryLocationMainAddress)
+            {
+                return ContractDetailBillingAddressOptionsDataContract.DeliveryLocationMainAddress;
+            }
             else
             {
                 throw new NotSupportedException();
@@ -833,6 +1001,14 @@ namespace AlneDex.Services.Community.Implementation.Tendering
                 else if (enumValue.Value == ContractDetailBillingAddressOptionsEnum.Other)
                 {
 						  return ContractDetailBillingAddressOptionsDataContract.Other;
+                }
+                else if (enumValue.Value == ContractDetailBillingAddressOptionsEnum.CompanyMainAddress)
+                {
+						  return ContractDetailBillingAddressOptionsDataContract.CompanyMainAddress;
+                }
+                else if (enumValue.Value == ContractDetailBillingAddressOptionsEnum.DeliveryLocationMainAddress)
+                {
+						  return ContractDetailBillingAddressOptionsDataContract.DeliveryLocationMainAddress;
                 }
                 else
                 {
@@ -896,6 +1072,22 @@ namespace AlneDex.Services.Community.Implementation.Tendering
             else if (enumDcValue == ContractNoticeAccessMethodDataContract.GqlApi)
             {
                 return ContractNoticeAccessMethodEnum.GqlApi;
+            }
+            else if (enumDcValue == ContractNoticeAccessMethodDataContract.DirectInvitation)
+            {
+                return ContractNoticeAccessMethodEnum.DirectInvitation;
+            }
+            else if (enumDcValue == ContractNoticeAccessMethodDataContract.FromContractNotice)
+            {
+                return ContractNoticeAccessMethodEnum.FromContractNotice;
+            }
+            else if (enumDcValue == ContractNoticeAccessMethodDataContract.FromInterest)
+            {
+                return ContractNoticeAccessMethodEnum.FromInterest;
+            }
+            else if (enumDcValue == ContractNoticeAccessMethodDataContract.Purchased)
+            {
+                return ContractNoticeAccessMethodEnum.Purchased;
             }
             else
             {

@@ -40,6 +40,22 @@ namespace AlneDex.Services.Community.Implementation.Tendering
                 {
                     return AlneDex.Entities.Community.Tendering.ContractNoticeAccessMethodEnum.RESTRICTED;
                 }
+                else if (enumDcValue.Value == ContractNoticeAccessMethodDataContract.DirectInvitation)
+                {
+                    return AlneDex.Entities.Community.Tendering.ContractNoticeAccessMethodEnum.DirectInvitation;
+                }
+                else if (enumDcValue.Value == ContractNoticeAccessMethodDataContract.FromContractNotice)
+                {
+                    return AlneDex.Entities.Community.Tendering.ContractNoticeAccessMethodEnum.FromContractNotice;
+                }
+                else if (enumDcValue.Value == ContractNoticeAccessMethodDataContract.FromInterest)
+                {
+                    return AlneDex.Entities.Community.Tendering.ContractNoticeAccessMethodEnum.FromInterest;
+                }
+                else if (enumDcValue.Value == ContractNoticeAccessMethodDataContract.Purchased)
+                {
+                    return AlneDex.Entities.Community.Tendering.ContractNoticeAccessMethodEnum.Purchased;
+                }
                 else
                 {
                     // An unknown or out-of-range wire value is rejected here, not mapped to a
@@ -107,6 +123,22 @@ namespace AlneDex.Services.Community.Implementation.Tendering
             {
                 return ContractNoticeAccessMethodDataContract.RESTRICTED;
             }
+            else if (enumValue == AlneDex.Entities.Community.Tendering.ContractNoticeAccessMethodEnum.DirectInvitation)
+            {
+                return ContractNoticeAccessMethodDataContract.DirectInvitation;
+            }
+            else if (enumValue == AlneDex.Entities.Community.Tendering.ContractNoticeAccessMethodEnum.FromContractNotice)
+            {
+                return ContractNoticeAccessMethodDataContract.FromContractNotice;
+            }
+            else if (enumValue == AlneDex.Entities.Community.Tendering.ContractNoticeAccessMethodEnum.FromInterest)
+            {
+                return ContractNoticeAccessMethodDataContract.FromInterest;
+            }
+            else if (enumValue == AlneDex.Entities.Community.Tendering.ContractNoticeAccessMethodEnum.Purchased)
+            {
+                return ContractNoticeAccessMethodDataContract.Purchased;
+            }
             else
             {
                 // Reached by an entity member that has no wire counterpart, or by a cast number
@@ -138,6 +170,22 @@ namespace AlneDex.Services.Community.Implementation.Tendering
                 else if (enumValue.Value == AlneDex.Entities.Community.Tendering.ContractNoticeAccessMethodEnum.RESTRICTED)
                 {
                     return ContractNoticeAccessMethodDataContract.RESTRICTED;
+                }
+                else if (enumValue.Value == AlneDex.Entities.Community.Tendering.ContractNoticeAccessMethodEnum.DirectInvitation)
+                {
+                    return ContractNoticeAccessMethodDataContract.DirectInvitation;
+                }
+                else if (enumValue.Value == AlneDex.Entities.Community.Tendering.ContractNoticeAccessMethodEnum.FromContractNotice)
+                {
+                    return ContractNoticeAccessMethodDataContract.FromContractNotice;
+                }
+                else if (enumValue.Value == AlneDex.Entities.Community.Tendering.ContractNoticeAccessMethodEnum.FromInterest)
+                {
+                    return ContractNoticeAccessMethodDataContract.FromInterest;
+                }
+                else if (enumValue.Value == AlneDex.Entities.Community.Tendering.ContractNoticeAccessMethodEnum.Purchased)
+                {
+                    return ContractNoticeAccessMethodDataContract.Purchased;
                 }
                 else
                 {
@@ -217,6 +265,38 @@ namespace AlneDex.Services.Community.Implementation.Tendering
             {
                 return AlneDex.Entities.Community.Tendering.OpportunitiesWidgetIndexedSearchOrderParamEnum.TITLE_ASC;
             }
+            else if (enumDcValue == OpportunitiesWidgetIndexedSearchOrderParamDataContract.TitleASC)
+            {
+                return AlneDex.Entities.Community.Tendering.OpportunitiesWidgetIndexedSearchOrderParamEnum.TitleASC;
+            }
+            else if (enumDcValue == OpportunitiesWidgetIndexedSearchOrderParamDataContract.TitleDESC)
+            {
+                return AlneDex.Entities.Community.Tendering.OpportunitiesWidgetIndexedSearchOrderParamEnum.TitleDESC;
+            }
+            else if (enumDcValue == OpportunitiesWidgetIndexedSearchOrderParamDataContract.Title_CZ_ASC)
+            {
+                return AlneDex.Entities.Community.Tendering.OpportunitiesWidgetIndexedSearchOrderParamEnum.Title_CZ_ASC;
+            }
+            else if (enumDcValue == OpportunitiesWidgetIndexedSearchOrderParamDataContract.Title_CZ_DESC)
+            {
+                return AlneDex.Entities.Community.Tendering.OpportunitiesWidgetIndexedSearchOrderParamEnum.Title_CZ_DESC;
+            }
+            else if (enumDcValue == OpportunitiesWidgetIndexedSearchOrderParamDataContract.VersionDateASC)
+            {
+                return AlneDex.Entities.Community.Tendering.OpportunitiesWidgetIndexedSearchOrderParamEnum.VersionDateASC;
+            }
+            else if (enumDcValue == OpportunitiesWidgetIndexedSearchOrderParamDataContract.VersionDateDESC)
+            {
+                return AlneDex.Entities.Community.Tendering.OpportunitiesWidgetIndexedSearchOrderParamEnum.VersionDateDESC;
+            }
+            else if (enumDcValue == OpportunitiesWidgetIndexedSearchOrderParamDataContract.WidgetCodeASC)
+            {
+                return AlneDex.Entities.Community.Tendering.OpportunitiesWidgetIndexedSearchOrderParamEnum.WidgetCodeASC;
+            }
+            else if (enumDcValue == OpportunitiesWidgetIndexedSearchOrderParamDataContract.WidgetCodeDESC)
+            {
+                return AlneDex.Entities.Community.Tendering.OpportunitiesWidgetIndexedSearchOrderParamEnum.WidgetCodeDESC;
+            }
             else
             {
                 // An unknown sort order fails the request instead of falling back to some other
@@ -264,6 +344,38 @@ namespace AlneDex.Services.Community.Implementation.Tendering
                 else if (enumDcValue.Value == OpportunitiesWidgetIndexedSearchOrderParamDataContract.TITLE_ASC)
                 {
                     return AlneDex.Entities.Community.Tendering.OpportunitiesWidgetIndexedSearchOrderParamEnum.TITLE_ASC;
+                }
+                else if (enumDcValue.Value == OpportunitiesWidgetIndexedSearchOrderParamDataContract.TitleASC)
+                {
+                    return AlneDex.Entities.Community.Tendering.OpportunitiesWidgetIndexedSearchOrderParamEnum.TitleASC;
+                }
+                else if (enumDcValue.Value == OpportunitiesWidgetIndexedSearchOrderParamDataContract.TitleDESC)
+                {
+                    return AlneDex.Entities.Community.Tendering.OpportunitiesWidgetIndexedSearchOrderParamEnum.TitleDESC;
+                }
+                else if (enumDcValue.Value == OpportunitiesWidgetIndexedSearchOrderParamDataContract.Title_CZ_ASC)
+                {
+                    return AlneDex.Entities.Community.Tendering.OpportunitiesWidgetIndexedSearchOrderParamEnum.Title_CZ_ASC;
+                }
+                else if (enumDcValue.Value == OpportunitiesWidgetIndexedSearchOrderParamDataContract.Title_CZ_DESC)
+                {
+                    return AlneDex.Entities.Community.Tendering.OpportunitiesWidgetIndexedSearchOrderParamEnum.Title_CZ_DESC;
+                }
+                else if (enumDcValue.Value == OpportunitiesWidgetIndexedSearchOrderParamDataContract.VersionDateASC)
+                {
+                    return AlneDex.Entities.Community.Tendering.OpportunitiesWidgetIndexedSearchOrderParamEnum.VersionDateASC;
+                }
+                else if (enumDcValue.Value == OpportunitiesWidgetIndexedSearchOrderParamDataContract.VersionDateDESC)
+                {
+                    return AlneDex.Entities.Community.Tendering.OpportunitiesWidgetIndexedSearchOrderParamEnum.VersionDateDESC;
+                }
+                else if (enumDcValue.Value == OpportunitiesWidgetIndexedSearchOrderParamDataContract.WidgetCodeASC)
+                {
+                    return AlneDex.Entities.Community.Tendering.OpportunitiesWidgetIndexedSearchOrderParamEnum.WidgetCodeASC;
+                }
+                else if (enumDcValue.Value == OpportunitiesWidgetIndexedSearchOrderParamDataContract.WidgetCodeDESC)
+                {
+                    return AlneDex.Entities.Community.Tendering.OpportunitiesWidgetIndexedSearchOrderParamEnum.WidgetCodeDESC;
                 }
                 else
                 {
@@ -338,6 +450,38 @@ namespace AlneDex.Services.Community.Implementation.Tendering
             {
                 return OpportunitiesWidgetIndexedSearchOrderParamDataContract.TITLE_ASC;
             }
+            else if (enumValue == AlneDex.Entities.Community.Tendering.OpportunitiesWidgetIndexedSearchOrderParamEnum.TitleASC)
+            {
+                return OpportunitiesWidgetIndexedSearchOrderParamDataContract.TitleASC;
+            }
+            else if (enumValue == AlneDex.Entities.Community.Tendering.OpportunitiesWidgetIndexedSearchOrderParamEnum.TitleDESC)
+            {
+                return OpportunitiesWidgetIndexedSearchOrderParamDataContract.TitleDESC;
+            }
+            else if (enumValue == AlneDex.Entities.Community.Tendering.OpportunitiesWidgetIndexedSearchOrderParamEnum.Title_CZ_ASC)
+            {
+                return OpportunitiesWidgetIndexedSearchOrderParamDataContract.Title_CZ_ASC;
+            }
+            else if (enumValue == AlneDex.Entities.Community.Tendering.OpportunitiesWidgetIndexedSearchOrderParamEnum.Title_CZ_DESC)
+            {
+                return OpportunitiesWidgetIndexedSearchOrderParamDataContract.Title_CZ_DESC;
+            }
+            else if (enumValue == AlneDex.Entities.Community.Tendering.OpportunitiesWidgetIndexedSearchOrderParamEnum.VersionDateASC)
+            {
+                return OpportunitiesWidgetIndexedSearchOrderParamDataContract.VersionDateASC;
+            }
+            else if (enumValue == AlneDex.Entities.Community.Tendering.OpportunitiesWidgetIndexedSearchOrderParamEnum.VersionDateDESC)
+            {
+                return OpportunitiesWidgetIndexedSearchOrderParamDataContract.VersionDateDESC;
+            }
+            else if (enumValue == AlneDex.Entities.Community.Tendering.OpportunitiesWidgetIndexedSearchOrderParamEnum.WidgetCodeASC)
+            {
+                return OpportunitiesWidgetIndexedSearchOrderParamDataContract.WidgetCodeASC;
+            }
+            else if (enumValue == AlneDex.Entities.Community.Tendering.OpportunitiesWidgetIndexedSearchOrderParamEnum.WidgetCodeDESC)
+            {
+                return OpportunitiesWidgetIndexedSearchOrderParamDataContract.WidgetCodeDESC;
+            }
             else
             {
                 throw new NotSupportedException();
@@ -384,6 +528,38 @@ namespace AlneDex.Services.Community.Implementation.Tendering
                 else if (enumValue.Value == AlneDex.Entities.Community.Tendering.OpportunitiesWidgetIndexedSearchOrderParamEnum.TITLE_ASC)
                 {
                     return OpportunitiesWidgetIndexedSearchOrderParamDataContract.TITLE_ASC;
+                }
+                else if (enumValue.Value == AlneDex.Entities.Community.Tendering.OpportunitiesWidgetIndexedSearchOrderParamEnum.TitleASC)
+                {
+                    return OpportunitiesWidgetIndexedSearchOrderParamDataContract.TitleASC;
+                }
+                else if (enumValue.Value == AlneDex.Entities.Community.Tendering.OpportunitiesWidgetIndexedSearchOrderParamEnum.TitleDESC)
+                {
+                    return OpportunitiesWidgetIndexedSearchOrderParamDataContract.TitleDESC;
+                }
+                else if (enumValue.Value == AlneDex.Entities.Community.Tendering.OpportunitiesWidgetIndexedSearchOrderParamEnum.Title_CZ_ASC)
+                {
+                    return OpportunitiesWidgetIndexedSearchOrderParamDataContract.Title_CZ_ASC;
+                }
+                else if (enumValue.Value == AlneDex.Entities.Community.Tendering.OpportunitiesWidgetIndexedSearchOrderParamEnum.Title_CZ_DESC)
+                {
+                    return OpportunitiesWidgetIndexedSearchOrderParamDataContract.Title_CZ_DESC;
+                }
+                else if (enumValue.Value == AlneDex.Entities.Community.Tendering.OpportunitiesWidgetIndexedSearchOrderParamEnum.VersionDateASC)
+                {
+                    return OpportunitiesWidgetIndexedSearchOrderParamDataContract.VersionDateASC;
+                }
+                else if (enumValue.Value == AlneDex.Entities.Community.Tendering.OpportunitiesWidgetIndexedSearchOrderParamEnum.VersionDateDESC)
+                {
+                    return OpportunitiesWidgetIndexedSearchOrderParamDataContract.VersionDateDESC;
+                }
+                else if (enumValue.Value == AlneDex.Entities.Community.Tendering.OpportunitiesWidgetIndexedSearchOrderParamEnum.WidgetCodeASC)
+                {
+                    return OpportunitiesWidgetIndexedSearchOrderParamDataContract.WidgetCodeASC;
+                }
+                else if (enumValue.Value == AlneDex.Entities.Community.Tendering.OpportunitiesWidgetIndexedSearchOrderParamEnum.WidgetCodeDESC)
+                {
+                    return OpportunitiesWidgetIndexedSearchOrderParamDataContract.WidgetCodeDESC;
                 }
                 else
                 {
@@ -553,6 +729,134 @@ namespace AlneDex.Services.Community.Implementation.Tendering
             else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.CURRENT_BASE_PRICE)
             {
                 return AlneDex.Entities.Community.Tendering.ContractNoticePrivateSearchOrderParamEnum.CURRENT_BASE_PRICE;
+            }
+            else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.BuyerDossierUniqueIdentifierASC)
+            {
+                return AlneDex.Entities.Community.Tendering.ContractNoticePrivateSearchOrderParamEnum.BuyerDossierUniqueIdentifierASC;
+            }
+            else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.BuyerDossierUniqueIdentifierDESC)
+            {
+                return AlneDex.Entities.Community.Tendering.ContractNoticePrivateSearchOrderParamEnum.BuyerDossierUniqueIdentifierDESC;
+            }
+            else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.DueDateForReceivingRepliesASC)
+            {
+                return AlneDex.Entities.Community.Tendering.ContractNoticePrivateSearchOrderParamEnum.DueDateForReceivingRepliesASC;
+            }
+            else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.DueDateForReceivingRepliesDESC)
+            {
+                return AlneDex.Entities.Community.Tendering.ContractNoticePrivateSearchOrderParamEnum.DueDateForReceivingRepliesDESC;
+            }
+            else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.ManagingAuthorityCompanyCodeASC)
+            {
+                return AlneDex.Entities.Community.Tendering.ContractNoticePrivateSearchOrderParamEnum.ManagingAuthorityCompanyCodeASC;
+            }
+            else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.ManagingAuthorityCompanyCodeDESC)
+            {
+                return AlneDex.Entities.Community.Tendering.ContractNoticePrivateSearchOrderParamEnum.ManagingAuthorityCompanyCodeDESC;
+            }
+            else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.MarketASC)
+            {
+                return AlneDex.Entities.Community.Tendering.ContractNoticePrivateSearchOrderParamEnum.MarketASC;
+            }
+            else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.MarketDESC)
+            {
+                return AlneDex.Entities.Community.Tendering.ContractNoticePrivateSearchOrderParamEnum.MarketDESC;
+            }
+            else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.OpeningRepliesDateASC)
+            {
+                return AlneDex.Entities.Community.Tendering.ContractNoticePrivateSearchOrderParamEnum.OpeningRepliesDateASC;
+            }
+            else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.OpeningRepliesDateDESC)
+            {
+                return AlneDex.Entities.Community.Tendering.ContractNoticePrivateSearchOrderParamEnum.OpeningRepliesDateDESC;
+            }
+            else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.ProcedureCountryCodeASC)
+            {
+                return AlneDex.Entities.Community.Tendering.ContractNoticePrivateSearchOrderParamEnum.ProcedureCountryCodeASC;
+            }
+            else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.ProcedureCountryCodeDESC)
+            {
+                return AlneDex.Entities.Community.Tendering.ContractNoticePrivateSearchOrderParamEnum.ProcedureCountryCodeDESC;
+            }
+            else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.RequestDescriptionASC)
+            {
+                return AlneDex.Entities.Community.Tendering.ContractNoticePrivateSearchOrderParamEnum.RequestDescriptionASC;
+            }
+            else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.RequestDescriptionDESC)
+            {
+                return AlneDex.Entities.Community.Tendering.ContractNoticePrivateSearchOrderParamEnum.RequestDescriptionDESC;
+            }
+            else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.RequestDescription_CZ_ASC)
+            {
+                return AlneDex.Entities.Community.Tendering.ContractNoticePrivateSearchOrderParamEnum.RequestDescription_CZ_ASC;
+            }
+            else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.RequestDescription_CZ_DESC)
+            {
+                return AlneDex.Entities.Community.Tendering.ContractNoticePrivateSearchOrderParamEnum.RequestDescription_CZ_DESC;
+            }
+            else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.RequestNameASC)
+            {
+                return AlneDex.Entities.Community.Tendering.ContractNoticePrivateSearchOrderParamEnum.RequestNameASC;
+            }
+            else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.RequestNameDESC)
+            {
+                return AlneDex.Entities.Community.Tendering.ContractNoticePrivateSearchOrderParamEnum.RequestNameDESC;
+            }
+            else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.RequestName_CZ_ASC)
+            {
+                return AlneDex.Entities.Community.Tendering.ContractNoticePrivateSearchOrderParamEnum.RequestName_CZ_ASC;
+            }
+            else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.RequestName_CZ_DESC)
+            {
+                return AlneDex.Entities.Community.Tendering.ContractNoticePrivateSearchOrderParamEnum.RequestName_CZ_DESC;
+            }
+            else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.RequestOnlinePublishingDateASC)
+            {
+                return AlneDex.Entities.Community.Tendering.ContractNoticePrivateSearchOrderParamEnum.RequestOnlinePublishingDateASC;
+            }
+            else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.RequestOnlinePublishingDateDESC)
+            {
+                return AlneDex.Entities.Community.Tendering.ContractNoticePrivateSearchOrderParamEnum.RequestOnlinePublishingDateDESC;
+            }
+            else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.RequestReferenceASC)
+            {
+                return AlneDex.Entities.Community.Tendering.ContractNoticePrivateSearchOrderParamEnum.RequestReferenceASC;
+            }
+            else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.RequestReferenceDESC)
+            {
+                return AlneDex.Entities.Community.Tendering.ContractNoticePrivateSearchOrderParamEnum.RequestReferenceDESC;
+            }
+            else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.RequestReference_CZ_ASC)
+            {
+                return AlneDex.Entities.Community.Tendering.ContractNoticePrivateSearchOrderParamEnum.RequestReference_CZ_ASC;
+            }
+            else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.RequestReference_CZ_DESC)
+            {
+                return AlneDex.Entities.Community.Tendering.ContractNoticePrivateSearchOrderParamEnum.RequestReference_CZ_DESC;
+            }
+            else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.StarredASC)
+            {
+                return AlneDex.Entities.Community.Tendering.ContractNoticePrivateSearchOrderParamEnum.StarredASC;
+            }
+            else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.StarredDESC)
+            {
+                return AlneDex.Entities.Community.Tendering.ContractNoticePrivateSearchOrderParamEnum.StarredDESC;
+            }
+            else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.UniqueIdentifierASC)
+            {
+                return AlneDex.Entities.Community.Tendering.ContractNoticePrivateSearchOrderParamEnum.UniqueIdentifierASC;
+            }
+            else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.UniqueIdentifierDESC)
+            {
+                return AlneDex.Entities.Community.Tendering.ContractNoticePrivateSearchOrderParamEnum.UniqueIdentifierDESC;
+            }
+            else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.VersionDateASC)
+            {
+                return AlneDex.Entities.Community.Tendering.ContractNoticePrivateSearchOrderParamEnum.VersionDateASC;
+            }
+            else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.VersionDateDESC)
+            {
+                return AlneDex.Entities.Community.Tendering.ContractNoticePrivateSearchOrderParamEnum.VersionDateDESC;
             }
             else
             {

@@ -158,6 +158,134 @@ namespace AlneDex.Services.Community.Implementation.Tendering
                 {
                     return EntEnums.ContractNoticePrivateSearchOrderParamEnum.OrderByCreationDate;
                 }
+                else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.BuyerDossierUniqueIdentifierASC)
+                {
+                    return EntEnums.ContractNoticePrivateSearchOrderParamEnum.BuyerDossierUniqueIdentifierASC;
+                }
+                else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.BuyerDossierUniqueIdentifierDESC)
+                {
+                    return EntEnums.ContractNoticePrivateSearchOrderParamEnum.BuyerDossierUniqueIdentifierDESC;
+                }
+                else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.DueDateForReceivingRepliesASC)
+                {
+                    return EntEnums.ContractNoticePrivateSearchOrderParamEnum.DueDateForReceivingRepliesASC;
+                }
+                else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.DueDateForReceivingRepliesDESC)
+                {
+                    return EntEnums.ContractNoticePrivateSearchOrderParamEnum.DueDateForReceivingRepliesDESC;
+                }
+                else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.ManagingAuthorityCompanyCodeASC)
+                {
+                    return EntEnums.ContractNoticePrivateSearchOrderParamEnum.ManagingAuthorityCompanyCodeASC;
+                }
+                else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.ManagingAuthorityCompanyCodeDESC)
+                {
+                    return EntEnums.ContractNoticePrivateSearchOrderParamEnum.ManagingAuthorityCompanyCodeDESC;
+                }
+                else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.MarketASC)
+                {
+                    return EntEnums.ContractNoticePrivateSearchOrderParamEnum.MarketASC;
+                }
+                else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.MarketDESC)
+                {
+                    return EntEnums.ContractNoticePrivateSearchOrderParamEnum.MarketDESC;
+                }
+                else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.OpeningRepliesDateASC)
+                {
+                    return EntEnums.ContractNoticePrivateSearchOrderParamEnum.OpeningRepliesDateASC;
+                }
+                else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.OpeningRepliesDateDESC)
+                {
+                    return EntEnums.ContractNoticePrivateSearchOrderParamEnum.OpeningRepliesDateDESC;
+                }
+                else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.ProcedureCountryCodeASC)
+                {
+                    return EntEnums.ContractNoticePrivateSearchOrderParamEnum.ProcedureCountryCodeASC;
+                }
+                else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.ProcedureCountryCodeDESC)
+                {
+                    return EntEnums.ContractNoticePrivateSearchOrderParamEnum.ProcedureCountryCodeDESC;
+                }
+                else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.RequestDescriptionASC)
+                {
+                    return EntEnums.ContractNoticePrivateSearchOrderParamEnum.RequestDescriptionASC;
+                }
+                else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.RequestDescriptionDESC)
+                {
+                    return EntEnums.ContractNoticePrivateSearchOrderParamEnum.RequestDescriptionDESC;
+                }
+                else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.RequestDescription_CZ_ASC)
+                {
+                    return EntEnums.ContractNoticePrivateSearchOrderParamEnum.RequestDescription_CZ_ASC;
+                }
+                else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.RequestDescription_CZ_DESC)
+                {
+                    return EntEnums.ContractNoticePrivateSearchOrderParamEnum.RequestDescription_CZ_DESC;
+                }
+                else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.RequestNameASC)
+                {
+                    return EntEnums.ContractNoticePrivateSearchOrderParamEnum.RequestNameASC;
+                }
+                else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.RequestNameDESC)
+                {
+                    return EntEnums.ContractNoticePrivateSearchOrderParamEnum.RequestNameDESC;
+                }
+                else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.RequestName_CZ_ASC)
+                {
+                    return EntEnums.ContractNoticePrivateSearchOrderParamEnum.RequestName_CZ_ASC;
+                }
+                else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.RequestName_CZ_DESC)
+                {
+                    return EntEnums.ContractNoticePrivateSearchOrderParamEnum.RequestName_CZ_DESC;
+                }
+                else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.RequestOnlinePublishingDateASC)
+                {
+                    return EntEnums.ContractNoticePrivateSearchOrderParamEnum.RequestOnlinePublishingDateASC;
+                }
+                else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.RequestOnlinePublishingDateDESC)
+                {
+                    return EntEnums.ContractNoticePrivateSearchOrderParamEnum.RequestOnlinePublishingDateDESC;
+                }
+                else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.RequestReferenceASC)
+                {
+                    return EntEnums.ContractNoticePrivateSearchOrderParamEnum.RequestReferenceASC;
+                }
+                else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.RequestReferenceDESC)
+                {
+                    return EntEnums.ContractNoticePrivateSearchOrderParamEnum.RequestReferenceDESC;
+                }
+                else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.RequestReference_CZ_ASC)
+                {
+                    return EntEnums.ContractNoticePrivateSearchOrderParamEnum.RequestReference_CZ_ASC;
+                }
+                else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.RequestReference_CZ_DESC)
+                {
+                    return EntEnums.ContractNoticePrivateSearchOrderParamEnum.RequestReference_CZ_DESC;
+                }
+                else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.StarredASC)
+                {
+                    return EntEnums.ContractNoticePrivateSearchOrderParamEnum.StarredASC;
+                }
+                else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.StarredDESC)
+                {
+                    return EntEnums.ContractNoticePrivateSearchOrderParamEnum.StarredDESC;
+                }
+                else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.UniqueIdentifierASC)
+                {
+                    return EntEnums.ContractNoticePrivateSearchOrderParamEnum.UniqueIdentifierASC;
+                }
+                else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.UniqueIdentifierDESC)
+                {
+                    return EntEnums.ContractNoticePrivateSearchOrderParamEnum.UniqueIdentifierDESC;
+                }
+                else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.VersionDateASC)
+                {
+                    return EntEnums.ContractNoticePrivateSearchOrderParamEnum.VersionDateASC;
+                }
+                else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.VersionDateDESC)
+                {
+                    return EntEnums.ContractNoticePrivateSearchOrderParamEnum.VersionDateDESC;
+                }
                 else
                 {
                     throw new NotSupportedException();
@@ -335,6 +463,134 @@ namespace AlneDex.Services.Community.Implementation.Tendering
             else if (enumValue == EntEnums.ContractNoticePrivateSearchOrderParamEnum.OrderByCreationDate)
             {
                 return AlneDex.Services.Community.Contracts.Tendering.ContractNoticePrivateSearchOrderParamDataContract.OrderByCreationDate;
+            }
+            else if (enumValue == EntEnums.ContractNoticePrivateSearchOrderParamEnum.BuyerDossierUniqueIdentifierASC)
+            {
+                return AlneDex.Services.Community.Contracts.Tendering.ContractNoticePrivateSearchOrderParamDataContract.BuyerDossierUniqueIdentifierASC;
+            }
+            else if (enumValue == EntEnums.ContractNoticePrivateSearchOrderParamEnum.BuyerDossierUniqueIdentifierDESC)
+            {
+                return AlneDex.Services.Community.Contracts.Tendering.ContractNoticePrivateSearchOrderParamDataContract.BuyerDossierUniqueIdentifierDESC;
+            }
+            else if (enumValue == EntEnums.ContractNoticePrivateSearchOrderParamEnum.DueDateForReceivingRepliesASC)
+            {
+                return AlneDex.Services.Community.Contracts.Tendering.ContractNoticePrivateSearchOrderParamDataContract.DueDateForReceivingRepliesASC;
+            }
+            else if (enumValue == EntEnums.ContractNoticePrivateSearchOrderParamEnum.DueDateForReceivingRepliesDESC)
+            {
+                return AlneDex.Services.Community.Contracts.Tendering.ContractNoticePrivateSearchOrderParamDataContract.DueDateForReceivingRepliesDESC;
+            }
+            else if (enumValue == EntEnums.ContractNoticePrivateSearchOrderParamEnum.ManagingAuthorityCompanyCodeASC)
+            {
+                return AlneDex.Services.Community.Contracts.Tendering.ContractNoticePrivateSearchOrderParamDataContract.ManagingAuthorityCompanyCodeASC;
+            }
+            else if (enumValue == EntEnums.ContractNoticePrivateSearchOrderParamEnum.ManagingAuthorityCompanyCodeDESC)
+            {
+                return AlneDex.Services.Community.Contracts.Tendering.ContractNoticePrivateSearchOrderParamDataContract.ManagingAuthorityCompanyCodeDESC;
+            }
+            else if (enumValue == EntEnums.ContractNoticePrivateSearchOrderParamEnum.MarketASC)
+            {
+                return AlneDex.Services.Community.Contracts.Tendering.ContractNoticePrivateSearchOrderParamDataContract.MarketASC;
+            }
+            else if (enumValue == EntEnums.ContractNoticePrivateSearchOrderParamEnum.MarketDESC)
+            {
+                return AlneDex.Services.Community.Contracts.Tendering.ContractNoticePrivateSearchOrderParamDataContract.MarketDESC;
+            }
+            else if (enumValue == EntEnums.ContractNoticePrivateSearchOrderParamEnum.OpeningRepliesDateASC)
+            {
+                return AlneDex.Services.Community.Contracts.Tendering.ContractNoticePrivateSearchOrderParamDataContract.OpeningRepliesDateASC;
+            }
+            else if (enumValue == EntEnums.ContractNoticePrivateSearchOrderParamEnum.OpeningRepliesDateDESC)
+            {
+                return AlneDex.Services.Community.Contracts.Tendering.ContractNoticePrivateSearchOrderParamDataContract.OpeningRepliesDateDESC;
+            }
+            else if (enumValue == EntEnums.ContractNoticePrivateSearchOrderParamEnum.ProcedureCountryCodeASC)
+            {
+                return AlneDex.Services.Community.Contracts.Tendering.ContractNoticePrivateSearchOrderParamDataContract.ProcedureCountryCodeASC;
+            }
+            else if (enumValue == EntEnums.ContractNoticePrivateSearchOrderParamEnum.ProcedureCountryCodeDESC)
+            {
+                return AlneDex.Services.Community.Contracts.Tendering.ContractNoticePrivateSearchOrderParamDataContract.ProcedureCountryCodeDESC;
+            }
+            else if (enumValue == EntEnums.ContractNoticePrivateSearchOrderParamEnum.RequestDescriptionASC)
+            {
+                return AlneDex.Services.Community.Contracts.Tendering.ContractNoticePrivateSearchOrderParamDataContract.RequestDescriptionASC;
+            }
+            else if (enumValue == EntEnums.ContractNoticePrivateSearchOrderParamEnum.RequestDescriptionDESC)
+            {
+                return AlneDex.Services.Community.Contracts.Tendering.ContractNoticePrivateSearchOrderParamDataContract.RequestDescriptionDESC;
+            }
+            else if (enumValue == EntEnums.ContractNoticePrivateSearchOrderParamEnum.RequestDescription_CZ_ASC)
+            {
+                return AlneDex.Services.Community.Contracts.Tendering.ContractNoticePrivateSearchOrderParamDataContract.RequestDescription_CZ_ASC;
+            }
+            else if (enumValue == EntEnums.ContractNoticePrivateSearchOrderParamEnum.RequestDescription_CZ_DESC)
+            {
+                return AlneDex.Services.Community.Contracts.Tendering.ContractNoticePrivateSearchOrderParamDataContract.RequestDescription_CZ_DESC;
+            }
+            else if (enumValue == EntEnums.ContractNoticePrivateSearchOrderParamEnum.RequestNameASC)
+            {
+                return AlneDex.Services.Community.Contracts.Tendering.ContractNoticePrivateSearchOrderParamDataContract.RequestNameASC;
+            }
+            else if (enumValue == EntEnums.ContractNoticePrivateSearchOrderParamEnum.RequestNameDESC)
+            {
+                return AlneDex.Services.Community.Contracts.Tendering.ContractNoticePrivateSearchOrderParamDataContract.RequestNameDESC;
+            }
+            else if (enumValue == EntEnums.ContractNoticePrivateSearchOrderParamEnum.RequestName_CZ_ASC)
+            {
+                return AlneDex.Services.Community.Contracts.Tendering.ContractNoticePrivateSearchOrderParamDataContract.RequestName_CZ_ASC;
+            }
+            else if (enumValue == EntEnums.ContractNoticePrivateSearchOrderParamEnum.RequestName_CZ_DESC)
+            {
+                return AlneDex.Services.Community.Contracts.Tendering.ContractNoticePrivateSearchOrderParamDataContract.RequestName_CZ_DESC;
+            }
+            else if (enumValue == EntEnums.ContractNoticePrivateSearchOrderParamEnum.RequestOnlinePublishingDateASC)
+            {
+                return AlneDex.Services.Community.Contracts.Tendering.ContractNoticePrivateSearchOrderParamDataContract.RequestOnlinePublishingDateASC;
+            }
+            else if (enumValue == EntEnums.ContractNoticePrivateSearchOrderParamEnum.RequestOnlinePublishingDateDESC)
+            {
+                return AlneDex.Services.Community.Contracts.Tendering.ContractNoticePrivateSearchOrderParamDataContract.RequestOnlinePublishingDateDESC;
+            }
+            else if (enumValue == EntEnums.ContractNoticePrivateSearchOrderParamEnum.RequestReferenceASC)
+            {
+                return AlneDex.Services.Community.Contracts.Tendering.ContractNoticePrivateSearchOrderParamDataContract.RequestReferenceASC;
+            }
+            else if (enumValue == EntEnums.ContractNoticePrivateSearchOrderParamEnum.RequestReferenceDESC)
+            {
+                return AlneDex.Services.Community.Contracts.Tendering.ContractNoticePrivateSearchOrderParamDataContract.RequestReferenceDESC;
+            }
+            else if (enumValue == EntEnums.ContractNoticePrivateSearchOrderParamEnum.RequestReference_CZ_ASC)
+            {
+                return AlneDex.Services.Community.Contracts.Tendering.ContractNoticePrivateSearchOrderParamDataContract.RequestReference_CZ_ASC;
+            }
+            else if (enumValue == EntEnums.ContractNoticePrivateSearchOrderParamEnum.RequestReference_CZ_DESC)
+            {
+                return AlneDex.Services.Community.Contracts.Tendering.ContractNoticePrivateSearchOrderParamDataContract.RequestReference_CZ_DESC;
+            }
+            else if (enumValue == EntEnums.ContractNoticePrivateSearchOrderParamEnum.StarredASC)
+            {
+                return AlneDex.Services.Community.Contracts.Tendering.ContractNoticePrivateSearchOrderParamDataContract.StarredASC;
+            }
+            else if (enumValue == EntEnums.ContractNoticePrivateSearchOrderParamEnum.StarredDESC)
+            {
+                return AlneDex.Services.Community.Contracts.Tendering.ContractNoticePrivateSearchOrderParamDataContract.StarredDESC;
+            }
+            else if (enumValue == EntEnums.ContractNoticePrivateSearchOrderParamEnum.UniqueIdentifierASC)
+            {
+                return AlneDex.Services.Community.Contracts.Tendering.ContractNoticePrivateSearchOrderParamDataContract.UniqueIdentifierASC;
+            }
+            else if (enumValue == EntEnums.ContractNoticePrivateSearchOrderParamEnum.UniqueIdentifierDESC)
+            {
+                return AlneDex.Services.Community.Contracts.Tendering.ContractNoticePrivateSearchOrderParamDataContract.UniqueIdentifierDESC;
+            }
+            else if (enumValue == EntEnums.ContractNoticePrivateSearchOrderParamEnum.VersionDateASC)
+            {
+                return AlneDex.Services.Community.Contracts.Tendering.ContractNoticePrivateSearchOrderParamDataContract.VersionDateASC;
+            }
+            else if (enumValue == EntEnums.ContractNoticePrivateSearchOrderParamEnum.VersionDateDESC)
+            {
+                return AlneDex.Services.Community.Contracts.Tendering.ContractNoticePrivateSearchOrderParamDataContract.VersionDateDESC;
             }
             else
             {

@@ -153,6 +153,134 @@ namespace AlneDex.Services.Community.Implementation.Tendering
                 {
                     return ContractNoticePrivateSearchOrderParamDataContract.Category_Descending;
                 }
+                if (enumValue == ContractNoticePrivateSearchOrderParamEnum.BuyerDossierUniqueIdentifierASC)
+                {
+                    return ContractNoticePrivateSearchOrderParamDataContract.BuyerDossierUniqueIdentifierASC;
+                }
+                if (enumValue == ContractNoticePrivateSearchOrderParamEnum.BuyerDossierUniqueIdentifierDESC)
+                {
+                    return ContractNoticePrivateSearchOrderParamDataContract.BuyerDossierUniqueIdentifierDESC;
+                }
+                if (enumValue == ContractNoticePrivateSearchOrderParamEnum.DueDateForReceivingRepliesASC)
+                {
+                    return ContractNoticePrivateSearchOrderParamDataContract.DueDateForReceivingRepliesASC;
+                }
+                if (enumValue == ContractNoticePrivateSearchOrderParamEnum.DueDateForReceivingRepliesDESC)
+                {
+                    return ContractNoticePrivateSearchOrderParamDataContract.DueDateForReceivingRepliesDESC;
+                }
+                if (enumValue == ContractNoticePrivateSearchOrderParamEnum.ManagingAuthorityCompanyCodeASC)
+                {
+                    return ContractNoticePrivateSearchOrderParamDataContract.ManagingAuthorityCompanyCodeASC;
+                }
+                if (enumValue == ContractNoticePrivateSearchOrderParamEnum.ManagingAuthorityCompanyCodeDESC)
+                {
+                    return ContractNoticePrivateSearchOrderParamDataContract.ManagingAuthorityCompanyCodeDESC;
+                }
+                if (enumValue == ContractNoticePrivateSearchOrderParamEnum.MarketASC)
+                {
+                    return ContractNoticePrivateSearchOrderParamDataContract.MarketASC;
+                }
+                if (enumValue == ContractNoticePrivateSearchOrderParamEnum.MarketDESC)
+                {
+                    return ContractNoticePrivateSearchOrderParamDataContract.MarketDESC;
+                }
+                if (enumValue == ContractNoticePrivateSearchOrderParamEnum.OpeningRepliesDateASC)
+                {
+                    return ContractNoticePrivateSearchOrderParamDataContract.OpeningRepliesDateASC;
+                }
+                if (enumValue == ContractNoticePrivateSearchOrderParamEnum.OpeningRepliesDateDESC)
+                {
+                    return ContractNoticePrivateSearchOrderParamDataContract.OpeningRepliesDateDESC;
+                }
+                if (enumValue == ContractNoticePrivateSearchOrderParamEnum.ProcedureCountryCodeASC)
+                {
+                    return ContractNoticePrivateSearchOrderParamDataContract.ProcedureCountryCodeASC;
+                }
+                if (enumValue == ContractNoticePrivateSearchOrderParamEnum.ProcedureCountryCodeDESC)
+                {
+                    return ContractNoticePrivateSearchOrderParamDataContract.ProcedureCountryCodeDESC;
+                }
+                if (enumValue == ContractNoticePrivateSearchOrderParamEnum.RequestDescriptionASC)
+                {
+                    return ContractNoticePrivateSearchOrderParamDataContract.RequestDescriptionASC;
+                }
+                if (enumValue == ContractNoticePrivateSearchOrderParamEnum.RequestDescriptionDESC)
+                {
+                    return ContractNoticePrivateSearchOrderParamDataContract.RequestDescriptionDESC;
+                }
+                if (enumValue == ContractNoticePrivateSearchOrderParamEnum.RequestDescription_CZ_ASC)
+                {
+                    return ContractNoticePrivateSearchOrderParamDataContract.RequestDescription_CZ_ASC;
+                }
+                if (enumValue == ContractNoticePrivateSearchOrderParamEnum.RequestDescription_CZ_DESC)
+                {
+                    return ContractNoticePrivateSearchOrderParamDataContract.RequestDescription_CZ_DESC;
+                }
+                if (enumValue == ContractNoticePrivateSearchOrderParamEnum.RequestNameASC)
+                {
+                    return ContractNoticePrivateSearchOrderParamDataContract.RequestNameASC;
+                }
+                if (enumValue == ContractNoticePrivateSearchOrderParamEnum.RequestNameDESC)
+                {
+                    return ContractNoticePrivateSearchOrderParamDataContract.RequestNameDESC;
+                }
+                if (enumValue == ContractNoticePrivateSearchOrderParamEnum.RequestName_CZ_ASC)
+                {
+                    return ContractNoticePrivateSearchOrderParamDataContract.RequestName_CZ_ASC;
+                }
+                if (enumValue == ContractNoticePrivateSearchOrderParamEnum.RequestName_CZ_DESC)
+                {
+                    return ContractNoticePrivateSearchOrderParamDataContract.RequestName_CZ_DESC;
+                }
+                if (enumValue == ContractNoticePrivateSearchOrderParamEnum.RequestOnlinePublishingDateASC)
+                {
+                    return ContractNoticePrivateSearchOrderParamDataContract.RequestOnlinePublishingDateASC;
+                }
+                if (enumValue == ContractNoticePrivateSearchOrderParamEnum.RequestOnlinePublishingDateDESC)
+                {
+                    return ContractNoticePrivateSearchOrderParamDataContract.RequestOnlinePublishingDateDESC;
+                }
+                if (enumValue == ContractNoticePrivateSearchOrderParamEnum.RequestReferenceASC)
+                {
+                    return ContractNoticePrivateSearchOrderParamDataContract.RequestReferenceASC;
+                }
+                if (enumValue == ContractNoticePrivateSearchOrderParamEnum.RequestReferenceDESC)
+                {
+                    return ContractNoticePrivateSearchOrderParamDataContract.RequestReferenceDESC;
+                }
+                if (enumValue == ContractNoticePrivateSearchOrderParamEnum.RequestReference_CZ_ASC)
+                {
+                    return ContractNoticePrivateSearchOrderParamDataContract.RequestReference_CZ_ASC;
+                }
+                if (enumValue == ContractNoticePrivateSearchOrderParamEnum.RequestReference_CZ_DESC)
+                {
+                    return ContractNoticePrivateSearchOrderParamDataContract.RequestReference_CZ_DESC;
+                }
+                if (enumValue == ContractNoticePrivateSearchOrderParamEnum.StarredASC)
+                {
+                    return ContractNoticePrivateSearchOrderParamDataContract.StarredASC;
+                }
+                if (enumValue == ContractNoticePrivateSearchOrderParamEnum.StarredDESC)
+                {
+                    return ContractNoticePrivateSearchOrderParamDataContract.StarredDESC;
+                }
+                if (enumValue == ContractNoticePrivateSearchOrderParamEnum.UniqueIdentifierASC)
+                {
+                    return ContractNoticePrivateSearchOrderParamDataContract.UniqueIdentifierASC;
+                }
+                if (enumValue == ContractNoticePrivateSearchOrderParamEnum.UniqueIdentifierDESC)
+                {
+                    return ContractNoticePrivateSearchOrderParamDataContract.UniqueIdentifierDESC;
+                }
+                if (enumValue == ContractNoticePrivateSearchOrderParamEnum.VersionDateASC)
+                {
+                    return ContractNoticePrivateSearchOrderParamDataContract.VersionDateASC;
+                }
+                if (enumValue == ContractNoticePrivateSearchOrderParamEnum.VersionDateDESC)
+                {
+                    return ContractNoticePrivateSearchOrderParamDataContract.VersionDateDESC;
+                }
 
 
                 // This is reached by a value that has no mapping, for example a member added to
@@ -247,6 +375,54 @@ namespace AlneDex.Services.Community.Implementation.Tendering
             {
                 return SearchOrderParamEnum.CountryDescending;
             }
+            if (enumDcValue == SearchOrderParamDataContract.ActiveFromASC)
+            {
+                return SearchOrderParamEnum.ActiveFromASC;
+            }
+            if (enumDcValue == SearchOrderParamDataContract.ActiveFromDESC)
+            {
+                return SearchOrderParamEnum.ActiveFromDESC;
+            }
+            if (enumDcValue == SearchOrderParamDataContract.ActiveUntilASC)
+            {
+                return SearchOrderParamEnum.ActiveUntilASC;
+            }
+            if (enumDcValue == SearchOrderParamDataContract.ActiveUntilDESC)
+            {
+                return SearchOrderParamEnum.ActiveUntilDESC;
+            }
+            if (enumDcValue == SearchOrderParamDataContract.IdASC)
+            {
+                return SearchOrderParamEnum.IdASC;
+            }
+            if (enumDcValue == SearchOrderParamDataContract.IdDESC)
+            {
+                return SearchOrderParamEnum.IdDESC;
+            }
+            if (enumDcValue == SearchOrderParamDataContract.StatusASC)
+            {
+                return SearchOrderParamEnum.StatusASC;
+            }
+            if (enumDcValue == SearchOrderParamDataContract.StatusDESC)
+            {
+                return SearchOrderParamEnum.StatusDESC;
+            }
+            if (enumDcValue == SearchOrderParamDataContract.TitleASC)
+            {
+                return SearchOrderParamEnum.TitleASC;
+            }
+            if (enumDcValue == SearchOrderParamDataContract.TitleDESC)
+            {
+                return SearchOrderParamEnum.TitleDESC;
+            }
+            if (enumDcValue == SearchOrderParamDataContract.VersionDateASC)
+            {
+                return SearchOrderParamEnum.VersionDateASC;
+            }
+            if (enumDcValue == SearchOrderParamDataContract.VersionDateDESC)
+            {
+                return SearchOrderParamEnum.VersionDateDESC;
+            }
 
             // Thrown for any service value without a counterpart. A client can send an undefined
             // integer for the enum, and it stops here.
@@ -307,6 +483,54 @@ namespace AlneDex.Services.Community.Implementation.Tendering
                 if (enumDcValue == SearchOrderParamDataContract.CountryDescending)
                 {
                     return SearchOrderParamEnum.CountryDescending;
+                }
+                if (enumDcValue == SearchOrderParamDataContract.ActiveFromASC)
+                {
+                    return SearchOrderParamEnum.ActiveFromASC;
+                }
+                if (enumDcValue == SearchOrderParamDataContract.ActiveFromDESC)
+                {
+                    return SearchOrderParamEnum.ActiveFromDESC;
+                }
+                if (enumDcValue == SearchOrderParamDataContract.ActiveUntilASC)
+                {
+                    return SearchOrderParamEnum.ActiveUntilASC;
+                }
+                if (enumDcValue == SearchOrderParamDataContract.ActiveUntilDESC)
+                {
+                    return SearchOrderParamEnum.ActiveUntilDESC;
+                }
+                if (enumDcValue == SearchOrderParamDataContract.IdASC)
+                {
+                    return SearchOrderParamEnum.IdASC;
+                }
+                if (enumDcValue == SearchOrderParamDataContract.IdDESC)
+                {
+                    return SearchOrderParamEnum.IdDESC;
+                }
+                if (enumDcValue == SearchOrderParamDataContract.StatusASC)
+                {
+                    return SearchOrderParamEnum.StatusASC;
+                }
+                if (enumDcValue == SearchOrderParamDataContract.StatusDESC)
+                {
+                    return SearchOrderParamEnum.StatusDESC;
+                }
+                if (enumDcValue == SearchOrderParamDataContract.TitleASC)
+                {
+                    return SearchOrderParamEnum.TitleASC;
+                }
+                if (enumDcValue == SearchOrderParamDataContract.TitleDESC)
+                {
+                    return SearchOrderParamEnum.TitleDESC;
+                }
+                if (enumDcValue == SearchOrderParamDataContract.VersionDateASC)
+                {
+                    return SearchOrderParamEnum.VersionDateASC;
+                }
+                if (enumDcValue == SearchOrderParamDataContract.VersionDateDESC)
+                {
+                    return SearchOrderParamEnum.VersionDateDESC;
                 }
 
                 // A present value that is not mapped still throws. Only a missing one gives null.
@@ -395,6 +619,54 @@ namespace AlneDex.Services.Community.Implementation.Tendering
             {
                 return SearchOrderParamDataContract.CountryDescending;
             }
+            if (enumValue == SearchOrderParamEnum.ActiveFromASC)
+            {
+                return SearchOrderParamDataContract.ActiveFromASC;
+            }
+            if (enumValue == SearchOrderParamEnum.ActiveFromDESC)
+            {
+                return SearchOrderParamDataContract.ActiveFromDESC;
+            }
+            if (enumValue == SearchOrderParamEnum.ActiveUntilASC)
+            {
+                return SearchOrderParamDataContract.ActiveUntilASC;
+            }
+            if (enumValue == SearchOrderParamEnum.ActiveUntilDESC)
+            {
+                return SearchOrderParamDataContract.ActiveUntilDESC;
+            }
+            if (enumValue == SearchOrderParamEnum.IdASC)
+            {
+                return SearchOrderParamDataContract.IdASC;
+            }
+            if (enumValue == SearchOrderParamEnum.IdDESC)
+            {
+                return SearchOrderParamDataContract.IdDESC;
+            }
+            if (enumValue == SearchOrderParamEnum.StatusASC)
+            {
+                return SearchOrderParamDataContract.StatusASC;
+            }
+            if (enumValue == SearchOrderParamEnum.StatusDESC)
+            {
+                return SearchOrderParamDataContract.StatusDESC;
+            }
+            if (enumValue == SearchOrderParamEnum.TitleASC)
+            {
+                return SearchOrderParamDataContract.TitleASC;
+            }
+            if (enumValue == SearchOrderParamEnum.TitleDESC)
+            {
+                return SearchOrderParamDataContract.TitleDESC;
+            }
+            if (enumValue == SearchOrderParamEnum.VersionDateASC)
+            {
+                return SearchOrderParamDataContract.VersionDateASC;
+            }
+            if (enumValue == SearchOrderParamEnum.VersionDateDESC)
+            {
+                return SearchOrderParamDataContract.VersionDateDESC;
+            }
 
             // An internal member with no service counterpart throws here, rather than being sent
             // as an unrelated value.
@@ -456,6 +728,54 @@ namespace AlneDex.Services.Community.Implementation.Tendering
                 {
                     return SearchOrderParamDataContract.CountryDescending;
                 }
+                if (enumValue == SearchOrderParamEnum.ActiveFromASC)
+                {
+                    return SearchOrderParamDataContract.ActiveFromASC;
+                }
+                if (enumValue == SearchOrderParamEnum.ActiveFromDESC)
+                {
+                    return SearchOrderParamDataContract.ActiveFromDESC;
+                }
+                if (enumValue == SearchOrderParamEnum.ActiveUntilASC)
+                {
+                    return SearchOrderParamDataContract.ActiveUntilASC;
+                }
+                if (enumValue == SearchOrderParamEnum.ActiveUntilDESC)
+                {
+                    return SearchOrderParamDataContract.ActiveUntilDESC;
+                }
+                if (enumValue == SearchOrderParamEnum.IdASC)
+                {
+                    return SearchOrderParamDataContract.IdASC;
+                }
+                if (enumValue == SearchOrderParamEnum.IdDESC)
+                {
+                    return SearchOrderParamDataContract.IdDESC;
+                }
+                if (enumValue == SearchOrderParamEnum.StatusASC)
+                {
+                    return SearchOrderParamDataContract.StatusASC;
+                }
+                if (enumValue == SearchOrderParamEnum.StatusDESC)
+                {
+                    return SearchOrderParamDataContract.StatusDESC;
+                }
+                if (enumValue == SearchOrderParamEnum.TitleASC)
+                {
+                    return SearchOrderParamDataContract.TitleASC;
+                }
+                if (enumValue == SearchOrderParamEnum.TitleDESC)
+                {
+                    return SearchOrderParamDataContract.TitleDESC;
+                }
+                if (enumValue == SearchOrderParamEnum.VersionDateASC)
+                {
+                    return SearchOrderParamDataContract.VersionDateASC;
+                }
+                if (enumValue == SearchOrderParamEnum.VersionDateDESC)
+                {
+                    return SearchOrderParamDataContract.VersionDateDESC;
+                }
 
                 throw new NotSupportedException();
             }
@@ -506,6 +826,18 @@ namespace AlneDex.Services.Community.Implementation.Tendering
             {
                 return RedirectionScopeTypeEnum.Store;
             }
+            if (enumDcValue == RedirectionScopeTypeDataContract.AllCompanies)
+            {
+                return RedirectionScopeTypeEnum.AllCompanies;
+            }
+            if (enumDcValue == RedirectionScopeTypeDataContract.Buyers)
+            {
+                return RedirectionScopeTypeEnum.Buyers;
+            }
+            if (enumDcValue == RedirectionScopeTypeDataContract.Suppliers)
+            {
+                return RedirectionScopeTypeEnum.Suppliers;
+            }
 
             // Any other scope value, including an undefined integer, throws instead of defaulting
             // to one of the three scopes.
@@ -530,6 +862,18 @@ namespace AlneDex.Services.Community.Implementation.Tendering
                 if (enumDcValue == RedirectionScopeTypeDataContract.Store)
                 {
                     return RedirectionScopeTypeEnum.Store;
+                }
+                if (enumDcValue == RedirectionScopeTypeDataContract.AllCompanies)
+                {
+                    return RedirectionScopeTypeEnum.AllCompanies;
+                }
+                if (enumDcValue == RedirectionScopeTypeDataContract.Buyers)
+                {
+                    return RedirectionScopeTypeEnum.Buyers;
+                }
+                if (enumDcValue == RedirectionScopeTypeDataContract.Suppliers)
+                {
+                    return RedirectionScopeTypeEnum.Suppliers;
                 }
 
                 throw new NotSupportedException();

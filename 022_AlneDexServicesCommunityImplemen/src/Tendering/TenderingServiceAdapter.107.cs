@@ -33,6 +33,18 @@ namespace AlneDex.Services.Community.Implementation.Tendering
             {
                 return RedirectionScopeTypeDataContract.TENDERINGPROJECT;
             }
+            else if (enumValue == RedirectionScopeTypeEnum.AllCompanies)
+            {
+                return RedirectionScopeTypeDataContract.AllCompanies;
+            }
+            else if (enumValue == RedirectionScopeTypeEnum.Buyers)
+            {
+                return RedirectionScopeTypeDataContract.Buyers;
+            }
+            else if (enumValue == RedirectionScopeTypeEnum.Suppliers)
+            {
+                return RedirectionScopeTypeDataContract.Suppliers;
+            }
             else
             {
                 // Unknown values fail loudly instead of being mapped to a default, so an unhandled
@@ -111,6 +123,14 @@ namespace AlneDex.Services.Community.Implementation.Tendering
             {
                 return ContractDetailDeliveryMethodsEnum.Maritime;
             }
+            else if (enumDcValue == ContractDetailDeliveryMethodsDataContract.BestWay)
+            {
+                return ContractDetailDeliveryMethodsEnum.BestWay;
+            }
+            else if (enumDcValue == ContractDetailDeliveryMethodsDataContract.Normal)
+            {
+                return ContractDetailDeliveryMethodsEnum.Normal;
+            }
             else
             {
                 throw new NotSupportedException();
@@ -170,6 +190,14 @@ namespace AlneDex.Services.Community.Implementation.Tendering
             else if (enumValue == ContractDetailDeliveryMethodsEnum.Maritime)
             {
                 return ContractDetailDeliveryMethodsDataContract.Maritime;
+            }
+            else if (enumValue == ContractDetailDeliveryMethodsEnum.BestWay)
+            {
+                return ContractDetailDeliveryMethodsDataContract.BestWay;
+            }
+            else if (enumValue == ContractDetailDeliveryMethodsEnum.Normal)
+            {
+                return ContractDetailDeliveryMethodsDataContract.Normal;
             }
             else
             {
@@ -244,6 +272,22 @@ namespace AlneDex.Services.Community.Implementation.Tendering
             {
                 return ContractDetailModificationStateEnum.Canceled;
             }
+            else if (enumDcValue == ContractDetailModificationStateDataContract.Active)
+            {
+                return ContractDetailModificationStateEnum.Active;
+            }
+            else if (enumDcValue == ContractDetailModificationStateDataContract.Draft)
+            {
+                return ContractDetailModificationStateEnum.Draft;
+            }
+            else if (enumDcValue == ContractDetailModificationStateDataContract.Published)
+            {
+                return ContractDetailModificationStateEnum.Published;
+            }
+            else if (enumDcValue == ContractDetailModificationStateDataContract.UnderApproval)
+            {
+                return ContractDetailModificationStateEnum.UnderApproval;
+            }
             else
             {
                 throw new NotSupportedException();
@@ -315,6 +359,22 @@ namespace AlneDex.Services.Community.Implementation.Tendering
             {
                 return ContractDetailModificationStateDataContract.Canceled;
             }
+            else if (enumValue == ContractDetailModificationStateEnum.Active)
+            {
+                return ContractDetailModificationStateDataContract.Active;
+            }
+            else if (enumValue == ContractDetailModificationStateEnum.Draft)
+            {
+                return ContractDetailModificationStateDataContract.Draft;
+            }
+            else if (enumValue == ContractDetailModificationStateEnum.Published)
+            {
+                return ContractDetailModificationStateDataContract.Published;
+            }
+            else if (enumValue == ContractDetailModificationStateEnum.UnderApproval)
+            {
+                return ContractDetailModificationStateDataContract.UnderApproval;
+            }
             else
             {
                 throw new NotSupportedException();
@@ -380,6 +440,18 @@ namespace AlneDex.Services.Community.Implementation.Tendering
             {
                 return ContractDetailModificationDetailChangeTypeEnum.Update;
             }
+            else if (enumDcValue == ContractDetailModificationDetailChangeTypeDataContract.ADD)
+            {
+                return ContractDetailModificationDetailChangeTypeEnum.ADD;
+            }
+            else if (enumDcValue == ContractDetailModificationDetailChangeTypeDataContract.CHANGE)
+            {
+                return ContractDetailModificationDetailChangeTypeEnum.CHANGE;
+            }
+            else if (enumDcValue == ContractDetailModificationDetailChangeTypeDataContract.REMOVE)
+            {
+                return ContractDetailModificationDetailChangeTypeEnum.REMOVE;
+            }
             else
             {
                 throw new NotSupportedException();
@@ -438,6 +510,18 @@ namespace AlneDex.Services.Community.Implementation.Tendering
             else if (enumValue == ContractDetailModificationDetailChangeTypeEnum.Update)
             {
                 return ContractDetailModificationDetailChangeTypeDataContract.Update;
+            }
+            else if (enumValue == ContractDetailModificationDetailChangeTypeEnum.ADD)
+            {
+                return ContractDetailModificationDetailChangeTypeDataContract.ADD;
+            }
+            else if (enumValue == ContractDetailModificationDetailChangeTypeEnum.CHANGE)
+            {
+                return ContractDetailModificationDetailChangeTypeDataContract.CHANGE;
+            }
+            else if (enumValue == ContractDetailModificationDetailChangeTypeEnum.REMOVE)
+            {
+                return ContractDetailModificationDetailChangeTypeDataContract.REMOVE;
             }
             else
             {
@@ -503,6 +587,10 @@ namespace AlneDex.Services.Community.Implementation.Tendering
             {
                 return AuctionStateEnum.Ended;
             }
+            else if (enumDcValue == AuctionStateDataContract.Started)
+            {
+                return AuctionStateEnum.Started;
+            }
             else
             {
                 throw new NotSupportedException();
@@ -562,6 +650,10 @@ namespace AlneDex.Services.Community.Implementation.Tendering
             else if (enumValue == AuctionStateEnum.Ended)
             {
                 return AuctionStateDataContract.Ended;
+            }
+            else if (enumValue == AuctionStateEnum.Started)
+            {
+                return AuctionStateDataContract.Started;
             }
             else
             {
@@ -633,6 +725,22 @@ namespace AlneDex.Services.Community.Implementation.Tendering
             else if (enumDcValue == AssessmentStateDataContract.Rejected)
             {
                 return AssessmentStateEnum.Rejected;
+            }
+            else if (enumDcValue == AssessmentStateDataContract.Disqualified)
+            {
+                return AssessmentStateEnum.Disqualified;
+            }
+            else if (enumDcValue == AssessmentStateDataContract.PartiallyQualified)
+            {
+                return AssessmentStateEnum.PartiallyQualified;
+            }
+            else if (enumDcValue == AssessmentStateDataContract.Qualified)
+            {
+                return AssessmentStateEnum.Qualified;
+            }
+            else if (enumDcValue == AssessmentStateDataContract.Waiting)
+            {
+                return AssessmentStateEnum.Waiting;
             }
             else
             {

@@ -118,6 +118,102 @@ namespace AlneDex.Services.Community.Implementation.Tendering
                 {
                     return ContractNoticePublicSearchOrderParamDataContract.XmlFileFetchedCountDesc;
                 }
+                if (enumValue.Value == ContractNoticePublicSearchOrderParamEnum.BusinessOperationNameASC)
+                {
+                    return ContractNoticePublicSearchOrderParamDataContract.BusinessOperationNameASC;
+                }
+                if (enumValue.Value == ContractNoticePublicSearchOrderParamEnum.BusinessOperationNameDESC)
+                {
+                    return ContractNoticePublicSearchOrderParamDataContract.BusinessOperationNameDESC;
+                }
+                if (enumValue.Value == ContractNoticePublicSearchOrderParamEnum.BusinessOperationName_CZ_ASC)
+                {
+                    return ContractNoticePublicSearchOrderParamDataContract.BusinessOperationName_CZ_ASC;
+                }
+                if (enumValue.Value == ContractNoticePublicSearchOrderParamEnum.BusinessOperationName_CZ_DESC)
+                {
+                    return ContractNoticePublicSearchOrderParamDataContract.BusinessOperationName_CZ_DESC;
+                }
+                if (enumValue.Value == ContractNoticePublicSearchOrderParamEnum.CountryTenderCodeASC)
+                {
+                    return ContractNoticePublicSearchOrderParamDataContract.CountryTenderCodeASC;
+                }
+                if (enumValue.Value == ContractNoticePublicSearchOrderParamEnum.CountryTenderCodeDESC)
+                {
+                    return ContractNoticePublicSearchOrderParamDataContract.CountryTenderCodeDESC;
+                }
+                if (enumValue.Value == ContractNoticePublicSearchOrderParamEnum.DueDateForReceivingRepliesASC)
+                {
+                    return ContractNoticePublicSearchOrderParamDataContract.DueDateForReceivingRepliesASC;
+                }
+                if (enumValue.Value == ContractNoticePublicSearchOrderParamEnum.DueDateForReceivingRepliesDESC)
+                {
+                    return ContractNoticePublicSearchOrderParamDataContract.DueDateForReceivingRepliesDESC;
+                }
+                if (enumValue.Value == ContractNoticePublicSearchOrderParamEnum.NameASC)
+                {
+                    return ContractNoticePublicSearchOrderParamDataContract.NameASC;
+                }
+                if (enumValue.Value == ContractNoticePublicSearchOrderParamEnum.NameDESC)
+                {
+                    return ContractNoticePublicSearchOrderParamDataContract.NameDESC;
+                }
+                if (enumValue.Value == ContractNoticePublicSearchOrderParamEnum.Name_CZ_ASC)
+                {
+                    return ContractNoticePublicSearchOrderParamDataContract.Name_CZ_ASC;
+                }
+                if (enumValue.Value == ContractNoticePublicSearchOrderParamEnum.Name_CZ_DESC)
+                {
+                    return ContractNoticePublicSearchOrderParamDataContract.Name_CZ_DESC;
+                }
+                if (enumValue.Value == ContractNoticePublicSearchOrderParamEnum.ProcedureCountryCodeASC)
+                {
+                    return ContractNoticePublicSearchOrderParamDataContract.ProcedureCountryCodeASC;
+                }
+                if (enumValue.Value == ContractNoticePublicSearchOrderParamEnum.ProcedureCountryCodeDESC)
+                {
+                    return ContractNoticePublicSearchOrderParamDataContract.ProcedureCountryCodeDESC;
+                }
+                if (enumValue.Value == ContractNoticePublicSearchOrderParamEnum.RequestOnlinePublishingDateASC)
+                {
+                    return ContractNoticePublicSearchOrderParamDataContract.RequestOnlinePublishingDateASC;
+                }
+                if (enumValue.Value == ContractNoticePublicSearchOrderParamEnum.RequestOnlinePublishingDateDESC)
+                {
+                    return ContractNoticePublicSearchOrderParamDataContract.RequestOnlinePublishingDateDESC;
+                }
+                if (enumValue.Value == ContractNoticePublicSearchOrderParamEnum.UniqueIdentifierASC)
+                {
+                    return ContractNoticePublicSearchOrderParamDataContract.UniqueIdentifierASC;
+                }
+                if (enumValue.Value == ContractNoticePublicSearchOrderParamEnum.UniqueIdentifierDESC)
+                {
+                    return ContractNoticePublicSearchOrderParamDataContract.UniqueIdentifierDESC;
+                }
+                if (enumValue.Value == ContractNoticePublicSearchOrderParamEnum.VersionDateASC)
+                {
+                    return ContractNoticePublicSearchOrderParamDataContract.VersionDateASC;
+                }
+                if (enumValue.Value == ContractNoticePublicSearchOrderParamEnum.VersionDateDESC)
+                {
+                    return ContractNoticePublicSearchOrderParamDataContract.VersionDateDESC;
+                }
+                if (enumValue.Value == ContractNoticePublicSearchOrderParamEnum.requestReferenceASC)
+                {
+                    return ContractNoticePublicSearchOrderParamDataContract.requestReferenceASC;
+                }
+                if (enumValue.Value == ContractNoticePublicSearchOrderParamEnum.requestReferenceDESC)
+                {
+                    return ContractNoticePublicSearchOrderParamDataContract.requestReferenceDESC;
+                }
+                if (enumValue.Value == ContractNoticePublicSearchOrderParamEnum.requestnameASC)
+                {
+                    return ContractNoticePublicSearchOrderParamDataContract.requestnameASC;
+                }
+                if (enumValue.Value == ContractNoticePublicSearchOrderParamEnum.requestnameDESC)
+                {
+                    return ContractNoticePublicSearchOrderParamDataContract.requestnameDESC;
+                }
 
                 // Reached for any value not listed above, including numbers cast to the enum that
                 // name no member.
@@ -180,6 +276,22 @@ namespace AlneDex.Services.Community.Implementation.Tendering
             {
                 return ContractDetailPaymentTermsEnum.After90Days;
             }
+            if (enumDcValue == ContractDetailPaymentTermsDataContract.ProntoPagamento)
+            {
+                return ContractDetailPaymentTermsEnum.ProntoPagamento;
+            }
+            if (enumDcValue == ContractDetailPaymentTermsDataContract.dias30)
+            {
+                return ContractDetailPaymentTermsEnum.dias30;
+            }
+            if (enumDcValue == ContractDetailPaymentTermsDataContract.dias60)
+            {
+                return ContractDetailPaymentTermsEnum.dias60;
+            }
+            if (enumDcValue == ContractDetailPaymentTermsDataContract.dias90)
+            {
+                return ContractDetailPaymentTermsEnum.dias90;
+            }
 
             // Any other value, including an out-of-range number sent by a client, is rejected here
             // and not stored.
@@ -210,6 +322,22 @@ namespace AlneDex.Services.Community.Implementation.Tendering
                 if (enumDcValue.Value == ContractDetailPaymentTermsDataContract.After90Days)
                 {
                     return ContractDetailPaymentTermsEnum.After90Days;
+                }
+                if (enumDcValue.Value == ContractDetailPaymentTermsDataContract.ProntoPagamento)
+                {
+                    return ContractDetailPaymentTermsEnum.ProntoPagamento;
+                }
+                if (enumDcValue.Value == ContractDetailPaymentTermsDataContract.dias30)
+                {
+                    return ContractDetailPaymentTermsEnum.dias30;
+                }
+                if (enumDcValue.Value == ContractDetailPaymentTermsDataContract.dias60)
+                {
+                    return ContractDetailPaymentTermsEnum.dias60;
+                }
+                if (enumDcValue.Value == ContractDetailPaymentTermsDataContract.dias90)
+                {
+                    return ContractDetailPaymentTermsEnum.dias90;
                 }
 
                 throw new NotSupportedException();
@@ -274,6 +402,22 @@ namespace AlneDex.Services.Community.Implementation.Tendering
             {
                 return ContractDetailPaymentTermsDataContract.After90Days;
             }
+            if (enumValue == ContractDetailPaymentTermsEnum.ProntoPagamento)
+            {
+                return ContractDetailPaymentTermsDataContract.ProntoPagamento;
+            }
+            if (enumValue == ContractDetailPaymentTermsEnum.dias30)
+            {
+                return ContractDetailPaymentTermsDataContract.dias30;
+            }
+            if (enumValue == ContractDetailPaymentTermsEnum.dias60)
+            {
+                return ContractDetailPaymentTermsDataContract.dias60;
+            }
+            if (enumValue == ContractDetailPaymentTermsEnum.dias90)
+            {
+                return ContractDetailPaymentTermsDataContract.dias90;
+            }
             // Thrown for any internal value without a matching client value, so that no unknown
             // term is sent out.
             throw new NotSupportedException();
@@ -303,6 +447,22 @@ namespace AlneDex.Services.Community.Implementation.Tendering
                 if (enumValue.Value == ContractDetailPaymentTermsEnum.After90Days)
                 {
                     return ContractDetailPaymentTermsDataContract.After90Days;
+                }
+                if (enumValue.Value == ContractDetailPaymentTermsEnum.ProntoPagamento)
+                {
+                    return ContractDetailPaymentTermsDataContract.ProntoPagamento;
+                }
+                if (enumValue.Value == ContractDetailPaymentTermsEnum.dias30)
+                {
+                    return ContractDetailPaymentTermsDataContract.dias30;
+                }
+                if (enumValue.Value == ContractDetailPaymentTermsEnum.dias60)
+                {
+                    return ContractDetailPaymentTermsDataContract.dias60;
+                }
+                if (enumValue.Value == ContractDetailPaymentTermsEnum.dias90)
+                {
+                    return ContractDetailPaymentTermsDataContract.dias90;
                 }
                 throw new NotSupportedException();
             }
@@ -400,6 +560,62 @@ namespace AlneDex.Services.Community.Implementation.Tendering
             {
                 return PublicityAmendmentSearchOrderParamEnum.PublicationDateDesc;
             }
+            if (enumDcValue == PublicityAmendmentSearchOrderParamDataContract.ActivationDateASC)
+            {
+                return PublicityAmendmentSearchOrderParamEnum.ActivationDateASC;
+            }
+            if (enumDcValue == PublicityAmendmentSearchOrderParamDataContract.ActivationDateDESC)
+            {
+                return PublicityAmendmentSearchOrderParamEnum.ActivationDateDESC;
+            }
+            if (enumDcValue == PublicityAmendmentSearchOrderParamDataContract.ActivationStateASC)
+            {
+                return PublicityAmendmentSearchOrderParamEnum.ActivationStateASC;
+            }
+            if (enumDcValue == PublicityAmendmentSearchOrderParamDataContract.ActivationStateDESC)
+            {
+                return PublicityAmendmentSearchOrderParamEnum.ActivationStateDESC;
+            }
+            if (enumDcValue == PublicityAmendmentSearchOrderParamDataContract.ExpirationDateASC)
+            {
+                return PublicityAmendmentSearchOrderParamEnum.ExpirationDateASC;
+            }
+            if (enumDcValue == PublicityAmendmentSearchOrderParamDataContract.ExpirationDateDESC)
+            {
+                return PublicityAmendmentSearchOrderParamEnum.ExpirationDateDESC;
+            }
+            if (enumDcValue == PublicityAmendmentSearchOrderParamDataContract.IdASC)
+            {
+                return PublicityAmendmentSearchOrderParamEnum.IdASC;
+            }
+            if (enumDcValue == PublicityAmendmentSearchOrderParamDataContract.IdDESC)
+            {
+                return PublicityAmendmentSearchOrderParamEnum.IdDESC;
+            }
+            if (enumDcValue == PublicityAmendmentSearchOrderParamDataContract.NameASC)
+            {
+                return PublicityAmendmentSearchOrderParamEnum.NameASC;
+            }
+            if (enumDcValue == PublicityAmendmentSearchOrderParamDataContract.NameDESC)
+            {
+                return PublicityAmendmentSearchOrderParamEnum.NameDESC;
+            }
+            if (enumDcValue == PublicityAmendmentSearchOrderParamDataContract.Name_CZ_ASC)
+            {
+                return PublicityAmendmentSearchOrderParamEnum.Name_CZ_ASC;
+            }
+            if (enumDcValue == PublicityAmendmentSearchOrderParamDataContract.Name_CZ_DESC)
+            {
+                return PublicityAmendmentSearchOrderParamEnum.Name_CZ_DESC;
+            }
+            if (enumDcValue == PublicityAmendmentSearchOrderParamDataContract.VersionDateASC)
+            {
+                return PublicityAmendmentSearchOrderParamEnum.VersionDateASC;
+            }
+            if (enumDcValue == PublicityAmendmentSearchOrderParamDataContract.VersionDateDESC)
+            {
+                return PublicityAmendmentSearchOrderParamEnum.VersionDateDESC;
+            }
             // Rejects sort orders this service does not support, so that an unexpected value never
             // reaches the search.
             throw new NotSupportedException();
@@ -468,6 +684,62 @@ namespace AlneDex.Services.Community.Implementation.Tendering
                 if (enumDcValue.Value == PublicityAmendmentSearchOrderParamDataContract.PublicationDateDesc)
                 {
                     return PublicityAmendmentSearchOrderParamEnum.PublicationDateDesc;
+                }
+                if (enumDcValue.Value == PublicityAmendmentSearchOrderParamDataContract.ActivationDateASC)
+                {
+                    return PublicityAmendmentSearchOrderParamEnum.ActivationDateASC;
+                }
+                if (enumDcValue.Value == PublicityAmendmentSearchOrderParamDataContract.ActivationDateDESC)
+                {
+                    return PublicityAmendmentSearchOrderParamEnum.ActivationDateDESC;
+                }
+                if (enumDcValue.Value == PublicityAmendmentSearchOrderParamDataContract.ActivationStateASC)
+                {
+                    return PublicityAmendmentSearchOrderParamEnum.ActivationStateASC;
+                }
+                if (enumDcValue.Value == PublicityAmendmentSearchOrderParamDataContract.ActivationStateDESC)
+                {
+                    return PublicityAmendmentSearchOrderParamEnum.ActivationStateDESC;
+                }
+                if (enumDcValue.Value == PublicityAmendmentSearchOrderParamDataContract.ExpirationDateASC)
+                {
+                    return PublicityAmendmentSearchOrderParamEnum.ExpirationDateASC;
+                }
+                if (enumDcValue.Value == PublicityAmendmentSearchOrderParamDataContract.ExpirationDateDESC)
+                {
+                    return PublicityAmendmentSearchOrderParamEnum.ExpirationDateDESC;
+                }
+                if (enumDcValue.Value == PublicityAmendmentSearchOrderParamDataContract.IdASC)
+                {
+                    return PublicityAmendmentSearchOrderParamEnum.IdASC;
+                }
+                if (enumDcValue.Value == PublicityAmendmentSearchOrderParamDataContract.IdDESC)
+                {
+                    return PublicityAmendmentSearchOrderParamEnum.IdDESC;
+                }
+                if (enumDcValue.Value == PublicityAmendmentSearchOrderParamDataContract.NameASC)
+                {
+                    return PublicityAmendmentSearchOrderParamEnum.NameASC;
+                }
+                if (enumDcValue.Value == PublicityAmendmentSearchOrderParamDataContract.NameDESC)
+                {
+                    return PublicityAmendmentSearchOrderParamEnum.NameDESC;
+                }
+                if (enumDcValue.Value == PublicityAmendmentSearchOrderParamDataContract.Name_CZ_ASC)
+                {
+                    return PublicityAmendmentSearchOrderParamEnum.Name_CZ_ASC;
+                }
+                if (enumDcValue.Value == PublicityAmendmentSearchOrderParamDataContract.Name_CZ_DESC)
+                {
+                    return PublicityAmendmentSearchOrderParamEnum.Name_CZ_DESC;
+                }
+                if (enumDcValue.Value == PublicityAmendmentSearchOrderParamDataContract.VersionDateASC)
+                {
+                    return PublicityAmendmentSearchOrderParamEnum.VersionDateASC;
+                }
+                if (enumDcValue.Value == PublicityAmendmentSearchOrderParamDataContract.VersionDateDESC)
+                {
+                    return PublicityAmendmentSearchOrderParamEnum.VersionDateDESC;
                 }
 
                 // A present value that is not listed above throws, the same as in the non-nullable
@@ -568,6 +840,62 @@ namespace AlneDex.Services.Community.Implementation.Tendering
             if (enumValue == PublicityAmendmentSearchOrderParamEnum.PublicationDateDesc)
             {
                 return PublicityAmendmentSearchOrderParamDataContract.PublicationDateDesc;
+            }
+            if (enumValue == PublicityAmendmentSearchOrderParamEnum.ActivationDateASC)
+            {
+                return PublicityAmendmentSearchOrderParamDataContract.ActivationDateASC;
+            }
+            if (enumValue == PublicityAmendmentSearchOrderParamEnum.ActivationDateDESC)
+            {
+                return PublicityAmendmentSearchOrderParamDataContract.ActivationDateDESC;
+            }
+            if (enumValue == PublicityAmendmentSearchOrderParamEnum.ActivationStateASC)
+            {
+                return PublicityAmendmentSearchOrderParamDataContract.ActivationStateASC;
+            }
+            if (enumValue == PublicityAmendmentSearchOrderParamEnum.ActivationStateDESC)
+            {
+                return PublicityAmendmentSearchOrderParamDataContract.ActivationStateDESC;
+            }
+            if (enumValue == PublicityAmendmentSearchOrderParamEnum.ExpirationDateASC)
+            {
+                return PublicityAmendmentSearchOrderParamDataContract.ExpirationDateASC;
+            }
+            if (enumValue == PublicityAmendmentSearchOrderParamEnum.ExpirationDateDESC)
+            {
+                return PublicityAmendmentSearchOrderParamDataContract.ExpirationDateDESC;
+            }
+            if (enumValue == PublicityAmendmentSearchOrderParamEnum.IdASC)
+            {
+                return PublicityAmendmentSearchOrderParamDataContract.IdASC;
+            }
+            if (enumValue == PublicityAmendmentSearchOrderParamEnum.IdDESC)
+            {
+                return PublicityAmendmentSearchOrderParamDataContract.IdDESC;
+            }
+            if (enumValue == PublicityAmendmentSearchOrderParamEnum.NameASC)
+            {
+                return PublicityAmendmentSearchOrderParamDataContract.NameASC;
+            }
+            if (enumValue == PublicityAmendmentSearchOrderParamEnum.NameDESC)
+            {
+                return PublicityAmendmentSearchOrderParamDataContract.NameDESC;
+            }
+            if (enumValue == PublicityAmendmentSearchOrderParamEnum.Name_CZ_ASC)
+            {
+                return PublicityAmendmentSearchOrderParamDataContract.Name_CZ_ASC;
+            }
+            if (enumValue == PublicityAmendmentSearchOrderParamEnum.Name_CZ_DESC)
+            {
+                return PublicityAmendmentSearchOrderParamDataContract.Name_CZ_DESC;
+            }
+            if (enumValue == PublicityAmendmentSearchOrderParamEnum.VersionDateASC)
+            {
+                return PublicityAmendmentSearchOrderParamDataContract.VersionDateASC;
+            }
+            if (enumValue == PublicityAmendmentSearchOrderParamEnum.VersionDateDESC)
+            {
+                return PublicityAmendmentSearchOrderParamDataContract.VersionDateDESC;
             }
             // Thrown for an internal value without a matching client value.
             throw new NotSupportedException();

@@ -53,6 +53,34 @@ namespace AlneDex.Services.Community.Implementation.Tendering
                                                                 : enumValue.Value ==
                                                                   PublicityAmendmentSearchOrderParamEnum.TenderValue
                                                                     ? PublicityAmendmentSearchOrderParamDataContract.TenderValue
+                                                                    : enumValue.Value == PublicityAmendmentSearchOrderParamEnum.ActivationDateASC
+                                                                        ? PublicityAmendmentSearchOrderParamDataContract.ActivationDateASC
+                                                                    : enumValue.Value == PublicityAmendmentSearchOrderParamEnum.ActivationDateDESC
+                                                                        ? PublicityAmendmentSearchOrderParamDataContract.ActivationDateDESC
+                                                                    : enumValue.Value == PublicityAmendmentSearchOrderParamEnum.ActivationStateASC
+                                                                        ? PublicityAmendmentSearchOrderParamDataContract.ActivationStateASC
+                                                                    : enumValue.Value == PublicityAmendmentSearchOrderParamEnum.ActivationStateDESC
+                                                                        ? PublicityAmendmentSearchOrderParamDataContract.ActivationStateDESC
+                                                                    : enumValue.Value == PublicityAmendmentSearchOrderParamEnum.ExpirationDateASC
+                                                                        ? PublicityAmendmentSearchOrderParamDataContract.ExpirationDateASC
+                                                                    : enumValue.Value == PublicityAmendmentSearchOrderParamEnum.ExpirationDateDESC
+                                                                        ? PublicityAmendmentSearchOrderParamDataContract.ExpirationDateDESC
+                                                                    : enumValue.Value == PublicityAmendmentSearchOrderParamEnum.IdASC
+                                                                        ? PublicityAmendmentSearchOrderParamDataContract.IdASC
+                                                                    : enumValue.Value == PublicityAmendmentSearchOrderParamEnum.IdDESC
+                                                                        ? PublicityAmendmentSearchOrderParamDataContract.IdDESC
+                                                                    : enumValue.Value == PublicityAmendmentSearchOrderParamEnum.NameASC
+                                                                        ? PublicityAmendmentSearchOrderParamDataContract.NameASC
+                                                                    : enumValue.Value == PublicityAmendmentSearchOrderParamEnum.NameDESC
+                                                                        ? PublicityAmendmentSearchOrderParamDataContract.NameDESC
+                                                                    : enumValue.Value == PublicityAmendmentSearchOrderParamEnum.Name_CZ_ASC
+                                                                        ? PublicityAmendmentSearchOrderParamDataContract.Name_CZ_ASC
+                                                                    : enumValue.Value == PublicityAmendmentSearchOrderParamEnum.Name_CZ_DESC
+                                                                        ? PublicityAmendmentSearchOrderParamDataContract.Name_CZ_DESC
+                                                                    : enumValue.Value == PublicityAmendmentSearchOrderParamEnum.VersionDateASC
+                                                                        ? PublicityAmendmentSearchOrderParamDataContract.VersionDateASC
+                                                                    : enumValue.Value == PublicityAmendmentSearchOrderParamEnum.VersionDateDESC
+                                                                        ? PublicityAmendmentSearchOrderParamDataContract.VersionDateDESC
                                                                     : throw new System.NotSupportedException()
                 : default(PublicityAmendmentSearchOrderParamDataContract?);
         }
@@ -90,7 +118,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
         /// </summary>
         public static WarrantyTypeEnum Transform(WarrantyTypeDataContract enumDcValue)
         {
-            return enumDcValue == WarrantyTypeDataContract.Bid ? WarrantyTypeEnum.Bid : enumDcValue == WarrantyTypeDataContract.Final ? WarrantyTypeEnum.Final : enumDcValue == WarrantyTypeDataContract.Provisional ? WarrantyTypeEnum.Provisional : throw new System.NotSupportedException();
+            return enumDcValue == WarrantyTypeDataContract.Bid ? WarrantyTypeEnum.Bid : enumDcValue == WarrantyTypeDataContract.Final ? WarrantyTypeEnum.Final : enumDcValue == WarrantyTypeDataContract.Provisional ? WarrantyTypeEnum.Provisional : enumDcValue == WarrantyTypeDataContract.Bank ? WarrantyTypeEnum.Bank : enumDcValue == WarrantyTypeDataContract.IndependentFund ? WarrantyTypeEnum.IndependentFund : enumDcValue == WarrantyTypeDataContract.InsuranceContract ? WarrantyTypeEnum.InsuranceContract : throw new System.NotSupportedException();
         }
         /// <summary>
         /// This is the nullable form of the mapping above. Null stays null and never throws.
@@ -98,7 +126,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
         /// </summary>
         public static WarrantyTypeEnum? Transform(WarrantyTypeDataContract? enumDcValue)
         {
-            return enumDcValue.HasValue ? enumDcValue.Value == WarrantyTypeDataContract.Bid ? WarrantyTypeEnum.Bid : enumDcValue.Value == WarrantyTypeDataContract.Final ? WarrantyTypeEnum.Final : enumDcValue.Value == WarrantyTypeDataContract.Provisional ? WarrantyTypeEnum.Provisional : throw new System.NotSupportedException() : default(WarrantyTypeEnum?);
+            return enumDcValue.HasValue ? enumDcValue.Value == WarrantyTypeDataContract.Bid ? WarrantyTypeEnum.Bid : enumDcValue.Value == WarrantyTypeDataContract.Final ? WarrantyTypeEnum.Final : enumDcValue.Value == WarrantyTypeDataContract.Provisional ? WarrantyTypeEnum.Provisional : enumDcValue.Value == WarrantyTypeDataContract.Bank ? WarrantyTypeEnum.Bank : enumDcValue.Value == WarrantyTypeDataContract.IndependentFund ? WarrantyTypeEnum.IndependentFund : enumDcValue.Value == WarrantyTypeDataContract.InsuranceContract ? WarrantyTypeEnum.InsuranceContract : throw new System.NotSupportedException() : default(WarrantyTypeEnum?);
         }
         /// <summary>
         /// Converts a contract list into an entity list. The entity side is a CustomList itself,
@@ -128,7 +156,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
         /// </summary>
         public static WarrantyTypeDataContract Transform(WarrantyTypeEnum enumValue)
         {
-            return enumValue == WarrantyTypeEnum.Bid ? WarrantyTypeDataContract.Bid : enumValue == WarrantyTypeEnum.Final ? WarrantyTypeDataContract.Final : enumValue == WarrantyTypeEnum.Provisional ? WarrantyTypeDataContract.Provisional : throw new System.NotSupportedException();
+            return enumValue == WarrantyTypeEnum.Bid ? WarrantyTypeDataContract.Bid : enumValue == WarrantyTypeEnum.Final ? WarrantyTypeDataContract.Final : enumValue == WarrantyTypeEnum.Provisional ? WarrantyTypeDataContract.Provisional : enumValue == WarrantyTypeEnum.Bank ? WarrantyTypeDataContract.Bank : enumValue == WarrantyTypeEnum.IndependentFund ? WarrantyTypeDataContract.IndependentFund : enumValue == WarrantyTypeEnum.InsuranceContract ? WarrantyTypeDataContract.InsuranceContract : throw new System.NotSupportedException();
         }
         /// <summary>
         /// Null stays null. Otherwise this uses the same mapping and the same exception as the
@@ -136,7 +164,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
         /// </summary>
         public static WarrantyTypeDataContract? Transform(WarrantyTypeEnum? enumValue)
         {
-            return enumValue.HasValue ? enumValue.Value == WarrantyTypeEnum.Bid ? WarrantyTypeDataContract.Bid : enumValue.Value == WarrantyTypeEnum.Final ? WarrantyTypeDataContract.Final : enumValue.Value == WarrantyTypeEnum.Provisional ? WarrantyTypeDataContract.Provisional : throw new System.NotSupportedException() : default(WarrantyTypeDataContract?);
+            return enumValue.HasValue ? enumValue.Value == WarrantyTypeEnum.Bid ? WarrantyTypeDataContract.Bid : enumValue.Value == WarrantyTypeEnum.Final ? WarrantyTypeDataContract.Final : enumValue.Value == WarrantyTypeEnum.Provisional ? WarrantyTypeDataContract.Provisional : enumValue.Value == WarrantyTypeEnum.Bank ? WarrantyTypeDataContract.Bank : enumValue.Value == WarrantyTypeEnum.IndependentFund ? WarrantyTypeDataContract.IndependentFund : enumValue.Value == WarrantyTypeEnum.InsuranceContract ? WarrantyTypeDataContract.InsuranceContract : throw new System.NotSupportedException() : default(WarrantyTypeDataContract?);
         }
         /// <summary>
         /// The outgoing list is wrapped in a contract with its own Items list. A null or empty
@@ -164,7 +192,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
         /// </summary>
         public static ContractDetailExpectedDurationUnitsEnum Transform(ContractDetailExpectedDurationUnitsDataContract enumDcValue)
         {
-            return enumDcValue == ContractDetailExpectedDurationUnitsDataContract.Day ? ContractDetailExpectedDurationUnitsEnum.Day : enumDcValue == ContractDetailExpectedDurationUnitsDataContract.Month ? ContractDetailExpectedDurationUnitsEnum.Month : enumDcValue == ContractDetailExpectedDurationUnitsDataContract.Week ? ContractDetailExpectedDurationUnitsEnum.Week : enumDcValue == ContractDetailExpectedDurationUnitsDataContract.Year ? ContractDetailExpectedDurationUnitsEnum.Year : throw new System.NotSupportedException();
+            return enumDcValue == ContractDetailExpectedDurationUnitsDataContract.Day ? ContractDetailExpectedDurationUnitsEnum.Day : enumDcValue == ContractDetailExpectedDurationUnitsDataContract.Month ? ContractDetailExpectedDurationUnitsEnum.Month : enumDcValue == ContractDetailExpectedDurationUnitsDataContract.Week ? ContractDetailExpectedDurationUnitsEnum.Week : enumDcValue == ContractDetailExpectedDurationUnitsDataContract.Year ? ContractDetailExpectedDurationUnitsEnum.Year : enumDcValue == ContractDetailExpectedDurationUnitsDataContract.Days ? ContractDetailExpectedDurationUnitsEnum.Days : enumDcValue == ContractDetailExpectedDurationUnitsDataContract.Months ? ContractDetailExpectedDurationUnitsEnum.Months : enumDcValue == ContractDetailExpectedDurationUnitsDataContract.Weeks ? ContractDetailExpectedDurationUnitsEnum.Weeks : enumDcValue == ContractDetailExpectedDurationUnitsDataContract.Years ? ContractDetailExpectedDurationUnitsEnum.Years : throw new System.NotSupportedException();
         }
         /// <summary>
         /// Null means no unit was given and passes through as null. Only a non-null unknown value
@@ -172,7 +200,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
         /// </summary>
         public static ContractDetailExpectedDurationUnitsEnum? Transform(ContractDetailExpectedDurationUnitsDataContract? enumDcValue)
         {
-            return enumDcValue.HasValue ? enumDcValue.Value == ContractDetailExpectedDurationUnitsDataContract.Day ? ContractDetailExpectedDurationUnitsEnum.Day : enumDcValue.Value == ContractDetailExpectedDurationUnitsDataContract.Month ? ContractDetailExpectedDurationUnitsEnum.Month : enumDcValue.Value == ContractDetailExpectedDurationUnitsDataContract.Week ? ContractDetailExpectedDurationUnitsEnum.Week : enumDcValue.Value == ContractDetailExpectedDurationUnitsDataContract.Year ? ContractDetailExpectedDurationUnitsEnum.Year : throw new System.NotSupportedException() : default(ContractDetailExpectedDurationUnitsEnum?);
+            return enumDcValue.HasValue ? enumDcValue.Value == ContractDetailExpectedDurationUnitsDataContract.Day ? ContractDetailExpectedDurationUnitsEnum.Day : enumDcValue.Value == ContractDetailExpectedDurationUnitsDataContract.Month ? ContractDetailExpectedDurationUnitsEnum.Month : enumDcValue.Value == ContractDetailExpectedDurationUnitsDataContract.Week ? ContractDetailExpectedDurationUnitsEnum.Week : enumDcValue.Value == ContractDetailExpectedDurationUnitsDataContract.Year ? ContractDetailExpectedDurationUnitsEnum.Year : enumDcValue.Value == ContractDetailExpectedDurationUnitsDataContract.Days ? ContractDetailExpectedDurationUnitsEnum.Days : enumDcValue.Value == ContractDetailExpectedDurationUnitsDataContract.Months ? ContractDetailExpectedDurationUnitsEnum.Months : enumDcValue.Value == ContractDetailExpectedDurationUnitsDataContract.Weeks ? ContractDetailExpectedDurationUnitsEnum.Weeks : enumDcValue.Value == ContractDetailExpectedDurationUnitsDataContract.Years ? ContractDetailExpectedDurationUnitsEnum.Years : throw new System.NotSupportedException() : default(ContractDetailExpectedDurationUnitsEnum?);
         }
         /// <summary>
         /// A null or empty contract list gives null. Otherwise each unit is converted in order and
@@ -198,14 +226,14 @@ namespace AlneDex.Services.Community.Implementation.Tendering
         /// </summary>
         public static ContractDetailExpectedDurationUnitsDataContract Transform(ContractDetailExpectedDurationUnitsEnum enumValue)
         {
-            return enumValue == ContractDetailExpectedDurationUnitsEnum.Day ? ContractDetailExpectedDurationUnitsDataContract.Day : enumValue == ContractDetailExpectedDurationUnitsEnum.Month ? ContractDetailExpectedDurationUnitsDataContract.Month : enumValue == ContractDetailExpectedDurationUnitsEnum.Week ? ContractDetailExpectedDurationUnitsDataContract.Week : enumValue == ContractDetailExpectedDurationUnitsEnum.Year ? ContractDetailExpectedDurationUnitsDataContract.Year : throw new System.NotSupportedException();
+            return enumValue == ContractDetailExpectedDurationUnitsEnum.Day ? ContractDetailExpectedDurationUnitsDataContract.Day : enumValue == ContractDetailExpectedDurationUnitsEnum.Month ? ContractDetailExpectedDurationUnitsDataContract.Month : enumValue == ContractDetailExpectedDurationUnitsEnum.Week ? ContractDetailExpectedDurationUnitsDataContract.Week : enumValue == ContractDetailExpectedDurationUnitsEnum.Year ? ContractDetailExpectedDurationUnitsDataContract.Year : enumValue == ContractDetailExpectedDurationUnitsEnum.Days ? ContractDetailExpectedDurationUnitsDataContract.Days : enumValue == ContractDetailExpectedDurationUnitsEnum.Months ? ContractDetailExpectedDurationUnitsDataContract.Months : enumValue == ContractDetailExpectedDurationUnitsEnum.Weeks ? ContractDetailExpectedDurationUnitsDataContract.Weeks : enumValue == ContractDetailExpectedDurationUnitsEnum.Years ? ContractDetailExpectedDurationUnitsDataContract.Years : throw new System.NotSupportedException();
         }
         /// <summary>
         /// This is the nullable outgoing form. Null stays null, and unknown values throw.
         /// </summary>
         public static ContractDetailExpectedDurationUnitsDataContract? Transform(ContractDetailExpectedDurationUnitsEnum? enumValue)
         {
-            return enumValue.HasValue ? enumValue.Value == ContractDetailExpectedDurationUnitsEnum.Day ? ContractDetailExpectedDurationUnitsDataContract.Day : enumValue.Value == ContractDetailExpectedDurationUnitsEnum.Month ? ContractDetailExpectedDurationUnitsDataContract.Month : enumValue.Value == ContractDetailExpectedDurationUnitsEnum.Week ? ContractDetailExpectedDurationUnitsDataContract.Week : enumValue.Value == ContractDetailExpectedDurationUnitsEnum.Year ? ContractDetailExpectedDurationUnitsDataContract.Year : throw new System.NotSupportedException() : default(ContractDetailExpectedDurationUnitsDataContract?);
+            return enumValue.HasValue ? enumValue.Value == ContractDetailExpectedDurationUnitsEnum.Day ? ContractDetailExpectedDurationUnitsDataContract.Day : enumValue.Value == ContractDetailExpectedDurationUnitsEnum.Month ? ContractDetailExpectedDurationUnitsDataContract.Month : enumValue.Value == ContractDetailExpectedDurationUnitsEnum.Week ? ContractDetailExpectedDurationUnitsDataContract.Week : enumValue.Value == ContractDetailExpectedDurationUnitsEnum.Year ? ContractDetailExpectedDurationUnitsDataContract.Year : enumValue.Value == ContractDetailExpectedDurationUnitsEnum.Days ? ContractDetailExpectedDurationUnitsDataContract.Days : enumValue.Value == ContractDetailExpectedDurationUnitsEnum.Months ? ContractDetailExpectedDurationUnitsDataContract.Months : enumValue.Value == ContractDetailExpectedDurationUnitsEnum.Weeks ? ContractDetailExpectedDurationUnitsDataContract.Weeks : enumValue.Value == ContractDetailExpectedDurationUnitsEnum.Years ? ContractDetailExpectedDurationUnitsDataContract.Years : throw new System.NotSupportedException() : default(ContractDetailExpectedDurationUnitsDataContract?);
         }
         /// <summary>
         /// This wraps the converted units in a contract list. Null or empty input gives null rather
@@ -233,7 +261,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
         /// </summary>
         public static ContractDetailIncotermsEnum Transform(ContractDetailIncotermsDataContract enumDcValue)
         {
-            return enumDcValue == ContractDetailIncotermsDataContract.Camp ? ContractDetailIncotermsEnum.Camp : enumDcValue == ContractDetailIncotermsDataContract.Ciss ? ContractDetailIncotermsEnum.Ciss : enumDcValue == ContractDetailIncotermsDataContract.Corr ? ContractDetailIncotermsEnum.Corr : enumDcValue == ContractDetailIncotermsDataContract.Deq ? ContractDetailIncotermsEnum.Deq : enumDcValue == ContractDetailIncotermsDataContract.Fca ? ContractDetailIncotermsEnum.Fca : enumDcValue == ContractDetailIncotermsDataContract.Rob ? ContractDetailIncotermsEnum.Rob : enumDcValue == ContractDetailIncotermsDataContract.Vav ? ContractDetailIncotermsEnum.Vav : throw new System.NotSupportedException();
+            return enumDcValue == ContractDetailIncotermsDataContract.Camp ? ContractDetailIncotermsEnum.Camp : enumDcValue == ContractDetailIncotermsDataContract.Ciss ? ContractDetailIncotermsEnum.Ciss : enumDcValue == ContractDetailIncotermsDataContract.Corr ? ContractDetailIncotermsEnum.Corr : enumDcValue == ContractDetailIncotermsDataContract.Deq ? ContractDetailIncotermsEnum.Deq : enumDcValue == ContractDetailIncotermsDataContract.Fca ? ContractDetailIncotermsEnum.Fca : enumDcValue == ContractDetailIncotermsDataContract.Rob ? ContractDetailIncotermsEnum.Rob : enumDcValue == ContractDetailIncotermsDataContract.Vav ? ContractDetailIncotermsEnum.Vav : enumDcValue == ContractDetailIncotermsDataContract.CFR ? ContractDetailIncotermsEnum.CFR : enumDcValue == ContractDetailIncotermsDataContract.CIF ? ContractDetailIncotermsEnum.CIF : enumDcValue == ContractDetailIncotermsDataContract.CPT ? ContractDetailIncotermsEnum.CPT : enumDcValue == ContractDetailIncotermsDataContract.EXW ? ContractDetailIncotermsEnum.EXW : enumDcValue == ContractDetailIncotermsDataContract.FAS ? ContractDetailIncotermsEnum.FAS : enumDcValue == ContractDetailIncotermsDataContract.FCA ? ContractDetailIncotermsEnum.FCA : enumDcValue == ContractDetailIncotermsDataContract.FOB ? ContractDetailIncotermsEnum.FOB : throw new System.NotSupportedException();
         }
         /// <summary>
         /// Null stays null. Non-null values use the same seven-member mapping and throw on anything
@@ -241,7 +269,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
         /// </summary>
         public static ContractDetailIncotermsEnum? Transform(ContractDetailIncotermsDataContract? enumDcValue)
         {
-            return enumDcValue.HasValue ? enumDcValue.Value == ContractDetailIncotermsDataContract.Camp ? ContractDetailIncotermsEnum.Camp : enumDcValue.Value == ContractDetailIncotermsDataContract.Ciss ? ContractDetailIncotermsEnum.Ciss : enumDcValue.Value == ContractDetailIncotermsDataContract.Corr ? ContractDetailIncotermsEnum.Corr : enumDcValue.Value == ContractDetailIncotermsDataContract.Deq ? ContractDetailIncotermsEnum.Deq : enumDcValue.Value == ContractDetailIncotermsDataContract.Fca ? ContractDetailIncotermsEnum.Fca : enumDcValue.Value == ContractDetailIncotermsDataContract.Rob ? ContractDetailIncotermsEnum.Rob : enumDcValue.Value == ContractDetailIncotermsDataContract.Vav ? ContractDetailIncotermsEnum.Vav : throw new System.NotSupportedException() : default(ContractDetailIncotermsEnum?);
+            return enumDcValue.HasValue ? enumDcValue.Value == ContractDetailIncotermsDataContract.Camp ? ContractDetailIncotermsEnum.Camp : enumDcValue.Value == ContractDetailIncotermsDataContract.Ciss ? ContractDetailIncotermsEnum.Ciss : enumDcValue.Value == ContractDetailIncotermsDataContract.Corr ? ContractDetailIncotermsEnum.Corr : enumDcValue.Value == ContractDetailIncotermsDataContract.Deq ? ContractDetailIncotermsEnum.Deq : enumDcValue.Value == ContractDetailIncotermsDataContract.Fca ? ContractDetailIncotermsEnum.Fca : enumDcValue.Value == ContractDetailIncotermsDataContract.Rob ? ContractDetailIncotermsEnum.Rob : enumDcValue.Value == ContractDetailIncotermsDataContract.Vav ? ContractDetailIncotermsEnum.Vav : enumDcValue.Value == ContractDetailIncotermsDataContract.CFR ? ContractDetailIncotermsEnum.CFR : enumDcValue.Value == ContractDetailIncotermsDataContract.CIF ? ContractDetailIncotermsEnum.CIF : enumDcValue.Value == ContractDetailIncotermsDataContract.CPT ? ContractDetailIncotermsEnum.CPT : enumDcValue.Value == ContractDetailIncotermsDataContract.EXW ? ContractDetailIncotermsEnum.EXW : enumDcValue.Value == ContractDetailIncotermsDataContract.FAS ? ContractDetailIncotermsEnum.FAS : enumDcValue.Value == ContractDetailIncotermsDataContract.FCA ? ContractDetailIncotermsEnum.FCA : enumDcValue.Value == ContractDetailIncotermsDataContract.FOB ? ContractDetailIncotermsEnum.FOB : throw new System.NotSupportedException() : default(ContractDetailIncotermsEnum?);
         }
         /// <summary>
         /// A null or empty contract list gives null. If any item fails to map, the exception stops
@@ -267,14 +295,14 @@ namespace AlneDex.Services.Community.Implementation.Tendering
         /// </summary>
         public static ContractDetailIncotermsDataContract Transform(ContractDetailIncotermsEnum enumValue)
         {
-            return enumValue == ContractDetailIncotermsEnum.Camp ? ContractDetailIncotermsDataContract.Camp : enumValue == ContractDetailIncotermsEnum.Ciss ? ContractDetailIncotermsDataContract.Ciss : enumValue == ContractDetailIncotermsEnum.Corr ? ContractDetailIncotermsDataContract.Corr : enumValue == ContractDetailIncotermsEnum.Deq ? ContractDetailIncotermsDataContract.Deq : enumValue == ContractDetailIncotermsEnum.Fca ? ContractDetailIncotermsDataContract.Fca : enumValue == ContractDetailIncotermsEnum.Rob ? ContractDetailIncotermsDataContract.Rob : enumValue == ContractDetailIncotermsEnum.Vav ? ContractDetailIncotermsDataContract.Vav : throw new System.NotSupportedException();
+            return enumValue == ContractDetailIncotermsEnum.Camp ? ContractDetailIncotermsDataContract.Camp : enumValue == ContractDetailIncotermsEnum.Ciss ? ContractDetailIncotermsDataContract.Ciss : enumValue == ContractDetailIncotermsEnum.Corr ? ContractDetailIncotermsDataContract.Corr : enumValue == ContractDetailIncotermsEnum.Deq ? ContractDetailIncotermsDataContract.Deq : enumValue == ContractDetailIncotermsEnum.Fca ? ContractDetailIncotermsDataContract.Fca : enumValue == ContractDetailIncotermsEnum.Rob ? ContractDetailIncotermsDataContract.Rob : enumValue == ContractDetailIncotermsEnum.Vav ? ContractDetailIncotermsDataContract.Vav : enumValue == ContractDetailIncotermsEnum.CFR ? ContractDetailIncotermsDataContract.CFR : enumValue == ContractDetailIncotermsEnum.CIF ? ContractDetailIncotermsDataContract.CIF : enumValue == ContractDetailIncotermsEnum.CPT ? ContractDetailIncotermsDataContract.CPT : enumValue == ContractDetailIncotermsEnum.EXW ? ContractDetailIncotermsDataContract.EXW : enumValue == ContractDetailIncotermsEnum.FAS ? ContractDetailIncotermsDataContract.FAS : enumValue == ContractDetailIncotermsEnum.FCA ? ContractDetailIncotermsDataContract.FCA : enumValue == ContractDetailIncotermsEnum.FOB ? ContractDetailIncotermsDataContract.FOB : throw new System.NotSupportedException();
         }
         /// <summary>
         /// This is the nullable outgoing form. Null is preserved and unknown values throw.
         /// </summary>
         public static ContractDetailIncotermsDataContract? Transform(ContractDetailIncotermsEnum? enumValue)
         {
-            return enumValue.HasValue ? enumValue.Value == ContractDetailIncotermsEnum.Camp ? ContractDetailIncotermsDataContract.Camp : enumValue.Value == ContractDetailIncotermsEnum.Ciss ? ContractDetailIncotermsDataContract.Ciss : enumValue.Value == ContractDetailIncotermsEnum.Corr ? ContractDetailIncotermsDataContract.Corr : enumValue.Value == ContractDetailIncotermsEnum.Deq ? ContractDetailIncotermsDataContract.Deq : enumValue.Value == ContractDetailIncotermsEnum.Fca ? ContractDetailIncotermsDataContract.Fca : enumValue.Value == ContractDetailIncotermsEnum.Rob ? ContractDetailIncotermsDataContract.Rob : enumValue.Value == ContractDetailIncotermsEnum.Vav ? ContractDetailIncotermsDataContract.Vav : throw new System.NotSupportedException() : default(ContractDetailIncotermsDataContract?);
+            return enumValue.HasValue ? enumValue.Value == ContractDetailIncotermsEnum.Camp ? ContractDetailIncotermsDataContract.Camp : enumValue.Value == ContractDetailIncotermsEnum.Ciss ? ContractDetailIncotermsDataContract.Ciss : enumValue.Value == ContractDetailIncotermsEnum.Corr ? ContractDetailIncotermsDataContract.Corr : enumValue.Value == ContractDetailIncotermsEnum.Deq ? ContractDetailIncotermsDataContract.Deq : enumValue.Value == ContractDetailIncotermsEnum.Fca ? ContractDetailIncotermsDataContract.Fca : enumValue.Value == ContractDetailIncotermsEnum.Rob ? ContractDetailIncotermsDataContract.Rob : enumValue.Value == ContractDetailIncotermsEnum.Vav ? ContractDetailIncotermsDataContract.Vav : enumValue.Value == ContractDetailIncotermsEnum.CFR ? ContractDetailIncotermsDataContract.CFR : enumValue.Value == ContractDetailIncotermsEnum.CIF ? ContractDetailIncotermsDataContract.CIF : enumValue.Value == ContractDetailIncotermsEnum.CPT ? ContractDetailIncotermsDataContract.CPT : enumValue.Value == ContractDetailIncotermsEnum.EXW ? ContractDetailIncotermsDataContract.EXW : enumValue.Value == ContractDetailIncotermsEnum.FAS ? ContractDetailIncotermsDataContract.FAS : enumValue.Value == ContractDetailIncotermsEnum.FCA ? ContractDetailIncotermsDataContract.FCA : enumValue.Value == ContractDetailIncotermsEnum.FOB ? ContractDetailIncotermsDataContract.FOB : throw new System.NotSupportedException() : default(ContractDetailIncotermsDataContract?);
         }
         /// <summary>
         /// This wraps the converted delivery terms in a contract list with the paging flag copied.

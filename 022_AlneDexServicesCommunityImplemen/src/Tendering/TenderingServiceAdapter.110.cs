@@ -30,6 +30,18 @@ namespace AlneDex.Services.Community.Implementation.Tendering
             {
                 return AwardStateEnum.Cancelled;
             }
+            if ((enumDcValue == ccTendering.AwardStateDataContract.Active))
+            {
+                return AwardStateEnum.Active;
+            }
+            if ((enumDcValue == ccTendering.AwardStateDataContract.Canceled))
+            {
+                return AwardStateEnum.Canceled;
+            }
+            if ((enumDcValue == ccTendering.AwardStateDataContract.Finished))
+            {
+                return AwardStateEnum.Finished;
+            }
             // Any value not matched above throws, including an integer cast into the enum that has
             // no named member. A new member added to either enum must get a branch here and in the
             // other five AwardState overloads, or it will fail at run time.
@@ -59,6 +71,18 @@ namespace AlneDex.Services.Community.Implementation.Tendering
                 if ((enumDcValue.Value == ccTendering.AwardStateDataContract.Cancelled))
                 {
                     return AwardStateEnum.Cancelled;
+                }
+                if ((enumDcValue.Value == ccTendering.AwardStateDataContract.Active))
+                {
+                    return AwardStateEnum.Active;
+                }
+                if ((enumDcValue.Value == ccTendering.AwardStateDataContract.Canceled))
+                {
+                    return AwardStateEnum.Canceled;
+                }
+                if ((enumDcValue.Value == ccTendering.AwardStateDataContract.Finished))
+                {
+                    return AwardStateEnum.Finished;
                 }
                 // This mirrors the non-nullable overload branch for branch, so both must change
                 // together when a member is added.
@@ -120,6 +144,18 @@ namespace AlneDex.Services.Community.Implementation.Tendering
             {
                 return ccTendering.AwardStateDataContract.Cancelled;
             }
+            if ((enumValue == AwardStateEnum.Active))
+            {
+                return ccTendering.AwardStateDataContract.Active;
+            }
+            if ((enumValue == AwardStateEnum.Canceled))
+            {
+                return ccTendering.AwardStateDataContract.Canceled;
+            }
+            if ((enumValue == AwardStateEnum.Finished))
+            {
+                return ccTendering.AwardStateDataContract.Finished;
+            }
             // Any unmatched value throws, including an undefined integer cast into the enum. A
             // member added to AwardStateEnum needs a branch here too.
             throw new System.NotSupportedException();
@@ -147,6 +183,18 @@ namespace AlneDex.Services.Community.Implementation.Tendering
                 if ((enumValue.Value == AwardStateEnum.Cancelled))
                 {
                     return ccTendering.AwardStateDataContract.Cancelled;
+                }
+                if ((enumValue.Value == AwardStateEnum.Active))
+                {
+                    return ccTendering.AwardStateDataContract.Active;
+                }
+                if ((enumValue.Value == AwardStateEnum.Canceled))
+                {
+                    return ccTendering.AwardStateDataContract.Canceled;
+                }
+                if ((enumValue.Value == AwardStateEnum.Finished))
+                {
+                    return ccTendering.AwardStateDataContract.Finished;
                 }
                 throw new System.NotSupportedException();
             }
@@ -205,6 +253,14 @@ namespace AlneDex.Services.Community.Implementation.Tendering
             {
                 return ContractNoticeDeliveredEnvelopeActionEnum.Cancel;
             }
+            if ((enumDcValue == ccTendering.ContractNoticeDeliveredEnvelopeActionDataContract.Submit))
+            {
+                return ContractNoticeDeliveredEnvelopeActionEnum.Submit;
+            }
+            if ((enumDcValue == ccTendering.ContractNoticeDeliveredEnvelopeActionDataContract.Withdraw))
+            {
+                return ContractNoticeDeliveredEnvelopeActionEnum.Withdraw;
+            }
             // A member added to either envelope action enum must be handled in all six envelope
             // overloads to avoid this exception.
             throw new System.NotSupportedException();
@@ -229,6 +285,14 @@ namespace AlneDex.Services.Community.Implementation.Tendering
                 if ((enumDcValue.Value == ccTendering.ContractNoticeDeliveredEnvelopeActionDataContract.Cancel))
                 {
                     return ContractNoticeDeliveredEnvelopeActionEnum.Cancel;
+                }
+                if ((enumDcValue.Value == ccTendering.ContractNoticeDeliveredEnvelopeActionDataContract.Submit))
+                {
+                    return ContractNoticeDeliveredEnvelopeActionEnum.Submit;
+                }
+                if ((enumDcValue.Value == ccTendering.ContractNoticeDeliveredEnvelopeActionDataContract.Withdraw))
+                {
+                    return ContractNoticeDeliveredEnvelopeActionEnum.Withdraw;
                 }
                 throw new System.NotSupportedException();
             }
@@ -279,6 +343,14 @@ namespace AlneDex.Services.Community.Implementation.Tendering
             {
                 return ccTendering.ContractNoticeDeliveredEnvelopeActionDataContract.Cancel;
             }
+            if ((enumValue == ContractNoticeDeliveredEnvelopeActionEnum.Submit))
+            {
+                return ccTendering.ContractNoticeDeliveredEnvelopeActionDataContract.Submit;
+            }
+            if ((enumValue == ContractNoticeDeliveredEnvelopeActionEnum.Withdraw))
+            {
+                return ccTendering.ContractNoticeDeliveredEnvelopeActionDataContract.Withdraw;
+            }
             // This throws for any value other than Update or Cancel, including undefined numeric
             // casts.
             throw new System.NotSupportedException();
@@ -302,6 +374,14 @@ namespace AlneDex.Services.Community.Implementation.Tendering
                 if ((enumValue.Value == ContractNoticeDeliveredEnvelopeActionEnum.Cancel))
                 {
                     return ccTendering.ContractNoticeDeliveredEnvelopeActionDataContract.Cancel;
+                }
+                if ((enumValue.Value == ContractNoticeDeliveredEnvelopeActionEnum.Submit))
+                {
+                    return ccTendering.ContractNoticeDeliveredEnvelopeActionDataContract.Submit;
+                }
+                if ((enumValue.Value == ContractNoticeDeliveredEnvelopeActionEnum.Withdraw))
+                {
+                    return ccTendering.ContractNoticeDeliveredEnvelopeActionDataContract.Withdraw;
                 }
                 throw new System.NotSupportedException();
             }
@@ -358,6 +438,18 @@ namespace AlneDex.Services.Community.Implementation.Tendering
             {
                 return InvitationTypeEnum.Offline;
             }
+            if ((enumDcValue == ccTendering.InvitationTypeDataContract.Commercial))
+            {
+                return InvitationTypeEnum.Commercial;
+            }
+            if ((enumDcValue == ccTendering.InvitationTypeDataContract.Informative))
+            {
+                return InvitationTypeEnum.Informative;
+            }
+            if ((enumDcValue == ccTendering.InvitationTypeDataContract.Manual))
+            {
+                return InvitationTypeEnum.Manual;
+            }
             // Reached for any value outside the three named members. A new invitation type needs a
             // branch in all six invitation overloads.
             throw new System.NotSupportedException();
@@ -385,6 +477,18 @@ namespace AlneDex.Services.Community.Implementation.Tendering
                 if ((enumDcValue.Value == ccTendering.InvitationTypeDataContract.Offline))
                 {
                     return InvitationTypeEnum.Offline;
+                }
+                if ((enumDcValue.Value == ccTendering.InvitationTypeDataContract.Commercial))
+                {
+                    return InvitationTypeEnum.Commercial;
+                }
+                if ((enumDcValue.Value == ccTendering.InvitationTypeDataContract.Informative))
+                {
+                    return InvitationTypeEnum.Informative;
+                }
+                if ((enumDcValue.Value == ccTendering.InvitationTypeDataContract.Manual))
+                {
+                    return InvitationTypeEnum.Manual;
                 }
                 throw new System.NotSupportedException();
             }
@@ -439,6 +543,18 @@ namespace AlneDex.Services.Community.Implementation.Tendering
             {
                 return ccTendering.InvitationTypeDataContract.Offline;
             }
+            if ((enumValue == InvitationTypeEnum.Commercial))
+            {
+                return ccTendering.InvitationTypeDataContract.Commercial;
+            }
+            if ((enumValue == InvitationTypeEnum.Informative))
+            {
+                return ccTendering.InvitationTypeDataContract.Informative;
+            }
+            if ((enumValue == InvitationTypeEnum.Manual))
+            {
+                return ccTendering.InvitationTypeDataContract.Manual;
+            }
             // Any value other than Broadcast, Sent or Offline ends here.
             throw new System.NotSupportedException();
         }
@@ -465,6 +581,18 @@ namespace AlneDex.Services.Community.Implementation.Tendering
                 if ((enumValue.Value == InvitationTypeEnum.Offline))
                 {
                     return ccTendering.InvitationTypeDataContract.Offline;
+                }
+                if ((enumValue.Value == InvitationTypeEnum.Commercial))
+                {
+                    return ccTendering.InvitationTypeDataContract.Commercial;
+                }
+                if ((enumValue.Value == InvitationTypeEnum.Informative))
+                {
+                    return ccTendering.InvitationTypeDataContract.Informative;
+                }
+                if ((enumValue.Value == InvitationTypeEnum.Manual))
+                {
+                    return ccTendering.InvitationTypeDataContract.Manual;
                 }
                 throw new System.NotSupportedException();
             }
@@ -529,6 +657,26 @@ namespace AlneDex.Services.Community.Implementation.Tendering
             {
                 return DurationTypeEnum.CompetitiveNegotiation;
             }
+            if ((enumDcValue == ccTendering.DurationTypeDataContract.Days))
+            {
+                return DurationTypeEnum.Days;
+            }
+            if ((enumDcValue == ccTendering.DurationTypeDataContract.Hours))
+            {
+                return DurationTypeEnum.Hours;
+            }
+            if ((enumDcValue == ccTendering.DurationTypeDataContract.Months))
+            {
+                return DurationTypeEnum.Months;
+            }
+            if ((enumDcValue == ccTendering.DurationTypeDataContract.WeekDays))
+            {
+                return DurationTypeEnum.WeekDays;
+            }
+            if ((enumDcValue == ccTendering.DurationTypeDataContract.Years))
+            {
+                return DurationTypeEnum.Years;
+            }
             // A duration type added to either enum must be mapped in all six duration overloads,
             // or values of that type throw here.
             throw new System.NotSupportedException();
@@ -564,6 +712,26 @@ namespace AlneDex.Services.Community.Implementation.Tendering
                 if ((enumDcValue.Value == ccTendering.DurationTypeDataContract.CompetitiveNegotiation))
                 {
                     return DurationTypeEnum.CompetitiveNegotiation;
+                }
+                if ((enumDcValue.Value == ccTendering.DurationTypeDataContract.Days))
+                {
+                    return DurationTypeEnum.Days;
+                }
+                if ((enumDcValue.Value == ccTendering.DurationTypeDataContract.Hours))
+                {
+                    return DurationTypeEnum.Hours;
+                }
+                if ((enumDcValue.Value == ccTendering.DurationTypeDataContract.Months))
+                {
+                    return DurationTypeEnum.Months;
+                }
+                if ((enumDcValue.Value == ccTendering.DurationTypeDataContract.WeekDays))
+                {
+                    return DurationTypeEnum.WeekDays;
+                }
+                if ((enumDcValue.Value == ccTendering.DurationTypeDataContract.Years))
+                {
+                    return DurationTypeEnum.Years;
                 }
                 throw new System.NotSupportedException();
             }
@@ -625,6 +793,26 @@ namespace AlneDex.Services.Community.Implementation.Tendering
             {
                 return ccTendering.DurationTypeDataContract.CompetitiveNegotiation;
             }
+            if ((enumValue == DurationTypeEnum.Days))
+            {
+                return ccTendering.DurationTypeDataContract.Days;
+            }
+            if ((enumValue == DurationTypeEnum.Hours))
+            {
+                return ccTendering.DurationTypeDataContract.Hours;
+            }
+            if ((enumValue == DurationTypeEnum.Months))
+            {
+                return ccTendering.DurationTypeDataContract.Months;
+            }
+            if ((enumValue == DurationTypeEnum.WeekDays))
+            {
+                return ccTendering.DurationTypeDataContract.WeekDays;
+            }
+            if ((enumValue == DurationTypeEnum.Years))
+            {
+                return ccTendering.DurationTypeDataContract.Years;
+            }
             // Any value outside the five named members, including an undefined numeric cast, ends
             // here.
             throw new System.NotSupportedException();
@@ -660,6 +848,26 @@ namespace AlneDex.Services.Community.Implementation.Tendering
                 if ((enumValue.Value == DurationTypeEnum.CompetitiveNegotiation))
                 {
                     return ccTendering.DurationTypeDataContract.CompetitiveNegotiation;
+                }
+                if ((enumValue.Value == DurationTypeEnum.Days))
+                {
+                    return ccTendering.DurationTypeDataContract.Days;
+                }
+                if ((enumValue.Value == DurationTypeEnum.Hours))
+                {
+                    return ccTendering.DurationTypeDataContract.Hours;
+                }
+                if ((enumValue.Value == DurationTypeEnum.Months))
+                {
+                    return ccTendering.DurationTypeDataContract.Months;
+                }
+                if ((enumValue.Value == DurationTypeEnum.WeekDays))
+                {
+                    return ccTendering.DurationTypeDataContract.WeekDays;
+                }
+                if ((enumValue.Value == DurationTypeEnum.Years))
+                {
+                    return ccTendering.DurationTypeDataContract.Years;
                 }
                 throw new System.NotSupportedException();
             }

@@ -781,6 +781,735 @@ namespace AlneDex.Services.Community.Implementation.Tendering {
             if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.CPV_MinNotice)) {
                 return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.CPV_MinNotice;
             }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.AcceptAlternativeItems)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.AcceptAlternativeItems;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.AcceptBundleItems)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.AcceptBundleItems;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.AcceptExtraItems)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.AcceptExtraItems;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.AcceptPartialBids)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.AcceptPartialBids;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.AcceptSplitItems)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.AcceptSplitItems;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.AcceptVariantBids)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.AcceptVariantBids;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.AcceptVolumeDiscount)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.AcceptVolumeDiscount;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.AcceptedBidsFormat)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.AcceptedBidsFormat;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.AddEvaluationConfigCriterion)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.AddEvaluationConfigCriterion;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.AdditionalInformation)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.AdditionalInformation;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.AdvancePayBankAccount)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.AdvancePayBankAccount;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.AdvancePayIndependentProperty)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.AdvancePayIndependentProperty;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.AdvancePayOtherCheck)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.AdvancePayOtherCheck;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.AdvancePayOtherDescription)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.AdvancePayOtherDescription;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.AdvancePayments)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.AdvancePayments;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.AdvancePaymentsPercentage)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.AdvancePaymentsPercentage;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.AgreementPillarCode)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.AgreementPillarCode;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.AgreementPointCode)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.AgreementPointCode;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.AllowAuction)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.AllowAuction;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.AllowAuctionInfo)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.AllowAuctionInfo;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.AllowNegotiation)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.AllowNegotiation;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.AllowVisitsToThePlaceOfWork)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.AllowVisitsToThePlaceOfWork;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.AmortizationPlan)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.AmortizationPlan;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.AmortizationValue)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.AmortizationValue;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.AuctionEndDate)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.AuctionEndDate;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.AuctionEndDateTime)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.AuctionEndDateTime;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.AuctionParticipantsListPublishingDate)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.AuctionParticipantsListPublishingDate;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.AuctionPublishParticipantsDateTime)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.AuctionPublishParticipantsDateTime;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.AuctionPublishingDate)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.AuctionPublishingDate;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.AuctionStartDate)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.AuctionStartDate;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.AuctionStartDateTime)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.AuctionStartDateTime;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.AwardDecisioPublishingDate)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.AwardDecisioPublishingDate;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.AwardDecisionMeetingDate)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.AwardDecisionMeetingDate;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.AwardExpeditionDate)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.AwardExpeditionDate;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.AwardedCompanyCode)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.AwardedCompanyCode;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.AwardedCompanyName)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.AwardedCompanyName;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.AwardsByArticle)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.AwardsByArticle;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.BPINItems)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.BPINItems;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.BasePrice)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.BasePrice;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.BasicEvaluationCriterion)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.BasicEvaluationCriterion;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.CivilLiability)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.CivilLiability;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.CivilLiabilityMinWages)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.CivilLiabilityMinWages;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.CivilLiabilityPercentage)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.CivilLiabilityPercentage;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.CivilLiabilityValue)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.CivilLiabilityValue;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.Compliance)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.Compliance;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ComplianceContract)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ComplianceContract;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ComplianceContractEndDate)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ComplianceContractEndDate;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ComplianceContractPercentage)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ComplianceContractPercentage;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ComplianceContractStartDate)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ComplianceContractStartDate;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ComplianceContractValue)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ComplianceContractValue;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ComplianceGoodsEndDate)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ComplianceGoodsEndDate;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ComplianceGoodsPercentage)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ComplianceGoodsPercentage;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ComplianceGoodsQuality)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ComplianceGoodsQuality;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ComplianceGoodsStartDate)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ComplianceGoodsStartDate;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ComplianceGoodsValue)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ComplianceGoodsValue;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ComplianceInvestEndDate)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ComplianceInvestEndDate;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ComplianceInvestPercentage)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ComplianceInvestPercentage;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ComplianceInvestStartDate)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ComplianceInvestStartDate;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ComplianceInvestValue)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ComplianceInvestValue;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ComplianceInvestment)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ComplianceInvestment;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ComplianceOther)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ComplianceOther;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ComplianceOtherDescription)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ComplianceOtherDescription;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ComplianceOtherEndDate)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ComplianceOtherEndDate;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ComplianceOtherPercentage)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ComplianceOtherPercentage;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ComplianceOtherStartDate)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ComplianceOtherStartDate;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ComplianceOtherValue)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ComplianceOtherValue;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ComplianceRepayEndDate)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ComplianceRepayEndDate;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ComplianceRepayPercentage)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ComplianceRepayPercentage;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ComplianceRepayStartDate)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ComplianceRepayStartDate;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ComplianceRepayValue)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ComplianceRepayValue;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ComplianceRepayment)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ComplianceRepayment;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ComplianceServiceEndDate)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ComplianceServiceEndDate;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ComplianceServicePercentage)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ComplianceServicePercentage;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ComplianceServiceQuality)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ComplianceServiceQuality;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ComplianceServiceStartDate)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ComplianceServiceStartDate;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ComplianceServiceValue)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ComplianceServiceValue;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ComplianceWages)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ComplianceWages;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ComplianceWagesEndDate)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ComplianceWagesEndDate;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ComplianceWagesPercentage)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ComplianceWagesPercentage;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ComplianceWagesStartDate)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ComplianceWagesStartDate;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ComplianceWagesValue)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ComplianceWagesValue;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ComplianceWorksEndDate)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ComplianceWorksEndDate;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ComplianceWorksPercentage)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ComplianceWorksPercentage;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ComplianceWorksQuality)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ComplianceWorksQuality;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ComplianceWorksStartDate)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ComplianceWorksStartDate;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ComplianceWorksValue)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ComplianceWorksValue;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ComplyWithMinimalPurchaseFromSmallProducers)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ComplyWithMinimalPurchaseFromSmallProducers;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ComprehensiveEarlyChildhoodCare)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ComprehensiveEarlyChildhoodCare;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ComprehensiveEarlyChildhoodCareCheck)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ComprehensiveEarlyChildhoodCareCheck;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ContractEndDate)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ContractEndDate;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ContractSignatureDate)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ContractSignatureDate;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ContractWarrantyApprovalDateAndContractExecutionStartDate)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ContractWarrantyApprovalDateAndContractExecutionStartDate;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ContractWarrantyDeliveryDate)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ContractWarrantyDeliveryDate;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.CreditResources)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.CreditResources;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.CreditResourcesCheck)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.CreditResourcesCheck;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.Culture)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.Culture;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.CultureCheck)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.CultureCheck;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.Deadline2ReplyClarificationsAboutFinalSpecs)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.Deadline2ReplyClarificationsAboutFinalSpecs;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.Deadline2SubmitClarificationsAboutFinalSpecs)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.Deadline2SubmitClarificationsAboutFinalSpecs;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.DeadlineForContractSubscription)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.DeadlineForContractSubscription;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.DeadlineToEvaluateInterestedSuppliers)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.DeadlineToEvaluateInterestedSuppliers;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.DeadlineToMakeAmendments)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.DeadlineToMakeAmendments;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.DeadlineToPublicateSMELimitationNotice)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.DeadlineToPublicateSMELimitationNotice;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.DeadlineToReplyClarificationsAboutDraftSpecifications)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.DeadlineToReplyClarificationsAboutDraftSpecifications;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.DeadlineToRequireSMELimitation)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.DeadlineToRequireSMELimitation;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.DeadlineToShowInterest)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.DeadlineToShowInterest;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.DeadlineToSubmitClarificationsAboutReplies)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.DeadlineToSubmitClarificationsAboutReplies;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.DeadlineToSubmitObjectionsToEvaluationReport)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.DeadlineToSubmitObjectionsToEvaluationReport;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.DeadlineToSubmitObjectionsToTheAccreditationReport)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.DeadlineToSubmitObjectionsToTheAccreditationReport;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.DeadlineToSubmitShortlistReportObjections)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.DeadlineToSubmitShortlistReportObjections;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.DeadlineToSumbitDocuments)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.DeadlineToSumbitDocuments;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.DefineAdvancedSettings)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.DefineAdvancedSettings;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.DefineBasePrice)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.DefineBasePrice;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.DefineEvaluation)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.DefineEvaluation;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.DefineLots)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.DefineLots;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.DefineMinimumPrice)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.DefineMinimumPrice;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.DefinePaymentPlan)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.DefinePaymentPlan;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.DocumentAdditionalInformation)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.DocumentAdditionalInformation;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.DocumentOnAwardChanged)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.DocumentOnAwardChanged;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.DocumentSubmissionAlsoInPaper)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.DocumentSubmissionAlsoInPaper;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.DocumentsExternalComments)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.DocumentsExternalComments;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.DocumentsTypeClass)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.DocumentsTypeClass;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.DraftDocumentsPublishingDate)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.DraftDocumentsPublishingDate;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.DrinkingWaterAndBasicSanitation)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.DrinkingWaterAndBasicSanitation;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.DrinkingWaterAndBasicSanitationCheck)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.DrinkingWaterAndBasicSanitationCheck;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.DueDateForReceivingObservations)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.DueDateForReceivingObservations;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.DueDateForReplyObservations)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.DueDateForReplyObservations;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.DueDateForVisits)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.DueDateForVisits;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.DueDateRenewingContract)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.DueDateRenewingContract;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.DurationType)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.DurationType;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.EligibilityDate)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.EligibilityDate;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.EvaluationAddTieBreakingRules)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.EvaluationAddTieBreakingRules;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.EvaluationCriteriaPublication)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.EvaluationCriteriaPublication;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.EvaluationCriterionAssociatedQuestion)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.EvaluationCriterionAssociatedQuestion;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.EvaluationCriterionDescriptor)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.EvaluationCriterionDescriptor;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.EvaluationCriterionWeight)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.EvaluationCriterionWeight;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.EvaluationDefineTieBreakingRules)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.EvaluationDefineTieBreakingRules;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.EvaluationItem)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.EvaluationItem;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.EvaluationRemoveTieBreakingRules)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.EvaluationRemoveTieBreakingRules;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.EvaluationReportPublishingDate)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.EvaluationReportPublishingDate;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.EvaluationVariables)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.EvaluationVariables;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ExecutionOfContractTerm)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ExecutionOfContractTerm;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ExpenseType)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ExpenseType;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.FinalSpecificationsPublishingDateEstimate)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.FinalSpecificationsPublishingDateEstimate;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.GeneralNationalBudget)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.GeneralNationalBudget;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.GeneralNationalBudgetCheck)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.GeneralNationalBudgetCheck;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.GeneralPurposeFreeInvestment)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.GeneralPurposeFreeInvestment;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.GeneralPurposeFreeInvestmentCheck)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.GeneralPurposeFreeInvestmentCheck;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.GeneralPurposeParticipation)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.GeneralPurposeParticipation;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.GeneralPurposeParticipationCheck)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.GeneralPurposeParticipationCheck;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.GeneralPurposeUnrestrictedCategories)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.GeneralPurposeUnrestrictedCategories;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.GeneralPurposeUnrestrictedCategoriesCheck)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.GeneralPurposeUnrestrictedCategoriesCheck;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.GeneralRoyaltySystem)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.GeneralRoyaltySystem;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.GeneralRoyaltySystemCheck)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.GeneralRoyaltySystemCheck;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.GeneralSystemOfParticipations)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.GeneralSystemOfParticipations;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.GeneralSystemOfParticipationsCheck)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.GeneralSystemOfParticipationsCheck;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.HasDocumentsTypeClass)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.HasDocumentsTypeClass;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.HasItemsNotRelatedToTheArticle)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.HasItemsNotRelatedToTheArticle;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.IndigenousReserves)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.IndigenousReserves;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.IndigenousReservesCheck)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.IndigenousReservesCheck;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.IntermediumDecimalPlaces)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.IntermediumDecimalPlaces;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.InvitationPublishingDate)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.InvitationPublishingDate;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.IsPublic)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.IsPublic;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.JustificationTypeOfContractCode)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.JustificationTypeOfContractCode;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.JustificationTypeOfContractFreeText)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.JustificationTypeOfContractFreeText;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.LegalAnnouncementPublishingDate)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.LegalAnnouncementPublishingDate;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.LimitProcedureToSmallCompanies)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.LimitProcedureToSmallCompanies;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.LimitRepliesToSmallCompaniesByLot)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.LimitRepliesToSmallCompaniesByLot;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.LotBasePrice)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.LotBasePrice;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.LotLimitRepliesToSmallCompanies)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.LotLimitRepliesToSmallCompanies;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.LotMinimumPrice)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.LotMinimumPrice;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.Lots)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.Lots;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.LotteryDate)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.LotteryDate;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.LotteryPublication)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.LotteryPublication;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.MinPrice)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.MinPrice;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.MunicipalitiesBanksMagdalenaRiver)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.MunicipalitiesBanksMagdalenaRiver;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.MunicipalitiesBanksMagdalenaRiverCheck)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.MunicipalitiesBanksMagdalenaRiverCheck;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.NationalOfficialPublishingDate)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.NationalOfficialPublishingDate;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.OfferAcceptancePublishingDate)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.OfferAcceptancePublishingDate;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.OfficialStartDateForSelectionProcess)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.OfficialStartDateForSelectionProcess;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.OnlineNegotiation)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.OnlineNegotiation;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.OnlyPublicity)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.OnlyPublicity;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.OpeningPhasesConfiguration)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.OpeningPhasesConfiguration;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.OwnResources)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.OwnResources;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.OwnResourcesAGRI)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.OwnResourcesAGRI;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.OwnResourcesAGRICheck)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.OwnResourcesAGRICheck;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.OwnResourcesCheck)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.OwnResourcesCheck;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ParticipationForEducation)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ParticipationForEducation;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ParticipationForEducationCheck)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ParticipationForEducationCheck;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ParticipationForHealth)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ParticipationForHealth;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ParticipationForHealthCheck)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ParticipationForHealthCheck;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.PaymentPlanValue)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.PaymentPlanValue;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.PriceBoundariesPerLot)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.PriceBoundariesPerLot;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ProcessAssociatedWithSentenceT302)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ProcessAssociatedWithSentenceT302;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ProofOfDeposit)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ProofOfDeposit;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.PublicAnnouncementForPreQualificationPublishingDate)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.PublicAnnouncementForPreQualificationPublishingDate;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.PublicAnnouncementPublishingDate)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.PublicAnnouncementPublishingDate;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.PublishingPlanDate)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.PublishingPlanDate;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.QualifyingRequirmentsReportPublishingDate)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.QualifyingRequirmentsReportPublishingDate;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.RegisteredInSIIF)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.RegisteredInSIIF;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.RemoveEvaluationConfigCriterion)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.RemoveEvaluationConfigCriterion;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.RenewableContract)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.RenewableContract;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.RepaymentPlan)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.RepaymentPlan;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.RepliesListPublishingDate)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.RepliesListPublishingDate;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.RequestBidMaintenanceTerm)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.RequestBidMaintenanceTerm;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.RequestBidMaintenanceTermDate)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.RequestBidMaintenanceTermDate;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.RequestBidMaintenanceTermType)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.RequestBidMaintenanceTermType;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.RequestClarificationsDate)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.RequestClarificationsDate;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.RequestDeliveryExecutionEndDate)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.RequestDeliveryExecutionEndDate;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.RequestDeliveryExecutionStartDate)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.RequestDeliveryExecutionStartDate;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.RequestDueDate)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.RequestDueDate;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.RequestJoueDate)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.RequestJoueDate;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.RequestObjectionsDate)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.RequestObjectionsDate;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.RequestOpeningDate)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.RequestOpeningDate;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.RequestStartDate)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.RequestStartDate;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.RequireSubmissionOfSamples)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.RequireSubmissionOfSamples;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.RiskAssessmentMeetingDate)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.RiskAssessmentMeetingDate;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.SIIFIntegrationItems)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.SIIFIntegrationItems;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.SPGRIntegrationItems)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.SPGRIntegrationItems;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.SampleSubmissionNotes)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.SampleSubmissionNotes;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ScheduleDate)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ScheduleDate;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.SchoolFeedingPrograms)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.SchoolFeedingPrograms;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.SchoolFeedingProgramsCheck)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.SchoolFeedingProgramsCheck;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.Seriousness)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.Seriousness;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.SeriousnessMinWages)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.SeriousnessMinWages;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.SeriousnessPercentage)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.SeriousnessPercentage;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.SeriousnessValue)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.SeriousnessValue;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ShortlistApprovalDate)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ShortlistApprovalDate;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ShortlistReportPublishingDate)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ShortlistReportPublishingDate;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.SpecialAllocations)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.SpecialAllocations;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.SpecialAllocationsCheck)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.SpecialAllocationsCheck;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.SportsAndRecreation)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.SportsAndRecreation;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.SportsAndRecreationCheck)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.SportsAndRecreationCheck;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.StartDateExecutionOfContract)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.StartDateExecutionOfContract;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.TIMEZONE)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.TIMEZONE;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.TargetDateForReplyRegistration)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.TargetDateForReplyRegistration;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.TechnicalAndEconomicAppraisalDate)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.TechnicalAndEconomicAppraisalDate;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.TotalsDecimalPlaces)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.TotalsDecimalPlaces;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.TypeOfContractCode)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.TypeOfContractCode;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.UsePriceListValues)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.UsePriceListValues;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.Warranties)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.Warranties;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.WarrantiesByLotsGroupsStages)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.WarrantiesByLotsGroupsStages;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.WhenWillSampleSubmissionBeRequired)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.WhenWillSampleSubmissionBeRequired;
+            }
             // This is reached for any value with no mapping above, including out-of-range integers
             // cast to the contract enum. No fallback value is returned, so callers must expect
             // this exception.

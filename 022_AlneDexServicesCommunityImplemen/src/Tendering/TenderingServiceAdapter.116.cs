@@ -139,6 +139,102 @@ namespace AlneDex.Services.Community.Implementation.Tendering
             {
                 return ContractNoticeIndexedSearchOrderParamEnum.stateTransitionDate;
             }
+            else if (enumDcValue == ContractNoticeIndexedSearchOrderParamDataContract.BusinessOperationNameASC)
+            {
+                return ContractNoticeIndexedSearchOrderParamEnum.BusinessOperationNameASC;
+            }
+            else if (enumDcValue == ContractNoticeIndexedSearchOrderParamDataContract.BusinessOperationNameDESC)
+            {
+                return ContractNoticeIndexedSearchOrderParamEnum.BusinessOperationNameDESC;
+            }
+            else if (enumDcValue == ContractNoticeIndexedSearchOrderParamDataContract.BusinessOperationName_CZ_ASC)
+            {
+                return ContractNoticeIndexedSearchOrderParamEnum.BusinessOperationName_CZ_ASC;
+            }
+            else if (enumDcValue == ContractNoticeIndexedSearchOrderParamDataContract.BusinessOperationName_CZ_DESC)
+            {
+                return ContractNoticeIndexedSearchOrderParamEnum.BusinessOperationName_CZ_DESC;
+            }
+            else if (enumDcValue == ContractNoticeIndexedSearchOrderParamDataContract.CountryTenderCodeASC)
+            {
+                return ContractNoticeIndexedSearchOrderParamEnum.CountryTenderCodeASC;
+            }
+            else if (enumDcValue == ContractNoticeIndexedSearchOrderParamDataContract.CountryTenderCodeDESC)
+            {
+                return ContractNoticeIndexedSearchOrderParamEnum.CountryTenderCodeDESC;
+            }
+            else if (enumDcValue == ContractNoticeIndexedSearchOrderParamDataContract.DueDateForReceivingRepliesASC)
+            {
+                return ContractNoticeIndexedSearchOrderParamEnum.DueDateForReceivingRepliesASC;
+            }
+            else if (enumDcValue == ContractNoticeIndexedSearchOrderParamDataContract.DueDateForReceivingRepliesDESC)
+            {
+                return ContractNoticeIndexedSearchOrderParamEnum.DueDateForReceivingRepliesDESC;
+            }
+            else if (enumDcValue == ContractNoticeIndexedSearchOrderParamDataContract.NameASC)
+            {
+                return ContractNoticeIndexedSearchOrderParamEnum.NameASC;
+            }
+            else if (enumDcValue == ContractNoticeIndexedSearchOrderParamDataContract.NameDESC)
+            {
+                return ContractNoticeIndexedSearchOrderParamEnum.NameDESC;
+            }
+            else if (enumDcValue == ContractNoticeIndexedSearchOrderParamDataContract.Name_CZ_ASC)
+            {
+                return ContractNoticeIndexedSearchOrderParamEnum.Name_CZ_ASC;
+            }
+            else if (enumDcValue == ContractNoticeIndexedSearchOrderParamDataContract.Name_CZ_DESC)
+            {
+                return ContractNoticeIndexedSearchOrderParamEnum.Name_CZ_DESC;
+            }
+            else if (enumDcValue == ContractNoticeIndexedSearchOrderParamDataContract.ProcedureCountryCodeASC)
+            {
+                return ContractNoticeIndexedSearchOrderParamEnum.ProcedureCountryCodeASC;
+            }
+            else if (enumDcValue == ContractNoticeIndexedSearchOrderParamDataContract.ProcedureCountryCodeDESC)
+            {
+                return ContractNoticeIndexedSearchOrderParamEnum.ProcedureCountryCodeDESC;
+            }
+            else if (enumDcValue == ContractNoticeIndexedSearchOrderParamDataContract.RequestOnlinePublishingDateASC)
+            {
+                return ContractNoticeIndexedSearchOrderParamEnum.RequestOnlinePublishingDateASC;
+            }
+            else if (enumDcValue == ContractNoticeIndexedSearchOrderParamDataContract.RequestOnlinePublishingDateDESC)
+            {
+                return ContractNoticeIndexedSearchOrderParamEnum.RequestOnlinePublishingDateDESC;
+            }
+            else if (enumDcValue == ContractNoticeIndexedSearchOrderParamDataContract.UniqueIdentifierASC)
+            {
+                return ContractNoticeIndexedSearchOrderParamEnum.UniqueIdentifierASC;
+            }
+            else if (enumDcValue == ContractNoticeIndexedSearchOrderParamDataContract.UniqueIdentifierDESC)
+            {
+                return ContractNoticeIndexedSearchOrderParamEnum.UniqueIdentifierDESC;
+            }
+            else if (enumDcValue == ContractNoticeIndexedSearchOrderParamDataContract.VersionDateASC)
+            {
+                return ContractNoticeIndexedSearchOrderParamEnum.VersionDateASC;
+            }
+            else if (enumDcValue == ContractNoticeIndexedSearchOrderParamDataContract.VersionDateDESC)
+            {
+                return ContractNoticeIndexedSearchOrderParamEnum.VersionDateDESC;
+            }
+            else if (enumDcValue == ContractNoticeIndexedSearchOrderParamDataContract.requestReferenceASC)
+            {
+                return ContractNoticeIndexedSearchOrderParamEnum.requestReferenceASC;
+            }
+            else if (enumDcValue == ContractNoticeIndexedSearchOrderParamDataContract.requestReferenceDESC)
+            {
+                return ContractNoticeIndexedSearchOrderParamEnum.requestReferenceDESC;
+            }
+            else if (enumDcValue == ContractNoticeIndexedSearchOrderParamDataContract.requestnameASC)
+            {
+                return ContractNoticeIndexedSearchOrderParamEnum.requestnameASC;
+            }
+            else if (enumDcValue == ContractNoticeIndexedSearchOrderParamDataContract.requestnameDESC)
+            {
+                return ContractNoticeIndexedSearchOrderParamEnum.requestnameDESC;
+            }
             else
             {
                 // Reached for any contract value without a branch above, including numbers cast
@@ -251,6 +347,102 @@ namespace AlneDex.Services.Community.Implementation.Tendering
                 else if (enumDcValue.Value == ContractNoticeIndexedSearchOrderParamDataContract.stateTransitionDate)
                 {
                     return ContractNoticeIndexedSearchOrderParamEnum.stateTransitionDate;
+                }
+                else if (enumDcValue.Value == ContractNoticeIndexedSearchOrderParamDataContract.BusinessOperationNameASC)
+                {
+                    return ContractNoticeIndexedSearchOrderParamEnum.BusinessOperationNameASC;
+                }
+                else if (enumDcValue.Value == ContractNoticeIndexedSearchOrderParamDataContract.BusinessOperationNameDESC)
+                {
+                    return ContractNoticeIndexedSearchOrderParamEnum.BusinessOperationNameDESC;
+                }
+                else if (enumDcValue.Value == ContractNoticeIndexedSearchOrderParamDataContract.BusinessOperationName_CZ_ASC)
+                {
+                    return ContractNoticeIndexedSearchOrderParamEnum.BusinessOperationName_CZ_ASC;
+                }
+                else if (enumDcValue.Value == ContractNoticeIndexedSearchOrderParamDataContract.BusinessOperationName_CZ_DESC)
+                {
+                    return ContractNoticeIndexedSearchOrderParamEnum.BusinessOperationName_CZ_DESC;
+                }
+                else if (enumDcValue.Value == ContractNoticeIndexedSearchOrderParamDataContract.CountryTenderCodeASC)
+                {
+                    return ContractNoticeIndexedSearchOrderParamEnum.CountryTenderCodeASC;
+                }
+                else if (enumDcValue.Value == ContractNoticeIndexedSearchOrderParamDataContract.CountryTenderCodeDESC)
+                {
+                    return ContractNoticeIndexedSearchOrderParamEnum.CountryTenderCodeDESC;
+                }
+                else if (enumDcValue.Value == ContractNoticeIndexedSearchOrderParamDataContract.DueDateForReceivingRepliesASC)
+                {
+                    return ContractNoticeIndexedSearchOrderParamEnum.DueDateForReceivingRepliesASC;
+                }
+                else if (enumDcValue.Value == ContractNoticeIndexedSearchOrderParamDataContract.DueDateForReceivingRepliesDESC)
+                {
+                    return ContractNoticeIndexedSearchOrderParamEnum.DueDateForReceivingRepliesDESC;
+                }
+                else if (enumDcValue.Value == ContractNoticeIndexedSearchOrderParamDataContract.NameASC)
+                {
+                    return ContractNoticeIndexedSearchOrderParamEnum.NameASC;
+                }
+                else if (enumDcValue.Value == ContractNoticeIndexedSearchOrderParamDataContract.NameDESC)
+                {
+                    return ContractNoticeIndexedSearchOrderParamEnum.NameDESC;
+                }
+                else if (enumDcValue.Value == ContractNoticeIndexedSearchOrderParamDataContract.Name_CZ_ASC)
+                {
+                    return ContractNoticeIndexedSearchOrderParamEnum.Name_CZ_ASC;
+                }
+                else if (enumDcValue.Value == ContractNoticeIndexedSearchOrderParamDataContract.Name_CZ_DESC)
+                {
+                    return ContractNoticeIndexedSearchOrderParamEnum.Name_CZ_DESC;
+                }
+                else if (enumDcValue.Value == ContractNoticeIndexedSearchOrderParamDataContract.ProcedureCountryCodeASC)
+                {
+                    return ContractNoticeIndexedSearchOrderParamEnum.ProcedureCountryCodeASC;
+                }
+                else if (enumDcValue.Value == ContractNoticeIndexedSearchOrderParamDataContract.ProcedureCountryCodeDESC)
+                {
+                    return ContractNoticeIndexedSearchOrderParamEnum.ProcedureCountryCodeDESC;
+                }
+                else if (enumDcValue.Value == ContractNoticeIndexedSearchOrderParamDataContract.RequestOnlinePublishingDateASC)
+                {
+                    return ContractNoticeIndexedSearchOrderParamEnum.RequestOnlinePublishingDateASC;
+                }
+                else if (enumDcValue.Value == ContractNoticeIndexedSearchOrderParamDataContract.RequestOnlinePublishingDateDESC)
+                {
+                    return ContractNoticeIndexedSearchOrderParamEnum.RequestOnlinePublishingDateDESC;
+                }
+                else if (enumDcValue.Value == ContractNoticeIndexedSearchOrderParamDataContract.UniqueIdentifierASC)
+                {
+                    return ContractNoticeIndexedSearchOrderParamEnum.UniqueIdentifierASC;
+                }
+                else if (enumDcValue.Value == ContractNoticeIndexedSearchOrderParamDataContract.UniqueIdentifierDESC)
+                {
+                    return ContractNoticeIndexedSearchOrderParamEnum.UniqueIdentifierDESC;
+                }
+                else if (enumDcValue.Value == ContractNoticeIndexedSearchOrderParamDataContract.VersionDateASC)
+                {
+                    return ContractNoticeIndexedSearchOrderParamEnum.VersionDateASC;
+                }
+                else if (enumDcValue.Value == ContractNoticeIndexedSearchOrderParamDataContract.VersionDateDESC)
+                {
+                    return ContractNoticeIndexedSearchOrderParamEnum.VersionDateDESC;
+                }
+                else if (enumDcValue.Value == ContractNoticeIndexedSearchOrderParamDataContract.requestReferenceASC)
+                {
+                    return ContractNoticeIndexedSearchOrderParamEnum.requestReferenceASC;
+                }
+                else if (enumDcValue.Value == ContractNoticeIndexedSearchOrderParamDataContract.requestReferenceDESC)
+                {
+                    return ContractNoticeIndexedSearchOrderParamEnum.requestReferenceDESC;
+                }
+                else if (enumDcValue.Value == ContractNoticeIndexedSearchOrderParamDataContract.requestnameASC)
+                {
+                    return ContractNoticeIndexedSearchOrderParamEnum.requestnameASC;
+                }
+                else if (enumDcValue.Value == ContractNoticeIndexedSearchOrderParamDataContract.requestnameDESC)
+                {
+                    return ContractNoticeIndexedSearchOrderParamEnum.requestnameDESC;
                 }
                 else
                 {
@@ -395,6 +587,102 @@ namespace AlneDex.Services.Community.Implementation.Tendering
             else if (enumValue == ContractNoticeIndexedSearchOrderParamEnum.stateTransitionDate)
             {
                 return ContractNoticeIndexedSearchOrderParamDataContract.stateTransitionDate;
+            }
+            else if (enumValue == ContractNoticeIndexedSearchOrderParamEnum.BusinessOperationNameASC)
+            {
+                return ContractNoticeIndexedSearchOrderParamDataContract.BusinessOperationNameASC;
+            }
+            else if (enumValue == ContractNoticeIndexedSearchOrderParamEnum.BusinessOperationNameDESC)
+            {
+                return ContractNoticeIndexedSearchOrderParamDataContract.BusinessOperationNameDESC;
+            }
+            else if (enumValue == ContractNoticeIndexedSearchOrderParamEnum.BusinessOperationName_CZ_ASC)
+            {
+                return ContractNoticeIndexedSearchOrderParamDataContract.BusinessOperationName_CZ_ASC;
+            }
+            else if (enumValue == ContractNoticeIndexedSearchOrderParamEnum.BusinessOperationName_CZ_DESC)
+            {
+                return ContractNoticeIndexedSearchOrderParamDataContract.BusinessOperationName_CZ_DESC;
+            }
+            else if (enumValue == ContractNoticeIndexedSearchOrderParamEnum.CountryTenderCodeASC)
+            {
+                return ContractNoticeIndexedSearchOrderParamDataContract.CountryTenderCodeASC;
+            }
+            else if (enumValue == ContractNoticeIndexedSearchOrderParamEnum.CountryTenderCodeDESC)
+            {
+                return ContractNoticeIndexedSearchOrderParamDataContract.CountryTenderCodeDESC;
+            }
+            else if (enumValue == ContractNoticeIndexedSearchOrderParamEnum.DueDateForReceivingRepliesASC)
+            {
+                return ContractNoticeIndexedSearchOrderParamDataContract.DueDateForReceivingRepliesASC;
+            }
+            else if (enumValue == ContractNoticeIndexedSearchOrderParamEnum.DueDateForReceivingRepliesDESC)
+            {
+                return ContractNoticeIndexedSearchOrderParamDataContract.DueDateForReceivingRepliesDESC;
+            }
+            else if (enumValue == ContractNoticeIndexedSearchOrderParamEnum.NameASC)
+            {
+                return ContractNoticeIndexedSearchOrderParamDataContract.NameASC;
+            }
+            else if (enumValue == ContractNoticeIndexedSearchOrderParamEnum.NameDESC)
+            {
+                return ContractNoticeIndexedSearchOrderParamDataContract.NameDESC;
+            }
+            else if (enumValue == ContractNoticeIndexedSearchOrderParamEnum.Name_CZ_ASC)
+            {
+                return ContractNoticeIndexedSearchOrderParamDataContract.Name_CZ_ASC;
+            }
+            else if (enumValue == ContractNoticeIndexedSearchOrderParamEnum.Name_CZ_DESC)
+            {
+                return ContractNoticeIndexedSearchOrderParamDataContract.Name_CZ_DESC;
+            }
+            else if (enumValue == ContractNoticeIndexedSearchOrderParamEnum.ProcedureCountryCodeASC)
+            {
+                return ContractNoticeIndexedSearchOrderParamDataContract.ProcedureCountryCodeASC;
+            }
+            else if (enumValue == ContractNoticeIndexedSearchOrderParamEnum.ProcedureCountryCodeDESC)
+            {
+                return ContractNoticeIndexedSearchOrderParamDataContract.ProcedureCountryCodeDESC;
+            }
+            else if (enumValue == ContractNoticeIndexedSearchOrderParamEnum.RequestOnlinePublishingDateASC)
+            {
+                return ContractNoticeIndexedSearchOrderParamDataContract.RequestOnlinePublishingDateASC;
+            }
+            else if (enumValue == ContractNoticeIndexedSearchOrderParamEnum.RequestOnlinePublishingDateDESC)
+            {
+                return ContractNoticeIndexedSearchOrderParamDataContract.RequestOnlinePublishingDateDESC;
+            }
+            else if (enumValue == ContractNoticeIndexedSearchOrderParamEnum.UniqueIdentifierASC)
+            {
+                return ContractNoticeIndexedSearchOrderParamDataContract.UniqueIdentifierASC;
+            }
+            else if (enumValue == ContractNoticeIndexedSearchOrderParamEnum.UniqueIdentifierDESC)
+            {
+                return ContractNoticeIndexedSearchOrderParamDataContract.UniqueIdentifierDESC;
+            }
+            else if (enumValue == ContractNoticeIndexedSearchOrderParamEnum.VersionDateASC)
+            {
+                return ContractNoticeIndexedSearchOrderParamDataContract.VersionDateASC;
+            }
+            else if (enumValue == ContractNoticeIndexedSearchOrderParamEnum.VersionDateDESC)
+            {
+                return ContractNoticeIndexedSearchOrderParamDataContract.VersionDateDESC;
+            }
+            else if (enumValue == ContractNoticeIndexedSearchOrderParamEnum.requestReferenceASC)
+            {
+                return ContractNoticeIndexedSearchOrderParamDataContract.requestReferenceASC;
+            }
+            else if (enumValue == ContractNoticeIndexedSearchOrderParamEnum.requestReferenceDESC)
+            {
+                return ContractNoticeIndexedSearchOrderParamDataContract.requestReferenceDESC;
+            }
+            else if (enumValue == ContractNoticeIndexedSearchOrderParamEnum.requestnameASC)
+            {
+                return ContractNoticeIndexedSearchOrderParamDataContract.requestnameASC;
+            }
+            else if (enumValue == ContractNoticeIndexedSearchOrderParamEnum.requestnameDESC)
+            {
+                return ContractNoticeIndexedSearchOrderParamDataContract.requestnameDESC;
             }
             else
             {

@@ -71,6 +71,54 @@ namespace AlneDex.Services.Community.Implementation.Tendering
           return AlneDex.Services.Community.Contracts.Tendering.ContractNoticeIndexedSearchOrderParamDataContract.ObjectDescription;
         if (enumValue.Value == AlneDex.Entities.Community.Tendering.ContractNoticeIndexedSearchOrderParamEnum.ProcedureType)
           return AlneDex.Services.Community.Contracts.Tendering.ContractNoticeIndexedSearchOrderParamDataContract.ProcedureType;
+        if (enumValue.Value == AlneDex.Entities.Community.Tendering.ContractNoticeIndexedSearchOrderParamEnum.BusinessOperationNameASC)
+          return AlneDex.Services.Community.Contracts.Tendering.ContractNoticeIndexedSearchOrderParamDataContract.BusinessOperationNameASC;
+        if (enumValue.Value == AlneDex.Entities.Community.Tendering.ContractNoticeIndexedSearchOrderParamEnum.BusinessOperationNameDESC)
+          return AlneDex.Services.Community.Contracts.Tendering.ContractNoticeIndexedSearchOrderParamDataContract.BusinessOperationNameDESC;
+        if (enumValue.Value == AlneDex.Entities.Community.Tendering.ContractNoticeIndexedSearchOrderParamEnum.BusinessOperationName_CZ_ASC)
+          return AlneDex.Services.Community.Contracts.Tendering.ContractNoticeIndexedSearchOrderParamDataContract.BusinessOperationName_CZ_ASC;
+        if (enumValue.Value == AlneDex.Entities.Community.Tendering.ContractNoticeIndexedSearchOrderParamEnum.BusinessOperationName_CZ_DESC)
+          return AlneDex.Services.Community.Contracts.Tendering.ContractNoticeIndexedSearchOrderParamDataContract.BusinessOperationName_CZ_DESC;
+        if (enumValue.Value == AlneDex.Entities.Community.Tendering.ContractNoticeIndexedSearchOrderParamEnum.CountryTenderCodeASC)
+          return AlneDex.Services.Community.Contracts.Tendering.ContractNoticeIndexedSearchOrderParamDataContract.CountryTenderCodeASC;
+        if (enumValue.Value == AlneDex.Entities.Community.Tendering.ContractNoticeIndexedSearchOrderParamEnum.CountryTenderCodeDESC)
+          return AlneDex.Services.Community.Contracts.Tendering.ContractNoticeIndexedSearchOrderParamDataContract.CountryTenderCodeDESC;
+        if (enumValue.Value == AlneDex.Entities.Community.Tendering.ContractNoticeIndexedSearchOrderParamEnum.DueDateForReceivingRepliesASC)
+          return AlneDex.Services.Community.Contracts.Tendering.ContractNoticeIndexedSearchOrderParamDataContract.DueDateForReceivingRepliesASC;
+        if (enumValue.Value == AlneDex.Entities.Community.Tendering.ContractNoticeIndexedSearchOrderParamEnum.DueDateForReceivingRepliesDESC)
+          return AlneDex.Services.Community.Contracts.Tendering.ContractNoticeIndexedSearchOrderParamDataContract.DueDateForReceivingRepliesDESC;
+        if (enumValue.Value == AlneDex.Entities.Community.Tendering.ContractNoticeIndexedSearchOrderParamEnum.NameASC)
+          return AlneDex.Services.Community.Contracts.Tendering.ContractNoticeIndexedSearchOrderParamDataContract.NameASC;
+        if (enumValue.Value == AlneDex.Entities.Community.Tendering.ContractNoticeIndexedSearchOrderParamEnum.NameDESC)
+          return AlneDex.Services.Community.Contracts.Tendering.ContractNoticeIndexedSearchOrderParamDataContract.NameDESC;
+        if (enumValue.Value == AlneDex.Entities.Community.Tendering.ContractNoticeIndexedSearchOrderParamEnum.Name_CZ_ASC)
+          return AlneDex.Services.Community.Contracts.Tendering.ContractNoticeIndexedSearchOrderParamDataContract.Name_CZ_ASC;
+        if (enumValue.Value == AlneDex.Entities.Community.Tendering.ContractNoticeIndexedSearchOrderParamEnum.Name_CZ_DESC)
+          return AlneDex.Services.Community.Contracts.Tendering.ContractNoticeIndexedSearchOrderParamDataContract.Name_CZ_DESC;
+        if (enumValue.Value == AlneDex.Entities.Community.Tendering.ContractNoticeIndexedSearchOrderParamEnum.ProcedureCountryCodeASC)
+          return AlneDex.Services.Community.Contracts.Tendering.ContractNoticeIndexedSearchOrderParamDataContract.ProcedureCountryCodeASC;
+        if (enumValue.Value == AlneDex.Entities.Community.Tendering.ContractNoticeIndexedSearchOrderParamEnum.ProcedureCountryCodeDESC)
+          return AlneDex.Services.Community.Contracts.Tendering.ContractNoticeIndexedSearchOrderParamDataContract.ProcedureCountryCodeDESC;
+        if (enumValue.Value == AlneDex.Entities.Community.Tendering.ContractNoticeIndexedSearchOrderParamEnum.RequestOnlinePublishingDateASC)
+          return AlneDex.Services.Community.Contracts.Tendering.ContractNoticeIndexedSearchOrderParamDataContract.RequestOnlinePublishingDateASC;
+        if (enumValue.Value == AlneDex.Entities.Community.Tendering.ContractNoticeIndexedSearchOrderParamEnum.RequestOnlinePublishingDateDESC)
+          return AlneDex.Services.Community.Contracts.Tendering.ContractNoticeIndexedSearchOrderParamDataContract.RequestOnlinePublishingDateDESC;
+        if (enumValue.Value == AlneDex.Entities.Community.Tendering.ContractNoticeIndexedSearchOrderParamEnum.UniqueIdentifierASC)
+          return AlneDex.Services.Community.Contracts.Tendering.ContractNoticeIndexedSearchOrderParamDataContract.UniqueIdentifierASC;
+        if (enumValue.Value == AlneDex.Entities.Community.Tendering.ContractNoticeIndexedSearchOrderParamEnum.UniqueIdentifierDESC)
+          return AlneDex.Services.Community.Contracts.Tendering.ContractNoticeIndexedSearchOrderParamDataContract.UniqueIdentifierDESC;
+        if (enumValue.Value == AlneDex.Entities.Community.Tendering.ContractNoticeIndexedSearchOrderParamEnum.VersionDateASC)
+          return AlneDex.Services.Community.Contracts.Tendering.ContractNoticeIndexedSearchOrderParamDataContract.VersionDateASC;
+        if (enumValue.Value == AlneDex.Entities.Community.Tendering.ContractNoticeIndexedSearchOrderParamEnum.VersionDateDESC)
+          return AlneDex.Services.Community.Contracts.Tendering.ContractNoticeIndexedSearchOrderParamDataContract.VersionDateDESC;
+        if (enumValue.Value == AlneDex.Entities.Community.Tendering.ContractNoticeIndexedSearchOrderParamEnum.requestReferenceASC)
+          return AlneDex.Services.Community.Contracts.Tendering.ContractNoticeIndexedSearchOrderParamDataContract.requestReferenceASC;
+        if (enumValue.Value == AlneDex.Entities.Community.Tendering.ContractNoticeIndexedSearchOrderParamEnum.requestReferenceDESC)
+          return AlneDex.Services.Community.Contracts.Tendering.ContractNoticeIndexedSearchOrderParamDataContract.requestReferenceDESC;
+        if (enumValue.Value == AlneDex.Entities.Community.Tendering.ContractNoticeIndexedSearchOrderParamEnum.requestnameASC)
+          return AlneDex.Services.Community.Contracts.Tendering.ContractNoticeIndexedSearchOrderParamDataContract.requestnameASC;
+        if (enumValue.Value == AlneDex.Entities.Community.Tendering.ContractNoticeIndexedSearchOrderParamEnum.requestnameDESC)
+          return AlneDex.Services.Community.Contracts.Tendering.ContractNoticeIndexedSearchOrderParamDataContract.requestnameDESC;
         
         // A member added to the local enum but not given a branch above ends here, so every new
         // member needs a matching branch.
@@ -124,6 +172,10 @@ namespace AlneDex.Services.Community.Implementation.Tendering
         return AlneDex.Entities.Community.Tendering.AttestationDocumentTypeEnum.Outgoing;
       if (enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AttestationDocumentTypeDataContract.Incoming)
         return AlneDex.Entities.Community.Tendering.AttestationDocumentTypeEnum.Incoming;
+      if (enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AttestationDocumentTypeDataContract.ATTESTATION)
+        return AlneDex.Entities.Community.Tendering.AttestationDocumentTypeEnum.ATTESTATION;
+      if (enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AttestationDocumentTypeDataContract.INSTRUCTION)
+        return AlneDex.Entities.Community.Tendering.AttestationDocumentTypeEnum.INSTRUCTION;
       // Raised for a value the local enum has no counterpart for, so bad input from the service
       // side fails here rather than further inside the business logic.
       throw new System.NotSupportedException();
@@ -143,6 +195,10 @@ namespace AlneDex.Services.Community.Implementation.Tendering
           return AlneDex.Entities.Community.Tendering.AttestationDocumentTypeEnum.Outgoing;
         if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Tendering.AttestationDocumentTypeDataContract.Incoming)
           return AlneDex.Entities.Community.Tendering.AttestationDocumentTypeEnum.Incoming;
+        if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Tendering.AttestationDocumentTypeDataContract.ATTESTATION)
+          return AlneDex.Entities.Community.Tendering.AttestationDocumentTypeEnum.ATTESTATION;
+        if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Tendering.AttestationDocumentTypeDataContract.INSTRUCTION)
+          return AlneDex.Entities.Community.Tendering.AttestationDocumentTypeEnum.INSTRUCTION;
         // A value that is present but unknown still throws, exactly as in the non-nullable
         // overload. Nullability never turns an unknown value into null.
         throw new System.NotSupportedException();
@@ -188,6 +244,10 @@ namespace AlneDex.Services.Community.Implementation.Tendering
         return AlneDex.Services.Community.Contracts.Tendering.AttestationDocumentTypeDataContract.Outgoing;
       if (enumValue == AlneDex.Entities.Community.Tendering.AttestationDocumentTypeEnum.Incoming)
         return AlneDex.Services.Community.Contracts.Tendering.AttestationDocumentTypeDataContract.Incoming;
+      if (enumValue == AlneDex.Entities.Community.Tendering.AttestationDocumentTypeEnum.ATTESTATION)
+        return AlneDex.Services.Community.Contracts.Tendering.AttestationDocumentTypeDataContract.ATTESTATION;
+      if (enumValue == AlneDex.Entities.Community.Tendering.AttestationDocumentTypeEnum.INSTRUCTION)
+        return AlneDex.Services.Community.Contracts.Tendering.AttestationDocumentTypeDataContract.INSTRUCTION;
       // Signals a local value that has no contract counterpart, which stops it from being sent out
       // as an undefined contract value.
       throw new System.NotSupportedException();
@@ -208,6 +268,10 @@ namespace AlneDex.Services.Community.Implementation.Tendering
           return AlneDex.Services.Community.Contracts.Tendering.AttestationDocumentTypeDataContract.Outgoing;
         if (enumValue.Value == AlneDex.Entities.Community.Tendering.AttestationDocumentTypeEnum.Incoming)
           return AlneDex.Services.Community.Contracts.Tendering.AttestationDocumentTypeDataContract.Incoming;
+        if (enumValue.Value == AlneDex.Entities.Community.Tendering.AttestationDocumentTypeEnum.ATTESTATION)
+          return AlneDex.Services.Community.Contracts.Tendering.AttestationDocumentTypeDataContract.ATTESTATION;
+        if (enumValue.Value == AlneDex.Entities.Community.Tendering.AttestationDocumentTypeEnum.INSTRUCTION)
+          return AlneDex.Services.Community.Contracts.Tendering.AttestationDocumentTypeDataContract.INSTRUCTION;
         throw new System.NotSupportedException();
       }
       return null;
@@ -251,6 +315,10 @@ namespace AlneDex.Services.Community.Implementation.Tendering
         return AlneDex.Entities.Community.Tendering.ContractDetailPaymentConditionsEnum.RequiresAdvanceInvoice;
       if (enumDcValue == AlneDex.Services.Community.Contracts.Tendering.ContractDetailPaymentConditionsDataContract.RequiresPreviousInvoicingApproval)
         return AlneDex.Entities.Community.Tendering.ContractDetailPaymentConditionsEnum.RequiresPreviousInvoicingApproval;
+      if (enumDcValue == AlneDex.Services.Community.Contracts.Tendering.ContractDetailPaymentConditionsDataContract.AllAtOnce)
+        return AlneDex.Entities.Community.Tendering.ContractDetailPaymentConditionsEnum.AllAtOnce;
+      if (enumDcValue == AlneDex.Services.Community.Contracts.Tendering.ContractDetailPaymentConditionsDataContract.PayOverTime)
+        return AlneDex.Entities.Community.Tendering.ContractDetailPaymentConditionsEnum.PayOverTime;
       // Reached for any contract value outside the two known conditions.
       throw new System.NotSupportedException();
     }
@@ -269,6 +337,10 @@ namespace AlneDex.Services.Community.Implementation.Tendering
           return AlneDex.Entities.Community.Tendering.ContractDetailPaymentConditionsEnum.RequiresAdvanceInvoice;
         if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Tendering.ContractDetailPaymentConditionsDataContract.RequiresPreviousInvoicingApproval)
           return AlneDex.Entities.Community.Tendering.ContractDetailPaymentConditionsEnum.RequiresPreviousInvoicingApproval;
+        if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Tendering.ContractDetailPaymentConditionsDataContract.AllAtOnce)
+          return AlneDex.Entities.Community.Tendering.ContractDetailPaymentConditionsEnum.AllAtOnce;
+        if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Tendering.ContractDetailPaymentConditionsDataContract.PayOverTime)
+          return AlneDex.Entities.Community.Tendering.ContractDetailPaymentConditionsEnum.PayOverTime;
         throw new System.NotSupportedException();
       }
       return null;
@@ -307,6 +379,10 @@ namespace AlneDex.Services.Community.Implementation.Tendering
         return AlneDex.Services.Community.Contracts.Tendering.ContractDetailPaymentConditionsDataContract.RequiresAdvanceInvoice;
       if (enumValue == AlneDex.Entities.Community.Tendering.ContractDetailPaymentConditionsEnum.RequiresPreviousInvoicingApproval)
         return AlneDex.Services.Community.Contracts.Tendering.ContractDetailPaymentConditionsDataContract.RequiresPreviousInvoicingApproval;
+      if (enumValue == AlneDex.Entities.Community.Tendering.ContractDetailPaymentConditionsEnum.AllAtOnce)
+        return AlneDex.Services.Community.Contracts.Tendering.ContractDetailPaymentConditionsDataContract.AllAtOnce;
+      if (enumValue == AlneDex.Entities.Community.Tendering.ContractDetailPaymentConditionsEnum.PayOverTime)
+        return AlneDex.Services.Community.Contracts.Tendering.ContractDetailPaymentConditionsDataContract.PayOverTime;
       throw new System.NotSupportedException();
     }
     /// <summary>
@@ -324,6 +400,10 @@ namespace AlneDex.Services.Community.Implementation.Tendering
           return AlneDex.Services.Community.Contracts.Tendering.ContractDetailPaymentConditionsDataContract.RequiresAdvanceInvoice;
         if (enumValue.Value == AlneDex.Entities.Community.Tendering.ContractDetailPaymentConditionsEnum.RequiresPreviousInvoicingApproval)
           return AlneDex.Services.Community.Contracts.Tendering.ContractDetailPaymentConditionsDataContract.RequiresPreviousInvoicingApproval;
+        if (enumValue.Value == AlneDex.Entities.Community.Tendering.ContractDetailPaymentConditionsEnum.AllAtOnce)
+          return AlneDex.Services.Community.Contracts.Tendering.ContractDetailPaymentConditionsDataContract.AllAtOnce;
+        if (enumValue.Value == AlneDex.Entities.Community.Tendering.ContractDetailPaymentConditionsEnum.PayOverTime)
+          return AlneDex.Services.Community.Contracts.Tendering.ContractDetailPaymentConditionsDataContract.PayOverTime;
         throw new System.NotSupportedException();
       }
       return null;
@@ -372,6 +452,16 @@ namespace AlneDex.Services.Community.Implementation.Tendering
         return AlneDex.Entities.Community.Tendering.ModificationRejectionTypeEnum.CancelDiffusion;
       if (enumDcValue == AlneDex.Services.Community.Contracts.Tendering.ModificationRejectionTypeDataContract.RectifyDiffusion)
         return AlneDex.Entities.Community.Tendering.ModificationRejectionTypeEnum.RectifyDiffusion;
+      if (enumDcValue == AlneDex.Services.Community.Contracts.Tendering.ModificationRejectionTypeDataContract.AckowledgeByBuyer)
+        return AlneDex.Entities.Community.Tendering.ModificationRejectionTypeEnum.AckowledgeByBuyer;
+      if (enumDcValue == AlneDex.Services.Community.Contracts.Tendering.ModificationRejectionTypeDataContract.AckowledgeBySupplier)
+        return AlneDex.Entities.Community.Tendering.ModificationRejectionTypeEnum.AckowledgeBySupplier;
+      if (enumDcValue == AlneDex.Services.Community.Contracts.Tendering.ModificationRejectionTypeDataContract.Cancellation)
+        return AlneDex.Entities.Community.Tendering.ModificationRejectionTypeEnum.Cancellation;
+      if (enumDcValue == AlneDex.Services.Community.Contracts.Tendering.ModificationRejectionTypeDataContract.RejectedBySupplier)
+        return AlneDex.Entities.Community.Tendering.ModificationRejectionTypeEnum.RejectedBySupplier;
+      if (enumDcValue == AlneDex.Services.Community.Contracts.Tendering.ModificationRejectionTypeDataContract.Rejection)
+        return AlneDex.Entities.Community.Tendering.ModificationRejectionTypeEnum.Rejection;
       // Fails fast on a rejection reason the business layer does not define.
       throw new System.NotSupportedException();
     }
@@ -396,6 +486,16 @@ namespace AlneDex.Services.Community.Implementation.Tendering
           return AlneDex.Entities.Community.Tendering.ModificationRejectionTypeEnum.CancelDiffusion;
         if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Tendering.ModificationRejectionTypeDataContract.RectifyDiffusion)
           return AlneDex.Entities.Community.Tendering.ModificationRejectionTypeEnum.RectifyDiffusion;
+        if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Tendering.ModificationRejectionTypeDataContract.AckowledgeByBuyer)
+          return AlneDex.Entities.Community.Tendering.ModificationRejectionTypeEnum.AckowledgeByBuyer;
+        if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Tendering.ModificationRejectionTypeDataContract.AckowledgeBySupplier)
+          return AlneDex.Entities.Community.Tendering.ModificationRejectionTypeEnum.AckowledgeBySupplier;
+        if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Tendering.ModificationRejectionTypeDataContract.Cancellation)
+          return AlneDex.Entities.Community.Tendering.ModificationRejectionTypeEnum.Cancellation;
+        if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Tendering.ModificationRejectionTypeDataContract.RejectedBySupplier)
+          return AlneDex.Entities.Community.Tendering.ModificationRejectionTypeEnum.RejectedBySupplier;
+        if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Tendering.ModificationRejectionTypeDataContract.Rejection)
+          return AlneDex.Entities.Community.Tendering.ModificationRejectionTypeEnum.Rejection;
         throw new System.NotSupportedException();
       }
       return null;
@@ -442,6 +542,16 @@ namespace AlneDex.Services.Community.Implementation.Tendering
         return AlneDex.Services.Community.Contracts.Tendering.ModificationRejectionTypeDataContract.CancelDiffusion;
       if (enumValue == AlneDex.Entities.Community.Tendering.ModificationRejectionTypeEnum.RectifyDiffusion)
         return AlneDex.Services.Community.Contracts.Tendering.ModificationRejectionTypeDataContract.RectifyDiffusion;
+      if (enumValue == AlneDex.Entities.Community.Tendering.ModificationRejectionTypeEnum.AckowledgeByBuyer)
+        return AlneDex.Services.Community.Contracts.Tendering.ModificationRejectionTypeDataContract.AckowledgeByBuyer;
+      if (enumValue == AlneDex.Entities.Community.Tendering.ModificationRejectionTypeEnum.AckowledgeBySupplier)
+        return AlneDex.Services.Community.Contracts.Tendering.ModificationRejectionTypeDataContract.AckowledgeBySupplier;
+      if (enumValue == AlneDex.Entities.Community.Tendering.ModificationRejectionTypeEnum.Cancellation)
+        return AlneDex.Services.Community.Contracts.Tendering.ModificationRejectionTypeDataContract.Cancellation;
+      if (enumValue == AlneDex.Entities.Community.Tendering.ModificationRejectionTypeEnum.RejectedBySupplier)
+        return AlneDex.Services.Community.Contracts.Tendering.ModificationRejectionTypeDataContract.RejectedBySupplier;
+      if (enumValue == AlneDex.Entities.Community.Tendering.ModificationRejectionTypeEnum.Rejection)
+        return AlneDex.Services.Community.Contracts.Tendering.ModificationRejectionTypeDataContract.Rejection;
       // A local reason without a contract counterpart is never sent out and throws here instead.
       throw new System.NotSupportedException();
     }
@@ -466,6 +576,16 @@ namespace AlneDex.Services.Community.Implementation.Tendering
           return AlneDex.Services.Community.Contracts.Tendering.ModificationRejectionTypeDataContract.CancelDiffusion;
         if (enumValue.Value == AlneDex.Entities.Community.Tendering.ModificationRejectionTypeEnum.RectifyDiffusion)
           return AlneDex.Services.Community.Contracts.Tendering.ModificationRejectionTypeDataContract.RectifyDiffusion;
+        if (enumValue.Value == AlneDex.Entities.Community.Tendering.ModificationRejectionTypeEnum.AckowledgeByBuyer)
+          return AlneDex.Services.Community.Contracts.Tendering.ModificationRejectionTypeDataContract.AckowledgeByBuyer;
+        if (enumValue.Value == AlneDex.Entities.Community.Tendering.ModificationRejectionTypeEnum.AckowledgeBySupplier)
+          return AlneDex.Services.Community.Contracts.Tendering.ModificationRejectionTypeDataContract.AckowledgeBySupplier;
+        if (enumValue.Value == AlneDex.Entities.Community.Tendering.ModificationRejectionTypeEnum.Cancellation)
+          return AlneDex.Services.Community.Contracts.Tendering.ModificationRejectionTypeDataContract.Cancellation;
+        if (enumValue.Value == AlneDex.Entities.Community.Tendering.ModificationRejectionTypeEnum.RejectedBySupplier)
+          return AlneDex.Services.Community.Contracts.Tendering.ModificationRejectionTypeDataContract.RejectedBySupplier;
+        if (enumValue.Value == AlneDex.Entities.Community.Tendering.ModificationRejectionTypeEnum.Rejection)
+          return AlneDex.Services.Community.Contracts.Tendering.ModificationRejectionTypeDataContract.Rejection;
         throw new System.NotSupportedException();
       }
       return null;
@@ -512,6 +632,14 @@ namespace AlneDex.Services.Community.Implementation.Tendering
         return AlneDex.Entities.Community.Tendering.DocumentPlaceTypeEnum.Location;
       if (enumDcValue == AlneDex.Services.Community.Contracts.Tendering.DocumentPlaceTypeDataContract.PublicationDate)
         return AlneDex.Entities.Community.Tendering.DocumentPlaceTypeEnum.PublicationDate;
+      if (enumDcValue == AlneDex.Services.Community.Contracts.Tendering.DocumentPlaceTypeDataContract.ADHOC)
+        return AlneDex.Entities.Community.Tendering.DocumentPlaceTypeEnum.ADHOC;
+      if (enumDcValue == AlneDex.Services.Community.Contracts.Tendering.DocumentPlaceTypeDataContract.ATTESTATION)
+        return AlneDex.Entities.Community.Tendering.DocumentPlaceTypeEnum.ATTESTATION;
+      if (enumDcValue == AlneDex.Services.Community.Contracts.Tendering.DocumentPlaceTypeDataContract.EVIDENCE)
+        return AlneDex.Entities.Community.Tendering.DocumentPlaceTypeEnum.EVIDENCE;
+      if (enumDcValue == AlneDex.Services.Community.Contracts.Tendering.DocumentPlaceTypeDataContract.QUESTIONNAIRE)
+        return AlneDex.Entities.Community.Tendering.DocumentPlaceTypeEnum.QUESTIONNAIRE;
       // Any placement value other than the four listed throws NotSupportedException.
       throw new System.NotSupportedException();
     }

@@ -34,6 +34,14 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 
                     case DocumentPlaceTypeDataContract.NEXT_BATCH:
                         return new DocumentPlaceTypeEnum?(DocumentPlaceTypeEnum.NEXT_BATCH);
+                    case DocumentPlaceTypeDataContract.ADHOC:
+                        return new DocumentPlaceTypeEnum?(DocumentPlaceTypeEnum.ADHOC);
+                    case DocumentPlaceTypeDataContract.ATTESTATION:
+                        return new DocumentPlaceTypeEnum?(DocumentPlaceTypeEnum.ATTESTATION);
+                    case DocumentPlaceTypeDataContract.EVIDENCE:
+                        return new DocumentPlaceTypeEnum?(DocumentPlaceTypeEnum.EVIDENCE);
+                    case DocumentPlaceTypeDataContract.QUESTIONNAIRE:
+                        return new DocumentPlaceTypeEnum?(DocumentPlaceTypeEnum.QUESTIONNAIRE);
                 }
                 // Reached only for a value that has no case above. Adding a member to the data
                 // contract without a case here makes every request carrying it fail at this point.
@@ -88,6 +96,14 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 
                 case DocumentPlaceTypeEnum.NEXT_BATCH:
                     return DocumentPlaceTypeDataContract.NEXT_BATCH;
+                case DocumentPlaceTypeEnum.ADHOC:
+                    return DocumentPlaceTypeDataContract.ADHOC;
+                case DocumentPlaceTypeEnum.ATTESTATION:
+                    return DocumentPlaceTypeDataContract.ATTESTATION;
+                case DocumentPlaceTypeEnum.EVIDENCE:
+                    return DocumentPlaceTypeDataContract.EVIDENCE;
+                case DocumentPlaceTypeEnum.QUESTIONNAIRE:
+                    return DocumentPlaceTypeDataContract.QUESTIONNAIRE;
             }
             throw new NotSupportedException();
         }
@@ -114,6 +130,14 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 
                     case DocumentPlaceTypeEnum.NEXT_BATCH:
                         return new DocumentPlaceTypeDataContract?(DocumentPlaceTypeDataContract.NEXT_BATCH);
+                    case DocumentPlaceTypeEnum.ADHOC:
+                        return new DocumentPlaceTypeDataContract?(DocumentPlaceTypeDataContract.ADHOC);
+                    case DocumentPlaceTypeEnum.ATTESTATION:
+                        return new DocumentPlaceTypeDataContract?(DocumentPlaceTypeDataContract.ATTESTATION);
+                    case DocumentPlaceTypeEnum.EVIDENCE:
+                        return new DocumentPlaceTypeDataContract?(DocumentPlaceTypeDataContract.EVIDENCE);
+                    case DocumentPlaceTypeEnum.QUESTIONNAIRE:
+                        return new DocumentPlaceTypeDataContract?(DocumentPlaceTypeDataContract.QUESTIONNAIRE);
                 }
                 throw new NotSupportedException();
             }
@@ -161,6 +185,14 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 
                 case RedirectionStatusDataContract.DENIED:
                     return RedirectionStatusEnum.DENIED;
+                case RedirectionStatusDataContract.Active:
+                    return RedirectionStatusEnum.Active;
+                case RedirectionStatusDataContract.Canceled:
+                    return RedirectionStatusEnum.Canceled;
+                case RedirectionStatusDataContract.Expired:
+                    return RedirectionStatusEnum.Expired;
+                case RedirectionStatusDataContract.Scheduled:
+                    return RedirectionStatusEnum.Scheduled;
             }
             throw new NotSupportedException();
         }
@@ -186,6 +218,14 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 
                     case RedirectionStatusDataContract.DENIED:
                         return new RedirectionStatusEnum?(RedirectionStatusEnum.DENIED);
+                    case RedirectionStatusDataContract.Active:
+                        return new RedirectionStatusEnum?(RedirectionStatusEnum.Active);
+                    case RedirectionStatusDataContract.Canceled:
+                        return new RedirectionStatusEnum?(RedirectionStatusEnum.Canceled);
+                    case RedirectionStatusDataContract.Expired:
+                        return new RedirectionStatusEnum?(RedirectionStatusEnum.Expired);
+                    case RedirectionStatusDataContract.Scheduled:
+                        return new RedirectionStatusEnum?(RedirectionStatusEnum.Scheduled);
                 }
                 throw new NotSupportedException();
             }
@@ -231,6 +271,14 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 
                 case RedirectionStatusEnum.DENIED:
                     return RedirectionStatusDataContract.DENIED;
+                case RedirectionStatusEnum.Active:
+                    return RedirectionStatusDataContract.Active;
+                case RedirectionStatusEnum.Canceled:
+                    return RedirectionStatusDataContract.Canceled;
+                case RedirectionStatusEnum.Expired:
+                    return RedirectionStatusDataContract.Expired;
+                case RedirectionStatusEnum.Scheduled:
+                    return RedirectionStatusDataContract.Scheduled;
             }
             throw new NotSupportedException();
         }
@@ -253,6 +301,14 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 
                     case RedirectionStatusEnum.DENIED:
                         return new RedirectionStatusDataContract?(RedirectionStatusDataContract.DENIED);
+                    case RedirectionStatusEnum.Active:
+                        return new RedirectionStatusDataContract?(RedirectionStatusDataContract.Active);
+                    case RedirectionStatusEnum.Canceled:
+                        return new RedirectionStatusDataContract?(RedirectionStatusDataContract.Canceled);
+                    case RedirectionStatusEnum.Expired:
+                        return new RedirectionStatusDataContract?(RedirectionStatusDataContract.Expired);
+                    case RedirectionStatusEnum.Scheduled:
+                        return new RedirectionStatusDataContract?(RedirectionStatusDataContract.Scheduled);
                 }
                 throw new NotSupportedException();
             }
@@ -293,6 +349,10 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 
                 case WhatToPrintLovDataContract.RECIEVED:
                     return WhatToPrintLovEnum.RECIEVED;
+                case WhatToPrintLovDataContract.False:
+                    return WhatToPrintLovEnum.False;
+                case WhatToPrintLovDataContract.True:
+                    return WhatToPrintLovEnum.True;
             }
             throw new NotSupportedException();
         }
@@ -312,6 +372,10 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 
                     case WhatToPrintLovDataContract.RECIEVED:
                         return new WhatToPrintLovEnum?(WhatToPrintLovEnum.RECIEVED);
+                    case WhatToPrintLovDataContract.False:
+                        return new WhatToPrintLovEnum?(WhatToPrintLovEnum.False);
+                    case WhatToPrintLovDataContract.True:
+                        return new WhatToPrintLovEnum?(WhatToPrintLovEnum.True);
                 }
                 throw new NotSupportedException();
             }
@@ -349,6 +413,10 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 
                 case WhatToPrintLovEnum.RECIEVED:
                     return WhatToPrintLovDataContract.RECIEVED;
+                case WhatToPrintLovEnum.False:
+                    return WhatToPrintLovDataContract.False;
+                case WhatToPrintLovEnum.True:
+                    return WhatToPrintLovDataContract.True;
             }
             throw new NotSupportedException();
         }
@@ -365,6 +433,10 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 
                     case WhatToPrintLovEnum.RECIEVED:
                         return new WhatToPrintLovDataContract?(WhatToPrintLovDataContract.RECIEVED);
+                    case WhatToPrintLovEnum.False:
+                        return new WhatToPrintLovDataContract?(WhatToPrintLovDataContract.False);
+                    case WhatToPrintLovEnum.True:
+                        return new WhatToPrintLovDataContract?(WhatToPrintLovDataContract.True);
                 }
                 throw new NotSupportedException();
             }
@@ -408,6 +480,12 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 
                 case ContractDetailTypeDataContract.PROCUREMENT:
                     return ContractDetailTypeEnum.PROCUREMENT;
+                case ContractDetailTypeDataContract.DeferredOrders:
+                    return ContractDetailTypeEnum.DeferredOrders;
+                case ContractDetailTypeDataContract.FrameworkAgreement:
+                    return ContractDetailTypeEnum.FrameworkAgreement;
+                case ContractDetailTypeDataContract.StandardOrder:
+                    return ContractDetailTypeEnum.StandardOrder;
             }
             throw new NotSupportedException();
         }
@@ -430,6 +508,12 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 
                     case ContractDetailTypeDataContract.PROCUREMENT:
                         return new ContractDetailTypeEnum?(ContractDetailTypeEnum.PROCUREMENT);
+                    case ContractDetailTypeDataContract.DeferredOrders:
+                        return new ContractDetailTypeEnum?(ContractDetailTypeEnum.DeferredOrders);
+                    case ContractDetailTypeDataContract.FrameworkAgreement:
+                        return new ContractDetailTypeEnum?(ContractDetailTypeEnum.FrameworkAgreement);
+                    case ContractDetailTypeDataContract.StandardOrder:
+                        return new ContractDetailTypeEnum?(ContractDetailTypeEnum.StandardOrder);
                 }
                 throw new NotSupportedException();
             }
@@ -472,6 +556,12 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 
                 case ContractDetailTypeEnum.PROCUREMENT:
                     return ContractDetailTypeDataContract.PROCUREMENT;
+                case ContractDetailTypeEnum.DeferredOrders:
+                    return ContractDetailTypeDataContract.DeferredOrders;
+                case ContractDetailTypeEnum.FrameworkAgreement:
+                    return ContractDetailTypeDataContract.FrameworkAgreement;
+                case ContractDetailTypeEnum.StandardOrder:
+                    return ContractDetailTypeDataContract.StandardOrder;
             }
             throw new NotSupportedException();
         }
@@ -491,6 +581,12 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 
                     case ContractDetailTypeEnum.PROCUREMENT:
                         return new ContractDetailTypeDataContract?(ContractDetailTypeDataContract.PROCUREMENT);
+                    case ContractDetailTypeEnum.DeferredOrders:
+                        return new ContractDetailTypeDataContract?(ContractDetailTypeDataContract.DeferredOrders);
+                    case ContractDetailTypeEnum.FrameworkAgreement:
+                        return new ContractDetailTypeDataContract?(ContractDetailTypeDataContract.FrameworkAgreement);
+                    case ContractDetailTypeEnum.StandardOrder:
+                        return new ContractDetailTypeDataContract?(ContractDetailTypeDataContract.StandardOrder);
                 }
                 throw new NotSupportedException();
             }
@@ -536,6 +632,14 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 
                 case AmendmentNoticeStateDataContract.CANCELED:
                     return AmendmentNoticeStateEnum.CANCELED;
+                case AmendmentNoticeStateDataContract.Active:
+                    return AmendmentNoticeStateEnum.Active;
+                case AmendmentNoticeStateDataContract.Cancelled:
+                    return AmendmentNoticeStateEnum.Cancelled;
+                case AmendmentNoticeStateDataContract.Draft:
+                    return AmendmentNoticeStateEnum.Draft;
+                case AmendmentNoticeStateDataContract.UnderApproval:
+                    return AmendmentNoticeStateEnum.UnderApproval;
             }
             throw new NotSupportedException();
         }
@@ -561,6 +665,14 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 
                     case AmendmentNoticeStateDataContract.CANCELED:
                         return new AmendmentNoticeStateEnum?(AmendmentNoticeStateEnum.CANCELED);
+                    case AmendmentNoticeStateDataContract.Active:
+                        return new AmendmentNoticeStateEnum?(AmendmentNoticeStateEnum.Active);
+                    case AmendmentNoticeStateDataContract.Cancelled:
+                        return new AmendmentNoticeStateEnum?(AmendmentNoticeStateEnum.Cancelled);
+                    case AmendmentNoticeStateDataContract.Draft:
+                        return new AmendmentNoticeStateEnum?(AmendmentNoticeStateEnum.Draft);
+                    case AmendmentNoticeStateDataContract.UnderApproval:
+                        return new AmendmentNoticeStateEnum?(AmendmentNoticeStateEnum.UnderApproval);
                 }
                 throw new NotSupportedException();
             }
@@ -604,6 +716,14 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 
                 case AmendmentNoticeStateEnum.CANCELED:
                     return AmendmentNoticeStateDataContract.CANCELED;
+                case AmendmentNoticeStateEnum.Active:
+                    return AmendmentNoticeStateDataContract.Active;
+                case AmendmentNoticeStateEnum.Cancelled:
+                    return AmendmentNoticeStateDataContract.Cancelled;
+                case AmendmentNoticeStateEnum.Draft:
+                    return AmendmentNoticeStateDataContract.Draft;
+                case AmendmentNoticeStateEnum.UnderApproval:
+                    return AmendmentNoticeStateDataContract.UnderApproval;
             }
             throw new NotSupportedException();
         }
@@ -629,6 +749,14 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 
                     case AmendmentNoticeStateEnum.CANCELED:
                         return new AmendmentNoticeStateDataContract?(AmendmentNoticeStateDataContract.CANCELED);
+                    case AmendmentNoticeStateEnum.Active:
+                        return new AmendmentNoticeStateDataContract?(AmendmentNoticeStateDataContract.Active);
+                    case AmendmentNoticeStateEnum.Cancelled:
+                        return new AmendmentNoticeStateDataContract?(AmendmentNoticeStateDataContract.Cancelled);
+                    case AmendmentNoticeStateEnum.Draft:
+                        return new AmendmentNoticeStateDataContract?(AmendmentNoticeStateDataContract.Draft);
+                    case AmendmentNoticeStateEnum.UnderApproval:
+                        return new AmendmentNoticeStateDataContract?(AmendmentNoticeStateDataContract.UnderApproval);
                 }
                 throw new NotSupportedException();
             }

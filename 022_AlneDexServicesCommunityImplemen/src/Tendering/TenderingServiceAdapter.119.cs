@@ -66,6 +66,12 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 				case ExtensionMethodEnumDataContract.Prolongation:
 					return AlneDex.Entities.Community.Tendering.ExtensionMethodEnumEnum.Prolongation;
 				
+				case ExtensionMethodEnumDataContract.Automatic:
+					return AlneDex.Entities.Community.Tendering.ExtensionMethodEnumEnum.Automatic;
+				
+				case ExtensionMethodEnumDataContract.Manual:
+					return AlneDex.Entities.Community.Tendering.ExtensionMethodEnumEnum.Manual;
+				
 			}
 			
 			// Reached for any value without a case above, including an integer cast to the enum
@@ -96,6 +102,12 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 					
 					case ExtensionMethodEnumDataContract.Prolongation:
 						return AlneDex.Entities.Community.Tendering.ExtensionMethodEnumEnum.Prolongation;
+					
+					case ExtensionMethodEnumDataContract.Automatic:
+						return AlneDex.Entities.Community.Tendering.ExtensionMethodEnumEnum.Automatic;
+					
+					case ExtensionMethodEnumDataContract.Manual:
+						return AlneDex.Entities.Community.Tendering.ExtensionMethodEnumEnum.Manual;
 					
 				}
 				// A non-null value with no matching case falls through to here, so an unknown
@@ -153,6 +165,12 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 				case AlneDex.Entities.Community.Tendering.ExtensionMethodEnumEnum.Prolongation:
 					return ExtensionMethodEnumDataContract.Prolongation;
 				
+				case AlneDex.Entities.Community.Tendering.ExtensionMethodEnumEnum.Automatic:
+					return ExtensionMethodEnumDataContract.Automatic;
+				
+				case AlneDex.Entities.Community.Tendering.ExtensionMethodEnumEnum.Manual:
+					return ExtensionMethodEnumDataContract.Manual;
+				
 			}
 			
 			// A business value with no case here is never sent to the client. The call throws
@@ -180,6 +198,12 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 					
 					case AlneDex.Entities.Community.Tendering.ExtensionMethodEnumEnum.Prolongation:
 						return ExtensionMethodEnumDataContract.Prolongation;
+					
+					case AlneDex.Entities.Community.Tendering.ExtensionMethodEnumEnum.Automatic:
+						return ExtensionMethodEnumDataContract.Automatic;
+					
+					case AlneDex.Entities.Community.Tendering.ExtensionMethodEnumEnum.Manual:
+						return ExtensionMethodEnumDataContract.Manual;
 					
 				}
 				// A non-null value that matches no case ends here and is rejected, not mapped to
@@ -238,6 +262,12 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 				case GetAwardDetailsSearchForMigrationOrderParamDataContract.Descending:
 					return AlneDex.Entities.Community.Tendering.GetAwardDetailsSearchForMigrationOrderParamEnum.Descending;
 				
+				case GetAwardDetailsSearchForMigrationOrderParamDataContract.IdASC:
+					return AlneDex.Entities.Community.Tendering.GetAwardDetailsSearchForMigrationOrderParamEnum.IdASC;
+				
+				case GetAwardDetailsSearchForMigrationOrderParamDataContract.IdDESC:
+					return AlneDex.Entities.Community.Tendering.GetAwardDetailsSearchForMigrationOrderParamEnum.IdDESC;
+				
 			}
 			
 			// An unknown sort order throws here instead of falling back to a default direction.
@@ -263,6 +293,12 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 					
 					case GetAwardDetailsSearchForMigrationOrderParamDataContract.Descending:
 						return AlneDex.Entities.Community.Tendering.GetAwardDetailsSearchForMigrationOrderParamEnum.Descending;
+					
+					case GetAwardDetailsSearchForMigrationOrderParamDataContract.IdASC:
+						return AlneDex.Entities.Community.Tendering.GetAwardDetailsSearchForMigrationOrderParamEnum.IdASC;
+					
+					case GetAwardDetailsSearchForMigrationOrderParamDataContract.IdDESC:
+						return AlneDex.Entities.Community.Tendering.GetAwardDetailsSearchForMigrationOrderParamEnum.IdDESC;
 					
 				}
 				// A non-null sort order outside the two cases is rejected here.
@@ -314,6 +350,12 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 				case AlneDex.Entities.Community.Tendering.GetAwardDetailsSearchForMigrationOrderParamEnum.Descending:
 					return GetAwardDetailsSearchForMigrationOrderParamDataContract.Descending;
 				
+				case AlneDex.Entities.Community.Tendering.GetAwardDetailsSearchForMigrationOrderParamEnum.IdASC:
+					return GetAwardDetailsSearchForMigrationOrderParamDataContract.IdASC;
+				
+				case AlneDex.Entities.Community.Tendering.GetAwardDetailsSearchForMigrationOrderParamEnum.IdDESC:
+					return GetAwardDetailsSearchForMigrationOrderParamDataContract.IdDESC;
+				
 			}
 			
 			// A business sort value with no case here throws, and nothing is returned to the
@@ -340,6 +382,12 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 					
 					case AlneDex.Entities.Community.Tendering.GetAwardDetailsSearchForMigrationOrderParamEnum.Descending:
 						return GetAwardDetailsSearchForMigrationOrderParamDataContract.Descending;
+					
+					case AlneDex.Entities.Community.Tendering.GetAwardDetailsSearchForMigrationOrderParamEnum.IdASC:
+						return GetAwardDetailsSearchForMigrationOrderParamDataContract.IdASC;
+					
+					case AlneDex.Entities.Community.Tendering.GetAwardDetailsSearchForMigrationOrderParamEnum.IdDESC:
+						return GetAwardDetailsSearchForMigrationOrderParamDataContract.IdDESC;
 					
 				}
 				// A non-null value with no matching case is rejected here rather than returned as
@@ -412,6 +460,27 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 				case ContractDetailEnvelopeContentTypeDataContract.CancelationNotice:
 					return AlneDex.Entities.Community.Tendering.ContractDetailEnvelopeContentTypeEnum.CancelationNotice;
 				
+				case ContractDetailEnvelopeContentTypeDataContract.AttestationDocuments:
+					return AlneDex.Entities.Community.Tendering.ContractDetailEnvelopeContentTypeEnum.AttestationDocuments;
+				
+				case ContractDetailEnvelopeContentTypeDataContract.Evidence:
+					return AlneDex.Entities.Community.Tendering.ContractDetailEnvelopeContentTypeEnum.Evidence;
+				
+				case ContractDetailEnvelopeContentTypeDataContract.Execution:
+					return AlneDex.Entities.Community.Tendering.ContractDetailEnvelopeContentTypeEnum.Execution;
+				
+				case ContractDetailEnvelopeContentTypeDataContract.Other:
+					return AlneDex.Entities.Community.Tendering.ContractDetailEnvelopeContentTypeEnum.Other;
+				
+				case ContractDetailEnvelopeContentTypeDataContract.Questionnaire:
+					return AlneDex.Entities.Community.Tendering.ContractDetailEnvelopeContentTypeEnum.Questionnaire;
+				
+				case ContractDetailEnvelopeContentTypeDataContract.SupplierIdentification:
+					return AlneDex.Entities.Community.Tendering.ContractDetailEnvelopeContentTypeEnum.SupplierIdentification;
+				
+				case ContractDetailEnvelopeContentTypeDataContract.Warranties:
+					return AlneDex.Entities.Community.Tendering.ContractDetailEnvelopeContentTypeEnum.Warranties;
+				
 			}
 			
 			// Any content type without a case, including an out-of-range integer cast to the enum,
@@ -453,6 +522,27 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 					
 					case ContractDetailEnvelopeContentTypeDataContract.CancelationNotice:
 						return AlneDex.Entities.Community.Tendering.ContractDetailEnvelopeContentTypeEnum.CancelationNotice;
+					
+					case ContractDetailEnvelopeContentTypeDataContract.AttestationDocuments:
+						return AlneDex.Entities.Community.Tendering.ContractDetailEnvelopeContentTypeEnum.AttestationDocuments;
+					
+					case ContractDetailEnvelopeContentTypeDataContract.Evidence:
+						return AlneDex.Entities.Community.Tendering.ContractDetailEnvelopeContentTypeEnum.Evidence;
+					
+					case ContractDetailEnvelopeContentTypeDataContract.Execution:
+						return AlneDex.Entities.Community.Tendering.ContractDetailEnvelopeContentTypeEnum.Execution;
+					
+					case ContractDetailEnvelopeContentTypeDataContract.Other:
+						return AlneDex.Entities.Community.Tendering.ContractDetailEnvelopeContentTypeEnum.Other;
+					
+					case ContractDetailEnvelopeContentTypeDataContract.Questionnaire:
+						return AlneDex.Entities.Community.Tendering.ContractDetailEnvelopeContentTypeEnum.Questionnaire;
+					
+					case ContractDetailEnvelopeContentTypeDataContract.SupplierIdentification:
+						return AlneDex.Entities.Community.Tendering.ContractDetailEnvelopeContentTypeEnum.SupplierIdentification;
+					
+					case ContractDetailEnvelopeContentTypeDataContract.Warranties:
+						return AlneDex.Entities.Community.Tendering.ContractDetailEnvelopeContentTypeEnum.Warranties;
 					
 				}
 				// A non-null content type with no case ends here and throws instead of returning
@@ -522,6 +612,27 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 				case AlneDex.Entities.Community.Tendering.ContractDetailEnvelopeContentTypeEnum.CancelationNotice:
 					return ContractDetailEnvelopeContentTypeDataContract.CancelationNotice;
 				
+				case AlneDex.Entities.Community.Tendering.ContractDetailEnvelopeContentTypeEnum.AttestationDocuments:
+					return ContractDetailEnvelopeContentTypeDataContract.AttestationDocuments;
+				
+				case AlneDex.Entities.Community.Tendering.ContractDetailEnvelopeContentTypeEnum.Evidence:
+					return ContractDetailEnvelopeContentTypeDataContract.Evidence;
+				
+				case AlneDex.Entities.Community.Tendering.ContractDetailEnvelopeContentTypeEnum.Execution:
+					return ContractDetailEnvelopeContentTypeDataContract.Execution;
+				
+				case AlneDex.Entities.Community.Tendering.ContractDetailEnvelopeContentTypeEnum.Other:
+					return ContractDetailEnvelopeContentTypeDataContract.Other;
+				
+				case AlneDex.Entities.Community.Tendering.ContractDetailEnvelopeContentTypeEnum.Questionnaire:
+					return ContractDetailEnvelopeContentTypeDataContract.Questionnaire;
+				
+				case AlneDex.Entities.Community.Tendering.ContractDetailEnvelopeContentTypeEnum.SupplierIdentification:
+					return ContractDetailEnvelopeContentTypeDataContract.SupplierIdentification;
+				
+				case AlneDex.Entities.Community.Tendering.ContractDetailEnvelopeContentTypeEnum.Warranties:
+					return ContractDetailEnvelopeContentTypeDataContract.Warranties;
+				
 			}
 			
 			// A business content type with no case is never sent to the client. The call throws
@@ -563,6 +674,27 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 					
 					case AlneDex.Entities.Community.Tendering.ContractDetailEnvelopeContentTypeEnum.CancelationNotice:
 						return ContractDetailEnvelopeContentTypeDataContract.CancelationNotice;
+					
+					case AlneDex.Entities.Community.Tendering.ContractDetailEnvelopeContentTypeEnum.AttestationDocuments:
+						return ContractDetailEnvelopeContentTypeDataContract.AttestationDocuments;
+					
+					case AlneDex.Entities.Community.Tendering.ContractDetailEnvelopeContentTypeEnum.Evidence:
+						return ContractDetailEnvelopeContentTypeDataContract.Evidence;
+					
+					case AlneDex.Entities.Community.Tendering.ContractDetailEnvelopeContentTypeEnum.Execution:
+						return ContractDetailEnvelopeContentTypeDataContract.Execution;
+					
+					case AlneDex.Entities.Community.Tendering.ContractDetailEnvelopeContentTypeEnum.Other:
+						return ContractDetailEnvelopeContentTypeDataContract.Other;
+					
+					case AlneDex.Entities.Community.Tendering.ContractDetailEnvelopeContentTypeEnum.Questionnaire:
+						return ContractDetailEnvelopeContentTypeDataContract.Questionnaire;
+					
+					case AlneDex.Entities.Community.Tendering.ContractDetailEnvelopeContentTypeEnum.SupplierIdentification:
+						return ContractDetailEnvelopeContentTypeDataContract.SupplierIdentification;
+					
+					case AlneDex.Entities.Community.Tendering.ContractDetailEnvelopeContentTypeEnum.Warranties:
+						return ContractDetailEnvelopeContentTypeDataContract.Warranties;
 					
 				}
 				// A non-null content type with no case is rejected here.
@@ -623,6 +755,18 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 				case DocumentConfidentialityStatusDataContract.TechnicalData:
 					return AlneDex.Entities.Community.Tendering.DocumentConfidentialityStatusEnum.TechnicalData;
                 
+				case DocumentConfidentialityStatusDataContract.Accepted:
+					return AlneDex.Entities.Community.Tendering.DocumentConfidentialityStatusEnum.Accepted;
+                
+				case DocumentConfidentialityStatusDataContract.Denied:
+					return AlneDex.Entities.Community.Tendering.DocumentConfidentialityStatusEnum.Denied;
+                
+				case DocumentConfidentialityStatusDataContract.IsConfidential:
+					return AlneDex.Entities.Community.Tendering.DocumentConfidentialityStatusEnum.IsConfidential;
+                
+				case DocumentConfidentialityStatusDataContract.IsNotConfidential:
+					return AlneDex.Entities.Community.Tendering.DocumentConfidentialityStatusEnum.IsNotConfidential;
+                
             }
 			
 			// A confidentiality level with no case is rejected here and never mapped to a default
@@ -654,6 +798,18 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 					
 					case DocumentConfidentialityStatusDataContract.TechnicalData:
 						return AlneDex.Entities.Community.Tendering.DocumentConfidentialityStatusEnum.TechnicalData;
+                
+					case DocumentConfidentialityStatusDataContract.Accepted:
+						return AlneDex.Entities.Community.Tendering.DocumentConfidentialityStatusEnum.Accepted;
+                
+					case DocumentConfidentialityStatusDataContract.Denied:
+						return AlneDex.Entities.Community.Tendering.DocumentConfidentialityStatusEnum.Denied;
+                
+					case DocumentConfidentialityStatusDataContract.IsConfidential:
+						return AlneDex.Entities.Community.Tendering.DocumentConfidentialityStatusEnum.IsConfidential;
+                
+					case DocumentConfidentialityStatusDataContract.IsNotConfidential:
+						return AlneDex.Entities.Community.Tendering.DocumentConfidentialityStatusEnum.IsNotConfidential;
                 
             }
 				// A non-null level with no case throws instead of becoming null.
@@ -711,6 +867,18 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 				case AlneDex.Entities.Community.Tendering.DocumentConfidentialityStatusEnum.TechnicalData:
 					return DocumentConfidentialityStatusDataContract.TechnicalData;
                 
+				case AlneDex.Entities.Community.Tendering.DocumentConfidentialityStatusEnum.Accepted:
+					return DocumentConfidentialityStatusDataContract.Accepted;
+                
+				case AlneDex.Entities.Community.Tendering.DocumentConfidentialityStatusEnum.Denied:
+					return DocumentConfidentialityStatusDataContract.Denied;
+                
+				case AlneDex.Entities.Community.Tendering.DocumentConfidentialityStatusEnum.IsConfidential:
+					return DocumentConfidentialityStatusDataContract.IsConfidential;
+                
+				case AlneDex.Entities.Community.Tendering.DocumentConfidentialityStatusEnum.IsNotConfidential:
+					return DocumentConfidentialityStatusDataContract.IsNotConfidential;
+                
             }
 			
 			// A business level with no case throws rather than being sent to the client.
@@ -742,6 +910,18 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 					
 					case AlneDex.Entities.Community.Tendering.DocumentConfidentialityStatusEnum.TechnicalData:
 						return DocumentConfidentialityStatusDataContract.TechnicalData;
+                
+					case AlneDex.Entities.Community.Tendering.DocumentConfidentialityStatusEnum.Accepted:
+						return DocumentConfidentialityStatusDataContract.Accepted;
+                
+					case AlneDex.Entities.Community.Tendering.DocumentConfidentialityStatusEnum.Denied:
+						return DocumentConfidentialityStatusDataContract.Denied;
+                
+					case AlneDex.Entities.Community.Tendering.DocumentConfidentialityStatusEnum.IsConfidential:
+						return DocumentConfidentialityStatusDataContract.IsConfidential;
+                
+					case AlneDex.Entities.Community.Tendering.DocumentConfidentialityStatusEnum.IsNotConfidential:
+						return DocumentConfidentialityStatusDataContract.IsNotConfidential;
                 
             }
 				// A non-null level that matches no case ends here and is rejected.

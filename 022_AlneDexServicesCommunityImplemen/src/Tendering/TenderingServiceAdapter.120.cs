@@ -92,6 +92,38 @@ namespace AlneDex.Services.Community.Implementation.Tendering
             {
                 return PPCatalogSearchOrderParamEnum.DefaultDesc;
             }
+            else if (enumDcValue == PPCatalogSearchOrderParamDataContract.LabelASC)
+            {
+                return PPCatalogSearchOrderParamEnum.LabelASC;
+            }
+            else if (enumDcValue == PPCatalogSearchOrderParamDataContract.LabelDESC)
+            {
+                return PPCatalogSearchOrderParamEnum.LabelDESC;
+            }
+            else if (enumDcValue == PPCatalogSearchOrderParamDataContract.Label_CZ_ASC)
+            {
+                return PPCatalogSearchOrderParamEnum.Label_CZ_ASC;
+            }
+            else if (enumDcValue == PPCatalogSearchOrderParamDataContract.Label_CZ_DESC)
+            {
+                return PPCatalogSearchOrderParamEnum.Label_CZ_DESC;
+            }
+            else if (enumDcValue == PPCatalogSearchOrderParamDataContract.NameASC)
+            {
+                return PPCatalogSearchOrderParamEnum.NameASC;
+            }
+            else if (enumDcValue == PPCatalogSearchOrderParamDataContract.NameDESC)
+            {
+                return PPCatalogSearchOrderParamEnum.NameDESC;
+            }
+            else if (enumDcValue == PPCatalogSearchOrderParamDataContract.Name_CZ_ASC)
+            {
+                return PPCatalogSearchOrderParamEnum.Name_CZ_ASC;
+            }
+            else if (enumDcValue == PPCatalogSearchOrderParamDataContract.Name_CZ_DESC)
+            {
+                return PPCatalogSearchOrderParamEnum.Name_CZ_DESC;
+            }
             // Reached only when no branch matched. Adding a member to either enum without a branch
             // here makes every request carrying it fail.
             throw new NotSupportedException();
@@ -138,6 +170,38 @@ namespace AlneDex.Services.Community.Implementation.Tendering
                 else if (enumDcValue.Value == PPCatalogSearchOrderParamDataContract.DefaultDesc)
                 {
                     return PPCatalogSearchOrderParamEnum.DefaultDesc;
+                }
+                else if (enumDcValue.Value == PPCatalogSearchOrderParamDataContract.LabelASC)
+                {
+                    return PPCatalogSearchOrderParamEnum.LabelASC;
+                }
+                else if (enumDcValue.Value == PPCatalogSearchOrderParamDataContract.LabelDESC)
+                {
+                    return PPCatalogSearchOrderParamEnum.LabelDESC;
+                }
+                else if (enumDcValue.Value == PPCatalogSearchOrderParamDataContract.Label_CZ_ASC)
+                {
+                    return PPCatalogSearchOrderParamEnum.Label_CZ_ASC;
+                }
+                else if (enumDcValue.Value == PPCatalogSearchOrderParamDataContract.Label_CZ_DESC)
+                {
+                    return PPCatalogSearchOrderParamEnum.Label_CZ_DESC;
+                }
+                else if (enumDcValue.Value == PPCatalogSearchOrderParamDataContract.NameASC)
+                {
+                    return PPCatalogSearchOrderParamEnum.NameASC;
+                }
+                else if (enumDcValue.Value == PPCatalogSearchOrderParamDataContract.NameDESC)
+                {
+                    return PPCatalogSearchOrderParamEnum.NameDESC;
+                }
+                else if (enumDcValue.Value == PPCatalogSearchOrderParamDataContract.Name_CZ_ASC)
+                {
+                    return PPCatalogSearchOrderParamEnum.Name_CZ_ASC;
+                }
+                else if (enumDcValue.Value == PPCatalogSearchOrderParamDataContract.Name_CZ_DESC)
+                {
+                    return PPCatalogSearchOrderParamEnum.Name_CZ_DESC;
                 }
                 throw new NotSupportedException();
             }
@@ -209,6 +273,38 @@ namespace AlneDex.Services.Community.Implementation.Tendering
             {
                 return PPCatalogSearchOrderParamDataContract.DefaultDesc;
             }
+            else if (enumValue == PPCatalogSearchOrderParamEnum.LabelASC)
+            {
+                return PPCatalogSearchOrderParamDataContract.LabelASC;
+            }
+            else if (enumValue == PPCatalogSearchOrderParamEnum.LabelDESC)
+            {
+                return PPCatalogSearchOrderParamDataContract.LabelDESC;
+            }
+            else if (enumValue == PPCatalogSearchOrderParamEnum.Label_CZ_ASC)
+            {
+                return PPCatalogSearchOrderParamDataContract.Label_CZ_ASC;
+            }
+            else if (enumValue == PPCatalogSearchOrderParamEnum.Label_CZ_DESC)
+            {
+                return PPCatalogSearchOrderParamDataContract.Label_CZ_DESC;
+            }
+            else if (enumValue == PPCatalogSearchOrderParamEnum.NameASC)
+            {
+                return PPCatalogSearchOrderParamDataContract.NameASC;
+            }
+            else if (enumValue == PPCatalogSearchOrderParamEnum.NameDESC)
+            {
+                return PPCatalogSearchOrderParamDataContract.NameDESC;
+            }
+            else if (enumValue == PPCatalogSearchOrderParamEnum.Name_CZ_ASC)
+            {
+                return PPCatalogSearchOrderParamDataContract.Name_CZ_ASC;
+            }
+            else if (enumValue == PPCatalogSearchOrderParamEnum.Name_CZ_DESC)
+            {
+                return PPCatalogSearchOrderParamDataContract.Name_CZ_DESC;
+            }
             throw new NotSupportedException();
         }
 
@@ -253,6 +349,38 @@ namespace AlneDex.Services.Community.Implementation.Tendering
                 else if (enumValue.Value == PPCatalogSearchOrderParamEnum.DefaultDesc)
                 {
                     return PPCatalogSearchOrderParamDataContract.DefaultDesc;
+                }
+                else if (enumValue.Value == PPCatalogSearchOrderParamEnum.LabelASC)
+                {
+                    return PPCatalogSearchOrderParamDataContract.LabelASC;
+                }
+                else if (enumValue.Value == PPCatalogSearchOrderParamEnum.LabelDESC)
+                {
+                    return PPCatalogSearchOrderParamDataContract.LabelDESC;
+                }
+                else if (enumValue.Value == PPCatalogSearchOrderParamEnum.Label_CZ_ASC)
+                {
+                    return PPCatalogSearchOrderParamDataContract.Label_CZ_ASC;
+                }
+                else if (enumValue.Value == PPCatalogSearchOrderParamEnum.Label_CZ_DESC)
+                {
+                    return PPCatalogSearchOrderParamDataContract.Label_CZ_DESC;
+                }
+                else if (enumValue.Value == PPCatalogSearchOrderParamEnum.NameASC)
+                {
+                    return PPCatalogSearchOrderParamDataContract.NameASC;
+                }
+                else if (enumValue.Value == PPCatalogSearchOrderParamEnum.NameDESC)
+                {
+                    return PPCatalogSearchOrderParamDataContract.NameDESC;
+                }
+                else if (enumValue.Value == PPCatalogSearchOrderParamEnum.Name_CZ_ASC)
+                {
+                    return PPCatalogSearchOrderParamDataContract.Name_CZ_ASC;
+                }
+                else if (enumValue.Value == PPCatalogSearchOrderParamEnum.Name_CZ_DESC)
+                {
+                    return PPCatalogSearchOrderParamDataContract.Name_CZ_DESC;
                 }
                 throw new NotSupportedException();
             }
@@ -325,6 +453,46 @@ namespace AlneDex.Services.Community.Implementation.Tendering
             {
                 return WarrantyPurposeTypeEnum.ServicesPerformAndWarranty;
             }
+            else if (enumDcValue == WarrantyPurposeTypeDataContract.CivilLiability)
+            {
+                return WarrantyPurposeTypeEnum.CivilLiability;
+            }
+            else if (enumDcValue == WarrantyPurposeTypeDataContract.ComplianceContract)
+            {
+                return WarrantyPurposeTypeEnum.ComplianceContract;
+            }
+            else if (enumDcValue == WarrantyPurposeTypeDataContract.ComplianceGoodsQuality)
+            {
+                return WarrantyPurposeTypeEnum.ComplianceGoodsQuality;
+            }
+            else if (enumDcValue == WarrantyPurposeTypeDataContract.ComplianceInvestment)
+            {
+                return WarrantyPurposeTypeEnum.ComplianceInvestment;
+            }
+            else if (enumDcValue == WarrantyPurposeTypeDataContract.ComplianceOther)
+            {
+                return WarrantyPurposeTypeEnum.ComplianceOther;
+            }
+            else if (enumDcValue == WarrantyPurposeTypeDataContract.ComplianceRepayment)
+            {
+                return WarrantyPurposeTypeEnum.ComplianceRepayment;
+            }
+            else if (enumDcValue == WarrantyPurposeTypeDataContract.ComplianceServiceQuality)
+            {
+                return WarrantyPurposeTypeEnum.ComplianceServiceQuality;
+            }
+            else if (enumDcValue == WarrantyPurposeTypeDataContract.ComplianceWages)
+            {
+                return WarrantyPurposeTypeEnum.ComplianceWages;
+            }
+            else if (enumDcValue == WarrantyPurposeTypeDataContract.ComplianceWorksQuality)
+            {
+                return WarrantyPurposeTypeEnum.ComplianceWorksQuality;
+            }
+            else if (enumDcValue == WarrantyPurposeTypeDataContract.Seriousness)
+            {
+                return WarrantyPurposeTypeEnum.Seriousness;
+            }
             throw new NotSupportedException();
         }
 
@@ -375,6 +543,46 @@ namespace AlneDex.Services.Community.Implementation.Tendering
                 else if (enumDcValue.Value == WarrantyPurposeTypeDataContract.ServicesPerformAndWarranty)
                 {
                     return WarrantyPurposeTypeEnum.ServicesPerformAndWarranty;
+                }
+                else if (enumDcValue.Value == WarrantyPurposeTypeDataContract.CivilLiability)
+                {
+                    return WarrantyPurposeTypeEnum.CivilLiability;
+                }
+                else if (enumDcValue.Value == WarrantyPurposeTypeDataContract.ComplianceContract)
+                {
+                    return WarrantyPurposeTypeEnum.ComplianceContract;
+                }
+                else if (enumDcValue.Value == WarrantyPurposeTypeDataContract.ComplianceGoodsQuality)
+                {
+                    return WarrantyPurposeTypeEnum.ComplianceGoodsQuality;
+                }
+                else if (enumDcValue.Value == WarrantyPurposeTypeDataContract.ComplianceInvestment)
+                {
+                    return WarrantyPurposeTypeEnum.ComplianceInvestment;
+                }
+                else if (enumDcValue.Value == WarrantyPurposeTypeDataContract.ComplianceOther)
+                {
+                    return WarrantyPurposeTypeEnum.ComplianceOther;
+                }
+                else if (enumDcValue.Value == WarrantyPurposeTypeDataContract.ComplianceRepayment)
+                {
+                    return WarrantyPurposeTypeEnum.ComplianceRepayment;
+                }
+                else if (enumDcValue.Value == WarrantyPurposeTypeDataContract.ComplianceServiceQuality)
+                {
+                    return WarrantyPurposeTypeEnum.ComplianceServiceQuality;
+                }
+                else if (enumDcValue.Value == WarrantyPurposeTypeDataContract.ComplianceWages)
+                {
+                    return WarrantyPurposeTypeEnum.ComplianceWages;
+                }
+                else if (enumDcValue.Value == WarrantyPurposeTypeDataContract.ComplianceWorksQuality)
+                {
+                    return WarrantyPurposeTypeEnum.ComplianceWorksQuality;
+                }
+                else if (enumDcValue.Value == WarrantyPurposeTypeDataContract.Seriousness)
+                {
+                    return WarrantyPurposeTypeEnum.Seriousness;
                 }
                 throw new NotSupportedException();
             }
@@ -447,6 +655,46 @@ namespace AlneDex.Services.Community.Implementation.Tendering
             {
                 return WarrantyPurposeTypeDataContract.ServicesPerformAndWarranty;
             }
+            else if (enumValue == WarrantyPurposeTypeEnum.CivilLiability)
+            {
+                return WarrantyPurposeTypeDataContract.CivilLiability;
+            }
+            else if (enumValue == WarrantyPurposeTypeEnum.ComplianceContract)
+            {
+                return WarrantyPurposeTypeDataContract.ComplianceContract;
+            }
+            else if (enumValue == WarrantyPurposeTypeEnum.ComplianceGoodsQuality)
+            {
+                return WarrantyPurposeTypeDataContract.ComplianceGoodsQuality;
+            }
+            else if (enumValue == WarrantyPurposeTypeEnum.ComplianceInvestment)
+            {
+                return WarrantyPurposeTypeDataContract.ComplianceInvestment;
+            }
+            else if (enumValue == WarrantyPurposeTypeEnum.ComplianceOther)
+            {
+                return WarrantyPurposeTypeDataContract.ComplianceOther;
+            }
+            else if (enumValue == WarrantyPurposeTypeEnum.ComplianceRepayment)
+            {
+                return WarrantyPurposeTypeDataContract.ComplianceRepayment;
+            }
+            else if (enumValue == WarrantyPurposeTypeEnum.ComplianceServiceQuality)
+            {
+                return WarrantyPurposeTypeDataContract.ComplianceServiceQuality;
+            }
+            else if (enumValue == WarrantyPurposeTypeEnum.ComplianceWages)
+            {
+                return WarrantyPurposeTypeDataContract.ComplianceWages;
+            }
+            else if (enumValue == WarrantyPurposeTypeEnum.ComplianceWorksQuality)
+            {
+                return WarrantyPurposeTypeDataContract.ComplianceWorksQuality;
+            }
+            else if (enumValue == WarrantyPurposeTypeEnum.Seriousness)
+            {
+                return WarrantyPurposeTypeDataContract.Seriousness;
+            }
             throw new NotSupportedException();
         }
 
@@ -496,6 +744,46 @@ namespace AlneDex.Services.Community.Implementation.Tendering
                 else if (enumValue.Value == WarrantyPurposeTypeEnum.ServicesPerformAndWarranty)
                 {
                     return WarrantyPurposeTypeDataContract.ServicesPerformAndWarranty;
+                }
+                else if (enumValue.Value == WarrantyPurposeTypeEnum.CivilLiability)
+                {
+                    return WarrantyPurposeTypeDataContract.CivilLiability;
+                }
+                else if (enumValue.Value == WarrantyPurposeTypeEnum.ComplianceContract)
+                {
+                    return WarrantyPurposeTypeDataContract.ComplianceContract;
+                }
+                else if (enumValue.Value == WarrantyPurposeTypeEnum.ComplianceGoodsQuality)
+                {
+                    return WarrantyPurposeTypeDataContract.ComplianceGoodsQuality;
+                }
+                else if (enumValue.Value == WarrantyPurposeTypeEnum.ComplianceInvestment)
+                {
+                    return WarrantyPurposeTypeDataContract.ComplianceInvestment;
+                }
+                else if (enumValue.Value == WarrantyPurposeTypeEnum.ComplianceOther)
+                {
+                    return WarrantyPurposeTypeDataContract.ComplianceOther;
+                }
+                else if (enumValue.Value == WarrantyPurposeTypeEnum.ComplianceRepayment)
+                {
+                    return WarrantyPurposeTypeDataContract.ComplianceRepayment;
+                }
+                else if (enumValue.Value == WarrantyPurposeTypeEnum.ComplianceServiceQuality)
+                {
+                    return WarrantyPurposeTypeDataContract.ComplianceServiceQuality;
+                }
+                else if (enumValue.Value == WarrantyPurposeTypeEnum.ComplianceWages)
+                {
+                    return WarrantyPurposeTypeDataContract.ComplianceWages;
+                }
+                else if (enumValue.Value == WarrantyPurposeTypeEnum.ComplianceWorksQuality)
+                {
+                    return WarrantyPurposeTypeDataContract.ComplianceWorksQuality;
+                }
+                else if (enumValue.Value == WarrantyPurposeTypeEnum.Seriousness)
+                {
+                    return WarrantyPurposeTypeDataContract.Seriousness;
                 }
                 throw new NotSupportedException();
             }
@@ -554,6 +842,26 @@ namespace AlneDex.Services.Community.Implementation.Tendering
             {
                 return ContractDetailPaymentMethodsEnum.Other;
             }
+            else if (enumDcValue == ContractDetailPaymentMethodsDataContract.BankTransfer)
+            {
+                return ContractDetailPaymentMethodsEnum.BankTransfer;
+            }
+            else if (enumDcValue == ContractDetailPaymentMethodsDataContract.Check)
+            {
+                return ContractDetailPaymentMethodsEnum.Check;
+            }
+            else if (enumDcValue == ContractDetailPaymentMethodsDataContract.Guaranting)
+            {
+                return ContractDetailPaymentMethodsEnum.Guaranting;
+            }
+            else if (enumDcValue == ContractDetailPaymentMethodsDataContract.MB)
+            {
+                return ContractDetailPaymentMethodsEnum.MB;
+            }
+            else if (enumDcValue == ContractDetailPaymentMethodsDataContract.SDD)
+            {
+                return ContractDetailPaymentMethodsEnum.SDD;
+            }
             throw new NotSupportedException();
         }
 
@@ -588,6 +896,26 @@ namespace AlneDex.Services.Community.Implementation.Tendering
                 else if (enumDcValue.Value == ContractDetailPaymentMethodsDataContract.Other)
                 {
                     return ContractDetailPaymentMethodsEnum.Other;
+                }
+                else if (enumDcValue.Value == ContractDetailPaymentMethodsDataContract.BankTransfer)
+                {
+                    return ContractDetailPaymentMethodsEnum.BankTransfer;
+                }
+                else if (enumDcValue.Value == ContractDetailPaymentMethodsDataContract.Check)
+                {
+                    return ContractDetailPaymentMethodsEnum.Check;
+                }
+                else if (enumDcValue.Value == ContractDetailPaymentMethodsDataContract.Guaranting)
+                {
+                    return ContractDetailPaymentMethodsEnum.Guaranting;
+                }
+                else if (enumDcValue.Value == ContractDetailPaymentMethodsDataContract.MB)
+                {
+                    return ContractDetailPaymentMethodsEnum.MB;
+                }
+                else if (enumDcValue.Value == ContractDetailPaymentMethodsDataContract.SDD)
+                {
+                    return ContractDetailPaymentMethodsEnum.SDD;
                 }
                 // A present value that matches none of the six branches ends here; the null return
                 // below is reached only when no value was supplied.

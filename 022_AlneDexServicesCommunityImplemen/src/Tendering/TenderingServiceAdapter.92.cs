@@ -123,6 +123,34 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 				// no case here is rejected with NotSupportedException instead of passing through
 				// as an undefined enum value. A member added to the contract enum must also get a
 				// case here and in the three sibling switches.
+				case HolidayIndexedSearchOrderParamDataContract.CountryCodeASC:
+					return HolidayIndexedSearchOrderParamEnum.CountryCodeASC;
+				case HolidayIndexedSearchOrderParamDataContract.CountryCodeDESC:
+					return HolidayIndexedSearchOrderParamEnum.CountryCodeDESC;
+				case HolidayIndexedSearchOrderParamDataContract.DateASC:
+					return HolidayIndexedSearchOrderParamEnum.DateASC;
+				case HolidayIndexedSearchOrderParamDataContract.DateDESC:
+					return HolidayIndexedSearchOrderParamEnum.DateDESC;
+				case HolidayIndexedSearchOrderParamDataContract.NameASC:
+					return HolidayIndexedSearchOrderParamEnum.NameASC;
+				case HolidayIndexedSearchOrderParamDataContract.NameDESC:
+					return HolidayIndexedSearchOrderParamEnum.NameDESC;
+				case HolidayIndexedSearchOrderParamDataContract.Name_CZ_ASC:
+					return HolidayIndexedSearchOrderParamEnum.Name_CZ_ASC;
+				case HolidayIndexedSearchOrderParamDataContract.Name_CZ_DESC:
+					return HolidayIndexedSearchOrderParamEnum.Name_CZ_DESC;
+				case HolidayIndexedSearchOrderParamDataContract.PublicHolidayIdASC:
+					return HolidayIndexedSearchOrderParamEnum.PublicHolidayIdASC;
+				case HolidayIndexedSearchOrderParamDataContract.PublicHolidayIdDESC:
+					return HolidayIndexedSearchOrderParamEnum.PublicHolidayIdDESC;
+				case HolidayIndexedSearchOrderParamDataContract.PublicHolidayId_CZ_ASC:
+					return HolidayIndexedSearchOrderParamEnum.PublicHolidayId_CZ_ASC;
+				case HolidayIndexedSearchOrderParamDataContract.PublicHolidayId_CZ_DESC:
+					return HolidayIndexedSearchOrderParamEnum.PublicHolidayId_CZ_DESC;
+				case HolidayIndexedSearchOrderParamDataContract.VersionDateASC:
+					return HolidayIndexedSearchOrderParamEnum.VersionDateASC;
+				case HolidayIndexedSearchOrderParamDataContract.VersionDateDESC:
+					return HolidayIndexedSearchOrderParamEnum.VersionDateDESC;
 				default:
 					throw new NotSupportedException();
 			}
@@ -170,6 +198,34 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 						return HolidayIndexedSearchOrderParamEnum.OrderByDeletedByDesc;
 					// An unmapped value throws instead of falling back to null, so null output
 					// always means the input had no value.
+					case HolidayIndexedSearchOrderParamDataContract.CountryCodeASC:
+						return HolidayIndexedSearchOrderParamEnum.CountryCodeASC;
+					case HolidayIndexedSearchOrderParamDataContract.CountryCodeDESC:
+						return HolidayIndexedSearchOrderParamEnum.CountryCodeDESC;
+					case HolidayIndexedSearchOrderParamDataContract.DateASC:
+						return HolidayIndexedSearchOrderParamEnum.DateASC;
+					case HolidayIndexedSearchOrderParamDataContract.DateDESC:
+						return HolidayIndexedSearchOrderParamEnum.DateDESC;
+					case HolidayIndexedSearchOrderParamDataContract.NameASC:
+						return HolidayIndexedSearchOrderParamEnum.NameASC;
+					case HolidayIndexedSearchOrderParamDataContract.NameDESC:
+						return HolidayIndexedSearchOrderParamEnum.NameDESC;
+					case HolidayIndexedSearchOrderParamDataContract.Name_CZ_ASC:
+						return HolidayIndexedSearchOrderParamEnum.Name_CZ_ASC;
+					case HolidayIndexedSearchOrderParamDataContract.Name_CZ_DESC:
+						return HolidayIndexedSearchOrderParamEnum.Name_CZ_DESC;
+					case HolidayIndexedSearchOrderParamDataContract.PublicHolidayIdASC:
+						return HolidayIndexedSearchOrderParamEnum.PublicHolidayIdASC;
+					case HolidayIndexedSearchOrderParamDataContract.PublicHolidayIdDESC:
+						return HolidayIndexedSearchOrderParamEnum.PublicHolidayIdDESC;
+					case HolidayIndexedSearchOrderParamDataContract.PublicHolidayId_CZ_ASC:
+						return HolidayIndexedSearchOrderParamEnum.PublicHolidayId_CZ_ASC;
+					case HolidayIndexedSearchOrderParamDataContract.PublicHolidayId_CZ_DESC:
+						return HolidayIndexedSearchOrderParamEnum.PublicHolidayId_CZ_DESC;
+					case HolidayIndexedSearchOrderParamDataContract.VersionDateASC:
+						return HolidayIndexedSearchOrderParamEnum.VersionDateASC;
+					case HolidayIndexedSearchOrderParamDataContract.VersionDateDESC:
+						return HolidayIndexedSearchOrderParamEnum.VersionDateDESC;
 					default:
 						throw new NotSupportedException();
 				}
@@ -238,6 +294,34 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 					return HolidayIndexedSearchOrderParamDataContract.OrderByDeletedByDesc;
 				// An internal enum value with no contract counterpart throws here instead of being
 				// sent over the wire as an undefined number.
+				case HolidayIndexedSearchOrderParamEnum.CountryCodeASC:
+					return HolidayIndexedSearchOrderParamDataContract.CountryCodeASC;
+				case HolidayIndexedSearchOrderParamEnum.CountryCodeDESC:
+					return HolidayIndexedSearchOrderParamDataContract.CountryCodeDESC;
+				case HolidayIndexedSearchOrderParamEnum.DateASC:
+					return HolidayIndexedSearchOrderParamDataContract.DateASC;
+				case HolidayIndexedSearchOrderParamEnum.DateDESC:
+					return HolidayIndexedSearchOrderParamDataContract.DateDESC;
+				case HolidayIndexedSearchOrderParamEnum.NameASC:
+					return HolidayIndexedSearchOrderParamDataContract.NameASC;
+				case HolidayIndexedSearchOrderParamEnum.NameDESC:
+					return HolidayIndexedSearchOrderParamDataContract.NameDESC;
+				case HolidayIndexedSearchOrderParamEnum.Name_CZ_ASC:
+					return HolidayIndexedSearchOrderParamDataContract.Name_CZ_ASC;
+				case HolidayIndexedSearchOrderParamEnum.Name_CZ_DESC:
+					return HolidayIndexedSearchOrderParamDataContract.Name_CZ_DESC;
+				case HolidayIndexedSearchOrderParamEnum.PublicHolidayIdASC:
+					return HolidayIndexedSearchOrderParamDataContract.PublicHolidayIdASC;
+				case HolidayIndexedSearchOrderParamEnum.PublicHolidayIdDESC:
+					return HolidayIndexedSearchOrderParamDataContract.PublicHolidayIdDESC;
+				case HolidayIndexedSearchOrderParamEnum.PublicHolidayId_CZ_ASC:
+					return HolidayIndexedSearchOrderParamDataContract.PublicHolidayId_CZ_ASC;
+				case HolidayIndexedSearchOrderParamEnum.PublicHolidayId_CZ_DESC:
+					return HolidayIndexedSearchOrderParamDataContract.PublicHolidayId_CZ_DESC;
+				case HolidayIndexedSearchOrderParamEnum.VersionDateASC:
+					return HolidayIndexedSearchOrderParamDataContract.VersionDateASC;
+				case HolidayIndexedSearchOrderParamEnum.VersionDateDESC:
+					return HolidayIndexedSearchOrderParamDataContract.VersionDateDESC;
 				default:
 					throw new NotSupportedException();				
 			}
@@ -281,6 +365,34 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 						return HolidayIndexedSearchOrderParamDataContract.OrderByDeletedByAsc;
 					case HolidayIndexedSearchOrderParamEnum.OrderByDeletedByDesc:
 						return HolidayIndexedSearchOrderParamDataContract.OrderByDeletedByDesc;
+					case HolidayIndexedSearchOrderParamEnum.CountryCodeASC:
+						return HolidayIndexedSearchOrderParamDataContract.CountryCodeASC;
+					case HolidayIndexedSearchOrderParamEnum.CountryCodeDESC:
+						return HolidayIndexedSearchOrderParamDataContract.CountryCodeDESC;
+					case HolidayIndexedSearchOrderParamEnum.DateASC:
+						return HolidayIndexedSearchOrderParamDataContract.DateASC;
+					case HolidayIndexedSearchOrderParamEnum.DateDESC:
+						return HolidayIndexedSearchOrderParamDataContract.DateDESC;
+					case HolidayIndexedSearchOrderParamEnum.NameASC:
+						return HolidayIndexedSearchOrderParamDataContract.NameASC;
+					case HolidayIndexedSearchOrderParamEnum.NameDESC:
+						return HolidayIndexedSearchOrderParamDataContract.NameDESC;
+					case HolidayIndexedSearchOrderParamEnum.Name_CZ_ASC:
+						return HolidayIndexedSearchOrderParamDataContract.Name_CZ_ASC;
+					case HolidayIndexedSearchOrderParamEnum.Name_CZ_DESC:
+						return HolidayIndexedSearchOrderParamDataContract.Name_CZ_DESC;
+					case HolidayIndexedSearchOrderParamEnum.PublicHolidayIdASC:
+						return HolidayIndexedSearchOrderParamDataContract.PublicHolidayIdASC;
+					case HolidayIndexedSearchOrderParamEnum.PublicHolidayIdDESC:
+						return HolidayIndexedSearchOrderParamDataContract.PublicHolidayIdDESC;
+					case HolidayIndexedSearchOrderParamEnum.PublicHolidayId_CZ_ASC:
+						return HolidayIndexedSearchOrderParamDataContract.PublicHolidayId_CZ_ASC;
+					case HolidayIndexedSearchOrderParamEnum.PublicHolidayId_CZ_DESC:
+						return HolidayIndexedSearchOrderParamDataContract.PublicHolidayId_CZ_DESC;
+					case HolidayIndexedSearchOrderParamEnum.VersionDateASC:
+						return HolidayIndexedSearchOrderParamDataContract.VersionDateASC;
+					case HolidayIndexedSearchOrderParamEnum.VersionDateDESC:
+						return HolidayIndexedSearchOrderParamDataContract.VersionDateDESC;
 					default:
 						// An unknown value throws, so a null result means only that no value was
 						// given.

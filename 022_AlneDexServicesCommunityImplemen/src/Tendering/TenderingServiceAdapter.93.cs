@@ -57,6 +57,38 @@ namespace AlneDex.Services.Community.Implementation.Tendering
                 case ContractIndexedSearchQueryOrderParamEnum.LotConciseCode: return ContractIndexedSearchQueryOrderParamDataContract.LotConciseCode;
                 // An undefined or newly added enum value ends up here; it is rejected rather than
                 // mapped to a default sort order.
+                case ContractIndexedSearchQueryOrderParamEnum.BuyerDossierUniqueIdentifierASC: return ContractIndexedSearchQueryOrderParamDataContract.BuyerDossierUniqueIdentifierASC;
+                case ContractIndexedSearchQueryOrderParamEnum.BuyerDossierUniqueIdentifierDESC: return ContractIndexedSearchQueryOrderParamDataContract.BuyerDossierUniqueIdentifierDESC;
+                case ContractIndexedSearchQueryOrderParamEnum.DueDateForReceivingRepliesASC: return ContractIndexedSearchQueryOrderParamDataContract.DueDateForReceivingRepliesASC;
+                case ContractIndexedSearchQueryOrderParamEnum.DueDateForReceivingRepliesDESC: return ContractIndexedSearchQueryOrderParamDataContract.DueDateForReceivingRepliesDESC;
+                case ContractIndexedSearchQueryOrderParamEnum.ManagingAuthorityCompanyCodeASC: return ContractIndexedSearchQueryOrderParamDataContract.ManagingAuthorityCompanyCodeASC;
+                case ContractIndexedSearchQueryOrderParamEnum.ManagingAuthorityCompanyCodeDESC: return ContractIndexedSearchQueryOrderParamDataContract.ManagingAuthorityCompanyCodeDESC;
+                case ContractIndexedSearchQueryOrderParamEnum.MarketASC: return ContractIndexedSearchQueryOrderParamDataContract.MarketASC;
+                case ContractIndexedSearchQueryOrderParamEnum.MarketDESC: return ContractIndexedSearchQueryOrderParamDataContract.MarketDESC;
+                case ContractIndexedSearchQueryOrderParamEnum.OpeningRepliesDateASC: return ContractIndexedSearchQueryOrderParamDataContract.OpeningRepliesDateASC;
+                case ContractIndexedSearchQueryOrderParamEnum.OpeningRepliesDateDESC: return ContractIndexedSearchQueryOrderParamDataContract.OpeningRepliesDateDESC;
+                case ContractIndexedSearchQueryOrderParamEnum.ProcedureCountryCodeASC: return ContractIndexedSearchQueryOrderParamDataContract.ProcedureCountryCodeASC;
+                case ContractIndexedSearchQueryOrderParamEnum.ProcedureCountryCodeDESC: return ContractIndexedSearchQueryOrderParamDataContract.ProcedureCountryCodeDESC;
+                case ContractIndexedSearchQueryOrderParamEnum.RequestDescriptionASC: return ContractIndexedSearchQueryOrderParamDataContract.RequestDescriptionASC;
+                case ContractIndexedSearchQueryOrderParamEnum.RequestDescriptionDESC: return ContractIndexedSearchQueryOrderParamDataContract.RequestDescriptionDESC;
+                case ContractIndexedSearchQueryOrderParamEnum.RequestDescription_CZ_ASC: return ContractIndexedSearchQueryOrderParamDataContract.RequestDescription_CZ_ASC;
+                case ContractIndexedSearchQueryOrderParamEnum.RequestDescription_CZ_DESC: return ContractIndexedSearchQueryOrderParamDataContract.RequestDescription_CZ_DESC;
+                case ContractIndexedSearchQueryOrderParamEnum.RequestNameASC: return ContractIndexedSearchQueryOrderParamDataContract.RequestNameASC;
+                case ContractIndexedSearchQueryOrderParamEnum.RequestNameDESC: return ContractIndexedSearchQueryOrderParamDataContract.RequestNameDESC;
+                case ContractIndexedSearchQueryOrderParamEnum.RequestName_CZ_ASC: return ContractIndexedSearchQueryOrderParamDataContract.RequestName_CZ_ASC;
+                case ContractIndexedSearchQueryOrderParamEnum.RequestName_CZ_DESC: return ContractIndexedSearchQueryOrderParamDataContract.RequestName_CZ_DESC;
+                case ContractIndexedSearchQueryOrderParamEnum.RequestOnlinePublishingDateASC: return ContractIndexedSearchQueryOrderParamDataContract.RequestOnlinePublishingDateASC;
+                case ContractIndexedSearchQueryOrderParamEnum.RequestOnlinePublishingDateDESC: return ContractIndexedSearchQueryOrderParamDataContract.RequestOnlinePublishingDateDESC;
+                case ContractIndexedSearchQueryOrderParamEnum.RequestReferenceASC: return ContractIndexedSearchQueryOrderParamDataContract.RequestReferenceASC;
+                case ContractIndexedSearchQueryOrderParamEnum.RequestReferenceDESC: return ContractIndexedSearchQueryOrderParamDataContract.RequestReferenceDESC;
+                case ContractIndexedSearchQueryOrderParamEnum.RequestReference_CZ_ASC: return ContractIndexedSearchQueryOrderParamDataContract.RequestReference_CZ_ASC;
+                case ContractIndexedSearchQueryOrderParamEnum.RequestReference_CZ_DESC: return ContractIndexedSearchQueryOrderParamDataContract.RequestReference_CZ_DESC;
+                case ContractIndexedSearchQueryOrderParamEnum.StarredASC: return ContractIndexedSearchQueryOrderParamDataContract.StarredASC;
+                case ContractIndexedSearchQueryOrderParamEnum.StarredDESC: return ContractIndexedSearchQueryOrderParamDataContract.StarredDESC;
+                case ContractIndexedSearchQueryOrderParamEnum.UniqueIdentifierASC: return ContractIndexedSearchQueryOrderParamDataContract.UniqueIdentifierASC;
+                case ContractIndexedSearchQueryOrderParamEnum.UniqueIdentifierDESC: return ContractIndexedSearchQueryOrderParamDataContract.UniqueIdentifierDESC;
+                case ContractIndexedSearchQueryOrderParamEnum.VersionDateASC: return ContractIndexedSearchQueryOrderParamDataContract.VersionDateASC;
+                case ContractIndexedSearchQueryOrderParamEnum.VersionDateDESC: return ContractIndexedSearchQueryOrderParamDataContract.VersionDateDESC;
                 default:
                     throw new NotSupportedException();
             }
@@ -105,6 +137,38 @@ namespace AlneDex.Services.Community.Implementation.Tendering
                     case ContractIndexedSearchQueryOrderParamEnum.ProcedureType: return ContractIndexedSearchQueryOrderParamDataContract.ProcedureType;
                     case ContractIndexedSearchQueryOrderParamEnum.LotCPV: return ContractIndexedSearchQueryOrderParamDataContract.LotCPV;
                     case ContractIndexedSearchQueryOrderParamEnum.LotConciseCode: return ContractIndexedSearchQueryOrderParamDataContract.LotConciseCode;
+                    case ContractIndexedSearchQueryOrderParamEnum.BuyerDossierUniqueIdentifierASC: return ContractIndexedSearchQueryOrderParamDataContract.BuyerDossierUniqueIdentifierASC;
+                    case ContractIndexedSearchQueryOrderParamEnum.BuyerDossierUniqueIdentifierDESC: return ContractIndexedSearchQueryOrderParamDataContract.BuyerDossierUniqueIdentifierDESC;
+                    case ContractIndexedSearchQueryOrderParamEnum.DueDateForReceivingRepliesASC: return ContractIndexedSearchQueryOrderParamDataContract.DueDateForReceivingRepliesASC;
+                    case ContractIndexedSearchQueryOrderParamEnum.DueDateForReceivingRepliesDESC: return ContractIndexedSearchQueryOrderParamDataContract.DueDateForReceivingRepliesDESC;
+                    case ContractIndexedSearchQueryOrderParamEnum.ManagingAuthorityCompanyCodeASC: return ContractIndexedSearchQueryOrderParamDataContract.ManagingAuthorityCompanyCodeASC;
+                    case ContractIndexedSearchQueryOrderParamEnum.ManagingAuthorityCompanyCodeDESC: return ContractIndexedSearchQueryOrderParamDataContract.ManagingAuthorityCompanyCodeDESC;
+                    case ContractIndexedSearchQueryOrderParamEnum.MarketASC: return ContractIndexedSearchQueryOrderParamDataContract.MarketASC;
+                    case ContractIndexedSearchQueryOrderParamEnum.MarketDESC: return ContractIndexedSearchQueryOrderParamDataContract.MarketDESC;
+                    case ContractIndexedSearchQueryOrderParamEnum.OpeningRepliesDateASC: return ContractIndexedSearchQueryOrderParamDataContract.OpeningRepliesDateASC;
+                    case ContractIndexedSearchQueryOrderParamEnum.OpeningRepliesDateDESC: return ContractIndexedSearchQueryOrderParamDataContract.OpeningRepliesDateDESC;
+                    case ContractIndexedSearchQueryOrderParamEnum.ProcedureCountryCodeASC: return ContractIndexedSearchQueryOrderParamDataContract.ProcedureCountryCodeASC;
+                    case ContractIndexedSearchQueryOrderParamEnum.ProcedureCountryCodeDESC: return ContractIndexedSearchQueryOrderParamDataContract.ProcedureCountryCodeDESC;
+                    case ContractIndexedSearchQueryOrderParamEnum.RequestDescriptionASC: return ContractIndexedSearchQueryOrderParamDataContract.RequestDescriptionASC;
+                    case ContractIndexedSearchQueryOrderParamEnum.RequestDescriptionDESC: return ContractIndexedSearchQueryOrderParamDataContract.RequestDescriptionDESC;
+                    case ContractIndexedSearchQueryOrderParamEnum.RequestDescription_CZ_ASC: return ContractIndexedSearchQueryOrderParamDataContract.RequestDescription_CZ_ASC;
+                    case ContractIndexedSearchQueryOrderParamEnum.RequestDescription_CZ_DESC: return ContractIndexedSearchQueryOrderParamDataContract.RequestDescription_CZ_DESC;
+                    case ContractIndexedSearchQueryOrderParamEnum.RequestNameASC: return ContractIndexedSearchQueryOrderParamDataContract.RequestNameASC;
+                    case ContractIndexedSearchQueryOrderParamEnum.RequestNameDESC: return ContractIndexedSearchQueryOrderParamDataContract.RequestNameDESC;
+                    case ContractIndexedSearchQueryOrderParamEnum.RequestName_CZ_ASC: return ContractIndexedSearchQueryOrderParamDataContract.RequestName_CZ_ASC;
+                    case ContractIndexedSearchQueryOrderParamEnum.RequestName_CZ_DESC: return ContractIndexedSearchQueryOrderParamDataContract.RequestName_CZ_DESC;
+                    case ContractIndexedSearchQueryOrderParamEnum.RequestOnlinePublishingDateASC: return ContractIndexedSearchQueryOrderParamDataContract.RequestOnlinePublishingDateASC;
+                    case ContractIndexedSearchQueryOrderParamEnum.RequestOnlinePublishingDateDESC: return ContractIndexedSearchQueryOrderParamDataContract.RequestOnlinePublishingDateDESC;
+                    case ContractIndexedSearchQueryOrderParamEnum.RequestReferenceASC: return ContractIndexedSearchQueryOrderParamDataContract.RequestReferenceASC;
+                    case ContractIndexedSearchQueryOrderParamEnum.RequestReferenceDESC: return ContractIndexedSearchQueryOrderParamDataContract.RequestReferenceDESC;
+                    case ContractIndexedSearchQueryOrderParamEnum.RequestReference_CZ_ASC: return ContractIndexedSearchQueryOrderParamDataContract.RequestReference_CZ_ASC;
+                    case ContractIndexedSearchQueryOrderParamEnum.RequestReference_CZ_DESC: return ContractIndexedSearchQueryOrderParamDataContract.RequestReference_CZ_DESC;
+                    case ContractIndexedSearchQueryOrderParamEnum.StarredASC: return ContractIndexedSearchQueryOrderParamDataContract.StarredASC;
+                    case ContractIndexedSearchQueryOrderParamEnum.StarredDESC: return ContractIndexedSearchQueryOrderParamDataContract.StarredDESC;
+                    case ContractIndexedSearchQueryOrderParamEnum.UniqueIdentifierASC: return ContractIndexedSearchQueryOrderParamDataContract.UniqueIdentifierASC;
+                    case ContractIndexedSearchQueryOrderParamEnum.UniqueIdentifierDESC: return ContractIndexedSearchQueryOrderParamDataContract.UniqueIdentifierDESC;
+                    case ContractIndexedSearchQueryOrderParamEnum.VersionDateASC: return ContractIndexedSearchQueryOrderParamDataContract.VersionDateASC;
+                    case ContractIndexedSearchQueryOrderParamEnum.VersionDateDESC: return ContractIndexedSearchQueryOrderParamDataContract.VersionDateDESC;
                     default:
                         throw new NotSupportedException();
                 }
@@ -157,6 +221,10 @@ namespace AlneDex.Services.Community.Implementation.Tendering
                 case ReplyEnvelopeConfidentialStatusDataContract.FirstStageRejected: return ReplyEnvelopeConfidentialStatusEnum.FirstStageRejected;
                 // This rejects unknown or future states coming in over the wire, so a caller never
                 // acts on a misread envelope state.
+                case ReplyEnvelopeConfidentialStatusDataContract.Accepted: return ReplyEnvelopeConfidentialStatusEnum.Accepted;
+                case ReplyEnvelopeConfidentialStatusDataContract.Denied: return ReplyEnvelopeConfidentialStatusEnum.Denied;
+                case ReplyEnvelopeConfidentialStatusDataContract.IsConfidential: return ReplyEnvelopeConfidentialStatusEnum.IsConfidential;
+                case ReplyEnvelopeConfidentialStatusDataContract.IsNotConfidential: return ReplyEnvelopeConfidentialStatusEnum.IsNotConfidential;
                 default: throw new NotSupportedException();
             }
         }
@@ -175,6 +243,10 @@ namespace AlneDex.Services.Community.Implementation.Tendering
                     case ReplyEnvelopeConfidentialStatusDataContract.Opened: return ReplyEnvelopeConfidentialStatusEnum.Opened;
                     case ReplyEnvelopeConfidentialStatusDataContract.FirstStageQualified: return ReplyEnvelopeConfidentialStatusEnum.FirstStageQualified;
                     case ReplyEnvelopeConfidentialStatusDataContract.FirstStageRejected: return ReplyEnvelopeConfidentialStatusEnum.FirstStageRejected;
+                    case ReplyEnvelopeConfidentialStatusDataContract.Accepted: return ReplyEnvelopeConfidentialStatusEnum.Accepted;
+                    case ReplyEnvelopeConfidentialStatusDataContract.Denied: return ReplyEnvelopeConfidentialStatusEnum.Denied;
+                    case ReplyEnvelopeConfidentialStatusDataContract.IsConfidential: return ReplyEnvelopeConfidentialStatusEnum.IsConfidential;
+                    case ReplyEnvelopeConfidentialStatusDataContract.IsNotConfidential: return ReplyEnvelopeConfidentialStatusEnum.IsNotConfidential;
                     default: throw new NotSupportedException();
                 }
             }
@@ -218,6 +290,10 @@ namespace AlneDex.Services.Community.Implementation.Tendering
                 case ReplyEnvelopeConfidentialStatusEnum.Opened: return ReplyEnvelopeConfidentialStatusDataContract.Opened;
                 case ReplyEnvelopeConfidentialStatusEnum.FirstStageQualified: return ReplyEnvelopeConfidentialStatusDataContract.FirstStageQualified;
                 case ReplyEnvelopeConfidentialStatusEnum.FirstStageRejected: return ReplyEnvelopeConfidentialStatusDataContract.FirstStageRejected;
+                case ReplyEnvelopeConfidentialStatusEnum.Accepted: return ReplyEnvelopeConfidentialStatusDataContract.Accepted;
+                case ReplyEnvelopeConfidentialStatusEnum.Denied: return ReplyEnvelopeConfidentialStatusDataContract.Denied;
+                case ReplyEnvelopeConfidentialStatusEnum.IsConfidential: return ReplyEnvelopeConfidentialStatusDataContract.IsConfidential;
+                case ReplyEnvelopeConfidentialStatusEnum.IsNotConfidential: return ReplyEnvelopeConfidentialStatusDataContract.IsNotConfidential;
                 default: throw new NotSupportedException();
             }
         }
@@ -236,6 +312,10 @@ namespace AlneDex.Services.Community.Implementation.Tendering
                     case ReplyEnvelopeConfidentialStatusEnum.Opened: return ReplyEnvelopeConfidentialStatusDataContract.Opened;
                     case ReplyEnvelopeConfidentialStatusEnum.FirstStageQualified: return ReplyEnvelopeConfidentialStatusDataContract.FirstStageQualified;
                     case ReplyEnvelopeConfidentialStatusEnum.FirstStageRejected: return ReplyEnvelopeConfidentialStatusDataContract.FirstStageRejected;
+                    case ReplyEnvelopeConfidentialStatusEnum.Accepted: return ReplyEnvelopeConfidentialStatusDataContract.Accepted;
+                    case ReplyEnvelopeConfidentialStatusEnum.Denied: return ReplyEnvelopeConfidentialStatusDataContract.Denied;
+                    case ReplyEnvelopeConfidentialStatusEnum.IsConfidential: return ReplyEnvelopeConfidentialStatusDataContract.IsConfidential;
+                    case ReplyEnvelopeConfidentialStatusEnum.IsNotConfidential: return ReplyEnvelopeConfidentialStatusDataContract.IsNotConfidential;
                     default: throw new NotSupportedException();
                 }
 

@@ -53,6 +53,32 @@ namespace AlneDex.Services.Community.Implementation.Tendering
             if (enumDcValue == AmendmentNoticeDetailPimTypeDataContract.FinancialConditionAndStandards) return AmendmentNoticeDetailPimTypeEnum.FinancialConditionAndStandards;
             if (enumDcValue == AmendmentNoticeDetailPimTypeDataContract.SpecialWorkingConditions) return AmendmentNoticeDetailPimTypeEnum.SpecialWorkingConditions;
             if (enumDcValue == AmendmentNoticeDetailPimTypeDataContract.QualificationSystemPrequalification) return AmendmentNoticeDetailPimTypeEnum.QualificationSystemPrequalification;
+            if (enumDcValue == AmendmentNoticeDetailPimTypeDataContract.AcknowledgeQuestion) return AmendmentNoticeDetailPimTypeEnum.AcknowledgeQuestion;
+            if (enumDcValue == AmendmentNoticeDetailPimTypeDataContract.BidCodeQuestion) return AmendmentNoticeDetailPimTypeEnum.BidCodeQuestion;
+            if (enumDcValue == AmendmentNoticeDetailPimTypeDataContract.BidTermQuestion) return AmendmentNoticeDetailPimTypeEnum.BidTermQuestion;
+            if (enumDcValue == AmendmentNoticeDetailPimTypeDataContract.BidValueByBidderQuestion) return AmendmentNoticeDetailPimTypeEnum.BidValueByBidderQuestion;
+            if (enumDcValue == AmendmentNoticeDetailPimTypeDataContract.BidValueQuestion) return AmendmentNoticeDetailPimTypeEnum.BidValueQuestion;
+            if (enumDcValue == AmendmentNoticeDetailPimTypeDataContract.BidderIdentificationQuestion) return AmendmentNoticeDetailPimTypeEnum.BidderIdentificationQuestion;
+            if (enumDcValue == AmendmentNoticeDetailPimTypeDataContract.DeliveryConditionsQuestion) return AmendmentNoticeDetailPimTypeEnum.DeliveryConditionsQuestion;
+            if (enumDcValue == AmendmentNoticeDetailPimTypeDataContract.DeliveryExecutionQuestion) return AmendmentNoticeDetailPimTypeEnum.DeliveryExecutionQuestion;
+            if (enumDcValue == AmendmentNoticeDetailPimTypeDataContract.MatrixChoiceQuestion) return AmendmentNoticeDetailPimTypeEnum.MatrixChoiceQuestion;
+            if (enumDcValue == AmendmentNoticeDetailPimTypeDataContract.MultipleChoiceQuestion) return AmendmentNoticeDetailPimTypeEnum.MultipleChoiceQuestion;
+            if (enumDcValue == AmendmentNoticeDetailPimTypeDataContract.PaymentModeQuestion) return AmendmentNoticeDetailPimTypeEnum.PaymentModeQuestion;
+            if (enumDcValue == AmendmentNoticeDetailPimTypeDataContract.PaymentTermQuestion) return AmendmentNoticeDetailPimTypeEnum.PaymentTermQuestion;
+            if (enumDcValue == AmendmentNoticeDetailPimTypeDataContract.PriceListQuestion) return AmendmentNoticeDetailPimTypeEnum.PriceListQuestion;
+            if (enumDcValue == AmendmentNoticeDetailPimTypeDataContract.ReplyNotesQuestion) return AmendmentNoticeDetailPimTypeEnum.ReplyNotesQuestion;
+            if (enumDcValue == AmendmentNoticeDetailPimTypeDataContract.RequirementsQuestion) return AmendmentNoticeDetailPimTypeEnum.RequirementsQuestion;
+            if (enumDcValue == AmendmentNoticeDetailPimTypeDataContract.SingleAddressQuestion) return AmendmentNoticeDetailPimTypeEnum.SingleAddressQuestion;
+            if (enumDcValue == AmendmentNoticeDetailPimTypeDataContract.SingleAttachmentQuestion) return AmendmentNoticeDetailPimTypeEnum.SingleAttachmentQuestion;
+            if (enumDcValue == AmendmentNoticeDetailPimTypeDataContract.SingleDateQuestion) return AmendmentNoticeDetailPimTypeEnum.SingleDateQuestion;
+            if (enumDcValue == AmendmentNoticeDetailPimTypeDataContract.SingleDateTimeQuestion) return AmendmentNoticeDetailPimTypeEnum.SingleDateTimeQuestion;
+            if (enumDcValue == AmendmentNoticeDetailPimTypeDataContract.SingleEmailQuestion) return AmendmentNoticeDetailPimTypeEnum.SingleEmailQuestion;
+            if (enumDcValue == AmendmentNoticeDetailPimTypeDataContract.SingleLogicalQuestion) return AmendmentNoticeDetailPimTypeEnum.SingleLogicalQuestion;
+            if (enumDcValue == AmendmentNoticeDetailPimTypeDataContract.SingleNumberQuestion) return AmendmentNoticeDetailPimTypeEnum.SingleNumberQuestion;
+            if (enumDcValue == AmendmentNoticeDetailPimTypeDataContract.SingleOpenQuestion) return AmendmentNoticeDetailPimTypeEnum.SingleOpenQuestion;
+            if (enumDcValue == AmendmentNoticeDetailPimTypeDataContract.SinglePriceQuestion) return AmendmentNoticeDetailPimTypeEnum.SinglePriceQuestion;
+            if (enumDcValue == AmendmentNoticeDetailPimTypeDataContract.SingleTimeDurationQuestion) return AmendmentNoticeDetailPimTypeEnum.SingleTimeDurationQuestion;
+            if (enumDcValue == AmendmentNoticeDetailPimTypeDataContract.SingleUrlQuestion) return AmendmentNoticeDetailPimTypeEnum.SingleUrlQuestion;
             // Reaching here means the wire enum has a member this table lacks. Adding a kind needs
             // a line here, in the nullable overload and in the reverse overload, or a round trip
             // fails for that kind.
@@ -96,6 +122,32 @@ namespace AlneDex.Services.Community.Implementation.Tendering
                 if (enumDcValue.Value == AmendmentNoticeDetailPimTypeDataContract.FinancialConditionAndStandards) return AmendmentNoticeDetailPimTypeEnum.FinancialConditionAndStandards;
                 if (enumDcValue.Value == AmendmentNoticeDetailPimTypeDataContract.SpecialWorkingConditions) return AmendmentNoticeDetailPimTypeEnum.SpecialWorkingConditions;
                 if (enumDcValue.Value == AmendmentNoticeDetailPimTypeDataContract.QualificationSystemPrequalification) return AmendmentNoticeDetailPimTypeEnum.QualificationSystemPrequalification;
+                if (enumDcValue.Value == AmendmentNoticeDetailPimTypeDataContract.AcknowledgeQuestion) return AmendmentNoticeDetailPimTypeEnum.AcknowledgeQuestion;
+                if (enumDcValue.Value == AmendmentNoticeDetailPimTypeDataContract.BidCodeQuestion) return AmendmentNoticeDetailPimTypeEnum.BidCodeQuestion;
+                if (enumDcValue.Value == AmendmentNoticeDetailPimTypeDataContract.BidTermQuestion) return AmendmentNoticeDetailPimTypeEnum.BidTermQuestion;
+                if (enumDcValue.Value == AmendmentNoticeDetailPimTypeDataContract.BidValueByBidderQuestion) return AmendmentNoticeDetailPimTypeEnum.BidValueByBidderQuestion;
+                if (enumDcValue.Value == AmendmentNoticeDetailPimTypeDataContract.BidValueQuestion) return AmendmentNoticeDetailPimTypeEnum.BidValueQuestion;
+                if (enumDcValue.Value == AmendmentNoticeDetailPimTypeDataContract.BidderIdentificationQuestion) return AmendmentNoticeDetailPimTypeEnum.BidderIdentificationQuestion;
+                if (enumDcValue.Value == AmendmentNoticeDetailPimTypeDataContract.DeliveryConditionsQuestion) return AmendmentNoticeDetailPimTypeEnum.DeliveryConditionsQuestion;
+                if (enumDcValue.Value == AmendmentNoticeDetailPimTypeDataContract.DeliveryExecutionQuestion) return AmendmentNoticeDetailPimTypeEnum.DeliveryExecutionQuestion;
+                if (enumDcValue.Value == AmendmentNoticeDetailPimTypeDataContract.MatrixChoiceQuestion) return AmendmentNoticeDetailPimTypeEnum.MatrixChoiceQuestion;
+                if (enumDcValue.Value == AmendmentNoticeDetailPimTypeDataContract.MultipleChoiceQuestion) return AmendmentNoticeDetailPimTypeEnum.MultipleChoiceQuestion;
+                if (enumDcValue.Value == AmendmentNoticeDetailPimTypeDataContract.PaymentModeQuestion) return AmendmentNoticeDetailPimTypeEnum.PaymentModeQuestion;
+                if (enumDcValue.Value == AmendmentNoticeDetailPimTypeDataContract.PaymentTermQuestion) return AmendmentNoticeDetailPimTypeEnum.PaymentTermQuestion;
+                if (enumDcValue.Value == AmendmentNoticeDetailPimTypeDataContract.PriceListQuestion) return AmendmentNoticeDetailPimTypeEnum.PriceListQuestion;
+                if (enumDcValue.Value == AmendmentNoticeDetailPimTypeDataContract.ReplyNotesQuestion) return AmendmentNoticeDetailPimTypeEnum.ReplyNotesQuestion;
+                if (enumDcValue.Value == AmendmentNoticeDetailPimTypeDataContract.RequirementsQuestion) return AmendmentNoticeDetailPimTypeEnum.RequirementsQuestion;
+                if (enumDcValue.Value == AmendmentNoticeDetailPimTypeDataContract.SingleAddressQuestion) return AmendmentNoticeDetailPimTypeEnum.SingleAddressQuestion;
+                if (enumDcValue.Value == AmendmentNoticeDetailPimTypeDataContract.SingleAttachmentQuestion) return AmendmentNoticeDetailPimTypeEnum.SingleAttachmentQuestion;
+                if (enumDcValue.Value == AmendmentNoticeDetailPimTypeDataContract.SingleDateQuestion) return AmendmentNoticeDetailPimTypeEnum.SingleDateQuestion;
+                if (enumDcValue.Value == AmendmentNoticeDetailPimTypeDataContract.SingleDateTimeQuestion) return AmendmentNoticeDetailPimTypeEnum.SingleDateTimeQuestion;
+                if (enumDcValue.Value == AmendmentNoticeDetailPimTypeDataContract.SingleEmailQuestion) return AmendmentNoticeDetailPimTypeEnum.SingleEmailQuestion;
+                if (enumDcValue.Value == AmendmentNoticeDetailPimTypeDataContract.SingleLogicalQuestion) return AmendmentNoticeDetailPimTypeEnum.SingleLogicalQuestion;
+                if (enumDcValue.Value == AmendmentNoticeDetailPimTypeDataContract.SingleNumberQuestion) return AmendmentNoticeDetailPimTypeEnum.SingleNumberQuestion;
+                if (enumDcValue.Value == AmendmentNoticeDetailPimTypeDataContract.SingleOpenQuestion) return AmendmentNoticeDetailPimTypeEnum.SingleOpenQuestion;
+                if (enumDcValue.Value == AmendmentNoticeDetailPimTypeDataContract.SinglePriceQuestion) return AmendmentNoticeDetailPimTypeEnum.SinglePriceQuestion;
+                if (enumDcValue.Value == AmendmentNoticeDetailPimTypeDataContract.SingleTimeDurationQuestion) return AmendmentNoticeDetailPimTypeEnum.SingleTimeDurationQuestion;
+                if (enumDcValue.Value == AmendmentNoticeDetailPimTypeDataContract.SingleUrlQuestion) return AmendmentNoticeDetailPimTypeEnum.SingleUrlQuestion;
                 // Reached only with a non-null value that has no match above, such as a new member
                 // of the wire enum or an integer cast to the enum that names no member.
                 throw new NotSupportedException();
@@ -167,6 +219,32 @@ namespace AlneDex.Services.Community.Implementation.Tendering
             if (enumValue == AmendmentNoticeDetailPimTypeEnum.FinancialConditionAndStandards) return AmendmentNoticeDetailPimTypeDataContract.FinancialConditionAndStandards;
             if (enumValue == AmendmentNoticeDetailPimTypeEnum.SpecialWorkingConditions) return AmendmentNoticeDetailPimTypeDataContract.SpecialWorkingConditions;
             if (enumValue == AmendmentNoticeDetailPimTypeEnum.QualificationSystemPrequalification) return AmendmentNoticeDetailPimTypeDataContract.QualificationSystemPrequalification;
+            if (enumValue == AmendmentNoticeDetailPimTypeEnum.AcknowledgeQuestion) return AmendmentNoticeDetailPimTypeDataContract.AcknowledgeQuestion;
+            if (enumValue == AmendmentNoticeDetailPimTypeEnum.BidCodeQuestion) return AmendmentNoticeDetailPimTypeDataContract.BidCodeQuestion;
+            if (enumValue == AmendmentNoticeDetailPimTypeEnum.BidTermQuestion) return AmendmentNoticeDetailPimTypeDataContract.BidTermQuestion;
+            if (enumValue == AmendmentNoticeDetailPimTypeEnum.BidValueByBidderQuestion) return AmendmentNoticeDetailPimTypeDataContract.BidValueByBidderQuestion;
+            if (enumValue == AmendmentNoticeDetailPimTypeEnum.BidValueQuestion) return AmendmentNoticeDetailPimTypeDataContract.BidValueQuestion;
+            if (enumValue == AmendmentNoticeDetailPimTypeEnum.BidderIdentificationQuestion) return AmendmentNoticeDetailPimTypeDataContract.BidderIdentificationQuestion;
+            if (enumValue == AmendmentNoticeDetailPimTypeEnum.DeliveryConditionsQuestion) return AmendmentNoticeDetailPimTypeDataContract.DeliveryConditionsQuestion;
+            if (enumValue == AmendmentNoticeDetailPimTypeEnum.DeliveryExecutionQuestion) return AmendmentNoticeDetailPimTypeDataContract.DeliveryExecutionQuestion;
+            if (enumValue == AmendmentNoticeDetailPimTypeEnum.MatrixChoiceQuestion) return AmendmentNoticeDetailPimTypeDataContract.MatrixChoiceQuestion;
+            if (enumValue == AmendmentNoticeDetailPimTypeEnum.MultipleChoiceQuestion) return AmendmentNoticeDetailPimTypeDataContract.MultipleChoiceQuestion;
+            if (enumValue == AmendmentNoticeDetailPimTypeEnum.PaymentModeQuestion) return AmendmentNoticeDetailPimTypeDataContract.PaymentModeQuestion;
+            if (enumValue == AmendmentNoticeDetailPimTypeEnum.PaymentTermQuestion) return AmendmentNoticeDetailPimTypeDataContract.PaymentTermQuestion;
+            if (enumValue == AmendmentNoticeDetailPimTypeEnum.PriceListQuestion) return AmendmentNoticeDetailPimTypeDataContract.PriceListQuestion;
+            if (enumValue == AmendmentNoticeDetailPimTypeEnum.ReplyNotesQuestion) return AmendmentNoticeDetailPimTypeDataContract.ReplyNotesQuestion;
+            if (enumValue == AmendmentNoticeDetailPimTypeEnum.RequirementsQuestion) return AmendmentNoticeDetailPimTypeDataContract.RequirementsQuestion;
+            if (enumValue == AmendmentNoticeDetailPimTypeEnum.SingleAddressQuestion) return AmendmentNoticeDetailPimTypeDataContract.SingleAddressQuestion;
+            if (enumValue == AmendmentNoticeDetailPimTypeEnum.SingleAttachmentQuestion) return AmendmentNoticeDetailPimTypeDataContract.SingleAttachmentQuestion;
+            if (enumValue == AmendmentNoticeDetailPimTypeEnum.SingleDateQuestion) return AmendmentNoticeDetailPimTypeDataContract.SingleDateQuestion;
+            if (enumValue == AmendmentNoticeDetailPimTypeEnum.SingleDateTimeQuestion) return AmendmentNoticeDetailPimTypeDataContract.SingleDateTimeQuestion;
+            if (enumValue == AmendmentNoticeDetailPimTypeEnum.SingleEmailQuestion) return AmendmentNoticeDetailPimTypeDataContract.SingleEmailQuestion;
+            if (enumValue == AmendmentNoticeDetailPimTypeEnum.SingleLogicalQuestion) return AmendmentNoticeDetailPimTypeDataContract.SingleLogicalQuestion;
+            if (enumValue == AmendmentNoticeDetailPimTypeEnum.SingleNumberQuestion) return AmendmentNoticeDetailPimTypeDataContract.SingleNumberQuestion;
+            if (enumValue == AmendmentNoticeDetailPimTypeEnum.SingleOpenQuestion) return AmendmentNoticeDetailPimTypeDataContract.SingleOpenQuestion;
+            if (enumValue == AmendmentNoticeDetailPimTypeEnum.SinglePriceQuestion) return AmendmentNoticeDetailPimTypeDataContract.SinglePriceQuestion;
+            if (enumValue == AmendmentNoticeDetailPimTypeEnum.SingleTimeDurationQuestion) return AmendmentNoticeDetailPimTypeDataContract.SingleTimeDurationQuestion;
+            if (enumValue == AmendmentNoticeDetailPimTypeEnum.SingleUrlQuestion) return AmendmentNoticeDetailPimTypeDataContract.SingleUrlQuestion;
             // Reached when the internal enum has a member with no wire member, or an undefined
             // integer is cast to it. Throwing stops an unmapped kind from being sent to a caller
             // who cannot read it.

@@ -32,7 +32,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
         /// <summary>
         /// Maps the entity notice type to its data contract form by member name, not by numeric
         /// value. No value gives null. Adding a member to either enum needs a branch here, or that
-        /// value throws.
+        /// value raises NotSupportedException.
         /// </summary>
         public static ContractNoticeTypeDataContract? Transform(ContractNoticeTypeEnum? enumValue)
         {
@@ -52,6 +52,20 @@ namespace AlneDex.Services.Community.Implementation.Tendering
                 return ContractNoticeTypeDataContract.Utilities;
             if (enumValue.Value==ContractNoticeTypeEnum.Other)
                 return ContractNoticeTypeDataContract.Other;
+            if (enumValue.Value==ContractNoticeTypeEnum.RFA)
+                return ContractNoticeTypeDataContract.RFA;
+            if (enumValue.Value==ContractNoticeTypeEnum.RFB)
+                return ContractNoticeTypeDataContract.RFB;
+            if (enumValue.Value==ContractNoticeTypeEnum.RFI)
+                return ContractNoticeTypeDataContract.RFI;
+            if (enumValue.Value==ContractNoticeTypeEnum.RFP)
+                return ContractNoticeTypeDataContract.RFP;
+            if (enumValue.Value==ContractNoticeTypeEnum.RFQ)
+                return ContractNoticeTypeDataContract.RFQ;
+            if (enumValue.Value==ContractNoticeTypeEnum.RFS)
+                return ContractNoticeTypeDataContract.RFS;
+            if (enumValue.Value==ContractNoticeTypeEnum.RTP)
+                return ContractNoticeTypeDataContract.RTP;
             // This is reached by any value without a branch, including numbers cast into the enum
             // that have no named member.
             throw new NotSupportedException();
@@ -97,6 +111,12 @@ namespace AlneDex.Services.Community.Implementation.Tendering
                 return AmendmentNoticeDetailChangeTypeEnum.Correction;
             if (enumDcValue==AmendmentNoticeDetailChangeTypeDataContract.ChangeOrWaiver)
                 return AmendmentNoticeDetailChangeTypeEnum.ChangeOrWaiver;
+            if (enumDcValue==AmendmentNoticeDetailChangeTypeDataContract.ADD)
+                return AmendmentNoticeDetailChangeTypeEnum.ADD;
+            if (enumDcValue==AmendmentNoticeDetailChangeTypeDataContract.CHANGE)
+                return AmendmentNoticeDetailChangeTypeEnum.CHANGE;
+            if (enumDcValue==AmendmentNoticeDetailChangeTypeDataContract.REMOVE)
+                return AmendmentNoticeDetailChangeTypeEnum.REMOVE;
             // An unmapped or out-of-range value throws rather than falling back to a default.
             throw new NotSupportedException();
         }
@@ -115,6 +135,12 @@ namespace AlneDex.Services.Community.Implementation.Tendering
                 return AmendmentNoticeDetailChangeTypeEnum.Correction;
             if (enumDcValue.Value==AmendmentNoticeDetailChangeTypeDataContract.ChangeOrWaiver)
                 return AmendmentNoticeDetailChangeTypeEnum.ChangeOrWaiver;
+            if (enumDcValue.Value==AmendmentNoticeDetailChangeTypeDataContract.ADD)
+                return AmendmentNoticeDetailChangeTypeEnum.ADD;
+            if (enumDcValue.Value==AmendmentNoticeDetailChangeTypeDataContract.CHANGE)
+                return AmendmentNoticeDetailChangeTypeEnum.CHANGE;
+            if (enumDcValue.Value==AmendmentNoticeDetailChangeTypeDataContract.REMOVE)
+                return AmendmentNoticeDetailChangeTypeEnum.REMOVE;
             throw new NotSupportedException();
         }
 
@@ -151,6 +177,12 @@ namespace AlneDex.Services.Community.Implementation.Tendering
                 return AmendmentNoticeDetailChangeTypeDataContract.Correction;
             if (enumValue==AmendmentNoticeDetailChangeTypeEnum.ChangeOrWaiver)
                 return AmendmentNoticeDetailChangeTypeDataContract.ChangeOrWaiver;
+            if (enumValue==AmendmentNoticeDetailChangeTypeEnum.ADD)
+                return AmendmentNoticeDetailChangeTypeDataContract.ADD;
+            if (enumValue==AmendmentNoticeDetailChangeTypeEnum.CHANGE)
+                return AmendmentNoticeDetailChangeTypeDataContract.CHANGE;
+            if (enumValue==AmendmentNoticeDetailChangeTypeEnum.REMOVE)
+                return AmendmentNoticeDetailChangeTypeDataContract.REMOVE;
             throw new NotSupportedException();
         }
 
@@ -167,6 +199,12 @@ namespace AlneDex.Services.Community.Implementation.Tendering
                 return AmendmentNoticeDetailChangeTypeDataContract.Correction;
             if (enumValue.Value==AmendmentNoticeDetailChangeTypeEnum.ChangeOrWaiver)
                 return AmendmentNoticeDetailChangeTypeDataContract.ChangeOrWaiver;
+            if (enumValue.Value==AmendmentNoticeDetailChangeTypeEnum.ADD)
+                return AmendmentNoticeDetailChangeTypeDataContract.ADD;
+            if (enumValue.Value==AmendmentNoticeDetailChangeTypeEnum.CHANGE)
+                return AmendmentNoticeDetailChangeTypeDataContract.CHANGE;
+            if (enumValue.Value==AmendmentNoticeDetailChangeTypeEnum.REMOVE)
+                return AmendmentNoticeDetailChangeTypeDataContract.REMOVE;
             throw new NotSupportedException();
         }
 
@@ -212,6 +250,16 @@ namespace AlneDex.Services.Community.Implementation.Tendering
                 return ContractDetailStandardDeliveryConditionsEnum.Other;
             if (enumDcValue==ContractDetailStandardDeliveryConditionsDataContract.PreConfigured)
                 return ContractDetailStandardDeliveryConditionsEnum.PreConfigured;
+            if (enumDcValue==ContractDetailStandardDeliveryConditionsDataContract.AgreeLater)
+                return ContractDetailStandardDeliveryConditionsEnum.AgreeLater;
+            if (enumDcValue==ContractDetailStandardDeliveryConditionsDataContract.AsPreAgreed)
+                return ContractDetailStandardDeliveryConditionsEnum.AsPreAgreed;
+            if (enumDcValue==ContractDetailStandardDeliveryConditionsDataContract.BuyerTransport)
+                return ContractDetailStandardDeliveryConditionsEnum.BuyerTransport;
+            if (enumDcValue==ContractDetailStandardDeliveryConditionsDataContract.TransportIncluded)
+                return ContractDetailStandardDeliveryConditionsEnum.TransportIncluded;
+            if (enumDcValue==ContractDetailStandardDeliveryConditionsDataContract.TransportNotIncluded)
+                return ContractDetailStandardDeliveryConditionsEnum.TransportNotIncluded;
             throw new NotSupportedException();
         }
 
@@ -232,6 +280,16 @@ namespace AlneDex.Services.Community.Implementation.Tendering
                 return ContractDetailStandardDeliveryConditionsEnum.Other;
             if (enumDcValue.Value==ContractDetailStandardDeliveryConditionsDataContract.PreConfigured)
                 return ContractDetailStandardDeliveryConditionsEnum.PreConfigured;
+            if (enumDcValue.Value==ContractDetailStandardDeliveryConditionsDataContract.AgreeLater)
+                return ContractDetailStandardDeliveryConditionsEnum.AgreeLater;
+            if (enumDcValue.Value==ContractDetailStandardDeliveryConditionsDataContract.AsPreAgreed)
+                return ContractDetailStandardDeliveryConditionsEnum.AsPreAgreed;
+            if (enumDcValue.Value==ContractDetailStandardDeliveryConditionsDataContract.BuyerTransport)
+                return ContractDetailStandardDeliveryConditionsEnum.BuyerTransport;
+            if (enumDcValue.Value==ContractDetailStandardDeliveryConditionsDataContract.TransportIncluded)
+                return ContractDetailStandardDeliveryConditionsEnum.TransportIncluded;
+            if (enumDcValue.Value==ContractDetailStandardDeliveryConditionsDataContract.TransportNotIncluded)
+                return ContractDetailStandardDeliveryConditionsEnum.TransportNotIncluded;
             throw new NotSupportedException();
         }
 
@@ -269,6 +327,16 @@ namespace AlneDex.Services.Community.Implementation.Tendering
                 return ContractDetailStandardDeliveryConditionsDataContract.Other;
             if (enumValue==ContractDetailStandardDeliveryConditionsEnum.PreConfigured)
                 return ContractDetailStandardDeliveryConditionsDataContract.PreConfigured;
+            if (enumValue==ContractDetailStandardDeliveryConditionsEnum.AgreeLater)
+                return ContractDetailStandardDeliveryConditionsDataContract.AgreeLater;
+            if (enumValue==ContractDetailStandardDeliveryConditionsEnum.AsPreAgreed)
+                return ContractDetailStandardDeliveryConditionsDataContract.AsPreAgreed;
+            if (enumValue==ContractDetailStandardDeliveryConditionsEnum.BuyerTransport)
+                return ContractDetailStandardDeliveryConditionsDataContract.BuyerTransport;
+            if (enumValue==ContractDetailStandardDeliveryConditionsEnum.TransportIncluded)
+                return ContractDetailStandardDeliveryConditionsDataContract.TransportIncluded;
+            if (enumValue==ContractDetailStandardDeliveryConditionsEnum.TransportNotIncluded)
+                return ContractDetailStandardDeliveryConditionsDataContract.TransportNotIncluded;
             throw new NotSupportedException();
         }
 
@@ -289,6 +357,16 @@ namespace AlneDex.Services.Community.Implementation.Tendering
                 return ContractDetailStandardDeliveryConditionsDataContract.Other;
             if (enumValue.Value==ContractDetailStandardDeliveryConditionsEnum.PreConfigured)
                 return ContractDetailStandardDeliveryConditionsDataContract.PreConfigured;
+            if (enumValue.Value==ContractDetailStandardDeliveryConditionsEnum.AgreeLater)
+                return ContractDetailStandardDeliveryConditionsDataContract.AgreeLater;
+            if (enumValue.Value==ContractDetailStandardDeliveryConditionsEnum.AsPreAgreed)
+                return ContractDetailStandardDeliveryConditionsDataContract.AsPreAgreed;
+            if (enumValue.Value==ContractDetailStandardDeliveryConditionsEnum.BuyerTransport)
+                return ContractDetailStandardDeliveryConditionsDataContract.BuyerTransport;
+            if (enumValue.Value==ContractDetailStandardDeliveryConditionsEnum.TransportIncluded)
+                return ContractDetailStandardDeliveryConditionsDataContract.TransportIncluded;
+            if (enumValue.Value==ContractDetailStandardDeliveryConditionsEnum.TransportNotIncluded)
+                return ContractDetailStandardDeliveryConditionsDataContract.TransportNotIncluded;
             throw new NotSupportedException();
         }
 
@@ -327,6 +405,10 @@ namespace AlneDex.Services.Community.Implementation.Tendering
                 return ReportDetailTypeEnum.ContractNotice;
             if (enumDcValue==ReportDetailTypeDataContract.Amendment)
                 return ReportDetailTypeEnum.Amendment;
+            if (enumDcValue==ReportDetailTypeDataContract.FinalReport)
+                return ReportDetailTypeEnum.FinalReport;
+            if (enumDcValue==ReportDetailTypeDataContract.PreliminaryReport)
+                return ReportDetailTypeEnum.PreliminaryReport;
             throw new NotSupportedException();
         }
 
@@ -341,6 +423,10 @@ namespace AlneDex.Services.Community.Implementation.Tendering
                 return ReportDetailTypeEnum.ContractNotice;
             if (enumDcValue.Value==ReportDetailTypeDataContract.Amendment)
                 return ReportDetailTypeEnum.Amendment;
+            if (enumDcValue.Value==ReportDetailTypeDataContract.FinalReport)
+                return ReportDetailTypeEnum.FinalReport;
+            if (enumDcValue.Value==ReportDetailTypeDataContract.PreliminaryReport)
+                return ReportDetailTypeEnum.PreliminaryReport;
             throw new NotSupportedException();
         }
 
@@ -372,6 +458,10 @@ namespace AlneDex.Services.Community.Implementation.Tendering
                 return ReportDetailTypeDataContract.ContractNotice;
             if (enumValue==ReportDetailTypeEnum.Amendment)
                 return ReportDetailTypeDataContract.Amendment;
+            if (enumValue==ReportDetailTypeEnum.FinalReport)
+                return ReportDetailTypeDataContract.FinalReport;
+            if (enumValue==ReportDetailTypeEnum.PreliminaryReport)
+                return ReportDetailTypeDataContract.PreliminaryReport;
             throw new NotSupportedException();
         }
 
@@ -386,6 +476,10 @@ namespace AlneDex.Services.Community.Implementation.Tendering
                 return ReportDetailTypeDataContract.ContractNotice;
             if (enumValue.Value==ReportDetailTypeEnum.Amendment)
                 return ReportDetailTypeDataContract.Amendment;
+            if (enumValue.Value==ReportDetailTypeEnum.FinalReport)
+                return ReportDetailTypeDataContract.FinalReport;
+            if (enumValue.Value==ReportDetailTypeEnum.PreliminaryReport)
+                return ReportDetailTypeDataContract.PreliminaryReport;
             throw new NotSupportedException();
         }
 
@@ -429,6 +523,14 @@ namespace AlneDex.Services.Community.Implementation.Tendering
                 return PPCatalogsSearchQueryOrderParamEnum.Title;
             if (enumDcValue==PPCatalogsSearchQueryOrderParamDataContract.Version)
                 return PPCatalogsSearchQueryOrderParamEnum.Version;
+            if (enumDcValue==PPCatalogsSearchQueryOrderParamDataContract.LabelASC)
+                return PPCatalogsSearchQueryOrderParamEnum.LabelASC;
+            if (enumDcValue==PPCatalogsSearchQueryOrderParamDataContract.LabelDESC)
+                return PPCatalogsSearchQueryOrderParamEnum.LabelDESC;
+            if (enumDcValue==PPCatalogsSearchQueryOrderParamDataContract.Label_CZ_ASC)
+                return PPCatalogsSearchQueryOrderParamEnum.Label_CZ_ASC;
+            if (enumDcValue==PPCatalogsSearchQueryOrderParamDataContract.Label_CZ_DESC)
+                return PPCatalogsSearchQueryOrderParamEnum.Label_CZ_DESC;
             throw new NotSupportedException();
         }
 
@@ -447,6 +549,14 @@ namespace AlneDex.Services.Community.Implementation.Tendering
                 return PPCatalogsSearchQueryOrderParamEnum.Title;
             if (enumDcValue.Value==PPCatalogsSearchQueryOrderParamDataContract.Version)
                 return PPCatalogsSearchQueryOrderParamEnum.Version;
+            if (enumDcValue.Value==PPCatalogsSearchQueryOrderParamDataContract.LabelASC)
+                return PPCatalogsSearchQueryOrderParamEnum.LabelASC;
+            if (enumDcValue.Value==PPCatalogsSearchQueryOrderParamDataContract.LabelDESC)
+                return PPCatalogsSearchQueryOrderParamEnum.LabelDESC;
+            if (enumDcValue.Value==PPCatalogsSearchQueryOrderParamDataContract.Label_CZ_ASC)
+                return PPCatalogsSearchQueryOrderParamEnum.Label_CZ_ASC;
+            if (enumDcValue.Value==PPCatalogsSearchQueryOrderParamDataContract.Label_CZ_DESC)
+                return PPCatalogsSearchQueryOrderParamEnum.Label_CZ_DESC;
             throw new NotSupportedException();
         }
 
@@ -482,6 +592,14 @@ namespace AlneDex.Services.Community.Implementation.Tendering
                 return PPCatalogsSearchQueryOrderParamDataContract.Title;
             if (enumValue==PPCatalogsSearchQueryOrderParamEnum.Version)
                 return PPCatalogsSearchQueryOrderParamDataContract.Version;
+            if (enumValue==PPCatalogsSearchQueryOrderParamEnum.LabelASC)
+                return PPCatalogsSearchQueryOrderParamDataContract.LabelASC;
+            if (enumValue==PPCatalogsSearchQueryOrderParamEnum.LabelDESC)
+                return PPCatalogsSearchQueryOrderParamDataContract.LabelDESC;
+            if (enumValue==PPCatalogsSearchQueryOrderParamEnum.Label_CZ_ASC)
+                return PPCatalogsSearchQueryOrderParamDataContract.Label_CZ_ASC;
+            if (enumValue==PPCatalogsSearchQueryOrderParamEnum.Label_CZ_DESC)
+                return PPCatalogsSearchQueryOrderParamDataContract.Label_CZ_DESC;
             throw new NotSupportedException();
         }
 

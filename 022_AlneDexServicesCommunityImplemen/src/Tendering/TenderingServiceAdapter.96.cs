@@ -48,6 +48,18 @@ namespace AlneDex.Services.Community.Implementation.Tendering
                     // Throws rather than picking a fallback state, so a state added to
                     // InvoiceStateEnum without a case here fails at the first call instead of
                     // reaching clients as the wrong value.
+                    case InvoiceStateEnum.Approved:
+                        return InvoiceStateDataContract.Approved;
+                    case InvoiceStateEnum.PendingAuthorization:
+                        return InvoiceStateDataContract.PendingAuthorization;
+                    case InvoiceStateEnum.PendingRegistration:
+                        return InvoiceStateDataContract.PendingRegistration;
+                    case InvoiceStateEnum.SentBySupplier:
+                        return InvoiceStateDataContract.SentBySupplier;
+                    case InvoiceStateEnum.SentToBuyer:
+                        return InvoiceStateDataContract.SentToBuyer;
+                    case InvoiceStateEnum.UnderApproval:
+                        return InvoiceStateDataContract.UnderApproval;
                     default:
                         throw new NotSupportedException();
                 }
@@ -104,6 +116,10 @@ namespace AlneDex.Services.Community.Implementation.Tendering
                         return WarrantySubTypeEnum.Provisional;
                     case WarrantySubTypeDataContract.Definitive:
                         return WarrantySubTypeEnum.Definitive;
+                    case WarrantySubTypeDataContract.BankWarranty:
+                        return WarrantySubTypeEnum.BankWarranty;
+                    case WarrantySubTypeDataContract.StandByLetterOfCredit:
+                        return WarrantySubTypeEnum.StandByLetterOfCredit;
                     default:
                         throw new NotSupportedException();
                 }
@@ -153,6 +169,10 @@ namespace AlneDex.Services.Community.Implementation.Tendering
                         return WarrantySubTypeDataContract.Provisional;
                     case WarrantySubTypeEnum.Definitive:
                         return WarrantySubTypeDataContract.Definitive;
+                    case WarrantySubTypeEnum.BankWarranty:
+                        return WarrantySubTypeDataContract.BankWarranty;
+                    case WarrantySubTypeEnum.StandByLetterOfCredit:
+                        return WarrantySubTypeDataContract.StandByLetterOfCredit;
                     default:
                         throw new NotSupportedException();
                 }
@@ -199,6 +219,10 @@ namespace AlneDex.Services.Community.Implementation.Tendering
                         return ContractNoticeDocumentSearchForMigrationOrderParamEnum.Id;
                     case ContractNoticeDocumentSearchForMigrationOrderParamDataContract.CreationDate:
                         return ContractNoticeDocumentSearchForMigrationOrderParamEnum.CreationDate;
+                    case ContractNoticeDocumentSearchForMigrationOrderParamDataContract.IdASC:
+                        return ContractNoticeDocumentSearchForMigrationOrderParamEnum.IdASC;
+                    case ContractNoticeDocumentSearchForMigrationOrderParamDataContract.IdDESC:
+                        return ContractNoticeDocumentSearchForMigrationOrderParamEnum.IdDESC;
                     default:
                         throw new NotSupportedException();
                 }
@@ -240,6 +264,10 @@ namespace AlneDex.Services.Community.Implementation.Tendering
                         return ContractNoticeDocumentSearchForMigrationOrderParamDataContract.Id;
                     case ContractNoticeDocumentSearchForMigrationOrderParamEnum.CreationDate:
                         return ContractNoticeDocumentSearchForMigrationOrderParamDataContract.CreationDate;
+                    case ContractNoticeDocumentSearchForMigrationOrderParamEnum.IdASC:
+                        return ContractNoticeDocumentSearchForMigrationOrderParamDataContract.IdASC;
+                    case ContractNoticeDocumentSearchForMigrationOrderParamEnum.IdDESC:
+                        return ContractNoticeDocumentSearchForMigrationOrderParamDataContract.IdDESC;
                     default:
                         throw new NotSupportedException();
                 }
@@ -288,6 +316,12 @@ namespace AlneDex.Services.Community.Implementation.Tendering
                         return ProcedureBiddersRepliesListItemNonComplianceTypeEnum.Partial;
                     case ProcedureBiddersRepliesListItemNonComplianceTypeDataContract.Total:
                         return ProcedureBiddersRepliesListItemNonComplianceTypeEnum.Total;
+                    case ProcedureBiddersRepliesListItemNonComplianceTypeDataContract.Delayed:
+                        return ProcedureBiddersRepliesListItemNonComplianceTypeEnum.Delayed;
+                    case ProcedureBiddersRepliesListItemNonComplianceTypeDataContract.InvalidSignature:
+                        return ProcedureBiddersRepliesListItemNonComplianceTypeEnum.InvalidSignature;
+                    case ProcedureBiddersRepliesListItemNonComplianceTypeDataContract.Other:
+                        return ProcedureBiddersRepliesListItemNonComplianceTypeEnum.Other;
                     default:
                         throw new NotSupportedException();
                 }
@@ -334,6 +368,12 @@ namespace AlneDex.Services.Community.Implementation.Tendering
                         return ProcedureBiddersRepliesListItemNonComplianceTypeDataContract.Partial;
                     case ProcedureBiddersRepliesListItemNonComplianceTypeEnum.Total:
                         return ProcedureBiddersRepliesListItemNonComplianceTypeDataContract.Total;
+                    case ProcedureBiddersRepliesListItemNonComplianceTypeEnum.Delayed:
+                        return ProcedureBiddersRepliesListItemNonComplianceTypeDataContract.Delayed;
+                    case ProcedureBiddersRepliesListItemNonComplianceTypeEnum.InvalidSignature:
+                        return ProcedureBiddersRepliesListItemNonComplianceTypeDataContract.InvalidSignature;
+                    case ProcedureBiddersRepliesListItemNonComplianceTypeEnum.Other:
+                        return ProcedureBiddersRepliesListItemNonComplianceTypeDataContract.Other;
                     default:
                         throw new NotSupportedException();
                 }
@@ -349,8 +389,8 @@ namespace AlneDex.Services.Community.Implementation.Tendering
             }
 
             /// <summary>
-            /// Null for null or empty input. One unmapped non-compliance type throws and no
-            /// contract list is returned.
+            /// Null for null or empty input. One unmapped non-compliance type raises
+            /// NotSupportedException and no contract list is returned.
             /// </summary>
             public static CustomListDataContract<ProcedureBiddersRepliesListItemNonComplianceTypeDataContract> Transform(CustomList<ProcedureBiddersRepliesListItemNonComplianceTypeEnum> enumList)
             {
@@ -382,6 +422,12 @@ namespace AlneDex.Services.Community.Implementation.Tendering
                         return RecurrenceTypeEnum.Daily;
                     case RecurrenceTypeDataContract.Weekly:
                         return RecurrenceTypeEnum.Weekly;
+                    case RecurrenceTypeDataContract.CompanySettings:
+                        return RecurrenceTypeEnum.CompanySettings;
+                    case RecurrenceTypeDataContract.UserProfileSettings:
+                        return RecurrenceTypeEnum.UserProfileSettings;
+                    case RecurrenceTypeDataContract.UserProfileSettingsAndCompanySettings:
+                        return RecurrenceTypeEnum.UserProfileSettingsAndCompanySettings;
                     default:
                         throw new NotSupportedException();
                 }
@@ -433,6 +479,12 @@ namespace AlneDex.Services.Community.Implementation.Tendering
                         return RecurrenceTypeDataContract.Daily;
                     case RecurrenceTypeEnum.Weekly:
                         return RecurrenceTypeDataContract.Weekly;
+                    case RecurrenceTypeEnum.CompanySettings:
+                        return RecurrenceTypeDataContract.CompanySettings;
+                    case RecurrenceTypeEnum.UserProfileSettings:
+                        return RecurrenceTypeDataContract.UserProfileSettings;
+                    case RecurrenceTypeEnum.UserProfileSettingsAndCompanySettings:
+                        return RecurrenceTypeDataContract.UserProfileSettingsAndCompanySettings;
                     default:
                         throw new NotSupportedException();
                 }

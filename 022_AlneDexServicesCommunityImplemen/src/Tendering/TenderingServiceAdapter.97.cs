@@ -323,6 +323,401 @@ namespace AlneDex.Services.Community.Implementation.Tendering
                     return BusinessEntities.Tendering.BusinessItemLineValuePropertyTypeEnum.Urgent;
 
 
+                case AlneDex.Services.Community.Contracts.Tendering.BusinessItemLineValuePropertyTypeDataContract.AwardPrice
+                    :
+                    return BusinessEntities.Tendering.BusinessItemLineValuePropertyTypeEnum.AwardPrice;
+
+
+                case AlneDex.Services.Community.Contracts.Tendering.BusinessItemLineValuePropertyTypeDataContract.AwardPriceTotal
+                    :
+                    return BusinessEntities.Tendering.BusinessItemLineValuePropertyTypeEnum.AwardPriceTotal;
+
+
+                case AlneDex.Services.Community.Contracts.Tendering.BusinessItemLineValuePropertyTypeDataContract.BaseQuantity
+                    :
+                    return BusinessEntities.Tendering.BusinessItemLineValuePropertyTypeEnum.BaseQuantity;
+
+
+                case AlneDex.Services.Community.Contracts.Tendering.BusinessItemLineValuePropertyTypeDataContract.BaseReplyDiscountPercentage
+                    :
+                    return BusinessEntities.Tendering.BusinessItemLineValuePropertyTypeEnum.BaseReplyDiscountPercentage;
+
+
+                case AlneDex.Services.Community.Contracts.Tendering.BusinessItemLineValuePropertyTypeDataContract.BaseReplyDiscountValue
+                    :
+                    return BusinessEntities.Tendering.BusinessItemLineValuePropertyTypeEnum.BaseReplyDiscountValue;
+
+
+                case AlneDex.Services.Community.Contracts.Tendering.BusinessItemLineValuePropertyTypeDataContract.BaseReplyPrice
+                    :
+                    return BusinessEntities.Tendering.BusinessItemLineValuePropertyTypeEnum.BaseReplyPrice;
+
+
+                case AlneDex.Services.Community.Contracts.Tendering.BusinessItemLineValuePropertyTypeDataContract.BaseReplyPriceTotal
+                    :
+                    return BusinessEntities.Tendering.BusinessItemLineValuePropertyTypeEnum.BaseReplyPriceTotal;
+
+
+                case AlneDex.Services.Community.Contracts.Tendering.BusinessItemLineValuePropertyTypeDataContract.BillingDiscountPercentage
+                    :
+                    return BusinessEntities.Tendering.BusinessItemLineValuePropertyTypeEnum.BillingDiscountPercentage;
+
+
+                case AlneDex.Services.Community.Contracts.Tendering.BusinessItemLineValuePropertyTypeDataContract.BillingDiscountValue
+                    :
+                    return BusinessEntities.Tendering.BusinessItemLineValuePropertyTypeEnum.BillingDiscountValue;
+
+
+                case AlneDex.Services.Community.Contracts.Tendering.BusinessItemLineValuePropertyTypeDataContract.BillingPrice
+                    :
+                    return BusinessEntities.Tendering.BusinessItemLineValuePropertyTypeEnum.BillingPrice;
+
+
+                case AlneDex.Services.Community.Contracts.Tendering.BusinessItemLineValuePropertyTypeDataContract.BillingPriceTotal
+                    :
+                    return BusinessEntities.Tendering.BusinessItemLineValuePropertyTypeEnum.BillingPriceTotal;
+
+
+                case AlneDex.Services.Community.Contracts.Tendering.BusinessItemLineValuePropertyTypeDataContract.BillingQuantity
+                    :
+                    return BusinessEntities.Tendering.BusinessItemLineValuePropertyTypeEnum.BillingQuantity;
+
+
+                case AlneDex.Services.Community.Contracts.Tendering.BusinessItemLineValuePropertyTypeDataContract.BuyerNotes
+                    :
+                    return BusinessEntities.Tendering.BusinessItemLineValuePropertyTypeEnum.BuyerNotes;
+
+
+                case AlneDex.Services.Community.Contracts.Tendering.BusinessItemLineValuePropertyTypeDataContract.Category
+                    :
+                    return BusinessEntities.Tendering.BusinessItemLineValuePropertyTypeEnum.Category;
+
+
+                case AlneDex.Services.Community.Contracts.Tendering.BusinessItemLineValuePropertyTypeDataContract.CeilingPrice
+                    :
+                    return BusinessEntities.Tendering.BusinessItemLineValuePropertyTypeEnum.CeilingPrice;
+
+
+                case AlneDex.Services.Community.Contracts.Tendering.BusinessItemLineValuePropertyTypeDataContract.CeilingPriceTotal
+                    :
+                    return BusinessEntities.Tendering.BusinessItemLineValuePropertyTypeEnum.CeilingPriceTotal;
+
+
+                case AlneDex.Services.Community.Contracts.Tendering.BusinessItemLineValuePropertyTypeDataContract.ComercialDiscount
+                    :
+                    return BusinessEntities.Tendering.BusinessItemLineValuePropertyTypeEnum.ComercialDiscount;
+
+
+                case AlneDex.Services.Community.Contracts.Tendering.BusinessItemLineValuePropertyTypeDataContract.CostPrice
+                    :
+                    return BusinessEntities.Tendering.BusinessItemLineValuePropertyTypeEnum.CostPrice;
+
+
+                case AlneDex.Services.Community.Contracts.Tendering.BusinessItemLineValuePropertyTypeDataContract.CostPriceTotal
+                    :
+                    return BusinessEntities.Tendering.BusinessItemLineValuePropertyTypeEnum.CostPriceTotal;
+
+
+                case AlneDex.Services.Community.Contracts.Tendering.BusinessItemLineValuePropertyTypeDataContract.DeliveryAddress
+                    :
+                    return BusinessEntities.Tendering.BusinessItemLineValuePropertyTypeEnum.DeliveryAddress;
+
+
+                case AlneDex.Services.Community.Contracts.Tendering.BusinessItemLineValuePropertyTypeDataContract.DeliveryDate
+                    :
+                    return BusinessEntities.Tendering.BusinessItemLineValuePropertyTypeEnum.DeliveryDate;
+
+
+                case AlneDex.Services.Community.Contracts.Tendering.BusinessItemLineValuePropertyTypeDataContract.Description
+                    :
+                    return BusinessEntities.Tendering.BusinessItemLineValuePropertyTypeEnum.Description;
+
+
+                case AlneDex.Services.Community.Contracts.Tendering.BusinessItemLineValuePropertyTypeDataContract.GlobalDiscount
+                    :
+                    return BusinessEntities.Tendering.BusinessItemLineValuePropertyTypeEnum.GlobalDiscount;
+
+
+                case AlneDex.Services.Community.Contracts.Tendering.BusinessItemLineValuePropertyTypeDataContract.ItemCode
+                    :
+                    return BusinessEntities.Tendering.BusinessItemLineValuePropertyTypeEnum.ItemCode;
+
+
+                case AlneDex.Services.Community.Contracts.Tendering.BusinessItemLineValuePropertyTypeDataContract.ItemCountsToTotal
+                    :
+                    return BusinessEntities.Tendering.BusinessItemLineValuePropertyTypeEnum.ItemCountsToTotal;
+
+
+                case AlneDex.Services.Community.Contracts.Tendering.BusinessItemLineValuePropertyTypeDataContract.ItemIndexSumSelectedSupplierIBP
+                    :
+                    return BusinessEntities.Tendering.BusinessItemLineValuePropertyTypeEnum.ItemIndexSumSelectedSupplierIBP;
+
+
+                case AlneDex.Services.Community.Contracts.Tendering.BusinessItemLineValuePropertyTypeDataContract.ItemIndexSumSelectedSupplierIRP
+                    :
+                    return BusinessEntities.Tendering.BusinessItemLineValuePropertyTypeEnum.ItemIndexSumSelectedSupplierIRP;
+
+
+                case AlneDex.Services.Community.Contracts.Tendering.BusinessItemLineValuePropertyTypeDataContract.ItemIndexSumSupplierArticlesWithValueIBP
+                    :
+                    return BusinessEntities.Tendering.BusinessItemLineValuePropertyTypeEnum.ItemIndexSumSupplierArticlesWithValueIBP;
+
+
+                case AlneDex.Services.Community.Contracts.Tendering.BusinessItemLineValuePropertyTypeDataContract.ItemIndexSumSupplierArticlesWithValueIRP
+                    :
+                    return BusinessEntities.Tendering.BusinessItemLineValuePropertyTypeEnum.ItemIndexSumSupplierArticlesWithValueIRP;
+
+
+                case AlneDex.Services.Community.Contracts.Tendering.BusinessItemLineValuePropertyTypeDataContract.ItemIndexSumSupplierBPArticleNoValueIBP
+                    :
+                    return BusinessEntities.Tendering.BusinessItemLineValuePropertyTypeEnum.ItemIndexSumSupplierBPArticleNoValueIBP;
+
+
+                case AlneDex.Services.Community.Contracts.Tendering.BusinessItemLineValuePropertyTypeDataContract.ItemIndexSumSupplierBPArticleNoValueIRP
+                    :
+                    return BusinessEntities.Tendering.BusinessItemLineValuePropertyTypeEnum.ItemIndexSumSupplierBPArticleNoValueIRP;
+
+
+                case AlneDex.Services.Community.Contracts.Tendering.BusinessItemLineValuePropertyTypeDataContract.ItemIndexSumSupplierIBP
+                    :
+                    return BusinessEntities.Tendering.BusinessItemLineValuePropertyTypeEnum.ItemIndexSumSupplierIBP;
+
+
+                case AlneDex.Services.Community.Contracts.Tendering.BusinessItemLineValuePropertyTypeDataContract.ItemIndexSumSupplierIRP
+                    :
+                    return BusinessEntities.Tendering.BusinessItemLineValuePropertyTypeEnum.ItemIndexSumSupplierIRP;
+
+
+                case AlneDex.Services.Community.Contracts.Tendering.BusinessItemLineValuePropertyTypeDataContract.ItemIndexSumSupplierMPArticleNoValueIBP
+                    :
+                    return BusinessEntities.Tendering.BusinessItemLineValuePropertyTypeEnum.ItemIndexSumSupplierMPArticleNoValueIBP;
+
+
+                case AlneDex.Services.Community.Contracts.Tendering.BusinessItemLineValuePropertyTypeDataContract.ItemIndexSumSupplierMPArticleNoValueIRP
+                    :
+                    return BusinessEntities.Tendering.BusinessItemLineValuePropertyTypeEnum.ItemIndexSumSupplierMPArticleNoValueIRP;
+
+
+                case AlneDex.Services.Community.Contracts.Tendering.BusinessItemLineValuePropertyTypeDataContract.ItemIsAlternativeOf
+                    :
+                    return BusinessEntities.Tendering.BusinessItemLineValuePropertyTypeEnum.ItemIsAlternativeOf;
+
+
+                case AlneDex.Services.Community.Contracts.Tendering.BusinessItemLineValuePropertyTypeDataContract.ItemIsIncludedIn
+                    :
+                    return BusinessEntities.Tendering.BusinessItemLineValuePropertyTypeEnum.ItemIsIncludedIn;
+
+
+                case AlneDex.Services.Community.Contracts.Tendering.BusinessItemLineValuePropertyTypeDataContract.ItemLevel
+                    :
+                    return BusinessEntities.Tendering.BusinessItemLineValuePropertyTypeEnum.ItemLevel;
+
+
+                case AlneDex.Services.Community.Contracts.Tendering.BusinessItemLineValuePropertyTypeDataContract.ItemSumSupplierArticlesWithValue
+                    :
+                    return BusinessEntities.Tendering.BusinessItemLineValuePropertyTypeEnum.ItemSumSupplierArticlesWithValue;
+
+
+                case AlneDex.Services.Community.Contracts.Tendering.BusinessItemLineValuePropertyTypeDataContract.ItemSumSupplierBPArticleNoValue
+                    :
+                    return BusinessEntities.Tendering.BusinessItemLineValuePropertyTypeEnum.ItemSumSupplierBPArticleNoValue;
+
+
+                case AlneDex.Services.Community.Contracts.Tendering.BusinessItemLineValuePropertyTypeDataContract.ItemSumSupplierMPArticleNoValue
+                    :
+                    return BusinessEntities.Tendering.BusinessItemLineValuePropertyTypeEnum.ItemSumSupplierMPArticleNoValue;
+
+
+                case AlneDex.Services.Community.Contracts.Tendering.BusinessItemLineValuePropertyTypeDataContract.LeadTime
+                    :
+                    return BusinessEntities.Tendering.BusinessItemLineValuePropertyTypeEnum.LeadTime;
+
+
+                case AlneDex.Services.Community.Contracts.Tendering.BusinessItemLineValuePropertyTypeDataContract.LowestPrice
+                    :
+                    return BusinessEntities.Tendering.BusinessItemLineValuePropertyTypeEnum.LowestPrice;
+
+
+                case AlneDex.Services.Community.Contracts.Tendering.BusinessItemLineValuePropertyTypeDataContract.LowestPriceTotal
+                    :
+                    return BusinessEntities.Tendering.BusinessItemLineValuePropertyTypeEnum.LowestPriceTotal;
+
+
+                case AlneDex.Services.Community.Contracts.Tendering.BusinessItemLineValuePropertyTypeDataContract.MinimumBid
+                    :
+                    return BusinessEntities.Tendering.BusinessItemLineValuePropertyTypeEnum.MinimumBid;
+
+
+                case AlneDex.Services.Community.Contracts.Tendering.BusinessItemLineValuePropertyTypeDataContract.MinimumBidPerc
+                    :
+                    return BusinessEntities.Tendering.BusinessItemLineValuePropertyTypeEnum.MinimumBidPerc;
+
+
+                case AlneDex.Services.Community.Contracts.Tendering.BusinessItemLineValuePropertyTypeDataContract.OriginalChildLinesCount
+                    :
+                    return BusinessEntities.Tendering.BusinessItemLineValuePropertyTypeEnum.OriginalChildLinesCount;
+
+
+                case AlneDex.Services.Community.Contracts.Tendering.BusinessItemLineValuePropertyTypeDataContract.OriginalFirstChildLine
+                    :
+                    return BusinessEntities.Tendering.BusinessItemLineValuePropertyTypeEnum.OriginalFirstChildLine;
+
+
+                case AlneDex.Services.Community.Contracts.Tendering.BusinessItemLineValuePropertyTypeDataContract.OriginalLastChildLine
+                    :
+                    return BusinessEntities.Tendering.BusinessItemLineValuePropertyTypeEnum.OriginalLastChildLine;
+
+
+                case AlneDex.Services.Community.Contracts.Tendering.BusinessItemLineValuePropertyTypeDataContract.OriginalParentLine
+                    :
+                    return BusinessEntities.Tendering.BusinessItemLineValuePropertyTypeEnum.OriginalParentLine;
+
+
+                case AlneDex.Services.Community.Contracts.Tendering.BusinessItemLineValuePropertyTypeDataContract.OriginalPreviousLine
+                    :
+                    return BusinessEntities.Tendering.BusinessItemLineValuePropertyTypeEnum.OriginalPreviousLine;
+
+
+                case AlneDex.Services.Community.Contracts.Tendering.BusinessItemLineValuePropertyTypeDataContract.OriginalSiblingLine
+                    :
+                    return BusinessEntities.Tendering.BusinessItemLineValuePropertyTypeEnum.OriginalSiblingLine;
+
+
+                case AlneDex.Services.Community.Contracts.Tendering.BusinessItemLineValuePropertyTypeDataContract.OtherValue
+                    :
+                    return BusinessEntities.Tendering.BusinessItemLineValuePropertyTypeEnum.OtherValue;
+
+
+                case AlneDex.Services.Community.Contracts.Tendering.BusinessItemLineValuePropertyTypeDataContract.ProfitMargin
+                    :
+                    return BusinessEntities.Tendering.BusinessItemLineValuePropertyTypeEnum.ProfitMargin;
+
+
+                case AlneDex.Services.Community.Contracts.Tendering.BusinessItemLineValuePropertyTypeDataContract.Quantity
+                    :
+                    return BusinessEntities.Tendering.BusinessItemLineValuePropertyTypeEnum.Quantity;
+
+
+                case AlneDex.Services.Community.Contracts.Tendering.BusinessItemLineValuePropertyTypeDataContract.Reference
+                    :
+                    return BusinessEntities.Tendering.BusinessItemLineValuePropertyTypeEnum.Reference;
+
+
+                case AlneDex.Services.Community.Contracts.Tendering.BusinessItemLineValuePropertyTypeDataContract.ReplyDiscountPercentage
+                    :
+                    return BusinessEntities.Tendering.BusinessItemLineValuePropertyTypeEnum.ReplyDiscountPercentage;
+
+
+                case AlneDex.Services.Community.Contracts.Tendering.BusinessItemLineValuePropertyTypeDataContract.ReplyDiscountValue
+                    :
+                    return BusinessEntities.Tendering.BusinessItemLineValuePropertyTypeEnum.ReplyDiscountValue;
+
+
+                case AlneDex.Services.Community.Contracts.Tendering.BusinessItemLineValuePropertyTypeDataContract.ReplyPrice
+                    :
+                    return BusinessEntities.Tendering.BusinessItemLineValuePropertyTypeEnum.ReplyPrice;
+
+
+                case AlneDex.Services.Community.Contracts.Tendering.BusinessItemLineValuePropertyTypeDataContract.ReplyPriceTotal
+                    :
+                    return BusinessEntities.Tendering.BusinessItemLineValuePropertyTypeEnum.ReplyPriceTotal;
+
+
+                case AlneDex.Services.Community.Contracts.Tendering.BusinessItemLineValuePropertyTypeDataContract.ReplyReference
+                    :
+                    return BusinessEntities.Tendering.BusinessItemLineValuePropertyTypeEnum.ReplyReference;
+
+
+                case AlneDex.Services.Community.Contracts.Tendering.BusinessItemLineValuePropertyTypeDataContract.ReplySelectedLine
+                    :
+                    return BusinessEntities.Tendering.BusinessItemLineValuePropertyTypeEnum.ReplySelectedLine;
+
+
+                case AlneDex.Services.Community.Contracts.Tendering.BusinessItemLineValuePropertyTypeDataContract.RequestReference
+                    :
+                    return BusinessEntities.Tendering.BusinessItemLineValuePropertyTypeEnum.RequestReference;
+
+
+                case AlneDex.Services.Community.Contracts.Tendering.BusinessItemLineValuePropertyTypeDataContract.Requirement
+                    :
+                    return BusinessEntities.Tendering.BusinessItemLineValuePropertyTypeEnum.Requirement;
+
+
+                case AlneDex.Services.Community.Contracts.Tendering.BusinessItemLineValuePropertyTypeDataContract.SalesPrice
+                    :
+                    return BusinessEntities.Tendering.BusinessItemLineValuePropertyTypeEnum.SalesPrice;
+
+
+                case AlneDex.Services.Community.Contracts.Tendering.BusinessItemLineValuePropertyTypeDataContract.SalesPriceTotal
+                    :
+                    return BusinessEntities.Tendering.BusinessItemLineValuePropertyTypeEnum.SalesPriceTotal;
+
+
+                case AlneDex.Services.Community.Contracts.Tendering.BusinessItemLineValuePropertyTypeDataContract.ShipDate
+                    :
+                    return BusinessEntities.Tendering.BusinessItemLineValuePropertyTypeEnum.ShipDate;
+
+
+                case AlneDex.Services.Community.Contracts.Tendering.BusinessItemLineValuePropertyTypeDataContract.SourceRequisitionLineNumber
+                    :
+                    return BusinessEntities.Tendering.BusinessItemLineValuePropertyTypeEnum.SourceRequisitionLineNumber;
+
+
+                case AlneDex.Services.Community.Contracts.Tendering.BusinessItemLineValuePropertyTypeDataContract.SourceRequisitionNumber
+                    :
+                    return BusinessEntities.Tendering.BusinessItemLineValuePropertyTypeEnum.SourceRequisitionNumber;
+
+
+                case AlneDex.Services.Community.Contracts.Tendering.BusinessItemLineValuePropertyTypeDataContract.SupplierNotes
+                    :
+                    return BusinessEntities.Tendering.BusinessItemLineValuePropertyTypeEnum.SupplierNotes;
+
+
+                case AlneDex.Services.Community.Contracts.Tendering.BusinessItemLineValuePropertyTypeDataContract.TotalBudget
+                    :
+                    return BusinessEntities.Tendering.BusinessItemLineValuePropertyTypeEnum.TotalBudget;
+
+
+                case AlneDex.Services.Community.Contracts.Tendering.BusinessItemLineValuePropertyTypeDataContract.TotalPriceLabor
+                    :
+                    return BusinessEntities.Tendering.BusinessItemLineValuePropertyTypeEnum.TotalPriceLabor;
+
+
+                case AlneDex.Services.Community.Contracts.Tendering.BusinessItemLineValuePropertyTypeDataContract.TotalPriceOther
+                    :
+                    return BusinessEntities.Tendering.BusinessItemLineValuePropertyTypeEnum.TotalPriceOther;
+
+
+                case AlneDex.Services.Community.Contracts.Tendering.BusinessItemLineValuePropertyTypeDataContract.TotalPriceVAT
+                    :
+                    return BusinessEntities.Tendering.BusinessItemLineValuePropertyTypeEnum.TotalPriceVAT;
+
+
+                case AlneDex.Services.Community.Contracts.Tendering.BusinessItemLineValuePropertyTypeDataContract.TotalPriceVATSelected
+                    :
+                    return BusinessEntities.Tendering.BusinessItemLineValuePropertyTypeEnum.TotalPriceVATSelected;
+
+
+                case AlneDex.Services.Community.Contracts.Tendering.BusinessItemLineValuePropertyTypeDataContract.TotalUnitPriceBudget
+                    :
+                    return BusinessEntities.Tendering.BusinessItemLineValuePropertyTypeEnum.TotalUnitPriceBudget;
+
+
+                case AlneDex.Services.Community.Contracts.Tendering.BusinessItemLineValuePropertyTypeDataContract.UnitPriceLabor
+                    :
+                    return BusinessEntities.Tendering.BusinessItemLineValuePropertyTypeEnum.UnitPriceLabor;
+
+
+                case AlneDex.Services.Community.Contracts.Tendering.BusinessItemLineValuePropertyTypeDataContract.UnitPriceOther
+                    :
+                    return BusinessEntities.Tendering.BusinessItemLineValuePropertyTypeEnum.UnitPriceOther;
+
+
+                case AlneDex.Services.Community.Contracts.Tendering.BusinessItemLineValuePropertyTypeDataContract.VAT
+                    :
+                    return BusinessEntities.Tendering.BusinessItemLineValuePropertyTypeEnum.VAT;
+
+
                 case AlneDex.Services.Community.Contracts.Tendering.BusinessItemLineValuePropertyTypeDataContract.
                     SearchableTable:
                     return BusinessEntities.Tendering.BusinessItemLineValuePropertyTypeEnum.SearchableTable;

@@ -164,6 +164,166 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 					return BO.Tendering.BusinessItemLineValuePropertyTypeEnum.PriceScoreBP;
 				if (enumDcValue == Contracts.Tendering.BusinessItemLineValuePropertyTypeDataContract.PriceScoreFP)
 					return BO.Tendering.BusinessItemLineValuePropertyTypeEnum.PriceScoreFP;
+				if (enumDcValue == Contracts.Tendering.BusinessItemLineValuePropertyTypeDataContract.AwardPrice)
+					return BO.Tendering.BusinessItemLineValuePropertyTypeEnum.AwardPrice;
+				if (enumDcValue == Contracts.Tendering.BusinessItemLineValuePropertyTypeDataContract.AwardPriceTotal)
+					return BO.Tendering.BusinessItemLineValuePropertyTypeEnum.AwardPriceTotal;
+				if (enumDcValue == Contracts.Tendering.BusinessItemLineValuePropertyTypeDataContract.BaseQuantity)
+					return BO.Tendering.BusinessItemLineValuePropertyTypeEnum.BaseQuantity;
+				if (enumDcValue == Contracts.Tendering.BusinessItemLineValuePropertyTypeDataContract.BaseReplyDiscountPercentage)
+					return BO.Tendering.BusinessItemLineValuePropertyTypeEnum.BaseReplyDiscountPercentage;
+				if (enumDcValue == Contracts.Tendering.BusinessItemLineValuePropertyTypeDataContract.BaseReplyDiscountValue)
+					return BO.Tendering.BusinessItemLineValuePropertyTypeEnum.BaseReplyDiscountValue;
+				if (enumDcValue == Contracts.Tendering.BusinessItemLineValuePropertyTypeDataContract.BaseReplyPrice)
+					return BO.Tendering.BusinessItemLineValuePropertyTypeEnum.BaseReplyPrice;
+				if (enumDcValue == Contracts.Tendering.BusinessItemLineValuePropertyTypeDataContract.BaseReplyPriceTotal)
+					return BO.Tendering.BusinessItemLineValuePropertyTypeEnum.BaseReplyPriceTotal;
+				if (enumDcValue == Contracts.Tendering.BusinessItemLineValuePropertyTypeDataContract.BillingDiscountPercentage)
+					return BO.Tendering.BusinessItemLineValuePropertyTypeEnum.BillingDiscountPercentage;
+				if (enumDcValue == Contracts.Tendering.BusinessItemLineValuePropertyTypeDataContract.BillingDiscountValue)
+					return BO.Tendering.BusinessItemLineValuePropertyTypeEnum.BillingDiscountValue;
+				if (enumDcValue == Contracts.Tendering.BusinessItemLineValuePropertyTypeDataContract.BillingPrice)
+					return BO.Tendering.BusinessItemLineValuePropertyTypeEnum.BillingPrice;
+				if (enumDcValue == Contracts.Tendering.BusinessItemLineValuePropertyTypeDataContract.BillingPriceTotal)
+					return BO.Tendering.BusinessItemLineValuePropertyTypeEnum.BillingPriceTotal;
+				if (enumDcValue == Contracts.Tendering.BusinessItemLineValuePropertyTypeDataContract.BillingQuantity)
+					return BO.Tendering.BusinessItemLineValuePropertyTypeEnum.BillingQuantity;
+				if (enumDcValue == Contracts.Tendering.BusinessItemLineValuePropertyTypeDataContract.BuyerNotes)
+					return BO.Tendering.BusinessItemLineValuePropertyTypeEnum.BuyerNotes;
+				if (enumDcValue == Contracts.Tendering.BusinessItemLineValuePropertyTypeDataContract.Category)
+					return BO.Tendering.BusinessItemLineValuePropertyTypeEnum.Category;
+				if (enumDcValue == Contracts.Tendering.BusinessItemLineValuePropertyTypeDataContract.CeilingPrice)
+					return BO.Tendering.BusinessItemLineValuePropertyTypeEnum.CeilingPrice;
+				if (enumDcValue == Contracts.Tendering.BusinessItemLineValuePropertyTypeDataContract.CeilingPriceTotal)
+					return BO.Tendering.BusinessItemLineValuePropertyTypeEnum.CeilingPriceTotal;
+				if (enumDcValue == Contracts.Tendering.BusinessItemLineValuePropertyTypeDataContract.ComercialDiscount)
+					return BO.Tendering.BusinessItemLineValuePropertyTypeEnum.ComercialDiscount;
+				if (enumDcValue == Contracts.Tendering.BusinessItemLineValuePropertyTypeDataContract.CostPrice)
+					return BO.Tendering.BusinessItemLineValuePropertyTypeEnum.CostPrice;
+				if (enumDcValue == Contracts.Tendering.BusinessItemLineValuePropertyTypeDataContract.CostPriceTotal)
+					return BO.Tendering.BusinessItemLineValuePropertyTypeEnum.CostPriceTotal;
+				if (enumDcValue == Contracts.Tendering.BusinessItemLineValuePropertyTypeDataContract.DeliveryAddress)
+					return BO.Tendering.BusinessItemLineValuePropertyTypeEnum.DeliveryAddress;
+				if (enumDcValue == Contracts.Tendering.BusinessItemLineValuePropertyTypeDataContract.DeliveryDate)
+					return BO.Tendering.BusinessItemLineValuePropertyTypeEnum.DeliveryDate;
+				if (enumDcValue == Contracts.Tendering.BusinessItemLineValuePropertyTypeDataContract.Description)
+					return BO.Tendering.BusinessItemLineValuePropertyTypeEnum.Description;
+				if (enumDcValue == Contracts.Tendering.BusinessItemLineValuePropertyTypeDataContract.GlobalDiscount)
+					return BO.Tendering.BusinessItemLineValuePropertyTypeEnum.GlobalDiscount;
+				if (enumDcValue == Contracts.Tendering.BusinessItemLineValuePropertyTypeDataContract.ItemCode)
+					return BO.Tendering.BusinessItemLineValuePropertyTypeEnum.ItemCode;
+				if (enumDcValue == Contracts.Tendering.BusinessItemLineValuePropertyTypeDataContract.ItemCountsToTotal)
+					return BO.Tendering.BusinessItemLineValuePropertyTypeEnum.ItemCountsToTotal;
+				if (enumDcValue == Contracts.Tendering.BusinessItemLineValuePropertyTypeDataContract.ItemIndexSumSelectedSupplierIBP)
+					return BO.Tendering.BusinessItemLineValuePropertyTypeEnum.ItemIndexSumSelectedSupplierIBP;
+				if (enumDcValue == Contracts.Tendering.BusinessItemLineValuePropertyTypeDataContract.ItemIndexSumSelectedSupplierIRP)
+					return BO.Tendering.BusinessItemLineValuePropertyTypeEnum.ItemIndexSumSelectedSupplierIRP;
+				if (enumDcValue == Contracts.Tendering.BusinessItemLineValuePropertyTypeDataContract.ItemIndexSumSupplierArticlesWithValueIBP)
+					return BO.Tendering.BusinessItemLineValuePropertyTypeEnum.ItemIndexSumSupplierArticlesWithValueIBP;
+				if (enumDcValue == Contracts.Tendering.BusinessItemLineValuePropertyTypeDataContract.ItemIndexSumSupplierArticlesWithValueIRP)
+					return BO.Tendering.BusinessItemLineValuePropertyTypeEnum.ItemIndexSumSupplierArticlesWithValueIRP;
+				if (enumDcValue == Contracts.Tendering.BusinessItemLineValuePropertyTypeDataContract.ItemIndexSumSupplierBPArticleNoValueIBP)
+					return BO.Tendering.BusinessItemLineValuePropertyTypeEnum.ItemIndexSumSupplierBPArticleNoValueIBP;
+				if (enumDcValue == Contracts.Tendering.BusinessItemLineValuePropertyTypeDataContract.ItemIndexSumSupplierBPArticleNoValueIRP)
+					return BO.Tendering.BusinessItemLineValuePropertyTypeEnum.ItemIndexSumSupplierBPArticleNoValueIRP;
+				if (enumDcValue == Contracts.Tendering.BusinessItemLineValuePropertyTypeDataContract.ItemIndexSumSupplierIBP)
+					return BO.Tendering.BusinessItemLineValuePropertyTypeEnum.ItemIndexSumSupplierIBP;
+				if (enumDcValue == Contracts.Tendering.BusinessItemLineValuePropertyTypeDataContract.ItemIndexSumSupplierIRP)
+					return BO.Tendering.BusinessItemLineValuePropertyTypeEnum.ItemIndexSumSupplierIRP;
+				if (enumDcValue == Contracts.Tendering.BusinessItemLineValuePropertyTypeDataContract.ItemIndexSumSupplierMPArticleNoValueIBP)
+					return BO.Tendering.BusinessItemLineValuePropertyTypeEnum.ItemIndexSumSupplierMPArticleNoValueIBP;
+				if (enumDcValue == Contracts.Tendering.BusinessItemLineValuePropertyTypeDataContract.ItemIndexSumSupplierMPArticleNoValueIRP)
+					return BO.Tendering.BusinessItemLineValuePropertyTypeEnum.ItemIndexSumSupplierMPArticleNoValueIRP;
+				if (enumDcValue == Contracts.Tendering.BusinessItemLineValuePropertyTypeDataContract.ItemIsAlternativeOf)
+					return BO.Tendering.BusinessItemLineValuePropertyTypeEnum.ItemIsAlternativeOf;
+				if (enumDcValue == Contracts.Tendering.BusinessItemLineValuePropertyTypeDataContract.ItemIsIncludedIn)
+					return BO.Tendering.BusinessItemLineValuePropertyTypeEnum.ItemIsIncludedIn;
+				if (enumDcValue == Contracts.Tendering.BusinessItemLineValuePropertyTypeDataContract.ItemLevel)
+					return BO.Tendering.BusinessItemLineValuePropertyTypeEnum.ItemLevel;
+				if (enumDcValue == Contracts.Tendering.BusinessItemLineValuePropertyTypeDataContract.ItemSumSupplierArticlesWithValue)
+					return BO.Tendering.BusinessItemLineValuePropertyTypeEnum.ItemSumSupplierArticlesWithValue;
+				if (enumDcValue == Contracts.Tendering.BusinessItemLineValuePropertyTypeDataContract.ItemSumSupplierBPArticleNoValue)
+					return BO.Tendering.BusinessItemLineValuePropertyTypeEnum.ItemSumSupplierBPArticleNoValue;
+				if (enumDcValue == Contracts.Tendering.BusinessItemLineValuePropertyTypeDataContract.ItemSumSupplierMPArticleNoValue)
+					return BO.Tendering.BusinessItemLineValuePropertyTypeEnum.ItemSumSupplierMPArticleNoValue;
+				if (enumDcValue == Contracts.Tendering.BusinessItemLineValuePropertyTypeDataContract.LeadTime)
+					return BO.Tendering.BusinessItemLineValuePropertyTypeEnum.LeadTime;
+				if (enumDcValue == Contracts.Tendering.BusinessItemLineValuePropertyTypeDataContract.LowestPrice)
+					return BO.Tendering.BusinessItemLineValuePropertyTypeEnum.LowestPrice;
+				if (enumDcValue == Contracts.Tendering.BusinessItemLineValuePropertyTypeDataContract.LowestPriceTotal)
+					return BO.Tendering.BusinessItemLineValuePropertyTypeEnum.LowestPriceTotal;
+				if (enumDcValue == Contracts.Tendering.BusinessItemLineValuePropertyTypeDataContract.MinimumBid)
+					return BO.Tendering.BusinessItemLineValuePropertyTypeEnum.MinimumBid;
+				if (enumDcValue == Contracts.Tendering.BusinessItemLineValuePropertyTypeDataContract.MinimumBidPerc)
+					return BO.Tendering.BusinessItemLineValuePropertyTypeEnum.MinimumBidPerc;
+				if (enumDcValue == Contracts.Tendering.BusinessItemLineValuePropertyTypeDataContract.OriginalChildLinesCount)
+					return BO.Tendering.BusinessItemLineValuePropertyTypeEnum.OriginalChildLinesCount;
+				if (enumDcValue == Contracts.Tendering.BusinessItemLineValuePropertyTypeDataContract.OriginalFirstChildLine)
+					return BO.Tendering.BusinessItemLineValuePropertyTypeEnum.OriginalFirstChildLine;
+				if (enumDcValue == Contracts.Tendering.BusinessItemLineValuePropertyTypeDataContract.OriginalLastChildLine)
+					return BO.Tendering.BusinessItemLineValuePropertyTypeEnum.OriginalLastChildLine;
+				if (enumDcValue == Contracts.Tendering.BusinessItemLineValuePropertyTypeDataContract.OriginalParentLine)
+					return BO.Tendering.BusinessItemLineValuePropertyTypeEnum.OriginalParentLine;
+				if (enumDcValue == Contracts.Tendering.BusinessItemLineValuePropertyTypeDataContract.OriginalPreviousLine)
+					return BO.Tendering.BusinessItemLineValuePropertyTypeEnum.OriginalPreviousLine;
+				if (enumDcValue == Contracts.Tendering.BusinessItemLineValuePropertyTypeDataContract.OriginalSiblingLine)
+					return BO.Tendering.BusinessItemLineValuePropertyTypeEnum.OriginalSiblingLine;
+				if (enumDcValue == Contracts.Tendering.BusinessItemLineValuePropertyTypeDataContract.OtherValue)
+					return BO.Tendering.BusinessItemLineValuePropertyTypeEnum.OtherValue;
+				if (enumDcValue == Contracts.Tendering.BusinessItemLineValuePropertyTypeDataContract.ProfitMargin)
+					return BO.Tendering.BusinessItemLineValuePropertyTypeEnum.ProfitMargin;
+				if (enumDcValue == Contracts.Tendering.BusinessItemLineValuePropertyTypeDataContract.Quantity)
+					return BO.Tendering.BusinessItemLineValuePropertyTypeEnum.Quantity;
+				if (enumDcValue == Contracts.Tendering.BusinessItemLineValuePropertyTypeDataContract.Reference)
+					return BO.Tendering.BusinessItemLineValuePropertyTypeEnum.Reference;
+				if (enumDcValue == Contracts.Tendering.BusinessItemLineValuePropertyTypeDataContract.ReplyDiscountPercentage)
+					return BO.Tendering.BusinessItemLineValuePropertyTypeEnum.ReplyDiscountPercentage;
+				if (enumDcValue == Contracts.Tendering.BusinessItemLineValuePropertyTypeDataContract.ReplyDiscountValue)
+					return BO.Tendering.BusinessItemLineValuePropertyTypeEnum.ReplyDiscountValue;
+				if (enumDcValue == Contracts.Tendering.BusinessItemLineValuePropertyTypeDataContract.ReplyPrice)
+					return BO.Tendering.BusinessItemLineValuePropertyTypeEnum.ReplyPrice;
+				if (enumDcValue == Contracts.Tendering.BusinessItemLineValuePropertyTypeDataContract.ReplyPriceTotal)
+					return BO.Tendering.BusinessItemLineValuePropertyTypeEnum.ReplyPriceTotal;
+				if (enumDcValue == Contracts.Tendering.BusinessItemLineValuePropertyTypeDataContract.ReplyReference)
+					return BO.Tendering.BusinessItemLineValuePropertyTypeEnum.ReplyReference;
+				if (enumDcValue == Contracts.Tendering.BusinessItemLineValuePropertyTypeDataContract.ReplySelectedLine)
+					return BO.Tendering.BusinessItemLineValuePropertyTypeEnum.ReplySelectedLine;
+				if (enumDcValue == Contracts.Tendering.BusinessItemLineValuePropertyTypeDataContract.RequestReference)
+					return BO.Tendering.BusinessItemLineValuePropertyTypeEnum.RequestReference;
+				if (enumDcValue == Contracts.Tendering.BusinessItemLineValuePropertyTypeDataContract.Requirement)
+					return BO.Tendering.BusinessItemLineValuePropertyTypeEnum.Requirement;
+				if (enumDcValue == Contracts.Tendering.BusinessItemLineValuePropertyTypeDataContract.SalesPrice)
+					return BO.Tendering.BusinessItemLineValuePropertyTypeEnum.SalesPrice;
+				if (enumDcValue == Contracts.Tendering.BusinessItemLineValuePropertyTypeDataContract.SalesPriceTotal)
+					return BO.Tendering.BusinessItemLineValuePropertyTypeEnum.SalesPriceTotal;
+				if (enumDcValue == Contracts.Tendering.BusinessItemLineValuePropertyTypeDataContract.ShipDate)
+					return BO.Tendering.BusinessItemLineValuePropertyTypeEnum.ShipDate;
+				if (enumDcValue == Contracts.Tendering.BusinessItemLineValuePropertyTypeDataContract.SourceRequisitionLineNumber)
+					return BO.Tendering.BusinessItemLineValuePropertyTypeEnum.SourceRequisitionLineNumber;
+				if (enumDcValue == Contracts.Tendering.BusinessItemLineValuePropertyTypeDataContract.SourceRequisitionNumber)
+					return BO.Tendering.BusinessItemLineValuePropertyTypeEnum.SourceRequisitionNumber;
+				if (enumDcValue == Contracts.Tendering.BusinessItemLineValuePropertyTypeDataContract.SupplierNotes)
+					return BO.Tendering.BusinessItemLineValuePropertyTypeEnum.SupplierNotes;
+				if (enumDcValue == Contracts.Tendering.BusinessItemLineValuePropertyTypeDataContract.TotalBudget)
+					return BO.Tendering.BusinessItemLineValuePropertyTypeEnum.TotalBudget;
+				if (enumDcValue == Contracts.Tendering.BusinessItemLineValuePropertyTypeDataContract.TotalPriceLabor)
+					return BO.Tendering.BusinessItemLineValuePropertyTypeEnum.TotalPriceLabor;
+				if (enumDcValue == Contracts.Tendering.BusinessItemLineValuePropertyTypeDataContract.TotalPriceOther)
+					return BO.Tendering.BusinessItemLineValuePropertyTypeEnum.TotalPriceOther;
+				if (enumDcValue == Contracts.Tendering.BusinessItemLineValuePropertyTypeDataContract.TotalPriceVAT)
+					return BO.Tendering.BusinessItemLineValuePropertyTypeEnum.TotalPriceVAT;
+				if (enumDcValue == Contracts.Tendering.BusinessItemLineValuePropertyTypeDataContract.TotalPriceVATSelected)
+					return BO.Tendering.BusinessItemLineValuePropertyTypeEnum.TotalPriceVATSelected;
+				if (enumDcValue == Contracts.Tendering.BusinessItemLineValuePropertyTypeDataContract.TotalUnitPriceBudget)
+					return BO.Tendering.BusinessItemLineValuePropertyTypeEnum.TotalUnitPriceBudget;
+				if (enumDcValue == Contracts.Tendering.BusinessItemLineValuePropertyTypeDataContract.Unit)
+					return BO.Tendering.BusinessItemLineValuePropertyTypeEnum.Unit;
+				if (enumDcValue == Contracts.Tendering.BusinessItemLineValuePropertyTypeDataContract.UnitPriceLabor)
+					return BO.Tendering.BusinessItemLineValuePropertyTypeEnum.UnitPriceLabor;
+				if (enumDcValue == Contracts.Tendering.BusinessItemLineValuePropertyTypeDataContract.UnitPriceOther)
+					return BO.Tendering.BusinessItemLineValuePropertyTypeEnum.UnitPriceOther;
+				if (enumDcValue == Contracts.Tendering.BusinessItemLineValuePropertyTypeDataContract.VAT)
+					return BO.Tendering.BusinessItemLineValuePropertyTypeEnum.VAT;
 				// These codes are matched by integer value, not by name, so they are checked only
 				// after every named member. A named member sharing one of these values would
 				// return its own result first. Keep 994 to 1002 in step with the internal custom

@@ -35,6 +35,20 @@ namespace AlneDex.Services.Community.Implementation.Tendering
                     return SpreadsheetStateDataContract.TechnicalSpecification;
                 if (enumValue.Value == SpreadsheetStateEnum.ConformityAssessment)
                     return SpreadsheetStateDataContract.ConformityAssessment;
+                if (enumValue.Value == SpreadsheetStateEnum.ContributingRate57)
+                    return SpreadsheetStateDataContract.ContributingRate57;
+                if (enumValue.Value == SpreadsheetStateEnum.ContributorTypeNotCorrespond)
+                    return SpreadsheetStateDataContract.ContributorTypeNotCorrespond;
+                if (enumValue.Value == SpreadsheetStateEnum.EntitySuccessfulConsultation)
+                    return SpreadsheetStateDataContract.EntitySuccessfulConsultation;
+                if (enumValue.Value == SpreadsheetStateEnum.ManuallyChecked)
+                    return SpreadsheetStateDataContract.ManuallyChecked;
+                if (enumValue.Value == SpreadsheetStateEnum.NotExists)
+                    return SpreadsheetStateDataContract.NotExists;
+                if (enumValue.Value == SpreadsheetStateEnum.SuccessfulConsultation)
+                    return SpreadsheetStateDataContract.SuccessfulConsultation;
+                if (enumValue.Value == SpreadsheetStateEnum.WithoutConsult)
+                    return SpreadsheetStateDataContract.WithoutConsult;
                 // Reached only by a value that is present but has no case, for example an
                 // undefined numeric value cast to the enum.
                 throw new NotSupportedException();
@@ -80,6 +94,12 @@ namespace AlneDex.Services.Community.Implementation.Tendering
                 return IBCValidationStateEnum.Validated;
             if (enumDcValue == IBCValidationStateDataContract.NotValidated)
                 return IBCValidationStateEnum.NotValidated;
+            if (enumDcValue == IBCValidationStateDataContract.Invalid)
+                return IBCValidationStateEnum.Invalid;
+            if (enumDcValue == IBCValidationStateDataContract.Pending)
+                return IBCValidationStateEnum.Pending;
+            if (enumDcValue == IBCValidationStateDataContract.Valid)
+                return IBCValidationStateEnum.Valid;
             throw new NotSupportedException();
         }
 
@@ -96,6 +116,12 @@ namespace AlneDex.Services.Community.Implementation.Tendering
                     return IBCValidationStateEnum.Validated;
                 if (enumDcValue.Value == IBCValidationStateDataContract.NotValidated)
                     return IBCValidationStateEnum.NotValidated;
+                if (enumDcValue.Value == IBCValidationStateDataContract.Invalid)
+                    return IBCValidationStateEnum.Invalid;
+                if (enumDcValue.Value == IBCValidationStateDataContract.Pending)
+                    return IBCValidationStateEnum.Pending;
+                if (enumDcValue.Value == IBCValidationStateDataContract.Valid)
+                    return IBCValidationStateEnum.Valid;
                 throw new NotSupportedException();
             }
 
@@ -136,6 +162,12 @@ namespace AlneDex.Services.Community.Implementation.Tendering
                 return IBCValidationStateDataContract.Validated;
             if (enumValue == IBCValidationStateEnum.NotValidated)
                 return IBCValidationStateDataContract.NotValidated;
+            if (enumValue == IBCValidationStateEnum.Invalid)
+                return IBCValidationStateDataContract.Invalid;
+            if (enumValue == IBCValidationStateEnum.Pending)
+                return IBCValidationStateDataContract.Pending;
+            if (enumValue == IBCValidationStateEnum.Valid)
+                return IBCValidationStateDataContract.Valid;
             throw new NotSupportedException();
         }
 
@@ -152,6 +184,12 @@ namespace AlneDex.Services.Community.Implementation.Tendering
                     return IBCValidationStateDataContract.Validated;
                 if (enumValue.Value == IBCValidationStateEnum.NotValidated)
                     return IBCValidationStateDataContract.NotValidated;
+                if (enumValue.Value == IBCValidationStateEnum.Invalid)
+                    return IBCValidationStateDataContract.Invalid;
+                if (enumValue.Value == IBCValidationStateEnum.Pending)
+                    return IBCValidationStateDataContract.Pending;
+                if (enumValue.Value == IBCValidationStateEnum.Valid)
+                    return IBCValidationStateDataContract.Valid;
                 throw new NotSupportedException();
             }
             return null;
@@ -189,6 +227,10 @@ namespace AlneDex.Services.Community.Implementation.Tendering
                 return BusinessIndicatorsIndexedSearchOrderParamEnum.Unknown;
             if (enumDcValue == BusinessIndicatorsIndexedSearchOrderParamDataContract.HasContact)
                 return BusinessIndicatorsIndexedSearchOrderParamEnum.HasContact;
+            if (enumDcValue == BusinessIndicatorsIndexedSearchOrderParamDataContract.OrderDateASC)
+                return BusinessIndicatorsIndexedSearchOrderParamEnum.OrderDateASC;
+            if (enumDcValue == BusinessIndicatorsIndexedSearchOrderParamDataContract.OrderDateDESC)
+                return BusinessIndicatorsIndexedSearchOrderParamEnum.OrderDateDESC;
             throw new NotSupportedException();
         }
 
@@ -203,6 +245,10 @@ namespace AlneDex.Services.Community.Implementation.Tendering
                     return BusinessIndicatorsIndexedSearchOrderParamEnum.Unknown;
                 if (enumDcValue.Value == BusinessIndicatorsIndexedSearchOrderParamDataContract.HasContact)
                     return BusinessIndicatorsIndexedSearchOrderParamEnum.HasContact;
+                if (enumDcValue.Value == BusinessIndicatorsIndexedSearchOrderParamDataContract.OrderDateASC)
+                    return BusinessIndicatorsIndexedSearchOrderParamEnum.OrderDateASC;
+                if (enumDcValue.Value == BusinessIndicatorsIndexedSearchOrderParamDataContract.OrderDateDESC)
+                    return BusinessIndicatorsIndexedSearchOrderParamEnum.OrderDateDESC;
                 throw new NotSupportedException();
             }
 
@@ -239,6 +285,10 @@ namespace AlneDex.Services.Community.Implementation.Tendering
                 return BusinessIndicatorsIndexedSearchOrderParamDataContract.Unknown;
             if (enumValue == BusinessIndicatorsIndexedSearchOrderParamEnum.HasContact)
                 return BusinessIndicatorsIndexedSearchOrderParamDataContract.HasContact;
+            if (enumValue == BusinessIndicatorsIndexedSearchOrderParamEnum.OrderDateASC)
+                return BusinessIndicatorsIndexedSearchOrderParamDataContract.OrderDateASC;
+            if (enumValue == BusinessIndicatorsIndexedSearchOrderParamEnum.OrderDateDESC)
+                return BusinessIndicatorsIndexedSearchOrderParamDataContract.OrderDateDESC;
             throw new NotSupportedException();
         }
 
@@ -250,6 +300,10 @@ namespace AlneDex.Services.Community.Implementation.Tendering
                     return BusinessIndicatorsIndexedSearchOrderParamDataContract.Unknown;
                 if (enumValue.Value == BusinessIndicatorsIndexedSearchOrderParamEnum.HasContact)
                     return BusinessIndicatorsIndexedSearchOrderParamDataContract.HasContact;
+                if (enumValue.Value == BusinessIndicatorsIndexedSearchOrderParamEnum.OrderDateASC)
+                    return BusinessIndicatorsIndexedSearchOrderParamDataContract.OrderDateASC;
+                if (enumValue.Value == BusinessIndicatorsIndexedSearchOrderParamEnum.OrderDateDESC)
+                    return BusinessIndicatorsIndexedSearchOrderParamDataContract.OrderDateDESC;
                 throw new NotSupportedException();
             }
             return null;

@@ -44,6 +44,30 @@ namespace AlneDex.Services.Community.Implementation.Users
 				{
 					return BlockingPolicySearchOrderParamEnum.Random;
 				}
+				if (enumDcValue == BlockingPolicySearchOrderParamDataContract.NameASC)
+				{
+					return BlockingPolicySearchOrderParamEnum.NameASC;
+				}
+				if (enumDcValue == BlockingPolicySearchOrderParamDataContract.NameDESC)
+				{
+					return BlockingPolicySearchOrderParamEnum.NameDESC;
+				}
+				if (enumDcValue == BlockingPolicySearchOrderParamDataContract.StateASC)
+				{
+					return BlockingPolicySearchOrderParamEnum.StateASC;
+				}
+				if (enumDcValue == BlockingPolicySearchOrderParamDataContract.StateDESC)
+				{
+					return BlockingPolicySearchOrderParamEnum.StateDESC;
+				}
+				if (enumDcValue == BlockingPolicySearchOrderParamDataContract.VersionDateASC)
+				{
+					return BlockingPolicySearchOrderParamEnum.VersionDateASC;
+				}
+				if (enumDcValue == BlockingPolicySearchOrderParamDataContract.VersionDateDESC)
+				{
+					return BlockingPolicySearchOrderParamEnum.VersionDateDESC;
+				}
 
 				// Reached by a value with no named case, for example an integer outside the
 				// defined members that was cast to the enum or deserialized. Adding a member to
@@ -118,6 +142,30 @@ namespace AlneDex.Services.Community.Implementation.Users
 			{
 				return BlockingPolicySearchOrderParamDataContract.Random;
 			}
+			if (enumValue == BlockingPolicySearchOrderParamEnum.NameASC)
+			{
+				return BlockingPolicySearchOrderParamDataContract.NameASC;
+			}
+			if (enumValue == BlockingPolicySearchOrderParamEnum.NameDESC)
+			{
+				return BlockingPolicySearchOrderParamDataContract.NameDESC;
+			}
+			if (enumValue == BlockingPolicySearchOrderParamEnum.StateASC)
+			{
+				return BlockingPolicySearchOrderParamDataContract.StateASC;
+			}
+			if (enumValue == BlockingPolicySearchOrderParamEnum.StateDESC)
+			{
+				return BlockingPolicySearchOrderParamDataContract.StateDESC;
+			}
+			if (enumValue == BlockingPolicySearchOrderParamEnum.VersionDateASC)
+			{
+				return BlockingPolicySearchOrderParamDataContract.VersionDateASC;
+			}
+			if (enumValue == BlockingPolicySearchOrderParamEnum.VersionDateDESC)
+			{
+				return BlockingPolicySearchOrderParamDataContract.VersionDateDESC;
+			}
 
 			// Unknown business values are rejected, not sent out with a value that has no meaning
 			// on the wire.
@@ -160,6 +208,30 @@ namespace AlneDex.Services.Community.Implementation.Users
 				if (enumValue == BlockingPolicySearchOrderParamEnum.Random)
 				{
 					return BlockingPolicySearchOrderParamDataContract.Random;
+				}
+				if (enumValue == BlockingPolicySearchOrderParamEnum.NameASC)
+				{
+					return BlockingPolicySearchOrderParamDataContract.NameASC;
+				}
+				if (enumValue == BlockingPolicySearchOrderParamEnum.NameDESC)
+				{
+					return BlockingPolicySearchOrderParamDataContract.NameDESC;
+				}
+				if (enumValue == BlockingPolicySearchOrderParamEnum.StateASC)
+				{
+					return BlockingPolicySearchOrderParamDataContract.StateASC;
+				}
+				if (enumValue == BlockingPolicySearchOrderParamEnum.StateDESC)
+				{
+					return BlockingPolicySearchOrderParamDataContract.StateDESC;
+				}
+				if (enumValue == BlockingPolicySearchOrderParamEnum.VersionDateASC)
+				{
+					return BlockingPolicySearchOrderParamDataContract.VersionDateASC;
+				}
+				if (enumValue == BlockingPolicySearchOrderParamEnum.VersionDateDESC)
+				{
+					return BlockingPolicySearchOrderParamDataContract.VersionDateDESC;
 				}
 
 				throw new NotSupportedException();
@@ -211,6 +283,14 @@ namespace AlneDex.Services.Community.Implementation.Users
 			{
 				return UserSearchForMigrationOrderParamEnum.ByFenlalioUser;
 			}
+			if (enumDcValue == UserSearchForMigrationOrderParamDataContract.IdASC)
+			{
+				return UserSearchForMigrationOrderParamEnum.IdASC;
+			}
+			if (enumDcValue == UserSearchForMigrationOrderParamDataContract.IdDESC)
+			{
+				return UserSearchForMigrationOrderParamEnum.IdDESC;
+			}
 
 			throw new NotSupportedException();
 		}
@@ -231,6 +311,14 @@ namespace AlneDex.Services.Community.Implementation.Users
 				if (enumDcValue == UserSearchForMigrationOrderParamDataContract.ByFenlalioUser)
 				{
 					return UserSearchForMigrationOrderParamEnum.ByFenlalioUser;
+				}
+				if (enumDcValue == UserSearchForMigrationOrderParamDataContract.IdASC)
+				{
+					return UserSearchForMigrationOrderParamEnum.IdASC;
+				}
+				if (enumDcValue == UserSearchForMigrationOrderParamDataContract.IdDESC)
+				{
+					return UserSearchForMigrationOrderParamEnum.IdDESC;
 				}
 
 				throw new NotSupportedException();
@@ -274,6 +362,14 @@ namespace AlneDex.Services.Community.Implementation.Users
 			{
 				return UserSearchForMigrationOrderParamDataContract.ByFenlalioUser;
 			}
+			if (enumValue == UserSearchForMigrationOrderParamEnum.IdASC)
+			{
+				return UserSearchForMigrationOrderParamDataContract.IdASC;
+			}
+			if (enumValue == UserSearchForMigrationOrderParamEnum.IdDESC)
+			{
+				return UserSearchForMigrationOrderParamDataContract.IdDESC;
+			}
 
 			throw new NotSupportedException();
 		}
@@ -293,6 +389,14 @@ namespace AlneDex.Services.Community.Implementation.Users
 				if (enumValue == UserSearchForMigrationOrderParamEnum.ByFenlalioUser)
 				{
 					return UserSearchForMigrationOrderParamDataContract.ByFenlalioUser;
+				}
+				if (enumValue == UserSearchForMigrationOrderParamEnum.IdASC)
+				{
+					return UserSearchForMigrationOrderParamDataContract.IdASC;
+				}
+				if (enumValue == UserSearchForMigrationOrderParamEnum.IdDESC)
+				{
+					return UserSearchForMigrationOrderParamDataContract.IdDESC;
 				}
 
 				throw new NotSupportedException();
@@ -357,6 +461,30 @@ namespace AlneDex.Services.Community.Implementation.Users
 			{
 				return AdminIpsSearchOrderParamEnum.ByIsActive;
 			}
+			if (enumDcValue == AdminIpsSearchOrderParamDataContract.IPASC)
+			{
+				return AdminIpsSearchOrderParamEnum.IPASC;
+			}
+			if (enumDcValue == AdminIpsSearchOrderParamDataContract.IPDESC)
+			{
+				return AdminIpsSearchOrderParamEnum.IPDESC;
+			}
+			if (enumDcValue == AdminIpsSearchOrderParamDataContract.IP_CZ_ASC)
+			{
+				return AdminIpsSearchOrderParamEnum.IP_CZ_ASC;
+			}
+			if (enumDcValue == AdminIpsSearchOrderParamDataContract.IP_CZ_DESC)
+			{
+				return AdminIpsSearchOrderParamEnum.IP_CZ_DESC;
+			}
+			if (enumDcValue == AdminIpsSearchOrderParamDataContract.VersionDateASC)
+			{
+				return AdminIpsSearchOrderParamEnum.VersionDateASC;
+			}
+			if (enumDcValue == AdminIpsSearchOrderParamDataContract.VersionDateDESC)
+			{
+				return AdminIpsSearchOrderParamEnum.VersionDateDESC;
+			}
 
 			throw new NotSupportedException();
 		}
@@ -396,6 +524,30 @@ namespace AlneDex.Services.Community.Implementation.Users
 				if (enumDcValue == AdminIpsSearchOrderParamDataContract.ByIsActive)
 				{
 					return AdminIpsSearchOrderParamEnum.ByIsActive;
+				}
+				if (enumDcValue == AdminIpsSearchOrderParamDataContract.IPASC)
+				{
+					return AdminIpsSearchOrderParamEnum.IPASC;
+				}
+				if (enumDcValue == AdminIpsSearchOrderParamDataContract.IPDESC)
+				{
+					return AdminIpsSearchOrderParamEnum.IPDESC;
+				}
+				if (enumDcValue == AdminIpsSearchOrderParamDataContract.IP_CZ_ASC)
+				{
+					return AdminIpsSearchOrderParamEnum.IP_CZ_ASC;
+				}
+				if (enumDcValue == AdminIpsSearchOrderParamDataContract.IP_CZ_DESC)
+				{
+					return AdminIpsSearchOrderParamEnum.IP_CZ_DESC;
+				}
+				if (enumDcValue == AdminIpsSearchOrderParamDataContract.VersionDateASC)
+				{
+					return AdminIpsSearchOrderParamEnum.VersionDateASC;
+				}
+				if (enumDcValue == AdminIpsSearchOrderParamDataContract.VersionDateDESC)
+				{
+					return AdminIpsSearchOrderParamEnum.VersionDateDESC;
 				}
 
 				throw new NotSupportedException();
@@ -459,6 +611,30 @@ namespace AlneDex.Services.Community.Implementation.Users
 			{
 				return AdminIpsSearchOrderParamDataContract.ByIsActive;
 			}
+			if (enumValue == AdminIpsSearchOrderParamEnum.IPASC)
+			{
+				return AdminIpsSearchOrderParamDataContract.IPASC;
+			}
+			if (enumValue == AdminIpsSearchOrderParamEnum.IPDESC)
+			{
+				return AdminIpsSearchOrderParamDataContract.IPDESC;
+			}
+			if (enumValue == AdminIpsSearchOrderParamEnum.IP_CZ_ASC)
+			{
+				return AdminIpsSearchOrderParamDataContract.IP_CZ_ASC;
+			}
+			if (enumValue == AdminIpsSearchOrderParamEnum.IP_CZ_DESC)
+			{
+				return AdminIpsSearchOrderParamDataContract.IP_CZ_DESC;
+			}
+			if (enumValue == AdminIpsSearchOrderParamEnum.VersionDateASC)
+			{
+				return AdminIpsSearchOrderParamDataContract.VersionDateASC;
+			}
+			if (enumValue == AdminIpsSearchOrderParamEnum.VersionDateDESC)
+			{
+				return AdminIpsSearchOrderParamDataContract.VersionDateDESC;
+			}
 
 			throw new NotSupportedException();
 		}
@@ -499,6 +675,30 @@ namespace AlneDex.Services.Community.Implementation.Users
 				if (enumValue == AdminIpsSearchOrderParamEnum.ByIsActive)
 				{
 					return AdminIpsSearchOrderParamDataContract.ByIsActive;
+				}
+				if (enumValue == AdminIpsSearchOrderParamEnum.IPASC)
+				{
+					return AdminIpsSearchOrderParamDataContract.IPASC;
+				}
+				if (enumValue == AdminIpsSearchOrderParamEnum.IPDESC)
+				{
+					return AdminIpsSearchOrderParamDataContract.IPDESC;
+				}
+				if (enumValue == AdminIpsSearchOrderParamEnum.IP_CZ_ASC)
+				{
+					return AdminIpsSearchOrderParamDataContract.IP_CZ_ASC;
+				}
+				if (enumValue == AdminIpsSearchOrderParamEnum.IP_CZ_DESC)
+				{
+					return AdminIpsSearchOrderParamDataContract.IP_CZ_DESC;
+				}
+				if (enumValue == AdminIpsSearchOrderParamEnum.VersionDateASC)
+				{
+					return AdminIpsSearchOrderParamDataContract.VersionDateASC;
+				}
+				if (enumValue == AdminIpsSearchOrderParamEnum.VersionDateDESC)
+				{
+					return AdminIpsSearchOrderParamDataContract.VersionDateDESC;
 				}
 
 				throw new NotSupportedException();
@@ -572,6 +772,38 @@ namespace AlneDex.Services.Community.Implementation.Users
 			{
 				return UserSearchByNameOrderParamEnum.ByWebsite;
 			}
+			if (enumDcValue == UserSearchByNameOrderParamDataContract.DisplayNameASC)
+			{
+				return UserSearchByNameOrderParamEnum.DisplayNameASC;
+			}
+			if (enumDcValue == UserSearchByNameOrderParamDataContract.DisplayNameDESC)
+			{
+				return UserSearchByNameOrderParamEnum.DisplayNameDESC;
+			}
+			if (enumDcValue == UserSearchByNameOrderParamDataContract.IdASC)
+			{
+				return UserSearchByNameOrderParamEnum.IdASC;
+			}
+			if (enumDcValue == UserSearchByNameOrderParamDataContract.IdDESC)
+			{
+				return UserSearchByNameOrderParamEnum.IdDESC;
+			}
+			if (enumDcValue == UserSearchByNameOrderParamDataContract.StateASC)
+			{
+				return UserSearchByNameOrderParamEnum.StateASC;
+			}
+			if (enumDcValue == UserSearchByNameOrderParamDataContract.StateDESC)
+			{
+				return UserSearchByNameOrderParamEnum.StateDESC;
+			}
+			if (enumDcValue == UserSearchByNameOrderParamDataContract.UserCodeASC)
+			{
+				return UserSearchByNameOrderParamEnum.UserCodeASC;
+			}
+			if (enumDcValue == UserSearchByNameOrderParamDataContract.UserCodeDESC)
+			{
+				return UserSearchByNameOrderParamEnum.UserCodeDESC;
+			}
 
 			// An unlisted value, such as an undefined cast integer, is rejected so that the search
 			// is never run with an order nobody meant.
@@ -623,6 +855,38 @@ namespace AlneDex.Services.Community.Implementation.Users
 				if (enumDcValue == UserSearchByNameOrderParamDataContract.ByWebsite)
 				{
 					return UserSearchByNameOrderParamEnum.ByWebsite;
+				}
+				if (enumDcValue == UserSearchByNameOrderParamDataContract.DisplayNameASC)
+				{
+					return UserSearchByNameOrderParamEnum.DisplayNameASC;
+				}
+				if (enumDcValue == UserSearchByNameOrderParamDataContract.DisplayNameDESC)
+				{
+					return UserSearchByNameOrderParamEnum.DisplayNameDESC;
+				}
+				if (enumDcValue == UserSearchByNameOrderParamDataContract.IdASC)
+				{
+					return UserSearchByNameOrderParamEnum.IdASC;
+				}
+				if (enumDcValue == UserSearchByNameOrderParamDataContract.IdDESC)
+				{
+					return UserSearchByNameOrderParamEnum.IdDESC;
+				}
+				if (enumDcValue == UserSearchByNameOrderParamDataContract.StateASC)
+				{
+					return UserSearchByNameOrderParamEnum.StateASC;
+				}
+				if (enumDcValue == UserSearchByNameOrderParamDataContract.StateDESC)
+				{
+					return UserSearchByNameOrderParamEnum.StateDESC;
+				}
+				if (enumDcValue == UserSearchByNameOrderParamDataContract.UserCodeASC)
+				{
+					return UserSearchByNameOrderParamEnum.UserCodeASC;
+				}
+				if (enumDcValue == UserSearchByNameOrderParamDataContract.UserCodeDESC)
+				{
+					return UserSearchByNameOrderParamEnum.UserCodeDESC;
 				}
 
 				throw new NotSupportedException();
@@ -695,6 +959,38 @@ namespace AlneDex.Services.Community.Implementation.Users
 			if (enumValue == UserSearchByNameOrderParamEnum.ByWebsite)
 			{
 				return UserSearchByNameOrderParamDataContract.ByWebsite;
+			}
+			if (enumValue == UserSearchByNameOrderParamEnum.DisplayNameASC)
+			{
+				return UserSearchByNameOrderParamDataContract.DisplayNameASC;
+			}
+			if (enumValue == UserSearchByNameOrderParamEnum.DisplayNameDESC)
+			{
+				return UserSearchByNameOrderParamDataContract.DisplayNameDESC;
+			}
+			if (enumValue == UserSearchByNameOrderParamEnum.IdASC)
+			{
+				return UserSearchByNameOrderParamDataContract.IdASC;
+			}
+			if (enumValue == UserSearchByNameOrderParamEnum.IdDESC)
+			{
+				return UserSearchByNameOrderParamDataContract.IdDESC;
+			}
+			if (enumValue == UserSearchByNameOrderParamEnum.StateASC)
+			{
+				return UserSearchByNameOrderParamDataContract.StateASC;
+			}
+			if (enumValue == UserSearchByNameOrderParamEnum.StateDESC)
+			{
+				return UserSearchByNameOrderParamDataContract.StateDESC;
+			}
+			if (enumValue == UserSearchByNameOrderParamEnum.UserCodeASC)
+			{
+				return UserSearchByNameOrderParamDataContract.UserCodeASC;
+			}
+			if (enumValue == UserSearchByNameOrderParamEnum.UserCodeDESC)
+			{
+				return UserSearchByNameOrderParamDataContract.UserCodeDESC;
 			}
 
 			throw new NotSupportedException();

@@ -54,6 +54,38 @@ namespace AlneDex.Services.Community.Implementation.Users
                 {
                     return UserSearchByNameOrderParamDataContract.LastUpdateDate;
                 }
+                else if (enumValue.Value == UserSearchByNameOrderParamEnum.DisplayNameASC)
+                {
+                    return UserSearchByNameOrderParamDataContract.DisplayNameASC;
+                }
+                else if (enumValue.Value == UserSearchByNameOrderParamEnum.DisplayNameDESC)
+                {
+                    return UserSearchByNameOrderParamDataContract.DisplayNameDESC;
+                }
+                else if (enumValue.Value == UserSearchByNameOrderParamEnum.IdASC)
+                {
+                    return UserSearchByNameOrderParamDataContract.IdASC;
+                }
+                else if (enumValue.Value == UserSearchByNameOrderParamEnum.IdDESC)
+                {
+                    return UserSearchByNameOrderParamDataContract.IdDESC;
+                }
+                else if (enumValue.Value == UserSearchByNameOrderParamEnum.StateASC)
+                {
+                    return UserSearchByNameOrderParamDataContract.StateASC;
+                }
+                else if (enumValue.Value == UserSearchByNameOrderParamEnum.StateDESC)
+                {
+                    return UserSearchByNameOrderParamDataContract.StateDESC;
+                }
+                else if (enumValue.Value == UserSearchByNameOrderParamEnum.UserCodeASC)
+                {
+                    return UserSearchByNameOrderParamDataContract.UserCodeASC;
+                }
+                else if (enumValue.Value == UserSearchByNameOrderParamEnum.UserCodeDESC)
+                {
+                    return UserSearchByNameOrderParamDataContract.UserCodeDESC;
+                }
                 else
                 {
                     // Reached by any value that has no branch above, including an undefined
@@ -144,6 +176,54 @@ namespace AlneDex.Services.Community.Implementation.Users
             {
                 return MembershipAdministrativeUserSearchOrderParamEnum.Department;
             }
+            else if (enumDcValue == MembershipAdministrativeUserSearchOrderParamDataContract.AdministrativeUserASC)
+            {
+                return MembershipAdministrativeUserSearchOrderParamEnum.AdministrativeUserASC;
+            }
+            else if (enumDcValue == MembershipAdministrativeUserSearchOrderParamDataContract.AdministrativeUserDESC)
+            {
+                return MembershipAdministrativeUserSearchOrderParamEnum.AdministrativeUserDESC;
+            }
+            else if (enumDcValue == MembershipAdministrativeUserSearchOrderParamDataContract.DisplayNameASC)
+            {
+                return MembershipAdministrativeUserSearchOrderParamEnum.DisplayNameASC;
+            }
+            else if (enumDcValue == MembershipAdministrativeUserSearchOrderParamDataContract.DisplayNameDESC)
+            {
+                return MembershipAdministrativeUserSearchOrderParamEnum.DisplayNameDESC;
+            }
+            else if (enumDcValue == MembershipAdministrativeUserSearchOrderParamDataContract.DisplayName_CZ_ASC)
+            {
+                return MembershipAdministrativeUserSearchOrderParamEnum.DisplayName_CZ_ASC;
+            }
+            else if (enumDcValue == MembershipAdministrativeUserSearchOrderParamDataContract.DisplayName_CZ_DESC)
+            {
+                return MembershipAdministrativeUserSearchOrderParamEnum.DisplayName_CZ_DESC;
+            }
+            else if (enumDcValue == MembershipAdministrativeUserSearchOrderParamDataContract.NameASC)
+            {
+                return MembershipAdministrativeUserSearchOrderParamEnum.NameASC;
+            }
+            else if (enumDcValue == MembershipAdministrativeUserSearchOrderParamDataContract.NameDESC)
+            {
+                return MembershipAdministrativeUserSearchOrderParamEnum.NameDESC;
+            }
+            else if (enumDcValue == MembershipAdministrativeUserSearchOrderParamDataContract.Name_CZ_ASC)
+            {
+                return MembershipAdministrativeUserSearchOrderParamEnum.Name_CZ_ASC;
+            }
+            else if (enumDcValue == MembershipAdministrativeUserSearchOrderParamDataContract.Name_CZ_DESC)
+            {
+                return MembershipAdministrativeUserSearchOrderParamEnum.Name_CZ_DESC;
+            }
+            else if (enumDcValue == MembershipAdministrativeUserSearchOrderParamDataContract.VersionDateASC)
+            {
+                return MembershipAdministrativeUserSearchOrderParamEnum.VersionDateASC;
+            }
+            else if (enumDcValue == MembershipAdministrativeUserSearchOrderParamDataContract.VersionDateDESC)
+            {
+                return MembershipAdministrativeUserSearchOrderParamEnum.VersionDateDESC;
+            }
             else
             {
                 // A value sent by a client that this side does not know about ends up here, for
@@ -207,6 +287,54 @@ namespace AlneDex.Services.Community.Implementation.Users
                 if (enumDcValue.Value == MembershipAdministrativeUserSearchOrderParamDataContract.Department)
                 {
                     return MembershipAdministrativeUserSearchOrderParamEnum.Department;
+                }
+                else if (enumDcValue.Value == MembershipAdministrativeUserSearchOrderParamDataContract.AdministrativeUserASC)
+                {
+                    return MembershipAdministrativeUserSearchOrderParamEnum.AdministrativeUserASC;
+                }
+                else if (enumDcValue.Value == MembershipAdministrativeUserSearchOrderParamDataContract.AdministrativeUserDESC)
+                {
+                    return MembershipAdministrativeUserSearchOrderParamEnum.AdministrativeUserDESC;
+                }
+                else if (enumDcValue.Value == MembershipAdministrativeUserSearchOrderParamDataContract.DisplayNameASC)
+                {
+                    return MembershipAdministrativeUserSearchOrderParamEnum.DisplayNameASC;
+                }
+                else if (enumDcValue.Value == MembershipAdministrativeUserSearchOrderParamDataContract.DisplayNameDESC)
+                {
+                    return MembershipAdministrativeUserSearchOrderParamEnum.DisplayNameDESC;
+                }
+                else if (enumDcValue.Value == MembershipAdministrativeUserSearchOrderParamDataContract.DisplayName_CZ_ASC)
+                {
+                    return MembershipAdministrativeUserSearchOrderParamEnum.DisplayName_CZ_ASC;
+                }
+                else if (enumDcValue.Value == MembershipAdministrativeUserSearchOrderParamDataContract.DisplayName_CZ_DESC)
+                {
+                    return MembershipAdministrativeUserSearchOrderParamEnum.DisplayName_CZ_DESC;
+                }
+                else if (enumDcValue.Value == MembershipAdministrativeUserSearchOrderParamDataContract.NameASC)
+                {
+                    return MembershipAdministrativeUserSearchOrderParamEnum.NameASC;
+                }
+                else if (enumDcValue.Value == MembershipAdministrativeUserSearchOrderParamDataContract.NameDESC)
+                {
+                    return MembershipAdministrativeUserSearchOrderParamEnum.NameDESC;
+                }
+                else if (enumDcValue.Value == MembershipAdministrativeUserSearchOrderParamDataContract.Name_CZ_ASC)
+                {
+                    return MembershipAdministrativeUserSearchOrderParamEnum.Name_CZ_ASC;
+                }
+                else if (enumDcValue.Value == MembershipAdministrativeUserSearchOrderParamDataContract.Name_CZ_DESC)
+                {
+                    return MembershipAdministrativeUserSearchOrderParamEnum.Name_CZ_DESC;
+                }
+                else if (enumDcValue.Value == MembershipAdministrativeUserSearchOrderParamDataContract.VersionDateASC)
+                {
+                    return MembershipAdministrativeUserSearchOrderParamEnum.VersionDateASC;
+                }
+                else if (enumDcValue.Value == MembershipAdministrativeUserSearchOrderParamDataContract.VersionDateDESC)
+                {
+                    return MembershipAdministrativeUserSearchOrderParamEnum.VersionDateDESC;
                 }
                 else
                 {
@@ -295,6 +423,54 @@ namespace AlneDex.Services.Community.Implementation.Users
             {
                 return MembershipAdministrativeUserSearchOrderParamDataContract.Department;
             }
+            else if (enumValue == MembershipAdministrativeUserSearchOrderParamEnum.AdministrativeUserASC)
+            {
+                return MembershipAdministrativeUserSearchOrderParamDataContract.AdministrativeUserASC;
+            }
+            else if (enumValue == MembershipAdministrativeUserSearchOrderParamEnum.AdministrativeUserDESC)
+            {
+                return MembershipAdministrativeUserSearchOrderParamDataContract.AdministrativeUserDESC;
+            }
+            else if (enumValue == MembershipAdministrativeUserSearchOrderParamEnum.DisplayNameASC)
+            {
+                return MembershipAdministrativeUserSearchOrderParamDataContract.DisplayNameASC;
+            }
+            else if (enumValue == MembershipAdministrativeUserSearchOrderParamEnum.DisplayNameDESC)
+            {
+                return MembershipAdministrativeUserSearchOrderParamDataContract.DisplayNameDESC;
+            }
+            else if (enumValue == MembershipAdministrativeUserSearchOrderParamEnum.DisplayName_CZ_ASC)
+            {
+                return MembershipAdministrativeUserSearchOrderParamDataContract.DisplayName_CZ_ASC;
+            }
+            else if (enumValue == MembershipAdministrativeUserSearchOrderParamEnum.DisplayName_CZ_DESC)
+            {
+                return MembershipAdministrativeUserSearchOrderParamDataContract.DisplayName_CZ_DESC;
+            }
+            else if (enumValue == MembershipAdministrativeUserSearchOrderParamEnum.NameASC)
+            {
+                return MembershipAdministrativeUserSearchOrderParamDataContract.NameASC;
+            }
+            else if (enumValue == MembershipAdministrativeUserSearchOrderParamEnum.NameDESC)
+            {
+                return MembershipAdministrativeUserSearchOrderParamDataContract.NameDESC;
+            }
+            else if (enumValue == MembershipAdministrativeUserSearchOrderParamEnum.Name_CZ_ASC)
+            {
+                return MembershipAdministrativeUserSearchOrderParamDataContract.Name_CZ_ASC;
+            }
+            else if (enumValue == MembershipAdministrativeUserSearchOrderParamEnum.Name_CZ_DESC)
+            {
+                return MembershipAdministrativeUserSearchOrderParamDataContract.Name_CZ_DESC;
+            }
+            else if (enumValue == MembershipAdministrativeUserSearchOrderParamEnum.VersionDateASC)
+            {
+                return MembershipAdministrativeUserSearchOrderParamDataContract.VersionDateASC;
+            }
+            else if (enumValue == MembershipAdministrativeUserSearchOrderParamEnum.VersionDateDESC)
+            {
+                return MembershipAdministrativeUserSearchOrderParamDataContract.VersionDateDESC;
+            }
             else
             {
                 // Reached by an internal value that has no contract counterpart.
@@ -357,6 +533,54 @@ namespace AlneDex.Services.Community.Implementation.Users
                 if (enumValue.Value == MembershipAdministrativeUserSearchOrderParamEnum.Department)
                 {
                     return MembershipAdministrativeUserSearchOrderParamDataContract.Department;
+                }
+                else if (enumValue.Value == MembershipAdministrativeUserSearchOrderParamEnum.AdministrativeUserASC)
+                {
+                    return MembershipAdministrativeUserSearchOrderParamDataContract.AdministrativeUserASC;
+                }
+                else if (enumValue.Value == MembershipAdministrativeUserSearchOrderParamEnum.AdministrativeUserDESC)
+                {
+                    return MembershipAdministrativeUserSearchOrderParamDataContract.AdministrativeUserDESC;
+                }
+                else if (enumValue.Value == MembershipAdministrativeUserSearchOrderParamEnum.DisplayNameASC)
+                {
+                    return MembershipAdministrativeUserSearchOrderParamDataContract.DisplayNameASC;
+                }
+                else if (enumValue.Value == MembershipAdministrativeUserSearchOrderParamEnum.DisplayNameDESC)
+                {
+                    return MembershipAdministrativeUserSearchOrderParamDataContract.DisplayNameDESC;
+                }
+                else if (enumValue.Value == MembershipAdministrativeUserSearchOrderParamEnum.DisplayName_CZ_ASC)
+                {
+                    return MembershipAdministrativeUserSearchOrderParamDataContract.DisplayName_CZ_ASC;
+                }
+                else if (enumValue.Value == MembershipAdministrativeUserSearchOrderParamEnum.DisplayName_CZ_DESC)
+                {
+                    return MembershipAdministrativeUserSearchOrderParamDataContract.DisplayName_CZ_DESC;
+                }
+                else if (enumValue.Value == MembershipAdministrativeUserSearchOrderParamEnum.NameASC)
+                {
+                    return MembershipAdministrativeUserSearchOrderParamDataContract.NameASC;
+                }
+                else if (enumValue.Value == MembershipAdministrativeUserSearchOrderParamEnum.NameDESC)
+                {
+                    return MembershipAdministrativeUserSearchOrderParamDataContract.NameDESC;
+                }
+                else if (enumValue.Value == MembershipAdministrativeUserSearchOrderParamEnum.Name_CZ_ASC)
+                {
+                    return MembershipAdministrativeUserSearchOrderParamDataContract.Name_CZ_ASC;
+                }
+                else if (enumValue.Value == MembershipAdministrativeUserSearchOrderParamEnum.Name_CZ_DESC)
+                {
+                    return MembershipAdministrativeUserSearchOrderParamDataContract.Name_CZ_DESC;
+                }
+                else if (enumValue.Value == MembershipAdministrativeUserSearchOrderParamEnum.VersionDateASC)
+                {
+                    return MembershipAdministrativeUserSearchOrderParamDataContract.VersionDateASC;
+                }
+                else if (enumValue.Value == MembershipAdministrativeUserSearchOrderParamEnum.VersionDateDESC)
+                {
+                    return MembershipAdministrativeUserSearchOrderParamDataContract.VersionDateDESC;
                 }
                 else
                 {
@@ -561,6 +785,14 @@ namespace AlneDex.Services.Community.Implementation.Users
             {
                 return GetActiveMembersByCompanyCodeOrderParamEnum.OrderNumberInsideOrg;
             }
+            else if (enumDcValue == GetActiveMembersByCompanyCodeOrderParamDataContract.IdASC)
+            {
+                return GetActiveMembersByCompanyCodeOrderParamEnum.IdASC;
+            }
+            else if (enumDcValue == GetActiveMembersByCompanyCodeOrderParamDataContract.IdDESC)
+            {
+                return GetActiveMembersByCompanyCodeOrderParamEnum.IdDESC;
+            }
             else
             {
                 throw new NotSupportedException();
@@ -581,6 +813,14 @@ namespace AlneDex.Services.Community.Implementation.Users
                 if (enumDcValue.Value == GetActiveMembersByCompanyCodeOrderParamDataContract.OrderNumberInsideOrg)
                 {
                     return GetActiveMembersByCompanyCodeOrderParamEnum.OrderNumberInsideOrg;
+                }
+                else if (enumDcValue.Value == GetActiveMembersByCompanyCodeOrderParamDataContract.IdASC)
+                {
+                    return GetActiveMembersByCompanyCodeOrderParamEnum.IdASC;
+                }
+                else if (enumDcValue.Value == GetActiveMembersByCompanyCodeOrderParamDataContract.IdDESC)
+                {
+                    return GetActiveMembersByCompanyCodeOrderParamEnum.IdDESC;
                 }
                 else
                 {
@@ -622,6 +862,14 @@ namespace AlneDex.Services.Community.Implementation.Users
             if (enumValue == GetActiveMembersByCompanyCodeOrderParamEnum.OrderNumberInsideOrg)
             {
                 return GetActiveMembersByCompanyCodeOrderParamDataContract.OrderNumberInsideOrg;
+            }
+            else if (enumValue == GetActiveMembersByCompanyCodeOrderParamEnum.IdASC)
+            {
+                return GetActiveMembersByCompanyCodeOrderParamDataContract.IdASC;
+            }
+            else if (enumValue == GetActiveMembersByCompanyCodeOrderParamEnum.IdDESC)
+            {
+                return GetActiveMembersByCompanyCodeOrderParamDataContract.IdDESC;
             }
             else
             {

@@ -20,6 +20,8 @@ namespace AlneDex.Services.Community.Implementation.Users
             {
                 if (enumValue == GetActiveMembersByCompanyCodeOrderParamEnum.FirstName) return GetActiveMembersByCompanyCodeOrderParamDataContract.FirstName;
                 if (enumValue == GetActiveMembersByCompanyCodeOrderParamEnum.LastName) return GetActiveMembersByCompanyCodeOrderParamDataContract.LastName;
+                if (enumValue == GetActiveMembersByCompanyCodeOrderParamEnum.IdASC) return GetActiveMembersByCompanyCodeOrderParamDataContract.IdASC;
+                if (enumValue == GetActiveMembersByCompanyCodeOrderParamEnum.IdDESC) return GetActiveMembersByCompanyCodeOrderParamDataContract.IdDESC;
 
                 throw new NotSupportedException();
             }
@@ -122,6 +124,8 @@ namespace AlneDex.Services.Community.Implementation.Users
         {
             if (enumValue == PasswordRecoveryTypeEnum.PasswordRecoveryEmail) return PasswordRecoveryTypeDataContract.PasswordRecoveryEmail;
             if (enumValue == PasswordRecoveryTypeEnum.PasswordRecoverySMS) return PasswordRecoveryTypeDataContract.PasswordRecoverySMS;
+            if (enumValue == PasswordRecoveryTypeEnum.SecurityQuestion) return PasswordRecoveryTypeDataContract.SecurityQuestion;
+            if (enumValue == PasswordRecoveryTypeEnum.Simple) return PasswordRecoveryTypeDataContract.Simple;
 
             throw new NotSupportedException();
         }
@@ -131,6 +135,8 @@ namespace AlneDex.Services.Community.Implementation.Users
             {
                 if (enumValue == PasswordRecoveryTypeEnum.PasswordRecoveryEmail) return PasswordRecoveryTypeDataContract.PasswordRecoveryEmail;
                 if (enumValue == PasswordRecoveryTypeEnum.PasswordRecoverySMS) return PasswordRecoveryTypeDataContract.PasswordRecoverySMS;
+                if (enumValue == PasswordRecoveryTypeEnum.SecurityQuestion) return PasswordRecoveryTypeDataContract.SecurityQuestion;
+                if (enumValue == PasswordRecoveryTypeEnum.Simple) return PasswordRecoveryTypeDataContract.Simple;
 
                 throw new NotSupportedException();
             }
@@ -175,6 +181,11 @@ namespace AlneDex.Services.Community.Implementation.Users
             if (enumDcValue == TitlesDataContract.Do) return TitlesEnum.Do;
             if (enumDcValue == TitlesDataContract.Doutor) return TitlesEnum.Doutor;
             if (enumDcValue == TitlesDataContract.Engenheiro) return TitlesEnum.Engenheiro;
+            if (enumDcValue == TitlesDataContract.Bachelor) return TitlesEnum.Bachelor;
+            if (enumDcValue == TitlesDataContract.Dean) return TitlesEnum.Dean;
+            if (enumDcValue == TitlesDataContract.Doctor) return TitlesEnum.Doctor;
+            if (enumDcValue == TitlesDataContract.Master) return TitlesEnum.Master;
+            if (enumDcValue == TitlesDataContract.Prof) return TitlesEnum.Prof;
 
             throw new NotSupportedException();
         }
@@ -193,6 +204,11 @@ namespace AlneDex.Services.Community.Implementation.Users
                 if (enumDcValue == TitlesDataContract.Do) return TitlesEnum.Do;
                 if (enumDcValue == TitlesDataContract.Doutor) return TitlesEnum.Doutor;
                 if (enumDcValue == TitlesDataContract.Engenheiro) return TitlesEnum.Engenheiro;
+                if (enumDcValue == TitlesDataContract.Bachelor) return TitlesEnum.Bachelor;
+                if (enumDcValue == TitlesDataContract.Dean) return TitlesEnum.Dean;
+                if (enumDcValue == TitlesDataContract.Doctor) return TitlesEnum.Doctor;
+                if (enumDcValue == TitlesDataContract.Master) return TitlesEnum.Master;
+                if (enumDcValue == TitlesDataContract.Prof) return TitlesEnum.Prof;
 
                 throw new NotSupportedException();
             }
@@ -235,6 +251,11 @@ namespace AlneDex.Services.Community.Implementation.Users
             if (enumValue == TitlesEnum.Do) return TitlesDataContract.Do;
             if (enumValue == TitlesEnum.Doutor) return TitlesDataContract.Doutor;
             if (enumValue == TitlesEnum.Engenheiro) return TitlesDataContract.Engenheiro;
+            if (enumValue == TitlesEnum.Bachelor) return TitlesDataContract.Bachelor;
+            if (enumValue == TitlesEnum.Dean) return TitlesDataContract.Dean;
+            if (enumValue == TitlesEnum.Doctor) return TitlesDataContract.Doctor;
+            if (enumValue == TitlesEnum.Master) return TitlesDataContract.Master;
+            if (enumValue == TitlesEnum.Prof) return TitlesDataContract.Prof;
 
             throw new NotSupportedException();
         }
@@ -250,6 +271,11 @@ namespace AlneDex.Services.Community.Implementation.Users
                 if (enumValue == TitlesEnum.Do) return TitlesDataContract.Do;
                 if (enumValue == TitlesEnum.Doutor) return TitlesDataContract.Doutor;
                 if (enumValue == TitlesEnum.Engenheiro) return TitlesDataContract.Engenheiro;
+                if (enumValue == TitlesEnum.Bachelor) return TitlesDataContract.Bachelor;
+                if (enumValue == TitlesEnum.Dean) return TitlesDataContract.Dean;
+                if (enumValue == TitlesEnum.Doctor) return TitlesDataContract.Doctor;
+                if (enumValue == TitlesEnum.Master) return TitlesDataContract.Master;
+                if (enumValue == TitlesEnum.Prof) return TitlesDataContract.Prof;
 
                 throw new NotSupportedException();
             }
@@ -288,6 +314,10 @@ namespace AlneDex.Services.Community.Implementation.Users
             if (enumDcValue == BlockingPeriodDataContract.Hour) return BlockingPeriodEnum.Hour;
             if (enumDcValue == BlockingPeriodDataContract.Day) return BlockingPeriodEnum.Day;
             if (enumDcValue == BlockingPeriodDataContract.Forever) return BlockingPeriodEnum.Forever;
+            if (enumDcValue == BlockingPeriodDataContract.Days) return BlockingPeriodEnum.Days;
+            if (enumDcValue == BlockingPeriodDataContract.Months) return BlockingPeriodEnum.Months;
+            if (enumDcValue == BlockingPeriodDataContract.Weeks) return BlockingPeriodEnum.Weeks;
+            if (enumDcValue == BlockingPeriodDataContract.Years) return BlockingPeriodEnum.Years;
 
             throw new NotSupportedException();
         }
@@ -302,6 +332,10 @@ namespace AlneDex.Services.Community.Implementation.Users
                 if (enumDcValue == BlockingPeriodDataContract.Hour) return BlockingPeriodEnum.Hour;
                 if (enumDcValue == BlockingPeriodDataContract.Day) return BlockingPeriodEnum.Day;
                 if (enumDcValue == BlockingPeriodDataContract.Forever) return BlockingPeriodEnum.Forever;
+                if (enumDcValue == BlockingPeriodDataContract.Days) return BlockingPeriodEnum.Days;
+                if (enumDcValue == BlockingPeriodDataContract.Months) return BlockingPeriodEnum.Months;
+                if (enumDcValue == BlockingPeriodDataContract.Weeks) return BlockingPeriodEnum.Weeks;
+                if (enumDcValue == BlockingPeriodDataContract.Years) return BlockingPeriodEnum.Years;
 
                 throw new NotSupportedException();
             }
@@ -340,6 +374,10 @@ namespace AlneDex.Services.Community.Implementation.Users
             if (enumValue == BlockingPeriodEnum.Hour) return BlockingPeriodDataContract.Hour;
             if (enumValue == BlockingPeriodEnum.Day) return BlockingPeriodDataContract.Day;
             if (enumValue == BlockingPeriodEnum.Forever) return BlockingPeriodDataContract.Forever;
+            if (enumValue == BlockingPeriodEnum.Days) return BlockingPeriodDataContract.Days;
+            if (enumValue == BlockingPeriodEnum.Months) return BlockingPeriodDataContract.Months;
+            if (enumValue == BlockingPeriodEnum.Weeks) return BlockingPeriodDataContract.Weeks;
+            if (enumValue == BlockingPeriodEnum.Years) return BlockingPeriodDataContract.Years;
 
             throw new NotSupportedException();
         }
@@ -351,6 +389,10 @@ namespace AlneDex.Services.Community.Implementation.Users
                 if (enumValue == BlockingPeriodEnum.Hour) return BlockingPeriodDataContract.Hour;
                 if (enumValue == BlockingPeriodEnum.Day) return BlockingPeriodDataContract.Day;
                 if (enumValue == BlockingPeriodEnum.Forever) return BlockingPeriodDataContract.Forever;
+                if (enumValue == BlockingPeriodEnum.Days) return BlockingPeriodDataContract.Days;
+                if (enumValue == BlockingPeriodEnum.Months) return BlockingPeriodDataContract.Months;
+                if (enumValue == BlockingPeriodEnum.Weeks) return BlockingPeriodDataContract.Weeks;
+                if (enumValue == BlockingPeriodEnum.Years) return BlockingPeriodDataContract.Years;
 
                 throw new NotSupportedException();
             }

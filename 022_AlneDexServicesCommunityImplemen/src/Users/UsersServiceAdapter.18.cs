@@ -27,6 +27,16 @@ namespace AlneDex.Services.Community.Implementation.Users
 				return RecoveryTimeBlockedTypeDataContract.IsCompromised;
 			if(enumValue == RecoveryTimeBlockedTypeEnum.Blocked)
 				return RecoveryTimeBlockedTypeDataContract.Blocked;
+			if(enumValue == RecoveryTimeBlockedTypeEnum.Days)
+				return RecoveryTimeBlockedTypeDataContract.Days;
+			if(enumValue == RecoveryTimeBlockedTypeEnum.Hours)
+				return RecoveryTimeBlockedTypeDataContract.Hours;
+			if(enumValue == RecoveryTimeBlockedTypeEnum.Minutes)
+				return RecoveryTimeBlockedTypeDataContract.Minutes;
+			if(enumValue == RecoveryTimeBlockedTypeEnum.Months)
+				return RecoveryTimeBlockedTypeDataContract.Months;
+			if(enumValue == RecoveryTimeBlockedTypeEnum.Years)
+				return RecoveryTimeBlockedTypeDataContract.Years;
 			// This is reached for any value that is not a declared member, such as an integer cast
 			// into the enum. A member added to either enum must also get a branch here and in the
 			// nullable overload, or it will throw at runtime.
@@ -52,6 +62,16 @@ namespace AlneDex.Services.Community.Implementation.Users
 				return RecoveryTimeBlockedTypeDataContract.IsCompromised;
 			if(enumValue.Value == RecoveryTimeBlockedTypeEnum.Blocked)
 				return RecoveryTimeBlockedTypeDataContract.Blocked;
+			if(enumValue.Value == RecoveryTimeBlockedTypeEnum.Days)
+				return RecoveryTimeBlockedTypeDataContract.Days;
+			if(enumValue.Value == RecoveryTimeBlockedTypeEnum.Hours)
+				return RecoveryTimeBlockedTypeDataContract.Hours;
+			if(enumValue.Value == RecoveryTimeBlockedTypeEnum.Minutes)
+				return RecoveryTimeBlockedTypeDataContract.Minutes;
+			if(enumValue.Value == RecoveryTimeBlockedTypeEnum.Months)
+				return RecoveryTimeBlockedTypeDataContract.Months;
+			if(enumValue.Value == RecoveryTimeBlockedTypeEnum.Years)
+				return RecoveryTimeBlockedTypeDataContract.Years;
 			// As in the non-nullable overload, a non-null but unmapped value throws
 			// NotSupportedException instead of returning null.
 			throw new NotSupportedException(); 
@@ -136,6 +156,50 @@ namespace AlneDex.Services.Community.Implementation.Users
 				return UserSearchOrderParamEnum.CreationDate;
 			if(enumDcValue == UserSearchOrderParamDataContract.LastAccessDate)
 				return UserSearchOrderParamEnum.LastAccessDate;
+			if(enumDcValue == UserSearchOrderParamDataContract.CreateDateASC)
+				return UserSearchOrderParamEnum.CreateDateASC;
+			if(enumDcValue == UserSearchOrderParamDataContract.CreateDateDESC)
+				return UserSearchOrderParamEnum.CreateDateDESC;
+			if(enumDcValue == UserSearchOrderParamDataContract.DisplayNameASC)
+				return UserSearchOrderParamEnum.DisplayNameASC;
+			if(enumDcValue == UserSearchOrderParamDataContract.DisplayNameDESC)
+				return UserSearchOrderParamEnum.DisplayNameDESC;
+			if(enumDcValue == UserSearchOrderParamDataContract.EmailAddressASC)
+				return UserSearchOrderParamEnum.EmailAddressASC;
+			if(enumDcValue == UserSearchOrderParamDataContract.EmailAddressDESC)
+				return UserSearchOrderParamEnum.EmailAddressDESC;
+			if(enumDcValue == UserSearchOrderParamDataContract.GenderASC)
+				return UserSearchOrderParamEnum.GenderASC;
+			if(enumDcValue == UserSearchOrderParamDataContract.GenderDESC)
+				return UserSearchOrderParamEnum.GenderDESC;
+			if(enumDcValue == UserSearchOrderParamDataContract.IdASC)
+				return UserSearchOrderParamEnum.IdASC;
+			if(enumDcValue == UserSearchOrderParamDataContract.IdDESC)
+				return UserSearchOrderParamEnum.IdDESC;
+			if(enumDcValue == UserSearchOrderParamDataContract.ProvinceASC)
+				return UserSearchOrderParamEnum.ProvinceASC;
+			if(enumDcValue == UserSearchOrderParamDataContract.ProvinceDESC)
+				return UserSearchOrderParamEnum.ProvinceDESC;
+			if(enumDcValue == UserSearchOrderParamDataContract.StateASC)
+				return UserSearchOrderParamEnum.StateASC;
+			if(enumDcValue == UserSearchOrderParamDataContract.StateDESC)
+				return UserSearchOrderParamEnum.StateDESC;
+			if(enumDcValue == UserSearchOrderParamDataContract.UserCodeASC)
+				return UserSearchOrderParamEnum.UserCodeASC;
+			if(enumDcValue == UserSearchOrderParamDataContract.UserCodeDESC)
+				return UserSearchOrderParamEnum.UserCodeDESC;
+			if(enumDcValue == UserSearchOrderParamDataContract.UserTypeASC)
+				return UserSearchOrderParamEnum.UserTypeASC;
+			if(enumDcValue == UserSearchOrderParamDataContract.UserTypeDESC)
+				return UserSearchOrderParamEnum.UserTypeDESC;
+			if(enumDcValue == UserSearchOrderParamDataContract.VersionDateASC)
+				return UserSearchOrderParamEnum.VersionDateASC;
+			if(enumDcValue == UserSearchOrderParamDataContract.VersionDateDESC)
+				return UserSearchOrderParamEnum.VersionDateDESC;
+			if(enumDcValue == UserSearchOrderParamDataContract.ZipCodeASC)
+				return UserSearchOrderParamEnum.ZipCodeASC;
+			if(enumDcValue == UserSearchOrderParamDataContract.ZipCodeDESC)
+				return UserSearchOrderParamEnum.ZipCodeDESC;
 			// Unknown incoming contract values, for example numbers sent by a client built against
 			// a different contract, end here with NotSupportedException.
 			throw new NotSupportedException(); 
@@ -194,6 +258,50 @@ namespace AlneDex.Services.Community.Implementation.Users
 				return UserSearchOrderParamEnum.CreationDate;
 			if(enumDcValue.Value == UserSearchOrderParamDataContract.LastAccessDate)
 				return UserSearchOrderParamEnum.LastAccessDate;
+			if(enumDcValue.Value == UserSearchOrderParamDataContract.CreateDateASC)
+				return UserSearchOrderParamEnum.CreateDateASC;
+			if(enumDcValue.Value == UserSearchOrderParamDataContract.CreateDateDESC)
+				return UserSearchOrderParamEnum.CreateDateDESC;
+			if(enumDcValue.Value == UserSearchOrderParamDataContract.DisplayNameASC)
+				return UserSearchOrderParamEnum.DisplayNameASC;
+			if(enumDcValue.Value == UserSearchOrderParamDataContract.DisplayNameDESC)
+				return UserSearchOrderParamEnum.DisplayNameDESC;
+			if(enumDcValue.Value == UserSearchOrderParamDataContract.EmailAddressASC)
+				return UserSearchOrderParamEnum.EmailAddressASC;
+			if(enumDcValue.Value == UserSearchOrderParamDataContract.EmailAddressDESC)
+				return UserSearchOrderParamEnum.EmailAddressDESC;
+			if(enumDcValue.Value == UserSearchOrderParamDataContract.GenderASC)
+				return UserSearchOrderParamEnum.GenderASC;
+			if(enumDcValue.Value == UserSearchOrderParamDataContract.GenderDESC)
+				return UserSearchOrderParamEnum.GenderDESC;
+			if(enumDcValue.Value == UserSearchOrderParamDataContract.IdASC)
+				return UserSearchOrderParamEnum.IdASC;
+			if(enumDcValue.Value == UserSearchOrderParamDataContract.IdDESC)
+				return UserSearchOrderParamEnum.IdDESC;
+			if(enumDcValue.Value == UserSearchOrderParamDataContract.ProvinceASC)
+				return UserSearchOrderParamEnum.ProvinceASC;
+			if(enumDcValue.Value == UserSearchOrderParamDataContract.ProvinceDESC)
+				return UserSearchOrderParamEnum.ProvinceDESC;
+			if(enumDcValue.Value == UserSearchOrderParamDataContract.StateASC)
+				return UserSearchOrderParamEnum.StateASC;
+			if(enumDcValue.Value == UserSearchOrderParamDataContract.StateDESC)
+				return UserSearchOrderParamEnum.StateDESC;
+			if(enumDcValue.Value == UserSearchOrderParamDataContract.UserCodeASC)
+				return UserSearchOrderParamEnum.UserCodeASC;
+			if(enumDcValue.Value == UserSearchOrderParamDataContract.UserCodeDESC)
+				return UserSearchOrderParamEnum.UserCodeDESC;
+			if(enumDcValue.Value == UserSearchOrderParamDataContract.UserTypeASC)
+				return UserSearchOrderParamEnum.UserTypeASC;
+			if(enumDcValue.Value == UserSearchOrderParamDataContract.UserTypeDESC)
+				return UserSearchOrderParamEnum.UserTypeDESC;
+			if(enumDcValue.Value == UserSearchOrderParamDataContract.VersionDateASC)
+				return UserSearchOrderParamEnum.VersionDateASC;
+			if(enumDcValue.Value == UserSearchOrderParamDataContract.VersionDateDESC)
+				return UserSearchOrderParamEnum.VersionDateDESC;
+			if(enumDcValue.Value == UserSearchOrderParamDataContract.ZipCodeASC)
+				return UserSearchOrderParamEnum.ZipCodeASC;
+			if(enumDcValue.Value == UserSearchOrderParamDataContract.ZipCodeDESC)
+				return UserSearchOrderParamEnum.ZipCodeDESC;
 			// The branches must stay in step with the non-nullable overload above. Any member
 			// handled there but missing here would throw only when it arrives as a nullable value.
 			throw new NotSupportedException(); 
@@ -276,6 +384,50 @@ namespace AlneDex.Services.Community.Implementation.Users
 				return UserSearchOrderParamDataContract.CreationDate;
 			if(enumValue == UserSearchOrderParamEnum.LastAccessDate)
 				return UserSearchOrderParamDataContract.LastAccessDate;
+			if(enumValue == UserSearchOrderParamEnum.CreateDateASC)
+				return UserSearchOrderParamDataContract.CreateDateASC;
+			if(enumValue == UserSearchOrderParamEnum.CreateDateDESC)
+				return UserSearchOrderParamDataContract.CreateDateDESC;
+			if(enumValue == UserSearchOrderParamEnum.DisplayNameASC)
+				return UserSearchOrderParamDataContract.DisplayNameASC;
+			if(enumValue == UserSearchOrderParamEnum.DisplayNameDESC)
+				return UserSearchOrderParamDataContract.DisplayNameDESC;
+			if(enumValue == UserSearchOrderParamEnum.EmailAddressASC)
+				return UserSearchOrderParamDataContract.EmailAddressASC;
+			if(enumValue == UserSearchOrderParamEnum.EmailAddressDESC)
+				return UserSearchOrderParamDataContract.EmailAddressDESC;
+			if(enumValue == UserSearchOrderParamEnum.GenderASC)
+				return UserSearchOrderParamDataContract.GenderASC;
+			if(enumValue == UserSearchOrderParamEnum.GenderDESC)
+				return UserSearchOrderParamDataContract.GenderDESC;
+			if(enumValue == UserSearchOrderParamEnum.IdASC)
+				return UserSearchOrderParamDataContract.IdASC;
+			if(enumValue == UserSearchOrderParamEnum.IdDESC)
+				return UserSearchOrderParamDataContract.IdDESC;
+			if(enumValue == UserSearchOrderParamEnum.ProvinceASC)
+				return UserSearchOrderParamDataContract.ProvinceASC;
+			if(enumValue == UserSearchOrderParamEnum.ProvinceDESC)
+				return UserSearchOrderParamDataContract.ProvinceDESC;
+			if(enumValue == UserSearchOrderParamEnum.StateASC)
+				return UserSearchOrderParamDataContract.StateASC;
+			if(enumValue == UserSearchOrderParamEnum.StateDESC)
+				return UserSearchOrderParamDataContract.StateDESC;
+			if(enumValue == UserSearchOrderParamEnum.UserCodeASC)
+				return UserSearchOrderParamDataContract.UserCodeASC;
+			if(enumValue == UserSearchOrderParamEnum.UserCodeDESC)
+				return UserSearchOrderParamDataContract.UserCodeDESC;
+			if(enumValue == UserSearchOrderParamEnum.UserTypeASC)
+				return UserSearchOrderParamDataContract.UserTypeASC;
+			if(enumValue == UserSearchOrderParamEnum.UserTypeDESC)
+				return UserSearchOrderParamDataContract.UserTypeDESC;
+			if(enumValue == UserSearchOrderParamEnum.VersionDateASC)
+				return UserSearchOrderParamDataContract.VersionDateASC;
+			if(enumValue == UserSearchOrderParamEnum.VersionDateDESC)
+				return UserSearchOrderParamDataContract.VersionDateDESC;
+			if(enumValue == UserSearchOrderParamEnum.ZipCodeASC)
+				return UserSearchOrderParamDataContract.ZipCodeASC;
+			if(enumValue == UserSearchOrderParamEnum.ZipCodeDESC)
+				return UserSearchOrderParamDataContract.ZipCodeDESC;
 			// A model value with no contract counterpart throws NotSupportedException, so such a
 			// value is never sent to clients as an arbitrary number.
 			throw new NotSupportedException(); 
@@ -333,6 +485,50 @@ namespace AlneDex.Services.Community.Implementation.Users
 				return UserSearchOrderParamDataContract.CreationDate;
 			if(enumValue.Value == UserSearchOrderParamEnum.LastAccessDate)
 				return UserSearchOrderParamDataContract.LastAccessDate;
+			if(enumValue.Value == UserSearchOrderParamEnum.CreateDateASC)
+				return UserSearchOrderParamDataContract.CreateDateASC;
+			if(enumValue.Value == UserSearchOrderParamEnum.CreateDateDESC)
+				return UserSearchOrderParamDataContract.CreateDateDESC;
+			if(enumValue.Value == UserSearchOrderParamEnum.DisplayNameASC)
+				return UserSearchOrderParamDataContract.DisplayNameASC;
+			if(enumValue.Value == UserSearchOrderParamEnum.DisplayNameDESC)
+				return UserSearchOrderParamDataContract.DisplayNameDESC;
+			if(enumValue.Value == UserSearchOrderParamEnum.EmailAddressASC)
+				return UserSearchOrderParamDataContract.EmailAddressASC;
+			if(enumValue.Value == UserSearchOrderParamEnum.EmailAddressDESC)
+				return UserSearchOrderParamDataContract.EmailAddressDESC;
+			if(enumValue.Value == UserSearchOrderParamEnum.GenderASC)
+				return UserSearchOrderParamDataContract.GenderASC;
+			if(enumValue.Value == UserSearchOrderParamEnum.GenderDESC)
+				return UserSearchOrderParamDataContract.GenderDESC;
+			if(enumValue.Value == UserSearchOrderParamEnum.IdASC)
+				return UserSearchOrderParamDataContract.IdASC;
+			if(enumValue.Value == UserSearchOrderParamEnum.IdDESC)
+				return UserSearchOrderParamDataContract.IdDESC;
+			if(enumValue.Value == UserSearchOrderParamEnum.ProvinceASC)
+				return UserSearchOrderParamDataContract.ProvinceASC;
+			if(enumValue.Value == UserSearchOrderParamEnum.ProvinceDESC)
+				return UserSearchOrderParamDataContract.ProvinceDESC;
+			if(enumValue.Value == UserSearchOrderParamEnum.StateASC)
+				return UserSearchOrderParamDataContract.StateASC;
+			if(enumValue.Value == UserSearchOrderParamEnum.StateDESC)
+				return UserSearchOrderParamDataContract.StateDESC;
+			if(enumValue.Value == UserSearchOrderParamEnum.UserCodeASC)
+				return UserSearchOrderParamDataContract.UserCodeASC;
+			if(enumValue.Value == UserSearchOrderParamEnum.UserCodeDESC)
+				return UserSearchOrderParamDataContract.UserCodeDESC;
+			if(enumValue.Value == UserSearchOrderParamEnum.UserTypeASC)
+				return UserSearchOrderParamDataContract.UserTypeASC;
+			if(enumValue.Value == UserSearchOrderParamEnum.UserTypeDESC)
+				return UserSearchOrderParamDataContract.UserTypeDESC;
+			if(enumValue.Value == UserSearchOrderParamEnum.VersionDateASC)
+				return UserSearchOrderParamDataContract.VersionDateASC;
+			if(enumValue.Value == UserSearchOrderParamEnum.VersionDateDESC)
+				return UserSearchOrderParamDataContract.VersionDateDESC;
+			if(enumValue.Value == UserSearchOrderParamEnum.ZipCodeASC)
+				return UserSearchOrderParamDataContract.ZipCodeASC;
+			if(enumValue.Value == UserSearchOrderParamEnum.ZipCodeDESC)
+				return UserSearchOrderParamDataContract.ZipCodeDESC;
 			// This must list the same members as the non-nullable overload. Otherwise the same
 			// value converts in one overload and throws in the other.
 			throw new NotSupportedException(); 

@@ -81,6 +81,22 @@ namespace AlneDex.Services.Community.Implementation.Users
             {
                 return MembershipGetCompaniesAccessesInAdminModeSearchOrderParamDataContract.ParentCompanyName;
             }
+            if (enumValue == MembershipGetCompaniesAccessesInAdminModeSearchOrderParamEnum.NameASC)
+            {
+                return MembershipGetCompaniesAccessesInAdminModeSearchOrderParamDataContract.NameASC;
+            }
+            if (enumValue == MembershipGetCompaniesAccessesInAdminModeSearchOrderParamEnum.NameDESC)
+            {
+                return MembershipGetCompaniesAccessesInAdminModeSearchOrderParamDataContract.NameDESC;
+            }
+            if (enumValue == MembershipGetCompaniesAccessesInAdminModeSearchOrderParamEnum.Name_CZ_ASC)
+            {
+                return MembershipGetCompaniesAccessesInAdminModeSearchOrderParamDataContract.Name_CZ_ASC;
+            }
+            if (enumValue == MembershipGetCompaniesAccessesInAdminModeSearchOrderParamEnum.Name_CZ_DESC)
+            {
+                return MembershipGetCompaniesAccessesInAdminModeSearchOrderParamDataContract.Name_CZ_DESC;
+            }
 
             // This is reached by any value outside the four mapped members, including integers
             // cast into the enum that have no named member. It is never silently mapped to a
@@ -121,6 +137,22 @@ namespace AlneDex.Services.Community.Implementation.Users
                 if (enumValue.Value == MembershipGetCompaniesAccessesInAdminModeSearchOrderParamEnum.ParentCompanyName)
                 {
                     return MembershipGetCompaniesAccessesInAdminModeSearchOrderParamDataContract.ParentCompanyName;
+                }
+                if (enumValue.Value == MembershipGetCompaniesAccessesInAdminModeSearchOrderParamEnum.NameASC)
+                {
+                    return MembershipGetCompaniesAccessesInAdminModeSearchOrderParamDataContract.NameASC;
+                }
+                if (enumValue.Value == MembershipGetCompaniesAccessesInAdminModeSearchOrderParamEnum.NameDESC)
+                {
+                    return MembershipGetCompaniesAccessesInAdminModeSearchOrderParamDataContract.NameDESC;
+                }
+                if (enumValue.Value == MembershipGetCompaniesAccessesInAdminModeSearchOrderParamEnum.Name_CZ_ASC)
+                {
+                    return MembershipGetCompaniesAccessesInAdminModeSearchOrderParamDataContract.Name_CZ_ASC;
+                }
+                if (enumValue.Value == MembershipGetCompaniesAccessesInAdminModeSearchOrderParamEnum.Name_CZ_DESC)
+                {
+                    return MembershipGetCompaniesAccessesInAdminModeSearchOrderParamDataContract.Name_CZ_DESC;
                 }
 
                 throw new NotSupportedException();
@@ -207,6 +239,30 @@ namespace AlneDex.Services.Community.Implementation.Users
             {
                 return SocialStratumTypeEnum.E;
             }
+            if (enumDcValue == SocialStratumTypeDataContract.Option1)
+            {
+                return SocialStratumTypeEnum.Option1;
+            }
+            if (enumDcValue == SocialStratumTypeDataContract.Option2)
+            {
+                return SocialStratumTypeEnum.Option2;
+            }
+            if (enumDcValue == SocialStratumTypeDataContract.Option3)
+            {
+                return SocialStratumTypeEnum.Option3;
+            }
+            if (enumDcValue == SocialStratumTypeDataContract.Option4)
+            {
+                return SocialStratumTypeEnum.Option4;
+            }
+            if (enumDcValue == SocialStratumTypeDataContract.Option5)
+            {
+                return SocialStratumTypeEnum.Option5;
+            }
+            if (enumDcValue == SocialStratumTypeDataContract.Option6)
+            {
+                return SocialStratumTypeEnum.Option6;
+            }
 
             // Any contract value outside AA, A, B, C, D and E is rejected with
             // NotSupportedException rather than being coerced. A value received from a client that
@@ -253,6 +309,30 @@ namespace AlneDex.Services.Community.Implementation.Users
                 if (enumDcValue.Value == SocialStratumTypeDataContract.E)
                 {
                     return SocialStratumTypeEnum.E;
+                }
+                if (enumDcValue.Value == SocialStratumTypeDataContract.Option1)
+                {
+                    return SocialStratumTypeEnum.Option1;
+                }
+                if (enumDcValue.Value == SocialStratumTypeDataContract.Option2)
+                {
+                    return SocialStratumTypeEnum.Option2;
+                }
+                if (enumDcValue.Value == SocialStratumTypeDataContract.Option3)
+                {
+                    return SocialStratumTypeEnum.Option3;
+                }
+                if (enumDcValue.Value == SocialStratumTypeDataContract.Option4)
+                {
+                    return SocialStratumTypeEnum.Option4;
+                }
+                if (enumDcValue.Value == SocialStratumTypeDataContract.Option5)
+                {
+                    return SocialStratumTypeEnum.Option5;
+                }
+                if (enumDcValue.Value == SocialStratumTypeDataContract.Option6)
+                {
+                    return SocialStratumTypeEnum.Option6;
                 }
 
                 throw new NotSupportedException();
@@ -327,6 +407,30 @@ namespace AlneDex.Services.Community.Implementation.Users
             {
                 return SocialStratumTypeDataContract.E;
             }
+            if (enumValue == SocialStratumTypeEnum.Option1)
+            {
+                return SocialStratumTypeDataContract.Option1;
+            }
+            if (enumValue == SocialStratumTypeEnum.Option2)
+            {
+                return SocialStratumTypeDataContract.Option2;
+            }
+            if (enumValue == SocialStratumTypeEnum.Option3)
+            {
+                return SocialStratumTypeDataContract.Option3;
+            }
+            if (enumValue == SocialStratumTypeEnum.Option4)
+            {
+                return SocialStratumTypeDataContract.Option4;
+            }
+            if (enumValue == SocialStratumTypeEnum.Option5)
+            {
+                return SocialStratumTypeDataContract.Option5;
+            }
+            if (enumValue == SocialStratumTypeEnum.Option6)
+            {
+                return SocialStratumTypeDataContract.Option6;
+            }
 
             throw new NotSupportedException();
         }
@@ -370,6 +474,30 @@ namespace AlneDex.Services.Community.Implementation.Users
                 if (enumValue.Value == SocialStratumTypeEnum.E)
                 {
                     return SocialStratumTypeDataContract.E;
+                }
+                if (enumValue.Value == SocialStratumTypeEnum.Option1)
+                {
+                    return SocialStratumTypeDataContract.Option1;
+                }
+                if (enumValue.Value == SocialStratumTypeEnum.Option2)
+                {
+                    return SocialStratumTypeDataContract.Option2;
+                }
+                if (enumValue.Value == SocialStratumTypeEnum.Option3)
+                {
+                    return SocialStratumTypeDataContract.Option3;
+                }
+                if (enumValue.Value == SocialStratumTypeEnum.Option4)
+                {
+                    return SocialStratumTypeDataContract.Option4;
+                }
+                if (enumValue.Value == SocialStratumTypeEnum.Option5)
+                {
+                    return SocialStratumTypeDataContract.Option5;
+                }
+                if (enumValue.Value == SocialStratumTypeEnum.Option6)
+                {
+                    return SocialStratumTypeDataContract.Option6;
                 }
 
                 throw new NotSupportedException();
@@ -433,6 +561,18 @@ namespace AlneDex.Services.Community.Implementation.Users
             {
                 return IDCardTypeEnum.YellowIDCard;
             }
+            if (enumDcValue == IDCardTypeDataContract.Licence)
+            {
+                return IDCardTypeEnum.Licence;
+            }
+            if (enumDcValue == IDCardTypeDataContract.PIC)
+            {
+                return IDCardTypeEnum.PIC;
+            }
+            if (enumDcValue == IDCardTypeDataContract.Passport)
+            {
+                return IDCardTypeEnum.Passport;
+            }
 
             // An unknown card type throws rather than being mapped to a default card type.
             throw new NotSupportedException();
@@ -461,6 +601,18 @@ namespace AlneDex.Services.Community.Implementation.Users
                 if (enumDcValue.Value == IDCardTypeDataContract.YellowIDCard)
                 {
                     return IDCardTypeEnum.YellowIDCard;
+                }
+                if (enumDcValue.Value == IDCardTypeDataContract.Licence)
+                {
+                    return IDCardTypeEnum.Licence;
+                }
+                if (enumDcValue.Value == IDCardTypeDataContract.PIC)
+                {
+                    return IDCardTypeEnum.PIC;
+                }
+                if (enumDcValue.Value == IDCardTypeDataContract.Passport)
+                {
+                    return IDCardTypeEnum.Passport;
                 }
 
                 throw new NotSupportedException();
@@ -517,6 +669,18 @@ namespace AlneDex.Services.Community.Implementation.Users
             {
                 return IDCardTypeDataContract.YellowIDCard;
             }
+            if (enumValue == IDCardTypeEnum.Licence)
+            {
+                return IDCardTypeDataContract.Licence;
+            }
+            if (enumValue == IDCardTypeEnum.PIC)
+            {
+                return IDCardTypeDataContract.PIC;
+            }
+            if (enumValue == IDCardTypeEnum.Passport)
+            {
+                return IDCardTypeDataContract.Passport;
+            }
 
             throw new NotSupportedException();
         }
@@ -545,6 +709,18 @@ namespace AlneDex.Services.Community.Implementation.Users
                 if (enumValue.Value == IDCardTypeEnum.YellowIDCard)
                 {
                     return IDCardTypeDataContract.YellowIDCard;
+                }
+                if (enumValue.Value == IDCardTypeEnum.Licence)
+                {
+                    return IDCardTypeDataContract.Licence;
+                }
+                if (enumValue.Value == IDCardTypeEnum.PIC)
+                {
+                    return IDCardTypeDataContract.PIC;
+                }
+                if (enumValue.Value == IDCardTypeEnum.Passport)
+                {
+                    return IDCardTypeDataContract.Passport;
                 }
 
                 throw new NotSupportedException();
@@ -603,6 +779,14 @@ namespace AlneDex.Services.Community.Implementation.Users
             {
                 return UserTypeEnum.Legal;
             }
+            if (enumDcValue == UserTypeDataContract.Enterprise)
+            {
+                return UserTypeEnum.Enterprise;
+            }
+            if (enumDcValue == UserTypeDataContract.Private)
+            {
+                return UserTypeEnum.Private;
+            }
 
             throw new NotSupportedException();
         }
@@ -625,6 +809,14 @@ namespace AlneDex.Services.Community.Implementation.Users
                 if (enumDcValue.Value == UserTypeDataContract.Legal)
                 {
                     return UserTypeEnum.Legal;
+                }
+                if (enumDcValue.Value == UserTypeDataContract.Enterprise)
+                {
+                    return UserTypeEnum.Enterprise;
+                }
+                if (enumDcValue.Value == UserTypeDataContract.Private)
+                {
+                    return UserTypeEnum.Private;
                 }
 
                 throw new NotSupportedException();
@@ -675,6 +867,14 @@ namespace AlneDex.Services.Community.Implementation.Users
             {
                 return UserTypeDataContract.Legal;
             }
+            if (enumValue == UserTypeEnum.Enterprise)
+            {
+                return UserTypeDataContract.Enterprise;
+            }
+            if (enumValue == UserTypeEnum.Private)
+            {
+                return UserTypeDataContract.Private;
+            }
 
             throw new NotSupportedException();
         }
@@ -698,6 +898,14 @@ namespace AlneDex.Services.Community.Implementation.Users
                 if (enumValue.Value == UserTypeEnum.Legal)
                 {
                     return UserTypeDataContract.Legal;
+                }
+                if (enumValue.Value == UserTypeEnum.Enterprise)
+                {
+                    return UserTypeDataContract.Enterprise;
+                }
+                if (enumValue.Value == UserTypeEnum.Private)
+                {
+                    return UserTypeDataContract.Private;
                 }
 
                 throw new NotSupportedException();
@@ -776,6 +984,30 @@ namespace AlneDex.Services.Community.Implementation.Users
             {
                 return UserAccessGetByUserCodeOrderParamEnum.RolesList;
             }
+            if (enumDcValue == UserAccessGetByUserCodeOrderParamDataContract.EndDateASC)
+            {
+                return UserAccessGetByUserCodeOrderParamEnum.EndDateASC;
+            }
+            if (enumDcValue == UserAccessGetByUserCodeOrderParamDataContract.EndDateDESC)
+            {
+                return UserAccessGetByUserCodeOrderParamEnum.EndDateDESC;
+            }
+            if (enumDcValue == UserAccessGetByUserCodeOrderParamDataContract.StartDateASC)
+            {
+                return UserAccessGetByUserCodeOrderParamEnum.StartDateASC;
+            }
+            if (enumDcValue == UserAccessGetByUserCodeOrderParamDataContract.StartDateDESC)
+            {
+                return UserAccessGetByUserCodeOrderParamEnum.StartDateDESC;
+            }
+            if (enumDcValue == UserAccessGetByUserCodeOrderParamDataContract.VersionDateASC)
+            {
+                return UserAccessGetByUserCodeOrderParamEnum.VersionDateASC;
+            }
+            if (enumDcValue == UserAccessGetByUserCodeOrderParamDataContract.VersionDateDESC)
+            {
+                return UserAccessGetByUserCodeOrderParamEnum.VersionDateDESC;
+            }
 
             // This is reached by any order value outside the six named ones.
             throw new NotSupportedException();
@@ -820,6 +1052,30 @@ namespace AlneDex.Services.Community.Implementation.Users
                 if (enumDcValue.Value == UserAccessGetByUserCodeOrderParamDataContract.RolesList)
                 {
                     return UserAccessGetByUserCodeOrderParamEnum.RolesList;
+                }
+                if (enumDcValue.Value == UserAccessGetByUserCodeOrderParamDataContract.EndDateASC)
+                {
+                    return UserAccessGetByUserCodeOrderParamEnum.EndDateASC;
+                }
+                if (enumDcValue.Value == UserAccessGetByUserCodeOrderParamDataContract.EndDateDESC)
+                {
+                    return UserAccessGetByUserCodeOrderParamEnum.EndDateDESC;
+                }
+                if (enumDcValue.Value == UserAccessGetByUserCodeOrderParamDataContract.StartDateASC)
+                {
+                    return UserAccessGetByUserCodeOrderParamEnum.StartDateASC;
+                }
+                if (enumDcValue.Value == UserAccessGetByUserCodeOrderParamDataContract.StartDateDESC)
+                {
+                    return UserAccessGetByUserCodeOrderParamEnum.StartDateDESC;
+                }
+                if (enumDcValue.Value == UserAccessGetByUserCodeOrderParamDataContract.VersionDateASC)
+                {
+                    return UserAccessGetByUserCodeOrderParamEnum.VersionDateASC;
+                }
+                if (enumDcValue.Value == UserAccessGetByUserCodeOrderParamDataContract.VersionDateDESC)
+                {
+                    return UserAccessGetByUserCodeOrderParamEnum.VersionDateDESC;
                 }
 
                 throw new NotSupportedException();

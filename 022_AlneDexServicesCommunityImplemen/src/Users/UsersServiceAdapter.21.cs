@@ -32,6 +32,14 @@ namespace AlneDex.Services.Community.Implementation.Users
             {
                 return GetActiveUsersByCompanyCodeOrderParamDataContract.CodeUserDesc;
             }
+            if (enumValue == GetActiveUsersByCompanyCodeOrderParamEnum.IdASC)
+            {
+                return GetActiveUsersByCompanyCodeOrderParamDataContract.IdASC;
+            }
+            if (enumValue == GetActiveUsersByCompanyCodeOrderParamEnum.IdDESC)
+            {
+                return GetActiveUsersByCompanyCodeOrderParamDataContract.IdDESC;
+            }
 
             // Reached for any value without a branch above. Every new
             // GetActiveUsersByCompanyCodeOrderParamEnum member needs its own branch here, or the
@@ -59,6 +67,14 @@ namespace AlneDex.Services.Community.Implementation.Users
                 if (enumValue.Value == GetActiveUsersByCompanyCodeOrderParamEnum.CodeUserDesc)
                 {
                     return GetActiveUsersByCompanyCodeOrderParamDataContract.CodeUserDesc;
+                }
+                if (enumValue.Value == GetActiveUsersByCompanyCodeOrderParamEnum.IdASC)
+                {
+                    return GetActiveUsersByCompanyCodeOrderParamDataContract.IdASC;
+                }
+                if (enumValue.Value == GetActiveUsersByCompanyCodeOrderParamEnum.IdDESC)
+                {
+                    return GetActiveUsersByCompanyCodeOrderParamDataContract.IdDESC;
                 }
                 // This branch list is a copy of the one in the non-nullable overload. A new member
                 // must be added to both, because this method does not delegate.
@@ -121,6 +137,14 @@ namespace AlneDex.Services.Community.Implementation.Users
             {
                 return GetActiveUsersByCompanyCodeOrderParamEnum.CodeUserDesc;
             }
+            if (enumDcValue == GetActiveUsersByCompanyCodeOrderParamDataContract.IdASC)
+            {
+                return GetActiveUsersByCompanyCodeOrderParamEnum.IdASC;
+            }
+            if (enumDcValue == GetActiveUsersByCompanyCodeOrderParamDataContract.IdDESC)
+            {
+                return GetActiveUsersByCompanyCodeOrderParamEnum.IdDESC;
+            }
 
             throw new NotSupportedException();
         }
@@ -143,6 +167,14 @@ namespace AlneDex.Services.Community.Implementation.Users
                 if (enumDcValue.Value == GetActiveUsersByCompanyCodeOrderParamDataContract.CodeUserDesc)
                 {
                     return GetActiveUsersByCompanyCodeOrderParamEnum.CodeUserDesc;
+                }
+                if (enumDcValue.Value == GetActiveUsersByCompanyCodeOrderParamDataContract.IdASC)
+                {
+                    return GetActiveUsersByCompanyCodeOrderParamEnum.IdASC;
+                }
+                if (enumDcValue.Value == GetActiveUsersByCompanyCodeOrderParamDataContract.IdDESC)
+                {
+                    return GetActiveUsersByCompanyCodeOrderParamEnum.IdDESC;
                 }
                 throw new NotSupportedException();
             }
@@ -213,6 +245,18 @@ namespace AlneDex.Services.Community.Implementation.Users
             {
                 return GendersDataContract.NotApplicable;
             }
+            if (enumValue == GendersEnum.Male)
+            {
+                return GendersDataContract.Male;
+            }
+            if (enumValue == GendersEnum.NonBinary)
+            {
+                return GendersDataContract.NonBinary;
+            }
+            if (enumValue == GendersEnum.Other)
+            {
+                return GendersDataContract.Other;
+            }
 
             // Gender values outside the four members throw. A gender added to either enum needs a
             // branch in all four single-value methods of this region.
@@ -246,6 +290,18 @@ namespace AlneDex.Services.Community.Implementation.Users
                 if (enumValue.Value == GendersEnum.NotApplicable)
                 {
                     return GendersDataContract.NotApplicable;
+                }
+                if (enumValue.Value == GendersEnum.Male)
+                {
+                    return GendersDataContract.Male;
+                }
+                if (enumValue.Value == GendersEnum.NonBinary)
+                {
+                    return GendersDataContract.NonBinary;
+                }
+                if (enumValue.Value == GendersEnum.Other)
+                {
+                    return GendersDataContract.Other;
                 }
                 // This is reached only for a non-null value outside the four handled members.
                 throw new NotSupportedException();
@@ -309,6 +365,18 @@ namespace AlneDex.Services.Community.Implementation.Users
             {
                 return GendersEnum.NotApplicable;
             }
+            if (enumDcValue == GendersDataContract.Male)
+            {
+                return GendersEnum.Male;
+            }
+            if (enumDcValue == GendersDataContract.NonBinary)
+            {
+                return GendersEnum.NonBinary;
+            }
+            if (enumDcValue == GendersDataContract.Other)
+            {
+                return GendersEnum.Other;
+            }
 
             // A contract value with no matching branch throws instead of defaulting to None.
             throw new NotSupportedException();
@@ -340,6 +408,18 @@ namespace AlneDex.Services.Community.Implementation.Users
                 if (enumDcValue.Value == GendersDataContract.NotApplicable)
                 {
                     return GendersEnum.NotApplicable;
+                }
+                if (enumDcValue.Value == GendersDataContract.Male)
+                {
+                    return GendersEnum.Male;
+                }
+                if (enumDcValue.Value == GendersDataContract.NonBinary)
+                {
+                    return GendersEnum.NonBinary;
+                }
+                if (enumDcValue.Value == GendersDataContract.Other)
+                {
+                    return GendersEnum.Other;
                 }
                 throw new NotSupportedException();
             }
@@ -395,6 +475,14 @@ namespace AlneDex.Services.Community.Implementation.Users
             {
                 return GetUsersByVersionDateOrderParamEnum.VersionKeyUserDesc;
             }
+            if (enumDcValue == GetUsersByVersionDateOrderParamDataContract.VersionDateASC)
+            {
+                return GetUsersByVersionDateOrderParamEnum.VersionDateASC;
+            }
+            if (enumDcValue == GetUsersByVersionDateOrderParamDataContract.VersionDateDESC)
+            {
+                return GetUsersByVersionDateOrderParamEnum.VersionDateDESC;
+            }
 
             // An unknown or out-of-range contract value throws NotSupportedException.
             throw new NotSupportedException();
@@ -419,6 +507,14 @@ namespace AlneDex.Services.Community.Implementation.Users
                 if (enumDcValue.Value == GetUsersByVersionDateOrderParamDataContract.VersionKeyUserDesc)
                 {
                     return GetUsersByVersionDateOrderParamEnum.VersionKeyUserDesc;
+                }
+                if (enumDcValue.Value == GetUsersByVersionDateOrderParamDataContract.VersionDateASC)
+                {
+                    return GetUsersByVersionDateOrderParamEnum.VersionDateASC;
+                }
+                if (enumDcValue.Value == GetUsersByVersionDateOrderParamDataContract.VersionDateDESC)
+                {
+                    return GetUsersByVersionDateOrderParamEnum.VersionDateDESC;
                 }
                 throw new NotSupportedException();
             }
@@ -491,6 +587,30 @@ namespace AlneDex.Services.Community.Implementation.Users
             {
                 return UserAccessGetByUserCodeOrderParamDataContract.DateCreationDesc;
             }
+            if (enumValue == UserAccessGetByUserCodeOrderParamEnum.EndDateASC)
+            {
+                return UserAccessGetByUserCodeOrderParamDataContract.EndDateASC;
+            }
+            if (enumValue == UserAccessGetByUserCodeOrderParamEnum.EndDateDESC)
+            {
+                return UserAccessGetByUserCodeOrderParamDataContract.EndDateDESC;
+            }
+            if (enumValue == UserAccessGetByUserCodeOrderParamEnum.StartDateASC)
+            {
+                return UserAccessGetByUserCodeOrderParamDataContract.StartDateASC;
+            }
+            if (enumValue == UserAccessGetByUserCodeOrderParamEnum.StartDateDESC)
+            {
+                return UserAccessGetByUserCodeOrderParamDataContract.StartDateDESC;
+            }
+            if (enumValue == UserAccessGetByUserCodeOrderParamEnum.VersionDateASC)
+            {
+                return UserAccessGetByUserCodeOrderParamDataContract.VersionDateASC;
+            }
+            if (enumValue == UserAccessGetByUserCodeOrderParamEnum.VersionDateDESC)
+            {
+                return UserAccessGetByUserCodeOrderParamDataContract.VersionDateDESC;
+            }
 
             // This is reached for any value not among the six branches above.
             throw new NotSupportedException();
@@ -530,6 +650,30 @@ namespace AlneDex.Services.Community.Implementation.Users
                 if (enumValue.Value == UserAccessGetByUserCodeOrderParamEnum.DateCreationDesc)
                 {
                     return UserAccessGetByUserCodeOrderParamDataContract.DateCreationDesc;
+                }
+                if (enumValue.Value == UserAccessGetByUserCodeOrderParamEnum.EndDateASC)
+                {
+                    return UserAccessGetByUserCodeOrderParamDataContract.EndDateASC;
+                }
+                if (enumValue.Value == UserAccessGetByUserCodeOrderParamEnum.EndDateDESC)
+                {
+                    return UserAccessGetByUserCodeOrderParamDataContract.EndDateDESC;
+                }
+                if (enumValue.Value == UserAccessGetByUserCodeOrderParamEnum.StartDateASC)
+                {
+                    return UserAccessGetByUserCodeOrderParamDataContract.StartDateASC;
+                }
+                if (enumValue.Value == UserAccessGetByUserCodeOrderParamEnum.StartDateDESC)
+                {
+                    return UserAccessGetByUserCodeOrderParamDataContract.StartDateDESC;
+                }
+                if (enumValue.Value == UserAccessGetByUserCodeOrderParamEnum.VersionDateASC)
+                {
+                    return UserAccessGetByUserCodeOrderParamDataContract.VersionDateASC;
+                }
+                if (enumValue.Value == UserAccessGetByUserCodeOrderParamEnum.VersionDateDESC)
+                {
+                    return UserAccessGetByUserCodeOrderParamDataContract.VersionDateDESC;
                 }
                 throw new NotSupportedException();
             }
@@ -605,6 +749,30 @@ namespace AlneDex.Services.Community.Implementation.Users
             {
                 return UserAccessLoggingGetByUserCodeOrderParamDataContract.DateCreationDesc;
             }
+            if (enumValue == UserAccessLoggingGetByUserCodeOrderParamEnum.LoginDateASC)
+            {
+                return UserAccessLoggingGetByUserCodeOrderParamDataContract.LoginDateASC;
+            }
+            if (enumValue == UserAccessLoggingGetByUserCodeOrderParamEnum.LoginDateDESC)
+            {
+                return UserAccessLoggingGetByUserCodeOrderParamDataContract.LoginDateDESC;
+            }
+            if (enumValue == UserAccessLoggingGetByUserCodeOrderParamEnum.LogoutDateASC)
+            {
+                return UserAccessLoggingGetByUserCodeOrderParamDataContract.LogoutDateASC;
+            }
+            if (enumValue == UserAccessLoggingGetByUserCodeOrderParamEnum.LogoutDateDESC)
+            {
+                return UserAccessLoggingGetByUserCodeOrderParamDataContract.LogoutDateDESC;
+            }
+            if (enumValue == UserAccessLoggingGetByUserCodeOrderParamEnum.VersionDateASC)
+            {
+                return UserAccessLoggingGetByUserCodeOrderParamDataContract.VersionDateASC;
+            }
+            if (enumValue == UserAccessLoggingGetByUserCodeOrderParamEnum.VersionDateDESC)
+            {
+                return UserAccessLoggingGetByUserCodeOrderParamDataContract.VersionDateDESC;
+            }
 
             // Any value outside the six handled members throws.
             throw new NotSupportedException();
@@ -645,6 +813,30 @@ namespace AlneDex.Services.Community.Implementation.Users
                 if (enumValue.Value == UserAccessLoggingGetByUserCodeOrderParamEnum.DateCreationDesc)
                 {
                     return UserAccessLoggingGetByUserCodeOrderParamDataContract.DateCreationDesc;
+                }
+                if (enumValue.Value == UserAccessLoggingGetByUserCodeOrderParamEnum.LoginDateASC)
+                {
+                    return UserAccessLoggingGetByUserCodeOrderParamDataContract.LoginDateASC;
+                }
+                if (enumValue.Value == UserAccessLoggingGetByUserCodeOrderParamEnum.LoginDateDESC)
+                {
+                    return UserAccessLoggingGetByUserCodeOrderParamDataContract.LoginDateDESC;
+                }
+                if (enumValue.Value == UserAccessLoggingGetByUserCodeOrderParamEnum.LogoutDateASC)
+                {
+                    return UserAccessLoggingGetByUserCodeOrderParamDataContract.LogoutDateASC;
+                }
+                if (enumValue.Value == UserAccessLoggingGetByUserCodeOrderParamEnum.LogoutDateDESC)
+                {
+                    return UserAccessLoggingGetByUserCodeOrderParamDataContract.LogoutDateDESC;
+                }
+                if (enumValue.Value == UserAccessLoggingGetByUserCodeOrderParamEnum.VersionDateASC)
+                {
+                    return UserAccessLoggingGetByUserCodeOrderParamDataContract.VersionDateASC;
+                }
+                if (enumValue.Value == UserAccessLoggingGetByUserCodeOrderParamEnum.VersionDateDESC)
+                {
+                    return UserAccessLoggingGetByUserCodeOrderParamDataContract.VersionDateDESC;
                 }
                 throw new NotSupportedException();
             }
@@ -713,6 +905,30 @@ namespace AlneDex.Services.Community.Implementation.Users
             {
                 return UserAccessLoggingGetByUserCodeOrderParamEnum.DateCreationDesc;
             }
+            if (enumDcValue == UserAccessLoggingGetByUserCodeOrderParamDataContract.LoginDateASC)
+            {
+                return UserAccessLoggingGetByUserCodeOrderParamEnum.LoginDateASC;
+            }
+            if (enumDcValue == UserAccessLoggingGetByUserCodeOrderParamDataContract.LoginDateDESC)
+            {
+                return UserAccessLoggingGetByUserCodeOrderParamEnum.LoginDateDESC;
+            }
+            if (enumDcValue == UserAccessLoggingGetByUserCodeOrderParamDataContract.LogoutDateASC)
+            {
+                return UserAccessLoggingGetByUserCodeOrderParamEnum.LogoutDateASC;
+            }
+            if (enumDcValue == UserAccessLoggingGetByUserCodeOrderParamDataContract.LogoutDateDESC)
+            {
+                return UserAccessLoggingGetByUserCodeOrderParamEnum.LogoutDateDESC;
+            }
+            if (enumDcValue == UserAccessLoggingGetByUserCodeOrderParamDataContract.VersionDateASC)
+            {
+                return UserAccessLoggingGetByUserCodeOrderParamEnum.VersionDateASC;
+            }
+            if (enumDcValue == UserAccessLoggingGetByUserCodeOrderParamDataContract.VersionDateDESC)
+            {
+                return UserAccessLoggingGetByUserCodeOrderParamEnum.VersionDateDESC;
+            }
 
             // A contract value with no branch, including an undefined integer, throws.
             throw new NotSupportedException();
@@ -752,6 +968,30 @@ namespace AlneDex.Services.Community.Implementation.Users
                 if (enumDcValue.Value == UserAccessLoggingGetByUserCodeOrderParamDataContract.DateCreationDesc)
                 {
                     return UserAccessLoggingGetByUserCodeOrderParamEnum.DateCreationDesc;
+                }
+                if (enumDcValue.Value == UserAccessLoggingGetByUserCodeOrderParamDataContract.LoginDateASC)
+                {
+                    return UserAccessLoggingGetByUserCodeOrderParamEnum.LoginDateASC;
+                }
+                if (enumDcValue.Value == UserAccessLoggingGetByUserCodeOrderParamDataContract.LoginDateDESC)
+                {
+                    return UserAccessLoggingGetByUserCodeOrderParamEnum.LoginDateDESC;
+                }
+                if (enumDcValue.Value == UserAccessLoggingGetByUserCodeOrderParamDataContract.LogoutDateASC)
+                {
+                    return UserAccessLoggingGetByUserCodeOrderParamEnum.LogoutDateASC;
+                }
+                if (enumDcValue.Value == UserAccessLoggingGetByUserCodeOrderParamDataContract.LogoutDateDESC)
+                {
+                    return UserAccessLoggingGetByUserCodeOrderParamEnum.LogoutDateDESC;
+                }
+                if (enumDcValue.Value == UserAccessLoggingGetByUserCodeOrderParamDataContract.VersionDateASC)
+                {
+                    return UserAccessLoggingGetByUserCodeOrderParamEnum.VersionDateASC;
+                }
+                if (enumDcValue.Value == UserAccessLoggingGetByUserCodeOrderParamDataContract.VersionDateDESC)
+                {
+                    return UserAccessLoggingGetByUserCodeOrderParamEnum.VersionDateDESC;
                 }
                 throw new NotSupportedException();
             }

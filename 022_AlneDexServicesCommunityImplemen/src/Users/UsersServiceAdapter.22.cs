@@ -36,6 +36,14 @@ namespace AlneDex.Services.Community.Implementation.Users
                     {
                         return GetUsersByVersionDateOrderParamDataContract.ByVersionDateDesc;
                     }
+                case GetUsersByVersionDateOrderParamEnum.VersionDateASC:
+                    {
+                        return GetUsersByVersionDateOrderParamDataContract.VersionDateASC;
+                    }
+                case GetUsersByVersionDateOrderParamEnum.VersionDateDESC:
+                    {
+                        return GetUsersByVersionDateOrderParamDataContract.VersionDateDESC;
+                    }
                 // Any value with no case here ends in NotSupportedException instead of a silent
                 // fallback. That includes an integer cast to the enum that matches no member, and
                 // a member added to one enum but not listed in this switch. When a member is
@@ -69,6 +77,14 @@ namespace AlneDex.Services.Community.Implementation.Users
                     case GetUsersByVersionDateOrderParamEnum.ByVersionDateDesc:
                         {
                             return GetUsersByVersionDateOrderParamDataContract.ByVersionDateDesc;
+                        }
+                    case GetUsersByVersionDateOrderParamEnum.VersionDateASC:
+                        {
+                            return GetUsersByVersionDateOrderParamDataContract.VersionDateASC;
+                        }
+                    case GetUsersByVersionDateOrderParamEnum.VersionDateDESC:
+                        {
+                            return GetUsersByVersionDateOrderParamDataContract.VersionDateDESC;
                         }
                     // Unknown values throw here just as in the non-nullable overload. Only null
                     // gets the lenient path.
@@ -172,6 +188,46 @@ namespace AlneDex.Services.Community.Implementation.Users
                     {
                         return CertificateRequestSearchOrderParamEnum.ByIsCertificateRequestProcessFinishedDesc;
                     }
+                case CertificateRequestSearchOrderParamDataContract.CertificateRequestStateASC:
+                    {
+                        return CertificateRequestSearchOrderParamEnum.CertificateRequestStateASC;
+                    }
+                case CertificateRequestSearchOrderParamDataContract.CertificateRequestStateDESC:
+                    {
+                        return CertificateRequestSearchOrderParamEnum.CertificateRequestStateDESC;
+                    }
+                case CertificateRequestSearchOrderParamDataContract.CodeASC:
+                    {
+                        return CertificateRequestSearchOrderParamEnum.CodeASC;
+                    }
+                case CertificateRequestSearchOrderParamDataContract.CodeDESC:
+                    {
+                        return CertificateRequestSearchOrderParamEnum.CodeDESC;
+                    }
+                case CertificateRequestSearchOrderParamDataContract.DisplayNameASC:
+                    {
+                        return CertificateRequestSearchOrderParamEnum.DisplayNameASC;
+                    }
+                case CertificateRequestSearchOrderParamDataContract.DisplayNameDESC:
+                    {
+                        return CertificateRequestSearchOrderParamEnum.DisplayNameDESC;
+                    }
+                case CertificateRequestSearchOrderParamDataContract.DisplayName_CZ_ASC:
+                    {
+                        return CertificateRequestSearchOrderParamEnum.DisplayName_CZ_ASC;
+                    }
+                case CertificateRequestSearchOrderParamDataContract.DisplayName_CZ_DESC:
+                    {
+                        return CertificateRequestSearchOrderParamEnum.DisplayName_CZ_DESC;
+                    }
+                case CertificateRequestSearchOrderParamDataContract.VersionDateASC:
+                    {
+                        return CertificateRequestSearchOrderParamEnum.VersionDateASC;
+                    }
+                case CertificateRequestSearchOrderParamDataContract.VersionDateDESC:
+                    {
+                        return CertificateRequestSearchOrderParamEnum.VersionDateDESC;
+                    }
                 // A value received through the service that names no known member, for example an
                 // integer with no matching member, is rejected here and never passed on as an
                 // unchecked cast.
@@ -231,6 +287,46 @@ namespace AlneDex.Services.Community.Implementation.Users
                     case CertificateRequestSearchOrderParamDataContract.ByIsCertificateRequestProcessFinishedDesc:
                         {
                             return CertificateRequestSearchOrderParamEnum.ByIsCertificateRequestProcessFinishedDesc;
+                        }
+                    case CertificateRequestSearchOrderParamDataContract.CertificateRequestStateASC:
+                        {
+                            return CertificateRequestSearchOrderParamEnum.CertificateRequestStateASC;
+                        }
+                    case CertificateRequestSearchOrderParamDataContract.CertificateRequestStateDESC:
+                        {
+                            return CertificateRequestSearchOrderParamEnum.CertificateRequestStateDESC;
+                        }
+                    case CertificateRequestSearchOrderParamDataContract.CodeASC:
+                        {
+                            return CertificateRequestSearchOrderParamEnum.CodeASC;
+                        }
+                    case CertificateRequestSearchOrderParamDataContract.CodeDESC:
+                        {
+                            return CertificateRequestSearchOrderParamEnum.CodeDESC;
+                        }
+                    case CertificateRequestSearchOrderParamDataContract.DisplayNameASC:
+                        {
+                            return CertificateRequestSearchOrderParamEnum.DisplayNameASC;
+                        }
+                    case CertificateRequestSearchOrderParamDataContract.DisplayNameDESC:
+                        {
+                            return CertificateRequestSearchOrderParamEnum.DisplayNameDESC;
+                        }
+                    case CertificateRequestSearchOrderParamDataContract.DisplayName_CZ_ASC:
+                        {
+                            return CertificateRequestSearchOrderParamEnum.DisplayName_CZ_ASC;
+                        }
+                    case CertificateRequestSearchOrderParamDataContract.DisplayName_CZ_DESC:
+                        {
+                            return CertificateRequestSearchOrderParamEnum.DisplayName_CZ_DESC;
+                        }
+                    case CertificateRequestSearchOrderParamDataContract.VersionDateASC:
+                        {
+                            return CertificateRequestSearchOrderParamEnum.VersionDateASC;
+                        }
+                    case CertificateRequestSearchOrderParamDataContract.VersionDateDESC:
+                        {
+                            return CertificateRequestSearchOrderParamEnum.VersionDateDESC;
                         }
                     // This matches the non-nullable overload above. Keep both case lists
                     // identical.
@@ -326,6 +422,46 @@ namespace AlneDex.Services.Community.Implementation.Users
                     {
                         return CertificateRequestSearchOrderParamDataContract.ByIsCertificateRequestProcessFinishedDesc;
                     }
+                case CertificateRequestSearchOrderParamEnum.CertificateRequestStateASC:
+                    {
+                        return CertificateRequestSearchOrderParamDataContract.CertificateRequestStateASC;
+                    }
+                case CertificateRequestSearchOrderParamEnum.CertificateRequestStateDESC:
+                    {
+                        return CertificateRequestSearchOrderParamDataContract.CertificateRequestStateDESC;
+                    }
+                case CertificateRequestSearchOrderParamEnum.CodeASC:
+                    {
+                        return CertificateRequestSearchOrderParamDataContract.CodeASC;
+                    }
+                case CertificateRequestSearchOrderParamEnum.CodeDESC:
+                    {
+                        return CertificateRequestSearchOrderParamDataContract.CodeDESC;
+                    }
+                case CertificateRequestSearchOrderParamEnum.DisplayNameASC:
+                    {
+                        return CertificateRequestSearchOrderParamDataContract.DisplayNameASC;
+                    }
+                case CertificateRequestSearchOrderParamEnum.DisplayNameDESC:
+                    {
+                        return CertificateRequestSearchOrderParamDataContract.DisplayNameDESC;
+                    }
+                case CertificateRequestSearchOrderParamEnum.DisplayName_CZ_ASC:
+                    {
+                        return CertificateRequestSearchOrderParamDataContract.DisplayName_CZ_ASC;
+                    }
+                case CertificateRequestSearchOrderParamEnum.DisplayName_CZ_DESC:
+                    {
+                        return CertificateRequestSearchOrderParamDataContract.DisplayName_CZ_DESC;
+                    }
+                case CertificateRequestSearchOrderParamEnum.VersionDateASC:
+                    {
+                        return CertificateRequestSearchOrderParamDataContract.VersionDateASC;
+                    }
+                case CertificateRequestSearchOrderParamEnum.VersionDateDESC:
+                    {
+                        return CertificateRequestSearchOrderParamDataContract.VersionDateDESC;
+                    }
                 // A business value with no contract counterpart cannot be sent through the service
                 // and is rejected.
                 default:
@@ -384,6 +520,46 @@ namespace AlneDex.Services.Community.Implementation.Users
                     case CertificateRequestSearchOrderParamEnum.ByIsCertificateRequestProcessFinishedDesc:
                         {
                             return CertificateRequestSearchOrderParamDataContract.ByIsCertificateRequestProcessFinishedDesc;
+                        }
+                    case CertificateRequestSearchOrderParamEnum.CertificateRequestStateASC:
+                        {
+                            return CertificateRequestSearchOrderParamDataContract.CertificateRequestStateASC;
+                        }
+                    case CertificateRequestSearchOrderParamEnum.CertificateRequestStateDESC:
+                        {
+                            return CertificateRequestSearchOrderParamDataContract.CertificateRequestStateDESC;
+                        }
+                    case CertificateRequestSearchOrderParamEnum.CodeASC:
+                        {
+                            return CertificateRequestSearchOrderParamDataContract.CodeASC;
+                        }
+                    case CertificateRequestSearchOrderParamEnum.CodeDESC:
+                        {
+                            return CertificateRequestSearchOrderParamDataContract.CodeDESC;
+                        }
+                    case CertificateRequestSearchOrderParamEnum.DisplayNameASC:
+                        {
+                            return CertificateRequestSearchOrderParamDataContract.DisplayNameASC;
+                        }
+                    case CertificateRequestSearchOrderParamEnum.DisplayNameDESC:
+                        {
+                            return CertificateRequestSearchOrderParamDataContract.DisplayNameDESC;
+                        }
+                    case CertificateRequestSearchOrderParamEnum.DisplayName_CZ_ASC:
+                        {
+                            return CertificateRequestSearchOrderParamDataContract.DisplayName_CZ_ASC;
+                        }
+                    case CertificateRequestSearchOrderParamEnum.DisplayName_CZ_DESC:
+                        {
+                            return CertificateRequestSearchOrderParamDataContract.DisplayName_CZ_DESC;
+                        }
+                    case CertificateRequestSearchOrderParamEnum.VersionDateASC:
+                        {
+                            return CertificateRequestSearchOrderParamDataContract.VersionDateASC;
+                        }
+                    case CertificateRequestSearchOrderParamEnum.VersionDateDESC:
+                        {
+                            return CertificateRequestSearchOrderParamDataContract.VersionDateDESC;
                         }
                     // This must throw for the same values as the non-nullable overload above.
                     default:
@@ -464,6 +640,30 @@ namespace AlneDex.Services.Community.Implementation.Users
                     {
                         return PasswordPolicySearchOrderParamEnum.ByLastChangedDateDesc;
                     }
+                case PasswordPolicySearchOrderParamDataContract.NameASC:
+                    {
+                        return PasswordPolicySearchOrderParamEnum.NameASC;
+                    }
+                case PasswordPolicySearchOrderParamDataContract.NameDESC:
+                    {
+                        return PasswordPolicySearchOrderParamEnum.NameDESC;
+                    }
+                case PasswordPolicySearchOrderParamDataContract.StateASC:
+                    {
+                        return PasswordPolicySearchOrderParamEnum.StateASC;
+                    }
+                case PasswordPolicySearchOrderParamDataContract.StateDESC:
+                    {
+                        return PasswordPolicySearchOrderParamEnum.StateDESC;
+                    }
+                case PasswordPolicySearchOrderParamDataContract.VersionDateASC:
+                    {
+                        return PasswordPolicySearchOrderParamEnum.VersionDateASC;
+                    }
+                case PasswordPolicySearchOrderParamDataContract.VersionDateDESC:
+                    {
+                        return PasswordPolicySearchOrderParamEnum.VersionDateDESC;
+                    }
                 // Contract values with no case here, including integers cast to the enum, throw
                 // NotSupportedException.
                 default:
@@ -506,6 +706,30 @@ namespace AlneDex.Services.Community.Implementation.Users
                     case PasswordPolicySearchOrderParamDataContract.ByLastChangedDateDesc:
                         {
                             return PasswordPolicySearchOrderParamEnum.ByLastChangedDateDesc;
+                        }
+                    case PasswordPolicySearchOrderParamDataContract.NameASC:
+                        {
+                            return PasswordPolicySearchOrderParamEnum.NameASC;
+                        }
+                    case PasswordPolicySearchOrderParamDataContract.NameDESC:
+                        {
+                            return PasswordPolicySearchOrderParamEnum.NameDESC;
+                        }
+                    case PasswordPolicySearchOrderParamDataContract.StateASC:
+                        {
+                            return PasswordPolicySearchOrderParamEnum.StateASC;
+                        }
+                    case PasswordPolicySearchOrderParamDataContract.StateDESC:
+                        {
+                            return PasswordPolicySearchOrderParamEnum.StateDESC;
+                        }
+                    case PasswordPolicySearchOrderParamDataContract.VersionDateASC:
+                        {
+                            return PasswordPolicySearchOrderParamEnum.VersionDateASC;
+                        }
+                    case PasswordPolicySearchOrderParamDataContract.VersionDateDESC:
+                        {
+                            return PasswordPolicySearchOrderParamEnum.VersionDateDESC;
                         }
                     // This must throw for the same values as the non-nullable overload above.
                     default:
@@ -580,6 +804,30 @@ namespace AlneDex.Services.Community.Implementation.Users
                     {
                         return PasswordPolicySearchOrderParamDataContract.ByLastChangedDateDesc;
                     }
+                case PasswordPolicySearchOrderParamEnum.NameASC:
+                    {
+                        return PasswordPolicySearchOrderParamDataContract.NameASC;
+                    }
+                case PasswordPolicySearchOrderParamEnum.NameDESC:
+                    {
+                        return PasswordPolicySearchOrderParamDataContract.NameDESC;
+                    }
+                case PasswordPolicySearchOrderParamEnum.StateASC:
+                    {
+                        return PasswordPolicySearchOrderParamDataContract.StateASC;
+                    }
+                case PasswordPolicySearchOrderParamEnum.StateDESC:
+                    {
+                        return PasswordPolicySearchOrderParamDataContract.StateDESC;
+                    }
+                case PasswordPolicySearchOrderParamEnum.VersionDateASC:
+                    {
+                        return PasswordPolicySearchOrderParamDataContract.VersionDateASC;
+                    }
+                case PasswordPolicySearchOrderParamEnum.VersionDateDESC:
+                    {
+                        return PasswordPolicySearchOrderParamDataContract.VersionDateDESC;
+                    }
                 // A business value with no contract counterpart cannot go out over the service and
                 // is rejected here.
                 default:
@@ -622,6 +870,30 @@ namespace AlneDex.Services.Community.Implementation.Users
                     case PasswordPolicySearchOrderParamEnum.ByLastChangedDateDesc:
                         {
                             return PasswordPolicySearchOrderParamDataContract.ByLastChangedDateDesc;
+                        }
+                    case PasswordPolicySearchOrderParamEnum.NameASC:
+                        {
+                            return PasswordPolicySearchOrderParamDataContract.NameASC;
+                        }
+                    case PasswordPolicySearchOrderParamEnum.NameDESC:
+                        {
+                            return PasswordPolicySearchOrderParamDataContract.NameDESC;
+                        }
+                    case PasswordPolicySearchOrderParamEnum.StateASC:
+                        {
+                            return PasswordPolicySearchOrderParamDataContract.StateASC;
+                        }
+                    case PasswordPolicySearchOrderParamEnum.StateDESC:
+                        {
+                            return PasswordPolicySearchOrderParamDataContract.StateDESC;
+                        }
+                    case PasswordPolicySearchOrderParamEnum.VersionDateASC:
+                        {
+                            return PasswordPolicySearchOrderParamDataContract.VersionDateASC;
+                        }
+                    case PasswordPolicySearchOrderParamEnum.VersionDateDESC:
+                        {
+                            return PasswordPolicySearchOrderParamDataContract.VersionDateDESC;
                         }
                     // This must throw for the same values as the non-nullable overload above.
                     default:
@@ -684,6 +956,14 @@ namespace AlneDex.Services.Community.Implementation.Users
                     {
                         return GetChangedMembershipsByVersionDateOrderParamEnum.ByVersionDateDesc;
                     }
+                case GetChangedMembershipsByVersionDateOrderParamDataContract.VersionDateASC:
+                    {
+                        return GetChangedMembershipsByVersionDateOrderParamEnum.VersionDateASC;
+                    }
+                case GetChangedMembershipsByVersionDateOrderParamDataContract.VersionDateDESC:
+                    {
+                        return GetChangedMembershipsByVersionDateOrderParamEnum.VersionDateDESC;
+                    }
                 // Any other value, such as an integer cast to the contract enum, throws instead of
                 // defaulting to one of the two orders.
                 default:
@@ -710,6 +990,14 @@ namespace AlneDex.Services.Community.Implementation.Users
                     case GetChangedMembershipsByVersionDateOrderParamDataContract.ByVersionDateDesc:
                         {
                             return GetChangedMembershipsByVersionDateOrderParamEnum.ByVersionDateDesc;
+                        }
+                    case GetChangedMembershipsByVersionDateOrderParamDataContract.VersionDateASC:
+                        {
+                            return GetChangedMembershipsByVersionDateOrderParamEnum.VersionDateASC;
+                        }
+                    case GetChangedMembershipsByVersionDateOrderParamDataContract.VersionDateDESC:
+                        {
+                            return GetChangedMembershipsByVersionDateOrderParamEnum.VersionDateDESC;
                         }
                     // This must throw for the same values as the non-nullable overload above.
                     default:
@@ -767,6 +1055,14 @@ namespace AlneDex.Services.Community.Implementation.Users
                 case GetChangedMembershipsByVersionDateOrderParamEnum.ByVersionDateDesc:
                     {
                         return GetChangedMembershipsByVersionDateOrderParamDataContract.ByVersionDateDesc;
+                    }
+                case GetChangedMembershipsByVersionDateOrderParamEnum.VersionDateASC:
+                    {
+                        return GetChangedMembershipsByVersionDateOrderParamDataContract.VersionDateASC;
+                    }
+                case GetChangedMembershipsByVersionDateOrderParamEnum.VersionDateDESC:
+                    {
+                        return GetChangedMembershipsByVersionDateOrderParamDataContract.VersionDateDESC;
                     }
                 // A business value outside the two version-date orders cannot be expressed in the
                 // contract and is rejected.

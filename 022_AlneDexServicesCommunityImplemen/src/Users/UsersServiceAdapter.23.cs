@@ -43,6 +43,14 @@ namespace AlneDex.Services.Community.Implementation.Users
             {
                 return GetChangedMembershipsByVersionDateOrderParamDataContract.WhoseRecentModifiedMembershipsAreFirst;
             }
+            else if (enumValue == DM.GetChangedMembershipsByVersionDateOrderParamEnum.VersionDateASC)
+            {
+                return GetChangedMembershipsByVersionDateOrderParamDataContract.VersionDateASC;
+            }
+            else if (enumValue == DM.GetChangedMembershipsByVersionDateOrderParamEnum.VersionDateDESC)
+            {
+                return GetChangedMembershipsByVersionDateOrderParamDataContract.VersionDateDESC;
+            }
             else
             {
                 // This is reached by any value not listed above. When a member is added to either
@@ -103,6 +111,14 @@ namespace AlneDex.Services.Community.Implementation.Users
             {
                 return DM.AccountCompanyMemberSearchOrderParamEnum.WhoseRecentRecordsAreFirst;
             }
+            else if (enumDcValue == AccountCompanyMemberSearchOrderParamDataContract.VersionDateASC)
+            {
+                return DM.AccountCompanyMemberSearchOrderParamEnum.VersionDateASC;
+            }
+            else if (enumDcValue == AccountCompanyMemberSearchOrderParamDataContract.VersionDateDESC)
+            {
+                return DM.AccountCompanyMemberSearchOrderParamEnum.VersionDateDESC;
+            }
             else
             {
                 // A client may send a number outside the named members. This branch rejects it
@@ -130,6 +146,14 @@ namespace AlneDex.Services.Community.Implementation.Users
             else if (enumDcValue == AccountCompanyMemberSearchOrderParamDataContract.WhoseRecentRecordsAreFirst)
             {
                 return DM.AccountCompanyMemberSearchOrderParamEnum.WhoseRecentRecordsAreFirst;
+            }
+            else if (enumDcValue == AccountCompanyMemberSearchOrderParamDataContract.VersionDateASC)
+            {
+                return DM.AccountCompanyMemberSearchOrderParamEnum.VersionDateASC;
+            }
+            else if (enumDcValue == AccountCompanyMemberSearchOrderParamDataContract.VersionDateDESC)
+            {
+                return DM.AccountCompanyMemberSearchOrderParamEnum.VersionDateDESC;
             }
             else
             {
@@ -179,6 +203,14 @@ namespace AlneDex.Services.Community.Implementation.Users
             {
                 return AccountCompanyMemberSearchOrderParamDataContract.WhoseRecentRecordsAreFirst;
             }
+            else if (enumValue == DM.AccountCompanyMemberSearchOrderParamEnum.VersionDateASC)
+            {
+                return AccountCompanyMemberSearchOrderParamDataContract.VersionDateASC;
+            }
+            else if (enumValue == DM.AccountCompanyMemberSearchOrderParamEnum.VersionDateDESC)
+            {
+                return AccountCompanyMemberSearchOrderParamDataContract.VersionDateDESC;
+            }
             else
             {
                 throw new NotSupportedException();
@@ -204,6 +236,14 @@ namespace AlneDex.Services.Community.Implementation.Users
             else if (enumValue == DM.AccountCompanyMemberSearchOrderParamEnum.WhoseRecentRecordsAreFirst)
             {
                 return AccountCompanyMemberSearchOrderParamDataContract.WhoseRecentRecordsAreFirst;
+            }
+            else if (enumValue == DM.AccountCompanyMemberSearchOrderParamEnum.VersionDateASC)
+            {
+                return AccountCompanyMemberSearchOrderParamDataContract.VersionDateASC;
+            }
+            else if (enumValue == DM.AccountCompanyMemberSearchOrderParamEnum.VersionDateDESC)
+            {
+                return AccountCompanyMemberSearchOrderParamDataContract.VersionDateDESC;
             }
             else
             {
@@ -258,6 +298,22 @@ namespace AlneDex.Services.Community.Implementation.Users
             {
                 return DM.CompanyUsersOrderParamEnum.RoleReverseAlphabetically;
             }
+            else if (enumDcValue == CompanyUsersOrderParamDataContract.DisplayNameASC)
+            {
+                return DM.CompanyUsersOrderParamEnum.DisplayNameASC;
+            }
+            else if (enumDcValue == CompanyUsersOrderParamDataContract.DisplayNameDESC)
+            {
+                return DM.CompanyUsersOrderParamEnum.DisplayNameDESC;
+            }
+            else if (enumDcValue == CompanyUsersOrderParamDataContract.DisplayName_CZ_ASC)
+            {
+                return DM.CompanyUsersOrderParamEnum.DisplayName_CZ_ASC;
+            }
+            else if (enumDcValue == CompanyUsersOrderParamDataContract.DisplayName_CZ_DESC)
+            {
+                return DM.CompanyUsersOrderParamEnum.DisplayName_CZ_DESC;
+            }
             else
             {
                 throw new NotSupportedException();
@@ -291,6 +347,22 @@ namespace AlneDex.Services.Community.Implementation.Users
             else if (enumDcValue == CompanyUsersOrderParamDataContract.RoleReverseAlphabetically)
             {
                 return DM.CompanyUsersOrderParamEnum.RoleReverseAlphabetically;
+            }
+            else if (enumDcValue == CompanyUsersOrderParamDataContract.DisplayNameASC)
+            {
+                return DM.CompanyUsersOrderParamEnum.DisplayNameASC;
+            }
+            else if (enumDcValue == CompanyUsersOrderParamDataContract.DisplayNameDESC)
+            {
+                return DM.CompanyUsersOrderParamEnum.DisplayNameDESC;
+            }
+            else if (enumDcValue == CompanyUsersOrderParamDataContract.DisplayName_CZ_ASC)
+            {
+                return DM.CompanyUsersOrderParamEnum.DisplayName_CZ_ASC;
+            }
+            else if (enumDcValue == CompanyUsersOrderParamDataContract.DisplayName_CZ_DESC)
+            {
+                return DM.CompanyUsersOrderParamEnum.DisplayName_CZ_DESC;
             }
             else
             {
@@ -342,6 +414,22 @@ namespace AlneDex.Services.Community.Implementation.Users
             {
                 return CompanyUsersOrderParamDataContract.RoleReverseAlphabetically;
             }
+            else if (enumValue == DM.CompanyUsersOrderParamEnum.DisplayNameASC)
+            {
+                return CompanyUsersOrderParamDataContract.DisplayNameASC;
+            }
+            else if (enumValue == DM.CompanyUsersOrderParamEnum.DisplayNameDESC)
+            {
+                return CompanyUsersOrderParamDataContract.DisplayNameDESC;
+            }
+            else if (enumValue == DM.CompanyUsersOrderParamEnum.DisplayName_CZ_ASC)
+            {
+                return CompanyUsersOrderParamDataContract.DisplayName_CZ_ASC;
+            }
+            else if (enumValue == DM.CompanyUsersOrderParamEnum.DisplayName_CZ_DESC)
+            {
+                return CompanyUsersOrderParamDataContract.DisplayName_CZ_DESC;
+            }
             else
             {
                 throw new NotSupportedException();
@@ -374,6 +462,22 @@ namespace AlneDex.Services.Community.Implementation.Users
             else if (enumValue == DM.CompanyUsersOrderParamEnum.RoleReverseAlphabetically)
             {
                 return CompanyUsersOrderParamDataContract.RoleReverseAlphabetically;
+            }
+            else if (enumValue == DM.CompanyUsersOrderParamEnum.DisplayNameASC)
+            {
+                return CompanyUsersOrderParamDataContract.DisplayNameASC;
+            }
+            else if (enumValue == DM.CompanyUsersOrderParamEnum.DisplayNameDESC)
+            {
+                return CompanyUsersOrderParamDataContract.DisplayNameDESC;
+            }
+            else if (enumValue == DM.CompanyUsersOrderParamEnum.DisplayName_CZ_ASC)
+            {
+                return CompanyUsersOrderParamDataContract.DisplayName_CZ_ASC;
+            }
+            else if (enumValue == DM.CompanyUsersOrderParamEnum.DisplayName_CZ_DESC)
+            {
+                return CompanyUsersOrderParamDataContract.DisplayName_CZ_DESC;
             }
             else
             {
@@ -434,6 +538,30 @@ namespace AlneDex.Services.Community.Implementation.Users
             {
                 return DM.GetUsersAccessByCompanyIdOrderParamEnum.AuthorizationReverseAlphabetically;
             }
+            else if (enumDcValue == GetUsersAccessByCompanyIdOrderParamDataContract.CompleteNameASC)
+            {
+                return DM.GetUsersAccessByCompanyIdOrderParamEnum.CompleteNameASC;
+            }
+            else if (enumDcValue == GetUsersAccessByCompanyIdOrderParamDataContract.CompleteNameDESC)
+            {
+                return DM.GetUsersAccessByCompanyIdOrderParamEnum.CompleteNameDESC;
+            }
+            else if (enumDcValue == GetUsersAccessByCompanyIdOrderParamDataContract.CompleteName_CZ_ASC)
+            {
+                return DM.GetUsersAccessByCompanyIdOrderParamEnum.CompleteName_CZ_ASC;
+            }
+            else if (enumDcValue == GetUsersAccessByCompanyIdOrderParamDataContract.CompleteName_CZ_DESC)
+            {
+                return DM.GetUsersAccessByCompanyIdOrderParamEnum.CompleteName_CZ_DESC;
+            }
+            else if (enumDcValue == GetUsersAccessByCompanyIdOrderParamDataContract.HasAccessToAllProceduresASC)
+            {
+                return DM.GetUsersAccessByCompanyIdOrderParamEnum.HasAccessToAllProceduresASC;
+            }
+            else if (enumDcValue == GetUsersAccessByCompanyIdOrderParamDataContract.HasAccessToAllProceduresDESC)
+            {
+                return DM.GetUsersAccessByCompanyIdOrderParamEnum.HasAccessToAllProceduresDESC;
+            }
             else
             {
                 throw new NotSupportedException();
@@ -474,6 +602,30 @@ namespace AlneDex.Services.Community.Implementation.Users
             else if (enumDcValue == GetUsersAccessByCompanyIdOrderParamDataContract.AuthorizationReverseAlphabetically)
             {
                 return DM.GetUsersAccessByCompanyIdOrderParamEnum.AuthorizationReverseAlphabetically;
+            }
+            else if (enumDcValue == GetUsersAccessByCompanyIdOrderParamDataContract.CompleteNameASC)
+            {
+                return DM.GetUsersAccessByCompanyIdOrderParamEnum.CompleteNameASC;
+            }
+            else if (enumDcValue == GetUsersAccessByCompanyIdOrderParamDataContract.CompleteNameDESC)
+            {
+                return DM.GetUsersAccessByCompanyIdOrderParamEnum.CompleteNameDESC;
+            }
+            else if (enumDcValue == GetUsersAccessByCompanyIdOrderParamDataContract.CompleteName_CZ_ASC)
+            {
+                return DM.GetUsersAccessByCompanyIdOrderParamEnum.CompleteName_CZ_ASC;
+            }
+            else if (enumDcValue == GetUsersAccessByCompanyIdOrderParamDataContract.CompleteName_CZ_DESC)
+            {
+                return DM.GetUsersAccessByCompanyIdOrderParamEnum.CompleteName_CZ_DESC;
+            }
+            else if (enumDcValue == GetUsersAccessByCompanyIdOrderParamDataContract.HasAccessToAllProceduresASC)
+            {
+                return DM.GetUsersAccessByCompanyIdOrderParamEnum.HasAccessToAllProceduresASC;
+            }
+            else if (enumDcValue == GetUsersAccessByCompanyIdOrderParamDataContract.HasAccessToAllProceduresDESC)
+            {
+                return DM.GetUsersAccessByCompanyIdOrderParamEnum.HasAccessToAllProceduresDESC;
             }
             else
             {
@@ -533,6 +685,30 @@ namespace AlneDex.Services.Community.Implementation.Users
             {
                 return GetUsersAccessByCompanyIdOrderParamDataContract.AuthorizationReverseAlphabetically;
             }
+            else if (enumValue == DM.GetUsersAccessByCompanyIdOrderParamEnum.CompleteNameASC)
+            {
+                return GetUsersAccessByCompanyIdOrderParamDataContract.CompleteNameASC;
+            }
+            else if (enumValue == DM.GetUsersAccessByCompanyIdOrderParamEnum.CompleteNameDESC)
+            {
+                return GetUsersAccessByCompanyIdOrderParamDataContract.CompleteNameDESC;
+            }
+            else if (enumValue == DM.GetUsersAccessByCompanyIdOrderParamEnum.CompleteName_CZ_ASC)
+            {
+                return GetUsersAccessByCompanyIdOrderParamDataContract.CompleteName_CZ_ASC;
+            }
+            else if (enumValue == DM.GetUsersAccessByCompanyIdOrderParamEnum.CompleteName_CZ_DESC)
+            {
+                return GetUsersAccessByCompanyIdOrderParamDataContract.CompleteName_CZ_DESC;
+            }
+            else if (enumValue == DM.GetUsersAccessByCompanyIdOrderParamEnum.HasAccessToAllProceduresASC)
+            {
+                return GetUsersAccessByCompanyIdOrderParamDataContract.HasAccessToAllProceduresASC;
+            }
+            else if (enumValue == DM.GetUsersAccessByCompanyIdOrderParamEnum.HasAccessToAllProceduresDESC)
+            {
+                return GetUsersAccessByCompanyIdOrderParamDataContract.HasAccessToAllProceduresDESC;
+            }
             else
             {
                 throw new NotSupportedException();
@@ -573,6 +749,30 @@ namespace AlneDex.Services.Community.Implementation.Users
             else if (enumValue == DM.GetUsersAccessByCompanyIdOrderParamEnum.AuthorizationReverseAlphabetically)
             {
                 return GetUsersAccessByCompanyIdOrderParamDataContract.AuthorizationReverseAlphabetically;
+            }
+            else if (enumValue == DM.GetUsersAccessByCompanyIdOrderParamEnum.CompleteNameASC)
+            {
+                return GetUsersAccessByCompanyIdOrderParamDataContract.CompleteNameASC;
+            }
+            else if (enumValue == DM.GetUsersAccessByCompanyIdOrderParamEnum.CompleteNameDESC)
+            {
+                return GetUsersAccessByCompanyIdOrderParamDataContract.CompleteNameDESC;
+            }
+            else if (enumValue == DM.GetUsersAccessByCompanyIdOrderParamEnum.CompleteName_CZ_ASC)
+            {
+                return GetUsersAccessByCompanyIdOrderParamDataContract.CompleteName_CZ_ASC;
+            }
+            else if (enumValue == DM.GetUsersAccessByCompanyIdOrderParamEnum.CompleteName_CZ_DESC)
+            {
+                return GetUsersAccessByCompanyIdOrderParamDataContract.CompleteName_CZ_DESC;
+            }
+            else if (enumValue == DM.GetUsersAccessByCompanyIdOrderParamEnum.HasAccessToAllProceduresASC)
+            {
+                return GetUsersAccessByCompanyIdOrderParamDataContract.HasAccessToAllProceduresASC;
+            }
+            else if (enumValue == DM.GetUsersAccessByCompanyIdOrderParamEnum.HasAccessToAllProceduresDESC)
+            {
+                return GetUsersAccessByCompanyIdOrderParamDataContract.HasAccessToAllProceduresDESC;
             }
             else
             {
@@ -649,6 +849,46 @@ namespace AlneDex.Services.Community.Implementation.Users
             else if (enumDcValue == UserManagementSearchOrderParamDataContract.CompanyReverseAlphabetically)
             {
                 return DM.UserManagementSearchOrderParamEnum.CompanyReverseAlphabetically;
+            }
+            else if (enumDcValue == UserManagementSearchOrderParamDataContract.ActivationStateASC)
+            {
+                return DM.UserManagementSearchOrderParamEnum.ActivationStateASC;
+            }
+            else if (enumDcValue == UserManagementSearchOrderParamDataContract.ActivationStateDESC)
+            {
+                return DM.UserManagementSearchOrderParamEnum.ActivationStateDESC;
+            }
+            else if (enumDcValue == UserManagementSearchOrderParamDataContract.DisplayNameASC)
+            {
+                return DM.UserManagementSearchOrderParamEnum.DisplayNameASC;
+            }
+            else if (enumDcValue == UserManagementSearchOrderParamDataContract.DisplayNameDESC)
+            {
+                return DM.UserManagementSearchOrderParamEnum.DisplayNameDESC;
+            }
+            else if (enumDcValue == UserManagementSearchOrderParamDataContract.DisplayName_CZ_ASC)
+            {
+                return DM.UserManagementSearchOrderParamEnum.DisplayName_CZ_ASC;
+            }
+            else if (enumDcValue == UserManagementSearchOrderParamDataContract.DisplayName_CZ_DESC)
+            {
+                return DM.UserManagementSearchOrderParamEnum.DisplayName_CZ_DESC;
+            }
+            else if (enumDcValue == UserManagementSearchOrderParamDataContract.EmailAddressASC)
+            {
+                return DM.UserManagementSearchOrderParamEnum.EmailAddressASC;
+            }
+            else if (enumDcValue == UserManagementSearchOrderParamDataContract.EmailAddressDESC)
+            {
+                return DM.UserManagementSearchOrderParamEnum.EmailAddressDESC;
+            }
+            else if (enumDcValue == UserManagementSearchOrderParamDataContract.VersionDateASC)
+            {
+                return DM.UserManagementSearchOrderParamEnum.VersionDateASC;
+            }
+            else if (enumDcValue == UserManagementSearchOrderParamDataContract.VersionDateDESC)
+            {
+                return DM.UserManagementSearchOrderParamEnum.VersionDateDESC;
             }
             else
             {

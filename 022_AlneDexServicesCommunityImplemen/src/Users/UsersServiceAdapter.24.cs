@@ -42,6 +42,26 @@ namespace AlneDex.Services.Community.Implementation.Users
                     return UserManagementSearchOrderParamEnum.Username;
                 if (enumDcValue == UserManagementSearchOrderParamDataContract.ZipCode)
                     return UserManagementSearchOrderParamEnum.ZipCode;
+                if (enumDcValue == UserManagementSearchOrderParamDataContract.ActivationStateASC)
+                    return UserManagementSearchOrderParamEnum.ActivationStateASC;
+                if (enumDcValue == UserManagementSearchOrderParamDataContract.ActivationStateDESC)
+                    return UserManagementSearchOrderParamEnum.ActivationStateDESC;
+                if (enumDcValue == UserManagementSearchOrderParamDataContract.DisplayNameASC)
+                    return UserManagementSearchOrderParamEnum.DisplayNameASC;
+                if (enumDcValue == UserManagementSearchOrderParamDataContract.DisplayNameDESC)
+                    return UserManagementSearchOrderParamEnum.DisplayNameDESC;
+                if (enumDcValue == UserManagementSearchOrderParamDataContract.DisplayName_CZ_ASC)
+                    return UserManagementSearchOrderParamEnum.DisplayName_CZ_ASC;
+                if (enumDcValue == UserManagementSearchOrderParamDataContract.DisplayName_CZ_DESC)
+                    return UserManagementSearchOrderParamEnum.DisplayName_CZ_DESC;
+                if (enumDcValue == UserManagementSearchOrderParamDataContract.EmailAddressASC)
+                    return UserManagementSearchOrderParamEnum.EmailAddressASC;
+                if (enumDcValue == UserManagementSearchOrderParamDataContract.EmailAddressDESC)
+                    return UserManagementSearchOrderParamEnum.EmailAddressDESC;
+                if (enumDcValue == UserManagementSearchOrderParamDataContract.VersionDateASC)
+                    return UserManagementSearchOrderParamEnum.VersionDateASC;
+                if (enumDcValue == UserManagementSearchOrderParamDataContract.VersionDateDESC)
+                    return UserManagementSearchOrderParamEnum.VersionDateDESC;
                 // A value with no case here, such as a member added to the transfer enum but not
                 // to this table, fails loudly instead of falling back to a default sort.
                 throw new NotSupportedException();
@@ -104,6 +124,26 @@ namespace AlneDex.Services.Community.Implementation.Users
                 return UserManagementSearchOrderParamDataContract.Username;
             if (enumValue == UserManagementSearchOrderParamEnum.ZipCode)
                 return UserManagementSearchOrderParamDataContract.ZipCode;
+            if (enumValue == UserManagementSearchOrderParamEnum.ActivationStateASC)
+                return UserManagementSearchOrderParamDataContract.ActivationStateASC;
+            if (enumValue == UserManagementSearchOrderParamEnum.ActivationStateDESC)
+                return UserManagementSearchOrderParamDataContract.ActivationStateDESC;
+            if (enumValue == UserManagementSearchOrderParamEnum.DisplayNameASC)
+                return UserManagementSearchOrderParamDataContract.DisplayNameASC;
+            if (enumValue == UserManagementSearchOrderParamEnum.DisplayNameDESC)
+                return UserManagementSearchOrderParamDataContract.DisplayNameDESC;
+            if (enumValue == UserManagementSearchOrderParamEnum.DisplayName_CZ_ASC)
+                return UserManagementSearchOrderParamDataContract.DisplayName_CZ_ASC;
+            if (enumValue == UserManagementSearchOrderParamEnum.DisplayName_CZ_DESC)
+                return UserManagementSearchOrderParamDataContract.DisplayName_CZ_DESC;
+            if (enumValue == UserManagementSearchOrderParamEnum.EmailAddressASC)
+                return UserManagementSearchOrderParamDataContract.EmailAddressASC;
+            if (enumValue == UserManagementSearchOrderParamEnum.EmailAddressDESC)
+                return UserManagementSearchOrderParamDataContract.EmailAddressDESC;
+            if (enumValue == UserManagementSearchOrderParamEnum.VersionDateASC)
+                return UserManagementSearchOrderParamDataContract.VersionDateASC;
+            if (enumValue == UserManagementSearchOrderParamEnum.VersionDateDESC)
+                return UserManagementSearchOrderParamDataContract.VersionDateDESC;
             // A business member with no transfer counterpart throws, so a client is never sent a
             // value its contract does not define.
             throw new NotSupportedException();
@@ -138,6 +178,26 @@ namespace AlneDex.Services.Community.Implementation.Users
                     return UserManagementSearchOrderParamDataContract.Username;
                 if (enumValue == UserManagementSearchOrderParamEnum.ZipCode)
                     return UserManagementSearchOrderParamDataContract.ZipCode;
+                if (enumValue == UserManagementSearchOrderParamEnum.ActivationStateASC)
+                    return UserManagementSearchOrderParamDataContract.ActivationStateASC;
+                if (enumValue == UserManagementSearchOrderParamEnum.ActivationStateDESC)
+                    return UserManagementSearchOrderParamDataContract.ActivationStateDESC;
+                if (enumValue == UserManagementSearchOrderParamEnum.DisplayNameASC)
+                    return UserManagementSearchOrderParamDataContract.DisplayNameASC;
+                if (enumValue == UserManagementSearchOrderParamEnum.DisplayNameDESC)
+                    return UserManagementSearchOrderParamDataContract.DisplayNameDESC;
+                if (enumValue == UserManagementSearchOrderParamEnum.DisplayName_CZ_ASC)
+                    return UserManagementSearchOrderParamDataContract.DisplayName_CZ_ASC;
+                if (enumValue == UserManagementSearchOrderParamEnum.DisplayName_CZ_DESC)
+                    return UserManagementSearchOrderParamDataContract.DisplayName_CZ_DESC;
+                if (enumValue == UserManagementSearchOrderParamEnum.EmailAddressASC)
+                    return UserManagementSearchOrderParamDataContract.EmailAddressASC;
+                if (enumValue == UserManagementSearchOrderParamEnum.EmailAddressDESC)
+                    return UserManagementSearchOrderParamDataContract.EmailAddressDESC;
+                if (enumValue == UserManagementSearchOrderParamEnum.VersionDateASC)
+                    return UserManagementSearchOrderParamDataContract.VersionDateASC;
+                if (enumValue == UserManagementSearchOrderParamEnum.VersionDateDESC)
+                    return UserManagementSearchOrderParamDataContract.VersionDateDESC;
                 // Reached only for a present value that is not in the table; null never gets here.
                 throw new NotSupportedException();
             }
@@ -187,6 +247,14 @@ namespace AlneDex.Services.Community.Implementation.Users
                 return ValidationPeriodEnum.NextSixtyMinutes;
             if (enumDcValue == ValidationPeriodDataContract.TwentyFourHours)
                 return ValidationPeriodEnum.TwentyFourHours;
+            if (enumDcValue == ValidationPeriodDataContract.Days)
+                return ValidationPeriodEnum.Days;
+            if (enumDcValue == ValidationPeriodDataContract.Months)
+                return ValidationPeriodEnum.Months;
+            if (enumDcValue == ValidationPeriodDataContract.Weeks)
+                return ValidationPeriodEnum.Weeks;
+            if (enumDcValue == ValidationPeriodDataContract.Years)
+                return ValidationPeriodEnum.Years;
             // Any other window is rejected rather than replaced by a default, so an unknown
             // duration never passes through silently.
             throw new NotSupportedException();
@@ -207,6 +275,14 @@ namespace AlneDex.Services.Community.Implementation.Users
                     return ValidationPeriodEnum.NextSixtyMinutes;
                 if (enumDcValue == ValidationPeriodDataContract.TwentyFourHours)
                     return ValidationPeriodEnum.TwentyFourHours;
+                if (enumDcValue == ValidationPeriodDataContract.Days)
+                    return ValidationPeriodEnum.Days;
+                if (enumDcValue == ValidationPeriodDataContract.Months)
+                    return ValidationPeriodEnum.Months;
+                if (enumDcValue == ValidationPeriodDataContract.Weeks)
+                    return ValidationPeriodEnum.Weeks;
+                if (enumDcValue == ValidationPeriodDataContract.Years)
+                    return ValidationPeriodEnum.Years;
                 // Reached only for a present but unmapped window.
                 throw new NotSupportedException();
             }
@@ -251,6 +327,14 @@ namespace AlneDex.Services.Community.Implementation.Users
                 return ValidationPeriodDataContract.NextSixtyMinutes;
             if (enumValue == ValidationPeriodEnum.TwentyFourHours)
                 return ValidationPeriodDataContract.TwentyFourHours;
+            if (enumValue == ValidationPeriodEnum.Days)
+                return ValidationPeriodDataContract.Days;
+            if (enumValue == ValidationPeriodEnum.Months)
+                return ValidationPeriodDataContract.Months;
+            if (enumValue == ValidationPeriodEnum.Weeks)
+                return ValidationPeriodDataContract.Weeks;
+            if (enumValue == ValidationPeriodEnum.Years)
+                return ValidationPeriodDataContract.Years;
             // A business window with no transfer counterpart throws rather than being sent.
             throw new NotSupportedException();
         }
@@ -270,6 +354,14 @@ namespace AlneDex.Services.Community.Implementation.Users
                     return ValidationPeriodDataContract.NextSixtyMinutes;
                 if (enumValue == ValidationPeriodEnum.TwentyFourHours)
                     return ValidationPeriodDataContract.TwentyFourHours;
+                if (enumValue == ValidationPeriodEnum.Days)
+                    return ValidationPeriodDataContract.Days;
+                if (enumValue == ValidationPeriodEnum.Months)
+                    return ValidationPeriodDataContract.Months;
+                if (enumValue == ValidationPeriodEnum.Weeks)
+                    return ValidationPeriodDataContract.Weeks;
+                if (enumValue == ValidationPeriodEnum.Years)
+                    return ValidationPeriodDataContract.Years;
                 throw new NotSupportedException();
             }
 
@@ -309,6 +401,10 @@ namespace AlneDex.Services.Community.Implementation.Users
                 return ResultStatesEnum.Disabled;
             if (enumDcValue == ResultStatesDataContract.Enabled)
                 return ResultStatesEnum.Enabled;
+            if (enumDcValue == ResultStatesDataContract.Failure)
+                return ResultStatesEnum.Failure;
+            if (enumDcValue == ResultStatesDataContract.Success)
+                return ResultStatesEnum.Success;
             // Any other state throws, so an undefined state is never read as enabled or as
             // disabled.
             throw new NotSupportedException();
@@ -325,6 +421,10 @@ namespace AlneDex.Services.Community.Implementation.Users
                     return ResultStatesEnum.Disabled;
                 if (enumDcValue == ResultStatesDataContract.Enabled)
                     return ResultStatesEnum.Enabled;
+                if (enumDcValue == ResultStatesDataContract.Failure)
+                    return ResultStatesEnum.Failure;
+                if (enumDcValue == ResultStatesDataContract.Success)
+                    return ResultStatesEnum.Success;
                 throw new NotSupportedException();
             }
 
@@ -362,6 +462,10 @@ namespace AlneDex.Services.Community.Implementation.Users
                 return ResultStatesDataContract.Disabled;
             if (enumValue == ResultStatesEnum.Enabled)
                 return ResultStatesDataContract.Enabled;
+            if (enumValue == ResultStatesEnum.Failure)
+                return ResultStatesDataContract.Failure;
+            if (enumValue == ResultStatesEnum.Success)
+                return ResultStatesDataContract.Success;
             throw new NotSupportedException();
         }
 
@@ -376,6 +480,10 @@ namespace AlneDex.Services.Community.Implementation.Users
                     return ResultStatesDataContract.Disabled;
                 if (enumValue == ResultStatesEnum.Enabled)
                     return ResultStatesDataContract.Enabled;
+                if (enumValue == ResultStatesEnum.Failure)
+                    return ResultStatesDataContract.Failure;
+                if (enumValue == ResultStatesEnum.Success)
+                    return ResultStatesDataContract.Success;
                 throw new NotSupportedException();
             }
 
@@ -436,6 +544,30 @@ namespace AlneDex.Services.Community.Implementation.Users
                 return UserMarketplaceSearchOrderParamEnum.Username;
             if (enumDcValue == UserMarketplaceSearchOrderParamDataContract.ZipCode)
                 return UserMarketplaceSearchOrderParamEnum.ZipCode;
+            if (enumDcValue == UserMarketplaceSearchOrderParamDataContract.ActivationStateASC)
+                return UserMarketplaceSearchOrderParamEnum.ActivationStateASC;
+            if (enumDcValue == UserMarketplaceSearchOrderParamDataContract.ActivationStateDESC)
+                return UserMarketplaceSearchOrderParamEnum.ActivationStateDESC;
+            if (enumDcValue == UserMarketplaceSearchOrderParamDataContract.DisplayNameASC)
+                return UserMarketplaceSearchOrderParamEnum.DisplayNameASC;
+            if (enumDcValue == UserMarketplaceSearchOrderParamDataContract.DisplayNameDESC)
+                return UserMarketplaceSearchOrderParamEnum.DisplayNameDESC;
+            if (enumDcValue == UserMarketplaceSearchOrderParamDataContract.DisplayName_CZ_ASC)
+                return UserMarketplaceSearchOrderParamEnum.DisplayName_CZ_ASC;
+            if (enumDcValue == UserMarketplaceSearchOrderParamDataContract.DisplayName_CZ_DESC)
+                return UserMarketplaceSearchOrderParamEnum.DisplayName_CZ_DESC;
+            if (enumDcValue == UserMarketplaceSearchOrderParamDataContract.EmailAddressASC)
+                return UserMarketplaceSearchOrderParamEnum.EmailAddressASC;
+            if (enumDcValue == UserMarketplaceSearchOrderParamDataContract.EmailAddressDESC)
+                return UserMarketplaceSearchOrderParamEnum.EmailAddressDESC;
+            if (enumDcValue == UserMarketplaceSearchOrderParamDataContract.UserNameASC)
+                return UserMarketplaceSearchOrderParamEnum.UserNameASC;
+            if (enumDcValue == UserMarketplaceSearchOrderParamDataContract.UserNameDESC)
+                return UserMarketplaceSearchOrderParamEnum.UserNameDESC;
+            if (enumDcValue == UserMarketplaceSearchOrderParamDataContract.VersionDateASC)
+                return UserMarketplaceSearchOrderParamEnum.VersionDateASC;
+            if (enumDcValue == UserMarketplaceSearchOrderParamDataContract.VersionDateDESC)
+                return UserMarketplaceSearchOrderParamEnum.VersionDateDESC;
             // An unmapped marketplace sort value throws rather than falling back to another field.
             throw new NotSupportedException();
         }
@@ -471,6 +603,30 @@ namespace AlneDex.Services.Community.Implementation.Users
                     return UserMarketplaceSearchOrderParamEnum.Username;
                 if (enumDcValue == UserMarketplaceSearchOrderParamDataContract.ZipCode)
                     return UserMarketplaceSearchOrderParamEnum.ZipCode;
+                if (enumDcValue == UserMarketplaceSearchOrderParamDataContract.ActivationStateASC)
+                    return UserMarketplaceSearchOrderParamEnum.ActivationStateASC;
+                if (enumDcValue == UserMarketplaceSearchOrderParamDataContract.ActivationStateDESC)
+                    return UserMarketplaceSearchOrderParamEnum.ActivationStateDESC;
+                if (enumDcValue == UserMarketplaceSearchOrderParamDataContract.DisplayNameASC)
+                    return UserMarketplaceSearchOrderParamEnum.DisplayNameASC;
+                if (enumDcValue == UserMarketplaceSearchOrderParamDataContract.DisplayNameDESC)
+                    return UserMarketplaceSearchOrderParamEnum.DisplayNameDESC;
+                if (enumDcValue == UserMarketplaceSearchOrderParamDataContract.DisplayName_CZ_ASC)
+                    return UserMarketplaceSearchOrderParamEnum.DisplayName_CZ_ASC;
+                if (enumDcValue == UserMarketplaceSearchOrderParamDataContract.DisplayName_CZ_DESC)
+                    return UserMarketplaceSearchOrderParamEnum.DisplayName_CZ_DESC;
+                if (enumDcValue == UserMarketplaceSearchOrderParamDataContract.EmailAddressASC)
+                    return UserMarketplaceSearchOrderParamEnum.EmailAddressASC;
+                if (enumDcValue == UserMarketplaceSearchOrderParamDataContract.EmailAddressDESC)
+                    return UserMarketplaceSearchOrderParamEnum.EmailAddressDESC;
+                if (enumDcValue == UserMarketplaceSearchOrderParamDataContract.UserNameASC)
+                    return UserMarketplaceSearchOrderParamEnum.UserNameASC;
+                if (enumDcValue == UserMarketplaceSearchOrderParamDataContract.UserNameDESC)
+                    return UserMarketplaceSearchOrderParamEnum.UserNameDESC;
+                if (enumDcValue == UserMarketplaceSearchOrderParamDataContract.VersionDateASC)
+                    return UserMarketplaceSearchOrderParamEnum.VersionDateASC;
+                if (enumDcValue == UserMarketplaceSearchOrderParamDataContract.VersionDateDESC)
+                    return UserMarketplaceSearchOrderParamEnum.VersionDateDESC;
                 // Reached only for a present but unmapped value.
                 throw new NotSupportedException();
             }

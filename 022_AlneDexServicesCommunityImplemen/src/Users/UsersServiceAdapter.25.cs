@@ -46,6 +46,30 @@ namespace AlneDex.Services.Community.Implementation.Users
 				return UserMarketplaceSearchOrderParamDataContract.BuyerNameAscending; 
 			else if (enumValue == UserMarketplaceSearchOrderParamEnum.BuyerNameDescending) 
 				return UserMarketplaceSearchOrderParamDataContract.BuyerNameDescending; 
+			else if (enumValue == UserMarketplaceSearchOrderParamEnum.ActivationStateASC) 
+				return UserMarketplaceSearchOrderParamDataContract.ActivationStateASC; 
+			else if (enumValue == UserMarketplaceSearchOrderParamEnum.ActivationStateDESC) 
+				return UserMarketplaceSearchOrderParamDataContract.ActivationStateDESC; 
+			else if (enumValue == UserMarketplaceSearchOrderParamEnum.DisplayNameASC) 
+				return UserMarketplaceSearchOrderParamDataContract.DisplayNameASC; 
+			else if (enumValue == UserMarketplaceSearchOrderParamEnum.DisplayNameDESC) 
+				return UserMarketplaceSearchOrderParamDataContract.DisplayNameDESC; 
+			else if (enumValue == UserMarketplaceSearchOrderParamEnum.DisplayName_CZ_ASC) 
+				return UserMarketplaceSearchOrderParamDataContract.DisplayName_CZ_ASC; 
+			else if (enumValue == UserMarketplaceSearchOrderParamEnum.DisplayName_CZ_DESC) 
+				return UserMarketplaceSearchOrderParamDataContract.DisplayName_CZ_DESC; 
+			else if (enumValue == UserMarketplaceSearchOrderParamEnum.EmailAddressASC) 
+				return UserMarketplaceSearchOrderParamDataContract.EmailAddressASC; 
+			else if (enumValue == UserMarketplaceSearchOrderParamEnum.EmailAddressDESC) 
+				return UserMarketplaceSearchOrderParamDataContract.EmailAddressDESC; 
+			else if (enumValue == UserMarketplaceSearchOrderParamEnum.UserNameASC) 
+				return UserMarketplaceSearchOrderParamDataContract.UserNameASC; 
+			else if (enumValue == UserMarketplaceSearchOrderParamEnum.UserNameDESC) 
+				return UserMarketplaceSearchOrderParamDataContract.UserNameDESC; 
+			else if (enumValue == UserMarketplaceSearchOrderParamEnum.VersionDateASC) 
+				return UserMarketplaceSearchOrderParamDataContract.VersionDateASC; 
+			else if (enumValue == UserMarketplaceSearchOrderParamEnum.VersionDateDESC) 
+				return UserMarketplaceSearchOrderParamDataContract.VersionDateDESC; 
 			else 
 				throw new NotSupportedException();  
 		}
@@ -81,6 +105,30 @@ namespace AlneDex.Services.Community.Implementation.Users
 					return UserMarketplaceSearchOrderParamDataContract.BuyerNameAscending; 
 				else if (enumValue.Value == UserMarketplaceSearchOrderParamEnum.BuyerNameDescending) 
 					return UserMarketplaceSearchOrderParamDataContract.BuyerNameDescending; 
+				else if (enumValue.Value == UserMarketplaceSearchOrderParamEnum.ActivationStateASC) 
+					return UserMarketplaceSearchOrderParamDataContract.ActivationStateASC; 
+				else if (enumValue.Value == UserMarketplaceSearchOrderParamEnum.ActivationStateDESC) 
+					return UserMarketplaceSearchOrderParamDataContract.ActivationStateDESC; 
+				else if (enumValue.Value == UserMarketplaceSearchOrderParamEnum.DisplayNameASC) 
+					return UserMarketplaceSearchOrderParamDataContract.DisplayNameASC; 
+				else if (enumValue.Value == UserMarketplaceSearchOrderParamEnum.DisplayNameDESC) 
+					return UserMarketplaceSearchOrderParamDataContract.DisplayNameDESC; 
+				else if (enumValue.Value == UserMarketplaceSearchOrderParamEnum.DisplayName_CZ_ASC) 
+					return UserMarketplaceSearchOrderParamDataContract.DisplayName_CZ_ASC; 
+				else if (enumValue.Value == UserMarketplaceSearchOrderParamEnum.DisplayName_CZ_DESC) 
+					return UserMarketplaceSearchOrderParamDataContract.DisplayName_CZ_DESC; 
+				else if (enumValue.Value == UserMarketplaceSearchOrderParamEnum.EmailAddressASC) 
+					return UserMarketplaceSearchOrderParamDataContract.EmailAddressASC; 
+				else if (enumValue.Value == UserMarketplaceSearchOrderParamEnum.EmailAddressDESC) 
+					return UserMarketplaceSearchOrderParamDataContract.EmailAddressDESC; 
+				else if (enumValue.Value == UserMarketplaceSearchOrderParamEnum.UserNameASC) 
+					return UserMarketplaceSearchOrderParamDataContract.UserNameASC; 
+				else if (enumValue.Value == UserMarketplaceSearchOrderParamEnum.UserNameDESC) 
+					return UserMarketplaceSearchOrderParamDataContract.UserNameDESC; 
+				else if (enumValue.Value == UserMarketplaceSearchOrderParamEnum.VersionDateASC) 
+					return UserMarketplaceSearchOrderParamDataContract.VersionDateASC; 
+				else if (enumValue.Value == UserMarketplaceSearchOrderParamEnum.VersionDateDESC) 
+					return UserMarketplaceSearchOrderParamDataContract.VersionDateDESC; 
 				else 
 					throw new NotSupportedException();  
 			}
@@ -128,6 +176,18 @@ namespace AlneDex.Services.Community.Implementation.Users
 				return GetUsersByCompanyIdOrderParamEnum.CreationDateAscending; 
 			else if (enumDcValue == GetUsersByCompanyIdOrderParamDataContract.CreationDateDescending) 
 				return GetUsersByCompanyIdOrderParamEnum.CreationDateDescending; 
+			else if (enumDcValue == GetUsersByCompanyIdOrderParamDataContract.CompleteNameASC) 
+				return GetUsersByCompanyIdOrderParamEnum.CompleteNameASC; 
+			else if (enumDcValue == GetUsersByCompanyIdOrderParamDataContract.CompleteNameDESC) 
+				return GetUsersByCompanyIdOrderParamEnum.CompleteNameDESC; 
+			else if (enumDcValue == GetUsersByCompanyIdOrderParamDataContract.CompleteName_CZ_ASC) 
+				return GetUsersByCompanyIdOrderParamEnum.CompleteName_CZ_ASC; 
+			else if (enumDcValue == GetUsersByCompanyIdOrderParamDataContract.CompleteName_CZ_DESC) 
+				return GetUsersByCompanyIdOrderParamEnum.CompleteName_CZ_DESC; 
+			else if (enumDcValue == GetUsersByCompanyIdOrderParamDataContract.HasAccessToAllProceduresASC) 
+				return GetUsersByCompanyIdOrderParamEnum.HasAccessToAllProceduresASC; 
+			else if (enumDcValue == GetUsersByCompanyIdOrderParamDataContract.HasAccessToAllProceduresDESC) 
+				return GetUsersByCompanyIdOrderParamEnum.HasAccessToAllProceduresDESC; 
 			else 
 				throw new NotSupportedException();
 		}
@@ -154,6 +214,18 @@ namespace AlneDex.Services.Community.Implementation.Users
 					return GetUsersByCompanyIdOrderParamEnum.CreationDateAscending; 
 				else if (enumDcValue.Value == GetUsersByCompanyIdOrderParamDataContract.CreationDateDescending) 
 					return GetUsersByCompanyIdOrderParamEnum.CreationDateDescending; 
+				else if (enumDcValue.Value == GetUsersByCompanyIdOrderParamDataContract.CompleteNameASC) 
+					return GetUsersByCompanyIdOrderParamEnum.CompleteNameASC; 
+				else if (enumDcValue.Value == GetUsersByCompanyIdOrderParamDataContract.CompleteNameDESC) 
+					return GetUsersByCompanyIdOrderParamEnum.CompleteNameDESC; 
+				else if (enumDcValue.Value == GetUsersByCompanyIdOrderParamDataContract.CompleteName_CZ_ASC) 
+					return GetUsersByCompanyIdOrderParamEnum.CompleteName_CZ_ASC; 
+				else if (enumDcValue.Value == GetUsersByCompanyIdOrderParamDataContract.CompleteName_CZ_DESC) 
+					return GetUsersByCompanyIdOrderParamEnum.CompleteName_CZ_DESC; 
+				else if (enumDcValue.Value == GetUsersByCompanyIdOrderParamDataContract.HasAccessToAllProceduresASC) 
+					return GetUsersByCompanyIdOrderParamEnum.HasAccessToAllProceduresASC; 
+				else if (enumDcValue.Value == GetUsersByCompanyIdOrderParamDataContract.HasAccessToAllProceduresDESC) 
+					return GetUsersByCompanyIdOrderParamEnum.HasAccessToAllProceduresDESC; 
 				else 
 					throw new NotSupportedException();  
 			}
@@ -204,6 +276,18 @@ namespace AlneDex.Services.Community.Implementation.Users
 				return GetUsersByCompanyIdOrderParamDataContract.CreationDateAscending; 
 			else if (enumValue == GetUsersByCompanyIdOrderParamEnum.CreationDateDescending) 
 				return GetUsersByCompanyIdOrderParamDataContract.CreationDateDescending; 
+			else if (enumValue == GetUsersByCompanyIdOrderParamEnum.CompleteNameASC) 
+				return GetUsersByCompanyIdOrderParamDataContract.CompleteNameASC; 
+			else if (enumValue == GetUsersByCompanyIdOrderParamEnum.CompleteNameDESC) 
+				return GetUsersByCompanyIdOrderParamDataContract.CompleteNameDESC; 
+			else if (enumValue == GetUsersByCompanyIdOrderParamEnum.CompleteName_CZ_ASC) 
+				return GetUsersByCompanyIdOrderParamDataContract.CompleteName_CZ_ASC; 
+			else if (enumValue == GetUsersByCompanyIdOrderParamEnum.CompleteName_CZ_DESC) 
+				return GetUsersByCompanyIdOrderParamDataContract.CompleteName_CZ_DESC; 
+			else if (enumValue == GetUsersByCompanyIdOrderParamEnum.HasAccessToAllProceduresASC) 
+				return GetUsersByCompanyIdOrderParamDataContract.HasAccessToAllProceduresASC; 
+			else if (enumValue == GetUsersByCompanyIdOrderParamEnum.HasAccessToAllProceduresDESC) 
+				return GetUsersByCompanyIdOrderParamDataContract.HasAccessToAllProceduresDESC; 
 			else 
 				throw new NotSupportedException();  
 		}
@@ -229,6 +313,18 @@ namespace AlneDex.Services.Community.Implementation.Users
 					return GetUsersByCompanyIdOrderParamDataContract.CreationDateAscending; 
 				else if (enumValue.Value == GetUsersByCompanyIdOrderParamEnum.CreationDateDescending) 
 					return GetUsersByCompanyIdOrderParamDataContract.CreationDateDescending; 
+				else if (enumValue.Value == GetUsersByCompanyIdOrderParamEnum.CompleteNameASC) 
+					return GetUsersByCompanyIdOrderParamDataContract.CompleteNameASC; 
+				else if (enumValue.Value == GetUsersByCompanyIdOrderParamEnum.CompleteNameDESC) 
+					return GetUsersByCompanyIdOrderParamDataContract.CompleteNameDESC; 
+				else if (enumValue.Value == GetUsersByCompanyIdOrderParamEnum.CompleteName_CZ_ASC) 
+					return GetUsersByCompanyIdOrderParamDataContract.CompleteName_CZ_ASC; 
+				else if (enumValue.Value == GetUsersByCompanyIdOrderParamEnum.CompleteName_CZ_DESC) 
+					return GetUsersByCompanyIdOrderParamDataContract.CompleteName_CZ_DESC; 
+				else if (enumValue.Value == GetUsersByCompanyIdOrderParamEnum.HasAccessToAllProceduresASC) 
+					return GetUsersByCompanyIdOrderParamDataContract.HasAccessToAllProceduresASC; 
+				else if (enumValue.Value == GetUsersByCompanyIdOrderParamEnum.HasAccessToAllProceduresDESC) 
+					return GetUsersByCompanyIdOrderParamDataContract.HasAccessToAllProceduresDESC; 
 				else 
 					throw new NotSupportedException();  
 			}
@@ -267,6 +363,10 @@ namespace AlneDex.Services.Community.Implementation.Users
 				return GetUsersByEmailOrderParamEnum.CreationDateAscending; 
 			else if (enumDcValue == GetUsersByEmailOrderParamDataContract.CreationDateDescending) 
 				return GetUsersByEmailOrderParamEnum.CreationDateDescending; 
+			else if (enumDcValue == GetUsersByEmailOrderParamDataContract.VersionDateASC) 
+				return GetUsersByEmailOrderParamEnum.VersionDateASC; 
+			else if (enumDcValue == GetUsersByEmailOrderParamDataContract.VersionDateDESC) 
+				return GetUsersByEmailOrderParamEnum.VersionDateDESC; 
 			else 
 				throw new NotSupportedException();
 		}
@@ -284,6 +384,10 @@ namespace AlneDex.Services.Community.Implementation.Users
 					return GetUsersByEmailOrderParamEnum.CreationDateAscending; 
 				else if (enumDcValue.Value == GetUsersByEmailOrderParamDataContract.CreationDateDescending) 
 					return GetUsersByEmailOrderParamEnum.CreationDateDescending; 
+				else if (enumDcValue.Value == GetUsersByEmailOrderParamDataContract.VersionDateASC) 
+					return GetUsersByEmailOrderParamEnum.VersionDateASC; 
+				else if (enumDcValue.Value == GetUsersByEmailOrderParamDataContract.VersionDateDESC) 
+					return GetUsersByEmailOrderParamEnum.VersionDateDESC; 
 				else 
 					throw new NotSupportedException();  
 			}
@@ -322,6 +426,10 @@ namespace AlneDex.Services.Community.Implementation.Users
 				return GetUsersByEmailOrderParamDataContract.CreationDateAscending; 
 			else if (enumValue == GetUsersByEmailOrderParamEnum.CreationDateDescending) 
 				return GetUsersByEmailOrderParamDataContract.CreationDateDescending; 
+			else if (enumValue == GetUsersByEmailOrderParamEnum.VersionDateASC) 
+				return GetUsersByEmailOrderParamDataContract.VersionDateASC; 
+			else if (enumValue == GetUsersByEmailOrderParamEnum.VersionDateDESC) 
+				return GetUsersByEmailOrderParamDataContract.VersionDateDESC; 
 			else 
 				throw new NotSupportedException();  
 		}
@@ -339,6 +447,10 @@ namespace AlneDex.Services.Community.Implementation.Users
 					return GetUsersByEmailOrderParamDataContract.CreationDateAscending; 
 				else if (enumValue.Value == GetUsersByEmailOrderParamEnum.CreationDateDescending) 
 					return GetUsersByEmailOrderParamDataContract.CreationDateDescending; 
+				else if (enumValue.Value == GetUsersByEmailOrderParamEnum.VersionDateASC) 
+					return GetUsersByEmailOrderParamDataContract.VersionDateASC; 
+				else if (enumValue.Value == GetUsersByEmailOrderParamEnum.VersionDateDESC) 
+					return GetUsersByEmailOrderParamDataContract.VersionDateDESC; 
 				else 
 					throw new NotSupportedException();  
 			}
@@ -384,6 +496,16 @@ namespace AlneDex.Services.Community.Implementation.Users
 				return CertificateRequestStateEnum.Krak_User_Not_Found; 
 			else if (enumDcValue == CertificateRequestStateDataContract.NotApproved) 
 				return CertificateRequestStateEnum.NotApproved; 
+			else if (enumDcValue == CertificateRequestStateDataContract.Accepted) 
+				return CertificateRequestStateEnum.Accepted; 
+			else if (enumDcValue == CertificateRequestStateDataContract.Downloaded) 
+				return CertificateRequestStateEnum.Downloaded; 
+			else if (enumDcValue == CertificateRequestStateDataContract.Pending) 
+				return CertificateRequestStateEnum.Pending; 
+			else if (enumDcValue == CertificateRequestStateDataContract.Rejected) 
+				return CertificateRequestStateEnum.Rejected; 
+			else if (enumDcValue == CertificateRequestStateDataContract.Revoked) 
+				return CertificateRequestStateEnum.Revoked; 
 			else 
 				throw new NotSupportedException();
 		}
@@ -407,6 +529,16 @@ namespace AlneDex.Services.Community.Implementation.Users
 					return CertificateRequestStateEnum.Krak_User_Not_Found; 
 				else if (enumDcValue.Value == CertificateRequestStateDataContract.NotApproved) 
 					return CertificateRequestStateEnum.NotApproved; 
+				else if (enumDcValue.Value == CertificateRequestStateDataContract.Accepted) 
+					return CertificateRequestStateEnum.Accepted; 
+				else if (enumDcValue.Value == CertificateRequestStateDataContract.Downloaded) 
+					return CertificateRequestStateEnum.Downloaded; 
+				else if (enumDcValue.Value == CertificateRequestStateDataContract.Pending) 
+					return CertificateRequestStateEnum.Pending; 
+				else if (enumDcValue.Value == CertificateRequestStateDataContract.Rejected) 
+					return CertificateRequestStateEnum.Rejected; 
+				else if (enumDcValue.Value == CertificateRequestStateDataContract.Revoked) 
+					return CertificateRequestStateEnum.Revoked; 
 				else 
 					throw new NotSupportedException();  
 			}
@@ -452,6 +584,16 @@ namespace AlneDex.Services.Community.Implementation.Users
 				return CertificateRequestStateDataContract.Krak_User_Not_Found; 
 			else if (enumValue == CertificateRequestStateEnum.NotApproved) 
 				return CertificateRequestStateDataContract.NotApproved; 
+			else if (enumValue == CertificateRequestStateEnum.Accepted) 
+				return CertificateRequestStateDataContract.Accepted; 
+			else if (enumValue == CertificateRequestStateEnum.Downloaded) 
+				return CertificateRequestStateDataContract.Downloaded; 
+			else if (enumValue == CertificateRequestStateEnum.Pending) 
+				return CertificateRequestStateDataContract.Pending; 
+			else if (enumValue == CertificateRequestStateEnum.Rejected) 
+				return CertificateRequestStateDataContract.Rejected; 
+			else if (enumValue == CertificateRequestStateEnum.Revoked) 
+				return CertificateRequestStateDataContract.Revoked; 
 			else 
 				throw new NotSupportedException();  
 		}
@@ -475,6 +617,16 @@ namespace AlneDex.Services.Community.Implementation.Users
 					return CertificateRequestStateDataContract.Krak_User_Not_Found; 
 				else if (enumValue.Value == CertificateRequestStateEnum.NotApproved) 
 					return CertificateRequestStateDataContract.NotApproved; 
+				else if (enumValue.Value == CertificateRequestStateEnum.Accepted) 
+					return CertificateRequestStateDataContract.Accepted; 
+				else if (enumValue.Value == CertificateRequestStateEnum.Downloaded) 
+					return CertificateRequestStateDataContract.Downloaded; 
+				else if (enumValue.Value == CertificateRequestStateEnum.Pending) 
+					return CertificateRequestStateDataContract.Pending; 
+				else if (enumValue.Value == CertificateRequestStateEnum.Rejected) 
+					return CertificateRequestStateDataContract.Rejected; 
+				else if (enumValue.Value == CertificateRequestStateEnum.Revoked) 
+					return CertificateRequestStateDataContract.Revoked; 
 				else 
 					throw new NotSupportedException();  
 			}

@@ -23,6 +23,10 @@ namespace AlneDex.Services.Community.Implementation.Users
                    return AlneDex.Entities.Community.Users.JobTitleEnum.Empty;
                 case JobTitleDataContract.Male:
                    return AlneDex.Entities.Community.Users.JobTitleEnum.Male;
+                case JobTitleDataContract.CEO:
+                   return AlneDex.Entities.Community.Users.JobTitleEnum.CEO;
+                case JobTitleDataContract.CFO:
+                   return AlneDex.Entities.Community.Users.JobTitleEnum.CFO;
             }
             throw new NotSupportedException();
         }
@@ -42,6 +46,10 @@ namespace AlneDex.Services.Community.Implementation.Users
                        return AlneDex.Entities.Community.Users.JobTitleEnum.Empty;
                     case JobTitleDataContract.Male:
                        return AlneDex.Entities.Community.Users.JobTitleEnum.Male;
+                    case JobTitleDataContract.CEO:
+                       return AlneDex.Entities.Community.Users.JobTitleEnum.CEO;
+                    case JobTitleDataContract.CFO:
+                       return AlneDex.Entities.Community.Users.JobTitleEnum.CFO;
                 }
                 throw new NotSupportedException();
             }
@@ -82,6 +90,10 @@ namespace AlneDex.Services.Community.Implementation.Users
                     return JobTitleDataContract.Empty;
                 case AlneDex.Entities.Community.Users.JobTitleEnum.Male:
                     return JobTitleDataContract.Male;
+                case AlneDex.Entities.Community.Users.JobTitleEnum.CEO:
+                    return JobTitleDataContract.CEO;
+                case AlneDex.Entities.Community.Users.JobTitleEnum.CFO:
+                    return JobTitleDataContract.CFO;
             }
             throw new NotSupportedException();
         }
@@ -100,6 +112,10 @@ namespace AlneDex.Services.Community.Implementation.Users
                         return JobTitleDataContract.Empty;
                     case AlneDex.Entities.Community.Users.JobTitleEnum.Male:
                         return JobTitleDataContract.Male;
+                    case AlneDex.Entities.Community.Users.JobTitleEnum.CEO:
+                        return JobTitleDataContract.CEO;
+                    case AlneDex.Entities.Community.Users.JobTitleEnum.CFO:
+                        return JobTitleDataContract.CFO;
                 }
                 throw new NotSupportedException();
             }
@@ -148,6 +164,18 @@ namespace AlneDex.Services.Community.Implementation.Users
                    return AlneDex.Entities.Community.Users.UserAccessLoggingGetByUserCodeAndCompanyCodeOrderParamEnum.UserCodeDescending;
                 case UserAccessLoggingGetByUserCodeAndCompanyCodeOrderParamDataContract.CompanyCodeAscending:
                    return AlneDex.Entities.Community.Users.UserAccessLoggingGetByUserCodeAndCompanyCodeOrderParamEnum.CompanyCodeAscending;
+                case UserAccessLoggingGetByUserCodeAndCompanyCodeOrderParamDataContract.LoginDateASC:
+                   return AlneDex.Entities.Community.Users.UserAccessLoggingGetByUserCodeAndCompanyCodeOrderParamEnum.LoginDateASC;
+                case UserAccessLoggingGetByUserCodeAndCompanyCodeOrderParamDataContract.LoginDateDESC:
+                   return AlneDex.Entities.Community.Users.UserAccessLoggingGetByUserCodeAndCompanyCodeOrderParamEnum.LoginDateDESC;
+                case UserAccessLoggingGetByUserCodeAndCompanyCodeOrderParamDataContract.LogoutDateASC:
+                   return AlneDex.Entities.Community.Users.UserAccessLoggingGetByUserCodeAndCompanyCodeOrderParamEnum.LogoutDateASC;
+                case UserAccessLoggingGetByUserCodeAndCompanyCodeOrderParamDataContract.LogoutDateDESC:
+                   return AlneDex.Entities.Community.Users.UserAccessLoggingGetByUserCodeAndCompanyCodeOrderParamEnum.LogoutDateDESC;
+                case UserAccessLoggingGetByUserCodeAndCompanyCodeOrderParamDataContract.VersionDateASC:
+                   return AlneDex.Entities.Community.Users.UserAccessLoggingGetByUserCodeAndCompanyCodeOrderParamEnum.VersionDateASC;
+                case UserAccessLoggingGetByUserCodeAndCompanyCodeOrderParamDataContract.VersionDateDESC:
+                   return AlneDex.Entities.Community.Users.UserAccessLoggingGetByUserCodeAndCompanyCodeOrderParamEnum.VersionDateDESC;
             }
             throw new NotSupportedException();
         }
@@ -174,6 +202,18 @@ namespace AlneDex.Services.Community.Implementation.Users
                        return AlneDex.Entities.Community.Users.UserAccessLoggingGetByUserCodeAndCompanyCodeOrderParamEnum.UserCodeDescending;
                     case UserAccessLoggingGetByUserCodeAndCompanyCodeOrderParamDataContract.CompanyCodeAscending:
                        return AlneDex.Entities.Community.Users.UserAccessLoggingGetByUserCodeAndCompanyCodeOrderParamEnum.CompanyCodeAscending;
+                    case UserAccessLoggingGetByUserCodeAndCompanyCodeOrderParamDataContract.LoginDateASC:
+                       return AlneDex.Entities.Community.Users.UserAccessLoggingGetByUserCodeAndCompanyCodeOrderParamEnum.LoginDateASC;
+                    case UserAccessLoggingGetByUserCodeAndCompanyCodeOrderParamDataContract.LoginDateDESC:
+                       return AlneDex.Entities.Community.Users.UserAccessLoggingGetByUserCodeAndCompanyCodeOrderParamEnum.LoginDateDESC;
+                    case UserAccessLoggingGetByUserCodeAndCompanyCodeOrderParamDataContract.LogoutDateASC:
+                       return AlneDex.Entities.Community.Users.UserAccessLoggingGetByUserCodeAndCompanyCodeOrderParamEnum.LogoutDateASC;
+                    case UserAccessLoggingGetByUserCodeAndCompanyCodeOrderParamDataContract.LogoutDateDESC:
+                       return AlneDex.Entities.Community.Users.UserAccessLoggingGetByUserCodeAndCompanyCodeOrderParamEnum.LogoutDateDESC;
+                    case UserAccessLoggingGetByUserCodeAndCompanyCodeOrderParamDataContract.VersionDateASC:
+                       return AlneDex.Entities.Community.Users.UserAccessLoggingGetByUserCodeAndCompanyCodeOrderParamEnum.VersionDateASC;
+                    case UserAccessLoggingGetByUserCodeAndCompanyCodeOrderParamDataContract.VersionDateDESC:
+                       return AlneDex.Entities.Community.Users.UserAccessLoggingGetByUserCodeAndCompanyCodeOrderParamEnum.VersionDateDESC;
                 }
                 throw new NotSupportedException();
             }
@@ -219,6 +259,18 @@ namespace AlneDex.Services.Community.Implementation.Users
                     return UserAccessLoggingGetByUserCodeAndCompanyCodeOrderParamDataContract.UserCodeDescending;
                 case AlneDex.Entities.Community.Users.UserAccessLoggingGetByUserCodeAndCompanyCodeOrderParamEnum.CompanyCodeAscending:
                     return UserAccessLoggingGetByUserCodeAndCompanyCodeOrderParamDataContract.CompanyCodeAscending;
+                case AlneDex.Entities.Community.Users.UserAccessLoggingGetByUserCodeAndCompanyCodeOrderParamEnum.LoginDateASC:
+                    return UserAccessLoggingGetByUserCodeAndCompanyCodeOrderParamDataContract.LoginDateASC;
+                case AlneDex.Entities.Community.Users.UserAccessLoggingGetByUserCodeAndCompanyCodeOrderParamEnum.LoginDateDESC:
+                    return UserAccessLoggingGetByUserCodeAndCompanyCodeOrderParamDataContract.LoginDateDESC;
+                case AlneDex.Entities.Community.Users.UserAccessLoggingGetByUserCodeAndCompanyCodeOrderParamEnum.LogoutDateASC:
+                    return UserAccessLoggingGetByUserCodeAndCompanyCodeOrderParamDataContract.LogoutDateASC;
+                case AlneDex.Entities.Community.Users.UserAccessLoggingGetByUserCodeAndCompanyCodeOrderParamEnum.LogoutDateDESC:
+                    return UserAccessLoggingGetByUserCodeAndCompanyCodeOrderParamDataContract.LogoutDateDESC;
+                case AlneDex.Entities.Community.Users.UserAccessLoggingGetByUserCodeAndCompanyCodeOrderParamEnum.VersionDateASC:
+                    return UserAccessLoggingGetByUserCodeAndCompanyCodeOrderParamDataContract.VersionDateASC;
+                case AlneDex.Entities.Community.Users.UserAccessLoggingGetByUserCodeAndCompanyCodeOrderParamEnum.VersionDateDESC:
+                    return UserAccessLoggingGetByUserCodeAndCompanyCodeOrderParamDataContract.VersionDateDESC;
             }
             throw new NotSupportedException();
         }
@@ -244,6 +296,18 @@ namespace AlneDex.Services.Community.Implementation.Users
                         return UserAccessLoggingGetByUserCodeAndCompanyCodeOrderParamDataContract.UserCodeDescending;
                     case AlneDex.Entities.Community.Users.UserAccessLoggingGetByUserCodeAndCompanyCodeOrderParamEnum.CompanyCodeAscending:
                         return UserAccessLoggingGetByUserCodeAndCompanyCodeOrderParamDataContract.CompanyCodeAscending;
+                    case AlneDex.Entities.Community.Users.UserAccessLoggingGetByUserCodeAndCompanyCodeOrderParamEnum.LoginDateASC:
+                        return UserAccessLoggingGetByUserCodeAndCompanyCodeOrderParamDataContract.LoginDateASC;
+                    case AlneDex.Entities.Community.Users.UserAccessLoggingGetByUserCodeAndCompanyCodeOrderParamEnum.LoginDateDESC:
+                        return UserAccessLoggingGetByUserCodeAndCompanyCodeOrderParamDataContract.LoginDateDESC;
+                    case AlneDex.Entities.Community.Users.UserAccessLoggingGetByUserCodeAndCompanyCodeOrderParamEnum.LogoutDateASC:
+                        return UserAccessLoggingGetByUserCodeAndCompanyCodeOrderParamDataContract.LogoutDateASC;
+                    case AlneDex.Entities.Community.Users.UserAccessLoggingGetByUserCodeAndCompanyCodeOrderParamEnum.LogoutDateDESC:
+                        return UserAccessLoggingGetByUserCodeAndCompanyCodeOrderParamDataContract.LogoutDateDESC;
+                    case AlneDex.Entities.Community.Users.UserAccessLoggingGetByUserCodeAndCompanyCodeOrderParamEnum.VersionDateASC:
+                        return UserAccessLoggingGetByUserCodeAndCompanyCodeOrderParamDataContract.VersionDateASC;
+                    case AlneDex.Entities.Community.Users.UserAccessLoggingGetByUserCodeAndCompanyCodeOrderParamEnum.VersionDateDESC:
+                        return UserAccessLoggingGetByUserCodeAndCompanyCodeOrderParamDataContract.VersionDateDESC;
                 }
                 throw new NotSupportedException();
             }
@@ -282,6 +346,10 @@ namespace AlneDex.Services.Community.Implementation.Users
                    return AlneDex.Entities.Community.Users.UserGetActiveMembersByCompanyCodeSearchOrderParamEnum.Empty;
                 case UserGetActiveMembersByCompanyCodeSearchOrderParamDataContract.NameOrderAsc:
                    return AlneDex.Entities.Community.Users.UserGetActiveMembersByCompanyCodeSearchOrderParamEnum.NameOrderAsc;
+                case UserGetActiveMembersByCompanyCodeSearchOrderParamDataContract.IdASC:
+                   return AlneDex.Entities.Community.Users.UserGetActiveMembersByCompanyCodeSearchOrderParamEnum.IdASC;
+                case UserGetActiveMembersByCompanyCodeSearchOrderParamDataContract.IdDESC:
+                   return AlneDex.Entities.Community.Users.UserGetActiveMembersByCompanyCodeSearchOrderParamEnum.IdDESC;
             }
             throw new NotSupportedException();
         }
@@ -299,6 +367,10 @@ namespace AlneDex.Services.Community.Implementation.Users
                        return AlneDex.Entities.Community.Users.UserGetActiveMembersByCompanyCodeSearchOrderParamEnum.Empty;
                     case UserGetActiveMembersByCompanyCodeSearchOrderParamDataContract.NameOrderAsc:
                        return AlneDex.Entities.Community.Users.UserGetActiveMembersByCompanyCodeSearchOrderParamEnum.NameOrderAsc;
+                    case UserGetActiveMembersByCompanyCodeSearchOrderParamDataContract.IdASC:
+                       return AlneDex.Entities.Community.Users.UserGetActiveMembersByCompanyCodeSearchOrderParamEnum.IdASC;
+                    case UserGetActiveMembersByCompanyCodeSearchOrderParamDataContract.IdDESC:
+                       return AlneDex.Entities.Community.Users.UserGetActiveMembersByCompanyCodeSearchOrderParamEnum.IdDESC;
                 }
                 throw new NotSupportedException();
             }
@@ -334,6 +406,10 @@ namespace AlneDex.Services.Community.Implementation.Users
                     return UserGetActiveMembersByCompanyCodeSearchOrderParamDataContract.Empty;
                 case AlneDex.Entities.Community.Users.UserGetActiveMembersByCompanyCodeSearchOrderParamEnum.NameOrderAsc:
                     return UserGetActiveMembersByCompanyCodeSearchOrderParamDataContract.NameOrderAsc;
+                case AlneDex.Entities.Community.Users.UserGetActiveMembersByCompanyCodeSearchOrderParamEnum.IdASC:
+                    return UserGetActiveMembersByCompanyCodeSearchOrderParamDataContract.IdASC;
+                case AlneDex.Entities.Community.Users.UserGetActiveMembersByCompanyCodeSearchOrderParamEnum.IdDESC:
+                    return UserGetActiveMembersByCompanyCodeSearchOrderParamDataContract.IdDESC;
             }
             throw new NotSupportedException();
         }
@@ -351,6 +427,10 @@ namespace AlneDex.Services.Community.Implementation.Users
                         return UserGetActiveMembersByCompanyCodeSearchOrderParamDataContract.Empty;
                     case AlneDex.Entities.Community.Users.UserGetActiveMembersByCompanyCodeSearchOrderParamEnum.NameOrderAsc:
                         return UserGetActiveMembersByCompanyCodeSearchOrderParamDataContract.NameOrderAsc;
+                    case AlneDex.Entities.Community.Users.UserGetActiveMembersByCompanyCodeSearchOrderParamEnum.IdASC:
+                        return UserGetActiveMembersByCompanyCodeSearchOrderParamDataContract.IdASC;
+                    case AlneDex.Entities.Community.Users.UserGetActiveMembersByCompanyCodeSearchOrderParamEnum.IdDESC:
+                        return UserGetActiveMembersByCompanyCodeSearchOrderParamDataContract.IdDESC;
                 }
                 throw new NotSupportedException();
             }
@@ -387,6 +467,8 @@ namespace AlneDex.Services.Community.Implementation.Users
             {
                 case LinkTypeDataContract.Empty:
                    return AlneDex.Entities.Community.Users.LinkTypeEnum.Empty;
+                case LinkTypeDataContract.Folder:
+                   return AlneDex.Entities.Community.Users.LinkTypeEnum.Folder;
             }
             throw new NotSupportedException();
         }
@@ -402,6 +484,8 @@ namespace AlneDex.Services.Community.Implementation.Users
                 {
                     case LinkTypeDataContract.Empty:
                        return AlneDex.Entities.Community.Users.LinkTypeEnum.Empty;
+                    case LinkTypeDataContract.Folder:
+                       return AlneDex.Entities.Community.Users.LinkTypeEnum.Folder;
                 }
                 throw new NotSupportedException();
             }
@@ -434,6 +518,8 @@ namespace AlneDex.Services.Community.Implementation.Users
             {
                 case AlneDex.Entities.Community.Users.LinkTypeEnum.Empty:
                     return LinkTypeDataContract.Empty;
+                case AlneDex.Entities.Community.Users.LinkTypeEnum.Folder:
+                    return LinkTypeDataContract.Folder;
             }
             throw new NotSupportedException();
         }
@@ -449,6 +535,8 @@ namespace AlneDex.Services.Community.Implementation.Users
                 {
                     case AlneDex.Entities.Community.Users.LinkTypeEnum.Empty:
                         return LinkTypeDataContract.Empty;
+                    case AlneDex.Entities.Community.Users.LinkTypeEnum.Folder:
+                        return LinkTypeDataContract.Folder;
                 }
                 throw new NotSupportedException();
             }
@@ -493,6 +581,16 @@ namespace AlneDex.Services.Community.Implementation.Users
                    return AlneDex.Entities.Community.Users.RecoveryTimeBlockedTypeEnum.ThirdHour;
                 case RecoveryTimeBlockedTypeDataContract.FourthHour:
                    return AlneDex.Entities.Community.Users.RecoveryTimeBlockedTypeEnum.FourthHour;
+                case RecoveryTimeBlockedTypeDataContract.Days:
+                   return AlneDex.Entities.Community.Users.RecoveryTimeBlockedTypeEnum.Days;
+                case RecoveryTimeBlockedTypeDataContract.Hours:
+                   return AlneDex.Entities.Community.Users.RecoveryTimeBlockedTypeEnum.Hours;
+                case RecoveryTimeBlockedTypeDataContract.Minutes:
+                   return AlneDex.Entities.Community.Users.RecoveryTimeBlockedTypeEnum.Minutes;
+                case RecoveryTimeBlockedTypeDataContract.Months:
+                   return AlneDex.Entities.Community.Users.RecoveryTimeBlockedTypeEnum.Months;
+                case RecoveryTimeBlockedTypeDataContract.Years:
+                   return AlneDex.Entities.Community.Users.RecoveryTimeBlockedTypeEnum.Years;
             }
             throw new NotSupportedException();
         }
@@ -516,6 +614,16 @@ namespace AlneDex.Services.Community.Implementation.Users
                        return AlneDex.Entities.Community.Users.RecoveryTimeBlockedTypeEnum.ThirdHour;
                     case RecoveryTimeBlockedTypeDataContract.FourthHour:
                        return AlneDex.Entities.Community.Users.RecoveryTimeBlockedTypeEnum.FourthHour;
+                    case RecoveryTimeBlockedTypeDataContract.Days:
+                       return AlneDex.Entities.Community.Users.RecoveryTimeBlockedTypeEnum.Days;
+                    case RecoveryTimeBlockedTypeDataContract.Hours:
+                       return AlneDex.Entities.Community.Users.RecoveryTimeBlockedTypeEnum.Hours;
+                    case RecoveryTimeBlockedTypeDataContract.Minutes:
+                       return AlneDex.Entities.Community.Users.RecoveryTimeBlockedTypeEnum.Minutes;
+                    case RecoveryTimeBlockedTypeDataContract.Months:
+                       return AlneDex.Entities.Community.Users.RecoveryTimeBlockedTypeEnum.Months;
+                    case RecoveryTimeBlockedTypeDataContract.Years:
+                       return AlneDex.Entities.Community.Users.RecoveryTimeBlockedTypeEnum.Years;
                 }
                 throw new NotSupportedException();
             }
