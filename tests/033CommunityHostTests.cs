@@ -631,7 +631,8 @@ namespace AlneDex.Tests
         /// <summary>
         /// A service provision through the host (Action Provision, the offer Supplier) for a company with a marketplace
         /// configuration on the portal Public stores the resource the shipped Portal.mapping grants (Supplier) for that
-        /// company's marketplace, and answers Success (the company is indexed on the search stand-in).
+        /// company's marketplace, and answers Success (the company is indexed on the search stand-in); provisioned again,
+        /// suspended, reactivated and cancelled, the stored row gets the flag and dates each action sets.
         /// </summary>
         [Test]
         public void CompaniesService_ServiceProvision_StoresTheOffersResourceForTheCompanysMarketplace()
@@ -648,12 +649,20 @@ namespace AlneDex.Tests
                 using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost"))
                 using (var companies = new CompaniesServiceClient(new EndpointAddress(host.Url + "/Companies/CompaniesService.svc"), new BasicHttpBinding()))
                 {
-                    var offers = new CustomListDataContract<Fenlalio.CommonLibrary.Services.Contracts.AppProfiles.ServiceProvisionOfferItemDataContract>();
-                    offers.Add(new Fenlalio.CommonLibrary.Services.Contracts.AppProfiles.ServiceProvisionOfferItemDataContract { OfferReference = "Supplier" });
-                    Assert.IsTrue(companies.ServiceProvision(new ServiceProvisionRequestMessage(info) { ServiceProvisionItem = new Fenlalio.CommonLibrary.Services.Contracts.AppProfiles.ServiceProvisionItemDataContract {
-                        Action = Fenlalio.CommonLibrary.Entities.AppProfiles.ServiceActionEnum.Provision, CompanyCode = "H81DC1", UserCode = "SYSTEM", ServiceItems = offers } }).Success);
-                    Assert.AreEqual("Supplier Default 1", database.ExecuteScalar(database.GetSqlStringCommand(
-                        "SELECT GROUP_CONCAT(CONCAT_WS(' ', ResourceName, Marketplace, IsActive)) FROM CompanyPlatformResource WHERE CompanyCode = 'H81DC1'")));
+                    Func<Fenlalio.CommonLibrary.Entities.AppProfiles.ServiceActionEnum, int, int, object> provision = (action, start, end) =>
+                    {
+                        var offers = new CustomListDataContract<Fenlalio.CommonLibrary.Services.Contracts.AppProfiles.ServiceProvisionOfferItemDataContract>();
+                        offers.Add(new Fenlalio.CommonLibrary.Services.Contracts.AppProfiles.ServiceProvisionOfferItemDataContract { OfferReference = "Supplier", StartDate = new DateTime(start, 1, 1), ExpireDate = new DateTime(end, 1, 1) });
+                        Assert.IsTrue(companies.ServiceProvision(new ServiceProvisionRequestMessage(info) { ServiceProvisionItem = new Fenlalio.CommonLibrary.Services.Contracts.AppProfiles.ServiceProvisionItemDataContract {
+                            Action = action, CompanyCode = "H81DC1", UserCode = "SYSTEM", ServiceItems = offers } }).Success);
+                        return database.ExecuteScalar(database.GetSqlStringCommand("SELECT GROUP_CONCAT(CONCAT_WS(' ', ResourceName, Marketplace, IsActive, DATE(StartDate), DATE(EndDate))) FROM CompanyPlatformResource WHERE CompanyCode = 'H81DC1'"));
+                    };
+                    Assert.AreEqual("Supplier Default 1 2024-01-01 2030-01-01", provision(Fenlalio.CommonLibrary.Entities.AppProfiles.ServiceActionEnum.Provision, 2024, 2030));
+                    // Provisioned again, the row's dates widen to the new offer's; the other actions set only its active flag.
+                    Assert.AreEqual("Supplier Default 1 2023-01-01 2031-01-01", provision(Fenlalio.CommonLibrary.Entities.AppProfiles.ServiceActionEnum.Provision, 2023, 2031));
+                    Assert.AreEqual("Supplier Default 0 2023-01-01 2031-01-01", provision(Fenlalio.CommonLibrary.Entities.AppProfiles.ServiceActionEnum.Suspend, 2025, 2026));
+                    Assert.AreEqual("Supplier Default 1 2023-01-01 2031-01-01", provision(Fenlalio.CommonLibrary.Entities.AppProfiles.ServiceActionEnum.Reactivate, 2025, 2026));
+                    Assert.AreEqual("Supplier Default 0 2023-01-01 2031-01-01", provision(Fenlalio.CommonLibrary.Entities.AppProfiles.ServiceActionEnum.Cancel, 2025, 2026));
                 }
             }
             finally
