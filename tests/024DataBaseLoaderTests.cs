@@ -102,16 +102,21 @@ namespace AlneDex.Tests
             Assert.AreEqual("H67F-U3", picked.Code);
         }
     
-        /// <summary>Static: each relying party of RelyingParty.xml is stored with the certificate embedded under its name.</summary>
+        /// <summary>
+        /// Static: each relying party of RelyingParty.xml is stored with the certificate embedded under its name, and each
+        /// base address of ApplicationBaseAddresses.xml (read with the loader's schema) with its marketplace, ending in "/".
+        /// </summary>
         [Test]
-        public void LoadRelyingParty_StoresEachRelyingPartyWithItsEmbeddedCertificate()
+        public void LoadRelyingPartyAndApplicationBaseAddresses_StoreEachWithItsCertificateOrMarketplace()
         {
             Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
             string inputs = System.IO.Path.Combine(TestContext.CurrentContext.TestDirectory, "024LoaderInputs");
+            long lastAddress = Convert.ToInt64(database.ExecuteScalar(database.GetSqlStringCommand("SELECT COALESCE(MAX(Id), 0) FROM ApplicationBaseAddress")));
             using (var loader = new CommunityLoader())
             {
                 typeof(CommunityLoader).GetField("_executableDir", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(loader, inputs);
-                typeof(CommunityLoader).GetMethod("LoadRelyingParty", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(loader, null);
+                foreach (string step in new[] { "LoadRelyingParty", "LoadApplicationBaseAddresses" })
+                    typeof(CommunityLoader).GetMethod(step, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(loader, null);
             }
 
             var stored = new System.Collections.Generic.Dictionary<string, byte[]>();
@@ -121,12 +126,16 @@ namespace AlneDex.Tests
                 while (reader.Read())
                     stored[reader.GetString(0)] = (byte[])reader[1];
             }
-            database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE FROM RelyingParty WHERE Realm IN ('http://127.0.0.1:8084/', 'http://127.0.0.1:8097/')"));
+            string addresses = Convert.ToString(database.ExecuteScalar(database.GetSqlStringCommand("SELECT GROUP_CONCAT(CONCAT_WS(' ', a.ApplicationName, a.BaseAddress, m.Code) ORDER BY a.Id) "
+                + "FROM ApplicationBaseAddress a LEFT JOIN MarketplaceConfiguration m ON m.Id = a.MarketplaceConfiguration WHERE a.Id > " + lastAddress)));
+            database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE FROM RelyingParty WHERE Realm IN ('http://127.0.0.1:8084/', 'http://127.0.0.1:8097/');"
+                + "DELETE FROM ApplicationBaseAddress WHERE Id > " + lastAddress));
 
             CollectionAssert.AreEquivalent(new[] { "POT http://127.0.0.1:8084/ 0", "Directory http://127.0.0.1:8097/ 1" }, stored.Keys);
             string certificates = System.IO.Path.Combine(TestContext.CurrentContext.TestDirectory, "..", "..", "..", "..", "024_AlneDexDataBase", "src", "Community", "Loader", "Certificates");
             CollectionAssert.AreEqual(System.IO.File.ReadAllBytes(System.IO.Path.Combine(certificates, "POT.cer")), stored["POT http://127.0.0.1:8084/ 0"]);
             CollectionAssert.AreEqual(System.IO.File.ReadAllBytes(System.IO.Path.Combine(certificates, "Directory.cer")), stored["Directory http://127.0.0.1:8097/ 1"]);
+            Assert.AreEqual("H85CMarketplace http://127.0.0.1:8084/,H85CDirectory http://127.0.0.1:8097/ Default", addresses);
         }
 
         /// <summary>
