@@ -248,7 +248,7 @@ namespace AlneDex.Tests
         /// <summary>
         /// On the installation's rows (setup.sh's system company SYSTEM), the directory's CreatePartnerCompany stores the
         /// partner, named by its commercial name and created by the inviting company, with the installation's marketplace
-        /// configuration on its portal.
+        /// configuration on its portal and in its inviter's portals.
         /// </summary>
         [Test]
         public void DirectoryService_CreatePartnerCompany_OnTheInstallationsSystemCompany_StoresThePartner()
@@ -257,9 +257,11 @@ namespace AlneDex.Tests
             Func<string, object> sql = text => database.ExecuteScalar(database.GetSqlStringCommand(text));
             const string partner = "SELECT Code FROM Company WHERE VAT = 'PT582001'";
             const string clean = "DELETE FROM CompanyMarketplaceConfigurations WHERE Company IN (" + partner + "); DELETE FROM Contact WHERE CompanyContact IN "
-                + "(SELECT Id FROM Company WHERE VAT = 'PT582001'); DELETE FROM Company WHERE VAT = 'PT582001' OR Id = 82001; DELETE FROM `User` WHERE Id = 82001";
+                + "(SELECT Id FROM Company WHERE VAT = 'PT582001'); DELETE FROM CompanyPortals WHERE OwnerId IN (SELECT Id FROM Company WHERE VAT = 'PT582001' OR Id = 82001); "
+                + "DELETE FROM Company WHERE VAT = 'PT582001' OR Id = 82001; DELETE FROM `User` WHERE Id = 82001; DELETE FROM Portal WHERE Id = 85401";
             database.ExecuteNonQuery(database.GetSqlStringCommand(clean + "; INSERT INTO Company (Id, Code, Name, IsActive) VALUES (82001, 'H82B1', 'H82B Inviter', 1); "
-                + "INSERT INTO `User` (Id, Code, DisplayName, ActivationState) VALUES (82001, 'H82BU1', 'H82B Rita', 1)"));
+                + "INSERT INTO `User` (Id, Code, DisplayName, ActivationState) VALUES (82001, 'H82BU1', 'H82B Rita', 1); "
+                + "INSERT INTO Portal (Id, Code, Name) VALUES (85401, 'H85D-P', 'H85D Portal'); INSERT INTO CompanyPortals (OwnerId, ItemId) VALUES (82001, 85401)"));
             var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "H82B1", UserCode = "H82BU1" };
             System.Diagnostics.Process search = CommonBusinessEntitiesTests.StartStandIn("ElasticSearchServer.exe", 9200);
             try
@@ -271,6 +273,7 @@ namespace AlneDex.Tests
                         { Code = "H82BP1", CommercialName = "H82B Parceiro", VAT = "PT582001", MembershipOption = MembershipOptionDataContract.FreeMember, Contact = new AlneDex.Services.Community.Contracts.Common.ContactDataContract { CountryCode = "PT" } } }).Result);
                     Assert.AreEqual("H82B Parceiro H82B1 Default Public", sql("SELECT CONCAT_WS(' ', c.Name, c.CreatedByCompanyCode, k.MarketplaceConfiguration, k.Portal) "
                         + "FROM Company c JOIN CompanyMarketplaceConfigurations k ON k.Company = c.Code WHERE c.VAT = 'PT582001'"));
+                    Assert.AreEqual("H85D-P", sql("SELECT t.Code FROM Company c JOIN CompanyPortals p ON p.OwnerId = c.Id JOIN Portal t ON t.Id = p.ItemId WHERE c.VAT = 'PT582001'"));
                 }
             }
             finally
