@@ -246,7 +246,10 @@ namespace Fenlalio.CommonLibrary.Entities
             if (entity.HasMultiLanguageAttributes)
                 RefreshResources(entity);
             UpdateChildrenReference(entity);
-            InsertChildren(entity);
+            bool outer = InsertingOwner;
+            InsertingOwner = true;
+            try { InsertChildren(entity); }
+            finally { InsertingOwner = outer; }
             entity.IsDirty = false;
             OnEntityInserted(entity);
         }

@@ -209,7 +209,8 @@ namespace Fenlalio.CommonLibrary.Entities
         /// <summary>
         /// Writes an aggregation (a many-to-many link) of an owner entity through its BulkCUD
         /// procedure: OwnerId and the ids the owner links to now (Ids, comma separated) replace
-        /// the stored links; AddedIds and RemovedIds tell the changes an AggregationList kept.
+        /// the stored links; AddedIds and RemovedIds tell the changes an AggregationList kept
+        /// (while its owner is inserted, all its ids are added ones).
         /// The list's changes count as saved afterwards.
         /// </summary>
         public virtual void SaveAggregationList(long ownerId, IEnumerable<long> ids, string procedureName)
@@ -221,13 +222,17 @@ namespace Fenlalio.CommonLibrary.Entities
             {
                 Database.AddInParameter(command, "OwnerId", DbType.Int64, ownerId);
                 Database.AddInParameter(command, "Ids", DbType.String, string.Join(",", ids));
-                Database.AddInParameter(command, "AddedIds", DbType.String, aggregation == null ? (object)DBNull.Value : string.Join(",", aggregation.AddedIds));
+                Database.AddInParameter(command, "AddedIds", DbType.String, aggregation == null ? (object)DBNull.Value : string.Join(",", InsertingOwner ? aggregation : aggregation.AddedIds));
                 Database.AddInParameter(command, "RemovedIds", DbType.String, aggregation == null ? (object)DBNull.Value : string.Join(",", aggregation.RemovedIds));
                 Database.ExecuteNonQuery(command);
             }
             if (aggregation != null)
                 aggregation.MarkAsSaved();
         }
+
+        /// <summary>Whether the children being saved (on this thread) are those of an entity just inserted.</summary>
+        [ThreadStatic]
+        protected static bool InsertingOwner;
 
         /// <summary>
         /// Adds the audit fields of the running business transaction to the parameters: whether
