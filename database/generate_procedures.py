@@ -48,6 +48,7 @@ DB_TYPES = {'String': 'TEXT', 'NVarChar': 'TEXT', 'VarChar': 'TEXT', 'Xml': 'LON
             'Real': 'FLOAT', 'Single': 'FLOAT', 'Guid': 'CHAR(36)', 'UniqueIdentifier': 'CHAR(36)',
             'Binary': 'LONGBLOB', 'VarBinary': 'LONGBLOB', 'Object': 'LONGTEXT', 'Structured': 'LONGTEXT'}
 PROC_NAME = re.compile(r'"(?:\[dbo\]\.\[([A-Za-z0-9_]+)\]|dbo\.([A-Za-z0-9_]+)|\[dbo\]\.\[\{"([A-Za-z0-9_]+)"\}\])"')
+SPLIT = re.compile(r'"(?:\[dbo\]\.|dbo\.)[^"\n]*"(?:\s*\+\s*"[^"\n]*")+')
 PARAM = re.compile(r'AddInParameter\s*\(\s*(?:\w+,\s*)?"@?(\w+)",\s*(?:System\.Data\.)?(?:Sql)?DbType\.(\w+)')
 READ = re.compile(r'Get(\w+?)\(dr, "(\w+)"\)')
 ORDINAL = re.compile(r'GetOrdinal\("(\w+)"\)')
@@ -141,13 +142,14 @@ class Entity:
 
 def read_sources(root):
     """The .cs files under root: a folder, or several joined by os.pathsep (010's with 078's categorizations,
-    whose repositories name the community database through CommonDataBaseName)."""
+    whose repositories name the community database through CommonDataBaseName), each procedure name written
+    as adjacent string literals ("[dbo].[" + "X" + "]") joined into one."""
     files = {}
     for folder, _, names in (w for top in root.split(os.pathsep) for w in os.walk(top)):
         for name in names:
             if name.endswith('.cs'):
                 with open(os.path.join(folder, name), encoding='utf-8-sig', errors='replace') as f:
-                    files[os.path.join(folder, name)] = f.read()
+                    files[os.path.join(folder, name)] = SPLIT.sub(lambda m: '"%s"' % ''.join(re.findall(r'"([^"]*)"', m.group())), f.read())
     return files
 
 
