@@ -1732,6 +1732,30 @@ namespace AlneDex.Tests
         }
 
         [Test]
+        public void AdministrativedocumentsService_DocumentTemplatesByDossierTemplateCountryCode_AnswerTheCountrysTemplatesWithTheirFamilies()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            database.ExecuteNonQuery(database.GetSqlStringCommand(
+                "REPLACE INTO AdministrativeDossierTemplate (Id, Code, Name, CountryCode) VALUES (85201, 'H85B-DOS', 'Dossier H85B', 'H85B'); " +
+                "REPLACE INTO AdministrativeDocumentTemplateFamily (Id, Code, Name) VALUES (85201, 'H85B-FAM', 'Familia H85B'); " +
+                "REPLACE INTO AdministrativeDocumentTemplate (Id, Code, Name, AdministrativeDossierTemplate, Family, DocumentType, CompanyType, TimeMeasurement) VALUES (85201, 'H85B-ADT1', 'Certidao H85B', 85201, 85201, 1, 2, 7), (85202, 'H85B-ADT2', 'Outra H85B', NULL, 85201, 1, 2, 7)"));
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "SYSTEM", UserCode = "SYSTEM" };
+
+            using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost"))
+            using (var client = new AdministrativedocumentsServiceClient(new EndpointAddress(host.Url + "/Administrativedocuments/AdministrativedocumentsService.svc"), new BasicHttpBinding()))
+            {
+                var withFamily = client.AdministrativeDocumentTemplateAndFamilyByAdministrativeDossierTemplateCountryCode(new AdministrativeDocumentTemplateAndFamilyByAdministrativeDossierTemplateCountryCodeRequestMessage(info) { QueryParameters = new AdministrativeDocumentTemplateAndFamilyByAdministrativeDossierTemplateCountryCodeQueryParametersDataContract { CountryCode = "H85B" } }).QueryResult.Items.Single();
+                var template = client.AdministrativeDocumentTemplateByAdministrativeDossierTemplateCountryCode(new AdministrativeDocumentTemplateByAdministrativeDossierTemplateCountryCodeRequestMessage(info) { QueryParameters = new AdministrativeDocumentTemplateByAdministrativeDossierTemplateCountryCodeQueryParametersDataContract { CountryCode = "H85B" } }).QueryResult.Items.Single();
+                var unknown = client.AdministrativeDocumentTemplateByAdministrativeDossierTemplateCountryCode(new AdministrativeDocumentTemplateByAdministrativeDossierTemplateCountryCodeRequestMessage(info) { QueryParameters = new AdministrativeDocumentTemplateByAdministrativeDossierTemplateCountryCodeQueryParametersDataContract { CountryCode = "H85Z" } }).QueryResult;
+                database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE FROM AdministrativeDocumentTemplate WHERE Id IN (85201, 85202); DELETE FROM AdministrativeDocumentTemplateFamily WHERE Id = 85201; DELETE FROM AdministrativeDossierTemplate WHERE Id = 85201"));
+
+                Assert.AreEqual("H85B-ADT1 Familia H85B Dossier H85B", string.Join(" ", withFamily.DocumentTemplateCode, withFamily.DocumentTemplateFamilyName, withFamily.DossierTemplateName));
+                Assert.AreEqual("H85B-ADT1 85201 H85B", string.Join(" ", template.DocumentTemplateCode, template.DocumentTemplateFamily, template.CountryCode));
+                Assert.IsNull(unknown);
+            }
+        }
+
+        [Test]
         public void ApplicationsService_GetAllApplicationBaseAddresses_AnswersThePortalsAndTheGeneralAddresses()
         {
             Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
