@@ -114,13 +114,16 @@ namespace AlneDex.Tests
         }
 
         [Test]
-        public void SearchFilterOrder_MapsTheValuesItsAdapterLists_AndRefusesTheOthers()
+        public void SearchFilterOrder_MapsTheFirstCommitsMembersAndTheAddedOnes_AndRefusesAValueOfNoMember()
         {
             var filter = new CreditsTransactionsRuleSearchQueryParametersDataContract { OrderParam = CreditsTransactionsRuleSearchOrderParamDataContract.OrderByPriority };
 
             Assert.AreEqual(CreditsTransactionsRuleSearchOrderParamEnum.OrderByPriority, CreditsServiceAdapter.Transform(filter).OrderParam);
 
             filter.OrderParam = CreditsTransactionsRuleSearchOrderParamDataContract.IdASC;
+            Assert.AreEqual(CreditsTransactionsRuleSearchOrderParamEnum.IdASC, CreditsServiceAdapter.Transform(filter).OrderParam);
+
+            filter.OrderParam = (CreditsTransactionsRuleSearchOrderParamDataContract)9999;
             Assert.Throws<NotSupportedException>(() => CreditsServiceAdapter.Transform(filter));
         }
 
@@ -340,7 +343,7 @@ namespace AlneDex.Tests
         {
             Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
             database.ExecuteNonQuery(database.GetSqlStringCommand(
-                "REPLACE INTO Company (Id, Code, Name, MembershipOption) VALUES (9059, 'C059', 'Membros Lda', 2)"));
+                "REPLACE INTO Company (Id, Code, Name, MembershipOption) VALUES (9059, 'C059', 'Membros Lda', 2), (9060, 'C060', 'Membros Dois Lda', 0)"));
             var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "SYSTEM", UserCode = "SYSTEM" };
 
             using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost"))
@@ -349,6 +352,9 @@ namespace AlneDex.Tests
                 var company = client.GetCompanyByCode(new GetCompanyByCodeRequestMessage(info) { Code = "C059" }).QueryResult;
                 Assert.AreEqual("Membros Lda", company.Name);
                 Assert.AreEqual(MembershipOptionDataContract.FreeMember, company.MembershipOption);
+                // MakeMember, the first commit's member (the loader's companies, a CUDCompany sent without an option).
+                company = client.GetCompanyByCode(new GetCompanyByCodeRequestMessage(info) { Code = "C060" }).QueryResult;
+                Assert.AreEqual(MembershipOptionDataContract.MakeMember, company.MembershipOption);
             }
         }
 
@@ -1347,6 +1353,25 @@ namespace AlneDex.Tests
         }
 
         [Test]
+        public void AdministrationService_TermsOfUseVersionGetActiveVersionByTargetAndUniqueIdentifier_AnswersThePublishedVersion()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            database.ExecuteNonQuery(database.GetSqlStringCommand("REPLACE INTO TermsOfUse (Id, Name, Target, UniqueIdentifier) VALUES (86100, 'H86 terms', 0, 'H86-TOU');"
+                + "REPLACE INTO TermsOfUseVersion (Id, TermsOfUseVersions, Status, PublishDate, UniqueIdentifier) VALUES (86100, 86100, 0, '2022-01-01', 'H86-V1'), (86101, 86100, 1, '2021-01-01', 'H86-V2')"));
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "SYSTEM", UserCode = "SYSTEM" };
+
+            using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost"))
+            using (var client = new AdministrationServiceClient(new EndpointAddress(host.Url + "/Administration/AdministrationService.svc"), new BasicHttpBinding()))
+            {
+                var version = client.TermsOfUseVersionGetActiveVersionByTargetAndUniqueIdentifier(new TermsOfUseVersionGetActiveVersionByTargetAndUniqueIdentifierRequestMessage(info) { TargetType = TargetTypesDataContract.User, UniqueIdentifier = "H86-TOU" }).TermsOfUseVersion;
+                database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE FROM TermsOfUseVersion WHERE TermsOfUseVersions = 86100; DELETE FROM TermsOfUse WHERE Id = 86100"));
+
+                Assert.AreEqual(86101, version.Id);
+                Assert.AreEqual(VersionStatusDataContract.Published, version.Status);
+            }
+        }
+
+        [Test]
         public void AdministrativedocumentsService_CUDAdministrativeDossierTemplate_StoresTheTemplate_AndAdministrativeDossierTemplateByCodeAnswersIt()
         {
             Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
@@ -1712,11 +1737,11 @@ namespace AlneDex.Tests
         }
 
         [Test]
-        public void AdministrativedocumentsService_AdministrativeDocumentTemplateByCode_AnswersTheTemplateOfTheCode()
+        public void AdministrativedocumentsService_AdministrativeDocumentTemplateByCode_AnswersTheTemplateOfTheCodeOfNationalityNational_AndItsEditModelEveryTimeMeasurementAndNationality()
         {
             Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
             database.ExecuteNonQuery(database.GetSqlStringCommand(
-                "REPLACE INTO AdministrativeDocumentTemplate (Id, Code, Name) VALUES (64201, 'B64ADT1', 'Certidao B64'), (64202, 'B64ADT2', 'Outra B64')"));
+                "REPLACE INTO AdministrativeDocumentTemplate (Id, Code, Name, DocumentType, CompanyType, TimeMeasurement) VALUES (64201, 'B64ADT1', 'Certidao B64', 0, 0, 2), (64202, 'B64ADT2', 'Outra B64', 0, 0, NULL)"));
             var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "SYSTEM", UserCode = "SYSTEM" };
 
             using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost"))
@@ -1724,10 +1749,21 @@ namespace AlneDex.Tests
             {
                 var query = new AdministrativeDocumentTemplateByCodeQueryParametersDataContract { Code = "B64ADT1" };
                 var template = client.AdministrativeDocumentTemplateByCode(new AdministrativeDocumentTemplateByCodeRequestMessage(info) { QueryParameters = query }).QueryResult.Single();
+                var edit = client.InitAdministrativeDocumentTemplateEditModel(new InitAdministrativeDocumentTemplateEditModelRequestMessage(info) { AdministrativeDocumentTemplateId = 64201 });
+                var create = client.InitAdministrativeDocumentTemplateEditModel(new InitAdministrativeDocumentTemplateEditModelRequestMessage(info));
                 database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE FROM AdministrativeDocumentTemplate WHERE Id IN (64201, 64202)"));
 
                 Assert.AreEqual(64201, template.Id);
                 Assert.AreEqual("Certidao B64", template.Name);
+                Assert.AreEqual("Certidao B64", edit.CurrentAdministrativeDocumentTemplate.Name);
+                Assert.AreEqual(NationalityDataContract.National, edit.CurrentAdministrativeDocumentTemplate.DocumentType);
+                Assert.AreEqual(TimeMeasurementDataContract.Annual, edit.CurrentAdministrativeDocumentTemplate.TimeMeasurement);
+                Assert.AreEqual(NationalityDataContract.National, create.CurrentAdministrativeDocumentTemplate.DocumentType);
+                foreach (var model in new[] { edit, create })
+                {
+                    CollectionAssert.IsSubsetOf(new[] { TimeMeasurementDataContract.Triennial, TimeMeasurementDataContract.Monthly }, model.TimeMeasurementList.Items);
+                    CollectionAssert.Contains(model.NationalityType.Items, NationalityDataContract.National);
+                }
             }
         }
 

@@ -433,7 +433,7 @@ namespace AlneDex.Tests
                 {
                     CompanyDataContract created = client.CUDCompany(new CUDCompanyRequestMessage(info) { EntitiesToCreate = new CustomListDataContract<CompanyCreateDataContract> {
                         new CompanyCreateDataContract { Code = "H70T1", Name = "H70 Albatroz Lda", IsActive = true, MembershipOption = MembershipOptionDataContract.FreeMember },
-                        new CompanyCreateDataContract { Code = "H70T2", Name = "H70 Borboleta SA", IsActive = true, MembershipOption = MembershipOptionDataContract.FreeMember } } }).CreatedEntities.Single(c => c.Code == "H70T1");
+                        new CompanyCreateDataContract { Code = "H70T2", Name = "H70 Borboleta SA", IsActive = true } } }).CreatedEntities.Single(c => c.Code == "H70T1");
                     client.CUDCompany(new CUDCompanyRequestMessage(info) { EntitiesToUpdate = new CustomListDataContract<CompanyUpdateDataContract> {
                         new CompanyUpdateDataContract { Id = created.Id, Code = "H70T1", VersionNumber = created.VersionNumber, Name = "H70 Cegonha Lda", IsActive = true, MembershipOption = MembershipOptionDataContract.FreeMember } } });
                     Func<string, string> find = word => string.Join(" ", client.CompanyDataElasticSearch(new CompanyDataElasticSearchRequestMessage(info) { Word2Search = word }).CompanyCodes);

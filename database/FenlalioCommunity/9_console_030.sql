@@ -93,10 +93,15 @@ CREATE PROCEDURE MarketMarketSearch_2(Code VARCHAR(256), Name VARCHAR(256), Resp
   StartIdx BIGINT, EndIdx BIGINT, OrderParam INT, AllWords2Search VARCHAR(1024))
   CALL MarketMarketSearch_1(Code, Name, ResponsibleName, State, StartIdx, EndIdx, OrderParam, AllWords2Search);;
 
--- MarketSearchByCodeOrName: rows StartIdx to EndIdx of the markets of that code or that name, by id.
+-- MarketSearchByCodeOrName: rows StartIdx to EndIdx of the markets of that code or that name, in the order of
+-- OrderParam (IdASC 0, IdDESC 1, CodeASC 2, CodeDESC 3, NameASC 4, NameDESC 5, VersionDateASC 6, VersionDateDESC 7),
+-- else by id.
 CREATE PROCEDURE MarketMarketSearchByCodeOrName(Code VARCHAR(256), Name VARCHAR(256), StartIdx BIGINT, EndIdx BIGINT, OrderParam INT)
   SELECT page.Id, page.Code, page.Name, page.State FROM (
-    SELECT m.Id, m.Code, m.Name, m.ActivationState AS State, ROW_NUMBER() OVER (ORDER BY m.Id) AS RowNumber
+    SELECT m.Id, m.Code, m.Name, m.ActivationState AS State, ROW_NUMBER() OVER (ORDER BY
+      CASE OrderParam WHEN 2 THEN m.Code WHEN 4 THEN m.Name END, CASE OrderParam WHEN 3 THEN m.Code WHEN 5 THEN m.Name END DESC,
+      CASE WHEN OrderParam = 6 THEN m.VersionDate END, CASE WHEN OrderParam = 7 THEN m.VersionDate END DESC,
+      CASE WHEN OrderParam = 1 THEN m.Id END DESC, m.Id) AS RowNumber
     FROM Market m WHERE m.Code = Code OR m.Name = Name) page
   WHERE RowNumber BETWEEN StartIdx AND EndIdx ORDER BY RowNumber;;
 

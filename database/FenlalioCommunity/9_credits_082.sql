@@ -5,7 +5,8 @@ DELIMITER ;;
 
 -- CreditPackSearch: the packs whose name is like PackName and description like Description, of that credit type,
 -- number of credits (NrCreditsLower..Upper), price, start and end date, days (NrDaysLower..Upper) and state (each
--- when given) and whose texts hold AllWords2Search, a page of them.
+-- when given) and whose texts hold AllWords2Search, a page of them, in the order of OrderParam (IdASC 0 .. VersionDateDESC 27:
+-- each column ascending at an even value, descending at the next; the _CZ_ ones by name and description), else by id.
 DROP PROCEDURE IF EXISTS CreditPackCreditPackSearch;;
 CREATE PROCEDURE CreditPackCreditPackSearch(AllWords2Search TEXT, ExactPhrase2Search TEXT, OneOrMoreWords2Search TEXT,
   WordsToExclude2Search TEXT, PackName TEXT, Description TEXT, CreditsType INT, NrCreditsLower INT, NrCreditsUpper INT,
@@ -14,7 +15,18 @@ CREATE PROCEDURE CreditPackCreditPackSearch(AllWords2Search TEXT, ExactPhrase2Se
   SELECT p.*, p.TotalRows > EndIdx AS HasMoreEntities FROM (
     SELECT t.Id AS PackId, t.Code AS PackCode, t.Name AS PackName, t.Description, t.Type AS CreditsType, t.Credits AS NrCredits,
       t.CurrencyValue AS PackPrice, t.CurrencyCode AS PackCurrency, t.StartDate, t.EndDate, t.Days AS NrDays, t.State AS Status,
-      ROW_NUMBER() OVER (ORDER BY t.Id) AS RowNumber, COUNT(*) OVER () AS TotalRows
+      ROW_NUMBER() OVER (ORDER BY
+        CASE OrderParam WHEN 2 THEN t.Name WHEN 4 THEN t.Name WHEN 6 THEN t.Description WHEN 8 THEN t.Description
+          WHEN 16 THEN t.CurrencyCode END,
+        CASE OrderParam WHEN 3 THEN t.Name WHEN 5 THEN t.Name WHEN 7 THEN t.Description WHEN 9 THEN t.Description
+          WHEN 17 THEN t.CurrencyCode END DESC,
+        CASE OrderParam WHEN 10 THEN t.Type WHEN 12 THEN t.Credits WHEN 14 THEN t.CurrencyValue WHEN 22 THEN t.Days
+          WHEN 24 THEN t.State END,
+        CASE OrderParam WHEN 11 THEN t.Type WHEN 13 THEN t.Credits WHEN 15 THEN t.CurrencyValue WHEN 23 THEN t.Days
+          WHEN 25 THEN t.State END DESC,
+        CASE OrderParam WHEN 18 THEN t.StartDate WHEN 20 THEN t.EndDate WHEN 26 THEN t.VersionDate END,
+        CASE OrderParam WHEN 19 THEN t.StartDate WHEN 21 THEN t.EndDate WHEN 27 THEN t.VersionDate END DESC,
+        CASE WHEN OrderParam = 1 THEN t.Id END DESC, t.Id) AS RowNumber, COUNT(*) OVER () AS TotalRows
     FROM CreditPack t
     WHERE (PackName IS NULL OR t.Name LIKE PackName) AND (Description IS NULL OR t.Description LIKE Description)
       AND (CreditsType IS NULL OR t.Type = CreditsType) AND (NrCreditsLower IS NULL OR t.Credits >= NrCreditsLower)

@@ -78,6 +78,18 @@ namespace AlneDex.Services.Community.Implementation.Administrativedocuments
         	{
         		return ParameterTypeDataContract.URL;
         	}
+        	if(enumValue == ParameterTypeEnum.DateAndTime)
+        	{
+        		return ParameterTypeDataContract.DateAndTime;
+        	}
+        	if(enumValue == ParameterTypeEnum.Time)
+        	{
+        		return ParameterTypeDataContract.Time;
+        	}
+        	if(enumValue == ParameterTypeEnum.Undefined)
+        	{
+        		return ParameterTypeDataContract.Undefined;
+        	}
         	
         	// Any value added to the enum must get its own branch here. Otherwise it is rejected
         	// at runtime.
@@ -119,6 +131,18 @@ namespace AlneDex.Services.Community.Implementation.Administrativedocuments
 	        	if(enumValue.Value == ParameterTypeEnum.URL)
 	        	{
 	        		return ParameterTypeDataContract.URL;
+	        	}
+	        	if(enumValue.Value == ParameterTypeEnum.DateAndTime)
+	        	{
+	        		return ParameterTypeDataContract.DateAndTime;
+	        	}
+	        	if(enumValue.Value == ParameterTypeEnum.Time)
+	        	{
+	        		return ParameterTypeDataContract.Time;
+	        	}
+	        	if(enumValue.Value == ParameterTypeEnum.Undefined)
+	        	{
+	        		return ParameterTypeDataContract.Undefined;
 	        	}
         	
 	        	throw new NotSupportedException();
