@@ -188,7 +188,7 @@ namespace AlneDex.Services.Community.Implementation.Administration
         #region TermsOfUseLogSearchOrderParamEnum
 
         /// <summary>
-        /// Maps each of the six terms-of-use log sort choices one to one. GdprApprovedOn,
+        /// Maps each terms-of-use log sort choice one to one. GdprApprovedOn,
         /// GdprApprovedOnAsc and GdprApprovedOnDesc are separate members and are never folded
         /// together here, so whatever ordering the plain member implies is left to the code that
         /// uses it.
@@ -249,7 +249,7 @@ namespace AlneDex.Services.Community.Implementation.Administration
 
         /// <summary>
         /// Null means no ordering was requested and is returned as null; any other value must match
-        /// one of the six members or NotSupportedException is thrown.
+        /// a member or NotSupportedException is thrown.
         /// </summary>
         public static Entities.TermsOfUseLogSearchOrderParamEnum? Transform(DCs.Administration.TermsOfUseLogSearchOrderParamDataContract? enumDcValue)
         {
@@ -316,9 +316,8 @@ namespace AlneDex.Services.Community.Implementation.Administration
         {
             CustomList<Entities.TermsOfUseLogSearchOrderParamEnum> enumList = null;
 
-            // A null or empty list yields null. With six members here a mismatch between the two
-            // enums is more likely, and any value unknown to this method throws from inside the
-            // loop.
+            // A null or empty list yields null. Any value unknown to this method throws from
+            // inside the loop.
             if ((enumDcListValue != null) && (enumDcListValue.Count > 0))
             {
                 enumList = new CustomList<Entities.TermsOfUseLogSearchOrderParamEnum>();

@@ -106,9 +106,8 @@ namespace AlneDex.Services.Community.Implementation.Administration
 		#region VersionStatusEnum Transform
 
 		/// <summary>
-		/// Converts a contract version status to its internal form. There are four supported
-		/// statuses. Any other value throws NotSupportedException rather than being mapped to a
-		/// default.
+		/// Converts a contract version status to its internal form. Any value naming no status
+		/// throws NotSupportedException rather than being mapped to a default.
 		/// </summary>
 		public static VersionStatusEnum Transform(ServicesADC.VersionStatusDataContract enumDcValue)
 		{
@@ -134,7 +133,7 @@ namespace AlneDex.Services.Community.Implementation.Administration
 
 		/// <summary>
 		/// Optional form of the status conversion. Null passes through as null, and a non-null
-		/// value outside the four statuses throws.
+		/// value naming no status throws.
 		/// </summary>
 		public static VersionStatusEnum? Transform(ServicesADC.VersionStatusDataContract? enumDcValue)
 		{
@@ -271,8 +270,8 @@ namespace AlneDex.Services.Community.Implementation.Administration
 		#region PortalTypeEnum Transform
 
 		/// <summary>
-		/// Converts a contract portal type to its internal form. Only the three listed types are
-		/// accepted, and anything else throws.
+		/// Converts a contract portal type to its internal form. Each type is mapped to its
+		/// namesake, and anything else throws.
 		/// </summary>
 		public static PortalTypeEnum Transform(ServicesADC.PortalTypeDataContract enumDcValue)
 		{
@@ -415,9 +414,8 @@ namespace AlneDex.Services.Community.Implementation.Administration
 		#region MarketSearchByCodeOrNameOrderParamEnum Transform
 
 		/// <summary>
-		/// Converts a contract market search order to its internal form. There are eight supported
-		/// orders. Unlike the terms-of-use set, this set includes ReverseId, StatusId and
-		/// StatusName.
+		/// Converts a contract market search order to its internal form. Unlike the terms-of-use
+		/// set, this set includes ReverseId, StatusId and StatusName.
 		/// </summary>
 		public static MarketSearchByCodeOrNameOrderParamEnum Transform(ServicesADC.MarketSearchByCodeOrNameOrderParamDataContract enumDcValue)
 		{

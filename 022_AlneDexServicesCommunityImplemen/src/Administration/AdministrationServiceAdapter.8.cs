@@ -90,7 +90,7 @@ namespace AlneDex.Services.Community.Implementation.Administration
 		}
 
 		/// <summary>
-		/// Converts the contract value for access-scope criteria to the business value. The three
+		/// Converts the contract value for access-scope criteria to the business value. The
 		/// branches must stay in step with the reverse overload at line 110, so that a round trip
 		/// returns the same member.
 		/// </summary>
@@ -163,8 +163,8 @@ namespace AlneDex.Services.Community.Implementation.Administration
 		}
 
 		/// <summary>
-		/// Business to contract direction for scope criteria. Any value other than the three listed
-		/// throws NotSupportedException.
+		/// Business to contract direction for scope criteria. Any value without a branch throws
+		/// NotSupportedException.
 		/// </summary>
 		public static ScopeCriteriaTypeDataContract Transform(ScopeCriteriaTypeEnum enumValue)
 		{
@@ -235,7 +235,7 @@ namespace AlneDex.Services.Community.Implementation.Administration
 		}
 
 		/// <summary>
-		/// Only STORE and USER are valid block targets. Anything else throws, so adding a target
+		/// Each block target is mapped to its namesake. Anything else throws, so adding a target
 		/// type means adding a branch in all four scalar overloads.
 		/// </summary>
 		public static BlockTargetTypesEnum Transform(BlockTargetTypesDataContract enumDcValue)
@@ -253,7 +253,7 @@ namespace AlneDex.Services.Community.Implementation.Administration
 		}
 
 		/// <summary>
-		/// Null in gives null out. Non-null values follow the same two-value table.
+		/// Null in gives null out. Non-null values follow the same table.
 		/// </summary>
 		public static BlockTargetTypesEnum? Transform(BlockTargetTypesDataContract? enumDcValue)
 		{
@@ -516,8 +516,8 @@ namespace AlneDex.Services.Community.Implementation.Administration
 		}
 
 		/// <summary>
-		/// Business to contract direction for theme search orders. It must list the same fourteen
-		/// members as the table at line 246.
+		/// Business to contract direction for theme search orders. It must list the same members
+		/// as the table at line 246.
 		/// </summary>
 		public static SkinSearchOrderParamDataContract Transform(SkinSearchOrderParamEnum enumValue)
 		{

@@ -454,8 +454,8 @@ namespace AlneDex.Services.Community.Implementation.Administration
         #region Transform Dc
 
         /// <summary>
-        /// Maps a business market sort choice to its client form. Only the twelve named members
-        /// shown are accepted, and anything else throws.
+        /// Maps a business market sort choice to its client form. Each member is mapped to its
+        /// namesake, and anything else throws.
         /// </summary>
         public static MarketSearchOrderParamDataContract Transform(MarketSearchOrderParamEnum enumValue)
         {

@@ -533,8 +533,8 @@ namespace AlneDex.Services.Community.Implementation.Administrativedocuments
 
 		#region ParameterTypeEnum Methods
 		/// <summary>
-		/// Throws NotSupportedException for any wire value other than Undefined, DateAndTime, Time
-		/// or Date, so a member added to ParameterTypeDataContract also needs a branch here, or
+		/// Throws NotSupportedException for any wire value not listed below, so a member added
+		/// to ParameterTypeDataContract also needs a branch here, or
 		/// requests carrying it will fail instead of falling through to a default.
 		/// </summary>
 		public static ParameterTypeEnum Transform(ParameterTypeDataContract enumDcValue)

@@ -306,7 +306,7 @@ namespace AlneDex.Services.Community.Implementation.Administrativedocuments
         #region TimeMeasurementEnum
         
         /// <summary>
-        /// The six time units are mapped one to one by name. No unit is converted into another, so
+        /// The time units are mapped one to one by name. No unit is converted into another, so
         /// a Week stays a Week and is never expressed as days.
         /// </summary>
         public static TimeMeasurementEnum Transform(TimeMeasurementDataContract enumDcValue)

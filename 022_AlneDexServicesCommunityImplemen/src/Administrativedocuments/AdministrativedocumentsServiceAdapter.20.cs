@@ -84,9 +84,8 @@ namespace AlneDex.Services.Community.Implementation.Administrativedocuments
         }
 
         /// <summary>
-        /// Converts a client document-template sort option to the internal value. The same six
-        /// options appear in every document-template overload in this class, and they must stay in
-        /// step.
+        /// Converts a client document-template sort option to the internal value. The same options
+        /// appear in every document-template overload in this class, and they must stay in step.
         /// </summary>
         public static AdministrativeDocumentTemplateSearchSearchQueryOrderParamEnum Transform(AdministrativeDocumentTemplateSearchSearchQueryOrderParamDataContract enumDcValue)
         {

@@ -39,7 +39,7 @@ namespace AlneDex.Services.Community.Implementation.Advertising
             {
                 return AdTypeFormatTypeEnum.Image;
             }
-            // Any value outside the three known formats, including a number cast straight into the
+            // Any value outside the known formats, including a number cast straight into the
             // enum, is rejected rather than passed through.
             throw new NotSupportedException();
         }
@@ -133,7 +133,7 @@ namespace AlneDex.Services.Community.Implementation.Advertising
         }
 
         /// <summary>
-        /// Null passes through as null; a present value follows the same three-way mapping and
+        /// Null passes through as null; a present value follows the same mapping and
         /// throws for anything else.
         /// </summary>
         public static AdTypeFormatTypeDataContract? Transform(AdTypeFormatTypeEnum? enumValue)
@@ -192,7 +192,7 @@ namespace AlneDex.Services.Community.Implementation.Advertising
         }
 
         /// <summary>
-        /// The twelve sort fields map one to one by name; a field added to either enum throws
+        /// The sort fields map one to one by name; a field added to either enum throws
         /// NotSupportedException here until it gets its own branch.
         /// </summary>
         public static AdInstanceByCampaignSearchOrderParamEnum Transform(AdInstanceByCampaignSearchOrderParamDataContract enumDcValue)
@@ -293,7 +293,7 @@ namespace AlneDex.Services.Community.Implementation.Advertising
             {
                 return AdInstanceByCampaignSearchOrderParamEnum.VersionDateDESC;
             }
-            // Only the twelve listed sort fields are accepted; any other value, such as a number
+            // Only the listed sort fields are accepted; any other value, such as a number
             // cast into the enum, is rejected here instead of reaching the search.
             throw new NotSupportedException();
         }
@@ -427,7 +427,7 @@ namespace AlneDex.Services.Community.Implementation.Advertising
         }
 
         /// <summary>
-        /// Reverse of the mapping above and must list the same twelve fields, or a value that
+        /// Reverse of the mapping above and must list the same fields, or a value that
         /// converts one way fails on the way back.
         /// </summary>
         public static AdInstanceByCampaignSearchOrderParamDataContract Transform(AdInstanceByCampaignSearchOrderParamEnum enumValue)
@@ -532,7 +532,7 @@ namespace AlneDex.Services.Community.Implementation.Advertising
         }
 
         /// <summary>
-        /// Null passes through as null; a present value uses the same twelve-field mapping and
+        /// Null passes through as null; a present value uses the same mapping and
         /// throws for anything else.
         /// </summary>
         public static AdInstanceByCampaignSearchOrderParamDataContract? Transform(AdInstanceByCampaignSearchOrderParamEnum? enumValue)
@@ -661,7 +661,7 @@ namespace AlneDex.Services.Community.Implementation.Advertising
         }
 
         /// <summary>
-        /// Same twelve fields as the by-campaign sort order but on separate enum types, so a change
+        /// Same fields as the by-campaign sort order but on separate enum types, so a change
         /// to one set of sort fields does not reach the other.
         /// </summary>
         public static AdInstanceSearchOrderParamEnum Transform(AdInstanceSearchOrderParamDataContract enumDcValue)
@@ -762,7 +762,7 @@ namespace AlneDex.Services.Community.Implementation.Advertising
             {
                 return AdInstanceSearchOrderParamEnum.VersionDateDESC;
             }
-            // Any value other than the twelve listed sort fields is rejected with
+            // Any value other than the listed sort fields is rejected with
             // NotSupportedException.
             throw new NotSupportedException();
         }

@@ -546,7 +546,7 @@ namespace AlneDex.Services.Community.Implementation.Advertising
 
         /// <summary>
         /// Maps campaign sort options from service to business by member name. Any value outside
-        /// the ten listed members, including a numeric value cast into the enum, throws
+        /// the listed members, including a numeric value cast into the enum, throws
         /// NotSupportedException.
         /// </summary>
         public static AlneDex.Entities.Community.Advertising.AdCampaignSearchOrderParamEnum Transform(AlneDex.Services.Community.Contracts.Advertising.AdCampaignSearchOrderParamDataContract enumDcValue)

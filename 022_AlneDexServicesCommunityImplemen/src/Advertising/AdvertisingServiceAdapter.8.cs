@@ -358,7 +358,7 @@ namespace AlneDex.Services.Community.Implementation.Advertising
         #region AdCampaignTargetTypeEnum
 
         /// <summary>
-        /// Maps a contract target type (All, Homepage, Marketplace) to the internal one. Anything
+        /// Maps a contract target type to the internal one. Anything
         /// else throws NotSupportedException.
         /// </summary>
         public static Entities.Community.Advertising.AdCampaignTargetTypeEnum Transform(AdCampaignTargetTypeDataContract enumDcValue)
@@ -388,7 +388,7 @@ namespace AlneDex.Services.Community.Implementation.Advertising
                 return Entities.Community.Advertising.AdCampaignTargetTypeEnum.Supplier;
             }
             
-            // Only values outside the three listed members reach here.
+            // Only values outside the listed members reach here.
             throw new System.NotSupportedException();
         }
 
@@ -455,7 +455,7 @@ namespace AlneDex.Services.Community.Implementation.Advertising
         }
 
         /// <summary>
-        /// Maps an internal target type to the contract one. The three members must stay in step
+        /// Maps an internal target type to the contract one. The members must stay in step
         /// with the contract enum.
         /// </summary>
         public static AdCampaignTargetTypeDataContract Transform(Entities.Community.Advertising.AdCampaignTargetTypeEnum enumValue)

@@ -506,7 +506,7 @@ namespace AlneDex.Services.Community.Implementation.Advertising
         /// <returns></returns>
         public static AdZoneSearchOrderParamEnum? Transform(AdZoneSearchOrderParamDataContract? enumDcValue)
         {
-            // Null in, null out; a present value is checked against the same ten zone members as
+            // Null in, null out; a present value is checked against the same zone members as
             // the non-nullable overload, and the two lists must match.
             if (enumDcValue.HasValue)
             {

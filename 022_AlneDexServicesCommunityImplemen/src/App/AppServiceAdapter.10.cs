@@ -509,7 +509,7 @@ namespace AlneDex.Services.Community.Implementation.App
 	public static entities.SupplierSearchForEnum  Transform(SupplierSearchForDataContract enumDcValue)
 	{
 	   // Search scope from the contract. Both is a value of its own and is not derived from the
-	   // other two members.
+	   // other members.
 	   if (enumDcValue == SupplierSearchForDataContract.RoutedPurchase)
 	   {
 	         return entities.SupplierSearchForEnum.RoutedPurchase;
@@ -534,7 +534,7 @@ namespace AlneDex.Services.Community.Implementation.App
 	   {
 	         return entities.SupplierSearchForEnum.Needs;
 	   }
-	   // Any scope other than the three listed is refused.
+	   // Any scope not listed is refused.
 	   throw new NotSupportedException();
 	}
 
@@ -712,7 +712,7 @@ namespace AlneDex.Services.Community.Implementation.App
 	/// <exception cref="NotSupportedException">NotSupportedException</exception>
 	public static entities.APPSemesterEnumEnum  Transform(APPSemesterEnumDataContract enumDcValue)
 	{
-	   // Only two semesters exist; any other number cast into the contract enum is refused.
+	   // A number cast into the contract enum that names no member is refused.
 	   if (enumDcValue == APPSemesterEnumDataContract.Semester1)
 	   {
 	         return entities.APPSemesterEnumEnum.Semester1;
@@ -824,7 +824,7 @@ namespace AlneDex.Services.Community.Implementation.App
 	/// <exception cref="NotSupportedException">NotSupportedException</exception>
 	public static APPSemesterEnumDataContract? Transform(entities.APPSemesterEnumEnum? enumValue)
 	{
-	     // Null passes through; only Semester1 and Semester2 are accepted.
+	     // Null passes through; each member is mapped to its namesake.
 	     if (enumValue.HasValue)
 	     {
 	     	  if (enumValue.Value == entities.APPSemesterEnumEnum.Semester1)
@@ -884,7 +884,7 @@ namespace AlneDex.Services.Community.Implementation.App
 	/// <exception cref="NotSupportedException">NotSupportedException</exception>
 	public static entities.APPQuarterEnumEnum  Transform(APPQuarterEnumDataContract enumDcValue)
 	{
-	   // Four quarters are mapped by name, so the numbers behind them need not match across the
+	   // Quarters are mapped by name, so the numbers behind them need not match across the
 	   // two enums.
 	   if (enumDcValue == APPQuarterEnumDataContract.Quarter1)
 	   {
@@ -918,7 +918,7 @@ namespace AlneDex.Services.Community.Implementation.App
 	   {
 	         return entities.APPQuarterEnumEnum.Q4;
 	   }
-	   // Any value outside Quarter1 to Quarter4 is refused rather than passed on.
+	   // Any other value is refused rather than passed on.
 	   throw new NotSupportedException();
 	}
 	  }

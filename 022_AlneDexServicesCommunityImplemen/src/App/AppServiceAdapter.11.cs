@@ -124,8 +124,8 @@ namespace AlneDex.Services.Community.Implementation.App {
         }
 
         /// <summary>
-        /// Maps the order option for supplier acquisitions and needs from the contract form. Only
-        /// Day and Count are accepted.
+        /// Maps the order option for supplier acquisitions and needs from the contract form. Each
+        /// member is mapped to its namesake.
         /// </summary>
         public static GetAcquisitionsAndNeedsSupplierByAPPIdOrderParamEnum Transform(GetAcquisitionsAndNeedsSupplierByAPPIdOrderParamDataContract enumDcValue) {
             if (enumDcValue == GetAcquisitionsAndNeedsSupplierByAPPIdOrderParamDataContract.Day) {
@@ -242,8 +242,8 @@ namespace AlneDex.Services.Community.Implementation.App {
 
         /// <summary>
         /// Maps the plan state from the contract form. The names are fully qualified so that they
-        /// bind to the contract and entity enums of the App namespaces. The six states accepted
-        /// here must match the six in the reverse mapping.
+        /// bind to the contract and entity enums of the App namespaces. The states accepted here
+        /// must match those in the reverse mapping.
         /// </summary>
         public static AlneDex.Entities.Community.App.AppStateEnum Transform(AlneDex.Services.Community.Contracts.App.AppStateDataContract enumDcValue) {
             if (enumDcValue == AlneDex.Services.Community.Contracts.App.AppStateDataContract.Draft) {

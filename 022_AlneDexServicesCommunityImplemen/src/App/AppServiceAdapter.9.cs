@@ -100,8 +100,8 @@ namespace AlneDex.Services.Community.Implementation.App
 							
 		/// <summary>
 		/// Maps a period value from the service message to the business enum by name, not by
-		/// numeric value, so the two enums may number their members differently. Any value outside
-		/// Annual, Monthly and Quarterly, such as an undefined integer cast into the enum, throws
+		/// numeric value, so the two enums may number their members differently. Any value not
+		/// listed below, such as an undefined integer cast into the enum, throws
 		/// NotSupportedException instead of passing through.
 		/// </summary>
 		public static APPPeriodEnumEnum Transform(APPPeriodEnumDataContract enumDcValue)

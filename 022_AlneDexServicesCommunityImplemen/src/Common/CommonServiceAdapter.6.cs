@@ -189,7 +189,7 @@ namespace AlneDex.Services.Community.Implementation.Common
             if (enumDcValue == DC::SearchLocationsOrderParamDataContract.MobilityAtlasCode) { return E::SearchLocationsOrderParamEnum.MobilityAtlasCode; }
             if (enumDcValue == DC::SearchLocationsOrderParamDataContract.IdASC) { return E::SearchLocationsOrderParamEnum.IdASC; }
             if (enumDcValue == DC::SearchLocationsOrderParamDataContract.IdDESC) { return E::SearchLocationsOrderParamEnum.IdDESC; }
-            // Only Code and MobilityAtlasCode are mapped. Any other value, including an undefined
+            // Any value not mapped above, including an undefined
             // integer cast to the enum, throws. A member added to either enum must be added here
             // and in the reverse overloads, or it will throw at runtime.
             throw new NotSupportedException();
@@ -315,8 +315,8 @@ namespace AlneDex.Services.Community.Implementation.Common
             if (enumDcValue == DC::ExternalIntegrationMessageSearchOrderParamDataContract.RequestDate) { return E::ExternalIntegrationMessageSearchOrderParamEnum.RequestDate; }
             if (enumDcValue == DC::ExternalIntegrationMessageSearchOrderParamDataContract.VersionDateASC) { return E::ExternalIntegrationMessageSearchOrderParamEnum.VersionDateASC; }
             if (enumDcValue == DC::ExternalIntegrationMessageSearchOrderParamDataContract.VersionDateDESC) { return E::ExternalIntegrationMessageSearchOrderParamEnum.VersionDateDESC; }
-            // Only Code and RequestDate are mapped for integration-message ordering. Any other
-            // value throws, so new members need a branch here and in the nullable overload.
+            // Any value not mapped above throws, so new members need a branch here and in the
+            // nullable overload.
             throw new NotSupportedException();
         }
 

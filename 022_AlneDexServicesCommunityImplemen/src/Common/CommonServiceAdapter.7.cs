@@ -117,7 +117,7 @@ namespace AlneDex.Services.Community.Implementation.Common
 
         /// <summary>
         /// Maps error-message ordering from the contract form to the entity form by matching names.
-        /// Any value outside the two named members throws.
+        /// Any value without a case throws.
         /// </summary>
         public static ErrorMessageSearchOrderParamEnum Transform(ErrorMessageSearchOrderParamDataContract enumDcValue)
         {
@@ -239,7 +239,7 @@ namespace AlneDex.Services.Community.Implementation.Common
         }
 
         /// <summary>
-        /// Only the Text setting type has a counterpart. Every other value, including an undefined
+        /// Each setting type is mapped to its namesake. Every other value, including an undefined
         /// numeric cast, throws NotSupportedException.
         /// </summary>
         public static CustomSettingTypeEnum Transform(CustomSettingTypeDataContract enumDcValue)
@@ -275,7 +275,7 @@ namespace AlneDex.Services.Community.Implementation.Common
         }
 
         /// <summary>
-        /// This is the list form of the setting-type mapping. A single non-Text element makes the
+        /// This is the list form of the setting-type mapping. A single unmapped element makes the
         /// entire list fail.
         /// </summary>
         public static CustomList<CustomSettingTypeEnum> Transform(CustomListDataContract<CustomSettingTypeDataContract> enumDcListValue)
@@ -296,7 +296,7 @@ namespace AlneDex.Services.Community.Implementation.Common
         }
 
         /// <summary>
-        /// This is the entity-to-contract setting-type mapping, restricted to Text just like the
+        /// This is the entity-to-contract setting-type mapping, covering the same types as the
         /// reverse direction.
         /// </summary>
         public static CustomSettingTypeDataContract Transform(CustomSettingTypeEnum enumValue)
@@ -350,8 +350,8 @@ namespace AlneDex.Services.Community.Implementation.Common
         }
 
         /// <summary>
-        /// Site configuration state maps Enabled and Disabled by name. Any other value throws
-        /// instead of defaulting to either state.
+        /// Site configuration state maps each member by name. Any other value throws
+        /// instead of defaulting to a state.
         /// </summary>
         public static SiteConfigurationStateEnum Transform(SiteConfigurationStateDataContract enumDcValue)
         {
@@ -473,7 +473,7 @@ namespace AlneDex.Services.Community.Implementation.Common
         }
 
         /// <summary>
-        /// Resized-image migration ordering maps ByName and ByCreationDate by name. Other values
+        /// Resized-image migration ordering maps each member by name. Other values
         /// throw.
         /// </summary>
         public static ResizedImageSearchForMigrationOrderParamEnum Transform(ResizedImageSearchForMigrationOrderParamDataContract enumDcValue)
@@ -535,7 +535,7 @@ namespace AlneDex.Services.Community.Implementation.Common
         }
 
         /// <summary>
-        /// This is the entity-to-contract migration ordering mapping. It must cover the same two
+        /// This is the entity-to-contract migration ordering mapping. It must cover the same
         /// members as the reverse direction.
         /// </summary>
         public static ResizedImageSearchForMigrationOrderParamDataContract Transform(ResizedImageSearchForMigrationOrderParamEnum enumValue)
@@ -595,7 +595,7 @@ namespace AlneDex.Services.Community.Implementation.Common
         }
 
         /// <summary>
-        /// Integration state has three members, all mapped by name. A value outside these three
+        /// Integration state members are all mapped by name. Any other value
         /// throws.
         /// </summary>
         public static IntegrationStateEnumEnum Transform(IntegrationStateEnumDataContract enumDcValue)
@@ -664,7 +664,7 @@ namespace AlneDex.Services.Community.Implementation.Common
         }
 
         /// <summary>
-        /// This is the entity-to-contract integration-state mapping. It must cover the same three
+        /// This is the entity-to-contract integration-state mapping. It must cover the same
         /// members as the reverse switch.
         /// </summary>
         public static IntegrationStateEnumDataContract Transform(IntegrationStateEnumEnum enumValue)
@@ -730,7 +730,7 @@ namespace AlneDex.Services.Community.Implementation.Common
         }
 
         /// <summary>
-        /// Maps which setting property is meant: DisplayName, Order or Value. Any other contract
+        /// Maps which setting property is meant, each member to its namesake. Any other contract
         /// value throws NotSupportedException.
         /// </summary>
         public static CustomSettingPropertyEnum Transform(CustomSettingPropertyDataContract enumDcValue)

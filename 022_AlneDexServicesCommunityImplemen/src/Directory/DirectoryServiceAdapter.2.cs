@@ -210,7 +210,7 @@ namespace AlneDex.Services.Community.Implementation.Directory
 
         /// <summary>
         /// Maps each wire filter value to the internal member by name rather than by casting, so
-        /// the two enums can number their members differently. Any value outside the three named
+        /// the two enums can number their members differently. Any value outside the named
         /// members, such as an integer cast to the enum, raises NotSupportedException instead of
         /// passing through.
         /// </summary>
@@ -291,7 +291,7 @@ namespace AlneDex.Services.Community.Implementation.Directory
         }
 
         /// <summary>
-        /// Reverse mapping for the outgoing direction, with the same rule: only the three named
+        /// Reverse mapping for the outgoing direction, with the same rule: only the named
         /// members are accepted and anything else throws.
         /// </summary>
         public static Contracts.Directory.CompanyFeedbackTypeFilterDataContract Transform(CompanyFeedbackTypeFilterEnum enumValue)

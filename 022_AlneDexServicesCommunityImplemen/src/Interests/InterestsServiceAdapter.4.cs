@@ -298,8 +298,8 @@ namespace AlneDex.Services.Community.Implementation.Interests
         #region InterestScope
 
         /// <summary>
-        /// Maps a contract scope to the business scope. Only Global and Local are accepted.
-        /// Anything else, such as a numeric value outside those two, throws.
+        /// Maps a contract scope to the business scope. Each scope maps to its namesake.
+        /// Anything else, such as a numeric value naming no scope, throws.
         /// </summary>
         public static InterestScopeEnum Transform(InterestScopeDataContract enumDcValue)
         {
@@ -353,7 +353,7 @@ namespace AlneDex.Services.Community.Implementation.Interests
         }
 
         /// <summary>
-        /// Maps a business scope to the contract scope. Only Global and Local are accepted, and any
+        /// Maps a business scope to the contract scope. Each scope maps to its namesake, and any
         /// other value throws.
         /// </summary>
         public static InterestScopeDataContract Transform(InterestScopeEnum enumValue)

@@ -252,7 +252,7 @@ namespace AlneDex.Services.Community.Implementation.Operations
         /// <returns>Search Public Operations Order Param Data Contract.</returns>
         public static SearchPublicOperationsOrderParamDataContract Transform(SearchPublicOperationsOrderParamEnum enumValue)
         {
-            // Only Default and LatestChange are mapped. Any other value, including an integer cast
+            // Each member is mapped to its namesake. Any other value, including an integer cast
             // into the enum, raises NotSupportedException.
             if (enumValue == SearchPublicOperationsOrderParamEnum.Default)
             {
@@ -329,7 +329,7 @@ namespace AlneDex.Services.Community.Implementation.Operations
         public static SearchPublicOperationsOrderParamEnum Transform(SearchPublicOperationsOrderParamDataContract enumDcValue)
         {
             // This is the inbound direction from the service contract to the internal enum. Values
-            // arriving over the wire that fall outside the two members fail here with
+            // arriving over the wire that fall outside the members fail here with
             // NotSupportedException.
             if (enumDcValue == SearchPublicOperationsOrderParamDataContract.Default)
             {

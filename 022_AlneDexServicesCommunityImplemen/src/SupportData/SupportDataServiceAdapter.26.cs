@@ -335,7 +335,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                     return SupportDataSearchOrderParamEnum.IdASC;
                 case SupportDataSearchOrderParamDataContract.IdDESC:
                     return SupportDataSearchOrderParamEnum.IdDESC;
-                // Each of the twelve ordering options maps by name to the entity member, and
+                // Each listed ordering option maps by name to the entity member, and
                 // anything else throws, so both enums must be extended together.
                 case SupportDataSearchOrderParamDataContract.AccessTypeASC:
                     return SupportDataSearchOrderParamEnum.AccessTypeASC;

@@ -317,7 +317,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
         #region DocumentsTypeClassSearchOrderParamEnum Transform
 
         /// <summary>
-        /// Contract to business mapping for document-type sort fields, with four members. Any other
+        /// Contract to business mapping for document-type sort fields. Any other
         /// value throws.
         /// </summary>
         public static DocumentsTypeClassSearchOrderParamEnum Transform(DocumentsTypeClassSearchOrderParamDataContract enumDcValue)
@@ -382,7 +382,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
         }
 
         /// <summary>
-        /// Business to contract mapping for the same four fields. Keep it the exact inverse of the
+        /// Business to contract mapping for the same fields. Keep it the exact inverse of the
         /// contract to business mapping, or a value will not round-trip.
         /// </summary>
         public static DocumentsTypeClassSearchOrderParamDataContract Transform(DocumentsTypeClassSearchOrderParamEnum enumValue)

@@ -666,7 +666,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
         /// <returns>occurrence in DataContract enumeration</returns>
         public static PaymentTermUnitDataContract? Transform(PaymentTermUnitEnum? enumValue)
         {
-	        // A null input gives null. A non-null value that is not Days, Percentage or Period
+	        // A null input gives null. A non-null value that has no branch below
 	        // throws.
 	        if (enumValue.HasValue)
 	        {
@@ -742,7 +742,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
         /// <returns>occurrence of the enumeration</returns>
         public static DocClassificationsIndexedSearchOrderParamEnum Transform(DocClassificationsIndexedSearchOrderParamDataContract enumDcValue)
         {
-	        // The four ordering options are matched by name. Adding a new ordering to the contract
+	        // The ordering options are matched by name. Adding a new ordering to the contract
 	        // requires a branch here, or requests using it are rejected.
 	        if (enumDcValue == DocClassificationsIndexedSearchOrderParamDataContract.ById)
 	        {
@@ -1057,7 +1057,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
 		        {
 			        return SupportDataAccessTypeEnum.System;
 		        }
-		        // A present value that matches none of the three access types ends here.
+		        // A present value that matches no branch above ends here.
 		        throw new NotSupportedException();
 	        }
 	        return null;	    
