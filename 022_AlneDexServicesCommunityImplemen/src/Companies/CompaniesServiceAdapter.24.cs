@@ -305,7 +305,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
         #region CompanyGroupDetailChangeType
 
         /// <summary>
-        /// The three change kinds are mapped by name. Any other value, including an undefined cast,
+        /// The change kinds are mapped by name. Any other value, including an undefined cast,
         /// throws NotSupportedException.
         /// </summary>
         public static CompanyGroupDetailChangeTypeEnum Transform(CompanyGroupDetailChangeTypeDataContract enumDcValue)

@@ -187,8 +187,8 @@ namespace AlneDex.Services.Community.Implementation.Companies
         }
 
         /// <summary>
-        /// Converts a membership option from contract form to internal form. FreeMember and
-        /// PaidMember are the only accepted values, and anything else throws NotSupportedException.
+        /// Converts a membership option from contract form to internal form by member name, and
+        /// anything else throws NotSupportedException.
         /// </summary>
         public static AlneDex.Entities.Community.Companies.MembershipOptionEnum Transform(AlneDex.Services.Community.Contracts.Companies.MembershipOptionDataContract enumDcValue)
         {
@@ -200,7 +200,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
         }
 
         /// <summary>
-        /// Null passes through as null. A present value follows the same two-member rule as the
+        /// Null passes through as null. A present value follows the same rule as the
         /// non-nullable overload.
         /// </summary>
         public static AlneDex.Entities.Community.Companies.MembershipOptionEnum? Transform(AlneDex.Services.Community.Contracts.Companies.MembershipOptionDataContract? enumDcValue)
@@ -243,8 +243,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
         }
 
         /// <summary>
-        /// Converts an internal membership option to contract form by member name. Only FreeMember
-        /// and PaidMember are accepted.
+        /// Converts an internal membership option to contract form by member name.
         /// </summary>
         public static AlneDex.Services.Community.Contracts.Companies.MembershipOptionDataContract Transform(AlneDex.Entities.Community.Companies.MembershipOptionEnum enumValue)
         {
@@ -256,7 +255,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
         }
 
         /// <summary>
-        /// Null stays null. Any other internal value outside the two members throws.
+        /// Null stays null. An internal value with no mapping throws.
         /// </summary>
         public static AlneDex.Services.Community.Contracts.Companies.MembershipOptionDataContract? Transform(AlneDex.Entities.Community.Companies.MembershipOptionEnum? enumValue)
         {
@@ -298,8 +297,8 @@ namespace AlneDex.Services.Community.Implementation.Companies
         }
 
         /// <summary>
-        /// Converts a payment condition from contract form to internal form. Only the 30, 60 and 90
-        /// day terms are accepted. The term is carried as a member name, not as a number of days,
+        /// Converts a payment condition from contract form to internal form. Members are mapped by
+        /// name. A day term is carried as a member name, not as a number of days,
         /// so no arithmetic is done on it.
         /// </summary>
         public static AlneDex.Entities.Community.Companies.PaymentConditionEnum Transform(AlneDex.Services.Community.Contracts.Companies.PaymentConditionDataContract enumDcValue)
@@ -314,7 +313,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
         }
 
         /// <summary>
-        /// Null passes through as null. A present value outside the three terms throws
+        /// Null passes through as null. A present value with no mapping throws
         /// NotSupportedException.
         /// </summary>
         public static AlneDex.Entities.Community.Companies.PaymentConditionEnum? Transform(AlneDex.Services.Community.Contracts.Companies.PaymentConditionDataContract? enumDcValue)
@@ -358,7 +357,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
         }
 
         /// <summary>
-        /// Converts an internal payment condition to contract form. It accepts the same three terms
+        /// Converts an internal payment condition to contract form. It accepts the same members
         /// as the opposite direction, so a round trip returns the starting value.
         /// </summary>
         public static AlneDex.Services.Community.Contracts.Companies.PaymentConditionDataContract Transform(AlneDex.Entities.Community.Companies.PaymentConditionEnum enumValue)
@@ -373,7 +372,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
         }
 
         /// <summary>
-        /// Null stays null. A present value must be one of the three terms.
+        /// Null stays null. A present value with no mapping throws.
         /// </summary>
         public static AlneDex.Services.Community.Contracts.Companies.PaymentConditionDataContract? Transform(AlneDex.Entities.Community.Companies.PaymentConditionEnum? enumValue)
         {
@@ -417,8 +416,8 @@ namespace AlneDex.Services.Community.Implementation.Companies
         }
 
         /// <summary>
-        /// Converts a registry scope from contract form to internal form. Global, Continent and
-        /// Country are the only accepted values, and anything else throws.
+        /// Converts a registry scope from contract form to internal form by member name, and
+        /// anything else throws.
         /// </summary>
         public static AlneDex.Entities.Community.Companies.CompanyRegistryConfigScopeEnum Transform(AlneDex.Services.Community.Contracts.Companies.CompanyRegistryConfigScopeDataContract enumDcValue)
         {
@@ -432,7 +431,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
         }
 
         /// <summary>
-        /// Null stays null. A present scope follows the same three-member rule.
+        /// Null stays null. A present scope follows the same rule.
         /// </summary>
         public static AlneDex.Entities.Community.Companies.CompanyRegistryConfigScopeEnum? Transform(AlneDex.Services.Community.Contracts.Companies.CompanyRegistryConfigScopeDataContract? enumDcValue)
         {
@@ -490,7 +489,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
         }
 
         /// <summary>
-        /// Null stays null. Any internal scope outside the three listed members throws
+        /// Null stays null. Any internal scope with no mapping throws
         /// NotSupportedException.
         /// </summary>
         public static AlneDex.Services.Community.Contracts.Companies.CompanyRegistryConfigScopeDataContract? Transform(AlneDex.Entities.Community.Companies.CompanyRegistryConfigScopeEnum? enumValue)
@@ -536,7 +535,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
 
         /// <summary>
         /// Converts an autocomplete order from contract form to internal form, and only in that
-        /// direction. OrderByNameAsc and OrderByCompanyNameDesc each map to the member of the same
+        /// direction, each listed member to the member of the same
         /// name. Any other value throws NotSupportedException.
         /// </summary>
         public static AlneDex.Entities.Community.Companies.GetCompanyInfoForAutocompleteOrderParamEnum Transform(AlneDex.Services.Community.Contracts.Companies.GetCompanyInfoForAutocompleteOrderParamDataContract enumDcValue)

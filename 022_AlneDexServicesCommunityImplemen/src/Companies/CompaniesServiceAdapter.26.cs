@@ -101,7 +101,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
         // ------ Transformation code for enum CompanySearchQueryOrderParam ------
         public static CompanySearchQueryOrderParamEnum Transform(CompanySearchQueryOrderParamDataContract enumDcValue)
         {
-            // Only LegalName and ShortName are accepted; any other value, including one cast from
+            // Members are matched by name; any other value, including one cast from
             // an unnamed number, throws NotSupportedException.
             if (enumDcValue == CompanySearchQueryOrderParamDataContract.LegalName) return CompanySearchQueryOrderParamEnum.LegalName;
             if (enumDcValue == CompanySearchQueryOrderParamDataContract.ShortName) return CompanySearchQueryOrderParamEnum.ShortName;
@@ -183,8 +183,8 @@ namespace AlneDex.Services.Community.Implementation.Companies
         // ------ Transformation code for enum WantToDO ------
         public static WantToDOEnum Transform(WantToDODataContract enumDcValue)
         {
-            // Sell, Buy and SellAndBuy are the only accepted values; SellAndBuy is a member of its
-            // own, not a combination of the other two, so it must be matched explicitly.
+            // SellAndBuy is a member of its own, not a combination of Sell and Buy, so it must
+            // be matched explicitly.
             if (enumDcValue == WantToDODataContract.Sell) return WantToDOEnum.Sell;
             if (enumDcValue == WantToDODataContract.Buy) return WantToDOEnum.Buy;
             if (enumDcValue == WantToDODataContract.SellAndBuy) return WantToDOEnum.SellAndBuy;
@@ -266,7 +266,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
         // ------ Transformation code for enum CreationType ------
         public static CreationTypeEnum Transform(CreationTypeDataContract enumDcValue)
         {
-            // Only Suggest and Claim are mapped; anything else throws NotSupportedException.
+            // Each member is mapped to its namesake; anything else throws NotSupportedException.
             if (enumDcValue == CreationTypeDataContract.Suggest) return CreationTypeEnum.Suggest;
             if (enumDcValue == CreationTypeDataContract.Claim) return CreationTypeEnum.Claim;
             else if (enumDcValue == CreationTypeDataContract.BatchImport) return CreationTypeEnum.BatchImport;
@@ -347,7 +347,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
         // ------ Transformation code for enum CompanySearchAllCompaniesOrderParam ------
         public static CompanySearchAllCompaniesOrderParamEnum Transform(CompanySearchAllCompaniesOrderParamDataContract enumDcValue)
         {
-            // All eight ordering members are matched by name; a new member in either enum needs a
+            // Ordering members are matched by name; a new member in either enum needs a
             // line here and in the reverse mapping, or it throws NotSupportedException.
             if (enumDcValue == CompanySearchAllCompaniesOrderParamDataContract.LegalName) return CompanySearchAllCompaniesOrderParamEnum.LegalName;
             if (enumDcValue == CompanySearchAllCompaniesOrderParamDataContract.ShortName) return CompanySearchAllCompaniesOrderParamEnum.ShortName;
@@ -371,7 +371,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
         {
             if (enumDcValue.HasValue)
             {
-                // Null passes through as null; a present value outside the eight named members
+                // Null passes through as null; a present value with no mapping
                 // throws.
                 if (enumDcValue.Value == CompanySearchAllCompaniesOrderParamDataContract.LegalName) return CompanySearchAllCompaniesOrderParamEnum.LegalName;
                 if (enumDcValue.Value == CompanySearchAllCompaniesOrderParamDataContract.ShortName) return CompanySearchAllCompaniesOrderParamEnum.ShortName;
@@ -414,7 +414,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
         }
         public static CompanySearchAllCompaniesOrderParamDataContract Transform(CompanySearchAllCompaniesOrderParamEnum enumValue)
         {
-            // The reverse mapping covers the same eight members; unlike the other enums this one
+            // The reverse mapping covers the same members; unlike the other enums this one
             // has no nullable or list overload in this direction here, so only single values can
             // be sent out.
             if (enumValue == CompanySearchAllCompaniesOrderParamEnum.LegalName) return CompanySearchAllCompaniesOrderParamDataContract.LegalName;

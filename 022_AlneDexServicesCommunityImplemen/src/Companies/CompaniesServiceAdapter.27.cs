@@ -448,7 +448,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
         /// <returns>Enum as entity.</returns>
         public static GroupShareApprovalStatesEnum Transform(GroupShareApprovalStatesDataContract enumDcValue)
         {
-            // Approval states are matched by name, and all three known states map one to one.
+            // Approval states are matched by name and map one to one.
             if (enumDcValue == GroupShareApprovalStatesDataContract.Unchecked)
             {
                 return GroupShareApprovalStatesEnum.Unchecked;
@@ -571,7 +571,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
         /// <returns>Enum as data contract.</returns>
         public static GroupShareApprovalStatesDataContract Transform(GroupShareApprovalStatesEnum enumValue)
         {
-            // The entity-to-contract direction must cover the same three states as the reverse
+            // The entity-to-contract direction must cover the same states as the reverse
             // mapping above.
             if (enumValue == GroupShareApprovalStatesEnum.Unchecked)
             {
@@ -696,7 +696,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
         /// <returns>Enum as entity.</returns>
         public static PaymentMethodEnum Transform(PaymentMethodDataContract enumDcValue)
         {
-            // Only Cash and CreditCard are mapped. Any other payment method value throws.
+            // Each member is mapped to its namesake. Any other payment method value throws.
             if (enumDcValue == PaymentMethodDataContract.Cash)
             {
                 return PaymentMethodEnum.Cash;
@@ -897,7 +897,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
         /// <returns>Enum as entity.</returns>
         public static BankAccountTypeEnum Transform(BankAccountTypeDataContract enumDcValue)
         {
-            // The contract members are written in capitals (IBAN, ABA) and the entity members in
+            // The contract members IBAN and ABA are written in capitals and the entity members in
             // mixed case (Iban, Aba). The names differ, so the mapping is written out and cannot
             // rely on matching names.
             if (enumDcValue == BankAccountTypeDataContract.IBAN)
@@ -920,7 +920,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
                 }
                 else
                 {
-                    // Any account type other than the two listed throws NotSupportedException.
+                    // Any other account type throws NotSupportedException.
                     throw new NotSupportedException();
                 }
             }
@@ -1098,7 +1098,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
         /// <returns>Enum as entity.</returns>
         public static CompanyTypeSearchOrderParamEnum Transform(CompanyTypeSearchOrderParamDataContract enumDcValue)
         {
-            // Maps the ten company-type ordering values from contract to entity by name. The
+            // Maps the company-type ordering values from contract to entity by name. The
             // branch order does not matter because each value matches at most one branch.
             if (enumDcValue == CompanyTypeSearchOrderParamDataContract.ByCompanyId)
             {

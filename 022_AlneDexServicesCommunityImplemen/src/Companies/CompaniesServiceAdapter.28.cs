@@ -165,7 +165,7 @@ namespace AlneDex.Services.Community.Implementation.Companies {
 			return returnValue;
 		}
 		/// <summary>
-		/// Maps a member list sort option. Only Index and LastUpdateTimestamp are supported. Any
+		/// Maps a member list sort option by member name. Any
 		/// other value, such as an undefined number cast into the enum, throws.
 		/// </summary>
 		public static AlneDex.Entities.Community.Companies.CompanyMemberSearchOrderParamEnum Transform(AlneDex.Services.Community.Contracts.Companies.CompanyMemberSearchOrderParamDataContract enumDcValue) {
@@ -262,8 +262,8 @@ namespace AlneDex.Services.Community.Implementation.Companies {
 			return returnValue;
 		}
 		/// <summary>
-		/// Maps a sort option for the query that returns companies by version date. Only Index and
-		/// LastUpdateTimestamp are supported, as with member lists. These are separate enum types,
+		/// Maps a sort option for the query that returns companies by version date, by name, as
+		/// with member lists. These are separate enum types,
 		/// though, so a change to one does not carry over to the other.
 		/// </summary>
 		public static AlneDex.Entities.Community.Companies.GetCompaniesByVersionDateOrderParamEnum Transform(AlneDex.Services.Community.Contracts.Companies.GetCompaniesByVersionDateOrderParamDataContract enumDcValue) {

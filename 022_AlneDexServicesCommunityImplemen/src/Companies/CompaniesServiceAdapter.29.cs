@@ -127,7 +127,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
 				else
 				{
 					// A contract enum can hold any integer, not only its named members. Any value
-					// outside the twelve sort options is rejected here. When a member is added to
+					// without a branch is rejected here. When a member is added to
 					// one enum, a branch must be added here and in the three other sort-order
 					// converters.
 					throw new NotSupportedException();
@@ -422,8 +422,8 @@ namespace AlneDex.Services.Community.Implementation.Companies
 			return retList;
 		}
 		/// <summary>
-		/// Maps a business unit sort value from transfer to business form. Only the four
-		/// order-number and timeline-id directions are accepted, and anything else throws.
+		/// Maps a business unit sort value from transfer to business form by member name, and
+		/// anything else throws.
 		/// </summary>
 		public static CompanyBusinessUnitsSearchOrderParamEnum Transform(CompanyBusinessUnitsSearchOrderParamDataContract enumDcValue)
 		{			
@@ -467,7 +467,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
 
 		/// <summary>
 		/// This is the nullable form of the business unit sort mapping. Null in gives null out. A
-		/// present value follows the same four-way mapping and throws for anything else.
+		/// present value follows the same mapping and throws for anything else.
 		/// </summary>
 		public static CompanyBusinessUnitsSearchOrderParamEnum? Transform(CompanyBusinessUnitsSearchOrderParamDataContract? enumDcValue)
 		{			
@@ -584,7 +584,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
 		}
 
 		/// <summary>
-		/// Null stays null. A present value outside the four known directions throws
+		/// Null stays null. A present value with no mapping throws
 		/// NotSupportedException.
 		/// </summary>
 		public static CompanyBusinessUnitsSearchOrderParamDataContract? Transform(CompanyBusinessUnitsSearchOrderParamEnum? enumValue)
@@ -658,8 +658,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
 		}
 		/// <summary>
 		/// Maps a partner integration type from transfer to business form by matching member names.
-		/// It accepts the two auto-import kinds and the three instant integration kinds, and throws
-		/// for anything else.
+		/// Any other value throws.
 		/// </summary>
 		public static PartnerTypeEnumEnum Transform(PartnerTypeEnumDataContract enumDcValue)
 		{			

@@ -113,7 +113,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
         #region PaymentFrequencyEnum
         /// <summary>
         /// Converts a payment frequency from the contract layer to the entity layer. Members are
-        /// matched by name, and a value outside the five listed ones, such as an undefined number
+        /// matched by name, and a value with no branch, such as an undefined number
         /// cast to the enum, throws NotSupportedException.
         /// </summary>
         public static PaymentFrequencyEnum Transform(AlneDex.Services.Community.Contracts.Companies.PaymentFrequencyDataContract enumDcValue)
@@ -164,7 +164,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
 
         /// <summary>
         /// Nullable form of the contract-to-entity payment frequency conversion. Null maps to null,
-        /// and any other value follows the same five-way mapping as the non-nullable overload. The
+        /// and any other value follows the same mapping as the non-nullable overload. The
         /// branches repeat that overload rather than calling it, so both must be kept in step when
         /// members change.
         /// </summary>
@@ -376,7 +376,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
         #region MainSubjectOfActivityValuesEnum
         /// <summary>
         /// Converts a main business activity from the contract layer to the entity layer using
-        /// thirteen name-matched branches. Other is an ordinary member here and is not a fallback,
+        /// name-matched branches. Other is an ordinary member here and is not a fallback,
         /// so values outside the list still throw.
         /// </summary>
         public static MainSubjectOfActivityValuesEnum Transform(AlneDex.Services.Community.Contracts.Companies.MainSubjectOfActivityValuesDataContract enumDcValue)
@@ -481,7 +481,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
             {
                 return MainSubjectOfActivityValuesEnum.SocialServices;
             }
-            // This is reached only by a value that none of the thirteen branches names, for
+            // This is reached only by a value that none of the branches names, for
             // example a numeric value with no defined member.
             throw new NotSupportedException();
         }
@@ -489,7 +489,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
 
         /// <summary>
         /// Nullable form of the contract-to-entity activity conversion. Null gives null, and every
-        /// other value uses the same thirteen branches as the non-nullable overload, which must be
+        /// other value uses the same branches as the non-nullable overload, which must be
         /// kept identical to it.
         /// </summary>
         public static MainSubjectOfActivityValuesEnum? Transform(AlneDex.Services.Community.Contracts.Companies.MainSubjectOfActivityValuesDataContract? enumDcValue)
@@ -905,7 +905,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
 			{
 				return GetCompanyByTextforNewMembershipOrderParamEnum.Name_CZ_DESC;
 			}
-			// Any search field other than the four listed ones is rejected rather than falling
+			// Any search field not listed is rejected rather than falling
 			// back to a default field.
 			throw new NotSupportedException();
 		}

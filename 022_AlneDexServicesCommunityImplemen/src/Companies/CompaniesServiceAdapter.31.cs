@@ -155,7 +155,7 @@ namespace AlneDex.Services.Community.Implementation.Companies {
         }
         
         /// <summary>
-        /// Only CompanyName and VATNumber are mapped. Any other value, including an undefined
+        /// Members are mapped by name. Any other value, including an undefined
         /// integer cast to the enum, throws.
         /// </summary>
         public static CompanyVATSearchQueryOrderParamEnum Transform(CompanyVATSearchQueryOrderParamDataContract enumDcValue) {
@@ -273,7 +273,7 @@ namespace AlneDex.Services.Community.Implementation.Companies {
         }
         
         /// <summary>
-        /// Global, Local and Personal are mapped by name. Any other value throws rather than
+        /// Members are mapped by name. Any other value throws rather than
         /// falling back to a default scope.
         /// </summary>
         public static ScopeEnum Transform(ScopeDataContract enumDcValue) {

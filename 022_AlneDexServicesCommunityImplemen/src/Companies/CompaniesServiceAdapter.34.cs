@@ -664,8 +664,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
         }
 
         /// <summary>
-        /// Maps a non-nullable entity trading-party type to the contract type. Only NotDefined,
-        /// Customer and Supplier are accepted.
+        /// Maps a non-nullable entity trading-party type to the contract type by member name.
         /// </summary>
         public static AlneDex.Services.Community.Contracts.Companies.NARPTypeDataContract Transform(AlneDex.Entities.Community.Companies.NARPTypeEnum enumValue)
         {
@@ -686,14 +685,14 @@ namespace AlneDex.Services.Community.Implementation.Companies
                 return Companies.NARPTypeDataContract.RaizalesDelArchipielagoDeSanAndresProvidencia;
             #endregion
 
-            // Reached only by a value outside the three mapped members, for example an integer
+            // Reached only by a value outside the mapped members, for example an integer
             // cast. Adding a member to either enum requires a new branch above and in each of the
             // three sibling overloads.
             throw new NotSupportedException();
         }
 
         /// <summary>
-        /// Nullable form of the entity-to-contract mapping. It repeats the same three branches
+        /// Nullable form of the entity-to-contract mapping. It repeats the same branches
         /// instead of calling the non-nullable overload, so any change to the mapping must be made
         /// in both places.
         /// </summary>
@@ -748,7 +747,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
                 return AlneDex.Entities.Community.Companies.NARPTypeEnum.RaizalesDelArchipielagoDeSanAndresProvidencia;
             #endregion
 
-            // Rejects any contract value outside the three mapped members instead of guessing a
+            // Rejects any contract value outside the mapped members instead of guessing a
             // default.
             throw new NotSupportedException();
         }

@@ -214,7 +214,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
         public static CompanyRegistryConfigSearchOrderParamEnum Transform(CompanyRegistryConfigSearchOrderParamDataContract enumDcValue)
         {
             // Values are matched by name, so the numbers behind the two enums need not line up.
-            // The eight branches must stay in step with the reverse method below.
+            // The branches must stay in step with the reverse method below.
             if (enumDcValue == CompanyRegistryConfigSearchOrderParamDataContract.ID_ASCENDING)
                 return CompanyRegistryConfigSearchOrderParamEnum.ID_ASCENDING;
             if (enumDcValue == CompanyRegistryConfigSearchOrderParamDataContract.ID_DESCENDING)
@@ -334,7 +334,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
         /// <returns>Range of values of the CompanyRegistryConfigSearchOrderParamDataContract enumeration</returns>
         public static CompanyRegistryConfigSearchOrderParamDataContract Transform(CompanyRegistryConfigSearchOrderParamEnum enumValue)
         {
-            // This is the reverse mapping of the eight names above. A name handled in only one
+            // This is the reverse mapping of the names above. A name handled in only one
             // direction throws on the way back.
             if (enumValue == CompanyRegistryConfigSearchOrderParamEnum.ID_ASCENDING)
                 return CompanyRegistryConfigSearchOrderParamDataContract.ID_ASCENDING;
@@ -454,7 +454,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
         /// <returns>Range of values of the CompanyGroupDetailFieldTypeEnum enumeration</returns>
         public static CompanyGroupDetailFieldTypeEnum Transform(CompanyGroupDetailFieldTypeDataContract enumDcValue)
         {
-            // Each of the twenty-two field types is matched by name alone, so their numeric values
+            // Field types are matched by name alone, so their numeric values
             // in the two enums may differ. Adding a field type to the data contract requires a
             // branch here.
             if (enumDcValue == CompanyGroupDetailFieldTypeDataContract.BUSINESS_PARTNER_GROUP_FIELD_TYPE_INVITATION_COLUMN)

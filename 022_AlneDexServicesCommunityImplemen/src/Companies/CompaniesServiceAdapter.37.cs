@@ -471,7 +471,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
 		}
 
 		/// <summary>
-		/// Sort options for listing companies with exclusions. Only Id and Name are mapped; any
+		/// Sort options for listing companies with exclusions. Members are mapped by name; any
 		/// other value throws NotSupportedException, so a new sort option needs a branch in all
 		/// four of these conversions.
 		/// </summary>
@@ -545,7 +545,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
 		}
 
 		/// <summary>
-		/// This is the reverse of the conversion on line 348 and keeps the same two-member table.
+		/// This is the reverse of the conversion on line 348 and keeps the same table.
 		/// </summary>
 		public static CompanyGetCompaniesWithExclusionListOrderParamDataContract Transform(CompanyGetCompaniesWithExclusionListOrderParamEnum enumValue)
 		{

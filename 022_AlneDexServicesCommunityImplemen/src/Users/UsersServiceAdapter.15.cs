@@ -269,7 +269,7 @@ namespace AlneDex.Services.Community.Implementation.Users
 			return result;
 		}
 		/// <summary>
-		/// The migration search supports only two orders. Any other value, including an undefined
+		/// The migration search orders are mapped by name. Any other value, including an undefined
 		/// cast integer, throws.
 		/// </summary>
 		public static UserSearchForMigrationOrderParamEnum Transform(UserSearchForMigrationOrderParamDataContract enumDcValue)
@@ -297,7 +297,7 @@ namespace AlneDex.Services.Community.Implementation.Users
 
 		/// <summary>
 		/// Null means no order was requested and is returned unchanged. Non-null values are checked
-		/// against the same two cases.
+		/// against the same cases.
 		/// </summary>
 		public static UserSearchForMigrationOrderParamEnum? Transform(UserSearchForMigrationOrderParamDataContract? enumDcValue)
 		{
@@ -427,7 +427,7 @@ namespace AlneDex.Services.Community.Implementation.Users
 			return result;
 		}
 		/// <summary>
-		/// Six admin IP sort orders are mapped by name. The range-begin and range-end orders are
+		/// Admin IP sort orders are mapped by name. The range-begin and range-end orders are
 		/// separate members and must not be merged.
 		/// </summary>
 		public static AdminIpsSearchOrderParamEnum Transform(AdminIpsSearchOrderParamDataContract enumDcValue)
@@ -729,7 +729,7 @@ namespace AlneDex.Services.Community.Implementation.Users
 			return result;
 		}
 		/// <summary>
-		/// Eight name-search sort orders, each mapped to the member with the same name.
+		/// Name-search sort orders, each mapped to the member with the same name.
 		/// </summary>
 		public static UserSearchByNameOrderParamEnum Transform(UserSearchByNameOrderParamDataContract enumDcValue)
 		{
@@ -811,7 +811,7 @@ namespace AlneDex.Services.Community.Implementation.Users
 		}
 
 		/// <summary>
-		/// Null is kept as null. Non-null values use the same eight cases.
+		/// Null is kept as null. Non-null values use the same cases.
 		/// </summary>
 		public static UserSearchByNameOrderParamEnum? Transform(UserSearchByNameOrderParamDataContract? enumDcValue)
 		{

@@ -772,8 +772,7 @@ namespace AlneDex.Services.Community.Implementation.Users
         }
 
         /// <summary>
-        /// Maps a contract active-members ordering value to the internal value. Only name and
-        /// order-inside-organisation are accepted.
+        /// Maps a contract active-members ordering value to the internal value.
         /// </summary>
         public static GetActiveMembersByCompanyCodeOrderParamEnum Transform(GetActiveMembersByCompanyCodeOrderParamDataContract enumDcValue)
         {

@@ -11,7 +11,7 @@ namespace AlneDex.Services.Community.Implementation.Users
     {
         /// <summary>
         /// Maps a nullable sort-order enum to its contract value. Null passes through as null, and
-        /// any value other than FirstName or LastName throws NotSupportedException, so a member
+        /// any value without a branch throws NotSupportedException, so a member
         /// added to the enum has to be added here as well.
         /// </summary>
         public static GetActiveMembersByCompanyCodeOrderParamDataContract? Transform(GetActiveMembersByCompanyCodeOrderParamEnum? enumValue)
@@ -167,8 +167,8 @@ namespace AlneDex.Services.Community.Implementation.Users
             return dcList;
         }
         /// <summary>
-        /// Maps a contract personal title to its internal value, one name to the same name. The
-        /// eight names checked are the full accepted set, and any other value throws
+        /// Maps a contract personal title to its internal value, one name to the same name, and
+        /// any other value throws
         /// NotSupportedException.
         /// </summary>
         public static TitlesEnum Transform(TitlesDataContract enumDcValue)
@@ -190,7 +190,7 @@ namespace AlneDex.Services.Community.Implementation.Users
             throw new NotSupportedException();
         }
         /// <summary>
-        /// A null title stays null. Only a present value that is not in the set of eight throws.
+        /// A null title stays null. Only a present value with no mapping throws.
         /// </summary>
         public static TitlesEnum? Transform(TitlesDataContract? enumDcValue)
         {
@@ -238,7 +238,7 @@ namespace AlneDex.Services.Community.Implementation.Users
             return enumList;
         }
         /// <summary>
-        /// Maps an internal title to the contract. This has to list the same eight names as the
+        /// Maps an internal title to the contract. This has to list the same names as the
         /// contract-to-internal mapping for round trips to hold.
         /// </summary>
         public static TitlesDataContract Transform(TitlesEnum enumValue)
@@ -305,8 +305,8 @@ namespace AlneDex.Services.Community.Implementation.Users
             return dcList;
         }
         /// <summary>
-        /// Maps a contract blocking period to its internal value. halfHour, Hour, Day and Forever
-        /// are the only periods accepted, and any other value throws NotSupportedException.
+        /// Maps a contract blocking period to its internal value by name, and any other value
+        /// throws NotSupportedException.
         /// </summary>
         public static BlockingPeriodEnum Transform(BlockingPeriodDataContract enumDcValue)
         {
@@ -365,7 +365,7 @@ namespace AlneDex.Services.Community.Implementation.Users
             return enumList;
         }
         /// <summary>
-        /// Maps an internal blocking period to the contract. This has to cover the same four
+        /// Maps an internal blocking period to the contract. This has to cover the same
         /// periods as the contract-to-internal mapping.
         /// </summary>
         public static BlockingPeriodDataContract Transform(BlockingPeriodEnum enumValue)
@@ -438,7 +438,7 @@ namespace AlneDex.Services.Community.Implementation.Users
             throw new NotSupportedException();
         }
         /// <summary>
-        /// A null access state stays null. A present value that is not in the set of three throws.
+        /// A null access state stays null. A present value with no mapping throws.
         /// </summary>
         public static AccessTypesEnum? Transform(AccessTypesDataContract? enumDcValue)
         {

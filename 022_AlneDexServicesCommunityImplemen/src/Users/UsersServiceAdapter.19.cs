@@ -315,7 +315,7 @@ namespace AlneDex.Services.Community.Implementation.Users
 
         /// <summary>
         /// Maps a contract sort choice for company-access searches in admin mode to the entity
-        /// enum, again by member name. Only ID, Name, ShortName and Country are accepted, and every
+        /// enum, again by member name, and every
         /// other value throws.
         /// </summary>
         public static AlneDex.Entities.Community.Users.MembershipGetCompaniesAccessesInAdminModeSearchOrderParamEnum Transform(AlneDex.Services.Community.Contracts.Users.MembershipGetCompaniesAccessesInAdminModeSearchOrderParamDataContract enumDcValue)
@@ -329,13 +329,13 @@ namespace AlneDex.Services.Community.Implementation.Users
             if (enumDcValue == AlneDex.Services.Community.Contracts.Users.MembershipGetCompaniesAccessesInAdminModeSearchOrderParamDataContract.Name_CZ_ASC) { return AlneDex.Entities.Community.Users.MembershipGetCompaniesAccessesInAdminModeSearchOrderParamEnum.Name_CZ_ASC; } 
             if (enumDcValue == AlneDex.Services.Community.Contracts.Users.MembershipGetCompaniesAccessesInAdminModeSearchOrderParamDataContract.Name_CZ_DESC) { return AlneDex.Entities.Community.Users.MembershipGetCompaniesAccessesInAdminModeSearchOrderParamEnum.Name_CZ_DESC; } 
 
-            // Any value outside the four listed members is rejected here.
+            // Any value outside the listed members is rejected here.
             throw new NotSupportedException();
         }
 
         /// <summary>
         /// Nullable form of the admin-mode company-access mapping. Null gives null, and a non-null
-        /// value outside the four members throws.
+        /// value with no mapping throws.
         /// </summary>
         public static AlneDex.Entities.Community.Users.MembershipGetCompaniesAccessesInAdminModeSearchOrderParamEnum? Transform(AlneDex.Services.Community.Contracts.Users.MembershipGetCompaniesAccessesInAdminModeSearchOrderParamDataContract? enumDcValue)
         {

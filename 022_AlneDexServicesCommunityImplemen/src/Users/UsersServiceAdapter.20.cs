@@ -98,7 +98,7 @@ namespace AlneDex.Services.Community.Implementation.Users
                 return MembershipGetCompaniesAccessesInAdminModeSearchOrderParamDataContract.Name_CZ_DESC;
             }
 
-            // This is reached by any value outside the four mapped members, including integers
+            // This is reached by any value outside the mapped members, including integers
             // cast into the enum that have no named member. It is never silently mapped to a
             // default.
             throw new NotSupportedException();
@@ -264,7 +264,7 @@ namespace AlneDex.Services.Community.Implementation.Users
                 return SocialStratumTypeEnum.Option6;
             }
 
-            // Any contract value outside AA, A, B, C, D and E is rejected with
+            // Any unmapped contract value is rejected with
             // NotSupportedException rather than being coerced. A value received from a client that
             // has no named member fails here.
             throw new NotSupportedException();
@@ -277,7 +277,7 @@ namespace AlneDex.Services.Community.Implementation.Users
         /// <returns>nullable system entity</returns>
         public static SocialStratumTypeEnum? Transform(SocialStratumTypeDataContract? enumDcValue)
         {
-            // A null stratum passes through as null. Any other value must be one of the six mapped
+            // A null stratum passes through as null. Any other value must be one of the mapped
             // members or it throws.
             if (enumDcValue != null)
             {
@@ -377,7 +377,7 @@ namespace AlneDex.Services.Community.Implementation.Users
         public static SocialStratumTypeDataContract Transform(SocialStratumTypeEnum enumValue)
         {
             // This is the reverse of the contract-to-entity mapping above. Both directions must
-            // name the same six members, or a value could go out and fail to come back.
+            // name the same members, or a value could go out and fail to come back.
             if (enumValue == SocialStratumTypeEnum.AA)
             {
                 return SocialStratumTypeDataContract.AA;
@@ -545,7 +545,7 @@ namespace AlneDex.Services.Community.Implementation.Users
         /// <returns>System entity</returns>
         public static IDCardTypeEnum Transform(IDCardTypeDataContract enumDcValue)
         {
-            // Only the three card types are mapped, and each is matched by name. Adding a card
+            // Each card type is matched by name. Adding a card
             // type requires changes in all four single-value overloads of this region.
             if (enumDcValue == IDCardTypeDataContract.BlueIDCard)
             {
@@ -768,7 +768,7 @@ namespace AlneDex.Services.Community.Implementation.Users
         /// <returns>System entity</returns>
         public static UserTypeEnum Transform(UserTypeDataContract enumDcValue)
         {
-            // Only Physical and Legal are accepted. Any other value, including a raw integer cast
+            // Members are mapped by name. Any other value, including a raw integer cast
             // into the contract enum, throws instead of being guessed.
             if (enumDcValue == UserTypeDataContract.Physical)
             {
@@ -857,7 +857,7 @@ namespace AlneDex.Services.Community.Implementation.Users
         /// <returns>Data Contract object</returns>
         public static UserTypeDataContract Transform(UserTypeEnum enumValue)
         {
-            // This is the reverse of the mapping above, and both must cover the same two members.
+            // This is the reverse of the mapping above, and both must cover the same members.
             if (enumValue == UserTypeEnum.Physical)
             {
                 return UserTypeDataContract.Physical;
@@ -953,7 +953,7 @@ namespace AlneDex.Services.Community.Implementation.Users
         /// <returns>System entity</returns>
         public static UserAccessGetByUserCodeOrderParamEnum Transform(UserAccessGetByUserCodeOrderParamDataContract enumDcValue)
         {
-            // The six sort keys are matched by name, so the numeric values of the two enums can
+            // The sort keys are matched by name, so the numeric values of the two enums can
             // differ. An unlisted key throws rather than falling back to some default ordering.
             if (enumDcValue == UserAccessGetByUserCodeOrderParamDataContract.Preference)
             {
@@ -1009,7 +1009,7 @@ namespace AlneDex.Services.Community.Implementation.Users
                 return UserAccessGetByUserCodeOrderParamEnum.VersionDateDESC;
             }
 
-            // This is reached by any order value outside the six named ones.
+            // This is reached by any order value outside the named ones.
             throw new NotSupportedException();
         }
 

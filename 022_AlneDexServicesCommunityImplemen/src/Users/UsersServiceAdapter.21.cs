@@ -258,7 +258,7 @@ namespace AlneDex.Services.Community.Implementation.Users
                 return GendersDataContract.Other;
             }
 
-            // Gender values outside the four members throw. A gender added to either enum needs a
+            // Gender values outside the mapped members throw. A gender added to either enum needs a
             // branch in all four single-value methods of this region.
             throw new NotSupportedException();
         }
@@ -303,7 +303,7 @@ namespace AlneDex.Services.Community.Implementation.Users
                 {
                     return GendersDataContract.Other;
                 }
-                // This is reached only for a non-null value outside the four handled members.
+                // This is reached only for a non-null value outside the handled members.
                 throw new NotSupportedException();
             }
             // Return null by default
@@ -560,8 +560,8 @@ namespace AlneDex.Services.Community.Implementation.Users
         /// <exception cref="NotSupportedException">enumValue is not a valid enumerator.</exception>
         public static UserAccessGetByUserCodeOrderParamDataContract Transform(UserAccessGetByUserCodeOrderParamEnum enumValue)
         {
-            // This region converts only from business to contract form. All six order members need
-            // a branch, and a seventh would throw until it is added here and in the nullable
+            // This region converts only from business to contract form. An order member without
+            // a branch throws until it is added here and in the nullable
             // overload.
             if (enumValue == UserAccessGetByUserCodeOrderParamEnum.NumberLoginsAsc)
             {
@@ -612,7 +612,7 @@ namespace AlneDex.Services.Community.Implementation.Users
                 return UserAccessGetByUserCodeOrderParamDataContract.VersionDateDESC;
             }
 
-            // This is reached for any value not among the six branches above.
+            // This is reached for any value not among the branches above.
             throw new NotSupportedException();
         }
 
@@ -723,7 +723,7 @@ namespace AlneDex.Services.Community.Implementation.Users
         /// <exception cref="NotSupportedException">enumValue is not a valid enumerator.</exception>
         public static UserAccessLoggingGetByUserCodeOrderParamDataContract Transform(UserAccessLoggingGetByUserCodeOrderParamEnum enumValue)
         {
-            // These six pairs mirror the UserAccessGetByUserCodeOrderParamEnum mapping but use
+            // The first six pairs mirror the UserAccessGetByUserCodeOrderParamEnum mapping but use
             // separate types, so a change to one region does not carry over to the other.
             if (enumValue == UserAccessLoggingGetByUserCodeOrderParamEnum.NumberLoginsAsc)
             {
@@ -774,7 +774,7 @@ namespace AlneDex.Services.Community.Implementation.Users
                 return UserAccessLoggingGetByUserCodeOrderParamDataContract.VersionDateDESC;
             }
 
-            // Any value outside the six handled members throws.
+            // Any value outside the handled members throws.
             throw new NotSupportedException();
         }
 
@@ -879,7 +879,7 @@ namespace AlneDex.Services.Community.Implementation.Users
         /// <exception cref="NotSupportedException">enumValue is not a valid enumerator.</exception>
         public static UserAccessLoggingGetByUserCodeOrderParamEnum Transform(UserAccessLoggingGetByUserCodeOrderParamDataContract enumDcValue)
         {
-            // This is the inverse of the mapping above. The six pairs must match it so that a sort
+            // This is the inverse of the mapping above. The pairs must match it so that a sort
             // order survives a round trip across the service boundary.
             if (enumDcValue == UserAccessLoggingGetByUserCodeOrderParamDataContract.NumberLoginsAsc)
             {

@@ -944,7 +944,7 @@ namespace AlneDex.Services.Community.Implementation.Users
         /// <returns>Vraca enum vrednost GetChangedMembershipsByVersionDateOrderParamEnum koja je dobijena transformacijom ulazne vrednosti GetChangedMembershipsByVersionDateOrderParamDataContract</returns>
         public static GetChangedMembershipsByVersionDateOrderParamEnum Transform(GetChangedMembershipsByVersionDateOrderParamDataContract enumDcValue)
         {
-            // Contract values are mapped by name to the business members, and only the two
+            // Contract values are mapped by name to the business members, and only the
             // version-date orders are accepted.
             switch (enumDcValue)
             {
@@ -965,7 +965,7 @@ namespace AlneDex.Services.Community.Implementation.Users
                         return GetChangedMembershipsByVersionDateOrderParamEnum.VersionDateDESC;
                     }
                 // Any other value, such as an integer cast to the contract enum, throws instead of
-                // defaulting to one of the two orders.
+                // defaulting to one of the orders.
                 default:
                     throw new NotSupportedException();
             }
@@ -1045,7 +1045,7 @@ namespace AlneDex.Services.Community.Implementation.Users
         public static GetChangedMembershipsByVersionDateOrderParamDataContract Transform(GetChangedMembershipsByVersionDateOrderParamEnum enumValue)
         {
             // This is the reverse of the contract-to-business mapping above. Both switches must
-            // list the same two members.
+            // list the same members.
             switch (enumValue)
             {
                 case GetChangedMembershipsByVersionDateOrderParamEnum.ByVersionDateAsc:
@@ -1064,7 +1064,7 @@ namespace AlneDex.Services.Community.Implementation.Users
                     {
                         return GetChangedMembershipsByVersionDateOrderParamDataContract.VersionDateDESC;
                     }
-                // A business value outside the two version-date orders cannot be expressed in the
+                // A business value outside the version-date orders cannot be expressed in the
                 // contract and is rejected.
                 default:
                     throw new NotSupportedException();

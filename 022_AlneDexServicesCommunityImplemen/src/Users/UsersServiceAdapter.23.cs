@@ -218,7 +218,7 @@ namespace AlneDex.Services.Community.Implementation.Users
         }
 
         /// <summary>
-        /// Nullable reverse mapping. Null is returned unchanged, and only the two named orders are
+        /// Nullable reverse mapping. Null is returned unchanged, and only the named orders are
         /// accepted.
         /// </summary>
         public static AccountCompanyMemberSearchOrderParamDataContract? Transform(
@@ -276,7 +276,7 @@ namespace AlneDex.Services.Community.Implementation.Users
 
         #region CompanyUsersOrderParamEnum
         /// <summary>
-        /// Four name and role orders are mapped by name. Unlisted values throw
+        /// Name and role orders are mapped by name. Unlisted values throw
         /// NotSupportedException.
         /// </summary>
         public static DM.CompanyUsersOrderParamEnum Transform(
@@ -392,7 +392,7 @@ namespace AlneDex.Services.Community.Implementation.Users
         }
 
         /// <summary>
-        /// Internal to client for the four name and role orders. This must mirror the mapping
+        /// Internal to client for the name and role orders. This must mirror the mapping
         /// above.
         /// </summary>
         public static CompanyUsersOrderParamDataContract Transform(
@@ -508,7 +508,7 @@ namespace AlneDex.Services.Community.Implementation.Users
         #endregion
         #region GetUsersAccessByCompanyIdOrderParamEnum
         /// <summary>
-        /// Six orders are mapped here: name, role and authorization, each ascending and reversed.
+        /// Orders are mapped here by name.
         /// Every added member needs a branch here and in the reverse overloads.
         /// </summary>
         public static DM.GetUsersAccessByCompanyIdOrderParamEnum Transform(
@@ -569,7 +569,7 @@ namespace AlneDex.Services.Community.Implementation.Users
         }
 
         /// <summary>
-        /// Nullable variant of the six-order mapping. Null passes through.
+        /// Nullable variant of the order mapping. Null passes through.
         /// </summary>
         public static DM.GetUsersAccessByCompanyIdOrderParamEnum? Transform(
             DC.GetUsersAccessByCompanyIdOrderParamDataContract? enumDcValue)
@@ -655,7 +655,7 @@ namespace AlneDex.Services.Community.Implementation.Users
         }
 
         /// <summary>
-        /// Internal to client for the six orders. This must stay the inverse of the
+        /// Internal to client for the orders. This must stay the inverse of the
         /// client-to-internal mapping.
         /// </summary>
         public static GetUsersAccessByCompanyIdOrderParamDataContract Transform(
@@ -716,7 +716,7 @@ namespace AlneDex.Services.Community.Implementation.Users
         }
 
         /// <summary>
-        /// Nullable reverse form of the six-order mapping.
+        /// Nullable reverse form of the order mapping.
         /// </summary>
         public static GetUsersAccessByCompanyIdOrderParamDataContract? Transform(
             DM.GetUsersAccessByCompanyIdOrderParamEnum? enumValue)
@@ -804,8 +804,7 @@ namespace AlneDex.Services.Community.Implementation.Users
         #endregion
         #region UserManagementSearchOrderParamEnum
         /// <summary>
-        /// Maps ten client orders by name: name, role, authorization, status and company, each
-        /// ascending and reversed. Any other value is rejected.
+        /// Maps client orders by name. Any other value is rejected.
         /// </summary>
         public static DM.UserManagementSearchOrderParamEnum Transform(
             DC.UserManagementSearchOrderParamDataContract enumDcValue)
@@ -892,7 +891,7 @@ namespace AlneDex.Services.Community.Implementation.Users
             }
             else
             {
-                // This is reached by values outside the ten named members, including integers cast
+                // This is reached by values outside the named members, including integers cast
                 // to the enum.
                 throw new NotSupportedException();
             } 

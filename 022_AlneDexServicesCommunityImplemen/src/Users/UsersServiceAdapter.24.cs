@@ -234,8 +234,7 @@ namespace AlneDex.Services.Community.Implementation.Users
         }
 
         /// <summary>
-        /// Maps a transfer validation time window to the business one. There are four windows:
-        /// five, fifteen and sixty minutes, and twenty-four hours.
+        /// Maps a transfer validation time window to the business one.
         /// </summary>
         public static ValidationPeriodEnum Transform(ValidationPeriodDataContract enumDcValue)
         {
@@ -392,8 +391,7 @@ namespace AlneDex.Services.Community.Implementation.Users
         }
 
         /// <summary>
-        /// Maps a transfer enabled/disabled state to the business state. Only Disabled and Enabled
-        /// are accepted.
+        /// Maps a transfer result state to the business state by member name.
         /// </summary>
         public static ResultStatesEnum Transform(ResultStatesDataContract enumDcValue)
         {
@@ -453,8 +451,7 @@ namespace AlneDex.Services.Community.Implementation.Users
         }
 
         /// <summary>
-        /// Maps a business state back to its transfer counterpart. Any value other than the two
-        /// listed throws.
+        /// Maps a business state back to its transfer counterpart. Any other value throws.
         /// </summary>
         public static ResultStatesDataContract Transform(ResultStatesEnum enumValue)
         {

@@ -158,8 +158,8 @@ namespace AlneDex.Services.Community.Implementation.Users
 		 }
 		 
 		 /// <summary>
-		 /// This is the contract-to-business direction for the company search order. Only six
-		 /// orders are accepted here, a smaller set than the marketplace search offers. Any other
+		 /// This is the contract-to-business direction for the company search order. It accepts
+		 /// fewer orders than the marketplace search offers. Any other
 		 /// contract value raises NotSupportedException.
 		 /// </summary>
 		 public static GetUsersByCompanyIdOrderParamEnum Transform(GetUsersByCompanyIdOrderParamDataContract enumDcValue) 
@@ -354,7 +354,7 @@ namespace AlneDex.Services.Community.Implementation.Users
 		 }
 		 
 		 /// <summary>
-		 /// The email search accepts only the two creation-date orders. Any other contract value,
+		 /// The email search orders are mapped by name. Any other contract value,
 		 /// including casts of undefined numbers, throws.
 		 /// </summary>
 		 public static GetUsersByEmailOrderParamEnum Transform(GetUsersByEmailOrderParamDataContract enumDcValue) 
@@ -418,7 +418,7 @@ namespace AlneDex.Services.Community.Implementation.Users
 		
 		
 		/// <summary>
-		/// The reverse of the email order mapping, limited to the same two values.
+		/// The reverse of the email order mapping, limited to the same values.
 		/// </summary>
 		public static GetUsersByEmailOrderParamDataContract Transform(GetUsersByEmailOrderParamEnum enumValue) 
 		{ 
@@ -569,7 +569,7 @@ namespace AlneDex.Services.Community.Implementation.Users
 		
 		
 		/// <summary>
-		/// Business-to-contract direction for the request state. The five states must match the
+		/// Business-to-contract direction for the request state. The states must match the
 		/// reverse overload one to one.
 		/// </summary>
 		public static CertificateRequestStateDataContract Transform(CertificateRequestStateEnum enumValue) 
@@ -600,7 +600,7 @@ namespace AlneDex.Services.Community.Implementation.Users
 		
 		
 		/// <summary>
-		/// Nullable wrapper over the same five states. A null input returns null before any
+		/// Nullable wrapper over the same states. A null input returns null before any
 		/// comparison is made.
 		/// </summary>
 		public static CertificateRequestStateDataContract? Transform(CertificateRequestStateEnum? enumValue) 

@@ -144,7 +144,7 @@ namespace AlneDex.Services.Community.Implementation.Users
 
         # region UserAccessLoggingGetByUserCodeAndCompanyCodeOrderParamEnum
         /// <summary>
-        /// Sort order for the access log. Only these six members are accepted in either direction.
+        /// Sort order for the access log. Members are mapped by name in either direction.
         /// Any other value throws NotSupportedException rather than falling back to a default
         /// order.
         /// </summary>
@@ -276,7 +276,7 @@ namespace AlneDex.Services.Community.Implementation.Users
         }
 
         /// <summary>
-        /// Null maps to null. Non-null values use the same six cases and throw for anything else.
+        /// Null maps to null. Non-null values use the same cases and throw for anything else.
         /// </summary>
         public static UserAccessLoggingGetByUserCodeAndCompanyCodeOrderParamDataContract? Transform(AlneDex.Entities.Community.Users.UserAccessLoggingGetByUserCodeAndCompanyCodeOrderParamEnum? enumValue)
         {
@@ -335,7 +335,7 @@ namespace AlneDex.Services.Community.Implementation.Users
 
         # region UserGetActiveMembersByCompanyCodeSearchOrderParamEnum
         /// <summary>
-        /// Member-search sort order. Only Empty and NameOrderAsc are accepted, and every other
+        /// Member-search sort order. Members are mapped by name, and every other
         /// value throws NotSupportedException.
         /// </summary>
         public static AlneDex.Entities.Community.Users.UserGetActiveMembersByCompanyCodeSearchOrderParamEnum Transform(UserGetActiveMembersByCompanyCodeSearchOrderParamDataContract enumDcValue)
@@ -396,7 +396,7 @@ namespace AlneDex.Services.Community.Implementation.Users
         }
 
         /// <summary>
-        /// Accepts the same two members as the incoming direction. Anything else throws.
+        /// Accepts the same members as the incoming direction. Anything else throws.
         /// </summary>
         public static UserGetActiveMembersByCompanyCodeSearchOrderParamDataContract Transform(AlneDex.Entities.Community.Users.UserGetActiveMembersByCompanyCodeSearchOrderParamEnum enumValue)
         {
@@ -415,7 +415,7 @@ namespace AlneDex.Services.Community.Implementation.Users
         }
 
         /// <summary>
-        /// Null passes through. Non-null values outside the two cases throw.
+        /// Null passes through. Non-null values with no case throw.
         /// </summary>
         public static UserGetActiveMembersByCompanyCodeSearchOrderParamDataContract? Transform(AlneDex.Entities.Community.Users.UserGetActiveMembersByCompanyCodeSearchOrderParamEnum? enumValue)
         {
@@ -458,7 +458,7 @@ namespace AlneDex.Services.Community.Implementation.Users
 
         # region LinkTypeEnum
         /// <summary>
-        /// Only Empty is mapped, so every other link type value throws NotSupportedException in
+        /// Link types are mapped by name; any other value throws NotSupportedException in
         /// this direction.
         /// </summary>
         public static AlneDex.Entities.Community.Users.LinkTypeEnum Transform(LinkTypeDataContract enumDcValue)
@@ -474,7 +474,7 @@ namespace AlneDex.Services.Community.Implementation.Users
         }
 
         /// <summary>
-        /// Null stays null. Any non-null value other than Empty throws.
+        /// Null stays null. Any non-null value with no mapping throws.
         /// </summary>
         public static AlneDex.Entities.Community.Users.LinkTypeEnum? Transform(LinkTypeDataContract? enumDcValue)
         {
@@ -510,7 +510,7 @@ namespace AlneDex.Services.Community.Implementation.Users
         }
 
         /// <summary>
-        /// As with the incoming direction, only Empty converts. Every other value throws.
+        /// As with the incoming direction, members map by name. Every other value throws.
         /// </summary>
         public static LinkTypeDataContract Transform(AlneDex.Entities.Community.Users.LinkTypeEnum enumValue)
         {
@@ -525,7 +525,7 @@ namespace AlneDex.Services.Community.Implementation.Users
         }
 
         /// <summary>
-        /// Null maps to null. Non-null values other than Empty throw.
+        /// Null maps to null. Non-null values with no mapping throw.
         /// </summary>
         public static LinkTypeDataContract? Transform(AlneDex.Entities.Community.Users.LinkTypeEnum? enumValue)
         {
@@ -564,7 +564,7 @@ namespace AlneDex.Services.Community.Implementation.Users
 
         # region RecoveryTimeBlockedTypeEnum
         /// <summary>
-        /// Lockout period for password recovery. Only Empty and the four hour members are accepted.
+        /// Lockout period for password recovery. Members are mapped by name.
         /// Any other value, including an out-of-range integer cast, throws NotSupportedException.
         /// </summary>
         public static AlneDex.Entities.Community.Users.RecoveryTimeBlockedTypeEnum Transform(RecoveryTimeBlockedTypeDataContract enumDcValue)
