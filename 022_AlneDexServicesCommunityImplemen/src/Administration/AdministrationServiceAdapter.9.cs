@@ -301,6 +301,10 @@ namespace AlneDex.Services.Community.Implementation.Administration
             {
                 return MarketSearchOrderParamEnum.VersionDateDESC;
             }
+            else if (enumDcValue == MarketSearchOrderParamDataContract.IdDESC)
+            {
+                return MarketSearchOrderParamEnum.IdDESC;
+            }
 
             // A client value with no matching branch is rejected here rather than cast through.
             // This covers an unknown number as well as a member added only to the contract.
@@ -415,6 +419,10 @@ namespace AlneDex.Services.Community.Implementation.Administration
                 else if (enumDcValue == MarketSearchOrderParamDataContract.VersionDateDESC)
                 {
                     return MarketSearchOrderParamEnum.VersionDateDESC;
+                }
+                else if (enumDcValue == MarketSearchOrderParamDataContract.IdDESC)
+                {
+                    return MarketSearchOrderParamEnum.IdDESC;
                 }
 
                 throw new NotSupportedException();

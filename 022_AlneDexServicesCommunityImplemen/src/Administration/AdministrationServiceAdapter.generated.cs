@@ -76,6 +76,10 @@ namespace AlneDex.Services.Community.Implementation.Administration
                 return Entities.Administration.PortalSearchOrderParamEnum.VersionDateASC;
             if (enumDcValue == PortalSearchOrderParamDataContract.VersionDateDESC)
                 return Entities.Administration.PortalSearchOrderParamEnum.VersionDateDESC;
+            if (enumDcValue == PortalSearchOrderParamDataContract.IdDESC)
+                return Entities.Administration.PortalSearchOrderParamEnum.IdDESC;
+            if (enumDcValue == PortalSearchOrderParamDataContract.NameDESC)
+                return Entities.Administration.PortalSearchOrderParamEnum.NameDESC;
             throw new NotSupportedException();
         }
 

@@ -105,6 +105,26 @@ namespace AlneDex.Services.Community.Implementation.Administrativedocuments
 					return Community.Contracts.Administrativedocuments.AdministrativeDocumentTemplateSearchQueryOrderParamDataContract.Entitytemplatename;
 				if (enumValue.Value == AlneDex.Entities.Community.Administrativedocuments.AdministrativeDocumentTemplateSearchQueryOrderParamEnum.Entity_template_id)
 					return Community.Contracts.Administrativedocuments.AdministrativeDocumentTemplateSearchQueryOrderParamDataContract.Entity_template_id;
+				if (enumValue.Value == AlneDex.Entities.Community.Administrativedocuments.AdministrativeDocumentTemplateSearchQueryOrderParamEnum.CodeASC)
+					return Community.Contracts.Administrativedocuments.AdministrativeDocumentTemplateSearchQueryOrderParamDataContract.CodeASC;
+				if (enumValue.Value == AlneDex.Entities.Community.Administrativedocuments.AdministrativeDocumentTemplateSearchQueryOrderParamEnum.CodeDESC)
+					return Community.Contracts.Administrativedocuments.AdministrativeDocumentTemplateSearchQueryOrderParamDataContract.CodeDESC;
+				if (enumValue.Value == AlneDex.Entities.Community.Administrativedocuments.AdministrativeDocumentTemplateSearchQueryOrderParamEnum.CreateDateASC)
+					return Community.Contracts.Administrativedocuments.AdministrativeDocumentTemplateSearchQueryOrderParamDataContract.CreateDateASC;
+				if (enumValue.Value == AlneDex.Entities.Community.Administrativedocuments.AdministrativeDocumentTemplateSearchQueryOrderParamEnum.CreateDateDESC)
+					return Community.Contracts.Administrativedocuments.AdministrativeDocumentTemplateSearchQueryOrderParamDataContract.CreateDateDESC;
+				if (enumValue.Value == AlneDex.Entities.Community.Administrativedocuments.AdministrativeDocumentTemplateSearchQueryOrderParamEnum.NameASC)
+					return Community.Contracts.Administrativedocuments.AdministrativeDocumentTemplateSearchQueryOrderParamDataContract.NameASC;
+				if (enumValue.Value == AlneDex.Entities.Community.Administrativedocuments.AdministrativeDocumentTemplateSearchQueryOrderParamEnum.NameDESC)
+					return Community.Contracts.Administrativedocuments.AdministrativeDocumentTemplateSearchQueryOrderParamDataContract.NameDESC;
+				if (enumValue.Value == AlneDex.Entities.Community.Administrativedocuments.AdministrativeDocumentTemplateSearchQueryOrderParamEnum.Name_CZ_ASC)
+					return Community.Contracts.Administrativedocuments.AdministrativeDocumentTemplateSearchQueryOrderParamDataContract.Name_CZ_ASC;
+				if (enumValue.Value == AlneDex.Entities.Community.Administrativedocuments.AdministrativeDocumentTemplateSearchQueryOrderParamEnum.Name_CZ_DESC)
+					return Community.Contracts.Administrativedocuments.AdministrativeDocumentTemplateSearchQueryOrderParamDataContract.Name_CZ_DESC;
+				if (enumValue.Value == AlneDex.Entities.Community.Administrativedocuments.AdministrativeDocumentTemplateSearchQueryOrderParamEnum.VersionDateASC)
+					return Community.Contracts.Administrativedocuments.AdministrativeDocumentTemplateSearchQueryOrderParamDataContract.VersionDateASC;
+				if (enumValue.Value == AlneDex.Entities.Community.Administrativedocuments.AdministrativeDocumentTemplateSearchQueryOrderParamEnum.VersionDateDESC)
+					return Community.Contracts.Administrativedocuments.AdministrativeDocumentTemplateSearchQueryOrderParamDataContract.VersionDateDESC;
 
 				// Kept inside the HasValue block so an unmapped value never falls through to the
 				// null return below.
@@ -259,6 +279,34 @@ namespace AlneDex.Services.Community.Implementation.Administrativedocuments
 					return AlneDex.Entities.Community.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamEnum.Replaceable;
 				if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamDataContract.Consolidating)
 					return AlneDex.Entities.Community.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamEnum.Consolidating;
+				if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamDataContract.CountryCodeASC)
+					return AlneDex.Entities.Community.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamEnum.CountryCodeASC;
+				if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamDataContract.CountryCodeDESC)
+					return AlneDex.Entities.Community.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamEnum.CountryCodeDESC;
+				if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamDataContract.CreateDateASC)
+					return AlneDex.Entities.Community.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamEnum.CreateDateASC;
+				if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamDataContract.CreateDateDESC)
+					return AlneDex.Entities.Community.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamEnum.CreateDateDESC;
+				if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamDataContract.DescriptionASC)
+					return AlneDex.Entities.Community.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamEnum.DescriptionASC;
+				if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamDataContract.DescriptionDESC)
+					return AlneDex.Entities.Community.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamEnum.DescriptionDESC;
+				if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamDataContract.Description_CZ_ASC)
+					return AlneDex.Entities.Community.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamEnum.Description_CZ_ASC;
+				if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamDataContract.Description_CZ_DESC)
+					return AlneDex.Entities.Community.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamEnum.Description_CZ_DESC;
+				if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamDataContract.NameASC)
+					return AlneDex.Entities.Community.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamEnum.NameASC;
+				if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamDataContract.NameDESC)
+					return AlneDex.Entities.Community.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamEnum.NameDESC;
+				if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamDataContract.Name_CZ_ASC)
+					return AlneDex.Entities.Community.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamEnum.Name_CZ_ASC;
+				if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamDataContract.Name_CZ_DESC)
+					return AlneDex.Entities.Community.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamEnum.Name_CZ_DESC;
+				if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamDataContract.VersionDateASC)
+					return AlneDex.Entities.Community.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamEnum.VersionDateASC;
+				if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamDataContract.VersionDateDESC)
+					return AlneDex.Entities.Community.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamEnum.VersionDateDESC;
 
 				// Stays inside the HasValue block so only a missing value produces null.
 				throw new NotSupportedException();

@@ -82,6 +82,10 @@ namespace AlneDex.Services.Community.Implementation.Common
                         return ExternalIntegrationMessageSearchOrderParamDataContract.ByReceiveDate;
                     case ExternalIntegrationMessageSearchOrderParamEnum.BySentDate:
                         return ExternalIntegrationMessageSearchOrderParamDataContract.BySentDate;
+                    case ExternalIntegrationMessageSearchOrderParamEnum.VersionDateASC:
+                        return ExternalIntegrationMessageSearchOrderParamDataContract.VersionDateASC;
+                    case ExternalIntegrationMessageSearchOrderParamEnum.VersionDateDESC:
+                        return ExternalIntegrationMessageSearchOrderParamDataContract.VersionDateDESC;
                     default:
                         throw new System.NotSupportedException();
                 }
@@ -150,6 +154,10 @@ namespace AlneDex.Services.Community.Implementation.Common
                         return ErrorMessageSearchOrderParamEnum.ByErrorMessage;
                     case ErrorMessageSearchOrderParamDataContract.ByErrorCode:
                         return ErrorMessageSearchOrderParamEnum.ByErrorCode;
+                    case ErrorMessageSearchOrderParamDataContract.IdASC:
+                        return ErrorMessageSearchOrderParamEnum.IdASC;
+                    case ErrorMessageSearchOrderParamDataContract.IdDESC:
+                        return ErrorMessageSearchOrderParamEnum.IdDESC;
                     default:
                         throw new System.NotSupportedException();
                 }
@@ -209,6 +217,10 @@ namespace AlneDex.Services.Community.Implementation.Common
                         return ErrorMessageSearchOrderParamDataContract.ByErrorMessage;
                     case ErrorMessageSearchOrderParamEnum.ByErrorCode:
                         return ErrorMessageSearchOrderParamDataContract.ByErrorCode;
+                    case ErrorMessageSearchOrderParamEnum.IdASC:
+                        return ErrorMessageSearchOrderParamDataContract.IdASC;
+                    case ErrorMessageSearchOrderParamEnum.IdDESC:
+                        return ErrorMessageSearchOrderParamDataContract.IdDESC;
                     default:
                         throw new System.NotSupportedException();
                 }
@@ -267,6 +279,8 @@ namespace AlneDex.Services.Community.Implementation.Common
                 {
                     case CustomSettingTypeDataContract.Text:
                         return CustomSettingTypeEnum.Text;
+                    case CustomSettingTypeDataContract.Bool:
+                        return CustomSettingTypeEnum.Bool;
                     default:
                         throw new System.NotSupportedException();
                 }
@@ -320,6 +334,8 @@ namespace AlneDex.Services.Community.Implementation.Common
                 {
                     case CustomSettingTypeEnum.Text:
                         return CustomSettingTypeDataContract.Text;
+                    case CustomSettingTypeEnum.Bool:
+                        return CustomSettingTypeDataContract.Bool;
                     default:
                         throw new System.NotSupportedException();
                 }
@@ -384,6 +400,10 @@ namespace AlneDex.Services.Community.Implementation.Common
                         return SiteConfigurationStateEnum.Enabled;
                     case SiteConfigurationStateDataContract.Disabled:
                         return SiteConfigurationStateEnum.Disabled;
+                    case SiteConfigurationStateDataContract.Active:
+                        return SiteConfigurationStateEnum.Active;
+                    case SiteConfigurationStateDataContract.Inactive:
+                        return SiteConfigurationStateEnum.Inactive;
                     default:
                         throw new System.NotSupportedException();
                 }
@@ -443,6 +463,10 @@ namespace AlneDex.Services.Community.Implementation.Common
                         return SiteConfigurationStateDataContract.Enabled;
                     case SiteConfigurationStateEnum.Disabled:
                         return SiteConfigurationStateDataContract.Disabled;
+                    case SiteConfigurationStateEnum.Active:
+                        return SiteConfigurationStateDataContract.Active;
+                    case SiteConfigurationStateEnum.Inactive:
+                        return SiteConfigurationStateDataContract.Inactive;
                     default:
                         throw new System.NotSupportedException();
                 }
@@ -506,6 +530,10 @@ namespace AlneDex.Services.Community.Implementation.Common
                         return ResizedImageSearchForMigrationOrderParamEnum.ByName;
                     case ResizedImageSearchForMigrationOrderParamDataContract.ByCreationDate:
                         return ResizedImageSearchForMigrationOrderParamEnum.ByCreationDate;
+                    case ResizedImageSearchForMigrationOrderParamDataContract.IdASC:
+                        return ResizedImageSearchForMigrationOrderParamEnum.IdASC;
+                    case ResizedImageSearchForMigrationOrderParamDataContract.IdDESC:
+                        return ResizedImageSearchForMigrationOrderParamEnum.IdDESC;
                     default:
                         throw new System.NotSupportedException();
                 }
@@ -565,6 +593,10 @@ namespace AlneDex.Services.Community.Implementation.Common
                         return ResizedImageSearchForMigrationOrderParamDataContract.ByName;
                     case ResizedImageSearchForMigrationOrderParamEnum.ByCreationDate:
                         return ResizedImageSearchForMigrationOrderParamDataContract.ByCreationDate;
+                    case ResizedImageSearchForMigrationOrderParamEnum.IdASC:
+                        return ResizedImageSearchForMigrationOrderParamDataContract.IdASC;
+                    case ResizedImageSearchForMigrationOrderParamEnum.IdDESC:
+                        return ResizedImageSearchForMigrationOrderParamDataContract.IdDESC;
                     default:
                         throw new System.NotSupportedException();
                 }
@@ -635,6 +667,12 @@ namespace AlneDex.Services.Community.Implementation.Common
                         return IntegrationStateEnumEnum.IntegratedSuccessfully;
                     case IntegrationStateEnumDataContract.IntegrationFailed:
                         return IntegrationStateEnumEnum.IntegrationFailed;
+                    case IntegrationStateEnumDataContract.Error:
+                        return IntegrationStateEnumEnum.Error;
+                    case IntegrationStateEnumDataContract.Integrated:
+                        return IntegrationStateEnumEnum.Integrated;
+                    case IntegrationStateEnumDataContract.Pending:
+                        return IntegrationStateEnumEnum.Pending;
                     default:
                         throw new System.NotSupportedException();
                 }
@@ -700,6 +738,12 @@ namespace AlneDex.Services.Community.Implementation.Common
                         return IntegrationStateEnumDataContract.IntegratedSuccessfully;
                     case IntegrationStateEnumEnum.IntegrationFailed:
                         return IntegrationStateEnumDataContract.IntegrationFailed;
+                    case IntegrationStateEnumEnum.Error:
+                        return IntegrationStateEnumDataContract.Error;
+                    case IntegrationStateEnumEnum.Integrated:
+                        return IntegrationStateEnumDataContract.Integrated;
+                    case IntegrationStateEnumEnum.Pending:
+                        return IntegrationStateEnumDataContract.Pending;
                     default:
                         throw new System.NotSupportedException();
                 }

@@ -119,6 +119,90 @@ namespace AlneDex.Services.Community.Implementation.Companies
 					{
 						return CompanyGroupDetailFieldTypeEnum.Description;
 					}
+					if (enumDcValue == CompanyGroupDetailFieldTypeDataContract.CompanyGroupMembers)
+					{
+						return CompanyGroupDetailFieldTypeEnum.CompanyGroupMembers;
+					}
+					if (enumDcValue == CompanyGroupDetailFieldTypeDataContract.CompanyType)
+					{
+						return CompanyGroupDetailFieldTypeEnum.CompanyType;
+					}
+					if (enumDcValue == CompanyGroupDetailFieldTypeDataContract.CountryOriginCode)
+					{
+						return CompanyGroupDetailFieldTypeEnum.CountryOriginCode;
+					}
+					if (enumDcValue == CompanyGroupDetailFieldTypeDataContract.DefaultLanguageCode)
+					{
+						return CompanyGroupDetailFieldTypeEnum.DefaultLanguageCode;
+					}
+					if (enumDcValue == CompanyGroupDetailFieldTypeDataContract.EmailAddress)
+					{
+						return CompanyGroupDetailFieldTypeEnum.EmailAddress;
+					}
+					if (enumDcValue == CompanyGroupDetailFieldTypeDataContract.FaxNumber)
+					{
+						return CompanyGroupDetailFieldTypeEnum.FaxNumber;
+					}
+					if (enumDcValue == CompanyGroupDetailFieldTypeDataContract.LegalName)
+					{
+						return CompanyGroupDetailFieldTypeEnum.LegalName;
+					}
+					if (enumDcValue == CompanyGroupDetailFieldTypeDataContract.Location)
+					{
+						return CompanyGroupDetailFieldTypeEnum.Location;
+					}
+					if (enumDcValue == CompanyGroupDetailFieldTypeDataContract.LogoImageKey)
+					{
+						return CompanyGroupDetailFieldTypeEnum.LogoImageKey;
+					}
+					if (enumDcValue == CompanyGroupDetailFieldTypeDataContract.MemberApprovalInfo)
+					{
+						return CompanyGroupDetailFieldTypeEnum.MemberApprovalInfo;
+					}
+					if (enumDcValue == CompanyGroupDetailFieldTypeDataContract.MemberApprovalState)
+					{
+						return CompanyGroupDetailFieldTypeEnum.MemberApprovalState;
+					}
+					if (enumDcValue == CompanyGroupDetailFieldTypeDataContract.MemberGroupQuota)
+					{
+						return CompanyGroupDetailFieldTypeEnum.MemberGroupQuota;
+					}
+					if (enumDcValue == CompanyGroupDetailFieldTypeDataContract.MemberIsLeader)
+					{
+						return CompanyGroupDetailFieldTypeEnum.MemberIsLeader;
+					}
+					if (enumDcValue == CompanyGroupDetailFieldTypeDataContract.Name)
+					{
+						return CompanyGroupDetailFieldTypeEnum.Name;
+					}
+					if (enumDcValue == CompanyGroupDetailFieldTypeDataContract.RelatedDocuments)
+					{
+						return CompanyGroupDetailFieldTypeEnum.RelatedDocuments;
+					}
+					if (enumDcValue == CompanyGroupDetailFieldTypeDataContract.StreetAddress)
+					{
+						return CompanyGroupDetailFieldTypeEnum.StreetAddress;
+					}
+					if (enumDcValue == CompanyGroupDetailFieldTypeDataContract.TimeZoneRefDataCode)
+					{
+						return CompanyGroupDetailFieldTypeEnum.TimeZoneRefDataCode;
+					}
+					if (enumDcValue == CompanyGroupDetailFieldTypeDataContract.TypeOfDocument)
+					{
+						return CompanyGroupDetailFieldTypeEnum.TypeOfDocument;
+					}
+					if (enumDcValue == CompanyGroupDetailFieldTypeDataContract.VAT)
+					{
+						return CompanyGroupDetailFieldTypeEnum.VAT;
+					}
+					if (enumDcValue == CompanyGroupDetailFieldTypeDataContract.WebAddress)
+					{
+						return CompanyGroupDetailFieldTypeEnum.WebAddress;
+					}
+					if (enumDcValue == CompanyGroupDetailFieldTypeDataContract.ZipCode)
+					{
+						return CompanyGroupDetailFieldTypeEnum.ZipCode;
+					}
 				}
 				// Reached for any value not matched above, including an integer cast into the enum
 				// that names no member. Unknown values are rejected rather than passed through.
@@ -439,6 +523,90 @@ namespace AlneDex.Services.Community.Implementation.Companies
 					{
 						return CompanyGroupDetailFieldTypeDataContract.Description;
 					}
+					if (enumValue == CompanyGroupDetailFieldTypeEnum.CompanyGroupMembers)
+					{
+						return CompanyGroupDetailFieldTypeDataContract.CompanyGroupMembers;
+					}
+					if (enumValue == CompanyGroupDetailFieldTypeEnum.CompanyType)
+					{
+						return CompanyGroupDetailFieldTypeDataContract.CompanyType;
+					}
+					if (enumValue == CompanyGroupDetailFieldTypeEnum.CountryOriginCode)
+					{
+						return CompanyGroupDetailFieldTypeDataContract.CountryOriginCode;
+					}
+					if (enumValue == CompanyGroupDetailFieldTypeEnum.DefaultLanguageCode)
+					{
+						return CompanyGroupDetailFieldTypeDataContract.DefaultLanguageCode;
+					}
+					if (enumValue == CompanyGroupDetailFieldTypeEnum.EmailAddress)
+					{
+						return CompanyGroupDetailFieldTypeDataContract.EmailAddress;
+					}
+					if (enumValue == CompanyGroupDetailFieldTypeEnum.FaxNumber)
+					{
+						return CompanyGroupDetailFieldTypeDataContract.FaxNumber;
+					}
+					if (enumValue == CompanyGroupDetailFieldTypeEnum.LegalName)
+					{
+						return CompanyGroupDetailFieldTypeDataContract.LegalName;
+					}
+					if (enumValue == CompanyGroupDetailFieldTypeEnum.Location)
+					{
+						return CompanyGroupDetailFieldTypeDataContract.Location;
+					}
+					if (enumValue == CompanyGroupDetailFieldTypeEnum.LogoImageKey)
+					{
+						return CompanyGroupDetailFieldTypeDataContract.LogoImageKey;
+					}
+					if (enumValue == CompanyGroupDetailFieldTypeEnum.MemberApprovalInfo)
+					{
+						return CompanyGroupDetailFieldTypeDataContract.MemberApprovalInfo;
+					}
+					if (enumValue == CompanyGroupDetailFieldTypeEnum.MemberApprovalState)
+					{
+						return CompanyGroupDetailFieldTypeDataContract.MemberApprovalState;
+					}
+					if (enumValue == CompanyGroupDetailFieldTypeEnum.MemberGroupQuota)
+					{
+						return CompanyGroupDetailFieldTypeDataContract.MemberGroupQuota;
+					}
+					if (enumValue == CompanyGroupDetailFieldTypeEnum.MemberIsLeader)
+					{
+						return CompanyGroupDetailFieldTypeDataContract.MemberIsLeader;
+					}
+					if (enumValue == CompanyGroupDetailFieldTypeEnum.Name)
+					{
+						return CompanyGroupDetailFieldTypeDataContract.Name;
+					}
+					if (enumValue == CompanyGroupDetailFieldTypeEnum.RelatedDocuments)
+					{
+						return CompanyGroupDetailFieldTypeDataContract.RelatedDocuments;
+					}
+					if (enumValue == CompanyGroupDetailFieldTypeEnum.StreetAddress)
+					{
+						return CompanyGroupDetailFieldTypeDataContract.StreetAddress;
+					}
+					if (enumValue == CompanyGroupDetailFieldTypeEnum.TimeZoneRefDataCode)
+					{
+						return CompanyGroupDetailFieldTypeDataContract.TimeZoneRefDataCode;
+					}
+					if (enumValue == CompanyGroupDetailFieldTypeEnum.TypeOfDocument)
+					{
+						return CompanyGroupDetailFieldTypeDataContract.TypeOfDocument;
+					}
+					if (enumValue == CompanyGroupDetailFieldTypeEnum.VAT)
+					{
+						return CompanyGroupDetailFieldTypeDataContract.VAT;
+					}
+					if (enumValue == CompanyGroupDetailFieldTypeEnum.WebAddress)
+					{
+						return CompanyGroupDetailFieldTypeDataContract.WebAddress;
+					}
+					if (enumValue == CompanyGroupDetailFieldTypeEnum.ZipCode)
+					{
+						return CompanyGroupDetailFieldTypeDataContract.ZipCode;
+					}
 				}
 				throw new System.NotSupportedException();
 			}
@@ -521,6 +689,14 @@ namespace AlneDex.Services.Community.Implementation.Companies
 					{
 						return CompanyGetCompaniesWithExclusionListOrderParamEnum.Name;
 					}
+					if (enumDcValue == CompanyGetCompaniesWithExclusionListOrderParamDataContract.IdASC)
+					{
+						return CompanyGetCompaniesWithExclusionListOrderParamEnum.IdASC;
+					}
+					if (enumDcValue == CompanyGetCompaniesWithExclusionListOrderParamDataContract.IdDESC)
+					{
+						return CompanyGetCompaniesWithExclusionListOrderParamEnum.IdDESC;
+					}
 				}
 				throw new System.NotSupportedException();
 			}
@@ -592,6 +768,14 @@ namespace AlneDex.Services.Community.Implementation.Companies
 					if (enumValue == CompanyGetCompaniesWithExclusionListOrderParamEnum.Name)
 					{
 						return CompanyGetCompaniesWithExclusionListOrderParamDataContract.Name;
+					}
+					if (enumValue == CompanyGetCompaniesWithExclusionListOrderParamEnum.IdASC)
+					{
+						return CompanyGetCompaniesWithExclusionListOrderParamDataContract.IdASC;
+					}
+					if (enumValue == CompanyGetCompaniesWithExclusionListOrderParamEnum.IdDESC)
+					{
+						return CompanyGetCompaniesWithExclusionListOrderParamDataContract.IdDESC;
 					}
 				}
 				throw new System.NotSupportedException();

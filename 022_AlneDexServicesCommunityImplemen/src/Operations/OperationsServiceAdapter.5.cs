@@ -210,6 +210,62 @@ namespace AlneDex.Services.Community.Implementation.Operations
                 {
                     return OperationTypeSearchOrderParamDataContract.LowestCancelPrice;
                 }
+                if (enumValue.Value == OperationTypeSearchOrderParamEnum.ActivationStateASC)
+                {
+                    return OperationTypeSearchOrderParamDataContract.ActivationStateASC;
+                }
+                if (enumValue.Value == OperationTypeSearchOrderParamEnum.ActivationStateDESC)
+                {
+                    return OperationTypeSearchOrderParamDataContract.ActivationStateDESC;
+                }
+                if (enumValue.Value == OperationTypeSearchOrderParamEnum.CodeASC)
+                {
+                    return OperationTypeSearchOrderParamDataContract.CodeASC;
+                }
+                if (enumValue.Value == OperationTypeSearchOrderParamEnum.CodeDESC)
+                {
+                    return OperationTypeSearchOrderParamDataContract.CodeDESC;
+                }
+                if (enumValue.Value == OperationTypeSearchOrderParamEnum.DescriptionASC)
+                {
+                    return OperationTypeSearchOrderParamDataContract.DescriptionASC;
+                }
+                if (enumValue.Value == OperationTypeSearchOrderParamEnum.DescriptionDESC)
+                {
+                    return OperationTypeSearchOrderParamDataContract.DescriptionDESC;
+                }
+                if (enumValue.Value == OperationTypeSearchOrderParamEnum.Description_CZ_ASC)
+                {
+                    return OperationTypeSearchOrderParamDataContract.Description_CZ_ASC;
+                }
+                if (enumValue.Value == OperationTypeSearchOrderParamEnum.Description_CZ_DESC)
+                {
+                    return OperationTypeSearchOrderParamDataContract.Description_CZ_DESC;
+                }
+                if (enumValue.Value == OperationTypeSearchOrderParamEnum.NameASC)
+                {
+                    return OperationTypeSearchOrderParamDataContract.NameASC;
+                }
+                if (enumValue.Value == OperationTypeSearchOrderParamEnum.NameDESC)
+                {
+                    return OperationTypeSearchOrderParamDataContract.NameDESC;
+                }
+                if (enumValue.Value == OperationTypeSearchOrderParamEnum.Name_CZ_ASC)
+                {
+                    return OperationTypeSearchOrderParamDataContract.Name_CZ_ASC;
+                }
+                if (enumValue.Value == OperationTypeSearchOrderParamEnum.Name_CZ_DESC)
+                {
+                    return OperationTypeSearchOrderParamDataContract.Name_CZ_DESC;
+                }
+                if (enumValue.Value == OperationTypeSearchOrderParamEnum.VersionDateASC)
+                {
+                    return OperationTypeSearchOrderParamDataContract.VersionDateASC;
+                }
+                if (enumValue.Value == OperationTypeSearchOrderParamEnum.VersionDateDESC)
+                {
+                    return OperationTypeSearchOrderParamDataContract.VersionDateDESC;
+                }
                 // This branch list repeats the non-nullable overload. A member added there must
                 // also be added here, or nullable callers still throw for it.
                 throw new System.NotSupportedException();
@@ -292,6 +348,14 @@ namespace AlneDex.Services.Community.Implementation.Operations
                 {
                     return SearchPublicOperationsOrderParamDataContract.LatestChange;
                 }
+                if (enumValue.Value == SearchPublicOperationsOrderParamEnum.IdASC)
+                {
+                    return SearchPublicOperationsOrderParamDataContract.IdASC;
+                }
+                if (enumValue.Value == SearchPublicOperationsOrderParamEnum.IdDESC)
+                {
+                    return SearchPublicOperationsOrderParamDataContract.IdDESC;
+                }
                 throw new System.NotSupportedException();
             }
             return null;
@@ -368,6 +432,14 @@ namespace AlneDex.Services.Community.Implementation.Operations
                 if (enumDcValue.Value == SearchPublicOperationsOrderParamDataContract.LatestChange)
                 {
                     return SearchPublicOperationsOrderParamEnum.LatestChange;
+                }
+                if (enumDcValue.Value == SearchPublicOperationsOrderParamDataContract.IdASC)
+                {
+                    return SearchPublicOperationsOrderParamEnum.IdASC;
+                }
+                if (enumDcValue.Value == SearchPublicOperationsOrderParamDataContract.IdDESC)
+                {
+                    return SearchPublicOperationsOrderParamEnum.IdDESC;
                 }
                 throw new System.NotSupportedException();
             }
