@@ -269,7 +269,7 @@ namespace AlneDex.Services.Community.Implementation.Common
 
         /// <summary>
         /// This is the optional setting-type mapping. Null passes through, and a present value
-        /// other than Text throws.
+        /// with no mapping throws.
         /// </summary>
         public static Nullable<CustomSettingTypeEnum> Transform(Nullable<CustomSettingTypeDataContract> enumDcValue)
         {
