@@ -728,8 +728,8 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		/// <returns>GetContractNoticeReceiptsQueryOrderParamEnum enum value</returns>
 		public static TenderingEntities.GetContractNoticeReceiptsQueryOrderParamEnum Transform(GetContractNoticeReceiptsQueryOrderParamDataContract enumDcValue)
 		{
-			// Only ascending and descending by value are accepted as sort orders for contract
-			// notice receipts. A new contract member needs a branch here and in the nullable
+			// Sort orders for contract notice receipts are matched by name.
+			// A new contract member needs a branch here and in the nullable
 			// overload below.
 			if(enumDcValue == GetContractNoticeReceiptsQueryOrderParamDataContract.ByValueAscending)
 			{
@@ -749,7 +749,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 			}
 			
 			// This overload takes a non-nullable value, so it has no null branch. Any value other
-			// than the two supported orders, including
+			// than those mapped above, including
 			// default(GetContractNoticeReceiptsQueryOrderParamDataContract) when it is not one of
 			// them, throws NotSupportedException.
 			throw new NotSupportedException();

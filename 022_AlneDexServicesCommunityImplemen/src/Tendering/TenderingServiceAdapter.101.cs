@@ -80,7 +80,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 
             else
             {
-                // This is reached by any value outside the two sort options, including an integer
+                // This is reached by any value outside the sort options above, including an integer
                 // cast to the enum that names no member. A member added to either enum must be
                 // added here and to every other Transform for this type, or it throws at runtime.
                 throw new NotSupportedException();
@@ -175,7 +175,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
             {
                 return GetAssignationHistoryItemsByContractDetailOrderParamEnum.AssignationDate;
             }
-            // Only these two sort options are accepted. Any other value, including an undefined
+            // Any value without a branch here, including an undefined
             // integer, falls through to the exception.
             if (enumDcValue == GetAssignationHistoryItemsByContractDetailOrderParamDataContract.ContractDetailIdnContractRevision)
             {
@@ -367,7 +367,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
         /// <returns>Transformed enum value.</returns>
         public static ContractDetailModificationTypeEnum Transform(ContractDetailModificationTypeDataContract enumDcValue)
         {
-            // The eleven states map one to one by name. Matching is by name, so the numeric values
+            // The states listed here map one to one by name. Matching is by name, so the numeric values
             // in the two enums do not need to agree.
             if (enumDcValue == ContractDetailModificationTypeDataContract.Draft)
             {
@@ -479,7 +479,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
             // A missing state gives null rather than an error.
             if (enumDcValue.HasValue)
             {
-                // These checks repeat the non-nullable mapping and must list the same eleven
+                // These checks repeat the non-nullable mapping and must list the same
                 // states.
                 if (enumDcValue.Value == ContractDetailModificationTypeDataContract.Draft)
                 {
@@ -892,7 +892,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
             {
                 return ContractSearchQueryOrderParamEnum.DueDateDesc;
             }
-            // State and StateDesc are the last options in this list. A sort option added to either
+            // A sort option added to either
             // enum needs its own check here.
             if (enumDcValue == ContractSearchQueryOrderParamDataContract.State)
             {

@@ -369,8 +369,8 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 
         #region GetPublishedProcedureInterestedListItemsOrderParamEnum
         /// <summary>
-        /// Converts an ordering for published procedure interested-list items. Only StartDate and
-        /// Label are mapped, and any other value throws.
+        /// Converts an ordering for published procedure interested-list items. Each member is
+        /// mapped to its namesake, and any other value throws.
         /// </summary>
         public static GetPublishedProcedureInterestedListItemsOrderParamEnum Transform(GetPublishedProcedureInterestedListItemsOrderParamDataContract enumDcValue)
         {
@@ -387,7 +387,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
         }
 
         /// <summary>
-        /// A null value passes through as null. A value other than StartDate or Label throws.
+        /// A null value passes through as null. A value naming no member throws.
         /// </summary>
         public static GetPublishedProcedureInterestedListItemsOrderParamEnum? Transform(GetPublishedProcedureInterestedListItemsOrderParamDataContract? enumDcValue)
         {
@@ -428,7 +428,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
         }
 
         /// <summary>
-        /// Reverse mapping for interested-list ordering. It must list the same two members as the
+        /// Reverse mapping for interested-list ordering. It must list the same members as the
         /// contract-to-internal overload, so that a round trip is lossless.
         /// </summary>
         public static GetPublishedProcedureInterestedListItemsOrderParamDataContract Transform(GetPublishedProcedureInterestedListItemsOrderParamEnum enumValue)
@@ -489,8 +489,8 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 
         #region EnvisagedOperatorsLovEnum
         /// <summary>
-        /// Maps the contract envisaged-operators value to the internal enum. Only Public and
-        /// Private are accepted, and any other value throws NotSupportedException.
+        /// Maps the contract envisaged-operators value to the internal enum by member name;
+        /// a value without a branch here throws NotSupportedException.
         /// </summary>
         public static EnvisagedOperatorsLovEnum Transform(EnvisagedOperatorsLovDataContract enumDcValue)
         {
@@ -507,8 +507,8 @@ namespace AlneDex.Services.Community.Implementation.Tendering
         }
 
         /// <summary>
-        /// A null value means none was chosen and is returned as null. A non-null value other than
-        /// Public or Private throws.
+        /// A null value means none was chosen and is returned as null. A non-null value without a
+        /// branch here throws.
         /// </summary>
         public static EnvisagedOperatorsLovEnum? Transform(EnvisagedOperatorsLovDataContract? enumDcValue)
         {

@@ -174,7 +174,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
         public static ContractNoticeSearchForMigrationOrderParamEnum Transform(ContractNoticeSearchForMigrationOrderParamDataContract enumDcValue)
         {
 
-            // Both sort keys map by name to the entity member of the same name. An unknown key
+            // Each sort key maps by name to the entity member of the same name. An unknown key
             // fails rather than falling back to a default order.
             if (enumDcValue == ContractNoticeSearchForMigrationOrderParamDataContract.ClosingDate)
             {
@@ -559,7 +559,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
         public static PlaceDocTypeDataContract? Transform(PlaceDocTypeEnum? enumValue)
         {
 
-            // Null yields null. Each present value must match one of the four named formats.
+            // Null yields null. Each present value must match a member named below.
             if (enumValue != null)
             {
                 if (enumValue.Value == PlaceDocTypeEnum.Pdf)
@@ -642,7 +642,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
         public static ContractNoticeGetByVersionDateOrderParamEnum Transform(ContractNoticeGetByVersionDateOrderParamDataContract enumDcValue)
         {
 
-            // This mirrors the migration search order mapping, with the same two keys, on separate
+            // This mirrors the migration search order mapping on separate
             // types. Changing one does not change the other.
             if (enumDcValue == ContractNoticeGetByVersionDateOrderParamDataContract.ClosingDate)
             {
@@ -950,7 +950,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
         public static ContractDetailBillingAddressOptionsDataContract Transform(ContractDetailBillingAddressOptionsEnum enumValue)
         {
 
-            // The reverse mapping must list the same three members as the contract-to-entity
+            // The reverse mapping must list the same members as the contract-to-entity
             // method.
             if (enumValue == ContractDetailBillingAddressOptionsEnum.Customer)
             {
@@ -987,7 +987,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
         public static ContractDetailBillingAddressOptionsDataContract? Transform(ContractDetailBillingAddressOptionsEnum? enumValue)
         {
 
-            // Null yields null. The three named members are the only accepted values.
+            // Null yields null. Each member is mapped to its namesake.
             if (enumValue != null)
             {
                 if (enumValue.Value == ContractDetailBillingAddressOptionsEnum.Customer)

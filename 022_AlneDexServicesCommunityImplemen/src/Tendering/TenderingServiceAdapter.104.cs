@@ -17,8 +17,8 @@ namespace AlneDex.Services.Community.Implementation.Tendering
     public partial class TenderingServiceAdapter : ServiceAdapterBase
     {
         /// <summary>
-        /// A null wire value maps to a null entity value. A present value must be one of the four
-        /// access methods or the call throws, so null is the only way to say "not given".
+        /// A null wire value maps to a null entity value. A present value must have a branch here
+        /// or the call throws, so null is the only way to say "not given".
         /// </summary>
         public static AlneDex.Entities.Community.Tendering.ContractNoticeAccessMethodEnum? Transform(ContractNoticeAccessMethodDataContract? enumDcValue)
         {
@@ -228,7 +228,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
         }
 
         /// <summary>
-        /// Wire to entity for the widget sort order, required. All eight members map by name, and
+        /// Wire to entity for the widget sort order, required. Each member maps by name, and
         /// anything else throws.
         /// </summary>
         public static AlneDex.Entities.Community.Tendering.OpportunitiesWidgetIndexedSearchOrderParamEnum Transform(OpportunitiesWidgetIndexedSearchOrderParamDataContract enumDcValue)
@@ -413,7 +413,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
         }
 
         /// <summary>
-        /// Entity to wire for the widget sort order, with the same eight members. A member added to
+        /// Entity to wire for the widget sort order, with the same members. A member added to
         /// the entity enum must also be added here before it can be returned to clients.
         /// </summary>
         public static OpportunitiesWidgetIndexedSearchOrderParamDataContract Transform(AlneDex.Entities.Community.Tendering.OpportunitiesWidgetIndexedSearchOrderParamEnum enumValue)
@@ -489,7 +489,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
         }
 
         /// <summary>
-        /// Null stays null. Any present value that is not one of the eight listed members throws.
+        /// Null stays null. Any present value without a branch here throws.
         /// </summary>
         public static OpportunitiesWidgetIndexedSearchOrderParamDataContract? Transform(AlneDex.Entities.Community.Tendering.OpportunitiesWidgetIndexedSearchOrderParamEnum? enumValue)
         {

@@ -809,8 +809,8 @@ namespace AlneDex.Services.Community.Implementation.Tendering
             return returnValue;
         }
         /// <summary>
-        /// Maps the redirection scope from the service contract to the internal enum. Only
-        /// CommunityOnly, Marketplace and Store are accepted.
+        /// Maps the redirection scope from the service contract to the internal enum by
+        /// member name.
         /// </summary>
         public static RedirectionScopeTypeEnum Transform(RedirectionScopeTypeDataContract enumDcValue)
         {
@@ -840,7 +840,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
             }
 
             // Any other scope value, including an undefined integer, throws instead of defaulting
-            // to one of the three scopes.
+            // to one of the mapped scopes.
             throw new NotSupportedException();
         }
         /// <summary>

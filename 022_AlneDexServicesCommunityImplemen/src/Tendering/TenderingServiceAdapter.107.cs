@@ -12,7 +12,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 
         /// <summary>
         /// Maps each member by name, not by numeric value, so the two enums may number their
-        /// members differently. Any value outside the three listed members, such as an integer cast
+        /// members differently. Any value without a branch here, such as an integer cast
         /// to the enum or a member added later, throws NotSupportedException rather than passing
         /// through. Adding a member to either enum needs a matching branch here.
         /// </summary>
@@ -177,7 +177,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
         }
 
         /// <summary>
-        /// Converts the entity value to the data contract value. Only Ground and Maritime map; any
+        /// Converts the entity value to the data contract value. Each member maps to its namesake; any
         /// other value throws.
         /// </summary>
         public static ContractDetailDeliveryMethodsDataContract Transform(
@@ -246,7 +246,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
         #region ContractDetailModificationStateEnum
 
         /// <summary>
-        /// The five approval states map by name one to one. A state added to either side without a
+        /// The approval states map by name one to one. A state added to either side without a
         /// branch here throws NotSupportedException.
         /// </summary>
         public static ContractDetailModificationStateEnum Transform(
@@ -333,7 +333,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
         }
 
         /// <summary>
-        /// Converts the entity approval state to the contract state using the same five names as
+        /// Converts the entity approval state to the contract state using the same names as
         /// the overload at 175.
         /// </summary>
         public static ContractDetailModificationStateDataContract Transform(
@@ -422,7 +422,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
         #region ContractDetailModificationDetailChangeTypeEnum
 
         /// <summary>
-        /// Change types map one to one by name: Addition, Removal and Update. Any other value
+        /// Change types map one to one by name. Any other value
         /// throws.
         /// </summary>
         public static ContractDetailModificationDetailChangeTypeEnum Transform(
@@ -494,7 +494,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
         }
 
         /// <summary>
-        /// This is the inverse of the overload at 300 and covers the same three names.
+        /// This is the inverse of the overload at 300 and covers the same names.
         /// </summary>
         public static ContractDetailModificationDetailChangeTypeDataContract Transform(
                                 ContractDetailModificationDetailChangeTypeEnum enumValue)
@@ -570,7 +570,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
         #region AuctionStateEnum
 
         /// <summary>
-        /// Auction states map by name: NotStarted, Ongoing and Ended. Any other value throws
+        /// Auction states map by name. Any other value throws
         /// NotSupportedException.
         /// </summary>
         public static AuctionStateEnum Transform(AuctionStateDataContract enumDcValue)
@@ -598,7 +598,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
         }
 
         /// <summary>
-        /// A null input gives a null result. A present value must be one of the three mapped
+        /// A null input gives a null result. A present value must be one of the mapped
         /// states.
         /// </summary>
         public static Nullable<AuctionStateEnum> Transform(Nullable<AuctionStateDataContract> enumDcValue)
@@ -635,7 +635,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
         }
 
         /// <summary>
-        /// This is the inverse of the overload at 409 and covers the same three states.
+        /// This is the inverse of the overload at 409 and covers the same states.
         /// </summary>
         public static AuctionStateDataContract Transform(AuctionStateEnum enumValue)
         {
@@ -701,7 +701,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
         #region AssessmentStateEnum
 
         /// <summary>
-        /// Converts the contract assessment state to the entity state for the five named members.
+        /// Converts the contract assessment state to the entity state by member name.
         /// Any other value throws NotSupportedException.
         /// </summary>
         public static AssessmentStateEnum Transform(AssessmentStateDataContract enumDcValue)

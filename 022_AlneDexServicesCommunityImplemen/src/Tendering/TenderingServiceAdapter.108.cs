@@ -254,7 +254,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
         }
 
         /// <summary>
-        /// Converts a payment term received from a client into the internal value. Only the four
+        /// Converts a payment term received from a client into the internal value. Only the
         /// periods below are accepted.
         /// </summary>
         public static ContractDetailPaymentTermsEnum Transform(ContractDetailPaymentTermsDataContract enumDcValue)
@@ -300,7 +300,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
         
         /// <summary>
         /// Nullable form of the conversion above. Null passes through as null, and a present value
-        /// follows the same four-way mapping and throws on anything else.
+        /// follows the same mapping and throws on anything else.
         /// </summary>
         public static ContractDetailPaymentTermsEnum? Transform(ContractDetailPaymentTermsDataContract? enumDcValue)
         {
@@ -425,7 +425,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
         
         /// <summary>
         /// Nullable form of the conversion above. A missing term stays null, and a present term
-        /// that is not one of the four periods throws.
+        /// without a branch here throws.
         /// </summary>
         public static ContractDetailPaymentTermsDataContract? Transform(ContractDetailPaymentTermsEnum? enumValue)
         {
@@ -780,7 +780,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 
         /// <summary>
         /// Converts an internal amendment sort order into the value sent to clients. It is the
-        /// reverse of the conversion from client values, and both must list the same fourteen
+        /// reverse of the conversion from client values, and both must list the same
         /// members.
         /// </summary>
         public static PublicityAmendmentSearchOrderParamDataContract Transform(PublicityAmendmentSearchOrderParamEnum enumValue)

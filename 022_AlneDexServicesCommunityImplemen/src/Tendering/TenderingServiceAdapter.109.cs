@@ -111,8 +111,8 @@ namespace AlneDex.Services.Community.Implementation.Tendering
             return returnValue;
         }
         /// <summary>
-        /// Converts a contract warranty type received from a client into the entity value. Bid,
-        /// Final and Provisional are mapped by name. Anything else, including an undefined integer
+        /// Converts a contract warranty type received from a client into the entity value. Members
+        /// are mapped by name. Anything else, including an undefined integer
         /// cast to the enum that arrived over the wire, throws NotSupportedException instead of
         /// being passed on.
         /// </summary>
@@ -122,7 +122,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
         }
         /// <summary>
         /// This is the nullable form of the mapping above. Null stays null and never throws.
-        /// Non-null values follow the same three-way mapping and the same exception.
+        /// Non-null values follow the same mapping and the same exception.
         /// </summary>
         public static WarrantyTypeEnum? Transform(WarrantyTypeDataContract? enumDcValue)
         {
@@ -186,7 +186,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
             return returnValue;
         }
         /// <summary>
-        /// Maps Day, Month, Week and Year by name. The names describe a unit only. The duration
+        /// Maps each unit by name. The names describe a unit only. The duration
         /// amount is held elsewhere and is not touched here. An unknown unit throws
         /// NotSupportedException.
         /// </summary>
@@ -221,7 +221,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
             return returnValue;
         }
         /// <summary>
-        /// This is the reverse of the unit mapping. It must list the same four members as the
+        /// This is the reverse of the unit mapping. It must list the same members as the
         /// incoming direction so values can make a full round trip.
         /// </summary>
         public static ContractDetailExpectedDurationUnitsDataContract Transform(ContractDetailExpectedDurationUnitsEnum enumValue)
@@ -255,7 +255,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
             return returnValue;
         }
         /// <summary>
-        /// Delivery terms are mapped by member name for the seven listed members only. Any other
+        /// Delivery terms are mapped by member name. Any other
         /// value throws NotSupportedException, so adding a term means changing all six
         /// delivery-term methods.
         /// </summary>
@@ -264,7 +264,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
             return enumDcValue == ContractDetailIncotermsDataContract.Camp ? ContractDetailIncotermsEnum.Camp : enumDcValue == ContractDetailIncotermsDataContract.Ciss ? ContractDetailIncotermsEnum.Ciss : enumDcValue == ContractDetailIncotermsDataContract.Corr ? ContractDetailIncotermsEnum.Corr : enumDcValue == ContractDetailIncotermsDataContract.Deq ? ContractDetailIncotermsEnum.Deq : enumDcValue == ContractDetailIncotermsDataContract.Fca ? ContractDetailIncotermsEnum.Fca : enumDcValue == ContractDetailIncotermsDataContract.Rob ? ContractDetailIncotermsEnum.Rob : enumDcValue == ContractDetailIncotermsDataContract.Vav ? ContractDetailIncotermsEnum.Vav : enumDcValue == ContractDetailIncotermsDataContract.CFR ? ContractDetailIncotermsEnum.CFR : enumDcValue == ContractDetailIncotermsDataContract.CIF ? ContractDetailIncotermsEnum.CIF : enumDcValue == ContractDetailIncotermsDataContract.CPT ? ContractDetailIncotermsEnum.CPT : enumDcValue == ContractDetailIncotermsDataContract.EXW ? ContractDetailIncotermsEnum.EXW : enumDcValue == ContractDetailIncotermsDataContract.FAS ? ContractDetailIncotermsEnum.FAS : enumDcValue == ContractDetailIncotermsDataContract.FCA ? ContractDetailIncotermsEnum.FCA : enumDcValue == ContractDetailIncotermsDataContract.FOB ? ContractDetailIncotermsEnum.FOB : throw new System.NotSupportedException();
         }
         /// <summary>
-        /// Null stays null. Non-null values use the same seven-member mapping and throw on anything
+        /// Null stays null. Non-null values use the same mapping and throw on anything
         /// else.
         /// </summary>
         public static ContractDetailIncotermsEnum? Transform(ContractDetailIncotermsDataContract? enumDcValue)

@@ -243,7 +243,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
         /// <exception cref="T:System.NotSupportedException">Indicates that a transformation for the given enum value is not available.</exception>
         public static ContractNoticeDeliveredEnvelopeActionEnum Transform(ccTendering.ContractNoticeDeliveredEnvelopeActionDataContract enumDcValue)
         {
-            // This mapping has only two members, Update and Cancel. Every other value throws
+            // Each member maps to its namesake. Every other value throws
             // below.
             if ((enumDcValue == ccTendering.ContractNoticeDeliveredEnvelopeActionDataContract.Update))
             {
@@ -275,7 +275,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
         public static ContractNoticeDeliveredEnvelopeActionEnum? Transform(ccTendering.ContractNoticeDeliveredEnvelopeActionDataContract? enumDcValue)
         {
             // Null is returned unchanged. The exception applies only to a present value outside
-            // Update and Cancel.
+            // the mapped members.
             if ((enumDcValue != null))
             {
                 if ((enumDcValue.Value == ccTendering.ContractNoticeDeliveredEnvelopeActionDataContract.Update))
@@ -351,7 +351,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
             {
                 return ccTendering.ContractNoticeDeliveredEnvelopeActionDataContract.Withdraw;
             }
-            // This throws for any value other than Update or Cancel, including undefined numeric
+            // This throws for any value without a branch above, including undefined numeric
             // casts.
             throw new System.NotSupportedException();
         }
@@ -424,7 +424,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
         /// <exception cref="T:System.NotSupportedException">Indicates that a transformation for the given enum value is not available.</exception>
         public static InvitationTypeEnum Transform(ccTendering.InvitationTypeDataContract enumDcValue)
         {
-            // Three members map by name: Broadcast, Sent and Offline. Numeric values are never
+            // Members map by name. Numeric values are never
             // compared across the two enums.
             if ((enumDcValue == ccTendering.InvitationTypeDataContract.Broadcast))
             {
@@ -450,7 +450,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
             {
                 return InvitationTypeEnum.Manual;
             }
-            // Reached for any value outside the three named members. A new invitation type needs a
+            // Reached for any value outside the named members. A new invitation type needs a
             // branch in all six invitation overloads.
             throw new System.NotSupportedException();
         }
@@ -555,7 +555,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
             {
                 return ccTendering.InvitationTypeDataContract.Manual;
             }
-            // Any value other than Broadcast, Sent or Offline ends here.
+            // Any value without a branch above ends here.
             throw new System.NotSupportedException();
         }
 
@@ -635,7 +635,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
         /// <exception cref="T:System.NotSupportedException">Indicates that a transformation for the given enum value is not available.</exception>
         public static DurationTypeEnum Transform(ccTendering.DurationTypeDataContract enumDcValue)
         {
-            // Five members map by name. The branch order does not affect the result, because each
+            // Members map by name. The branch order does not affect the result, because each
             // value matches at most one branch.
             if ((enumDcValue == ccTendering.DurationTypeDataContract.Open))
             {
@@ -690,7 +690,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
         /// <exception cref="T:System.NotSupportedException">Indicates that a transformation for the given enum value is not available.</exception>
         public static DurationTypeEnum? Transform(ccTendering.DurationTypeDataContract? enumDcValue)
         {
-            // Null is returned unchanged. Only a present value outside the five members throws.
+            // Null is returned unchanged. Only a present value outside the mapped members throws.
             if ((enumDcValue != null))
             {
                 if ((enumDcValue.Value == ccTendering.DurationTypeDataContract.Open))
@@ -813,7 +813,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
             {
                 return ccTendering.DurationTypeDataContract.Years;
             }
-            // Any value outside the five named members, including an undefined numeric cast, ends
+            // Any value outside the named members, including an undefined numeric cast, ends
             // here.
             throw new System.NotSupportedException();
         }

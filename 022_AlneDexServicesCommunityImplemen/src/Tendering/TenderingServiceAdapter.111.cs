@@ -776,8 +776,6 @@ namespace AlneDex.Services.Community.Implementation.Tendering {
             if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.AdjudicationConditionsAppealBody)) {
                 return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.AdjudicationConditionsAppealBody;
             }
-            // CPV_MinNotice is the last known member. Anything not matched by this point is
-            // rejected.
             if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.CPV_MinNotice)) {
                 return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.CPV_MinNotice;
             }

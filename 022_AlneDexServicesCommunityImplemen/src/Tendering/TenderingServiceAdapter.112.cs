@@ -1972,7 +1972,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 				// no named member, or any number above 247, including negative and out-of-range
 				// values held in the enum variable. A member added to the data contract therefore
 				// throws here until a branch is written for it. The chain is a plain sequence of
-				// ifs with no lookup, so an unknown value goes through all of about 230
+				// ifs with no lookup, so an unknown value goes through all the
 				// comparisons before it reaches the throw.
 				throw new System.NotSupportedException();
 			}

@@ -166,7 +166,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
     /// <exception cref="System.NotSupportedException">Occurs when an unknown enum DataContract is supplied</exception>
     public static AlneDex.Entities.Community.Tendering.AttestationDocumentTypeEnum Transform(AlneDex.Services.Community.Contracts.Tendering.AttestationDocumentTypeDataContract enumDcValue)
     {
-      // Only the two directions are mapped. Any other value, including a numeric value cast into
+      // Each member is mapped to its namesake. Any other value, including a numeric value cast into
       // the enum, throws instead of being passed on unchanged.
       if (enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AttestationDocumentTypeDataContract.Outgoing)
         return AlneDex.Entities.Community.Tendering.AttestationDocumentTypeEnum.Outgoing;
@@ -238,7 +238,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
     /// <exception cref="System.NotSupportedException">Occurs when an unknown enum is supplied</exception>
     public static AlneDex.Services.Community.Contracts.Tendering.AttestationDocumentTypeDataContract Transform(AlneDex.Entities.Community.Tendering.AttestationDocumentTypeEnum enumValue)
     {
-      // Outgoing and Incoming are the only members that map. The check order does not matter
+      // Each member maps to its namesake. The check order does not matter
       // because each branch matches one distinct member.
       if (enumValue == AlneDex.Entities.Community.Tendering.AttestationDocumentTypeEnum.Outgoing)
         return AlneDex.Services.Community.Contracts.Tendering.AttestationDocumentTypeDataContract.Outgoing;
@@ -309,7 +309,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
     /// <exception cref="System.NotSupportedException">Occurs when an unknown enum DataContract is supplied</exception>
     public static AlneDex.Entities.Community.Tendering.ContractDetailPaymentConditionsEnum Transform(AlneDex.Services.Community.Contracts.Tendering.ContractDetailPaymentConditionsDataContract enumDcValue)
     {
-      // Both payment conditions are matched by name. Their numeric values on either side are not
+      // The payment conditions are matched by name. Their numeric values on either side are not
       // relied on.
       if (enumDcValue == AlneDex.Services.Community.Contracts.Tendering.ContractDetailPaymentConditionsDataContract.RequiresAdvanceInvoice)
         return AlneDex.Entities.Community.Tendering.ContractDetailPaymentConditionsEnum.RequiresAdvanceInvoice;
@@ -319,7 +319,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
         return AlneDex.Entities.Community.Tendering.ContractDetailPaymentConditionsEnum.AllAtOnce;
       if (enumDcValue == AlneDex.Services.Community.Contracts.Tendering.ContractDetailPaymentConditionsDataContract.PayOverTime)
         return AlneDex.Entities.Community.Tendering.ContractDetailPaymentConditionsEnum.PayOverTime;
-      // Reached for any contract value outside the two known conditions.
+      // Reached for any contract value outside the conditions mapped above.
       throw new System.NotSupportedException();
     }
     /// <summary>
@@ -330,7 +330,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
     /// <exception cref="System.NotSupportedException">Occurs when an unknown enum DataContract is supplied</exception>
     public static AlneDex.Entities.Community.Tendering.ContractDetailPaymentConditionsEnum? Transform(AlneDex.Services.Community.Contracts.Tendering.ContractDetailPaymentConditionsDataContract? enumDcValue)
     {
-      // A missing payment condition stays missing and is not mapped to either known condition.
+      // A missing payment condition stays missing and is not mapped to any known condition.
       if (enumDcValue != null)
       {
         if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Tendering.ContractDetailPaymentConditionsDataContract.RequiresAdvanceInvoice)
@@ -440,7 +440,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
     /// <exception cref="System.NotSupportedException">Occurs when an unknown enum DataContract is supplied</exception>
     public static AlneDex.Entities.Community.Tendering.ModificationRejectionTypeEnum Transform(AlneDex.Services.Community.Contracts.Tendering.ModificationRejectionTypeDataContract enumDcValue)
     {
-      // Five rejection reasons are mapped one to one by name. Any other value falls through to the
+      // Rejection reasons are mapped one to one by name. Any other value falls through to the
       // exception.
       if (enumDcValue == AlneDex.Services.Community.Contracts.Tendering.ModificationRejectionTypeDataContract.ProlongUrgentEndingProcess)
         return AlneDex.Entities.Community.Tendering.ModificationRejectionTypeEnum.ProlongUrgentEndingProcess;
@@ -530,7 +530,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
     /// <exception cref="System.NotSupportedException">Occurs when an unknown enum is supplied</exception>
     public static AlneDex.Services.Community.Contracts.Tendering.ModificationRejectionTypeDataContract Transform(AlneDex.Entities.Community.Tendering.ModificationRejectionTypeEnum enumValue)
     {
-      // Same five members as the inbound direction, so a round trip is lossless for every known
+      // Same members as the inbound direction, so a round trip is lossless for every known
       // reason.
       if (enumValue == AlneDex.Entities.Community.Tendering.ModificationRejectionTypeEnum.ProlongUrgentEndingProcess)
         return AlneDex.Services.Community.Contracts.Tendering.ModificationRejectionTypeDataContract.ProlongUrgentEndingProcess;
@@ -640,7 +640,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
         return AlneDex.Entities.Community.Tendering.DocumentPlaceTypeEnum.EVIDENCE;
       if (enumDcValue == AlneDex.Services.Community.Contracts.Tendering.DocumentPlaceTypeDataContract.QUESTIONNAIRE)
         return AlneDex.Entities.Community.Tendering.DocumentPlaceTypeEnum.QUESTIONNAIRE;
-      // Any placement value other than the four listed throws NotSupportedException.
+      // Any placement value other than those listed throws NotSupportedException.
       throw new System.NotSupportedException();
     }
     #endregion

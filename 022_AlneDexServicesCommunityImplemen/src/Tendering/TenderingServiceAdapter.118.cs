@@ -11,7 +11,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
     {
         /// <summary>
         /// Maps an optional wire value to its entity value. A missing value stays missing, while a
-        /// value outside the four listed members throws NotSupportedException. This also covers an
+        /// value outside the listed members throws NotSupportedException. This also covers an
         /// integer cast into the enum that has no named member.
         /// </summary>
         public static DocumentPlaceTypeEnum? Transform(DocumentPlaceTypeDataContract? enumDcValue)
@@ -337,7 +337,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
         }
 
         /// <summary>
-        /// Only SENT and RECIEVED are accepted. The member names are matched exactly as both enums
+        /// Each member is mapped to its namesake. The member names are matched exactly as both enums
         /// spell them.
         /// </summary>
         public static WhatToPrintLovEnum Transform(WhatToPrintLovDataContract enumDcValue)
@@ -358,7 +358,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
         }
 
         /// <summary>
-        /// Null stays null, and any value other than the two listed throws.
+        /// Null stays null, and any unlisted value throws.
         /// </summary>
         public static WhatToPrintLovEnum? Transform(WhatToPrintLovDataContract? enumDcValue)
         {
@@ -402,7 +402,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
         }
 
         /// <summary>
-        /// Both members must have a case here, or printing a value back out throws.
+        /// Every member must have a case here, or printing a value back out throws.
         /// </summary>
         public static WhatToPrintLovDataContract Transform(WhatToPrintLovEnum enumValue)
         {
@@ -465,7 +465,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
         }
 
         /// <summary>
-        /// Contract detail type: FLOATING, SERVICES and PROCUREMENT. A value beyond these three
+        /// Contract detail type, each member mapped to its namesake. A value naming no member
         /// throws.
         /// </summary>
         public static ContractDetailTypeEnum Transform(ContractDetailTypeDataContract enumDcValue)
@@ -614,7 +614,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
         }
 
         /// <summary>
-        /// Amendment notice state: NEW, INITIATED, FINISHED and CANCELED. Anything else throws.
+        /// Amendment notice state, mapped by member name. Anything else throws.
         /// Each member is mapped on its own, so no check is made on moves between states.
         /// </summary>
         public static AmendmentNoticeStateEnum Transform(AmendmentNoticeStateDataContract enumDcValue)

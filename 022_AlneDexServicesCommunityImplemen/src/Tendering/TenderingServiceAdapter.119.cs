@@ -153,8 +153,8 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		/// <returns>The converted data contract enum</returns>				
 		public static ExtensionMethodEnumDataContract Transform(AlneDex.Entities.Community.Tendering.ExtensionMethodEnumEnum enumValue)
 		{
-		 // This is the reverse of the contract-to-business mapping above. Each side lists Option
-		 // and Prolongation, and both directions have to change together so that a value
+		 // This is the reverse of the contract-to-business mapping above. Both directions
+		 // have to change together so that a value
 		 // round-trips unchanged.
 		 switch(enumValue)
 			{
@@ -251,7 +251,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		/// <returns>The converted business enum</returns>				
 		public static AlneDex.Entities.Community.Tendering.GetAwardDetailsSearchForMigrationOrderParamEnum Transform(GetAwardDetailsSearchForMigrationOrderParamDataContract enumDcValue)
 		{
-		 // Only Ascending and Descending are mapped. Any other numeric value of the contract enum
+		 // Each member is mapped to its namesake. Any other numeric value of the contract enum
 		 // is rejected below rather than given a default order.
 		 switch(enumDcValue)
 			{
@@ -301,7 +301,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 						return AlneDex.Entities.Community.Tendering.GetAwardDetailsSearchForMigrationOrderParamEnum.IdDESC;
 					
 				}
-				// A non-null sort order outside the two cases is rejected here.
+				// A non-null sort order outside the cases above is rejected here.
 				throw new NotSupportedException();
 			}
 			
@@ -433,7 +433,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		/// <returns>The converted business enum</returns>				
 		public static AlneDex.Entities.Community.Tendering.ContractDetailEnvelopeContentTypeEnum Transform(ContractDetailEnvelopeContentTypeDataContract enumDcValue)
 		{
-		 // The seven envelope content types are mapped one to one by name. A member added to
+		 // The envelope content types are mapped one to one by name. A member added to
 		 // either enum needs a case here, in the nullable overload and in both reverse mappings,
 		 // or it will throw.
 		 switch(enumDcValue)
@@ -496,7 +496,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		public static AlneDex.Entities.Community.Tendering.ContractDetailEnvelopeContentTypeEnum? Transform(ContractDetailEnvelopeContentTypeDataContract? enumDcValue)
 		{
 			// A null content type passes through as null. Every non-null value must match one of
-			// the seven cases.
+			// the cases.
 			if(enumDcValue != null)
 			{
 				switch(enumDcValue)
@@ -586,7 +586,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		/// <returns>The converted data contract enum</returns>				
 		public static ContractDetailEnvelopeContentTypeDataContract Transform(AlneDex.Entities.Community.Tendering.ContractDetailEnvelopeContentTypeEnum enumValue)
 		{
-		 // This mirrors the contract-to-business mapping so that each of the seven content types
+		 // This mirrors the contract-to-business mapping so that each content type
 		 // round-trips to the same name.
 		 switch(enumValue)
 			{
@@ -648,7 +648,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		/// <returns>The converted nullable data contract enum</returns>				
 		public static ContractDetailEnvelopeContentTypeDataContract? Transform(AlneDex.Entities.Community.Tendering.ContractDetailEnvelopeContentTypeEnum? enumValue)
 		{
-			// Null maps to null, and only non-null values go through the seven cases.
+			// Null maps to null, and only non-null values go through the cases.
 			if(enumValue != null)
 			{
 				switch(enumValue)
@@ -738,7 +738,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		/// <returns>The converted business enum</returns>				
 		public static AlneDex.Entities.Community.Tendering.DocumentConfidentialityStatusEnum Transform(DocumentConfidentialityStatusDataContract enumDcValue)
 		{
-		 // The four confidentiality levels are mapped by name. A level added to either enum must
+		 // The confidentiality levels are mapped by name. A level added to either enum must
 		 // be added to all four single-value methods, or that level will throw.
 		 switch(enumDcValue)
 			{
@@ -781,7 +781,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		/// <returns>The converted nullable business enum</returns>				
 		public static AlneDex.Entities.Community.Tendering.DocumentConfidentialityStatusEnum? Transform(DocumentConfidentialityStatusDataContract? enumDcValue)
 		{
-			// A null level stays null. Any non-null level must match one of the four cases.
+			// A null level stays null. Any non-null level must match one of the cases.
 			if(enumDcValue != null)
 			{
 				switch(enumDcValue)
@@ -850,7 +850,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		/// <returns>The converted data contract enum</returns>				
 		public static DocumentConfidentialityStatusDataContract Transform(AlneDex.Entities.Community.Tendering.DocumentConfidentialityStatusEnum enumValue)
 		{
-		 // This is the reverse of the confidentiality mapping above, so the four levels keep the
+		 // This is the reverse of the confidentiality mapping above, so the levels keep the
 		 // same names in both directions.
 		 switch(enumValue)
 			{

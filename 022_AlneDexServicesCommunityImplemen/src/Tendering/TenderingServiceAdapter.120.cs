@@ -408,7 +408,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
             return returnValue;
         }
         /// <summary>
-        /// Guarantee purpose mapping from contract to domain. All ten members share their names on
+        /// Guarantee purpose mapping from contract to domain. Mapped members share their names on
         /// both sides. A value with no branch throws NotSupportedException.
         /// </summary>
         public static WarrantyPurposeTypeEnum Transform(WarrantyPurposeTypeDataContract enumDcValue)
@@ -812,7 +812,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
         }
 
         /// <summary>
-        /// Payment method mapping from contract to domain for the six named methods. Other is an
+        /// Payment method mapping from contract to domain. Other is an
         /// explicit member, not a catch-all, so an unlisted value still throws
         /// NotSupportedException instead of turning into Other.
         /// </summary>
@@ -866,7 +866,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
         }
 
         /// <summary>
-        /// Nullable payment method: null maps to null, and a present value uses the same six-way
+        /// Nullable payment method: null maps to null, and a present value uses the same
         /// table and the same exception.
         /// </summary>
         public static ContractDetailPaymentMethodsEnum? Transform(ContractDetailPaymentMethodsDataContract? enumDcValue)
@@ -917,7 +917,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
                 {
                     return ContractDetailPaymentMethodsEnum.SDD;
                 }
-                // A present value that matches none of the six branches ends here; the null return
+                // A present value that matches none of the branches ends here; the null return
                 // below is reached only when no value was supplied.
                 throw new NotSupportedException();
             }

@@ -157,7 +157,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		}
 		
 		/// <summary>
-		/// A missing sort option maps to null, while a present value follows the same fourteen
+		/// A missing sort option maps to null, while a present value follows the same
 		/// cases as the non-nullable overload and throws on anything else.
 		/// </summary>
 		public static HolidayIndexedSearchOrderParamEnum? Transform(HolidayIndexedSearchOrderParamDataContract? enumDcValue)
@@ -292,7 +292,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 					return HolidayIndexedSearchOrderParamDataContract.OrderByDeletedByAsc;
 				case HolidayIndexedSearchOrderParamEnum.OrderByDeletedByDesc:
 					return HolidayIndexedSearchOrderParamDataContract.OrderByDeletedByDesc;
-				// An internal enum value with no contract counterpart throws here instead of being
+				// An internal enum value with no contract counterpart throws at the default below instead of being
 				// sent over the wire as an undefined number.
 				case HolidayIndexedSearchOrderParamEnum.CountryCodeASC:
 					return HolidayIndexedSearchOrderParamDataContract.CountryCodeASC;

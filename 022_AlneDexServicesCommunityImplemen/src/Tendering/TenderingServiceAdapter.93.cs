@@ -55,7 +55,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
                 case ContractIndexedSearchQueryOrderParamEnum.ProcedureType: return ContractIndexedSearchQueryOrderParamDataContract.ProcedureType;
                 case ContractIndexedSearchQueryOrderParamEnum.LotCPV: return ContractIndexedSearchQueryOrderParamDataContract.LotCPV;
                 case ContractIndexedSearchQueryOrderParamEnum.LotConciseCode: return ContractIndexedSearchQueryOrderParamDataContract.LotConciseCode;
-                // An undefined or newly added enum value ends up here; it is rejected rather than
+                // An undefined or newly added enum value ends up at the default below; it is rejected rather than
                 // mapped to a default sort order.
                 case ContractIndexedSearchQueryOrderParamEnum.BuyerDossierUniqueIdentifierASC: return ContractIndexedSearchQueryOrderParamDataContract.BuyerDossierUniqueIdentifierASC;
                 case ContractIndexedSearchQueryOrderParamEnum.BuyerDossierUniqueIdentifierDESC: return ContractIndexedSearchQueryOrderParamDataContract.BuyerDossierUniqueIdentifierDESC;
@@ -208,8 +208,8 @@ namespace AlneDex.Services.Community.Implementation.Tendering
         }
 
         /// <summary>
-        /// Maps an envelope state received from the service to the internal enum. Only four states
-        /// are accepted; anything else throws rather than being guessed.
+        /// Maps an envelope state received from the service to the internal enum. Only the states
+        /// below are accepted; anything else throws rather than being guessed.
         /// </summary>
         public static ReplyEnvelopeConfidentialStatusEnum Transform(ReplyEnvelopeConfidentialStatusDataContract enumDcValue)
         {
@@ -219,7 +219,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
                 case ReplyEnvelopeConfidentialStatusDataContract.Opened: return ReplyEnvelopeConfidentialStatusEnum.Opened;
                 case ReplyEnvelopeConfidentialStatusDataContract.FirstStageQualified: return ReplyEnvelopeConfidentialStatusEnum.FirstStageQualified;
                 case ReplyEnvelopeConfidentialStatusDataContract.FirstStageRejected: return ReplyEnvelopeConfidentialStatusEnum.FirstStageRejected;
-                // This rejects unknown or future states coming in over the wire, so a caller never
+                // The default below rejects unknown or future states coming in over the wire, so a caller never
                 // acts on a misread envelope state.
                 case ReplyEnvelopeConfidentialStatusDataContract.Accepted: return ReplyEnvelopeConfidentialStatusEnum.Accepted;
                 case ReplyEnvelopeConfidentialStatusDataContract.Denied: return ReplyEnvelopeConfidentialStatusEnum.Denied;
@@ -231,7 +231,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 
         /// <summary>
         /// A null state passes through as null. A present value must match the non-nullable
-        /// overload's four cases, and otherwise throws.
+        /// overload's cases, and otherwise throws.
         /// </summary>
         public static ReplyEnvelopeConfidentialStatusEnum? Transform(ReplyEnvelopeConfidentialStatusDataContract? enumDcValue)
         {
@@ -299,7 +299,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
         }
 
         /// <summary>
-        /// A null state stays null; any value outside the four states throws, as in the
+        /// A null state stays null; any unmapped value throws, as in the
         /// non-nullable overload.
         /// </summary>
         public static ReplyEnvelopeConfidentialStatusDataContract? Transform(ReplyEnvelopeConfidentialStatusEnum? enumValue)

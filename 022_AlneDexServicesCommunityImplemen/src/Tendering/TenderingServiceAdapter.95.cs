@@ -101,7 +101,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 
         /// <summary>
         /// Data contract to entity mapping for amendment change types, done by member name. The
-        /// reverse mapping below must list the same three members for a round trip to work.
+        /// reverse mapping below must list the same members for a round trip to work.
         /// </summary>
         public static AmendmentNoticeDetailChangeTypeEnum Transform(AmendmentNoticeDetailChangeTypeDataContract enumDcValue)
         {
@@ -235,7 +235,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 
 
         /// <summary>
-        /// Delivery conditions are mapped by name across five members. A new member on either side
+        /// Delivery conditions are mapped by name. A new member on either side
         /// needs a branch in all four single-value converters.
         /// </summary>
         public static ContractDetailStandardDeliveryConditionsEnum Transform(ContractDetailStandardDeliveryConditionsDataContract enumDcValue)
@@ -397,7 +397,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 
 
         /// <summary>
-        /// Only ContractNotice and Amendment are mapped. Every other value throws.
+        /// Each member is mapped to its namesake. Every other value throws.
         /// </summary>
         public static ReportDetailTypeEnum Transform(ReportDetailTypeDataContract enumDcValue)
         {
@@ -413,7 +413,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
         }
 
         /// <summary>
-        /// No value gives null. Only ContractNotice and Amendment are accepted.
+        /// No value gives null. A value naming no member throws.
         /// </summary>
         public static ReportDetailTypeEnum? Transform(ReportDetailTypeDataContract? enumDcValue)
         {
@@ -579,7 +579,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
         }
 
         /// <summary>
-        /// Entity to data contract mapping for the search order. It mirrors the four members mapped
+        /// Entity to data contract mapping for the search order. It mirrors the members mapped
         /// in the other direction.
         /// </summary>
         public static PPCatalogsSearchQueryOrderParamDataContract Transform(PPCatalogsSearchQueryOrderParamEnum enumValue)

@@ -45,7 +45,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
                         return InvoiceStateDataContract.Cancelled;
                     case InvoiceStateEnum.Archived:
                         return InvoiceStateDataContract.Archived;
-                    // Throws rather than picking a fallback state, so a state added to
+                    // The default below throws rather than picking a fallback state, so a state added to
                     // InvoiceStateEnum without a case here fails at the first call instead of
                     // reaching clients as the wrong value.
                     case InvoiceStateEnum.Approved:
@@ -104,8 +104,8 @@ namespace AlneDex.Services.Community.Implementation.Tendering
             }
 
             /// <summary>
-            /// Converts a warranty subtype sent by a client into the internal value. Only
-            /// Provisional and Definitive are accepted; any other number the client sends throws
+            /// Converts a warranty subtype sent by a client into the internal value by
+            /// member name; any other number the client sends throws
             /// NotSupportedException.
             /// </summary>
             public static WarrantySubTypeEnum Transform(WarrantySubTypeDataContract enumDcValue)
@@ -208,8 +208,8 @@ namespace AlneDex.Services.Community.Implementation.Tendering
             }
 
             /// <summary>
-            /// Sort key for the migration document search. Only Id and CreationDate are accepted as
-            /// ordering columns; any other value throws before a search is built.
+            /// Sort key for the migration document search, mapped by member name;
+            /// any other value throws before a search is built.
             /// </summary>
             public static ContractNoticeDocumentSearchForMigrationOrderParamEnum Transform(ContractNoticeDocumentSearchForMigrationOrderParamDataContract enumDcValue)
             {
@@ -409,8 +409,8 @@ namespace AlneDex.Services.Community.Implementation.Tendering
             }
 
             /// <summary>
-            /// Recurrence sent by clients. None is a valid recurrence and passes through; only
-            /// Daily and Weekly add a repeat, and any other value throws.
+            /// Recurrence sent by clients. None is a valid recurrence and passes through; a
+            /// value without a case throws.
             /// </summary>
             public static RecurrenceTypeEnum Transform(RecurrenceTypeDataContract enumDcValue)
             {
@@ -465,7 +465,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
             }
 
             /// <summary>
-            /// Internal recurrence back to the contract value. It must cover the same three members
+            /// Internal recurrence back to the contract value. It must cover the same members
             /// as the switch above, or values read from storage would fail to serialize for
             /// clients.
             /// </summary>

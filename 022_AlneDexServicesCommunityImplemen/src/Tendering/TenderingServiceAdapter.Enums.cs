@@ -218,7 +218,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
         }
 
         /// <summary>
-        /// Only Unknown and HasContact are mapped. A sort order added to either enum is refused
+        /// Members are mapped by name. A sort order added to either enum is refused
         /// until a case is written here and in the reverse mapping.
         /// </summary>
         public static BusinessIndicatorsIndexedSearchOrderParamEnum Transform(BusinessIndicatorsIndexedSearchOrderParamDataContract enumDcValue)
