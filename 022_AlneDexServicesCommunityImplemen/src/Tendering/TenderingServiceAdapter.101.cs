@@ -111,6 +111,14 @@ namespace AlneDex.Services.Community.Implementation.Tendering
                 {
                     return GetContractNoticeReceiptsQueryOrderParamDataContract.StandSorting;
                 }
+                else if (enumValue.Value == GetContractNoticeReceiptsQueryOrderParamEnum.CreatedDateASC)
+                {
+                    return GetContractNoticeReceiptsQueryOrderParamDataContract.CreatedDateASC;
+                }
+                else if (enumValue.Value == GetContractNoticeReceiptsQueryOrderParamEnum.CreatedDateDESC)
+                {
+                    return GetContractNoticeReceiptsQueryOrderParamDataContract.CreatedDateDESC;
+                }
 
                 else
                 {
@@ -217,6 +225,14 @@ namespace AlneDex.Services.Community.Implementation.Tendering
                 {
                     return GetAssignationHistoryItemsByContractDetailOrderParamEnum.ContractDetailIdnContractRevision;
                 }
+                else if (enumDcValue.Value == GetAssignationHistoryItemsByContractDetailOrderParamDataContract.FollowUpDateASC)
+                {
+                    return GetAssignationHistoryItemsByContractDetailOrderParamEnum.FollowUpDateASC;
+                }
+                else if (enumDcValue.Value == GetAssignationHistoryItemsByContractDetailOrderParamDataContract.FollowUpDateDESC)
+                {
+                    return GetAssignationHistoryItemsByContractDetailOrderParamEnum.FollowUpDateDESC;
+                }
                 else
                 {
                     // A present but unmapped value still throws. It does not fall back to null.
@@ -316,6 +332,14 @@ namespace AlneDex.Services.Community.Implementation.Tendering
                 if (enumValue.Value == GetAssignationHistoryItemsByContractDetailOrderParamEnum.ContractDetailIdnContractRevision)
                 {
                     return GetAssignationHistoryItemsByContractDetailOrderParamDataContract.ContractDetailIdnContractRevision;
+                }
+                else if (enumValue.Value == GetAssignationHistoryItemsByContractDetailOrderParamEnum.FollowUpDateASC)
+                {
+                    return GetAssignationHistoryItemsByContractDetailOrderParamDataContract.FollowUpDateASC;
+                }
+                else if (enumValue.Value == GetAssignationHistoryItemsByContractDetailOrderParamEnum.FollowUpDateDESC)
+                {
+                    return GetAssignationHistoryItemsByContractDetailOrderParamDataContract.FollowUpDateDESC;
                 }
                 else
                 {
@@ -534,6 +558,50 @@ namespace AlneDex.Services.Community.Implementation.Tendering
                 if (enumDcValue.Value == ContractDetailModificationTypeDataContract.ChangeApproved)
                 {
                     return ContractDetailModificationTypeEnum.ChangeApproved;
+                }
+                else if (enumDcValue.Value == ContractDetailModificationTypeDataContract.ContractCession)
+                {
+                    return ContractDetailModificationTypeEnum.ContractCession;
+                }
+                else if (enumDcValue.Value == ContractDetailModificationTypeDataContract.ContractConclusion)
+                {
+                    return ContractDetailModificationTypeEnum.ContractConclusion;
+                }
+                else if (enumDcValue.Value == ContractDetailModificationTypeDataContract.ContractExpiration)
+                {
+                    return ContractDetailModificationTypeEnum.ContractExpiration;
+                }
+                else if (enumDcValue.Value == ContractDetailModificationTypeDataContract.ContractExtension)
+                {
+                    return ContractDetailModificationTypeEnum.ContractExtension;
+                }
+                else if (enumDcValue.Value == ContractDetailModificationTypeDataContract.ContractModificationAddValue)
+                {
+                    return ContractDetailModificationTypeEnum.ContractModificationAddValue;
+                }
+                else if (enumDcValue.Value == ContractDetailModificationTypeDataContract.ContractModificationGeneral)
+                {
+                    return ContractDetailModificationTypeEnum.ContractModificationGeneral;
+                }
+                else if (enumDcValue.Value == ContractDetailModificationTypeDataContract.ContractModificationReduceValue)
+                {
+                    return ContractDetailModificationTypeEnum.ContractModificationReduceValue;
+                }
+                else if (enumDcValue.Value == ContractDetailModificationTypeDataContract.ContractReactivation)
+                {
+                    return ContractDetailModificationTypeEnum.ContractReactivation;
+                }
+                else if (enumDcValue.Value == ContractDetailModificationTypeDataContract.ContractSuspension)
+                {
+                    return ContractDetailModificationTypeEnum.ContractSuspension;
+                }
+                else if (enumDcValue.Value == ContractDetailModificationTypeDataContract.ContractTermination)
+                {
+                    return ContractDetailModificationTypeEnum.ContractTermination;
+                }
+                else if (enumDcValue.Value == ContractDetailModificationTypeDataContract.NonCompliance)
+                {
+                    return ContractDetailModificationTypeEnum.NonCompliance;
                 }
                 else
                 {
@@ -758,6 +826,50 @@ namespace AlneDex.Services.Community.Implementation.Tendering
                 if (enumValue.Value == ContractDetailModificationTypeEnum.ChangeApproved)
                 {
                     return ContractDetailModificationTypeDataContract.ChangeApproved;
+                }
+                else if (enumValue.Value == ContractDetailModificationTypeEnum.ContractCession)
+                {
+                    return ContractDetailModificationTypeDataContract.ContractCession;
+                }
+                else if (enumValue.Value == ContractDetailModificationTypeEnum.ContractConclusion)
+                {
+                    return ContractDetailModificationTypeDataContract.ContractConclusion;
+                }
+                else if (enumValue.Value == ContractDetailModificationTypeEnum.ContractExpiration)
+                {
+                    return ContractDetailModificationTypeDataContract.ContractExpiration;
+                }
+                else if (enumValue.Value == ContractDetailModificationTypeEnum.ContractExtension)
+                {
+                    return ContractDetailModificationTypeDataContract.ContractExtension;
+                }
+                else if (enumValue.Value == ContractDetailModificationTypeEnum.ContractModificationAddValue)
+                {
+                    return ContractDetailModificationTypeDataContract.ContractModificationAddValue;
+                }
+                else if (enumValue.Value == ContractDetailModificationTypeEnum.ContractModificationGeneral)
+                {
+                    return ContractDetailModificationTypeDataContract.ContractModificationGeneral;
+                }
+                else if (enumValue.Value == ContractDetailModificationTypeEnum.ContractModificationReduceValue)
+                {
+                    return ContractDetailModificationTypeDataContract.ContractModificationReduceValue;
+                }
+                else if (enumValue.Value == ContractDetailModificationTypeEnum.ContractReactivation)
+                {
+                    return ContractDetailModificationTypeDataContract.ContractReactivation;
+                }
+                else if (enumValue.Value == ContractDetailModificationTypeEnum.ContractSuspension)
+                {
+                    return ContractDetailModificationTypeDataContract.ContractSuspension;
+                }
+                else if (enumValue.Value == ContractDetailModificationTypeEnum.ContractTermination)
+                {
+                    return ContractDetailModificationTypeDataContract.ContractTermination;
+                }
+                else if (enumValue.Value == ContractDetailModificationTypeEnum.NonCompliance)
+                {
+                    return ContractDetailModificationTypeDataContract.NonCompliance;
                 }
                 else
                 {
