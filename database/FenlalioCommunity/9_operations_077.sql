@@ -14,13 +14,20 @@ CREATE PROCEDURE BusinessProcessBusinessProcessGetAllWithMarkets()
   ORDER BY t.PersistOrder, t.Id, m.PersistOrder, m.Id;;
 
 -- OperationTypeSearch (_1, without words to search): the operation types like the given reference (code),
--- name (in CurrentLanguage, else their own) and description, of State (each when given), a page of them.
+-- name (in CurrentLanguage, else their own) and description, of State (each when given), a page of them, in the order of
+-- OrderParam (CodeASC 0 and CodeDESC 1 by Reference, NameASC 2, NameDESC 3, Name_CZ_ASC 4, Name_CZ_DESC 5,
+-- ActivationStateASC 10 and ActivationStateDESC 11 by State), else by id.
 DROP PROCEDURE IF EXISTS OperationTypeOperationTypeSearch_1;;
 CREATE PROCEDURE OperationTypeOperationTypeSearch_1(Reference TEXT, Name TEXT, Description TEXT, State INT, CurrentLanguage TEXT,
   StartIdx BIGINT, EndIdx BIGINT, OrderParam INT, AllWords2Search TEXT)
   SELECT p.*, p.TotalRows > EndIdx AS HasMoreEntities FROM (
     SELECT t.Id, t.Code AS Reference, COALESCE(r.ColumnValue, t.Name) AS Name, t.ActivationState AS State,
-      ROW_NUMBER() OVER (ORDER BY t.PersistOrder, t.Id) AS RowNumber, COUNT(*) OVER () AS TotalRows
+      ROW_NUMBER() OVER (ORDER BY
+        CASE OrderParam WHEN 0 THEN t.Code WHEN 2 THEN COALESCE(r.ColumnValue, t.Name) WHEN 4 THEN COALESCE(r.ColumnValue, t.Name) END,
+        CASE OrderParam WHEN 1 THEN t.Code WHEN 3 THEN COALESCE(r.ColumnValue, t.Name)
+          WHEN 5 THEN COALESCE(r.ColumnValue, t.Name) END DESC,
+        CASE WHEN OrderParam = 10 THEN t.ActivationState END, CASE WHEN OrderParam = 11 THEN t.ActivationState END DESC,
+        t.Id) AS RowNumber, COUNT(*) OVER () AS TotalRows
     FROM OperationType t
       LEFT JOIN OperationType_Resources r ON r.InstanceId = t.Id AND r.ColumnName = 'Name' AND r.ColumnLanguage = CurrentLanguage
     WHERE (Reference IS NULL OR t.Code LIKE Reference) AND (Name IS NULL OR COALESCE(r.ColumnValue, t.Name) LIKE Name)

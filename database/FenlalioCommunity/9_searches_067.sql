@@ -44,13 +44,14 @@ CREATE TABLE IF NOT EXISTS BusinessEvent (
 DELIMITER ;;
 
 -- CompanySearchQuery: the companies by the generated search's filters, active or not as Active says
--- (IsActive) and with the name or the VAT like NameVAT, each when given.
+-- (IsActive) and with the name or the VAT like NameVAT, each when given, in the order of OrderParam (IdASC 0, IdDESC 1),
+-- else (LegalName, ShortName) by id.
 CREATE PROCEDURE CompanyCompanySearchQuery_1(QuickSearch TEXT, Name TEXT, VAT TEXT, IBAN TEXT, CreateDateFrom DATETIME(6),
   CreateDateTo DATETIME(6), Active BOOLEAN, `Group` BOOLEAN, MarketplaceIds LONGTEXT, Offers LONGTEXT,
   InAdminModeFilterCompanyCodes LONGTEXT, NameVAT TEXT, StartIdx BIGINT, EndIdx BIGINT, OrderParam INT)
   SELECT p.*, p.TotalRows > EndIdx AS HasMoreEntities FROM (
     SELECT t.Id AS CompanyId, t.Code AS CompanyCode, t.Name, t.VAT, t.IBAN, NULL AS RegistrationDate, t.PrimaryContact,
-      ROW_NUMBER() OVER (ORDER BY t.Id) AS RowNumber, COUNT(*) OVER () AS TotalRows
+      ROW_NUMBER() OVER (ORDER BY CASE WHEN OrderParam = 1 THEN t.Id END DESC, t.Id) AS RowNumber, COUNT(*) OVER () AS TotalRows
     FROM Company t
     WHERE (Name IS NULL OR t.Name LIKE Name) AND (VAT IS NULL OR t.VAT LIKE VAT) AND (IBAN IS NULL OR t.IBAN LIKE IBAN)
       AND (CreateDateFrom IS NULL OR t.CreateDate >= CreateDateFrom) AND (CreateDateTo IS NULL OR t.CreateDate <= CreateDateTo)
@@ -66,13 +67,15 @@ CREATE PROCEDURE CompanyCompanySearchQuery_1(QuickSearch TEXT, Name TEXT, VAT TE
 -- of the profiles ticked (IsBuyer, IsSupplier, IsOther: neither buyer nor supplier; none ticked is
 -- any), of a country (CountryOriginCode), a main category and a main market of the lists, and
 -- with the generated search's quick search; CurrentCompanyCode, which the count of the same search
--- (DirectoryCompanySearchCountQuery) does not take, leaves the rows as they are.
+-- (DirectoryCompanySearchCountQuery) does not take, leaves the rows as they are. In the order of OrderParam
+-- (CommercialNameASC 0, CommercialNameDESC 1), else (the others name no column of the result) by id.
 CREATE PROCEDURE CompanyDirectoryCompanySearchQuery_1(CurrentCompanyCode TEXT, QuickSearch TEXT, CountryCodes LONGTEXT,
   CategoryCodes LONGTEXT, MarketIds LONGTEXT, IsBuyer BOOLEAN, IsSupplier BOOLEAN, IsOther BOOLEAN,
   FilterByActivationState BOOLEAN, StartIdx BIGINT, EndIdx BIGINT, OrderParam INT)
   SELECT p.*, p.TotalRows > EndIdx AS HasMoreEntities FROM (
     SELECT t.Id AS CompanyId, t.Code AS CompanyCode, t.CommercialName, t.IsActive,
-      ROW_NUMBER() OVER (ORDER BY t.Id) AS RowNumber, COUNT(*) OVER () AS TotalRows
+      ROW_NUMBER() OVER (ORDER BY CASE WHEN OrderParam = 0 THEN t.CommercialName END,
+        CASE WHEN OrderParam = 1 THEN t.CommercialName END DESC, t.Id) AS RowNumber, COUNT(*) OVER () AS TotalRows
     FROM Company t
     WHERE (FilterByActivationState IS NOT TRUE OR t.IsActive = 1)
       AND ((IsBuyer IS NOT TRUE AND IsSupplier IS NOT TRUE AND IsOther IS NOT TRUE) OR (IsBuyer AND t.IsBuyer = 1)

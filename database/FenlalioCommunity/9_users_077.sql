@@ -14,14 +14,21 @@ CREATE PROCEDURE UserUsersByCodes(Codes LONGTEXT)
 
 -- MembershipAdministrativeUserSearch (_1, and _2 with AllWords2Search): the memberships, each with its
 -- company's name (CompanyName when given), its user's display name (Name, like Name when given), its
--- portals' names (Portals) and its creation date (Date, from DateFrom to DateTo when given).
+-- portals' names (Portals) and its creation date (Date, from DateFrom to DateTo when given), in the order of OrderParam
+-- (NameASC 0 .. AdministrativeUserDESC 9: each column ascending at an even value, descending at the next; Name, DisplayName
+-- and their _CZ_ ones by Name, the user's display name), else by id.
 DROP PROCEDURE IF EXISTS MembershipMembershipAdministrativeUserSearch_1;;
 CREATE PROCEDURE MembershipMembershipAdministrativeUserSearch_1(Name TEXT, CompanyName TEXT, AdministrativeUser BOOLEAN,
   DateFrom DATETIME(6), DateTo DATETIME(6), StartIdx BIGINT, EndIdx BIGINT, OrderParam INT, AllWords2Search TEXT)
   SELECT p.*, p.TotalRows > EndIdx AS HasMoreEntities FROM (
     SELECT t.Id, c.Name AS CompanyName, u.DisplayName AS Name, (SELECT GROUP_CONCAT(o.Name ORDER BY o.Name SEPARATOR ', ')
         FROM MembershipPortals l JOIN Portal o ON o.Id = l.ItemId WHERE l.OwnerId = t.Id) AS Portals,
-      t.AdministrativeUser, t.CreateDate AS `Date`, ROW_NUMBER() OVER (ORDER BY t.Id) AS RowNumber, COUNT(*) OVER () AS TotalRows
+      t.AdministrativeUser, t.CreateDate AS `Date`, ROW_NUMBER() OVER (ORDER BY
+        CASE OrderParam WHEN 0 THEN u.DisplayName WHEN 2 THEN u.DisplayName WHEN 4 THEN u.DisplayName WHEN 6 THEN u.DisplayName END,
+        CASE OrderParam WHEN 1 THEN u.DisplayName WHEN 3 THEN u.DisplayName WHEN 5 THEN u.DisplayName
+          WHEN 7 THEN u.DisplayName END DESC,
+        CASE WHEN OrderParam = 8 THEN t.AdministrativeUser END, CASE WHEN OrderParam = 9 THEN t.AdministrativeUser END DESC,
+        t.Id) AS RowNumber, COUNT(*) OVER () AS TotalRows
     FROM Membership t LEFT JOIN Company c ON c.Id = t.Company LEFT JOIN `User` u ON u.Id = t.`User`
     WHERE (CompanyName IS NULL OR c.Name = CompanyName) AND (Name IS NULL OR u.DisplayName LIKE Name)
       AND (AdministrativeUser IS NULL OR t.AdministrativeUser = AdministrativeUser)
