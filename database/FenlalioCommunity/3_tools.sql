@@ -85,9 +85,10 @@ END;;
 CREATE PROCEDURE CompanyGetCompanyIdByCode(Code VARCHAR(64))
   SELECT c.Id AS CompanyId FROM Company c WHERE c.Code = Code;;
 
--- Rows StartIdx to EndIdx (the end left out, as the next page starts there) of the award details.
+-- Rows StartIdx to EndIdx (the end left out, as the next page starts there) of the award details, in the order of
+-- OrderParam (IdASC 0, IdDESC 1; Ascending 2 and Descending 3 name no column), else by id.
 CREATE PROCEDURE AwardDetailGetAwardDetailsSearchForMigrationWithoutAuditFields(StartIdx BIGINT, EndIdx BIGINT, OrderParam INT)
-  SELECT * FROM (SELECT a.*, ROW_NUMBER() OVER (ORDER BY a.Id) AS RowNumber, COUNT(*) OVER () >= EndIdx AS HasMoreEntities FROM AwardDetail a) page
+  SELECT * FROM (SELECT a.*, ROW_NUMBER() OVER (ORDER BY CASE WHEN OrderParam = 1 THEN a.Id END DESC, a.Id) AS RowNumber, COUNT(*) OVER () >= EndIdx AS HasMoreEntities FROM AwardDetail a) page
   WHERE RowNumber >= StartIdx AND RowNumber < EndIdx ORDER BY RowNumber;;
 
 CREATE PROCEDURE AwardDetailUpdate(Id BIGINT, AwardUniqueIdentifier VARCHAR(64), RequestUniqueIdentifier VARCHAR(64),

@@ -9,7 +9,9 @@ DELIMITER ;;
 -- AdministrativeDocumentTemplateAdministrativeDocumentTemplateSearchSearchQuery: the document templates like
 -- the given names and codes (theirs and their dossier template's), of the given flags, active or not (Active),
 -- created between CreateDateFrom and CreateDateTo, of the country of CountryCode, of the families of
--- FamilyList (each when given) and of the words of AllWords2Search, a page of them.
+-- FamilyList (each when given) and of the words of AllWords2Search, a page of them, in the order of OrderParam
+-- (NameASC 0, NameDESC 1, Name_CZ_ASC 2, Name_CZ_DESC 3: the template's name; CreateDateASC 4, CreateDateDESC 5), else
+-- by id.
 DROP PROCEDURE IF EXISTS AdministrativeDocumentTemplateAdministrativeDocumentTem_3baadd40;;
 CREATE PROCEDURE AdministrativeDocumentTemplateAdministrativeDocumentTem_3baadd40(AllWords2Search TEXT, ExactPhrase2Search TEXT,
   OneOrMoreWords2Search TEXT, WordsToExclude2Search TEXT, DocumentTemplateName TEXT, DocumentTemplateCode TEXT,
@@ -21,7 +23,9 @@ CREATE PROCEDURE AdministrativeDocumentTemplateAdministrativeDocumentTem_3baadd4
       d.Name AS DossierTemplateName, t.ValidationTime, t.Periodicity, t.SpecificLanguage, t.CreateDate, NULL AS Status,
       t.TimeMeasurement, NULL AS DocumentTemplateSelected, NULL AS AddedOnAmendment, NULL AS RemovedOnAmendment, d.CountryCode,
       NULL AS Month, NULL AS Year, t.Family AS DocumentTemplateFamily,
-      ROW_NUMBER() OVER (ORDER BY t.Id) AS RowNumber, COUNT(*) OVER () AS TotalRows
+      ROW_NUMBER() OVER (ORDER BY CASE OrderParam WHEN 0 THEN t.Name WHEN 2 THEN t.Name END,
+        CASE OrderParam WHEN 1 THEN t.Name WHEN 3 THEN t.Name END DESC, CASE WHEN OrderParam = 4 THEN t.CreateDate END,
+        CASE WHEN OrderParam = 5 THEN t.CreateDate END DESC, t.Id) AS RowNumber, COUNT(*) OVER () AS TotalRows
     FROM AdministrativeDocumentTemplate t LEFT JOIN AdministrativeDossierTemplate d ON d.Id = t.AdministrativeDossierTemplate
     WHERE (DocumentTemplateName IS NULL OR t.Name LIKE DocumentTemplateName) AND (DocumentTemplateCode IS NULL OR t.Code LIKE DocumentTemplateCode)
       AND (DossierTemplateName IS NULL OR d.Name LIKE DossierTemplateName) AND (DossierTemplateCode IS NULL OR d.Code LIKE DossierTemplateCode)

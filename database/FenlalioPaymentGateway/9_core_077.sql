@@ -10,7 +10,7 @@ CREATE PROCEDURE PaymentNoteSentPaymentNotesIndexedSearch_1(Reference TEXT, Issu
   ExpirationDateTo DATETIME(6), ValueFrom DECIMAL(28,8), ValueTo DECIMAL(28,8), Code TEXT, StartIdx BIGINT, EndIdx BIGINT,
   OrderParam INT, AllWords2Search TEXT)
   CALL PaymentNoteSearchPage(Reference, IssuerReference, ReceiverAccountName, PayingAccountName, Currency, Status, SecondStatus,
-    ProofOfPayment, ExpirationDateFrom, ExpirationDateTo, ValueFrom, ValueTo, AllWords2Search, StartIdx, EndIdx);;
+    ProofOfPayment, ExpirationDateFrom, ExpirationDateTo, ValueFrom, ValueTo, AllWords2Search, StartIdx, EndIdx, OrderParam);;
 
 DROP PROCEDURE IF EXISTS PaymentNoteSentPaymentNotesIndexedSearch_2;;
 CREATE PROCEDURE PaymentNoteSentPaymentNotesIndexedSearch_2(Reference TEXT, IssuerReference TEXT, ReceiverAccountName TEXT,
@@ -18,6 +18,6 @@ CREATE PROCEDURE PaymentNoteSentPaymentNotesIndexedSearch_2(Reference TEXT, Issu
   ExpirationDateTo DATETIME(6), ValueFrom DECIMAL(28,8), ValueTo DECIMAL(28,8), Code TEXT, StartIdx BIGINT, EndIdx BIGINT,
   OrderParam INT, AllWords2Search TEXT)
   CALL PaymentNoteSearchPage(Reference, IssuerReference, ReceiverAccountName, PayingAccountName, Currency, Status, SecondStatus,
-    ProofOfPayment, ExpirationDateFrom, ExpirationDateTo, ValueFrom, ValueTo, AllWords2Search, StartIdx, EndIdx);;
+    ProofOfPayment, ExpirationDateFrom, ExpirationDateTo, ValueFrom, ValueTo, AllWords2Search, StartIdx, EndIdx, OrderParam);;
 
 DELIMITER ;
