@@ -34,10 +34,10 @@ CREATE PROCEDURE EventReportEventReportGetNewEvents(Type INT, NodeUniqueId VARCH
   FROM EventReport e WHERE e.Type = Type AND e.SourceNodeUniqueId = NodeUniqueId;;
 
 -- QueueMessageDashboardSearch: rows StartIdx to EndIdx of the queue messages in that state (all
--- when it is null), by id (OrderParam's VersionDateASC 0 and VersionDateDESC 1 name no column of them).
+-- when it is null), newest first.
 CREATE PROCEDURE QueueMessageToProcessQueueMessageDashboardSearchWithout_b5915138(QueueMessageState INT, StartIdx BIGINT, EndIdx BIGINT, OrderParam INT)
   SELECT Id, Application, CompanyCode, UserCode, Data, State, Type, ErrorMessage, VersionNumber FROM (
-    SELECT q.*, ROW_NUMBER() OVER (ORDER BY q.Id) AS RowNumber
+    SELECT q.*, ROW_NUMBER() OVER (ORDER BY q.Id DESC) AS RowNumber
     FROM QueueMessageToProcess q WHERE QueueMessageState IS NULL OR q.State = QueueMessageState) page
   WHERE RowNumber BETWEEN StartIdx AND EndIdx ORDER BY RowNumber;;
 
