@@ -468,6 +468,12 @@ class Writer:
             tail = re.search(r'By(\w+)$', base)
             if tail and e.column(tail.group(1)) and len([x for x in params if x[0] not in PAGING]) == 1:
                 c = e.column(tail.group(1))
+            # A list of the entity's own kind (a template's related templates), read by its owner's id: the linked rows.
+            own = rel and c == 'Id' and p != 'Id' and short(name) not in self.through
+            link = next((l for l in (rel, e.name + rel) if l in self.links), None) if own else None
+            if link:
+                filters.append('t.Id IN (SELECT l.ItemId FROM %s l WHERE l.OwnerId = %s)' % (q(link), q(p)))
+                continue
             if rel and not c:
                 c = e.column(rel) if len([x for x in params if x[0] not in PAGING]) == 1 else None
                 if not c and rel in self.links:
@@ -543,7 +549,7 @@ def generate(root):
     entities, results, calls, resources, (database, elsewhere, through) = load(root)
     HAND = hand_written_columns(database)
     w = Writer(entities, results)
-    w.database, w.elsewhere = database, elsewhere
+    w.database, w.elsewhere, w.through = database, elsewhere, through
     for name, (repository, other) in elsewhere.items():
         w.left[name] = "called through %s's repository, so a procedure of %s, not written from this part" % (repository, other)
     calls = [c for c in calls if short(c[0]) not in elsewhere]

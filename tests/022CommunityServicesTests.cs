@@ -1737,11 +1737,12 @@ namespace AlneDex.Tests
         }
 
         [Test]
-        public void AdministrativedocumentsService_AdministrativeDocumentTemplateByCode_AnswersTheTemplateOfTheCodeOfNationalityNational_AndItsEditModelEveryTimeMeasurementAndNationality()
+        public void AdministrativedocumentsService_AdministrativeDocumentTemplateByCode_AnswersTheTemplateOfTheCodeOfNationalityNational_AndItsEditModelEveryTimeMeasurementAndNationality_AndTheTemplatesItIsRelatedTo()
         {
             Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
             database.ExecuteNonQuery(database.GetSqlStringCommand(
-                "REPLACE INTO AdministrativeDocumentTemplate (Id, Code, Name, DocumentType, CompanyType, TimeMeasurement) VALUES (64201, 'B64ADT1', 'Certidao B64', 0, 0, 2), (64202, 'B64ADT2', 'Outra B64', 0, 0, NULL)"));
+                "REPLACE INTO AdministrativeDocumentTemplate (Id, Code, Name, DocumentType, CompanyType, TimeMeasurement) VALUES (64201, 'B64ADT1', 'Certidao B64', 0, 0, 2), (64202, 'B64ADT2', 'Outra B64', 0, 0, NULL); " +
+                "DELETE FROM AdministrativeDocumentTemplateDocumentRelation WHERE OwnerId IN (64201, 64202); INSERT INTO AdministrativeDocumentTemplateDocumentRelation (OwnerId, ItemId) VALUES (64201, 64202)"));
             var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "SYSTEM", UserCode = "SYSTEM" };
 
             using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost"))
@@ -1751,7 +1752,8 @@ namespace AlneDex.Tests
                 var template = client.AdministrativeDocumentTemplateByCode(new AdministrativeDocumentTemplateByCodeRequestMessage(info) { QueryParameters = query }).QueryResult.Single();
                 var edit = client.InitAdministrativeDocumentTemplateEditModel(new InitAdministrativeDocumentTemplateEditModelRequestMessage(info) { AdministrativeDocumentTemplateId = 64201 });
                 var create = client.InitAdministrativeDocumentTemplateEditModel(new InitAdministrativeDocumentTemplateEditModelRequestMessage(info));
-                database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE FROM AdministrativeDocumentTemplate WHERE Id IN (64201, 64202)"));
+                var unrelated = client.InitAdministrativeDocumentTemplateEditModel(new InitAdministrativeDocumentTemplateEditModelRequestMessage(info) { AdministrativeDocumentTemplateId = 64202 });
+                database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE FROM AdministrativeDocumentTemplate WHERE Id IN (64201, 64202); DELETE FROM AdministrativeDocumentTemplateDocumentRelation WHERE OwnerId = 64201"));
 
                 Assert.AreEqual(64201, template.Id);
                 Assert.AreEqual("Certidao B64", template.Name);
@@ -1759,6 +1761,8 @@ namespace AlneDex.Tests
                 Assert.AreEqual(NationalityDataContract.National, edit.CurrentAdministrativeDocumentTemplate.DocumentType);
                 Assert.AreEqual(TimeMeasurementDataContract.Annual, edit.CurrentAdministrativeDocumentTemplate.TimeMeasurement);
                 Assert.AreEqual(NationalityDataContract.National, create.CurrentAdministrativeDocumentTemplate.DocumentType);
+                Assert.AreEqual("B64ADT2", edit.RelatedDocumentsToDisplay.Items.Single().Code);
+                Assert.IsNull(unrelated.RelatedDocumentsToDisplay?.Items.FirstOrDefault());
                 foreach (var model in new[] { edit, create })
                 {
                     CollectionAssert.IsSubsetOf(new[] { TimeMeasurementDataContract.Triennial, TimeMeasurementDataContract.Monthly }, model.TimeMeasurementList.Items);

@@ -108,6 +108,56 @@ namespace AlneDex.Services.Community.Implementation.Advertising
 			    return AlneDex.Services.Community.Contracts.Advertising.AdZoneSearchOrderParamDataContract.PlacementId;
 			}
 			else 
+			if(enumValue == AlneDex.Entities.Community.Advertising.AdZoneSearchOrderParamEnum.HeightASC)
+			{
+			    return AlneDex.Services.Community.Contracts.Advertising.AdZoneSearchOrderParamDataContract.HeightASC;
+			}
+			else 
+			if(enumValue == AlneDex.Entities.Community.Advertising.AdZoneSearchOrderParamEnum.HeightDESC)
+			{
+			    return AlneDex.Services.Community.Contracts.Advertising.AdZoneSearchOrderParamDataContract.HeightDESC;
+			}
+			else 
+			if(enumValue == AlneDex.Entities.Community.Advertising.AdZoneSearchOrderParamEnum.NameASC)
+			{
+			    return AlneDex.Services.Community.Contracts.Advertising.AdZoneSearchOrderParamDataContract.NameASC;
+			}
+			else 
+			if(enumValue == AlneDex.Entities.Community.Advertising.AdZoneSearchOrderParamEnum.NameDESC)
+			{
+			    return AlneDex.Services.Community.Contracts.Advertising.AdZoneSearchOrderParamDataContract.NameDESC;
+			}
+			else 
+			if(enumValue == AlneDex.Entities.Community.Advertising.AdZoneSearchOrderParamEnum.Name_CZ_ASC)
+			{
+			    return AlneDex.Services.Community.Contracts.Advertising.AdZoneSearchOrderParamDataContract.Name_CZ_ASC;
+			}
+			else 
+			if(enumValue == AlneDex.Entities.Community.Advertising.AdZoneSearchOrderParamEnum.Name_CZ_DESC)
+			{
+			    return AlneDex.Services.Community.Contracts.Advertising.AdZoneSearchOrderParamDataContract.Name_CZ_DESC;
+			}
+			else 
+			if(enumValue == AlneDex.Entities.Community.Advertising.AdZoneSearchOrderParamEnum.VersionDateASC)
+			{
+			    return AlneDex.Services.Community.Contracts.Advertising.AdZoneSearchOrderParamDataContract.VersionDateASC;
+			}
+			else 
+			if(enumValue == AlneDex.Entities.Community.Advertising.AdZoneSearchOrderParamEnum.VersionDateDESC)
+			{
+			    return AlneDex.Services.Community.Contracts.Advertising.AdZoneSearchOrderParamDataContract.VersionDateDESC;
+			}
+			else 
+			if(enumValue == AlneDex.Entities.Community.Advertising.AdZoneSearchOrderParamEnum.WidthASC)
+			{
+			    return AlneDex.Services.Community.Contracts.Advertising.AdZoneSearchOrderParamDataContract.WidthASC;
+			}
+			else 
+			if(enumValue == AlneDex.Entities.Community.Advertising.AdZoneSearchOrderParamEnum.WidthDESC)
+			{
+			    return AlneDex.Services.Community.Contracts.Advertising.AdZoneSearchOrderParamDataContract.WidthDESC;
+			}
+			else 
 			{
 			    // Only values that match no named member get here, such as an integer cast to the
 			    // enum. Undefined does not.
@@ -173,6 +223,56 @@ namespace AlneDex.Services.Community.Implementation.Advertising
 				if(enumValue == AlneDex.Entities.Community.Advertising.AdZoneSearchOrderParamEnum.PlacementId)
 				{
 				    return AlneDex.Services.Community.Contracts.Advertising.AdZoneSearchOrderParamDataContract.PlacementId;
+				}
+				else 
+				if(enumValue == AlneDex.Entities.Community.Advertising.AdZoneSearchOrderParamEnum.HeightASC)
+				{
+				    return AlneDex.Services.Community.Contracts.Advertising.AdZoneSearchOrderParamDataContract.HeightASC;
+				}
+				else 
+				if(enumValue == AlneDex.Entities.Community.Advertising.AdZoneSearchOrderParamEnum.HeightDESC)
+				{
+				    return AlneDex.Services.Community.Contracts.Advertising.AdZoneSearchOrderParamDataContract.HeightDESC;
+				}
+				else 
+				if(enumValue == AlneDex.Entities.Community.Advertising.AdZoneSearchOrderParamEnum.NameASC)
+				{
+				    return AlneDex.Services.Community.Contracts.Advertising.AdZoneSearchOrderParamDataContract.NameASC;
+				}
+				else 
+				if(enumValue == AlneDex.Entities.Community.Advertising.AdZoneSearchOrderParamEnum.NameDESC)
+				{
+				    return AlneDex.Services.Community.Contracts.Advertising.AdZoneSearchOrderParamDataContract.NameDESC;
+				}
+				else 
+				if(enumValue == AlneDex.Entities.Community.Advertising.AdZoneSearchOrderParamEnum.Name_CZ_ASC)
+				{
+				    return AlneDex.Services.Community.Contracts.Advertising.AdZoneSearchOrderParamDataContract.Name_CZ_ASC;
+				}
+				else 
+				if(enumValue == AlneDex.Entities.Community.Advertising.AdZoneSearchOrderParamEnum.Name_CZ_DESC)
+				{
+				    return AlneDex.Services.Community.Contracts.Advertising.AdZoneSearchOrderParamDataContract.Name_CZ_DESC;
+				}
+				else 
+				if(enumValue == AlneDex.Entities.Community.Advertising.AdZoneSearchOrderParamEnum.VersionDateASC)
+				{
+				    return AlneDex.Services.Community.Contracts.Advertising.AdZoneSearchOrderParamDataContract.VersionDateASC;
+				}
+				else 
+				if(enumValue == AlneDex.Entities.Community.Advertising.AdZoneSearchOrderParamEnum.VersionDateDESC)
+				{
+				    return AlneDex.Services.Community.Contracts.Advertising.AdZoneSearchOrderParamDataContract.VersionDateDESC;
+				}
+				else 
+				if(enumValue == AlneDex.Entities.Community.Advertising.AdZoneSearchOrderParamEnum.WidthASC)
+				{
+				    return AlneDex.Services.Community.Contracts.Advertising.AdZoneSearchOrderParamDataContract.WidthASC;
+				}
+				else 
+				if(enumValue == AlneDex.Entities.Community.Advertising.AdZoneSearchOrderParamEnum.WidthDESC)
+				{
+				    return AlneDex.Services.Community.Contracts.Advertising.AdZoneSearchOrderParamDataContract.WidthDESC;
 				}
 				else 
 				{
@@ -267,6 +367,56 @@ namespace AlneDex.Services.Community.Implementation.Advertising
 			    return AlneDex.Entities.Community.Advertising.SmartyTipIndexedSearchOrderParamEnum.LastUpdated;
 			}
 			else
+			if(enumDcValue == AlneDex.Services.Community.Contracts.Advertising.SmartyTipIndexedSearchOrderParamDataContract.TipDescriptionASC)
+			{
+			    return AlneDex.Entities.Community.Advertising.SmartyTipIndexedSearchOrderParamEnum.TipDescriptionASC;
+			}
+			else
+			if(enumDcValue == AlneDex.Services.Community.Contracts.Advertising.SmartyTipIndexedSearchOrderParamDataContract.TipDescriptionDESC)
+			{
+			    return AlneDex.Entities.Community.Advertising.SmartyTipIndexedSearchOrderParamEnum.TipDescriptionDESC;
+			}
+			else
+			if(enumDcValue == AlneDex.Services.Community.Contracts.Advertising.SmartyTipIndexedSearchOrderParamDataContract.TipDescription_CZ_ASC)
+			{
+			    return AlneDex.Entities.Community.Advertising.SmartyTipIndexedSearchOrderParamEnum.TipDescription_CZ_ASC;
+			}
+			else
+			if(enumDcValue == AlneDex.Services.Community.Contracts.Advertising.SmartyTipIndexedSearchOrderParamDataContract.TipDescription_CZ_DESC)
+			{
+			    return AlneDex.Entities.Community.Advertising.SmartyTipIndexedSearchOrderParamEnum.TipDescription_CZ_DESC;
+			}
+			else
+			if(enumDcValue == AlneDex.Services.Community.Contracts.Advertising.SmartyTipIndexedSearchOrderParamDataContract.TitleASC)
+			{
+			    return AlneDex.Entities.Community.Advertising.SmartyTipIndexedSearchOrderParamEnum.TitleASC;
+			}
+			else
+			if(enumDcValue == AlneDex.Services.Community.Contracts.Advertising.SmartyTipIndexedSearchOrderParamDataContract.TitleDESC)
+			{
+			    return AlneDex.Entities.Community.Advertising.SmartyTipIndexedSearchOrderParamEnum.TitleDESC;
+			}
+			else
+			if(enumDcValue == AlneDex.Services.Community.Contracts.Advertising.SmartyTipIndexedSearchOrderParamDataContract.Title_CZ_ASC)
+			{
+			    return AlneDex.Entities.Community.Advertising.SmartyTipIndexedSearchOrderParamEnum.Title_CZ_ASC;
+			}
+			else
+			if(enumDcValue == AlneDex.Services.Community.Contracts.Advertising.SmartyTipIndexedSearchOrderParamDataContract.Title_CZ_DESC)
+			{
+			    return AlneDex.Entities.Community.Advertising.SmartyTipIndexedSearchOrderParamEnum.Title_CZ_DESC;
+			}
+			else
+			if(enumDcValue == AlneDex.Services.Community.Contracts.Advertising.SmartyTipIndexedSearchOrderParamDataContract.VersionDateASC)
+			{
+			    return AlneDex.Entities.Community.Advertising.SmartyTipIndexedSearchOrderParamEnum.VersionDateASC;
+			}
+			else
+			if(enumDcValue == AlneDex.Services.Community.Contracts.Advertising.SmartyTipIndexedSearchOrderParamDataContract.VersionDateDESC)
+			{
+			    return AlneDex.Entities.Community.Advertising.SmartyTipIndexedSearchOrderParamEnum.VersionDateDESC;
+			}
+			else
 			if(enumDcValue == AlneDex.Services.Community.Contracts.Advertising.SmartyTipIndexedSearchOrderParamDataContract.Trimmed_Content)
 			{
 			    // Trimmed_Content is a member of its own and is never folded into Content.
@@ -336,6 +486,56 @@ namespace AlneDex.Services.Community.Implementation.Advertising
 				if(enumDcValue == AlneDex.Services.Community.Contracts.Advertising.SmartyTipIndexedSearchOrderParamDataContract.Trimmed_Content)
 				{
 				    return AlneDex.Entities.Community.Advertising.SmartyTipIndexedSearchOrderParamEnum.Trimmed_Content;
+				}
+				else 
+				if(enumDcValue == AlneDex.Services.Community.Contracts.Advertising.SmartyTipIndexedSearchOrderParamDataContract.TipDescriptionASC)
+				{
+				    return AlneDex.Entities.Community.Advertising.SmartyTipIndexedSearchOrderParamEnum.TipDescriptionASC;
+				}
+				else 
+				if(enumDcValue == AlneDex.Services.Community.Contracts.Advertising.SmartyTipIndexedSearchOrderParamDataContract.TipDescriptionDESC)
+				{
+				    return AlneDex.Entities.Community.Advertising.SmartyTipIndexedSearchOrderParamEnum.TipDescriptionDESC;
+				}
+				else 
+				if(enumDcValue == AlneDex.Services.Community.Contracts.Advertising.SmartyTipIndexedSearchOrderParamDataContract.TipDescription_CZ_ASC)
+				{
+				    return AlneDex.Entities.Community.Advertising.SmartyTipIndexedSearchOrderParamEnum.TipDescription_CZ_ASC;
+				}
+				else 
+				if(enumDcValue == AlneDex.Services.Community.Contracts.Advertising.SmartyTipIndexedSearchOrderParamDataContract.TipDescription_CZ_DESC)
+				{
+				    return AlneDex.Entities.Community.Advertising.SmartyTipIndexedSearchOrderParamEnum.TipDescription_CZ_DESC;
+				}
+				else 
+				if(enumDcValue == AlneDex.Services.Community.Contracts.Advertising.SmartyTipIndexedSearchOrderParamDataContract.TitleASC)
+				{
+				    return AlneDex.Entities.Community.Advertising.SmartyTipIndexedSearchOrderParamEnum.TitleASC;
+				}
+				else 
+				if(enumDcValue == AlneDex.Services.Community.Contracts.Advertising.SmartyTipIndexedSearchOrderParamDataContract.TitleDESC)
+				{
+				    return AlneDex.Entities.Community.Advertising.SmartyTipIndexedSearchOrderParamEnum.TitleDESC;
+				}
+				else 
+				if(enumDcValue == AlneDex.Services.Community.Contracts.Advertising.SmartyTipIndexedSearchOrderParamDataContract.Title_CZ_ASC)
+				{
+				    return AlneDex.Entities.Community.Advertising.SmartyTipIndexedSearchOrderParamEnum.Title_CZ_ASC;
+				}
+				else 
+				if(enumDcValue == AlneDex.Services.Community.Contracts.Advertising.SmartyTipIndexedSearchOrderParamDataContract.Title_CZ_DESC)
+				{
+				    return AlneDex.Entities.Community.Advertising.SmartyTipIndexedSearchOrderParamEnum.Title_CZ_DESC;
+				}
+				else 
+				if(enumDcValue == AlneDex.Services.Community.Contracts.Advertising.SmartyTipIndexedSearchOrderParamDataContract.VersionDateASC)
+				{
+				    return AlneDex.Entities.Community.Advertising.SmartyTipIndexedSearchOrderParamEnum.VersionDateASC;
+				}
+				else 
+				if(enumDcValue == AlneDex.Services.Community.Contracts.Advertising.SmartyTipIndexedSearchOrderParamDataContract.VersionDateDESC)
+				{
+				    return AlneDex.Entities.Community.Advertising.SmartyTipIndexedSearchOrderParamEnum.VersionDateDESC;
 				}
 				else 
 				{
@@ -424,6 +624,56 @@ namespace AlneDex.Services.Community.Implementation.Advertising
 			    return AlneDex.Services.Community.Contracts.Advertising.SmartyTipIndexedSearchOrderParamDataContract.Trimmed_Content;
 			}
 			else 
+			if(enumValue == AlneDex.Entities.Community.Advertising.SmartyTipIndexedSearchOrderParamEnum.TipDescriptionASC)
+			{
+			    return AlneDex.Services.Community.Contracts.Advertising.SmartyTipIndexedSearchOrderParamDataContract.TipDescriptionASC;
+			}
+			else 
+			if(enumValue == AlneDex.Entities.Community.Advertising.SmartyTipIndexedSearchOrderParamEnum.TipDescriptionDESC)
+			{
+			    return AlneDex.Services.Community.Contracts.Advertising.SmartyTipIndexedSearchOrderParamDataContract.TipDescriptionDESC;
+			}
+			else 
+			if(enumValue == AlneDex.Entities.Community.Advertising.SmartyTipIndexedSearchOrderParamEnum.TipDescription_CZ_ASC)
+			{
+			    return AlneDex.Services.Community.Contracts.Advertising.SmartyTipIndexedSearchOrderParamDataContract.TipDescription_CZ_ASC;
+			}
+			else 
+			if(enumValue == AlneDex.Entities.Community.Advertising.SmartyTipIndexedSearchOrderParamEnum.TipDescription_CZ_DESC)
+			{
+			    return AlneDex.Services.Community.Contracts.Advertising.SmartyTipIndexedSearchOrderParamDataContract.TipDescription_CZ_DESC;
+			}
+			else 
+			if(enumValue == AlneDex.Entities.Community.Advertising.SmartyTipIndexedSearchOrderParamEnum.TitleASC)
+			{
+			    return AlneDex.Services.Community.Contracts.Advertising.SmartyTipIndexedSearchOrderParamDataContract.TitleASC;
+			}
+			else 
+			if(enumValue == AlneDex.Entities.Community.Advertising.SmartyTipIndexedSearchOrderParamEnum.TitleDESC)
+			{
+			    return AlneDex.Services.Community.Contracts.Advertising.SmartyTipIndexedSearchOrderParamDataContract.TitleDESC;
+			}
+			else 
+			if(enumValue == AlneDex.Entities.Community.Advertising.SmartyTipIndexedSearchOrderParamEnum.Title_CZ_ASC)
+			{
+			    return AlneDex.Services.Community.Contracts.Advertising.SmartyTipIndexedSearchOrderParamDataContract.Title_CZ_ASC;
+			}
+			else 
+			if(enumValue == AlneDex.Entities.Community.Advertising.SmartyTipIndexedSearchOrderParamEnum.Title_CZ_DESC)
+			{
+			    return AlneDex.Services.Community.Contracts.Advertising.SmartyTipIndexedSearchOrderParamDataContract.Title_CZ_DESC;
+			}
+			else 
+			if(enumValue == AlneDex.Entities.Community.Advertising.SmartyTipIndexedSearchOrderParamEnum.VersionDateASC)
+			{
+			    return AlneDex.Services.Community.Contracts.Advertising.SmartyTipIndexedSearchOrderParamDataContract.VersionDateASC;
+			}
+			else 
+			if(enumValue == AlneDex.Entities.Community.Advertising.SmartyTipIndexedSearchOrderParamEnum.VersionDateDESC)
+			{
+			    return AlneDex.Services.Community.Contracts.Advertising.SmartyTipIndexedSearchOrderParamDataContract.VersionDateDESC;
+			}
+			else 
 			{
 			    // Only unnamed numeric values reach this throw.
 			    throw new NotSupportedException();
@@ -489,6 +739,56 @@ namespace AlneDex.Services.Community.Implementation.Advertising
 				    return AlneDex.Services.Community.Contracts.Advertising.SmartyTipIndexedSearchOrderParamDataContract.Trimmed_Content;
 				}
 				else 
+				if(enumValue == AlneDex.Entities.Community.Advertising.SmartyTipIndexedSearchOrderParamEnum.TipDescriptionASC)
+				{
+				    return AlneDex.Services.Community.Contracts.Advertising.SmartyTipIndexedSearchOrderParamDataContract.TipDescriptionASC;
+				}
+				else 
+				if(enumValue == AlneDex.Entities.Community.Advertising.SmartyTipIndexedSearchOrderParamEnum.TipDescriptionDESC)
+				{
+				    return AlneDex.Services.Community.Contracts.Advertising.SmartyTipIndexedSearchOrderParamDataContract.TipDescriptionDESC;
+				}
+				else 
+				if(enumValue == AlneDex.Entities.Community.Advertising.SmartyTipIndexedSearchOrderParamEnum.TipDescription_CZ_ASC)
+				{
+				    return AlneDex.Services.Community.Contracts.Advertising.SmartyTipIndexedSearchOrderParamDataContract.TipDescription_CZ_ASC;
+				}
+				else 
+				if(enumValue == AlneDex.Entities.Community.Advertising.SmartyTipIndexedSearchOrderParamEnum.TipDescription_CZ_DESC)
+				{
+				    return AlneDex.Services.Community.Contracts.Advertising.SmartyTipIndexedSearchOrderParamDataContract.TipDescription_CZ_DESC;
+				}
+				else 
+				if(enumValue == AlneDex.Entities.Community.Advertising.SmartyTipIndexedSearchOrderParamEnum.TitleASC)
+				{
+				    return AlneDex.Services.Community.Contracts.Advertising.SmartyTipIndexedSearchOrderParamDataContract.TitleASC;
+				}
+				else 
+				if(enumValue == AlneDex.Entities.Community.Advertising.SmartyTipIndexedSearchOrderParamEnum.TitleDESC)
+				{
+				    return AlneDex.Services.Community.Contracts.Advertising.SmartyTipIndexedSearchOrderParamDataContract.TitleDESC;
+				}
+				else 
+				if(enumValue == AlneDex.Entities.Community.Advertising.SmartyTipIndexedSearchOrderParamEnum.Title_CZ_ASC)
+				{
+				    return AlneDex.Services.Community.Contracts.Advertising.SmartyTipIndexedSearchOrderParamDataContract.Title_CZ_ASC;
+				}
+				else 
+				if(enumValue == AlneDex.Entities.Community.Advertising.SmartyTipIndexedSearchOrderParamEnum.Title_CZ_DESC)
+				{
+				    return AlneDex.Services.Community.Contracts.Advertising.SmartyTipIndexedSearchOrderParamDataContract.Title_CZ_DESC;
+				}
+				else 
+				if(enumValue == AlneDex.Entities.Community.Advertising.SmartyTipIndexedSearchOrderParamEnum.VersionDateASC)
+				{
+				    return AlneDex.Services.Community.Contracts.Advertising.SmartyTipIndexedSearchOrderParamDataContract.VersionDateASC;
+				}
+				else 
+				if(enumValue == AlneDex.Entities.Community.Advertising.SmartyTipIndexedSearchOrderParamEnum.VersionDateDESC)
+				{
+				    return AlneDex.Services.Community.Contracts.Advertising.SmartyTipIndexedSearchOrderParamDataContract.VersionDateDESC;
+				}
+				else 
 				{
 				    throw new NotSupportedException();
 				}
@@ -546,8 +846,23 @@ namespace AlneDex.Services.Community.Implementation.Advertising
 			    return AlneDex.Entities.Community.Advertising.ActivationStateLovEnum.Finished;
 			}
 			else 
+			if(enumDcValue == AlneDex.Services.Community.Contracts.Advertising.ActivationStateLovDataContract.Expired)
 			{
-			    // Any state besides Undefined, Active, Waiting and Finished is rejected. A new
+			    return AlneDex.Entities.Community.Advertising.ActivationStateLovEnum.Expired;
+			}
+			else 
+			if(enumDcValue == AlneDex.Services.Community.Contracts.Advertising.ActivationStateLovDataContract.Inactive)
+			{
+			    return AlneDex.Entities.Community.Advertising.ActivationStateLovEnum.Inactive;
+			}
+			else 
+			if(enumDcValue == AlneDex.Services.Community.Contracts.Advertising.ActivationStateLovDataContract.Scheduled)
+			{
+			    return AlneDex.Entities.Community.Advertising.ActivationStateLovEnum.Scheduled;
+			}
+			else 
+			{
+			    // Any state besides the members named above is rejected. A new
 			    // state needs a branch in all six activation state overloads.
 			    throw new NotSupportedException();
 			}
@@ -580,6 +895,21 @@ namespace AlneDex.Services.Community.Implementation.Advertising
 				if(enumDcValue == AlneDex.Services.Community.Contracts.Advertising.ActivationStateLovDataContract.Finished)
 				{
 				    return AlneDex.Entities.Community.Advertising.ActivationStateLovEnum.Finished;
+				}
+				else 
+				if(enumDcValue == AlneDex.Services.Community.Contracts.Advertising.ActivationStateLovDataContract.Expired)
+				{
+				    return AlneDex.Entities.Community.Advertising.ActivationStateLovEnum.Expired;
+				}
+				else 
+				if(enumDcValue == AlneDex.Services.Community.Contracts.Advertising.ActivationStateLovDataContract.Inactive)
+				{
+				    return AlneDex.Entities.Community.Advertising.ActivationStateLovEnum.Inactive;
+				}
+				else 
+				if(enumDcValue == AlneDex.Services.Community.Contracts.Advertising.ActivationStateLovDataContract.Scheduled)
+				{
+				    return AlneDex.Entities.Community.Advertising.ActivationStateLovEnum.Scheduled;
 				}
 				else 
 				{
@@ -638,6 +968,21 @@ namespace AlneDex.Services.Community.Implementation.Advertising
 			    return AlneDex.Services.Community.Contracts.Advertising.ActivationStateLovDataContract.Finished;
 			}
 			else 
+			if(enumValue == AlneDex.Entities.Community.Advertising.ActivationStateLovEnum.Expired)
+			{
+			    return AlneDex.Services.Community.Contracts.Advertising.ActivationStateLovDataContract.Expired;
+			}
+			else 
+			if(enumValue == AlneDex.Entities.Community.Advertising.ActivationStateLovEnum.Inactive)
+			{
+			    return AlneDex.Services.Community.Contracts.Advertising.ActivationStateLovDataContract.Inactive;
+			}
+			else 
+			if(enumValue == AlneDex.Entities.Community.Advertising.ActivationStateLovEnum.Scheduled)
+			{
+			    return AlneDex.Services.Community.Contracts.Advertising.ActivationStateLovDataContract.Scheduled;
+			}
+			else 
 			{
 			    throw new NotSupportedException();
 			}
@@ -670,6 +1015,21 @@ namespace AlneDex.Services.Community.Implementation.Advertising
 				if(enumValue == AlneDex.Entities.Community.Advertising.ActivationStateLovEnum.Finished)
 				{
 				    return AlneDex.Services.Community.Contracts.Advertising.ActivationStateLovDataContract.Finished;
+				}
+				else 
+				if(enumValue == AlneDex.Entities.Community.Advertising.ActivationStateLovEnum.Expired)
+				{
+				    return AlneDex.Services.Community.Contracts.Advertising.ActivationStateLovDataContract.Expired;
+				}
+				else 
+				if(enumValue == AlneDex.Entities.Community.Advertising.ActivationStateLovEnum.Inactive)
+				{
+				    return AlneDex.Services.Community.Contracts.Advertising.ActivationStateLovDataContract.Inactive;
+				}
+				else 
+				if(enumValue == AlneDex.Entities.Community.Advertising.ActivationStateLovEnum.Scheduled)
+				{
+				    return AlneDex.Services.Community.Contracts.Advertising.ActivationStateLovDataContract.Scheduled;
 				}
 				else 
 				{

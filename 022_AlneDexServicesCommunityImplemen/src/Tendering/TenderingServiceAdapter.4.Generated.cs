@@ -44,6 +44,10 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 				return Entities.SpecialProceduralInstrumentTypeEnum.None;
 			if( enumDcValue == Contracts.Tendering.SpecialProceduralInstrumentTypeDataContract.Other )
 				return Entities.SpecialProceduralInstrumentTypeEnum.Other;
+			if( enumDcValue == Contracts.Tendering.SpecialProceduralInstrumentTypeDataContract.Article_258 )
+				return Entities.SpecialProceduralInstrumentTypeEnum.Article_258;
+			if( enumDcValue == Contracts.Tendering.SpecialProceduralInstrumentTypeDataContract.Article_259 )
+				return Entities.SpecialProceduralInstrumentTypeEnum.Article_259;
 			// Reached for any value with no branch above. A new member must be added to every
 			// Transform overload for this type, or requests and responses carrying it will fail at
 			// this point.
@@ -85,6 +89,10 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 				return Contracts.Tendering.SpecialProceduralInstrumentTypeDataContract.None;
 			if( enumValue == Entities.SpecialProceduralInstrumentTypeEnum.Other )
 				return Contracts.Tendering.SpecialProceduralInstrumentTypeDataContract.Other;
+			if( enumValue == Entities.SpecialProceduralInstrumentTypeEnum.Article_258 )
+				return Contracts.Tendering.SpecialProceduralInstrumentTypeDataContract.Article_258;
+			if( enumValue == Entities.SpecialProceduralInstrumentTypeEnum.Article_259 )
+				return Contracts.Tendering.SpecialProceduralInstrumentTypeDataContract.Article_259;
 			// Reached only for a value with no branch above, such as a member added to the
 			// internal enum but not mapped here.
 			throw new System.NotSupportedException();
@@ -102,6 +110,10 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 				return Contracts.Tendering.SpecialProceduralInstrumentTypeDataContract.None;
 			if( enumValue == Entities.SpecialProceduralInstrumentTypeEnum.Other )
 				return Contracts.Tendering.SpecialProceduralInstrumentTypeDataContract.Other;
+			if( enumValue == Entities.SpecialProceduralInstrumentTypeEnum.Article_258 )
+				return Contracts.Tendering.SpecialProceduralInstrumentTypeDataContract.Article_258;
+			if( enumValue == Entities.SpecialProceduralInstrumentTypeEnum.Article_259 )
+				return Contracts.Tendering.SpecialProceduralInstrumentTypeDataContract.Article_259;
 			throw new System.NotSupportedException();
 		}
 		
@@ -187,8 +199,56 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 				return Entities.ContractNoticePublicSearchOrderParamEnum.CountryName_FirstToLast;
 			if( enumDcValue == Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.CountryName_LastToFirst )
 				return Entities.ContractNoticePublicSearchOrderParamEnum.CountryName_LastToFirst;
-			// Any sort option without a branch throws here. Adding a sort field means adding all
-			// three of its forms to each of these mapping methods.
+			if( enumDcValue == Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.BusinessOperationNameASC )
+				return Entities.ContractNoticePublicSearchOrderParamEnum.BusinessOperationNameASC;
+			if( enumDcValue == Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.BusinessOperationNameDESC )
+				return Entities.ContractNoticePublicSearchOrderParamEnum.BusinessOperationNameDESC;
+			if( enumDcValue == Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.BusinessOperationName_CZ_ASC )
+				return Entities.ContractNoticePublicSearchOrderParamEnum.BusinessOperationName_CZ_ASC;
+			if( enumDcValue == Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.BusinessOperationName_CZ_DESC )
+				return Entities.ContractNoticePublicSearchOrderParamEnum.BusinessOperationName_CZ_DESC;
+			if( enumDcValue == Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.CountryTenderCodeASC )
+				return Entities.ContractNoticePublicSearchOrderParamEnum.CountryTenderCodeASC;
+			if( enumDcValue == Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.CountryTenderCodeDESC )
+				return Entities.ContractNoticePublicSearchOrderParamEnum.CountryTenderCodeDESC;
+			if( enumDcValue == Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.DueDateForReceivingRepliesASC )
+				return Entities.ContractNoticePublicSearchOrderParamEnum.DueDateForReceivingRepliesASC;
+			if( enumDcValue == Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.DueDateForReceivingRepliesDESC )
+				return Entities.ContractNoticePublicSearchOrderParamEnum.DueDateForReceivingRepliesDESC;
+			if( enumDcValue == Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.NameASC )
+				return Entities.ContractNoticePublicSearchOrderParamEnum.NameASC;
+			if( enumDcValue == Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.NameDESC )
+				return Entities.ContractNoticePublicSearchOrderParamEnum.NameDESC;
+			if( enumDcValue == Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.Name_CZ_ASC )
+				return Entities.ContractNoticePublicSearchOrderParamEnum.Name_CZ_ASC;
+			if( enumDcValue == Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.Name_CZ_DESC )
+				return Entities.ContractNoticePublicSearchOrderParamEnum.Name_CZ_DESC;
+			if( enumDcValue == Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.ProcedureCountryCodeASC )
+				return Entities.ContractNoticePublicSearchOrderParamEnum.ProcedureCountryCodeASC;
+			if( enumDcValue == Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.ProcedureCountryCodeDESC )
+				return Entities.ContractNoticePublicSearchOrderParamEnum.ProcedureCountryCodeDESC;
+			if( enumDcValue == Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.RequestOnlinePublishingDateASC )
+				return Entities.ContractNoticePublicSearchOrderParamEnum.RequestOnlinePublishingDateASC;
+			if( enumDcValue == Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.RequestOnlinePublishingDateDESC )
+				return Entities.ContractNoticePublicSearchOrderParamEnum.RequestOnlinePublishingDateDESC;
+			if( enumDcValue == Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.UniqueIdentifierASC )
+				return Entities.ContractNoticePublicSearchOrderParamEnum.UniqueIdentifierASC;
+			if( enumDcValue == Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.UniqueIdentifierDESC )
+				return Entities.ContractNoticePublicSearchOrderParamEnum.UniqueIdentifierDESC;
+			if( enumDcValue == Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.VersionDateASC )
+				return Entities.ContractNoticePublicSearchOrderParamEnum.VersionDateASC;
+			if( enumDcValue == Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.VersionDateDESC )
+				return Entities.ContractNoticePublicSearchOrderParamEnum.VersionDateDESC;
+			if( enumDcValue == Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.requestReferenceASC )
+				return Entities.ContractNoticePublicSearchOrderParamEnum.requestReferenceASC;
+			if( enumDcValue == Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.requestReferenceDESC )
+				return Entities.ContractNoticePublicSearchOrderParamEnum.requestReferenceDESC;
+			if( enumDcValue == Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.requestnameASC )
+				return Entities.ContractNoticePublicSearchOrderParamEnum.requestnameASC;
+			if( enumDcValue == Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.requestnameDESC )
+				return Entities.ContractNoticePublicSearchOrderParamEnum.requestnameDESC;
+			// Any sort option without a branch throws here. Adding a sort field means adding each
+			// of its forms to each of these mapping methods.
 			throw new System.NotSupportedException();
 		}
 		
@@ -251,6 +311,54 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 				return Entities.ContractNoticePublicSearchOrderParamEnum.CountryName_FirstToLast;
 			if( enumDcValue == Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.CountryName_LastToFirst )
 				return Entities.ContractNoticePublicSearchOrderParamEnum.CountryName_LastToFirst;
+			if( enumDcValue == Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.BusinessOperationNameASC )
+				return Entities.ContractNoticePublicSearchOrderParamEnum.BusinessOperationNameASC;
+			if( enumDcValue == Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.BusinessOperationNameDESC )
+				return Entities.ContractNoticePublicSearchOrderParamEnum.BusinessOperationNameDESC;
+			if( enumDcValue == Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.BusinessOperationName_CZ_ASC )
+				return Entities.ContractNoticePublicSearchOrderParamEnum.BusinessOperationName_CZ_ASC;
+			if( enumDcValue == Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.BusinessOperationName_CZ_DESC )
+				return Entities.ContractNoticePublicSearchOrderParamEnum.BusinessOperationName_CZ_DESC;
+			if( enumDcValue == Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.CountryTenderCodeASC )
+				return Entities.ContractNoticePublicSearchOrderParamEnum.CountryTenderCodeASC;
+			if( enumDcValue == Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.CountryTenderCodeDESC )
+				return Entities.ContractNoticePublicSearchOrderParamEnum.CountryTenderCodeDESC;
+			if( enumDcValue == Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.DueDateForReceivingRepliesASC )
+				return Entities.ContractNoticePublicSearchOrderParamEnum.DueDateForReceivingRepliesASC;
+			if( enumDcValue == Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.DueDateForReceivingRepliesDESC )
+				return Entities.ContractNoticePublicSearchOrderParamEnum.DueDateForReceivingRepliesDESC;
+			if( enumDcValue == Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.NameASC )
+				return Entities.ContractNoticePublicSearchOrderParamEnum.NameASC;
+			if( enumDcValue == Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.NameDESC )
+				return Entities.ContractNoticePublicSearchOrderParamEnum.NameDESC;
+			if( enumDcValue == Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.Name_CZ_ASC )
+				return Entities.ContractNoticePublicSearchOrderParamEnum.Name_CZ_ASC;
+			if( enumDcValue == Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.Name_CZ_DESC )
+				return Entities.ContractNoticePublicSearchOrderParamEnum.Name_CZ_DESC;
+			if( enumDcValue == Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.ProcedureCountryCodeASC )
+				return Entities.ContractNoticePublicSearchOrderParamEnum.ProcedureCountryCodeASC;
+			if( enumDcValue == Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.ProcedureCountryCodeDESC )
+				return Entities.ContractNoticePublicSearchOrderParamEnum.ProcedureCountryCodeDESC;
+			if( enumDcValue == Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.RequestOnlinePublishingDateASC )
+				return Entities.ContractNoticePublicSearchOrderParamEnum.RequestOnlinePublishingDateASC;
+			if( enumDcValue == Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.RequestOnlinePublishingDateDESC )
+				return Entities.ContractNoticePublicSearchOrderParamEnum.RequestOnlinePublishingDateDESC;
+			if( enumDcValue == Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.UniqueIdentifierASC )
+				return Entities.ContractNoticePublicSearchOrderParamEnum.UniqueIdentifierASC;
+			if( enumDcValue == Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.UniqueIdentifierDESC )
+				return Entities.ContractNoticePublicSearchOrderParamEnum.UniqueIdentifierDESC;
+			if( enumDcValue == Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.VersionDateASC )
+				return Entities.ContractNoticePublicSearchOrderParamEnum.VersionDateASC;
+			if( enumDcValue == Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.VersionDateDESC )
+				return Entities.ContractNoticePublicSearchOrderParamEnum.VersionDateDESC;
+			if( enumDcValue == Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.requestReferenceASC )
+				return Entities.ContractNoticePublicSearchOrderParamEnum.requestReferenceASC;
+			if( enumDcValue == Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.requestReferenceDESC )
+				return Entities.ContractNoticePublicSearchOrderParamEnum.requestReferenceDESC;
+			if( enumDcValue == Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.requestnameASC )
+				return Entities.ContractNoticePublicSearchOrderParamEnum.requestnameASC;
+			if( enumDcValue == Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.requestnameDESC )
+				return Entities.ContractNoticePublicSearchOrderParamEnum.requestnameDESC;
 			// Reached for a non-null value with no branch above. It fails the same way the
 			// non-nullable mapping does.
 			throw new System.NotSupportedException();
@@ -333,6 +441,54 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 				return Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.CountryName_FirstToLast;
 			if( enumValue == Entities.ContractNoticePublicSearchOrderParamEnum.CountryName_LastToFirst )
 				return Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.CountryName_LastToFirst;
+			if( enumValue == Entities.ContractNoticePublicSearchOrderParamEnum.BusinessOperationNameASC )
+				return Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.BusinessOperationNameASC;
+			if( enumValue == Entities.ContractNoticePublicSearchOrderParamEnum.BusinessOperationNameDESC )
+				return Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.BusinessOperationNameDESC;
+			if( enumValue == Entities.ContractNoticePublicSearchOrderParamEnum.BusinessOperationName_CZ_ASC )
+				return Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.BusinessOperationName_CZ_ASC;
+			if( enumValue == Entities.ContractNoticePublicSearchOrderParamEnum.BusinessOperationName_CZ_DESC )
+				return Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.BusinessOperationName_CZ_DESC;
+			if( enumValue == Entities.ContractNoticePublicSearchOrderParamEnum.CountryTenderCodeASC )
+				return Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.CountryTenderCodeASC;
+			if( enumValue == Entities.ContractNoticePublicSearchOrderParamEnum.CountryTenderCodeDESC )
+				return Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.CountryTenderCodeDESC;
+			if( enumValue == Entities.ContractNoticePublicSearchOrderParamEnum.DueDateForReceivingRepliesASC )
+				return Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.DueDateForReceivingRepliesASC;
+			if( enumValue == Entities.ContractNoticePublicSearchOrderParamEnum.DueDateForReceivingRepliesDESC )
+				return Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.DueDateForReceivingRepliesDESC;
+			if( enumValue == Entities.ContractNoticePublicSearchOrderParamEnum.NameASC )
+				return Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.NameASC;
+			if( enumValue == Entities.ContractNoticePublicSearchOrderParamEnum.NameDESC )
+				return Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.NameDESC;
+			if( enumValue == Entities.ContractNoticePublicSearchOrderParamEnum.Name_CZ_ASC )
+				return Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.Name_CZ_ASC;
+			if( enumValue == Entities.ContractNoticePublicSearchOrderParamEnum.Name_CZ_DESC )
+				return Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.Name_CZ_DESC;
+			if( enumValue == Entities.ContractNoticePublicSearchOrderParamEnum.ProcedureCountryCodeASC )
+				return Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.ProcedureCountryCodeASC;
+			if( enumValue == Entities.ContractNoticePublicSearchOrderParamEnum.ProcedureCountryCodeDESC )
+				return Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.ProcedureCountryCodeDESC;
+			if( enumValue == Entities.ContractNoticePublicSearchOrderParamEnum.RequestOnlinePublishingDateASC )
+				return Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.RequestOnlinePublishingDateASC;
+			if( enumValue == Entities.ContractNoticePublicSearchOrderParamEnum.RequestOnlinePublishingDateDESC )
+				return Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.RequestOnlinePublishingDateDESC;
+			if( enumValue == Entities.ContractNoticePublicSearchOrderParamEnum.UniqueIdentifierASC )
+				return Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.UniqueIdentifierASC;
+			if( enumValue == Entities.ContractNoticePublicSearchOrderParamEnum.UniqueIdentifierDESC )
+				return Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.UniqueIdentifierDESC;
+			if( enumValue == Entities.ContractNoticePublicSearchOrderParamEnum.VersionDateASC )
+				return Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.VersionDateASC;
+			if( enumValue == Entities.ContractNoticePublicSearchOrderParamEnum.VersionDateDESC )
+				return Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.VersionDateDESC;
+			if( enumValue == Entities.ContractNoticePublicSearchOrderParamEnum.requestReferenceASC )
+				return Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.requestReferenceASC;
+			if( enumValue == Entities.ContractNoticePublicSearchOrderParamEnum.requestReferenceDESC )
+				return Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.requestReferenceDESC;
+			if( enumValue == Entities.ContractNoticePublicSearchOrderParamEnum.requestnameASC )
+				return Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.requestnameASC;
+			if( enumValue == Entities.ContractNoticePublicSearchOrderParamEnum.requestnameDESC )
+				return Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.requestnameDESC;
 			// Reached for an internal sort option with no contract branch. That value cannot be
 			// sent to clients until it is mapped here.
 			throw new System.NotSupportedException();
