@@ -194,6 +194,7 @@ namespace AlneDex.Tests
 
                 // Confirmed (its callback answers OK); another, stored through CUDPaymentNote, cancelled.
                 Assert.AreEqual("OK", client.PaymentNoteConfirm(new PaymentNoteConfirmRequestMessage(info) { PaymentNotesToConfirm = new CustomListDataContract<long> { found.Id } }).ResultMessage);
+                Assert.AreEqual(PaymentNoteStatusDataContract.Confirmed, client.CheckPaymentNote(new CheckPaymentNoteRequestMessage(info) { Reference = reference }).Status);
                 client.CUDPaymentNote(new CUDPaymentNoteRequestMessage(info) { EntitiesToCreate = new CustomListDataContract<PaymentNoteCreateDataContract> { new PaymentNoteCreateDataContract {
                     Reference = "H67A-CUD", IssuerReference = "H67A-CUD", ReceiverAccountId = 67100, PayingAccountId = 67101, Value = 1m, CurrencyCode = "EUR",
                     Status = PaymentNoteStatusDataContract.AwaitingPayment, CancelCallbackURL = url } } });

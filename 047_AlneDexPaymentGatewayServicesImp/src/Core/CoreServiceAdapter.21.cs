@@ -353,9 +353,9 @@ namespace AlneDex.PaymentGateway.Services.Implementation.Core
         }
 
         /// <summary>
-        /// This covers six payment note statuses. Because statuses travel in both directions, every
-        /// member must appear here and at 358, or a note carrying that status cannot be read or
-        /// returned.
+        /// Each contract status maps to its namesake, and Confirmed to PaymentDone. Because statuses
+        /// travel in both directions, every member must appear here and at 358, or a note carrying
+        /// that status cannot be read or returned.
         /// </summary>
         public static PaymentNoteStatusEnum Transform(PaymentNoteStatusDataContract enumDcValue)
         {
@@ -373,6 +373,21 @@ namespace AlneDex.PaymentGateway.Services.Implementation.Core
 
             if (enumDcValue == PaymentNoteStatusDataContract.RequestModification)
                 return PaymentNoteStatusEnum.RequestModification;
+
+            if (enumDcValue == PaymentNoteStatusDataContract.Confirmed)
+                return PaymentNoteStatusEnum.PaymentDone;
+
+            if (enumDcValue == PaymentNoteStatusDataContract.Emited)
+                return PaymentNoteStatusEnum.Emited;
+
+            if (enumDcValue == PaymentNoteStatusDataContract.Canceled)
+                return PaymentNoteStatusEnum.Canceled;
+
+            if (enumDcValue == PaymentNoteStatusDataContract.PaymentFailure)
+                return PaymentNoteStatusEnum.PaymentFailure;
+
+            if (enumDcValue == PaymentNoteStatusDataContract.Expired)
+                return PaymentNoteStatusEnum.Expired;
 
             // TimedOut is the last branch checked. Any status after it that has no branch falls to
             // the throw.
@@ -407,6 +422,21 @@ namespace AlneDex.PaymentGateway.Services.Implementation.Core
 
                 if (enumDcValue == PaymentNoteStatusDataContract.TimedOut)
                     return PaymentNoteStatusEnum.TimedOut;
+
+                if (enumDcValue == PaymentNoteStatusDataContract.Confirmed)
+                    return PaymentNoteStatusEnum.PaymentDone;
+
+                if (enumDcValue == PaymentNoteStatusDataContract.Emited)
+                    return PaymentNoteStatusEnum.Emited;
+
+                if (enumDcValue == PaymentNoteStatusDataContract.Canceled)
+                    return PaymentNoteStatusEnum.Canceled;
+
+                if (enumDcValue == PaymentNoteStatusDataContract.PaymentFailure)
+                    return PaymentNoteStatusEnum.PaymentFailure;
+
+                if (enumDcValue == PaymentNoteStatusDataContract.Expired)
+                    return PaymentNoteStatusEnum.Expired;
 
                 throw new NotSupportedException();
             }
@@ -458,6 +488,21 @@ namespace AlneDex.PaymentGateway.Services.Implementation.Core
             if (enumValue == PaymentNoteStatusEnum.TimedOut)
                 return PaymentNoteStatusDataContract.TimedOut;
 
+            if (enumValue == PaymentNoteStatusEnum.PaymentDone)
+                return PaymentNoteStatusDataContract.Confirmed;
+
+            if (enumValue == PaymentNoteStatusEnum.Emited)
+                return PaymentNoteStatusDataContract.Emited;
+
+            if (enumValue == PaymentNoteStatusEnum.Canceled)
+                return PaymentNoteStatusDataContract.Canceled;
+
+            if (enumValue == PaymentNoteStatusEnum.PaymentFailure)
+                return PaymentNoteStatusDataContract.PaymentFailure;
+
+            if (enumValue == PaymentNoteStatusEnum.Expired)
+                return PaymentNoteStatusDataContract.Expired;
+
             throw new NotSupportedException();
         }
 
@@ -486,6 +531,21 @@ namespace AlneDex.PaymentGateway.Services.Implementation.Core
 
                 if (enumValue == PaymentNoteStatusEnum.TimedOut)
                     return PaymentNoteStatusDataContract.TimedOut;
+
+                if (enumValue == PaymentNoteStatusEnum.PaymentDone)
+                    return PaymentNoteStatusDataContract.Confirmed;
+
+                if (enumValue == PaymentNoteStatusEnum.Emited)
+                    return PaymentNoteStatusDataContract.Emited;
+
+                if (enumValue == PaymentNoteStatusEnum.Canceled)
+                    return PaymentNoteStatusDataContract.Canceled;
+
+                if (enumValue == PaymentNoteStatusEnum.PaymentFailure)
+                    return PaymentNoteStatusDataContract.PaymentFailure;
+
+                if (enumValue == PaymentNoteStatusEnum.Expired)
+                    return PaymentNoteStatusDataContract.Expired;
 
                 throw new NotSupportedException();
             }

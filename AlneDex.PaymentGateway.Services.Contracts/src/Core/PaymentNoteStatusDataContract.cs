@@ -19,6 +19,14 @@ namespace AlneDex.PaymentGateway.Services.Contracts.Core
         [EnumMember]
         TimedOut,
         [EnumMember]
-        Confirmed
+        Confirmed,
+        [EnumMember]
+        Emited,
+        [EnumMember]
+        Canceled,
+        [EnumMember]
+        PaymentFailure,
+        [EnumMember]
+        Expired
     }
 }
