@@ -73,6 +73,7 @@ def hand_written_columns(database):
 
 HAND = {}
 SELECTED = {}
+ENUMS, ORDER_TYPES, ORDERS = {}, {}, {}
 
 
 def databases(root):
@@ -204,6 +205,18 @@ def load(root):
         cls, _ = class_of(text)
         for m in re.finditer(r'const string (\w+) = "(\w+)"', text):
             names[(cls, m.group(1))] = m.group(2)
+        # The enums' members and values (one without a value counts on from the one before it), and the enum
+        # that each class types its OrderParam with.
+        for m in re.finditer(r'\benum\s+(\w+)\s*(?::\s*\w+\s*)?\{(.*?)\}', text, re.S):
+            ENUMS[m.group(1)], value = {}, -1
+            for member, v in re.findall(r'(\w+)\s*(?:=\s*(\d+)\s*)?(?:,|$)', re.sub(r'//[^\n]*|/\*.*?\*/|\[[^\]]*\]', '', m.group(2), flags=re.S)):
+                value = int(v) if v else value + 1
+                ENUMS[m.group(1)][member] = value
+        decls = list(CLASS.finditer(text))
+        for m, end in zip(decls, [d.start() for d in decls[1:]] + [len(text)]):
+            typed = re.search(r'public\s+(?:virtual\s+|new\s+)*([\w.<>]+)\??\s+OrderParam\s*\{', text[m.end():end])
+            if typed:
+                ORDER_TYPES[m.group(1)] = re.search(r'(\w+)>?$', typed.group(1)).group(1)
     # The entities and result sets: what their FillInternal reads.
     for path, text in files.items():
         cls, base = class_of(text)
@@ -284,6 +297,11 @@ def load(root):
                     elsewhere[short(name)] = (repository, dbs[repository])
                 elif other and repository not in entities:
                     through[short(name)] = repository
+                # The enum of the OrderParam it sends: the method's own parameter's, or its args' property's.
+                if any(p == 'OrderParam' for p, _ in params):
+                    sig = (re.findall(r'\bpublic [^;{}=]*?(\([^()]*\))\s*\{', part[:m.start()]) or [''])[-1]
+                    args = {n: re.search(r'(\w+)>?$', t).group(1) for t, n in re.findall(r'([\w.<>]+)\??\s+(\w+)\s*[,)]', sig)}
+                    ORDERS.setdefault(name, ENUMS.get(args.get('OrderParam') or next((ORDER_TYPES[t] for t in args.values() if t in ORDER_TYPES), None), {}))
                 calls.append((name, other.group(1) if other and other.group(1) in entities else owner, params,
                               call.group(1) if call else None,
                               call.group(2).split('.')[-1] if call and call.group(2) else None))
@@ -519,10 +537,17 @@ class Writer:
                 return 'its parameters name no column of %s to delete by' % e.name
             body = '  DELETE t FROM %s t%s' % (self.source(e), where)
         elif paged:
+            # OrderParam's <Column>ASC/DESC (or <Column>_CZ_ASC/DESC) orders by that result column, then by id; any
+            # other value, or none, by id (IdASC/IdDESC by the row's id, a result column or not).
+            exprs = {r.lower(): x for x, r in re.findall(r'(t\.`\w+`|\(SELECT .*?\)) AS `(\w+)`', columns)} if result in self.results \
+                else {c.lower(): 't.' + q(c) for c in e.all_columns()}
+            exprs.setdefault('id', 't.Id')
+            order = ['CASE WHEN `OrderParam` = %d THEN %s END%s' % (v, exprs[m.group(1).lower()], ' DESC' if m.group(2) == 'DESC' else '')
+                     for k, v in ORDERS.get(name, {}).items() for m in [re.match(r'(\w+?)(?:_CZ_)?(ASC|DESC)$', k)] if m and m.group(1).lower() in exprs]
             body = ('  SELECT p.*, p.TotalRows > `EndIdx` AS HasMoreEntities FROM (\n'
-                    '    SELECT %s, ROW_NUMBER() OVER (ORDER BY t.Id) AS RowNumber, COUNT(*) OVER () AS TotalRows FROM %s t%s) p\n'
+                    '    SELECT %s, ROW_NUMBER() OVER (ORDER BY %s) AS RowNumber, COUNT(*) OVER () AS TotalRows FROM %s t%s) p\n'
                     '  WHERE p.RowNumber BETWEEN `StartIdx` AND `EndIdx` ORDER BY p.RowNumber'
-                    % (columns, self.source(e), where))
+                    % (columns, ', '.join(order + ['t.Id']), self.source(e), where))
         else:
             body = '  SELECT %s FROM %s t%s ORDER BY t.PersistOrder, t.Id' % (columns, self.source(e), where)
         self.proc(name, params, body)
