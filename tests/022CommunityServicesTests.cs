@@ -1110,6 +1110,31 @@ namespace AlneDex.Tests
         }
 
         [Test]
+        public void InterestsService_InterestSearch_AnswersTheInterestsInTheOrderAsked_ByIdWithNone()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            database.ExecuteNonQuery(database.GetSqlStringCommand(
+                "REPLACE INTO Interest (Id, Scope, Reference, Title, AccessedByAllUsers, ActivationState) VALUES " +
+                "(89201, 2, 'H89A-1', 'Beta H89A', 0, 1), (89202, 2, 'H89A-2', 'Gama H89A', 0, 1), (89203, 2, 'H89A-3', 'Alfa H89A', 0, 1)"));
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "SYSTEM", UserCode = "SYSTEM" };
+
+            using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost"))
+            using (var client = new InterestsServiceClient(new EndpointAddress(host.Url + "/Interests/InterestsService.svc"), new BasicHttpBinding()))
+            {
+                Func<InterestSearchOrderParamDataContract?, string> search = order => string.Join(" ", client.InterestSearch(new InterestSearchRequestMessage(info)
+                {
+                    QueryParameters = new InterestSearchQueryParametersDataContract { Reference = "H89A-%", OrderParam = order }
+                }).QueryResult.Select(i => i.Id));
+                string ascending = search(InterestSearchOrderParamDataContract.TitleASC), descending = search(InterestSearchOrderParamDataContract.TitleDESC), none = search(null);
+                database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE FROM Interest WHERE Id BETWEEN 89201 AND 89203"));
+
+                Assert.AreEqual("89203 89201 89202", ascending);
+                Assert.AreEqual("89202 89201 89203", descending);
+                Assert.AreEqual("89201 89202 89203", none);
+            }
+        }
+
+        [Test]
         public void MarketplaceSupportService_GetAccountCompanyDirectoryData_AnswersTheStoredCompany()
         {
             Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
