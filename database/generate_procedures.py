@@ -486,11 +486,13 @@ class Writer:
             tail = re.search(r'By(\w+)$', base)
             if tail and e.column(tail.group(1)) and len([x for x in params if x[0] not in PAGING]) == 1:
                 c = e.column(tail.group(1))
-            # A list of the entity's own kind (a template's related templates), read by its owner's id: the linked rows.
+            # A list of the entity's own kind by an id of that kind: By<E><L> (a template's related templates) the
+            # owner's linked rows, By<L> the reverse (the templates whose related templates hold that one).
             own = rel and c == 'Id' and p != 'Id' and short(name) not in self.through
             link = next((l for l in (rel, e.name + rel) if l in self.links), None) if own else None
             if link:
-                filters.append('t.Id IN (SELECT l.ItemId FROM %s l WHERE l.OwnerId = %s)' % (q(link), q(p)))
+                side = ('ItemId', 'OwnerId') if link == rel else ('OwnerId', 'ItemId')
+                filters.append('t.Id IN (SELECT l.%s FROM %s l WHERE l.%s = %s)' % (side[0], q(link), side[1], q(p)))
                 continue
             if rel and not c:
                 c = e.column(rel) if len([x for x in params if x[0] not in PAGING]) == 1 else None

@@ -1762,7 +1762,7 @@ namespace AlneDex.Tests
         }
 
         [Test]
-        public void AdministrativedocumentsService_AdministrativeDocumentTemplateByCode_AnswersTheTemplateOfTheCodeOfNationalityNational_AndItsEditModelEveryTimeMeasurementAndNationality_AndTheTemplatesItIsRelatedTo()
+        public void AdministrativedocumentsService_AdministrativeDocumentTemplateByCode_AnswersTheTemplateOfTheCodeOfNationalityNational_AndItsEditModelEveryTimeMeasurementAndNationality_AndTheTemplatesItIsRelatedTo_AndWhetherAnotherIsRelatedToIt()
         {
             Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
             database.ExecuteNonQuery(database.GetSqlStringCommand(
@@ -1788,6 +1788,8 @@ namespace AlneDex.Tests
                 Assert.AreEqual(NationalityDataContract.National, create.CurrentAdministrativeDocumentTemplate.DocumentType);
                 Assert.AreEqual("B64ADT2", edit.RelatedDocumentsToDisplay.Items.Single().Code);
                 Assert.IsNull(unrelated.RelatedDocumentsToDisplay?.Items.FirstOrDefault());
+                Assert.IsFalse(edit.IsAssociatedWithAnotherDocument);
+                Assert.IsTrue(unrelated.IsAssociatedWithAnotherDocument);
                 foreach (var model in new[] { edit, create })
                 {
                     CollectionAssert.IsSubsetOf(new[] { TimeMeasurementDataContract.Triennial, TimeMeasurementDataContract.Monthly }, model.TimeMeasurementList.Items);
