@@ -1821,6 +1821,30 @@ namespace AlneDex.Tests
         }
 
         [Test]
+        public void AdministrativedocumentsService_LastAdministrativeDocumentTemplatesCreated_AnswersTheLatestCreatedFirstWithNoOrder_AndInTheOrderAsked()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            database.ExecuteNonQuery(database.GetSqlStringCommand(
+                "REPLACE INTO AdministrativeDocumentTemplate (Id, Code, Name, CreateDate) VALUES " +
+                "(92201, 'H92B-2', 'Beta H92B', '2021-01-01'), (92202, 'H92B-1', 'Alfa H92B', '2023-01-01'), (92203, 'H92B-3', 'Gama H92B', '2022-01-01')"));
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "SYSTEM", UserCode = "SYSTEM" };
+
+            using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost"))
+            using (var client = new AdministrativedocumentsServiceClient(new EndpointAddress(host.Url + "/Administrativedocuments/AdministrativedocumentsService.svc"), new BasicHttpBinding()))
+            {
+                Func<AdministrativeDocumentTemplateSearchQueryOrderParamDataContract?, string> search = order => string.Join(" ", client.LastAdministrativeDocumentTemplatesCreated(new LastAdministrativeDocumentTemplatesCreatedRequestMessage(info)
+                {
+                    QueryParameters = new AdministrativeDocumentTemplateSearchQueryQueryParametersDataContract { DocumentTemplateCode = "H92B-%", OrderParam = order }
+                }).QueryResult.Select(t => t.DocumentTemplateId));
+                string none = search(null), byCode = search(AdministrativeDocumentTemplateSearchQueryOrderParamDataContract.CodeASC);
+                database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE FROM AdministrativeDocumentTemplate WHERE Id BETWEEN 92201 AND 92203"));
+
+                Assert.AreEqual("92202 92203 92201", none);
+                Assert.AreEqual("92202 92201 92203", byCode);
+            }
+        }
+
+        [Test]
         public void ApplicationsService_GetAllApplicationBaseAddresses_AnswersThePortalsAndTheGeneralAddresses()
         {
             Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");

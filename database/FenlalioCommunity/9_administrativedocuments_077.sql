@@ -9,7 +9,7 @@ DELIMITER ;;
 -- and their dossier template's), of the given flags, created between CreateDateFrom and CreateDateTo, of the
 -- dossier template of DossierTemplateId and country of CountryCode, of State (each when given), a page of them, in
 -- the order of OrderParam (CodeASC 0, CodeDESC 1, NameASC 2, NameDESC 3, Name_CZ_ASC 4, Name_CZ_DESC 5: the template's
--- code and name; CreateDateASC 6, CreateDateDESC 7), else by id.
+-- code and name; CreateDateASC 6, CreateDateDESC 7), else the latest created first.
 DROP PROCEDURE IF EXISTS AdministrativeDocumentTemplateLastAdministrativeDocumen_1369f0fc;;
 CREATE PROCEDURE AdministrativeDocumentTemplateLastAdministrativeDocumen_1369f0fc(DocumentTemplateName TEXT, DocumentTemplateCode TEXT,
   DossierTemplateName TEXT, ValidationTime BOOLEAN, Periodicity BOOLEAN, SpecificLanguage BOOLEAN, CreateDateFrom DATETIME(6),
@@ -25,7 +25,8 @@ CREATE PROCEDURE AdministrativeDocumentTemplateLastAdministrativeDocumen_1369f0f
         CASE OrderParam WHEN 0 THEN t.Code WHEN 2 THEN t.Name WHEN 4 THEN t.Name END,
         CASE OrderParam WHEN 1 THEN t.Code WHEN 3 THEN t.Name WHEN 5 THEN t.Name END DESC,
         CASE WHEN OrderParam = 6 THEN t.CreateDate END, CASE WHEN OrderParam = 7 THEN t.CreateDate END DESC,
-        t.Id) AS RowNumber, COUNT(*) OVER () AS TotalRows
+        CASE WHEN OrderParam BETWEEN 0 AND 7 THEN NULL ELSE t.CreateDate END DESC,
+        CASE WHEN OrderParam BETWEEN 0 AND 7 THEN NULL ELSE t.Id END DESC, t.Id) AS RowNumber, COUNT(*) OVER () AS TotalRows
     FROM AdministrativeDocumentTemplate t LEFT JOIN AdministrativeDossierTemplate d ON d.Id = t.AdministrativeDossierTemplate
     WHERE (DocumentTemplateName IS NULL OR t.Name LIKE DocumentTemplateName) AND (DocumentTemplateCode IS NULL OR t.Code LIKE DocumentTemplateCode)
       AND (DossierTemplateName IS NULL OR d.Name LIKE DossierTemplateName) AND (DossierTemplateCode IS NULL OR d.Code LIKE DossierTemplateCode)

@@ -6,7 +6,7 @@ DELIMITER ;;
 -- credit type, number of credits (NrCreditsLower..Upper), last change (LastModifiedFrom..To), state,
 -- transaction type and no charge (each when given), a page of them, in the order of OrderParam (IdASC 0, IdDESC 1,
 -- TransactionTypeASC 4 .. VersionDateDESC 13: each column ascending at an even value, descending at the next; Credits by
--- NrCredits, VersionDate by LastModified), else (NameASC 2, NameDESC 3 and the others) by id.
+-- NrCredits, VersionDate by LastModified), else (NameASC 2, NameDESC 3 and the others) by PersistOrder, then id.
 DROP PROCEDURE IF EXISTS CreditsTransactionsRuleCreditsTransactionsRuleSearch;;
 CREATE PROCEDURE CreditsTransactionsRuleCreditsTransactionsRuleSearch(AllWords2Search TEXT, ExactPhrase2Search TEXT,
   OneOrMoreWords2Search TEXT, WordsToExclude2Search TEXT, CreditTransactionRuleEvent TEXT, CreditsType INT, NrCreditsLower INT,
@@ -19,7 +19,9 @@ CREATE PROCEDURE CreditsTransactionsRuleCreditsTransactionsRuleSearch(AllWords2S
         CASE OrderParam WHEN 5 THEN t.TransactionType WHEN 7 THEN t.CreditType WHEN 9 THEN t.Credits
           WHEN 11 THEN t.State END DESC,
         CASE WHEN OrderParam = 12 THEN t.VersionDate END, CASE WHEN OrderParam = 13 THEN t.VersionDate END DESC,
-        CASE WHEN OrderParam = 1 THEN t.Id END DESC, t.Id) AS RowNumber, COUNT(*) OVER () AS TotalRows
+        CASE WHEN OrderParam = 1 THEN t.Id END DESC,
+        CASE WHEN OrderParam IN (0, 1) OR OrderParam BETWEEN 4 AND 13 THEN NULL ELSE t.PersistOrder END, t.Id) AS RowNumber,
+      COUNT(*) OVER () AS TotalRows
     FROM CreditsTransactionsRule t LEFT JOIN BTM b ON b.Id = t.Event
     WHERE (CreditTransactionRuleEvent IS NULL OR b.Name LIKE CreditTransactionRuleEvent) AND (CreditsType IS NULL OR t.CreditType = CreditsType)
       AND (NrCreditsLower IS NULL OR t.Credits >= NrCreditsLower) AND (NrCreditsUpper IS NULL OR t.Credits <= NrCreditsUpper)

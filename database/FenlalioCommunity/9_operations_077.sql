@@ -16,7 +16,7 @@ CREATE PROCEDURE BusinessProcessBusinessProcessGetAllWithMarkets()
 -- OperationTypeSearch (_1, without words to search): the operation types like the given reference (code),
 -- name (in CurrentLanguage, else their own) and description, of State (each when given), a page of them, in the order of
 -- OrderParam (CodeASC 0 and CodeDESC 1 by Reference, NameASC 2, NameDESC 3, Name_CZ_ASC 4, Name_CZ_DESC 5,
--- ActivationStateASC 10 and ActivationStateDESC 11 by State), else by id.
+-- ActivationStateASC 10 and ActivationStateDESC 11 by State), else by PersistOrder, then id.
 DROP PROCEDURE IF EXISTS OperationTypeOperationTypeSearch_1;;
 CREATE PROCEDURE OperationTypeOperationTypeSearch_1(Reference TEXT, Name TEXT, Description TEXT, State INT, CurrentLanguage TEXT,
   StartIdx BIGINT, EndIdx BIGINT, OrderParam INT, AllWords2Search TEXT)
@@ -27,7 +27,8 @@ CREATE PROCEDURE OperationTypeOperationTypeSearch_1(Reference TEXT, Name TEXT, D
         CASE OrderParam WHEN 1 THEN t.Code WHEN 3 THEN COALESCE(r.ColumnValue, t.Name)
           WHEN 5 THEN COALESCE(r.ColumnValue, t.Name) END DESC,
         CASE WHEN OrderParam = 10 THEN t.ActivationState END, CASE WHEN OrderParam = 11 THEN t.ActivationState END DESC,
-        t.Id) AS RowNumber, COUNT(*) OVER () AS TotalRows
+        CASE WHEN OrderParam BETWEEN 0 AND 5 OR OrderParam IN (10, 11) THEN NULL ELSE t.PersistOrder END, t.Id) AS RowNumber,
+      COUNT(*) OVER () AS TotalRows
     FROM OperationType t
       LEFT JOIN OperationType_Resources r ON r.InstanceId = t.Id AND r.ColumnName = 'Name' AND r.ColumnLanguage = CurrentLanguage
     WHERE (Reference IS NULL OR t.Code LIKE Reference) AND (Name IS NULL OR COALESCE(r.ColumnValue, t.Name) LIKE Name)

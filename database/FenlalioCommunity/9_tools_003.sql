@@ -175,10 +175,10 @@ CREATE TABLE IF NOT EXISTS ContractNoticeDate (
 DELIMITER ;;
 
 -- ContractNoticeContractNoticeSearchForMigrationWithoutAuditFields: rows StartIdx to EndIdx (the end
--- left out, as the next page starts there) of the contract notices, in the order of OrderParam (IdASC 0, IdDESC 1,
--- CreateDateAscending 4: oldest first), else by id.
+-- left out, as the next page starts there) of the contract notices, in the order of OrderParam (IdASC 0, IdDESC 1),
+-- else (CreateDateAscending 4 and the others) oldest first.
 CREATE PROCEDURE ContractNoticeContractNoticeSearchForMigrationWithoutAuditFields(StartIdx BIGINT, EndIdx BIGINT, OrderParam INT)
-  SELECT * FROM (SELECT c.*, ROW_NUMBER() OVER (ORDER BY CASE WHEN OrderParam = 4 THEN c.CreateDate END,
+  SELECT * FROM (SELECT c.*, ROW_NUMBER() OVER (ORDER BY CASE WHEN OrderParam IN (0, 1) THEN NULL ELSE c.CreateDate END,
       CASE WHEN OrderParam = 1 THEN c.Id END DESC, c.Id) AS RowNumber, COUNT(*) OVER () >= EndIdx AS HasMoreEntities
     FROM ContractNotice c) page
   WHERE RowNumber >= StartIdx AND RowNumber < EndIdx ORDER BY RowNumber;;

@@ -179,23 +179,23 @@ CREATE PROCEDURE NegotiationRoundNoticeGetAll()
   SELECT n.* FROM NegotiationRoundNotice n ORDER BY n.Id;;
 
 -- The searches for migration: rows StartIdx to EndIdx (the end left out, as the next page starts
--- there), in the order of OrderParam (IdASC 0, IdDESC 1, CreateDateAscending 4: oldest first), else by id;
+-- there), in the order of OrderParam (IdASC 0, IdDESC 1), else (CreateDateAscending 4 and the others) oldest first;
 -- the companies' oldest first (ContractNoticeDocumentContractNoticeDocumentSearchForMigrationWithoutAuditFields
 -- shortened to 64 characters).
 CREATE PROCEDURE ContractNoticeDocumentContractNoticeDocumentSearchForMi_841fc8ae(StartIdx BIGINT, EndIdx BIGINT, OrderParam INT)
-  SELECT * FROM (SELECT d.*, ROW_NUMBER() OVER (ORDER BY CASE WHEN OrderParam = 4 THEN d.CreateDate END,
+  SELECT * FROM (SELECT d.*, ROW_NUMBER() OVER (ORDER BY CASE WHEN OrderParam IN (0, 1) THEN NULL ELSE d.CreateDate END,
       CASE WHEN OrderParam = 1 THEN d.Id END DESC, d.Id) AS RowNumber, COUNT(*) OVER () >= EndIdx AS HasMoreEntities
     FROM ContractNoticeDocument d) page
   WHERE RowNumber >= StartIdx AND RowNumber < EndIdx ORDER BY RowNumber;;
 
 CREATE PROCEDURE UserUserSearchForMigrationWithoutAuditFields(StartIdx BIGINT, EndIdx BIGINT, OrderParam INT)
-  SELECT * FROM (SELECT u.*, ROW_NUMBER() OVER (ORDER BY CASE WHEN OrderParam = 4 THEN u.CreateDate END,
+  SELECT * FROM (SELECT u.*, ROW_NUMBER() OVER (ORDER BY CASE WHEN OrderParam IN (0, 1) THEN NULL ELSE u.CreateDate END,
       CASE WHEN OrderParam = 1 THEN u.Id END DESC, u.Id) AS RowNumber, COUNT(*) OVER () >= EndIdx AS HasMoreEntities
     FROM `User` u) page
   WHERE RowNumber >= StartIdx AND RowNumber < EndIdx ORDER BY RowNumber;;
 
 CREATE PROCEDURE ResizedImageResizedImageSearchForMigrationWithoutAuditFields(StartIdx BIGINT, EndIdx BIGINT, OrderParam INT)
-  SELECT * FROM (SELECT i.*, ROW_NUMBER() OVER (ORDER BY CASE WHEN OrderParam = 4 THEN i.CreateDate END,
+  SELECT * FROM (SELECT i.*, ROW_NUMBER() OVER (ORDER BY CASE WHEN OrderParam IN (0, 1) THEN NULL ELSE i.CreateDate END,
       CASE WHEN OrderParam = 1 THEN i.Id END DESC, i.Id) AS RowNumber, COUNT(*) OVER () >= EndIdx AS HasMoreEntities
     FROM ResizedImage i) page
   WHERE RowNumber >= StartIdx AND RowNumber < EndIdx ORDER BY RowNumber;;
