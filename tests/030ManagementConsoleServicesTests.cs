@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.ServiceModel;
 using AlneDex.ManagementConsole.Entities.Communication;
 using AlneDex.ManagementConsole.Services.Contracts.AdvancedAdmin;
@@ -151,6 +152,42 @@ namespace AlneDex.Tests
             finally
             {
                 database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE FROM NodeConfiguration WHERE Id = 9031; DELETE FROM JobReport WHERE Id = 9031"));
+            }
+        }
+
+        /// <summary>
+        /// The advanced admin service (005) reads a marketplace by its name (NodeConfigurationGetByNodeName) and asks the procedure
+        /// profile service at the node's BaseServiceURL (the marketplace services, 069, are not served: a stand-in answers there).
+        /// </summary>
+        [Test]
+        public void AdvancedAdminService_PPISearchInMarkeplaces_OfAStoredMarketplaceByName_AsksTheNodesProcedureProfileService()
+        {
+            string found = "<ProcedureProfileInstanceIndexedSearchResponseMessage xmlns=\"http://tempuri.org/\"><QueryResult xmlns:a=\"http://schemas.datacontract.org/2004/07/Fenlalio.CommonLibrary.SOA\" xmlns:b=\"http://schemas.datacontract.org/2004/07/AlneDex.Services.Marketplace.Contracts.ProcedureProfile\">" +
+                "<a:Items><b:ProcedureProfileInstanceIndexedSearchQueryResultSetDataContract><b:CatalogName>OpenTender</b:CatalogName><b:CompanyCode>C-030</b:CompanyCode><b:UniqueIdentifier>PPI-030</b:UniqueIdentifier></b:ProcedureProfileInstanceIndexedSearchQueryResultSetDataContract></a:Items>" +
+                "</QueryResult></ProcedureProfileInstanceIndexedSearchResponseMessage>";
+            var caller = new Mock<IRequestCaller>();
+            caller.Setup(c => c.SessionInfo).Returns(new SessionInfo { ResponsibleUser = "U-WEB", LoggedCompanyCode = "C-WEB" });
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            using (var marketplace = new OneCallSoapServer(found))
+            {
+                database.ExecuteNonQuery(database.GetSqlStringCommand("REPLACE INTO NodeConfiguration (Id, NodeUniqueId, NodeType, Name, BaseServiceURL) "
+                    + "VALUES (9032, 'PPITestNode', 1, 'PPI test marketplace', '" + marketplace.Url + "')"));
+                try
+                {
+                    using (StandInWebHost console = StandInWebHost.Start("005_AlneDexManagementConsoleWeb"))
+                    using (var client = new AdvancedAdminServiceClient(new EndpointAddress(console.Url + "/Services/AdvancedAdminService.svc"), new BasicHttpBinding()))
+                    {
+                        var ppi = client.PPISearchInMarkeplaces(new PPISearchInMarkeplacesRequestMessage(caller.Object) { Marketplace = "PPI test marketplace", PPINumber = "PPI-030" }).Result.Items.Single();
+
+                        StringAssert.Contains("IProcedureProfileService/ProcedureProfileInstanceIndexedSearch", marketplace.SoapAction);
+                        StringAssert.Contains("PPI-030</", marketplace.RequestBody);
+                        Assert.AreEqual("PPI test marketplace PPI-030 C-030", string.Join(" ", ppi.Marketplace, ppi.PPINumber, ppi.CompanyCode));
+                    }
+                }
+                finally
+                {
+                    database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE FROM NodeConfiguration WHERE Id = 9032"));
+                }
             }
         }
     }

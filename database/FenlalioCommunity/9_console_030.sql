@@ -139,6 +139,10 @@ CREATE PROCEDURE NodeConfigurationGetByIdWithoutAuditFields(Id BIGINT)
 CREATE PROCEDURE NodeConfigurationGetByUniqueId(NodeUniqueId VARCHAR(128))
   SELECT * FROM NodeConfiguration n WHERE n.NodeUniqueId = NodeUniqueId;;
 
+-- NodeConfigurationGetByNodeName: the node of that name (a marketplace's, the console's jobs by marketplace).
+CREATE PROCEDURE NodeConfigurationGetByNodeName(NodeName VARCHAR(256))
+  SELECT * FROM NodeConfiguration n WHERE n.Name = NodeName;;
+
 -- CacheInstanceGetAll: all the cache instances, by id.
 CREATE PROCEDURE CacheInstanceGetAll()
   SELECT Id, FullName, FriendlyName, VersionNumber FROM CacheInstance ORDER BY Id;;
