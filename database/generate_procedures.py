@@ -193,6 +193,18 @@ def class_of(text):
     return (m.group(1), m.group(2)) if m else (None, None)
 
 
+def classes(text):
+    """The file's classes, each from the comments and attributes above its declaration to the next's (the
+    first from the file's start), so that each is read as the first one is."""
+    cuts = [0]
+    for m in list(CLASS.finditer(text))[1:]:
+        at = text.rfind('\n', 0, m.start(1)) + 1
+        while at and re.match(r'\s*(///|\[)', text[text.rfind('\n', 0, at - 1) + 1:at]):
+            at = text.rfind('\n', 0, at - 1) + 1
+        cuts.append(at)
+    return [text[a:b] for a, b in zip(cuts, cuts[1:] + [len(text)])]
+
+
 def plain(cls):
     return re.sub(r'(Generated|Genrated)$', '', cls or '')
 
@@ -201,7 +213,7 @@ def load(root):
     files = read_sources(root)
     entities, results = {}, {}
     names = {}
-    for text in files.values():
+    for text in (part for text in files.values() for part in classes(text)):
         cls, _ = class_of(text)
         for m in re.finditer(r'const string (\w+) = "(\w+)"', text):
             names[(cls, m.group(1))] = m.group(2)
@@ -218,7 +230,7 @@ def load(root):
             if typed:
                 ORDER_TYPES[m.group(1)] = re.search(r'(\w+)>?$', typed.group(1)).group(1)
     # The entities and result sets: what their FillInternal reads.
-    for path, text in files.items():
+    for text in (part for text in files.values() for part in classes(text)):
         cls, base = class_of(text)
         if not cls or not re.search(r'void Fill(Internal)?\s*\(', text):
             continue
