@@ -1440,6 +1440,25 @@ namespace AlneDex.Tests
         }
 
         [Test]
+        public void AdvertisingService_SmartyTipIndexedSearch_AnswersTheTipsOfTheTitle()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            database.ExecuteNonQuery(database.GetSqlStringCommand("REPLACE INTO SmartyTip (Id, Title, TipDescription, ActivationState) VALUES " +
+                "(92301, 'H92A tip', 'Tip one', 1), (92302, 'H92A tip', 'Tip two', 1)"));
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "SYSTEM", UserCode = "SYSTEM" };
+
+            using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost"))
+            using (var client = new AdvertisingServiceClient(new EndpointAddress(host.Url + "/Advertising/AdvertisingService.svc"), new BasicHttpBinding()))
+            {
+                var query = new SmartyTipIndexedSearchQueryParametersDataContract { Title = "H92A tip" };
+                var tips = client.SmartyTipIndexedSearch(new SmartyTipIndexedSearchRequestMessage(info) { QueryParameters = query }).QueryResult.Items;
+                database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE FROM SmartyTip WHERE Id IN (92301, 92302)"));
+
+                CollectionAssert.AreEqual(new[] { "92301 Tip one", "92302 Tip two" }, tips.OrderBy(t => t.Id).Select(t => t.Id + " " + t.TipDescription));
+            }
+        }
+
+        [Test]
         public void AppService_CUDAnnualPurchasingPlanNAContractNotice_StoresTheNotice_AndAnnualPurchasingPlanNAContractNoticeGetByIdAnswersIt()
         {
             Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
