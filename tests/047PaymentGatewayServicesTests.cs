@@ -239,6 +239,27 @@ namespace AlneDex.Tests
         }
 
         [Test]
+        public void InitChannelManagementModel_ThroughThePaymentGatewayHost_AnswersTheChannelTypes_AndTheChannelsByType()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioPaymentGateway");
+            database.ExecuteNonQuery(database.GetSqlStringCommand(
+                "REPLACE INTO Channel (Id, ChannelName, PaymentChannel, ActivationState) VALUES (92400, 'H92 Draro', 13, 1), (92401, 'H92 Bank', 5, 1)"));
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "SYSTEM", UserCode = "SYSTEM" };
+
+            using (StandInWebHost host = StandInWebHost.Start("093_AlneDexPaymentGatewayWeb"))
+            using (var client = new CoreServiceClient(new EndpointAddress(host.Url + "/Core/CoreService.svc"), new BasicHttpBinding()))
+            {
+                // The All perspective orders by channel type (PaymentChannelASC): BankTransfer (5) before DraroRexCredit (13).
+                InitChannelManagementModelResponseMessage model = client.InitChannelManagementModel(new InitChannelManagementModelRequestMessage(info) { PerpectiveName = "All",
+                    InitialSearchParameters = new ChannelSearchQueryParametersDataContract { StartIdx = 1, EndIdx = 1000 } });
+                CollectionAssert.Contains(model.PaymentChannelss.Items, PaymentChannelsDataContract.BankTransfer);
+                CollectionAssert.AreEqual(new long[] { 92401, 92400 }, model.MatchingResult.Items.Select(c => c.Id).Where(id => id == 92400 || id == 92401).ToList());
+                Assert.AreEqual(PaymentChannelsDataContract.BankTransfer, model.MatchingResult.Items.Single(c => c.Id == 92401).PaymentChannel);
+            }
+            database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE FROM Channel WHERE Id IN (92400, 92401)"));
+        }
+
+        [Test]
         public void GetAccountByReference_ThroughThePaymentGatewayHost_AnswersEachAccountWithItsOwnPartyOnly()
         {
             Database database = DatabaseFactory.CreateDatabase("FenlalioPaymentGateway");

@@ -333,7 +333,7 @@ namespace AlneDex.PaymentGateway.Services.Implementation.Core
 
 		public static AlneDex.PaymentGateway.Entities.Core.GetChannelOrderParamEnum Transform(AlneDex.PaymentGateway.Services.Contracts.Core.GetChannelOrderParamDataContract enumDcValue)
 		{
-			// Only Account and Name are mapped. Any other value, including an out-of-range number
+			// Only Account, Name, IdASC and IdDESC are mapped. Any other value, including an out-of-range number
 			// cast to the enum, throws NotSupportedException. A new enum member must be added here
 			// and in the two other mappings of this enum, or it fails at run time.
 			switch (enumDcValue)
@@ -342,6 +342,10 @@ namespace AlneDex.PaymentGateway.Services.Implementation.Core
 					return AlneDex.PaymentGateway.Entities.Core.GetChannelOrderParamEnum.Account;
 				case AlneDex.PaymentGateway.Services.Contracts.Core.GetChannelOrderParamDataContract.Name:
 					return AlneDex.PaymentGateway.Entities.Core.GetChannelOrderParamEnum.Name;
+				case AlneDex.PaymentGateway.Services.Contracts.Core.GetChannelOrderParamDataContract.IdASC:
+					return AlneDex.PaymentGateway.Entities.Core.GetChannelOrderParamEnum.IdASC;
+				case AlneDex.PaymentGateway.Services.Contracts.Core.GetChannelOrderParamDataContract.IdDESC:
+					return AlneDex.PaymentGateway.Entities.Core.GetChannelOrderParamEnum.IdDESC;
 				default:
 					throw new NotSupportedException();
 			}
@@ -349,7 +353,7 @@ namespace AlneDex.PaymentGateway.Services.Implementation.Core
 
 		/// <summary>
 		/// A null input gives null, so an unset sort option stays unset. A set value follows the
-		/// same mapping and throws for anything other than Account or Name.
+		/// same mapping and throws for anything other than Account, Name, IdASC or IdDESC.
 		/// </summary>
 		public static AlneDex.PaymentGateway.Entities.Core.GetChannelOrderParamEnum? Transform(AlneDex.PaymentGateway.Services.Contracts.Core.GetChannelOrderParamDataContract? enumDcValue)
 		{
@@ -361,6 +365,10 @@ namespace AlneDex.PaymentGateway.Services.Implementation.Core
 						return AlneDex.PaymentGateway.Entities.Core.GetChannelOrderParamEnum.Account;
 					case AlneDex.PaymentGateway.Services.Contracts.Core.GetChannelOrderParamDataContract.Name:
 						return AlneDex.PaymentGateway.Entities.Core.GetChannelOrderParamEnum.Name;
+					case AlneDex.PaymentGateway.Services.Contracts.Core.GetChannelOrderParamDataContract.IdASC:
+						return AlneDex.PaymentGateway.Entities.Core.GetChannelOrderParamEnum.IdASC;
+					case AlneDex.PaymentGateway.Services.Contracts.Core.GetChannelOrderParamDataContract.IdDESC:
+						return AlneDex.PaymentGateway.Entities.Core.GetChannelOrderParamEnum.IdDESC;
 					default:
 						throw new NotSupportedException();
 				}
@@ -405,6 +413,10 @@ namespace AlneDex.PaymentGateway.Services.Implementation.Core
 					return AlneDex.PaymentGateway.Services.Contracts.Core.GetChannelOrderParamDataContract.Account;
 				case AlneDex.PaymentGateway.Entities.Core.GetChannelOrderParamEnum.Name:
 					return AlneDex.PaymentGateway.Services.Contracts.Core.GetChannelOrderParamDataContract.Name;
+				case AlneDex.PaymentGateway.Entities.Core.GetChannelOrderParamEnum.IdASC:
+					return AlneDex.PaymentGateway.Services.Contracts.Core.GetChannelOrderParamDataContract.IdASC;
+				case AlneDex.PaymentGateway.Entities.Core.GetChannelOrderParamEnum.IdDESC:
+					return AlneDex.PaymentGateway.Services.Contracts.Core.GetChannelOrderParamDataContract.IdDESC;
 				default:
 					throw new NotSupportedException();
 			}

@@ -35,6 +35,10 @@ namespace AlneDex.PaymentGateway.Services.Implementation.Core
                         return GetChannelOrderParamDataContract.Code;
                     case GetChannelOrderParamEnum.Name:
                         return GetChannelOrderParamDataContract.Name;
+                    case GetChannelOrderParamEnum.IdASC:
+                        return GetChannelOrderParamDataContract.IdASC;
+                    case GetChannelOrderParamEnum.IdDESC:
+                        return GetChannelOrderParamDataContract.IdDESC;
                     default:
                         throw new NotSupportedException();
                 }
@@ -107,6 +111,34 @@ namespace AlneDex.PaymentGateway.Services.Implementation.Core
                     return AccountSearchByCompanyCodeOrderParamEnum.Name;
 				case AccountSearchByCompanyCodeOrderParamDataContract.State:
                     return AccountSearchByCompanyCodeOrderParamEnum.State;
+				case AccountSearchByCompanyCodeOrderParamDataContract.NameASC:
+                    return AccountSearchByCompanyCodeOrderParamEnum.NameASC;
+				case AccountSearchByCompanyCodeOrderParamDataContract.NameDESC:
+                    return AccountSearchByCompanyCodeOrderParamEnum.NameDESC;
+				case AccountSearchByCompanyCodeOrderParamDataContract.Name_CZ_ASC:
+                    return AccountSearchByCompanyCodeOrderParamEnum.Name_CZ_ASC;
+				case AccountSearchByCompanyCodeOrderParamDataContract.Name_CZ_DESC:
+                    return AccountSearchByCompanyCodeOrderParamEnum.Name_CZ_DESC;
+				case AccountSearchByCompanyCodeOrderParamDataContract.AccountRefASC:
+                    return AccountSearchByCompanyCodeOrderParamEnum.AccountRefASC;
+				case AccountSearchByCompanyCodeOrderParamDataContract.AccountRefDESC:
+                    return AccountSearchByCompanyCodeOrderParamEnum.AccountRefDESC;
+				case AccountSearchByCompanyCodeOrderParamDataContract.AccountRef_CZ_ASC:
+                    return AccountSearchByCompanyCodeOrderParamEnum.AccountRef_CZ_ASC;
+				case AccountSearchByCompanyCodeOrderParamDataContract.AccountRef_CZ_DESC:
+                    return AccountSearchByCompanyCodeOrderParamEnum.AccountRef_CZ_DESC;
+				case AccountSearchByCompanyCodeOrderParamDataContract.CreateDateASC:
+                    return AccountSearchByCompanyCodeOrderParamEnum.CreateDateASC;
+				case AccountSearchByCompanyCodeOrderParamDataContract.CreateDateDESC:
+                    return AccountSearchByCompanyCodeOrderParamEnum.CreateDateDESC;
+				case AccountSearchByCompanyCodeOrderParamDataContract.ActivationStateASC:
+                    return AccountSearchByCompanyCodeOrderParamEnum.ActivationStateASC;
+				case AccountSearchByCompanyCodeOrderParamDataContract.ActivationStateDESC:
+                    return AccountSearchByCompanyCodeOrderParamEnum.ActivationStateDESC;
+				case AccountSearchByCompanyCodeOrderParamDataContract.VersionDateASC:
+                    return AccountSearchByCompanyCodeOrderParamEnum.VersionDateASC;
+				case AccountSearchByCompanyCodeOrderParamDataContract.VersionDateDESC:
+                    return AccountSearchByCompanyCodeOrderParamEnum.VersionDateDESC;
                 default:
                     // This is reached by an undefined numeric value, such as a deserialized or
                     // cast integer. It is also reached by a contract member with no internal
@@ -155,6 +187,34 @@ namespace AlneDex.PaymentGateway.Services.Implementation.Core
                         return AccountSearchByCompanyCodeOrderParamEnum.Name;
 				case AccountSearchByCompanyCodeOrderParamDataContract.State:
                         return AccountSearchByCompanyCodeOrderParamEnum.State;
+				case AccountSearchByCompanyCodeOrderParamDataContract.NameASC:
+                        return AccountSearchByCompanyCodeOrderParamEnum.NameASC;
+				case AccountSearchByCompanyCodeOrderParamDataContract.NameDESC:
+                        return AccountSearchByCompanyCodeOrderParamEnum.NameDESC;
+				case AccountSearchByCompanyCodeOrderParamDataContract.Name_CZ_ASC:
+                        return AccountSearchByCompanyCodeOrderParamEnum.Name_CZ_ASC;
+				case AccountSearchByCompanyCodeOrderParamDataContract.Name_CZ_DESC:
+                        return AccountSearchByCompanyCodeOrderParamEnum.Name_CZ_DESC;
+				case AccountSearchByCompanyCodeOrderParamDataContract.AccountRefASC:
+                        return AccountSearchByCompanyCodeOrderParamEnum.AccountRefASC;
+				case AccountSearchByCompanyCodeOrderParamDataContract.AccountRefDESC:
+                        return AccountSearchByCompanyCodeOrderParamEnum.AccountRefDESC;
+				case AccountSearchByCompanyCodeOrderParamDataContract.AccountRef_CZ_ASC:
+                        return AccountSearchByCompanyCodeOrderParamEnum.AccountRef_CZ_ASC;
+				case AccountSearchByCompanyCodeOrderParamDataContract.AccountRef_CZ_DESC:
+                        return AccountSearchByCompanyCodeOrderParamEnum.AccountRef_CZ_DESC;
+				case AccountSearchByCompanyCodeOrderParamDataContract.CreateDateASC:
+                        return AccountSearchByCompanyCodeOrderParamEnum.CreateDateASC;
+				case AccountSearchByCompanyCodeOrderParamDataContract.CreateDateDESC:
+                        return AccountSearchByCompanyCodeOrderParamEnum.CreateDateDESC;
+				case AccountSearchByCompanyCodeOrderParamDataContract.ActivationStateASC:
+                        return AccountSearchByCompanyCodeOrderParamEnum.ActivationStateASC;
+				case AccountSearchByCompanyCodeOrderParamDataContract.ActivationStateDESC:
+                        return AccountSearchByCompanyCodeOrderParamEnum.ActivationStateDESC;
+				case AccountSearchByCompanyCodeOrderParamDataContract.VersionDateASC:
+                        return AccountSearchByCompanyCodeOrderParamEnum.VersionDateASC;
+				case AccountSearchByCompanyCodeOrderParamDataContract.VersionDateDESC:
+                        return AccountSearchByCompanyCodeOrderParamEnum.VersionDateDESC;
                     default:
                         throw new NotSupportedException();
                 }
@@ -188,7 +248,7 @@ namespace AlneDex.PaymentGateway.Services.Implementation.Core
             return returnValue;
         }
         /// <summary>
-        /// This is the reverse mapping, internal to contract, for the same fourteen options. Its
+        /// This is the reverse mapping, internal to contract, for the same twenty-eight options. Its
         /// cases must stay in step with the contract-to-internal switch above, so that a value
         /// converted one way and back is unchanged.
         /// </summary>
@@ -224,6 +284,34 @@ namespace AlneDex.PaymentGateway.Services.Implementation.Core
                     return AccountSearchByCompanyCodeOrderParamDataContract.Name;
 				case AccountSearchByCompanyCodeOrderParamEnum.State:
                     return AccountSearchByCompanyCodeOrderParamDataContract.State;
+				case AccountSearchByCompanyCodeOrderParamEnum.NameASC:
+                    return AccountSearchByCompanyCodeOrderParamDataContract.NameASC;
+				case AccountSearchByCompanyCodeOrderParamEnum.NameDESC:
+                    return AccountSearchByCompanyCodeOrderParamDataContract.NameDESC;
+				case AccountSearchByCompanyCodeOrderParamEnum.Name_CZ_ASC:
+                    return AccountSearchByCompanyCodeOrderParamDataContract.Name_CZ_ASC;
+				case AccountSearchByCompanyCodeOrderParamEnum.Name_CZ_DESC:
+                    return AccountSearchByCompanyCodeOrderParamDataContract.Name_CZ_DESC;
+				case AccountSearchByCompanyCodeOrderParamEnum.AccountRefASC:
+                    return AccountSearchByCompanyCodeOrderParamDataContract.AccountRefASC;
+				case AccountSearchByCompanyCodeOrderParamEnum.AccountRefDESC:
+                    return AccountSearchByCompanyCodeOrderParamDataContract.AccountRefDESC;
+				case AccountSearchByCompanyCodeOrderParamEnum.AccountRef_CZ_ASC:
+                    return AccountSearchByCompanyCodeOrderParamDataContract.AccountRef_CZ_ASC;
+				case AccountSearchByCompanyCodeOrderParamEnum.AccountRef_CZ_DESC:
+                    return AccountSearchByCompanyCodeOrderParamDataContract.AccountRef_CZ_DESC;
+				case AccountSearchByCompanyCodeOrderParamEnum.CreateDateASC:
+                    return AccountSearchByCompanyCodeOrderParamDataContract.CreateDateASC;
+				case AccountSearchByCompanyCodeOrderParamEnum.CreateDateDESC:
+                    return AccountSearchByCompanyCodeOrderParamDataContract.CreateDateDESC;
+				case AccountSearchByCompanyCodeOrderParamEnum.ActivationStateASC:
+                    return AccountSearchByCompanyCodeOrderParamDataContract.ActivationStateASC;
+				case AccountSearchByCompanyCodeOrderParamEnum.ActivationStateDESC:
+                    return AccountSearchByCompanyCodeOrderParamDataContract.ActivationStateDESC;
+				case AccountSearchByCompanyCodeOrderParamEnum.VersionDateASC:
+                    return AccountSearchByCompanyCodeOrderParamDataContract.VersionDateASC;
+				case AccountSearchByCompanyCodeOrderParamEnum.VersionDateDESC:
+                    return AccountSearchByCompanyCodeOrderParamDataContract.VersionDateDESC;
                 default:
                     throw new NotSupportedException();
             }
@@ -269,6 +357,34 @@ namespace AlneDex.PaymentGateway.Services.Implementation.Core
                         return AccountSearchByCompanyCodeOrderParamDataContract.Name;
 				case AccountSearchByCompanyCodeOrderParamEnum.State:
                         return AccountSearchByCompanyCodeOrderParamDataContract.State;
+				case AccountSearchByCompanyCodeOrderParamEnum.NameASC:
+                        return AccountSearchByCompanyCodeOrderParamDataContract.NameASC;
+				case AccountSearchByCompanyCodeOrderParamEnum.NameDESC:
+                        return AccountSearchByCompanyCodeOrderParamDataContract.NameDESC;
+				case AccountSearchByCompanyCodeOrderParamEnum.Name_CZ_ASC:
+                        return AccountSearchByCompanyCodeOrderParamDataContract.Name_CZ_ASC;
+				case AccountSearchByCompanyCodeOrderParamEnum.Name_CZ_DESC:
+                        return AccountSearchByCompanyCodeOrderParamDataContract.Name_CZ_DESC;
+				case AccountSearchByCompanyCodeOrderParamEnum.AccountRefASC:
+                        return AccountSearchByCompanyCodeOrderParamDataContract.AccountRefASC;
+				case AccountSearchByCompanyCodeOrderParamEnum.AccountRefDESC:
+                        return AccountSearchByCompanyCodeOrderParamDataContract.AccountRefDESC;
+				case AccountSearchByCompanyCodeOrderParamEnum.AccountRef_CZ_ASC:
+                        return AccountSearchByCompanyCodeOrderParamDataContract.AccountRef_CZ_ASC;
+				case AccountSearchByCompanyCodeOrderParamEnum.AccountRef_CZ_DESC:
+                        return AccountSearchByCompanyCodeOrderParamDataContract.AccountRef_CZ_DESC;
+				case AccountSearchByCompanyCodeOrderParamEnum.CreateDateASC:
+                        return AccountSearchByCompanyCodeOrderParamDataContract.CreateDateASC;
+				case AccountSearchByCompanyCodeOrderParamEnum.CreateDateDESC:
+                        return AccountSearchByCompanyCodeOrderParamDataContract.CreateDateDESC;
+				case AccountSearchByCompanyCodeOrderParamEnum.ActivationStateASC:
+                        return AccountSearchByCompanyCodeOrderParamDataContract.ActivationStateASC;
+				case AccountSearchByCompanyCodeOrderParamEnum.ActivationStateDESC:
+                        return AccountSearchByCompanyCodeOrderParamDataContract.ActivationStateDESC;
+				case AccountSearchByCompanyCodeOrderParamEnum.VersionDateASC:
+                        return AccountSearchByCompanyCodeOrderParamDataContract.VersionDateASC;
+				case AccountSearchByCompanyCodeOrderParamEnum.VersionDateDESC:
+                        return AccountSearchByCompanyCodeOrderParamDataContract.VersionDateDESC;
                     default:
                         throw new NotSupportedException();
                 }
@@ -302,7 +418,7 @@ namespace AlneDex.PaymentGateway.Services.Implementation.Core
 
         /// <summary>
         /// Maps a payment-note sort option from contract to internal form. This region converts
-        /// only in that direction. Eight options are supported, and anything else throws
+        /// only in that direction. Sixteen options are supported, and anything else throws
         /// NotSupportedException.
         /// </summary>
         public static PaymentNoteSearchOrderParamEnum Transform(PaymentNoteSearchOrderParamDataContract enumDcValue)
@@ -325,6 +441,22 @@ namespace AlneDex.PaymentGateway.Services.Implementation.Core
                     return PaymentNoteSearchOrderParamEnum.ShortDescription;
 				case PaymentNoteSearchOrderParamDataContract.IsOwnWithdrawal:
                     return PaymentNoteSearchOrderParamEnum.IsOwnWithdrawal;
+				case PaymentNoteSearchOrderParamDataContract.ReferenceASC:
+                    return PaymentNoteSearchOrderParamEnum.ReferenceASC;
+				case PaymentNoteSearchOrderParamDataContract.ReferenceDESC:
+                    return PaymentNoteSearchOrderParamEnum.ReferenceDESC;
+				case PaymentNoteSearchOrderParamDataContract.IssuerReferenceASC:
+                    return PaymentNoteSearchOrderParamEnum.IssuerReferenceASC;
+				case PaymentNoteSearchOrderParamDataContract.IssuerReferenceDESC:
+                    return PaymentNoteSearchOrderParamEnum.IssuerReferenceDESC;
+				case PaymentNoteSearchOrderParamDataContract.StatusASC:
+                    return PaymentNoteSearchOrderParamEnum.StatusASC;
+				case PaymentNoteSearchOrderParamDataContract.StatusDESC:
+                    return PaymentNoteSearchOrderParamEnum.StatusDESC;
+				case PaymentNoteSearchOrderParamDataContract.VersionDateASC:
+                    return PaymentNoteSearchOrderParamEnum.VersionDateASC;
+				case PaymentNoteSearchOrderParamDataContract.VersionDateDESC:
+                    return PaymentNoteSearchOrderParamEnum.VersionDateDESC;
                 default:
                     throw new NotSupportedException();
             }
@@ -358,6 +490,22 @@ namespace AlneDex.PaymentGateway.Services.Implementation.Core
                         return PaymentNoteSearchOrderParamEnum.ShortDescription;
 				case PaymentNoteSearchOrderParamDataContract.IsOwnWithdrawal:
                         return PaymentNoteSearchOrderParamEnum.IsOwnWithdrawal;
+				case PaymentNoteSearchOrderParamDataContract.ReferenceASC:
+                        return PaymentNoteSearchOrderParamEnum.ReferenceASC;
+				case PaymentNoteSearchOrderParamDataContract.ReferenceDESC:
+                        return PaymentNoteSearchOrderParamEnum.ReferenceDESC;
+				case PaymentNoteSearchOrderParamDataContract.IssuerReferenceASC:
+                        return PaymentNoteSearchOrderParamEnum.IssuerReferenceASC;
+				case PaymentNoteSearchOrderParamDataContract.IssuerReferenceDESC:
+                        return PaymentNoteSearchOrderParamEnum.IssuerReferenceDESC;
+				case PaymentNoteSearchOrderParamDataContract.StatusASC:
+                        return PaymentNoteSearchOrderParamEnum.StatusASC;
+				case PaymentNoteSearchOrderParamDataContract.StatusDESC:
+                        return PaymentNoteSearchOrderParamEnum.StatusDESC;
+				case PaymentNoteSearchOrderParamDataContract.VersionDateASC:
+                        return PaymentNoteSearchOrderParamEnum.VersionDateASC;
+				case PaymentNoteSearchOrderParamDataContract.VersionDateDESC:
+                        return PaymentNoteSearchOrderParamEnum.VersionDateDESC;
                     default:
                         throw new NotSupportedException();
                 }

@@ -48,6 +48,30 @@ namespace AlneDex.PaymentGateway.Services.Implementation.Core
             if (enumValue == PaymentNoteSearchOrderParamEnum.InsertionDate)
                 return PaymentNoteSearchOrderParamDataContract.InsertionDate;
 
+            if (enumValue == PaymentNoteSearchOrderParamEnum.ReferenceASC)
+                return PaymentNoteSearchOrderParamDataContract.ReferenceASC;
+
+            if (enumValue == PaymentNoteSearchOrderParamEnum.ReferenceDESC)
+                return PaymentNoteSearchOrderParamDataContract.ReferenceDESC;
+
+            if (enumValue == PaymentNoteSearchOrderParamEnum.IssuerReferenceASC)
+                return PaymentNoteSearchOrderParamDataContract.IssuerReferenceASC;
+
+            if (enumValue == PaymentNoteSearchOrderParamEnum.IssuerReferenceDESC)
+                return PaymentNoteSearchOrderParamDataContract.IssuerReferenceDESC;
+
+            if (enumValue == PaymentNoteSearchOrderParamEnum.StatusASC)
+                return PaymentNoteSearchOrderParamDataContract.StatusASC;
+
+            if (enumValue == PaymentNoteSearchOrderParamEnum.StatusDESC)
+                return PaymentNoteSearchOrderParamDataContract.StatusDESC;
+
+            if (enumValue == PaymentNoteSearchOrderParamEnum.VersionDateASC)
+                return PaymentNoteSearchOrderParamDataContract.VersionDateASC;
+
+            if (enumValue == PaymentNoteSearchOrderParamEnum.VersionDateDESC)
+                return PaymentNoteSearchOrderParamDataContract.VersionDateDESC;
+
             throw new NotSupportedException();
         }
 
@@ -83,6 +107,30 @@ namespace AlneDex.PaymentGateway.Services.Implementation.Core
 
                 if (enumValue.Value == PaymentNoteSearchOrderParamEnum.InsertionDate)
                     return PaymentNoteSearchOrderParamDataContract.InsertionDate;
+
+                if (enumValue.Value == PaymentNoteSearchOrderParamEnum.ReferenceASC)
+                    return PaymentNoteSearchOrderParamDataContract.ReferenceASC;
+
+                if (enumValue.Value == PaymentNoteSearchOrderParamEnum.ReferenceDESC)
+                    return PaymentNoteSearchOrderParamDataContract.ReferenceDESC;
+
+                if (enumValue.Value == PaymentNoteSearchOrderParamEnum.IssuerReferenceASC)
+                    return PaymentNoteSearchOrderParamDataContract.IssuerReferenceASC;
+
+                if (enumValue.Value == PaymentNoteSearchOrderParamEnum.IssuerReferenceDESC)
+                    return PaymentNoteSearchOrderParamDataContract.IssuerReferenceDESC;
+
+                if (enumValue.Value == PaymentNoteSearchOrderParamEnum.StatusASC)
+                    return PaymentNoteSearchOrderParamDataContract.StatusASC;
+
+                if (enumValue.Value == PaymentNoteSearchOrderParamEnum.StatusDESC)
+                    return PaymentNoteSearchOrderParamDataContract.StatusDESC;
+
+                if (enumValue.Value == PaymentNoteSearchOrderParamEnum.VersionDateASC)
+                    return PaymentNoteSearchOrderParamDataContract.VersionDateASC;
+
+                if (enumValue.Value == PaymentNoteSearchOrderParamEnum.VersionDateDESC)
+                    return PaymentNoteSearchOrderParamDataContract.VersionDateDESC;
 
                 throw new NotSupportedException();
             }
@@ -167,6 +215,48 @@ namespace AlneDex.PaymentGateway.Services.Implementation.Core
             if (enumDcValue == ReceivedPaymentNotesSearchOrderParamDataContract.PaymentDate)
                 return ReceivedPaymentNotesSearchOrderParamEnum.PaymentDate;
 
+            if (enumDcValue == ReceivedPaymentNotesSearchOrderParamDataContract.ReferenceASC)
+                return ReceivedPaymentNotesSearchOrderParamEnum.ReferenceASC;
+
+            if (enumDcValue == ReceivedPaymentNotesSearchOrderParamDataContract.ReferenceDESC)
+                return ReceivedPaymentNotesSearchOrderParamEnum.ReferenceDESC;
+
+            if (enumDcValue == ReceivedPaymentNotesSearchOrderParamDataContract.IssuerReferenceASC)
+                return ReceivedPaymentNotesSearchOrderParamEnum.IssuerReferenceASC;
+
+            if (enumDcValue == ReceivedPaymentNotesSearchOrderParamDataContract.IssuerReferenceDESC)
+                return ReceivedPaymentNotesSearchOrderParamEnum.IssuerReferenceDESC;
+
+            if (enumDcValue == ReceivedPaymentNotesSearchOrderParamDataContract.StatusASC)
+                return ReceivedPaymentNotesSearchOrderParamEnum.StatusASC;
+
+            if (enumDcValue == ReceivedPaymentNotesSearchOrderParamDataContract.StatusDESC)
+                return ReceivedPaymentNotesSearchOrderParamEnum.StatusDESC;
+
+            if (enumDcValue == ReceivedPaymentNotesSearchOrderParamDataContract.ExpirationDateASC)
+                return ReceivedPaymentNotesSearchOrderParamEnum.ExpirationDateASC;
+
+            if (enumDcValue == ReceivedPaymentNotesSearchOrderParamDataContract.ExpirationDateDESC)
+                return ReceivedPaymentNotesSearchOrderParamEnum.ExpirationDateDESC;
+
+            if (enumDcValue == ReceivedPaymentNotesSearchOrderParamDataContract.ValueASC)
+                return ReceivedPaymentNotesSearchOrderParamEnum.ValueASC;
+
+            if (enumDcValue == ReceivedPaymentNotesSearchOrderParamDataContract.ValueDESC)
+                return ReceivedPaymentNotesSearchOrderParamEnum.ValueDESC;
+
+            if (enumDcValue == ReceivedPaymentNotesSearchOrderParamDataContract.CurrencyCodeASC)
+                return ReceivedPaymentNotesSearchOrderParamEnum.CurrencyCodeASC;
+
+            if (enumDcValue == ReceivedPaymentNotesSearchOrderParamDataContract.CurrencyCodeDESC)
+                return ReceivedPaymentNotesSearchOrderParamEnum.CurrencyCodeDESC;
+
+            if (enumDcValue == ReceivedPaymentNotesSearchOrderParamDataContract.VersionDateASC)
+                return ReceivedPaymentNotesSearchOrderParamEnum.VersionDateASC;
+
+            if (enumDcValue == ReceivedPaymentNotesSearchOrderParamDataContract.VersionDateDESC)
+                return ReceivedPaymentNotesSearchOrderParamEnum.VersionDateDESC;
+
             throw new NotSupportedException();
         }
 
@@ -220,6 +310,48 @@ namespace AlneDex.PaymentGateway.Services.Implementation.Core
 
                 if (enumDcValue.Value == ReceivedPaymentNotesSearchOrderParamDataContract.PaymentDate)
                     return ReceivedPaymentNotesSearchOrderParamEnum.PaymentDate;
+
+                if (enumDcValue.Value == ReceivedPaymentNotesSearchOrderParamDataContract.ReferenceASC)
+                    return ReceivedPaymentNotesSearchOrderParamEnum.ReferenceASC;
+
+                if (enumDcValue.Value == ReceivedPaymentNotesSearchOrderParamDataContract.ReferenceDESC)
+                    return ReceivedPaymentNotesSearchOrderParamEnum.ReferenceDESC;
+
+                if (enumDcValue.Value == ReceivedPaymentNotesSearchOrderParamDataContract.IssuerReferenceASC)
+                    return ReceivedPaymentNotesSearchOrderParamEnum.IssuerReferenceASC;
+
+                if (enumDcValue.Value == ReceivedPaymentNotesSearchOrderParamDataContract.IssuerReferenceDESC)
+                    return ReceivedPaymentNotesSearchOrderParamEnum.IssuerReferenceDESC;
+
+                if (enumDcValue.Value == ReceivedPaymentNotesSearchOrderParamDataContract.StatusASC)
+                    return ReceivedPaymentNotesSearchOrderParamEnum.StatusASC;
+
+                if (enumDcValue.Value == ReceivedPaymentNotesSearchOrderParamDataContract.StatusDESC)
+                    return ReceivedPaymentNotesSearchOrderParamEnum.StatusDESC;
+
+                if (enumDcValue.Value == ReceivedPaymentNotesSearchOrderParamDataContract.ExpirationDateASC)
+                    return ReceivedPaymentNotesSearchOrderParamEnum.ExpirationDateASC;
+
+                if (enumDcValue.Value == ReceivedPaymentNotesSearchOrderParamDataContract.ExpirationDateDESC)
+                    return ReceivedPaymentNotesSearchOrderParamEnum.ExpirationDateDESC;
+
+                if (enumDcValue.Value == ReceivedPaymentNotesSearchOrderParamDataContract.ValueASC)
+                    return ReceivedPaymentNotesSearchOrderParamEnum.ValueASC;
+
+                if (enumDcValue.Value == ReceivedPaymentNotesSearchOrderParamDataContract.ValueDESC)
+                    return ReceivedPaymentNotesSearchOrderParamEnum.ValueDESC;
+
+                if (enumDcValue.Value == ReceivedPaymentNotesSearchOrderParamDataContract.CurrencyCodeASC)
+                    return ReceivedPaymentNotesSearchOrderParamEnum.CurrencyCodeASC;
+
+                if (enumDcValue.Value == ReceivedPaymentNotesSearchOrderParamDataContract.CurrencyCodeDESC)
+                    return ReceivedPaymentNotesSearchOrderParamEnum.CurrencyCodeDESC;
+
+                if (enumDcValue.Value == ReceivedPaymentNotesSearchOrderParamDataContract.VersionDateASC)
+                    return ReceivedPaymentNotesSearchOrderParamEnum.VersionDateASC;
+
+                if (enumDcValue.Value == ReceivedPaymentNotesSearchOrderParamDataContract.VersionDateDESC)
+                    return ReceivedPaymentNotesSearchOrderParamEnum.VersionDateDESC;
 
                 throw new NotSupportedException();
             }
@@ -302,6 +434,48 @@ namespace AlneDex.PaymentGateway.Services.Implementation.Core
             if (enumValue == ReceivedPaymentNotesSearchOrderParamEnum.PaymentDate)
                 return ReceivedPaymentNotesSearchOrderParamDataContract.PaymentDate;
 
+            if (enumValue == ReceivedPaymentNotesSearchOrderParamEnum.ReferenceASC)
+                return ReceivedPaymentNotesSearchOrderParamDataContract.ReferenceASC;
+
+            if (enumValue == ReceivedPaymentNotesSearchOrderParamEnum.ReferenceDESC)
+                return ReceivedPaymentNotesSearchOrderParamDataContract.ReferenceDESC;
+
+            if (enumValue == ReceivedPaymentNotesSearchOrderParamEnum.IssuerReferenceASC)
+                return ReceivedPaymentNotesSearchOrderParamDataContract.IssuerReferenceASC;
+
+            if (enumValue == ReceivedPaymentNotesSearchOrderParamEnum.IssuerReferenceDESC)
+                return ReceivedPaymentNotesSearchOrderParamDataContract.IssuerReferenceDESC;
+
+            if (enumValue == ReceivedPaymentNotesSearchOrderParamEnum.StatusASC)
+                return ReceivedPaymentNotesSearchOrderParamDataContract.StatusASC;
+
+            if (enumValue == ReceivedPaymentNotesSearchOrderParamEnum.StatusDESC)
+                return ReceivedPaymentNotesSearchOrderParamDataContract.StatusDESC;
+
+            if (enumValue == ReceivedPaymentNotesSearchOrderParamEnum.ExpirationDateASC)
+                return ReceivedPaymentNotesSearchOrderParamDataContract.ExpirationDateASC;
+
+            if (enumValue == ReceivedPaymentNotesSearchOrderParamEnum.ExpirationDateDESC)
+                return ReceivedPaymentNotesSearchOrderParamDataContract.ExpirationDateDESC;
+
+            if (enumValue == ReceivedPaymentNotesSearchOrderParamEnum.ValueASC)
+                return ReceivedPaymentNotesSearchOrderParamDataContract.ValueASC;
+
+            if (enumValue == ReceivedPaymentNotesSearchOrderParamEnum.ValueDESC)
+                return ReceivedPaymentNotesSearchOrderParamDataContract.ValueDESC;
+
+            if (enumValue == ReceivedPaymentNotesSearchOrderParamEnum.CurrencyCodeASC)
+                return ReceivedPaymentNotesSearchOrderParamDataContract.CurrencyCodeASC;
+
+            if (enumValue == ReceivedPaymentNotesSearchOrderParamEnum.CurrencyCodeDESC)
+                return ReceivedPaymentNotesSearchOrderParamDataContract.CurrencyCodeDESC;
+
+            if (enumValue == ReceivedPaymentNotesSearchOrderParamEnum.VersionDateASC)
+                return ReceivedPaymentNotesSearchOrderParamDataContract.VersionDateASC;
+
+            if (enumValue == ReceivedPaymentNotesSearchOrderParamEnum.VersionDateDESC)
+                return ReceivedPaymentNotesSearchOrderParamDataContract.VersionDateDESC;
+
             throw new NotSupportedException();
         }
 
@@ -355,6 +529,48 @@ namespace AlneDex.PaymentGateway.Services.Implementation.Core
                 if (enumValue.Value == ReceivedPaymentNotesSearchOrderParamEnum.PaymentDate)
                     return ReceivedPaymentNotesSearchOrderParamDataContract.PaymentDate;
 
+                if (enumValue.Value == ReceivedPaymentNotesSearchOrderParamEnum.ReferenceASC)
+                    return ReceivedPaymentNotesSearchOrderParamDataContract.ReferenceASC;
+
+                if (enumValue.Value == ReceivedPaymentNotesSearchOrderParamEnum.ReferenceDESC)
+                    return ReceivedPaymentNotesSearchOrderParamDataContract.ReferenceDESC;
+
+                if (enumValue.Value == ReceivedPaymentNotesSearchOrderParamEnum.IssuerReferenceASC)
+                    return ReceivedPaymentNotesSearchOrderParamDataContract.IssuerReferenceASC;
+
+                if (enumValue.Value == ReceivedPaymentNotesSearchOrderParamEnum.IssuerReferenceDESC)
+                    return ReceivedPaymentNotesSearchOrderParamDataContract.IssuerReferenceDESC;
+
+                if (enumValue.Value == ReceivedPaymentNotesSearchOrderParamEnum.StatusASC)
+                    return ReceivedPaymentNotesSearchOrderParamDataContract.StatusASC;
+
+                if (enumValue.Value == ReceivedPaymentNotesSearchOrderParamEnum.StatusDESC)
+                    return ReceivedPaymentNotesSearchOrderParamDataContract.StatusDESC;
+
+                if (enumValue.Value == ReceivedPaymentNotesSearchOrderParamEnum.ExpirationDateASC)
+                    return ReceivedPaymentNotesSearchOrderParamDataContract.ExpirationDateASC;
+
+                if (enumValue.Value == ReceivedPaymentNotesSearchOrderParamEnum.ExpirationDateDESC)
+                    return ReceivedPaymentNotesSearchOrderParamDataContract.ExpirationDateDESC;
+
+                if (enumValue.Value == ReceivedPaymentNotesSearchOrderParamEnum.ValueASC)
+                    return ReceivedPaymentNotesSearchOrderParamDataContract.ValueASC;
+
+                if (enumValue.Value == ReceivedPaymentNotesSearchOrderParamEnum.ValueDESC)
+                    return ReceivedPaymentNotesSearchOrderParamDataContract.ValueDESC;
+
+                if (enumValue.Value == ReceivedPaymentNotesSearchOrderParamEnum.CurrencyCodeASC)
+                    return ReceivedPaymentNotesSearchOrderParamDataContract.CurrencyCodeASC;
+
+                if (enumValue.Value == ReceivedPaymentNotesSearchOrderParamEnum.CurrencyCodeDESC)
+                    return ReceivedPaymentNotesSearchOrderParamDataContract.CurrencyCodeDESC;
+
+                if (enumValue.Value == ReceivedPaymentNotesSearchOrderParamEnum.VersionDateASC)
+                    return ReceivedPaymentNotesSearchOrderParamDataContract.VersionDateASC;
+
+                if (enumValue.Value == ReceivedPaymentNotesSearchOrderParamEnum.VersionDateDESC)
+                    return ReceivedPaymentNotesSearchOrderParamDataContract.VersionDateDESC;
+
                 throw new NotSupportedException();
             }
             return null;
@@ -389,7 +605,7 @@ namespace AlneDex.PaymentGateway.Services.Implementation.Core
         }		
 		/// <summary>
 		/// Maps a payment channel from the contract enum to the entity enum by member name. Only
-		/// the six members listed are accepted; any other value, including a number with no named
+		/// the twelve members listed are accepted; any other value, including a number with no named
 		/// member, throws NotSupportedException.
 		/// </summary>
 		public static PaymentChannelsEnum Transform(PaymentChannelsDataContract enumDcValue)
@@ -411,6 +627,24 @@ namespace AlneDex.PaymentGateway.Services.Implementation.Core
 
             if (enumDcValue == PaymentChannelsDataContract.Test)
                 return PaymentChannelsEnum.Test;
+
+            if (enumDcValue == PaymentChannelsDataContract.SDD)
+                return PaymentChannelsEnum.SDD;
+
+            if (enumDcValue == PaymentChannelsDataContract.Check)
+                return PaymentChannelsEnum.Check;
+
+            if (enumDcValue == PaymentChannelsDataContract.Guaranting)
+                return PaymentChannelsEnum.Guaranting;
+
+            if (enumDcValue == PaymentChannelsDataContract.MB)
+                return PaymentChannelsEnum.MB;
+
+            if (enumDcValue == PaymentChannelsDataContract.Cash)
+                return PaymentChannelsEnum.Cash;
+
+            if (enumDcValue == PaymentChannelsDataContract.BankTransfer)
+                return PaymentChannelsEnum.BankTransfer;
 
             throw new NotSupportedException();
         }

@@ -44,6 +44,30 @@ namespace AlneDex.PaymentGateway.Services.Implementation.Core
                 {
                     return PaymentGateway.Entities.Core.PaymentChannelsEnum.TorvaLor;
                 }
+                if (enumDcValue.Value == AlneDex.PaymentGateway.Services.Contracts.Core.PaymentChannelsDataContract.SDD)
+                {
+                    return PaymentGateway.Entities.Core.PaymentChannelsEnum.SDD;
+                }
+                if (enumDcValue.Value == AlneDex.PaymentGateway.Services.Contracts.Core.PaymentChannelsDataContract.Check)
+                {
+                    return PaymentGateway.Entities.Core.PaymentChannelsEnum.Check;
+                }
+                if (enumDcValue.Value == AlneDex.PaymentGateway.Services.Contracts.Core.PaymentChannelsDataContract.Guaranting)
+                {
+                    return PaymentGateway.Entities.Core.PaymentChannelsEnum.Guaranting;
+                }
+                if (enumDcValue.Value == AlneDex.PaymentGateway.Services.Contracts.Core.PaymentChannelsDataContract.MB)
+                {
+                    return PaymentGateway.Entities.Core.PaymentChannelsEnum.MB;
+                }
+                if (enumDcValue.Value == AlneDex.PaymentGateway.Services.Contracts.Core.PaymentChannelsDataContract.Cash)
+                {
+                    return PaymentGateway.Entities.Core.PaymentChannelsEnum.Cash;
+                }
+                if (enumDcValue.Value == AlneDex.PaymentGateway.Services.Contracts.Core.PaymentChannelsDataContract.BankTransfer)
+                {
+                    return PaymentGateway.Entities.Core.PaymentChannelsEnum.BankTransfer;
+                }
                 // Reached only for a contract value with no branch above, such as a newly added
                 // member or an integer cast into the enum. The request fails instead of silently
                 // storing a wrong channel.
@@ -109,6 +133,54 @@ namespace AlneDex.PaymentGateway.Services.Implementation.Core
             {
                 return AlneDex.PaymentGateway.Services.Contracts.Core.PaymentChannelsDataContract.TorvaLor;
             }
+            if (enumValue == PaymentGateway.Entities.Core.PaymentChannelsEnum.SDD)
+            {
+                return AlneDex.PaymentGateway.Services.Contracts.Core.PaymentChannelsDataContract.SDD;
+            }
+            if (enumValue == PaymentGateway.Entities.Core.PaymentChannelsEnum.Check)
+            {
+                return AlneDex.PaymentGateway.Services.Contracts.Core.PaymentChannelsDataContract.Check;
+            }
+            if (enumValue == PaymentGateway.Entities.Core.PaymentChannelsEnum.Guaranting)
+            {
+                return AlneDex.PaymentGateway.Services.Contracts.Core.PaymentChannelsDataContract.Guaranting;
+            }
+            if (enumValue == PaymentGateway.Entities.Core.PaymentChannelsEnum.MB)
+            {
+                return AlneDex.PaymentGateway.Services.Contracts.Core.PaymentChannelsDataContract.MB;
+            }
+            if (enumValue == PaymentGateway.Entities.Core.PaymentChannelsEnum.Cash)
+            {
+                return AlneDex.PaymentGateway.Services.Contracts.Core.PaymentChannelsDataContract.Cash;
+            }
+            if (enumValue == PaymentGateway.Entities.Core.PaymentChannelsEnum.BankTransfer)
+            {
+                return AlneDex.PaymentGateway.Services.Contracts.Core.PaymentChannelsDataContract.BankTransfer;
+            }
+            if (enumValue == PaymentGateway.Entities.Core.PaymentChannelsEnum.Affiliate)
+            {
+                return AlneDex.PaymentGateway.Services.Contracts.Core.PaymentChannelsDataContract.Affiliate;
+            }
+            if (enumValue == PaymentGateway.Entities.Core.PaymentChannelsEnum.Consultant)
+            {
+                return AlneDex.PaymentGateway.Services.Contracts.Core.PaymentChannelsDataContract.Consultant;
+            }
+            if (enumValue == PaymentGateway.Entities.Core.PaymentChannelsEnum.Administrator)
+            {
+                return AlneDex.PaymentGateway.Services.Contracts.Core.PaymentChannelsDataContract.Administrator;
+            }
+            if (enumValue == PaymentGateway.Entities.Core.PaymentChannelsEnum.vParsed)
+            {
+                return AlneDex.PaymentGateway.Services.Contracts.Core.PaymentChannelsDataContract.vParsed;
+            }
+            if (enumValue == PaymentGateway.Entities.Core.PaymentChannelsEnum.VendorComp)
+            {
+                return AlneDex.PaymentGateway.Services.Contracts.Core.PaymentChannelsDataContract.VendorComp;
+            }
+            if (enumValue == PaymentGateway.Entities.Core.PaymentChannelsEnum.Test)
+            {
+                return AlneDex.PaymentGateway.Services.Contracts.Core.PaymentChannelsDataContract.Test;
+            }
             // Thrown for any entity channel without a branch, so an unknown channel is never sent
             // out on the service contract.
             throw new NotSupportedException();
@@ -145,6 +217,54 @@ namespace AlneDex.PaymentGateway.Services.Implementation.Core
                 if (enumValue.Value == PaymentGateway.Entities.Core.PaymentChannelsEnum.TorvaLor)
                 {
                     return AlneDex.PaymentGateway.Services.Contracts.Core.PaymentChannelsDataContract.TorvaLor;
+                }
+                if (enumValue.Value == PaymentGateway.Entities.Core.PaymentChannelsEnum.SDD)
+                {
+                    return AlneDex.PaymentGateway.Services.Contracts.Core.PaymentChannelsDataContract.SDD;
+                }
+                if (enumValue.Value == PaymentGateway.Entities.Core.PaymentChannelsEnum.Check)
+                {
+                    return AlneDex.PaymentGateway.Services.Contracts.Core.PaymentChannelsDataContract.Check;
+                }
+                if (enumValue.Value == PaymentGateway.Entities.Core.PaymentChannelsEnum.Guaranting)
+                {
+                    return AlneDex.PaymentGateway.Services.Contracts.Core.PaymentChannelsDataContract.Guaranting;
+                }
+                if (enumValue.Value == PaymentGateway.Entities.Core.PaymentChannelsEnum.MB)
+                {
+                    return AlneDex.PaymentGateway.Services.Contracts.Core.PaymentChannelsDataContract.MB;
+                }
+                if (enumValue.Value == PaymentGateway.Entities.Core.PaymentChannelsEnum.Cash)
+                {
+                    return AlneDex.PaymentGateway.Services.Contracts.Core.PaymentChannelsDataContract.Cash;
+                }
+                if (enumValue.Value == PaymentGateway.Entities.Core.PaymentChannelsEnum.BankTransfer)
+                {
+                    return AlneDex.PaymentGateway.Services.Contracts.Core.PaymentChannelsDataContract.BankTransfer;
+                }
+                if (enumValue.Value == PaymentGateway.Entities.Core.PaymentChannelsEnum.Affiliate)
+                {
+                    return AlneDex.PaymentGateway.Services.Contracts.Core.PaymentChannelsDataContract.Affiliate;
+                }
+                if (enumValue.Value == PaymentGateway.Entities.Core.PaymentChannelsEnum.Consultant)
+                {
+                    return AlneDex.PaymentGateway.Services.Contracts.Core.PaymentChannelsDataContract.Consultant;
+                }
+                if (enumValue.Value == PaymentGateway.Entities.Core.PaymentChannelsEnum.Administrator)
+                {
+                    return AlneDex.PaymentGateway.Services.Contracts.Core.PaymentChannelsDataContract.Administrator;
+                }
+                if (enumValue.Value == PaymentGateway.Entities.Core.PaymentChannelsEnum.vParsed)
+                {
+                    return AlneDex.PaymentGateway.Services.Contracts.Core.PaymentChannelsDataContract.vParsed;
+                }
+                if (enumValue.Value == PaymentGateway.Entities.Core.PaymentChannelsEnum.VendorComp)
+                {
+                    return AlneDex.PaymentGateway.Services.Contracts.Core.PaymentChannelsDataContract.VendorComp;
+                }
+                if (enumValue.Value == PaymentGateway.Entities.Core.PaymentChannelsEnum.Test)
+                {
+                    return AlneDex.PaymentGateway.Services.Contracts.Core.PaymentChannelsDataContract.Test;
                 }
                 throw new NotSupportedException();
             }
@@ -216,6 +336,38 @@ namespace AlneDex.PaymentGateway.Services.Implementation.Core
             {
                 return PaymentGateway.Entities.Core.ChannelSearchOrderParamEnum.ObvorixCreditedActive;
             }
+            if (enumDcValue == AlneDex.PaymentGateway.Services.Contracts.Core.ChannelSearchOrderParamDataContract.PaymentChannelASC)
+            {
+                return PaymentGateway.Entities.Core.ChannelSearchOrderParamEnum.PaymentChannelASC;
+            }
+            if (enumDcValue == AlneDex.PaymentGateway.Services.Contracts.Core.ChannelSearchOrderParamDataContract.PaymentChannelDESC)
+            {
+                return PaymentGateway.Entities.Core.ChannelSearchOrderParamEnum.PaymentChannelDESC;
+            }
+            if (enumDcValue == AlneDex.PaymentGateway.Services.Contracts.Core.ChannelSearchOrderParamDataContract.CreateDateASC)
+            {
+                return PaymentGateway.Entities.Core.ChannelSearchOrderParamEnum.CreateDateASC;
+            }
+            if (enumDcValue == AlneDex.PaymentGateway.Services.Contracts.Core.ChannelSearchOrderParamDataContract.CreateDateDESC)
+            {
+                return PaymentGateway.Entities.Core.ChannelSearchOrderParamEnum.CreateDateDESC;
+            }
+            if (enumDcValue == AlneDex.PaymentGateway.Services.Contracts.Core.ChannelSearchOrderParamDataContract.ActivationStateASC)
+            {
+                return PaymentGateway.Entities.Core.ChannelSearchOrderParamEnum.ActivationStateASC;
+            }
+            if (enumDcValue == AlneDex.PaymentGateway.Services.Contracts.Core.ChannelSearchOrderParamDataContract.ActivationStateDESC)
+            {
+                return PaymentGateway.Entities.Core.ChannelSearchOrderParamEnum.ActivationStateDESC;
+            }
+            if (enumDcValue == AlneDex.PaymentGateway.Services.Contracts.Core.ChannelSearchOrderParamDataContract.VersionDateASC)
+            {
+                return PaymentGateway.Entities.Core.ChannelSearchOrderParamEnum.VersionDateASC;
+            }
+            if (enumDcValue == AlneDex.PaymentGateway.Services.Contracts.Core.ChannelSearchOrderParamDataContract.VersionDateDESC)
+            {
+                return PaymentGateway.Entities.Core.ChannelSearchOrderParamEnum.VersionDateDESC;
+            }
 
             // Reached for sort keys that have no entity counterpart listed above, including
             // out-of-range integers cast into the enum.
@@ -261,6 +413,38 @@ namespace AlneDex.PaymentGateway.Services.Implementation.Core
                 if (enumDcValue.Value == AlneDex.PaymentGateway.Services.Contracts.Core.ChannelSearchOrderParamDataContract.ObvorixCreditedActive)
                 {
                     return PaymentGateway.Entities.Core.ChannelSearchOrderParamEnum.ObvorixCreditedActive;
+                }
+                if (enumDcValue.Value == AlneDex.PaymentGateway.Services.Contracts.Core.ChannelSearchOrderParamDataContract.PaymentChannelASC)
+                {
+                    return PaymentGateway.Entities.Core.ChannelSearchOrderParamEnum.PaymentChannelASC;
+                }
+                if (enumDcValue.Value == AlneDex.PaymentGateway.Services.Contracts.Core.ChannelSearchOrderParamDataContract.PaymentChannelDESC)
+                {
+                    return PaymentGateway.Entities.Core.ChannelSearchOrderParamEnum.PaymentChannelDESC;
+                }
+                if (enumDcValue.Value == AlneDex.PaymentGateway.Services.Contracts.Core.ChannelSearchOrderParamDataContract.CreateDateASC)
+                {
+                    return PaymentGateway.Entities.Core.ChannelSearchOrderParamEnum.CreateDateASC;
+                }
+                if (enumDcValue.Value == AlneDex.PaymentGateway.Services.Contracts.Core.ChannelSearchOrderParamDataContract.CreateDateDESC)
+                {
+                    return PaymentGateway.Entities.Core.ChannelSearchOrderParamEnum.CreateDateDESC;
+                }
+                if (enumDcValue.Value == AlneDex.PaymentGateway.Services.Contracts.Core.ChannelSearchOrderParamDataContract.ActivationStateASC)
+                {
+                    return PaymentGateway.Entities.Core.ChannelSearchOrderParamEnum.ActivationStateASC;
+                }
+                if (enumDcValue.Value == AlneDex.PaymentGateway.Services.Contracts.Core.ChannelSearchOrderParamDataContract.ActivationStateDESC)
+                {
+                    return PaymentGateway.Entities.Core.ChannelSearchOrderParamEnum.ActivationStateDESC;
+                }
+                if (enumDcValue.Value == AlneDex.PaymentGateway.Services.Contracts.Core.ChannelSearchOrderParamDataContract.VersionDateASC)
+                {
+                    return PaymentGateway.Entities.Core.ChannelSearchOrderParamEnum.VersionDateASC;
+                }
+                if (enumDcValue.Value == AlneDex.PaymentGateway.Services.Contracts.Core.ChannelSearchOrderParamDataContract.VersionDateDESC)
+                {
+                    return PaymentGateway.Entities.Core.ChannelSearchOrderParamEnum.VersionDateDESC;
                 }
 
                 throw new NotSupportedException();
@@ -328,6 +512,38 @@ namespace AlneDex.PaymentGateway.Services.Implementation.Core
             {
                 return AlneDex.PaymentGateway.Services.Contracts.Core.ChannelSearchOrderParamDataContract.ObvorixCreditedActive;
             }
+            if (enumValue == PaymentGateway.Entities.Core.ChannelSearchOrderParamEnum.PaymentChannelASC)
+            {
+                return AlneDex.PaymentGateway.Services.Contracts.Core.ChannelSearchOrderParamDataContract.PaymentChannelASC;
+            }
+            if (enumValue == PaymentGateway.Entities.Core.ChannelSearchOrderParamEnum.PaymentChannelDESC)
+            {
+                return AlneDex.PaymentGateway.Services.Contracts.Core.ChannelSearchOrderParamDataContract.PaymentChannelDESC;
+            }
+            if (enumValue == PaymentGateway.Entities.Core.ChannelSearchOrderParamEnum.CreateDateASC)
+            {
+                return AlneDex.PaymentGateway.Services.Contracts.Core.ChannelSearchOrderParamDataContract.CreateDateASC;
+            }
+            if (enumValue == PaymentGateway.Entities.Core.ChannelSearchOrderParamEnum.CreateDateDESC)
+            {
+                return AlneDex.PaymentGateway.Services.Contracts.Core.ChannelSearchOrderParamDataContract.CreateDateDESC;
+            }
+            if (enumValue == PaymentGateway.Entities.Core.ChannelSearchOrderParamEnum.ActivationStateASC)
+            {
+                return AlneDex.PaymentGateway.Services.Contracts.Core.ChannelSearchOrderParamDataContract.ActivationStateASC;
+            }
+            if (enumValue == PaymentGateway.Entities.Core.ChannelSearchOrderParamEnum.ActivationStateDESC)
+            {
+                return AlneDex.PaymentGateway.Services.Contracts.Core.ChannelSearchOrderParamDataContract.ActivationStateDESC;
+            }
+            if (enumValue == PaymentGateway.Entities.Core.ChannelSearchOrderParamEnum.VersionDateASC)
+            {
+                return AlneDex.PaymentGateway.Services.Contracts.Core.ChannelSearchOrderParamDataContract.VersionDateASC;
+            }
+            if (enumValue == PaymentGateway.Entities.Core.ChannelSearchOrderParamEnum.VersionDateDESC)
+            {
+                return AlneDex.PaymentGateway.Services.Contracts.Core.ChannelSearchOrderParamDataContract.VersionDateDESC;
+            }
 
             throw new NotSupportedException();
         }
@@ -370,6 +586,38 @@ namespace AlneDex.PaymentGateway.Services.Implementation.Core
                 if (enumValue.Value == PaymentGateway.Entities.Core.ChannelSearchOrderParamEnum.ObvorixCreditedActive)
                 {
                     return AlneDex.PaymentGateway.Services.Contracts.Core.ChannelSearchOrderParamDataContract.ObvorixCreditedActive;
+                }
+                if (enumValue.Value == PaymentGateway.Entities.Core.ChannelSearchOrderParamEnum.PaymentChannelASC)
+                {
+                    return AlneDex.PaymentGateway.Services.Contracts.Core.ChannelSearchOrderParamDataContract.PaymentChannelASC;
+                }
+                if (enumValue.Value == PaymentGateway.Entities.Core.ChannelSearchOrderParamEnum.PaymentChannelDESC)
+                {
+                    return AlneDex.PaymentGateway.Services.Contracts.Core.ChannelSearchOrderParamDataContract.PaymentChannelDESC;
+                }
+                if (enumValue.Value == PaymentGateway.Entities.Core.ChannelSearchOrderParamEnum.CreateDateASC)
+                {
+                    return AlneDex.PaymentGateway.Services.Contracts.Core.ChannelSearchOrderParamDataContract.CreateDateASC;
+                }
+                if (enumValue.Value == PaymentGateway.Entities.Core.ChannelSearchOrderParamEnum.CreateDateDESC)
+                {
+                    return AlneDex.PaymentGateway.Services.Contracts.Core.ChannelSearchOrderParamDataContract.CreateDateDESC;
+                }
+                if (enumValue.Value == PaymentGateway.Entities.Core.ChannelSearchOrderParamEnum.ActivationStateASC)
+                {
+                    return AlneDex.PaymentGateway.Services.Contracts.Core.ChannelSearchOrderParamDataContract.ActivationStateASC;
+                }
+                if (enumValue.Value == PaymentGateway.Entities.Core.ChannelSearchOrderParamEnum.ActivationStateDESC)
+                {
+                    return AlneDex.PaymentGateway.Services.Contracts.Core.ChannelSearchOrderParamDataContract.ActivationStateDESC;
+                }
+                if (enumValue.Value == PaymentGateway.Entities.Core.ChannelSearchOrderParamEnum.VersionDateASC)
+                {
+                    return AlneDex.PaymentGateway.Services.Contracts.Core.ChannelSearchOrderParamDataContract.VersionDateASC;
+                }
+                if (enumValue.Value == PaymentGateway.Entities.Core.ChannelSearchOrderParamEnum.VersionDateDESC)
+                {
+                    return AlneDex.PaymentGateway.Services.Contracts.Core.ChannelSearchOrderParamDataContract.VersionDateDESC;
                 }
                 throw new NotSupportedException();
             }
@@ -458,6 +706,62 @@ namespace AlneDex.PaymentGateway.Services.Implementation.Core
             {
                 return PaymentGateway.Entities.Core.SentPaymentNotesSearchOrderParamEnum.CreationDate;
             }
+            if (enumDcValue == AlneDex.PaymentGateway.Services.Contracts.Core.SentPaymentNotesSearchOrderParamDataContract.ReferenceASC)
+            {
+                return PaymentGateway.Entities.Core.SentPaymentNotesSearchOrderParamEnum.ReferenceASC;
+            }
+            if (enumDcValue == AlneDex.PaymentGateway.Services.Contracts.Core.SentPaymentNotesSearchOrderParamDataContract.ReferenceDESC)
+            {
+                return PaymentGateway.Entities.Core.SentPaymentNotesSearchOrderParamEnum.ReferenceDESC;
+            }
+            if (enumDcValue == AlneDex.PaymentGateway.Services.Contracts.Core.SentPaymentNotesSearchOrderParamDataContract.IssuerReferenceASC)
+            {
+                return PaymentGateway.Entities.Core.SentPaymentNotesSearchOrderParamEnum.IssuerReferenceASC;
+            }
+            if (enumDcValue == AlneDex.PaymentGateway.Services.Contracts.Core.SentPaymentNotesSearchOrderParamDataContract.IssuerReferenceDESC)
+            {
+                return PaymentGateway.Entities.Core.SentPaymentNotesSearchOrderParamEnum.IssuerReferenceDESC;
+            }
+            if (enumDcValue == AlneDex.PaymentGateway.Services.Contracts.Core.SentPaymentNotesSearchOrderParamDataContract.StatusASC)
+            {
+                return PaymentGateway.Entities.Core.SentPaymentNotesSearchOrderParamEnum.StatusASC;
+            }
+            if (enumDcValue == AlneDex.PaymentGateway.Services.Contracts.Core.SentPaymentNotesSearchOrderParamDataContract.StatusDESC)
+            {
+                return PaymentGateway.Entities.Core.SentPaymentNotesSearchOrderParamEnum.StatusDESC;
+            }
+            if (enumDcValue == AlneDex.PaymentGateway.Services.Contracts.Core.SentPaymentNotesSearchOrderParamDataContract.ExpirationDateASC)
+            {
+                return PaymentGateway.Entities.Core.SentPaymentNotesSearchOrderParamEnum.ExpirationDateASC;
+            }
+            if (enumDcValue == AlneDex.PaymentGateway.Services.Contracts.Core.SentPaymentNotesSearchOrderParamDataContract.ExpirationDateDESC)
+            {
+                return PaymentGateway.Entities.Core.SentPaymentNotesSearchOrderParamEnum.ExpirationDateDESC;
+            }
+            if (enumDcValue == AlneDex.PaymentGateway.Services.Contracts.Core.SentPaymentNotesSearchOrderParamDataContract.ValueASC)
+            {
+                return PaymentGateway.Entities.Core.SentPaymentNotesSearchOrderParamEnum.ValueASC;
+            }
+            if (enumDcValue == AlneDex.PaymentGateway.Services.Contracts.Core.SentPaymentNotesSearchOrderParamDataContract.ValueDESC)
+            {
+                return PaymentGateway.Entities.Core.SentPaymentNotesSearchOrderParamEnum.ValueDESC;
+            }
+            if (enumDcValue == AlneDex.PaymentGateway.Services.Contracts.Core.SentPaymentNotesSearchOrderParamDataContract.CurrencyCodeASC)
+            {
+                return PaymentGateway.Entities.Core.SentPaymentNotesSearchOrderParamEnum.CurrencyCodeASC;
+            }
+            if (enumDcValue == AlneDex.PaymentGateway.Services.Contracts.Core.SentPaymentNotesSearchOrderParamDataContract.CurrencyCodeDESC)
+            {
+                return PaymentGateway.Entities.Core.SentPaymentNotesSearchOrderParamEnum.CurrencyCodeDESC;
+            }
+            if (enumDcValue == AlneDex.PaymentGateway.Services.Contracts.Core.SentPaymentNotesSearchOrderParamDataContract.VersionDateASC)
+            {
+                return PaymentGateway.Entities.Core.SentPaymentNotesSearchOrderParamEnum.VersionDateASC;
+            }
+            if (enumDcValue == AlneDex.PaymentGateway.Services.Contracts.Core.SentPaymentNotesSearchOrderParamDataContract.VersionDateDESC)
+            {
+                return PaymentGateway.Entities.Core.SentPaymentNotesSearchOrderParamEnum.VersionDateDESC;
+            }
             // Reached for any sort key not listed above, including values cast from integers
             // outside the enum.
             throw new NotSupportedException();
@@ -526,6 +830,62 @@ namespace AlneDex.PaymentGateway.Services.Implementation.Core
                 if (enumDcValue.Value == AlneDex.PaymentGateway.Services.Contracts.Core.SentPaymentNotesSearchOrderParamDataContract.CreationDate)
                 {
                     return PaymentGateway.Entities.Core.SentPaymentNotesSearchOrderParamEnum.CreationDate;
+                }
+                if (enumDcValue.Value == AlneDex.PaymentGateway.Services.Contracts.Core.SentPaymentNotesSearchOrderParamDataContract.ReferenceASC)
+                {
+                    return PaymentGateway.Entities.Core.SentPaymentNotesSearchOrderParamEnum.ReferenceASC;
+                }
+                if (enumDcValue.Value == AlneDex.PaymentGateway.Services.Contracts.Core.SentPaymentNotesSearchOrderParamDataContract.ReferenceDESC)
+                {
+                    return PaymentGateway.Entities.Core.SentPaymentNotesSearchOrderParamEnum.ReferenceDESC;
+                }
+                if (enumDcValue.Value == AlneDex.PaymentGateway.Services.Contracts.Core.SentPaymentNotesSearchOrderParamDataContract.IssuerReferenceASC)
+                {
+                    return PaymentGateway.Entities.Core.SentPaymentNotesSearchOrderParamEnum.IssuerReferenceASC;
+                }
+                if (enumDcValue.Value == AlneDex.PaymentGateway.Services.Contracts.Core.SentPaymentNotesSearchOrderParamDataContract.IssuerReferenceDESC)
+                {
+                    return PaymentGateway.Entities.Core.SentPaymentNotesSearchOrderParamEnum.IssuerReferenceDESC;
+                }
+                if (enumDcValue.Value == AlneDex.PaymentGateway.Services.Contracts.Core.SentPaymentNotesSearchOrderParamDataContract.StatusASC)
+                {
+                    return PaymentGateway.Entities.Core.SentPaymentNotesSearchOrderParamEnum.StatusASC;
+                }
+                if (enumDcValue.Value == AlneDex.PaymentGateway.Services.Contracts.Core.SentPaymentNotesSearchOrderParamDataContract.StatusDESC)
+                {
+                    return PaymentGateway.Entities.Core.SentPaymentNotesSearchOrderParamEnum.StatusDESC;
+                }
+                if (enumDcValue.Value == AlneDex.PaymentGateway.Services.Contracts.Core.SentPaymentNotesSearchOrderParamDataContract.ExpirationDateASC)
+                {
+                    return PaymentGateway.Entities.Core.SentPaymentNotesSearchOrderParamEnum.ExpirationDateASC;
+                }
+                if (enumDcValue.Value == AlneDex.PaymentGateway.Services.Contracts.Core.SentPaymentNotesSearchOrderParamDataContract.ExpirationDateDESC)
+                {
+                    return PaymentGateway.Entities.Core.SentPaymentNotesSearchOrderParamEnum.ExpirationDateDESC;
+                }
+                if (enumDcValue.Value == AlneDex.PaymentGateway.Services.Contracts.Core.SentPaymentNotesSearchOrderParamDataContract.ValueASC)
+                {
+                    return PaymentGateway.Entities.Core.SentPaymentNotesSearchOrderParamEnum.ValueASC;
+                }
+                if (enumDcValue.Value == AlneDex.PaymentGateway.Services.Contracts.Core.SentPaymentNotesSearchOrderParamDataContract.ValueDESC)
+                {
+                    return PaymentGateway.Entities.Core.SentPaymentNotesSearchOrderParamEnum.ValueDESC;
+                }
+                if (enumDcValue.Value == AlneDex.PaymentGateway.Services.Contracts.Core.SentPaymentNotesSearchOrderParamDataContract.CurrencyCodeASC)
+                {
+                    return PaymentGateway.Entities.Core.SentPaymentNotesSearchOrderParamEnum.CurrencyCodeASC;
+                }
+                if (enumDcValue.Value == AlneDex.PaymentGateway.Services.Contracts.Core.SentPaymentNotesSearchOrderParamDataContract.CurrencyCodeDESC)
+                {
+                    return PaymentGateway.Entities.Core.SentPaymentNotesSearchOrderParamEnum.CurrencyCodeDESC;
+                }
+                if (enumDcValue.Value == AlneDex.PaymentGateway.Services.Contracts.Core.SentPaymentNotesSearchOrderParamDataContract.VersionDateASC)
+                {
+                    return PaymentGateway.Entities.Core.SentPaymentNotesSearchOrderParamEnum.VersionDateASC;
+                }
+                if (enumDcValue.Value == AlneDex.PaymentGateway.Services.Contracts.Core.SentPaymentNotesSearchOrderParamDataContract.VersionDateDESC)
+                {
+                    return PaymentGateway.Entities.Core.SentPaymentNotesSearchOrderParamEnum.VersionDateDESC;
                 }
                 // Thrown for a non-null key without a branch. Missing keys are never turned into
                 // null.

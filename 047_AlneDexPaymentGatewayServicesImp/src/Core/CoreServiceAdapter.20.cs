@@ -53,7 +53,35 @@ namespace AlneDex.PaymentGateway.Services.Implementation.Core
             { return SentPaymentNotesSearchOrderParamDataContract.SentOn; }
             if (enumValue == SentPaymentNotesSearchOrderParamEnum.IsIntermediate)
             { return SentPaymentNotesSearchOrderParamDataContract.IsIntermediate; }
-            // Reached only for values outside the fourteen listed members. When adding a member to
+            if (enumValue == SentPaymentNotesSearchOrderParamEnum.ReferenceASC)
+            { return SentPaymentNotesSearchOrderParamDataContract.ReferenceASC; }
+            if (enumValue == SentPaymentNotesSearchOrderParamEnum.ReferenceDESC)
+            { return SentPaymentNotesSearchOrderParamDataContract.ReferenceDESC; }
+            if (enumValue == SentPaymentNotesSearchOrderParamEnum.IssuerReferenceASC)
+            { return SentPaymentNotesSearchOrderParamDataContract.IssuerReferenceASC; }
+            if (enumValue == SentPaymentNotesSearchOrderParamEnum.IssuerReferenceDESC)
+            { return SentPaymentNotesSearchOrderParamDataContract.IssuerReferenceDESC; }
+            if (enumValue == SentPaymentNotesSearchOrderParamEnum.StatusASC)
+            { return SentPaymentNotesSearchOrderParamDataContract.StatusASC; }
+            if (enumValue == SentPaymentNotesSearchOrderParamEnum.StatusDESC)
+            { return SentPaymentNotesSearchOrderParamDataContract.StatusDESC; }
+            if (enumValue == SentPaymentNotesSearchOrderParamEnum.ExpirationDateASC)
+            { return SentPaymentNotesSearchOrderParamDataContract.ExpirationDateASC; }
+            if (enumValue == SentPaymentNotesSearchOrderParamEnum.ExpirationDateDESC)
+            { return SentPaymentNotesSearchOrderParamDataContract.ExpirationDateDESC; }
+            if (enumValue == SentPaymentNotesSearchOrderParamEnum.ValueASC)
+            { return SentPaymentNotesSearchOrderParamDataContract.ValueASC; }
+            if (enumValue == SentPaymentNotesSearchOrderParamEnum.ValueDESC)
+            { return SentPaymentNotesSearchOrderParamDataContract.ValueDESC; }
+            if (enumValue == SentPaymentNotesSearchOrderParamEnum.CurrencyCodeASC)
+            { return SentPaymentNotesSearchOrderParamDataContract.CurrencyCodeASC; }
+            if (enumValue == SentPaymentNotesSearchOrderParamEnum.CurrencyCodeDESC)
+            { return SentPaymentNotesSearchOrderParamDataContract.CurrencyCodeDESC; }
+            if (enumValue == SentPaymentNotesSearchOrderParamEnum.VersionDateASC)
+            { return SentPaymentNotesSearchOrderParamDataContract.VersionDateASC; }
+            if (enumValue == SentPaymentNotesSearchOrderParamEnum.VersionDateDESC)
+            { return SentPaymentNotesSearchOrderParamDataContract.VersionDateDESC; }
+            // Reached only for values outside the twenty-eight listed members. When adding a member to
             // either enum, add a matching check here and in the other Transform overloads, or
             // calls with that member will fail at run time.
             throw new NotSupportedException();
@@ -102,6 +130,34 @@ namespace AlneDex.PaymentGateway.Services.Implementation.Core
                 { return SentPaymentNotesSearchOrderParamDataContract.SentOn; }
                 if (enumValue == SentPaymentNotesSearchOrderParamEnum.IsIntermediate)
                 { return SentPaymentNotesSearchOrderParamDataContract.IsIntermediate; }
+                if (enumValue == SentPaymentNotesSearchOrderParamEnum.ReferenceASC)
+                { return SentPaymentNotesSearchOrderParamDataContract.ReferenceASC; }
+                if (enumValue == SentPaymentNotesSearchOrderParamEnum.ReferenceDESC)
+                { return SentPaymentNotesSearchOrderParamDataContract.ReferenceDESC; }
+                if (enumValue == SentPaymentNotesSearchOrderParamEnum.IssuerReferenceASC)
+                { return SentPaymentNotesSearchOrderParamDataContract.IssuerReferenceASC; }
+                if (enumValue == SentPaymentNotesSearchOrderParamEnum.IssuerReferenceDESC)
+                { return SentPaymentNotesSearchOrderParamDataContract.IssuerReferenceDESC; }
+                if (enumValue == SentPaymentNotesSearchOrderParamEnum.StatusASC)
+                { return SentPaymentNotesSearchOrderParamDataContract.StatusASC; }
+                if (enumValue == SentPaymentNotesSearchOrderParamEnum.StatusDESC)
+                { return SentPaymentNotesSearchOrderParamDataContract.StatusDESC; }
+                if (enumValue == SentPaymentNotesSearchOrderParamEnum.ExpirationDateASC)
+                { return SentPaymentNotesSearchOrderParamDataContract.ExpirationDateASC; }
+                if (enumValue == SentPaymentNotesSearchOrderParamEnum.ExpirationDateDESC)
+                { return SentPaymentNotesSearchOrderParamDataContract.ExpirationDateDESC; }
+                if (enumValue == SentPaymentNotesSearchOrderParamEnum.ValueASC)
+                { return SentPaymentNotesSearchOrderParamDataContract.ValueASC; }
+                if (enumValue == SentPaymentNotesSearchOrderParamEnum.ValueDESC)
+                { return SentPaymentNotesSearchOrderParamDataContract.ValueDESC; }
+                if (enumValue == SentPaymentNotesSearchOrderParamEnum.CurrencyCodeASC)
+                { return SentPaymentNotesSearchOrderParamDataContract.CurrencyCodeASC; }
+                if (enumValue == SentPaymentNotesSearchOrderParamEnum.CurrencyCodeDESC)
+                { return SentPaymentNotesSearchOrderParamDataContract.CurrencyCodeDESC; }
+                if (enumValue == SentPaymentNotesSearchOrderParamEnum.VersionDateASC)
+                { return SentPaymentNotesSearchOrderParamDataContract.VersionDateASC; }
+                if (enumValue == SentPaymentNotesSearchOrderParamEnum.VersionDateDESC)
+                { return SentPaymentNotesSearchOrderParamDataContract.VersionDateDESC; }
                 // Reached only by a non-null value that matches no listed member.
                 throw new NotSupportedException();
             }
@@ -191,6 +247,34 @@ namespace AlneDex.PaymentGateway.Services.Implementation.Core
             { return SentPaymentNotesIndexedSearchOrderParamEnum.SentOn; }
             if (enumDcValue == SentPaymentNotesIndexedSearchOrderParamDataContract.IsIntermediate)
             { return SentPaymentNotesIndexedSearchOrderParamEnum.IsIntermediate; }
+            if (enumDcValue == SentPaymentNotesIndexedSearchOrderParamDataContract.ReferenceASC)
+            { return SentPaymentNotesIndexedSearchOrderParamEnum.ReferenceASC; }
+            if (enumDcValue == SentPaymentNotesIndexedSearchOrderParamDataContract.ReferenceDESC)
+            { return SentPaymentNotesIndexedSearchOrderParamEnum.ReferenceDESC; }
+            if (enumDcValue == SentPaymentNotesIndexedSearchOrderParamDataContract.IssuerReferenceASC)
+            { return SentPaymentNotesIndexedSearchOrderParamEnum.IssuerReferenceASC; }
+            if (enumDcValue == SentPaymentNotesIndexedSearchOrderParamDataContract.IssuerReferenceDESC)
+            { return SentPaymentNotesIndexedSearchOrderParamEnum.IssuerReferenceDESC; }
+            if (enumDcValue == SentPaymentNotesIndexedSearchOrderParamDataContract.StatusASC)
+            { return SentPaymentNotesIndexedSearchOrderParamEnum.StatusASC; }
+            if (enumDcValue == SentPaymentNotesIndexedSearchOrderParamDataContract.StatusDESC)
+            { return SentPaymentNotesIndexedSearchOrderParamEnum.StatusDESC; }
+            if (enumDcValue == SentPaymentNotesIndexedSearchOrderParamDataContract.ExpirationDateASC)
+            { return SentPaymentNotesIndexedSearchOrderParamEnum.ExpirationDateASC; }
+            if (enumDcValue == SentPaymentNotesIndexedSearchOrderParamDataContract.ExpirationDateDESC)
+            { return SentPaymentNotesIndexedSearchOrderParamEnum.ExpirationDateDESC; }
+            if (enumDcValue == SentPaymentNotesIndexedSearchOrderParamDataContract.ValueASC)
+            { return SentPaymentNotesIndexedSearchOrderParamEnum.ValueASC; }
+            if (enumDcValue == SentPaymentNotesIndexedSearchOrderParamDataContract.ValueDESC)
+            { return SentPaymentNotesIndexedSearchOrderParamEnum.ValueDESC; }
+            if (enumDcValue == SentPaymentNotesIndexedSearchOrderParamDataContract.CurrencyCodeASC)
+            { return SentPaymentNotesIndexedSearchOrderParamEnum.CurrencyCodeASC; }
+            if (enumDcValue == SentPaymentNotesIndexedSearchOrderParamDataContract.CurrencyCodeDESC)
+            { return SentPaymentNotesIndexedSearchOrderParamEnum.CurrencyCodeDESC; }
+            if (enumDcValue == SentPaymentNotesIndexedSearchOrderParamDataContract.VersionDateASC)
+            { return SentPaymentNotesIndexedSearchOrderParamEnum.VersionDateASC; }
+            if (enumDcValue == SentPaymentNotesIndexedSearchOrderParamDataContract.VersionDateDESC)
+            { return SentPaymentNotesIndexedSearchOrderParamEnum.VersionDateDESC; }
             // Reached only for contract values that match no listed member.
             throw new NotSupportedException();
         }
@@ -238,6 +322,34 @@ namespace AlneDex.PaymentGateway.Services.Implementation.Core
                 { return SentPaymentNotesIndexedSearchOrderParamEnum.SentOn; }
                 if (enumDcValue == SentPaymentNotesIndexedSearchOrderParamDataContract.IsIntermediate)
                 { return SentPaymentNotesIndexedSearchOrderParamEnum.IsIntermediate; }
+                if (enumDcValue == SentPaymentNotesIndexedSearchOrderParamDataContract.ReferenceASC)
+                { return SentPaymentNotesIndexedSearchOrderParamEnum.ReferenceASC; }
+                if (enumDcValue == SentPaymentNotesIndexedSearchOrderParamDataContract.ReferenceDESC)
+                { return SentPaymentNotesIndexedSearchOrderParamEnum.ReferenceDESC; }
+                if (enumDcValue == SentPaymentNotesIndexedSearchOrderParamDataContract.IssuerReferenceASC)
+                { return SentPaymentNotesIndexedSearchOrderParamEnum.IssuerReferenceASC; }
+                if (enumDcValue == SentPaymentNotesIndexedSearchOrderParamDataContract.IssuerReferenceDESC)
+                { return SentPaymentNotesIndexedSearchOrderParamEnum.IssuerReferenceDESC; }
+                if (enumDcValue == SentPaymentNotesIndexedSearchOrderParamDataContract.StatusASC)
+                { return SentPaymentNotesIndexedSearchOrderParamEnum.StatusASC; }
+                if (enumDcValue == SentPaymentNotesIndexedSearchOrderParamDataContract.StatusDESC)
+                { return SentPaymentNotesIndexedSearchOrderParamEnum.StatusDESC; }
+                if (enumDcValue == SentPaymentNotesIndexedSearchOrderParamDataContract.ExpirationDateASC)
+                { return SentPaymentNotesIndexedSearchOrderParamEnum.ExpirationDateASC; }
+                if (enumDcValue == SentPaymentNotesIndexedSearchOrderParamDataContract.ExpirationDateDESC)
+                { return SentPaymentNotesIndexedSearchOrderParamEnum.ExpirationDateDESC; }
+                if (enumDcValue == SentPaymentNotesIndexedSearchOrderParamDataContract.ValueASC)
+                { return SentPaymentNotesIndexedSearchOrderParamEnum.ValueASC; }
+                if (enumDcValue == SentPaymentNotesIndexedSearchOrderParamDataContract.ValueDESC)
+                { return SentPaymentNotesIndexedSearchOrderParamEnum.ValueDESC; }
+                if (enumDcValue == SentPaymentNotesIndexedSearchOrderParamDataContract.CurrencyCodeASC)
+                { return SentPaymentNotesIndexedSearchOrderParamEnum.CurrencyCodeASC; }
+                if (enumDcValue == SentPaymentNotesIndexedSearchOrderParamDataContract.CurrencyCodeDESC)
+                { return SentPaymentNotesIndexedSearchOrderParamEnum.CurrencyCodeDESC; }
+                if (enumDcValue == SentPaymentNotesIndexedSearchOrderParamDataContract.VersionDateASC)
+                { return SentPaymentNotesIndexedSearchOrderParamEnum.VersionDateASC; }
+                if (enumDcValue == SentPaymentNotesIndexedSearchOrderParamDataContract.VersionDateDESC)
+                { return SentPaymentNotesIndexedSearchOrderParamEnum.VersionDateDESC; }
                 // Reached only by a non-null value that matches no listed member.
                 throw new NotSupportedException();
             }
@@ -322,6 +434,34 @@ namespace AlneDex.PaymentGateway.Services.Implementation.Core
             { return SentPaymentNotesIndexedSearchOrderParamDataContract.SentOn; }
             if (enumValue == SentPaymentNotesIndexedSearchOrderParamEnum.IsIntermediate)
             { return SentPaymentNotesIndexedSearchOrderParamDataContract.IsIntermediate; }
+            if (enumValue == SentPaymentNotesIndexedSearchOrderParamEnum.ReferenceASC)
+            { return SentPaymentNotesIndexedSearchOrderParamDataContract.ReferenceASC; }
+            if (enumValue == SentPaymentNotesIndexedSearchOrderParamEnum.ReferenceDESC)
+            { return SentPaymentNotesIndexedSearchOrderParamDataContract.ReferenceDESC; }
+            if (enumValue == SentPaymentNotesIndexedSearchOrderParamEnum.IssuerReferenceASC)
+            { return SentPaymentNotesIndexedSearchOrderParamDataContract.IssuerReferenceASC; }
+            if (enumValue == SentPaymentNotesIndexedSearchOrderParamEnum.IssuerReferenceDESC)
+            { return SentPaymentNotesIndexedSearchOrderParamDataContract.IssuerReferenceDESC; }
+            if (enumValue == SentPaymentNotesIndexedSearchOrderParamEnum.StatusASC)
+            { return SentPaymentNotesIndexedSearchOrderParamDataContract.StatusASC; }
+            if (enumValue == SentPaymentNotesIndexedSearchOrderParamEnum.StatusDESC)
+            { return SentPaymentNotesIndexedSearchOrderParamDataContract.StatusDESC; }
+            if (enumValue == SentPaymentNotesIndexedSearchOrderParamEnum.ExpirationDateASC)
+            { return SentPaymentNotesIndexedSearchOrderParamDataContract.ExpirationDateASC; }
+            if (enumValue == SentPaymentNotesIndexedSearchOrderParamEnum.ExpirationDateDESC)
+            { return SentPaymentNotesIndexedSearchOrderParamDataContract.ExpirationDateDESC; }
+            if (enumValue == SentPaymentNotesIndexedSearchOrderParamEnum.ValueASC)
+            { return SentPaymentNotesIndexedSearchOrderParamDataContract.ValueASC; }
+            if (enumValue == SentPaymentNotesIndexedSearchOrderParamEnum.ValueDESC)
+            { return SentPaymentNotesIndexedSearchOrderParamDataContract.ValueDESC; }
+            if (enumValue == SentPaymentNotesIndexedSearchOrderParamEnum.CurrencyCodeASC)
+            { return SentPaymentNotesIndexedSearchOrderParamDataContract.CurrencyCodeASC; }
+            if (enumValue == SentPaymentNotesIndexedSearchOrderParamEnum.CurrencyCodeDESC)
+            { return SentPaymentNotesIndexedSearchOrderParamDataContract.CurrencyCodeDESC; }
+            if (enumValue == SentPaymentNotesIndexedSearchOrderParamEnum.VersionDateASC)
+            { return SentPaymentNotesIndexedSearchOrderParamDataContract.VersionDateASC; }
+            if (enumValue == SentPaymentNotesIndexedSearchOrderParamEnum.VersionDateDESC)
+            { return SentPaymentNotesIndexedSearchOrderParamDataContract.VersionDateDESC; }
             // Reached only for internal values outside the listed members. Keep this list in step
             // with the reverse mapping when members change.
             throw new NotSupportedException();

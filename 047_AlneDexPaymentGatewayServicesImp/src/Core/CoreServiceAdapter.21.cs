@@ -73,6 +73,48 @@ namespace AlneDex.PaymentGateway.Services.Implementation.Core
                 if (enumValue == SentPaymentNotesIndexedSearchOrderParamEnum.ByIdentificationAssending)
                     return SentPaymentNotesIndexedSearchOrderParamDataContract.ByIdentificationAssending;
 
+                if (enumValue == SentPaymentNotesIndexedSearchOrderParamEnum.ReferenceASC)
+                    return SentPaymentNotesIndexedSearchOrderParamDataContract.ReferenceASC;
+
+                if (enumValue == SentPaymentNotesIndexedSearchOrderParamEnum.ReferenceDESC)
+                    return SentPaymentNotesIndexedSearchOrderParamDataContract.ReferenceDESC;
+
+                if (enumValue == SentPaymentNotesIndexedSearchOrderParamEnum.IssuerReferenceASC)
+                    return SentPaymentNotesIndexedSearchOrderParamDataContract.IssuerReferenceASC;
+
+                if (enumValue == SentPaymentNotesIndexedSearchOrderParamEnum.IssuerReferenceDESC)
+                    return SentPaymentNotesIndexedSearchOrderParamDataContract.IssuerReferenceDESC;
+
+                if (enumValue == SentPaymentNotesIndexedSearchOrderParamEnum.StatusASC)
+                    return SentPaymentNotesIndexedSearchOrderParamDataContract.StatusASC;
+
+                if (enumValue == SentPaymentNotesIndexedSearchOrderParamEnum.StatusDESC)
+                    return SentPaymentNotesIndexedSearchOrderParamDataContract.StatusDESC;
+
+                if (enumValue == SentPaymentNotesIndexedSearchOrderParamEnum.ExpirationDateASC)
+                    return SentPaymentNotesIndexedSearchOrderParamDataContract.ExpirationDateASC;
+
+                if (enumValue == SentPaymentNotesIndexedSearchOrderParamEnum.ExpirationDateDESC)
+                    return SentPaymentNotesIndexedSearchOrderParamDataContract.ExpirationDateDESC;
+
+                if (enumValue == SentPaymentNotesIndexedSearchOrderParamEnum.ValueASC)
+                    return SentPaymentNotesIndexedSearchOrderParamDataContract.ValueASC;
+
+                if (enumValue == SentPaymentNotesIndexedSearchOrderParamEnum.ValueDESC)
+                    return SentPaymentNotesIndexedSearchOrderParamDataContract.ValueDESC;
+
+                if (enumValue == SentPaymentNotesIndexedSearchOrderParamEnum.CurrencyCodeASC)
+                    return SentPaymentNotesIndexedSearchOrderParamDataContract.CurrencyCodeASC;
+
+                if (enumValue == SentPaymentNotesIndexedSearchOrderParamEnum.CurrencyCodeDESC)
+                    return SentPaymentNotesIndexedSearchOrderParamDataContract.CurrencyCodeDESC;
+
+                if (enumValue == SentPaymentNotesIndexedSearchOrderParamEnum.VersionDateASC)
+                    return SentPaymentNotesIndexedSearchOrderParamDataContract.VersionDateASC;
+
+                if (enumValue == SentPaymentNotesIndexedSearchOrderParamEnum.VersionDateDESC)
+                    return SentPaymentNotesIndexedSearchOrderParamDataContract.VersionDateDESC;
+
                 // This throws rather than passing the value through, so the service never exposes
                 // a value that has no contract member.
                 throw new NotSupportedException();
@@ -123,6 +165,12 @@ namespace AlneDex.PaymentGateway.Services.Implementation.Core
             if (enumDcValue == GetAccountByReferenceOrderParamDataContract.ByDateDescending)
                 return GetAccountByReferenceOrderParamEnum.ByDateDescending;
 
+            if (enumDcValue == GetAccountByReferenceOrderParamDataContract.IdASC)
+                return GetAccountByReferenceOrderParamEnum.IdASC;
+
+            if (enumDcValue == GetAccountByReferenceOrderParamDataContract.IdDESC)
+                return GetAccountByReferenceOrderParamEnum.IdDESC;
+
             throw new NotSupportedException();
 
         }
@@ -140,6 +188,12 @@ namespace AlneDex.PaymentGateway.Services.Implementation.Core
 
                 if (enumDcValue == GetAccountByReferenceOrderParamDataContract.ByDateDescending)
                     return GetAccountByReferenceOrderParamEnum.ByDateDescending;
+
+                if (enumDcValue == GetAccountByReferenceOrderParamDataContract.IdASC)
+                    return GetAccountByReferenceOrderParamEnum.IdASC;
+
+                if (enumDcValue == GetAccountByReferenceOrderParamDataContract.IdDESC)
+                    return GetAccountByReferenceOrderParamEnum.IdDESC;
 
                 throw new NotSupportedException();
             }
@@ -181,6 +235,12 @@ namespace AlneDex.PaymentGateway.Services.Implementation.Core
             if (enumValue == GetAccountByReferenceOrderParamEnum.ByDateDescending)
                 return GetAccountByReferenceOrderParamDataContract.ByDateDescending;
 
+            if (enumValue == GetAccountByReferenceOrderParamEnum.IdASC)
+                return GetAccountByReferenceOrderParamDataContract.IdASC;
+
+            if (enumValue == GetAccountByReferenceOrderParamEnum.IdDESC)
+                return GetAccountByReferenceOrderParamDataContract.IdDESC;
+
             throw new NotSupportedException();
         }
 
@@ -196,6 +256,12 @@ namespace AlneDex.PaymentGateway.Services.Implementation.Core
 
                 if (enumValue == GetAccountByReferenceOrderParamEnum.ByDateDescending)
                     return GetAccountByReferenceOrderParamDataContract.ByDateDescending;
+
+                if (enumValue == GetAccountByReferenceOrderParamEnum.IdASC)
+                    return GetAccountByReferenceOrderParamDataContract.IdASC;
+
+                if (enumValue == GetAccountByReferenceOrderParamEnum.IdDESC)
+                    return GetAccountByReferenceOrderParamDataContract.IdDESC;
 
                 throw new NotSupportedException();
             }
@@ -228,7 +294,7 @@ namespace AlneDex.PaymentGateway.Services.Implementation.Core
         }
 
         /// <summary>
-        /// This covers the three loading scopes. A scope added on either side needs a branch here
+        /// This covers the three loading scopes and Pay, Receive and Both. A scope added on either side needs a branch here
         /// and in the reverse mapping at 238, or requests using it fail with NotSupportedException.
         /// </summary>
         public static AccountScopesEnum Transform(AccountScopesDataContract enumDcValue)
@@ -241,6 +307,15 @@ namespace AlneDex.PaymentGateway.Services.Implementation.Core
 
             if (enumDcValue == AccountScopesDataContract.IncludeRelatedEntities)
                 return AccountScopesEnum.IncludeRelatedEntities;
+
+            if (enumDcValue == AccountScopesDataContract.Pay)
+                return AccountScopesEnum.Pay;
+
+            if (enumDcValue == AccountScopesDataContract.Receive)
+                return AccountScopesEnum.Receive;
+
+            if (enumDcValue == AccountScopesDataContract.Both)
+                return AccountScopesEnum.Both;
 
             throw new NotSupportedException();
 
@@ -262,6 +337,15 @@ namespace AlneDex.PaymentGateway.Services.Implementation.Core
 
                 if (enumDcValue == AccountScopesDataContract.IncludeRelatedEntities)
                     return AccountScopesEnum.IncludeRelatedEntities;
+
+                if (enumDcValue == AccountScopesDataContract.Pay)
+                    return AccountScopesEnum.Pay;
+
+                if (enumDcValue == AccountScopesDataContract.Receive)
+                    return AccountScopesEnum.Receive;
+
+                if (enumDcValue == AccountScopesDataContract.Both)
+                    return AccountScopesEnum.Both;
 
                 throw new NotSupportedException();
             }
@@ -305,6 +389,15 @@ namespace AlneDex.PaymentGateway.Services.Implementation.Core
             if (enumValue == AccountScopesEnum.IncludeRelatedEntities)
                 return AccountScopesDataContract.IncludeRelatedEntities;
 
+            if (enumValue == AccountScopesEnum.Pay)
+                return AccountScopesDataContract.Pay;
+
+            if (enumValue == AccountScopesEnum.Receive)
+                return AccountScopesDataContract.Receive;
+
+            if (enumValue == AccountScopesEnum.Both)
+                return AccountScopesDataContract.Both;
+
             throw new NotSupportedException();
 
         }
@@ -324,6 +417,15 @@ namespace AlneDex.PaymentGateway.Services.Implementation.Core
 
                 if (enumValue == AccountScopesEnum.IncludeRelatedEntities)
                     return AccountScopesDataContract.IncludeRelatedEntities;
+
+                if (enumValue == AccountScopesEnum.Pay)
+                    return AccountScopesDataContract.Pay;
+
+                if (enumValue == AccountScopesEnum.Receive)
+                    return AccountScopesDataContract.Receive;
+
+                if (enumValue == AccountScopesEnum.Both)
+                    return AccountScopesDataContract.Both;
 
                 throw new NotSupportedException();
             }
@@ -389,6 +491,9 @@ namespace AlneDex.PaymentGateway.Services.Implementation.Core
             if (enumDcValue == PaymentNoteStatusDataContract.Expired)
                 return PaymentNoteStatusEnum.Expired;
 
+            if (enumDcValue == PaymentNoteStatusDataContract.WaitingPayment)
+                return PaymentNoteStatusEnum.WaitingPayment;
+
             // TimedOut is the last branch checked. Any status after it that has no branch falls to
             // the throw.
             if (enumDcValue == PaymentNoteStatusDataContract.TimedOut)
@@ -437,6 +542,9 @@ namespace AlneDex.PaymentGateway.Services.Implementation.Core
 
                 if (enumDcValue == PaymentNoteStatusDataContract.Expired)
                     return PaymentNoteStatusEnum.Expired;
+
+                if (enumDcValue == PaymentNoteStatusDataContract.WaitingPayment)
+                    return PaymentNoteStatusEnum.WaitingPayment;
 
                 throw new NotSupportedException();
             }
@@ -503,6 +611,9 @@ namespace AlneDex.PaymentGateway.Services.Implementation.Core
             if (enumValue == PaymentNoteStatusEnum.Expired)
                 return PaymentNoteStatusDataContract.Expired;
 
+            if (enumValue == PaymentNoteStatusEnum.WaitingPayment)
+                return PaymentNoteStatusDataContract.WaitingPayment;
+
             throw new NotSupportedException();
         }
 
@@ -546,6 +657,9 @@ namespace AlneDex.PaymentGateway.Services.Implementation.Core
 
                 if (enumValue == PaymentNoteStatusEnum.Expired)
                     return PaymentNoteStatusDataContract.Expired;
+
+                if (enumValue == PaymentNoteStatusEnum.WaitingPayment)
+                    return PaymentNoteStatusDataContract.WaitingPayment;
 
                 throw new NotSupportedException();
             }

@@ -92,6 +92,70 @@ namespace AlneDex.PaymentGateway.Services.Implementation.Core
             {
                 return AccountSearchOrderParamEnum.NAVIGATEURL;
             }
+            else if (enumDcValue == AccountSearchOrderParamDataContract.AccountRefASC)
+            {
+                return AccountSearchOrderParamEnum.AccountRefASC;
+            }
+            else if (enumDcValue == AccountSearchOrderParamDataContract.AccountRefDESC)
+            {
+                return AccountSearchOrderParamEnum.AccountRefDESC;
+            }
+            else if (enumDcValue == AccountSearchOrderParamDataContract.AccountRef_CZ_ASC)
+            {
+                return AccountSearchOrderParamEnum.AccountRef_CZ_ASC;
+            }
+            else if (enumDcValue == AccountSearchOrderParamDataContract.AccountRef_CZ_DESC)
+            {
+                return AccountSearchOrderParamEnum.AccountRef_CZ_DESC;
+            }
+            else if (enumDcValue == AccountSearchOrderParamDataContract.NameASC)
+            {
+                return AccountSearchOrderParamEnum.NameASC;
+            }
+            else if (enumDcValue == AccountSearchOrderParamDataContract.NameDESC)
+            {
+                return AccountSearchOrderParamEnum.NameDESC;
+            }
+            else if (enumDcValue == AccountSearchOrderParamDataContract.Name_CZ_ASC)
+            {
+                return AccountSearchOrderParamEnum.Name_CZ_ASC;
+            }
+            else if (enumDcValue == AccountSearchOrderParamDataContract.Name_CZ_DESC)
+            {
+                return AccountSearchOrderParamEnum.Name_CZ_DESC;
+            }
+            else if (enumDcValue == AccountSearchOrderParamDataContract.CreateDateASC)
+            {
+                return AccountSearchOrderParamEnum.CreateDateASC;
+            }
+            else if (enumDcValue == AccountSearchOrderParamDataContract.CreateDateDESC)
+            {
+                return AccountSearchOrderParamEnum.CreateDateDESC;
+            }
+            else if (enumDcValue == AccountSearchOrderParamDataContract.AccountScopeASC)
+            {
+                return AccountSearchOrderParamEnum.AccountScopeASC;
+            }
+            else if (enumDcValue == AccountSearchOrderParamDataContract.AccountScopeDESC)
+            {
+                return AccountSearchOrderParamEnum.AccountScopeDESC;
+            }
+            else if (enumDcValue == AccountSearchOrderParamDataContract.ActivationStateASC)
+            {
+                return AccountSearchOrderParamEnum.ActivationStateASC;
+            }
+            else if (enumDcValue == AccountSearchOrderParamDataContract.ActivationStateDESC)
+            {
+                return AccountSearchOrderParamEnum.ActivationStateDESC;
+            }
+            else if (enumDcValue == AccountSearchOrderParamDataContract.VersionDateASC)
+            {
+                return AccountSearchOrderParamEnum.VersionDateASC;
+            }
+            else if (enumDcValue == AccountSearchOrderParamDataContract.VersionDateDESC)
+            {
+                return AccountSearchOrderParamEnum.VersionDateDESC;
+            }
             else
             {
                 // Adding a sort option means adding a branch here and in the three other
@@ -180,6 +244,70 @@ namespace AlneDex.PaymentGateway.Services.Implementation.Core
                 else if (enumDcValue.Value == AccountSearchOrderParamDataContract.NAVIGATEURL)
                 {
                     return AccountSearchOrderParamEnum.NAVIGATEURL;
+                }
+                else if (enumDcValue.Value == AccountSearchOrderParamDataContract.AccountRefASC)
+                {
+                    return AccountSearchOrderParamEnum.AccountRefASC;
+                }
+                else if (enumDcValue.Value == AccountSearchOrderParamDataContract.AccountRefDESC)
+                {
+                    return AccountSearchOrderParamEnum.AccountRefDESC;
+                }
+                else if (enumDcValue.Value == AccountSearchOrderParamDataContract.AccountRef_CZ_ASC)
+                {
+                    return AccountSearchOrderParamEnum.AccountRef_CZ_ASC;
+                }
+                else if (enumDcValue.Value == AccountSearchOrderParamDataContract.AccountRef_CZ_DESC)
+                {
+                    return AccountSearchOrderParamEnum.AccountRef_CZ_DESC;
+                }
+                else if (enumDcValue.Value == AccountSearchOrderParamDataContract.NameASC)
+                {
+                    return AccountSearchOrderParamEnum.NameASC;
+                }
+                else if (enumDcValue.Value == AccountSearchOrderParamDataContract.NameDESC)
+                {
+                    return AccountSearchOrderParamEnum.NameDESC;
+                }
+                else if (enumDcValue.Value == AccountSearchOrderParamDataContract.Name_CZ_ASC)
+                {
+                    return AccountSearchOrderParamEnum.Name_CZ_ASC;
+                }
+                else if (enumDcValue.Value == AccountSearchOrderParamDataContract.Name_CZ_DESC)
+                {
+                    return AccountSearchOrderParamEnum.Name_CZ_DESC;
+                }
+                else if (enumDcValue.Value == AccountSearchOrderParamDataContract.CreateDateASC)
+                {
+                    return AccountSearchOrderParamEnum.CreateDateASC;
+                }
+                else if (enumDcValue.Value == AccountSearchOrderParamDataContract.CreateDateDESC)
+                {
+                    return AccountSearchOrderParamEnum.CreateDateDESC;
+                }
+                else if (enumDcValue.Value == AccountSearchOrderParamDataContract.AccountScopeASC)
+                {
+                    return AccountSearchOrderParamEnum.AccountScopeASC;
+                }
+                else if (enumDcValue.Value == AccountSearchOrderParamDataContract.AccountScopeDESC)
+                {
+                    return AccountSearchOrderParamEnum.AccountScopeDESC;
+                }
+                else if (enumDcValue.Value == AccountSearchOrderParamDataContract.ActivationStateASC)
+                {
+                    return AccountSearchOrderParamEnum.ActivationStateASC;
+                }
+                else if (enumDcValue.Value == AccountSearchOrderParamDataContract.ActivationStateDESC)
+                {
+                    return AccountSearchOrderParamEnum.ActivationStateDESC;
+                }
+                else if (enumDcValue.Value == AccountSearchOrderParamDataContract.VersionDateASC)
+                {
+                    return AccountSearchOrderParamEnum.VersionDateASC;
+                }
+                else if (enumDcValue.Value == AccountSearchOrderParamDataContract.VersionDateDESC)
+                {
+                    return AccountSearchOrderParamEnum.VersionDateDESC;
                 }
                 else
                 {
@@ -295,6 +423,70 @@ namespace AlneDex.PaymentGateway.Services.Implementation.Core
             {
                 return AccountSearchOrderParamDataContract.NAVIGATEURL;
             }
+            else if (enumValue == AccountSearchOrderParamEnum.AccountRefASC)
+            {
+                return AccountSearchOrderParamDataContract.AccountRefASC;
+            }
+            else if (enumValue == AccountSearchOrderParamEnum.AccountRefDESC)
+            {
+                return AccountSearchOrderParamDataContract.AccountRefDESC;
+            }
+            else if (enumValue == AccountSearchOrderParamEnum.AccountRef_CZ_ASC)
+            {
+                return AccountSearchOrderParamDataContract.AccountRef_CZ_ASC;
+            }
+            else if (enumValue == AccountSearchOrderParamEnum.AccountRef_CZ_DESC)
+            {
+                return AccountSearchOrderParamDataContract.AccountRef_CZ_DESC;
+            }
+            else if (enumValue == AccountSearchOrderParamEnum.NameASC)
+            {
+                return AccountSearchOrderParamDataContract.NameASC;
+            }
+            else if (enumValue == AccountSearchOrderParamEnum.NameDESC)
+            {
+                return AccountSearchOrderParamDataContract.NameDESC;
+            }
+            else if (enumValue == AccountSearchOrderParamEnum.Name_CZ_ASC)
+            {
+                return AccountSearchOrderParamDataContract.Name_CZ_ASC;
+            }
+            else if (enumValue == AccountSearchOrderParamEnum.Name_CZ_DESC)
+            {
+                return AccountSearchOrderParamDataContract.Name_CZ_DESC;
+            }
+            else if (enumValue == AccountSearchOrderParamEnum.CreateDateASC)
+            {
+                return AccountSearchOrderParamDataContract.CreateDateASC;
+            }
+            else if (enumValue == AccountSearchOrderParamEnum.CreateDateDESC)
+            {
+                return AccountSearchOrderParamDataContract.CreateDateDESC;
+            }
+            else if (enumValue == AccountSearchOrderParamEnum.AccountScopeASC)
+            {
+                return AccountSearchOrderParamDataContract.AccountScopeASC;
+            }
+            else if (enumValue == AccountSearchOrderParamEnum.AccountScopeDESC)
+            {
+                return AccountSearchOrderParamDataContract.AccountScopeDESC;
+            }
+            else if (enumValue == AccountSearchOrderParamEnum.ActivationStateASC)
+            {
+                return AccountSearchOrderParamDataContract.ActivationStateASC;
+            }
+            else if (enumValue == AccountSearchOrderParamEnum.ActivationStateDESC)
+            {
+                return AccountSearchOrderParamDataContract.ActivationStateDESC;
+            }
+            else if (enumValue == AccountSearchOrderParamEnum.VersionDateASC)
+            {
+                return AccountSearchOrderParamDataContract.VersionDateASC;
+            }
+            else if (enumValue == AccountSearchOrderParamEnum.VersionDateDESC)
+            {
+                return AccountSearchOrderParamDataContract.VersionDateDESC;
+            }
             else
             {
                 // Reached for any entity value without a branch, for example one added to the
@@ -381,6 +573,70 @@ namespace AlneDex.PaymentGateway.Services.Implementation.Core
                 {
                     return AccountSearchOrderParamDataContract.NAVIGATEURL;
                 }
+                else if (enumValue.Value == AccountSearchOrderParamEnum.AccountRefASC)
+                {
+                    return AccountSearchOrderParamDataContract.AccountRefASC;
+                }
+                else if (enumValue.Value == AccountSearchOrderParamEnum.AccountRefDESC)
+                {
+                    return AccountSearchOrderParamDataContract.AccountRefDESC;
+                }
+                else if (enumValue.Value == AccountSearchOrderParamEnum.AccountRef_CZ_ASC)
+                {
+                    return AccountSearchOrderParamDataContract.AccountRef_CZ_ASC;
+                }
+                else if (enumValue.Value == AccountSearchOrderParamEnum.AccountRef_CZ_DESC)
+                {
+                    return AccountSearchOrderParamDataContract.AccountRef_CZ_DESC;
+                }
+                else if (enumValue.Value == AccountSearchOrderParamEnum.NameASC)
+                {
+                    return AccountSearchOrderParamDataContract.NameASC;
+                }
+                else if (enumValue.Value == AccountSearchOrderParamEnum.NameDESC)
+                {
+                    return AccountSearchOrderParamDataContract.NameDESC;
+                }
+                else if (enumValue.Value == AccountSearchOrderParamEnum.Name_CZ_ASC)
+                {
+                    return AccountSearchOrderParamDataContract.Name_CZ_ASC;
+                }
+                else if (enumValue.Value == AccountSearchOrderParamEnum.Name_CZ_DESC)
+                {
+                    return AccountSearchOrderParamDataContract.Name_CZ_DESC;
+                }
+                else if (enumValue.Value == AccountSearchOrderParamEnum.CreateDateASC)
+                {
+                    return AccountSearchOrderParamDataContract.CreateDateASC;
+                }
+                else if (enumValue.Value == AccountSearchOrderParamEnum.CreateDateDESC)
+                {
+                    return AccountSearchOrderParamDataContract.CreateDateDESC;
+                }
+                else if (enumValue.Value == AccountSearchOrderParamEnum.AccountScopeASC)
+                {
+                    return AccountSearchOrderParamDataContract.AccountScopeASC;
+                }
+                else if (enumValue.Value == AccountSearchOrderParamEnum.AccountScopeDESC)
+                {
+                    return AccountSearchOrderParamDataContract.AccountScopeDESC;
+                }
+                else if (enumValue.Value == AccountSearchOrderParamEnum.ActivationStateASC)
+                {
+                    return AccountSearchOrderParamDataContract.ActivationStateASC;
+                }
+                else if (enumValue.Value == AccountSearchOrderParamEnum.ActivationStateDESC)
+                {
+                    return AccountSearchOrderParamDataContract.ActivationStateDESC;
+                }
+                else if (enumValue.Value == AccountSearchOrderParamEnum.VersionDateASC)
+                {
+                    return AccountSearchOrderParamDataContract.VersionDateASC;
+                }
+                else if (enumValue.Value == AccountSearchOrderParamEnum.VersionDateDESC)
+                {
+                    return AccountSearchOrderParamDataContract.VersionDateDESC;
+                }
                 else
                 {
                     throw new NotSupportedException();
@@ -428,7 +684,7 @@ namespace AlneDex.PaymentGateway.Services.Implementation.Core
 		public static GetPaymentNoteByReferenceOrderParamEnum Transform(GetPaymentNoteByReferenceOrderParamDataContract enumDcValue)
         {
             // This uses the same name-based scheme as the account-search conversions, here with
-            // only two supported sort options.
+            // only four supported sort options.
             if (enumDcValue == GetPaymentNoteByReferenceOrderParamDataContract.CONTRACTNUMBER)
             {
                 return GetPaymentNoteByReferenceOrderParamEnum.CONTRACTNUMBER;
@@ -436,6 +692,14 @@ namespace AlneDex.PaymentGateway.Services.Implementation.Core
             else if (enumDcValue == GetPaymentNoteByReferenceOrderParamDataContract.PROJECTNUMBER)
             {
                 return GetPaymentNoteByReferenceOrderParamEnum.PROJECTNUMBER;
+            }
+            else if (enumDcValue == GetPaymentNoteByReferenceOrderParamDataContract.IdASC)
+            {
+                return GetPaymentNoteByReferenceOrderParamEnum.IdASC;
+            }
+            else if (enumDcValue == GetPaymentNoteByReferenceOrderParamDataContract.IdDESC)
+            {
+                return GetPaymentNoteByReferenceOrderParamEnum.IdDESC;
             }
             else
             {
@@ -462,6 +726,14 @@ namespace AlneDex.PaymentGateway.Services.Implementation.Core
                 else if (enumDcValue.Value == GetPaymentNoteByReferenceOrderParamDataContract.PROJECTNUMBER)
                 {
                     return GetPaymentNoteByReferenceOrderParamEnum.PROJECTNUMBER;
+                }
+                else if (enumDcValue.Value == GetPaymentNoteByReferenceOrderParamDataContract.IdASC)
+                {
+                    return GetPaymentNoteByReferenceOrderParamEnum.IdASC;
+                }
+                else if (enumDcValue.Value == GetPaymentNoteByReferenceOrderParamDataContract.IdDESC)
+                {
+                    return GetPaymentNoteByReferenceOrderParamEnum.IdDESC;
                 }
                 else
                 {
@@ -514,6 +786,14 @@ namespace AlneDex.PaymentGateway.Services.Implementation.Core
             {
                 return GetPaymentNoteByReferenceOrderParamDataContract.PROJECTNUMBER;
             }
+            else if (enumValue == GetPaymentNoteByReferenceOrderParamEnum.IdASC)
+            {
+                return GetPaymentNoteByReferenceOrderParamDataContract.IdASC;
+            }
+            else if (enumValue == GetPaymentNoteByReferenceOrderParamEnum.IdDESC)
+            {
+                return GetPaymentNoteByReferenceOrderParamDataContract.IdDESC;
+            }
             else
             {
                 throw new NotSupportedException();
@@ -537,6 +817,14 @@ namespace AlneDex.PaymentGateway.Services.Implementation.Core
                 else if (enumValue.Value == GetPaymentNoteByReferenceOrderParamEnum.PROJECTNUMBER)
                 {
                     return GetPaymentNoteByReferenceOrderParamDataContract.PROJECTNUMBER;
+                }
+                else if (enumValue.Value == GetPaymentNoteByReferenceOrderParamEnum.IdASC)
+                {
+                    return GetPaymentNoteByReferenceOrderParamDataContract.IdASC;
+                }
+                else if (enumValue.Value == GetPaymentNoteByReferenceOrderParamEnum.IdDESC)
+                {
+                    return GetPaymentNoteByReferenceOrderParamDataContract.IdDESC;
                 }
                 else
                 {

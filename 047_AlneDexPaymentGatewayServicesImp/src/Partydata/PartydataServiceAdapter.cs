@@ -311,8 +311,10 @@ namespace AlneDex.PaymentGateway.Services.Implementation.Partydata
         {
             if (enumDcValue == AlneDex.PaymentGateway.Services.Contracts.Partydata.PartyTypeDataContract.ONA) return AlneDex.PaymentGateway.Entities.Partydata.PartyTypeEnum.ONA;
             if (enumDcValue == AlneDex.PaymentGateway.Services.Contracts.Partydata.PartyTypeDataContract.NTW) return AlneDex.PaymentGateway.Entities.Partydata.PartyTypeEnum.NTW;
+            if (enumDcValue == AlneDex.PaymentGateway.Services.Contracts.Partydata.PartyTypeDataContract.Company) return AlneDex.PaymentGateway.Entities.Partydata.PartyTypeEnum.Company;
+            if (enumDcValue == AlneDex.PaymentGateway.Services.Contracts.Partydata.PartyTypeDataContract.User) return AlneDex.PaymentGateway.Entities.Partydata.PartyTypeEnum.User;
         
-            // Only ONA and NTW have a mapping. Any other value throws, so adding a member to
+            // Only ONA, NTW, Company and User have a mapping. Any other value throws, so adding a member to
             // either enum needs a matching line here and in the three sibling mappings.
             throw new NotSupportedException();
         }
@@ -326,6 +328,8 @@ namespace AlneDex.PaymentGateway.Services.Implementation.Partydata
             {
                 if (enumDcValue.Value == AlneDex.PaymentGateway.Services.Contracts.Partydata.PartyTypeDataContract.ONA) return AlneDex.PaymentGateway.Entities.Partydata.PartyTypeEnum.ONA;
                 if (enumDcValue.Value == AlneDex.PaymentGateway.Services.Contracts.Partydata.PartyTypeDataContract.NTW) return AlneDex.PaymentGateway.Entities.Partydata.PartyTypeEnum.NTW;
+                if (enumDcValue.Value == AlneDex.PaymentGateway.Services.Contracts.Partydata.PartyTypeDataContract.Company) return AlneDex.PaymentGateway.Entities.Partydata.PartyTypeEnum.Company;
+                if (enumDcValue.Value == AlneDex.PaymentGateway.Services.Contracts.Partydata.PartyTypeDataContract.User) return AlneDex.PaymentGateway.Entities.Partydata.PartyTypeEnum.User;
         
                 // A non-null value with no mapping throws; only a null input gives null.
                 throw new NotSupportedException();
@@ -356,8 +360,10 @@ namespace AlneDex.PaymentGateway.Services.Implementation.Partydata
         {
             if (enumValue == AlneDex.PaymentGateway.Entities.Partydata.PartyTypeEnum.ONA) return AlneDex.PaymentGateway.Services.Contracts.Partydata.PartyTypeDataContract.ONA;
             if (enumValue == AlneDex.PaymentGateway.Entities.Partydata.PartyTypeEnum.NTW) return AlneDex.PaymentGateway.Services.Contracts.Partydata.PartyTypeDataContract.NTW;
+            if (enumValue == AlneDex.PaymentGateway.Entities.Partydata.PartyTypeEnum.Company) return AlneDex.PaymentGateway.Services.Contracts.Partydata.PartyTypeDataContract.Company;
+            if (enumValue == AlneDex.PaymentGateway.Entities.Partydata.PartyTypeEnum.User) return AlneDex.PaymentGateway.Services.Contracts.Partydata.PartyTypeDataContract.User;
         
-            // Only ONA and NTW have a mapping; any other value throws.
+            // Only ONA, NTW, Company and User have a mapping; any other value throws.
             throw new NotSupportedException();
         }
 
@@ -370,6 +376,8 @@ namespace AlneDex.PaymentGateway.Services.Implementation.Partydata
             {
                 if (enumValue.Value == AlneDex.PaymentGateway.Entities.Partydata.PartyTypeEnum.ONA) return AlneDex.PaymentGateway.Services.Contracts.Partydata.PartyTypeDataContract.ONA;
                 if (enumValue.Value == AlneDex.PaymentGateway.Entities.Partydata.PartyTypeEnum.NTW) return AlneDex.PaymentGateway.Services.Contracts.Partydata.PartyTypeDataContract.NTW;
+                if (enumValue.Value == AlneDex.PaymentGateway.Entities.Partydata.PartyTypeEnum.Company) return AlneDex.PaymentGateway.Services.Contracts.Partydata.PartyTypeDataContract.Company;
+                if (enumValue.Value == AlneDex.PaymentGateway.Entities.Partydata.PartyTypeEnum.User) return AlneDex.PaymentGateway.Services.Contracts.Partydata.PartyTypeDataContract.User;
         
                 throw new NotSupportedException();
             }

@@ -12,6 +12,15 @@ namespace AlneDex.PaymentGateway.Services.Contracts.Core
         IncludePaymentNotes,
 
         [EnumMember]
-        IncludeRelatedEntities
+        IncludeRelatedEntities,
+
+        [EnumMember]
+        Pay,
+
+        [EnumMember]
+        Receive,
+
+        [EnumMember]
+        Both
     }
 }

@@ -45,6 +45,48 @@ namespace AlneDex.PaymentGateway.Services.Contracts.Core
         Name,
 
         [EnumMember]
-        State
+        State,
+
+        [EnumMember]
+        NameASC,
+
+        [EnumMember]
+        NameDESC,
+
+        [EnumMember]
+        Name_CZ_ASC,
+
+        [EnumMember]
+        Name_CZ_DESC,
+
+        [EnumMember]
+        AccountRefASC,
+
+        [EnumMember]
+        AccountRefDESC,
+
+        [EnumMember]
+        AccountRef_CZ_ASC,
+
+        [EnumMember]
+        AccountRef_CZ_DESC,
+
+        [EnumMember]
+        CreateDateASC,
+
+        [EnumMember]
+        CreateDateDESC,
+
+        [EnumMember]
+        ActivationStateASC,
+
+        [EnumMember]
+        ActivationStateDESC,
+
+        [EnumMember]
+        VersionDateASC,
+
+        [EnumMember]
+        VersionDateDESC
     }
 }

@@ -54,6 +54,54 @@ namespace AlneDex.PaymentGateway.Services.Contracts.Core
         BACKCOLOR,
 
         [EnumMember]
-        NAVIGATEURL
+        NAVIGATEURL,
+
+        [EnumMember]
+        AccountRefASC,
+
+        [EnumMember]
+        AccountRefDESC,
+
+        [EnumMember]
+        AccountRef_CZ_ASC,
+
+        [EnumMember]
+        AccountRef_CZ_DESC,
+
+        [EnumMember]
+        NameASC,
+
+        [EnumMember]
+        NameDESC,
+
+        [EnumMember]
+        Name_CZ_ASC,
+
+        [EnumMember]
+        Name_CZ_DESC,
+
+        [EnumMember]
+        CreateDateASC,
+
+        [EnumMember]
+        CreateDateDESC,
+
+        [EnumMember]
+        AccountScopeASC,
+
+        [EnumMember]
+        AccountScopeDESC,
+
+        [EnumMember]
+        ActivationStateASC,
+
+        [EnumMember]
+        ActivationStateDESC,
+
+        [EnumMember]
+        VersionDateASC,
+
+        [EnumMember]
+        VersionDateDESC
     }
 }

@@ -27,6 +27,30 @@ namespace AlneDex.PaymentGateway.Services.Contracts.Core
         ZapCreditedActive,
 
         [EnumMember]
-        ObvorixCreditedActive
+        ObvorixCreditedActive,
+
+        [EnumMember]
+        PaymentChannelASC,
+
+        [EnumMember]
+        PaymentChannelDESC,
+
+        [EnumMember]
+        CreateDateASC,
+
+        [EnumMember]
+        CreateDateDESC,
+
+        [EnumMember]
+        ActivationStateASC,
+
+        [EnumMember]
+        ActivationStateDESC,
+
+        [EnumMember]
+        VersionDateASC,
+
+        [EnumMember]
+        VersionDateDESC
     }
 }

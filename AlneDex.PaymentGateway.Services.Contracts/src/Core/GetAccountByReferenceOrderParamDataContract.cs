@@ -9,6 +9,12 @@ namespace AlneDex.PaymentGateway.Services.Contracts.Core
         ByDateAssending,
 
         [EnumMember]
-        ByDateDescending
+        ByDateDescending,
+
+        [EnumMember]
+        IdASC,
+
+        [EnumMember]
+        IdDESC
     }
 }

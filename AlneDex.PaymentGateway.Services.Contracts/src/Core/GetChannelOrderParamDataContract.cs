@@ -12,6 +12,12 @@ namespace AlneDex.PaymentGateway.Services.Contracts.Core
         Name,
 
         [EnumMember]
-        Code
+        Code,
+
+        [EnumMember]
+        IdASC,
+
+        [EnumMember]
+        IdDESC
     }
 }

@@ -9,6 +9,12 @@ namespace AlneDex.PaymentGateway.Services.Contracts.Core
         CONTRACTNUMBER,
 
         [EnumMember]
-        PROJECTNUMBER
+        PROJECTNUMBER,
+
+        [EnumMember]
+        IdASC,
+
+        [EnumMember]
+        IdDESC
     }
 }

@@ -39,6 +39,24 @@ namespace AlneDex.PaymentGateway.Services.Contracts.Core
         ObvorixCredited,
 
         [EnumMember]
-        TorvaLor
+        TorvaLor,
+
+        [EnumMember]
+        SDD,
+
+        [EnumMember]
+        Check,
+
+        [EnumMember]
+        Guaranting,
+
+        [EnumMember]
+        MB,
+
+        [EnumMember]
+        Cash,
+
+        [EnumMember]
+        BankTransfer
     }
 }

@@ -48,6 +48,30 @@ namespace AlneDex.PaymentGateway.Services.Contracts.Core
         UpdatedDate,
 
         [EnumMember]
-        InsertionDate
+        InsertionDate,
+
+        [EnumMember]
+        ReferenceASC,
+
+        [EnumMember]
+        ReferenceDESC,
+
+        [EnumMember]
+        IssuerReferenceASC,
+
+        [EnumMember]
+        IssuerReferenceDESC,
+
+        [EnumMember]
+        StatusASC,
+
+        [EnumMember]
+        StatusDESC,
+
+        [EnumMember]
+        VersionDateASC,
+
+        [EnumMember]
+        VersionDateDESC
     }
 }

@@ -27,6 +27,8 @@ namespace AlneDex.PaymentGateway.Services.Contracts.Core
         [EnumMember]
         PaymentFailure,
         [EnumMember]
-        Expired
+        Expired,
+        [EnumMember]
+        WaitingPayment
     }
 }

@@ -87,6 +87,48 @@ namespace AlneDex.PaymentGateway.Services.Contracts.Core
         ByIdentifierDescending,
 
         [EnumMember]
-        ByIdentificationAssending
+        ByIdentificationAssending,
+
+        [EnumMember]
+        ReferenceASC,
+
+        [EnumMember]
+        ReferenceDESC,
+
+        [EnumMember]
+        IssuerReferenceASC,
+
+        [EnumMember]
+        IssuerReferenceDESC,
+
+        [EnumMember]
+        StatusASC,
+
+        [EnumMember]
+        StatusDESC,
+
+        [EnumMember]
+        ExpirationDateASC,
+
+        [EnumMember]
+        ExpirationDateDESC,
+
+        [EnumMember]
+        ValueASC,
+
+        [EnumMember]
+        ValueDESC,
+
+        [EnumMember]
+        CurrencyCodeASC,
+
+        [EnumMember]
+        CurrencyCodeDESC,
+
+        [EnumMember]
+        VersionDateASC,
+
+        [EnumMember]
+        VersionDateDESC
     }
 }

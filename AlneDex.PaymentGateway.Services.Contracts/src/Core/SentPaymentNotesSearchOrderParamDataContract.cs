@@ -84,6 +84,48 @@ namespace AlneDex.PaymentGateway.Services.Contracts.Core
         SentOn,
 
         [EnumMember]
-        IsIntermediate
+        IsIntermediate,
+
+        [EnumMember]
+        ReferenceASC,
+
+        [EnumMember]
+        ReferenceDESC,
+
+        [EnumMember]
+        IssuerReferenceASC,
+
+        [EnumMember]
+        IssuerReferenceDESC,
+
+        [EnumMember]
+        StatusASC,
+
+        [EnumMember]
+        StatusDESC,
+
+        [EnumMember]
+        ExpirationDateASC,
+
+        [EnumMember]
+        ExpirationDateDESC,
+
+        [EnumMember]
+        ValueASC,
+
+        [EnumMember]
+        ValueDESC,
+
+        [EnumMember]
+        CurrencyCodeASC,
+
+        [EnumMember]
+        CurrencyCodeDESC,
+
+        [EnumMember]
+        VersionDateASC,
+
+        [EnumMember]
+        VersionDateDESC
     }
 }

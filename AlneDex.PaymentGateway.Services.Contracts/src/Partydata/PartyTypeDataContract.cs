@@ -10,6 +10,12 @@ namespace AlneDex.PaymentGateway.Services.Contracts.Partydata
         ONA,
 
         [EnumMember]
-        NTW
+        NTW,
+
+        [EnumMember]
+        Company,
+
+        [EnumMember]
+        User
     }
 }

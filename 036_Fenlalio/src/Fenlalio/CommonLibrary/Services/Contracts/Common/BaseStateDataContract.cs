@@ -54,6 +54,7 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
         [EnumMember] FullEdit,
         [EnumMember] Archived,
         [EnumMember] Approved,
-        [EnumMember] Changed
+        [EnumMember] Changed,
+        [EnumMember] Normal
     }
 }
