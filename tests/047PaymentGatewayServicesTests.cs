@@ -260,6 +260,30 @@ namespace AlneDex.Tests
         }
 
         [Test]
+        public void CreateAccountForCompany_ThroughThePaymentGatewayHost_ReadsBackWithItsScopeAndItsCompanyPartyNamedByTheCommunity()
+        {
+            Database community = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            community.ExecuteNonQuery(community.GetSqlStringCommand("REPLACE INTO Company (Id, Code, Name, IsActive) VALUES (92900, 'H92-CO', 'H92 Company', 1)"));
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "SYSTEM", UserCode = "SYSTEM" };
+
+            // The party's name is asked of the community host (093's Web.config: 8081) after the transaction has ended.
+            using (StandInWebHost.Start("033_AlneDexServicesCommunityHost", 8081))
+            using (StandInWebHost host = StandInWebHost.Start("093_AlneDexPaymentGatewayWeb"))
+            using (var client = new CoreServiceClient(new EndpointAddress(host.Url + "/Core/CoreService.svc"), new BasicHttpBinding()))
+            {
+                string reference = client.CreateAccountForCompany(new CreateAccountForCompanyRequestMessage(info) { AccountName = "H92 Account", CompanyCode = "H92-CO", AccountScope = AccountScopesDataContract.Receive }).AccountRef;
+                AccountDataContract account = client.GetAccountByReference(new GetAccountByReferenceRequestMessage(info) { QueryParameters = new GetAccountByReferenceQueryParametersDataContract { AccountRef = reference } }).QueryResult.Items.Single();
+                Assert.AreEqual(AccountScopesDataContract.Receive, account.AccountScope);
+                var party = account.Party.ExistingEntities.Items.Single();
+                Assert.AreEqual(AlneDex.PaymentGateway.Services.Contracts.Partydata.PartyTypeDataContract.Company, party.PartyType);
+                Assert.AreEqual("H92 Company", party.Name);
+            }
+            Database database = DatabaseFactory.CreateDatabase("FenlalioPaymentGateway");
+            database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE FROM Party WHERE CompanyCode = 'H92-CO'; DELETE FROM Account WHERE Name = 'H92 Account'"));
+            community.ExecuteNonQuery(community.GetSqlStringCommand("DELETE FROM Company WHERE Id = 92900"));
+        }
+
+        [Test]
         public void GetAccountByReference_ThroughThePaymentGatewayHost_AnswersEachAccountWithItsOwnPartyOnly()
         {
             Database database = DatabaseFactory.CreateDatabase("FenlalioPaymentGateway");

@@ -22,10 +22,10 @@ namespace Fenlalio.CommonLibrary.SOA
         }
 
         /// <summary>
-        /// The info of a request made from the caller's context.
+        /// The info of a request made from the caller's context (none outside a transaction, when the caller is null).
         /// </summary>
         public RequestMessageInfo(IRequestCaller caller)
-            : this(caller.ApplicationInfo, caller.SessionInfo, caller.ProcessInfo)
+            : this(caller?.ApplicationInfo, caller?.SessionInfo, caller?.ProcessInfo)
         {
         }
 
