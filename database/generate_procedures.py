@@ -213,7 +213,8 @@ def load(root):
     files = read_sources(root)
     entities, results = {}, {}
     names = {}
-    for text in (part for text in files.values() for part in classes(text)):
+    parts = [part for text in files.values() for part in classes(text)]
+    for text in parts:
         cls, _ = class_of(text)
         for m in re.finditer(r'const string (\w+) = "(\w+)"', text):
             names[(cls, m.group(1))] = m.group(2)
@@ -230,7 +231,7 @@ def load(root):
             if typed:
                 ORDER_TYPES[m.group(1)] = re.search(r'(\w+)>?$', typed.group(1)).group(1)
     # The entities and result sets: what their FillInternal reads.
-    for text in (part for text in files.values() for part in classes(text)):
+    for text in parts:
         cls, base = class_of(text)
         if not cls or not re.search(r'void Fill(Internal)?\s*\(', text):
             continue
