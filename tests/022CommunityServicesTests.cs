@@ -1397,6 +1397,40 @@ namespace AlneDex.Tests
         }
 
         [Test]
+        public void AdministrationService_ScopeScreens_AnswerTheTranslatorsHorizontalLanguages_ThePageInTheOrderAsked_AndOneWithItsStoredCriteria()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE FROM ScopeCriteria WHERE HorizontalLanguageCode LIKE 'H96B%'; "
+                + "INSERT INTO ScopeCriteria (HorizontalLanguageCode, Code, Name, ScopeCriteriaType) VALUES ('H96B-PT', 'Public', 'Public portal', 1)"));
+            string languages = System.IO.Path.Combine(TestContext.CurrentContext.WorkDirectory, "translator-languages.xml");
+            System.IO.File.WriteAllText(languages, "<Languages><HorizontalLanguage Id='9601' Code='H96B-PT' ModifiedDate='2024-03-01' />"
+                + "<HorizontalLanguage Id='9602' Code='H96B-ES' ModifiedDate='2024-05-01' /><HorizontalLanguage Id='9603' Code='H96B-BR' ModifiedDate='2024-01-01' /></Languages>");
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "SYSTEM", UserCode = "SYSTEM" };
+
+            // The translator's stand-in on the port of 033's Web.config, over the languages file.
+            System.Diagnostics.Process translator = CommonBusinessEntitiesTests.StartStandIn("TranslatorServer.exe", 8074, languages);
+            try
+            {
+                using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost"))
+                using (var client = new AdministrationServiceClient(new EndpointAddress(host.Url + "/Administration/AdministrationService.svc"), new BasicHttpBinding()))
+                {
+                    var page = client.InitScopeManagementModel(new InitScopeManagementModelRequestMessage(info) { PerpectiveName = "AllHorizontalLanguages", LoggedUserCode = "SYSTEM",
+                        InitialSearchParameters = new Fenlalio.Translator.Services.Contracts.Core.HorizontalLanguageSearchQueryParametersDataContract { StartIdx = 1, EndIdx = 2 } }).MatchingResult;
+                    var display = client.InitScopeDisplayModel(new InitScopeDisplayModelRequestMessage(info) { HorizontalLanguageId = 9601 });
+
+                    Assert.AreEqual("9603 H96B-BR, 9602 H96B-ES", string.Join(", ", page.Items.Select(l => l.Id + " " + l.Code)));
+                    Assert.AreEqual("H96B-PT", display.HorizontalLanguageToDisplay.Code);
+                    Assert.AreEqual("Public", display.SelectedPortal);
+                }
+            }
+            finally
+            {
+                translator.Kill();
+                database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE FROM ScopeCriteria WHERE HorizontalLanguageCode LIKE 'H96B%'"));
+            }
+        }
+
+        [Test]
         public void AdministrativedocumentsService_CUDAdministrativeDossierTemplate_StoresTheTemplate_AndAdministrativeDossierTemplateByCodeAnswersIt()
         {
             Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");

@@ -380,9 +380,9 @@ namespace AlneDex.Tests
 
         /// <summary>
         /// A stand-in copied beside this assembly (its data sources) with this test configuration
-        /// (and the data sources' folder), run by mono on the port, the test output on its path.
+        /// (and the data sources' folder), run by mono on the port (and the data file given), the test output on its path.
         /// </summary>
-        internal static System.Diagnostics.Process StartStandIn(string exe, int port)
+        internal static System.Diagnostics.Process StartStandIn(string exe, int port, string dataFile = null)
         {
             string folder = System.IO.Directory.CreateDirectory(Path.Combine(TestFolder, "standins")).FullName;
             File.Copy(Path.Combine(TestContext.CurrentContext.TestDirectory, exe), Path.Combine(folder, exe), true);
@@ -390,7 +390,7 @@ namespace AlneDex.Tests
             var config = System.Xml.Linq.XDocument.Load(AppDomain.CurrentDomain.SetupInformation.ConfigurationFile);
             config.Root.Element("appSettings").Add(new System.Xml.Linq.XElement("add", new System.Xml.Linq.XAttribute("key", "DataSourceResources"), new System.Xml.Linq.XAttribute("value", folder)));
             config.Save(Path.Combine(folder, exe + ".config"));
-            var start = new System.Diagnostics.ProcessStartInfo("mono", "\"" + Path.Combine(folder, exe) + "\" " + port) { UseShellExecute = false, RedirectStandardInput = true };
+            var start = new System.Diagnostics.ProcessStartInfo("mono", "\"" + Path.Combine(folder, exe) + "\" " + port + (dataFile == null ? "" : " \"" + dataFile + "\"")) { UseShellExecute = false, RedirectStandardInput = true };
             start.EnvironmentVariables["MONO_PATH"] = TestContext.CurrentContext.TestDirectory;
             var process = System.Diagnostics.Process.Start(start);
             for (int tries = 0; ; tries++)

@@ -8,5 +8,10 @@ namespace Fenlalio.Translator.Services.Contracts.Core
     [Serializable]
     public class HorizontalLanguageSearchQueryResultSetDataContract : EntityDataContract
     {
+        [DataMember]
+        public long Id { get; set; }
+
+        [DataMember]
+        public string Code { get; set; }
     }
 }
