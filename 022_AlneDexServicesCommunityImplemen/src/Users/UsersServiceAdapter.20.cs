@@ -573,6 +573,14 @@ namespace AlneDex.Services.Community.Implementation.Users
             {
                 return IDCardTypeEnum.Passport;
             }
+            if (enumDcValue == IDCardTypeDataContract.ID)
+            {
+                return IDCardTypeEnum.ID;
+            }
+            if (enumDcValue == IDCardTypeDataContract.Other)
+            {
+                return IDCardTypeEnum.Other;
+            }
 
             // An unknown card type throws rather than being mapped to a default card type.
             throw new NotSupportedException();
@@ -613,6 +621,14 @@ namespace AlneDex.Services.Community.Implementation.Users
                 if (enumDcValue.Value == IDCardTypeDataContract.Passport)
                 {
                     return IDCardTypeEnum.Passport;
+                }
+                if (enumDcValue.Value == IDCardTypeDataContract.ID)
+                {
+                    return IDCardTypeEnum.ID;
+                }
+                if (enumDcValue.Value == IDCardTypeDataContract.Other)
+                {
+                    return IDCardTypeEnum.Other;
                 }
 
                 throw new NotSupportedException();
@@ -681,6 +697,14 @@ namespace AlneDex.Services.Community.Implementation.Users
             {
                 return IDCardTypeDataContract.Passport;
             }
+            if (enumValue == IDCardTypeEnum.ID)
+            {
+                return IDCardTypeDataContract.ID;
+            }
+            if (enumValue == IDCardTypeEnum.Other)
+            {
+                return IDCardTypeDataContract.Other;
+            }
 
             throw new NotSupportedException();
         }
@@ -721,6 +745,14 @@ namespace AlneDex.Services.Community.Implementation.Users
                 if (enumValue.Value == IDCardTypeEnum.Passport)
                 {
                     return IDCardTypeDataContract.Passport;
+                }
+                if (enumValue.Value == IDCardTypeEnum.ID)
+                {
+                    return IDCardTypeDataContract.ID;
+                }
+                if (enumValue.Value == IDCardTypeEnum.Other)
+                {
+                    return IDCardTypeDataContract.Other;
                 }
 
                 throw new NotSupportedException();
