@@ -61,18 +61,6 @@ namespace AlneDex.Services.Community.Contracts.Operations
 		
 		[System.Runtime.Serialization.EnumMemberAttribute()]
 		VersionDateDESC,
-
-		/// <summary>
-		/// Orders of the directory's public operation screens (095): last update, description, name (added at the end, as above).
-		/// </summary>
-		[System.Runtime.Serialization.EnumMemberAttribute()]
-		DateUpdated,
-
-		[System.Runtime.Serialization.EnumMemberAttribute()]
-		DescStr,
-
-		[System.Runtime.Serialization.EnumMemberAttribute()]
-		OrderByIcdNameAsc,
 		[System.Runtime.Serialization.EnumMemberAttribute()]
 		CreationDateTime,
 		[System.Runtime.Serialization.EnumMemberAttribute()]
@@ -114,5 +102,9 @@ namespace AlneDex.Services.Community.Contracts.Operations
 		// The operations bulk action: newest operation number first (its reference), and the creation date.
 		PublicOperationNumberDesc = ReferenceDESC,
 		CreationDate_Asc = CreationDateTime,
+		// The orders of the directory's public operation screens (095): last update (newest first), description, name.
+		DateUpdated = VersionDateDESC,
+		DescStr = DescriptionASC,
+		OrderByIcdNameAsc = NameASC,
 	}
 }
