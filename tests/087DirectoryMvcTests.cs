@@ -1,8 +1,11 @@
+using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Http;
 using System.ServiceModel;
+using System.Xml.Linq;
 using AlneDex.Services.Community.Contracts.Directory;
+using AlneDex.Services.Community.Contracts.Operations;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.SOA;
 using Microsoft.Practices.EnterpriseLibrary.Data;
@@ -190,6 +193,34 @@ namespace AlneDex.Tests
                 Assert.AreEqual("A64 news", client.GetCompanyNews(new GetCompanyNewsRequestMessage(info) { CompanyCode = "A64C1" }).QueryResult.Items.Single().Title);
                 var feedbacks = client.GetCompanyFeedbacksByCompany(new GetCompanyFeedbacksByCompanyRequestMessage(info) { CompanyCode = "A64C1" }).QueryResult.Items;
                 Assert.AreEqual("A64-ACT", feedbacks.Single().ActNumber);
+            }
+        }
+
+        [Test]
+        public void DirectoryOperationsService_AtTheAddressTheWebConfigNames_AnswersThePublicOperationSearch()
+        {
+            // 087's Web.config names the directory's operations service (037) on the community host (033, 8081).
+            string address = XDocument.Load(Path.Combine(StandInWebHost.FindWebRoot("087_AlneDexDirectoryMvcCompanyProfil"), "Web.config"))
+                .Descendants("endpoint").Single(e => (string)e.Attribute("contract") == typeof(AlneDex.Directory.Services.Contracts.Operations.IOperationsService).FullName).Attribute("address").Value;
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            database.ExecuteNonQuery(database.GetSqlStringCommand("REPLACE INTO Company (Id, Code, Name) VALUES (96701, 'D96C1', 'D96 Lda'); "
+                + "REPLACE INTO PublicOperation (Id, Reference, Name, OwnerCompany, ActivationState) VALUES "
+                + "(96701, 'D96-1', 'D96 works', 96701, 1), (96702, 'D96-2', 'D96 goods', 96701, 1), (96703, 'D96-3', 'D96 services', 96701, 0)"));
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "D96C1", UserCode = "U-D96" };
+
+            using (StandInWebHost.Start("033_AlneDexServicesCommunityHost", 8081))
+            using (var factory = new ChannelFactory<AlneDex.Directory.Services.Contracts.Operations.IOperationsService>(new BasicHttpBinding(), new EndpointAddress(address)))
+            {
+                try
+                {
+                    var found = factory.CreateChannel().PublicOperationSearch(new PublicOperationSearchRequestMessage(info) { QueryParameters =
+                        new PublicOperationSearchQueryParametersDataContract { OwnerCompanyName = "D96 Lda", StartIdx = 1, EndIdx = 20 } }).QueryResult.Items;
+                    Assert.AreEqual("D96-1:D96 Lda D96-2:D96 Lda D96-3:D96 Lda", string.Join(" ", found.Select(o => o.Reference + ":" + o.CompanyName)));
+                }
+                finally
+                {
+                    database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE FROM PublicOperation WHERE Id IN (96701, 96702, 96703); DELETE FROM Company WHERE Id = 96701"));
+                }
             }
         }
     }
