@@ -1088,6 +1088,20 @@ namespace AlneDex.Tests
         }
 
         [Test]
+        public void HelpModels_InitHelpManagerQuickPreviewModel_AndCommonServicesInitHelpModel_AnswerTheirOutput()
+        {
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "SYSTEM", UserCode = "SYSTEM" };
+
+            using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost"))
+            using (var help = new HelpServiceClient(new EndpointAddress(host.Url + "/Help/HelpService.svc"), new BasicHttpBinding()))
+            using (var common = new AlneDex.Services.Community.Contracts.Common.CommonServiceClient(new EndpointAddress(host.Url + "/Common/CommonService.svc"), new BasicHttpBinding()))
+            {
+                Assert.IsNotNull(help.InitHelpManagerQuickPreviewModel(new InitHelpManagerQuickPreviewModelRequestMessage(info)));
+                Assert.IsNotNull(common.InitHelpModel(new InitHelpModelRequestMessage(info)));
+            }
+        }
+
+        [Test]
         public void InterestsService_CUDInterest_StoresTheInterest_AndInterestGetByIdAnswersIt()
         {
             Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
+using System.Reflection;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Logging;
@@ -212,8 +213,21 @@ namespace Fenlalio.CommonLibrary.BusinessTransactions
             }
         }
 
+        /// <summary>
+        /// The work of a transaction that shows none of its own: it gives the transaction its Output
+        /// (a new one of the type its nearest Output member names, where none is set yet).
+        /// </summary>
         protected virtual void ExecuteInternal()
         {
+            for (Type type = GetType(); type != typeof(BusinessTransaction); type = type.BaseType)
+            {
+                PropertyInfo output = type.GetProperty("Output", BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly);
+                if (output == null)
+                    continue;
+                if (output.CanWrite && output.GetValue(this) == null)
+                    output.SetValue(this, Activator.CreateInstance(output.PropertyType));
+                return;
+            }
         }
 
         /// <summary>Records the credit event of a billable transaction.</summary>
