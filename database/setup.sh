@@ -13,6 +13,6 @@ for dir in */; do
 done
 # The community and payment gateway entities' standard tables and procedures, from their
 # repositories (after the hand-written ones, which keep their own definitions); the community's with
-# 078's categorizations, whose repositories name the community database (CommonDataBaseName).
-python3 generate_procedures.py ../010_AlneDexEntitiesCommunity:../078_AlneDexCommonBusinessEntities/src/Categories | mariadb FenlalioCommunity
+# 078's categorizations and events, whose repositories name the community database (CommonDataBaseName).
+python3 generate_procedures.py ../010_AlneDexEntitiesCommunity:../078_AlneDexCommonBusinessEntities/src/Categories:../078_AlneDexCommonBusinessEntities/src/Events | mariadb FenlalioCommunity
 python3 generate_procedures.py ../002_AlneDexPaymentGatewayEntities | mariadb FenlalioPaymentGateway

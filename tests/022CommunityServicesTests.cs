@@ -657,6 +657,33 @@ namespace AlneDex.Tests
             }
         }
         [Test]
+        public void EventsService_EmailContentEmailTemplateAndEventSubscriptionManagementModels_AnswerTheStoredRowsOfTheirSearches()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            const string cleanup = "DELETE FROM EmailContent WHERE Id BETWEEN 96001 AND 96003; DELETE FROM EmailTemplate WHERE Id BETWEEN 96001 AND 96003; DELETE FROM EventSubscription WHERE Id BETWEEN 96001 AND 96003";
+            database.ExecuteNonQuery(database.GetSqlStringCommand(cleanup + "; INSERT INTO EmailTemplate (Id, Name) VALUES (96001, 'H96C template 1'), (96002, 'H96C template 2'), (96003, 'H96C template 3'); "
+                + "INSERT INTO EmailContent (Id, Name, Template) VALUES (96001, 'H96C content 1', 96001), (96002, 'H96C content 2', 96001), (96003, 'H96C content 3', 96002); "
+                + "INSERT INTO EventSubscription (Id, Name, JobType, ActivationState) VALUES (96001, 'H96C subscription 1', 2, 1), (96002, 'H96C subscription 2', 2, 1), (96003, 'H96C subscription 3', 4, 0)"));
+            Func<string, int> rows = table => Convert.ToInt32(database.ExecuteScalar(database.GetSqlStringCommand("SELECT COUNT(*) FROM " + table)));
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "SYSTEM", UserCode = "SYSTEM" };
+
+            using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost"))
+            using (var client = new EventsServiceClient(new EndpointAddress(host.Url + "/Events/EventsService.svc"), new BasicHttpBinding()))
+            {
+                try
+                {
+                    Assert.AreEqual(rows("EmailContent"), client.InitEmailContentManagementModel(new InitEmailContentManagementModelRequestMessage(info)).MatchingResult.Count);
+                    Assert.AreEqual(rows("EmailTemplate"), client.InitEmailTemplateManagementModel(new InitEmailTemplateManagementModelRequestMessage(info)).MatchingResult.Count);
+                    Assert.AreEqual(rows("EventSubscription"), client.InitEventSubscriptionCommunityManagementModel(new InitEventSubscriptionCommunityManagementModelRequestMessage(info)).MatchingResult.Count);
+                }
+                finally
+                {
+                    database.ExecuteNonQuery(database.GetSqlStringCommand(cleanup));
+                }
+            }
+        }
+
+        [Test]
         public void DirectoryService_CUDCompanyProfile_StoresTheProfile_AndCompanyProfileGetByOwnerWithNolockAnswersIt()
         {
             var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "SYSTEM", UserCode = "SYSTEM" };

@@ -20,6 +20,16 @@ namespace AlneDex.CommonBusiness.Services.Contracts.Events
         SMS,
 
         [EnumMember]
-        HomeAlert
+        HomeAlert,
+
+        // 078's EventSubscriptionJobTypeEnum members, which the management screens' list of job types crosses by name
+        [EnumMember]
+        CreateTask,
+
+        [EnumMember]
+        SendEmail,
+
+        [EnumMember]
+        SendSMS
     }
 }
