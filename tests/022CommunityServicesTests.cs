@@ -657,6 +657,33 @@ namespace AlneDex.Tests
             }
         }
         [Test]
+        public void EventsService_EmailContentEmailTemplateAndEventSubscriptionManagementModels_AnswerTheStoredRowsOfTheirSearches()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            const string cleanup = "DELETE FROM EmailContent WHERE Id BETWEEN 96001 AND 96003; DELETE FROM EmailTemplate WHERE Id BETWEEN 96001 AND 96003; DELETE FROM EventSubscription WHERE Id BETWEEN 96001 AND 96003";
+            database.ExecuteNonQuery(database.GetSqlStringCommand(cleanup + "; INSERT INTO EmailTemplate (Id, Name) VALUES (96001, 'H96C template 1'), (96002, 'H96C template 2'), (96003, 'H96C template 3'); "
+                + "INSERT INTO EmailContent (Id, Name, Template) VALUES (96001, 'H96C content 1', 96001), (96002, 'H96C content 2', 96001), (96003, 'H96C content 3', 96002); "
+                + "INSERT INTO EventSubscription (Id, Name, JobType, ActivationState) VALUES (96001, 'H96C subscription 1', 2, 1), (96002, 'H96C subscription 2', 2, 1), (96003, 'H96C subscription 3', 4, 0)"));
+            Func<string, int> rows = table => Convert.ToInt32(database.ExecuteScalar(database.GetSqlStringCommand("SELECT COUNT(*) FROM " + table)));
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "SYSTEM", UserCode = "SYSTEM" };
+
+            using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost"))
+            using (var client = new EventsServiceClient(new EndpointAddress(host.Url + "/Events/EventsService.svc"), new BasicHttpBinding()))
+            {
+                try
+                {
+                    Assert.AreEqual(rows("EmailContent"), client.InitEmailContentManagementModel(new InitEmailContentManagementModelRequestMessage(info)).MatchingResult.Count);
+                    Assert.AreEqual(rows("EmailTemplate"), client.InitEmailTemplateManagementModel(new InitEmailTemplateManagementModelRequestMessage(info)).MatchingResult.Count);
+                    Assert.AreEqual(rows("EventSubscription"), client.InitEventSubscriptionCommunityManagementModel(new InitEventSubscriptionCommunityManagementModelRequestMessage(info)).MatchingResult.Count);
+                }
+                finally
+                {
+                    database.ExecuteNonQuery(database.GetSqlStringCommand(cleanup));
+                }
+            }
+        }
+
+        [Test]
         public void DirectoryService_CUDCompanyProfile_StoresTheProfile_AndCompanyProfileGetByOwnerWithNolockAnswersIt()
         {
             var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "SYSTEM", UserCode = "SYSTEM" };
@@ -1084,6 +1111,20 @@ namespace AlneDex.Tests
                 database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE FROM HelpManager WHERE PageId = 'PAGE-059'"));
 
                 Assert.AreEqual("http://wiki/c059 http://wiki/s059 http://wiki/p059", page.CustomerWikiUrl + " " + page.SupplierWikiUrl + " " + page.PublicWikiUrl);
+            }
+        }
+
+        [Test]
+        public void HelpModels_InitHelpManagerQuickPreviewModel_AndCommonServicesInitHelpModel_AnswerTheirOutput()
+        {
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "SYSTEM", UserCode = "SYSTEM" };
+
+            using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost"))
+            using (var help = new HelpServiceClient(new EndpointAddress(host.Url + "/Help/HelpService.svc"), new BasicHttpBinding()))
+            using (var common = new AlneDex.Services.Community.Contracts.Common.CommonServiceClient(new EndpointAddress(host.Url + "/Common/CommonService.svc"), new BasicHttpBinding()))
+            {
+                Assert.IsNotNull(help.InitHelpManagerQuickPreviewModel(new InitHelpManagerQuickPreviewModelRequestMessage(info)));
+                Assert.IsNotNull(common.InitHelpModel(new InitHelpModelRequestMessage(info)));
             }
         }
 
