@@ -1907,6 +1907,27 @@ namespace AlneDex.Tests
         }
 
         [Test]
+        public void TenderingService_ContractNoticePublicSearch_ByReference_AnswersOnlyTheNoticeOfThatReference_AndNoneForAnotherReference()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            database.ExecuteNonQuery(database.GetSqlStringCommand("REPLACE INTO ContractNotice (Id, UniqueIdentifier, RequestReference, ProcedureCountryCode) VALUES "
+                + "(97101, 'H97B-CN1', 'H97B/REF/1', 'PT'), (97102, 'H97B-CN2', 'H97B/REF/2', 'ES'), (97103, 'H97B-CN3', 'H97B/REF/3', 'FR')"));
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "SYSTEM", UserCode = "SYSTEM" };
+
+            using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost"))
+            using (var client = new TenderingServiceClient(new EndpointAddress(host.Url + "/Tendering/TenderingService.svc"), new BasicHttpBinding()))
+            {
+                Func<string, string> search = reference => string.Join(" ", client.ContractNoticePublicSearch(new ContractNoticePublicSearchRequestMessage(info)
+                    { QueryParameters = new ContractNoticePublicSearchQueryParametersDataContract { Reference = reference } }).QueryResult.Items.Select(n => n.UniqueIdentifier + " " + n.Reference));
+                string byReference = search("H97B/REF/2"), none = search("H97B/REF/9");
+                database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE FROM ContractNotice WHERE Id IN (97101, 97102, 97103)"));
+
+                Assert.AreEqual("H97B-CN2 H97B/REF/2", byReference);
+                Assert.AreEqual("", none);
+            }
+        }
+
+        [Test]
         public void OperationsService_PublicOperationSearch_AnswersEachOperationWithItsCompanysName()
         {
             Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
