@@ -1068,6 +1068,27 @@ namespace AlneDex.Tests
         }
 
         [Test]
+        public void UsersService_UserSearch_ByEmail_AnswersOnlyTheUserOfThatEmail_AndNoneForAnotherEmail()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            database.ExecuteNonQuery(database.GetSqlStringCommand("REPLACE INTO `User` (Id, Code, DisplayName, Type, Gender) VALUES (97101, 'H97B-U1', 'Ana H97B', 3, 0), (97102, 'H97B-U2', 'Rui H97B', 3, 0), (97103, 'H97B-U3', 'Eva H97B', 3, 0);"
+                + "REPLACE INTO Contact (Id, UserContact, EmailAddress) VALUES (97101, 97101, 'ana@h97b.test'), (97102, 97102, 'rui@h97b.test'), (97103, 97103, 'eva@h97b.test')"));
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "SYSTEM", UserCode = "SYSTEM" };
+
+            using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost"))
+            using (var client = new UsersServiceClient(new EndpointAddress(host.Url + "/Users/UsersService.svc"), new BasicHttpBinding()))
+            {
+                Func<string, string> search = email => string.Join(" ", client.UserSearch(new UserSearchRequestMessage(info) { QueryParameters = new UserSearchQueryParametersDataContract { Email = email } })
+                    .QueryResult.Items.Select(u => u.UserCode + " " + u.EmailAddress));
+                string byEmail = search("rui@h97b.test"), none = search("nobody@h97b.test");
+                database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE FROM `User` WHERE Id IN (97101, 97102, 97103); DELETE FROM Contact WHERE Id IN (97101, 97102, 97103)"));
+
+                Assert.AreEqual("H97B-U2 rui@h97b.test", byEmail);
+                Assert.AreEqual("", none);
+            }
+        }
+
+        [Test]
         public void HelpService_CUDHelpManager_StoresThePage_AndHelpManagerGetWikiUrlAnswersItsUrls()
         {
             Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");

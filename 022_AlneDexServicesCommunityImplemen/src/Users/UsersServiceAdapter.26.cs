@@ -1627,6 +1627,30 @@ namespace AlneDex.Services.Community.Implementation.Users
             if (source == null)
                 return null;
             global::AlneDex.Services.Community.Contracts.Users.UserManagementSearchResponseMessage target = new global::AlneDex.Services.Community.Contracts.Users.UserManagementSearchResponseMessage();
+            target.QueryResult = Transform(source.QueryResult);
+            return target;
+        }
+
+        public static global::Fenlalio.CommonLibrary.SOA.CustomListDataContract<global::AlneDex.Services.Community.Contracts.Users.UserManagementSearchQueryResultSetDataContract> Transform(global::Fenlalio.CommonLibrary.Collections.CustomList<global::AlneDex.Entities.Community.Users.UserManagementSearchQueryResultSet> list)
+        {
+            return TransformEntityListToDataContractList(list, (global::System.Func<global::AlneDex.Entities.Community.Users.UserManagementSearchQueryResultSet, global::AlneDex.Services.Community.Contracts.Users.UserManagementSearchQueryResultSetDataContract>)Transform);
+        }
+
+        public static global::AlneDex.Services.Community.Contracts.Users.UserManagementSearchQueryResultSetDataContract Transform(global::AlneDex.Entities.Community.Users.UserManagementSearchQueryResultSet source)
+        {
+            if (source == null)
+                return null;
+            global::AlneDex.Services.Community.Contracts.Users.UserManagementSearchQueryResultSetDataContract target = new global::AlneDex.Services.Community.Contracts.Users.UserManagementSearchQueryResultSetDataContract();
+            target.Id = source.Id;
+            target.IsBlocked = source.IsBlocked;
+            target.Code = source.Code;
+            target.DisplayName = source.DisplayName;
+            target.UserMembershipDate = source.UserMembershipDate;
+            target.MembershipId = source.MembershipId;
+            target.Email = source.Email;
+            target.State = Transform(source.State);
+            target.MembershipState = Transform(source.MembershipState);
+            target.RegistrationDate = source.RegistrationDate;
             return target;
         }
 

@@ -7,5 +7,7 @@ namespace AlneDex.Services.Community.Contracts.Users
     [MessageContract]
     public class UserManagementSearchResponseMessage : ResponseMessageDataContract
     {
+        [MessageBodyMember]
+        public CustomListDataContract<UserManagementSearchQueryResultSetDataContract> QueryResult { get; set; }
     }
 }
