@@ -305,6 +305,30 @@ namespace AlneDex.Tests
             database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE FROM Party WHERE Id IN (73000, 73001); DELETE FROM Account WHERE Id IN (73000, 73001)"));
         }
 
+        [Test]
+        public void AccountSearchByCompanyCode_ThroughThePaymentGatewayHost_AnswersOnlyTheAccountOfTheCompanysParty_AndNoneForAnotherCompany()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioPaymentGateway");
+            database.ExecuteNonQuery(database.GetSqlStringCommand(
+                "REPLACE INTO Account (Id, AccountRef, Name, ActivationState) VALUES (97101, 'H97B-A1', 'H97B A1', 1), (97102, 'H97B-A2', 'H97B A2', 1), (97103, 'H97B-A3', 'H97B A3', 1); " +
+                "REPLACE INTO Party (Id, AccountParty, CompanyCode, PartyType) VALUES (97101, 97101, 'H97B-C1', 2), (97102, 97102, 'H97B-C2', 2), (97103, 97103, 'H97B-C3', 2)"));
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "SYSTEM", UserCode = "SYSTEM" };
+
+            using (StandInWebHost host = StandInWebHost.Start("093_AlneDexPaymentGatewayWeb"))
+            using (var client = new CoreServiceClient(new EndpointAddress(host.Url + "/Core/CoreService.svc"), new BasicHttpBinding()))
+            {
+                Func<string, CustomListDataContract<AccountSearchByCompanyCodeQueryResultSetDataContract>> search = company => client.AccountSearchByCompanyCode(
+                    new AccountSearchByCompanyCodeRequestMessage(info) { QueryParameters = new AccountSearchByCompanyCodeQueryParametersDataContract { CompanyCode = company } }).QueryResult;
+                var byCompany = search("H97B-C2");
+                var none = search("H97B-C9");
+                database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE FROM Party WHERE Id IN (97101, 97102, 97103); DELETE FROM Account WHERE Id IN (97101, 97102, 97103)"));
+
+                Assert.AreEqual("H97B-A2", string.Join(" ", byCompany.Items.Select(a => a.AccountRef)));
+                // 047 answers an empty page as no list.
+                Assert.IsNull(none);
+            }
+        }
+
         /// <summary>A callback address on a free port that answers OK, as a payment note's callback expects.</summary>
         private static HttpListener AnswersOK()
         {
