@@ -1095,6 +1095,27 @@ namespace AlneDex.Tests
         }
 
         [Test]
+        public void UsersService_UserSearch_ByEmail_AnswersOnlyTheUserOfThatEmail_AndNoneForAnotherEmail()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            database.ExecuteNonQuery(database.GetSqlStringCommand("REPLACE INTO `User` (Id, Code, DisplayName, Type, Gender) VALUES (97101, 'H97B-U1', 'Ana H97B', 3, 0), (97102, 'H97B-U2', 'Rui H97B', 3, 0), (97103, 'H97B-U3', 'Eva H97B', 3, 0);"
+                + "REPLACE INTO Contact (Id, UserContact, EmailAddress) VALUES (97101, 97101, 'ana@h97b.test'), (97102, 97102, 'rui@h97b.test'), (97103, 97103, 'eva@h97b.test')"));
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "SYSTEM", UserCode = "SYSTEM" };
+
+            using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost"))
+            using (var client = new UsersServiceClient(new EndpointAddress(host.Url + "/Users/UsersService.svc"), new BasicHttpBinding()))
+            {
+                Func<string, string> search = email => string.Join(" ", client.UserSearch(new UserSearchRequestMessage(info) { QueryParameters = new UserSearchQueryParametersDataContract { Email = email } })
+                    .QueryResult.Items.Select(u => u.UserCode + " " + u.EmailAddress));
+                string byEmail = search("rui@h97b.test"), none = search("nobody@h97b.test");
+                database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE FROM `User` WHERE Id IN (97101, 97102, 97103); DELETE FROM Contact WHERE Id IN (97101, 97102, 97103)"));
+
+                Assert.AreEqual("H97B-U2 rui@h97b.test", byEmail);
+                Assert.AreEqual("", none);
+            }
+        }
+
+        [Test]
         public void HelpService_CUDHelpManager_StoresThePage_AndHelpManagerGetWikiUrlAnswersItsUrls()
         {
             Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
@@ -1978,6 +1999,27 @@ namespace AlneDex.Tests
                 database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE FROM ContractNotice WHERE Id = 64301; DELETE FROM Company WHERE Id = 64301"));
 
                 Assert.AreEqual("Camara C64", found.Items.Single(n => n.UniqueIdentifier == "C64-CN").AuthorityName);
+            }
+        }
+
+        [Test]
+        public void TenderingService_ContractNoticePublicSearch_ByReference_AnswersOnlyTheNoticeOfThatReference_AndNoneForAnotherReference()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            database.ExecuteNonQuery(database.GetSqlStringCommand("REPLACE INTO ContractNotice (Id, UniqueIdentifier, RequestReference, ProcedureCountryCode) VALUES "
+                + "(97101, 'H97B-CN1', 'H97B/REF/1', 'PT'), (97102, 'H97B-CN2', 'H97B/REF/2', 'ES'), (97103, 'H97B-CN3', 'H97B/REF/3', 'FR')"));
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "SYSTEM", UserCode = "SYSTEM" };
+
+            using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost"))
+            using (var client = new TenderingServiceClient(new EndpointAddress(host.Url + "/Tendering/TenderingService.svc"), new BasicHttpBinding()))
+            {
+                Func<string, string> search = reference => string.Join(" ", client.ContractNoticePublicSearch(new ContractNoticePublicSearchRequestMessage(info)
+                    { QueryParameters = new ContractNoticePublicSearchQueryParametersDataContract { Reference = reference } }).QueryResult.Items.Select(n => n.UniqueIdentifier + " " + n.Reference));
+                string byReference = search("H97B/REF/2"), none = search("H97B/REF/9");
+                database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE FROM ContractNotice WHERE Id IN (97101, 97102, 97103)"));
+
+                Assert.AreEqual("H97B-CN2 H97B/REF/2", byReference);
+                Assert.AreEqual("", none);
             }
         }
 
