@@ -417,7 +417,9 @@ namespace AlneDex.Services.Community.Implementation.Companies
 
         /// <summary>
         /// Converts a registry scope from contract form to internal form by member name, and
-        /// anything else throws.
+        /// anything else throws; the directory's profile screens' scopes (095) read as the screens they
+        /// are: Company (its edit profile screen) as EditProfile, Internal (its own profile, whose
+        /// CanViewAllFields only that scope reads) as DirectoryPage.
         /// </summary>
         public static AlneDex.Entities.Community.Companies.CompanyRegistryConfigScopeEnum Transform(AlneDex.Services.Community.Contracts.Companies.CompanyRegistryConfigScopeDataContract enumDcValue)
         {
@@ -427,6 +429,8 @@ namespace AlneDex.Services.Community.Implementation.Companies
             if (enumDcValue == AlneDex.Services.Community.Contracts.Companies.CompanyRegistryConfigScopeDataContract.DirectoryPage) return AlneDex.Entities.Community.Companies.CompanyRegistryConfigScopeEnum.DirectoryPage;
             if (enumDcValue == AlneDex.Services.Community.Contracts.Companies.CompanyRegistryConfigScopeDataContract.EditProfile) return AlneDex.Entities.Community.Companies.CompanyRegistryConfigScopeEnum.EditProfile;
             if (enumDcValue == AlneDex.Services.Community.Contracts.Companies.CompanyRegistryConfigScopeDataContract.Registry) return AlneDex.Entities.Community.Companies.CompanyRegistryConfigScopeEnum.Registry;
+            if (enumDcValue == AlneDex.Services.Community.Contracts.Companies.CompanyRegistryConfigScopeDataContract.Company) return AlneDex.Entities.Community.Companies.CompanyRegistryConfigScopeEnum.EditProfile;
+            if (enumDcValue == AlneDex.Services.Community.Contracts.Companies.CompanyRegistryConfigScopeDataContract.Internal) return AlneDex.Entities.Community.Companies.CompanyRegistryConfigScopeEnum.DirectoryPage;
             throw new NotSupportedException();
         }
 
@@ -443,6 +447,8 @@ namespace AlneDex.Services.Community.Implementation.Companies
                 if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Companies.CompanyRegistryConfigScopeDataContract.DirectoryPage) return AlneDex.Entities.Community.Companies.CompanyRegistryConfigScopeEnum.DirectoryPage;
                 if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Companies.CompanyRegistryConfigScopeDataContract.EditProfile) return AlneDex.Entities.Community.Companies.CompanyRegistryConfigScopeEnum.EditProfile;
                 if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Companies.CompanyRegistryConfigScopeDataContract.Registry) return AlneDex.Entities.Community.Companies.CompanyRegistryConfigScopeEnum.Registry;
+                if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Companies.CompanyRegistryConfigScopeDataContract.Company) return AlneDex.Entities.Community.Companies.CompanyRegistryConfigScopeEnum.EditProfile;
+                if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Companies.CompanyRegistryConfigScopeDataContract.Internal) return AlneDex.Entities.Community.Companies.CompanyRegistryConfigScopeEnum.DirectoryPage;
                 throw new NotSupportedException();
             }
             else

@@ -221,6 +221,12 @@ namespace AlneDex.Services.Community.Contracts.Directory
 		
 		[System.Runtime.Serialization.EnumMemberAttribute()]
 		Article = 2,
+		
+		[System.Runtime.Serialization.EnumMemberAttribute()]
+		CommunityNews = 3,
+		
+		[System.Runtime.Serialization.EnumMemberAttribute()]
+		NewsPage = 4,
 	}
 	
 	/// <summary>
