@@ -284,6 +284,30 @@ namespace AlneDex.Tests
         }
 
         [Test]
+        public void CreateAccountForUser_ThroughThePaymentGatewayHost_ReadsBackWithItsUserPartyNamedByTheCommunity()
+        {
+            Database community = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            community.ExecuteNonQuery(community.GetSqlStringCommand("REPLACE INTO `User` (Id, Code, DisplayName, ActivationState) VALUES (96100, 'H96A-U', 'Ana H96A', 1); "
+                + "REPLACE INTO UserAccess (Id, Code, UserName, Password, `User`) VALUES (96100, 'H96A-UA', 'ana.h96a', '', 96100)"));
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "SYSTEM", UserCode = "SYSTEM" };
+
+            // The user party's name is asked of the community host's users service (093's Web.config: 8081).
+            using (StandInWebHost.Start("033_AlneDexServicesCommunityHost", 8081))
+            using (StandInWebHost host = StandInWebHost.Start("093_AlneDexPaymentGatewayWeb"))
+            using (var client = new CoreServiceClient(new EndpointAddress(host.Url + "/Core/CoreService.svc"), new BasicHttpBinding()))
+            {
+                string reference = client.CreateAccountForUser(new CreateAccountForUserRequestMessage(info) { AccountName = "H96A Account", UserCode = "H96A-U", UserFullName = "Ana H96A" }).AccountRef;
+                AccountDataContract account = client.GetAccountByReference(new GetAccountByReferenceRequestMessage(info) { QueryParameters = new GetAccountByReferenceQueryParametersDataContract { AccountRef = reference } }).QueryResult.Items.Single();
+                var party = account.Party.ExistingEntities.Items.Single();
+                Assert.AreEqual(AlneDex.PaymentGateway.Services.Contracts.Partydata.PartyTypeDataContract.User, party.PartyType);
+                Assert.AreEqual("ana.h96a", party.Name);
+            }
+            Database database = DatabaseFactory.CreateDatabase("FenlalioPaymentGateway");
+            database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE FROM Party WHERE UserCode = 'H96A-U'; DELETE FROM Account WHERE Name = 'H96A Account'"));
+            community.ExecuteNonQuery(community.GetSqlStringCommand("DELETE FROM UserAccess WHERE Id = 96100; DELETE FROM `User` WHERE Id = 96100"));
+        }
+
+        [Test]
         public void GetAccountByReference_ThroughThePaymentGatewayHost_AnswersEachAccountWithItsOwnPartyOnly()
         {
             Database database = DatabaseFactory.CreateDatabase("FenlalioPaymentGateway");
