@@ -1960,7 +1960,8 @@ namespace AlneDex.Tests
                 var set = client.TSAProviderSetDefault(new TSAProviderSetDefaultRequestMessage(info) { TSAProviderName = "H67C TSA" }).QueryResult;
                 TSAProviderDataContract provider = client.InitTSARuleEditModel(new InitTSARuleEditModelRequestMessage(info)).DefualtProvider;
                 object stored = database.ExecuteScalar(database.GetSqlStringCommand("SELECT Value FROM GeneralConfiguration WHERE Id = 67300"));
-                database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE FROM GeneralConfiguration WHERE Id = 67300; DELETE FROM TSAProvider WHERE Id IN (67300, 67301)"));
+                database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE FROM GeneralConfiguration WHERE Id = 67300; DELETE FROM TSAProvider WHERE Id IN (67300, 67301); "
+                    + "UPDATE GeneralConfiguration SET Value = 'Default' WHERE Description = 'DefaultTSAProvider'"));
 
                 Assert.AreEqual(67300, set.Single().Id);
                 Assert.AreEqual("H67C TSA", stored);

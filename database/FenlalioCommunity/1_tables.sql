@@ -115,6 +115,15 @@ CREATE TABLE PasswordSecuritySettings (
   CaptchaEnable BOOLEAN
 );
 
+-- The general settings (010's GeneralConfiguration), each read by its GlobalId or its Description.
+CREATE TABLE GeneralConfiguration (
+  Id BIGINT AUTO_INCREMENT PRIMARY KEY,
+  GlobalId VARCHAR(256),
+  Description VARCHAR(256),
+  Value TEXT,
+  ActivationState INT
+);
+
 -- The companies and the users who are their members.
 CREATE TABLE Company (
   Id BIGINT AUTO_INCREMENT PRIMARY KEY,

@@ -28,3 +28,6 @@ BEGIN
 END;;
 
 DELIMITER ;
+
+-- The IVA setting, the percent that GetMBReference (Core) adds to a note's value: Portugal's standard rate.
+INSERT INTO GeneralConfiguration (GlobalId, Description, Value, ActivationState) VALUES ('IVA', 'IVA', '23', 1);

@@ -19,3 +19,8 @@ BEGIN
 END;;
 
 DELIMITER ;
+
+-- The installation's default provider, which the provider management and rule edit screens read (the first
+-- DefaultTSAProvider value, and the provider of that name).
+INSERT INTO TSAProvider (ProviderName, ActivationState) VALUES ('Default', 1);
+INSERT INTO GeneralConfiguration (GlobalId, Description, Value, ActivationState) VALUES ('DefaultTSAProvider', 'DefaultTSAProvider', 'Default', 1);
