@@ -20,13 +20,16 @@ CREATE PROCEDURE ChannelGetActiveChannelsWithoutAuditFields()
 
 -- ChannelSearch (_1 without, _2 with words to search): the channels by type and state, each with
 -- its name (ChannelName), in the order of OrderParam (PaymentChannelASC 0, PaymentChannelDESC 1,
--- ActivationStateASC 4, ActivationStateDESC 5: State), else by id.
+-- ActivationStateASC 4, ActivationStateDESC 5: State; CreateDateASC 2, CreateDateDESC 3, VersionDateASC 6,
+-- VersionDateDESC 7: the channel's dates), else by id.
 CREATE PROCEDURE ChannelChannelSearch_1(PaymentChannel INT, State INT, StartIdx BIGINT, EndIdx BIGINT, OrderParam INT,
   AllWords2Search TEXT)
   SELECT p.*, p.TotalRows > EndIdx AS HasMoreEntities FROM (
     SELECT t.Id, t.ChannelName AS Name, t.PaymentChannel, t.ActivationState AS State,
       ROW_NUMBER() OVER (ORDER BY CASE OrderParam WHEN 0 THEN t.PaymentChannel WHEN 4 THEN t.ActivationState END,
-        CASE OrderParam WHEN 1 THEN t.PaymentChannel WHEN 5 THEN t.ActivationState END DESC, t.Id) AS RowNumber,
+        CASE OrderParam WHEN 1 THEN t.PaymentChannel WHEN 5 THEN t.ActivationState END DESC,
+        CASE OrderParam WHEN 2 THEN t.CreateDate WHEN 6 THEN t.VersionDate END,
+        CASE OrderParam WHEN 3 THEN t.CreateDate WHEN 7 THEN t.VersionDate END DESC, t.Id) AS RowNumber,
       COUNT(*) OVER () AS TotalRows FROM Channel t
     WHERE (PaymentChannel IS NULL OR t.PaymentChannel = PaymentChannel) AND (State IS NULL OR t.ActivationState = State)
       AND (AllWords2Search IS NULL OR AllWords2Search = '' OR MATCH(t.ChannelName) AGAINST (AllWords2Search IN BOOLEAN MODE))) p
@@ -43,7 +46,7 @@ CREATE PROCEDURE ChannelChannelSearch_2(PaymentChannel INT, State INT, StartIdx 
 -- Currency and, with ProofOfPayment, whether a proof document is linked, when given; in the order of OrderParam, as the
 -- sent and received notes' searches number it (ReferenceASC 0, ReferenceDESC 1, IssuerReferenceASC 2, IssuerReferenceDESC 3,
 -- StatusASC 4, StatusDESC 5, ExpirationDateASC 6, ExpirationDateDESC 7, ValueASC 8, ValueDESC 9, CurrencyCodeASC 10,
--- CurrencyCodeDESC 11), else by id.
+-- CurrencyCodeDESC 11, VersionDateASC 12, VersionDateDESC 13: the note's last change), else by id.
 CREATE PROCEDURE PaymentNoteSearchPage(Reference TEXT, IssuerReference TEXT, ReceiverAccountName TEXT,
   PayingAccountName TEXT, Currency TEXT, Status INT, SecondStatus INT, ProofOfPayment BOOLEAN, ExpirationDateFrom DATETIME(6),
   ExpirationDateTo DATETIME(6), ValueFrom DECIMAL(28,8), ValueTo DECIMAL(28,8), AllWords2Search TEXT, StartIdx BIGINT,
@@ -55,7 +58,8 @@ CREATE PROCEDURE PaymentNoteSearchPage(Reference TEXT, IssuerReference TEXT, Rec
         CASE OrderParam WHEN 0 THEN t.Reference WHEN 2 THEN t.IssuerReference WHEN 10 THEN t.CurrencyCode END,
         CASE OrderParam WHEN 1 THEN t.Reference WHEN 3 THEN t.IssuerReference WHEN 11 THEN t.CurrencyCode END DESC,
         CASE OrderParam WHEN 4 THEN t.Status WHEN 8 THEN t.Value END, CASE OrderParam WHEN 5 THEN t.Status WHEN 9 THEN t.Value END DESC,
-        CASE WHEN OrderParam = 6 THEN t.ExpirationDate END, CASE WHEN OrderParam = 7 THEN t.ExpirationDate END DESC,
+        CASE OrderParam WHEN 6 THEN t.ExpirationDate WHEN 12 THEN t.VersionDate END,
+        CASE OrderParam WHEN 7 THEN t.ExpirationDate WHEN 13 THEN t.VersionDate END DESC,
         t.Id) AS RowNumber, COUNT(*) OVER () AS TotalRows
     FROM PaymentNote t LEFT JOIN Account r ON r.Id = t.ReceiverAccount LEFT JOIN Account a ON a.Id = t.PayingAccount
     WHERE (Reference IS NULL OR t.Reference LIKE Reference) AND (IssuerReference IS NULL OR t.IssuerReference LIKE IssuerReference)
@@ -72,13 +76,13 @@ CREATE PROCEDURE PaymentNoteSearchPage(Reference TEXT, IssuerReference TEXT, Rec
         AGAINST (AllWords2Search IN BOOLEAN MODE))) p
   WHERE p.RowNumber BETWEEN StartIdx AND EndIdx ORDER BY p.RowNumber;;
 
--- PaymentNoteSearch numbers ReferenceASC 0 to StatusDESC 5 as the page does; its VersionDateASC 6 and after name no
--- column of the page (by id).
+-- PaymentNoteSearch numbers ReferenceASC 0 to StatusDESC 5 as the page does, its VersionDateASC 6 and VersionDateDESC 7
+-- are the page's 12 and 13; those after name no column of the page (by id).
 CREATE PROCEDURE PaymentNotePaymentNoteSearch(AllWords2Search TEXT, ExactPhrase2Search TEXT, OneOrMoreWords2Search TEXT,
   WordsToExclude2Search TEXT, Reference TEXT, IssuerReference TEXT, ReceiverAccountName TEXT, PayingAccountName TEXT,
   Status INT, SecondStatus INT, StartIdx BIGINT, EndIdx BIGINT, OrderParam INT)
   CALL PaymentNoteSearchPage(Reference, IssuerReference, ReceiverAccountName, PayingAccountName, NULL, Status, SecondStatus,
-    NULL, NULL, NULL, NULL, NULL, AllWords2Search, StartIdx, EndIdx, CASE WHEN OrderParam < 6 THEN OrderParam END);;
+    NULL, NULL, NULL, NULL, NULL, AllWords2Search, StartIdx, EndIdx, CASE WHEN OrderParam < 6 THEN OrderParam WHEN OrderParam < 8 THEN OrderParam + 6 END);;
 
 CREATE PROCEDURE PaymentNoteSentPaymentNotesSearch(AllWords2Search TEXT, ExactPhrase2Search TEXT,
   OneOrMoreWords2Search TEXT, WordsToExclude2Search TEXT, Reference TEXT, IssuerReference TEXT, ReceiverAccountName TEXT,
