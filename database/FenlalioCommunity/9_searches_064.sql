@@ -66,8 +66,8 @@ CREATE PROCEDURE PublicOperationPublicOperationSearch_2(Reference TEXT, Name TEX
 
 -- TSARuleSearch: the TSA rules by the generated search's filters, each with its provider as the
 -- rule indexes it (TSARule.GetIndexRawData): its parameters' provider when they name one, else
--- 'Multiple'; the provider like Provider when given. In the order of OrderParam (NameASC 0, NameDESC 1, ActivationStateASC 2
--- and ActivationStateDESC 3 by State), else by id.
+-- 'Multiple'; the provider like Provider, and a parameter of the event of EventUniqueId, when given. In the order of
+-- OrderParam (NameASC 0, NameDESC 1, ActivationStateASC 2 and ActivationStateDESC 3 by State), else by id.
 CREATE PROCEDURE TSARuleTSARuleSearch(AllWords2Search TEXT, ExactPhrase2Search TEXT, OneOrMoreWords2Search TEXT,
   WordsToExclude2Search TEXT, Name TEXT, Provider TEXT, EventUniqueId TEXT, State INT, StartIdx BIGINT, EndIdx BIGINT,
   OrderParam INT)
@@ -80,6 +80,7 @@ CREATE PROCEDURE TSARuleTSARuleSearch(AllWords2Search TEXT, ExactPhrase2Search T
          WHERE a.TSARuleTSARuleParameters = t.Id) AS Provider
       FROM TSARule t
       WHERE (Name IS NULL OR t.Name LIKE Name) AND (State IS NULL OR t.ActivationState = State)
+        AND (EventUniqueId IS NULL OR t.Id IN (SELECT e.TSARuleTSARuleParameters FROM TSARuleParameter e WHERE e.EventUniqueId = EventUniqueId))
         AND (AllWords2Search IS NULL OR AllWords2Search = '' OR MATCH(t.Name) AGAINST (AllWords2Search IN BOOLEAN MODE))) r
     WHERE Provider IS NULL OR r.Provider LIKE Provider) p
   WHERE p.RowNumber BETWEEN StartIdx AND EndIdx ORDER BY p.RowNumber;;
