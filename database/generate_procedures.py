@@ -9,19 +9,22 @@ procedure follows the pattern of its name and the parameters its caller passes.
   generate_procedures.py SOURCE_DIR          SQL on standard output (setup.sh pipes it into the database)
   generate_procedures.py SOURCE_DIR --check  after setup.sh: each called name that no procedure of the
                                              database its repository names answers, with why, one per line,
-                                             and each generated read that answers NULL for result columns
+                                             each generated read that answers NULL for result columns, and
+                                             each generated search that leaves filters unapplied
 
 Everything is created IF NOT EXISTS (tables, columns, procedures), so the hand-written files, run
 first, keep their own definitions. Patterns (<E> the repository's entity):
   <E>Insert/Update/Delete         the columns as parameters; an insert answers the new Id
   <E>GetById/GetAll[...]          one row by Id, all rows
   <E>BulkLoad / <E>GetByIds       the rows of a list of ids (JSON, as the framework passes a table)
-  <E>BulkUpdateActivationState    sets the state of the rows of a list of ids
+  <E>BulkUpdateActivationState    sets the state of the rows of a list of ids (and its date, where kept)
+  <E>Update<E><Column>            sets that column of the row of <E>Id and answers the row
   <O><L>BulkCUD (aggregations)    the link rows (OwnerId, ItemId) of an owner's id list <L>
   <E>By<Column> / <E>By[<O>]<L>   a child list by its parent column, an aggregation from either side
   any other read                  the rows whose columns equal the parameters that name them; with
                                   StartIdx/EndIdx a page (TotalRows, HasMoreEntities) where those
-                                  filters match when NULL, texts LIKE, <C>Lower/<C>Upper a range, and
+                                  filters match when NULL, texts LIKE, <C>Lower/<C>Upper (From/To, ...) a
+                                  range, Active the state (the other rules in rule() and named()), and
                                   AllWords2Search over a FULLTEXT index of the text columns read.
   a support data list             read from the table its hand-written insert writes (SupportData), of
                                   its Type; its items by their list's UniqueIdentifier or id
@@ -49,7 +52,7 @@ DB_TYPES = {'String': 'TEXT', 'NVarChar': 'TEXT', 'VarChar': 'TEXT', 'Xml': 'LON
             'Binary': 'LONGBLOB', 'VarBinary': 'LONGBLOB', 'Object': 'LONGTEXT', 'Structured': 'LONGTEXT'}
 PROC_NAME = re.compile(r'"(?:\[dbo\]\.\[([A-Za-z0-9_]+)\]|dbo\.([A-Za-z0-9_]+)|\[dbo\]\.\[\{"([A-Za-z0-9_]+)"\}\])"')
 SPLIT = re.compile(r'"(?:\[dbo\]\.|dbo\.)[^"\n]*"(?:\s*\+\s*"[^"\n]*")+')
-PARAM = re.compile(r'AddInParameter\s*\(\s*(?:\w+,\s*)?"@?(\w+)",\s*(?:System\.Data\.)?(?:Sql)?DbType\.(\w+)')
+PARAM = re.compile(r'(?:AddInParameter\s*\(\s*(?:\w+,\s*)?|\{\s*)"@?(\w+)",\s*(?:System\.Data\.)?(?:Sql)?DbType\.(\w+)')
 READ = re.compile(r'Get(\w+?)\(dr, "(\w+)"\)')
 ORDINAL = re.compile(r'GetOrdinal\("(\w+)"\)')
 CAST = re.compile(r'\(\s*(?:[\w.]+\.)?(\w+Enum)\??\s*\)\s*\(?\s*(?:BaseEntity\.)?Get\w+\(\s*dr\s*,\s*"(\w+)"')
@@ -346,7 +349,7 @@ def short(name):
 class Writer:
     def __init__(self, entities, results):
         self.entities, self.results, self.out, self.done, self.links = entities, results, [], set(), {}
-        self.left, self.kept, self.parents, self.nulls = {}, {}, {}, {}
+        self.left, self.kept, self.parents, self.nulls, self.unapplied, self.owners = {}, {}, {}, {}, {}, {}
 
     def source(self, e):
         """The entity's table: its own, or the one its hand-written insert writes (SupportData for a list)."""
@@ -466,6 +469,40 @@ class Writer:
         ref = self.referenced(e, p)
         return 't.%s IN (SELECT r.%s FROM %s r WHERE r.%s = %s)' % (q(ref[0]), ref[3], q(ref[1]), q(ref[2]), q(p)) if ref else None
 
+    def named(self, e, p):
+        """The column a filter names after a prefix that is part of the entity's name (PolicyName: Name), as
+        the result columns read it."""
+        ends = sorted((c for c in e.all_columns() if len(c) >= 3 and p.lower().endswith(c.lower()) and p[:-len(c)]
+                       and p[:-len(c)] in e.name), key=len, reverse=True)
+        return ends[0] if ends else None
+
+    def rule(self, e, p, t, base):
+        """The condition of a filter that names no column of the entity, by what its name says: a bound of a
+        range (<C>From/To, <C>Start/End, <C>Lower/Upper, <C>Min/Max, From/Until<C>, Minimum/Maximum<C>) on that
+        column, the version date for a ByVersionDate read's FromDateTime/UntilDateTime; Active/OnlyActive the
+        active state; a field of the list the entity's row belongs to (a doc classification's list's
+        OwnerCompanyCode); the singular of an aggregation list (a policy's Company, Portal) the rows whose list
+        holds that item (by its id, or a text by its Name); else None."""
+        bound = re.match(r'(From|Until|Minimum|Maximum)(\w*)$', p) or re.match(r'(\w+?)(From|To|Start|End|Lower|Upper|Min|Max)$', p)
+        if bound:
+            side, x = (bound.group(1), bound.group(2)) if bound.group(1) in ('From', 'Until', 'Minimum', 'Maximum') else (bound.group(2), bound.group(1))
+            c = e.column(x) if x else None
+            c = c or ('VersionDate' if x in ('', 'DateTime') and 'ByVersionDate' in base else None)
+            if c:
+                return 't.%s %s %s' % (q(c), '>=' if side in ('From', 'Minimum', 'Start', 'Lower', 'Min') else '<=', q(p))
+        state = e.column('ActivationState') or e.column('State')
+        if p in ('Active', 'OnlyActive') and state:
+            return '(t.%s = 1) = %s' % (q(state), q(p)) if p == 'Active' else '(NOT %s OR t.%s = 1)' % (q(p), q(state))
+        c, table, _ = self.parents.get(e.name, (None, '', None))
+        if (table.lower(), p.lower()) in HAND:
+            return 't.%s IN (SELECT r.Id FROM %s r WHERE r.%s = %s)' % (q(c), q(table), q(p), q(p))
+        for link in (e.name + p + 's', e.name + p[:-1] + 'ies'):
+            item = self.entities.get(self.owners.get(short(e.name + 'By' + link)))
+            if link in self.links and (DB_TYPES.get(t) != 'TEXT' or item and item.column('Name')):
+                return 't.Id IN (SELECT l.OwnerId FROM %s l WHERE l.ItemId %s)' % (q(link), '= ' + q(p) if DB_TYPES.get(t) != 'TEXT' else
+                                                                                  'IN (SELECT r.Id FROM %s r WHERE r.Name = %s)' % (q(item.name), q(p)))
+        return None
+
     def read(self, name, e, params, result, delete=False, many=False):
         base = re.sub(r'WithoutAuditFields$', '', name)
         rel = base[len(e.name) + 2:] if base.startswith(e.name + 'By') else base.split('By', 1)[1] if 'By' in base else None
@@ -476,13 +513,17 @@ class Writer:
             if p in PAGING or p in WORDS:
                 continue
             if p in ids:
-                c = 'Id' if p.lower().endswith(e.name.lower() + 'ids') or p == 'Ids' else e.column(p[:-1]) or e.column(p[:-3]) or e.column(p)
+                c = 'Id' if p.lower().endswith(e.name.lower() + 'ids') or p == 'Ids' or paged and base == p[:-3] + 'BulkLoad' \
+                    else e.column(p[:-1]) or e.column(p[:-3]) or e.column(p)
+                # (Excluded<C>s: the rows whose <C> is none of the list's.)
+                out = not c and paged and p.startswith('Excluded') and e.column(p[8:-1])
+                c = c or out
                 if not c:
                     unknown.append(p)
                     continue
-                filters.append('(%s t.%s IN (SELECT COALESCE(j.Id, j.Value) FROM JSON_TABLE(%s, \'$[*]\' COLUMNS '
+                filters.append('(%s t.%s %sIN (SELECT COALESCE(j.Id, j.Value) FROM JSON_TABLE(%s, \'$[*]\' COLUMNS '
                                '(Id VARCHAR(256) PATH \'$.Id\', Value VARCHAR(256) PATH \'$.Value\')) j))'
-                               % ('' if delete else q(p) + ' IS NULL OR', q(c), q(p)))
+                               % ('' if delete else q(p) + ' IS NULL OR', q(c), 'NOT ' if out else '', q(p)))
                 continue
             if many and p == 'UniqueIdentifier' and e.name in self.parents:
                 c, table, _ = self.parents[e.name]
@@ -530,12 +571,19 @@ class Writer:
                     op = '>=' if bound.group(2) in ('Lower', 'From', 'Min') else '<='
                     filters.append('(%s IS NULL OR t.%s %s %s)' % (q(p), q(c), op, q(p)))
                     continue
+            rule = None if c or not paged else self.rule(e, p, t, base)
+            if rule:
+                filters.append('(%s IS NULL OR %s)' % (q(p), rule))
+                continue
+            c = c or paged and ((e.column(p + 'Code') if DB_TYPES.get(t) == 'TEXT' else None) or self.named(e, p))
             if not c:
                 unknown.append(p)
                 continue
             text = DB_TYPES.get(t) == 'TEXT'
             test = 't.%s %s %s' % (q(c), 'LIKE' if text and paged else '=', q(p))
             filters.append('(%s IS NULL OR %s)' % (q(p), test) if paged else test)
+        if unknown and paged:
+            self.unapplied[name] = (e.name, unknown)
         if unknown and not paged:
             return 'its parameters %s name no column of %s' % (', '.join(unknown), e.name)
         words = [p for p, _ in params if p in ('AllWords2Search', 'QuickSearch')]
@@ -590,6 +638,7 @@ def generate(root):
     HAND = hand_written_columns(database)
     w = Writer(entities, results)
     w.database, w.elsewhere, w.through = database, elsewhere, through
+    w.owners = {short(c[0]): c[1] for c in calls}
     for name, (repository, other) in elsewhere.items():
         w.left[name] = "called through %s's repository, so a procedure of %s, not written from this part" % (repository, other)
     calls = [c for c in calls if short(c[0]) not in elsewhere]
@@ -650,9 +699,12 @@ def generate(root):
         if re.search(r'BulkUpdateActivationState$', name):
             state = e.column('ActivationState') or e.column('State') or e.column('IsActive')
             ids = next((p for p, t in params if t in ('Object', 'Structured')), None)
+            # (An entity that keeps its ActivationDate and DeactivationDate has the one of the change stored.)
+            dates = ', t.ActivationDate = IF(`ActivationState` = 1, CURRENT_TIMESTAMP(6), t.ActivationDate), t.DeactivationDate = ' \
+                'IF(`ActivationState` = 1, t.DeactivationDate, CURRENT_TIMESTAMP(6))' if e.column('ActivationDate') and e.column('DeactivationDate') else ''
             if state and ids:
-                w.proc(name, params, '  UPDATE %s t SET t.%s = `ActivationState` WHERE t.Id IN (SELECT j.Id FROM JSON_TABLE(%s, '
-                       '\'$[*]\' COLUMNS (Id BIGINT PATH \'$.Id\')) j)' % (q(e.name), q(state), q(ids)))
+                w.proc(name, params, '  UPDATE %s t SET t.%s = `ActivationState`%s WHERE t.Id IN (SELECT j.Id FROM JSON_TABLE(%s, '
+                       '\'$[*]\' COLUMNS (Id BIGINT PATH \'$.Id\')) j)' % (q(e.name), q(state), dates, q(ids)))
             else:
                 w.left[short(name)] = '%s has no state column' % e.name
             continue
@@ -670,6 +722,12 @@ def generate(root):
             why = w.read(name, e, params, result, many=call == 'GetCustomList')
             if why:
                 w.left[short(name)] = why
+        elif call == 'ExecuteUpdateCustom' and e.column(name[len(e.name + 'Update' + e.name):] or '-') and name.startswith(e.name + 'Update' + e.name) \
+                and any(p == e.name + 'Id' for p, _ in params):
+            # Update<E><Column> (a policy's ActivationDate): that column of the row, answered.
+            c = e.column(name[len(e.name + 'Update' + e.name):])
+            w.proc(name, params, 'BEGIN\n  UPDATE %s t SET t.%s = %s, t.VersionNumber = t.VersionNumber + 1, t.VersionDate = CURRENT_TIMESTAMP(6) '
+                   'WHERE t.Id = %s;\n  SELECT t.* FROM %s t WHERE t.Id = %s;\nEND' % (q(e.name), q(c), q(c), q(e.name + 'Id'), q(e.name), q(e.name + 'Id')))
         elif call == 'ExecuteNonQuery' and 'Delete' in name:
             why = w.read(name, e, params, None, delete=True)
             if why:
@@ -699,6 +757,11 @@ def main():
         for name, (entity, columns) in sorted(w.nulls.items()):
             if short(name) not in hand:
                 print('%s: answers NULL for %s: no column of %s, nor of a row it references, holds them' % (name, ', '.join(columns), entity))
+        # The generated searches that take filters they don't apply, but those that a hand-written one stands in for.
+        for name, (entity, params) in sorted(w.unapplied.items()):
+            if short(name) not in hand:
+                print('%s: leaves %s unapplied: no column of %s, nor a range, state, list or list owner of it, holds them'
+                      % (name, ', '.join(dict.fromkeys(params)), entity))
         return
     sys.stdout.write(''.join(w.out))
 

@@ -1023,6 +1023,25 @@ namespace AlneDex.Tests
         }
 
         [Test]
+        public void UsersService_BlockingPolicySearch_AnswersOnlyThePolicyOfTheName()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            database.ExecuteNonQuery(database.GetSqlStringCommand("REPLACE INTO BlockingPolicy (Id, Code, Name, ActivationState) VALUES "
+                + "(9097, 'BP-097A', 'Bloqueio 097 A', 1), (9098, 'BP-097B', 'Bloqueio 097 B', 1), (9099, 'BP-097C', 'Bloqueio 097 C', 1)"));
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "SYSTEM", UserCode = "SYSTEM" };
+            var request = new BlockingPolicySearchRequestMessage(info) { QueryParameters = new BlockingPolicySearchQueryParametersDataContract { PolicyName = "Bloqueio 097 B" } };
+
+            using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost"))
+            using (var client = new UsersServiceClient(new EndpointAddress(host.Url + "/Users/UsersService.svc"), new BasicHttpBinding()))
+            {
+                var found = client.BlockingPolicySearch(request).QueryResult.Items;
+                database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE FROM BlockingPolicy WHERE Id IN (9097, 9098, 9099)"));
+
+                Assert.AreEqual(9098, found.Single().Id);
+            }
+        }
+
+        [Test]
         public void UsersService_GetIsAdminByIp_AnswersWhetherTheIpIsAStoredAdminIp()
         {
             Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
