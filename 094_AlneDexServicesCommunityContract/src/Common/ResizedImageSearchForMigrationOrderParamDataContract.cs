@@ -25,6 +25,9 @@ namespace AlneDex.Services.Community.Contracts.Common
 
     [EnumMember()]
     ByCreationDate = 3,
+
+    [EnumMember()]
+    CreateDateAscending = 4,
   }
   #endregion
 }

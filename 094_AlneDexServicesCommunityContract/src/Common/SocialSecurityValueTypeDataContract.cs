@@ -25,6 +25,14 @@ namespace AlneDex.Services.Community.Contracts.Common
     /// </summary>
     [EnumMember()]
     CurrentMonth = 1,
+    [EnumMember()]
+    Territorial = 2,
+    [EnumMember()]
+    Default = 3,
+    [EnumMember()]
+    NOT_REGISTERED = 4,
+    [EnumMember()]
+    No = 5,
   }
   #endregion
 }

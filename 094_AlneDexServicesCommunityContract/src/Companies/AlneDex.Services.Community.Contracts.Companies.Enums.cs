@@ -254,6 +254,12 @@ namespace AlneDex.Services.Community.Contracts.Companies
 		Pay60Days,
 		[System.Runtime.Serialization.EnumMemberAttribute()]
 		Pay90Days,
+		[System.Runtime.Serialization.EnumMemberAttribute()]
+		Advance,
+		[System.Runtime.Serialization.EnumMemberAttribute()]
+		No,
+		[System.Runtime.Serialization.EnumMemberAttribute()]
+		Required,
 	}
 	
 	/// <summary>
@@ -289,6 +295,12 @@ namespace AlneDex.Services.Community.Contracts.Companies
 		AtTheEndOfOrder,
 		[System.Runtime.Serialization.EnumMemberAttribute()]
 		AtTheEndOfWork,
+		[System.Runtime.Serialization.EnumMemberAttribute()]
+		Never,
+		[System.Runtime.Serialization.EnumMemberAttribute()]
+		Yearly,
+		[System.Runtime.Serialization.EnumMemberAttribute()]
+		Quarterly,
 	}
 	
 	[System.Serializable()]
@@ -305,6 +317,8 @@ namespace AlneDex.Services.Community.Contracts.Companies
 		Cash,
 		[System.Runtime.Serialization.EnumMemberAttribute()]
 		CreditCard,
+		[System.Runtime.Serialization.EnumMemberAttribute()]
+		Bank,
 	}
 	
 	/// <summary>

@@ -81,6 +81,8 @@ namespace AlneDex.Services.Community.Contracts.Companies
     OrderByTrustAndProfile,
     [EnumMember()]
     OrderByNameAndProfile,
+    [EnumMember()]
+    Random,
   }
   #endregion
 }

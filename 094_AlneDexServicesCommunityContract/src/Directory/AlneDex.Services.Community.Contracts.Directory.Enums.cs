@@ -221,6 +221,10 @@ namespace AlneDex.Services.Community.Contracts.Directory
 		
 		[System.Runtime.Serialization.EnumMemberAttribute()]
 		Article = 2,
+		[System.Runtime.Serialization.EnumMemberAttribute()]
+		CommunityNews = 3,
+		[System.Runtime.Serialization.EnumMemberAttribute()]
+		NewsPage = 4,
 	}
 	
 	/// <summary>
@@ -348,5 +352,9 @@ namespace AlneDex.Services.Community.Contracts.Directory
 		SmsSearch,
 		[System.Runtime.Serialization.EnumMemberAttribute()]
 		TagSearch,
+		[System.Runtime.Serialization.EnumMemberAttribute()]
+		Address,
+		[System.Runtime.Serialization.EnumMemberAttribute()]
+		CompanyCode,
 	}
 }

@@ -546,5 +546,14 @@ namespace AlneDex.Services.Community.Contracts.Tendering
         [EnumMember] ItemDescription = 1316,
         [EnumMember] MaterialUnitCode = 1317,
         [EnumMember] AwardedQuantity = 1318,
+        [EnumMember] CustomChoice2 = 1319,
+        [EnumMember] CustomChoice3 = 1320,
+        [EnumMember] CustomChoice4 = 1321,
+        [EnumMember] CustomCurrency1 = 1322,
+        [EnumMember] CustomCurrency2 = 1323,
+        [EnumMember] CustomText1 = 1324,
+        [EnumMember] CustomText2 = 1325,
+        [EnumMember] CustomText3 = 1326,
+        [EnumMember] CustomText4 = 1327,
     }
 }

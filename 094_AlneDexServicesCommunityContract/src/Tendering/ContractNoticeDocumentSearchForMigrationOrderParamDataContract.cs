@@ -19,6 +19,7 @@ namespace AlneDex.Services.Community.Contracts.Tendering
         IdDESC = 1,
         [EnumMember] CreationDate = 2,
         [EnumMember] Id = 3,
+        [EnumMember] CreateDateAscending = 4,
     }
 
 }

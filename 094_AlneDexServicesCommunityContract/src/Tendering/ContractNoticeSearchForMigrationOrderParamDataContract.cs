@@ -16,6 +16,7 @@ namespace AlneDex.Services.Community.Contracts.Tendering
         IdDESC = 1,
         [EnumMember] ClosingDate = 2,
         [EnumMember] OpportunityClosingDate = 3,
+        [EnumMember] CreateDateAscending = 4,
     }
 
 }

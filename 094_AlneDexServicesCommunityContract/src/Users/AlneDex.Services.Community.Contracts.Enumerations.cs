@@ -458,5 +458,9 @@ namespace AlneDex.Services.Community.Contracts.Users
         GreenIDCard,
         [EnumMember]
         YellowIDCard,
+        [EnumMember]
+        ID,
+        [EnumMember]
+        Other,
 	}
 }

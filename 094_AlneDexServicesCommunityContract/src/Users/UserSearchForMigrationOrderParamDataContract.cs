@@ -16,5 +16,7 @@ namespace AlneDex.Services.Community.Contracts.Users
         ByFenlalioUser = 2,
         [System.Runtime.Serialization.EnumMemberAttribute()]
         ById = 3,
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        CreateDateAscending = 4,
     }
 }

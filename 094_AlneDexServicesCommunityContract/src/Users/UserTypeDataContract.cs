@@ -16,5 +16,7 @@ namespace AlneDex.Services.Community.Contracts.Users
         Legal = 2,
         [System.Runtime.Serialization.EnumMemberAttribute()]
         Physical = 3,
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        User = 4,
     }
 }

@@ -20,6 +20,33 @@ namespace AlneDex.CommonBusiness.Services.Contracts.Events
         quote,
 
         [EnumMember]
-        productPPIExpired
+        productPPIExpired,
+
+        [EnumMember]
+        NewOppByInterest,
+
+        [EnumMember]
+        NewOppByInvite,
+
+        [EnumMember]
+        RelatedWithProcedure,
+
+        [EnumMember]
+        Resume,
+
+        [EnumMember]
+        FenlalioComunications,
+
+        [EnumMember]
+        Directory,
+
+        [EnumMember]
+        User,
+
+        [EnumMember]
+        NewUpdatedAnnualPurchasingPlan,
+
+        [EnumMember]
+        RelatedWithContract
     }
 }

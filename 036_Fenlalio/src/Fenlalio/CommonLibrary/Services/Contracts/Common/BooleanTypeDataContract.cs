@@ -8,6 +8,10 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
     public enum BooleanTypeDataContract
     {
         [EnumMember]
-        None
+        None,
+        [EnumMember]
+        No,
+        [EnumMember]
+        Yes
     }
 }

@@ -85,6 +85,27 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
         [EnumMember] DueDateForReceivingObservations,
         [EnumMember] DueDateForReplyObservations,
         [EnumMember] DeadlineToPublicateSMELimitationNotice,
-        [EnumMember] OpenEnvelope
+        [EnumMember] OpenEnvelope,
+        [EnumMember] AwardDocumentsDeliveryDeadline,
+        [EnumMember] AwardPreReportObjectionsDueDate,
+        [EnumMember] DATE_SENDING,
+        [EnumMember] DEADLINE_TO_DELIVER_AWARD_DOCUMENTS,
+        [EnumMember] Envelope,
+        [EnumMember] EnvironmentObligationDate,
+        [EnumMember] LiquidationDate,
+        [EnumMember] OPENING,
+        [EnumMember] OpeningOfProcedure,
+        [EnumMember] PostConsumptionObligationDate,
+        [EnumMember] RealEnd,
+        [EnumMember] ResultsAnnouncementDate,
+        [EnumMember] ReversionDate,
+        [EnumMember] SendQuestions,
+        [EnumMember] TentativeDate,
+        [EnumMember] Exact,
+        [EnumMember] Other,
+        [EnumMember] WarrantyNoLongerLockingGuarantee,
+        [EnumMember] FixedDate,
+        [EnumMember] Date,
+        [EnumMember] WarrantyPurposeEndDate
     }
 }

@@ -8,6 +8,12 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
     public enum ExportFormatDataContract
     {
         [EnumMember]
-        None
+        None,
+        [EnumMember]
+        Excel2007,
+        [EnumMember]
+        ODS,
+        [EnumMember]
+        WorkSheet
     }
 }

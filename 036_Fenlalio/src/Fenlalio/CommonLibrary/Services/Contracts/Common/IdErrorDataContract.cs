@@ -8,6 +8,64 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
     public enum IdErrorDataContract
     {
         [EnumMember]
-        CannotChangeStatusEndDateTimeLowerThenNow
+        CannotChangeStatusEndDateTimeLowerThenNow,
+        [EnumMember]
+        DuplicatedFields,
+        [EnumMember]
+        EmailExist,
+        [EnumMember]
+        ExistingDuplicateVatNumber,
+        [EnumMember]
+        FileDoesNotContainData,
+        [EnumMember]
+        InvalidContactEmail,
+        [EnumMember]
+        InvalidCountryCode,
+        [EnumMember]
+        InvalidDataType,
+        [EnumMember]
+        InvalidFileFormat,
+        [EnumMember]
+        InvalidMarketingPeriodFormat,
+        [EnumMember]
+        MissingMainCategory,
+        [EnumMember]
+        MissingMandatoryFields,
+        [EnumMember]
+        RequiredFields,
+        [EnumMember]
+        VatDoesntExist,
+        [EnumMember]
+        ErroImportacaoFicheiro,
+        [EnumMember]
+        CPVDaEmpresaCompradora,
+        [EnumMember]
+        CodigoDaEmpresaAdjudicante,
+        [EnumMember]
+        CodigoDaEmpresaCompradora,
+        [EnumMember]
+        CodigoProcessoContratacaoERP,
+        [EnumMember]
+        DataCelebracaoContrato,
+        [EnumMember]
+        DataInicio,
+        [EnumMember]
+        DataInicioProcesso,
+        [EnumMember]
+        DescricaoDaEmpresaAdjudicante,
+        [EnumMember]
+        DescricaoDaEmpresaCompradora,
+        [EnumMember]
+        Estado,
+        [EnumMember]
+        NIFDaEmpresaAdjudicante,
+        [EnumMember]
+        NIFDaEmpresaCompradora,
+        [EnumMember]
+        NomeProcesso,
+        [EnumMember]
+        PrevisaoDuracaoContrato,
+        [EnumMember]
+        ValorTotalAdjudicacao
     }
 }

@@ -17,6 +17,15 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
         Rejected = 2,
 
         [EnumMember]
-        Cancelled = 3
+        Cancelled = 3,
+
+        [EnumMember]
+        Creted = 4,
+
+        [EnumMember]
+        Invited = 5,
+
+        [EnumMember]
+        Active = 6
     }
 }

@@ -8,6 +8,16 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
     public enum StyleDefinitionDataContract
     {
         [EnumMember]
-        None
+        None,
+        [EnumMember]
+        Default,
+        [EnumMember]
+        Color,
+        [EnumMember]
+        Color1,
+        [EnumMember]
+        Color2,
+        [EnumMember]
+        CustomClass
     }
 }

@@ -29,6 +29,10 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Communications
         [EnumMember] Message,
         [EnumMember] Reception,
         [EnumMember] AbandonOnly,
-        [EnumMember] Required
+        [EnumMember] Required,
+        [EnumMember] From10to12,
+        [EnumMember] DontWaitForAcknoledge,
+        [EnumMember] DeliveryAcknowledge,
+        [EnumMember] SuccessFailureAll
     }
 }

@@ -56,6 +56,84 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver
         THIRD_PARTY_DOCUMENT_IDENTIFIER,
 
         [EnumMember]
-        SignedXML
+        SignedXML,
+
+        [EnumMember]
+        A,
+
+        [EnumMember]
+        Other,
+
+        [EnumMember]
+        TenderDossierGeneral,
+
+        [EnumMember]
+        EAuctionRequest,
+
+        [EnumMember]
+        DESPACHO_SAI,
+
+        [EnumMember]
+        RideRequestAuthorization,
+
+        [EnumMember]
+        DOCTYP09,
+
+        [EnumMember]
+        DOCTYP08,
+
+        [EnumMember]
+        Unknown,
+
+        [EnumMember]
+        BiddersList,
+
+        [EnumMember]
+        BiddersRepliesList,
+
+        [EnumMember]
+        ProcedureDescription,
+
+        [EnumMember]
+        WorkFlow,
+
+        [EnumMember]
+        MAIN,
+
+        [EnumMember]
+        Pdf,
+
+        [EnumMember]
+        TIMESTAMP_RESPONSE,
+
+        [EnumMember]
+        OTHER,
+
+        [EnumMember]
+        XML,
+
+        [EnumMember]
+        ProcurementContract,
+
+        [EnumMember]
+        _6,
+
+        [EnumMember]
+        VTX,
+
+        [EnumMember]
+        ContractCommunication,
+
+        [EnumMember]
+        CandidatesPresentation,
+
+        [EnumMember]
+        Xml,
+
+        [EnumMember]
+        XmlData,
+
+        [EnumMember]
+        BINARY
     }
 }
