@@ -2566,6 +2566,19 @@ namespace AlneDex.Services.Community.Implementation.Administration
                 case global::Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum.Activated: return global::Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract.Activated;
                 case global::Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum.Deleted: return global::Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract.Deleted;
                 case global::Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum.New: return global::Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract.New;
+                case global::Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum.AllowEnable: return global::Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract.AllowEnable;
+                case global::Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum.Editing: return global::Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract.Editing;
+                case global::Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum.StatusInProgress: return global::Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract.StatusInProgress;
+                case global::Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum.ReadOnly: return global::Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract.ReadOnly;
+                case global::Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum.Passive: return global::Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract.Passive;
+                case global::Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum.Suspended: return global::Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract.Suspended;
+                case global::Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum.Pending: return global::Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract.Pending;
+                case global::Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum.LifeCycle: return global::Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract.LifeCycle;
+                case global::Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum.FullEdit: return global::Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract.FullEdit;
+                case global::Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum.Archived: return global::Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract.Archived;
+                case global::Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum.Approved: return global::Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract.Approved;
+                case global::Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum.Changed: return global::Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract.Changed;
+                case global::Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum.Normal: return global::Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract.Normal;
             }
             throw new global::System.NotSupportedException();
         }
@@ -2793,6 +2806,28 @@ namespace AlneDex.Services.Community.Implementation.Administration
                 case global::Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract.Deleted: return global::Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum.Deleted;
                 case global::Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract.InActive: return global::Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum.InActive;
                 case global::Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract.New: return global::Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum.New;
+                case global::Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract.AllowEnable: return global::Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum.AllowEnable;
+                case global::Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract.Editing: return global::Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum.Editing;
+                case global::Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract.Enabled: return global::Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum.Enabled;
+                case global::Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract.VALID: return global::Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum.VALID;
+                case global::Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract.A: return global::Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum.A;
+                case global::Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract.Disabled: return global::Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum.Disabled;
+                case global::Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract.Deactive: return global::Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum.Deactive;
+                case global::Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract.ACTIVATED: return global::Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum.ACTIVATED;
+                case global::Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract.Activate: return global::Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum.Activate;
+                case global::Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract.Edition: return global::Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum.Edition;
+                case global::Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract.StatusInProgress: return global::Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum.StatusInProgress;
+                case global::Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract.ReadOnly: return global::Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum.ReadOnly;
+                case global::Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract.Passive: return global::Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum.Passive;
+                case global::Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract.Delete: return global::Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum.Delete;
+                case global::Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract.Suspended: return global::Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum.Suspended;
+                case global::Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract.Pending: return global::Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum.Pending;
+                case global::Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract.LifeCycle: return global::Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum.LifeCycle;
+                case global::Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract.FullEdit: return global::Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum.FullEdit;
+                case global::Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract.Archived: return global::Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum.Archived;
+                case global::Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract.Approved: return global::Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum.Approved;
+                case global::Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract.Changed: return global::Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum.Changed;
+                case global::Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract.Normal: return global::Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum.Normal;
             }
             throw new global::System.NotSupportedException();
         }
@@ -3006,6 +3041,8 @@ namespace AlneDex.Services.Community.Implementation.Administration
             {
                 case global::AlneDex.Entities.Community.Companies.MembershipOptionEnum.MakeMember: return global::AlneDex.Services.Community.Contracts.Companies.MembershipOptionDataContract.MakeMember;
                 case global::AlneDex.Entities.Community.Companies.MembershipOptionEnum.SendRequest: return global::AlneDex.Services.Community.Contracts.Companies.MembershipOptionDataContract.SendRequest;
+                case global::AlneDex.Entities.Community.Companies.MembershipOptionEnum.FreeMember: return global::AlneDex.Services.Community.Contracts.Companies.MembershipOptionDataContract.FreeMember;
+                case global::AlneDex.Entities.Community.Companies.MembershipOptionEnum.PaidMember: return global::AlneDex.Services.Community.Contracts.Companies.MembershipOptionDataContract.PaidMember;
             }
             throw new global::System.NotSupportedException();
         }
@@ -3090,6 +3127,11 @@ namespace AlneDex.Services.Community.Implementation.Administration
         {
             switch (value)
             {
+                case global::Fenlalio.CommonLibrary.Entities.Common.StyleDefinitionEnum.Default: return global::Fenlalio.CommonLibrary.Services.Contracts.Common.StyleDefinitionDataContract.Default;
+                case global::Fenlalio.CommonLibrary.Entities.Common.StyleDefinitionEnum.Color: return global::Fenlalio.CommonLibrary.Services.Contracts.Common.StyleDefinitionDataContract.Color;
+                case global::Fenlalio.CommonLibrary.Entities.Common.StyleDefinitionEnum.Color1: return global::Fenlalio.CommonLibrary.Services.Contracts.Common.StyleDefinitionDataContract.Color1;
+                case global::Fenlalio.CommonLibrary.Entities.Common.StyleDefinitionEnum.Color2: return global::Fenlalio.CommonLibrary.Services.Contracts.Common.StyleDefinitionDataContract.Color2;
+                case global::Fenlalio.CommonLibrary.Entities.Common.StyleDefinitionEnum.CustomClass: return global::Fenlalio.CommonLibrary.Services.Contracts.Common.StyleDefinitionDataContract.CustomClass;
             }
             throw new global::System.NotSupportedException();
         }
@@ -3391,6 +3433,7 @@ namespace AlneDex.Services.Community.Implementation.Administration
                 case global::AlneDex.Entities.Community.Companies.WantToDOEnum.Buy: return global::AlneDex.Services.Community.Contracts.Companies.WantToDODataContract.Buy;
                 case global::AlneDex.Entities.Community.Companies.WantToDOEnum.Sell: return global::AlneDex.Services.Community.Contracts.Companies.WantToDODataContract.Sell;
                 case global::AlneDex.Entities.Community.Companies.WantToDOEnum.BuySell: return global::AlneDex.Services.Community.Contracts.Companies.WantToDODataContract.BuySell;
+                case global::AlneDex.Entities.Community.Companies.WantToDOEnum.SellAndBuy: return global::AlneDex.Services.Community.Contracts.Companies.WantToDODataContract.SellAndBuy;
             }
             throw new global::System.NotSupportedException();
         }
@@ -3402,6 +3445,12 @@ namespace AlneDex.Services.Community.Implementation.Administration
                 case global::AlneDex.Entities.Community.Companies.PaymentConditionEnum.CreditCard: return global::AlneDex.Services.Community.Contracts.Companies.PaymentConditionDataContract.CreditCard;
                 case global::AlneDex.Entities.Community.Companies.PaymentConditionEnum.MoneyOrder: return global::AlneDex.Services.Community.Contracts.Companies.PaymentConditionDataContract.MoneyOrder;
                 case global::AlneDex.Entities.Community.Companies.PaymentConditionEnum.Credit: return global::AlneDex.Services.Community.Contracts.Companies.PaymentConditionDataContract.Credit;
+                case global::AlneDex.Entities.Community.Companies.PaymentConditionEnum.Pay30Days: return global::AlneDex.Services.Community.Contracts.Companies.PaymentConditionDataContract.Pay30Days;
+                case global::AlneDex.Entities.Community.Companies.PaymentConditionEnum.Pay60Days: return global::AlneDex.Services.Community.Contracts.Companies.PaymentConditionDataContract.Pay60Days;
+                case global::AlneDex.Entities.Community.Companies.PaymentConditionEnum.Pay90Days: return global::AlneDex.Services.Community.Contracts.Companies.PaymentConditionDataContract.Pay90Days;
+                case global::AlneDex.Entities.Community.Companies.PaymentConditionEnum.Advance: return global::AlneDex.Services.Community.Contracts.Companies.PaymentConditionDataContract.Advance;
+                case global::AlneDex.Entities.Community.Companies.PaymentConditionEnum.No: return global::AlneDex.Services.Community.Contracts.Companies.PaymentConditionDataContract.No;
+                case global::AlneDex.Entities.Community.Companies.PaymentConditionEnum.Required: return global::AlneDex.Services.Community.Contracts.Companies.PaymentConditionDataContract.Required;
             }
             throw new global::System.NotSupportedException();
         }
@@ -3412,6 +3461,9 @@ namespace AlneDex.Services.Community.Implementation.Administration
             {
                 case global::AlneDex.Entities.Community.Companies.PaymentMethodEnum.DirectDebit: return global::AlneDex.Services.Community.Contracts.Companies.PaymentMethodDataContract.DirectDebit;
                 case global::AlneDex.Entities.Community.Companies.PaymentMethodEnum.MoneyTransfer: return global::AlneDex.Services.Community.Contracts.Companies.PaymentMethodDataContract.MoneyTransfer;
+                case global::AlneDex.Entities.Community.Companies.PaymentMethodEnum.Cash: return global::AlneDex.Services.Community.Contracts.Companies.PaymentMethodDataContract.Cash;
+                case global::AlneDex.Entities.Community.Companies.PaymentMethodEnum.CreditCard: return global::AlneDex.Services.Community.Contracts.Companies.PaymentMethodDataContract.CreditCard;
+                case global::AlneDex.Entities.Community.Companies.PaymentMethodEnum.Bank: return global::AlneDex.Services.Community.Contracts.Companies.PaymentMethodDataContract.Bank;
             }
             throw new global::System.NotSupportedException();
         }
@@ -3425,6 +3477,14 @@ namespace AlneDex.Services.Community.Implementation.Administration
                 case global::AlneDex.Entities.Community.Companies.PaymentFrequencyEnum.Annually: return global::AlneDex.Services.Community.Contracts.Companies.PaymentFrequencyDataContract.Annually;
                 case global::AlneDex.Entities.Community.Companies.PaymentFrequencyEnum.Trimonthly: return global::AlneDex.Services.Community.Contracts.Companies.PaymentFrequencyDataContract.Trimonthly;
                 case global::AlneDex.Entities.Community.Companies.PaymentFrequencyEnum.Quadrimonthly: return global::AlneDex.Services.Community.Contracts.Companies.PaymentFrequencyDataContract.Quadrimonthly;
+                case global::AlneDex.Entities.Community.Companies.PaymentFrequencyEnum.AtEveryDelivery: return global::AlneDex.Services.Community.Contracts.Companies.PaymentFrequencyDataContract.AtEveryDelivery;
+                case global::AlneDex.Entities.Community.Companies.PaymentFrequencyEnum.AtLeastOncePerMonth: return global::AlneDex.Services.Community.Contracts.Companies.PaymentFrequencyDataContract.AtLeastOncePerMonth;
+                case global::AlneDex.Entities.Community.Companies.PaymentFrequencyEnum.AtLeastOncePerMonthAndWhenValueExceeds10000: return global::AlneDex.Services.Community.Contracts.Companies.PaymentFrequencyDataContract.AtLeastOncePerMonthAndWhenValueExceeds10000;
+                case global::AlneDex.Entities.Community.Companies.PaymentFrequencyEnum.AtTheEndOfOrder: return global::AlneDex.Services.Community.Contracts.Companies.PaymentFrequencyDataContract.AtTheEndOfOrder;
+                case global::AlneDex.Entities.Community.Companies.PaymentFrequencyEnum.AtTheEndOfWork: return global::AlneDex.Services.Community.Contracts.Companies.PaymentFrequencyDataContract.AtTheEndOfWork;
+                case global::AlneDex.Entities.Community.Companies.PaymentFrequencyEnum.Never: return global::AlneDex.Services.Community.Contracts.Companies.PaymentFrequencyDataContract.Never;
+                case global::AlneDex.Entities.Community.Companies.PaymentFrequencyEnum.Yearly: return global::AlneDex.Services.Community.Contracts.Companies.PaymentFrequencyDataContract.Yearly;
+                case global::AlneDex.Entities.Community.Companies.PaymentFrequencyEnum.Quarterly: return global::AlneDex.Services.Community.Contracts.Companies.PaymentFrequencyDataContract.Quarterly;
             }
             throw new global::System.NotSupportedException();
         }
@@ -3435,6 +3495,8 @@ namespace AlneDex.Services.Community.Implementation.Administration
             {
                 case global::AlneDex.Entities.Community.Companies.BankAccountTypeEnum.Savings: return global::AlneDex.Services.Community.Contracts.Companies.BankAccountTypeDataContract.Savings;
                 case global::AlneDex.Entities.Community.Companies.BankAccountTypeEnum.Current: return global::AlneDex.Services.Community.Contracts.Companies.BankAccountTypeDataContract.Current;
+                case global::AlneDex.Entities.Community.Companies.BankAccountTypeEnum.Iban: return global::AlneDex.Services.Community.Contracts.Companies.BankAccountTypeDataContract.IBAN;
+                case global::AlneDex.Entities.Community.Companies.BankAccountTypeEnum.Aba: return global::AlneDex.Services.Community.Contracts.Companies.BankAccountTypeDataContract.ABA;
             }
             throw new global::System.NotSupportedException();
         }
@@ -3445,6 +3507,8 @@ namespace AlneDex.Services.Community.Implementation.Administration
             {
                 case global::AlneDex.Entities.Community.Companies.CreationTypeEnum.Manual: return global::AlneDex.Services.Community.Contracts.Companies.CreationTypeDataContract.Manual;
                 case global::AlneDex.Entities.Community.Companies.CreationTypeEnum.BatchImport: return global::AlneDex.Services.Community.Contracts.Companies.CreationTypeDataContract.BatchImport;
+                case global::AlneDex.Entities.Community.Companies.CreationTypeEnum.Suggest: return global::AlneDex.Services.Community.Contracts.Companies.CreationTypeDataContract.Suggest;
+                case global::AlneDex.Entities.Community.Companies.CreationTypeEnum.Claim: return global::AlneDex.Services.Community.Contracts.Companies.CreationTypeDataContract.Claim;
             }
             throw new global::System.NotSupportedException();
         }
@@ -3454,6 +3518,9 @@ namespace AlneDex.Services.Community.Implementation.Administration
             switch (value)
             {
                 case global::Fenlalio.CommonLibrary.Entities.Common.ExportFormatEnum.None: return global::Fenlalio.CommonLibrary.Services.Contracts.Common.ExportFormatDataContract.None;
+                case global::Fenlalio.CommonLibrary.Entities.Common.ExportFormatEnum.Excel2007: return global::Fenlalio.CommonLibrary.Services.Contracts.Common.ExportFormatDataContract.Excel2007;
+                case global::Fenlalio.CommonLibrary.Entities.Common.ExportFormatEnum.ODS: return global::Fenlalio.CommonLibrary.Services.Contracts.Common.ExportFormatDataContract.ODS;
+                case global::Fenlalio.CommonLibrary.Entities.Common.ExportFormatEnum.WorkSheet: return global::Fenlalio.CommonLibrary.Services.Contracts.Common.ExportFormatDataContract.WorkSheet;
             }
             throw new global::System.NotSupportedException();
         }
@@ -3473,6 +3540,17 @@ namespace AlneDex.Services.Community.Implementation.Administration
                 case global::AlneDex.Entities.Community.Companies.MainActivityEnum.RecreationCultureAndReligion: return global::AlneDex.Services.Community.Contracts.Companies.MainActivityDataContract.RecreationCultureAndReligion;
                 case global::AlneDex.Entities.Community.Companies.MainActivityEnum.Education: return global::AlneDex.Services.Community.Contracts.Companies.MainActivityDataContract.Education;
                 case global::AlneDex.Entities.Community.Companies.MainActivityEnum.OtherActivity: return global::AlneDex.Services.Community.Contracts.Companies.MainActivityDataContract.OtherActivity;
+                case global::AlneDex.Entities.Community.Companies.MainActivityEnum.MainActivity4_CHEMISTRY: return global::AlneDex.Services.Community.Contracts.Companies.MainActivityDataContract.MainActivity4_CHEMISTRY;
+                case global::AlneDex.Entities.Community.Companies.MainActivityEnum.MainActivity5_ASSEMBLING: return global::AlneDex.Services.Community.Contracts.Companies.MainActivityDataContract.MainActivity5_ASSEMBLING;
+                case global::AlneDex.Entities.Community.Companies.MainActivityEnum.MainActivity6_CONSTRUCTION: return global::AlneDex.Services.Community.Contracts.Companies.MainActivityDataContract.MainActivity6_CONSTRUCTION;
+                case global::AlneDex.Entities.Community.Companies.MainActivityEnum.MainActivity7_DEFENCE: return global::AlneDex.Services.Community.Contracts.Companies.MainActivityDataContract.MainActivity7_DEFENCE;
+                case global::AlneDex.Entities.Community.Companies.MainActivityEnum.MainActivity8_ELECTRONICS: return global::AlneDex.Services.Community.Contracts.Companies.MainActivityDataContract.MainActivity8_ELECTRONICS;
+                case global::AlneDex.Entities.Community.Companies.MainActivityEnum.MainActivity9_FOOD: return global::AlneDex.Services.Community.Contracts.Companies.MainActivityDataContract.MainActivity9_FOOD;
+                case global::AlneDex.Entities.Community.Companies.MainActivityEnum.MainActivity10_FORESTRY: return global::AlneDex.Services.Community.Contracts.Companies.MainActivityDataContract.MainActivity10_FORESTRY;
+                case global::AlneDex.Entities.Community.Companies.MainActivityEnum.MainActivity11_IT_SERVICES: return global::AlneDex.Services.Community.Contracts.Companies.MainActivityDataContract.MainActivity11_IT_SERVICES;
+                case global::AlneDex.Entities.Community.Companies.MainActivityEnum.MainActivity1_UNKNOWN: return global::AlneDex.Services.Community.Contracts.Companies.MainActivityDataContract.MainActivity1_UNKNOWN;
+                case global::AlneDex.Entities.Community.Companies.MainActivityEnum.MainActivity2_ADD_FOR_UNDERGROUND_MINING: return global::AlneDex.Services.Community.Contracts.Companies.MainActivityDataContract.MainActivity2_ADD_FOR_UNDERGROUND_MINING;
+                case global::AlneDex.Entities.Community.Companies.MainActivityEnum.MainActivity3_AGRICULTURE: return global::AlneDex.Services.Community.Contracts.Companies.MainActivityDataContract.MainActivity3_AGRICULTURE;
             }
             throw new global::System.NotSupportedException();
         }
@@ -3484,6 +3562,9 @@ namespace AlneDex.Services.Community.Implementation.Administration
                 case global::AlneDex.Entities.Community.Companies.CompanySizeTypeEnum.Micro: return global::AlneDex.Services.Community.Contracts.Companies.CompanySizeTypeDataContract.Micro;
                 case global::AlneDex.Entities.Community.Companies.CompanySizeTypeEnum.Small: return global::AlneDex.Services.Community.Contracts.Companies.CompanySizeTypeDataContract.Small;
                 case global::AlneDex.Entities.Community.Companies.CompanySizeTypeEnum.Median: return global::AlneDex.Services.Community.Contracts.Companies.CompanySizeTypeDataContract.Median;
+                case global::AlneDex.Entities.Community.Companies.CompanySizeTypeEnum.First: return global::AlneDex.Services.Community.Contracts.Companies.CompanySizeTypeDataContract.First;
+                case global::AlneDex.Entities.Community.Companies.CompanySizeTypeEnum.Second: return global::AlneDex.Services.Community.Contracts.Companies.CompanySizeTypeDataContract.Second;
+                case global::AlneDex.Entities.Community.Companies.CompanySizeTypeEnum.Third: return global::AlneDex.Services.Community.Contracts.Companies.CompanySizeTypeDataContract.Third;
             }
             throw new global::System.NotSupportedException();
         }
@@ -3495,6 +3576,9 @@ namespace AlneDex.Services.Community.Implementation.Administration
                 case global::AlneDex.Entities.Community.Companies.NARPTypeEnum.RaizalesDelArchipielagoDeSanAndresProvidencia: return global::AlneDex.Services.Community.Contracts.Companies.NARPTypeDataContract.RaizalesDelArchipielagoDeSanAndresProvidencia;
                 case global::AlneDex.Entities.Community.Companies.NARPTypeEnum.PalenquerosSanBasilio: return global::AlneDex.Services.Community.Contracts.Companies.NARPTypeDataContract.PalenquerosSanBasilio;
                 case global::AlneDex.Entities.Community.Companies.NARPTypeEnum.NegrosMulatosAfrodescendientesAfrocolombianos: return global::AlneDex.Services.Community.Contracts.Companies.NARPTypeDataContract.NegrosMulatosAfrodescendientesAfrocolombianos;
+                case global::AlneDex.Entities.Community.Companies.NARPTypeEnum.NotDefined: return global::AlneDex.Services.Community.Contracts.Companies.NARPTypeDataContract.NotDefined;
+                case global::AlneDex.Entities.Community.Companies.NARPTypeEnum.Customer: return global::AlneDex.Services.Community.Contracts.Companies.NARPTypeDataContract.Customer;
+                case global::AlneDex.Entities.Community.Companies.NARPTypeEnum.Supplier: return global::AlneDex.Services.Community.Contracts.Companies.NARPTypeDataContract.Supplier;
             }
             throw new global::System.NotSupportedException();
         }
@@ -3506,6 +3590,9 @@ namespace AlneDex.Services.Community.Implementation.Administration
                 case global::AlneDex.Entities.Community.Companies.SpecialConditionsTypeEnum.NotApplicable: return global::AlneDex.Services.Community.Contracts.Companies.SpecialConditionsTypeDataContract.NotApplicable;
                 case global::AlneDex.Entities.Community.Companies.SpecialConditionsTypeEnum.DisplacedByViolence: return global::AlneDex.Services.Community.Contracts.Companies.SpecialConditionsTypeDataContract.DisplacedByViolence;
                 case global::AlneDex.Entities.Community.Companies.SpecialConditionsTypeEnum.Reinstated: return global::AlneDex.Services.Community.Contracts.Companies.SpecialConditionsTypeDataContract.Reinstated;
+                case global::AlneDex.Entities.Community.Companies.SpecialConditionsTypeEnum.Default: return global::AlneDex.Services.Community.Contracts.Companies.SpecialConditionsTypeDataContract.Default;
+                case global::AlneDex.Entities.Community.Companies.SpecialConditionsTypeEnum.Alternative: return global::AlneDex.Services.Community.Contracts.Companies.SpecialConditionsTypeDataContract.Alternative;
+                case global::AlneDex.Entities.Community.Companies.SpecialConditionsTypeEnum.ForEveryone: return global::AlneDex.Services.Community.Contracts.Companies.SpecialConditionsTypeDataContract.ForEveryone;
             }
             throw new global::System.NotSupportedException();
         }
@@ -3567,6 +3654,11 @@ namespace AlneDex.Services.Community.Implementation.Administration
         {
             switch (value)
             {
+                case global::Fenlalio.CommonLibrary.Services.Contracts.Common.StyleDefinitionDataContract.Default: return global::Fenlalio.CommonLibrary.Entities.Common.StyleDefinitionEnum.Default;
+                case global::Fenlalio.CommonLibrary.Services.Contracts.Common.StyleDefinitionDataContract.Color: return global::Fenlalio.CommonLibrary.Entities.Common.StyleDefinitionEnum.Color;
+                case global::Fenlalio.CommonLibrary.Services.Contracts.Common.StyleDefinitionDataContract.Color1: return global::Fenlalio.CommonLibrary.Entities.Common.StyleDefinitionEnum.Color1;
+                case global::Fenlalio.CommonLibrary.Services.Contracts.Common.StyleDefinitionDataContract.Color2: return global::Fenlalio.CommonLibrary.Entities.Common.StyleDefinitionEnum.Color2;
+                case global::Fenlalio.CommonLibrary.Services.Contracts.Common.StyleDefinitionDataContract.CustomClass: return global::Fenlalio.CommonLibrary.Entities.Common.StyleDefinitionEnum.CustomClass;
             }
             throw new global::System.NotSupportedException();
         }

@@ -252,6 +252,26 @@ namespace AlneDex.Services.Community.Implementation.Administration
                     return TermsOfUseSearchOrderParamEnum.VersionDateASC;
                 case TermsOfUseSearchOrderParamDataContract.VersionDateDESC:
                     return TermsOfUseSearchOrderParamEnum.VersionDateDESC;
+                case TermsOfUseSearchOrderParamDataContract.Body:
+                    return TermsOfUseSearchOrderParamEnum.Body;
+                case TermsOfUseSearchOrderParamDataContract.Description:
+                    return TermsOfUseSearchOrderParamEnum.Description;
+                case TermsOfUseSearchOrderParamDataContract.Footer:
+                    return TermsOfUseSearchOrderParamEnum.Footer;
+                case TermsOfUseSearchOrderParamDataContract.IdNormal:
+                    return TermsOfUseSearchOrderParamEnum.IdNormal;
+                case TermsOfUseSearchOrderParamDataContract.IdReverse:
+                    return TermsOfUseSearchOrderParamEnum.IdReverse;
+                case TermsOfUseSearchOrderParamDataContract.ModificationDate:
+                    return TermsOfUseSearchOrderParamEnum.ModificationDate;
+                case TermsOfUseSearchOrderParamDataContract.NormalId:
+                    return TermsOfUseSearchOrderParamEnum.NormalId;
+                case TermsOfUseSearchOrderParamDataContract.Title:
+                    return TermsOfUseSearchOrderParamEnum.Title;
+                case TermsOfUseSearchOrderParamDataContract.VersionNormal:
+                    return TermsOfUseSearchOrderParamEnum.VersionNormal;
+                case TermsOfUseSearchOrderParamDataContract.VersionReverse:
+                    return TermsOfUseSearchOrderParamEnum.VersionReverse;
                 default:
                     // Any value without a case, including an undefined number cast to the enum, is
                     // rejected rather than mapped to a default sort.
@@ -310,6 +330,26 @@ namespace AlneDex.Services.Community.Implementation.Administration
                         return TermsOfUseSearchOrderParamEnum.VersionDateASC;
                     case TermsOfUseSearchOrderParamDataContract.VersionDateDESC:
                         return TermsOfUseSearchOrderParamEnum.VersionDateDESC;
+                    case TermsOfUseSearchOrderParamDataContract.Body:
+                        return TermsOfUseSearchOrderParamEnum.Body;
+                    case TermsOfUseSearchOrderParamDataContract.Description:
+                        return TermsOfUseSearchOrderParamEnum.Description;
+                    case TermsOfUseSearchOrderParamDataContract.Footer:
+                        return TermsOfUseSearchOrderParamEnum.Footer;
+                    case TermsOfUseSearchOrderParamDataContract.IdNormal:
+                        return TermsOfUseSearchOrderParamEnum.IdNormal;
+                    case TermsOfUseSearchOrderParamDataContract.IdReverse:
+                        return TermsOfUseSearchOrderParamEnum.IdReverse;
+                    case TermsOfUseSearchOrderParamDataContract.ModificationDate:
+                        return TermsOfUseSearchOrderParamEnum.ModificationDate;
+                    case TermsOfUseSearchOrderParamDataContract.NormalId:
+                        return TermsOfUseSearchOrderParamEnum.NormalId;
+                    case TermsOfUseSearchOrderParamDataContract.Title:
+                        return TermsOfUseSearchOrderParamEnum.Title;
+                    case TermsOfUseSearchOrderParamDataContract.VersionNormal:
+                        return TermsOfUseSearchOrderParamEnum.VersionNormal;
+                    case TermsOfUseSearchOrderParamDataContract.VersionReverse:
+                        return TermsOfUseSearchOrderParamEnum.VersionReverse;
                     default:
                         throw new NotSupportedException();
                 }
@@ -388,6 +428,26 @@ namespace AlneDex.Services.Community.Implementation.Administration
                     return TermsOfUseSearchOrderParamDataContract.VersionDateASC;
                 case TermsOfUseSearchOrderParamEnum.VersionDateDESC:
                     return TermsOfUseSearchOrderParamDataContract.VersionDateDESC;
+                case TermsOfUseSearchOrderParamEnum.Body:
+                    return TermsOfUseSearchOrderParamDataContract.Body;
+                case TermsOfUseSearchOrderParamEnum.Description:
+                    return TermsOfUseSearchOrderParamDataContract.Description;
+                case TermsOfUseSearchOrderParamEnum.Footer:
+                    return TermsOfUseSearchOrderParamDataContract.Footer;
+                case TermsOfUseSearchOrderParamEnum.IdNormal:
+                    return TermsOfUseSearchOrderParamDataContract.IdNormal;
+                case TermsOfUseSearchOrderParamEnum.IdReverse:
+                    return TermsOfUseSearchOrderParamDataContract.IdReverse;
+                case TermsOfUseSearchOrderParamEnum.ModificationDate:
+                    return TermsOfUseSearchOrderParamDataContract.ModificationDate;
+                case TermsOfUseSearchOrderParamEnum.NormalId:
+                    return TermsOfUseSearchOrderParamDataContract.NormalId;
+                case TermsOfUseSearchOrderParamEnum.Title:
+                    return TermsOfUseSearchOrderParamDataContract.Title;
+                case TermsOfUseSearchOrderParamEnum.VersionNormal:
+                    return TermsOfUseSearchOrderParamDataContract.VersionNormal;
+                case TermsOfUseSearchOrderParamEnum.VersionReverse:
+                    return TermsOfUseSearchOrderParamDataContract.VersionReverse;
                 default:
                     // Rejects unmapped entity values just as the inbound direction does.
                     throw new NotSupportedException();

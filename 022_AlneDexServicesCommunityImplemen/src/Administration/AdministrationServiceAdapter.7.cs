@@ -61,6 +61,26 @@ namespace AlneDex.Services.Community.Implementation.Administration
 					return ServicesADC.TermsOfUseSearchOrderParamDataContract.VersionDateASC;
 		    	if (enumValue == TermsOfUseSearchOrderParamEnum.VersionDateDESC)
 					return ServicesADC.TermsOfUseSearchOrderParamDataContract.VersionDateDESC;
+		    	if (enumValue == TermsOfUseSearchOrderParamEnum.IsActive)
+					return ServicesADC.TermsOfUseSearchOrderParamDataContract.IsActive;
+		    	if (enumValue == TermsOfUseSearchOrderParamEnum.Label)
+					return ServicesADC.TermsOfUseSearchOrderParamDataContract.Label;
+		    	if (enumValue == TermsOfUseSearchOrderParamEnum.Text)
+					return ServicesADC.TermsOfUseSearchOrderParamDataContract.Text;
+		    	if (enumValue == TermsOfUseSearchOrderParamEnum.UserCreationDate)
+					return ServicesADC.TermsOfUseSearchOrderParamDataContract.UserCreationDate;
+		    	if (enumValue == TermsOfUseSearchOrderParamEnum.UserCreationDateAscending)
+					return ServicesADC.TermsOfUseSearchOrderParamDataContract.UserCreationDateAscending;
+		    	if (enumValue == TermsOfUseSearchOrderParamEnum.UserCreatorId)
+					return ServicesADC.TermsOfUseSearchOrderParamDataContract.UserCreatorId;
+		    	if (enumValue == TermsOfUseSearchOrderParamEnum.UserCreatorIdAscending)
+					return ServicesADC.TermsOfUseSearchOrderParamDataContract.UserCreatorIdAscending;
+		    	if (enumValue == TermsOfUseSearchOrderParamEnum.UserLastModificationDate)
+					return ServicesADC.TermsOfUseSearchOrderParamDataContract.UserLastModificationDate;
+		    	if (enumValue == TermsOfUseSearchOrderParamEnum.UserLastModificationDateAscending)
+					return ServicesADC.TermsOfUseSearchOrderParamDataContract.UserLastModificationDateAscending;
+		    	if (enumValue == TermsOfUseSearchOrderParamEnum.Version)
+					return ServicesADC.TermsOfUseSearchOrderParamDataContract.Version;
 			// This throw is inside the null check, so it is reached only for a non-null value that
 			// matched none of the cases above, such as an integer cast to the enum that names no
 			// member.

@@ -50,6 +50,22 @@ namespace AlneDex.Services.Community.Implementation.Administration
 					return TermsOfUseGetVersionsByIdOrderParamDataContract.VersionDateASC;
 				if (enumValue == TermsOfUseGetVersionsByIdOrderParamEnum.VersionDateDESC)
 					return TermsOfUseGetVersionsByIdOrderParamDataContract.VersionDateDESC;
+				if (enumValue == TermsOfUseGetVersionsByIdOrderParamEnum.ActivationAsc)
+					return TermsOfUseGetVersionsByIdOrderParamDataContract.ActivationAsc;
+				if (enumValue == TermsOfUseGetVersionsByIdOrderParamEnum.ActivationDesc)
+					return TermsOfUseGetVersionsByIdOrderParamDataContract.ActivationDesc;
+				if (enumValue == TermsOfUseGetVersionsByIdOrderParamEnum.ApprovalAsc)
+					return TermsOfUseGetVersionsByIdOrderParamDataContract.ApprovalAsc;
+				if (enumValue == TermsOfUseGetVersionsByIdOrderParamEnum.ApprovalDesc)
+					return TermsOfUseGetVersionsByIdOrderParamDataContract.ApprovalDesc;
+				if (enumValue == TermsOfUseGetVersionsByIdOrderParamEnum.CreationAsc)
+					return TermsOfUseGetVersionsByIdOrderParamDataContract.CreationAsc;
+				if (enumValue == TermsOfUseGetVersionsByIdOrderParamEnum.CreationDesc)
+					return TermsOfUseGetVersionsByIdOrderParamDataContract.CreationDesc;
+				if (enumValue == TermsOfUseGetVersionsByIdOrderParamEnum.ModifiedDateAsc)
+					return TermsOfUseGetVersionsByIdOrderParamDataContract.ModifiedDateAsc;
+				if (enumValue == TermsOfUseGetVersionsByIdOrderParamEnum.ModifiedDateDesc)
+					return TermsOfUseGetVersionsByIdOrderParamDataContract.ModifiedDateDesc;
 
 				// Reached only by an enum value not listed above. Adding a member to the enum
 				// needs a matching branch here, or callers get NotSupportedException.
@@ -418,6 +434,34 @@ namespace AlneDex.Services.Community.Implementation.Administration
 				return SkinSearchOrderParamEnum.VersionDateASC;
 			if (enumDcValue == SkinSearchOrderParamDataContract.VersionDateDESC)
 				return SkinSearchOrderParamEnum.VersionDateDESC;
+			if (enumDcValue == SkinSearchOrderParamDataContract.CreatedAtAsc)
+				return SkinSearchOrderParamEnum.CreatedAtAsc;
+			if (enumDcValue == SkinSearchOrderParamDataContract.CreatedAtDesc)
+				return SkinSearchOrderParamEnum.CreatedAtDesc;
+			if (enumDcValue == SkinSearchOrderParamDataContract.DescriptionAsc)
+				return SkinSearchOrderParamEnum.DescriptionAsc;
+			if (enumDcValue == SkinSearchOrderParamDataContract.DescriptionDesc)
+				return SkinSearchOrderParamEnum.DescriptionDesc;
+			if (enumDcValue == SkinSearchOrderParamDataContract.DomainCodeAsc)
+				return SkinSearchOrderParamEnum.DomainCodeAsc;
+			if (enumDcValue == SkinSearchOrderParamDataContract.DomainCodeDesc)
+				return SkinSearchOrderParamEnum.DomainCodeDesc;
+			if (enumDcValue == SkinSearchOrderParamDataContract.LogoUrlAsc)
+				return SkinSearchOrderParamEnum.LogoUrlAsc;
+			if (enumDcValue == SkinSearchOrderParamDataContract.LogoUrlDesc)
+				return SkinSearchOrderParamEnum.LogoUrlDesc;
+			if (enumDcValue == SkinSearchOrderParamDataContract.NameAsc)
+				return SkinSearchOrderParamEnum.NameAsc;
+			if (enumDcValue == SkinSearchOrderParamDataContract.NameDesc)
+				return SkinSearchOrderParamEnum.NameDesc;
+			if (enumDcValue == SkinSearchOrderParamDataContract.OrgUnitIdAsc)
+				return SkinSearchOrderParamEnum.OrgUnitIdAsc;
+			if (enumDcValue == SkinSearchOrderParamDataContract.OrgUnitIdDesc)
+				return SkinSearchOrderParamEnum.OrgUnitIdDesc;
+			if (enumDcValue == SkinSearchOrderParamDataContract.UpdatedAtAsc)
+				return SkinSearchOrderParamEnum.UpdatedAtAsc;
+			if (enumDcValue == SkinSearchOrderParamDataContract.UpdatedAtDesc)
+				return SkinSearchOrderParamEnum.UpdatedAtDesc;
 
 			// Unlisted values throw instead of falling back to a default order.
 			throw new NotSupportedException();
@@ -486,6 +530,34 @@ namespace AlneDex.Services.Community.Implementation.Administration
 					return SkinSearchOrderParamEnum.VersionDateASC;
 				if (enumDcValue == SkinSearchOrderParamDataContract.VersionDateDESC)
 					return SkinSearchOrderParamEnum.VersionDateDESC;
+				if (enumDcValue == SkinSearchOrderParamDataContract.CreatedAtAsc)
+					return SkinSearchOrderParamEnum.CreatedAtAsc;
+				if (enumDcValue == SkinSearchOrderParamDataContract.CreatedAtDesc)
+					return SkinSearchOrderParamEnum.CreatedAtDesc;
+				if (enumDcValue == SkinSearchOrderParamDataContract.DescriptionAsc)
+					return SkinSearchOrderParamEnum.DescriptionAsc;
+				if (enumDcValue == SkinSearchOrderParamDataContract.DescriptionDesc)
+					return SkinSearchOrderParamEnum.DescriptionDesc;
+				if (enumDcValue == SkinSearchOrderParamDataContract.DomainCodeAsc)
+					return SkinSearchOrderParamEnum.DomainCodeAsc;
+				if (enumDcValue == SkinSearchOrderParamDataContract.DomainCodeDesc)
+					return SkinSearchOrderParamEnum.DomainCodeDesc;
+				if (enumDcValue == SkinSearchOrderParamDataContract.LogoUrlAsc)
+					return SkinSearchOrderParamEnum.LogoUrlAsc;
+				if (enumDcValue == SkinSearchOrderParamDataContract.LogoUrlDesc)
+					return SkinSearchOrderParamEnum.LogoUrlDesc;
+				if (enumDcValue == SkinSearchOrderParamDataContract.NameAsc)
+					return SkinSearchOrderParamEnum.NameAsc;
+				if (enumDcValue == SkinSearchOrderParamDataContract.NameDesc)
+					return SkinSearchOrderParamEnum.NameDesc;
+				if (enumDcValue == SkinSearchOrderParamDataContract.OrgUnitIdAsc)
+					return SkinSearchOrderParamEnum.OrgUnitIdAsc;
+				if (enumDcValue == SkinSearchOrderParamDataContract.OrgUnitIdDesc)
+					return SkinSearchOrderParamEnum.OrgUnitIdDesc;
+				if (enumDcValue == SkinSearchOrderParamDataContract.UpdatedAtAsc)
+					return SkinSearchOrderParamEnum.UpdatedAtAsc;
+				if (enumDcValue == SkinSearchOrderParamDataContract.UpdatedAtDesc)
+					return SkinSearchOrderParamEnum.UpdatedAtDesc;
 
 				throw new NotSupportedException();
 			}
@@ -577,6 +649,34 @@ namespace AlneDex.Services.Community.Implementation.Administration
 				return SkinSearchOrderParamDataContract.VersionDateASC;
 			if (enumValue == SkinSearchOrderParamEnum.VersionDateDESC)
 				return SkinSearchOrderParamDataContract.VersionDateDESC;
+			if (enumValue == SkinSearchOrderParamEnum.CreatedAtAsc)
+				return SkinSearchOrderParamDataContract.CreatedAtAsc;
+			if (enumValue == SkinSearchOrderParamEnum.CreatedAtDesc)
+				return SkinSearchOrderParamDataContract.CreatedAtDesc;
+			if (enumValue == SkinSearchOrderParamEnum.DescriptionAsc)
+				return SkinSearchOrderParamDataContract.DescriptionAsc;
+			if (enumValue == SkinSearchOrderParamEnum.DescriptionDesc)
+				return SkinSearchOrderParamDataContract.DescriptionDesc;
+			if (enumValue == SkinSearchOrderParamEnum.DomainCodeAsc)
+				return SkinSearchOrderParamDataContract.DomainCodeAsc;
+			if (enumValue == SkinSearchOrderParamEnum.DomainCodeDesc)
+				return SkinSearchOrderParamDataContract.DomainCodeDesc;
+			if (enumValue == SkinSearchOrderParamEnum.LogoUrlAsc)
+				return SkinSearchOrderParamDataContract.LogoUrlAsc;
+			if (enumValue == SkinSearchOrderParamEnum.LogoUrlDesc)
+				return SkinSearchOrderParamDataContract.LogoUrlDesc;
+			if (enumValue == SkinSearchOrderParamEnum.NameAsc)
+				return SkinSearchOrderParamDataContract.NameAsc;
+			if (enumValue == SkinSearchOrderParamEnum.NameDesc)
+				return SkinSearchOrderParamDataContract.NameDesc;
+			if (enumValue == SkinSearchOrderParamEnum.OrgUnitIdAsc)
+				return SkinSearchOrderParamDataContract.OrgUnitIdAsc;
+			if (enumValue == SkinSearchOrderParamEnum.OrgUnitIdDesc)
+				return SkinSearchOrderParamDataContract.OrgUnitIdDesc;
+			if (enumValue == SkinSearchOrderParamEnum.UpdatedAtAsc)
+				return SkinSearchOrderParamDataContract.UpdatedAtAsc;
+			if (enumValue == SkinSearchOrderParamEnum.UpdatedAtDesc)
+				return SkinSearchOrderParamDataContract.UpdatedAtDesc;
 
 			throw new NotSupportedException();
 		}

@@ -142,6 +142,62 @@ namespace AlneDex.Services.Community.Implementation.Administration
                 {
                     return SkinSearchOrderParamDataContract.VersionDateDESC;
                 }
+                else if (enumValue == SkinSearchOrderParamEnum.DEF_VIEW_UI_ASC)
+                {
+                    return SkinSearchOrderParamDataContract.DEF_VIEW_UI_ASC;
+                }
+                else if (enumValue == SkinSearchOrderParamEnum.DEF_VIEW_UI_DESC)
+                {
+                    return SkinSearchOrderParamDataContract.DEF_VIEW_UI_DESC;
+                }
+                else if (enumValue == SkinSearchOrderParamEnum.ID_SKIN_ASC)
+                {
+                    return SkinSearchOrderParamDataContract.ID_SKIN_ASC;
+                }
+                else if (enumValue == SkinSearchOrderParamEnum.ID_SKIN_DESC)
+                {
+                    return SkinSearchOrderParamDataContract.ID_SKIN_DESC;
+                }
+                else if (enumValue == SkinSearchOrderParamEnum.NAME_PUB_ASC)
+                {
+                    return SkinSearchOrderParamDataContract.NAME_PUB_ASC;
+                }
+                else if (enumValue == SkinSearchOrderParamEnum.NAME_PUB_DESC)
+                {
+                    return SkinSearchOrderParamDataContract.NAME_PUB_DESC;
+                }
+                else if (enumValue == SkinSearchOrderParamEnum.NAME_UI_ASC)
+                {
+                    return SkinSearchOrderParamDataContract.NAME_UI_ASC;
+                }
+                else if (enumValue == SkinSearchOrderParamEnum.NAME_UI_DESC)
+                {
+                    return SkinSearchOrderParamDataContract.NAME_UI_DESC;
+                }
+                else if (enumValue == SkinSearchOrderParamEnum.PATH_PUB_ASC)
+                {
+                    return SkinSearchOrderParamDataContract.PATH_PUB_ASC;
+                }
+                else if (enumValue == SkinSearchOrderParamEnum.PATH_PUB_DESC)
+                {
+                    return SkinSearchOrderParamDataContract.PATH_PUB_DESC;
+                }
+                else if (enumValue == SkinSearchOrderParamEnum.PATH_UI_ASC)
+                {
+                    return SkinSearchOrderParamDataContract.PATH_UI_ASC;
+                }
+                else if (enumValue == SkinSearchOrderParamEnum.PATH_UI_DESC)
+                {
+                    return SkinSearchOrderParamDataContract.PATH_UI_DESC;
+                }
+                else if (enumValue == SkinSearchOrderParamEnum.STORE_ASC)
+                {
+                    return SkinSearchOrderParamDataContract.STORE_ASC;
+                }
+                else if (enumValue == SkinSearchOrderParamEnum.STORE_DESC)
+                {
+                    return SkinSearchOrderParamDataContract.STORE_DESC;
+                }
 
                 // Any value that matches no branch lands here, including a number cast to the enum
                 // that is not a named member. A member added to SkinSearchOrderParamEnum without a

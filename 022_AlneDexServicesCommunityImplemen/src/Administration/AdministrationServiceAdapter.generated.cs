@@ -442,6 +442,22 @@ namespace AlneDex.Services.Community.Implementation.Administration
                 return Entities.Administration.TermsOfUseGetVersionsByIdOrderParamEnum.VersionDateASC;
             if (enumDcValue == TermsOfUseGetVersionsByIdOrderParamDataContract.VersionDateDESC)
                 return Entities.Administration.TermsOfUseGetVersionsByIdOrderParamEnum.VersionDateDESC;
+            if (enumDcValue == TermsOfUseGetVersionsByIdOrderParamDataContract.DATE_ASC)
+                return Entities.Administration.TermsOfUseGetVersionsByIdOrderParamEnum.DATE_ASC;
+            if (enumDcValue == TermsOfUseGetVersionsByIdOrderParamDataContract.DATE_DESC)
+                return Entities.Administration.TermsOfUseGetVersionsByIdOrderParamEnum.DATE_DESC;
+            if (enumDcValue == TermsOfUseGetVersionsByIdOrderParamDataContract.ID_ASC)
+                return Entities.Administration.TermsOfUseGetVersionsByIdOrderParamEnum.ID_ASC;
+            if (enumDcValue == TermsOfUseGetVersionsByIdOrderParamDataContract.ID_DESC)
+                return Entities.Administration.TermsOfUseGetVersionsByIdOrderParamEnum.ID_DESC;
+            if (enumDcValue == TermsOfUseGetVersionsByIdOrderParamDataContract.STORE_ASC)
+                return Entities.Administration.TermsOfUseGetVersionsByIdOrderParamEnum.STORE_ASC;
+            if (enumDcValue == TermsOfUseGetVersionsByIdOrderParamDataContract.STORE_DESC)
+                return Entities.Administration.TermsOfUseGetVersionsByIdOrderParamEnum.STORE_DESC;
+            if (enumDcValue == TermsOfUseGetVersionsByIdOrderParamDataContract.VERSION_ASC)
+                return Entities.Administration.TermsOfUseGetVersionsByIdOrderParamEnum.VERSION_ASC;
+            if (enumDcValue == TermsOfUseGetVersionsByIdOrderParamDataContract.VERSION_DESC)
+                return Entities.Administration.TermsOfUseGetVersionsByIdOrderParamEnum.VERSION_DESC;
             throw new NotSupportedException();
         }
 
@@ -539,6 +555,22 @@ namespace AlneDex.Services.Community.Implementation.Administration
                 return TermsOfUseGetVersionsByIdOrderParamDataContract.VersionDateASC;
             if (enumValue == Entities.Administration.TermsOfUseGetVersionsByIdOrderParamEnum.VersionDateDESC)
                 return TermsOfUseGetVersionsByIdOrderParamDataContract.VersionDateDESC;
+            if (enumValue == Entities.Administration.TermsOfUseGetVersionsByIdOrderParamEnum.DATE_ASC)
+                return TermsOfUseGetVersionsByIdOrderParamDataContract.DATE_ASC;
+            if (enumValue == Entities.Administration.TermsOfUseGetVersionsByIdOrderParamEnum.DATE_DESC)
+                return TermsOfUseGetVersionsByIdOrderParamDataContract.DATE_DESC;
+            if (enumValue == Entities.Administration.TermsOfUseGetVersionsByIdOrderParamEnum.ID_ASC)
+                return TermsOfUseGetVersionsByIdOrderParamDataContract.ID_ASC;
+            if (enumValue == Entities.Administration.TermsOfUseGetVersionsByIdOrderParamEnum.ID_DESC)
+                return TermsOfUseGetVersionsByIdOrderParamDataContract.ID_DESC;
+            if (enumValue == Entities.Administration.TermsOfUseGetVersionsByIdOrderParamEnum.STORE_ASC)
+                return TermsOfUseGetVersionsByIdOrderParamDataContract.STORE_ASC;
+            if (enumValue == Entities.Administration.TermsOfUseGetVersionsByIdOrderParamEnum.STORE_DESC)
+                return TermsOfUseGetVersionsByIdOrderParamDataContract.STORE_DESC;
+            if (enumValue == Entities.Administration.TermsOfUseGetVersionsByIdOrderParamEnum.VERSION_ASC)
+                return TermsOfUseGetVersionsByIdOrderParamDataContract.VERSION_ASC;
+            if (enumValue == Entities.Administration.TermsOfUseGetVersionsByIdOrderParamEnum.VERSION_DESC)
+                return TermsOfUseGetVersionsByIdOrderParamDataContract.VERSION_DESC;
             throw new NotSupportedException();
         }
 

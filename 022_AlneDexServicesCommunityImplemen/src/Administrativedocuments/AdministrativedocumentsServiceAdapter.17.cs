@@ -567,6 +567,18 @@ namespace AlneDex.Services.Community.Implementation.Administrativedocuments
 			{
 				return ParameterTypeEnum.URL;
 			}
+			if (enumDcValue == ParameterTypeDataContract.Decimal)
+			{
+				return ParameterTypeEnum.Decimal;
+			}
+			if (enumDcValue == ParameterTypeDataContract.Integer)
+			{
+				return ParameterTypeEnum.Integer;
+			}
+			if (enumDcValue == ParameterTypeDataContract.Timestamp)
+			{
+				return ParameterTypeEnum.Timestamp;
+			}
 
 			throw new NotSupportedException();
 		}
@@ -620,6 +632,21 @@ namespace AlneDex.Services.Community.Implementation.Administrativedocuments
 					== ParameterTypeDataContract.URL)
 				{
 					return ParameterTypeEnum.URL;
+				}
+				if (enumDcValue.Value
+					== ParameterTypeDataContract.Decimal)
+				{
+					return ParameterTypeEnum.Decimal;
+				}
+				if (enumDcValue.Value
+					== ParameterTypeDataContract.Integer)
+				{
+					return ParameterTypeEnum.Integer;
+				}
+				if (enumDcValue.Value
+					== ParameterTypeDataContract.Timestamp)
+				{
+					return ParameterTypeEnum.Timestamp;
 				}
 
 				// Reached only for a non-null value outside the handled members; it mirrors

@@ -707,6 +707,42 @@ namespace AlneDex.Services.Community.Implementation.Administrativedocuments
         	{
         		return AdministrativeDocumentTemplateSearchQueryOrderParamEnum.VersionDateDESC;
         	}
+        	if(enumDcValue == AdministrativeDocumentTemplateSearchQueryOrderParamDataContract.Code)
+        	{
+        		return AdministrativeDocumentTemplateSearchQueryOrderParamEnum.Code;
+        	}
+        	if(enumDcValue == AdministrativeDocumentTemplateSearchQueryOrderParamDataContract.Description)
+        	{
+        		return AdministrativeDocumentTemplateSearchQueryOrderParamEnum.Description;
+        	}
+        	if(enumDcValue == AdministrativeDocumentTemplateSearchQueryOrderParamDataContract.Entity_template_id)
+        	{
+        		return AdministrativeDocumentTemplateSearchQueryOrderParamEnum.Entity_template_id;
+        	}
+        	if(enumDcValue == AdministrativeDocumentTemplateSearchQueryOrderParamDataContract.Entitytemplatename)
+        	{
+        		return AdministrativeDocumentTemplateSearchQueryOrderParamEnum.Entitytemplatename;
+        	}
+        	if(enumDcValue == AdministrativeDocumentTemplateSearchQueryOrderParamDataContract.Entitytype_id)
+        	{
+        		return AdministrativeDocumentTemplateSearchQueryOrderParamEnum.Entitytype_id;
+        	}
+        	if(enumDcValue == AdministrativeDocumentTemplateSearchQueryOrderParamDataContract.Id)
+        	{
+        		return AdministrativeDocumentTemplateSearchQueryOrderParamEnum.Id;
+        	}
+        	if(enumDcValue == AdministrativeDocumentTemplateSearchQueryOrderParamDataContract.Negative)
+        	{
+        		return AdministrativeDocumentTemplateSearchQueryOrderParamEnum.Negative;
+        	}
+        	if(enumDcValue == AdministrativeDocumentTemplateSearchQueryOrderParamDataContract.Null)
+        	{
+        		return AdministrativeDocumentTemplateSearchQueryOrderParamEnum.Null;
+        	}
+        	if(enumDcValue == AdministrativeDocumentTemplateSearchQueryOrderParamDataContract.Unknown)
+        	{
+        		return AdministrativeDocumentTemplateSearchQueryOrderParamEnum.Unknown;
+        	}
         	
         	// A new sort key must be added to both enums and given a branch here before it can be
         	// requested.
@@ -800,6 +836,42 @@ namespace AlneDex.Services.Community.Implementation.Administrativedocuments
 	        	if(enumDcValue.Value == AdministrativeDocumentTemplateSearchQueryOrderParamDataContract.VersionDateDESC)
 	        	{
 	        		return AdministrativeDocumentTemplateSearchQueryOrderParamEnum.VersionDateDESC;
+	        	}
+	        	if(enumDcValue.Value == AdministrativeDocumentTemplateSearchQueryOrderParamDataContract.Code)
+	        	{
+	        		return AdministrativeDocumentTemplateSearchQueryOrderParamEnum.Code;
+	        	}
+	        	if(enumDcValue.Value == AdministrativeDocumentTemplateSearchQueryOrderParamDataContract.Description)
+	        	{
+	        		return AdministrativeDocumentTemplateSearchQueryOrderParamEnum.Description;
+	        	}
+	        	if(enumDcValue.Value == AdministrativeDocumentTemplateSearchQueryOrderParamDataContract.Entity_template_id)
+	        	{
+	        		return AdministrativeDocumentTemplateSearchQueryOrderParamEnum.Entity_template_id;
+	        	}
+	        	if(enumDcValue.Value == AdministrativeDocumentTemplateSearchQueryOrderParamDataContract.Entitytemplatename)
+	        	{
+	        		return AdministrativeDocumentTemplateSearchQueryOrderParamEnum.Entitytemplatename;
+	        	}
+	        	if(enumDcValue.Value == AdministrativeDocumentTemplateSearchQueryOrderParamDataContract.Entitytype_id)
+	        	{
+	        		return AdministrativeDocumentTemplateSearchQueryOrderParamEnum.Entitytype_id;
+	        	}
+	        	if(enumDcValue.Value == AdministrativeDocumentTemplateSearchQueryOrderParamDataContract.Id)
+	        	{
+	        		return AdministrativeDocumentTemplateSearchQueryOrderParamEnum.Id;
+	        	}
+	        	if(enumDcValue.Value == AdministrativeDocumentTemplateSearchQueryOrderParamDataContract.Negative)
+	        	{
+	        		return AdministrativeDocumentTemplateSearchQueryOrderParamEnum.Negative;
+	        	}
+	        	if(enumDcValue.Value == AdministrativeDocumentTemplateSearchQueryOrderParamDataContract.Null)
+	        	{
+	        		return AdministrativeDocumentTemplateSearchQueryOrderParamEnum.Null;
+	        	}
+	        	if(enumDcValue.Value == AdministrativeDocumentTemplateSearchQueryOrderParamDataContract.Unknown)
+	        	{
+	        		return AdministrativeDocumentTemplateSearchQueryOrderParamEnum.Unknown;
 	        	}
         	
 	        	throw new NotSupportedException();

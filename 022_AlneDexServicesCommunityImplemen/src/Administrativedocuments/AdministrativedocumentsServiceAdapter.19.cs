@@ -66,6 +66,24 @@ namespace AlneDex.Services.Community.Implementation.Administrativedocuments
 				return AlneDex.Services.Community.Contracts.Administrativedocuments.AdministrativeDocumentTemplateSearchQueryOrderParamDataContract.VersionDateASC;
 			if (enumValue == AlneDex.Entities.Community.Administrativedocuments.AdministrativeDocumentTemplateSearchQueryOrderParamEnum.VersionDateDESC)
 				return AlneDex.Services.Community.Contracts.Administrativedocuments.AdministrativeDocumentTemplateSearchQueryOrderParamDataContract.VersionDateDESC;
+			if (enumValue == AlneDex.Entities.Community.Administrativedocuments.AdministrativeDocumentTemplateSearchQueryOrderParamEnum.CreatedDate)
+				return AlneDex.Services.Community.Contracts.Administrativedocuments.AdministrativeDocumentTemplateSearchQueryOrderParamDataContract.CreatedDate;
+			if (enumValue == AlneDex.Entities.Community.Administrativedocuments.AdministrativeDocumentTemplateSearchQueryOrderParamEnum.IdAttributeActivity)
+				return AlneDex.Services.Community.Contracts.Administrativedocuments.AdministrativeDocumentTemplateSearchQueryOrderParamDataContract.IdAttributeActivity;
+			if (enumValue == AlneDex.Entities.Community.Administrativedocuments.AdministrativeDocumentTemplateSearchQueryOrderParamEnum.IdAttributeActivityIdEnum)
+				return AlneDex.Services.Community.Contracts.Administrativedocuments.AdministrativeDocumentTemplateSearchQueryOrderParamDataContract.IdAttributeActivityIdEnum;
+			if (enumValue == AlneDex.Entities.Community.Administrativedocuments.AdministrativeDocumentTemplateSearchQueryOrderParamEnum.IdEnum)
+				return AlneDex.Services.Community.Contracts.Administrativedocuments.AdministrativeDocumentTemplateSearchQueryOrderParamDataContract.IdEnum;
+			if (enumValue == AlneDex.Entities.Community.Administrativedocuments.AdministrativeDocumentTemplateSearchQueryOrderParamEnum.LocalizedIdAttributeActivity)
+				return AlneDex.Services.Community.Contracts.Administrativedocuments.AdministrativeDocumentTemplateSearchQueryOrderParamDataContract.LocalizedIdAttributeActivity;
+			if (enumValue == AlneDex.Entities.Community.Administrativedocuments.AdministrativeDocumentTemplateSearchQueryOrderParamEnum.LocalizedIdAttributeActivityIdEnum)
+				return AlneDex.Services.Community.Contracts.Administrativedocuments.AdministrativeDocumentTemplateSearchQueryOrderParamDataContract.LocalizedIdAttributeActivityIdEnum;
+			if (enumValue == AlneDex.Entities.Community.Administrativedocuments.AdministrativeDocumentTemplateSearchQueryOrderParamEnum.LocalizedName)
+				return AlneDex.Services.Community.Contracts.Administrativedocuments.AdministrativeDocumentTemplateSearchQueryOrderParamDataContract.LocalizedName;
+			if (enumValue == AlneDex.Entities.Community.Administrativedocuments.AdministrativeDocumentTemplateSearchQueryOrderParamEnum.LocalizedNameIdEnum)
+				return AlneDex.Services.Community.Contracts.Administrativedocuments.AdministrativeDocumentTemplateSearchQueryOrderParamDataContract.LocalizedNameIdEnum;
+			if (enumValue == AlneDex.Entities.Community.Administrativedocuments.AdministrativeDocumentTemplateSearchQueryOrderParamEnum.NameIdEnum)
+				return AlneDex.Services.Community.Contracts.Administrativedocuments.AdministrativeDocumentTemplateSearchQueryOrderParamDataContract.NameIdEnum;
 
 			// Reached for any value without a branch above, including an integer cast to the enum
 			// that matches no named member. Callers get NotSupportedException rather than a
@@ -125,6 +143,24 @@ namespace AlneDex.Services.Community.Implementation.Administrativedocuments
 					return Community.Contracts.Administrativedocuments.AdministrativeDocumentTemplateSearchQueryOrderParamDataContract.VersionDateASC;
 				if (enumValue.Value == AlneDex.Entities.Community.Administrativedocuments.AdministrativeDocumentTemplateSearchQueryOrderParamEnum.VersionDateDESC)
 					return Community.Contracts.Administrativedocuments.AdministrativeDocumentTemplateSearchQueryOrderParamDataContract.VersionDateDESC;
+				if (enumValue.Value == AlneDex.Entities.Community.Administrativedocuments.AdministrativeDocumentTemplateSearchQueryOrderParamEnum.CreatedDate)
+					return Community.Contracts.Administrativedocuments.AdministrativeDocumentTemplateSearchQueryOrderParamDataContract.CreatedDate;
+				if (enumValue.Value == AlneDex.Entities.Community.Administrativedocuments.AdministrativeDocumentTemplateSearchQueryOrderParamEnum.IdAttributeActivity)
+					return Community.Contracts.Administrativedocuments.AdministrativeDocumentTemplateSearchQueryOrderParamDataContract.IdAttributeActivity;
+				if (enumValue.Value == AlneDex.Entities.Community.Administrativedocuments.AdministrativeDocumentTemplateSearchQueryOrderParamEnum.IdAttributeActivityIdEnum)
+					return Community.Contracts.Administrativedocuments.AdministrativeDocumentTemplateSearchQueryOrderParamDataContract.IdAttributeActivityIdEnum;
+				if (enumValue.Value == AlneDex.Entities.Community.Administrativedocuments.AdministrativeDocumentTemplateSearchQueryOrderParamEnum.IdEnum)
+					return Community.Contracts.Administrativedocuments.AdministrativeDocumentTemplateSearchQueryOrderParamDataContract.IdEnum;
+				if (enumValue.Value == AlneDex.Entities.Community.Administrativedocuments.AdministrativeDocumentTemplateSearchQueryOrderParamEnum.LocalizedIdAttributeActivity)
+					return Community.Contracts.Administrativedocuments.AdministrativeDocumentTemplateSearchQueryOrderParamDataContract.LocalizedIdAttributeActivity;
+				if (enumValue.Value == AlneDex.Entities.Community.Administrativedocuments.AdministrativeDocumentTemplateSearchQueryOrderParamEnum.LocalizedIdAttributeActivityIdEnum)
+					return Community.Contracts.Administrativedocuments.AdministrativeDocumentTemplateSearchQueryOrderParamDataContract.LocalizedIdAttributeActivityIdEnum;
+				if (enumValue.Value == AlneDex.Entities.Community.Administrativedocuments.AdministrativeDocumentTemplateSearchQueryOrderParamEnum.LocalizedName)
+					return Community.Contracts.Administrativedocuments.AdministrativeDocumentTemplateSearchQueryOrderParamDataContract.LocalizedName;
+				if (enumValue.Value == AlneDex.Entities.Community.Administrativedocuments.AdministrativeDocumentTemplateSearchQueryOrderParamEnum.LocalizedNameIdEnum)
+					return Community.Contracts.Administrativedocuments.AdministrativeDocumentTemplateSearchQueryOrderParamDataContract.LocalizedNameIdEnum;
+				if (enumValue.Value == AlneDex.Entities.Community.Administrativedocuments.AdministrativeDocumentTemplateSearchQueryOrderParamEnum.NameIdEnum)
+					return Community.Contracts.Administrativedocuments.AdministrativeDocumentTemplateSearchQueryOrderParamDataContract.NameIdEnum;
 
 				// Kept inside the HasValue block so an unmapped value never falls through to the
 				// null return below.
@@ -235,6 +271,30 @@ namespace AlneDex.Services.Community.Implementation.Administrativedocuments
 				return AlneDex.Entities.Community.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamEnum.VersionDateASC;
 			if (enumDcValue == AlneDex.Services.Community.Contracts.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamDataContract.VersionDateDESC)
 				return AlneDex.Entities.Community.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamEnum.VersionDateDESC;
+			if (enumDcValue == AlneDex.Services.Community.Contracts.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamDataContract.AdministrativeDocumentTemplate)
+				return AlneDex.Entities.Community.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamEnum.AdministrativeDocumentTemplate;
+			if (enumDcValue == AlneDex.Services.Community.Contracts.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamDataContract.Comment)
+				return AlneDex.Entities.Community.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamEnum.Comment;
+			if (enumDcValue == AlneDex.Services.Community.Contracts.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamDataContract.CreatedByUser)
+				return AlneDex.Entities.Community.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamEnum.CreatedByUser;
+			if (enumDcValue == AlneDex.Services.Community.Contracts.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamDataContract.CreationDate)
+				return AlneDex.Entities.Community.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamEnum.CreationDate;
+			if (enumDcValue == AlneDex.Services.Community.Contracts.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamDataContract.HasPublishedChanges)
+				return AlneDex.Entities.Community.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamEnum.HasPublishedChanges;
+			if (enumDcValue == AlneDex.Services.Community.Contracts.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamDataContract.ModifiedByUser)
+				return AlneDex.Entities.Community.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamEnum.ModifiedByUser;
+			if (enumDcValue == AlneDex.Services.Community.Contracts.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamDataContract.ModifyDate)
+				return AlneDex.Entities.Community.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamEnum.ModifyDate;
+			if (enumDcValue == AlneDex.Services.Community.Contracts.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamDataContract.None)
+				return AlneDex.Entities.Community.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamEnum.None;
+			if (enumDcValue == AlneDex.Services.Community.Contracts.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamDataContract.OutputRedefinitions)
+				return AlneDex.Entities.Community.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamEnum.OutputRedefinitions;
+			if (enumDcValue == AlneDex.Services.Community.Contracts.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamDataContract.PublishedOutputRedefinitions)
+				return AlneDex.Entities.Community.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamEnum.PublishedOutputRedefinitions;
+			if (enumDcValue == AlneDex.Services.Community.Contracts.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamDataContract.Status)
+				return AlneDex.Entities.Community.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamEnum.Status;
+			if (enumDcValue == AlneDex.Services.Community.Contracts.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamDataContract.ValidationEntities)
+				return AlneDex.Entities.Community.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamEnum.ValidationEntities;
 
 			// Rejects contract values with no entity counterpart, including undefined numbers sent
 			// over the wire.
@@ -307,6 +367,30 @@ namespace AlneDex.Services.Community.Implementation.Administrativedocuments
 					return AlneDex.Entities.Community.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamEnum.VersionDateASC;
 				if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamDataContract.VersionDateDESC)
 					return AlneDex.Entities.Community.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamEnum.VersionDateDESC;
+				if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamDataContract.AdministrativeDocumentTemplate)
+					return AlneDex.Entities.Community.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamEnum.AdministrativeDocumentTemplate;
+				if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamDataContract.Comment)
+					return AlneDex.Entities.Community.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamEnum.Comment;
+				if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamDataContract.CreatedByUser)
+					return AlneDex.Entities.Community.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamEnum.CreatedByUser;
+				if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamDataContract.CreationDate)
+					return AlneDex.Entities.Community.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamEnum.CreationDate;
+				if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamDataContract.HasPublishedChanges)
+					return AlneDex.Entities.Community.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamEnum.HasPublishedChanges;
+				if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamDataContract.ModifiedByUser)
+					return AlneDex.Entities.Community.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamEnum.ModifiedByUser;
+				if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamDataContract.ModifyDate)
+					return AlneDex.Entities.Community.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamEnum.ModifyDate;
+				if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamDataContract.None)
+					return AlneDex.Entities.Community.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamEnum.None;
+				if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamDataContract.OutputRedefinitions)
+					return AlneDex.Entities.Community.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamEnum.OutputRedefinitions;
+				if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamDataContract.PublishedOutputRedefinitions)
+					return AlneDex.Entities.Community.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamEnum.PublishedOutputRedefinitions;
+				if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamDataContract.Status)
+					return AlneDex.Entities.Community.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamEnum.Status;
+				if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamDataContract.ValidationEntities)
+					return AlneDex.Entities.Community.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamEnum.ValidationEntities;
 
 				// Stays inside the HasValue block so only a missing value produces null.
 				throw new NotSupportedException();
@@ -404,6 +488,30 @@ namespace AlneDex.Services.Community.Implementation.Administrativedocuments
 				return AlneDex.Services.Community.Contracts.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamDataContract.VersionDateASC;
 			if (enumValue == AlneDex.Entities.Community.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamEnum.VersionDateDESC)
 				return AlneDex.Services.Community.Contracts.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamDataContract.VersionDateDESC;
+			if (enumValue == AlneDex.Entities.Community.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamEnum.AdministrativeDocumentTemplate)
+				return AlneDex.Services.Community.Contracts.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamDataContract.AdministrativeDocumentTemplate;
+			if (enumValue == AlneDex.Entities.Community.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamEnum.Comment)
+				return AlneDex.Services.Community.Contracts.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamDataContract.Comment;
+			if (enumValue == AlneDex.Entities.Community.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamEnum.CreatedByUser)
+				return AlneDex.Services.Community.Contracts.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamDataContract.CreatedByUser;
+			if (enumValue == AlneDex.Entities.Community.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamEnum.CreationDate)
+				return AlneDex.Services.Community.Contracts.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamDataContract.CreationDate;
+			if (enumValue == AlneDex.Entities.Community.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamEnum.HasPublishedChanges)
+				return AlneDex.Services.Community.Contracts.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamDataContract.HasPublishedChanges;
+			if (enumValue == AlneDex.Entities.Community.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamEnum.ModifiedByUser)
+				return AlneDex.Services.Community.Contracts.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamDataContract.ModifiedByUser;
+			if (enumValue == AlneDex.Entities.Community.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamEnum.ModifyDate)
+				return AlneDex.Services.Community.Contracts.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamDataContract.ModifyDate;
+			if (enumValue == AlneDex.Entities.Community.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamEnum.None)
+				return AlneDex.Services.Community.Contracts.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamDataContract.None;
+			if (enumValue == AlneDex.Entities.Community.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamEnum.OutputRedefinitions)
+				return AlneDex.Services.Community.Contracts.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamDataContract.OutputRedefinitions;
+			if (enumValue == AlneDex.Entities.Community.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamEnum.PublishedOutputRedefinitions)
+				return AlneDex.Services.Community.Contracts.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamDataContract.PublishedOutputRedefinitions;
+			if (enumValue == AlneDex.Entities.Community.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamEnum.Status)
+				return AlneDex.Services.Community.Contracts.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamDataContract.Status;
+			if (enumValue == AlneDex.Entities.Community.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamEnum.ValidationEntities)
+				return AlneDex.Services.Community.Contracts.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamDataContract.ValidationEntities;
 
 			// Any entity member not listed above throws, so a new member needs a branch here and
 			// one in the inbound method.

@@ -45,6 +45,18 @@ namespace AlneDex.Services.Community.Implementation.Administrativedocuments
                 if (enumValue.Value == AdministrativeDossierTemplateSearchQueryOrderParamEnum.Name_CZ_DESC) return AdministrativeDossierTemplateSearchQueryOrderParamDataContract.Name_CZ_DESC;
                 if (enumValue.Value == AdministrativeDossierTemplateSearchQueryOrderParamEnum.VersionDateASC) return AdministrativeDossierTemplateSearchQueryOrderParamDataContract.VersionDateASC;
                 if (enumValue.Value == AdministrativeDossierTemplateSearchQueryOrderParamEnum.VersionDateDESC) return AdministrativeDossierTemplateSearchQueryOrderParamDataContract.VersionDateDESC;
+                if (enumValue.Value == AdministrativeDossierTemplateSearchQueryOrderParamEnum.Activation) return AdministrativeDossierTemplateSearchQueryOrderParamDataContract.Activation;
+                if (enumValue.Value == AdministrativeDossierTemplateSearchQueryOrderParamEnum.Cancelable) return AdministrativeDossierTemplateSearchQueryOrderParamDataContract.Cancelable;
+                if (enumValue.Value == AdministrativeDossierTemplateSearchQueryOrderParamEnum.Consolidating) return AdministrativeDossierTemplateSearchQueryOrderParamDataContract.Consolidating;
+                if (enumValue.Value == AdministrativeDossierTemplateSearchQueryOrderParamEnum.Entity_template_id) return AdministrativeDossierTemplateSearchQueryOrderParamDataContract.Entity_template_id;
+                if (enumValue.Value == AdministrativeDossierTemplateSearchQueryOrderParamEnum.Entitytemplatename) return AdministrativeDossierTemplateSearchQueryOrderParamDataContract.Entitytemplatename;
+                if (enumValue.Value == AdministrativeDossierTemplateSearchQueryOrderParamEnum.Entitytype_id) return AdministrativeDossierTemplateSearchQueryOrderParamDataContract.Entitytype_id;
+                if (enumValue.Value == AdministrativeDossierTemplateSearchQueryOrderParamEnum.Expiration) return AdministrativeDossierTemplateSearchQueryOrderParamDataContract.Expiration;
+                if (enumValue.Value == AdministrativeDossierTemplateSearchQueryOrderParamEnum.Id) return AdministrativeDossierTemplateSearchQueryOrderParamDataContract.Id;
+                if (enumValue.Value == AdministrativeDossierTemplateSearchQueryOrderParamEnum.Negative) return AdministrativeDossierTemplateSearchQueryOrderParamDataContract.Negative;
+                if (enumValue.Value == AdministrativeDossierTemplateSearchQueryOrderParamEnum.Null) return AdministrativeDossierTemplateSearchQueryOrderParamDataContract.Null;
+                if (enumValue.Value == AdministrativeDossierTemplateSearchQueryOrderParamEnum.Replaceable) return AdministrativeDossierTemplateSearchQueryOrderParamDataContract.Replaceable;
+                if (enumValue.Value == AdministrativeDossierTemplateSearchQueryOrderParamEnum.Unknown) return AdministrativeDossierTemplateSearchQueryOrderParamDataContract.Unknown;
                 // This is reached by any value with no matching line above, including an undefined
                 // numeric cast. It throws NotSupportedException instead of falling back to None,
                 // so a sort order is never silently changed.

@@ -158,6 +158,51 @@ namespace AlneDex.Services.Community.Implementation.Advertising
 			    return AlneDex.Services.Community.Contracts.Advertising.AdZoneSearchOrderParamDataContract.WidthDESC;
 			}
 			else 
+			if(enumValue == AlneDex.Entities.Community.Advertising.AdZoneSearchOrderParamEnum.Name)
+			{
+			    return AlneDex.Services.Community.Contracts.Advertising.AdZoneSearchOrderParamDataContract.Name;
+			}
+			else 
+			if(enumValue == AlneDex.Entities.Community.Advertising.AdZoneSearchOrderParamEnum.Id)
+			{
+			    return AlneDex.Services.Community.Contracts.Advertising.AdZoneSearchOrderParamDataContract.Id;
+			}
+			else 
+			if(enumValue == AlneDex.Entities.Community.Advertising.AdZoneSearchOrderParamEnum.AccountName)
+			{
+			    return AlneDex.Services.Community.Contracts.Advertising.AdZoneSearchOrderParamDataContract.AccountName;
+			}
+			else 
+			if(enumValue == AlneDex.Entities.Community.Advertising.AdZoneSearchOrderParamEnum.Network)
+			{
+			    return AlneDex.Services.Community.Contracts.Advertising.AdZoneSearchOrderParamDataContract.Network;
+			}
+			else 
+			if(enumValue == AlneDex.Entities.Community.Advertising.AdZoneSearchOrderParamEnum.Website)
+			{
+			    return AlneDex.Services.Community.Contracts.Advertising.AdZoneSearchOrderParamDataContract.Website;
+			}
+			else 
+			if(enumValue == AlneDex.Entities.Community.Advertising.AdZoneSearchOrderParamEnum.AdvertisingAreaWidth)
+			{
+			    return AlneDex.Services.Community.Contracts.Advertising.AdZoneSearchOrderParamDataContract.AdvertisingAreaWidth;
+			}
+			else 
+			if(enumValue == AlneDex.Entities.Community.Advertising.AdZoneSearchOrderParamEnum.AdvertisingAreaHeight)
+			{
+			    return AlneDex.Services.Community.Contracts.Advertising.AdZoneSearchOrderParamDataContract.AdvertisingAreaHeight;
+			}
+			else 
+			if(enumValue == AlneDex.Entities.Community.Advertising.AdZoneSearchOrderParamEnum.InsertedAt)
+			{
+			    return AlneDex.Services.Community.Contracts.Advertising.AdZoneSearchOrderParamDataContract.InsertedAt;
+			}
+			else 
+			if(enumValue == AlneDex.Entities.Community.Advertising.AdZoneSearchOrderParamEnum.UpdatedAt)
+			{
+			    return AlneDex.Services.Community.Contracts.Advertising.AdZoneSearchOrderParamDataContract.UpdatedAt;
+			}
+			else 
 			{
 			    // Only values that match no named member get here, such as an integer cast to the
 			    // enum. Undefined does not.
@@ -273,6 +318,51 @@ namespace AlneDex.Services.Community.Implementation.Advertising
 				if(enumValue == AlneDex.Entities.Community.Advertising.AdZoneSearchOrderParamEnum.WidthDESC)
 				{
 				    return AlneDex.Services.Community.Contracts.Advertising.AdZoneSearchOrderParamDataContract.WidthDESC;
+				}
+				else 
+				if(enumValue == AlneDex.Entities.Community.Advertising.AdZoneSearchOrderParamEnum.Name)
+				{
+				    return AlneDex.Services.Community.Contracts.Advertising.AdZoneSearchOrderParamDataContract.Name;
+				}
+				else 
+				if(enumValue == AlneDex.Entities.Community.Advertising.AdZoneSearchOrderParamEnum.Id)
+				{
+				    return AlneDex.Services.Community.Contracts.Advertising.AdZoneSearchOrderParamDataContract.Id;
+				}
+				else 
+				if(enumValue == AlneDex.Entities.Community.Advertising.AdZoneSearchOrderParamEnum.AccountName)
+				{
+				    return AlneDex.Services.Community.Contracts.Advertising.AdZoneSearchOrderParamDataContract.AccountName;
+				}
+				else 
+				if(enumValue == AlneDex.Entities.Community.Advertising.AdZoneSearchOrderParamEnum.Network)
+				{
+				    return AlneDex.Services.Community.Contracts.Advertising.AdZoneSearchOrderParamDataContract.Network;
+				}
+				else 
+				if(enumValue == AlneDex.Entities.Community.Advertising.AdZoneSearchOrderParamEnum.Website)
+				{
+				    return AlneDex.Services.Community.Contracts.Advertising.AdZoneSearchOrderParamDataContract.Website;
+				}
+				else 
+				if(enumValue == AlneDex.Entities.Community.Advertising.AdZoneSearchOrderParamEnum.AdvertisingAreaWidth)
+				{
+				    return AlneDex.Services.Community.Contracts.Advertising.AdZoneSearchOrderParamDataContract.AdvertisingAreaWidth;
+				}
+				else 
+				if(enumValue == AlneDex.Entities.Community.Advertising.AdZoneSearchOrderParamEnum.AdvertisingAreaHeight)
+				{
+				    return AlneDex.Services.Community.Contracts.Advertising.AdZoneSearchOrderParamDataContract.AdvertisingAreaHeight;
+				}
+				else 
+				if(enumValue == AlneDex.Entities.Community.Advertising.AdZoneSearchOrderParamEnum.InsertedAt)
+				{
+				    return AlneDex.Services.Community.Contracts.Advertising.AdZoneSearchOrderParamDataContract.InsertedAt;
+				}
+				else 
+				if(enumValue == AlneDex.Entities.Community.Advertising.AdZoneSearchOrderParamEnum.UpdatedAt)
+				{
+				    return AlneDex.Services.Community.Contracts.Advertising.AdZoneSearchOrderParamDataContract.UpdatedAt;
 				}
 				else 
 				{

@@ -762,6 +762,50 @@ namespace AlneDex.Services.Community.Implementation.Advertising
             {
                 return AdInstanceSearchOrderParamEnum.VersionDateDESC;
             }
+            if (enumDcValue == AdInstanceSearchOrderParamDataContract.Alias)
+            {
+                return AdInstanceSearchOrderParamEnum.Alias;
+            }
+            if (enumDcValue == AdInstanceSearchOrderParamDataContract.ClassTypeAlias)
+            {
+                return AdInstanceSearchOrderParamEnum.ClassTypeAlias;
+            }
+            if (enumDcValue == AdInstanceSearchOrderParamDataContract.ClassTypeName)
+            {
+                return AdInstanceSearchOrderParamEnum.ClassTypeName;
+            }
+            if (enumDcValue == AdInstanceSearchOrderParamDataContract.ClassTypeTypeAlias)
+            {
+                return AdInstanceSearchOrderParamEnum.ClassTypeTypeAlias;
+            }
+            if (enumDcValue == AdInstanceSearchOrderParamDataContract.ClassTypeTypeName)
+            {
+                return AdInstanceSearchOrderParamEnum.ClassTypeTypeName;
+            }
+            if (enumDcValue == AdInstanceSearchOrderParamDataContract.CountryName)
+            {
+                return AdInstanceSearchOrderParamEnum.CountryName;
+            }
+            if (enumDcValue == AdInstanceSearchOrderParamDataContract.CreatedOn)
+            {
+                return AdInstanceSearchOrderParamEnum.CreatedOn;
+            }
+            if (enumDcValue == AdInstanceSearchOrderParamDataContract.Name)
+            {
+                return AdInstanceSearchOrderParamEnum.Name;
+            }
+            if (enumDcValue == AdInstanceSearchOrderParamDataContract.Position)
+            {
+                return AdInstanceSearchOrderParamEnum.Position;
+            }
+            if (enumDcValue == AdInstanceSearchOrderParamDataContract.Price)
+            {
+                return AdInstanceSearchOrderParamEnum.Price;
+            }
+            if (enumDcValue == AdInstanceSearchOrderParamDataContract.ValidUntil)
+            {
+                return AdInstanceSearchOrderParamEnum.ValidUntil;
+            }
             // Any value other than the listed sort fields is rejected with
             // NotSupportedException.
             throw new NotSupportedException();

@@ -83,6 +83,28 @@ namespace AlneDex.Services.Community.Implementation.Advertising
                     return AdInstanceSearchOrderParamEnum.VersionDateASC;
                 case AdInstanceSearchOrderParamDataContract.VersionDateDESC:
                     return AdInstanceSearchOrderParamEnum.VersionDateDESC;
+                case AdInstanceSearchOrderParamDataContract.FriendlyId:
+                    return AdInstanceSearchOrderParamEnum.FriendlyId;
+                case AdInstanceSearchOrderParamDataContract.Title:
+                    return AdInstanceSearchOrderParamEnum.Title;
+                case AdInstanceSearchOrderParamDataContract.Description:
+                    return AdInstanceSearchOrderParamEnum.Description;
+                case AdInstanceSearchOrderParamDataContract.DateCreated:
+                    return AdInstanceSearchOrderParamEnum.DateCreated;
+                case AdInstanceSearchOrderParamDataContract.ValidFrom:
+                    return AdInstanceSearchOrderParamEnum.ValidFrom;
+                case AdInstanceSearchOrderParamDataContract.ValidTo:
+                    return AdInstanceSearchOrderParamEnum.ValidTo;
+                case AdInstanceSearchOrderParamDataContract.IsEnabled:
+                    return AdInstanceSearchOrderParamEnum.IsEnabled;
+                case AdInstanceSearchOrderParamDataContract.AdvertiserIndex:
+                    return AdInstanceSearchOrderParamEnum.AdvertiserIndex;
+                case AdInstanceSearchOrderParamDataContract.AdTypeFormatType:
+                    return AdInstanceSearchOrderParamEnum.AdTypeFormatType;
+                case AdInstanceSearchOrderParamDataContract.ClicksMade:
+                    return AdInstanceSearchOrderParamEnum.ClicksMade;
+                case AdInstanceSearchOrderParamDataContract.ImpressionsMade:
+                    return AdInstanceSearchOrderParamEnum.ImpressionsMade;
             }
             // Reached for any value outside the listed names, such as an integer cast to the enum
             // or a member added to the data contract but not mapped here. The caller gets an
@@ -187,6 +209,28 @@ namespace AlneDex.Services.Community.Implementation.Advertising
                     return AdInstanceSearchOrderParamDataContract.VersionDateASC;
                 case AdInstanceSearchOrderParamEnum.VersionDateDESC:
                     return AdInstanceSearchOrderParamDataContract.VersionDateDESC;
+                case AdInstanceSearchOrderParamEnum.FriendlyId:
+                    return AdInstanceSearchOrderParamDataContract.FriendlyId;
+                case AdInstanceSearchOrderParamEnum.Title:
+                    return AdInstanceSearchOrderParamDataContract.Title;
+                case AdInstanceSearchOrderParamEnum.Description:
+                    return AdInstanceSearchOrderParamDataContract.Description;
+                case AdInstanceSearchOrderParamEnum.DateCreated:
+                    return AdInstanceSearchOrderParamDataContract.DateCreated;
+                case AdInstanceSearchOrderParamEnum.ValidFrom:
+                    return AdInstanceSearchOrderParamDataContract.ValidFrom;
+                case AdInstanceSearchOrderParamEnum.ValidTo:
+                    return AdInstanceSearchOrderParamDataContract.ValidTo;
+                case AdInstanceSearchOrderParamEnum.IsEnabled:
+                    return AdInstanceSearchOrderParamDataContract.IsEnabled;
+                case AdInstanceSearchOrderParamEnum.AdvertiserIndex:
+                    return AdInstanceSearchOrderParamDataContract.AdvertiserIndex;
+                case AdInstanceSearchOrderParamEnum.AdTypeFormatType:
+                    return AdInstanceSearchOrderParamDataContract.AdTypeFormatType;
+                case AdInstanceSearchOrderParamEnum.ClicksMade:
+                    return AdInstanceSearchOrderParamDataContract.ClicksMade;
+                case AdInstanceSearchOrderParamEnum.ImpressionsMade:
+                    return AdInstanceSearchOrderParamDataContract.ImpressionsMade;
             }
             // Reached for entity values with no data contract counterpart, including integers cast
             // to the enum.
@@ -259,6 +303,28 @@ namespace AlneDex.Services.Community.Implementation.Advertising
                     return AdInstanceSearchOrderParamDataContract.VersionDateASC;
                 case AdInstanceSearchOrderParamEnum.VersionDateDESC:
                     return AdInstanceSearchOrderParamDataContract.VersionDateDESC;
+                case AdInstanceSearchOrderParamEnum.FriendlyId:
+                    return AdInstanceSearchOrderParamDataContract.FriendlyId;
+                case AdInstanceSearchOrderParamEnum.Title:
+                    return AdInstanceSearchOrderParamDataContract.Title;
+                case AdInstanceSearchOrderParamEnum.Description:
+                    return AdInstanceSearchOrderParamDataContract.Description;
+                case AdInstanceSearchOrderParamEnum.DateCreated:
+                    return AdInstanceSearchOrderParamDataContract.DateCreated;
+                case AdInstanceSearchOrderParamEnum.ValidFrom:
+                    return AdInstanceSearchOrderParamDataContract.ValidFrom;
+                case AdInstanceSearchOrderParamEnum.ValidTo:
+                    return AdInstanceSearchOrderParamDataContract.ValidTo;
+                case AdInstanceSearchOrderParamEnum.IsEnabled:
+                    return AdInstanceSearchOrderParamDataContract.IsEnabled;
+                case AdInstanceSearchOrderParamEnum.AdvertiserIndex:
+                    return AdInstanceSearchOrderParamDataContract.AdvertiserIndex;
+                case AdInstanceSearchOrderParamEnum.AdTypeFormatType:
+                    return AdInstanceSearchOrderParamDataContract.AdTypeFormatType;
+                case AdInstanceSearchOrderParamEnum.ClicksMade:
+                    return AdInstanceSearchOrderParamDataContract.ClicksMade;
+                case AdInstanceSearchOrderParamEnum.ImpressionsMade:
+                    return AdInstanceSearchOrderParamDataContract.ImpressionsMade;
             }
             // Same rule as the non-nullable overload: an unmapped value throws instead of
             // returning null, so null always means "not given".

@@ -593,6 +593,26 @@ namespace AlneDex.Services.Community.Implementation.Advertising
                 return AlneDex.Entities.Community.Advertising.AdCampaignSearchOrderParamEnum.VersionDateASC;
             else if (enumDcValue == AlneDex.Services.Community.Contracts.Advertising.AdCampaignSearchOrderParamDataContract.VersionDateDESC)
                 return AlneDex.Entities.Community.Advertising.AdCampaignSearchOrderParamEnum.VersionDateDESC;
+            else if (enumDcValue == AlneDex.Services.Community.Contracts.Advertising.AdCampaignSearchOrderParamDataContract.Activities)
+                return AlneDex.Entities.Community.Advertising.AdCampaignSearchOrderParamEnum.Activities;
+            else if (enumDcValue == AlneDex.Services.Community.Contracts.Advertising.AdCampaignSearchOrderParamDataContract.Click)
+                return AlneDex.Entities.Community.Advertising.AdCampaignSearchOrderParamEnum.Click;
+            else if (enumDcValue == AlneDex.Services.Community.Contracts.Advertising.AdCampaignSearchOrderParamDataContract.Consultation)
+                return AlneDex.Entities.Community.Advertising.AdCampaignSearchOrderParamEnum.Consultation;
+            else if (enumDcValue == AlneDex.Services.Community.Contracts.Advertising.AdCampaignSearchOrderParamDataContract.Lead)
+                return AlneDex.Entities.Community.Advertising.AdCampaignSearchOrderParamEnum.Lead;
+            else if (enumDcValue == AlneDex.Services.Community.Contracts.Advertising.AdCampaignSearchOrderParamDataContract.OfferCreation)
+                return AlneDex.Entities.Community.Advertising.AdCampaignSearchOrderParamEnum.OfferCreation;
+            else if (enumDcValue == AlneDex.Services.Community.Contracts.Advertising.AdCampaignSearchOrderParamDataContract.Order)
+                return AlneDex.Entities.Community.Advertising.AdCampaignSearchOrderParamEnum.Order;
+            else if (enumDcValue == AlneDex.Services.Community.Contracts.Advertising.AdCampaignSearchOrderParamDataContract.Profile)
+                return AlneDex.Entities.Community.Advertising.AdCampaignSearchOrderParamEnum.Profile;
+            else if (enumDcValue == AlneDex.Services.Community.Contracts.Advertising.AdCampaignSearchOrderParamDataContract.Subscription)
+                return AlneDex.Entities.Community.Advertising.AdCampaignSearchOrderParamEnum.Subscription;
+            else if (enumDcValue == AlneDex.Services.Community.Contracts.Advertising.AdCampaignSearchOrderParamDataContract.Usage)
+                return AlneDex.Entities.Community.Advertising.AdCampaignSearchOrderParamEnum.Usage;
+            else if (enumDcValue == AlneDex.Services.Community.Contracts.Advertising.AdCampaignSearchOrderParamDataContract.VisitsQuantity)
+                return AlneDex.Entities.Community.Advertising.AdCampaignSearchOrderParamEnum.VisitsQuantity;
             else
                 throw new NotSupportedException();
         }

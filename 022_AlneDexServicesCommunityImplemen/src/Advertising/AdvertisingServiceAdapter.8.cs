@@ -103,6 +103,46 @@ namespace AlneDex.Services.Community.Implementation.Advertising
                 {
                     return Entities.Community.Advertising.AdCampaignSearchOrderParamEnum.VersionDateDESC;
                 }
+                if (enumDcValue == AdCampaignSearchOrderParamDataContract.Id)
+                {
+                    return Entities.Community.Advertising.AdCampaignSearchOrderParamEnum.Id;
+                }
+                if (enumDcValue == AdCampaignSearchOrderParamDataContract.AdTypePositionId)
+                {
+                    return Entities.Community.Advertising.AdCampaignSearchOrderParamEnum.AdTypePositionId;
+                }
+                if (enumDcValue == AdCampaignSearchOrderParamDataContract.CompanyId)
+                {
+                    return Entities.Community.Advertising.AdCampaignSearchOrderParamEnum.CompanyId;
+                }
+                if (enumDcValue == AdCampaignSearchOrderParamDataContract.TargetCurrencyId)
+                {
+                    return Entities.Community.Advertising.AdCampaignSearchOrderParamEnum.TargetCurrencyId;
+                }
+                if (enumDcValue == AdCampaignSearchOrderParamDataContract.CountTotalClickThroughs)
+                {
+                    return Entities.Community.Advertising.AdCampaignSearchOrderParamEnum.CountTotalClickThroughs;
+                }
+                if (enumDcValue == AdCampaignSearchOrderParamDataContract.CountTotalViews)
+                {
+                    return Entities.Community.Advertising.AdCampaignSearchOrderParamEnum.CountTotalViews;
+                }
+                if (enumDcValue == AdCampaignSearchOrderParamDataContract.Cost)
+                {
+                    return Entities.Community.Advertising.AdCampaignSearchOrderParamEnum.Cost;
+                }
+                if (enumDcValue == AdCampaignSearchOrderParamDataContract.EndTime)
+                {
+                    return Entities.Community.Advertising.AdCampaignSearchOrderParamEnum.EndTime;
+                }
+                if (enumDcValue == AdCampaignSearchOrderParamDataContract.StartTime)
+                {
+                    return Entities.Community.Advertising.AdCampaignSearchOrderParamEnum.StartTime;
+                }
+                if (enumDcValue == AdCampaignSearchOrderParamDataContract.Status)
+                {
+                    return Entities.Community.Advertising.AdCampaignSearchOrderParamEnum.Status;
+                }
 
                 // Reached only for a present value that matches no known member.
                 throw new System.NotSupportedException();
@@ -225,6 +265,46 @@ namespace AlneDex.Services.Community.Implementation.Advertising
             {
                 return AdCampaignSearchOrderParamDataContract.VersionDateDESC;
             }
+            if (enumValue == Entities.Community.Advertising.AdCampaignSearchOrderParamEnum.Id)
+            {
+                return AdCampaignSearchOrderParamDataContract.Id;
+            }
+            if (enumValue == Entities.Community.Advertising.AdCampaignSearchOrderParamEnum.AdTypePositionId)
+            {
+                return AdCampaignSearchOrderParamDataContract.AdTypePositionId;
+            }
+            if (enumValue == Entities.Community.Advertising.AdCampaignSearchOrderParamEnum.CompanyId)
+            {
+                return AdCampaignSearchOrderParamDataContract.CompanyId;
+            }
+            if (enumValue == Entities.Community.Advertising.AdCampaignSearchOrderParamEnum.TargetCurrencyId)
+            {
+                return AdCampaignSearchOrderParamDataContract.TargetCurrencyId;
+            }
+            if (enumValue == Entities.Community.Advertising.AdCampaignSearchOrderParamEnum.CountTotalClickThroughs)
+            {
+                return AdCampaignSearchOrderParamDataContract.CountTotalClickThroughs;
+            }
+            if (enumValue == Entities.Community.Advertising.AdCampaignSearchOrderParamEnum.CountTotalViews)
+            {
+                return AdCampaignSearchOrderParamDataContract.CountTotalViews;
+            }
+            if (enumValue == Entities.Community.Advertising.AdCampaignSearchOrderParamEnum.Cost)
+            {
+                return AdCampaignSearchOrderParamDataContract.Cost;
+            }
+            if (enumValue == Entities.Community.Advertising.AdCampaignSearchOrderParamEnum.EndTime)
+            {
+                return AdCampaignSearchOrderParamDataContract.EndTime;
+            }
+            if (enumValue == Entities.Community.Advertising.AdCampaignSearchOrderParamEnum.StartTime)
+            {
+                return AdCampaignSearchOrderParamDataContract.StartTime;
+            }
+            if (enumValue == Entities.Community.Advertising.AdCampaignSearchOrderParamEnum.Status)
+            {
+                return AdCampaignSearchOrderParamDataContract.Status;
+            }
 
             // Reached for internal values with no contract counterpart.
             throw new System.NotSupportedException();
@@ -317,6 +397,46 @@ namespace AlneDex.Services.Community.Implementation.Advertising
                 if (enumValue == Entities.Community.Advertising.AdCampaignSearchOrderParamEnum.VersionDateDESC)
                 {
                     return AdCampaignSearchOrderParamDataContract.VersionDateDESC;
+                }
+                if (enumValue == Entities.Community.Advertising.AdCampaignSearchOrderParamEnum.Id)
+                {
+                    return AdCampaignSearchOrderParamDataContract.Id;
+                }
+                if (enumValue == Entities.Community.Advertising.AdCampaignSearchOrderParamEnum.AdTypePositionId)
+                {
+                    return AdCampaignSearchOrderParamDataContract.AdTypePositionId;
+                }
+                if (enumValue == Entities.Community.Advertising.AdCampaignSearchOrderParamEnum.CompanyId)
+                {
+                    return AdCampaignSearchOrderParamDataContract.CompanyId;
+                }
+                if (enumValue == Entities.Community.Advertising.AdCampaignSearchOrderParamEnum.TargetCurrencyId)
+                {
+                    return AdCampaignSearchOrderParamDataContract.TargetCurrencyId;
+                }
+                if (enumValue == Entities.Community.Advertising.AdCampaignSearchOrderParamEnum.CountTotalClickThroughs)
+                {
+                    return AdCampaignSearchOrderParamDataContract.CountTotalClickThroughs;
+                }
+                if (enumValue == Entities.Community.Advertising.AdCampaignSearchOrderParamEnum.CountTotalViews)
+                {
+                    return AdCampaignSearchOrderParamDataContract.CountTotalViews;
+                }
+                if (enumValue == Entities.Community.Advertising.AdCampaignSearchOrderParamEnum.Cost)
+                {
+                    return AdCampaignSearchOrderParamDataContract.Cost;
+                }
+                if (enumValue == Entities.Community.Advertising.AdCampaignSearchOrderParamEnum.EndTime)
+                {
+                    return AdCampaignSearchOrderParamDataContract.EndTime;
+                }
+                if (enumValue == Entities.Community.Advertising.AdCampaignSearchOrderParamEnum.StartTime)
+                {
+                    return AdCampaignSearchOrderParamDataContract.StartTime;
+                }
+                if (enumValue == Entities.Community.Advertising.AdCampaignSearchOrderParamEnum.Status)
+                {
+                    return AdCampaignSearchOrderParamDataContract.Status;
                 }
 
                 // A present but unknown value throws rather than returning null.
@@ -639,6 +759,46 @@ namespace AlneDex.Services.Community.Implementation.Advertising
             {
                 return Entities.Community.Advertising.AdCampaignIndexedSearchOrderParamEnum.VersionDateDESC;
             }
+            if (enumDcValue == AdCampaignIndexedSearchOrderParamDataContract.Id)
+            {
+                return Entities.Community.Advertising.AdCampaignIndexedSearchOrderParamEnum.Id;
+            }
+            if (enumDcValue == AdCampaignIndexedSearchOrderParamDataContract.Name)
+            {
+                return Entities.Community.Advertising.AdCampaignIndexedSearchOrderParamEnum.Name;
+            }
+            if (enumDcValue == AdCampaignIndexedSearchOrderParamDataContract.AccountName)
+            {
+                return Entities.Community.Advertising.AdCampaignIndexedSearchOrderParamEnum.AccountName;
+            }
+            if (enumDcValue == AdCampaignIndexedSearchOrderParamDataContract.Active)
+            {
+                return Entities.Community.Advertising.AdCampaignIndexedSearchOrderParamEnum.Active;
+            }
+            if (enumDcValue == AdCampaignIndexedSearchOrderParamDataContract.AdvertiserId)
+            {
+                return Entities.Community.Advertising.AdCampaignIndexedSearchOrderParamEnum.AdvertiserId;
+            }
+            if (enumDcValue == AdCampaignIndexedSearchOrderParamDataContract.AdvertiserName)
+            {
+                return Entities.Community.Advertising.AdCampaignIndexedSearchOrderParamEnum.AdvertiserName;
+            }
+            if (enumDcValue == AdCampaignIndexedSearchOrderParamDataContract.InsertedAt)
+            {
+                return Entities.Community.Advertising.AdCampaignIndexedSearchOrderParamEnum.InsertedAt;
+            }
+            if (enumDcValue == AdCampaignIndexedSearchOrderParamDataContract.UpdatedAt)
+            {
+                return Entities.Community.Advertising.AdCampaignIndexedSearchOrderParamEnum.UpdatedAt;
+            }
+            if (enumDcValue == AdCampaignIndexedSearchOrderParamDataContract.Geography)
+            {
+                return Entities.Community.Advertising.AdCampaignIndexedSearchOrderParamEnum.Geography;
+            }
+            if (enumDcValue == AdCampaignIndexedSearchOrderParamDataContract.AudienceName)
+            {
+                return Entities.Community.Advertising.AdCampaignIndexedSearchOrderParamEnum.AudienceName;
+            }
             
             // An unlisted value, such as an out-of-range integer cast, ends here.
             throw new System.NotSupportedException();
@@ -730,6 +890,46 @@ namespace AlneDex.Services.Community.Implementation.Advertising
                 if (enumDcValue == AdCampaignIndexedSearchOrderParamDataContract.VersionDateDESC)
                 {
                     return Entities.Community.Advertising.AdCampaignIndexedSearchOrderParamEnum.VersionDateDESC;
+                }
+                if (enumDcValue == AdCampaignIndexedSearchOrderParamDataContract.Id)
+                {
+                    return Entities.Community.Advertising.AdCampaignIndexedSearchOrderParamEnum.Id;
+                }
+                if (enumDcValue == AdCampaignIndexedSearchOrderParamDataContract.Name)
+                {
+                    return Entities.Community.Advertising.AdCampaignIndexedSearchOrderParamEnum.Name;
+                }
+                if (enumDcValue == AdCampaignIndexedSearchOrderParamDataContract.AccountName)
+                {
+                    return Entities.Community.Advertising.AdCampaignIndexedSearchOrderParamEnum.AccountName;
+                }
+                if (enumDcValue == AdCampaignIndexedSearchOrderParamDataContract.Active)
+                {
+                    return Entities.Community.Advertising.AdCampaignIndexedSearchOrderParamEnum.Active;
+                }
+                if (enumDcValue == AdCampaignIndexedSearchOrderParamDataContract.AdvertiserId)
+                {
+                    return Entities.Community.Advertising.AdCampaignIndexedSearchOrderParamEnum.AdvertiserId;
+                }
+                if (enumDcValue == AdCampaignIndexedSearchOrderParamDataContract.AdvertiserName)
+                {
+                    return Entities.Community.Advertising.AdCampaignIndexedSearchOrderParamEnum.AdvertiserName;
+                }
+                if (enumDcValue == AdCampaignIndexedSearchOrderParamDataContract.InsertedAt)
+                {
+                    return Entities.Community.Advertising.AdCampaignIndexedSearchOrderParamEnum.InsertedAt;
+                }
+                if (enumDcValue == AdCampaignIndexedSearchOrderParamDataContract.UpdatedAt)
+                {
+                    return Entities.Community.Advertising.AdCampaignIndexedSearchOrderParamEnum.UpdatedAt;
+                }
+                if (enumDcValue == AdCampaignIndexedSearchOrderParamDataContract.Geography)
+                {
+                    return Entities.Community.Advertising.AdCampaignIndexedSearchOrderParamEnum.Geography;
+                }
+                if (enumDcValue == AdCampaignIndexedSearchOrderParamDataContract.AudienceName)
+                {
+                    return Entities.Community.Advertising.AdCampaignIndexedSearchOrderParamEnum.AudienceName;
                 }
                 
                 throw new System.NotSupportedException();
@@ -846,6 +1046,46 @@ namespace AlneDex.Services.Community.Implementation.Advertising
             if (enumValue == Entities.Community.Advertising.AdCampaignIndexedSearchOrderParamEnum.VersionDateDESC)
             {
                 return AdCampaignIndexedSearchOrderParamDataContract.VersionDateDESC;
+            }
+            if (enumValue == Entities.Community.Advertising.AdCampaignIndexedSearchOrderParamEnum.Id)
+            {
+                return AdCampaignIndexedSearchOrderParamDataContract.Id;
+            }
+            if (enumValue == Entities.Community.Advertising.AdCampaignIndexedSearchOrderParamEnum.Name)
+            {
+                return AdCampaignIndexedSearchOrderParamDataContract.Name;
+            }
+            if (enumValue == Entities.Community.Advertising.AdCampaignIndexedSearchOrderParamEnum.AccountName)
+            {
+                return AdCampaignIndexedSearchOrderParamDataContract.AccountName;
+            }
+            if (enumValue == Entities.Community.Advertising.AdCampaignIndexedSearchOrderParamEnum.Active)
+            {
+                return AdCampaignIndexedSearchOrderParamDataContract.Active;
+            }
+            if (enumValue == Entities.Community.Advertising.AdCampaignIndexedSearchOrderParamEnum.AdvertiserId)
+            {
+                return AdCampaignIndexedSearchOrderParamDataContract.AdvertiserId;
+            }
+            if (enumValue == Entities.Community.Advertising.AdCampaignIndexedSearchOrderParamEnum.AdvertiserName)
+            {
+                return AdCampaignIndexedSearchOrderParamDataContract.AdvertiserName;
+            }
+            if (enumValue == Entities.Community.Advertising.AdCampaignIndexedSearchOrderParamEnum.InsertedAt)
+            {
+                return AdCampaignIndexedSearchOrderParamDataContract.InsertedAt;
+            }
+            if (enumValue == Entities.Community.Advertising.AdCampaignIndexedSearchOrderParamEnum.UpdatedAt)
+            {
+                return AdCampaignIndexedSearchOrderParamDataContract.UpdatedAt;
+            }
+            if (enumValue == Entities.Community.Advertising.AdCampaignIndexedSearchOrderParamEnum.Geography)
+            {
+                return AdCampaignIndexedSearchOrderParamDataContract.Geography;
+            }
+            if (enumValue == Entities.Community.Advertising.AdCampaignIndexedSearchOrderParamEnum.AudienceName)
+            {
+                return AdCampaignIndexedSearchOrderParamDataContract.AudienceName;
             }
 
             throw new System.NotSupportedException();

@@ -64,6 +64,26 @@ namespace AlneDex.Services.Community.Implementation.Advertising
                         return AdCampaignIndexedSearchOrderParamDataContract.VersionDateASC;
                     case AdCampaignIndexedSearchOrderParamEnum.VersionDateDESC:
                         return AdCampaignIndexedSearchOrderParamDataContract.VersionDateDESC;
+                    case AdCampaignIndexedSearchOrderParamEnum.Activities:
+                        return AdCampaignIndexedSearchOrderParamDataContract.Activities;
+                    case AdCampaignIndexedSearchOrderParamEnum.Click:
+                        return AdCampaignIndexedSearchOrderParamDataContract.Click;
+                    case AdCampaignIndexedSearchOrderParamEnum.Consultation:
+                        return AdCampaignIndexedSearchOrderParamDataContract.Consultation;
+                    case AdCampaignIndexedSearchOrderParamEnum.Lead:
+                        return AdCampaignIndexedSearchOrderParamDataContract.Lead;
+                    case AdCampaignIndexedSearchOrderParamEnum.OfferCreation:
+                        return AdCampaignIndexedSearchOrderParamDataContract.OfferCreation;
+                    case AdCampaignIndexedSearchOrderParamEnum.Order:
+                        return AdCampaignIndexedSearchOrderParamDataContract.Order;
+                    case AdCampaignIndexedSearchOrderParamEnum.Profile:
+                        return AdCampaignIndexedSearchOrderParamDataContract.Profile;
+                    case AdCampaignIndexedSearchOrderParamEnum.Subscription:
+                        return AdCampaignIndexedSearchOrderParamDataContract.Subscription;
+                    case AdCampaignIndexedSearchOrderParamEnum.Usage:
+                        return AdCampaignIndexedSearchOrderParamDataContract.Usage;
+                    case AdCampaignIndexedSearchOrderParamEnum.VisitsQuantity:
+                        return AdCampaignIndexedSearchOrderParamDataContract.VisitsQuantity;
                     default:
                         throw new System.NotSupportedException();
                 }
@@ -494,6 +514,24 @@ namespace AlneDex.Services.Community.Implementation.Advertising
                     return AdZoneSearchOrderParamEnum.WidthASC;
                 case AdZoneSearchOrderParamDataContract.WidthDESC:
                     return AdZoneSearchOrderParamEnum.WidthDESC;
+                case AdZoneSearchOrderParamDataContract.Mask:
+                    return AdZoneSearchOrderParamEnum.Mask;
+                case AdZoneSearchOrderParamDataContract.PlacementId:
+                    return AdZoneSearchOrderParamEnum.PlacementId;
+                case AdZoneSearchOrderParamDataContract.Undefined:
+                    return AdZoneSearchOrderParamEnum.Undefined;
+                case AdZoneSearchOrderParamDataContract.Position:
+                    return AdZoneSearchOrderParamEnum.Position;
+                case AdZoneSearchOrderParamDataContract.SupportedWidth:
+                    return AdZoneSearchOrderParamEnum.SupportedWidth;
+                case AdZoneSearchOrderParamDataContract.SupportedHeight:
+                    return AdZoneSearchOrderParamEnum.SupportedHeight;
+                case AdZoneSearchOrderParamDataContract.IsLocked:
+                    return AdZoneSearchOrderParamEnum.IsLocked;
+                case AdZoneSearchOrderParamDataContract.EffectiveDateStart:
+                    return AdZoneSearchOrderParamEnum.EffectiveDateStart;
+                case AdZoneSearchOrderParamDataContract.ActivationState:
+                    return AdZoneSearchOrderParamEnum.ActivationState;
                 default:
                     throw new System.NotSupportedException();
             }
@@ -552,6 +590,24 @@ namespace AlneDex.Services.Community.Implementation.Advertising
                         return AdZoneSearchOrderParamEnum.WidthASC;
                     case AdZoneSearchOrderParamDataContract.WidthDESC:
                         return AdZoneSearchOrderParamEnum.WidthDESC;
+                    case AdZoneSearchOrderParamDataContract.Mask:
+                        return AdZoneSearchOrderParamEnum.Mask;
+                    case AdZoneSearchOrderParamDataContract.PlacementId:
+                        return AdZoneSearchOrderParamEnum.PlacementId;
+                    case AdZoneSearchOrderParamDataContract.Undefined:
+                        return AdZoneSearchOrderParamEnum.Undefined;
+                    case AdZoneSearchOrderParamDataContract.Position:
+                        return AdZoneSearchOrderParamEnum.Position;
+                    case AdZoneSearchOrderParamDataContract.SupportedWidth:
+                        return AdZoneSearchOrderParamEnum.SupportedWidth;
+                    case AdZoneSearchOrderParamDataContract.SupportedHeight:
+                        return AdZoneSearchOrderParamEnum.SupportedHeight;
+                    case AdZoneSearchOrderParamDataContract.IsLocked:
+                        return AdZoneSearchOrderParamEnum.IsLocked;
+                    case AdZoneSearchOrderParamDataContract.EffectiveDateStart:
+                        return AdZoneSearchOrderParamEnum.EffectiveDateStart;
+                    case AdZoneSearchOrderParamDataContract.ActivationState:
+                        return AdZoneSearchOrderParamEnum.ActivationState;
                     default:
                         // An unknown zone value fails here even though the parameter is optional,
                         // so only an absent value is tolerated.

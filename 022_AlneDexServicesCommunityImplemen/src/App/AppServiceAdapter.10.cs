@@ -88,6 +88,30 @@ namespace AlneDex.Services.Community.Implementation.App
 	    		{
 			  return SupplierAnnualPurchasingPlanSearchByAPPOrderParamDataContract.PublishingDateDESC;
 		    	}
+		   if (enumValue.Value == entities.SupplierAnnualPurchasingPlanSearchByAPPOrderParamEnum.BuyerAsc)
+	    		{
+			  return SupplierAnnualPurchasingPlanSearchByAPPOrderParamDataContract.BuyerAsc;
+		    	}
+		   if (enumValue.Value == entities.SupplierAnnualPurchasingPlanSearchByAPPOrderParamEnum.BuyerDesc)
+	    		{
+			  return SupplierAnnualPurchasingPlanSearchByAPPOrderParamDataContract.BuyerDesc;
+		    	}
+		   if (enumValue.Value == entities.SupplierAnnualPurchasingPlanSearchByAPPOrderParamEnum.CategoryNameAsc)
+	    		{
+			  return SupplierAnnualPurchasingPlanSearchByAPPOrderParamDataContract.CategoryNameAsc;
+		    	}
+		   if (enumValue.Value == entities.SupplierAnnualPurchasingPlanSearchByAPPOrderParamEnum.CategoryNameDesc)
+	    		{
+			  return SupplierAnnualPurchasingPlanSearchByAPPOrderParamDataContract.CategoryNameDesc;
+		    	}
+		   if (enumValue.Value == entities.SupplierAnnualPurchasingPlanSearchByAPPOrderParamEnum.ContractIDAsc)
+	    		{
+			  return SupplierAnnualPurchasingPlanSearchByAPPOrderParamDataContract.ContractIDAsc;
+		    	}
+		   if (enumValue.Value == entities.SupplierAnnualPurchasingPlanSearchByAPPOrderParamEnum.ContractIDDesc)
+	    		{
+			  return SupplierAnnualPurchasingPlanSearchByAPPOrderParamDataContract.ContractIDDesc;
+		    	}
 		   // Reached only by a present value with no matching branch, for example a new member or
 		   // an undefined number cast into the enum.
 		   throw new NotSupportedException();

@@ -25,6 +25,18 @@ namespace AlneDex.Services.Community.Implementation.App {
                 if (enumDcValue.Value == APPQuarterEnumDataContract.Q4) {
                     return APPQuarterEnumEnum.Q4;
                 }
+                if (enumDcValue.Value == APPQuarterEnumDataContract.Quarter1) {
+                    return APPQuarterEnumEnum.Quarter1;
+                }
+                if (enumDcValue.Value == APPQuarterEnumDataContract.Quarter2) {
+                    return APPQuarterEnumEnum.Quarter2;
+                }
+                if (enumDcValue.Value == APPQuarterEnumDataContract.Quarter3) {
+                    return APPQuarterEnumEnum.Quarter3;
+                }
+                if (enumDcValue.Value == APPQuarterEnumDataContract.Quarter4) {
+                    return APPQuarterEnumEnum.Quarter4;
+                }
                 // Reached by any value that is not one of the four named quarters, including an
                 // integer cast into the enum. It is rejected, never passed through.
                 throw new NotSupportedException();
@@ -73,6 +85,18 @@ namespace AlneDex.Services.Community.Implementation.App {
             if (enumValue == APPQuarterEnumEnum.Q4) {
                 return APPQuarterEnumDataContract.Q4;
             }
+            if (enumValue == APPQuarterEnumEnum.Quarter1) {
+                return APPQuarterEnumDataContract.Quarter1;
+            }
+            if (enumValue == APPQuarterEnumEnum.Quarter2) {
+                return APPQuarterEnumDataContract.Quarter2;
+            }
+            if (enumValue == APPQuarterEnumEnum.Quarter3) {
+                return APPQuarterEnumDataContract.Quarter3;
+            }
+            if (enumValue == APPQuarterEnumEnum.Quarter4) {
+                return APPQuarterEnumDataContract.Quarter4;
+            }
             // A quarter added to the entity enum but not listed here fails at this point. Each new
             // member needs a branch in every overload of this type.
             throw new NotSupportedException();
@@ -95,6 +119,18 @@ namespace AlneDex.Services.Community.Implementation.App {
                 }
                 if (enumValue.Value == APPQuarterEnumEnum.Q4) {
                     return APPQuarterEnumDataContract.Q4;
+                }
+                if (enumValue.Value == APPQuarterEnumEnum.Quarter1) {
+                    return APPQuarterEnumDataContract.Quarter1;
+                }
+                if (enumValue.Value == APPQuarterEnumEnum.Quarter2) {
+                    return APPQuarterEnumDataContract.Quarter2;
+                }
+                if (enumValue.Value == APPQuarterEnumEnum.Quarter3) {
+                    return APPQuarterEnumDataContract.Quarter3;
+                }
+                if (enumValue.Value == APPQuarterEnumEnum.Quarter4) {
+                    return APPQuarterEnumDataContract.Quarter4;
                 }
                 throw new NotSupportedException();
             }

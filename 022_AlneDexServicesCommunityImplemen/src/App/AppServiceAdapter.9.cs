@@ -354,6 +354,22 @@ namespace AlneDex.Services.Community.Implementation.App
                 
                 case SupplierAnnualPurchasingPlanSearchByAPPOrderParamDataContract.PublishingDateDESC:
                     return SupplierAnnualPurchasingPlanSearchByAPPOrderParamEnum.PublishingDateDESC;
+                case SupplierAnnualPurchasingPlanSearchByAPPOrderParamDataContract.ScenarioName:
+                    return SupplierAnnualPurchasingPlanSearchByAPPOrderParamEnum.ScenarioName;
+                case SupplierAnnualPurchasingPlanSearchByAPPOrderParamDataContract.DepartmentName:
+                    return SupplierAnnualPurchasingPlanSearchByAPPOrderParamEnum.DepartmentName;
+                case SupplierAnnualPurchasingPlanSearchByAPPOrderParamDataContract.NumberOfNonAnnual:
+                    return SupplierAnnualPurchasingPlanSearchByAPPOrderParamEnum.NumberOfNonAnnual;
+                case SupplierAnnualPurchasingPlanSearchByAPPOrderParamDataContract.Budget:
+                    return SupplierAnnualPurchasingPlanSearchByAPPOrderParamEnum.Budget;
+                case SupplierAnnualPurchasingPlanSearchByAPPOrderParamDataContract.NumberOfAnnaul:
+                    return SupplierAnnualPurchasingPlanSearchByAPPOrderParamEnum.NumberOfAnnaul;
+                case SupplierAnnualPurchasingPlanSearchByAPPOrderParamDataContract.StatusDif:
+                    return SupplierAnnualPurchasingPlanSearchByAPPOrderParamEnum.StatusDif;
+                case SupplierAnnualPurchasingPlanSearchByAPPOrderParamDataContract.StatusComp:
+                    return SupplierAnnualPurchasingPlanSearchByAPPOrderParamEnum.StatusComp;
+                case SupplierAnnualPurchasingPlanSearchByAPPOrderParamDataContract.Year:
+                    return SupplierAnnualPurchasingPlanSearchByAPPOrderParamEnum.Year;
                 
                 default:
                     throw new NotSupportedException();
@@ -420,6 +436,22 @@ namespace AlneDex.Services.Community.Implementation.App
                     
                     case SupplierAnnualPurchasingPlanSearchByAPPOrderParamDataContract.PublishingDateDESC:
                         return SupplierAnnualPurchasingPlanSearchByAPPOrderParamEnum.PublishingDateDESC;
+                    case SupplierAnnualPurchasingPlanSearchByAPPOrderParamDataContract.ScenarioName:
+                        return SupplierAnnualPurchasingPlanSearchByAPPOrderParamEnum.ScenarioName;
+                    case SupplierAnnualPurchasingPlanSearchByAPPOrderParamDataContract.DepartmentName:
+                        return SupplierAnnualPurchasingPlanSearchByAPPOrderParamEnum.DepartmentName;
+                    case SupplierAnnualPurchasingPlanSearchByAPPOrderParamDataContract.NumberOfNonAnnual:
+                        return SupplierAnnualPurchasingPlanSearchByAPPOrderParamEnum.NumberOfNonAnnual;
+                    case SupplierAnnualPurchasingPlanSearchByAPPOrderParamDataContract.Budget:
+                        return SupplierAnnualPurchasingPlanSearchByAPPOrderParamEnum.Budget;
+                    case SupplierAnnualPurchasingPlanSearchByAPPOrderParamDataContract.NumberOfAnnaul:
+                        return SupplierAnnualPurchasingPlanSearchByAPPOrderParamEnum.NumberOfAnnaul;
+                    case SupplierAnnualPurchasingPlanSearchByAPPOrderParamDataContract.StatusDif:
+                        return SupplierAnnualPurchasingPlanSearchByAPPOrderParamEnum.StatusDif;
+                    case SupplierAnnualPurchasingPlanSearchByAPPOrderParamDataContract.StatusComp:
+                        return SupplierAnnualPurchasingPlanSearchByAPPOrderParamEnum.StatusComp;
+                    case SupplierAnnualPurchasingPlanSearchByAPPOrderParamDataContract.Year:
+                        return SupplierAnnualPurchasingPlanSearchByAPPOrderParamEnum.Year;
                     
                     default:
                         throw new NotSupportedException();
@@ -506,6 +538,22 @@ namespace AlneDex.Services.Community.Implementation.App
                 
                 case SupplierAnnualPurchasingPlanSearchByAPPOrderParamEnum.PublishingDateDESC:
                     return SupplierAnnualPurchasingPlanSearchByAPPOrderParamDataContract.PublishingDateDESC;
+                case SupplierAnnualPurchasingPlanSearchByAPPOrderParamEnum.ScenarioName:
+                    return SupplierAnnualPurchasingPlanSearchByAPPOrderParamDataContract.ScenarioName;
+                case SupplierAnnualPurchasingPlanSearchByAPPOrderParamEnum.DepartmentName:
+                    return SupplierAnnualPurchasingPlanSearchByAPPOrderParamDataContract.DepartmentName;
+                case SupplierAnnualPurchasingPlanSearchByAPPOrderParamEnum.NumberOfNonAnnual:
+                    return SupplierAnnualPurchasingPlanSearchByAPPOrderParamDataContract.NumberOfNonAnnual;
+                case SupplierAnnualPurchasingPlanSearchByAPPOrderParamEnum.Budget:
+                    return SupplierAnnualPurchasingPlanSearchByAPPOrderParamDataContract.Budget;
+                case SupplierAnnualPurchasingPlanSearchByAPPOrderParamEnum.NumberOfAnnaul:
+                    return SupplierAnnualPurchasingPlanSearchByAPPOrderParamDataContract.NumberOfAnnaul;
+                case SupplierAnnualPurchasingPlanSearchByAPPOrderParamEnum.StatusDif:
+                    return SupplierAnnualPurchasingPlanSearchByAPPOrderParamDataContract.StatusDif;
+                case SupplierAnnualPurchasingPlanSearchByAPPOrderParamEnum.StatusComp:
+                    return SupplierAnnualPurchasingPlanSearchByAPPOrderParamDataContract.StatusComp;
+                case SupplierAnnualPurchasingPlanSearchByAPPOrderParamEnum.Year:
+                    return SupplierAnnualPurchasingPlanSearchByAPPOrderParamDataContract.Year;
                 
                 default:
                     throw new NotSupportedException();

@@ -315,6 +315,8 @@ namespace AlneDex.Services.Community.Implementation.Common
             if (enumDcValue == DC::ExternalIntegrationMessageSearchOrderParamDataContract.RequestDate) { return E::ExternalIntegrationMessageSearchOrderParamEnum.RequestDate; }
             if (enumDcValue == DC::ExternalIntegrationMessageSearchOrderParamDataContract.VersionDateASC) { return E::ExternalIntegrationMessageSearchOrderParamEnum.VersionDateASC; }
             if (enumDcValue == DC::ExternalIntegrationMessageSearchOrderParamDataContract.VersionDateDESC) { return E::ExternalIntegrationMessageSearchOrderParamEnum.VersionDateDESC; }
+            if (enumDcValue == DC::ExternalIntegrationMessageSearchOrderParamDataContract.ByReceiveDate) { return E::ExternalIntegrationMessageSearchOrderParamEnum.ByReceiveDate; }
+            if (enumDcValue == DC::ExternalIntegrationMessageSearchOrderParamDataContract.BySentDate) { return E::ExternalIntegrationMessageSearchOrderParamEnum.BySentDate; }
             // Any value not mapped above throws, so new members need a branch here and in the
             // nullable overload.
             throw new NotSupportedException();
@@ -334,6 +336,8 @@ namespace AlneDex.Services.Community.Implementation.Common
                 if (enumDcValue.Value == DC::ExternalIntegrationMessageSearchOrderParamDataContract.RequestDate) { return E::ExternalIntegrationMessageSearchOrderParamEnum.RequestDate; }
                 if (enumDcValue.Value == DC::ExternalIntegrationMessageSearchOrderParamDataContract.VersionDateASC) { return E::ExternalIntegrationMessageSearchOrderParamEnum.VersionDateASC; }
                 if (enumDcValue.Value == DC::ExternalIntegrationMessageSearchOrderParamDataContract.VersionDateDESC) { return E::ExternalIntegrationMessageSearchOrderParamEnum.VersionDateDESC; }
+                if (enumDcValue.Value == DC::ExternalIntegrationMessageSearchOrderParamDataContract.ByReceiveDate) { return E::ExternalIntegrationMessageSearchOrderParamEnum.ByReceiveDate; }
+                if (enumDcValue.Value == DC::ExternalIntegrationMessageSearchOrderParamDataContract.BySentDate) { return E::ExternalIntegrationMessageSearchOrderParamEnum.BySentDate; }
                 throw new NotSupportedException();
             }
             return null;

@@ -63,6 +63,10 @@ namespace AlneDex.Services.Community.Implementation.Common
                     return ExternalIntegrationMessageSearchOrderParamDataContract.VersionDateASC;
                 case ExternalIntegrationMessageSearchOrderParamEnum.VersionDateDESC:
                     return ExternalIntegrationMessageSearchOrderParamDataContract.VersionDateDESC;
+                case ExternalIntegrationMessageSearchOrderParamEnum.Code:
+                    return ExternalIntegrationMessageSearchOrderParamDataContract.Code;
+                case ExternalIntegrationMessageSearchOrderParamEnum.RequestDate:
+                    return ExternalIntegrationMessageSearchOrderParamDataContract.RequestDate;
                 default:
                     throw new System.NotSupportedException();
             }
@@ -86,6 +90,10 @@ namespace AlneDex.Services.Community.Implementation.Common
                         return ExternalIntegrationMessageSearchOrderParamDataContract.VersionDateASC;
                     case ExternalIntegrationMessageSearchOrderParamEnum.VersionDateDESC:
                         return ExternalIntegrationMessageSearchOrderParamDataContract.VersionDateDESC;
+                    case ExternalIntegrationMessageSearchOrderParamEnum.Code:
+                        return ExternalIntegrationMessageSearchOrderParamDataContract.Code;
+                    case ExternalIntegrationMessageSearchOrderParamEnum.RequestDate:
+                        return ExternalIntegrationMessageSearchOrderParamDataContract.RequestDate;
                     default:
                         throw new System.NotSupportedException();
                 }
@@ -512,6 +520,8 @@ namespace AlneDex.Services.Community.Implementation.Common
                     return ResizedImageSearchForMigrationOrderParamEnum.IdASC;
                 case ResizedImageSearchForMigrationOrderParamDataContract.IdDESC:
                     return ResizedImageSearchForMigrationOrderParamEnum.IdDESC;
+                case ResizedImageSearchForMigrationOrderParamDataContract.CreateDateAscending:
+                    return ResizedImageSearchForMigrationOrderParamEnum.CreateDateAscending;
                 default:
                     throw new System.NotSupportedException();
             }
@@ -534,6 +544,8 @@ namespace AlneDex.Services.Community.Implementation.Common
                         return ResizedImageSearchForMigrationOrderParamEnum.IdASC;
                     case ResizedImageSearchForMigrationOrderParamDataContract.IdDESC:
                         return ResizedImageSearchForMigrationOrderParamEnum.IdDESC;
+                    case ResizedImageSearchForMigrationOrderParamDataContract.CreateDateAscending:
+                        return ResizedImageSearchForMigrationOrderParamEnum.CreateDateAscending;
                     default:
                         throw new System.NotSupportedException();
                 }
@@ -578,6 +590,8 @@ namespace AlneDex.Services.Community.Implementation.Common
                     return ResizedImageSearchForMigrationOrderParamDataContract.IdASC;
                 case ResizedImageSearchForMigrationOrderParamEnum.IdDESC:
                     return ResizedImageSearchForMigrationOrderParamDataContract.IdDESC;
+                case ResizedImageSearchForMigrationOrderParamEnum.CreateDateAscending:
+                    return ResizedImageSearchForMigrationOrderParamDataContract.CreateDateAscending;
                 default:
                     throw new System.NotSupportedException();
             }
@@ -597,6 +611,8 @@ namespace AlneDex.Services.Community.Implementation.Common
                         return ResizedImageSearchForMigrationOrderParamDataContract.IdASC;
                     case ResizedImageSearchForMigrationOrderParamEnum.IdDESC:
                         return ResizedImageSearchForMigrationOrderParamDataContract.IdDESC;
+                    case ResizedImageSearchForMigrationOrderParamEnum.CreateDateAscending:
+                        return ResizedImageSearchForMigrationOrderParamDataContract.CreateDateAscending;
                     default:
                         throw new System.NotSupportedException();
                 }

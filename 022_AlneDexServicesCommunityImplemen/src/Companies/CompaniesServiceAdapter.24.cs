@@ -500,6 +500,26 @@ namespace AlneDex.Services.Community.Implementation.Companies
                 return CompanyTypeProfileSearchOrderParamEnum.VersionDateASC;
             if (enumDcValue == CompanyTypeProfileSearchOrderParamDataContract.VersionDateDESC)
                 return CompanyTypeProfileSearchOrderParamEnum.VersionDateDESC;
+            if (enumDcValue == CompanyTypeProfileSearchOrderParamDataContract.OrderByScoreAsc)
+                return CompanyTypeProfileSearchOrderParamEnum.OrderByScoreAsc;
+            if (enumDcValue == CompanyTypeProfileSearchOrderParamDataContract.OrderByScoreDesc)
+                return CompanyTypeProfileSearchOrderParamEnum.OrderByScoreDesc;
+            if (enumDcValue == CompanyTypeProfileSearchOrderParamDataContract.OrderByNbContractsRequestDone12MonthsAsc)
+                return CompanyTypeProfileSearchOrderParamEnum.OrderByNbContractsRequestDone12MonthsAsc;
+            if (enumDcValue == CompanyTypeProfileSearchOrderParamDataContract.OrderByNbContractsRequestDone12MonthsDesc)
+                return CompanyTypeProfileSearchOrderParamEnum.OrderByNbContractsRequestDone12MonthsDesc;
+            if (enumDcValue == CompanyTypeProfileSearchOrderParamDataContract.OrderByNbContractsRequestNotDone12MonthsAsc)
+                return CompanyTypeProfileSearchOrderParamEnum.OrderByNbContractsRequestNotDone12MonthsAsc;
+            if (enumDcValue == CompanyTypeProfileSearchOrderParamDataContract.OrderByNbContractsRequestNotDone12MonthsDesc)
+                return CompanyTypeProfileSearchOrderParamEnum.OrderByNbContractsRequestNotDone12MonthsDesc;
+            if (enumDcValue == CompanyTypeProfileSearchOrderParamDataContract.OrderByBilateralDealsDone12MonthsAsc)
+                return CompanyTypeProfileSearchOrderParamEnum.OrderByBilateralDealsDone12MonthsAsc;
+            if (enumDcValue == CompanyTypeProfileSearchOrderParamDataContract.OrderByBilateralDealsDone12MonthsDesc)
+                return CompanyTypeProfileSearchOrderParamEnum.OrderByBilateralDealsDone12MonthsDesc;
+            if (enumDcValue == CompanyTypeProfileSearchOrderParamDataContract.OrderByBilateralDealsNotDone12MonthsAsc)
+                return CompanyTypeProfileSearchOrderParamEnum.OrderByBilateralDealsNotDone12MonthsAsc;
+            if (enumDcValue == CompanyTypeProfileSearchOrderParamDataContract.OrderByBilateralDealsNotDone12MonthsDesc)
+                return CompanyTypeProfileSearchOrderParamEnum.OrderByBilateralDealsNotDone12MonthsDesc;
 
             // This is reached for any sort value without a mapping, for example one added to the
             // contract enum but not listed here.

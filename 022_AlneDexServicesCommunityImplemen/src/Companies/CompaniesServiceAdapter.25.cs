@@ -44,6 +44,16 @@ namespace AlneDex.Services.Community.Implementation.Companies
                 if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Companies.CompanyTypeProfileSearchOrderParamDataContract.StateDESC) return AlneDex.Entities.Community.Companies.CompanyTypeProfileSearchOrderParamEnum.StateDESC;
                 if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Companies.CompanyTypeProfileSearchOrderParamDataContract.VersionDateASC) return AlneDex.Entities.Community.Companies.CompanyTypeProfileSearchOrderParamEnum.VersionDateASC;
                 if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Companies.CompanyTypeProfileSearchOrderParamDataContract.VersionDateDESC) return AlneDex.Entities.Community.Companies.CompanyTypeProfileSearchOrderParamEnum.VersionDateDESC;
+                if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Companies.CompanyTypeProfileSearchOrderParamDataContract.Name) return AlneDex.Entities.Community.Companies.CompanyTypeProfileSearchOrderParamEnum.Name;
+                if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Companies.CompanyTypeProfileSearchOrderParamDataContract.OrganizationNumber) return AlneDex.Entities.Community.Companies.CompanyTypeProfileSearchOrderParamEnum.OrganizationNumber;
+                if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Companies.CompanyTypeProfileSearchOrderParamDataContract.Description) return AlneDex.Entities.Community.Companies.CompanyTypeProfileSearchOrderParamEnum.Description;
+                if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Companies.CompanyTypeProfileSearchOrderParamDataContract.Country) return AlneDex.Entities.Community.Companies.CompanyTypeProfileSearchOrderParamEnum.Country;
+                if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Companies.CompanyTypeProfileSearchOrderParamDataContract.VatNumber) return AlneDex.Entities.Community.Companies.CompanyTypeProfileSearchOrderParamEnum.VatNumber;
+                if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Companies.CompanyTypeProfileSearchOrderParamDataContract.Email) return AlneDex.Entities.Community.Companies.CompanyTypeProfileSearchOrderParamEnum.Email;
+                if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Companies.CompanyTypeProfileSearchOrderParamDataContract.InvoiceEmail) return AlneDex.Entities.Community.Companies.CompanyTypeProfileSearchOrderParamEnum.InvoiceEmail;
+                if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Companies.CompanyTypeProfileSearchOrderParamDataContract.Url) return AlneDex.Entities.Community.Companies.CompanyTypeProfileSearchOrderParamEnum.Url;
+                if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Companies.CompanyTypeProfileSearchOrderParamDataContract.Phone) return AlneDex.Entities.Community.Companies.CompanyTypeProfileSearchOrderParamEnum.Phone;
+                if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Companies.CompanyTypeProfileSearchOrderParamDataContract.EuropeanCompanyRegistryCode) return AlneDex.Entities.Community.Companies.CompanyTypeProfileSearchOrderParamEnum.EuropeanCompanyRegistryCode;
                 // Reached only when the value matches no line above, for example a contract member
                 // added without a matching line or a raw number outside the defined members.
                 throw new NotSupportedException();
@@ -113,6 +123,16 @@ namespace AlneDex.Services.Community.Implementation.Companies
             if (enumValue == AlneDex.Entities.Community.Companies.CompanyTypeProfileSearchOrderParamEnum.StateDESC) return AlneDex.Services.Community.Contracts.Companies.CompanyTypeProfileSearchOrderParamDataContract.StateDESC;
             if (enumValue == AlneDex.Entities.Community.Companies.CompanyTypeProfileSearchOrderParamEnum.VersionDateASC) return AlneDex.Services.Community.Contracts.Companies.CompanyTypeProfileSearchOrderParamDataContract.VersionDateASC;
             if (enumValue == AlneDex.Entities.Community.Companies.CompanyTypeProfileSearchOrderParamEnum.VersionDateDESC) return AlneDex.Services.Community.Contracts.Companies.CompanyTypeProfileSearchOrderParamDataContract.VersionDateDESC;
+            if (enumValue == AlneDex.Entities.Community.Companies.CompanyTypeProfileSearchOrderParamEnum.Name) return AlneDex.Services.Community.Contracts.Companies.CompanyTypeProfileSearchOrderParamDataContract.Name;
+            if (enumValue == AlneDex.Entities.Community.Companies.CompanyTypeProfileSearchOrderParamEnum.OrganizationNumber) return AlneDex.Services.Community.Contracts.Companies.CompanyTypeProfileSearchOrderParamDataContract.OrganizationNumber;
+            if (enumValue == AlneDex.Entities.Community.Companies.CompanyTypeProfileSearchOrderParamEnum.Description) return AlneDex.Services.Community.Contracts.Companies.CompanyTypeProfileSearchOrderParamDataContract.Description;
+            if (enumValue == AlneDex.Entities.Community.Companies.CompanyTypeProfileSearchOrderParamEnum.Country) return AlneDex.Services.Community.Contracts.Companies.CompanyTypeProfileSearchOrderParamDataContract.Country;
+            if (enumValue == AlneDex.Entities.Community.Companies.CompanyTypeProfileSearchOrderParamEnum.VatNumber) return AlneDex.Services.Community.Contracts.Companies.CompanyTypeProfileSearchOrderParamDataContract.VatNumber;
+            if (enumValue == AlneDex.Entities.Community.Companies.CompanyTypeProfileSearchOrderParamEnum.Email) return AlneDex.Services.Community.Contracts.Companies.CompanyTypeProfileSearchOrderParamDataContract.Email;
+            if (enumValue == AlneDex.Entities.Community.Companies.CompanyTypeProfileSearchOrderParamEnum.InvoiceEmail) return AlneDex.Services.Community.Contracts.Companies.CompanyTypeProfileSearchOrderParamDataContract.InvoiceEmail;
+            if (enumValue == AlneDex.Entities.Community.Companies.CompanyTypeProfileSearchOrderParamEnum.Url) return AlneDex.Services.Community.Contracts.Companies.CompanyTypeProfileSearchOrderParamDataContract.Url;
+            if (enumValue == AlneDex.Entities.Community.Companies.CompanyTypeProfileSearchOrderParamEnum.Phone) return AlneDex.Services.Community.Contracts.Companies.CompanyTypeProfileSearchOrderParamDataContract.Phone;
+            if (enumValue == AlneDex.Entities.Community.Companies.CompanyTypeProfileSearchOrderParamEnum.EuropeanCompanyRegistryCode) return AlneDex.Services.Community.Contracts.Companies.CompanyTypeProfileSearchOrderParamDataContract.EuropeanCompanyRegistryCode;
             throw new NotSupportedException();
         }
 
@@ -149,6 +169,16 @@ namespace AlneDex.Services.Community.Implementation.Companies
                 if (enumValue.Value == AlneDex.Entities.Community.Companies.CompanyTypeProfileSearchOrderParamEnum.StateDESC) return AlneDex.Services.Community.Contracts.Companies.CompanyTypeProfileSearchOrderParamDataContract.StateDESC;
                 if (enumValue.Value == AlneDex.Entities.Community.Companies.CompanyTypeProfileSearchOrderParamEnum.VersionDateASC) return AlneDex.Services.Community.Contracts.Companies.CompanyTypeProfileSearchOrderParamDataContract.VersionDateASC;
                 if (enumValue.Value == AlneDex.Entities.Community.Companies.CompanyTypeProfileSearchOrderParamEnum.VersionDateDESC) return AlneDex.Services.Community.Contracts.Companies.CompanyTypeProfileSearchOrderParamDataContract.VersionDateDESC;
+                if (enumValue.Value == AlneDex.Entities.Community.Companies.CompanyTypeProfileSearchOrderParamEnum.Name) return AlneDex.Services.Community.Contracts.Companies.CompanyTypeProfileSearchOrderParamDataContract.Name;
+                if (enumValue.Value == AlneDex.Entities.Community.Companies.CompanyTypeProfileSearchOrderParamEnum.OrganizationNumber) return AlneDex.Services.Community.Contracts.Companies.CompanyTypeProfileSearchOrderParamDataContract.OrganizationNumber;
+                if (enumValue.Value == AlneDex.Entities.Community.Companies.CompanyTypeProfileSearchOrderParamEnum.Description) return AlneDex.Services.Community.Contracts.Companies.CompanyTypeProfileSearchOrderParamDataContract.Description;
+                if (enumValue.Value == AlneDex.Entities.Community.Companies.CompanyTypeProfileSearchOrderParamEnum.Country) return AlneDex.Services.Community.Contracts.Companies.CompanyTypeProfileSearchOrderParamDataContract.Country;
+                if (enumValue.Value == AlneDex.Entities.Community.Companies.CompanyTypeProfileSearchOrderParamEnum.VatNumber) return AlneDex.Services.Community.Contracts.Companies.CompanyTypeProfileSearchOrderParamDataContract.VatNumber;
+                if (enumValue.Value == AlneDex.Entities.Community.Companies.CompanyTypeProfileSearchOrderParamEnum.Email) return AlneDex.Services.Community.Contracts.Companies.CompanyTypeProfileSearchOrderParamDataContract.Email;
+                if (enumValue.Value == AlneDex.Entities.Community.Companies.CompanyTypeProfileSearchOrderParamEnum.InvoiceEmail) return AlneDex.Services.Community.Contracts.Companies.CompanyTypeProfileSearchOrderParamDataContract.InvoiceEmail;
+                if (enumValue.Value == AlneDex.Entities.Community.Companies.CompanyTypeProfileSearchOrderParamEnum.Url) return AlneDex.Services.Community.Contracts.Companies.CompanyTypeProfileSearchOrderParamDataContract.Url;
+                if (enumValue.Value == AlneDex.Entities.Community.Companies.CompanyTypeProfileSearchOrderParamEnum.Phone) return AlneDex.Services.Community.Contracts.Companies.CompanyTypeProfileSearchOrderParamDataContract.Phone;
+                if (enumValue.Value == AlneDex.Entities.Community.Companies.CompanyTypeProfileSearchOrderParamEnum.EuropeanCompanyRegistryCode) return AlneDex.Services.Community.Contracts.Companies.CompanyTypeProfileSearchOrderParamDataContract.EuropeanCompanyRegistryCode;
                 throw new NotSupportedException();
             }
             else
@@ -309,6 +339,9 @@ namespace AlneDex.Services.Community.Implementation.Companies
             if (enumDcValue == AlneDex.Services.Community.Contracts.Companies.PaymentConditionDataContract.Credit) return AlneDex.Entities.Community.Companies.PaymentConditionEnum.Credit;
             if (enumDcValue == AlneDex.Services.Community.Contracts.Companies.PaymentConditionDataContract.CreditCard) return AlneDex.Entities.Community.Companies.PaymentConditionEnum.CreditCard;
             if (enumDcValue == AlneDex.Services.Community.Contracts.Companies.PaymentConditionDataContract.MoneyOrder) return AlneDex.Entities.Community.Companies.PaymentConditionEnum.MoneyOrder;
+            if (enumDcValue == AlneDex.Services.Community.Contracts.Companies.PaymentConditionDataContract.Advance) return AlneDex.Entities.Community.Companies.PaymentConditionEnum.Advance;
+            if (enumDcValue == AlneDex.Services.Community.Contracts.Companies.PaymentConditionDataContract.No) return AlneDex.Entities.Community.Companies.PaymentConditionEnum.No;
+            if (enumDcValue == AlneDex.Services.Community.Contracts.Companies.PaymentConditionDataContract.Required) return AlneDex.Entities.Community.Companies.PaymentConditionEnum.Required;
             throw new NotSupportedException();
         }
 
@@ -326,6 +359,9 @@ namespace AlneDex.Services.Community.Implementation.Companies
                 if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Companies.PaymentConditionDataContract.Credit) return AlneDex.Entities.Community.Companies.PaymentConditionEnum.Credit;
                 if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Companies.PaymentConditionDataContract.CreditCard) return AlneDex.Entities.Community.Companies.PaymentConditionEnum.CreditCard;
                 if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Companies.PaymentConditionDataContract.MoneyOrder) return AlneDex.Entities.Community.Companies.PaymentConditionEnum.MoneyOrder;
+                if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Companies.PaymentConditionDataContract.Advance) return AlneDex.Entities.Community.Companies.PaymentConditionEnum.Advance;
+                if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Companies.PaymentConditionDataContract.No) return AlneDex.Entities.Community.Companies.PaymentConditionEnum.No;
+                if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Companies.PaymentConditionDataContract.Required) return AlneDex.Entities.Community.Companies.PaymentConditionEnum.Required;
                 throw new NotSupportedException();
             }
             else
@@ -368,6 +404,9 @@ namespace AlneDex.Services.Community.Implementation.Companies
             if (enumValue == AlneDex.Entities.Community.Companies.PaymentConditionEnum.Credit) return AlneDex.Services.Community.Contracts.Companies.PaymentConditionDataContract.Credit;
             if (enumValue == AlneDex.Entities.Community.Companies.PaymentConditionEnum.CreditCard) return AlneDex.Services.Community.Contracts.Companies.PaymentConditionDataContract.CreditCard;
             if (enumValue == AlneDex.Entities.Community.Companies.PaymentConditionEnum.MoneyOrder) return AlneDex.Services.Community.Contracts.Companies.PaymentConditionDataContract.MoneyOrder;
+            if (enumValue == AlneDex.Entities.Community.Companies.PaymentConditionEnum.Advance) return AlneDex.Services.Community.Contracts.Companies.PaymentConditionDataContract.Advance;
+            if (enumValue == AlneDex.Entities.Community.Companies.PaymentConditionEnum.No) return AlneDex.Services.Community.Contracts.Companies.PaymentConditionDataContract.No;
+            if (enumValue == AlneDex.Entities.Community.Companies.PaymentConditionEnum.Required) return AlneDex.Services.Community.Contracts.Companies.PaymentConditionDataContract.Required;
             throw new NotSupportedException();
         }
 
@@ -384,6 +423,9 @@ namespace AlneDex.Services.Community.Implementation.Companies
                 if (enumValue.Value == AlneDex.Entities.Community.Companies.PaymentConditionEnum.Credit) return AlneDex.Services.Community.Contracts.Companies.PaymentConditionDataContract.Credit;
                 if (enumValue.Value == AlneDex.Entities.Community.Companies.PaymentConditionEnum.CreditCard) return AlneDex.Services.Community.Contracts.Companies.PaymentConditionDataContract.CreditCard;
                 if (enumValue.Value == AlneDex.Entities.Community.Companies.PaymentConditionEnum.MoneyOrder) return AlneDex.Services.Community.Contracts.Companies.PaymentConditionDataContract.MoneyOrder;
+                if (enumValue.Value == AlneDex.Entities.Community.Companies.PaymentConditionEnum.Advance) return AlneDex.Services.Community.Contracts.Companies.PaymentConditionDataContract.Advance;
+                if (enumValue.Value == AlneDex.Entities.Community.Companies.PaymentConditionEnum.No) return AlneDex.Services.Community.Contracts.Companies.PaymentConditionDataContract.No;
+                if (enumValue.Value == AlneDex.Entities.Community.Companies.PaymentConditionEnum.Required) return AlneDex.Services.Community.Contracts.Companies.PaymentConditionDataContract.Required;
                 throw new NotSupportedException();
             }
             else
@@ -544,6 +586,8 @@ namespace AlneDex.Services.Community.Implementation.Companies
             if (enumDcValue == AlneDex.Services.Community.Contracts.Companies.GetCompanyInfoForAutocompleteOrderParamDataContract.OrderByCompanyNameDesc) return AlneDex.Entities.Community.Companies.GetCompanyInfoForAutocompleteOrderParamEnum.OrderByCompanyNameDesc;
             if (enumDcValue == AlneDex.Services.Community.Contracts.Companies.GetCompanyInfoForAutocompleteOrderParamDataContract.IdASC) return AlneDex.Entities.Community.Companies.GetCompanyInfoForAutocompleteOrderParamEnum.IdASC;
             if (enumDcValue == AlneDex.Services.Community.Contracts.Companies.GetCompanyInfoForAutocompleteOrderParamDataContract.IdDESC) return AlneDex.Entities.Community.Companies.GetCompanyInfoForAutocompleteOrderParamEnum.IdDESC;
+            if (enumDcValue == AlneDex.Services.Community.Contracts.Companies.GetCompanyInfoForAutocompleteOrderParamDataContract.CompanyName) return AlneDex.Entities.Community.Companies.GetCompanyInfoForAutocompleteOrderParamEnum.CompanyName;
+            if (enumDcValue == AlneDex.Services.Community.Contracts.Companies.GetCompanyInfoForAutocompleteOrderParamDataContract.Relation) return AlneDex.Entities.Community.Companies.GetCompanyInfoForAutocompleteOrderParamEnum.Relation;
             throw new NotSupportedException();
         }
     }

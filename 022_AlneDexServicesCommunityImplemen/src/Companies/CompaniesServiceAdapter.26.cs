@@ -23,6 +23,8 @@ namespace AlneDex.Services.Community.Implementation.Companies
 				if (enumDcValue.Value == GetCompanyInfoForAutocompleteOrderParamDataContract.Relation) return GetCompanyInfoForAutocompleteOrderParamEnum.Relation;
 				else if (enumDcValue.Value == GetCompanyInfoForAutocompleteOrderParamDataContract.IdASC) return GetCompanyInfoForAutocompleteOrderParamEnum.IdASC;
 				else if (enumDcValue.Value == GetCompanyInfoForAutocompleteOrderParamDataContract.IdDESC) return GetCompanyInfoForAutocompleteOrderParamEnum.IdDESC;
+				else if (enumDcValue.Value == GetCompanyInfoForAutocompleteOrderParamDataContract.OrderByNameAsc) return GetCompanyInfoForAutocompleteOrderParamEnum.OrderByNameAsc;
+				else if (enumDcValue.Value == GetCompanyInfoForAutocompleteOrderParamDataContract.OrderByCompanyNameDesc) return GetCompanyInfoForAutocompleteOrderParamEnum.OrderByCompanyNameDesc;
 				else throw new System.NotSupportedException();
 			}
 			// A missing value stays missing; only a present value that has no mapping throws.
@@ -60,6 +62,8 @@ namespace AlneDex.Services.Community.Implementation.Companies
 			if (enumValue == GetCompanyInfoForAutocompleteOrderParamEnum.Relation) return GetCompanyInfoForAutocompleteOrderParamDataContract.Relation;
 			else if (enumValue == GetCompanyInfoForAutocompleteOrderParamEnum.IdASC) return GetCompanyInfoForAutocompleteOrderParamDataContract.IdASC;
 			else if (enumValue == GetCompanyInfoForAutocompleteOrderParamEnum.IdDESC) return GetCompanyInfoForAutocompleteOrderParamDataContract.IdDESC;
+			else if (enumValue == GetCompanyInfoForAutocompleteOrderParamEnum.OrderByNameAsc) return GetCompanyInfoForAutocompleteOrderParamDataContract.OrderByNameAsc;
+			else if (enumValue == GetCompanyInfoForAutocompleteOrderParamEnum.OrderByCompanyNameDesc) return GetCompanyInfoForAutocompleteOrderParamDataContract.OrderByCompanyNameDesc;
 			else throw new System.NotSupportedException();
 		}
 		public static GetCompanyInfoForAutocompleteOrderParamDataContract? Transform(GetCompanyInfoForAutocompleteOrderParamEnum? enumValue)
@@ -70,6 +74,8 @@ namespace AlneDex.Services.Community.Implementation.Companies
 				if (enumValue.Value == GetCompanyInfoForAutocompleteOrderParamEnum.Relation) return GetCompanyInfoForAutocompleteOrderParamDataContract.Relation;
 				else if (enumValue.Value == GetCompanyInfoForAutocompleteOrderParamEnum.IdASC) return GetCompanyInfoForAutocompleteOrderParamDataContract.IdASC;
 				else if (enumValue.Value == GetCompanyInfoForAutocompleteOrderParamEnum.IdDESC) return GetCompanyInfoForAutocompleteOrderParamDataContract.IdDESC;
+				else if (enumValue.Value == GetCompanyInfoForAutocompleteOrderParamEnum.OrderByNameAsc) return GetCompanyInfoForAutocompleteOrderParamDataContract.OrderByNameAsc;
+				else if (enumValue.Value == GetCompanyInfoForAutocompleteOrderParamEnum.OrderByCompanyNameDesc) return GetCompanyInfoForAutocompleteOrderParamDataContract.OrderByCompanyNameDesc;
 				else throw new System.NotSupportedException();
 			}
 			return null;
@@ -365,6 +371,14 @@ namespace AlneDex.Services.Community.Implementation.Companies
             else if (enumDcValue == CompanySearchAllCompaniesOrderParamDataContract.Name_CZ_DESC) return CompanySearchAllCompaniesOrderParamEnum.Name_CZ_DESC;
             else if (enumDcValue == CompanySearchAllCompaniesOrderParamDataContract.VersionDateASC) return CompanySearchAllCompaniesOrderParamEnum.VersionDateASC;
             else if (enumDcValue == CompanySearchAllCompaniesOrderParamDataContract.VersionDateDESC) return CompanySearchAllCompaniesOrderParamEnum.VersionDateDESC;
+            else if (enumDcValue == CompanySearchAllCompaniesOrderParamDataContract.ByCompanyId) return CompanySearchAllCompaniesOrderParamEnum.ByCompanyId;
+            else if (enumDcValue == CompanySearchAllCompaniesOrderParamDataContract.ByUserId) return CompanySearchAllCompaniesOrderParamEnum.ByUserId;
+            else if (enumDcValue == CompanySearchAllCompaniesOrderParamDataContract.ByAlias) return CompanySearchAllCompaniesOrderParamEnum.ByAlias;
+            else if (enumDcValue == CompanySearchAllCompaniesOrderParamDataContract.ByName) return CompanySearchAllCompaniesOrderParamEnum.ByName;
+            else if (enumDcValue == CompanySearchAllCompaniesOrderParamDataContract.ByReference) return CompanySearchAllCompaniesOrderParamEnum.ByReference;
+            else if (enumDcValue == CompanySearchAllCompaniesOrderParamDataContract.ByContactPostCode) return CompanySearchAllCompaniesOrderParamEnum.ByContactPostCode;
+            else if (enumDcValue == CompanySearchAllCompaniesOrderParamDataContract.ByContactCity) return CompanySearchAllCompaniesOrderParamEnum.ByContactCity;
+            else if (enumDcValue == CompanySearchAllCompaniesOrderParamDataContract.ByContactCountry) return CompanySearchAllCompaniesOrderParamEnum.ByContactCountry;
             else throw new System.NotSupportedException();
         }
         public static CompanySearchAllCompaniesOrderParamEnum? Transform(CompanySearchAllCompaniesOrderParamDataContract? enumDcValue)
@@ -389,6 +403,14 @@ namespace AlneDex.Services.Community.Implementation.Companies
                 else if (enumDcValue.Value == CompanySearchAllCompaniesOrderParamDataContract.Name_CZ_DESC) return CompanySearchAllCompaniesOrderParamEnum.Name_CZ_DESC;
                 else if (enumDcValue.Value == CompanySearchAllCompaniesOrderParamDataContract.VersionDateASC) return CompanySearchAllCompaniesOrderParamEnum.VersionDateASC;
                 else if (enumDcValue.Value == CompanySearchAllCompaniesOrderParamDataContract.VersionDateDESC) return CompanySearchAllCompaniesOrderParamEnum.VersionDateDESC;
+                else if (enumDcValue.Value == CompanySearchAllCompaniesOrderParamDataContract.ByCompanyId) return CompanySearchAllCompaniesOrderParamEnum.ByCompanyId;
+                else if (enumDcValue.Value == CompanySearchAllCompaniesOrderParamDataContract.ByUserId) return CompanySearchAllCompaniesOrderParamEnum.ByUserId;
+                else if (enumDcValue.Value == CompanySearchAllCompaniesOrderParamDataContract.ByAlias) return CompanySearchAllCompaniesOrderParamEnum.ByAlias;
+                else if (enumDcValue.Value == CompanySearchAllCompaniesOrderParamDataContract.ByName) return CompanySearchAllCompaniesOrderParamEnum.ByName;
+                else if (enumDcValue.Value == CompanySearchAllCompaniesOrderParamDataContract.ByReference) return CompanySearchAllCompaniesOrderParamEnum.ByReference;
+                else if (enumDcValue.Value == CompanySearchAllCompaniesOrderParamDataContract.ByContactPostCode) return CompanySearchAllCompaniesOrderParamEnum.ByContactPostCode;
+                else if (enumDcValue.Value == CompanySearchAllCompaniesOrderParamDataContract.ByContactCity) return CompanySearchAllCompaniesOrderParamEnum.ByContactCity;
+                else if (enumDcValue.Value == CompanySearchAllCompaniesOrderParamDataContract.ByContactCountry) return CompanySearchAllCompaniesOrderParamEnum.ByContactCountry;
                 else throw new System.NotSupportedException();
             }
             return null;
@@ -433,6 +455,14 @@ namespace AlneDex.Services.Community.Implementation.Companies
             else if (enumValue == CompanySearchAllCompaniesOrderParamEnum.Name_CZ_DESC) return CompanySearchAllCompaniesOrderParamDataContract.Name_CZ_DESC;
             else if (enumValue == CompanySearchAllCompaniesOrderParamEnum.VersionDateASC) return CompanySearchAllCompaniesOrderParamDataContract.VersionDateASC;
             else if (enumValue == CompanySearchAllCompaniesOrderParamEnum.VersionDateDESC) return CompanySearchAllCompaniesOrderParamDataContract.VersionDateDESC;
+            else if (enumValue == CompanySearchAllCompaniesOrderParamEnum.ByCompanyId) return CompanySearchAllCompaniesOrderParamDataContract.ByCompanyId;
+            else if (enumValue == CompanySearchAllCompaniesOrderParamEnum.ByUserId) return CompanySearchAllCompaniesOrderParamDataContract.ByUserId;
+            else if (enumValue == CompanySearchAllCompaniesOrderParamEnum.ByAlias) return CompanySearchAllCompaniesOrderParamDataContract.ByAlias;
+            else if (enumValue == CompanySearchAllCompaniesOrderParamEnum.ByName) return CompanySearchAllCompaniesOrderParamDataContract.ByName;
+            else if (enumValue == CompanySearchAllCompaniesOrderParamEnum.ByReference) return CompanySearchAllCompaniesOrderParamDataContract.ByReference;
+            else if (enumValue == CompanySearchAllCompaniesOrderParamEnum.ByContactPostCode) return CompanySearchAllCompaniesOrderParamDataContract.ByContactPostCode;
+            else if (enumValue == CompanySearchAllCompaniesOrderParamEnum.ByContactCity) return CompanySearchAllCompaniesOrderParamDataContract.ByContactCity;
+            else if (enumValue == CompanySearchAllCompaniesOrderParamEnum.ByContactCountry) return CompanySearchAllCompaniesOrderParamDataContract.ByContactCountry;
             else throw new System.NotSupportedException();
         }
     }

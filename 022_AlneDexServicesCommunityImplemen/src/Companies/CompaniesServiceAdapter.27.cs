@@ -122,6 +122,38 @@ namespace AlneDex.Services.Community.Implementation.Companies
                                                 {
                                                     return CompanySearchAllCompaniesOrderParamDataContract.VersionDateDESC;
                                                 }
+                                                if (enumValue == CompanySearchAllCompaniesOrderParamEnum.LegalName)
+                                                {
+                                                    return CompanySearchAllCompaniesOrderParamDataContract.LegalName;
+                                                }
+                                                if (enumValue == CompanySearchAllCompaniesOrderParamEnum.ShortName)
+                                                {
+                                                    return CompanySearchAllCompaniesOrderParamDataContract.ShortName;
+                                                }
+                                                if (enumValue == CompanySearchAllCompaniesOrderParamEnum.City)
+                                                {
+                                                    return CompanySearchAllCompaniesOrderParamDataContract.City;
+                                                }
+                                                if (enumValue == CompanySearchAllCompaniesOrderParamEnum.Country)
+                                                {
+                                                    return CompanySearchAllCompaniesOrderParamDataContract.Country;
+                                                }
+                                                if (enumValue == CompanySearchAllCompaniesOrderParamEnum.WantToDo)
+                                                {
+                                                    return CompanySearchAllCompaniesOrderParamDataContract.WantToDo;
+                                                }
+                                                if (enumValue == CompanySearchAllCompaniesOrderParamEnum.CompanyType)
+                                                {
+                                                    return CompanySearchAllCompaniesOrderParamDataContract.CompanyType;
+                                                }
+                                                if (enumValue == CompanySearchAllCompaniesOrderParamEnum.DepartmentName)
+                                                {
+                                                    return CompanySearchAllCompaniesOrderParamDataContract.DepartmentName;
+                                                }
+                                                if (enumValue == CompanySearchAllCompaniesOrderParamEnum.Position)
+                                                {
+                                                    return CompanySearchAllCompaniesOrderParamDataContract.Position;
+                                                }
                                                 // Any order value not listed above ends here. A
                                                 // member added to the entity enum without a branch
                                                 // here throws NotSupportedException at run time.
@@ -715,6 +747,10 @@ namespace AlneDex.Services.Community.Implementation.Companies
                 {
                     return PaymentMethodEnum.MoneyTransfer;
                 }
+                else if (enumDcValue == PaymentMethodDataContract.Bank)
+                {
+                    return PaymentMethodEnum.Bank;
+                }
                 else
                 {
                     // NotSupportedException signals a contract value that this adapter cannot
@@ -753,6 +789,10 @@ namespace AlneDex.Services.Community.Implementation.Companies
                     else if (enumDcValue == PaymentMethodDataContract.MoneyTransfer)
                     {
                         return PaymentMethodEnum.MoneyTransfer;
+                    }
+                    else if (enumDcValue == PaymentMethodDataContract.Bank)
+                    {
+                        return PaymentMethodEnum.Bank;
                     }
                     else
                     {
@@ -814,6 +854,10 @@ namespace AlneDex.Services.Community.Implementation.Companies
                 {
                     return PaymentMethodDataContract.MoneyTransfer;
                 }
+                else if (enumValue == PaymentMethodEnum.Bank)
+                {
+                    return PaymentMethodDataContract.Bank;
+                }
                 else
                 {
                     throw new NotSupportedException();
@@ -850,6 +894,10 @@ namespace AlneDex.Services.Community.Implementation.Companies
                     else if (enumValue == PaymentMethodEnum.MoneyTransfer)
                     {
                         return PaymentMethodDataContract.MoneyTransfer;
+                    }
+                    else if (enumValue == PaymentMethodEnum.Bank)
+                    {
+                        return PaymentMethodDataContract.Bank;
                     }
                     else
                     {
@@ -1197,6 +1245,46 @@ namespace AlneDex.Services.Community.Implementation.Companies
                                                 else if (enumDcValue == CompanyTypeSearchOrderParamDataContract.VersionDateDESC)
                                                 {
                                                     return CompanyTypeSearchOrderParamEnum.VersionDateDESC;
+                                                }
+                                                else if (enumDcValue == CompanyTypeSearchOrderParamDataContract.CompanyName)
+                                                {
+                                                    return CompanyTypeSearchOrderParamEnum.CompanyName;
+                                                }
+                                                else if (enumDcValue == CompanyTypeSearchOrderParamDataContract.CommercialTitle)
+                                                {
+                                                    return CompanyTypeSearchOrderParamEnum.CommercialTitle;
+                                                }
+                                                else if (enumDcValue == CompanyTypeSearchOrderParamDataContract.MobileNumber)
+                                                {
+                                                    return CompanyTypeSearchOrderParamEnum.MobileNumber;
+                                                }
+                                                else if (enumDcValue == CompanyTypeSearchOrderParamDataContract.FirstName)
+                                                {
+                                                    return CompanyTypeSearchOrderParamEnum.FirstName;
+                                                }
+                                                else if (enumDcValue == CompanyTypeSearchOrderParamDataContract.LastName)
+                                                {
+                                                    return CompanyTypeSearchOrderParamEnum.LastName;
+                                                }
+                                                else if (enumDcValue == CompanyTypeSearchOrderParamDataContract.Email)
+                                                {
+                                                    return CompanyTypeSearchOrderParamEnum.Email;
+                                                }
+                                                else if (enumDcValue == CompanyTypeSearchOrderParamDataContract.Phone1)
+                                                {
+                                                    return CompanyTypeSearchOrderParamEnum.Phone1;
+                                                }
+                                                else if (enumDcValue == CompanyTypeSearchOrderParamDataContract.Id)
+                                                {
+                                                    return CompanyTypeSearchOrderParamEnum.Id;
+                                                }
+                                                else if (enumDcValue == CompanyTypeSearchOrderParamDataContract.Name)
+                                                {
+                                                    return CompanyTypeSearchOrderParamEnum.Name;
+                                                }
+                                                else if (enumDcValue == CompanyTypeSearchOrderParamDataContract.LastUpdateTimestamp)
+                                                {
+                                                    return CompanyTypeSearchOrderParamEnum.LastUpdateTimestamp;
                                                 }
                                                 else
                                                 {

@@ -33,6 +33,16 @@ namespace AlneDex.Services.Community.Implementation.Companies {
 				if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Companies.CompanyTypeSearchOrderParamDataContract.ReferenceDESC) return AlneDex.Entities.Community.Companies.CompanyTypeSearchOrderParamEnum.ReferenceDESC;
 				if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Companies.CompanyTypeSearchOrderParamDataContract.VersionDateASC) return AlneDex.Entities.Community.Companies.CompanyTypeSearchOrderParamEnum.VersionDateASC;
 				if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Companies.CompanyTypeSearchOrderParamDataContract.VersionDateDESC) return AlneDex.Entities.Community.Companies.CompanyTypeSearchOrderParamEnum.VersionDateDESC;
+				if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Companies.CompanyTypeSearchOrderParamDataContract.ByCompanyId) return AlneDex.Entities.Community.Companies.CompanyTypeSearchOrderParamEnum.ByCompanyId;
+				if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Companies.CompanyTypeSearchOrderParamDataContract.ByCompanyName) return AlneDex.Entities.Community.Companies.CompanyTypeSearchOrderParamEnum.ByCompanyName;
+				if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Companies.CompanyTypeSearchOrderParamDataContract.ByCompanyReference) return AlneDex.Entities.Community.Companies.CompanyTypeSearchOrderParamEnum.ByCompanyReference;
+				if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Companies.CompanyTypeSearchOrderParamDataContract.ByContactCity) return AlneDex.Entities.Community.Companies.CompanyTypeSearchOrderParamEnum.ByContactCity;
+				if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Companies.CompanyTypeSearchOrderParamDataContract.ByContactCountry) return AlneDex.Entities.Community.Companies.CompanyTypeSearchOrderParamEnum.ByContactCountry;
+				if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Companies.CompanyTypeSearchOrderParamDataContract.ByContactPostCode) return AlneDex.Entities.Community.Companies.CompanyTypeSearchOrderParamEnum.ByContactPostCode;
+				if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Companies.CompanyTypeSearchOrderParamDataContract.ByEstablishmentDate) return AlneDex.Entities.Community.Companies.CompanyTypeSearchOrderParamEnum.ByEstablishmentDate;
+				if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Companies.CompanyTypeSearchOrderParamDataContract.BySize) return AlneDex.Entities.Community.Companies.CompanyTypeSearchOrderParamEnum.BySize;
+				if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Companies.CompanyTypeSearchOrderParamDataContract.ByPaymentInDays) return AlneDex.Entities.Community.Companies.CompanyTypeSearchOrderParamEnum.ByPaymentInDays;
+				if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Companies.CompanyTypeSearchOrderParamDataContract.ByCompanyAlias) return AlneDex.Entities.Community.Companies.CompanyTypeSearchOrderParamEnum.ByCompanyAlias;
 
 				// Any value not listed above ends here. That includes a member added to the
 				// contract enum without a branch here, and a number cast into the enum that names
@@ -102,6 +112,16 @@ namespace AlneDex.Services.Community.Implementation.Companies {
 			if (enumValue == AlneDex.Entities.Community.Companies.CompanyTypeSearchOrderParamEnum.ReferenceDESC) return AlneDex.Services.Community.Contracts.Companies.CompanyTypeSearchOrderParamDataContract.ReferenceDESC;
 			if (enumValue == AlneDex.Entities.Community.Companies.CompanyTypeSearchOrderParamEnum.VersionDateASC) return AlneDex.Services.Community.Contracts.Companies.CompanyTypeSearchOrderParamDataContract.VersionDateASC;
 			if (enumValue == AlneDex.Entities.Community.Companies.CompanyTypeSearchOrderParamEnum.VersionDateDESC) return AlneDex.Services.Community.Contracts.Companies.CompanyTypeSearchOrderParamDataContract.VersionDateDESC;
+			if (enumValue == AlneDex.Entities.Community.Companies.CompanyTypeSearchOrderParamEnum.ByCompanyId) return AlneDex.Services.Community.Contracts.Companies.CompanyTypeSearchOrderParamDataContract.ByCompanyId;
+			if (enumValue == AlneDex.Entities.Community.Companies.CompanyTypeSearchOrderParamEnum.ByCompanyName) return AlneDex.Services.Community.Contracts.Companies.CompanyTypeSearchOrderParamDataContract.ByCompanyName;
+			if (enumValue == AlneDex.Entities.Community.Companies.CompanyTypeSearchOrderParamEnum.ByCompanyReference) return AlneDex.Services.Community.Contracts.Companies.CompanyTypeSearchOrderParamDataContract.ByCompanyReference;
+			if (enumValue == AlneDex.Entities.Community.Companies.CompanyTypeSearchOrderParamEnum.ByContactCity) return AlneDex.Services.Community.Contracts.Companies.CompanyTypeSearchOrderParamDataContract.ByContactCity;
+			if (enumValue == AlneDex.Entities.Community.Companies.CompanyTypeSearchOrderParamEnum.ByContactCountry) return AlneDex.Services.Community.Contracts.Companies.CompanyTypeSearchOrderParamDataContract.ByContactCountry;
+			if (enumValue == AlneDex.Entities.Community.Companies.CompanyTypeSearchOrderParamEnum.ByContactPostCode) return AlneDex.Services.Community.Contracts.Companies.CompanyTypeSearchOrderParamDataContract.ByContactPostCode;
+			if (enumValue == AlneDex.Entities.Community.Companies.CompanyTypeSearchOrderParamEnum.ByEstablishmentDate) return AlneDex.Services.Community.Contracts.Companies.CompanyTypeSearchOrderParamDataContract.ByEstablishmentDate;
+			if (enumValue == AlneDex.Entities.Community.Companies.CompanyTypeSearchOrderParamEnum.BySize) return AlneDex.Services.Community.Contracts.Companies.CompanyTypeSearchOrderParamDataContract.BySize;
+			if (enumValue == AlneDex.Entities.Community.Companies.CompanyTypeSearchOrderParamEnum.ByPaymentInDays) return AlneDex.Services.Community.Contracts.Companies.CompanyTypeSearchOrderParamDataContract.ByPaymentInDays;
+			if (enumValue == AlneDex.Entities.Community.Companies.CompanyTypeSearchOrderParamEnum.ByCompanyAlias) return AlneDex.Services.Community.Contracts.Companies.CompanyTypeSearchOrderParamDataContract.ByCompanyAlias;
 
 			// A business value with no contract counterpart is rejected here rather than sent to
 			// callers under some other name.
@@ -134,6 +154,16 @@ namespace AlneDex.Services.Community.Implementation.Companies {
 				if (enumValue.Value == AlneDex.Entities.Community.Companies.CompanyTypeSearchOrderParamEnum.ReferenceDESC) return AlneDex.Services.Community.Contracts.Companies.CompanyTypeSearchOrderParamDataContract.ReferenceDESC;
 				if (enumValue.Value == AlneDex.Entities.Community.Companies.CompanyTypeSearchOrderParamEnum.VersionDateASC) return AlneDex.Services.Community.Contracts.Companies.CompanyTypeSearchOrderParamDataContract.VersionDateASC;
 				if (enumValue.Value == AlneDex.Entities.Community.Companies.CompanyTypeSearchOrderParamEnum.VersionDateDESC) return AlneDex.Services.Community.Contracts.Companies.CompanyTypeSearchOrderParamDataContract.VersionDateDESC;
+				if (enumValue.Value == AlneDex.Entities.Community.Companies.CompanyTypeSearchOrderParamEnum.ByCompanyId) return AlneDex.Services.Community.Contracts.Companies.CompanyTypeSearchOrderParamDataContract.ByCompanyId;
+				if (enumValue.Value == AlneDex.Entities.Community.Companies.CompanyTypeSearchOrderParamEnum.ByCompanyName) return AlneDex.Services.Community.Contracts.Companies.CompanyTypeSearchOrderParamDataContract.ByCompanyName;
+				if (enumValue.Value == AlneDex.Entities.Community.Companies.CompanyTypeSearchOrderParamEnum.ByCompanyReference) return AlneDex.Services.Community.Contracts.Companies.CompanyTypeSearchOrderParamDataContract.ByCompanyReference;
+				if (enumValue.Value == AlneDex.Entities.Community.Companies.CompanyTypeSearchOrderParamEnum.ByContactCity) return AlneDex.Services.Community.Contracts.Companies.CompanyTypeSearchOrderParamDataContract.ByContactCity;
+				if (enumValue.Value == AlneDex.Entities.Community.Companies.CompanyTypeSearchOrderParamEnum.ByContactCountry) return AlneDex.Services.Community.Contracts.Companies.CompanyTypeSearchOrderParamDataContract.ByContactCountry;
+				if (enumValue.Value == AlneDex.Entities.Community.Companies.CompanyTypeSearchOrderParamEnum.ByContactPostCode) return AlneDex.Services.Community.Contracts.Companies.CompanyTypeSearchOrderParamDataContract.ByContactPostCode;
+				if (enumValue.Value == AlneDex.Entities.Community.Companies.CompanyTypeSearchOrderParamEnum.ByEstablishmentDate) return AlneDex.Services.Community.Contracts.Companies.CompanyTypeSearchOrderParamDataContract.ByEstablishmentDate;
+				if (enumValue.Value == AlneDex.Entities.Community.Companies.CompanyTypeSearchOrderParamEnum.BySize) return AlneDex.Services.Community.Contracts.Companies.CompanyTypeSearchOrderParamDataContract.BySize;
+				if (enumValue.Value == AlneDex.Entities.Community.Companies.CompanyTypeSearchOrderParamEnum.ByPaymentInDays) return AlneDex.Services.Community.Contracts.Companies.CompanyTypeSearchOrderParamDataContract.ByPaymentInDays;
+				if (enumValue.Value == AlneDex.Entities.Community.Companies.CompanyTypeSearchOrderParamEnum.ByCompanyAlias) return AlneDex.Services.Community.Contracts.Companies.CompanyTypeSearchOrderParamDataContract.ByCompanyAlias;
 
 				throw new System.NotSupportedException();
 			} else {
@@ -384,6 +414,18 @@ namespace AlneDex.Services.Community.Implementation.Companies {
 			if (enumDcValue == AlneDex.Services.Community.Contracts.Companies.CompanyRegistrationConfirmationIndexedSearchOrderParamDataContract.Name_CZ_DESC) return AlneDex.Entities.Community.Companies.CompanyRegistrationConfirmationIndexedSearchOrderParamEnum.Name_CZ_DESC;
 			if (enumDcValue == AlneDex.Services.Community.Contracts.Companies.CompanyRegistrationConfirmationIndexedSearchOrderParamDataContract.VersionDateASC) return AlneDex.Entities.Community.Companies.CompanyRegistrationConfirmationIndexedSearchOrderParamEnum.VersionDateASC;
 			if (enumDcValue == AlneDex.Services.Community.Contracts.Companies.CompanyRegistrationConfirmationIndexedSearchOrderParamDataContract.VersionDateDESC) return AlneDex.Entities.Community.Companies.CompanyRegistrationConfirmationIndexedSearchOrderParamEnum.VersionDateDESC;
+			if (enumDcValue == AlneDex.Services.Community.Contracts.Companies.CompanyRegistrationConfirmationIndexedSearchOrderParamDataContract.TimelineIdDescending) return AlneDex.Entities.Community.Companies.CompanyRegistrationConfirmationIndexedSearchOrderParamEnum.TimelineIdDescending;
+			if (enumDcValue == AlneDex.Services.Community.Contracts.Companies.CompanyRegistrationConfirmationIndexedSearchOrderParamDataContract.ShortTitleDescending) return AlneDex.Entities.Community.Companies.CompanyRegistrationConfirmationIndexedSearchOrderParamEnum.ShortTitleDescending;
+			if (enumDcValue == AlneDex.Services.Community.Contracts.Companies.CompanyRegistrationConfirmationIndexedSearchOrderParamDataContract.TimelineIdAscending) return AlneDex.Entities.Community.Companies.CompanyRegistrationConfirmationIndexedSearchOrderParamEnum.TimelineIdAscending;
+			if (enumDcValue == AlneDex.Services.Community.Contracts.Companies.CompanyRegistrationConfirmationIndexedSearchOrderParamDataContract.ShortTitleAscending) return AlneDex.Entities.Community.Companies.CompanyRegistrationConfirmationIndexedSearchOrderParamEnum.ShortTitleAscending;
+			if (enumDcValue == AlneDex.Services.Community.Contracts.Companies.CompanyRegistrationConfirmationIndexedSearchOrderParamDataContract.SubmitterLegalEntityTypeDescending) return AlneDex.Entities.Community.Companies.CompanyRegistrationConfirmationIndexedSearchOrderParamEnum.SubmitterLegalEntityTypeDescending;
+			if (enumDcValue == AlneDex.Services.Community.Contracts.Companies.CompanyRegistrationConfirmationIndexedSearchOrderParamDataContract.SubmitterLegalEntityTypeAscending) return AlneDex.Entities.Community.Companies.CompanyRegistrationConfirmationIndexedSearchOrderParamEnum.SubmitterLegalEntityTypeAscending;
+			if (enumDcValue == AlneDex.Services.Community.Contracts.Companies.CompanyRegistrationConfirmationIndexedSearchOrderParamDataContract.DateOfRegistrationDescending) return AlneDex.Entities.Community.Companies.CompanyRegistrationConfirmationIndexedSearchOrderParamEnum.DateOfRegistrationDescending;
+			if (enumDcValue == AlneDex.Services.Community.Contracts.Companies.CompanyRegistrationConfirmationIndexedSearchOrderParamDataContract.DateOfRegistrationAscending) return AlneDex.Entities.Community.Companies.CompanyRegistrationConfirmationIndexedSearchOrderParamEnum.DateOfRegistrationAscending;
+			if (enumDcValue == AlneDex.Services.Community.Contracts.Companies.CompanyRegistrationConfirmationIndexedSearchOrderParamDataContract.CreatorApplicationContextTypeDescending) return AlneDex.Entities.Community.Companies.CompanyRegistrationConfirmationIndexedSearchOrderParamEnum.CreatorApplicationContextTypeDescending;
+			if (enumDcValue == AlneDex.Services.Community.Contracts.Companies.CompanyRegistrationConfirmationIndexedSearchOrderParamDataContract.CreatorApplicationContextTypeAscending) return AlneDex.Entities.Community.Companies.CompanyRegistrationConfirmationIndexedSearchOrderParamEnum.CreatorApplicationContextTypeAscending;
+			if (enumDcValue == AlneDex.Services.Community.Contracts.Companies.CompanyRegistrationConfirmationIndexedSearchOrderParamDataContract.RegistrationNumberDescending) return AlneDex.Entities.Community.Companies.CompanyRegistrationConfirmationIndexedSearchOrderParamEnum.RegistrationNumberDescending;
+			if (enumDcValue == AlneDex.Services.Community.Contracts.Companies.CompanyRegistrationConfirmationIndexedSearchOrderParamDataContract.RegistrationNumberAscending) return AlneDex.Entities.Community.Companies.CompanyRegistrationConfirmationIndexedSearchOrderParamEnum.RegistrationNumberAscending;
 
 			// An unlisted value, including one added to the contract enum only, is rejected rather
 			// than mapped to a default order.

@@ -124,6 +124,54 @@ namespace AlneDex.Services.Community.Implementation.Companies
 				{
 					return CompanyRegistrationConfirmationIndexedSearchOrderParamEnum.VersionDateDESC;
 				}
+				else if (enumDcValue.Value == CompanyRegistrationConfirmationIndexedSearchOrderParamDataContract.Id)
+				{
+					return CompanyRegistrationConfirmationIndexedSearchOrderParamEnum.Id;
+				}
+				else if (enumDcValue.Value == CompanyRegistrationConfirmationIndexedSearchOrderParamDataContract.IdentificationNumber)
+				{
+					return CompanyRegistrationConfirmationIndexedSearchOrderParamEnum.IdentificationNumber;
+				}
+				else if (enumDcValue.Value == CompanyRegistrationConfirmationIndexedSearchOrderParamDataContract.Phone1)
+				{
+					return CompanyRegistrationConfirmationIndexedSearchOrderParamEnum.Phone1;
+				}
+				else if (enumDcValue.Value == CompanyRegistrationConfirmationIndexedSearchOrderParamDataContract.MobileNumber)
+				{
+					return CompanyRegistrationConfirmationIndexedSearchOrderParamEnum.MobileNumber;
+				}
+				else if (enumDcValue.Value == CompanyRegistrationConfirmationIndexedSearchOrderParamDataContract.CompanyName)
+				{
+					return CompanyRegistrationConfirmationIndexedSearchOrderParamEnum.CompanyName;
+				}
+				else if (enumDcValue.Value == CompanyRegistrationConfirmationIndexedSearchOrderParamDataContract.CommercialTitle)
+				{
+					return CompanyRegistrationConfirmationIndexedSearchOrderParamEnum.CommercialTitle;
+				}
+				else if (enumDcValue.Value == CompanyRegistrationConfirmationIndexedSearchOrderParamDataContract.FirstName)
+				{
+					return CompanyRegistrationConfirmationIndexedSearchOrderParamEnum.FirstName;
+				}
+				else if (enumDcValue.Value == CompanyRegistrationConfirmationIndexedSearchOrderParamDataContract.LastName)
+				{
+					return CompanyRegistrationConfirmationIndexedSearchOrderParamEnum.LastName;
+				}
+				else if (enumDcValue.Value == CompanyRegistrationConfirmationIndexedSearchOrderParamDataContract.Email)
+				{
+					return CompanyRegistrationConfirmationIndexedSearchOrderParamEnum.Email;
+				}
+				else if (enumDcValue.Value == CompanyRegistrationConfirmationIndexedSearchOrderParamDataContract.Status)
+				{
+					return CompanyRegistrationConfirmationIndexedSearchOrderParamEnum.Status;
+				}
+				else if (enumDcValue.Value == CompanyRegistrationConfirmationIndexedSearchOrderParamDataContract.RegistrationWorkflowStatus)
+				{
+					return CompanyRegistrationConfirmationIndexedSearchOrderParamEnum.RegistrationWorkflowStatus;
+				}
+				else if (enumDcValue.Value == CompanyRegistrationConfirmationIndexedSearchOrderParamDataContract.LastUpdateTimestamp)
+				{
+					return CompanyRegistrationConfirmationIndexedSearchOrderParamEnum.LastUpdateTimestamp;
+				}
 				else
 				{
 					// A contract enum can hold any integer, not only its named members. Any value
@@ -272,6 +320,54 @@ namespace AlneDex.Services.Community.Implementation.Companies
 			{
 				return CompanyRegistrationConfirmationIndexedSearchOrderParamDataContract.VersionDateDESC;
 			}
+			else if (enumValue == CompanyRegistrationConfirmationIndexedSearchOrderParamEnum.Id)
+			{
+				return CompanyRegistrationConfirmationIndexedSearchOrderParamDataContract.Id;
+			}
+			else if (enumValue == CompanyRegistrationConfirmationIndexedSearchOrderParamEnum.IdentificationNumber)
+			{
+				return CompanyRegistrationConfirmationIndexedSearchOrderParamDataContract.IdentificationNumber;
+			}
+			else if (enumValue == CompanyRegistrationConfirmationIndexedSearchOrderParamEnum.Phone1)
+			{
+				return CompanyRegistrationConfirmationIndexedSearchOrderParamDataContract.Phone1;
+			}
+			else if (enumValue == CompanyRegistrationConfirmationIndexedSearchOrderParamEnum.MobileNumber)
+			{
+				return CompanyRegistrationConfirmationIndexedSearchOrderParamDataContract.MobileNumber;
+			}
+			else if (enumValue == CompanyRegistrationConfirmationIndexedSearchOrderParamEnum.CompanyName)
+			{
+				return CompanyRegistrationConfirmationIndexedSearchOrderParamDataContract.CompanyName;
+			}
+			else if (enumValue == CompanyRegistrationConfirmationIndexedSearchOrderParamEnum.CommercialTitle)
+			{
+				return CompanyRegistrationConfirmationIndexedSearchOrderParamDataContract.CommercialTitle;
+			}
+			else if (enumValue == CompanyRegistrationConfirmationIndexedSearchOrderParamEnum.FirstName)
+			{
+				return CompanyRegistrationConfirmationIndexedSearchOrderParamDataContract.FirstName;
+			}
+			else if (enumValue == CompanyRegistrationConfirmationIndexedSearchOrderParamEnum.LastName)
+			{
+				return CompanyRegistrationConfirmationIndexedSearchOrderParamDataContract.LastName;
+			}
+			else if (enumValue == CompanyRegistrationConfirmationIndexedSearchOrderParamEnum.Email)
+			{
+				return CompanyRegistrationConfirmationIndexedSearchOrderParamDataContract.Email;
+			}
+			else if (enumValue == CompanyRegistrationConfirmationIndexedSearchOrderParamEnum.Status)
+			{
+				return CompanyRegistrationConfirmationIndexedSearchOrderParamDataContract.Status;
+			}
+			else if (enumValue == CompanyRegistrationConfirmationIndexedSearchOrderParamEnum.RegistrationWorkflowStatus)
+			{
+				return CompanyRegistrationConfirmationIndexedSearchOrderParamDataContract.RegistrationWorkflowStatus;
+			}
+			else if (enumValue == CompanyRegistrationConfirmationIndexedSearchOrderParamEnum.LastUpdateTimestamp)
+			{
+				return CompanyRegistrationConfirmationIndexedSearchOrderParamDataContract.LastUpdateTimestamp;
+			}
 			else
 			{
 				// This is reached only by an integer cast to the enum that matches none of its
@@ -383,6 +479,54 @@ namespace AlneDex.Services.Community.Implementation.Companies
 				else if (enumValue.Value == CompanyRegistrationConfirmationIndexedSearchOrderParamEnum.VersionDateDESC)
 				{
 					return CompanyRegistrationConfirmationIndexedSearchOrderParamDataContract.VersionDateDESC;
+				}
+				else if (enumValue.Value == CompanyRegistrationConfirmationIndexedSearchOrderParamEnum.Id)
+				{
+					return CompanyRegistrationConfirmationIndexedSearchOrderParamDataContract.Id;
+				}
+				else if (enumValue.Value == CompanyRegistrationConfirmationIndexedSearchOrderParamEnum.IdentificationNumber)
+				{
+					return CompanyRegistrationConfirmationIndexedSearchOrderParamDataContract.IdentificationNumber;
+				}
+				else if (enumValue.Value == CompanyRegistrationConfirmationIndexedSearchOrderParamEnum.Phone1)
+				{
+					return CompanyRegistrationConfirmationIndexedSearchOrderParamDataContract.Phone1;
+				}
+				else if (enumValue.Value == CompanyRegistrationConfirmationIndexedSearchOrderParamEnum.MobileNumber)
+				{
+					return CompanyRegistrationConfirmationIndexedSearchOrderParamDataContract.MobileNumber;
+				}
+				else if (enumValue.Value == CompanyRegistrationConfirmationIndexedSearchOrderParamEnum.CompanyName)
+				{
+					return CompanyRegistrationConfirmationIndexedSearchOrderParamDataContract.CompanyName;
+				}
+				else if (enumValue.Value == CompanyRegistrationConfirmationIndexedSearchOrderParamEnum.CommercialTitle)
+				{
+					return CompanyRegistrationConfirmationIndexedSearchOrderParamDataContract.CommercialTitle;
+				}
+				else if (enumValue.Value == CompanyRegistrationConfirmationIndexedSearchOrderParamEnum.FirstName)
+				{
+					return CompanyRegistrationConfirmationIndexedSearchOrderParamDataContract.FirstName;
+				}
+				else if (enumValue.Value == CompanyRegistrationConfirmationIndexedSearchOrderParamEnum.LastName)
+				{
+					return CompanyRegistrationConfirmationIndexedSearchOrderParamDataContract.LastName;
+				}
+				else if (enumValue.Value == CompanyRegistrationConfirmationIndexedSearchOrderParamEnum.Email)
+				{
+					return CompanyRegistrationConfirmationIndexedSearchOrderParamDataContract.Email;
+				}
+				else if (enumValue.Value == CompanyRegistrationConfirmationIndexedSearchOrderParamEnum.Status)
+				{
+					return CompanyRegistrationConfirmationIndexedSearchOrderParamDataContract.Status;
+				}
+				else if (enumValue.Value == CompanyRegistrationConfirmationIndexedSearchOrderParamEnum.RegistrationWorkflowStatus)
+				{
+					return CompanyRegistrationConfirmationIndexedSearchOrderParamDataContract.RegistrationWorkflowStatus;
+				}
+				else if (enumValue.Value == CompanyRegistrationConfirmationIndexedSearchOrderParamEnum.LastUpdateTimestamp)
+				{
+					return CompanyRegistrationConfirmationIndexedSearchOrderParamDataContract.LastUpdateTimestamp;
 				}
 				else
 				{
@@ -702,6 +846,26 @@ namespace AlneDex.Services.Community.Implementation.Companies
 			{
 				return PartnerTypeEnumEnum.Pasaporte;
 			}
+			else if (enumDcValue == PartnerTypeEnumDataContract.Manufacturer)
+			{
+				return PartnerTypeEnumEnum.Manufacturer;
+			}
+			else if (enumDcValue == PartnerTypeEnumDataContract.Wholesaler)
+			{
+				return PartnerTypeEnumEnum.Wholesaler;
+			}
+			else if (enumDcValue == PartnerTypeEnumDataContract.Dealer)
+			{
+				return PartnerTypeEnumEnum.Dealer;
+			}
+			else if (enumDcValue == PartnerTypeEnumDataContract.ServiceProvider)
+			{
+				return PartnerTypeEnumEnum.ServiceProvider;
+			}
+			else if (enumDcValue == PartnerTypeEnumDataContract.Partner)
+			{
+				return PartnerTypeEnumEnum.Partner;
+			}
 			else
 			{
 				// An unrecognised partner type is refused rather than mapped to a default, so a
@@ -757,6 +921,26 @@ namespace AlneDex.Services.Community.Implementation.Companies
 				else if (enumDcValue.Value == PartnerTypeEnumDataContract.Pasaporte)
 				{
 					return PartnerTypeEnumEnum.Pasaporte;
+				}
+				else if (enumDcValue.Value == PartnerTypeEnumDataContract.Manufacturer)
+				{
+					return PartnerTypeEnumEnum.Manufacturer;
+				}
+				else if (enumDcValue.Value == PartnerTypeEnumDataContract.Wholesaler)
+				{
+					return PartnerTypeEnumEnum.Wholesaler;
+				}
+				else if (enumDcValue.Value == PartnerTypeEnumDataContract.Dealer)
+				{
+					return PartnerTypeEnumEnum.Dealer;
+				}
+				else if (enumDcValue.Value == PartnerTypeEnumDataContract.ServiceProvider)
+				{
+					return PartnerTypeEnumEnum.ServiceProvider;
+				}
+				else if (enumDcValue.Value == PartnerTypeEnumDataContract.Partner)
+				{
+					return PartnerTypeEnumEnum.Partner;
 				}
 				else
 				{
@@ -836,6 +1020,26 @@ namespace AlneDex.Services.Community.Implementation.Companies
 			else if (enumValue == PartnerTypeEnumEnum.Pasaporte)
 			{
 				return PartnerTypeEnumDataContract.Pasaporte;
+			}
+			else if (enumValue == PartnerTypeEnumEnum.Manufacturer)
+			{
+				return PartnerTypeEnumDataContract.Manufacturer;
+			}
+			else if (enumValue == PartnerTypeEnumEnum.Wholesaler)
+			{
+				return PartnerTypeEnumDataContract.Wholesaler;
+			}
+			else if (enumValue == PartnerTypeEnumEnum.Dealer)
+			{
+				return PartnerTypeEnumDataContract.Dealer;
+			}
+			else if (enumValue == PartnerTypeEnumEnum.ServiceProvider)
+			{
+				return PartnerTypeEnumDataContract.ServiceProvider;
+			}
+			else if (enumValue == PartnerTypeEnumEnum.Partner)
+			{
+				return PartnerTypeEnumDataContract.Partner;
 			}
 			else
 			{

@@ -71,6 +71,26 @@ namespace AlneDex.Services.Community.Implementation.Companies
                 {
                     return PartnerTypeEnumDataContract.Pasaporte;
                 }
+                if (enumValue.Value == PartnerTypeEnumEnum.AutoImportApi)
+                {
+                    return PartnerTypeEnumDataContract.AutoImportApi;
+                }
+                if (enumValue.Value == PartnerTypeEnumEnum.AutoImportSftp)
+                {
+                    return PartnerTypeEnumDataContract.AutoImportSftp;
+                }
+                if (enumValue.Value == PartnerTypeEnumEnum.InstantBuyerIntegration)
+                {
+                    return PartnerTypeEnumDataContract.InstantBuyerIntegration;
+                }
+                if (enumValue.Value == PartnerTypeEnumEnum.InstantBossIntegration)
+                {
+                    return PartnerTypeEnumDataContract.InstantBossIntegration;
+                }
+                if (enumValue.Value == PartnerTypeEnumEnum.InstantFenlalioIntegration)
+                {
+                    return PartnerTypeEnumDataContract.InstantFenlalioIntegration;
+                }
 
                 // Every entity member without an explicit branch lands here. A new
                 // PartnerTypeEnumEnum member must get its own branch, otherwise each call carrying
@@ -158,6 +178,18 @@ namespace AlneDex.Services.Community.Implementation.Companies
             {
                 return PaymentFrequencyEnum.Trimonthly;
             }
+            if (enumDcValue == AlneDex.Services.Community.Contracts.Companies.PaymentFrequencyDataContract.Never)
+            {
+                return PaymentFrequencyEnum.Never;
+            }
+            if (enumDcValue == AlneDex.Services.Community.Contracts.Companies.PaymentFrequencyDataContract.Yearly)
+            {
+                return PaymentFrequencyEnum.Yearly;
+            }
+            if (enumDcValue == AlneDex.Services.Community.Contracts.Companies.PaymentFrequencyDataContract.Quarterly)
+            {
+                return PaymentFrequencyEnum.Quarterly;
+            }
             throw new NotSupportedException();
         }
 
@@ -211,6 +243,18 @@ namespace AlneDex.Services.Community.Implementation.Companies
                 if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Companies.PaymentFrequencyDataContract.Trimonthly)
                 {
                     return PaymentFrequencyEnum.Trimonthly;
+                }
+                if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Companies.PaymentFrequencyDataContract.Never)
+                {
+                    return PaymentFrequencyEnum.Never;
+                }
+                if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Companies.PaymentFrequencyDataContract.Yearly)
+                {
+                    return PaymentFrequencyEnum.Yearly;
+                }
+                if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Companies.PaymentFrequencyDataContract.Quarterly)
+                {
+                    return PaymentFrequencyEnum.Quarterly;
                 }
                 throw new NotSupportedException();
             }
@@ -293,6 +337,18 @@ namespace AlneDex.Services.Community.Implementation.Companies
             {
                 return AlneDex.Services.Community.Contracts.Companies.PaymentFrequencyDataContract.Trimonthly;
             }
+            if (enumValue == PaymentFrequencyEnum.Never)
+            {
+                return AlneDex.Services.Community.Contracts.Companies.PaymentFrequencyDataContract.Never;
+            }
+            if (enumValue == PaymentFrequencyEnum.Yearly)
+            {
+                return AlneDex.Services.Community.Contracts.Companies.PaymentFrequencyDataContract.Yearly;
+            }
+            if (enumValue == PaymentFrequencyEnum.Quarterly)
+            {
+                return AlneDex.Services.Community.Contracts.Companies.PaymentFrequencyDataContract.Quarterly;
+            }
             throw new NotSupportedException();
         }
 
@@ -343,6 +399,18 @@ namespace AlneDex.Services.Community.Implementation.Companies
                 if (enumValue.Value == PaymentFrequencyEnum.Trimonthly)
                 {
                     return AlneDex.Services.Community.Contracts.Companies.PaymentFrequencyDataContract.Trimonthly;
+                }
+                if (enumValue.Value == PaymentFrequencyEnum.Never)
+                {
+                    return AlneDex.Services.Community.Contracts.Companies.PaymentFrequencyDataContract.Never;
+                }
+                if (enumValue.Value == PaymentFrequencyEnum.Yearly)
+                {
+                    return AlneDex.Services.Community.Contracts.Companies.PaymentFrequencyDataContract.Yearly;
+                }
+                if (enumValue.Value == PaymentFrequencyEnum.Quarterly)
+                {
+                    return AlneDex.Services.Community.Contracts.Companies.PaymentFrequencyDataContract.Quarterly;
                 }
                 throw new NotSupportedException();
             }
@@ -904,6 +972,22 @@ namespace AlneDex.Services.Community.Implementation.Companies
 			if (enumDcValue == AlneDex.Services.Community.Contracts.Companies.GetCompanyByTextforNewMembershipOrderParamDataContract.Name_CZ_DESC)
 			{
 				return GetCompanyByTextforNewMembershipOrderParamEnum.Name_CZ_DESC;
+			}
+			if (enumDcValue == AlneDex.Services.Community.Contracts.Companies.GetCompanyByTextforNewMembershipOrderParamDataContract.Name)
+			{
+				return GetCompanyByTextforNewMembershipOrderParamEnum.Name;
+			}
+			if (enumDcValue == AlneDex.Services.Community.Contracts.Companies.GetCompanyByTextforNewMembershipOrderParamDataContract.SalesInMonth)
+			{
+				return GetCompanyByTextforNewMembershipOrderParamEnum.SalesInMonth;
+			}
+			if (enumDcValue == AlneDex.Services.Community.Contracts.Companies.GetCompanyByTextforNewMembershipOrderParamDataContract.SalesbyPoints)
+			{
+				return GetCompanyByTextforNewMembershipOrderParamEnum.SalesbyPoints;
+			}
+			if (enumDcValue == AlneDex.Services.Community.Contracts.Companies.GetCompanyByTextforNewMembershipOrderParamDataContract.VATNumber)
+			{
+				return GetCompanyByTextforNewMembershipOrderParamEnum.VATNumber;
 			}
 			// Any search field not listed is rejected rather than falling
 			// back to a default field.

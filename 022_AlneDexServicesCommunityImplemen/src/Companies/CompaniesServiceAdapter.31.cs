@@ -41,6 +41,18 @@ namespace AlneDex.Services.Community.Implementation.Companies {
                 if (enumDcValue.Value == GetCompanyByTextforNewMembershipOrderParamDataContract.Name_CZ_DESC) {
                     return GetCompanyByTextforNewMembershipOrderParamEnum.Name_CZ_DESC;
                 }
+                if (enumDcValue.Value == GetCompanyByTextforNewMembershipOrderParamDataContract.CompanyName) {
+                    return GetCompanyByTextforNewMembershipOrderParamEnum.CompanyName;
+                }
+                if (enumDcValue.Value == GetCompanyByTextforNewMembershipOrderParamDataContract.Email) {
+                    return GetCompanyByTextforNewMembershipOrderParamEnum.Email;
+                }
+                if (enumDcValue.Value == GetCompanyByTextforNewMembershipOrderParamDataContract.Phone) {
+                    return GetCompanyByTextforNewMembershipOrderParamEnum.Phone;
+                }
+                if (enumDcValue.Value == GetCompanyByTextforNewMembershipOrderParamDataContract.UIC) {
+                    return GetCompanyByTextforNewMembershipOrderParamEnum.UIC;
+                }
                 // Adding a member to either enum needs a branch in every direction here, or that
                 // value will throw at run time.
                 throw new NotSupportedException();
@@ -97,6 +109,18 @@ namespace AlneDex.Services.Community.Implementation.Companies {
             if (enumValue == GetCompanyByTextforNewMembershipOrderParamEnum.Name_CZ_DESC) {
                 return GetCompanyByTextforNewMembershipOrderParamDataContract.Name_CZ_DESC;
             }
+            if (enumValue == GetCompanyByTextforNewMembershipOrderParamEnum.CompanyName) {
+                return GetCompanyByTextforNewMembershipOrderParamDataContract.CompanyName;
+            }
+            if (enumValue == GetCompanyByTextforNewMembershipOrderParamEnum.Email) {
+                return GetCompanyByTextforNewMembershipOrderParamDataContract.Email;
+            }
+            if (enumValue == GetCompanyByTextforNewMembershipOrderParamEnum.Phone) {
+                return GetCompanyByTextforNewMembershipOrderParamDataContract.Phone;
+            }
+            if (enumValue == GetCompanyByTextforNewMembershipOrderParamEnum.UIC) {
+                return GetCompanyByTextforNewMembershipOrderParamDataContract.UIC;
+            }
             throw new NotSupportedException();
         }
         
@@ -128,6 +152,18 @@ namespace AlneDex.Services.Community.Implementation.Companies {
                 }
                 if (enumValue.Value == GetCompanyByTextforNewMembershipOrderParamEnum.Name_CZ_DESC) {
                     return GetCompanyByTextforNewMembershipOrderParamDataContract.Name_CZ_DESC;
+                }
+                if (enumValue.Value == GetCompanyByTextforNewMembershipOrderParamEnum.CompanyName) {
+                    return GetCompanyByTextforNewMembershipOrderParamDataContract.CompanyName;
+                }
+                if (enumValue.Value == GetCompanyByTextforNewMembershipOrderParamEnum.Email) {
+                    return GetCompanyByTextforNewMembershipOrderParamDataContract.Email;
+                }
+                if (enumValue.Value == GetCompanyByTextforNewMembershipOrderParamEnum.Phone) {
+                    return GetCompanyByTextforNewMembershipOrderParamDataContract.Phone;
+                }
+                if (enumValue.Value == GetCompanyByTextforNewMembershipOrderParamEnum.UIC) {
+                    return GetCompanyByTextforNewMembershipOrderParamDataContract.UIC;
                 }
                 throw new NotSupportedException();
             }

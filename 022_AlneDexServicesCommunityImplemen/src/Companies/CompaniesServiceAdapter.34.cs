@@ -585,6 +585,546 @@ namespace AlneDex.Services.Community.Implementation.Companies
                 {
                     return Companies.CompanyRegistryKnownFieldDataContract.YouTubeUrl;
                 }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.DisplayFenlalioTrust)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.DisplayVortalTrust;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.Email)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.Email;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.Nif)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.Nif;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.Address)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.Address;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.Website)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.Website;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.TaxCountry)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.TaxCountry;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.EconomicActivityCode)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.EconomicActivityCode;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.CertificationsAndAccreditations)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.CertificationsAndAccreditations;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.OperationType)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.OperationType;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.Lrn)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.Lrn;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.BudgetReviewPeriodType)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.BudgetReviewPeriodType;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.Phone)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.Phone;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.MainEconomicInterest)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.MainEconomicInterest;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.TaxRegime)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.TaxRegime;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.OrganizationType)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.OrganizationType;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.Fax)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.Fax;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.Mobile)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.Mobile;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.CreationDate)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.CreationDate;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.OrganizationResponsibleForBudgetType)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.OrganizationResponsibleForBudgetType;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.AdditionalComments)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.AdditionalComments;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.Description)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.Description;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.EntityType)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.EntityType;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.CompanyConcurrencyStateFriendly)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.CompanyConcurrencyStateFriendly;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.OtherLegalForm)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.OtherLegalForm;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.Lei)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.Lei;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.BudgetReviewDate)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.BudgetReviewDate;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.MainActivity)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.MainActivity;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.VisibleToAllRegisteredUsers)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.VisibleToAllRegisteredUsers;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.Apelido)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.Apelido;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.Firmante)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.Firmante;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.Nome)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.Nome;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.Id)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.Id;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.Status)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.Status;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.DataCriacao)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.DataCriacao;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.Versao)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.Versao;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.Activity)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.Activity;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.CompanyUniqueIdentification)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.CompanyUniqueIdentification;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.TaxCountryCode)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.TaxCountryCode;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.UscList)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.UscList;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.ShareholderList)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.ShareholderList;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.ProfessionalAssociations)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.ProfessionalAssociations;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.Certifications)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.Certifications;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.PreferredShareRightHolderList)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.PreferredShareRightHolderList;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.NonSharedVotingRightHolderList)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.NonSharedVotingRightHolderList;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.OtherInformation)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.OtherInformation;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.TimeFrame)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.TimeFrame;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.EstabelecimentoAtividade)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.EstabelecimentoAtividade;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.Sii2017CodCae)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.Sii2017CodCae;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.CompanyEconomicInterestGroupList)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.CompanyEconomicInterestGroupList;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.Atividade)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.Atividade;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.CompanyTypeCode)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.CompanyTypeCode;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.OrganizacaoResponsavelOrcamento)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.OrganizacaoResponsavelOrcamento;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.OrganismoPublicoEfetivoTesouro)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.OrganismoPublicoEfetivoTesouro;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.EstadoEmpresa)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.EstadoEmpresa;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.FormaJuridica)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.FormaJuridica;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.TipoOrganizacao)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.TipoOrganizacao;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.CAE)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.CAE;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.DateEstablishmentActivity)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.DateEstablishmentActivity;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.CreationInterCShortDescription)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.CreationInterCShortDescription;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.InterCPositionTechStaffReachingHub)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.InterCPositionTechStaffReachingHub;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.InterProfileSeekByOrg)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.InterProfileSeekByOrg;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.InterCDoYouPersonallyKnowYou)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.InterCDoYouPersonallyKnowYou;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.InterCWhoDidYouShortDescription)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.InterCWhoDidYouShortDescription;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.InterCProfessionalSkill)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.InterCProfessionalSkill;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.AddressVerificationDeclarationNotSubjectToVAT)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.AddressVerificationDeclarationNotSubjectToVAT;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.AddressVerficationDeclarationVATCash)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.AddressVerficationDeclarationVATCash;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.IeeIdentifier)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.IeeIdentifier;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.IeeNumber)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.IeeNumber;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.IeeNomination)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.IeeNomination;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.IeeCompanyType)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.IeeCompanyType;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.IeeTownReference)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.IeeTownReference;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.ManagementOrganMember)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.ManagementOrganMember;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.ManagementOrganMemberPosition)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.ManagementOrganMemberPosition;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.ManagementOrganMembership)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.ManagementOrganMembership;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.OfficialRegistrationDate)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.OfficialRegistrationDate;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.Slogan)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.Slogan;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.NonClassifiedData)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.NonClassifiedData;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.DirectParent)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.DirectParent;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.UltimateParent)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.UltimateParent;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.LogoUrl)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.LogoUrl;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.DUNSNumber)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.DUNSNumber;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.DUNSRegistered)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.DUNSRegistered;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.LocalLegalFormCode)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.LocalLegalFormCode;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.LEI)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.LEI;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.BranchesCount)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.BranchesCount;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.LegalEntity)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.LegalEntity;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.ApprovalAuthority)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.ApprovalAuthority;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.AuthorityLongTitle)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.AuthorityLongTitle;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.InstitutionalSector)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.InstitutionalSector;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.ProceduresAndInterests)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.ProceduresAndInterests;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.NationalNotices)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.NationalNotices;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.Sector)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.Sector;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.AddressOffice)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.AddressOffice;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.Unit)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.Unit;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.OriginalData)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.OriginalData;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.Background)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.Background;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.ISO)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.ISO;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.Status2)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.Status2;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.Flag)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.Flag;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.RegistrationLocation)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.RegistrationLocation;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.RegistryUrl)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.RegistryUrl;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.PublicPermitPresent)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.PublicPermitPresent;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.ConsolidationLine)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.ConsolidationLine;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.HQCode)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.HQCode;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.LastUpdateInfo)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.LastUpdateInfo;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.Unknown)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.Unknown;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.RegistrationNumber)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.RegistrationNumber;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.LegalForm)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.LegalForm;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.IsoCountryCode)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.IsoCountryCode;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.FoundingDate)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.FoundingDate;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.ClosingDate)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.ClosingDate;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.NumberOfWorkers)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.NumberOfWorkers;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.LegalForm2)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.LegalForm2;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.RegistryCompanyName)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.RegistryCompanyName;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.CompanySuffix)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.CompanySuffix;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.PhoneNumber)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.PhoneNumber;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.RegistrationUnitIdentifier)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.RegistrationUnitIdentifier;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.TaxRegistrationNumber)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.TaxRegistrationNumber;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.ShareCapital)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.ShareCapital;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.ShareCapitalCurrency)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.ShareCapitalCurrency;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.ShareCapitalCurrencyDate)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.ShareCapitalCurrencyDate;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.ShareCapitalInEUR)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.ShareCapitalInEUR;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.ShareCapitalInEURDate)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.ShareCapitalInEURDate;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.MoreThanOneLocation)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.MoreThanOneLocation;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.HasBranches)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.HasBranches;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.IsBranch)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.IsBranch;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.Coordinates)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.Coordinates;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.RawEntityData)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.RawEntityData;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.VatNumber)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.VatNumber;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.PostalAddress)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.PostalAddress;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.AddressSource)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.AddressSource;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.MailingAddress)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.MailingAddress;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.FinancialAidGranted)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.FinancialAidGranted;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.WebsiteSource)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.WebsiteSource;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.ManagementOrgan)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.ManagementOrgan;
+                }
                 else
                 {
                     // Reached by any value with no branch above, including integer casts that name

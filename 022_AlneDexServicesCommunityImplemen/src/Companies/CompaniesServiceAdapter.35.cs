@@ -228,6 +228,9 @@ namespace AlneDex.Services.Community.Implementation.Companies
 			if (enumDcValue == DirectoryCompanySearchQueryOrderParamDataContract.HabitualDESC) return DirectoryCompanySearchQueryOrderParamEnum.HabitualDESC;
 			if (enumDcValue == DirectoryCompanySearchQueryOrderParamDataContract.RecommendationsCountASC) return DirectoryCompanySearchQueryOrderParamEnum.RecommendationsCountASC;
 			if (enumDcValue == DirectoryCompanySearchQueryOrderParamDataContract.RecommendationsCountDESC) return DirectoryCompanySearchQueryOrderParamEnum.RecommendationsCountDESC;
+			if (enumDcValue == DirectoryCompanySearchQueryOrderParamDataContract.VortalTrustASC) return DirectoryCompanySearchQueryOrderParamEnum.FenlalioTrustASC;
+			if (enumDcValue == DirectoryCompanySearchQueryOrderParamDataContract.VortalTrustDESC) return DirectoryCompanySearchQueryOrderParamEnum.FenlalioTrustDESC;
+			if (enumDcValue == DirectoryCompanySearchQueryOrderParamDataContract.Random) return DirectoryCompanySearchQueryOrderParamEnum.Random;
 			// An ordering the business layer does not support is rejected here instead of falling
 			// back to a default sort order.
 			throw new NotSupportedException();
@@ -263,6 +266,9 @@ namespace AlneDex.Services.Community.Implementation.Companies
 				if (enumDcValue.Value == DirectoryCompanySearchQueryOrderParamDataContract.HabitualDESC) return DirectoryCompanySearchQueryOrderParamEnum.HabitualDESC;
 				if (enumDcValue.Value == DirectoryCompanySearchQueryOrderParamDataContract.RecommendationsCountASC) return DirectoryCompanySearchQueryOrderParamEnum.RecommendationsCountASC;
 				if (enumDcValue.Value == DirectoryCompanySearchQueryOrderParamDataContract.RecommendationsCountDESC) return DirectoryCompanySearchQueryOrderParamEnum.RecommendationsCountDESC;
+				if (enumDcValue.Value == DirectoryCompanySearchQueryOrderParamDataContract.VortalTrustASC) return DirectoryCompanySearchQueryOrderParamEnum.FenlalioTrustASC;
+				if (enumDcValue.Value == DirectoryCompanySearchQueryOrderParamDataContract.VortalTrustDESC) return DirectoryCompanySearchQueryOrderParamEnum.FenlalioTrustDESC;
+				if (enumDcValue.Value == DirectoryCompanySearchQueryOrderParamDataContract.Random) return DirectoryCompanySearchQueryOrderParamEnum.Random;
 				throw new NotSupportedException();
 			}
 			return null;
@@ -317,6 +323,9 @@ namespace AlneDex.Services.Community.Implementation.Companies
 			if (enumValue == DirectoryCompanySearchQueryOrderParamEnum.HabitualDESC) return DirectoryCompanySearchQueryOrderParamDataContract.HabitualDESC;
 			if (enumValue == DirectoryCompanySearchQueryOrderParamEnum.RecommendationsCountASC) return DirectoryCompanySearchQueryOrderParamDataContract.RecommendationsCountASC;
 			if (enumValue == DirectoryCompanySearchQueryOrderParamEnum.RecommendationsCountDESC) return DirectoryCompanySearchQueryOrderParamDataContract.RecommendationsCountDESC;
+			if (enumValue == DirectoryCompanySearchQueryOrderParamEnum.FenlalioTrustASC) return DirectoryCompanySearchQueryOrderParamDataContract.VortalTrustASC;
+			if (enumValue == DirectoryCompanySearchQueryOrderParamEnum.FenlalioTrustDESC) return DirectoryCompanySearchQueryOrderParamDataContract.VortalTrustDESC;
+			if (enumValue == DirectoryCompanySearchQueryOrderParamEnum.Random) return DirectoryCompanySearchQueryOrderParamDataContract.Random;
 			// A business-layer sort option with no contract counterpart cannot be sent to the
 			// client and is rejected.
 			throw new NotSupportedException();
@@ -351,6 +360,9 @@ namespace AlneDex.Services.Community.Implementation.Companies
 				if (enumValue.Value == DirectoryCompanySearchQueryOrderParamEnum.HabitualDESC) return DirectoryCompanySearchQueryOrderParamDataContract.HabitualDESC;
 				if (enumValue.Value == DirectoryCompanySearchQueryOrderParamEnum.RecommendationsCountASC) return DirectoryCompanySearchQueryOrderParamDataContract.RecommendationsCountASC;
 				if (enumValue.Value == DirectoryCompanySearchQueryOrderParamEnum.RecommendationsCountDESC) return DirectoryCompanySearchQueryOrderParamDataContract.RecommendationsCountDESC;
+				if (enumValue.Value == DirectoryCompanySearchQueryOrderParamEnum.FenlalioTrustASC) return DirectoryCompanySearchQueryOrderParamDataContract.VortalTrustASC;
+				if (enumValue.Value == DirectoryCompanySearchQueryOrderParamEnum.FenlalioTrustDESC) return DirectoryCompanySearchQueryOrderParamDataContract.VortalTrustDESC;
+				if (enumValue.Value == DirectoryCompanySearchQueryOrderParamEnum.Random) return DirectoryCompanySearchQueryOrderParamDataContract.Random;
 				throw new NotSupportedException();
 			}
 			return null;

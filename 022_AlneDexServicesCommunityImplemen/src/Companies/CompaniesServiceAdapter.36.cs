@@ -545,6 +545,48 @@ namespace AlneDex.Services.Community.Implementation.Companies
                 return CompanyGroupDetailFieldTypeEnum.WebAddress;
             if (enumDcValue == CompanyGroupDetailFieldTypeDataContract.ZipCode)
                 return CompanyGroupDetailFieldTypeEnum.ZipCode;
+            if (enumDcValue == CompanyGroupDetailFieldTypeDataContract.Mobile)
+                return CompanyGroupDetailFieldTypeEnum.Mobile;
+            if (enumDcValue == CompanyGroupDetailFieldTypeDataContract.MobileRegion)
+                return CompanyGroupDetailFieldTypeEnum.MobileRegion;
+            if (enumDcValue == CompanyGroupDetailFieldTypeDataContract.Email)
+                return CompanyGroupDetailFieldTypeEnum.Email;
+            if (enumDcValue == CompanyGroupDetailFieldTypeDataContract.WebPage)
+                return CompanyGroupDetailFieldTypeEnum.WebPage;
+            if (enumDcValue == CompanyGroupDetailFieldTypeDataContract.Description)
+                return CompanyGroupDetailFieldTypeEnum.Description;
+            if (enumDcValue == CompanyGroupDetailFieldTypeDataContract.None)
+                return CompanyGroupDetailFieldTypeEnum.None;
+            if (enumDcValue == CompanyGroupDetailFieldTypeDataContract.Categories)
+                return CompanyGroupDetailFieldTypeEnum.Categories;
+            if (enumDcValue == CompanyGroupDetailFieldTypeDataContract.City)
+                return CompanyGroupDetailFieldTypeEnum.City;
+            if (enumDcValue == CompanyGroupDetailFieldTypeDataContract.Address)
+                return CompanyGroupDetailFieldTypeEnum.Address;
+            if (enumDcValue == CompanyGroupDetailFieldTypeDataContract.AddressNumber)
+                return CompanyGroupDetailFieldTypeEnum.AddressNumber;
+            if (enumDcValue == CompanyGroupDetailFieldTypeDataContract.Area)
+                return CompanyGroupDetailFieldTypeEnum.Area;
+            if (enumDcValue == CompanyGroupDetailFieldTypeDataContract.OriginalImage)
+                return CompanyGroupDetailFieldTypeEnum.OriginalImage;
+            if (enumDcValue == CompanyGroupDetailFieldTypeDataContract.SmallLogo)
+                return CompanyGroupDetailFieldTypeEnum.SmallLogo;
+            if (enumDcValue == CompanyGroupDetailFieldTypeDataContract.MediumLogo)
+                return CompanyGroupDetailFieldTypeEnum.MediumLogo;
+            if (enumDcValue == CompanyGroupDetailFieldTypeDataContract.BigLogo)
+                return CompanyGroupDetailFieldTypeEnum.BigLogo;
+            if (enumDcValue == CompanyGroupDetailFieldTypeDataContract.OtherImages)
+                return CompanyGroupDetailFieldTypeEnum.OtherImages;
+            if (enumDcValue == CompanyGroupDetailFieldTypeDataContract.Fullname)
+                return CompanyGroupDetailFieldTypeEnum.Fullname;
+            if (enumDcValue == CompanyGroupDetailFieldTypeDataContract.Surname)
+                return CompanyGroupDetailFieldTypeEnum.Surname;
+            if (enumDcValue == CompanyGroupDetailFieldTypeDataContract.PreName)
+                return CompanyGroupDetailFieldTypeEnum.PreName;
+            if (enumDcValue == CompanyGroupDetailFieldTypeDataContract.IdCardNumber)
+                return CompanyGroupDetailFieldTypeEnum.IdCardNumber;
+            if (enumDcValue == CompanyGroupDetailFieldTypeDataContract.PhoneRegion)
+                return CompanyGroupDetailFieldTypeEnum.PhoneRegion;
             
             // This is reached by any value with no matching name above, including numbers cast
             // into the enum. The caller receives NotSupportedException rather than a default field

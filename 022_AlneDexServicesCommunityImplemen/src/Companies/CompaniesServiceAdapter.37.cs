@@ -203,6 +203,94 @@ namespace AlneDex.Services.Community.Implementation.Companies
 					{
 						return CompanyGroupDetailFieldTypeEnum.ZipCode;
 					}
+					if (enumDcValue == CompanyGroupDetailFieldTypeDataContract.BUSINESS_PARTNER_GROUP_FIELD_TYPE_INVITATION_COLUMN)
+					{
+						return CompanyGroupDetailFieldTypeEnum.BUSINESS_PARTNER_GROUP_FIELD_TYPE_INVITATION_COLUMN;
+					}
+					if (enumDcValue == CompanyGroupDetailFieldTypeDataContract.LEGAL_ENTITY_NAME)
+					{
+						return CompanyGroupDetailFieldTypeEnum.LEGAL_ENTITY_NAME;
+					}
+					if (enumDcValue == CompanyGroupDetailFieldTypeDataContract.COMPANY)
+					{
+						return CompanyGroupDetailFieldTypeEnum.COMPANY;
+					}
+					if (enumDcValue == CompanyGroupDetailFieldTypeDataContract.BUYER)
+					{
+						return CompanyGroupDetailFieldTypeEnum.BUYER;
+					}
+					if (enumDcValue == CompanyGroupDetailFieldTypeDataContract.BUYER_COMPANY_ROLE)
+					{
+						return CompanyGroupDetailFieldTypeEnum.BUYER_COMPANY_ROLE;
+					}
+					if (enumDcValue == CompanyGroupDetailFieldTypeDataContract.BUYER_CODE)
+					{
+						return CompanyGroupDetailFieldTypeEnum.BUYER_CODE;
+					}
+					if (enumDcValue == CompanyGroupDetailFieldTypeDataContract.BUYER_COMPANY_NAME)
+					{
+						return CompanyGroupDetailFieldTypeEnum.BUYER_COMPANY_NAME;
+					}
+					if (enumDcValue == CompanyGroupDetailFieldTypeDataContract.BUYER_COMPANY_COUNTRY)
+					{
+						return CompanyGroupDetailFieldTypeEnum.BUYER_COMPANY_COUNTRY;
+					}
+					if (enumDcValue == CompanyGroupDetailFieldTypeDataContract.BUYER_COMPANY_REGION)
+					{
+						return CompanyGroupDetailFieldTypeEnum.BUYER_COMPANY_REGION;
+					}
+					if (enumDcValue == CompanyGroupDetailFieldTypeDataContract.BUYER_REGION_LOCATION)
+					{
+						return CompanyGroupDetailFieldTypeEnum.BUYER_REGION_LOCATION;
+					}
+					if (enumDcValue == CompanyGroupDetailFieldTypeDataContract.SUPPLIER)
+					{
+						return CompanyGroupDetailFieldTypeEnum.SUPPLIER;
+					}
+					if (enumDcValue == CompanyGroupDetailFieldTypeDataContract.SUPPLIER_COMPANY_ROLE)
+					{
+						return CompanyGroupDetailFieldTypeEnum.SUPPLIER_COMPANY_ROLE;
+					}
+					if (enumDcValue == CompanyGroupDetailFieldTypeDataContract.SUPPLIER_CODE)
+					{
+						return CompanyGroupDetailFieldTypeEnum.SUPPLIER_CODE;
+					}
+					if (enumDcValue == CompanyGroupDetailFieldTypeDataContract.SUPPLIER_COMPANY_NAME)
+					{
+						return CompanyGroupDetailFieldTypeEnum.SUPPLIER_COMPANY_NAME;
+					}
+					if (enumDcValue == CompanyGroupDetailFieldTypeDataContract.SUPPLIER_COMPANY_COUNTRY)
+					{
+						return CompanyGroupDetailFieldTypeEnum.SUPPLIER_COMPANY_COUNTRY;
+					}
+					if (enumDcValue == CompanyGroupDetailFieldTypeDataContract.SUPPLIER_COMPANY_REGION)
+					{
+						return CompanyGroupDetailFieldTypeEnum.SUPPLIER_COMPANY_REGION;
+					}
+					if (enumDcValue == CompanyGroupDetailFieldTypeDataContract.SUPPLIER_REGION_LOCATION)
+					{
+						return CompanyGroupDetailFieldTypeEnum.SUPPLIER_REGION_LOCATION;
+					}
+					if (enumDcValue == CompanyGroupDetailFieldTypeDataContract.MARKETPLACE)
+					{
+						return CompanyGroupDetailFieldTypeEnum.MARKETPLACE;
+					}
+					if (enumDcValue == CompanyGroupDetailFieldTypeDataContract.COMPANY_CODE)
+					{
+						return CompanyGroupDetailFieldTypeEnum.COMPANY_CODE;
+					}
+					if (enumDcValue == CompanyGroupDetailFieldTypeDataContract.COMPANY_NAME)
+					{
+						return CompanyGroupDetailFieldTypeEnum.COMPANY_NAME;
+					}
+					if (enumDcValue == CompanyGroupDetailFieldTypeDataContract.COMPANY_COUNTRY)
+					{
+						return CompanyGroupDetailFieldTypeEnum.COMPANY_COUNTRY;
+					}
+					if (enumDcValue == CompanyGroupDetailFieldTypeDataContract.COMPANY_REGION)
+					{
+						return CompanyGroupDetailFieldTypeEnum.COMPANY_REGION;
+					}
 				}
 				// Reached for any value not matched above, including an integer cast into the enum
 				// that names no member. Unknown values are rejected rather than passed through.
@@ -415,6 +503,94 @@ namespace AlneDex.Services.Community.Implementation.Companies
 				{
 					return CompanyGroupDetailFieldTypeDataContract.ZipCode;
 				}
+				if (enumValue == CompanyGroupDetailFieldTypeEnum.BUSINESS_PARTNER_GROUP_FIELD_TYPE_INVITATION_COLUMN)
+				{
+					return CompanyGroupDetailFieldTypeDataContract.BUSINESS_PARTNER_GROUP_FIELD_TYPE_INVITATION_COLUMN;
+				}
+				if (enumValue == CompanyGroupDetailFieldTypeEnum.LEGAL_ENTITY_NAME)
+				{
+					return CompanyGroupDetailFieldTypeDataContract.LEGAL_ENTITY_NAME;
+				}
+				if (enumValue == CompanyGroupDetailFieldTypeEnum.COMPANY)
+				{
+					return CompanyGroupDetailFieldTypeDataContract.COMPANY;
+				}
+				if (enumValue == CompanyGroupDetailFieldTypeEnum.BUYER)
+				{
+					return CompanyGroupDetailFieldTypeDataContract.BUYER;
+				}
+				if (enumValue == CompanyGroupDetailFieldTypeEnum.BUYER_COMPANY_ROLE)
+				{
+					return CompanyGroupDetailFieldTypeDataContract.BUYER_COMPANY_ROLE;
+				}
+				if (enumValue == CompanyGroupDetailFieldTypeEnum.BUYER_CODE)
+				{
+					return CompanyGroupDetailFieldTypeDataContract.BUYER_CODE;
+				}
+				if (enumValue == CompanyGroupDetailFieldTypeEnum.BUYER_COMPANY_NAME)
+				{
+					return CompanyGroupDetailFieldTypeDataContract.BUYER_COMPANY_NAME;
+				}
+				if (enumValue == CompanyGroupDetailFieldTypeEnum.BUYER_COMPANY_COUNTRY)
+				{
+					return CompanyGroupDetailFieldTypeDataContract.BUYER_COMPANY_COUNTRY;
+				}
+				if (enumValue == CompanyGroupDetailFieldTypeEnum.BUYER_COMPANY_REGION)
+				{
+					return CompanyGroupDetailFieldTypeDataContract.BUYER_COMPANY_REGION;
+				}
+				if (enumValue == CompanyGroupDetailFieldTypeEnum.BUYER_REGION_LOCATION)
+				{
+					return CompanyGroupDetailFieldTypeDataContract.BUYER_REGION_LOCATION;
+				}
+				if (enumValue == CompanyGroupDetailFieldTypeEnum.SUPPLIER)
+				{
+					return CompanyGroupDetailFieldTypeDataContract.SUPPLIER;
+				}
+				if (enumValue == CompanyGroupDetailFieldTypeEnum.SUPPLIER_COMPANY_ROLE)
+				{
+					return CompanyGroupDetailFieldTypeDataContract.SUPPLIER_COMPANY_ROLE;
+				}
+				if (enumValue == CompanyGroupDetailFieldTypeEnum.SUPPLIER_CODE)
+				{
+					return CompanyGroupDetailFieldTypeDataContract.SUPPLIER_CODE;
+				}
+				if (enumValue == CompanyGroupDetailFieldTypeEnum.SUPPLIER_COMPANY_NAME)
+				{
+					return CompanyGroupDetailFieldTypeDataContract.SUPPLIER_COMPANY_NAME;
+				}
+				if (enumValue == CompanyGroupDetailFieldTypeEnum.SUPPLIER_COMPANY_COUNTRY)
+				{
+					return CompanyGroupDetailFieldTypeDataContract.SUPPLIER_COMPANY_COUNTRY;
+				}
+				if (enumValue == CompanyGroupDetailFieldTypeEnum.SUPPLIER_COMPANY_REGION)
+				{
+					return CompanyGroupDetailFieldTypeDataContract.SUPPLIER_COMPANY_REGION;
+				}
+				if (enumValue == CompanyGroupDetailFieldTypeEnum.SUPPLIER_REGION_LOCATION)
+				{
+					return CompanyGroupDetailFieldTypeDataContract.SUPPLIER_REGION_LOCATION;
+				}
+				if (enumValue == CompanyGroupDetailFieldTypeEnum.MARKETPLACE)
+				{
+					return CompanyGroupDetailFieldTypeDataContract.MARKETPLACE;
+				}
+				if (enumValue == CompanyGroupDetailFieldTypeEnum.COMPANY_CODE)
+				{
+					return CompanyGroupDetailFieldTypeDataContract.COMPANY_CODE;
+				}
+				if (enumValue == CompanyGroupDetailFieldTypeEnum.COMPANY_NAME)
+				{
+					return CompanyGroupDetailFieldTypeDataContract.COMPANY_NAME;
+				}
+				if (enumValue == CompanyGroupDetailFieldTypeEnum.COMPANY_COUNTRY)
+				{
+					return CompanyGroupDetailFieldTypeDataContract.COMPANY_COUNTRY;
+				}
+				if (enumValue == CompanyGroupDetailFieldTypeEnum.COMPANY_REGION)
+				{
+					return CompanyGroupDetailFieldTypeDataContract.COMPANY_REGION;
+				}
 			}
 			// Reached for a business value that has no service counterpart, for example a numeric
 			// value with no named member.
@@ -606,6 +782,94 @@ namespace AlneDex.Services.Community.Implementation.Companies
 					if (enumValue == CompanyGroupDetailFieldTypeEnum.ZipCode)
 					{
 						return CompanyGroupDetailFieldTypeDataContract.ZipCode;
+					}
+					if (enumValue == CompanyGroupDetailFieldTypeEnum.BUSINESS_PARTNER_GROUP_FIELD_TYPE_INVITATION_COLUMN)
+					{
+						return CompanyGroupDetailFieldTypeDataContract.BUSINESS_PARTNER_GROUP_FIELD_TYPE_INVITATION_COLUMN;
+					}
+					if (enumValue == CompanyGroupDetailFieldTypeEnum.LEGAL_ENTITY_NAME)
+					{
+						return CompanyGroupDetailFieldTypeDataContract.LEGAL_ENTITY_NAME;
+					}
+					if (enumValue == CompanyGroupDetailFieldTypeEnum.COMPANY)
+					{
+						return CompanyGroupDetailFieldTypeDataContract.COMPANY;
+					}
+					if (enumValue == CompanyGroupDetailFieldTypeEnum.BUYER)
+					{
+						return CompanyGroupDetailFieldTypeDataContract.BUYER;
+					}
+					if (enumValue == CompanyGroupDetailFieldTypeEnum.BUYER_COMPANY_ROLE)
+					{
+						return CompanyGroupDetailFieldTypeDataContract.BUYER_COMPANY_ROLE;
+					}
+					if (enumValue == CompanyGroupDetailFieldTypeEnum.BUYER_CODE)
+					{
+						return CompanyGroupDetailFieldTypeDataContract.BUYER_CODE;
+					}
+					if (enumValue == CompanyGroupDetailFieldTypeEnum.BUYER_COMPANY_NAME)
+					{
+						return CompanyGroupDetailFieldTypeDataContract.BUYER_COMPANY_NAME;
+					}
+					if (enumValue == CompanyGroupDetailFieldTypeEnum.BUYER_COMPANY_COUNTRY)
+					{
+						return CompanyGroupDetailFieldTypeDataContract.BUYER_COMPANY_COUNTRY;
+					}
+					if (enumValue == CompanyGroupDetailFieldTypeEnum.BUYER_COMPANY_REGION)
+					{
+						return CompanyGroupDetailFieldTypeDataContract.BUYER_COMPANY_REGION;
+					}
+					if (enumValue == CompanyGroupDetailFieldTypeEnum.BUYER_REGION_LOCATION)
+					{
+						return CompanyGroupDetailFieldTypeDataContract.BUYER_REGION_LOCATION;
+					}
+					if (enumValue == CompanyGroupDetailFieldTypeEnum.SUPPLIER)
+					{
+						return CompanyGroupDetailFieldTypeDataContract.SUPPLIER;
+					}
+					if (enumValue == CompanyGroupDetailFieldTypeEnum.SUPPLIER_COMPANY_ROLE)
+					{
+						return CompanyGroupDetailFieldTypeDataContract.SUPPLIER_COMPANY_ROLE;
+					}
+					if (enumValue == CompanyGroupDetailFieldTypeEnum.SUPPLIER_CODE)
+					{
+						return CompanyGroupDetailFieldTypeDataContract.SUPPLIER_CODE;
+					}
+					if (enumValue == CompanyGroupDetailFieldTypeEnum.SUPPLIER_COMPANY_NAME)
+					{
+						return CompanyGroupDetailFieldTypeDataContract.SUPPLIER_COMPANY_NAME;
+					}
+					if (enumValue == CompanyGroupDetailFieldTypeEnum.SUPPLIER_COMPANY_COUNTRY)
+					{
+						return CompanyGroupDetailFieldTypeDataContract.SUPPLIER_COMPANY_COUNTRY;
+					}
+					if (enumValue == CompanyGroupDetailFieldTypeEnum.SUPPLIER_COMPANY_REGION)
+					{
+						return CompanyGroupDetailFieldTypeDataContract.SUPPLIER_COMPANY_REGION;
+					}
+					if (enumValue == CompanyGroupDetailFieldTypeEnum.SUPPLIER_REGION_LOCATION)
+					{
+						return CompanyGroupDetailFieldTypeDataContract.SUPPLIER_REGION_LOCATION;
+					}
+					if (enumValue == CompanyGroupDetailFieldTypeEnum.MARKETPLACE)
+					{
+						return CompanyGroupDetailFieldTypeDataContract.MARKETPLACE;
+					}
+					if (enumValue == CompanyGroupDetailFieldTypeEnum.COMPANY_CODE)
+					{
+						return CompanyGroupDetailFieldTypeDataContract.COMPANY_CODE;
+					}
+					if (enumValue == CompanyGroupDetailFieldTypeEnum.COMPANY_NAME)
+					{
+						return CompanyGroupDetailFieldTypeDataContract.COMPANY_NAME;
+					}
+					if (enumValue == CompanyGroupDetailFieldTypeEnum.COMPANY_COUNTRY)
+					{
+						return CompanyGroupDetailFieldTypeDataContract.COMPANY_COUNTRY;
+					}
+					if (enumValue == CompanyGroupDetailFieldTypeEnum.COMPANY_REGION)
+					{
+						return CompanyGroupDetailFieldTypeDataContract.COMPANY_REGION;
 					}
 				}
 				throw new System.NotSupportedException();

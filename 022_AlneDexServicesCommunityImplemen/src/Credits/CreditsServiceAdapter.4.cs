@@ -482,6 +482,118 @@ namespace AlneDex.Services.Community.Implementation.Credits
             {
                 return CreditPackSearchOrderParamEnum.VersionDateDESC;
             }
+            if (enumDcValue == CreditPackSearchOrderParamDataContract.SendingOrUsageArticleId)
+            {
+                return CreditPackSearchOrderParamEnum.SendingOrUsageArticleId;
+            }
+            if (enumDcValue == CreditPackSearchOrderParamDataContract.CreditRedeemingArticleId)
+            {
+                return CreditPackSearchOrderParamEnum.CreditRedeemingArticleId;
+            }
+            if (enumDcValue == CreditPackSearchOrderParamDataContract.SortOrder)
+            {
+                return CreditPackSearchOrderParamEnum.SortOrder;
+            }
+            if (enumDcValue == CreditPackSearchOrderParamDataContract.IsActive)
+            {
+                return CreditPackSearchOrderParamEnum.IsActive;
+            }
+            if (enumDcValue == CreditPackSearchOrderParamDataContract.AllMembers)
+            {
+                return CreditPackSearchOrderParamEnum.AllMembers;
+            }
+            if (enumDcValue == CreditPackSearchOrderParamDataContract.IsFavorite)
+            {
+                return CreditPackSearchOrderParamEnum.IsFavorite;
+            }
+            if (enumDcValue == CreditPackSearchOrderParamDataContract.AllowedPaymentType)
+            {
+                return CreditPackSearchOrderParamEnum.AllowedPaymentType;
+            }
+            if (enumDcValue == CreditPackSearchOrderParamDataContract.RulePriceType)
+            {
+                return CreditPackSearchOrderParamEnum.RulePriceType;
+            }
+            if (enumDcValue == CreditPackSearchOrderParamDataContract.NumOfOverallPackCreditNum)
+            {
+                return CreditPackSearchOrderParamEnum.NumOfOverallPackCreditNum;
+            }
+            if (enumDcValue == CreditPackSearchOrderParamDataContract.NumOfOverallPackCreditPrice)
+            {
+                return CreditPackSearchOrderParamEnum.NumOfOverallPackCreditPrice;
+            }
+            if (enumDcValue == CreditPackSearchOrderParamDataContract.Id)
+            {
+                return CreditPackSearchOrderParamEnum.Id;
+            }
+            if (enumDcValue == CreditPackSearchOrderParamDataContract.Name)
+            {
+                return CreditPackSearchOrderParamEnum.Name;
+            }
+            if (enumDcValue == CreditPackSearchOrderParamDataContract.Description)
+            {
+                return CreditPackSearchOrderParamEnum.Description;
+            }
+            if (enumDcValue == CreditPackSearchOrderParamDataContract.PacksPurchased)
+            {
+                return CreditPackSearchOrderParamEnum.PacksPurchased;
+            }
+            if (enumDcValue == CreditPackSearchOrderParamDataContract.NumberOfCreditsReward)
+            {
+                return CreditPackSearchOrderParamEnum.NumberOfCreditsReward;
+            }
+            if (enumDcValue == CreditPackSearchOrderParamDataContract.NumberOfCreditsToSend)
+            {
+                return CreditPackSearchOrderParamEnum.NumberOfCreditsToSend;
+            }
+            if (enumDcValue == CreditPackSearchOrderParamDataContract.SendingRuleId)
+            {
+                return CreditPackSearchOrderParamEnum.SendingRuleId;
+            }
+            if (enumDcValue == CreditPackSearchOrderParamDataContract.PurchasingRuleId)
+            {
+                return CreditPackSearchOrderParamEnum.PurchasingRuleId;
+            }
+            if (enumDcValue == CreditPackSearchOrderParamDataContract.RedeemingRuleId)
+            {
+                return CreditPackSearchOrderParamEnum.RedeemingRuleId;
+            }
+            if (enumDcValue == CreditPackSearchOrderParamDataContract.CurrencyCode)
+            {
+                return CreditPackSearchOrderParamEnum.CurrencyCode;
+            }
+            if (enumDcValue == CreditPackSearchOrderParamDataContract.Price)
+            {
+                return CreditPackSearchOrderParamEnum.Price;
+            }
+            if (enumDcValue == CreditPackSearchOrderParamDataContract.CreationDate)
+            {
+                return CreditPackSearchOrderParamEnum.CreationDate;
+            }
+            if (enumDcValue == CreditPackSearchOrderParamDataContract.LastModifiedDate)
+            {
+                return CreditPackSearchOrderParamEnum.LastModifiedDate;
+            }
+            if (enumDcValue == CreditPackSearchOrderParamDataContract.StatusId)
+            {
+                return CreditPackSearchOrderParamEnum.StatusId;
+            }
+            if (enumDcValue == CreditPackSearchOrderParamDataContract.EntityIvaCode)
+            {
+                return CreditPackSearchOrderParamEnum.EntityIvaCode;
+            }
+            if (enumDcValue == CreditPackSearchOrderParamDataContract.CreditSalesProductId)
+            {
+                return CreditPackSearchOrderParamEnum.CreditSalesProductId;
+            }
+            if (enumDcValue == CreditPackSearchOrderParamDataContract.EntityWalletId)
+            {
+                return CreditPackSearchOrderParamEnum.EntityWalletId;
+            }
+            if (enumDcValue == CreditPackSearchOrderParamDataContract.CreditPurchasingArticleId)
+            {
+                return CreditPackSearchOrderParamEnum.CreditPurchasingArticleId;
+            }
             // Any value without a branch above ends up here, including a member added to the
             // contract enum later, so each new sort option needs a matching branch or requests
             // using it fail with NotSupportedException.

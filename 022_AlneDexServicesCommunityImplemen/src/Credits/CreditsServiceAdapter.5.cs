@@ -252,6 +252,118 @@ namespace AlneDex.Services.Community.Implementation.Credits
                 {
                     return Entities.Community.Credits.CreditPackSearchOrderParamEnum.VersionDateDESC;
                 }
+                else if (enumDcValue.Value == Contracts.Credits.CreditPackSearchOrderParamDataContract.CreditPackSearchOrderOwningOrgName)
+                {
+                    return Entities.Community.Credits.CreditPackSearchOrderParamEnum.CreditPackSearchOrderOwningOrgName;
+                }
+                else if (enumDcValue.Value == Contracts.Credits.CreditPackSearchOrderParamDataContract.CreditPackSearchOrderOwningOrgNameDesc)
+                {
+                    return Entities.Community.Credits.CreditPackSearchOrderParamEnum.CreditPackSearchOrderOwningOrgNameDesc;
+                }
+                else if (enumDcValue.Value == Contracts.Credits.CreditPackSearchOrderParamDataContract.CreditPackSearchOrderState)
+                {
+                    return Entities.Community.Credits.CreditPackSearchOrderParamEnum.CreditPackSearchOrderState;
+                }
+                else if (enumDcValue.Value == Contracts.Credits.CreditPackSearchOrderParamDataContract.CreditPackSearchOrderStateDesc)
+                {
+                    return Entities.Community.Credits.CreditPackSearchOrderParamEnum.CreditPackSearchOrderStateDesc;
+                }
+                else if (enumDcValue.Value == Contracts.Credits.CreditPackSearchOrderParamDataContract.CreditPackSearchOrderNrCredits)
+                {
+                    return Entities.Community.Credits.CreditPackSearchOrderParamEnum.CreditPackSearchOrderNrCredits;
+                }
+                else if (enumDcValue.Value == Contracts.Credits.CreditPackSearchOrderParamDataContract.CreditPackSearchOrderNrCreditsDesc)
+                {
+                    return Entities.Community.Credits.CreditPackSearchOrderParamEnum.CreditPackSearchOrderNrCreditsDesc;
+                }
+                else if (enumDcValue.Value == Contracts.Credits.CreditPackSearchOrderParamDataContract.CreditPackSearchOrderPrice)
+                {
+                    return Entities.Community.Credits.CreditPackSearchOrderParamEnum.CreditPackSearchOrderPrice;
+                }
+                else if (enumDcValue.Value == Contracts.Credits.CreditPackSearchOrderParamDataContract.CreditPackSearchOrderPriceDesc)
+                {
+                    return Entities.Community.Credits.CreditPackSearchOrderParamEnum.CreditPackSearchOrderPriceDesc;
+                }
+                else if (enumDcValue.Value == Contracts.Credits.CreditPackSearchOrderParamDataContract.CreditPackSearchOrderCreditsType)
+                {
+                    return Entities.Community.Credits.CreditPackSearchOrderParamEnum.CreditPackSearchOrderCreditsType;
+                }
+                else if (enumDcValue.Value == Contracts.Credits.CreditPackSearchOrderParamDataContract.CreditPackSearchOrderCreditsTypeDesc)
+                {
+                    return Entities.Community.Credits.CreditPackSearchOrderParamEnum.CreditPackSearchOrderCreditsTypeDesc;
+                }
+                else if (enumDcValue.Value == Contracts.Credits.CreditPackSearchOrderParamDataContract.CreditPackSearchOrderValidityPosting)
+                {
+                    return Entities.Community.Credits.CreditPackSearchOrderParamEnum.CreditPackSearchOrderValidityPosting;
+                }
+                else if (enumDcValue.Value == Contracts.Credits.CreditPackSearchOrderParamDataContract.CreditPackSearchOrderValidityPostingDesc)
+                {
+                    return Entities.Community.Credits.CreditPackSearchOrderParamEnum.CreditPackSearchOrderValidityPostingDesc;
+                }
+                else if (enumDcValue.Value == Contracts.Credits.CreditPackSearchOrderParamDataContract.CreditPackSearchOrderValidityInvite)
+                {
+                    return Entities.Community.Credits.CreditPackSearchOrderParamEnum.CreditPackSearchOrderValidityInvite;
+                }
+                else if (enumDcValue.Value == Contracts.Credits.CreditPackSearchOrderParamDataContract.CreditPackSearchOrderValidityInviteDesc)
+                {
+                    return Entities.Community.Credits.CreditPackSearchOrderParamEnum.CreditPackSearchOrderValidityInviteDesc;
+                }
+                else if (enumDcValue.Value == Contracts.Credits.CreditPackSearchOrderParamDataContract.CreditPackSearchOrderValidityDays)
+                {
+                    return Entities.Community.Credits.CreditPackSearchOrderParamEnum.CreditPackSearchOrderValidityDays;
+                }
+                else if (enumDcValue.Value == Contracts.Credits.CreditPackSearchOrderParamDataContract.CreditPackSearchOrderValidityDaysDesc)
+                {
+                    return Entities.Community.Credits.CreditPackSearchOrderParamEnum.CreditPackSearchOrderValidityDaysDesc;
+                }
+                else if (enumDcValue.Value == Contracts.Credits.CreditPackSearchOrderParamDataContract.CreditPackSearchOrderIsBonus)
+                {
+                    return Entities.Community.Credits.CreditPackSearchOrderParamEnum.CreditPackSearchOrderIsBonus;
+                }
+                else if (enumDcValue.Value == Contracts.Credits.CreditPackSearchOrderParamDataContract.CreditPackSearchOrderIsBonusDesc)
+                {
+                    return Entities.Community.Credits.CreditPackSearchOrderParamEnum.CreditPackSearchOrderIsBonusDesc;
+                }
+                else if (enumDcValue.Value == Contracts.Credits.CreditPackSearchOrderParamDataContract.CreditPackSearchOrderDiscountPercentage)
+                {
+                    return Entities.Community.Credits.CreditPackSearchOrderParamEnum.CreditPackSearchOrderDiscountPercentage;
+                }
+                else if (enumDcValue.Value == Contracts.Credits.CreditPackSearchOrderParamDataContract.CreditPackSearchOrderDiscountPercentageDesc)
+                {
+                    return Entities.Community.Credits.CreditPackSearchOrderParamEnum.CreditPackSearchOrderDiscountPercentageDesc;
+                }
+                else if (enumDcValue.Value == Contracts.Credits.CreditPackSearchOrderParamDataContract.CreditPackSearchOrderValueType)
+                {
+                    return Entities.Community.Credits.CreditPackSearchOrderParamEnum.CreditPackSearchOrderValueType;
+                }
+                else if (enumDcValue.Value == Contracts.Credits.CreditPackSearchOrderParamDataContract.CreditPackSearchOrderValueTypeDesc)
+                {
+                    return Entities.Community.Credits.CreditPackSearchOrderParamEnum.CreditPackSearchOrderValueTypeDesc;
+                }
+                else if (enumDcValue.Value == Contracts.Credits.CreditPackSearchOrderParamDataContract.CreditPackSearchOrderCreatedDate)
+                {
+                    return Entities.Community.Credits.CreditPackSearchOrderParamEnum.CreditPackSearchOrderCreatedDate;
+                }
+                else if (enumDcValue.Value == Contracts.Credits.CreditPackSearchOrderParamDataContract.CreditPackSearchOrderCreatedDateDesc)
+                {
+                    return Entities.Community.Credits.CreditPackSearchOrderParamEnum.CreditPackSearchOrderCreatedDateDesc;
+                }
+                else if (enumDcValue.Value == Contracts.Credits.CreditPackSearchOrderParamDataContract.CreditPackSearchOrderLastModifiedDate)
+                {
+                    return Entities.Community.Credits.CreditPackSearchOrderParamEnum.CreditPackSearchOrderLastModifiedDate;
+                }
+                else if (enumDcValue.Value == Contracts.Credits.CreditPackSearchOrderParamDataContract.CreditPackSearchOrderLastModifiedDateDesc)
+                {
+                    return Entities.Community.Credits.CreditPackSearchOrderParamEnum.CreditPackSearchOrderLastModifiedDateDesc;
+                }
+                else if (enumDcValue.Value == Contracts.Credits.CreditPackSearchOrderParamDataContract.CreditPackSearchOrderNoCharge)
+                {
+                    return Entities.Community.Credits.CreditPackSearchOrderParamEnum.CreditPackSearchOrderNoCharge;
+                }
+                else if (enumDcValue.Value == Contracts.Credits.CreditPackSearchOrderParamDataContract.CreditPackSearchOrderNoChargeDesc)
+                {
+                    return Entities.Community.Credits.CreditPackSearchOrderParamEnum.CreditPackSearchOrderNoChargeDesc;
+                }
                 else
                 {
                     // This is reached when a contract value has no business counterpart listed
@@ -531,6 +643,118 @@ namespace AlneDex.Services.Community.Implementation.Credits
             {
                 return AlneDex.Services.Community.Contracts.Credits.CreditPackSearchOrderParamDataContract.VersionDateDESC;
             }
+            else if (enumValue == global::AlneDex.Entities.Community.Credits.CreditPackSearchOrderParamEnum.CreditPackSearchOrderOwningOrgName)
+            {
+                return AlneDex.Services.Community.Contracts.Credits.CreditPackSearchOrderParamDataContract.CreditPackSearchOrderOwningOrgName;
+            }
+            else if (enumValue == global::AlneDex.Entities.Community.Credits.CreditPackSearchOrderParamEnum.CreditPackSearchOrderOwningOrgNameDesc)
+            {
+                return AlneDex.Services.Community.Contracts.Credits.CreditPackSearchOrderParamDataContract.CreditPackSearchOrderOwningOrgNameDesc;
+            }
+            else if (enumValue == global::AlneDex.Entities.Community.Credits.CreditPackSearchOrderParamEnum.CreditPackSearchOrderState)
+            {
+                return AlneDex.Services.Community.Contracts.Credits.CreditPackSearchOrderParamDataContract.CreditPackSearchOrderState;
+            }
+            else if (enumValue == global::AlneDex.Entities.Community.Credits.CreditPackSearchOrderParamEnum.CreditPackSearchOrderStateDesc)
+            {
+                return AlneDex.Services.Community.Contracts.Credits.CreditPackSearchOrderParamDataContract.CreditPackSearchOrderStateDesc;
+            }
+            else if (enumValue == global::AlneDex.Entities.Community.Credits.CreditPackSearchOrderParamEnum.CreditPackSearchOrderNrCredits)
+            {
+                return AlneDex.Services.Community.Contracts.Credits.CreditPackSearchOrderParamDataContract.CreditPackSearchOrderNrCredits;
+            }
+            else if (enumValue == global::AlneDex.Entities.Community.Credits.CreditPackSearchOrderParamEnum.CreditPackSearchOrderNrCreditsDesc)
+            {
+                return AlneDex.Services.Community.Contracts.Credits.CreditPackSearchOrderParamDataContract.CreditPackSearchOrderNrCreditsDesc;
+            }
+            else if (enumValue == global::AlneDex.Entities.Community.Credits.CreditPackSearchOrderParamEnum.CreditPackSearchOrderPrice)
+            {
+                return AlneDex.Services.Community.Contracts.Credits.CreditPackSearchOrderParamDataContract.CreditPackSearchOrderPrice;
+            }
+            else if (enumValue == global::AlneDex.Entities.Community.Credits.CreditPackSearchOrderParamEnum.CreditPackSearchOrderPriceDesc)
+            {
+                return AlneDex.Services.Community.Contracts.Credits.CreditPackSearchOrderParamDataContract.CreditPackSearchOrderPriceDesc;
+            }
+            else if (enumValue == global::AlneDex.Entities.Community.Credits.CreditPackSearchOrderParamEnum.CreditPackSearchOrderCreditsType)
+            {
+                return AlneDex.Services.Community.Contracts.Credits.CreditPackSearchOrderParamDataContract.CreditPackSearchOrderCreditsType;
+            }
+            else if (enumValue == global::AlneDex.Entities.Community.Credits.CreditPackSearchOrderParamEnum.CreditPackSearchOrderCreditsTypeDesc)
+            {
+                return AlneDex.Services.Community.Contracts.Credits.CreditPackSearchOrderParamDataContract.CreditPackSearchOrderCreditsTypeDesc;
+            }
+            else if (enumValue == global::AlneDex.Entities.Community.Credits.CreditPackSearchOrderParamEnum.CreditPackSearchOrderValidityPosting)
+            {
+                return AlneDex.Services.Community.Contracts.Credits.CreditPackSearchOrderParamDataContract.CreditPackSearchOrderValidityPosting;
+            }
+            else if (enumValue == global::AlneDex.Entities.Community.Credits.CreditPackSearchOrderParamEnum.CreditPackSearchOrderValidityPostingDesc)
+            {
+                return AlneDex.Services.Community.Contracts.Credits.CreditPackSearchOrderParamDataContract.CreditPackSearchOrderValidityPostingDesc;
+            }
+            else if (enumValue == global::AlneDex.Entities.Community.Credits.CreditPackSearchOrderParamEnum.CreditPackSearchOrderValidityInvite)
+            {
+                return AlneDex.Services.Community.Contracts.Credits.CreditPackSearchOrderParamDataContract.CreditPackSearchOrderValidityInvite;
+            }
+            else if (enumValue == global::AlneDex.Entities.Community.Credits.CreditPackSearchOrderParamEnum.CreditPackSearchOrderValidityInviteDesc)
+            {
+                return AlneDex.Services.Community.Contracts.Credits.CreditPackSearchOrderParamDataContract.CreditPackSearchOrderValidityInviteDesc;
+            }
+            else if (enumValue == global::AlneDex.Entities.Community.Credits.CreditPackSearchOrderParamEnum.CreditPackSearchOrderValidityDays)
+            {
+                return AlneDex.Services.Community.Contracts.Credits.CreditPackSearchOrderParamDataContract.CreditPackSearchOrderValidityDays;
+            }
+            else if (enumValue == global::AlneDex.Entities.Community.Credits.CreditPackSearchOrderParamEnum.CreditPackSearchOrderValidityDaysDesc)
+            {
+                return AlneDex.Services.Community.Contracts.Credits.CreditPackSearchOrderParamDataContract.CreditPackSearchOrderValidityDaysDesc;
+            }
+            else if (enumValue == global::AlneDex.Entities.Community.Credits.CreditPackSearchOrderParamEnum.CreditPackSearchOrderIsBonus)
+            {
+                return AlneDex.Services.Community.Contracts.Credits.CreditPackSearchOrderParamDataContract.CreditPackSearchOrderIsBonus;
+            }
+            else if (enumValue == global::AlneDex.Entities.Community.Credits.CreditPackSearchOrderParamEnum.CreditPackSearchOrderIsBonusDesc)
+            {
+                return AlneDex.Services.Community.Contracts.Credits.CreditPackSearchOrderParamDataContract.CreditPackSearchOrderIsBonusDesc;
+            }
+            else if (enumValue == global::AlneDex.Entities.Community.Credits.CreditPackSearchOrderParamEnum.CreditPackSearchOrderDiscountPercentage)
+            {
+                return AlneDex.Services.Community.Contracts.Credits.CreditPackSearchOrderParamDataContract.CreditPackSearchOrderDiscountPercentage;
+            }
+            else if (enumValue == global::AlneDex.Entities.Community.Credits.CreditPackSearchOrderParamEnum.CreditPackSearchOrderDiscountPercentageDesc)
+            {
+                return AlneDex.Services.Community.Contracts.Credits.CreditPackSearchOrderParamDataContract.CreditPackSearchOrderDiscountPercentageDesc;
+            }
+            else if (enumValue == global::AlneDex.Entities.Community.Credits.CreditPackSearchOrderParamEnum.CreditPackSearchOrderValueType)
+            {
+                return AlneDex.Services.Community.Contracts.Credits.CreditPackSearchOrderParamDataContract.CreditPackSearchOrderValueType;
+            }
+            else if (enumValue == global::AlneDex.Entities.Community.Credits.CreditPackSearchOrderParamEnum.CreditPackSearchOrderValueTypeDesc)
+            {
+                return AlneDex.Services.Community.Contracts.Credits.CreditPackSearchOrderParamDataContract.CreditPackSearchOrderValueTypeDesc;
+            }
+            else if (enumValue == global::AlneDex.Entities.Community.Credits.CreditPackSearchOrderParamEnum.CreditPackSearchOrderCreatedDate)
+            {
+                return AlneDex.Services.Community.Contracts.Credits.CreditPackSearchOrderParamDataContract.CreditPackSearchOrderCreatedDate;
+            }
+            else if (enumValue == global::AlneDex.Entities.Community.Credits.CreditPackSearchOrderParamEnum.CreditPackSearchOrderCreatedDateDesc)
+            {
+                return AlneDex.Services.Community.Contracts.Credits.CreditPackSearchOrderParamDataContract.CreditPackSearchOrderCreatedDateDesc;
+            }
+            else if (enumValue == global::AlneDex.Entities.Community.Credits.CreditPackSearchOrderParamEnum.CreditPackSearchOrderLastModifiedDate)
+            {
+                return AlneDex.Services.Community.Contracts.Credits.CreditPackSearchOrderParamDataContract.CreditPackSearchOrderLastModifiedDate;
+            }
+            else if (enumValue == global::AlneDex.Entities.Community.Credits.CreditPackSearchOrderParamEnum.CreditPackSearchOrderLastModifiedDateDesc)
+            {
+                return AlneDex.Services.Community.Contracts.Credits.CreditPackSearchOrderParamDataContract.CreditPackSearchOrderLastModifiedDateDesc;
+            }
+            else if (enumValue == global::AlneDex.Entities.Community.Credits.CreditPackSearchOrderParamEnum.CreditPackSearchOrderNoCharge)
+            {
+                return AlneDex.Services.Community.Contracts.Credits.CreditPackSearchOrderParamDataContract.CreditPackSearchOrderNoCharge;
+            }
+            else if (enumValue == global::AlneDex.Entities.Community.Credits.CreditPackSearchOrderParamEnum.CreditPackSearchOrderNoChargeDesc)
+            {
+                return AlneDex.Services.Community.Contracts.Credits.CreditPackSearchOrderParamDataContract.CreditPackSearchOrderNoChargeDesc;
+            }
             else
             {
                 // A business value with no contract counterpart throws instead of being sent out
@@ -774,6 +998,118 @@ namespace AlneDex.Services.Community.Implementation.Credits
                 {
                     return AlneDex.Services.Community.Contracts.Credits.CreditPackSearchOrderParamDataContract.VersionDateDESC;
                 }
+                else if (enumValue.Value == global::AlneDex.Entities.Community.Credits.CreditPackSearchOrderParamEnum.CreditPackSearchOrderOwningOrgName)
+                {
+                    return AlneDex.Services.Community.Contracts.Credits.CreditPackSearchOrderParamDataContract.CreditPackSearchOrderOwningOrgName;
+                }
+                else if (enumValue.Value == global::AlneDex.Entities.Community.Credits.CreditPackSearchOrderParamEnum.CreditPackSearchOrderOwningOrgNameDesc)
+                {
+                    return AlneDex.Services.Community.Contracts.Credits.CreditPackSearchOrderParamDataContract.CreditPackSearchOrderOwningOrgNameDesc;
+                }
+                else if (enumValue.Value == global::AlneDex.Entities.Community.Credits.CreditPackSearchOrderParamEnum.CreditPackSearchOrderState)
+                {
+                    return AlneDex.Services.Community.Contracts.Credits.CreditPackSearchOrderParamDataContract.CreditPackSearchOrderState;
+                }
+                else if (enumValue.Value == global::AlneDex.Entities.Community.Credits.CreditPackSearchOrderParamEnum.CreditPackSearchOrderStateDesc)
+                {
+                    return AlneDex.Services.Community.Contracts.Credits.CreditPackSearchOrderParamDataContract.CreditPackSearchOrderStateDesc;
+                }
+                else if (enumValue.Value == global::AlneDex.Entities.Community.Credits.CreditPackSearchOrderParamEnum.CreditPackSearchOrderNrCredits)
+                {
+                    return AlneDex.Services.Community.Contracts.Credits.CreditPackSearchOrderParamDataContract.CreditPackSearchOrderNrCredits;
+                }
+                else if (enumValue.Value == global::AlneDex.Entities.Community.Credits.CreditPackSearchOrderParamEnum.CreditPackSearchOrderNrCreditsDesc)
+                {
+                    return AlneDex.Services.Community.Contracts.Credits.CreditPackSearchOrderParamDataContract.CreditPackSearchOrderNrCreditsDesc;
+                }
+                else if (enumValue.Value == global::AlneDex.Entities.Community.Credits.CreditPackSearchOrderParamEnum.CreditPackSearchOrderPrice)
+                {
+                    return AlneDex.Services.Community.Contracts.Credits.CreditPackSearchOrderParamDataContract.CreditPackSearchOrderPrice;
+                }
+                else if (enumValue.Value == global::AlneDex.Entities.Community.Credits.CreditPackSearchOrderParamEnum.CreditPackSearchOrderPriceDesc)
+                {
+                    return AlneDex.Services.Community.Contracts.Credits.CreditPackSearchOrderParamDataContract.CreditPackSearchOrderPriceDesc;
+                }
+                else if (enumValue.Value == global::AlneDex.Entities.Community.Credits.CreditPackSearchOrderParamEnum.CreditPackSearchOrderCreditsType)
+                {
+                    return AlneDex.Services.Community.Contracts.Credits.CreditPackSearchOrderParamDataContract.CreditPackSearchOrderCreditsType;
+                }
+                else if (enumValue.Value == global::AlneDex.Entities.Community.Credits.CreditPackSearchOrderParamEnum.CreditPackSearchOrderCreditsTypeDesc)
+                {
+                    return AlneDex.Services.Community.Contracts.Credits.CreditPackSearchOrderParamDataContract.CreditPackSearchOrderCreditsTypeDesc;
+                }
+                else if (enumValue.Value == global::AlneDex.Entities.Community.Credits.CreditPackSearchOrderParamEnum.CreditPackSearchOrderValidityPosting)
+                {
+                    return AlneDex.Services.Community.Contracts.Credits.CreditPackSearchOrderParamDataContract.CreditPackSearchOrderValidityPosting;
+                }
+                else if (enumValue.Value == global::AlneDex.Entities.Community.Credits.CreditPackSearchOrderParamEnum.CreditPackSearchOrderValidityPostingDesc)
+                {
+                    return AlneDex.Services.Community.Contracts.Credits.CreditPackSearchOrderParamDataContract.CreditPackSearchOrderValidityPostingDesc;
+                }
+                else if (enumValue.Value == global::AlneDex.Entities.Community.Credits.CreditPackSearchOrderParamEnum.CreditPackSearchOrderValidityInvite)
+                {
+                    return AlneDex.Services.Community.Contracts.Credits.CreditPackSearchOrderParamDataContract.CreditPackSearchOrderValidityInvite;
+                }
+                else if (enumValue.Value == global::AlneDex.Entities.Community.Credits.CreditPackSearchOrderParamEnum.CreditPackSearchOrderValidityInviteDesc)
+                {
+                    return AlneDex.Services.Community.Contracts.Credits.CreditPackSearchOrderParamDataContract.CreditPackSearchOrderValidityInviteDesc;
+                }
+                else if (enumValue.Value == global::AlneDex.Entities.Community.Credits.CreditPackSearchOrderParamEnum.CreditPackSearchOrderValidityDays)
+                {
+                    return AlneDex.Services.Community.Contracts.Credits.CreditPackSearchOrderParamDataContract.CreditPackSearchOrderValidityDays;
+                }
+                else if (enumValue.Value == global::AlneDex.Entities.Community.Credits.CreditPackSearchOrderParamEnum.CreditPackSearchOrderValidityDaysDesc)
+                {
+                    return AlneDex.Services.Community.Contracts.Credits.CreditPackSearchOrderParamDataContract.CreditPackSearchOrderValidityDaysDesc;
+                }
+                else if (enumValue.Value == global::AlneDex.Entities.Community.Credits.CreditPackSearchOrderParamEnum.CreditPackSearchOrderIsBonus)
+                {
+                    return AlneDex.Services.Community.Contracts.Credits.CreditPackSearchOrderParamDataContract.CreditPackSearchOrderIsBonus;
+                }
+                else if (enumValue.Value == global::AlneDex.Entities.Community.Credits.CreditPackSearchOrderParamEnum.CreditPackSearchOrderIsBonusDesc)
+                {
+                    return AlneDex.Services.Community.Contracts.Credits.CreditPackSearchOrderParamDataContract.CreditPackSearchOrderIsBonusDesc;
+                }
+                else if (enumValue.Value == global::AlneDex.Entities.Community.Credits.CreditPackSearchOrderParamEnum.CreditPackSearchOrderDiscountPercentage)
+                {
+                    return AlneDex.Services.Community.Contracts.Credits.CreditPackSearchOrderParamDataContract.CreditPackSearchOrderDiscountPercentage;
+                }
+                else if (enumValue.Value == global::AlneDex.Entities.Community.Credits.CreditPackSearchOrderParamEnum.CreditPackSearchOrderDiscountPercentageDesc)
+                {
+                    return AlneDex.Services.Community.Contracts.Credits.CreditPackSearchOrderParamDataContract.CreditPackSearchOrderDiscountPercentageDesc;
+                }
+                else if (enumValue.Value == global::AlneDex.Entities.Community.Credits.CreditPackSearchOrderParamEnum.CreditPackSearchOrderValueType)
+                {
+                    return AlneDex.Services.Community.Contracts.Credits.CreditPackSearchOrderParamDataContract.CreditPackSearchOrderValueType;
+                }
+                else if (enumValue.Value == global::AlneDex.Entities.Community.Credits.CreditPackSearchOrderParamEnum.CreditPackSearchOrderValueTypeDesc)
+                {
+                    return AlneDex.Services.Community.Contracts.Credits.CreditPackSearchOrderParamDataContract.CreditPackSearchOrderValueTypeDesc;
+                }
+                else if (enumValue.Value == global::AlneDex.Entities.Community.Credits.CreditPackSearchOrderParamEnum.CreditPackSearchOrderCreatedDate)
+                {
+                    return AlneDex.Services.Community.Contracts.Credits.CreditPackSearchOrderParamDataContract.CreditPackSearchOrderCreatedDate;
+                }
+                else if (enumValue.Value == global::AlneDex.Entities.Community.Credits.CreditPackSearchOrderParamEnum.CreditPackSearchOrderCreatedDateDesc)
+                {
+                    return AlneDex.Services.Community.Contracts.Credits.CreditPackSearchOrderParamDataContract.CreditPackSearchOrderCreatedDateDesc;
+                }
+                else if (enumValue.Value == global::AlneDex.Entities.Community.Credits.CreditPackSearchOrderParamEnum.CreditPackSearchOrderLastModifiedDate)
+                {
+                    return AlneDex.Services.Community.Contracts.Credits.CreditPackSearchOrderParamDataContract.CreditPackSearchOrderLastModifiedDate;
+                }
+                else if (enumValue.Value == global::AlneDex.Entities.Community.Credits.CreditPackSearchOrderParamEnum.CreditPackSearchOrderLastModifiedDateDesc)
+                {
+                    return AlneDex.Services.Community.Contracts.Credits.CreditPackSearchOrderParamDataContract.CreditPackSearchOrderLastModifiedDateDesc;
+                }
+                else if (enumValue.Value == global::AlneDex.Entities.Community.Credits.CreditPackSearchOrderParamEnum.CreditPackSearchOrderNoCharge)
+                {
+                    return AlneDex.Services.Community.Contracts.Credits.CreditPackSearchOrderParamDataContract.CreditPackSearchOrderNoCharge;
+                }
+                else if (enumValue.Value == global::AlneDex.Entities.Community.Credits.CreditPackSearchOrderParamEnum.CreditPackSearchOrderNoChargeDesc)
+                {
+                    return AlneDex.Services.Community.Contracts.Credits.CreditPackSearchOrderParamDataContract.CreditPackSearchOrderNoChargeDesc;
+                }
                 else
                 {
                     // This is reached for a present business value that matches no branch. It
@@ -941,6 +1277,62 @@ namespace AlneDex.Services.Community.Implementation.Credits
             else if (enumDcValue == Contracts.Credits.CreditsTransactionsRuleSearchOrderParamDataContract.VersionDateDESC)
             {
                 return Entities.Community.Credits.CreditsTransactionsRuleSearchOrderParamEnum.VersionDateDESC;
+            }
+            else if (enumDcValue == Contracts.Credits.CreditsTransactionsRuleSearchOrderParamDataContract.OrderById)
+            {
+                return Entities.Community.Credits.CreditsTransactionsRuleSearchOrderParamEnum.OrderById;
+            }
+            else if (enumDcValue == Contracts.Credits.CreditsTransactionsRuleSearchOrderParamDataContract.OrderByPriority)
+            {
+                return Entities.Community.Credits.CreditsTransactionsRuleSearchOrderParamEnum.OrderByPriority;
+            }
+            else if (enumDcValue == Contracts.Credits.CreditsTransactionsRuleSearchOrderParamDataContract.OrderByCreationDate)
+            {
+                return Entities.Community.Credits.CreditsTransactionsRuleSearchOrderParamEnum.OrderByCreationDate;
+            }
+            else if (enumDcValue == Contracts.Credits.CreditsTransactionsRuleSearchOrderParamDataContract.OrderByUpdateDate)
+            {
+                return Entities.Community.Credits.CreditsTransactionsRuleSearchOrderParamEnum.OrderByUpdateDate;
+            }
+            else if (enumDcValue == Contracts.Credits.CreditsTransactionsRuleSearchOrderParamDataContract.OrderByName)
+            {
+                return Entities.Community.Credits.CreditsTransactionsRuleSearchOrderParamEnum.OrderByName;
+            }
+            else if (enumDcValue == Contracts.Credits.CreditsTransactionsRuleSearchOrderParamDataContract.OrderByNameDescr)
+            {
+                return Entities.Community.Credits.CreditsTransactionsRuleSearchOrderParamEnum.OrderByNameDescr;
+            }
+            else if (enumDcValue == Contracts.Credits.CreditsTransactionsRuleSearchOrderParamDataContract.OrderByTransactionsType)
+            {
+                return Entities.Community.Credits.CreditsTransactionsRuleSearchOrderParamEnum.OrderByTransactionsType;
+            }
+            else if (enumDcValue == Contracts.Credits.CreditsTransactionsRuleSearchOrderParamDataContract.OrderByTransactionsTypeDescr)
+            {
+                return Entities.Community.Credits.CreditsTransactionsRuleSearchOrderParamEnum.OrderByTransactionsTypeDescr;
+            }
+            else if (enumDcValue == Contracts.Credits.CreditsTransactionsRuleSearchOrderParamDataContract.OrderByProductValueChargeType)
+            {
+                return Entities.Community.Credits.CreditsTransactionsRuleSearchOrderParamEnum.OrderByProductValueChargeType;
+            }
+            else if (enumDcValue == Contracts.Credits.CreditsTransactionsRuleSearchOrderParamDataContract.OrderByProductValueChargeTypeDescr)
+            {
+                return Entities.Community.Credits.CreditsTransactionsRuleSearchOrderParamEnum.OrderByProductValueChargeTypeDescr;
+            }
+            else if (enumDcValue == Contracts.Credits.CreditsTransactionsRuleSearchOrderParamDataContract.OrderByValueType)
+            {
+                return Entities.Community.Credits.CreditsTransactionsRuleSearchOrderParamEnum.OrderByValueType;
+            }
+            else if (enumDcValue == Contracts.Credits.CreditsTransactionsRuleSearchOrderParamDataContract.OrderByValueTypeDescr)
+            {
+                return Entities.Community.Credits.CreditsTransactionsRuleSearchOrderParamEnum.OrderByValueTypeDescr;
+            }
+            else if (enumDcValue == Contracts.Credits.CreditsTransactionsRuleSearchOrderParamDataContract.OrderByValueTransactionsType)
+            {
+                return Entities.Community.Credits.CreditsTransactionsRuleSearchOrderParamEnum.OrderByValueTransactionsType;
+            }
+            else if (enumDcValue == Contracts.Credits.CreditsTransactionsRuleSearchOrderParamDataContract.OrderByValueTransactionsTypeDescr)
+            {
+                return Entities.Community.Credits.CreditsTransactionsRuleSearchOrderParamEnum.OrderByValueTransactionsTypeDescr;
             }
             else
             {

@@ -53,6 +53,20 @@ namespace AlneDex.Services.Community.Implementation.Credits
                 if (enumDcValue == CreditsTransactionsRuleSearchOrderParamDataContract.TransactionTypeDESC) return CreditsTransactionsRuleSearchOrderParamEnum.TransactionTypeDESC;
                 if (enumDcValue == CreditsTransactionsRuleSearchOrderParamDataContract.VersionDateASC) return CreditsTransactionsRuleSearchOrderParamEnum.VersionDateASC;
                 if (enumDcValue == CreditsTransactionsRuleSearchOrderParamDataContract.VersionDateDESC) return CreditsTransactionsRuleSearchOrderParamEnum.VersionDateDESC;
+                if (enumDcValue == CreditsTransactionsRuleSearchOrderParamDataContract.Id) return CreditsTransactionsRuleSearchOrderParamEnum.Id;
+                if (enumDcValue == CreditsTransactionsRuleSearchOrderParamDataContract.Name) return CreditsTransactionsRuleSearchOrderParamEnum.Name;
+                if (enumDcValue == CreditsTransactionsRuleSearchOrderParamDataContract.Description) return CreditsTransactionsRuleSearchOrderParamEnum.Description;
+                if (enumDcValue == CreditsTransactionsRuleSearchOrderParamDataContract.CreationDate) return CreditsTransactionsRuleSearchOrderParamEnum.CreationDate;
+                if (enumDcValue == CreditsTransactionsRuleSearchOrderParamDataContract.LastModifiedDate) return CreditsTransactionsRuleSearchOrderParamEnum.LastModifiedDate;
+                if (enumDcValue == CreditsTransactionsRuleSearchOrderParamDataContract.StatusId) return CreditsTransactionsRuleSearchOrderParamEnum.StatusId;
+                if (enumDcValue == CreditsTransactionsRuleSearchOrderParamDataContract.OtpOrTransactionsCanBeUsed) return CreditsTransactionsRuleSearchOrderParamEnum.OtpOrTransactionsCanBeUsed;
+                if (enumDcValue == CreditsTransactionsRuleSearchOrderParamDataContract.AmountToEuroRate) return CreditsTransactionsRuleSearchOrderParamEnum.AmountToEuroRate;
+                if (enumDcValue == CreditsTransactionsRuleSearchOrderParamDataContract.ExpirationInDays) return CreditsTransactionsRuleSearchOrderParamEnum.ExpirationInDays;
+                if (enumDcValue == CreditsTransactionsRuleSearchOrderParamDataContract.NotificationBeforeExpirationInDays) return CreditsTransactionsRuleSearchOrderParamEnum.NotificationBeforeExpirationInDays;
+                if (enumDcValue == CreditsTransactionsRuleSearchOrderParamDataContract.UnitCode) return CreditsTransactionsRuleSearchOrderParamEnum.UnitCode;
+                if (enumDcValue == CreditsTransactionsRuleSearchOrderParamDataContract.IvaCode) return CreditsTransactionsRuleSearchOrderParamEnum.IvaCode;
+                if (enumDcValue == CreditsTransactionsRuleSearchOrderParamDataContract.CreditRuleMinPackQuantity) return CreditsTransactionsRuleSearchOrderParamEnum.CreditRuleMinPackQuantity;
+                if (enumDcValue == CreditsTransactionsRuleSearchOrderParamDataContract.CreditRuleMaxPackQuantity) return CreditsTransactionsRuleSearchOrderParamEnum.CreditRuleMaxPackQuantity;
                 // Reached only for a non-null value with no mapping, such as a newly added member
                 // or a number cast into the enum.
                 throw new NotSupportedException();
@@ -122,6 +136,20 @@ namespace AlneDex.Services.Community.Implementation.Credits
             if (enumValue == CreditsTransactionsRuleSearchOrderParamEnum.TransactionTypeDESC) return CreditsTransactionsRuleSearchOrderParamDataContract.TransactionTypeDESC;
             if (enumValue == CreditsTransactionsRuleSearchOrderParamEnum.VersionDateASC) return CreditsTransactionsRuleSearchOrderParamDataContract.VersionDateASC;
             if (enumValue == CreditsTransactionsRuleSearchOrderParamEnum.VersionDateDESC) return CreditsTransactionsRuleSearchOrderParamDataContract.VersionDateDESC;
+            if (enumValue == CreditsTransactionsRuleSearchOrderParamEnum.Id) return CreditsTransactionsRuleSearchOrderParamDataContract.Id;
+            if (enumValue == CreditsTransactionsRuleSearchOrderParamEnum.Name) return CreditsTransactionsRuleSearchOrderParamDataContract.Name;
+            if (enumValue == CreditsTransactionsRuleSearchOrderParamEnum.Description) return CreditsTransactionsRuleSearchOrderParamDataContract.Description;
+            if (enumValue == CreditsTransactionsRuleSearchOrderParamEnum.CreationDate) return CreditsTransactionsRuleSearchOrderParamDataContract.CreationDate;
+            if (enumValue == CreditsTransactionsRuleSearchOrderParamEnum.LastModifiedDate) return CreditsTransactionsRuleSearchOrderParamDataContract.LastModifiedDate;
+            if (enumValue == CreditsTransactionsRuleSearchOrderParamEnum.StatusId) return CreditsTransactionsRuleSearchOrderParamDataContract.StatusId;
+            if (enumValue == CreditsTransactionsRuleSearchOrderParamEnum.OtpOrTransactionsCanBeUsed) return CreditsTransactionsRuleSearchOrderParamDataContract.OtpOrTransactionsCanBeUsed;
+            if (enumValue == CreditsTransactionsRuleSearchOrderParamEnum.AmountToEuroRate) return CreditsTransactionsRuleSearchOrderParamDataContract.AmountToEuroRate;
+            if (enumValue == CreditsTransactionsRuleSearchOrderParamEnum.ExpirationInDays) return CreditsTransactionsRuleSearchOrderParamDataContract.ExpirationInDays;
+            if (enumValue == CreditsTransactionsRuleSearchOrderParamEnum.NotificationBeforeExpirationInDays) return CreditsTransactionsRuleSearchOrderParamDataContract.NotificationBeforeExpirationInDays;
+            if (enumValue == CreditsTransactionsRuleSearchOrderParamEnum.UnitCode) return CreditsTransactionsRuleSearchOrderParamDataContract.UnitCode;
+            if (enumValue == CreditsTransactionsRuleSearchOrderParamEnum.IvaCode) return CreditsTransactionsRuleSearchOrderParamDataContract.IvaCode;
+            if (enumValue == CreditsTransactionsRuleSearchOrderParamEnum.CreditRuleMinPackQuantity) return CreditsTransactionsRuleSearchOrderParamDataContract.CreditRuleMinPackQuantity;
+            if (enumValue == CreditsTransactionsRuleSearchOrderParamEnum.CreditRuleMaxPackQuantity) return CreditsTransactionsRuleSearchOrderParamDataContract.CreditRuleMaxPackQuantity;
             // Reached for any business value not listed above, including undefined numeric values.
             throw new NotSupportedException();
         }
@@ -162,6 +190,20 @@ namespace AlneDex.Services.Community.Implementation.Credits
                 if (enumValue == CreditsTransactionsRuleSearchOrderParamEnum.TransactionTypeDESC) return CreditsTransactionsRuleSearchOrderParamDataContract.TransactionTypeDESC;
                 if (enumValue == CreditsTransactionsRuleSearchOrderParamEnum.VersionDateASC) return CreditsTransactionsRuleSearchOrderParamDataContract.VersionDateASC;
                 if (enumValue == CreditsTransactionsRuleSearchOrderParamEnum.VersionDateDESC) return CreditsTransactionsRuleSearchOrderParamDataContract.VersionDateDESC;
+                if (enumValue == CreditsTransactionsRuleSearchOrderParamEnum.Id) return CreditsTransactionsRuleSearchOrderParamDataContract.Id;
+                if (enumValue == CreditsTransactionsRuleSearchOrderParamEnum.Name) return CreditsTransactionsRuleSearchOrderParamDataContract.Name;
+                if (enumValue == CreditsTransactionsRuleSearchOrderParamEnum.Description) return CreditsTransactionsRuleSearchOrderParamDataContract.Description;
+                if (enumValue == CreditsTransactionsRuleSearchOrderParamEnum.CreationDate) return CreditsTransactionsRuleSearchOrderParamDataContract.CreationDate;
+                if (enumValue == CreditsTransactionsRuleSearchOrderParamEnum.LastModifiedDate) return CreditsTransactionsRuleSearchOrderParamDataContract.LastModifiedDate;
+                if (enumValue == CreditsTransactionsRuleSearchOrderParamEnum.StatusId) return CreditsTransactionsRuleSearchOrderParamDataContract.StatusId;
+                if (enumValue == CreditsTransactionsRuleSearchOrderParamEnum.OtpOrTransactionsCanBeUsed) return CreditsTransactionsRuleSearchOrderParamDataContract.OtpOrTransactionsCanBeUsed;
+                if (enumValue == CreditsTransactionsRuleSearchOrderParamEnum.AmountToEuroRate) return CreditsTransactionsRuleSearchOrderParamDataContract.AmountToEuroRate;
+                if (enumValue == CreditsTransactionsRuleSearchOrderParamEnum.ExpirationInDays) return CreditsTransactionsRuleSearchOrderParamDataContract.ExpirationInDays;
+                if (enumValue == CreditsTransactionsRuleSearchOrderParamEnum.NotificationBeforeExpirationInDays) return CreditsTransactionsRuleSearchOrderParamDataContract.NotificationBeforeExpirationInDays;
+                if (enumValue == CreditsTransactionsRuleSearchOrderParamEnum.UnitCode) return CreditsTransactionsRuleSearchOrderParamDataContract.UnitCode;
+                if (enumValue == CreditsTransactionsRuleSearchOrderParamEnum.IvaCode) return CreditsTransactionsRuleSearchOrderParamDataContract.IvaCode;
+                if (enumValue == CreditsTransactionsRuleSearchOrderParamEnum.CreditRuleMinPackQuantity) return CreditsTransactionsRuleSearchOrderParamDataContract.CreditRuleMinPackQuantity;
+                if (enumValue == CreditsTransactionsRuleSearchOrderParamEnum.CreditRuleMaxPackQuantity) return CreditsTransactionsRuleSearchOrderParamDataContract.CreditRuleMaxPackQuantity;
                 // A non-null value with no mapping throws instead of turning into null, so a null
                 // result always means "no sort choice given".
                 throw new NotSupportedException();

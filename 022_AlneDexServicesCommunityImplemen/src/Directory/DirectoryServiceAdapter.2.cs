@@ -401,6 +401,10 @@ namespace AlneDex.Services.Community.Implementation.Directory
                     return DirectorySearchOptionsEnum.SmsSearch;
                 case Contracts.Directory.DirectorySearchOptionsDataContract.TagSearch:
                     return DirectorySearchOptionsEnum.TagSearch;
+                case Contracts.Directory.DirectorySearchOptionsDataContract.Address:
+                    return DirectorySearchOptionsEnum.Address;
+                case Contracts.Directory.DirectorySearchOptionsDataContract.CompanyCode:
+                    return DirectorySearchOptionsEnum.CompanyCode;
                 default:
                     throw new NotSupportedException();
             }
@@ -436,6 +440,10 @@ namespace AlneDex.Services.Community.Implementation.Directory
                         return DirectorySearchOptionsEnum.SmsSearch;
                     case Contracts.Directory.DirectorySearchOptionsDataContract.TagSearch:
                         return DirectorySearchOptionsEnum.TagSearch;
+                    case Contracts.Directory.DirectorySearchOptionsDataContract.Address:
+                        return DirectorySearchOptionsEnum.Address;
+                    case Contracts.Directory.DirectorySearchOptionsDataContract.CompanyCode:
+                        return DirectorySearchOptionsEnum.CompanyCode;
                     default:
                         throw new NotSupportedException();
                 }
@@ -495,6 +503,10 @@ namespace AlneDex.Services.Community.Implementation.Directory
                     return Contracts.Directory.DirectorySearchOptionsDataContract.SmsSearch;
                 case DirectorySearchOptionsEnum.TagSearch:
                     return Contracts.Directory.DirectorySearchOptionsDataContract.TagSearch;
+                case DirectorySearchOptionsEnum.Address:
+                    return Contracts.Directory.DirectorySearchOptionsDataContract.Address;
+                case DirectorySearchOptionsEnum.CompanyCode:
+                    return Contracts.Directory.DirectorySearchOptionsDataContract.CompanyCode;
                 default:
                     throw new NotSupportedException();
             }
@@ -529,6 +541,10 @@ namespace AlneDex.Services.Community.Implementation.Directory
                         return Contracts.Directory.DirectorySearchOptionsDataContract.SmsSearch;
                     case DirectorySearchOptionsEnum.TagSearch:
                         return Contracts.Directory.DirectorySearchOptionsDataContract.TagSearch;
+                    case DirectorySearchOptionsEnum.Address:
+                        return Contracts.Directory.DirectorySearchOptionsDataContract.Address;
+                    case DirectorySearchOptionsEnum.CompanyCode:
+                        return Contracts.Directory.DirectorySearchOptionsDataContract.CompanyCode;
                     default:
                         throw new NotSupportedException();
                 }

@@ -437,6 +437,34 @@ namespace AlneDex.Services.Community.Implementation.Operations
 				return OperationTypeSearchOrderParamEnum.VersionDateASC;
 			if (enumDcValue == OperationTypeSearchOrderParamDataContract.VersionDateDESC)
 				return OperationTypeSearchOrderParamEnum.VersionDateDESC;
+			if (enumDcValue == OperationTypeSearchOrderParamDataContract.HighestCancelPrice)
+				return OperationTypeSearchOrderParamEnum.HighestCancelPrice;
+			if (enumDcValue == OperationTypeSearchOrderParamDataContract.HighestCancelTime)
+				return OperationTypeSearchOrderParamEnum.HighestCancelTime;
+			if (enumDcValue == OperationTypeSearchOrderParamDataContract.HighestCommunicationValue)
+				return OperationTypeSearchOrderParamEnum.HighestCommunicationValue;
+			if (enumDcValue == OperationTypeSearchOrderParamDataContract.HighestImprovementValue)
+				return OperationTypeSearchOrderParamEnum.HighestImprovementValue;
+			if (enumDcValue == OperationTypeSearchOrderParamDataContract.HighestIndexValue)
+				return OperationTypeSearchOrderParamEnum.HighestIndexValue;
+			if (enumDcValue == OperationTypeSearchOrderParamDataContract.HighestNoiseProtectionValue)
+				return OperationTypeSearchOrderParamEnum.HighestNoiseProtectionValue;
+			if (enumDcValue == OperationTypeSearchOrderParamDataContract.HighestProtectionValue)
+				return OperationTypeSearchOrderParamEnum.HighestProtectionValue;
+			if (enumDcValue == OperationTypeSearchOrderParamDataContract.LowestCancelPrice)
+				return OperationTypeSearchOrderParamEnum.LowestCancelPrice;
+			if (enumDcValue == OperationTypeSearchOrderParamDataContract.LowestCancelTime)
+				return OperationTypeSearchOrderParamEnum.LowestCancelTime;
+			if (enumDcValue == OperationTypeSearchOrderParamDataContract.LowestCommunicationValue)
+				return OperationTypeSearchOrderParamEnum.LowestCommunicationValue;
+			if (enumDcValue == OperationTypeSearchOrderParamDataContract.LowestImprovementValue)
+				return OperationTypeSearchOrderParamEnum.LowestImprovementValue;
+			if (enumDcValue == OperationTypeSearchOrderParamDataContract.LowestIndexValue)
+				return OperationTypeSearchOrderParamEnum.LowestIndexValue;
+			if (enumDcValue == OperationTypeSearchOrderParamDataContract.LowestNoiseProtectionValue)
+				return OperationTypeSearchOrderParamEnum.LowestNoiseProtectionValue;
+			if (enumDcValue == OperationTypeSearchOrderParamDataContract.LowestProtectionValue)
+				return OperationTypeSearchOrderParamEnum.LowestProtectionValue;
 			throw new NotSupportedException();
 		}
 
@@ -504,6 +532,34 @@ namespace AlneDex.Services.Community.Implementation.Operations
 					return OperationTypeSearchOrderParamEnum.VersionDateASC;
 				if (enumDcValue.Value == OperationTypeSearchOrderParamDataContract.VersionDateDESC)
 					return OperationTypeSearchOrderParamEnum.VersionDateDESC;
+				if (enumDcValue.Value == OperationTypeSearchOrderParamDataContract.HighestCancelPrice)
+					return OperationTypeSearchOrderParamEnum.HighestCancelPrice;
+				if (enumDcValue.Value == OperationTypeSearchOrderParamDataContract.HighestCancelTime)
+					return OperationTypeSearchOrderParamEnum.HighestCancelTime;
+				if (enumDcValue.Value == OperationTypeSearchOrderParamDataContract.HighestCommunicationValue)
+					return OperationTypeSearchOrderParamEnum.HighestCommunicationValue;
+				if (enumDcValue.Value == OperationTypeSearchOrderParamDataContract.HighestImprovementValue)
+					return OperationTypeSearchOrderParamEnum.HighestImprovementValue;
+				if (enumDcValue.Value == OperationTypeSearchOrderParamDataContract.HighestIndexValue)
+					return OperationTypeSearchOrderParamEnum.HighestIndexValue;
+				if (enumDcValue.Value == OperationTypeSearchOrderParamDataContract.HighestNoiseProtectionValue)
+					return OperationTypeSearchOrderParamEnum.HighestNoiseProtectionValue;
+				if (enumDcValue.Value == OperationTypeSearchOrderParamDataContract.HighestProtectionValue)
+					return OperationTypeSearchOrderParamEnum.HighestProtectionValue;
+				if (enumDcValue.Value == OperationTypeSearchOrderParamDataContract.LowestCancelPrice)
+					return OperationTypeSearchOrderParamEnum.LowestCancelPrice;
+				if (enumDcValue.Value == OperationTypeSearchOrderParamDataContract.LowestCancelTime)
+					return OperationTypeSearchOrderParamEnum.LowestCancelTime;
+				if (enumDcValue.Value == OperationTypeSearchOrderParamDataContract.LowestCommunicationValue)
+					return OperationTypeSearchOrderParamEnum.LowestCommunicationValue;
+				if (enumDcValue.Value == OperationTypeSearchOrderParamDataContract.LowestImprovementValue)
+					return OperationTypeSearchOrderParamEnum.LowestImprovementValue;
+				if (enumDcValue.Value == OperationTypeSearchOrderParamDataContract.LowestIndexValue)
+					return OperationTypeSearchOrderParamEnum.LowestIndexValue;
+				if (enumDcValue.Value == OperationTypeSearchOrderParamDataContract.LowestNoiseProtectionValue)
+					return OperationTypeSearchOrderParamEnum.LowestNoiseProtectionValue;
+				if (enumDcValue.Value == OperationTypeSearchOrderParamDataContract.LowestProtectionValue)
+					return OperationTypeSearchOrderParamEnum.LowestProtectionValue;
 				throw new NotSupportedException();
 			}
 			return null;

@@ -136,6 +136,62 @@ namespace AlneDex.Services.Community.Implementation.Operations
             {
                 return OperationTypeSearchOrderParamDataContract.VersionDateDESC;
             }
+            if (enumValue == OperationTypeSearchOrderParamEnum.CreationDateTime)
+            {
+                return OperationTypeSearchOrderParamDataContract.CreationDateTime;
+            }
+            if (enumValue == OperationTypeSearchOrderParamEnum.Description)
+            {
+                return OperationTypeSearchOrderParamDataContract.Description;
+            }
+            if (enumValue == OperationTypeSearchOrderParamEnum.ExternalReferenceId)
+            {
+                return OperationTypeSearchOrderParamDataContract.ExternalReferenceId;
+            }
+            if (enumValue == OperationTypeSearchOrderParamEnum.Id)
+            {
+                return OperationTypeSearchOrderParamDataContract.Id;
+            }
+            if (enumValue == OperationTypeSearchOrderParamEnum.IsActive)
+            {
+                return OperationTypeSearchOrderParamDataContract.IsActive;
+            }
+            if (enumValue == OperationTypeSearchOrderParamEnum.IsDeleted)
+            {
+                return OperationTypeSearchOrderParamDataContract.IsDeleted;
+            }
+            if (enumValue == OperationTypeSearchOrderParamEnum.IsManagedLocally)
+            {
+                return OperationTypeSearchOrderParamDataContract.IsManagedLocally;
+            }
+            if (enumValue == OperationTypeSearchOrderParamEnum.IsService)
+            {
+                return OperationTypeSearchOrderParamDataContract.IsService;
+            }
+            if (enumValue == OperationTypeSearchOrderParamEnum.IsSystem)
+            {
+                return OperationTypeSearchOrderParamDataContract.IsSystem;
+            }
+            if (enumValue == OperationTypeSearchOrderParamEnum.ModificationDateTime)
+            {
+                return OperationTypeSearchOrderParamDataContract.ModificationDateTime;
+            }
+            if (enumValue == OperationTypeSearchOrderParamEnum.Name)
+            {
+                return OperationTypeSearchOrderParamDataContract.Name;
+            }
+            if (enumValue == OperationTypeSearchOrderParamEnum.OperationTypeSpecificAttribute)
+            {
+                return OperationTypeSearchOrderParamDataContract.OperationTypeSpecificAttribute;
+            }
+            if (enumValue == OperationTypeSearchOrderParamEnum.Sequence)
+            {
+                return OperationTypeSearchOrderParamDataContract.Sequence;
+            }
+            if (enumValue == OperationTypeSearchOrderParamEnum.Value)
+            {
+                return OperationTypeSearchOrderParamDataContract.Value;
+            }
             // Any value without a branch above, such as a new member added to
             // OperationTypeSearchOrderParamEnum or an integer cast into it, ends here. Every new
             // enum member therefore needs its own branch, or the mapping fails at run time rather
@@ -265,6 +321,62 @@ namespace AlneDex.Services.Community.Implementation.Operations
                 if (enumValue.Value == OperationTypeSearchOrderParamEnum.VersionDateDESC)
                 {
                     return OperationTypeSearchOrderParamDataContract.VersionDateDESC;
+                }
+                if (enumValue.Value == OperationTypeSearchOrderParamEnum.CreationDateTime)
+                {
+                    return OperationTypeSearchOrderParamDataContract.CreationDateTime;
+                }
+                if (enumValue.Value == OperationTypeSearchOrderParamEnum.Description)
+                {
+                    return OperationTypeSearchOrderParamDataContract.Description;
+                }
+                if (enumValue.Value == OperationTypeSearchOrderParamEnum.ExternalReferenceId)
+                {
+                    return OperationTypeSearchOrderParamDataContract.ExternalReferenceId;
+                }
+                if (enumValue.Value == OperationTypeSearchOrderParamEnum.Id)
+                {
+                    return OperationTypeSearchOrderParamDataContract.Id;
+                }
+                if (enumValue.Value == OperationTypeSearchOrderParamEnum.IsActive)
+                {
+                    return OperationTypeSearchOrderParamDataContract.IsActive;
+                }
+                if (enumValue.Value == OperationTypeSearchOrderParamEnum.IsDeleted)
+                {
+                    return OperationTypeSearchOrderParamDataContract.IsDeleted;
+                }
+                if (enumValue.Value == OperationTypeSearchOrderParamEnum.IsManagedLocally)
+                {
+                    return OperationTypeSearchOrderParamDataContract.IsManagedLocally;
+                }
+                if (enumValue.Value == OperationTypeSearchOrderParamEnum.IsService)
+                {
+                    return OperationTypeSearchOrderParamDataContract.IsService;
+                }
+                if (enumValue.Value == OperationTypeSearchOrderParamEnum.IsSystem)
+                {
+                    return OperationTypeSearchOrderParamDataContract.IsSystem;
+                }
+                if (enumValue.Value == OperationTypeSearchOrderParamEnum.ModificationDateTime)
+                {
+                    return OperationTypeSearchOrderParamDataContract.ModificationDateTime;
+                }
+                if (enumValue.Value == OperationTypeSearchOrderParamEnum.Name)
+                {
+                    return OperationTypeSearchOrderParamDataContract.Name;
+                }
+                if (enumValue.Value == OperationTypeSearchOrderParamEnum.OperationTypeSpecificAttribute)
+                {
+                    return OperationTypeSearchOrderParamDataContract.OperationTypeSpecificAttribute;
+                }
+                if (enumValue.Value == OperationTypeSearchOrderParamEnum.Sequence)
+                {
+                    return OperationTypeSearchOrderParamDataContract.Sequence;
+                }
+                if (enumValue.Value == OperationTypeSearchOrderParamEnum.Value)
+                {
+                    return OperationTypeSearchOrderParamDataContract.Value;
                 }
                 // This branch list repeats the non-nullable overload. A member added there must
                 // also be added here, or nullable callers still throw for it.

@@ -685,6 +685,19 @@ namespace AlneDex.Services.Community.Implementation.Operations
                 case global::Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum.Activated: return global::Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract.Activated;
                 case global::Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum.Deleted: return global::Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract.Deleted;
                 case global::Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum.New: return global::Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract.New;
+                case global::Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum.AllowEnable: return global::Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract.AllowEnable;
+                case global::Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum.Editing: return global::Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract.Editing;
+                case global::Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum.StatusInProgress: return global::Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract.StatusInProgress;
+                case global::Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum.ReadOnly: return global::Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract.ReadOnly;
+                case global::Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum.Passive: return global::Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract.Passive;
+                case global::Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum.Suspended: return global::Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract.Suspended;
+                case global::Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum.Pending: return global::Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract.Pending;
+                case global::Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum.LifeCycle: return global::Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract.LifeCycle;
+                case global::Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum.FullEdit: return global::Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract.FullEdit;
+                case global::Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum.Archived: return global::Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract.Archived;
+                case global::Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum.Approved: return global::Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract.Approved;
+                case global::Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum.Changed: return global::Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract.Changed;
+                case global::Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum.Normal: return global::Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract.Normal;
             }
             throw new global::System.NotSupportedException();
         }
@@ -752,6 +765,28 @@ namespace AlneDex.Services.Community.Implementation.Operations
                 case global::Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract.Deleted: return global::Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum.Deleted;
                 case global::Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract.InActive: return global::Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum.InActive;
                 case global::Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract.New: return global::Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum.New;
+                case global::Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract.AllowEnable: return global::Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum.AllowEnable;
+                case global::Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract.Editing: return global::Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum.Editing;
+                case global::Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract.Enabled: return global::Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum.Enabled;
+                case global::Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract.VALID: return global::Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum.VALID;
+                case global::Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract.A: return global::Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum.A;
+                case global::Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract.Disabled: return global::Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum.Disabled;
+                case global::Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract.Deactive: return global::Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum.Deactive;
+                case global::Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract.ACTIVATED: return global::Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum.ACTIVATED;
+                case global::Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract.Activate: return global::Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum.Activate;
+                case global::Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract.Edition: return global::Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum.Edition;
+                case global::Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract.StatusInProgress: return global::Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum.StatusInProgress;
+                case global::Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract.ReadOnly: return global::Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum.ReadOnly;
+                case global::Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract.Passive: return global::Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum.Passive;
+                case global::Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract.Delete: return global::Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum.Delete;
+                case global::Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract.Suspended: return global::Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum.Suspended;
+                case global::Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract.Pending: return global::Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum.Pending;
+                case global::Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract.LifeCycle: return global::Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum.LifeCycle;
+                case global::Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract.FullEdit: return global::Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum.FullEdit;
+                case global::Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract.Archived: return global::Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum.Archived;
+                case global::Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract.Approved: return global::Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum.Approved;
+                case global::Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract.Changed: return global::Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum.Changed;
+                case global::Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract.Normal: return global::Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum.Normal;
             }
             throw new global::System.NotSupportedException();
         }

@@ -353,6 +353,30 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                     return SupportDataSearchOrderParamEnum.VersionDateASC;
                 case SupportDataSearchOrderParamDataContract.VersionDateDESC:
                     return SupportDataSearchOrderParamEnum.VersionDateDESC;
+                case SupportDataSearchOrderParamDataContract.Code:
+                    return SupportDataSearchOrderParamEnum.Code;
+                case SupportDataSearchOrderParamDataContract.Title:
+                    return SupportDataSearchOrderParamEnum.Title;
+                case SupportDataSearchOrderParamDataContract.ChildGroup:
+                    return SupportDataSearchOrderParamEnum.ChildGroup;
+                case SupportDataSearchOrderParamDataContract.Classification:
+                    return SupportDataSearchOrderParamEnum.Classification;
+                case SupportDataSearchOrderParamDataContract.Email:
+                    return SupportDataSearchOrderParamEnum.Email;
+                case SupportDataSearchOrderParamDataContract.MinimumCommittment:
+                    return SupportDataSearchOrderParamEnum.MinimumCommittment;
+                case SupportDataSearchOrderParamDataContract.Order:
+                    return SupportDataSearchOrderParamEnum.Order;
+                case SupportDataSearchOrderParamDataContract.ParentCode:
+                    return SupportDataSearchOrderParamEnum.ParentCode;
+                case SupportDataSearchOrderParamDataContract.MobilePhone:
+                    return SupportDataSearchOrderParamEnum.MobilePhone;
+                case SupportDataSearchOrderParamDataContract.Telephone:
+                    return SupportDataSearchOrderParamEnum.Telephone;
+                case SupportDataSearchOrderParamDataContract.TelephonePrefix:
+                    return SupportDataSearchOrderParamEnum.TelephonePrefix;
+                case SupportDataSearchOrderParamDataContract.Type:
+                    return SupportDataSearchOrderParamEnum.Type;
                 default:
                     throw new NotSupportedException();
             }
@@ -406,6 +430,30 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                         return SupportDataSearchOrderParamEnum.VersionDateASC;
 					case SupportDataSearchOrderParamDataContract.VersionDateDESC:
                         return SupportDataSearchOrderParamEnum.VersionDateDESC;
+					case SupportDataSearchOrderParamDataContract.Code:
+                        return SupportDataSearchOrderParamEnum.Code;
+					case SupportDataSearchOrderParamDataContract.Title:
+                        return SupportDataSearchOrderParamEnum.Title;
+					case SupportDataSearchOrderParamDataContract.ChildGroup:
+                        return SupportDataSearchOrderParamEnum.ChildGroup;
+					case SupportDataSearchOrderParamDataContract.Classification:
+                        return SupportDataSearchOrderParamEnum.Classification;
+					case SupportDataSearchOrderParamDataContract.Email:
+                        return SupportDataSearchOrderParamEnum.Email;
+					case SupportDataSearchOrderParamDataContract.MinimumCommittment:
+                        return SupportDataSearchOrderParamEnum.MinimumCommittment;
+					case SupportDataSearchOrderParamDataContract.Order:
+                        return SupportDataSearchOrderParamEnum.Order;
+					case SupportDataSearchOrderParamDataContract.ParentCode:
+                        return SupportDataSearchOrderParamEnum.ParentCode;
+					case SupportDataSearchOrderParamDataContract.MobilePhone:
+                        return SupportDataSearchOrderParamEnum.MobilePhone;
+					case SupportDataSearchOrderParamDataContract.Telephone:
+                        return SupportDataSearchOrderParamEnum.Telephone;
+					case SupportDataSearchOrderParamDataContract.TelephonePrefix:
+                        return SupportDataSearchOrderParamEnum.TelephonePrefix;
+					case SupportDataSearchOrderParamDataContract.Type:
+                        return SupportDataSearchOrderParamEnum.Type;
                     default:
                         throw new NotSupportedException();
 				}

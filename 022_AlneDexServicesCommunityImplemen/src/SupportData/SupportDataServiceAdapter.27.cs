@@ -71,6 +71,14 @@ namespace AlneDex.Services.Community.Implementation.SupportData
             else if (enumValue == SupportDataSearchOrderParamEnum.UniqueIdentifierDESC) return SupportDataSearchOrderParamDataContract.UniqueIdentifierDESC;
             else if (enumValue == SupportDataSearchOrderParamEnum.VersionDateASC) return SupportDataSearchOrderParamDataContract.VersionDateASC;
             else if (enumValue == SupportDataSearchOrderParamEnum.VersionDateDESC) return SupportDataSearchOrderParamDataContract.VersionDateDESC;
+            else if (enumValue == SupportDataSearchOrderParamEnum.UoMCodeAsc) return SupportDataSearchOrderParamDataContract.UoMCodeAsc;
+            else if (enumValue == SupportDataSearchOrderParamEnum.UoMCodeDesc) return SupportDataSearchOrderParamDataContract.UoMCodeDesc;
+            else if (enumValue == SupportDataSearchOrderParamEnum.UoMDescriptionAsc) return SupportDataSearchOrderParamDataContract.UoMDescriptionAsc;
+            else if (enumValue == SupportDataSearchOrderParamEnum.UoMDescriptionDesc) return SupportDataSearchOrderParamDataContract.UoMDescriptionDesc;
+            else if (enumValue == SupportDataSearchOrderParamEnum.CodeAsc) return SupportDataSearchOrderParamDataContract.CodeAsc;
+            else if (enumValue == SupportDataSearchOrderParamEnum.CodeDesc) return SupportDataSearchOrderParamDataContract.CodeDesc;
+            else if (enumValue == SupportDataSearchOrderParamEnum.OrdinalNumberAsc) return SupportDataSearchOrderParamDataContract.OrdinalNumberAsc;
+            else if (enumValue == SupportDataSearchOrderParamEnum.OrdinalNumberDesc) return SupportDataSearchOrderParamDataContract.OrdinalNumberDesc;
 
             // Reached for any value not listed above, including an integer cast to the enum that
             // matches no named member.
@@ -109,6 +117,14 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 else if (enumValue.Value == SupportDataSearchOrderParamEnum.UniqueIdentifierDESC) return SupportDataSearchOrderParamDataContract.UniqueIdentifierDESC;
                 else if (enumValue.Value == SupportDataSearchOrderParamEnum.VersionDateASC) return SupportDataSearchOrderParamDataContract.VersionDateASC;
                 else if (enumValue.Value == SupportDataSearchOrderParamEnum.VersionDateDESC) return SupportDataSearchOrderParamDataContract.VersionDateDESC;
+                else if (enumValue.Value == SupportDataSearchOrderParamEnum.UoMCodeAsc) return SupportDataSearchOrderParamDataContract.UoMCodeAsc;
+                else if (enumValue.Value == SupportDataSearchOrderParamEnum.UoMCodeDesc) return SupportDataSearchOrderParamDataContract.UoMCodeDesc;
+                else if (enumValue.Value == SupportDataSearchOrderParamEnum.UoMDescriptionAsc) return SupportDataSearchOrderParamDataContract.UoMDescriptionAsc;
+                else if (enumValue.Value == SupportDataSearchOrderParamEnum.UoMDescriptionDesc) return SupportDataSearchOrderParamDataContract.UoMDescriptionDesc;
+                else if (enumValue.Value == SupportDataSearchOrderParamEnum.CodeAsc) return SupportDataSearchOrderParamDataContract.CodeAsc;
+                else if (enumValue.Value == SupportDataSearchOrderParamEnum.CodeDesc) return SupportDataSearchOrderParamDataContract.CodeDesc;
+                else if (enumValue.Value == SupportDataSearchOrderParamEnum.OrdinalNumberAsc) return SupportDataSearchOrderParamDataContract.OrdinalNumberAsc;
+                else if (enumValue.Value == SupportDataSearchOrderParamEnum.OrdinalNumberDesc) return SupportDataSearchOrderParamDataContract.OrdinalNumberDesc;
 
                 throw new NotSupportedException();
             }
@@ -211,6 +227,32 @@ namespace AlneDex.Services.Community.Implementation.SupportData
             else if (enumDcValue == SupportDataTypeDataContract.TypeOfDocumentsList) return SupportDataTypeEnum.TypeOfDocumentsList;
             else if (enumDcValue == SupportDataTypeDataContract.FrameworkAgreementPointList) return SupportDataTypeEnum.FrameworkAgreementPointList;
             else if (enumDcValue == SupportDataTypeDataContract.FrameworkAgreementPillarList) return SupportDataTypeEnum.FrameworkAgreementPillarList;
+            else if (enumDcValue == SupportDataTypeDataContract.BatchAssignments) return SupportDataTypeEnum.BatchAssignments;
+            else if (enumDcValue == SupportDataTypeDataContract.Company) return SupportDataTypeEnum.Company;
+            else if (enumDcValue == SupportDataTypeDataContract.Connotation) return SupportDataTypeEnum.Connotation;
+            else if (enumDcValue == SupportDataTypeDataContract.Delegated) return SupportDataTypeEnum.Delegated;
+            else if (enumDcValue == SupportDataTypeDataContract.Delegation) return SupportDataTypeEnum.Delegation;
+            else if (enumDcValue == SupportDataTypeDataContract.DocClassification) return SupportDataTypeEnum.DocClassification;
+            else if (enumDcValue == SupportDataTypeDataContract.DocClassificationCommunication) return SupportDataTypeEnum.DocClassificationCommunication;
+            else if (enumDcValue == SupportDataTypeDataContract.DocClassificationDashboard) return SupportDataTypeEnum.DocClassificationDashboard;
+            else if (enumDcValue == SupportDataTypeDataContract.DocClassificationDelegation) return SupportDataTypeEnum.DocClassificationDelegation;
+            else if (enumDcValue == SupportDataTypeDataContract.DocClassificationForSuppliers) return SupportDataTypeEnum.DocClassificationForSuppliers;
+            else if (enumDcValue == SupportDataTypeDataContract.DocClassificationLibrary) return SupportDataTypeEnum.DocClassificationLibrary;
+            else if (enumDcValue == SupportDataTypeDataContract.EntityType) return SupportDataTypeEnum.EntityType;
+            else if (enumDcValue == SupportDataTypeDataContract.ExtendedDelegated) return SupportDataTypeEnum.ExtendedDelegated;
+            else if (enumDcValue == SupportDataTypeDataContract.Favorite) return SupportDataTypeEnum.Favorite;
+            else if (enumDcValue == SupportDataTypeDataContract.FavoriteCompany) return SupportDataTypeEnum.FavoriteCompany;
+            else if (enumDcValue == SupportDataTypeDataContract.InvoicesIndexedSearch) return SupportDataTypeEnum.InvoicesIndexedSearch;
+            else if (enumDcValue == SupportDataTypeDataContract.ItemType) return SupportDataTypeEnum.ItemType;
+            else if (enumDcValue == SupportDataTypeDataContract.OrderEntity) return SupportDataTypeEnum.OrderEntity;
+            else if (enumDcValue == SupportDataTypeDataContract.PaymentTermUnit) return SupportDataTypeEnum.PaymentTermUnit;
+            else if (enumDcValue == SupportDataTypeDataContract.PriceUnitType) return SupportDataTypeEnum.PriceUnitType;
+            else if (enumDcValue == SupportDataTypeDataContract.QuotationsIndexedSearch) return SupportDataTypeEnum.QuotationsIndexedSearch;
+            else if (enumDcValue == SupportDataTypeDataContract.RatingSearch) return SupportDataTypeEnum.RatingSearch;
+            else if (enumDcValue == SupportDataTypeDataContract.SentInvoice) return SupportDataTypeEnum.SentInvoice;
+            else if (enumDcValue == SupportDataTypeDataContract.SentInvoiceDashboard) return SupportDataTypeEnum.SentInvoiceDashboard;
+            else if (enumDcValue == SupportDataTypeDataContract.Supplier) return SupportDataTypeEnum.Supplier;
+            else if (enumDcValue == SupportDataTypeDataContract.UserCompanyRole) return SupportDataTypeEnum.UserCompanyRole;
             
             // Reached for any contract value not listed above, including a raw integer a client
             // sent that matches no member.
@@ -274,6 +316,32 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 else if (enumDcValue.Value == SupportDataTypeDataContract.TypeOfDocumentsList) return SupportDataTypeEnum.TypeOfDocumentsList;
                 else if (enumDcValue.Value == SupportDataTypeDataContract.FrameworkAgreementPointList) return SupportDataTypeEnum.FrameworkAgreementPointList;
                 else if (enumDcValue.Value == SupportDataTypeDataContract.FrameworkAgreementPillarList) return SupportDataTypeEnum.FrameworkAgreementPillarList;
+                else if (enumDcValue.Value == SupportDataTypeDataContract.BatchAssignments) return SupportDataTypeEnum.BatchAssignments;
+                else if (enumDcValue.Value == SupportDataTypeDataContract.Company) return SupportDataTypeEnum.Company;
+                else if (enumDcValue.Value == SupportDataTypeDataContract.Connotation) return SupportDataTypeEnum.Connotation;
+                else if (enumDcValue.Value == SupportDataTypeDataContract.Delegated) return SupportDataTypeEnum.Delegated;
+                else if (enumDcValue.Value == SupportDataTypeDataContract.Delegation) return SupportDataTypeEnum.Delegation;
+                else if (enumDcValue.Value == SupportDataTypeDataContract.DocClassification) return SupportDataTypeEnum.DocClassification;
+                else if (enumDcValue.Value == SupportDataTypeDataContract.DocClassificationCommunication) return SupportDataTypeEnum.DocClassificationCommunication;
+                else if (enumDcValue.Value == SupportDataTypeDataContract.DocClassificationDashboard) return SupportDataTypeEnum.DocClassificationDashboard;
+                else if (enumDcValue.Value == SupportDataTypeDataContract.DocClassificationDelegation) return SupportDataTypeEnum.DocClassificationDelegation;
+                else if (enumDcValue.Value == SupportDataTypeDataContract.DocClassificationForSuppliers) return SupportDataTypeEnum.DocClassificationForSuppliers;
+                else if (enumDcValue.Value == SupportDataTypeDataContract.DocClassificationLibrary) return SupportDataTypeEnum.DocClassificationLibrary;
+                else if (enumDcValue.Value == SupportDataTypeDataContract.EntityType) return SupportDataTypeEnum.EntityType;
+                else if (enumDcValue.Value == SupportDataTypeDataContract.ExtendedDelegated) return SupportDataTypeEnum.ExtendedDelegated;
+                else if (enumDcValue.Value == SupportDataTypeDataContract.Favorite) return SupportDataTypeEnum.Favorite;
+                else if (enumDcValue.Value == SupportDataTypeDataContract.FavoriteCompany) return SupportDataTypeEnum.FavoriteCompany;
+                else if (enumDcValue.Value == SupportDataTypeDataContract.InvoicesIndexedSearch) return SupportDataTypeEnum.InvoicesIndexedSearch;
+                else if (enumDcValue.Value == SupportDataTypeDataContract.ItemType) return SupportDataTypeEnum.ItemType;
+                else if (enumDcValue.Value == SupportDataTypeDataContract.OrderEntity) return SupportDataTypeEnum.OrderEntity;
+                else if (enumDcValue.Value == SupportDataTypeDataContract.PaymentTermUnit) return SupportDataTypeEnum.PaymentTermUnit;
+                else if (enumDcValue.Value == SupportDataTypeDataContract.PriceUnitType) return SupportDataTypeEnum.PriceUnitType;
+                else if (enumDcValue.Value == SupportDataTypeDataContract.QuotationsIndexedSearch) return SupportDataTypeEnum.QuotationsIndexedSearch;
+                else if (enumDcValue.Value == SupportDataTypeDataContract.RatingSearch) return SupportDataTypeEnum.RatingSearch;
+                else if (enumDcValue.Value == SupportDataTypeDataContract.SentInvoice) return SupportDataTypeEnum.SentInvoice;
+                else if (enumDcValue.Value == SupportDataTypeDataContract.SentInvoiceDashboard) return SupportDataTypeEnum.SentInvoiceDashboard;
+                else if (enumDcValue.Value == SupportDataTypeDataContract.Supplier) return SupportDataTypeEnum.Supplier;
+                else if (enumDcValue.Value == SupportDataTypeDataContract.UserCompanyRole) return SupportDataTypeEnum.UserCompanyRole;
 
                 throw new NotSupportedException();
             }

@@ -235,6 +235,102 @@ namespace AlneDex.Services.Community.Implementation.SupportData
 	        {
 		        return SupportDataTypeDataContract.UserCompanyRole;
 	        }
+	        if (enumValue == SupportDataTypeEnum.AddressLocality)
+	        {
+		        return SupportDataTypeDataContract.AddressLocality;
+	        }
+	        if (enumValue == SupportDataTypeEnum.AddressRegion)
+	        {
+		        return SupportDataTypeDataContract.AddressRegion;
+	        }
+	        if (enumValue == SupportDataTypeEnum.CorporationStatus)
+	        {
+		        return SupportDataTypeDataContract.CorporationStatus;
+	        }
+	        if (enumValue == SupportDataTypeEnum.Country)
+	        {
+		        return SupportDataTypeDataContract.Country;
+	        }
+	        if (enumValue == SupportDataTypeEnum.CreditDegree)
+	        {
+		        return SupportDataTypeDataContract.CreditDegree;
+	        }
+	        if (enumValue == SupportDataTypeEnum.DocumentsStatus)
+	        {
+		        return SupportDataTypeDataContract.DocumentsStatus;
+	        }
+	        if (enumValue == SupportDataTypeEnum.DocumentsUnit)
+	        {
+		        return SupportDataTypeDataContract.DocumentsUnit;
+	        }
+	        if (enumValue == SupportDataTypeEnum.EconomicActivity)
+	        {
+		        return SupportDataTypeDataContract.EconomicActivity;
+	        }
+	        if (enumValue == SupportDataTypeEnum.EconomicSector)
+	        {
+		        return SupportDataTypeDataContract.EconomicSector;
+	        }
+	        if (enumValue == SupportDataTypeEnum.EDAStatus)
+	        {
+		        return SupportDataTypeDataContract.EDAStatus;
+	        }
+	        if (enumValue == SupportDataTypeEnum.EntityRegistrationStatus)
+	        {
+		        return SupportDataTypeDataContract.EntityRegistrationStatus;
+	        }
+	        if (enumValue == SupportDataTypeEnum.Ethnicity)
+	        {
+		        return SupportDataTypeDataContract.Ethnicity;
+	        }
+	        if (enumValue == SupportDataTypeEnum.FiscalYearStatus)
+	        {
+		        return SupportDataTypeDataContract.FiscalYearStatus;
+	        }
+	        if (enumValue == SupportDataTypeEnum.Label)
+	        {
+		        return SupportDataTypeDataContract.Label;
+	        }
+	        if (enumValue == SupportDataTypeEnum.LegalForm)
+	        {
+		        return SupportDataTypeDataContract.LegalForm;
+	        }
+	        if (enumValue == SupportDataTypeEnum.ModelFormat)
+	        {
+		        return SupportDataTypeDataContract.ModelFormat;
+	        }
+	        if (enumValue == SupportDataTypeEnum.MovementStatus)
+	        {
+		        return SupportDataTypeDataContract.MovementStatus;
+	        }
+	        if (enumValue == SupportDataTypeEnum.MovementType)
+	        {
+		        return SupportDataTypeDataContract.MovementType;
+	        }
+	        if (enumValue == SupportDataTypeEnum.PaymentMechanism)
+	        {
+		        return SupportDataTypeDataContract.PaymentMechanism;
+	        }
+	        if (enumValue == SupportDataTypeEnum.ProductActivationStatus)
+	        {
+		        return SupportDataTypeDataContract.ProductActivationStatus;
+	        }
+	        if (enumValue == SupportDataTypeEnum.ProductCertificationStatus)
+	        {
+		        return SupportDataTypeDataContract.ProductCertificationStatus;
+	        }
+	        if (enumValue == SupportDataTypeEnum.ProductClass)
+	        {
+		        return SupportDataTypeDataContract.ProductClass;
+	        }
+	        if (enumValue == SupportDataTypeEnum.Title)
+	        {
+		        return SupportDataTypeDataContract.Title;
+	        }
+	        if (enumValue == SupportDataTypeEnum.UnitOfMeasure)
+	        {
+		        return SupportDataTypeDataContract.UnitOfMeasure;
+	        }
 	        // Reached for any value that has no branch above, including integers cast to the enum
 	        // that match no member. The caller gets a NotSupportedException rather than a default
 	        // data-contract value.
@@ -460,6 +556,102 @@ namespace AlneDex.Services.Community.Implementation.SupportData
 		        if (enumValue.Value == SupportDataTypeEnum.UserCompanyRole)
 		        {
 			        return SupportDataTypeDataContract.UserCompanyRole;
+		        }
+		        if (enumValue.Value == SupportDataTypeEnum.AddressLocality)
+		        {
+			        return SupportDataTypeDataContract.AddressLocality;
+		        }
+		        if (enumValue.Value == SupportDataTypeEnum.AddressRegion)
+		        {
+			        return SupportDataTypeDataContract.AddressRegion;
+		        }
+		        if (enumValue.Value == SupportDataTypeEnum.CorporationStatus)
+		        {
+			        return SupportDataTypeDataContract.CorporationStatus;
+		        }
+		        if (enumValue.Value == SupportDataTypeEnum.Country)
+		        {
+			        return SupportDataTypeDataContract.Country;
+		        }
+		        if (enumValue.Value == SupportDataTypeEnum.CreditDegree)
+		        {
+			        return SupportDataTypeDataContract.CreditDegree;
+		        }
+		        if (enumValue.Value == SupportDataTypeEnum.DocumentsStatus)
+		        {
+			        return SupportDataTypeDataContract.DocumentsStatus;
+		        }
+		        if (enumValue.Value == SupportDataTypeEnum.DocumentsUnit)
+		        {
+			        return SupportDataTypeDataContract.DocumentsUnit;
+		        }
+		        if (enumValue.Value == SupportDataTypeEnum.EconomicActivity)
+		        {
+			        return SupportDataTypeDataContract.EconomicActivity;
+		        }
+		        if (enumValue.Value == SupportDataTypeEnum.EconomicSector)
+		        {
+			        return SupportDataTypeDataContract.EconomicSector;
+		        }
+		        if (enumValue.Value == SupportDataTypeEnum.EDAStatus)
+		        {
+			        return SupportDataTypeDataContract.EDAStatus;
+		        }
+		        if (enumValue.Value == SupportDataTypeEnum.EntityRegistrationStatus)
+		        {
+			        return SupportDataTypeDataContract.EntityRegistrationStatus;
+		        }
+		        if (enumValue.Value == SupportDataTypeEnum.Ethnicity)
+		        {
+			        return SupportDataTypeDataContract.Ethnicity;
+		        }
+		        if (enumValue.Value == SupportDataTypeEnum.FiscalYearStatus)
+		        {
+			        return SupportDataTypeDataContract.FiscalYearStatus;
+		        }
+		        if (enumValue.Value == SupportDataTypeEnum.Label)
+		        {
+			        return SupportDataTypeDataContract.Label;
+		        }
+		        if (enumValue.Value == SupportDataTypeEnum.LegalForm)
+		        {
+			        return SupportDataTypeDataContract.LegalForm;
+		        }
+		        if (enumValue.Value == SupportDataTypeEnum.ModelFormat)
+		        {
+			        return SupportDataTypeDataContract.ModelFormat;
+		        }
+		        if (enumValue.Value == SupportDataTypeEnum.MovementStatus)
+		        {
+			        return SupportDataTypeDataContract.MovementStatus;
+		        }
+		        if (enumValue.Value == SupportDataTypeEnum.MovementType)
+		        {
+			        return SupportDataTypeDataContract.MovementType;
+		        }
+		        if (enumValue.Value == SupportDataTypeEnum.PaymentMechanism)
+		        {
+			        return SupportDataTypeDataContract.PaymentMechanism;
+		        }
+		        if (enumValue.Value == SupportDataTypeEnum.ProductActivationStatus)
+		        {
+			        return SupportDataTypeDataContract.ProductActivationStatus;
+		        }
+		        if (enumValue.Value == SupportDataTypeEnum.ProductCertificationStatus)
+		        {
+			        return SupportDataTypeDataContract.ProductCertificationStatus;
+		        }
+		        if (enumValue.Value == SupportDataTypeEnum.ProductClass)
+		        {
+			        return SupportDataTypeDataContract.ProductClass;
+		        }
+		        if (enumValue.Value == SupportDataTypeEnum.Title)
+		        {
+			        return SupportDataTypeDataContract.Title;
+		        }
+		        if (enumValue.Value == SupportDataTypeEnum.UnitOfMeasure)
+		        {
+			        return SupportDataTypeDataContract.UnitOfMeasure;
 		        }
 		        // A value that has no mapping throws even though the return type allows null. Null
 		        // is returned only when the input itself has no value.
@@ -1018,6 +1210,18 @@ namespace AlneDex.Services.Community.Implementation.SupportData
 	        {
 		        return SupportDataAccessTypeEnum.System;
 	        }
+	        if (enumDcValue == SupportDataAccessTypeDataContract.All)
+	        {
+		        return SupportDataAccessTypeEnum.All;
+	        }
+	        if (enumDcValue == SupportDataAccessTypeDataContract.AllExceptPublic)
+	        {
+		        return SupportDataAccessTypeEnum.AllExceptPublic;
+	        }
+	        if (enumDcValue == SupportDataAccessTypeDataContract.None)
+	        {
+		        return SupportDataAccessTypeEnum.None;
+	        }
 	        // An unknown access type from a client is refused rather than given a default access
 	        // level.
 	        throw new NotSupportedException();
@@ -1056,6 +1260,18 @@ namespace AlneDex.Services.Community.Implementation.SupportData
 		        if (enumDcValue.Value == SupportDataAccessTypeDataContract.System)
 		        {
 			        return SupportDataAccessTypeEnum.System;
+		        }
+		        if (enumDcValue.Value == SupportDataAccessTypeDataContract.All)
+		        {
+			        return SupportDataAccessTypeEnum.All;
+		        }
+		        if (enumDcValue.Value == SupportDataAccessTypeDataContract.AllExceptPublic)
+		        {
+			        return SupportDataAccessTypeEnum.AllExceptPublic;
+		        }
+		        if (enumDcValue.Value == SupportDataAccessTypeDataContract.None)
+		        {
+			        return SupportDataAccessTypeEnum.None;
 		        }
 		        // A present value that matches no branch above ends here.
 		        throw new NotSupportedException();

@@ -668,6 +668,942 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 				{
 					return BusinessItemLineValuePropertyTypeDataContract.VAT;
 				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.ArchivalArtifactInfo)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.ArchivalArtifactInfo;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.ArchivementDate)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.ArchivementDate;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.ArrangementType)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.ArrangementType;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.AssociatedWithOrganisationalUnit)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.AssociatedWithOrganisationalUnit;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.AssortmentConditionType)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.AssortmentConditionType;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.AuditTrail)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.AuditTrail;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.AwardOrCloseDate)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.AwardOrCloseDate;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.AwardedItemsCount)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.AwardedItemsCount;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.AwardedSupplier)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.AwardedSupplier;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.AwardedSuppliersCount)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.AwardedSuppliersCount;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.BankHybrid)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.BankHybrid;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.BankStockCorpCommType)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.BankStockCorpCommType;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.BasisCode)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.BasisCode;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.Bool)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.Bool;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.BuildingStage)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.BuildingStage;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.Buyer)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.Buyer;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.CalculatedField)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.CalculatedField;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.ClosingStatus)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.ClosingStatus;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.ComfortStandard)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.ComfortStandard;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.Content)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.Content;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.ContributionType)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.ContributionType;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.Cost)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.Cost;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.CounterpartyByProductGroup)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.CounterpartyByProductGroup;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.CountryEditable)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.CountryEditable;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.CountryId)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.CountryId;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.CountryNutsId)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.CountryNutsId;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.CreateDtTo)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.CreateDtTo;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.CreatedDate)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.CreatedDate;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.Creator)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.Creator;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.Currency)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.Currency;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.CurrencyCode)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.CurrencyCode;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.CurrencyName)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.CurrencyName;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.CustomChoice2)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.CustomChoice2;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.CustomChoice3)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.CustomChoice3;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.CustomChoice4)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.CustomChoice4;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.CustomCurrency1)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.CustomCurrency1;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.CustomCurrency2)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.CustomCurrency2;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.CustomPropsType)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.CustomPropsType;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.CustomText)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.CustomText;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.CustomText1)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.CustomText1;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.CustomText2)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.CustomText2;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.CustomText3)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.CustomText3;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.CustomText4)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.CustomText4;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.CustomUoMId)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.CustomUoMId;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.CustomUoMName)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.CustomUoMName;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.Date)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.Date;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.DiapasonType)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.DiapasonType;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.DiapazonType)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.DiapazonType;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.DividendType)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.DividendType;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.DocType)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.DocType;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.DropDown)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.DropDown;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.DropDownChecklistTodo)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.DropDownChecklistTodo;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.DropDownCurrency)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.DropDownCurrency;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.DropDownEditable)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.DropDownEditable;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.DropDownIndexableFromObject)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.DropDownIndexableFromObject;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.DropDownLanguage)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.DropDownLanguage;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.DropDownLegalEntitiesEditable)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.DropDownLegalEntitiesEditable;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.DropDownUnit)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.DropDownUnit;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.Email)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.Email;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.EvaluatedItemsCount)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.EvaluatedItemsCount;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.EvalutadedSuppliersCount)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.EvalutadedSuppliersCount;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.EventType)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.EventType;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.ExternalReference)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.ExternalReference;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.Family)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.Family;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.File)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.File;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.FirstDocumentSent)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.FirstDocumentSent;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.FirstOpened)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.FirstOpened;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.FirstQuestScreeningResponse)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.FirstQuestScreeningResponse;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.FirstQuestScreeningSent)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.FirstQuestScreeningSent;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.FirstReplied)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.FirstReplied;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.FirstResponded)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.FirstResponded;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.FirstSent)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.FirstSent;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.Flag)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.Flag;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.Float)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.Float;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.FolderArtifacts)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.FolderArtifacts;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.FullnessType)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.FullnessType;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.FuntType)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.FuntType;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.GeoLocation)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.GeoLocation;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.Header)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.Header;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.HeatingType)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.HeatingType;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.Hide)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.Hide;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.HintMessage)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.HintMessage;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.HorizontalLine)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.HorizontalLine;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.IdentificationType)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.IdentificationType;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.Image)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.Image;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.ImportedSupplier)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.ImportedSupplier;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.ImportedSupplierItem)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.ImportedSupplierItem;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.IndexFrom)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.IndexFrom;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.IndexFromCalendar)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.IndexFromCalendar;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.IndexFromRequest)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.IndexFromRequest;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.InputTable)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.InputTable;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.InputTableHeader)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.InputTableHeader;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.InspectionViewType)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.InspectionViewType;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.Instruction)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.Instruction;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.InsuranceType)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.InsuranceType;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.InteractiveList)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.InteractiveList;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.InterestType)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.InterestType;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.InterpolationType)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.InterpolationType;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.InvestmentType)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.InvestmentType;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.InvitedSuppliersCount)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.InvitedSuppliersCount;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.IsAccepted)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.IsAccepted;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.IsAwarded)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.IsAwarded;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.IsClosed)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.IsClosed;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.IsOnHold)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.IsOnHold;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.IsOpen)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.IsOpen;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.IsRead)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.IsRead;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.IsSent)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.IsSent;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.IssueStatus)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.IssueStatus;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.ItemRewrite)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.ItemRewrite;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.Keep)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.Keep;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.LastAccessedDate)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.LastAccessedDate;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.LastDocumentSent)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.LastDocumentSent;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.LastOpened)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.LastOpened;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.LastReplied)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.LastReplied;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.LastSent)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.LastSent;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.Link)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.Link;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.MatrixTable)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.MatrixTable;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.MaxEstimatedProjectDate)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.MaxEstimatedProjectDate;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.MaxRespondDate)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.MaxRespondDate;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.Multiselect)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.Multiselect;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.NaturalSystemType)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.NaturalSystemType;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.NotApplicable)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.NotApplicable;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.Note)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.Note;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.NumberOfAdditivesPerCalendarMonth)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.NumberOfAdditivesPerCalendarMonth;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.NumberOfAdditivesPerPeriod)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.NumberOfAdditivesPerPeriod;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.OKAA)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.OKAA;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.OKBA)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.OKBA;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.OKPP)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.OKPP;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.OKUD)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.OKUD;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.OnHoldMessage)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.OnHoldMessage;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.OnHoldReason)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.OnHoldReason;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.OpenedBidderSuppliersCount)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.OpenedBidderSuppliersCount;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.OpenedItemsCount)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.OpenedItemsCount;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.OpenedSuppliersCount)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.OpenedSuppliersCount;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.OverallItems)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.OverallItems;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.OverallScoreBC)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.OverallScoreBC;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.OverallScoreBP)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.OverallScoreBP;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.OverallScoreFP)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.OverallScoreFP;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.OwnershipChangeType)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.OwnershipChangeType;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.PSRN)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.PSRN;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.Percent)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.Percent;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.Phone)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.Phone;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.PriceScoreBP)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.PriceScoreBP;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.PriceScoreFP)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.PriceScoreFP;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.PricedItems)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.PricedItems;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.PricedItemsCount)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.PricedItemsCount;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.ProdLineType)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.ProdLineType;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.ProtectionType)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.ProtectionType;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.Publisher)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.Publisher;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.PurchaseInsuranceType)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.PurchaseInsuranceType;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.PurchaseInvestmentType)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.PurchaseInvestmentType;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.PurchaseProdLineType)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.PurchaseProdLineType;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.PurchaseSolutionLot)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.PurchaseSolutionLot;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.PurchaseStaff)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.PurchaseStaff;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.PurchaseSubscriberBaseType)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.PurchaseSubscriberBaseType;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.QuantityValidation)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.QuantityValidation;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.QuestionnaireScoreBC)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.QuestionnaireScoreBC;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.QuestionnaireScoreBP)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.QuestionnaireScoreBP;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.QuestionnaireScoreFP)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.QuestionnaireScoreFP;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.Radio)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.Radio;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.RadioUnit)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.RadioUnit;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.Rank)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.Rank;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.ReceptionConditionType)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.ReceptionConditionType;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.RejectMessage)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.RejectMessage;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.RejectReason)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.RejectReason;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.RejectedMessage)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.RejectedMessage;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.RejectedReason)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.RejectedReason;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.RentContractCategory)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.RentContractCategory;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.RentObjEstimationType)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.RentObjEstimationType;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.RentObjViewType)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.RentObjViewType;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.RepairPriceType)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.RepairPriceType;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.RepairState)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.RepairState;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.RepairType)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.RepairType;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.RespondedSupplier)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.RespondedSupplier;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.RespondedSuppliersCount)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.RespondedSuppliersCount;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.RespondentNotification)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.RespondentNotification;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.ResultType)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.ResultType;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.RichText)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.RichText;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.SOLM)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.SOLM;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.SaleType)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.SaleType;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.SearchableTable)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.SearchableTable;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.SecurityMediaType)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.SecurityMediaType;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.SendDocumentsCount)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.SendDocumentsCount;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.SendItemsCount)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.SendItemsCount;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.Signature)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.Signature;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.Slider)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.Slider;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.SmartMultiselect)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.SmartMultiselect;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.Specialization)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.Specialization;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.SpecificUserMultiselect)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.SpecificUserMultiselect;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.SpecificUserMultiselectSearch)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.SpecificUserMultiselectSearch;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.SpecificUserMultiselectUnit)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.SpecificUserMultiselectUnit;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.State)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.State;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.StaticMenuDropDownList)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.StaticMenuDropDownList;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.Status)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.Status;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.StockType)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.StockType;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.SubsidyType)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.SubsidyType;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.Supplier)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.Supplier;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.SupplierStatus)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.SupplierStatus;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.SystemCode)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.SystemCode;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.SystemCreationDate)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.SystemCreationDate;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.SystemDescription)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.SystemDescription;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.SystemLastUpdateDate)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.SystemLastUpdateDate;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.SystemName)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.SystemName;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.SystemOwner)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.SystemOwner;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.SystemStatus)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.SystemStatus;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.SystemVersion)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.SystemVersion;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.Table)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.Table;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.Tax)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.Tax;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.TaxationSystemType)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.TaxationSystemType;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.TerminalPeriod)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.TerminalPeriod;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.Textarea)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.Textarea;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.Textbox)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.Textbox;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.TimeStampDetailed)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.TimeStampDetailed;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.TimeStampDouble)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.TimeStampDouble;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.ToBeSignedText)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.ToBeSignedText;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.TotalCost)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.TotalCost;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.TradingClass)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.TradingClass;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.TreatyType)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.TreatyType;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.TronTransferType)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.TronTransferType;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.TubeSize)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.TubeSize;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.TubeType)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.TubeType;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.Type)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.Type;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.Unknown)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.Unknown;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.UoMId)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.UoMId;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.UoMName)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.UoMName;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.UpkeepType)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.UpkeepType;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.Urgent)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.Urgent;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.VehicleMarkType)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.VehicleMarkType;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.VendorRole)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.VendorRole;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.VendorService)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.VendorService;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.ViewedBidderSupplier)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.ViewedBidderSupplier;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.ViewedSupplier)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.ViewedSupplier;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.ViewedSupplierItem)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.ViewedSupplierItem;
+				}
+				if (enumValue.Value == TenderingEntities.BusinessItemLineValuePropertyTypeEnum.WizualChemType)
+				{
+					return BusinessItemLineValuePropertyTypeDataContract.WizualChemType;
+				}
 				// Any value not matched above throws instead of passing through by its numeric
 				// value. This includes a member added to the business enum without a matching
 				// branch here, or an integer cast to the enum. The match is by member name, so the
@@ -747,6 +1683,14 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 			{
 				return TenderingEntities.GetContractNoticeReceiptsQueryOrderParamEnum.CreatedDateDESC;
 			}
+			if(enumDcValue == GetContractNoticeReceiptsQueryOrderParamDataContract.AllFieldsSorting)
+			{
+				return TenderingEntities.GetContractNoticeReceiptsQueryOrderParamEnum.AllFieldsSorting;
+			}
+			if(enumDcValue == GetContractNoticeReceiptsQueryOrderParamDataContract.StandSorting)
+			{
+				return TenderingEntities.GetContractNoticeReceiptsQueryOrderParamEnum.StandSorting;
+			}
 			
 			// This overload takes a non-nullable value, so it has no null branch. Any value other
 			// than those mapped above, including
@@ -781,6 +1725,14 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 				if(enumDcValue.Value == GetContractNoticeReceiptsQueryOrderParamDataContract.CreatedDateDESC)
 				{
 					return TenderingEntities.GetContractNoticeReceiptsQueryOrderParamEnum.CreatedDateDESC;
+				}
+				if(enumDcValue.Value == GetContractNoticeReceiptsQueryOrderParamDataContract.AllFieldsSorting)
+				{
+					return TenderingEntities.GetContractNoticeReceiptsQueryOrderParamEnum.AllFieldsSorting;
+				}
+				if(enumDcValue.Value == GetContractNoticeReceiptsQueryOrderParamDataContract.StandSorting)
+				{
+					return TenderingEntities.GetContractNoticeReceiptsQueryOrderParamEnum.StandSorting;
 				}
 				
 				// An unknown non-null order throws, just as in the non-nullable overload, so both

@@ -77,6 +77,14 @@ namespace AlneDex.Services.Community.Implementation.Tendering
             {
                 return GetContractNoticeReceiptsQueryOrderParamDataContract.CreatedDateDESC;
             }
+            else if (enumValue == GetContractNoticeReceiptsQueryOrderParamEnum.ByValueAscending)
+            {
+                return GetContractNoticeReceiptsQueryOrderParamDataContract.ByValueAscending;
+            }
+            else if (enumValue == GetContractNoticeReceiptsQueryOrderParamEnum.ByValueDescending)
+            {
+                return GetContractNoticeReceiptsQueryOrderParamDataContract.ByValueDescending;
+            }
 
             else
             {
@@ -118,6 +126,14 @@ namespace AlneDex.Services.Community.Implementation.Tendering
                 else if (enumValue.Value == GetContractNoticeReceiptsQueryOrderParamEnum.CreatedDateDESC)
                 {
                     return GetContractNoticeReceiptsQueryOrderParamDataContract.CreatedDateDESC;
+                }
+                else if (enumValue.Value == GetContractNoticeReceiptsQueryOrderParamEnum.ByValueAscending)
+                {
+                    return GetContractNoticeReceiptsQueryOrderParamDataContract.ByValueAscending;
+                }
+                else if (enumValue.Value == GetContractNoticeReceiptsQueryOrderParamEnum.ByValueDescending)
+                {
+                    return GetContractNoticeReceiptsQueryOrderParamDataContract.ByValueDescending;
                 }
 
                 else
@@ -1101,6 +1117,90 @@ namespace AlneDex.Services.Community.Implementation.Tendering
             else if (enumDcValue == ContractSearchQueryOrderParamDataContract.VersionDateDESC)
             {
                 return ContractSearchQueryOrderParamEnum.VersionDateDESC;
+            }
+            else if (enumDcValue == ContractSearchQueryOrderParamDataContract.CPVCode)
+            {
+                return ContractSearchQueryOrderParamEnum.CPVCode;
+            }
+            else if (enumDcValue == ContractSearchQueryOrderParamDataContract.CanReadProcedureDate)
+            {
+                return ContractSearchQueryOrderParamEnum.CanReadProcedureDate;
+            }
+            else if (enumDcValue == ContractSearchQueryOrderParamDataContract.ContractType)
+            {
+                return ContractSearchQueryOrderParamEnum.ContractType;
+            }
+            else if (enumDcValue == ContractSearchQueryOrderParamDataContract.ContractingEntity)
+            {
+                return ContractSearchQueryOrderParamEnum.ContractingEntity;
+            }
+            else if (enumDcValue == ContractSearchQueryOrderParamDataContract.CreationDateFormatted)
+            {
+                return ContractSearchQueryOrderParamEnum.CreationDateFormatted;
+            }
+            else if (enumDcValue == ContractSearchQueryOrderParamDataContract.EndDate)
+            {
+                return ContractSearchQueryOrderParamEnum.EndDate;
+            }
+            else if (enumDcValue == ContractSearchQueryOrderParamDataContract.InceptionDate)
+            {
+                return ContractSearchQueryOrderParamEnum.InceptionDate;
+            }
+            else if (enumDcValue == ContractSearchQueryOrderParamDataContract.Label)
+            {
+                return ContractSearchQueryOrderParamEnum.Label;
+            }
+            else if (enumDcValue == ContractSearchQueryOrderParamDataContract.LastUpdateDate)
+            {
+                return ContractSearchQueryOrderParamEnum.LastUpdateDate;
+            }
+            else if (enumDcValue == ContractSearchQueryOrderParamDataContract.Notation)
+            {
+                return ContractSearchQueryOrderParamEnum.Notation;
+            }
+            else if (enumDcValue == ContractSearchQueryOrderParamDataContract.OperationCounter)
+            {
+                return ContractSearchQueryOrderParamEnum.OperationCounter;
+            }
+            else if (enumDcValue == ContractSearchQueryOrderParamDataContract.OperationsDoneCounter)
+            {
+                return ContractSearchQueryOrderParamEnum.OperationsDoneCounter;
+            }
+            else if (enumDcValue == ContractSearchQueryOrderParamDataContract.OperationsWorkedCounter)
+            {
+                return ContractSearchQueryOrderParamEnum.OperationsWorkedCounter;
+            }
+            else if (enumDcValue == ContractSearchQueryOrderParamDataContract.PlevelBuyerDisplayName)
+            {
+                return ContractSearchQueryOrderParamEnum.PlevelBuyerDisplayName;
+            }
+            else if (enumDcValue == ContractSearchQueryOrderParamDataContract.Procedure)
+            {
+                return ContractSearchQueryOrderParamEnum.Procedure;
+            }
+            else if (enumDcValue == ContractSearchQueryOrderParamDataContract.ProcedurePhase)
+            {
+                return ContractSearchQueryOrderParamEnum.ProcedurePhase;
+            }
+            else if (enumDcValue == ContractSearchQueryOrderParamDataContract.SigningDate)
+            {
+                return ContractSearchQueryOrderParamEnum.SigningDate;
+            }
+            else if (enumDcValue == ContractSearchQueryOrderParamDataContract.Status)
+            {
+                return ContractSearchQueryOrderParamEnum.Status;
+            }
+            else if (enumDcValue == ContractSearchQueryOrderParamDataContract.TotalValue)
+            {
+                return ContractSearchQueryOrderParamEnum.TotalValue;
+            }
+            else if (enumDcValue == ContractSearchQueryOrderParamDataContract.TotalValueWithCurrency)
+            {
+                return ContractSearchQueryOrderParamEnum.TotalValueWithCurrency;
+            }
+            else if (enumDcValue == ContractSearchQueryOrderParamDataContract.Value)
+            {
+                return ContractSearchQueryOrderParamEnum.Value;
             }
             else
             {

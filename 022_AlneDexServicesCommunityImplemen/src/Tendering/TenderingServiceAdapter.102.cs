@@ -111,6 +111,48 @@ namespace AlneDex.Services.Community.Implementation.Tendering
                     return ContractSearchQueryOrderParamEnum.VersionDateASC;
                 if (enumDcValue.Value == ContractSearchQueryOrderParamDataContract.VersionDateDESC)
                     return ContractSearchQueryOrderParamEnum.VersionDateDESC;
+                if (enumDcValue.Value == ContractSearchQueryOrderParamDataContract.ApprovementDate)
+                    return ContractSearchQueryOrderParamEnum.ApprovementDate;
+                if (enumDcValue.Value == ContractSearchQueryOrderParamDataContract.ApprovementDateDesc)
+                    return ContractSearchQueryOrderParamEnum.ApprovementDateDesc;
+                if (enumDcValue.Value == ContractSearchQueryOrderParamDataContract.Code)
+                    return ContractSearchQueryOrderParamEnum.Code;
+                if (enumDcValue.Value == ContractSearchQueryOrderParamDataContract.CodeDesc)
+                    return ContractSearchQueryOrderParamEnum.CodeDesc;
+                if (enumDcValue.Value == ContractSearchQueryOrderParamDataContract.CreationDateDesc)
+                    return ContractSearchQueryOrderParamEnum.CreationDateDesc;
+                if (enumDcValue.Value == ContractSearchQueryOrderParamDataContract.DueDate)
+                    return ContractSearchQueryOrderParamEnum.DueDate;
+                if (enumDcValue.Value == ContractSearchQueryOrderParamDataContract.DueDateDesc)
+                    return ContractSearchQueryOrderParamEnum.DueDateDesc;
+                if (enumDcValue.Value == ContractSearchQueryOrderParamDataContract.MinimumValueAmountCur)
+                    return ContractSearchQueryOrderParamEnum.MinimumValueAmountCur;
+                if (enumDcValue.Value == ContractSearchQueryOrderParamDataContract.MinimumValueAmountCurDesc)
+                    return ContractSearchQueryOrderParamEnum.MinimumValueAmountCurDesc;
+                if (enumDcValue.Value == ContractSearchQueryOrderParamDataContract.NameShortDescription)
+                    return ContractSearchQueryOrderParamEnum.NameShortDescription;
+                if (enumDcValue.Value == ContractSearchQueryOrderParamDataContract.NameShortDescriptionDesc)
+                    return ContractSearchQueryOrderParamEnum.NameShortDescriptionDesc;
+                if (enumDcValue.Value == ContractSearchQueryOrderParamDataContract.ProcedureTypeCode)
+                    return ContractSearchQueryOrderParamEnum.ProcedureTypeCode;
+                if (enumDcValue.Value == ContractSearchQueryOrderParamDataContract.ProcedureTypeCodeDesc)
+                    return ContractSearchQueryOrderParamEnum.ProcedureTypeCodeDesc;
+                if (enumDcValue.Value == ContractSearchQueryOrderParamDataContract.PublicationDate)
+                    return ContractSearchQueryOrderParamEnum.PublicationDate;
+                if (enumDcValue.Value == ContractSearchQueryOrderParamDataContract.PublicationDateDesc)
+                    return ContractSearchQueryOrderParamEnum.PublicationDateDesc;
+                if (enumDcValue.Value == ContractSearchQueryOrderParamDataContract.StartDateDueDateResult)
+                    return ContractSearchQueryOrderParamEnum.StartDateDueDateResult;
+                if (enumDcValue.Value == ContractSearchQueryOrderParamDataContract.StartDateDueDateResultDesc)
+                    return ContractSearchQueryOrderParamEnum.StartDateDueDateResultDesc;
+                if (enumDcValue.Value == ContractSearchQueryOrderParamDataContract.State)
+                    return ContractSearchQueryOrderParamEnum.State;
+                if (enumDcValue.Value == ContractSearchQueryOrderParamDataContract.StateDesc)
+                    return ContractSearchQueryOrderParamEnum.StateDesc;
+                if (enumDcValue.Value == ContractSearchQueryOrderParamDataContract.TotalValueAmountCur)
+                    return ContractSearchQueryOrderParamEnum.TotalValueAmountCur;
+                if (enumDcValue.Value == ContractSearchQueryOrderParamDataContract.TotalValueAmountCurDesc)
+                    return ContractSearchQueryOrderParamEnum.TotalValueAmountCurDesc;
                 // Reached only by a value that has a member of the contract enum but no branch
                 // above. Throwing keeps an ordering from being mapped silently to some other
                 // column.
@@ -236,6 +278,48 @@ namespace AlneDex.Services.Community.Implementation.Tendering
                 return ContractSearchQueryOrderParamDataContract.VersionDateASC;
             if (enumValue == ContractSearchQueryOrderParamEnum.VersionDateDESC)
                 return ContractSearchQueryOrderParamDataContract.VersionDateDESC;
+            if (enumValue == ContractSearchQueryOrderParamEnum.ApprovementDate)
+                return ContractSearchQueryOrderParamDataContract.ApprovementDate;
+            if (enumValue == ContractSearchQueryOrderParamEnum.ApprovementDateDesc)
+                return ContractSearchQueryOrderParamDataContract.ApprovementDateDesc;
+            if (enumValue == ContractSearchQueryOrderParamEnum.Code)
+                return ContractSearchQueryOrderParamDataContract.Code;
+            if (enumValue == ContractSearchQueryOrderParamEnum.CodeDesc)
+                return ContractSearchQueryOrderParamDataContract.CodeDesc;
+            if (enumValue == ContractSearchQueryOrderParamEnum.CreationDateDesc)
+                return ContractSearchQueryOrderParamDataContract.CreationDateDesc;
+            if (enumValue == ContractSearchQueryOrderParamEnum.DueDate)
+                return ContractSearchQueryOrderParamDataContract.DueDate;
+            if (enumValue == ContractSearchQueryOrderParamEnum.DueDateDesc)
+                return ContractSearchQueryOrderParamDataContract.DueDateDesc;
+            if (enumValue == ContractSearchQueryOrderParamEnum.MinimumValueAmountCur)
+                return ContractSearchQueryOrderParamDataContract.MinimumValueAmountCur;
+            if (enumValue == ContractSearchQueryOrderParamEnum.MinimumValueAmountCurDesc)
+                return ContractSearchQueryOrderParamDataContract.MinimumValueAmountCurDesc;
+            if (enumValue == ContractSearchQueryOrderParamEnum.NameShortDescription)
+                return ContractSearchQueryOrderParamDataContract.NameShortDescription;
+            if (enumValue == ContractSearchQueryOrderParamEnum.NameShortDescriptionDesc)
+                return ContractSearchQueryOrderParamDataContract.NameShortDescriptionDesc;
+            if (enumValue == ContractSearchQueryOrderParamEnum.ProcedureTypeCode)
+                return ContractSearchQueryOrderParamDataContract.ProcedureTypeCode;
+            if (enumValue == ContractSearchQueryOrderParamEnum.ProcedureTypeCodeDesc)
+                return ContractSearchQueryOrderParamDataContract.ProcedureTypeCodeDesc;
+            if (enumValue == ContractSearchQueryOrderParamEnum.PublicationDate)
+                return ContractSearchQueryOrderParamDataContract.PublicationDate;
+            if (enumValue == ContractSearchQueryOrderParamEnum.PublicationDateDesc)
+                return ContractSearchQueryOrderParamDataContract.PublicationDateDesc;
+            if (enumValue == ContractSearchQueryOrderParamEnum.StartDateDueDateResult)
+                return ContractSearchQueryOrderParamDataContract.StartDateDueDateResult;
+            if (enumValue == ContractSearchQueryOrderParamEnum.StartDateDueDateResultDesc)
+                return ContractSearchQueryOrderParamDataContract.StartDateDueDateResultDesc;
+            if (enumValue == ContractSearchQueryOrderParamEnum.State)
+                return ContractSearchQueryOrderParamDataContract.State;
+            if (enumValue == ContractSearchQueryOrderParamEnum.StateDesc)
+                return ContractSearchQueryOrderParamDataContract.StateDesc;
+            if (enumValue == ContractSearchQueryOrderParamEnum.TotalValueAmountCur)
+                return ContractSearchQueryOrderParamDataContract.TotalValueAmountCur;
+            if (enumValue == ContractSearchQueryOrderParamEnum.TotalValueAmountCurDesc)
+                return ContractSearchQueryOrderParamDataContract.TotalValueAmountCurDesc;
             // Reached when an internal member has no contract counterpart listed above. This
             // overload has no null case, so this throw is its only failure path.
             throw new NotSupportedException();
@@ -337,6 +421,48 @@ namespace AlneDex.Services.Community.Implementation.Tendering
                     return ContractSearchQueryOrderParamDataContract.VersionDateASC;
                 if (enumValue.Value == ContractSearchQueryOrderParamEnum.VersionDateDESC)
                     return ContractSearchQueryOrderParamDataContract.VersionDateDESC;
+                if (enumValue.Value == ContractSearchQueryOrderParamEnum.ApprovementDate)
+                    return ContractSearchQueryOrderParamDataContract.ApprovementDate;
+                if (enumValue.Value == ContractSearchQueryOrderParamEnum.ApprovementDateDesc)
+                    return ContractSearchQueryOrderParamDataContract.ApprovementDateDesc;
+                if (enumValue.Value == ContractSearchQueryOrderParamEnum.Code)
+                    return ContractSearchQueryOrderParamDataContract.Code;
+                if (enumValue.Value == ContractSearchQueryOrderParamEnum.CodeDesc)
+                    return ContractSearchQueryOrderParamDataContract.CodeDesc;
+                if (enumValue.Value == ContractSearchQueryOrderParamEnum.CreationDateDesc)
+                    return ContractSearchQueryOrderParamDataContract.CreationDateDesc;
+                if (enumValue.Value == ContractSearchQueryOrderParamEnum.DueDate)
+                    return ContractSearchQueryOrderParamDataContract.DueDate;
+                if (enumValue.Value == ContractSearchQueryOrderParamEnum.DueDateDesc)
+                    return ContractSearchQueryOrderParamDataContract.DueDateDesc;
+                if (enumValue.Value == ContractSearchQueryOrderParamEnum.MinimumValueAmountCur)
+                    return ContractSearchQueryOrderParamDataContract.MinimumValueAmountCur;
+                if (enumValue.Value == ContractSearchQueryOrderParamEnum.MinimumValueAmountCurDesc)
+                    return ContractSearchQueryOrderParamDataContract.MinimumValueAmountCurDesc;
+                if (enumValue.Value == ContractSearchQueryOrderParamEnum.NameShortDescription)
+                    return ContractSearchQueryOrderParamDataContract.NameShortDescription;
+                if (enumValue.Value == ContractSearchQueryOrderParamEnum.NameShortDescriptionDesc)
+                    return ContractSearchQueryOrderParamDataContract.NameShortDescriptionDesc;
+                if (enumValue.Value == ContractSearchQueryOrderParamEnum.ProcedureTypeCode)
+                    return ContractSearchQueryOrderParamDataContract.ProcedureTypeCode;
+                if (enumValue.Value == ContractSearchQueryOrderParamEnum.ProcedureTypeCodeDesc)
+                    return ContractSearchQueryOrderParamDataContract.ProcedureTypeCodeDesc;
+                if (enumValue.Value == ContractSearchQueryOrderParamEnum.PublicationDate)
+                    return ContractSearchQueryOrderParamDataContract.PublicationDate;
+                if (enumValue.Value == ContractSearchQueryOrderParamEnum.PublicationDateDesc)
+                    return ContractSearchQueryOrderParamDataContract.PublicationDateDesc;
+                if (enumValue.Value == ContractSearchQueryOrderParamEnum.StartDateDueDateResult)
+                    return ContractSearchQueryOrderParamDataContract.StartDateDueDateResult;
+                if (enumValue.Value == ContractSearchQueryOrderParamEnum.StartDateDueDateResultDesc)
+                    return ContractSearchQueryOrderParamDataContract.StartDateDueDateResultDesc;
+                if (enumValue.Value == ContractSearchQueryOrderParamEnum.State)
+                    return ContractSearchQueryOrderParamDataContract.State;
+                if (enumValue.Value == ContractSearchQueryOrderParamEnum.StateDesc)
+                    return ContractSearchQueryOrderParamDataContract.StateDesc;
+                if (enumValue.Value == ContractSearchQueryOrderParamEnum.TotalValueAmountCur)
+                    return ContractSearchQueryOrderParamDataContract.TotalValueAmountCur;
+                if (enumValue.Value == ContractSearchQueryOrderParamEnum.TotalValueAmountCurDesc)
+                    return ContractSearchQueryOrderParamDataContract.TotalValueAmountCurDesc;
                 throw new NotSupportedException();
             }
             return null;
@@ -502,6 +628,10 @@ namespace AlneDex.Services.Community.Implementation.Tendering
                 return EnvisagedOperatorsLovEnum.Number;
             if (enumDcValue == EnvisagedOperatorsLovDataContract.Range)
                 return EnvisagedOperatorsLovEnum.Range;
+            if (enumDcValue == EnvisagedOperatorsLovDataContract.NcOperatorCandidateOrTenderer)
+                return EnvisagedOperatorsLovEnum.NcOperatorCandidateOrTenderer;
+            if (enumDcValue == EnvisagedOperatorsLovDataContract.NcOperatorOfParticipationRequest)
+                return EnvisagedOperatorsLovEnum.NcOperatorOfParticipationRequest;
 
             throw new NotSupportedException();
         }
@@ -522,6 +652,10 @@ namespace AlneDex.Services.Community.Implementation.Tendering
                     return EnvisagedOperatorsLovEnum.Number;
                 if (enumDcValue.Value == EnvisagedOperatorsLovDataContract.Range)
                     return EnvisagedOperatorsLovEnum.Range;
+                if (enumDcValue.Value == EnvisagedOperatorsLovDataContract.NcOperatorCandidateOrTenderer)
+                    return EnvisagedOperatorsLovEnum.NcOperatorCandidateOrTenderer;
+                if (enumDcValue.Value == EnvisagedOperatorsLovDataContract.NcOperatorOfParticipationRequest)
+                    return EnvisagedOperatorsLovEnum.NcOperatorOfParticipationRequest;
 
                 throw new NotSupportedException();
             }

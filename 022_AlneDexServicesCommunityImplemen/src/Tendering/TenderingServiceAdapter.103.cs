@@ -81,6 +81,14 @@ namespace AlneDex.Services.Community.Implementation.Tendering
             {
                 return EnvisagedOperatorsLovDataContract.Range;
             }
+            else if (enumValue == EnvisagedOperatorsLovEnum.Private)
+            {
+                return EnvisagedOperatorsLovDataContract.Private;
+            }
+            else if (enumValue == EnvisagedOperatorsLovEnum.Public)
+            {
+                return EnvisagedOperatorsLovDataContract.Public;
+            }
             else
             {
                 // Reached for any value outside the named members, such as an integer cast to the
@@ -116,6 +124,14 @@ namespace AlneDex.Services.Community.Implementation.Tendering
                 else if (enumValue.Value == EnvisagedOperatorsLovEnum.Range)
                 {
                     return EnvisagedOperatorsLovDataContract.Range;
+                }
+                else if (enumValue.Value == EnvisagedOperatorsLovEnum.Private)
+                {
+                    return EnvisagedOperatorsLovDataContract.Private;
+                }
+                else if (enumValue.Value == EnvisagedOperatorsLovEnum.Public)
+                {
+                    return EnvisagedOperatorsLovDataContract.Public;
                 }
                 else
                 {
@@ -192,6 +208,10 @@ namespace AlneDex.Services.Community.Implementation.Tendering
             {
                 return ContractNoticeSearchForMigrationOrderParamEnum.IdDESC;
             }
+            else if (enumDcValue == ContractNoticeSearchForMigrationOrderParamDataContract.CreateDateAscending)
+            {
+                return ContractNoticeSearchForMigrationOrderParamEnum.CreateDateAscending;
+            }
             else
             {
                 // Stops an unrecognised sort key from reaching the business layer as an undefined
@@ -227,6 +247,10 @@ namespace AlneDex.Services.Community.Implementation.Tendering
                 else if (enumDcValue.Value == ContractNoticeSearchForMigrationOrderParamDataContract.IdDESC)
                 {
                     return ContractNoticeSearchForMigrationOrderParamEnum.IdDESC;
+                }
+                else if (enumDcValue.Value == ContractNoticeSearchForMigrationOrderParamDataContract.CreateDateAscending)
+                {
+                    return ContractNoticeSearchForMigrationOrderParamEnum.CreateDateAscending;
                 }
                 else
                 {
@@ -295,6 +319,10 @@ namespace AlneDex.Services.Community.Implementation.Tendering
             {
                 return ContractNoticeSearchForMigrationOrderParamDataContract.IdDESC;
             }
+            else if (enumValue == ContractNoticeSearchForMigrationOrderParamEnum.CreateDateAscending)
+            {
+                return ContractNoticeSearchForMigrationOrderParamDataContract.CreateDateAscending;
+            }
             else
             {
                 throw new NotSupportedException();
@@ -328,6 +356,10 @@ namespace AlneDex.Services.Community.Implementation.Tendering
                 else if (enumValue.Value == ContractNoticeSearchForMigrationOrderParamEnum.IdDESC)
                 {
                     return ContractNoticeSearchForMigrationOrderParamDataContract.IdDESC;
+                }
+                else if (enumValue.Value == ContractNoticeSearchForMigrationOrderParamEnum.CreateDateAscending)
+                {
+                    return ContractNoticeSearchForMigrationOrderParamDataContract.CreateDateAscending;
                 }
                 else
                 {
@@ -1088,6 +1120,22 @@ namespace AlneDex.Services.Community.Implementation.Tendering
             else if (enumDcValue == ContractNoticeAccessMethodDataContract.Purchased)
             {
                 return ContractNoticeAccessMethodEnum.Purchased;
+            }
+            else if (enumDcValue == ContractNoticeAccessMethodDataContract.DIRECT_PARTICIPATION)
+            {
+                return ContractNoticeAccessMethodEnum.DIRECT_PARTICIPATION;
+            }
+            else if (enumDcValue == ContractNoticeAccessMethodDataContract.PAYMENT_LINK)
+            {
+                return ContractNoticeAccessMethodEnum.PAYMENT_LINK;
+            }
+            else if (enumDcValue == ContractNoticeAccessMethodDataContract.RESTRICTED)
+            {
+                return ContractNoticeAccessMethodEnum.RESTRICTED;
+            }
+            else if (enumDcValue == ContractNoticeAccessMethodDataContract.WEBSITE)
+            {
+                return ContractNoticeAccessMethodEnum.WEBSITE;
             }
             else
             {

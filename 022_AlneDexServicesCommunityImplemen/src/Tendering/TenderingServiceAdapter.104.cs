@@ -56,6 +56,22 @@ namespace AlneDex.Services.Community.Implementation.Tendering
                 {
                     return AlneDex.Entities.Community.Tendering.ContractNoticeAccessMethodEnum.Purchased;
                 }
+                else if (enumDcValue.Value == ContractNoticeAccessMethodDataContract.Api)
+                {
+                    return AlneDex.Entities.Community.Tendering.ContractNoticeAccessMethodEnum.Api;
+                }
+                else if (enumDcValue.Value == ContractNoticeAccessMethodDataContract.GqlApi)
+                {
+                    return AlneDex.Entities.Community.Tendering.ContractNoticeAccessMethodEnum.GqlApi;
+                }
+                else if (enumDcValue.Value == ContractNoticeAccessMethodDataContract.Internal)
+                {
+                    return AlneDex.Entities.Community.Tendering.ContractNoticeAccessMethodEnum.Internal;
+                }
+                else if (enumDcValue.Value == ContractNoticeAccessMethodDataContract.Wsdl)
+                {
+                    return AlneDex.Entities.Community.Tendering.ContractNoticeAccessMethodEnum.Wsdl;
+                }
                 else
                 {
                     // An unknown or out-of-range wire value is rejected here, not mapped to a
@@ -139,6 +155,22 @@ namespace AlneDex.Services.Community.Implementation.Tendering
             {
                 return ContractNoticeAccessMethodDataContract.Purchased;
             }
+            else if (enumValue == AlneDex.Entities.Community.Tendering.ContractNoticeAccessMethodEnum.Api)
+            {
+                return ContractNoticeAccessMethodDataContract.Api;
+            }
+            else if (enumValue == AlneDex.Entities.Community.Tendering.ContractNoticeAccessMethodEnum.GqlApi)
+            {
+                return ContractNoticeAccessMethodDataContract.GqlApi;
+            }
+            else if (enumValue == AlneDex.Entities.Community.Tendering.ContractNoticeAccessMethodEnum.Internal)
+            {
+                return ContractNoticeAccessMethodDataContract.Internal;
+            }
+            else if (enumValue == AlneDex.Entities.Community.Tendering.ContractNoticeAccessMethodEnum.Wsdl)
+            {
+                return ContractNoticeAccessMethodDataContract.Wsdl;
+            }
             else
             {
                 // Reached by an entity member that has no wire counterpart, or by a cast number
@@ -186,6 +218,22 @@ namespace AlneDex.Services.Community.Implementation.Tendering
                 else if (enumValue.Value == AlneDex.Entities.Community.Tendering.ContractNoticeAccessMethodEnum.Purchased)
                 {
                     return ContractNoticeAccessMethodDataContract.Purchased;
+                }
+                else if (enumValue.Value == AlneDex.Entities.Community.Tendering.ContractNoticeAccessMethodEnum.Api)
+                {
+                    return ContractNoticeAccessMethodDataContract.Api;
+                }
+                else if (enumValue.Value == AlneDex.Entities.Community.Tendering.ContractNoticeAccessMethodEnum.GqlApi)
+                {
+                    return ContractNoticeAccessMethodDataContract.GqlApi;
+                }
+                else if (enumValue.Value == AlneDex.Entities.Community.Tendering.ContractNoticeAccessMethodEnum.Internal)
+                {
+                    return ContractNoticeAccessMethodDataContract.Internal;
+                }
+                else if (enumValue.Value == AlneDex.Entities.Community.Tendering.ContractNoticeAccessMethodEnum.Wsdl)
+                {
+                    return ContractNoticeAccessMethodDataContract.Wsdl;
                 }
                 else
                 {
@@ -857,6 +905,262 @@ namespace AlneDex.Services.Community.Implementation.Tendering
             else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.VersionDateDESC)
             {
                 return AlneDex.Entities.Community.Tendering.ContractNoticePrivateSearchOrderParamEnum.VersionDateDESC;
+            }
+            else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.Buyer)
+            {
+                return AlneDex.Entities.Community.Tendering.ContractNoticePrivateSearchOrderParamEnum.Buyer;
+            }
+            else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.Buyer_Descending)
+            {
+                return AlneDex.Entities.Community.Tendering.ContractNoticePrivateSearchOrderParamEnum.Buyer_Descending;
+            }
+            else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.Category)
+            {
+                return AlneDex.Entities.Community.Tendering.ContractNoticePrivateSearchOrderParamEnum.Category;
+            }
+            else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.Category_Descending)
+            {
+                return AlneDex.Entities.Community.Tendering.ContractNoticePrivateSearchOrderParamEnum.Category_Descending;
+            }
+            else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.ClosingTime)
+            {
+                return AlneDex.Entities.Community.Tendering.ContractNoticePrivateSearchOrderParamEnum.ClosingTime;
+            }
+            else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.ClosingTime_Descending)
+            {
+                return AlneDex.Entities.Community.Tendering.ContractNoticePrivateSearchOrderParamEnum.ClosingTime_Descending;
+            }
+            else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.DateInserted)
+            {
+                return AlneDex.Entities.Community.Tendering.ContractNoticePrivateSearchOrderParamEnum.DateInserted;
+            }
+            else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.DateInserted_Descending)
+            {
+                return AlneDex.Entities.Community.Tendering.ContractNoticePrivateSearchOrderParamEnum.DateInserted_Descending;
+            }
+            else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.Description)
+            {
+                return AlneDex.Entities.Community.Tendering.ContractNoticePrivateSearchOrderParamEnum.Description;
+            }
+            else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.Description_Descending)
+            {
+                return AlneDex.Entities.Community.Tendering.ContractNoticePrivateSearchOrderParamEnum.Description_Descending;
+            }
+            else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.Entity)
+            {
+                return AlneDex.Entities.Community.Tendering.ContractNoticePrivateSearchOrderParamEnum.Entity;
+            }
+            else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.Entity_Descending)
+            {
+                return AlneDex.Entities.Community.Tendering.ContractNoticePrivateSearchOrderParamEnum.Entity_Descending;
+            }
+            else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.GUID)
+            {
+                return AlneDex.Entities.Community.Tendering.ContractNoticePrivateSearchOrderParamEnum.GUID;
+            }
+            else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.GUID_Descending)
+            {
+                return AlneDex.Entities.Community.Tendering.ContractNoticePrivateSearchOrderParamEnum.GUID_Descending;
+            }
+            else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.NoTendDayRemain)
+            {
+                return AlneDex.Entities.Community.Tendering.ContractNoticePrivateSearchOrderParamEnum.NoTendDayRemain;
+            }
+            else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.NoTendDayRemain_Descending)
+            {
+                return AlneDex.Entities.Community.Tendering.ContractNoticePrivateSearchOrderParamEnum.NoTendDayRemain_Descending;
+            }
+            else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.OpenState)
+            {
+                return AlneDex.Entities.Community.Tendering.ContractNoticePrivateSearchOrderParamEnum.OpenState;
+            }
+            else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.OpenState_Descending)
+            {
+                return AlneDex.Entities.Community.Tendering.ContractNoticePrivateSearchOrderParamEnum.OpenState_Descending;
+            }
+            else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.OpenTime)
+            {
+                return AlneDex.Entities.Community.Tendering.ContractNoticePrivateSearchOrderParamEnum.OpenTime;
+            }
+            else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.OpenTime_Descending)
+            {
+                return AlneDex.Entities.Community.Tendering.ContractNoticePrivateSearchOrderParamEnum.OpenTime_Descending;
+            }
+            else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.OrderByAcronym)
+            {
+                return AlneDex.Entities.Community.Tendering.ContractNoticePrivateSearchOrderParamEnum.OrderByAcronym;
+            }
+            else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.OrderByApplicabilityExplanation)
+            {
+                return AlneDex.Entities.Community.Tendering.ContractNoticePrivateSearchOrderParamEnum.OrderByApplicabilityExplanation;
+            }
+            else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.OrderByAwardCriteriaText)
+            {
+                return AlneDex.Entities.Community.Tendering.ContractNoticePrivateSearchOrderParamEnum.OrderByAwardCriteriaText;
+            }
+            else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.OrderByAwardSummationValue)
+            {
+                return AlneDex.Entities.Community.Tendering.ContractNoticePrivateSearchOrderParamEnum.OrderByAwardSummationValue;
+            }
+            else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.OrderByCan)
+            {
+                return AlneDex.Entities.Community.Tendering.ContractNoticePrivateSearchOrderParamEnum.OrderByCan;
+            }
+            else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.OrderByContractCodeName)
+            {
+                return AlneDex.Entities.Community.Tendering.ContractNoticePrivateSearchOrderParamEnum.OrderByContractCodeName;
+            }
+            else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.OrderByContractabilityLevel)
+            {
+                return AlneDex.Entities.Community.Tendering.ContractNoticePrivateSearchOrderParamEnum.OrderByContractabilityLevel;
+            }
+            else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.OrderByContractingEntityName)
+            {
+                return AlneDex.Entities.Community.Tendering.ContractNoticePrivateSearchOrderParamEnum.OrderByContractingEntityName;
+            }
+            else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.OrderByCpvCodes)
+            {
+                return AlneDex.Entities.Community.Tendering.ContractNoticePrivateSearchOrderParamEnum.OrderByCpvCodes;
+            }
+            else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.OrderByCreationDate)
+            {
+                return AlneDex.Entities.Community.Tendering.ContractNoticePrivateSearchOrderParamEnum.OrderByCreationDate;
+            }
+            else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.OrderByCurrentStage)
+            {
+                return AlneDex.Entities.Community.Tendering.ContractNoticePrivateSearchOrderParamEnum.OrderByCurrentStage;
+            }
+            else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.OrderByDispatchDateForPublication)
+            {
+                return AlneDex.Entities.Community.Tendering.ContractNoticePrivateSearchOrderParamEnum.OrderByDispatchDateForPublication;
+            }
+            else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.OrderByFirstRanking)
+            {
+                return AlneDex.Entities.Community.Tendering.ContractNoticePrivateSearchOrderParamEnum.OrderByFirstRanking;
+            }
+            else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.OrderById)
+            {
+                return AlneDex.Entities.Community.Tendering.ContractNoticePrivateSearchOrderParamEnum.OrderById;
+            }
+            else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.OrderByIntendedPurchaseActorEmail)
+            {
+                return AlneDex.Entities.Community.Tendering.ContractNoticePrivateSearchOrderParamEnum.OrderByIntendedPurchaseActorEmail;
+            }
+            else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.OrderByIntendedPurchaseActorInstitutionName)
+            {
+                return AlneDex.Entities.Community.Tendering.ContractNoticePrivateSearchOrderParamEnum.OrderByIntendedPurchaseActorInstitutionName;
+            }
+            else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.OrderByIntendedPurchaseActorName)
+            {
+                return AlneDex.Entities.Community.Tendering.ContractNoticePrivateSearchOrderParamEnum.OrderByIntendedPurchaseActorName;
+            }
+            else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.OrderByIntendedPurchaseContractTitle)
+            {
+                return AlneDex.Entities.Community.Tendering.ContractNoticePrivateSearchOrderParamEnum.OrderByIntendedPurchaseContractTitle;
+            }
+            else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.OrderByIntendedPurchaseDescription)
+            {
+                return AlneDex.Entities.Community.Tendering.ContractNoticePrivateSearchOrderParamEnum.OrderByIntendedPurchaseDescription;
+            }
+            else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.OrderByIntendedPurchaseId)
+            {
+                return AlneDex.Entities.Community.Tendering.ContractNoticePrivateSearchOrderParamEnum.OrderByIntendedPurchaseId;
+            }
+            else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.OrderByIntendedPurchaseStatus)
+            {
+                return AlneDex.Entities.Community.Tendering.ContractNoticePrivateSearchOrderParamEnum.OrderByIntendedPurchaseStatus;
+            }
+            else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.OrderByNextNoticeCommunityContactPersonEmail)
+            {
+                return AlneDex.Entities.Community.Tendering.ContractNoticePrivateSearchOrderParamEnum.OrderByNextNoticeCommunityContactPersonEmail;
+            }
+            else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.OrderByNextNoticeCommunityContactPersonFullName)
+            {
+                return AlneDex.Entities.Community.Tendering.ContractNoticePrivateSearchOrderParamEnum.OrderByNextNoticeCommunityContactPersonFullName;
+            }
+            else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.OrderByNextNoticeDate)
+            {
+                return AlneDex.Entities.Community.Tendering.ContractNoticePrivateSearchOrderParamEnum.OrderByNextNoticeDate;
+            }
+            else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.OrderByNextNoticeDescription)
+            {
+                return AlneDex.Entities.Community.Tendering.ContractNoticePrivateSearchOrderParamEnum.OrderByNextNoticeDescription;
+            }
+            else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.OrderByNextNoticeTitle)
+            {
+                return AlneDex.Entities.Community.Tendering.ContractNoticePrivateSearchOrderParamEnum.OrderByNextNoticeTitle;
+            }
+            else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.OrderByOjsNotice)
+            {
+                return AlneDex.Entities.Community.Tendering.ContractNoticePrivateSearchOrderParamEnum.OrderByOjsNotice;
+            }
+            else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.OrderByPublicationDate)
+            {
+                return AlneDex.Entities.Community.Tendering.ContractNoticePrivateSearchOrderParamEnum.OrderByPublicationDate;
+            }
+            else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.OrderBySecondRanking)
+            {
+                return AlneDex.Entities.Community.Tendering.ContractNoticePrivateSearchOrderParamEnum.OrderBySecondRanking;
+            }
+            else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.OrderByThirdRanking)
+            {
+                return AlneDex.Entities.Community.Tendering.ContractNoticePrivateSearchOrderParamEnum.OrderByThirdRanking;
+            }
+            else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.OrderByTitle)
+            {
+                return AlneDex.Entities.Community.Tendering.ContractNoticePrivateSearchOrderParamEnum.OrderByTitle;
+            }
+            else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.OrderByTotalValue)
+            {
+                return AlneDex.Entities.Community.Tendering.ContractNoticePrivateSearchOrderParamEnum.OrderByTotalValue;
+            }
+            else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.Participants)
+            {
+                return AlneDex.Entities.Community.Tendering.ContractNoticePrivateSearchOrderParamEnum.Participants;
+            }
+            else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.Participants_Descending)
+            {
+                return AlneDex.Entities.Community.Tendering.ContractNoticePrivateSearchOrderParamEnum.Participants_Descending;
+            }
+            else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.ProcedureType)
+            {
+                return AlneDex.Entities.Community.Tendering.ContractNoticePrivateSearchOrderParamEnum.ProcedureType;
+            }
+            else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.ProcedureType_Descending)
+            {
+                return AlneDex.Entities.Community.Tendering.ContractNoticePrivateSearchOrderParamEnum.ProcedureType_Descending;
+            }
+            else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.Publish)
+            {
+                return AlneDex.Entities.Community.Tendering.ContractNoticePrivateSearchOrderParamEnum.Publish;
+            }
+            else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.Publish_Descending)
+            {
+                return AlneDex.Entities.Community.Tendering.ContractNoticePrivateSearchOrderParamEnum.Publish_Descending;
+            }
+            else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.Reference)
+            {
+                return AlneDex.Entities.Community.Tendering.ContractNoticePrivateSearchOrderParamEnum.Reference;
+            }
+            else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.Reference_Descending)
+            {
+                return AlneDex.Entities.Community.Tendering.ContractNoticePrivateSearchOrderParamEnum.Reference_Descending;
+            }
+            else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.State)
+            {
+                return AlneDex.Entities.Community.Tendering.ContractNoticePrivateSearchOrderParamEnum.State;
+            }
+            else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.State_Descending)
+            {
+                return AlneDex.Entities.Community.Tendering.ContractNoticePrivateSearchOrderParamEnum.State_Descending;
+            }
+            else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.Title)
+            {
+                return AlneDex.Entities.Community.Tendering.ContractNoticePrivateSearchOrderParamEnum.Title;
+            }
+            else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.Title_Descending)
+            {
+                return AlneDex.Entities.Community.Tendering.ContractNoticePrivateSearchOrderParamEnum.Title_Descending;
             }
             else
             {

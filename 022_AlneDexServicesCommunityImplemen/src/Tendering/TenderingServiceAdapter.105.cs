@@ -286,6 +286,262 @@ namespace AlneDex.Services.Community.Implementation.Tendering
                 {
                     return EntEnums.ContractNoticePrivateSearchOrderParamEnum.VersionDateDESC;
                 }
+                else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.ACCOUNTING_CONTROL_DATE)
+                {
+                    return EntEnums.ContractNoticePrivateSearchOrderParamEnum.ACCOUNTING_CONTROL_DATE;
+                }
+                else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.ANNOUNCED_PRICE)
+                {
+                    return EntEnums.ContractNoticePrivateSearchOrderParamEnum.ANNOUNCED_PRICE;
+                }
+                else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.Buyer)
+                {
+                    return EntEnums.ContractNoticePrivateSearchOrderParamEnum.Buyer;
+                }
+                else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.Buyer_Descending)
+                {
+                    return EntEnums.ContractNoticePrivateSearchOrderParamEnum.Buyer_Descending;
+                }
+                else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.CONTRACT_COEFFICIENT)
+                {
+                    return EntEnums.ContractNoticePrivateSearchOrderParamEnum.CONTRACT_COEFFICIENT;
+                }
+                else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.CONTRACT_DATE)
+                {
+                    return EntEnums.ContractNoticePrivateSearchOrderParamEnum.CONTRACT_DATE;
+                }
+                else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.CONTRACT_NOTICE_ACCESS_METHOD)
+                {
+                    return EntEnums.ContractNoticePrivateSearchOrderParamEnum.CONTRACT_NOTICE_ACCESS_METHOD;
+                }
+                else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.CONTRACT_YEAR)
+                {
+                    return EntEnums.ContractNoticePrivateSearchOrderParamEnum.CONTRACT_YEAR;
+                }
+                else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.COUNTRY_OF_ORIGIN)
+                {
+                    return EntEnums.ContractNoticePrivateSearchOrderParamEnum.COUNTRY_OF_ORIGIN;
+                }
+                else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.CPV)
+                {
+                    return EntEnums.ContractNoticePrivateSearchOrderParamEnum.CPV;
+                }
+                else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.CURRENT_BASE_PRICE)
+                {
+                    return EntEnums.ContractNoticePrivateSearchOrderParamEnum.CURRENT_BASE_PRICE;
+                }
+                else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.CURRENT_CONTRACT_NOTICE_FILE_URL)
+                {
+                    return EntEnums.ContractNoticePrivateSearchOrderParamEnum.CURRENT_CONTRACT_NOTICE_FILE_URL;
+                }
+                else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.CURRENT_CONTRACT_NOTICE_TYPE)
+                {
+                    return EntEnums.ContractNoticePrivateSearchOrderParamEnum.CURRENT_CONTRACT_NOTICE_TYPE;
+                }
+                else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.CURRENT_CONTRACT_TYPE)
+                {
+                    return EntEnums.ContractNoticePrivateSearchOrderParamEnum.CURRENT_CONTRACT_TYPE;
+                }
+                else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.CURRENT_IS_FROM_MARKETPLACE)
+                {
+                    return EntEnums.ContractNoticePrivateSearchOrderParamEnum.CURRENT_IS_FROM_MARKETPLACE;
+                }
+                else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.CURRENT_PUBLICATION_DATE)
+                {
+                    return EntEnums.ContractNoticePrivateSearchOrderParamEnum.CURRENT_PUBLICATION_DATE;
+                }
+                else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.CURRENT_REFERENCE)
+                {
+                    return EntEnums.ContractNoticePrivateSearchOrderParamEnum.CURRENT_REFERENCE;
+                }
+                else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.CURRENT_SUBMISSION_DEADLINE)
+                {
+                    return EntEnums.ContractNoticePrivateSearchOrderParamEnum.CURRENT_SUBMISSION_DEADLINE;
+                }
+                else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.CURRENT_TITLE)
+                {
+                    return EntEnums.ContractNoticePrivateSearchOrderParamEnum.CURRENT_TITLE;
+                }
+                else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.Category)
+                {
+                    return EntEnums.ContractNoticePrivateSearchOrderParamEnum.Category;
+                }
+                else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.Category_Descending)
+                {
+                    return EntEnums.ContractNoticePrivateSearchOrderParamEnum.Category_Descending;
+                }
+                else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.ClosingTime)
+                {
+                    return EntEnums.ContractNoticePrivateSearchOrderParamEnum.ClosingTime;
+                }
+                else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.ClosingTime_Descending)
+                {
+                    return EntEnums.ContractNoticePrivateSearchOrderParamEnum.ClosingTime_Descending;
+                }
+                else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.DATA_SOURCE)
+                {
+                    return EntEnums.ContractNoticePrivateSearchOrderParamEnum.DATA_SOURCE;
+                }
+                else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.DateInserted)
+                {
+                    return EntEnums.ContractNoticePrivateSearchOrderParamEnum.DateInserted;
+                }
+                else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.DateInserted_Descending)
+                {
+                    return EntEnums.ContractNoticePrivateSearchOrderParamEnum.DateInserted_Descending;
+                }
+                else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.Description)
+                {
+                    return EntEnums.ContractNoticePrivateSearchOrderParamEnum.Description;
+                }
+                else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.Description_Descending)
+                {
+                    return EntEnums.ContractNoticePrivateSearchOrderParamEnum.Description_Descending;
+                }
+                else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.ENTITY_NAME)
+                {
+                    return EntEnums.ContractNoticePrivateSearchOrderParamEnum.ENTITY_NAME;
+                }
+                else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.Entity)
+                {
+                    return EntEnums.ContractNoticePrivateSearchOrderParamEnum.Entity;
+                }
+                else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.Entity_Descending)
+                {
+                    return EntEnums.ContractNoticePrivateSearchOrderParamEnum.Entity_Descending;
+                }
+                else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.FINAL_PRICE)
+                {
+                    return EntEnums.ContractNoticePrivateSearchOrderParamEnum.FINAL_PRICE;
+                }
+                else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.FINAL_PRICE_CALCULATED)
+                {
+                    return EntEnums.ContractNoticePrivateSearchOrderParamEnum.FINAL_PRICE_CALCULATED;
+                }
+                else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.FRAMEWORK_AGREEMENT)
+                {
+                    return EntEnums.ContractNoticePrivateSearchOrderParamEnum.FRAMEWORK_AGREEMENT;
+                }
+                else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.GUID)
+                {
+                    return EntEnums.ContractNoticePrivateSearchOrderParamEnum.GUID;
+                }
+                else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.GUID_Descending)
+                {
+                    return EntEnums.ContractNoticePrivateSearchOrderParamEnum.GUID_Descending;
+                }
+                else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.IS_FRAMEWORK_AGREEMENT)
+                {
+                    return EntEnums.ContractNoticePrivateSearchOrderParamEnum.IS_FRAMEWORK_AGREEMENT;
+                }
+                else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.NO)
+                {
+                    return EntEnums.ContractNoticePrivateSearchOrderParamEnum.NO;
+                }
+                else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.NUTS_CODE)
+                {
+                    return EntEnums.ContractNoticePrivateSearchOrderParamEnum.NUTS_CODE;
+                }
+                else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.NoTendDayRemain)
+                {
+                    return EntEnums.ContractNoticePrivateSearchOrderParamEnum.NoTendDayRemain;
+                }
+                else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.NoTendDayRemain_Descending)
+                {
+                    return EntEnums.ContractNoticePrivateSearchOrderParamEnum.NoTendDayRemain_Descending;
+                }
+                else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.ORIGINAL_RECEIVED_DATE)
+                {
+                    return EntEnums.ContractNoticePrivateSearchOrderParamEnum.ORIGINAL_RECEIVED_DATE;
+                }
+                else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.OpenState)
+                {
+                    return EntEnums.ContractNoticePrivateSearchOrderParamEnum.OpenState;
+                }
+                else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.OpenState_Descending)
+                {
+                    return EntEnums.ContractNoticePrivateSearchOrderParamEnum.OpenState_Descending;
+                }
+                else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.OpenTime)
+                {
+                    return EntEnums.ContractNoticePrivateSearchOrderParamEnum.OpenTime;
+                }
+                else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.OpenTime_Descending)
+                {
+                    return EntEnums.ContractNoticePrivateSearchOrderParamEnum.OpenTime_Descending;
+                }
+                else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.PROCESSED_DATE)
+                {
+                    return EntEnums.ContractNoticePrivateSearchOrderParamEnum.PROCESSED_DATE;
+                }
+                else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.PROCURING_ENTITY_ID)
+                {
+                    return EntEnums.ContractNoticePrivateSearchOrderParamEnum.PROCURING_ENTITY_ID;
+                }
+                else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.PROCURING_ENTITY_NAME)
+                {
+                    return EntEnums.ContractNoticePrivateSearchOrderParamEnum.PROCURING_ENTITY_NAME;
+                }
+                else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.Participants)
+                {
+                    return EntEnums.ContractNoticePrivateSearchOrderParamEnum.Participants;
+                }
+                else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.Participants_Descending)
+                {
+                    return EntEnums.ContractNoticePrivateSearchOrderParamEnum.Participants_Descending;
+                }
+                else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.ProcedureType)
+                {
+                    return EntEnums.ContractNoticePrivateSearchOrderParamEnum.ProcedureType;
+                }
+                else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.ProcedureType_Descending)
+                {
+                    return EntEnums.ContractNoticePrivateSearchOrderParamEnum.ProcedureType_Descending;
+                }
+                else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.Publish)
+                {
+                    return EntEnums.ContractNoticePrivateSearchOrderParamEnum.Publish;
+                }
+                else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.Publish_Descending)
+                {
+                    return EntEnums.ContractNoticePrivateSearchOrderParamEnum.Publish_Descending;
+                }
+                else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.Reference)
+                {
+                    return EntEnums.ContractNoticePrivateSearchOrderParamEnum.Reference;
+                }
+                else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.Reference_Descending)
+                {
+                    return EntEnums.ContractNoticePrivateSearchOrderParamEnum.Reference_Descending;
+                }
+                else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.SEARCH_RELEVANCY)
+                {
+                    return EntEnums.ContractNoticePrivateSearchOrderParamEnum.SEARCH_RELEVANCY;
+                }
+                else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.SHORT_NUTS_CODE)
+                {
+                    return EntEnums.ContractNoticePrivateSearchOrderParamEnum.SHORT_NUTS_CODE;
+                }
+                else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.SIGNED_DATE)
+                {
+                    return EntEnums.ContractNoticePrivateSearchOrderParamEnum.SIGNED_DATE;
+                }
+                else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.State)
+                {
+                    return EntEnums.ContractNoticePrivateSearchOrderParamEnum.State;
+                }
+                else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.State_Descending)
+                {
+                    return EntEnums.ContractNoticePrivateSearchOrderParamEnum.State_Descending;
+                }
+                else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.Title)
+                {
+                    return EntEnums.ContractNoticePrivateSearchOrderParamEnum.Title;
+                }
+                else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.Title_Descending)
+                {
+                    return EntEnums.ContractNoticePrivateSearchOrderParamEnum.Title_Descending;
+                }
                 else
                 {
                     throw new NotSupportedException();
@@ -591,6 +847,262 @@ namespace AlneDex.Services.Community.Implementation.Tendering
             else if (enumValue == EntEnums.ContractNoticePrivateSearchOrderParamEnum.VersionDateDESC)
             {
                 return AlneDex.Services.Community.Contracts.Tendering.ContractNoticePrivateSearchOrderParamDataContract.VersionDateDESC;
+            }
+            else if (enumValue == EntEnums.ContractNoticePrivateSearchOrderParamEnum.ACCOUNTING_CONTROL_DATE)
+            {
+                return AlneDex.Services.Community.Contracts.Tendering.ContractNoticePrivateSearchOrderParamDataContract.ACCOUNTING_CONTROL_DATE;
+            }
+            else if (enumValue == EntEnums.ContractNoticePrivateSearchOrderParamEnum.ANNOUNCED_PRICE)
+            {
+                return AlneDex.Services.Community.Contracts.Tendering.ContractNoticePrivateSearchOrderParamDataContract.ANNOUNCED_PRICE;
+            }
+            else if (enumValue == EntEnums.ContractNoticePrivateSearchOrderParamEnum.Buyer)
+            {
+                return AlneDex.Services.Community.Contracts.Tendering.ContractNoticePrivateSearchOrderParamDataContract.Buyer;
+            }
+            else if (enumValue == EntEnums.ContractNoticePrivateSearchOrderParamEnum.Buyer_Descending)
+            {
+                return AlneDex.Services.Community.Contracts.Tendering.ContractNoticePrivateSearchOrderParamDataContract.Buyer_Descending;
+            }
+            else if (enumValue == EntEnums.ContractNoticePrivateSearchOrderParamEnum.CONTRACT_COEFFICIENT)
+            {
+                return AlneDex.Services.Community.Contracts.Tendering.ContractNoticePrivateSearchOrderParamDataContract.CONTRACT_COEFFICIENT;
+            }
+            else if (enumValue == EntEnums.ContractNoticePrivateSearchOrderParamEnum.CONTRACT_DATE)
+            {
+                return AlneDex.Services.Community.Contracts.Tendering.ContractNoticePrivateSearchOrderParamDataContract.CONTRACT_DATE;
+            }
+            else if (enumValue == EntEnums.ContractNoticePrivateSearchOrderParamEnum.CONTRACT_NOTICE_ACCESS_METHOD)
+            {
+                return AlneDex.Services.Community.Contracts.Tendering.ContractNoticePrivateSearchOrderParamDataContract.CONTRACT_NOTICE_ACCESS_METHOD;
+            }
+            else if (enumValue == EntEnums.ContractNoticePrivateSearchOrderParamEnum.CONTRACT_YEAR)
+            {
+                return AlneDex.Services.Community.Contracts.Tendering.ContractNoticePrivateSearchOrderParamDataContract.CONTRACT_YEAR;
+            }
+            else if (enumValue == EntEnums.ContractNoticePrivateSearchOrderParamEnum.COUNTRY_OF_ORIGIN)
+            {
+                return AlneDex.Services.Community.Contracts.Tendering.ContractNoticePrivateSearchOrderParamDataContract.COUNTRY_OF_ORIGIN;
+            }
+            else if (enumValue == EntEnums.ContractNoticePrivateSearchOrderParamEnum.CPV)
+            {
+                return AlneDex.Services.Community.Contracts.Tendering.ContractNoticePrivateSearchOrderParamDataContract.CPV;
+            }
+            else if (enumValue == EntEnums.ContractNoticePrivateSearchOrderParamEnum.CURRENT_BASE_PRICE)
+            {
+                return AlneDex.Services.Community.Contracts.Tendering.ContractNoticePrivateSearchOrderParamDataContract.CURRENT_BASE_PRICE;
+            }
+            else if (enumValue == EntEnums.ContractNoticePrivateSearchOrderParamEnum.CURRENT_CONTRACT_NOTICE_FILE_URL)
+            {
+                return AlneDex.Services.Community.Contracts.Tendering.ContractNoticePrivateSearchOrderParamDataContract.CURRENT_CONTRACT_NOTICE_FILE_URL;
+            }
+            else if (enumValue == EntEnums.ContractNoticePrivateSearchOrderParamEnum.CURRENT_CONTRACT_NOTICE_TYPE)
+            {
+                return AlneDex.Services.Community.Contracts.Tendering.ContractNoticePrivateSearchOrderParamDataContract.CURRENT_CONTRACT_NOTICE_TYPE;
+            }
+            else if (enumValue == EntEnums.ContractNoticePrivateSearchOrderParamEnum.CURRENT_CONTRACT_TYPE)
+            {
+                return AlneDex.Services.Community.Contracts.Tendering.ContractNoticePrivateSearchOrderParamDataContract.CURRENT_CONTRACT_TYPE;
+            }
+            else if (enumValue == EntEnums.ContractNoticePrivateSearchOrderParamEnum.CURRENT_IS_FROM_MARKETPLACE)
+            {
+                return AlneDex.Services.Community.Contracts.Tendering.ContractNoticePrivateSearchOrderParamDataContract.CURRENT_IS_FROM_MARKETPLACE;
+            }
+            else if (enumValue == EntEnums.ContractNoticePrivateSearchOrderParamEnum.CURRENT_PUBLICATION_DATE)
+            {
+                return AlneDex.Services.Community.Contracts.Tendering.ContractNoticePrivateSearchOrderParamDataContract.CURRENT_PUBLICATION_DATE;
+            }
+            else if (enumValue == EntEnums.ContractNoticePrivateSearchOrderParamEnum.CURRENT_REFERENCE)
+            {
+                return AlneDex.Services.Community.Contracts.Tendering.ContractNoticePrivateSearchOrderParamDataContract.CURRENT_REFERENCE;
+            }
+            else if (enumValue == EntEnums.ContractNoticePrivateSearchOrderParamEnum.CURRENT_SUBMISSION_DEADLINE)
+            {
+                return AlneDex.Services.Community.Contracts.Tendering.ContractNoticePrivateSearchOrderParamDataContract.CURRENT_SUBMISSION_DEADLINE;
+            }
+            else if (enumValue == EntEnums.ContractNoticePrivateSearchOrderParamEnum.CURRENT_TITLE)
+            {
+                return AlneDex.Services.Community.Contracts.Tendering.ContractNoticePrivateSearchOrderParamDataContract.CURRENT_TITLE;
+            }
+            else if (enumValue == EntEnums.ContractNoticePrivateSearchOrderParamEnum.Category)
+            {
+                return AlneDex.Services.Community.Contracts.Tendering.ContractNoticePrivateSearchOrderParamDataContract.Category;
+            }
+            else if (enumValue == EntEnums.ContractNoticePrivateSearchOrderParamEnum.Category_Descending)
+            {
+                return AlneDex.Services.Community.Contracts.Tendering.ContractNoticePrivateSearchOrderParamDataContract.Category_Descending;
+            }
+            else if (enumValue == EntEnums.ContractNoticePrivateSearchOrderParamEnum.ClosingTime)
+            {
+                return AlneDex.Services.Community.Contracts.Tendering.ContractNoticePrivateSearchOrderParamDataContract.ClosingTime;
+            }
+            else if (enumValue == EntEnums.ContractNoticePrivateSearchOrderParamEnum.ClosingTime_Descending)
+            {
+                return AlneDex.Services.Community.Contracts.Tendering.ContractNoticePrivateSearchOrderParamDataContract.ClosingTime_Descending;
+            }
+            else if (enumValue == EntEnums.ContractNoticePrivateSearchOrderParamEnum.DATA_SOURCE)
+            {
+                return AlneDex.Services.Community.Contracts.Tendering.ContractNoticePrivateSearchOrderParamDataContract.DATA_SOURCE;
+            }
+            else if (enumValue == EntEnums.ContractNoticePrivateSearchOrderParamEnum.DateInserted)
+            {
+                return AlneDex.Services.Community.Contracts.Tendering.ContractNoticePrivateSearchOrderParamDataContract.DateInserted;
+            }
+            else if (enumValue == EntEnums.ContractNoticePrivateSearchOrderParamEnum.DateInserted_Descending)
+            {
+                return AlneDex.Services.Community.Contracts.Tendering.ContractNoticePrivateSearchOrderParamDataContract.DateInserted_Descending;
+            }
+            else if (enumValue == EntEnums.ContractNoticePrivateSearchOrderParamEnum.Description)
+            {
+                return AlneDex.Services.Community.Contracts.Tendering.ContractNoticePrivateSearchOrderParamDataContract.Description;
+            }
+            else if (enumValue == EntEnums.ContractNoticePrivateSearchOrderParamEnum.Description_Descending)
+            {
+                return AlneDex.Services.Community.Contracts.Tendering.ContractNoticePrivateSearchOrderParamDataContract.Description_Descending;
+            }
+            else if (enumValue == EntEnums.ContractNoticePrivateSearchOrderParamEnum.ENTITY_NAME)
+            {
+                return AlneDex.Services.Community.Contracts.Tendering.ContractNoticePrivateSearchOrderParamDataContract.ENTITY_NAME;
+            }
+            else if (enumValue == EntEnums.ContractNoticePrivateSearchOrderParamEnum.Entity)
+            {
+                return AlneDex.Services.Community.Contracts.Tendering.ContractNoticePrivateSearchOrderParamDataContract.Entity;
+            }
+            else if (enumValue == EntEnums.ContractNoticePrivateSearchOrderParamEnum.Entity_Descending)
+            {
+                return AlneDex.Services.Community.Contracts.Tendering.ContractNoticePrivateSearchOrderParamDataContract.Entity_Descending;
+            }
+            else if (enumValue == EntEnums.ContractNoticePrivateSearchOrderParamEnum.FINAL_PRICE)
+            {
+                return AlneDex.Services.Community.Contracts.Tendering.ContractNoticePrivateSearchOrderParamDataContract.FINAL_PRICE;
+            }
+            else if (enumValue == EntEnums.ContractNoticePrivateSearchOrderParamEnum.FINAL_PRICE_CALCULATED)
+            {
+                return AlneDex.Services.Community.Contracts.Tendering.ContractNoticePrivateSearchOrderParamDataContract.FINAL_PRICE_CALCULATED;
+            }
+            else if (enumValue == EntEnums.ContractNoticePrivateSearchOrderParamEnum.FRAMEWORK_AGREEMENT)
+            {
+                return AlneDex.Services.Community.Contracts.Tendering.ContractNoticePrivateSearchOrderParamDataContract.FRAMEWORK_AGREEMENT;
+            }
+            else if (enumValue == EntEnums.ContractNoticePrivateSearchOrderParamEnum.GUID)
+            {
+                return AlneDex.Services.Community.Contracts.Tendering.ContractNoticePrivateSearchOrderParamDataContract.GUID;
+            }
+            else if (enumValue == EntEnums.ContractNoticePrivateSearchOrderParamEnum.GUID_Descending)
+            {
+                return AlneDex.Services.Community.Contracts.Tendering.ContractNoticePrivateSearchOrderParamDataContract.GUID_Descending;
+            }
+            else if (enumValue == EntEnums.ContractNoticePrivateSearchOrderParamEnum.IS_FRAMEWORK_AGREEMENT)
+            {
+                return AlneDex.Services.Community.Contracts.Tendering.ContractNoticePrivateSearchOrderParamDataContract.IS_FRAMEWORK_AGREEMENT;
+            }
+            else if (enumValue == EntEnums.ContractNoticePrivateSearchOrderParamEnum.NO)
+            {
+                return AlneDex.Services.Community.Contracts.Tendering.ContractNoticePrivateSearchOrderParamDataContract.NO;
+            }
+            else if (enumValue == EntEnums.ContractNoticePrivateSearchOrderParamEnum.NUTS_CODE)
+            {
+                return AlneDex.Services.Community.Contracts.Tendering.ContractNoticePrivateSearchOrderParamDataContract.NUTS_CODE;
+            }
+            else if (enumValue == EntEnums.ContractNoticePrivateSearchOrderParamEnum.NoTendDayRemain)
+            {
+                return AlneDex.Services.Community.Contracts.Tendering.ContractNoticePrivateSearchOrderParamDataContract.NoTendDayRemain;
+            }
+            else if (enumValue == EntEnums.ContractNoticePrivateSearchOrderParamEnum.NoTendDayRemain_Descending)
+            {
+                return AlneDex.Services.Community.Contracts.Tendering.ContractNoticePrivateSearchOrderParamDataContract.NoTendDayRemain_Descending;
+            }
+            else if (enumValue == EntEnums.ContractNoticePrivateSearchOrderParamEnum.ORIGINAL_RECEIVED_DATE)
+            {
+                return AlneDex.Services.Community.Contracts.Tendering.ContractNoticePrivateSearchOrderParamDataContract.ORIGINAL_RECEIVED_DATE;
+            }
+            else if (enumValue == EntEnums.ContractNoticePrivateSearchOrderParamEnum.OpenState)
+            {
+                return AlneDex.Services.Community.Contracts.Tendering.ContractNoticePrivateSearchOrderParamDataContract.OpenState;
+            }
+            else if (enumValue == EntEnums.ContractNoticePrivateSearchOrderParamEnum.OpenState_Descending)
+            {
+                return AlneDex.Services.Community.Contracts.Tendering.ContractNoticePrivateSearchOrderParamDataContract.OpenState_Descending;
+            }
+            else if (enumValue == EntEnums.ContractNoticePrivateSearchOrderParamEnum.OpenTime)
+            {
+                return AlneDex.Services.Community.Contracts.Tendering.ContractNoticePrivateSearchOrderParamDataContract.OpenTime;
+            }
+            else if (enumValue == EntEnums.ContractNoticePrivateSearchOrderParamEnum.OpenTime_Descending)
+            {
+                return AlneDex.Services.Community.Contracts.Tendering.ContractNoticePrivateSearchOrderParamDataContract.OpenTime_Descending;
+            }
+            else if (enumValue == EntEnums.ContractNoticePrivateSearchOrderParamEnum.PROCESSED_DATE)
+            {
+                return AlneDex.Services.Community.Contracts.Tendering.ContractNoticePrivateSearchOrderParamDataContract.PROCESSED_DATE;
+            }
+            else if (enumValue == EntEnums.ContractNoticePrivateSearchOrderParamEnum.PROCURING_ENTITY_ID)
+            {
+                return AlneDex.Services.Community.Contracts.Tendering.ContractNoticePrivateSearchOrderParamDataContract.PROCURING_ENTITY_ID;
+            }
+            else if (enumValue == EntEnums.ContractNoticePrivateSearchOrderParamEnum.PROCURING_ENTITY_NAME)
+            {
+                return AlneDex.Services.Community.Contracts.Tendering.ContractNoticePrivateSearchOrderParamDataContract.PROCURING_ENTITY_NAME;
+            }
+            else if (enumValue == EntEnums.ContractNoticePrivateSearchOrderParamEnum.Participants)
+            {
+                return AlneDex.Services.Community.Contracts.Tendering.ContractNoticePrivateSearchOrderParamDataContract.Participants;
+            }
+            else if (enumValue == EntEnums.ContractNoticePrivateSearchOrderParamEnum.Participants_Descending)
+            {
+                return AlneDex.Services.Community.Contracts.Tendering.ContractNoticePrivateSearchOrderParamDataContract.Participants_Descending;
+            }
+            else if (enumValue == EntEnums.ContractNoticePrivateSearchOrderParamEnum.ProcedureType)
+            {
+                return AlneDex.Services.Community.Contracts.Tendering.ContractNoticePrivateSearchOrderParamDataContract.ProcedureType;
+            }
+            else if (enumValue == EntEnums.ContractNoticePrivateSearchOrderParamEnum.ProcedureType_Descending)
+            {
+                return AlneDex.Services.Community.Contracts.Tendering.ContractNoticePrivateSearchOrderParamDataContract.ProcedureType_Descending;
+            }
+            else if (enumValue == EntEnums.ContractNoticePrivateSearchOrderParamEnum.Publish)
+            {
+                return AlneDex.Services.Community.Contracts.Tendering.ContractNoticePrivateSearchOrderParamDataContract.Publish;
+            }
+            else if (enumValue == EntEnums.ContractNoticePrivateSearchOrderParamEnum.Publish_Descending)
+            {
+                return AlneDex.Services.Community.Contracts.Tendering.ContractNoticePrivateSearchOrderParamDataContract.Publish_Descending;
+            }
+            else if (enumValue == EntEnums.ContractNoticePrivateSearchOrderParamEnum.Reference)
+            {
+                return AlneDex.Services.Community.Contracts.Tendering.ContractNoticePrivateSearchOrderParamDataContract.Reference;
+            }
+            else if (enumValue == EntEnums.ContractNoticePrivateSearchOrderParamEnum.Reference_Descending)
+            {
+                return AlneDex.Services.Community.Contracts.Tendering.ContractNoticePrivateSearchOrderParamDataContract.Reference_Descending;
+            }
+            else if (enumValue == EntEnums.ContractNoticePrivateSearchOrderParamEnum.SEARCH_RELEVANCY)
+            {
+                return AlneDex.Services.Community.Contracts.Tendering.ContractNoticePrivateSearchOrderParamDataContract.SEARCH_RELEVANCY;
+            }
+            else if (enumValue == EntEnums.ContractNoticePrivateSearchOrderParamEnum.SHORT_NUTS_CODE)
+            {
+                return AlneDex.Services.Community.Contracts.Tendering.ContractNoticePrivateSearchOrderParamDataContract.SHORT_NUTS_CODE;
+            }
+            else if (enumValue == EntEnums.ContractNoticePrivateSearchOrderParamEnum.SIGNED_DATE)
+            {
+                return AlneDex.Services.Community.Contracts.Tendering.ContractNoticePrivateSearchOrderParamDataContract.SIGNED_DATE;
+            }
+            else if (enumValue == EntEnums.ContractNoticePrivateSearchOrderParamEnum.State)
+            {
+                return AlneDex.Services.Community.Contracts.Tendering.ContractNoticePrivateSearchOrderParamDataContract.State;
+            }
+            else if (enumValue == EntEnums.ContractNoticePrivateSearchOrderParamEnum.State_Descending)
+            {
+                return AlneDex.Services.Community.Contracts.Tendering.ContractNoticePrivateSearchOrderParamDataContract.State_Descending;
+            }
+            else if (enumValue == EntEnums.ContractNoticePrivateSearchOrderParamEnum.Title)
+            {
+                return AlneDex.Services.Community.Contracts.Tendering.ContractNoticePrivateSearchOrderParamDataContract.Title;
+            }
+            else if (enumValue == EntEnums.ContractNoticePrivateSearchOrderParamEnum.Title_Descending)
+            {
+                return AlneDex.Services.Community.Contracts.Tendering.ContractNoticePrivateSearchOrderParamDataContract.Title_Descending;
             }
             else
             {

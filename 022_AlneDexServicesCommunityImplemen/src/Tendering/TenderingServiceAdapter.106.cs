@@ -281,6 +281,262 @@ namespace AlneDex.Services.Community.Implementation.Tendering
                 {
                     return ContractNoticePrivateSearchOrderParamDataContract.VersionDateDESC;
                 }
+                if (enumValue == ContractNoticePrivateSearchOrderParamEnum.ACCOUNTING_CONTROL_DATE)
+                {
+                    return ContractNoticePrivateSearchOrderParamDataContract.ACCOUNTING_CONTROL_DATE;
+                }
+                if (enumValue == ContractNoticePrivateSearchOrderParamEnum.ANNOUNCED_PRICE)
+                {
+                    return ContractNoticePrivateSearchOrderParamDataContract.ANNOUNCED_PRICE;
+                }
+                if (enumValue == ContractNoticePrivateSearchOrderParamEnum.CONTRACT_COEFFICIENT)
+                {
+                    return ContractNoticePrivateSearchOrderParamDataContract.CONTRACT_COEFFICIENT;
+                }
+                if (enumValue == ContractNoticePrivateSearchOrderParamEnum.CONTRACT_DATE)
+                {
+                    return ContractNoticePrivateSearchOrderParamDataContract.CONTRACT_DATE;
+                }
+                if (enumValue == ContractNoticePrivateSearchOrderParamEnum.CONTRACT_NOTICE_ACCESS_METHOD)
+                {
+                    return ContractNoticePrivateSearchOrderParamDataContract.CONTRACT_NOTICE_ACCESS_METHOD;
+                }
+                if (enumValue == ContractNoticePrivateSearchOrderParamEnum.CONTRACT_YEAR)
+                {
+                    return ContractNoticePrivateSearchOrderParamDataContract.CONTRACT_YEAR;
+                }
+                if (enumValue == ContractNoticePrivateSearchOrderParamEnum.COUNTRY_OF_ORIGIN)
+                {
+                    return ContractNoticePrivateSearchOrderParamDataContract.COUNTRY_OF_ORIGIN;
+                }
+                if (enumValue == ContractNoticePrivateSearchOrderParamEnum.CPV)
+                {
+                    return ContractNoticePrivateSearchOrderParamDataContract.CPV;
+                }
+                if (enumValue == ContractNoticePrivateSearchOrderParamEnum.CURRENT_BASE_PRICE)
+                {
+                    return ContractNoticePrivateSearchOrderParamDataContract.CURRENT_BASE_PRICE;
+                }
+                if (enumValue == ContractNoticePrivateSearchOrderParamEnum.CURRENT_CONTRACT_NOTICE_FILE_URL)
+                {
+                    return ContractNoticePrivateSearchOrderParamDataContract.CURRENT_CONTRACT_NOTICE_FILE_URL;
+                }
+                if (enumValue == ContractNoticePrivateSearchOrderParamEnum.CURRENT_CONTRACT_NOTICE_TYPE)
+                {
+                    return ContractNoticePrivateSearchOrderParamDataContract.CURRENT_CONTRACT_NOTICE_TYPE;
+                }
+                if (enumValue == ContractNoticePrivateSearchOrderParamEnum.CURRENT_CONTRACT_TYPE)
+                {
+                    return ContractNoticePrivateSearchOrderParamDataContract.CURRENT_CONTRACT_TYPE;
+                }
+                if (enumValue == ContractNoticePrivateSearchOrderParamEnum.CURRENT_IS_FROM_MARKETPLACE)
+                {
+                    return ContractNoticePrivateSearchOrderParamDataContract.CURRENT_IS_FROM_MARKETPLACE;
+                }
+                if (enumValue == ContractNoticePrivateSearchOrderParamEnum.CURRENT_PUBLICATION_DATE)
+                {
+                    return ContractNoticePrivateSearchOrderParamDataContract.CURRENT_PUBLICATION_DATE;
+                }
+                if (enumValue == ContractNoticePrivateSearchOrderParamEnum.CURRENT_REFERENCE)
+                {
+                    return ContractNoticePrivateSearchOrderParamDataContract.CURRENT_REFERENCE;
+                }
+                if (enumValue == ContractNoticePrivateSearchOrderParamEnum.CURRENT_SUBMISSION_DEADLINE)
+                {
+                    return ContractNoticePrivateSearchOrderParamDataContract.CURRENT_SUBMISSION_DEADLINE;
+                }
+                if (enumValue == ContractNoticePrivateSearchOrderParamEnum.CURRENT_TITLE)
+                {
+                    return ContractNoticePrivateSearchOrderParamDataContract.CURRENT_TITLE;
+                }
+                if (enumValue == ContractNoticePrivateSearchOrderParamEnum.DATA_SOURCE)
+                {
+                    return ContractNoticePrivateSearchOrderParamDataContract.DATA_SOURCE;
+                }
+                if (enumValue == ContractNoticePrivateSearchOrderParamEnum.ENTITY_NAME)
+                {
+                    return ContractNoticePrivateSearchOrderParamDataContract.ENTITY_NAME;
+                }
+                if (enumValue == ContractNoticePrivateSearchOrderParamEnum.FINAL_PRICE)
+                {
+                    return ContractNoticePrivateSearchOrderParamDataContract.FINAL_PRICE;
+                }
+                if (enumValue == ContractNoticePrivateSearchOrderParamEnum.FINAL_PRICE_CALCULATED)
+                {
+                    return ContractNoticePrivateSearchOrderParamDataContract.FINAL_PRICE_CALCULATED;
+                }
+                if (enumValue == ContractNoticePrivateSearchOrderParamEnum.FRAMEWORK_AGREEMENT)
+                {
+                    return ContractNoticePrivateSearchOrderParamDataContract.FRAMEWORK_AGREEMENT;
+                }
+                if (enumValue == ContractNoticePrivateSearchOrderParamEnum.IS_FRAMEWORK_AGREEMENT)
+                {
+                    return ContractNoticePrivateSearchOrderParamDataContract.IS_FRAMEWORK_AGREEMENT;
+                }
+                if (enumValue == ContractNoticePrivateSearchOrderParamEnum.NO)
+                {
+                    return ContractNoticePrivateSearchOrderParamDataContract.NO;
+                }
+                if (enumValue == ContractNoticePrivateSearchOrderParamEnum.NUTS_CODE)
+                {
+                    return ContractNoticePrivateSearchOrderParamDataContract.NUTS_CODE;
+                }
+                if (enumValue == ContractNoticePrivateSearchOrderParamEnum.ORIGINAL_RECEIVED_DATE)
+                {
+                    return ContractNoticePrivateSearchOrderParamDataContract.ORIGINAL_RECEIVED_DATE;
+                }
+                if (enumValue == ContractNoticePrivateSearchOrderParamEnum.OrderByAcronym)
+                {
+                    return ContractNoticePrivateSearchOrderParamDataContract.OrderByAcronym;
+                }
+                if (enumValue == ContractNoticePrivateSearchOrderParamEnum.OrderByApplicabilityExplanation)
+                {
+                    return ContractNoticePrivateSearchOrderParamDataContract.OrderByApplicabilityExplanation;
+                }
+                if (enumValue == ContractNoticePrivateSearchOrderParamEnum.OrderByAwardCriteriaText)
+                {
+                    return ContractNoticePrivateSearchOrderParamDataContract.OrderByAwardCriteriaText;
+                }
+                if (enumValue == ContractNoticePrivateSearchOrderParamEnum.OrderByAwardSummationValue)
+                {
+                    return ContractNoticePrivateSearchOrderParamDataContract.OrderByAwardSummationValue;
+                }
+                if (enumValue == ContractNoticePrivateSearchOrderParamEnum.OrderByCan)
+                {
+                    return ContractNoticePrivateSearchOrderParamDataContract.OrderByCan;
+                }
+                if (enumValue == ContractNoticePrivateSearchOrderParamEnum.OrderByContractCodeName)
+                {
+                    return ContractNoticePrivateSearchOrderParamDataContract.OrderByContractCodeName;
+                }
+                if (enumValue == ContractNoticePrivateSearchOrderParamEnum.OrderByContractabilityLevel)
+                {
+                    return ContractNoticePrivateSearchOrderParamDataContract.OrderByContractabilityLevel;
+                }
+                if (enumValue == ContractNoticePrivateSearchOrderParamEnum.OrderByContractingEntityName)
+                {
+                    return ContractNoticePrivateSearchOrderParamDataContract.OrderByContractingEntityName;
+                }
+                if (enumValue == ContractNoticePrivateSearchOrderParamEnum.OrderByCpvCodes)
+                {
+                    return ContractNoticePrivateSearchOrderParamDataContract.OrderByCpvCodes;
+                }
+                if (enumValue == ContractNoticePrivateSearchOrderParamEnum.OrderByCreationDate)
+                {
+                    return ContractNoticePrivateSearchOrderParamDataContract.OrderByCreationDate;
+                }
+                if (enumValue == ContractNoticePrivateSearchOrderParamEnum.OrderByCurrentStage)
+                {
+                    return ContractNoticePrivateSearchOrderParamDataContract.OrderByCurrentStage;
+                }
+                if (enumValue == ContractNoticePrivateSearchOrderParamEnum.OrderByDispatchDateForPublication)
+                {
+                    return ContractNoticePrivateSearchOrderParamDataContract.OrderByDispatchDateForPublication;
+                }
+                if (enumValue == ContractNoticePrivateSearchOrderParamEnum.OrderByFirstRanking)
+                {
+                    return ContractNoticePrivateSearchOrderParamDataContract.OrderByFirstRanking;
+                }
+                if (enumValue == ContractNoticePrivateSearchOrderParamEnum.OrderById)
+                {
+                    return ContractNoticePrivateSearchOrderParamDataContract.OrderById;
+                }
+                if (enumValue == ContractNoticePrivateSearchOrderParamEnum.OrderByIntendedPurchaseActorEmail)
+                {
+                    return ContractNoticePrivateSearchOrderParamDataContract.OrderByIntendedPurchaseActorEmail;
+                }
+                if (enumValue == ContractNoticePrivateSearchOrderParamEnum.OrderByIntendedPurchaseActorInstitutionName)
+                {
+                    return ContractNoticePrivateSearchOrderParamDataContract.OrderByIntendedPurchaseActorInstitutionName;
+                }
+                if (enumValue == ContractNoticePrivateSearchOrderParamEnum.OrderByIntendedPurchaseActorName)
+                {
+                    return ContractNoticePrivateSearchOrderParamDataContract.OrderByIntendedPurchaseActorName;
+                }
+                if (enumValue == ContractNoticePrivateSearchOrderParamEnum.OrderByIntendedPurchaseContractTitle)
+                {
+                    return ContractNoticePrivateSearchOrderParamDataContract.OrderByIntendedPurchaseContractTitle;
+                }
+                if (enumValue == ContractNoticePrivateSearchOrderParamEnum.OrderByIntendedPurchaseDescription)
+                {
+                    return ContractNoticePrivateSearchOrderParamDataContract.OrderByIntendedPurchaseDescription;
+                }
+                if (enumValue == ContractNoticePrivateSearchOrderParamEnum.OrderByIntendedPurchaseId)
+                {
+                    return ContractNoticePrivateSearchOrderParamDataContract.OrderByIntendedPurchaseId;
+                }
+                if (enumValue == ContractNoticePrivateSearchOrderParamEnum.OrderByIntendedPurchaseStatus)
+                {
+                    return ContractNoticePrivateSearchOrderParamDataContract.OrderByIntendedPurchaseStatus;
+                }
+                if (enumValue == ContractNoticePrivateSearchOrderParamEnum.OrderByNextNoticeCommunityContactPersonEmail)
+                {
+                    return ContractNoticePrivateSearchOrderParamDataContract.OrderByNextNoticeCommunityContactPersonEmail;
+                }
+                if (enumValue == ContractNoticePrivateSearchOrderParamEnum.OrderByNextNoticeCommunityContactPersonFullName)
+                {
+                    return ContractNoticePrivateSearchOrderParamDataContract.OrderByNextNoticeCommunityContactPersonFullName;
+                }
+                if (enumValue == ContractNoticePrivateSearchOrderParamEnum.OrderByNextNoticeDate)
+                {
+                    return ContractNoticePrivateSearchOrderParamDataContract.OrderByNextNoticeDate;
+                }
+                if (enumValue == ContractNoticePrivateSearchOrderParamEnum.OrderByNextNoticeDescription)
+                {
+                    return ContractNoticePrivateSearchOrderParamDataContract.OrderByNextNoticeDescription;
+                }
+                if (enumValue == ContractNoticePrivateSearchOrderParamEnum.OrderByNextNoticeTitle)
+                {
+                    return ContractNoticePrivateSearchOrderParamDataContract.OrderByNextNoticeTitle;
+                }
+                if (enumValue == ContractNoticePrivateSearchOrderParamEnum.OrderByOjsNotice)
+                {
+                    return ContractNoticePrivateSearchOrderParamDataContract.OrderByOjsNotice;
+                }
+                if (enumValue == ContractNoticePrivateSearchOrderParamEnum.OrderByPublicationDate)
+                {
+                    return ContractNoticePrivateSearchOrderParamDataContract.OrderByPublicationDate;
+                }
+                if (enumValue == ContractNoticePrivateSearchOrderParamEnum.OrderBySecondRanking)
+                {
+                    return ContractNoticePrivateSearchOrderParamDataContract.OrderBySecondRanking;
+                }
+                if (enumValue == ContractNoticePrivateSearchOrderParamEnum.OrderByThirdRanking)
+                {
+                    return ContractNoticePrivateSearchOrderParamDataContract.OrderByThirdRanking;
+                }
+                if (enumValue == ContractNoticePrivateSearchOrderParamEnum.OrderByTitle)
+                {
+                    return ContractNoticePrivateSearchOrderParamDataContract.OrderByTitle;
+                }
+                if (enumValue == ContractNoticePrivateSearchOrderParamEnum.OrderByTotalValue)
+                {
+                    return ContractNoticePrivateSearchOrderParamDataContract.OrderByTotalValue;
+                }
+                if (enumValue == ContractNoticePrivateSearchOrderParamEnum.PROCESSED_DATE)
+                {
+                    return ContractNoticePrivateSearchOrderParamDataContract.PROCESSED_DATE;
+                }
+                if (enumValue == ContractNoticePrivateSearchOrderParamEnum.PROCURING_ENTITY_ID)
+                {
+                    return ContractNoticePrivateSearchOrderParamDataContract.PROCURING_ENTITY_ID;
+                }
+                if (enumValue == ContractNoticePrivateSearchOrderParamEnum.PROCURING_ENTITY_NAME)
+                {
+                    return ContractNoticePrivateSearchOrderParamDataContract.PROCURING_ENTITY_NAME;
+                }
+                if (enumValue == ContractNoticePrivateSearchOrderParamEnum.SEARCH_RELEVANCY)
+                {
+                    return ContractNoticePrivateSearchOrderParamDataContract.SEARCH_RELEVANCY;
+                }
+                if (enumValue == ContractNoticePrivateSearchOrderParamEnum.SHORT_NUTS_CODE)
+                {
+                    return ContractNoticePrivateSearchOrderParamDataContract.SHORT_NUTS_CODE;
+                }
+                if (enumValue == ContractNoticePrivateSearchOrderParamEnum.SIGNED_DATE)
+                {
+                    return ContractNoticePrivateSearchOrderParamDataContract.SIGNED_DATE;
+                }
 
 
                 // This is reached by a value that has no mapping, for example a member added to
@@ -838,6 +1094,18 @@ namespace AlneDex.Services.Community.Implementation.Tendering
             {
                 return RedirectionScopeTypeEnum.Suppliers;
             }
+            if (enumDcValue == RedirectionScopeTypeDataContract.BUYORGANIZATION)
+            {
+                return RedirectionScopeTypeEnum.BUYORGANIZATION;
+            }
+            if (enumDcValue == RedirectionScopeTypeDataContract.COMMUNITY)
+            {
+                return RedirectionScopeTypeEnum.COMMUNITY;
+            }
+            if (enumDcValue == RedirectionScopeTypeDataContract.TENDERINGPROJECT)
+            {
+                return RedirectionScopeTypeEnum.TENDERINGPROJECT;
+            }
 
             // Any other scope value, including an undefined integer, throws instead of defaulting
             // to one of the mapped scopes.
@@ -874,6 +1142,18 @@ namespace AlneDex.Services.Community.Implementation.Tendering
                 if (enumDcValue == RedirectionScopeTypeDataContract.Suppliers)
                 {
                     return RedirectionScopeTypeEnum.Suppliers;
+                }
+                if (enumDcValue == RedirectionScopeTypeDataContract.BUYORGANIZATION)
+                {
+                    return RedirectionScopeTypeEnum.BUYORGANIZATION;
+                }
+                if (enumDcValue == RedirectionScopeTypeDataContract.COMMUNITY)
+                {
+                    return RedirectionScopeTypeEnum.COMMUNITY;
+                }
+                if (enumDcValue == RedirectionScopeTypeDataContract.TENDERINGPROJECT)
+                {
+                    return RedirectionScopeTypeEnum.TENDERINGPROJECT;
                 }
 
                 throw new NotSupportedException();

@@ -45,6 +45,18 @@ namespace AlneDex.Services.Community.Implementation.Tendering
             {
                 return RedirectionScopeTypeDataContract.Suppliers;
             }
+            else if (enumValue == RedirectionScopeTypeEnum.CommunityOnly)
+            {
+                return RedirectionScopeTypeDataContract.CommunityOnly;
+            }
+            else if (enumValue == RedirectionScopeTypeEnum.Marketplace)
+            {
+                return RedirectionScopeTypeDataContract.Marketplace;
+            }
+            else if (enumValue == RedirectionScopeTypeEnum.Store)
+            {
+                return RedirectionScopeTypeDataContract.Store;
+            }
             else
             {
                 // Unknown values fail loudly instead of being mapped to a default, so an unhandled

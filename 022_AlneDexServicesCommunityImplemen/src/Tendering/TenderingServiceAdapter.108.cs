@@ -214,6 +214,102 @@ namespace AlneDex.Services.Community.Implementation.Tendering
                 {
                     return ContractNoticePublicSearchOrderParamDataContract.requestnameDESC;
                 }
+                if (enumValue.Value == ContractNoticePublicSearchOrderParamEnum.CountryName)
+                {
+                    return ContractNoticePublicSearchOrderParamDataContract.CountryName;
+                }
+                if (enumValue.Value == ContractNoticePublicSearchOrderParamEnum.CountryName_FirstToLast)
+                {
+                    return ContractNoticePublicSearchOrderParamDataContract.CountryName_FirstToLast;
+                }
+                if (enumValue.Value == ContractNoticePublicSearchOrderParamEnum.CountryName_LastToFirst)
+                {
+                    return ContractNoticePublicSearchOrderParamDataContract.CountryName_LastToFirst;
+                }
+                if (enumValue.Value == ContractNoticePublicSearchOrderParamEnum.ExpectedCost)
+                {
+                    return ContractNoticePublicSearchOrderParamDataContract.ExpectedCost;
+                }
+                if (enumValue.Value == ContractNoticePublicSearchOrderParamEnum.ExpectedCost_FirstToLast)
+                {
+                    return ContractNoticePublicSearchOrderParamDataContract.ExpectedCost_FirstToLast;
+                }
+                if (enumValue.Value == ContractNoticePublicSearchOrderParamEnum.ExpectedCost_LastToFirst)
+                {
+                    return ContractNoticePublicSearchOrderParamDataContract.ExpectedCost_LastToFirst;
+                }
+                if (enumValue.Value == ContractNoticePublicSearchOrderParamEnum.IsFrameworkAgreement)
+                {
+                    return ContractNoticePublicSearchOrderParamDataContract.IsFrameworkAgreement;
+                }
+                if (enumValue.Value == ContractNoticePublicSearchOrderParamEnum.IsFrameworkAgreement_FirstToLast)
+                {
+                    return ContractNoticePublicSearchOrderParamDataContract.IsFrameworkAgreement_FirstToLast;
+                }
+                if (enumValue.Value == ContractNoticePublicSearchOrderParamEnum.IsFrameworkAgreement_LastToFirst)
+                {
+                    return ContractNoticePublicSearchOrderParamDataContract.IsFrameworkAgreement_LastToFirst;
+                }
+                if (enumValue.Value == ContractNoticePublicSearchOrderParamEnum.NoticeNumber)
+                {
+                    return ContractNoticePublicSearchOrderParamDataContract.NoticeNumber;
+                }
+                if (enumValue.Value == ContractNoticePublicSearchOrderParamEnum.NoticeNumber_FirstToLast)
+                {
+                    return ContractNoticePublicSearchOrderParamDataContract.NoticeNumber_FirstToLast;
+                }
+                if (enumValue.Value == ContractNoticePublicSearchOrderParamEnum.NoticeNumber_LastToFirst)
+                {
+                    return ContractNoticePublicSearchOrderParamDataContract.NoticeNumber_LastToFirst;
+                }
+                if (enumValue.Value == ContractNoticePublicSearchOrderParamEnum.ProcedureBidDeadline)
+                {
+                    return ContractNoticePublicSearchOrderParamDataContract.ProcedureBidDeadline;
+                }
+                if (enumValue.Value == ContractNoticePublicSearchOrderParamEnum.ProcedureBidDeadline_FirstToLast)
+                {
+                    return ContractNoticePublicSearchOrderParamDataContract.ProcedureBidDeadline_FirstToLast;
+                }
+                if (enumValue.Value == ContractNoticePublicSearchOrderParamEnum.ProcedureBidDeadline_LastToFirst)
+                {
+                    return ContractNoticePublicSearchOrderParamDataContract.ProcedureBidDeadline_LastToFirst;
+                }
+                if (enumValue.Value == ContractNoticePublicSearchOrderParamEnum.ProcedureCPV_Type)
+                {
+                    return ContractNoticePublicSearchOrderParamDataContract.ProcedureCPV_Type;
+                }
+                if (enumValue.Value == ContractNoticePublicSearchOrderParamEnum.ProcedureCPV_Type_FirstToLast)
+                {
+                    return ContractNoticePublicSearchOrderParamDataContract.ProcedureCPV_Type_FirstToLast;
+                }
+                if (enumValue.Value == ContractNoticePublicSearchOrderParamEnum.ProcedureCPV_Type_LastToFirst)
+                {
+                    return ContractNoticePublicSearchOrderParamDataContract.ProcedureCPV_Type_LastToFirst;
+                }
+                if (enumValue.Value == ContractNoticePublicSearchOrderParamEnum.ProcedureObjectOfContract)
+                {
+                    return ContractNoticePublicSearchOrderParamDataContract.ProcedureObjectOfContract;
+                }
+                if (enumValue.Value == ContractNoticePublicSearchOrderParamEnum.ProcedureObjectOfContract_FirstToLast)
+                {
+                    return ContractNoticePublicSearchOrderParamDataContract.ProcedureObjectOfContract_FirstToLast;
+                }
+                if (enumValue.Value == ContractNoticePublicSearchOrderParamEnum.ProcedureObjectOfContract_LastToFirst)
+                {
+                    return ContractNoticePublicSearchOrderParamDataContract.ProcedureObjectOfContract_LastToFirst;
+                }
+                if (enumValue.Value == ContractNoticePublicSearchOrderParamEnum.PublicationDate)
+                {
+                    return ContractNoticePublicSearchOrderParamDataContract.PublicationDate;
+                }
+                if (enumValue.Value == ContractNoticePublicSearchOrderParamEnum.PublicationDate_FirstToLast)
+                {
+                    return ContractNoticePublicSearchOrderParamDataContract.PublicationDate_FirstToLast;
+                }
+                if (enumValue.Value == ContractNoticePublicSearchOrderParamEnum.PublicationDate_LastToFirst)
+                {
+                    return ContractNoticePublicSearchOrderParamDataContract.PublicationDate_LastToFirst;
+                }
 
                 // Reached for any value not listed above, including numbers cast to the enum that
                 // name no member.
@@ -616,6 +712,62 @@ namespace AlneDex.Services.Community.Implementation.Tendering
             {
                 return PublicityAmendmentSearchOrderParamEnum.VersionDateDESC;
             }
+            if (enumDcValue == PublicityAmendmentSearchOrderParamDataContract.DateCreated)
+            {
+                return PublicityAmendmentSearchOrderParamEnum.DateCreated;
+            }
+            if (enumDcValue == PublicityAmendmentSearchOrderParamDataContract.DatePublished)
+            {
+                return PublicityAmendmentSearchOrderParamEnum.DatePublished;
+            }
+            if (enumDcValue == PublicityAmendmentSearchOrderParamDataContract.DateValidated)
+            {
+                return PublicityAmendmentSearchOrderParamEnum.DateValidated;
+            }
+            if (enumDcValue == PublicityAmendmentSearchOrderParamDataContract.EntityIdentifier)
+            {
+                return PublicityAmendmentSearchOrderParamEnum.EntityIdentifier;
+            }
+            if (enumDcValue == PublicityAmendmentSearchOrderParamDataContract.ExchangeAreaErp)
+            {
+                return PublicityAmendmentSearchOrderParamEnum.ExchangeAreaErp;
+            }
+            if (enumDcValue == PublicityAmendmentSearchOrderParamDataContract.ExchangeAreasCode)
+            {
+                return PublicityAmendmentSearchOrderParamEnum.ExchangeAreasCode;
+            }
+            if (enumDcValue == PublicityAmendmentSearchOrderParamDataContract.Number)
+            {
+                return PublicityAmendmentSearchOrderParamEnum.Number;
+            }
+            if (enumDcValue == PublicityAmendmentSearchOrderParamDataContract.PublicityAmendmentStatusCode)
+            {
+                return PublicityAmendmentSearchOrderParamEnum.PublicityAmendmentStatusCode;
+            }
+            if (enumDcValue == PublicityAmendmentSearchOrderParamDataContract.PublicityAmendmentTypeCode)
+            {
+                return PublicityAmendmentSearchOrderParamEnum.PublicityAmendmentTypeCode;
+            }
+            if (enumDcValue == PublicityAmendmentSearchOrderParamDataContract.RowIdentifier)
+            {
+                return PublicityAmendmentSearchOrderParamEnum.RowIdentifier;
+            }
+            if (enumDcValue == PublicityAmendmentSearchOrderParamDataContract.TenderIdentifier)
+            {
+                return PublicityAmendmentSearchOrderParamEnum.TenderIdentifier;
+            }
+            if (enumDcValue == PublicityAmendmentSearchOrderParamDataContract.TenderTitle)
+            {
+                return PublicityAmendmentSearchOrderParamEnum.TenderTitle;
+            }
+            if (enumDcValue == PublicityAmendmentSearchOrderParamDataContract.TenderTypeCodeErp)
+            {
+                return PublicityAmendmentSearchOrderParamEnum.TenderTypeCodeErp;
+            }
+            if (enumDcValue == PublicityAmendmentSearchOrderParamDataContract.TenderValue)
+            {
+                return PublicityAmendmentSearchOrderParamEnum.TenderValue;
+            }
             // Rejects sort orders this service does not support, so that an unexpected value never
             // reaches the search.
             throw new NotSupportedException();
@@ -740,6 +892,62 @@ namespace AlneDex.Services.Community.Implementation.Tendering
                 if (enumDcValue.Value == PublicityAmendmentSearchOrderParamDataContract.VersionDateDESC)
                 {
                     return PublicityAmendmentSearchOrderParamEnum.VersionDateDESC;
+                }
+                if (enumDcValue.Value == PublicityAmendmentSearchOrderParamDataContract.DateCreated)
+                {
+                    return PublicityAmendmentSearchOrderParamEnum.DateCreated;
+                }
+                if (enumDcValue.Value == PublicityAmendmentSearchOrderParamDataContract.DatePublished)
+                {
+                    return PublicityAmendmentSearchOrderParamEnum.DatePublished;
+                }
+                if (enumDcValue.Value == PublicityAmendmentSearchOrderParamDataContract.DateValidated)
+                {
+                    return PublicityAmendmentSearchOrderParamEnum.DateValidated;
+                }
+                if (enumDcValue.Value == PublicityAmendmentSearchOrderParamDataContract.EntityIdentifier)
+                {
+                    return PublicityAmendmentSearchOrderParamEnum.EntityIdentifier;
+                }
+                if (enumDcValue.Value == PublicityAmendmentSearchOrderParamDataContract.ExchangeAreaErp)
+                {
+                    return PublicityAmendmentSearchOrderParamEnum.ExchangeAreaErp;
+                }
+                if (enumDcValue.Value == PublicityAmendmentSearchOrderParamDataContract.ExchangeAreasCode)
+                {
+                    return PublicityAmendmentSearchOrderParamEnum.ExchangeAreasCode;
+                }
+                if (enumDcValue.Value == PublicityAmendmentSearchOrderParamDataContract.Number)
+                {
+                    return PublicityAmendmentSearchOrderParamEnum.Number;
+                }
+                if (enumDcValue.Value == PublicityAmendmentSearchOrderParamDataContract.PublicityAmendmentStatusCode)
+                {
+                    return PublicityAmendmentSearchOrderParamEnum.PublicityAmendmentStatusCode;
+                }
+                if (enumDcValue.Value == PublicityAmendmentSearchOrderParamDataContract.PublicityAmendmentTypeCode)
+                {
+                    return PublicityAmendmentSearchOrderParamEnum.PublicityAmendmentTypeCode;
+                }
+                if (enumDcValue.Value == PublicityAmendmentSearchOrderParamDataContract.RowIdentifier)
+                {
+                    return PublicityAmendmentSearchOrderParamEnum.RowIdentifier;
+                }
+                if (enumDcValue.Value == PublicityAmendmentSearchOrderParamDataContract.TenderIdentifier)
+                {
+                    return PublicityAmendmentSearchOrderParamEnum.TenderIdentifier;
+                }
+                if (enumDcValue.Value == PublicityAmendmentSearchOrderParamDataContract.TenderTitle)
+                {
+                    return PublicityAmendmentSearchOrderParamEnum.TenderTitle;
+                }
+                if (enumDcValue.Value == PublicityAmendmentSearchOrderParamDataContract.TenderTypeCodeErp)
+                {
+                    return PublicityAmendmentSearchOrderParamEnum.TenderTypeCodeErp;
+                }
+                if (enumDcValue.Value == PublicityAmendmentSearchOrderParamDataContract.TenderValue)
+                {
+                    return PublicityAmendmentSearchOrderParamEnum.TenderValue;
                 }
 
                 // A present value that is not listed above throws, the same as in the non-nullable
@@ -896,6 +1104,62 @@ namespace AlneDex.Services.Community.Implementation.Tendering
             if (enumValue == PublicityAmendmentSearchOrderParamEnum.VersionDateDESC)
             {
                 return PublicityAmendmentSearchOrderParamDataContract.VersionDateDESC;
+            }
+            if (enumValue == PublicityAmendmentSearchOrderParamEnum.DateCreated)
+            {
+                return PublicityAmendmentSearchOrderParamDataContract.DateCreated;
+            }
+            if (enumValue == PublicityAmendmentSearchOrderParamEnum.DatePublished)
+            {
+                return PublicityAmendmentSearchOrderParamDataContract.DatePublished;
+            }
+            if (enumValue == PublicityAmendmentSearchOrderParamEnum.DateValidated)
+            {
+                return PublicityAmendmentSearchOrderParamDataContract.DateValidated;
+            }
+            if (enumValue == PublicityAmendmentSearchOrderParamEnum.EntityIdentifier)
+            {
+                return PublicityAmendmentSearchOrderParamDataContract.EntityIdentifier;
+            }
+            if (enumValue == PublicityAmendmentSearchOrderParamEnum.ExchangeAreaErp)
+            {
+                return PublicityAmendmentSearchOrderParamDataContract.ExchangeAreaErp;
+            }
+            if (enumValue == PublicityAmendmentSearchOrderParamEnum.ExchangeAreasCode)
+            {
+                return PublicityAmendmentSearchOrderParamDataContract.ExchangeAreasCode;
+            }
+            if (enumValue == PublicityAmendmentSearchOrderParamEnum.Number)
+            {
+                return PublicityAmendmentSearchOrderParamDataContract.Number;
+            }
+            if (enumValue == PublicityAmendmentSearchOrderParamEnum.PublicityAmendmentStatusCode)
+            {
+                return PublicityAmendmentSearchOrderParamDataContract.PublicityAmendmentStatusCode;
+            }
+            if (enumValue == PublicityAmendmentSearchOrderParamEnum.PublicityAmendmentTypeCode)
+            {
+                return PublicityAmendmentSearchOrderParamDataContract.PublicityAmendmentTypeCode;
+            }
+            if (enumValue == PublicityAmendmentSearchOrderParamEnum.RowIdentifier)
+            {
+                return PublicityAmendmentSearchOrderParamDataContract.RowIdentifier;
+            }
+            if (enumValue == PublicityAmendmentSearchOrderParamEnum.TenderIdentifier)
+            {
+                return PublicityAmendmentSearchOrderParamDataContract.TenderIdentifier;
+            }
+            if (enumValue == PublicityAmendmentSearchOrderParamEnum.TenderTitle)
+            {
+                return PublicityAmendmentSearchOrderParamDataContract.TenderTitle;
+            }
+            if (enumValue == PublicityAmendmentSearchOrderParamEnum.TenderTypeCodeErp)
+            {
+                return PublicityAmendmentSearchOrderParamDataContract.TenderTypeCodeErp;
+            }
+            if (enumValue == PublicityAmendmentSearchOrderParamEnum.TenderValue)
+            {
+                return PublicityAmendmentSearchOrderParamDataContract.TenderValue;
             }
             // Thrown for an internal value without a matching client value.
             throw new NotSupportedException();

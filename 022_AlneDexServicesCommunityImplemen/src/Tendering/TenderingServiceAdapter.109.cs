@@ -81,6 +81,34 @@ namespace AlneDex.Services.Community.Implementation.Tendering
                                                                         ? PublicityAmendmentSearchOrderParamDataContract.VersionDateASC
                                                                     : enumValue.Value == PublicityAmendmentSearchOrderParamEnum.VersionDateDESC
                                                                         ? PublicityAmendmentSearchOrderParamDataContract.VersionDateDESC
+                                                                    : enumValue.Value == PublicityAmendmentSearchOrderParamEnum.AmendmentContractNameAsc
+                                                                        ? PublicityAmendmentSearchOrderParamDataContract.AmendmentContractNameAsc
+                                                                    : enumValue.Value == PublicityAmendmentSearchOrderParamEnum.AmendmentContractNameDesc
+                                                                        ? PublicityAmendmentSearchOrderParamDataContract.AmendmentContractNameDesc
+                                                                    : enumValue.Value == PublicityAmendmentSearchOrderParamEnum.AmendmentContractOrderAsc
+                                                                        ? PublicityAmendmentSearchOrderParamDataContract.AmendmentContractOrderAsc
+                                                                    : enumValue.Value == PublicityAmendmentSearchOrderParamEnum.AmendmentContractOrderDesc
+                                                                        ? PublicityAmendmentSearchOrderParamDataContract.AmendmentContractOrderDesc
+                                                                    : enumValue.Value == PublicityAmendmentSearchOrderParamEnum.CodeAsc
+                                                                        ? PublicityAmendmentSearchOrderParamDataContract.CodeAsc
+                                                                    : enumValue.Value == PublicityAmendmentSearchOrderParamEnum.CodeDesc
+                                                                        ? PublicityAmendmentSearchOrderParamDataContract.CodeDesc
+                                                                    : enumValue.Value == PublicityAmendmentSearchOrderParamEnum.CreationDateTimeAsc
+                                                                        ? PublicityAmendmentSearchOrderParamDataContract.CreationDateTimeAsc
+                                                                    : enumValue.Value == PublicityAmendmentSearchOrderParamEnum.CreationDateTimeDesc
+                                                                        ? PublicityAmendmentSearchOrderParamDataContract.CreationDateTimeDesc
+                                                                    : enumValue.Value == PublicityAmendmentSearchOrderParamEnum.ModificationDateTimeAsc
+                                                                        ? PublicityAmendmentSearchOrderParamDataContract.ModificationDateTimeAsc
+                                                                    : enumValue.Value == PublicityAmendmentSearchOrderParamEnum.ModificationDateTimeDesc
+                                                                        ? PublicityAmendmentSearchOrderParamDataContract.ModificationDateTimeDesc
+                                                                    : enumValue.Value == PublicityAmendmentSearchOrderParamEnum.NameAsc
+                                                                        ? PublicityAmendmentSearchOrderParamDataContract.NameAsc
+                                                                    : enumValue.Value == PublicityAmendmentSearchOrderParamEnum.NameDesc
+                                                                        ? PublicityAmendmentSearchOrderParamDataContract.NameDesc
+                                                                    : enumValue.Value == PublicityAmendmentSearchOrderParamEnum.PublicationDateAsc
+                                                                        ? PublicityAmendmentSearchOrderParamDataContract.PublicationDateAsc
+                                                                    : enumValue.Value == PublicityAmendmentSearchOrderParamEnum.PublicationDateDesc
+                                                                        ? PublicityAmendmentSearchOrderParamDataContract.PublicationDateDesc
                                                                     : throw new System.NotSupportedException()
                 : default(PublicityAmendmentSearchOrderParamDataContract?);
         }

@@ -1508,6 +1508,2166 @@ namespace AlneDex.Services.Community.Implementation.Tendering {
             if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.WhenWillSampleSubmissionBeRequired)) {
                 return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.WhenWillSampleSubmissionBeRequired;
             }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ACCELERATEDPROCEDURE)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ACCELERATEDPROCEDURE;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ACCELERATEDPROCEDUREJUSTIFICATION)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ACCELERATEDPROCEDUREJUSTIFICATION;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ACCESSIBILITYCRITERIA)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ACCESSIBILITYCRITERIA;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ADDITIONALCLASSIFICATION)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ADDITIONALCLASSIFICATION;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ADDITIONALINFORMATION)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ADDITIONALINFORMATION;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ANOTHERPROCEDURETYPE)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ANOTHERPROCEDURETYPE;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ANOTHERSERVICE)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ANOTHERSERVICE;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.APPLICABILITYADVATES)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.APPLICABILITYADVATES;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.APPLICABILITYADVATPI)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.APPLICABILITYADVATPI;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.APPLICABILITYATVHREFL)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.APPLICABILITYATVHREFL;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.APPLICABILITYTITLE1)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.APPLICABILITYTITLE1;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.APPLICABILITYTITLE2)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.APPLICABILITYTITLE2;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.APPROACHTOMARKET)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.APPROACHTOMARKET;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ATVCONTRACTINFO)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ATVCONTRACTINFO;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.AWARDCRITERIA)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.AWARDCRITERIA;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.AWARDCRITERIAFIXEDNUMBER)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.AWARDCRITERIAFIXEDNUMBER;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.AWARDCRITERIAPRICENAME)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.AWARDCRITERIAPRICENAME;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.AWARDINGCRITERIANAME)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.AWARDINGCRITERIANAME;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.AWARDINGCRITERIATYPE)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.AWARDINGCRITERIATYPE;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsAdmissionAppliesToAllAppointments)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsAdmissionAppliesToAllAppointments;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsAdmissionAttachmentHasElectronicAcces)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsAdmissionAttachmentHasElectronicAcces;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsAdmissionAttachmentHasPhysicalAccess)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsAdmissionAttachmentHasPhysicalAccess;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsAdmissionName)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsAdmissionName;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsAdmissionSourceOfDecision)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsAdmissionSourceOfDecision;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsAdmissionStatus)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsAdmissionStatus;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsAdmissionTargetObjectClass)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsAdmissionTargetObjectClass;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsAdmissionTitle)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsAdmissionTitle;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsClarificationAffectsDecision)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsClarificationAffectsDecision;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsClarificationChanges)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsClarificationChanges;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsClarificationClarificationRequestDeadlineDate)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsClarificationClarificationRequestDeadlineDate;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsConstitutiveClarificationReason)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsConstitutiveClarificationReason;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsConstitutiveClarificationReasonDetail)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsConstitutiveClarificationReasonDetail;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsConstitutiveClarificationStagesToBeInformed)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsConstitutiveClarificationStagesToBeInformed;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsConstitutiveConstitutedType)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsConstitutiveConstitutedType;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsConstitutiveMeetingsAttachmentHasElectronicAccess)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsConstitutiveMeetingsAttachmentHasElectronicAccess;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsConstitutiveMeetingsAttachmentHasPhysicalAccess)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsConstitutiveMeetingsAttachmentHasPhysicalAccess;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsConstitutiveMeetingsIdv)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsConstitutiveMeetingsIdv;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsConstitutiveMeetingsMeetingAttachmentsName)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsConstitutiveMeetingsMeetingAttachmentsName;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsConstitutiveNotesAttachmentHasElectronicAccess)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsConstitutiveNotesAttachmentHasElectronicAccess;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsConstitutiveNotesAttachmentHasPhysicalAccess)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsConstitutiveNotesAttachmentHasPhysicalAccess;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsConstitutiveNotesAttachmentsAvailabilityIsPublic)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsConstitutiveNotesAttachmentsAvailabilityIsPublic;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsConstitutiveNotesDocumentHasElectronicAccess)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsConstitutiveNotesDocumentHasElectronicAccess;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsConstitutiveNotesDocumentHasPhysicalAccess)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsConstitutiveNotesDocumentHasPhysicalAccess;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsConstitutiveNotesDocumentsAvailabilityIsPublic)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsConstitutiveNotesDocumentsAvailabilityIsPublic;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsConstitutiveNotesIdv)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsConstitutiveNotesIdv;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsConstitutiveNotificationCandidaciesAttachmentHasElectronicAccess)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsConstitutiveNotificationCandidaciesAttachmentHasElectronicAccess;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsConstitutiveNotificationCandidaciesAttachmentHasPhysicalAccess)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsConstitutiveNotificationCandidaciesAttachmentHasPhysicalAccess;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsConstitutiveNotificationCandidaciesAttachmentsAvailabilityIsPublic)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsConstitutiveNotificationCandidaciesAttachmentsAvailabilityIsPublic;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsConstitutiveNotificationCandidaciesCandidateApproved)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsConstitutiveNotificationCandidaciesCandidateApproved;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsConstitutiveNotificationCandidaciesDeadlineCandidacies)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsConstitutiveNotificationCandidaciesDeadlineCandidacies;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsConstitutiveNotificationCandidaciesDescription)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsConstitutiveNotificationCandidaciesDescription;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsConstitutiveNotificationCandidaciesIdv)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsConstitutiveNotificationCandidaciesIdv;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsConstitutiveNotificationCandidaciesMaximun)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsConstitutiveNotificationCandidaciesMaximun;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsConstitutiveNotificationCandidaciesMinimum)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsConstitutiveNotificationCandidaciesMinimum;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsConstitutiveProtocolProtocolValue)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsConstitutiveProtocolProtocolValue;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsConstitutiveProtocolProtocolValueDetail)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsConstitutiveProtocolProtocolValueDetail;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsConstitutiveQuesitAssignedDescription)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsConstitutiveQuesitAssignedDescription;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsConstitutiveQuesitAssignedDescriptionDetail)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsConstitutiveQuesitAssignedDescriptionDetail;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsConstitutiveQuesitAssignedRdoType)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsConstitutiveQuesitAssignedRdoType;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsConstitutiveQuesitAssignedRdoTypeDetail)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsConstitutiveQuesitAssignedRdoTypeDetail;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsConstitutiveReasonLastFinishedStage)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsConstitutiveReasonLastFinishedStage;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsConstitutiveReasonLastStageDetail)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsConstitutiveReasonLastStageDetail;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsConstitutiveReasonNonApplicabilityPracticalDescription)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsConstitutiveReasonNonApplicabilityPracticalDescription;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsConstitutiveReasonNonApplicabilityPracticalDescriptionDetail)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsConstitutiveReasonNonApplicabilityPracticalDescriptionDetail;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsConstitutiveReasonProcedureUrgencyIsNotExcess)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsConstitutiveReasonProcedureUrgencyIsNotExcess;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsConsultingMeetingAttachmentHasElectronicAccess)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsConsultingMeetingAttachmentHasElectronicAccess;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsConsultingMeetingAttachmentHasPhysicalAccess)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsConsultingMeetingAttachmentHasPhysicalAccess;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsConsultingMeetingAttachmentsAvailabilityIsPublic)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsConsultingMeetingAttachmentsAvailabilityIsPublic;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsConsultingMeetingDescription)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsConsultingMeetingDescription;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsConsultingMeetingDocumentsAvailabilityIsPublic)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsConsultingMeetingDocumentsAvailabilityIsPublic;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsConsultingMeetingIntroduction)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsConsultingMeetingIntroduction;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsConsultingMeetingName)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsConsultingMeetingName;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsConsultingMeetingSimplePublicDocumentHasElectronicAccess)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsConsultingMeetingSimplePublicDocumentHasElectronicAccess;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsConsultingMeetingSimplePublicDocumentHasPhysicalAccess)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsConsultingMeetingSimplePublicDocumentHasPhysicalAccess;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsConsultingMeetingSimplePublicDocumentsAvailabilityIsPublic)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsConsultingMeetingSimplePublicDocumentsAvailabilityIsPublic;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsConsultingMeetingSubject)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsConsultingMeetingSubject;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsContractCompletedAssignationIsFinished)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsContractCompletedAssignationIsFinished;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsContractCompletedAssignationProcedureByDesignCriteria)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsContractCompletedAssignationProcedureByDesignCriteria;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsContractCompletedAssignationProcedureByTransparencyCriteria)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsContractCompletedAssignationProcedureByTransparencyCriteria;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsContractCompletedAssignationProtocolObjectDesignation)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsContractCompletedAssignationProtocolObjectDesignation;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsContractCompletedAssignationProtocolStatus)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsContractCompletedAssignationProtocolStatus;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsContractCompletedAssignationProtocolType)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsContractCompletedAssignationProtocolType;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsContractCompletedAssignationProtocolValue)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsContractCompletedAssignationProtocolValue;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsContractCompletedClosingReason)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsContractCompletedClosingReason;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsContractCompletedClosingRegisteredAttachmentHasElectronicAccess)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsContractCompletedClosingRegisteredAttachmentHasElectronicAccess;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsContractCompletedClosingRegisteredAttachmentHasPhysicalAccess)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsContractCompletedClosingRegisteredAttachmentHasPhysicalAccess;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsContractCompletedFormStatus)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsContractCompletedFormStatus;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsContractCompletedFormType)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsContractCompletedFormType;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsContractCompletedNationalProcedureType)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsContractCompletedNationalProcedureType;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsContractCompletedRdoType)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsContractCompletedRdoType;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsContractCompletedReasonClosingDocumentHasElectronicAccess)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsContractCompletedReasonClosingDocumentHasElectronicAccess;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsContractCompletedReasonClosingDocumentHasPhysicalAccess)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsContractCompletedReasonClosingDocumentHasPhysicalAccess;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsContractCompletedReasonLastSelectedPhase)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsContractCompletedReasonLastSelectedPhase;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsContractCompletedReasonPracticalNonApplicability)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsContractCompletedReasonPracticalNonApplicability;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsContractCompletedReasonResolvedFailedProcedure)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsContractCompletedReasonResolvedFailedProcedure;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsContractCompletedRegisteredAttachmentName)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsContractCompletedRegisteredAttachmentName;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsContractCompletedRequirementsTableGenerationStatus)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsContractCompletedRequirementsTableGenerationStatus;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsContractContractAdjudicationApplicabilityAdjudicationPhase)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsContractContractAdjudicationApplicabilityAdjudicationPhase;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsContractContractAdjudicationApplicabilityDescription)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsContractContractAdjudicationApplicabilityDescription;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsContractContractAdjudicationPhaseDetail)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsContractContractAdjudicationPhaseDetail;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsContractCreationExceptionalReason)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsContractCreationExceptionalReason;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsContractCreationGoalsDescription)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsContractCreationGoalsDescription;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsContractCreationPrice)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsContractCreationPrice;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsContractCreationPricingsystem)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsContractCreationPricingsystem;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsContractCreationReconsultationAttachmentHasElectronicAccess)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsContractCreationReconsultationAttachmentHasElectronicAccess;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsContractCreationReconsultationAttachmentHasPhysicalAccess)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsContractCreationReconsultationAttachmentHasPhysicalAccess;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsContractCreationReconsultationDate)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsContractCreationReconsultationDate;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsContractCreationReconsultationDescription)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsContractCreationReconsultationDescription;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsContractCreationReconsultationRdoType)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsContractCreationReconsultationRdoType;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsContractCreationReconsultationSupplierType)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsContractCreationReconsultationSupplierType;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsContractCreationReconsultationTitle)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsContractCreationReconsultationTitle;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsContractCreationReconsultationVersionNumber)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsContractCreationReconsultationVersionNumber;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsContractCreationScopeGoodsType)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsContractCreationScopeGoodsType;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsContractCreationScopeServicesType)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsContractCreationScopeServicesType;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsContractCreationScopeWorksType)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsContractCreationScopeWorksType;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsContractCreationStage)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsContractCreationStage;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsContractReleasedQuesitAssignedDescriptionDetail)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsContractReleasedQuesitAssignedDescriptionDetail;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsContractReleasedReconsultationVersionNumber)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsContractReleasedReconsultationVersionNumber;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsContractReleasedReconsutationDecisionVersionState)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsContractReleasedReconsutationDecisionVersionState;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsContractReleasedSolutionVersionNumber)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsContractReleasedSolutionVersionNumber;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsContractTerminationForFormalReasonsClarifications)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsContractTerminationForFormalReasonsClarifications;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsContractTerminationForFormalReasonsClarificationsDetail)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsContractTerminationForFormalReasonsClarificationsDetail;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsContractTerminationForFormalReasonsReasonsForTermination)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsContractTerminationForFormalReasonsReasonsForTermination;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsContractTerminationForFormalReasonsReasonsForTerminationDetail)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsContractTerminationForFormalReasonsReasonsForTerminationDetail;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsContractTerminationForMaterialReasonClarifications)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsContractTerminationForMaterialReasonClarifications;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsContractTerminationForMaterialReasonClarificationsDetail)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsContractTerminationForMaterialReasonClarificationsDetail;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsContractTerminationForMaterialReasonReasonQualificationHasNonCompliance)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsContractTerminationForMaterialReasonReasonQualificationHasNonCompliance;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsContractTerminationForMaterialReasonReasonsForTermination)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsContractTerminationForMaterialReasonReasonsForTermination;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.BACKGROUNDAPPLIEDCONTRACTOR)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.BACKGROUNDAPPLIEDCONTRACTOR;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.BODYBUYERTYPE)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.BODYBUYERTYPE;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.BODYEXTERNALPART)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.BODYEXTERNALPART;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.BODYIDENTIFIER)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.BODYIDENTIFIER;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.BODYINFO)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.BODYINFO;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.BUSINESSMISCONDUCT)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.BUSINESSMISCONDUCT;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.BUSINESSMISCONDUCTREMEDY)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.BUSINESSMISCONDUCTREMEDY;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.CENTRALPURCHASINGLOCATION)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.CENTRALPURCHASINGLOCATION;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.CHANGEREQUEST)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.CHANGEREQUEST;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.CHILDLABOURHUMANTRAFFICKING)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.CHILDLABOURHUMANTRAFFICKING;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.CMCCancellationDate)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.CMCCancellationDate;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.CODEAWARD)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.CODEAWARD;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.COM2005x1ESenderAddress)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.COM2005x1ESenderAddress;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.COM2005x1ESenderCodeName)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.COM2005x1ESenderCodeName;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.COM2005x1ESenderCodePrefix)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.COM2005x1ESenderCodePrefix;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.COM2005x1ESenderURLAddress)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.COM2005x1ESenderURLAddress;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.COM2005x1Error)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.COM2005x1Error;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.COM2005x1ErrorCode)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.COM2005x1ErrorCode;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.COM2005x1ErrorOccurenceDateTime)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.COM2005x1ErrorOccurenceDateTime;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.COM2005x1InitialNoticeReference)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.COM2005x1InitialNoticeReference;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.COM2005x1InitialSendingDate)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.COM2005x1InitialSendingDate;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.COM2005x1InitialSendingTime)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.COM2005x1InitialSendingTime;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.COM2005x1InterchangeAgreement)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.COM2005x1InterchangeAgreement;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.COM2005x1InvolvedCustomization)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.COM2005x1InvolvedCustomization;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.COM2005x1NoticeReference)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.COM2005x1NoticeReference;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.COM2005x1ProcedureAdvertUrl)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.COM2005x1ProcedureAdvertUrl;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.COM2005x1ProcedureURL)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.COM2005x1ProcedureURL;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.COM2005x1PublicationDate)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.COM2005x1PublicationDate;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.COM2005x1RecipientAddress)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.COM2005x1RecipientAddress;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.COM2005x1RecipientCode)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.COM2005x1RecipientCode;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.COM2005x1RecipientCodeName)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.COM2005x1RecipientCodeName;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.COM2005x1RecipientCodePrefix)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.COM2005x1RecipientCodePrefix;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.COM2005x1RecipientURLAddress)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.COM2005x1RecipientURLAddress;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.COM2005x1RevisionReason)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.COM2005x1RevisionReason;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.COM2005x1SenderCode)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.COM2005x1SenderCode;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.COM2005x1SequenceOrder)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.COM2005x1SequenceOrder;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.COM2005x1SystemReceptionNumber)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.COM2005x1SystemReceptionNumber;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.COM2005x1UniqueCreatorIdentifier)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.COM2005x1UniqueCreatorIdentifier;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.COMExpectedSendingDateTime)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.COMExpectedSendingDateTime;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.COMUnbAckRequestType)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.COMUnbAckRequestType;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.COMUnbProcessingPrio)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.COMUnbProcessingPrio;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.COMUnhReleaseOfDevelopmentSet)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.COMUnhReleaseOfDevelopmentSet;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.COMUnhTypeVersion)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.COMUnhTypeVersion;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.COMUnhVersion)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.COMUnhVersion;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.CONFLICTOFINTEREST)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.CONFLICTOFINTEREST;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.CONTACTTYPE)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.CONTACTTYPE;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.CONTRACTACT)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.CONTRACTACT;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.CONTRACTDURATION)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.CONTRACTDURATION;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.CONTRACTING)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.CONTRACTING;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.CONTRACTINGMOV)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.CONTRACTINGMOV;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.CONTRACTNATURE)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.CONTRACTNATURE;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.CONTRACTORLOTCONTRACTORINFORMATIONCONTRACT)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.CONTRACTORLOTCONTRACTORINFORMATIONCONTRACT;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.CONTRACTSIGNATUREDATE)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.CONTRACTSIGNATUREDATE;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.CONTRACTVALUE)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.CONTRACTVALUE;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.COPYRIGHT)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.COPYRIGHT;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.CORRUPTION)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.CORRUPTION;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.CRIMINALORGANISATION)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.CRIMINALORGANISATION;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.DATEAWARDCONTRACT)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.DATEAWARDCONTRACT;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.DATEFROM)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.DATEFROM;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.DATETIMEDISPACH)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.DATETIMEDISPACH;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.DATETIMEDISPATCH)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.DATETIMEDISPATCH;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.DATETO)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.DATETO;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.DCNO)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.DCNO;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.DCYES)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.DCYES;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.DEFENCEORSECURITYASPECTS)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.DEFENCEORSECURITYASPECTS;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.DEFENCESOCIALRESPONSIBILITIESCOUNTRY)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.DEFENCESOCIALRESPONSIBILITIESCOUNTRY;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.DEFENCESOCIALRESPONSIBILITIESCOUNTRYIDENTIFICATION)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.DEFENCESOCIALRESPONSIBILITIESCOUNTRYIDENTIFICATION;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.DEFENCESOCIALRESPONSIBILITIESCOUNTRYSELFCLEANING)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.DEFENCESOCIALRESPONSIBILITIESCOUNTRYSELFCLEANING;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.DEFENCETAXRESPONSIBILITIESCOUNTRY)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.DEFENCETAXRESPONSIBILITIESCOUNTRY;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.DEFENCETAXRESPONSIBILITIESCOUNTRYIDENTIFICATION)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.DEFENCETAXRESPONSIBILITIESCOUNTRYIDENTIFICATION;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.DEFENCETAXRESPONSIBILITIESCOUNTRYSELFCLEANING)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.DEFENCETAXRESPONSIBILITIESCOUNTRYSELFCLEANING;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.DELIVERYFLAG)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.DELIVERYFLAG;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.DESCRIPTION)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.DESCRIPTION;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.DIRECTIVE201325EUAPPLIES)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.DIRECTIVE201325EUAPPLIES;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.DIRECTIVE20142253EUAPPLIES)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.DIRECTIVE20142253EUAPPLIES;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.DIRECTIVE20142424EUAPPLIES)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.DIRECTIVE20142424EUAPPLIES;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.DISTORTEDCOMPETITION)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.DISTORTEDCOMPETITION;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.DISTORTEDCOMPETITIONBESTCOMPETITOR)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.DISTORTEDCOMPETITIONBESTCOMPETITOR;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.DISTORTEDCOMPETITIONEARLIER)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.DISTORTEDCOMPETITIONEARLIER;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.DISTORTEDCOMPETITIONREGAPP)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.DISTORTEDCOMPETITIONREGAPP;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.DISTORTEDCOMPETITIONREMEDY)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.DISTORTEDCOMPETITIONREMEDY;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.DOCUMENTSLIMITEDADDITIONALINFOLINK)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.DOCUMENTSLIMITEDADDITIONALINFOLINK;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.DOCUMENTSUBTYPE)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.DOCUMENTSUBTYPE;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.DSPAddDocSpecificInfo)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.DSPAddDocSpecificInfo;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.DSPAddressParticipationCandidature)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.DSPAddressParticipationCandidature;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.DSPAddressTender)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.DSPAddressTender;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.DSPAdmeAreaDescription)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.DSPAdmeAreaDescription;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.DSPAdmeAreaLowerIncomeDescription)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.DSPAdmeAreaLowerIncomeDescription;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.DSPAiTotalValueContractAward)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.DSPAiTotalValueContractAward;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.DSPAppealBody)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.DSPAppealBody;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.DSPBenchmarkInCall)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.DSPBenchmarkInCall;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.DSPCfAwardCriteriaType)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.DSPCfAwardCriteriaType;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.DSPCfAwardCriterionType)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.DSPCfAwardCriterionType;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.DSPCfContractRenewal)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.DSPCfContractRenewal;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.DSPCfContractSubcontracted)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.DSPCfContractSubcontracted;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.DSPCfContractSubcontractedPct)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.DSPCfContractSubcontractedPct;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.DSPCfCorrespondingCpv)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.DSPCfCorrespondingCpv;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.DSPCfFixedTotalPriceDescription)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.DSPCfFixedTotalPriceDescription;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.DSPCfFixedTotalPriceName)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.DSPCfFixedTotalPriceName;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.DSPCfFreePriceDescription)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.DSPCfFreePriceDescription;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.DSPCfFreePriceName)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.DSPCfFreePriceName;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.DSPCfLowestPricePercentOtherEvalDescription)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.DSPCfLowestPricePercentOtherEvalDescription;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.DSPCfLowestPricePercentOtherEvalName)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.DSPCfLowestPricePercentOtherEvalName;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.DSPCfMaximumCandidates)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.DSPCfMaximumCandidates;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.DSPCfMaximumLotsQP)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.DSPCfMaximumLotsQP;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.DSPCfMeetingDates)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.DSPCfMeetingDates;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.DSPCfMinimumCandidates)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.DSPCfMinimumCandidates;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.DSPCfMinimumRequirements)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.DSPCfMinimumRequirements;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.DSPCfPaymentAllocationDescription)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.DSPCfPaymentAllocationDescription;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.DSPCfPaymentAllocationName)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.DSPCfPaymentAllocationName;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.DSPCfRealizationEndCode)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.DSPCfRealizationEndCode;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.DSPCfRealizationEndSpecific)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.DSPCfRealizationEndSpecific;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.DSPCfRealizationStartCode)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.DSPCfRealizationStartCode;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.DSPCfRealizationStartSpecific)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.DSPCfRealizationStartSpecific;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.DSPCfRequirementsMeetingAttendance)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.DSPCfRequirementsMeetingAttendance;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.DSPCfRewardValueDescription)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.DSPCfRewardValueDescription;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.DSPCfScoringEvaluationModelClosureDescription)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.DSPCfScoringEvaluationModelClosureDescription;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.DSPCfSpecificWeightValue)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.DSPCfSpecificWeightValue;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.DSPCfValueHigh)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.DSPCfValueHigh;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.DSPCfValueLow)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.DSPCfValueLow;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.DSPCfValueMeasure)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.DSPCfValueMeasure;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.DSPCfVariableTotalPriceDescription)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.DSPCfVariableTotalPriceDescription;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.DSPCfVariableTotalPriceName)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.DSPCfVariableTotalPriceName;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.DSPCfVariantConstraint)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.DSPCfVariantConstraint;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.DSPCfVariantRequirements)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.DSPCfVariantRequirements;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.DSPCfWeight)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.DSPCfWeight;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.DSPContractLots)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.DSPContractLots;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.DSPContractLotsCpvadditional)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.DSPContractLotsCpvadditional;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.DSPContractLotsDescription)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.DSPContractLotsDescription;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.DSPCritEconomicMinimumRequirements)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.DSPCritEconomicMinimumRequirements;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.DSPCritEligibiltySpecificInfo)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.DSPCritEligibiltySpecificInfo;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.DSPCritFinancialMinimumLevel)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.DSPCritFinancialMinimumLevel;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.DSPCritFinancialSpecificInfo)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.DSPCritFinancialSpecificInfo;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.DSPCritTechnicalMinimumRequirements)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.DSPCritTechnicalMinimumRequirements;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.DSPCritTechnicalSpecificInfo)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.DSPCritTechnicalSpecificInfo;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.DSPDocumentsGuaranteesPayment)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.DSPDocumentsGuaranteesPayment;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.DSPEUProgrammeFunded)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.DSPEUProgrammeFunded;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.DSPEvaluationCriterions)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.DSPEvaluationCriterions;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.DSPExcludedExperienceDescription)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.DSPExcludedExperienceDescription;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.DSPFeesSchedTitle)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.DSPFeesSchedTitle;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.DSPFsHeadTitle)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.DSPFsHeadTitle;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.DSPFundingProgram)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.DSPFundingProgram;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.DSPImpAuthorityAoreCode)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.DSPImpAuthorityAoreCode;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.DSPImpAuthorityName)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.DSPImpAuthorityName;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.DSPImpAuthorityNationalId)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.DSPImpAuthorityNationalId;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.DSPImplFundingEuCode)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.DSPImplFundingEuCode;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.DSPImplFundingEuTitle)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.DSPImplFundingEuTitle;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.DSPImplFundingNatCode)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.DSPImplFundingNatCode;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.DSPImplFundingNatTitle)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.DSPImplFundingNatTitle;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.DSPImplFundingProject)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.DSPImplFundingProject;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.DSPOCFreePriceName)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.DSPOCFreePriceName;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.DSPOrigProcCaseFile)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.DSPOrigProcCaseFile;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.DSPOrigProcCaseFolder)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.DSPOrigProcCaseFolder;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.DSPOrigProcCaseParentFolder)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.DSPOrigProcCaseParentFolder;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.DSPPublicationDate)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.DSPPublicationDate;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.DSPRequiredOnlinePaymentSystem)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.DSPRequiredOnlinePaymentSystem;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.DSPRulesPaymentType)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.DSPRulesPaymentType;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.DSPStepsDescription)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.DSPStepsDescription;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.DSPTEDCPVAdditional)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.DSPTEDCPVAdditional;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.DSPTEDElectronicPublication)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.DSPTEDElectronicPublication;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.DSPTEDOrganisation)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.DSPTEDOrganisation;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.DSPTemplateCode)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.DSPTemplateCode;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.DSPTemplatesFile)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.DSPTemplatesFile;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.DSPTemplatesFileType)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.DSPTemplatesFileType;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.DYNAMICPURCHASINGSYSTEM)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.DYNAMICPURCHASINGSYSTEM;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.DYNAMICPURCHASINGSYSTEMADDITIONALINFORMATION)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.DYNAMICPURCHASINGSYSTEMADDITIONALINFORMATION;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.DYNAMICPURCHASINGSYSTEMESTIMATEDTOTAL)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.DYNAMICPURCHASINGSYSTEMESTIMATEDTOTAL;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.DYNAMICPURCHASINGSYSTEMFINALTENDER)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.DYNAMICPURCHASINGSYSTEMFINALTENDER;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ECATALOGUE)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ECATALOGUE;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ELECTRONICCATALOGUE)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ELECTRONICCATALOGUE;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ELECTRONICCATALOGUENOJUSTIFICATION)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ELECTRONICCATALOGUENOJUSTIFICATION;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ELECTRONICINVOICING)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ELECTRONICINVOICING;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ELECTRONICORDERING)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ELECTRONICORDERING;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ELECTRONICPAYMENT)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ELECTRONICPAYMENT;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ELECTRONICSUBMISSION)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ELECTRONICSUBMISSION;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.EMPLOYMENTLEGISLATION)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.EMPLOYMENTLEGISLATION;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ENVIRONMENTALLEGISLATION)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ENVIRONMENTALLEGISLATION;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ESTIMATEDCONTRACTVALUE)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ESTIMATEDCONTRACTVALUE;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ESTIMATEDTOTAL)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ESTIMATEDTOTAL;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ESTIMATEDTOTALRANGE)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ESTIMATEDTOTALRANGE;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.EUF17ByFlag)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.EUF17ByFlag;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.EUF17NotificationType)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.EUF17NotificationType;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.EUF17ReasonForRestrictingDate)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.EUF17ReasonForRestrictingDate;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.EUF17ReasonWithoutPeriod)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.EUF17ReasonWithoutPeriod;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.EUFUNDS)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.EUFUNDS;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.EVALUATIONCRITERIAATTRIBUTE)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.EVALUATIONCRITERIAATTRIBUTE;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.EVALUATIONCRITERIAATTRIBUTEGROUP)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.EVALUATIONCRITERIAATTRIBUTEGROUP;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.EVALUATIONCRITERIALOT)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.EVALUATIONCRITERIALOT;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.EXCLUSIONGROUND)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.EXCLUSIONGROUND;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.EXCLUSIONGROUNDOTHER)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.EXCLUSIONGROUNDOTHER;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.EXECUTIONREQUIREMENT)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.EXECUTIONREQUIREMENT;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.EXTERNALREFERENCE)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.EXTERNALREFERENCE;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.FORMTYPE)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.FORMTYPE;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.FRAMEWORKAGREEMENT)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.FRAMEWORKAGREEMENT;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.FRAMEWORKAGREEMENTESTIMATEDTOTAL)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.FRAMEWORKAGREEMENTESTIMATEDTOTAL;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.FRAMEWORKAGREEMENTNOJUSTIFICATION)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.FRAMEWORKAGREEMENTNOJUSTIFICATION;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.FRAUD)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.FRAUD;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.GLOBALCOSTING)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.GLOBALCOSTING;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.GREENPROCUREMENT)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.GREENPROCUREMENT;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.GUARANTEEDESCRIPTION)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.GUARANTEEDESCRIPTION;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.GUARANTEEREQUIRED)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.GUARANTEEREQUIRED;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.HIGHESTTENDERVALUE)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.HIGHESTTENDERVALUE;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.IDENTIFIER)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.IDENTIFIER;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.INDICATIVETENDERPUBLICATIONFLAG)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.INDICATIVETENDERPUBLICATIONFLAG;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.INFORMATIONNEEDED)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.INFORMATIONNEEDED;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.INNOVATIVEPROCUREMENT)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.INNOVATIVEPROCUREMENT;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.INSOLVENCY)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.INSOLVENCY;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.IPRVIOLATION)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.IPRVIOLATION;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.JOINTPROCUREMENTINVOLVED)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.JOINTPROCUREMENTINVOLVED;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.LANGUAGETEXTORIGINAL)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.LANGUAGETEXTORIGINAL;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.LETTEROFINTENT)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.LETTEROFINTENT;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.LEVELSOFSUBCONTRACTING)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.LEVELSOFSUBCONTRACTING;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.LINKBUYER)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.LINKBUYER;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.LOT)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.LOT;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.LOTNUMBER)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.LOTNUMBER;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.LOTTITLE)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.LOTTITLE;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.LOWESTTENDERVALUE)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.LOWESTTENDERVALUE;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.MAINCLASSIFICATION)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.MAINCLASSIFICATION;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.MAXTOTALNUMBEROFPARTICIPANTS)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.MAXTOTALNUMBEROFPARTICIPANTS;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.MEDIATIONBODY)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.MEDIATIONBODY;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.MONEYLAUNDERING)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.MONEYLAUNDERING;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.NATIONALORGANISATIONSERVICECLASSIFICATION)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.NATIONALORGANISATIONSERVICECLASSIFICATION;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.NEGOTIATIONPROCEDUREJUSTIFICATION)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.NEGOTIATIONPROCEDUREJUSTIFICATION;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.NOCONCESSION)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.NOCONCESSION;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.NONDISCLOSUREAGREEMENT)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.NONDISCLOSUREAGREEMENT;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.NONE)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.NONE;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.NOT06NotPublishedReason)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.NOT06NotPublishedReason;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.NOT06RejectionReasonCode)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.NOT06RejectionReasonCode;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.NOT06TransportationRejectionReason)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.NOT06TransportationRejectionReason;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.NOT12DescriptionAdditionalLotsAward)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.NOT12DescriptionAdditionalLotsAward;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.NOT12DescriptionLotsAward)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.NOT12DescriptionLotsAward;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.NOT12DescriptionProcurement)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.NOT12DescriptionProcurement;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.NOT12DurationUnit)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.NOT12DurationUnit;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.NOT12EstimatedValue)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.NOT12EstimatedValue;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.NOT12ExpectedStartDate)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.NOT12ExpectedStartDate;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.NOT12ValueLot)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.NOT12ValueLot;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.NOT14PreviousNoticeRegistrationDates)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.NOT14PreviousNoticeRegistrationDates;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.NOT15ActReferenceNumber)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.NOT15ActReferenceNumber;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.NOT15ActReferenceYear)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.NOT15ActReferenceYear;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.NOT15NoticeDate)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.NOT15NoticeDate;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.NOT15OtherRectificationMotive)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.NOT15OtherRectificationMotive;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.NOT15PublicationDate)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.NOT15PublicationDate;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.NOT15Reason)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.NOT15Reason;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.NOT15RectificationMotive)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.NOT15RectificationMotive;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.NOT20ContractAwardDate)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.NOT20ContractAwardDate;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.NOT20ContractCountryAwarded)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.NOT20ContractCountryAwarded;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.NOT20ContractCountryOriginAwarded)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.NOT20ContractCountryOriginAwarded;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.NOT20ContractCountryOriginAwardedOther)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.NOT20ContractCountryOriginAwardedOther;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.NOT20ContractCurrencyActual)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.NOT20ContractCurrencyActual;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.NOT20ContractCurrencyEstimated)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.NOT20ContractCurrencyEstimated;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.NOT20ContractMaxTotalValue)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.NOT20ContractMaxTotalValue;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.NOT20ContractMinTotalValue)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.NOT20ContractMinTotalValue;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.NOT20ContractValueActual)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.NOT20ContractValueActual;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.NOT20ContractValueEstimated)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.NOT20ContractValueEstimated;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.NOT20ContractValueRange)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.NOT20ContractValueRange;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.NOT20OtherOrganisationTypeDescription)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.NOT20OtherOrganisationTypeDescription;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.NOT20OtherOrganisationTypeName)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.NOT20OtherOrganisationTypeName;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.NOT20TendersAwardedData)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.NOT20TendersAwardedData;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.NOT22ActionFrameworkRef)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.NOT22ActionFrameworkRef;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.NOT22BuyerHasElectronicCatalogue)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.NOT22BuyerHasElectronicCatalogue;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.NOT22CandidateTendererCountryRID)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.NOT22CandidateTendererCountryRID;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.NOT22CandidatesCount)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.NOT22CandidatesCount;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.NOT22DataCollectionActNumber)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.NOT22DataCollectionActNumber;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.NOT22DecisionDate)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.NOT22DecisionDate;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.NOT22DecisionNumber)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.NOT22DecisionNumber;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.NOT22DecisionReasonCode)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.NOT22DecisionReasonCode;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.NOT22FundingDescription)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.NOT22FundingDescription;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.NOT22FundingEuProgramme)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.NOT22FundingEuProgramme;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.NOT22FundingIsEuFundsFlag)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.NOT22FundingIsEuFundsFlag;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.NOT22ProcedureAccelerated)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.NOT22ProcedureAccelerated;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.NOT22ProcedureAcceleratedPane)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.NOT22ProcedureAcceleratedPane;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.NOT22ProcedureAcceleratedPaneDescription)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.NOT22ProcedureAcceleratedPaneDescription;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.NOT22ProcedureAcceleratedReason)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.NOT22ProcedureAcceleratedReason;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.NOT22ProcedureElectronicOnly)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.NOT22ProcedureElectronicOnly;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.NOT22ProcurementAmount)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.NOT22ProcurementAmount;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.NOT22ProcurementAmountCurrency)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.NOT22ProcurementAmountCurrency;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.NOT22ReasonAcceleratedProcedure)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.NOT22ReasonAcceleratedProcedure;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.NOT22ValueProcurement)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.NOT22ValueProcurement;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.NOT23AcceptablePctRequested)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.NOT23AcceptablePctRequested;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.NOT23AcceptableTendersPct)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.NOT23AcceptableTendersPct;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.NOT23Organisations)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.NOT23Organisations;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.NOT29CountryOriginReturn)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.NOT29CountryOriginReturn;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.NOT29CountryOriginReturnOther)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.NOT29CountryOriginReturnOther;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.NOT29CriteriaDecreasePercent)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.NOT29CriteriaDecreasePercent;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.NOT29CriteriaIncreasePercent)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.NOT29CriteriaIncreasePercent;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.NOT29DateEndTendering)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.NOT29DateEndTendering;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.NOT29DurationPeriod)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.NOT29DurationPeriod;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.NOT29DurationPeriodsForeseen)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.NOT29DurationPeriodsForeseen;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.NOT29DurationUnit)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.NOT29DurationUnit;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.NOT29EstimatedTotalValue)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.NOT29EstimatedTotalValue;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.NOT29IsDurationFinalDate)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.NOT29IsDurationFinalDate;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.NOT29IsDurationPeriod)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.NOT29IsDurationPeriod;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.NOT29TimeEndTendering)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.NOT29TimeEndTendering;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.NOT29TimeExtensionDurationReason)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.NOT29TimeExtensionDurationReason;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.NOT29ValueDecreasePercent)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.NOT29ValueDecreasePercent;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.NOT29ValuePublisher)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.NOT29ValuePublisher;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.NOT29ValueReuseExtensionsRenewals)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.NOT29ValueReuseExtensionsRenewals;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.NOT29ViolatedRules)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.NOT29ViolatedRules;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.NOT32AwardedContractCount)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.NOT32AwardedContractCount;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.NOT32OrganisationsRID)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.NOT32OrganisationsRID;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.NOTAWARDEDREASON)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.NOTAWARDEDREASON;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.NOTChangeAssignedNoticeNumberFlag)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.NOTChangeAssignedNoticeNumberFlag;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.NOTChangeDescription)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.NOTChangeDescription;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.NOTCompanyRID)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.NOTCompanyRID;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.NOTEmailAddress)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.NOTEmailAddress;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.NOTICECRITERIA)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.NOTICECRITERIA;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.NOTICEINCLUDESDEFENCEORSECURITYASPECTS)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.NOTICEINCLUDESDEFENCEORSECURITYASPECTS;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.NOTICEINCLUDESPINCOLOT)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.NOTICEINCLUDESPINCOLOT;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.NOTICEINCLUDESRESTRICTEDPROCUREMENTLEVELUNDER40K)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.NOTICEINCLUDESRESTRICTEDPROCUREMENTLEVELUNDER40K;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.NOTICEINCLUDESTHEPROCUREMENT)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.NOTICEINCLUDESTHEPROCUREMENT;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.NOTICESUBTYPE)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.NOTICESUBTYPE;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.NOTOfficeRID)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.NOTOfficeRID;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.NOTSEGREASON)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.NOTSEGREASON;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.NOTWORDING)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.NOTWORDING;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.OBJECTDESCR)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.OBJECTDESCR;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.OBJECTDESCRIPTON)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.OBJECTDESCRIPTON;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.OBJECTTITLE)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.OBJECTTITLE;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.OFFICIALPUBLISHINGLANGUAGES)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.OFFICIALPUBLISHINGLANGUAGES;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.OJSAddInfoProcedure)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.OJSAddInfoProcedure;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.OJSAddInfoSupplier)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.OJSAddInfoSupplier;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.OJSAdditionalCPVSymbols)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.OJSAdditionalCPVSymbols;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.OJSAssignedNoticeNumber)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.OJSAssignedNoticeNumber;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.OJSCVDownloadURL)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.OJSCVDownloadURL;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.OJSCVExportURL)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.OJSCVExportURL;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.OJSCVFormDownloadURL)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.OJSCVFormDownloadURL;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.OJSCVFormExportURL)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.OJSCVFormExportURL;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.OJSCaseFilenameInFTP)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.OJSCaseFilenameInFTP;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.OJSCodePrefix)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.OJSCodePrefix;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.OJSComment)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.OJSComment;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.OJSConsultingCompany)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.OJSConsultingCompany;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.OJSConsultingCompanyContact)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.OJSConsultingCompanyContact;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.OJSConsultingCompanyEmail)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.OJSConsultingCompanyEmail;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.OJSDescription)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.OJSDescription;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.OJSEMailTranslation)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.OJSEMailTranslation;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.OJSEUCompetitionRID)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.OJSEUCompetitionRID;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.OJSEUCompetitionURL)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.OJSEUCompetitionURL;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.OJSErrorsResolution)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.OJSErrorsResolution;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.OJSFullyHostedIntegrationMethodUsed)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.OJSFullyHostedIntegrationMethodUsed;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.OJSIntegrationMethodUsed)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.OJSIntegrationMethodUsed;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.OJSMainCPVSymbol)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.OJSMainCPVSymbol;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.OJSNoticeNumber)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.OJSNoticeNumber;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.OJSNoticeStatus)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.OJSNoticeStatus;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.OJSOriginalCompetitionRID)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.OJSOriginalCompetitionRID;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.OJSOriginalNoticeNumber)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.OJSOriginalNoticeNumber;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.OJSOutputFormat)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.OJSOutputFormat;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.OJSPublicationCountryRID)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.OJSPublicationCountryRID;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.OJSPublicationNationalID)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.OJSPublicationNationalID;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.OJSPublicationNumber)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.OJSPublicationNumber;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.OJSRevisorCompanyEmailAddress)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.OJSRevisorCompanyEmailAddress;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.OJSRevisorCompanyName)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.OJSRevisorCompanyName;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.OJSRevisorCompanyNationalID)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.OJSRevisorCompanyNationalID;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.OJSSolveFTPCaseFolder)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.OJSSolveFTPCaseFolder;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.OJSSolveFTPCaseParentFolder)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.OJSSolveFTPCaseParentFolder;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ONLINEACCESS)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ONLINEACCESS;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.OPENINGDATE)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.OPENINGDATE;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.OPENINGPLACE)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.OPENINGPLACE;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.OPTIONSDESCRIPTION)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.OPTIONSDESCRIPTION;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ORG50Description)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ORG50Description;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ORG50EffectiveDate)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ORG50EffectiveDate;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ORG50LegalBasis)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ORG50LegalBasis;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ORG50LegalBasisOther)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ORG50LegalBasisOther;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ORG50ProfileBuyerChange)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ORG50ProfileBuyerChange;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ORG50RectificationMotive)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ORG50RectificationMotive;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ORGANISATIONNAMEBUYER)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ORGANISATIONNAMEBUYER;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ORGANISATIONNAMEBUYERLEGALNAME)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ORGANISATIONNAMEBUYERLEGALNAME;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ORGANISATIONNAMEBUYERLEGALNAMELIST)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ORGANISATIONNAMEBUYERLEGALNAMELIST;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ORGANISATIONNAMEPUBLICATION)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ORGANISATIONNAMEPUBLICATION;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ORGANISATIONNAMEPUBLICATIONLEGALNAME)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ORGANISATIONNAMEPUBLICATIONLEGALNAME;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ORGANISATIONTABLE)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ORGANISATIONTABLE;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ORGChangeDataView)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ORGChangeDataView;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ORGCompanyId)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ORGCompanyId;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ORGCompanyRID)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ORGCompanyRID;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ORGEndpointList)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ORGEndpointList;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ORGOfficeId)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ORGOfficeId;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ORGOfficeRID)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ORGOfficeRID;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.OTHERADDRESSES)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.OTHERADDRESSES;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.OTHERGENERALDIRECT)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.OTHERGENERALDIRECT;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.OTHERGENERALINDIRECT)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.OTHERGENERALINDIRECT;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.OTHERGENERALINFORMATION)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.OTHERGENERALINFORMATION;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.OTHERLANGUAGES)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.OTHERLANGUAGES;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.OTHERLANGUAGETEXTORIGINAL)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.OTHERLANGUAGETEXTORIGINAL;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.OTHERNOSTANDARDFORM)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.OTHERNOSTANDARDFORM;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.PARTICIPATIONINCRIMINALORGANIZATION)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.PARTICIPATIONINCRIMINALORGANIZATION;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.PERCENTRANGECRITERIAWEIGHT)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.PERCENTRANGECRITERIAWEIGHT;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.PERIODMONTHS)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.PERIODMONTHS;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.PLACEOFPERFORMANCE)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.PLACEOFPERFORMANCE;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.POINTSGROUP1)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.POINTSGROUP1;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.POINTSGROUP2)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.POINTSGROUP2;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.POINTSGROUP3)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.POINTSGROUP3;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.POINTSGROUP4)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.POINTSGROUP4;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.POINTSGROUP5)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.POINTSGROUP5;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.PRECOMMERCIALPROCUREMENT)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.PRECOMMERCIALPROCUREMENT;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.PRECOMMERCIALPRODUCTDEVELOP)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.PRECOMMERCIALPRODUCTDEVELOP;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.PRIMECONTRACTORPARTICIPATION)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.PRIMECONTRACTORPARTICIPATION;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.PROCEDUREELEMENTIDENTIFIER)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.PROCEDUREELEMENTIDENTIFIER;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.PROCEDUREIDENTIFIER)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.PROCEDUREIDENTIFIER;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.PROCESSTYPE)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.PROCESSTYPE;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.PROCUREMENTDOCUMENTS)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.PROCUREMENTDOCUMENTS;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.PROCUREMENTDOCUMENTSADDRESSPOINT)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.PROCUREMENTDOCUMENTSADDRESSPOINT;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.PROCUREMENTDOCUMENTSCOUNTRY)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.PROCUREMENTDOCUMENTSCOUNTRY;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.PROCUREMENTDOCUMENTSEMAIL)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.PROCUREMENTDOCUMENTSEMAIL;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.PROCUREMENTDOCUMENTSFAX)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.PROCUREMENTDOCUMENTSFAX;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.PROCUREMENTDOCUMENTSLOCATION)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.PROCUREMENTDOCUMENTSLOCATION;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.PROCUREMENTDOCUMENTSPHONE)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.PROCUREMENTDOCUMENTSPHONE;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.PROCUREMENTDOCUMENTSREFERENCENUMBER)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.PROCUREMENTDOCUMENTSREFERENCENUMBER;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.PROCUREMENTDOCUMENTSURL)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.PROCUREMENTDOCUMENTSURL;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.PROCUREMENTLAW)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.PROCUREMENTLAW;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.PROCUREMENTRESTRICTEDUPTHRESHOLD)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.PROCUREMENTRESTRICTEDUPTHRESHOLD;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.PWJUST)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.PWJUST;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.PWJUSTL)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.PWJUSTL;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.PWNO)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.PWNO;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.QUALIFICATIONSYSTEM)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.QUALIFICATIONSYSTEM;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.RECEIVEDTENDERSELECTRONICNUMBER)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.RECEIVEDTENDERSELECTRONICNUMBER;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.RECEIVEDTENDERSEUNUMBER)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.RECEIVEDTENDERSEUNUMBER;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.RECEIVEDTENDERSNONEUNUMBER)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.RECEIVEDTENDERSNONEUNUMBER;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.RECEIVEDTENDERSNUMBER)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.RECEIVEDTENDERSNUMBER;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.RECEIVEDTENDERSSMENUMBER)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.RECEIVEDTENDERSSMENUMBER;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.RENEWALALLOWED)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.RENEWALALLOWED;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.RENEWALDESCRIPTION)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.RENEWALDESCRIPTION;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.RESERVEDEXECUTION)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.RESERVEDEXECUTION;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.RESERVEDPARTICIPATION)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.RESERVEDPARTICIPATION;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.REVIEWBODY)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.REVIEWBODY;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.REVIEWCONTRACTACTIVITIES)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.REVIEWCONTRACTACTIVITIES;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.REVIEWDEADLINE)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.REVIEWDEADLINE;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.REVIEWINFORMATIONBODY)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.REVIEWINFORMATIONBODY;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ROUNDINDICATION)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ROUNDINDICATION;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ResultNumber)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ResultNumber;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.SDSTYPE)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.SDSTYPE;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.SECURITYCLEARANCE)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.SECURITYCLEARANCE;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.SELECTIONCRITERIA)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.SELECTIONCRITERIA;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.SELECTIONCRITERIAOTHER)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.SELECTIONCRITERIAOTHER;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.SELFCLEANINGDESCRIPTION)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.SELFCLEANINGDESCRIPTION;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.SHORTDESCR)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.SHORTDESCR;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.SOCIALPROCUREMENT)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.SOCIALPROCUREMENT;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.STARTINGPOINTCRITERION)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.STARTINGPOINTCRITERION;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.SUBCONTRACTINGPERCENTAGE)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.SUBCONTRACTINGPERCENTAGE;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.SUBCONTRACTINGVALUE)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.SUBCONTRACTINGVALUE;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.SUBMISSIONDEADLINE)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.SUBMISSIONDEADLINE;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.SUBMISSIONLANGUAGE)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.SUBMISSIONLANGUAGE;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.TECHNICALINFORMATION)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.TECHNICALINFORMATION;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.TECHNIQUE)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.TECHNIQUE;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.TENDERERADDRESS)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.TENDERERADDRESS;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.TENDERERCOUNTRY)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.TENDERERCOUNTRY;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.TENDERERIDENTIFIER)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.TENDERERIDENTIFIER;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.TENDERERNAME)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.TENDERERNAME;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.TENDERERSMEINDICATOR)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.TENDERERSMEINDICATOR;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.TENDERVALIDITY)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.TENDERVALIDITY;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.TERRORISTOFFENCE)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.TERRORISTOFFENCE;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.TOOLSONLINE)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.TOOLSONLINE;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.TOOLSONLINECALLCOMPETITIONDESTINATION)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.TOOLSONLINECALLCOMPETITIONDESTINATION;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.TOOLSONLINECONCESSIONDESTINATION)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.TOOLSONLINECONCESSIONDESTINATION;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.TOOLSONLINEDESTINATION)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.TOOLSONLINEDESTINATION;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.TOOLSONLINEGENERAL)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.TOOLSONLINEGENERAL;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.TOOLSONLINEOTHERSPECIFIC)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.TOOLSONLINEOTHERSPECIFIC;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.TOOLSONLINEOTHERSPECIFICINFO)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.TOOLSONLINEOTHERSPECIFICINFO;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.TOOLSONLINEQUALIFICATIONSYSTEMDESTINATION)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.TOOLSONLINEQUALIFICATIONSYSTEMDESTINATION;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.TOOLSONLINEREGNECESSARY)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.TOOLSONLINEREGNECESSARY;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.TOOLSONLINEREGNECESSARYINFORMATION)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.TOOLSONLINEREGNECESSARYINFORMATION;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.TYP)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.TYP;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.TYPEELECOPERATION)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.TYPEELECOPERATION;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.TYPEOFAMENDMENTNOTICE)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.TYPEOFAMENDMENTNOTICE;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.TYPEOFDATAPROVIDED)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.TYPEOFDATAPROVIDED;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.TYPEOFFORM)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.TYPEOFFORM;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.TYPEOFUPDATE)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.TYPEOFUPDATE;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.URGENTPROCEDURE)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.URGENTPROCEDURE;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.URGENTPROCEDURELONG)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.URGENTPROCEDURELONG;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.URLDOWNLOADEFORMS)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.URLDOWNLOADEFORMS;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.URLINTEREST)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.URLINTEREST;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.VALUEPRICE)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.VALUEPRICE;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.VARIANTSALLOWED)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.VARIANTSALLOWED;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.WINNERCHOSEN)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.WINNERCHOSEN;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsClarificationAlreadyInformed)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsClarificationAlreadyInformed;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsConstitutiveBallotsExists)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsConstitutiveBallotsExists;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsConstitutiveConstitutionReportSaved)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsConstitutiveConstitutionReportSaved;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsConstitutiveConstitutiveDocumentsSaved)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsConstitutiveConstitutiveDocumentsSaved;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsConstitutiveConstitutiveMeetingsSaved)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsConstitutiveConstitutiveMeetingsSaved;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsConstitutiveConstitutiveNoteSaved)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsConstitutiveConstitutiveNoteSaved;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsConstitutiveConstitutivePurchasingListSaved)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsConstitutiveConstitutivePurchasingListSaved;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsConstitutiveConstitutiveTransparencySaved)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsConstitutiveConstitutiveTransparencySaved;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsConstitutiveQuesitAssignedState)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsConstitutiveQuesitAssignedState;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsConsultingMeetingAssistantsSaved)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsConsultingMeetingAssistantsSaved;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsConsultingMeetingConsultingPurchasingListSaved)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsConsultingMeetingConsultingPurchasingListSaved;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsConsultingMeetingConsultingRegistrationSaved)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsConsultingMeetingConsultingRegistrationSaved;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsConsultingMeetingMeetingIdvListSaved)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsConsultingMeetingMeetingIdvListSaved;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsConsultingMeetingMeetingLotsReviewSaved)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsConsultingMeetingMeetingLotsReviewSaved;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsConsultingMeetingPublicAttachmentsSaved)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsConsultingMeetingPublicAttachmentsSaved;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsConsultingMeetingPublicDocumentsSaved)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsConsultingMeetingPublicDocumentsSaved;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsConsultingMeetingPublicationDocumentsSaved)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsConsultingMeetingPublicationDocumentsSaved;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsContractCompletedClosingFormSaved)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsContractCompletedClosingFormSaved;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsContractCompletedForProcedureCancellation)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsContractCompletedForProcedureCancellation;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsContractCompletedGoalsDescription)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsContractCompletedGoalsDescription;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsContractCompletedHasValues)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsContractCompletedHasValues;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsContractCompletedPartitionedContractOperationId)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsContractCompletedPartitionedContractOperationId;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsContractCompletedProcedureTimingSaved)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsContractCompletedProcedureTimingSaved;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsContractCompletedPurchasingListSaved)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsContractCompletedPurchasingListSaved;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsContractCompletedStructuredContractOperationId)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsContractCompletedStructuredContractOperationId;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsContractCompletedSynchroSaved)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsContractCompletedSynchroSaved;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsContractCreationAdjudicationPhaseSaved)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsContractCreationAdjudicationPhaseSaved;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsContractCreationAdjudicationSaved)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsContractCreationAdjudicationSaved;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsContractCreationApprovalExceptionalReasonWithProcedurePriceAndUrgentState)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsContractCreationApprovalExceptionalReasonWithProcedurePriceAndUrgentState;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsContractCreationApprovalGoalsDescriptionNotInLatestStageContemplated)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsContractCreationApprovalGoalsDescriptionNotInLatestStageContemplated;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsContractCreationApprovalReasonProcedureNotAwardContrat)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsContractCreationApprovalReasonProcedureNotAwardContrat;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsContractCreationArchivedProcedurePriceNeedsPriceBasis)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsContractCreationArchivedProcedurePriceNeedsPriceBasis;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsContractCreationCanceledProcedureClosingReason)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsContractCreationCanceledProcedureClosingReason;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsContractCreationCommitteeSaved)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsContractCreationCommitteeSaved;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsContractCreationContractAdjudicationSaved)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsContractCreationContractAdjudicationSaved;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsContractCreationContractOperationIdSaved)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsContractCreationContractOperationIdSaved;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsContractCreationCpvListSaved)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsContractCreationCpvListSaved;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsContractCreationCriteriaSaved)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsContractCreationCriteriaSaved;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsContractCreationDocumentCompositionSaved)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsContractCreationDocumentCompositionSaved;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsContractCreationExceptionalAlready)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsContractCreationExceptionalAlready;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsContractCreationFiftyFourSaved)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsContractCreationFiftyFourSaved;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsContractCreationFinancingSaved)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsContractCreationFinancingSaved;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsContractCreationFourteenActive)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsContractCreationFourteenActive;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsContractCreationFourteenSaved)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsContractCreationFourteenSaved;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsContractCreationLeadingCauses)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsContractCreationLeadingCauses;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsContractCreationLotDirectAdjudicationSaved)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsContractCreationLotDirectAdjudicationSaved;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsContractCreationObjectiveCodes)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsContractCreationObjectiveCodes;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsContractCreationProvisionsFormSaved)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsContractCreationProvisionsFormSaved;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsContractCreationQualificationSaved)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsContractCreationQualificationSaved;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsContractCreationReasonPriceAndAdjudication)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsContractCreationReasonPriceAndAdjudication;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsContractCreationReviewTypeSaved)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsContractCreationReviewTypeSaved;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsContractCreationStageSaved)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsContractCreationStageSaved;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsContractCreationTotalPriceSaved)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsContractCreationTotalPriceSaved;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsContractReleasedClosingFormSaved)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsContractReleasedClosingFormSaved;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsContractReleasedPurchasingListSaved)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsContractReleasedPurchasingListSaved;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsContractReleasedReconsultationSaved)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsContractReleasedReconsultationSaved;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsContractReleasedReconsultationVersionTermination)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsContractReleasedReconsultationVersionTermination;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsContractReleasedSynchroSaved)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsContractReleasedSynchroSaved;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsExpressionInterestAdjudicationStageSaved)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsExpressionInterestAdjudicationStageSaved;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsExpressionInterestCandidateIsOnlyOne)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsExpressionInterestCandidateIsOnlyOne;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsExpressionInterestCandidatesInProcedure)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsExpressionInterestCandidatesInProcedure;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsExpressionInterestCandidatesInProcedureByCommunity)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsExpressionInterestCandidatesInProcedureByCommunity;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsExpressionInterestCommitteeSaved)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsExpressionInterestCommitteeSaved;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsExpressionInterestCpvListSaved)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsExpressionInterestCpvListSaved;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsExpressionInterestCriteriaSaved)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsExpressionInterestCriteriaSaved;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsExpressionInterestDocumentCompositionSaved)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsExpressionInterestDocumentCompositionSaved;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsExpressionInterestFinancingSaved)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsExpressionInterestFinancingSaved;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsExpressionInterestHasBallotHasBallotOfIDVBase)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsExpressionInterestHasBallotHasBallotOfIDVBase;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsExpressionInterestInvitationsIdvListSaved)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsExpressionInterestInvitationsIdvListSaved;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsExpressionInterestInvitationsList)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsExpressionInterestInvitationsList;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsExpressionInterestIsNotConclusionOfSearchOfInterestedParties)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsExpressionInterestIsNotConclusionOfSearchOfInterestedParties;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsExpressionInterestLeadingCauses)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsExpressionInterestLeadingCauses;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsExpressionInterestLotDirectAdjudicationSaved)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsExpressionInterestLotDirectAdjudicationSaved;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsExpressionInterestMoreSaved)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsExpressionInterestMoreSaved;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsExpressionInterestNotOmtiedIDVAccreditationRequirement)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsExpressionInterestNotOmtiedIDVAccreditationRequirement;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsExpressionInterestObjectiveCodes)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsExpressionInterestObjectiveCodes;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsExpressionInterestPhaseLaunch)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsExpressionInterestPhaseLaunch;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsExpressionInterestProvisionsFormSaved)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsExpressionInterestProvisionsFormSaved;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsExpressionInterestSelectionCandidateNonCompliance)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsExpressionInterestSelectionCandidateNonCompliance;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsExpressionInterestStateSaved)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsExpressionInterestStateSaved;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsExpressionInterestTotalSaved)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsExpressionInterestTotalSaved;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsPhaseStageActiveBallotIsTemplateBallot)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsPhaseStageActiveBallotIsTemplateBallot;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsPhaseStageApprovalClaimsLatestStageContemplatedNotPhase)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsPhaseStageApprovalClaimsLatestStageContemplatedNotPhase;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsPhaseStageApprovalReasonProcedureNotAwardContrat)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsPhaseStageApprovalReasonProcedureNotAwardContrat;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsPhaseStageCpvListSaved)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsPhaseStageCpvListSaved;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsPhaseStageCriteriaSaved)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsPhaseStageCriteriaSaved;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsPhaseStageFinancingSaved)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsPhaseStageFinancingSaved;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsPhaseStageHasNotAnyPublicLaunchSituation)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsPhaseStageHasNotAnyPublicLaunchSituation;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsPhaseStageLeadingCauses)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsPhaseStageLeadingCauses;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsPhaseStageLotDirectAdjudicationSaved)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsPhaseStageLotDirectAdjudicationSaved;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsPhaseStageObjectiveCodes)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsPhaseStageObjectiveCodes;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsPhaseStageOperationsHasNotAvailableBallots)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsPhaseStageOperationsHasNotAvailableBallots;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsPhaseStagePhaseIdvAwaitingDecision)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsPhaseStagePhaseIdvAwaitingDecision;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsPhaseStagePhaseIdvConfirmSelectionOfCandidates)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsPhaseStagePhaseIdvConfirmSelectionOfCandidates;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsPhaseStageProvisionsFormSaved)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsPhaseStageProvisionsFormSaved;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsPhaseStageReviewFormSaved)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsPhaseStageReviewFormSaved;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsPhaseStageReviewTypeSaved)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsPhaseStageReviewTypeSaved;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsPhaseStageSelectionPhaseCandidatesInProcedure)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsPhaseStageSelectionPhaseCandidatesInProcedure;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsPhaseStageStagePurchasingListSaved)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsPhaseStageStagePurchasingListSaved;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsPhaseStageStageSearchValid)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsPhaseStageStageSearchValid;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsPublicLaunchCpvListSaved)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsPublicLaunchCpvListSaved;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsPublicLaunchCriteriaSaved)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsPublicLaunchCriteriaSaved;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsPublicLaunchDocumentsSaved)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsPublicLaunchDocumentsSaved;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsPublicLaunchFinancingSaved)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsPublicLaunchFinancingSaved;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsPublicLaunchFinishDateInPast)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsPublicLaunchFinishDateInPast;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsPublicLaunchLaunchAbortion)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsPublicLaunchLaunchAbortion;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsPublicLaunchLaunchPurchasingListSaved)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsPublicLaunchLaunchPurchasingListSaved;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsPublicLaunchLaunchTableSaved)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsPublicLaunchLaunchTableSaved;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsPublicLaunchLeadingCauses)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsPublicLaunchLeadingCauses;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsPublicLaunchLotDirectAdjudicationSaved)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsPublicLaunchLotDirectAdjudicationSaved;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsPublicLaunchNotesSaved)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsPublicLaunchNotesSaved;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsPublicLaunchObjectiveCodes)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsPublicLaunchObjectiveCodes;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsPublicLaunchProposalsDefinitionSaved)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsPublicLaunchProposalsDefinitionSaved;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsPublicLaunchProposalsFinanceSaved)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsPublicLaunchProposalsFinanceSaved;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsPublicLaunchProposalsForCreationSaved)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsPublicLaunchProposalsForCreationSaved;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsPublicLaunchProvisionsFormSaved)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsPublicLaunchProvisionsFormSaved;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsPublicLaunchSearchSaved)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsPublicLaunchSearchSaved;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsPublicLaunchSolutionLots)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsPublicLaunchSolutionLots;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsPublicLaunchTimeExpired)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsPublicLaunchTimeExpired;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.ActsPublicLaunchTimingSaved)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.ActsPublicLaunchTimingSaved;
+            }
+            if ((enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeDetailFieldTypeDataContract.PhaseThreePresentationInformation)) {
+                return AlneDex.Entities.Community.Tendering.AmendmentNoticeDetailFieldTypeEnum.PhaseThreePresentationInformation;
+            }
             // This is reached for any value with no mapping above, including out-of-range integers
             // cast to the contract enum. No fallback value is returned, so callers must expect
             // this exception.

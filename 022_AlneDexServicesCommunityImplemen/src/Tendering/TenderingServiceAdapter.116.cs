@@ -235,6 +235,102 @@ namespace AlneDex.Services.Community.Implementation.Tendering
             {
                 return ContractNoticeIndexedSearchOrderParamEnum.requestnameDESC;
             }
+            else if (enumDcValue == ContractNoticeIndexedSearchOrderParamDataContract.AllowDelayedReceptionDateTime)
+            {
+                return ContractNoticeIndexedSearchOrderParamEnum.AllowDelayedReceptionDateTime;
+            }
+            else if (enumDcValue == ContractNoticeIndexedSearchOrderParamDataContract.AllowSubContracting)
+            {
+                return ContractNoticeIndexedSearchOrderParamEnum.AllowSubContracting;
+            }
+            else if (enumDcValue == ContractNoticeIndexedSearchOrderParamDataContract.AllowVariants)
+            {
+                return ContractNoticeIndexedSearchOrderParamEnum.AllowVariants;
+            }
+            else if (enumDcValue == ContractNoticeIndexedSearchOrderParamDataContract.AllowsSinglePreAnnounce)
+            {
+                return ContractNoticeIndexedSearchOrderParamEnum.AllowsSinglePreAnnounce;
+            }
+            else if (enumDcValue == ContractNoticeIndexedSearchOrderParamDataContract.AwardCriteria)
+            {
+                return ContractNoticeIndexedSearchOrderParamEnum.AwardCriteria;
+            }
+            else if (enumDcValue == ContractNoticeIndexedSearchOrderParamDataContract.AwardRight)
+            {
+                return ContractNoticeIndexedSearchOrderParamEnum.AwardRight;
+            }
+            else if (enumDcValue == ContractNoticeIndexedSearchOrderParamDataContract.BaseCPV)
+            {
+                return ContractNoticeIndexedSearchOrderParamEnum.BaseCPV;
+            }
+            else if (enumDcValue == ContractNoticeIndexedSearchOrderParamDataContract.BidValidityDays)
+            {
+                return ContractNoticeIndexedSearchOrderParamEnum.BidValidityDays;
+            }
+            else if (enumDcValue == ContractNoticeIndexedSearchOrderParamDataContract.ClarificationsResponseDate)
+            {
+                return ContractNoticeIndexedSearchOrderParamEnum.ClarificationsResponseDate;
+            }
+            else if (enumDcValue == ContractNoticeIndexedSearchOrderParamDataContract.CodeAD)
+            {
+                return ContractNoticeIndexedSearchOrderParamEnum.CodeAD;
+            }
+            else if (enumDcValue == ContractNoticeIndexedSearchOrderParamDataContract.Company)
+            {
+                return ContractNoticeIndexedSearchOrderParamEnum.Company;
+            }
+            else if (enumDcValue == ContractNoticeIndexedSearchOrderParamDataContract.CreatedOn)
+            {
+                return ContractNoticeIndexedSearchOrderParamEnum.CreatedOn;
+            }
+            else if (enumDcValue == ContractNoticeIndexedSearchOrderParamDataContract.EntityNIFs)
+            {
+                return ContractNoticeIndexedSearchOrderParamEnum.EntityNIFs;
+            }
+            else if (enumDcValue == ContractNoticeIndexedSearchOrderParamDataContract.FlowStatus)
+            {
+                return ContractNoticeIndexedSearchOrderParamEnum.FlowStatus;
+            }
+            else if (enumDcValue == ContractNoticeIndexedSearchOrderParamDataContract.HasAdvancePayment)
+            {
+                return ContractNoticeIndexedSearchOrderParamEnum.HasAdvancePayment;
+            }
+            else if (enumDcValue == ContractNoticeIndexedSearchOrderParamDataContract.IsETool)
+            {
+                return ContractNoticeIndexedSearchOrderParamEnum.IsETool;
+            }
+            else if (enumDcValue == ContractNoticeIndexedSearchOrderParamDataContract.IsUrgent)
+            {
+                return ContractNoticeIndexedSearchOrderParamEnum.IsUrgent;
+            }
+            else if (enumDcValue == ContractNoticeIndexedSearchOrderParamDataContract.KeepsOpenAfterYear)
+            {
+                return ContractNoticeIndexedSearchOrderParamEnum.KeepsOpenAfterYear;
+            }
+            else if (enumDcValue == ContractNoticeIndexedSearchOrderParamDataContract.KeepsOpenUntil)
+            {
+                return ContractNoticeIndexedSearchOrderParamEnum.KeepsOpenUntil;
+            }
+            else if (enumDcValue == ContractNoticeIndexedSearchOrderParamDataContract.LangID)
+            {
+                return ContractNoticeIndexedSearchOrderParamEnum.LangID;
+            }
+            else if (enumDcValue == ContractNoticeIndexedSearchOrderParamDataContract.LocalCode)
+            {
+                return ContractNoticeIndexedSearchOrderParamEnum.LocalCode;
+            }
+            else if (enumDcValue == ContractNoticeIndexedSearchOrderParamDataContract.None)
+            {
+                return ContractNoticeIndexedSearchOrderParamEnum.None;
+            }
+            else if (enumDcValue == ContractNoticeIndexedSearchOrderParamDataContract.ObjectDescription)
+            {
+                return ContractNoticeIndexedSearchOrderParamEnum.ObjectDescription;
+            }
+            else if (enumDcValue == ContractNoticeIndexedSearchOrderParamDataContract.ProcedureType)
+            {
+                return ContractNoticeIndexedSearchOrderParamEnum.ProcedureType;
+            }
             else
             {
                 // Reached for any contract value without a branch above, including numbers cast
@@ -443,6 +539,102 @@ namespace AlneDex.Services.Community.Implementation.Tendering
                 else if (enumDcValue.Value == ContractNoticeIndexedSearchOrderParamDataContract.requestnameDESC)
                 {
                     return ContractNoticeIndexedSearchOrderParamEnum.requestnameDESC;
+                }
+                else if (enumDcValue.Value == ContractNoticeIndexedSearchOrderParamDataContract.AllowDelayedReceptionDateTime)
+                {
+                    return ContractNoticeIndexedSearchOrderParamEnum.AllowDelayedReceptionDateTime;
+                }
+                else if (enumDcValue.Value == ContractNoticeIndexedSearchOrderParamDataContract.AllowSubContracting)
+                {
+                    return ContractNoticeIndexedSearchOrderParamEnum.AllowSubContracting;
+                }
+                else if (enumDcValue.Value == ContractNoticeIndexedSearchOrderParamDataContract.AllowVariants)
+                {
+                    return ContractNoticeIndexedSearchOrderParamEnum.AllowVariants;
+                }
+                else if (enumDcValue.Value == ContractNoticeIndexedSearchOrderParamDataContract.AllowsSinglePreAnnounce)
+                {
+                    return ContractNoticeIndexedSearchOrderParamEnum.AllowsSinglePreAnnounce;
+                }
+                else if (enumDcValue.Value == ContractNoticeIndexedSearchOrderParamDataContract.AwardCriteria)
+                {
+                    return ContractNoticeIndexedSearchOrderParamEnum.AwardCriteria;
+                }
+                else if (enumDcValue.Value == ContractNoticeIndexedSearchOrderParamDataContract.AwardRight)
+                {
+                    return ContractNoticeIndexedSearchOrderParamEnum.AwardRight;
+                }
+                else if (enumDcValue.Value == ContractNoticeIndexedSearchOrderParamDataContract.BaseCPV)
+                {
+                    return ContractNoticeIndexedSearchOrderParamEnum.BaseCPV;
+                }
+                else if (enumDcValue.Value == ContractNoticeIndexedSearchOrderParamDataContract.BidValidityDays)
+                {
+                    return ContractNoticeIndexedSearchOrderParamEnum.BidValidityDays;
+                }
+                else if (enumDcValue.Value == ContractNoticeIndexedSearchOrderParamDataContract.ClarificationsResponseDate)
+                {
+                    return ContractNoticeIndexedSearchOrderParamEnum.ClarificationsResponseDate;
+                }
+                else if (enumDcValue.Value == ContractNoticeIndexedSearchOrderParamDataContract.CodeAD)
+                {
+                    return ContractNoticeIndexedSearchOrderParamEnum.CodeAD;
+                }
+                else if (enumDcValue.Value == ContractNoticeIndexedSearchOrderParamDataContract.Company)
+                {
+                    return ContractNoticeIndexedSearchOrderParamEnum.Company;
+                }
+                else if (enumDcValue.Value == ContractNoticeIndexedSearchOrderParamDataContract.CreatedOn)
+                {
+                    return ContractNoticeIndexedSearchOrderParamEnum.CreatedOn;
+                }
+                else if (enumDcValue.Value == ContractNoticeIndexedSearchOrderParamDataContract.EntityNIFs)
+                {
+                    return ContractNoticeIndexedSearchOrderParamEnum.EntityNIFs;
+                }
+                else if (enumDcValue.Value == ContractNoticeIndexedSearchOrderParamDataContract.FlowStatus)
+                {
+                    return ContractNoticeIndexedSearchOrderParamEnum.FlowStatus;
+                }
+                else if (enumDcValue.Value == ContractNoticeIndexedSearchOrderParamDataContract.HasAdvancePayment)
+                {
+                    return ContractNoticeIndexedSearchOrderParamEnum.HasAdvancePayment;
+                }
+                else if (enumDcValue.Value == ContractNoticeIndexedSearchOrderParamDataContract.IsETool)
+                {
+                    return ContractNoticeIndexedSearchOrderParamEnum.IsETool;
+                }
+                else if (enumDcValue.Value == ContractNoticeIndexedSearchOrderParamDataContract.IsUrgent)
+                {
+                    return ContractNoticeIndexedSearchOrderParamEnum.IsUrgent;
+                }
+                else if (enumDcValue.Value == ContractNoticeIndexedSearchOrderParamDataContract.KeepsOpenAfterYear)
+                {
+                    return ContractNoticeIndexedSearchOrderParamEnum.KeepsOpenAfterYear;
+                }
+                else if (enumDcValue.Value == ContractNoticeIndexedSearchOrderParamDataContract.KeepsOpenUntil)
+                {
+                    return ContractNoticeIndexedSearchOrderParamEnum.KeepsOpenUntil;
+                }
+                else if (enumDcValue.Value == ContractNoticeIndexedSearchOrderParamDataContract.LangID)
+                {
+                    return ContractNoticeIndexedSearchOrderParamEnum.LangID;
+                }
+                else if (enumDcValue.Value == ContractNoticeIndexedSearchOrderParamDataContract.LocalCode)
+                {
+                    return ContractNoticeIndexedSearchOrderParamEnum.LocalCode;
+                }
+                else if (enumDcValue.Value == ContractNoticeIndexedSearchOrderParamDataContract.None)
+                {
+                    return ContractNoticeIndexedSearchOrderParamEnum.None;
+                }
+                else if (enumDcValue.Value == ContractNoticeIndexedSearchOrderParamDataContract.ObjectDescription)
+                {
+                    return ContractNoticeIndexedSearchOrderParamEnum.ObjectDescription;
+                }
+                else if (enumDcValue.Value == ContractNoticeIndexedSearchOrderParamDataContract.ProcedureType)
+                {
+                    return ContractNoticeIndexedSearchOrderParamEnum.ProcedureType;
                 }
                 else
                 {
@@ -683,6 +875,102 @@ namespace AlneDex.Services.Community.Implementation.Tendering
             else if (enumValue == ContractNoticeIndexedSearchOrderParamEnum.requestnameDESC)
             {
                 return ContractNoticeIndexedSearchOrderParamDataContract.requestnameDESC;
+            }
+            else if (enumValue == ContractNoticeIndexedSearchOrderParamEnum.AllowDelayedReceptionDateTime)
+            {
+                return ContractNoticeIndexedSearchOrderParamDataContract.AllowDelayedReceptionDateTime;
+            }
+            else if (enumValue == ContractNoticeIndexedSearchOrderParamEnum.AllowSubContracting)
+            {
+                return ContractNoticeIndexedSearchOrderParamDataContract.AllowSubContracting;
+            }
+            else if (enumValue == ContractNoticeIndexedSearchOrderParamEnum.AllowVariants)
+            {
+                return ContractNoticeIndexedSearchOrderParamDataContract.AllowVariants;
+            }
+            else if (enumValue == ContractNoticeIndexedSearchOrderParamEnum.AllowsSinglePreAnnounce)
+            {
+                return ContractNoticeIndexedSearchOrderParamDataContract.AllowsSinglePreAnnounce;
+            }
+            else if (enumValue == ContractNoticeIndexedSearchOrderParamEnum.AwardCriteria)
+            {
+                return ContractNoticeIndexedSearchOrderParamDataContract.AwardCriteria;
+            }
+            else if (enumValue == ContractNoticeIndexedSearchOrderParamEnum.AwardRight)
+            {
+                return ContractNoticeIndexedSearchOrderParamDataContract.AwardRight;
+            }
+            else if (enumValue == ContractNoticeIndexedSearchOrderParamEnum.BaseCPV)
+            {
+                return ContractNoticeIndexedSearchOrderParamDataContract.BaseCPV;
+            }
+            else if (enumValue == ContractNoticeIndexedSearchOrderParamEnum.BidValidityDays)
+            {
+                return ContractNoticeIndexedSearchOrderParamDataContract.BidValidityDays;
+            }
+            else if (enumValue == ContractNoticeIndexedSearchOrderParamEnum.ClarificationsResponseDate)
+            {
+                return ContractNoticeIndexedSearchOrderParamDataContract.ClarificationsResponseDate;
+            }
+            else if (enumValue == ContractNoticeIndexedSearchOrderParamEnum.CodeAD)
+            {
+                return ContractNoticeIndexedSearchOrderParamDataContract.CodeAD;
+            }
+            else if (enumValue == ContractNoticeIndexedSearchOrderParamEnum.Company)
+            {
+                return ContractNoticeIndexedSearchOrderParamDataContract.Company;
+            }
+            else if (enumValue == ContractNoticeIndexedSearchOrderParamEnum.CreatedOn)
+            {
+                return ContractNoticeIndexedSearchOrderParamDataContract.CreatedOn;
+            }
+            else if (enumValue == ContractNoticeIndexedSearchOrderParamEnum.EntityNIFs)
+            {
+                return ContractNoticeIndexedSearchOrderParamDataContract.EntityNIFs;
+            }
+            else if (enumValue == ContractNoticeIndexedSearchOrderParamEnum.FlowStatus)
+            {
+                return ContractNoticeIndexedSearchOrderParamDataContract.FlowStatus;
+            }
+            else if (enumValue == ContractNoticeIndexedSearchOrderParamEnum.HasAdvancePayment)
+            {
+                return ContractNoticeIndexedSearchOrderParamDataContract.HasAdvancePayment;
+            }
+            else if (enumValue == ContractNoticeIndexedSearchOrderParamEnum.IsETool)
+            {
+                return ContractNoticeIndexedSearchOrderParamDataContract.IsETool;
+            }
+            else if (enumValue == ContractNoticeIndexedSearchOrderParamEnum.IsUrgent)
+            {
+                return ContractNoticeIndexedSearchOrderParamDataContract.IsUrgent;
+            }
+            else if (enumValue == ContractNoticeIndexedSearchOrderParamEnum.KeepsOpenAfterYear)
+            {
+                return ContractNoticeIndexedSearchOrderParamDataContract.KeepsOpenAfterYear;
+            }
+            else if (enumValue == ContractNoticeIndexedSearchOrderParamEnum.KeepsOpenUntil)
+            {
+                return ContractNoticeIndexedSearchOrderParamDataContract.KeepsOpenUntil;
+            }
+            else if (enumValue == ContractNoticeIndexedSearchOrderParamEnum.LangID)
+            {
+                return ContractNoticeIndexedSearchOrderParamDataContract.LangID;
+            }
+            else if (enumValue == ContractNoticeIndexedSearchOrderParamEnum.LocalCode)
+            {
+                return ContractNoticeIndexedSearchOrderParamDataContract.LocalCode;
+            }
+            else if (enumValue == ContractNoticeIndexedSearchOrderParamEnum.None)
+            {
+                return ContractNoticeIndexedSearchOrderParamDataContract.None;
+            }
+            else if (enumValue == ContractNoticeIndexedSearchOrderParamEnum.ObjectDescription)
+            {
+                return ContractNoticeIndexedSearchOrderParamDataContract.ObjectDescription;
+            }
+            else if (enumValue == ContractNoticeIndexedSearchOrderParamEnum.ProcedureType)
+            {
+                return ContractNoticeIndexedSearchOrderParamDataContract.ProcedureType;
             }
             else
             {

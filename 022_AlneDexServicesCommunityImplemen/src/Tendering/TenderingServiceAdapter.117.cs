@@ -119,6 +119,54 @@ namespace AlneDex.Services.Community.Implementation.Tendering
           return AlneDex.Services.Community.Contracts.Tendering.ContractNoticeIndexedSearchOrderParamDataContract.requestnameASC;
         if (enumValue.Value == AlneDex.Entities.Community.Tendering.ContractNoticeIndexedSearchOrderParamEnum.requestnameDESC)
           return AlneDex.Services.Community.Contracts.Tendering.ContractNoticeIndexedSearchOrderParamDataContract.requestnameDESC;
+        if (enumValue.Value == AlneDex.Entities.Community.Tendering.ContractNoticeIndexedSearchOrderParamEnum.CodeCPV)
+          return AlneDex.Services.Community.Contracts.Tendering.ContractNoticeIndexedSearchOrderParamDataContract.CodeCPV;
+        if (enumValue.Value == AlneDex.Entities.Community.Tendering.ContractNoticeIndexedSearchOrderParamEnum.idCurrency)
+          return AlneDex.Services.Community.Contracts.Tendering.ContractNoticeIndexedSearchOrderParamDataContract.idCurrency;
+        if (enumValue.Value == AlneDex.Entities.Community.Tendering.ContractNoticeIndexedSearchOrderParamEnum.idNoticeState)
+          return AlneDex.Services.Community.Contracts.Tendering.ContractNoticeIndexedSearchOrderParamDataContract.idNoticeState;
+        if (enumValue.Value == AlneDex.Entities.Community.Tendering.ContractNoticeIndexedSearchOrderParamEnum.idPublicationChannel)
+          return AlneDex.Services.Community.Contracts.Tendering.ContractNoticeIndexedSearchOrderParamDataContract.idPublicationChannel;
+        if (enumValue.Value == AlneDex.Entities.Community.Tendering.ContractNoticeIndexedSearchOrderParamEnum.idPublicationChannelDispatchType)
+          return AlneDex.Services.Community.Contracts.Tendering.ContractNoticeIndexedSearchOrderParamDataContract.idPublicationChannelDispatchType;
+        if (enumValue.Value == AlneDex.Entities.Community.Tendering.ContractNoticeIndexedSearchOrderParamEnum.idPublicationChannelDispatchVersion)
+          return AlneDex.Services.Community.Contracts.Tendering.ContractNoticeIndexedSearchOrderParamDataContract.idPublicationChannelDispatchVersion;
+        if (enumValue.Value == AlneDex.Entities.Community.Tendering.ContractNoticeIndexedSearchOrderParamEnum.idPublicationChannelType)
+          return AlneDex.Services.Community.Contracts.Tendering.ContractNoticeIndexedSearchOrderParamDataContract.idPublicationChannelType;
+        if (enumValue.Value == AlneDex.Entities.Community.Tendering.ContractNoticeIndexedSearchOrderParamEnum.idTotalValueCursBNR)
+          return AlneDex.Services.Community.Contracts.Tendering.ContractNoticeIndexedSearchOrderParamDataContract.idTotalValueCursBNR;
+        if (enumValue.Value == AlneDex.Entities.Community.Tendering.ContractNoticeIndexedSearchOrderParamEnum.idTotalValueCursInformationType)
+          return AlneDex.Services.Community.Contracts.Tendering.ContractNoticeIndexedSearchOrderParamDataContract.idTotalValueCursInformationType;
+        if (enumValue.Value == AlneDex.Entities.Community.Tendering.ContractNoticeIndexedSearchOrderParamEnum.idTotalValueCursTE)
+          return AlneDex.Services.Community.Contracts.Tendering.ContractNoticeIndexedSearchOrderParamDataContract.idTotalValueCursTE;
+        if (enumValue.Value == AlneDex.Entities.Community.Tendering.ContractNoticeIndexedSearchOrderParamEnum.idTotalValueCursUE)
+          return AlneDex.Services.Community.Contracts.Tendering.ContractNoticeIndexedSearchOrderParamDataContract.idTotalValueCursUE;
+        if (enumValue.Value == AlneDex.Entities.Community.Tendering.ContractNoticeIndexedSearchOrderParamEnum.id_amendmentNotice)
+          return AlneDex.Services.Community.Contracts.Tendering.ContractNoticeIndexedSearchOrderParamDataContract.id_amendmentNotice;
+        if (enumValue.Value == AlneDex.Entities.Community.Tendering.ContractNoticeIndexedSearchOrderParamEnum.id_contractNotice)
+          return AlneDex.Services.Community.Contracts.Tendering.ContractNoticeIndexedSearchOrderParamDataContract.id_contractNotice;
+        if (enumValue.Value == AlneDex.Entities.Community.Tendering.ContractNoticeIndexedSearchOrderParamEnum.id_contractNoticeIndexedSearch)
+          return AlneDex.Services.Community.Contracts.Tendering.ContractNoticeIndexedSearchOrderParamDataContract.id_contractNoticeIndexedSearch;
+        if (enumValue.Value == AlneDex.Entities.Community.Tendering.ContractNoticeIndexedSearchOrderParamEnum.id_integration)
+          return AlneDex.Services.Community.Contracts.Tendering.ContractNoticeIndexedSearchOrderParamDataContract.id_integration;
+        if (enumValue.Value == AlneDex.Entities.Community.Tendering.ContractNoticeIndexedSearchOrderParamEnum.id_integrationFieldMapping)
+          return AlneDex.Services.Community.Contracts.Tendering.ContractNoticeIndexedSearchOrderParamDataContract.id_integrationFieldMapping;
+        if (enumValue.Value == AlneDex.Entities.Community.Tendering.ContractNoticeIndexedSearchOrderParamEnum.id_integrationFieldMappingEnumValue)
+          return AlneDex.Services.Community.Contracts.Tendering.ContractNoticeIndexedSearchOrderParamDataContract.id_integrationFieldMappingEnumValue;
+        if (enumValue.Value == AlneDex.Entities.Community.Tendering.ContractNoticeIndexedSearchOrderParamEnum.id_preliminaryMarketConsultation)
+          return AlneDex.Services.Community.Contracts.Tendering.ContractNoticeIndexedSearchOrderParamDataContract.id_preliminaryMarketConsultation;
+        if (enumValue.Value == AlneDex.Entities.Community.Tendering.ContractNoticeIndexedSearchOrderParamEnum.id_receptionFieldMapping)
+          return AlneDex.Services.Community.Contracts.Tendering.ContractNoticeIndexedSearchOrderParamDataContract.id_receptionFieldMapping;
+        if (enumValue.Value == AlneDex.Entities.Community.Tendering.ContractNoticeIndexedSearchOrderParamEnum.id_receptionFieldMappingEnumValue)
+          return AlneDex.Services.Community.Contracts.Tendering.ContractNoticeIndexedSearchOrderParamDataContract.id_receptionFieldMappingEnumValue;
+        if (enumValue.Value == AlneDex.Entities.Community.Tendering.ContractNoticeIndexedSearchOrderParamEnum.id_reservedDataIntegration)
+          return AlneDex.Services.Community.Contracts.Tendering.ContractNoticeIndexedSearchOrderParamDataContract.id_reservedDataIntegration;
+        if (enumValue.Value == AlneDex.Entities.Community.Tendering.ContractNoticeIndexedSearchOrderParamEnum.id_shortListOutcome)
+          return AlneDex.Services.Community.Contracts.Tendering.ContractNoticeIndexedSearchOrderParamDataContract.id_shortListOutcome;
+        if (enumValue.Value == AlneDex.Entities.Community.Tendering.ContractNoticeIndexedSearchOrderParamEnum.id_taxonomyContractNoticeMapping)
+          return AlneDex.Services.Community.Contracts.Tendering.ContractNoticeIndexedSearchOrderParamDataContract.id_taxonomyContractNoticeMapping;
+        if (enumValue.Value == AlneDex.Entities.Community.Tendering.ContractNoticeIndexedSearchOrderParamEnum.stateTransitionDate)
+          return AlneDex.Services.Community.Contracts.Tendering.ContractNoticeIndexedSearchOrderParamDataContract.stateTransitionDate;
         
         // A member added to the local enum but not given a branch above ends here, so every new
         // member needs a matching branch.
@@ -640,6 +688,14 @@ namespace AlneDex.Services.Community.Implementation.Tendering
         return AlneDex.Entities.Community.Tendering.DocumentPlaceTypeEnum.EVIDENCE;
       if (enumDcValue == AlneDex.Services.Community.Contracts.Tendering.DocumentPlaceTypeDataContract.QUESTIONNAIRE)
         return AlneDex.Entities.Community.Tendering.DocumentPlaceTypeEnum.QUESTIONNAIRE;
+      if (enumDcValue == AlneDex.Services.Community.Contracts.Tendering.DocumentPlaceTypeDataContract.COLLECTION)
+        return AlneDex.Entities.Community.Tendering.DocumentPlaceTypeEnum.COLLECTION;
+      if (enumDcValue == AlneDex.Services.Community.Contracts.Tendering.DocumentPlaceTypeDataContract.NEXT_BATCH)
+        return AlneDex.Entities.Community.Tendering.DocumentPlaceTypeEnum.NEXT_BATCH;
+      if (enumDcValue == AlneDex.Services.Community.Contracts.Tendering.DocumentPlaceTypeDataContract.QUOTE)
+        return AlneDex.Entities.Community.Tendering.DocumentPlaceTypeEnum.QUOTE;
+      if (enumDcValue == AlneDex.Services.Community.Contracts.Tendering.DocumentPlaceTypeDataContract.TEXT)
+        return AlneDex.Entities.Community.Tendering.DocumentPlaceTypeEnum.TEXT;
       // Any placement value other than those listed throws NotSupportedException.
       throw new System.NotSupportedException();
     }

@@ -42,6 +42,14 @@ namespace AlneDex.Services.Community.Implementation.Tendering
                         return new DocumentPlaceTypeEnum?(DocumentPlaceTypeEnum.EVIDENCE);
                     case DocumentPlaceTypeDataContract.QUESTIONNAIRE:
                         return new DocumentPlaceTypeEnum?(DocumentPlaceTypeEnum.QUESTIONNAIRE);
+                    case DocumentPlaceTypeDataContract.CreationDate:
+                        return new DocumentPlaceTypeEnum?(DocumentPlaceTypeEnum.CreationDate);
+                    case DocumentPlaceTypeDataContract.Date:
+                        return new DocumentPlaceTypeEnum?(DocumentPlaceTypeEnum.Date);
+                    case DocumentPlaceTypeDataContract.Location:
+                        return new DocumentPlaceTypeEnum?(DocumentPlaceTypeEnum.Location);
+                    case DocumentPlaceTypeDataContract.PublicationDate:
+                        return new DocumentPlaceTypeEnum?(DocumentPlaceTypeEnum.PublicationDate);
                 }
                 // Reached only for a value that has no case above. Adding a member to the data
                 // contract without a case here makes every request carrying it fail at this point.
@@ -104,6 +112,14 @@ namespace AlneDex.Services.Community.Implementation.Tendering
                     return DocumentPlaceTypeDataContract.EVIDENCE;
                 case DocumentPlaceTypeEnum.QUESTIONNAIRE:
                     return DocumentPlaceTypeDataContract.QUESTIONNAIRE;
+                case DocumentPlaceTypeEnum.CreationDate:
+                    return DocumentPlaceTypeDataContract.CreationDate;
+                case DocumentPlaceTypeEnum.Date:
+                    return DocumentPlaceTypeDataContract.Date;
+                case DocumentPlaceTypeEnum.Location:
+                    return DocumentPlaceTypeDataContract.Location;
+                case DocumentPlaceTypeEnum.PublicationDate:
+                    return DocumentPlaceTypeDataContract.PublicationDate;
             }
             throw new NotSupportedException();
         }
@@ -138,6 +154,14 @@ namespace AlneDex.Services.Community.Implementation.Tendering
                         return new DocumentPlaceTypeDataContract?(DocumentPlaceTypeDataContract.EVIDENCE);
                     case DocumentPlaceTypeEnum.QUESTIONNAIRE:
                         return new DocumentPlaceTypeDataContract?(DocumentPlaceTypeDataContract.QUESTIONNAIRE);
+                    case DocumentPlaceTypeEnum.CreationDate:
+                        return new DocumentPlaceTypeDataContract?(DocumentPlaceTypeDataContract.CreationDate);
+                    case DocumentPlaceTypeEnum.Date:
+                        return new DocumentPlaceTypeDataContract?(DocumentPlaceTypeDataContract.Date);
+                    case DocumentPlaceTypeEnum.Location:
+                        return new DocumentPlaceTypeDataContract?(DocumentPlaceTypeDataContract.Location);
+                    case DocumentPlaceTypeEnum.PublicationDate:
+                        return new DocumentPlaceTypeDataContract?(DocumentPlaceTypeDataContract.PublicationDate);
                 }
                 throw new NotSupportedException();
             }

@@ -247,6 +247,54 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 				return Entities.ContractNoticePublicSearchOrderParamEnum.requestnameASC;
 			if( enumDcValue == Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.requestnameDESC )
 				return Entities.ContractNoticePublicSearchOrderParamEnum.requestnameDESC;
+			if( enumDcValue == Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.CodeAsc )
+				return Entities.ContractNoticePublicSearchOrderParamEnum.CodeAsc;
+			if( enumDcValue == Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.CodeDesc )
+				return Entities.ContractNoticePublicSearchOrderParamEnum.CodeDesc;
+			if( enumDcValue == Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.ContractAuthorityOrderAsc )
+				return Entities.ContractNoticePublicSearchOrderParamEnum.ContractAuthorityOrderAsc;
+			if( enumDcValue == Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.ContractAuthorityOrderDesc )
+				return Entities.ContractNoticePublicSearchOrderParamEnum.ContractAuthorityOrderDesc;
+			if( enumDcValue == Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.ContractObjectTypeOrderAsc )
+				return Entities.ContractNoticePublicSearchOrderParamEnum.ContractObjectTypeOrderAsc;
+			if( enumDcValue == Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.ContractObjectTypeOrderDesc )
+				return Entities.ContractNoticePublicSearchOrderParamEnum.ContractObjectTypeOrderDesc;
+			if( enumDcValue == Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.ContractProcedureTypeAsc )
+				return Entities.ContractNoticePublicSearchOrderParamEnum.ContractProcedureTypeAsc;
+			if( enumDcValue == Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.ContractProcedureTypeDesc )
+				return Entities.ContractNoticePublicSearchOrderParamEnum.ContractProcedureTypeDesc;
+			if( enumDcValue == Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.CreationDateTimeAsc )
+				return Entities.ContractNoticePublicSearchOrderParamEnum.CreationDateTimeAsc;
+			if( enumDcValue == Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.CreationDateTimeDesc )
+				return Entities.ContractNoticePublicSearchOrderParamEnum.CreationDateTimeDesc;
+			if( enumDcValue == Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.DeadlineDateTimeAsc )
+				return Entities.ContractNoticePublicSearchOrderParamEnum.DeadlineDateTimeAsc;
+			if( enumDcValue == Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.DeadlineDateTimeDesc )
+				return Entities.ContractNoticePublicSearchOrderParamEnum.DeadlineDateTimeDesc;
+			if( enumDcValue == Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.LocalSequentialNumberAsc )
+				return Entities.ContractNoticePublicSearchOrderParamEnum.LocalSequentialNumberAsc;
+			if( enumDcValue == Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.LocalSequentialNumberDesc )
+				return Entities.ContractNoticePublicSearchOrderParamEnum.LocalSequentialNumberDesc;
+			if( enumDcValue == Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.ModificationDateTimeAsc )
+				return Entities.ContractNoticePublicSearchOrderParamEnum.ModificationDateTimeAsc;
+			if( enumDcValue == Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.ModificationDateTimeDesc )
+				return Entities.ContractNoticePublicSearchOrderParamEnum.ModificationDateTimeDesc;
+			if( enumDcValue == Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.NameAsc )
+				return Entities.ContractNoticePublicSearchOrderParamEnum.NameAsc;
+			if( enumDcValue == Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.NameDesc )
+				return Entities.ContractNoticePublicSearchOrderParamEnum.NameDesc;
+			if( enumDcValue == Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.PublicationDateAsc )
+				return Entities.ContractNoticePublicSearchOrderParamEnum.PublicationDateAsc;
+			if( enumDcValue == Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.PublicationDateDesc )
+				return Entities.ContractNoticePublicSearchOrderParamEnum.PublicationDateDesc;
+			if( enumDcValue == Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.StartDateTimeAsc )
+				return Entities.ContractNoticePublicSearchOrderParamEnum.StartDateTimeAsc;
+			if( enumDcValue == Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.StartDateTimeDesc )
+				return Entities.ContractNoticePublicSearchOrderParamEnum.StartDateTimeDesc;
+			if( enumDcValue == Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.XmlFileFetchedCountAsc )
+				return Entities.ContractNoticePublicSearchOrderParamEnum.XmlFileFetchedCountAsc;
+			if( enumDcValue == Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.XmlFileFetchedCountDesc )
+				return Entities.ContractNoticePublicSearchOrderParamEnum.XmlFileFetchedCountDesc;
 			// Any sort option without a branch throws here. Adding a sort field means adding each
 			// of its forms to each of these mapping methods.
 			throw new System.NotSupportedException();
@@ -359,6 +407,54 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 				return Entities.ContractNoticePublicSearchOrderParamEnum.requestnameASC;
 			if( enumDcValue == Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.requestnameDESC )
 				return Entities.ContractNoticePublicSearchOrderParamEnum.requestnameDESC;
+			if( enumDcValue == Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.CodeAsc )
+				return Entities.ContractNoticePublicSearchOrderParamEnum.CodeAsc;
+			if( enumDcValue == Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.CodeDesc )
+				return Entities.ContractNoticePublicSearchOrderParamEnum.CodeDesc;
+			if( enumDcValue == Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.ContractAuthorityOrderAsc )
+				return Entities.ContractNoticePublicSearchOrderParamEnum.ContractAuthorityOrderAsc;
+			if( enumDcValue == Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.ContractAuthorityOrderDesc )
+				return Entities.ContractNoticePublicSearchOrderParamEnum.ContractAuthorityOrderDesc;
+			if( enumDcValue == Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.ContractObjectTypeOrderAsc )
+				return Entities.ContractNoticePublicSearchOrderParamEnum.ContractObjectTypeOrderAsc;
+			if( enumDcValue == Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.ContractObjectTypeOrderDesc )
+				return Entities.ContractNoticePublicSearchOrderParamEnum.ContractObjectTypeOrderDesc;
+			if( enumDcValue == Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.ContractProcedureTypeAsc )
+				return Entities.ContractNoticePublicSearchOrderParamEnum.ContractProcedureTypeAsc;
+			if( enumDcValue == Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.ContractProcedureTypeDesc )
+				return Entities.ContractNoticePublicSearchOrderParamEnum.ContractProcedureTypeDesc;
+			if( enumDcValue == Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.CreationDateTimeAsc )
+				return Entities.ContractNoticePublicSearchOrderParamEnum.CreationDateTimeAsc;
+			if( enumDcValue == Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.CreationDateTimeDesc )
+				return Entities.ContractNoticePublicSearchOrderParamEnum.CreationDateTimeDesc;
+			if( enumDcValue == Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.DeadlineDateTimeAsc )
+				return Entities.ContractNoticePublicSearchOrderParamEnum.DeadlineDateTimeAsc;
+			if( enumDcValue == Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.DeadlineDateTimeDesc )
+				return Entities.ContractNoticePublicSearchOrderParamEnum.DeadlineDateTimeDesc;
+			if( enumDcValue == Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.LocalSequentialNumberAsc )
+				return Entities.ContractNoticePublicSearchOrderParamEnum.LocalSequentialNumberAsc;
+			if( enumDcValue == Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.LocalSequentialNumberDesc )
+				return Entities.ContractNoticePublicSearchOrderParamEnum.LocalSequentialNumberDesc;
+			if( enumDcValue == Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.ModificationDateTimeAsc )
+				return Entities.ContractNoticePublicSearchOrderParamEnum.ModificationDateTimeAsc;
+			if( enumDcValue == Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.ModificationDateTimeDesc )
+				return Entities.ContractNoticePublicSearchOrderParamEnum.ModificationDateTimeDesc;
+			if( enumDcValue == Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.NameAsc )
+				return Entities.ContractNoticePublicSearchOrderParamEnum.NameAsc;
+			if( enumDcValue == Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.NameDesc )
+				return Entities.ContractNoticePublicSearchOrderParamEnum.NameDesc;
+			if( enumDcValue == Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.PublicationDateAsc )
+				return Entities.ContractNoticePublicSearchOrderParamEnum.PublicationDateAsc;
+			if( enumDcValue == Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.PublicationDateDesc )
+				return Entities.ContractNoticePublicSearchOrderParamEnum.PublicationDateDesc;
+			if( enumDcValue == Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.StartDateTimeAsc )
+				return Entities.ContractNoticePublicSearchOrderParamEnum.StartDateTimeAsc;
+			if( enumDcValue == Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.StartDateTimeDesc )
+				return Entities.ContractNoticePublicSearchOrderParamEnum.StartDateTimeDesc;
+			if( enumDcValue == Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.XmlFileFetchedCountAsc )
+				return Entities.ContractNoticePublicSearchOrderParamEnum.XmlFileFetchedCountAsc;
+			if( enumDcValue == Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.XmlFileFetchedCountDesc )
+				return Entities.ContractNoticePublicSearchOrderParamEnum.XmlFileFetchedCountDesc;
 			// Reached for a non-null value with no branch above. It fails the same way the
 			// non-nullable mapping does.
 			throw new System.NotSupportedException();
@@ -489,6 +585,54 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 				return Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.requestnameASC;
 			if( enumValue == Entities.ContractNoticePublicSearchOrderParamEnum.requestnameDESC )
 				return Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.requestnameDESC;
+			if( enumValue == Entities.ContractNoticePublicSearchOrderParamEnum.CodeAsc )
+				return Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.CodeAsc;
+			if( enumValue == Entities.ContractNoticePublicSearchOrderParamEnum.CodeDesc )
+				return Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.CodeDesc;
+			if( enumValue == Entities.ContractNoticePublicSearchOrderParamEnum.ContractAuthorityOrderAsc )
+				return Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.ContractAuthorityOrderAsc;
+			if( enumValue == Entities.ContractNoticePublicSearchOrderParamEnum.ContractAuthorityOrderDesc )
+				return Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.ContractAuthorityOrderDesc;
+			if( enumValue == Entities.ContractNoticePublicSearchOrderParamEnum.ContractObjectTypeOrderAsc )
+				return Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.ContractObjectTypeOrderAsc;
+			if( enumValue == Entities.ContractNoticePublicSearchOrderParamEnum.ContractObjectTypeOrderDesc )
+				return Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.ContractObjectTypeOrderDesc;
+			if( enumValue == Entities.ContractNoticePublicSearchOrderParamEnum.ContractProcedureTypeAsc )
+				return Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.ContractProcedureTypeAsc;
+			if( enumValue == Entities.ContractNoticePublicSearchOrderParamEnum.ContractProcedureTypeDesc )
+				return Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.ContractProcedureTypeDesc;
+			if( enumValue == Entities.ContractNoticePublicSearchOrderParamEnum.CreationDateTimeAsc )
+				return Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.CreationDateTimeAsc;
+			if( enumValue == Entities.ContractNoticePublicSearchOrderParamEnum.CreationDateTimeDesc )
+				return Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.CreationDateTimeDesc;
+			if( enumValue == Entities.ContractNoticePublicSearchOrderParamEnum.DeadlineDateTimeAsc )
+				return Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.DeadlineDateTimeAsc;
+			if( enumValue == Entities.ContractNoticePublicSearchOrderParamEnum.DeadlineDateTimeDesc )
+				return Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.DeadlineDateTimeDesc;
+			if( enumValue == Entities.ContractNoticePublicSearchOrderParamEnum.LocalSequentialNumberAsc )
+				return Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.LocalSequentialNumberAsc;
+			if( enumValue == Entities.ContractNoticePublicSearchOrderParamEnum.LocalSequentialNumberDesc )
+				return Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.LocalSequentialNumberDesc;
+			if( enumValue == Entities.ContractNoticePublicSearchOrderParamEnum.ModificationDateTimeAsc )
+				return Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.ModificationDateTimeAsc;
+			if( enumValue == Entities.ContractNoticePublicSearchOrderParamEnum.ModificationDateTimeDesc )
+				return Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.ModificationDateTimeDesc;
+			if( enumValue == Entities.ContractNoticePublicSearchOrderParamEnum.NameAsc )
+				return Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.NameAsc;
+			if( enumValue == Entities.ContractNoticePublicSearchOrderParamEnum.NameDesc )
+				return Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.NameDesc;
+			if( enumValue == Entities.ContractNoticePublicSearchOrderParamEnum.PublicationDateAsc )
+				return Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.PublicationDateAsc;
+			if( enumValue == Entities.ContractNoticePublicSearchOrderParamEnum.PublicationDateDesc )
+				return Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.PublicationDateDesc;
+			if( enumValue == Entities.ContractNoticePublicSearchOrderParamEnum.StartDateTimeAsc )
+				return Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.StartDateTimeAsc;
+			if( enumValue == Entities.ContractNoticePublicSearchOrderParamEnum.StartDateTimeDesc )
+				return Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.StartDateTimeDesc;
+			if( enumValue == Entities.ContractNoticePublicSearchOrderParamEnum.XmlFileFetchedCountAsc )
+				return Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.XmlFileFetchedCountAsc;
+			if( enumValue == Entities.ContractNoticePublicSearchOrderParamEnum.XmlFileFetchedCountDesc )
+				return Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.XmlFileFetchedCountDesc;
 			// Reached for an internal sort option with no contract branch. That value cannot be
 			// sent to clients until it is mapped here.
 			throw new System.NotSupportedException();

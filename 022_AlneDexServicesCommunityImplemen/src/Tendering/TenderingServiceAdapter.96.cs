@@ -223,6 +223,8 @@ namespace AlneDex.Services.Community.Implementation.Tendering
                         return ContractNoticeDocumentSearchForMigrationOrderParamEnum.IdASC;
                     case ContractNoticeDocumentSearchForMigrationOrderParamDataContract.IdDESC:
                         return ContractNoticeDocumentSearchForMigrationOrderParamEnum.IdDESC;
+                    case ContractNoticeDocumentSearchForMigrationOrderParamDataContract.CreateDateAscending:
+                        return ContractNoticeDocumentSearchForMigrationOrderParamEnum.CreateDateAscending;
                     default:
                         throw new NotSupportedException();
                 }
@@ -268,6 +270,8 @@ namespace AlneDex.Services.Community.Implementation.Tendering
                         return ContractNoticeDocumentSearchForMigrationOrderParamDataContract.IdASC;
                     case ContractNoticeDocumentSearchForMigrationOrderParamEnum.IdDESC:
                         return ContractNoticeDocumentSearchForMigrationOrderParamDataContract.IdDESC;
+                    case ContractNoticeDocumentSearchForMigrationOrderParamEnum.CreateDateAscending:
+                        return ContractNoticeDocumentSearchForMigrationOrderParamDataContract.CreateDateAscending;
                     default:
                         throw new NotSupportedException();
                 }

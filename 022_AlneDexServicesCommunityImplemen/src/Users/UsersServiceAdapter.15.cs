@@ -291,6 +291,10 @@ namespace AlneDex.Services.Community.Implementation.Users
 			{
 				return UserSearchForMigrationOrderParamEnum.IdDESC;
 			}
+			if (enumDcValue == UserSearchForMigrationOrderParamDataContract.CreateDateAscending)
+			{
+				return UserSearchForMigrationOrderParamEnum.CreateDateAscending;
+			}
 
 			throw new NotSupportedException();
 		}
@@ -319,6 +323,10 @@ namespace AlneDex.Services.Community.Implementation.Users
 				if (enumDcValue == UserSearchForMigrationOrderParamDataContract.IdDESC)
 				{
 					return UserSearchForMigrationOrderParamEnum.IdDESC;
+				}
+				if (enumDcValue == UserSearchForMigrationOrderParamDataContract.CreateDateAscending)
+				{
+					return UserSearchForMigrationOrderParamEnum.CreateDateAscending;
 				}
 
 				throw new NotSupportedException();
@@ -370,6 +378,10 @@ namespace AlneDex.Services.Community.Implementation.Users
 			{
 				return UserSearchForMigrationOrderParamDataContract.IdDESC;
 			}
+			if (enumValue == UserSearchForMigrationOrderParamEnum.CreateDateAscending)
+			{
+				return UserSearchForMigrationOrderParamDataContract.CreateDateAscending;
+			}
 
 			throw new NotSupportedException();
 		}
@@ -397,6 +409,10 @@ namespace AlneDex.Services.Community.Implementation.Users
 				if (enumValue == UserSearchForMigrationOrderParamEnum.IdDESC)
 				{
 					return UserSearchForMigrationOrderParamDataContract.IdDESC;
+				}
+				if (enumValue == UserSearchForMigrationOrderParamEnum.CreateDateAscending)
+				{
+					return UserSearchForMigrationOrderParamDataContract.CreateDateAscending;
 				}
 
 				throw new NotSupportedException();
@@ -804,6 +820,38 @@ namespace AlneDex.Services.Community.Implementation.Users
 			{
 				return UserSearchByNameOrderParamEnum.UserCodeDESC;
 			}
+			if (enumDcValue == UserSearchByNameOrderParamDataContract.CreationDate)
+			{
+				return UserSearchByNameOrderParamEnum.CreationDate;
+			}
+			if (enumDcValue == UserSearchByNameOrderParamDataContract.Email)
+			{
+				return UserSearchByNameOrderParamEnum.Email;
+			}
+			if (enumDcValue == UserSearchByNameOrderParamDataContract.LastUpdateDate)
+			{
+				return UserSearchByNameOrderParamEnum.LastUpdateDate;
+			}
+			if (enumDcValue == UserSearchByNameOrderParamDataContract.Middlename)
+			{
+				return UserSearchByNameOrderParamEnum.Middlename;
+			}
+			if (enumDcValue == UserSearchByNameOrderParamDataContract.Name)
+			{
+				return UserSearchByNameOrderParamEnum.Name;
+			}
+			if (enumDcValue == UserSearchByNameOrderParamDataContract.Phone)
+			{
+				return UserSearchByNameOrderParamEnum.Phone;
+			}
+			if (enumDcValue == UserSearchByNameOrderParamDataContract.Surname)
+			{
+				return UserSearchByNameOrderParamEnum.Surname;
+			}
+			if (enumDcValue == UserSearchByNameOrderParamDataContract.Username)
+			{
+				return UserSearchByNameOrderParamEnum.Username;
+			}
 
 			// An unlisted value, such as an undefined cast integer, is rejected so that the search
 			// is never run with an order nobody meant.
@@ -887,6 +935,38 @@ namespace AlneDex.Services.Community.Implementation.Users
 				if (enumDcValue == UserSearchByNameOrderParamDataContract.UserCodeDESC)
 				{
 					return UserSearchByNameOrderParamEnum.UserCodeDESC;
+				}
+				if (enumDcValue == UserSearchByNameOrderParamDataContract.CreationDate)
+				{
+					return UserSearchByNameOrderParamEnum.CreationDate;
+				}
+				if (enumDcValue == UserSearchByNameOrderParamDataContract.Email)
+				{
+					return UserSearchByNameOrderParamEnum.Email;
+				}
+				if (enumDcValue == UserSearchByNameOrderParamDataContract.LastUpdateDate)
+				{
+					return UserSearchByNameOrderParamEnum.LastUpdateDate;
+				}
+				if (enumDcValue == UserSearchByNameOrderParamDataContract.Middlename)
+				{
+					return UserSearchByNameOrderParamEnum.Middlename;
+				}
+				if (enumDcValue == UserSearchByNameOrderParamDataContract.Name)
+				{
+					return UserSearchByNameOrderParamEnum.Name;
+				}
+				if (enumDcValue == UserSearchByNameOrderParamDataContract.Phone)
+				{
+					return UserSearchByNameOrderParamEnum.Phone;
+				}
+				if (enumDcValue == UserSearchByNameOrderParamDataContract.Surname)
+				{
+					return UserSearchByNameOrderParamEnum.Surname;
+				}
+				if (enumDcValue == UserSearchByNameOrderParamDataContract.Username)
+				{
+					return UserSearchByNameOrderParamEnum.Username;
 				}
 
 				throw new NotSupportedException();
@@ -991,6 +1071,38 @@ namespace AlneDex.Services.Community.Implementation.Users
 			if (enumValue == UserSearchByNameOrderParamEnum.UserCodeDESC)
 			{
 				return UserSearchByNameOrderParamDataContract.UserCodeDESC;
+			}
+			if (enumValue == UserSearchByNameOrderParamEnum.CreationDate)
+			{
+				return UserSearchByNameOrderParamDataContract.CreationDate;
+			}
+			if (enumValue == UserSearchByNameOrderParamEnum.Email)
+			{
+				return UserSearchByNameOrderParamDataContract.Email;
+			}
+			if (enumValue == UserSearchByNameOrderParamEnum.LastUpdateDate)
+			{
+				return UserSearchByNameOrderParamDataContract.LastUpdateDate;
+			}
+			if (enumValue == UserSearchByNameOrderParamEnum.Middlename)
+			{
+				return UserSearchByNameOrderParamDataContract.Middlename;
+			}
+			if (enumValue == UserSearchByNameOrderParamEnum.Name)
+			{
+				return UserSearchByNameOrderParamDataContract.Name;
+			}
+			if (enumValue == UserSearchByNameOrderParamEnum.Phone)
+			{
+				return UserSearchByNameOrderParamDataContract.Phone;
+			}
+			if (enumValue == UserSearchByNameOrderParamEnum.Surname)
+			{
+				return UserSearchByNameOrderParamDataContract.Surname;
+			}
+			if (enumValue == UserSearchByNameOrderParamEnum.Username)
+			{
+				return UserSearchByNameOrderParamDataContract.Username;
 			}
 
 			throw new NotSupportedException();

@@ -86,6 +86,38 @@ namespace AlneDex.Services.Community.Implementation.Users
                 {
                     return UserSearchByNameOrderParamDataContract.UserCodeDESC;
                 }
+                else if (enumValue.Value == UserSearchByNameOrderParamEnum.ByActivationCode)
+                {
+                    return UserSearchByNameOrderParamDataContract.ByActivationCode;
+                }
+                else if (enumValue.Value == UserSearchByNameOrderParamEnum.ByDescription)
+                {
+                    return UserSearchByNameOrderParamDataContract.ByDescription;
+                }
+                else if (enumValue.Value == UserSearchByNameOrderParamEnum.ByEmail)
+                {
+                    return UserSearchByNameOrderParamDataContract.ByEmail;
+                }
+                else if (enumValue.Value == UserSearchByNameOrderParamEnum.ById)
+                {
+                    return UserSearchByNameOrderParamDataContract.ById;
+                }
+                else if (enumValue.Value == UserSearchByNameOrderParamEnum.ByName)
+                {
+                    return UserSearchByNameOrderParamDataContract.ByName;
+                }
+                else if (enumValue.Value == UserSearchByNameOrderParamEnum.ByNickname)
+                {
+                    return UserSearchByNameOrderParamDataContract.ByNickname;
+                }
+                else if (enumValue.Value == UserSearchByNameOrderParamEnum.ByVatNumber)
+                {
+                    return UserSearchByNameOrderParamDataContract.ByVatNumber;
+                }
+                else if (enumValue.Value == UserSearchByNameOrderParamEnum.ByWebsite)
+                {
+                    return UserSearchByNameOrderParamDataContract.ByWebsite;
+                }
                 else
                 {
                     // Reached by any value that has no branch above, including an undefined
@@ -792,6 +824,14 @@ namespace AlneDex.Services.Community.Implementation.Users
             {
                 return GetActiveMembersByCompanyCodeOrderParamEnum.IdDESC;
             }
+            else if (enumDcValue == GetActiveMembersByCompanyCodeOrderParamDataContract.FirstName)
+            {
+                return GetActiveMembersByCompanyCodeOrderParamEnum.FirstName;
+            }
+            else if (enumDcValue == GetActiveMembersByCompanyCodeOrderParamDataContract.LastName)
+            {
+                return GetActiveMembersByCompanyCodeOrderParamEnum.LastName;
+            }
             else
             {
                 throw new NotSupportedException();
@@ -820,6 +860,14 @@ namespace AlneDex.Services.Community.Implementation.Users
                 else if (enumDcValue.Value == GetActiveMembersByCompanyCodeOrderParamDataContract.IdDESC)
                 {
                     return GetActiveMembersByCompanyCodeOrderParamEnum.IdDESC;
+                }
+                else if (enumDcValue.Value == GetActiveMembersByCompanyCodeOrderParamDataContract.FirstName)
+                {
+                    return GetActiveMembersByCompanyCodeOrderParamEnum.FirstName;
+                }
+                else if (enumDcValue.Value == GetActiveMembersByCompanyCodeOrderParamDataContract.LastName)
+                {
+                    return GetActiveMembersByCompanyCodeOrderParamEnum.LastName;
                 }
                 else
                 {
@@ -869,6 +917,14 @@ namespace AlneDex.Services.Community.Implementation.Users
             else if (enumValue == GetActiveMembersByCompanyCodeOrderParamEnum.IdDESC)
             {
                 return GetActiveMembersByCompanyCodeOrderParamDataContract.IdDESC;
+            }
+            else if (enumValue == GetActiveMembersByCompanyCodeOrderParamEnum.FirstName)
+            {
+                return GetActiveMembersByCompanyCodeOrderParamDataContract.FirstName;
+            }
+            else if (enumValue == GetActiveMembersByCompanyCodeOrderParamEnum.LastName)
+            {
+                return GetActiveMembersByCompanyCodeOrderParamDataContract.LastName;
             }
             else
             {

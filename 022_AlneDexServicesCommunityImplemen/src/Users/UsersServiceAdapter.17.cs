@@ -22,6 +22,8 @@ namespace AlneDex.Services.Community.Implementation.Users
                 if (enumValue == GetActiveMembersByCompanyCodeOrderParamEnum.LastName) return GetActiveMembersByCompanyCodeOrderParamDataContract.LastName;
                 if (enumValue == GetActiveMembersByCompanyCodeOrderParamEnum.IdASC) return GetActiveMembersByCompanyCodeOrderParamDataContract.IdASC;
                 if (enumValue == GetActiveMembersByCompanyCodeOrderParamEnum.IdDESC) return GetActiveMembersByCompanyCodeOrderParamDataContract.IdDESC;
+                if (enumValue == GetActiveMembersByCompanyCodeOrderParamEnum.Name) return GetActiveMembersByCompanyCodeOrderParamDataContract.Name;
+                if (enumValue == GetActiveMembersByCompanyCodeOrderParamEnum.OrderNumberInsideOrg) return GetActiveMembersByCompanyCodeOrderParamDataContract.OrderNumberInsideOrg;
 
                 throw new NotSupportedException();
             }

@@ -37,6 +37,16 @@ namespace AlneDex.Services.Community.Implementation.Users
 				return RecoveryTimeBlockedTypeDataContract.Months;
 			if(enumValue == RecoveryTimeBlockedTypeEnum.Years)
 				return RecoveryTimeBlockedTypeDataContract.Years;
+			if(enumValue == RecoveryTimeBlockedTypeEnum.Empty)
+				return RecoveryTimeBlockedTypeDataContract.Empty;
+			if(enumValue == RecoveryTimeBlockedTypeEnum.FirstHour)
+				return RecoveryTimeBlockedTypeDataContract.FirstHour;
+			if(enumValue == RecoveryTimeBlockedTypeEnum.FourthHour)
+				return RecoveryTimeBlockedTypeDataContract.FourthHour;
+			if(enumValue == RecoveryTimeBlockedTypeEnum.SecondHour)
+				return RecoveryTimeBlockedTypeDataContract.SecondHour;
+			if(enumValue == RecoveryTimeBlockedTypeEnum.ThirdHour)
+				return RecoveryTimeBlockedTypeDataContract.ThirdHour;
 			// This is reached for any value that is not a declared member, such as an integer cast
 			// into the enum. A member added to either enum must also get a branch here and in the
 			// nullable overload, or it will throw at runtime.
@@ -72,6 +82,16 @@ namespace AlneDex.Services.Community.Implementation.Users
 				return RecoveryTimeBlockedTypeDataContract.Months;
 			if(enumValue.Value == RecoveryTimeBlockedTypeEnum.Years)
 				return RecoveryTimeBlockedTypeDataContract.Years;
+			if(enumValue.Value == RecoveryTimeBlockedTypeEnum.Empty)
+				return RecoveryTimeBlockedTypeDataContract.Empty;
+			if(enumValue.Value == RecoveryTimeBlockedTypeEnum.FirstHour)
+				return RecoveryTimeBlockedTypeDataContract.FirstHour;
+			if(enumValue.Value == RecoveryTimeBlockedTypeEnum.FourthHour)
+				return RecoveryTimeBlockedTypeDataContract.FourthHour;
+			if(enumValue.Value == RecoveryTimeBlockedTypeEnum.SecondHour)
+				return RecoveryTimeBlockedTypeDataContract.SecondHour;
+			if(enumValue.Value == RecoveryTimeBlockedTypeEnum.ThirdHour)
+				return RecoveryTimeBlockedTypeDataContract.ThirdHour;
 			// As in the non-nullable overload, a non-null but unmapped value throws
 			// NotSupportedException instead of returning null.
 			throw new NotSupportedException(); 

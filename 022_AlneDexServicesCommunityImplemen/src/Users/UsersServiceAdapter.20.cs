@@ -97,6 +97,22 @@ namespace AlneDex.Services.Community.Implementation.Users
             {
                 return MembershipGetCompaniesAccessesInAdminModeSearchOrderParamDataContract.Name_CZ_DESC;
             }
+            if (enumValue == MembershipGetCompaniesAccessesInAdminModeSearchOrderParamEnum.Country)
+            {
+                return MembershipGetCompaniesAccessesInAdminModeSearchOrderParamDataContract.Country;
+            }
+            if (enumValue == MembershipGetCompaniesAccessesInAdminModeSearchOrderParamEnum.ID)
+            {
+                return MembershipGetCompaniesAccessesInAdminModeSearchOrderParamDataContract.ID;
+            }
+            if (enumValue == MembershipGetCompaniesAccessesInAdminModeSearchOrderParamEnum.Name)
+            {
+                return MembershipGetCompaniesAccessesInAdminModeSearchOrderParamDataContract.Name;
+            }
+            if (enumValue == MembershipGetCompaniesAccessesInAdminModeSearchOrderParamEnum.ShortName)
+            {
+                return MembershipGetCompaniesAccessesInAdminModeSearchOrderParamDataContract.ShortName;
+            }
 
             // This is reached by any value outside the mapped members, including integers
             // cast into the enum that have no named member. It is never silently mapped to a
@@ -153,6 +169,22 @@ namespace AlneDex.Services.Community.Implementation.Users
                 if (enumValue.Value == MembershipGetCompaniesAccessesInAdminModeSearchOrderParamEnum.Name_CZ_DESC)
                 {
                     return MembershipGetCompaniesAccessesInAdminModeSearchOrderParamDataContract.Name_CZ_DESC;
+                }
+                if (enumValue.Value == MembershipGetCompaniesAccessesInAdminModeSearchOrderParamEnum.Country)
+                {
+                    return MembershipGetCompaniesAccessesInAdminModeSearchOrderParamDataContract.Country;
+                }
+                if (enumValue.Value == MembershipGetCompaniesAccessesInAdminModeSearchOrderParamEnum.ID)
+                {
+                    return MembershipGetCompaniesAccessesInAdminModeSearchOrderParamDataContract.ID;
+                }
+                if (enumValue.Value == MembershipGetCompaniesAccessesInAdminModeSearchOrderParamEnum.Name)
+                {
+                    return MembershipGetCompaniesAccessesInAdminModeSearchOrderParamDataContract.Name;
+                }
+                if (enumValue.Value == MembershipGetCompaniesAccessesInAdminModeSearchOrderParamEnum.ShortName)
+                {
+                    return MembershipGetCompaniesAccessesInAdminModeSearchOrderParamDataContract.ShortName;
                 }
 
                 throw new NotSupportedException();
@@ -573,6 +605,14 @@ namespace AlneDex.Services.Community.Implementation.Users
             {
                 return IDCardTypeEnum.Passport;
             }
+            if (enumDcValue == IDCardTypeDataContract.ID)
+            {
+                return IDCardTypeEnum.ID;
+            }
+            if (enumDcValue == IDCardTypeDataContract.Other)
+            {
+                return IDCardTypeEnum.Other;
+            }
 
             // An unknown card type throws rather than being mapped to a default card type.
             throw new NotSupportedException();
@@ -613,6 +653,14 @@ namespace AlneDex.Services.Community.Implementation.Users
                 if (enumDcValue.Value == IDCardTypeDataContract.Passport)
                 {
                     return IDCardTypeEnum.Passport;
+                }
+                if (enumDcValue.Value == IDCardTypeDataContract.ID)
+                {
+                    return IDCardTypeEnum.ID;
+                }
+                if (enumDcValue.Value == IDCardTypeDataContract.Other)
+                {
+                    return IDCardTypeEnum.Other;
                 }
 
                 throw new NotSupportedException();
@@ -681,6 +729,14 @@ namespace AlneDex.Services.Community.Implementation.Users
             {
                 return IDCardTypeDataContract.Passport;
             }
+            if (enumValue == IDCardTypeEnum.ID)
+            {
+                return IDCardTypeDataContract.ID;
+            }
+            if (enumValue == IDCardTypeEnum.Other)
+            {
+                return IDCardTypeDataContract.Other;
+            }
 
             throw new NotSupportedException();
         }
@@ -721,6 +777,14 @@ namespace AlneDex.Services.Community.Implementation.Users
                 if (enumValue.Value == IDCardTypeEnum.Passport)
                 {
                     return IDCardTypeDataContract.Passport;
+                }
+                if (enumValue.Value == IDCardTypeEnum.ID)
+                {
+                    return IDCardTypeDataContract.ID;
+                }
+                if (enumValue.Value == IDCardTypeEnum.Other)
+                {
+                    return IDCardTypeDataContract.Other;
                 }
 
                 throw new NotSupportedException();
@@ -787,6 +851,10 @@ namespace AlneDex.Services.Community.Implementation.Users
             {
                 return UserTypeEnum.Private;
             }
+            if (enumDcValue == UserTypeDataContract.User)
+            {
+                return UserTypeEnum.User;
+            }
 
             throw new NotSupportedException();
         }
@@ -817,6 +885,10 @@ namespace AlneDex.Services.Community.Implementation.Users
                 if (enumDcValue.Value == UserTypeDataContract.Private)
                 {
                     return UserTypeEnum.Private;
+                }
+                if (enumDcValue.Value == UserTypeDataContract.User)
+                {
+                    return UserTypeEnum.User;
                 }
 
                 throw new NotSupportedException();
@@ -875,6 +947,10 @@ namespace AlneDex.Services.Community.Implementation.Users
             {
                 return UserTypeDataContract.Private;
             }
+            if (enumValue == UserTypeEnum.User)
+            {
+                return UserTypeDataContract.User;
+            }
 
             throw new NotSupportedException();
         }
@@ -906,6 +982,10 @@ namespace AlneDex.Services.Community.Implementation.Users
                 if (enumValue.Value == UserTypeEnum.Private)
                 {
                     return UserTypeDataContract.Private;
+                }
+                if (enumValue.Value == UserTypeEnum.User)
+                {
+                    return UserTypeDataContract.User;
                 }
 
                 throw new NotSupportedException();
@@ -1008,6 +1088,30 @@ namespace AlneDex.Services.Community.Implementation.Users
             {
                 return UserAccessGetByUserCodeOrderParamEnum.VersionDateDESC;
             }
+            if (enumDcValue == UserAccessGetByUserCodeOrderParamDataContract.DateCreationAsc)
+            {
+                return UserAccessGetByUserCodeOrderParamEnum.DateCreationAsc;
+            }
+            if (enumDcValue == UserAccessGetByUserCodeOrderParamDataContract.DateCreationDesc)
+            {
+                return UserAccessGetByUserCodeOrderParamEnum.DateCreationDesc;
+            }
+            if (enumDcValue == UserAccessGetByUserCodeOrderParamDataContract.LastLoginAsc)
+            {
+                return UserAccessGetByUserCodeOrderParamEnum.LastLoginAsc;
+            }
+            if (enumDcValue == UserAccessGetByUserCodeOrderParamDataContract.LastLoginDesc)
+            {
+                return UserAccessGetByUserCodeOrderParamEnum.LastLoginDesc;
+            }
+            if (enumDcValue == UserAccessGetByUserCodeOrderParamDataContract.NumberLoginsAsc)
+            {
+                return UserAccessGetByUserCodeOrderParamEnum.NumberLoginsAsc;
+            }
+            if (enumDcValue == UserAccessGetByUserCodeOrderParamDataContract.NumberLoginsDesc)
+            {
+                return UserAccessGetByUserCodeOrderParamEnum.NumberLoginsDesc;
+            }
 
             // This is reached by any order value outside the named ones.
             throw new NotSupportedException();
@@ -1076,6 +1180,30 @@ namespace AlneDex.Services.Community.Implementation.Users
                 if (enumDcValue.Value == UserAccessGetByUserCodeOrderParamDataContract.VersionDateDESC)
                 {
                     return UserAccessGetByUserCodeOrderParamEnum.VersionDateDESC;
+                }
+                if (enumDcValue.Value == UserAccessGetByUserCodeOrderParamDataContract.DateCreationAsc)
+                {
+                    return UserAccessGetByUserCodeOrderParamEnum.DateCreationAsc;
+                }
+                if (enumDcValue.Value == UserAccessGetByUserCodeOrderParamDataContract.DateCreationDesc)
+                {
+                    return UserAccessGetByUserCodeOrderParamEnum.DateCreationDesc;
+                }
+                if (enumDcValue.Value == UserAccessGetByUserCodeOrderParamDataContract.LastLoginAsc)
+                {
+                    return UserAccessGetByUserCodeOrderParamEnum.LastLoginAsc;
+                }
+                if (enumDcValue.Value == UserAccessGetByUserCodeOrderParamDataContract.LastLoginDesc)
+                {
+                    return UserAccessGetByUserCodeOrderParamEnum.LastLoginDesc;
+                }
+                if (enumDcValue.Value == UserAccessGetByUserCodeOrderParamDataContract.NumberLoginsAsc)
+                {
+                    return UserAccessGetByUserCodeOrderParamEnum.NumberLoginsAsc;
+                }
+                if (enumDcValue.Value == UserAccessGetByUserCodeOrderParamDataContract.NumberLoginsDesc)
+                {
+                    return UserAccessGetByUserCodeOrderParamEnum.NumberLoginsDesc;
                 }
 
                 throw new NotSupportedException();

@@ -483,6 +483,14 @@ namespace AlneDex.Services.Community.Implementation.Users
             {
                 return GetUsersByVersionDateOrderParamEnum.VersionDateDESC;
             }
+            if (enumDcValue == GetUsersByVersionDateOrderParamDataContract.ByVersionDateAsc)
+            {
+                return GetUsersByVersionDateOrderParamEnum.ByVersionDateAsc;
+            }
+            if (enumDcValue == GetUsersByVersionDateOrderParamDataContract.ByVersionDateDesc)
+            {
+                return GetUsersByVersionDateOrderParamEnum.ByVersionDateDesc;
+            }
 
             // An unknown or out-of-range contract value throws NotSupportedException.
             throw new NotSupportedException();
@@ -515,6 +523,14 @@ namespace AlneDex.Services.Community.Implementation.Users
                 if (enumDcValue.Value == GetUsersByVersionDateOrderParamDataContract.VersionDateDESC)
                 {
                     return GetUsersByVersionDateOrderParamEnum.VersionDateDESC;
+                }
+                if (enumDcValue.Value == GetUsersByVersionDateOrderParamDataContract.ByVersionDateAsc)
+                {
+                    return GetUsersByVersionDateOrderParamEnum.ByVersionDateAsc;
+                }
+                if (enumDcValue.Value == GetUsersByVersionDateOrderParamDataContract.ByVersionDateDesc)
+                {
+                    return GetUsersByVersionDateOrderParamEnum.ByVersionDateDesc;
                 }
                 throw new NotSupportedException();
             }
@@ -611,6 +627,30 @@ namespace AlneDex.Services.Community.Implementation.Users
             {
                 return UserAccessGetByUserCodeOrderParamDataContract.VersionDateDESC;
             }
+            if (enumValue == UserAccessGetByUserCodeOrderParamEnum.AccessStateName)
+            {
+                return UserAccessGetByUserCodeOrderParamDataContract.AccessStateName;
+            }
+            if (enumValue == UserAccessGetByUserCodeOrderParamEnum.CompanyName)
+            {
+                return UserAccessGetByUserCodeOrderParamDataContract.CompanyName;
+            }
+            if (enumValue == UserAccessGetByUserCodeOrderParamEnum.CountryName)
+            {
+                return UserAccessGetByUserCodeOrderParamDataContract.CountryName;
+            }
+            if (enumValue == UserAccessGetByUserCodeOrderParamEnum.JoinDate)
+            {
+                return UserAccessGetByUserCodeOrderParamDataContract.JoinDate;
+            }
+            if (enumValue == UserAccessGetByUserCodeOrderParamEnum.Preference)
+            {
+                return UserAccessGetByUserCodeOrderParamDataContract.Preference;
+            }
+            if (enumValue == UserAccessGetByUserCodeOrderParamEnum.RolesList)
+            {
+                return UserAccessGetByUserCodeOrderParamDataContract.RolesList;
+            }
 
             // This is reached for any value not among the branches above.
             throw new NotSupportedException();
@@ -674,6 +714,30 @@ namespace AlneDex.Services.Community.Implementation.Users
                 if (enumValue.Value == UserAccessGetByUserCodeOrderParamEnum.VersionDateDESC)
                 {
                     return UserAccessGetByUserCodeOrderParamDataContract.VersionDateDESC;
+                }
+                if (enumValue.Value == UserAccessGetByUserCodeOrderParamEnum.AccessStateName)
+                {
+                    return UserAccessGetByUserCodeOrderParamDataContract.AccessStateName;
+                }
+                if (enumValue.Value == UserAccessGetByUserCodeOrderParamEnum.CompanyName)
+                {
+                    return UserAccessGetByUserCodeOrderParamDataContract.CompanyName;
+                }
+                if (enumValue.Value == UserAccessGetByUserCodeOrderParamEnum.CountryName)
+                {
+                    return UserAccessGetByUserCodeOrderParamDataContract.CountryName;
+                }
+                if (enumValue.Value == UserAccessGetByUserCodeOrderParamEnum.JoinDate)
+                {
+                    return UserAccessGetByUserCodeOrderParamDataContract.JoinDate;
+                }
+                if (enumValue.Value == UserAccessGetByUserCodeOrderParamEnum.Preference)
+                {
+                    return UserAccessGetByUserCodeOrderParamDataContract.Preference;
+                }
+                if (enumValue.Value == UserAccessGetByUserCodeOrderParamEnum.RolesList)
+                {
+                    return UserAccessGetByUserCodeOrderParamDataContract.RolesList;
                 }
                 throw new NotSupportedException();
             }

@@ -44,6 +44,14 @@ namespace AlneDex.Services.Community.Implementation.Users
                     {
                         return GetUsersByVersionDateOrderParamDataContract.VersionDateDESC;
                     }
+                case GetUsersByVersionDateOrderParamEnum.VersionKeyUserAsc:
+                    {
+                        return GetUsersByVersionDateOrderParamDataContract.VersionKeyUserAsc;
+                    }
+                case GetUsersByVersionDateOrderParamEnum.VersionKeyUserDesc:
+                    {
+                        return GetUsersByVersionDateOrderParamDataContract.VersionKeyUserDesc;
+                    }
                 // Any value with no case here ends in NotSupportedException instead of a silent
                 // fallback. That includes an integer cast to the enum that matches no member, and
                 // a member added to one enum but not listed in this switch. When a member is
@@ -85,6 +93,14 @@ namespace AlneDex.Services.Community.Implementation.Users
                     case GetUsersByVersionDateOrderParamEnum.VersionDateDESC:
                         {
                             return GetUsersByVersionDateOrderParamDataContract.VersionDateDESC;
+                        }
+                    case GetUsersByVersionDateOrderParamEnum.VersionKeyUserAsc:
+                        {
+                            return GetUsersByVersionDateOrderParamDataContract.VersionKeyUserAsc;
+                        }
+                    case GetUsersByVersionDateOrderParamEnum.VersionKeyUserDesc:
+                        {
+                            return GetUsersByVersionDateOrderParamDataContract.VersionKeyUserDesc;
                         }
                     // Unknown values throw here just as in the non-nullable overload. Only null
                     // gets the lenient path.
@@ -964,6 +980,14 @@ namespace AlneDex.Services.Community.Implementation.Users
                     {
                         return GetChangedMembershipsByVersionDateOrderParamEnum.VersionDateDESC;
                     }
+                case GetChangedMembershipsByVersionDateOrderParamDataContract.WhoseOldestModifiedMembershipsAreFirst:
+                    {
+                        return GetChangedMembershipsByVersionDateOrderParamEnum.WhoseOldestModifiedMembershipsAreFirst;
+                    }
+                case GetChangedMembershipsByVersionDateOrderParamDataContract.WhoseRecentModifiedMembershipsAreFirst:
+                    {
+                        return GetChangedMembershipsByVersionDateOrderParamEnum.WhoseRecentModifiedMembershipsAreFirst;
+                    }
                 // Any other value, such as an integer cast to the contract enum, throws instead of
                 // defaulting to one of the orders.
                 default:
@@ -998,6 +1022,14 @@ namespace AlneDex.Services.Community.Implementation.Users
                     case GetChangedMembershipsByVersionDateOrderParamDataContract.VersionDateDESC:
                         {
                             return GetChangedMembershipsByVersionDateOrderParamEnum.VersionDateDESC;
+                        }
+                    case GetChangedMembershipsByVersionDateOrderParamDataContract.WhoseOldestModifiedMembershipsAreFirst:
+                        {
+                            return GetChangedMembershipsByVersionDateOrderParamEnum.WhoseOldestModifiedMembershipsAreFirst;
+                        }
+                    case GetChangedMembershipsByVersionDateOrderParamDataContract.WhoseRecentModifiedMembershipsAreFirst:
+                        {
+                            return GetChangedMembershipsByVersionDateOrderParamEnum.WhoseRecentModifiedMembershipsAreFirst;
                         }
                     // This must throw for the same values as the non-nullable overload above.
                     default:
@@ -1063,6 +1095,14 @@ namespace AlneDex.Services.Community.Implementation.Users
                 case GetChangedMembershipsByVersionDateOrderParamEnum.VersionDateDESC:
                     {
                         return GetChangedMembershipsByVersionDateOrderParamDataContract.VersionDateDESC;
+                    }
+                case GetChangedMembershipsByVersionDateOrderParamEnum.WhoseOldestModifiedMembershipsAreFirst:
+                    {
+                        return GetChangedMembershipsByVersionDateOrderParamDataContract.WhoseOldestModifiedMembershipsAreFirst;
+                    }
+                case GetChangedMembershipsByVersionDateOrderParamEnum.WhoseRecentModifiedMembershipsAreFirst:
+                    {
+                        return GetChangedMembershipsByVersionDateOrderParamDataContract.WhoseRecentModifiedMembershipsAreFirst;
                     }
                 // A business value outside the version-date orders cannot be expressed in the
                 // contract and is rejected.

@@ -51,6 +51,14 @@ namespace AlneDex.Services.Community.Implementation.Users
             {
                 return GetChangedMembershipsByVersionDateOrderParamDataContract.VersionDateDESC;
             }
+            else if (enumValue == DM.GetChangedMembershipsByVersionDateOrderParamEnum.ByVersionDateAsc)
+            {
+                return GetChangedMembershipsByVersionDateOrderParamDataContract.ByVersionDateAsc;
+            }
+            else if (enumValue == DM.GetChangedMembershipsByVersionDateOrderParamEnum.ByVersionDateDesc)
+            {
+                return GetChangedMembershipsByVersionDateOrderParamDataContract.ByVersionDateDesc;
+            }
             else
             {
                 // This is reached by any value not listed above. When a member is added to either
@@ -888,6 +896,46 @@ namespace AlneDex.Services.Community.Implementation.Users
             else if (enumDcValue == UserManagementSearchOrderParamDataContract.VersionDateDESC)
             {
                 return DM.UserManagementSearchOrderParamEnum.VersionDateDESC;
+            }
+            else if (enumDcValue == UserManagementSearchOrderParamDataContract.City)
+            {
+                return DM.UserManagementSearchOrderParamEnum.City;
+            }
+            else if (enumDcValue == UserManagementSearchOrderParamDataContract.CreationDate)
+            {
+                return DM.UserManagementSearchOrderParamEnum.CreationDate;
+            }
+            else if (enumDcValue == UserManagementSearchOrderParamDataContract.Email)
+            {
+                return DM.UserManagementSearchOrderParamEnum.Email;
+            }
+            else if (enumDcValue == UserManagementSearchOrderParamDataContract.FirstName)
+            {
+                return DM.UserManagementSearchOrderParamEnum.FirstName;
+            }
+            else if (enumDcValue == UserManagementSearchOrderParamDataContract.LastName)
+            {
+                return DM.UserManagementSearchOrderParamEnum.LastName;
+            }
+            else if (enumDcValue == UserManagementSearchOrderParamDataContract.MobilePhoneCountryCode)
+            {
+                return DM.UserManagementSearchOrderParamEnum.MobilePhoneCountryCode;
+            }
+            else if (enumDcValue == UserManagementSearchOrderParamDataContract.MobilePhoneNumber)
+            {
+                return DM.UserManagementSearchOrderParamEnum.MobilePhoneNumber;
+            }
+            else if (enumDcValue == UserManagementSearchOrderParamDataContract.StreetAndNumber)
+            {
+                return DM.UserManagementSearchOrderParamEnum.StreetAndNumber;
+            }
+            else if (enumDcValue == UserManagementSearchOrderParamDataContract.Username)
+            {
+                return DM.UserManagementSearchOrderParamEnum.Username;
+            }
+            else if (enumDcValue == UserManagementSearchOrderParamDataContract.ZipCode)
+            {
+                return DM.UserManagementSearchOrderParamEnum.ZipCode;
             }
             else
             {

@@ -62,6 +62,26 @@ namespace AlneDex.Services.Community.Implementation.Users
                     return UserManagementSearchOrderParamEnum.VersionDateASC;
                 if (enumDcValue == UserManagementSearchOrderParamDataContract.VersionDateDESC)
                     return UserManagementSearchOrderParamEnum.VersionDateDESC;
+                if (enumDcValue == UserManagementSearchOrderParamDataContract.AuthorizationAlphabetically)
+                    return UserManagementSearchOrderParamEnum.AuthorizationAlphabetically;
+                if (enumDcValue == UserManagementSearchOrderParamDataContract.AuthorizationReverseAlphabetically)
+                    return UserManagementSearchOrderParamEnum.AuthorizationReverseAlphabetically;
+                if (enumDcValue == UserManagementSearchOrderParamDataContract.CompanyAlphabetically)
+                    return UserManagementSearchOrderParamEnum.CompanyAlphabetically;
+                if (enumDcValue == UserManagementSearchOrderParamDataContract.CompanyReverseAlphabetically)
+                    return UserManagementSearchOrderParamEnum.CompanyReverseAlphabetically;
+                if (enumDcValue == UserManagementSearchOrderParamDataContract.NameAlphabetically)
+                    return UserManagementSearchOrderParamEnum.NameAlphabetically;
+                if (enumDcValue == UserManagementSearchOrderParamDataContract.NameReverseAlphabetically)
+                    return UserManagementSearchOrderParamEnum.NameReverseAlphabetically;
+                if (enumDcValue == UserManagementSearchOrderParamDataContract.RoleAlphabetically)
+                    return UserManagementSearchOrderParamEnum.RoleAlphabetically;
+                if (enumDcValue == UserManagementSearchOrderParamDataContract.RoleReverseAlphabetically)
+                    return UserManagementSearchOrderParamEnum.RoleReverseAlphabetically;
+                if (enumDcValue == UserManagementSearchOrderParamDataContract.StatusAlphabetically)
+                    return UserManagementSearchOrderParamEnum.StatusAlphabetically;
+                if (enumDcValue == UserManagementSearchOrderParamDataContract.StatusReverseAlphabetically)
+                    return UserManagementSearchOrderParamEnum.StatusReverseAlphabetically;
                 // A value with no case here, such as a member added to the transfer enum but not
                 // to this table, fails loudly instead of falling back to a default sort.
                 throw new NotSupportedException();
@@ -144,6 +164,26 @@ namespace AlneDex.Services.Community.Implementation.Users
                 return UserManagementSearchOrderParamDataContract.VersionDateASC;
             if (enumValue == UserManagementSearchOrderParamEnum.VersionDateDESC)
                 return UserManagementSearchOrderParamDataContract.VersionDateDESC;
+            if (enumValue == UserManagementSearchOrderParamEnum.AuthorizationAlphabetically)
+                return UserManagementSearchOrderParamDataContract.AuthorizationAlphabetically;
+            if (enumValue == UserManagementSearchOrderParamEnum.AuthorizationReverseAlphabetically)
+                return UserManagementSearchOrderParamDataContract.AuthorizationReverseAlphabetically;
+            if (enumValue == UserManagementSearchOrderParamEnum.CompanyAlphabetically)
+                return UserManagementSearchOrderParamDataContract.CompanyAlphabetically;
+            if (enumValue == UserManagementSearchOrderParamEnum.CompanyReverseAlphabetically)
+                return UserManagementSearchOrderParamDataContract.CompanyReverseAlphabetically;
+            if (enumValue == UserManagementSearchOrderParamEnum.NameAlphabetically)
+                return UserManagementSearchOrderParamDataContract.NameAlphabetically;
+            if (enumValue == UserManagementSearchOrderParamEnum.NameReverseAlphabetically)
+                return UserManagementSearchOrderParamDataContract.NameReverseAlphabetically;
+            if (enumValue == UserManagementSearchOrderParamEnum.RoleAlphabetically)
+                return UserManagementSearchOrderParamDataContract.RoleAlphabetically;
+            if (enumValue == UserManagementSearchOrderParamEnum.RoleReverseAlphabetically)
+                return UserManagementSearchOrderParamDataContract.RoleReverseAlphabetically;
+            if (enumValue == UserManagementSearchOrderParamEnum.StatusAlphabetically)
+                return UserManagementSearchOrderParamDataContract.StatusAlphabetically;
+            if (enumValue == UserManagementSearchOrderParamEnum.StatusReverseAlphabetically)
+                return UserManagementSearchOrderParamDataContract.StatusReverseAlphabetically;
             // A business member with no transfer counterpart throws, so a client is never sent a
             // value its contract does not define.
             throw new NotSupportedException();
@@ -198,6 +238,26 @@ namespace AlneDex.Services.Community.Implementation.Users
                     return UserManagementSearchOrderParamDataContract.VersionDateASC;
                 if (enumValue == UserManagementSearchOrderParamEnum.VersionDateDESC)
                     return UserManagementSearchOrderParamDataContract.VersionDateDESC;
+                if (enumValue == UserManagementSearchOrderParamEnum.AuthorizationAlphabetically)
+                    return UserManagementSearchOrderParamDataContract.AuthorizationAlphabetically;
+                if (enumValue == UserManagementSearchOrderParamEnum.AuthorizationReverseAlphabetically)
+                    return UserManagementSearchOrderParamDataContract.AuthorizationReverseAlphabetically;
+                if (enumValue == UserManagementSearchOrderParamEnum.CompanyAlphabetically)
+                    return UserManagementSearchOrderParamDataContract.CompanyAlphabetically;
+                if (enumValue == UserManagementSearchOrderParamEnum.CompanyReverseAlphabetically)
+                    return UserManagementSearchOrderParamDataContract.CompanyReverseAlphabetically;
+                if (enumValue == UserManagementSearchOrderParamEnum.NameAlphabetically)
+                    return UserManagementSearchOrderParamDataContract.NameAlphabetically;
+                if (enumValue == UserManagementSearchOrderParamEnum.NameReverseAlphabetically)
+                    return UserManagementSearchOrderParamDataContract.NameReverseAlphabetically;
+                if (enumValue == UserManagementSearchOrderParamEnum.RoleAlphabetically)
+                    return UserManagementSearchOrderParamDataContract.RoleAlphabetically;
+                if (enumValue == UserManagementSearchOrderParamEnum.RoleReverseAlphabetically)
+                    return UserManagementSearchOrderParamDataContract.RoleReverseAlphabetically;
+                if (enumValue == UserManagementSearchOrderParamEnum.StatusAlphabetically)
+                    return UserManagementSearchOrderParamDataContract.StatusAlphabetically;
+                if (enumValue == UserManagementSearchOrderParamEnum.StatusReverseAlphabetically)
+                    return UserManagementSearchOrderParamDataContract.StatusReverseAlphabetically;
                 // Reached only for a present value that is not in the table; null never gets here.
                 throw new NotSupportedException();
             }
@@ -565,6 +625,30 @@ namespace AlneDex.Services.Community.Implementation.Users
                 return UserMarketplaceSearchOrderParamEnum.VersionDateASC;
             if (enumDcValue == UserMarketplaceSearchOrderParamDataContract.VersionDateDESC)
                 return UserMarketplaceSearchOrderParamEnum.VersionDateDESC;
+            if (enumDcValue == UserMarketplaceSearchOrderParamDataContract.BuyerNameAscending)
+                return UserMarketplaceSearchOrderParamEnum.BuyerNameAscending;
+            if (enumDcValue == UserMarketplaceSearchOrderParamDataContract.BuyerNameDescending)
+                return UserMarketplaceSearchOrderParamEnum.BuyerNameDescending;
+            if (enumDcValue == UserMarketplaceSearchOrderParamDataContract.CreationDateAscending)
+                return UserMarketplaceSearchOrderParamEnum.CreationDateAscending;
+            if (enumDcValue == UserMarketplaceSearchOrderParamDataContract.CreationDateDescending)
+                return UserMarketplaceSearchOrderParamEnum.CreationDateDescending;
+            if (enumDcValue == UserMarketplaceSearchOrderParamDataContract.MarketplaceUserCompanyNameAscending)
+                return UserMarketplaceSearchOrderParamEnum.MarketplaceUserCompanyNameAscending;
+            if (enumDcValue == UserMarketplaceSearchOrderParamDataContract.MarketplaceUserCompanyNameDescending)
+                return UserMarketplaceSearchOrderParamEnum.MarketplaceUserCompanyNameDescending;
+            if (enumDcValue == UserMarketplaceSearchOrderParamDataContract.MaxBidValueAscending)
+                return UserMarketplaceSearchOrderParamEnum.MaxBidValueAscending;
+            if (enumDcValue == UserMarketplaceSearchOrderParamDataContract.MaxBidValueDescending)
+                return UserMarketplaceSearchOrderParamEnum.MaxBidValueDescending;
+            if (enumDcValue == UserMarketplaceSearchOrderParamDataContract.ModificationDateAscending)
+                return UserMarketplaceSearchOrderParamEnum.ModificationDateAscending;
+            if (enumDcValue == UserMarketplaceSearchOrderParamDataContract.ModificationDateDescending)
+                return UserMarketplaceSearchOrderParamEnum.ModificationDateDescending;
+            if (enumDcValue == UserMarketplaceSearchOrderParamDataContract.PriceAscending)
+                return UserMarketplaceSearchOrderParamEnum.PriceAscending;
+            if (enumDcValue == UserMarketplaceSearchOrderParamDataContract.PriceDescending)
+                return UserMarketplaceSearchOrderParamEnum.PriceDescending;
             // An unmapped marketplace sort value throws rather than falling back to another field.
             throw new NotSupportedException();
         }
@@ -624,6 +708,30 @@ namespace AlneDex.Services.Community.Implementation.Users
                     return UserMarketplaceSearchOrderParamEnum.VersionDateASC;
                 if (enumDcValue == UserMarketplaceSearchOrderParamDataContract.VersionDateDESC)
                     return UserMarketplaceSearchOrderParamEnum.VersionDateDESC;
+                if (enumDcValue == UserMarketplaceSearchOrderParamDataContract.BuyerNameAscending)
+                    return UserMarketplaceSearchOrderParamEnum.BuyerNameAscending;
+                if (enumDcValue == UserMarketplaceSearchOrderParamDataContract.BuyerNameDescending)
+                    return UserMarketplaceSearchOrderParamEnum.BuyerNameDescending;
+                if (enumDcValue == UserMarketplaceSearchOrderParamDataContract.CreationDateAscending)
+                    return UserMarketplaceSearchOrderParamEnum.CreationDateAscending;
+                if (enumDcValue == UserMarketplaceSearchOrderParamDataContract.CreationDateDescending)
+                    return UserMarketplaceSearchOrderParamEnum.CreationDateDescending;
+                if (enumDcValue == UserMarketplaceSearchOrderParamDataContract.MarketplaceUserCompanyNameAscending)
+                    return UserMarketplaceSearchOrderParamEnum.MarketplaceUserCompanyNameAscending;
+                if (enumDcValue == UserMarketplaceSearchOrderParamDataContract.MarketplaceUserCompanyNameDescending)
+                    return UserMarketplaceSearchOrderParamEnum.MarketplaceUserCompanyNameDescending;
+                if (enumDcValue == UserMarketplaceSearchOrderParamDataContract.MaxBidValueAscending)
+                    return UserMarketplaceSearchOrderParamEnum.MaxBidValueAscending;
+                if (enumDcValue == UserMarketplaceSearchOrderParamDataContract.MaxBidValueDescending)
+                    return UserMarketplaceSearchOrderParamEnum.MaxBidValueDescending;
+                if (enumDcValue == UserMarketplaceSearchOrderParamDataContract.ModificationDateAscending)
+                    return UserMarketplaceSearchOrderParamEnum.ModificationDateAscending;
+                if (enumDcValue == UserMarketplaceSearchOrderParamDataContract.ModificationDateDescending)
+                    return UserMarketplaceSearchOrderParamEnum.ModificationDateDescending;
+                if (enumDcValue == UserMarketplaceSearchOrderParamDataContract.PriceAscending)
+                    return UserMarketplaceSearchOrderParamEnum.PriceAscending;
+                if (enumDcValue == UserMarketplaceSearchOrderParamDataContract.PriceDescending)
+                    return UserMarketplaceSearchOrderParamEnum.PriceDescending;
                 // Reached only for a present but unmapped value.
                 throw new NotSupportedException();
             }

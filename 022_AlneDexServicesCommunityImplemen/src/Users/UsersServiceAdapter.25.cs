@@ -70,6 +70,30 @@ namespace AlneDex.Services.Community.Implementation.Users
 				return UserMarketplaceSearchOrderParamDataContract.VersionDateASC; 
 			else if (enumValue == UserMarketplaceSearchOrderParamEnum.VersionDateDESC) 
 				return UserMarketplaceSearchOrderParamDataContract.VersionDateDESC; 
+			else if (enumValue == UserMarketplaceSearchOrderParamEnum.City) 
+				return UserMarketplaceSearchOrderParamDataContract.City; 
+			else if (enumValue == UserMarketplaceSearchOrderParamEnum.CommunitiesCount) 
+				return UserMarketplaceSearchOrderParamDataContract.CommunitiesCount; 
+			else if (enumValue == UserMarketplaceSearchOrderParamEnum.CreationDate) 
+				return UserMarketplaceSearchOrderParamDataContract.CreationDate; 
+			else if (enumValue == UserMarketplaceSearchOrderParamEnum.Email) 
+				return UserMarketplaceSearchOrderParamDataContract.Email; 
+			else if (enumValue == UserMarketplaceSearchOrderParamEnum.FirstName) 
+				return UserMarketplaceSearchOrderParamDataContract.FirstName; 
+			else if (enumValue == UserMarketplaceSearchOrderParamEnum.LastName) 
+				return UserMarketplaceSearchOrderParamDataContract.LastName; 
+			else if (enumValue == UserMarketplaceSearchOrderParamEnum.MobilePhoneCountryCode) 
+				return UserMarketplaceSearchOrderParamDataContract.MobilePhoneCountryCode; 
+			else if (enumValue == UserMarketplaceSearchOrderParamEnum.MobilePhoneNumber) 
+				return UserMarketplaceSearchOrderParamDataContract.MobilePhoneNumber; 
+			else if (enumValue == UserMarketplaceSearchOrderParamEnum.StreetAndNumber) 
+				return UserMarketplaceSearchOrderParamDataContract.StreetAndNumber; 
+			else if (enumValue == UserMarketplaceSearchOrderParamEnum.SubscriberActive) 
+				return UserMarketplaceSearchOrderParamDataContract.SubscriberActive; 
+			else if (enumValue == UserMarketplaceSearchOrderParamEnum.Username) 
+				return UserMarketplaceSearchOrderParamDataContract.Username; 
+			else if (enumValue == UserMarketplaceSearchOrderParamEnum.ZipCode) 
+				return UserMarketplaceSearchOrderParamDataContract.ZipCode; 
 			else 
 				throw new NotSupportedException();  
 		}
@@ -129,6 +153,30 @@ namespace AlneDex.Services.Community.Implementation.Users
 					return UserMarketplaceSearchOrderParamDataContract.VersionDateASC; 
 				else if (enumValue.Value == UserMarketplaceSearchOrderParamEnum.VersionDateDESC) 
 					return UserMarketplaceSearchOrderParamDataContract.VersionDateDESC; 
+				else if (enumValue.Value == UserMarketplaceSearchOrderParamEnum.City) 
+					return UserMarketplaceSearchOrderParamDataContract.City; 
+				else if (enumValue.Value == UserMarketplaceSearchOrderParamEnum.CommunitiesCount) 
+					return UserMarketplaceSearchOrderParamDataContract.CommunitiesCount; 
+				else if (enumValue.Value == UserMarketplaceSearchOrderParamEnum.CreationDate) 
+					return UserMarketplaceSearchOrderParamDataContract.CreationDate; 
+				else if (enumValue.Value == UserMarketplaceSearchOrderParamEnum.Email) 
+					return UserMarketplaceSearchOrderParamDataContract.Email; 
+				else if (enumValue.Value == UserMarketplaceSearchOrderParamEnum.FirstName) 
+					return UserMarketplaceSearchOrderParamDataContract.FirstName; 
+				else if (enumValue.Value == UserMarketplaceSearchOrderParamEnum.LastName) 
+					return UserMarketplaceSearchOrderParamDataContract.LastName; 
+				else if (enumValue.Value == UserMarketplaceSearchOrderParamEnum.MobilePhoneCountryCode) 
+					return UserMarketplaceSearchOrderParamDataContract.MobilePhoneCountryCode; 
+				else if (enumValue.Value == UserMarketplaceSearchOrderParamEnum.MobilePhoneNumber) 
+					return UserMarketplaceSearchOrderParamDataContract.MobilePhoneNumber; 
+				else if (enumValue.Value == UserMarketplaceSearchOrderParamEnum.StreetAndNumber) 
+					return UserMarketplaceSearchOrderParamDataContract.StreetAndNumber; 
+				else if (enumValue.Value == UserMarketplaceSearchOrderParamEnum.SubscriberActive) 
+					return UserMarketplaceSearchOrderParamDataContract.SubscriberActive; 
+				else if (enumValue.Value == UserMarketplaceSearchOrderParamEnum.Username) 
+					return UserMarketplaceSearchOrderParamDataContract.Username; 
+				else if (enumValue.Value == UserMarketplaceSearchOrderParamEnum.ZipCode) 
+					return UserMarketplaceSearchOrderParamDataContract.ZipCode; 
 				else 
 					throw new NotSupportedException();  
 			}

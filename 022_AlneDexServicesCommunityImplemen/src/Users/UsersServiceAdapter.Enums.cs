@@ -591,6 +591,16 @@ namespace AlneDex.Services.Community.Implementation.Users
                    return AlneDex.Entities.Community.Users.RecoveryTimeBlockedTypeEnum.Months;
                 case RecoveryTimeBlockedTypeDataContract.Years:
                    return AlneDex.Entities.Community.Users.RecoveryTimeBlockedTypeEnum.Years;
+                case RecoveryTimeBlockedTypeDataContract.Blocked:
+                   return AlneDex.Entities.Community.Users.RecoveryTimeBlockedTypeEnum.Blocked;
+                case RecoveryTimeBlockedTypeDataContract.IsCompromised:
+                   return AlneDex.Entities.Community.Users.RecoveryTimeBlockedTypeEnum.IsCompromised;
+                case RecoveryTimeBlockedTypeDataContract.NumberAttempts:
+                   return AlneDex.Entities.Community.Users.RecoveryTimeBlockedTypeEnum.NumberAttempts;
+                case RecoveryTimeBlockedTypeDataContract.TimeBetweenInterval:
+                   return AlneDex.Entities.Community.Users.RecoveryTimeBlockedTypeEnum.TimeBetweenInterval;
+                case RecoveryTimeBlockedTypeDataContract.Undefined:
+                   return AlneDex.Entities.Community.Users.RecoveryTimeBlockedTypeEnum.Undefined;
             }
             throw new NotSupportedException();
         }
@@ -624,6 +634,16 @@ namespace AlneDex.Services.Community.Implementation.Users
                        return AlneDex.Entities.Community.Users.RecoveryTimeBlockedTypeEnum.Months;
                     case RecoveryTimeBlockedTypeDataContract.Years:
                        return AlneDex.Entities.Community.Users.RecoveryTimeBlockedTypeEnum.Years;
+                    case RecoveryTimeBlockedTypeDataContract.Blocked:
+                       return AlneDex.Entities.Community.Users.RecoveryTimeBlockedTypeEnum.Blocked;
+                    case RecoveryTimeBlockedTypeDataContract.IsCompromised:
+                       return AlneDex.Entities.Community.Users.RecoveryTimeBlockedTypeEnum.IsCompromised;
+                    case RecoveryTimeBlockedTypeDataContract.NumberAttempts:
+                       return AlneDex.Entities.Community.Users.RecoveryTimeBlockedTypeEnum.NumberAttempts;
+                    case RecoveryTimeBlockedTypeDataContract.TimeBetweenInterval:
+                       return AlneDex.Entities.Community.Users.RecoveryTimeBlockedTypeEnum.TimeBetweenInterval;
+                    case RecoveryTimeBlockedTypeDataContract.Undefined:
+                       return AlneDex.Entities.Community.Users.RecoveryTimeBlockedTypeEnum.Undefined;
                 }
                 throw new NotSupportedException();
             }
