@@ -39,7 +39,7 @@ namespace AlneDex.ManagementConsole.Services.Implementation.EventReporting
                 dc.Message = ent.Message;
                 dc.Timestamp = ent.Timestamp;
                 // The type goes through the enum mapping, which throws for a value other than
-                // Error or Informational.
+                // Error, Informational or Warning.
                 dc.Type = EventReportingServiceAdapter.Transform(ent.Type);
                 dc.SourceNodeUniqueId = ent.SourceNodeUniqueId;
                 dc.Id = ent.Id;
@@ -986,8 +986,16 @@ namespace AlneDex.ManagementConsole.Services.Implementation.EventReporting
             {
                 return AlneDex.ManagementConsole.Entities.EventReporting.EventReportSearchQueryOrderParamEnum.SysCreatedOn;
             }
+            if (enumDcValue == EventReportSearchQueryOrderParamDataContract.VersionDateASC)
+            {
+                return AlneDex.ManagementConsole.Entities.EventReporting.EventReportSearchQueryOrderParamEnum.VersionDateASC;
+            }
+            if (enumDcValue == EventReportSearchQueryOrderParamDataContract.VersionDateDESC)
+            {
+                return AlneDex.ManagementConsole.Entities.EventReporting.EventReportSearchQueryOrderParamEnum.VersionDateDESC;
+            }
 
-            // Any order value other than the two mapped members throws. A member added to the
+            // Any order value other than the mapped members throws. A member added to the
             // contract enum must also be added here and in the three sibling conversions, or
             // requests using it fail at run time.
             throw new System.NotSupportedException();
@@ -1004,6 +1012,14 @@ namespace AlneDex.ManagementConsole.Services.Implementation.EventReporting
                 if (enumDcValue.Value == EventReportSearchQueryOrderParamDataContract.SysCreatedOn)
                 {
                     return AlneDex.ManagementConsole.Entities.EventReporting.EventReportSearchQueryOrderParamEnum.SysCreatedOn;
+                }
+                if (enumDcValue.Value == EventReportSearchQueryOrderParamDataContract.VersionDateASC)
+                {
+                    return AlneDex.ManagementConsole.Entities.EventReporting.EventReportSearchQueryOrderParamEnum.VersionDateASC;
+                }
+                if (enumDcValue.Value == EventReportSearchQueryOrderParamDataContract.VersionDateDESC)
+                {
+                    return AlneDex.ManagementConsole.Entities.EventReporting.EventReportSearchQueryOrderParamEnum.VersionDateDESC;
                 }
 
                 // A null stays null, but a non-null value that is not mapped throws, just as in
@@ -1046,6 +1062,14 @@ namespace AlneDex.ManagementConsole.Services.Implementation.EventReporting
             {
                 return EventReportSearchQueryOrderParamDataContract.SysCreatedOn;
             }
+            if (enumValue == AlneDex.ManagementConsole.Entities.EventReporting.EventReportSearchQueryOrderParamEnum.VersionDateASC)
+            {
+                return EventReportSearchQueryOrderParamDataContract.VersionDateASC;
+            }
+            if (enumValue == AlneDex.ManagementConsole.Entities.EventReporting.EventReportSearchQueryOrderParamEnum.VersionDateDESC)
+            {
+                return EventReportSearchQueryOrderParamDataContract.VersionDateDESC;
+            }
 
             throw new System.NotSupportedException();
         }
@@ -1061,6 +1085,14 @@ namespace AlneDex.ManagementConsole.Services.Implementation.EventReporting
                 if (enumValue.Value == AlneDex.ManagementConsole.Entities.EventReporting.EventReportSearchQueryOrderParamEnum.SysCreatedOn)
                 {
                     return EventReportSearchQueryOrderParamDataContract.SysCreatedOn;
+                }
+                if (enumValue.Value == AlneDex.ManagementConsole.Entities.EventReporting.EventReportSearchQueryOrderParamEnum.VersionDateASC)
+                {
+                    return EventReportSearchQueryOrderParamDataContract.VersionDateASC;
+                }
+                if (enumValue.Value == AlneDex.ManagementConsole.Entities.EventReporting.EventReportSearchQueryOrderParamEnum.VersionDateDESC)
+                {
+                    return EventReportSearchQueryOrderParamDataContract.VersionDateDESC;
                 }
 
                 throw new System.NotSupportedException();
@@ -1100,8 +1132,12 @@ namespace AlneDex.ManagementConsole.Services.Implementation.EventReporting
             {
                 return AlneDex.ManagementConsole.Entities.EventReporting.EventTypeEnum.Informational;
             }
+            if (enumDcValue == EventTypeDataContract.Warning)
+            {
+                return AlneDex.ManagementConsole.Entities.EventReporting.EventTypeEnum.Warning;
+            }
 
-            // Event types follow the same rule. Only Error and Informational map, and any other
+            // Event types follow the same rule. Only Error, Informational and Warning map, and any other
             // value throws NotSupportedException rather than falling back to a default.
             throw new System.NotSupportedException();
         }
@@ -1117,6 +1153,10 @@ namespace AlneDex.ManagementConsole.Services.Implementation.EventReporting
                 if (enumDcValue.Value == EventTypeDataContract.Informational)
                 {
                     return AlneDex.ManagementConsole.Entities.EventReporting.EventTypeEnum.Informational;
+                }
+                if (enumDcValue.Value == EventTypeDataContract.Warning)
+                {
+                    return AlneDex.ManagementConsole.Entities.EventReporting.EventTypeEnum.Warning;
                 }
 
                 // A null type passes through as null, while an unmapped value throws.
@@ -1158,6 +1198,10 @@ namespace AlneDex.ManagementConsole.Services.Implementation.EventReporting
             {
                 return EventTypeDataContract.Informational;
             }
+            if (enumValue == AlneDex.ManagementConsole.Entities.EventReporting.EventTypeEnum.Warning)
+            {
+                return EventTypeDataContract.Warning;
+            }
 
             throw new System.NotSupportedException();
         }
@@ -1173,6 +1217,10 @@ namespace AlneDex.ManagementConsole.Services.Implementation.EventReporting
                 if (enumValue.Value == AlneDex.ManagementConsole.Entities.EventReporting.EventTypeEnum.Informational)
                 {
                     return EventTypeDataContract.Informational;
+                }
+                if (enumValue.Value == AlneDex.ManagementConsole.Entities.EventReporting.EventTypeEnum.Warning)
+                {
+                    return EventTypeDataContract.Warning;
                 }
 
                 throw new System.NotSupportedException();

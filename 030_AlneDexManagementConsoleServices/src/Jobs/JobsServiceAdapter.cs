@@ -685,7 +685,7 @@ namespace AlneDex.ManagementConsole.Services.Implementation.Jobs
         #region NodeTypeDataContract.
 
         /// <summary>
-        /// Maps a contract node type to the entity enum. Only MnG and DnC are mapped; any other
+        /// Maps a contract node type to the entity enum. Only MnG, DnC, Community and Marketplace are mapped; any other
         /// value, including an undefined integer cast to the enum, throws NotSupportedException
         /// instead of being passed through. A new member added to either enum must be added here
         /// and in the three sibling converters, or it will fail at runtime.
@@ -702,6 +702,14 @@ namespace AlneDex.ManagementConsole.Services.Implementation.Jobs
                 case NodeTypeDataContract.DnC:
                 {
                     return NodeTypeEnum.DnC;
+                }
+                case NodeTypeDataContract.Community:
+                {
+                    return NodeTypeEnum.Community;
+                }
+                case NodeTypeDataContract.Marketplace:
+                {
+                    return NodeTypeEnum.Marketplace;
                 }
             }
 
@@ -728,6 +736,14 @@ namespace AlneDex.ManagementConsole.Services.Implementation.Jobs
                 case NodeTypeDataContract.DnC:
                 {
                         return NodeTypeEnum.DnC;
+                }
+                case NodeTypeDataContract.Community:
+                {
+                        return NodeTypeEnum.Community;
+                }
+                case NodeTypeDataContract.Marketplace:
+                {
+                        return NodeTypeEnum.Marketplace;
                 }
                 }
 
@@ -764,7 +780,7 @@ namespace AlneDex.ManagementConsole.Services.Implementation.Jobs
         }
 
         /// <summary>
-        /// Entity-to-contract direction of the node type mapping. Same rule: only MnG and DnC are
+        /// Entity-to-contract direction of the node type mapping. Same rule: only MnG, DnC, Community and Marketplace are
         /// accepted; anything else throws NotSupportedException.
         /// </summary>
         public static NodeTypeDataContract Transform(NodeTypeEnum enumValue)
@@ -779,6 +795,14 @@ namespace AlneDex.ManagementConsole.Services.Implementation.Jobs
                 case NodeTypeEnum.DnC:
                 {
                     return NodeTypeDataContract.DnC;
+                }
+                case NodeTypeEnum.Community:
+                {
+                    return NodeTypeDataContract.Community;
+                }
+                case NodeTypeEnum.Marketplace:
+                {
+                    return NodeTypeDataContract.Marketplace;
                 }
             }
 
@@ -803,6 +827,14 @@ namespace AlneDex.ManagementConsole.Services.Implementation.Jobs
                 case NodeTypeEnum.DnC:
                 {
                         return NodeTypeDataContract.DnC;
+                }
+                case NodeTypeEnum.Community:
+                {
+                        return NodeTypeDataContract.Community;
+                }
+                case NodeTypeEnum.Marketplace:
+                {
+                        return NodeTypeDataContract.Marketplace;
                 }
                 }
 
