@@ -333,7 +333,7 @@ namespace AlneDex.PaymentGateway.Services.Implementation.Core
 
 		public static AlneDex.PaymentGateway.Entities.Core.GetChannelOrderParamEnum Transform(AlneDex.PaymentGateway.Services.Contracts.Core.GetChannelOrderParamDataContract enumDcValue)
 		{
-			// Only Account, Name, IdASC and IdDESC are mapped. Any other value, including an out-of-range number
+			// Only Account, Name, IdASC, IdDESC and Code are mapped. Any other value, including an out-of-range number
 			// cast to the enum, throws NotSupportedException. A new enum member must be added here
 			// and in the two other mappings of this enum, or it fails at run time.
 			switch (enumDcValue)
@@ -346,6 +346,8 @@ namespace AlneDex.PaymentGateway.Services.Implementation.Core
 					return AlneDex.PaymentGateway.Entities.Core.GetChannelOrderParamEnum.IdASC;
 				case AlneDex.PaymentGateway.Services.Contracts.Core.GetChannelOrderParamDataContract.IdDESC:
 					return AlneDex.PaymentGateway.Entities.Core.GetChannelOrderParamEnum.IdDESC;
+				case AlneDex.PaymentGateway.Services.Contracts.Core.GetChannelOrderParamDataContract.Code:
+					return AlneDex.PaymentGateway.Entities.Core.GetChannelOrderParamEnum.Code;
 				default:
 					throw new NotSupportedException();
 			}
@@ -353,7 +355,7 @@ namespace AlneDex.PaymentGateway.Services.Implementation.Core
 
 		/// <summary>
 		/// A null input gives null, so an unset sort option stays unset. A set value follows the
-		/// same mapping and throws for anything other than Account, Name, IdASC or IdDESC.
+		/// same mapping and throws for anything other than Account, Name, IdASC, IdDESC or Code.
 		/// </summary>
 		public static AlneDex.PaymentGateway.Entities.Core.GetChannelOrderParamEnum? Transform(AlneDex.PaymentGateway.Services.Contracts.Core.GetChannelOrderParamDataContract? enumDcValue)
 		{
@@ -369,6 +371,8 @@ namespace AlneDex.PaymentGateway.Services.Implementation.Core
 						return AlneDex.PaymentGateway.Entities.Core.GetChannelOrderParamEnum.IdASC;
 					case AlneDex.PaymentGateway.Services.Contracts.Core.GetChannelOrderParamDataContract.IdDESC:
 						return AlneDex.PaymentGateway.Entities.Core.GetChannelOrderParamEnum.IdDESC;
+					case AlneDex.PaymentGateway.Services.Contracts.Core.GetChannelOrderParamDataContract.Code:
+						return AlneDex.PaymentGateway.Entities.Core.GetChannelOrderParamEnum.Code;
 					default:
 						throw new NotSupportedException();
 				}
@@ -417,6 +421,8 @@ namespace AlneDex.PaymentGateway.Services.Implementation.Core
 					return AlneDex.PaymentGateway.Services.Contracts.Core.GetChannelOrderParamDataContract.IdASC;
 				case AlneDex.PaymentGateway.Entities.Core.GetChannelOrderParamEnum.IdDESC:
 					return AlneDex.PaymentGateway.Services.Contracts.Core.GetChannelOrderParamDataContract.IdDESC;
+				case AlneDex.PaymentGateway.Entities.Core.GetChannelOrderParamEnum.Code:
+					return AlneDex.PaymentGateway.Services.Contracts.Core.GetChannelOrderParamDataContract.Code;
 				default:
 					throw new NotSupportedException();
 			}

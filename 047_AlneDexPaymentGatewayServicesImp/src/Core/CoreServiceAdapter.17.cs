@@ -39,6 +39,8 @@ namespace AlneDex.PaymentGateway.Services.Implementation.Core
                         return GetChannelOrderParamDataContract.IdASC;
                     case GetChannelOrderParamEnum.IdDESC:
                         return GetChannelOrderParamDataContract.IdDESC;
+                    case GetChannelOrderParamEnum.Account:
+                        return GetChannelOrderParamDataContract.Account;
                     default:
                         throw new NotSupportedException();
                 }
@@ -418,7 +420,7 @@ namespace AlneDex.PaymentGateway.Services.Implementation.Core
 
         /// <summary>
         /// Maps a payment-note sort option from contract to internal form. This region converts
-        /// only in that direction. Sixteen options are supported, and anything else throws
+        /// only in that direction. Twenty-three options are supported, and anything else throws
         /// NotSupportedException.
         /// </summary>
         public static PaymentNoteSearchOrderParamEnum Transform(PaymentNoteSearchOrderParamDataContract enumDcValue)
@@ -457,6 +459,20 @@ namespace AlneDex.PaymentGateway.Services.Implementation.Core
                     return PaymentNoteSearchOrderParamEnum.VersionDateASC;
 				case PaymentNoteSearchOrderParamDataContract.VersionDateDESC:
                     return PaymentNoteSearchOrderParamEnum.VersionDateDESC;
+				case PaymentNoteSearchOrderParamDataContract.IdCustomerCountry:
+                    return PaymentNoteSearchOrderParamEnum.IdCustomerCountry;
+				case PaymentNoteSearchOrderParamDataContract.IdState:
+                    return PaymentNoteSearchOrderParamEnum.IdState;
+				case PaymentNoteSearchOrderParamDataContract.CustomerFullName:
+                    return PaymentNoteSearchOrderParamEnum.CustomerFullName;
+				case PaymentNoteSearchOrderParamDataContract.Amount:
+                    return PaymentNoteSearchOrderParamEnum.Amount;
+				case PaymentNoteSearchOrderParamDataContract.NoteDescription:
+                    return PaymentNoteSearchOrderParamEnum.NoteDescription;
+				case PaymentNoteSearchOrderParamDataContract.UpdatedDate:
+                    return PaymentNoteSearchOrderParamEnum.UpdatedDate;
+				case PaymentNoteSearchOrderParamDataContract.InsertionDate:
+                    return PaymentNoteSearchOrderParamEnum.InsertionDate;
                 default:
                     throw new NotSupportedException();
             }
@@ -506,6 +522,20 @@ namespace AlneDex.PaymentGateway.Services.Implementation.Core
                         return PaymentNoteSearchOrderParamEnum.VersionDateASC;
 				case PaymentNoteSearchOrderParamDataContract.VersionDateDESC:
                         return PaymentNoteSearchOrderParamEnum.VersionDateDESC;
+				case PaymentNoteSearchOrderParamDataContract.IdCustomerCountry:
+                        return PaymentNoteSearchOrderParamEnum.IdCustomerCountry;
+				case PaymentNoteSearchOrderParamDataContract.IdState:
+                        return PaymentNoteSearchOrderParamEnum.IdState;
+				case PaymentNoteSearchOrderParamDataContract.CustomerFullName:
+                        return PaymentNoteSearchOrderParamEnum.CustomerFullName;
+				case PaymentNoteSearchOrderParamDataContract.Amount:
+                        return PaymentNoteSearchOrderParamEnum.Amount;
+				case PaymentNoteSearchOrderParamDataContract.NoteDescription:
+                        return PaymentNoteSearchOrderParamEnum.NoteDescription;
+				case PaymentNoteSearchOrderParamDataContract.UpdatedDate:
+                        return PaymentNoteSearchOrderParamEnum.UpdatedDate;
+				case PaymentNoteSearchOrderParamDataContract.InsertionDate:
+                        return PaymentNoteSearchOrderParamEnum.InsertionDate;
                     default:
                         throw new NotSupportedException();
                 }

@@ -71,6 +71,20 @@ namespace AlneDex.PaymentGateway.Services.Implementation.Core
 
             if (enumValue == PaymentNoteSearchOrderParamEnum.VersionDateDESC)
                 return PaymentNoteSearchOrderParamDataContract.VersionDateDESC;
+            if (enumValue == PaymentNoteSearchOrderParamEnum.Name)
+                return PaymentNoteSearchOrderParamDataContract.Name;
+            if (enumValue == PaymentNoteSearchOrderParamEnum.CreatedOn)
+                return PaymentNoteSearchOrderParamDataContract.CreatedOn;
+            if (enumValue == PaymentNoteSearchOrderParamEnum.CreatedBy)
+                return PaymentNoteSearchOrderParamDataContract.CreatedBy;
+            if (enumValue == PaymentNoteSearchOrderParamEnum.LastModifiedOn)
+                return PaymentNoteSearchOrderParamDataContract.LastModifiedOn;
+            if (enumValue == PaymentNoteSearchOrderParamEnum.LastModifiedBy)
+                return PaymentNoteSearchOrderParamDataContract.LastModifiedBy;
+            if (enumValue == PaymentNoteSearchOrderParamEnum.ShortDescription)
+                return PaymentNoteSearchOrderParamDataContract.ShortDescription;
+            if (enumValue == PaymentNoteSearchOrderParamEnum.IsOwnWithdrawal)
+                return PaymentNoteSearchOrderParamDataContract.IsOwnWithdrawal;
 
             throw new NotSupportedException();
         }
@@ -131,6 +145,20 @@ namespace AlneDex.PaymentGateway.Services.Implementation.Core
 
                 if (enumValue.Value == PaymentNoteSearchOrderParamEnum.VersionDateDESC)
                     return PaymentNoteSearchOrderParamDataContract.VersionDateDESC;
+                if (enumValue.Value == PaymentNoteSearchOrderParamEnum.Name)
+                    return PaymentNoteSearchOrderParamDataContract.Name;
+                if (enumValue.Value == PaymentNoteSearchOrderParamEnum.CreatedOn)
+                    return PaymentNoteSearchOrderParamDataContract.CreatedOn;
+                if (enumValue.Value == PaymentNoteSearchOrderParamEnum.CreatedBy)
+                    return PaymentNoteSearchOrderParamDataContract.CreatedBy;
+                if (enumValue.Value == PaymentNoteSearchOrderParamEnum.LastModifiedOn)
+                    return PaymentNoteSearchOrderParamDataContract.LastModifiedOn;
+                if (enumValue.Value == PaymentNoteSearchOrderParamEnum.LastModifiedBy)
+                    return PaymentNoteSearchOrderParamDataContract.LastModifiedBy;
+                if (enumValue.Value == PaymentNoteSearchOrderParamEnum.ShortDescription)
+                    return PaymentNoteSearchOrderParamDataContract.ShortDescription;
+                if (enumValue.Value == PaymentNoteSearchOrderParamEnum.IsOwnWithdrawal)
+                    return PaymentNoteSearchOrderParamDataContract.IsOwnWithdrawal;
 
                 throw new NotSupportedException();
             }
@@ -605,7 +633,7 @@ namespace AlneDex.PaymentGateway.Services.Implementation.Core
         }		
 		/// <summary>
 		/// Maps a payment channel from the contract enum to the entity enum by member name. Only
-		/// the twelve members listed are accepted; any other value, including a number with no named
+		/// the eighteen members listed are accepted; any other value, including a number with no named
 		/// member, throws NotSupportedException.
 		/// </summary>
 		public static PaymentChannelsEnum Transform(PaymentChannelsDataContract enumDcValue)
@@ -645,6 +673,18 @@ namespace AlneDex.PaymentGateway.Services.Implementation.Core
 
             if (enumDcValue == PaymentChannelsDataContract.BankTransfer)
                 return PaymentChannelsEnum.BankTransfer;
+            if (enumDcValue == PaymentChannelsDataContract.NotDefined)
+                return PaymentChannelsEnum.NotDefined;
+            if (enumDcValue == PaymentChannelsDataContract.DraroRexCredit)
+                return PaymentChannelsEnum.DraroRexCredit;
+            if (enumDcValue == PaymentChannelsDataContract.LandevexCredited)
+                return PaymentChannelsEnum.LandevexCredited;
+            if (enumDcValue == PaymentChannelsDataContract.ZapCredited)
+                return PaymentChannelsEnum.ZapCredited;
+            if (enumDcValue == PaymentChannelsDataContract.ObvorixCredited)
+                return PaymentChannelsEnum.ObvorixCredited;
+            if (enumDcValue == PaymentChannelsDataContract.TorvaLor)
+                return PaymentChannelsEnum.TorvaLor;
 
             throw new NotSupportedException();
         }

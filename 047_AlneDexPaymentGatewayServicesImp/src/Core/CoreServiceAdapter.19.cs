@@ -68,6 +68,30 @@ namespace AlneDex.PaymentGateway.Services.Implementation.Core
                 {
                     return PaymentGateway.Entities.Core.PaymentChannelsEnum.BankTransfer;
                 }
+                if (enumDcValue.Value == AlneDex.PaymentGateway.Services.Contracts.Core.PaymentChannelsDataContract.Affiliate)
+                {
+                    return PaymentGateway.Entities.Core.PaymentChannelsEnum.Affiliate;
+                }
+                if (enumDcValue.Value == AlneDex.PaymentGateway.Services.Contracts.Core.PaymentChannelsDataContract.Consultant)
+                {
+                    return PaymentGateway.Entities.Core.PaymentChannelsEnum.Consultant;
+                }
+                if (enumDcValue.Value == AlneDex.PaymentGateway.Services.Contracts.Core.PaymentChannelsDataContract.Administrator)
+                {
+                    return PaymentGateway.Entities.Core.PaymentChannelsEnum.Administrator;
+                }
+                if (enumDcValue.Value == AlneDex.PaymentGateway.Services.Contracts.Core.PaymentChannelsDataContract.vParsed)
+                {
+                    return PaymentGateway.Entities.Core.PaymentChannelsEnum.vParsed;
+                }
+                if (enumDcValue.Value == AlneDex.PaymentGateway.Services.Contracts.Core.PaymentChannelsDataContract.VendorComp)
+                {
+                    return PaymentGateway.Entities.Core.PaymentChannelsEnum.VendorComp;
+                }
+                if (enumDcValue.Value == AlneDex.PaymentGateway.Services.Contracts.Core.PaymentChannelsDataContract.Test)
+                {
+                    return PaymentGateway.Entities.Core.PaymentChannelsEnum.Test;
+                }
                 // Reached only for a contract value with no branch above, such as a newly added
                 // member or an integer cast into the enum. The request fails instead of silently
                 // storing a wrong channel.
@@ -762,6 +786,58 @@ namespace AlneDex.PaymentGateway.Services.Implementation.Core
             {
                 return PaymentGateway.Entities.Core.SentPaymentNotesSearchOrderParamEnum.VersionDateDESC;
             }
+            if (enumDcValue == AlneDex.PaymentGateway.Services.Contracts.Core.SentPaymentNotesSearchOrderParamDataContract.None)
+            {
+                return PaymentGateway.Entities.Core.SentPaymentNotesSearchOrderParamEnum.None;
+            }
+            if (enumDcValue == AlneDex.PaymentGateway.Services.Contracts.Core.SentPaymentNotesSearchOrderParamDataContract.MobileNumber)
+            {
+                return PaymentGateway.Entities.Core.SentPaymentNotesSearchOrderParamEnum.MobileNumber;
+            }
+            if (enumDcValue == AlneDex.PaymentGateway.Services.Contracts.Core.SentPaymentNotesSearchOrderParamDataContract.FullName)
+            {
+                return PaymentGateway.Entities.Core.SentPaymentNotesSearchOrderParamEnum.FullName;
+            }
+            if (enumDcValue == AlneDex.PaymentGateway.Services.Contracts.Core.SentPaymentNotesSearchOrderParamDataContract.Message)
+            {
+                return PaymentGateway.Entities.Core.SentPaymentNotesSearchOrderParamEnum.Message;
+            }
+            if (enumDcValue == AlneDex.PaymentGateway.Services.Contracts.Core.SentPaymentNotesSearchOrderParamDataContract.CreatedOn)
+            {
+                return PaymentGateway.Entities.Core.SentPaymentNotesSearchOrderParamEnum.CreatedOn;
+            }
+            if (enumDcValue == AlneDex.PaymentGateway.Services.Contracts.Core.SentPaymentNotesSearchOrderParamDataContract.LastModifiedOn)
+            {
+                return PaymentGateway.Entities.Core.SentPaymentNotesSearchOrderParamEnum.LastModifiedOn;
+            }
+            if (enumDcValue == AlneDex.PaymentGateway.Services.Contracts.Core.SentPaymentNotesSearchOrderParamDataContract.NoteType)
+            {
+                return PaymentGateway.Entities.Core.SentPaymentNotesSearchOrderParamEnum.NoteType;
+            }
+            if (enumDcValue == AlneDex.PaymentGateway.Services.Contracts.Core.SentPaymentNotesSearchOrderParamDataContract.PaymentNoteReferenceID)
+            {
+                return PaymentGateway.Entities.Core.SentPaymentNotesSearchOrderParamEnum.PaymentNoteReferenceID;
+            }
+            if (enumDcValue == AlneDex.PaymentGateway.Services.Contracts.Core.SentPaymentNotesSearchOrderParamDataContract.PaymentNoteReferenceCreatedOn)
+            {
+                return PaymentGateway.Entities.Core.SentPaymentNotesSearchOrderParamEnum.PaymentNoteReferenceCreatedOn;
+            }
+            if (enumDcValue == AlneDex.PaymentGateway.Services.Contracts.Core.SentPaymentNotesSearchOrderParamDataContract.ActivityNoteSentUserID)
+            {
+                return PaymentGateway.Entities.Core.SentPaymentNotesSearchOrderParamEnum.ActivityNoteSentUserID;
+            }
+            if (enumDcValue == AlneDex.PaymentGateway.Services.Contracts.Core.SentPaymentNotesSearchOrderParamDataContract.ActivityNoteReceiverConsumerUserID)
+            {
+                return PaymentGateway.Entities.Core.SentPaymentNotesSearchOrderParamEnum.ActivityNoteReceiverConsumerUserID;
+            }
+            if (enumDcValue == AlneDex.PaymentGateway.Services.Contracts.Core.SentPaymentNotesSearchOrderParamDataContract.SentOn)
+            {
+                return PaymentGateway.Entities.Core.SentPaymentNotesSearchOrderParamEnum.SentOn;
+            }
+            if (enumDcValue == AlneDex.PaymentGateway.Services.Contracts.Core.SentPaymentNotesSearchOrderParamDataContract.IsIntermediate)
+            {
+                return PaymentGateway.Entities.Core.SentPaymentNotesSearchOrderParamEnum.IsIntermediate;
+            }
             // Reached for any sort key not listed above, including values cast from integers
             // outside the enum.
             throw new NotSupportedException();
@@ -886,6 +962,58 @@ namespace AlneDex.PaymentGateway.Services.Implementation.Core
                 if (enumDcValue.Value == AlneDex.PaymentGateway.Services.Contracts.Core.SentPaymentNotesSearchOrderParamDataContract.VersionDateDESC)
                 {
                     return PaymentGateway.Entities.Core.SentPaymentNotesSearchOrderParamEnum.VersionDateDESC;
+                }
+                if (enumDcValue.Value == AlneDex.PaymentGateway.Services.Contracts.Core.SentPaymentNotesSearchOrderParamDataContract.None)
+                {
+                    return PaymentGateway.Entities.Core.SentPaymentNotesSearchOrderParamEnum.None;
+                }
+                if (enumDcValue.Value == AlneDex.PaymentGateway.Services.Contracts.Core.SentPaymentNotesSearchOrderParamDataContract.MobileNumber)
+                {
+                    return PaymentGateway.Entities.Core.SentPaymentNotesSearchOrderParamEnum.MobileNumber;
+                }
+                if (enumDcValue.Value == AlneDex.PaymentGateway.Services.Contracts.Core.SentPaymentNotesSearchOrderParamDataContract.FullName)
+                {
+                    return PaymentGateway.Entities.Core.SentPaymentNotesSearchOrderParamEnum.FullName;
+                }
+                if (enumDcValue.Value == AlneDex.PaymentGateway.Services.Contracts.Core.SentPaymentNotesSearchOrderParamDataContract.Message)
+                {
+                    return PaymentGateway.Entities.Core.SentPaymentNotesSearchOrderParamEnum.Message;
+                }
+                if (enumDcValue.Value == AlneDex.PaymentGateway.Services.Contracts.Core.SentPaymentNotesSearchOrderParamDataContract.CreatedOn)
+                {
+                    return PaymentGateway.Entities.Core.SentPaymentNotesSearchOrderParamEnum.CreatedOn;
+                }
+                if (enumDcValue.Value == AlneDex.PaymentGateway.Services.Contracts.Core.SentPaymentNotesSearchOrderParamDataContract.LastModifiedOn)
+                {
+                    return PaymentGateway.Entities.Core.SentPaymentNotesSearchOrderParamEnum.LastModifiedOn;
+                }
+                if (enumDcValue.Value == AlneDex.PaymentGateway.Services.Contracts.Core.SentPaymentNotesSearchOrderParamDataContract.NoteType)
+                {
+                    return PaymentGateway.Entities.Core.SentPaymentNotesSearchOrderParamEnum.NoteType;
+                }
+                if (enumDcValue.Value == AlneDex.PaymentGateway.Services.Contracts.Core.SentPaymentNotesSearchOrderParamDataContract.PaymentNoteReferenceID)
+                {
+                    return PaymentGateway.Entities.Core.SentPaymentNotesSearchOrderParamEnum.PaymentNoteReferenceID;
+                }
+                if (enumDcValue.Value == AlneDex.PaymentGateway.Services.Contracts.Core.SentPaymentNotesSearchOrderParamDataContract.PaymentNoteReferenceCreatedOn)
+                {
+                    return PaymentGateway.Entities.Core.SentPaymentNotesSearchOrderParamEnum.PaymentNoteReferenceCreatedOn;
+                }
+                if (enumDcValue.Value == AlneDex.PaymentGateway.Services.Contracts.Core.SentPaymentNotesSearchOrderParamDataContract.ActivityNoteSentUserID)
+                {
+                    return PaymentGateway.Entities.Core.SentPaymentNotesSearchOrderParamEnum.ActivityNoteSentUserID;
+                }
+                if (enumDcValue.Value == AlneDex.PaymentGateway.Services.Contracts.Core.SentPaymentNotesSearchOrderParamDataContract.ActivityNoteReceiverConsumerUserID)
+                {
+                    return PaymentGateway.Entities.Core.SentPaymentNotesSearchOrderParamEnum.ActivityNoteReceiverConsumerUserID;
+                }
+                if (enumDcValue.Value == AlneDex.PaymentGateway.Services.Contracts.Core.SentPaymentNotesSearchOrderParamDataContract.SentOn)
+                {
+                    return PaymentGateway.Entities.Core.SentPaymentNotesSearchOrderParamEnum.SentOn;
+                }
+                if (enumDcValue.Value == AlneDex.PaymentGateway.Services.Contracts.Core.SentPaymentNotesSearchOrderParamDataContract.IsIntermediate)
+                {
+                    return PaymentGateway.Entities.Core.SentPaymentNotesSearchOrderParamEnum.IsIntermediate;
                 }
                 // Thrown for a non-null key without a branch. Missing keys are never turned into
                 // null.

@@ -81,7 +81,33 @@ namespace AlneDex.PaymentGateway.Services.Implementation.Core
             { return SentPaymentNotesSearchOrderParamDataContract.VersionDateASC; }
             if (enumValue == SentPaymentNotesSearchOrderParamEnum.VersionDateDESC)
             { return SentPaymentNotesSearchOrderParamDataContract.VersionDateDESC; }
-            // Reached only for values outside the twenty-eight listed members. When adding a member to
+            if (enumValue == SentPaymentNotesSearchOrderParamEnum.Code)
+            { return SentPaymentNotesSearchOrderParamDataContract.Code; }
+            if (enumValue == SentPaymentNotesSearchOrderParamEnum.OriginChannelCode)
+            { return SentPaymentNotesSearchOrderParamDataContract.OriginChannelCode; }
+            if (enumValue == SentPaymentNotesSearchOrderParamEnum.OriginChannelRecipientIdentifier)
+            { return SentPaymentNotesSearchOrderParamDataContract.OriginChannelRecipientIdentifier; }
+            if (enumValue == SentPaymentNotesSearchOrderParamEnum.TotalAmountToPay)
+            { return SentPaymentNotesSearchOrderParamDataContract.TotalAmountToPay; }
+            if (enumValue == SentPaymentNotesSearchOrderParamEnum.Currency)
+            { return SentPaymentNotesSearchOrderParamDataContract.Currency; }
+            if (enumValue == SentPaymentNotesSearchOrderParamEnum.ReceivedPaymentNotificationsCount)
+            { return SentPaymentNotesSearchOrderParamDataContract.ReceivedPaymentNotificationsCount; }
+            if (enumValue == SentPaymentNotesSearchOrderParamEnum.ExpirationDate)
+            { return SentPaymentNotesSearchOrderParamDataContract.ExpirationDate; }
+            if (enumValue == SentPaymentNotesSearchOrderParamEnum.FlexibleReference1)
+            { return SentPaymentNotesSearchOrderParamDataContract.FlexibleReference1; }
+            if (enumValue == SentPaymentNotesSearchOrderParamEnum.FlexibleReference2)
+            { return SentPaymentNotesSearchOrderParamDataContract.FlexibleReference2; }
+            if (enumValue == SentPaymentNotesSearchOrderParamEnum.FlexibleReference3)
+            { return SentPaymentNotesSearchOrderParamDataContract.FlexibleReference3; }
+            if (enumValue == SentPaymentNotesSearchOrderParamEnum.LifeCycleMessageType)
+            { return SentPaymentNotesSearchOrderParamDataContract.LifeCycleMessageType; }
+            if (enumValue == SentPaymentNotesSearchOrderParamEnum.Guid)
+            { return SentPaymentNotesSearchOrderParamDataContract.Guid; }
+            if (enumValue == SentPaymentNotesSearchOrderParamEnum.CreationDate)
+            { return SentPaymentNotesSearchOrderParamDataContract.CreationDate; }
+            // Reached only for values outside the forty-one listed members. When adding a member to
             // either enum, add a matching check here and in the other Transform overloads, or
             // calls with that member will fail at run time.
             throw new NotSupportedException();
@@ -158,6 +184,32 @@ namespace AlneDex.PaymentGateway.Services.Implementation.Core
                 { return SentPaymentNotesSearchOrderParamDataContract.VersionDateASC; }
                 if (enumValue == SentPaymentNotesSearchOrderParamEnum.VersionDateDESC)
                 { return SentPaymentNotesSearchOrderParamDataContract.VersionDateDESC; }
+                if (enumValue == SentPaymentNotesSearchOrderParamEnum.Code)
+                { return SentPaymentNotesSearchOrderParamDataContract.Code; }
+                if (enumValue == SentPaymentNotesSearchOrderParamEnum.OriginChannelCode)
+                { return SentPaymentNotesSearchOrderParamDataContract.OriginChannelCode; }
+                if (enumValue == SentPaymentNotesSearchOrderParamEnum.OriginChannelRecipientIdentifier)
+                { return SentPaymentNotesSearchOrderParamDataContract.OriginChannelRecipientIdentifier; }
+                if (enumValue == SentPaymentNotesSearchOrderParamEnum.TotalAmountToPay)
+                { return SentPaymentNotesSearchOrderParamDataContract.TotalAmountToPay; }
+                if (enumValue == SentPaymentNotesSearchOrderParamEnum.Currency)
+                { return SentPaymentNotesSearchOrderParamDataContract.Currency; }
+                if (enumValue == SentPaymentNotesSearchOrderParamEnum.ReceivedPaymentNotificationsCount)
+                { return SentPaymentNotesSearchOrderParamDataContract.ReceivedPaymentNotificationsCount; }
+                if (enumValue == SentPaymentNotesSearchOrderParamEnum.ExpirationDate)
+                { return SentPaymentNotesSearchOrderParamDataContract.ExpirationDate; }
+                if (enumValue == SentPaymentNotesSearchOrderParamEnum.FlexibleReference1)
+                { return SentPaymentNotesSearchOrderParamDataContract.FlexibleReference1; }
+                if (enumValue == SentPaymentNotesSearchOrderParamEnum.FlexibleReference2)
+                { return SentPaymentNotesSearchOrderParamDataContract.FlexibleReference2; }
+                if (enumValue == SentPaymentNotesSearchOrderParamEnum.FlexibleReference3)
+                { return SentPaymentNotesSearchOrderParamDataContract.FlexibleReference3; }
+                if (enumValue == SentPaymentNotesSearchOrderParamEnum.LifeCycleMessageType)
+                { return SentPaymentNotesSearchOrderParamDataContract.LifeCycleMessageType; }
+                if (enumValue == SentPaymentNotesSearchOrderParamEnum.Guid)
+                { return SentPaymentNotesSearchOrderParamDataContract.Guid; }
+                if (enumValue == SentPaymentNotesSearchOrderParamEnum.CreationDate)
+                { return SentPaymentNotesSearchOrderParamDataContract.CreationDate; }
                 // Reached only by a non-null value that matches no listed member.
                 throw new NotSupportedException();
             }
@@ -275,6 +327,34 @@ namespace AlneDex.PaymentGateway.Services.Implementation.Core
             { return SentPaymentNotesIndexedSearchOrderParamEnum.VersionDateASC; }
             if (enumDcValue == SentPaymentNotesIndexedSearchOrderParamDataContract.VersionDateDESC)
             { return SentPaymentNotesIndexedSearchOrderParamEnum.VersionDateDESC; }
+            if (enumDcValue == SentPaymentNotesIndexedSearchOrderParamDataContract.ByAmountAssending)
+            { return SentPaymentNotesIndexedSearchOrderParamEnum.ByAmountAssending; }
+            if (enumDcValue == SentPaymentNotesIndexedSearchOrderParamDataContract.ByAmountDescending)
+            { return SentPaymentNotesIndexedSearchOrderParamEnum.ByAmountDescending; }
+            if (enumDcValue == SentPaymentNotesIndexedSearchOrderParamDataContract.ByDateAssending)
+            { return SentPaymentNotesIndexedSearchOrderParamEnum.ByDateAssending; }
+            if (enumDcValue == SentPaymentNotesIndexedSearchOrderParamDataContract.ByDateClosedAssending)
+            { return SentPaymentNotesIndexedSearchOrderParamEnum.ByDateClosedAssending; }
+            if (enumDcValue == SentPaymentNotesIndexedSearchOrderParamDataContract.ByDateClosedDescending)
+            { return SentPaymentNotesIndexedSearchOrderParamEnum.ByDateClosedDescending; }
+            if (enumDcValue == SentPaymentNotesIndexedSearchOrderParamDataContract.ByDateDescending)
+            { return SentPaymentNotesIndexedSearchOrderParamEnum.ByDateDescending; }
+            if (enumDcValue == SentPaymentNotesIndexedSearchOrderParamDataContract.ByDateLastModifDescending)
+            { return SentPaymentNotesIndexedSearchOrderParamEnum.ByDateLastModifDescending; }
+            if (enumDcValue == SentPaymentNotesIndexedSearchOrderParamDataContract.ByDateModifAssending)
+            { return SentPaymentNotesIndexedSearchOrderParamEnum.ByDateModifAssending; }
+            if (enumDcValue == SentPaymentNotesIndexedSearchOrderParamDataContract.ByDescriptionAssending)
+            { return SentPaymentNotesIndexedSearchOrderParamEnum.ByDescriptionAssending; }
+            if (enumDcValue == SentPaymentNotesIndexedSearchOrderParamDataContract.ByDescriptionDescending)
+            { return SentPaymentNotesIndexedSearchOrderParamEnum.ByDescriptionDescending; }
+            if (enumDcValue == SentPaymentNotesIndexedSearchOrderParamDataContract.ByIdAssending)
+            { return SentPaymentNotesIndexedSearchOrderParamEnum.ByIdAssending; }
+            if (enumDcValue == SentPaymentNotesIndexedSearchOrderParamDataContract.ByIdentifierAssending)
+            { return SentPaymentNotesIndexedSearchOrderParamEnum.ByIdentifierAssending; }
+            if (enumDcValue == SentPaymentNotesIndexedSearchOrderParamDataContract.ByIdentifierDescending)
+            { return SentPaymentNotesIndexedSearchOrderParamEnum.ByIdentifierDescending; }
+            if (enumDcValue == SentPaymentNotesIndexedSearchOrderParamDataContract.ByIdentificationAssending)
+            { return SentPaymentNotesIndexedSearchOrderParamEnum.ByIdentificationAssending; }
             // Reached only for contract values that match no listed member.
             throw new NotSupportedException();
         }
@@ -350,6 +430,34 @@ namespace AlneDex.PaymentGateway.Services.Implementation.Core
                 { return SentPaymentNotesIndexedSearchOrderParamEnum.VersionDateASC; }
                 if (enumDcValue == SentPaymentNotesIndexedSearchOrderParamDataContract.VersionDateDESC)
                 { return SentPaymentNotesIndexedSearchOrderParamEnum.VersionDateDESC; }
+                if (enumDcValue == SentPaymentNotesIndexedSearchOrderParamDataContract.ByAmountAssending)
+                { return SentPaymentNotesIndexedSearchOrderParamEnum.ByAmountAssending; }
+                if (enumDcValue == SentPaymentNotesIndexedSearchOrderParamDataContract.ByAmountDescending)
+                { return SentPaymentNotesIndexedSearchOrderParamEnum.ByAmountDescending; }
+                if (enumDcValue == SentPaymentNotesIndexedSearchOrderParamDataContract.ByDateAssending)
+                { return SentPaymentNotesIndexedSearchOrderParamEnum.ByDateAssending; }
+                if (enumDcValue == SentPaymentNotesIndexedSearchOrderParamDataContract.ByDateClosedAssending)
+                { return SentPaymentNotesIndexedSearchOrderParamEnum.ByDateClosedAssending; }
+                if (enumDcValue == SentPaymentNotesIndexedSearchOrderParamDataContract.ByDateClosedDescending)
+                { return SentPaymentNotesIndexedSearchOrderParamEnum.ByDateClosedDescending; }
+                if (enumDcValue == SentPaymentNotesIndexedSearchOrderParamDataContract.ByDateDescending)
+                { return SentPaymentNotesIndexedSearchOrderParamEnum.ByDateDescending; }
+                if (enumDcValue == SentPaymentNotesIndexedSearchOrderParamDataContract.ByDateLastModifDescending)
+                { return SentPaymentNotesIndexedSearchOrderParamEnum.ByDateLastModifDescending; }
+                if (enumDcValue == SentPaymentNotesIndexedSearchOrderParamDataContract.ByDateModifAssending)
+                { return SentPaymentNotesIndexedSearchOrderParamEnum.ByDateModifAssending; }
+                if (enumDcValue == SentPaymentNotesIndexedSearchOrderParamDataContract.ByDescriptionAssending)
+                { return SentPaymentNotesIndexedSearchOrderParamEnum.ByDescriptionAssending; }
+                if (enumDcValue == SentPaymentNotesIndexedSearchOrderParamDataContract.ByDescriptionDescending)
+                { return SentPaymentNotesIndexedSearchOrderParamEnum.ByDescriptionDescending; }
+                if (enumDcValue == SentPaymentNotesIndexedSearchOrderParamDataContract.ByIdAssending)
+                { return SentPaymentNotesIndexedSearchOrderParamEnum.ByIdAssending; }
+                if (enumDcValue == SentPaymentNotesIndexedSearchOrderParamDataContract.ByIdentifierAssending)
+                { return SentPaymentNotesIndexedSearchOrderParamEnum.ByIdentifierAssending; }
+                if (enumDcValue == SentPaymentNotesIndexedSearchOrderParamDataContract.ByIdentifierDescending)
+                { return SentPaymentNotesIndexedSearchOrderParamEnum.ByIdentifierDescending; }
+                if (enumDcValue == SentPaymentNotesIndexedSearchOrderParamDataContract.ByIdentificationAssending)
+                { return SentPaymentNotesIndexedSearchOrderParamEnum.ByIdentificationAssending; }
                 // Reached only by a non-null value that matches no listed member.
                 throw new NotSupportedException();
             }
@@ -462,6 +570,34 @@ namespace AlneDex.PaymentGateway.Services.Implementation.Core
             { return SentPaymentNotesIndexedSearchOrderParamDataContract.VersionDateASC; }
             if (enumValue == SentPaymentNotesIndexedSearchOrderParamEnum.VersionDateDESC)
             { return SentPaymentNotesIndexedSearchOrderParamDataContract.VersionDateDESC; }
+            if (enumValue == SentPaymentNotesIndexedSearchOrderParamEnum.ByAmountAssending)
+            { return SentPaymentNotesIndexedSearchOrderParamDataContract.ByAmountAssending; }
+            if (enumValue == SentPaymentNotesIndexedSearchOrderParamEnum.ByAmountDescending)
+            { return SentPaymentNotesIndexedSearchOrderParamDataContract.ByAmountDescending; }
+            if (enumValue == SentPaymentNotesIndexedSearchOrderParamEnum.ByDateAssending)
+            { return SentPaymentNotesIndexedSearchOrderParamDataContract.ByDateAssending; }
+            if (enumValue == SentPaymentNotesIndexedSearchOrderParamEnum.ByDateClosedAssending)
+            { return SentPaymentNotesIndexedSearchOrderParamDataContract.ByDateClosedAssending; }
+            if (enumValue == SentPaymentNotesIndexedSearchOrderParamEnum.ByDateClosedDescending)
+            { return SentPaymentNotesIndexedSearchOrderParamDataContract.ByDateClosedDescending; }
+            if (enumValue == SentPaymentNotesIndexedSearchOrderParamEnum.ByDateDescending)
+            { return SentPaymentNotesIndexedSearchOrderParamDataContract.ByDateDescending; }
+            if (enumValue == SentPaymentNotesIndexedSearchOrderParamEnum.ByDateLastModifDescending)
+            { return SentPaymentNotesIndexedSearchOrderParamDataContract.ByDateLastModifDescending; }
+            if (enumValue == SentPaymentNotesIndexedSearchOrderParamEnum.ByDateModifAssending)
+            { return SentPaymentNotesIndexedSearchOrderParamDataContract.ByDateModifAssending; }
+            if (enumValue == SentPaymentNotesIndexedSearchOrderParamEnum.ByDescriptionAssending)
+            { return SentPaymentNotesIndexedSearchOrderParamDataContract.ByDescriptionAssending; }
+            if (enumValue == SentPaymentNotesIndexedSearchOrderParamEnum.ByDescriptionDescending)
+            { return SentPaymentNotesIndexedSearchOrderParamDataContract.ByDescriptionDescending; }
+            if (enumValue == SentPaymentNotesIndexedSearchOrderParamEnum.ByIdAssending)
+            { return SentPaymentNotesIndexedSearchOrderParamDataContract.ByIdAssending; }
+            if (enumValue == SentPaymentNotesIndexedSearchOrderParamEnum.ByIdentifierAssending)
+            { return SentPaymentNotesIndexedSearchOrderParamDataContract.ByIdentifierAssending; }
+            if (enumValue == SentPaymentNotesIndexedSearchOrderParamEnum.ByIdentifierDescending)
+            { return SentPaymentNotesIndexedSearchOrderParamDataContract.ByIdentifierDescending; }
+            if (enumValue == SentPaymentNotesIndexedSearchOrderParamEnum.ByIdentificationAssending)
+            { return SentPaymentNotesIndexedSearchOrderParamDataContract.ByIdentificationAssending; }
             // Reached only for internal values outside the listed members. Keep this list in step
             // with the reverse mapping when members change.
             throw new NotSupportedException();

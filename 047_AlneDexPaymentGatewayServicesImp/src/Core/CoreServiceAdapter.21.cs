@@ -114,6 +114,34 @@ namespace AlneDex.PaymentGateway.Services.Implementation.Core
 
                 if (enumValue == SentPaymentNotesIndexedSearchOrderParamEnum.VersionDateDESC)
                     return SentPaymentNotesIndexedSearchOrderParamDataContract.VersionDateDESC;
+                if (enumValue == SentPaymentNotesIndexedSearchOrderParamEnum.None)
+                    return SentPaymentNotesIndexedSearchOrderParamDataContract.None;
+                if (enumValue == SentPaymentNotesIndexedSearchOrderParamEnum.Id)
+                    return SentPaymentNotesIndexedSearchOrderParamDataContract.Id;
+                if (enumValue == SentPaymentNotesIndexedSearchOrderParamEnum.MobileNumber)
+                    return SentPaymentNotesIndexedSearchOrderParamDataContract.MobileNumber;
+                if (enumValue == SentPaymentNotesIndexedSearchOrderParamEnum.FullName)
+                    return SentPaymentNotesIndexedSearchOrderParamDataContract.FullName;
+                if (enumValue == SentPaymentNotesIndexedSearchOrderParamEnum.Message)
+                    return SentPaymentNotesIndexedSearchOrderParamDataContract.Message;
+                if (enumValue == SentPaymentNotesIndexedSearchOrderParamEnum.CreatedOn)
+                    return SentPaymentNotesIndexedSearchOrderParamDataContract.CreatedOn;
+                if (enumValue == SentPaymentNotesIndexedSearchOrderParamEnum.LastModifiedOn)
+                    return SentPaymentNotesIndexedSearchOrderParamDataContract.LastModifiedOn;
+                if (enumValue == SentPaymentNotesIndexedSearchOrderParamEnum.NoteType)
+                    return SentPaymentNotesIndexedSearchOrderParamDataContract.NoteType;
+                if (enumValue == SentPaymentNotesIndexedSearchOrderParamEnum.PaymentNoteReferenceID)
+                    return SentPaymentNotesIndexedSearchOrderParamDataContract.PaymentNoteReferenceID;
+                if (enumValue == SentPaymentNotesIndexedSearchOrderParamEnum.PaymentNoteReferenceCreatedOn)
+                    return SentPaymentNotesIndexedSearchOrderParamDataContract.PaymentNoteReferenceCreatedOn;
+                if (enumValue == SentPaymentNotesIndexedSearchOrderParamEnum.ActivityNoteSentUserID)
+                    return SentPaymentNotesIndexedSearchOrderParamDataContract.ActivityNoteSentUserID;
+                if (enumValue == SentPaymentNotesIndexedSearchOrderParamEnum.ActivityNoteReceiverConsumerUserID)
+                    return SentPaymentNotesIndexedSearchOrderParamDataContract.ActivityNoteReceiverConsumerUserID;
+                if (enumValue == SentPaymentNotesIndexedSearchOrderParamEnum.SentOn)
+                    return SentPaymentNotesIndexedSearchOrderParamDataContract.SentOn;
+                if (enumValue == SentPaymentNotesIndexedSearchOrderParamEnum.IsIntermediate)
+                    return SentPaymentNotesIndexedSearchOrderParamDataContract.IsIntermediate;
 
                 // This throws rather than passing the value through, so the service never exposes
                 // a value that has no contract member.
