@@ -1023,6 +1023,27 @@ namespace AlneDex.Tests
         }
 
         [Test]
+        public void UsersService_InitBlockingPolicyManagementModel_AnswersTheStoredPolicy_AndEveryBaseStateInItsList()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            database.ExecuteNonQuery(database.GetSqlStringCommand(
+                "REPLACE INTO BlockingPolicy (Id, Code, Name, BlockingPeriod, BlockingPeriodType, ActivationState) VALUES (9595, 'BP-095', 'Bloqueio 095', 2, 1, 1)"));
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "SYSTEM", UserCode = "SYSTEM" };
+
+            using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost"))
+            using (var client = new UsersServiceClient(new EndpointAddress(host.Url + "/Users/UsersService.svc"), new BasicHttpBinding()))
+            {
+                InitBlockingPolicyManagementModelResponseMessage model = client.InitBlockingPolicyManagementModel(new InitBlockingPolicyManagementModelRequestMessage(info)
+                    { PerpectiveName = "All", InitialSearchParameters = new BlockingPolicySearchQueryParametersDataContract { PolicyName = "Bloqueio 095", StartIdx = 1, EndIdx = 1000 } });
+                database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE FROM BlockingPolicy WHERE Id = 9595"));
+
+                // The states list is every member of BaseStateEnum, the later ones (AllowEnable .. Normal) under their own names.
+                CollectionAssert.IsSubsetOf(new[] { BaseStateDataContract.Active, BaseStateDataContract.AllowEnable, BaseStateDataContract.Editing, BaseStateDataContract.Normal }, model.BaseStates.Items);
+                Assert.AreEqual(9595, model.MatchingResult.Items.Single().Id);
+            }
+        }
+
+        [Test]
         public void UsersService_GetIsAdminByIp_AnswersWhetherTheIpIsAStoredAdminIp()
         {
             Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
@@ -1064,6 +1085,26 @@ namespace AlneDex.Tests
                     database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE FROM Company WHERE Id IN (71400, 71401); DELETE FROM `User` WHERE Id IN (71400, 71401, 71402);"
                         + "DELETE FROM Membership WHERE Id IN (71400, 71401, 71402, 71403); DELETE FROM UserAccess WHERE Id = 71400"));
                 }
+            }
+        }
+
+        [Test]
+        public void UsersService_InitMembershipAdministrativeUserDisplayModel_AnswersAnActiveMembershipAsActive()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            database.ExecuteNonQuery(database.GetSqlStringCommand("REPLACE INTO Company (Id, Code, Name) VALUES (95950, 'H95-C', 'H95 Lda');"
+                + "REPLACE INTO `User` (Id, Code, CompleteName, Type) VALUES (95950, 'H95-U', 'Ana H95', 3);"
+                + "REPLACE INTO Membership (Id, `User`, Company, State) VALUES (95950, 95950, 95950, 6)"));
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "SYSTEM", UserCode = "SYSTEM" };
+
+            using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost"))
+            using (var client = new UsersServiceClient(new EndpointAddress(host.Url + "/Users/UsersService.svc"), new BasicHttpBinding()))
+            {
+                InitMembershipAdministrativeUserDisplayModelResponseMessage model = client.InitMembershipAdministrativeUserDisplayModel(new InitMembershipAdministrativeUserDisplayModelRequestMessage(info) { Id = 95950 });
+                database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE FROM Membership WHERE Id = 95950; DELETE FROM `User` WHERE Id = 95950; DELETE FROM Company WHERE Id = 95950"));
+
+                Assert.AreEqual(MembershipStateDataContract.Active, model.Membership.State);
+                Assert.AreEqual("H95-U", model.User.Code);
             }
         }
 
