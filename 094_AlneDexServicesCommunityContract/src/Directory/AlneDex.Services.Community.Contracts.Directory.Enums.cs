@@ -354,5 +354,9 @@ namespace AlneDex.Services.Community.Contracts.Directory
 		SmsSearch,
 		[System.Runtime.Serialization.EnumMemberAttribute()]
 		TagSearch,
+		[System.Runtime.Serialization.EnumMemberAttribute()]
+		Address,
+		[System.Runtime.Serialization.EnumMemberAttribute()]
+		CompanyCode,
 	}
 }
