@@ -1156,6 +1156,30 @@ namespace AlneDex.Tests
         }
 
         [Test]
+        public void UsersService_UserSearchAllUsers_ByMemberIn_AnswersOnlyTheMemberOfThatCompany_AndNoneForAnotherCompany()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            database.ExecuteNonQuery(database.GetSqlStringCommand("REPLACE INTO Company (Id, Code, Name) VALUES (97201, 'H97D-C1', 'Alfa H97D'), (97202, 'H97D-C2', 'Beta H97D');"
+                + "REPLACE INTO `User` (Id, Code, DisplayName, Type, Gender) VALUES (97201, 'H97D-U1', 'Ana H97D', 3, 0), (97202, 'H97D-U2', 'Rui H97D', 3, 0), (97203, 'H97D-U3', 'Eva H97D', 3, 0);"
+                + "REPLACE INTO Contact (Id, UserContact, EmailAddress) VALUES (97201, 97201, 'ana@h97d.test'), (97202, 97202, 'rui@h97d.test'), (97203, 97203, 'eva@h97d.test');"
+                + "REPLACE INTO Membership (Id, `User`, Company, State) VALUES (97201, 97201, 97201, 6), (97202, 97202, 97202, 6)"));
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "SYSTEM", UserCode = "SYSTEM" };
+
+            using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost"))
+            using (var client = new UsersServiceClient(new EndpointAddress(host.Url + "/Users/UsersService.svc"), new BasicHttpBinding()))
+            {
+                Func<string, string> search = memberIn => string.Join(" ", client.UserSearchAllUsers(new UserSearchAllUsersRequestMessage(info)
+                    { QueryParameters = new UserSearchAllUsersQueryParametersDataContract { MemberIn = memberIn } }).QueryResult.Items.Select(u => u.UserCode + " " + u.EmailAddress));
+                string byCompany = search("Beta H97D"), none = search("Gama H97D");
+                database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE FROM Membership WHERE Id IN (97201, 97202); DELETE FROM `User` WHERE Id IN (97201, 97202, 97203);"
+                    + "DELETE FROM Contact WHERE Id IN (97201, 97202, 97203); DELETE FROM Company WHERE Id IN (97201, 97202)"));
+
+                Assert.AreEqual("H97D-U2 rui@h97d.test", byCompany);
+                Assert.AreEqual("", none);
+            }
+        }
+
+        [Test]
         public void UsersService_InitMembershipAdministrativeUserDisplayModel_AnswersAnActiveMembershipAsActive()
         {
             Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
