@@ -181,4 +181,18 @@ CREATE PROCEDURE MembershipMembershipGetCompaniesAccessesInAdminModeSearch_8(Qui
   CALL MembershipMembershipGetCompaniesAccessesInAdminModeSearch_1(QuickSearch, PortalsIds, MarketplacesIds, CompaniesId, StartIdx,
     EndIdx, OrderParam);;
 
+-- RENVITECSupplierGetPendingAccessRequests: the pending memberships (State Pending) in the company of
+-- CurrentCompanyCode, requested (their CreateDate) from FromDate to ToDate, each when given, the first
+-- MaxResults of them when given; each with its user's complete name and its company's name, by id.
+DROP PROCEDURE IF EXISTS MembershipRENVITECSupplierGetPendingAccessRequests;;
+CREATE PROCEDURE MembershipRENVITECSupplierGetPendingAccessRequests(CurrentCompanyCode TEXT, FromDate DATETIME(6), ToDate DATETIME(6),
+  MaxResults INT, StartIdx BIGINT, EndIdx BIGINT)
+  SELECT p.*, p.TotalRows > EndIdx AS HasMoreEntities FROM (
+    SELECT (SELECT r.CompleteName FROM `User` r WHERE r.Id = t.`User`) AS UserCompleteName, c.Name AS CompanyName, t.State AS MembershipState,
+      ROW_NUMBER() OVER (ORDER BY t.Id) AS RowNumber, LEAST(COUNT(*) OVER (), COALESCE(MaxResults, COUNT(*) OVER ())) AS TotalRows
+    FROM Membership t JOIN Company c ON c.Id = t.Company
+    WHERE t.State = 1 AND (CurrentCompanyCode IS NULL OR c.Code = CurrentCompanyCode)
+      AND (FromDate IS NULL OR t.CreateDate >= FromDate) AND (ToDate IS NULL OR t.CreateDate <= ToDate)) p
+  WHERE p.RowNumber BETWEEN StartIdx AND EndIdx AND (MaxResults IS NULL OR p.RowNumber <= MaxResults) ORDER BY p.RowNumber;;
+
 DELIMITER ;

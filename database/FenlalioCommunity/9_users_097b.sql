@@ -142,4 +142,19 @@ CREATE PROCEDURE UserUserMarketplaceSearch(CompanyCode TEXT, AllWords2Search TEX
         t.EmployeeNumber, t.JobTitle, t.LanguageCode, t.OldId, t.SecurityAnswer, t.SecurityQuestion) AGAINST (AllWords2Search IN BOOLEAN MODE))) p
   WHERE p.RowNumber BETWEEN StartIdx AND EndIdx ORDER BY p.RowNumber;;
 
+-- RENVITECUserGetActiveUsersByCompanyName: the active users (ActivationState Active) that are members of the
+-- company of CompanyCode (when given) by a membership made (its CreateDate) from FromDate to ToDate, each when
+-- given; each with its first access's user name and its complete name, by id.
+DROP PROCEDURE IF EXISTS UserRENVITECUserGetActiveUsersByCompanyName;;
+CREATE PROCEDURE UserRENVITECUserGetActiveUsersByCompanyName(CompanyCode TEXT, FromDate DATETIME(6), ToDate DATETIME(6), StartIdx BIGINT,
+  EndIdx BIGINT)
+  SELECT p.*, p.TotalRows > EndIdx AS HasMoreEntities FROM (
+    SELECT t.Code AS UserCode, (SELECT a.UserName FROM UserAccess a WHERE a.`User` = t.Id ORDER BY a.Id LIMIT 1) AS Username,
+      t.CompleteName AS UserFirstLastName, ROW_NUMBER() OVER (ORDER BY t.Id) AS RowNumber, COUNT(*) OVER () AS TotalRows
+    FROM `User` t
+    WHERE t.ActivationState = 1 AND t.Id IN (SELECT m.`User` FROM Membership m JOIN Company c ON c.Id = m.Company
+      WHERE (CompanyCode IS NULL OR c.Code = CompanyCode) AND (FromDate IS NULL OR m.CreateDate >= FromDate)
+        AND (ToDate IS NULL OR m.CreateDate <= ToDate))) p
+  WHERE p.RowNumber BETWEEN StartIdx AND EndIdx ORDER BY p.RowNumber;;
+
 DELIMITER ;
