@@ -128,4 +128,57 @@ CREATE PROCEDURE CompanyGetCompanyByTextforNewMembership(CompanySearchText TEXT,
       AND (PortalCode IS NULL OR t.Id IN (SELECT k.OwnerId FROM CompanyPortals k JOIN Portal o ON o.Id = k.ItemId WHERE o.Code = PortalCode))) p
   WHERE p.RowNumber BETWEEN StartIdx AND EndIdx ORDER BY p.RowNumber;;
 
+-- GetCompanyAndCompanyGroupsByCode: the companies of a code like CompanyCode (as generated) of which the user
+-- of UserCode is a member, each when given; each with its creation date as its registration date, by id.
+DROP PROCEDURE IF EXISTS CompanyGetCompanyAndCompanyGroupsByCode;;
+CREATE PROCEDURE CompanyGetCompanyAndCompanyGroupsByCode(CompanyCode TEXT, UserCode TEXT, StartIdx BIGINT, EndIdx BIGINT)
+  SELECT p.*, p.TotalRows > EndIdx AS HasMoreEntities FROM (
+    SELECT t.Id AS CompanyId, t.Code AS CompanyCode, t.Name, t.VAT, t.IBAN, t.CreateDate AS RegistrationDate,
+      ROW_NUMBER() OVER (ORDER BY t.Id) AS RowNumber, COUNT(*) OVER () AS TotalRows
+    FROM Company t
+    WHERE (CompanyCode IS NULL OR t.Code LIKE CompanyCode)
+      AND (UserCode IS NULL OR t.Id IN (SELECT m.Company FROM Membership m JOIN `User` u ON u.Id = m.`User` WHERE u.Code = UserCode))) p
+  WHERE p.RowNumber BETWEEN StartIdx AND EndIdx ORDER BY p.RowNumber;;
+
+-- GetCompanyGroupsByCode: the same search as GetCompanyAndCompanyGroupsByCode.
+DROP PROCEDURE IF EXISTS CompanyGetCompanyGroupsByCode;;
+CREATE PROCEDURE CompanyGetCompanyGroupsByCode(CompanyCode TEXT, UserCode TEXT, StartIdx BIGINT, EndIdx BIGINT)
+  SELECT p.*, p.TotalRows > EndIdx AS HasMoreEntities FROM (
+    SELECT t.Id AS CompanyId, t.Code AS CompanyCode, t.Name, t.VAT, t.IBAN, t.CreateDate AS RegistrationDate,
+      ROW_NUMBER() OVER (ORDER BY t.Id) AS RowNumber, COUNT(*) OVER () AS TotalRows
+    FROM Company t
+    WHERE (CompanyCode IS NULL OR t.Code LIKE CompanyCode)
+      AND (UserCode IS NULL OR t.Id IN (SELECT m.Company FROM Membership m JOIN `User` u ON u.Id = m.`User` WHERE u.Code = UserCode))) p
+  WHERE p.RowNumber BETWEEN StartIdx AND EndIdx ORDER BY p.RowNumber;;
+
+-- RENVITECCompanyGetActiveRESTAPICompanies: the active companies (IsActive) created (their CreateDate) from
+-- FromDate to ToDate, each when given, by id.
+DROP PROCEDURE IF EXISTS CompanyRENVITECCompanyGetActiveRESTAPICompanies;;
+CREATE PROCEDURE CompanyRENVITECCompanyGetActiveRESTAPICompanies(FromDate DATETIME(6), ToDate DATETIME(6), StartIdx BIGINT, EndIdx BIGINT)
+  CALL CompanyRENVITECCompanyGetActiveRESTAPICompaniesByName(NULL, FromDate, ToDate, StartIdx, EndIdx);;
+
+-- RENVITECCompanyGetActiveRESTAPICompaniesByName: the same, of a name like CompanyName when given.
+DROP PROCEDURE IF EXISTS CompanyRENVITECCompanyGetActiveRESTAPICompaniesByName;;
+CREATE PROCEDURE CompanyRENVITECCompanyGetActiveRESTAPICompaniesByName(CompanyName TEXT, FromDate DATETIME(6), ToDate DATETIME(6),
+  StartIdx BIGINT, EndIdx BIGINT)
+  SELECT p.*, p.TotalRows > EndIdx AS HasMoreEntities FROM (
+    SELECT t.Name, t.Code, ROW_NUMBER() OVER (ORDER BY t.Id) AS RowNumber, COUNT(*) OVER () AS TotalRows
+    FROM Company t
+    WHERE t.IsActive = 1 AND (CompanyName IS NULL OR t.Name LIKE CompanyName)
+      AND (FromDate IS NULL OR t.CreateDate >= FromDate) AND (ToDate IS NULL OR t.CreateDate <= ToDate)) p
+  WHERE p.RowNumber BETWEEN StartIdx AND EndIdx ORDER BY p.RowNumber;;
+
+-- RENVITECCompanyGetCompaniesByUser: the companies of which the user of an access of user name Username is a
+-- member by a membership made (its CreateDate) from FromDate to ToDate, each when given, by id.
+DROP PROCEDURE IF EXISTS CompanyRENVITECCompanyGetCompaniesByUser;;
+CREATE PROCEDURE CompanyRENVITECCompanyGetCompaniesByUser(Username TEXT, FromDate DATETIME(6), ToDate DATETIME(6), StartIdx BIGINT,
+  EndIdx BIGINT)
+  SELECT p.*, p.TotalRows > EndIdx AS HasMoreEntities FROM (
+    SELECT t.Name, t.Code, ROW_NUMBER() OVER (ORDER BY t.Id) AS RowNumber, COUNT(*) OVER () AS TotalRows
+    FROM Company t
+    WHERE t.Id IN (SELECT m.Company FROM Membership m
+      WHERE (Username IS NULL OR m.`User` IN (SELECT a.`User` FROM UserAccess a WHERE a.UserName = Username))
+        AND (FromDate IS NULL OR m.CreateDate >= FromDate) AND (ToDate IS NULL OR m.CreateDate <= ToDate))) p
+  WHERE p.RowNumber BETWEEN StartIdx AND EndIdx ORDER BY p.RowNumber;;
+
 DELIMITER ;
