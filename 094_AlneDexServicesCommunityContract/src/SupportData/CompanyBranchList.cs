@@ -451,6 +451,7 @@ namespace AlneDex.Services.Community.Contracts.SupportData
     {
     [Serializable]
     [DataContract(Namespace="http://www.alnedex.example/community/SupportData")]
+    [KnownType(typeof(CompanyBranchListDataContract))]
     public partial class CompanyBranchListDataContractGenerated : EntityDataContract, IExtensibleDataObject, ISupportDataDataContract
     {
         /// <summary>

@@ -6,6 +6,7 @@ namespace AlneDex.Services.Community.Contracts.SupportData.Generated
     /// </summary>	
     [System.Serializable] 
     [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.alnedex.pt/community/SupportData")]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(BaseAnnouncementTypeListDataContract))]
 	public partial class BaseAnnouncementTypeListDataContractGenerated : global::Fenlalio.CommonLibrary.SOA.EntityDataContract, System.Runtime.Serialization.IExtensibleDataObject, ISupportDataDataContract
 	{
 		private AlneDex.Services.Community.Contracts.SupportData.BaseAnnouncementTypeItemCUDListDataContract _baseAnnouncementTypes;

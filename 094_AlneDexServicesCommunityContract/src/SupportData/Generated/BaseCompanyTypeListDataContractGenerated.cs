@@ -11,6 +11,7 @@ namespace AlneDex.Services.Community.Contracts.SupportData.Generated
     /// </summary>
     [Serializable()]
     [DataContractAttribute(Namespace="http://www.alnedex.example/community/SupportData" )]
+    [KnownTypeAttribute(typeof(BaseCompanyTypeListDataContract))]
     public partial class BaseCompanyTypeListDataContractGenerated : EntityDataContract, IExtensibleDataObject, ISupportDataDataContract
     {
         #region Private Members

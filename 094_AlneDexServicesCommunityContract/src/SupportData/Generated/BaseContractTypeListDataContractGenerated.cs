@@ -6,6 +6,7 @@ namespace AlneDex.Services.Community.Contracts.SupportData.Generated {
 
     [global::System.Serializable()]
     [DataContract(Namespace = SupportDataNameSpaces.NS_SupportData)]
+    [KnownType(typeof(BaseContractTypeListDataContract))]
     public partial class BaseContractTypeListDataContractGenerated : EntityDataContract, IExtensibleDataObject, ISupportDataDataContract {
         
         /// <summary>

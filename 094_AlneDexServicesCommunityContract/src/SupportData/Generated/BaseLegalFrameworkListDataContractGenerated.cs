@@ -16,6 +16,7 @@ namespace AlneDex.Services.Community.Contracts.SupportData.Generated
     /// REMARKS CAN BE IMPLEMENTED ON DataContracts/BaseLegalFrameworkListDataContractGenerated.cs
     /// </remarks> 
     [DataContract(Namespace = "http://www.alnedex.example/community/SupportData")]
+    [KnownType(typeof(BaseLegalFrameworkListDataContract))]
     [Serializable]       
     public class BaseLegalFrameworkListDataContractGenerated : EntityDataContract   , IExtensibleDataObject   ,ISupportDataDataContract 
     {

@@ -13,6 +13,7 @@ namespace AlneDex.Services.Community.Contracts.SupportData.Generated {
     /// Data Contract defining a BaseProcedureTypeListDataContract
     /// </summary>
     [DataContract(Namespace = "http://www.procurement.example/community/SupportData")]
+    [KnownType(typeof(BaseProcedureTypeListDataContract))]
     [global::System.SerializableAttribute()]
     public class BaseProcedureTypeListDataContractGenerated : EntityDataContract, ISupportDataDataContract, System.Runtime.Serialization.IExtensibleDataObject {
         

@@ -24,6 +24,7 @@ namespace AlneDex.Services.Community.Contracts.SupportData.Generated
 	/// </summary>
 	[Serializable]
 	[DataContract(Namespace="http://schemas.example/community/SupportData")]
+	[KnownType(typeof(ClarificationQuestionTypeListDataContract))]
 	public class ClarificationQuestionTypeListDataContractGenerated : EntityDataContract, IExtensibleDataObject, ISupportDataDataContract
 	{
 

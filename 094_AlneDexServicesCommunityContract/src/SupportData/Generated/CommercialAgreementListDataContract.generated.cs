@@ -1,5 +1,6 @@
 namespace AlneDex.Services.Community.Contracts.SupportData.Generated {
     [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.portal.example/community/SupportData")]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(CommercialAgreementListDataContract))]
     [System.SerializableAttribute()]
     public partial class CommercialAgreementListDataContractGenerated : Fenlalio.CommonLibrary.SOA.EntityDataContract, System.Runtime.Serialization.IExtensibleDataObject, ISupportDataDataContract {
         

@@ -15,6 +15,7 @@ namespace AlneDex.Services.Community.Contracts.SupportData.Generated
 	/// members added here reach clients only when marked DataMember.
 	/// </summary>
 	[DataContract(Namespace="http://www.alnedex.example/community" + "/SupportData")]
+	[KnownType(typeof(CompanySectorListDataContract))]
 	[Serializable]
 	public class CompanySectorListDataContractGenerated : Fenlalio.CommonLibrary.SOA.EntityDataContract, IExtensibleDataObject, ISupportDataDataContract
 	{

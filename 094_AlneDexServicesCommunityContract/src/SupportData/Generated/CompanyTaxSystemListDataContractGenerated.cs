@@ -7,6 +7,7 @@ namespace AlneDex.Services.Community.Contracts.SupportData.Generated
     /// Represents the CompanyTaxSystemList structural type.
     /// </summary>
     [global::System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.alnedex.pt/community/SupportData")]
+    [global::System.Runtime.Serialization.KnownTypeAttribute(typeof(CompanyTaxSystemListDataContract))]
     [global::System.SerializableAttribute()]
     public class CompanyTaxSystemListDataContractGenerated : Fenlalio.CommonLibrary.SOA.EntityDataContract, global::System.Runtime.Serialization.IExtensibleDataObject, ISupportDataDataContract
     {

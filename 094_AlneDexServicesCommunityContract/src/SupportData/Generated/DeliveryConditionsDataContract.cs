@@ -14,6 +14,7 @@ namespace AlneDex.Services.Community.Contracts.SupportData.Generated
     /// handle it alongside other list types.
     /// </summary>
     [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.alnedex.example/community/SupportData")]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(DeliveryConditionsDataContract))]
     [global::System.SerializableAttribute()]
     public class DeliveryConditionsDataContractGenerated 
             : global::Fenlalio.CommonLibrary.SOA.EntityDataContract, global::System.Runtime.Serialization.IExtensibleDataObject, ISupportDataDataContract {

@@ -12,6 +12,7 @@ namespace AlneDex.Services.Community.Contracts.SupportData.Generated
 	/// contract and also implements the support data interface.
 	/// </summary>
 	[DataContract(Namespace = "http://www.alnedex.example/community/SupportData")]
+	[KnownType(typeof(DocClassificationListDataContract))]
 	[Serializable]
 	public class DocClassificationListDataContractGenerated : EntityDataContract, IExtensibleDataObject, AlneDex.Services.Community.Contracts.SupportData.ISupportDataDataContract
 	{

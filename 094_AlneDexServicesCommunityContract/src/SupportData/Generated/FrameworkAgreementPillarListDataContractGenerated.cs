@@ -14,6 +14,7 @@ namespace AlneDex.Services.Community.Contracts.SupportData.Generated
     
     [SerializableAttribute()]
     [DataContractAttribute(Namespace="http://www.alnedex.example/community/SupportData")]
+    [KnownTypeAttribute(typeof(FrameworkAgreementPillarListDataContract))]
     public class FrameworkAgreementPillarListDataContractGenerated : Fenlalio.CommonLibrary.SOA.EntityDataContract, IExtensibleDataObject, ISupportDataDataContract
     {
 #pragma warning disable 1591

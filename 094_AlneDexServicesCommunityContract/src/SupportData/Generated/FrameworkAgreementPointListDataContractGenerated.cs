@@ -7,6 +7,7 @@ namespace AlneDex.Services.Community.Contracts.SupportData.Generated {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.alnedex.pt/community/SupportData")]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(FrameworkAgreementPointListDataContract))]
     [System.SerializableAttribute()]
     public partial class FrameworkAgreementPointListDataContractGenerated : Fenlalio.CommonLibrary.SOA.EntityDataContract, System.Runtime.Serialization.IExtensibleDataObject, ISupportDataDataContract {
         

@@ -8,6 +8,7 @@ namespace AlneDex.Services.Community.Contracts.SupportData.Generated {
     /// </summary>
     [Serializable]
     [DataContract(Namespace="http://www.vendor.example/community/SupportData")]
+    [KnownType(typeof(JustificationTypeOfContractListDataContract))]
     public class JustificationTypeOfContractListDataContractGenerated: EntityDataContract, IExtensibleDataObject, ISupportDataDataContract {
         /// <summary>
         /// Read contract that reuses the item batch type instead of a plain list, so a list read

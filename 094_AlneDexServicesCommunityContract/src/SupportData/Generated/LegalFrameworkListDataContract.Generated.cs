@@ -5,6 +5,7 @@ using AlneDex.Services.Community.Contracts.SupportData;
 namespace AlneDex.Services.Community.Contracts.SupportData.Generated
 {
 	[DataContract(Namespace = "http://www.platform.example/community/SupportData")]
+	[KnownType(typeof(LegalFrameworkListDataContract))]
 	[Serializable()]
 	public partial class LegalFrameworkListDataContractGenerated : EntityDataContract, IExtensibleDataObject, ISupportDataDataContract
 	{

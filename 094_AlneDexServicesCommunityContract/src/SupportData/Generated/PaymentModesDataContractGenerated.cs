@@ -11,6 +11,7 @@ namespace AlneDex.Services.Community.Contracts.SupportData.Generated
     /// </summary>
     [Serializable()]
     [DataContract(Namespace = "http://contracts.example/community/SupportData")]
+    [KnownType(typeof(PaymentModesDataContract))]
     public class PaymentModesDataContractGenerated : EntityDataContract, IExtensibleDataObject, ISupportDataDataContract
     {
         private long _id;

@@ -12,6 +12,7 @@ namespace AlneDex.Services.Community.Contracts.SupportData.Generated
     /// </summary>
     [System.SerializableAttribute()]
     [DataContractAttribute(Namespace="http://www.alnedex.pt/community/SupportData")]
+    [KnownTypeAttribute(typeof(PaymentTermsDataContract))]
     public class PaymentTermsDataContractGenerated : EntityDataContract, IExtensibleDataObject, ISupportDataDataContract
     {
 

@@ -11,6 +11,7 @@ namespace AlneDex.Services.Community.Contracts.SupportData.Generated
     /// ISupportDataDataContract. Its members match the create contract.
     /// </summary>
     [DataContractAttribute(Namespace="http://www.alnedex.example/community/SupportData")]
+    [KnownTypeAttribute(typeof(ScopeOfInfluenceListDataContract))]
     [SuppressMessageAttribute("Microsoft.Maintainability", "CA1506:AvoidExcessiveClassCoupling", Justification="Excludes generated code.")]
     [SuppressMessageAttribute("Microsoft.Maintainability", "CA1501:AvoidExcessiveInheritance", Justification="Excludes generated code.")]
     [SerializableAttribute()]

@@ -21,6 +21,7 @@
         /// </summary>
         [System.Serializable()]
         [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.alnedex.pt/community/SupportData")]
+        [System.Runtime.Serialization.KnownTypeAttribute(typeof(SubProcedureTypeListDataContract))]
         public partial class SubProcedureTypeListDataContractGenerated : EntityDataContract       , global::System.Runtime.Serialization.IExtensibleDataObject
 ,             ISupportDataDataContract
         {

@@ -15,6 +15,7 @@ namespace AlneDex.Services.Community.Contracts.SupportData.Generated
 	/// </summary>
 	[Serializable]
 	[DataContract(Namespace="http://www.alnedex.example/community/SupportData")]
+	[KnownType(typeof(TypeOfContractListDataContract))]
 	public class TypeOfContractListDataContractGenerated : EntityDataContract, IExtensibleDataObject, ISupportDataDataContract
 	{
 		#region Private Members

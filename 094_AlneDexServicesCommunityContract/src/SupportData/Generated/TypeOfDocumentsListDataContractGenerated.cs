@@ -17,6 +17,7 @@ namespace AlneDex.Services.Community.Contracts.SupportData.Generated
     /// </summary>
     [Serializable]
     [DataContract(Namespace = "http://contracts.example/community/SupportData")]
+    [KnownType(typeof(TypeOfDocumentsListDataContract))]
     public class TypeOfDocumentsListDataContractGenerated : Fenlalio.CommonLibrary.SOA.EntityDataContract, IExtensibleDataObject, ISupportDataDataContract
     {
         #region Private Fields

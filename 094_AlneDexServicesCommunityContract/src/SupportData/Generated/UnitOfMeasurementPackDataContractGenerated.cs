@@ -13,6 +13,7 @@ namespace AlneDex.Services.Community.Contracts.SupportData.Generated
     /// </summary>
     [System.SerializableAttribute()]
     [DataContractAttribute(Namespace="http://www.platform.example/community/SupportData")]
+    [KnownTypeAttribute(typeof(UnitOfMeasurementPackDataContract))]
     public partial class UnitOfMeasurementPackDataContractGenerated: EntityDataContract, IExtensibleDataObject, ISupportDataDataContract
     {
         
