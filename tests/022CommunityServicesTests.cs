@@ -113,6 +113,32 @@ namespace AlneDex.Tests
             }
         }
 
+        /// <summary>
+        /// CurrentData is declared as ISupportDataDataContract; the host sends the stored list as its own contract.
+        /// Read from the raw reply: Mono's client, like its host, knows no operation's known types.
+        /// </summary>
+        [Test]
+        public void SupportDataService_InitSupportDataEditModel_AnswersTheStoredListAsItsOwnContract()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            database.ExecuteNonQuery(database.GetSqlStringCommand(
+                "REPLACE INTO SupportData (Id, UniqueIdentifier, Description, DefaultLanguage, Type) VALUES (9095, 'TAX-LIST-095', 'Tax systems 095', 'en', 9)"));
+            var request = new InitSupportDataEditModelRequestMessage(new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "SYSTEM", UserCode = "SYSTEM" }) { UniqueIdentifier = "TAX-LIST-095" };
+            string action = "http://www.alnedex.example/community/SupportData/ISupportDataService/InitSupportDataEditModel";
+            var soap = new System.Net.Http.StringContent(System.ServiceModel.Description.TypedMessageConverter.Create(typeof(InitSupportDataEditModelRequestMessage), action, "http://www.alnedex.example/community/SupportData")
+                .ToMessage(request, System.ServiceModel.Channels.MessageVersion.Soap11).ToString(), System.Text.Encoding.UTF8, "text/xml");
+            soap.Headers.Add("SOAPAction", "\"" + action + "\"");
+
+            using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost"))
+            {
+                string body = host.Post("/SupportData/SupportDataService.svc", soap).Content.ReadAsStringAsync().Result;
+                database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE FROM SupportData WHERE Id = 9095"));
+
+                StringAssert.Contains(":CompanyTaxSystemList\"", body);
+                StringAssert.Contains("TAX-LIST-095", body);
+            }
+        }
+
         [Test]
         public void SearchFilterOrder_MapsTheFirstCommitsMembersAndTheAddedOnes_AndRefusesAValueOfNoMember()
         {
