@@ -1,0 +1,143 @@
+-- Issue 97: event subscription searches with the filters their callers set applied where the generated ones
+-- took them and applied none: UserCode (a subscription whose owners, EventOwner, hold that key) and
+-- EventNameList (the event names of the list, JSON rows of Value, one of which the subscription's name is).
+
+DELIMITER ;;
+
+-- The page (in the temporary table EventSubscriptionPage097b) of the subscriptions by the generated searches'
+-- filters and by UserCode and EventNameList when given, with the searches' result columns. In the order of OrderParam (Name 0 .. EndDate 9,
+-- as generated: Name, Name, JobType, BeginDate and EndDate, each ascending at an even value, descending at the
+-- next), else by id.
+DROP PROCEDURE IF EXISTS EventSubscriptionSearch097b;;
+CREATE PROCEDURE EventSubscriptionSearch097b(Name TEXT, Description TEXT, EventName TEXT, EventNameList LONGTEXT,
+  BeginDate DATETIME(6), EndDate DATETIME(6), JobType INT, State INT, UserCode TEXT, StartIdx BIGINT, EndIdx BIGINT,
+  OrderParam INT, AllWords2Search TEXT)
+BEGIN
+  DROP TEMPORARY TABLE IF EXISTS EventSubscriptionPage097b;
+  CREATE TEMPORARY TABLE EventSubscriptionPage097b AS
+  SELECT p.*, p.TotalRows > EndIdx AS HasMoreEntities FROM (
+    SELECT t.Id, t.Name, t.Description, NULL AS Event, t.BeginDate, t.EndDate, t.ActivationState AS State, t.JobType,
+      t.Name AS EventName,
+      ROW_NUMBER() OVER (ORDER BY CASE OrderParam WHEN 0 THEN t.Name WHEN 2 THEN t.Name END,
+        CASE OrderParam WHEN 1 THEN t.Name WHEN 3 THEN t.Name END DESC, CASE WHEN OrderParam = 4 THEN t.JobType END,
+        CASE WHEN OrderParam = 5 THEN t.JobType END DESC, CASE WHEN OrderParam = 6 THEN t.BeginDate END,
+        CASE WHEN OrderParam = 7 THEN t.BeginDate END DESC, CASE WHEN OrderParam = 8 THEN t.EndDate END,
+        CASE WHEN OrderParam = 9 THEN t.EndDate END DESC, t.Id) AS RowNumber, COUNT(*) OVER () AS TotalRows
+    FROM EventSubscription t
+    WHERE (Name IS NULL OR t.Name LIKE Name) AND (Description IS NULL OR t.Description LIKE Description)
+      AND (EventName IS NULL OR t.Name LIKE EventName)
+      AND (EventNameList IS NULL OR t.Name IN (SELECT j.Value FROM JSON_TABLE(EventNameList, '$[*]'
+        COLUMNS (Value VARCHAR(256) PATH '$.Value')) j))
+      AND (BeginDate IS NULL OR t.BeginDate = BeginDate) AND (EndDate IS NULL OR t.EndDate = EndDate)
+      AND (JobType IS NULL OR t.JobType = JobType) AND (State IS NULL OR t.ActivationState = State)
+      AND (UserCode IS NULL OR t.Id IN (SELECT o.EventSubscriptionOwners FROM EventOwner o WHERE o.`Key` = UserCode))
+      AND (AllWords2Search IS NULL OR AllWords2Search = '' OR MATCH(t.CertificateThumbprint, t.CloseTaskUID, t.Code,
+        t.Description, t.EventCatalog, t.MessageBody, t.MessageSubject, t.Name, t.RelatedToObjectKey, t.SenderEmailAddress)
+        AGAINST (AllWords2Search IN BOOLEAN MODE))) p
+  WHERE p.RowNumber BETWEEN StartIdx AND EndIdx;
+END;;
+
+-- The searches, each through EventSubscriptionSearch097b (Search without EventName and EventNameList, the
+-- community one without EventNameList, IndexedSearch with Target, NULL, as generated).
+DROP PROCEDURE IF EXISTS EventSubscriptionEventSubscriptionIndexedSearchCommunity_1;;
+CREATE PROCEDURE EventSubscriptionEventSubscriptionIndexedSearchCommunity_1(Name TEXT, Description TEXT, EventName TEXT, BeginDate DATETIME(6),
+  EndDate DATETIME(6), JobType INT, State INT, UserCode TEXT, StartIdx BIGINT, EndIdx BIGINT, OrderParam INT, AllWords2Search TEXT)
+BEGIN
+  CALL EventSubscriptionSearch097b(Name, Description, EventName, NULL, BeginDate, EndDate, JobType, State,
+    UserCode, StartIdx, EndIdx, OrderParam, AllWords2Search);
+  SELECT g.Id, g.Name, g.Description, g.Event, g.BeginDate, g.EndDate, g.State, g.JobType, g.EventName, g.RowNumber, g.TotalRows,
+    g.HasMoreEntities FROM EventSubscriptionPage097b g ORDER BY g.RowNumber;
+END;;
+DROP PROCEDURE IF EXISTS EventSubscriptionEventSubscriptionIndexedSearch_1;;
+CREATE PROCEDURE EventSubscriptionEventSubscriptionIndexedSearch_1(Name TEXT, Description TEXT, EventName TEXT,
+  EventNameList LONGTEXT, BeginDate DATETIME(6),
+  EndDate DATETIME(6), JobType INT, State INT, UserCode TEXT, StartIdx BIGINT, EndIdx BIGINT, OrderParam INT, AllWords2Search TEXT)
+BEGIN
+  CALL EventSubscriptionSearch097b(Name, Description, EventName, EventNameList, BeginDate, EndDate, JobType, State,
+    UserCode, StartIdx, EndIdx, OrderParam, AllWords2Search);
+  SELECT g.Id, g.Name, g.Description, g.Event, g.BeginDate, g.EndDate, g.State, g.JobType, g.EventName, NULL AS Target,
+    g.RowNumber, g.TotalRows,
+    g.HasMoreEntities FROM EventSubscriptionPage097b g ORDER BY g.RowNumber;
+END;;
+DROP PROCEDURE IF EXISTS EventSubscriptionEventSubscriptionIndexedSearchCommunity_2;;
+CREATE PROCEDURE EventSubscriptionEventSubscriptionIndexedSearchCommunity_2(Name TEXT, Description TEXT, EventName TEXT, BeginDate DATETIME(6),
+  EndDate DATETIME(6), JobType INT, State INT, UserCode TEXT, StartIdx BIGINT, EndIdx BIGINT, OrderParam INT, AllWords2Search TEXT)
+BEGIN
+  CALL EventSubscriptionSearch097b(Name, Description, EventName, NULL, BeginDate, EndDate, JobType, State,
+    UserCode, StartIdx, EndIdx, OrderParam, AllWords2Search);
+  SELECT g.Id, g.Name, g.Description, g.Event, g.BeginDate, g.EndDate, g.State, g.JobType, g.EventName, g.RowNumber, g.TotalRows,
+    g.HasMoreEntities FROM EventSubscriptionPage097b g ORDER BY g.RowNumber;
+END;;
+DROP PROCEDURE IF EXISTS EventSubscriptionEventSubscriptionIndexedSearch_2;;
+CREATE PROCEDURE EventSubscriptionEventSubscriptionIndexedSearch_2(Name TEXT, Description TEXT, EventName TEXT,
+  EventNameList LONGTEXT, BeginDate DATETIME(6),
+  EndDate DATETIME(6), JobType INT, State INT, UserCode TEXT, StartIdx BIGINT, EndIdx BIGINT, OrderParam INT, AllWords2Search TEXT)
+BEGIN
+  CALL EventSubscriptionSearch097b(Name, Description, EventName, EventNameList, BeginDate, EndDate, JobType, State,
+    UserCode, StartIdx, EndIdx, OrderParam, AllWords2Search);
+  SELECT g.Id, g.Name, g.Description, g.Event, g.BeginDate, g.EndDate, g.State, g.JobType, g.EventName, NULL AS Target,
+    g.RowNumber, g.TotalRows,
+    g.HasMoreEntities FROM EventSubscriptionPage097b g ORDER BY g.RowNumber;
+END;;
+DROP PROCEDURE IF EXISTS EventSubscriptionEventSubscriptionIndexedSearchCommunity_3;;
+CREATE PROCEDURE EventSubscriptionEventSubscriptionIndexedSearchCommunity_3(Name TEXT, Description TEXT, EventName TEXT, BeginDate DATETIME(6),
+  EndDate DATETIME(6), JobType INT, State INT, UserCode TEXT, StartIdx BIGINT, EndIdx BIGINT, OrderParam INT, AllWords2Search TEXT)
+BEGIN
+  CALL EventSubscriptionSearch097b(Name, Description, EventName, NULL, BeginDate, EndDate, JobType, State,
+    UserCode, StartIdx, EndIdx, OrderParam, AllWords2Search);
+  SELECT g.Id, g.Name, g.Description, g.Event, g.BeginDate, g.EndDate, g.State, g.JobType, g.EventName, g.RowNumber, g.TotalRows,
+    g.HasMoreEntities FROM EventSubscriptionPage097b g ORDER BY g.RowNumber;
+END;;
+DROP PROCEDURE IF EXISTS EventSubscriptionEventSubscriptionIndexedSearch_3;;
+CREATE PROCEDURE EventSubscriptionEventSubscriptionIndexedSearch_3(Name TEXT, Description TEXT, EventName TEXT,
+  EventNameList LONGTEXT, BeginDate DATETIME(6),
+  EndDate DATETIME(6), JobType INT, State INT, UserCode TEXT, StartIdx BIGINT, EndIdx BIGINT, OrderParam INT, AllWords2Search TEXT)
+BEGIN
+  CALL EventSubscriptionSearch097b(Name, Description, EventName, EventNameList, BeginDate, EndDate, JobType, State,
+    UserCode, StartIdx, EndIdx, OrderParam, AllWords2Search);
+  SELECT g.Id, g.Name, g.Description, g.Event, g.BeginDate, g.EndDate, g.State, g.JobType, g.EventName, NULL AS Target,
+    g.RowNumber, g.TotalRows,
+    g.HasMoreEntities FROM EventSubscriptionPage097b g ORDER BY g.RowNumber;
+END;;
+DROP PROCEDURE IF EXISTS EventSubscriptionEventSubscriptionIndexedSearchCommunity_4;;
+CREATE PROCEDURE EventSubscriptionEventSubscriptionIndexedSearchCommunity_4(Name TEXT, Description TEXT, EventName TEXT, BeginDate DATETIME(6),
+  EndDate DATETIME(6), JobType INT, State INT, UserCode TEXT, StartIdx BIGINT, EndIdx BIGINT, OrderParam INT, AllWords2Search TEXT)
+BEGIN
+  CALL EventSubscriptionSearch097b(Name, Description, EventName, NULL, BeginDate, EndDate, JobType, State,
+    UserCode, StartIdx, EndIdx, OrderParam, AllWords2Search);
+  SELECT g.Id, g.Name, g.Description, g.Event, g.BeginDate, g.EndDate, g.State, g.JobType, g.EventName, g.RowNumber, g.TotalRows,
+    g.HasMoreEntities FROM EventSubscriptionPage097b g ORDER BY g.RowNumber;
+END;;
+DROP PROCEDURE IF EXISTS EventSubscriptionEventSubscriptionIndexedSearch_4;;
+CREATE PROCEDURE EventSubscriptionEventSubscriptionIndexedSearch_4(Name TEXT, Description TEXT, EventName TEXT,
+  EventNameList LONGTEXT, BeginDate DATETIME(6),
+  EndDate DATETIME(6), JobType INT, State INT, UserCode TEXT, StartIdx BIGINT, EndIdx BIGINT, OrderParam INT, AllWords2Search TEXT)
+BEGIN
+  CALL EventSubscriptionSearch097b(Name, Description, EventName, EventNameList, BeginDate, EndDate, JobType, State,
+    UserCode, StartIdx, EndIdx, OrderParam, AllWords2Search);
+  SELECT g.Id, g.Name, g.Description, g.Event, g.BeginDate, g.EndDate, g.State, g.JobType, g.EventName, NULL AS Target,
+    g.RowNumber, g.TotalRows,
+    g.HasMoreEntities FROM EventSubscriptionPage097b g ORDER BY g.RowNumber;
+END;;
+DROP PROCEDURE IF EXISTS EventSubscriptionEventSubscriptionSearch_1;;
+CREATE PROCEDURE EventSubscriptionEventSubscriptionSearch_1(AllWords2Search TEXT, ExactPhrase2Search TEXT, OneOrMoreWords2Search TEXT,
+  WordsToExclude2Search TEXT, Name TEXT, Description TEXT, BeginDate DATETIME(6), EndDate DATETIME(6), JobType INT, State INT,
+  UserCode TEXT, StartIdx BIGINT, EndIdx BIGINT, OrderParam INT)
+BEGIN
+  CALL EventSubscriptionSearch097b(Name, Description, NULL, NULL, BeginDate, EndDate, JobType, State, UserCode, StartIdx,
+    EndIdx, OrderParam, AllWords2Search);
+  SELECT g.Id, g.Name, g.Description, g.Event, g.BeginDate, g.EndDate, g.State, g.JobType, g.EventName, g.RowNumber, g.TotalRows,
+    g.HasMoreEntities FROM EventSubscriptionPage097b g ORDER BY g.RowNumber;
+END;;
+DROP PROCEDURE IF EXISTS EventSubscriptionEventSubscriptionSearch_2;;
+CREATE PROCEDURE EventSubscriptionEventSubscriptionSearch_2(AllWords2Search TEXT, ExactPhrase2Search TEXT, OneOrMoreWords2Search TEXT,
+  WordsToExclude2Search TEXT, Name TEXT, Description TEXT, BeginDate DATETIME(6), EndDate DATETIME(6), JobType INT, State INT,
+  UserCode TEXT, StartIdx BIGINT, EndIdx BIGINT, OrderParam INT)
+BEGIN
+  CALL EventSubscriptionSearch097b(Name, Description, NULL, NULL, BeginDate, EndDate, JobType, State, UserCode, StartIdx,
+    EndIdx, OrderParam, AllWords2Search);
+  SELECT g.Id, g.Name, g.Description, g.Event, g.BeginDate, g.EndDate, g.State, g.JobType, g.EventName, g.RowNumber, g.TotalRows,
+    g.HasMoreEntities FROM EventSubscriptionPage097b g ORDER BY g.RowNumber;
+END;;
+
+DELIMITER ;
