@@ -1,0 +1,43 @@
+-- Issue 97: supplier annual purchasing plan searches with the filters their callers (033's plan service) set
+-- applied where the generated ones took them and applied none: a plan's acquisitions and needs
+-- (AnnualPurchasingPlanNASupplier) by the plan they belong to (AnnualPurchasingPlanSupplierAPPId), and the plans
+-- by the location of one of their acquisitions and needs and by their global value (BudgetGlobalValue).
+
+DELIMITER ;;
+
+-- GetAcquisitionsAndNeedsSupplierByAPPId (with and without audit fields): the acquisitions and needs of the plan
+-- APPId. In the order of OrderParam (IdASC 0, IdDESC 1), else by id.
+DROP PROCEDURE IF EXISTS AnnualPurchasingPlanNASupplierGetAcquisitionsAndNeedsSu_16462c54;;
+CREATE PROCEDURE AnnualPurchasingPlanNASupplierGetAcquisitionsAndNeedsSu_16462c54(APPId BIGINT, StartIdx BIGINT,
+  EndIdx BIGINT, OrderParam INT)
+  SELECT p.*, p.TotalRows > EndIdx AS HasMoreEntities FROM (
+    SELECT t.*, ROW_NUMBER() OVER (ORDER BY CASE WHEN OrderParam = 0 THEN t.Id END, CASE WHEN OrderParam = 1 THEN t.Id END DESC,
+      t.Id) AS RowNumber, COUNT(*) OVER () AS TotalRows
+    FROM AnnualPurchasingPlanNASupplier t WHERE t.AnnualPurchasingPlanSupplierAPPId = APPId) p
+  WHERE p.RowNumber BETWEEN StartIdx AND EndIdx ORDER BY p.RowNumber;;
+
+DROP PROCEDURE IF EXISTS AnnualPurchasingPlanNASupplierGetAcquisitionsAndNeedsSu_a40e1301;;
+CREATE PROCEDURE AnnualPurchasingPlanNASupplierGetAcquisitionsAndNeedsSu_a40e1301(APPId BIGINT, StartIdx BIGINT,
+  EndIdx BIGINT, OrderParam INT)
+  CALL AnnualPurchasingPlanNASupplierGetAcquisitionsAndNeedsSu_16462c54(APPId, StartIdx, EndIdx, OrderParam);;
+
+-- SupplierAnnualPurchasingPlanSearchByAPP: the plans by the generated search's filters and by LocationCode (the
+-- location of one of their acquisitions and needs, like the value) and GlobalValueFrom/GlobalValueTo (their
+-- BudgetGlobalValue) when given. In the order of OrderParam (PublishingDate 0, 1, as generated), else by id.
+DROP PROCEDURE IF EXISTS AnnualPurchasingPlanSupplierSupplierAnnualPurchasingPla_1433a3de;;
+CREATE PROCEDURE AnnualPurchasingPlanSupplierSupplierAnnualPurchasingPla_1433a3de(Year INT, Company TEXT,
+  LocationCode TEXT, GlobalValueFrom DECIMAL(28,8), GlobalValueTo DECIMAL(28,8), StartIdx BIGINT, EndIdx BIGINT, OrderParam INT)
+  SELECT p.*, p.TotalRows > EndIdx AS HasMoreEntities FROM (
+    SELECT t.Id, NULL AS Entity, t.Year, t.PublishingDate, NULL AS GlobalValue, NULL AS Version, NULL AS Modified, t.State,
+      t.CurrencyCode, t.DecimalPlaces, t.PPI,
+      ROW_NUMBER() OVER (ORDER BY CASE WHEN OrderParam = 0 THEN t.PublishingDate END,
+        CASE WHEN OrderParam = 1 THEN t.PublishingDate END DESC, t.Id) AS RowNumber, COUNT(*) OVER () AS TotalRows
+    FROM AnnualPurchasingPlanSupplier t
+    WHERE (Year IS NULL OR t.Year = Year) AND (Company IS NULL OR t.Company LIKE Company)
+      AND (LocationCode IS NULL OR t.Id IN (SELECT n.AnnualPurchasingPlanSupplierAPPId FROM AnnualPurchasingPlanNASupplier n
+        WHERE n.LocationCode LIKE LocationCode))
+      AND (GlobalValueFrom IS NULL OR t.BudgetGlobalValue >= GlobalValueFrom)
+      AND (GlobalValueTo IS NULL OR t.BudgetGlobalValue <= GlobalValueTo)) p
+  WHERE p.RowNumber BETWEEN StartIdx AND EndIdx ORDER BY p.RowNumber;;
+
+DELIMITER ;
