@@ -1,7 +1,8 @@
 -- Issue 97: supplier annual purchasing plan searches with the filters their callers (033's plan service) set
 -- applied where the generated ones took them and applied none: a plan's acquisitions and needs
 -- (AnnualPurchasingPlanNASupplier) by the plan they belong to (AnnualPurchasingPlanSupplierAPPId), and the plans
--- by the location of one of their acquisitions and needs and by their global value (BudgetGlobalValue).
+-- by the location of one of their acquisitions and needs and by their global value (BudgetGlobalValue); a
+-- plan's needs by their categories.
 
 DELIMITER ;;
 
@@ -39,5 +40,29 @@ CREATE PROCEDURE AnnualPurchasingPlanSupplierSupplierAnnualPurchasingPla_1433a3d
       AND (GlobalValueFrom IS NULL OR t.BudgetGlobalValue >= GlobalValueFrom)
       AND (GlobalValueTo IS NULL OR t.BudgetGlobalValue <= GlobalValueTo)) p
   WHERE p.RowNumber BETWEEN StartIdx AND EndIdx ORDER BY p.RowNumber;;
+
+-- NeedsSupplierSearch: the needs (Type Need, 0, as 9_plans_071.sql's count reads them) of the plan APPId, with
+-- QuickSearch as generated and one of the comma separated CategoryCodes in their categories when given; by id.
+DROP PROCEDURE IF EXISTS AnnualPurchasingPlanNASupplierNeedsSupplierSearch_1;;
+CREATE PROCEDURE AnnualPurchasingPlanNASupplierNeedsSupplierSearch_1(APPId BIGINT, QuickSearch TEXT, CategoryCodes TEXT,
+  StartIdx BIGINT, EndIdx BIGINT)
+  SELECT p.*, p.TotalRows > EndIdx AS HasMoreEntities FROM (
+    SELECT t.Id, t.Description, t.ContactName, t.ContactPhone, t.ContactEmail, t.Categories, t.HasImportErrors,
+      t.ComplyWithMinimalPurchaseFromSmallProducers, t.HasItemsNotRelatedToTheArticle, t.TenderAssociatedToSMEs,
+      t.LotsAssociatedToSMEs, ROW_NUMBER() OVER (ORDER BY t.Id) AS RowNumber, COUNT(*) OVER () AS TotalRows
+    FROM AnnualPurchasingPlanNASupplier t
+    WHERE t.AnnualPurchasingPlanSupplierAPPId = APPId AND t.Type = 0
+      AND (QuickSearch IS NULL OR QuickSearch = '' OR MATCH(t.Categories, t.ContactEmail, t.ContactName, t.ContactPhone,
+        t.Description, t.LocationCode, t.LocationNorm, t.LocationVersion, t.OperationName, t.OperationReference, t.PPCName,
+        t.PPCUniqueName, t.SubProcedureTypeCode, t.UniqueIdentifier) AGAINST (QuickSearch IN BOOLEAN MODE))
+      AND (CategoryCodes IS NULL OR CategoryCodes = '' OR EXISTS (SELECT 1 FROM JSON_TABLE(CONCAT('["',
+        REPLACE(REPLACE(CategoryCodes, '"', ''), ',', '","'), '"]'), '$[*]' COLUMNS (Code VARCHAR(256) PATH '$')) c
+        WHERE c.Code <> '' AND t.Categories LIKE CONCAT('%', TRIM(c.Code), '%')))) p
+  WHERE p.RowNumber BETWEEN StartIdx AND EndIdx ORDER BY p.RowNumber;;
+
+DROP PROCEDURE IF EXISTS AnnualPurchasingPlanNASupplierNeedsSupplierSearch_2;;
+CREATE PROCEDURE AnnualPurchasingPlanNASupplierNeedsSupplierSearch_2(APPId BIGINT, QuickSearch TEXT, CategoryCodes TEXT,
+  StartIdx BIGINT, EndIdx BIGINT)
+  CALL AnnualPurchasingPlanNASupplierNeedsSupplierSearch_1(APPId, QuickSearch, CategoryCodes, StartIdx, EndIdx);;
 
 DELIMITER ;
