@@ -809,6 +809,32 @@ namespace AlneDex.Tests
         }
 
         [Test]
+        public void SimpleQuestionnaireService_GetActiveCompanyEvaluationQuestionnaireForCompanyByScope_AnswersOnlyTheScopesTheUserHasAccessTo()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            database.ExecuteNonQuery(database.GetSqlStringCommand("REPLACE INTO CompanyEvaluationQuestionnaire (Id, UniqueIdentifier, OwnerCompanyCode, Scope, EvaluationDocument, ActivationState) "
+                + "VALUES (9711, 'Q97E-1', 'C97E', 0, 2, 1), (9712, 'Q97E-2', 'C97E', 1, 3, 1), (9713, 'Q97E-3', 'O97E', 1, 4, 1)"));
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "SYSTEM", UserCode = "SYSTEM" };
+
+            using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost"))
+            using (var client = new SimpleQuestionnaireServiceClient(new EndpointAddress(host.Url + "/SimpleQuestionnaire/SimpleQuestionnaireService.svc"), new BasicHttpBinding()))
+            {
+                Func<bool, bool, string, GetActiveCompanyEvaluationQuestionnaireForCompanyByScopeQueryResultSetDataContract[]> search = (publicScope, privateScope, owner) => client.GetActiveCompanyEvaluationQuestionnaireForCompanyByScope(new GetActiveCompanyEvaluationQuestionnaireForCompanyByScopeRequestMessage(info)
+                {
+                    QueryParameters = new GetActiveCompanyEvaluationQuestionnaireForCompanyByScopeQueryParametersDataContract { OwnerCompanyCode = owner, HasAccessToPublicScope = publicScope, HasAccessToPrivateScope = privateScope }
+                }).QueryResult.Items.ToArray();
+                var shared = search(true, false, "C97E");
+                var exclusive = search(false, true, "C97E");
+                var none = search(true, true, "N97E");
+                database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE FROM CompanyEvaluationQuestionnaire WHERE Id BETWEEN 9711 AND 9713"));
+
+                Assert.AreEqual(SimpleQuestionnaireScopeDataContract.SharedEvaluation, shared.Single().Scope);
+                Assert.AreEqual(SimpleQuestionnaireScopeDataContract.CompanyExclusiveEvaluation, exclusive.Single().Scope);
+                Assert.AreEqual(0, none.Length);
+            }
+        }
+
+        [Test]
         public void TsaproxyService_CUDTSAProvider_StoresTheProvider_AndTSAProviderGetByIdAnswersIt()
         {
             Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
