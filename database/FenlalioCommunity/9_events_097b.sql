@@ -1,6 +1,7 @@
 -- Issue 97: event subscription searches with the filters their callers set applied where the generated ones
 -- took them and applied none: UserCode (a subscription whose owners, EventOwner, hold that key) and
--- EventNameList (the event names of the list, JSON rows of Value, one of which the subscription's name is).
+-- EventNameList (the event names of the list, JSON rows of Value, one of which the subscription's name is);
+-- the business events of a box by its address.
 
 DELIMITER ;;
 
@@ -139,5 +140,23 @@ BEGIN
   SELECT g.Id, g.Name, g.Description, g.Event, g.BeginDate, g.EndDate, g.State, g.JobType, g.EventName, g.RowNumber, g.TotalRows,
     g.HasMoreEntities FROM EventSubscriptionPage097b g ORDER BY g.RowNumber;
 END;;
+
+
+-- GetEventsBySourceIdentifier (with and without audit fields): the business events of the box of BoxAddress (their
+-- BusinessEventBox's Address) when given, by SourceIdentifier and IsMainEvent as generated; by id.
+DROP PROCEDURE IF EXISTS BusinessEventGetEventsBySourceIdentifier;;
+CREATE PROCEDURE BusinessEventGetEventsBySourceIdentifier(BoxAddress TEXT, SourceIdentifier TEXT, IsMainEvent BOOLEAN,
+  StartIdx BIGINT, EndIdx BIGINT, OrderParam INT)
+  SELECT p.*, p.TotalRows > EndIdx AS HasMoreEntities FROM (
+    SELECT t.*, ROW_NUMBER() OVER (ORDER BY t.Id) AS RowNumber, COUNT(*) OVER () AS TotalRows FROM BusinessEvent t
+    WHERE (BoxAddress IS NULL OR t.BusinessEventBoxEvents IN (SELECT b.Id FROM BusinessEventBox b WHERE b.Address = BoxAddress))
+      AND (SourceIdentifier IS NULL OR t.SourceIdentifier LIKE SourceIdentifier)
+      AND (IsMainEvent IS NULL OR t.IsMainEvent = IsMainEvent)) p
+  WHERE p.RowNumber BETWEEN StartIdx AND EndIdx ORDER BY p.RowNumber;;
+
+DROP PROCEDURE IF EXISTS BusinessEventGetEventsBySourceIdentifierWithoutAuditFields;;
+CREATE PROCEDURE BusinessEventGetEventsBySourceIdentifierWithoutAuditFields(BoxAddress TEXT, SourceIdentifier TEXT,
+  IsMainEvent BOOLEAN, StartIdx BIGINT, EndIdx BIGINT, OrderParam INT)
+  CALL BusinessEventGetEventsBySourceIdentifier(BoxAddress, SourceIdentifier, IsMainEvent, StartIdx, EndIdx, OrderParam);;
 
 DELIMITER ;
