@@ -1,7 +1,7 @@
 -- Issue 97: event subscription searches with the filters their callers set applied where the generated ones
 -- took them and applied none: UserCode (a subscription whose owners, EventOwner, hold that key) and
 -- EventNameList (the event names of the list, JSON rows of Value, one of which the subscription's name is);
--- the business events of a box by its address.
+-- the business events of a box by its address; the event catalogs by a text in their name or description.
 
 DELIMITER ;;
 
@@ -158,5 +158,22 @@ DROP PROCEDURE IF EXISTS BusinessEventGetEventsBySourceIdentifierWithoutAuditFie
 CREATE PROCEDURE BusinessEventGetEventsBySourceIdentifierWithoutAuditFields(BoxAddress TEXT, SourceIdentifier TEXT,
   IsMainEvent BOOLEAN, StartIdx BIGINT, EndIdx BIGINT, OrderParam INT)
   CALL BusinessEventGetEventsBySourceIdentifier(BoxAddress, SourceIdentifier, IsMainEvent, StartIdx, EndIdx, OrderParam);;
+
+
+-- GetEventCatalogByText (with and without audit fields): the event catalogs whose name or description is like
+-- InputString when given. In the order of OrderParam (Name 0, 1, VersionDate 2, 3, as generated), else by id.
+DROP PROCEDURE IF EXISTS EventCatalogGetEventCatalogByText;;
+CREATE PROCEDURE EventCatalogGetEventCatalogByText(InputString TEXT, StartIdx BIGINT, EndIdx BIGINT, OrderParam INT)
+  SELECT p.*, p.TotalRows > EndIdx AS HasMoreEntities FROM (
+    SELECT t.*, ROW_NUMBER() OVER (ORDER BY CASE WHEN OrderParam = 0 THEN t.Name END, CASE WHEN OrderParam = 1 THEN t.Name END DESC,
+      CASE WHEN OrderParam = 2 THEN t.VersionDate END, CASE WHEN OrderParam = 3 THEN t.VersionDate END DESC, t.Id) AS RowNumber,
+      COUNT(*) OVER () AS TotalRows
+    FROM EventCatalog t WHERE (InputString IS NULL OR t.Name LIKE InputString OR t.Description LIKE InputString)) p
+  WHERE p.RowNumber BETWEEN StartIdx AND EndIdx ORDER BY p.RowNumber;;
+
+DROP PROCEDURE IF EXISTS EventCatalogGetEventCatalogByTextWithoutAuditFields;;
+CREATE PROCEDURE EventCatalogGetEventCatalogByTextWithoutAuditFields(InputString TEXT, StartIdx BIGINT, EndIdx BIGINT,
+  OrderParam INT)
+  CALL EventCatalogGetEventCatalogByText(InputString, StartIdx, EndIdx, OrderParam);;
 
 DELIMITER ;
