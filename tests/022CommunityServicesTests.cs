@@ -321,7 +321,7 @@ namespace AlneDex.Tests
             Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
             database.ExecuteNonQuery(database.GetSqlStringCommand(
                 "REPLACE INTO Company (Id, Code, Name) VALUES (72400, 'G3-SUP', 'G3 Supplier'), (72401, 'G3-BUY', 'G3 Buyer'); " +
-                "REPLACE INTO ContractNotice (Id, UniqueIdentifier, ContractNoticeState, ManagingAuthorityCompanyCode, RequestOnlinePublishingDate) VALUES " +
+                "REPLACE INTO ContractNotice (Id, UniqueIdentifier, ContractNoticeState, ManagingAuthorityCompanyCode, RequestOnlinePublishingDate, ContractNoticeState, InvitationScope) VALUES " +
                 "(72400, 'G3-CN1', 6, 'G3-BUY', '2026-01-01'), (72401, 'G3-CN2', 6, 'G3-BUY', '2026-01-02'), (72402, 'G3-CN3', 6, 'G3-BUY', '2026-01-03'); " +
                 "REPLACE INTO ContractNoticeAccessList (Id, Company, ContractNotice, HasAccess, AccessMethod) VALUES (72400, 72400, 72400, 1, 0), (72401, 72400, 72401, 1, 0), (72402, 72400, 72402, 1, 10)"));
             var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "SYSTEM", UserCode = "SYSTEM" };
@@ -2079,6 +2079,29 @@ namespace AlneDex.Tests
                 database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE FROM ContractNotice WHERE Id IN (97101, 97102, 97103)"));
 
                 Assert.AreEqual("H97B-CN2 H97B/REF/2", byReference);
+                Assert.AreEqual("", none);
+            }
+        }
+
+        [Test]
+        public void TenderingService_ContractNoticePrivateSearch_ByBuyer_AnswersOnlyTheNoticesOfThatBuyer_AndNoneForAnotherBuyer()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            database.ExecuteNonQuery(database.GetSqlStringCommand("REPLACE INTO Company (Id, Code, Name) VALUES (97201, 'H97C-A', 'Acme H97C'), (97202, 'H97C-B', 'Beta H97C'); "
+                + "REPLACE INTO ContractNotice (Id, UniqueIdentifier, RequestReference, ManagingAuthorityCompanyCode, RequestOnlinePublishingDate, ContractNoticeState, InvitationScope) VALUES "
+                + "(97201, 'H97C-CN1', 'H97C/REF/1', 'H97C-A', NOW(), 6, 0), (97202, 'H97C-CN2', 'H97C/REF/2', 'H97C-B', NOW(), 6, 0), (97203, 'H97C-CN3', 'H97C/REF/3', 'H97C-A', NOW(), 6, 0)"));
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "SYSTEM", UserCode = "SYSTEM" };
+
+            using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost"))
+            using (var client = new TenderingServiceClient(new EndpointAddress(host.Url + "/Tendering/TenderingService.svc"), new BasicHttpBinding()))
+            {
+                Func<string, string> search = buyer => string.Join(" ", client.ContractNoticePrivateSearch(new ContractNoticePrivateSearchRequestMessage(info)
+                    { QueryParameters = new ContractNoticePrivateSearchQueryParametersDataContract { Buyer = buyer, RequestReference = "H97C/REF/%" } })
+                    .QueryResult?.Items.Select(n => n.UniqueIdentifier + " " + n.ManagingAuthorityCompanyName) ?? new string[0]);
+                string byBuyer = search("Beta H97C"), none = search("Gama H97C");
+                database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE FROM ContractNotice WHERE Id IN (97201, 97202, 97203); DELETE FROM Company WHERE Id IN (97201, 97202)"));
+
+                Assert.AreEqual("H97C-CN2 Beta H97C", byBuyer);
                 Assert.AreEqual("", none);
             }
         }
