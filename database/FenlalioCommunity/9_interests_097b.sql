@@ -1,5 +1,5 @@
 
--- Issue 97: the interests' search, with each filter its callers set applied where the generated one took
+-- Issue 97: the interests' searches, with each filter its callers set applied where the generated ones took
 -- it and applied none (the owner company, creation day, target price, procedure profile, market, location,
 -- buyer, categories and VAT).
 
@@ -73,5 +73,75 @@ CREATE PROCEDURE InterestInterestSearch_2(InAdminMode BOOLEAN, IsSystemAdministr
   CALL InterestSearch097(InAdminMode, IsSystemAdministrator, Code, Reference, Title, Description, Scope, State, CreatedBy, CreatedOn, CreateDateFrom,
     CreateDateTo, TargetPriceBetween, BusinessProcess, Country, Buyer, CategoryCode, Market, ProcedureProfileType, MainCategoryCALVALIO,
     MainCategoryLocation, VAT, CreationType, StartIdx, EndIdx, OrderParam, AllWords2Search);;
+
+
+-- InterestAccountCompanyInterestSearch: the interests of the owner company of code CompanyCode whose Reference,
+-- Title or Description is like TextToSearch, each when given; by id.
+DROP PROCEDURE IF EXISTS InterestAccountCompanyInterestSearch;;
+CREATE PROCEDURE InterestAccountCompanyInterestSearch(CompanyCode TEXT, TextToSearch TEXT, StartIdx BIGINT, EndIdx BIGINT, OrderParam INT)
+  SELECT p.*, p.TotalRows > EndIdx AS HasMoreEntities FROM (
+    SELECT t.Id, t.Reference, t.Description, t.CreateDate, t.CreatedBy, t.Scope, t.ActivationState AS State,
+      ROW_NUMBER() OVER (ORDER BY t.Id) AS RowNumber, COUNT(*) OVER () AS TotalRows
+    FROM Interest t LEFT JOIN Company c ON c.Id = t.Owner
+    WHERE (CompanyCode IS NULL OR c.Code LIKE CompanyCode) AND (TextToSearch IS NULL OR t.Reference LIKE TextToSearch
+      OR t.Title LIKE TextToSearch OR t.Description LIKE TextToSearch)) p
+  WHERE p.RowNumber BETWEEN StartIdx AND EndIdx ORDER BY p.RowNumber;;
+
+-- InterestInterestLastModifiedObjects: the interests of the owner company of code CompanyCode last changed by
+-- the user of code UserCode (VersionAuthor), each when given; by id.
+DROP PROCEDURE IF EXISTS InterestInterestLastModifiedObjects;;
+CREATE PROCEDURE InterestInterestLastModifiedObjects(CompanyCode TEXT, UserCode TEXT, StartIdx BIGINT, EndIdx BIGINT)
+  SELECT p.*, p.TotalRows > EndIdx AS HasMoreEntities FROM (
+    SELECT NULL AS ClassName, t.Id, NULL AS Name, ROW_NUMBER() OVER (ORDER BY t.Id) AS RowNumber, COUNT(*) OVER () AS TotalRows
+    FROM Interest t LEFT JOIN Company c ON c.Id = t.Owner
+    WHERE (CompanyCode IS NULL OR c.Code LIKE CompanyCode) AND (UserCode IS NULL OR t.VersionAuthor LIKE UserCode)) p
+  WHERE p.RowNumber BETWEEN StartIdx AND EndIdx ORDER BY p.RowNumber;;
+
+
+-- InterestCompanySearchWithInterestsAfterPublish_1 to _4: the companies, but the one of code
+-- CompanyCode2ExcludeFromResults, with name, VAT and DUNS like CompanyName, VAT and DUNS and tender country like
+-- CountryCode (or its division in CountryCodeChilds), that own an active interest (ActivationState 1) with the
+-- words of QuickSearch and a category of CategoryCodes and, where the interest asks for it (ByMarket,
+-- ByBusinessProcess, ByValue, ByArea), whose market is the one of MarketCode, a procedure profile named
+-- ProcedureProfileName, whose price range (and currency) holds BasePrice and a location that is RequestCountry,
+-- each when given; each with its tender country; by id. RequestUniqueIdentifier names the published request,
+-- whose values its callers send in the others.
+DROP PROCEDURE IF EXISTS InterestCompanySearchWithInterestsAfterPublish097;;
+CREATE PROCEDURE InterestCompanySearchWithInterestsAfterPublish097(RequestUniqueIdentifier TEXT, CompanyCode2ExcludeFromResults TEXT, QuickSearch TEXT, MarketCode TEXT, ProcedureProfileName TEXT, BasePrice DECIMAL(28,8), BasePriceCurrency TEXT, RequestCountry TEXT,
+  CategoryCodes LONGTEXT, CompanyName TEXT, VAT TEXT, DUNS TEXT, CountryCode TEXT, CountryCodeChilds LONGTEXT, StartIdx BIGINT, EndIdx BIGINT)
+  SELECT p.*, p.TotalRows > EndIdx AS HasMoreEntities FROM (
+    SELECT c.Code AS CompanyCode, c.Name AS CompanyName, c.CountryTenderCode AS CountryCode, c.CountryTenderVersion AS CountryVersion,
+      c.CountryTenderNorm AS CountryNorm, ROW_NUMBER() OVER (ORDER BY c.Id) AS RowNumber, COUNT(*) OVER () AS TotalRows
+    FROM Company c
+    WHERE (CompanyCode2ExcludeFromResults IS NULL OR c.Code <> CompanyCode2ExcludeFromResults)
+      AND (CompanyName IS NULL OR c.Name LIKE CompanyName) AND (VAT IS NULL OR c.VAT LIKE VAT) AND (DUNS IS NULL OR c.DUNS LIKE DUNS)
+      AND (CountryCode IS NULL OR c.CountryTenderCode LIKE CountryCode OR c.CountryDivisionTenderCode IN (SELECT COALESCE(j.Id, j.Value) FROM JSON_TABLE(CountryCodeChilds, '$[*]' COLUMNS (Id VARCHAR(256) PATH '$.Id',
+          Value VARCHAR(256) PATH '$.Value')) j))
+      AND EXISTS (SELECT 1 FROM Interest i WHERE i.Owner = c.Id AND i.ActivationState = 1
+        AND (QuickSearch IS NULL OR QuickSearch = '' OR MATCH(i.Description, i.PriceCurrencyCode, i.Reference, i.StarterUsersGroup, i.Title)
+          AGAINST (QuickSearch IN BOOLEAN MODE))
+        AND (CategoryCodes IS NULL OR EXISTS (SELECT 1 FROM InterestCategoryRefData r WHERE i.Id IN (r.InterestInterestCategories,
+          r.InterestManuallyIntroducedCategories) AND r.InterestCategoryCode IN (SELECT COALESCE(j.Id, j.Value) FROM JSON_TABLE(CategoryCodes, '$[*]' COLUMNS (Id VARCHAR(256) PATH '$.Id',
+            Value VARCHAR(256) PATH '$.Value')) j)))
+        AND (MarketCode IS NULL OR i.ByMarket IS NOT TRUE OR EXISTS (SELECT 1 FROM Market m WHERE m.Id = i.TenderMarket AND m.Code = MarketCode))
+        AND (ProcedureProfileName IS NULL OR i.ByBusinessProcess IS NOT TRUE OR EXISTS (SELECT 1 FROM InterestProcedureProfile r
+          WHERE r.InterestTenderProcedureProfiles = i.Id AND r.Name = ProcedureProfileName))
+        AND (BasePrice IS NULL OR i.ByValue IS NOT TRUE OR ((i.MinPriceValue IS NULL OR i.MinPriceValue <= BasePrice)
+          AND (i.MaxPriceValue IS NULL OR BasePrice <= i.MaxPriceValue) AND (i.PriceCurrencyCode IS NULL OR i.PriceCurrencyCode = BasePriceCurrency)))
+        AND (RequestCountry IS NULL OR i.ByArea IS NOT TRUE OR EXISTS (SELECT 1 FROM InterestCountryAndRegions a WHERE a.Interest = i.Id
+          AND RequestCountry IN (a.SelectedLocationCode, a.SelectedLocationLevel1Code))))) p
+  WHERE p.RowNumber BETWEEN StartIdx AND EndIdx ORDER BY p.RowNumber;;
+DROP PROCEDURE IF EXISTS InterestCompanySearchWithInterestsAfterPublish_1;;
+CREATE PROCEDURE InterestCompanySearchWithInterestsAfterPublish_1(RequestUniqueIdentifier TEXT, CompanyCode2ExcludeFromResults TEXT, QuickSearch TEXT, MarketCode TEXT, ProcedureProfileName TEXT, BasePrice DECIMAL(28,8), BasePriceCurrency TEXT, RequestCountry TEXT, CategoryCodes LONGTEXT, CompanyName TEXT, VAT TEXT, DUNS TEXT, CountryCode TEXT, CountryCodeChilds LONGTEXT, StartIdx BIGINT, EndIdx BIGINT)
+  CALL InterestCompanySearchWithInterestsAfterPublish097(RequestUniqueIdentifier, CompanyCode2ExcludeFromResults, QuickSearch, MarketCode, ProcedureProfileName, BasePrice, BasePriceCurrency, RequestCountry, CategoryCodes, CompanyName, VAT, DUNS, CountryCode, CountryCodeChilds, StartIdx, EndIdx);;
+DROP PROCEDURE IF EXISTS InterestCompanySearchWithInterestsAfterPublish_2;;
+CREATE PROCEDURE InterestCompanySearchWithInterestsAfterPublish_2(RequestUniqueIdentifier TEXT, CompanyCode2ExcludeFromResults TEXT, QuickSearch TEXT, MarketCode TEXT, ProcedureProfileName TEXT, BasePrice DECIMAL(28,8), BasePriceCurrency TEXT, RequestCountry TEXT, CategoryCodes LONGTEXT, CompanyName TEXT, VAT TEXT, DUNS TEXT, CountryCode TEXT, CountryCodeChilds LONGTEXT, StartIdx BIGINT, EndIdx BIGINT)
+  CALL InterestCompanySearchWithInterestsAfterPublish097(RequestUniqueIdentifier, CompanyCode2ExcludeFromResults, QuickSearch, MarketCode, ProcedureProfileName, BasePrice, BasePriceCurrency, RequestCountry, CategoryCodes, CompanyName, VAT, DUNS, CountryCode, CountryCodeChilds, StartIdx, EndIdx);;
+DROP PROCEDURE IF EXISTS InterestCompanySearchWithInterestsAfterPublish_3;;
+CREATE PROCEDURE InterestCompanySearchWithInterestsAfterPublish_3(RequestUniqueIdentifier TEXT, CompanyCode2ExcludeFromResults TEXT, QuickSearch TEXT, MarketCode TEXT, ProcedureProfileName TEXT, BasePrice DECIMAL(28,8), BasePriceCurrency TEXT, RequestCountry TEXT, CategoryCodes LONGTEXT, CompanyName TEXT, VAT TEXT, DUNS TEXT, CountryCode TEXT, CountryCodeChilds LONGTEXT, StartIdx BIGINT, EndIdx BIGINT)
+  CALL InterestCompanySearchWithInterestsAfterPublish097(RequestUniqueIdentifier, CompanyCode2ExcludeFromResults, QuickSearch, MarketCode, ProcedureProfileName, BasePrice, BasePriceCurrency, RequestCountry, CategoryCodes, CompanyName, VAT, DUNS, CountryCode, CountryCodeChilds, StartIdx, EndIdx);;
+DROP PROCEDURE IF EXISTS InterestCompanySearchWithInterestsAfterPublish_4;;
+CREATE PROCEDURE InterestCompanySearchWithInterestsAfterPublish_4(RequestUniqueIdentifier TEXT, CompanyCode2ExcludeFromResults TEXT, QuickSearch TEXT, MarketCode TEXT, ProcedureProfileName TEXT, BasePrice DECIMAL(28,8), BasePriceCurrency TEXT, RequestCountry TEXT, CategoryCodes LONGTEXT, CompanyName TEXT, VAT TEXT, DUNS TEXT, CountryCode TEXT, CountryCodeChilds LONGTEXT, StartIdx BIGINT, EndIdx BIGINT)
+  CALL InterestCompanySearchWithInterestsAfterPublish097(RequestUniqueIdentifier, CompanyCode2ExcludeFromResults, QuickSearch, MarketCode, ProcedureProfileName, BasePrice, BasePriceCurrency, RequestCountry, CategoryCodes, CompanyName, VAT, DUNS, CountryCode, CountryCodeChilds, StartIdx, EndIdx);;
 
 DELIMITER ;
