@@ -347,7 +347,7 @@ namespace AlneDex.Tests
             Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
             database.ExecuteNonQuery(database.GetSqlStringCommand(
                 "REPLACE INTO Company (Id, Code, Name) VALUES (72400, 'G3-SUP', 'G3 Supplier'), (72401, 'G3-BUY', 'G3 Buyer'); " +
-                "REPLACE INTO ContractNotice (Id, UniqueIdentifier, ContractNoticeState, ManagingAuthorityCompanyCode, RequestOnlinePublishingDate, ContractNoticeState, InvitationScope) VALUES " +
+                "REPLACE INTO ContractNotice (Id, UniqueIdentifier, ContractNoticeState, ManagingAuthorityCompanyCode, RequestOnlinePublishingDate) VALUES " +
                 "(72400, 'G3-CN1', 6, 'G3-BUY', '2026-01-01'), (72401, 'G3-CN2', 6, 'G3-BUY', '2026-01-02'), (72402, 'G3-CN3', 6, 'G3-BUY', '2026-01-03'); " +
                 "REPLACE INTO ContractNoticeAccessList (Id, Company, ContractNotice, HasAccess, AccessMethod) VALUES (72400, 72400, 72400, 1, 0), (72401, 72400, 72401, 1, 0), (72402, 72400, 72402, 1, 10)"));
             var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "SYSTEM", UserCode = "SYSTEM" };
