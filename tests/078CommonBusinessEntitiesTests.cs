@@ -631,5 +631,37 @@ namespace AlneDex.Tests
                 Fenlalio.CommonLibrary.Entities.Documents.Signature.Repository = (Fenlalio.CommonLibrary.Entities.Documents.SignatureRepository)previous[2];
             }
         }
+
+        [Test]
+        public void GetEventsByBoxAddress_AnswersTheEventsOfTheBoxAndAuthorButTheIgnoredEventName()
+        {
+            // Three events: one of the box, company and user asked for, one of them with the name to ignore,
+            // one of another box.
+            var database = Microsoft.Practices.EnterpriseLibrary.Data.DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            string clean = "DELETE FROM BusinessEvent WHERE Id BETWEEN 97301 AND 97303; DELETE FROM BusinessEventBox WHERE Id BETWEEN 97301 AND 97302;";
+            database.ExecuteNonQuery(database.GetSqlStringCommand(clean
+                + "INSERT INTO BusinessEventBox (Id, Address) VALUES (97301, 'MP:ppi-97c'), (97302, 'MP:ppi-97c-other');"
+                + "INSERT INTO BusinessEvent (Id, UniqueIdentifier, EventTypeName, AuthorCompanyCode, AuthorLoginName, BusinessEventBoxEvents) VALUES"
+                + " (97301, 'be-97c-1', 'MessageSent', 'C97C', 'U97C', 97301), (97302, 'be-97c-2', 'FirstView', 'C97C', 'U97C', 97301),"
+                + " (97303, 'be-97c-3', 'MessageSent', 'C97C', 'U97C', 97302)"));
+            try
+            {
+                Func<string, CustomList<BusinessEvent>> events = address =>
+                {
+                    var bt = new GetEventsByBoxAddressBusinessTransaction(new ApplicationInfo(), new SessionInfo(), new ProcessInfo());
+                    bt.Input = new GetEventsByBoxAddressBusinessTransactionInput { QueryParameters = new GetEventsByBoxAddressQueryParameters
+                        { Address = address, CompanyCode = "C97C", UserCode = "U97C", EventNameToIgnore = "FirstView", StartIdx = 1, EndIdx = 10 } };
+                    bt.Execute();
+                    return bt.Output.QueryResult;
+                };
+
+                Assert.That(events("MP:ppi-97c").Select(e => e.UniqueIdentifier), Is.EqualTo(new[] { "be-97c-1" }));
+                Assert.That(events("MP:ppi-97c-none"), Is.Empty);
+            }
+            finally
+            {
+                database.ExecuteNonQuery(database.GetSqlStringCommand(clean));
+            }
+        }
     }
 }
