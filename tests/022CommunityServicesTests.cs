@@ -2183,6 +2183,34 @@ namespace AlneDex.Tests
         }
 
         [Test]
+        public void TenderingService_GetContractNoticeMessagesBeforeInterest_AnswersOnlyTheNoticesMessageInItsPortal_AndNoneForAnotherPortal()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            database.ExecuteNonQuery(database.GetSqlStringCommand("REPLACE INTO Portal (Id, Code, Name) VALUES (97701, 'H97H-P1', 'Portal H97H'), (97702, 'H97H-P2', 'Outro H97H'); "
+                + "REPLACE INTO MarketplaceConfiguration (Id, Code, PortalMarketplaces) VALUES (97701, 'H97H-MKT1', 97701), (97702, 'H97H-MKT2', 97702); "
+                + "REPLACE INTO ContractNotice (Id, UniqueIdentifier, MarketplaceName) VALUES (97701, 'H97H-CN1', 'H97H-MKT1'), (97702, 'H97H-CN2', 'H97H-MKT1'), (97703, 'H97H-CN3', 'H97H-MKT2'); "
+                + "REPLACE INTO AmendmentNotice (Id, ContractNoticeAmendments, RequestAmendmentUniqueIdentifier) VALUES (97701, 97701, 'H97H-AM1'); "
+                + "REPLACE INTO Message (Id, MessageType, Subject, ObjectReference, MessageDate) VALUES (97701, 2, 'Rectificacao H97H', 'H97H-AM1', '2026-03-04 10:00:00'), "
+                + "(97702, 2, 'Outra H97H', NULL, '2026-03-05 10:00:00'), (97703, 2, 'Terceira H97H', NULL, '2026-03-06 10:00:00'); "
+                + "REPLACE INTO ContractNoticePublicMessages (OwnerId, ItemId) VALUES (97701, 97701), (97702, 97702), (97703, 97703)"));
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "SYSTEM", UserCode = "SYSTEM" };
+
+            using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost"))
+            using (var client = new TenderingServiceClient(new EndpointAddress(host.Url + "/Tendering/TenderingService.svc"), new BasicHttpBinding()))
+            {
+                Func<string, string> messages = portal => string.Join(" ", client.GetContractNoticeMessagesBeforeInterest(new GetContractNoticeMessagesBeforeInterestRequestMessage(info)
+                    { QueryParameters = new GetContractNoticeMessagesBeforeInterestQueryParametersDataContract { ContractUniqueIdentifier = "H97H-CN1", PortalCode = portal } })
+                    .QueryResult?.Items.Select(m => m.MessageId + " " + m.MessageType + " " + m.Subject + " " + m.ObjectReference + " " + m.MessageDate.ToString("yyyy-MM-dd HH:mm") + " " + m.AmendmentUniqueIdentifier) ?? new string[0]);
+                string inPortal = messages("H97H-P1"), none = messages("H97H-P2");
+                database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE FROM ContractNoticePublicMessages WHERE OwnerId IN (97701, 97702, 97703); DELETE FROM Message WHERE Id IN (97701, 97702, 97703); "
+                    + "DELETE FROM AmendmentNotice WHERE Id = 97701; DELETE FROM ContractNotice WHERE Id IN (97701, 97702, 97703); DELETE FROM MarketplaceConfiguration WHERE Id IN (97701, 97702); DELETE FROM Portal WHERE Id IN (97701, 97702)"));
+
+                Assert.AreEqual("97701 SUPPLIER Rectificacao H97H H97H-AM1 2026-03-04 10:00 H97H-AM1", inPortal);
+                Assert.AreEqual("", none);
+            }
+        }
+
+        [Test]
         public void OperationsService_PublicOperationSearch_AnswersEachOperationWithItsCompanysName()
         {
             Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
