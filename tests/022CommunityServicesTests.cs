@@ -1755,6 +1755,41 @@ namespace AlneDex.Tests
         }
 
         [Test]
+        public void AppService_SupplierAnnualPurchasingPlanNASearch_AnswersOnlyTheAcquisitionThatMatchesTheFilters_AndNoneForAnUnknownCompany()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            database.ExecuteNonQuery(database.GetSqlStringCommand(
+                "REPLACE INTO Company (Id, Code, Name) VALUES (97600, 'H97F-C1', 'Planos H97F'), (97601, 'H97F-C2', 'Outra H97F'); " +
+                "REPLACE INTO AnnualPurchasingPlanSupplier (Id, Company, Year, BaseState) VALUES (97600, 97600, 2097, 1), (97601, 97601, 2097, 1); " +
+                "REPLACE INTO AnnualPurchasingPlanNASupplier (Id, AnnualPurchasingPlanSupplierAPPId, Type, Description, Categories, ExpectedTotalValue, ExpectedBeginDate) VALUES " +
+                "(97600, 97600, 1, 'H97F match', 'CAT97A,CAT97B', 5000, 4), (97601, 97600, 1, 'H97F too dear', 'CAT97B', 90000, 4), " +
+                "(97602, 97601, 1, 'H97F other company', 'CAT97B', 5000, 4)"));
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "SYSTEM", UserCode = "SYSTEM" };
+            var query = new SupplierAnnualPurchasingPlanNASearchQueryParametersDataContract
+            {
+                ANtype = TypeLOVDataContract.Acquisition, Year = 2097, CategoryCode = "CAT97B,CAT97X", Company = "Planos H97F",
+                TotalValueFrom = 1000, TotalValueTo = 10000, BeginDateFrom = MonthLOVDataContract.March, BeginDateTo = MonthLOVDataContract.May
+            };
+
+            using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost"))
+            using (var client = new AppServiceClient(new EndpointAddress(host.Url + "/App/AppService.svc"), new BasicHttpBinding()))
+            {
+                var found = client.SupplierAnnualPurchasingPlanNASearch(new SupplierAnnualPurchasingPlanNASearchRequestMessage(info) { QueryParameters = query }).QueryResult.ToList();
+                query.Company = "Nobody H97F";
+                var none = client.SupplierAnnualPurchasingPlanNASearch(new SupplierAnnualPurchasingPlanNASearchRequestMessage(info) { QueryParameters = query }).QueryResult;
+                database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE FROM AnnualPurchasingPlanNASupplier WHERE Id BETWEEN 97600 AND 97602; " +
+                    "DELETE FROM AnnualPurchasingPlanSupplier WHERE Id IN (97600, 97601); DELETE FROM Company WHERE Id IN (97600, 97601)"));
+
+                CollectionAssert.AreEqual(new[] { "H97F match" }, found.Select(row => row.Description));
+                Assert.AreEqual(97600, found[0].AppId);
+                Assert.AreEqual(2097, found[0].Year);
+                Assert.AreEqual("Planos H97F", found[0].Entity);
+                // An empty page's list arrives as null over the binding.
+                Assert.IsTrue(none == null || !none.Any());
+            }
+        }
+
+        [Test]
         public void CertificatekbService_CUDRecognizedCertificate_StoresTheCertificate_AndRecognizedCertificateSearchQueryAnswersIt()
         {
             Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
