@@ -1,5 +1,6 @@
 -- What 082's tendering transactions read of the framework's messages: the message boxes (by
--- address) and their messages, as the paid documents widget reads them. Only the columns used.
+-- address) and their messages, as the paid documents widget and a notice's messages before interest
+-- (9_tendering_097c.sql) read them. Only the columns used.
 CREATE TABLE IF NOT EXISTS MessageBox (
   Id BIGINT AUTO_INCREMENT PRIMARY KEY,
   Address VARCHAR(512)
@@ -8,7 +9,10 @@ CREATE TABLE IF NOT EXISTS MessageBox (
 CREATE TABLE IF NOT EXISTS Message (
   Id BIGINT AUTO_INCREMENT PRIMARY KEY,
   MessageBoxMessagesId BIGINT,
-  MessageType INT
+  MessageType INT,
+  Subject TEXT,
+  ObjectReference VARCHAR(256),
+  MessageDate DATETIME(6)
 );
 
 DELIMITER ;;

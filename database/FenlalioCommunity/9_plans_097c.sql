@@ -24,6 +24,17 @@
 
 DELIMITER ;;
 
+-- The name of the sub procedure type of Code in the list AccessType/OwnerPortalCode/OwnerCompanyCode choose (above).
+DROP FUNCTION IF EXISTS AnnualPurchasingPlanNASupplierSubProcedureTypeName;;
+CREATE FUNCTION AnnualPurchasingPlanNASupplierSubProcedureTypeName(Code TEXT, AccessType INT, OwnerPortalCode TEXT,
+  OwnerCompanyCode TEXT) RETURNS TEXT READS SQL DATA
+  RETURN (SELECT i.Description FROM SubProcedureTypeItem i JOIN SupportData s ON s.Id = i.SubProcedureTypes
+    WHERE i.UniqueIdentifier = Code AND s.Type = 12 AND s.ActivationState = 1 AND (AccessType IS NULL OR s.AccessType = AccessType)
+      AND (s.OwnerCompanyCode = OwnerCompanyCode OR (s.OwnerCompanyCode IS NULL AND s.OwnerPortalCode = OwnerPortalCode)
+        OR (s.OwnerCompanyCode IS NULL AND s.OwnerPortalCode IS NULL))
+    ORDER BY CASE WHEN s.OwnerCompanyCode IS NOT NULL THEN 0 WHEN s.OwnerPortalCode IS NOT NULL THEN 1 ELSE 2 END, s.Id, i.Id
+    LIMIT 1);;
+
 -- AcquisitionsSupplierSearch (_1, whose twin _2, used when CategoryCodes is given, calls it): the acquisitions of
 -- the plan of APPId, with QuickSearch in their description or operation name, of one of the ProceduresTypes (a list,
 -- as JSON [{"Value":...}]) as their sub procedure type and with one of the comma separated CategoryCodes in their
@@ -37,13 +48,8 @@ CREATE PROCEDURE AnnualPurchasingPlanNASupplierAcquisitionsSupplierSearch_1(APPI
       t.BudgetOrigin, t.ExpectedTotalValue, t.ExpectedValueActualBudget, t.FutureBudgetRequired, t.FutureBudgetState, t.LocationCode,
       t.LocationVersion, t.LocationNorm, t.ContactName, t.ContactPhone, t.ContactEmail, t.Categories, t.PPCUniqueName, t.PPCName,
       t.OperationName, t.SubProcedureTypeCode,
-      (SELECT i.Description FROM SubProcedureTypeItem i JOIN SupportData s ON s.Id = i.SubProcedureTypes
-        WHERE i.UniqueIdentifier = t.SubProcedureTypeCode AND s.Type = 12 AND s.ActivationState = 1
-          AND (AccessType IS NULL OR s.AccessType = AccessType)
-          AND (s.OwnerCompanyCode = OwnerCompanyCode OR (s.OwnerCompanyCode IS NULL AND s.OwnerPortalCode = OwnerPortalCode)
-            OR (s.OwnerCompanyCode IS NULL AND s.OwnerPortalCode IS NULL))
-        ORDER BY CASE WHEN s.OwnerCompanyCode IS NOT NULL THEN 0 WHEN s.OwnerPortalCode IS NOT NULL THEN 1 ELSE 2 END, s.Id, i.Id
-        LIMIT 1) AS SubProcedureTypeName,
+      AnnualPurchasingPlanNASupplierSubProcedureTypeName(t.SubProcedureTypeCode, AccessType, OwnerPortalCode, OwnerCompanyCode)
+        AS SubProcedureTypeName,
       t.SeleccionAbreviadaAcuerdoMarco, t.UniqueIdentifier, t.HasImportErrors, t.ComplyWithMinimalPurchaseFromSmallProducers,
       t.HasItemsNotRelatedToTheArticle, t.TenderAssociatedToSMEs, t.LotsAssociatedToSMEs,
       ROW_NUMBER() OVER (ORDER BY t.Id) AS RowNumber, COUNT(*) OVER () AS TotalRows
@@ -77,13 +83,8 @@ CREATE PROCEDURE AnnualPurchasingPlanNASupplierGetAcquisitionsSupplierByAPPId(AP
       t.FutureBudgetState, t.ContactName, t.ContactPhone, t.ContactEmail, t.ComplyWithMinimalPurchaseFromSmallProducers,
       t.HasItemsNotRelatedToTheArticle, t.TenderAssociatedToSMEs, t.LotsAssociatedToSMEs, t.LocationCode, t.PPCId, t.PPCName,
       t.PPCUniqueName, t.OperationReference AS Reference,
-      (SELECT i.Description FROM SubProcedureTypeItem i JOIN SupportData s ON s.Id = i.SubProcedureTypes
-        WHERE i.UniqueIdentifier = t.SubProcedureTypeCode AND s.Type = 12 AND s.ActivationState = 1
-          AND (AccessType IS NULL OR s.AccessType = AccessType)
-          AND (s.OwnerCompanyCode = OwnerCompanyCode OR (s.OwnerCompanyCode IS NULL AND s.OwnerPortalCode = OwnerPortalCode)
-            OR (s.OwnerCompanyCode IS NULL AND s.OwnerPortalCode IS NULL))
-        ORDER BY CASE WHEN s.OwnerCompanyCode IS NOT NULL THEN 0 WHEN s.OwnerPortalCode IS NOT NULL THEN 1 ELSE 2 END, s.Id, i.Id
-        LIMIT 1) AS SubProcedureTypeName,
+      AnnualPurchasingPlanNASupplierSubProcedureTypeName(t.SubProcedureTypeCode, AccessType, OwnerPortalCode, OwnerCompanyCode)
+        AS SubProcedureTypeName,
       t.OperationName AS OpName, t.SeleccionAbreviadaAcuerdoMarco, t.HasImportErrors,
       ROW_NUMBER() OVER (ORDER BY t.PersistOrder, t.Id) AS RowNumber, COUNT(*) OVER () AS TotalRows
     FROM AnnualPurchasingPlanNASupplier t WHERE t.AnnualPurchasingPlanSupplierAPPId = APPId AND t.Type = 1) p
@@ -108,13 +109,8 @@ CREATE PROCEDURE AnnualPurchasingPlanNASupplierSupplierAnnualPurchasingP_4686439
   SELECT p.*, p.TotalRows > EndIdx AS HasMoreEntities FROM (
     SELECT a.Id AS AppId, c.Name AS Entity, a.Year, t.Categories, t.Description, t.ExpectedBeginDate AS BeginDate, t.ExpectedDuration,
       t.ExpectedDurationUnit, t.PPCUniqueName, t.PPCName AS ProcedureTypeName,
-      (SELECT i.Description FROM SubProcedureTypeItem i JOIN SupportData s ON s.Id = i.SubProcedureTypes
-        WHERE i.UniqueIdentifier = t.SubProcedureTypeCode AND s.Type = 12 AND s.ActivationState = 1
-          AND (AccessType IS NULL OR s.AccessType = AccessType)
-          AND (s.OwnerCompanyCode = OwnerCompanyCode OR (s.OwnerCompanyCode IS NULL AND s.OwnerPortalCode = OwnerPortalCode)
-            OR (s.OwnerCompanyCode IS NULL AND s.OwnerPortalCode IS NULL))
-        ORDER BY CASE WHEN s.OwnerCompanyCode IS NOT NULL THEN 0 WHEN s.OwnerPortalCode IS NOT NULL THEN 1 ELSE 2 END, s.Id, i.Id
-        LIMIT 1) AS SubProcedureTypeName,
+      AnnualPurchasingPlanNASupplierSubProcedureTypeName(t.SubProcedureTypeCode, AccessType, OwnerPortalCode, OwnerCompanyCode)
+        AS SubProcedureTypeName,
       t.ExpectedTotalValue AS TotalValue, t.LocationCode, t.LocationVersion, t.LocationNorm, t.ContactName, t.ContactPhone,
       t.ContactEmail, a.CurrencyCode, a.DecimalPlaces, a.APPVersionNumber AS Version, t.SeleccionAbreviadaAcuerdoMarco,
       ROW_NUMBER() OVER (ORDER BY CASE WHEN OrderParam = 0 THEN c.Name END, CASE WHEN OrderParam = 1 THEN c.Name END DESC,

@@ -2,12 +2,6 @@
 -- opportunity's detail and the contract notice's view), by the notice and the portal their callers set; the
 -- generated read applied the notice only and answered NULL for every column of the message.
 
--- The message's subject, the reference of the object it is about and its date (the framework's Message
--- members), which the stand-in Message table (7_tendering_082.sql) did not keep.
-ALTER TABLE Message ADD COLUMN IF NOT EXISTS Subject TEXT;
-ALTER TABLE Message ADD COLUMN IF NOT EXISTS ObjectReference VARCHAR(256);
-ALTER TABLE Message ADD COLUMN IF NOT EXISTS MessageDate DATETIME(6);
-
 DELIMITER ;;
 
 -- GetContractNoticeMessagesBeforeInterest: rows StartIdx to EndIdx of the public messages
