@@ -479,6 +479,45 @@ namespace AlneDex.Tests
         }
 
         [Test]
+        public void CompaniesService_GetCompanyResponsibleUserByCompanyCode_AnswersThePrimaryContactsCodeAndLogin()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            database.ExecuteNonQuery(database.GetSqlStringCommand("REPLACE INTO `User` (Id, Code) VALUES (101900, 'H101E-U'); "
+                + "REPLACE INTO UserAccess (Id, Code, UserName, Password, `User`) VALUES (101900, 'H101E-A', 'ana.h101e', 0x00, 101900); "
+                + "REPLACE INTO Company (Id, Code, Name, PrimaryContact) VALUES (101900, 'H101E-C', 'H101E Lda', 101900)"));
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "SYSTEM", UserCode = "SYSTEM" };
+
+            using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost"))
+            using (var client = new CompaniesServiceClient(new EndpointAddress(host.Url + "/Companies/CompaniesService.svc"), new BasicHttpBinding()))
+            {
+                var user = client.GetCompanyResponsibleUserByCompanyCode(new GetCompanyResponsibleUserByCompanyCodeRequestMessage(info) { CompanyCode = "H101E-C" }).QueryResult.Items.Single();
+                Assert.AreEqual("H101E-U ana.h101e", user.UserCode + " " + user.UserName);
+            }
+            database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE FROM Company WHERE Id = 101900; DELETE FROM UserAccess WHERE Id = 101900; DELETE FROM `User` WHERE Id = 101900"));
+        }
+
+        [Test]
+        public void CompaniesService_GetContactsFromCompanies_AnswersTheResponsibleUsersMailAndMobile_AndTheCompanysContact()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            database.ExecuteNonQuery(database.GetSqlStringCommand("REPLACE INTO `User` (Id, Code) VALUES (101901, 'H101E-V'); "
+                + "REPLACE INTO Company (Id, Code, Name, PrimaryContact) VALUES (101901, 'H101E-D', 'H101E Dois', 101901); "
+                + "REPLACE INTO Contact (Id, CompanyContact, UserContact, PhoneNumber, MobilePhone, FaxNumber, EmailAddress) VALUES "
+                + "(101901, 101901, NULL, '210000101', NULL, '210000199', 'geral@h101e.example'), (101902, NULL, 101901, NULL, '930000101', NULL, 'ana@h101e.example')"));
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "SYSTEM", UserCode = "SYSTEM" };
+
+            using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost"))
+            using (var client = new CompaniesServiceClient(new EndpointAddress(host.Url + "/Companies/CompaniesService.svc"), new BasicHttpBinding()))
+            {
+                var contact = client.GetContactsFromCompanies(new GetContactsFromCompaniesRequestMessage(info)
+                    { QueryParameters = new GetContactsFromCompaniesQueryParametersDataContract { CompanyCodes = new StringListDataRecord { "H101E-D" } } }).QueryResult.Items.Single();
+                Assert.AreEqual("ana@h101e.example 930000101 geral@h101e.example 210000101 210000199",
+                    string.Join(" ", contact.Email, contact.Mobile, contact.ContactEmailAddress, contact.ContactPhoneNumber, contact.ContactFaxNumber));
+            }
+            database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE FROM Contact WHERE Id IN (101901, 101902); DELETE FROM Company WHERE Id = 101901; DELETE FROM `User` WHERE Id = 101901"));
+        }
+
+        [Test]
         public void TenderingService_CUDContractSupplierBankInformation_StoresTheRowThroughItsGeneratedInsert()
         {
             Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
