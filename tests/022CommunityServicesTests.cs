@@ -1232,6 +1232,41 @@ namespace AlneDex.Tests
         }
 
         [Test]
+        public void UsersService_AccountCompanyMemberSearch_AndTheUsersReads_AnswerTheUsersLoginAndContact()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            database.ExecuteNonQuery(database.GetSqlStringCommand("REPLACE INTO Company (Id, Code, Name) VALUES (10101, 'H101C-C', 'H101C Lda');"
+                + "REPLACE INTO `User` (Id, Code, DisplayName) VALUES (10101, 'H101C-U1', 'Ana H101C'), (10102, 'H101C-U2', 'Rui H101C');"
+                + "REPLACE INTO Membership (Id, `User`, Company, State) VALUES (10101, 10101, 10101, 6), (10102, 10102, 10101, 6);"
+                + "REPLACE INTO UserAccess (Id, Code, UserName, Password, `User`, AccessType) VALUES (10101, 'H101C-A1', 'ana.h101c', x'00', 10101, 3), (10102, 'H101C-A2', 'rui.h101c', x'00', 10102, 0);"
+                + "REPLACE INTO Contact (Id, UserContact, EmailAddress, MobilePhone) VALUES (10101, 10101, 'ana@h101c.test', '910101101')"));
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "SYSTEM", UserCode = "SYSTEM" };
+            var ana = new StringListDataRecord(new[] { "H101C-U1" });
+
+            using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost"))
+            using (var client = new UsersServiceClient(new EndpointAddress(host.Url + "/Users/UsersService.svc"), new BasicHttpBinding()))
+            {
+                try
+                {
+                    Assert.AreEqual("H101C-U1 ana.h101c H101C-U2 rui.h101c", string.Join(" ", client.AccountCompanyMemberSearch(new AccountCompanyMemberSearchRequestMessage(info)
+                        { QueryParameters = new AccountCompanyMemberSearchQueryParametersDataContract { CompanyCode = "H101C-C" } }).QueryResult.Items.Select(m => m.Code + " " + m.UserName)));
+                    Assert.AreEqual("ana.h101c", client.GetUsersLabels(new GetUsersLabelsRequestMessage(info) { UserCodes = ana }).QueryResult.Items.Single().UserName);
+                    Assert.AreEqual("ana.h101c", client.GetUsersByIdList(new GetUsersByIdListRequestMessage(info) { Ids = new EntityIdListDataRecord { 10101 } }).QueryResult.Items.Single().UserName);
+                    var found = client.UserSearchByName(new UserSearchByNameRequestMessage(info) { QueryParameters = new UserSearchByNameQueryParametersDataContract { AllWords2Search = "H101C" } })
+                        .QueryResult.Items.Single(u => u.UserCode == "H101C-U1");
+                    Assert.AreEqual("ana.h101c 3", found.LoginName + " " + found.AccessType);
+                    var contact = client.GetContactsFromUsers(new GetContactsFromUsersRequestMessage(info) { QueryParameters = new GetContactsFromUsersQueryParametersDataContract { UserCodes = ana } }).QueryResult.Items.Single();
+                    Assert.AreEqual("Ana H101C ana@h101c.test 910101101", contact.Name + " " + contact.Email + " " + contact.Mobile);
+                }
+                finally
+                {
+                    database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE FROM Company WHERE Id = 10101; DELETE FROM `User` WHERE Id IN (10101, 10102);"
+                        + "DELETE FROM Membership WHERE Id IN (10101, 10102); DELETE FROM UserAccess WHERE Id IN (10101, 10102); DELETE FROM Contact WHERE Id = 10101"));
+                }
+            }
+        }
+
+        [Test]
         public void UsersService_InitMembershipAdministrativeUserDisplayModel_AnswersAnActiveMembershipAsActive()
         {
             Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");

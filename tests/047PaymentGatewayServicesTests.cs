@@ -155,6 +155,29 @@ namespace AlneDex.Tests
         }
 
         [Test]
+        public void InitPaymentModel_ThroughThePaymentGatewayHost_AnswersTheSignedInUsersContactEmailAsDefaultMBEmail()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioPaymentGateway");
+            database.ExecuteNonQuery(database.GetSqlStringCommand("REPLACE INTO Account (Id, AccountRef, Name) VALUES (10101, 'H101C-RCV', 'H101C receiver'); "
+                + "REPLACE INTO Party (Id, AccountParty, CompanyCode, PartyType) VALUES (10101, 10101, 'H101C-CO', 2); "
+                + "REPLACE INTO PaymentNote (Id, Reference, ReceiverAccount, Value, CurrencyCode, Status, ExpirationDate) VALUES (10101, 'H101C-PN', 10101, 10.00, 'EUR', 7, '2031-01-01')"));
+            Database community = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            community.ExecuteNonQuery(community.GetSqlStringCommand("REPLACE INTO Company (Id, Code, Name) VALUES (10101, 'H101C-CO', 'H101C Lda'); "
+                + "REPLACE INTO `User` (Id, Code, DisplayName) VALUES (10101, 'H101C-U', 'Ana H101C'); REPLACE INTO Contact (Id, UserContact, EmailAddress) VALUES (10101, 10101, 'ana@h101c.test')"));
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "H101C-CO", UserCode = "H101C-U" };
+
+            // The company and the user's contact are asked of the community host (093's Web.config: 8081).
+            using (StandInWebHost.Start("033_AlneDexServicesCommunityHost", 8081))
+            using (StandInWebHost host = StandInWebHost.Start("093_AlneDexPaymentGatewayWeb"))
+            using (var client = new CoreServiceClient(new EndpointAddress(host.Url + "/Core/CoreService.svc"), new BasicHttpBinding()))
+            {
+                Assert.AreEqual("ana@h101c.test", client.InitPaymentModel(new InitPaymentModelRequestMessage(info) { Reference = "H101C-PN" }).DefaultMBEmail);
+            }
+            database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE FROM PaymentNote WHERE Id = 10101; DELETE FROM Party WHERE Id = 10101; DELETE FROM Account WHERE Id = 10101"));
+            community.ExecuteNonQuery(community.GetSqlStringCommand("DELETE FROM Company WHERE Id = 10101; DELETE FROM `User` WHERE Id = 10101; DELETE FROM Contact WHERE Id = 10101"));
+        }
+
+        [Test]
         public void APaymentNote_IsCreatedFoundGivenAProofAndConfirmed_AndAnotherCancelled_ThroughThePaymentGatewayHost()
         {
             Database database = DatabaseFactory.CreateDatabase("FenlalioPaymentGateway");

@@ -178,11 +178,13 @@ CREATE PROCEDURE UserGetUsersAccessByCompanyId(CompanyId BIGINT, StartIdx BIGINT
   WHERE p.RowNumber BETWEEN StartIdx AND EndIdx ORDER BY p.RowNumber;;
 
 -- AccountCompanyMemberSearch: the members of the company of CompanyCode whose display name is like
--- TextToSearch, each when given, with their latest membership's state and date there, by id.
+-- TextToSearch, each when given, with their login (their first access's UserName) and their latest membership's
+-- state and date there, by id.
 DROP PROCEDURE IF EXISTS UserAccountCompanyMemberSearch;;
 CREATE PROCEDURE UserAccountCompanyMemberSearch(CompanyCode TEXT, TextToSearch TEXT, StartIdx BIGINT, EndIdx BIGINT, OrderParam INT)
   SELECT p.*, p.TotalRows > EndIdx AS HasMoreEntities FROM (
-    SELECT t.Code, NULL AS UserName, m.State AS MembershipState, m.CreateDate AS MembershipRequestDate,
+    SELECT t.Code, (SELECT a.UserName FROM UserAccess a WHERE a.`User` = t.Id ORDER BY a.Id LIMIT 1) AS UserName,
+      m.State AS MembershipState, m.CreateDate AS MembershipRequestDate,
       ROW_NUMBER() OVER (ORDER BY t.Id) AS RowNumber, COUNT(*) OVER () AS TotalRows
     FROM `User` t LEFT JOIN Membership m ON m.Id = (SELECT MAX(x.Id) FROM Membership x JOIN Company c ON c.Id = x.Company
         WHERE x.`User` = t.Id AND c.Code = CompanyCode)
