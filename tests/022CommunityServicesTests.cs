@@ -22,6 +22,7 @@ using Microsoft.Practices.EnterpriseLibrary.Data;
 using NUnit.Framework;
 using AlneDex.Services.Community.Contracts.Categories;
 using CommonCategories = AlneDex.CommonBusiness.Services.Contracts.Categories;
+using CommonEvents = AlneDex.CommonBusiness.Services.Contracts.Events;
 using Fenlalio.ReferenceData.Services.Contracts.Core;
 using AlneDex.Services.Community.Contracts.Tsaproxy;
 using AlneDex.Services.Community.Contracts.SimpleQuestionnaire;
@@ -701,6 +702,44 @@ namespace AlneDex.Tests
                     Assert.AreEqual(rows("EmailContent"), client.InitEmailContentManagementModel(new InitEmailContentManagementModelRequestMessage(info)).MatchingResult.Count);
                     Assert.AreEqual(rows("EmailTemplate"), client.InitEmailTemplateManagementModel(new InitEmailTemplateManagementModelRequestMessage(info)).MatchingResult.Count);
                     Assert.AreEqual(rows("EventSubscription"), client.InitEventSubscriptionCommunityManagementModel(new InitEventSubscriptionCommunityManagementModelRequestMessage(info)).MatchingResult.Count);
+                }
+                finally
+                {
+                    database.ExecuteNonQuery(database.GetSqlStringCommand(cleanup));
+                }
+            }
+        }
+
+        [Test]
+        public void EventsService_EventManagementModels_AnswerTheRowsIdAndNameNewestChangeFirst_AndTheRowsOfTheirNameFilter()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            const string cleanup = "DELETE FROM EmailContent WHERE Id BETWEEN 10101 AND 10103; DELETE FROM EmailTemplate WHERE Id BETWEEN 10101 AND 10103; DELETE FROM EventSubscription WHERE Id BETWEEN 10101 AND 10103";
+            const string values = " (Id, Name, CreateDate, VersionDate) VALUES (10101, 'H101 {0} 1', '2040-01-01', '2040-01-09'), (10102, 'H101 {0} 2', '2040-01-02', '2040-01-02'), (10103, 'H101 {0} 3', '2040-01-03', '2040-01-03')";
+            database.ExecuteNonQuery(database.GetSqlStringCommand(cleanup + "; INSERT INTO EmailTemplate" + string.Format(values, "template") + "; INSERT INTO EmailContent"
+                + string.Format(values, "content") + "; INSERT INTO EventSubscription" + string.Format(values, "subscription")));
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "SYSTEM", UserCode = "SYSTEM" };
+
+            using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost"))
+            using (var client = new EventsServiceClient(new EndpointAddress(host.Url + "/Events/EventsService.svc"), new BasicHttpBinding()))
+            {
+                var screens = new (string, Func<string, string>)[]
+                {
+                    ("template", name => string.Join("|", client.InitEmailTemplateManagementModel(new InitEmailTemplateManagementModelRequestMessage(info) { InitialSearchParameters = name == null ? null : new CommonEvents.EmailTemplateIndexedSearchQueryParametersDataContract { Name = name } }).MatchingResult.Take(3).Select(r => r.Id + " " + r.Name))),
+                    ("template", name => string.Join("|", client.InitEmailTemplateManagementBulkActionModel(new InitEmailTemplateManagementBulkActionModelRequestMessage(info) { InitialSearchParameters = name == null ? null : new CommonEvents.EmailTemplateIndexedSearchQueryParametersDataContract { Name = name } }).MatchingResult.Take(3).Select(r => r.Id + " " + r.Name))),
+                    ("content", name => string.Join("|", client.InitEmailContentManagementModel(new InitEmailContentManagementModelRequestMessage(info) { InitialSearchParameters = name == null ? null : new CommonEvents.EmailContentIndexedSearchQueryParametersDataContract { Name = name } }).MatchingResult.Take(3).Select(r => r.Id + " " + r.Name))),
+                    ("content", name => string.Join("|", client.InitEmailContentManagementBulkActionModel(new InitEmailContentManagementBulkActionModelRequestMessage(info) { InitialSearchParameters = name == null ? null : new CommonEvents.EmailContentIndexedSearchQueryParametersDataContract { Name = name } }).MatchingResult.Take(3).Select(r => r.Id + " " + r.Name))),
+                    ("subscription", name => string.Join("|", client.InitEventSubscriptionCommunityManagementModel(new InitEventSubscriptionCommunityManagementModelRequestMessage(info) { InitialSearchParameters = name == null ? null : new CommonEvents.EventSubscriptionIndexedSearchCommunityQueryParametersDataContract { Name = name } }).MatchingResult.Take(3).Select(r => r.Id + " " + r.Name))),
+                    ("subscription", name => string.Join("|", client.InitEventSubscriptionCommunityManagementBulkActionModel(new InitEventSubscriptionCommunityManagementBulkActionModelRequestMessage(info) { InitialSearchParameters = name == null ? null : new CommonEvents.EventSubscriptionIndexedSearchCommunityQueryParametersDataContract { Name = name } }).MatchingResult.Take(3).Select(r => r.Id + " " + r.Name)))
+                };
+                try
+                {
+                    foreach (var (kind, screen) in screens)
+                    {
+                        Assert.AreEqual(string.Format("10101 H101 {0} 1|10103 H101 {0} 3|10102 H101 {0} 2", kind), screen(null));
+                        Assert.AreEqual(string.Format("10102 H101 {0} 2", kind), screen(string.Format("H101 {0} 2", kind)));
+                    }
+                    Assert.AreEqual("", screens[4].Item2("H101 none"));
                 }
                 finally
                 {

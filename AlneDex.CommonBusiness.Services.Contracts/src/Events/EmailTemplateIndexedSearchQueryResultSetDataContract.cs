@@ -8,5 +8,22 @@ namespace AlneDex.CommonBusiness.Services.Contracts.Events
     [Serializable]
     public class EmailTemplateIndexedSearchQueryResultSetDataContract : EntityDataContract
     {
+        [DataMember]
+        public long Id { get; set; }
+
+        [DataMember]
+        public string Name { get; set; }
+
+        [DataMember]
+        public string Description { get; set; }
+
+        [DataMember]
+        public DateTime CreateDate { get; set; }
+
+        [DataMember]
+        public DateTime? VersionDate { get; set; }
+
+        [DataMember]
+        public string DefaultLanguage { get; set; }
     }
 }

@@ -1,5 +1,6 @@
 using System;
 using System.Runtime.Serialization;
+using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.SOA;
 
 namespace AlneDex.CommonBusiness.Services.Contracts.Events
@@ -8,5 +9,31 @@ namespace AlneDex.CommonBusiness.Services.Contracts.Events
     [Serializable]
     public class EventSubscriptionIndexedSearchCommunityQueryResultSetDataContract : EntityDataContract
     {
+        [DataMember]
+        public long Id { get; set; }
+
+        [DataMember]
+        public string Name { get; set; }
+
+        [DataMember]
+        public string Description { get; set; }
+
+        [DataMember]
+        public string Event { get; set; }
+
+        [DataMember]
+        public DateTime? BeginDate { get; set; }
+
+        [DataMember]
+        public DateTime? EndDate { get; set; }
+
+        [DataMember]
+        public BaseStateDataContract State { get; set; }
+
+        [DataMember]
+        public EventSubscriptionJobTypeDataContract JobType { get; set; }
+
+        [DataMember]
+        public string EventName { get; set; }
     }
 }
