@@ -752,6 +752,47 @@ namespace AlneDex.Tests
         }
 
         [Test]
+        public void CompanyProfilesService_ProfileScreens_OfACompanyWithNoWantToDO_AnswerThePortalsConfigAllowingJoinGroupAndSeller()
+        {
+            // The edit screens ask the companies service for JoinGroup, the "my" ones for Seller (and the translator for the languages).
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            database.ExecuteNonQuery(database.GetSqlStringCommand("REPLACE INTO Company (Id, Code, Name, MembershipOption) VALUES (9161, 'W101', 'Sem Acao Lda', 2)"));
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "SYSTEM", UserCode = "SYSTEM" };
+            var actions = new CompanyRegistryFieldActionCUDListDataContract { NewEntities = new CustomListDataContract<CompanyRegistryFieldActionCreateDataContract> {
+                new CompanyRegistryFieldActionCreateDataContract { ActionType = WantToDODataContract.JoinGroup }, new CompanyRegistryFieldActionCreateDataContract { ActionType = WantToDODataContract.Seller } } };
+            var config = new CUDCompanyRegistryConfigRequestMessage(info) { EntitiesToCreate = new CustomListDataContract<CompanyRegistryConfigCreateDataContract> {
+                new CompanyRegistryConfigCreateDataContract { PortalId = 1, ActivationState = BaseStateDataContract.Active, AllowedPlatformActions = actions } } };
+            string languages = System.IO.Path.Combine(TestContext.CurrentContext.WorkDirectory, "translator-languages.xml");
+            System.IO.File.WriteAllText(languages, "<Languages />");
+            System.Diagnostics.Process translator = CommonBusinessEntitiesTests.StartStandIn("TranslatorServer.exe", 8074, languages);
+            long id = 0;
+            try
+            {
+                using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost", 8081))
+                using (var companies = new CompaniesServiceClient(new EndpointAddress(host.Url + "/Companies/CompaniesService.svc"), new BasicHttpBinding()))
+                using (var factory = new ChannelFactory<ICompanyProfilesService>(new BasicHttpBinding(), new EndpointAddress(host.Url + "/CompanyProfiles/CompanyProfilesService.svc")))
+                {
+                    ICompanyProfilesService profiles = factory.CreateChannel();
+                    // Without a configuration for its action the register data has none to read its markets from: a fault without details.
+                    var fault = Assert.Catch<FaultException>(() => profiles.InitDynamicEditCompanyProfileModel(new InitDynamicEditCompanyProfileModelRequestMessage(info) { Code = "W101" }));
+                    StringAssert.StartsWith("The server was unable to process the request due to an internal error.", fault.Message);
+
+                    id = companies.CUDCompanyRegistryConfig(config).CreatedEntities.Single().Id;
+                    Assert.AreEqual(id, profiles.InitDynamicEditCompanyProfileModel(new InitDynamicEditCompanyProfileModelRequestMessage(info) { Code = "W101" }).CompanyRegistryConfig.Id);
+                    Assert.AreEqual(id, profiles.InitEditGroupProfileModel(new InitEditGroupProfileModelRequestMessage(info) { Code = "W101" }).CompanyRegistryConfig.Id);
+                    Assert.AreEqual(id, profiles.InitDynamicMyCompanyProfileModel(new InitDynamicMyCompanyProfileModelRequestMessage(info) { CurrentCompanyCode = "W101" }).CompanyRegistryConfig.Id);
+                    Assert.AreEqual(id, profiles.InitMyGroupProfileModel(new InitMyGroupProfileModelRequestMessage(info) { CurrentCompanyCode = "W101" }).CompanyRegistryConfig.Id);
+                }
+            }
+            finally
+            {
+                translator.Kill();
+                database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE FROM CompanyRegistryFieldAction WHERE CompanyRegistryConfigAllowedPlatformActions = " + id
+                    + "; DELETE FROM CompanyRegistryConfig WHERE Id = " + id + "; DELETE FROM CompanyProfile WHERE Owner = 9161; DELETE FROM Company WHERE Id = 9161"));
+            }
+        }
+
+        [Test]
         public void GlobalsearchService_IndexItemsById_StoresTheEntitysLogRow_AndGetSystemObjectsAnswersTheStoredObjects()
         {
             Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");

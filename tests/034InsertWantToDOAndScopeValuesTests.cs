@@ -17,7 +17,7 @@ namespace AlneDex.Tests
             ConsoleRun.Main("AlneDex.Database.Community.CompanyType.InsertWantToDOAndScopeValues");
             ConsoleRun.Main("AlneDex.Database.Community.CompanyType.InsertWantToDOAndScopeValues");
 
-            Assert.AreEqual("1,0,2,3", database.ExecuteScalar(database.GetSqlStringCommand("SELECT GROUP_CONCAT(WantToDO ORDER BY Id) FROM CompanyTypeWantToDO")));
+            Assert.AreEqual("1,0,2,3,4,5", database.ExecuteScalar(database.GetSqlStringCommand("SELECT GROUP_CONCAT(WantToDO ORDER BY Id) FROM CompanyTypeWantToDO")));
             Assert.AreEqual("0,1,2,3,4,5", database.ExecuteScalar(database.GetSqlStringCommand("SELECT GROUP_CONCAT(Scope ORDER BY Id) FROM CompanyTypeScope")));
         }
     }

@@ -938,6 +938,8 @@ namespace AlneDex.Entities.Community.Companies
         Sell = 1,
         BuySell = 2,
         SellAndBuy,
+        JoinGroup,
+        Seller,
     }
 
     #endregion Model Enums

@@ -3434,6 +3434,8 @@ namespace AlneDex.Services.Community.Implementation.Administration
                 case global::AlneDex.Entities.Community.Companies.WantToDOEnum.Sell: return global::AlneDex.Services.Community.Contracts.Companies.WantToDODataContract.Sell;
                 case global::AlneDex.Entities.Community.Companies.WantToDOEnum.BuySell: return global::AlneDex.Services.Community.Contracts.Companies.WantToDODataContract.BuySell;
                 case global::AlneDex.Entities.Community.Companies.WantToDOEnum.SellAndBuy: return global::AlneDex.Services.Community.Contracts.Companies.WantToDODataContract.SellAndBuy;
+                case global::AlneDex.Entities.Community.Companies.WantToDOEnum.JoinGroup: return global::AlneDex.Services.Community.Contracts.Companies.WantToDODataContract.JoinGroup;
+                case global::AlneDex.Entities.Community.Companies.WantToDOEnum.Seller: return global::AlneDex.Services.Community.Contracts.Companies.WantToDODataContract.Seller;
             }
             throw new global::System.NotSupportedException();
         }

@@ -195,6 +195,8 @@ namespace AlneDex.Services.Community.Implementation.Companies
             if (enumDcValue == WantToDODataContract.Buy) return WantToDOEnum.Buy;
             if (enumDcValue == WantToDODataContract.SellAndBuy) return WantToDOEnum.SellAndBuy;
             else if (enumDcValue == WantToDODataContract.BuySell) return WantToDOEnum.BuySell;
+            else if (enumDcValue == WantToDODataContract.JoinGroup) return WantToDOEnum.JoinGroup;
+            else if (enumDcValue == WantToDODataContract.Seller) return WantToDOEnum.Seller;
             else throw new System.NotSupportedException();
         }
         public static WantToDOEnum? Transform(WantToDODataContract? enumDcValue)
@@ -206,6 +208,8 @@ namespace AlneDex.Services.Community.Implementation.Companies
                 if (enumDcValue.Value == WantToDODataContract.Buy) return WantToDOEnum.Buy;
                 if (enumDcValue.Value == WantToDODataContract.SellAndBuy) return WantToDOEnum.SellAndBuy;
                 else if (enumDcValue.Value == WantToDODataContract.BuySell) return WantToDOEnum.BuySell;
+                else if (enumDcValue.Value == WantToDODataContract.JoinGroup) return WantToDOEnum.JoinGroup;
+                else if (enumDcValue.Value == WantToDODataContract.Seller) return WantToDOEnum.Seller;
                 else throw new System.NotSupportedException();
             }
             return null;
@@ -236,6 +240,8 @@ namespace AlneDex.Services.Community.Implementation.Companies
             if (enumValue == WantToDOEnum.Buy) return WantToDODataContract.Buy;
             if (enumValue == WantToDOEnum.SellAndBuy) return WantToDODataContract.SellAndBuy;
             else if (enumValue == WantToDOEnum.BuySell) return WantToDODataContract.BuySell;
+            else if (enumValue == WantToDOEnum.JoinGroup) return WantToDODataContract.JoinGroup;
+            else if (enumValue == WantToDOEnum.Seller) return WantToDODataContract.Seller;
             else throw new System.NotSupportedException();
         }
         public static WantToDODataContract? Transform(WantToDOEnum? enumValue)
@@ -246,6 +252,8 @@ namespace AlneDex.Services.Community.Implementation.Companies
                 if (enumValue.Value == WantToDOEnum.Buy) return WantToDODataContract.Buy;
                 if (enumValue.Value == WantToDOEnum.SellAndBuy) return WantToDODataContract.SellAndBuy;
                 else if (enumValue.Value == WantToDOEnum.BuySell) return WantToDODataContract.BuySell;
+                else if (enumValue.Value == WantToDOEnum.JoinGroup) return WantToDODataContract.JoinGroup;
+                else if (enumValue.Value == WantToDOEnum.Seller) return WantToDODataContract.Seller;
                 else throw new System.NotSupportedException();
             }
             return null;

@@ -6694,6 +6694,8 @@ namespace AlneDex.Services.Community.Implementation.Users
                 case global::AlneDex.Services.Community.Contracts.Companies.WantToDODataContract.Sell: return global::AlneDex.Entities.Community.Companies.WantToDOEnum.Sell;
                 case global::AlneDex.Services.Community.Contracts.Companies.WantToDODataContract.BuySell: return global::AlneDex.Entities.Community.Companies.WantToDOEnum.BuySell;
                 case global::AlneDex.Services.Community.Contracts.Companies.WantToDODataContract.SellAndBuy: return global::AlneDex.Entities.Community.Companies.WantToDOEnum.SellAndBuy;
+                case global::AlneDex.Services.Community.Contracts.Companies.WantToDODataContract.JoinGroup: return global::AlneDex.Entities.Community.Companies.WantToDOEnum.JoinGroup;
+                case global::AlneDex.Services.Community.Contracts.Companies.WantToDODataContract.Seller: return global::AlneDex.Entities.Community.Companies.WantToDOEnum.Seller;
             }
             throw new global::System.NotSupportedException();
         }
@@ -6730,6 +6732,8 @@ namespace AlneDex.Services.Community.Implementation.Users
                 case global::AlneDex.Entities.Community.Companies.WantToDOEnum.Sell: return global::AlneDex.Services.Community.Contracts.Companies.WantToDODataContract.Sell;
                 case global::AlneDex.Entities.Community.Companies.WantToDOEnum.BuySell: return global::AlneDex.Services.Community.Contracts.Companies.WantToDODataContract.BuySell;
                 case global::AlneDex.Entities.Community.Companies.WantToDOEnum.SellAndBuy: return global::AlneDex.Services.Community.Contracts.Companies.WantToDODataContract.SellAndBuy;
+                case global::AlneDex.Entities.Community.Companies.WantToDOEnum.JoinGroup: return global::AlneDex.Services.Community.Contracts.Companies.WantToDODataContract.JoinGroup;
+                case global::AlneDex.Entities.Community.Companies.WantToDOEnum.Seller: return global::AlneDex.Services.Community.Contracts.Companies.WantToDODataContract.Seller;
             }
             throw new global::System.NotSupportedException();
         }
