@@ -729,6 +729,24 @@ namespace AlneDex.Tests
         }
 
         [Test]
+        public void DirectoryService_GetCompanyFeedbackAndDocs_AnswersADocumentInItsDefaultState()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            database.ExecuteNonQuery(database.GetSqlStringCommand("REPLACE INTO CompanyFeedback (Id, ActNumber) VALUES (101300, 'H101-ACT'); "
+                + "REPLACE INTO Document (Id, KeyLocation, State) VALUES (101300, 'H101-DOC', 0); REPLACE INTO CompanyFeedbackAssociatedDocuments (OwnerId, ItemId) VALUES (101300, 101300)"));
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "SYSTEM", UserCode = "SYSTEM" };
+
+            using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost"))
+            using (var client = new DirectoryServiceClient(new EndpointAddress(host.Url + "/Directory/DirectoryService.svc"), new BasicHttpBinding()))
+            {
+                var documents = client.GetCompanyFeedbackAndDocs(new GetCompanyFeedbackAndDocsRequestMessage(info) { FeedbackId = 101300 }).Documents;
+                database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE FROM CompanyFeedbackAssociatedDocuments WHERE OwnerId = 101300; DELETE FROM Document WHERE Id = 101300; DELETE FROM CompanyFeedback WHERE Id = 101300"));
+
+                Assert.AreEqual(Fenlalio.CommonLibrary.Services.Contracts.Documents.DocumentStateDataContract.Unprocessed, documents.Single().State);
+            }
+        }
+
+        [Test]
         public void CompanyProfilesService_InitCompanyGroupEditModel_AnswersTheStoredGroup()
         {
             // 037's company profiles service has no operation that stores rows.

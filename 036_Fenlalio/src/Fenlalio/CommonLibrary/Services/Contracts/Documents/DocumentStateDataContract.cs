@@ -83,6 +83,18 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Documents
         Validated,
 
         [EnumMember]
-        Archieved
+        Archieved,
+
+        [EnumMember]
+        Unprocessed,
+
+        [EnumMember]
+        Temp,
+
+        [EnumMember]
+        VALIDATED,
+
+        [EnumMember]
+        Valid
     }
 }
