@@ -1635,6 +1635,7 @@ namespace AlneDex.Tests
                     var display = client.InitScopeDisplayModel(new InitScopeDisplayModelRequestMessage(info) { HorizontalLanguageId = 9601 });
 
                     Assert.AreEqual("9603 H96B-BR, 9602 H96B-ES", string.Join(", ", page.Items.Select(l => l.Id + " " + l.Code)));
+                    Assert.IsTrue(page.HasMoreEntities);
                     Assert.AreEqual("H96B-PT", display.HorizontalLanguageToDisplay.Code);
                     Assert.AreEqual("Public", display.SelectedPortal);
                 }

@@ -37,6 +37,7 @@ namespace Fenlalio.CommonLibrary.SOA
         public CustomListDataContract(IEnumerable<T> items)
         {
             _items = items == null ? new CustomList<T>() : new CustomList<T>(items);
+            _hasMoreEntities = items is CustomList<T> && ((CustomList<T>)items).HasMoreEntities;
         }
 
         [DataMember]
