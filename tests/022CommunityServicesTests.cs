@@ -722,6 +722,40 @@ namespace AlneDex.Tests
                 Assert.AreEqual("H71E subject", english.Subject);
             }
         }
+
+        [Test]
+        public void EventsService_GetEmailContentAndEmailTemplateGetHtmlCodeById_AnswerTheirHtmlInThatLanguage()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            const string cleanup = "DELETE FROM EmailContent_Resources WHERE InstanceId = 105401; DELETE FROM EmailContent WHERE Id = 105401; DELETE FROM EmailTemplate_Resources WHERE InstanceId = 105401; DELETE FROM EmailTemplate WHERE Id = 105401";
+            database.ExecuteNonQuery(database.GetSqlStringCommand(cleanup + "; INSERT INTO EmailTemplate (Id, Name, HTMLCode, DefaultLanguage) VALUES (105401, 'H105D template', '<html>H105D</html>', 'en'); "
+                + "INSERT INTO EmailTemplate_Resources (InstanceId, ColumnName, ColumnLanguage, ColumnValue) VALUES (105401, 'HTMLCode', 'pt', '<html>H105D pt</html>'); "
+                + "INSERT INTO EmailContent (Id, Name, Template, BodyHTMLCode, TitleHTMLCode, DefaultLanguage) VALUES (105401, 'H105D content', 105401, '<p>H105D body</p>', 'H105D title', 'en'); "
+                + "INSERT INTO EmailContent_Resources (InstanceId, ColumnName, ColumnLanguage, ColumnValue) VALUES (105401, 'BodyHTMLCode', 'pt', '<p>H105D corpo</p>'), (105401, 'TitleHTMLCode', 'pt', 'H105D titulo')"));
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "SYSTEM", UserCode = "SYSTEM" };
+
+            using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost"))
+            using (var client = new EventsServiceClient(new EndpointAddress(host.Url + "/Events/EventsService.svc"), new BasicHttpBinding()))
+            {
+                try
+                {
+                    Func<string, GetEmailContentGetHtmlCodeByIdQueryResultSetDataContract> content = language => client.GetEmailContentGetHtmlCodeById(new GetEmailContentGetHtmlCodeByIdRequestMessage(info) { QueryParameters = new GetEmailContentGetHtmlCodeByIdQueryParametersDataContract { Id = 105401, LanguageCode = language } }).QueryResult;
+                    Func<long, string, GetEmailTemplateGetHtmlCodeByIdQueryResultSetDataContract> template = (id, language) => client.GetEmailTemplateGetHtmlCodeById(new GetEmailTemplateGetHtmlCodeByIdRequestMessage(info) { QueryParameters = new GetEmailTemplateGetHtmlCodeByIdQueryParametersDataContract { Id = id, LanguageCode = language } }).QueryResult;
+                    GetEmailContentGetHtmlCodeByIdQueryResultSetDataContract english = content("en"), portuguese = content("pt");
+                    GetEmailTemplateGetHtmlCodeByIdQueryResultSetDataContract englishTemplate = template(105401, "en"), portugueseTemplate = template(105401, "pt");
+
+                    Assert.AreEqual("105401 <p>H105D body</p> H105D title", english.Template + " " + english.BodyHTMLCode + " " + english.TitleHTMLCode);
+                    Assert.AreEqual("<p>H105D corpo</p> H105D titulo", portuguese.BodyHTMLCode + " " + portuguese.TitleHTMLCode);
+                    Assert.AreEqual("en <html>H105D</html>|pt <html>H105D pt</html>", englishTemplate.LanguageCode + " " + englishTemplate.HtmlCode + "|" + portugueseTemplate.LanguageCode + " " + portugueseTemplate.HtmlCode);
+                    Assert.IsNull(template(105402, "en"));
+                }
+                finally
+                {
+                    database.ExecuteNonQuery(database.GetSqlStringCommand(cleanup));
+                }
+            }
+        }
+
         [Test]
         public void EventsService_EmailContentEmailTemplateAndEventSubscriptionManagementModels_AnswerTheStoredRowsOfTheirSearches()
         {
@@ -2217,6 +2251,39 @@ namespace AlneDex.Tests
                 Assert.IsFalse(second.Success);
                 Assert.AreEqual("Global.Notifications.CannotAddAnotherVideoTutorialWithSamePageId", second.ErrorMessage);
                 Assert.AreEqual(1L, Convert.ToInt64(stored));
+            }
+        }
+
+        [Test]
+        public void VideotutorialService_VideoTutorialManagementAndEditModels_AnswerEachTutorialsLanguage_AndItsTargetPortals()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            const string cleanup = "DELETE FROM VideoTutorialPortals WHERE OwnerId IN (105401, 105402); DELETE FROM VideoTutorial WHERE Id IN (105401, 105402); DELETE FROM Portal WHERE Id IN (105401, 105402)";
+            database.ExecuteNonQuery(database.GetSqlStringCommand(cleanup + "; INSERT INTO Portal (Id, Code, Name) VALUES (105401, 'H105D-P1', 'H105D portal 1'), (105402, 'H105D-P2', 'H105D portal 2'); "
+                + "INSERT INTO VideoTutorial (Id, Message, PageId, LanguageCode) VALUES (105401, 'H105Dvideo one', 'H105DPAGE1', 'en'), (105402, 'H105Dvideo two', 'H105DPAGE2', 'pt'); "
+                + "INSERT INTO VideoTutorialPortals (OwnerId, ItemId) VALUES (105401, 105401), (105401, 105402)"));
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "SYSTEM", UserCode = "SYSTEM" };
+            // The edit screen asks the translator (its stand-in on the port of 033's Web.config) for the selectable languages.
+            string languages = System.IO.Path.Combine(TestContext.CurrentContext.WorkDirectory, "translator-languages.xml");
+            System.IO.File.WriteAllText(languages, "<Languages />");
+            System.Diagnostics.Process translator = CommonBusinessEntitiesTests.StartStandIn("TranslatorServer.exe", 8074, languages);
+            try
+            {
+                using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost"))
+                using (var client = new VideotutorialServiceClient(new EndpointAddress(host.Url + "/Videotutorial/VideotutorialService.svc"), new BasicHttpBinding()))
+                {
+                    var tutorials = client.InitVideoTutorialManagementModel(new InitVideoTutorialManagementModelRequestMessage(info) { InitialSearchParameters = new VideoTutorialSearchQueryParametersDataContract { AllWords2Search = "H105Dvideo" } }).MatchingResult;
+                    Func<long, InitVideoTutorialEditModelResponseMessage> edit = id => client.InitVideoTutorialEditModel(new InitVideoTutorialEditModelRequestMessage(info) { VideoTutorialId = id });
+
+                    Assert.AreEqual("105401 en|105402 pt", string.Join("|", tutorials.Select(t => t.Id + " " + t.Language)));
+                    Assert.AreEqual("105401 H105D-P1 H105D portal 1|105402 H105D-P2 H105D portal 2", string.Join("|", edit(105401).ActivePortals.Select(p => p.Id + " " + p.Code + " " + p.Name)));
+                    Assert.IsNull(edit(105402).ActivePortals?.Items.FirstOrDefault());
+                }
+            }
+            finally
+            {
+                translator.Kill();
+                database.ExecuteNonQuery(database.GetSqlStringCommand(cleanup));
             }
         }
 
