@@ -788,6 +788,99 @@ namespace AlneDex.Tests
         }
 
         [Test]
+        public void EventsService_EmailTemplateAndContentScreens_AnswerTheStoredTemplateAndContentWithTheirIdNameAndTemplate()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            const string cleanup = "DELETE FROM EventOwner WHERE Id = 104101; DELETE FROM EventSubscription WHERE Id = 104101; DELETE FROM EmailContent WHERE Id = 104101; DELETE FROM EmailTemplate WHERE Id = 104101";
+            database.ExecuteNonQuery(database.GetSqlStringCommand(cleanup + "; INSERT INTO EmailTemplate (Id, Name, DefaultLanguage) VALUES (104101, 'H104A template', 'en'); "
+                + "INSERT INTO EmailContent (Id, Name, Code, Template, DefaultLanguage) VALUES (104101, 'H104A content', 'H104A-C', 104101, 'en'); "
+                + "INSERT INTO EventSubscription (Id, Name, EmailContentId, JobType, ActivationState) VALUES (104101, 'H104A subscription', 104101, 2, 1); "
+                + "INSERT INTO EventOwner (Id, EventSubscriptionOwners, `Key`) VALUES (104101, 104101, 'H104A-OWNER')"));
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "SYSTEM", UserCode = "SYSTEM" };
+            Func<CommonEvents.EmailTemplateDataContract, string> template = t => t.Id + " " + t.Name;
+
+            using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost"))
+            using (var client = new EventsServiceClient(new EndpointAddress(host.Url + "/Events/EventsService.svc"), new BasicHttpBinding()))
+            {
+                try
+                {
+                    Assert.AreEqual("104101 H104A template", template(client.InitEmailTemplateEditModel(new InitEmailTemplateEditModelRequestMessage(info) { Id = 104101 }).EmailTemplatetoSave));
+                    Assert.AreEqual("104101 H104A template", template(client.InitEmailTemplateDetailModel(new InitEmailTemplateDetailModelRequestMessage(info) { Id = 104101 }).EmailTemplatetoView));
+                    var detail = client.InitEmailContentDetailModel(new InitEmailContentDetailModelRequestMessage(info) { Id = 104101 });
+                    Assert.AreEqual("104101 H104A content H104A-C 104101", detail.CurrentEmailContent.Id + " " + detail.CurrentEmailContent.Name + " " + detail.CurrentEmailContent.Code + " " + detail.CurrentEmailContent.TemplateId);
+                    Assert.AreEqual("104101 H104A template", template(detail.RelatedTemplate));
+                    Assert.AreEqual("H104A-OWNER", detail.EventSuscriptionList.Single().Owners.ExistingEntities.Single().Key);
+                    Assert.AreEqual("104101 H104A template", template(client.InitAlertManagementModel(new InitAlertManagementModelRequestMessage(info)).AllTemplates.Single(t => t.Id == 104101)));
+                    Assert.AreEqual("104101 H104A template", template(client.InitEmailContentManagementModel(new InitEmailContentManagementModelRequestMessage(info)).TemplateList.Single(t => t.Id == 104101)));
+                    Assert.AreEqual(104101, client.GetEmailContentByNameDC(new GetEmailContentByNameDCRequestMessage(info) { QueryParameters = new GetEmailContentByNameDCQueryParametersDataContract { EmailContentName = "H104A content" } }).QueryResult.Id);
+                }
+                finally
+                {
+                    database.ExecuteNonQuery(database.GetSqlStringCommand(cleanup));
+                }
+            }
+        }
+
+        [Test]
+        public void CompanyProfilesService_InitHomeModel_AnswersTheCompanysLastUpdatesWithIdLabelAndDate()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            const string cleanup = "DELETE FROM BusinessEvent WHERE Id IN (104101, 104102); DELETE FROM BusinessEventBox WHERE Id = 104101; DELETE FROM CompanyNetworkLink WHERE Id = 104101; "
+                + "DELETE FROM CompanyProfile WHERE Owner = 104101; DELETE FROM Company WHERE Id IN (104101, 104102)";
+            database.ExecuteNonQuery(database.GetSqlStringCommand(cleanup + "; INSERT INTO Company (Id, Code, Name) VALUES (104101, 'H104A1', 'H104A One'), (104102, 'H104A2', 'H104A Two'); "
+                + "INSERT INTO CompanyNetworkLink (Id, SourceCompanyCode, TargetCompanyCode, Type) VALUES (104101, 'H104A1', 'H104A2', 0); INSERT INTO BusinessEventBox (Id, Address) VALUES (104101, 'CP:H104A2'); "
+                + "INSERT INTO BusinessEvent (Id, UniqueIdentifier, Label, EffectiveDate, AuthorCompanyCode, BusinessEventBoxEvents) VALUES "
+                + "(104101, 'H104A-E1', 'ExpertiseUpdate', '2040-01-01', 'H104A2', 104101), (104102, 'H104A-E2', 'ContactsUpdate', '2040-02-01', 'H104A2', 104101)"));
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "H104A1", UserCode = "H104AU" };
+
+            using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost", 8081))
+            using (var factory = new ChannelFactory<ICompanyProfilesService>(new BasicHttpBinding(), new EndpointAddress(host.Url + "/CompanyProfiles/CompanyProfilesService.svc")))
+            {
+                try
+                {
+                    var updates = factory.CreateChannel().InitHomeModel(new AlneDex.Directory.Services.Contracts.CompanyProfiles.InitHomeModelRequestMessage(info)).LastUpdates;
+                    Assert.AreEqual("104102 H104A-E2 ContactsUpdate 2040-02-01 H104A2|104101 H104A-E1 ExpertiseUpdate 2040-01-01 H104A2",
+                        string.Join("|", updates.Select(u => u.Id + " " + u.UniqueIdentifier + " " + u.Label + " " + u.EffectiveDate.Value.ToString("yyyy-MM-dd") + " " + u.AuthorCompanyCode)));
+                }
+                finally
+                {
+                    database.ExecuteNonQuery(database.GetSqlStringCommand(cleanup));
+                }
+            }
+        }
+
+        [Test]
+        public void EventsService_EventSubscriptionSearch_ByVersionDateAndActivationState_AnswersInThoseOrders()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            const string cleanup = "DELETE FROM EventSubscription WHERE Id BETWEEN 104101 AND 104103";
+            database.ExecuteNonQuery(database.GetSqlStringCommand(cleanup + "; INSERT INTO EventSubscription (Id, Name, JobType, ActivationState, VersionDate) VALUES "
+                + "(104101, 'H104A subscription 1', 2, 1, '2040-01-03'), (104102, 'H104A subscription 2', 2, 0, '2040-01-01'), (104103, 'H104A subscription 3', 2, 2, '2040-01-02')"));
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "SYSTEM", UserCode = "SYSTEM" };
+
+            using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost"))
+            using (var client = new EventsServiceClient(new EndpointAddress(host.Url + "/Events/EventsService.svc"), new BasicHttpBinding()))
+            {
+                // A perspective of no built-in folder keeps the order asked (none: the repository's VersionDateDESC).
+                Func<CommonEvents.EventSubscriptionIndexedSearchCommunityOrderParamDataContract?, string> search = order => string.Join(" ", client.InitEventSubscriptionCommunityManagementModel(
+                    new InitEventSubscriptionCommunityManagementModelRequestMessage(info) { PerpectiveName = "H104A", InitialSearchParameters = new CommonEvents.EventSubscriptionIndexedSearchCommunityQueryParametersDataContract
+                        { Name = "H104A subscription %", OrderParam = order, StartIdx = 1, EndIdx = 10 } }).MatchingResult.Select(r => r.Id - 104100));
+                try
+                {
+                    Assert.AreEqual("2 3 1", search(CommonEvents.EventSubscriptionIndexedSearchCommunityOrderParamDataContract.VersionDateASC));
+                    Assert.AreEqual("1 3 2", search(CommonEvents.EventSubscriptionIndexedSearchCommunityOrderParamDataContract.VersionDateDESC));
+                    Assert.AreEqual("1 3 2", search(null));
+                    Assert.AreEqual("2 1 3", search(CommonEvents.EventSubscriptionIndexedSearchCommunityOrderParamDataContract.ActivationStateASC));
+                    Assert.AreEqual("3 1 2", search(CommonEvents.EventSubscriptionIndexedSearchCommunityOrderParamDataContract.ActivationStateDESC));
+                }
+                finally
+                {
+                    database.ExecuteNonQuery(database.GetSqlStringCommand(cleanup));
+                }
+            }
+        }
+
+        [Test]
         public void DirectoryService_CUDCompanyProfile_StoresTheProfile_AndCompanyProfileGetByOwnerWithNolockAnswersIt()
         {
             var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "SYSTEM", UserCode = "SYSTEM" };

@@ -6,9 +6,9 @@
 DELIMITER ;;
 
 -- The page (in the temporary table EventSubscriptionPage097b) of the subscriptions by the generated searches'
--- filters and by UserCode and EventNameList when given, with the searches' result columns. In the order of OrderParam (Name 0 .. EndDate 9,
--- as generated: Name, Name, JobType, BeginDate and EndDate, each ascending at an even value, descending at the
--- next; the community search's LastModifiedDesc 14 the last change, newest first), else by id.
+-- filters and by UserCode and EventNameList when given, with the searches' result columns. In the order of OrderParam (Name 0 .. VersionDate 13,
+-- as generated: Name, Name, JobType, BeginDate, EndDate, ActivationState and VersionDate, each ascending at an even value,
+-- descending at the next; the community search's LastModifiedDesc 14 the last change, newest first), else by id.
 DROP PROCEDURE IF EXISTS EventSubscriptionSearch097b;;
 CREATE PROCEDURE EventSubscriptionSearch097b(Name TEXT, Description TEXT, EventName TEXT, EventNameList LONGTEXT,
   BeginDate DATETIME(6), EndDate DATETIME(6), JobType INT, State INT, UserCode TEXT, StartIdx BIGINT, EndIdx BIGINT,
@@ -23,7 +23,9 @@ BEGIN
         CASE OrderParam WHEN 1 THEN t.Name WHEN 3 THEN t.Name END DESC, CASE WHEN OrderParam = 4 THEN t.JobType END,
         CASE WHEN OrderParam = 5 THEN t.JobType END DESC, CASE WHEN OrderParam = 6 THEN t.BeginDate END,
         CASE WHEN OrderParam = 7 THEN t.BeginDate END DESC, CASE WHEN OrderParam = 8 THEN t.EndDate END,
-        CASE WHEN OrderParam = 9 THEN t.EndDate END DESC, CASE WHEN OrderParam = 14 THEN t.VersionDate END DESC,
+        CASE WHEN OrderParam = 9 THEN t.EndDate END DESC, CASE WHEN OrderParam = 10 THEN t.ActivationState END,
+        CASE WHEN OrderParam = 11 THEN t.ActivationState END DESC, CASE WHEN OrderParam = 12 THEN t.VersionDate END,
+        CASE WHEN OrderParam IN (13, 14) THEN t.VersionDate END DESC,
         t.Id) AS RowNumber, COUNT(*) OVER () AS TotalRows
     FROM EventSubscription t
     WHERE (Name IS NULL OR t.Name LIKE Name) AND (Description IS NULL OR t.Description LIKE Description)

@@ -8,5 +8,31 @@ namespace AlneDex.CommonBusiness.Services.Contracts.Events
     [Serializable]
     public class EmailContentDataContract : EntityDataContract
     {
+        [DataMember]
+        public long Id { get; set; }
+
+        [DataMember]
+        public string Name { get; set; }
+
+        [DataMember]
+        public string Code { get; set; }
+
+        [DataMember]
+        public string Description { get; set; }
+
+        [DataMember]
+        public long TemplateId { get; set; }
+
+        [DataMember]
+        public MultiLanguageDataContractValueCollection<string> BodyHTMLCode { get; set; }
+
+        [DataMember]
+        public MultiLanguageDataContractValueCollection<string> TitleHTMLCode { get; set; }
+
+        [DataMember]
+        public MultiLanguageDataContractValueCollection<string> Subject { get; set; }
+
+        [DataMember]
+        public string DefaultLanguage { get; set; }
     }
 }

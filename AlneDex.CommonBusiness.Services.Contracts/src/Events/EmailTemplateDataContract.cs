@@ -8,5 +8,19 @@ namespace AlneDex.CommonBusiness.Services.Contracts.Events
     [Serializable]
     public class EmailTemplateDataContract : EntityDataContract
     {
+        [DataMember]
+        public long Id { get; set; }
+
+        [DataMember]
+        public string Name { get; set; }
+
+        [DataMember]
+        public string Description { get; set; }
+
+        [DataMember]
+        public MultiLanguageDataContractValueCollection<string> HTMLCode { get; set; }
+
+        [DataMember]
+        public string DefaultLanguage { get; set; }
     }
 }

@@ -1,8 +1,10 @@
 using AlneDex.CommonBusiness.Entities.Events;
 using AlneDex.CommonBusiness.Services.Contracts.Events;
 using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Entities.Communications;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
+using Fenlalio.CommonLibrary.Services.Contracts.Communications;
 using Fenlalio.CommonLibrary.SOA;
 
 namespace AlneDex.CommonBusiness.Services.Implementation.Events
@@ -17,7 +19,7 @@ namespace AlneDex.CommonBusiness.Services.Implementation.Events
         {
             if (ent == null)
                 return null;
-            EmailTemplateDataContract dc = new EmailTemplateDataContract { VersionNumber = ent.VersionNumber, InternalUID = ent.InternalUID };
+            EmailTemplateDataContract dc = new EmailTemplateDataContract { Id = ent.Id, Name = ent.Name, Description = ent.Description, HTMLCode = Transform(ent.HTMLCode), DefaultLanguage = ent.DefaultLanguage, VersionNumber = ent.VersionNumber, InternalUID = ent.InternalUID };
             SetAuditFieldsInDataContract(ent, dc);
             return dc;
         }
@@ -28,7 +30,7 @@ namespace AlneDex.CommonBusiness.Services.Implementation.Events
         {
             if (ent == null)
                 return null;
-            BusinessEventDataContract dc = new BusinessEventDataContract { VersionNumber = ent.VersionNumber, InternalUID = ent.InternalUID };
+            BusinessEventDataContract dc = new BusinessEventDataContract { Id = ent.Id, UniqueIdentifier = ent.UniqueIdentifier, Label = ent.Label, EffectiveDate = ent.EffectiveDate, AuthorLoginName = ent.AuthorLoginName, AuthorCompanyCode = ent.AuthorCompanyCode, ChildEvents = Transform(ent.ChildEvents), VersionNumber = ent.VersionNumber, InternalUID = ent.InternalUID };
             SetAuditFieldsInDataContract(ent, dc);
             return dc;
         }
@@ -39,7 +41,7 @@ namespace AlneDex.CommonBusiness.Services.Implementation.Events
         {
             if (ent == null)
                 return null;
-            EmailContentDataContract dc = new EmailContentDataContract { VersionNumber = ent.VersionNumber, InternalUID = ent.InternalUID };
+            EmailContentDataContract dc = new EmailContentDataContract { Id = ent.Id, Name = ent.Name, Code = ent.Code, Description = ent.Description, TemplateId = ent.TemplateId, BodyHTMLCode = Transform(ent.BodyHTMLCode), TitleHTMLCode = Transform(ent.TitleHTMLCode), Subject = Transform(ent.Subject), DefaultLanguage = ent.DefaultLanguage, VersionNumber = ent.VersionNumber, InternalUID = ent.InternalUID };
             SetAuditFieldsInDataContract(ent, dc);
             return dc;
         }
@@ -48,7 +50,15 @@ namespace AlneDex.CommonBusiness.Services.Implementation.Events
         {
             if (ent == null)
                 return null;
-            EventSubscriptionDataContract dc = new EventSubscriptionDataContract { Id = ent.Id, Code = ent.Code, EventCatalog = ent.EventCatalog, JobType = TransformEnumByName<EventSubscriptionJobTypeDataContract>(ent.JobType), MessageBody = ent.MessageBody, EmailEventType = Transform(ent.EmailEventType), EmailContentId = ent.EmailContentId, SenderEmailAddress = ent.SenderEmailAddress, CertificateThumbprint = ent.CertificateThumbprint, VersionNumber = ent.VersionNumber, InternalUID = ent.InternalUID };
+            EventSubscriptionDataContract dc = new EventSubscriptionDataContract { Id = ent.Id, Code = ent.Code, EventCatalog = ent.EventCatalog, JobType = TransformEnumByName<EventSubscriptionJobTypeDataContract>(ent.JobType),
+                Owners = TransformEntityListToCUDDataContractList<EventOwnerCUDListDataContract, EventOwnerUpdateDataContract, EventOwnerUpdateDataContract, EventOwner>(ent.Owners, o => new EventOwnerUpdateDataContract { Key = o.Key }),
+                Parameters = TransformEntityListToCUDDataContractList<EventSubscriptionParameterCUDListDataContract, EventSubscriptionParameterUpdateDataContract, EventSubscriptionParameterUpdateDataContract, EventSubscriptionParameter>(ent.Parameters, p => new EventSubscriptionParameterUpdateDataContract { ParameterName = p.ParameterName, ParameterValue = p.ParameterValue, Not = p.Not, IsEmpty = p.IsEmpty }),
+                Recipients = TransformEntityListToCUDDataContractList<RecipientOwnerCUDListDataContract, RecipientOwnerUpdateDataContract, RecipientOwnerUpdateDataContract, RecipientOwner>(ent.Recipients, r => new RecipientOwnerUpdateDataContract { Code = r.Code, OwnerType = r.OwnerType }),
+                CustomRecipients = TransformEntityListToCUDDataContractList<CustomRecipientOwnerCUDListDataContract, CustomRecipientOwnerUpdateDataContract, CustomRecipientOwnerUpdateDataContract, CustomRecipientOwner>(ent.CustomRecipients, r => new CustomRecipientOwnerUpdateDataContract { Code = r.Code, OwnerType = r.OwnerType, OwnerSide = r.OwnerSide }),
+                DateEventConfigurations = TransformEntityListToCUDDataContractList<DateEventConfigurationCUDListDataContract, DateEventConfigurationUpdateDataContract, DateEventConfigurationUpdateDataContract, DateEventConfiguration>(ent.DateEventConfigurations, d => new DateEventConfigurationUpdateDataContract { Id = d.Id }),
+                Attachments = TransformEntityListToCUDDataContractList<EventSubscriptionAttachmentCUDListDataContract, EventSubscriptionAttachmentUpdateDataContract, EventSubscriptionAttachmentUpdateDataContract, EventSubscriptionAttachment>(ent.Attachments, a => new EventSubscriptionAttachmentUpdateDataContract { Name = a.Name, Type = TransformEnumByName<EventSubscriptionAttachmentTypeDataContract>(a.Type), ReceiptNameFormat = a.ReceiptNameFormat,
+                    Properties = TransformEntityListToCUDDataContractList<EventSubscriptionAttachmentPropertyCUDListDataContract, EventSubscriptionAttachmentPropertyUpdateDataContract, EventSubscriptionAttachmentPropertyUpdateDataContract, EventSubscriptionAttachmentProperty>(a.Properties, p => new EventSubscriptionAttachmentPropertyUpdateDataContract { Name = p.Name, Value = p.Value }) }),
+                MessageBody = ent.MessageBody, MailPriority = TransformEnumByName<MailPriorityEnum, MailPriorityDataContract>(ent.MailPriority), EmailEventType = Transform(ent.EmailEventType), EmailContentId = ent.EmailContentId, SenderEmailAddress = ent.SenderEmailAddress, CertificateThumbprint = ent.CertificateThumbprint, VersionNumber = ent.VersionNumber, InternalUID = ent.InternalUID };
             SetAuditFieldsInDataContract(ent, dc);
             return dc;
         }
