@@ -840,7 +840,7 @@ namespace AlneDex.Tests
                 {
                     var updates = factory.CreateChannel().InitHomeModel(new AlneDex.Directory.Services.Contracts.CompanyProfiles.InitHomeModelRequestMessage(info)).LastUpdates;
                     Assert.AreEqual("104102 H104A-E2 ContactsUpdate 2040-02-01 H104A2|104101 H104A-E1 ExpertiseUpdate 2040-01-01 H104A2",
-                        string.Join("|", updates.Select(u => u.Id + " " + u.UniqueIdentifier + " " + u.Label + " " + u.EffectiveDate.Value.ToString("yyyy-MM-dd") + " " + u.AuthorCompanyCode)));
+                        string.Join("|", updates.Select(u => $"{u.Id} {u.UniqueIdentifier} {u.Label} {u.EffectiveDate:yyyy-MM-dd} {u.AuthorCompanyCode}")));
                 }
                 finally
                 {
