@@ -1424,6 +1424,80 @@ namespace AlneDex.Tests
         }
 
         [Test]
+        public void UsersService_UserRegister_StoresTheUserWithItsAccess_AndAnswersItsId()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            const string clean = "DELETE p FROM Password p JOIN UserAccess a ON a.Id = p.UserAccess WHERE a.UserName = 'h104b.ana'; DELETE FROM UserAccess WHERE UserName = 'h104b.ana';"
+                + "DELETE c FROM Contact c JOIN `User` u ON u.Id = c.UserContact WHERE u.Code = 'H104B-U1'; DELETE FROM TermsOfUseLog WHERE UserCode = 'H104B-U1'; DELETE FROM `User` WHERE Code = 'H104B-U1';"
+                + "DELETE r FROM FenlalioReceipt r JOIN EventRaised e ON e.TimeStampReference = r.UniqueIdentifier WHERE e.Parameters LIKE '%h104b.ana%'; DELETE FROM EventRaised WHERE Parameters LIKE '%h104b.ana%'";
+            database.ExecuteNonQuery(database.GetSqlStringCommand(clean));
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "SYSTEM", UserCode = "SYSTEM" };
+            var access = new UserAccessCreateDataContract { UserName = "h104b.ana", Password = new byte[] { 1 }, ConfirmationGuid = Guid.NewGuid(), AccessType = AccessTypesDataContract.Username };
+            var user = new UserDataContract { Code = "H104B-U1", DisplayName = "Ana H104B", Contact = new AlneDex.Services.Community.Contracts.Common.ContactDataContract { EmailAddress = "ana@h104b.test" },
+                UsersAccess = new UserAccessCUDListDataContract { NewEntities = new CustomListDataContract<UserAccessCreateDataContract> { access } } };
+
+            using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost"))
+            using (var client = new UsersServiceClient(new EndpointAddress(host.Url + "/Users/UsersService.svc"), new BasicHttpBinding()))
+            {
+                try
+                {
+                    UserRegisterResponseMessage registered = client.UserRegister(new UserRegisterRequestMessage(info) { UserToRegister = user, TermsOfUseVersionId = 104 });
+                    Assert.IsTrue(registered.Sucess);
+                    Assert.AreEqual(registered.UserId, database.ExecuteScalar(database.GetSqlStringCommand(
+                        "SELECT u.Id FROM `User` u JOIN UserAccess a ON a.`User` = u.Id JOIN TermsOfUseLog t ON t.UserCode = u.Code AND t.VersionId = 104 WHERE u.Code = 'H104B-U1' AND a.UserName = 'h104b.ana'")));
+                }
+                finally
+                {
+                    database.ExecuteNonQuery(database.GetSqlStringCommand(clean));
+                }
+            }
+        }
+
+        [Test]
+        public void UsersService_UserAccessGetById_AnswersTheAccessOfTheId_AndNoneForAnUnknownId()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            database.ExecuteNonQuery(database.GetSqlStringCommand("REPLACE INTO `User` (Id, Code, DisplayName) VALUES (104201, 'H104B-U2', 'Rui H104B');"
+                + "REPLACE INTO UserAccess (Id, Code, UserName, Password, `User`) VALUES (104201, 'H104B-A2', 'h104b.rui', x'00', 104201)"));
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "SYSTEM", UserCode = "SYSTEM" };
+
+            using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost"))
+            using (var client = new UsersServiceClient(new EndpointAddress(host.Url + "/Users/UsersService.svc"), new BasicHttpBinding()))
+            {
+                UserAccessGetByIdResponseMessage found = client.UserAccessGetById(new UserAccessGetByIdRequestMessage(info) { Id = 104201 });
+                UserAccessGetByIdResponseMessage unknown = client.UserAccessGetById(new UserAccessGetByIdRequestMessage(info) { Id = 104299 });
+                database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE FROM UserAccess WHERE Id = 104201; DELETE FROM `User` WHERE Id = 104201"));
+
+                Assert.AreEqual("h104b.rui 104201", found.QueryResult.UserName + " " + found.QueryResult.UserId);
+                Assert.IsNull(unknown.QueryResult);
+            }
+        }
+
+        [Test]
+        public void UsersService_UserMarketplaceSearch_AnswersTheMembersOfTheCompany_WithTheirLoginAndMembership()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            database.ExecuteNonQuery(database.GetSqlStringCommand("REPLACE INTO Company (Id, Code, Name) VALUES (104301, 'H104B-C', 'H104B Lda');"
+                + "REPLACE INTO `User` (Id, Code, DisplayName, Type) VALUES (104301, 'H104B-U3', 'Eva H104B', 1), (104302, 'H104B-U4', 'Ivo H104B', 0);"
+                + "REPLACE INTO Membership (Id, `User`, Company, State) VALUES (104301, 104301, 104301, 6);"
+                + "REPLACE INTO UserAccess (Id, Code, UserName, Password, `User`) VALUES (104301, 'H104B-A3', 'h104b.eva', x'00', 104301);"
+                + "REPLACE INTO Contact (Id, UserContact, EmailAddress) VALUES (104301, 104301, 'eva@h104b.test')"));
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "SYSTEM", UserCode = "SYSTEM" };
+
+            using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost"))
+            using (var client = new UsersServiceClient(new EndpointAddress(host.Url + "/Users/UsersService.svc"), new BasicHttpBinding()))
+            {
+                UserMarketplaceSearchResponseMessage members = client.UserMarketplaceSearch(new UserMarketplaceSearchRequestMessage(info)
+                    { QueryParameters = new UserMarketplaceSearchQueryParametersDataContract { CompanyCode = "H104B-C", DisplayName = "%H104B" } });
+                database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE FROM Membership WHERE Id = 104301; DELETE FROM `User` WHERE Id IN (104301, 104302);"
+                    + "DELETE FROM UserAccess WHERE Id = 104301; DELETE FROM Contact WHERE Id = 104301; DELETE FROM Company WHERE Id = 104301"));
+
+                UserMarketplaceSearchQueryResultSetDataContract member = members.QueryResult.Items.Single();
+                Assert.AreEqual("H104B-U3 h104b.eva eva@h104b.test Enterprise 104301 Active", string.Join(" ", member.Code, member.UserName, member.Email, member.UserType, member.MembershipId, member.MembershipState));
+            }
+        }
+
+        [Test]
         public void HelpService_CUDHelpManager_StoresThePage_AndHelpManagerGetWikiUrlAnswersItsUrls()
         {
             Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");

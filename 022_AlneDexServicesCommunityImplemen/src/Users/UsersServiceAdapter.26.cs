@@ -1494,6 +1494,8 @@ namespace AlneDex.Services.Community.Implementation.Users
             if (source == null)
                 return null;
             global::AlneDex.Services.Community.Contracts.Users.UserAccessGetByIdResponseMessage target = new global::AlneDex.Services.Community.Contracts.Users.UserAccessGetByIdResponseMessage();
+            if (source.QueryResult != null && source.QueryResult.Count > 0)
+                target.QueryResult = Transform(source.QueryResult[0]);
             return target;
         }
 
@@ -1659,6 +1661,7 @@ namespace AlneDex.Services.Community.Implementation.Users
             if (source == null)
                 return null;
             global::AlneDex.Services.Community.Contracts.Users.UserMarketplaceSearchResponseMessage target = new global::AlneDex.Services.Community.Contracts.Users.UserMarketplaceSearchResponseMessage();
+            target.QueryResult = Transform(source.QueryResult);
             return target;
         }
 
@@ -1667,6 +1670,10 @@ namespace AlneDex.Services.Community.Implementation.Users
             if (source == null)
                 return null;
             global::AlneDex.Services.Community.Contracts.Users.UserRegisterResponseMessage target = new global::AlneDex.Services.Community.Contracts.Users.UserRegisterResponseMessage();
+            target.Sucess = source.Result == "SUCCESS";
+            target.UserId = source.UserId;
+            target.ConfirmationGuid = source.ConfirmationGuid;
+            target.Result = source.Result;
             return target;
         }
 
@@ -1675,6 +1682,9 @@ namespace AlneDex.Services.Community.Implementation.Users
             if (source == null)
                 return null;
             global::AlneDex.Services.Community.Contracts.Users.UserRegisterForBatchImportResponseMessage target = new global::AlneDex.Services.Community.Contracts.Users.UserRegisterForBatchImportResponseMessage();
+            target.UserId = source.UserId;
+            target.ConfirmationGuid = source.ConfirmationGuid;
+            target.Result = source.Result;
             return target;
         }
 
@@ -3068,6 +3078,7 @@ namespace AlneDex.Services.Community.Implementation.Users
             if (source == null)
                 return null;
             global::AlneDex.Entities.Community.Users.BusinessTransactions.MembershipCancelBusinessTransactionInput target = new global::AlneDex.Entities.Community.Users.BusinessTransactions.MembershipCancelBusinessTransactionInput();
+            target.MembershipsToCancel = TransformDataContractListToCustomList<global::Fenlalio.CommonLibrary.Entities.Common.LongValuePair, global::Fenlalio.CommonLibrary.Services.Contracts.Common.LongValuePairDataContract>(source.MembershipsToCancel, item => new global::Fenlalio.CommonLibrary.Entities.Common.LongValuePair { Key = item.Key, Value = item.Value });
             return target;
         }
 
@@ -3487,6 +3498,7 @@ namespace AlneDex.Services.Community.Implementation.Users
             if (source == null)
                 return null;
             global::AlneDex.Entities.Community.Users.BusinessTransactions.UserAccessGetByIdBusinessTransactionInput target = new global::AlneDex.Entities.Community.Users.BusinessTransactions.UserAccessGetByIdBusinessTransactionInput();
+            target.QueryParameters = new global::AlneDex.Entities.Community.Users.UserAccessGetByIdQueryParameters { Id = source.Id, GetAuditFields = source.GetAuditFields };
             return target;
         }
 
@@ -3633,6 +3645,7 @@ namespace AlneDex.Services.Community.Implementation.Users
             target.Id = source.Id;
             target.VersionNumber = source.VersionNumber;
             target.SelectedSecurityQuestion = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(source.SelectedSecurityQuestion);
+            target.UsersAccess = Transform(source.UsersAccess);
             target.InternalUID = source.InternalUID;
             target.AuditFields = source.AuditFields;
             return target;
@@ -3800,6 +3813,7 @@ namespace AlneDex.Services.Community.Implementation.Users
             if (source == null)
                 return null;
             global::AlneDex.Entities.Community.Users.BusinessTransactions.UserMarketplaceSearchBusinessTransactionInput target = new global::AlneDex.Entities.Community.Users.BusinessTransactions.UserMarketplaceSearchBusinessTransactionInput();
+            target.QueryParameters = Transform(source.QueryParameters);
             return target;
         }
 
@@ -3808,6 +3822,12 @@ namespace AlneDex.Services.Community.Implementation.Users
             if (source == null)
                 return null;
             global::AlneDex.Entities.Community.Users.BusinessTransactions.UserRegisterForBatchImportBusinessTransactionInput target = new global::AlneDex.Entities.Community.Users.BusinessTransactions.UserRegisterForBatchImportBusinessTransactionInput();
+            target.UserToRegister = Transform(source.UserToRegister);
+            target.MembershipToRegister = Transform(source.MembershipToRegister);
+            target.BusinessCertificate = global::Fenlalio.CommonLibrary.Services.Implementation.Certificatekb.CertificatekbServiceAdapter.Transform(source.BusinessCertificate);
+            target.TermsOfUseVersionId = source.TermsOfUseVersionId;
+            target.CompanyCode = source.CompanyCode;
+            target.CompanyName = source.CompanyName;
             return target;
         }
 
@@ -3816,6 +3836,13 @@ namespace AlneDex.Services.Community.Implementation.Users
             if (source == null)
                 return null;
             global::AlneDex.Entities.Community.Users.BusinessTransactions.UserRegisterBusinessTransactionInput target = new global::AlneDex.Entities.Community.Users.BusinessTransactions.UserRegisterBusinessTransactionInput();
+            target.UserToRegister = Transform(source.UserToRegister);
+            target.BusinessCertificate = global::Fenlalio.CommonLibrary.Services.Implementation.Certificatekb.CertificatekbServiceAdapter.Transform(source.BusinessCertificate);
+            target.TermsOfUseVersionId = source.TermsOfUseVersionId;
+            target.UserAccessName = source.UserAccessName;
+            target.CompanyCode = source.CompanyCode;
+            target.CompanyName = source.CompanyName;
+            target.AddedCertificate = source.AddedCertificate;
             return target;
         }
 
@@ -6361,6 +6388,26 @@ namespace AlneDex.Services.Community.Implementation.Users
             target.InternalUID = source.InternalUID;
             target.AuditFields = source.AuditFields;
             if (source.Id > 0) target.MarkOld();
+            return target;
+        }
+
+        public static global::AlneDex.Entities.Community.Users.Membership Transform(global::AlneDex.Services.Community.Contracts.Users.MembershipDataContract source)
+        {
+            if (source == null)
+                return null;
+            global::AlneDex.Entities.Community.Users.Membership target = new global::AlneDex.Entities.Community.Users.Membership();
+            target.State = Transform(source.State);
+            target.AdministrativeUser = Transform(source.AdministrativeUser);
+            target.CAT = source.CAT;
+            target.CompanyId = source.CompanyId;
+            target.UserId = source.UserId;
+            target.Id = source.Id;
+            target.VersionNumber = source.VersionNumber;
+            target.PortalsIds = Transform(source.PortalsIds);
+            target.MarketplacesIds = Transform(source.MarketplacesIds);
+            target.CompaniesIds = Transform(source.CompaniesIds);
+            target.InternalUID = source.InternalUID;
+            target.AuditFields = source.AuditFields;
             return target;
         }
 

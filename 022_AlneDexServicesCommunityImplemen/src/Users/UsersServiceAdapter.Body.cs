@@ -148,6 +148,17 @@ namespace AlneDex.Services.Community.Implementation.Users
             if (source != null)
             {
                 result = new UserMarketplaceSearchQueryResultSetDataContract();
+                result.Id = source.Id;
+                result.Code = source.Code;
+                result.DisplayName = source.DisplayName;
+                result.UserName = source.UserName;
+                result.UserType = Transform(source.UserType);
+                result.UserMembershipState = Transform(source.UserMembershipState);
+                result.UserMembershipDate = source.UserMembershipDate;
+                result.MembershipId = source.MembershipId;
+                result.Email = source.Email;
+                result.State = Transform(source.State);
+                result.MembershipState = Transform(source.MembershipState);
             }
             return result;
         }
@@ -305,6 +316,11 @@ namespace AlneDex.Services.Community.Implementation.Users
         {
             return TransformEntityListToCUDDataContractList<UserAccessCUDListDataContract, UserAccessCreateDataContract, UserAccessUpdateDataContract, UserAccess>(list, TransformToUpdateAttributeGroup);
         }
+
+        public static EntityList<UserAccess> Transform(UserAccessCUDListDataContract list)
+        {
+            return TransformCUDDataContractListToEntityList<UserAccessCUDListDataContract, UserAccessCreateDataContract, UserAccessUpdateDataContract, UserAccess>(list, Transform, Transform);
+        }
         public static UserAccessLoggingGetByUserCodeQueryParameters Transform(UserAccessLoggingGetByUserCodeQueryParametersDataContract source)
         {
             UserAccessLoggingGetByUserCodeQueryParameters result = null;
@@ -326,6 +342,35 @@ namespace AlneDex.Services.Community.Implementation.Users
             if (source != null)
             {
                 result = new UserMarketplaceSearchQueryParameters();
+                result.CompanyCode = source.CompanyCode;
+                result.AllWords2Search = source.AllWords2Search;
+                result.ExactPhrase2Search = source.ExactPhrase2Search;
+                result.OneOrMoreWords2Search = source.OneOrMoreWords2Search;
+                result.WordsToExclude2Search = source.WordsToExclude2Search;
+                result.UserShortName = source.UserShortName;
+                result.UserName = source.UserName;
+                result.UserType = Transform(source.UserType);
+                result.UserMembershipDate = source.UserMembershipDate;
+                result.UserMembershipDateFrom = source.UserMembershipDateFrom;
+                result.UserMembershipDateTo = source.UserMembershipDateTo;
+                result.MembershipState = Transform(source.MembershipState);
+                result.State = Transform(source.State);
+                result.DisplayName = source.DisplayName;
+                result.Email = source.Email;
+                result.JobTitle = source.JobTitle;
+                result.IdNumber = source.IdNumber;
+                result.Phone = source.Phone;
+                result.Fax = source.Fax;
+                result.MemberIn = source.MemberIn;
+                result.CompleteName = source.CompleteName;
+                result.Gender = Transform(source.Gender);
+                result.Address = source.Address;
+                result.ZipCode = source.ZipCode;
+                result.Country = source.Country;
+                result.StateProvince = source.StateProvince;
+                result.OrderParam = Transform(source.OrderParam);
+                result.StartIdx = source.StartIdx;
+                result.EndIdx = source.EndIdx;
             }
             return result;
         }

@@ -20,5 +20,8 @@ namespace AlneDex.Services.Community.Contracts.Users
             : base(reqInfo)
         {
         }
+
+        [MessageBodyMember]
+        public UserMarketplaceSearchQueryParametersDataContract QueryParameters { get; set; }
     }
 }

@@ -7,5 +7,7 @@ namespace AlneDex.Services.Community.Contracts.Users
     [MessageContract]
     public class UserMarketplaceSearchResponseMessage : ResponseMessageDataContract
     {
+        [MessageBodyMember]
+        public CustomListDataContract<UserMarketplaceSearchQueryResultSetDataContract> QueryResult { get; set; }
     }
 }

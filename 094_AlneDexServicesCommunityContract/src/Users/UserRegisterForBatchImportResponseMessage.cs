@@ -7,5 +7,13 @@ namespace AlneDex.Services.Community.Contracts.Users
     [MessageContract]
     public class UserRegisterForBatchImportResponseMessage : ResponseMessageDataContract
     {
+        [MessageBodyMember]
+        public long UserId { get; set; }
+
+        [MessageBodyMember]
+        public Guid ConfirmationGuid { get; set; }
+
+        [MessageBodyMember]
+        public string Result { get; set; }
     }
 }
