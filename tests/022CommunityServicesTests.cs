@@ -498,6 +498,49 @@ namespace AlneDex.Tests
         }
 
         [Test]
+        public void CompaniesAndUsersServices_ResponsibleUserByLogicalId_AndTheUsersReads_AnswerTheLoginContactIDCardAndMarketplaceAddress()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            database.ExecuteNonQuery(database.GetSqlStringCommand("REPLACE INTO `User` (Id, Code, DefaultMarketplaceURL) VALUES (105200, 'H105B-U', 'https://h105b.example/'); "
+                + "REPLACE INTO UserAccess (Id, Code, UserName, Password, `User`) VALUES (105200, 'H105B-A', 'ana.h105b', 0x00, 105200); "
+                + "REPLACE INTO Contact (Id, UserContact) VALUES (105200, 105200); REPLACE INTO IDCard (Id, Number, UserIDCard) VALUES (105200, 'H105B-CC', 105200); "
+                + "REPLACE INTO Company (Id, Code, Name, LogicalId, PrimaryContact) VALUES (105200, 'H105B-C', 'H105B Lda', 'H105B-L', 105200)"));
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "SYSTEM", UserCode = "SYSTEM" };
+
+            using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost"))
+            using (var companies = new CompaniesServiceClient(new EndpointAddress(host.Url + "/Companies/CompaniesService.svc"), new BasicHttpBinding()))
+            using (var users = new UsersServiceClient(new EndpointAddress(host.Url + "/Users/UsersService.svc"), new BasicHttpBinding()))
+            {
+                var user = companies.GetCompanyResponsibleUser(new GetCompanyResponsibleUserRequestMessage(info) { LogicalId = "H105B-L" }).QueryResult.Items.Single();
+                Assert.AreEqual("H105B-U ana.h105b", user.UserCode + " " + user.UserName);
+                CollectionAssert.IsEmpty(companies.GetCompanyResponsibleUser(new GetCompanyResponsibleUserRequestMessage(info) { LogicalId = "H105B-NONE" }).QueryResult.Items);
+                Assert.AreEqual(105200, users.GetUserAndContactByUserCode(new GetUserAndContactByUserCodeRequestMessage(info) { UserCode = "H105B-U" }).QueryResult.ContactId);
+                Assert.AreEqual("H105B-CC", users.GetUserWithIDCardByCode(new GetUserWithIDCardByCodeRequestMessage(info) { UserCode = "H105B-U" }).QueryResult.PersonalIdentificationCard);
+                Assert.AreEqual("https://h105b.example/", users.GetDelegatedUsersByUserId(new GetDelegatedUsersByUserIdRequestMessage(info) { UserId = 105200 }).QueryResult.Items.Single().DefaultMarketplaceURL);
+            }
+            database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE FROM Company WHERE Id = 105200; DELETE FROM IDCard WHERE Id = 105200; DELETE FROM Contact WHERE Id = 105200; "
+                + "DELETE FROM UserAccess WHERE Id = 105200; DELETE FROM `User` WHERE Id = 105200"));
+        }
+
+        [Test]
+        public void CompaniesService_CompanyRegistryFieldHasCompanyAttribute_AndGetCompanyMainCategorizationSystemCode_AnswerTheStoredRows()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            database.ExecuteNonQuery(database.GetSqlStringCommand("REPLACE INTO Company (Id, Code, Name, MainCategorizationSystem) VALUES (105202, 'H105B-K', 'H105B Flags', 'H105B-CAT'); "
+                + "REPLACE INTO CompanyRegistryField (Id) VALUES (105202), (105203); REPLACE INTO CompanyAttribute (Id, CustomFieldId) VALUES (105202, '105202')"));
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "SYSTEM", UserCode = "SYSTEM" };
+
+            using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost"))
+            using (var client = new CompaniesServiceClient(new EndpointAddress(host.Url + "/Companies/CompaniesService.svc"), new BasicHttpBinding()))
+            {
+                Assert.IsTrue(client.CompanyRegistryFieldHasCompanyAttribute(new CompanyRegistryFieldHasCompanyAttributeRequestMessage(info) { CompanyRegistryFieldId = 105202 }).QueryResult.HasCompanyAttribute);
+                Assert.IsFalse(client.CompanyRegistryFieldHasCompanyAttribute(new CompanyRegistryFieldHasCompanyAttributeRequestMessage(info) { CompanyRegistryFieldId = 105203 }).QueryResult.HasCompanyAttribute);
+                Assert.AreEqual("H105B-CAT", client.GetCompanyMainCategorizationSystemCode(new GetCompanyMainCategorizationSystemCodeRequestMessage(info) { CompanyCode = "H105B-K" }).QueryResult.MainCategorizationSystemCode);
+            }
+            database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE FROM CompanyAttribute WHERE Id = 105202; DELETE FROM CompanyRegistryField WHERE Id IN (105202, 105203); DELETE FROM Company WHERE Id = 105202"));
+        }
+
+        [Test]
         public void CompaniesService_GetContactsFromCompanies_AnswersTheResponsibleUsersMailAndMobile_AndTheCompanysContact()
         {
             Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
@@ -1727,6 +1770,23 @@ namespace AlneDex.Tests
                 database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE FROM Market WHERE Id IN (71800, 71801); DELETE FROM Skin WHERE Id IN (71800, 71801)"));
 
                 Assert.AreEqual("H71E-S2", skin.SkinCode);
+            }
+        }
+
+        [Test]
+        public void AdministrationService_InitMarketEditManagementConsole_AnswersTheResponsiblesFullNames()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            database.ExecuteNonQuery(database.GetSqlStringCommand("REPLACE INTO `User` (Id, Code, CompleteName) VALUES (105201, 'H105B-R', 'Ana Silva H105B')"));
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "SYSTEM", UserCode = "SYSTEM" };
+
+            using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost"))
+            using (var client = new AdministrationServiceClient(new EndpointAddress(host.Url + "/Administration/AdministrationService.svc"), new BasicHttpBinding()))
+            {
+                var responsibles = client.InitMarketEditManagementConsole(new InitMarketEditManagementConsoleRequestMessage(info)).Responsibles;
+                database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE FROM `User` WHERE Id = 105201"));
+
+                Assert.AreEqual("Ana Silva H105B", responsibles.Items.Single(r => r.UserId == 105201).FullName);
             }
         }
         [Test]
