@@ -824,6 +824,27 @@ namespace AlneDex.Tests
             }
         }
 
+
+        [Test]
+        public void DirectoryService_InitCompanyFeedbackManagementModel_AnswersTheNamesOfTheFeedbacksCompanies()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            database.ExecuteNonQuery(database.GetSqlStringCommand("REPLACE INTO Company (Id, Code, Name) VALUES (105111, 'h105a-C11', 'h105a Autora'), (105112, 'h105a-C12', 'h105a Escolhida'); "
+                + "REPLACE INTO CompanyFeedback (Id, CompanyAuthorCode, SelectedCompany, ActNumber) VALUES (105111, 'h105a-C11', 'h105a-C12', 'h105a-ACT')"));
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "SYSTEM", UserCode = "SYSTEM" };
+
+            using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost"))
+            using (var client = new DirectoryServiceClient(new EndpointAddress(host.Url + "/Directory/DirectoryService.svc"), new BasicHttpBinding()))
+            {
+                CompanyFeedbackSearchQueryResultSetDataContract feedback = client.InitCompanyFeedbackManagementModel(new InitCompanyFeedbackManagementModelRequestMessage(info)
+                    { InitialSearchParameters = new CompanyFeedbackSearchQueryParametersDataContract { ActNumber = "h105a-ACT", StartIdx = 1, EndIdx = 1000 } }).MatchingResult.Items.Single();
+                database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE FROM CompanyFeedback WHERE Id = 105111; DELETE FROM Company WHERE Id IN (105111, 105112)"));
+
+                Assert.AreEqual("h105a Autora", feedback.CompanyAuthorName);
+                Assert.AreEqual("h105a Escolhida", feedback.SelectedCompanyName);
+            }
+        }
+
         [Test]
         public void CompanyProfilesService_InitCompanyGroupEditModel_AnswersTheStoredGroup()
         {
@@ -994,6 +1015,34 @@ namespace AlneDex.Tests
                 Assert.AreEqual(SimpleQuestionnaireScopeDataContract.SharedEvaluation, shared.Single().Scope);
                 Assert.AreEqual(SimpleQuestionnaireScopeDataContract.CompanyExclusiveEvaluation, exclusive.Single().Scope);
                 Assert.AreEqual(0, none.Length);
+            }
+        }
+
+
+        [Test]
+        public void SimpleQuestionnaireAndUsersServices_EvaluationFlagsAndThePasswordPoliciesTotal_AnswerTrueOrFalseAndTheCount_FalseAndZeroForNone()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            database.ExecuteNonQuery(database.GetSqlStringCommand("REPLACE INTO CompanyEvaluationQuestionnaire (Id, UniqueIdentifier, OwnerCompanyCode, Side, ActivationState) VALUES "
+                + "(105121, 'h105a-Q1', 'h105a-O', 0, 1), (105122, 'h105a-Q2', 'h105a-O', 0, 1); REPLACE INTO CompanyEvaluationInstance (Id, UniqueIdentifier, QuestionnaireUniqueIdentifier) "
+                + "VALUES (105121, 'h105a-I1', 'h105a-Q1'); REPLACE INTO PasswordPolicy (Id, Code, Name, ActivationState) VALUES (105121, 'h105a-PT', 'h105a Total', 1)"));
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "SYSTEM", UserCode = "SYSTEM" };
+
+            using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost"))
+            using (var client = new SimpleQuestionnaireServiceClient(new EndpointAddress(host.Url + "/SimpleQuestionnaire/SimpleQuestionnaireService.svc"), new BasicHttpBinding()))
+            using (var users = new UsersServiceClient(new EndpointAddress(host.Url + "/Users/UsersService.svc"), new BasicHttpBinding()))
+            {
+                Func<string, bool> exist = uid => client.CompanyEvaluationInstanceCheckIfAnyExistForQuestionnaireUID(new CompanyEvaluationInstanceCheckIfAnyExistForQuestionnaireUIDRequestMessage(info)
+                    { QueryParameters = new CompanyEvaluationInstanceCheckIfAnyExistForQuestionnaireUIDQueryParametersDataContract { QuestionnaireUniqueIdentifier = uid } }).QueryResult.InstancesExist;
+                Func<long, int> total = id => users.PasswordPolicyGetTotal(new PasswordPolicyGetTotalRequestMessage(info) { Id = id }).QueryResult.Items.Single().Total;
+                var questionnaires = client.CompanyEvaluationQuestionnaireSearch(new CompanyEvaluationQuestionnaireSearchRequestMessage(info)
+                    { QueryParameters = new CompanyEvaluationQuestionnaireSearchQueryParametersDataContract { OwnerCompanyCode = "h105a-O" } }).QueryResult.Items;
+                var answers = new object[] { exist("h105a-Q1"), exist("h105a-Q2"), total(105121), total(105129) };
+                database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE FROM CompanyEvaluationInstance WHERE Id = 105121; DELETE FROM CompanyEvaluationQuestionnaire WHERE Id IN (105121, 105122); "
+                    + "DELETE FROM PasswordPolicy WHERE Id = 105121"));
+
+                CollectionAssert.AreEqual(new object[] { true, false, 1, 0 }, answers);
+                CollectionAssert.AreEqual(new[] { "h105a-Q1 True", "h105a-Q2 False" }, questionnaires.OrderBy(q => q.Id).Select(q => q.UniqueIdentifier + " " + q.HasEvaluation));
             }
         }
 
@@ -1275,6 +1324,34 @@ namespace AlneDex.Tests
                 // The states list is every member of BaseStateEnum, the later ones (AllowEnable .. Normal) under their own names.
                 CollectionAssert.IsSubsetOf(new[] { BaseStateDataContract.Active, BaseStateDataContract.AllowEnable, BaseStateDataContract.Editing, BaseStateDataContract.Normal }, model.BaseStates.Items);
                 Assert.AreEqual(9595, model.MatchingResult.Items.Single().Id);
+            }
+        }
+
+
+        [Test]
+        public void UsersService_PasswordAndBlockingPolicyManagementModels_AnswerThePoliciesPortalsMarketplacesAndCompanies()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            database.ExecuteNonQuery(database.GetSqlStringCommand("REPLACE INTO Company (Id, Code, Name) VALUES (105101, 'h105a-C1', 'h105a Alfa'), (105102, 'h105a-C2', 'h105a Beta'); "
+                + "REPLACE INTO Portal (Id, Name) VALUES (105101, 'h105a Portal'); REPLACE INTO MarketplaceConfiguration (Id, Name) VALUES (105101, 'h105a Market'); "
+                + "REPLACE INTO PasswordPolicy (Id, Code, Name, ActivationState) VALUES (105101, 'h105a-PP', 'h105a Password', 1); REPLACE INTO PasswordPolicyPortals VALUES (105101, 105101); "
+                + "REPLACE INTO PasswordPolicyMarketplaces VALUES (105101, 105101); REPLACE INTO PasswordPolicyCompanies VALUES (105101, 105101); "
+                + "REPLACE INTO BlockingPolicy (Id, Code, Name, ActivationState) VALUES (105101, 'h105a-BP', 'h105a Blocking', 1); REPLACE INTO BlockingPolicyCompanies VALUES (105101, 105101), (105101, 105102)"));
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "SYSTEM", UserCode = "SYSTEM" };
+
+            using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost"))
+            using (var client = new UsersServiceClient(new EndpointAddress(host.Url + "/Users/UsersService.svc"), new BasicHttpBinding()))
+            {
+                PasswordPolicySearchQueryResultSetDataContract password = client.InitPasswordPolicyManagementModel(new InitPasswordPolicyManagementModelRequestMessage(info)
+                    { PerpectiveName = "All", InitialSearchParameters = new PasswordPolicySearchQueryParametersDataContract { PolicyName = "h105a Password", StartIdx = 1, EndIdx = 1000 } }).MatchingResult.Items.Single();
+                BlockingPolicySearchQueryResultSetDataContract blocking = client.InitBlockingPolicyManagementModel(new InitBlockingPolicyManagementModelRequestMessage(info)
+                    { PerpectiveName = "All", InitialSearchParameters = new BlockingPolicySearchQueryParametersDataContract { PolicyName = "h105a Blocking", StartIdx = 1, EndIdx = 1000 } }).MatchingResult.Items.Single();
+                database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE FROM PasswordPolicyPortals WHERE OwnerId = 105101; DELETE FROM PasswordPolicyMarketplaces WHERE OwnerId = 105101; "
+                    + "DELETE FROM PasswordPolicyCompanies WHERE OwnerId = 105101; DELETE FROM PasswordPolicy WHERE Id = 105101; DELETE FROM BlockingPolicyCompanies WHERE OwnerId = 105101; "
+                    + "DELETE FROM BlockingPolicy WHERE Id = 105101; DELETE FROM Portal WHERE Id = 105101; DELETE FROM MarketplaceConfiguration WHERE Id = 105101; DELETE FROM Company WHERE Id IN (105101, 105102)"));
+
+                Assert.AreEqual("h105a Portal / h105a Market / h105a Alfa", password.Portals + " / " + password.Marketplaces + " / " + password.Companies);
+                Assert.AreEqual("h105a Alfa, h105a Beta", blocking.Companies);
             }
         }
 
@@ -1860,6 +1937,29 @@ namespace AlneDex.Tests
                 database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE FROM SmartyTip WHERE Id IN (92301, 92302)"));
 
                 CollectionAssert.AreEqual(new[] { "92301 Tip one", "92302 Tip two" }, tips.OrderBy(t => t.Id).Select(t => t.Id + " " + t.TipDescription));
+            }
+        }
+
+
+        [Test]
+        public void AdvertisingService_AdInstanceTargetCompaniesSearch_AnswersTheInstancesTargetCompanies_AndNoneForAnInstanceWithout()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            database.ExecuteNonQuery(database.GetSqlStringCommand("REPLACE INTO Company (Id, Code, Name, VAT) VALUES (105131, 'h105a-C31', 'h105a Alvo A', 'PT105131'), (105132, 'h105a-C32', 'h105a Alvo B', 'PT105132'); "
+                + "REPLACE INTO AdInstance (Id, Name, ActivationState) VALUES (105131, 'h105a Ad', 1), (105132, 'h105a Ad none', 1); REPLACE INTO AdInstanceTargetCompanies VALUES (105131, 105131), (105131, 105132)"));
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "SYSTEM", UserCode = "SYSTEM" };
+
+            using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost"))
+            using (var client = new AdvertisingServiceClient(new EndpointAddress(host.Url + "/Advertising/AdvertisingService.svc"), new BasicHttpBinding()))
+            {
+                Func<long, CustomListDataContract<AdInstanceTargetCompaniesSearchQueryResultSetDataContract>> search = id => client.AdInstanceTargetCompaniesSearch(new AdInstanceTargetCompaniesSearchRequestMessage(info)
+                    { QueryParameters = new AdInstanceTargetCompaniesSearchQueryParametersDataContract { Id = id } }).QueryResult;
+                var targets = search(105131).Items;
+                var none = search(105132);
+                database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE FROM AdInstanceTargetCompanies WHERE OwnerId = 105131; DELETE FROM AdInstance WHERE Id IN (105131, 105132); DELETE FROM Company WHERE Id IN (105131, 105132)"));
+
+                CollectionAssert.AreEqual(new[] { "105131 h105a-C31 h105a Alvo A PT105131", "105132 h105a-C32 h105a Alvo B PT105132" }, targets.OrderBy(c => c.Id).Select(c => c.Id + " " + c.Code + " " + c.Name + " " + c.VAT));
+                Assert.IsNull(none, "no rows (022's adapter answers no list for none)");
             }
         }
 
