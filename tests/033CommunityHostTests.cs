@@ -417,6 +417,120 @@ namespace AlneDex.Tests
         }
 
         /// <summary>
+        /// The contract notices' flags and totals answer from the stored rows: which notices are canceled, whether a
+        /// notice of a PPI exists, how many notices there are, the size of a PPI's documents and how many items a
+        /// bidders' replies list holds (false or 0 where none).
+        /// </summary>
+        [Test]
+        public void TenderingService_ContractNoticeFlagsAndTotals_AnswerFromTheStoredRows()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            const string clean = "DELETE FROM ContractNotice WHERE Id IN (105301, 105302); DELETE FROM ContractNoticeCancelData WHERE Id = 105301;"
+                + "DELETE FROM ContractNoticeDocList WHERE Id = 105301; DELETE FROM ContractNoticeDocument WHERE Id IN (105301, 105302); DELETE FROM ProcedureBiddersRepliesListItem WHERE Id IN (105301, 105302)";
+            database.ExecuteNonQuery(database.GetSqlStringCommand(clean + "; INSERT INTO ContractNotice (Id, UniqueIdentifier, PPI) VALUES (105301, 'H105C-CN1', 'H105C-PPI'), (105302, 'H105C-CN2', 'H105C-PPI');"
+                + "INSERT INTO ContractNoticeCancelData (Id, ContractNotice) VALUES (105301, 105301); INSERT INTO ContractNoticeDocList (Id, ContractNoticeContractNoticeDocumentList) VALUES (105301, 105302);"
+                + "INSERT INTO ContractNoticeDocument (Id, ContractNoticeDocListContractNoticeDocuments, DocumentSize) VALUES (105301, 105301, 1000), (105302, 105301, 234);"
+                + "INSERT INTO ProcedureBiddersRepliesListItem (Id, ProcedureBiddersRepliesListBiddersRepliesList) VALUES (105301, 105300), (105302, 105300)"));
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "H105C-B", UserCode = "H105C-U" };
+            try
+            {
+                using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost"))
+                using (var tendering = new TenderingServiceClient(new EndpointAddress(host.Url + "/Tendering/TenderingService.svc"), new BasicHttpBinding()))
+                {
+                    var canceled = tendering.CheckContractNoticesCanceled(new CheckContractNoticesCanceledRequestMessage(info) { QueryParameters = new CheckContractNoticesCanceledQueryParametersDataContract {
+                        ContractNoticeUniqueIdentifiers = new StringListDataRecord { "H105C-CN1", "H105C-CN2" } } }).QueryResult.Items;
+                    Assert.AreEqual("H105C-CN1 True, H105C-CN2 False", string.Join(", ", canceled.Select(c => c.ContractNoticeUniqueIdentifier + " " + c.Canceled)));
+                    Func<string, bool?> exists = ppi => tendering.CheckIfContractNoticeExistsForPPI(new CheckIfContractNoticeExistsForPPIRequestMessage(info) { PPI = ppi }).QueryResult.ContractNoticeRefExists;
+                    Assert.AreEqual(new bool?[] { true, false }, new[] { exists("H105C-PPI"), exists("H105C-NONE") });
+                    Assert.AreEqual(Convert.ToInt32(database.ExecuteScalar(database.GetSqlStringCommand("SELECT COUNT(*) FROM ContractNotice"))),
+                        tendering.ContractNoticesTotalCount(new ContractNoticesTotalCountRequestMessage(info)).QueryResult.TotalContractNotices);
+                    Func<string, long?> size = ppi => tendering.GetContractNoticeAttachmentsSizebyPPI(new GetContractNoticeAttachmentsSizebyPPIRequestMessage(info) {
+                        QueryParameters = new GetContractNoticeAttachmentsSizebyPPIQueryParametersDataContract { PPI = ppi } }).QueryResult.TotalSize;
+                    Assert.AreEqual(new long?[] { 1234, 0 }, new[] { size("H105C-PPI"), size("H105C-NONE") });
+                    Func<long, int> items = list => tendering.CountProcedureBiddersRepliesListItem(new CountProcedureBiddersRepliesListItemRequestMessage(info) { Id = list }).QueryResult.Items.Single().ItemsTotal;
+                    Assert.AreEqual(new[] { 2, 0 }, new[] { items(105300), items(105399) });
+                }
+            }
+            finally
+            {
+                database.ExecuteNonQuery(database.GetSqlStringCommand(clean));
+            }
+        }
+
+        /// <summary>
+        /// A contract detail's execution documents are its documents (with their file's name and state), none for a
+        /// detail without; an execution plan's item lines carry the plan's dates and the quantity their business item
+        /// line received over all plans.
+        /// </summary>
+        [Test]
+        public void TenderingService_GetExecutionDocumentsAndItemLinesOfAContractDetail_AnswerItsDocumentsAndItsPlansLines()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            const string clean = "DELETE FROM ContractDetail WHERE Id IN (105301, 105302); DELETE FROM ContractDetailExecutionDocuments WHERE ContractDetailId = 105301;"
+                + "DELETE FROM Document WHERE Id = 105301; DELETE FROM File WHERE Id = 105301; DELETE FROM ContractExecutionPlan WHERE Id IN (105301, 105302);"
+                + "DELETE FROM ContractExecutionPlanItemLine WHERE Id IN (105301, 105302)";
+            database.ExecuteNonQuery(database.GetSqlStringCommand(clean + "; INSERT INTO ContractDetail (Id, UniqueIdentifier) VALUES (105301, 'H105C-CD1'), (105302, 'H105C-CD2');"
+                + "INSERT INTO File (Id, FileId, Name, State) VALUES (105301, 'H105C-F1', 'auto.pdf', 0); INSERT INTO Document (Id, Description, State, FileRefId) VALUES (105301, 'Auto', 2, 105301);"
+                + "INSERT INTO ContractDetailExecutionDocuments (ContractDetailId, DocumentId) VALUES (105301, 105301);"
+                + "INSERT INTO ContractExecutionPlan (Id, UniqueIdentifier, ContractDetailExecutionPlan, ExpectedDeliveryDate) VALUES (105301, 'H105C-P1', 105301, '2031-03-01'), (105302, 'H105C-P2', 105301, NULL);"
+                + "INSERT INTO ContractExecutionPlanItemLine (Id, ContractExecutionPlanItemLines, BusinessItemLineId, BusinessItemLineItemCode, BusinessItemLineQuantity, QuantityToReceive, ReceivedQuanity)"
+                + " VALUES (105301, 105301, 105391, 'H105C-IC1', 10, 4, 3), (105302, 105302, 105391, 'H105C-IC1', 10, 6, 5)"));
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "H105C-B", UserCode = "H105C-U" };
+            try
+            {
+                using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost"))
+                using (var tendering = new TenderingServiceClient(new EndpointAddress(host.Url + "/Tendering/TenderingService.svc"), new BasicHttpBinding()))
+                {
+                    Func<string, string> documents = detail => string.Join(", ", tendering.GetExecutionDocumentsByContractDetailUniqueIdentifier(
+                        new GetExecutionDocumentsByContractDetailUniqueIdentifierRequestMessage(info) { UniqueIdentifier = detail }).QueryResult.Items.Select(d => string.Join(" ", d.Id, d.Description, d.FileName, d.DocumentState)));
+                    Assert.AreEqual("105301 Auto auto.pdf Complete", documents("H105C-CD1"));
+                    Assert.AreEqual("", documents("H105C-CD2"));
+                    var line = tendering.GetItemLinesByContractDetailId(new GetItemLinesByContractDetailIdRequestMessage(info) { ContractExecutionPlanUniqueIdentifier = "H105C-P1" }).QueryResult.Items.Single();
+                    Assert.AreEqual("H105C-IC1 10 4 3 8 2031-03-01", string.Format("{0} {1:0} {2:0} {3:0} {4:0} {5:yyyy-MM-dd}", line.BusinessItemLineItemCode,
+                        line.BusinessItemLineQuantity, line.QuantityToReceive, line.ReceivedQuantity, line.TotalReceivedQuantity, line.ExpectedDeliveryDate));
+                }
+            }
+            finally
+            {
+                database.ExecuteNonQuery(database.GetSqlStringCommand(clean));
+            }
+        }
+
+        /// <summary>
+        /// A canceled notice's cancel data (and the opportunity dossier's work area) answer the name of the company
+        /// that canceled it and its cancel receipt's unique identifier.
+        /// </summary>
+        [Test]
+        public void TenderingService_GetContractNoticeCancelDataSupplierSide_AnswersTheCancelingCompanysNameAndTheReceipt()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            const string clean = "DELETE FROM Company WHERE Id = 105301; DELETE FROM ContractNotice WHERE Id = 105301; DELETE FROM ContractNoticeCancelData WHERE Id = 105301; DELETE FROM FenlalioReceipt WHERE Id = 105301";
+            database.ExecuteNonQuery(database.GetSqlStringCommand(clean + "; INSERT INTO Company (Id, Code, Name) VALUES (105301, 'H105C-B', 'Camara H105C');"
+                + "INSERT INTO ContractNotice (Id, UniqueIdentifier) VALUES (105301, 'H105C-CN1'); INSERT INTO FenlalioReceipt (Id, UniqueIdentifier) VALUES (105301, 'H105C-R1');"
+                + "INSERT INTO ContractNoticeCancelData (Id, ContractNotice, CancelDate, CancelCompanyCode, CancelReceipt) VALUES (105301, 105301, '2031-02-01', 'H105C-B', 105301)"));
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "H105C-B", UserCode = "H105C-U" };
+            try
+            {
+                using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost"))
+                using (var tendering = new TenderingServiceClient(new EndpointAddress(host.Url + "/Tendering/TenderingService.svc"), new BasicHttpBinding()))
+                {
+                    var data = tendering.GetContractNoticeCancelDataSupplierSide(new GetContractNoticeCancelDataSupplierSideRequestMessage(info) {
+                        QueryParameters = new GetContractNoticeCancelDataSupplierSideQueryParametersDataContract { ContractNoticeUniqueIdentifier = "H105C-CN1" } }).QueryResult;
+                    var simple = tendering.GetContractNoticeCancelDataSupplierSideSimple(new GetContractNoticeCancelDataSupplierSideSimpleRequestMessage(info) {
+                        QueryParameters = new GetContractNoticeCancelDataSupplierSideSimpleQueryParametersDataContract { ContractNoticeUniqueIdentifier = "H105C-CN1" } }).QueryResult;
+                    var workArea = tendering.GetContractNoticeForOpportunityDossierWorkArea(new GetContractNoticeForOpportunityDossierWorkAreaRequestMessage(info) {
+                        QueryParameters = new GetContractNoticeForOpportunityDossierWorkAreaQueryParametersDataContract { ContractNoticeUniqueIdentifier = "H105C-CN1" } }).QueryResult;
+                    Assert.AreEqual("Camara H105C H105C-R1, Camara H105C H105C-R1, Camara H105C 2031-02-01", string.Format("{0} {1}, {2} {3}, {4} {5:yyyy-MM-dd}", data.CancelCompanyName,
+                        data.CancelReceiptUniqueIdentifier, simple.CancelCompanyName, simple.CancelReceiptUniqueIdentifier, workArea.CancelCompanyName, workArea.CancelDate));
+                }
+            }
+            finally
+            {
+                database.ExecuteNonQuery(database.GetSqlStringCommand(clean));
+            }
+        }
+
+        /// <summary>
         /// A company stored and renamed through the host is indexed on the search server (its stand-in), where
         /// a word of its new name finds its code, and not another company's; its unset buyer and supplier flags stay unset.
         /// </summary>

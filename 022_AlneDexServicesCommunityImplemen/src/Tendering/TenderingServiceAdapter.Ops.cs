@@ -2682,6 +2682,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 			dc.Description = ent.Description;
 			dc.FileName = ent.FileName;
 			dc.UploadedBy = ent.UploadedBy;
+			dc.DocumentState = Fenlalio.CommonLibrary.Services.Implementation.Documents.DocumentsServiceAdapter.Transform(ent.DocumentState);
 			return dc;
 		}
 		public static DCIns.GetExecutionDocumentsTagsByProcurementContractUniqueIdentifierQueryResultSetDataContract Transform(AlneDex.Entities.Community.Tendering.GetExecutionDocumentsTagsByProcurementContractUniqueIdentifierQueryResultSet ent)
