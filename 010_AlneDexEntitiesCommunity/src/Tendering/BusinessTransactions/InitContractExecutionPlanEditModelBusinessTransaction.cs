@@ -64,7 +64,7 @@ namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
 			Output.SelectedBusinessItemLines = new CustomList<GetItemLinesByContractDetailIdQueryResultSetDataContract>();
 			if (!string.IsNullOrEmpty(Input.PlanIdentifier))
 			{
-				// PlanIdentifier, the plan's unique identifier, is the key of the item-line query.
+				// PlanIdentifier is passed as the contract-detail key for the item-line query.
 				PagedList<GetItemLinesByContractDetailIdQueryResultSet> data = ContractDetailGenerated.Repository.GetItemLinesByContractDetailId(Input.PlanIdentifier);
 				
 				// A null or empty result leaves the list empty without raising an error.
