@@ -825,6 +825,25 @@ namespace AlneDex.Tests
         }
 
         [Test]
+        public void DirectoryService_InitCompanyFeedbackReviewModel_AnswersTheFeedbacksDocumentsIdsAndConfidentiality()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            database.ExecuteNonQuery(database.GetSqlStringCommand("REPLACE INTO CompanyFeedback (Id, ActNumber) VALUES (104301, 'H104C-ACT'); "
+                + "REPLACE INTO Document (Id, KeyLocation, State, IsConfidential) VALUES (104301, 'H104C-DOC1', 0, 1), (104302, 'H104C-DOC2', 0, 0); "
+                + "REPLACE INTO CompanyFeedbackAssociatedDocuments (OwnerId, ItemId) VALUES (104301, 104301), (104301, 104302)"));
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "SYSTEM", UserCode = "SYSTEM" };
+
+            using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost"))
+            using (var client = new DirectoryServiceClient(new EndpointAddress(host.Url + "/Directory/DirectoryService.svc"), new BasicHttpBinding()))
+            {
+                var documents = client.InitCompanyFeedbackReviewModel(new InitCompanyFeedbackReviewModelRequestMessage(info) { FeedbackId = 104301 }).DocumentsList;
+                database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE FROM CompanyFeedbackAssociatedDocuments WHERE OwnerId = 104301; DELETE FROM Document WHERE Id IN (104301, 104302); DELETE FROM CompanyFeedback WHERE Id = 104301"));
+
+                CollectionAssert.AreEqual(new[] { "104301 True", "104302 False" }, documents.OrderBy(d => d.Id).Select(d => d.Id + " " + d.IsConfidential));
+            }
+        }
+
+        [Test]
         public void CompanyProfilesService_InitCompanyGroupEditModel_AnswersTheStoredGroup()
         {
             // 037's company profiles service has no operation that stores rows.
@@ -1864,6 +1883,24 @@ namespace AlneDex.Tests
         }
 
         [Test]
+        public void AdvertisingService_InitSmartyTipEditModel_AnswersTheShippedResourcesTheTipNames()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            database.ExecuteNonQuery(database.GetSqlStringCommand("REPLACE INTO SmartyTip (Id, Title, ActivationState) VALUES (104301, 'H104C tip', 1); "
+                + "INSERT INTO SmartyTipResource (SmartyTipTipResource, Title) VALUES (104301, 'Buyer'), (104301, 'H104C none')"));
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "SYSTEM", UserCode = "SYSTEM" };
+
+            using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost"))
+            using (var client = new AdvertisingServiceClient(new EndpointAddress(host.Url + "/Advertising/AdvertisingService.svc"), new BasicHttpBinding()))
+            {
+                var resources = client.InitSmartyTipEditModel(new InitSmartyTipEditModelRequestMessage(info) { Id = 104301 }).Resources;
+                database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE FROM SmartyTipResource WHERE SmartyTipTipResource = 104301; DELETE FROM SmartyTip WHERE Id = 104301"));
+
+                Assert.AreEqual("Buyer Buyer Command", string.Join(" | ", resources.Select(r => r.Code + " " + r.Name + " " + r.ResourceType)));
+            }
+        }
+
+        [Test]
         public void AppService_CUDAnnualPurchasingPlanNAContractNotice_StoresTheNotice_AndAnnualPurchasingPlanNAContractNoticeGetByIdAnswersIt()
         {
             Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
@@ -2343,6 +2380,24 @@ namespace AlneDex.Tests
                 database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE FROM ContractNotice WHERE Id = 64301; DELETE FROM Company WHERE Id = 64301"));
 
                 Assert.AreEqual("Camara C64", found.Items.Single(n => n.UniqueIdentifier == "C64-CN").AuthorityName);
+            }
+        }
+
+        [Test]
+        public void TenderingService_ContractNoticeGetAllContractsForCompany_AnswersTheNoticeOfTheCompanysAuthority()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            database.ExecuteNonQuery(database.GetSqlStringCommand("REPLACE INTO ContractNotice (Id, UniqueIdentifier, ContractingAuthorityCompanyCode, RequestName, BuyerDossierUniqueIdentifier) VALUES "
+                + "(104301, 'H104C-CN1', 'H104C-CA', 'H104C Obra', 'H104C-BD1'), (104302, 'H104C-CN2', 'H104C-OTHER', 'H104C Outra', 'H104C-BD2')"));
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "SYSTEM", UserCode = "SYSTEM" };
+
+            using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost"))
+            using (var client = new TenderingServiceClient(new EndpointAddress(host.Url + "/Tendering/TenderingService.svc"), new BasicHttpBinding()))
+            {
+                var notices = client.ContractNoticeGetAllContractsForCompany(new ContractNoticeGetAllContractsForCompanyRequestMessage(info) { CompanyCode = "H104C-CA" }).QueryResult;
+                database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE FROM ContractNotice WHERE Id IN (104301, 104302)"));
+
+                Assert.AreEqual("104301 H104C-CN1 H104C Obra H104C-BD1", string.Join(" | ", notices.Select(n => n.Id + " " + n.UniqueIdentifier + " " + n.RequestName + " " + n.BuyerDossierUniqueIdentifier)));
             }
         }
 

@@ -674,5 +674,39 @@ namespace AlneDex.Tests
                 database.ExecuteNonQuery(database.GetSqlStringCommand(clean));
             }
         }
+
+        /// <summary>
+        /// A company's stored platform resources are answered with their names, marketplaces, flags and dates, by
+        /// GetCompanyPlatformResource for the company and by CompanyGetActiveResourcesInPortal (the active ones) for it
+        /// and another company in the marketplace.
+        /// </summary>
+        [Test]
+        public void CompaniesService_PlatformResourceReads_AnswerTheCompaniesStoredResources()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            const string clean = "DELETE FROM CompanyPlatformResource WHERE CompanyCode LIKE 'H104C%'";
+            database.ExecuteNonQuery(database.GetSqlStringCommand(clean + "; INSERT INTO CompanyPlatformResource (CompanyCode, ResourceName, Marketplace, IsActive, StartDate, EndDate) VALUES "
+                + "('H104CC1', 'Buyer', 'Default', 1, '2024-01-01', '2030-01-01'), ('H104CC1', 'Supplier', 'Default', 0, '2024-01-01', '2030-01-01'), "
+                + "('H104CC2', 'Supplier', 'Default', 1, '2025-01-01', '2031-01-01'), ('H104CC3', 'Buyer', 'Default', 1, '2025-01-01', '2031-01-01')"));
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "SYSTEM", UserCode = "SYSTEM" };
+            Func<CustomListDataContract<Fenlalio.CommonLibrary.Services.Contracts.AppProfiles.CompanyPlatformResourceDataContract>, string> rows = resources => string.Join(" | ", resources.Select(r =>
+                r.CompanyCode + " " + r.ResourceName + " " + r.Marketplace + " " + r.IsActive + " " + r.StartDate.ToString("yyyy-MM-dd") + " " + r.EndDate.ToString("yyyy-MM-dd") + " " + (r.Id > 0)));
+            try
+            {
+                using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost"))
+                using (var companies = new CompaniesServiceClient(new EndpointAddress(host.Url + "/Companies/CompaniesService.svc"), new BasicHttpBinding()))
+                {
+                    Assert.AreEqual("H104CC1 Buyer Default True 2024-01-01 2030-01-01 True | H104CC1 Supplier Default False 2024-01-01 2030-01-01 True",
+                        rows(companies.GetCompanyPlatformResource(new GetCompanyPlatformResourceRequestMessage(info) { CompanyCode = "H104CC1" }).CompanyPlatformResource));
+                    var codes = new CustomListDataContract<string> { "H104CC1", "H104CC2" };
+                    Assert.AreEqual("H104CC1 Buyer Default True 2024-01-01 2030-01-01 True | H104CC2 Supplier Default True 2025-01-01 2031-01-01 True",
+                        rows(companies.CompanyGetActiveResourcesInPortal(new CompanyGetActiveResourcesInPortalRequestMessage(info) { CompanyCodes = codes, Marketplace = "Default" }).PlatformResorces));
+                }
+            }
+            finally
+            {
+                database.ExecuteNonQuery(database.GetSqlStringCommand(clean));
+            }
+        }
     }
 }

@@ -21,7 +21,7 @@ namespace AlneDex.Services.Community.Implementation.Advertising
             {
                 if (ent == null)
                     return null;
-                ResourceDataContract dc = new ResourceDataContract { VersionNumber = ent.VersionNumber, InternalUID = ent.InternalUID };
+                ResourceDataContract dc = new ResourceDataContract { VersionNumber = ent.VersionNumber, InternalUID = ent.InternalUID, Id = ent.Id, Code = ent.Code, Name = ent.Name, ResourceType = TransformEnumByName<ResourceTypeDataContract>(ent.ResourceType) };
                 SetAuditFieldsInDataContract(ent, dc);
                 return dc;
             });

@@ -1458,6 +1458,12 @@ namespace AlneDex.Services.Community.Implementation.App
                 result.InternalUID = source.InternalUID;
                 result.AuditFields = source.AuditFields;
                 result.VersionNumber = source.VersionNumber;
+                result.Id = source.Id;
+                result.State = TransformEnumByName<global::AlneDex.Services.Community.Contracts.App.AsyncRequestStateDataContract>(source.State);
+                result.UserCode = source.UserCode;
+                result.CompanyCode = source.CompanyCode;
+                result.EntityIdentifier = source.EntityIdentifier;
+                result.EntityType = source.EntityType;
                 SetAuditFieldsInDataContract(source, result);
             }
             return result;

@@ -348,12 +348,13 @@ public partial class CompaniesServiceAdapter :  ServiceAdapterBase
 			Company result = null;
 			
 			// Unlike the other contract-to-entity methods, no MarkOld call is made here, so every
-			// company built from this contract stays new whatever its Id; Id and VersionNumber are
-			// not copied either.
+			// company built from this contract stays new; the contract holds no Id.
 			if (dc != null)
 			{
 				result = new Company();
 				result.InternalUID = dc.InternalUID;
+				result.VersionNumber = dc.VersionNumber;
+				result.AuditFields = dc.AuditFields;
 				
 			if (dc.Code != null) {
 				result.Code = dc.Code;

@@ -1905,6 +1905,13 @@ namespace AlneDex.Services.Community.Implementation.Companies
             dc.InternalUID = ent.InternalUID;
             dc.AuditFields = ent.AuditFields;
             dc.VersionNumber = ent.VersionNumber;
+            dc.Id = ent.Id;
+            dc.CompanyCode = ent.CompanyCode;
+            dc.ResourceName = ent.ResourceName;
+            dc.Marketplace = ent.Marketplace;
+            dc.IsActive = ent.IsActive;
+            dc.StartDate = ent.StartDate;
+            dc.EndDate = ent.EndDate;
             return dc;
         }
 
@@ -2610,6 +2617,13 @@ namespace AlneDex.Services.Community.Implementation.Companies
             ent.VersionNumber = dc.VersionNumber;
             ent.InternalUID = dc.InternalUID;
             ent.AuditFields = dc.AuditFields;
+            ent.Id = dc.Id;
+            ent.CompanyCode = dc.CompanyCode;
+            ent.ResourceName = dc.ResourceName;
+            ent.Marketplace = dc.Marketplace;
+            ent.IsActive = dc.IsActive;
+            ent.StartDate = dc.StartDate;
+            ent.EndDate = dc.EndDate;
             return ent;
         }
 

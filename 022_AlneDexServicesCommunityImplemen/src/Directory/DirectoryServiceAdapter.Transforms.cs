@@ -1049,7 +1049,7 @@ namespace AlneDex.Services.Community.Implementation.Directory
             dc.SupplierBusinessCardName = btOutput.SupplierBusinessCardName;
             dc.SelectedCompanyIsGroup = btOutput.SelectedCompanyIsGroup;
             dc.Logs = Transform(btOutput.Logs);
-            dc.DocumentsList = TransformEntityListToDataContractList<global::Fenlalio.CommonLibrary.Services.Contracts.Documents.DocumentSimpleViewDataContract, global::Fenlalio.CommonLibrary.Entities.Documents.Document>(btOutput.DocumentsList, d => d == null ? null : new global::Fenlalio.CommonLibrary.Services.Contracts.Documents.DocumentSimpleViewDataContract { InternalUID = d.InternalUID, VersionNumber = d.VersionNumber });
+            dc.DocumentsList = TransformEntityListToDataContractList<global::Fenlalio.CommonLibrary.Services.Contracts.Documents.DocumentSimpleViewDataContract, global::Fenlalio.CommonLibrary.Entities.Documents.Document>(btOutput.DocumentsList, d => d == null ? null : new global::Fenlalio.CommonLibrary.Services.Contracts.Documents.DocumentSimpleViewDataContract { InternalUID = d.InternalUID, AuditFields = d.AuditFields, VersionNumber = d.VersionNumber, Id = d.Id, IsConfidential = d.IsConfidential });
             dc.SelectedDocs = Transform(btOutput.SelectedDocs);
             dc.OriginalDocs = Transform(btOutput.OriginalDocs);
             dc.Types = TransformEntityListToDataContractList<CompanyFeedbackTypeDataContract, CompanyFeedbackTypeDataContract>(btOutput.Types, t => t);

@@ -8165,6 +8165,9 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 			dc.InternalUID = ent.InternalUID;
 			dc.AuditFields = ent.AuditFields;
 			dc.VersionNumber = ent.VersionNumber;
+			dc.Id = ent.Id;
+			dc.MessageId = ent.MessageId;
+			dc.Document = Fenlalio.CommonLibrary.Services.Implementation.Documents.DocumentsServiceAdapter.Transform(ent.Document);
 			return dc;
 		}
 

@@ -14,6 +14,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 			{
 				btInput = new BTIns.AddMessageReceiptBusinessTransactionInput();
 				btInput.ProcedureRequestUniqueIdentifier = dc.ProcedureRequestUniqueIdentifier;
+				btInput.Receipt = Fenlalio.CommonLibrary.Services.Implementation.Vortalreceiver.VortalreceiverServiceAdapter.Transform(dc.Receipt);
 				btInput.PPIUniqueIdentifier = dc.PPIUniqueIdentifier;
 			}
 			return btInput;
@@ -374,6 +375,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 				btInput.InternalComments = dc.InternalComments;
 				btInput.ExternalComments = dc.ExternalComments;
 				btInput.CancelDateTime = dc.CancelDateTime;
+				btInput.CancelReceipt = Fenlalio.CommonLibrary.Services.Implementation.Vortalreceiver.VortalreceiverServiceAdapter.Transform(dc.CancelReceipt);
 			}
 			return btInput;
 		}
@@ -520,6 +522,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 			if (btOutput != null)
 			{
 				dc = new DCIns.ContractNoticeGetAllContractsForCompanyResponseMessage();
+				dc.QueryResult = TransformEntityListToDataContractList<DCIns.ContractNoticeLookUpDataContract, AlneDex.Entities.Community.Tendering.ContractNotice>(btOutput.QueryResult, ent => ent == null ? null : new DCIns.ContractNoticeLookUpDataContract { InternalUID = ent.InternalUID, AuditFields = ent.AuditFields, VersionNumber = ent.VersionNumber, Id = ent.Id, RequestName = ent.RequestName, UniqueIdentifier = ent.UniqueIdentifier, BuyerDossierUniqueIdentifier = ent.BuyerDossierUniqueIdentifier });
 			}
 			return dc;
 		}
@@ -2503,6 +2506,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 			dc.AuctionMaxProcedureValue = ent.AuctionMaxProcedureValue;
 			dc.AuctionPublishParticipantsDateTime = ent.AuctionPublishParticipantsDateTime;
 			dc.AuctionPublishingDate = ent.AuctionPublishingDate;
+			dc.AuctionDescriptionUserAttribute = Transform(ent.AuctionDescriptionUserAttribute);
 			dc.Id = ent.Id;
 			dc.VersionNumber = ent.VersionNumber;
 			dc.InternalUID = ent.InternalUID;

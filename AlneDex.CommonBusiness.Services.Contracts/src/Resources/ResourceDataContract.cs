@@ -8,5 +8,16 @@ namespace AlneDex.CommonBusiness.Services.Contracts.Resources
     [Serializable]
     public class ResourceDataContract : EntityDataContract
     {
+        [DataMember]
+        public long Id { get; set; }
+
+        [DataMember]
+        public string Code { get; set; }
+
+        [DataMember]
+        public string Name { get; set; }
+
+        [DataMember]
+        public ResourceTypeDataContract ResourceType { get; set; }
     }
 }

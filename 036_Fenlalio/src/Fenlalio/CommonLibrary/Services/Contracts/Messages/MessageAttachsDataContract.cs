@@ -8,5 +8,13 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Messages
     [Serializable]
     public class MessageAttachsDataContract : EntityDataContract
     {
+        [DataMember]
+        public long Id { get; set; }
+
+        [DataMember]
+        public long MessageId { get; set; }
+
+        [DataMember]
+        public Documents.DocumentDataContract Document { get; set; }
     }
 }

@@ -56,6 +56,17 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Vortalreceiver
             return receipt;
         }
 
+        public static FenlalioReceipt Transform(VortalReceiptDataContract dc)
+        {
+            if (dc == null)
+                return null;
+            FenlalioReceipt receipt = new FenlalioReceipt();
+            receipt.InternalUID = dc.InternalUID;
+            receipt.VersionNumber = dc.VersionNumber;
+            receipt.AuditFields = dc.AuditFields;
+            return receipt;
+        }
+
         public static VortalReceiptDataContract Transform(FenlalioReceipt receipt)
         {
             if (receipt == null)
