@@ -1046,6 +1046,24 @@ namespace AlneDex.Tests
         }
 
         [Test]
+        public void VortalreceiverService_GetSignatureById_AnswersTheStoredSignaturesValues()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "SYSTEM", UserCode = "SYSTEM" };
+            database.ExecuteNonQuery(database.GetSqlStringCommand("REPLACE INTO Signature (Id, FileId, Name, UniqueIdentifier, DocumentSignaturesId) VALUES (104104, 'h104d-file', 'h104d.p7s', 'h104d-sig', 104105)"));
+
+            using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost"))
+            using (var client = new VortalreceiverServiceClient(new EndpointAddress(host.Url + "/Vortalreceiver/VortalreceiverService.svc"), new BasicHttpBinding()))
+            {
+                var signature = client.GetSignatureById(new GetSignatureByIdRequestMessage(info) { SignatureId = 104104 }).Signature;
+                database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE FROM Signature WHERE Id = 104104"));
+
+                Assert.AreEqual(104104, signature.Id);
+                Assert.AreEqual("h104d-file h104d.p7s h104d-sig 104105", signature.FileId + " " + signature.Name + " " + signature.UniqueIdentifier + " " + signature.DocumentSignaturesId);
+            }
+        }
+
+        [Test]
         public void SupportDataService_CUDCompanyTaxSystemItem_StoresTheItemInItsList_AndTheListAnswersIt()
         {
             Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
@@ -1604,6 +1622,24 @@ namespace AlneDex.Tests
 
                 Assert.AreEqual("Grupo 059", group.Name);
                 Assert.IsTrue(group.Active);
+            }
+        }
+
+        [Test]
+        public void CategoriesService_CategoriesGroupActivate_ActivatesTheGroupsItIsGiven()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "SYSTEM", UserCode = "SYSTEM" };
+            database.ExecuteNonQuery(database.GetSqlStringCommand("REPLACE INTO CategoriesGroup (Id, Name, Active, ActivationState) VALUES (104104, 'h104d group', 0, 0)"));
+
+            using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost"))
+            using (var client = new CategoriesServiceClient(new EndpointAddress(host.Url + "/Categories/CategoriesService.svc"), new BasicHttpBinding()))
+            {
+                client.CategoriesGroupActivate(new CategoriesGroupActivateRequestMessage(info) { CategoriesGroupsToActivate = new EntityIdListDataRecord { 104104 } });
+                object state = database.ExecuteScalar(database.GetSqlStringCommand("SELECT ActivationState FROM CategoriesGroup WHERE Id = 104104"));
+                database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE FROM CategoriesGroup WHERE Id = 104104"));
+
+                Assert.AreEqual(1, Convert.ToInt32(state));
             }
         }
 

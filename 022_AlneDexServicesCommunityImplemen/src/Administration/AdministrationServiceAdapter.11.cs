@@ -1964,6 +1964,7 @@ namespace AlneDex.Services.Community.Implementation.Administration
             if (source == null)
                 return null;
             global::AlneDex.Entities.Community.Administration.BusinessTransactions.SystemNotificationRecipientDeactivateBusinessTransactionInput target = new global::AlneDex.Entities.Community.Administration.BusinessTransactions.SystemNotificationRecipientDeactivateBusinessTransactionInput();
+            target.SystemNotificationRecipientsToDeactivate = source.SystemNotificationRecipientsToDeactivate;
             return target;
         }
 

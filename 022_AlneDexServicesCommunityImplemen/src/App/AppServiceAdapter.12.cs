@@ -1504,7 +1504,7 @@ namespace AlneDex.Services.Community.Implementation.App
             global::Fenlalio.CommonLibrary.SOA.MultiLanguageDataContractValueCollection<string> result = null;
             if (source != null)
             {
-                result = new global::Fenlalio.CommonLibrary.SOA.MultiLanguageDataContractValueCollection<string>();
+                result = source;
             }
             return result;
         }

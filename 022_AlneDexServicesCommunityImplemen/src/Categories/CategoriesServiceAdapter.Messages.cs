@@ -982,7 +982,7 @@ namespace AlneDex.Services.Community.Implementation.Categories
 
 		public static void Fill(AlneDex.Entities.Community.Categories.BusinessTransactions.CategoriesGroupActivateBusinessTransactionInput btInput, AlneDex.Services.Community.Contracts.Categories.CategoriesGroupActivateRequestMessage dc)
 		{
-
+			btInput.CategoriesGroupsToActivate = dc.CategoriesGroupsToActivate;
 		}
 
 		public static AlneDex.Services.Community.Contracts.Categories.CategoriesGroupActivateResponseMessage Transform(AlneDex.Entities.Community.Categories.BusinessTransactions.CategoriesGroupActivateBusinessTransactionOuput btOutput)

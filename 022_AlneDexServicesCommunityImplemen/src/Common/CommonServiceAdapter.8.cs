@@ -2154,7 +2154,7 @@ namespace AlneDex.Services.Community.Implementation.Common
             global::Fenlalio.CommonLibrary.SOA.MultiLanguageDataContractValueCollection<string> result = null;
             if (source != null)
             {
-                result = new global::Fenlalio.CommonLibrary.SOA.MultiLanguageDataContractValueCollection<string>();
+                result = source;
             }
             return result;
         }

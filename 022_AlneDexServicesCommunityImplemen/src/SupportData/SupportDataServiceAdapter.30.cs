@@ -5465,6 +5465,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 result.SupportDataType = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::AlneDex.Services.Community.Contracts.SupportData.SupportDataTypeDataContract>(source.SupportDataType);
                 result.SelectedLanguage = source.SelectedLanguage;
                 result.ActivationStates = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(source.ActivationStates);
+                result.PaymentTermUnits = TransformEntityListToDataContractList<global::Fenlalio.Translator.Services.Contracts.PaymentTermUnitDataContract, global::AlneDex.Entities.Community.SupportData.PaymentTermUnitEnum>(source.PaymentTermUnits, unit => global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::Fenlalio.Translator.Services.Contracts.PaymentTermUnitDataContract>(unit));
             }
             return result;
         }
@@ -5786,6 +5787,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
             if (source != null)
             {
                 result = new global::Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.QueryResultRowDataContract();
+                result.Values = Transform(source.Values);
             }
             return result;
         }
@@ -5796,6 +5798,8 @@ namespace AlneDex.Services.Community.Implementation.SupportData
             if (source != null)
             {
                 result = new global::Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.QueryResultColumnDataContract();
+                result.Name = source.Name;
+                result.Label = source.Label;
             }
             return result;
         }

@@ -517,6 +517,8 @@ namespace AlneDex.Services.Community.Implementation.Videotutorial
                 result.AuditFields = source.AuditFields;
                 result.VersionNumber = source.VersionNumber;
                 result.State = global::Fenlalio.CommonLibrary.Services.Implementation.Documents.DocumentsServiceAdapter.Transform(source.State);
+                result.Tags = global::Fenlalio.CommonLibrary.Services.Implementation.Documents.DocumentsServiceAdapter.Transform(source.Tags);
+                result.File = global::Fenlalio.CommonLibrary.Services.Implementation.Documents.DocumentsServiceAdapter.Transform(source.File);
                 SetAuditFieldsInDataContract(source, result);
             }
             return result;
@@ -650,6 +652,7 @@ namespace AlneDex.Services.Community.Implementation.Videotutorial
             if (source != null)
             {
                 result = new global::Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.QueryResultRowDataContract();
+                result.Values = Transform(source.Values);
             }
             return result;
         }
@@ -660,6 +663,8 @@ namespace AlneDex.Services.Community.Implementation.Videotutorial
             if (source != null)
             {
                 result = new global::Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.QueryResultColumnDataContract();
+                result.Name = source.Name;
+                result.Label = source.Label;
             }
             return result;
         }

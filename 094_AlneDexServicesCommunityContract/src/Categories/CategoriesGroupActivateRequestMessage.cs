@@ -1,5 +1,6 @@
 using System;
 using System.ServiceModel;
+using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.SOA;
 
 namespace AlneDex.Services.Community.Contracts.Categories
@@ -20,5 +21,8 @@ namespace AlneDex.Services.Community.Contracts.Categories
             : base(reqInfo)
         {
         }
+
+        [MessageBodyMember]
+        public EntityIdListDataRecord CategoriesGroupsToActivate { get; set; }
     }
 }

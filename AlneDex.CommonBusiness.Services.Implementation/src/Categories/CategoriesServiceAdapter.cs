@@ -35,6 +35,7 @@ namespace AlneDex.CommonBusiness.Services.Implementation.Categories
                 Identifier = ent.Identifier,
                 Type = (CategorizationItemTypeDataContract)Enum.Parse(typeof(CategorizationItemTypeDataContract), ent.Type.ToString()),
                 CategoryTypeRefDataCode = ent.CategoryTypeRefDataCode,
+                CategoryRefDataCode = ent.CategoryRefDataCode,
                 IsMain = ent.IsMain
             };
             SetAuditFieldsInDataContract(ent, dc);
@@ -60,6 +61,7 @@ namespace AlneDex.CommonBusiness.Services.Implementation.Categories
                 Identifier = dc.Identifier,
                 Type = (CategorizationItemTypeEnum)Enum.Parse(typeof(CategorizationItemTypeEnum), dc.Type.ToString()),
                 CategoryTypeRefDataCode = dc.CategoryTypeRefDataCode,
+                CategoryRefDataCode = dc.CategoryRefDataCode,
                 IsMain = dc.IsMain
             };
         }

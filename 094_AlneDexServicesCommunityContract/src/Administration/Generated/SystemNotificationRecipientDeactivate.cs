@@ -10,16 +10,6 @@ namespace AlneDex.Services.Community.Contracts.Administration.Generated
 	
 	//Complex Messages Request / Response	
 	[MessageContract]
-    public partial class SystemNotificationRecipientDeactivateRequestMessageGenerated : RequestMessageDataContract
-    {
-        public SystemNotificationRecipientDeactivateRequestMessageGenerated() {}		
-        public SystemNotificationRecipientDeactivateRequestMessageGenerated(IRequestCaller reqCaller) : base(reqCaller) { }		
-        public SystemNotificationRecipientDeactivateRequestMessageGenerated(RequestMessageInfo reqInfo) : base(reqInfo) { }
-    }
-	
-	
-	//Complex Messages Request / Response	
-	[MessageContract]
 	public partial class SystemNotificationRecipientDeactivateResponseMessageGenerated : ResponseMessageDataContract, IExtensibleDataObject
 	{		[NonSerialized]
 		private ExtensionDataObject _extensionDataField;		

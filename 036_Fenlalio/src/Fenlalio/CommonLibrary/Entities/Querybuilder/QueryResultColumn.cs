@@ -8,5 +8,8 @@ namespace Fenlalio.CommonLibrary.Entities.Querybuilder
     [Serializable]
     public class QueryResultColumn
     {
+        public string Name { get; set; }
+
+        public string Label { get; set; }
     }
 }

@@ -1,4 +1,5 @@
 using System;
+using Fenlalio.CommonLibrary.Collections;
 
 namespace Fenlalio.CommonLibrary.Entities.Querybuilder
 {
@@ -8,5 +9,6 @@ namespace Fenlalio.CommonLibrary.Entities.Querybuilder
     [Serializable]
     public class QueryResultRow
     {
+        public CustomList<string> Values { get; set; }
     }
 }

@@ -1,5 +1,6 @@
 using System;
 using System.Runtime.Serialization;
+using Fenlalio.CommonLibrary.Services.Contracts.Documents;
 using Fenlalio.CommonLibrary.SOA;
 
 namespace Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver
@@ -8,5 +9,11 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver
     [Serializable]
     public class DocumentReceiverDataContract : EntityDataContract
     {
+        [DataMember]
+        public string CompanyCode { get; set; }
+        [DataMember]
+        public string Country { get; set; }
+        [DataMember]
+        public DocumentDataContract Document { get; set; }
     }
 }

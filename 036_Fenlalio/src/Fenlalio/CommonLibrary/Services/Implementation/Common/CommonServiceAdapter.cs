@@ -89,7 +89,6 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
         public static UserRegisterSecurityQuestionDataContract Transform(UserRegisterSecurityQuestionEnum value) { return MapByName<UserRegisterSecurityQuestionDataContract>(value); }
         public static UserRegisterSecurityQuestionEnum Transform(UserRegisterSecurityQuestionDataContract value) { return MapByName<UserRegisterSecurityQuestionEnum>(value); }
 
-        /// <summary>The query row and column contracts carry no members of their own but the identity and version.</summary>
         public static KeyValuePair Transform(KeyValuePairDataContract dc) { return dc == null ? null : new KeyValuePair { Key = dc.Key, Value = dc.Value }; }
 
         public static KeyValuePairDataContract Transform(KeyValuePair ent) { return ent == null ? null : new KeyValuePairDataContract { Key = ent.Key, Value = ent.Value }; }
@@ -103,14 +102,15 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
             FolderDataContract dc = new FolderDataContract();
             dc.InternalUID = ent.InternalUID;
             SOAAdapter.SetAuditFieldsInDataContract(ent, dc);
+            dc.Id = ent.Id;
             dc.FolderCode = ent.FolderCode;
             dc.Name = ent.Name;
             dc.Label = ent.Label;
             return dc;
         }
 
-        public static QueryResultRowDataContract Transform(QueryResultRow ent) { return ent == null ? null : new QueryResultRowDataContract(); }
-        public static QueryResultColumnDataContract Transform(QueryResultColumn ent) { return ent == null ? null : new QueryResultColumnDataContract(); }
+        public static QueryResultRowDataContract Transform(QueryResultRow ent) { return ent == null ? null : new QueryResultRowDataContract { Values = Transform(ent.Values) }; }
+        public static QueryResultColumnDataContract Transform(QueryResultColumn ent) { return ent == null ? null : new QueryResultColumnDataContract { Name = ent.Name, Label = ent.Label }; }
         public static LongValuePairDataContract Transform(LongValuePair ent) { return ent == null ? null : new LongValuePairDataContract { Key = ent.Key, Value = ent.Value }; }
 
         public static AuctionBidDataContract Transform(AuctionBid ent) { return ent == null ? null : new AuctionBidDataContract { biddingBidValue = ent.biddingBidValue }; }

@@ -12,7 +12,7 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Documents
     /// </summary>
     public static class DocumentsServiceAdapter
     {
-        /// <summary>The contract of a signature (it carries the identity and version only); null for null.</summary>
+        /// <summary>The contract of a signature; null for null.</summary>
         public static SignatureDataContract Transform(Signature signature)
         {
             if (signature == null)
@@ -22,6 +22,21 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Documents
             SignatureDataContract contract = new SignatureDataContract();
             contract.InternalUID = signature.InternalUID;
             SOAAdapter.SetAuditFieldsInDataContract(signature, contract);
+            contract.Id = signature.Id;
+            contract.FileId = signature.FileId;
+            contract.Name = signature.Name;
+            contract.DocumentSignaturesId = signature.DocumentSignaturesId;
+            contract.UniqueIdentifier = signature.UniqueIdentifier;
+            contract.Description = signature.Description;
+            contract.SignedBy = signature.SignedBy;
+            contract.HasEmbeddedSignature = signature.HasEmbeddedSignature;
+            contract.IsTimeStamp = signature.IsTimeStamp;
+            contract.Hash = signature.Hash;
+            contract.HashSha1 = signature.HashSha1;
+            contract.Storage = signature.Storage;
+            contract.IsFileValid = signature.IsFileValid;
+            contract.LastValidation = signature.LastValidation;
+            contract.ValidationError = signature.ValidationError;
             return contract;
         }
 
@@ -44,9 +59,18 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Documents
                 Size = document.Size,
                 UploadedDateTime = document.UploadedDateTime,
                 IsConfidential = document.IsConfidential,
-                State = Transform(document.State)
+                State = Transform(document.State),
+                Tags = Transform(document.Tags),
+                File = Transform(document.File)
             };
         }
+
+        public static TagCUDListDataContract Transform(EntityList<Tag> tags)
+        {
+            return ServiceAdapterBase.TransformEntityListToCUDDataContractList<TagCUDListDataContract, TagCreateDataContract, TagDataContract, Tag>(tags, tag => new TagDataContract { Name = tag.Name });
+        }
+
+        public static FileDataContract Transform(File file) { return file == null ? null : new FileDataContract { Id = file.Id }; }
 
         /// <summary>The contract to create a document with the attributes of the given document contract; null for null.</summary>
         public static DocumentCreateDataContract TransformToCreateAttributeGroup(this DocumentDataContract contract)

@@ -1,6 +1,7 @@
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities.Querybuilder;
 using Fenlalio.CommonLibrary.Services.Contracts.Querybuilder;
+using Fenlalio.CommonLibrary.Services.Implementation.Common;
 using Fenlalio.CommonLibrary.SOA;
 
 namespace Fenlalio.CommonLibrary.Services.Implementation.Querybuilder
@@ -13,12 +14,12 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Querybuilder
     {
         public static CustomListDataContract<QueryResultRowDataContract> Transform(CustomList<QueryResultRow> rows)
         {
-            return ServiceAdapterBase.TransformEntityListToDataContractList<QueryResultRowDataContract, QueryResultRow>(rows, row => row == null ? null : new QueryResultRowDataContract());
+            return ServiceAdapterBase.TransformEntityListToDataContractList<QueryResultRowDataContract, QueryResultRow>(rows, CommonServiceAdapter.Transform);
         }
 
         public static CustomListDataContract<QueryResultColumnDataContract> Transform(CustomList<QueryResultColumn> columns)
         {
-            return ServiceAdapterBase.TransformEntityListToDataContractList<QueryResultColumnDataContract, QueryResultColumn>(columns, column => column == null ? null : new QueryResultColumnDataContract());
+            return ServiceAdapterBase.TransformEntityListToDataContractList<QueryResultColumnDataContract, QueryResultColumn>(columns, CommonServiceAdapter.Transform);
         }
     }
 }

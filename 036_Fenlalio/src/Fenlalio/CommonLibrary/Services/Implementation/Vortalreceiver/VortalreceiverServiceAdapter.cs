@@ -2,15 +2,17 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities.Documents;
 using Fenlalio.CommonLibrary.Entities.Vortalreceiver;
 using Fenlalio.CommonLibrary.Services.Contracts.Documents;
+using Fenlalio.CommonLibrary.Services.Contracts.Messages;
 using Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver;
 using Fenlalio.CommonLibrary.Services.Implementation.Common;
+using Fenlalio.CommonLibrary.Services.Implementation.Documents;
 using Fenlalio.CommonLibrary.SOA;
 
 namespace Fenlalio.CommonLibrary.Services.Implementation.Vortalreceiver
 {
     /// <summary>
     /// Maps the receiver's own entities and contracts (document types, receipts, envelopes); the
-    /// receipt contract comes in with the receipt's members, the envelope's carries the identity and version only.
+    /// receipt contracts carry the receipt's members, the envelope's the identity and version only.
     /// </summary>
     public class VortalreceiverServiceAdapter : ServiceAdapterBase
     {
@@ -63,6 +65,33 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Vortalreceiver
             VortalReceiptDataContract dc = new VortalReceiptDataContract();
             dc.InternalUID = receipt.InternalUID;
             SOAAdapter.SetAuditFieldsInDataContract(receipt, dc);
+            dc.Id = receipt.Id;
+            dc.UniqueIdentifier = receipt.UniqueIdentifier;
+            dc.ProcedureUniqueIdentifier = receipt.ProcedureUniqueIdentifier;
+            dc.ReceiptEvent = CommonServiceAdapter.MapByName<ReceiptEventDataContract>(receipt.ReceiptEvent);
+            dc.DocumentType = Transform(receipt.DocumentType);
+            dc.Description = receipt.Description;
+            dc.GeneratedTime = receipt.GeneratedTime;
+            dc.TimeStampToken = receipt.TimeStampToken;
+            dc.CompanyCode = receipt.CompanyCode;
+            dc.ProcedureReference = receipt.ProcedureReference;
+            dc.DocumentReference = receipt.DocumentReference;
+            dc.DocumentDescription = receipt.DocumentDescription;
+            dc.BuyerCompany = receipt.BuyerCompany;
+            dc.BuyerCountry = receipt.BuyerCountry;
+            dc.CompanyThatExecute = receipt.CompanyThatExecute;
+            dc.UserThatExecute = receipt.UserThatExecute;
+            dc.CreatedDate = receipt.CreatedDate;
+            dc.HashData = receipt.HashData;
+            dc.IsSigned = CommonServiceAdapter.MapByName<IsSignedDataContract>(receipt.IsSigned);
+            dc.Hidden = receipt.Hidden;
+            dc.NumberOfAttachements = receipt.NumberOfAttachements;
+            dc.Scope = CommonServiceAdapter.MapByName<ScopeDataContract>(receipt.Scope);
+            dc.ProviderName = receipt.ProviderName;
+            dc.SupplierPPI = receipt.SupplierPPI;
+            dc.ReceiptSide = CommonServiceAdapter.MapByName<MessageOriginSideDataContract>(receipt.ReceiptSide);
+            dc.DestinationCompanyCode = receipt.DestinationCompanyCode;
+            dc.MessageType = TransformEnumByName<Fenlalio.CommonLibrary.Entities.Messages.MessageTypeEnum, MessageTypeDataContract>(receipt.MessageType);
             return dc;
         }
 
@@ -91,10 +120,9 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Vortalreceiver
             return TransformEntityListToDataContractList<EnvelopeDataContract, Envelope>(envelopes, Transform);
         }
 
-        /// <summary>The receiver and package contracts carry the identity and version only.</summary>
         public static DocumentReceiver Transform(DocumentReceiverDataContract dc)
         {
-            return dc == null ? null : new DocumentReceiver();
+            return dc == null ? null : new DocumentReceiver { CompanyCode = dc.CompanyCode, Country = dc.Country, Document = DocumentsServiceAdapter.Transform(dc.Document) };
         }
 
         public static FenlalioPackage Transform(FenlalioPackageDataContract dc)
@@ -104,7 +132,20 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Vortalreceiver
             FenlalioPackage package = new FenlalioPackage();
             package.InternalUID = dc.InternalUID;
             package.VersionNumber = dc.VersionNumber;
+            package.Id = dc.Id;
+            package.UniqueIdentifier = dc.UniqueIdentifier;
+            package.RideUniqueIdentifier = dc.RideUniqueIdentifier;
+            package.From = Transform(dc.From);
+            package.DeliverTo = Transform(dc.DeliverTo);
+            package.BundleGuid = dc.BundleGuid;
+            package.PackageReference = dc.PackageReference;
+            package.ReceiptId = dc.ReceiptId;
             return package;
+        }
+
+        public static FenlalioPackageParty Transform(FenlalioPackagePartyDataContract dc)
+        {
+            return dc == null ? null : new FenlalioPackageParty { PartyUniqueIdentifier = dc.PartyUniqueIdentifier, PartyExternalId = dc.PartyExternalId, ProcedureDocumentId = dc.ProcedureDocumentId };
         }
     }
 }
