@@ -66,6 +66,33 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Vortalreceiver
             receipt.InternalUID = dc.InternalUID;
             receipt.VersionNumber = dc.VersionNumber;
             receipt.AuditFields = dc.AuditFields;
+            receipt.Id = dc.Id;
+            receipt.UniqueIdentifier = dc.UniqueIdentifier;
+            receipt.ProcedureUniqueIdentifier = dc.ProcedureUniqueIdentifier;
+            receipt.ReceiptEvent = CommonServiceAdapter.MapByName<ReceiptEventEnum>(dc.ReceiptEvent);
+            receipt.DocumentType = Transform(dc.DocumentType);
+            receipt.Description = dc.Description;
+            receipt.GeneratedTime = dc.GeneratedTime;
+            receipt.TimeStampToken = dc.TimeStampToken;
+            receipt.CompanyCode = dc.CompanyCode;
+            receipt.ProcedureReference = dc.ProcedureReference;
+            receipt.DocumentReference = dc.DocumentReference;
+            receipt.DocumentDescription = dc.DocumentDescription;
+            receipt.BuyerCompany = dc.BuyerCompany;
+            receipt.BuyerCountry = dc.BuyerCountry;
+            receipt.CompanyThatExecute = dc.CompanyThatExecute;
+            receipt.UserThatExecute = dc.UserThatExecute;
+            receipt.CreatedDate = dc.CreatedDate;
+            receipt.HashData = dc.HashData;
+            receipt.IsSigned = CommonServiceAdapter.MapByName<IsSignedEnum>(dc.IsSigned);
+            receipt.Hidden = dc.Hidden;
+            receipt.NumberOfAttachements = dc.NumberOfAttachements;
+            receipt.Scope = CommonServiceAdapter.MapByName<ScopeEnum>(dc.Scope);
+            receipt.ProviderName = dc.ProviderName;
+            receipt.SupplierPPI = dc.SupplierPPI;
+            receipt.ReceiptSide = CommonServiceAdapter.MapByName<Fenlalio.CommonLibrary.Entities.Messages.MessageOriginSideEnum>(dc.ReceiptSide);
+            receipt.DestinationCompanyCode = dc.DestinationCompanyCode;
+            receipt.MessageType = TransformEnumByName<MessageTypeDataContract, Fenlalio.CommonLibrary.Entities.Messages.MessageTypeEnum>(dc.MessageType);
             return receipt;
         }
 
