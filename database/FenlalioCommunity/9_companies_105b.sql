@@ -55,8 +55,7 @@ CREATE PROCEDURE CompanyGetCompanyTypeProfile(CompanyCode TEXT)
 
 DROP PROCEDURE IF EXISTS CompanyGetCompanyTypeProfileReferenceByCompanyCode;;
 CREATE PROCEDURE CompanyGetCompanyTypeProfileReferenceByCompanyCode(Code TEXT)
-  SELECT p.Reference FROM Company t LEFT JOIN CompanyType y ON y.Id = t.CompanyType LEFT JOIN CompanyTypeProfile p ON p.Id = y.CompanyTypeProfile
-  WHERE t.Code = Code ORDER BY t.PersistOrder, t.Id;;
+  CALL CompanyGetCompanyTypeProfile(Code);;
 
 -- CompanyRegistryFieldHasCompanyAttribute: whether a company attribute is of the registry field of
 -- CompanyRegistryFieldId.
