@@ -122,6 +122,42 @@ namespace AlneDex.Tests
         }
 
         /// <summary>
+        /// AllCompanies answers every company, a made one among them; the business-unit search in the marketplace a company's
+        /// unit; CompanyTypeGetTranslation a company type's name in Portuguese, and no name for an unknown id.
+        /// </summary>
+        [Test]
+        public void CompaniesService_AllCompaniesBusinessUnitsAndCompanyTypeTranslation_AnswerTheStoredRows()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            const string clean = "DELETE FROM Company WHERE Id IN (109101, 109102); DELETE FROM CompanyType WHERE Id = 109101; DELETE FROM CompanyType_Resources WHERE InstanceId = 109101";
+            database.ExecuteNonQuery(database.GetSqlStringCommand(clean + "; INSERT INTO Company (Id, Code, Name, IsActive, ParentCompany) VALUES (109101, 'H109AC1', 'H109A Alfa', 1, NULL), "
+                + "(109102, 'H109AC2', 'H109A Alfa Norte', 1, 109101); INSERT INTO CompanyType (Id, Reference, Name, DefaultLanguage, ActivationState) VALUES (109101, 'H109AT1', 'Limited company', 'en', 1);"
+                + "INSERT INTO CompanyType_Resources (InstanceId, ColumnName, ColumnLanguage, ColumnValue) VALUES (109101, 'Name', 'en', 'Limited company'), (109101, 'Name', 'pt', 'Sociedade anónima')"));
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "H109AC1", UserCode = "SYSTEM" };
+            try
+            {
+                using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost"))
+                using (var client = new CompaniesServiceClient(new EndpointAddress(host.Url + "/Companies/CompaniesService.svc"), new BasicHttpBinding()))
+                {
+                    CustomList<CompanyDropDownDataContract> all = client.AllCompanies(new AllCompaniesRequestMessage(info)).Companies.Items;
+                    Assert.AreEqual(Convert.ToInt32(database.ExecuteScalar(database.GetSqlStringCommand("SELECT COUNT(*) FROM Company"))), all.Count);
+                    Assert.AreEqual("H109AC1 H109A Alfa", all.Where(c => c.Id == 109101).Select(c => c.Code + " " + c.Name).Single());
+
+                    Assert.AreEqual("H109AC2", client.CompanyBusinessUnitsSearchQueryInMarketplace(new CompanyBusinessUnitsSearchQueryInMarketplaceRequestMessage(info) { CompanyCode = "H109AC1",
+                        QueryParameters = new CompanyBusinessUnitsSearchQueryParametersDataContract { CurrentCompanyCode = "H109AC1" } }).MatchingResults.Items.Single().CompanyCode);
+
+                    Func<long, string> translated = id => client.CompanyTypeGetTranslation(new CompanyTypeGetTranslationRequestMessage(info) { CompanyTypeId = id, Language = "pt" }).CompanyTypeTranslated;
+                    Assert.AreEqual("Sociedade anónima", translated(109101));
+                    Assert.IsNull(translated(109199));
+                }
+            }
+            finally
+            {
+                database.ExecuteNonQuery(database.GetSqlStringCommand(clean));
+            }
+        }
+
+        /// <summary>
         /// The directory's count answers as many companies as its search of the same filters (an inactive one left out, another
         /// country left out), and the network screen (InitNetworkModel) answers that count with the companies, the company's
         /// network to ask for a recommendation, the companies of its main category that may interest it and the top countries.
@@ -657,6 +693,37 @@ namespace AlneDex.Tests
             {
                 search.Kill();
                 database.ExecuteNonQuery(database.GetSqlStringCommand(clean + "; DELETE FROM `User` WHERE Id IN (82001, 82002)"));
+            }
+        }
+
+        /// <summary>
+        /// The marketplace's bulk user action screen answers the members of a company (not another user) with the user types
+        /// and the membership states to choose from.
+        /// </summary>
+        [Test]
+        public void UsersService_InitUserBulkActionInMarketplace_AnswersTheCompanysMembersAndBothLists()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            const string clean = "DELETE FROM Membership WHERE Company = 109103; DELETE FROM Company WHERE Id = 109103; DELETE FROM `User` WHERE Id IN (109101, 109102, 109103)";
+            database.ExecuteNonQuery(database.GetSqlStringCommand(clean + "; INSERT INTO Company (Id, Code, Name, IsActive) VALUES (109103, 'H109AC3', 'H109A Gama', 1);"
+                + "INSERT INTO `User` (Id, Code, DisplayName, ActivationState) VALUES (109101, 'H109AU1', 'H109A Rita', 1), (109102, 'H109AU2', 'H109A Rui', 1), (109103, 'H109AU3', 'H109A Ana', 1);"
+                + "INSERT INTO Membership (`User`, Company, State) VALUES (109101, 109103, 0), (109102, 109103, 1)"));
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "H109AC3", UserCode = "H109AU1" };
+            try
+            {
+                using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost"))
+                using (var users = new UsersServiceClient(new EndpointAddress(host.Url + "/Users/UsersService.svc"), new BasicHttpBinding()))
+                {
+                    InitUserBulkActionInMarketplaceResponseMessage model = users.InitUserBulkActionInMarketplace(new InitUserBulkActionInMarketplaceRequestMessage(info) {
+                        QueryParameters = new UserMarketplaceSearchQueryParametersDataContract { CompanyCode = "H109AC3" } });
+                    Assert.AreEqual("H109AU1 Member, H109AU2 Pending", string.Join(", ", model.MatchingResult.Items.Select(u => u.Code + " " + u.MembershipState)));
+                    Assert.AreEqual("Private Enterprise Legal Physical User", string.Join(" ", model.UserTypes.Items));
+                    Assert.AreEqual("Member Pending Rejected Cancelled Creted Invited Active", string.Join(" ", model.MembershipStates.Items));
+                }
+            }
+            finally
+            {
+                database.ExecuteNonQuery(database.GetSqlStringCommand(clean));
             }
         }
 

@@ -45,7 +45,7 @@ namespace AlneDex.Entities.Community.Companies.BusinessTransactions
 	#endregion AllCompaniesBusinessTransaction generated class
 	#region AllCompaniesBusinessTransaction class
 	/// <summary>
-	/// Overrides no execution step, so it relies on what the base transaction does when run.
+	/// Answers every company.
 	/// </summary>
 	public class AllCompaniesBusinessTransaction : AllCompaniesBusinessTransactionGenerated
 	{
@@ -63,6 +63,11 @@ namespace AlneDex.Entities.Community.Companies.BusinessTransactions
 			: base(btName, applicationInfo, sessionInfo, processInfo, isBillable)
 		{
 			this.SetEventInfo();
+		}
+		protected override void ExecuteInternal()
+		{
+			Output = new AllCompaniesBusinessTransactionOuput();
+			Output.Companies = CompanyGenerated.Repository.GetAll();
 		}
 	}
 	#endregion AllCompaniesBusinessTransaction class

@@ -13,7 +13,7 @@ using Fenlalio.CommonLibrary.Services.Contracts;
 namespace AlneDex.Entities.Community.Companies.BusinessTransactions
 {
 	/// <summary>
-	/// Does not override ExecuteInternal here, so execution is defined elsewhere.
+	/// Searches a company's business units through the company repository, as the plain business unit search does.
 	/// </summary>
 	public abstract class CompanyBusinessUnitsSearchQueryInMarketplaceBusinessTransactionGenerated: Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction
 	{
@@ -51,6 +51,15 @@ namespace AlneDex.Entities.Community.Companies.BusinessTransactions
 		public CompanyBusinessUnitsSearchQueryInMarketplaceBusinessTransactionInput Input { get; set; }
 		public CompanyBusinessUnitsSearchQueryInMarketplaceBusinessTransactionOuput Output { get; set; }
 
+		#region Internal BusinessTransaction Execution
+
+		protected override void ExecuteInternal()
+		{
+			Output = new CompanyBusinessUnitsSearchQueryInMarketplaceBusinessTransactionOuput();
+			Output.MatchingResults = CompanyGenerated.Repository.CompanyBusinessUnitsSearch(Input.QueryParameters);
+		}
+
+		#endregion Internal BusinessTransaction Execution
 
 		protected override void CreditQueueManagement()
 		{

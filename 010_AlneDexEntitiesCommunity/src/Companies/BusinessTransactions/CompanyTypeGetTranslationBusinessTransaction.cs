@@ -22,7 +22,7 @@ namespace AlneDex.Entities.Community.Companies.BusinessTransactions
 
 {
 	/// <summary>
-	/// Concrete translation handler; it adds only constructors.
+	/// Concrete translation handler: answers the company type's name in the language asked, none for an unknown id.
 	/// </summary>
 	public class CompanyTypeGetTranslationBusinessTransaction : CompanyTypeGetTranslationBusinessTransactionGenerated
 
@@ -67,6 +67,27 @@ namespace AlneDex.Entities.Community.Companies.BusinessTransactions
 		{
 
 			SetEventInfo();
+
+		}
+
+
+
+
+		protected override void ExecuteInternal()
+
+		{
+
+			Output = new CompanyTypeGetTranslationBusinessTransactionOuput();
+
+			CompanyType companyType = CompanyTypeGenerated.Repository.GetById(Input.CompanyTypeId);
+
+			if (companyType != null)
+
+			{
+
+				Output.CompanyTypeTranslated = companyType.Name.GetValueFromCulture(Input.Language);
+
+			}
 
 		}
 

@@ -35,8 +35,8 @@ namespace AlneDex.Entities.Community.Companies.BusinessTransactions
 
 {
 	/// <summary>
-	/// Base for the translation handler. It defines no ExecuteInternal here, so the run behaviour
-	/// comes from BusinessTransaction.
+	/// Base for the translation handler. It defines no ExecuteInternal here; the concrete class
+	/// does.
 	/// </summary>
 	public abstract class CompanyTypeGetTranslationBusinessTransactionGenerated : BusinessTransaction
 

@@ -1,5 +1,8 @@
 using System;
+using System.Configuration;
 using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Entities.Common;
+using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 
 
@@ -23,6 +26,26 @@ namespace AlneDex.Entities.Community.Users.BusinessTransactions
             : base(btName, applicationInfo, sessionInfo, processInfo, isBillable)
         {
             this.SetEventInfo();
+        }
+
+        protected override void ExecuteInternal()
+        {
+            Output = new InitUserBulkActionInMarketplaceBusinessTransactionOuput();
+
+            // As the bulk user management screen: paging from index 1 to the DefaultGridPageSize app setting when no
+            // parameters are given.
+            if (null == Input.QueryParameters)
+            {
+                Input.QueryParameters = new UserMarketplaceSearchQueryParameters();
+                Input.QueryParameters.StartIdx = 1;
+                Input.QueryParameters.EndIdx = Int32.Parse(ConfigurationManager.AppSettings.Get("DefaultGridPageSize"));
+            }
+
+            Output.UserTypes = LovHelper.LoadLov<UserTypeEnum>();
+
+            Output.MembershipStates = LovHelper.LoadLov<MembershipStateEnum>();
+
+            Output.MatchingResult = UserGenerated.Repository.UserMarketplaceSearch(Input.QueryParameters);
         }
     }
 
