@@ -531,6 +531,66 @@ namespace AlneDex.Tests
         }
 
         /// <summary>
+        /// A notice's general public messages answer its public message, and its attachment (naming the message) when asked.
+        /// </summary>
+        [Test]
+        public void TenderingService_GetContractNoticeGeneralPublicMessages_AnswersTheNoticesMessageAndItsAttachment()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            const string clean = "DELETE FROM ContractNotice WHERE Id = 109201; DELETE FROM ContractNoticePublicMessages WHERE OwnerId = 109201; DELETE FROM Message WHERE Id = 109201; DELETE FROM Document WHERE Id = 109201";
+            database.ExecuteNonQuery(database.GetSqlStringCommand(clean + "; INSERT INTO ContractNotice (Id, UniqueIdentifier) VALUES (109201, 'H109B-CN1'); INSERT INTO Message (Id, Subject) VALUES (109201, 'H109B');"
+                + "INSERT INTO ContractNoticePublicMessages (OwnerId, ItemId) VALUES (109201, 109201); INSERT INTO Document (Id, Description, State, MessageAttachmentsId) VALUES (109201, 'H109B attachment', 2, 109201)"));
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "H109B-B", UserCode = "H109B-U" };
+            try
+            {
+                using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost"))
+                using (var tendering = new TenderingServiceClient(new EndpointAddress(host.Url + "/Tendering/TenderingService.svc"), new BasicHttpBinding()))
+                {
+                    var answer = tendering.GetContractNoticeGeneralPublicMessages(new GetContractNoticeGeneralPublicMessagesRequestMessage(info) { ContractNoticeUID = "H109B-CN1", GetAttachments = true });
+                    Assert.AreEqual(109201, answer.MessagesList.Single().Id);
+                    Assert.AreEqual("109201 109201 H109B attachment", string.Join(", ", answer.MessagesAttachments.Select(a => a.MessageId + " " + a.Document.Id + " " + a.Document.Description)));
+                }
+            }
+            finally
+            {
+                database.ExecuteNonQuery(database.GetSqlStringCommand(clean));
+            }
+        }
+
+        /// <summary>
+        /// PersistBTLogList stores the log it is handed, under the caller's codes, and answers Success;
+        /// SaveContractNoticeDocument stores the notice document it is handed.
+        /// </summary>
+        [Test]
+        public void TenderingService_PersistBTLogListAndSaveContractNoticeDocument_StoreTheLogAndTheDocument()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            const string clean = "DELETE FROM BTLog WHERE DocumentIdentifier = 'H109B-D1'; DELETE FROM ContractNoticeDocument WHERE ContractNoticeDocListContractNoticeDocuments = 109201";
+            database.ExecuteNonQuery(database.GetSqlStringCommand(clean));
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "H109B-B", UserCode = "H109B-U" };
+            var log = new Fenlalio.CommonLibrary.Services.Contracts.Logging.BTLogDataContract { UniqueId = "b1090000-0000-0000-0000-000000000001", EventType = "H109B.Event",
+                EventDescription = "Stored", DocumentIdentifier = "H109B-D1", Result = "Failure", ClientApplicationDateTime = new DateTime(2031, 2, 3) };
+            var document = new ContractNoticeDocumentDataContract { DocumentId = 109202, DocumentSize = 42, IsPublic = true, DocumentUploadedDateTime = new DateTime(2031, 2, 3), ContractNoticeDocListContractNoticeDocumentsId = 109201 };
+            try
+            {
+                using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost"))
+                using (var tendering = new TenderingServiceClient(new EndpointAddress(host.Url + "/Tendering/TenderingService.svc"), new BasicHttpBinding()))
+                {
+                    Assert.IsTrue(tendering.PersistBTLogList(new PersistBTLogListRequestMessage(info) { BTLogs = new CustomListDataContract<Fenlalio.CommonLibrary.Services.Contracts.Logging.BTLogDataContract> { log } }).Success);
+                    Assert.AreEqual("b1090000-0000-0000-0000-000000000001 H109B.Event Stored Failure 2031-02-03 H109B-B H109B-U", database.ExecuteScalar(database.GetSqlStringCommand(
+                        "SELECT CONCAT_WS(' ', UniqueId, EventType, EventDescription, Result, DATE(ClientApplicationDateTime), CompanyCode, UserCode) FROM BTLog WHERE DocumentIdentifier = 'H109B-D1'")));
+                    Assert.IsTrue(tendering.SaveContractNoticeDocument(new SaveContractNoticeDocumentRequestMessage(info) { ContractNoticeDocumentList = new CustomListDataContract<ContractNoticeDocumentDataContract> { document } }).Success);
+                    Assert.AreEqual("109202 42 1", database.ExecuteScalar(database.GetSqlStringCommand(
+                        "SELECT CONCAT_WS(' ', Document, DocumentSize, IsPublic + 0) FROM ContractNoticeDocument WHERE ContractNoticeDocListContractNoticeDocuments = 109201")));
+                }
+            }
+            finally
+            {
+                database.ExecuteNonQuery(database.GetSqlStringCommand(clean));
+            }
+        }
+
+        /// <summary>
         /// A company stored and renamed through the host is indexed on the search server (its stand-in), where
         /// a word of its new name finds its code, and not another company's; its unset buyer and supplier flags stay unset.
         /// </summary>
@@ -742,6 +802,32 @@ namespace AlneDex.Tests
             finally
             {
                 database.ExecuteNonQuery(database.GetSqlStringCommand(clean));
+            }
+        }
+
+        /// <summary>
+        /// GetAllActiveLanguages answers the translator's active vertical languages (its stand-in's languages file), not the inactive one.
+        /// </summary>
+        [Test]
+        public void CommonService_GetAllActiveLanguages_AnswersTheTranslatorsActiveLanguages()
+        {
+            string languages = System.IO.Path.Combine(TestContext.CurrentContext.WorkDirectory, "translator-languages-109b.xml");
+            System.IO.File.WriteAllText(languages, "<Languages><VerticalLanguage Code='H109B-pt' Name='Portugues' State='Active' />"
+                + "<VerticalLanguage Code='H109B-es' Name='Espanol' State='Inactive' /><VerticalLanguage Code='H109B-en' Name='English' State='Active' /></Languages>");
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "SYSTEM", UserCode = "SYSTEM" };
+            System.Diagnostics.Process translator = CommonBusinessEntitiesTests.StartStandIn("TranslatorServer.exe", 8074, languages);
+            try
+            {
+                using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost"))
+                using (var common = new AlneDex.Services.Community.Contracts.Common.CommonServiceClient(new EndpointAddress(host.Url + "/Common/CommonService.svc"), new BasicHttpBinding()))
+                {
+                    var answer = common.GetAllActiveLanguages(new AlneDex.Services.Community.Contracts.Common.GetAllActiveLanguagesRequestMessage(info));
+                    Assert.AreEqual("H109B-en English, H109B-pt Portugues", string.Join(", ", answer.Languages.Select(l => l.Code + " " + l.Name).OrderBy(l => l)));
+                }
+            }
+            finally
+            {
+                translator.Kill();
             }
         }
 

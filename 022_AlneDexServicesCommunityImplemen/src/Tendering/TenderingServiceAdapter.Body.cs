@@ -8246,6 +8246,15 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 			ent.FailureReason = dc.FailureReason;
 			ent.ProcessCodeBuyerSide = dc.ProcessCodeBuyerSide;
 			ent.ProcessCodeSupplierSide = dc.ProcessCodeSupplierSide;
+			// The members the log keeps under other names and types (as 036's LoggingServiceAdapter sends them).
+			ent.Description = dc.EventDescription;
+			Fenlalio.CommonLibrary.Entities.Logging.BTResultEnum result;
+			System.Enum.TryParse(dc.Result, true, out result);
+			ent.Result = result;
+			ent.Date = dc.ClientApplicationDateTime.GetValueOrDefault();
+			System.Guid uniqueId;
+			System.Guid.TryParse(dc.UniqueId, out uniqueId);
+			ent.TransactionUniqueId = uniqueId;
 			ent.VersionNumber = dc.VersionNumber;
 			ent.InternalUID = dc.InternalUID;
 			ent.AuditFields = dc.AuditFields;

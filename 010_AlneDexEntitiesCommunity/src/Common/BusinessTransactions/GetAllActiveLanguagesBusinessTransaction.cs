@@ -1,10 +1,15 @@
+using System.Linq;
 using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Services.Contracts.Common;
+using Fenlalio.Translator.Services.Contracts.Core;
 
 
 namespace AlneDex.Entities.Community.Common.BusinessTransactions
 {
 	/// <summary>
-	/// Concrete active-languages transaction. The parent overload reuses only the parent's context.
+	/// The translator's active languages, as the user screens read them (VerticalLanguageCache). The
+	/// parent overload reuses only the parent's context.
 	/// </summary>
 	public class GetAllActiveLanguagesBusinessTransaction : GetAllActiveLanguagesBusinessTransactionGenerated
 	{
@@ -24,5 +29,13 @@ namespace AlneDex.Entities.Community.Common.BusinessTransactions
 			SetEventInfo();
 		}
 		#endregion Class Constructors
+
+		protected override void ExecuteInternal()
+		{
+			Output = new GetAllActiveLanguagesBusinessTransactionOuput();
+			Output.Languages = new CustomList<GetAllActiveVerticalLanguagesQueryResultSetDataContract>(VerticalLanguageCache.Instance.GetAll().Values
+				.Where(language => language.BaseState == BaseStateDataContract.Active)
+				.Select(language => new GetAllActiveVerticalLanguagesQueryResultSetDataContract { Code = language.Code, Name = language.Name }));
+		}
 	}
 }

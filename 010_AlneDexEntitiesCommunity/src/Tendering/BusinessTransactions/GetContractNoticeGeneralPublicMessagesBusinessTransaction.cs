@@ -14,8 +14,7 @@ using Fenlalio.CommonLibrary.MetaModels;
 namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
 {
     /// <summary>
-    /// Public messages step for a notice. No ExecuteInternal is shown in this class or in its
-    /// generated base.
+    /// The public messages of a notice and, when asked, their attachments.
     /// </summary>
     public class GetContractNoticeGeneralPublicMessagesBusinessTransaction : GetContractNoticeGeneralPublicMessagesBusinessTransactionGenerated
     {
@@ -45,5 +44,28 @@ namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
         {
             this.SetEventInfo();
         } 
+
+        protected override void ExecuteInternal()
+        {
+            Output = new GetContractNoticeGeneralPublicMessagesBusinessTransactionOuput();
+
+            var getPublicMessagesInContractNoticeQueryParameters = new GetPublicMessagesInContractNoticeQueryParameters();
+            getPublicMessagesInContractNoticeQueryParameters.ContractUniqueIdentifier = this.Input.ContractNoticeUID;
+
+            Output.MessagesList = ContractNotice.Repository.GetPublicMessagesInContractNotice(getPublicMessagesInContractNoticeQueryParameters);
+
+            // Each attachment names the message it belongs to.
+            if (Input.GetAttachments == true)
+            {
+                Output.MessagesAttachments = new CustomList<MessageAttachs>();
+                foreach (Message message in Output.MessagesList)
+                {
+                    foreach (var document in Message.Repository.ByMessageAttachments(message.Id))
+                    {
+                        Output.MessagesAttachments.Add(new MessageAttachs { MessageId = message.Id, Document = document });
+                    }
+                }
+            }
+        }
     }
 }

@@ -6,12 +6,13 @@ namespace  AlneDex.Entities.Community.Tendering.BusinessTransactions
 	using Fenlalio.CommonLibrary.EntitiesBase;
 	using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 	using Fenlalio.CommonLibrary.Collections;
+	using Fenlalio.CommonLibrary.Entities.Logging;
 
 	using Fenlalio.CommonLibrary.BusinessTransactions;
 
 	/// <summary>
-	/// Transaction that saves a batch of transaction logs; every constructor calls SetEventInfo
-	/// after the base constructor has set the context.
+	/// Transaction that saves a batch of transaction logs, each under the caller's company and user
+	/// codes; every constructor calls SetEventInfo after the base constructor has set the context.
 	/// </summary>
 	public class PersistBTLogListBusinessTransaction : PersistBTLogListBusinessTransactionGenerated
 	{
@@ -41,6 +42,18 @@ namespace  AlneDex.Entities.Community.Tendering.BusinessTransactions
 			: base(btName, applicationInfo, sessionInfo, processInfo, isBillable)
 		{
 			SetEventInfo();
+		}
+
+		protected override void ExecuteInternal()
+		{
+			Output = new PersistBTLogListBusinessTransactionOuput();
+			foreach (BTLog log in Input.BTLogs ?? new CustomList<BTLog>())
+			{
+				log.CompanyCode = GetCompanyCode();
+				log.UserCode = GetUserCode();
+				log.Persist();
+			}
+			Output.Success = true;
 		}
 	}
 }

@@ -4,8 +4,7 @@ using Fenlalio.CommonLibrary.BusinessTransactions;
 
 namespace AlneDex.Entities.Community.Tendering.BusinessTransactions{
 	/// <summary>
-	/// Adds no execution logic of its own, so it runs whatever ExecuteInternal the base chain
-	/// provides.
+	/// Saves the notice documents of the list and answers Success.
 	/// </summary>
 	public class SaveContractNoticeDocumentBusinessTransaction : SaveContractNoticeDocumentBusinessTransactionGenerated{
 		public SaveContractNoticeDocumentBusinessTransaction(ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo) : base(applicationInfo, sessionInfo, processInfo){
@@ -24,6 +23,13 @@ namespace AlneDex.Entities.Community.Tendering.BusinessTransactions{
             bool isBillable) : base(btName, applicationInfo, sessionInfo, processInfo, isBillable){
             this.SetEventInfo();
             }
+
+        protected override void ExecuteInternal()
+        {
+            Output = new SaveContractNoticeDocumentBusinessTransactionOuput();
+            ContractNoticeDocument.Repository.Save(Input.ContractNoticeDocumentList);
+            Output.Success = true;
+        }
 	}	
 
 }

@@ -1,4 +1,5 @@
 using System;
+using System.Configuration;
 
 namespace Fenlalio.CommonLibrary.Entities.Logging
 {
@@ -10,6 +11,40 @@ namespace Fenlalio.CommonLibrary.Entities.Logging
     [Serializable]
     public class BTLog : BaseEntity
     {
+        private static BTLogRepository repository;
+        private static readonly string dataBaseName = ConfigurationManager.AppSettings["CommonDataBaseName"];
+
+        public static BTLogRepository Repository
+        {
+            get
+            {
+                if (repository == null)
+                {
+                    lock (typeof(BTLog))
+                    {
+                        if (repository == null)
+                        {
+                            repository = new BTLogRepository(dataBaseName);
+                            repository.Initialize();
+                        }
+                    }
+                }
+                return repository;
+            }
+            set { repository = value; }
+        }
+
+        public override Repository GetRepository()
+        {
+            return Repository;
+        }
+
+        /// <summary>Stores the record (the service that keeps the logs stores each one it is handed).</summary>
+        public override void Persist()
+        {
+            Repository.Save(this);
+        }
+
         /// <summary>The logged operation, e.g. "Community.Companies.ActivateCompany".</summary>
         public string Name { get; set; }
 

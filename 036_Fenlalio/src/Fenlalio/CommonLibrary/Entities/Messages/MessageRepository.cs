@@ -51,6 +51,14 @@ namespace Fenlalio.CommonLibrary.Entities.Messages
             return GetCustom(parameters, "[dbo].[MessageGetPublicMessageById]", false, true);
         }
 
+        /// <summary>The documents attached to the message of that id (its Attachments): [dbo].[DocumentByMessageAttachments] with @Id.</summary>
+        public virtual EntityList<Documents.Document> ByMessageAttachments(long id)
+        {
+            RepositoryParameterCollection parameters = new RepositoryParameterCollection();
+            parameters.AddInParameter("Id", DbType.Int64, id);
+            return Documents.Document.Repository.GetCustomList(parameters, "[dbo].[DocumentByMessageAttachments]", false);
+        }
+
         /// <summary>The identifying fields of the message of that id; null when there is none.</summary>
         public virtual GetMessageInfoByIdQueryResultSet GetMessageInfoById(long messageId)
         {
