@@ -698,6 +698,38 @@ namespace AlneDex.Tests
         }
 
         /// <summary>
+        /// The four updates through the host write their column of the row given and answer it: a user's high contrast
+        /// mode (by code), a company's payment account (by code) and primary contact (by id), a certificate request's state.
+        /// </summary>
+        [Test]
+        public void UsersAndCompanies_TheFourColumnUpdates_WriteTheirColumnOfTheGivenRow()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            const string clean = "DELETE FROM `User` WHERE Id = 108011; DELETE FROM Company WHERE Id = 108011; DELETE FROM CertificateRequest WHERE Id = 108011";
+            database.ExecuteNonQuery(database.GetSqlStringCommand(clean + "; INSERT INTO `User` (Id, Code, DisplayName, ActivationState) VALUES (108011, 'H108AU2', 'H108A Rui', 1);"
+                + "INSERT INTO Company (Id, Code, Name, IsActive) VALUES (108011, 'H108AC2', 'H108A Beta', 1); INSERT INTO CertificateRequest (Id, `User`, CertificateRequestState) VALUES (108011, 108011, 2)"));
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "SYSTEM", UserCode = "SYSTEM" };
+            try
+            {
+                using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost"))
+                using (var companies = new CompaniesServiceClient(new EndpointAddress(host.Url + "/Companies/CompaniesService.svc"), new BasicHttpBinding()))
+                using (var users = new UsersServiceClient(new EndpointAddress(host.Url + "/Users/UsersService.svc"), new BasicHttpBinding()))
+                {
+                    Assert.AreEqual(1, users.SetInHighContrastMode(new SetInHighContrastModeRequestMessage(info) { Code = "H108AU2", State = true }).QueryResult.Count);
+                    Assert.AreEqual("PT50108011", companies.CompanyUpdatePaymentAccount(new CompanyUpdatePaymentAccountRequestMessage(info) { CompanyCode = "H108AC2", PaymentAccount = "PT50108011" }).QueryResult.Single().PaymentAccount);
+                    Assert.AreEqual(1, companies.CompanyUpdatePrimaryContact(new CompanyUpdatePrimaryContactRequestMessage(info) { CompanyId = 108011, PrimaryContact = 108011 }).QueryResult.Count);
+                    Assert.AreEqual(1, users.UpdateCertificateRequestState(new UpdateCertificateRequestStateRequestMessage(info) { CertificateRequestId = 108011, CertificateRequestState = CertificateRequestStateDataContract.Accepted }).QueryResult.Count);
+                }
+                Assert.AreEqual("1 PT50108011 108011 1", database.ExecuteScalar(database.GetSqlStringCommand("SELECT CONCAT_WS(' ', u.InHighContrastMode + 0, c.PaymentAccount, c.PrimaryContact, r.CertificateRequestState) "
+                    + "FROM `User` u JOIN Company c ON c.Id = 108011 JOIN CertificateRequest r ON r.Id = 108011 WHERE u.Id = 108011")));
+            }
+            finally
+            {
+                database.ExecuteNonQuery(database.GetSqlStringCommand(clean));
+            }
+        }
+
+        /// <summary>
         /// The host reads the installation's shipped service mappings and resources (its Web.config's ServiceMappingsFolder and
         /// ResourcesFolder): a company with no resource of its own gets the portal's default (Rest.mapping: Supplier, which opens
         /// the Marketplace application), so its user's context on the Marketplace's realm is valid and another application is
@@ -741,6 +773,50 @@ namespace AlneDex.Tests
             }
             finally
             {
+                database.ExecuteNonQuery(database.GetSqlStringCommand(clean));
+            }
+        }
+
+        /// <summary>
+        /// A user's context and the skin waterfall through the host, for a company with an active skin before and after
+        /// login: the context answers FenlalioSkin1 (the installation's) before login for an unknown skin code, and the
+        /// company's skin after login; GetSkinByWaterfallSteps answers that skin by its code and, after login, by its id.
+        /// </summary>
+        [Test]
+        public void UsersAndAdministration_UserContextAndSkinWaterfall_AnswerTheCompanysSkinOrFenlalioSkin1()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            const string clean = "DELETE FROM Membership WHERE `User` = 108001; DELETE FROM `User` WHERE Id = 108001; DELETE FROM Company WHERE Id = 108001; DELETE FROM Skin WHERE Id = 108001";
+            database.ExecuteNonQuery(database.GetSqlStringCommand(clean + "; INSERT INTO Skin (Id, Code, Name, ActivationState, PreOrPostLogin) VALUES (108001, 'H108AS1', 'H108A skin', 1, 6);"
+                + "INSERT INTO `User` (Id, Code, DisplayName, ActivationState, LanguageCode) VALUES (108001, 'H108AU1', 'H108A Rita', 1, 'pt'); INSERT INTO Company (Id, Code, Name, IsActive, Skin) VALUES (108001, 'H108AC1', 'H108A Alfa', 1, 108001);"
+                + "INSERT INTO Membership (`User`, Company, State) VALUES (108001, 108001, 6)"));
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "H108AC1", UserCode = "H108AU1" };
+            // The context verifies the user's language with the translator (its stand-in on the port of 033's Web.config).
+            string languages = System.IO.Path.Combine(TestContext.CurrentContext.WorkDirectory, "translator-languages.xml");
+            System.IO.File.WriteAllText(languages, "<Languages><VerticalLanguage Code='pt' Name='Portuguese' State='Active' /></Languages>");
+            System.Diagnostics.Process translator = CommonBusinessEntitiesTests.StartStandIn("TranslatorServer.exe", 8074, languages);
+            try
+            {
+                using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost"))
+                using (var users = new UsersServiceClient(new EndpointAddress(host.Url + "/Users/UsersService.svc"), new BasicHttpBinding()))
+                using (var administration = new AlneDex.Services.Community.Contracts.Administration.AdministrationServiceClient(new EndpointAddress(host.Url + "/Administration/AdministrationService.svc"), new BasicHttpBinding()))
+                {
+                    Func<bool, LoadCommunityUserContextResponseMessage> context = preLogin => users.LoadCommunityUserContext(new LoadCommunityUserContextRequestMessage(info) {
+                        UserCode = "H108AU1", CompanyCode = "H108AC1", LoginSkinCode = "H108A-NONE", PortalCode = "Public", IsPreLogin = preLogin });
+                    Func<string, string, bool, string> waterfall = (companyCode, skinCode, preLogin) => administration.GetSkinByWaterfallSteps(new AlneDex.Services.Community.Contracts.Administration.GetSkinByWaterfallStepsRequestMessage(info) {
+                        CompanyCode = companyCode, SkinCode = skinCode, PortalCode = "Public", IsPreLogin = preLogin }).SkinCode;
+
+                    LoadCommunityUserContextResponseMessage before = context(true);
+                    Assert.AreEqual("H108A Rita FenlalioSkin1", before.DisplayName + " " + before.SkinCode);
+                    LoadCommunityUserContextResponseMessage after = context(false);
+                    Assert.AreEqual("H108AS1 H108AS1", after.SkinCode + " " + after.SkinFolder);
+                    Assert.AreEqual("H108AS1", waterfall(null, "H108AS1", true));
+                    Assert.AreEqual("H108AS1", waterfall("H108AC1", null, false));
+                }
+            }
+            finally
+            {
+                translator.Kill();
                 database.ExecuteNonQuery(database.GetSqlStringCommand(clean));
             }
         }
