@@ -284,6 +284,32 @@ namespace AlneDex.Tests
         }
 
         /// <summary>
+        /// GetDirectoryDataToExport answers each company profile's trust mark (its company's FenlalioTrust) as HasVortalTrust.
+        /// </summary>
+        [Test]
+        public void DirectoryService_GetDirectoryDataToExport_AnswersTheCompanysTrustMark()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            const string clean = "DELETE FROM CompanyProfile WHERE Id IN (109301, 109302); DELETE FROM Company WHERE Id IN (109301, 109302)";
+            database.ExecuteNonQuery(database.GetSqlStringCommand(clean + "; INSERT INTO Company (Id, Code, Name, FenlalioTrust) VALUES (109301, 'H109CD1', 'H109C Trusted', 1), "
+                + "(109302, 'H109CD2', 'H109C Other', 0); INSERT INTO CompanyProfile (Id, Owner) VALUES (109301, 109301), (109302, 109302)"));
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "SYSTEM", UserCode = "SYSTEM" };
+            try
+            {
+                using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost"))
+                using (var client = new DirectoryServiceClient(new EndpointAddress(host.Url + "/Directory/DirectoryService.svc"), new BasicHttpBinding()))
+                {
+                    var rows = client.GetDirectoryDataToExport(new GetDirectoryDataToExportRequestMessage(info)).QueryResult.Items;
+                    Assert.AreEqual("H109CD1:True H109CD2:False", string.Join(" ", rows.Where(r => r.Code.StartsWith("H109CD")).Select(r => r.Code + ":" + r.HasVortalTrust)));
+                }
+            }
+            finally
+            {
+                database.ExecuteNonQuery(database.GetSqlStringCommand(clean));
+            }
+        }
+
+        /// <summary>
         /// GetCompanyRegisterData with scope Global answers the published version of the companies' terms of
         /// use, the portal's active registry configuration (its field groups and allowed markets), the active
         /// company types and the calling user; once the version is obsolete, no version (and the test's
@@ -661,6 +687,40 @@ namespace AlneDex.Tests
         }
 
         /// <summary>
+        /// UserRegisterForBatchImport with a membership (its administrative mode NONE, as the contract's default sends it)
+        /// stores the user with its access and the membership of the company, which refers to that user.
+        /// </summary>
+        [Test]
+        public void UsersService_UserRegisterForBatchImport_StoresTheUserWithItsMembership()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            const string clean = "DELETE FROM Membership WHERE Company = 109311; DELETE p FROM Password p JOIN UserAccess a ON a.Id = p.UserAccess WHERE a.UserName = 'h109c.ana'; "
+                + "DELETE FROM UserAccess WHERE UserName = 'h109c.ana'; DELETE FROM TermsOfUseLog WHERE UserCode = 'H109CU1'; DELETE FROM `User` WHERE Code = 'H109CU1'; DELETE FROM Company WHERE Id = 109311; "
+                + "DELETE r FROM FenlalioReceipt r JOIN EventRaised e ON e.TimeStampReference = r.UniqueIdentifier WHERE e.Parameters LIKE '%H109CU1%'; DELETE FROM EventRaised WHERE Parameters LIKE '%H109CU1%'";
+            database.ExecuteNonQuery(database.GetSqlStringCommand(clean + "; INSERT INTO Company (Id, Code, Name, IsActive) VALUES (109311, 'H109CT1', 'H109C Pisco Lda', 1)"));
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "SYSTEM", UserCode = "SYSTEM" };
+            var access = new UserAccessCreateDataContract { UserName = "h109c.ana", Password = new byte[] { 1 }, ConfirmationGuid = Guid.NewGuid(), AccessType = AccessTypesDataContract.Username };
+            var user = new UserDataContract { Code = "H109CU1", DisplayName = "Ana H109C",
+                UsersAccess = new UserAccessCUDListDataContract { NewEntities = new CustomListDataContract<UserAccessCreateDataContract> { access } } };
+            try
+            {
+                using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost"))
+                using (var users = new UsersServiceClient(new EndpointAddress(host.Url + "/Users/UsersService.svc"), new BasicHttpBinding()))
+                {
+                    UserRegisterForBatchImportResponseMessage registered = users.UserRegisterForBatchImport(new UserRegisterForBatchImportRequestMessage(info) { UserToRegister = user, TermsOfUseVersionId = 109,
+                        MembershipToRegister = new MembershipDataContract { CompanyId = 109311, State = Fenlalio.CommonLibrary.Services.Contracts.Common.MembershipStateDataContract.Pending } });
+                    Assert.AreEqual("SUCCESS", registered.Result);
+                    Assert.AreEqual("H109CU1 h109c.ana 1", database.ExecuteScalar(database.GetSqlStringCommand("SELECT CONCAT_WS(' ', u.Code, a.UserName, m.State) FROM `User` u "
+                        + "JOIN UserAccess a ON a.`User` = u.Id JOIN Membership m ON m.`User` = u.Id AND m.Company = 109311 WHERE u.Id = " + registered.UserId)));
+                }
+            }
+            finally
+            {
+                database.ExecuteNonQuery(database.GetSqlStringCommand(clean));
+            }
+        }
+
+        /// <summary>
         /// A company registered through the host with no marketplace configuration in the request gets the installation's
         /// (MarketPlaceName on PortalCode, the rows setup.sh stores), and a second user's membership of it then answers.
         /// </summary>
@@ -819,6 +879,43 @@ namespace AlneDex.Tests
             }
             finally
             {
+                database.ExecuteNonQuery(database.GetSqlStringCommand(clean));
+            }
+        }
+
+        /// <summary>
+        /// A stored platform resource sent again with its Id in SaveCompanyPlatformResource's SaveEntities is updated in place
+        /// (no second row), and CancelServices of its name then deactivates it.
+        /// </summary>
+        [Test]
+        public void CompaniesService_SaveCompanyPlatformResourceWithAStoredId_UpdatesItInPlace_AndCancelServicesDeactivatesIt()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            const string clean = "DELETE FROM CompanyPlatformResource WHERE CompanyCode = 'H109CC1'; DELETE i FROM CompanyIcons i JOIN CompanyProfile p ON p.Id = i.Profile WHERE p.Owner = 109321; "
+                + "DELETE FROM CompanyProfile WHERE Owner = 109321; DELETE FROM Company WHERE Id = 109321";
+            database.ExecuteNonQuery(database.GetSqlStringCommand(clean + "; INSERT INTO Company (Id, Code, Name, IsActive) VALUES (109321, 'H109CC1', 'H109C Gaio Lda', 1); "
+                + "INSERT INTO CompanyPlatformResource (CompanyCode, ResourceName, Marketplace, IsActive, StartDate, EndDate) VALUES ('H109CC1', 'Visitor', 'Default', 1, '2024-01-01', '2030-01-01')"));
+            long id = Convert.ToInt64(database.ExecuteScalar(database.GetSqlStringCommand("SELECT Id FROM CompanyPlatformResource WHERE CompanyCode = 'H109CC1'")));
+            string rows = "SELECT GROUP_CONCAT(CONCAT_WS(' ', Id = " + id + ", IsActive, DATE(EndDate))) FROM CompanyPlatformResource WHERE CompanyCode = 'H109CC1'";
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "SYSTEM", UserCode = "SYSTEM" };
+            System.Diagnostics.Process search = CommonBusinessEntitiesTests.StartStandIn("ElasticSearchServer.exe", 9200);
+            try
+            {
+                using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost"))
+                using (var companies = new CompaniesServiceClient(new EndpointAddress(host.Url + "/Companies/CompaniesService.svc"), new BasicHttpBinding()))
+                {
+                    companies.SaveCompanyPlatformResource(new SaveCompanyPlatformResourceRequestMessage(info) { SaveEntities = new CustomListDataContract<Fenlalio.CommonLibrary.Services.Contracts.AppProfiles.CompanyPlatformResourceDataContract> {
+                        new Fenlalio.CommonLibrary.Services.Contracts.AppProfiles.CompanyPlatformResourceDataContract { Id = id, CompanyCode = "H109CC1", ResourceName = "Visitor", Marketplace = "Default",
+                            IsActive = true, StartDate = new DateTime(2024, 1, 1), EndDate = new DateTime(2032, 1, 1) } } });
+                    Assert.AreEqual("1 1 2032-01-01", database.ExecuteScalar(database.GetSqlStringCommand(rows)));
+                    CancelServicesResponseMessage cancelled = companies.CancelServices(new CancelServicesRequestMessage(info) { ResourcesNameToCancel = new CustomListDataContract<string> { "Visitor" } });
+                    Assert.IsTrue(cancelled.Success, cancelled.ErrorMessage);
+                    Assert.AreEqual("1 0 2032-01-01", database.ExecuteScalar(database.GetSqlStringCommand(rows)));
+                }
+            }
+            finally
+            {
+                search.Kill();
                 database.ExecuteNonQuery(database.GetSqlStringCommand(clean));
             }
         }

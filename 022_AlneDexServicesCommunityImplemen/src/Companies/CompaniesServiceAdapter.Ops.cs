@@ -2624,6 +2624,8 @@ namespace AlneDex.Services.Community.Implementation.Companies
             ent.IsActive = dc.IsActive;
             ent.StartDate = dc.StartDate;
             ent.EndDate = dc.EndDate;
+            if (dc.Id > 0)
+                ent.MarkOld();
             return ent;
         }
 

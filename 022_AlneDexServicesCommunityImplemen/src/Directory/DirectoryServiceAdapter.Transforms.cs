@@ -1992,6 +1992,7 @@ namespace AlneDex.Services.Community.Implementation.Directory
             dc.CompetitivenessRating = ent.CompetitivenessRating;
             dc.BusinessIndicatorsEnabled = ent.BusinessIndicatorsEnabled;
             dc.HasCompanyLogo = ent.HasCompanyLogo;
+            dc.HasVortalTrust = ent.HasFenlalioTrust;
             dc.WebSitesNumber = ent.WebSitesNumber;
             dc.HasResponsibleUser = ent.HasResponsibleUser;
             dc.ContactsNumber = ent.ContactsNumber;

@@ -6936,6 +6936,7 @@ namespace AlneDex.Services.Community.Implementation.Users
         {
             switch (value)
             {
+                case global::Fenlalio.CommonLibrary.Services.Contracts.Common.AdministrativeModesDataContract.NONE: return global::Fenlalio.CommonLibrary.Entities.Common.AdministrativeModesEnum.None;
                 case global::Fenlalio.CommonLibrary.Services.Contracts.Common.AdministrativeModesDataContract.None: return global::Fenlalio.CommonLibrary.Entities.Common.AdministrativeModesEnum.None;
             }
             throw new global::System.NotSupportedException();

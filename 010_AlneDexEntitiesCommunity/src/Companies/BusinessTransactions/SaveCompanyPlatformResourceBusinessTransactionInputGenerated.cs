@@ -18,7 +18,7 @@ namespace AlneDex.Entities.Community.Companies.BusinessTransactions
     public class SaveCompanyPlatformResourceBusinessTransactionInputGenerated
     {
         /// <summary>
-        /// Each entry is saved as a new resource. A null or empty list is skipped.
+        /// Each entry is saved: a new one inserted, one with a stored Id updated. A null or empty list is skipped.
         /// </summary>
         public Fenlalio.CommonLibrary.Collections.CustomList<Fenlalio.CommonLibrary.Entities.AppProfiles.CompanyPlatformResource> SaveEntities
         {

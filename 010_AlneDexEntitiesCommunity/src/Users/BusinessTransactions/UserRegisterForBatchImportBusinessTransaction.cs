@@ -68,6 +68,7 @@ namespace AlneDex.Entities.Community.Users.BusinessTransactions
                 {
                     // The membership is inserted after the user, so it can refer to the stored
                     // user.
+                    Input.MembershipToRegister.UserId = Input.UserToRegister.Id;
                     Membership.Repository.Insert(Input.MembershipToRegister);
                 }
 
