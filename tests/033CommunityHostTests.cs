@@ -648,6 +648,40 @@ namespace AlneDex.Tests
         }
 
         /// <summary>
+        /// UserRegisterForBatchImport with a membership (its administrative mode NONE, as the contract's default sends it)
+        /// stores the user with its access and the membership of the company, which refers to that user.
+        /// </summary>
+        [Test]
+        public void UsersService_UserRegisterForBatchImport_StoresTheUserWithItsMembership()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            const string clean = "DELETE FROM Membership WHERE Company = 109311; DELETE p FROM Password p JOIN UserAccess a ON a.Id = p.UserAccess WHERE a.UserName = 'h109c.ana'; "
+                + "DELETE FROM UserAccess WHERE UserName = 'h109c.ana'; DELETE FROM TermsOfUseLog WHERE UserCode = 'H109CU1'; DELETE FROM `User` WHERE Code = 'H109CU1'; DELETE FROM Company WHERE Id = 109311; "
+                + "DELETE r FROM FenlalioReceipt r JOIN EventRaised e ON e.TimeStampReference = r.UniqueIdentifier WHERE e.Parameters LIKE '%H109CU1%'; DELETE FROM EventRaised WHERE Parameters LIKE '%H109CU1%'";
+            database.ExecuteNonQuery(database.GetSqlStringCommand(clean + "; INSERT INTO Company (Id, Code, Name, IsActive) VALUES (109311, 'H109CT1', 'H109C Pisco Lda', 1)"));
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "SYSTEM", UserCode = "SYSTEM" };
+            var access = new UserAccessCreateDataContract { UserName = "h109c.ana", Password = new byte[] { 1 }, ConfirmationGuid = Guid.NewGuid(), AccessType = AccessTypesDataContract.Username };
+            var user = new UserDataContract { Code = "H109CU1", DisplayName = "Ana H109C",
+                UsersAccess = new UserAccessCUDListDataContract { NewEntities = new CustomListDataContract<UserAccessCreateDataContract> { access } } };
+            try
+            {
+                using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost"))
+                using (var users = new UsersServiceClient(new EndpointAddress(host.Url + "/Users/UsersService.svc"), new BasicHttpBinding()))
+                {
+                    UserRegisterForBatchImportResponseMessage registered = users.UserRegisterForBatchImport(new UserRegisterForBatchImportRequestMessage(info) { UserToRegister = user, TermsOfUseVersionId = 109,
+                        MembershipToRegister = new MembershipDataContract { CompanyId = 109311, State = Fenlalio.CommonLibrary.Services.Contracts.Common.MembershipStateDataContract.Pending } });
+                    Assert.AreEqual("SUCCESS", registered.Result);
+                    Assert.AreEqual("H109CU1 h109c.ana 1", database.ExecuteScalar(database.GetSqlStringCommand("SELECT CONCAT_WS(' ', u.Code, a.UserName, m.State) FROM `User` u "
+                        + "JOIN UserAccess a ON a.`User` = u.Id JOIN Membership m ON m.`User` = u.Id AND m.Company = 109311 WHERE u.Id = " + registered.UserId)));
+                }
+            }
+            finally
+            {
+                database.ExecuteNonQuery(database.GetSqlStringCommand(clean));
+            }
+        }
+
+        /// <summary>
         /// The active members by name of a company registered through the host (on 8081): its member, with no ID card, and
         /// not a user whose membership of it is cancelled; an unknown company code answers none.
         /// </summary>
@@ -683,40 +717,6 @@ namespace AlneDex.Tests
             {
                 search.Kill();
                 database.ExecuteNonQuery(database.GetSqlStringCommand(clean + "; DELETE FROM `User` WHERE Id IN (82001, 82002)"));
-            }
-        }
-
-        /// <summary>
-        /// UserRegisterForBatchImport with a membership (its administrative mode NONE, as the contract's default sends it)
-        /// stores the user with its access and the membership of the company, which refers to that user.
-        /// </summary>
-        [Test]
-        public void UsersService_UserRegisterForBatchImport_StoresTheUserWithItsMembership()
-        {
-            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
-            const string clean = "DELETE FROM Membership WHERE Company = 109311; DELETE p FROM Password p JOIN UserAccess a ON a.Id = p.UserAccess WHERE a.UserName = 'h109c.ana'; "
-                + "DELETE FROM UserAccess WHERE UserName = 'h109c.ana'; DELETE FROM TermsOfUseLog WHERE UserCode = 'H109CU1'; DELETE FROM `User` WHERE Code = 'H109CU1'; DELETE FROM Company WHERE Id = 109311; "
-                + "DELETE r FROM FenlalioReceipt r JOIN EventRaised e ON e.TimeStampReference = r.UniqueIdentifier WHERE e.Parameters LIKE '%H109CU1%'; DELETE FROM EventRaised WHERE Parameters LIKE '%H109CU1%'";
-            database.ExecuteNonQuery(database.GetSqlStringCommand(clean + "; INSERT INTO Company (Id, Code, Name, IsActive) VALUES (109311, 'H109CT1', 'H109C Pisco Lda', 1)"));
-            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "SYSTEM", UserCode = "SYSTEM" };
-            var access = new UserAccessCreateDataContract { UserName = "h109c.ana", Password = new byte[] { 1 }, ConfirmationGuid = Guid.NewGuid(), AccessType = AccessTypesDataContract.Username };
-            var user = new UserDataContract { Code = "H109CU1", DisplayName = "Ana H109C",
-                UsersAccess = new UserAccessCUDListDataContract { NewEntities = new CustomListDataContract<UserAccessCreateDataContract> { access } } };
-            try
-            {
-                using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost"))
-                using (var users = new UsersServiceClient(new EndpointAddress(host.Url + "/Users/UsersService.svc"), new BasicHttpBinding()))
-                {
-                    UserRegisterForBatchImportResponseMessage registered = users.UserRegisterForBatchImport(new UserRegisterForBatchImportRequestMessage(info) { UserToRegister = user, TermsOfUseVersionId = 109,
-                        MembershipToRegister = new MembershipDataContract { CompanyId = 109311, State = Fenlalio.CommonLibrary.Services.Contracts.Common.MembershipStateDataContract.Pending } });
-                    Assert.AreEqual("SUCCESS", registered.Result);
-                    Assert.AreEqual("H109CU1 h109c.ana 1", database.ExecuteScalar(database.GetSqlStringCommand("SELECT CONCAT_WS(' ', u.Code, a.UserName, m.State) FROM `User` u "
-                        + "JOIN UserAccess a ON a.`User` = u.Id JOIN Membership m ON m.`User` = u.Id AND m.Company = 109311 WHERE u.Id = " + registered.UserId)));
-                }
-            }
-            finally
-            {
-                database.ExecuteNonQuery(database.GetSqlStringCommand(clean));
             }
         }
 
