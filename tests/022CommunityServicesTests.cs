@@ -498,7 +498,7 @@ namespace AlneDex.Tests
         }
 
         [Test]
-        public void CompaniesAndUsersServices_ResponsibleUserByLogicalId_AndTheUsersReads_AnswerTheLoginContactIDCardAndMarketplaceAddress()
+        public void CompaniesAndUsersServices_ResponsibleUserByLogicalId_AndTheUsersReads_AnswerTheLoginContactAndIDCard()
         {
             Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
             database.ExecuteNonQuery(database.GetSqlStringCommand("REPLACE INTO `User` (Id, Code, DefaultMarketplaceURL) VALUES (105200, 'H105B-U', 'https://h105b.example/'); "
@@ -516,7 +516,6 @@ namespace AlneDex.Tests
                 CollectionAssert.IsEmpty(companies.GetCompanyResponsibleUser(new GetCompanyResponsibleUserRequestMessage(info) { LogicalId = "H105B-NONE" }).QueryResult.Items);
                 Assert.AreEqual(105200, users.GetUserAndContactByUserCode(new GetUserAndContactByUserCodeRequestMessage(info) { UserCode = "H105B-U" }).QueryResult.ContactId);
                 Assert.AreEqual("H105B-CC", users.GetUserWithIDCardByCode(new GetUserWithIDCardByCodeRequestMessage(info) { UserCode = "H105B-U" }).QueryResult.PersonalIdentificationCard);
-                Assert.AreEqual("https://h105b.example/", users.GetDelegatedUsersByUserId(new GetDelegatedUsersByUserIdRequestMessage(info) { UserId = 105200 }).QueryResult.Items.Single().DefaultMarketplaceURL);
             }
             database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE FROM Company WHERE Id = 105200; DELETE FROM IDCard WHERE Id = 105200; DELETE FROM Contact WHERE Id = 105200; "
                 + "DELETE FROM UserAccess WHERE Id = 105200; DELETE FROM `User` WHERE Id = 105200"));

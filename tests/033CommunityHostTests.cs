@@ -698,6 +698,39 @@ namespace AlneDex.Tests
         }
 
         /// <summary>
+        /// A registry field whose only attribute is a text (paired by its FieldName, as Company.GetCompanyAttribute stores it)
+        /// has company attributes; a user's delegate access answers the user it represents as its delegated user, and that
+        /// user, with no such access of its own, none.
+        /// </summary>
+        [Test]
+        public void CompaniesAndUsersServices_HasCompanyAttributeOfATextAttribute_AndGetDelegatedUsersByUserId_AnswerByTheirPairing()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            const string clean = "DELETE FROM CompanyAttribute WHERE Id = 108301; DELETE FROM CompanyRegistryField WHERE Id = 108301; DELETE FROM UserAccess WHERE Id = 108301; DELETE FROM `User` WHERE Id IN (108301, 108302)";
+            database.ExecuteNonQuery(database.GetSqlStringCommand(clean + "; INSERT INTO CompanyRegistryField (Id, FieldName) VALUES (108301, 'H108C field'); "
+                + "INSERT INTO CompanyAttribute (Id, FieldName, TextValue) VALUES (108301, 'H108C field', 'H108C text'); "
+                + "INSERT INTO `User` (Id, Code, DefaultMarketplaceURL) VALUES (108301, 'H108C-P', NULL), (108302, 'H108C-D', 'https://h108c.example/'); "
+                + "INSERT INTO UserAccess (Id, Code, UserName, Password, `User`, AccessType, DelegatedUserId) VALUES (108301, 'H108C-A', 'h108c.delegate', 0x00, 108301, 2, 108302)"));
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "SYSTEM", UserCode = "SYSTEM" };
+            try
+            {
+                using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost"))
+                using (var companies = new CompaniesServiceClient(new EndpointAddress(host.Url + "/Companies/CompaniesService.svc"), new BasicHttpBinding()))
+                using (var users = new UsersServiceClient(new EndpointAddress(host.Url + "/Users/UsersService.svc"), new BasicHttpBinding()))
+                {
+                    Assert.IsTrue(companies.CompanyRegistryFieldHasCompanyAttribute(new CompanyRegistryFieldHasCompanyAttributeRequestMessage(info) { CompanyRegistryFieldId = 108301 }).QueryResult.HasCompanyAttribute);
+                    Func<long, string> delegated = id => string.Join("|", users.GetDelegatedUsersByUserId(new GetDelegatedUsersByUserIdRequestMessage(info) { UserId = id }).QueryResult.Items.Select(u => u.Code + " " + u.DefaultMarketplaceURL));
+                    Assert.AreEqual("H108C-D https://h108c.example/", delegated(108301));
+                    Assert.AreEqual("", delegated(108302));
+                }
+            }
+            finally
+            {
+                database.ExecuteNonQuery(database.GetSqlStringCommand(clean));
+            }
+        }
+
+        /// <summary>
         /// The host reads the installation's shipped service mappings and resources (its Web.config's ServiceMappingsFolder and
         /// ResourcesFolder): a company with no resource of its own gets the portal's default (Rest.mapping: Supplier, which opens
         /// the Marketplace application), so its user's context on the Marketplace's realm is valid and another application is
@@ -815,6 +848,67 @@ namespace AlneDex.Tests
                     var codes = new CustomListDataContract<string> { "H104CC1", "H104CC2" };
                     Assert.AreEqual("H104CC1 Buyer Default True 2024-01-01 2030-01-01 True | H104CC2 Supplier Default True 2025-01-01 2031-01-01 True",
                         rows(companies.CompanyGetActiveResourcesInPortal(new CompanyGetActiveResourcesInPortalRequestMessage(info) { CompanyCodes = codes, Marketplace = "Default" }).PlatformResorces));
+                }
+            }
+            finally
+            {
+                database.ExecuteNonQuery(database.GetSqlStringCommand(clean));
+            }
+        }
+
+        /// <summary>
+        /// The video tutorial management screen (VersionDateDESC) answers the tutorials newest first, with words to search
+        /// and without (its default page).
+        /// </summary>
+        [Test]
+        public void VideotutorialService_InitVideoTutorialManagementModel_AnswersNewestFirst_WithAndWithoutWords()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            const string clean = "DELETE FROM VideoTutorial WHERE Id IN (108301, 108302)";
+            database.ExecuteNonQuery(database.GetSqlStringCommand(clean + "; INSERT INTO VideoTutorial (Id, Message, PageId, LanguageCode, VersionDate) VALUES "
+                + "(108301, 'H108Cvideo older', 'H108CPAGE1', 'en', '2098-01-01'), (108302, 'H108Cvideo newer', 'H108CPAGE2', 'en', '2099-01-01')"));
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "SYSTEM", UserCode = "SYSTEM" };
+            try
+            {
+                using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost"))
+                using (var client = new AlneDex.Services.Community.Contracts.Videotutorial.VideotutorialServiceClient(new EndpointAddress(host.Url + "/Videotutorial/VideotutorialService.svc"), new BasicHttpBinding()))
+                {
+                    Func<string, string> screen = words => string.Join(" ", client.InitVideoTutorialManagementModel(new AlneDex.Services.Community.Contracts.Videotutorial.InitVideoTutorialManagementModelRequestMessage(info) {
+                        InitialSearchParameters = words == null ? null : new AlneDex.Services.Community.Contracts.Videotutorial.VideoTutorialSearchQueryParametersDataContract { AllWords2Search = words } })
+                        .MatchingResult.Select(t => t.Id).Where(id => id == 108301 || id == 108302));
+                    Assert.AreEqual("108302 108301", screen("H108Cvideo"));
+                    Assert.AreEqual("108302 108301", screen(null));
+                }
+            }
+            finally
+            {
+                database.ExecuteNonQuery(database.GetSqlStringCommand(clean));
+            }
+        }
+
+        /// <summary>
+        /// An export job (ExportSupplier) stores its async request, Created, for the caller's user, company and plan; the
+        /// check answers it unfinished, and finished once the request is Completed.
+        /// </summary>
+        [Test]
+        public void AppService_CreateImportExportAppJobSupplier_StoresItsRequest_WhichCheckIfImportExportAPPHasFinishedSupplierAnswers()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            const string clean = "DELETE q FROM OutboxQueue q JOIN OutboxItem o ON o.Id = q.OutboxItemId WHERE o.ContentData LIKE '%H108CC%'; DELETE FROM OutboxItem WHERE ContentData LIKE '%H108CC%'; "
+                + "DELETE FROM AsyncRequest WHERE CompanyCode = 'H108CC'";
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "H108CC", UserCode = "H108CU" };
+            try
+            {
+                using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost"))
+                using (var client = new AlneDex.Services.Community.Contracts.App.AppServiceClient(new EndpointAddress(host.Url + "/App/AppService.svc"), new BasicHttpBinding()))
+                {
+                    long id = client.CreateImportExportAppJobSupplier(new AlneDex.Services.Community.Contracts.App.CreateImportExportAppJobSupplierRequestMessage(info) { OperationType = "ExportSupplier", AppId = 108301 }).AsyncRequestId;
+                    Func<bool> finished = () => client.CheckIfImportExportAPPHasFinishedSupplier(new AlneDex.Services.Community.Contracts.App.CheckIfImportExportAPPHasFinishedSupplierRequestMessage(info) { AsyncRequestId = id }).hasFinished;
+                    Assert.AreEqual("0 H108CU H108CC 108301 Export_AnnualPurchasingPlan", database.ExecuteScalar(database.GetSqlStringCommand(
+                        "SELECT CONCAT_WS(' ', State, UserCode, CompanyCode, EntityIdentifier, EntityType) FROM AsyncRequest WHERE Id = " + id)));
+                    Assert.IsFalse(finished());
+                    database.ExecuteNonQuery(database.GetSqlStringCommand("UPDATE AsyncRequest SET State = 3 WHERE Id = " + id));
+                    Assert.IsTrue(finished());
                 }
             }
             finally

@@ -3,8 +3,8 @@
 -- (its GroupShare rows: CompanyGroupCompanies the group, CompanyGroup the member, as
 -- CompanyGetCompaniesFromCompanyGroupById in 9_companies_059.sql), a company's country (its country of origin),
 -- main categorization system, responsible user (PrimaryContact) and its type's profile (CompanyType,
--- CompanyTypeProfile); a registry field's attributes (CompanyAttribute.CustomFieldId, the field's Id as
--- Company.GetCompanyAttribute sets it).
+-- CompanyTypeProfile); a registry field's attributes (CompanyAttribute.CustomFieldId, the field's Id, or FieldName, its
+-- name, as Company.GetCompanyAttribute sets them).
 
 DELIMITER ;;
 
@@ -58,10 +58,11 @@ CREATE PROCEDURE CompanyGetCompanyTypeProfileReferenceByCompanyCode(Code TEXT)
   CALL CompanyGetCompanyTypeProfile(Code);;
 
 -- CompanyRegistryFieldHasCompanyAttribute: whether a company attribute is of the registry field of
--- CompanyRegistryFieldId.
+-- CompanyRegistryFieldId: by its CustomFieldId (the field's Id, a select option's) or its FieldName (a text's, bool's
+-- or number's), as the profile screens pair them.
 DROP PROCEDURE IF EXISTS CompanyRegistryFieldCompanyRegistryFieldHasCompanyAttribute;;
 CREATE PROCEDURE CompanyRegistryFieldCompanyRegistryFieldHasCompanyAttribute(CompanyRegistryFieldId BIGINT)
-  SELECT EXISTS (SELECT 1 FROM CompanyAttribute a WHERE a.CustomFieldId = CAST(t.Id AS CHAR)) AS HasCompanyAttribute
+  SELECT EXISTS (SELECT 1 FROM CompanyAttribute a WHERE a.CustomFieldId = CAST(t.Id AS CHAR) OR a.FieldName = t.FieldName) AS HasCompanyAttribute
   FROM CompanyRegistryField t WHERE t.Id = CompanyRegistryFieldId ORDER BY t.PersistOrder, t.Id;;
 
 DELIMITER ;

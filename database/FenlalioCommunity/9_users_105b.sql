@@ -10,11 +10,12 @@ DROP PROCEDURE IF EXISTS UserGetAllMarketResponsibles;;
 CREATE PROCEDURE UserGetAllMarketResponsibles()
   SELECT t.Id AS UserId, t.CompleteName AS FullName FROM `User` t ORDER BY t.PersistOrder, t.Id;;
 
--- GetDelegatedUsersByUserId: the user of UserId with its default marketplace address and configuration.
+-- GetDelegatedUsersByUserId: the users whom the user of UserId was delegated to represent (the DelegatedUserId of
+-- its accesses), each with its default marketplace address and configuration.
 DROP PROCEDURE IF EXISTS UserGetDelegatedUsersByUserId;;
 CREATE PROCEDURE UserGetDelegatedUsersByUserId(UserId BIGINT)
   SELECT t.Id, t.Code, t.DisplayName, t.DefaultMarketplaceURL, t.DefaultMarketplaceConfiguration
-  FROM `User` t WHERE t.Id = UserId ORDER BY t.PersistOrder, t.Id;;
+  FROM `User` t WHERE t.Id IN (SELECT a.DelegatedUserId FROM UserAccess a WHERE a.`User` = UserId) ORDER BY t.PersistOrder, t.Id;;
 
 -- GetUserAndContactByUserCode: the user of UserCode with its contact's id.
 DROP PROCEDURE IF EXISTS UserGetUserAndContactByUserCode;;

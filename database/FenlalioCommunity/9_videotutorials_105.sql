@@ -4,7 +4,8 @@
 
 DELIMITER ;;
 
--- VideoTutorialSearch_2 (words to search given): each tutorial with its language.
+-- VideoTutorialSearch_2 (words to search given): each tutorial with its language, in the order of OrderParam as
+-- VideoTutorialSearch_1 (9_videotutorials_077.sql), else by id.
 DROP PROCEDURE IF EXISTS VideoTutorialVideoTutorialSearch_2;;
 CREATE PROCEDURE VideoTutorialVideoTutorialSearch_2(Message TEXT, PageId TEXT, Description TEXT, State INT, Portal BIGINT, Language TEXT,
   StartIdx BIGINT, EndIdx BIGINT, OrderParam INT, AllWords2Search TEXT)
@@ -12,7 +13,9 @@ CREATE PROCEDURE VideoTutorialVideoTutorialSearch_2(Message TEXT, PageId TEXT, D
     SELECT t.Id, t.Message, t.PageId, t.Description, t.ActivationState AS State, t.LanguageCode AS Language,
       ROW_NUMBER() OVER (ORDER BY CASE WHEN OrderParam = 0 THEN t.Id END, CASE WHEN OrderParam = 1 THEN t.Id END DESC,
         CASE WHEN OrderParam = 2 THEN t.Message END, CASE WHEN OrderParam = 3 THEN t.Message END DESC,
-        CASE WHEN OrderParam = 4 THEN t.PageId END, CASE WHEN OrderParam = 5 THEN t.PageId END DESC, t.Id) AS RowNumber,
+        CASE WHEN OrderParam = 4 THEN t.PageId END, CASE WHEN OrderParam = 5 THEN t.PageId END DESC,
+        CASE WHEN OrderParam = 6 THEN t.ActivationState END, CASE WHEN OrderParam = 7 THEN t.ActivationState END DESC,
+        CASE WHEN OrderParam = 8 THEN t.VersionDate END, CASE WHEN OrderParam = 9 THEN t.VersionDate END DESC, t.Id) AS RowNumber,
       COUNT(*) OVER () AS TotalRows
     FROM VideoTutorial t
     WHERE (Message IS NULL OR t.Message LIKE Message) AND (PageId IS NULL OR t.PageId LIKE PageId)
