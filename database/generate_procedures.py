@@ -27,7 +27,8 @@ first, keep their own definitions. Patterns (<E> the repository's entity):
                                   range, Active the state (the other rules in rule() and named()), and
                                   AllWords2Search over a FULLTEXT index of the text columns read.
   a support data list             read from the table its hand-written insert writes (SupportData), of
-                                  its Type; its items by their list's UniqueIdentifier or id
+                                  its Type; its items by their list's UniqueIdentifier or id; its owners
+                                  (OwnerPortalCode, OwnerCompanyCode) null-safe: NULL a list of none
 """
 import hashlib
 import os
@@ -39,6 +40,7 @@ AUDIT = ['VersionNumber', 'CreateDate', 'VersionDate', 'VersionAuthor', 'Persist
 PAGING = {'StartIdx', 'EndIdx', 'OrderParam', 'GetAuditFields', 'AuditIsVisible', 'VersionAuthor',
           'VersionCompanyCode', 'VersionDate', 'VersionSubstitute', 'VersionSubstituteRole', 'LanguageCode',
           'VersionTransactionId', 'VersionAppName'}
+OWNERS = ('OwnerPortalCode', 'OwnerCompanyCode')
 WORDS = ['AllWords2Search', 'QuickSearch', 'ExactPhrase2Search', 'OneOrMoreWords2Search', 'WordsToExclude2Search']
 READ_TYPES = {'String': 'TEXT', 'Int32': 'INT', 'Int64': 'BIGINT', 'Int16': 'SMALLINT', 'Boolean': 'BOOLEAN',
               'DateTime': 'DATETIME(6)', 'Decimal': 'DECIMAL(28,8)', 'Double': 'DOUBLE', 'Float': 'FLOAT',
@@ -580,7 +582,9 @@ class Writer:
                 unknown.append(p)
                 continue
             text = DB_TYPES.get(t) == 'TEXT'
-            test = 't.%s %s %s' % (q(c), 'LIKE' if text and paged else '=', q(p))
+            # (A support data list's owners, OwnerPortalCode and OwnerCompanyCode, null-safe: null is a list of none.)
+            owner = not paged and c in OWNERS and all(o in e.columns for o in OWNERS)
+            test = 't.%s %s %s' % (q(c), 'LIKE' if text and paged else '<=>' if owner else '=', q(p))
             filters.append('(%s IS NULL OR %s)' % (q(p), test) if paged else test)
         if unknown and paged:
             self.unapplied[name] = (e.name, unknown)

@@ -653,6 +653,69 @@ namespace AlneDex.Tests
         }
 
         /// <summary>
+        /// A reply's envelope sent to its notice as submitted and then as withdrawn stays one row, withdrawn (the notice's
+        /// envelopes are read for every reply).
+        /// </summary>
+        [Test]
+        public void TenderingService_SendEnvelopeInfoToContractNotice_SubmitThenWithdraw_LeavesTheRepliesOneEnvelopeWithdrawn()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            const string clean = "DELETE FROM ContractNoticeDeliveredEnvelope WHERE ContractNoticeUniqueIdentifier = 'H108B-CN'";
+            database.ExecuteNonQuery(database.GetSqlStringCommand(clean));
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "H108B-S", UserCode = "H108B-U" };
+            try
+            {
+                using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost"))
+                using (var tendering = new TenderingServiceClient(new EndpointAddress(host.Url + "/Tendering/TenderingService.svc"), new BasicHttpBinding()))
+                {
+                    foreach (var action in new[] { ContractNoticeDeliveredEnvelopeActionDataContract.Submit, ContractNoticeDeliveredEnvelopeActionDataContract.Withdraw })
+                        Assert.IsTrue(tendering.SendEnvelopeInfoToContractNotice(new SendEnvelopeInfoToContractNoticeRequestMessage(info) { EnvelopesList = new CustomListDataContract<ContractNoticeDeliveredEnvelopeDataContract> {
+                            new ContractNoticeDeliveredEnvelopeDataContract { ContractNoticeUniqueIdentifier = "H108B-CN", ReplyUniqueIdentifier = "H108B-R", ReplyCompanyCode = "H108B-S", LatestAction = action } } }).Success);
+                }
+                Assert.AreEqual("H108B-R 1", database.ExecuteScalar(database.GetSqlStringCommand(
+                    "SELECT GROUP_CONCAT(CONCAT_WS(' ', ReplyUniqueIdentifier, LatestAction)) FROM ContractNoticeDeliveredEnvelope WHERE ContractNoticeUniqueIdentifier = 'H108B-CN'")));
+            }
+            finally
+            {
+                database.ExecuteNonQuery(database.GetSqlStringCommand(clean));
+            }
+        }
+
+        /// <summary>
+        /// The active lists of a portal owned by no company answer that list: a company sector list with and without audit
+        /// fields, a type of documents list and a doc classification list's id.
+        /// </summary>
+        [Test]
+        public void SupportDataService_GetActiveListsOwnedByNoCompany_AnswerThem()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            const string clean = "DELETE FROM SupportData WHERE Id IN (108201, 108202); DELETE FROM TypeOfDocumentsList WHERE Id = 108201";
+            database.ExecuteNonQuery(database.GetSqlStringCommand(clean + "; INSERT INTO SupportData (Id, UniqueIdentifier, Description, DefaultLanguage, Type, ActivationState, AccessType, OwnerPortalCode)"
+                + " VALUES (108201, 'H108B-SECTORS', 'Sectors', 'en', 8, 1, 3, 'H108B-P'), (108202, 'H108B-DOCCLASS', 'Classes', 'en', 19, 1, 3, 'H108B-P');"
+                + "INSERT INTO TypeOfDocumentsList (Id, ActivationState, AccessType, OwnerPortalCode, DefaultLanguage) VALUES (108201, 1, 3, 'H108B-P', 'en')"));
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "SYSTEM", UserCode = "SYSTEM" };
+            var access = AlneDex.Services.Community.Contracts.SupportData.SupportDataAccessTypeDataContract.InternallyAccessible;
+            try
+            {
+                using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost"))
+                using (var client = new AlneDex.Services.Community.Contracts.SupportData.SupportDataServiceClient(new EndpointAddress(host.Url + "/SupportData/SupportDataService.svc"), new BasicHttpBinding()))
+                {
+                    Func<bool, long?> sectors = audit => client.GetActiveCompanySectorList(new AlneDex.Services.Community.Contracts.SupportData.GetActiveCompanySectorListRequestMessage(info) { QueryParameters =
+                        new AlneDex.Services.Community.Contracts.SupportData.GetActiveCompanySectorListQueryParametersDataContract { AccessType = access, OwnerPortalCode = "H108B-P", GetAuditFields = audit } }).QueryResult?.Id;
+                    Assert.AreEqual(new long?[] { 108201, 108201 }, new[] { sectors(true), sectors(false) });
+                    Assert.AreEqual(108201, client.GetActiveTypeOfDocumentsList(new AlneDex.Services.Community.Contracts.SupportData.GetActiveTypeOfDocumentsListRequestMessage(info) { QueryParameters =
+                        new AlneDex.Services.Community.Contracts.SupportData.GetActiveTypeOfDocumentsListQueryParametersDataContract { AccessType = access, OwnerPortalCode = "H108B-P" } }).QueryResult.Id);
+                    Assert.AreEqual(108202, client.GetActiveDocClassificationListId(new AlneDex.Services.Community.Contracts.SupportData.GetActiveDocClassificationListIdRequestMessage(info) { QueryParameters =
+                        new AlneDex.Services.Community.Contracts.SupportData.GetActiveDocClassificationListIdQueryParametersDataContract { AccessType = access, OwnerPortalCode = "H108B-P" } }).QueryResult.Id);
+                }
+            }
+            finally
+            {
+                database.ExecuteNonQuery(database.GetSqlStringCommand(clean));
+            }
+        }
+
+        /// <summary>
         /// A company stored and renamed through the host is indexed on the search server (its stand-in), where
         /// a word of its new name finds its code, and not another company's; its unset buyer and supplier flags stay unset.
         /// </summary>
@@ -1024,6 +1087,32 @@ namespace AlneDex.Tests
         }
 
         /// <summary>
+        /// A document's stored key pair answers its public key when asked by the document alone (no reference, no id).
+        /// </summary>
+        [Test]
+        public void CommonService_GetCipherPublicKey_OfADocument_AnswersItsKeyPairsPublicKey()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            const string clean = "DELETE FROM CipherKeyPair WHERE Id = 108201";
+            database.ExecuteNonQuery(database.GetSqlStringCommand(clean + "; INSERT INTO CipherKeyPair (Id, DocumentReference, DocumentUID, DocumentType, PublicKey, PrivateKey)"
+                + " VALUES (108201, 'H108B-REF', 'H108B-DOC', 1, 'H108B-PUB', 'H108B-PRI')"));
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "H108B-S", UserCode = "H108B-U" };
+            try
+            {
+                using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost"))
+                using (var common = new AlneDex.Services.Community.Contracts.Common.CommonServiceClient(new EndpointAddress(host.Url + "/Common/CommonService.svc"), new BasicHttpBinding()))
+                {
+                    var keys = common.GetCipherPublicKey(new AlneDex.Services.Community.Contracts.Common.GetCipherPublicKeyRequestMessage(info) { DocumentUID = "H108B-DOC", DocumentType = Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.DocumentTypeDataContract.Payload }).PublicKey;
+                    Assert.AreEqual("H108B-PUB", string.Join(", ", keys));
+                }
+            }
+            finally
+            {
+                database.ExecuteNonQuery(database.GetSqlStringCommand(clean));
+            }
+        }
+
+        /// <summary>
         /// A user's context and the skin waterfall through the host, for a company with an active skin before and after
         /// login: the context answers FenlalioSkin1 (the installation's) before login for an unknown skin code, and the
         /// company's skin after login; GetSkinByWaterfallSteps answers that skin by its code and, after login, by its id.
@@ -1198,6 +1287,37 @@ namespace AlneDex.Tests
                     Assert.IsFalse(finished());
                     database.ExecuteNonQuery(database.GetSqlStringCommand("UPDATE AsyncRequest SET State = 3 WHERE Id = " + id));
                     Assert.IsTrue(finished());
+                }
+            }
+            finally
+            {
+                database.ExecuteNonQuery(database.GetSqlStringCommand(clean));
+            }
+        }
+
+        /// <summary>
+        /// Saving a PPI's related acquisitions replaces its links in the plan; the new acquisition's related notices answer
+        /// the PPI's notice.
+        /// </summary>
+        [Test]
+        public void AppService_SaveContractNoticeRelatedAquisition_ReplacesThePPIsLinks_AndTheAcquisitionAnswersItsNotice()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            const string clean = "DELETE FROM ContractNotice WHERE Id = 108201; DELETE FROM AnnualPurchasingPlanNAContractNotice WHERE PPI = 'H108B-PPI'";
+            database.ExecuteNonQuery(database.GetSqlStringCommand(clean + "; INSERT INTO ContractNotice (Id, UniqueIdentifier, PPI, RequestReference) VALUES (108201, 'H108B-CN', 'H108B-PPI', 'H108B-REF');"
+                + "INSERT INTO AnnualPurchasingPlanNAContractNotice (PPI, AcquisitionUniqueIdentifier, APPId) VALUES ('H108B-PPI', 'H108B-A0', 108200)"));
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "H108B-B", UserCode = "H108B-U" };
+            try
+            {
+                using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost"))
+                using (var app = new AlneDex.Services.Community.Contracts.App.AppServiceClient(new EndpointAddress(host.Url + "/App/AppService.svc"), new BasicHttpBinding()))
+                {
+                    Assert.IsTrue(app.SaveContractNoticeRelatedAquisition(new AlneDex.Services.Community.Contracts.App.SaveContractNoticeRelatedAquisitionRequestMessage(info) {
+                        PPI = "H108B-PPI", APPId = 108200, UniqueIdentifiers = new StringListDataRecord { "H108B-A1" } }).Success);
+                    Assert.AreEqual("H108B-A1", database.ExecuteScalar(database.GetSqlStringCommand(
+                        "SELECT GROUP_CONCAT(AcquisitionUniqueIdentifier) FROM AnnualPurchasingPlanNAContractNotice WHERE PPI = 'H108B-PPI'")));
+                    var notices = app.GetAcquisitionRelatedNotices(new AlneDex.Services.Community.Contracts.App.GetAcquisitionRelatedNoticesRequestMessage(info) { AcquisitionUniqueIdentifier = "H108B-A1", APPId = 108200 }).RelatedNotices.RelatedNotices;
+                    Assert.AreEqual("H108B-CN H108B-REF H108B-PPI", string.Join(", ", notices.ExistingEntities.Select(n => string.Join(" ", n.NoticeUniqueIdentifier, n.NoticeReference, n.NoticePPI))));
                 }
             }
             finally
