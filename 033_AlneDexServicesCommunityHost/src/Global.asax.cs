@@ -1,9 +1,11 @@
 using System;
+using System.Linq;
 using System.Net;
 using AlneDex.Entities.Community.Categories;
 using AlneDex.ReferenceData.Entities.Client.Helpers;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Vortalreceiver;
+using Fenlalio.ReferenceData.Entities.Core;
 
 namespace AlneDex.Services.Community.Host
 {
@@ -15,6 +17,12 @@ namespace AlneDex.Services.Community.Host
             ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls12;
             BaseEntityDeserializer.AddAssemblyTypes(typeof(VortalPackage).Assembly);
             CategoryMappingCache.Instance.Loader = CategoryMapping.GetAllAsDataContracts;
+            CurrencyRefDataCache.Instance.Loader = () => ReferenceDataItem.Repository.GetByType(ReferenceDataTypeEnum.Currency)
+                .Select(item => new CurrencyRefData { Code = item.Code, Version = item.Version, Norm = item.Norm, Description = item.Description });
+            TimeZoneRefDataCache.Instance.Loader = () => ReferenceDataItem.Repository.GetByType(ReferenceDataTypeEnum.TimeZone)
+                .Select(item => new TimeZoneRefData { Code = item.Code, Version = item.Version, Norm = item.Norm, Description = item.Description });
+            CultureRefDataCache.Instance.Loader = () => ReferenceDataItem.Repository.GetByType(ReferenceDataTypeEnum.Culture)
+                .Select(item => new CultureRefData { Code = item.Code, Version = item.Version, Norm = item.Norm, Description = item.Description });
         }
 
         protected void Session_Start(object sender, EventArgs e)
