@@ -6,6 +6,7 @@ using System.ServiceModel;
 using System.Text;
 using AlneDex.Services.Community.Contracts.Companies;
 using AlneDex.Services.Community.Contracts.Directory;
+using AlneDex.Services.Community.Contracts.SupportData;
 using AlneDex.Services.Community.Contracts.Tendering;
 using AlneDex.Services.Community.Contracts.Users;
 using Fenlalio.CommonLibrary.Collections;
@@ -522,6 +523,64 @@ namespace AlneDex.Tests
                         QueryParameters = new GetContractNoticeForOpportunityDossierWorkAreaQueryParametersDataContract { ContractNoticeUniqueIdentifier = "H105C-CN1" } }).QueryResult;
                     Assert.AreEqual("Camara H105C H105C-R1, Camara H105C H105C-R1, Camara H105C 2031-02-01", string.Format("{0} {1}, {2} {3}, {4} {5:yyyy-MM-dd}", data.CancelCompanyName,
                         data.CancelReceiptUniqueIdentifier, simple.CancelCompanyName, simple.CancelReceiptUniqueIdentifier, workArea.CancelCompanyName, workArea.CancelDate));
+                }
+            }
+            finally
+            {
+                database.ExecuteNonQuery(database.GetSqlStringCommand(clean));
+            }
+        }
+
+        /// <summary>
+        /// An approved warranty's view answers its approval line, its time in the installation's UTC time zone (the
+        /// reference data's time zones, which the host's cache reads, with no time zone in the request).
+        /// </summary>
+        [Test]
+        public void TenderingService_InitSupplierWarrantyViewModel_OnAnApprovedWarranty_AnswersItsApprovalInUtc()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            const string clean = "DELETE FROM SupplierWarranties WHERE Id = 109501";
+            database.ExecuteNonQuery(database.GetSqlStringCommand(clean + "; INSERT INTO SupplierWarranties (Id, UniqueIdentifier, ContractUniqueIdentifier, BaseState, ApprovalUserCode, ApprovalDate)"
+                + " VALUES (109501, 'H109E-W1', 'H109E-C1', 7, 'H109E-U', '2031-03-01 14:30')"));
+            try
+            {
+                using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost"))
+                using (var tendering = new TenderingServiceClient(new EndpointAddress(host.Url + "/Tendering/TenderingService.svc"), new BasicHttpBinding()))
+                {
+                    var view = tendering.InitSupplierWarrantyViewModel(new InitSupplierWarrantyViewModelRequestMessage(new RequestMessageInfo {
+                        ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "H109E-S", UserCode = "H109E-U" }) { DocUniqueIdentifier = "H109E-W1", ContractUniqueIdentifier = "H109E-C1" });
+                    Assert.AreEqual("H109E-W1 Approved by H109E-U 01-03-2031 14:30", view.CurrentWarranty.UniqueIdentifier + " " + view.ApprovalInformation);
+                }
+            }
+            finally
+            {
+                database.ExecuteNonQuery(database.GetSqlStringCommand(clean));
+            }
+        }
+
+        /// <summary>
+        /// The support data item edit screen sends a stored unit of measurement (declared ISupportDataItemDataContract) as its own
+        /// contract. Read from the raw reply: Mono's client, like its host, knows no operation's known types.
+        /// </summary>
+        [Test]
+        public void SupportDataService_InitSupportDataItemEditModel_AnswersAUnitOfMeasurementItemAsItsOwnContract()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            const string clean = "DELETE FROM UnitOfMeasurement WHERE Id = 109501";
+            database.ExecuteNonQuery(database.GetSqlStringCommand(clean + "; INSERT INTO UnitOfMeasurement (Id, UniqueIdentifier, Description, DefaultLanguage) VALUES (109501, 'H109E-UOM', 'Litre', 'en')"));
+            var request = new InitSupportDataItemEditModelRequestMessage(new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "SYSTEM", UserCode = "SYSTEM" })
+                { Id = 109501, SupportDataType = SupportDataTypeDataContract.UnitsOfMeasurement };
+            string action = "http://www.alnedex.example/community/SupportData/ISupportDataService/InitSupportDataItemEditModel";
+            var soap = new StringContent(System.ServiceModel.Description.TypedMessageConverter.Create(typeof(InitSupportDataItemEditModelRequestMessage), action, "http://www.alnedex.example/community/SupportData")
+                .ToMessage(request, System.ServiceModel.Channels.MessageVersion.Soap11).ToString(), Encoding.UTF8, "text/xml");
+            soap.Headers.Add("SOAPAction", "\"" + action + "\"");
+            try
+            {
+                using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost"))
+                {
+                    string body = host.Post("/SupportData/SupportDataService.svc", soap).Content.ReadAsStringAsync().Result;
+                    StringAssert.Contains("i:type=\"UnitOfMeasurement\"", body);
+                    StringAssert.Contains("H109E-UOM", body);
                 }
             }
             finally

@@ -6,6 +6,7 @@ namespace AlneDex.Services.Community.Contracts.SupportData.Generated
     /// </summary>
     [System.SerializableAttribute()]
     [System.Runtime.Serialization.DataContractAttribute(Namespace = "http://www.alnedex.pt/community/SupportData")]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(BaseAnnouncementTypeItemDataContract))]
     public class BaseAnnouncementTypeItemDataContractGenerated : Fenlalio.CommonLibrary.SOA.EntityDataContract, System.Runtime.Serialization.IExtensibleDataObject, ISupportDataItemDataContract
     {
         private string _fenlalioId;

@@ -6,6 +6,7 @@ namespace AlneDex.Services.Community.Contracts.SupportData.Generated
     /// </summary>	
     [System.Serializable] 
     [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.alnedex.pt/community/SupportData")]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(BaseCompanyTypeItemDataContract))]
 	public partial class BaseCompanyTypeItemDataContractGenerated : global::Fenlalio.CommonLibrary.SOA.EntityDataContract, System.Runtime.Serialization.IExtensibleDataObject, ISupportDataItemDataContract
 	{
 		private string _vortalId;

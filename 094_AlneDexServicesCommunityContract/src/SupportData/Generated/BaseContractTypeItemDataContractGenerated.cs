@@ -13,6 +13,7 @@ namespace AlneDex.Services.Community.Contracts.SupportData.Generated
     /// </summary>
     [Serializable]
     [DataContract(Namespace = "http://www.alnedex.pt/community/SupportData")]
+    [KnownType(typeof(BaseContractTypeItemDataContract))]
     public class BaseContractTypeItemDataContractGenerated: EntityDataContract, IExtensibleDataObject, ISupportDataItemDataContract
     {
         #region Fields

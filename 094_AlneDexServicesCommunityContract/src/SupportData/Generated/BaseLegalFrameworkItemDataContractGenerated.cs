@@ -5,6 +5,7 @@ namespace AlneDex.Services.Community.Contracts.SupportData.Generated {
 
     [global::System.Serializable()]
     [DataContract(Namespace=SupportDataNameSpaces.NS_SupportData)]
+    [KnownType(typeof(BaseLegalFrameworkItemDataContract))]
     public partial class BaseLegalFrameworkItemDataContractGenerated : EntityDataContract, IExtensibleDataObject, ISupportDataItemDataContract {
         
         /// <summary>

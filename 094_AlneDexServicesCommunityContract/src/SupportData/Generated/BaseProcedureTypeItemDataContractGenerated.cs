@@ -16,6 +16,7 @@ namespace AlneDex.Services.Community.Contracts.SupportData.Generated
 {
 		[Serializable]
 		[DataContract( Namespace = "http://www.alnedex.example/community/SupportData")] 
+		[KnownType(typeof(BaseProcedureTypeItemDataContract))]
 		public partial class BaseProcedureTypeItemDataContractGenerated : EntityDataContract, IExtensibleDataObject, ISupportDataItemDataContract {
 		
 			/// <summary>

@@ -13,6 +13,7 @@ namespace AlneDex.Services.Community.Contracts.SupportData.Generated {
     /// Data Contract defining a ClarificationQuestionTypeDataContract
     /// </summary>
     [DataContract(Namespace = "http://www.procurement.example/community/SupportData")]
+    [KnownType(typeof(ClarificationQuestionTypeDataContract))]
     [global::System.SerializableAttribute()]
     public class ClarificationQuestionTypeDataContractGenerated : EntityDataContract, ISupportDataItemDataContract, System.Runtime.Serialization.IExtensibleDataObject {
         

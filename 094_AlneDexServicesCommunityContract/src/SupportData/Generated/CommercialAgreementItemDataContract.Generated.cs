@@ -12,6 +12,7 @@ namespace AlneDex.Services.Community.Contracts.SupportData.Generated
     [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Style", "CA1034:NestedTypesShouldNotBeVisible")]
     [Serializable]
     [DataContract(Namespace = "http://www.alnedex.pt/community/SupportData")]
+    [KnownType(typeof(CommercialAgreementItemDataContract))]
     public class CommercialAgreementItemDataContractGenerated : EntityDataContract, IExtensibleDataObject, ISupportDataItemDataContract
     {
         [DataMember(IsRequired = true)]

@@ -1147,6 +1147,7 @@ namespace AlneDex.Services.Community.Contracts.SupportData.Generated
     /// </summary>
     [Serializable]
     [DataContract (Namespace = @"http://www.alnedex.example/community/SupportData" ) ]
+    [KnownType(typeof(DocClassificationDataContract))]
     public class DocClassificationDataContractGenerated : EntityDataContract, IExtensibleDataObject
     , ISupportDataItemDataContract        {
     

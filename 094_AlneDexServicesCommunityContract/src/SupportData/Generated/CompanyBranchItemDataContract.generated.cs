@@ -1,5 +1,6 @@
 namespace AlneDex.Services.Community.Contracts.SupportData.Generated {
     [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.portal.example/community/SupportData")]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(CompanyBranchItemDataContract))]
     [System.SerializableAttribute()]
     public partial class CompanyBranchItemDataContractGenerated : Fenlalio.CommonLibrary.SOA.EntityDataContract, System.Runtime.Serialization.IExtensibleDataObject, ISupportDataItemDataContract {
         

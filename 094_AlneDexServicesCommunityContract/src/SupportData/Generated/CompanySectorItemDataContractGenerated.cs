@@ -6,6 +6,7 @@ namespace AlneDex.Services.Community.Contracts.SupportData.Generated
     ///Represents a class that is used on DataType CompanySectorItem
     ///</summary>
     [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.alnedex.pt/community/SupportData")]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(CompanySectorItemDataContract))]
     [System.SerializableAttribute()]
     public class CompanySectorItemDataContractGenerated : Fenlalio.CommonLibrary.SOA.EntityDataContract, System.Runtime.Serialization.IExtensibleDataObject, AlneDex.Services.Community.Contracts.SupportData.ISupportDataItemDataContract
     {

@@ -15,6 +15,7 @@ namespace AlneDex.Services.Community.Contracts.SupportData.Generated
 	/// payload.
 	/// </summary>
 	[DataContract(Namespace="http://www.alnedex.example/community" + "/SupportData")]
+	[KnownType(typeof(CompanyTaxSystemItemDataContract))]
 	[Serializable]
 	public class CompanyTaxSystemItemDataContractGenerated : Fenlalio.CommonLibrary.SOA.EntityDataContract, IExtensibleDataObject, ISupportDataItemDataContract
 	{

@@ -14,6 +14,7 @@ namespace AlneDex.Services.Community.Contracts.SupportData.Generated
     /// support-data item for code that handles any list type.
     /// </summary>
     [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.alnedex.example/community/SupportData")]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(DeliveryConditionItemDataContract))]
     [global::System.SerializableAttribute()]
     public class DeliveryConditionItemDataContractGenerated 
             : global::Fenlalio.CommonLibrary.SOA.EntityDataContract, global::System.Runtime.Serialization.IExtensibleDataObject, ISupportDataItemDataContract {

@@ -6,6 +6,7 @@ namespace AlneDex.Services.Community.Contracts.SupportData.Generated
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.SerializableAttribute()]
     [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.alnedex.pt/community/SupportData")]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(FiduciaryEntityDataContract))]
     public partial class FiduciaryEntityDataContractGenerated : Fenlalio.CommonLibrary.SOA.EntityDataContract, System.Runtime.Serialization.IExtensibleDataObject, ISupportDataItemDataContract {
         
         [System.NonSerializedAttribute()]

@@ -10,6 +10,7 @@ namespace AlneDex.Services.Community.Contracts.SupportData.Generated
     /// against that interface can handle it.
     /// </summary>
     [DataContract(Namespace="http://www.alnedex.pt/community/SupportData")]
+    [KnownType(typeof(FrameworkAgreementPillarItemDataContract))]
     [Serializable()]
     public class FrameworkAgreementPillarItemDataContractGenerated : EntityDataContract, IExtensibleDataObject, ISupportDataItemDataContract
     {

@@ -9,6 +9,7 @@ namespace AlneDex.Services.Community.Contracts.SupportData.Generated
     /// </summary>
     [System.SerializableAttribute()]
     [System.Runtime.Serialization.DataContractAttribute(Namespace = "http://www.procurement-portal.example/community/SupportData")]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(FrameworkAgreementPointItemDataContract))]
     public class FrameworkAgreementPointItemDataContractGenerated : Fenlalio.CommonLibrary.SOA.EntityDataContract, System.Runtime.Serialization.IExtensibleDataObject, ISupportDataItemDataContract
     {
 		/// <summary>

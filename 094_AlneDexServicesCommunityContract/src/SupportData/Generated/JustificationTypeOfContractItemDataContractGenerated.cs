@@ -8,6 +8,7 @@ namespace AlneDex.Services.Community.Contracts.SupportData.Generated {
     /// </summary>
     [Serializable]
     [DataContract(Namespace="http://www.vendor.example/community/SupportData")]
+    [KnownType(typeof(JustificationTypeOfContractItemDataContract))]
     public class JustificationTypeOfContractItemDataContractGenerated: EntityDataContract, IExtensibleDataObject, ISupportDataItemDataContract {
         /// <summary>
         /// Same members as the create contract, and this class also implements

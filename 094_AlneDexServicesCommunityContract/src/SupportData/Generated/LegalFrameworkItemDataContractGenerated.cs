@@ -13,6 +13,7 @@ namespace AlneDex.Services.Community.Contracts.SupportData.Generated
     /// </summary>
     [Serializable]
     [DataContract(Namespace = "http://www.tenders.example/community/SupportData")]
+    [KnownType(typeof(LegalFrameworkItemDataContract))]
     public class LegalFrameworkItemDataContractGenerated : EntityDataContract, IExtensibleDataObject, ISupportDataItemDataContract
     {
         /// <summary>

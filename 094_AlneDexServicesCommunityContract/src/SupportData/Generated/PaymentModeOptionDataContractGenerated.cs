@@ -10,6 +10,7 @@ namespace AlneDex.Services.Community.Contracts.SupportData.Generated
     /// </summary>
     [Serializable()]
     [DataContract(Namespace = "http://contracts.example/community/SupportData")]
+    [KnownType(typeof(PaymentModeOptionDataContract))]
     public class PaymentModeOptionDataContractGenerated : EntityDataContract, IExtensibleDataObject, ISupportDataItemDataContract
     {
         private long _id;

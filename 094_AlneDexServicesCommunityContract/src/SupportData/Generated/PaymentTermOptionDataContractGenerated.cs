@@ -10,6 +10,7 @@ namespace AlneDex.Services.Community.Contracts.SupportData.Generated
     /// read records satisfy that interface.
     /// </summary>
     [DataContract(Namespace = "http://www.alnedex.pt/community/SupportData")]
+    [KnownType(typeof(PaymentTermOptionDataContract))]
     [Serializable]
     public class PaymentTermOptionDataContractGenerated : EntityDataContract, IExtensibleDataObject, ISupportDataItemDataContract
     {

@@ -9,6 +9,7 @@ namespace AlneDex.Services.Community.Contracts.SupportData.Generated {
     /// </summary>
     [System.Serializable()]
     [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.vendor.example/community/SupportData")]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(ScopeOfInfluenceItemDataContract))]
     public class ScopeOfInfluenceItemDataContractGenerated : Fenlalio.CommonLibrary.SOA.EntityDataContract, System.Runtime.Serialization.IExtensibleDataObject, ISupportDataItemDataContract {
         
         private long _id;

@@ -10,6 +10,7 @@ namespace AlneDex.Services.Community.Contracts.SupportData.Generated
 	/// </summary>
 	[Serializable]
 	[DataContract(Namespace = "http://www.alnedex.pt/community/SupportData")]
+	[KnownType(typeof(SpecificLegalFrameworkItemDataContract))]
 	public class SpecificLegalFrameworkItemDataContractGenerated : EntityDataContract, IExtensibleDataObject, ISupportDataItemDataContract
 	{
 		private MultiLanguageDataContractValueCollection<string> _name;

@@ -5,6 +5,7 @@ namespace AlneDex.Services.Community.Contracts.SupportData.Generated
     using Fenlalio.CommonLibrary.SOA;
 
     [System.Runtime.Serialization.DataContractAttribute(Namespace = "http://www.alnedex.pt/community/SupportData")]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(SubProcedureTypeItemDataContract))]
     [System.SerializableAttribute()]
     public partial class SubProcedureTypeItemDataContractGenerated : Fenlalio.CommonLibrary.SOA.EntityDataContract, System.Runtime.Serialization.IExtensibleDataObject, ISupportDataItemDataContract
     {

@@ -10,6 +10,7 @@ namespace AlneDex.Services.Community.Contracts.SupportData.Generated
     /// </summary>
     [Serializable]
     [DataContract(Namespace = "http://www.alnedex.pt/community/SupportData")]
+    [KnownType(typeof(TypeOfContractItemDataContract))]
     public partial class TypeOfContractItemDataContractGenerated: EntityDataContract, IExtensibleDataObject, ISupportDataItemDataContract
     {
         /// <summary>

@@ -14,6 +14,7 @@ namespace AlneDex.Services.Community.Contracts.SupportData.Generated
 {
 	// Type: AlneDex.Services.Community.Contracts.SupportData.TypeOfDocumentItemDataContract
 	[DataContract(Namespace="http://www.alnedex.pt/community/SupportData")]
+	[KnownType(typeof(TypeOfDocumentItemDataContract))]
 	[Serializable]
 	public class TypeOfDocumentItemDataContractGenerated :
 		EntityDataContract, IExtensibleDataObject, ISupportDataItemDataContract

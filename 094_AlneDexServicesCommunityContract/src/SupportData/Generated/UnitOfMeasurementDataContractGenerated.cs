@@ -9,6 +9,7 @@ namespace AlneDex.Services.Community.Contracts.SupportData.Generated
 	/// Base DataContract for class UnitOfMeasurementDataContract
 	/// </summary>
 	[DataContractAttribute(Namespace=@"http://www.alnedex.example/community/SupportData")]
+	[KnownTypeAttribute(typeof(UnitOfMeasurementDataContract))]
 	[System.SerializableAttribute()]
 	public class UnitOfMeasurementDataContractGenerated : EntityDataContract, IExtensibleDataObject, ISupportDataItemDataContract
 	{
