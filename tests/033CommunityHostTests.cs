@@ -11,6 +11,7 @@ using AlneDex.Services.Community.Contracts.Users;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.Services.Contracts.Documents;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using NUnit.Framework;
 
@@ -284,6 +285,40 @@ namespace AlneDex.Tests
         }
 
         /// <summary>
+        /// A feedback's new document saved with SaveCompanyFeedback points at the stored file it was given and keeps its
+        /// tag, as the answer and the rows tell.
+        /// </summary>
+        [Test]
+        public void DirectoryService_SaveCompanyFeedback_StoresItsDocumentOnTheGivenFileWithItsTag()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            Func<string, object> sql = text => database.ExecuteScalar(database.GetSqlStringCommand(text));
+            const string clean = "DELETE FROM CompanyFeedbackAssociatedDocuments WHERE OwnerId IN (SELECT Id FROM CompanyFeedback WHERE Motive = 'H109D');"
+                + "DELETE FROM CompanyFeedback WHERE Motive = 'H109D'; DELETE FROM Tag WHERE DocumentTagsId IN (SELECT Id FROM Document WHERE UniqueIdentifier = 'H109D-D1'); DELETE FROM Document WHERE UniqueIdentifier = 'H109D-D1';"
+                + "DELETE FROM File WHERE Id = 109401 OR FileId = 'H109D-F1'";
+            database.ExecuteNonQuery(database.GetSqlStringCommand(clean + "; INSERT INTO File (Id, FileId, Name, State) VALUES (109401, 'H109D-F1', 'multa.pdf', 0)"));
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "H109D-B", UserCode = "H109D-U" };
+            try
+            {
+                using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost"))
+                using (var client = new DirectoryServiceClient(new EndpointAddress(host.Url + "/Directory/DirectoryService.svc"), new BasicHttpBinding()))
+                {
+                    var tags = new TagCUDListDataContract();
+                    tags.NewEntities.Add(new TagCreateDataContract { Name = "H109D-Tag" });
+                    var saved = client.SaveCompanyFeedback(new SaveCompanyFeedbackRequestMessage(info) { Feedback = new CompanyFeedbackDataContract { Motive = "H109D" },
+                        Documents = new CustomListDataContract<DocumentDataContract> { new DocumentDataContract {
+                            UniqueIdentifier = "H109D-D1", Name = "multa.pdf", FileId = "H109D-F1", KeyLocation = "Private", File = new FileDataContract { Id = 109401 }, Tags = tags } } }).SavedDocuments.Items.Single();
+                    Assert.AreEqual("109401 H109D-Tag", saved.File.Id + " " + saved.Tags.ExistingEntities.Items.Single().Name);
+                    Assert.AreEqual("109401 H109D-Tag 1", sql("SELECT CONCAT_WS(' ', d.FileRefId, t.Name, (SELECT COUNT(*) FROM File WHERE FileId = 'H109D-F1')) FROM Document d JOIN Tag t ON t.DocumentTagsId = d.Id WHERE d.UniqueIdentifier = 'H109D-D1'"));
+                }
+            }
+            finally
+            {
+                database.ExecuteNonQuery(database.GetSqlStringCommand(clean));
+            }
+        }
+
+        /// <summary>
         /// GetCompanyRegisterData with scope Global answers the published version of the companies' terms of
         /// use, the portal's active registry configuration (its field groups and allowed markets), the active
         /// company types and the calling user; once the version is obsolete, no version (and the test's
@@ -458,6 +493,36 @@ namespace AlneDex.Tests
         }
 
         /// <summary>
+        /// A PPI's notice documents answer each document of its notices, one whose Document row is missing too (with
+        /// no name, file or state of its own).
+        /// </summary>
+        [Test]
+        public void TenderingService_GetContractNoticeDocumentsByPPI_AnswersADocumentWithoutItsDocumentRowToo()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            const string clean = "DELETE FROM ContractNotice WHERE Id = 109401; DELETE FROM ContractNoticeDocList WHERE Id = 109401; DELETE FROM ContractNoticeDocument WHERE Id IN (109401, 109402);"
+                + "DELETE FROM Document WHERE Id = 109401; DELETE FROM File WHERE Id = 109401";
+            database.ExecuteNonQuery(database.GetSqlStringCommand(clean + "; INSERT INTO ContractNotice (Id, UniqueIdentifier, PPI, RequestUniqueIdentifier) VALUES (109401, 'H109D-CN1', 'H109D-PPI', 'H109D-R1');"
+                + "INSERT INTO ContractNoticeDocList (Id, ContractNoticeContractNoticeDocumentList) VALUES (109401, 109401); INSERT INTO File (Id, FileId, Name, State) VALUES (109401, 'H109D-F1', 'caderno.pdf', 0);"
+                + "INSERT INTO Document (Id, KeyLocation, State, FileRefId) VALUES (109401, 'Public', 2, 109401);"
+                + "INSERT INTO ContractNoticeDocument (Id, ContractNoticeDocListContractNoticeDocuments, Document) VALUES (109401, 109401, 109401), (109402, 109401, 109499)"));
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "H109D-B", UserCode = "H109D-U" };
+            try
+            {
+                using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost"))
+                using (var tendering = new TenderingServiceClient(new EndpointAddress(host.Url + "/Tendering/TenderingService.svc"), new BasicHttpBinding()))
+                {
+                    var documents = tendering.GetContractNoticeDocumentsByPPI(new GetContractNoticeDocumentsByPPIRequestMessage(info) { PPIUniqueIdentifier = "H109D-PPI" }).QueryResult.Items;
+                    Assert.AreEqual("H109D-R1 H109D-F1 Public caderno.pdf Complete, H109D-R1    Active", string.Join(", ", documents.Select(d => string.Join(" ", d.RequestUniqueIdentifier, d.FileId, d.KeyLocation, d.DocumentName, d.DocumentState))));
+                }
+            }
+            finally
+            {
+                database.ExecuteNonQuery(database.GetSqlStringCommand(clean));
+            }
+        }
+
+        /// <summary>
         /// A contract detail's execution documents are its documents (with their file's name and state), none for a
         /// detail without; an execution plan's item lines carry the plan's dates and the quantity their business item
         /// line received over all plans.
@@ -488,6 +553,41 @@ namespace AlneDex.Tests
                     var line = tendering.GetItemLinesByContractDetailId(new GetItemLinesByContractDetailIdRequestMessage(info) { ContractExecutionPlanUniqueIdentifier = "H105C-P1" }).QueryResult.Items.Single();
                     Assert.AreEqual("H105C-IC1 10 4 3 8 2031-03-01", string.Format("{0} {1:0} {2:0} {3:0} {4:0} {5:yyyy-MM-dd}", line.BusinessItemLineItemCode,
                         line.BusinessItemLineQuantity, line.QuantityToReceive, line.ReceivedQuantity, line.TotalReceivedQuantity, line.ExpectedDeliveryDate));
+                }
+            }
+            finally
+            {
+                database.ExecuteNonQuery(database.GetSqlStringCommand(clean));
+            }
+        }
+
+        /// <summary>
+        /// The contract detail screen answers a detail's execution documents but those whose tags ask confidentiality,
+        /// and, for a detail whose reply envelope has no items or which has no envelope, an envelope of one empty item.
+        /// </summary>
+        [Test]
+        public void TenderingService_InitContractDetailViewModel_AnswersTheDetailsPublicExecutionDocuments_AndAnEmptyItemWithoutAnEnvelope()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            const string clean = "DELETE FROM Company WHERE Id = 109401; DELETE FROM ContractDetail WHERE Id IN (109401, 109402); DELETE FROM ContractDetailExecutionDocuments WHERE ContractDetailId = 109401;"
+                + "DELETE FROM Document WHERE Id IN (109401, 109402); DELETE FROM File WHERE Id IN (109401, 109402); DELETE FROM Tag WHERE DocumentTagsId = 109402; DELETE FROM ReplyEnvelope WHERE Id = 109401";
+            database.ExecuteNonQuery(database.GetSqlStringCommand(clean + "; INSERT INTO Company (Id, Code, Name) VALUES (109401, 'H109D-S', 'H109D Fornecedor');"
+                + "INSERT INTO ContractDetail (Id, UniqueIdentifier, ProcurementContractUniqueIdentifier, SupplierCompany) VALUES (109401, 'H109D-CD1', 'H109D-PC1', 109401), (109402, 'H109D-CD2', 'H109D-PC2', 109401);"
+                + "INSERT INTO File (Id, FileId, Name, State) VALUES (109401, 'H109D-F1', 'auto.pdf', 0), (109402, 'H109D-F2', 'secreto.pdf', 0);"
+                + "INSERT INTO Document (Id, Description, State, FileRefId) VALUES (109401, 'Auto', 2, 109401), (109402, 'Secreto', 2, 109402); INSERT INTO Tag (Name, DocumentTagsId) VALUES ('RequiresConfidentiality', 109402);"
+                + "INSERT INTO ContractDetailExecutionDocuments (ContractDetailId, DocumentId) VALUES (109401, 109401), (109401, 109402); INSERT INTO ReplyEnvelope (Id, ContractDetailContractReplyEnvelopes) VALUES (109401, 109401)"));
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "H109D-B", UserCode = "H109D-U" };
+            try
+            {
+                using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost"))
+                using (var tendering = new TenderingServiceClient(new EndpointAddress(host.Url + "/Tendering/TenderingService.svc"), new BasicHttpBinding()))
+                {
+                    Func<string, InitContractDetailViewModelResponseMessage> init = contract => tendering.InitContractDetailViewModel(new InitContractDetailViewModelRequestMessage(info) { UniqueIdentifier = contract });
+                    var first = init("H109D-PC1");
+                    var second = init("H109D-PC2");
+                    Assert.AreEqual("H109D-CD1 109401 auto.pdf", first.ContractDetail.UniqueIdentifier + " " + string.Join(", ", first.ContractExecutionDocuments.Items.Select(d => d.Id + " " + d.FileName)));
+                    Func<InitContractDetailViewModelResponseMessage, string> envelope = model => string.Join(" ", model.CurrentEnvelope.Items.ExistingEntities.Items.Select(i => i.Documents.ExistingEntities.Count));
+                    Assert.AreEqual("H109D-CD2 1 1", string.Join(" ", second.ContractDetail.UniqueIdentifier, envelope(first), envelope(second)));
                 }
             }
             finally

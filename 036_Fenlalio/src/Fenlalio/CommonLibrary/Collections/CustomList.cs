@@ -61,12 +61,17 @@ namespace Fenlalio.CommonLibrary.Collections
         [field: NonSerialized]
         public event CustomListReplaceItemEventHandler<T> ReplacedItem;
 
-        /// <summary>Setting an item replaces the one at the index and tells ReplacedItem.</summary>
+        /// <summary>Setting an item replaces the one at the index and tells ReplacedItem; at index Count it adds the item.</summary>
         public new T this[int index]
         {
             get { return base[index]; }
             set
             {
+                if (index == Count)
+                {
+                    Add(value);
+                    return;
+                }
                 T replaced = base[index];
                 base[index] = value;
                 OnReplacedItem(replaced, value, index);

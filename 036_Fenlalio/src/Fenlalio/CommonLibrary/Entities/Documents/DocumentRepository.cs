@@ -36,6 +36,14 @@ namespace Fenlalio.CommonLibrary.Entities.Documents
             Database.AddInParameter(command, "Id", DbType.Int64, entity.Id);
         }
 
+        /// <summary>A new document's tags are stored on it.</summary>
+        protected override void InsertChildren(Document entity)
+        {
+            foreach (Tag tag in entity.Tags)
+                tag.DocumentTagsId = entity.Id;
+            Tag.Repository.Save(entity.Tags);
+        }
+
         public virtual PagedList<GetAllDocumentIdsQueryResultSet> GetAllDocumentIds(long? StartIdx, long? EndIdx)
         {
             RepositoryParameterCollection parameters = new RepositoryParameterCollection();

@@ -72,6 +72,15 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Documents
 
         public static FileDataContract Transform(File file) { return file == null ? null : new FileDataContract { Id = file.Id }; }
 
+        /// <summary>The stored file of a file contract (by its id); null for null.</summary>
+        public static File Transform(FileDataContract file) { return file == null ? null : new File { Id = file.Id }; }
+
+        /// <summary>The tags of a tag list contract, new and existing (by name); null for null.</summary>
+        public static EntityList<Tag> Transform(TagCUDListDataContract tags)
+        {
+            return ServiceAdapterBase.TransformCUDDataContractListToEntityList<TagCUDListDataContract, TagCreateDataContract, TagDataContract, Tag>(tags, tag => new Tag { Name = tag.Name }, tag => new Tag { Name = tag.Name });
+        }
+
         /// <summary>The contract to create a document with the attributes of the given document contract; null for null.</summary>
         public static DocumentCreateDataContract TransformToCreateAttributeGroup(this DocumentDataContract contract)
         {
@@ -118,7 +127,10 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Documents
                 Size = contract.Size,
                 UploadedDateTime = contract.UploadedDateTime,
                 IsConfidential = contract.IsConfidential,
-                State = contract.State.HasValue ? Transform(contract.State.Value) : default(DocumentStateEnum)
+                State = contract.State.HasValue ? Transform(contract.State.Value) : default(DocumentStateEnum),
+                Tags = Transform(contract.Tags),
+                File = Transform(contract.File),
+                FileRefId = contract.File == null ? (long?)null : contract.File.Id
             };
         }
 
@@ -158,9 +170,10 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Documents
             return ServiceAdapterBase.TransformEnumByName<DocumentStateEnum>(state);
         }
 
+        /// <summary>The contract's state of a state; for none (a document with no row) the contract's default.</summary>
         public static DocumentStateDataContract Transform(DocumentStateEnum? state)
         {
-            return ServiceAdapterBase.TransformEnumByName<DocumentStateDataContract>(state.Value);
+            return state.HasValue ? ServiceAdapterBase.TransformEnumByName<DocumentStateDataContract>(state.Value) : default(DocumentStateDataContract);
         }
 
         /// <summary>The create contract of a tag (its name); null for null.</summary>
