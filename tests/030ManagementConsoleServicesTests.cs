@@ -190,5 +190,36 @@ namespace AlneDex.Tests
                 }
             }
         }
+
+        /// <summary>
+        /// The AdvancedAdmin service's GetAllDeployedApplicationInfoByCache (on 005's web root) answers the deployed
+        /// applications that hold the cache instance (DeployedApplicationInfoGetAllByCache, 9_console_112f.sql) and that instance.
+        /// </summary>
+        [Test]
+        public void AdvancedAdminService_GetAllDeployedApplicationInfoByCache_AnswersTheApplicationsHoldingTheCacheAndTheCache()
+        {
+            var caller = new Mock<IRequestCaller>();
+            caller.Setup(c => c.SessionInfo).Returns(new SessionInfo { ResponsibleUser = "U-WEB", LoggedCompanyCode = "C-WEB" });
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            const string clean = "DELETE FROM DeployedApplicationCacheInstance WHERE CacheInstanceId = 112611; DELETE FROM CacheInstance WHERE Id = 112611; "
+                + "DELETE FROM FenlalioDeployedApplication WHERE Id IN (112611, 112612)";
+            database.ExecuteNonQuery(database.GetSqlStringCommand(clean + "; INSERT INTO CacheInstance (Id, FullName) VALUES (112611, 'AlneDex.Caching.Cache112'); "
+                + "INSERT INTO FenlalioDeployedApplication (Id, ApplicationName, NodeId) VALUES (112611, 'App 112', 'NODE-112'), (112612, 'Other 112', 'NODE-112'); "
+                + "INSERT INTO DeployedApplicationCacheInstance (DeployedApplicationId, CacheInstanceId) VALUES (112611, 112611)"));
+            try
+            {
+                using (StandInWebHost console = StandInWebHost.Start("005_AlneDexManagementConsoleWeb"))
+                using (var client = new AdvancedAdminServiceClient(new EndpointAddress(console.Url + "/Services/AdvancedAdminService.svc"), new BasicHttpBinding()))
+                {
+                    var response = client.GetAllDeployedApplicationInfoByCache(new GetAllDeployedApplicationInfoByCacheRequestMessage(caller.Object) { CacheInstanceId = 112611 });
+                    Assert.AreEqual(112611, response.DeployedApplicationInfos.Items.Single().Id);
+                    Assert.AreEqual("AlneDex.Caching.Cache112", response.CacheInstance.FullName);
+                }
+            }
+            finally
+            {
+                database.ExecuteNonQuery(database.GetSqlStringCommand(clean));
+            }
+        }
     }
 }

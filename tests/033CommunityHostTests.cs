@@ -1521,5 +1521,35 @@ namespace AlneDex.Tests
                 database.ExecuteNonQuery(database.GetSqlStringCommand(clean));
             }
         }
+
+        /// <summary>
+        /// The community global search's IndexItems, All (the console's method number 1), pages each framework system
+        /// object's ids through its GetAll&lt;E&gt;Ids (9_globalsearch_112f.sql) and logs them for indexing: a stored balance
+        /// point gets its NIELog row.
+        /// </summary>
+        [Test]
+        public void GlobalsearchService_IndexItemsAll_OfTheFrameworksSystemObjects_LogsTheirStoredIds()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            object lastLog = database.ExecuteScalar(database.GetSqlStringCommand("SELECT COALESCE(MAX(Id), 0) FROM NIELog"));
+            database.ExecuteNonQuery(database.GetSqlStringCommand("REPLACE INTO BalancePoint (Id) VALUES (112601)"));
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "SYSTEM", UserCode = "SYSTEM" };
+            try
+            {
+                using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost"))
+                using (var client = new AlneDex.Services.Community.Contracts.Globalsearch.GlobalsearchServiceClient(new EndpointAddress(host.Url + "/Globalsearch/GlobalsearchService.svc"), new BasicHttpBinding()))
+                {
+                    foreach (string name in new[] { "ApplicationUserProfile", "BalancePoint", "CreditQueue", "CompanyPlatformResource", "BatchInputProcess", "ImpExpConfig", "ContentItem", "MetaObjectContext", "JobReport" })
+                        Assert.IsTrue(client.IndexItems(new AlneDex.Services.Community.Contracts.Globalsearch.IndexItemsRequestMessage(info) { SystemObject = name, StartIndex = 1, EndIndex = 100000,
+                            IndexingMethod = (Fenlalio.CommonLibrary.Services.Contracts.Logging.IndexingMethodTypeDataContract)(int)Fenlalio.CommonLibrary.Entities.Logging.IndexingMethodTypeEnum.ALL }).Success, name);
+                    Assert.AreEqual("Fenlalio.CommonLibrary.Entities.AppProfiles.BalancePoint",
+                        database.ExecuteScalar(database.GetSqlStringCommand("SELECT NIEClassName FROM NIELog WHERE NIEId = 112601 AND Id > " + lastLog)));
+                }
+            }
+            finally
+            {
+                database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE FROM NIELog WHERE Id > " + lastLog + "; DELETE FROM BalancePoint WHERE Id = 112601"));
+            }
+        }
     }
 }
