@@ -841,6 +841,37 @@ namespace AlneDex.Tests
         }
 
         /// <summary>
+        /// PublishNegotiationRoundNotice stores the round's notice with clones of its contract notice's managing authority and
+        /// of the invited parties given, each numbered by the party counter (CounterGetNextValue, 9_common_112f.sql).
+        /// </summary>
+        [Test]
+        public void TenderingService_PublishNegotiationRoundNotice_NumbersItsClonedPartiesByThePartyCounter()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            const string clean = "DELETE FROM Party WHERE PartyPPI = 'H112F-PPI' OR Id = 112621; DELETE FROM NegotiationRoundNotice WHERE PPI = 'H112F-PPI'; DELETE FROM ContractNotice WHERE Id = 112621";
+            database.ExecuteNonQuery(database.GetSqlStringCommand(clean + "; INSERT INTO ContractNotice (Id, PPI, ManagingAuthorityCompanyCode) VALUES (112621, 'H112F-PPI', 'SYSTEM'); "
+                + "INSERT INTO Party (Id, CompanyCode, ContractNoticeManagingAuthority, UniqueIdentifier) VALUES (112621, 'SYSTEM', 112621, 'H112F-MA')"));
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "SYSTEM", UserCode = "SYSTEMADMIN" };
+            try
+            {
+                using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost"))
+                using (var tendering = new TenderingServiceClient(new EndpointAddress(host.Url + "/Tendering/TenderingService.svc"), new BasicHttpBinding()))
+                {
+                    var notice = new NegotiationRoundNoticeDataContract { PPI = "H112F-PPI", InvitedParties = new PartyCUDListDataContract {
+                        NewEntities = new CustomListDataContract<PartyCreateDataContract> { new PartyCreateDataContract { CompanyCode = "SYSTEM" } } } };
+                    Assert.IsTrue(tendering.PublishNegotiationRoundNotice(new PublishNegotiationRoundNoticeRequestMessage(info) { NegotiationRoundNotice = notice }).Success);
+                }
+                long last = Convert.ToInt64(database.ExecuteScalar(database.GetSqlStringCommand("SELECT Value FROM Counter WHERE Name = 'Party'")));
+                Assert.AreEqual(string.Format("COM.{0}.{1} COM.{0}.{2}", Fenlalio.CommonLibrary.Entities.Common.Counter.Types[Fenlalio.CommonLibrary.Entities.Common.CounterName.Party], last - 1, last),
+                    database.ExecuteScalar(database.GetSqlStringCommand("SELECT GROUP_CONCAT(UniqueIdentifier ORDER BY LENGTH(UniqueIdentifier), UniqueIdentifier SEPARATOR ' ') FROM Party WHERE PartyPPI = 'H112F-PPI'")));
+            }
+            finally
+            {
+                database.ExecuteNonQuery(database.GetSqlStringCommand(clean));
+            }
+        }
+
+        /// <summary>
         /// The active lists of a portal owned by no company answer that list: a company sector list with and without audit
         /// fields, a type of documents list and a doc classification list's id.
         /// </summary>
