@@ -841,6 +841,37 @@ namespace AlneDex.Tests
         }
 
         /// <summary>
+        /// PublishNegotiationRoundNotice stores the round's notice with clones of its contract notice's managing authority and
+        /// of the invited parties given, each numbered by the party counter (CounterGetNextValue, 9_common_112f.sql).
+        /// </summary>
+        [Test]
+        public void TenderingService_PublishNegotiationRoundNotice_NumbersItsClonedPartiesByThePartyCounter()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            const string clean = "DELETE FROM Party WHERE PartyPPI = 'H112F-PPI' OR Id = 112621; DELETE FROM NegotiationRoundNotice WHERE PPI = 'H112F-PPI'; DELETE FROM ContractNotice WHERE Id = 112621";
+            database.ExecuteNonQuery(database.GetSqlStringCommand(clean + "; INSERT INTO ContractNotice (Id, PPI, ManagingAuthorityCompanyCode) VALUES (112621, 'H112F-PPI', 'SYSTEM'); "
+                + "INSERT INTO Party (Id, CompanyCode, ContractNoticeManagingAuthority, UniqueIdentifier) VALUES (112621, 'SYSTEM', 112621, 'H112F-MA')"));
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "SYSTEM", UserCode = "SYSTEMADMIN" };
+            try
+            {
+                using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost"))
+                using (var tendering = new TenderingServiceClient(new EndpointAddress(host.Url + "/Tendering/TenderingService.svc"), new BasicHttpBinding()))
+                {
+                    var notice = new NegotiationRoundNoticeDataContract { PPI = "H112F-PPI", InvitedParties = new PartyCUDListDataContract {
+                        NewEntities = new CustomListDataContract<PartyCreateDataContract> { new PartyCreateDataContract { CompanyCode = "SYSTEM" } } } };
+                    Assert.IsTrue(tendering.PublishNegotiationRoundNotice(new PublishNegotiationRoundNoticeRequestMessage(info) { NegotiationRoundNotice = notice }).Success);
+                }
+                long last = Convert.ToInt64(database.ExecuteScalar(database.GetSqlStringCommand("SELECT Value FROM Counter WHERE Name = 'Party'")));
+                Assert.AreEqual(string.Format("COM.{0}.{1} COM.{0}.{2}", Fenlalio.CommonLibrary.Entities.Common.Counter.Types[Fenlalio.CommonLibrary.Entities.Common.CounterName.Party], last - 1, last),
+                    database.ExecuteScalar(database.GetSqlStringCommand("SELECT GROUP_CONCAT(UniqueIdentifier ORDER BY LENGTH(UniqueIdentifier), UniqueIdentifier SEPARATOR ' ') FROM Party WHERE PartyPPI = 'H112F-PPI'")));
+            }
+            finally
+            {
+                database.ExecuteNonQuery(database.GetSqlStringCommand(clean));
+            }
+        }
+
+        /// <summary>
         /// The active lists of a portal owned by no company answer that list: a company sector list with and without audit
         /// fields, a type of documents list and a doc classification list's id.
         /// </summary>
@@ -1519,6 +1550,36 @@ namespace AlneDex.Tests
             {
                 search.Kill();
                 database.ExecuteNonQuery(database.GetSqlStringCommand(clean));
+            }
+        }
+
+        /// <summary>
+        /// The community global search's IndexItems, All (the console's method number 1), pages each framework system
+        /// object's ids through its GetAll&lt;E&gt;Ids (9_globalsearch_112f.sql) and logs them for indexing: a stored balance
+        /// point gets its NIELog row.
+        /// </summary>
+        [Test]
+        public void GlobalsearchService_IndexItemsAll_OfTheFrameworksSystemObjects_LogsTheirStoredIds()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            object lastLog = database.ExecuteScalar(database.GetSqlStringCommand("SELECT COALESCE(MAX(Id), 0) FROM NIELog"));
+            database.ExecuteNonQuery(database.GetSqlStringCommand("REPLACE INTO BalancePoint (Id) VALUES (112601)"));
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "SYSTEM", UserCode = "SYSTEM" };
+            try
+            {
+                using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost"))
+                using (var client = new AlneDex.Services.Community.Contracts.Globalsearch.GlobalsearchServiceClient(new EndpointAddress(host.Url + "/Globalsearch/GlobalsearchService.svc"), new BasicHttpBinding()))
+                {
+                    foreach (string name in new[] { "ApplicationUserProfile", "BalancePoint", "CreditQueue", "CompanyPlatformResource", "BatchInputProcess", "ImpExpConfig", "ContentItem", "MetaObjectContext", "JobReport" })
+                        Assert.IsTrue(client.IndexItems(new AlneDex.Services.Community.Contracts.Globalsearch.IndexItemsRequestMessage(info) { SystemObject = name, StartIndex = 1, EndIndex = 100000,
+                            IndexingMethod = (Fenlalio.CommonLibrary.Services.Contracts.Logging.IndexingMethodTypeDataContract)(int)Fenlalio.CommonLibrary.Entities.Logging.IndexingMethodTypeEnum.ALL }).Success, name);
+                    Assert.AreEqual("Fenlalio.CommonLibrary.Entities.AppProfiles.BalancePoint",
+                        database.ExecuteScalar(database.GetSqlStringCommand("SELECT NIEClassName FROM NIELog WHERE NIEId = 112601 AND Id > " + lastLog)));
+                }
+            }
+            finally
+            {
+                database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE FROM NIELog WHERE Id > " + lastLog + "; DELETE FROM BalancePoint WHERE Id = 112601"));
             }
         }
     }
