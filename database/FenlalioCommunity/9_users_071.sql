@@ -59,12 +59,12 @@ CREATE PROCEDURE MembershipMembershipGetNotCancelledByUser(UserId BIGINT, UserCo
 -- those bytes; WithoutValidation, by the thumbprint alone.
 DROP PROCEDURE IF EXISTS UserAccessGetUserAccessByCertificateThumbprint $$
 CREATE PROCEDURE UserAccessGetUserAccessByCertificateThumbprint(Thumbprint TEXT, Certificate LONGBLOB)
-  SELECT a.Id, a.Code, a.Password FROM UserAccess a JOIN Certificate c ON c.Id = a.Certificate
+  SELECT a.Id, a.Code, a.Password FROM UserAccess a JOIN BusinessCertificate c ON c.Id = a.Certificate
   WHERE c.ThumbPrint = Thumbprint AND c.BinaryData = Certificate ORDER BY a.PersistOrder, a.Id $$
 
 DROP PROCEDURE IF EXISTS UserAccessGetUserAccessByCertificateThumbprintWithoutValidation $$
 CREATE PROCEDURE UserAccessGetUserAccessByCertificateThumbprintWithoutValidation(Thumbprint TEXT)
-  SELECT a.Id, a.Code FROM UserAccess a JOIN Certificate c ON c.Id = a.Certificate
+  SELECT a.Id, a.Code FROM UserAccess a JOIN BusinessCertificate c ON c.Id = a.Certificate
   WHERE c.ThumbPrint = Thumbprint ORDER BY a.PersistOrder, a.Id $$
 
 -- GetUserAccessByUserAccessGuid: the user accesses of that confirmation Guid.
