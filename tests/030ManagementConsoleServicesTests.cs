@@ -125,6 +125,34 @@ namespace AlneDex.Tests
         }
 
         /// <summary>
+        /// The indexing service (005) claims the oldest log record waiting to be indexed (`NIELog` of the CommonDataBaseName
+        /// database, 9_globalsearch_112e.sql): it stores it Running from now and answers its id.
+        /// </summary>
+        [Test]
+        public void IndexingService_MarkLogEntry2Index_StoresTheOldestWaitingRecordRunning_AndAnswersItsId()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE FROM NIELog WHERE IndexState = 0 OR NIEId IN (112061, 112062); "
+                + "INSERT INTO NIELog (Id, NIEClassName, NIEId, Action, IndexState, ActionResult) VALUES (112061, 'H112E', 112061, 0, 0, 0), (112062, 'H112E', 112062, 0, 0, 0)"));
+            var caller = new Mock<IRequestCaller>();
+            caller.Setup(c => c.SessionInfo).Returns(new SessionInfo { ResponsibleUser = "U-WEB", LoggedCompanyCode = "C-WEB" });
+            try
+            {
+                using (StandInWebHost console = StandInWebHost.Start("005_AlneDexManagementConsoleWeb"))
+                using (var client = new IndexingServiceClient(new EndpointAddress(console.Url + "/Services/IndexingService.svc"), new BasicHttpBinding()))
+                {
+                    Assert.AreEqual(112061L, client.MarkLogEntry2Index(new MarkLogEntry2IndexRequestMessage(caller.Object)).NIELogId);
+                    Assert.AreEqual("112061 1 1", database.ExecuteScalar(database.GetSqlStringCommand("SELECT GROUP_CONCAT(Id, ' ', IndexState, ' ', IndexStartTime IS NOT NULL) "
+                        + "FROM NIELog WHERE IndexState <> 0 AND NIEId IN (112061, 112062)")));
+                }
+            }
+            finally
+            {
+                database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE FROM NIELog WHERE NIEId IN (112061, 112062)"));
+            }
+        }
+
+        /// <summary>
         /// The jobs service (005) asks the self-monitoring service at the CommonServiceBaseURL of a node its init lists
         /// (the stored node, on the community host 033 on 8081) for the node's job reports.
         /// </summary>

@@ -1000,6 +1000,35 @@ namespace AlneDex.Tests
         }
 
         /// <summary>
+        /// CreateUserAccess stores the request's certificate (`BusinessCertificate`, 9_certificatekb_112e.sql; no user access
+        /// uses one of its thumbprint) and a certificate access of the user of that code, pointing at it.
+        /// </summary>
+        [Test]
+        public void UsersService_CreateUserAccess_StoresTheCertificateAndTheUsersAccessWithIt()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            const string clean = "DELETE c FROM BusinessCertificate c JOIN UserAccess a ON a.Certificate = c.Id WHERE a.`User` = 112051; "
+                + "DELETE FROM UserAccess WHERE `User` = 112051; DELETE FROM `User` WHERE Id = 112051";
+            database.ExecuteNonQuery(database.GetSqlStringCommand(clean + "; INSERT INTO `User` (Id, Code, DisplayName, ActivationState) VALUES (112051, 'H112EU1', 'H112E Rosa', 1)"));
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "SYSTEM", UserCode = "SYSTEM" };
+            try
+            {
+                using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost"))
+                using (var users = new UsersServiceClient(new EndpointAddress(host.Url + "/Users/UsersService.svc"), new BasicHttpBinding()))
+                {
+                    Assert.IsTrue(users.CreateUserAccess(new CreateUserAccessRequestMessage(info) { UserCode = "H112EU1",
+                        BusinessCertificate = new Fenlalio.CommonLibrary.Services.Contracts.Certificatekb.BusinessCertificateDataContract() }).Success);
+                    Assert.AreEqual(1L, Convert.ToInt64(database.ExecuteScalar(database.GetSqlStringCommand("SELECT COUNT(*) FROM UserAccess a "
+                        + "JOIN BusinessCertificate c ON c.Id = a.Certificate WHERE a.`User` = 112051 AND a.Code = 'H112EU1'"))));
+                }
+            }
+            finally
+            {
+                database.ExecuteNonQuery(database.GetSqlStringCommand(clean));
+            }
+        }
+
+        /// <summary>
         /// The active members by name of a company registered through the host (on 8081): its member, with no ID card, and
         /// not a user whose membership of it is cancelled; an unknown company code answers none.
         /// </summary>
@@ -1518,6 +1547,57 @@ namespace AlneDex.Tests
             finally
             {
                 search.Kill();
+                database.ExecuteNonQuery(database.GetSqlStringCommand(clean));
+            }
+        }
+
+        /// <summary>
+        /// GenerateTSAForEvent stores the event's receipt (with the installation's default TSA provider, `Default`) and
+        /// answers its time as it reads it back by its unique identifier, the reference it answers.
+        /// </summary>
+        [Test]
+        public void TsaproxyService_GenerateTSAForEvent_StoresTheReceipt_AndAnswersItsTimeAndReference()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "SYSTEM", UserCode = "SYSTEM" };
+            using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost"))
+            using (var client = new AlneDex.Services.Community.Contracts.Tsaproxy.TsaproxyServiceClient(new EndpointAddress(host.Url + "/Tsaproxy/TsaproxyService.svc"), new BasicHttpBinding()))
+            {
+                var answer = client.GenerateTSAForEvent(new AlneDex.Services.Community.Contracts.Tsaproxy.GenerateTSAForEventRequestMessage(info) { TSAEvent = "H112E-EVENT",
+                    DocumentDescription = "H112E document", CompanyCode = "SYSTEM" });
+                object stored = database.ExecuteScalar(database.GetSqlStringCommand("SELECT GeneratedTime FROM FenlalioReceipt WHERE Description = 'H112E document' AND UniqueIdentifier = '" + answer.TSReference + "'"));
+                database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE FROM FenlalioReceipt WHERE Description = 'H112E document'"));
+
+                Assert.AreEqual("Default", answer.ProviderName);
+                Assert.AreEqual(Convert.ToDateTime(stored), answer.Result.GeneratedTime);
+            }
+        }
+
+        /// <summary>
+        /// IndexItems of every record (NotIndexedSubmit, which the adapter maps to ALL) of the framework's indexed entities
+        /// pages their ids (GetAll&lt;E&gt;Ids, 9_globalsearch_112e.sql) and logs each as a waiting NIELog row of its class.
+        /// </summary>
+        [Test]
+        public void GlobalsearchService_IndexItemsAll_OfTheFrameworksEntities_LogsTheirStoredIds()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            const string clean = "DELETE FROM NIELog WHERE NIEClassName LIKE 'Fenlalio.CommonLibrary.Entities.%'; DELETE FROM FenlalioReceipt WHERE Id = 112053";
+            database.ExecuteNonQuery(database.GetSqlStringCommand(clean + "; INSERT INTO FenlalioReceipt (Id, UniqueIdentifier) VALUES (112053, 'H112E-R')"));
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "SYSTEM", UserCode = "SYSTEM" };
+            try
+            {
+                using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost"))
+                using (var client = new AlneDex.Services.Community.Contracts.Globalsearch.GlobalsearchServiceClient(new EndpointAddress(host.Url + "/Globalsearch/GlobalsearchService.svc"), new BasicHttpBinding()))
+                {
+                    foreach (string name in new[] { "AlertGroup", "HomePageAlert", "PlatformExternalItem", "FenlalioReceipt" })
+                        Assert.IsTrue(client.IndexItems(new AlneDex.Services.Community.Contracts.Globalsearch.IndexItemsRequestMessage(info) { SystemObject = name,
+                            IndexingMethod = Fenlalio.CommonLibrary.Services.Contracts.Logging.IndexingMethodTypeDataContract.NotIndexedSubmit, StartIndex = 1, EndIndex = 100000 }).Success, name);
+                    Assert.AreEqual("Fenlalio.CommonLibrary.Entities.Vortalreceiver.FenlalioReceipt 0", database.ExecuteScalar(database.GetSqlStringCommand(
+                        "SELECT CONCAT_WS(' ', NIEClassName, IndexState) FROM NIELog WHERE NIEId = 112053")));
+                }
+            }
+            finally
+            {
                 database.ExecuteNonQuery(database.GetSqlStringCommand(clean));
             }
         }

@@ -96,13 +96,13 @@ CREATE TABLE `User` (
   HasAccessToAllProcedures BOOLEAN
 );
 
--- The sign-in accounts (user accesses): a user name and its password's hash (SHA-256), for a user,
+-- The sign-in accounts (user accesses): a user name and its password's hash (SHA-256), or a certificate, for a user,
 -- with its failed sign-ins and their limit.
 CREATE TABLE UserAccess (
   Id BIGINT AUTO_INCREMENT PRIMARY KEY,
   Code VARCHAR(64) NOT NULL UNIQUE,
-  UserName VARCHAR(256) NOT NULL UNIQUE,
-  Password VARBINARY(64) NOT NULL,
+  UserName VARCHAR(256) UNIQUE,
+  Password VARBINARY(64),
   `User` BIGINT NOT NULL,
   FailedLoginAttempts INT,
   LimitFailedLoginAttempts INT
