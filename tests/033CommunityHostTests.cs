@@ -759,7 +759,7 @@ namespace AlneDex.Tests
         {
             Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
             const string clean = "DELETE FROM ContractNotice WHERE Id = 109201; DELETE FROM ContractNoticePublicMessages WHERE OwnerId = 109201; DELETE FROM Message WHERE Id = 109201; DELETE FROM Document WHERE Id = 109201";
-            database.ExecuteNonQuery(database.GetSqlStringCommand(clean + "; INSERT INTO ContractNotice (Id, UniqueIdentifier) VALUES (109201, 'H109B-CN1'); INSERT INTO Message (Id, Subject) VALUES (109201, 'H109B');"
+            database.ExecuteNonQuery(database.GetSqlStringCommand(clean + "; INSERT INTO ContractNotice (Id, UniqueIdentifier) VALUES (109201, 'H109B-CN1'); INSERT INTO Message (Id, Subject, UniqueIdentifier, MessageDate) VALUES (109201, 'H109B', 'b1090000-0000-0000-0000-000000000201', '2031-02-03 04:05:06');"
                 + "INSERT INTO ContractNoticePublicMessages (OwnerId, ItemId) VALUES (109201, 109201); INSERT INTO Document (Id, Description, State, MessageAttachmentsId) VALUES (109201, 'H109B attachment', 2, 109201)"));
             var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "H109B-B", UserCode = "H109B-U" };
             try
@@ -769,7 +769,38 @@ namespace AlneDex.Tests
                 {
                     var answer = tendering.GetContractNoticeGeneralPublicMessages(new GetContractNoticeGeneralPublicMessagesRequestMessage(info) { ContractNoticeUID = "H109B-CN1", GetAttachments = true });
                     Assert.AreEqual(109201, answer.MessagesList.Single().Id);
+                    Assert.AreEqual(new Guid("b1090000-0000-0000-0000-000000000201"), answer.MessagesList.Single().UniqueIdentifier);
+                    Assert.AreEqual(new DateTime(2031, 2, 3, 4, 5, 6), answer.MessagesList.Single().MessageDate);
                     Assert.AreEqual("109201 109201 H109B attachment", string.Join(", ", answer.MessagesAttachments.Select(a => a.MessageId + " " + a.Document.Id + " " + a.Document.Description)));
+                }
+            }
+            finally
+            {
+                database.ExecuteNonQuery(database.GetSqlStringCommand(clean));
+            }
+        }
+
+        /// <summary>
+        /// GetPublicMessageById answers a public message with its attachment; a message that is not public is no answer (the
+        /// transaction reads the missing message's attachments: a fault).
+        /// </summary>
+        [Test]
+        public void TenderingService_GetPublicMessageById_AnswersAPublicMessageWithItsAttachment()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            const string clean = "DELETE FROM Message WHERE Id IN (112301, 112302); DELETE FROM Document WHERE Id = 112301";
+            database.ExecuteNonQuery(database.GetSqlStringCommand(clean + "; INSERT INTO Message (Id, UniqueIdentifier, isPublic) VALUES (112301, 'b1120000-0000-0000-0000-000000000301', 1), (112302, NULL, 0);"
+                + "INSERT INTO Document (Id, Description, State, MessageAttachmentsId) VALUES (112301, 'H112C attachment', 2, 112301)"));
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "H112C-B", UserCode = "H112C-U" };
+            try
+            {
+                using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost"))
+                using (var tendering = new TenderingServiceClient(new EndpointAddress(host.Url + "/Tendering/TenderingService.svc"), new BasicHttpBinding()))
+                {
+                    var answer = tendering.GetPublicMessageById(new GetPublicMessageByIdRequestMessage(info) { MessageId = 112301 });
+                    Assert.AreEqual(new Guid("b1120000-0000-0000-0000-000000000301"), answer.Message.UniqueIdentifier);
+                    Assert.AreEqual("112301 H112C attachment", string.Join(", ", answer.MessageAttachments.Select(d => d.Id + " " + d.Description)));
+                    Assert.Catch<FaultException>(() => tendering.GetPublicMessageById(new GetPublicMessageByIdRequestMessage(info) { MessageId = 112302 }));
                 }
             }
             finally

@@ -51,6 +51,10 @@ namespace Fenlalio.CommonLibrary.Entities.Messages
                 message.SentByCompanyCode = GetString(dr, "SentByCompanyCode");
             if (DataRecordValues.HasColumn(dr, "AddQuestions") && !dr.IsDBNull(dr.GetOrdinal("AddQuestions")))
                 message.AddQuestions = GetBoolean(dr, "AddQuestions");
+            if (DataRecordValues.HasColumn(dr, "UniqueIdentifier") && !dr.IsDBNull(dr.GetOrdinal("UniqueIdentifier")))
+                message.UniqueIdentifier = GetGuid(dr, "UniqueIdentifier");
+            if (DataRecordValues.HasColumn(dr, "MessageDate") && !dr.IsDBNull(dr.GetOrdinal("MessageDate")))
+                message.MessageDate = GetDateTime(dr, "MessageDate");
         }
     }
 }

@@ -23,6 +23,14 @@ namespace Fenlalio.CommonLibrary.Entities.Messages
             Database.AddInParameter(command, "BuyerPPI", DbType.String, GetDbValue(entity.BuyerPPI));
             Database.AddInParameter(command, "SentByCompanyCode", DbType.String, GetDbValue(entity.SentByCompanyCode));
             Database.AddInParameter(command, "AddQuestions", DbType.Boolean, GetDbValue(entity.AddQuestions));
+            Database.AddInParameter(command, "UniqueIdentifier", DbType.Guid, entity.UniqueIdentifier);
+            Database.AddInParameter(command, "MessageBoxMessagesId", DbType.Int64, GetDbValue(entity.MessageBoxMessagesId));
+            Database.AddInParameter(command, "MessageType", DbType.Int32, GetDbValue(entity.MessageType));
+            Database.AddInParameter(command, "Subject", DbType.String, GetDbValue(entity.Subject));
+            Database.AddInParameter(command, "ObjectReference", DbType.String, GetDbValue(entity.ObjectReference));
+            Database.AddInParameter(command, "MessageDate", DbType.DateTime, GetDbValue(entity.MessageDate));
+            Database.AddInParameter(command, "SupplierPPI", DbType.String, GetDbValue(entity.SupplierPPI));
+            Database.AddInParameter(command, "isPublic", DbType.Boolean, entity.isPublic);
         }
 
         protected override void AddInsertParameters(DbCommand command, Message entity)
@@ -42,13 +50,16 @@ namespace Fenlalio.CommonLibrary.Entities.Messages
         }
 
         /// <summary>
-        /// The message of that id when it is a public one (published to every party); null otherwise.
+        /// The message of that id, with its attachments, when it is a public one (published to every party); null otherwise.
         /// </summary>
         public virtual Message GetPublicMessageById(long id)
         {
             RepositoryParameterCollection parameters = new RepositoryParameterCollection();
             parameters.AddInParameter("Id", DbType.Int64, id);
-            return GetCustom(parameters, "[dbo].[MessageGetPublicMessageById]", false, true);
+            Message message = GetCustom(parameters, "[dbo].[MessageGetPublicMessageById]", false, true);
+            if (message != null)
+                message.Attachments = ByMessageAttachments(message.Id);
+            return message;
         }
 
         /// <summary>The documents attached to the message of that id (its Attachments): [dbo].[DocumentByMessageAttachments] with @Id.</summary>
