@@ -781,16 +781,16 @@ namespace AlneDex.Tests
         }
 
         /// <summary>
-        /// GetPublicMessageById answers a public message with its attachment; a message that is not public is no answer (the
-        /// transaction reads the missing message's attachments: a fault).
+        /// GetPublicMessageById answers a notice's public message with its attachment; a message that is not public is no answer
+        /// (the transaction reads the missing message's attachments: a fault).
         /// </summary>
         [Test]
         public void TenderingService_GetPublicMessageById_AnswersAPublicMessageWithItsAttachment()
         {
             Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
-            const string clean = "DELETE FROM Message WHERE Id IN (112301, 112302); DELETE FROM Document WHERE Id = 112301";
-            database.ExecuteNonQuery(database.GetSqlStringCommand(clean + "; INSERT INTO Message (Id, UniqueIdentifier, isPublic) VALUES (112301, 'b1120000-0000-0000-0000-000000000301', 1), (112302, NULL, 0);"
-                + "INSERT INTO Document (Id, Description, State, MessageAttachmentsId) VALUES (112301, 'H112C attachment', 2, 112301)"));
+            const string clean = "DELETE FROM Message WHERE Id IN (112301, 112302); DELETE FROM ContractNoticePublicMessages WHERE ItemId = 112301; DELETE FROM Document WHERE Id = 112301";
+            database.ExecuteNonQuery(database.GetSqlStringCommand(clean + "; INSERT INTO Message (Id, UniqueIdentifier) VALUES (112301, 'b1120000-0000-0000-0000-000000000301'), (112302, NULL);"
+                + "INSERT INTO ContractNoticePublicMessages (OwnerId, ItemId) VALUES (112301, 112301); INSERT INTO Document (Id, Description, State, MessageAttachmentsId) VALUES (112301, 'H112C attachment', 2, 112301)"));
             var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "H112C-B", UserCode = "H112C-U" };
             try
             {

@@ -4,7 +4,7 @@
 -- and a new message (the notice's public messages: CreateContractNoticePublicMessage, AddMessageToContractNotice,
 -- SendPublicMessageToContractNotice, PublishAmendment). The message's columns besides those of 7_tendering_082.sql:
 -- those its contract carries (UniqueIdentifier, SentByCompanyCode), its procedures' PPIs, whether the sender added
--- questions and whether it is public (isPublic: published to every party; the copies sent to the boxes are not).
+-- questions and whether it is marked public (isPublic; the copies sent to the boxes are not).
 ALTER TABLE Message
   ADD COLUMN IF NOT EXISTS UniqueIdentifier CHAR(36),
   ADD COLUMN IF NOT EXISTS SentByCompanyCode VARCHAR(64),
@@ -33,10 +33,12 @@ BEGIN
   SELECT LAST_INSERT_ID() AS Id;
 END;;
 
--- The message of that id when it is public; no row otherwise.
+-- The message of that id when it is public: marked so (isPublic) or one of a notice's public messages
+-- (ContractNoticePublicMessages, as the notice's message procedures read them); no row otherwise.
 DROP PROCEDURE IF EXISTS MessageGetPublicMessageById;;
 CREATE PROCEDURE MessageGetPublicMessageById(Id BIGINT)
-  SELECT m.* FROM Message m WHERE m.Id = Id AND m.isPublic;;
+  SELECT m.* FROM Message m
+  WHERE m.Id = Id AND (m.isPublic OR EXISTS (SELECT 1 FROM ContractNoticePublicMessages l WHERE l.ItemId = m.Id));;
 
 -- The unique identifier and the buyer's and supplier's PPIs of the message of that id.
 DROP PROCEDURE IF EXISTS MessageGetMessageInfoById;;
