@@ -44,6 +44,12 @@ namespace Fenlalio.CommonLibrary.Entities.Documents
             Tag.Repository.Save(entity.Tags);
         }
 
+        /// <summary>A stored document is read with its tags.</summary>
+        protected override void OnAfterExecuteUpdateCustom(string procName, ref Document entity, IDataReader dr, bool ignoreCaches, bool getAuditFields)
+        {
+            entity.Tags = Tag.Repository.ByDocumentTags(entity.Id);
+        }
+
         public virtual PagedList<GetAllDocumentIdsQueryResultSet> GetAllDocumentIds(long? StartIdx, long? EndIdx)
         {
             RepositoryParameterCollection parameters = new RepositoryParameterCollection();
