@@ -626,18 +626,22 @@ namespace AlneDex.Tests
 
         /// <summary>
         /// The contract detail screen answers a detail's execution documents but those whose tags ask confidentiality,
-        /// and, for a detail whose reply envelope has no items or which has no envelope, an envelope of one empty item.
+        /// and, for a detail whose reply envelope has no items or which has no envelope, an envelope of one empty item;
+        /// its proof of deposit's warranty value comes from the proof's stored tag.
         /// </summary>
         [Test]
         public void TenderingService_InitContractDetailViewModel_AnswersTheDetailsPublicExecutionDocuments_AndAnEmptyItemWithoutAnEnvelope()
         {
             Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
             const string clean = "DELETE FROM Company WHERE Id = 109401; DELETE FROM ContractDetail WHERE Id IN (109401, 109402); DELETE FROM ContractDetailExecutionDocuments WHERE ContractDetailId = 109401;"
-                + "DELETE FROM Document WHERE Id IN (109401, 109402); DELETE FROM File WHERE Id IN (109401, 109402); DELETE FROM Tag WHERE DocumentTagsId = 109402; DELETE FROM ReplyEnvelope WHERE Id = 109401";
+                + "DELETE FROM Document WHERE Id IN (109401, 109402, 112201); DELETE FROM File WHERE Id IN (109401, 109402); DELETE FROM Tag WHERE DocumentTagsId IN (109402, 112201); DELETE FROM ReplyEnvelope WHERE Id = 109401;"
+                + "DELETE FROM ContractNoticeViewFinancialSettings WHERE Id = 112201";
             database.ExecuteNonQuery(database.GetSqlStringCommand(clean + "; INSERT INTO Company (Id, Code, Name) VALUES (109401, 'H109D-S', 'H109D Fornecedor');"
                 + "INSERT INTO ContractDetail (Id, UniqueIdentifier, ProcurementContractUniqueIdentifier, SupplierCompany) VALUES (109401, 'H109D-CD1', 'H109D-PC1', 109401), (109402, 'H109D-CD2', 'H109D-PC2', 109401);"
                 + "INSERT INTO File (Id, FileId, Name, State) VALUES (109401, 'H109D-F1', 'auto.pdf', 0), (109402, 'H109D-F2', 'secreto.pdf', 0);"
                 + "INSERT INTO Document (Id, Description, State, FileRefId) VALUES (109401, 'Auto', 2, 109401), (109402, 'Secreto', 2, 109402); INSERT INTO Tag (Name, DocumentTagsId) VALUES ('RequiresConfidentiality', 109402);"
+                + "INSERT INTO Document (Id, State) VALUES (112201, 2); INSERT INTO Tag (Name, DocumentTagsId) VALUES ('ReplyAnalysisWarrantyValueDocument:1500.50', 112201);"
+                + "INSERT INTO ContractNoticeViewFinancialSettings (Id, ContractDetailFinancialSettingsId, ProofOfDepositDocument) VALUES (112201, 109401, 112201);"
                 + "INSERT INTO ContractDetailExecutionDocuments (ContractDetailId, DocumentId) VALUES (109401, 109401), (109401, 109402); INSERT INTO ReplyEnvelope (Id, ContractDetailContractReplyEnvelopes) VALUES (109401, 109401)"));
             var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "H109D-B", UserCode = "H109D-U" };
             try
@@ -651,6 +655,7 @@ namespace AlneDex.Tests
                     Assert.AreEqual("H109D-CD1 109401 auto.pdf", first.ContractDetail.UniqueIdentifier + " " + string.Join(", ", first.ContractExecutionDocuments.Items.Select(d => d.Id + " " + d.FileName)));
                     Func<InitContractDetailViewModelResponseMessage, string> envelope = model => string.Join(" ", model.CurrentEnvelope.Items.ExistingEntities.Items.Select(i => i.Documents.ExistingEntities.Count));
                     Assert.AreEqual("H109D-CD2 1 1", string.Join(" ", second.ContractDetail.UniqueIdentifier, envelope(first), envelope(second)));
+                    Assert.AreEqual(1500.50m, first.ContractDetail.FinancialSettings.ProofOfDepositWarrantyValue);
                 }
             }
             finally
@@ -1263,6 +1268,37 @@ namespace AlneDex.Tests
                 {
                     var keys = common.GetCipherPublicKey(new AlneDex.Services.Community.Contracts.Common.GetCipherPublicKeyRequestMessage(info) { DocumentUID = "H108B-DOC", DocumentType = Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.DocumentTypeDataContract.Payload }).PublicKey;
                     Assert.AreEqual("H108B-PUB", string.Join(", ", keys));
+                }
+            }
+            finally
+            {
+                database.ExecuteNonQuery(database.GetSqlStringCommand(clean));
+            }
+        }
+
+        /// <summary>
+        /// Clearing a reply document's confidentiality stores it on its reply record and deletes the document's
+        /// confidential attestation tag, keeping its other tags.
+        /// </summary>
+        [Test]
+        public void CommonService_UpdateContractDocumentsConfidentiality_ClearsAReplyDocumentsConfidentiality_AndDeletesItsAttestationTag()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            const string clean = "DELETE FROM Document WHERE Id = 112202; DELETE FROM Tag WHERE DocumentTagsId = 112202; DELETE FROM ReplyEnvelopeItemDoc WHERE Id = 112202; DELETE FROM BTLog WHERE DocumentIdentifier = 'H112B-D2'";
+            database.ExecuteNonQuery(database.GetSqlStringCommand(clean + "; INSERT INTO Document (Id, UniqueIdentifier, State) VALUES (112202, 'H112B-D2', 2);"
+                + "INSERT INTO Tag (Name, DocumentTagsId) VALUES ('ConfidentialAttestationDocument', 112202), ('RequiresConfidentiality', 112202);"
+                + "INSERT INTO ReplyEnvelopeItemDoc (Id, OriginalDocument, IsConfidentialityAccepted) VALUES (112202, 112202, 1)"));
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "H112B-B", UserCode = "H112B-U" };
+            try
+            {
+                using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost"))
+                using (var common = new AlneDex.Services.Community.Contracts.Common.CommonServiceClient(new EndpointAddress(host.Url + "/Common/CommonService.svc"), new BasicHttpBinding()))
+                {
+                    var response = common.UpdateContractDocumentsConfidentiality(new AlneDex.Services.Community.Contracts.Common.UpdateContractDocumentsConfidentialityRequestMessage(info) {
+                        ContractDocuments = new CustomListDataContract<DocumentSimpleViewDataContract> { new DocumentSimpleViewDataContract { Id = 112202, IsConfidential = false } } });
+                    Assert.IsTrue(response.Success, response.ErrorMessage);
+                    Assert.AreEqual("0 RequiresConfidentiality", database.ExecuteScalar(database.GetSqlStringCommand("SELECT CONCAT_WS(' ', r.IsConfidentialityAccepted, "
+                        + "(SELECT GROUP_CONCAT(t.Name) FROM Tag t WHERE t.DocumentTagsId = 112202)) FROM ReplyEnvelopeItemDoc r WHERE r.Id = 112202")));
                 }
             }
             finally
