@@ -678,8 +678,9 @@ def generate(root):
         if short(name) in w.done:
             continue
         # A read of the same parameters as a hand-written one whose name has the same first 64 characters
-        # (XWithoutAuditFields beside X, X_2 beside X_1) answers as it does.
-        twin = next((c[0] for c in calls if c[0][:64] == name[:64] and short(c[0]) in hand and short(name) not in hand
+        # (XWithoutAuditFields beside X, X_2 beside X_1), or a support data list's X beside its XWithoutAuditFields,
+        # answers as it does.
+        twin = next((c[0] for c in calls if (c[0][:64] == name[:64] or owner in w.kept and c[0] == name + 'WithoutAuditFields') and short(c[0]) in hand and short(name) not in hand
                      and [p.lower() for p, _ in c[2]] == [p.lower() for p, _ in params]), None)
         if twin:
             w.proc(name, params, '  CALL %s(%s)' % (q(short(twin)), ', '.join(q(p) for p, _ in dedupe(params))))

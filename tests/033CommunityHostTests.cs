@@ -779,14 +779,15 @@ namespace AlneDex.Tests
         }
 
         /// <summary>
-        /// PersistBTLogList stores the log it is handed, under the caller's codes, and answers Success;
-        /// SaveContractNoticeDocument stores the notice document it is handed.
+        /// PersistBTLogList stores the log it is handed, under the caller's codes, and answers Success, and a log with no
+        /// client date at the time of the call; SaveContractNoticeDocument stores the notice document it is handed, and
+        /// updates it in place when it is sent again with its stored Id.
         /// </summary>
         [Test]
         public void TenderingService_PersistBTLogListAndSaveContractNoticeDocument_StoreTheLogAndTheDocument()
         {
             Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
-            const string clean = "DELETE FROM BTLog WHERE DocumentIdentifier = 'H109B-D1'; DELETE FROM ContractNoticeDocument WHERE ContractNoticeDocListContractNoticeDocuments = 109201";
+            const string clean = "DELETE FROM BTLog WHERE DocumentIdentifier IN ('H109B-D1', 'H112D-D2'); DELETE FROM ContractNoticeDocument WHERE ContractNoticeDocListContractNoticeDocuments = 109201";
             database.ExecuteNonQuery(database.GetSqlStringCommand(clean));
             var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "H109B-B", UserCode = "H109B-U" };
             var log = new Fenlalio.CommonLibrary.Services.Contracts.Logging.BTLogDataContract { UniqueId = "b1090000-0000-0000-0000-000000000001", EventType = "H109B.Event",
@@ -803,6 +804,16 @@ namespace AlneDex.Tests
                     Assert.IsTrue(tendering.SaveContractNoticeDocument(new SaveContractNoticeDocumentRequestMessage(info) { ContractNoticeDocumentList = new CustomListDataContract<ContractNoticeDocumentDataContract> { document } }).Success);
                     Assert.AreEqual("109202 42 1", database.ExecuteScalar(database.GetSqlStringCommand(
                         "SELECT CONCAT_WS(' ', Document, DocumentSize, IsPublic + 0) FROM ContractNoticeDocument WHERE ContractNoticeDocListContractNoticeDocuments = 109201")));
+                    document.Id = Convert.ToInt64(database.ExecuteScalar(database.GetSqlStringCommand("SELECT Id FROM ContractNoticeDocument WHERE ContractNoticeDocListContractNoticeDocuments = 109201")));
+                    document.DocumentSize = 43;
+                    Assert.IsTrue(tendering.SaveContractNoticeDocument(new SaveContractNoticeDocumentRequestMessage(info) { ContractNoticeDocumentList = new CustomListDataContract<ContractNoticeDocumentDataContract> { document } }).Success);
+                    Assert.AreEqual(document.Id + " 43", database.ExecuteScalar(database.GetSqlStringCommand(
+                        "SELECT GROUP_CONCAT(CONCAT_WS(' ', Id, DocumentSize)) FROM ContractNoticeDocument WHERE ContractNoticeDocListContractNoticeDocuments = 109201")));
+                    log.DocumentIdentifier = "H112D-D2";
+                    log.ClientApplicationDateTime = null;
+                    Assert.IsTrue(tendering.PersistBTLogList(new PersistBTLogListRequestMessage(info) { BTLogs = new CustomListDataContract<Fenlalio.CommonLibrary.Services.Contracts.Logging.BTLogDataContract> { log } }).Success);
+                    Assert.AreEqual(1, Convert.ToInt32(database.ExecuteScalar(database.GetSqlStringCommand(
+                        "SELECT COUNT(*) FROM BTLog WHERE DocumentIdentifier = 'H112D-D2' AND ClientApplicationDateTime IS NULL AND EventDate > NOW() - INTERVAL 1 MINUTE"))));
                 }
             }
             finally
@@ -842,15 +853,15 @@ namespace AlneDex.Tests
 
         /// <summary>
         /// The active lists of a portal owned by no company answer that list: a company sector list with and without audit
-        /// fields, a type of documents list and a doc classification list's id.
+        /// fields (not a deactivated one of the same owner beside it), a type of documents list and a doc classification list's id.
         /// </summary>
         [Test]
         public void SupportDataService_GetActiveListsOwnedByNoCompany_AnswerThem()
         {
             Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
-            const string clean = "DELETE FROM SupportData WHERE Id IN (108201, 108202); DELETE FROM TypeOfDocumentsList WHERE Id = 108201";
+            const string clean = "DELETE FROM SupportData WHERE Id IN (108200, 108201, 108202); DELETE FROM TypeOfDocumentsList WHERE Id = 108201";
             database.ExecuteNonQuery(database.GetSqlStringCommand(clean + "; INSERT INTO SupportData (Id, UniqueIdentifier, Description, DefaultLanguage, Type, ActivationState, AccessType, OwnerPortalCode)"
-                + " VALUES (108201, 'H108B-SECTORS', 'Sectors', 'en', 8, 1, 3, 'H108B-P'), (108202, 'H108B-DOCCLASS', 'Classes', 'en', 19, 1, 3, 'H108B-P');"
+                + " VALUES (108200, 'H112D-SECTORS', 'Old sectors', 'en', 8, 2, 3, 'H108B-P'), (108201, 'H108B-SECTORS', 'Sectors', 'en', 8, 1, 3, 'H108B-P'), (108202, 'H108B-DOCCLASS', 'Classes', 'en', 19, 1, 3, 'H108B-P');"
                 + "INSERT INTO TypeOfDocumentsList (Id, ActivationState, AccessType, OwnerPortalCode, DefaultLanguage) VALUES (108201, 1, 3, 'H108B-P', 'en')"));
             var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "SYSTEM", UserCode = "SYSTEM" };
             var access = AlneDex.Services.Community.Contracts.SupportData.SupportDataAccessTypeDataContract.InternallyAccessible;
@@ -1246,13 +1257,14 @@ namespace AlneDex.Tests
         }
 
         /// <summary>
-        /// A document's stored key pair answers its public key when asked by the document alone (no reference, no id).
+        /// A document's stored key pair answers its public key when asked by the document alone (no reference, no id); a key
+        /// pair generated for a document is stored, and its private key answered.
         /// </summary>
         [Test]
         public void CommonService_GetCipherPublicKey_OfADocument_AnswersItsKeyPairsPublicKey()
         {
             Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
-            const string clean = "DELETE FROM CipherKeyPair WHERE Id = 108201";
+            const string clean = "DELETE FROM CipherKeyPair WHERE Id = 108201 OR DocumentUID = 'H112D-DOC'";
             database.ExecuteNonQuery(database.GetSqlStringCommand(clean + "; INSERT INTO CipherKeyPair (Id, DocumentReference, DocumentUID, DocumentType, PublicKey, PrivateKey)"
                 + " VALUES (108201, 'H108B-REF', 'H108B-DOC', 1, 'H108B-PUB', 'H108B-PRI')"));
             var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "H108B-S", UserCode = "H108B-U" };
@@ -1263,6 +1275,12 @@ namespace AlneDex.Tests
                 {
                     var keys = common.GetCipherPublicKey(new AlneDex.Services.Community.Contracts.Common.GetCipherPublicKeyRequestMessage(info) { DocumentUID = "H108B-DOC", DocumentType = Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.DocumentTypeDataContract.Payload }).PublicKey;
                     Assert.AreEqual("H108B-PUB", string.Join(", ", keys));
+                    var payload = Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.DocumentTypeDataContract.Payload;
+                    var generated = common.GenerateCipherKeyPair(new AlneDex.Services.Community.Contracts.Common.GenerateCipherKeyPairRequestMessage(info) { DocumentUID = "H112D-DOC", DocumentType = payload });
+                    Assert.IsTrue(generated.Generated, generated.Error);
+                    string publicKey = (string)database.ExecuteScalar(database.GetSqlStringCommand("SELECT PublicKey FROM CipherKeyPair WHERE DocumentUID = 'H112D-DOC'"));
+                    string privateKey = common.GetCipherPrivateKey(new AlneDex.Services.Community.Contracts.Common.GetCipherPrivateKeyRequestMessage(info) { DocumentUID = "H112D-DOC", DocumentType = payload }).PrivateKey.Single();
+                    StringAssert.StartsWith(publicKey.Replace("</RSAKeyValue>", "<P>"), privateKey);
                 }
             }
             finally
@@ -1274,7 +1292,8 @@ namespace AlneDex.Tests
         /// <summary>
         /// A user's context and the skin waterfall through the host, for a company with an active skin before and after
         /// login: the context answers FenlalioSkin1 (the installation's) before login for an unknown skin code, and the
-        /// company's skin after login; GetSkinByWaterfallSteps answers that skin by its code and, after login, by its id.
+        /// company's skin after login; GetSkinByWaterfallSteps answers that skin by its code and, after login, by its id. The
+        /// installation's SYSTEMADMIN (no language of its own, its company's or the client's) gets the platform's language.
         /// </summary>
         [Test]
         public void UsersAndAdministration_UserContextAndSkinWaterfall_AnswerTheCompanysSkinOrFenlalioSkin1()
@@ -1287,7 +1306,7 @@ namespace AlneDex.Tests
             var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "H108AC1", UserCode = "H108AU1" };
             // The context verifies the user's language with the translator (its stand-in on the port of 033's Web.config).
             string languages = System.IO.Path.Combine(TestContext.CurrentContext.WorkDirectory, "translator-languages.xml");
-            System.IO.File.WriteAllText(languages, "<Languages><VerticalLanguage Code='pt' Name='Portuguese' State='Active' /></Languages>");
+            System.IO.File.WriteAllText(languages, "<Languages><VerticalLanguage Code='pt' Name='Portuguese' State='Active' /><VerticalLanguage Code='en' Name='English' State='Active' /></Languages>");
             System.Diagnostics.Process translator = CommonBusinessEntitiesTests.StartStandIn("TranslatorServer.exe", 8074, languages);
             try
             {
@@ -1306,6 +1325,7 @@ namespace AlneDex.Tests
                     Assert.AreEqual("H108AS1 H108AS1", after.SkinCode + " " + after.SkinFolder);
                     Assert.AreEqual("H108AS1", waterfall(null, "H108AS1", true));
                     Assert.AreEqual("H108AS1", waterfall("H108AC1", null, false));
+                    Assert.AreEqual("en", users.LoadCommunityUserContext(new LoadCommunityUserContextRequestMessage(info) { UserCode = "SYSTEMADMIN", CompanyCode = "SYSTEM", PortalCode = "Public" }).LanguageCode);
                 }
             }
             finally
@@ -1487,7 +1507,8 @@ namespace AlneDex.Tests
 
         /// <summary>
         /// A stored platform resource sent again with its Id in SaveCompanyPlatformResource's SaveEntities is updated in place
-        /// (no second row), and CancelServices of its name then deactivates it.
+        /// (no second row), and CancelServices of its name then deactivates it. A resource of a name with no file is stored and
+        /// skipped, and the company's next save (Buyer) is stored too.
         /// </summary>
         [Test]
         public void CompaniesService_SaveCompanyPlatformResourceWithAStoredId_UpdatesItInPlace_AndCancelServicesDeactivatesIt()
@@ -1513,6 +1534,10 @@ namespace AlneDex.Tests
                     CancelServicesResponseMessage cancelled = companies.CancelServices(new CancelServicesRequestMessage(info) { ResourcesNameToCancel = new CustomListDataContract<string> { "Visitor" } });
                     Assert.IsTrue(cancelled.Success, cancelled.ErrorMessage);
                     Assert.AreEqual("1 0 2032-01-01", database.ExecuteScalar(database.GetSqlStringCommand(rows)));
+                    foreach (string name in new[] { "H112D-NOFILE", "Buyer" })
+                        companies.SaveCompanyPlatformResource(new SaveCompanyPlatformResourceRequestMessage(info) { SaveEntities = new CustomListDataContract<Fenlalio.CommonLibrary.Services.Contracts.AppProfiles.CompanyPlatformResourceDataContract> {
+                            new Fenlalio.CommonLibrary.Services.Contracts.AppProfiles.CompanyPlatformResourceDataContract { CompanyCode = "H109CC1", ResourceName = name, Marketplace = "Default", IsActive = true } } });
+                    Assert.AreEqual("Visitor,H112D-NOFILE,Buyer", database.ExecuteScalar(database.GetSqlStringCommand("SELECT GROUP_CONCAT(ResourceName ORDER BY Id) FROM CompanyPlatformResource WHERE CompanyCode = 'H109CC1'")));
                 }
             }
             finally

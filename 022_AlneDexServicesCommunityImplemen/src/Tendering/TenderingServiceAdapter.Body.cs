@@ -8885,6 +8885,8 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 			ent.VersionNumber = dc.VersionNumber;
 			ent.InternalUID = dc.InternalUID;
 			ent.AuditFields = dc.AuditFields;
+			if (dc.Id > 0)
+				ent.MarkOld();
 			return ent;
 		}
 

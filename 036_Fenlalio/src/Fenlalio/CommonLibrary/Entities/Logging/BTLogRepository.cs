@@ -1,3 +1,4 @@
+using System;
 using System.Data;
 using System.Data.Common;
 
@@ -6,7 +7,8 @@ namespace Fenlalio.CommonLibrary.Entities.Logging
     /// <summary>
     /// Stores the business transaction log records ([dbo].[BTLogInsert], as the POT database's): the
     /// transaction run as UniqueId, the description as EventDescription, the result by its
-    /// BTResultDataContract name and the log's date as ClientApplicationDateTime.
+    /// BTResultDataContract name and the log's date as ClientApplicationDateTime (none for a log without a date,
+    /// which the procedure stores at the time it runs).
     /// </summary>
     public class BTLogRepository : EntityRepository<BTLog>
     {
@@ -31,7 +33,7 @@ namespace Fenlalio.CommonLibrary.Entities.Logging
             Database.AddInParameter(command, "ProcessCodeSupplierSide", DbType.String, GetDbValue(entity.ProcessCodeSupplierSide));
             Database.AddInParameter(command, "Result", DbType.String, ((Services.Contracts.Logging.BTResultDataContract)entity.Result).ToString());
             Database.AddInParameter(command, "FailureReason", DbType.String, GetDbValue(entity.FailureReason));
-            Database.AddInParameter(command, "ClientApplicationDateTime", DbType.DateTime, entity.Date);
+            Database.AddInParameter(command, "ClientApplicationDateTime", DbType.DateTime, GetDbValue(entity.Date == DateTime.MinValue ? (object)null : entity.Date));
             Database.AddInParameter(command, "CompanyCode", DbType.String, GetDbValue(entity.CompanyCode));
             Database.AddInParameter(command, "UserCode", DbType.String, GetDbValue(entity.UserCode));
         }

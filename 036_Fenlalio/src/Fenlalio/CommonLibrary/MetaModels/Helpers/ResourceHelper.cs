@@ -11,10 +11,12 @@ namespace Fenlalio.CommonLibrary.MetaModels.Helpers
     /// </summary>
     public static class ResourceHelper
     {
-        /// <summary>The resource of the given name; throws FileNotFoundException when its file is missing.</summary>
+        /// <summary>The resource of the given name; null when it has no file.</summary>
         public static Resource GetResource(string resourceName)
         {
             string path = string.Format("{0}{1}.resource", ConfigurationManager.AppSettings["ResourcesFolder"], resourceName);
+            if (!File.Exists(path))
+                return null;
             return Resource.Deserialize(path);
         }
 
