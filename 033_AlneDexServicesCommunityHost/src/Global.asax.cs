@@ -23,6 +23,8 @@ namespace AlneDex.Services.Community.Host
                 .Select(item => new TimeZoneRefData { Code = item.Code, Version = item.Version, Norm = item.Norm, Description = item.Description });
             CultureRefDataCache.Instance.Loader = () => ReferenceDataItem.Repository.GetByType(ReferenceDataTypeEnum.Culture)
                 .Select(item => new CultureRefData { Code = item.Code, Version = item.Version, Norm = item.Norm, Description = item.Description });
+            LocationRefDataCache.Instance.Loader = () => ReferenceDataItem.Repository.GetByType(ReferenceDataTypeEnum.Location)
+                .Select(item => new LocationRefData { Code = item.Code, Version = item.Version, Norm = item.Norm, Description = item.Description, ParentCode = item.ParentCode });
         }
 
         protected void Session_Start(object sender, EventArgs e)

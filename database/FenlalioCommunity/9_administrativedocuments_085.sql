@@ -19,7 +19,7 @@ CREATE PROCEDURE AdministrativeDossierTemplateAdministrativeDocumentTemp_a564f98
   WHERE d.CountryCode = CountryCode ORDER BY t.Id;;
 
 -- AdministrativeDossierTemplateAdministrativeDocumentTemplateByAdministrativeDossierTemplateCountryCode (shortened
--- to 64 characters).
+-- to 64 characters); with no CountryCode, of every country (010's InitCompanyRegistryConfigEditModel asks so).
 DROP PROCEDURE IF EXISTS AdministrativeDossierTemplateAdministrativeDocumentTemp_054f3e88;;
 CREATE PROCEDURE AdministrativeDossierTemplateAdministrativeDocumentTemp_054f3e88(CountryCode TEXT)
   SELECT t.Id AS DocumentTemplateId, t.Code AS DocumentTemplateCode, t.SubstituteLast, t.Name AS DocumentTemplateName,
@@ -34,6 +34,6 @@ CREATE PROCEDURE AdministrativeDossierTemplateAdministrativeDocumentTemp_054f3e8
     t.CompanyType AS DocumentTemplateCompanyType, f.Name AS DocumentTemplateFamilyName, NULL AS OrderNumber
   FROM AdministrativeDocumentTemplate t JOIN AdministrativeDossierTemplate d ON d.Id = t.AdministrativeDossierTemplate
     LEFT JOIN AdministrativeDocumentTemplateFamily f ON f.Id = t.Family
-  WHERE d.CountryCode = CountryCode ORDER BY t.Id;;
+  WHERE (CountryCode IS NULL OR d.CountryCode = CountryCode) ORDER BY t.Id;;
 
 DELIMITER ;

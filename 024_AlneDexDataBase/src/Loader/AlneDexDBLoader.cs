@@ -39,6 +39,8 @@ namespace AlneDex.DataBase.Loader
         {
             CurrencyRefDataCache.Instance.Loader = () => ReferenceDataItem.Repository.GetByType(ReferenceDataTypeEnum.Currency)
                 .Select(item => new CurrencyRefData { Code = item.Code, Version = item.Version, Norm = item.Norm, Description = item.Description });
+            LocationRefDataCache.Instance.Loader = () => ReferenceDataItem.Repository.GetByType(ReferenceDataTypeEnum.Location)
+                .Select(item => new LocationRefData { Code = item.Code, Version = item.Version, Norm = item.Norm, Description = item.Description, ParentCode = item.ParentCode });
         }
     }
 }

@@ -32,6 +32,9 @@ namespace Fenlalio.ReferenceData.Entities.Core
 
         public string Description { get; set; }
 
+        /// <summary>A location's parent location code (a region's country); empty for the other lists.</summary>
+        public string ParentCode { get; set; }
+
         public void Fill(IDataReader dr)
         {
             Type = (ReferenceDataTypeEnum)DataRecordValues.GetInt32(dr, "Type");
@@ -39,6 +42,7 @@ namespace Fenlalio.ReferenceData.Entities.Core
             Version = DataRecordValues.GetString(dr, "Version");
             Norm = DataRecordValues.GetString(dr, "Norm");
             Description = DataRecordValues.GetString(dr, "Description");
+            ParentCode = DataRecordValues.GetString(dr, "ParentCode");
         }
     }
 }

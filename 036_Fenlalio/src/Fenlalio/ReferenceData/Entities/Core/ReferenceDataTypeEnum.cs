@@ -8,6 +8,7 @@ namespace Fenlalio.ReferenceData.Entities.Core
         Currency,
         TimeZone,
         CommercialTerm,
-        Culture
+        Culture,
+        Location
     }
 }

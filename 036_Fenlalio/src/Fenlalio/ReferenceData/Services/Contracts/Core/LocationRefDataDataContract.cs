@@ -6,7 +6,7 @@ namespace Fenlalio.ReferenceData.Services.Contracts.Core
 {
     [DataContract(Namespace = "http://www.alnedex.pt/referencedata/services/contracts/core")]
     [Serializable]
-    public class LocationRefDataDataContract : EntityDataContract
+    public class LocationRefDataDataContract : EntityDataContract, IReferenceDataDataContract
     {
         [DataMember]
         public string Code { get; set; }

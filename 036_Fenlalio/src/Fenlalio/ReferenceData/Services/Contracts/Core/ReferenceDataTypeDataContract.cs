@@ -17,6 +17,9 @@ namespace Fenlalio.ReferenceData.Services.Contracts.Core
         CommercialTerm,
 
         [EnumMember]
-        Culture
+        Culture,
+
+        [EnumMember]
+        Location
     }
 }
