@@ -224,7 +224,7 @@ namespace AlneDex.Tests
         /// <summary>
         /// Static: the recognized certificates of RecognizedCertificates.xml are stored (with their drivers) through 033's
         /// certificate knowledge base, which hands each one's XML to the receiver (stubs/Receiver on 8077), and the countries
-        /// of the reference data go to the receiver's core service.
+        /// of the reference data (the 249 of 9_referencedata_112a.sql) go to the receiver's core service.
         /// </summary>
         [Test]
         public void LoadRecognizedCertificates_StoresEachThroughTheKnowledgeBase_WhichHandsItToTheReceiver()
@@ -234,6 +234,7 @@ namespace AlneDex.Tests
             var before = added.ToDictionary(table => table, table => Convert.ToInt64(database.ExecuteScalar(database.GetSqlStringCommand("SELECT COALESCE(MAX(Id), 0) FROM " + table))));
             new System.Threading.Thread(() => ReceiverServer.Program.Main(new[] { "8077" })) { IsBackground = true }.Start();
             string certificates;
+            System.IO.TextWriter testOutput = Console.Out, receiverOutput = new System.IO.StringWriter();
             try
             {
                 using (StandInWebHost.Start("033_AlneDexServicesCommunityHost", 8081))
@@ -241,7 +242,10 @@ namespace AlneDex.Tests
                 {
                     typeof(CommunityLoader).GetField("_executableDir", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(loader, System.IO.Path.Combine(TestContext.CurrentContext.TestDirectory, "024LoaderInputs"));
                     typeof(CommunityLoader).GetMethod("LoadRecognizedCertificates", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(loader, null);
+                    AlneDex.ReferenceData.Entities.Client.Helpers.LocationRefDataCache.Instance.Clear();
+                    Console.SetOut(receiverOutput);
                     typeof(CommunityLoader).GetMethod("LoadCountriesXMLReceiver", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(loader, null);
+                    Console.SetOut(testOutput);
                 }
                 certificates = Convert.ToString(database.ExecuteScalar(database.GetSqlStringCommand("SELECT GROUP_CONCAT(CONCAT_WS(' ', c.Reference, c.ActivationState, "
                     + "(SELECT GROUP_CONCAT(d.Driver ORDER BY d.Id) FROM CertificateDrivers d WHERE d.RecognizedCertificateDrivers = c.Id)) ORDER BY c.Reference) FROM RecognizedCertificate c WHERE c.Id > " + before["RecognizedCertificate"])));
@@ -253,6 +257,7 @@ namespace AlneDex.Tests
             }
 
             Assert.AreEqual("H72-CC 1 /usr/lib/h72-pkcs11.so,/Library/h72-pkcs11.dylib,H72-QC 0", certificates);
+            StringAssert.Contains("249 countries kept", receiverOutput.ToString());
         }
 
         /// <summary>

@@ -1140,6 +1140,68 @@ namespace AlneDex.Tests
         }
 
         /// <summary>
+        /// A company of PT (as 024's loader stores its country) answers its business card with its country's name, from the
+        /// countries of 9_referencedata_112a.sql, and its member's user edit model (whose types of documents the host asks of
+        /// itself on 8081, and its languages of the translator's stand-in).
+        /// </summary>
+        [Test]
+        public void CompaniesAndUsersServices_BusinessCardAndUserEditModelOfAPTCompanysMember_AnswerTheCountrysName()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            const string clean = "DELETE FROM Membership WHERE Company = 112101; DELETE FROM Company WHERE Id = 112101; DELETE FROM `User` WHERE Id = 112101";
+            database.ExecuteNonQuery(database.GetSqlStringCommand(clean + "; INSERT INTO Company (Id, Code, Name, IsActive, CountryOriginCode, CountryOriginVersion, CountryOriginNorm) "
+                + "VALUES (112101, 'H112AC1', 'H112A Alfa', 1, 'PT', '1', 'VRT-GEO'); INSERT INTO `User` (Id, Code, DisplayName, ActivationState) VALUES (112101, 'H112AU1', 'H112A Rita', 1); "
+                + "INSERT INTO Membership (`User`, Company, State) VALUES (112101, 112101, 0)"));
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "SYSTEM", UserCode = "SYSTEM" };
+            string languages = System.IO.Path.Combine(TestContext.CurrentContext.WorkDirectory, "translator-languages-112a.xml");
+            System.IO.File.WriteAllText(languages, "<Languages><VerticalLanguage Code='en' Name='English' State='Active' /></Languages>");
+            System.Diagnostics.Process translator = CommonBusinessEntitiesTests.StartStandIn("TranslatorServer.exe", 8074, languages);
+            try
+            {
+                using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost", 8081))
+                using (var companies = new CompaniesServiceClient(new EndpointAddress(host.Url + "/Companies/CompaniesService.svc"), new BasicHttpBinding()))
+                using (var users = new UsersServiceClient(new EndpointAddress(host.Url + "/Users/UsersService.svc"), new BasicHttpBinding()))
+                {
+                    var card = companies.RetrieveCompaniesBusinessCardInfo(new RetrieveCompaniesBusinessCardInfoRequestMessage(info) { Codes = new CustomListDataContract<string> { "H112AC1" } }).Result.Items.Single();
+                    Assert.AreEqual("PT Portugal", card.Country + " " + card.CountryDescription);
+                    var model = users.InitUserEditModel(new InitUserEditModelRequestMessage(info) { Id = 112101 });
+                    Assert.AreEqual("H112AU1 H112AC1", model.CurrentUser.Code + " " + string.Join(" ", model.OwnerMemberships.Items.Select(m => m.CompanyCode)));
+                }
+            }
+            finally
+            {
+                translator.Kill();
+                database.ExecuteNonQuery(database.GetSqlStringCommand(clean));
+            }
+        }
+
+        /// <summary>
+        /// The company registry configuration's edit model offers the countries of the document templates, by name.
+        /// </summary>
+        [Test]
+        public void CompaniesService_InitCompanyRegistryConfigEditModel_AnswersTheTemplatesCountriesByName()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            const string clean = "DELETE FROM AdministrativeDocumentTemplate WHERE Id = 112101; DELETE FROM AdministrativeDossierTemplate WHERE Id = 112101";
+            database.ExecuteNonQuery(database.GetSqlStringCommand(clean + "; INSERT INTO AdministrativeDossierTemplate (Id, Code, Name, CountryCode) VALUES (112101, 'H112A-DOS', 'Dossier H112A', 'PT'); "
+                + "INSERT INTO AdministrativeDocumentTemplate (Id, Code, Name, AdministrativeDossierTemplate) VALUES (112101, 'H112A-ADT', 'Certidao H112A', 112101)"));
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "SYSTEM", UserCode = "SYSTEM" };
+            try
+            {
+                using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost"))
+                using (var companies = new CompaniesServiceClient(new EndpointAddress(host.Url + "/Companies/CompaniesService.svc"), new BasicHttpBinding()))
+                {
+                    var model = companies.InitCompanyRegistryConfigEditModel(new InitCompanyRegistryConfigEditModelRequestMessage(info));
+                    Assert.AreEqual("PT Portugal", string.Join(", ", model.AvailableCountries.Items.Select(c => c.Key + " " + c.Value)));
+                }
+            }
+            finally
+            {
+                database.ExecuteNonQuery(database.GetSqlStringCommand(clean));
+            }
+        }
+
+        /// <summary>
         /// The four updates through the host write their column of the row given and answer it: a user's high contrast
         /// mode (by code), a company's payment account (by code) and primary contact (by id), a certificate request's state.
         /// </summary>
