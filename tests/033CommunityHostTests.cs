@@ -1079,10 +1079,11 @@ namespace AlneDex.Tests
 
         /// <summary>
         /// CreateUserAccess stores the request's certificate (`BusinessCertificate`, 9_certificatekb_112e.sql; no user access
-        /// uses one of its thumbprint) and a certificate access of the user of that code, pointing at it.
+        /// uses one of its thumbprint) and a certificate access of the user of that code, pointing at it; RemoveUserAccess by
+        /// that certificate's thumbprint deletes both.
         /// </summary>
         [Test]
-        public void UsersService_CreateUserAccess_StoresTheCertificateAndTheUsersAccessWithIt()
+        public void UsersService_CreateUserAccess_StoresTheCertificateAndTheUsersAccessWithIt_AndRemoveUserAccessByItsThumbprintDeletesBoth()
         {
             Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
             const string clean = "DELETE c FROM BusinessCertificate c JOIN UserAccess a ON a.Certificate = c.Id WHERE a.`User` = 112051; "
@@ -1098,6 +1099,10 @@ namespace AlneDex.Tests
                         BusinessCertificate = new Fenlalio.CommonLibrary.Services.Contracts.Certificatekb.BusinessCertificateDataContract() }).Success);
                     Assert.AreEqual(1L, Convert.ToInt64(database.ExecuteScalar(database.GetSqlStringCommand("SELECT COUNT(*) FROM UserAccess a "
                         + "JOIN BusinessCertificate c ON c.Id = a.Certificate WHERE a.`User` = 112051 AND a.Code = 'H112EU1'"))));
+                    database.ExecuteNonQuery(database.GetSqlStringCommand("UPDATE BusinessCertificate c JOIN UserAccess a ON a.Certificate = c.Id SET c.ThumbPrint = 'H112E-TP' WHERE a.`User` = 112051"));
+                    Assert.IsTrue(users.RemoveUserAccess(new RemoveUserAccessRequestMessage(info) { Thumbprint = "H112E-TP" }).Success);
+                    Assert.AreEqual("0 0", database.ExecuteScalar(database.GetSqlStringCommand("SELECT CONCAT((SELECT COUNT(*) FROM UserAccess WHERE `User` = 112051), ' ', "
+                        + "(SELECT COUNT(*) FROM BusinessCertificate WHERE ThumbPrint = 'H112E-TP'))")));
                 }
             }
             finally
@@ -1269,8 +1274,9 @@ namespace AlneDex.Tests
                 using (var companies = new CompaniesServiceClient(new EndpointAddress(host.Url + "/Companies/CompaniesService.svc"), new BasicHttpBinding()))
                 using (var users = new UsersServiceClient(new EndpointAddress(host.Url + "/Users/UsersService.svc"), new BasicHttpBinding()))
                 {
-                    var card = companies.RetrieveCompaniesBusinessCardInfo(new RetrieveCompaniesBusinessCardInfoRequestMessage(info) { Codes = new CustomListDataContract<string> { "H112AC1" } }).Result.Items.Single();
-                    Assert.AreEqual("PT Portugal", card.Country + " " + card.CountryDescription);
+                    var member = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "H112AC1", UserCode = "H112AU1" };
+                    var card = companies.RetrieveCompaniesBusinessCardInfo(new RetrieveCompaniesBusinessCardInfoRequestMessage(member) { Codes = new CustomListDataContract<string> { "H112AC1" } }).Result.Items.Single();
+                    Assert.AreEqual("PT Portugal Member", card.Country + " " + card.CountryDescription + " " + card.MembershipState);
                     var model = users.InitUserEditModel(new InitUserEditModelRequestMessage(info) { Id = 112101 });
                     Assert.AreEqual("H112AU1 H112AC1", model.CurrentUser.Code + " " + string.Join(" ", model.OwnerMemberships.Items.Select(m => m.CompanyCode)));
                 }

@@ -52,8 +52,8 @@ namespace AlneDex.Entities.Community.Users.BusinessTransactions
           if (userAccesRes != null) 
           {
             var userAccess = AlneDex.Entities.Community.Users.UserAccessGenerated.Repository.GetById(userAccesRes.Id);
-            AlneDex.Entities.Community.Users.UserAccessGenerated.Repository.Delete(userAccess);
             Fenlalio.CommonLibrary.Entities.Certificatekb.BusinessCertificateGenerated.Repository.Delete(userAccess.Certificate);
+            AlneDex.Entities.Community.Users.UserAccessGenerated.Repository.Delete(userAccess);
             Output.Success = true;
           }
 

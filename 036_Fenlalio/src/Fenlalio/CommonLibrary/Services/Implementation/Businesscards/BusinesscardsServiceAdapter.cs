@@ -39,7 +39,7 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Businesscards
                 LogoHash = ent.LogoHash,
                 LogoURL = ent.LogoURL,
                 MembershipId = ent.MembershipId,
-                MembershipState = ServiceAdapterBase.TransformEnumByName<MembershipStateEnum, MembershipStateDataContract>(ent.MembershipState)
+                MembershipState = ent.MembershipState.HasValue ? Common.CommonServiceAdapter.Transform(ent.MembershipState.Value) : (MembershipStateDataContract?)null
             };
         }
 
@@ -69,7 +69,7 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Businesscards
                 LogoHash = dc.LogoHash,
                 LogoURL = dc.LogoURL,
                 MembershipId = dc.MembershipId,
-                MembershipState = ServiceAdapterBase.TransformEnumByName<MembershipStateDataContract, MembershipStateEnum>(dc.MembershipState)
+                MembershipState = dc.MembershipState.HasValue ? Common.CommonServiceAdapter.Transform(dc.MembershipState.Value) : (MembershipStateEnum?)null
             };
         }
 
