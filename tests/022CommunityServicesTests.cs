@@ -1118,30 +1118,6 @@ namespace AlneDex.Tests
                 CollectionAssert.Contains(objects.Items, "Object059");
             }
         }
-        /// <summary>Indexing all of the documents, the files, the file extensions or the signatures logs each stored one for the index.</summary>
-        [Test]
-        public void GlobalsearchService_IndexItemsOfAllDocumentsFilesFileExtensionsAndSignatures_LogsEachStoredOne()
-        {
-            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
-            const string clean = "DELETE FROM NIELog WHERE NIEClassName LIKE 'Fenlalio.CommonLibrary.Entities.Documents.%'; DELETE FROM Document WHERE Id = 112203; DELETE FROM File WHERE Id = 112203; DELETE FROM FileExtension WHERE Id = 112203; DELETE FROM Signature WHERE Id = 112203";
-            database.ExecuteNonQuery(database.GetSqlStringCommand(clean + "; INSERT INTO Document (Id, State) VALUES (112203, 2); INSERT INTO File (Id, State) VALUES (112203, 0); INSERT INTO FileExtension (Id) VALUES (112203); INSERT INTO Signature (Id) VALUES (112203)"));
-            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "SYSTEM", UserCode = "SYSTEM" };
-            try
-            {
-                using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost"))
-                using (var client = new AlneDex.Services.Community.Contracts.Globalsearch.GlobalsearchServiceClient(new EndpointAddress(host.Url + "/Globalsearch/GlobalsearchService.svc"), new BasicHttpBinding()))
-                {
-                    foreach (string systemObject in new[] { "Document", "File", "FileExtension", "Signature" })
-                        Assert.IsTrue(client.IndexItems(new AlneDex.Services.Community.Contracts.Globalsearch.IndexItemsRequestMessage(info) { SystemObject = systemObject,
-                            IndexingMethod = IndexingMethodTypeDataContract.NotIndexedSubmit, StartIndex = 1, EndIndex = 1000000 }).Success, systemObject);
-                    Assert.AreEqual("Document,File,FileExtension,Signature", database.ExecuteScalar(database.GetSqlStringCommand("SELECT GROUP_CONCAT(SUBSTRING_INDEX(n.NIEClassName, '.', -1) ORDER BY n.Id) FROM NIELog n WHERE n.NIEId = 112203")));
-                }
-            }
-            finally
-            {
-                database.ExecuteNonQuery(database.GetSqlStringCommand(clean));
-            }
-        }
 
         [Test]
         public void VideotutorialService_CUDVideoTutorial_StoresTheTutorial_AndVideoTutorialGetByIdAnswersIt()

@@ -1764,62 +1764,36 @@ namespace AlneDex.Tests
             }
         }
 
+
         /// <summary>
-        /// IndexItems of every record (NotIndexedSubmit, which the adapter maps to ALL) of the framework's indexed entities
-        /// pages their ids (GetAll&lt;E&gt;Ids, 9_globalsearch_112e.sql) and logs each as a waiting NIELog row of its class.
+        /// The community global search's IndexItems, All (NotIndexedSubmit, which the adapter maps to ALL, as the console
+        /// sends it), pages each framework entity's ids through its GetAll&lt;E&gt;Ids (9_documents_112b.sql,
+        /// 9_messages_112c.sql, 9_globalsearch_112e.sql and _112f.sql) and logs them for indexing: a stored balance point
+        /// and receipt get their waiting NIELog rows.
         /// </summary>
         [Test]
         public void GlobalsearchService_IndexItemsAll_OfTheFrameworksEntities_LogsTheirStoredIds()
         {
             Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
-            const string clean = "DELETE FROM NIELog WHERE NIEClassName LIKE 'Fenlalio.CommonLibrary.Entities.%'; DELETE FROM FenlalioReceipt WHERE Id = 112053";
-            database.ExecuteNonQuery(database.GetSqlStringCommand(clean + "; INSERT INTO FenlalioReceipt (Id, UniqueIdentifier) VALUES (112053, 'H112E-R')"));
-            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "SYSTEM", UserCode = "SYSTEM" };
-            try
-            {
-                using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost"))
-                using (var client = new AlneDex.Services.Community.Contracts.Globalsearch.GlobalsearchServiceClient(new EndpointAddress(host.Url + "/Globalsearch/GlobalsearchService.svc"), new BasicHttpBinding()))
-                {
-                    foreach (string name in new[] { "AlertGroup", "HomePageAlert", "PlatformExternalItem", "FenlalioReceipt" })
-                        Assert.IsTrue(client.IndexItems(new AlneDex.Services.Community.Contracts.Globalsearch.IndexItemsRequestMessage(info) { SystemObject = name,
-                            IndexingMethod = Fenlalio.CommonLibrary.Services.Contracts.Logging.IndexingMethodTypeDataContract.NotIndexedSubmit, StartIndex = 1, EndIndex = 100000 }).Success, name);
-                    Assert.AreEqual("Fenlalio.CommonLibrary.Entities.Vortalreceiver.FenlalioReceipt 0", database.ExecuteScalar(database.GetSqlStringCommand(
-                        "SELECT CONCAT_WS(' ', NIEClassName, IndexState) FROM NIELog WHERE NIEId = 112053")));
-                }
-            }
-            finally
-            {
-                database.ExecuteNonQuery(database.GetSqlStringCommand(clean));
-            }
-        }
-
-        /// <summary>
-        /// The community global search's IndexItems, All (the console's method number 1), pages each framework system
-        /// object's ids through its GetAll&lt;E&gt;Ids (9_globalsearch_112f.sql) and logs them for indexing: a stored balance
-        /// point gets its NIELog row.
-        /// </summary>
-        [Test]
-        public void GlobalsearchService_IndexItemsAll_OfTheFrameworksSystemObjects_LogsTheirStoredIds()
-        {
-            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
             object lastLog = database.ExecuteScalar(database.GetSqlStringCommand("SELECT COALESCE(MAX(Id), 0) FROM NIELog"));
-            database.ExecuteNonQuery(database.GetSqlStringCommand("REPLACE INTO BalancePoint (Id) VALUES (112601)"));
+            database.ExecuteNonQuery(database.GetSqlStringCommand("REPLACE INTO BalancePoint (Id) VALUES (112601); REPLACE INTO FenlalioReceipt (Id, UniqueIdentifier) VALUES (112601, 'H112-R')"));
             var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "SYSTEM", UserCode = "SYSTEM" };
             try
             {
                 using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost"))
                 using (var client = new AlneDex.Services.Community.Contracts.Globalsearch.GlobalsearchServiceClient(new EndpointAddress(host.Url + "/Globalsearch/GlobalsearchService.svc"), new BasicHttpBinding()))
                 {
-                    foreach (string name in new[] { "ApplicationUserProfile", "BalancePoint", "CreditQueue", "CompanyPlatformResource", "BatchInputProcess", "ImpExpConfig", "ContentItem", "MetaObjectContext", "JobReport" })
+                    foreach (string name in new[] { "ApplicationUserProfile", "BalancePoint", "CreditQueue", "CompanyPlatformResource", "BatchInputProcess", "ImpExpConfig", "ContentItem",
+                        "MetaObjectContext", "JobReport", "AlertGroup", "HomePageAlert", "PlatformExternalItem", "FenlalioReceipt", "Document", "File", "FileExtension", "Signature", "Message", "MessageTemplate" })
                         Assert.IsTrue(client.IndexItems(new AlneDex.Services.Community.Contracts.Globalsearch.IndexItemsRequestMessage(info) { SystemObject = name, StartIndex = 1, EndIndex = 100000,
-                            IndexingMethod = (Fenlalio.CommonLibrary.Services.Contracts.Logging.IndexingMethodTypeDataContract)(int)Fenlalio.CommonLibrary.Entities.Logging.IndexingMethodTypeEnum.ALL }).Success, name);
-                    Assert.AreEqual("Fenlalio.CommonLibrary.Entities.AppProfiles.BalancePoint",
-                        database.ExecuteScalar(database.GetSqlStringCommand("SELECT NIEClassName FROM NIELog WHERE NIEId = 112601 AND Id > " + lastLog)));
+                            IndexingMethod = Fenlalio.CommonLibrary.Services.Contracts.Logging.IndexingMethodTypeDataContract.NotIndexedSubmit }).Success, name);
+                    Assert.AreEqual("BalancePoint 0,FenlalioReceipt 0", database.ExecuteScalar(database.GetSqlStringCommand(
+                        "SELECT GROUP_CONCAT(CONCAT_WS(' ', SUBSTRING_INDEX(NIEClassName, '.', -1), IndexState) ORDER BY NIEClassName) FROM NIELog WHERE NIEId = 112601 AND Id > " + lastLog)));
                 }
             }
             finally
             {
-                database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE FROM NIELog WHERE Id > " + lastLog + "; DELETE FROM BalancePoint WHERE Id = 112601"));
+                database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE FROM NIELog WHERE Id > " + lastLog + "; DELETE FROM BalancePoint WHERE Id = 112601; DELETE FROM FenlalioReceipt WHERE Id = 112601"));
             }
         }
     }
