@@ -34,8 +34,8 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Logging
             return result;
         }
 
-        // The members differ in names (NotIndexed and NOT_INDEXED, ById and BY_ID ...): they cross
-        // by value, as 068's indexing transaction sends them.
+        // The members differ in names (NotIndexed, the search, is ONLY_COUNT; NotIndexedSubmit NOT_INDEXED; AllSubmit
+        // ALL): they cross by value, as 068's indexing transaction sends them.
         public static IndexingMethodTypeEnum Transform(IndexingMethodTypeDataContract value) { return (IndexingMethodTypeEnum)(int)value; }
     }
 }
