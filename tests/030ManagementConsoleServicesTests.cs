@@ -11,6 +11,7 @@ using AlneDex.ManagementConsole.Services.Implementation.Communication;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Configuration;
+using Fenlalio.CommonLibrary.Services.Contracts.Logging;
 using Fenlalio.CommonLibrary.Services.Contracts.Selfmonitoring;
 using Fenlalio.CommonLibrary.SOA;
 using Microsoft.Practices.EnterpriseLibrary.Data;
@@ -149,6 +150,50 @@ namespace AlneDex.Tests
             finally
             {
                 database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE FROM NIELog WHERE NIEId IN (112061, 112062)"));
+            }
+        }
+
+        /// <summary>
+        /// The indexing service (005) sends IndexItems by each method the console sends (NotIndexed, its search; NotIndexedSubmit,
+        /// ById, AllSubmit) to the community global search of the community host (033 on 8081), which asks the global index
+        /// (its stand-in on 8073) for a page of three stored balance points whose middle one it holds: the search counts the two
+        /// others, NotIndexedSubmit logs them, ById the one asked and AllSubmit all three.
+        /// </summary>
+        [Test]
+        public void IndexingService_IndexItems_OfACommunityNode_CountsOrLogsAsEachMethodSays_LeavingOutTheIndexedIds()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            object lastLog = database.ExecuteScalar(database.GetSqlStringCommand("SELECT COALESCE(MAX(Id), 0) FROM NIELog"));
+            database.ExecuteNonQuery(database.GetSqlStringCommand("REPLACE INTO BalancePoint (Id) VALUES (115051), (115052), (115053)"));
+            long start = Convert.ToInt64(database.ExecuteScalar(database.GetSqlStringCommand("SELECT COUNT(*) + 1 FROM BalancePoint WHERE Id < 115051")));
+            string index = System.IO.Path.Combine(TestContext.CurrentContext.WorkDirectory, "global-index-115e-030.xml");
+            System.IO.File.WriteAllText(index, "<Index><Indexed Scope='BalancePoint' Id='115052' /></Index>");
+            System.Diagnostics.Process globalIndex = CommonBusinessEntitiesTests.StartStandIn("GlobalIndexServer.exe", 8073, index);
+            var caller = new Mock<IRequestCaller>();
+            caller.Setup(c => c.SessionInfo).Returns(new SessionInfo { ResponsibleUser = "U-WEB", LoggedCompanyCode = "C-WEB" });
+            try
+            {
+                using (StandInWebHost.Start("033_AlneDexServicesCommunityHost", 8081))
+                using (StandInWebHost console = StandInWebHost.Start("005_AlneDexManagementConsoleWeb"))
+                using (var client = new IndexingServiceClient(new EndpointAddress(console.Url + "/Services/IndexingService.svc"), new BasicHttpBinding()))
+                {
+                    var counts = new List<int>();
+                    foreach (var method in new[] { IndexingMethodTypeDataContract.NotIndexed, IndexingMethodTypeDataContract.NotIndexedSubmit, IndexingMethodTypeDataContract.ById, IndexingMethodTypeDataContract.AllSubmit })
+                    {
+                        IndexItemsResponseMessage answer = client.IndexItems(new IndexItemsRequestMessage(caller.Object) { SystemObject = "BalancePoint", NodeType = Fenlalio.CommonLibrary.Services.Contracts.Configuration.NodeTypeDataContract.Community,
+                            GlobalSearchServiceEndpointName = "CommunityGlobalsearchService", IndexingMethod = method, NIEIdToIndex = 115052, StartIndex = start, EndIndex = start + 2 });
+                        Assert.IsTrue(answer.Success, method.ToString());
+                        counts.Add(answer.ItemsCount);
+                    }
+                    Assert.AreEqual("2 3 0 3", string.Join(" ", counts));
+                    Assert.AreEqual("115051,115053,115052,115051,115052,115053", database.ExecuteScalar(database.GetSqlStringCommand("SELECT GROUP_CONCAT(NIEId ORDER BY Id) FROM NIELog "
+                        + "WHERE NIEId BETWEEN 115051 AND 115053 AND Id > " + lastLog)));
+                }
+            }
+            finally
+            {
+                globalIndex.Kill();
+                database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE FROM NIELog WHERE Id > " + lastLog + "; DELETE FROM BalancePoint WHERE Id BETWEEN 115051 AND 115053"));
             }
         }
 

@@ -1766,34 +1766,50 @@ namespace AlneDex.Tests
 
 
         /// <summary>
-        /// The community global search's IndexItems, All (NotIndexedSubmit, which the adapter maps to ALL, as the console
-        /// sends it), pages each framework entity's ids through its GetAll&lt;E&gt;Ids (9_documents_112b.sql,
-        /// 9_messages_112c.sql, 9_globalsearch_112e.sql and _112f.sql) and logs them for indexing: a stored balance point
-        /// and receipt get their waiting NIELog rows.
+        /// The community global search's IndexItems by each method the console sends, on a page of three stored balance points
+        /// whose middle one the global index holds (its stand-in, stubs/GlobalIndex on 8073, as 033's Web.config names it):
+        /// NotIndexed (the console's search) counts the two others and logs none, NotIndexedSubmit logs those two, ById the one
+        /// asked, and AllSubmit pages each framework entity's ids through its GetAll&lt;E&gt;Ids (9_documents_112b.sql,
+        /// 9_messages_112c.sql, 9_globalsearch_112e.sql and _112f.sql) and logs them all, a stored receipt's too.
         /// </summary>
         [Test]
-        public void GlobalsearchService_IndexItemsAll_OfTheFrameworksEntities_LogsTheirStoredIds()
+        public void GlobalsearchService_IndexItems_CountsOrLogsAsEachMethodSays_LeavingOutTheIndexedIds_AndAllLogsTheFrameworksEntitiesStoredIds()
         {
             Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
             object lastLog = database.ExecuteScalar(database.GetSqlStringCommand("SELECT COALESCE(MAX(Id), 0) FROM NIELog"));
-            database.ExecuteNonQuery(database.GetSqlStringCommand("REPLACE INTO BalancePoint (Id) VALUES (112601); REPLACE INTO FenlalioReceipt (Id, UniqueIdentifier) VALUES (112601, 'H112-R')"));
+            database.ExecuteNonQuery(database.GetSqlStringCommand("REPLACE INTO BalancePoint (Id) VALUES (112601), (112602), (112603); REPLACE INTO FenlalioReceipt (Id, UniqueIdentifier) VALUES (112601, 'H112-R')"));
+            long start = Convert.ToInt64(database.ExecuteScalar(database.GetSqlStringCommand("SELECT COUNT(*) + 1 FROM BalancePoint WHERE Id < 112601")));
+            string index = System.IO.Path.Combine(TestContext.CurrentContext.WorkDirectory, "global-index-115e.xml");
+            System.IO.File.WriteAllText(index, "<Index><Indexed Scope='BalancePoint' Id='112602' /></Index>");
+            System.Diagnostics.Process globalIndex = CommonBusinessEntitiesTests.StartStandIn("GlobalIndexServer.exe", 8073, index);
             var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "SYSTEM", UserCode = "SYSTEM" };
             try
             {
                 using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost"))
                 using (var client = new AlneDex.Services.Community.Contracts.Globalsearch.GlobalsearchServiceClient(new EndpointAddress(host.Url + "/Globalsearch/GlobalsearchService.svc"), new BasicHttpBinding()))
                 {
+                    Func<string, Fenlalio.CommonLibrary.Services.Contracts.Logging.IndexingMethodTypeDataContract, long, long, long?, int> indexItems = (name, method, first, last, id) =>
+                    {
+                        var answer = client.IndexItems(new AlneDex.Services.Community.Contracts.Globalsearch.IndexItemsRequestMessage(info) { SystemObject = name, StartIndex = first, EndIndex = last,
+                            NIEIdToIndex = id, IndexingMethod = method });
+                        Assert.IsTrue(answer.Success, name + " " + method);
+                        return answer.ItemsCount;
+                    };
+                    Assert.AreEqual(2, indexItems("BalancePoint", Fenlalio.CommonLibrary.Services.Contracts.Logging.IndexingMethodTypeDataContract.NotIndexed, start, start + 2, null));
+                    Assert.AreEqual(3, indexItems("BalancePoint", Fenlalio.CommonLibrary.Services.Contracts.Logging.IndexingMethodTypeDataContract.NotIndexedSubmit, start, start + 2, null));
+                    indexItems("BalancePoint", Fenlalio.CommonLibrary.Services.Contracts.Logging.IndexingMethodTypeDataContract.ById, start, start + 2, 112602);
                     foreach (string name in new[] { "ApplicationUserProfile", "BalancePoint", "CreditQueue", "CompanyPlatformResource", "BatchInputProcess", "ImpExpConfig", "ContentItem",
                         "MetaObjectContext", "JobReport", "AlertGroup", "HomePageAlert", "PlatformExternalItem", "FenlalioReceipt", "Document", "File", "FileExtension", "Signature", "Message", "MessageTemplate" })
-                        Assert.IsTrue(client.IndexItems(new AlneDex.Services.Community.Contracts.Globalsearch.IndexItemsRequestMessage(info) { SystemObject = name, StartIndex = 1, EndIndex = 100000,
-                            IndexingMethod = Fenlalio.CommonLibrary.Services.Contracts.Logging.IndexingMethodTypeDataContract.NotIndexedSubmit }).Success, name);
-                    Assert.AreEqual("BalancePoint 0,FenlalioReceipt 0", database.ExecuteScalar(database.GetSqlStringCommand(
-                        "SELECT GROUP_CONCAT(CONCAT_WS(' ', SUBSTRING_INDEX(NIEClassName, '.', -1), IndexState) ORDER BY NIEClassName) FROM NIELog WHERE NIEId = 112601 AND Id > " + lastLog)));
+                        indexItems(name, Fenlalio.CommonLibrary.Services.Contracts.Logging.IndexingMethodTypeDataContract.AllSubmit, 1, 100000, null);
+                    Assert.AreEqual("BalancePoint 112601 0,BalancePoint 112603 0,BalancePoint 112602 0,BalancePoint 112601 0,BalancePoint 112602 0,BalancePoint 112603 0,FenlalioReceipt 112601 0",
+                        database.ExecuteScalar(database.GetSqlStringCommand("SELECT GROUP_CONCAT(CONCAT_WS(' ', SUBSTRING_INDEX(NIEClassName, '.', -1), NIEId, IndexState) ORDER BY Id) FROM NIELog "
+                            + "WHERE NIEId BETWEEN 112601 AND 112603 AND Id > " + lastLog)));
                 }
             }
             finally
             {
-                database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE FROM NIELog WHERE Id > " + lastLog + "; DELETE FROM BalancePoint WHERE Id = 112601; DELETE FROM FenlalioReceipt WHERE Id = 112601"));
+                globalIndex.Kill();
+                database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE FROM NIELog WHERE Id > " + lastLog + "; DELETE FROM BalancePoint WHERE Id BETWEEN 112601 AND 112603; DELETE FROM FenlalioReceipt WHERE Id = 112601"));
             }
         }
     }
