@@ -221,10 +221,11 @@ namespace AlneDex.Tests
 
         /// <summary>
         /// The AdvancedAdmin service's GetAllDeployedApplicationInfoByCache (on 005's web root) answers the deployed
-        /// applications that hold the cache instance (DeployedApplicationInfoGetAllByCache, 9_console_112f.sql) and that instance.
+        /// applications that hold the cache instance (DeployedApplicationInfoGetAllByCache, 9_console_112f.sql), with their
+        /// URL and front-end flag, and that instance.
         /// </summary>
         [Test]
-        public void AdvancedAdminService_GetAllDeployedApplicationInfoByCache_AnswersTheApplicationsHoldingTheCacheAndTheCache()
+        public void AdvancedAdminService_GetAllDeployedApplicationInfoByCache_AnswersTheApplicationsHoldingTheCacheWithTheirUrlAndTheCache()
         {
             var caller = new Mock<IRequestCaller>();
             caller.Setup(c => c.SessionInfo).Returns(new SessionInfo { ResponsibleUser = "U-WEB", LoggedCompanyCode = "C-WEB" });
@@ -232,7 +233,7 @@ namespace AlneDex.Tests
             const string clean = "DELETE FROM DeployedApplicationCacheInstance WHERE CacheInstanceId = 112611; DELETE FROM CacheInstance WHERE Id = 112611; "
                 + "DELETE FROM FenlalioDeployedApplication WHERE Id IN (112611, 112612)";
             database.ExecuteNonQuery(database.GetSqlStringCommand(clean + "; INSERT INTO CacheInstance (Id, FullName) VALUES (112611, 'AlneDex.Caching.Cache112'); "
-                + "INSERT INTO FenlalioDeployedApplication (Id, ApplicationName, NodeId) VALUES (112611, 'App 112', 'NODE-112'), (112612, 'Other 112', 'NODE-112'); "
+                + "INSERT INTO FenlalioDeployedApplication (Id, ApplicationName, NodeId, ApplicationUrl, IsFrontEndApplication) VALUES (112611, 'App 112', 'NODE-112', 'http://app115c/', 1), (112612, 'Other 112', 'NODE-112', NULL, 0); "
                 + "INSERT INTO DeployedApplicationCacheInstance (DeployedApplicationId, CacheInstanceId) VALUES (112611, 112611)"));
             try
             {
@@ -240,7 +241,10 @@ namespace AlneDex.Tests
                 using (var client = new AdvancedAdminServiceClient(new EndpointAddress(console.Url + "/Services/AdvancedAdminService.svc"), new BasicHttpBinding()))
                 {
                     var response = client.GetAllDeployedApplicationInfoByCache(new GetAllDeployedApplicationInfoByCacheRequestMessage(caller.Object) { CacheInstanceId = 112611 });
-                    Assert.AreEqual(112611, response.DeployedApplicationInfos.Items.Single().Id);
+                    var application = response.DeployedApplicationInfos.Items.Single();
+                    Assert.AreEqual(112611, application.Id);
+                    Assert.AreEqual("http://app115c/", application.ApplicationUrl);
+                    Assert.IsTrue(application.IsFrontEndApplication);
                     Assert.AreEqual("AlneDex.Caching.Cache112", response.CacheInstance.FullName);
                 }
             }

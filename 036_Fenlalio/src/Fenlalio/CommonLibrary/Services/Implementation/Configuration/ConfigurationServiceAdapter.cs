@@ -55,7 +55,7 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Configuration
 
         public static CustomListDataContract<DeployedApplicationInfoDataContract> Transform(CustomList<DeployedApplicationInfo> ents)
         {
-            return ents == null ? null : new CustomListDataContract<DeployedApplicationInfoDataContract>(ents.Select(e => new DeployedApplicationInfoDataContract { Id = e.Id }));
+            return ents == null ? null : new CustomListDataContract<DeployedApplicationInfoDataContract>(ents.Select(e => new DeployedApplicationInfoDataContract { Id = e.Id, ApplicationUrl = e.ApplicationUrl, IsFrontEndApplication = e.IsFrontEndApplication }));
         }
 
         private static NodeTypeDataContract Transform(NodeTypeEnum value)
