@@ -1422,7 +1422,7 @@ namespace AlneDex.Tests
 
         /// <summary>
         /// A document's stored key pair answers its public key when asked by the document alone (no reference, no id); a key
-        /// pair generated for a document is stored, and its private key answered.
+        /// pair generated for a procedure request (what 025's CAPrivateKeyMigration sends) is stored, and its private key answered.
         /// </summary>
         [Test]
         public void CommonService_GetCipherPublicKey_OfADocument_AnswersItsKeyPairsPublicKey()
@@ -1439,11 +1439,11 @@ namespace AlneDex.Tests
                 {
                     var keys = common.GetCipherPublicKey(new AlneDex.Services.Community.Contracts.Common.GetCipherPublicKeyRequestMessage(info) { DocumentUID = "H108B-DOC", DocumentType = Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.DocumentTypeDataContract.Payload }).PublicKey;
                     Assert.AreEqual("H108B-PUB", string.Join(", ", keys));
-                    var payload = Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.DocumentTypeDataContract.Payload;
-                    var generated = common.GenerateCipherKeyPair(new AlneDex.Services.Community.Contracts.Common.GenerateCipherKeyPairRequestMessage(info) { DocumentUID = "H112D-DOC", DocumentType = payload });
+                    var request = Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.DocumentTypeDataContract.ProcedureRequest;
+                    var generated = common.GenerateCipherKeyPair(new AlneDex.Services.Community.Contracts.Common.GenerateCipherKeyPairRequestMessage(info) { DocumentUID = "H112D-DOC", DocumentType = request });
                     Assert.IsTrue(generated.Generated, generated.Error);
                     string publicKey = (string)database.ExecuteScalar(database.GetSqlStringCommand("SELECT PublicKey FROM CipherKeyPair WHERE DocumentUID = 'H112D-DOC'"));
-                    string privateKey = common.GetCipherPrivateKey(new AlneDex.Services.Community.Contracts.Common.GetCipherPrivateKeyRequestMessage(info) { DocumentUID = "H112D-DOC", DocumentType = payload }).PrivateKey.Single();
+                    string privateKey = common.GetCipherPrivateKey(new AlneDex.Services.Community.Contracts.Common.GetCipherPrivateKeyRequestMessage(info) { DocumentUID = "H112D-DOC", DocumentType = request }).PrivateKey.Single();
                     StringAssert.StartsWith(publicKey.Replace("</RSAKeyValue>", "<P>"), privateKey);
                 }
             }

@@ -42,5 +42,11 @@ namespace Fenlalio.CommonLibrary.Entities.Vortalreceiver
         Xml,
         XmlData,
         BINARY,
+        ProcedureRequest,
+        ProcurementDocument,
+        EvaluationReport,
+        Proposal,
+        Reply,
+        Application,
     }
 }
