@@ -815,6 +815,107 @@ namespace AlneDex.Tests
         }
 
         /// <summary>
+        /// GetMessageById answers a stored message with its attachment.
+        /// </summary>
+        [Test]
+        public void TenderingService_GetMessageById_AnswersTheMessageWithItsAttachment()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            const string clean = "DELETE FROM Message WHERE Id = 115101; DELETE FROM Document WHERE Id = 115101";
+            database.ExecuteNonQuery(database.GetSqlStringCommand(clean + "; INSERT INTO Message (Id, UniqueIdentifier) VALUES (115101, 'b1150000-0000-0000-0000-000000000101');"
+                + "INSERT INTO Document (Id, Description, State, MessageAttachmentsId) VALUES (115101, 'H115A attachment', 2, 115101)"));
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "H115A-B", UserCode = "H115A-U" };
+            try
+            {
+                using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost"))
+                using (var tendering = new TenderingServiceClient(new EndpointAddress(host.Url + "/Tendering/TenderingService.svc"), new BasicHttpBinding()))
+                {
+                    var answer = tendering.GetMessageById(new GetMessageByIdRequestMessage(info) { MessageId = 115101 });
+                    Assert.AreEqual(new Guid("b1150000-0000-0000-0000-000000000101"), answer.Message.UniqueIdentifier);
+                    Assert.AreEqual("115101 H115A attachment", string.Join(", ", answer.MessageAttachments.Select(d => d.Id + " " + d.Description)));
+                }
+            }
+            finally
+            {
+                database.ExecuteNonQuery(database.GetSqlStringCommand(clean));
+            }
+        }
+
+        /// <summary>
+        /// CreateContractNoticePublicMessage stores the message, marked public, as a public message of the notice of its
+        /// procedure (the message's ProcedureUniqueIdentifier), with a public copy of its attachment on the given file, and
+        /// answers Success.
+        /// </summary>
+        [Test]
+        public void TenderingService_CreateContractNoticePublicMessage_StoresTheMessageOnTheProceduresNoticeWithItsAttachment()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            const string clean = "DELETE FROM Document WHERE Description = 'H115A-C attachment'; DELETE FROM ContractNoticePublicMessages WHERE OwnerId = 115201; "
+                + "DELETE FROM Message WHERE Subject = 'H115A-C'; DELETE FROM ContractNotice WHERE Id = 115201; DELETE FROM File WHERE Id = 115201; "
+                + "DELETE q FROM OutboxQueue q JOIN OutboxItem o ON o.Id = q.OutboxItemId WHERE o.CompanyCode = 'H115A-B'; DELETE FROM OutboxItem WHERE CompanyCode = 'H115A-B'";
+            database.ExecuteNonQuery(database.GetSqlStringCommand(clean + "; INSERT INTO ContractNotice (Id, UniqueIdentifier, RequestUniqueIdentifier) VALUES (115201, 'H115A-CN2', 'H115A-R2');"
+                + "INSERT INTO File (Id, FileId, Name, State) VALUES (115201, 'H115A-F2', 'h115a.pdf', 1)"));
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "H115A-B", UserCode = "H115A-U" };
+            try
+            {
+                using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost"))
+                using (var tendering = new TenderingServiceClient(new EndpointAddress(host.Url + "/Tendering/TenderingService.svc"), new BasicHttpBinding()))
+                {
+                    Assert.IsTrue(tendering.CreateContractNoticePublicMessage(new CreateContractNoticePublicMessageRequestMessage(info) { SentByCompanyCode = "H115A-B", SentByUserCode = "H115A-U",
+                        Message = new Fenlalio.CommonLibrary.Services.Contracts.Messages.MessageDataContract { Subject = "H115A-C", ProcedureUniqueIdentifier = "H115A-R2" },
+                        Attachments = new CustomListDataContract<DocumentDataContract> { new DocumentDataContract { Description = "H115A-C attachment", Name = "h115a.pdf", FileId = "H115A-F2",
+                            KeyLocation = "Private", File = new FileDataContract { Id = 115201 } } } }).Success);
+                    Assert.AreEqual("H115A-C 1 Public 115201", database.ExecuteScalar(database.GetSqlStringCommand("SELECT CONCAT_WS(' ', m.Subject, m.isPublic, d.KeyLocation, d.FileRefId) "
+                        + "FROM ContractNoticePublicMessages l JOIN Message m ON m.Id = l.ItemId JOIN Document d ON d.MessageAttachmentsId = m.Id WHERE l.OwnerId = 115201")));
+                }
+            }
+            finally
+            {
+                database.ExecuteNonQuery(database.GetSqlStringCommand(clean));
+            }
+        }
+
+        /// <summary>
+        /// The messages that SendPublicMessageToContractNotice (its attachment stored before the message) and
+        /// AddMessageToContractNotice (a new attachment) put on a notice are stored with their attachments: GetPublicMessageById
+        /// answers each one's attachment with its file's name and archive id and the file.
+        /// </summary>
+        [Test]
+        public void TenderingService_SendAndAddPublicMessageToContractNotice_StoreTheAttachmentsThatGetPublicMessageByIdAnswersWithTheirFile()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            const string clean = "DELETE FROM Document WHERE Description = 'H115A-S attachment'; DELETE FROM ContractNoticePublicMessages WHERE OwnerId = 115301; "
+                + "DELETE FROM Message WHERE Subject = 'H115A-S'; DELETE FROM ContractNotice WHERE Id = 115301; DELETE FROM File WHERE Id IN (115301, 115302); "
+                + "DELETE q FROM OutboxQueue q JOIN OutboxItem o ON o.Id = q.OutboxItemId WHERE o.CompanyCode = 'H115A-B'; DELETE FROM OutboxItem WHERE CompanyCode = 'H115A-B'";
+            database.ExecuteNonQuery(database.GetSqlStringCommand(clean + "; INSERT INTO ContractNotice (Id, UniqueIdentifier, RequestUniqueIdentifier) VALUES (115301, 'H115A-CN3', 'H115A-R3');"
+                + "INSERT INTO File (Id, FileId, Name, State) VALUES (115301, 'H115A-F3', 'h115a-send.pdf', 1), (115302, 'H115A-F4', 'h115a-add.pdf', 1)"));
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "H115A-B", UserCode = "H115A-U" };
+            Func<string, Fenlalio.CommonLibrary.Services.Contracts.Messages.MessageDataContract> message = guid => new Fenlalio.CommonLibrary.Services.Contracts.Messages.MessageDataContract {
+                UniqueIdentifier = new Guid(guid), Subject = "H115A-S" };
+            Func<long, string, CustomListDataContract<DocumentDataContract>> attachment = (file, name) => new CustomListDataContract<DocumentDataContract> { new DocumentDataContract {
+                Description = "H115A-S attachment", Name = name, KeyLocation = "Private", File = new FileDataContract { Id = file } } };
+            try
+            {
+                using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost"))
+                using (var tendering = new TenderingServiceClient(new EndpointAddress(host.Url + "/Tendering/TenderingService.svc"), new BasicHttpBinding()))
+                {
+                    Assert.IsTrue(tendering.SendPublicMessageToContractNotice(new SendPublicMessageToContractNoticeRequestMessage(info) { RequestUniqueIdentifier = "H115A-R3",
+                        PublicMessage = message("b1150000-0000-0000-0000-000000000301"), Attachments = attachment(115301, "h115a-send.pdf") }).Success);
+                    Assert.IsTrue(tendering.AddMessageToContractNotice(new AddMessageToContractNoticeRequestMessage(info) { ProcedureRequestUniqueIdentifier = "H115A-R3",
+                        PublicMessage = message("b1150000-0000-0000-0000-000000000302"), Attachments = attachment(115302, "h115a-add.pdf") }).Success);
+                    Func<string, string> attachments = guid => string.Join(", ", tendering.GetPublicMessageById(new GetPublicMessageByIdRequestMessage(info) { MessageId = Convert.ToInt64(
+                        database.ExecuteScalar(database.GetSqlStringCommand("SELECT Id FROM Message WHERE UniqueIdentifier = '" + guid + "'"))) }).MessageAttachments.Select(d => d.Name + " " + d.FileId + " " + d.File.Id));
+                    Assert.AreEqual("h115a-send.pdf H115A-F3 115301", attachments("b1150000-0000-0000-0000-000000000301"));
+                    Assert.AreEqual("h115a-add.pdf H115A-F4 115302", attachments("b1150000-0000-0000-0000-000000000302"));
+                }
+            }
+            finally
+            {
+                database.ExecuteNonQuery(database.GetSqlStringCommand(clean));
+            }
+        }
+
+        /// <summary>
         /// PersistBTLogList stores the log it is handed, under the caller's codes, and answers Success, and a log with no
         /// client date at the time of the call; SaveContractNoticeDocument stores the notice document it is handed, and
         /// updates it in place when it is sent again with its stored Id.

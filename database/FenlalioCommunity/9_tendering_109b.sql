@@ -36,9 +36,10 @@ BEGIN
   SELECT LAST_INSERT_ID() AS Id;
 END;;
 
--- The documents attached to the message of that id (Document.MessageAttachmentsId), in their order.
+-- The documents attached to the message of that id (Document.MessageAttachmentsId), in their order, each with its
+-- file record's archive id and name.
 DROP PROCEDURE IF EXISTS DocumentByMessageAttachments;;
 CREATE PROCEDURE DocumentByMessageAttachments(Id BIGINT)
-  SELECT d.* FROM Document d WHERE d.MessageAttachmentsId = Id ORDER BY d.PersistOrder, d.Id;;
+  SELECT d.*, f.FileId, f.Name FROM Document d LEFT JOIN File f ON f.Id = d.FileRefId WHERE d.MessageAttachmentsId = Id ORDER BY d.PersistOrder, d.Id;;
 
 DELIMITER ;

@@ -8292,6 +8292,13 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 			ent.Recipients = TransformDataContractListToEntityList<Fenlalio.CommonLibrary.Entities.Messages.MessageRecipient, Fenlalio.CommonLibrary.Services.Contracts.Messages.MessageRecipientDataContract>(dc.Recipients, Transform);
 			ent.UniqueIdentifier = dc.UniqueIdentifier;
 			ent.MessageDate = dc.MessageDate;
+			ent.ProcedureUniqueIdentifier = dc.ProcedureUniqueIdentifier;
+			ent.Subject = dc.Subject;
+			ent.MessageType = TransformEnumByName<Fenlalio.CommonLibrary.Services.Contracts.Messages.MessageTypeDataContract, Fenlalio.CommonLibrary.Entities.Messages.MessageTypeEnum>(dc.MessageType).GetValueOrDefault();
+			ent.ObjectReference = dc.ObjectReference;
+			ent.BuyerPPI = dc.BuyerPPI;
+			ent.SupplierPPI = dc.SupplierPPI;
+			ent.AddQuestions = dc.AddQuestions;
 			ent.Id = dc.Id;
 			ent.VersionNumber = dc.VersionNumber;
 			ent.InternalUID = dc.InternalUID;

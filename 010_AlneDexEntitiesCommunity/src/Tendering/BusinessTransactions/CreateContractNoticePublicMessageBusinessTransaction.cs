@@ -123,6 +123,7 @@ namespace AlneDex.Entities.Community.Tendering.BusinessTransactions{
 
                 contractNotice.PublicMessages.Add(publicMessage);
                 contractNotice.Persist();
+                Output.Success = true;
             }
         }
 

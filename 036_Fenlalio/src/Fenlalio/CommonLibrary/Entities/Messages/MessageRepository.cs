@@ -49,6 +49,25 @@ namespace Fenlalio.CommonLibrary.Entities.Messages
             Database.AddInParameter(command, "Id", DbType.Int64, entity.Id);
         }
 
+        /// <summary>A new message's attachments are stored on it, new ones and already stored ones.</summary>
+        protected override void InsertChildren(Message entity)
+        {
+            foreach (Documents.Document document in entity.Attachments)
+            {
+                document.MessageAttachmentsId = entity.Id;
+                Documents.Document.Repository.Save(document, true);
+            }
+        }
+
+        /// <summary>A message is read with its attachments.</summary>
+        public override Message GetById(long id, bool? getAuditFields, bool ignoreCaches)
+        {
+            Message message = base.GetById(id, getAuditFields, ignoreCaches);
+            if (message != null)
+                message.Attachments = ByMessageAttachments(message.Id);
+            return message;
+        }
+
         /// <summary>
         /// The message of that id, with its attachments, when it is a public one (published to every party); null otherwise.
         /// </summary>
@@ -62,12 +81,16 @@ namespace Fenlalio.CommonLibrary.Entities.Messages
             return message;
         }
 
-        /// <summary>The documents attached to the message of that id (its Attachments): [dbo].[DocumentByMessageAttachments] with @Id.</summary>
+        /// <summary>The documents attached to the message of that id (its Attachments), each with its file: [dbo].[DocumentByMessageAttachments] with @Id.</summary>
         public virtual EntityList<Documents.Document> ByMessageAttachments(long id)
         {
             RepositoryParameterCollection parameters = new RepositoryParameterCollection();
             parameters.AddInParameter("Id", DbType.Int64, id);
-            return Documents.Document.Repository.GetCustomList(parameters, "[dbo].[DocumentByMessageAttachments]", false);
+            EntityList<Documents.Document> attachments = Documents.Document.Repository.GetCustomList(parameters, "[dbo].[DocumentByMessageAttachments]", false);
+            foreach (Documents.Document document in attachments)
+                if (document.FileRefId.HasValue)
+                    document.File = Documents.File.Repository.GetById(document.FileRefId.Value);
+            return attachments;
         }
 
         /// <summary>The identifying fields of the message of that id; null when there is none.</summary>

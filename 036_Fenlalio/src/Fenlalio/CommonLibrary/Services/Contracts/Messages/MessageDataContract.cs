@@ -22,5 +22,27 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Messages
 
         [DataMember]
         public CustomListDataContract<MessageRecipientDataContract> Recipients { get; set; }
+
+        /// <summary>The unique identifier of the procedure (request) the message belongs to.</summary>
+        [DataMember]
+        public string ProcedureUniqueIdentifier { get; set; }
+
+        [DataMember]
+        public string Subject { get; set; }
+
+        [DataMember]
+        public MessageTypeDataContract? MessageType { get; set; }
+
+        [DataMember]
+        public string ObjectReference { get; set; }
+
+        [DataMember]
+        public string BuyerPPI { get; set; }
+
+        [DataMember]
+        public string SupplierPPI { get; set; }
+
+        [DataMember]
+        public bool? AddQuestions { get; set; }
     }
 }
