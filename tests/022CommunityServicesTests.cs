@@ -1708,27 +1708,39 @@ namespace AlneDex.Tests
         }
 
         [Test]
-        public void UsersService_UserRegister_StoresTheUserWithItsAccess_AndAnswersItsId()
+        public void UsersService_UserRegister_StoresTheUserWithItsAccessAndCertificate_AndAnswersAnIdDuplicateForAStoredCertificate()
         {
             Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
-            const string clean = "DELETE p FROM Password p JOIN UserAccess a ON a.Id = p.UserAccess WHERE a.UserName = 'h104b.ana'; DELETE FROM UserAccess WHERE UserName = 'h104b.ana';"
-                + "DELETE c FROM Contact c JOIN `User` u ON u.Id = c.UserContact WHERE u.Code = 'H104B-U1'; DELETE FROM TermsOfUseLog WHERE UserCode = 'H104B-U1'; DELETE FROM `User` WHERE Code = 'H104B-U1';"
+            const string clean = "DELETE p FROM Password p JOIN UserAccess a ON a.Id = p.UserAccess JOIN `User` u ON u.Id = a.`User` WHERE u.Code IN ('H104B-U1', 'H115B-U2'); "
+                + "DELETE a FROM UserAccess a JOIN `User` u ON u.Id = a.`User` WHERE u.Code IN ('H104B-U1', 'H115B-U2'); DELETE FROM BusinessCertificate WHERE ThumbPrint = 'H115B-TP1';"
+                + "DELETE c FROM Contact c JOIN `User` u ON u.Id = c.UserContact WHERE u.Code IN ('H104B-U1', 'H115B-U2'); DELETE FROM TermsOfUseLog WHERE UserCode IN ('H104B-U1', 'H115B-U2'); DELETE FROM `User` WHERE Code IN ('H104B-U1', 'H115B-U2');"
                 + "DELETE r FROM FenlalioReceipt r JOIN EventRaised e ON e.TimeStampReference = r.UniqueIdentifier WHERE e.Parameters LIKE '%h104b.ana%'; DELETE FROM EventRaised WHERE Parameters LIKE '%h104b.ana%'";
             database.ExecuteNonQuery(database.GetSqlStringCommand(clean));
             var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "SYSTEM", UserCode = "SYSTEM" };
             var access = new UserAccessCreateDataContract { UserName = "h104b.ana", Password = new byte[] { 1 }, ConfirmationGuid = Guid.NewGuid(), AccessType = AccessTypesDataContract.Username };
             var user = new UserDataContract { Code = "H104B-U1", DisplayName = "Ana H104B", Contact = new AlneDex.Services.Community.Contracts.Common.ContactDataContract { EmailAddress = "ana@h104b.test" },
                 UsersAccess = new UserAccessCUDListDataContract { NewEntities = new CustomListDataContract<UserAccessCreateDataContract> { access } } };
+            var certificate = new Fenlalio.CommonLibrary.Services.Contracts.Certificatekb.BusinessCertificateDataContract { ThumbPrint = "H115B-TP1", IsRecognized = true, NoCRLorOCSP = true,
+                Validity = Fenlalio.CommonLibrary.Services.Contracts.Certificatekb.ValidityDataContract.Valid, ValidFrom = new DateTime(2026, 1, 1), ValidTo = new DateTime(2028, 1, 1) };
 
             using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost"))
             using (var client = new UsersServiceClient(new EndpointAddress(host.Url + "/Users/UsersService.svc"), new BasicHttpBinding()))
             {
                 try
                 {
-                    UserRegisterResponseMessage registered = client.UserRegister(new UserRegisterRequestMessage(info) { UserToRegister = user, TermsOfUseVersionId = 104 });
-                    Assert.IsTrue(registered.Sucess);
+                    UserRegisterResponseMessage registered = client.UserRegister(new UserRegisterRequestMessage(info) { UserToRegister = user, TermsOfUseVersionId = 104, BusinessCertificate = certificate });
+                    Assert.IsTrue(registered.Sucess, registered.Result);
                     Assert.AreEqual(registered.UserId, database.ExecuteScalar(database.GetSqlStringCommand(
                         "SELECT u.Id FROM `User` u JOIN UserAccess a ON a.`User` = u.Id JOIN TermsOfUseLog t ON t.UserCode = u.Code AND t.VersionId = 104 WHERE u.Code = 'H104B-U1' AND a.UserName = 'h104b.ana'")));
+                    Assert.AreEqual("H115B-TP1 1 1 1 2026-01-01 2028-01-01", database.ExecuteScalar(database.GetSqlStringCommand("SELECT CONCAT_WS(' ', c.ThumbPrint, c.IsRecognized, c.NoCRLorOCSP, "
+                        + "c.Validity, DATE(c.ValidFrom), DATE(c.ValidTo)) FROM UserAccess a JOIN BusinessCertificate c ON c.Id = a.Certificate WHERE a.`User` = " + registered.UserId)));
+
+                    access.UserName = "h115b.rui";
+                    user.Code = "H115B-U2";
+                    user.Contact.EmailAddress = "rui@h115b.test";
+                    Assert.AreEqual("USER_WITH_THIS_ID_ALREADY_EXISTS", client.UserRegister(new UserRegisterRequestMessage(info) { UserToRegister = user, TermsOfUseVersionId = 104, BusinessCertificate = certificate }).Result);
+                    Assert.AreEqual("0 1", database.ExecuteScalar(database.GetSqlStringCommand("SELECT CONCAT((SELECT COUNT(*) FROM `User` WHERE Code = 'H115B-U2'), ' ', "
+                        + "(SELECT COUNT(*) FROM BusinessCertificate WHERE ThumbPrint = 'H115B-TP1'))")));
                 }
                 finally
                 {

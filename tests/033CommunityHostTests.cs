@@ -1078,9 +1078,9 @@ namespace AlneDex.Tests
         }
 
         /// <summary>
-        /// CreateUserAccess stores the request's certificate (`BusinessCertificate`, 9_certificatekb_112e.sql; no user access
-        /// uses one of its thumbprint) and a certificate access of the user of that code, pointing at it; RemoveUserAccess by
-        /// that certificate's thumbprint deletes both.
+        /// CreateUserAccess stores the request's certificate with its thumbprint (`BusinessCertificate`, 9_certificatekb_112e.sql;
+        /// no user access uses one of its thumbprint) and a certificate access of the user of that code, pointing at it;
+        /// RemoveUserAccess by that thumbprint deletes both.
         /// </summary>
         [Test]
         public void UsersService_CreateUserAccess_StoresTheCertificateAndTheUsersAccessWithIt_AndRemoveUserAccessByItsThumbprintDeletesBoth()
@@ -1096,10 +1096,9 @@ namespace AlneDex.Tests
                 using (var users = new UsersServiceClient(new EndpointAddress(host.Url + "/Users/UsersService.svc"), new BasicHttpBinding()))
                 {
                     Assert.IsTrue(users.CreateUserAccess(new CreateUserAccessRequestMessage(info) { UserCode = "H112EU1",
-                        BusinessCertificate = new Fenlalio.CommonLibrary.Services.Contracts.Certificatekb.BusinessCertificateDataContract() }).Success);
+                        BusinessCertificate = new Fenlalio.CommonLibrary.Services.Contracts.Certificatekb.BusinessCertificateDataContract { ThumbPrint = "H112E-TP" } }).Success);
                     Assert.AreEqual(1L, Convert.ToInt64(database.ExecuteScalar(database.GetSqlStringCommand("SELECT COUNT(*) FROM UserAccess a "
-                        + "JOIN BusinessCertificate c ON c.Id = a.Certificate WHERE a.`User` = 112051 AND a.Code = 'H112EU1'"))));
-                    database.ExecuteNonQuery(database.GetSqlStringCommand("UPDATE BusinessCertificate c JOIN UserAccess a ON a.Certificate = c.Id SET c.ThumbPrint = 'H112E-TP' WHERE a.`User` = 112051"));
+                        + "JOIN BusinessCertificate c ON c.Id = a.Certificate WHERE a.`User` = 112051 AND a.Code = 'H112EU1' AND c.ThumbPrint = 'H112E-TP'"))));
                     Assert.IsTrue(users.RemoveUserAccess(new RemoveUserAccessRequestMessage(info) { Thumbprint = "H112E-TP" }).Success);
                     Assert.AreEqual("0 0", database.ExecuteScalar(database.GetSqlStringCommand("SELECT CONCAT((SELECT COUNT(*) FROM UserAccess WHERE `User` = 112051), ' ', "
                         + "(SELECT COUNT(*) FROM BusinessCertificate WHERE ThumbPrint = 'H112E-TP'))")));

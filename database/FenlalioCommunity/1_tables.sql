@@ -97,10 +97,10 @@ CREATE TABLE `User` (
 );
 
 -- The sign-in accounts (user accesses): a user name and its password's hash (SHA-256), or a certificate, for a user,
--- with its failed sign-ins and their limit.
+-- with its failed sign-ins and their limit; a user's accesses all carry its code.
 CREATE TABLE UserAccess (
   Id BIGINT AUTO_INCREMENT PRIMARY KEY,
-  Code VARCHAR(64) NOT NULL UNIQUE,
+  Code VARCHAR(64) NOT NULL,
   UserName VARCHAR(256) UNIQUE,
   Password VARBINARY(64),
   `User` BIGINT NOT NULL,

@@ -165,9 +165,9 @@ namespace AlneDex.Entities.Community.Users.BusinessTransactions
             {
                 BusinessCertificate businessCertificate = BusinessCertificate.Repository.BusinessCertificateGetByThumbprintUserAccess(Input.BusinessCertificate.ThumbPrint);
 
-                // True when no certificate is found by thumbprint, so this result feeds the
-                // duplicate branch.
-                exists = businessCertificate == null;
+                // True when a user access already uses a certificate of this thumbprint, so this
+                // result feeds the duplicate branch.
+                exists = businessCertificate != null;
             }
 
             return exists;

@@ -22,5 +22,19 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Certificatekb
         /// <summary>Whether it is checked against no revocation list nor OCSP responder.</summary>
         [DataMember]
         public bool? NoCRLorOCSP { get; set; }
+
+        /// <summary>The thumbprint its user access is found by.</summary>
+        [DataMember]
+        public string ThumbPrint { get; set; }
+
+        [DataMember]
+        public DateTime ValidFrom { get; set; }
+
+        [DataMember]
+        public DateTime ValidTo { get; set; }
+
+        /// <summary>Whether its sign-in asks for a password too.</summary>
+        [DataMember]
+        public bool? RequiresPassword { get; set; }
     }
 }
