@@ -231,10 +231,10 @@ namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
                     Input.AuctionDescription.Persist();
                 }
 
-                // The re-check runs inside the same scope as the new notice's own insert, so this
-                // only passes when the lookup finds no row for the request.
+                // The re-check runs inside the same scope as the new notice's own insert, so the
+                // notice just saved is found too; only another notice of the request stops it.
                 existingContract = ContractNoticeGenerated.Repository.GetContractUIDByRequestUID(Input.ContractNotice.RequestUniqueIdentifier);
-                if (existingContract == null)
+                if (existingContract == null || existingContract.ContractNoticeUniqueIdentifier == contractNotice.UniqueIdentifier)
                 {
                     Output.ContractNoticeUniqueIdentifier = contractNotice.UniqueIdentifier;
                     Output.Success = true;
