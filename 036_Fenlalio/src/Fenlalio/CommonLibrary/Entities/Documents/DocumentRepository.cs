@@ -44,6 +44,12 @@ namespace Fenlalio.CommonLibrary.Entities.Documents
             Tag.Repository.Save(entity.Tags);
         }
 
+        /// <summary>A stored document's tags are stored with it.</summary>
+        protected override void UpdateChildren(Document entity)
+        {
+            InsertChildren(entity);
+        }
+
         /// <summary>A stored document is read with its tags.</summary>
         protected override void OnAfterExecuteUpdateCustom(string procName, ref Document entity, IDataReader dr, bool ignoreCaches, bool getAuditFields)
         {

@@ -18,9 +18,10 @@ namespace Fenlalio.CommonLibrary.Entities.Vortalreceiver
 
         public string Description { get; set; }
 
+        /// <summary>The envelope's documents; a stored envelope's are read on first use.</summary>
         public EntityList<Document> Documents
         {
-            get { return documents ?? (documents = new EntityList<Document>()); }
+            get { return documents ?? (documents = Id > 0 ? Repository.ByEnvelopeDocuments(Id) : new EntityList<Document>()); }
             set { documents = value; }
         }
 

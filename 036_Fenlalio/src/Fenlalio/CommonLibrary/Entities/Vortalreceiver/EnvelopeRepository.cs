@@ -37,5 +37,13 @@ namespace Fenlalio.CommonLibrary.Entities.Vortalreceiver
         {
             Database.AddInParameter(command, "Id", DbType.Int64, entity.Id);
         }
+
+        /// <summary>The documents of the envelope of that id (its Documents): [dbo].[DocumentByEnvelopeDocuments] with @EnvelopeId.</summary>
+        public virtual EntityList<Documents.Document> ByEnvelopeDocuments(long envelopeId)
+        {
+            RepositoryParameterCollection parameters = new RepositoryParameterCollection();
+            parameters.AddInParameter("EnvelopeId", DbType.Int64, envelopeId);
+            return Documents.Document.Repository.GetCustomList(parameters, "[dbo].[DocumentByEnvelopeDocuments]", false);
+        }
     }
 }
