@@ -919,6 +919,38 @@ namespace AlneDex.Tests
         }
 
         /// <summary>
+        /// PublishContract stores a request's new notice (its re-check inside the scope finds that notice itself) and refuses
+        /// another notice of the same request.
+        /// </summary>
+        [Test]
+        public void TenderingService_PublishContract_StoresARequestsNewNotice_AndRefusesAnotherOneOfTheSameRequest()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            const string clean = "DELETE FROM ContractNotice WHERE RequestUniqueIdentifier = 'H115D-REQ'";
+            database.ExecuteNonQuery(database.GetSqlStringCommand(clean));
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "SYSTEM", UserCode = "SYSTEMADMIN" };
+            System.Diagnostics.Process search = CommonBusinessEntitiesTests.StartStandIn("ElasticSearchServer.exe", 9200);
+            try
+            {
+                using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost"))
+                using (var tendering = new TenderingServiceClient(new EndpointAddress(host.Url + "/Tendering/TenderingService.svc"), new BasicHttpBinding()))
+                {
+                    Func<string, PublishContractResponseMessage> publish = notice => tendering.PublishContract(new PublishContractRequestMessage(info) {
+                        ContractNotice = new ContractNoticeDataContract { UniqueIdentifier = notice, RequestUniqueIdentifier = "H115D-REQ", PPI = "H115D-PPI" } });
+                    var published = publish("H115D-CN1");
+                    Assert.IsTrue(published.Success, published.ErrorMessage);
+                    Assert.AreEqual("CONTRACT_NOTICE_ALREADY_EXISTS", publish("H115D-CN2").ErrorMessage);
+                }
+                Assert.AreEqual("H115D-CN1", database.ExecuteScalar(database.GetSqlStringCommand("SELECT GROUP_CONCAT(UniqueIdentifier) FROM ContractNotice WHERE RequestUniqueIdentifier = 'H115D-REQ'")));
+            }
+            finally
+            {
+                search.Kill();
+                database.ExecuteNonQuery(database.GetSqlStringCommand(clean));
+            }
+        }
+
+        /// <summary>
         /// The active lists of a portal owned by no company answer that list: a company sector list with and without audit
         /// fields (not a deactivated one of the same owner beside it), a type of documents list and a doc classification list's id.
         /// </summary>
@@ -1477,6 +1509,39 @@ namespace AlneDex.Tests
                     Assert.AreEqual("0 RequiresConfidentiality", database.ExecuteScalar(database.GetSqlStringCommand("SELECT CONCAT_WS(' ', r.IsConfidentialityAccepted, "
                         + "(SELECT GROUP_CONCAT(t.Name) FROM Tag t WHERE t.DocumentTagsId = 112202)) FROM ReplyEnvelopeItemDoc r WHERE r.Id = 112202")));
                 }
+            }
+            finally
+            {
+                database.ExecuteNonQuery(database.GetSqlStringCommand(clean));
+            }
+        }
+
+        /// <summary>
+        /// Accepting a reply document's confidentiality stores the status change on the request's notice and tags the
+        /// document of the reply's received envelope that carries the assessment's tag AcceptedConfidentiality:True.
+        /// </summary>
+        [Test]
+        public void TenderingService_ChangeDocumentConfidentialityStatus_StoresTheChange_AndTagsTheReceivedEnvelopesDocument()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            const string clean = "DELETE FROM ContractNotice WHERE Id = 115401; DELETE FROM ProcedureBiddersRepliesList WHERE Id = 115401; DELETE FROM ProcedureBiddersRepliesListItem WHERE Id = 115401; "
+                + "DELETE FROM ProcedureBiddersRepliesListItemReceivedEnvelopes WHERE OwnerId = 115401; DELETE FROM Envelope WHERE Id = 115401; DELETE FROM Document WHERE Id = 115401; "
+                + "DELETE FROM Tag WHERE DocumentTagsId = 115401; DELETE FROM DocumentConfidentialityStatusChange WHERE ContractNoticeDocumentConfidentialityChanges = 115401";
+            database.ExecuteNonQuery(database.GetSqlStringCommand(clean + "; INSERT INTO ContractNotice (Id, PPI, RequestUniqueIdentifier) VALUES (115401, 'H115D-PPI', 'H115D-REQ');"
+                + "INSERT INTO ProcedureBiddersRepliesList (Id, ContractNoticeBiddersRepliesList, ListVersion) VALUES (115401, 115401, 1);"
+                + "INSERT INTO ProcedureBiddersRepliesListItem (Id, ProcedureBiddersRepliesListBiddersRepliesList, ReplyUniqueIdentifier) VALUES (115401, 115401, 'H115D-R');"
+                + "INSERT INTO ProcedureBiddersRepliesListItemReceivedEnvelopes (OwnerId, ItemId) VALUES (115401, 115401); INSERT INTO Envelope (Id, Name) VALUES (115401, 'Proposta');"
+                + "INSERT INTO Document (Id, State, EnvelopeDocumentsId) VALUES (115401, 2, 115401); INSERT INTO Tag (Name, DocumentTagsId) VALUES ('AssessmentIdentifier:H115D-A', 115401)"));
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "SYSTEM", UserCode = "SYSTEMADMIN" };
+            try
+            {
+                using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost"))
+                using (var tendering = new TenderingServiceClient(new EndpointAddress(host.Url + "/Tendering/TenderingService.svc"), new BasicHttpBinding()))
+                    Assert.IsTrue(tendering.ChangeDocumentConfidentialityStatus(new ChangeDocumentConfidentialityStatusRequestMessage(info) { ProcedureRequestUniqueIdentifier = "H115D-REQ",
+                        ProcedureReplyUniqueIdentifier = "H115D-R", AssessmentUniqueIdentifier = "H115D-A", EnvelopeName = "Proposta", NewConfidentialityStatus = DocumentConfidentialityStatusDataContract.Accepted }).Success);
+                Assert.AreEqual("1 AcceptedConfidentiality:True,AssessmentIdentifier:H115D-A", database.ExecuteScalar(database.GetSqlStringCommand("SELECT CONCAT_WS(' ', "
+                    + "(SELECT GROUP_CONCAT(c.NewConfidentialityStatus) FROM DocumentConfidentialityStatusChange c WHERE c.ContractNoticeDocumentConfidentialityChanges = 115401 AND c.ProcedureReplyUniqueIdentifier = 'H115D-R' AND c.AssessmentUniqueIdentifier = 'H115D-A'), "
+                    + "(SELECT GROUP_CONCAT(t.Name ORDER BY t.Name) FROM Tag t WHERE t.DocumentTagsId = 115401))")));
             }
             finally
             {
