@@ -1618,7 +1618,8 @@ namespace AlneDex.Tests
 
         /// <summary>
         /// Accepting a reply document's confidentiality stores the status change on the request's notice and tags the
-        /// document of the reply's received envelope that carries the assessment's tag AcceptedConfidentiality:True.
+        /// document of the reply's received envelope that carries the assessment's tag AcceptedConfidentiality:True; a
+        /// Denied after it stores that status and rewrites the tag to False, and Accepted again is stored with True.
         /// </summary>
         [Test]
         public void TenderingService_ChangeDocumentConfidentialityStatus_StoresTheChange_AndTagsTheReceivedEnvelopesDocument()
@@ -1637,11 +1638,14 @@ namespace AlneDex.Tests
             {
                 using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost"))
                 using (var tendering = new TenderingServiceClient(new EndpointAddress(host.Url + "/Tendering/TenderingService.svc"), new BasicHttpBinding()))
-                    Assert.IsTrue(tendering.ChangeDocumentConfidentialityStatus(new ChangeDocumentConfidentialityStatusRequestMessage(info) { ProcedureRequestUniqueIdentifier = "H115D-REQ",
-                        ProcedureReplyUniqueIdentifier = "H115D-R", AssessmentUniqueIdentifier = "H115D-A", EnvelopeName = "Proposta", NewConfidentialityStatus = DocumentConfidentialityStatusDataContract.Accepted }).Success);
-                Assert.AreEqual("1 AcceptedConfidentiality:True,AssessmentIdentifier:H115D-A", database.ExecuteScalar(database.GetSqlStringCommand("SELECT CONCAT_WS(' ', "
-                    + "(SELECT GROUP_CONCAT(c.NewConfidentialityStatus) FROM DocumentConfidentialityStatusChange c WHERE c.ContractNoticeDocumentConfidentialityChanges = 115401 AND c.ProcedureReplyUniqueIdentifier = 'H115D-R' AND c.AssessmentUniqueIdentifier = 'H115D-A'), "
-                    + "(SELECT GROUP_CONCAT(t.Name ORDER BY t.Name) FROM Tag t WHERE t.DocumentTagsId = 115401))")));
+                    foreach (var status in new[] { DocumentConfidentialityStatusDataContract.Accepted, DocumentConfidentialityStatusDataContract.Denied, DocumentConfidentialityStatusDataContract.Accepted })
+                    {
+                        Assert.IsTrue(tendering.ChangeDocumentConfidentialityStatus(new ChangeDocumentConfidentialityStatusRequestMessage(info) { ProcedureRequestUniqueIdentifier = "H115D-REQ",
+                            ProcedureReplyUniqueIdentifier = "H115D-R", AssessmentUniqueIdentifier = "H115D-A", EnvelopeName = "Proposta", NewConfidentialityStatus = status }).Success);
+                        Assert.AreEqual((int)status + " AcceptedConfidentiality:" + (status == DocumentConfidentialityStatusDataContract.Accepted) + ",AssessmentIdentifier:H115D-A", database.ExecuteScalar(database.GetSqlStringCommand("SELECT CONCAT_WS(' ', "
+                            + "(SELECT GROUP_CONCAT(c.NewConfidentialityStatus) FROM DocumentConfidentialityStatusChange c WHERE c.ContractNoticeDocumentConfidentialityChanges = 115401 AND c.ProcedureReplyUniqueIdentifier = 'H115D-R' AND c.AssessmentUniqueIdentifier = 'H115D-A'), "
+                            + "(SELECT GROUP_CONCAT(t.Name ORDER BY t.Name) FROM Tag t WHERE t.DocumentTagsId = 115401))")));
+                    }
             }
             finally
             {

@@ -16,7 +16,9 @@ namespace Fenlalio.CommonLibrary.Entities.Documents
         [NonSerialized]
         private static TagRepository repository;
 
-        public string Name { get; set; }
+        private string _Name;
+
+        public virtual string Name { get { return _Name; } set { if (!CompareProperty(_Name, value)) { AddPersistenceValue("Name", _Name); _Name = value; } } }
 
         public long? DocumentTagsId { get; set; }
 
