@@ -815,14 +815,15 @@ namespace AlneDex.Tests
         }
 
         /// <summary>
-        /// GetMessageById answers a stored message with its attachment.
+        /// GetMessageById answers a stored message, with its subject, type, reference, PPIs and AddQuestions, and its attachment.
         /// </summary>
         [Test]
         public void TenderingService_GetMessageById_AnswersTheMessageWithItsAttachment()
         {
             Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
             const string clean = "DELETE FROM Message WHERE Id = 115101; DELETE FROM Document WHERE Id = 115101";
-            database.ExecuteNonQuery(database.GetSqlStringCommand(clean + "; INSERT INTO Message (Id, UniqueIdentifier) VALUES (115101, 'b1150000-0000-0000-0000-000000000101');"
+            database.ExecuteNonQuery(database.GetSqlStringCommand(clean + "; INSERT INTO Message (Id, UniqueIdentifier, Subject, MessageType, ObjectReference, BuyerPPI, SupplierPPI, AddQuestions) "
+                + "VALUES (115101, 'b1150000-0000-0000-0000-000000000101', 'H118D subject', 12, 'H118D-REF', 'H118D-BPPI', 'H118D-SPPI', 1);"
                 + "INSERT INTO Document (Id, Description, State, MessageAttachmentsId) VALUES (115101, 'H115A attachment', 2, 115101)"));
             var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "H115A-B", UserCode = "H115A-U" };
             try
@@ -832,6 +833,8 @@ namespace AlneDex.Tests
                 {
                     var answer = tendering.GetMessageById(new GetMessageByIdRequestMessage(info) { MessageId = 115101 });
                     Assert.AreEqual(new Guid("b1150000-0000-0000-0000-000000000101"), answer.Message.UniqueIdentifier);
+                    Assert.AreEqual("H118D subject Negotiation H118D-REF H118D-BPPI H118D-SPPI True", string.Join(" ", answer.Message.Subject, answer.Message.MessageType,
+                        answer.Message.ObjectReference, answer.Message.BuyerPPI, answer.Message.SupplierPPI, answer.Message.AddQuestions));
                     Assert.AreEqual("115101 H115A attachment", string.Join(", ", answer.MessageAttachments.Select(d => d.Id + " " + d.Description)));
                 }
             }
@@ -878,14 +881,15 @@ namespace AlneDex.Tests
         /// <summary>
         /// The messages that SendPublicMessageToContractNotice (its attachment stored before the message) and
         /// AddMessageToContractNotice (a new attachment) put on a notice are stored with their attachments: GetPublicMessageById
-        /// answers each one's attachment with its file's name and archive id and the file.
+        /// answers each one's attachment with its file's name and archive id and the file, also the file record that storing an
+        /// attachment sent with a name and archive id and no file makes.
         /// </summary>
         [Test]
         public void TenderingService_SendAndAddPublicMessageToContractNotice_StoreTheAttachmentsThatGetPublicMessageByIdAnswersWithTheirFile()
         {
             Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
             const string clean = "DELETE FROM Document WHERE Description = 'H115A-S attachment'; DELETE FROM ContractNoticePublicMessages WHERE OwnerId = 115301; "
-                + "DELETE FROM Message WHERE Subject = 'H115A-S'; DELETE FROM ContractNotice WHERE Id = 115301; DELETE FROM File WHERE Id IN (115301, 115302); "
+                + "DELETE FROM Message WHERE Subject = 'H115A-S'; DELETE FROM ContractNotice WHERE Id = 115301; DELETE FROM File WHERE Id IN (115301, 115302) OR FileId = 'H118D-F1'; "
                 + "DELETE q FROM OutboxQueue q JOIN OutboxItem o ON o.Id = q.OutboxItemId WHERE o.CompanyCode = 'H115A-B'; DELETE FROM OutboxItem WHERE CompanyCode = 'H115A-B'";
             database.ExecuteNonQuery(database.GetSqlStringCommand(clean + "; INSERT INTO ContractNotice (Id, UniqueIdentifier, RequestUniqueIdentifier) VALUES (115301, 'H115A-CN3', 'H115A-R3');"
                 + "INSERT INTO File (Id, FileId, Name, State) VALUES (115301, 'H115A-F3', 'h115a-send.pdf', 1), (115302, 'H115A-F4', 'h115a-add.pdf', 1)"));
@@ -903,10 +907,15 @@ namespace AlneDex.Tests
                         PublicMessage = message("b1150000-0000-0000-0000-000000000301"), Attachments = attachment(115301, "h115a-send.pdf") }).Success);
                     Assert.IsTrue(tendering.AddMessageToContractNotice(new AddMessageToContractNoticeRequestMessage(info) { ProcedureRequestUniqueIdentifier = "H115A-R3",
                         PublicMessage = message("b1150000-0000-0000-0000-000000000302"), Attachments = attachment(115302, "h115a-add.pdf") }).Success);
+                    Assert.IsTrue(tendering.SendPublicMessageToContractNotice(new SendPublicMessageToContractNoticeRequestMessage(info) { RequestUniqueIdentifier = "H115A-R3",
+                        PublicMessage = message("b1180000-0000-0000-0000-000000000d01"), Attachments = new CustomListDataContract<DocumentDataContract> { new DocumentDataContract {
+                            Description = "H115A-S attachment", Name = "h118d-send.pdf", FileId = "H118D-F1", KeyLocation = "Private" } } }).Success);
                     Func<string, string> attachments = guid => string.Join(", ", tendering.GetPublicMessageById(new GetPublicMessageByIdRequestMessage(info) { MessageId = Convert.ToInt64(
                         database.ExecuteScalar(database.GetSqlStringCommand("SELECT Id FROM Message WHERE UniqueIdentifier = '" + guid + "'"))) }).MessageAttachments.Select(d => d.Name + " " + d.FileId + " " + d.File.Id));
                     Assert.AreEqual("h115a-send.pdf H115A-F3 115301", attachments("b1150000-0000-0000-0000-000000000301"));
                     Assert.AreEqual("h115a-add.pdf H115A-F4 115302", attachments("b1150000-0000-0000-0000-000000000302"));
+                    Assert.AreEqual("h118d-send.pdf H118D-F1 " + database.ExecuteScalar(database.GetSqlStringCommand("SELECT Id FROM File WHERE FileId = 'H118D-F1'")),
+                        attachments("b1180000-0000-0000-0000-000000000d01"));
                 }
             }
             finally

@@ -36,6 +36,14 @@ namespace Fenlalio.CommonLibrary.Entities.Documents
             Database.AddInParameter(command, "Id", DbType.Int64, entity.Id);
         }
 
+        /// <summary>A new document given a file id or name but no file keeps the file record DocumentInsert makes for it.</summary>
+        public override void Insert(Document entity)
+        {
+            base.Insert(entity);
+            if (entity.FileRefId == null && (entity.FileId ?? entity.Name) != null && (entity.FileRefId = GetById(entity.Id).FileRefId) != null)
+                entity.File = new File { Id = entity.FileRefId.Value };
+        }
+
         /// <summary>A new document's tags are stored on it.</summary>
         protected override void InsertChildren(Document entity)
         {

@@ -55,6 +55,14 @@ namespace Fenlalio.CommonLibrary.Entities.Messages
                 message.UniqueIdentifier = GetGuid(dr, "UniqueIdentifier");
             if (DataRecordValues.HasColumn(dr, "MessageDate") && !dr.IsDBNull(dr.GetOrdinal("MessageDate")))
                 message.MessageDate = GetDateTime(dr, "MessageDate");
+            if (DataRecordValues.HasColumn(dr, "Subject") && !dr.IsDBNull(dr.GetOrdinal("Subject")))
+                message.Subject = GetString(dr, "Subject");
+            if (DataRecordValues.HasColumn(dr, "MessageType") && !dr.IsDBNull(dr.GetOrdinal("MessageType")))
+                message.MessageType = (MessageTypeEnum)GetInt32(dr, "MessageType");
+            if (DataRecordValues.HasColumn(dr, "ObjectReference") && !dr.IsDBNull(dr.GetOrdinal("ObjectReference")))
+                message.ObjectReference = GetString(dr, "ObjectReference");
+            if (DataRecordValues.HasColumn(dr, "SupplierPPI") && !dr.IsDBNull(dr.GetOrdinal("SupplierPPI")))
+                message.SupplierPPI = GetString(dr, "SupplierPPI");
         }
     }
 }

@@ -10,7 +10,7 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Messages
     /// </summary>
     public static class MessagesServiceAdapter
     {
-        /// <summary>The contract of a message with its recipients; null for null.</summary>
+        /// <summary>The contract of a message with its subject, type, reference, PPIs and recipients; null for null.</summary>
         public static MessageDataContract Transform(Message message)
         {
             if (message == null)
@@ -23,6 +23,12 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Messages
                 UniqueIdentifier = message.UniqueIdentifier,
                 SentByCompanyCode = message.SentByCompanyCode,
                 MessageDate = message.MessageDate,
+                Subject = message.Subject,
+                MessageType = Transform(message.MessageType),
+                ObjectReference = message.ObjectReference,
+                BuyerPPI = message.BuyerPPI,
+                SupplierPPI = message.SupplierPPI,
+                AddQuestions = message.AddQuestions,
                 Recipients = new CustomListDataContract<MessageRecipientDataContract>(message.Recipients.Select(recipient => new MessageRecipientDataContract
                 {
                     MessageBoxUniqueIdentifier = recipient.MessageBoxUniqueIdentifier,
