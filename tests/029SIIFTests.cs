@@ -37,7 +37,7 @@ namespace AlneDex.Tests
 
         // A self-signed RSA certificate with its private key, made with BouncyCastle (Mono lacks
         // a working CertificateRequest for net48 callers).
-        private static X509Certificate2 NewCertificate(string name)
+        internal static X509Certificate2 NewCertificate(string name)
         {
             var random = new SecureRandom();
             var keys = new RsaKeyPairGenerator();

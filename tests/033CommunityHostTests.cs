@@ -1244,6 +1244,49 @@ namespace AlneDex.Tests
         }
 
         /// <summary>
+        /// UserRegister with the certificate PreValidateCertificate answered for a real (self-signed) certificate, which a
+        /// recognized certificate of the test knows, stores it with its bytes and a certificate access: the sign-in's
+        /// GetUserAccessByCertificateThumbprint with its thumbprint and bytes answers that access, UserAccessGetByUserCode reads
+        /// it as Certificate, and RemoveUserAccess by the thumbprint leaves no access, certificate or password row of it.
+        /// </summary>
+        [Test]
+        public void UsersService_UserRegister_WithAPreValidatedCertificate_StoresACertificateAccessThatItsSignInFinds_AndRemoveUserAccessDeletesIt()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            var certificate = SIIFTests.NewCertificate("H118C");
+            const string clean = "DELETE p FROM Password p JOIN UserAccess a ON a.Id = p.UserAccess WHERE a.Code = 'H118CU1'; DELETE FROM UserAccess WHERE Code = 'H118CU1'; "
+                + "DELETE FROM BusinessCertificate WHERE Subject = 'CN=H118C'; DELETE c FROM Contact c JOIN `User` u ON u.Id = c.UserContact WHERE u.Code = 'H118CU1'; "
+                + "DELETE FROM TermsOfUseLog WHERE UserCode = 'H118CU1'; DELETE FROM `User` WHERE Code = 'H118CU1'; DELETE FROM RecognizedCertificateIssuers WHERE Id = 118301; DELETE FROM RecognizedCertificate WHERE Id = 118301";
+            database.ExecuteNonQuery(database.GetSqlStringCommand(clean + "; INSERT INTO RecognizedCertificate (Id, Reference, ActivationState, AuthenticateUser, RegisterUser) VALUES (118301, 'H118C', 1, 1, 1); "
+                + "INSERT INTO RecognizedCertificateIssuers (Id, Issuer, IssuerCertificate, RecognizedCertificateCertificateIssuers) VALUES (118301, 'CN=H118C', x'" + BitConverter.ToString(certificate.RawData).Replace("-", "") + "', 118301)"));
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "SYSTEM", UserCode = "SYSTEM" };
+            var user = new UserDataContract { Code = "H118CU1", DisplayName = "Rita H118C", Contact = new AlneDex.Services.Community.Contracts.Common.ContactDataContract { EmailAddress = "rita@h118c.test" },
+                UsersAccess = new UserAccessCUDListDataContract { NewEntities = new CustomListDataContract<UserAccessCreateDataContract> {
+                    new UserAccessCreateDataContract { UserName = "h118c.rita", Password = new byte[] { 1 }, ConfirmationGuid = Guid.NewGuid(), AccessType = AccessTypesDataContract.Username } } } };
+            try
+            {
+                using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost"))
+                using (var certificates = new AlneDex.Services.Community.Contracts.Certificatekb.CertificatekbServiceClient(new EndpointAddress(host.Url + "/Certificatekb/CertificatekbService.svc"), new BasicHttpBinding()))
+                using (var users = new UsersServiceClient(new EndpointAddress(host.Url + "/Users/UsersService.svc"), new BasicHttpBinding()))
+                {
+                    var preValidated = certificates.PreValidateCertificate(new AlneDex.Services.Community.Contracts.Certificatekb.PreValidateCertificateRequestMessage(info) { CertificateData = certificate.RawData }).Certificate;
+                    Assert.AreEqual("SUCCESS", users.UserRegister(new UserRegisterRequestMessage(info) { UserToRegister = user, TermsOfUseVersionId = 118, BusinessCertificate = preValidated }).Result);
+                    var access = users.GetUserAccessByCertificateThumbprint(new GetUserAccessByCertificateThumbprintRequestMessage(info) { Thumbprint = certificate.Thumbprint, Certificate = certificate.RawData }).QueryResult;
+                    Assert.AreEqual("H118CU1", access?.Code);
+                    Assert.AreEqual(AccessTypesDataContract.Certificate, users.UserAccessGetByUserCode(new UserAccessGetByUserCodeRequestMessage(info) {
+                        QueryParameters = new UserAccessGetByUserCodeQueryParametersDataContract { Code = "H118CU1" } }).QueryResult.Single(a => a.Id == access.Id).AccessType);
+                    Assert.IsTrue(users.RemoveUserAccess(new RemoveUserAccessRequestMessage(info) { Thumbprint = certificate.Thumbprint }).Success);
+                    Assert.AreEqual("0 0 0", database.ExecuteScalar(database.GetSqlStringCommand("SELECT CONCAT_WS(' ', (SELECT COUNT(*) FROM UserAccess WHERE Id = " + access.Id + "), "
+                        + "(SELECT COUNT(*) FROM BusinessCertificate WHERE Subject = 'CN=H118C'), (SELECT COUNT(*) FROM Password WHERE UserAccess = " + access.Id + "))")));
+                }
+            }
+            finally
+            {
+                database.ExecuteNonQuery(database.GetSqlStringCommand(clean));
+            }
+        }
+
+        /// <summary>
         /// The active members by name of a company registered through the host (on 8081): its member, with no ID card, and
         /// not a user whose membership of it is cancelled; an unknown company code answers none.
         /// </summary>

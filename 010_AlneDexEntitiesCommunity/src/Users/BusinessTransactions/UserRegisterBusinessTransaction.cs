@@ -56,6 +56,7 @@ namespace AlneDex.Entities.Community.Users.BusinessTransactions
                             {
                                 UserAccess certificateUserAccess = new UserAccess()
                                 {
+                                    AccessType = AccessTypesEnum.Certificate,
                                     Certificate = Input.BusinessCertificate,
                                     ConfirmationGuid = Guid.NewGuid(),
                                     IsConfirmed = false,

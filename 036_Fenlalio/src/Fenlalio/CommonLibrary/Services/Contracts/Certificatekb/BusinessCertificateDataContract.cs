@@ -36,5 +36,9 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Certificatekb
         /// <summary>Whether its sign-in asks for a password too.</summary>
         [DataMember]
         public bool? RequiresPassword { get; set; }
+
+        /// <summary>The certificate's bytes, which its sign-in is checked against.</summary>
+        [DataMember]
+        public byte[] BinaryData { get; set; }
     }
 }

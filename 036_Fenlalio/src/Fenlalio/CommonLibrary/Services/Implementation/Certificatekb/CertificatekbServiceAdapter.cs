@@ -7,7 +7,7 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Certificatekb
     /// <summary>Maps the framework's certificate entities to their contracts.</summary>
     public class CertificatekbServiceAdapter : ServiceAdapterBase
     {
-        /// <summary>The certificate contract carries the identity and version, what the sign-in checks, its thumbprint, validity dates and password need; null for null.</summary>
+        /// <summary>The certificate contract carries the identity and version, what the sign-in checks, its thumbprint, validity dates, password and bytes need; null for null.</summary>
         public static BusinessCertificateDataContract Transform(BusinessCertificate certificate)
         {
             if (certificate == null)
@@ -22,6 +22,7 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Certificatekb
             dc.ValidFrom = certificate.ValidFrom;
             dc.ValidTo = certificate.ValidTo;
             dc.RequiresPassword = certificate.RequiresPassword;
+            dc.BinaryData = certificate.BinaryData;
             SOAAdapter.SetAuditFieldsInDataContract(certificate, dc);
             return dc;
         }
@@ -31,7 +32,7 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Certificatekb
             return dc == null ? null : new BusinessCertificate { InternalUID = dc.InternalUID, IsRecognized = dc.IsRecognized,
                 Validity = (ValidityEnum)System.Enum.Parse(typeof(ValidityEnum), dc.Validity.ToString()),
                 LoginWithCertificateWithoutProperValidation = dc.LoginWithCertificateWithoutProperValidation, NoCRLorOCSP = dc.NoCRLorOCSP.GetValueOrDefault(),
-                ThumbPrint = dc.ThumbPrint, ValidFrom = dc.ValidFrom, ValidTo = dc.ValidTo, RequiresPassword = dc.RequiresPassword };
+                ThumbPrint = dc.ThumbPrint, ValidFrom = dc.ValidFrom, ValidTo = dc.ValidTo, RequiresPassword = dc.RequiresPassword, BinaryData = dc.BinaryData };
         }
     }
 }
