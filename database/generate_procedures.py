@@ -417,7 +417,10 @@ class Writer:
             if not c:
                 ends = sorted((c for c in cols if len(c) >= 3 and r.lower().endswith(c.lower()) and r[:-len(c)] in e.name),
                               key=len, reverse=True)
-                c = ends[0] if ends else ('Id' if r.endswith('Id') and r[:-2] and r[:-2] in e.name else None)
+                # (<Other>Id of another entity whose name the entity's begins with: its reference column to it.)
+                refs = [x for x in cols if r.endswith('Id') and r[:-2] != e.name and r[:-2] in self.entities
+                        and x.startswith(r[:-2]) and x != r[:-2] and e.columns.get(x) == 'BIGINT']
+                c = ends[0] if ends else refs[0] if len(refs) == 1 else ('Id' if r.endswith('Id') and r[:-2] and r[:-2] in e.name else None)
             c = c or self.alias(e, result, r)
             ref = None if c else self.referenced(e, r)
             names.append('%s AS %s' % ('t.' + q(c) if c else '(SELECT r.%s FROM %s r WHERE r.%s = t.%s%s)' % (

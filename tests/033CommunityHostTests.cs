@@ -1254,7 +1254,7 @@ namespace AlneDex.Tests
 
         /// <summary>
         /// UserRegister with the certificate PreValidateCertificate answered for a real (self-signed) certificate, which a
-        /// recognized certificate of the test knows, stores it with its bytes and a certificate access: the sign-in's
+        /// recognized certificate of the test knows by an issuer row of another id, stores it with its bytes and a certificate access: the sign-in's
         /// GetUserAccessByCertificateThumbprint with its thumbprint and bytes answers that access, UserAccessGetByUserCode reads
         /// it as Certificate, and RemoveUserAccess by the thumbprint leaves no access, certificate or password row of it.
         /// </summary>
@@ -1265,9 +1265,9 @@ namespace AlneDex.Tests
             var certificate = SIIFTests.NewCertificate("H118C");
             const string clean = "DELETE p FROM Password p JOIN UserAccess a ON a.Id = p.UserAccess WHERE a.Code = 'H118CU1'; DELETE FROM UserAccess WHERE Code = 'H118CU1'; "
                 + "DELETE FROM BusinessCertificate WHERE Subject = 'CN=H118C'; DELETE c FROM Contact c JOIN `User` u ON u.Id = c.UserContact WHERE u.Code = 'H118CU1'; "
-                + "DELETE FROM TermsOfUseLog WHERE UserCode = 'H118CU1'; DELETE FROM `User` WHERE Code = 'H118CU1'; DELETE FROM RecognizedCertificateIssuers WHERE Id = 118301; DELETE FROM RecognizedCertificate WHERE Id = 118301";
+                + "DELETE FROM TermsOfUseLog WHERE UserCode = 'H118CU1'; DELETE FROM `User` WHERE Code = 'H118CU1'; DELETE FROM RecognizedCertificateIssuers WHERE Id = 118302; DELETE FROM RecognizedCertificate WHERE Id = 118301";
             database.ExecuteNonQuery(database.GetSqlStringCommand(clean + "; INSERT INTO RecognizedCertificate (Id, Reference, ActivationState, AuthenticateUser, RegisterUser) VALUES (118301, 'H118C', 1, 1, 1); "
-                + "INSERT INTO RecognizedCertificateIssuers (Id, Issuer, IssuerCertificate, RecognizedCertificateCertificateIssuers) VALUES (118301, 'CN=H118C', x'" + BitConverter.ToString(certificate.RawData).Replace("-", "") + "', 118301)"));
+                + "INSERT INTO RecognizedCertificateIssuers (Id, Issuer, IssuerCertificate, RecognizedCertificateCertificateIssuers) VALUES (118302, 'CN=H118C', x'" + BitConverter.ToString(certificate.RawData).Replace("-", "") + "', 118301)"));
             var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "SYSTEM", UserCode = "SYSTEM" };
             var user = new UserDataContract { Code = "H118CU1", DisplayName = "Rita H118C", Contact = new AlneDex.Services.Community.Contracts.Common.ContactDataContract { EmailAddress = "rita@h118c.test" },
                 UsersAccess = new UserAccessCUDListDataContract { NewEntities = new CustomListDataContract<UserAccessCreateDataContract> {
