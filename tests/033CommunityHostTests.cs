@@ -1650,6 +1650,109 @@ namespace AlneDex.Tests
         }
 
         /// <summary>
+        /// A replies list's package as the marketplace's PublishRepliesList exports it (binary, into the host's archive, whose
+        /// root 033's Web.config leaves at the default): one item per reply identifier, each with an envelope of two documents,
+        /// the first with the receipt given; answers the package's id.
+        /// </summary>
+        private static string StoreRepliesListPackage(Fenlalio.CommonLibrary.Entities.Vortalreceiver.FenlalioReceipt receipt, params string[] replies)
+        {
+            var list = new Fenlalio.CommonLibrary.Entities.Vortalreceiver.PublishListData();
+            foreach (string reply in replies)
+            {
+                var documents = new Fenlalio.CommonLibrary.Entities.EntityList<Fenlalio.CommonLibrary.Entities.Documents.Document> {
+                    new Fenlalio.CommonLibrary.Entities.Documents.Document { FileId = reply + "-D1", Name = reply + "-1.pdf" },
+                    new Fenlalio.CommonLibrary.Entities.Documents.Document { FileId = reply + "-D2", Name = reply + "-2.pdf" } };
+                list.PublishListDataItems.Add(new Fenlalio.CommonLibrary.Entities.Vortalreceiver.PublishListDataItem { ReplyUniqueIdentifier = reply, FenlalioReceipts = receipt,
+                    Envelopes = new Fenlalio.CommonLibrary.Entities.EntityList<Fenlalio.CommonLibrary.Entities.Vortalreceiver.Envelope> {
+                        new Fenlalio.CommonLibrary.Entities.Vortalreceiver.Envelope { Name = reply + " Proposta", Documents = documents } } });
+                receipt = null;
+            }
+            var stream = new System.IO.MemoryStream();
+            list.SerializeToBinary(stream);
+            string id = "PublishData." + Guid.NewGuid();
+            string folder = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "AlneDexArchive", "nie");
+            System.IO.Directory.CreateDirectory(folder);
+            System.IO.File.WriteAllBytes(System.IO.Path.Combine(folder, id), stream.GetBuffer());
+            return id;
+        }
+
+        private const string RepliesListRows = "INSERT INTO ContractNotice (Id, UniqueIdentifier, RequestUniqueIdentifier) VALUES (118101, 'H118A-CN', 'H118A-REQ');"
+            + "INSERT INTO ProcedureBiddersRepliesList (Id, ContractNoticeBiddersRepliesList, ListVersion) VALUES (118101, 118101, 1);"
+            + "INSERT INTO ProcedureBiddersRepliesListItem (Id, ProcedureBiddersRepliesListBiddersRepliesList, ReplyUniqueIdentifier) VALUES (118101, 118101, 'H118A-R1'), (118102, 118101, 'H118A-R2')";
+
+        private const string RepliesListClean = "DELETE d, f FROM Document d JOIN File f ON f.Id = d.FileRefId WHERE f.FileId LIKE 'H118A-%'; "
+            + "DELETE e FROM Envelope e JOIN ProcedureBiddersRepliesListItemReceivedEnvelopes l ON l.ItemId = e.Id WHERE l.OwnerId IN (118101, 118102); "
+            + "DELETE FROM ProcedureBiddersRepliesListItemReceivedEnvelopes WHERE OwnerId IN (118101, 118102); DELETE FROM FenlalioReceiptAttachment WHERE ItemUniqueIdentifier LIKE 'H118A-%'; "
+            + "DELETE FROM FenlalioReceipt WHERE UniqueIdentifier LIKE 'H118A-%'; DELETE FROM ContractNoticeReceipts WHERE OwnerId = 118101; DELETE FROM ContractNotice WHERE Id = 118101; "
+            + "DELETE FROM ProcedureBiddersRepliesList WHERE Id = 118101; DELETE FROM ProcedureBiddersRepliesListItem WHERE Id IN (118101, 118102)";
+
+        /// <summary>
+        /// Publishing a replies list from the marketplace's package stores each item's envelope with its name and documents,
+        /// and the submission receipt with its documents and its attachment pointed at the stored document it names.
+        /// </summary>
+        [Test]
+        public void TenderingService_PublishRepliesList_StoresTheItemsEnvelopesWithTheirDocuments_AndTheReceiptWithItsAttachedDocument()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            database.ExecuteNonQuery(database.GetSqlStringCommand(RepliesListClean + "; " + RepliesListRows));
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "SYSTEM", UserCode = "SYSTEMADMIN" };
+            var receipt = new Fenlalio.CommonLibrary.Entities.Vortalreceiver.FenlalioReceipt { UniqueIdentifier = "H118A-SR", ReceiptEvent = Fenlalio.CommonLibrary.Entities.Vortalreceiver.ReceiptEventEnum.Submission };
+            receipt.Documents.Add(new Fenlalio.CommonLibrary.Entities.Documents.Document { FileId = "H118A-SD1", Name = "recibo-1.pdf" });
+            receipt.Documents.Add(new Fenlalio.CommonLibrary.Entities.Documents.Document { FileId = "H118A-SD2", Name = "recibo-2.pdf" });
+            receipt.Attachments.Add(new Fenlalio.CommonLibrary.Entities.Vortalreceiver.FenlalioReceiptAttachment { AttachmentType = Fenlalio.CommonLibrary.Entities.Vortalreceiver.AttachmentTypeEnum.Document, ItemUniqueIdentifier = "H118A-SD2", Name = "recibo-2.pdf" });
+            string package = StoreRepliesListPackage(receipt.Clone(true), "H118A-R1", "H118A-R2");
+            var noticeReceipt = new System.IO.MemoryStream();
+            new Fenlalio.CommonLibrary.Entities.Vortalreceiver.FenlalioReceipt { UniqueIdentifier = "H118A-NR", ReceiptEvent = Fenlalio.CommonLibrary.Entities.Vortalreceiver.ReceiptEventEnum.Event }.SerializeToXml(noticeReceipt);
+            string receiptFile = new AlneDex.Archive.Client.ClientArchive(System.IO.Path.Combine(System.IO.Path.GetTempPath(), "AlneDexArchive")).StoreTempFileFromByteArr("receipt.xml", noticeReceipt.ToArray(), "SYSTEMADMIN", "SYSTEM");
+            System.Diagnostics.Process search = CommonBusinessEntitiesTests.StartStandIn("ElasticSearchServer.exe", 9200);
+            try
+            {
+                using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost"))
+                using (var tendering = new TenderingServiceClient(new EndpointAddress(host.Url + "/Tendering/TenderingService.svc"), new BasicHttpBinding()))
+                {
+                    var response = tendering.PublishRepliesList(new PublishRepliesListRequestMessage(info) { ContractNoticeUniqueIdentifier = "H118A-CN", ArchiveUniqueIdentifier = package, ReceiptFileId = receiptFile });
+                    Assert.IsTrue(response.Success, response.ErrorMessage);
+                }
+                Assert.AreEqual("H118A-R1 Proposta: H118A-R1-1.pdf,H118A-R1-2.pdf | H118A-R2 Proposta: H118A-R2-1.pdf,H118A-R2-2.pdf", database.ExecuteScalar(database.GetSqlStringCommand(
+                    "SELECT GROUP_CONCAT(CONCAT(e.Name, ': ', (SELECT GROUP_CONCAT(f.Name ORDER BY d.PersistOrder) FROM Document d JOIN File f ON f.Id = d.FileRefId WHERE d.EnvelopeDocumentsId = e.Id)) ORDER BY i.Id SEPARATOR ' | ') "
+                    + "FROM ProcedureBiddersRepliesListItem i JOIN ProcedureBiddersRepliesListItemReceivedEnvelopes l ON l.OwnerId = i.Id JOIN Envelope e ON e.Id = l.ItemId WHERE i.Id IN (118101, 118102)")));
+                Assert.AreEqual("H118A-SR recibo-2.pdf H118A-SD2 recibo-1.pdf,recibo-2.pdf", database.ExecuteScalar(database.GetSqlStringCommand("SELECT CONCAT_WS(' ', r.UniqueIdentifier, a.Name, f.FileId, "
+                    + "(SELECT GROUP_CONCAT(g.Name ORDER BY g.FileId) FROM File g WHERE g.FileId LIKE 'H118A-SD%')) FROM ProcedureBiddersRepliesListItem i JOIN FenlalioReceipt r ON r.Id = i.SubmissionReceipt "
+                    + "JOIN FenlalioReceiptAttachment a ON a.FenlalioReceiptId = r.Id JOIN Document d ON d.Id = a.ItemId JOIN File f ON f.Id = d.FileRefId WHERE i.Id = 118101")));
+            }
+            finally
+            {
+                search.Kill();
+                database.ExecuteNonQuery(database.GetSqlStringCommand(RepliesListClean));
+            }
+        }
+
+        /// <summary>
+        /// A package without the list's second reply (its item names another one) answers a fault and publishes nothing: the
+        /// first reply's envelope, stored before the second is looked for, is rolled back with the rest.
+        /// </summary>
+        [Test]
+        public void TenderingService_PublishRepliesList_WithAPackageMissingAReplyOfTheList_StoresNothing()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            database.ExecuteNonQuery(database.GetSqlStringCommand(RepliesListClean + "; " + RepliesListRows));
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "SYSTEM", UserCode = "SYSTEMADMIN" };
+            string package = StoreRepliesListPackage(null, "H118A-R1", "H118A-RX");
+            try
+            {
+                using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost"))
+                using (var tendering = new TenderingServiceClient(new EndpointAddress(host.Url + "/Tendering/TenderingService.svc"), new BasicHttpBinding()))
+                    Assert.Catch<FaultException>(() => tendering.PublishRepliesList(new PublishRepliesListRequestMessage(info) { ContractNoticeUniqueIdentifier = "H118A-CN", ArchiveUniqueIdentifier = package }));
+                Assert.AreEqual(0L, database.ExecuteScalar(database.GetSqlStringCommand("SELECT (SELECT COUNT(*) FROM Envelope WHERE Name LIKE 'H118A-%') "
+                    + "+ (SELECT COUNT(*) FROM File WHERE FileId LIKE 'H118A-%') + (SELECT COUNT(*) FROM ProcedureBiddersRepliesListItemReceivedEnvelopes WHERE OwnerId IN (118101, 118102))")));
+            }
+            finally
+            {
+                database.ExecuteNonQuery(database.GetSqlStringCommand(RepliesListClean));
+            }
+        }
+
+        /// <summary>
         /// A user's context and the skin waterfall through the host, for a company with an active skin before and after
         /// login: the context answers FenlalioSkin1 (the installation's) before login for an unknown skin code, and the
         /// company's skin after login; GetSkinByWaterfallSteps answers that skin by its code and, after login, by its id. The

@@ -412,6 +412,41 @@ namespace Fenlalio.CommonLibrary.Entities
             PersistOrder = br.ReadInt32();
         }
 
+        /// <summary>A text that may be null: whether it is there, then the text.</summary>
+        protected static void WriteNullableString(BinaryWriter bw, string value)
+        {
+            bw.Write(value != null);
+            if (value != null)
+                bw.Write(value);
+        }
+
+        protected static string ReadNullableString(BinaryReader br)
+        {
+            return br.ReadBoolean() ? br.ReadString() : null;
+        }
+
+        /// <summary>A list of entities: its count, then each entity as SerializeToBinary writes it.</summary>
+        protected static void WriteEntityList<T>(BinaryWriter bw, EntityList<T> list) where T : BaseEntity
+        {
+            bw.Write(list.Count);
+            foreach (T item in list)
+                item.SerializeToBinary(bw);
+        }
+
+        protected static EntityList<T> ReadEntityList<T>(BinaryReader br) where T : BaseEntity, new()
+        {
+            EntityList<T> list = new EntityList<T>();
+            for (int count = br.ReadInt32(); count > 0; count--)
+            {
+                T item = new T();
+                br.ReadInt32();
+                item.DeserializeFromBinary(br);
+                br.ReadInt16();
+                list.Add(item);
+            }
+            return list;
+        }
+
         #endregion
 
         #region XML serialization

@@ -38,6 +38,43 @@ namespace Fenlalio.CommonLibrary.Entities.Documents
                 DocClassificationUI = GetString(dr, "DocClassificationUI");
         }
 
+        /// <summary>Its stored fields, file id and name, as a published replies list carries it.</summary>
+        protected override void SerializeFields(System.IO.BinaryWriter bw)
+        {
+            WriteNullableString(bw, UniqueIdentifier);
+            WriteNullableString(bw, Description);
+            WriteNullableString(bw, KeyLocation);
+            WriteNullableString(bw, Type);
+            bw.Write(Size);
+            bw.Write(UploadedDateTime.ToBinary());
+            bw.Write(IsConfidential.HasValue);
+            if (IsConfidential.HasValue)
+                bw.Write(IsConfidential.Value);
+            bw.Write((int)State);
+            bw.Write(FileRefId.HasValue);
+            if (FileRefId.HasValue)
+                bw.Write(FileRefId.Value);
+            WriteNullableString(bw, FileId);
+            WriteNullableString(bw, Name);
+            base.SerializeFields(bw);
+        }
+
+        protected override void DeserializeFieldsFromBinary(System.IO.BinaryReader br)
+        {
+            UniqueIdentifier = ReadNullableString(br);
+            Description = ReadNullableString(br);
+            KeyLocation = ReadNullableString(br);
+            Type = ReadNullableString(br);
+            Size = br.ReadInt64();
+            UploadedDateTime = System.DateTime.FromBinary(br.ReadInt64());
+            IsConfidential = br.ReadBoolean() ? br.ReadBoolean() : (bool?)null;
+            State = (DocumentStateEnum)br.ReadInt32();
+            FileRefId = br.ReadBoolean() ? br.ReadInt64() : (long?)null;
+            FileId = ReadNullableString(br);
+            Name = ReadNullableString(br);
+            base.DeserializeFieldsFromBinary(br);
+        }
+
         /// <summary>
         /// A copy of the document (file, owners and signatures go with it); as new, it gets a fresh
         /// id and no unique identifier, so it is stored as another document.

@@ -61,5 +61,22 @@ namespace Fenlalio.CommonLibrary.Entities.Vortalreceiver
             if (DataRecordValues.HasColumn(dr, "Description") && !dr.IsDBNull(dr.GetOrdinal("Description")))
                 Description = GetString(dr, "Description");
         }
+
+        /// <summary>Its name, description and documents, as a published replies list carries it.</summary>
+        protected override void SerializeFields(System.IO.BinaryWriter bw)
+        {
+            WriteNullableString(bw, Name);
+            WriteNullableString(bw, Description);
+            WriteEntityList(bw, Documents);
+            base.SerializeFields(bw);
+        }
+
+        protected override void DeserializeFieldsFromBinary(System.IO.BinaryReader br)
+        {
+            Name = ReadNullableString(br);
+            Description = ReadNullableString(br);
+            Documents = ReadEntityList<Document>(br);
+            base.DeserializeFieldsFromBinary(br);
+        }
     }
 }

@@ -38,6 +38,20 @@ namespace Fenlalio.CommonLibrary.Entities.Vortalreceiver
             Database.AddInParameter(command, "Id", DbType.Int64, entity.Id);
         }
 
+        /// <summary>A new envelope's documents are stored on it.</summary>
+        protected override void InsertChildren(Envelope entity)
+        {
+            foreach (Documents.Document document in entity.Documents)
+                document.EnvelopeDocumentsId = entity.Id;
+            Documents.Document.Repository.Save(entity.Documents);
+        }
+
+        /// <summary>A stored envelope's documents are stored with it.</summary>
+        protected override void UpdateChildren(Envelope entity)
+        {
+            InsertChildren(entity);
+        }
+
         /// <summary>The documents of the envelope of that id (its Documents): [dbo].[DocumentByEnvelopeDocuments] with @EnvelopeId.</summary>
         public virtual EntityList<Documents.Document> ByEnvelopeDocuments(long envelopeId)
         {

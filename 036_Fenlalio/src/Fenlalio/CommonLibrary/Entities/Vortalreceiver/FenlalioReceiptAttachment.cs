@@ -20,7 +20,10 @@ namespace Fenlalio.CommonLibrary.Entities.Vortalreceiver
 
         public string ItemUniqueIdentifier { get; set; }
 
-        public long? ItemId { get; set; }
+        private long? itemId;
+
+        /// <summary>The stored item's Id; a change is recorded, so a stored attachment pointed at its item is saved again.</summary>
+        public long? ItemId { get { return itemId; } set { SetValue(ref itemId, value); } }
 
         public string Name { get; set; }
 
@@ -73,6 +76,27 @@ namespace Fenlalio.CommonLibrary.Entities.Vortalreceiver
                 ItemId = GetInt64(dr, "ItemId");
             if (DataRecordValues.HasColumn(dr, "Name") && !dr.IsDBNull(dr.GetOrdinal("Name")))
                 Name = GetString(dr, "Name");
+        }
+
+        /// <summary>Its stored fields, as a published replies list carries it.</summary>
+        protected override void SerializeFields(System.IO.BinaryWriter bw)
+        {
+            bw.Write((int)AttachmentType);
+            WriteNullableString(bw, ItemUniqueIdentifier);
+            bw.Write(ItemId.HasValue);
+            if (ItemId.HasValue)
+                bw.Write(ItemId.Value);
+            WriteNullableString(bw, Name);
+            base.SerializeFields(bw);
+        }
+
+        protected override void DeserializeFieldsFromBinary(System.IO.BinaryReader br)
+        {
+            AttachmentType = (AttachmentTypeEnum)br.ReadInt32();
+            ItemUniqueIdentifier = ReadNullableString(br);
+            ItemId = br.ReadBoolean() ? br.ReadInt64() : (long?)null;
+            Name = ReadNullableString(br);
+            base.DeserializeFieldsFromBinary(br);
         }
     }
 }

@@ -158,5 +158,44 @@ namespace Fenlalio.CommonLibrary.Entities.Vortalreceiver
             if (DataRecordValues.HasColumn(dr, "HashData") && !dr.IsDBNull(dr.GetOrdinal("HashData")))
                 HashData = GetString(dr, "HashData");
         }
+
+        /// <summary>Its stored fields, documents and attachments, as a published replies list carries it.</summary>
+        protected override void SerializeFields(System.IO.BinaryWriter bw)
+        {
+            WriteNullableString(bw, UniqueIdentifier);
+            WriteNullableString(bw, ProcedureUniqueIdentifier);
+            bw.Write((int)ReceiptEvent);
+            bw.Write(DocumentType.HasValue);
+            if (DocumentType.HasValue)
+                bw.Write((int)DocumentType.Value);
+            WriteNullableString(bw, Description);
+            bw.Write(GeneratedTime.ToBinary());
+            WriteNullableString(bw, TimeStampToken);
+            WriteNullableString(bw, CompanyCode);
+            WriteNullableString(bw, DocumentReference);
+            WriteNullableString(bw, DocumentDescription);
+            WriteNullableString(bw, HashData);
+            WriteEntityList(bw, Documents);
+            WriteEntityList(bw, Attachments);
+            base.SerializeFields(bw);
+        }
+
+        protected override void DeserializeFieldsFromBinary(System.IO.BinaryReader br)
+        {
+            UniqueIdentifier = ReadNullableString(br);
+            ProcedureUniqueIdentifier = ReadNullableString(br);
+            ReceiptEvent = (ReceiptEventEnum)br.ReadInt32();
+            DocumentType = br.ReadBoolean() ? (DocumentTypeEnum)br.ReadInt32() : (DocumentTypeEnum?)null;
+            Description = ReadNullableString(br);
+            GeneratedTime = DateTime.FromBinary(br.ReadInt64());
+            TimeStampToken = ReadNullableString(br);
+            CompanyCode = ReadNullableString(br);
+            DocumentReference = ReadNullableString(br);
+            DocumentDescription = ReadNullableString(br);
+            HashData = ReadNullableString(br);
+            Documents = ReadEntityList<Document>(br);
+            Attachments = ReadEntityList<FenlalioReceiptAttachment>(br);
+            base.DeserializeFieldsFromBinary(br);
+        }
     }
 }

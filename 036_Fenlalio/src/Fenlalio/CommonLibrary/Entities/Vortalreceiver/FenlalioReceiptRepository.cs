@@ -4,7 +4,7 @@ using System.Data.Common;
 namespace Fenlalio.CommonLibrary.Entities.Vortalreceiver
 {
     /// <summary>
-    /// Stores the receipts through the [dbo].[FenlalioReceipt...] procedures; the attachments are
+    /// Stores the receipts through the [dbo].[FenlalioReceipt...] procedures; the documents and attachments are
     /// stored with their receipt.
     /// </summary>
     public class FenlalioReceiptRepository : EntityRepository<FenlalioReceipt>
@@ -61,8 +61,10 @@ namespace Fenlalio.CommonLibrary.Entities.Vortalreceiver
             SaveAttachments(entity);
         }
 
+        /// <summary>The receipt's documents are stored first, so that its attachments can be pointed at them.</summary>
         private void SaveAttachments(FenlalioReceipt entity)
         {
+            Documents.Document.Repository.Save(entity.Documents);
             foreach (FenlalioReceiptAttachment attachment in entity.Attachments)
             {
                 attachment.FenlalioReceiptId = entity.Id;
