@@ -1708,7 +1708,7 @@ namespace AlneDex.Tests
         /// <summary>
         /// A replies list's package as the marketplace's PublishRepliesList exports it (binary, into the host's archive, whose
         /// root 033's Web.config leaves at the default): one item per reply identifier, each with an envelope of two documents,
-        /// the first with the receipt given; answers the package's id.
+        /// the first tagged with the reply's assessment, the first item with the receipt given; answers the package's id.
         /// </summary>
         private static string StoreRepliesListPackage(Fenlalio.CommonLibrary.Entities.Vortalreceiver.FenlalioReceipt receipt, params string[] replies)
         {
@@ -1716,7 +1716,7 @@ namespace AlneDex.Tests
             foreach (string reply in replies)
             {
                 var documents = new Fenlalio.CommonLibrary.Entities.EntityList<Fenlalio.CommonLibrary.Entities.Documents.Document> {
-                    new Fenlalio.CommonLibrary.Entities.Documents.Document { FileId = reply + "-D1", Name = reply + "-1.pdf" },
+                    new Fenlalio.CommonLibrary.Entities.Documents.Document { FileId = reply + "-D1", Name = reply + "-1.pdf", Tags = { new Fenlalio.CommonLibrary.Entities.Documents.Tag { Name = "AssessmentIdentifier:" + reply } } },
                     new Fenlalio.CommonLibrary.Entities.Documents.Document { FileId = reply + "-D2", Name = reply + "-2.pdf" } };
                 list.PublishListDataItems.Add(new Fenlalio.CommonLibrary.Entities.Vortalreceiver.PublishListDataItem { ReplyUniqueIdentifier = reply, FenlalioReceipts = receipt,
                     Envelopes = new Fenlalio.CommonLibrary.Entities.EntityList<Fenlalio.CommonLibrary.Entities.Vortalreceiver.Envelope> {
@@ -1736,7 +1736,8 @@ namespace AlneDex.Tests
             + "INSERT INTO ProcedureBiddersRepliesList (Id, ContractNoticeBiddersRepliesList, ListVersion) VALUES (118101, 118101, 1);"
             + "INSERT INTO ProcedureBiddersRepliesListItem (Id, ProcedureBiddersRepliesListBiddersRepliesList, ReplyUniqueIdentifier) VALUES (118101, 118101, 'H118A-R1'), (118102, 118101, 'H118A-R2')";
 
-        private const string RepliesListClean = "DELETE d, f FROM Document d JOIN File f ON f.Id = d.FileRefId WHERE f.FileId LIKE 'H118A-%'; "
+        private const string RepliesListClean = "DELETE t FROM Tag t JOIN Document d ON d.Id = t.DocumentTagsId JOIN File f ON f.Id = d.FileRefId WHERE f.FileId LIKE 'H118A-%'; "
+            + "DELETE FROM DocumentConfidentialityStatusChange WHERE ContractNoticeDocumentConfidentialityChanges = 118101; DELETE d, f FROM Document d JOIN File f ON f.Id = d.FileRefId WHERE f.FileId LIKE 'H118A-%'; "
             + "DELETE e FROM Envelope e JOIN ProcedureBiddersRepliesListItemReceivedEnvelopes l ON l.ItemId = e.Id WHERE l.OwnerId IN (118101, 118102); "
             + "DELETE FROM ProcedureBiddersRepliesListItemReceivedEnvelopes WHERE OwnerId IN (118101, 118102); DELETE FROM FenlalioReceiptAttachment WHERE ItemUniqueIdentifier LIKE 'H118A-%'; "
             + "DELETE FROM FenlalioReceipt WHERE UniqueIdentifier LIKE 'H118A-%'; DELETE FROM ContractNoticeReceipts WHERE OwnerId = 118101; DELETE FROM ContractNotice WHERE Id = 118101; "
@@ -1744,7 +1745,8 @@ namespace AlneDex.Tests
 
         /// <summary>
         /// Publishing a replies list from the marketplace's package stores each item's envelope with its name and documents,
-        /// and the submission receipt with its documents and its attachment pointed at the stored document it names.
+        /// and the submission receipt with its documents and its attachment pointed at the stored document it names; a
+        /// published document's confidentiality is then accepted by its envelope's name and its assessment's tag.
         /// </summary>
         [Test]
         public void TenderingService_PublishRepliesList_StoresTheItemsEnvelopesWithTheirDocuments_AndTheReceiptWithItsAttachedDocument()
@@ -1768,7 +1770,11 @@ namespace AlneDex.Tests
                 {
                     var response = tendering.PublishRepliesList(new PublishRepliesListRequestMessage(info) { ContractNoticeUniqueIdentifier = "H118A-CN", ArchiveUniqueIdentifier = package, ReceiptFileId = receiptFile });
                     Assert.IsTrue(response.Success, response.ErrorMessage);
+                    Assert.IsTrue(tendering.ChangeDocumentConfidentialityStatus(new ChangeDocumentConfidentialityStatusRequestMessage(info) { ProcedureRequestUniqueIdentifier = "H118A-REQ",
+                        ProcedureReplyUniqueIdentifier = "H118A-R2", AssessmentUniqueIdentifier = "H118A-R2", EnvelopeName = "H118A-R2 Proposta", NewConfidentialityStatus = DocumentConfidentialityStatusDataContract.Accepted }).Success);
                 }
+                Assert.AreEqual("AcceptedConfidentiality:True,AssessmentIdentifier:H118A-R2", database.ExecuteScalar(database.GetSqlStringCommand(
+                    "SELECT GROUP_CONCAT(t.Name ORDER BY t.Name) FROM Tag t JOIN Document d ON d.Id = t.DocumentTagsId JOIN File f ON f.Id = d.FileRefId WHERE f.FileId = 'H118A-R2-D1'")));
                 Assert.AreEqual("H118A-R1 Proposta: H118A-R1-1.pdf,H118A-R1-2.pdf | H118A-R2 Proposta: H118A-R2-1.pdf,H118A-R2-2.pdf", database.ExecuteScalar(database.GetSqlStringCommand(
                     "SELECT GROUP_CONCAT(CONCAT(e.Name, ': ', (SELECT GROUP_CONCAT(f.Name ORDER BY d.PersistOrder) FROM Document d JOIN File f ON f.Id = d.FileRefId WHERE d.EnvelopeDocumentsId = e.Id)) ORDER BY i.Id SEPARATOR ' | ') "
                     + "FROM ProcedureBiddersRepliesListItem i JOIN ProcedureBiddersRepliesListItemReceivedEnvelopes l ON l.OwnerId = i.Id JOIN Envelope e ON e.Id = l.ItemId WHERE i.Id IN (118101, 118102)")));

@@ -38,7 +38,7 @@ namespace Fenlalio.CommonLibrary.Entities.Documents
                 DocClassificationUI = GetString(dr, "DocClassificationUI");
         }
 
-        /// <summary>Its stored fields, file id and name, as a published replies list carries it.</summary>
+        /// <summary>Its stored fields, file id, name and tags, as a published replies list carries it.</summary>
         protected override void SerializeFields(System.IO.BinaryWriter bw)
         {
             WriteNullableString(bw, UniqueIdentifier);
@@ -56,6 +56,7 @@ namespace Fenlalio.CommonLibrary.Entities.Documents
                 bw.Write(FileRefId.Value);
             WriteNullableString(bw, FileId);
             WriteNullableString(bw, Name);
+            WriteEntityList(bw, Tags);
             base.SerializeFields(bw);
         }
 
@@ -72,6 +73,7 @@ namespace Fenlalio.CommonLibrary.Entities.Documents
             FileRefId = br.ReadBoolean() ? br.ReadInt64() : (long?)null;
             FileId = ReadNullableString(br);
             Name = ReadNullableString(br);
+            Tags = ReadEntityList<Tag>(br);
             base.DeserializeFieldsFromBinary(br);
         }
 

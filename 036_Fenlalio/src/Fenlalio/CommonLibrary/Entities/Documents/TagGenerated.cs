@@ -81,5 +81,18 @@ namespace Fenlalio.CommonLibrary.Entities.Documents
             if (DataRecordValues.HasColumn(dr, "DocumentTagsId") && !dr.IsDBNull(dr.GetOrdinal("DocumentTagsId")))
                 DocumentTagsId = GetInt64(dr, "DocumentTagsId");
         }
+
+        /// <summary>Its name, as a published replies list carries it on its document.</summary>
+        protected override void SerializeFields(System.IO.BinaryWriter bw)
+        {
+            WriteNullableString(bw, Name);
+            base.SerializeFields(bw);
+        }
+
+        protected override void DeserializeFieldsFromBinary(System.IO.BinaryReader br)
+        {
+            Name = ReadNullableString(br);
+            base.DeserializeFieldsFromBinary(br);
+        }
     }
 }
