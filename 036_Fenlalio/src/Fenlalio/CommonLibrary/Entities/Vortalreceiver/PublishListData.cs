@@ -30,26 +30,13 @@ namespace Fenlalio.CommonLibrary.Entities.Vortalreceiver
 
         protected override void SerializeFields(BinaryWriter bw)
         {
-            bw.Write(PublishListDataItems.Count);
-            foreach (PublishListDataItem item in PublishListDataItems)
-            {
-                item.SerializeToBinary(bw);
-            }
+            WriteEntityList(bw, PublishListDataItems);
             base.SerializeFields(bw);
         }
 
         protected override void DeserializeFieldsFromBinary(BinaryReader br)
         {
-            int count = br.ReadInt32();
-            PublishListDataItems = new EntityList<PublishListDataItem>();
-            for (int i = 0; i < count; i++)
-            {
-                PublishListDataItem item = new PublishListDataItem();
-                br.ReadInt32();
-                item.DeserializeFromBinary(br);
-                ReadEndToken(br);
-                PublishListDataItems.Add(item);
-            }
+            PublishListDataItems = ReadEntityList<PublishListDataItem>(br);
             base.DeserializeFieldsFromBinary(br);
         }
 

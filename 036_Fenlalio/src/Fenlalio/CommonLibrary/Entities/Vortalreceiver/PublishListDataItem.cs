@@ -27,17 +27,9 @@ namespace Fenlalio.CommonLibrary.Entities.Vortalreceiver
 
         protected override void SerializeFields(BinaryWriter bw)
         {
-            bw.Write(ReplyUniqueIdentifier != null);
-            if (ReplyUniqueIdentifier != null)
-            {
-                bw.Write(ReplyUniqueIdentifier);
-            }
+            WriteNullableString(bw, ReplyUniqueIdentifier);
             bw.Write(Position);
-            bw.Write(Envelopes.Count);
-            foreach (Envelope envelope in Envelopes)
-            {
-                envelope.SerializeToBinary(bw);
-            }
+            WriteEntityList(bw, Envelopes);
             bw.Write(FenlalioReceipts != null);
             if (FenlalioReceipts != null)
             {
@@ -48,18 +40,9 @@ namespace Fenlalio.CommonLibrary.Entities.Vortalreceiver
 
         protected override void DeserializeFieldsFromBinary(BinaryReader br)
         {
-            ReplyUniqueIdentifier = br.ReadBoolean() ? br.ReadString() : null;
+            ReplyUniqueIdentifier = ReadNullableString(br);
             Position = br.ReadInt32();
-            int count = br.ReadInt32();
-            Envelopes = new EntityList<Envelope>();
-            for (int i = 0; i < count; i++)
-            {
-                Envelope envelope = new Envelope();
-                br.ReadInt32();
-                envelope.DeserializeFromBinary(br);
-                PublishListData.ReadEndToken(br);
-                Envelopes.Add(envelope);
-            }
+            Envelopes = ReadEntityList<Envelope>(br);
             FenlalioReceipts = null;
             if (br.ReadBoolean())
             {
