@@ -1296,6 +1296,61 @@ namespace AlneDex.Tests
         }
 
         /// <summary>
+        /// The user display screen asks the framework's certificate knowledge base service of the host for each certificate
+        /// access's certificate: a user registered with a pre-validated certificate and given a second one by CreateUserAccess
+        /// answers both (thumbprint, validity dates, bytes); a user with none answers none; an id no row holds answers no certificate
+        /// (the host on 8081, which the screen asks, and the languages of the translator's stand-in).
+        /// </summary>
+        [Test]
+        public void UsersService_InitUserDisplayModel_AnswersTheUsersCertificatesFromTheCertificateKnowledgeBase()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            var certificate = SIIFTests.NewCertificate("H121");
+            const string clean = "DELETE p FROM Password p JOIN UserAccess a ON a.Id = p.UserAccess JOIN `User` u ON u.Id = a.`User` WHERE u.Code IN ('H121U1', 'H121U2'); "
+                + "DELETE a FROM UserAccess a JOIN `User` u ON u.Id = a.`User` WHERE u.Code IN ('H121U1', 'H121U2'); DELETE FROM BusinessCertificate WHERE Subject = 'CN=H121' OR ThumbPrint = 'H121-TP2'; "
+                + "DELETE c FROM Contact c JOIN `User` u ON u.Id = c.UserContact WHERE u.Code IN ('H121U1', 'H121U2'); DELETE FROM TermsOfUseLog WHERE UserCode IN ('H121U1', 'H121U2'); "
+                + "DELETE FROM `User` WHERE Code IN ('H121U1', 'H121U2'); DELETE FROM RecognizedCertificateIssuers WHERE Id = 121302; DELETE FROM RecognizedCertificate WHERE Id = 121301";
+            database.ExecuteNonQuery(database.GetSqlStringCommand(clean + "; INSERT INTO RecognizedCertificate (Id, Reference, ActivationState, AuthenticateUser, RegisterUser) VALUES (121301, 'H121', 1, 1, 1); "
+                + "INSERT INTO RecognizedCertificateIssuers (Id, Issuer, IssuerCertificate, RecognizedCertificateCertificateIssuers) VALUES (121302, 'CN=H121', x'" + BitConverter.ToString(certificate.RawData).Replace("-", "") + "', 121301)"));
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "SYSTEM", UserCode = "SYSTEM" };
+            Func<string, UserDataContract> user = code => new UserDataContract { Code = code, DisplayName = "Vera " + code, Contact = new AlneDex.Services.Community.Contracts.Common.ContactDataContract { EmailAddress = code + "@h121.test" },
+                UsersAccess = new UserAccessCUDListDataContract { NewEntities = new CustomListDataContract<UserAccessCreateDataContract> {
+                    new UserAccessCreateDataContract { UserName = code.ToLower(), Password = new byte[] { 1 }, ConfirmationGuid = Guid.NewGuid(), AccessType = AccessTypesDataContract.Username } } } };
+            var second = new Fenlalio.CommonLibrary.Services.Contracts.Certificatekb.BusinessCertificateDataContract { ThumbPrint = "H121-TP2",
+                ValidFrom = new DateTime(2026, 1, 2), ValidTo = new DateTime(2028, 1, 2), BinaryData = new byte[] { 1, 2, 1 } };
+            string languages = System.IO.Path.Combine(TestContext.CurrentContext.WorkDirectory, "translator-languages-121.xml");
+            System.IO.File.WriteAllText(languages, "<Languages><VerticalLanguage Code='en' Name='English' State='Active' /></Languages>");
+            System.Diagnostics.Process translator = CommonBusinessEntitiesTests.StartStandIn("TranslatorServer.exe", 8074, languages);
+            try
+            {
+                using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost", 8081))
+                using (var certificates = new AlneDex.Services.Community.Contracts.Certificatekb.CertificatekbServiceClient(new EndpointAddress(host.Url + "/Certificatekb/CertificatekbService.svc"), new BasicHttpBinding()))
+                using (var knowledgeBase = new Fenlalio.CommonLibrary.Services.Contracts.Certificatekb.CertificatekbServiceClient(new EndpointAddress(host.Url + "/Certificatekb/CommonCertificatekbService.svc"), new BasicHttpBinding()))
+                using (var users = new UsersServiceClient(new EndpointAddress(host.Url + "/Users/UsersService.svc"), new BasicHttpBinding()))
+                {
+                    var preValidated = certificates.PreValidateCertificate(new AlneDex.Services.Community.Contracts.Certificatekb.PreValidateCertificateRequestMessage(info) { CertificateData = certificate.RawData }).Certificate;
+                    Assert.AreEqual("SUCCESS", users.UserRegister(new UserRegisterRequestMessage(info) { UserToRegister = user("H121U1"), TermsOfUseVersionId = 121, BusinessCertificate = preValidated }).Result);
+                    Assert.AreEqual("SUCCESS", users.UserRegister(new UserRegisterRequestMessage(info) { UserToRegister = user("H121U2"), TermsOfUseVersionId = 121 }).Result);
+                    Assert.IsTrue(users.CreateUserAccess(new CreateUserAccessRequestMessage(info) { UserCode = "H121U1", BusinessCertificate = second }).Success);
+                    Func<string, CustomListDataContract<Fenlalio.CommonLibrary.Services.Contracts.Certificatekb.BusinessCertificateDataContract>> display = code => users.InitUserDisplayModel(new InitUserDisplayModelRequestMessage(info) {
+                        Id = Convert.ToInt64(database.ExecuteScalar(database.GetSqlStringCommand("SELECT Id FROM `User` WHERE Code = '" + code + "'"))) }).CertificatesToDisplay;
+                    var shown = display("H121U1").OrderBy(c => c.ThumbPrint == "H121-TP2").ToList();
+                    Assert.AreEqual(new[] { preValidated.ThumbPrint, "H121-TP2" }, shown.Select(c => c.ThumbPrint).ToArray());
+                    Assert.AreEqual(new[] { preValidated.ValidFrom, second.ValidFrom, preValidated.ValidTo, second.ValidTo }, new[] { shown[0].ValidFrom, shown[1].ValidFrom, shown[0].ValidTo, shown[1].ValidTo });
+                    Assert.AreEqual(certificate.RawData, shown[0].BinaryData);
+                    Assert.AreEqual(second.BinaryData, shown[1].BinaryData);
+                    Assert.AreEqual(0, display("H121U2").Count);
+                    Assert.IsNull(knowledgeBase.BusinessCertificateGetById(new Fenlalio.CommonLibrary.Services.Contracts.Certificatekb.BusinessCertificateGetByIdRequestMessage(info) { Id = 121399 }).QueryResult);
+                }
+            }
+            finally
+            {
+                translator.Kill();
+                database.ExecuteNonQuery(database.GetSqlStringCommand(clean));
+            }
+        }
+
+        /// <summary>
         /// The active members by name of a company registered through the host (on 8081): its member, with no ID card, and
         /// not a user whose membership of it is cancelled; an unknown company code answers none.
         /// </summary>
