@@ -105,8 +105,9 @@ public abstract class EvaluationItemRuleContractGenerated : BaseEntity
 				{
 					if (EvaluationItemRuleContract.repository == null)
 					{
-						EvaluationItemRuleContract.repository = new EvaluationItemRuleContractRepository(EvaluationItemRuleContractGenerated.dataBaseName);
-						EvaluationItemRuleContract.repository.Initialize();
+						EvaluationItemRuleContractRepository newRepository = new EvaluationItemRuleContractRepository(EvaluationItemRuleContractGenerated.dataBaseName);
+						newRepository.Initialize();
+						EvaluationItemRuleContract.repository = newRepository;
 					}
 				}
 			}
@@ -456,11 +457,11 @@ public abstract class EvaluationItemRuleContractGenerated : BaseEntity
 				switch (property)
 				{
 					case "Key":
-						if (!this.GetPersistenceValue("Key").Equals(ent.Key))
+						if (!object.Equals(this.GetPersistenceValue("Key"), ent.Key))
 							return false;
 					break;
 					case "Value":
-						if (!this.GetPersistenceValue("Value").Equals(ent.Value))
+						if (!object.Equals(this.GetPersistenceValue("Value"), ent.Value))
 							return false;
 					break;
 				}
