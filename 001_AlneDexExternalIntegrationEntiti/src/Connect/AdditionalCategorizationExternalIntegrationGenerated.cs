@@ -146,6 +146,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 			if(MainCategory!=null && !configuration.WithoutChilds) { res.MainCategory = MainCategory.Clone(configuration); }
 			if(SupplementaryCategory!=null && !configuration.WithoutChilds) { res.SupplementaryCategory = SupplementaryCategory.Clone(configuration); }
 			res.VersionNumber = VersionNumber;
+			res.Id = Id;
 			if(configuration.MarkAsNew){//build new id and mark as new
 				res.MarkNew();
 				res.Id = BaseExternalIntegrationEntity.GenerateRandomId();
