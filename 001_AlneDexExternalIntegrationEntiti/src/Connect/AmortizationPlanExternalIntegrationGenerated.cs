@@ -761,31 +761,31 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
                     switch (propetyWhichChanged)
                     {
 				        case "AmortizationUpdateValue":
-					        if (!this.GetPersistenceValue("AmortizationUpdateValue").Equals(other.AmortizationUpdateValue))
+					        if (!object.Equals(this.GetPersistenceValue("AmortizationUpdateValue"), other.AmortizationUpdateValue))
 						        return false;
 					        break;
 				        case "AmortizationValue":
-					        if (!this.GetPersistenceValue("AmortizationValue").Equals(other.AmortizationValue))
+					        if (!object.Equals(this.GetPersistenceValue("AmortizationValue"), other.AmortizationValue))
 						        return false;
 					        break;
 				        case "ExpectedInvoiceIssueDate":
-					        if (!this.GetPersistenceValue("ExpectedInvoiceIssueDate").Equals(other.ExpectedInvoiceIssueDate))
+					        if (!object.Equals(this.GetPersistenceValue("ExpectedInvoiceIssueDate"), other.ExpectedInvoiceIssueDate))
 						        return false;
 					        break;
 				        case "ExpectedTotalValue":
-					        if (!this.GetPersistenceValue("ExpectedTotalValue").Equals(other.ExpectedTotalValue))
+					        if (!object.Equals(this.GetPersistenceValue("ExpectedTotalValue"), other.ExpectedTotalValue))
 						        return false;
 					        break;
 				        case "PaymentId":
-					        if (!this.GetPersistenceValue("PaymentId").Equals(other.PaymentId))
+					        if (!object.Equals(this.GetPersistenceValue("PaymentId"), other.PaymentId))
 						        return false;
 					        break;
 				        case "PaymentPlanUpdateValue":
-					        if (!this.GetPersistenceValue("PaymentPlanUpdateValue").Equals(other.PaymentPlanUpdateValue))
+					        if (!object.Equals(this.GetPersistenceValue("PaymentPlanUpdateValue"), other.PaymentPlanUpdateValue))
 						        return false;
 					        break;
 				        case "PaymentPlanValue":
-					        if (!this.GetPersistenceValue("PaymentPlanValue").Equals(other.PaymentPlanValue))
+					        if (!object.Equals(this.GetPersistenceValue("PaymentPlanValue"), other.PaymentPlanValue))
 						        return false;
 					        break;
 				        default:
