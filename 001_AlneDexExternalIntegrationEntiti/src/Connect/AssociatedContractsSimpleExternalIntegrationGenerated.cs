@@ -65,6 +65,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect {
             if ((configuration.CleanParents == true)) {
                 configuration.CleanParents = false;
             }
+            result.Id = this.Id;
             result.Reference = this.Reference;
             result.VersionNumber = this.VersionNumber;
             if ((configuration.MarkAsNew == true)) {
