@@ -458,17 +458,17 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
                     {
                         case "AuctionEndDateTime":
                             {
-                                if (!GetPersistenceValue("AuctionEndDateTime").Equals(e.AuctionEndDateTime)) return false;
+                                if (!object.Equals(GetPersistenceValue("AuctionEndDateTime"), e.AuctionEndDateTime)) return false;
                                 break;
                             }
                         case "AuctionPublishParticipantsDateTime":
                             {
-                                if (!GetPersistenceValue("AuctionPublishParticipantsDateTime").Equals(e.AuctionPublishParticipantsDateTime)) return false;
+                                if (!object.Equals(GetPersistenceValue("AuctionPublishParticipantsDateTime"), e.AuctionPublishParticipantsDateTime)) return false;
                                 break;
                             }
                         case "AuctionStartDateTime":
                             {
-                                if (!GetPersistenceValue("AuctionStartDateTime").Equals(e.AuctionStartDateTime)) return false;
+                                if (!object.Equals(GetPersistenceValue("AuctionStartDateTime"), e.AuctionStartDateTime)) return false;
                                 break;
                             }
                     }
