@@ -112,6 +112,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 				}
 			}
 			entityCopy.VersionNumber = VersionNumber;
+			entityCopy.Id = Id;
 			if (configuration.MarkAsNew)
 			{
 				entityCopy.MarkNew();
