@@ -52,6 +52,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect.BusinessTransactions
                 case ExternalIntegrationAuthenticationStateEnum.Active:
                     if ((eiAuthentication.Password == null && !string.IsNullOrEmpty(Input.Password))
                         || (eiAuthentication.Password != null && string.IsNullOrEmpty(Input.Password))
+                        || eiAuthentication.Password == null
                         || !eiAuthentication.Password.SequenceEqual(EncodePassword(Input.Password)))
                     {
                         Output.Success = false;
