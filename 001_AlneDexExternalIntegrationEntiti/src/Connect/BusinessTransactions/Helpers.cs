@@ -68,6 +68,10 @@ namespace AlneDex.ExternalIntegration.Entities.Connect.BusinessTransactions
 
             //2nd check that company has authorization
             var companyRef = CompanyRef.Repository.GetCompanyRefByLogicalId(currentContext.GetLogicalId()).FirstOrDefault();
+            if (companyRef == null)
+            {
+                return false;
+            }
             {
                 var result = ExternalIntegrationSettings.Repository.ExternalIntegrationSettingsGetByCompanyCodeAndType(
                     new ExternalIntegrationSettingsGetByCompanyCodeAndTypeQueryParameters
