@@ -376,7 +376,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            return unchecked(((this.Code != null ? this.Code.GetHashCode() : 0) * 397) ^ (this.Norm != null ? this.Norm.GetHashCode() : 0));
         }
 
         #region Version 1
