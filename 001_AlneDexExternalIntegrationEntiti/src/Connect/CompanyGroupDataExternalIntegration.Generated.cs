@@ -252,6 +252,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
             resp.IsLeader = IsLeader;
             resp.Percentage = Percentage;
             resp.VersionNumber = VersionNumber;
+            resp.Id = Id;
 
             if (configuration.MarkAsNew)
             {
@@ -694,25 +695,25 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
                     {
                         case "CompanyCode":
                             {
-                                if (!GetPersistenceValue("CompanyCode").Equals(dbEntity.CompanyCode))
+                                if (!object.Equals(GetPersistenceValue("CompanyCode"), dbEntity.CompanyCode))
                                     return false;
                             }
                             break;
                         case "CompanyIdentifier":
                             {
-                                if (!GetPersistenceValue("CompanyIdentifier").Equals(dbEntity.CompanyIdentifier))
+                                if (!object.Equals(GetPersistenceValue("CompanyIdentifier"), dbEntity.CompanyIdentifier))
                                     return false;
                             }
                             break;
                         case "CompanyLocation":
                             {
-                                if (!GetPersistenceValue("CompanyLocation").Equals(dbEntity.CompanyLocation))
+                                if (!object.Equals(GetPersistenceValue("CompanyLocation"), dbEntity.CompanyLocation))
                                     return false;
                             }
                             break;
                         case "CompanyName":
                             {
-                                if (!GetPersistenceValue("CompanyName").Equals(dbEntity.CompanyName))
+                                if (!object.Equals(GetPersistenceValue("CompanyName"), dbEntity.CompanyName))
                                     return false;
                             }
                             break;
