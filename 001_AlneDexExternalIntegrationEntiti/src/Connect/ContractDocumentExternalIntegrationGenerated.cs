@@ -698,22 +698,22 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
                 switch(dirtyProperty)
 					{
 					case "ChargeBidders":
-						if(!this.GetPersistenceValue("ChargeBidders").Equals(obj.ChargeBidders))
+						if(!object.Equals(this.GetPersistenceValue("ChargeBidders"), obj.ChargeBidders))
 						{return false;}
 					break;
 					
 					case "ExternalComments":
-						if(!this.GetPersistenceValue("ExternalComments").Equals(obj.ExternalComments))
+						if(!object.Equals(this.GetPersistenceValue("ExternalComments"), obj.ExternalComments))
 						{return false;}
 					break;
 					
 					case "PaymentInfo":
-						if(!this.GetPersistenceValue("PaymentInfo").Equals(obj.PaymentInfo))
+						if(!object.Equals(this.GetPersistenceValue("PaymentInfo"), obj.PaymentInfo))
 						{return false;}
 					break;
 					
 					case "Value":
-						if(!this.GetPersistenceValue("Value").Equals(obj.Value))
+						if(!object.Equals(this.GetPersistenceValue("Value"), obj.Value))
 						{return false;}
 					break;
 					
