@@ -139,12 +139,11 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 			{
 
 				reader.Read();
-				// Convert.ToDateTime parses the text and DateTime.SpecifyKind only relabels the
-				// result as UTC without shifting the clock value. A value written with an offset
-				// or a trailing "Z" is first converted to the machine's local time by the parse,
-				// and that local value is then marked as UTC. Every date field in this method uses
-				// the same pattern, so a change here should be made to all of them.
-				this.ContractCommentsAddedOn = System.DateTime.SpecifyKind(System.Convert.ToDateTime(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat), System.DateTimeKind.Utc);			
+				// DateTime.Parse reads the text with the invariant culture. A value written with an
+				// offset or a trailing "Z" is converted to UTC, and a value without one is taken as
+				// UTC already. DateTime.SpecifyKind then marks the result as UTC. Every date field
+				// in this method uses the same pattern, so a change here should be made to all of them.
+				this.ContractCommentsAddedOn = System.DateTime.SpecifyKind(System.DateTime.Parse(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat, System.Globalization.DateTimeStyles.AdjustToUniversal | System.Globalization.DateTimeStyles.AssumeUniversal), System.DateTimeKind.Utc);			
 				reader.Read();
 			}
 			else if (string.Equals(fieldName, "ContractCommentsGroupOfCompanies"))
@@ -176,10 +175,10 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 			{
 
 				reader.Read();
-				// ContractEnd follows the same parse-then-relabel rule as the other dates.
+				// ContractEnd follows the same UTC parse rule as the other dates.
 				// Comparing it with ContractStart is only meaningful if both were sent in the same
 				// form.
-				this.ContractEnd = System.DateTime.SpecifyKind(System.Convert.ToDateTime(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat), System.DateTimeKind.Utc);			
+				this.ContractEnd = System.DateTime.SpecifyKind(System.DateTime.Parse(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat, System.Globalization.DateTimeStyles.AdjustToUniversal | System.Globalization.DateTimeStyles.AssumeUniversal), System.DateTimeKind.Utc);			
 				reader.Read();
 			}
 			else if (string.Equals(fieldName, "ContractExecutionDocuments"))
@@ -199,7 +198,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 			{
 
 				reader.Read();
-				this.ContractStart = System.DateTime.SpecifyKind(System.Convert.ToDateTime(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat), System.DateTimeKind.Utc);			
+				this.ContractStart = System.DateTime.SpecifyKind(System.DateTime.Parse(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat, System.Globalization.DateTimeStyles.AdjustToUniversal | System.Globalization.DateTimeStyles.AssumeUniversal), System.DateTimeKind.Utc);			
 				reader.Read();
 			}
 			else if (string.Equals(fieldName, "ContractState"))
@@ -213,7 +212,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 			{
 
 				reader.Read();
-				this.ContractStateDate = System.DateTime.SpecifyKind(System.Convert.ToDateTime(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat), System.DateTimeKind.Utc);			
+				this.ContractStateDate = System.DateTime.SpecifyKind(System.DateTime.Parse(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat, System.Globalization.DateTimeStyles.AdjustToUniversal | System.Globalization.DateTimeStyles.AssumeUniversal), System.DateTimeKind.Utc);			
 				reader.Read();
 			}
 			else if (string.Equals(fieldName, "ContractSupplierBankInformation"))
@@ -274,7 +273,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 			{
 
 				reader.Read();
-				this.CreationDate = System.DateTime.SpecifyKind(System.Convert.ToDateTime(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat), System.DateTimeKind.Utc);			
+				this.CreationDate = System.DateTime.SpecifyKind(System.DateTime.Parse(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat, System.Globalization.DateTimeStyles.AdjustToUniversal | System.Globalization.DateTimeStyles.AssumeUniversal), System.DateTimeKind.Utc);			
 				reader.Read();
 			}
 			else if (string.Equals(fieldName, "DefineDeadlineForContractMinuteAceptance"))
@@ -288,7 +287,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 			{
 
 				reader.Read();
-				this.DeliveryEnd = System.DateTime.SpecifyKind(System.Convert.ToDateTime(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat), System.DateTimeKind.Utc);			
+				this.DeliveryEnd = System.DateTime.SpecifyKind(System.DateTime.Parse(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat, System.Globalization.DateTimeStyles.AdjustToUniversal | System.Globalization.DateTimeStyles.AssumeUniversal), System.DateTimeKind.Utc);			
 				reader.Read();
 			}
 			else if (string.Equals(fieldName, "DeliveryOptions"))
@@ -302,7 +301,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 			{
 
 				reader.Read();
-				this.DeliveryStart = System.DateTime.SpecifyKind(System.Convert.ToDateTime(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat), System.DateTimeKind.Utc);			
+				this.DeliveryStart = System.DateTime.SpecifyKind(System.DateTime.Parse(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat, System.Globalization.DateTimeStyles.AdjustToUniversal | System.Globalization.DateTimeStyles.AssumeUniversal), System.DateTimeKind.Utc);			
 				reader.Read();
 			}
 			else if (string.Equals(fieldName, "DueDateForContractMinuteAcceptance"))
@@ -311,7 +310,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 				reader.Read();
 				// This date is read even when DefineDeadlineForContractMinuteAceptance is false.
 				// The flag and the date are independent fields.
-				this.DueDateForContractMinuteAcceptance = System.DateTime.SpecifyKind(System.Convert.ToDateTime(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat), System.DateTimeKind.Utc);			
+				this.DueDateForContractMinuteAcceptance = System.DateTime.SpecifyKind(System.DateTime.Parse(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat, System.Globalization.DateTimeStyles.AdjustToUniversal | System.Globalization.DateTimeStyles.AssumeUniversal), System.DateTimeKind.Utc);			
 				reader.Read();
 			}
 			else if (string.Equals(fieldName, "Duration"))
@@ -351,14 +350,14 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 				reader.Read();
 				// The obligation dates are read whether or not the matching flag is true. No check
 				// is made here that the end date falls after the start date.
-				this.EnvironmentObligationEndDate = System.DateTime.SpecifyKind(System.Convert.ToDateTime(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat), System.DateTimeKind.Utc);			
+				this.EnvironmentObligationEndDate = System.DateTime.SpecifyKind(System.DateTime.Parse(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat, System.Globalization.DateTimeStyles.AdjustToUniversal | System.Globalization.DateTimeStyles.AssumeUniversal), System.DateTimeKind.Utc);			
 				reader.Read();
 			}
 			else if (string.Equals(fieldName, "EnvironmentObligationStartDate"))
 			{
 
 				reader.Read();
-				this.EnvironmentObligationStartDate = System.DateTime.SpecifyKind(System.Convert.ToDateTime(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat), System.DateTimeKind.Utc);
+				this.EnvironmentObligationStartDate = System.DateTime.SpecifyKind(System.DateTime.Parse(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat, System.Globalization.DateTimeStyles.AdjustToUniversal | System.Globalization.DateTimeStyles.AssumeUniversal), System.DateTimeKind.Utc);
 				reader.Read();
 			}
 			else if (string.Equals(fieldName, "ExecutionDocuments"))
@@ -428,14 +427,14 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 			{
 
 				reader.Read();
-				this.LiquidationEndDate = System.DateTime.SpecifyKind(System.Convert.ToDateTime(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat), System.DateTimeKind.Utc);			
+				this.LiquidationEndDate = System.DateTime.SpecifyKind(System.DateTime.Parse(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat, System.Globalization.DateTimeStyles.AdjustToUniversal | System.Globalization.DateTimeStyles.AssumeUniversal), System.DateTimeKind.Utc);			
 				reader.Read();
 			}
 			else if (string.Equals(fieldName, "LiquidationStartDate"))
 			{
 
 				reader.Read();
-				this.LiquidationStartDate = System.DateTime.SpecifyKind(System.Convert.ToDateTime(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat), System.DateTimeKind.Utc);			
+				this.LiquidationStartDate = System.DateTime.SpecifyKind(System.DateTime.Parse(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat, System.Globalization.DateTimeStyles.AdjustToUniversal | System.Globalization.DateTimeStyles.AssumeUniversal), System.DateTimeKind.Utc);			
 				reader.Read();
 			}
 			else if (string.Equals(fieldName, "LocationObject"))
@@ -501,14 +500,14 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 			{
 
 				reader.Read();
-				this.PostConsumptionObligationEndDate = System.DateTime.SpecifyKind(System.Convert.ToDateTime(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat), System.DateTimeKind.Utc);			
+				this.PostConsumptionObligationEndDate = System.DateTime.SpecifyKind(System.DateTime.Parse(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat, System.Globalization.DateTimeStyles.AdjustToUniversal | System.Globalization.DateTimeStyles.AssumeUniversal), System.DateTimeKind.Utc);			
 				reader.Read();
 			}
 			else if (string.Equals(fieldName, "PostConsumptionObligationStartDate"))
 			{
 
 				reader.Read();
-				this.PostConsumptionObligationStartDate = System.DateTime.SpecifyKind(System.Convert.ToDateTime(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat), System.DateTimeKind.Utc);			
+				this.PostConsumptionObligationStartDate = System.DateTime.SpecifyKind(System.DateTime.Parse(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat, System.Globalization.DateTimeStyles.AdjustToUniversal | System.Globalization.DateTimeStyles.AssumeUniversal), System.DateTimeKind.Utc);			
 				reader.Read();
 			}
 			else if (string.Equals(fieldName, "ProposalReference"))
@@ -547,7 +546,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 			{
 
 				reader.Read();
-				this.RenewalDate = System.DateTime.SpecifyKind(System.Convert.ToDateTime(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat), System.DateTimeKind.Utc);			
+				this.RenewalDate = System.DateTime.SpecifyKind(System.DateTime.Parse(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat, System.Globalization.DateTimeStyles.AdjustToUniversal | System.Globalization.DateTimeStyles.AssumeUniversal), System.DateTimeKind.Utc);			
 				reader.Read();
 			}
 			else if (string.Equals(fieldName, "ReplyAsCompaniesGroup"))
@@ -568,21 +567,21 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 			{
 
 				reader.Read();
-				this.ReversionEndDate = System.DateTime.SpecifyKind(System.Convert.ToDateTime(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat), System.DateTimeKind.Utc);			
+				this.ReversionEndDate = System.DateTime.SpecifyKind(System.DateTime.Parse(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat, System.Globalization.DateTimeStyles.AdjustToUniversal | System.Globalization.DateTimeStyles.AssumeUniversal), System.DateTimeKind.Utc);			
 				reader.Read();
 			}
 			else if (string.Equals(fieldName, "ReversionStartDate"))
 			{
 
 				reader.Read();
-				this.ReversionStartDate = System.DateTime.SpecifyKind(System.Convert.ToDateTime(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat), System.DateTimeKind.Utc);			
+				this.ReversionStartDate = System.DateTime.SpecifyKind(System.DateTime.Parse(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat, System.Globalization.DateTimeStyles.AdjustToUniversal | System.Globalization.DateTimeStyles.AssumeUniversal), System.DateTimeKind.Utc);			
 				reader.Read();
 			}
 			else if (string.Equals(fieldName, "SentToSupplierDate"))
 			{
 
 				reader.Read();
-				this.SentToSupplierDate = System.DateTime.SpecifyKind(System.Convert.ToDateTime(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat), System.DateTimeKind.Utc);			
+				this.SentToSupplierDate = System.DateTime.SpecifyKind(System.DateTime.Parse(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat, System.Globalization.DateTimeStyles.AdjustToUniversal | System.Globalization.DateTimeStyles.AssumeUniversal), System.DateTimeKind.Utc);			
 				reader.Read();
 			}
 			else if (string.Equals(fieldName, "SupplierCompanyCommercialName"))
