@@ -167,6 +167,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 			clone.OpeningEnvelopeIndex = this.OpeningEnvelopeIndex;	
 			clone.Value = this.Value;	
 			clone.VersionNumber = this.VersionNumber;
+			clone.Id = this.Id;
 			if(configuration.MarkAsNew)
 			{
 				clone.MarkNew();
