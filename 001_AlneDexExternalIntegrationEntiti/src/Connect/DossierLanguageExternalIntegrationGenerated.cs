@@ -92,7 +92,8 @@ namespace AlneDex.ExternalIntegration.Entities.Connect {
             	configuration.CleanParents = false;
             }
             // Assigning through the setter runs change tracking on the fresh clone; Id is copied
-            // only when MarkAsNew gives it a new random one.
+            // from the source and replaced only when MarkAsNew gives it a new random one.
+            clone.Id = this.Id;
             clone.Code = this.Code;
             clone.VersionNumber = this.VersionNumber;
             if (configuration.MarkAsNew)
