@@ -703,25 +703,25 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
                     switch (propName)
                     {                                        
                         case "DefineEvaluation":
-                            if (!GetPersistenceValue("DefineEvaluation").Equals(toCompare.DefineEvaluation))
+                            if (!Object.Equals(GetPersistenceValue("DefineEvaluation"), toCompare.DefineEvaluation))
                             {
                                 return false;
                             }
                             break;                                            
                         case "DefinitionType":
-                            if (!GetPersistenceValue("DefinitionType").Equals(toCompare.DefinitionType))
+                            if (!Object.Equals(GetPersistenceValue("DefinitionType"), toCompare.DefinitionType))
                             {
                                 return false;
                             }
                             break;                                            
                         case "EvaluationMethod":
-                            if (!GetPersistenceValue("EvaluationMethod").Equals(toCompare.EvaluationMethod))
+                            if (!Object.Equals(GetPersistenceValue("EvaluationMethod"), toCompare.EvaluationMethod))
                             {
                                 return false;
                             }
                             break;                                            
                         case "PublishEvaluationSystemToBidders":
-                            if (!GetPersistenceValue("PublishEvaluationSystemToBidders").Equals(toCompare.PublishEvaluationSystemToBidders))
+                            if (!Object.Equals(GetPersistenceValue("PublishEvaluationSystemToBidders"), toCompare.PublishEvaluationSystemToBidders))
                             {
                                 return false;
                             }
