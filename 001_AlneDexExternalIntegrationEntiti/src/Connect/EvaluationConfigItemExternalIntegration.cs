@@ -85,6 +85,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
             }
            aux.EvaluationSystemIdentifier = EvaluationSystemIdentifier;
             aux.VersionNumber = VersionNumber;
+            aux.Id = Id;
             if (configuration.MarkAsNew)
             {
                 aux.MarkNew();
@@ -324,7 +325,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
                 foreach (string property in this.DirtyProperties) {
                    switch (property) {
                    					case "EvaluationSystemIdentifier":
-					    if (!this.GetPersistenceValue("EvaluationSystemIdentifier").Equals(local.EvaluationSystemIdentifier))
+					    if (!object.Equals(this.GetPersistenceValue("EvaluationSystemIdentifier"), local.EvaluationSystemIdentifier))
 						{
 							return false;
 						}
