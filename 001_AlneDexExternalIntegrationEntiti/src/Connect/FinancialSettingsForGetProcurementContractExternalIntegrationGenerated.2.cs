@@ -141,11 +141,11 @@ namespace AlneDex.ExternalIntegration.Entities.Connect {
                 bw.Write(((short)(2)));
                 bw.Write(this.AdvancedPaymentPercentage.Value);
             }
-            // The plan is written only when it holds at least one entry. An empty list with
-            // pending removed ids therefore writes nothing, and those removals are not carried in
-            // the stream.
+            // The plan is written only when it holds at least one entry or at least one pending
+            // removed id, so removals from an emptied list are still carried in the stream.
             if (((this.AmortizationPlan != null) 
-                        && (((CustomList<AmortizationPlanExternalIntegration>)(this.AmortizationPlan)).Count > 0))) {
+                        && ((((CustomList<AmortizationPlanExternalIntegration>)(this.AmortizationPlan)).Count > 0)
+                            || ((this.AmortizationPlan.RemovedIds != null) && (this.AmortizationPlan.RemovedIds.Count > 0))))) {
                 bw.Write(((short)(3)));
                 // This null check repeats the outer test, so it always yields the list count here.
                 entities_count = ((this.AmortizationPlan != null) ? ((CustomList<AmortizationPlanExternalIntegration>)(this.AmortizationPlan)).Count : 0);
