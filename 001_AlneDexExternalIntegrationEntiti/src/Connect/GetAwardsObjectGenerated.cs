@@ -836,42 +836,42 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
                     {
                         
                         case "AwardUniqueIdentifier":
-                            if (!this.GetPersistenceValue("AwardUniqueIdentifier").Equals(otherObject.AwardUniqueIdentifier))
+                            if (!object.Equals(this.GetPersistenceValue("AwardUniqueIdentifier"), otherObject.AwardUniqueIdentifier))
                             {
                                 return false;
                             }
                             break;
                         
                         case "BuyerDossierPPI":
-                            if (!this.GetPersistenceValue("BuyerDossierPPI").Equals(otherObject.BuyerDossierPPI))
+                            if (!object.Equals(this.GetPersistenceValue("BuyerDossierPPI"), otherObject.BuyerDossierPPI))
                             {
                                 return false;
                             }
                             break;
                         
                         case "DateFrom":
-                            if (!this.GetPersistenceValue("DateFrom").Equals(otherObject.DateFrom))
+                            if (!object.Equals(this.GetPersistenceValue("DateFrom"), otherObject.DateFrom))
                             {
                                 return false;
                             }
                             break;
                         
                         case "DateTo":
-                            if (!this.GetPersistenceValue("DateTo").Equals(otherObject.DateTo))
+                            if (!object.Equals(this.GetPersistenceValue("DateTo"), otherObject.DateTo))
                             {
                                 return false;
                             }
                             break;
                         
                         case "PageFrom":
-                            if (!this.GetPersistenceValue("PageFrom").Equals(otherObject.PageFrom))
+                            if (!object.Equals(this.GetPersistenceValue("PageFrom"), otherObject.PageFrom))
                             {
                                 return false;
                             }
                             break;
                         
                         case "PageTo":
-                            if (!this.GetPersistenceValue("PageTo").Equals(otherObject.PageTo))
+                            if (!object.Equals(this.GetPersistenceValue("PageTo"), otherObject.PageTo))
                             {
                                 return false;
                             }
