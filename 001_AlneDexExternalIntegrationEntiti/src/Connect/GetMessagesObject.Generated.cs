@@ -208,6 +208,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 			
 			currentClone.ProcedureReference = ProcedureReference;
 			
+			currentClone.Id = Id;
 			currentClone.VersionNumber = VersionNumber;
 			if(configuration.MarkAsNew)
 			{
@@ -720,19 +721,19 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 					switch(key)
 					{
 						case "MessageType":
-						    if(!this.GetPersistenceValue("MessageType").Equals(otherObj.MessageType))
+						    if(!object.Equals(this.GetPersistenceValue("MessageType"), otherObj.MessageType))
 							    return false;
 							break;
 						case "PageFrom":
-						    if(!this.GetPersistenceValue("PageFrom").Equals(otherObj.PageFrom))
+						    if(!object.Equals(this.GetPersistenceValue("PageFrom"), otherObj.PageFrom))
 							    return false;
 							break;
 						case "PageTo":
-						    if(!this.GetPersistenceValue("PageTo").Equals(otherObj.PageTo))
+						    if(!object.Equals(this.GetPersistenceValue("PageTo"), otherObj.PageTo))
 							    return false;
 							break;
 						case "ProcedureReference":
-						    if(!this.GetPersistenceValue("ProcedureReference").Equals(otherObj.ProcedureReference))
+						    if(!object.Equals(this.GetPersistenceValue("ProcedureReference"), otherObj.ProcedureReference))
 							    return false;
 							break;
 					}
