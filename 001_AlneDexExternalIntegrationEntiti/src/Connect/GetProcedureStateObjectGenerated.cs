@@ -172,6 +172,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
             _tempNewObject.ParentUniqueIdentifier = this.ParentUniqueIdentifier;
             _tempNewObject.UniqueIdentifier = this.UniqueIdentifier;
 
+            _tempNewObject.Id = this.Id;
             _tempNewObject.VersionNumber = this.VersionNumber;
             if (configuration.MarkAsNew)
             {
@@ -653,13 +654,13 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
                             if (!((ObjectTypeExternalIntegrationEnum)this.GetPersistenceValue("ObjectType")).Equals(e.ObjectType)) return false;
                             break;
                         case "PPI":
-                            if (!((String)this.GetPersistenceValue("PPI")).Equals(e.PPI)) return false;
+                            if (!String.Equals((String)this.GetPersistenceValue("PPI"), e.PPI)) return false;
                             break;
                         case "ParentUniqueIdentifier":
-                            if (!((String)this.GetPersistenceValue("ParentUniqueIdentifier")).Equals(e.ParentUniqueIdentifier)) return false;
+                            if (!String.Equals((String)this.GetPersistenceValue("ParentUniqueIdentifier"), e.ParentUniqueIdentifier)) return false;
                             break;
                         case "UniqueIdentifier":
-                            if (!((String)this.GetPersistenceValue("UniqueIdentifier")).Equals(e.UniqueIdentifier)) return false;
+                            if (!String.Equals((String)this.GetPersistenceValue("UniqueIdentifier"), e.UniqueIdentifier)) return false;
                             break;
                     }
 
