@@ -195,6 +195,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 			}
 			// version field needs to be copied to ensure that updating will use the required version number for optimistic concurrency check!
 			newInstance.VersionNumber = VersionNumber;
+			newInstance.Id = Id;
 
 			if (configuration.MarkAsNew)
 			{
@@ -638,7 +639,7 @@ public override void SetFieldValue(string fieldName, string fieldValue)
 					switch(key)
 					{
 					case "HasMoreInformation":
-						if(!GetPersistenceValue("HasMoreInformation").Equals(newEnt.HasMoreInformation))
+						if(!object.Equals(GetPersistenceValue("HasMoreInformation"), newEnt.HasMoreInformation))
 						{
 							return false;
 						}
