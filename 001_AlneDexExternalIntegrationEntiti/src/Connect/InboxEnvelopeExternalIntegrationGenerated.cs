@@ -1615,63 +1615,62 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
                     {
                         case "AcceptanceState":
                             // GetPersistenceValue returns the value recorded before the first
-                            // change. If that value was null, calling Equals on it throws
-                            // NullReferenceException.
-                            if (!GetPersistenceValue("AcceptanceState").Equals(externalEntity.AcceptanceState))
+                            // change, which may be null, so the static object.Equals is used.
+                            if (!object.Equals(GetPersistenceValue("AcceptanceState"), externalEntity.AcceptanceState))
                             {
                                 return false;
                             }
                             break;
                         case "ArrivalDatetime":
-                            if (!GetPersistenceValue("ArrivalDatetime").Equals(externalEntity.ArrivalDatetime))
+                            if (!object.Equals(GetPersistenceValue("ArrivalDatetime"), externalEntity.ArrivalDatetime))
                             {
                                 return false;
                             }
                             break;
                         case "ArrivalOrder":
-                            if (!GetPersistenceValue("ArrivalOrder").Equals(externalEntity.ArrivalOrder))
+                            if (!object.Equals(GetPersistenceValue("ArrivalOrder"), externalEntity.ArrivalOrder))
                             {
                                 return false;
                             }
                             break;
                         case "AssessmentState":
-                            if (!GetPersistenceValue("AssessmentState").Equals(externalEntity.AssessmentState))
+                            if (!object.Equals(GetPersistenceValue("AssessmentState"), externalEntity.AssessmentState))
                             {
                                 return false;
                             }
                             break;
                         case "DeliveryDate":
-                            if (!GetPersistenceValue("DeliveryDate").Equals(externalEntity.DeliveryDate))
+                            if (!object.Equals(GetPersistenceValue("DeliveryDate"), externalEntity.DeliveryDate))
                             {
                                 return false;
                             }
                             break;
                         case "OfferReference":
-                            if (!GetPersistenceValue("OfferReference").Equals(externalEntity.OfferReference))
+                            if (!object.Equals(GetPersistenceValue("OfferReference"), externalEntity.OfferReference))
                             {
                                 return false;
                             }
                             break;
                         case "OpeningState":
-                            if (!GetPersistenceValue("OpeningState").Equals(externalEntity.OpeningState))
+                            if (!object.Equals(GetPersistenceValue("OpeningState"), externalEntity.OpeningState))
                             {
                                 return false;
                             }
                             break;
                         case "SupplierCompanyCommercialName":
-                            if (!GetPersistenceValue("SupplierCompanyCommercialName").Equals(externalEntity.SupplierCompanyCommercialName))
+                            if (!object.Equals(GetPersistenceValue("SupplierCompanyCommercialName"), externalEntity.SupplierCompanyCommercialName))
                             {
                                 return false;
                             }
                             break;
                         case "SupplierCompanyLegalName":
-                            if (!GetPersistenceValue("SupplierCompanyLegalName").Equals(externalEntity.SupplierCompanyLegalName))
+                            if (!object.Equals(GetPersistenceValue("SupplierCompanyLegalName"), externalEntity.SupplierCompanyLegalName))
                             {
                                 return false;
                             }
                             break;
                         case "SupplierCompanyVAT":
-                            if (!GetPersistenceValue("SupplierCompanyVAT").Equals(externalEntity.SupplierCompanyVAT))
+                            if (!object.Equals(GetPersistenceValue("SupplierCompanyVAT"), externalEntity.SupplierCompanyVAT))
                             {
                                 return false;
                             }
