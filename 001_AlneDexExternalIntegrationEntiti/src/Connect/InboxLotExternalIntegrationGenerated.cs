@@ -520,13 +520,13 @@ namespace AlneDex.ExternalIntegration.Entities.Connect {
                     switch(property) {
 
                         case "LotAssessmentState" : 
-                            if (!GetPersistenceValue("LotAssessmentState").Equals(otherEntity.LotAssessmentState)) {
+                            if (!object.Equals(GetPersistenceValue("LotAssessmentState"), otherEntity.LotAssessmentState)) {
                                 return false;
                             }
                             break;
 
                         case "LotName" : 
-                            if (!GetPersistenceValue("LotName").Equals(otherEntity.LotName)) {
+                            if (!object.Equals(GetPersistenceValue("LotName"), otherEntity.LotName)) {
                                 return false;
                             }
                             break;
