@@ -515,13 +515,13 @@ namespace AlneDex.ExternalIntegration.Entities.Connect {
                     switch(property) {
 
                         case "NonComplianceType" : 
-                            if (!GetPersistenceValue("NonComplianceType").Equals(otherEntity.NonComplianceType)) {
+                            if (!object.Equals(GetPersistenceValue("NonComplianceType"), otherEntity.NonComplianceType)) {
                                 return false;
                             }
                             break;
 
                         case "Notes" : 
-                            if (!GetPersistenceValue("Notes").Equals(otherEntity.Notes)) {
+                            if (!object.Equals(GetPersistenceValue("Notes"), otherEntity.Notes)) {
                                 return false;
                             }
                             break;
