@@ -125,10 +125,12 @@ namespace AlneDex.ExternalIntegration.Entities.Connect {
             clone.VersionNumber = this.VersionNumber;
 
             // Only a clone marked as new is given a fresh random Id after MarkNew. Otherwise the
-            // Id is not assigned here.
+            // Id is copied from this entity.
             if (configuration.MarkAsNew) {
                 clone.MarkNew();
                 clone.Id = BaseExternalIntegrationEntity.GenerateRandomId();
+            } else {
+                clone.Id = this.Id;
             }
 
             return clone;
@@ -471,14 +473,14 @@ namespace AlneDex.ExternalIntegration.Entities.Connect {
                     switch (dirtyProperty) {
                         case "Content": {
                                 // If changed, entity is not completely mergeable (there is no auto-merge possible)
-                                if ((!base.GetPersistenceValue("Content").Equals(otherEntity.Content))) {
+                                if ((!object.Equals(base.GetPersistenceValue("Content"), otherEntity.Content))) {
                                     return false;
                                 }
                                 break;
                             }
                         case "EffectiveDateTime": {
                                 // If changed, entity is not completely mergeable (there is no auto-merge possible)
-                                if ((!base.GetPersistenceValue("EffectiveDateTime").Equals(otherEntity.EffectiveDateTime))) {
+                                if ((!object.Equals(base.GetPersistenceValue("EffectiveDateTime"), otherEntity.EffectiveDateTime))) {
                                     return false;
                                 }
                                 break;
