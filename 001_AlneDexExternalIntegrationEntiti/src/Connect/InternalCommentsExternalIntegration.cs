@@ -103,11 +103,14 @@ namespace AlneDex.ExternalIntegration.Entities.Connect {
             clone.UserComment = this.UserComment;
             clone.VersionNumber = this.VersionNumber;
 
-            // Only a clone marked as new gets MarkNew and a fresh random Id. Otherwise no Id is
-            // assigned here.
+            // Only a clone marked as new gets MarkNew and a fresh random Id. Otherwise the Id is
+            // copied from this instance.
             if (configuration.MarkAsNew) {
                 clone.MarkNew();
                 clone.Id = BaseExternalIntegrationEntity.GenerateRandomId();
+            }
+            else {
+                clone.Id = this.Id;
             }
 
             return clone;
@@ -377,7 +380,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect {
                     switch (dirtyProperty) {
                         case "UserComment": {
                                 // If changed, entity is not completely mergeable (there is no auto-merge possible)
-                                if ((!base.GetPersistenceValue("UserComment").Equals(otherEntity.UserComment))) {
+                                if ((!object.Equals(base.GetPersistenceValue("UserComment"), otherEntity.UserComment))) {
                                     return false;
                                 }
                                 break;
