@@ -185,6 +185,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
             }
             newEntity.SuggestCompaniesByCategory = this.SuggestCompaniesByCategory;
             
+            newEntity.Id = this.Id;
             newEntity.VersionNumber = this.VersionNumber;
             
             
