@@ -125,6 +125,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 
 			entity.InvitedPartyCountry = this.InvitedPartyCountry;
 			entity.InvitedPartyVAT = this.InvitedPartyVAT;
+			entity.Id = this.Id;
 			entity.VersionNumber = this.VersionNumber;
 
 			if (configuration.MarkAsNew)
@@ -425,14 +426,14 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 					switch(property)
 					{
 						case "InvitedPartyCountry":
-							if(!GetPersistenceValue("InvitedPartyCountry").Equals(entityToMerge.InvitedPartyCountry))
+							if(!object.Equals(GetPersistenceValue("InvitedPartyCountry"), entityToMerge.InvitedPartyCountry))
 							{
 								return false;
 							}
 							break;
 
 						case "InvitedPartyVAT":
-							if(!GetPersistenceValue("InvitedPartyVAT").Equals(entityToMerge.InvitedPartyVAT))
+							if(!object.Equals(GetPersistenceValue("InvitedPartyVAT"), entityToMerge.InvitedPartyVAT))
 							{
 								return false;
 							}
