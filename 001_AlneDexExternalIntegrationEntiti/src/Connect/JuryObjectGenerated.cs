@@ -146,6 +146,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 			entity.OpeningTimestamp = this.OpeningTimestamp;
 			entity.Role = this.Role;
 			entity.VersionNumber = this.VersionNumber;
+			entity.Id = this.Id;
 
 			if (configuration.MarkAsNew)
 			{
@@ -504,21 +505,21 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 					switch(property)
 					{
 						case "Name":
-							if(!GetPersistenceValue("Name").Equals(entityToMerge.Name))
+							if(!object.Equals(GetPersistenceValue("Name"), entityToMerge.Name))
 							{
 								return false;
 							}
 							break;
 
 						case "OpeningTimestamp":
-							if(!GetPersistenceValue("OpeningTimestamp").Equals(entityToMerge.OpeningTimestamp))
+							if(!object.Equals(GetPersistenceValue("OpeningTimestamp"), entityToMerge.OpeningTimestamp))
 							{
 								return false;
 							}
 							break;
 
 						case "Role":
-							if(!GetPersistenceValue("Role").Equals(entityToMerge.Role))
+							if(!object.Equals(GetPersistenceValue("Role"), entityToMerge.Role))
 							{
 								return false;
 							}
