@@ -447,15 +447,15 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 				foreach(var currProperty in dictKeys){ 
 					switch(currProperty){ 
 						case "LocationCode":
-							if(!base.GetPersistenceValue("LocationCode").Equals(otherEntity.LocationCode))
+							if(!object.Equals(base.GetPersistenceValue("LocationCode"), otherEntity.LocationCode))
 								return false;
 							break;
 						case "StreetAddress":
-							if(!base.GetPersistenceValue("StreetAddress").Equals(otherEntity.StreetAddress))
+							if(!object.Equals(base.GetPersistenceValue("StreetAddress"), otherEntity.StreetAddress))
 								return false;
 							break;
 						case "ZipCode":
-							if(!base.GetPersistenceValue("ZipCode").Equals(otherEntity.ZipCode))
+							if(!object.Equals(base.GetPersistenceValue("ZipCode"), otherEntity.ZipCode))
 								return false;
 							break;
 					} 
