@@ -119,6 +119,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 			}
 			// Set simple properties
 			newLocationInstanceExternalIntegrationInst.LocationUniqueIdentifier = this.LocationUniqueIdentifier;
+			newLocationInstanceExternalIntegrationInst.Id = this.Id;
 			newLocationInstanceExternalIntegrationInst.VersionNumber = this.VersionNumber;
 
 			if(configuration.MarkAsNew){
@@ -310,7 +311,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 				foreach(var currProperty in dictKeys){ 
 					switch(currProperty){ 
 						case "LocationUniqueIdentifier":
-							if(!base.GetPersistenceValue("LocationUniqueIdentifier").Equals(otherEntity.LocationUniqueIdentifier))
+							if(!object.Equals(base.GetPersistenceValue("LocationUniqueIdentifier"), otherEntity.LocationUniqueIdentifier))
 								return false;
 							break;
 					} 
