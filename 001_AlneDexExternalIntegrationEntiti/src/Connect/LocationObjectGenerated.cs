@@ -790,42 +790,42 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
                 switch(dirtyProperty)
                 {
 				    case "ContractAddress":
-                        if (!GetPersistenceValue("ContractAddress").Equals(compareObject.ContractAddress))
+                        if (!object.Equals(GetPersistenceValue("ContractAddress"), compareObject.ContractAddress))
 						{
 						    return false;
 						}
                         break;
                       
 				    case "ContractCountry":
-                        if (!GetPersistenceValue("ContractCountry").Equals(compareObject.ContractCountry))
+                        if (!object.Equals(GetPersistenceValue("ContractCountry"), compareObject.ContractCountry))
 						{
 						    return false;
 						}
                         break;
                       
 				    case "ContractLocation":
-                        if (!GetPersistenceValue("ContractLocation").Equals(compareObject.ContractLocation))
+                        if (!object.Equals(GetPersistenceValue("ContractLocation"), compareObject.ContractLocation))
 						{
 						    return false;
 						}
                         break;
                       
 				    case "ContractProvince":
-                        if (!GetPersistenceValue("ContractProvince").Equals(compareObject.ContractProvince))
+                        if (!object.Equals(GetPersistenceValue("ContractProvince"), compareObject.ContractProvince))
 						{
 						    return false;
 						}
                         break;
                       
 				    case "ContractStateCity":
-                        if (!GetPersistenceValue("ContractStateCity").Equals(compareObject.ContractStateCity))
+                        if (!object.Equals(GetPersistenceValue("ContractStateCity"), compareObject.ContractStateCity))
 						{
 						    return false;
 						}
                         break;
                       
 				    case "ContractZipCode":
-                        if (!GetPersistenceValue("ContractZipCode").Equals(compareObject.ContractZipCode))
+                        if (!object.Equals(GetPersistenceValue("ContractZipCode"), compareObject.ContractZipCode))
 						{
 						    return false;
 						}
