@@ -656,31 +656,31 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
                     switch(propertyName)
                     {
                         case("BasePrice"):
-                            if (!this.GetPersistenceValue("BasePrice").Equals(other.BasePrice))
+                            if (!object.Equals(this.GetPersistenceValue("BasePrice"), other.BasePrice))
                             {
                                return false;
                             }
                             break;
                         case("BasePriceVAT"):
-                            if (!this.GetPersistenceValue("BasePriceVAT").Equals(other.BasePriceVAT))
+                            if (!object.Equals(this.GetPersistenceValue("BasePriceVAT"), other.BasePriceVAT))
                             {
                                return false;
                             }
                             break;
                         case("Description"):
-                            if (!this.GetPersistenceValue("Description").Equals(other.Description))
+                            if (!object.Equals(this.GetPersistenceValue("Description"), other.Description))
                             {
                                return false;
                             }
                             break;
                         case("LotNumber"):
-                            if (!this.GetPersistenceValue("LotNumber").Equals(other.LotNumber))
+                            if (!object.Equals(this.GetPersistenceValue("LotNumber"), other.LotNumber))
                             {
                                return false;
                             }
                             break;
                         case("Name"):
-                            if (!this.GetPersistenceValue("Name").Equals(other.Name))
+                            if (!object.Equals(this.GetPersistenceValue("Name"), other.Name))
                             {
                                return false;
                             }
