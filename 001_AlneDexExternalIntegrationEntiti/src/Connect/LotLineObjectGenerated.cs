@@ -267,6 +267,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 			retVal.Score = Score;
 			retVal.Value = Value;
 			retVal.VersionNumber = VersionNumber;
+			retVal.Id = Id;
 			if (configuration.MarkAsNew)
 			{
 			    retVal.MarkNew();
