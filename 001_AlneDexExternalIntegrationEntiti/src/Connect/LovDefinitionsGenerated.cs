@@ -51,6 +51,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 			if (configuration.CleanParents)
 				configuration.CleanParents = false;
 			
+			copy.Id = this.Id;
 			copy.VersionNumber = this.VersionNumber;
 			
 			if(configuration.MarkAsNew)
