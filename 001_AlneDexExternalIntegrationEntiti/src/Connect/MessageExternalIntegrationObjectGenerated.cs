@@ -120,7 +120,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 			int tmpSize;
 			int tmpRemoved;
 
-			if (this.AttachmentsFilled) {
+			if (this.AttachmentsFilled || (this._Attachments != null && this._Attachments.RemovedIds != null && this._Attachments.RemovedIds.Count > 0)) {
 				bw.Write((short)1);
 				tmpSize = this.Attachments != null?this.Attachments.Count:0;
 				tmpRemoved = this.Attachments != null && this.Attachments.RemovedIds != null ? this.Attachments.RemovedIds.Count : 0;
@@ -162,7 +162,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 				bw.Write((short)18);
 				bw.Write(ProcedureReference);	
 			}
-			if (this.SignaturesFilled) {
+			if (this.SignaturesFilled || (this._Signatures != null && this._Signatures.RemovedIds != null && this._Signatures.RemovedIds.Count > 0)) {
 				bw.Write((short)19);
 				tmpSize = this.Signatures != null?this.Signatures.Count:0;
 				tmpRemoved = this.Signatures != null && this.Signatures.RemovedIds != null ? this.Signatures.RemovedIds.Count : 0;
@@ -182,7 +182,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 				bw.Write((short)20);
 				bw.Write(Subject);	
 			}
-			if (this.ToRecipientsFilled) {
+			if (this.ToRecipientsFilled || (this._ToRecipients != null && this._ToRecipients.RemovedIds != null && this._ToRecipients.RemovedIds.Count > 0)) {
 				bw.Write((short)21);
 				tmpSize = this.ToRecipients != null?this.ToRecipients.Count:0;
 				tmpRemoved = this.ToRecipients != null && this.ToRecipients.RemovedIds != null ? this.ToRecipients.RemovedIds.Count : 0;
