@@ -131,6 +131,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
                 }
             }
             dest.VersionNumber = this.VersionNumber;
+            dest.Id = this.Id;
             if (configuration.MarkAsNew)
             {
                 dest.MarkNew();
