@@ -153,6 +153,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect //Codegen: generate class
 			}
 			itemToReturn.RoundNumber = this.RoundNumber;
 			itemToReturn.VersionNumber = VersionNumber;
+			itemToReturn.Id = this.Id;
 
 			if (configuration.MarkAsNew)
             {
@@ -180,7 +181,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect //Codegen: generate class
 		//Codegen: method-serialize-fields
 		protected override void SerializeFields(BinaryWriter bw)
 		{
-			if (NegotiationOffers != null && (NegotiationOffers).Count > 0)
+			if (NegotiationOffers != null && ((NegotiationOffers).Count > 0 || (NegotiationOffers.RemovedIds != null && NegotiationOffers.RemovedIds.Count > 0)))
 			{
 				var listCount = this.NegotiationOffers != null ? (this.NegotiationOffers).Count : 0;
 				var removedListCount = this.NegotiationOffers != null && this.NegotiationOffers.RemovedIds != null ? this.NegotiationOffers.RemovedIds.Count : 0;
