@@ -816,11 +816,11 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 			        switch (dirtyProp)
 			        {
 				        case "EnvelopeId":
-					        if (!(this.GetPersistenceValue("EnvelopeId").Equals(typedEntity.EnvelopeId)))
+					        if (!(object.Equals(this.GetPersistenceValue("EnvelopeId"), typedEntity.EnvelopeId)))
 						       return false;
 					        break;
 				        case "EnvelopeName":
-					        if (!(this.GetPersistenceValue("EnvelopeName").Equals(typedEntity.EnvelopeName)))
+					        if (!(object.Equals(this.GetPersistenceValue("EnvelopeName"), typedEntity.EnvelopeName)))
 						       return false;
 					        break;
 			        }
