@@ -1882,7 +1882,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
                     {
                         case "Address":
                         {
-                            if (!this.GetPersistenceValue("Address").Equals(DBentity.Address))
+                            if (!object.Equals(this.GetPersistenceValue("Address"), DBentity.Address))
                             {
                                 return false;
                             }
@@ -1890,7 +1890,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
                         }
                         case "CommercialName":
                         {
-                            if (!this.GetPersistenceValue("CommercialName").Equals(DBentity.CommercialName))
+                            if (!object.Equals(this.GetPersistenceValue("CommercialName"), DBentity.CommercialName))
                             {
                                 return false;
                             }
@@ -1922,7 +1922,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
                         }
                         case "LegalName":
                         {
-                            if (!this.GetPersistenceValue("LegalName").Equals(DBentity.LegalName))
+                            if (!object.Equals(this.GetPersistenceValue("LegalName"), DBentity.LegalName))
                             {
                                 return false;
                             }
@@ -1930,7 +1930,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
                         }
                         case "OfferType":
                         {
-                            if (!this.GetPersistenceValue("OfferType").Equals(DBentity.OfferType))
+                            if (!object.Equals(this.GetPersistenceValue("OfferType"), DBentity.OfferType))
                             {
                                 return false;
                             }
@@ -1938,7 +1938,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
                         }
                         case "PhaseLabel":
                         {
-                            if (!this.GetPersistenceValue("PhaseLabel").Equals(DBentity.PhaseLabel))
+                            if (!object.Equals(this.GetPersistenceValue("PhaseLabel"), DBentity.PhaseLabel))
                             {
                                 return false;
                             }
@@ -1946,7 +1946,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
                         }
                         case "Reference":
                         {
-                            if (!this.GetPersistenceValue("Reference").Equals(DBentity.Reference))
+                            if (!object.Equals(this.GetPersistenceValue("Reference"), DBentity.Reference))
                             {
                                 return false;
                             }
@@ -1954,7 +1954,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
                         }
                         case "ReplyAsCompaniesGroup":
                         {
-                            if (!this.GetPersistenceValue("ReplyAsCompaniesGroup").Equals(DBentity.ReplyAsCompaniesGroup))
+                            if (!object.Equals(this.GetPersistenceValue("ReplyAsCompaniesGroup"), DBentity.ReplyAsCompaniesGroup))
                             {
                                 return false;
                             }
@@ -1962,7 +1962,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
                         }
                         case "SubmitDate":
                         {
-                            if (!this.GetPersistenceValue("SubmitDate").Equals(DBentity.SubmitDate))
+                            if (!object.Equals(this.GetPersistenceValue("SubmitDate"), DBentity.SubmitDate))
                             {
                                 return false;
                             }
@@ -1970,7 +1970,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
                         }
                         case "TotalValue":
                         {
-                            if (!this.GetPersistenceValue("TotalValue").Equals(DBentity.TotalValue))
+                            if (!object.Equals(this.GetPersistenceValue("TotalValue"), DBentity.TotalValue))
                             {
                                 return false;
                             }
@@ -1978,7 +1978,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
                         }
                         case "UniqueIdentifier":
                         {
-                            if (!this.GetPersistenceValue("UniqueIdentifier").Equals(DBentity.UniqueIdentifier))
+                            if (!object.Equals(this.GetPersistenceValue("UniqueIdentifier"), DBentity.UniqueIdentifier))
                             {
                                 return false;
                             }
@@ -1986,7 +1986,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
                         }
                         case "VAT":
                         {
-                            if (!this.GetPersistenceValue("VAT").Equals(DBentity.VAT))
+                            if (!object.Equals(this.GetPersistenceValue("VAT"), DBentity.VAT))
                             {
                                 return false;
                             }
