@@ -158,6 +158,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 			clonedObj.PhaseId = this.PhaseId;
 			clonedObj.PhaseLabel = this.PhaseLabel;
 			clonedObj.VersionNumber = this.VersionNumber;
+			clonedObj.Id = this.Id;
 			
 			if(cloneConfiguration.MarkAsNew)
 			{
@@ -192,7 +193,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 		{
 
 		    // Serializes the OpenProtocolReports array
-            if(this.OpenProtocolReports != null && this.OpenProtocolReports.Count > 0)
+            if(this.OpenProtocolReports != null && (this.OpenProtocolReports.Count > 0 || (this.OpenProtocolReports.RemovedIds != null && this.OpenProtocolReports.RemovedIds.Count > 0)))
             {
 			    bw.Write( (short) (9));
 				
