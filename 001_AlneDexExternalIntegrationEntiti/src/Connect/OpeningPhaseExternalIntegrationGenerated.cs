@@ -281,6 +281,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 						
 			instance.OpeningPhaseState = this.OpeningPhaseState;
 			instance.VersionNumber = this.VersionNumber;
+			instance.Id = this.Id;
 			if(configuration.MarkAsNew)
 			{
 				instance.MarkNew();
@@ -342,7 +343,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 				bw.Write(this.EstimatedOpeningDate.Value.Ticks);
 			}
 			
-			if(this.InboxEnvelopes != null && this.InboxEnvelopes.Count > 0)
+			if(this.InboxEnvelopes != null && (this.InboxEnvelopes.Count > 0 || (this.InboxEnvelopes.RemovedIds != null && this.InboxEnvelopes.RemovedIds.Count > 0)))
 			{
 				bw.Write((short)13);
 				
@@ -362,7 +363,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 				}
 			}
 			
-			if(this.OpenProtocolReports != null && this.OpenProtocolReports.Count > 0)
+			if(this.OpenProtocolReports != null && (this.OpenProtocolReports.Count > 0 || (this.OpenProtocolReports.RemovedIds != null && this.OpenProtocolReports.RemovedIds.Count > 0)))
 			{
 				bw.Write((short)14);
 				
@@ -1119,23 +1120,23 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
                     switch (fieldName)
                     {
                     	case "EffectiveOpeningDate":
-                        	if (!(this.GetPersistenceValue("EffectiveOpeningDate")).Equals(_OpeningPhaseExternalIntegration.EffectiveOpeningDate))
+                        	if (!object.Equals(this.GetPersistenceValue("EffectiveOpeningDate"), _OpeningPhaseExternalIntegration.EffectiveOpeningDate))
                         	    return false;
                         	break;
                     	case "EnvelopeName":
-                        	if (!(this.GetPersistenceValue("EnvelopeName")).Equals(_OpeningPhaseExternalIntegration.EnvelopeName))
+                        	if (!object.Equals(this.GetPersistenceValue("EnvelopeName"), _OpeningPhaseExternalIntegration.EnvelopeName))
                         	    return false;
                         	break;
                     	case "EnvelopeType":
-                        	if (!(this.GetPersistenceValue("EnvelopeType")).Equals(_OpeningPhaseExternalIntegration.EnvelopeType))
+                        	if (!object.Equals(this.GetPersistenceValue("EnvelopeType"), _OpeningPhaseExternalIntegration.EnvelopeType))
                         	    return false;
                         	break;
                     	case "EstimatedOpeningDate":
-                        	if (!(this.GetPersistenceValue("EstimatedOpeningDate")).Equals(_OpeningPhaseExternalIntegration.EstimatedOpeningDate))
+                        	if (!object.Equals(this.GetPersistenceValue("EstimatedOpeningDate"), _OpeningPhaseExternalIntegration.EstimatedOpeningDate))
                         	    return false;
                         	break;
                     	case "OpeningPhaseState":
-                        	if (!(this.GetPersistenceValue("OpeningPhaseState")).Equals(_OpeningPhaseExternalIntegration.OpeningPhaseState))
+                        	if (!object.Equals(this.GetPersistenceValue("OpeningPhaseState"), _OpeningPhaseExternalIntegration.OpeningPhaseState))
                         	    return false;
                         	break;
                     }
