@@ -414,11 +414,11 @@ xmlConfig.AddFieldSerialization("Unit", attrConfig);
                 {
                   switch (entityKey) 
                   {
-                      case "CategoryCode": if (!this.GetPersistenceValue("CategoryCode").Equals(other.CategoryCode)) { return false; }  break;
-case "CategoryName": if (!this.GetPersistenceValue("CategoryName").Equals(other.CategoryName)) { return false; }  break;
-case "CeilingPrice": if (!this.GetPersistenceValue("CeilingPrice").Equals(other.CeilingPrice)) { return false; }  break;
-case "Quantity": if (!this.GetPersistenceValue("Quantity").Equals(other.Quantity)) { return false; }  break;
-case "Unit": if (!this.GetPersistenceValue("Unit").Equals(other.Unit)) { return false; }  break;
+                      case "CategoryCode": if (!Object.Equals(this.GetPersistenceValue("CategoryCode"), other.CategoryCode)) { return false; }  break;
+case "CategoryName": if (!Object.Equals(this.GetPersistenceValue("CategoryName"), other.CategoryName)) { return false; }  break;
+case "CeilingPrice": if (!Object.Equals(this.GetPersistenceValue("CeilingPrice"), other.CeilingPrice)) { return false; }  break;
+case "Quantity": if (!Object.Equals(this.GetPersistenceValue("Quantity"), other.Quantity)) { return false; }  break;
+case "Unit": if (!Object.Equals(this.GetPersistenceValue("Unit"), other.Unit)) { return false; }  break;
                   }
                 }
             }
