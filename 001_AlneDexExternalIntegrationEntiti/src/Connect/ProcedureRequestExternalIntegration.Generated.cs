@@ -5169,123 +5169,123 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 					switch (fieldName)
 					{
 						case "AdditionalInformation":
-							if (!this.GetPersistenceValue("AdditionalInformation").Equals(checkEntity.AdditionalInformation))
+							if (!object.Equals(this.GetPersistenceValue("AdditionalInformation"), checkEntity.AdditionalInformation))
 								return false;
 							break;
 						case "AllowAuction":
-							if (!this.GetPersistenceValue("AllowAuction").Equals(checkEntity.AllowAuction))
+							if (!object.Equals(this.GetPersistenceValue("AllowAuction"), checkEntity.AllowAuction))
 								return false;
 							break;
 						case "AllowAuctionInfo":
-							if (!this.GetPersistenceValue("AllowAuctionInfo").Equals(checkEntity.AllowAuctionInfo))
+							if (!object.Equals(this.GetPersistenceValue("AllowAuctionInfo"), checkEntity.AllowAuctionInfo))
 								return false;
 							break;
 						case "AllowNegotiation":
-							if (!this.GetPersistenceValue("AllowNegotiation").Equals(checkEntity.AllowNegotiation))
+							if (!object.Equals(this.GetPersistenceValue("AllowNegotiation"), checkEntity.AllowNegotiation))
 								return false;
 							break;
 						case "AllowVisitsToThePlaceOfWork":
-							if (!this.GetPersistenceValue("AllowVisitsToThePlaceOfWork").Equals(checkEntity.AllowVisitsToThePlaceOfWork))
+							if (!object.Equals(this.GetPersistenceValue("AllowVisitsToThePlaceOfWork"), checkEntity.AllowVisitsToThePlaceOfWork))
 								return false;
 							break;
 						case "BasePrice":
-							if (!this.GetPersistenceValue("BasePrice").Equals(checkEntity.BasePrice))
+							if (!object.Equals(this.GetPersistenceValue("BasePrice"), checkEntity.BasePrice))
 								return false;
 							break;
 						case "BasePriceVAT":
-							if (!this.GetPersistenceValue("BasePriceVAT").Equals(checkEntity.BasePriceVAT))
+							if (!object.Equals(this.GetPersistenceValue("BasePriceVAT"), checkEntity.BasePriceVAT))
 								return false;
 							break;
 						case "BidMaintenanceTerm":
-							if (!this.GetPersistenceValue("BidMaintenanceTerm").Equals(checkEntity.BidMaintenanceTerm))
+							if (!object.Equals(this.GetPersistenceValue("BidMaintenanceTerm"), checkEntity.BidMaintenanceTerm))
 								return false;
 							break;
 						case "BidMaintenanceTermType":
-							if (!this.GetPersistenceValue("BidMaintenanceTermType").Equals(checkEntity.BidMaintenanceTermType))
+							if (!object.Equals(this.GetPersistenceValue("BidMaintenanceTermType"), checkEntity.BidMaintenanceTermType))
 								return false;
 							break;
 						case "DefineAdvancedSettings":
-							if (!this.GetPersistenceValue("DefineAdvancedSettings").Equals(checkEntity.DefineAdvancedSettings))
+							if (!object.Equals(this.GetPersistenceValue("DefineAdvancedSettings"), checkEntity.DefineAdvancedSettings))
 								return false;
 							break;
 						case "DefineBasePrice":
-							if (!this.GetPersistenceValue("DefineBasePrice").Equals(checkEntity.DefineBasePrice))
+							if (!object.Equals(this.GetPersistenceValue("DefineBasePrice"), checkEntity.DefineBasePrice))
 								return false;
 							break;
 						case "DefineLots":
-							if (!this.GetPersistenceValue("DefineLots").Equals(checkEntity.DefineLots))
+							if (!object.Equals(this.GetPersistenceValue("DefineLots"), checkEntity.DefineLots))
 								return false;
 							break;
 						case "DefineMinimumPrice":
-							if (!this.GetPersistenceValue("DefineMinimumPrice").Equals(checkEntity.DefineMinimumPrice))
+							if (!object.Equals(this.GetPersistenceValue("DefineMinimumPrice"), checkEntity.DefineMinimumPrice))
 								return false;
 							break;
 						case "DefinePriceBoundariesPerLot":
-							if (!this.GetPersistenceValue("DefinePriceBoundariesPerLot").Equals(checkEntity.DefinePriceBoundariesPerLot))
+							if (!object.Equals(this.GetPersistenceValue("DefinePriceBoundariesPerLot"), checkEntity.DefinePriceBoundariesPerLot))
 								return false;
 							break;
 						case "Description":
-							if (!this.GetPersistenceValue("Description").Equals(checkEntity.Description))
+							if (!object.Equals(this.GetPersistenceValue("Description"), checkEntity.Description))
 								return false;
 							break;
 						case "ExternalComments":
-							if (!this.GetPersistenceValue("ExternalComments").Equals(checkEntity.ExternalComments))
+							if (!object.Equals(this.GetPersistenceValue("ExternalComments"), checkEntity.ExternalComments))
 								return false;
 							break;
 						case "IntermediumDecimalPlaces":
-							if (!this.GetPersistenceValue("IntermediumDecimalPlaces").Equals(checkEntity.IntermediumDecimalPlaces))
+							if (!object.Equals(this.GetPersistenceValue("IntermediumDecimalPlaces"), checkEntity.IntermediumDecimalPlaces))
 								return false;
 							break;
 						case "IsPublic":
-							if (!this.GetPersistenceValue("IsPublic").Equals(checkEntity.IsPublic))
+							if (!object.Equals(this.GetPersistenceValue("IsPublic"), checkEntity.IsPublic))
 								return false;
 							break;
 						case "IsPublicPublicity":
-							if (!this.GetPersistenceValue("IsPublicPublicity").Equals(checkEntity.IsPublicPublicity))
+							if (!object.Equals(this.GetPersistenceValue("IsPublicPublicity"), checkEntity.IsPublicPublicity))
 								return false;
 							break;
 						case "LimitRepliesToSmallCompanies":
-							if (!this.GetPersistenceValue("LimitRepliesToSmallCompanies").Equals(checkEntity.LimitRepliesToSmallCompanies))
+							if (!object.Equals(this.GetPersistenceValue("LimitRepliesToSmallCompanies"), checkEntity.LimitRepliesToSmallCompanies))
 								return false;
 							break;
 						case "Name":
-							if (!this.GetPersistenceValue("Name").Equals(checkEntity.Name))
+							if (!object.Equals(this.GetPersistenceValue("Name"), checkEntity.Name))
 								return false;
 							break;
 						case "OtherDocumentsRequired":
-							if (!this.GetPersistenceValue("OtherDocumentsRequired").Equals(checkEntity.OtherDocumentsRequired))
+							if (!object.Equals(this.GetPersistenceValue("OtherDocumentsRequired"), checkEntity.OtherDocumentsRequired))
 								return false;
 							break;
 						case "PaymentMethod":
-							if (!this.GetPersistenceValue("PaymentMethod").Equals(checkEntity.PaymentMethod))
+							if (!object.Equals(this.GetPersistenceValue("PaymentMethod"), checkEntity.PaymentMethod))
 								return false;
 							break;
 						case "PaymentTerm":
-							if (!this.GetPersistenceValue("PaymentTerm").Equals(checkEntity.PaymentTerm))
+							if (!object.Equals(this.GetPersistenceValue("PaymentTerm"), checkEntity.PaymentTerm))
 								return false;
 							break;
 						case "RequireSubmissionOfSamples":
-							if (!this.GetPersistenceValue("RequireSubmissionOfSamples").Equals(checkEntity.RequireSubmissionOfSamples))
+							if (!object.Equals(this.GetPersistenceValue("RequireSubmissionOfSamples"), checkEntity.RequireSubmissionOfSamples))
 								return false;
 							break;
 						case "SampleSubmissionNotes":
-							if (!this.GetPersistenceValue("SampleSubmissionNotes").Equals(checkEntity.SampleSubmissionNotes))
+							if (!object.Equals(this.GetPersistenceValue("SampleSubmissionNotes"), checkEntity.SampleSubmissionNotes))
 								return false;
 							break;
 						case "ShowAwardDetailsOnPublicSearch":
-							if (!this.GetPersistenceValue("ShowAwardDetailsOnPublicSearch").Equals(checkEntity.ShowAwardDetailsOnPublicSearch))
+							if (!object.Equals(this.GetPersistenceValue("ShowAwardDetailsOnPublicSearch"), checkEntity.ShowAwardDetailsOnPublicSearch))
 								return false;
 							break;
 						case "TotalsDecimalPlaces":
-							if (!this.GetPersistenceValue("TotalsDecimalPlaces").Equals(checkEntity.TotalsDecimalPlaces))
+							if (!object.Equals(this.GetPersistenceValue("TotalsDecimalPlaces"), checkEntity.TotalsDecimalPlaces))
 								return false;
 							break;
 						case "UsePriceListValues":
-							if (!this.GetPersistenceValue("UsePriceListValues").Equals(checkEntity.UsePriceListValues))
+							if (!object.Equals(this.GetPersistenceValue("UsePriceListValues"), checkEntity.UsePriceListValues))
 								return false;
 							break;
 						case "WhenWillSampleSubmissionBeRequired":
-							if (!this.GetPersistenceValue("WhenWillSampleSubmissionBeRequired").Equals(checkEntity.WhenWillSampleSubmissionBeRequired))
+							if (!object.Equals(this.GetPersistenceValue("WhenWillSampleSubmissionBeRequired"), checkEntity.WhenWillSampleSubmissionBeRequired))
 								return false;
 							break;
 
