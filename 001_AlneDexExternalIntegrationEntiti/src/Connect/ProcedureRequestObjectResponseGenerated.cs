@@ -164,6 +164,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
                 }
             }
 
+            clone.Id = Id;
             clone.VersionNumber = VersionNumber;
 
             if (configuration.MarkAsNew)
