@@ -145,6 +145,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
                 }
             }
 
+            ret.Id = this.Id;
             ret.VersionNumber = this.VersionNumber;
 			
 			if(configuration.MarkAsNew)
