@@ -121,6 +121,8 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
             } 
             result.ProcedureId = this.ProcedureId;
 
+            result.Id = this.Id;
+
             // version identification
             result.VersionNumber = VersionNumber;
 
