@@ -465,6 +465,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 			val.QuestionType = this.QuestionType;
 			val.RequiresEvidence = this.RequiresEvidence;
 			val.SingleLineAnswer = this.SingleLineAnswer;
+			val.Id = this.Id;
 			val.VersionNumber = this.VersionNumber;
 			
 			if (configuration.MarkAsNew)
@@ -1562,46 +1563,46 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 				{
 					switch (prop) 
 					{
-						case "AddExtraSpecification":if (!(this.GetPersistenceValue("AddExtraSpecification")).Equals(val.AddExtraSpecification))
+						case "AddExtraSpecification":if (!object.Equals(this.GetPersistenceValue("AddExtraSpecification"), val.AddExtraSpecification))
 							return false;
 						break; 
-						case "AllLinesAreMandatory":if (!(this.GetPersistenceValue("AllLinesAreMandatory")).Equals(val.AllLinesAreMandatory))
+						case "AllLinesAreMandatory":if (!object.Equals(this.GetPersistenceValue("AllLinesAreMandatory"), val.AllLinesAreMandatory))
 							return false;
 						break; 
-						case "Answer":if (!(this.GetPersistenceValue("Answer")).Equals(val.Answer))
+						case "Answer":if (!object.Equals(this.GetPersistenceValue("Answer"), val.Answer))
 							return false;
 						break; 
-						case "AnswerMaxLength":if (!(this.GetPersistenceValue("AnswerMaxLength")).Equals(val.AnswerMaxLength))
+						case "AnswerMaxLength":if (!object.Equals(this.GetPersistenceValue("AnswerMaxLength"), val.AnswerMaxLength))
 							return false;
 						break; 
-						case "CountsToProposalTotalValue":if (!(this.GetPersistenceValue("CountsToProposalTotalValue")).Equals(val.CountsToProposalTotalValue))
+						case "CountsToProposalTotalValue":if (!object.Equals(this.GetPersistenceValue("CountsToProposalTotalValue"), val.CountsToProposalTotalValue))
 							return false;
 						break; 
-						case "DefineSpecificCategory":if (!(this.GetPersistenceValue("DefineSpecificCategory")).Equals(val.DefineSpecificCategory))
+						case "DefineSpecificCategory":if (!object.Equals(this.GetPersistenceValue("DefineSpecificCategory"), val.DefineSpecificCategory))
 							return false;
 						break; 
-						case "HelpText":if (!(this.GetPersistenceValue("HelpText")).Equals(val.HelpText))
+						case "HelpText":if (!object.Equals(this.GetPersistenceValue("HelpText"), val.HelpText))
 							return false;
 						break; 
-						case "IsMandatoryQuestion":if (!(this.GetPersistenceValue("IsMandatoryQuestion")).Equals(val.IsMandatoryQuestion))
+						case "IsMandatoryQuestion":if (!object.Equals(this.GetPersistenceValue("IsMandatoryQuestion"), val.IsMandatoryQuestion))
 							return false;
 						break; 
-						case "LotNumber":if (!(this.GetPersistenceValue("LotNumber")).Equals(val.LotNumber))
+						case "LotNumber":if (!object.Equals(this.GetPersistenceValue("LotNumber"), val.LotNumber))
 							return false;
 						break; 
-						case "PriceListScreenConfiguration":if (!(this.GetPersistenceValue("PriceListScreenConfiguration")).Equals(val.PriceListScreenConfiguration))
+						case "PriceListScreenConfiguration":if (!object.Equals(this.GetPersistenceValue("PriceListScreenConfiguration"), val.PriceListScreenConfiguration))
 							return false;
 						break; 
-						case "QuestionContent":if (!(this.GetPersistenceValue("QuestionContent")).Equals(val.QuestionContent))
+						case "QuestionContent":if (!object.Equals(this.GetPersistenceValue("QuestionContent"), val.QuestionContent))
 							return false;
 						break; 
-						case "QuestionType":if (!(this.GetPersistenceValue("QuestionType")).Equals(val.QuestionType))
+						case "QuestionType":if (!object.Equals(this.GetPersistenceValue("QuestionType"), val.QuestionType))
 							return false;
 						break; 
-						case "RequiresEvidence":if (!(this.GetPersistenceValue("RequiresEvidence")).Equals(val.RequiresEvidence))
+						case "RequiresEvidence":if (!object.Equals(this.GetPersistenceValue("RequiresEvidence"), val.RequiresEvidence))
 							return false;
 						break; 
-						case "SingleLineAnswer":if (!(this.GetPersistenceValue("SingleLineAnswer")).Equals(val.SingleLineAnswer))
+						case "SingleLineAnswer":if (!object.Equals(this.GetPersistenceValue("SingleLineAnswer"), val.SingleLineAnswer))
 							return false;
 						break; 
 					} // switch
