@@ -180,6 +180,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 				}
 			}
 
+			clone.Id = this.Id;
 			clone.VersionNumber = this.VersionNumber;
 
 			if (configuration.MarkAsNew)
@@ -558,7 +559,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 					switch (propName)
 					{
 						case "Description":
-							if (!this.GetPersistenceValue("Description").Equals(serverVersion.Description))
+							if (!object.Equals(this.GetPersistenceValue("Description"), serverVersion.Description))
 								return false;
 						break;
 					}
