@@ -221,6 +221,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
             copy.SobreDescription = this.SobreDescription;
             copy.SobreNumber = this.SobreNumber;
             copy.VersionNumber = this.VersionNumber;
+            copy.Id = this.Id;
             
             if(configuration.MarkAsNew)
             {
@@ -257,7 +258,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
         /// <param name="bw">The binary serialization writer.</param>
         protected override void SerializeFields(System.IO.BinaryWriter bw)
         {
-            if(this.Questions  != null && this.Questions.Count > 0)
+            if(this.QuestionsFilled || this.QuestionsRemovedIdsFilled)
             {
                 bw.Write((Int16)10); // field block token
 
@@ -682,13 +683,13 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
                     switch(dirtyProp)
                     {
                         case "SobreDescription":
-                            if(!GetPersistenceValue("SobreDescription").Equals(newVersion.SobreDescription))
+                            if(!object.Equals(GetPersistenceValue("SobreDescription"), newVersion.SobreDescription))
                             {
                                 return false;
                             }
                             break;
                         case "SobreNumber":
-                            if(!GetPersistenceValue("SobreNumber").Equals(newVersion.SobreNumber))
+                            if(!object.Equals(GetPersistenceValue("SobreNumber"), newVersion.SobreNumber))
                             {
                                 return false;
                             }
