@@ -447,7 +447,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
                     switch(dirtyProp)
                     {
                         case "Recipient":
-                            if(!GetPersistenceValue("Recipient").Equals(newVersion.Recipient))
+                            if(!object.Equals(GetPersistenceValue("Recipient"), newVersion.Recipient))
                             {
                                 return false;
                             }
