@@ -286,7 +286,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 		            switch(dirtyProperty)
             		{
             			case "Year":
-            				if (!GetPersistenceValue("Year").Equals(realEntity.Year)) {return false;}
+            				if (!object.Equals(GetPersistenceValue("Year"), realEntity.Year)) {return false;}
             				break;
             		}
             	}
