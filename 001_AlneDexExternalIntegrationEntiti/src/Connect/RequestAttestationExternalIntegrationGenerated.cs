@@ -177,7 +177,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect {
                 bw.Write(((short)(2)));
                 bw.Write(this.Code);
             }
-            if((this.Dates != null) && (this.Dates.Count > 0)) {
+            if((this.Dates != null) && ((this.Dates.Count > 0) || (this.Dates.RemovedIds != null && this.Dates.RemovedIds.Count > 0))) {
                 bw.Write(((short)(10)));
                 int countValue1 = (this.Dates != null ? this.Dates.Count : 0);
                 int removedCountValue1 = (this.Dates != null && this.Dates.RemovedIds != null ? this.Dates.RemovedIds.Count : 0);
