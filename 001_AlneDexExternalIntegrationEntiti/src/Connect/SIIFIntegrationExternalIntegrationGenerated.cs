@@ -115,6 +115,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect {
 			result.ExpenseType = this.ExpenseType;
 			result.RegisteredInSIIF = this.RegisteredInSIIF;
 			result.VersionNumber = this.VersionNumber;
+			result.Id = this.Id;
 
 			if (configuration.MarkAsNew)
 			{
@@ -429,9 +430,9 @@ namespace AlneDex.ExternalIntegration.Entities.Connect {
 			if (this.DirtyProperties != null && this.DirtyProperties.Count > 0) {
 				foreach (string propName in this.DirtyProperties) {
 					switch (propName) {
-						case "BudgetOrigin": if (!this.GetPersistenceValue("BudgetOrigin").Equals(other.BudgetOrigin)) return false; break;
-						case "ExpenseType": if (!this.GetPersistenceValue("ExpenseType").Equals(other.ExpenseType)) return false; break;
-						case "RegisteredInSIIF": if (!this.GetPersistenceValue("RegisteredInSIIF").Equals(other.RegisteredInSIIF)) return false; break;
+						case "BudgetOrigin": if (!object.Equals(this.GetPersistenceValue("BudgetOrigin"), other.BudgetOrigin)) return false; break;
+						case "ExpenseType": if (!object.Equals(this.GetPersistenceValue("ExpenseType"), other.ExpenseType)) return false; break;
+						case "RegisteredInSIIF": if (!object.Equals(this.GetPersistenceValue("RegisteredInSIIF"), other.RegisteredInSIIF)) return false; break;
 					}
 				}
 			}
