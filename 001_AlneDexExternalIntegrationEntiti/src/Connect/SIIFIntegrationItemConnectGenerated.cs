@@ -146,6 +146,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
             clone.PCICode = this.PCICode;
             clone.UsedValue = this.UsedValue;
             clone.VersionNumber = this.VersionNumber;
+            clone.Id = this.Id;
             
             if (configuration.MarkAsNew)
             { 
@@ -559,7 +560,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 
                         case nameof(Balance) :
                         {
-                            if (!GetPersistenceValue(nameof(Balance)).Equals(castedEntity.Balance))
+                            if (!object.Equals(GetPersistenceValue(nameof(Balance)), castedEntity.Balance))
                             {
                                 return false;
                             }
@@ -567,7 +568,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
                         }
                         case nameof(Code) :
                         {
-                            if (!GetPersistenceValue(nameof(Code)).Equals(castedEntity.Code))
+                            if (!object.Equals(GetPersistenceValue(nameof(Code)), castedEntity.Code))
                             {
                                 return false;
                             }
@@ -575,7 +576,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
                         }
                         case nameof(IntegrationState) :
                         {
-                            if (!GetPersistenceValue(nameof(IntegrationState)).Equals(castedEntity.IntegrationState))
+                            if (!object.Equals(GetPersistenceValue(nameof(IntegrationState)), castedEntity.IntegrationState))
                             {
                                 return false;
                             }
@@ -583,7 +584,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
                         }
                         case nameof(PCICode) :
                         {
-                            if (!GetPersistenceValue(nameof(PCICode)).Equals(castedEntity.PCICode))
+                            if (!object.Equals(GetPersistenceValue(nameof(PCICode)), castedEntity.PCICode))
                             {
                                 return false;
                             }
@@ -591,7 +592,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
                         }
                         case nameof(UsedValue) :
                         {
-                            if (!GetPersistenceValue(nameof(UsedValue)).Equals(castedEntity.UsedValue))
+                            if (!object.Equals(GetPersistenceValue(nameof(UsedValue)), castedEntity.UsedValue))
                             {
                                 return false;
                             }
