@@ -998,49 +998,49 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
                     switch (dtProp)
                     {
                         case "Balance":
-                            if (!(GetPersistenceValue("Balance").Equals(tEntity.Balance)))
+                            if (!(object.Equals(GetPersistenceValue("Balance"), tEntity.Balance)))
                             {
                                 return false;
                             }
                             break;
                         case "Code":
-                            if (!(GetPersistenceValue("Code").Equals(tEntity.Code)))
+                            if (!(object.Equals(GetPersistenceValue("Code"), tEntity.Code)))
                             {
                                 return false;
                             }
                             break;
                         case "IntegrationState":
-                            if (!(GetPersistenceValue("IntegrationState").Equals(tEntity.IntegrationState)))
+                            if (!(object.Equals(GetPersistenceValue("IntegrationState"), tEntity.IntegrationState)))
                             {
                                 return false;
                             }
                             break;
                         case "IsSelected":
-                            if (!(GetPersistenceValue("IsSelected").Equals(tEntity.IsSelected)))
+                            if (!(object.Equals(GetPersistenceValue("IsSelected"), tEntity.IsSelected)))
                             {
                                 return false;
                             }
                             break;
                         case "ItemType":
-                            if (!(GetPersistenceValue("ItemType").Equals(tEntity.ItemType)))
+                            if (!(object.Equals(GetPersistenceValue("ItemType"), tEntity.ItemType)))
                             {
                                 return false;
                             }
                             break;
                         case "PCICode":
-                            if (!(GetPersistenceValue("PCICode").Equals(tEntity.PCICode)))
+                            if (!(object.Equals(GetPersistenceValue("PCICode"), tEntity.PCICode)))
                             {
                                 return false;
                             }
                             break;
                         case "UniqueIdentifier":
-                            if (!(GetPersistenceValue("UniqueIdentifier").Equals(tEntity.UniqueIdentifier)))
+                            if (!(object.Equals(GetPersistenceValue("UniqueIdentifier"), tEntity.UniqueIdentifier)))
                             {
                                 return false;
                             }
                             break;
                         case "UsedValue":
-                            if (!(GetPersistenceValue("UsedValue").Equals(tEntity.UsedValue)))
+                            if (!(object.Equals(GetPersistenceValue("UsedValue"), tEntity.UsedValue)))
                             {
                                 return false;
                             }
