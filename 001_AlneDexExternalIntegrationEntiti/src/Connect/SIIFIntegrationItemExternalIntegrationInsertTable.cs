@@ -93,9 +93,16 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 				{
 					record.SetDBNull(5);
 				}
-				// UniqueIdentifier and PersistOrder have no null check; OnBeforeInsert only
+				// UniqueIdentifier may be null here; OnBeforeInsert only
 				// assigns an identifier for the single-insert path.
-				record.SetString(6, entity.UniqueIdentifier);
+				if (entity.UniqueIdentifier != null)
+				{
+					record.SetString(6, entity.UniqueIdentifier);
+				}
+				else
+				{
+					record.SetDBNull(6);
+				}
 				record.SetInt32(7, entity.PersistOrder);
 
 				// Runs after the fixed columns are set, so the entity gets the last word on the
