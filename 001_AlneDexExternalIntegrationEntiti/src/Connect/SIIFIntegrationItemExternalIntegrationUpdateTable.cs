@@ -43,6 +43,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 				new SqlMetaData("RowIdx", SqlDbType.Int)
 			);
 
+			this.counter = 0;
 			foreach (SIIFIntegrationItemExternalIntegration entity in this)
 			{
 				if (entity.Code != null)
@@ -98,9 +99,8 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 				// VersionNumber is sent with each row so the procedure can compare it with the
 				// stored version.
 				record.SetInt32(8, entity.VersionNumber);
-				// RowIdx numbers rows in enumeration order, but counter is a field that is never
-				// reset, so a second enumeration of the same table continues from where the first
-				// stopped (for example, 3 rows give 0–2, then 3–5).
+				// RowIdx numbers rows in enumeration order; counter starts at zero on each
+				// enumeration of the table.
 				record.SetInt32(9, this.counter++);
 
 				entity.PrepareDataRecord(record);
