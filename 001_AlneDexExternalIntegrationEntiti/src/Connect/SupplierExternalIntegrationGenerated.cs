@@ -193,6 +193,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 			cloned.NIF = NIF;
 			cloned.PhoneNumber = PhoneNumber;
 			cloned.VersionNumber = VersionNumber;
+			cloned.Id = Id;
 			if (configuration.MarkAsNew)
 			{
 				cloned.MarkNew();            
@@ -833,31 +834,31 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 					switch(key)
 					{
 						case "CommercialName":
-							if (!(GetPersistenceValue("CommercialName").Equals(other.CommercialName)))
+							if (!object.Equals(GetPersistenceValue("CommercialName"), other.CommercialName))
 							{
 								return false;
 							}
 						break;
 						case "EmailAddress":
-							if (!(GetPersistenceValue("EmailAddress").Equals(other.EmailAddress)))
+							if (!object.Equals(GetPersistenceValue("EmailAddress"), other.EmailAddress))
 							{
 								return false;
 							}
 						break;
 						case "LegalName":
-							if (!(GetPersistenceValue("LegalName").Equals(other.LegalName)))
+							if (!object.Equals(GetPersistenceValue("LegalName"), other.LegalName))
 							{
 								return false;
 							}
 						break;
 						case "NIF":
-							if (!(GetPersistenceValue("NIF").Equals(other.NIF)))
+							if (!object.Equals(GetPersistenceValue("NIF"), other.NIF))
 							{
 								return false;
 							}
 						break;
 						case "PhoneNumber":
-							if (!(GetPersistenceValue("PhoneNumber").Equals(other.PhoneNumber)))
+							if (!object.Equals(GetPersistenceValue("PhoneNumber"), other.PhoneNumber))
 							{
 								return false;
 							}
@@ -886,12 +887,27 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
     {
 			SupplierExternalIntegration newVersion = (SupplierExternalIntegration)entity;
 			
-			CommercialName = newVersion.CommercialName;
-			EmailAddress = newVersion.EmailAddress;
-			LegalName = newVersion.LegalName;
-			NIF = newVersion.NIF;
-			PhoneNumber = newVersion.PhoneNumber;
+			if (!IsDirtyProperty("CommercialName")) CommercialName = newVersion.CommercialName;
+			if (!IsDirtyProperty("EmailAddress")) EmailAddress = newVersion.EmailAddress;
+			if (!IsDirtyProperty("LegalName")) LegalName = newVersion.LegalName;
+			if (!IsDirtyProperty("NIF")) NIF = newVersion.NIF;
+			if (!IsDirtyProperty("PhoneNumber")) PhoneNumber = newVersion.PhoneNumber;
 			VersionNumber = newVersion.VersionNumber;
+		}
+
+		private bool IsDirtyProperty(string name)
+		{
+			if (DirtyProperties != null)
+			{
+				foreach (string key in DirtyProperties)
+				{
+					if (string.Equals(key, name))
+					{
+						return true;
+					}
+				}
+			}
+			return false;
 		}
 		
 		#region After save related methods
