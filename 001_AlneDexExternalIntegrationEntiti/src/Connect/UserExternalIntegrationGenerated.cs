@@ -226,6 +226,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 			obj.IdentificationNumber = this.IdentificationNumber;
 			obj.JobTitle = this.JobTitle;
 			obj.VersionNumber = this.VersionNumber;
+			obj.Id = this.Id;
             if (configuration.MarkAsNew)
 			{
 				obj.MarkNew();
@@ -675,37 +676,37 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
                     switch (dirty)
                     {
                         case "CompleteName":
-                            if (!((string) GetPersistenceValue("CompleteName")).Equals(otherObject.CompleteName))
+                            if (!string.Equals((string) GetPersistenceValue("CompleteName"), otherObject.CompleteName))
                             {
                             return false;
                             }
                             break;
                         case "DisplayName":
-                            if (!((string) GetPersistenceValue("DisplayName")).Equals(otherObject.DisplayName))
+                            if (!string.Equals((string) GetPersistenceValue("DisplayName"), otherObject.DisplayName))
                             {
                             return false;
                             }
                             break;
                         case "EmailAddress":
-                            if (!((string) GetPersistenceValue("EmailAddress")).Equals(otherObject.EmailAddress))
+                            if (!string.Equals((string) GetPersistenceValue("EmailAddress"), otherObject.EmailAddress))
                             {
                             return false;
                             }
                             break;
                         case "EmployeeNumber":
-                            if (!((string) GetPersistenceValue("EmployeeNumber")).Equals(otherObject.EmployeeNumber))
+                            if (!string.Equals((string) GetPersistenceValue("EmployeeNumber"), otherObject.EmployeeNumber))
                             {
                             return false;
                             }
                             break;
                         case "IdentificationNumber":
-                            if (!((string) GetPersistenceValue("IdentificationNumber")).Equals(otherObject.IdentificationNumber))
+                            if (!string.Equals((string) GetPersistenceValue("IdentificationNumber"), otherObject.IdentificationNumber))
                             {
                             return false;
                             }
                             break;
                         case "JobTitle":
-                            if (!((string) GetPersistenceValue("JobTitle")).Equals(otherObject.JobTitle))
+                            if (!string.Equals((string) GetPersistenceValue("JobTitle"), otherObject.JobTitle))
                             {
                             return false;
                             }
