@@ -231,8 +231,9 @@ namespace AlneDex.ExternalIntegration.Entities.Eauctions
           {
             if (repository == null)
             {
-              repository = new AuctionResultContractRepository(dataBaseName);
-              repository.Initialize();
+              AuctionResultContractRepository newRepository = new AuctionResultContractRepository(dataBaseName);
+              newRepository.Initialize();
+              repository = newRepository;
             }
           }
         }
@@ -897,7 +898,7 @@ public bool Equals(AuctionResultContract other, BaseEntityComparisonOptionsColle
               if (!this.GetPersistenceValue("Code").Equals(dirtyEntity.Code)) return false;
               break;
             case "Message":
-              if (!this.GetPersistenceValue("Message").Equals(dirtyEntity.Message)) return false;
+              if (!object.Equals(this.GetPersistenceValue("Message"), dirtyEntity.Message)) return false;
               break;
           }
         }
