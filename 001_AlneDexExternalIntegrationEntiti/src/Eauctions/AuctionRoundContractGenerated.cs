@@ -199,8 +199,9 @@ namespace AlneDex.ExternalIntegration.Entities.Eauctions {
                 if ((repository == null)) {
                     lock(typeof(AuctionRoundContract)) {
                         if ((repository == null)) {
-                            repository = new AuctionRoundContractRepository(dataBaseName);
-                            repository.Initialize();
+                            AuctionRoundContractRepository tempRepository = new AuctionRoundContractRepository(dataBaseName);
+                            tempRepository.Initialize();
+                            repository = tempRepository;
                         }
                     }
                 }
@@ -1010,7 +1011,7 @@ namespace AlneDex.ExternalIntegration.Entities.Eauctions {
                             break;
 
                         case ("ChangeReason"):
-                            if (!GetPersistenceValue("ChangeReason").Equals(other.ChangeReason))
+                            if (!object.Equals(GetPersistenceValue("ChangeReason"), other.ChangeReason))
                             {
                                 return false;
                             }
@@ -1045,21 +1046,21 @@ namespace AlneDex.ExternalIntegration.Entities.Eauctions {
                             break;
 
                         case ("InterruptedFrom"):
-                            if (!GetPersistenceValue("InterruptedFrom").Equals(other.InterruptedFrom))
+                            if (!object.Equals(GetPersistenceValue("InterruptedFrom"), other.InterruptedFrom))
                             {
                                 return false;
                             }
                             break;
 
                         case ("InterruptedTo"):
-                            if (!GetPersistenceValue("InterruptedTo").Equals(other.InterruptedTo))
+                            if (!object.Equals(GetPersistenceValue("InterruptedTo"), other.InterruptedTo))
                             {
                                 return false;
                             }
                             break;
 
                         case ("MaxExtensionsCount"):
-                            if (!GetPersistenceValue("MaxExtensionsCount").Equals(other.MaxExtensionsCount))
+                            if (!object.Equals(GetPersistenceValue("MaxExtensionsCount"), other.MaxExtensionsCount))
                             {
                                 return false;
                             }
