@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.Data.Common;
 using System.Transactions;
 using System.IO;
+using System.Linq;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Serialization;
@@ -292,8 +293,9 @@ namespace AlneDex.ExternalIntegration.Entities.Eauctions {
                     lock(typeof(BidContract)) {
                         if (repository == null)
                         {
-                            repository = new BidContractRepository(BidContractGenerated.dataBaseName);
-                            repository.Initialize();
+                            BidContractRepository newRepository = new BidContractRepository(BidContractGenerated.dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
                 }
@@ -1256,7 +1258,7 @@ namespace AlneDex.ExternalIntegration.Entities.Eauctions {
                             }
                             else if(this.SignedData != null && other.SignedData != null)
                             {
-                                AreEqual = this.SignedData.Equals(other.SignedData);
+                                AreEqual = this.SignedData.SequenceEqual(other.SignedData);
                             }
                             else
                             {
@@ -1355,7 +1357,7 @@ namespace AlneDex.ExternalIntegration.Entities.Eauctions {
                         
                          case "CriteriaId":
                         {
-                            if(!this.GetPersistenceValue("CriteriaId").Equals( other.CriteriaId ))
+                            if(!object.Equals(this.GetPersistenceValue("CriteriaId"), other.CriteriaId))
                             {
                                 return false;
                             }
@@ -1364,7 +1366,7 @@ namespace AlneDex.ExternalIntegration.Entities.Eauctions {
                         
                          case "DateValue":
                         {
-                            if(!this.GetPersistenceValue("DateValue").Equals( other.DateValue ))
+                            if(!object.Equals(this.GetPersistenceValue("DateValue"), other.DateValue))
                             {
                                 return false;
                             }
@@ -1373,7 +1375,7 @@ namespace AlneDex.ExternalIntegration.Entities.Eauctions {
                         
                          case "NumericValue":
                         {
-                            if(!this.GetPersistenceValue("NumericValue").Equals( other.NumericValue ))
+                            if(!object.Equals(this.GetPersistenceValue("NumericValue"), other.NumericValue))
                             {
                                 return false;
                             }
@@ -1391,7 +1393,8 @@ namespace AlneDex.ExternalIntegration.Entities.Eauctions {
                         
                          case "SignedData":
                         {
-                            if(!this.GetPersistenceValue("SignedData").Equals( other.SignedData ))
+                            byte[] oldSignedData = this.GetPersistenceValue("SignedData") as byte[];
+                            if(oldSignedData == null ? other.SignedData != null : (other.SignedData == null || !oldSignedData.SequenceEqual(other.SignedData)))
                             {
                                 return false;
                             }
@@ -1400,7 +1403,7 @@ namespace AlneDex.ExternalIntegration.Entities.Eauctions {
                         
                          case "SupplierCode":
                         {
-                            if(!this.GetPersistenceValue("SupplierCode").Equals( other.SupplierCode ))
+                            if(!object.Equals(this.GetPersistenceValue("SupplierCode"), other.SupplierCode))
                             {
                                 return false;
                             }
@@ -1409,7 +1412,7 @@ namespace AlneDex.ExternalIntegration.Entities.Eauctions {
                         
                          case "UserId":
                         {
-                            if(!this.GetPersistenceValue("UserId").Equals( other.UserId ))
+                            if(!object.Equals(this.GetPersistenceValue("UserId"), other.UserId))
                             {
                                 return false;
                             }
