@@ -2,6 +2,7 @@ using System.Data.SqlClient;
 using System.IdentityModel;
 using System.IdentityModel.Selectors;
 using System.Net.Sockets;
+using System.Security;
 using System.Security.Claims;
 using System.Security.Cryptography;
 using System.Security.Cryptography.X509Certificates;
@@ -57,9 +58,9 @@ namespace AlneDex.ExternalIntegration.Entities.Eauctions.BusinessTransactions
             StringBuilder messageBeginning = new StringBuilder();
             messageBeginning.Append("<CreateAuction><InternalObjectId>");
             // A null value appends nothing and leaves the element empty.
-            messageBeginning.Append(Input.InternalObjectId);
+            messageBeginning.Append(SecurityElement.Escape(Input.InternalObjectId));
             messageBeginning.Append("</InternalObjectId><InternalObjectType>");
-            messageBeginning.Append(Input.InternalObjectType);
+            messageBeginning.Append(SecurityElement.Escape(Input.InternalObjectType));
             messageBeginning.Append("</InternalObjectType></CreateAuction>");
 
             CommunicationsHelper.EAuctionOperationEnum operation = CommunicationsHelper.EAuctionOperationEnum.CreateAuction;
