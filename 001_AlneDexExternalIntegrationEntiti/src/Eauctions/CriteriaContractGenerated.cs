@@ -359,8 +359,9 @@ namespace AlneDex.ExternalIntegration.Entities.Eauctions
 					{
 						if (repository == null)
 						{
-							repository = new CriteriaContractRepository(CriteriaContractGenerated.dataBaseName);  
-							repository.Initialize();
+							CriteriaContractRepository newRepository = new CriteriaContractRepository(CriteriaContractGenerated.dataBaseName);  
+							newRepository.Initialize();
+							repository = newRepository;
 						}
 					}
 				}
@@ -1498,52 +1499,52 @@ namespace AlneDex.ExternalIntegration.Entities.Eauctions
 						}
 						case "CriteriaId" : 
 						{
-							if(! this.GetPersistenceValue("CriteriaId").Equals(other.CriteriaId)) return false;
+							if(! object.Equals(this.GetPersistenceValue("CriteriaId"), other.CriteriaId)) return false;
 							break;
 						}
 						case "MaxDate" : 
 						{
-							if(! this.GetPersistenceValue("MaxDate").Equals(other.MaxDate)) return false;
+							if(! object.Equals(this.GetPersistenceValue("MaxDate"), other.MaxDate)) return false;
 							break;
 						}
 						case "MaxDateForEvaluation" : 
 						{
-							if(! this.GetPersistenceValue("MaxDateForEvaluation").Equals(other.MaxDateForEvaluation)) return false;
+							if(! object.Equals(this.GetPersistenceValue("MaxDateForEvaluation"), other.MaxDateForEvaluation)) return false;
 							break;
 						}
 						case "MaxValue" : 
 						{
-							if(! this.GetPersistenceValue("MaxValue").Equals(other.MaxValue)) return false;
+							if(! object.Equals(this.GetPersistenceValue("MaxValue"), other.MaxValue)) return false;
 							break;
 						}
 						case "MaxValueForEvaluation" : 
 						{
-							if(! this.GetPersistenceValue("MaxValueForEvaluation").Equals(other.MaxValueForEvaluation)) return false;
+							if(! object.Equals(this.GetPersistenceValue("MaxValueForEvaluation"), other.MaxValueForEvaluation)) return false;
 							break;
 						}
 						case "MinDate" : 
 						{
-							if(! this.GetPersistenceValue("MinDate").Equals(other.MinDate)) return false;
+							if(! object.Equals(this.GetPersistenceValue("MinDate"), other.MinDate)) return false;
 							break;
 						}
 						case "MinDateForEvaluation" : 
 						{
-							if(! this.GetPersistenceValue("MinDateForEvaluation").Equals(other.MinDateForEvaluation)) return false;
+							if(! object.Equals(this.GetPersistenceValue("MinDateForEvaluation"), other.MinDateForEvaluation)) return false;
 							break;
 						}
 						case "MinValue" : 
 						{
-							if(! this.GetPersistenceValue("MinValue").Equals(other.MinValue)) return false;
+							if(! object.Equals(this.GetPersistenceValue("MinValue"), other.MinValue)) return false;
 							break;
 						}
 						case "MinValueForEvaluation" : 
 						{
-							if(! this.GetPersistenceValue("MinValueForEvaluation").Equals(other.MinValueForEvaluation)) return false;
+							if(! object.Equals(this.GetPersistenceValue("MinValueForEvaluation"), other.MinValueForEvaluation)) return false;
 							break;
 						}
 						case "Name" : 
 						{
-							if(! this.GetPersistenceValue("Name").Equals(other.Name)) return false;
+							if(! object.Equals(this.GetPersistenceValue("Name"), other.Name)) return false;
 							break;
 						}
 						case "Type" : 
@@ -1553,7 +1554,7 @@ namespace AlneDex.ExternalIntegration.Entities.Eauctions
 						}
 						case "Unit" : 
 						{
-							if(! this.GetPersistenceValue("Unit").Equals(other.Unit)) return false;
+							if(! object.Equals(this.GetPersistenceValue("Unit"), other.Unit)) return false;
 							break;
 						}
 						case "Weight" : 
