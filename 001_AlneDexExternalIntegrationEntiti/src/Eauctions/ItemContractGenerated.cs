@@ -201,8 +201,9 @@ namespace AlneDex.ExternalIntegration.Entities.Eauctions
                     {
                         if (repository == null)
                         {
-                            repository = new ItemContractRepository(dataBaseName);
-                            repository.Initialize();
+                            ItemContractRepository newRepository = new ItemContractRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
                 }
