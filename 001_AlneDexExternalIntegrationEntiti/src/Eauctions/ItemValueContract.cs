@@ -129,8 +129,9 @@ namespace AlneDex.ExternalIntegration.Entities.Eauctions
 					{
 						if (ItemValueContractGenerated.repository == null)
 						{
-							ItemValueContractGenerated.repository = new ItemValueContractRepository(ItemValueContractGenerated.dataBaseName);
-							ItemValueContractGenerated.repository.Initialize();
+							ItemValueContractRepository created = new ItemValueContractRepository(ItemValueContractGenerated.dataBaseName);
+							created.Initialize();
+							ItemValueContractGenerated.repository = created;
 						}
 					}
 				}
@@ -577,6 +578,17 @@ namespace AlneDex.ExternalIntegration.Entities.Eauctions
 			return base.GetHashCode();
 		}
 
+		private static bool SignedDataEquals(byte[] a, byte[] b)
+		{
+			if (a == null || b == null) return a == b;
+			if (a.Length != b.Length) return false;
+			for (int i = 0; i < a.Length; i++)
+			{
+				if (a[i] != b[i]) return false;
+			}
+			return true;
+		}
+
 		/// <summary>
 		/// Compare two objects of this type. Comparison method is defined by
 		/// the passed compareMethod parameter.
@@ -634,7 +646,7 @@ namespace AlneDex.ExternalIntegration.Entities.Eauctions
 							}
 							else if ((this.SignedData != null) && (other.SignedData != null))
 							{
-								isEqual = this.SignedData.Equals(other.SignedData);
+								isEqual = SignedDataEquals(this.SignedData, other.SignedData);
 							}
 							else
 							{
@@ -686,13 +698,13 @@ namespace AlneDex.ExternalIntegration.Entities.Eauctions
 					switch (property)
 					{
 							case "ItemId":
-							if (!(GetPersistenceValue("ItemId").Equals(m.ItemId)))
+							if (!object.Equals(GetPersistenceValue("ItemId"), m.ItemId))
 							{
 								return false;
 							}
 							break;
 							case "SignedData":
-							if (!(GetPersistenceValue("SignedData").Equals(m.SignedData)))
+							if (!SignedDataEquals(GetPersistenceValue("SignedData") as byte[], m.SignedData))
 							{
 								return false;
 							}
