@@ -232,8 +232,9 @@ namespace AlneDex.ExternalIntegration.Entities.Eauctions
 					{
 						if (repository == null)
 						{
-							repository = new OfferContractRepository(dataBaseName);
-							repository.Initialize();
+							var newRepository = new OfferContractRepository(dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
 						}
 					}
 				}
@@ -1045,7 +1046,7 @@ namespace AlneDex.ExternalIntegration.Entities.Eauctions
 					switch (column)
 					{
 						case "ExclusionReason":
-						if (!GetPersistenceValue("ExclusionReason").Equals(newInstance.ExclusionReason))
+						if (!object.Equals(GetPersistenceValue("ExclusionReason"), newInstance.ExclusionReason))
 						{
 							return false;
 						}
