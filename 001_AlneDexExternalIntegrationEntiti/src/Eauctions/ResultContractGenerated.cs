@@ -71,8 +71,9 @@ namespace AlneDex.ExternalIntegration.Entities.Eauctions {
 				if( repository == null ) {
 					lock( typeof( ResultContract ) ) {
 						if( repository == null ) {
-							repository = new ResultContractRepository( dataBaseName );
-							repository.Initialize();
+							ResultContractRepository _repository = new ResultContractRepository( dataBaseName );
+							_repository.Initialize();
+							repository = _repository;
 						}
 					}
 				}
