@@ -995,11 +995,28 @@ namespace AlneDex.ExternalIntegration.Entities.Eauctions
         {
              SectionContract storedInstance = ( SectionContract)entity;
                         
-                                    Name = storedInstance.Name;
-                                    SectionId = storedInstance.SectionId;
-                                    SectionOrder = storedInstance.SectionOrder;
+                                    if (!IsPropertyDirty("Name"))
+                                        Name = storedInstance.Name;
+                                    if (!IsPropertyDirty("SectionId"))
+                                        SectionId = storedInstance.SectionId;
+                                    if (!IsPropertyDirty("SectionOrder"))
+                                        SectionOrder = storedInstance.SectionOrder;
 
             VersionNumber = storedInstance.VersionNumber;
+        }
+
+        private bool IsPropertyDirty(string propertyName)
+        {
+            if (base.DirtyProperties == null)
+                return false;
+
+            foreach (var item in base.DirtyProperties.Keys)
+            {
+                if (object.Equals(item, propertyName))
+                    return true;
+            }
+
+            return false;
         }
         #endregion
 
