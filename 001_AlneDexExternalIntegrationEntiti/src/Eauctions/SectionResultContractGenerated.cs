@@ -254,7 +254,7 @@ namespace AlneDex.ExternalIntegration.Entities.Eauctions
 
         protected override void SerializeFields(System.IO.BinaryWriter bw)
         {
-            if (Bids != null && Bids.Count > 0)
+            if (Bids != null && (Bids.Count > 0 || (Bids.RemovedIds != null && Bids.RemovedIds.Count > 0)))
             {
                 int bidsCount = Bids != null ? Bids.Count : 0;
                 int bidsRCount = (Bids != null && Bids.RemovedIds != null) ? Bids.RemovedIds.Count : 0;
@@ -707,7 +707,7 @@ namespace AlneDex.ExternalIntegration.Entities.Eauctions
                             if (!((long)GetPersistenceValue("Points")).Equals(mergeWithEntity.Points)) { return false; }
                             break;
                         case "SectionId":
-                            if (!((string)GetPersistenceValue("SectionId")).Equals(mergeWithEntity.SectionId)) { return false; }
+                            if (!string.Equals((string)GetPersistenceValue("SectionId"), mergeWithEntity.SectionId)) { return false; }
                             break;
                         case "TotalPrice":
                             if (!((long)GetPersistenceValue("TotalPrice")).Equals(mergeWithEntity.TotalPrice)) { return false; }
