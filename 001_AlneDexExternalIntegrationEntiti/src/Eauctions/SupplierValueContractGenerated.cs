@@ -255,8 +255,9 @@ namespace AlneDex.ExternalIntegration.Entities.Eauctions
                         {
                             // Initialize runs before the field is returned to callers on this
                             // path. dataBaseName names the database the repository uses.
-                            repository = new SupplierValueContractRepository(dataBaseName);
-                            repository.Initialize();
+                            SupplierValueContractRepository newRepository = new SupplierValueContractRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
                 }
@@ -1047,19 +1048,19 @@ namespace AlneDex.ExternalIntegration.Entities.Eauctions
                     switch (propFieldName)
                     {
                         case "CompanyCode":
-                            if (!this.GetPersistenceValue("CompanyCode").Equals(newSupplierValueContract.CompanyCode))
+                            if (!object.Equals(this.GetPersistenceValue("CompanyCode"), newSupplierValueContract.CompanyCode))
                             {
                                 return false;
                             }
                             break;
                         case "CriteriaId":
-                            if (!this.GetPersistenceValue("CriteriaId").Equals(newSupplierValueContract.CriteriaId))
+                            if (!object.Equals(this.GetPersistenceValue("CriteriaId"), newSupplierValueContract.CriteriaId))
                             {
                                 return false;
                             }
                             break;
                         case "SectionId":
-                            if (!this.GetPersistenceValue("SectionId").Equals(newSupplierValueContract.SectionId))
+                            if (!object.Equals(this.GetPersistenceValue("SectionId"), newSupplierValueContract.SectionId))
                             {
                                 return false;
                             }
