@@ -110,11 +110,11 @@ namespace AlneDex.ExternalIntegration.Entities.Eauctions{
 					{
 						if (ValueContractGenerated.repository == null)
 						{					
-							ValueContractGenerated.repository = new ValueContractRepository(ValueContractGenerated.dataBaseName);
-							// Initialize runs after the field is assigned, so another thread that
-							// skips the lock can get a repository whose Initialize has not yet
-							// finished.
-							ValueContractGenerated.repository.Initialize();
+							var newRepository = new ValueContractRepository(ValueContractGenerated.dataBaseName);
+							// Initialize runs before the field is assigned, so another thread that
+							// skips the lock only gets a repository whose Initialize has finished.
+							newRepository.Initialize();
+							ValueContractGenerated.repository = newRepository;
 						}
 					}
 				}
@@ -562,12 +562,12 @@ namespace AlneDex.ExternalIntegration.Entities.Eauctions{
                     switch(currentProperty)
                     {
                         case "DateValue":
-                            // GetPersistenceValue returns the boxed old value; if that old value
-                            // was null, calling Equals on it throws instead of returning false.
-                            if (!GetPersistenceValue("DateValue").Equals(other.DateValue)) return false;
+                            // GetPersistenceValue returns the boxed old value, which may be null;
+                            // the static comparison handles a null on either side.
+                            if (!object.Equals(GetPersistenceValue("DateValue"), other.DateValue)) return false;
                             break;
                         case "NumericValue":
-                            if (!GetPersistenceValue("NumericValue").Equals(other.NumericValue)) return false;
+                            if (!object.Equals(GetPersistenceValue("NumericValue"), other.NumericValue)) return false;
                             break;
                         case "ValueType":
                             if (!GetPersistenceValue("ValueType").Equals(other.ValueType)) return false;
