@@ -4392,7 +4392,7 @@ namespace AlneDex.ExternalIntegration.Entities.Eauctionsds
 					switch( dirtyProperty )
 					{
 						case "ActivateExtraTimeWinner":
-							if(!this.GetPersistenceValue("ActivateExtraTimeWinner").Equals(otherEntity.ActivateExtraTimeWinner))
+							if(!object.Equals(this.GetPersistenceValue("ActivateExtraTimeWinner"), otherEntity.ActivateExtraTimeWinner))
 							{
 								return false;
 							}
@@ -4404,43 +4404,43 @@ namespace AlneDex.ExternalIntegration.Entities.Eauctionsds
 							}
 							break;
 						case "AuctionEvaluationTypeCode":
-							if(!this.GetPersistenceValue("AuctionEvaluationTypeCode").Equals(otherEntity.AuctionEvaluationTypeCode))
+							if(!object.Equals(this.GetPersistenceValue("AuctionEvaluationTypeCode"), otherEntity.AuctionEvaluationTypeCode))
 							{
 								return false;
 							}
 							break;
 						case "AuctionEvaluationTypeDescription":
-							if(!this.GetPersistenceValue("AuctionEvaluationTypeDescription").Equals(otherEntity.AuctionEvaluationTypeDescription))
+							if(!object.Equals(this.GetPersistenceValue("AuctionEvaluationTypeDescription"), otherEntity.AuctionEvaluationTypeDescription))
 							{
 								return false;
 							}
 							break;
 						case "AuctionExecutionStateCode":
-							if(!this.GetPersistenceValue("AuctionExecutionStateCode").Equals(otherEntity.AuctionExecutionStateCode))
+							if(!object.Equals(this.GetPersistenceValue("AuctionExecutionStateCode"), otherEntity.AuctionExecutionStateCode))
 							{
 								return false;
 							}
 							break;
 						case "AuctionStateCode":
-							if(!this.GetPersistenceValue("AuctionStateCode").Equals(otherEntity.AuctionStateCode))
+							if(!object.Equals(this.GetPersistenceValue("AuctionStateCode"), otherEntity.AuctionStateCode))
 							{
 								return false;
 							}
 							break;
 						case "AuctionTypeCode":
-							if(!this.GetPersistenceValue("AuctionTypeCode").Equals(otherEntity.AuctionTypeCode))
+							if(!object.Equals(this.GetPersistenceValue("AuctionTypeCode"), otherEntity.AuctionTypeCode))
 							{
 								return false;
 							}
 							break;
 						case "AuctionTypeDescription":
-							if(!this.GetPersistenceValue("AuctionTypeDescription").Equals(otherEntity.AuctionTypeDescription))
+							if(!object.Equals(this.GetPersistenceValue("AuctionTypeDescription"), otherEntity.AuctionTypeDescription))
 							{
 								return false;
 							}
 							break;
 						case "AuctionVersionCode":
-							if(!this.GetPersistenceValue("AuctionVersionCode").Equals(otherEntity.AuctionVersionCode))
+							if(!object.Equals(this.GetPersistenceValue("AuctionVersionCode"), otherEntity.AuctionVersionCode))
 							{
 								return false;
 							}
@@ -4452,13 +4452,13 @@ namespace AlneDex.ExternalIntegration.Entities.Eauctionsds
 							}
 							break;
 						case "Comments":
-							if(!this.GetPersistenceValue("Comments").Equals(otherEntity.Comments))
+							if(!object.Equals(this.GetPersistenceValue("Comments"), otherEntity.Comments))
 							{
 								return false;
 							}
 							break;
 						case "CurrencyCode":
-							if(!this.GetPersistenceValue("CurrencyCode").Equals(otherEntity.CurrencyCode))
+							if(!object.Equals(this.GetPersistenceValue("CurrencyCode"), otherEntity.CurrencyCode))
 							{
 								return false;
 							}
@@ -4470,13 +4470,13 @@ namespace AlneDex.ExternalIntegration.Entities.Eauctionsds
 							}
 							break;
 						case "DecimalNum":
-							if(!this.GetPersistenceValue("DecimalNum").Equals(otherEntity.DecimalNum))
+							if(!object.Equals(this.GetPersistenceValue("DecimalNum"), otherEntity.DecimalNum))
 							{
 								return false;
 							}
 							break;
 						case "DossierReference":
-							if(!this.GetPersistenceValue("DossierReference").Equals(otherEntity.DossierReference))
+							if(!object.Equals(this.GetPersistenceValue("DossierReference"), otherEntity.DossierReference))
 							{
 								return false;
 							}
@@ -4488,31 +4488,31 @@ namespace AlneDex.ExternalIntegration.Entities.Eauctionsds
 							}
 							break;
 						case "ExtraTimeAutomaticAllow":
-							if(!this.GetPersistenceValue("ExtraTimeAutomaticAllow").Equals(otherEntity.ExtraTimeAutomaticAllow))
+							if(!object.Equals(this.GetPersistenceValue("ExtraTimeAutomaticAllow"), otherEntity.ExtraTimeAutomaticAllow))
 							{
 								return false;
 							}
 							break;
 						case "ExtraTimeLastMinutesStartPeriod":
-							if(!this.GetPersistenceValue("ExtraTimeLastMinutesStartPeriod").Equals(otherEntity.ExtraTimeLastMinutesStartPeriod))
+							if(!object.Equals(this.GetPersistenceValue("ExtraTimeLastMinutesStartPeriod"), otherEntity.ExtraTimeLastMinutesStartPeriod))
 							{
 								return false;
 							}
 							break;
 						case "ExtraTimeManualAllow":
-							if(!this.GetPersistenceValue("ExtraTimeManualAllow").Equals(otherEntity.ExtraTimeManualAllow))
+							if(!object.Equals(this.GetPersistenceValue("ExtraTimeManualAllow"), otherEntity.ExtraTimeManualAllow))
 							{
 								return false;
 							}
 							break;
 						case "ExtraTimeMaximumBids":
-							if(!this.GetPersistenceValue("ExtraTimeMaximumBids").Equals(otherEntity.ExtraTimeMaximumBids))
+							if(!object.Equals(this.GetPersistenceValue("ExtraTimeMaximumBids"), otherEntity.ExtraTimeMaximumBids))
 							{
 								return false;
 							}
 							break;
 						case "ExtraTimePeriod":
-							if(!this.GetPersistenceValue("ExtraTimePeriod").Equals(otherEntity.ExtraTimePeriod))
+							if(!object.Equals(this.GetPersistenceValue("ExtraTimePeriod"), otherEntity.ExtraTimePeriod))
 							{
 								return false;
 							}
@@ -4524,7 +4524,7 @@ namespace AlneDex.ExternalIntegration.Entities.Eauctionsds
 							}
 							break;
 						case "MinimumBidType":
-							if(!this.GetPersistenceValue("MinimumBidType").Equals(otherEntity.MinimumBidType))
+							if(!object.Equals(this.GetPersistenceValue("MinimumBidType"), otherEntity.MinimumBidType))
 							{
 								return false;
 							}
@@ -4536,7 +4536,7 @@ namespace AlneDex.ExternalIntegration.Entities.Eauctionsds
 							}
 							break;
 						case "PauseAllow":
-							if(!this.GetPersistenceValue("PauseAllow").Equals(otherEntity.PauseAllow))
+							if(!object.Equals(this.GetPersistenceValue("PauseAllow"), otherEntity.PauseAllow))
 							{
 								return false;
 							}
@@ -4548,25 +4548,25 @@ namespace AlneDex.ExternalIntegration.Entities.Eauctionsds
 							}
 							break;
 						case "ProcedureType":
-							if(!this.GetPersistenceValue("ProcedureType").Equals(otherEntity.ProcedureType))
+							if(!object.Equals(this.GetPersistenceValue("ProcedureType"), otherEntity.ProcedureType))
 							{
 								return false;
 							}
 							break;
 						case "QuestionnaireOrigin":
-							if(!this.GetPersistenceValue("QuestionnaireOrigin").Equals(otherEntity.QuestionnaireOrigin))
+							if(!object.Equals(this.GetPersistenceValue("QuestionnaireOrigin"), otherEntity.QuestionnaireOrigin))
 							{
 								return false;
 							}
 							break;
 						case "RequestInformation":
-							if(!this.GetPersistenceValue("RequestInformation").Equals(otherEntity.RequestInformation))
+							if(!object.Equals(this.GetPersistenceValue("RequestInformation"), otherEntity.RequestInformation))
 							{
 								return false;
 							}
 							break;
 						case "RoundTypeCode":
-							if(!this.GetPersistenceValue("RoundTypeCode").Equals(otherEntity.RoundTypeCode))
+							if(!object.Equals(this.GetPersistenceValue("RoundTypeCode"), otherEntity.RoundTypeCode))
 							{
 								return false;
 							}
@@ -4620,31 +4620,31 @@ namespace AlneDex.ExternalIntegration.Entities.Eauctionsds
 							}
 							break;
 						case "TestAuction":
-							if(!this.GetPersistenceValue("TestAuction").Equals(otherEntity.TestAuction))
+							if(!object.Equals(this.GetPersistenceValue("TestAuction"), otherEntity.TestAuction))
 							{
 								return false;
 							}
 							break;
 						case "TestAuctionRealValues":
-							if(!this.GetPersistenceValue("TestAuctionRealValues").Equals(otherEntity.TestAuctionRealValues))
+							if(!object.Equals(this.GetPersistenceValue("TestAuctionRealValues"), otherEntity.TestAuctionRealValues))
 							{
 								return false;
 							}
 							break;
 						case "Title":
-							if(!this.GetPersistenceValue("Title").Equals(otherEntity.Title))
+							if(!object.Equals(this.GetPersistenceValue("Title"), otherEntity.Title))
 							{
 								return false;
 							}
 							break;
 						case "TotalNum":
-							if(!this.GetPersistenceValue("TotalNum").Equals(otherEntity.TotalNum))
+							if(!object.Equals(this.GetPersistenceValue("TotalNum"), otherEntity.TotalNum))
 							{
 								return false;
 							}
 							break;
 						case "UserCode":
-							if(!this.GetPersistenceValue("UserCode").Equals(otherEntity.UserCode))
+							if(!object.Equals(this.GetPersistenceValue("UserCode"), otherEntity.UserCode))
 							{
 								return false;
 							}
