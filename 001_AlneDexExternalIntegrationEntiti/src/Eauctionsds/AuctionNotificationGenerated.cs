@@ -90,8 +90,9 @@ namespace AlneDex.ExternalIntegration.Entities.Eauctionsds
                     {
                         if (repository == null)
                         {
-                           repository = new AuctionNotificationRepository(dataBaseName);
-                           repository.Initialize();
+                           AuctionNotificationRepository newRepository = new AuctionNotificationRepository(dataBaseName);
+                           newRepository.Initialize();
+                           repository = newRepository;
                         }
                     }
                 }
