@@ -89,8 +89,9 @@ namespace AlneDex.ExternalIntegration.Entities.Eauctionsds
                     {
                         if (repository == null)
                         {
-                           repository = new AuctionStateRepository(dataBaseName);
-                           repository.Initialize();
+                           AuctionStateRepository newRepository = new AuctionStateRepository(dataBaseName);
+                           newRepository.Initialize();
+                           repository = newRepository;
                         }
                     }
                 }
