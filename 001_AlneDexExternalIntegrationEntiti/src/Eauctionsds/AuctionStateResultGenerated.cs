@@ -84,8 +84,9 @@ namespace AlneDex.ExternalIntegration.Entities.Eauctionsds
                       {
                   	  	  if(repository == null)
                   	  	  {
-				          	  repository = new AuctionStateResultRepository(dataBaseName);
-				          	  repository.Initialize();
+				          	  AuctionStateResultRepository newRepository = new AuctionStateResultRepository(dataBaseName);
+				          	  newRepository.Initialize();
+				          	  repository = newRepository;
                           }
                       }
                   }
@@ -492,7 +493,16 @@ namespace AlneDex.ExternalIntegration.Entities.Eauctionsds
         public override void MergeVersions(BaseEntity entity)
         {
             AuctionStateResult auctionStateResult = (AuctionStateResult)entity;
-			StateResult = auctionStateResult.StateResult;			
+			bool stateResultDirty = false;
+			if (DirtyProperties != null)
+			{
+			    foreach (string fieldName in DirtyProperties)
+			    {
+			        if (fieldName == "StateResult") stateResultDirty = true;
+			    }
+			}
+			if (!stateResultDirty)
+				StateResult = auctionStateResult.StateResult;			
 			VersionNumber = auctionStateResult.VersionNumber;
         }
 		
