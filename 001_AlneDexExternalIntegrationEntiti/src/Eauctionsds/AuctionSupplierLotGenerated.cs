@@ -117,8 +117,9 @@ namespace AlneDex.ExternalIntegration.Entities.Eauctionsds
 							// The repository is built and initialized here only when none has been
 							// set; anything assigned through the setter is used as it is and never
 							// initialized here.
-							repository = new AuctionSupplierLotRepository(dataBaseName);
-							repository.Initialize();
+							AuctionSupplierLotRepository newRepository = new AuctionSupplierLotRepository(dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
 						}
 					}
 				}
@@ -634,14 +635,14 @@ namespace AlneDex.ExternalIntegration.Entities.Eauctionsds
 				{
 					if(property == "LotId")
 					{
-						if(!GetPersistenceValue("LotId").Equals(otherEntity.LotId))
+						if(!object.Equals(GetPersistenceValue("LotId"), otherEntity.LotId))
 						{
 							return false;
 						}
 					}
 					else if(property == "SupplierId")
 					{
-						if(!GetPersistenceValue("SupplierId").Equals(otherEntity.SupplierId))
+						if(!object.Equals(GetPersistenceValue("SupplierId"), otherEntity.SupplierId))
 						{
 							return false;
 						}
