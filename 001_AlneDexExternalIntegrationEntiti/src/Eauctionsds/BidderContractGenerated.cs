@@ -1406,39 +1406,39 @@ namespace AlneDex.ExternalIntegration.Entities.Eauctionsds
 				foreach( string property in  this.DirtyProperties ) {
 					switch (property) {
 						case "Alias"://Property cannot be merged! - System.String
-							if (!this.GetPersistenceValue("Alias").Equals(other.Alias))
+							if (!object.Equals(this.GetPersistenceValue("Alias"), other.Alias))
 								return false;
 							break;
 						case "ColorCode"://Property cannot be merged! - System.String
-							if (!this.GetPersistenceValue("ColorCode").Equals(other.ColorCode))
+							if (!object.Equals(this.GetPersistenceValue("ColorCode"), other.ColorCode))
 								return false;
 							break;
 						case "CompanyCode"://Property cannot be merged! - System.String
-							if (!this.GetPersistenceValue("CompanyCode").Equals(other.CompanyCode))
+							if (!object.Equals(this.GetPersistenceValue("CompanyCode"), other.CompanyCode))
 								return false;
 							break;
 						case "CompanyContact"://Property cannot be merged! - System.String
-							if (!this.GetPersistenceValue("CompanyContact").Equals(other.CompanyContact))
+							if (!object.Equals(this.GetPersistenceValue("CompanyContact"), other.CompanyContact))
 								return false;
 							break;
 						case "CompanyEmail"://Property cannot be merged! - System.String
-							if (!this.GetPersistenceValue("CompanyEmail").Equals(other.CompanyEmail))
+							if (!object.Equals(this.GetPersistenceValue("CompanyEmail"), other.CompanyEmail))
 								return false;
 							break;
 						case "CompanyNIF"://Property cannot be merged! - System.String
-							if (!this.GetPersistenceValue("CompanyNIF").Equals(other.CompanyNIF))
+							if (!object.Equals(this.GetPersistenceValue("CompanyNIF"), other.CompanyNIF))
 								return false;
 							break;
 						case "CompanyName"://Property cannot be merged! - System.String
-							if (!this.GetPersistenceValue("CompanyName").Equals(other.CompanyName))
+							if (!object.Equals(this.GetPersistenceValue("CompanyName"), other.CompanyName))
 								return false;
 							break;
 						case "InitialScore"://Property cannot be merged! - System.Int32
-							if (!this.GetPersistenceValue("InitialScore").Equals(other.InitialScore))
+							if (!object.Equals(this.GetPersistenceValue("InitialScore"), other.InitialScore))
 								return false;
 							break;
 						case "InternalId"://Property cannot be merged! - System.String
-							if (!this.GetPersistenceValue("InternalId").Equals(other.InternalId))
+							if (!object.Equals(this.GetPersistenceValue("InternalId"), other.InternalId))
 								return false;
 							break;
 						case "IsOwner"://Property cannot be merged! - System.Boolean
@@ -1446,23 +1446,23 @@ namespace AlneDex.ExternalIntegration.Entities.Eauctionsds
 								return false;
 							break;
 						case "LanguageCode"://Property cannot be merged! - System.String
-							if (!this.GetPersistenceValue("LanguageCode").Equals(other.LanguageCode))
+							if (!object.Equals(this.GetPersistenceValue("LanguageCode"), other.LanguageCode))
 								return false;
 							break;
 						case "LinkNext"://Property cannot be merged! - System.String
-							if (!this.GetPersistenceValue("LinkNext").Equals(other.LinkNext))
+							if (!object.Equals(this.GetPersistenceValue("LinkNext"), other.LinkNext))
 								return false;
 							break;
 						case "ProposalRef"://Property cannot be merged! - System.String
-							if (!this.GetPersistenceValue("ProposalRef").Equals(other.ProposalRef))
+							if (!object.Equals(this.GetPersistenceValue("ProposalRef"), other.ProposalRef))
 								return false;
 							break;
 						case "ProposalValue"://Property cannot be merged! - System.String
-							if (!this.GetPersistenceValue("ProposalValue").Equals(other.ProposalValue))
+							if (!object.Equals(this.GetPersistenceValue("ProposalValue"), other.ProposalValue))
 								return false;
 							break;
 						case "TimesZoneCode"://Property cannot be merged! - System.String
-							if (!this.GetPersistenceValue("TimesZoneCode").Equals(other.TimesZoneCode))
+							if (!object.Equals(this.GetPersistenceValue("TimesZoneCode"), other.TimesZoneCode))
 								return false;
 							break;
 						case "VortalTrust"://Property cannot be merged! - System.Boolean
