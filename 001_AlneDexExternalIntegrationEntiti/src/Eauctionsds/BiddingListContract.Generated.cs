@@ -287,7 +287,7 @@ namespace AlneDex.ExternalIntegration.Entities.Eauctionsds
         #endregion Properties
 
         #region Repository
-        private static BiddingListContractRepository repository = null;
+        private static volatile BiddingListContractRepository repository = null;
         private static string dataBaseName = "VortalMarketplace";
 
         public static BiddingListContractRepository Repository
@@ -301,8 +301,9 @@ namespace AlneDex.ExternalIntegration.Entities.Eauctionsds
                     {
                         if (repository == null)
                         {
-                            repository = new BiddingListContractRepository(dataBaseName);
-                            repository.Initialize();
+                            var newRepository = new BiddingListContractRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
                 }
@@ -1560,7 +1561,7 @@ namespace AlneDex.ExternalIntegration.Entities.Eauctionsds
 								}
 								break;
 						case "GroupDescription":
-								if (!this.GetPersistenceValue("GroupDescription").Equals(toMergeEntity.GroupDescription))
+								if (!object.Equals(this.GetPersistenceValue("GroupDescription"), toMergeEntity.GroupDescription))
 								{
 									return false;
 								}
