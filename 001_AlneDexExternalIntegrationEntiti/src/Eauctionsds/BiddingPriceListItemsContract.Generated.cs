@@ -202,8 +202,9 @@ namespace AlneDex.ExternalIntegration.Entities.Eauctionsds {
                 if ( repository == null ) {
                     lock( typeof( BiddingPriceListItemsContract ) ) {
                         if ( repository == null ) {
-                            repository = new BiddingPriceListItemsContractRepository( dataBaseName );
-                            repository.Initialize();
+                            BiddingPriceListItemsContractRepository newRepository = new BiddingPriceListItemsContractRepository( dataBaseName );
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
                 }
@@ -927,10 +928,10 @@ namespace AlneDex.ExternalIntegration.Entities.Eauctionsds {
 						if(GetPersistenceValue("HasDecimalPlace").Equals(entityCast.HasDecimalPlace) == false) return false;
 						break;
 					case "InternalId" :
-						if(GetPersistenceValue("InternalId").Equals(entityCast.InternalId) == false) return false;
+						if(object.Equals(GetPersistenceValue("InternalId"), entityCast.InternalId) == false) return false;
 						break;
 					case "ItemDescription" :
-						if(GetPersistenceValue("ItemDescription").Equals(entityCast.ItemDescription) == false) return false;
+						if(object.Equals(GetPersistenceValue("ItemDescription"), entityCast.ItemDescription) == false) return false;
 						break;
 					case "ItemInitialPrice" :
 						if(GetPersistenceValue("ItemInitialPrice").Equals(entityCast.ItemInitialPrice) == false) return false;
@@ -939,16 +940,16 @@ namespace AlneDex.ExternalIntegration.Entities.Eauctionsds {
 						if(GetPersistenceValue("ItemInitialUnitPrice").Equals(entityCast.ItemInitialUnitPrice) == false) return false;
 						break;
 					case "ItemInternalReference" :
-						if(GetPersistenceValue("ItemInternalReference").Equals(entityCast.ItemInternalReference) == false) return false;
+						if(object.Equals(GetPersistenceValue("ItemInternalReference"), entityCast.ItemInternalReference) == false) return false;
 						break;
 					case "ItemQuantity" :
 						if(GetPersistenceValue("ItemQuantity").Equals(entityCast.ItemQuantity) == false) return false;
 						break;
 					case "ItemUnit" :
-						if(GetPersistenceValue("ItemUnit").Equals(entityCast.ItemUnit) == false) return false;
+						if(object.Equals(GetPersistenceValue("ItemUnit"), entityCast.ItemUnit) == false) return false;
 						break;
 					case "MinBidDifference" :
-						if(GetPersistenceValue("MinBidDifference").Equals(entityCast.MinBidDifference) == false) return false;
+						if(object.Equals(GetPersistenceValue("MinBidDifference"), entityCast.MinBidDifference) == false) return false;
 						break;
 					}
 				}
