@@ -27,13 +27,12 @@ namespace AlneDex.ExternalIntegration.Entities.Eauctionsds.BusinessTransactions
         private string _contractNoticeIdentifier;
 
         /// <summary>
-        /// These two fields are static, so every instance shares them. ExecuteInternal sets them,
+        /// These two fields belong to each instance. ExecuteInternal sets them,
         /// and TransformAuctionModel and RaiseEvent then read them. ExecuteInternal must therefore
-        /// run before either of those, and instances running at the same time can overwrite each
-        /// other's values.
+        /// run before either of those.
         /// </summary>
-        private static EAuctionRequest eAuctionRequest;
-        private static ProcedureProfileInstance ppi;
+        private EAuctionRequest eAuctionRequest;
+        private ProcedureProfileInstance ppi;
         
         public CreateAuctionEAuctiondsBusinessTransaction(ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo) : base(applicationInfo, sessionInfo, processInfo) 
         {
@@ -316,9 +315,9 @@ namespace AlneDex.ExternalIntegration.Entities.Eauctionsds.BusinessTransactions
 
         /// <summary>
         /// Maps the contract onto the wire model and fills some options from the procedure
-        /// profile's eAuction metamodel. It reads the static ppi and eAuctionRequest.
+        /// profile's eAuction metamodel. It reads the instance's ppi and eAuctionRequest.
         /// </summary>
-        private static Auction TransformAuctionModel(AuctionContract auction)
+        private Auction TransformAuctionModel(AuctionContract auction)
         {
             Auction telapAuction = new Auction();
 
@@ -414,7 +413,7 @@ namespace AlneDex.ExternalIntegration.Entities.Eauctionsds.BusinessTransactions
                     {
                         var extraTimeWinnerProperty = initialDataRegion.RegionProperties.Find(g => g.PropertyName == "Model_CurrentEAuctionRequest_ActivateExtraTimeWinner");
 
-                        var activateExtraTimeWinner = extraTimeWinnerProperty.DefaultValue != null ? Convert.ToBoolean(initialDataRegion.RegionProperties.Find(g => g.PropertyName == "Model_CurrentEAuctionRequest_ActivateExtraTimeWinner").DefaultValue) : true;
+                        var activateExtraTimeWinner = extraTimeWinnerProperty?.DefaultValue != null ? Convert.ToBoolean(extraTimeWinnerProperty.DefaultValue) : true;
 
                         telapAuction.ActivateExtraTimeWinner = activateExtraTimeWinner;
                     }
