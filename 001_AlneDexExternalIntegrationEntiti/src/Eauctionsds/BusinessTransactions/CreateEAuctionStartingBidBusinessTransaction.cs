@@ -112,7 +112,7 @@ namespace AlneDex.ExternalIntegration.Entities.Eauctionsds.BusinessTransactions
                                 var result = streamReader.ReadToEnd();
                                 // Output.Result is overwritten by every request, so after the
                                 // loops it reflects only the last request.
-                                Output.Result = result != null;
+                                Output.Result = !string.IsNullOrWhiteSpace(result);
                             }
 
                             if (!Output.Result)
@@ -179,7 +179,7 @@ namespace AlneDex.ExternalIntegration.Entities.Eauctionsds.BusinessTransactions
                                 {
                                     var streamReader = new StreamReader(httpResponse.GetResponseStream());
                                     var result = streamReader.ReadToEnd();
-                                    Output.Result = result != null;
+                                    Output.Result = !string.IsNullOrWhiteSpace(result);
                                 }
 
                                 if (!Output.Result)
@@ -243,7 +243,7 @@ namespace AlneDex.ExternalIntegration.Entities.Eauctionsds.BusinessTransactions
                                 {
                                     var streamReader = new StreamReader(httpResponse.GetResponseStream());
                                     var result = streamReader.ReadToEnd();
-                                    Output.Result = result != null;
+                                    Output.Result = !string.IsNullOrWhiteSpace(result);
                                 }
 
                                 if (!Output.Result)
