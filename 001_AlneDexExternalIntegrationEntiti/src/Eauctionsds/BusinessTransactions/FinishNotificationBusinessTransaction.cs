@@ -44,14 +44,13 @@ namespace AlneDex.ExternalIntegration.Entities.Eauctionsds.BusinessTransactions
                 // Any failure during the send is caught below.
                 this.FinishAuctionCommand(this.Input.AuctionExternalId, this.Input.Command); 
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 // Marks the failure in Output before rethrowing, so a caller still holding Output
                 // can see the code 1.
                 this.Output.FinishNotificationResult = 1;
-                // The rethrow keeps only the message text. The original exception type, stack
-                // trace and inner exception are lost.
-                throw new Exception(ex.Message);
+                // The rethrow keeps the original exception type, stack trace and inner exception.
+                throw;
             }
         }
 
