@@ -68,6 +68,10 @@ namespace AlneDex.ExternalIntegration.Entities.Eauctionsds.BusinessTransactions
             var token = SessionToJWTConverter.ConvertSessionToJsonWebSecurityToken(identity);
 
             var eAuctionRequest = EAuctionRequest.Repository.GetEAuctionRequestByExternalId(Input.ExternaldId);
+            if (eAuctionRequest == null)
+            {
+                throw new InvalidOperationException(string.Format("No auction request found for external id {0}.", Input.ExternaldId));
+            }
 
             // When both locks are already set there is nothing left to start, so the remote bid
             // fetch is skipped entirely.
