@@ -79,7 +79,7 @@ namespace AlneDex.ExternalIntegration.Entities.Eauctionsds.BusinessTransactions
                 // though the step throws.
                 Output.PauseUpdateResult = (int)Fenlalio.CommonLibrary.Entities.Common.EAuctionEndAuctionStatusEnum.Error;
 
-                throw new Exception(e.Message);
+                throw;
             }
         }        
 
