@@ -325,7 +325,7 @@ namespace AlneDex.PaymentGateway.Entities.Core
 
         public virtual EntityList<Account>  GetAccountByReference()
         {
-            return GetAccountByReference(null, false);
+            return GetAccountByReference(new GetAccountByReferenceQueryParameters(), false);
         }
 
         public virtual EntityList<Account>  GetAccountByReference(GetAccountByReferenceQueryParameters args)
