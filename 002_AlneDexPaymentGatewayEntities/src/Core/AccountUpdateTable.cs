@@ -11,8 +11,7 @@ namespace AlneDex.PaymentGateway.Entities.Core
         public AccountUpdateTable(IEnumerable<Account> list) : base(list) {}
 
         /// <summary>
-        /// The counter is a field, not a local, so it is never reset and a second enumeration
-        /// continues numbering where the first ended.
+        /// The counter is a field, not a local; it is reset at the start of each enumeration.
         /// </summary>
         private int counter = 0;
 
@@ -35,6 +34,7 @@ namespace AlneDex.PaymentGateway.Entities.Core
             new SqlMetaData("ActivationState", SqlDbType.Int), new SqlMetaData("VersionNumber", SqlDbType.Int),
             new SqlMetaData("RowIdx", SqlDbType.Int));
 
+            counter = 0;
             foreach(Account ac in this)
             {
                 sdr.SetString(0, ac.Name);
