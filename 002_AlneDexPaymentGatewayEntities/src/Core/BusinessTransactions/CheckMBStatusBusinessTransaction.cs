@@ -86,7 +86,14 @@ namespace AlneDex.PaymentGateway.Entities.Core.BusinessTransactions
                                     string errorDescription = null;
                                     // The provider fills these ref arguments; isPayed stays false
                                     // unless the provider sets it.
-                                    client.getInfoCompra(pm.MB.Reference, rpm.MB.UserName, rpm.MB.Password, ref isPayed, ref paymentDetail, ref paymentDateStr, ref errorCode, ref errorDescription);
+                                    try
+                                    {
+                                        client.getInfoCompra(pm.MB.Reference, rpm.MB.UserName, rpm.MB.Password, ref isPayed, ref paymentDetail, ref paymentDateStr, ref errorCode, ref errorDescription);
+                                    }
+                                    finally
+                                    {
+                                        ((IDisposable)client).Dispose();
+                                    }
 
                                     Output.isPayed = isPayed;
                                     if (isPayed)
@@ -97,11 +104,12 @@ namespace AlneDex.PaymentGateway.Entities.Core.BusinessTransactions
                                         paymentNoteList[0].PaymentDate = DateTime.Parse(paymentDateStr);                                        
                                         paymentNoteList[0].PaymentUser = BusinessTransaction.CurrentContext.ResponsibleUser;
                                         // If the after-payment step fails, the note is stored as a
-                                        // failure, yet isPayed has already been reported true.
+                                        // failure and isPayed is reported false.
                                         var result = EntitiesHelper.onAfterPaymentDone(paymentNoteList[0]);
                                         if (!result)
                                         {
                                             paymentNoteList[0].Status = PaymentNoteStatusEnum.PaymentFailure;
+                                            Output.isPayed = false;
                                         }
                                         paymentNoteList[0].Persist();
 
