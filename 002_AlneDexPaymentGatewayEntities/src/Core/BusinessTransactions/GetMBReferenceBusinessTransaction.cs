@@ -86,7 +86,8 @@ namespace AlneDex.PaymentGateway.Entities.Core.BusinessTransactions
 
                     if (currentChannel.CompareTo(PaymentChannelsEnum.MB) == 0)
                     {
-                        AlneDex.ValmeVan.Client.clicksmsV4SoapClient client = new AlneDex.ValmeVan.Client.clicksmsV4SoapClient();
+                        using (AlneDex.ValmeVan.Client.clicksmsV4SoapClient client = new AlneDex.ValmeVan.Client.clicksmsV4SoapClient())
+                        {
                         
                         String urlCallback = pnList[0].CallbackURL;
                         String reference = null;
@@ -144,6 +145,7 @@ namespace AlneDex.PaymentGateway.Entities.Core.BusinessTransactions
                         // kept.
                         Output.ErrorMessage = errorMessage;
                         LogHelper.Instance.Error(string.Format("Error integration with ValmeVan on SaveCompraToBDValor2: {0}", errorMessage));
+                        }
                     }
                 }
             }
