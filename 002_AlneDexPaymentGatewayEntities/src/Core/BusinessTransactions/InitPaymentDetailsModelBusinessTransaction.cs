@@ -47,6 +47,10 @@ namespace AlneDex.PaymentGateway.Entities.Core.BusinessTransactions
             if (!string.IsNullOrWhiteSpace(Input.PaymentNoteReference))
             {
                 Output.PaymentNote = PaymentNoteGenerated.Repository.GetPaymentNoteByReference(new GetPaymentNoteByReferenceQueryParameters() { Reference = Input.PaymentNoteReference }).FirstOrDefault();
+                if (Output.PaymentNote == null)
+                {
+                    return;
+                }
                 Output.PayingAccount = AccountGenerated.Repository.GetById(Output.PaymentNote.PayingAccountId);
                 Output.ReceiverAccount = AccountGenerated.Repository.GetById(Output.PaymentNote.ReceiverAccountId);
 
