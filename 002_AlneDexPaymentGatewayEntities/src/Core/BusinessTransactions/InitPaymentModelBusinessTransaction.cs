@@ -50,7 +50,12 @@ namespace AlneDex.PaymentGateway.Entities.Core.BusinessTransactions
             Output.ShoppingCartId = Input.ShoppingCartId;
             Output.SalesContractId = Input.SalesContractId;
 
-            Output.PaymentNote = PaymentNoteGenerated.Repository.GetPaymentNoteByReference(qp, true)[0];
+            var paymentNotes = PaymentNoteGenerated.Repository.GetPaymentNoteByReference(qp, true);
+            if (paymentNotes == null || paymentNotes.Count == 0)
+            {
+                return;
+            }
+            Output.PaymentNote = paymentNotes[0];
             
             Output.Reference = Output.PaymentNote.Reference;
 
