@@ -57,7 +57,14 @@ namespace AlneDex.PaymentGateway.Entities.Core.BusinessTransactions
             decimal valorTaxa = 0;
             string strResultado;
 
-            ValmeVanClient.SaveCompraToBDValor2(urlRetorno, username, userpass, 1, "", "", "", "", "", "", "", "", "", -1, out mbReference, out mbEntity, out valorTaxa, out strResultado);
+            try
+            {
+                ValmeVanClient.SaveCompraToBDValor2(urlRetorno, username, userpass, 1, "", "", "", "", "", "", "", "", "", -1, out mbReference, out mbEntity, out valorTaxa, out strResultado);
+            }
+            finally
+            {
+                if (ValmeVanClient.State == System.ServiceModel.CommunicationState.Faulted) ValmeVanClient.Abort(); else ValmeVanClient.Close();
+            }
 
             // A non-empty result string counts as the error. The entity and reference are copied
             // only when it is null or empty, so callers get either ErrorMessage or the pair, never
