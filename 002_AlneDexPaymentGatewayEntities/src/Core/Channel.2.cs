@@ -37,6 +37,7 @@ namespace AlneDex.PaymentGateway.Entities.Core
             });
             // Every row reuses one SqlDataRecord, so each yielded record is overwritten by the
             // next; consumers must read it before advancing.
+            counter = 0;
             foreach (Channel channel in (List<Channel>)this)
             {
                 if (channel.ChannelName != null)
@@ -51,8 +52,8 @@ namespace AlneDex.PaymentGateway.Entities.Core
                 record.SetInt64(2, channel.Id);
                 record.SetInt32(3, (int)channel.ActivationState);
                 record.SetInt32(4, channel.VersionNumber);
-                // RowIdx comes from an instance counter that is never reset, so enumerating the
-                // same table twice gives indexes like 3,4,5 instead of 0,1,2.
+                // RowIdx comes from an instance counter that is reset at the start of each
+                // enumeration, so indexes always run 0,1,2.
                 record.SetInt32(5, counter);
                 counter++;
                 // Runs after the base columns are set, so PrepareDataRecord sees them filled and
