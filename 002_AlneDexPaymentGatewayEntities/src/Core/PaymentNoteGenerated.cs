@@ -703,9 +703,9 @@ namespace AlneDex.PaymentGateway.Entities.Core
                         if (_ProofDocumentIds == null) 
                         { 
                             _ProofDocumentIds = new AggregationList(); 
+                            _ProofDocumentIds.AddRange(_ProofDocument.ConvertAll(inAggItem => inAggItem.Id));
+                            _ProofDocumentIds.MarkAsSaved();
                         }
-                        _ProofDocumentIds.AddRange(_ProofDocument.ConvertAll(inAggItem => inAggItem.Id));
-                        _ProofDocumentIds.MarkAsSaved();
                     }
 					
 					_ProofDocument.AddedItem += (CustomListEventArgs<Document> args) =>
@@ -860,6 +860,10 @@ namespace AlneDex.PaymentGateway.Entities.Core
                         _CurrencyCode = this._Currency.Code;
                     }
                 }
+                if (value == null)
+                {
+                    _CurrencyCode = null;
+                }
             }   
         }
         
@@ -921,6 +925,7 @@ namespace AlneDex.PaymentGateway.Entities.Core
                 {
                     AddPersistenceValue("CurrencyCode", _CurrencyCode);
                     _CurrencyCode = value;
+                    _Currency = null;
                 }
             }
         }
@@ -959,8 +964,9 @@ namespace AlneDex.PaymentGateway.Entities.Core
                     { 
                         if(repository == null)
                         {
-                            repository = new PaymentNoteRepository(PaymentNote.dataBaseName);
-							repository.Initialize();
+                            PaymentNoteRepository newRepository = new PaymentNoteRepository(PaymentNote.dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
                         }
                     }
                 }
@@ -1867,11 +1873,15 @@ namespace AlneDex.PaymentGateway.Entities.Core
             }
             else if (string.Equals(fieldName, "PayingAccount"))
             {
+                reader.Read();
                 PayingAccountId = Convert.ToInt64(reader.Value);
+                reader.Read();
             }
             else if (string.Equals(fieldName, "PaymentChannel"))
             {
+                reader.Read();
                 PaymentChannelId = Convert.ToInt64(reader.Value);
+                reader.Read();
             }
             else if (string.Equals(fieldName, "PaymentDate"))
             {
@@ -1898,7 +1908,9 @@ namespace AlneDex.PaymentGateway.Entities.Core
             }
             else if (string.Equals(fieldName, "ReceiverAccount"))
             {
+                reader.Read();
                 ReceiverAccountId = Convert.ToInt64(reader.Value);
+                reader.Read();
             }
             else if (string.Equals(fieldName, "Reference"))
             {
@@ -2574,91 +2586,91 @@ namespace AlneDex.PaymentGateway.Entities.Core
                     switch (propertyName)
                     {
                         case "CallbackURL":
-                            if (!GetPersistenceValue("CallbackURL").Equals(other.CallbackURL)) 
+                            if (!object.Equals(GetPersistenceValue("CallbackURL"), other.CallbackURL)) 
                             { 
                                 return false; 
                             }
                             break;
                             
                         case "CancelCallbackURL":
-                            if (!GetPersistenceValue("CancelCallbackURL").Equals(other.CancelCallbackURL)) 
+                            if (!object.Equals(GetPersistenceValue("CancelCallbackURL"), other.CancelCallbackURL)) 
                             { 
                                 return false; 
                             }
                             break;
                             
                         case "Currency":
-                            if (!GetPersistenceValue("Currency").Equals(other.Currency)) 
+                            if (!object.Equals(GetPersistenceValue("Currency"), other.Currency)) 
                             { 
                                 return false; 
                             }
                             break;
                             
                         case "CurrencyCode":
-                            if (!GetPersistenceValue("CurrencyCode").Equals(other.CurrencyCode)) 
+                            if (!object.Equals(GetPersistenceValue("CurrencyCode"), other.CurrencyCode)) 
                             { 
                                 return false; 
                             }
                             break;
                             
                         case "ExpirationDate":
-                            if (!GetPersistenceValue("ExpirationDate").Equals(other.ExpirationDate)) 
+                            if (!object.Equals(GetPersistenceValue("ExpirationDate"), other.ExpirationDate)) 
                             { 
                                 return false; 
                             }
                             break;
                             
                         case "IssuerReference":
-                            if (!GetPersistenceValue("IssuerReference").Equals(other.IssuerReference)) 
+                            if (!object.Equals(GetPersistenceValue("IssuerReference"), other.IssuerReference)) 
                             { 
                                 return false; 
                             }
                             break;
                             
                         case "PaymentDate":
-                            if (!GetPersistenceValue("PaymentDate").Equals(other.PaymentDate)) 
+                            if (!object.Equals(GetPersistenceValue("PaymentDate"), other.PaymentDate)) 
                             { 
                                 return false; 
                             }
                             break;
                             
                         case "PaymentUser":
-                            if (!GetPersistenceValue("PaymentUser").Equals(other.PaymentUser)) 
+                            if (!object.Equals(GetPersistenceValue("PaymentUser"), other.PaymentUser)) 
                             { 
                                 return false; 
                             }
                             break;
                             
                         case "Reference":
-                            if (!GetPersistenceValue("Reference").Equals(other.Reference)) 
+                            if (!object.Equals(GetPersistenceValue("Reference"), other.Reference)) 
                             { 
                                 return false; 
                             }
                             break;
                             
                         case "ResponsibleCompanyCode":
-                            if (!GetPersistenceValue("ResponsibleCompanyCode").Equals(other.ResponsibleCompanyCode)) 
+                            if (!object.Equals(GetPersistenceValue("ResponsibleCompanyCode"), other.ResponsibleCompanyCode)) 
                             { 
                                 return false; 
                             }
                             break;
                             
                         case "ResponsibleUserCode":
-                            if (!GetPersistenceValue("ResponsibleUserCode").Equals(other.ResponsibleUserCode)) 
+                            if (!object.Equals(GetPersistenceValue("ResponsibleUserCode"), other.ResponsibleUserCode)) 
                             { 
                                 return false; 
                             }
                             break;
                             
                         case "Status":
-                            if (!GetPersistenceValue("Status").Equals(other.Status)) 
+                            if (!object.Equals(GetPersistenceValue("Status"), other.Status)) 
                             { 
                                 return false; 
                             }
                             break;
                         
                         case "Value":
-                            if (!GetPersistenceValue("Value").Equals(other.Value)) 
+                            if (!object.Equals(GetPersistenceValue("Value"), other.Value)) 
                             { 
                                 return false; 
                             }
