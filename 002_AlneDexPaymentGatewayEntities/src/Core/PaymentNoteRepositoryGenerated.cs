@@ -338,7 +338,7 @@ namespace AlneDex.PaymentGateway.Entities.Core
 		/// <returns>All result set from the query</returns>
 		public virtual EntityList<PaymentNote> GetPaymentNoteByReference()
 		{
-			return GetPaymentNoteByReference((GetPaymentNoteByReferenceQueryParameters)null, false);
+			return GetPaymentNoteByReference(new GetPaymentNoteByReferenceQueryParameters(), false);
 		}
 		
 		/// <summary>
@@ -389,7 +389,7 @@ namespace AlneDex.PaymentGateway.Entities.Core
 		/// <returns>All result set from the query</returns>
 		public virtual PagedList<PaymentNoteSearchQueryResultSet> PaymentNoteSearch()
 		{
-			return PaymentNoteSearch((PaymentNoteSearchQueryParameters)null, false);
+			return PaymentNoteSearch(new PaymentNoteSearchQueryParameters(), false);
 		}
 		
 		/// <summary>
@@ -454,7 +454,7 @@ namespace AlneDex.PaymentGateway.Entities.Core
 		/// <returns>All result set from the query</returns>
 		public virtual PagedList<ReceivedPaymentNotesSearchQueryResultSet> ReceivedPaymentNotesSearch()
 		{
-			return ReceivedPaymentNotesSearch((ReceivedPaymentNotesSearchQueryParameters)null, false);
+			return ReceivedPaymentNotesSearch(new ReceivedPaymentNotesSearchQueryParameters(), false);
 		}
 		
 		/// <summary>
