@@ -45,14 +45,31 @@ namespace AlneDex.PaymentGateway.Entities.Helpers
             if (!String.IsNullOrEmpty(url))
             {
                 HttpWebRequest request = (HttpWebRequest)WebRequest.Create(url);
-                HttpWebResponse response = (HttpWebResponse)request.GetResponse();
+                HttpWebResponse response;
+                try
+                {
+                    response = (HttpWebResponse)request.GetResponse();
+                }
+                catch (WebException ex)
+                {
+                    if (ex.Response == null)
+                    {
+                        throw;
+                    }
+                    ex.Response.Close();
+                    return false;
+                }
                 Encoding enc = System.Text.Encoding.GetEncoding(1252);
-                StreamReader loResponseStream = new StreamReader(response.GetResponseStream(), enc);
-                String Response = loResponseStream.ReadToEnd();
-                response.Close();
-                loResponseStream.Close();
+                String Response;
+                HttpStatusCode statusCode;
+                using (response)
+                using (StreamReader loResponseStream = new StreamReader(response.GetResponseStream(), enc))
+                {
+                    Response = loResponseStream.ReadToEnd();
+                    statusCode = response.StatusCode;
+                }
 
-                if (response.StatusCode == HttpStatusCode.OK && Response.Equals("OK"))
+                if (statusCode == HttpStatusCode.OK && Response.Equals("OK"))
                 {
                     return true;
                 }
