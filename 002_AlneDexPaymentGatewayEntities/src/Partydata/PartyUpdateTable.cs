@@ -14,8 +14,7 @@ namespace AlneDex.PaymentGateway.Entities.Partydata
     {
         #region *** Fields ***
         /// <summary>
-        /// Keeps counting across enumerations of the same instance, so a second pass continues from
-        /// where the first one stopped rather than from 0.
+        /// Counts the rows of the current enumeration; it starts again from 0 on every pass.
         /// </summary>
         private int counter;
         #endregion
@@ -57,6 +56,7 @@ namespace AlneDex.PaymentGateway.Entities.Partydata
 
             // The record is reused for each row, and all eleven columns are reset before every
             // yield.
+            this.counter = 0;
             foreach (Party item in this)
             {
 record.SetString(0, item.Origin);
@@ -106,8 +106,7 @@ record.SetInt64(8, item.AccountPartyId);
 // The version number read earlier is sent along with the row, so the server can compare it with
 // the stored version.
 record.SetInt32(9, item.VersionNumber);
-// RowIdx numbers the rows 0, 1, 2 in the order they are enumerated, starting from the counter's
-// current value.
+// RowIdx numbers the rows 0, 1, 2 in the order they are enumerated, starting from 0 on each pass.
 record.SetInt32(10, this.counter++);
 item.PrepareDataRecord(record);
                 yield return record;
