@@ -182,8 +182,9 @@ namespace AlneDex.PaymentGateway.Entities.Receiverdata
                     {
                         if(repository == null)
                         {
-                            repository = new BankTransferReceiverDataRepository(dataBaseName);
-                            repository.Initialize();
+                            BankTransferReceiverDataRepository newRepository = new BankTransferReceiverDataRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
                 }
@@ -767,7 +768,7 @@ namespace AlneDex.PaymentGateway.Entities.Receiverdata
                     {
                         case "BankName":
                         {
-                            if(!this.GetPersistenceValue("BankName").Equals(castedEntity.BankName))
+                            if(!object.Equals(this.GetPersistenceValue("BankName"), castedEntity.BankName))
                             {
                                  return false;
                             }
@@ -776,7 +777,7 @@ namespace AlneDex.PaymentGateway.Entities.Receiverdata
                         }
                         case "IBAN":
                         {
-                            if(!this.GetPersistenceValue("IBAN").Equals(castedEntity.IBAN))
+                            if(!object.Equals(this.GetPersistenceValue("IBAN"), castedEntity.IBAN))
                             {
                                  return false;
                             }
@@ -785,7 +786,7 @@ namespace AlneDex.PaymentGateway.Entities.Receiverdata
                         }
                         case "NIB":
                         {
-                            if(!this.GetPersistenceValue("NIB").Equals(castedEntity.NIB))
+                            if(!object.Equals(this.GetPersistenceValue("NIB"), castedEntity.NIB))
                             {
                                  return false;
                             }
@@ -794,7 +795,7 @@ namespace AlneDex.PaymentGateway.Entities.Receiverdata
                         }
                         case "SWIFT":
                         {
-                            if(!this.GetPersistenceValue("SWIFT").Equals(castedEntity.SWIFT))
+                            if(!object.Equals(this.GetPersistenceValue("SWIFT"), castedEntity.SWIFT))
                             {
                                  return false;
                             }
