@@ -7,6 +7,7 @@ using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using AlneDex.PaymentGateway.Entities.Receiverdata;
 using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Helpers;
 using AlneDex.PaymentGateway.Services.Contracts.Core;
 
 namespace AlneDex.PaymentGateway.Entities.Receiverdata.BusinessTransactions
@@ -144,11 +145,12 @@ namespace AlneDex.PaymentGateway.Entities.Receiverdata.BusinessTransactions
                     }
                 }
             }
-            catch
+            catch (System.Exception ex)
             {
                 // This step relies on Output having been set at the top of the try block. A
                 // failure before that point, such as Input being null, would throw again from
                 // inside this catch.
+                LogHelper.Instance.Error(ex);
                 Output.PayMessage = string.Format(ERROR_MSG, Input.PayNoteReference);
             }
         }
