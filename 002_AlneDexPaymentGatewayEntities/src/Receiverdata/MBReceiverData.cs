@@ -205,7 +205,7 @@ namespace AlneDex.PaymentGateway.Entities.Receiverdata
 		/// <summary>
 		/// Holds the reference to the repository of this entity
 		/// </summary>
-		private static MBReceiverDataRepository repository = null;
+		private static volatile MBReceiverDataRepository repository = null;
 
 		/// <summary>
 		/// Gets the default repository to access MBReceiverData entities
@@ -221,8 +221,9 @@ namespace AlneDex.PaymentGateway.Entities.Receiverdata
 					{
 						if(repository == null)
 						{
-							repository = new MBReceiverDataRepository(MBReceiverDataGenerated.dataBaseName);
-							repository.Initialize();
+							var repo = new MBReceiverDataRepository(MBReceiverDataGenerated.dataBaseName);
+							repo.Initialize();
+							repository = repo;
 						}
 					}
 				}
