@@ -156,8 +156,9 @@ namespace AlneDex.PaymentGateway.Entities.Receiverdata
                     {
                         if (repository == null)
                         {
-                            repository = new PayPalReveiverDataRepository(dataBaseName);
-                            repository.Initialize();
+                            PayPalReveiverDataRepository newRepository = new PayPalReveiverDataRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
                 }
