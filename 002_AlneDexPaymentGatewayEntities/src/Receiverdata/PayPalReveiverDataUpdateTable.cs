@@ -30,6 +30,7 @@ namespace AlneDex.PaymentGateway.Entities.Receiverdata
                     new SqlMetaData("VersionNumber", SqlDbType.Int),
                     new SqlMetaData("RowIdx", SqlDbType.Int));
 
+            counter = 0;
             foreach (var item in this)
             {
                 // Account goes into an NVarChar(300) column.
