@@ -523,8 +523,9 @@ namespace AlneDex.PaymentGateway.Entities.Receiverdata
 				    {
 					    if (repository == null)
 					    {
-							repository = new PaymentMethodRepository(dataBaseName);
-							repository.Initialize();
+							var newRepository = new PaymentMethodRepository(dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
 					    }
 				    }
 				}
@@ -1533,7 +1534,10 @@ namespace AlneDex.PaymentGateway.Entities.Receiverdata
 		public override void MergeVersions(BaseEntity entity)
 		{
 			var other = (global::AlneDex.PaymentGateway.Entities.Receiverdata.PaymentMethod)entity;
-			PaymentMethodName = other.PaymentMethodName;
+			if (this.DirtyProperties == null || !this.DirtyProperties.Contains("PaymentMethodName"))
+			{
+				PaymentMethodName = other.PaymentMethodName;
+			}
 			VersionNumber = other.VersionNumber;
 		}
 
