@@ -227,8 +227,9 @@ namespace AlneDex.PaymentGateway.Entities.Userdata
                     {
                         if (repository == null)
                         {
-                            repository = new CreditCardUserDataRepository(dataBaseName);
-                            repository.Initialize();
+                            CreditCardUserDataRepository newRepository = new CreditCardUserDataRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
                 }
@@ -745,21 +746,21 @@ namespace AlneDex.PaymentGateway.Entities.Userdata
                         {
                             
                                 case "CardHolder":
-                                    if (!GetPersistenceValue("CardHolder").Equals(parentPersistantVersion.CardHolder))
+                                    if (!object.Equals(GetPersistenceValue("CardHolder"), parentPersistantVersion.CardHolder))
                                     {
                                         return false;
                                     }
                                     break;
                             
                                 case "CardNumber":
-                                    if (!GetPersistenceValue("CardNumber").Equals(parentPersistantVersion.CardNumber))
+                                    if (!object.Equals(GetPersistenceValue("CardNumber"), parentPersistantVersion.CardNumber))
                                     {
                                         return false;
                                     }
                                     break;
                             
                                 case "Description":
-                                    if (!GetPersistenceValue("Description").Equals(parentPersistantVersion.Description))
+                                    if (!object.Equals(GetPersistenceValue("Description"), parentPersistantVersion.Description))
                                     {
                                         return false;
                                     }
@@ -773,14 +774,14 @@ namespace AlneDex.PaymentGateway.Entities.Userdata
                                     break;
                             
                                 case "Name":
-                                    if (!GetPersistenceValue("Name").Equals(parentPersistantVersion.Name))
+                                    if (!object.Equals(GetPersistenceValue("Name"), parentPersistantVersion.Name))
                                     {
                                         return false;
                                     }
                                     break;
                             
                                 case "SecurityCode":
-                                    if (!GetPersistenceValue("SecurityCode").Equals(parentPersistantVersion.SecurityCode))
+                                    if (!object.Equals(GetPersistenceValue("SecurityCode"), parentPersistantVersion.SecurityCode))
                                     {
                                         return false;
                                     }
