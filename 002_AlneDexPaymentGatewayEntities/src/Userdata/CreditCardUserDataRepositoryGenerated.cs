@@ -279,12 +279,12 @@ using AlneDex.PaymentGateway.Entities.Userdata;
         IEnumerator<SqlDataRecord> IEnumerable<SqlDataRecord>.GetEnumerator() {
             var record = new SqlDataRecord(new SqlMetaData("Name", SqlDbType.NVarChar, 300), new SqlMetaData("Description", SqlDbType.NVarChar, 900), new SqlMetaData("CardHolder", SqlDbType.NVarChar, 300), new SqlMetaData("CardNumber", SqlDbType.NVarChar, 100), new SqlMetaData("ExpiryDate", SqlDbType.DateTime), new SqlMetaData("SecurityCode", SqlDbType.NVarChar, 10), new SqlMetaData("UserPaymentDataCreditCards", SqlDbType.BigInt), new SqlMetaData("PersistOrder", SqlDbType.Int));
             foreach (var entity in this) {
-                record.SetString(0, entity.Name);
-                record.SetString(1, entity.Description);
-                record.SetString(2, entity.CardHolder);
-                record.SetString(3, entity.CardNumber);
+                if(entity.Name != null) record.SetString(0, entity.Name); else record.SetDBNull(0);
+                if(entity.Description != null) record.SetString(1, entity.Description); else record.SetDBNull(1);
+                if(entity.CardHolder != null) record.SetString(2, entity.CardHolder); else record.SetDBNull(2);
+                if(entity.CardNumber != null) record.SetString(3, entity.CardNumber); else record.SetDBNull(3);
                 record.SetDateTime(4, entity.ExpiryDate);
-                record.SetString(5, entity.SecurityCode);
+                if(entity.SecurityCode != null) record.SetString(5, entity.SecurityCode); else record.SetDBNull(5);
                 if(entity.UserPaymentDataCreditCardsId != null) record.SetInt64(6, (Int64) entity.UserPaymentDataCreditCardsId); else record.SetDBNull(6);
                 record.SetInt32(7, entity.PersistOrder);				
                 entity.PrepareDataRecord(record);
@@ -305,12 +305,12 @@ using AlneDex.PaymentGateway.Entities.Userdata;
         IEnumerator<SqlDataRecord> IEnumerable<SqlDataRecord>.GetEnumerator() {
             var record = new SqlDataRecord(new SqlMetaData("Name", SqlDbType.NVarChar, 300), new SqlMetaData("Description", SqlDbType.NVarChar, 900), new SqlMetaData("CardHolder", SqlDbType.NVarChar, 300), new SqlMetaData("CardNumber", SqlDbType.NVarChar, 100), new SqlMetaData("ExpiryDate", SqlDbType.DateTime), new SqlMetaData("SecurityCode", SqlDbType.NVarChar, 10), new SqlMetaData("Id", SqlDbType.BigInt), new SqlMetaData("UserPaymentDataCreditCards", SqlDbType.BigInt), new SqlMetaData("VersionNumber", SqlDbType.Int), new SqlMetaData("RowIdx", SqlDbType.Int));
             foreach(var entity in this) {
-                record.SetString(0, entity.Name);
-                record.SetString(1, entity.Description);
-                record.SetString(2, entity.CardHolder);
-                record.SetString(3, entity.CardNumber);
+                if(entity.Name != null) record.SetString(0, entity.Name); else record.SetDBNull(0);
+                if(entity.Description != null) record.SetString(1, entity.Description); else record.SetDBNull(1);
+                if(entity.CardHolder != null) record.SetString(2, entity.CardHolder); else record.SetDBNull(2);
+                if(entity.CardNumber != null) record.SetString(3, entity.CardNumber); else record.SetDBNull(3);
                 record.SetDateTime(4, entity.ExpiryDate);
-                record.SetString(5, entity.SecurityCode);
+                if(entity.SecurityCode != null) record.SetString(5, entity.SecurityCode); else record.SetDBNull(5);
                 record.SetInt64(6, entity.Id);
                 if(entity.UserPaymentDataCreditCardsId != null) record.SetInt64(7, (Int64) entity.UserPaymentDataCreditCardsId ); else record.SetDBNull(7);
                 record.SetInt32(8, entity.VersionNumber);
