@@ -245,8 +245,9 @@ namespace AlneDex.PaymentGateway.Entities.Userdata
 					{
 						if (repository == null)
 						{
-							repository = new MBUserDataRepository(dataBaseName);
-							repository.Initialize();
+							MBUserDataRepository newRepository = new MBUserDataRepository(dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
 						}
 					}
 				}
@@ -679,15 +680,15 @@ namespace AlneDex.PaymentGateway.Entities.Userdata
 					switch (key)
 					{
 					case "Email" :
-						if (!this.GetPersistenceValue("Email").Equals(newMBUserData.Email))
+						if (!object.Equals(this.GetPersistenceValue("Email"), newMBUserData.Email))
 							return false;
 						break;
 					case "Entity" :
-						if (!this.GetPersistenceValue("Entity").Equals(newMBUserData.Entity))
+						if (!object.Equals(this.GetPersistenceValue("Entity"), newMBUserData.Entity))
 							return false;
 						break;
 					case "Reference" :
-						if (!this.GetPersistenceValue("Reference").Equals(newMBUserData.Reference))
+						if (!object.Equals(this.GetPersistenceValue("Reference"), newMBUserData.Reference))
 							return false;
 						break;
 						}
