@@ -46,8 +46,8 @@ namespace AlneDex.PaymentGateway.Entities.Userdata
     public class MBUserDataUpdateTable : Fenlalio.CommonLibrary.Entities.UpdateTable<MBUserData>, IEnumerable<SqlDataRecord>
     {
         /// <summary>
-        /// The counter lives on the instance and is never reset, so a second enumeration continues
-        /// numbering from where the first stopped.
+        /// The counter lives on the instance and is reset at the start of each enumeration, so every
+        /// enumeration numbers rows from zero.
         /// </summary>
         private int counter = 0;
         public MBUserDataUpdateTable() : base() { }
@@ -56,6 +56,7 @@ namespace AlneDex.PaymentGateway.Entities.Userdata
         IEnumerator<SqlDataRecord> IEnumerable<SqlDataRecord>.GetEnumerator()
         {
             SqlDataRecord record = new SqlDataRecord(new SqlMetaData("Email", SqlDbType.NVarChar, 100), new SqlMetaData("Entity", SqlDbType.NVarChar, 5), new SqlMetaData("Reference", SqlDbType.NVarChar, 11), new SqlMetaData("Id", SqlDbType.BigInt), new SqlMetaData("UserPaymentDataMB", SqlDbType.BigInt), new SqlMetaData("VersionNumber", SqlDbType.Int), new SqlMetaData("RowIdx", SqlDbType.Int));
+            counter = 0;
             MBUserData entity;
             foreach (var tempVar in this)
             {
