@@ -123,8 +123,9 @@ namespace AlneDex.PaymentGateway.Entities.Userdata
                 if ((repository == null)) {
                     lock (typeof(PayPalUserData)) {
                         if ((repository == null)) {
-                            repository = new PayPalUserDataRepository(dataBaseName);
-                            repository.Initialize();
+                            PayPalUserDataRepository newRepository = new PayPalUserDataRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
                 }
