@@ -77,6 +77,8 @@ namespace AlneDex.PaymentGateway.Entities.Userdata
                 new SqlMetaData("RowIdx", SqlDbType.Int)
                 );
 
+            counter = 0;
+
             // The cast assumes the table's base collection is a List of entities.
             foreach (PayPalUserData entity in (List<PayPalUserData>)this)
             {
@@ -86,9 +88,8 @@ namespace AlneDex.PaymentGateway.Entities.Userdata
                 else 
                     dr.SetDBNull(1);
                 dr.SetInt32(2, entity.VersionNumber);
-                // RowIdx comes from a field that is never reset, so a second enumeration of the
-                // same table continues numbering where the previous one stopped instead of
-                // starting again at zero.
+                // RowIdx comes from a field that is reset when enumeration starts, so every
+                // enumeration of the same table numbers its rows from zero.
                 dr.SetInt32(3, counter++);
                 entity.PrepareDataRecord(dr);
                 yield return dr;
