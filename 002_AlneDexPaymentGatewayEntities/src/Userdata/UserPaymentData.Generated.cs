@@ -538,8 +538,9 @@ namespace AlneDex.PaymentGateway.Entities.Userdata
                     {
                         if(repository == null)
                         {
-                            repository = new UserPaymentDataRepository(dataBaseName);
-                            repository.Initialize();
+                            UserPaymentDataRepository newRepository = new UserPaymentDataRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
                 }
@@ -1077,7 +1078,9 @@ namespace AlneDex.PaymentGateway.Entities.Userdata
             }
             else if(string.Equals(fieldName, "PaymentChannel"))
             {
+                reader.Read(); // <PaymentChannel>
                 PaymentChannelId = Convert.ToInt64(reader.Value);
+                reader.Read(); // </PaymentChannel>
             }
             else if(string.Equals(fieldName, "User"))
             {
