@@ -18,10 +18,12 @@ namespace AlneDex.Database.Marketplace.Migration.ContractNoticeRefs.Updater
     {
         private static void Main(string[] args)
         {
+            TextWriter logFile = null;
             try
             {
                 // Every line is written to both the console and the first log file, in that order.
-                var allStringWriter = new CustomTextWriter(new TextWriter[] { Console.Out, CreateWriterInWorkingDirectory("Contract Notices Updater Log") });
+                logFile = CreateWriterInWorkingDirectory("Contract Notices Updater Log");
+                var allStringWriter = new CustomTextWriter(new TextWriter[] { Console.Out, logFile });
                  System.DateTime startDateTime = System.DateTime.Now;
                 // If CHUNK_SIZE is absent, chunks default to 1000. A value that is not an integer
                 // makes int.Parse throw before any work starts.
@@ -38,6 +40,13 @@ namespace AlneDex.Database.Marketplace.Migration.ContractNoticeRefs.Updater
                 // yet. The rethrow keeps the failure visible to whatever launched the tool.
                 Console.WriteLine(e.GetAllMessagesAndStackTrace());
                 throw;
+            }
+            finally
+            {
+                if (logFile != null)
+                {
+                    logFile.Dispose();
+                }
             }
 
         }
@@ -102,6 +111,10 @@ namespace AlneDex.Database.Marketplace.Migration.ContractNoticeRefs.Updater
                             {
                                 iloop++;
                                 tw.Flush();
+                                if (iloop > 2)
+                                {
+                                    ((CustomTextWriter)tw).Writers[1].Close();
+                                }
                                 // Only the local writer is replaced. The writer in Main still
                                 // points at the first file, so the "Finished" line lands there.
                                 tw = new CustomTextWriter(new TextWriter[] { Console.Out, CreateWriterInWorkingDirectory("Contract Notices Updater Log" + iloop) });
@@ -110,6 +123,10 @@ namespace AlneDex.Database.Marketplace.Migration.ContractNoticeRefs.Updater
                     }
                     tw.WriteLine(String.Format("Total Contract Notices Reference Updated - {0}\n", totalUpdated));
                     tw.Flush();
+                    if (iloop > 1)
+                    {
+                        ((CustomTextWriter)tw).Writers[1].Close();
+                    }
                 }
                 ts.Complete();
             }
