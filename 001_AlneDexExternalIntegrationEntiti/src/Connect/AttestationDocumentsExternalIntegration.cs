@@ -884,15 +884,15 @@ using System.IO;
 					switch(propName)
 						{
 												case "Code": 
-									if(!GetPersistenceValue("Code").Equals(otherEntity.Code))
+									if(!object.Equals(GetPersistenceValue("Code"), otherEntity.Code))
 										return false;
 									break;
 																case "Name": 
-									if(!GetPersistenceValue("Name").Equals(otherEntity.Name))
+									if(!object.Equals(GetPersistenceValue("Name"), otherEntity.Name))
 										return false;
 									break;
 																case "Phase": 
-									if(!GetPersistenceValue("Phase").Equals(otherEntity.Phase))
+									if(!object.Equals(GetPersistenceValue("Phase"), otherEntity.Phase))
 										return false;
 									break;
 												}return true;

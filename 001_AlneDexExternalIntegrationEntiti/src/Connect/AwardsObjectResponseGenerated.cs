@@ -2734,117 +2734,117 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 					{
 						case "ApprovalDate":
 						{
-							if (this.GetPersistenceValue("ApprovalDate").Equals(other.ApprovalDate) == false) return false;
+							if (object.Equals(this.GetPersistenceValue("ApprovalDate"), other.ApprovalDate) == false) return false;
 							break;
 						}
 						case "AwardComments":
 						{
-							if (this.GetPersistenceValue("AwardComments").Equals(other.AwardComments) == false) return false;
+							if (object.Equals(this.GetPersistenceValue("AwardComments"), other.AwardComments) == false) return false;
 							break;
 						}
 						case "AwardState":
 						{
-							if (this.GetPersistenceValue("AwardState").Equals(other.AwardState) == false) return false;
+							if (object.Equals(this.GetPersistenceValue("AwardState"), other.AwardState) == false) return false;
 							break;
 						}
 						case "AwardType":
 						{
-							if (this.GetPersistenceValue("AwardType").Equals(other.AwardType) == false) return false;
+							if (object.Equals(this.GetPersistenceValue("AwardType"), other.AwardType) == false) return false;
 							break;
 						}
 						case "AwardUniqueIdentifier":
 						{
-							if (this.GetPersistenceValue("AwardUniqueIdentifier").Equals(other.AwardUniqueIdentifier) == false) return false;
+							if (object.Equals(this.GetPersistenceValue("AwardUniqueIdentifier"), other.AwardUniqueIdentifier) == false) return false;
 							break;
 						}
 						case "AwardValue":
 						{
-							if (this.GetPersistenceValue("AwardValue").Equals(other.AwardValue) == false) return false;
+							if (object.Equals(this.GetPersistenceValue("AwardValue"), other.AwardValue) == false) return false;
 							break;
 						}
 						case "BasePrice":
 						{
-							if (this.GetPersistenceValue("BasePrice").Equals(other.BasePrice) == false) return false;
+							if (object.Equals(this.GetPersistenceValue("BasePrice"), other.BasePrice) == false) return false;
 							break;
 						}
 						case "CreatedFromComparativeMap":
 						{
-							if (this.GetPersistenceValue("CreatedFromComparativeMap").Equals(other.CreatedFromComparativeMap) == false) return false;
+							if (object.Equals(this.GetPersistenceValue("CreatedFromComparativeMap"), other.CreatedFromComparativeMap) == false) return false;
 							break;
 						}
 						case "CreationDate":
 						{
-							if (this.GetPersistenceValue("CreationDate").Equals(other.CreationDate) == false) return false;
+							if (object.Equals(this.GetPersistenceValue("CreationDate"), other.CreationDate) == false) return false;
 							break;
 						}
 						case "DossierReference":
 						{
-							if (this.GetPersistenceValue("DossierReference").Equals(other.DossierReference) == false) return false;
+							if (object.Equals(this.GetPersistenceValue("DossierReference"), other.DossierReference) == false) return false;
 							break;
 						}
 						case "DossierTitle":
 						{
-							if (this.GetPersistenceValue("DossierTitle").Equals(other.DossierTitle) == false) return false;
+							if (object.Equals(this.GetPersistenceValue("DossierTitle"), other.DossierTitle) == false) return false;
 							break;
 						}
 						case "EProcurementProfile":
 						{
-							if (this.GetPersistenceValue("EProcurementProfile").Equals(other.EProcurementProfile) == false) return false;
+							if (object.Equals(this.GetPersistenceValue("EProcurementProfile"), other.EProcurementProfile) == false) return false;
 							break;
 						}
 						case "IsDirectAward":
 						{
-							if (this.GetPersistenceValue("IsDirectAward").Equals(other.IsDirectAward) == false) return false;
+							if (object.Equals(this.GetPersistenceValue("IsDirectAward"), other.IsDirectAward) == false) return false;
 							break;
 						}
 						case "LegalFramework":
 						{
-							if (this.GetPersistenceValue("LegalFramework").Equals(other.LegalFramework) == false) return false;
+							if (object.Equals(this.GetPersistenceValue("LegalFramework"), other.LegalFramework) == false) return false;
 							break;
 						}
 						case "MainCategoryCode":
 						{
-							if (this.GetPersistenceValue("MainCategoryCode").Equals(other.MainCategoryCode) == false) return false;
+							if (object.Equals(this.GetPersistenceValue("MainCategoryCode"), other.MainCategoryCode) == false) return false;
 							break;
 						}
 						case "MainSite":
 						{
-							if (this.GetPersistenceValue("MainSite").Equals(other.MainSite) == false) return false;
+							if (object.Equals(this.GetPersistenceValue("MainSite"), other.MainSite) == false) return false;
 							break;
 						}
 						case "ManagingEntity":
 						{
-							if (this.GetPersistenceValue("ManagingEntity").Equals(other.ManagingEntity) == false) return false;
+							if (object.Equals(this.GetPersistenceValue("ManagingEntity"), other.ManagingEntity) == false) return false;
 							break;
 						}
 						case "ManagingEntityAddress":
 						{
-							if (this.GetPersistenceValue("ManagingEntityAddress").Equals(other.ManagingEntityAddress) == false) return false;
+							if (object.Equals(this.GetPersistenceValue("ManagingEntityAddress"), other.ManagingEntityAddress) == false) return false;
 							break;
 						}
 						case "ManagingEntityEmail":
 						{
-							if (this.GetPersistenceValue("ManagingEntityEmail").Equals(other.ManagingEntityEmail) == false) return false;
+							if (object.Equals(this.GetPersistenceValue("ManagingEntityEmail"), other.ManagingEntityEmail) == false) return false;
 							break;
 						}
 						case "ManagingEntityPhone":
 						{
-							if (this.GetPersistenceValue("ManagingEntityPhone").Equals(other.ManagingEntityPhone) == false) return false;
+							if (object.Equals(this.GetPersistenceValue("ManagingEntityPhone"), other.ManagingEntityPhone) == false) return false;
 							break;
 						}
 						case "OperationName":
 						{
-							if (this.GetPersistenceValue("OperationName").Equals(other.OperationName) == false) return false;
+							if (object.Equals(this.GetPersistenceValue("OperationName"), other.OperationName) == false) return false;
 							break;
 						}
 						case "ProcedureRequestState":
 						{
-							if (this.GetPersistenceValue("ProcedureRequestState").Equals(other.ProcedureRequestState) == false) return false;
+							if (object.Equals(this.GetPersistenceValue("ProcedureRequestState"), other.ProcedureRequestState) == false) return false;
 							break;
 						}
 						case "TypeOfContract":
 						{
-							if (this.GetPersistenceValue("TypeOfContract").Equals(other.TypeOfContract) == false) return false;
+							if (object.Equals(this.GetPersistenceValue("TypeOfContract"), other.TypeOfContract) == false) return false;
 							break;
 						}
 					}

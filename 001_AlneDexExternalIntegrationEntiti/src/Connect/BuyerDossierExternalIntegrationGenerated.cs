@@ -3146,127 +3146,127 @@ namespace AlneDex.ExternalIntegration.Entities.Connect {
                     string prop = enumerator.Current;
                     switch (prop) {
                         case "AcquisitionFromAnnualPurchasingPlan":
-                            if ((base.GetPersistenceValue("AcquisitionFromAnnualPurchasingPlan").Equals(instanceToMerge.AcquisitionFromAnnualPurchasingPlan) == false)) {
+                            if ((object.Equals(base.GetPersistenceValue("AcquisitionFromAnnualPurchasingPlan"), instanceToMerge.AcquisitionFromAnnualPurchasingPlan) == false)) {
                                 return false;
                             }
                             break;
                         case "BudgetItem":
-                            if ((base.GetPersistenceValue("BudgetItem").Equals(instanceToMerge.BudgetItem) == false)) {
+                            if ((object.Equals(base.GetPersistenceValue("BudgetItem"), instanceToMerge.BudgetItem) == false)) {
                                 return false;
                             }
                             break;
                         case "CommercialAgreement":
-                            if ((base.GetPersistenceValue("CommercialAgreement").Equals(instanceToMerge.CommercialAgreement) == false)) {
+                            if ((object.Equals(base.GetPersistenceValue("CommercialAgreement"), instanceToMerge.CommercialAgreement) == false)) {
                                 return false;
                             }
                             break;
                         case "ContractEndDate":
-                            if ((base.GetPersistenceValue("ContractEndDate").Equals(instanceToMerge.ContractEndDate) == false)) {
+                            if ((object.Equals(base.GetPersistenceValue("ContractEndDate"), instanceToMerge.ContractEndDate) == false)) {
                                 return false;
                             }
                             break;
                         case "ContractScope":
-                            if ((base.GetPersistenceValue("ContractScope").Equals(instanceToMerge.ContractScope) == false)) {
+                            if ((object.Equals(base.GetPersistenceValue("ContractScope"), instanceToMerge.ContractScope) == false)) {
                                 return false;
                             }
                             break;
                         case "Description":
-                            if ((base.GetPersistenceValue("Description").Equals(instanceToMerge.Description) == false)) {
+                            if ((object.Equals(base.GetPersistenceValue("Description"), instanceToMerge.Description) == false)) {
                                 return false;
                             }
                             break;
                         case "Duration":
-                            if ((base.GetPersistenceValue("Duration").Equals(instanceToMerge.Duration) == false)) {
+                            if ((object.Equals(base.GetPersistenceValue("Duration"), instanceToMerge.Duration) == false)) {
                                 return false;
                             }
                             break;
                         case "DurationType":
-                            if ((base.GetPersistenceValue("DurationType").Equals(instanceToMerge.DurationType) == false)) {
+                            if ((object.Equals(base.GetPersistenceValue("DurationType"), instanceToMerge.DurationType) == false)) {
                                 return false;
                             }
                             break;
                         case "EstimatedValue":
-                            if ((base.GetPersistenceValue("EstimatedValue").Equals(instanceToMerge.EstimatedValue) == false)) {
+                            if ((object.Equals(base.GetPersistenceValue("EstimatedValue"), instanceToMerge.EstimatedValue) == false)) {
                                 return false;
                             }
                             break;
                         case "EstimatedValueCurrency":
-                            if ((base.GetPersistenceValue("EstimatedValueCurrency").Equals(instanceToMerge.EstimatedValueCurrency) == false)) {
+                            if ((object.Equals(base.GetPersistenceValue("EstimatedValueCurrency"), instanceToMerge.EstimatedValueCurrency) == false)) {
                                 return false;
                             }
                             break;
                         case "IsEstimatedValueExact":
-                            if ((base.GetPersistenceValue("IsEstimatedValueExact").Equals(instanceToMerge.IsEstimatedValueExact) == false)) {
+                            if ((object.Equals(base.GetPersistenceValue("IsEstimatedValueExact"), instanceToMerge.IsEstimatedValueExact) == false)) {
                                 return false;
                             }
                             break;
                         case "IsRelatedToBuyerDossier":
-                            if ((base.GetPersistenceValue("IsRelatedToBuyerDossier").Equals(instanceToMerge.IsRelatedToBuyerDossier) == false)) {
+                            if ((object.Equals(base.GetPersistenceValue("IsRelatedToBuyerDossier"), instanceToMerge.IsRelatedToBuyerDossier) == false)) {
                                 return false;
                             }
                             break;
                         case "JustificationTypeOfContractCode":
-                            if ((base.GetPersistenceValue("JustificationTypeOfContractCode").Equals(instanceToMerge.JustificationTypeOfContractCode) == false)) {
+                            if ((object.Equals(base.GetPersistenceValue("JustificationTypeOfContractCode"), instanceToMerge.JustificationTypeOfContractCode) == false)) {
                                 return false;
                             }
                             break;
                         case "LegalFrameworkCode":
-                            if ((base.GetPersistenceValue("LegalFrameworkCode").Equals(instanceToMerge.LegalFrameworkCode) == false)) {
+                            if ((object.Equals(base.GetPersistenceValue("LegalFrameworkCode"), instanceToMerge.LegalFrameworkCode) == false)) {
                                 return false;
                             }
                             break;
                         case "Name":
-                            if ((base.GetPersistenceValue("Name").Equals(instanceToMerge.Name) == false)) {
+                            if ((object.Equals(base.GetPersistenceValue("Name"), instanceToMerge.Name) == false)) {
                                 return false;
                             }
                             break;
                         case "OperationReference":
-                            if ((base.GetPersistenceValue("OperationReference").Equals(instanceToMerge.OperationReference) == false)) {
+                            if ((object.Equals(base.GetPersistenceValue("OperationReference"), instanceToMerge.OperationReference) == false)) {
                                 return false;
                             }
                             break;
                         case "ProcedureCurrency":
-                            if ((base.GetPersistenceValue("ProcedureCurrency").Equals(instanceToMerge.ProcedureCurrency) == false)) {
+                            if ((object.Equals(base.GetPersistenceValue("ProcedureCurrency"), instanceToMerge.ProcedureCurrency) == false)) {
                                 return false;
                             }
                             break;
                         case "ProcedurePurpose":
-                            if ((base.GetPersistenceValue("ProcedurePurpose").Equals(instanceToMerge.ProcedurePurpose) == false)) {
+                            if ((object.Equals(base.GetPersistenceValue("ProcedurePurpose"), instanceToMerge.ProcedurePurpose) == false)) {
                                 return false;
                             }
                             break;
                         case "Reference":
-                            if ((base.GetPersistenceValue("Reference").Equals(instanceToMerge.Reference) == false)) {
+                            if ((object.Equals(base.GetPersistenceValue("Reference"), instanceToMerge.Reference) == false)) {
                                 return false;
                             }
                             break;
                         case "SameAddressOfOperation":
-                            if ((base.GetPersistenceValue("SameAddressOfOperation").Equals(instanceToMerge.SameAddressOfOperation) == false)) {
+                            if ((object.Equals(base.GetPersistenceValue("SameAddressOfOperation"), instanceToMerge.SameAddressOfOperation) == false)) {
                                 return false;
                             }
                             break;
                         case "SpecificLegalFrameworkCode":
-                            if ((base.GetPersistenceValue("SpecificLegalFrameworkCode").Equals(instanceToMerge.SpecificLegalFrameworkCode) == false)) {
+                            if ((object.Equals(base.GetPersistenceValue("SpecificLegalFrameworkCode"), instanceToMerge.SpecificLegalFrameworkCode) == false)) {
                                 return false;
                             }
                             break;
                         case "SubProcedureTypeCode":
-                            if ((base.GetPersistenceValue("SubProcedureTypeCode").Equals(instanceToMerge.SubProcedureTypeCode) == false)) {
+                            if ((object.Equals(base.GetPersistenceValue("SubProcedureTypeCode"), instanceToMerge.SubProcedureTypeCode) == false)) {
                                 return false;
                             }
                             break;
                         case "SubTypeOfContractCode":
-                            if ((base.GetPersistenceValue("SubTypeOfContractCode").Equals(instanceToMerge.SubTypeOfContractCode) == false)) {
+                            if ((object.Equals(base.GetPersistenceValue("SubTypeOfContractCode"), instanceToMerge.SubTypeOfContractCode) == false)) {
                                 return false;
                             }
                             break;
                         case "TypeOfContractCode":
-                            if ((base.GetPersistenceValue("TypeOfContractCode").Equals(instanceToMerge.TypeOfContractCode) == false)) {
+                            if ((object.Equals(base.GetPersistenceValue("TypeOfContractCode"), instanceToMerge.TypeOfContractCode) == false)) {
                                 return false;
                             }
                             break;
                         case "WithProposalsPresentationPhase":
-                            if ((base.GetPersistenceValue("WithProposalsPresentationPhase").Equals(instanceToMerge.WithProposalsPresentationPhase) == false)) {
+                            if ((object.Equals(base.GetPersistenceValue("WithProposalsPresentationPhase"), instanceToMerge.WithProposalsPresentationPhase) == false)) {
                                 return false;
                             }
                             break;

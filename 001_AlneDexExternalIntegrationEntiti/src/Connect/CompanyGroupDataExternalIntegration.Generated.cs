@@ -719,13 +719,13 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
                             break;
                         case "IsLeader":
                             {
-                                if (!GetPersistenceValue("IsLeader").Equals(dbEntity.IsLeader))
+                                if (!object.Equals(GetPersistenceValue("IsLeader"), dbEntity.IsLeader))
                                     return false;
                             }
                             break;
                         case "Percentage":
                             {
-                                if (!GetPersistenceValue("Percentage").Equals(dbEntity.Percentage))
+                                if (!object.Equals(GetPersistenceValue("Percentage"), dbEntity.Percentage))
                                     return false;
                             }
                             break;

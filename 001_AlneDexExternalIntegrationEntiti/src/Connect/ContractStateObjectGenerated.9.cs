@@ -52,7 +52,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
                                  // the boxed value, so a stored value of a different runtime type
                                  // than the property counts as a conflict even when the numbers
                                  // match.
-                                 if (!this.GetPersistenceValue("AssociatedToOtherContract").Equals(other.AssociatedToOtherContract))
+                                 if (!object.Equals(this.GetPersistenceValue("AssociatedToOtherContract"), other.AssociatedToOtherContract))
                                  {
                                     	// The method returns on the first conflicting field. Later
                                     	// dirty fields are not examined, and the order of
@@ -66,7 +66,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
                             // Same rule: a local change is allowed only while the other copy still
                             // holds the originally loaded value.
                             case "AssociationPurpose":
-                                 if (!this.GetPersistenceValue("AssociationPurpose").Equals(other.AssociationPurpose))
+                                 if (!object.Equals(this.GetPersistenceValue("AssociationPurpose"), other.AssociationPurpose))
                                  {
                                     	return false;
                                  }
@@ -75,7 +75,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
                                                             
                             // Same stored-versus-other check as the cases above.
                             case "BaseState":
-                                 if (!this.GetPersistenceValue("BaseState").Equals(other.BaseState))
+                                 if (!object.Equals(this.GetPersistenceValue("BaseState"), other.BaseState))
                                  {
                                     	return false;
                                  }
@@ -83,7 +83,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
                                                
                                                             
                             case "BreakableContract":
-                                 if (!this.GetPersistenceValue("BreakableContract").Equals(other.BreakableContract))
+                                 if (!object.Equals(this.GetPersistenceValue("BreakableContract"), other.BreakableContract))
                                  {
                                     	return false;
                                  }
@@ -91,7 +91,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
                                                
                                                             
                             case "BudgetOrigin":
-                                 if (!this.GetPersistenceValue("BudgetOrigin").Equals(other.BudgetOrigin))
+                                 if (!object.Equals(this.GetPersistenceValue("BudgetOrigin"), other.BudgetOrigin))
                                  {
                                     	return false;
                                  }
@@ -99,7 +99,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
                                                
                                                             
                             case "BudgetSettingsExpenseType":
-                                 if (!this.GetPersistenceValue("BudgetSettingsExpenseType").Equals(other.BudgetSettingsExpenseType))
+                                 if (!object.Equals(this.GetPersistenceValue("BudgetSettingsExpenseType"), other.BudgetSettingsExpenseType))
                                  {
                                     	return false;
                                  }
@@ -107,7 +107,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
                                                
                                                             
                             case "BuyerDossierReference":
-                                 if (!this.GetPersistenceValue("BuyerDossierReference").Equals(other.BuyerDossierReference))
+                                 if (!object.Equals(this.GetPersistenceValue("BuyerDossierReference"), other.BuyerDossierReference))
                                  {
                                     	return false;
                                  }
@@ -115,7 +115,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
                                                
                                                             
                             case "BuyerDossierTypeOfContract":
-                                 if (!this.GetPersistenceValue("BuyerDossierTypeOfContract").Equals(other.BuyerDossierTypeOfContract))
+                                 if (!object.Equals(this.GetPersistenceValue("BuyerDossierTypeOfContract"), other.BuyerDossierTypeOfContract))
                                  {
                                     	return false;
                                  }
@@ -125,7 +125,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
                             // Same stored-versus-other check. The field name is used as it stands
                             // and must match the persistence key exactly.
                             case "CompanyRegisterInSIIF":
-                                 if (!this.GetPersistenceValue("CompanyRegisterInSIIF").Equals(other.CompanyRegisterInSIIF))
+                                 if (!object.Equals(this.GetPersistenceValue("CompanyRegisterInSIIF"), other.CompanyRegisterInSIIF))
                                  {
                                     	return false;
                                  }
@@ -133,7 +133,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
                                                
                                                             
                             case "ContractCommentsAddedBy":
-                                 if (!this.GetPersistenceValue("ContractCommentsAddedBy").Equals(other.ContractCommentsAddedBy))
+                                 if (!object.Equals(this.GetPersistenceValue("ContractCommentsAddedBy"), other.ContractCommentsAddedBy))
                                  {
                                     	return false;
                                  }
@@ -144,7 +144,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
                             // includes the tick count, so a copy whose time was rounded differs
                             // from the stored value.
                             case "ContractCommentsAddedOn":
-                                 if (!this.GetPersistenceValue("ContractCommentsAddedOn").Equals(other.ContractCommentsAddedOn))
+                                 if (!object.Equals(this.GetPersistenceValue("ContractCommentsAddedOn"), other.ContractCommentsAddedOn))
                                  {
                                     	return false;
                                  }
@@ -152,7 +152,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
                                                
                                                             
                             case "ContractCommentsGroupOfCompanies":
-                                 if (!this.GetPersistenceValue("ContractCommentsGroupOfCompanies").Equals(other.ContractCommentsGroupOfCompanies))
+                                 if (!object.Equals(this.GetPersistenceValue("ContractCommentsGroupOfCompanies"), other.ContractCommentsGroupOfCompanies))
                                  {
                                     	return false;
                                  }
@@ -160,7 +160,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
                                                
                                                             
                             case "ContractCommentsInternalComments":
-                                 if (!this.GetPersistenceValue("ContractCommentsInternalComments").Equals(other.ContractCommentsInternalComments))
+                                 if (!object.Equals(this.GetPersistenceValue("ContractCommentsInternalComments"), other.ContractCommentsInternalComments))
                                  {
                                     	return false;
                                  }
@@ -168,7 +168,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
                                                
                                                             
                             case "ContractDescription":
-                                 if (!this.GetPersistenceValue("ContractDescription").Equals(other.ContractDescription))
+                                 if (!object.Equals(this.GetPersistenceValue("ContractDescription"), other.ContractDescription))
                                  {
                                     	return false;
                                  }
@@ -176,7 +176,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
                                                
                                                             
                             case "ContractEnd":
-                                 if (!this.GetPersistenceValue("ContractEnd").Equals(other.ContractEnd))
+                                 if (!object.Equals(this.GetPersistenceValue("ContractEnd"), other.ContractEnd))
                                  {
                                     	return false;
                                  }
@@ -184,7 +184,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
                                                
                                                             
                             case "ContractReference":
-                                 if (!this.GetPersistenceValue("ContractReference").Equals(other.ContractReference))
+                                 if (!object.Equals(this.GetPersistenceValue("ContractReference"), other.ContractReference))
                                  {
                                     	return false;
                                  }
@@ -192,7 +192,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
                                                
                                                             
                             case "ContractStart":
-                                 if (!this.GetPersistenceValue("ContractStart").Equals(other.ContractStart))
+                                 if (!object.Equals(this.GetPersistenceValue("ContractStart"), other.ContractStart))
                                  {
                                     	return false;
                                  }
@@ -202,7 +202,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
                             // Same rule applies to the state field itself. If both copies changed
                             // the state, the merge is refused.
                             case "ContractState":
-                                 if (!this.GetPersistenceValue("ContractState").Equals(other.ContractState))
+                                 if (!object.Equals(this.GetPersistenceValue("ContractState"), other.ContractState))
                                  {
                                     	return false;
                                  }
@@ -210,7 +210,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
                                                
                                                             
                             case "ContractStateDate":
-                                 if (!this.GetPersistenceValue("ContractStateDate").Equals(other.ContractStateDate))
+                                 if (!object.Equals(this.GetPersistenceValue("ContractStateDate"), other.ContractStateDate))
                                  {
                                     	return false;
                                  }
@@ -221,7 +221,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
                             // 1.0 and 1.00 are equal, but a boxed double and a boxed decimal are
                             // not.
                             case "ContractValue":
-                                 if (!this.GetPersistenceValue("ContractValue").Equals(other.ContractValue))
+                                 if (!object.Equals(this.GetPersistenceValue("ContractValue"), other.ContractValue))
                                  {
                                     	return false;
                                  }
@@ -229,7 +229,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
                                                
                                                             
                             case "ContractValueVAT":
-                                 if (!this.GetPersistenceValue("ContractValueVAT").Equals(other.ContractValueVAT))
+                                 if (!object.Equals(this.GetPersistenceValue("ContractValueVAT"), other.ContractValueVAT))
                                  {
                                     	return false;
                                  }
@@ -239,7 +239,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
                             // The contract version is checked like any other field. The entity's
                             // own VersionNumber is not in this switch, so it never blocks a merge.
                             case "ContractVersion":
-                                 if (!this.GetPersistenceValue("ContractVersion").Equals(other.ContractVersion))
+                                 if (!object.Equals(this.GetPersistenceValue("ContractVersion"), other.ContractVersion))
                                  {
                                     	return false;
                                  }
@@ -247,7 +247,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
                                                
                                                             
                             case "ContractingCompanyCommercialName":
-                                 if (!this.GetPersistenceValue("ContractingCompanyCommercialName").Equals(other.ContractingCompanyCommercialName))
+                                 if (!object.Equals(this.GetPersistenceValue("ContractingCompanyCommercialName"), other.ContractingCompanyCommercialName))
                                  {
                                     	return false;
                                  }
@@ -255,7 +255,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
                                                
                                                             
                             case "ContractingCompanyLegalName":
-                                 if (!this.GetPersistenceValue("ContractingCompanyLegalName").Equals(other.ContractingCompanyLegalName))
+                                 if (!object.Equals(this.GetPersistenceValue("ContractingCompanyLegalName"), other.ContractingCompanyLegalName))
                                  {
                                     	return false;
                                  }
@@ -263,7 +263,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
                                                
                                                             
                             case "ContractingCompanyVAT":
-                                 if (!this.GetPersistenceValue("ContractingCompanyVAT").Equals(other.ContractingCompanyVAT))
+                                 if (!object.Equals(this.GetPersistenceValue("ContractingCompanyVAT"), other.ContractingCompanyVAT))
                                  {
                                     	return false;
                                  }
@@ -271,7 +271,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
                                                
                                                             
                             case "CreationDate":
-                                 if (!this.GetPersistenceValue("CreationDate").Equals(other.CreationDate))
+                                 if (!object.Equals(this.GetPersistenceValue("CreationDate"), other.CreationDate))
                                  {
                                     	return false;
                                  }
@@ -281,7 +281,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
                             // The key string keeps the property's spelling exactly. Renaming one
                             // without the other disables this check silently.
                             case "DefineDeadlineForContractMinuteAceptance":
-                                 if (!this.GetPersistenceValue("DefineDeadlineForContractMinuteAceptance").Equals(other.DefineDeadlineForContractMinuteAceptance))
+                                 if (!object.Equals(this.GetPersistenceValue("DefineDeadlineForContractMinuteAceptance"), other.DefineDeadlineForContractMinuteAceptance))
                                  {
                                     	return false;
                                  }
@@ -289,7 +289,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
                                                
                                                             
                             case "DeliveryEnd":
-                                 if (!this.GetPersistenceValue("DeliveryEnd").Equals(other.DeliveryEnd))
+                                 if (!object.Equals(this.GetPersistenceValue("DeliveryEnd"), other.DeliveryEnd))
                                  {
                                     	return false;
                                  }
@@ -297,7 +297,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
                                                
                                                             
                             case "DeliveryOptions":
-                                 if (!this.GetPersistenceValue("DeliveryOptions").Equals(other.DeliveryOptions))
+                                 if (!object.Equals(this.GetPersistenceValue("DeliveryOptions"), other.DeliveryOptions))
                                  {
                                     	return false;
                                  }
@@ -305,7 +305,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
                                                
                                                             
                             case "DeliveryStart":
-                                 if (!this.GetPersistenceValue("DeliveryStart").Equals(other.DeliveryStart))
+                                 if (!object.Equals(this.GetPersistenceValue("DeliveryStart"), other.DeliveryStart))
                                  {
                                     	return false;
                                  }
@@ -313,7 +313,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
                                                
                                                             
                             case "DueDateForContractMinuteAcceptance":
-                                 if (!this.GetPersistenceValue("DueDateForContractMinuteAcceptance").Equals(other.DueDateForContractMinuteAcceptance))
+                                 if (!object.Equals(this.GetPersistenceValue("DueDateForContractMinuteAcceptance"), other.DueDateForContractMinuteAcceptance))
                                  {
                                     	return false;
                                  }
@@ -321,7 +321,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
                                                
                                                             
                             case "Duration":
-                                 if (!this.GetPersistenceValue("Duration").Equals(other.Duration))
+                                 if (!object.Equals(this.GetPersistenceValue("Duration"), other.Duration))
                                  {
                                     	return false;
                                  }
@@ -329,7 +329,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
                                                
                                                             
                             case "DurationType":
-                                 if (!this.GetPersistenceValue("DurationType").Equals(other.DurationType))
+                                 if (!object.Equals(this.GetPersistenceValue("DurationType"), other.DurationType))
                                  {
                                     	return false;
                                  }
@@ -337,7 +337,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
                                                
                                                             
                             case "EProcurementProfile":
-                                 if (!this.GetPersistenceValue("EProcurementProfile").Equals(other.EProcurementProfile))
+                                 if (!object.Equals(this.GetPersistenceValue("EProcurementProfile"), other.EProcurementProfile))
                                  {
                                     	return false;
                                  }
@@ -345,7 +345,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
                                                
                                                             
                             case "EnvironmentObligation":
-                                 if (!this.GetPersistenceValue("EnvironmentObligation").Equals(other.EnvironmentObligation))
+                                 if (!object.Equals(this.GetPersistenceValue("EnvironmentObligation"), other.EnvironmentObligation))
                                  {
                                     	return false;
                                  }
@@ -353,7 +353,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
                                                
                                                             
                             case "EnvironmentObligationEndDate":
-                                 if (!this.GetPersistenceValue("EnvironmentObligationEndDate").Equals(other.EnvironmentObligationEndDate))
+                                 if (!object.Equals(this.GetPersistenceValue("EnvironmentObligationEndDate"), other.EnvironmentObligationEndDate))
                                  {
                                     	return false;
                                  }
@@ -361,7 +361,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
                                                
                                                             
                             case "EnvironmentObligationStartDate":
-                                 if (!this.GetPersistenceValue("EnvironmentObligationStartDate").Equals(other.EnvironmentObligationStartDate))
+                                 if (!object.Equals(this.GetPersistenceValue("EnvironmentObligationStartDate"), other.EnvironmentObligationStartDate))
                                  {
                                     	return false;
                                  }
@@ -369,7 +369,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
                                                
                                                             
                             case "InitialContractValue":
-                                 if (!this.GetPersistenceValue("InitialContractValue").Equals(other.InitialContractValue))
+                                 if (!object.Equals(this.GetPersistenceValue("InitialContractValue"), other.InitialContractValue))
                                  {
                                     	return false;
                                  }
@@ -377,7 +377,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
                                                
                                                             
                             case "InvoicePaymentDeadline":
-                                 if (!this.GetPersistenceValue("InvoicePaymentDeadline").Equals(other.InvoicePaymentDeadline))
+                                 if (!object.Equals(this.GetPersistenceValue("InvoicePaymentDeadline"), other.InvoicePaymentDeadline))
                                  {
                                     	return false;
                                  }
@@ -385,7 +385,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
                                                
                                                             
                             case "InvoicesRegisteredBySupplier":
-                                 if (!this.GetPersistenceValue("InvoicesRegisteredBySupplier").Equals(other.InvoicesRegisteredBySupplier))
+                                 if (!object.Equals(this.GetPersistenceValue("InvoicesRegisteredBySupplier"), other.InvoicesRegisteredBySupplier))
                                  {
                                     	return false;
                                  }
@@ -393,7 +393,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
                                                
                                                             
                             case "IsDirectAward":
-                                 if (!this.GetPersistenceValue("IsDirectAward").Equals(other.IsDirectAward))
+                                 if (!object.Equals(this.GetPersistenceValue("IsDirectAward"), other.IsDirectAward))
                                  {
                                     	return false;
                                  }
@@ -401,7 +401,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
                                                
                                                             
                             case "LegalFramework":
-                                 if (!this.GetPersistenceValue("LegalFramework").Equals(other.LegalFramework))
+                                 if (!object.Equals(this.GetPersistenceValue("LegalFramework"), other.LegalFramework))
                                  {
                                     	return false;
                                  }
@@ -409,7 +409,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
                                                
                                                             
                             case "Liquidation":
-                                 if (!this.GetPersistenceValue("Liquidation").Equals(other.Liquidation))
+                                 if (!object.Equals(this.GetPersistenceValue("Liquidation"), other.Liquidation))
                                  {
                                     	return false;
                                  }
@@ -417,7 +417,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
                                                
                                                             
                             case "LiquidationEndDate":
-                                 if (!this.GetPersistenceValue("LiquidationEndDate").Equals(other.LiquidationEndDate))
+                                 if (!object.Equals(this.GetPersistenceValue("LiquidationEndDate"), other.LiquidationEndDate))
                                  {
                                     	return false;
                                  }
@@ -425,7 +425,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
                                                
                                                             
                             case "LiquidationStartDate":
-                                 if (!this.GetPersistenceValue("LiquidationStartDate").Equals(other.LiquidationStartDate))
+                                 if (!object.Equals(this.GetPersistenceValue("LiquidationStartDate"), other.LiquidationStartDate))
                                  {
                                     	return false;
                                  }
@@ -433,7 +433,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
                                                
                                                             
                             case "MainSiteConditions":
-                                 if (!this.GetPersistenceValue("MainSiteConditions").Equals(other.MainSiteConditions))
+                                 if (!object.Equals(this.GetPersistenceValue("MainSiteConditions"), other.MainSiteConditions))
                                  {
                                     	return false;
                                  }
@@ -441,7 +441,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
                                                
                                                             
                             case "Operation":
-                                 if (!this.GetPersistenceValue("Operation").Equals(other.Operation))
+                                 if (!object.Equals(this.GetPersistenceValue("Operation"), other.Operation))
                                  {
                                     	return false;
                                  }
@@ -449,7 +449,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
                                                
                                                             
                             case "OperationReference":
-                                 if (!this.GetPersistenceValue("OperationReference").Equals(other.OperationReference))
+                                 if (!object.Equals(this.GetPersistenceValue("OperationReference"), other.OperationReference))
                                  {
                                     	return false;
                                  }
@@ -457,7 +457,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
                                                
                                                             
                             case "OrderNumber":
-                                 if (!this.GetPersistenceValue("OrderNumber").Equals(other.OrderNumber))
+                                 if (!object.Equals(this.GetPersistenceValue("OrderNumber"), other.OrderNumber))
                                  {
                                     	return false;
                                  }
@@ -465,7 +465,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
                                                
                                                             
                             case "PaymentMethod":
-                                 if (!this.GetPersistenceValue("PaymentMethod").Equals(other.PaymentMethod))
+                                 if (!object.Equals(this.GetPersistenceValue("PaymentMethod"), other.PaymentMethod))
                                  {
                                     	return false;
                                  }
@@ -473,7 +473,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
                                                
                                                             
                             case "PostConsumptionObligation":
-                                 if (!this.GetPersistenceValue("PostConsumptionObligation").Equals(other.PostConsumptionObligation))
+                                 if (!object.Equals(this.GetPersistenceValue("PostConsumptionObligation"), other.PostConsumptionObligation))
                                  {
                                     	return false;
                                  }
@@ -481,7 +481,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
                                                
                                                             
                             case "PostConsumptionObligationEndDate":
-                                 if (!this.GetPersistenceValue("PostConsumptionObligationEndDate").Equals(other.PostConsumptionObligationEndDate))
+                                 if (!object.Equals(this.GetPersistenceValue("PostConsumptionObligationEndDate"), other.PostConsumptionObligationEndDate))
                                  {
                                     	return false;
                                  }
@@ -489,7 +489,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
                                                
                                                             
                             case "PostConsumptionObligationStartDate":
-                                 if (!this.GetPersistenceValue("PostConsumptionObligationStartDate").Equals(other.PostConsumptionObligationStartDate))
+                                 if (!object.Equals(this.GetPersistenceValue("PostConsumptionObligationStartDate"), other.PostConsumptionObligationStartDate))
                                  {
                                     	return false;
                                  }
@@ -497,7 +497,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
                                                
                                                             
                             case "ProposalReference":
-                                 if (!this.GetPersistenceValue("ProposalReference").Equals(other.ProposalReference))
+                                 if (!object.Equals(this.GetPersistenceValue("ProposalReference"), other.ProposalReference))
                                  {
                                     	return false;
                                  }
@@ -505,7 +505,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
                                                
                                                             
                             case "RegistrationAuthorizationNeeded":
-                                 if (!this.GetPersistenceValue("RegistrationAuthorizationNeeded").Equals(other.RegistrationAuthorizationNeeded))
+                                 if (!object.Equals(this.GetPersistenceValue("RegistrationAuthorizationNeeded"), other.RegistrationAuthorizationNeeded))
                                  {
                                     	return false;
                                  }
@@ -513,7 +513,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
                                                
                                                             
                             case "RenewableContract":
-                                 if (!this.GetPersistenceValue("RenewableContract").Equals(other.RenewableContract))
+                                 if (!object.Equals(this.GetPersistenceValue("RenewableContract"), other.RenewableContract))
                                  {
                                     	return false;
                                  }
@@ -521,7 +521,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
                                                
                                                             
                             case "RenewalDate":
-                                 if (!this.GetPersistenceValue("RenewalDate").Equals(other.RenewalDate))
+                                 if (!object.Equals(this.GetPersistenceValue("RenewalDate"), other.RenewalDate))
                                  {
                                     	return false;
                                  }
@@ -529,7 +529,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
                                                
                                                             
                             case "ReplyAsCompaniesGroup":
-                                 if (!this.GetPersistenceValue("ReplyAsCompaniesGroup").Equals(other.ReplyAsCompaniesGroup))
+                                 if (!object.Equals(this.GetPersistenceValue("ReplyAsCompaniesGroup"), other.ReplyAsCompaniesGroup))
                                  {
                                     	return false;
                                  }
@@ -537,7 +537,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
                                                
                                                             
                             case "Reversion":
-                                 if (!this.GetPersistenceValue("Reversion").Equals(other.Reversion))
+                                 if (!object.Equals(this.GetPersistenceValue("Reversion"), other.Reversion))
                                  {
                                     	return false;
                                  }
@@ -545,7 +545,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
                                                
                                                             
                             case "ReversionEndDate":
-                                 if (!this.GetPersistenceValue("ReversionEndDate").Equals(other.ReversionEndDate))
+                                 if (!object.Equals(this.GetPersistenceValue("ReversionEndDate"), other.ReversionEndDate))
                                  {
                                     	return false;
                                  }
@@ -553,7 +553,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
                                                
                                                             
                             case "ReversionStartDate":
-                                 if (!this.GetPersistenceValue("ReversionStartDate").Equals(other.ReversionStartDate))
+                                 if (!object.Equals(this.GetPersistenceValue("ReversionStartDate"), other.ReversionStartDate))
                                  {
                                     	return false;
                                  }
@@ -561,7 +561,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
                                                
                                                             
                             case "SentToSupplierDate":
-                                 if (!this.GetPersistenceValue("SentToSupplierDate").Equals(other.SentToSupplierDate))
+                                 if (!object.Equals(this.GetPersistenceValue("SentToSupplierDate"), other.SentToSupplierDate))
                                  {
                                     	return false;
                                  }
@@ -569,7 +569,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
                                                
                                                             
                             case "SupplierCompanyCommercialName":
-                                 if (!this.GetPersistenceValue("SupplierCompanyCommercialName").Equals(other.SupplierCompanyCommercialName))
+                                 if (!object.Equals(this.GetPersistenceValue("SupplierCompanyCommercialName"), other.SupplierCompanyCommercialName))
                                  {
                                     	return false;
                                  }
@@ -577,7 +577,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
                                                
                                                             
                             case "SupplierCompanyLegalName":
-                                 if (!this.GetPersistenceValue("SupplierCompanyLegalName").Equals(other.SupplierCompanyLegalName))
+                                 if (!object.Equals(this.GetPersistenceValue("SupplierCompanyLegalName"), other.SupplierCompanyLegalName))
                                  {
                                     	return false;
                                  }
@@ -585,7 +585,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
                                                
                                                             
                             case "SupplierCompanyVAT":
-                                 if (!this.GetPersistenceValue("SupplierCompanyVAT").Equals(other.SupplierCompanyVAT))
+                                 if (!object.Equals(this.GetPersistenceValue("SupplierCompanyVAT"), other.SupplierCompanyVAT))
                                  {
                                     	return false;
                                  }
@@ -593,7 +593,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
                                                
                                                             
                             case "TypeOfContract":
-                                 if (!this.GetPersistenceValue("TypeOfContract").Equals(other.TypeOfContract))
+                                 if (!object.Equals(this.GetPersistenceValue("TypeOfContract"), other.TypeOfContract))
                                  {
                                     	return false;
                                  }
@@ -604,7 +604,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
                             // unchanged local identifier lets the other copy's identifier replace
                             // it in MergeVersions.
                             case "UniqueIdentifier":
-                                 if (!this.GetPersistenceValue("UniqueIdentifier").Equals(other.UniqueIdentifier))
+                                 if (!object.Equals(this.GetPersistenceValue("UniqueIdentifier"), other.UniqueIdentifier))
                                  {
                                     	return false;
                                  }
@@ -612,7 +612,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
                                                
                                                             
                             case "WarrantiesManagedBySupplier":
-                                 if (!this.GetPersistenceValue("WarrantiesManagedBySupplier").Equals(other.WarrantiesManagedBySupplier))
+                                 if (!object.Equals(this.GetPersistenceValue("WarrantiesManagedBySupplier"), other.WarrantiesManagedBySupplier))
                                  {
                                     	return false;
                                  }

@@ -28,367 +28,367 @@ using Fenlalio.ReferenceData.Entities;
                     switch (item)
                     {
 						case("AdvancePayBankAccount"):
-							if (!(this.GetPersistenceValue("AdvancePayBankAccount").Equals(other.AdvancePayBankAccount)))
+							if (!(object.Equals(this.GetPersistenceValue("AdvancePayBankAccount"), other.AdvancePayBankAccount)))
 							{
 								 return false;
 							}
 							break;
 						case("AdvancePayIndependentProperty"):
-							if (!(this.GetPersistenceValue("AdvancePayIndependentProperty").Equals(other.AdvancePayIndependentProperty)))
+							if (!(object.Equals(this.GetPersistenceValue("AdvancePayIndependentProperty"), other.AdvancePayIndependentProperty)))
 							{
 								 return false;
 							}
 							break;
 						case("AdvancePayOtherCheck"):
-							if (!(this.GetPersistenceValue("AdvancePayOtherCheck").Equals(other.AdvancePayOtherCheck)))
+							if (!(object.Equals(this.GetPersistenceValue("AdvancePayOtherCheck"), other.AdvancePayOtherCheck)))
 							{
 								 return false;
 							}
 							break;
 						case("AdvancePayOtherDescription"):
-							if (!(this.GetPersistenceValue("AdvancePayOtherDescription").Equals(other.AdvancePayOtherDescription)))
+							if (!(object.Equals(this.GetPersistenceValue("AdvancePayOtherDescription"), other.AdvancePayOtherDescription)))
 							{
 								 return false;
 							}
 							break;
 						case("AdvancePayments"):
-							if (!(this.GetPersistenceValue("AdvancePayments").Equals(other.AdvancePayments)))
+							if (!(object.Equals(this.GetPersistenceValue("AdvancePayments"), other.AdvancePayments)))
 							{
 								 return false;
 							}
 							break;
 						case("AdvancePaymentsEditable"):
-							if (!(this.GetPersistenceValue("AdvancePaymentsEditable").Equals(other.AdvancePaymentsEditable)))
+							if (!(object.Equals(this.GetPersistenceValue("AdvancePaymentsEditable"), other.AdvancePaymentsEditable)))
 							{
 								 return false;
 							}
 							break;
 						case("AdvancePaymentsPercentage"):
-							if (!(this.GetPersistenceValue("AdvancePaymentsPercentage").Equals(other.AdvancePaymentsPercentage)))
+							if (!(object.Equals(this.GetPersistenceValue("AdvancePaymentsPercentage"), other.AdvancePaymentsPercentage)))
 							{
 								 return false;
 							}
 							break;
 						case("CivilLiability"):
-							if (!(this.GetPersistenceValue("CivilLiability").Equals(other.CivilLiability)))
+							if (!(object.Equals(this.GetPersistenceValue("CivilLiability"), other.CivilLiability)))
 							{
 								 return false;
 							}
 							break;
 						case("CivilLiabilityMinWages"):
-							if (!(this.GetPersistenceValue("CivilLiabilityMinWages").Equals(other.CivilLiabilityMinWages)))
+							if (!(object.Equals(this.GetPersistenceValue("CivilLiabilityMinWages"), other.CivilLiabilityMinWages)))
 							{
 								 return false;
 							}
 							break;
 						case("CivilLiabilityMinWagesCheck"):
-							if (!(this.GetPersistenceValue("CivilLiabilityMinWagesCheck").Equals(other.CivilLiabilityMinWagesCheck)))
+							if (!(object.Equals(this.GetPersistenceValue("CivilLiabilityMinWagesCheck"), other.CivilLiabilityMinWagesCheck)))
 							{
 								 return false;
 							}
 							break;
 						case("CivilLiabilityPercentage"):
-							if (!(this.GetPersistenceValue("CivilLiabilityPercentage").Equals(other.CivilLiabilityPercentage)))
+							if (!(object.Equals(this.GetPersistenceValue("CivilLiabilityPercentage"), other.CivilLiabilityPercentage)))
 							{
 								 return false;
 							}
 							break;
 						case("CivilLiabilityPercentageCheck"):
-							if (!(this.GetPersistenceValue("CivilLiabilityPercentageCheck").Equals(other.CivilLiabilityPercentageCheck)))
+							if (!(object.Equals(this.GetPersistenceValue("CivilLiabilityPercentageCheck"), other.CivilLiabilityPercentageCheck)))
 							{
 								 return false;
 							}
 							break;
 						case("CivilLiabilityValue"):
-							if (!(this.GetPersistenceValue("CivilLiabilityValue").Equals(other.CivilLiabilityValue)))
+							if (!(object.Equals(this.GetPersistenceValue("CivilLiabilityValue"), other.CivilLiabilityValue)))
 							{
 								 return false;
 							}
 							break;
 						case("CivilLiabilityValueCheck"):
-							if (!(this.GetPersistenceValue("CivilLiabilityValueCheck").Equals(other.CivilLiabilityValueCheck)))
+							if (!(object.Equals(this.GetPersistenceValue("CivilLiabilityValueCheck"), other.CivilLiabilityValueCheck)))
 							{
 								 return false;
 							}
 							break;
 						case("Compliance"):
-							if (!(this.GetPersistenceValue("Compliance").Equals(other.Compliance)))
+							if (!(object.Equals(this.GetPersistenceValue("Compliance"), other.Compliance)))
 							{
 								 return false;
 							}
 							break;
 						case("ComplianceContract"):
-							if (!(this.GetPersistenceValue("ComplianceContract").Equals(other.ComplianceContract)))
+							if (!(object.Equals(this.GetPersistenceValue("ComplianceContract"), other.ComplianceContract)))
 							{
 								 return false;
 							}
 							break;
 						case("ComplianceContractEndDate"):
-							if (!(this.GetPersistenceValue("ComplianceContractEndDate").Equals(other.ComplianceContractEndDate)))
+							if (!(object.Equals(this.GetPersistenceValue("ComplianceContractEndDate"), other.ComplianceContractEndDate)))
 							{
 								 return false;
 							}
 							break;
 						case("ComplianceContractPercentage"):
-							if (!(this.GetPersistenceValue("ComplianceContractPercentage").Equals(other.ComplianceContractPercentage)))
+							if (!(object.Equals(this.GetPersistenceValue("ComplianceContractPercentage"), other.ComplianceContractPercentage)))
 							{
 								 return false;
 							}
 							break;
 						case("ComplianceContractStartDate"):
-							if (!(this.GetPersistenceValue("ComplianceContractStartDate").Equals(other.ComplianceContractStartDate)))
+							if (!(object.Equals(this.GetPersistenceValue("ComplianceContractStartDate"), other.ComplianceContractStartDate)))
 							{
 								 return false;
 							}
 							break;
 						case("ComplianceGoodsEndDate"):
-							if (!(this.GetPersistenceValue("ComplianceGoodsEndDate").Equals(other.ComplianceGoodsEndDate)))
+							if (!(object.Equals(this.GetPersistenceValue("ComplianceGoodsEndDate"), other.ComplianceGoodsEndDate)))
 							{
 								 return false;
 							}
 							break;
 						case("ComplianceGoodsPercentage"):
-							if (!(this.GetPersistenceValue("ComplianceGoodsPercentage").Equals(other.ComplianceGoodsPercentage)))
+							if (!(object.Equals(this.GetPersistenceValue("ComplianceGoodsPercentage"), other.ComplianceGoodsPercentage)))
 							{
 								 return false;
 							}
 							break;
 						case("ComplianceGoodsQuality"):
-							if (!(this.GetPersistenceValue("ComplianceGoodsQuality").Equals(other.ComplianceGoodsQuality)))
+							if (!(object.Equals(this.GetPersistenceValue("ComplianceGoodsQuality"), other.ComplianceGoodsQuality)))
 							{
 								 return false;
 							}
 							break;
 						case("ComplianceGoodsStartDate"):
-							if (!(this.GetPersistenceValue("ComplianceGoodsStartDate").Equals(other.ComplianceGoodsStartDate)))
+							if (!(object.Equals(this.GetPersistenceValue("ComplianceGoodsStartDate"), other.ComplianceGoodsStartDate)))
 							{
 								 return false;
 							}
 							break;
 						case("ComplianceInvestEndDate"):
-							if (!(this.GetPersistenceValue("ComplianceInvestEndDate").Equals(other.ComplianceInvestEndDate)))
+							if (!(object.Equals(this.GetPersistenceValue("ComplianceInvestEndDate"), other.ComplianceInvestEndDate)))
 							{
 								 return false;
 							}
 							break;
 						case("ComplianceInvestPercentage"):
-							if (!(this.GetPersistenceValue("ComplianceInvestPercentage").Equals(other.ComplianceInvestPercentage)))
+							if (!(object.Equals(this.GetPersistenceValue("ComplianceInvestPercentage"), other.ComplianceInvestPercentage)))
 							{
 								 return false;
 							}
 							break;
 						case("ComplianceInvestStartDate"):
-							if (!(this.GetPersistenceValue("ComplianceInvestStartDate").Equals(other.ComplianceInvestStartDate)))
+							if (!(object.Equals(this.GetPersistenceValue("ComplianceInvestStartDate"), other.ComplianceInvestStartDate)))
 							{
 								 return false;
 							}
 							break;
 						case("ComplianceInvestment"):
-							if (!(this.GetPersistenceValue("ComplianceInvestment").Equals(other.ComplianceInvestment)))
+							if (!(object.Equals(this.GetPersistenceValue("ComplianceInvestment"), other.ComplianceInvestment)))
 							{
 								 return false;
 							}
 							break;
 						case("ComplianceOther"):
-							if (!(this.GetPersistenceValue("ComplianceOther").Equals(other.ComplianceOther)))
+							if (!(object.Equals(this.GetPersistenceValue("ComplianceOther"), other.ComplianceOther)))
 							{
 								 return false;
 							}
 							break;
 						case("ComplianceOtherDescription"):
-							if (!(this.GetPersistenceValue("ComplianceOtherDescription").Equals(other.ComplianceOtherDescription)))
+							if (!(object.Equals(this.GetPersistenceValue("ComplianceOtherDescription"), other.ComplianceOtherDescription)))
 							{
 								 return false;
 							}
 							break;
 						case("ComplianceOtherEndDate"):
-							if (!(this.GetPersistenceValue("ComplianceOtherEndDate").Equals(other.ComplianceOtherEndDate)))
+							if (!(object.Equals(this.GetPersistenceValue("ComplianceOtherEndDate"), other.ComplianceOtherEndDate)))
 							{
 								 return false;
 							}
 							break;
 						case("ComplianceOtherPercentage"):
-							if (!(this.GetPersistenceValue("ComplianceOtherPercentage").Equals(other.ComplianceOtherPercentage)))
+							if (!(object.Equals(this.GetPersistenceValue("ComplianceOtherPercentage"), other.ComplianceOtherPercentage)))
 							{
 								 return false;
 							}
 							break;
 						case("ComplianceOtherStartDate"):
-							if (!(this.GetPersistenceValue("ComplianceOtherStartDate").Equals(other.ComplianceOtherStartDate)))
+							if (!(object.Equals(this.GetPersistenceValue("ComplianceOtherStartDate"), other.ComplianceOtherStartDate)))
 							{
 								 return false;
 							}
 							break;
 						case("ComplianceRepayEndDate"):
-							if (!(this.GetPersistenceValue("ComplianceRepayEndDate").Equals(other.ComplianceRepayEndDate)))
+							if (!(object.Equals(this.GetPersistenceValue("ComplianceRepayEndDate"), other.ComplianceRepayEndDate)))
 							{
 								 return false;
 							}
 							break;
 						case("ComplianceRepayPercentage"):
-							if (!(this.GetPersistenceValue("ComplianceRepayPercentage").Equals(other.ComplianceRepayPercentage)))
+							if (!(object.Equals(this.GetPersistenceValue("ComplianceRepayPercentage"), other.ComplianceRepayPercentage)))
 							{
 								 return false;
 							}
 							break;
 						case("ComplianceRepayStartDate"):
-							if (!(this.GetPersistenceValue("ComplianceRepayStartDate").Equals(other.ComplianceRepayStartDate)))
+							if (!(object.Equals(this.GetPersistenceValue("ComplianceRepayStartDate"), other.ComplianceRepayStartDate)))
 							{
 								 return false;
 							}
 							break;
 						case("ComplianceRepayment"):
-							if (!(this.GetPersistenceValue("ComplianceRepayment").Equals(other.ComplianceRepayment)))
+							if (!(object.Equals(this.GetPersistenceValue("ComplianceRepayment"), other.ComplianceRepayment)))
 							{
 								 return false;
 							}
 							break;
 						case("ComplianceServiceEndDate"):
-							if (!(this.GetPersistenceValue("ComplianceServiceEndDate").Equals(other.ComplianceServiceEndDate)))
+							if (!(object.Equals(this.GetPersistenceValue("ComplianceServiceEndDate"), other.ComplianceServiceEndDate)))
 							{
 								 return false;
 							}
 							break;
 						case("ComplianceServicePercentage"):
-							if (!(this.GetPersistenceValue("ComplianceServicePercentage").Equals(other.ComplianceServicePercentage)))
+							if (!(object.Equals(this.GetPersistenceValue("ComplianceServicePercentage"), other.ComplianceServicePercentage)))
 							{
 								 return false;
 							}
 							break;
 						case("ComplianceServiceQuality"):
-							if (!(this.GetPersistenceValue("ComplianceServiceQuality").Equals(other.ComplianceServiceQuality)))
+							if (!(object.Equals(this.GetPersistenceValue("ComplianceServiceQuality"), other.ComplianceServiceQuality)))
 							{
 								 return false;
 							}
 							break;
 						case("ComplianceServiceStartDate"):
-							if (!(this.GetPersistenceValue("ComplianceServiceStartDate").Equals(other.ComplianceServiceStartDate)))
+							if (!(object.Equals(this.GetPersistenceValue("ComplianceServiceStartDate"), other.ComplianceServiceStartDate)))
 							{
 								 return false;
 							}
 							break;
 						case("ComplianceWages"):
-							if (!(this.GetPersistenceValue("ComplianceWages").Equals(other.ComplianceWages)))
+							if (!(object.Equals(this.GetPersistenceValue("ComplianceWages"), other.ComplianceWages)))
 							{
 								 return false;
 							}
 							break;
 						case("ComplianceWagesEndDate"):
-							if (!(this.GetPersistenceValue("ComplianceWagesEndDate").Equals(other.ComplianceWagesEndDate)))
+							if (!(object.Equals(this.GetPersistenceValue("ComplianceWagesEndDate"), other.ComplianceWagesEndDate)))
 							{
 								 return false;
 							}
 							break;
 						case("ComplianceWagesPercentage"):
-							if (!(this.GetPersistenceValue("ComplianceWagesPercentage").Equals(other.ComplianceWagesPercentage)))
+							if (!(object.Equals(this.GetPersistenceValue("ComplianceWagesPercentage"), other.ComplianceWagesPercentage)))
 							{
 								 return false;
 							}
 							break;
 						case("ComplianceWagesStartDate"):
-							if (!(this.GetPersistenceValue("ComplianceWagesStartDate").Equals(other.ComplianceWagesStartDate)))
+							if (!(object.Equals(this.GetPersistenceValue("ComplianceWagesStartDate"), other.ComplianceWagesStartDate)))
 							{
 								 return false;
 							}
 							break;
 						case("ComplianceWorksEndDate"):
-							if (!(this.GetPersistenceValue("ComplianceWorksEndDate").Equals(other.ComplianceWorksEndDate)))
+							if (!(object.Equals(this.GetPersistenceValue("ComplianceWorksEndDate"), other.ComplianceWorksEndDate)))
 							{
 								 return false;
 							}
 							break;
 						case("ComplianceWorksPercentage"):
-							if (!(this.GetPersistenceValue("ComplianceWorksPercentage").Equals(other.ComplianceWorksPercentage)))
+							if (!(object.Equals(this.GetPersistenceValue("ComplianceWorksPercentage"), other.ComplianceWorksPercentage)))
 							{
 								 return false;
 							}
 							break;
 						case("ComplianceWorksQuality"):
-							if (!(this.GetPersistenceValue("ComplianceWorksQuality").Equals(other.ComplianceWorksQuality)))
+							if (!(object.Equals(this.GetPersistenceValue("ComplianceWorksQuality"), other.ComplianceWorksQuality)))
 							{
 								 return false;
 							}
 							break;
 						case("ComplianceWorksStartDate"):
-							if (!(this.GetPersistenceValue("ComplianceWorksStartDate").Equals(other.ComplianceWorksStartDate)))
+							if (!(object.Equals(this.GetPersistenceValue("ComplianceWorksStartDate"), other.ComplianceWorksStartDate)))
 							{
 								 return false;
 							}
 							break;
 						case("DefinePaymentPlan"):
-							if (!(this.GetPersistenceValue("DefinePaymentPlan").Equals(other.DefinePaymentPlan)))
+							if (!(object.Equals(this.GetPersistenceValue("DefinePaymentPlan"), other.DefinePaymentPlan)))
 							{
 								 return false;
 							}
 							break;
 						case("DueDateToDeliverWarranties"):
-							if (!(this.GetPersistenceValue("DueDateToDeliverWarranties").Equals(other.DueDateToDeliverWarranties)))
+							if (!(object.Equals(this.GetPersistenceValue("DueDateToDeliverWarranties"), other.DueDateToDeliverWarranties)))
 							{
 								 return false;
 							}
 							break;
 						case("InvoicesRegisteredBySupplier"):
-							if (!(this.GetPersistenceValue("InvoicesRegisteredBySupplier").Equals(other.InvoicesRegisteredBySupplier)))
+							if (!(object.Equals(this.GetPersistenceValue("InvoicesRegisteredBySupplier"), other.InvoicesRegisteredBySupplier)))
 							{
 								 return false;
 							}
 							break;
 						case("ProofOfDeposit"):
-							if (!(this.GetPersistenceValue("ProofOfDeposit").Equals(other.ProofOfDeposit)))
+							if (!(object.Equals(this.GetPersistenceValue("ProofOfDeposit"), other.ProofOfDeposit)))
 							{
 								 return false;
 							}
 							break;
 						case("RegistrationNedded"):
-							if (!(this.GetPersistenceValue("RegistrationNedded").Equals(other.RegistrationNedded)))
+							if (!(object.Equals(this.GetPersistenceValue("RegistrationNedded"), other.RegistrationNedded)))
 							{
 								 return false;
 							}
 							break;
 						case("Seriousness"):
-							if (!(this.GetPersistenceValue("Seriousness").Equals(other.Seriousness)))
+							if (!(object.Equals(this.GetPersistenceValue("Seriousness"), other.Seriousness)))
 							{
 								 return false;
 							}
 							break;
 						case("SeriousnessMinWages"):
-							if (!(this.GetPersistenceValue("SeriousnessMinWages").Equals(other.SeriousnessMinWages)))
+							if (!(object.Equals(this.GetPersistenceValue("SeriousnessMinWages"), other.SeriousnessMinWages)))
 							{
 								 return false;
 							}
 							break;
 						case("SeriousnessMinWagesCheck"):
-							if (!(this.GetPersistenceValue("SeriousnessMinWagesCheck").Equals(other.SeriousnessMinWagesCheck)))
+							if (!(object.Equals(this.GetPersistenceValue("SeriousnessMinWagesCheck"), other.SeriousnessMinWagesCheck)))
 							{
 								 return false;
 							}
 							break;
 						case("SeriousnessPercentage"):
-							if (!(this.GetPersistenceValue("SeriousnessPercentage").Equals(other.SeriousnessPercentage)))
+							if (!(object.Equals(this.GetPersistenceValue("SeriousnessPercentage"), other.SeriousnessPercentage)))
 							{
 								 return false;
 							}
 							break;
 						case("SeriousnessPercentageCheck"):
-							if (!(this.GetPersistenceValue("SeriousnessPercentageCheck").Equals(other.SeriousnessPercentageCheck)))
+							if (!(object.Equals(this.GetPersistenceValue("SeriousnessPercentageCheck"), other.SeriousnessPercentageCheck)))
 							{
 								 return false;
 							}
 							break;
 						case("Warranties"):
-							if (!(this.GetPersistenceValue("Warranties").Equals(other.Warranties)))
+							if (!(object.Equals(this.GetPersistenceValue("Warranties"), other.Warranties)))
 							{
 								 return false;
 							}
 							break;
 						case("WarrantiesDeliveryDate"):
-							if (!(this.GetPersistenceValue("WarrantiesDeliveryDate").Equals(other.WarrantiesDeliveryDate)))
+							if (!(object.Equals(this.GetPersistenceValue("WarrantiesDeliveryDate"), other.WarrantiesDeliveryDate)))
 							{
 								 return false;
 							}
 							break;
 						case("WarrantiesManagedbySupplier"):
-							if (!(this.GetPersistenceValue("WarrantiesManagedbySupplier").Equals(other.WarrantiesManagedbySupplier)))
+							if (!(object.Equals(this.GetPersistenceValue("WarrantiesManagedbySupplier"), other.WarrantiesManagedbySupplier)))
 							{
 								 return false;
 							}

@@ -57,7 +57,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 							// runs on the persisted value as an object. Boxed numbers, booleans,
 							// dates and strings compare by value, and a value of a different
 							// runtime type never compares equal.
-							if ( !base.GetPersistenceValue( "AdvancedPaymentIndependentProperty" ).Equals( otherEntity.AdvancedPaymentIndependentProperty ) )
+							if ( !object.Equals( base.GetPersistenceValue( "AdvancedPaymentIndependentProperty" ), otherEntity.AdvancedPaymentIndependentProperty ) )
 							{
 								// Stop at the first property that both versions changed. The
 								// remaining dirty properties are not checked.
@@ -67,7 +67,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 						}
 						case "AdvancedPaymentPercentage" : 
 						{
-							if ( !base.GetPersistenceValue( "AdvancedPaymentPercentage" ).Equals( otherEntity.AdvancedPaymentPercentage ) )
+							if ( !object.Equals( base.GetPersistenceValue( "AdvancedPaymentPercentage" ), otherEntity.AdvancedPaymentPercentage ) )
 							{
 								return false;
 							}
@@ -75,7 +75,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 						}
 						case "CivilLiabilityMinWages" : 
 						{
-							if ( !base.GetPersistenceValue( "CivilLiabilityMinWages" ).Equals( otherEntity.CivilLiabilityMinWages ) )
+							if ( !object.Equals( base.GetPersistenceValue( "CivilLiabilityMinWages" ), otherEntity.CivilLiabilityMinWages ) )
 							{
 								return false;
 							}
@@ -83,7 +83,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 						}
 						case "CivilLiabilityMinWagesCheck" : 
 						{
-							if ( !base.GetPersistenceValue( "CivilLiabilityMinWagesCheck" ).Equals( otherEntity.CivilLiabilityMinWagesCheck ) )
+							if ( !object.Equals( base.GetPersistenceValue( "CivilLiabilityMinWagesCheck" ), otherEntity.CivilLiabilityMinWagesCheck ) )
 							{
 								return false;
 							}
@@ -91,7 +91,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 						}
 						case "CivilLiabilityPercentage" : 
 						{
-							if ( !base.GetPersistenceValue( "CivilLiabilityPercentage" ).Equals( otherEntity.CivilLiabilityPercentage ) )
+							if ( !object.Equals( base.GetPersistenceValue( "CivilLiabilityPercentage" ), otherEntity.CivilLiabilityPercentage ) )
 							{
 								return false;
 							}
@@ -99,7 +99,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 						}
 						case "CivilLiabilityPercentageCheck" : 
 						{
-							if ( !base.GetPersistenceValue( "CivilLiabilityPercentageCheck" ).Equals( otherEntity.CivilLiabilityPercentageCheck ) )
+							if ( !object.Equals( base.GetPersistenceValue( "CivilLiabilityPercentageCheck" ), otherEntity.CivilLiabilityPercentageCheck ) )
 							{
 								return false;
 							}
@@ -107,7 +107,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 						}
 						case "Compliance" : 
 						{
-							if ( !base.GetPersistenceValue( "Compliance" ).Equals( otherEntity.Compliance ) )
+							if ( !object.Equals( base.GetPersistenceValue( "Compliance" ), otherEntity.Compliance ) )
 							{
 								return false;
 							}
@@ -115,7 +115,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 						}
 						case "ComplianceContract" : 
 						{
-							if ( !base.GetPersistenceValue( "ComplianceContract" ).Equals( otherEntity.ComplianceContract ) )
+							if ( !object.Equals( base.GetPersistenceValue( "ComplianceContract" ), otherEntity.ComplianceContract ) )
 							{
 								return false;
 							}
@@ -123,7 +123,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 						}
 						case "ComplianceContractEndDate" : 
 						{
-							if ( !base.GetPersistenceValue( "ComplianceContractEndDate" ).Equals( otherEntity.ComplianceContractEndDate ) )
+							if ( !object.Equals( base.GetPersistenceValue( "ComplianceContractEndDate" ), otherEntity.ComplianceContractEndDate ) )
 							{
 								return false;
 							}
@@ -131,7 +131,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 						}
 						case "ComplianceContractPercentage" : 
 						{
-							if ( !base.GetPersistenceValue( "ComplianceContractPercentage" ).Equals( otherEntity.ComplianceContractPercentage ) )
+							if ( !object.Equals( base.GetPersistenceValue( "ComplianceContractPercentage" ), otherEntity.ComplianceContractPercentage ) )
 							{
 								return false;
 							}
@@ -139,7 +139,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 						}
 						case "ComplianceContractStartDate" : 
 						{
-							if ( !base.GetPersistenceValue( "ComplianceContractStartDate" ).Equals( otherEntity.ComplianceContractStartDate ) )
+							if ( !object.Equals( base.GetPersistenceValue( "ComplianceContractStartDate" ), otherEntity.ComplianceContractStartDate ) )
 							{
 								return false;
 							}
@@ -147,7 +147,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 						}
 						case "ComplianceInvestmentAdvancePayment" : 
 						{
-							if ( !base.GetPersistenceValue( "ComplianceInvestmentAdvancePayment" ).Equals( otherEntity.ComplianceInvestmentAdvancePayment ) )
+							if ( !object.Equals( base.GetPersistenceValue( "ComplianceInvestmentAdvancePayment" ), otherEntity.ComplianceInvestmentAdvancePayment ) )
 							{
 								return false;
 							}
@@ -155,7 +155,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 						}
 						case "ComplianceInvestmentEndDate" : 
 						{
-							if ( !base.GetPersistenceValue( "ComplianceInvestmentEndDate" ).Equals( otherEntity.ComplianceInvestmentEndDate ) )
+							if ( !object.Equals( base.GetPersistenceValue( "ComplianceInvestmentEndDate" ), otherEntity.ComplianceInvestmentEndDate ) )
 							{
 								return false;
 							}
@@ -163,7 +163,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 						}
 						case "ComplianceInvestmentPercentage" : 
 						{
-							if ( !base.GetPersistenceValue( "ComplianceInvestmentPercentage" ).Equals( otherEntity.ComplianceInvestmentPercentage ) )
+							if ( !object.Equals( base.GetPersistenceValue( "ComplianceInvestmentPercentage" ), otherEntity.ComplianceInvestmentPercentage ) )
 							{
 								return false;
 							}
@@ -171,7 +171,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 						}
 						case "ComplianceInvestmentStartDate" : 
 						{
-							if ( !base.GetPersistenceValue( "ComplianceInvestmentStartDate" ).Equals( otherEntity.ComplianceInvestmentStartDate ) )
+							if ( !object.Equals( base.GetPersistenceValue( "ComplianceInvestmentStartDate" ), otherEntity.ComplianceInvestmentStartDate ) )
 							{
 								return false;
 							}
@@ -179,7 +179,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 						}
 						case "ComplianceOther" : 
 						{
-							if ( !base.GetPersistenceValue( "ComplianceOther" ).Equals( otherEntity.ComplianceOther ) )
+							if ( !object.Equals( base.GetPersistenceValue( "ComplianceOther" ), otherEntity.ComplianceOther ) )
 							{
 								return false;
 							}
@@ -187,7 +187,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 						}
 						case "ComplianceOtherDescription" : 
 						{
-							if ( !base.GetPersistenceValue( "ComplianceOtherDescription" ).Equals( otherEntity.ComplianceOtherDescription ) )
+							if ( !object.Equals( base.GetPersistenceValue( "ComplianceOtherDescription" ), otherEntity.ComplianceOtherDescription ) )
 							{
 								return false;
 							}
@@ -195,7 +195,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 						}
 						case "ComplianceOtherEndDate" : 
 						{
-							if ( !base.GetPersistenceValue( "ComplianceOtherEndDate" ).Equals( otherEntity.ComplianceOtherEndDate ) )
+							if ( !object.Equals( base.GetPersistenceValue( "ComplianceOtherEndDate" ), otherEntity.ComplianceOtherEndDate ) )
 							{
 								return false;
 							}
@@ -203,7 +203,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 						}
 						case "ComplianceOtherPercentage" : 
 						{
-							if ( !base.GetPersistenceValue( "ComplianceOtherPercentage" ).Equals( otherEntity.ComplianceOtherPercentage ) )
+							if ( !object.Equals( base.GetPersistenceValue( "ComplianceOtherPercentage" ), otherEntity.ComplianceOtherPercentage ) )
 							{
 								return false;
 							}
@@ -211,7 +211,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 						}
 						case "ComplianceOtherStartDate" : 
 						{
-							if ( !base.GetPersistenceValue( "ComplianceOtherStartDate" ).Equals( otherEntity.ComplianceOtherStartDate ) )
+							if ( !object.Equals( base.GetPersistenceValue( "ComplianceOtherStartDate" ), otherEntity.ComplianceOtherStartDate ) )
 							{
 								return false;
 							}
@@ -219,7 +219,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 						}
 						case "ComplianceQualityAndProperWorking" : 
 						{
-							if ( !base.GetPersistenceValue( "ComplianceQualityAndProperWorking" ).Equals( otherEntity.ComplianceQualityAndProperWorking ) )
+							if ( !object.Equals( base.GetPersistenceValue( "ComplianceQualityAndProperWorking" ), otherEntity.ComplianceQualityAndProperWorking ) )
 							{
 								return false;
 							}
@@ -227,7 +227,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 						}
 						case "ComplianceQualityAndProperWorkingEndDate" : 
 						{
-							if ( !base.GetPersistenceValue( "ComplianceQualityAndProperWorkingEndDate" ).Equals( otherEntity.ComplianceQualityAndProperWorkingEndDate ) )
+							if ( !object.Equals( base.GetPersistenceValue( "ComplianceQualityAndProperWorkingEndDate" ), otherEntity.ComplianceQualityAndProperWorkingEndDate ) )
 							{
 								return false;
 							}
@@ -235,7 +235,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 						}
 						case "ComplianceQualityAndProperWorkingPercentage" : 
 						{
-							if ( !base.GetPersistenceValue( "ComplianceQualityAndProperWorkingPercentage" ).Equals( otherEntity.ComplianceQualityAndProperWorkingPercentage ) )
+							if ( !object.Equals( base.GetPersistenceValue( "ComplianceQualityAndProperWorkingPercentage" ), otherEntity.ComplianceQualityAndProperWorkingPercentage ) )
 							{
 								return false;
 							}
@@ -243,7 +243,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 						}
 						case "ComplianceQualityAndProperWorkingStartDate" : 
 						{
-							if ( !base.GetPersistenceValue( "ComplianceQualityAndProperWorkingStartDate" ).Equals( otherEntity.ComplianceQualityAndProperWorkingStartDate ) )
+							if ( !object.Equals( base.GetPersistenceValue( "ComplianceQualityAndProperWorkingStartDate" ), otherEntity.ComplianceQualityAndProperWorkingStartDate ) )
 							{
 								return false;
 							}
@@ -251,7 +251,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 						}
 						case "ComplianceQualityOfService" : 
 						{
-							if ( !base.GetPersistenceValue( "ComplianceQualityOfService" ).Equals( otherEntity.ComplianceQualityOfService ) )
+							if ( !object.Equals( base.GetPersistenceValue( "ComplianceQualityOfService" ), otherEntity.ComplianceQualityOfService ) )
 							{
 								return false;
 							}
@@ -259,7 +259,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 						}
 						case "ComplianceQualityOfServiceEndDate" : 
 						{
-							if ( !base.GetPersistenceValue( "ComplianceQualityOfServiceEndDate" ).Equals( otherEntity.ComplianceQualityOfServiceEndDate ) )
+							if ( !object.Equals( base.GetPersistenceValue( "ComplianceQualityOfServiceEndDate" ), otherEntity.ComplianceQualityOfServiceEndDate ) )
 							{
 								return false;
 							}
@@ -267,7 +267,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 						}
 						case "ComplianceQualityOfServicePercentage" : 
 						{
-							if ( !base.GetPersistenceValue( "ComplianceQualityOfServicePercentage" ).Equals( otherEntity.ComplianceQualityOfServicePercentage ) )
+							if ( !object.Equals( base.GetPersistenceValue( "ComplianceQualityOfServicePercentage" ), otherEntity.ComplianceQualityOfServicePercentage ) )
 							{
 								return false;
 							}
@@ -275,7 +275,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 						}
 						case "ComplianceQualityOfServiceStartDate" : 
 						{
-							if ( !base.GetPersistenceValue( "ComplianceQualityOfServiceStartDate" ).Equals( otherEntity.ComplianceQualityOfServiceStartDate ) )
+							if ( !object.Equals( base.GetPersistenceValue( "ComplianceQualityOfServiceStartDate" ), otherEntity.ComplianceQualityOfServiceStartDate ) )
 							{
 								return false;
 							}
@@ -283,7 +283,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 						}
 						case "ComplianceRepaymentOfAdvancePayment" : 
 						{
-							if ( !base.GetPersistenceValue( "ComplianceRepaymentOfAdvancePayment" ).Equals( otherEntity.ComplianceRepaymentOfAdvancePayment ) )
+							if ( !object.Equals( base.GetPersistenceValue( "ComplianceRepaymentOfAdvancePayment" ), otherEntity.ComplianceRepaymentOfAdvancePayment ) )
 							{
 								return false;
 							}
@@ -291,7 +291,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 						}
 						case "ComplianceRepaymentOfAdvancePaymentEndDate" : 
 						{
-							if ( !base.GetPersistenceValue( "ComplianceRepaymentOfAdvancePaymentEndDate" ).Equals( otherEntity.ComplianceRepaymentOfAdvancePaymentEndDate ) )
+							if ( !object.Equals( base.GetPersistenceValue( "ComplianceRepaymentOfAdvancePaymentEndDate" ), otherEntity.ComplianceRepaymentOfAdvancePaymentEndDate ) )
 							{
 								return false;
 							}
@@ -299,7 +299,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 						}
 						case "ComplianceRepaymentOfAdvancePaymentPercentage" : 
 						{
-							if ( !base.GetPersistenceValue( "ComplianceRepaymentOfAdvancePaymentPercentage" ).Equals( otherEntity.ComplianceRepaymentOfAdvancePaymentPercentage ) )
+							if ( !object.Equals( base.GetPersistenceValue( "ComplianceRepaymentOfAdvancePaymentPercentage" ), otherEntity.ComplianceRepaymentOfAdvancePaymentPercentage ) )
 							{
 								return false;
 							}
@@ -307,7 +307,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 						}
 						case "ComplianceRepaymentOfAdvancePaymentStartDate" : 
 						{
-							if ( !base.GetPersistenceValue( "ComplianceRepaymentOfAdvancePaymentStartDate" ).Equals( otherEntity.ComplianceRepaymentOfAdvancePaymentStartDate ) )
+							if ( !object.Equals( base.GetPersistenceValue( "ComplianceRepaymentOfAdvancePaymentStartDate" ), otherEntity.ComplianceRepaymentOfAdvancePaymentStartDate ) )
 							{
 								return false;
 							}
@@ -315,7 +315,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 						}
 						case "ComplianceStabilityAndQualityOfWorks" : 
 						{
-							if ( !base.GetPersistenceValue( "ComplianceStabilityAndQualityOfWorks" ).Equals( otherEntity.ComplianceStabilityAndQualityOfWorks ) )
+							if ( !object.Equals( base.GetPersistenceValue( "ComplianceStabilityAndQualityOfWorks" ), otherEntity.ComplianceStabilityAndQualityOfWorks ) )
 							{
 								return false;
 							}
@@ -323,7 +323,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 						}
 						case "ComplianceStabilityAndQualityOfWorksEndDate" : 
 						{
-							if ( !base.GetPersistenceValue( "ComplianceStabilityAndQualityOfWorksEndDate" ).Equals( otherEntity.ComplianceStabilityAndQualityOfWorksEndDate ) )
+							if ( !object.Equals( base.GetPersistenceValue( "ComplianceStabilityAndQualityOfWorksEndDate" ), otherEntity.ComplianceStabilityAndQualityOfWorksEndDate ) )
 							{
 								return false;
 							}
@@ -331,7 +331,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 						}
 						case "ComplianceStabilityAndQualityOfWorksPercentage" : 
 						{
-							if ( !base.GetPersistenceValue( "ComplianceStabilityAndQualityOfWorksPercentage" ).Equals( otherEntity.ComplianceStabilityAndQualityOfWorksPercentage ) )
+							if ( !object.Equals( base.GetPersistenceValue( "ComplianceStabilityAndQualityOfWorksPercentage" ), otherEntity.ComplianceStabilityAndQualityOfWorksPercentage ) )
 							{
 								return false;
 							}
@@ -339,7 +339,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 						}
 						case "ComplianceStabilityAndQualityOfWorksStartDate" : 
 						{
-							if ( !base.GetPersistenceValue( "ComplianceStabilityAndQualityOfWorksStartDate" ).Equals( otherEntity.ComplianceStabilityAndQualityOfWorksStartDate ) )
+							if ( !object.Equals( base.GetPersistenceValue( "ComplianceStabilityAndQualityOfWorksStartDate" ), otherEntity.ComplianceStabilityAndQualityOfWorksStartDate ) )
 							{
 								return false;
 							}
@@ -347,7 +347,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 						}
 						case "ComplianceWagesPayment" : 
 						{
-							if ( !base.GetPersistenceValue( "ComplianceWagesPayment" ).Equals( otherEntity.ComplianceWagesPayment ) )
+							if ( !object.Equals( base.GetPersistenceValue( "ComplianceWagesPayment" ), otherEntity.ComplianceWagesPayment ) )
 							{
 								return false;
 							}
@@ -355,7 +355,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 						}
 						case "ComplianceWagesPaymentEndDate" : 
 						{
-							if ( !base.GetPersistenceValue( "ComplianceWagesPaymentEndDate" ).Equals( otherEntity.ComplianceWagesPaymentEndDate ) )
+							if ( !object.Equals( base.GetPersistenceValue( "ComplianceWagesPaymentEndDate" ), otherEntity.ComplianceWagesPaymentEndDate ) )
 							{
 								return false;
 							}
@@ -363,7 +363,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 						}
 						case "ComplianceWagesPaymentPercentage" : 
 						{
-							if ( !base.GetPersistenceValue( "ComplianceWagesPaymentPercentage" ).Equals( otherEntity.ComplianceWagesPaymentPercentage ) )
+							if ( !object.Equals( base.GetPersistenceValue( "ComplianceWagesPaymentPercentage" ), otherEntity.ComplianceWagesPaymentPercentage ) )
 							{
 								return false;
 							}
@@ -371,7 +371,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 						}
 						case "ComplianceWagesPaymentStartDate" : 
 						{
-							if ( !base.GetPersistenceValue( "ComplianceWagesPaymentStartDate" ).Equals( otherEntity.ComplianceWagesPaymentStartDate ) )
+							if ( !object.Equals( base.GetPersistenceValue( "ComplianceWagesPaymentStartDate" ), otherEntity.ComplianceWagesPaymentStartDate ) )
 							{
 								return false;
 							}
@@ -379,7 +379,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 						}
 						case "DefineAdvancedPayments" : 
 						{
-							if ( !base.GetPersistenceValue( "DefineAdvancedPayments" ).Equals( otherEntity.DefineAdvancedPayments ) )
+							if ( !object.Equals( base.GetPersistenceValue( "DefineAdvancedPayments" ), otherEntity.DefineAdvancedPayments ) )
 							{
 								return false;
 							}
@@ -387,7 +387,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 						}
 						case "DefinePaymentPlan" : 
 						{
-							if ( !base.GetPersistenceValue( "DefinePaymentPlan" ).Equals( otherEntity.DefinePaymentPlan ) )
+							if ( !object.Equals( base.GetPersistenceValue( "DefinePaymentPlan" ), otherEntity.DefinePaymentPlan ) )
 							{
 								return false;
 							}
@@ -395,7 +395,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 						}
 						case "DefineWarranties" : 
 						{
-							if ( !base.GetPersistenceValue( "DefineWarranties" ).Equals( otherEntity.DefineWarranties ) )
+							if ( !object.Equals( base.GetPersistenceValue( "DefineWarranties" ), otherEntity.DefineWarranties ) )
 							{
 								return false;
 							}
@@ -403,7 +403,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 						}
 						case "ExtraContractualCivilLiability" : 
 						{
-							if ( !base.GetPersistenceValue( "ExtraContractualCivilLiability" ).Equals( otherEntity.ExtraContractualCivilLiability ) )
+							if ( !object.Equals( base.GetPersistenceValue( "ExtraContractualCivilLiability" ), otherEntity.ExtraContractualCivilLiability ) )
 							{
 								return false;
 							}
@@ -411,7 +411,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 						}
 						case "ExtraContractualCivilLiabilityWarrantyValue" : 
 						{
-							if ( !base.GetPersistenceValue( "ExtraContractualCivilLiabilityWarrantyValue" ).Equals( otherEntity.ExtraContractualCivilLiabilityWarrantyValue ) )
+							if ( !object.Equals( base.GetPersistenceValue( "ExtraContractualCivilLiabilityWarrantyValue" ), otherEntity.ExtraContractualCivilLiabilityWarrantyValue ) )
 							{
 								return false;
 							}
@@ -419,7 +419,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 						}
 						case "ExtraContractualCivilLiabilityWarrantyValueCheck" : 
 						{
-							if ( !base.GetPersistenceValue( "ExtraContractualCivilLiabilityWarrantyValueCheck" ).Equals( otherEntity.ExtraContractualCivilLiabilityWarrantyValueCheck ) )
+							if ( !object.Equals( base.GetPersistenceValue( "ExtraContractualCivilLiabilityWarrantyValueCheck" ), otherEntity.ExtraContractualCivilLiabilityWarrantyValueCheck ) )
 							{
 								return false;
 							}
@@ -427,7 +427,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 						}
 						case "FiduciaryEntityAccountNumber" : 
 						{
-							if ( !base.GetPersistenceValue( "FiduciaryEntityAccountNumber" ).Equals( otherEntity.FiduciaryEntityAccountNumber ) )
+							if ( !object.Equals( base.GetPersistenceValue( "FiduciaryEntityAccountNumber" ), otherEntity.FiduciaryEntityAccountNumber ) )
 							{
 								return false;
 							}
@@ -435,7 +435,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 						}
 						case "FiduciaryEntityDescription" : 
 						{
-							if ( !base.GetPersistenceValue( "FiduciaryEntityDescription" ).Equals( otherEntity.FiduciaryEntityDescription ) )
+							if ( !object.Equals( base.GetPersistenceValue( "FiduciaryEntityDescription" ), otherEntity.FiduciaryEntityDescription ) )
 							{
 								return false;
 							}
@@ -443,7 +443,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 						}
 						case "FiduciaryEntityNIT" : 
 						{
-							if ( !base.GetPersistenceValue( "FiduciaryEntityNIT" ).Equals( otherEntity.FiduciaryEntityNIT ) )
+							if ( !object.Equals( base.GetPersistenceValue( "FiduciaryEntityNIT" ), otherEntity.FiduciaryEntityNIT ) )
 							{
 								return false;
 							}
@@ -451,7 +451,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 						}
 						case "PaymentConditionInvoicePaymentDeadline" : 
 						{
-							if ( !base.GetPersistenceValue( "PaymentConditionInvoicePaymentDeadline" ).Equals( otherEntity.PaymentConditionInvoicePaymentDeadline ) )
+							if ( !object.Equals( base.GetPersistenceValue( "PaymentConditionInvoicePaymentDeadline" ), otherEntity.PaymentConditionInvoicePaymentDeadline ) )
 							{
 								return false;
 							}
@@ -459,7 +459,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 						}
 						case "PaymentConditionPaymentMethod" : 
 						{
-							if ( !base.GetPersistenceValue( "PaymentConditionPaymentMethod" ).Equals( otherEntity.PaymentConditionPaymentMethod ) )
+							if ( !object.Equals( base.GetPersistenceValue( "PaymentConditionPaymentMethod" ), otherEntity.PaymentConditionPaymentMethod ) )
 							{
 								return false;
 							}
@@ -467,7 +467,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 						}
 						case "SeriousnessOfTheOffer" : 
 						{
-							if ( !base.GetPersistenceValue( "SeriousnessOfTheOffer" ).Equals( otherEntity.SeriousnessOfTheOffer ) )
+							if ( !object.Equals( base.GetPersistenceValue( "SeriousnessOfTheOffer" ), otherEntity.SeriousnessOfTheOffer ) )
 							{
 								return false;
 							}
@@ -475,7 +475,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 						}
 						case "SeriousnessPercentageValueOfTheContract" : 
 						{
-							if ( !base.GetPersistenceValue( "SeriousnessPercentageValueOfTheContract" ).Equals( otherEntity.SeriousnessPercentageValueOfTheContract ) )
+							if ( !object.Equals( base.GetPersistenceValue( "SeriousnessPercentageValueOfTheContract" ), otherEntity.SeriousnessPercentageValueOfTheContract ) )
 							{
 								return false;
 							}
@@ -483,7 +483,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 						}
 						case "SeriousnessPercentageValueOfTheContractCheck" : 
 						{
-							if ( !base.GetPersistenceValue( "SeriousnessPercentageValueOfTheContractCheck" ).Equals( otherEntity.SeriousnessPercentageValueOfTheContractCheck ) )
+							if ( !object.Equals( base.GetPersistenceValue( "SeriousnessPercentageValueOfTheContractCheck" ), otherEntity.SeriousnessPercentageValueOfTheContractCheck ) )
 							{
 								return false;
 							}
@@ -491,7 +491,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 						}
 						case "ValueOfAdvancedPayment" : 
 						{
-							if ( !base.GetPersistenceValue( "ValueOfAdvancedPayment" ).Equals( otherEntity.ValueOfAdvancedPayment ) )
+							if ( !object.Equals( base.GetPersistenceValue( "ValueOfAdvancedPayment" ), otherEntity.ValueOfAdvancedPayment ) )
 							{
 								return false;
 							}

@@ -1049,16 +1049,16 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 							if (!object.Equals(this.GetPersistenceValue("FromUser"), typedEntity.FromUser)) { return false; }
 							break;
 						case "MessageDate":
-							if (!((object)this.GetPersistenceValue("MessageDate")).Equals(typedEntity.MessageDate)) { return false; }
+							if (!object.Equals((object)this.GetPersistenceValue("MessageDate"), typedEntity.MessageDate)) { return false; }
 							break;
 						case "MessageReference":
 							if (!object.Equals(this.GetPersistenceValue("MessageReference"), typedEntity.MessageReference)) { return false; }
 							break;
 						case "MessageState":
-							if (!((object)this.GetPersistenceValue("MessageState")).Equals(typedEntity.MessageState)) { return false; }
+							if (!object.Equals((object)this.GetPersistenceValue("MessageState"), typedEntity.MessageState)) { return false; }
 							break;
 						case "MessageType":
-							if (!((object)this.GetPersistenceValue("MessageType")).Equals(typedEntity.MessageType)) { return false; }
+							if (!object.Equals((object)this.GetPersistenceValue("MessageType"), typedEntity.MessageType)) { return false; }
 							break;
 						case "ProcedureReference":
 							if (!object.Equals(this.GetPersistenceValue("ProcedureReference"), typedEntity.ProcedureReference)) { return false; }

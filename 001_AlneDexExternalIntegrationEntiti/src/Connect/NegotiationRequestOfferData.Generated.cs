@@ -500,7 +500,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect //Codegen: generate class
 					switch (dirtyProperty)
 					{
 										case "RoundNumber" :
-							if (!GetPersistenceValue("RoundNumber").Equals(entityToMergeWith.RoundNumber)) 
+							if (!object.Equals(GetPersistenceValue("RoundNumber"), entityToMergeWith.RoundNumber)) 
 							{
 								return false;
 							}

@@ -1898,7 +1898,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
                         }
                         case "CounterProposal":
                         {
-                            if (!this.GetPersistenceValue("CounterProposal").Equals(DBentity.CounterProposal))
+                            if (!object.Equals(this.GetPersistenceValue("CounterProposal"), DBentity.CounterProposal))
                             {
                                 return false;
                             }
@@ -1906,7 +1906,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
                         }
                         case "ExternalProposal":
                         {
-                            if (!this.GetPersistenceValue("ExternalProposal").Equals(DBentity.ExternalProposal))
+                            if (!object.Equals(this.GetPersistenceValue("ExternalProposal"), DBentity.ExternalProposal))
                             {
                                 return false;
                             }
@@ -1914,7 +1914,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
                         }
                         case "IsOpen":
                         {
-                            if (!this.GetPersistenceValue("IsOpen").Equals(DBentity.IsOpen))
+                            if (!object.Equals(this.GetPersistenceValue("IsOpen"), DBentity.IsOpen))
                             {
                                 return false;
                             }

@@ -574,7 +574,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
                     switch (fieldName)
                     {
                         case "ExecutionCode":
-                            if (!GetPersistenceValue("ExecutionCode").Equals(otherInstance.ExecutionCode))
+                            if (!object.Equals(GetPersistenceValue("ExecutionCode"), otherInstance.ExecutionCode))
                                 return false;
                             break;
                         case "ExecutionMessage":

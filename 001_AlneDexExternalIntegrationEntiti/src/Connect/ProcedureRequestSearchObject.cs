@@ -362,7 +362,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
                     switch (name)
                     {
                         case "ProcedureId":
-                            if (!this.GetPersistenceValue("ProcedureId").Equals(concreteEntity.ProcedureId))
+                            if (!object.Equals(this.GetPersistenceValue("ProcedureId"), concreteEntity.ProcedureId))
                                 return false;
                             break;
                         default:

@@ -732,17 +732,16 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
                             // A merge is possible only when every dirty scalar still has, on the
                             // other object, the value this one had before it changed; the list is
                             // never checked.
-                            if (!this.GetPersistenceValue("ExecutionCode").Equals(otherObject.ExecutionCode))
+                            if (!object.Equals(this.GetPersistenceValue("ExecutionCode"), otherObject.ExecutionCode))
                                 return false;
                             break;
                         case "ExecutionMessage":
-                            // Equals is called on the recorded old value, so a field whose old
-                            // value was null throws here.
-                            if (!this.GetPersistenceValue("ExecutionMessage").Equals(otherObject.ExecutionMessage))
+                            // The recorded old value may be null; object.Equals compares it.
+                            if (!object.Equals(this.GetPersistenceValue("ExecutionMessage"), otherObject.ExecutionMessage))
                                 return false;
                             break;
                         case "HasMoreInformation":
-                            if (!this.GetPersistenceValue("HasMoreInformation").Equals(otherObject.HasMoreInformation))
+                            if (!object.Equals(this.GetPersistenceValue("HasMoreInformation"), otherObject.HasMoreInformation))
                                 return false;
                             break;
                     }

@@ -564,7 +564,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect {
                             }
                             break;
                         case "DeliveredOnAward":
-                            if (!(this.GetPersistenceValue("DeliveredOnAward")).Equals(chosenOne.DeliveredOnAward)) {
+                            if (!object.Equals(this.GetPersistenceValue("DeliveredOnAward"), chosenOne.DeliveredOnAward)) {
                                 return false;
                             }
                             break;

@@ -1051,43 +1051,43 @@ string currentPath, XmlWriter writer, ElementXmlSerializationConfig elemConfig, 
                     switch(aDirtyProp)
                     {
                         case "FurtherEndDate":
-                            if(!GetPersistenceValue("FurtherEndDate").Equals(incomingEntity.FurtherEndDate))
+                            if(!object.Equals(GetPersistenceValue("FurtherEndDate"), incomingEntity.FurtherEndDate))
                             {
                                 return false;
                             }
                             break;
                         case "InsuranceCompany":
-                            if(!GetPersistenceValue("InsuranceCompany").Equals(incomingEntity.InsuranceCompany))
+                            if(!object.Equals(GetPersistenceValue("InsuranceCompany"), incomingEntity.InsuranceCompany))
                             {
                                 return false;
                             }
                             break;
                         case "ParentUniqueIdentifier":
-                            if(!GetPersistenceValue("ParentUniqueIdentifier").Equals(incomingEntity.ParentUniqueIdentifier))
+                            if(!object.Equals(GetPersistenceValue("ParentUniqueIdentifier"), incomingEntity.ParentUniqueIdentifier))
                             {
                                 return false;
                             }
                             break;
                         case "Purpose":
-                            if(!GetPersistenceValue("Purpose").Equals(incomingEntity.Purpose))
+                            if(!object.Equals(GetPersistenceValue("Purpose"), incomingEntity.Purpose))
                             {
                                 return false;
                             }
                             break;
                         case "StateName":
-                            if(!GetPersistenceValue("StateName").Equals(incomingEntity.StateName))
+                            if(!object.Equals(GetPersistenceValue("StateName"), incomingEntity.StateName))
                             {
                                 return false;
                             }
                             break;
                         case "TotalValue":
-                            if(!GetPersistenceValue("TotalValue").Equals(incomingEntity.TotalValue))
+                            if(!object.Equals(GetPersistenceValue("TotalValue"), incomingEntity.TotalValue))
                             {
                                 return false;
                             }
                             break;
                         case "WarrantyType":
-                            if(!GetPersistenceValue("WarrantyType").Equals(incomingEntity.WarrantyType))
+                            if(!object.Equals(GetPersistenceValue("WarrantyType"), incomingEntity.WarrantyType))
                             {
                                 return false;
                             }

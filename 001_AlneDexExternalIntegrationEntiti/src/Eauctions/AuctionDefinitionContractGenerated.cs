@@ -2045,55 +2045,55 @@ namespace AlneDex.ExternalIntegration.Entities.Eauctions
                     switch(dirtyProperty)
                     {
                         case "AuctionId":
-                            if (!this.GetPersistenceValue("AuctionId").Equals(concurrentEntity.AuctionId))
+                            if (!object.Equals(this.GetPersistenceValue("AuctionId"), concurrentEntity.AuctionId))
                             {
                                 return false;
                             }
                             break;
                         case "Description":
-                            if (!this.GetPersistenceValue("Description").Equals(concurrentEntity.Description))
+                            if (!object.Equals(this.GetPersistenceValue("Description"), concurrentEntity.Description))
                             {
                                 return false;
                             }
                             break;
                         case "MinimumChange":
-                            if (!this.GetPersistenceValue("MinimumChange").Equals(concurrentEntity.MinimumChange))
+                            if (!object.Equals(this.GetPersistenceValue("MinimumChange"), concurrentEntity.MinimumChange))
                             {
                                 return false;
                             }
                             break;
                         case "Name":
-                            if (!this.GetPersistenceValue("Name").Equals(concurrentEntity.Name))
+                            if (!object.Equals(this.GetPersistenceValue("Name"), concurrentEntity.Name))
                             {
                                 return false;
                             }
                             break;
                         case "OpenTime":
-                            if (!this.GetPersistenceValue("OpenTime").Equals(concurrentEntity.OpenTime))
+                            if (!object.Equals(this.GetPersistenceValue("OpenTime"), concurrentEntity.OpenTime))
                             {
                                 return false;
                             }
                             break;
                         case "ProvidedInformation":
-                            if (!this.GetPersistenceValue("ProvidedInformation").Equals(concurrentEntity.ProvidedInformation))
+                            if (!object.Equals(this.GetPersistenceValue("ProvidedInformation"), concurrentEntity.ProvidedInformation))
                             {
                                 return false;
                             }
                             break;
                         case "SignData":
-                            if (!this.GetPersistenceValue("SignData").Equals(concurrentEntity.SignData))
+                            if (!object.Equals(this.GetPersistenceValue("SignData"), concurrentEntity.SignData))
                             {
                                 return false;
                             }
                             break;
                         case "TrackDisableEmployee":
-                            if (!this.GetPersistenceValue("TrackDisableEmployee").Equals(concurrentEntity.TrackDisableEmployee))
+                            if (!object.Equals(this.GetPersistenceValue("TrackDisableEmployee"), concurrentEntity.TrackDisableEmployee))
                             {
                                 return false;
                             }
                             break;
                         case "WarningChange":
-                            if (!this.GetPersistenceValue("WarningChange").Equals(concurrentEntity.WarningChange))
+                            if (!object.Equals(this.GetPersistenceValue("WarningChange"), concurrentEntity.WarningChange))
                             {
                                 return false;
                             }

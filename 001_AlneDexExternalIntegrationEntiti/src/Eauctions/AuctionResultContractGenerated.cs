@@ -892,10 +892,10 @@ public bool Equals(AuctionResultContract other, BaseEntityComparisonOptionsColle
           switch (propertyName)
           {
             case "AuctionState":
-              if (!this.GetPersistenceValue("AuctionState").Equals(dirtyEntity.AuctionState)) return false;
+              if (!object.Equals(this.GetPersistenceValue("AuctionState"), dirtyEntity.AuctionState)) return false;
               break;
             case "Code":
-              if (!this.GetPersistenceValue("Code").Equals(dirtyEntity.Code)) return false;
+              if (!object.Equals(this.GetPersistenceValue("Code"), dirtyEntity.Code)) return false;
               break;
             case "Message":
               if (!object.Equals(this.GetPersistenceValue("Message"), dirtyEntity.Message)) return false;

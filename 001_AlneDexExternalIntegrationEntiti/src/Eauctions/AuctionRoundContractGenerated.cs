@@ -1004,7 +1004,7 @@ namespace AlneDex.ExternalIntegration.Entities.Eauctions {
                     switch (dirtyPropName)
                     {
                         case ("AuctionRoundId"):
-                            if (!GetPersistenceValue("AuctionRoundId").Equals(other.AuctionRoundId))
+                            if (!object.Equals(GetPersistenceValue("AuctionRoundId"), other.AuctionRoundId))
                             {
                                 return false;
                             }
@@ -1018,28 +1018,28 @@ namespace AlneDex.ExternalIntegration.Entities.Eauctions {
                             break;
 
                         case ("ChangeType"):
-                            if (!GetPersistenceValue("ChangeType").Equals(other.ChangeType))
+                            if (!object.Equals(GetPersistenceValue("ChangeType"), other.ChangeType))
                             {
                                 return false;
                             }
                             break;
 
                         case ("EndTime"):
-                            if (!GetPersistenceValue("EndTime").Equals(other.EndTime))
+                            if (!object.Equals(GetPersistenceValue("EndTime"), other.EndTime))
                             {
                                 return false;
                             }
                             break;
 
                         case ("ExtensionLength"):
-                            if (!GetPersistenceValue("ExtensionLength").Equals(other.ExtensionLength))
+                            if (!object.Equals(GetPersistenceValue("ExtensionLength"), other.ExtensionLength))
                             {
                                 return false;
                             }
                             break;
 
                         case ("ExtensionTimeBeforeEnd"):
-                            if (!GetPersistenceValue("ExtensionTimeBeforeEnd").Equals(other.ExtensionTimeBeforeEnd))
+                            if (!object.Equals(GetPersistenceValue("ExtensionTimeBeforeEnd"), other.ExtensionTimeBeforeEnd))
                             {
                                 return false;
                             }
@@ -1067,7 +1067,7 @@ namespace AlneDex.ExternalIntegration.Entities.Eauctions {
                             break;
 
                         case ("StartTime"):
-                            if (!GetPersistenceValue("StartTime").Equals(other.StartTime))
+                            if (!object.Equals(GetPersistenceValue("StartTime"), other.StartTime))
                             {
                                 return false;
                             }

@@ -1348,7 +1348,7 @@ namespace AlneDex.ExternalIntegration.Entities.Eauctions {
                         
                          case "BidDate":
                         {
-                            if(!this.GetPersistenceValue("BidDate").Equals( other.BidDate ))
+                            if(!object.Equals( this.GetPersistenceValue("BidDate"), other.BidDate ))
                             {
                                 return false;
                             }
@@ -1384,7 +1384,7 @@ namespace AlneDex.ExternalIntegration.Entities.Eauctions {
                         
                          case "Points":
                         {
-                            if(!this.GetPersistenceValue("Points").Equals( other.Points ))
+                            if(!object.Equals( this.GetPersistenceValue("Points"), other.Points ))
                             {
                                 return false;
                             }

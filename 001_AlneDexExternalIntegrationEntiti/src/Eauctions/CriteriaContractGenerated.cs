@@ -1494,7 +1494,7 @@ namespace AlneDex.ExternalIntegration.Entities.Eauctions
 					{
 						case "BiggerIsBetter" : 
 						{
-							if(! this.GetPersistenceValue("BiggerIsBetter").Equals(other.BiggerIsBetter)) return false;
+							if(! object.Equals(this.GetPersistenceValue("BiggerIsBetter"), other.BiggerIsBetter)) return false;
 							break;
 						}
 						case "CriteriaId" : 
@@ -1549,7 +1549,7 @@ namespace AlneDex.ExternalIntegration.Entities.Eauctions
 						}
 						case "Type" : 
 						{
-							if(! this.GetPersistenceValue("Type").Equals(other.Type)) return false;
+							if(! object.Equals(this.GetPersistenceValue("Type"), other.Type)) return false;
 							break;
 						}
 						case "Unit" : 
@@ -1559,7 +1559,7 @@ namespace AlneDex.ExternalIntegration.Entities.Eauctions
 						}
 						case "Weight" : 
 						{
-							if(! this.GetPersistenceValue("Weight").Equals(other.Weight)) return false;
+							if(! object.Equals(this.GetPersistenceValue("Weight"), other.Weight)) return false;
 							break;
 						}
 					}

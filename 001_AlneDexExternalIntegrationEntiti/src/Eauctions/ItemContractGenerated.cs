@@ -956,7 +956,7 @@ namespace AlneDex.ExternalIntegration.Entities.Eauctions
                     {
                         case "Amount":
                             {
-                                if ((!this.GetPersistenceValue("Amount").Equals(entityInDb.Amount)))
+                                if ((!object.Equals(this.GetPersistenceValue("Amount"), entityInDb.Amount)))
                                 {
                                     return false;
                                 }
@@ -964,7 +964,7 @@ namespace AlneDex.ExternalIntegration.Entities.Eauctions
                             }
                         case "Code":
                             {
-                                if ((!this.GetPersistenceValue("Code").Equals(entityInDb.Code)))
+                                if ((!object.Equals(this.GetPersistenceValue("Code"), entityInDb.Code)))
                                 {
                                     return false;
                                 }
@@ -972,7 +972,7 @@ namespace AlneDex.ExternalIntegration.Entities.Eauctions
                             }
                         case "CpvCode":
                             {
-                                if ((!this.GetPersistenceValue("CpvCode").Equals(entityInDb.CpvCode)))
+                                if ((!object.Equals(this.GetPersistenceValue("CpvCode"), entityInDb.CpvCode)))
                                 {
                                     return false;
                                 }
@@ -980,7 +980,7 @@ namespace AlneDex.ExternalIntegration.Entities.Eauctions
                             }
                         case "Description":
                             {
-                                if ((!this.GetPersistenceValue("Description").Equals(entityInDb.Description)))
+                                if ((!object.Equals(this.GetPersistenceValue("Description"), entityInDb.Description)))
                                 {
                                     return false;
                                 }
@@ -988,7 +988,7 @@ namespace AlneDex.ExternalIntegration.Entities.Eauctions
                             }
                         case "ItemId":
                             {
-                                if ((!this.GetPersistenceValue("ItemId").Equals(entityInDb.ItemId)))
+                                if ((!object.Equals(this.GetPersistenceValue("ItemId"), entityInDb.ItemId)))
                                 {
                                     return false;
                                 }
@@ -996,7 +996,7 @@ namespace AlneDex.ExternalIntegration.Entities.Eauctions
                             }
                         case "Name":
                             {
-                                if ((!this.GetPersistenceValue("Name").Equals(entityInDb.Name)))
+                                if ((!object.Equals(this.GetPersistenceValue("Name"), entityInDb.Name)))
                                 {
                                     return false;
                                 }
@@ -1004,7 +1004,7 @@ namespace AlneDex.ExternalIntegration.Entities.Eauctions
                             }
                         case "Unit":
                             {
-                                if ((!this.GetPersistenceValue("Unit").Equals(entityInDb.Unit)))
+                                if ((!object.Equals(this.GetPersistenceValue("Unit"), entityInDb.Unit)))
                                 {
                                     return false;
                                 }

@@ -1052,13 +1052,13 @@ namespace AlneDex.ExternalIntegration.Entities.Eauctions
 						}
 						break;
 						case "HasDisbaledEmployees":
-						if (!GetPersistenceValue("HasDisbaledEmployees").Equals(newInstance.HasDisbaledEmployees))
+						if (!object.Equals(GetPersistenceValue("HasDisbaledEmployees"), newInstance.HasDisbaledEmployees))
 						{
 							return false;
 						}
 						break;
 						case "SupplierCode":
-						if (!GetPersistenceValue("SupplierCode").Equals(newInstance.SupplierCode))
+						if (!object.Equals(GetPersistenceValue("SupplierCode"), newInstance.SupplierCode))
 						{
 							return false;
 						}

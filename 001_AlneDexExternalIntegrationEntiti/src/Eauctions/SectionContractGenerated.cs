@@ -974,7 +974,7 @@ namespace AlneDex.ExternalIntegration.Entities.Eauctions
                                         return false; 
                                     break;
                                                  case "SectionOrder":
-                                    if(!GetPersistenceValue("SectionOrder").Equals(storedInstance.SectionOrder))
+                                    if(!object.Equals(GetPersistenceValue("SectionOrder"), storedInstance.SectionOrder))
                                         return false; 
                                     break;
                                     }

@@ -570,7 +570,7 @@ namespace AlneDex.ExternalIntegration.Entities.Eauctions{
                             if (!object.Equals(GetPersistenceValue("NumericValue"), other.NumericValue)) return false;
                             break;
                         case "ValueType":
-                            if (!GetPersistenceValue("ValueType").Equals(other.ValueType)) return false;
+                            if (!object.Equals(GetPersistenceValue("ValueType"), other.ValueType)) return false;
                             break;
                         default:
                             break;

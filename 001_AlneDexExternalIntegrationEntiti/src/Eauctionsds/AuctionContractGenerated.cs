@@ -4398,7 +4398,7 @@ namespace AlneDex.ExternalIntegration.Entities.Eauctionsds
 							}
 							break;
 						case "AllowBidsBellowBestBid":
-							if(!this.GetPersistenceValue("AllowBidsBellowBestBid").Equals(otherEntity.AllowBidsBellowBestBid))
+							if(!object.Equals(this.GetPersistenceValue("AllowBidsBellowBestBid"), otherEntity.AllowBidsBellowBestBid))
 							{
 								return false;
 							}
@@ -4446,7 +4446,7 @@ namespace AlneDex.ExternalIntegration.Entities.Eauctionsds
 							}
 							break;
 						case "BiddersNameAuctionOwner":
-							if(!this.GetPersistenceValue("BiddersNameAuctionOwner").Equals(otherEntity.BiddersNameAuctionOwner))
+							if(!object.Equals(this.GetPersistenceValue("BiddersNameAuctionOwner"), otherEntity.BiddersNameAuctionOwner))
 							{
 								return false;
 							}
@@ -4464,7 +4464,7 @@ namespace AlneDex.ExternalIntegration.Entities.Eauctionsds
 							}
 							break;
 						case "CustomerId":
-							if(!this.GetPersistenceValue("CustomerId").Equals(otherEntity.CustomerId))
+							if(!object.Equals(this.GetPersistenceValue("CustomerId"), otherEntity.CustomerId))
 							{
 								return false;
 							}
@@ -4482,7 +4482,7 @@ namespace AlneDex.ExternalIntegration.Entities.Eauctionsds
 							}
 							break;
 						case "EndDate":
-							if(!this.GetPersistenceValue("EndDate").Equals(otherEntity.EndDate))
+							if(!object.Equals(this.GetPersistenceValue("EndDate"), otherEntity.EndDate))
 							{
 								return false;
 							}
@@ -4518,7 +4518,7 @@ namespace AlneDex.ExternalIntegration.Entities.Eauctionsds
 							}
 							break;
 						case "HideBidderCurrentBid":
-							if(!this.GetPersistenceValue("HideBidderCurrentBid").Equals(otherEntity.HideBidderCurrentBid))
+							if(!object.Equals(this.GetPersistenceValue("HideBidderCurrentBid"), otherEntity.HideBidderCurrentBid))
 							{
 								return false;
 							}
@@ -4530,7 +4530,7 @@ namespace AlneDex.ExternalIntegration.Entities.Eauctionsds
 							}
 							break;
 						case "NoShowValueRank":
-							if(!this.GetPersistenceValue("NoShowValueRank").Equals(otherEntity.NoShowValueRank))
+							if(!object.Equals(this.GetPersistenceValue("NoShowValueRank"), otherEntity.NoShowValueRank))
 							{
 								return false;
 							}
@@ -4542,7 +4542,7 @@ namespace AlneDex.ExternalIntegration.Entities.Eauctionsds
 							}
 							break;
 						case "PauseOptions":
-							if(!this.GetPersistenceValue("PauseOptions").Equals(otherEntity.PauseOptions))
+							if(!object.Equals(this.GetPersistenceValue("PauseOptions"), otherEntity.PauseOptions))
 							{
 								return false;
 							}
@@ -4572,49 +4572,49 @@ namespace AlneDex.ExternalIntegration.Entities.Eauctionsds
 							}
 							break;
 						case "ShowBestBids":
-							if(!this.GetPersistenceValue("ShowBestBids").Equals(otherEntity.ShowBestBids))
+							if(!object.Equals(this.GetPersistenceValue("ShowBestBids"), otherEntity.ShowBestBids))
 							{
 								return false;
 							}
 							break;
 						case "ShowBestBidsForAllBids":
-							if(!this.GetPersistenceValue("ShowBestBidsForAllBids").Equals(otherEntity.ShowBestBidsForAllBids))
+							if(!object.Equals(this.GetPersistenceValue("ShowBestBidsForAllBids"), otherEntity.ShowBestBidsForAllBids))
 							{
 								return false;
 							}
 							break;
 						case "ShowBestBidsForSelfBids":
-							if(!this.GetPersistenceValue("ShowBestBidsForSelfBids").Equals(otherEntity.ShowBestBidsForSelfBids))
+							if(!object.Equals(this.GetPersistenceValue("ShowBestBidsForSelfBids"), otherEntity.ShowBestBidsForSelfBids))
 							{
 								return false;
 							}
 							break;
 						case "ShowBidderNameForOtherBidders":
-							if(!this.GetPersistenceValue("ShowBidderNameForOtherBidders").Equals(otherEntity.ShowBidderNameForOtherBidders))
+							if(!object.Equals(this.GetPersistenceValue("ShowBidderNameForOtherBidders"), otherEntity.ShowBidderNameForOtherBidders))
 							{
 								return false;
 							}
 							break;
 						case "ShowFinalRank":
-							if(!this.GetPersistenceValue("ShowFinalRank").Equals(otherEntity.ShowFinalRank))
+							if(!object.Equals(this.GetPersistenceValue("ShowFinalRank"), otherEntity.ShowFinalRank))
 							{
 								return false;
 							}
 							break;
 						case "ShowRanking":
-							if(!this.GetPersistenceValue("ShowRanking").Equals(otherEntity.ShowRanking))
+							if(!object.Equals(this.GetPersistenceValue("ShowRanking"), otherEntity.ShowRanking))
 							{
 								return false;
 							}
 							break;
 						case "StartDate":
-							if(!this.GetPersistenceValue("StartDate").Equals(otherEntity.StartDate))
+							if(!object.Equals(this.GetPersistenceValue("StartDate"), otherEntity.StartDate))
 							{
 								return false;
 							}
 							break;
 						case "StartPrice":
-							if(!this.GetPersistenceValue("StartPrice").Equals(otherEntity.StartPrice))
+							if(!object.Equals(this.GetPersistenceValue("StartPrice"), otherEntity.StartPrice))
 							{
 								return false;
 							}

@@ -427,7 +427,7 @@ namespace AlneDex.ExternalIntegration.Entities.Eauctionsds
                 {
                     switch (name)
                     {
-                        case "Notification": if (!this.GetPersistenceValue("Notification").Equals(correctOther.Notification))
+                        case "Notification": if (!object.Equals(this.GetPersistenceValue("Notification"), correctOther.Notification))
                             {
                                 return false;
                             }

@@ -412,7 +412,7 @@ namespace AlneDex.ExternalIntegration.Entities.Eauctionsds
                 {
                     switch (name)
                     {
-                        case "State": if (!this.GetPersistenceValue("State").Equals(correctOther.State))
+                        case "State": if (!object.Equals(this.GetPersistenceValue("State"), correctOther.State))
                             {
                                 return false;
                             }

@@ -474,7 +474,7 @@ namespace AlneDex.ExternalIntegration.Entities.Eauctionsds
 			        switch (fieldName)
 			        {										
 				        case "StateResult":
-				            if (!GetPersistenceValue("StateResult").Equals(auctionStateResult.StateResult)) return false;
+				            if (!object.Equals(GetPersistenceValue("StateResult"), auctionStateResult.StateResult)) return false;
 					        break;						
 				            
     			    }//end switch

@@ -1442,7 +1442,7 @@ namespace AlneDex.ExternalIntegration.Entities.Eauctionsds
 								return false;
 							break;
 						case "IsOwner"://Property cannot be merged! - System.Boolean
-							if (!this.GetPersistenceValue("IsOwner").Equals(other.IsOwner))
+							if (!object.Equals(this.GetPersistenceValue("IsOwner"), other.IsOwner))
 								return false;
 							break;
 						case "LanguageCode"://Property cannot be merged! - System.String
@@ -1466,7 +1466,7 @@ namespace AlneDex.ExternalIntegration.Entities.Eauctionsds
 								return false;
 							break;
 						case "VortalTrust"://Property cannot be merged! - System.Boolean
-							if (!this.GetPersistenceValue("VortalTrust").Equals(other.VortalTrust))
+							if (!object.Equals(this.GetPersistenceValue("VortalTrust"), other.VortalTrust))
 								return false;
 							break;
 					}

@@ -1658,52 +1658,52 @@ namespace AlneDex.ExternalIntegration.Entities.Eauctionsds
 					switch(property)
 					{
 						case "ContaintItems":
-							if( !this.GetPersistenceValue("ContaintItems").Equals( otherC.ContaintItems ))
+							if( !object.Equals( this.GetPersistenceValue("ContaintItems"), otherC.ContaintItems ))
 								return false;
 							break;
 
 						case "DisplayOrder":
-							if( !this.GetPersistenceValue("DisplayOrder").Equals( otherC.DisplayOrder ))
+							if( !object.Equals( this.GetPersistenceValue("DisplayOrder"), otherC.DisplayOrder ))
 								return false;
 							break;
 
 						case "GroupDescription":
-							if( !this.GetPersistenceValue("GroupDescription").Equals( otherC.GroupDescription ))
+							if( !object.Equals( this.GetPersistenceValue("GroupDescription"), otherC.GroupDescription ))
 								return false;
 							break;
 
 						case "GroupReference":
-							if( !this.GetPersistenceValue("GroupReference").Equals( otherC.GroupReference ))
+							if( !object.Equals( this.GetPersistenceValue("GroupReference"), otherC.GroupReference ))
 								return false;
 							break;
 
 						case "IdBidderList":
-							if( !this.GetPersistenceValue("IdBidderList").Equals( otherC.IdBidderList ))
+							if( !object.Equals( this.GetPersistenceValue("IdBidderList"), otherC.IdBidderList ))
 								return false;
 							break;
 
 						case "IsChapter":
-							if( !this.GetPersistenceValue("IsChapter").Equals( otherC.IsChapter ))
+							if( !object.Equals( this.GetPersistenceValue("IsChapter"), otherC.IsChapter ))
 								return false;
 							break;
 
 						case "LotDescription":
-							if( !this.GetPersistenceValue("LotDescription").Equals( otherC.LotDescription ))
+							if( !object.Equals( this.GetPersistenceValue("LotDescription"), otherC.LotDescription ))
 								return false;
 							break;
 
 						case "LotInternalId":
-							if( !this.GetPersistenceValue("LotInternalId").Equals( otherC.LotInternalId ))
+							if( !object.Equals( this.GetPersistenceValue("LotInternalId"), otherC.LotInternalId ))
 								return false;
 							break;
 
 						case "LotName":
-							if( !this.GetPersistenceValue("LotName").Equals( otherC.LotName ))
+							if( !object.Equals( this.GetPersistenceValue("LotName"), otherC.LotName ))
 								return false;
 							break;
 
 						case "Parent":
-							if( !this.GetPersistenceValue("Parent").Equals( otherC.Parent ))
+							if( !object.Equals( this.GetPersistenceValue("Parent"), otherC.Parent ))
 								return false;
 							break;
 					

@@ -1549,13 +1549,13 @@ namespace AlneDex.ExternalIntegration.Entities.Eauctionsds
 					switch (dirtyProperty)
 					{
 						case "ContaintItems":
-								if (!this.GetPersistenceValue("ContaintItems").Equals(toMergeEntity.ContaintItems))
+								if (!object.Equals(this.GetPersistenceValue("ContaintItems"), toMergeEntity.ContaintItems))
 								{
 									return false;
 								}
 								break;
 						case "DisplayOrder":
-								if (!this.GetPersistenceValue("DisplayOrder").Equals(toMergeEntity.DisplayOrder))
+								if (!object.Equals(this.GetPersistenceValue("DisplayOrder"), toMergeEntity.DisplayOrder))
 								{
 									return false;
 								}
@@ -1567,43 +1567,43 @@ namespace AlneDex.ExternalIntegration.Entities.Eauctionsds
 								}
 								break;
 						case "GroupReference":
-								if (!this.GetPersistenceValue("GroupReference").Equals(toMergeEntity.GroupReference))
+								if (!object.Equals(this.GetPersistenceValue("GroupReference"), toMergeEntity.GroupReference))
 								{
 									return false;
 								}
 								break;
 						case "InternalId":
-								if (!this.GetPersistenceValue("InternalId").Equals(toMergeEntity.InternalId))
+								if (!object.Equals(this.GetPersistenceValue("InternalId"), toMergeEntity.InternalId))
 								{
 									return false;
 								}
 								break;
 						case "IsChapter":
-								if (!this.GetPersistenceValue("IsChapter").Equals(toMergeEntity.IsChapter))
+								if (!object.Equals(this.GetPersistenceValue("IsChapter"), toMergeEntity.IsChapter))
 								{
 									return false;
 								}
 								break;
 						case "LotDescription":
-								if (!this.GetPersistenceValue("LotDescription").Equals(toMergeEntity.LotDescription))
+								if (!object.Equals(this.GetPersistenceValue("LotDescription"), toMergeEntity.LotDescription))
 								{
 									return false;
 								}
 								break;
 						case "LotInternalId":
-								if (!this.GetPersistenceValue("LotInternalId").Equals(toMergeEntity.LotInternalId))
+								if (!object.Equals(this.GetPersistenceValue("LotInternalId"), toMergeEntity.LotInternalId))
 								{
 									return false;
 								}
 								break;
 						case "LotName":
-								if (!this.GetPersistenceValue("LotName").Equals(toMergeEntity.LotName))
+								if (!object.Equals(this.GetPersistenceValue("LotName"), toMergeEntity.LotName))
 								{
 									return false;
 								}
 								break;
 						case "Parent":
-								if (!this.GetPersistenceValue("Parent").Equals(toMergeEntity.Parent))
+								if (!object.Equals(this.GetPersistenceValue("Parent"), toMergeEntity.Parent))
 								{
 									return false;
 								}

@@ -925,7 +925,7 @@ namespace AlneDex.ExternalIntegration.Entities.Eauctionsds {
 				foreach( string value in this.DirtyProperties ) {
 					switch( value ) {
 					case "HasDecimalPlace" :
-						if(GetPersistenceValue("HasDecimalPlace").Equals(entityCast.HasDecimalPlace) == false) return false;
+						if(object.Equals(GetPersistenceValue("HasDecimalPlace"), entityCast.HasDecimalPlace) == false) return false;
 						break;
 					case "InternalId" :
 						if(object.Equals(GetPersistenceValue("InternalId"), entityCast.InternalId) == false) return false;
@@ -934,16 +934,16 @@ namespace AlneDex.ExternalIntegration.Entities.Eauctionsds {
 						if(object.Equals(GetPersistenceValue("ItemDescription"), entityCast.ItemDescription) == false) return false;
 						break;
 					case "ItemInitialPrice" :
-						if(GetPersistenceValue("ItemInitialPrice").Equals(entityCast.ItemInitialPrice) == false) return false;
+						if(object.Equals(GetPersistenceValue("ItemInitialPrice"), entityCast.ItemInitialPrice) == false) return false;
 						break;
 					case "ItemInitialUnitPrice" :
-						if(GetPersistenceValue("ItemInitialUnitPrice").Equals(entityCast.ItemInitialUnitPrice) == false) return false;
+						if(object.Equals(GetPersistenceValue("ItemInitialUnitPrice"), entityCast.ItemInitialUnitPrice) == false) return false;
 						break;
 					case "ItemInternalReference" :
 						if(object.Equals(GetPersistenceValue("ItemInternalReference"), entityCast.ItemInternalReference) == false) return false;
 						break;
 					case "ItemQuantity" :
-						if(GetPersistenceValue("ItemQuantity").Equals(entityCast.ItemQuantity) == false) return false;
+						if(object.Equals(GetPersistenceValue("ItemQuantity"), entityCast.ItemQuantity) == false) return false;
 						break;
 					case "ItemUnit" :
 						if(object.Equals(GetPersistenceValue("ItemUnit"), entityCast.ItemUnit) == false) return false;

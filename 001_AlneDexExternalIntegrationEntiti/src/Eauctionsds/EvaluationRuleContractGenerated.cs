@@ -1038,19 +1038,19 @@ namespace AlneDex.ExternalIntegration.Entities.Eauctionsds {
                     switch (dirty)
                     {
                         case "EvaluationItemTypeCode":
-                            if ((((string)(GetPersistenceValue("EvaluationItemTypeCode"))).Equals(mergeVersion.EvaluationItemTypeCode) == false))
+                            if ((object.Equals((string)(GetPersistenceValue("EvaluationItemTypeCode")), mergeVersion.EvaluationItemTypeCode) == false))
                             {
                                 return false;
                             }
                             break;
                         case "EvaluationTypeCode":
-                            if ((((string)(GetPersistenceValue("EvaluationTypeCode"))).Equals(mergeVersion.EvaluationTypeCode) == false))
+                            if ((object.Equals((string)(GetPersistenceValue("EvaluationTypeCode")), mergeVersion.EvaluationTypeCode) == false))
                             {
                                 return false;
                             }
                             break;
                         case "Formula":
-                            if ((((string)(GetPersistenceValue("Formula"))).Equals(mergeVersion.Formula) == false))
+                            if ((object.Equals((string)(GetPersistenceValue("Formula")), mergeVersion.Formula) == false))
                             {
                                 return false;
                             }
@@ -1062,13 +1062,13 @@ namespace AlneDex.ExternalIntegration.Entities.Eauctionsds {
                             }
                             break;
                         case "LotInternalId":
-                            if ((((string)(GetPersistenceValue("LotInternalId"))).Equals(mergeVersion.LotInternalId) == false))
+                            if ((object.Equals((string)(GetPersistenceValue("LotInternalId")), mergeVersion.LotInternalId) == false))
                             {
                                 return false;
                             }
                             break;
                         case "VariableKey":
-                            if ((((string)(GetPersistenceValue("VariableKey"))).Equals(mergeVersion.VariableKey) == false))
+                            if ((object.Equals((string)(GetPersistenceValue("VariableKey")), mergeVersion.VariableKey) == false))
                             {
                                 return false;
                             }
