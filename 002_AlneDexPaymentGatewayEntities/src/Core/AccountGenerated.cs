@@ -1744,8 +1744,8 @@ namespace AlneDex.PaymentGateway.Entities.Core
 			switch (dirtyProp)
 			{
 					case "AccountRef" : if (!object.Equals(GetPersistenceValue("AccountRef"), mergedEntity.AccountRef)) return false; break;
-					case "AccountScope" : if (!GetPersistenceValue("AccountScope").Equals(mergedEntity.AccountScope)) return false; break;
-					case "ActivationState" : if (!GetPersistenceValue("ActivationState").Equals(mergedEntity.ActivationState)) return false; break;
+					case "AccountScope" : if (!object.Equals(GetPersistenceValue("AccountScope"), mergedEntity.AccountScope)) return false; break;
+					case "ActivationState" : if (!object.Equals(GetPersistenceValue("ActivationState"), mergedEntity.ActivationState)) return false; break;
 					case "BankName" : if (!object.Equals(GetPersistenceValue("BankName"), mergedEntity.BankName)) return false; break;
 					case "IBAN" : if (!object.Equals(GetPersistenceValue("IBAN"), mergedEntity.IBAN)) return false; break;
 					case "NIB" : if (!object.Equals(GetPersistenceValue("NIB"), mergedEntity.NIB)) return false; break;

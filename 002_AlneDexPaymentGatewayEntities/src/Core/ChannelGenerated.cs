@@ -566,7 +566,7 @@ namespace AlneDex.PaymentGateway.Entities.Core
 					switch (property)
 					{
 							case "ActivationState":
-									if (!GetPersistenceValue("ActivationState").Equals(otherInstance.ActivationState))
+									if (!object.Equals(GetPersistenceValue("ActivationState"), otherInstance.ActivationState))
 										return false;
 									break;
 							case "ChannelName":
@@ -574,7 +574,7 @@ namespace AlneDex.PaymentGateway.Entities.Core
 										return false;
 									break;
 							case "PaymentChannel":
-									if (!GetPersistenceValue("PaymentChannel").Equals(otherInstance.PaymentChannel))
+									if (!object.Equals(GetPersistenceValue("PaymentChannel"), otherInstance.PaymentChannel))
 										return false;
 									break;
 					}

@@ -823,25 +823,25 @@ namespace AlneDex.PaymentGateway.Entities.Core
 
                     switch (dirtyProp) {
                         case "Description":
-                            if (!GetPersistenceValue("Description").Equals(entityPaymentItem.Description))
+                            if (!object.Equals(GetPersistenceValue("Description"), entityPaymentItem.Description))
                             {
                                 return false;
                             }
                             break;
                         case "Name":
-                            if (!GetPersistenceValue("Name").Equals(entityPaymentItem.Name))
+                            if (!object.Equals(GetPersistenceValue("Name"), entityPaymentItem.Name))
                             {
                                 return false;
                             }
                             break;
                         case "SerialNumber":
-                            if (!GetPersistenceValue("SerialNumber").Equals(entityPaymentItem.SerialNumber))
+                            if (!object.Equals(GetPersistenceValue("SerialNumber"), entityPaymentItem.SerialNumber))
                             {
                                 return false;
                             }
                             break;
                         case "Value":
-                            if (!GetPersistenceValue("Value").Equals(entityPaymentItem.Value))
+                            if (!object.Equals(GetPersistenceValue("Value"), entityPaymentItem.Value))
                             {
                                 return false;
                             }

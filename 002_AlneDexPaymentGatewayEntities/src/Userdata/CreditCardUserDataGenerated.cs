@@ -767,7 +767,7 @@ namespace AlneDex.PaymentGateway.Entities.Userdata
                                     break;
                             
                                 case "ExpiryDate":
-                                    if (!GetPersistenceValue("ExpiryDate").Equals(parentPersistantVersion.ExpiryDate))
+                                    if (!object.Equals(GetPersistenceValue("ExpiryDate"), parentPersistantVersion.ExpiryDate))
                                     {
                                         return false;
                                     }
