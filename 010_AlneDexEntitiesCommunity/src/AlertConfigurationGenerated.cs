@@ -888,27 +888,27 @@ using AlneDex.Services.Community.Contracts;using AlneDex.Entities.Community.Even
 				foreach (string prop in this.DirtyProperties) {
 					switch (prop) {
 						case ("DailyNotificationTime"):
-							if (!this.GetPersistenceValue("DailyNotificationTime").Equals(castedEntity.DailyNotificationTime)) {
+							if (!object.Equals(this.GetPersistenceValue("DailyNotificationTime"), castedEntity.DailyNotificationTime)) {
 								return false;	
 							}
 							break;
 						case ("MonthlyNotificationDay"):
-							if (!this.GetPersistenceValue("MonthlyNotificationDay").Equals(castedEntity.MonthlyNotificationDay)) {
+							if (!object.Equals(this.GetPersistenceValue("MonthlyNotificationDay"), castedEntity.MonthlyNotificationDay)) {
 								return false;	
 							}
 							break;
 						case ("MonthlyNotificationTime"):
-							if (!this.GetPersistenceValue("MonthlyNotificationTime").Equals(castedEntity.MonthlyNotificationTime)) {
+							if (!object.Equals(this.GetPersistenceValue("MonthlyNotificationTime"), castedEntity.MonthlyNotificationTime)) {
 								return false;	
 							}
 							break;
 						case ("WeeklyNotificationDay"):
-							if (!this.GetPersistenceValue("WeeklyNotificationDay").Equals(castedEntity.WeeklyNotificationDay)) {
+							if (!object.Equals(this.GetPersistenceValue("WeeklyNotificationDay"), castedEntity.WeeklyNotificationDay)) {
 								return false;	
 							}
 							break;
 						case ("WeeklyNotificationTime"):
-							if (!this.GetPersistenceValue("WeeklyNotificationTime").Equals(castedEntity.WeeklyNotificationTime)) {
+							if (!object.Equals(this.GetPersistenceValue("WeeklyNotificationTime"), castedEntity.WeeklyNotificationTime)) {
 								return false;	
 							}
 							break;

@@ -848,7 +848,7 @@ namespace AlneDex.Entities .Community.Tendering
                     switch (propertyName)
                     {                      
                         case "CreationDate" :
-                            if (GetPersistenceValue("CreationDate").Equals(otherVersion.CreationDate) == false)
+                            if (object.Equals(GetPersistenceValue("CreationDate"), otherVersion.CreationDate) == false)
                             {
                                 return false;
                             }
@@ -860,7 +860,7 @@ namespace AlneDex.Entities .Community.Tendering
                             }
                             break;  
                         case "Type" :
-                            if (GetPersistenceValue("Type").Equals(otherVersion.Type) == false)
+                            if (object.Equals(GetPersistenceValue("Type"), otherVersion.Type) == false)
                             {
                                 return false;
                             }

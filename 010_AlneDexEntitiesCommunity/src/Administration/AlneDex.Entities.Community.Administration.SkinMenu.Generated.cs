@@ -1066,31 +1066,31 @@ namespace AlneDex.Entities.Community.Administration
                     switch (key)
                     {
                         case "ActivationState":
-                            if (!GetPersistenceValue("ActivationState").Equals(test.ActivationState))
+                            if (!object.Equals(GetPersistenceValue("ActivationState"), test.ActivationState))
                                 return false;
                             break;
                         case "DefaultLanguage":
-                            if (!GetPersistenceValue("DefaultLanguage").Equals(test.DefaultLanguage))
+                            if (!object.Equals(GetPersistenceValue("DefaultLanguage"), test.DefaultLanguage))
                                 return false;
                             break;
                         case "Name":
-                            if (!GetPersistenceValue("Name").Equals(test.Name))
+                            if (!object.Equals(GetPersistenceValue("Name"), test.Name))
                                 return false;
                             break;
                         case "Position":
-                            if (!GetPersistenceValue("Position").Equals(test.Position))
+                            if (!object.Equals(GetPersistenceValue("Position"), test.Position))
                                 return false;
                             break;
                         case "StandardOptionScreenCode":
-                            if (!GetPersistenceValue("StandardOptionScreenCode").Equals(test.StandardOptionScreenCode))
+                            if (!object.Equals(GetPersistenceValue("StandardOptionScreenCode"), test.StandardOptionScreenCode))
                                 return false;
                             break;
                         case "TempId":
-                            if (!GetPersistenceValue("TempId").Equals(test.TempId))
+                            if (!object.Equals(GetPersistenceValue("TempId"), test.TempId))
                                 return false;
                             break;
                         case "URL":
-                            if (!GetPersistenceValue("URL").Equals(test.URL))
+                            if (!object.Equals(GetPersistenceValue("URL"), test.URL))
                                 return false;
                             break;
                     }

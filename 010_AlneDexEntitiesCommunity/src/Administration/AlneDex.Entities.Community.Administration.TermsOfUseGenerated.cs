@@ -942,31 +942,31 @@ namespace AlneDex.Entities.Community.Administration
                     switch (dirtyProperty)
                     {
                         case "BlockTargetType":
-                            if (!this.GetPersistenceValue("BlockTargetType").Equals(newVersion.BlockTargetType))
+                            if (!object.Equals(this.GetPersistenceValue("BlockTargetType"), newVersion.BlockTargetType))
                                 return false;
                             break;
                         case "Blocking":
-                            if (!this.GetPersistenceValue("Blocking").Equals(newVersion.Blocking))
+                            if (!object.Equals(this.GetPersistenceValue("Blocking"), newVersion.Blocking))
                                 return false;
                             break;
                         case "DefaultLanguage":
-                            if (!this.GetPersistenceValue("DefaultLanguage").Equals(newVersion.DefaultLanguage))
+                            if (!object.Equals(this.GetPersistenceValue("DefaultLanguage"), newVersion.DefaultLanguage))
                                 return false;
                             break;
                         case "InformUsers":
-                            if (!this.GetPersistenceValue("InformUsers").Equals(newVersion.InformUsers))
+                            if (!object.Equals(this.GetPersistenceValue("InformUsers"), newVersion.InformUsers))
                                 return false;
                             break;
                         case "Name":
-                            if (!this.GetPersistenceValue("Name").Equals(newVersion.Name))
+                            if (!object.Equals(this.GetPersistenceValue("Name"), newVersion.Name))
                                 return false;
                             break;
                         case "Target":
-                            if (!this.GetPersistenceValue("Target").Equals(newVersion.Target))
+                            if (!object.Equals(this.GetPersistenceValue("Target"), newVersion.Target))
                                 return false;
                             break;
                         case "UniqueIdentifier":
-                            if (!this.GetPersistenceValue("UniqueIdentifier").Equals(newVersion.UniqueIdentifier))
+                            if (!object.Equals(this.GetPersistenceValue("UniqueIdentifier"), newVersion.UniqueIdentifier))
                                 return false;
                             break;
                     }

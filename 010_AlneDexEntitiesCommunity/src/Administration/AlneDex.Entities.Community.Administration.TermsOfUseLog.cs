@@ -445,19 +445,19 @@ namespace AlneDex.Entities.Community.Administration
                     switch (dirtyProperty)
                     {
                         case "CompanyCode":
-                            if (!this.GetPersistenceValue("CompanyCode").Equals(otherCast.CompanyCode))
+                            if (!object.Equals(this.GetPersistenceValue("CompanyCode"), otherCast.CompanyCode))
                             {
                                 return false;
                             }
                             break;
                         case "UserCode":
-                            if (!this.GetPersistenceValue("UserCode").Equals(otherCast.UserCode))
+                            if (!object.Equals(this.GetPersistenceValue("UserCode"), otherCast.UserCode))
                             {
                                 return false;
                             }
                             break;
                         case "VersionId":
-                            if (!this.GetPersistenceValue("VersionId").Equals(otherCast.VersionId))
+                            if (!object.Equals(this.GetPersistenceValue("VersionId"), otherCast.VersionId))
                             {
                                 return false;
                             }

@@ -566,14 +566,14 @@ namespace AlneDex.Entities.Community.Administration{
                     {
                         case "Description":
                         {
-                            if(!GetPersistenceValue("Description").Equals(entityToMergeWith.Description))
+                            if(!object.Equals(GetPersistenceValue("Description"), entityToMergeWith.Description))
                                 return false;
                             
                             break;
                         }
                         case "Name":
                         {
-                            if(!GetPersistenceValue("Name").Equals(entityToMergeWith.Name))
+                            if(!object.Equals(GetPersistenceValue("Name"), entityToMergeWith.Name))
                                 return false;
                             
                             break;

@@ -756,22 +756,22 @@ namespace AlneDex.Entities.Community.Administration
 				{
 					
 					case "Country" :
-						if(!GetPersistenceValue("Country").Equals(temp.Country))
+						if(!object.Equals(GetPersistenceValue("Country"), temp.Country))
 							return false;
 						break;
 					
 					case "CountryCode" :
-						if(!GetPersistenceValue("CountryCode").Equals(temp.CountryCode))
+						if(!object.Equals(GetPersistenceValue("CountryCode"), temp.CountryCode))
 							return false;
 						break;
 					
 					case "CountryNorm" :
-						if(!GetPersistenceValue("CountryNorm").Equals(temp.CountryNorm))
+						if(!object.Equals(GetPersistenceValue("CountryNorm"), temp.CountryNorm))
 							return false;
 						break;
 					
 					case "CountryVersion" :
-						if(!GetPersistenceValue("CountryVersion").Equals(temp.CountryVersion))
+						if(!object.Equals(GetPersistenceValue("CountryVersion"), temp.CountryVersion))
 							return false;
 						break;
 					

@@ -1046,27 +1046,27 @@ namespace AlneDex.Entities.Community.Administration
                         switch (changedProperty)
                         {
                             case "BaseServiceURL":
-                                if (!((string)GetPersistenceValue("BaseServiceURL")).Equals(other.BaseServiceURL))
+                                if (!object.Equals((string)GetPersistenceValue("BaseServiceURL"), other.BaseServiceURL))
                                     return false;
                                 break;
                             case "BaseURL":
-                                if (!((string)GetPersistenceValue("BaseURL")).Equals(other.BaseURL))
+                                if (!object.Equals((string)GetPersistenceValue("BaseURL"), other.BaseURL))
                                     return false;
                                 break;
                             case "Code":
-                                if (!((string)GetPersistenceValue("Code")).Equals(other.Code))
+                                if (!object.Equals((string)GetPersistenceValue("Code"), other.Code))
                                     return false;
                                 break;
                             case "CommonServiceEndpointName":
-                                if (!((string)GetPersistenceValue("CommonServiceEndpointName")).Equals(other.CommonServiceEndpointName))
+                                if (!object.Equals((string)GetPersistenceValue("CommonServiceEndpointName"), other.CommonServiceEndpointName))
                                     return false;
                                 break;
                             case "CompaniesServiceEndpointName":
-                                if (!((string)GetPersistenceValue("CompaniesServiceEndpointName")).Equals(other.CompaniesServiceEndpointName))
+                                if (!object.Equals((string)GetPersistenceValue("CompaniesServiceEndpointName"), other.CompaniesServiceEndpointName))
                                     return false;
                                 break;
                             case "Name":
-                                if (!((string)GetPersistenceValue("Name")).Equals(other.Name))
+                                if (!object.Equals((string)GetPersistenceValue("Name"), other.Name))
                                     return false;
                                 break;
                         }

@@ -879,25 +879,25 @@ namespace AlneDex.Entities.Community.Administration
 				    switch (property)
 				    {
 						case "Country":
-				        	if( (( Fenlalio.ReferenceData.Entities.Core.LocationRefData )GetPersistenceValue( "Country" )).Equals( other.Country ) == false)
+				        	if( object.Equals( ( Fenlalio.ReferenceData.Entities.Core.LocationRefData )GetPersistenceValue( "Country" ), other.Country ) == false)
 			        		{
 			            		return false;
 			        		}
 				        break;
 						case "CountryCode":
-				        	if( ((String)GetPersistenceValue( "CountryCode" )).Equals( other.CountryCode ) == false)
+				        	if( object.Equals( (String)GetPersistenceValue( "CountryCode" ), other.CountryCode ) == false)
 			        		{
 			            		return false;
 			        		}
 				        break;
 						case "CountryNorm":
-				        	if( ((String)GetPersistenceValue( "CountryNorm" )).Equals( other.CountryNorm ) == false)
+				        	if( object.Equals( (String)GetPersistenceValue( "CountryNorm" ), other.CountryNorm ) == false)
 			        		{
 			            		return false;
 			        		}
 				        break;
 						case "CountryVersion":
-				        	if( ((String)GetPersistenceValue( "CountryVersion" )).Equals( other.CountryVersion ) == false)
+				        	if( object.Equals( (String)GetPersistenceValue( "CountryVersion" ), other.CountryVersion ) == false)
 			        		{
 			            		return false;
 			        		}

@@ -656,28 +656,28 @@ namespace AlneDex.Entities.Community.Administration
 						
 						case "AlternativeIssue":
 						{
-							if (!GetPersistenceValue("AlternativeIssue").Equals(otherObj.AlternativeIssue))
+							if (!object.Equals(GetPersistenceValue("AlternativeIssue"), otherObj.AlternativeIssue))
 								return false;
 							break;
 						}
 						
 						case "Certificate":
 						{
-							if (!GetPersistenceValue("Certificate").Equals(otherObj.Certificate))
+							if (!object.Equals(GetPersistenceValue("Certificate"), otherObj.Certificate))
 								return false;
 							break;
 						}
 						
 						case "Name":
 						{
-							if (!GetPersistenceValue("Name").Equals(otherObj.Name))
+							if (!object.Equals(GetPersistenceValue("Name"), otherObj.Name))
 								return false;
 							break;
 						}
 						
 						case "Realm":
 						{
-							if (!GetPersistenceValue("Realm").Equals(otherObj.Realm))
+							if (!object.Equals(GetPersistenceValue("Realm"), otherObj.Realm))
 								return false;
 							break;
 						}

@@ -591,13 +591,13 @@ namespace AlneDex.Entities.Community.Administration
 					switch (dirtyProperty)
 					{
 						case "Code":
-							if (((string)this.GetPersistenceValue("Code")).Equals(persistedEntity.Code) == false) return false;
+							if (object.Equals((string)this.GetPersistenceValue("Code"), persistedEntity.Code) == false) return false;
 						break;
 						case "HorizontalLanguageCode":
-							if (((string)this.GetPersistenceValue("HorizontalLanguageCode")).Equals(persistedEntity.HorizontalLanguageCode) == false) return false;
+							if (object.Equals((string)this.GetPersistenceValue("HorizontalLanguageCode"), persistedEntity.HorizontalLanguageCode) == false) return false;
 						break;
 						case "Name":
-							if (((string)this.GetPersistenceValue("Name")).Equals(persistedEntity.Name) == false) return false;
+							if (object.Equals((string)this.GetPersistenceValue("Name"), persistedEntity.Name) == false) return false;
 						break;
 						case "ScopeCriteriaType":
 							if (((ScopeCriteriaTypeEnum)this.GetPersistenceValue("ScopeCriteriaType")).Equals(persistedEntity.ScopeCriteriaType) == false) return false;

@@ -625,7 +625,7 @@ namespace AlneDex.Entities.Community.Administration
                     }
                     else if ((propName=="SignatureType"))
                     {
-                        if ((!base.GetPersistenceValue("SignatureType").Equals(other.SignatureType)))
+                        if ((!object.Equals(base.GetPersistenceValue("SignatureType"), other.SignatureType)))
                         {
                             return false;
                         }

@@ -868,25 +868,25 @@ namespace AlneDex.Entities.Community.Administration
 					switch(property)
 					{
 						case "ActivationState":
-							if(!(GetPersistenceValue("ActivationState").Equals(other.ActivationState))) return false;
+							if(!(object.Equals(GetPersistenceValue("ActivationState"), other.ActivationState))) return false;
 							break;
 						case "DefaultLanguage":
-							if(!(GetPersistenceValue("DefaultLanguage").Equals(other.DefaultLanguage))) return false;
+							if(!(object.Equals(GetPersistenceValue("DefaultLanguage"), other.DefaultLanguage))) return false;
 							break;
 						case "FooterItemType":
-							if(!(GetPersistenceValue("FooterItemType").Equals(other.FooterItemType))) return false;
+							if(!(object.Equals(GetPersistenceValue("FooterItemType"), other.FooterItemType))) return false;
 							break;
 						case "Name":
-							if(!(GetPersistenceValue("Name").Equals(other.Name))) return false;
+							if(!(object.Equals(GetPersistenceValue("Name"), other.Name))) return false;
 							break;
 						case "Position":
-							if(!(GetPersistenceValue("Position").Equals(other.Position))) return false;
+							if(!(object.Equals(GetPersistenceValue("Position"), other.Position))) return false;
 							break;
 						case "TempId":
-							if(!(GetPersistenceValue("TempId").Equals(other.TempId))) return false;
+							if(!(object.Equals(GetPersistenceValue("TempId"), other.TempId))) return false;
 							break;
 						case "URL":
-							if(!(GetPersistenceValue("URL").Equals(other.URL))) return false;
+							if(!(object.Equals(GetPersistenceValue("URL"), other.URL))) return false;
 							break;
 					}
 				}

@@ -679,21 +679,20 @@ namespace AlneDex.Entities.Community.Administrativedocuments {
 					switch (property)
 					{
 						case "Country":
-							// Calls Equals on the stored old value, so a null old value throws
-							// here rather than returning false.
-							if (!GetPersistenceValue("Country").Equals(newerVersion.Country)) return false;
+							// Compares the stored old value, which may be null.
+							if (!object.Equals(GetPersistenceValue("Country"), newerVersion.Country)) return false;
 							break;
 						case "CountryCode":
-							if (!GetPersistenceValue("CountryCode").Equals(newerVersion.CountryCode)) return false;
+							if (!object.Equals(GetPersistenceValue("CountryCode"), newerVersion.CountryCode)) return false;
 							break;
 						case "CountryDescription":
-							if (!GetPersistenceValue("CountryDescription").Equals(newerVersion.CountryDescription)) return false;
+							if (!object.Equals(GetPersistenceValue("CountryDescription"), newerVersion.CountryDescription)) return false;
 							break;
 						case "CountryNorm":
-							if (!GetPersistenceValue("CountryNorm").Equals(newerVersion.CountryNorm)) return false;
+							if (!object.Equals(GetPersistenceValue("CountryNorm"), newerVersion.CountryNorm)) return false;
 							break;
 						case "CountryVersion":
-							if (!GetPersistenceValue("CountryVersion").Equals(newerVersion.CountryVersion)) return false;
+							if (!object.Equals(GetPersistenceValue("CountryVersion"), newerVersion.CountryVersion)) return false;
 							break;
 					}
 				}

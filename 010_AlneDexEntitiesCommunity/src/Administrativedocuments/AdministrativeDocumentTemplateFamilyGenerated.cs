@@ -780,27 +780,27 @@ namespace AlneDex.Entities.Community.Administrativedocuments
 					switch (dirtyProperty)
 					{
 						case "Code":
-							if (!GetPersistenceValue("Code").Equals(((AdministrativeDocumentTemplateFamily)(newEverything)).Code)) {
+							if (!object.Equals(GetPersistenceValue("Code"), ((AdministrativeDocumentTemplateFamily)(newEverything)).Code)) {
 								return false;
 							}
 							break;
 						case "DefaultLanguage":
-							if (!GetPersistenceValue("DefaultLanguage").Equals(((AdministrativeDocumentTemplateFamily)(newEverything)).DefaultLanguage)) {
+							if (!object.Equals(GetPersistenceValue("DefaultLanguage"), ((AdministrativeDocumentTemplateFamily)(newEverything)).DefaultLanguage)) {
 								return false;
 							}
 							break;
 						case "Description":
-							if (!GetPersistenceValue("Description").Equals(((AdministrativeDocumentTemplateFamily)(newEverything)).Description)) {
+							if (!object.Equals(GetPersistenceValue("Description"), ((AdministrativeDocumentTemplateFamily)(newEverything)).Description)) {
 								return false;
 							}
 							break;
 						case "Name":
-							if (!GetPersistenceValue("Name").Equals(((AdministrativeDocumentTemplateFamily)(newEverything)).Name)) {
+							if (!object.Equals(GetPersistenceValue("Name"), ((AdministrativeDocumentTemplateFamily)(newEverything)).Name)) {
 								return false;
 							}
 							break;
 						case "UniqueName":
-							if (!GetPersistenceValue("UniqueName").Equals(((AdministrativeDocumentTemplateFamily)(newEverything)).UniqueName)) {
+							if (!object.Equals(GetPersistenceValue("UniqueName"), ((AdministrativeDocumentTemplateFamily)(newEverything)).UniqueName)) {
 								return false;
 							}
 							break;

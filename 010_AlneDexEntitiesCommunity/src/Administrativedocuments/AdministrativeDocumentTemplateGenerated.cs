@@ -3238,79 +3238,79 @@ namespace AlneDex.Entities.Community.Administrativedocuments
                         case "ActivationState":
                             // GetPersistenceValue returns the value from before the first local
                             // change to the property.
-                            if ((this.GetPersistenceValue("ActivationState").Equals(currentEntity.ActivationState) == false))
+                            if ((object.Equals(this.GetPersistenceValue("ActivationState"), currentEntity.ActivationState) == false))
                             {
                                 return false;
                             }
                             break;
                         case "AllCountries":
-                            if ((this.GetPersistenceValue("AllCountries").Equals(currentEntity.AllCountries) == false))
+                            if ((object.Equals(this.GetPersistenceValue("AllCountries"), currentEntity.AllCountries) == false))
                             {
                                 return false;
                             }
                             break;
                         case "AllMarketsAndPortals":
-                            if ((this.GetPersistenceValue("AllMarketsAndPortals").Equals(currentEntity.AllMarketsAndPortals) == false))
+                            if ((object.Equals(this.GetPersistenceValue("AllMarketsAndPortals"), currentEntity.AllMarketsAndPortals) == false))
                             {
                                 return false;
                             }
                             break;
                         case "Code":
-                            if ((this.GetPersistenceValue("Code").Equals(currentEntity.Code) == false))
+                            if ((object.Equals(this.GetPersistenceValue("Code"), currentEntity.Code) == false))
                             {
                                 return false;
                             }
                             break;
                         case "CompanyType":
-                            if ((this.GetPersistenceValue("CompanyType").Equals(currentEntity.CompanyType) == false))
+                            if ((object.Equals(this.GetPersistenceValue("CompanyType"), currentEntity.CompanyType) == false))
                             {
                                 return false;
                             }
                             break;
                         case "DocumentType":
-                            if ((this.GetPersistenceValue("DocumentType").Equals(currentEntity.DocumentType) == false))
+                            if ((object.Equals(this.GetPersistenceValue("DocumentType"), currentEntity.DocumentType) == false))
                             {
                                 return false;
                             }
                             break;
                         case "IsActive":
-                            if ((this.GetPersistenceValue("IsActive").Equals(currentEntity.IsActive) == false))
+                            if ((object.Equals(this.GetPersistenceValue("IsActive"), currentEntity.IsActive) == false))
                             {
                                 return false;
                             }
                             break;
                         case "Name":
-                            if ((this.GetPersistenceValue("Name").Equals(currentEntity.Name) == false))
+                            if ((object.Equals(this.GetPersistenceValue("Name"), currentEntity.Name) == false))
                             {
                                 return false;
                             }
                             break;
                         case "Periodicity":
-                            if ((this.GetPersistenceValue("Periodicity").Equals(currentEntity.Periodicity) == false))
+                            if ((object.Equals(this.GetPersistenceValue("Periodicity"), currentEntity.Periodicity) == false))
                             {
                                 return false;
                             }
                             break;
                         case "SpecificLanguage":
-                            if ((this.GetPersistenceValue("SpecificLanguage").Equals(currentEntity.SpecificLanguage) == false))
+                            if ((object.Equals(this.GetPersistenceValue("SpecificLanguage"), currentEntity.SpecificLanguage) == false))
                             {
                                 return false;
                             }
                             break;
                         case "SubstituteLast":
-                            if ((this.GetPersistenceValue("SubstituteLast").Equals(currentEntity.SubstituteLast) == false))
+                            if ((object.Equals(this.GetPersistenceValue("SubstituteLast"), currentEntity.SubstituteLast) == false))
                             {
                                 return false;
                             }
                             break;
                         case "TimeMeasurement":
-                            if ((this.GetPersistenceValue("TimeMeasurement").Equals(currentEntity.TimeMeasurement) == false))
+                            if ((object.Equals(this.GetPersistenceValue("TimeMeasurement"), currentEntity.TimeMeasurement) == false))
                             {
                                 return false;
                             }
                             break;
                         case "ValidationTime":
-                            if ((this.GetPersistenceValue("ValidationTime").Equals(currentEntity.ValidationTime) == false))
+                            if ((object.Equals(this.GetPersistenceValue("ValidationTime"), currentEntity.ValidationTime) == false))
                             {
                                 return false;
                             }

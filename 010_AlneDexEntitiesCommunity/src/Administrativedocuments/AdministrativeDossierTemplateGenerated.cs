@@ -922,39 +922,39 @@ namespace AlneDex.Entities.Community.Administrativedocuments
 		        foreach (string property in DirtyProperties) {
 		            switch (property) {
 		                case "ActivationState":
-		                    if (!GetPersistenceValue("ActivationState").Equals(other.ActivationState))
+		                    if (!object.Equals(GetPersistenceValue("ActivationState"), other.ActivationState))
 		                        return false;
 		                    break;
 		                case "Code":
-		                    if (!GetPersistenceValue("Code").Equals(other.Code))
+		                    if (!object.Equals(GetPersistenceValue("Code"), other.Code))
 		                        return false;
 		                    break;
 		                case "Country":
-		                    if (!GetPersistenceValue("Country").Equals(other.Country))
+		                    if (!object.Equals(GetPersistenceValue("Country"), other.Country))
 		                        return false;
 		                    break;
 		                case "CountryCode":
-		                    if (!GetPersistenceValue("CountryCode").Equals(other.CountryCode))
+		                    if (!object.Equals(GetPersistenceValue("CountryCode"), other.CountryCode))
 		                        return false;
 		                    break;
 		                case "CountryNorm":
-		                    if (!GetPersistenceValue("CountryNorm").Equals(other.CountryNorm))
+		                    if (!object.Equals(GetPersistenceValue("CountryNorm"), other.CountryNorm))
 		                        return false;
 		                    break;
 		                case "CountryVersion":
-		                    if (!GetPersistenceValue("CountryVersion").Equals(other.CountryVersion))
+		                    if (!object.Equals(GetPersistenceValue("CountryVersion"), other.CountryVersion))
 		                        return false;
 		                    break;
 		                case "Description":
-		                    if (!GetPersistenceValue("Description").Equals(other.Description))
+		                    if (!object.Equals(GetPersistenceValue("Description"), other.Description))
 		                        return false;
 		                    break;
 		                case "ImageHash":
-		                    if (!GetPersistenceValue("ImageHash").Equals(other.ImageHash))
+		                    if (!object.Equals(GetPersistenceValue("ImageHash"), other.ImageHash))
 		                        return false;
 		                    break;
 		                case "Name":
-		                    if (!GetPersistenceValue("Name").Equals(other.Name))
+		                    if (!object.Equals(GetPersistenceValue("Name"), other.Name))
 		                        return false;
 		                    break;
 		            }

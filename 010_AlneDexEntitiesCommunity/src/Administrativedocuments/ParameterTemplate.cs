@@ -661,16 +661,16 @@ namespace AlneDex.Entities.Community.Administrativedocuments
                     switch (key)
                     {
                         case "Code":
-                            if (!GetPersistenceValue("Code").Equals(e._Code)) return false;
+                            if (!object.Equals(GetPersistenceValue("Code"), e._Code)) return false;
                             break;
                         case "Description":
-                            if (!GetPersistenceValue("Description").Equals(e._Description)) return false;
+                            if (!object.Equals(GetPersistenceValue("Description"), e._Description)) return false;
                             break;
                         case "ParameterType":
-                            if (!GetPersistenceValue("ParameterType").Equals(e._ParameterType)) return false;
+                            if (!object.Equals(GetPersistenceValue("ParameterType"), e._ParameterType)) return false;
                             break;
                         case "Required":
-                            if (!GetPersistenceValue("Required").Equals(e._Required)) return false;
+                            if (!object.Equals(GetPersistenceValue("Required"), e._Required)) return false;
                             break;
                         default: continue;
                     }

@@ -1307,23 +1307,23 @@ namespace AlneDex.Entities.Community.Advertising
                 {
                     switch (prop)
                     {
-                        case "ActivationState": if (!base.GetPersistenceValue("ActivationState").Equals(clone.ActivationState)) return false;
+                        case "ActivationState": if (!object.Equals(base.GetPersistenceValue("ActivationState"), clone.ActivationState)) return false;
                             break;
-                        case "Description": if (!base.GetPersistenceValue("Description").Equals(clone.Description)) return false;
+                        case "Description": if (!object.Equals(base.GetPersistenceValue("Description"), clone.Description)) return false;
                             break;
-                        case "EndDate": if (!base.GetPersistenceValue("EndDate").Equals(clone.EndDate)) return false;
+                        case "EndDate": if (!object.Equals(base.GetPersistenceValue("EndDate"), clone.EndDate)) return false;
                             break;
-                        case "Name": if (!base.GetPersistenceValue("Name").Equals(clone.Name)) return false;
+                        case "Name": if (!object.Equals(base.GetPersistenceValue("Name"), clone.Name)) return false;
                             break;
-                        case "PlafondCurrency": if (!base.GetPersistenceValue("PlafondCurrency").Equals(clone.PlafondCurrency)) return false;
+                        case "PlafondCurrency": if (!object.Equals(base.GetPersistenceValue("PlafondCurrency"), clone.PlafondCurrency)) return false;
                             break;
-                        case "PlafondCurrencyCode": if (!base.GetPersistenceValue("PlafondCurrencyCode").Equals(clone.PlafondCurrencyCode)) return false;
+                        case "PlafondCurrencyCode": if (!object.Equals(base.GetPersistenceValue("PlafondCurrencyCode"), clone.PlafondCurrencyCode)) return false;
                             break;
-                        case "PlafondValue": if (!base.GetPersistenceValue("PlafondValue").Equals(clone.PlafondValue)) return false;
+                        case "PlafondValue": if (!object.Equals(base.GetPersistenceValue("PlafondValue"), clone.PlafondValue)) return false;
                             break;
-                        case "StartDate": if (!base.GetPersistenceValue("StartDate").Equals(clone.StartDate)) return false;
+                        case "StartDate": if (!object.Equals(base.GetPersistenceValue("StartDate"), clone.StartDate)) return false;
                             break;
-                        case "Target": if (!base.GetPersistenceValue("Target").Equals(clone.Target)) return false;
+                        case "Target": if (!object.Equals(base.GetPersistenceValue("Target"), clone.Target)) return false;
                             break;
                     }
                 }

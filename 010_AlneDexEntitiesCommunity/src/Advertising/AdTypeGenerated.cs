@@ -567,22 +567,22 @@ namespace AlneDex.Entities.Community.Advertising
 					foreach (string propName in this.DirtyProperties)
 						switch (propName) {
 							case "ActivationState":
-								if (!this.GetPersistenceValue("ActivationState").Equals(aux.ActivationState))
+								if (!object.Equals(this.GetPersistenceValue("ActivationState"), aux.ActivationState))
 									return false;
 
 								break;
 							case "DisplayTextOnly":
-								if (!this.GetPersistenceValue("DisplayTextOnly").Equals(aux.DisplayTextOnly))
+								if (!object.Equals(this.GetPersistenceValue("DisplayTextOnly"), aux.DisplayTextOnly))
 									return false;
 
 								break;
 							case "Format":
-								if (!this.GetPersistenceValue("Format").Equals(aux.Format))
+								if (!object.Equals(this.GetPersistenceValue("Format"), aux.Format))
 									return false;
 
 								break;
 							case "Name":
-								if (!this.GetPersistenceValue("Name").Equals(aux.Name))
+								if (!object.Equals(this.GetPersistenceValue("Name"), aux.Name))
 									return false;
 
 								break;

@@ -1101,7 +1101,7 @@ namespace AlneDex.Entities.Community.Advertising
                 {
                     case "ActivationState":
                     {
-                        if (!GetPersistenceValue("ActivationState").Equals(currentEntity.ActivationState))
+                        if (!object.Equals(GetPersistenceValue("ActivationState"), currentEntity.ActivationState))
                         {
                             return false;
                         }
@@ -1109,7 +1109,7 @@ namespace AlneDex.Entities.Community.Advertising
                     }
                     case "Height":
                     {
-                        if (!GetPersistenceValue("Height").Equals(currentEntity.Height))
+                        if (!object.Equals(GetPersistenceValue("Height"), currentEntity.Height))
                         {
                             return false;
                         }
@@ -1117,7 +1117,7 @@ namespace AlneDex.Entities.Community.Advertising
                     }
                     case "Name":
                     {
-                        if (!GetPersistenceValue("Name").Equals(currentEntity.Name))
+                        if (!object.Equals(GetPersistenceValue("Name"), currentEntity.Name))
                         {
                             return false;
                         }
@@ -1125,7 +1125,7 @@ namespace AlneDex.Entities.Community.Advertising
                     }
                     case "Width":
                     {
-                        if (!GetPersistenceValue("Width").Equals(currentEntity.Width))
+                        if (!object.Equals(GetPersistenceValue("Width"), currentEntity.Width))
                         {
                             return false;
                         }

@@ -1649,19 +1649,19 @@ namespace AlneDex.Entities.Community.Advertising
                             }
                             break;
                         case "DefaultLanguage":
-                            if ((((string)(GetPersistenceValue("DefaultLanguage"))).Equals(peer.DefaultLanguage) == false))
+                            if ((object.Equals((string)(GetPersistenceValue("DefaultLanguage")), peer.DefaultLanguage) == false))
                             {
                                 return false;
                             }
                             break;
                         case "TipDescription":
-                            if ((((Fenlalio.CommonLibrary.Entities.MultiLanguageAttribute<string>)(GetPersistenceValue("TipDescription"))).Equals(peer.TipDescription) == false))
+                            if ((object.Equals((Fenlalio.CommonLibrary.Entities.MultiLanguageAttribute<string>)(GetPersistenceValue("TipDescription")), peer.TipDescription) == false))
                             {
                                 return false;
                             }
                             break;
                         case "Title":
-                            if ((((string)(GetPersistenceValue("Title"))).Equals(peer.Title) == false))
+                            if ((object.Equals((string)(GetPersistenceValue("Title")), peer.Title) == false))
                             {
                                 return false;
                             }

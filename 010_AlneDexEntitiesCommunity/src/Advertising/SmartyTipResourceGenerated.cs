@@ -810,19 +810,19 @@ namespace AlneDex.Entities.Community.Advertising
                     switch(prop)
                     {
                         case "ActivationState":
-                            if(!GetPersistenceValue("ActivationState").Equals(newEntity.ActivationState))
+                            if(!object.Equals(GetPersistenceValue("ActivationState"), newEntity.ActivationState))
                             {
                                 return false;
                             }
                               break;
                         case "Title":
-                            if(!GetPersistenceValue("Title").Equals(newEntity.Title))
+                            if(!object.Equals(GetPersistenceValue("Title"), newEntity.Title))
                             {
                                 return false;
                             }
                               break;
                         case "Type":
-                            if(!GetPersistenceValue("Type").Equals(newEntity.Type))
+                            if(!object.Equals(GetPersistenceValue("Type"), newEntity.Type))
                             {
                                 return false;
                             }

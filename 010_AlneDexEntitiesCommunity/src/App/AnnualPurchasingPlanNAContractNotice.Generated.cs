@@ -712,21 +712,21 @@ namespace AlneDex.Entities.Community.App
 					switch(dirtyProperty)
 					{
 							case "APPId":
-								autoMergeIsPossible = GetPersistenceValue("APPId").Equals(toMergeWith.APPId);
+								autoMergeIsPossible = object.Equals(GetPersistenceValue("APPId"), toMergeWith.APPId);
 								if (autoMergeIsPossible == false)
 								{
 									return autoMergeIsPossible;
 								}
 								break;
 							case "AcquisitionUniqueIdentifier":
-								autoMergeIsPossible = GetPersistenceValue("AcquisitionUniqueIdentifier").Equals(toMergeWith.AcquisitionUniqueIdentifier);
+								autoMergeIsPossible = object.Equals(GetPersistenceValue("AcquisitionUniqueIdentifier"), toMergeWith.AcquisitionUniqueIdentifier);
 								if (autoMergeIsPossible == false)
 								{
 									return autoMergeIsPossible;
 								}
 								break;
 							case "PPI":
-								autoMergeIsPossible = GetPersistenceValue("PPI").Equals(toMergeWith.PPI);
+								autoMergeIsPossible = object.Equals(GetPersistenceValue("PPI"), toMergeWith.PPI);
 								if (autoMergeIsPossible == false)
 								{
 									return autoMergeIsPossible;

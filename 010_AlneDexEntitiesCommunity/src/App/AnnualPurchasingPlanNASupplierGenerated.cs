@@ -2466,135 +2466,135 @@ namespace AlneDex.Entities.Community.App {
 							// GetPersistenceValue returns the value recorded before the first
 							// change. Boxed nullables compare by value, so for example an original
 							// of 3 matched against the other's 3 allows the merge.
-							if (!GetPersistenceValue("BudgetOrigin").Equals(other.BudgetOrigin))
+							if (!object.Equals(GetPersistenceValue("BudgetOrigin"), other.BudgetOrigin))
 								return false;
 							break;
 						case "Categories":
-							if (!GetPersistenceValue("Categories").Equals(other.Categories))
+							if (!object.Equals(GetPersistenceValue("Categories"), other.Categories))
 								return false;
 							break;
 						case "ComplyWithMinimalPurchaseFromSmallProducers":
-							if (!GetPersistenceValue("ComplyWithMinimalPurchaseFromSmallProducers").Equals(other.ComplyWithMinimalPurchaseFromSmallProducers))
+							if (!object.Equals(GetPersistenceValue("ComplyWithMinimalPurchaseFromSmallProducers"), other.ComplyWithMinimalPurchaseFromSmallProducers))
 								return false;
 							break;
 						case "ContactEmail":
-							if (!GetPersistenceValue("ContactEmail").Equals(other.ContactEmail))
+							if (!object.Equals(GetPersistenceValue("ContactEmail"), other.ContactEmail))
 								return false;
 							break;
 						case "ContactName":
-							if (!GetPersistenceValue("ContactName").Equals(other.ContactName))
+							if (!object.Equals(GetPersistenceValue("ContactName"), other.ContactName))
 								return false;
 							break;
 						case "ContactPhone":
-							if (!GetPersistenceValue("ContactPhone").Equals(other.ContactPhone))
+							if (!object.Equals(GetPersistenceValue("ContactPhone"), other.ContactPhone))
 								return false;
 							break;
 						case "Description":
-							if (!GetPersistenceValue("Description").Equals(other.Description))
+							if (!object.Equals(GetPersistenceValue("Description"), other.Description))
 								return false;
 							break;
 						case "ExpectedBeginDate":
-							if (!GetPersistenceValue("ExpectedBeginDate").Equals(other.ExpectedBeginDate))
+							if (!object.Equals(GetPersistenceValue("ExpectedBeginDate"), other.ExpectedBeginDate))
 								return false;
 							break;
 						case "ExpectedDueDateReceivingReplies":
-							if (!GetPersistenceValue("ExpectedDueDateReceivingReplies").Equals(other.ExpectedDueDateReceivingReplies))
+							if (!object.Equals(GetPersistenceValue("ExpectedDueDateReceivingReplies"), other.ExpectedDueDateReceivingReplies))
 								return false;
 							break;
 						case "ExpectedDuration":
-							if (!GetPersistenceValue("ExpectedDuration").Equals(other.ExpectedDuration))
+							if (!object.Equals(GetPersistenceValue("ExpectedDuration"), other.ExpectedDuration))
 								return false;
 							break;
 						case "ExpectedDurationUnit":
-							if (!GetPersistenceValue("ExpectedDurationUnit").Equals(other.ExpectedDurationUnit))
+							if (!object.Equals(GetPersistenceValue("ExpectedDurationUnit"), other.ExpectedDurationUnit))
 								return false;
 							break;
 						case "ExpectedTotalValue":
-							if (!GetPersistenceValue("ExpectedTotalValue").Equals(other.ExpectedTotalValue))
+							if (!object.Equals(GetPersistenceValue("ExpectedTotalValue"), other.ExpectedTotalValue))
 								return false;
 							break;
 						case "ExpectedValueActualBudget":
-							if (!GetPersistenceValue("ExpectedValueActualBudget").Equals(other.ExpectedValueActualBudget))
+							if (!object.Equals(GetPersistenceValue("ExpectedValueActualBudget"), other.ExpectedValueActualBudget))
 								return false;
 							break;
 						case "FutureBudgetRequired":
-							if (!GetPersistenceValue("FutureBudgetRequired").Equals(other.FutureBudgetRequired))
+							if (!object.Equals(GetPersistenceValue("FutureBudgetRequired"), other.FutureBudgetRequired))
 								return false;
 							break;
 						case "FutureBudgetState":
-							if (!GetPersistenceValue("FutureBudgetState").Equals(other.FutureBudgetState))
+							if (!object.Equals(GetPersistenceValue("FutureBudgetState"), other.FutureBudgetState))
 								return false;
 							break;
 						case "HasImportErrors":
-							if (!GetPersistenceValue("HasImportErrors").Equals(other.HasImportErrors))
+							if (!object.Equals(GetPersistenceValue("HasImportErrors"), other.HasImportErrors))
 								return false;
 							break;
 						case "HasItemsNotRelatedToTheArticle":
-							if (!GetPersistenceValue("HasItemsNotRelatedToTheArticle").Equals(other.HasItemsNotRelatedToTheArticle))
+							if (!object.Equals(GetPersistenceValue("HasItemsNotRelatedToTheArticle"), other.HasItemsNotRelatedToTheArticle))
 								return false;
 							break;
 						case "Imported":
-							if (!GetPersistenceValue("Imported").Equals(other.Imported))
+							if (!object.Equals(GetPersistenceValue("Imported"), other.Imported))
 								return false;
 							break;
 						case "Location":
 							// Location is not recorded through AddPersistenceValue in this class,
 							// so this case depends on what the base class stores under that name.
-							if (!GetPersistenceValue("Location").Equals(other.Location))
+							if (!object.Equals(GetPersistenceValue("Location"), other.Location))
 								return false;
 							break;
 						case "LocationCode":
-							if (!GetPersistenceValue("LocationCode").Equals(other.LocationCode))
+							if (!object.Equals(GetPersistenceValue("LocationCode"), other.LocationCode))
 								return false;
 							break;
 						case "LocationNorm":
-							if (!GetPersistenceValue("LocationNorm").Equals(other.LocationNorm))
+							if (!object.Equals(GetPersistenceValue("LocationNorm"), other.LocationNorm))
 								return false;
 							break;
 						case "LocationVersion":
-							if (!GetPersistenceValue("LocationVersion").Equals(other.LocationVersion))
+							if (!object.Equals(GetPersistenceValue("LocationVersion"), other.LocationVersion))
 								return false;
 							break;
 						case "LotsAssociatedToSMEs":
-							if (!GetPersistenceValue("LotsAssociatedToSMEs").Equals(other.LotsAssociatedToSMEs))
+							if (!object.Equals(GetPersistenceValue("LotsAssociatedToSMEs"), other.LotsAssociatedToSMEs))
 								return false;
 							break;
 						case "OperationName":
-							if (!GetPersistenceValue("OperationName").Equals(other.OperationName))
+							if (!object.Equals(GetPersistenceValue("OperationName"), other.OperationName))
 								return false;
 							break;
 						case "OperationReference":
-							if (!GetPersistenceValue("OperationReference").Equals(other.OperationReference))
+							if (!object.Equals(GetPersistenceValue("OperationReference"), other.OperationReference))
 								return false;
 							break;
 						case "PPCName":
-							if (!GetPersistenceValue("PPCName").Equals(other.PPCName))
+							if (!object.Equals(GetPersistenceValue("PPCName"), other.PPCName))
 								return false;
 							break;
 						case "PPCUniqueName":
-							if (!GetPersistenceValue("PPCUniqueName").Equals(other.PPCUniqueName))
+							if (!object.Equals(GetPersistenceValue("PPCUniqueName"), other.PPCUniqueName))
 								return false;
 							break;
 						case "SeleccionAbreviadaAcuerdoMarco":
-							if (!GetPersistenceValue("SeleccionAbreviadaAcuerdoMarco").Equals(other.SeleccionAbreviadaAcuerdoMarco))
+							if (!object.Equals(GetPersistenceValue("SeleccionAbreviadaAcuerdoMarco"), other.SeleccionAbreviadaAcuerdoMarco))
 								return false;
 							break;
 						case "SubProcedureTypeCode":
-							if (!GetPersistenceValue("SubProcedureTypeCode").Equals(other.SubProcedureTypeCode))
+							if (!object.Equals(GetPersistenceValue("SubProcedureTypeCode"), other.SubProcedureTypeCode))
 								return false;
 							break;
 						case "TenderAssociatedToSMEs":
-							if (!GetPersistenceValue("TenderAssociatedToSMEs").Equals(other.TenderAssociatedToSMEs))
+							if (!object.Equals(GetPersistenceValue("TenderAssociatedToSMEs"), other.TenderAssociatedToSMEs))
 								return false;
 							break;
 						case "Type":
-							if (!GetPersistenceValue("Type").Equals(other.Type))
+							if (!object.Equals(GetPersistenceValue("Type"), other.Type))
 								return false;
 							break;
 						// Dirty properties without a case here, such as the catalogue id and the
 						// parent ids, are not checked and never block a merge.
 						case "UniqueIdentifier":
-							if (!GetPersistenceValue("UniqueIdentifier").Equals(other.UniqueIdentifier))
+							if (!object.Equals(GetPersistenceValue("UniqueIdentifier"), other.UniqueIdentifier))
 								return false;
 							break;
 					}

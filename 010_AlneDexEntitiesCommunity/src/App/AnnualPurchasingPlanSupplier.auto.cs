@@ -3984,223 +3984,223 @@ namespace AlneDex.Entities.Community.App
                     {
 						
 						case "APPCreateAuthor":
-							if (!GetPersistenceValue("APPCreateAuthor").Equals(change.APPCreateAuthor))
+							if (!object.Equals(GetPersistenceValue("APPCreateAuthor"), change.APPCreateAuthor))
 								return false;
 							break;
 							
 						
 						case "APPCreateAuthorName":
-							if (!GetPersistenceValue("APPCreateAuthorName").Equals(change.APPCreateAuthorName))
+							if (!object.Equals(GetPersistenceValue("APPCreateAuthorName"), change.APPCreateAuthorName))
 								return false;
 							break;
 							
 						
 						case "APPCreateCompanyCode":
-							if (!GetPersistenceValue("APPCreateCompanyCode").Equals(change.APPCreateCompanyCode))
+							if (!object.Equals(GetPersistenceValue("APPCreateCompanyCode"), change.APPCreateCompanyCode))
 								return false;
 							break;
 							
 						
 						case "APPCreateDate":
-							if (!GetPersistenceValue("APPCreateDate").Equals(change.APPCreateDate))
+							if (!object.Equals(GetPersistenceValue("APPCreateDate"), change.APPCreateDate))
 								return false;
 							break;
 							
 						
 						case "APPLastModifyAuthor":
-							if (!GetPersistenceValue("APPLastModifyAuthor").Equals(change.APPLastModifyAuthor))
+							if (!object.Equals(GetPersistenceValue("APPLastModifyAuthor"), change.APPLastModifyAuthor))
 								return false;
 							break;
 							
 						
 						case "APPLastModifyCompanyCode":
-							if (!GetPersistenceValue("APPLastModifyCompanyCode").Equals(change.APPLastModifyCompanyCode))
+							if (!object.Equals(GetPersistenceValue("APPLastModifyCompanyCode"), change.APPLastModifyCompanyCode))
 								return false;
 							break;
 							
 						
 						case "APPLastModifyDate":
-							if (!GetPersistenceValue("APPLastModifyDate").Equals(change.APPLastModifyDate))
+							if (!object.Equals(GetPersistenceValue("APPLastModifyDate"), change.APPLastModifyDate))
 								return false;
 							break;
 							
 						
 						case "APPPeriod":
-							if (!GetPersistenceValue("APPPeriod").Equals(change.APPPeriod))
+							if (!object.Equals(GetPersistenceValue("APPPeriod"), change.APPPeriod))
 								return false;
 							break;
 							
 						
 						case "APPQuarter":
-							if (!GetPersistenceValue("APPQuarter").Equals(change.APPQuarter))
+							if (!object.Equals(GetPersistenceValue("APPQuarter"), change.APPQuarter))
 								return false;
 							break;
 							
 						
 						case "APPSemester":
-							if (!GetPersistenceValue("APPSemester").Equals(change.APPSemester))
+							if (!object.Equals(GetPersistenceValue("APPSemester"), change.APPSemester))
 								return false;
 							break;
 							
 						
 						case "APPVersionNumber":
-							if (!GetPersistenceValue("APPVersionNumber").Equals(change.APPVersionNumber))
+							if (!object.Equals(GetPersistenceValue("APPVersionNumber"), change.APPVersionNumber))
 								return false;
 							break;
 							
 						
 						case "AcquisitionsFileId":
-							if (!GetPersistenceValue("AcquisitionsFileId").Equals(change.AcquisitionsFileId))
+							if (!object.Equals(GetPersistenceValue("AcquisitionsFileId"), change.AcquisitionsFileId))
 								return false;
 							break;
 							
 						
 						case "BaseState":
-							if (!GetPersistenceValue("BaseState").Equals(change.BaseState))
+							if (!object.Equals(GetPersistenceValue("BaseState"), change.BaseState))
 								return false;
 							break;
 							
 						
 						case "BudgetGlobalValue":
-							if (!GetPersistenceValue("BudgetGlobalValue").Equals(change.BudgetGlobalValue))
+							if (!object.Equals(GetPersistenceValue("BudgetGlobalValue"), change.BudgetGlobalValue))
 								return false;
 							break;
 							
 						
 						case "BudgetMenorQuantia":
-							if (!GetPersistenceValue("BudgetMenorQuantia").Equals(change.BudgetMenorQuantia))
+							if (!object.Equals(GetPersistenceValue("BudgetMenorQuantia"), change.BudgetMenorQuantia))
 								return false;
 							break;
 							
 						
 						case "BudgetMinimaQuantia":
-							if (!GetPersistenceValue("BudgetMinimaQuantia").Equals(change.BudgetMinimaQuantia))
+							if (!object.Equals(GetPersistenceValue("BudgetMinimaQuantia"), change.BudgetMinimaQuantia))
 								return false;
 							break;
 							
 						
 						case "CatNorm":
-							if (!GetPersistenceValue("CatNorm").Equals(change.CatNorm))
+							if (!object.Equals(GetPersistenceValue("CatNorm"), change.CatNorm))
 								return false;
 							break;
 							
 						
 						case "ContactEmail":
-							if (!GetPersistenceValue("ContactEmail").Equals(change.ContactEmail))
+							if (!object.Equals(GetPersistenceValue("ContactEmail"), change.ContactEmail))
 								return false;
 							break;
 							
 						
 						case "ContactName":
-							if (!GetPersistenceValue("ContactName").Equals(change.ContactName))
+							if (!object.Equals(GetPersistenceValue("ContactName"), change.ContactName))
 								return false;
 							break;
 							
 						
 						case "ContactPhone":
-							if (!GetPersistenceValue("ContactPhone").Equals(change.ContactPhone))
+							if (!object.Equals(GetPersistenceValue("ContactPhone"), change.ContactPhone))
 								return false;
 							break;
 							
 						
 						case "CurrencyCode":
-							if (!GetPersistenceValue("CurrencyCode").Equals(change.CurrencyCode))
+							if (!object.Equals(GetPersistenceValue("CurrencyCode"), change.CurrencyCode))
 								return false;
 							break;
 							
 						
 						case "CurrentCulture":
-							if (!GetPersistenceValue("CurrentCulture").Equals(change.CurrentCulture))
+							if (!object.Equals(GetPersistenceValue("CurrentCulture"), change.CurrentCulture))
 								return false;
 							break;
 							
 						
 						case "DecimalPlaces":
-							if (!GetPersistenceValue("DecimalPlaces").Equals(change.DecimalPlaces))
+							if (!object.Equals(GetPersistenceValue("DecimalPlaces"), change.DecimalPlaces))
 								return false;
 							break;
 							
 						
 						case "DocumentDateTime":
-							if (!GetPersistenceValue("DocumentDateTime").Equals(change.DocumentDateTime))
+							if (!object.Equals(GetPersistenceValue("DocumentDateTime"), change.DocumentDateTime))
 								return false;
 							break;
 							
 						
 						case "MissionVision":
-							if (!GetPersistenceValue("MissionVision").Equals(change.MissionVision))
+							if (!object.Equals(GetPersistenceValue("MissionVision"), change.MissionVision))
 								return false;
 							break;
 							
 						
 						case "NeedsFileId":
-							if (!GetPersistenceValue("NeedsFileId").Equals(change.NeedsFileId))
+							if (!object.Equals(GetPersistenceValue("NeedsFileId"), change.NeedsFileId))
 								return false;
 							break;
 							
 						
 						case "PPI":
-							if (!GetPersistenceValue("PPI").Equals(change.PPI))
+							if (!object.Equals(GetPersistenceValue("PPI"), change.PPI))
 								return false;
 							break;
 							
 						
 						case "PeriodLabel":
-							if (!GetPersistenceValue("PeriodLabel").Equals(change.PeriodLabel))
+							if (!object.Equals(GetPersistenceValue("PeriodLabel"), change.PeriodLabel))
 								return false;
 							break;
 							
 						
 						case "ProfileDocUniqueName":
-							if (!GetPersistenceValue("ProfileDocUniqueName").Equals(change.ProfileDocUniqueName))
+							if (!object.Equals(GetPersistenceValue("ProfileDocUniqueName"), change.ProfileDocUniqueName))
 								return false;
 							break;
 							
 						
 						case "PublishingDate":
-							if (!GetPersistenceValue("PublishingDate").Equals(change.PublishingDate))
+							if (!object.Equals(GetPersistenceValue("PublishingDate"), change.PublishingDate))
 								return false;
 							break;
 							
 						
 						case "Reference":
-							if (!GetPersistenceValue("Reference").Equals(change.Reference))
+							if (!object.Equals(GetPersistenceValue("Reference"), change.Reference))
 								return false;
 							break;
 							
 						
 						case "SerialNumber":
-							if (!GetPersistenceValue("SerialNumber").Equals(change.SerialNumber))
+							if (!object.Equals(GetPersistenceValue("SerialNumber"), change.SerialNumber))
 								return false;
 							break;
 							
 						
 						case "State":
-							if (!GetPersistenceValue("State").Equals(change.State))
+							if (!object.Equals(GetPersistenceValue("State"), change.State))
 								return false;
 							break;
 							
 						
 						case "StateLabel":
-							if (!GetPersistenceValue("StateLabel").Equals(change.StateLabel))
+							if (!object.Equals(GetPersistenceValue("StateLabel"), change.StateLabel))
 								return false;
 							break;
 							
 						
 						case "StrategicPerspective":
-							if (!GetPersistenceValue("StrategicPerspective").Equals(change.StrategicPerspective))
+							if (!object.Equals(GetPersistenceValue("StrategicPerspective"), change.StrategicPerspective))
 								return false;
 							break;
 							
 						
 						case "UniqueIdentifier":
-							if (!GetPersistenceValue("UniqueIdentifier").Equals(change.UniqueIdentifier))
+							if (!object.Equals(GetPersistenceValue("UniqueIdentifier"), change.UniqueIdentifier))
 								return false;
 							break;
 							
 						
 						case "Year":
-							if (!GetPersistenceValue("Year").Equals(change.Year))
+							if (!object.Equals(GetPersistenceValue("Year"), change.Year))
 								return false;
 							break;
                         

@@ -676,23 +676,23 @@ namespace AlneDex.Entities.Community.App
                     switch (propertyName)
                     {
                         case "NoticeCanceled":
-                        if (!base.GetPersistenceValue("NoticeCanceled").Equals(entityFromDb.NoticeCanceled))
+                        if (!object.Equals(base.GetPersistenceValue("NoticeCanceled"), entityFromDb.NoticeCanceled))
                             returnValue = false;
                         break;
                         case "NoticeId":
-                        if (!base.GetPersistenceValue("NoticeId").Equals(entityFromDb.NoticeId))
+                        if (!object.Equals(base.GetPersistenceValue("NoticeId"), entityFromDb.NoticeId))
                             returnValue = false;
                         break;
                         case "NoticePPI":
-                        if (!base.GetPersistenceValue("NoticePPI").Equals(entityFromDb.NoticePPI))
+                        if (!object.Equals(base.GetPersistenceValue("NoticePPI"), entityFromDb.NoticePPI))
                             returnValue = false;
                         break;
                         case "NoticeReference":
-                        if (!base.GetPersistenceValue("NoticeReference").Equals(entityFromDb.NoticeReference))
+                        if (!object.Equals(base.GetPersistenceValue("NoticeReference"), entityFromDb.NoticeReference))
                             returnValue = false;
                         break;
                         case "NoticeUniqueIdentifier":
-                        if (!base.GetPersistenceValue("NoticeUniqueIdentifier").Equals(entityFromDb.NoticeUniqueIdentifier))
+                        if (!object.Equals(base.GetPersistenceValue("NoticeUniqueIdentifier"), entityFromDb.NoticeUniqueIdentifier))
                             returnValue = false;
                         break;
                     }

@@ -820,14 +820,14 @@ namespace AlneDex.Entities.Community.Applications
 	        {
 			  case "ApplicationName":
 			  	// if original persistence value is different than value we think we base on
-			  	if(!this.GetPersistenceValue("ApplicationName").Equals(entityCasted.ApplicationName))
+			  	if(!object.Equals(this.GetPersistenceValue("ApplicationName"), entityCasted.ApplicationName))
 			  	{
 			  		return false;
 			  	}
 			  	break;
 			  case "BaseAddress":
 			  	// if original persistence value is different than value we think we base on
-			  	if(!this.GetPersistenceValue("BaseAddress").Equals(entityCasted.BaseAddress))
+			  	if(!object.Equals(this.GetPersistenceValue("BaseAddress"), entityCasted.BaseAddress))
 			  	{
 			  		return false;
 			  	}

@@ -566,15 +566,15 @@ namespace AlneDex.Entities.Community.BiSupport
 					switch ( propInsideDirty )
 					{
 						case "Month":
-							if ( !GetPersistenceValue("Month").Equals(newVersion.Month) )
+							if ( !object.Equals(GetPersistenceValue("Month"), newVersion.Month) )
 								return false;
 							break;
 						case "Ponderation":
-							if ( !GetPersistenceValue("Ponderation").Equals(newVersion.Ponderation) )
+							if ( !object.Equals(GetPersistenceValue("Ponderation"), newVersion.Ponderation) )
 								return false;
 							break;
 						case "Year":
-							if ( !GetPersistenceValue("Year").Equals(newVersion.Year) )
+							if ( !object.Equals(GetPersistenceValue("Year"), newVersion.Year) )
 								return false;
 							break;
 						default:

@@ -724,31 +724,31 @@ namespace AlneDex.Entities.Community.BiSupport
 									// GetPersistenceValue returns the boxed original, so Equals
 									// here compares values of the same type. For example, a
 									// decimal 5.0 compares equal to a decimal 5.00.
-									if (!GetPersistenceValue("ExternalValue").Equals(_entity.ExternalValue))
+									if (!object.Equals(GetPersistenceValue("ExternalValue"), _entity.ExternalValue))
         								return false;
 								}
 								break;
     						case "InternalValue":
 								{
-									if (!GetPersistenceValue("InternalValue").Equals(_entity.InternalValue))
+									if (!object.Equals(GetPersistenceValue("InternalValue"), _entity.InternalValue))
         								return false;
 								}
 								break;
     						case "ObjectiveType":
 								{
-									if (!GetPersistenceValue("ObjectiveType").Equals(_entity.ObjectiveType))
+									if (!object.Equals(GetPersistenceValue("ObjectiveType"), _entity.ObjectiveType))
         								return false;
 								}
 								break;
     						case "WeightInTotalScore":
 								{
-									if (!GetPersistenceValue("WeightInTotalScore").Equals(_entity.WeightInTotalScore))
+									if (!object.Equals(GetPersistenceValue("WeightInTotalScore"), _entity.WeightInTotalScore))
         								return false;
 								}
 								break;
     						case "Year":
 								{
-									if (!GetPersistenceValue("Year").Equals(_entity.Year))
+									if (!object.Equals(GetPersistenceValue("Year"), _entity.Year))
         								return false;
 								}
 								break;

@@ -561,10 +561,10 @@ namespace AlneDex.Entities.Community.BiSupport
                     switch (dirtyProperty)
                     {
                         case "CompanySupplier" :
-                        if (!this.GetPersistenceValue("CompanySupplier").Equals(po.CompanySupplier)) return false; 
+                        if (!object.Equals(this.GetPersistenceValue("CompanySupplier"), po.CompanySupplier)) return false; 
                         break; 
                         case "CompanyUsualClient" :
-                        if (!this.GetPersistenceValue("CompanyUsualClient").Equals(po.CompanyUsualClient)) return false; 
+                        if (!object.Equals(this.GetPersistenceValue("CompanyUsualClient"), po.CompanyUsualClient)) return false; 
                         break; 
                     }
                 }

@@ -276,13 +276,13 @@ namespace AlneDex.Entities.Community.BiSupport {
                 foreach (var dirtyProperty in DirtyProperties) {
                     switch (dirtyProperty) {
 						 case "CompanyBuyer":
-                        if ( !GetPersistenceValue("CompanyBuyer").Equals(other.CompanyBuyer))
+                        if ( !object.Equals(GetPersistenceValue("CompanyBuyer"), other.CompanyBuyer))
                         {
                             return false;
                         };
                         break;
 						 case "CompanyUsualSupplier":
-                        if ( !GetPersistenceValue("CompanyUsualSupplier").Equals(other.CompanyUsualSupplier))
+                        if ( !object.Equals(GetPersistenceValue("CompanyUsualSupplier"), other.CompanyUsualSupplier))
                         {
                             return false;
                         };

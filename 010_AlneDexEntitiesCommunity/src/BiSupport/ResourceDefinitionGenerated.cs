@@ -755,19 +755,19 @@ namespace AlneDex.Entities.Community.BiSupport
 					switch (property)
 					{
 						case "IsActive":
-							if (!base.GetPersistenceValue("IsActive").Equals(asDerived.IsActive)) return false;
+							if (!object.Equals(base.GetPersistenceValue("IsActive"), asDerived.IsActive)) return false;
 							break;
 						case "IsBuyer":
-							if (!base.GetPersistenceValue("IsBuyer").Equals(asDerived.IsBuyer)) return false;
+							if (!object.Equals(base.GetPersistenceValue("IsBuyer"), asDerived.IsBuyer)) return false;
 							break;
 						case "IsPrivateService":
-							if (!base.GetPersistenceValue("IsPrivateService").Equals(asDerived.IsPrivateService)) return false;
+							if (!object.Equals(base.GetPersistenceValue("IsPrivateService"), asDerived.IsPrivateService)) return false;
 							break;
 						case "IsPublicService":
-							if (!base.GetPersistenceValue("IsPublicService").Equals(asDerived.IsPublicService)) return false;
+							if (!object.Equals(base.GetPersistenceValue("IsPublicService"), asDerived.IsPublicService)) return false;
 							break;
 						case "IsSupplier":
-							if (!base.GetPersistenceValue("IsSupplier").Equals(asDerived.IsSupplier)) return false;
+							if (!object.Equals(base.GetPersistenceValue("IsSupplier"), asDerived.IsSupplier)) return false;
 							break;
 						case "ResourceName":
 							if (!object.Equals(base.GetPersistenceValue("ResourceName"), asDerived.ResourceName)) return false;

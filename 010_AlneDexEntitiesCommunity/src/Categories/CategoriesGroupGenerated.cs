@@ -754,21 +754,21 @@ if (Name != null) {
                         switch (dirtyProperty)
                         {
 	                        case "ActivationState":
-	                            if (!GetPersistenceValue("ActivationState").Equals(iEntity.ActivationState))
+	                            if (!object.Equals(GetPersistenceValue("ActivationState"), iEntity.ActivationState))
 	                            {
 	                                return false;
 	                            }
 	                            break;
 	
 	                        case "Active":
-	                            if (!GetPersistenceValue("Active").Equals(iEntity.Active))
+	                            if (!object.Equals(GetPersistenceValue("Active"), iEntity.Active))
 	                            {
 	                                return false;
 	                            }
 	                            break;
 
                              case "Name":
-                                if (!GetPersistenceValue("Name").Equals(iEntity.Name))
+                                if (!object.Equals(GetPersistenceValue("Name"), iEntity.Name))
                                 {
                                     return false;
                                 }

@@ -691,15 +691,15 @@ public bool Equals(CategorizationSystem other, BaseEntityComparisonOptionsCollec
                     switch (property)
                     {
                         case "ActivationState":
-                            if (!GetPersistenceValue("ActivationState").Equals(newCategorizationSystem.ActivationState))
+                            if (!object.Equals(GetPersistenceValue("ActivationState"), newCategorizationSystem.ActivationState))
                                 return false;
                             break;
                         case "Selectable":
-                            if (!GetPersistenceValue("Selectable").Equals(newCategorizationSystem.Selectable))
+                            if (!object.Equals(GetPersistenceValue("Selectable"), newCategorizationSystem.Selectable))
                                 return false;
                             break;
                         case "UniqueName":
-                            if (!GetPersistenceValue("UniqueName").Equals(newCategorizationSystem.UniqueName))
+                            if (!object.Equals(GetPersistenceValue("UniqueName"), newCategorizationSystem.UniqueName))
                                 return false;
                             break;
                         default:

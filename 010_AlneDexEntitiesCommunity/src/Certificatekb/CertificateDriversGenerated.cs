@@ -929,7 +929,7 @@ namespace AlneDex.Entities.Community.Certificatekb
                             }
                             break;
                         case "ManualPassword":
-                            if (!GetPersistenceValue("ManualPassword").Equals(persisted.ManualPassword))
+                            if (!object.Equals(GetPersistenceValue("ManualPassword"), persisted.ManualPassword))
                             {
                                 return false;
                             }
@@ -941,13 +941,13 @@ namespace AlneDex.Entities.Community.Certificatekb
                             }
                             break;
                         case "OperatingSystem":
-                            if (!GetPersistenceValue("OperatingSystem").Equals(persisted.OperatingSystem))
+                            if (!object.Equals(GetPersistenceValue("OperatingSystem"), persisted.OperatingSystem))
                             {
                                 return false;
                             }
                             break;
                         case "UsePkcsEleven":
-                            if (!GetPersistenceValue("UsePkcsEleven").Equals(persisted.UsePkcsEleven))
+                            if (!object.Equals(GetPersistenceValue("UsePkcsEleven"), persisted.UsePkcsEleven))
                             {
                                 return false;
                             }

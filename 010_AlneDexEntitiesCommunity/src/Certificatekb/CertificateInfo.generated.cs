@@ -691,25 +691,25 @@ namespace AlneDex.Entities.Community.Certificatekb
 					switch (property)
 					{
 						case "Code":
-							if (!GetPersistenceValue("Code").Equals(t.Code))
+							if (!object.Equals(GetPersistenceValue("Code"), t.Code))
 							{
 								return false;
 							}
 							break;
 						case "Issuer":
-							if (!GetPersistenceValue("Issuer").Equals(t.Issuer))
+							if (!object.Equals(GetPersistenceValue("Issuer"), t.Issuer))
 							{
 								return false;
 							}
 							break;
 						case "ParentIssuerList":
-							if (!GetPersistenceValue("ParentIssuerList").Equals(t.ParentIssuerList))
+							if (!object.Equals(GetPersistenceValue("ParentIssuerList"), t.ParentIssuerList))
 							{
 								return false;
 							}
 							break;
 						case "Subject":
-							if (!GetPersistenceValue("Subject").Equals(t.Subject))
+							if (!object.Equals(GetPersistenceValue("Subject"), t.Subject))
 							{
 								return false;
 							}

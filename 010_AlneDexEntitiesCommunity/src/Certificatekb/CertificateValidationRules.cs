@@ -853,27 +853,27 @@ namespace AlneDex.Entities.Community.Certificatekb
           switch( s )
           {
             case "Code":
-              if( !GetPersistenceValue( "Code" ).Equals( certificatevalidationrulesToCompare.Code ) )
+              if( !object.Equals( GetPersistenceValue( "Code" ), certificatevalidationrulesToCompare.Code ) )
                 return false;
               break;
             case "ExpressionRule":
-              if( !GetPersistenceValue( "ExpressionRule" ).Equals( certificatevalidationrulesToCompare.ExpressionRule ) )
+              if( !object.Equals( GetPersistenceValue( "ExpressionRule" ), certificatevalidationrulesToCompare.ExpressionRule ) )
                 return false;
               break;
             case "ExpressionRuleToGet":
-              if( !GetPersistenceValue( "ExpressionRuleToGet" ).Equals( certificatevalidationrulesToCompare.ExpressionRuleToGet ) )
+              if( !object.Equals( GetPersistenceValue( "ExpressionRuleToGet" ), certificatevalidationrulesToCompare.ExpressionRuleToGet ) )
                 return false;
               break;
             case "ExpressionRuleToGetGroup":
-              if( !GetPersistenceValue( "ExpressionRuleToGetGroup" ).Equals( certificatevalidationrulesToCompare.ExpressionRuleToGetGroup ) )
+              if( !object.Equals( GetPersistenceValue( "ExpressionRuleToGetGroup" ), certificatevalidationrulesToCompare.ExpressionRuleToGetGroup ) )
                 return false;
               break;
             case "ExpressionValidate":
-              if( !GetPersistenceValue( "ExpressionValidate" ).Equals( certificatevalidationrulesToCompare.ExpressionValidate ) )
+              if( !object.Equals( GetPersistenceValue( "ExpressionValidate" ), certificatevalidationrulesToCompare.ExpressionValidate ) )
                 return false;
               break;
             case "Name":
-              if( !GetPersistenceValue( "Name" ).Equals( certificatevalidationrulesToCompare.Name ) )
+              if( !object.Equals( GetPersistenceValue( "Name" ), certificatevalidationrulesToCompare.Name ) )
                 return false;
               break;
           }

@@ -1282,38 +1282,36 @@ namespace AlneDex.Entities.Community.Certificatekb
 					switch (s)
 					{
 						case "ActionDescription":
-							// GetPersistenceValue returns the stored old value; if that old value
-							// was null, calling Equals on it throws NullReferenceException instead
-							// of returning false.
-							if (!this.GetPersistenceValue("ActionDescription").Equals(otherEntity.ActionDescription))
+							// GetPersistenceValue returns the stored old value, which may be null.
+							if (!object.Equals(this.GetPersistenceValue("ActionDescription"), otherEntity.ActionDescription))
 								return false;
 							break;
 						case "ActionType":
-							if (!this.GetPersistenceValue("ActionType").Equals(otherEntity.ActionType))
+							if (!object.Equals(this.GetPersistenceValue("ActionType"), otherEntity.ActionType))
 								return false;
 							break;
 						case "DocumentReference":
-							if (!this.GetPersistenceValue("DocumentReference").Equals(otherEntity.DocumentReference))
+							if (!object.Equals(this.GetPersistenceValue("DocumentReference"), otherEntity.DocumentReference))
 								return false;
 							break;
 						case "DocumentType":
-							if (!this.GetPersistenceValue("DocumentType").Equals(otherEntity.DocumentType))
+							if (!object.Equals(this.GetPersistenceValue("DocumentType"), otherEntity.DocumentType))
 								return false;
 							break;
 						case "DocumentUniqueIdentifier":
-							if (!this.GetPersistenceValue("DocumentUniqueIdentifier").Equals(otherEntity.DocumentUniqueIdentifier))
+							if (!object.Equals(this.GetPersistenceValue("DocumentUniqueIdentifier"), otherEntity.DocumentUniqueIdentifier))
 								return false;
 							break;
 						case "LogDate":
-							if (!this.GetPersistenceValue("LogDate").Equals(otherEntity.LogDate))
+							if (!object.Equals(this.GetPersistenceValue("LogDate"), otherEntity.LogDate))
 								return false;
 							break;
 						case "UserCode":
-							if (!this.GetPersistenceValue("UserCode").Equals(otherEntity.UserCode))
+							if (!object.Equals(this.GetPersistenceValue("UserCode"), otherEntity.UserCode))
 								return false;
 							break;
 						case "UserDisplayName":
-							if (!this.GetPersistenceValue("UserDisplayName").Equals(otherEntity.UserDisplayName))
+							if (!object.Equals(this.GetPersistenceValue("UserDisplayName"), otherEntity.UserDisplayName))
 								return false;
 							break;
 					}

@@ -4041,187 +4041,187 @@ namespace AlneDex.Entities.Community.Certificatekb
 		        switch (inDirtProperty)
 		        {
                     case "ActivationState":
-						if(!GetPersistenceValue("ActivationState").Equals(inEntity.ActivationState))
+						if(!object.Equals(GetPersistenceValue("ActivationState"), inEntity.ActivationState))
 						{
 							return false;
 						}
 					    break;
                     case "AllowOther":
-						if(!GetPersistenceValue("AllowOther").Equals(inEntity.AllowOther))
+						if(!object.Equals(GetPersistenceValue("AllowOther"), inEntity.AllowOther))
 						{
 							return false;
 						}
 					    break;
                     case "AuthenticateUser":
-						if(!GetPersistenceValue("AuthenticateUser").Equals(inEntity.AuthenticateUser))
+						if(!object.Equals(GetPersistenceValue("AuthenticateUser"), inEntity.AuthenticateUser))
 						{
 							return false;
 						}
 					    break;
                     case "CRLAddress":
-						if(!GetPersistenceValue("CRLAddress").Equals(inEntity.CRLAddress))
+						if(!object.Equals(GetPersistenceValue("CRLAddress"), inEntity.CRLAddress))
 						{
 							return false;
 						}
 					    break;
                     case "CRLSigning":
-						if(!GetPersistenceValue("CRLSigning").Equals(inEntity.CRLSigning))
+						if(!object.Equals(GetPersistenceValue("CRLSigning"), inEntity.CRLSigning))
 						{
 							return false;
 						}
 					    break;
                     case "CertificateSigning":
-						if(!GetPersistenceValue("CertificateSigning").Equals(inEntity.CertificateSigning))
+						if(!object.Equals(GetPersistenceValue("CertificateSigning"), inEntity.CertificateSigning))
 						{
 							return false;
 						}
 					    break;
                     case "CertificateType":
-						if(!GetPersistenceValue("CertificateType").Equals(inEntity.CertificateType))
+						if(!object.Equals(GetPersistenceValue("CertificateType"), inEntity.CertificateType))
 						{
 							return false;
 						}
 					    break;
                     case "ClientAuthentication":
-						if(!GetPersistenceValue("ClientAuthentication").Equals(inEntity.ClientAuthentication))
+						if(!object.Equals(GetPersistenceValue("ClientAuthentication"), inEntity.ClientAuthentication))
 						{
 							return false;
 						}
 					    break;
                     case "CodeSigning":
-						if(!GetPersistenceValue("CodeSigning").Equals(inEntity.CodeSigning))
+						if(!object.Equals(GetPersistenceValue("CodeSigning"), inEntity.CodeSigning))
 						{
 							return false;
 						}
 					    break;
                     case "DataEncryption":
-						if(!GetPersistenceValue("DataEncryption").Equals(inEntity.DataEncryption))
+						if(!object.Equals(GetPersistenceValue("DataEncryption"), inEntity.DataEncryption))
 						{
 							return false;
 						}
 					    break;
                     case "DigitalSignature":
-						if(!GetPersistenceValue("DigitalSignature").Equals(inEntity.DigitalSignature))
+						if(!object.Equals(GetPersistenceValue("DigitalSignature"), inEntity.DigitalSignature))
 						{
 							return false;
 						}
 					    break;
                     case "DocumentSigning":
-						if(!GetPersistenceValue("DocumentSigning").Equals(inEntity.DocumentSigning))
+						if(!object.Equals(GetPersistenceValue("DocumentSigning"), inEntity.DocumentSigning))
 						{
 							return false;
 						}
 					    break;
                     case "KeyAgreement":
-						if(!GetPersistenceValue("KeyAgreement").Equals(inEntity.KeyAgreement))
+						if(!object.Equals(GetPersistenceValue("KeyAgreement"), inEntity.KeyAgreement))
 						{
 							return false;
 						}
 					    break;
                     case "KeyEncipherment":
-						if(!GetPersistenceValue("KeyEncipherment").Equals(inEntity.KeyEncipherment))
+						if(!object.Equals(GetPersistenceValue("KeyEncipherment"), inEntity.KeyEncipherment))
 						{
 							return false;
 						}
 					    break;
                     case "LoginWithCertificateWithoutProperValidation":
-						if(!GetPersistenceValue("LoginWithCertificateWithoutProperValidation").Equals(inEntity.LoginWithCertificateWithoutProperValidation))
+						if(!object.Equals(GetPersistenceValue("LoginWithCertificateWithoutProperValidation"), inEntity.LoginWithCertificateWithoutProperValidation))
 						{
 							return false;
 						}
 					    break;
                     case "Name":
-						if(!GetPersistenceValue("Name").Equals(inEntity.Name))
+						if(!object.Equals(GetPersistenceValue("Name"), inEntity.Name))
 						{
 							return false;
 						}
 					    break;
                     case "NonRepudiation":
-						if(!GetPersistenceValue("NonRepudiation").Equals(inEntity.NonRepudiation))
+						if(!object.Equals(GetPersistenceValue("NonRepudiation"), inEntity.NonRepudiation))
 						{
 							return false;
 						}
 					    break;
                     case "OCSPLocation":
-						if(!GetPersistenceValue("OCSPLocation").Equals(inEntity.OCSPLocation))
+						if(!object.Equals(GetPersistenceValue("OCSPLocation"), inEntity.OCSPLocation))
 						{
 							return false;
 						}
 					    break;
                     case "OffLineCRLSigning":
-						if(!GetPersistenceValue("OffLineCRLSigning").Equals(inEntity.OffLineCRLSigning))
+						if(!object.Equals(GetPersistenceValue("OffLineCRLSigning"), inEntity.OffLineCRLSigning))
 						{
 							return false;
 						}
 					    break;
                     case "OtherValidationMessage":
-						if(!GetPersistenceValue("OtherValidationMessage").Equals(inEntity.OtherValidationMessage))
+						if(!object.Equals(GetPersistenceValue("OtherValidationMessage"), inEntity.OtherValidationMessage))
 						{
 							return false;
 						}
 					    break;
                     case "Reference":
-						if(!GetPersistenceValue("Reference").Equals(inEntity.Reference))
+						if(!object.Equals(GetPersistenceValue("Reference"), inEntity.Reference))
 						{
 							return false;
 						}
 					    break;
                     case "RegisterCompany":
-						if(!GetPersistenceValue("RegisterCompany").Equals(inEntity.RegisterCompany))
+						if(!object.Equals(GetPersistenceValue("RegisterCompany"), inEntity.RegisterCompany))
 						{
 							return false;
 						}
 					    break;
                     case "RegisterUser":
-						if(!GetPersistenceValue("RegisterUser").Equals(inEntity.RegisterUser))
+						if(!object.Equals(GetPersistenceValue("RegisterUser"), inEntity.RegisterUser))
 						{
 							return false;
 						}
 					    break;
                     case "RequiresPassword":
-						if(!GetPersistenceValue("RequiresPassword").Equals(inEntity.RequiresPassword))
+						if(!object.Equals(GetPersistenceValue("RequiresPassword"), inEntity.RequiresPassword))
 						{
 							return false;
 						}
 					    break;
                     case "SecureEmail":
-						if(!GetPersistenceValue("SecureEmail").Equals(inEntity.SecureEmail))
+						if(!object.Equals(GetPersistenceValue("SecureEmail"), inEntity.SecureEmail))
 						{
 							return false;
 						}
 					    break;
                     case "ServerAuthentication":
-						if(!GetPersistenceValue("ServerAuthentication").Equals(inEntity.ServerAuthentication))
+						if(!object.Equals(GetPersistenceValue("ServerAuthentication"), inEntity.ServerAuthentication))
 						{
 							return false;
 						}
 					    break;
                     case "SignDocuments":
-						if(!GetPersistenceValue("SignDocuments").Equals(inEntity.SignDocuments))
+						if(!object.Equals(GetPersistenceValue("SignDocuments"), inEntity.SignDocuments))
 						{
 							return false;
 						}
 					    break;
                     case "SignDocumentsWithRepresentation":
-						if(!GetPersistenceValue("SignDocumentsWithRepresentation").Equals(inEntity.SignDocumentsWithRepresentation))
+						if(!object.Equals(GetPersistenceValue("SignDocumentsWithRepresentation"), inEntity.SignDocumentsWithRepresentation))
 						{
 							return false;
 						}
 					    break;
                     case "ValidFrom":
-						if(!GetPersistenceValue("ValidFrom").Equals(inEntity.ValidFrom))
+						if(!object.Equals(GetPersistenceValue("ValidFrom"), inEntity.ValidFrom))
 						{
 							return false;
 						}
 					    break;
                     case "ValidTo":
-						if(!GetPersistenceValue("ValidTo").Equals(inEntity.ValidTo))
+						if(!object.Equals(GetPersistenceValue("ValidTo"), inEntity.ValidTo))
 						{
 							return false;
 						}
 					    break;
                     case "ValidateEntireChain":
-						if(!GetPersistenceValue("ValidateEntireChain").Equals(inEntity.ValidateEntireChain))
+						if(!object.Equals(GetPersistenceValue("ValidateEntireChain"), inEntity.ValidateEntireChain))
 						{
 							return false;
 						}

@@ -629,10 +629,10 @@ namespace AlneDex.Entities.Community.Common
 					switch (key)
 					{
 						case ("Key"):
-							if (!GetPersistenceValue("Key").Equals(branch.Key)) return false;
+							if (!object.Equals(GetPersistenceValue("Key"), branch.Key)) return false;
 							break;
 						case ("Value"):
-							if (!GetPersistenceValue("Value").Equals(branch.Value)) return false;
+							if (!object.Equals(GetPersistenceValue("Value"), branch.Value)) return false;
 							break;
 					}
 				}

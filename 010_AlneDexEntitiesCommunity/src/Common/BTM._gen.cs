@@ -378,19 +378,19 @@ namespace AlneDex.Entities.Community.Common {
     				switch (k) { // FOR EVERY DIRTY PROPERTY WE CHECK THAT ITS PERSISTANCE VALUE IS EQUAL TO THAT OF THE NEW ENTITY - THIS IS THE ORIGINAL VERSION'S ORIGINAL VALUE
     					
     						case "FullName":
-    							if (!GetPersistenceValue("FullName").Equals(newEntity.FullName)) {
+    							if (!object.Equals(GetPersistenceValue("FullName"), newEntity.FullName)) {
     								return false;
     							}
     							break;
     						
     						case "IsBillable":
-    							if (!GetPersistenceValue("IsBillable").Equals(newEntity.IsBillable)) {
+    							if (!object.Equals(GetPersistenceValue("IsBillable"), newEntity.IsBillable)) {
     								return false;
     							}
     							break;
     						
     						case "Name":
-    							if (!GetPersistenceValue("Name").Equals(newEntity.Name)) {
+    							if (!object.Equals(GetPersistenceValue("Name"), newEntity.Name)) {
     								return false;
     							}
     							break;

@@ -641,35 +641,35 @@ namespace AlneDex.Entities.Community.Common {
                     {
                         if (k == "DocumentReference")
                         {
-                            if (!this.GetPersistenceValue("DocumentReference").Equals(modifiedObj.DocumentReference))
+                            if (!object.Equals(this.GetPersistenceValue("DocumentReference"), modifiedObj.DocumentReference))
                             {
                                 return false;
                             }
                         }
                         else if (k == "DocumentType")
                         {
-                            if (!this.GetPersistenceValue("DocumentType").Equals(modifiedObj.DocumentType))
+                            if (!object.Equals(this.GetPersistenceValue("DocumentType"), modifiedObj.DocumentType))
                             {
                                 return false;
                             }
                         }
                         else if (k == "DocumentUID")
                         {
-                            if (!this.GetPersistenceValue("DocumentUID").Equals(modifiedObj.DocumentUID))
+                            if (!object.Equals(this.GetPersistenceValue("DocumentUID"), modifiedObj.DocumentUID))
                             {
                                 return false;
                             }
                         }
                         else if (k == "PrivateKey")
                         {
-                            if (!this.GetPersistenceValue("PrivateKey").Equals(modifiedObj.PrivateKey))
+                            if (!object.Equals(this.GetPersistenceValue("PrivateKey"), modifiedObj.PrivateKey))
                             {
                                 return false;
                             }
                         }
                         else if (k == "PublicKey")
                         {
-                            if (!this.GetPersistenceValue("PublicKey").Equals(modifiedObj.PublicKey))
+                            if (!object.Equals(this.GetPersistenceValue("PublicKey"), modifiedObj.PublicKey))
                             {
                                 return false;
                             }

@@ -3099,127 +3099,127 @@ namespace AlneDex.Entities.Community.Common {
                     switch (propertyName)
                     {
 						case "City":
-						    if (this.GetPersistenceValue("City").Equals(newVersion.City) == false)
+						    if (object.Equals(this.GetPersistenceValue("City"), newVersion.City) == false)
                             {
                                 return false;
                             }
 							break;
 						case "Country":
-						    if (this.GetPersistenceValue("Country").Equals(newVersion.Country) == false)
+						    if (object.Equals(this.GetPersistenceValue("Country"), newVersion.Country) == false)
                             {
                                 return false;
                             }
 							break;
 						case "CountryCode":
-						    if (this.GetPersistenceValue("CountryCode").Equals(newVersion.CountryCode) == false)
+						    if (object.Equals(this.GetPersistenceValue("CountryCode"), newVersion.CountryCode) == false)
                             {
                                 return false;
                             }
 							break;
 						case "CountryNorm":
-						    if (this.GetPersistenceValue("CountryNorm").Equals(newVersion.CountryNorm) == false)
+						    if (object.Equals(this.GetPersistenceValue("CountryNorm"), newVersion.CountryNorm) == false)
                             {
                                 return false;
                             }
 							break;
 						case "CountryVersion":
-						    if (this.GetPersistenceValue("CountryVersion").Equals(newVersion.CountryVersion) == false)
+						    if (object.Equals(this.GetPersistenceValue("CountryVersion"), newVersion.CountryVersion) == false)
                             {
                                 return false;
                             }
 							break;
 						case "Description":
-						    if (this.GetPersistenceValue("Description").Equals(newVersion.Description) == false)
+						    if (object.Equals(this.GetPersistenceValue("Description"), newVersion.Description) == false)
                             {
                                 return false;
                             }
 							break;
 						case "EmailAddress":
-						    if (this.GetPersistenceValue("EmailAddress").Equals(newVersion.EmailAddress) == false)
+						    if (object.Equals(this.GetPersistenceValue("EmailAddress"), newVersion.EmailAddress) == false)
                             {
                                 return false;
                             }
 							break;
 						case "EmailAddressValidation":
-						    if (this.GetPersistenceValue("EmailAddressValidation").Equals(newVersion.EmailAddressValidation) == false)
+						    if (object.Equals(this.GetPersistenceValue("EmailAddressValidation"), newVersion.EmailAddressValidation) == false)
                             {
                                 return false;
                             }
 							break;
 						case "FaxNumber":
-						    if (this.GetPersistenceValue("FaxNumber").Equals(newVersion.FaxNumber) == false)
+						    if (object.Equals(this.GetPersistenceValue("FaxNumber"), newVersion.FaxNumber) == false)
                             {
                                 return false;
                             }
 							break;
 						case "MobilePhone":
-						    if (this.GetPersistenceValue("MobilePhone").Equals(newVersion.MobilePhone) == false)
+						    if (object.Equals(this.GetPersistenceValue("MobilePhone"), newVersion.MobilePhone) == false)
                             {
                                 return false;
                             }
 							break;
 						case "PhoneNumber":
-						    if (this.GetPersistenceValue("PhoneNumber").Equals(newVersion.PhoneNumber) == false)
+						    if (object.Equals(this.GetPersistenceValue("PhoneNumber"), newVersion.PhoneNumber) == false)
                             {
                                 return false;
                             }
 							break;
 						case "Province":
-						    if (this.GetPersistenceValue("Province").Equals(newVersion.Province) == false)
+						    if (object.Equals(this.GetPersistenceValue("Province"), newVersion.Province) == false)
                             {
                                 return false;
                             }
 							break;
 						case "SecuritySMSNumber":
-						    if (this.GetPersistenceValue("SecuritySMSNumber").Equals(newVersion.SecuritySMSNumber) == false)
+						    if (object.Equals(this.GetPersistenceValue("SecuritySMSNumber"), newVersion.SecuritySMSNumber) == false)
                             {
                                 return false;
                             }
 							break;
 						case "SecuritySMSNumberCallingCode":
-						    if (this.GetPersistenceValue("SecuritySMSNumberCallingCode").Equals(newVersion.SecuritySMSNumberCallingCode) == false)
+						    if (object.Equals(this.GetPersistenceValue("SecuritySMSNumberCallingCode"), newVersion.SecuritySMSNumberCallingCode) == false)
                             {
                                 return false;
                             }
 							break;
 						case "SelectedLocation":
-						    if (this.GetPersistenceValue("SelectedLocation").Equals(newVersion.SelectedLocation) == false)
+						    if (object.Equals(this.GetPersistenceValue("SelectedLocation"), newVersion.SelectedLocation) == false)
                             {
                                 return false;
                             }
 							break;
 						case "SelectedLocationCode":
-						    if (this.GetPersistenceValue("SelectedLocationCode").Equals(newVersion.SelectedLocationCode) == false)
+						    if (object.Equals(this.GetPersistenceValue("SelectedLocationCode"), newVersion.SelectedLocationCode) == false)
                             {
                                 return false;
                             }
 							break;
 						case "SelectedLocationNorm":
-						    if (this.GetPersistenceValue("SelectedLocationNorm").Equals(newVersion.SelectedLocationNorm) == false)
+						    if (object.Equals(this.GetPersistenceValue("SelectedLocationNorm"), newVersion.SelectedLocationNorm) == false)
                             {
                                 return false;
                             }
 							break;
 						case "SelectedLocationVersion":
-						    if (this.GetPersistenceValue("SelectedLocationVersion").Equals(newVersion.SelectedLocationVersion) == false)
+						    if (object.Equals(this.GetPersistenceValue("SelectedLocationVersion"), newVersion.SelectedLocationVersion) == false)
                             {
                                 return false;
                             }
 							break;
 						case "State":
-						    if (this.GetPersistenceValue("State").Equals(newVersion.State) == false)
+						    if (object.Equals(this.GetPersistenceValue("State"), newVersion.State) == false)
                             {
                                 return false;
                             }
 							break;
 						case "StreetAddress":
-						    if (this.GetPersistenceValue("StreetAddress").Equals(newVersion.StreetAddress) == false)
+						    if (object.Equals(this.GetPersistenceValue("StreetAddress"), newVersion.StreetAddress) == false)
                             {
                                 return false;
                             }
 							break;
 						case "ZipCode":
-						    if (this.GetPersistenceValue("ZipCode").Equals(newVersion.ZipCode) == false)
+						    if (object.Equals(this.GetPersistenceValue("ZipCode"), newVersion.ZipCode) == false)
                             {
                                 return false;
                             }

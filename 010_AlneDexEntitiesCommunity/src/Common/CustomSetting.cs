@@ -571,11 +571,11 @@ namespace AlneDex.Entities.Community.Common
                     switch (prop)
                     {
                         case "Property":
-                            if( !GetPersistenceValue(prop).Equals(_other.Property) )
+                            if( !object.Equals(GetPersistenceValue(prop), _other.Property) )
                                 return false;
                             break;
                         case "Type":
-                            if( !GetPersistenceValue(prop).Equals(_other.Type) )
+                            if( !object.Equals(GetPersistenceValue(prop), _other.Type) )
                                 return false;
                             break;
                         case "Value":

@@ -1229,31 +1229,31 @@ namespace AlneDex.Entities.Community.Common
 					switch(dirtyPropertyName)
 					{
 						case "Auditory" : 
-							if(!(GetPersistenceValue("Auditory").Equals(entityWithMergeLock.Auditory)))
+							if(!(object.Equals(GetPersistenceValue("Auditory"), entityWithMergeLock.Auditory)))
 								return false;
 							break;
 						case "Deafblindness" : 
-							if(!(GetPersistenceValue("Deafblindness").Equals(entityWithMergeLock.Deafblindness)))
+							if(!(object.Equals(GetPersistenceValue("Deafblindness"), entityWithMergeLock.Deafblindness)))
 								return false;
 							break;
 						case "Intellectual" : 
-							if(!(GetPersistenceValue("Intellectual").Equals(entityWithMergeLock.Intellectual)))
+							if(!(object.Equals(GetPersistenceValue("Intellectual"), entityWithMergeLock.Intellectual)))
 								return false;
 							break;
 						case "Multiple" : 
-							if(!(GetPersistenceValue("Multiple").Equals(entityWithMergeLock.Multiple)))
+							if(!(object.Equals(GetPersistenceValue("Multiple"), entityWithMergeLock.Multiple)))
 								return false;
 							break;
 						case "Physical" : 
-							if(!(GetPersistenceValue("Physical").Equals(entityWithMergeLock.Physical)))
+							if(!(object.Equals(GetPersistenceValue("Physical"), entityWithMergeLock.Physical)))
 								return false;
 							break;
 						case "Psychosocial" : 
-							if(!(GetPersistenceValue("Psychosocial").Equals(entityWithMergeLock.Psychosocial)))
+							if(!(object.Equals(GetPersistenceValue("Psychosocial"), entityWithMergeLock.Psychosocial)))
 								return false;
 							break;
 						case "Visual" : 
-							if(!(GetPersistenceValue("Visual").Equals(entityWithMergeLock.Visual)))
+							if(!(object.Equals(GetPersistenceValue("Visual"), entityWithMergeLock.Visual)))
 								return false;
 							break;
 					}

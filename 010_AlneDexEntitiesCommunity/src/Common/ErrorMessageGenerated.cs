@@ -1207,13 +1207,13 @@ using Fenlalio.CommonLibrary.Messages;
                 {
                     switch (p)
                     {
-                        case "CurrentUrl": if (!this.GetPersistenceValue("CurrentUrl").Equals(entityCopy.CurrentUrl)) return false; break; 
-                        case "Detail": if (!this.GetPersistenceValue("Detail").Equals(entityCopy.Detail)) return false; break; 
-                        case "ErrorDateTime": if (!this.GetPersistenceValue("ErrorDateTime").Equals(entityCopy.ErrorDateTime)) return false; break; 
-                        case "MarketplaceName": if (!this.GetPersistenceValue("MarketplaceName").Equals(entityCopy.MarketplaceName)) return false; break; 
-                        case "PageId": if (!this.GetPersistenceValue("PageId").Equals(entityCopy.PageId)) return false; break; 
-                        case "StackTrace": if (!this.GetPersistenceValue("StackTrace").Equals(entityCopy.StackTrace)) return false; break; 
-                        case "Title": if (!this.GetPersistenceValue("Title").Equals(entityCopy.Title)) return false; break; 
+                        case "CurrentUrl": if (!object.Equals(this.GetPersistenceValue("CurrentUrl"), entityCopy.CurrentUrl)) return false; break; 
+                        case "Detail": if (!object.Equals(this.GetPersistenceValue("Detail"), entityCopy.Detail)) return false; break; 
+                        case "ErrorDateTime": if (!object.Equals(this.GetPersistenceValue("ErrorDateTime"), entityCopy.ErrorDateTime)) return false; break; 
+                        case "MarketplaceName": if (!object.Equals(this.GetPersistenceValue("MarketplaceName"), entityCopy.MarketplaceName)) return false; break; 
+                        case "PageId": if (!object.Equals(this.GetPersistenceValue("PageId"), entityCopy.PageId)) return false; break; 
+                        case "StackTrace": if (!object.Equals(this.GetPersistenceValue("StackTrace"), entityCopy.StackTrace)) return false; break; 
+                        case "Title": if (!object.Equals(this.GetPersistenceValue("Title"), entityCopy.Title)) return false; break; 
                         default: break;
                     }
                 }

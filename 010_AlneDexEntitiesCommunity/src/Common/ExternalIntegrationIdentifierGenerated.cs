@@ -1540,73 +1540,73 @@ namespace AlneDex.Entities.Community.Common
 					switch(propertyName)
 					{ 
 						case "Details":
-							if( !GetPersistenceValue("Details").Equals(forth.Details))
+							if( !object.Equals(GetPersistenceValue("Details"), forth.Details))
 							{
 								return false;
 							}
 	 	 					break;
 						case "ExternalTransactionUniqueIdentifier":
-							if( !GetPersistenceValue("ExternalTransactionUniqueIdentifier").Equals(forth.ExternalTransactionUniqueIdentifier))
+							if( !object.Equals(GetPersistenceValue("ExternalTransactionUniqueIdentifier"), forth.ExternalTransactionUniqueIdentifier))
 							{
 								return false;
 							}
 	 	 					break;
 						case "ExternalUniqueIdentifier":
-							if( !GetPersistenceValue("ExternalUniqueIdentifier").Equals(forth.ExternalUniqueIdentifier))
+							if( !object.Equals(GetPersistenceValue("ExternalUniqueIdentifier"), forth.ExternalUniqueIdentifier))
 							{
 								return false;
 							}
 	 	 					break;
 						case "Integrated":
-							if( !GetPersistenceValue("Integrated").Equals(forth.Integrated))
+							if( !object.Equals(GetPersistenceValue("Integrated"), forth.Integrated))
 							{
 								return false;
 							}
 	 	 					break;
 						case "IntegrationDate":
-							if( !GetPersistenceValue("IntegrationDate").Equals(forth.IntegrationDate))
+							if( !object.Equals(GetPersistenceValue("IntegrationDate"), forth.IntegrationDate))
 							{
 								return false;
 							}
 	 	 					break;
 						case "IntegrationState":
-							if( !GetPersistenceValue("IntegrationState").Equals(forth.IntegrationState))
+							if( !object.Equals(GetPersistenceValue("IntegrationState"), forth.IntegrationState))
 							{
 								return false;
 							}
 	 	 					break;
 						case "IntegrationType":
-							if( !GetPersistenceValue("IntegrationType").Equals(forth.IntegrationType))
+							if( !object.Equals(GetPersistenceValue("IntegrationType"), forth.IntegrationType))
 							{
 								return false;
 							}
 	 	 					break;
 						case "InternalIdentifierType":
-							if( !GetPersistenceValue("InternalIdentifierType").Equals(forth.InternalIdentifierType))
+							if( !object.Equals(GetPersistenceValue("InternalIdentifierType"), forth.InternalIdentifierType))
 							{
 								return false;
 							}
 	 	 					break;
 						case "InternalUniqueIdentifier":
-							if( !GetPersistenceValue("InternalUniqueIdentifier").Equals(forth.InternalUniqueIdentifier))
+							if( !object.Equals(GetPersistenceValue("InternalUniqueIdentifier"), forth.InternalUniqueIdentifier))
 							{
 								return false;
 							}
 	 	 					break;
 						case "MarketplaceName":
-							if( !GetPersistenceValue("MarketplaceName").Equals(forth.MarketplaceName))
+							if( !object.Equals(GetPersistenceValue("MarketplaceName"), forth.MarketplaceName))
 							{
 								return false;
 							}
 	 	 					break;
 						case "OperationType":
-							if( !GetPersistenceValue("OperationType").Equals(forth.OperationType))
+							if( !object.Equals(GetPersistenceValue("OperationType"), forth.OperationType))
 							{
 								return false;
 							}
 	 	 					break;
 						case "ParentExternalUniqueIdentifier":
-							if( !GetPersistenceValue("ParentExternalUniqueIdentifier").Equals(forth.ParentExternalUniqueIdentifier))
+							if( !object.Equals(GetPersistenceValue("ParentExternalUniqueIdentifier"), forth.ParentExternalUniqueIdentifier))
 							{
 								return false;
 							}

@@ -793,39 +793,39 @@ namespace AlneDex.Entities.Community.Common
                     {
 
                         case AlneDex.Entities.Community.Common.ExternalIntegrationMessage.Fields.Details:
-                            if (!GetPersistenceValue(AlneDex.Entities.Community.Common.ExternalIntegrationMessage.Fields.Details).Equals(companionObj.Details))
+                            if (!object.Equals(GetPersistenceValue(AlneDex.Entities.Community.Common.ExternalIntegrationMessage.Fields.Details), companionObj.Details))
                                 return false;
                             break;
                         case AlneDex.Entities.Community.Common.ExternalIntegrationMessage.Fields.ExternalTransactionUniqueIdentifier:
-                            if (!GetPersistenceValue(AlneDex.Entities.Community.Common.ExternalIntegrationMessage.Fields.ExternalTransactionUniqueIdentifier).Equals(companionObj.ExternalTransactionUniqueIdentifier))
+                            if (!object.Equals(GetPersistenceValue(AlneDex.Entities.Community.Common.ExternalIntegrationMessage.Fields.ExternalTransactionUniqueIdentifier), companionObj.ExternalTransactionUniqueIdentifier))
                                 return false;
                             break;
                         case AlneDex.Entities.Community.Common.ExternalIntegrationMessage.Fields.ExternalUniqueIdentifier:
-                            if (!GetPersistenceValue(AlneDex.Entities.Community.Common.ExternalIntegrationMessage.Fields.ExternalUniqueIdentifier).Equals(companionObj.ExternalUniqueIdentifier))
+                            if (!object.Equals(GetPersistenceValue(AlneDex.Entities.Community.Common.ExternalIntegrationMessage.Fields.ExternalUniqueIdentifier), companionObj.ExternalUniqueIdentifier))
                                 return false;
                             break;
                         case AlneDex.Entities.Community.Common.ExternalIntegrationMessage.Fields.IntegrationType:
-                            if (!GetPersistenceValue(AlneDex.Entities.Community.Common.ExternalIntegrationMessage.Fields.IntegrationType).Equals(companionObj.IntegrationType))
+                            if (!object.Equals(GetPersistenceValue(AlneDex.Entities.Community.Common.ExternalIntegrationMessage.Fields.IntegrationType), companionObj.IntegrationType))
                                 return false;
                             break;
                         case AlneDex.Entities.Community.Common.ExternalIntegrationMessage.Fields.InternalIdentifierType:
-                            if (!GetPersistenceValue(AlneDex.Entities.Community.Common.ExternalIntegrationMessage.Fields.InternalIdentifierType).Equals(companionObj.InternalIdentifierType))
+                            if (!object.Equals(GetPersistenceValue(AlneDex.Entities.Community.Common.ExternalIntegrationMessage.Fields.InternalIdentifierType), companionObj.InternalIdentifierType))
                                 return false;
                             break;
                         case AlneDex.Entities.Community.Common.ExternalIntegrationMessage.Fields.InternalUniqueIdentifier:
-                            if (!GetPersistenceValue(AlneDex.Entities.Community.Common.ExternalIntegrationMessage.Fields.InternalUniqueIdentifier).Equals(companionObj.InternalUniqueIdentifier))
+                            if (!object.Equals(GetPersistenceValue(AlneDex.Entities.Community.Common.ExternalIntegrationMessage.Fields.InternalUniqueIdentifier), companionObj.InternalUniqueIdentifier))
                                 return false;
                             break;
                         case AlneDex.Entities.Community.Common.ExternalIntegrationMessage.Fields.MarketplaceName:
-                            if (!GetPersistenceValue(AlneDex.Entities.Community.Common.ExternalIntegrationMessage.Fields.MarketplaceName).Equals(companionObj.MarketplaceName))
+                            if (!object.Equals(GetPersistenceValue(AlneDex.Entities.Community.Common.ExternalIntegrationMessage.Fields.MarketplaceName), companionObj.MarketplaceName))
                                 return false;
                             break;
                         case AlneDex.Entities.Community.Common.ExternalIntegrationMessage.Fields.OperationType:
-                            if (!GetPersistenceValue(AlneDex.Entities.Community.Common.ExternalIntegrationMessage.Fields.OperationType).Equals(companionObj.OperationType))
+                            if (!object.Equals(GetPersistenceValue(AlneDex.Entities.Community.Common.ExternalIntegrationMessage.Fields.OperationType), companionObj.OperationType))
                                 return false;
                             break;
                         case AlneDex.Entities.Community.Common.ExternalIntegrationMessage.Fields.ParentExternalUniqueIdentifier:
-                            if (!GetPersistenceValue(AlneDex.Entities.Community.Common.ExternalIntegrationMessage.Fields.ParentExternalUniqueIdentifier).Equals(companionObj.ParentExternalUniqueIdentifier))
+                            if (!object.Equals(GetPersistenceValue(AlneDex.Entities.Community.Common.ExternalIntegrationMessage.Fields.ParentExternalUniqueIdentifier), companionObj.ParentExternalUniqueIdentifier))
                                 return false;
                             break;
 

@@ -263,7 +263,7 @@ namespace AlneDex.Entities.Community.Common {
                     }
                     switch (fk) {
                         case "MaxAllowedFileSizeInMegaBytes":
-                            if ((base.GetPersistenceValue("MaxAllowedFileSizeInMegaBytes").Equals(other.MaxAllowedFileSizeInMegaBytes) == false)) {
+                            if ((object.Equals(base.GetPersistenceValue("MaxAllowedFileSizeInMegaBytes"), other.MaxAllowedFileSizeInMegaBytes) == false)) {
                                 return false;
                             }
                             continue;

@@ -668,31 +668,31 @@ namespace AlneDex.Entities.Community.Common
 					switch (propName)
 					{
 						case "ActivationState":
-							if (!(base.GetPersistenceValue("ActivationState").Equals(otherVersion.ActivationState)))
+							if (!(object.Equals(base.GetPersistenceValue("ActivationState"), otherVersion.ActivationState)))
 							{
 								return false;
 							}	
 						break;
 						case "Description":
-							if (!(base.GetPersistenceValue("Description").Equals(otherVersion.Description)))
+							if (!(object.Equals(base.GetPersistenceValue("Description"), otherVersion.Description)))
 							{
 								return false;
 							}	
 						break;
 						case "GlobalId":
-							if (!(base.GetPersistenceValue("GlobalId").Equals(otherVersion.GlobalId)))
+							if (!(object.Equals(base.GetPersistenceValue("GlobalId"), otherVersion.GlobalId)))
 							{
 								return false;
 							}	
 						break;
 						case "ObjectId":
-							if (!(base.GetPersistenceValue("ObjectId").Equals(otherVersion.ObjectId)))
+							if (!(object.Equals(base.GetPersistenceValue("ObjectId"), otherVersion.ObjectId)))
 							{
 								return false;
 							}	
 						break;
 						case "Value":
-							if (!(base.GetPersistenceValue("Value").Equals(otherVersion.Value)))
+							if (!(object.Equals(base.GetPersistenceValue("Value"), otherVersion.Value)))
 							{
 								return false;
 							}	

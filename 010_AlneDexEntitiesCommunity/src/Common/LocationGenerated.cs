@@ -1396,59 +1396,59 @@ namespace AlneDex.Entities.Community.Common
                     switch (prop)
                     {
                         case "CompanyCode":
-                            if (!GetPersistenceValue("CompanyCode").Equals(ent.CompanyCode))
+                            if (!object.Equals(GetPersistenceValue("CompanyCode"), ent.CompanyCode))
                                 return false;
                             break;
                         case "LatitudeDegrees":
-                            if (!GetPersistenceValue("LatitudeDegrees").Equals(ent.LatitudeDegrees))
+                            if (!object.Equals(GetPersistenceValue("LatitudeDegrees"), ent.LatitudeDegrees))
                                 return false;
                             break;
                         case "LatitudeMinutes":
-                            if (!GetPersistenceValue("LatitudeMinutes").Equals(ent.LatitudeMinutes))
+                            if (!object.Equals(GetPersistenceValue("LatitudeMinutes"), ent.LatitudeMinutes))
                                 return false;
                             break;
                         case "LatitudeSeconds":
-                            if (!GetPersistenceValue("LatitudeSeconds").Equals(ent.LatitudeSeconds))
+                            if (!object.Equals(GetPersistenceValue("LatitudeSeconds"), ent.LatitudeSeconds))
                                 return false;
                             break;
                         case "LongitudeDegrees":
-                            if (!GetPersistenceValue("LongitudeDegrees").Equals(ent.LongitudeDegrees))
+                            if (!object.Equals(GetPersistenceValue("LongitudeDegrees"), ent.LongitudeDegrees))
                                 return false;
                             break;
                         case "LongitudeMinutes":
-                            if (!GetPersistenceValue("LongitudeMinutes").Equals(ent.LongitudeMinutes))
+                            if (!object.Equals(GetPersistenceValue("LongitudeMinutes"), ent.LongitudeMinutes))
                                 return false;
                             break;
                         case "LongitudeSeconds":
-                            if (!GetPersistenceValue("LongitudeSeconds").Equals(ent.LongitudeSeconds))
+                            if (!object.Equals(GetPersistenceValue("LongitudeSeconds"), ent.LongitudeSeconds))
                                 return false;
                             break;
                         case "SelectedLocation":
-                            if (!GetPersistenceValue("SelectedLocation").Equals(ent.SelectedLocation))
+                            if (!object.Equals(GetPersistenceValue("SelectedLocation"), ent.SelectedLocation))
                                 return false;
                             break;
                         case "SelectedLocationCode":
-                            if (!GetPersistenceValue("SelectedLocationCode").Equals(ent.SelectedLocationCode))
+                            if (!object.Equals(GetPersistenceValue("SelectedLocationCode"), ent.SelectedLocationCode))
                                 return false;
                             break;
                         case "SelectedLocationNorm":
-                            if (!GetPersistenceValue("SelectedLocationNorm").Equals(ent.SelectedLocationNorm))
+                            if (!object.Equals(GetPersistenceValue("SelectedLocationNorm"), ent.SelectedLocationNorm))
                                 return false;
                             break;
                         case "SelectedLocationVersion":
-                            if (!GetPersistenceValue("SelectedLocationVersion").Equals(ent.SelectedLocationVersion))
+                            if (!object.Equals(GetPersistenceValue("SelectedLocationVersion"), ent.SelectedLocationVersion))
                                 return false;
                             break;
                         case "StreetAddress":
-                            if (!GetPersistenceValue("StreetAddress").Equals(ent.StreetAddress))
+                            if (!object.Equals(GetPersistenceValue("StreetAddress"), ent.StreetAddress))
                                 return false;
                             break;
                         case "UniqueIdentifier":
-                            if (!GetPersistenceValue("UniqueIdentifier").Equals(ent.UniqueIdentifier))
+                            if (!object.Equals(GetPersistenceValue("UniqueIdentifier"), ent.UniqueIdentifier))
                                 return false;
                             break;
                         case "ZipCode":
-                            if (!GetPersistenceValue("ZipCode").Equals(ent.ZipCode))
+                            if (!object.Equals(GetPersistenceValue("ZipCode"), ent.ZipCode))
                                 return false;
                             break;
                     }

@@ -706,17 +706,17 @@ using Fenlalio.CommonLibrary.Helpers;
                     {
 				        case "ImageKey":
                             {
-                                if (!this.GetPersistenceValue("ImageKey").Equals(other.ImageKey)) return false;
+                                if (!object.Equals(this.GetPersistenceValue("ImageKey"), other.ImageKey)) return false;
                                 break;
                             }
 				        case "ImageName":
                             {
-                                if (!this.GetPersistenceValue("ImageName").Equals(other.ImageName)) return false;
+                                if (!object.Equals(this.GetPersistenceValue("ImageName"), other.ImageName)) return false;
                                 break;
                             }
 				        case "Location":
                             {
-                                if (!this.GetPersistenceValue("Location").Equals(other.Location)) return false;
+                                if (!object.Equals(this.GetPersistenceValue("Location"), other.Location)) return false;
                                 break;
                             }
                     }

@@ -884,27 +884,27 @@ namespace AlneDex.Entities.Community.Common
                     switch (dirtyProperty)
                     {
 						case "ActivationDate":
-                            if (!this.GetPersistenceValue("ActivationDate").Equals(compareEntity.ActivationDate))
+                            if (!object.Equals(this.GetPersistenceValue("ActivationDate"), compareEntity.ActivationDate))
                                 return false;
                             break;
 						case "DeactivationDate":
-                            if (!this.GetPersistenceValue("DeactivationDate").Equals(compareEntity.DeactivationDate))
+                            if (!object.Equals(this.GetPersistenceValue("DeactivationDate"), compareEntity.DeactivationDate))
                                 return false;
                             break;
 						case "FolderPath":
-                            if (!this.GetPersistenceValue("FolderPath").Equals(compareEntity.FolderPath))
+                            if (!object.Equals(this.GetPersistenceValue("FolderPath"), compareEntity.FolderPath))
                                 return false;
                             break;
 						case "Label":
-                            if (!this.GetPersistenceValue("Label").Equals(compareEntity.Label))
+                            if (!object.Equals(this.GetPersistenceValue("Label"), compareEntity.Label))
                                 return false;
                             break;
 						case "State":
-                            if (!this.GetPersistenceValue("State").Equals(compareEntity.State))
+                            if (!object.Equals(this.GetPersistenceValue("State"), compareEntity.State))
                                 return false;
                             break;
 						case "UniqueName":
-                            if (!this.GetPersistenceValue("UniqueName").Equals(compareEntity.UniqueName))
+                            if (!object.Equals(this.GetPersistenceValue("UniqueName"), compareEntity.UniqueName))
                                 return false;
                             break;
                     }

@@ -986,27 +986,27 @@ namespace AlneDex.Entities.Community.Companies
 					switch (propertyName)
 					{
 						case "BooleanValue":
-							if (!GetPersistenceValue("BooleanValue").Equals(other.BooleanValue))
+							if (!object.Equals(GetPersistenceValue("BooleanValue"), other.BooleanValue))
 								return false;
 							break;
 						case "Code":
-							if (!GetPersistenceValue("Code").Equals(other.Code))
+							if (!object.Equals(GetPersistenceValue("Code"), other.Code))
 								return false;
 							break;
 						case "CustomFieldId":
-							if (!GetPersistenceValue("CustomFieldId").Equals(other.CustomFieldId))
+							if (!object.Equals(GetPersistenceValue("CustomFieldId"), other.CustomFieldId))
 								return false;
 							break;
 						case "FieldName":
-							if (!GetPersistenceValue("FieldName").Equals(other.FieldName))
+							if (!object.Equals(GetPersistenceValue("FieldName"), other.FieldName))
 								return false;
 							break;
 						case "NumericValue":
-							if (!GetPersistenceValue("NumericValue").Equals(other.NumericValue))
+							if (!object.Equals(GetPersistenceValue("NumericValue"), other.NumericValue))
 								return false;
 							break;
 						case "TextValue":
-							if (!GetPersistenceValue("TextValue").Equals(other.TextValue))
+							if (!object.Equals(GetPersistenceValue("TextValue"), other.TextValue))
 								return false;
 							break;
 					}

@@ -39,55 +39,55 @@ namespace AlneDex.Entities.Community.Companies
                             // string.Equals here is ordinal and case-sensitive, so "abc" and "ABC"
                             // count as a conflict and block the merge. The same rule holds for
                             // every string field below.
-                            if (!GetPersistenceValue<string>("AccountBankCode").Equals(cmpEntity.AccountBankCode))
+                            if (!object.Equals(GetPersistenceValue<string>("AccountBankCode"), cmpEntity.AccountBankCode))
                             {
                                 return false;
                             }
                             break;
                         case "AccountBankName":
-                            if (!GetPersistenceValue<string>("AccountBankName").Equals(cmpEntity.AccountBankName))
+                            if (!object.Equals(GetPersistenceValue<string>("AccountBankName"), cmpEntity.AccountBankName))
                             {
                                 return false;
                             }
                             break;
                         case "AccountIBAN":
-                            if (!GetPersistenceValue<string>("AccountIBAN").Equals(cmpEntity.AccountIBAN))
+                            if (!object.Equals(GetPersistenceValue<string>("AccountIBAN"), cmpEntity.AccountIBAN))
                             {
                                 return false;
                             }
                             break;
                         case "AccountName":
-                            if (!GetPersistenceValue<string>("AccountName").Equals(cmpEntity.AccountName))
+                            if (!object.Equals(GetPersistenceValue<string>("AccountName"), cmpEntity.AccountName))
                             {
                                 return false;
                             }
                             break;
                         case "AccountNumber":
-                            if (!GetPersistenceValue<string>("AccountNumber").Equals(cmpEntity.AccountNumber))
+                            if (!object.Equals(GetPersistenceValue<string>("AccountNumber"), cmpEntity.AccountNumber))
                             {
                                 return false;
                             }
                             break;
                         case "AccountNumberPrefix":
-                            if (!GetPersistenceValue<string>("AccountNumberPrefix").Equals(cmpEntity.AccountNumberPrefix))
+                            if (!object.Equals(GetPersistenceValue<string>("AccountNumberPrefix"), cmpEntity.AccountNumberPrefix))
                             {
                                 return false;
                             }
                             break;
                         case "AccountSWIFT":
-                            if (!GetPersistenceValue<string>("AccountSWIFT").Equals(cmpEntity.AccountSWIFT))
+                            if (!object.Equals(GetPersistenceValue<string>("AccountSWIFT"), cmpEntity.AccountSWIFT))
                             {
                                 return false;
                             }
                             break;
                         case "AccountType":
-                            if (!GetPersistenceValue<string>("AccountType").Equals(cmpEntity.AccountType))
+                            if (!object.Equals(GetPersistenceValue<string>("AccountType"), cmpEntity.AccountType))
                             {
                                 return false;
                             }
                             break;
                         case "ActivationStateName":
-                            if (!GetPersistenceValue<string>("ActivationStateName").Equals(cmpEntity.ActivationStateName))
+                            if (!object.Equals(GetPersistenceValue<string>("ActivationStateName"), cmpEntity.ActivationStateName))
                             {
                                 return false;
                             }
@@ -102,13 +102,13 @@ namespace AlneDex.Entities.Community.Companies
                             }
                             break;
                         case "BannerImageKey":
-                            if (!GetPersistenceValue<string>("BannerImageKey").Equals(cmpEntity.BannerImageKey))
+                            if (!object.Equals(GetPersistenceValue<string>("BannerImageKey"), cmpEntity.BannerImageKey))
                             {
                                 return false;
                             }
                             break;
                         case "BannerImageName":
-                            if (!GetPersistenceValue<string>("BannerImageName").Equals(cmpEntity.BannerImageName))
+                            if (!object.Equals(GetPersistenceValue<string>("BannerImageName"), cmpEntity.BannerImageName))
                             {
                                 return false;
                             }
@@ -126,7 +126,7 @@ namespace AlneDex.Entities.Community.Companies
                             }
                             break;
                         case "BuyerProfileAddress":
-                            if (!GetPersistenceValue<string>("BuyerProfileAddress").Equals(cmpEntity.BuyerProfileAddress))
+                            if (!object.Equals(GetPersistenceValue<string>("BuyerProfileAddress"), cmpEntity.BuyerProfileAddress))
                             {
                                 return false;
                             }
@@ -138,193 +138,193 @@ namespace AlneDex.Entities.Community.Companies
                             }
                             break;
                         case "CatalogKey":
-                            if (!GetPersistenceValue<string>("CatalogKey").Equals(cmpEntity.CatalogKey))
+                            if (!object.Equals(GetPersistenceValue<string>("CatalogKey"), cmpEntity.CatalogKey))
                             {
                                 return false;
                             }
                             break;
                         case "CatalogName":
-                            if (!GetPersistenceValue<string>("CatalogName").Equals(cmpEntity.CatalogName))
+                            if (!object.Equals(GetPersistenceValue<string>("CatalogName"), cmpEntity.CatalogName))
                             {
                                 return false;
                             }
                             break;
                         case "Code":
-                            if (!GetPersistenceValue<string>("Code").Equals(cmpEntity.Code))
+                            if (!object.Equals(GetPersistenceValue<string>("Code"), cmpEntity.Code))
                             {
                                 return false;
                             }
                             break;
                         case "CommercialName":
-                            if (!GetPersistenceValue<string>("CommercialName").Equals(cmpEntity.CommercialName))
+                            if (!object.Equals(GetPersistenceValue<string>("CommercialName"), cmpEntity.CommercialName))
                             {
                                 return false;
                             }
                             break;
                         case "CompanyBranchCode":
-                            if (!GetPersistenceValue<string>("CompanyBranchCode").Equals(cmpEntity.CompanyBranchCode))
+                            if (!object.Equals(GetPersistenceValue<string>("CompanyBranchCode"), cmpEntity.CompanyBranchCode))
                             {
                                 return false;
                             }
                             break;
                         case "CompanySectorCode":
-                            if (!GetPersistenceValue<string>("CompanySectorCode").Equals(cmpEntity.CompanySectorCode))
+                            if (!object.Equals(GetPersistenceValue<string>("CompanySectorCode"), cmpEntity.CompanySectorCode))
                             {
                                 return false;
                             }
                             break;
                         case "CompanySize":
-                            if (!GetPersistenceValue<string>("CompanySize").Equals(cmpEntity.CompanySize))
+                            if (!object.Equals(GetPersistenceValue<string>("CompanySize"), cmpEntity.CompanySize))
                             {
                                 return false;
                             }
                             break;
                         case "ContactPersonEmployeeNumber":
-                            if (!GetPersistenceValue<string>("ContactPersonEmployeeNumber").Equals(cmpEntity.ContactPersonEmployeeNumber))
+                            if (!object.Equals(GetPersistenceValue<string>("ContactPersonEmployeeNumber"), cmpEntity.ContactPersonEmployeeNumber))
                             {
                                 return false;
                             }
                             break;
                         case "ContactPersonWorkingPosition":
-                            if (!GetPersistenceValue<string>("ContactPersonWorkingPosition").Equals(cmpEntity.ContactPersonWorkingPosition))
+                            if (!object.Equals(GetPersistenceValue<string>("ContactPersonWorkingPosition"), cmpEntity.ContactPersonWorkingPosition))
                             {
                                 return false;
                             }
                             break;
                         case "CountryDivisionTender":
-                            if (!GetPersistenceValue<string>("CountryDivisionTender").Equals(cmpEntity.CountryDivisionTender))
+                            if (!object.Equals(GetPersistenceValue<string>("CountryDivisionTender"), cmpEntity.CountryDivisionTender))
                             {
                                 return false;
                             }
                             break;
                         case "CountryDivisionTenderCode":
-                            if (!GetPersistenceValue<string>("CountryDivisionTenderCode").Equals(cmpEntity.CountryDivisionTenderCode))
+                            if (!object.Equals(GetPersistenceValue<string>("CountryDivisionTenderCode"), cmpEntity.CountryDivisionTenderCode))
                             {
                                 return false;
                             }
                             break;
                         case "CountryDivisionTenderNorm":
-                            if (!GetPersistenceValue<string>("CountryDivisionTenderNorm").Equals(cmpEntity.CountryDivisionTenderNorm))
+                            if (!object.Equals(GetPersistenceValue<string>("CountryDivisionTenderNorm"), cmpEntity.CountryDivisionTenderNorm))
                             {
                                 return false;
                             }
                             break;
                         case "CountryDivisionTenderVersion":
-                            if (!GetPersistenceValue<string>("CountryDivisionTenderVersion").Equals(cmpEntity.CountryDivisionTenderVersion))
+                            if (!object.Equals(GetPersistenceValue<string>("CountryDivisionTenderVersion"), cmpEntity.CountryDivisionTenderVersion))
                             {
                                 return false;
                             }
                             break;
                         case "CountryOrigin":
-                            if (!GetPersistenceValue<string>("CountryOrigin").Equals(cmpEntity.CountryOrigin))
+                            if (!object.Equals(GetPersistenceValue<string>("CountryOrigin"), cmpEntity.CountryOrigin))
                             {
                                 return false;
                             }
                             break;
                         case "CountryOriginCode":
-                            if (!GetPersistenceValue<string>("CountryOriginCode").Equals(cmpEntity.CountryOriginCode))
+                            if (!object.Equals(GetPersistenceValue<string>("CountryOriginCode"), cmpEntity.CountryOriginCode))
                             {
                                 return false;
                             }
                             break;
                         case "CountryOriginNorm":
-                            if (!GetPersistenceValue<string>("CountryOriginNorm").Equals(cmpEntity.CountryOriginNorm))
+                            if (!object.Equals(GetPersistenceValue<string>("CountryOriginNorm"), cmpEntity.CountryOriginNorm))
                             {
                                 return false;
                             }
                             break;
                         case "CountryOriginVersion":
-                            if (!GetPersistenceValue<string>("CountryOriginVersion").Equals(cmpEntity.CountryOriginVersion))
+                            if (!object.Equals(GetPersistenceValue<string>("CountryOriginVersion"), cmpEntity.CountryOriginVersion))
                             {
                                 return false;
                             }
                             break;
                         case "CountryTender":
-                            if (!GetPersistenceValue<string>("CountryTender").Equals(cmpEntity.CountryTender))
+                            if (!object.Equals(GetPersistenceValue<string>("CountryTender"), cmpEntity.CountryTender))
                             {
                                 return false;
                             }
                             break;
                         case "CountryTenderCode":
-                            if (!GetPersistenceValue<string>("CountryTenderCode").Equals(cmpEntity.CountryTenderCode))
+                            if (!object.Equals(GetPersistenceValue<string>("CountryTenderCode"), cmpEntity.CountryTenderCode))
                             {
                                 return false;
                             }
                             break;
                         case "CountryTenderNorm":
-                            if (!GetPersistenceValue<string>("CountryTenderNorm").Equals(cmpEntity.CountryTenderNorm))
+                            if (!object.Equals(GetPersistenceValue<string>("CountryTenderNorm"), cmpEntity.CountryTenderNorm))
                             {
                                 return false;
                             }
                             break;
                         case "CountryTenderVersion":
-                            if (!GetPersistenceValue<string>("CountryTenderVersion").Equals(cmpEntity.CountryTenderVersion))
+                            if (!object.Equals(GetPersistenceValue<string>("CountryTenderVersion"), cmpEntity.CountryTenderVersion))
                             {
                                 return false;
                             }
                             break;
                         case "CreatedByCompanyCode":
-                            if (!GetPersistenceValue<string>("CreatedByCompanyCode").Equals(cmpEntity.CreatedByCompanyCode))
+                            if (!object.Equals(GetPersistenceValue<string>("CreatedByCompanyCode"), cmpEntity.CreatedByCompanyCode))
                             {
                                 return false;
                             }
                             break;
                         case "CreatedByUserCode":
-                            if (!GetPersistenceValue<string>("CreatedByUserCode").Equals(cmpEntity.CreatedByUserCode))
+                            if (!object.Equals(GetPersistenceValue<string>("CreatedByUserCode"), cmpEntity.CreatedByUserCode))
                             {
                                 return false;
                             }
                             break;
                         case "CreationType":
-                            if (!GetPersistenceValue<string>("CreationType").Equals(cmpEntity.CreationType))
+                            if (!object.Equals(GetPersistenceValue<string>("CreationType"), cmpEntity.CreationType))
                             {
                                 return false;
                             }
                             break;
                         case "CultureCode":
-                            if (!GetPersistenceValue<string>("CultureCode").Equals(cmpEntity.CultureCode))
+                            if (!object.Equals(GetPersistenceValue<string>("CultureCode"), cmpEntity.CultureCode))
                             {
                                 return false;
                             }
                             break;
                         case "CurriculumKey":
-                            if (!GetPersistenceValue<string>("CurriculumKey").Equals(cmpEntity.CurriculumKey))
+                            if (!object.Equals(GetPersistenceValue<string>("CurriculumKey"), cmpEntity.CurriculumKey))
                             {
                                 return false;
                             }
                             break;
                         case "CurriculumName":
-                            if (!GetPersistenceValue<string>("CurriculumName").Equals(cmpEntity.CurriculumName))
+                            if (!object.Equals(GetPersistenceValue<string>("CurriculumName"), cmpEntity.CurriculumName))
                             {
                                 return false;
                             }
                             break;
                         case "DUNS":
-                            if (!GetPersistenceValue<string>("DUNS").Equals(cmpEntity.DUNS))
+                            if (!object.Equals(GetPersistenceValue<string>("DUNS"), cmpEntity.DUNS))
                             {
                                 return false;
                             }
                             break;
                         case "DefaultCurrency":
-                            if (!GetPersistenceValue<string>("DefaultCurrency").Equals(cmpEntity.DefaultCurrency))
+                            if (!object.Equals(GetPersistenceValue<string>("DefaultCurrency"), cmpEntity.DefaultCurrency))
                             {
                                 return false;
                             }
                             break;
                         case "DefaultCurrencyCode":
-                            if (!GetPersistenceValue<string>("DefaultCurrencyCode").Equals(cmpEntity.DefaultCurrencyCode))
+                            if (!object.Equals(GetPersistenceValue<string>("DefaultCurrencyCode"), cmpEntity.DefaultCurrencyCode))
                             {
                                 return false;
                             }
                             break;
                         case "DefaultLanguageCode":
-                            if (!GetPersistenceValue<string>("DefaultLanguageCode").Equals(cmpEntity.DefaultLanguageCode))
+                            if (!object.Equals(GetPersistenceValue<string>("DefaultLanguageCode"), cmpEntity.DefaultLanguageCode))
                             {
                                 return false;
                             }
                             break;
                         case "DefaultMarketplaceConfiguration":
-                            if (!GetPersistenceValue<string>("DefaultMarketplaceConfiguration").Equals(cmpEntity.DefaultMarketplaceConfiguration))
+                            if (!object.Equals(GetPersistenceValue<string>("DefaultMarketplaceConfiguration"), cmpEntity.DefaultMarketplaceConfiguration))
                             {
                                 return false;
                             }
@@ -336,19 +336,19 @@ namespace AlneDex.Entities.Community.Companies
                             }
                             break;
                         case "DescriptionContractOrder":
-                            if (!GetPersistenceValue<string>("DescriptionContractOrder").Equals(cmpEntity.DescriptionContractOrder))
+                            if (!object.Equals(GetPersistenceValue<string>("DescriptionContractOrder"), cmpEntity.DescriptionContractOrder))
                             {
                                 return false;
                             }
                             break;
                         case "ERPID1":
-                            if (!GetPersistenceValue<string>("ERPID1").Equals(cmpEntity.ERPID1))
+                            if (!object.Equals(GetPersistenceValue<string>("ERPID1"), cmpEntity.ERPID1))
                             {
                                 return false;
                             }
                             break;
                         case "ERPID2":
-                            if (!GetPersistenceValue<string>("ERPID2").Equals(cmpEntity.ERPID2))
+                            if (!object.Equals(GetPersistenceValue<string>("ERPID2"), cmpEntity.ERPID2))
                             {
                                 return false;
                             }
@@ -363,19 +363,19 @@ namespace AlneDex.Entities.Community.Companies
                             }
                             break;
                         case "ExportFormat":
-                            if (!GetPersistenceValue<string>("ExportFormat").Equals(cmpEntity.ExportFormat))
+                            if (!object.Equals(GetPersistenceValue<string>("ExportFormat"), cmpEntity.ExportFormat))
                             {
                                 return false;
                             }
                             break;
                         case "ExternalId":
-                            if (!GetPersistenceValue<string>("ExternalId").Equals(cmpEntity.ExternalId))
+                            if (!object.Equals(GetPersistenceValue<string>("ExternalId"), cmpEntity.ExternalId))
                             {
                                 return false;
                             }
                             break;
                         case "FacebookUrl":
-                            if (!GetPersistenceValue<string>("FacebookUrl").Equals(cmpEntity.FacebookUrl))
+                            if (!object.Equals(GetPersistenceValue<string>("FacebookUrl"), cmpEntity.FacebookUrl))
                             {
                                 return false;
                             }
@@ -387,13 +387,13 @@ namespace AlneDex.Entities.Community.Companies
                             }
                             break;
                         case "IBAN":
-                            if (!GetPersistenceValue<string>("IBAN").Equals(cmpEntity.IBAN))
+                            if (!object.Equals(GetPersistenceValue<string>("IBAN"), cmpEntity.IBAN))
                             {
                                 return false;
                             }
                             break;
                         case "IdentifierTypeCode":
-                            if (!GetPersistenceValue<string>("IdentifierTypeCode").Equals(cmpEntity.IdentifierTypeCode))
+                            if (!object.Equals(GetPersistenceValue<string>("IdentifierTypeCode"), cmpEntity.IdentifierTypeCode))
                             {
                                 return false;
                             }
@@ -423,7 +423,7 @@ namespace AlneDex.Entities.Community.Companies
                             }
                             break;
                         case "InvitationCode":
-                            if (!GetPersistenceValue<string>("InvitationCode").Equals(cmpEntity.InvitationCode))
+                            if (!object.Equals(GetPersistenceValue<string>("InvitationCode"), cmpEntity.InvitationCode))
                             {
                                 return false;
                             }
@@ -471,163 +471,163 @@ namespace AlneDex.Entities.Community.Companies
                             }
                             break;
                         case "LGUNumber":
-                            if (!GetPersistenceValue<string>("LGUNumber").Equals(cmpEntity.LGUNumber))
+                            if (!object.Equals(GetPersistenceValue<string>("LGUNumber"), cmpEntity.LGUNumber))
                             {
                                 return false;
                             }
                             break;
                         case "LegalName":
-                            if (!GetPersistenceValue<string>("LegalName").Equals(cmpEntity.LegalName))
+                            if (!object.Equals(GetPersistenceValue<string>("LegalName"), cmpEntity.LegalName))
                             {
                                 return false;
                             }
                             break;
                         case "LinkedinUrl":
-                            if (!GetPersistenceValue<string>("LinkedinUrl").Equals(cmpEntity.LinkedinUrl))
+                            if (!object.Equals(GetPersistenceValue<string>("LinkedinUrl"), cmpEntity.LinkedinUrl))
                             {
                                 return false;
                             }
                             break;
                         case "LogicalId":
-                            if (!GetPersistenceValue<string>("LogicalId").Equals(cmpEntity.LogicalId))
+                            if (!object.Equals(GetPersistenceValue<string>("LogicalId"), cmpEntity.LogicalId))
                             {
                                 return false;
                             }
                             break;
                         case "LogoImageKey":
-                            if (!GetPersistenceValue<string>("LogoImageKey").Equals(cmpEntity.LogoImageKey))
+                            if (!object.Equals(GetPersistenceValue<string>("LogoImageKey"), cmpEntity.LogoImageKey))
                             {
                                 return false;
                             }
                             break;
                         case "LogoImageName":
-                            if (!GetPersistenceValue<string>("LogoImageName").Equals(cmpEntity.LogoImageName))
+                            if (!object.Equals(GetPersistenceValue<string>("LogoImageName"), cmpEntity.LogoImageName))
                             {
                                 return false;
                             }
                             break;
                         case "MainActivity":
-                            if (!GetPersistenceValue<string>("MainActivity").Equals(cmpEntity.MainActivity))
+                            if (!object.Equals(GetPersistenceValue<string>("MainActivity"), cmpEntity.MainActivity))
                             {
                                 return false;
                             }
                             break;
                         case "MainCategorizationSystem":
-                            if (!GetPersistenceValue<string>("MainCategorizationSystem").Equals(cmpEntity.MainCategorizationSystem))
+                            if (!object.Equals(GetPersistenceValue<string>("MainCategorizationSystem"), cmpEntity.MainCategorizationSystem))
                             {
                                 return false;
                             }
                             break;
                         case "MainCategory":
-                            if (!GetPersistenceValue<string>("MainCategory").Equals(cmpEntity.MainCategory))
+                            if (!object.Equals(GetPersistenceValue<string>("MainCategory"), cmpEntity.MainCategory))
                             {
                                 return false;
                             }
                             break;
                         case "MainCategoryCode":
-                            if (!GetPersistenceValue<string>("MainCategoryCode").Equals(cmpEntity.MainCategoryCode))
+                            if (!object.Equals(GetPersistenceValue<string>("MainCategoryCode"), cmpEntity.MainCategoryCode))
                             {
                                 return false;
                             }
                             break;
                         case "MainCategoryDefaultCategoryCode":
-                            if (!GetPersistenceValue<string>("MainCategoryDefaultCategoryCode").Equals(cmpEntity.MainCategoryDefaultCategoryCode))
+                            if (!object.Equals(GetPersistenceValue<string>("MainCategoryDefaultCategoryCode"), cmpEntity.MainCategoryDefaultCategoryCode))
                             {
                                 return false;
                             }
                             break;
                         case "MainCategoryNorm":
-                            if (!GetPersistenceValue<string>("MainCategoryNorm").Equals(cmpEntity.MainCategoryNorm))
+                            if (!object.Equals(GetPersistenceValue<string>("MainCategoryNorm"), cmpEntity.MainCategoryNorm))
                             {
                                 return false;
                             }
                             break;
                         case "MainCategoryVersion":
-                            if (!GetPersistenceValue<string>("MainCategoryVersion").Equals(cmpEntity.MainCategoryVersion))
+                            if (!object.Equals(GetPersistenceValue<string>("MainCategoryVersion"), cmpEntity.MainCategoryVersion))
                             {
                                 return false;
                             }
                             break;
                         case "MembershipOption":
-                            if (!GetPersistenceValue<string>("MembershipOption").Equals(cmpEntity.MembershipOption))
+                            if (!object.Equals(GetPersistenceValue<string>("MembershipOption"), cmpEntity.MembershipOption))
                             {
                                 return false;
                             }
                             break;
                         case "NARP":
-                            if (!GetPersistenceValue<string>("NARP").Equals(cmpEntity.NARP))
+                            if (!object.Equals(GetPersistenceValue<string>("NARP"), cmpEntity.NARP))
                             {
                                 return false;
                             }
                             break;
                         case "Name":
-                            if (!GetPersistenceValue<string>("Name").Equals(cmpEntity.Name))
+                            if (!object.Equals(GetPersistenceValue<string>("Name"), cmpEntity.Name))
                             {
                                 return false;
                             }
                             break;
                         case "NotificationsEmailAddress":
-                            if (!GetPersistenceValue<string>("NotificationsEmailAddress").Equals(cmpEntity.NotificationsEmailAddress))
+                            if (!object.Equals(GetPersistenceValue<string>("NotificationsEmailAddress"), cmpEntity.NotificationsEmailAddress))
                             {
                                 return false;
                             }
                             break;
                         case "NotificationsEmailAddressConfirmation":
-                            if (!GetPersistenceValue<string>("NotificationsEmailAddressConfirmation").Equals(cmpEntity.NotificationsEmailAddressConfirmation))
+                            if (!object.Equals(GetPersistenceValue<string>("NotificationsEmailAddressConfirmation"), cmpEntity.NotificationsEmailAddressConfirmation))
                             {
                                 return false;
                             }
                             break;
                         case "Origin":
-                            if (!GetPersistenceValue<string>("Origin").Equals(cmpEntity.Origin))
+                            if (!object.Equals(GetPersistenceValue<string>("Origin"), cmpEntity.Origin))
                             {
                                 return false;
                             }
                             break;
                         case "OtherMainActivity":
-                            if (!GetPersistenceValue<string>("OtherMainActivity").Equals(cmpEntity.OtherMainActivity))
+                            if (!object.Equals(GetPersistenceValue<string>("OtherMainActivity"), cmpEntity.OtherMainActivity))
                             {
                                 return false;
                             }
                             break;
                         case "OtherMainSubjectsOfActivity":
-                            if (!GetPersistenceValue<string>("OtherMainSubjectsOfActivity").Equals(cmpEntity.OtherMainSubjectsOfActivity))
+                            if (!object.Equals(GetPersistenceValue<string>("OtherMainSubjectsOfActivity"), cmpEntity.OtherMainSubjectsOfActivity))
                             {
                                 return false;
                             }
                             break;
                         case "PCICode":
-                            if (!GetPersistenceValue<string>("PCICode").Equals(cmpEntity.PCICode))
+                            if (!object.Equals(GetPersistenceValue<string>("PCICode"), cmpEntity.PCICode))
                             {
                                 return false;
                             }
                             break;
                         case "PaymentAccount":
-                            if (!GetPersistenceValue<string>("PaymentAccount").Equals(cmpEntity.PaymentAccount))
+                            if (!object.Equals(GetPersistenceValue<string>("PaymentAccount"), cmpEntity.PaymentAccount))
                             {
                                 return false;
                             }
                             break;
                         case "PaymentCondition":
-                            if (!GetPersistenceValue<string>("PaymentCondition").Equals(cmpEntity.PaymentCondition))
+                            if (!object.Equals(GetPersistenceValue<string>("PaymentCondition"), cmpEntity.PaymentCondition))
                             {
                                 return false;
                             }
                             break;
                         case "PaymentFrequency":
-                            if (!GetPersistenceValue<string>("PaymentFrequency").Equals(cmpEntity.PaymentFrequency))
+                            if (!object.Equals(GetPersistenceValue<string>("PaymentFrequency"), cmpEntity.PaymentFrequency))
                             {
                                 return false;
                             }
                             break;
                         case "PaymentMethod":
-                            if (!GetPersistenceValue<string>("PaymentMethod").Equals(cmpEntity.PaymentMethod))
+                            if (!object.Equals(GetPersistenceValue<string>("PaymentMethod"), cmpEntity.PaymentMethod))
                             {
                                 return false;
                             }
                             break;
                         case "RegisterNumber":
-                            if (!GetPersistenceValue<string>("RegisterNumber").Equals(cmpEntity.RegisterNumber))
+                            if (!object.Equals(GetPersistenceValue<string>("RegisterNumber"), cmpEntity.RegisterNumber))
                             {
                                 return false;
                             }
@@ -639,7 +639,7 @@ namespace AlneDex.Entities.Community.Companies
                             }
                             break;
                         case "RepresentativeCertificate":
-                            if (!GetPersistenceValue<string>("RepresentativeCertificate").Equals(cmpEntity.RepresentativeCertificate))
+                            if (!object.Equals(GetPersistenceValue<string>("RepresentativeCertificate"), cmpEntity.RepresentativeCertificate))
                             {
                                 return false;
                             }
@@ -651,7 +651,7 @@ namespace AlneDex.Entities.Community.Companies
                             }
                             break;
                         case "SGRPCICode":
-                            if (!GetPersistenceValue<string>("SGRPCICode").Equals(cmpEntity.SGRPCICode))
+                            if (!object.Equals(GetPersistenceValue<string>("SGRPCICode"), cmpEntity.SGRPCICode))
                             {
                                 return false;
                             }
@@ -663,25 +663,25 @@ namespace AlneDex.Entities.Community.Companies
                             }
                             break;
                         case "ScopeOfInfluenceCode":
-                            if (!GetPersistenceValue<string>("ScopeOfInfluenceCode").Equals(cmpEntity.ScopeOfInfluenceCode))
+                            if (!object.Equals(GetPersistenceValue<string>("ScopeOfInfluenceCode"), cmpEntity.ScopeOfInfluenceCode))
                             {
                                 return false;
                             }
                             break;
                         case "SecretKey":
-                            if (!GetPersistenceValue<string>("SecretKey").Equals(cmpEntity.SecretKey))
+                            if (!object.Equals(GetPersistenceValue<string>("SecretKey"), cmpEntity.SecretKey))
                             {
                                 return false;
                             }
                             break;
                         case "SocialSecurityNumber":
-                            if (!GetPersistenceValue<string>("SocialSecurityNumber").Equals(cmpEntity.SocialSecurityNumber))
+                            if (!object.Equals(GetPersistenceValue<string>("SocialSecurityNumber"), cmpEntity.SocialSecurityNumber))
                             {
                                 return false;
                             }
                             break;
                         case "SpecialConditions":
-                            if (!GetPersistenceValue<string>("SpecialConditions").Equals(cmpEntity.SpecialConditions))
+                            if (!object.Equals(GetPersistenceValue<string>("SpecialConditions"), cmpEntity.SpecialConditions))
                             {
                                 return false;
                             }
@@ -699,7 +699,7 @@ namespace AlneDex.Entities.Community.Companies
                             }
                             break;
                         case "TaxSystemCode":
-                            if (!GetPersistenceValue<string>("TaxSystemCode").Equals(cmpEntity.TaxSystemCode))
+                            if (!object.Equals(GetPersistenceValue<string>("TaxSystemCode"), cmpEntity.TaxSystemCode))
                             {
                                 return false;
                             }
@@ -740,25 +740,25 @@ namespace AlneDex.Entities.Community.Companies
                             }
                             break;
                         case "TimeZoneRefDataCode":
-                            if (!GetPersistenceValue<string>("TimeZoneRefDataCode").Equals(cmpEntity.TimeZoneRefDataCode))
+                            if (!object.Equals(GetPersistenceValue<string>("TimeZoneRefDataCode"), cmpEntity.TimeZoneRefDataCode))
                             {
                                 return false;
                             }
                             break;
                         case "TwitterUrl":
-                            if (!GetPersistenceValue<string>("TwitterUrl").Equals(cmpEntity.TwitterUrl))
+                            if (!object.Equals(GetPersistenceValue<string>("TwitterUrl"), cmpEntity.TwitterUrl))
                             {
                                 return false;
                             }
                             break;
                         case "VAT":
-                            if (!GetPersistenceValue<string>("VAT").Equals(cmpEntity.VAT))
+                            if (!object.Equals(GetPersistenceValue<string>("VAT"), cmpEntity.VAT))
                             {
                                 return false;
                             }
                             break;
                         case "VKZType":
-                            if (!GetPersistenceValue<string>("VKZType").Equals(cmpEntity.VKZType))
+                            if (!object.Equals(GetPersistenceValue<string>("VKZType"), cmpEntity.VKZType))
                             {
                                 return false;
                             }
@@ -782,19 +782,19 @@ namespace AlneDex.Entities.Community.Companies
                             }
                             break;
                         case "WantToDO":
-                            if (!GetPersistenceValue<string>("WantToDO").Equals(cmpEntity.WantToDO))
+                            if (!object.Equals(GetPersistenceValue<string>("WantToDO"), cmpEntity.WantToDO))
                             {
                                 return false;
                             }
                             break;
                         case "WebAddress":
-                            if (!GetPersistenceValue<string>("WebAddress").Equals(cmpEntity.WebAddress))
+                            if (!object.Equals(GetPersistenceValue<string>("WebAddress"), cmpEntity.WebAddress))
                             {
                                 return false;
                             }
                             break;
                         case "YouTubeUrl":
-                            if (!GetPersistenceValue<string>("YouTubeUrl").Equals(cmpEntity.YouTubeUrl))
+                            if (!object.Equals(GetPersistenceValue<string>("YouTubeUrl"), cmpEntity.YouTubeUrl))
                             {
                                 return false;
                             }

@@ -1338,28 +1338,28 @@ namespace AlneDex.Entities.Community.Companies
 					switch (propertyName)
 					{
 						case "ChangeType":
-							if (!GetPersistenceValue("ChangeType").Equals(realEntity.ChangeType)) return false;
+							if (!object.Equals(GetPersistenceValue("ChangeType"), realEntity.ChangeType)) return false;
 							break;
 						case "ExtraInfo":
-							if (!GetPersistenceValue("ExtraInfo").Equals(realEntity.ExtraInfo)) return false;
+							if (!object.Equals(GetPersistenceValue("ExtraInfo"), realEntity.ExtraInfo)) return false;
 							break;
 						case "Justification":
-							if (!GetPersistenceValue("Justification").Equals(realEntity.Justification)) return false;
+							if (!object.Equals(GetPersistenceValue("Justification"), realEntity.Justification)) return false;
 							break;
 						case "NewValue":
-							if (!GetPersistenceValue("NewValue").Equals(realEntity.NewValue)) return false;
+							if (!object.Equals(GetPersistenceValue("NewValue"), realEntity.NewValue)) return false;
 							break;
 						case "OldValue":
-							if (!GetPersistenceValue("OldValue").Equals(realEntity.OldValue)) return false;
+							if (!object.Equals(GetPersistenceValue("OldValue"), realEntity.OldValue)) return false;
 							break;
 						case "RegistrationDateTime":
-							if (!GetPersistenceValue("RegistrationDateTime").Equals(realEntity.RegistrationDateTime)) return false;
+							if (!object.Equals(GetPersistenceValue("RegistrationDateTime"), realEntity.RegistrationDateTime)) return false;
 							break;
 						case "ResponsibleUser":
-							if (!GetPersistenceValue("ResponsibleUser").Equals(realEntity.ResponsibleUser)) return false;
+							if (!object.Equals(GetPersistenceValue("ResponsibleUser"), realEntity.ResponsibleUser)) return false;
 							break;
 						case "TargetFieldName":
-							if (!GetPersistenceValue("TargetFieldName").Equals(realEntity.TargetFieldName)) return false;
+							if (!object.Equals(GetPersistenceValue("TargetFieldName"), realEntity.TargetFieldName)) return false;
 							break;
 					}
 				}

@@ -953,31 +953,31 @@ namespace AlneDex.Entities.Community.Companies
 					switch (dirtyProperty)
 					{
 						case "Decision":
-							if(!((object)GetPersistenceValue("Decision")).Equals(myEntity.Decision))
+							if(!object.Equals((object)GetPersistenceValue("Decision"), myEntity.Decision))
 								return false;
 							break;
 						case "DecisionDate":
-							if(!((object)GetPersistenceValue("DecisionDate")).Equals(myEntity.DecisionDate))
+							if(!object.Equals((object)GetPersistenceValue("DecisionDate"), myEntity.DecisionDate))
 								return false;
 							break;
 						case "DecisionUser":
-							if(!((object)GetPersistenceValue("DecisionUser")).Equals(myEntity.DecisionUser))
+							if(!object.Equals((object)GetPersistenceValue("DecisionUser"), myEntity.DecisionUser))
 								return false;
 							break;
 						case "Justification":
-							if(!((object)GetPersistenceValue("Justification")).Equals(myEntity.Justification))
+							if(!object.Equals((object)GetPersistenceValue("Justification"), myEntity.Justification))
 								return false;
 							break;
 						case "NewValue":
-							if(!((object)GetPersistenceValue("NewValue")).Equals(myEntity.NewValue))
+							if(!object.Equals((object)GetPersistenceValue("NewValue"), myEntity.NewValue))
 								return false;
 							break;
 						case "OldValue":
-							if(!((object)GetPersistenceValue("OldValue")).Equals(myEntity.OldValue))
+							if(!object.Equals((object)GetPersistenceValue("OldValue"), myEntity.OldValue))
 								return false;
 							break;
 						case "TargetFieldName":
-							if(!((object)GetPersistenceValue("TargetFieldName")).Equals(myEntity.TargetFieldName))
+							if(!object.Equals((object)GetPersistenceValue("TargetFieldName"), myEntity.TargetFieldName))
 								return false;
 							break;
 					}

@@ -1061,7 +1061,7 @@ namespace AlneDex.Entities.Community.Companies
                     switch(property)
                     {
                         case "Code":
-                            if (!((System.Object)this.GetPersistenceValue("Code")).Equals((System.Object)otherEntity.Code))
+                            if (!object.Equals((System.Object)this.GetPersistenceValue("Code"), (System.Object)otherEntity.Code))
                             {
                                 // The dirty property has a chenged persisted value,
                                 // so we need to test the property merge.
@@ -1070,7 +1070,7 @@ namespace AlneDex.Entities.Community.Companies
                             }
                             break;
                         case "IndClassification":
-                            if (!((System.Object)this.GetPersistenceValue("IndClassification")).Equals((System.Object)otherEntity.IndClassification))
+                            if (!object.Equals((System.Object)this.GetPersistenceValue("IndClassification"), (System.Object)otherEntity.IndClassification))
                             {
                                 // The dirty property has a chenged persisted value,
                                 // so we need to test the property merge.
@@ -1079,7 +1079,7 @@ namespace AlneDex.Entities.Community.Companies
                             }
                             break;
                         case "IndClassificationCode":
-                            if (!((System.Object)this.GetPersistenceValue("IndClassificationCode")).Equals((System.Object)otherEntity.IndClassificationCode))
+                            if (!object.Equals((System.Object)this.GetPersistenceValue("IndClassificationCode"), (System.Object)otherEntity.IndClassificationCode))
                             {
                                 // The dirty property has a chenged persisted value,
                                 // so we need to test the property merge.
@@ -1088,7 +1088,7 @@ namespace AlneDex.Entities.Community.Companies
                             }
                             break;
                         case "IndClassificationNorm":
-                            if (!((System.Object)this.GetPersistenceValue("IndClassificationNorm")).Equals((System.Object)otherEntity.IndClassificationNorm))
+                            if (!object.Equals((System.Object)this.GetPersistenceValue("IndClassificationNorm"), (System.Object)otherEntity.IndClassificationNorm))
                             {
                                 // The dirty property has a chenged persisted value,
                                 // so we need to test the property merge.
@@ -1097,7 +1097,7 @@ namespace AlneDex.Entities.Community.Companies
                             }
                             break;
                         case "IndClassificationVersion":
-                            if (!((System.Object)this.GetPersistenceValue("IndClassificationVersion")).Equals((System.Object)otherEntity.IndClassificationVersion))
+                            if (!object.Equals((System.Object)this.GetPersistenceValue("IndClassificationVersion"), (System.Object)otherEntity.IndClassificationVersion))
                             {
                                 // The dirty property has a chenged persisted value,
                                 // so we need to test the property merge.

@@ -1877,7 +1877,7 @@ namespace AlneDex.Entities.Community.Companies
 					{
 						case "ActivationState":
 						{
-							if (!this.GetPersistenceValue("ActivationState").Equals(myEntity.ActivationState))
+							if (!object.Equals(this.GetPersistenceValue("ActivationState"), myEntity.ActivationState))
 							{
 								return false;
 							}
@@ -1885,7 +1885,7 @@ namespace AlneDex.Entities.Community.Companies
 						}
 						case "DefaultLanguage":
 						{
-							if (!this.GetPersistenceValue("DefaultLanguage").Equals(myEntity.DefaultLanguage))
+							if (!object.Equals(this.GetPersistenceValue("DefaultLanguage"), myEntity.DefaultLanguage))
 							{
 								return false;
 							}
@@ -1893,7 +1893,7 @@ namespace AlneDex.Entities.Community.Companies
 						}
 						case "Description":
 						{
-							if (!this.GetPersistenceValue("Description").Equals(myEntity.Description))
+							if (!object.Equals(this.GetPersistenceValue("Description"), myEntity.Description))
 							{
 								return false;
 							}
@@ -1901,7 +1901,7 @@ namespace AlneDex.Entities.Community.Companies
 						}
 						case "HTMLCode":
 						{
-							if (!this.GetPersistenceValue("HTMLCode").Equals(myEntity.HTMLCode))
+							if (!object.Equals(this.GetPersistenceValue("HTMLCode"), myEntity.HTMLCode))
 							{
 								return false;
 							}
@@ -1909,7 +1909,7 @@ namespace AlneDex.Entities.Community.Companies
 						}
 						case "Name":
 						{
-							if (!this.GetPersistenceValue("Name").Equals(myEntity.Name))
+							if (!object.Equals(this.GetPersistenceValue("Name"), myEntity.Name))
 							{
 								return false;
 							}

@@ -1140,11 +1140,11 @@ namespace AlneDex.Entities.Community.Companies
 					switch (dirtyProperty)
 					{
 						case "ActivationState":
-							if (!this.GetPersistenceValue("ActivationState").Equals(mergeEntity.ActivationState))
+							if (!object.Equals(this.GetPersistenceValue("ActivationState"), mergeEntity.ActivationState))
 								return false;
 							break;
 						case "HasSystemAllMandatoryFields":
-							if (!this.GetPersistenceValue("HasSystemAllMandatoryFields").Equals(mergeEntity.HasSystemAllMandatoryFields))
+							if (!object.Equals(this.GetPersistenceValue("HasSystemAllMandatoryFields"), mergeEntity.HasSystemAllMandatoryFields))
 								return false;
 							break;
 					}	

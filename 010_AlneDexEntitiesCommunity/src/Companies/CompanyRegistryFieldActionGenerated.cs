@@ -518,7 +518,7 @@ namespace AlneDex.Entities.Community.Companies
 					{
 						case "ActionType":
 						{
-							if (!GetPersistenceValue("ActionType").Equals(entityThatExistsInDB.ActionType))
+							if (!object.Equals(GetPersistenceValue("ActionType"), entityThatExistsInDB.ActionType))
 							{
 								return false;
 							}

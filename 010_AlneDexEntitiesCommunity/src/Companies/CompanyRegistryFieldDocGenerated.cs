@@ -1230,67 +1230,67 @@ namespace AlneDex.Entities.Community.Companies
 					   
 					   
 						case "AdministrativeDocumentTemplateCode" :
-							if (!GetPersistenceValue("AdministrativeDocumentTemplateCode").Equals(CompanyRegistryFieldDocObj.AdministrativeDocumentTemplateCode))
+							if (!object.Equals(GetPersistenceValue("AdministrativeDocumentTemplateCode"), CompanyRegistryFieldDocObj.AdministrativeDocumentTemplateCode))
 							{
 								return false;
 							}
 							break;
 						case "AvailableToBuyers" :
-							if (!GetPersistenceValue("AvailableToBuyers").Equals(CompanyRegistryFieldDocObj.AvailableToBuyers))
+							if (!object.Equals(GetPersistenceValue("AvailableToBuyers"), CompanyRegistryFieldDocObj.AvailableToBuyers))
 							{
 								return false;
 							}
 							break;
 						case "AvailableToSuppliers" :
-							if (!GetPersistenceValue("AvailableToSuppliers").Equals(CompanyRegistryFieldDocObj.AvailableToSuppliers))
+							if (!object.Equals(GetPersistenceValue("AvailableToSuppliers"), CompanyRegistryFieldDocObj.AvailableToSuppliers))
 							{
 								return false;
 							}
 							break;
 						case "CustomDocName" :
-							if (!GetPersistenceValue("CustomDocName").Equals(CompanyRegistryFieldDocObj.CustomDocName))
+							if (!object.Equals(GetPersistenceValue("CustomDocName"), CompanyRegistryFieldDocObj.CustomDocName))
 							{
 								return false;
 							}
 							break;
 						case "DefaultLanguage" :
-							if (!GetPersistenceValue("DefaultLanguage").Equals(CompanyRegistryFieldDocObj.DefaultLanguage))
+							if (!object.Equals(GetPersistenceValue("DefaultLanguage"), CompanyRegistryFieldDocObj.DefaultLanguage))
 							{
 								return false;
 							}
 							break;
 						case "DisplayInDirectoryProfile" :
-							if (!GetPersistenceValue("DisplayInDirectoryProfile").Equals(CompanyRegistryFieldDocObj.DisplayInDirectoryProfile))
+							if (!object.Equals(GetPersistenceValue("DisplayInDirectoryProfile"), CompanyRegistryFieldDocObj.DisplayInDirectoryProfile))
 							{
 								return false;
 							}
 							break;
 						case "DisplayInRegistry" :
-							if (!GetPersistenceValue("DisplayInRegistry").Equals(CompanyRegistryFieldDocObj.DisplayInRegistry))
+							if (!object.Equals(GetPersistenceValue("DisplayInRegistry"), CompanyRegistryFieldDocObj.DisplayInRegistry))
 							{
 								return false;
 							}
 							break;
 						case "IsEditable" :
-							if (!GetPersistenceValue("IsEditable").Equals(CompanyRegistryFieldDocObj.IsEditable))
+							if (!object.Equals(GetPersistenceValue("IsEditable"), CompanyRegistryFieldDocObj.IsEditable))
 							{
 								return false;
 							}
 							break;
 						case "IsMandatory" :
-							if (!GetPersistenceValue("IsMandatory").Equals(CompanyRegistryFieldDocObj.IsMandatory))
+							if (!object.Equals(GetPersistenceValue("IsMandatory"), CompanyRegistryFieldDocObj.IsMandatory))
 							{
 								return false;
 							}
 							break;
 						case "Name" :
-							if (!GetPersistenceValue("Name").Equals(CompanyRegistryFieldDocObj.Name))
+							if (!object.Equals(GetPersistenceValue("Name"), CompanyRegistryFieldDocObj.Name))
 							{
 								return false;
 							}
 							break;
 						case "UniqueIdentifier" :
-							if (!GetPersistenceValue("UniqueIdentifier").Equals(CompanyRegistryFieldDocObj.UniqueIdentifier))
+							if (!object.Equals(GetPersistenceValue("UniqueIdentifier"), CompanyRegistryFieldDocObj.UniqueIdentifier))
 							{
 								return false;
 							}

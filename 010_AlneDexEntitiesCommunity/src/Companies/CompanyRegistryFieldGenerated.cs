@@ -2024,79 +2024,79 @@ namespace AlneDex.Entities.Community.Companies
                     switch (propertyName)
 			        {
                         case "AvailableToBuyers":
-                            if (!GetPersistenceValue("AvailableToBuyers").Equals(item.AvailableToBuyers))
+                            if (!object.Equals(GetPersistenceValue("AvailableToBuyers"), item.AvailableToBuyers))
                                 return false;
 				            break;
                         case "AvailableToSuppliers":
-                            if (!GetPersistenceValue("AvailableToSuppliers").Equals(item.AvailableToSuppliers))
+                            if (!object.Equals(GetPersistenceValue("AvailableToSuppliers"), item.AvailableToSuppliers))
                                 return false;
 				            break;
                         case "CurrentFieldLabel":
-                            if (!GetPersistenceValue("CurrentFieldLabel").Equals(item.CurrentFieldLabel))
+                            if (!object.Equals(GetPersistenceValue("CurrentFieldLabel"), item.CurrentFieldLabel))
                                 return false;
 				            break;
                         case "DataType":
-                            if (!GetPersistenceValue("DataType").Equals(item.DataType))
+                            if (!object.Equals(GetPersistenceValue("DataType"), item.DataType))
                                 return false;
 				            break;
                         case "DefaultLanguage":
-                            if (!GetPersistenceValue("DefaultLanguage").Equals(item.DefaultLanguage))
+                            if (!object.Equals(GetPersistenceValue("DefaultLanguage"), item.DefaultLanguage))
                                 return false;
 				            break;
                         case "DisplayInDirectoryProfile":
-                            if (!GetPersistenceValue("DisplayInDirectoryProfile").Equals(item.DisplayInDirectoryProfile))
+                            if (!object.Equals(GetPersistenceValue("DisplayInDirectoryProfile"), item.DisplayInDirectoryProfile))
                                 return false;
 				            break;
                         case "DisplayInRegistry":
-                            if (!GetPersistenceValue("DisplayInRegistry").Equals(item.DisplayInRegistry))
+                            if (!object.Equals(GetPersistenceValue("DisplayInRegistry"), item.DisplayInRegistry))
                                 return false;
 				            break;
                         case "FieldName":
-                            if (!GetPersistenceValue("FieldName").Equals(item.FieldName))
+                            if (!object.Equals(GetPersistenceValue("FieldName"), item.FieldName))
                                 return false;
 				            break;
                         case "IsEditable":
-                            if (!GetPersistenceValue("IsEditable").Equals(item.IsEditable))
+                            if (!object.Equals(GetPersistenceValue("IsEditable"), item.IsEditable))
                                 return false;
 				            break;
                         case "IsMandatory":
-                            if (!GetPersistenceValue("IsMandatory").Equals(item.IsMandatory))
+                            if (!object.Equals(GetPersistenceValue("IsMandatory"), item.IsMandatory))
                                 return false;
 				            break;
                         case "IsSystemMandatory":
-                            if (!GetPersistenceValue("IsSystemMandatory").Equals(item.IsSystemMandatory))
+                            if (!object.Equals(GetPersistenceValue("IsSystemMandatory"), item.IsSystemMandatory))
                                 return false;
 				            break;
                         case "IsSystemOriginal":
-                            if (!GetPersistenceValue("IsSystemOriginal").Equals(item.IsSystemOriginal))
+                            if (!object.Equals(GetPersistenceValue("IsSystemOriginal"), item.IsSystemOriginal))
                                 return false;
 				            break;
                         case "KnownFieldType":
-                            if (!GetPersistenceValue("KnownFieldType").Equals(item.KnownFieldType))
+                            if (!object.Equals(GetPersistenceValue("KnownFieldType"), item.KnownFieldType))
                                 return false;
 				            break;
                         case "NumberOfCharacters":
-                            if (!GetPersistenceValue("NumberOfCharacters").Equals(item.NumberOfCharacters))
+                            if (!object.Equals(GetPersistenceValue("NumberOfCharacters"), item.NumberOfCharacters))
                                 return false;
 				            break;
                         case "OneLineQuestion":
-                            if (!GetPersistenceValue("OneLineQuestion").Equals(item.OneLineQuestion))
+                            if (!object.Equals(GetPersistenceValue("OneLineQuestion"), item.OneLineQuestion))
                                 return false;
 				            break;
                         case "Position":
-                            if (!GetPersistenceValue("Position").Equals(item.Position))
+                            if (!object.Equals(GetPersistenceValue("Position"), item.Position))
                                 return false;
 				            break;
                         case "Question":
-                            if (!GetPersistenceValue("Question").Equals(item.Question))
+                            if (!object.Equals(GetPersistenceValue("Question"), item.Question))
                                 return false;
 				            break;
                         case "RequiresEvidence":
-                            if (!GetPersistenceValue("RequiresEvidence").Equals(item.RequiresEvidence))
+                            if (!object.Equals(GetPersistenceValue("RequiresEvidence"), item.RequiresEvidence))
                                 return false;
 				            break;
                         case "SystemCustomFieldUniqueIdentifier":
-                            if (!GetPersistenceValue("SystemCustomFieldUniqueIdentifier").Equals(item.SystemCustomFieldUniqueIdentifier))
+                            if (!object.Equals(GetPersistenceValue("SystemCustomFieldUniqueIdentifier"), item.SystemCustomFieldUniqueIdentifier))
                                 return false;
 				            break;
                     }

@@ -1063,11 +1063,11 @@ namespace AlneDex.Entities.Community.Companies
 				{
 					switch (propertyName)
 					{
-						case "DefaultLanguage": if (!GetPersistenceValue("DefaultLanguage").Equals(remoteVersion.DefaultLanguage)) return false; break;
-						case "GroupName": if (!GetPersistenceValue("GroupName").Equals(remoteVersion.GroupName)) return false; break;
-						case "IsCurrentlyVisible": if (!GetPersistenceValue("IsCurrentlyVisible").Equals(remoteVersion.IsCurrentlyVisible)) return false; break;
-						case "Position": if (!GetPersistenceValue("Position").Equals(remoteVersion.Position)) return false; break;
-						case "WarningMessage": if (!GetPersistenceValue("WarningMessage").Equals(remoteVersion.WarningMessage)) return false; break;
+						case "DefaultLanguage": if (!object.Equals(GetPersistenceValue("DefaultLanguage"), remoteVersion.DefaultLanguage)) return false; break;
+						case "GroupName": if (!object.Equals(GetPersistenceValue("GroupName"), remoteVersion.GroupName)) return false; break;
+						case "IsCurrentlyVisible": if (!object.Equals(GetPersistenceValue("IsCurrentlyVisible"), remoteVersion.IsCurrentlyVisible)) return false; break;
+						case "Position": if (!object.Equals(GetPersistenceValue("Position"), remoteVersion.Position)) return false; break;
+						case "WarningMessage": if (!object.Equals(GetPersistenceValue("WarningMessage"), remoteVersion.WarningMessage)) return false; break;
 						default: break;
 					}
 				}

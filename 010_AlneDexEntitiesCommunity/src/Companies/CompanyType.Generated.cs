@@ -2959,31 +2959,31 @@ namespace AlneDex.Entities.Community.Companies
 							}
 							break;
 						case "DefaultLanguage":
-							if(!((string)GetPersistenceValue("DefaultLanguage")).Equals(mergingEntity.DefaultLanguage))
+							if(!object.Equals((string)GetPersistenceValue("DefaultLanguage"), mergingEntity.DefaultLanguage))
 							{
 								return false;
 							}
 							break;
 						case "Description":
-							if(!GetPersistenceValue("Description").Equals(mergingEntity.Description))
+							if(!object.Equals(GetPersistenceValue("Description"), mergingEntity.Description))
 							{
 								return false;
 							}
 							break;
 						case "FillAllowedCompanies":
-							if(!GetPersistenceValue("FillAllowedCompanies").Equals(mergingEntity.FillAllowedCompanies))
+							if(!object.Equals(GetPersistenceValue("FillAllowedCompanies"), mergingEntity.FillAllowedCompanies))
 							{
 								return false;
 							}
 							break;
 						case "Name":
-							if(!GetPersistenceValue("Name").Equals(mergingEntity.Name))
+							if(!object.Equals(GetPersistenceValue("Name"), mergingEntity.Name))
 							{
 								return false;
 							}
 							break;
 						case "Reference":
-							if(!((string)GetPersistenceValue("Reference")).Equals(mergingEntity.Reference))
+							if(!object.Equals((string)GetPersistenceValue("Reference"), mergingEntity.Reference))
 							{
 								return false;
 							}

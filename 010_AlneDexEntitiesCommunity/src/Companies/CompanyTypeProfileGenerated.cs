@@ -812,21 +812,21 @@ this._Reference = fieldValue;
                     switch (propName)
                     {
                         case "ActivationState":
-                            // GetPersistenceValue holds the value from before the local change. If
-                            // that value is null, calling Equals on it throws.
-                            if (!this.GetPersistenceValue("ActivationState").Equals(specificEntity.ActivationState))
+                            // GetPersistenceValue holds the value from before the local change,
+                            // which may be null.
+                            if (!object.Equals(this.GetPersistenceValue("ActivationState"), specificEntity.ActivationState))
                                 return false;
                             break;
                         case "Description":
-                            if (!this.GetPersistenceValue("Description").Equals(specificEntity.Description))
+                            if (!object.Equals(this.GetPersistenceValue("Description"), specificEntity.Description))
                                 return false;
                             break;
                         case "Name":
-                            if (!this.GetPersistenceValue("Name").Equals(specificEntity.Name))
+                            if (!object.Equals(this.GetPersistenceValue("Name"), specificEntity.Name))
                                 return false;
                             break;
                         case "Reference":
-                            if (!this.GetPersistenceValue("Reference").Equals(specificEntity.Reference))
+                            if (!object.Equals(this.GetPersistenceValue("Reference"), specificEntity.Reference))
                                 return false;
                             break;
                         default:

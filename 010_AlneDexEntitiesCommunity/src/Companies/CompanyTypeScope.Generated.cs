@@ -363,11 +363,11 @@ foreach(string dirtyProp in base.DirtyProperties.Keys)
 {
 switch(dirtyProp){
 case "ActivationState":
-if(!GetPersistenceValue("ActivationState").Equals(temp.ActivationState))
+if(!object.Equals(GetPersistenceValue("ActivationState"), temp.ActivationState))
 return false;
 break;
 case "Scope":
-if(!GetPersistenceValue("Scope").Equals(temp.Scope))
+if(!object.Equals(GetPersistenceValue("Scope"), temp.Scope))
 return false;
 break;
 default:

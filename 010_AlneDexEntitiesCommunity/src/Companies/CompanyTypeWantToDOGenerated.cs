@@ -495,12 +495,12 @@ namespace AlneDex.Entities.Community.Companies
                 foreach (string fieldName in this.DirtyProperties.Keys) {
                     switch (fieldName) {
                         case "ActivationState":
-                            if ((this.GetPersistenceValue("ActivationState").Equals(companyTypeWantToDO.ActivationState) == false)) {
+                            if ((object.Equals(this.GetPersistenceValue("ActivationState"), companyTypeWantToDO.ActivationState) == false)) {
                                 return false;
                             }
                             break;
                         case "WantToDO":
-                            if ((this.GetPersistenceValue("WantToDO").Equals(companyTypeWantToDO.WantToDO) == false)) {
+                            if ((object.Equals(this.GetPersistenceValue("WantToDO"), companyTypeWantToDO.WantToDO) == false)) {
                                 return false;
                             }
                             break;

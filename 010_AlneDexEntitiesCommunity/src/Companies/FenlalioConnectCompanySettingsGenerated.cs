@@ -928,52 +928,52 @@ namespace AlneDex.Entities.Community.Companies {
                 foreach (string property in DirtyProperties) {
                     switch (property) {
                      case "BlockActionsAfterValidationErrors":
-                        if (!GetPersistenceValue("BlockActionsAfterValidationErrors").Equals(compareObj.BlockActionsAfterValidationErrors)) {
+                        if (!object.Equals(GetPersistenceValue("BlockActionsAfterValidationErrors"), compareObj.BlockActionsAfterValidationErrors)) {
                             return false;
                         }
                         break;
                      case "DisableQuantityEditing":
-                        if (!GetPersistenceValue("DisableQuantityEditing").Equals(compareObj.DisableQuantityEditing)) {
+                        if (!object.Equals(GetPersistenceValue("DisableQuantityEditing"), compareObj.DisableQuantityEditing)) {
                             return false;
                         }
                         break;
                      case "RefuseContractIfDeliveryDateIsInThePast":
-                        if (!GetPersistenceValue("RefuseContractIfDeliveryDateIsInThePast").Equals(compareObj.RefuseContractIfDeliveryDateIsInThePast)) {
+                        if (!object.Equals(GetPersistenceValue("RefuseContractIfDeliveryDateIsInThePast"), compareObj.RefuseContractIfDeliveryDateIsInThePast)) {
                             return false;
                         }
                         break;
                      case "ShowSuppliersGlobalEvaluation":
-                        if (!GetPersistenceValue("ShowSuppliersGlobalEvaluation").Equals(compareObj.ShowSuppliersGlobalEvaluation)) {
+                        if (!object.Equals(GetPersistenceValue("ShowSuppliersGlobalEvaluation"), compareObj.ShowSuppliersGlobalEvaluation)) {
                             return false;
                         }
                         break;
                      case "ValidateAlternativeItemsQuantity":
-                        if (!GetPersistenceValue("ValidateAlternativeItemsQuantity").Equals(compareObj.ValidateAlternativeItemsQuantity)) {
+                        if (!object.Equals(GetPersistenceValue("ValidateAlternativeItemsQuantity"), compareObj.ValidateAlternativeItemsQuantity)) {
                             return false;
                         }
                         break;
                      case "ValidateAwardedQuantity":
-                        if (!GetPersistenceValue("ValidateAwardedQuantity").Equals(compareObj.ValidateAwardedQuantity)) {
+                        if (!object.Equals(GetPersistenceValue("ValidateAwardedQuantity"), compareObj.ValidateAwardedQuantity)) {
                             return false;
                         }
                         break;
                      case "ValidateIfDeliveryDateIsInFuture":
-                        if (!GetPersistenceValue("ValidateIfDeliveryDateIsInFuture").Equals(compareObj.ValidateIfDeliveryDateIsInFuture)) {
+                        if (!object.Equals(GetPersistenceValue("ValidateIfDeliveryDateIsInFuture"), compareObj.ValidateIfDeliveryDateIsInFuture)) {
                             return false;
                         }
                         break;
                      case "ValidateInternalCode":
-                        if (!GetPersistenceValue("ValidateInternalCode").Equals(compareObj.ValidateInternalCode)) {
+                        if (!object.Equals(GetPersistenceValue("ValidateInternalCode"), compareObj.ValidateInternalCode)) {
                             return false;
                         }
                         break;
                      case "ValidateMatchBetweenInternalCodeAndMeasurementUnit":
-                        if (!GetPersistenceValue("ValidateMatchBetweenInternalCodeAndMeasurementUnit").Equals(compareObj.ValidateMatchBetweenInternalCodeAndMeasurementUnit)) {
+                        if (!object.Equals(GetPersistenceValue("ValidateMatchBetweenInternalCodeAndMeasurementUnit"), compareObj.ValidateMatchBetweenInternalCodeAndMeasurementUnit)) {
                             return false;
                         }
                         break;
                      case "ValidateMeasurementUnit":
-                        if (!GetPersistenceValue("ValidateMeasurementUnit").Equals(compareObj.ValidateMeasurementUnit)) {
+                        if (!object.Equals(GetPersistenceValue("ValidateMeasurementUnit"), compareObj.ValidateMeasurementUnit)) {
                             return false;
                         }
                         break;

@@ -2010,97 +2010,97 @@ namespace AlneDex.Entities.Community.Companies
 					switch(prop)
 					{
 						case "CurrentAssets":
-							if(!this.GetPersistenceValue("CurrentAssets").Equals(externalEntity.CurrentAssets))
+							if(!object.Equals(this.GetPersistenceValue("CurrentAssets"), externalEntity.CurrentAssets))
 							{
 								return false;
 							}
 							break;
 						case "CurrentLiabilities":
-							if(!this.GetPersistenceValue("CurrentLiabilities").Equals(externalEntity.CurrentLiabilities))
+							if(!object.Equals(this.GetPersistenceValue("CurrentLiabilities"), externalEntity.CurrentLiabilities))
 							{
 								return false;
 							}
 							break;
 						case "EBITDA":
-							if(!this.GetPersistenceValue("EBITDA").Equals(externalEntity.EBITDA))
+							if(!object.Equals(this.GetPersistenceValue("EBITDA"), externalEntity.EBITDA))
 							{
 								return false;
 							}
 							break;
 						case "Employees":
-							if(!this.GetPersistenceValue("Employees").Equals(externalEntity.Employees))
+							if(!object.Equals(this.GetPersistenceValue("Employees"), externalEntity.Employees))
 							{
 								return false;
 							}
 							break;
 						case "FinancialCurrency":
-							if(!this.GetPersistenceValue("FinancialCurrency").Equals(externalEntity.FinancialCurrency))
+							if(!object.Equals(this.GetPersistenceValue("FinancialCurrency"), externalEntity.FinancialCurrency))
 							{
 								return false;
 							}
 							break;
 						case "FinancialCurrencyCode":
-							if(!this.GetPersistenceValue("FinancialCurrencyCode").Equals(externalEntity.FinancialCurrencyCode))
+							if(!object.Equals(this.GetPersistenceValue("FinancialCurrencyCode"), externalEntity.FinancialCurrencyCode))
 							{
 								return false;
 							}
 							break;
 						case "FiscalYear":
-							if(!this.GetPersistenceValue("FiscalYear").Equals(externalEntity.FiscalYear))
+							if(!object.Equals(this.GetPersistenceValue("FiscalYear"), externalEntity.FiscalYear))
 							{
 								return false;
 							}
 							break;
 						case "FiscalYearRevenue":
-							if(!this.GetPersistenceValue("FiscalYearRevenue").Equals(externalEntity.FiscalYearRevenue))
+							if(!object.Equals(this.GetPersistenceValue("FiscalYearRevenue"), externalEntity.FiscalYearRevenue))
 							{
 								return false;
 							}
 							break;
 						case "Heritage":
-							if(!this.GetPersistenceValue("Heritage").Equals(externalEntity.Heritage))
+							if(!object.Equals(this.GetPersistenceValue("Heritage"), externalEntity.Heritage))
 							{
 								return false;
 							}
 							break;
 						case "InterestExpense":
-							if(!this.GetPersistenceValue("InterestExpense").Equals(externalEntity.InterestExpense))
+							if(!object.Equals(this.GetPersistenceValue("InterestExpense"), externalEntity.InterestExpense))
 							{
 								return false;
 							}
 							break;
 						case "Liabilities":
-							if(!this.GetPersistenceValue("Liabilities").Equals(externalEntity.Liabilities))
+							if(!object.Equals(this.GetPersistenceValue("Liabilities"), externalEntity.Liabilities))
 							{
 								return false;
 							}
 							break;
 						case "NetIncome":
-							if(!this.GetPersistenceValue("NetIncome").Equals(externalEntity.NetIncome))
+							if(!object.Equals(this.GetPersistenceValue("NetIncome"), externalEntity.NetIncome))
 							{
 								return false;
 							}
 							break;
 						case "RevenueChange":
-							if(!this.GetPersistenceValue("RevenueChange").Equals(externalEntity.RevenueChange))
+							if(!object.Equals(this.GetPersistenceValue("RevenueChange"), externalEntity.RevenueChange))
 							{
 								return false;
 							}
 							break;
 						case "Stockholders":
-							if(!this.GetPersistenceValue("Stockholders").Equals(externalEntity.Stockholders))
+							if(!object.Equals(this.GetPersistenceValue("Stockholders"), externalEntity.Stockholders))
 							{
 								return false;
 							}
 							break;
 						case "TotalAssets":
-							if(!this.GetPersistenceValue("TotalAssets").Equals(externalEntity.TotalAssets))
+							if(!object.Equals(this.GetPersistenceValue("TotalAssets"), externalEntity.TotalAssets))
 							{
 								return false;
 							}
 							break;
 						case "Year":
-							if(!this.GetPersistenceValue("Year").Equals(externalEntity.Year))
+							if(!object.Equals(this.GetPersistenceValue("Year"), externalEntity.Year))
 							{
 								return false;
 							}

@@ -1106,19 +1106,19 @@ namespace AlneDex.Entities.Community.Companies
                     switch (dirtyProp)
                     {
                         case "ApprovalState":
-                            if (!GetPersistenceValue("ApprovalState").Equals(auxGroupShare.ApprovalState))
+                            if (!object.Equals(GetPersistenceValue("ApprovalState"), auxGroupShare.ApprovalState))
                             {
                                 return false;
                             }
                             break;
                         case "GroupQuota":
-                            if (!GetPersistenceValue("GroupQuota").Equals(auxGroupShare.GroupQuota))
+                            if (!object.Equals(GetPersistenceValue("GroupQuota"), auxGroupShare.GroupQuota))
                             {
                                 return false;
                             }
                             break;
                         case "IsLeader":
-                            if (!GetPersistenceValue("IsLeader").Equals(auxGroupShare.IsLeader))
+                            if (!object.Equals(GetPersistenceValue("IsLeader"), auxGroupShare.IsLeader))
                             {
                                 return false;
                             }

@@ -341,7 +341,7 @@ namespace AlneDex.Entities.Community.Companies
                     string valueToSwitch = s;
                     switch (valueToSwitch)
                     {
-                        case "Value": if (!this.GetPersistenceValue("Value").Equals(oe.Value)) return false; break;
+                        case "Value": if (!object.Equals(this.GetPersistenceValue("Value"), oe.Value)) return false; break;
                     }
                 }
             }

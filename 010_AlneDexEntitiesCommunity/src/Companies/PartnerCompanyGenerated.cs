@@ -1019,32 +1019,32 @@ using Fenlalio.CommonLibrary.ImportConfiguration.MetaModels;
 						case "Code":
 							// Calls Equals on the stored persistence value, which is the value
 							// from before the first local change.
-							if(!GetPersistenceValue("Code").Equals(toCompare.Code))
+							if(!object.Equals(GetPersistenceValue("Code"), toCompare.Code))
 								return false;
 						break;
 
 						case "PartnerContactName":
-							if(!GetPersistenceValue("PartnerContactName").Equals(toCompare.PartnerContactName))
+							if(!object.Equals(GetPersistenceValue("PartnerContactName"), toCompare.PartnerContactName))
 								return false;
 						break;
 
 						case "PartnerExperience":
-							if(!GetPersistenceValue("PartnerExperience").Equals(toCompare.PartnerExperience))
+							if(!object.Equals(GetPersistenceValue("PartnerExperience"), toCompare.PartnerExperience))
 								return false;
 						break;
 
 						case "PartnerIdentificationNumber":
-							if(!GetPersistenceValue("PartnerIdentificationNumber").Equals(toCompare.PartnerIdentificationNumber))
+							if(!object.Equals(GetPersistenceValue("PartnerIdentificationNumber"), toCompare.PartnerIdentificationNumber))
 								return false;
 						break;
 
 						case "PartnerName":
-							if(!GetPersistenceValue("PartnerName").Equals(toCompare.PartnerName))
+							if(!object.Equals(GetPersistenceValue("PartnerName"), toCompare.PartnerName))
 								return false;
 						break;
 
 						case "PartnerType":
-							if(!GetPersistenceValue("PartnerType").Equals(toCompare.PartnerType))
+							if(!object.Equals(GetPersistenceValue("PartnerType"), toCompare.PartnerType))
 								return false;
 						break;
                     }

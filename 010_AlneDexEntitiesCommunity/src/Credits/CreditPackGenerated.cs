@@ -1286,67 +1286,67 @@ namespace AlneDex.Entities.Community.Credits
 					switch (key)
 					{
 						case "Code":
-							if (!this.GetPersistenceValue("Code").Equals(newVersion.Code))
+							if (!object.Equals(this.GetPersistenceValue("Code"), newVersion.Code))
 								return false;
 							break;
 							
 						case "Credits":
-							if (!this.GetPersistenceValue("Credits").Equals(newVersion.Credits))
+							if (!object.Equals(this.GetPersistenceValue("Credits"), newVersion.Credits))
 								return false;
 							break;
 							
 						case "Currency":
-							if (!this.GetPersistenceValue("Currency").Equals(newVersion.Currency))
+							if (!object.Equals(this.GetPersistenceValue("Currency"), newVersion.Currency))
 								return false;
 							break;
 							
 						case "CurrencyCode":
-							if (!this.GetPersistenceValue("CurrencyCode").Equals(newVersion.CurrencyCode))
+							if (!object.Equals(this.GetPersistenceValue("CurrencyCode"), newVersion.CurrencyCode))
 								return false;
 							break;
 							
 						case "CurrencyValue":
-							if (!this.GetPersistenceValue("CurrencyValue").Equals(newVersion.CurrencyValue))
+							if (!object.Equals(this.GetPersistenceValue("CurrencyValue"), newVersion.CurrencyValue))
 								return false;
 							break;
 							
 						case "Days":
-							if (!this.GetPersistenceValue("Days").Equals(newVersion.Days))
+							if (!object.Equals(this.GetPersistenceValue("Days"), newVersion.Days))
 								return false;
 							break;
 							
 						case "Description":
-							if (!this.GetPersistenceValue("Description").Equals(newVersion.Description))
+							if (!object.Equals(this.GetPersistenceValue("Description"), newVersion.Description))
 								return false;
 							break;
 							
 						case "EndDate":
-							if (!this.GetPersistenceValue("EndDate").Equals(newVersion.EndDate))
+							if (!object.Equals(this.GetPersistenceValue("EndDate"), newVersion.EndDate))
 								return false;
 							break;
 							
 						case "ExpirationPeriod":
-							if (!this.GetPersistenceValue("ExpirationPeriod").Equals(newVersion.ExpirationPeriod))
+							if (!object.Equals(this.GetPersistenceValue("ExpirationPeriod"), newVersion.ExpirationPeriod))
 								return false;
 							break;
 							
 						case "Name":
-							if (!this.GetPersistenceValue("Name").Equals(newVersion.Name))
+							if (!object.Equals(this.GetPersistenceValue("Name"), newVersion.Name))
 								return false;
 							break;
 							
 						case "StartDate":
-							if (!this.GetPersistenceValue("StartDate").Equals(newVersion.StartDate))
+							if (!object.Equals(this.GetPersistenceValue("StartDate"), newVersion.StartDate))
 								return false;
 							break;
 							
 						case "State":
-							if (!this.GetPersistenceValue("State").Equals(newVersion.State))
+							if (!object.Equals(this.GetPersistenceValue("State"), newVersion.State))
 								return false;
 							break;
 							
 						case "Type":
-							if (!this.GetPersistenceValue("Type").Equals(newVersion.Type))
+							if (!object.Equals(this.GetPersistenceValue("Type"), newVersion.Type))
 								return false;
 							break;
 							

@@ -924,24 +924,24 @@ namespace AlneDex.Entities.Community.Credits
 					switch (property)
 					{
 						case "CreditType":
-							if (!GetPersistenceValue("CreditType").Equals(other.CreditType))
+							if (!object.Equals(GetPersistenceValue("CreditType"), other.CreditType))
 								return false;
 							break;
 						case "Credits":
-							if (!GetPersistenceValue("Credits").Equals(other.Credits))
+							if (!object.Equals(GetPersistenceValue("Credits"), other.Credits))
 								return false;
 							break;
 
 						case "NoCharge":
-							if (!GetPersistenceValue("NoCharge").Equals(other.NoCharge))
+							if (!object.Equals(GetPersistenceValue("NoCharge"), other.NoCharge))
 								return false;
 							break;
 						case "State":
-							if (!GetPersistenceValue("State").Equals(other.State))
+							if (!object.Equals(GetPersistenceValue("State"), other.State))
 								return false;
 							break;
 						case "TransactionType":
-							if (!GetPersistenceValue("TransactionType").Equals(other.TransactionType))
+							if (!object.Equals(GetPersistenceValue("TransactionType"), other.TransactionType))
 								return false;
 							break;
 					}

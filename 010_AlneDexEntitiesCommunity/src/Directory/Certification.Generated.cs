@@ -512,23 +512,23 @@ namespace AlneDex.Entities.Community.Directory {
 				foreach (string key in DirtyProperties) {
 					switch (key) {
 						case "IssuedBy":
-							if (!GetPersistenceValue("IssuedBy").Equals(theOtherOne.IssuedBy))
+							if (!object.Equals(GetPersistenceValue("IssuedBy"), theOtherOne.IssuedBy))
 								return false;
 							break;
 						case "LogoImageKey":
-							if (!GetPersistenceValue("LogoImageKey").Equals(theOtherOne.LogoImageKey))
+							if (!object.Equals(GetPersistenceValue("LogoImageKey"), theOtherOne.LogoImageKey))
 								return false;
 							break;
 						case "LogoImageName":
-							if (!GetPersistenceValue("LogoImageName").Equals(theOtherOne.LogoImageName))
+							if (!object.Equals(GetPersistenceValue("LogoImageName"), theOtherOne.LogoImageName))
 								return false;
 							break;
 						case "Name":
-							if (!GetPersistenceValue("Name").Equals(theOtherOne.Name))
+							if (!object.Equals(GetPersistenceValue("Name"), theOtherOne.Name))
 								return false;
 							break;
 						case "ValidTo":
-							if (!GetPersistenceValue("ValidTo").Equals(theOtherOne.ValidTo))
+							if (!object.Equals(GetPersistenceValue("ValidTo"), theOtherOne.ValidTo))
 								return false;
 							break;
 					}

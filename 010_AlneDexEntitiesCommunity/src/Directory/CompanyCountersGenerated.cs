@@ -611,15 +611,14 @@ namespace AlneDex.Entities.Community.Directory {
                     switch (propName)
                     {
 					case "CompanyShownInResultsCounter":
-                        // GetPersistenceValue may return null for a counter that was null before;
-                        // calling Equals on it would then throw.
-                        if (!GetPersistenceValue(@"CompanyShownInResultsCounter").Equals(castedEntity.CompanyShownInResultsCounter))
+                        // GetPersistenceValue may return null for a counter that was null before.
+                        if (!object.Equals(GetPersistenceValue(@"CompanyShownInResultsCounter"), castedEntity.CompanyShownInResultsCounter))
                         {
                             return false;
                         }
                         break;
 					case "ProposalsInCategory":
-                        if (!GetPersistenceValue(@"ProposalsInCategory").Equals(castedEntity.ProposalsInCategory))
+                        if (!object.Equals(GetPersistenceValue(@"ProposalsInCategory"), castedEntity.ProposalsInCategory))
                         {
                             return false;
                         }

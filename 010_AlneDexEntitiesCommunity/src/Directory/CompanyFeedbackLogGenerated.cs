@@ -855,7 +855,7 @@ namespace AlneDex.Entities.Community.Directory
 					{
 					case "CompanyAuthorCode" :
 						{    
-							if (!GetPersistenceValue("CompanyAuthorCode").Equals(currentEntity.CompanyAuthorCode))
+							if (!object.Equals(GetPersistenceValue("CompanyAuthorCode"), currentEntity.CompanyAuthorCode))
 							{
 								return false;
 							}
@@ -864,7 +864,7 @@ namespace AlneDex.Entities.Community.Directory
 
 					case "LogDate" :
 						{    
-							if (!GetPersistenceValue("LogDate").Equals(currentEntity.LogDate))
+							if (!object.Equals(GetPersistenceValue("LogDate"), currentEntity.LogDate))
 							{
 								return false;
 							}
@@ -873,7 +873,7 @@ namespace AlneDex.Entities.Community.Directory
 
 					case "NextState" :
 						{    
-							if (!GetPersistenceValue("NextState").Equals(currentEntity.NextState))
+							if (!object.Equals(GetPersistenceValue("NextState"), currentEntity.NextState))
 							{
 								return false;
 							}
@@ -882,7 +882,7 @@ namespace AlneDex.Entities.Community.Directory
 
 					case "PreviousState" :
 						{    
-							if (!GetPersistenceValue("PreviousState").Equals(currentEntity.PreviousState))
+							if (!object.Equals(GetPersistenceValue("PreviousState"), currentEntity.PreviousState))
 							{
 								return false;
 							}
@@ -891,7 +891,7 @@ namespace AlneDex.Entities.Community.Directory
 
 					case "Reason" :
 						{    
-							if (!GetPersistenceValue("Reason").Equals(currentEntity.Reason))
+							if (!object.Equals(GetPersistenceValue("Reason"), currentEntity.Reason))
 							{
 								return false;
 							}
@@ -900,7 +900,7 @@ namespace AlneDex.Entities.Community.Directory
 
 					case "UserAuthorCode" :
 						{    
-							if (!GetPersistenceValue("UserAuthorCode").Equals(currentEntity.UserAuthorCode))
+							if (!object.Equals(GetPersistenceValue("UserAuthorCode"), currentEntity.UserAuthorCode))
 							{
 								return false;
 							}

@@ -592,7 +592,7 @@ public abstract class CompanyIconsGenerated : BaseEntity
 			switch (_property)
 			{
 			case "Service":
-				if (!GetPersistenceValue("Service").Equals(_actualEntity.Service))
+				if (!object.Equals(GetPersistenceValue("Service"), _actualEntity.Service))
 				{
 					return false;
 				}

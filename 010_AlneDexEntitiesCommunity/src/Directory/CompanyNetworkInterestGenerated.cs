@@ -762,7 +762,7 @@ namespace AlneDex.Entities.Community.Directory
                     switch (propertyName)
                     {
                         case "SourceCompanyCode":
-                            if (!GetPersistenceValue("SourceCompanyCode").Equals(parsedEntity.SourceCompanyCode))
+                            if (!object.Equals(GetPersistenceValue("SourceCompanyCode"), parsedEntity.SourceCompanyCode))
                             {
                                 return false;
                             }
@@ -771,7 +771,7 @@ namespace AlneDex.Entities.Community.Directory
                                 break;
                             }
                         case "TargetCompanyCode":
-                            if (!GetPersistenceValue("TargetCompanyCode").Equals(parsedEntity.TargetCompanyCode))
+                            if (!object.Equals(GetPersistenceValue("TargetCompanyCode"), parsedEntity.TargetCompanyCode))
                             {
                                 return false;
                             }
@@ -780,7 +780,7 @@ namespace AlneDex.Entities.Community.Directory
                                 break;
                             }
                         case "Type":
-                            if (!GetPersistenceValue("Type").Equals(parsedEntity.Type))
+                            if (!object.Equals(GetPersistenceValue("Type"), parsedEntity.Type))
                             {
                                 return false;
                             }

@@ -488,11 +488,11 @@ namespace AlneDex.Entities.Community.Directory{
 				{
 					switch (fieldName)
 					{
-						case "SourceCompanyCode": if (!this.GetPersistenceValue("SourceCompanyCode").Equals(currentEntity.SourceCompanyCode)) return false;
+						case "SourceCompanyCode": if (!object.Equals(this.GetPersistenceValue("SourceCompanyCode"), currentEntity.SourceCompanyCode)) return false;
 						break;
-						case "TargetCompanyCode": if (!this.GetPersistenceValue("TargetCompanyCode").Equals(currentEntity.TargetCompanyCode)) return false;
+						case "TargetCompanyCode": if (!object.Equals(this.GetPersistenceValue("TargetCompanyCode"), currentEntity.TargetCompanyCode)) return false;
 						break;
-						case "Type": if (!this.GetPersistenceValue("Type").Equals(currentEntity.Type)) return false;
+						case "Type": if (!object.Equals(this.GetPersistenceValue("Type"), currentEntity.Type)) return false;
 						break;
 					}
 				}

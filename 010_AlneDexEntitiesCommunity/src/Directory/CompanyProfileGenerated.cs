@@ -1939,7 +1939,7 @@ namespace AlneDex.Entities.Community.Directory
 				    {
 				     	case "ExpertiseInfo":
 				     	{
-				     		if (!this.GetPersistenceValue("ExpertiseInfo").Equals(otherInstance.ExpertiseInfo))
+				     		if (!object.Equals(this.GetPersistenceValue("ExpertiseInfo"), otherInstance.ExpertiseInfo))
 				     		{
 				     			return false;
 				      		}
@@ -1947,7 +1947,7 @@ namespace AlneDex.Entities.Community.Directory
 				    	}
 				     	case "ViewsCounter":
 				     	{
-				     		if (!this.GetPersistenceValue("ViewsCounter").Equals(otherInstance.ViewsCounter))
+				     		if (!object.Equals(this.GetPersistenceValue("ViewsCounter"), otherInstance.ViewsCounter))
 				     		{
 				     			return false;
 				      		}

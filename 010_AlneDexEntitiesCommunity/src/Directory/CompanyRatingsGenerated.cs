@@ -665,47 +665,47 @@ namespace AlneDex.Entities.Community.Directory {
 				foreach (string propertyName in DirtyProperties) {
 					switch (propertyName) {
 						case "B2BExpertiseRating":
-							if (!GetPersistenceValue("B2BExpertiseRating").Equals(typedEntity.B2BExpertiseRating)) {
+							if (!object.Equals(GetPersistenceValue("B2BExpertiseRating"), typedEntity.B2BExpertiseRating)) {
 								return false;
 							}
 							break;
 						case "BusinessIndicatorsEnabled":
-							if (!GetPersistenceValue("BusinessIndicatorsEnabled").Equals(typedEntity.BusinessIndicatorsEnabled)) {
+							if (!object.Equals(GetPersistenceValue("BusinessIndicatorsEnabled"), typedEntity.BusinessIndicatorsEnabled)) {
 								return false;
 							}
 							break;
 						case "CompanyRating":
-							if (!GetPersistenceValue("CompanyRating").Equals(typedEntity.CompanyRating)) {
+							if (!object.Equals(GetPersistenceValue("CompanyRating"), typedEntity.CompanyRating)) {
 								return false;
 							}
 							break;
 						case "CompanyRatingEnabled":
-							if (!GetPersistenceValue("CompanyRatingEnabled").Equals(typedEntity.CompanyRatingEnabled)) {
+							if (!object.Equals(GetPersistenceValue("CompanyRatingEnabled"), typedEntity.CompanyRatingEnabled)) {
 								return false;
 							}
 							break;
 						case "CompetitivenessRating":
-							if (!GetPersistenceValue("CompetitivenessRating").Equals(typedEntity.CompetitivenessRating)) {
+							if (!object.Equals(GetPersistenceValue("CompetitivenessRating"), typedEntity.CompetitivenessRating)) {
 								return false;
 							}
 							break;
 						case "EvaluationRatingAsBuyer":
-							if (!GetPersistenceValue("EvaluationRatingAsBuyer").Equals(typedEntity.EvaluationRatingAsBuyer)) {
+							if (!object.Equals(GetPersistenceValue("EvaluationRatingAsBuyer"), typedEntity.EvaluationRatingAsBuyer)) {
 								return false;
 							}
 							break;
 						case "EvaluationRatingAsSupplier":
-							if (!GetPersistenceValue("EvaluationRatingAsSupplier").Equals(typedEntity.EvaluationRatingAsSupplier)) {
+							if (!object.Equals(GetPersistenceValue("EvaluationRatingAsSupplier"), typedEntity.EvaluationRatingAsSupplier)) {
 								return false;
 							}
 							break;
 						case "LatestAward":
-							if (!GetPersistenceValue("LatestAward").Equals(typedEntity.LatestAward)) {
+							if (!object.Equals(GetPersistenceValue("LatestAward"), typedEntity.LatestAward)) {
 								return false;
 							}
 							break;
 						case "LatestSubmittedProposal":
-							if (!GetPersistenceValue("LatestSubmittedProposal").Equals(typedEntity.LatestSubmittedProposal)) {
+							if (!object.Equals(GetPersistenceValue("LatestSubmittedProposal"), typedEntity.LatestSubmittedProposal)) {
 								return false;
 							}
 							break;

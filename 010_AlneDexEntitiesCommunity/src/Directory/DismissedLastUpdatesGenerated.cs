@@ -649,13 +649,13 @@ namespace AlneDex.Entities.Community.Directory
                     switch(key)
                     {
 			            case "CompanyCode":
-			                if (!this.GetPersistenceValue("CompanyCode").Equals(comparableEntity.CompanyCode))
+			                if (!object.Equals(this.GetPersistenceValue("CompanyCode"), comparableEntity.CompanyCode))
 			                {
 					            return false;
 			                }
 			                break;
 			            case "UserCode":
-			                if (!this.GetPersistenceValue("UserCode").Equals(comparableEntity.UserCode))
+			                if (!object.Equals(this.GetPersistenceValue("UserCode"), comparableEntity.UserCode))
 			                {
 					            return false;
 			                }

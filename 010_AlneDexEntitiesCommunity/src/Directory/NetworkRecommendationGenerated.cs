@@ -555,11 +555,11 @@ namespace AlneDex.Entities.Community.Directory
                     switch (prop)
                     {
                         case "SourceCompanyCode":
-                            if (!GetPersistenceValue("SourceCompanyCode").Equals(other.SourceCompanyCode))
+                            if (!object.Equals(GetPersistenceValue("SourceCompanyCode"), other.SourceCompanyCode))
                                 return false;
                             break;
                         case "TargetCompanyCode":
-                            if (!GetPersistenceValue("TargetCompanyCode").Equals(other.TargetCompanyCode))
+                            if (!object.Equals(GetPersistenceValue("TargetCompanyCode"), other.TargetCompanyCode))
                                 return false;
                             break;
                     }

@@ -841,37 +841,37 @@ namespace AlneDex.Entities.Community.Directory
 				switch (dirtyProp)
 				{
 						case "AttachedFileKey":
-							if (!this.GetPersistenceValue("AttachedFileKey").Equals(newerEntity.AttachedFileKey))
+							if (!object.Equals(this.GetPersistenceValue("AttachedFileKey"), newerEntity.AttachedFileKey))
 							{
 								return false;
 							}
 							break;
 						case "AttachedFileName":
-							if (!this.GetPersistenceValue("AttachedFileName").Equals(newerEntity.AttachedFileName))
+							if (!object.Equals(this.GetPersistenceValue("AttachedFileName"), newerEntity.AttachedFileName))
 							{
 								return false;
 							}
 							break;
 						case "Content":
-							if (!this.GetPersistenceValue("Content").Equals(newerEntity.Content))
+							if (!object.Equals(this.GetPersistenceValue("Content"), newerEntity.Content))
 							{
 								return false;
 							}
 							break;
 						case "PublishDate":
-							if (!this.GetPersistenceValue("PublishDate").Equals(newerEntity.PublishDate))
+							if (!object.Equals(this.GetPersistenceValue("PublishDate"), newerEntity.PublishDate))
 							{
 								return false;
 							}
 							break;
 						case "Title":
-							if (!this.GetPersistenceValue("Title").Equals(newerEntity.Title))
+							if (!object.Equals(this.GetPersistenceValue("Title"), newerEntity.Title))
 							{
 								return false;
 							}
 							break;
 						case "Type":
-							if (!this.GetPersistenceValue("Type").Equals(newerEntity.Type))
+							if (!object.Equals(this.GetPersistenceValue("Type"), newerEntity.Type))
 							{
 								return false;
 							}

@@ -1168,7 +1168,7 @@ namespace AlneDex.Entities.Community.Directory
                     switch (propertyName)
                     {
                         case "Content":
-                            if(!this.GetPersistenceValue("Content").Equals(dbProxy.Content))
+                            if(!object.Equals(this.GetPersistenceValue("Content"), dbProxy.Content))
                             {
                                 return false;
                             }
@@ -1176,7 +1176,7 @@ namespace AlneDex.Entities.Community.Directory
                             break;
 
                         case "IsHidden":
-                            if(!this.GetPersistenceValue("IsHidden").Equals(dbProxy.IsHidden))
+                            if(!object.Equals(this.GetPersistenceValue("IsHidden"), dbProxy.IsHidden))
                             {
                                 return false;
                             }
@@ -1184,7 +1184,7 @@ namespace AlneDex.Entities.Community.Directory
                             break;
 
                         case "IssueDate":
-                            if(!this.GetPersistenceValue("IssueDate").Equals(dbProxy.IssueDate))
+                            if(!object.Equals(this.GetPersistenceValue("IssueDate"), dbProxy.IssueDate))
                             {
                                 return false;
                             }
@@ -1192,7 +1192,7 @@ namespace AlneDex.Entities.Community.Directory
                             break;
 
                         case "Order":
-                            if(!this.GetPersistenceValue("Order").Equals(dbProxy.Order))
+                            if(!object.Equals(this.GetPersistenceValue("Order"), dbProxy.Order))
                             {
                                 return false;
                             }

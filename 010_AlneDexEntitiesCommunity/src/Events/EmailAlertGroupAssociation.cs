@@ -782,13 +782,13 @@ namespace AlneDex.Entities.Community.Events
 					{
 						case "EmailEventType":
 						
-							if(!GetPersistenceValue("EmailEventType").Equals(WORK_COPY.EmailEventType)) 
+							if(!object.Equals(GetPersistenceValue("EmailEventType"), WORK_COPY.EmailEventType)) 
 								return false;
 						break;
 						
 						case "Name":
 						
-							if(!GetPersistenceValue("Name").Equals(WORK_COPY.Name)) 
+							if(!object.Equals(GetPersistenceValue("Name"), WORK_COPY.Name)) 
 								return false;
 						break;
 						

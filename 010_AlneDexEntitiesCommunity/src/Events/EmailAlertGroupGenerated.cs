@@ -1510,67 +1510,67 @@ namespace AlneDex.Entities.Community.Events
                     switch(prop) 
                     {
                         case "CanBeDefinedToMonth": 
-							if (! GetPersistenceValue("CanBeDefinedToMonth").Equals( otherVersion.CanBeDefinedToMonth)) 
+							if (! object.Equals( GetPersistenceValue("CanBeDefinedToMonth"), otherVersion.CanBeDefinedToMonth)) 
 							{
 								return false; 
 							} 
 							break;
 						case "Code": 
-							if (! GetPersistenceValue("Code").Equals( otherVersion.Code)) 
+							if (! object.Equals( GetPersistenceValue("Code"), otherVersion.Code)) 
 							{
 								return false; 
 							} 
 							break;
 						case "CompanyResponsible": 
-							if (! GetPersistenceValue("CompanyResponsible").Equals( otherVersion.CompanyResponsible)) 
+							if (! object.Equals( GetPersistenceValue("CompanyResponsible"), otherVersion.CompanyResponsible)) 
 							{
 								return false; 
 							} 
 							break;
 						case "DefaultLanguage": 
-							if (! GetPersistenceValue("DefaultLanguage").Equals( otherVersion.DefaultLanguage)) 
+							if (! object.Equals( GetPersistenceValue("DefaultLanguage"), otherVersion.DefaultLanguage)) 
 							{
 								return false; 
 							} 
 							break;
 						case "FixedNotifyMainNotificationMail": 
-							if (! GetPersistenceValue("FixedNotifyMainNotificationMail").Equals( otherVersion.FixedNotifyMainNotificationMail)) 
+							if (! object.Equals( GetPersistenceValue("FixedNotifyMainNotificationMail"), otherVersion.FixedNotifyMainNotificationMail)) 
 							{
 								return false; 
 							} 
 							break;
 						case "FixedPeriodicity": 
-							if (! GetPersistenceValue("FixedPeriodicity").Equals( otherVersion.FixedPeriodicity)) 
+							if (! object.Equals( GetPersistenceValue("FixedPeriodicity"), otherVersion.FixedPeriodicity)) 
 							{
 								return false; 
 							} 
 							break;
 						case "HasRelatedInterests": 
-							if (! GetPersistenceValue("HasRelatedInterests").Equals( otherVersion.HasRelatedInterests)) 
+							if (! object.Equals( GetPersistenceValue("HasRelatedInterests"), otherVersion.HasRelatedInterests)) 
 							{
 								return false; 
 							} 
 							break;
 						case "Name": 
-							if (! GetPersistenceValue("Name").Equals( otherVersion.Name)) 
+							if (! object.Equals( GetPersistenceValue("Name"), otherVersion.Name)) 
 							{
 								return false; 
 							} 
 							break;
 						case "NotifyProcedureIntervenients": 
-							if (! GetPersistenceValue("NotifyProcedureIntervenients").Equals( otherVersion.NotifyProcedureIntervenients)) 
+							if (! object.Equals( GetPersistenceValue("NotifyProcedureIntervenients"), otherVersion.NotifyProcedureIntervenients)) 
 							{
 								return false; 
 							} 
 							break;
 						case "NotifyUser": 
-							if (! GetPersistenceValue("NotifyUser").Equals( otherVersion.NotifyUser)) 
+							if (! object.Equals( GetPersistenceValue("NotifyUser"), otherVersion.NotifyUser)) 
 							{
 								return false; 
 							} 
 							break;
 						case "UsesSenderSkin": 
-							if (! GetPersistenceValue("UsesSenderSkin").Equals( otherVersion.UsesSenderSkin)) 
+							if (! object.Equals( GetPersistenceValue("UsesSenderSkin"), otherVersion.UsesSenderSkin)) 
 							{
 								return false; 
 							} 

@@ -438,7 +438,7 @@ namespace AlneDex.Entities.Community.Events {
 					switch(k)
 					{
                      	case  "Tag":
-                       	    if (!GetPersistenceValue("Tag").Equals(otherTemplateGeneralVariables.Tag))
+                       	    if (!object.Equals(GetPersistenceValue("Tag"), otherTemplateGeneralVariables.Tag))
                                 return false;
                             break;
                    	}                                           

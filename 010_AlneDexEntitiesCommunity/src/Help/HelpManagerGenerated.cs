@@ -819,7 +819,7 @@ namespace AlneDex.Entities.Community.Help
 						#region Attributes
 						case "CustomerWikiUrl":
 						{
-							if (!GetPersistenceValue("CustomerWikiUrl").Equals(mergeWith.CustomerWikiUrl))
+							if (!object.Equals(GetPersistenceValue("CustomerWikiUrl"), mergeWith.CustomerWikiUrl))
 							{
 								{
 									return false;
@@ -829,7 +829,7 @@ namespace AlneDex.Entities.Community.Help
 						}
 						case "PageId":
 						{
-							if (!GetPersistenceValue("PageId").Equals(mergeWith.PageId))
+							if (!object.Equals(GetPersistenceValue("PageId"), mergeWith.PageId))
 							{
 								{
 									return false;
@@ -839,7 +839,7 @@ namespace AlneDex.Entities.Community.Help
 						}
 						case "PageTitle":
 						{
-							if (!GetPersistenceValue("PageTitle").Equals(mergeWith.PageTitle))
+							if (!object.Equals(GetPersistenceValue("PageTitle"), mergeWith.PageTitle))
 							{
 								{
 									return false;
@@ -849,7 +849,7 @@ namespace AlneDex.Entities.Community.Help
 						}
 						case "PublicWikiUrl":
 						{
-							if (!GetPersistenceValue("PublicWikiUrl").Equals(mergeWith.PublicWikiUrl))
+							if (!object.Equals(GetPersistenceValue("PublicWikiUrl"), mergeWith.PublicWikiUrl))
 							{
 								{
 									return false;
@@ -859,7 +859,7 @@ namespace AlneDex.Entities.Community.Help
 						}
 						case "SupplierWikiUrl":
 						{
-							if (!GetPersistenceValue("SupplierWikiUrl").Equals(mergeWith.SupplierWikiUrl))
+							if (!object.Equals(GetPersistenceValue("SupplierWikiUrl"), mergeWith.SupplierWikiUrl))
 							{
 								{
 									return false;

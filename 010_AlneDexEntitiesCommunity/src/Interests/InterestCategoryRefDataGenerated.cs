@@ -1105,49 +1105,49 @@ namespace AlneDex.Entities.Community.Interests
 					switch(propertyName)
 					{
 						case "InterestCategory":
-							if (!((object)GetPersistenceValue("InterestCategory")).Equals((object)other.InterestCategory))
+							if (!object.Equals((object)GetPersistenceValue("InterestCategory"), (object)other.InterestCategory))
 							{
 								return false;
 							}
 							break;
 
 						case "InterestCategoryCode":
-							if (!((object)GetPersistenceValue("InterestCategoryCode")).Equals((object)other.InterestCategoryCode))
+							if (!object.Equals((object)GetPersistenceValue("InterestCategoryCode"), (object)other.InterestCategoryCode))
 							{
 								return false;
 							}
 							break;
 
 						case "InterestCategoryDefaultCategoryCode":
-							if (!((object)GetPersistenceValue("InterestCategoryDefaultCategoryCode")).Equals((object)other.InterestCategoryDefaultCategoryCode))
+							if (!object.Equals((object)GetPersistenceValue("InterestCategoryDefaultCategoryCode"), (object)other.InterestCategoryDefaultCategoryCode))
 							{
 								return false;
 							}
 							break;
 
 						case "InterestCategoryNorm":
-							if (!((object)GetPersistenceValue("InterestCategoryNorm")).Equals((object)other.InterestCategoryNorm))
+							if (!object.Equals((object)GetPersistenceValue("InterestCategoryNorm"), (object)other.InterestCategoryNorm))
 							{
 								return false;
 							}
 							break;
 
 						case "InterestCategoryType":
-							if (!((object)GetPersistenceValue("InterestCategoryType")).Equals((object)other.InterestCategoryType))
+							if (!object.Equals((object)GetPersistenceValue("InterestCategoryType"), (object)other.InterestCategoryType))
 							{
 								return false;
 							}
 							break;
 
 						case "InterestCategoryTypeCode":
-							if (!((object)GetPersistenceValue("InterestCategoryTypeCode")).Equals((object)other.InterestCategoryTypeCode))
+							if (!object.Equals((object)GetPersistenceValue("InterestCategoryTypeCode"), (object)other.InterestCategoryTypeCode))
 							{
 								return false;
 							}
 							break;
 
 						case "InterestCategoryVersion":
-							if (!((object)GetPersistenceValue("InterestCategoryVersion")).Equals((object)other.InterestCategoryVersion))
+							if (!object.Equals((object)GetPersistenceValue("InterestCategoryVersion"), (object)other.InterestCategoryVersion))
 							{
 								return false;
 							}

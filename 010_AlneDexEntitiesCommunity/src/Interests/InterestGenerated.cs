@@ -3349,75 +3349,74 @@ namespace AlneDex.Entities.Community.Interests
                     {
                         case "AccessedByAllUsers":
                             // The stored old value is a boxed object, so Equals compares it with
-                            // the boxed other value. If the recorded old value was null, this call
-                            // throws.
-                            if (!GetPersistenceValue("AccessedByAllUsers").Equals(entityCasted.AccessedByAllUsers))
+                            // the boxed other value; a null old value is compared too.
+                            if (!object.Equals(GetPersistenceValue("AccessedByAllUsers"), entityCasted.AccessedByAllUsers))
                             {
                                 return false;
                             }
                             break;
                         case "ActivationState":
-                            if (!GetPersistenceValue("ActivationState").Equals(entityCasted.ActivationState))
+                            if (!object.Equals(GetPersistenceValue("ActivationState"), entityCasted.ActivationState))
                             {
                                 return false;
                             }
                             break;
                         case "ByArea":
-                            if (!GetPersistenceValue("ByArea").Equals(entityCasted.ByArea))
+                            if (!object.Equals(GetPersistenceValue("ByArea"), entityCasted.ByArea))
                             {
                                 return false;
                             }
                             break;
                         case "ByBusinessProcess":
-                            if (!GetPersistenceValue("ByBusinessProcess").Equals(entityCasted.ByBusinessProcess))
+                            if (!object.Equals(GetPersistenceValue("ByBusinessProcess"), entityCasted.ByBusinessProcess))
                             {
                                 return false;
                             }
                             break;
                         case "ByBuyer":
-                            if (!GetPersistenceValue("ByBuyer").Equals(entityCasted.ByBuyer))
+                            if (!object.Equals(GetPersistenceValue("ByBuyer"), entityCasted.ByBuyer))
                             {
                                 return false;
                             }
                             break;
                         case "ByMarket":
-                            if (!GetPersistenceValue("ByMarket").Equals(entityCasted.ByMarket))
+                            if (!object.Equals(GetPersistenceValue("ByMarket"), entityCasted.ByMarket))
                             {
                                 return false;
                             }
                             break;
                         case "ByValue":
-                            if (!GetPersistenceValue("ByValue").Equals(entityCasted.ByValue))
+                            if (!object.Equals(GetPersistenceValue("ByValue"), entityCasted.ByValue))
                             {
                                 return false;
                             }
                             break;
                         case "CreationType":
-                            if (!GetPersistenceValue("CreationType").Equals(entityCasted.CreationType))
+                            if (!object.Equals(GetPersistenceValue("CreationType"), entityCasted.CreationType))
                             {
                                 return false;
                             }
                             break;
                         case "Description":
-                            if (!GetPersistenceValue("Description").Equals(entityCasted.Description))
+                            if (!object.Equals(GetPersistenceValue("Description"), entityCasted.Description))
                             {
                                 return false;
                             }
                             break;
                         case "MaxPriceValue":
-                            if (!GetPersistenceValue("MaxPriceValue").Equals(entityCasted.MaxPriceValue))
+                            if (!object.Equals(GetPersistenceValue("MaxPriceValue"), entityCasted.MaxPriceValue))
                             {
                                 return false;
                             }
                             break;
                         case "MinPriceValue":
-                            if (!GetPersistenceValue("MinPriceValue").Equals(entityCasted.MinPriceValue))
+                            if (!object.Equals(GetPersistenceValue("MinPriceValue"), entityCasted.MinPriceValue))
                             {
                                 return false;
                             }
                             break;
                         case "OwnerCompanyCode":
-                            if (!GetPersistenceValue("OwnerCompanyCode").Equals(entityCasted.OwnerCompanyCode))
+                            if (!object.Equals(GetPersistenceValue("OwnerCompanyCode"), entityCasted.OwnerCompanyCode))
                             {
                                 return false;
                             }
@@ -3425,37 +3424,37 @@ namespace AlneDex.Entities.Community.Interests
                         // The PriceCurrency setter never records a persistence value, so this case
                         // applies only if the key is added elsewhere.
                         case "PriceCurrency":
-                            if (!GetPersistenceValue("PriceCurrency").Equals(entityCasted.PriceCurrency))
+                            if (!object.Equals(GetPersistenceValue("PriceCurrency"), entityCasted.PriceCurrency))
                             {
                                 return false;
                             }
                             break;
                         case "PriceCurrencyCode":
-                            if (!GetPersistenceValue("PriceCurrencyCode").Equals(entityCasted.PriceCurrencyCode))
+                            if (!object.Equals(GetPersistenceValue("PriceCurrencyCode"), entityCasted.PriceCurrencyCode))
                             {
                                 return false;
                             }
                             break;
                         case "Reference":
-                            if (!GetPersistenceValue("Reference").Equals(entityCasted.Reference))
+                            if (!object.Equals(GetPersistenceValue("Reference"), entityCasted.Reference))
                             {
                                 return false;
                             }
                             break;
                         case "Scope":
-                            if (!GetPersistenceValue("Scope").Equals(entityCasted.Scope))
+                            if (!object.Equals(GetPersistenceValue("Scope"), entityCasted.Scope))
                             {
                                 return false;
                             }
                             break;
                         case "StarterUsersGroup":
-                            if (!GetPersistenceValue("StarterUsersGroup").Equals(entityCasted.StarterUsersGroup))
+                            if (!object.Equals(GetPersistenceValue("StarterUsersGroup"), entityCasted.StarterUsersGroup))
                             {
                                 return false;
                             }
                             break;
                         case "Title":
-                            if (!GetPersistenceValue("Title").Equals(entityCasted.Title))
+                            if (!object.Equals(GetPersistenceValue("Title"), entityCasted.Title))
                             {
                                 return false;
                             }

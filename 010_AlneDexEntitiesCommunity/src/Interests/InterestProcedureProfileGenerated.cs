@@ -642,8 +642,7 @@ namespace AlneDex.Entities.Community.Interests {
 		{
 			InterestProcedureProfile entityData = (InterestProcedureProfile)entity;
 			// Merge is refused if any dirty field's originally loaded value differs from the other
-			// version's current value; Equals is called on the stored old value, so a null old
-			// value would throw.
+			// version's current value; a null old value is compared too.
 			if (this.DirtyProperties != null && this.DirtyProperties.Keys.Count > 0)
 			{
 				foreach (String key in this.DirtyProperties.Keys)
@@ -652,19 +651,19 @@ namespace AlneDex.Entities.Community.Interests {
 					{
 						case "Code":
 						{
-							if (!this.GetPersistenceValue("Code").Equals(entityData.Code))
+							if (!object.Equals(this.GetPersistenceValue("Code"), entityData.Code))
 								return false;
 						}
 						break;
 						case "MarketCode":
 						{
-							if (!this.GetPersistenceValue("MarketCode").Equals(entityData.MarketCode))
+							if (!object.Equals(this.GetPersistenceValue("MarketCode"), entityData.MarketCode))
 								return false;
 						}
 						break;
 						case "Name":
 						{
-							if (!this.GetPersistenceValue("Name").Equals(entityData.Name))
+							if (!object.Equals(this.GetPersistenceValue("Name"), entityData.Name))
 								return false;
 						}
 						break;

@@ -1183,11 +1183,11 @@ namespace AlneDex.Entities.Community.Operations
 				{	
 					switch (property)
 					{
-						case "ActivationState": {if (!this.GetPersistenceValue("ActivationState").Equals(casedEntity.ActivationState)) { return false; }break; }
-						case "Code": {if (!this.GetPersistenceValue("Code").Equals(casedEntity.Code)) { return false; }break; }
-						case "DefaultLanguage": {if (!this.GetPersistenceValue("DefaultLanguage").Equals(casedEntity.DefaultLanguage)) { return false; }break; }
-						case "Description": {if (!this.GetPersistenceValue("Description").Equals(casedEntity.Description)) { return false; }break; }
-						case "Name": {if (!this.GetPersistenceValue("Name").Equals(casedEntity.Name)) { return false; }break; }
+						case "ActivationState": {if (!object.Equals(this.GetPersistenceValue("ActivationState"), casedEntity.ActivationState)) { return false; }break; }
+						case "Code": {if (!object.Equals(this.GetPersistenceValue("Code"), casedEntity.Code)) { return false; }break; }
+						case "DefaultLanguage": {if (!object.Equals(this.GetPersistenceValue("DefaultLanguage"), casedEntity.DefaultLanguage)) { return false; }break; }
+						case "Description": {if (!object.Equals(this.GetPersistenceValue("Description"), casedEntity.Description)) { return false; }break; }
+						case "Name": {if (!object.Equals(this.GetPersistenceValue("Name"), casedEntity.Name)) { return false; }break; }
 					}
 				}
 			}

@@ -456,7 +456,7 @@ namespace AlneDex.Entities.Community.Quanotec
                     switch(property)
                     {
                         case "Address":
-                            if (!this.GetPersistenceValue("Address").Equals(newEntity.Address))
+                            if (!object.Equals(this.GetPersistenceValue("Address"), newEntity.Address))
                                 return false;
                             break;
                     }

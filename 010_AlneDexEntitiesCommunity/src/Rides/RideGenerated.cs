@@ -2849,109 +2849,109 @@ namespace AlneDex.Entities.Community.Rides
 			{
 				switch (dirtyProperty)
 				{
-					case "BaseState":if (!this.GetPersistenceValue("BaseState").Equals(compareTo.BaseState))
+					case "BaseState":if (!object.Equals(this.GetPersistenceValue("BaseState"), compareTo.BaseState))
 					{
 						return false;
 					}
 					break;
 
-					case "Description":if (!this.GetPersistenceValue("Description").Equals(compareTo.Description))
+					case "Description":if (!object.Equals(this.GetPersistenceValue("Description"), compareTo.Description))
 					{
 						return false;
 					}
 					break;
 
-					case "MainClassificationCALVALIO":if (!this.GetPersistenceValue("MainClassificationCALVALIO").Equals(compareTo.MainClassificationCALVALIO))
+					case "MainClassificationCALVALIO":if (!object.Equals(this.GetPersistenceValue("MainClassificationCALVALIO"), compareTo.MainClassificationCALVALIO))
 					{
 						return false;
 					}
 					break;
 
-					case "MainClassificationCALVALIOCode":if (!this.GetPersistenceValue("MainClassificationCALVALIOCode").Equals(compareTo.MainClassificationCALVALIOCode))
+					case "MainClassificationCALVALIOCode":if (!object.Equals(this.GetPersistenceValue("MainClassificationCALVALIOCode"), compareTo.MainClassificationCALVALIOCode))
 					{
 						return false;
 					}
 					break;
 
-					case "MainClassificationCALVALIODefaultCategoryCode":if (!this.GetPersistenceValue("MainClassificationCALVALIODefaultCategoryCode").Equals(compareTo.MainClassificationCALVALIODefaultCategoryCode))
+					case "MainClassificationCALVALIODefaultCategoryCode":if (!object.Equals(this.GetPersistenceValue("MainClassificationCALVALIODefaultCategoryCode"), compareTo.MainClassificationCALVALIODefaultCategoryCode))
 					{
 						return false;
 					}
 					break;
 
-					case "MainClassificationCALVALIONorm":if (!this.GetPersistenceValue("MainClassificationCALVALIONorm").Equals(compareTo.MainClassificationCALVALIONorm))
+					case "MainClassificationCALVALIONorm":if (!object.Equals(this.GetPersistenceValue("MainClassificationCALVALIONorm"), compareTo.MainClassificationCALVALIONorm))
 					{
 						return false;
 					}
 					break;
 
-					case "MainClassificationCALVALIOVersion":if (!this.GetPersistenceValue("MainClassificationCALVALIOVersion").Equals(compareTo.MainClassificationCALVALIOVersion))
+					case "MainClassificationCALVALIOVersion":if (!object.Equals(this.GetPersistenceValue("MainClassificationCALVALIOVersion"), compareTo.MainClassificationCALVALIOVersion))
 					{
 						return false;
 					}
 					break;
 
-					case "Name":if (!this.GetPersistenceValue("Name").Equals(compareTo.Name))
+					case "Name":if (!object.Equals(this.GetPersistenceValue("Name"), compareTo.Name))
 					{
 						return false;
 					}
 					break;
 
-					case "PublicOperationCode":if (!this.GetPersistenceValue("PublicOperationCode").Equals(compareTo.PublicOperationCode))
+					case "PublicOperationCode":if (!object.Equals(this.GetPersistenceValue("PublicOperationCode"), compareTo.PublicOperationCode))
 					{
 						return false;
 					}
 					break;
 
-					case "PublicOperationName":if (!this.GetPersistenceValue("PublicOperationName").Equals(compareTo.PublicOperationName))
+					case "PublicOperationName":if (!object.Equals(this.GetPersistenceValue("PublicOperationName"), compareTo.PublicOperationName))
 					{
 						return false;
 					}
 					break;
 
-					case "PublishDate":if (!this.GetPersistenceValue("PublishDate").Equals(compareTo.PublishDate))
+					case "PublishDate":if (!object.Equals(this.GetPersistenceValue("PublishDate"), compareTo.PublishDate))
 					{
 						return false;
 					}
 					break;
 
-					case "QuestionairePdfFileId":if (!this.GetPersistenceValue("QuestionairePdfFileId").Equals(compareTo.QuestionairePdfFileId))
+					case "QuestionairePdfFileId":if (!object.Equals(this.GetPersistenceValue("QuestionairePdfFileId"), compareTo.QuestionairePdfFileId))
 					{
 						return false;
 					}
 					break;
 
-					case "ReplyUniqueIdentifier":if (!this.GetPersistenceValue("ReplyUniqueIdentifier").Equals(compareTo.ReplyUniqueIdentifier))
+					case "ReplyUniqueIdentifier":if (!object.Equals(this.GetPersistenceValue("ReplyUniqueIdentifier"), compareTo.ReplyUniqueIdentifier))
 					{
 						return false;
 					}
 					break;
 
-					case "RequiresAuthorization":if (!this.GetPersistenceValue("RequiresAuthorization").Equals(compareTo.RequiresAuthorization))
+					case "RequiresAuthorization":if (!object.Equals(this.GetPersistenceValue("RequiresAuthorization"), compareTo.RequiresAuthorization))
 					{
 						return false;
 					}
 					break;
 
-					case "RideAuthorizationType":if (!this.GetPersistenceValue("RideAuthorizationType").Equals(compareTo.RideAuthorizationType))
+					case "RideAuthorizationType":if (!object.Equals(this.GetPersistenceValue("RideAuthorizationType"), compareTo.RideAuthorizationType))
 					{
 						return false;
 					}
 					break;
 
-					case "SupplierOwnerCode":if (!this.GetPersistenceValue("SupplierOwnerCode").Equals(compareTo.SupplierOwnerCode))
+					case "SupplierOwnerCode":if (!object.Equals(this.GetPersistenceValue("SupplierOwnerCode"), compareTo.SupplierOwnerCode))
 					{
 						return false;
 					}
 					break;
 
-					case "SupplierUserCode":if (!this.GetPersistenceValue("SupplierUserCode").Equals(compareTo.SupplierUserCode))
+					case "SupplierUserCode":if (!object.Equals(this.GetPersistenceValue("SupplierUserCode"), compareTo.SupplierUserCode))
 					{
 						return false;
 					}
 					break;
 
-					case "UniqueIdentifier":if (!this.GetPersistenceValue("UniqueIdentifier").Equals(compareTo.UniqueIdentifier))
+					case "UniqueIdentifier":if (!object.Equals(this.GetPersistenceValue("UniqueIdentifier"), compareTo.UniqueIdentifier))
 					{
 						return false;
 					}

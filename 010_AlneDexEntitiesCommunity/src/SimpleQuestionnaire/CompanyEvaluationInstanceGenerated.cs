@@ -2000,91 +2000,91 @@ namespace AlneDex.Entities.Community.SimpleQuestionnaire
 					switch (dp)
 					{
 						case "DocumentReference":
-							if(!GetPersistenceValue("DocumentReference").Equals(other.DocumentReference))
+							if(!object.Equals(GetPersistenceValue("DocumentReference"), other.DocumentReference))
 							{
 								return false;
 							}
 							break;
 						case "DocumentUniqueIdentifier":
-							if(!GetPersistenceValue("DocumentUniqueIdentifier").Equals(other.DocumentUniqueIdentifier))
+							if(!object.Equals(GetPersistenceValue("DocumentUniqueIdentifier"), other.DocumentUniqueIdentifier))
 							{
 								return false;
 							}
 							break;
 						case "EvaluatedCompany":
-							if(!GetPersistenceValue("EvaluatedCompany").Equals(other.EvaluatedCompany))
+							if(!object.Equals(GetPersistenceValue("EvaluatedCompany"), other.EvaluatedCompany))
 							{
 								return false;
 							}
 							break;
 						case "EvaluatedCompanyName":
-							if(!GetPersistenceValue("EvaluatedCompanyName").Equals(other.EvaluatedCompanyName))
+							if(!object.Equals(GetPersistenceValue("EvaluatedCompanyName"), other.EvaluatedCompanyName))
 							{
 								return false;
 							}
 							break;
 						case "EvaluationDocument":
-							if(!GetPersistenceValue("EvaluationDocument").Equals(other.EvaluationDocument))
+							if(!object.Equals(GetPersistenceValue("EvaluationDocument"), other.EvaluationDocument))
 							{
 								return false;
 							}
 							break;
 						case "EvaluatorCompany":
-							if(!GetPersistenceValue("EvaluatorCompany").Equals(other.EvaluatorCompany))
+							if(!object.Equals(GetPersistenceValue("EvaluatorCompany"), other.EvaluatorCompany))
 							{
 								return false;
 							}
 							break;
 						case "EvaluatorCompanyName":
-							if(!GetPersistenceValue("EvaluatorCompanyName").Equals(other.EvaluatorCompanyName))
+							if(!object.Equals(GetPersistenceValue("EvaluatorCompanyName"), other.EvaluatorCompanyName))
 							{
 								return false;
 							}
 							break;
 						case "LastChangeDate":
-							if(!GetPersistenceValue("LastChangeDate").Equals(other.LastChangeDate))
+							if(!object.Equals(GetPersistenceValue("LastChangeDate"), other.LastChangeDate))
 							{
 								return false;
 							}
 							break;
 						case "Market":
-							if(!GetPersistenceValue("Market").Equals(other.Market))
+							if(!object.Equals(GetPersistenceValue("Market"), other.Market))
 							{
 								return false;
 							}
 							break;
 						case "Notes":
-							if(!GetPersistenceValue("Notes").Equals(other.Notes))
+							if(!object.Equals(GetPersistenceValue("Notes"), other.Notes))
 							{
 								return false;
 							}
 							break;
 						case "PublishDate":
-							if(!GetPersistenceValue("PublishDate").Equals(other.PublishDate))
+							if(!object.Equals(GetPersistenceValue("PublishDate"), other.PublishDate))
 							{
 								return false;
 							}
 							break;
 						case "QuestionnaireUniqueIdentifier":
-							if(!GetPersistenceValue("QuestionnaireUniqueIdentifier").Equals(other.QuestionnaireUniqueIdentifier))
+							if(!object.Equals(GetPersistenceValue("QuestionnaireUniqueIdentifier"), other.QuestionnaireUniqueIdentifier))
 							{
 								return false;
 							}
 							break;
 						case "RequestReference":
-							if(!GetPersistenceValue("RequestReference").Equals(other.RequestReference))
+							if(!object.Equals(GetPersistenceValue("RequestReference"), other.RequestReference))
 							{
 								return false;
 							}
 							break;
 						case "State":
-							if(!GetPersistenceValue("State").Equals(other.State))
+							if(!object.Equals(GetPersistenceValue("State"), other.State))
 							{
 								return false;
 							}
 							break;
 						case "UniqueIdentifier":
-							if(!GetPersistenceValue("UniqueIdentifier").Equals(other.UniqueIdentifier))
+							if(!object.Equals(GetPersistenceValue("UniqueIdentifier"), other.UniqueIdentifier))
 							{
 								return false;
 							}

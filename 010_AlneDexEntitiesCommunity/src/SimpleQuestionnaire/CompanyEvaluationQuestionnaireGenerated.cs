@@ -1049,31 +1049,31 @@ namespace AlneDex.Entities.Community.SimpleQuestionnaire
                     switch (propertyName)
                     {
                         case "ActivationState" :
-                            if (!GetPersistenceValue("ActivationState").Equals(tEntity.ActivationState)) return false;
+                            if (!object.Equals(GetPersistenceValue("ActivationState"), tEntity.ActivationState)) return false;
                             break;
                         case "Description" :
-                            if (!GetPersistenceValue("Description").Equals(tEntity.Description)) return false;
+                            if (!object.Equals(GetPersistenceValue("Description"), tEntity.Description)) return false;
                             break;
                         case "EnableNotes" :
-                            if (!GetPersistenceValue("EnableNotes").Equals(tEntity.EnableNotes)) return false;
+                            if (!object.Equals(GetPersistenceValue("EnableNotes"), tEntity.EnableNotes)) return false;
                             break;
                         case "EvaluationDocument" :
-                            if (!GetPersistenceValue("EvaluationDocument").Equals(tEntity.EvaluationDocument)) return false;
+                            if (!object.Equals(GetPersistenceValue("EvaluationDocument"), tEntity.EvaluationDocument)) return false;
                             break;
                         case "OwnerCompanyCode" :
-                            if (!GetPersistenceValue("OwnerCompanyCode").Equals(tEntity.OwnerCompanyCode)) return false;
+                            if (!object.Equals(GetPersistenceValue("OwnerCompanyCode"), tEntity.OwnerCompanyCode)) return false;
                             break;
                         case "Reference" :
-                            if (!GetPersistenceValue("Reference").Equals(tEntity.Reference)) return false;
+                            if (!object.Equals(GetPersistenceValue("Reference"), tEntity.Reference)) return false;
                             break;
                         case "Scope" :
-                            if (!GetPersistenceValue("Scope").Equals(tEntity.Scope)) return false;
+                            if (!object.Equals(GetPersistenceValue("Scope"), tEntity.Scope)) return false;
                             break;
                         case "Side" :
-                            if (!GetPersistenceValue("Side").Equals(tEntity.Side)) return false;
+                            if (!object.Equals(GetPersistenceValue("Side"), tEntity.Side)) return false;
                             break;
                         case "UniqueIdentifier" :
-                            if (!GetPersistenceValue("UniqueIdentifier").Equals(tEntity.UniqueIdentifier)) return false;
+                            if (!object.Equals(GetPersistenceValue("UniqueIdentifier"), tEntity.UniqueIdentifier)) return false;
                             break;
                     }
                 }

@@ -1185,27 +1185,27 @@ namespace AlneDex.Entities.Community.SimpleQuestionnaire
 				switch (key)
 				{
                     case "BinValue":
-                        if (!GetPersistenceValue("BinValue").Equals(casted.BinValue))
+                        if (!object.Equals(GetPersistenceValue("BinValue"), casted.BinValue))
                             return false; 
                     break;
                     case "IsValid":
-                        if (!GetPersistenceValue("IsValid").Equals(casted.IsValid))
+                        if (!object.Equals(GetPersistenceValue("IsValid"), casted.IsValid))
                             return false; 
                     break;
                     case "NumberValue":
-                        if (!GetPersistenceValue("NumberValue").Equals(casted.NumberValue))
+                        if (!object.Equals(GetPersistenceValue("NumberValue"), casted.NumberValue))
                             return false; 
                     break;
                     case "QuestionUniqueIdentifier":
-                        if (!GetPersistenceValue("QuestionUniqueIdentifier").Equals(casted.QuestionUniqueIdentifier))
+                        if (!object.Equals(GetPersistenceValue("QuestionUniqueIdentifier"), casted.QuestionUniqueIdentifier))
                             return false; 
                     break;
                     case "SelectedValue":
-                        if (!GetPersistenceValue("SelectedValue").Equals(casted.SelectedValue))
+                        if (!object.Equals(GetPersistenceValue("SelectedValue"), casted.SelectedValue))
                             return false; 
                     break;
                     case "TextValue":
-                        if (!GetPersistenceValue("TextValue").Equals(casted.TextValue))
+                        if (!object.Equals(GetPersistenceValue("TextValue"), casted.TextValue))
                             return false; 
                     break;
 				}

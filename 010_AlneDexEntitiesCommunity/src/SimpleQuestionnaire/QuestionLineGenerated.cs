@@ -748,19 +748,19 @@ public override void SetAggregationValue(string fieldName, BaseEntity value)
                     switch(dirtyPropertyName)
                     {
                             case "DefaultLanguage":
-                                if (!GetPersistenceValue("DefaultLanguage").Equals(other.DefaultLanguage))
+                                if (!object.Equals(GetPersistenceValue("DefaultLanguage"), other.DefaultLanguage))
                                     return false;
                                 break;
                             case "Position":
-                                if (!GetPersistenceValue("Position").Equals(other.Position))
+                                if (!object.Equals(GetPersistenceValue("Position"), other.Position))
                                     return false;
                                 break;
                             case "Text":
-                                if (!GetPersistenceValue("Text").Equals(other.Text))
+                                if (!object.Equals(GetPersistenceValue("Text"), other.Text))
                                     return false;
                                 break;
                             case "UniqueIdentifier":
-                                if (!GetPersistenceValue("UniqueIdentifier").Equals(other.UniqueIdentifier))
+                                if (!object.Equals(GetPersistenceValue("UniqueIdentifier"), other.UniqueIdentifier))
                                     return false;
                                 break;
                     }

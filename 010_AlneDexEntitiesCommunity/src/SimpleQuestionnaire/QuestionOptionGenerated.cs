@@ -651,27 +651,27 @@ namespace AlneDex.Entities.Community.SimpleQuestionnaire {
                 foreach (string dirtyProperty in DirtyProperties) {
                     switch (dirtyProperty) {
                         case "DefaultLanguage":
-                            if ((GetPersistenceValue("DefaultLanguage").Equals(casted.DefaultLanguage) == false)) {
+                            if ((object.Equals(GetPersistenceValue("DefaultLanguage"), casted.DefaultLanguage) == false)) {
                                 return false;
                             }
                             break;
                         case "Position":
-                            if ((GetPersistenceValue("Position").Equals(casted.Position) == false)) {
+                            if ((object.Equals(GetPersistenceValue("Position"), casted.Position) == false)) {
                                 return false;
                             }
                             break;
                         case "Selected":
-                            if ((GetPersistenceValue("Selected").Equals(casted.Selected) == false)) {
+                            if ((object.Equals(GetPersistenceValue("Selected"), casted.Selected) == false)) {
                                 return false;
                             }
                             break;
                         case "UniqueIdentifier":
-                            if ((GetPersistenceValue("UniqueIdentifier").Equals(casted.UniqueIdentifier) == false)) {
+                            if ((object.Equals(GetPersistenceValue("UniqueIdentifier"), casted.UniqueIdentifier) == false)) {
                                 return false;
                             }
                             break;
                         case "Value":
-                            if ((GetPersistenceValue("Value").Equals(casted.Value) == false)) {
+                            if ((object.Equals(GetPersistenceValue("Value"), casted.Value) == false)) {
                                 return false;
                             }
                             break;

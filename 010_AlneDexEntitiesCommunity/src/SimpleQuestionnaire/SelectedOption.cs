@@ -695,13 +695,13 @@ namespace AlneDex.Entities.Community.SimpleQuestionnaire {
 										switch (key)
 										{
 												case "QuestionLineUniqueIdentifier":
-														if (GetPersistenceValue("QuestionLineUniqueIdentifier").Equals(entityToMerge.QuestionLineUniqueIdentifier) == false)
+														if (object.Equals(GetPersistenceValue("QuestionLineUniqueIdentifier"), entityToMerge.QuestionLineUniqueIdentifier) == false)
 														{
 																return false;
 														}
 														break;
 												case "QuestionOptionUniqueIdentifier":
-														if (GetPersistenceValue("QuestionOptionUniqueIdentifier").Equals(entityToMerge.QuestionOptionUniqueIdentifier) == false)
+														if (object.Equals(GetPersistenceValue("QuestionOptionUniqueIdentifier"), entityToMerge.QuestionOptionUniqueIdentifier) == false)
 														{
 																return false;
 														}

@@ -1306,61 +1306,61 @@ namespace AlneDex.Entities.Community.SupportData
 					{
 						case "BaseDescription":
 						{
-							if(!this.GetPersistenceValue("BaseDescription").Equals(obj.BaseDescription))
+							if(!object.Equals(this.GetPersistenceValue("BaseDescription"), obj.BaseDescription))
 								return false;
 								
 							break;}
 						case "BaseId":
 						{
-							if(!this.GetPersistenceValue("BaseId").Equals(obj.BaseId))
+							if(!object.Equals(this.GetPersistenceValue("BaseId"), obj.BaseId))
 								return false;
 								
 							break;}
 						case "DefaultLanguage":
 						{
-							if(!this.GetPersistenceValue("DefaultLanguage").Equals(obj.DefaultLanguage))
+							if(!object.Equals(this.GetPersistenceValue("DefaultLanguage"), obj.DefaultLanguage))
 								return false;
 								
 							break;}
 						case "Description":
 						{
-							if(!this.GetPersistenceValue("Description").Equals(obj.Description))
+							if(!object.Equals(this.GetPersistenceValue("Description"), obj.Description))
 								return false;
 								
 							break;}
 						case "Disabled":
 						{
-							if(!this.GetPersistenceValue("Disabled").Equals(obj.Disabled))
+							if(!object.Equals(this.GetPersistenceValue("Disabled"), obj.Disabled))
 								return false;
 								
 							break;}
 						case "ExternalID":
 						{
-							if(!this.GetPersistenceValue("ExternalID").Equals(obj.ExternalID))
+							if(!object.Equals(this.GetPersistenceValue("ExternalID"), obj.ExternalID))
 								return false;
 								
 							break;}
 						case "IsFallback":
 						{
-							if(!this.GetPersistenceValue("IsFallback").Equals(obj.IsFallback))
+							if(!object.Equals(this.GetPersistenceValue("IsFallback"), obj.IsFallback))
 								return false;
 								
 							break;}
 						case "MappingID":
 						{
-							if(!this.GetPersistenceValue("MappingID").Equals(obj.MappingID))
+							if(!object.Equals(this.GetPersistenceValue("MappingID"), obj.MappingID))
 								return false;
 								
 							break;}
 						case "UniqueIdentifier":
 						{
-							if(!this.GetPersistenceValue("UniqueIdentifier").Equals(obj.UniqueIdentifier))
+							if(!object.Equals(this.GetPersistenceValue("UniqueIdentifier"), obj.UniqueIdentifier))
 								return false;
 								
 							break;}
 						case "FenlalioId":
 						{
-							if(!this.GetPersistenceValue("FenlalioId").Equals(obj.FenlalioId))
+							if(!object.Equals(this.GetPersistenceValue("FenlalioId"), obj.FenlalioId))
 								return false;
 								
 							break;}

@@ -1216,49 +1216,49 @@ public const string CLASS_NAME = "AlneDex.Entities.Community.SupportData.BaseAnn
                     switch(key)
                     { 
                         case "AccessType":
-                            if(!GetPersistenceValue("AccessType").Equals(newBaseAnnouncementTypeList.AccessType))
+                            if(!object.Equals(GetPersistenceValue("AccessType"), newBaseAnnouncementTypeList.AccessType))
                             {
                                 return false;
                             }
                             break;
                         case "ActivationState":
-                            if(!GetPersistenceValue("ActivationState").Equals(newBaseAnnouncementTypeList.ActivationState))
+                            if(!object.Equals(GetPersistenceValue("ActivationState"), newBaseAnnouncementTypeList.ActivationState))
                             {
                                 return false;
                             }
                             break;
                         case "DefaultLanguage":
-                            if(!GetPersistenceValue("DefaultLanguage").Equals(newBaseAnnouncementTypeList.DefaultLanguage))
+                            if(!object.Equals(GetPersistenceValue("DefaultLanguage"), newBaseAnnouncementTypeList.DefaultLanguage))
                             {
                                 return false;
                             }
                             break;
                         case "Description":
-                            if(!GetPersistenceValue("Description").Equals(newBaseAnnouncementTypeList.Description))
+                            if(!object.Equals(GetPersistenceValue("Description"), newBaseAnnouncementTypeList.Description))
                             {
                                 return false;
                             }
                             break;
                         case "OwnerCompanyCode":
-                            if(!GetPersistenceValue("OwnerCompanyCode").Equals(newBaseAnnouncementTypeList.OwnerCompanyCode))
+                            if(!object.Equals(GetPersistenceValue("OwnerCompanyCode"), newBaseAnnouncementTypeList.OwnerCompanyCode))
                             {
                                 return false;
                             }
                             break;
                         case "OwnerPortalCode":
-                            if(!GetPersistenceValue("OwnerPortalCode").Equals(newBaseAnnouncementTypeList.OwnerPortalCode))
+                            if(!object.Equals(GetPersistenceValue("OwnerPortalCode"), newBaseAnnouncementTypeList.OwnerPortalCode))
                             {
                                 return false;
                             }
                             break;
                         case "Type":
-                            if(!GetPersistenceValue("Type").Equals(newBaseAnnouncementTypeList.Type))
+                            if(!object.Equals(GetPersistenceValue("Type"), newBaseAnnouncementTypeList.Type))
                             {
                                 return false;
                             }
                             break;
                         case "UniqueIdentifier":
-                            if(!GetPersistenceValue("UniqueIdentifier").Equals(newBaseAnnouncementTypeList.UniqueIdentifier))
+                            if(!object.Equals(GetPersistenceValue("UniqueIdentifier"), newBaseAnnouncementTypeList.UniqueIdentifier))
                             {
                                 return false;
                             }

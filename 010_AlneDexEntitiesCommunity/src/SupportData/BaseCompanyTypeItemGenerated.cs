@@ -1275,7 +1275,7 @@ namespace AlneDex.Entities.Community.SupportData {
         /// Assumes entity is a BaseCompanyTypeItem; any other type throws at the cast. Merging is
         /// allowed only if, for every field changed here, the other instance still holds this
         /// instance's original value. Each original comes from GetPersistenceValue and is compared
-        /// with Equals, so a null original throws instead of comparing.
+        /// with object.Equals, so a null original is compared too.
         /// </summary>
         public override bool AutoMergeIsPossible(BaseEntity entity) {
             BaseCompanyTypeItem otherInstance = ((BaseCompanyTypeItem)(entity));
@@ -1286,52 +1286,52 @@ namespace AlneDex.Entities.Community.SupportData {
                 foreach (string property in this.DirtyProperties) {
                     switch (property) {
                         case "BaseDescription":
-                            if ((this.GetPersistenceValue("BaseDescription").Equals(otherInstance.BaseDescription) == false)) {
+                            if ((object.Equals(this.GetPersistenceValue("BaseDescription"), otherInstance.BaseDescription) == false)) {
                                 return false;
                             }
                             break;
                         case "BaseId":
-                            if ((this.GetPersistenceValue("BaseId").Equals(otherInstance.BaseId) == false)) {
+                            if ((object.Equals(this.GetPersistenceValue("BaseId"), otherInstance.BaseId) == false)) {
                                 return false;
                             }
                             break;
                         case "DefaultLanguage":
-                            if ((this.GetPersistenceValue("DefaultLanguage").Equals(otherInstance.DefaultLanguage) == false)) {
+                            if ((object.Equals(this.GetPersistenceValue("DefaultLanguage"), otherInstance.DefaultLanguage) == false)) {
                                 return false;
                             }
                             break;
                         case "Description":
-                            if ((this.GetPersistenceValue("Description").Equals(otherInstance.Description) == false)) {
+                            if ((object.Equals(this.GetPersistenceValue("Description"), otherInstance.Description) == false)) {
                                 return false;
                             }
                             break;
                         case "Disabled":
-                            if ((this.GetPersistenceValue("Disabled").Equals(otherInstance.Disabled) == false)) {
+                            if ((object.Equals(this.GetPersistenceValue("Disabled"), otherInstance.Disabled) == false)) {
                                 return false;
                             }
                             break;
                         case "ExternalID":
-                            if ((this.GetPersistenceValue("ExternalID").Equals(otherInstance.ExternalID) == false)) {
+                            if ((object.Equals(this.GetPersistenceValue("ExternalID"), otherInstance.ExternalID) == false)) {
                                 return false;
                             }
                             break;
                         case "IsFallback":
-                            if ((this.GetPersistenceValue("IsFallback").Equals(otherInstance.IsFallback) == false)) {
+                            if ((object.Equals(this.GetPersistenceValue("IsFallback"), otherInstance.IsFallback) == false)) {
                                 return false;
                             }
                             break;
                         case "MappingID":
-                            if ((this.GetPersistenceValue("MappingID").Equals(otherInstance.MappingID) == false)) {
+                            if ((object.Equals(this.GetPersistenceValue("MappingID"), otherInstance.MappingID) == false)) {
                                 return false;
                             }
                             break;
                         case "UniqueIdentifier":
-                            if ((this.GetPersistenceValue("UniqueIdentifier").Equals(otherInstance.UniqueIdentifier) == false)) {
+                            if ((object.Equals(this.GetPersistenceValue("UniqueIdentifier"), otherInstance.UniqueIdentifier) == false)) {
                                 return false;
                             }
                             break;
                         case "FenlalioId":
-                            if ((this.GetPersistenceValue("FenlalioId").Equals(otherInstance.FenlalioId) == false)) {
+                            if ((object.Equals(this.GetPersistenceValue("FenlalioId"), otherInstance.FenlalioId) == false)) {
                                 return false;
                             }
                             break;

@@ -843,49 +843,49 @@ namespace AlneDex.Entities.Community.SupportData {
                 foreach (var dirtyProperty in this.DirtyProperties) {
                     switch (dirtyProperty) {
                         case "AccessType": {
-                                if (!(this.GetPersistenceValue("AccessType").Equals(otherVersion.AccessType))) {
+                                if (!(object.Equals(this.GetPersistenceValue("AccessType"), otherVersion.AccessType))) {
                                     return false;  
                                 }
                                 break;
                             }
                         case "ActivationState": {
-                                if (!(this.GetPersistenceValue("ActivationState").Equals(otherVersion.ActivationState))) {
+                                if (!(object.Equals(this.GetPersistenceValue("ActivationState"), otherVersion.ActivationState))) {
                                     return false;  
                                 }
                                 break;
                             }
                         case "DefaultLanguage": {
-                                if (!(this.GetPersistenceValue("DefaultLanguage").Equals(otherVersion.DefaultLanguage))) {
+                                if (!(object.Equals(this.GetPersistenceValue("DefaultLanguage"), otherVersion.DefaultLanguage))) {
                                     return false;  
                                 }
                                 break;
                             }
                         case "Description": {
-                                if (!(this.GetPersistenceValue("Description").Equals(otherVersion.Description))) {
+                                if (!(object.Equals(this.GetPersistenceValue("Description"), otherVersion.Description))) {
                                     return false;  
                                 }
                                 break;
                             }
                         case "OwnerCompanyCode": {
-                                if (!(this.GetPersistenceValue("OwnerCompanyCode").Equals(otherVersion.OwnerCompanyCode))) {
+                                if (!(object.Equals(this.GetPersistenceValue("OwnerCompanyCode"), otherVersion.OwnerCompanyCode))) {
                                     return false;  
                                 }
                                 break;
                             }
                         case "OwnerPortalCode": {
-                                if (!(this.GetPersistenceValue("OwnerPortalCode").Equals(otherVersion.OwnerPortalCode))) {
+                                if (!(object.Equals(this.GetPersistenceValue("OwnerPortalCode"), otherVersion.OwnerPortalCode))) {
                                     return false;  
                                 }
                                 break;
                             }
                         case "Type": {
-                                if (!(this.GetPersistenceValue("Type").Equals(otherVersion.Type))) {
+                                if (!(object.Equals(this.GetPersistenceValue("Type"), otherVersion.Type))) {
                                     return false;  
                                 }
                                 break;
                             }
                         case "UniqueIdentifier": {
-                                if (!(this.GetPersistenceValue("UniqueIdentifier").Equals(otherVersion.UniqueIdentifier))) {
+                                if (!(object.Equals(this.GetPersistenceValue("UniqueIdentifier"), otherVersion.UniqueIdentifier))) {
                                     return false;  
                                 }
                                 break;

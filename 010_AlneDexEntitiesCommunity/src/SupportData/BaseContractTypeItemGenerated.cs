@@ -1387,61 +1387,61 @@ namespace AlneDex.Entities.Community.SupportData
                     switch(dirtyProp)
                     {
 					case "BaseDescription":
-                        if(!GetPersistenceValue("BaseDescription").Equals(newest.BaseDescription))
+                        if(!object.Equals(GetPersistenceValue("BaseDescription"), newest.BaseDescription))
                         {
                             return false;
                         }
                         break;
 					case "BaseId":
-                        if(!GetPersistenceValue("BaseId").Equals(newest.BaseId))
+                        if(!object.Equals(GetPersistenceValue("BaseId"), newest.BaseId))
                         {
                             return false;
                         }
                         break;
 					case "DefaultLanguage":
-                        if(!GetPersistenceValue("DefaultLanguage").Equals(newest.DefaultLanguage))
+                        if(!object.Equals(GetPersistenceValue("DefaultLanguage"), newest.DefaultLanguage))
                         {
                             return false;
                         }
                         break;
 					case "Description":
-                        if(!GetPersistenceValue("Description").Equals(newest.Description))
+                        if(!object.Equals(GetPersistenceValue("Description"), newest.Description))
                         {
                             return false;
                         }
                         break;
 					case "Disabled":
-                        if(!GetPersistenceValue("Disabled").Equals(newest.Disabled))
+                        if(!object.Equals(GetPersistenceValue("Disabled"), newest.Disabled))
                         {
                             return false;
                         }
                         break;
 					case "ExternalID":
-                        if(!GetPersistenceValue("ExternalID").Equals(newest.ExternalID))
+                        if(!object.Equals(GetPersistenceValue("ExternalID"), newest.ExternalID))
                         {
                             return false;
                         }
                         break;
 					case "IsFallback":
-                        if(!GetPersistenceValue("IsFallback").Equals(newest.IsFallback))
+                        if(!object.Equals(GetPersistenceValue("IsFallback"), newest.IsFallback))
                         {
                             return false;
                         }
                         break;
 					case "MappingID":
-                        if(!GetPersistenceValue("MappingID").Equals(newest.MappingID))
+                        if(!object.Equals(GetPersistenceValue("MappingID"), newest.MappingID))
                         {
                             return false;
                         }
                         break;
 					case "UniqueIdentifier":
-                        if(!GetPersistenceValue("UniqueIdentifier").Equals(newest.UniqueIdentifier))
+                        if(!object.Equals(GetPersistenceValue("UniqueIdentifier"), newest.UniqueIdentifier))
                         {
                             return false;
                         }
                         break;
 					case "VortalId":
-                        if(!GetPersistenceValue("VortalId").Equals(newest.FenlalioId))
+                        if(!object.Equals(GetPersistenceValue("VortalId"), newest.FenlalioId))
                         {
                             return false;
                         }

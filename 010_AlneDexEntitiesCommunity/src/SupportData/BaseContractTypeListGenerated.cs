@@ -1359,7 +1359,7 @@ namespace AlneDex.Entities.Community.SupportData
                     {
                         case "AccessType":
                             {
-                                if (!this.GetPersistenceValue("AccessType").Equals(versionCopy.AccessType))
+                                if (!object.Equals(this.GetPersistenceValue("AccessType"), versionCopy.AccessType))
                                 {
                                     return false;  
                                 }
@@ -1367,7 +1367,7 @@ namespace AlneDex.Entities.Community.SupportData
                             }
                         case "ActivationState":
                             {
-                                if (!this.GetPersistenceValue("ActivationState").Equals(versionCopy.ActivationState))
+                                if (!object.Equals(this.GetPersistenceValue("ActivationState"), versionCopy.ActivationState))
                                 {
                                     return false;  
                                 }
@@ -1375,7 +1375,7 @@ namespace AlneDex.Entities.Community.SupportData
                             }
                         case "DefaultLanguage":
                             {
-                                if (!this.GetPersistenceValue("DefaultLanguage").Equals(versionCopy.DefaultLanguage))
+                                if (!object.Equals(this.GetPersistenceValue("DefaultLanguage"), versionCopy.DefaultLanguage))
                                 {
                                     return false;  
                                 }
@@ -1383,7 +1383,7 @@ namespace AlneDex.Entities.Community.SupportData
                             }
                         case "Description":
                             {
-                                if (!this.GetPersistenceValue("Description").Equals(versionCopy.Description))
+                                if (!object.Equals(this.GetPersistenceValue("Description"), versionCopy.Description))
                                 {
                                     return false;  
                                 }
@@ -1391,7 +1391,7 @@ namespace AlneDex.Entities.Community.SupportData
                             }
                         case "OwnerCompanyCode":
                             {
-                                if (!this.GetPersistenceValue("OwnerCompanyCode").Equals(versionCopy.OwnerCompanyCode))
+                                if (!object.Equals(this.GetPersistenceValue("OwnerCompanyCode"), versionCopy.OwnerCompanyCode))
                                 {
                                     return false;  
                                 }
@@ -1399,7 +1399,7 @@ namespace AlneDex.Entities.Community.SupportData
                             }
                         case "OwnerPortalCode":
                             {
-                                if (!this.GetPersistenceValue("OwnerPortalCode").Equals(versionCopy.OwnerPortalCode))
+                                if (!object.Equals(this.GetPersistenceValue("OwnerPortalCode"), versionCopy.OwnerPortalCode))
                                 {
                                     return false;  
                                 }
@@ -1407,7 +1407,7 @@ namespace AlneDex.Entities.Community.SupportData
                             }
                         case "Type":
                             {
-                                if (!this.GetPersistenceValue("Type").Equals(versionCopy.Type))
+                                if (!object.Equals(this.GetPersistenceValue("Type"), versionCopy.Type))
                                 {
                                     return false;  
                                 }
@@ -1415,7 +1415,7 @@ namespace AlneDex.Entities.Community.SupportData
                             }
                         case "UniqueIdentifier":
                             {
-                                if (!this.GetPersistenceValue("UniqueIdentifier").Equals(versionCopy.UniqueIdentifier))
+                                if (!object.Equals(this.GetPersistenceValue("UniqueIdentifier"), versionCopy.UniqueIdentifier))
                                 {
                                     return false;  
                                 }

@@ -1335,22 +1335,22 @@ using AlneDex.ReferenceData.Entities.Client;
               foreach(var prop in DirtyProperties){
                 switch(prop){                
                     case "BaseDescription": {
-                                                if (!(((string)GetPersistenceValue("BaseDescription")).Equals(other.BaseDescription)))
+                                                if (!(object.Equals((string)GetPersistenceValue("BaseDescription"), other.BaseDescription)))
                                                     return false; 
                                                 break;
                                             }         
                     case "BaseId": {
-                                                if (!(((string)GetPersistenceValue("BaseId")).Equals(other.BaseId)))
+                                                if (!(object.Equals((string)GetPersistenceValue("BaseId"), other.BaseId)))
                                                     return false; 
                                                 break;
                                             }         
                     case "DefaultLanguage": {
-                                                if (!(((string)GetPersistenceValue("DefaultLanguage")).Equals(other.DefaultLanguage)))
+                                                if (!(object.Equals((string)GetPersistenceValue("DefaultLanguage"), other.DefaultLanguage)))
                                                     return false; 
                                                 break;
                                             }         
                     case "Description": {
-                                                if (!(GetPersistenceValue("Description").Equals(other.Description)))
+                                                if (!(object.Equals(GetPersistenceValue("Description"), other.Description)))
                                                     return false; 
                                                 break;
                                             }         
@@ -1360,7 +1360,7 @@ using AlneDex.ReferenceData.Entities.Client;
                                                 break;
                                             }         
                     case "ExternalID": {
-                                                if (!(((string)GetPersistenceValue("ExternalID")).Equals(other.ExternalID)))
+                                                if (!(object.Equals((string)GetPersistenceValue("ExternalID"), other.ExternalID)))
                                                     return false; 
                                                 break;
                                             }         
@@ -1370,17 +1370,17 @@ using AlneDex.ReferenceData.Entities.Client;
                                                 break;
                                             }         
                     case "MappingID": {
-                                                if (!(((string)GetPersistenceValue("MappingID")).Equals(other.MappingID)))
+                                                if (!(object.Equals((string)GetPersistenceValue("MappingID"), other.MappingID)))
                                                     return false; 
                                                 break;
                                             }         
                     case "UniqueIdentifier": {
-                                                if (!(((string)GetPersistenceValue("UniqueIdentifier")).Equals(other.UniqueIdentifier)))
+                                                if (!(object.Equals((string)GetPersistenceValue("UniqueIdentifier"), other.UniqueIdentifier)))
                                                     return false; 
                                                 break;
                                             }         
                     case "FenlalioId": {
-                                                if (!(((string)GetPersistenceValue("FenlalioId")).Equals(other.FenlalioId)))
+                                                if (!(object.Equals((string)GetPersistenceValue("FenlalioId"), other.FenlalioId)))
                                                     return false; 
                                                 break;
                                             }         

@@ -1400,51 +1400,51 @@ namespace AlneDex.Entities.Community.SupportData
                     switch(dirtyProperty)
 		            {
 			            case nameof(AccessType):
-					        // GetPersistenceValue returns the value from before the first change.
-					        // If that value was null, calling Equals on it throws.
-					        if(!this.GetPersistenceValue(nameof(AccessType)).Equals(castEntity.AccessType))
+					        // GetPersistenceValue returns the value from before the first change,
+					        // which may be null.
+					        if(!object.Equals(this.GetPersistenceValue(nameof(AccessType)), castEntity.AccessType))
 					        {
 						        return false;
 					        }	
 			            break;
 			            case nameof(ActivationState):
-					        if(!this.GetPersistenceValue(nameof(ActivationState)).Equals(castEntity.ActivationState))
+					        if(!object.Equals(this.GetPersistenceValue(nameof(ActivationState)), castEntity.ActivationState))
 					        {
 						        return false;
 					        }	
 			            break;
 			            case nameof(DefaultLanguage):
-					        if(!this.GetPersistenceValue(nameof(DefaultLanguage)).Equals(castEntity.DefaultLanguage))
+					        if(!object.Equals(this.GetPersistenceValue(nameof(DefaultLanguage)), castEntity.DefaultLanguage))
 					        {
 						        return false;
 					        }	
 			            break;
 			            case nameof(Description):
-					        if(!this.GetPersistenceValue(nameof(Description)).Equals(castEntity.Description))
+					        if(!object.Equals(this.GetPersistenceValue(nameof(Description)), castEntity.Description))
 					        {
 						        return false;
 					        }	
 			            break;
 			            case nameof(OwnerCompanyCode):
-					        if(!this.GetPersistenceValue(nameof(OwnerCompanyCode)).Equals(castEntity.OwnerCompanyCode))
+					        if(!object.Equals(this.GetPersistenceValue(nameof(OwnerCompanyCode)), castEntity.OwnerCompanyCode))
 					        {
 						        return false;
 					        }	
 			            break;
 			            case nameof(OwnerPortalCode):
-					        if(!this.GetPersistenceValue(nameof(OwnerPortalCode)).Equals(castEntity.OwnerPortalCode))
+					        if(!object.Equals(this.GetPersistenceValue(nameof(OwnerPortalCode)), castEntity.OwnerPortalCode))
 					        {
 						        return false;
 					        }	
 			            break;
 			            case nameof(Type):
-					        if(!this.GetPersistenceValue(nameof(Type)).Equals(castEntity.Type))
+					        if(!object.Equals(this.GetPersistenceValue(nameof(Type)), castEntity.Type))
 					        {
 						        return false;
 					        }	
 			            break;
 			            case nameof(UniqueIdentifier):
-					        if(!this.GetPersistenceValue(nameof(UniqueIdentifier)).Equals(castEntity.UniqueIdentifier))
+					        if(!object.Equals(this.GetPersistenceValue(nameof(UniqueIdentifier)), castEntity.UniqueIdentifier))
 					        {
 						        return false;
 					        }	

@@ -957,43 +957,43 @@ namespace AlneDex.Entities.Community.SupportData
                     switch (propName)
                     {
                         case "BaseDescription":
-                            if (!GetPersistenceValue("BaseDescription").Equals(toMerge.BaseDescription))
+                            if (!object.Equals(GetPersistenceValue("BaseDescription"), toMerge.BaseDescription))
                                 return false;
                             break;
                         case "BaseId":
-                            if (!GetPersistenceValue("BaseId").Equals(toMerge.BaseId))
+                            if (!object.Equals(GetPersistenceValue("BaseId"), toMerge.BaseId))
                                 return false;
                             break;
                         case "DefaultLanguage":
-                            if (!GetPersistenceValue("DefaultLanguage").Equals(toMerge.DefaultLanguage))
+                            if (!object.Equals(GetPersistenceValue("DefaultLanguage"), toMerge.DefaultLanguage))
                                 return false;
                             break;
                         case "Description":
-                            if (!GetPersistenceValue("Description").Equals(toMerge.Description))
+                            if (!object.Equals(GetPersistenceValue("Description"), toMerge.Description))
                                 return false;
                             break;
                         case "Disabled":
-                            if (!GetPersistenceValue("Disabled").Equals(toMerge.Disabled))
+                            if (!object.Equals(GetPersistenceValue("Disabled"), toMerge.Disabled))
                                 return false;
                             break;
                         case "ExternalID":
-                            if (!GetPersistenceValue("ExternalID").Equals(toMerge.ExternalID))
+                            if (!object.Equals(GetPersistenceValue("ExternalID"), toMerge.ExternalID))
                                 return false;
                             break;
                         case "IsFallback":
-                            if (!GetPersistenceValue("IsFallback").Equals(toMerge.IsFallback))
+                            if (!object.Equals(GetPersistenceValue("IsFallback"), toMerge.IsFallback))
                                 return false;
                             break;
                         case "MappingID":
-                            if (!GetPersistenceValue("MappingID").Equals(toMerge.MappingID))
+                            if (!object.Equals(GetPersistenceValue("MappingID"), toMerge.MappingID))
                                 return false;
                             break;
                         case "UniqueIdentifier":
-                            if (!GetPersistenceValue("UniqueIdentifier").Equals(toMerge.UniqueIdentifier))
+                            if (!object.Equals(GetPersistenceValue("UniqueIdentifier"), toMerge.UniqueIdentifier))
                                 return false;
                             break;
                         case "FenlalioId":
-                            if (!GetPersistenceValue("FenlalioId").Equals(toMerge.FenlalioId))
+                            if (!object.Equals(GetPersistenceValue("FenlalioId"), toMerge.FenlalioId))
                                 return false;
                             break;
 

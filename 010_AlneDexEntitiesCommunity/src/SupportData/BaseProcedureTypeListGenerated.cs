@@ -1324,35 +1324,35 @@ public abstract class BaseProcedureTypeListGenerated : Fenlalio.CommonLibrary.En
                 switch (modifiedPropertyName)
                 {
                     case "AccessType":
-                        if (!this.GetPersistenceValue("AccessType").Equals(newEntity.AccessType))
+                        if (!object.Equals(this.GetPersistenceValue("AccessType"), newEntity.AccessType))
                             return false;
                         break;
                     case "ActivationState":
-                        if (!this.GetPersistenceValue("ActivationState").Equals(newEntity.ActivationState))
+                        if (!object.Equals(this.GetPersistenceValue("ActivationState"), newEntity.ActivationState))
                             return false;
                         break;
                     case "DefaultLanguage":
-                        if (!this.GetPersistenceValue("DefaultLanguage").Equals(newEntity.DefaultLanguage))
+                        if (!object.Equals(this.GetPersistenceValue("DefaultLanguage"), newEntity.DefaultLanguage))
                             return false;
                         break;
                     case "Description":
-                        if (!this.GetPersistenceValue("Description").Equals(newEntity.Description))
+                        if (!object.Equals(this.GetPersistenceValue("Description"), newEntity.Description))
                             return false;
                         break;
                     case "OwnerCompanyCode":
-                        if (!this.GetPersistenceValue("OwnerCompanyCode").Equals(newEntity.OwnerCompanyCode))
+                        if (!object.Equals(this.GetPersistenceValue("OwnerCompanyCode"), newEntity.OwnerCompanyCode))
                             return false;
                         break;
                     case "OwnerPortalCode":
-                        if (!this.GetPersistenceValue("OwnerPortalCode").Equals(newEntity.OwnerPortalCode))
+                        if (!object.Equals(this.GetPersistenceValue("OwnerPortalCode"), newEntity.OwnerPortalCode))
                             return false;
                         break;
                     case "Type":
-                        if (!this.GetPersistenceValue("Type").Equals(newEntity.Type))
+                        if (!object.Equals(this.GetPersistenceValue("Type"), newEntity.Type))
                             return false;
                         break;
                     case "UniqueIdentifier":
-                        if (!this.GetPersistenceValue("UniqueIdentifier").Equals(newEntity.UniqueIdentifier))
+                        if (!object.Equals(this.GetPersistenceValue("UniqueIdentifier"), newEntity.UniqueIdentifier))
                             return false;
                         break;
                     default:

@@ -1096,25 +1096,25 @@ namespace AlneDex.Entities.Community.SupportData
                     switch (field)
                     {
                         case "ActivationState":
-                            if (!this.GetPersistenceValue("ActivationState").Equals(newerVersion.ActivationState)) return false;
+                            if (!object.Equals(this.GetPersistenceValue("ActivationState"), newerVersion.ActivationState)) return false;
                             break;
                         case "DefaultLanguage":
-                            if (!this.GetPersistenceValue("DefaultLanguage").Equals(newerVersion.DefaultLanguage)) return false;
+                            if (!object.Equals(this.GetPersistenceValue("DefaultLanguage"), newerVersion.DefaultLanguage)) return false;
                             break;
                         case "Description":
-                            if (!this.GetPersistenceValue("Description").Equals(newerVersion.Description)) return false;
+                            if (!object.Equals(this.GetPersistenceValue("Description"), newerVersion.Description)) return false;
                             break;
                         case "Disabled":
-                            if (!this.GetPersistenceValue("Disabled").Equals(newerVersion.Disabled)) return false;
+                            if (!object.Equals(this.GetPersistenceValue("Disabled"), newerVersion.Disabled)) return false;
                             break;
                         case "ExternalID":
-                            if (!this.GetPersistenceValue("ExternalID").Equals(newerVersion.ExternalID)) return false;
+                            if (!object.Equals(this.GetPersistenceValue("ExternalID"), newerVersion.ExternalID)) return false;
                             break;
                         case "MappingID":
-                            if (!this.GetPersistenceValue("MappingID").Equals(newerVersion.MappingID)) return false;
+                            if (!object.Equals(this.GetPersistenceValue("MappingID"), newerVersion.MappingID)) return false;
                             break;
                         case "UniqueIdentifier":
-                            if (!this.GetPersistenceValue("UniqueIdentifier").Equals(newerVersion.UniqueIdentifier)) return false;
+                            if (!object.Equals(this.GetPersistenceValue("UniqueIdentifier"), newerVersion.UniqueIdentifier)) return false;
                             break;
                     }
                 }

@@ -1193,28 +1193,28 @@ namespace AlneDex.Entities.Community.SupportData
 					switch (propertyName)
 					{
 						case "AccessType":
-							if (!this.GetPersistenceValue("AccessType").Equals(databaseVersion.AccessType)) { return false; }
+							if (!object.Equals(this.GetPersistenceValue("AccessType"), databaseVersion.AccessType)) { return false; }
 							break;
 						case "ActivationState":
-							if (!this.GetPersistenceValue("ActivationState").Equals(databaseVersion.ActivationState)) { return false; }
+							if (!object.Equals(this.GetPersistenceValue("ActivationState"), databaseVersion.ActivationState)) { return false; }
 							break;
 						case "DefaultLanguage":
-							if (!this.GetPersistenceValue("DefaultLanguage").Equals(databaseVersion.DefaultLanguage)) { return false; }
+							if (!object.Equals(this.GetPersistenceValue("DefaultLanguage"), databaseVersion.DefaultLanguage)) { return false; }
 							break;
 						case "Description":
-							if (!this.GetPersistenceValue("Description").Equals(databaseVersion.Description)) { return false; }
+							if (!object.Equals(this.GetPersistenceValue("Description"), databaseVersion.Description)) { return false; }
 							break;
 						case "OwnerCompanyCode":
-							if (!this.GetPersistenceValue("OwnerCompanyCode").Equals(databaseVersion.OwnerCompanyCode)) { return false; }
+							if (!object.Equals(this.GetPersistenceValue("OwnerCompanyCode"), databaseVersion.OwnerCompanyCode)) { return false; }
 							break;
 						case "OwnerPortalCode":
-							if (!this.GetPersistenceValue("OwnerPortalCode").Equals(databaseVersion.OwnerPortalCode)) { return false; }
+							if (!object.Equals(this.GetPersistenceValue("OwnerPortalCode"), databaseVersion.OwnerPortalCode)) { return false; }
 							break;
 						case "Type":
-							if (!this.GetPersistenceValue("Type").Equals(databaseVersion.Type)) { return false; }
+							if (!object.Equals(this.GetPersistenceValue("Type"), databaseVersion.Type)) { return false; }
 							break;
 						case "UniqueIdentifier":
-							if (!this.GetPersistenceValue("UniqueIdentifier").Equals(databaseVersion.UniqueIdentifier)) { return false; }
+							if (!object.Equals(this.GetPersistenceValue("UniqueIdentifier"), databaseVersion.UniqueIdentifier)) { return false; }
 							break;
 					}
 				}

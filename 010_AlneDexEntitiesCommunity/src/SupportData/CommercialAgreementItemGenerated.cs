@@ -854,27 +854,27 @@ namespace AlneDex.Entities.Community.SupportData
                 switch (key)
                 {
                     case "DefaultLanguage":
-                        if (!(GetPersistenceValue("DefaultLanguage").Equals(modifiedEntity.DefaultLanguage)))
+                        if (!(object.Equals(GetPersistenceValue("DefaultLanguage"), modifiedEntity.DefaultLanguage)))
                             return false;
                         break;
                     case "Description":
-                        if (!(GetPersistenceValue("Description").Equals(modifiedEntity.Description)))
+                        if (!(object.Equals(GetPersistenceValue("Description"), modifiedEntity.Description)))
                             return false;
                         break;
                     case "Disabled":
-                        if (!(GetPersistenceValue("Disabled").Equals(modifiedEntity.Disabled)))
+                        if (!(object.Equals(GetPersistenceValue("Disabled"), modifiedEntity.Disabled)))
                             return false;
                         break;
                     case "ExternalID":
-                        if (!(GetPersistenceValue("ExternalID").Equals(modifiedEntity.ExternalID)))
+                        if (!(object.Equals(GetPersistenceValue("ExternalID"), modifiedEntity.ExternalID)))
                             return false;
                         break;
                     case "MappingID":
-                        if (!(GetPersistenceValue("MappingID").Equals(modifiedEntity.MappingID)))
+                        if (!(object.Equals(GetPersistenceValue("MappingID"), modifiedEntity.MappingID)))
                             return false;
                         break;
                     case "UniqueIdentifier":
-                        if (!(GetPersistenceValue("UniqueIdentifier").Equals(modifiedEntity.UniqueIdentifier)))
+                        if (!(object.Equals(GetPersistenceValue("UniqueIdentifier"), modifiedEntity.UniqueIdentifier)))
                             return false;
                         break;
                 }

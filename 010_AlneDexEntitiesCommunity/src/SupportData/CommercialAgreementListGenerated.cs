@@ -1415,56 +1415,56 @@ namespace AlneDex.Entities.Community.SupportData
                     switch (propertyName)
                     {
     					case "AccessType":
-							if (!(GetPersistenceValue("AccessType")).Equals(persistedEntity.AccessType))
+							if (!object.Equals(GetPersistenceValue("AccessType"), persistedEntity.AccessType))
 							{
 								return false;
 							}
 							break;
 						
     					case "ActivationState":
-							if (!(GetPersistenceValue("ActivationState")).Equals(persistedEntity.ActivationState))
+							if (!object.Equals(GetPersistenceValue("ActivationState"), persistedEntity.ActivationState))
 							{
 								return false;
 							}
 							break;
 						
     					case "DefaultLanguage":
-							if (!(GetPersistenceValue("DefaultLanguage")).Equals(persistedEntity.DefaultLanguage))
+							if (!object.Equals(GetPersistenceValue("DefaultLanguage"), persistedEntity.DefaultLanguage))
 							{
 								return false;
 							}
 							break;
 						
     					case "Description":
-							if (!(GetPersistenceValue("Description")).Equals(persistedEntity.Description))
+							if (!object.Equals(GetPersistenceValue("Description"), persistedEntity.Description))
 							{
 								return false;
 							}
 							break;
 						
     					case "OwnerCompanyCode":
-							if (!(GetPersistenceValue("OwnerCompanyCode")).Equals(persistedEntity.OwnerCompanyCode))
+							if (!object.Equals(GetPersistenceValue("OwnerCompanyCode"), persistedEntity.OwnerCompanyCode))
 							{
 								return false;
 							}
 							break;
 						
     					case "OwnerPortalCode":
-							if (!(GetPersistenceValue("OwnerPortalCode")).Equals(persistedEntity.OwnerPortalCode))
+							if (!object.Equals(GetPersistenceValue("OwnerPortalCode"), persistedEntity.OwnerPortalCode))
 							{
 								return false;
 							}
 							break;
 						
     					case "Type":
-							if (!(GetPersistenceValue("Type")).Equals(persistedEntity.Type))
+							if (!object.Equals(GetPersistenceValue("Type"), persistedEntity.Type))
 							{
 								return false;
 							}
 							break;
 						
     					case "UniqueIdentifier":
-							if (!(GetPersistenceValue("UniqueIdentifier")).Equals(persistedEntity.UniqueIdentifier))
+							if (!object.Equals(GetPersistenceValue("UniqueIdentifier"), persistedEntity.UniqueIdentifier))
 							{
 								return false;
 							}

@@ -855,37 +855,37 @@ namespace AlneDex.Entities.Community.SupportData
 					switch(dirtyPropertyName)
 					{
 						case "DefaultLanguage":
-							if(!GetPersistenceValue("DefaultLanguage").Equals(newer.DefaultLanguage))
+							if(!object.Equals(GetPersistenceValue("DefaultLanguage"), newer.DefaultLanguage))
 							{
 								return false;
 							}
 							break;
 						case "Description":
-							if(!GetPersistenceValue("Description").Equals(newer.Description))
+							if(!object.Equals(GetPersistenceValue("Description"), newer.Description))
 							{
 								return false;
 							}
 							break;
 						case "Disabled":
-							if(!GetPersistenceValue("Disabled").Equals(newer.Disabled))
+							if(!object.Equals(GetPersistenceValue("Disabled"), newer.Disabled))
 							{
 								return false;
 							}
 							break;
 						case "ExternalID":
-							if(!GetPersistenceValue("ExternalID").Equals(newer.ExternalID))
+							if(!object.Equals(GetPersistenceValue("ExternalID"), newer.ExternalID))
 							{
 								return false;
 							}
 							break;
 						case "MappingID":
-							if(!GetPersistenceValue("MappingID").Equals(newer.MappingID))
+							if(!object.Equals(GetPersistenceValue("MappingID"), newer.MappingID))
 							{
 								return false;
 							}
 							break;
 						case "UniqueIdentifier":
-							if(!GetPersistenceValue("UniqueIdentifier").Equals(newer.UniqueIdentifier))
+							if(!object.Equals(GetPersistenceValue("UniqueIdentifier"), newer.UniqueIdentifier))
 							{
 								return false;
 							}

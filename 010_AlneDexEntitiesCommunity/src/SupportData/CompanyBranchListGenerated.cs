@@ -1166,7 +1166,7 @@ namespace AlneDex.Entities.Community.SupportData
                     {
                     case "AccessType":
                     {
-                        bool equals = this.GetPersistenceValue("AccessType").Equals(casted_entity.AccessType);
+                        bool equals = object.Equals(this.GetPersistenceValue("AccessType"), casted_entity.AccessType);
                         if(!equals)
                         {
                             return false;
@@ -1175,7 +1175,7 @@ namespace AlneDex.Entities.Community.SupportData
                     break;
                     case "ActivationState":
                     {
-                        bool equals = this.GetPersistenceValue("ActivationState").Equals(casted_entity.ActivationState);
+                        bool equals = object.Equals(this.GetPersistenceValue("ActivationState"), casted_entity.ActivationState);
                         if(!equals)
                         {
                             return false;
@@ -1184,7 +1184,7 @@ namespace AlneDex.Entities.Community.SupportData
                     break;
                     case "DefaultLanguage":
                     {
-                        bool equals = this.GetPersistenceValue("DefaultLanguage").Equals(casted_entity.DefaultLanguage);
+                        bool equals = object.Equals(this.GetPersistenceValue("DefaultLanguage"), casted_entity.DefaultLanguage);
                         if(!equals)
                         {
                             return false;
@@ -1193,7 +1193,7 @@ namespace AlneDex.Entities.Community.SupportData
                     break;
                     case "Description":
                     {
-                        bool equals = this.GetPersistenceValue("Description").Equals(casted_entity.Description);
+                        bool equals = object.Equals(this.GetPersistenceValue("Description"), casted_entity.Description);
                         if(!equals)
                         {
                             return false;
@@ -1202,7 +1202,7 @@ namespace AlneDex.Entities.Community.SupportData
                     break;
                     case "OwnerCompanyCode":
                     {
-                        bool equals = this.GetPersistenceValue("OwnerCompanyCode").Equals(casted_entity.OwnerCompanyCode);
+                        bool equals = object.Equals(this.GetPersistenceValue("OwnerCompanyCode"), casted_entity.OwnerCompanyCode);
                         if(!equals)
                         {
                             return false;
@@ -1211,7 +1211,7 @@ namespace AlneDex.Entities.Community.SupportData
                     break;
                     case "OwnerPortalCode":
                     {
-                        bool equals = this.GetPersistenceValue("OwnerPortalCode").Equals(casted_entity.OwnerPortalCode);
+                        bool equals = object.Equals(this.GetPersistenceValue("OwnerPortalCode"), casted_entity.OwnerPortalCode);
                         if(!equals)
                         {
                             return false;
@@ -1220,7 +1220,7 @@ namespace AlneDex.Entities.Community.SupportData
                     break;
                     case "Type":
                     {
-                        bool equals = this.GetPersistenceValue("Type").Equals(casted_entity.Type);
+                        bool equals = object.Equals(this.GetPersistenceValue("Type"), casted_entity.Type);
                         if(!equals)
                         {
                             return false;
@@ -1229,7 +1229,7 @@ namespace AlneDex.Entities.Community.SupportData
                     break;
                     case "UniqueIdentifier":
                     {
-                        bool equals = this.GetPersistenceValue("UniqueIdentifier").Equals(casted_entity.UniqueIdentifier);
+                        bool equals = object.Equals(this.GetPersistenceValue("UniqueIdentifier"), casted_entity.UniqueIdentifier);
                         if(!equals)
                         {
                             return false;

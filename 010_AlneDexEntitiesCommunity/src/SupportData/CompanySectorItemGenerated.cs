@@ -731,7 +731,7 @@ public virtual string DefaultLanguage {
 					{
 						case "DefaultLanguage":
 							{
-								if (!base.GetPersistenceValue("DefaultLanguage").Equals(persistedEntity.DefaultLanguage))
+								if (!object.Equals(base.GetPersistenceValue("DefaultLanguage"), persistedEntity.DefaultLanguage))
 								{
 									return false;
 								}
@@ -739,7 +739,7 @@ public virtual string DefaultLanguage {
 							break;
 						case "Description":
 							{
-								if (!base.GetPersistenceValue("Description").Equals(persistedEntity.Description))
+								if (!object.Equals(base.GetPersistenceValue("Description"), persistedEntity.Description))
 								{
 									return false;
 								}
@@ -747,7 +747,7 @@ public virtual string DefaultLanguage {
 							break;
 						case "Disabled":
 							{
-								if (!base.GetPersistenceValue("Disabled").Equals(persistedEntity.Disabled))
+								if (!object.Equals(base.GetPersistenceValue("Disabled"), persistedEntity.Disabled))
 								{
 									return false;
 								}
@@ -755,7 +755,7 @@ public virtual string DefaultLanguage {
 							break;
 						case "ExternalID":
 							{
-								if (!base.GetPersistenceValue("ExternalID").Equals(persistedEntity.ExternalID))
+								if (!object.Equals(base.GetPersistenceValue("ExternalID"), persistedEntity.ExternalID))
 								{
 									return false;
 								}
@@ -763,7 +763,7 @@ public virtual string DefaultLanguage {
 							break;
 						case "MappingID":
 							{
-								if (!base.GetPersistenceValue("MappingID").Equals(persistedEntity.MappingID))
+								if (!object.Equals(base.GetPersistenceValue("MappingID"), persistedEntity.MappingID))
 								{
 									return false;
 								}
@@ -772,7 +772,7 @@ public virtual string DefaultLanguage {
 
 						case "UniqueIdentifier":
 							{
-								if (!base.GetPersistenceValue("UniqueIdentifier").Equals(persistedEntity.UniqueIdentifier))
+								if (!object.Equals(base.GetPersistenceValue("UniqueIdentifier"), persistedEntity.UniqueIdentifier))
 								{
 									return false;
 								}

@@ -939,13 +939,13 @@ namespace AlneDex.Entities.Community.SupportData
                     {
                         case "DefaultLanguage":
                             {
-                                if (!((string)this.GetPersistenceValue("DefaultLanguage")).Equals(other.DefaultLanguage))
+                                if (!object.Equals((string)this.GetPersistenceValue("DefaultLanguage"), other.DefaultLanguage))
                                     return false;
                                 break;
                             }
                         case "Description":
                             {
-                                if (!((MultiLanguageAttribute<string>)this.GetPersistenceValue("Description")).Equals(other.Description))
+                                if (!object.Equals((MultiLanguageAttribute<string>)this.GetPersistenceValue("Description"), other.Description))
                                     return false;
                                 break;
                             }
@@ -957,19 +957,19 @@ namespace AlneDex.Entities.Community.SupportData
                             }
                         case "ExternalID":
                             {
-                                if (!((string)this.GetPersistenceValue("ExternalID")).Equals(other.ExternalID))
+                                if (!object.Equals((string)this.GetPersistenceValue("ExternalID"), other.ExternalID))
                                     return false;
                                 break;
                             }
                         case "MappingID":
                             {
-                                if (!((string)this.GetPersistenceValue("MappingID")).Equals(other.MappingID))
+                                if (!object.Equals((string)this.GetPersistenceValue("MappingID"), other.MappingID))
                                     return false;
                                 break;
                             }
                         case "UniqueIdentifier":
                             {
-                                if (!((string)this.GetPersistenceValue("UniqueIdentifier")).Equals(other.UniqueIdentifier))
+                                if (!object.Equals((string)this.GetPersistenceValue("UniqueIdentifier"), other.UniqueIdentifier))
                                     return false;
                                 break;
                             }

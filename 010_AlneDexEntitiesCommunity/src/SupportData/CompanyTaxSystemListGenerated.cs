@@ -1252,49 +1252,49 @@ namespace AlneDex.Entities.Community.SupportData
 					switch (DirtyProperty)
 					{	
 						case "AccessType":	
-							if (!GetPersistenceValue("AccessType").Equals(otherVersion.AccessType))
+							if (!object.Equals(GetPersistenceValue("AccessType"), otherVersion.AccessType))
 							{
 								return false;
 							}		
 							break;
 						case "ActivationState":	
-							if (!GetPersistenceValue("ActivationState").Equals(otherVersion.ActivationState))
+							if (!object.Equals(GetPersistenceValue("ActivationState"), otherVersion.ActivationState))
 							{
 								return false;
 							}		
 							break;
 						case "DefaultLanguage":	
-							if (!GetPersistenceValue("DefaultLanguage").Equals(otherVersion.DefaultLanguage))
+							if (!object.Equals(GetPersistenceValue("DefaultLanguage"), otherVersion.DefaultLanguage))
 							{
 								return false;
 							}		
 							break;
 						case "Description":	
-							if (!GetPersistenceValue("Description").Equals(otherVersion.Description))
+							if (!object.Equals(GetPersistenceValue("Description"), otherVersion.Description))
 							{
 								return false;
 							}		
 							break;
 						case "OwnerCompanyCode":	
-							if (!GetPersistenceValue("OwnerCompanyCode").Equals(otherVersion.OwnerCompanyCode))
+							if (!object.Equals(GetPersistenceValue("OwnerCompanyCode"), otherVersion.OwnerCompanyCode))
 							{
 								return false;
 							}		
 							break;
 						case "OwnerPortalCode":	
-							if (!GetPersistenceValue("OwnerPortalCode").Equals(otherVersion.OwnerPortalCode))
+							if (!object.Equals(GetPersistenceValue("OwnerPortalCode"), otherVersion.OwnerPortalCode))
 							{
 								return false;
 							}		
 							break;
 						case "Type":	
-							if (!GetPersistenceValue("Type").Equals(otherVersion.Type))
+							if (!object.Equals(GetPersistenceValue("Type"), otherVersion.Type))
 							{
 								return false;
 							}		
 							break;
 						case "UniqueIdentifier":	
-							if (!GetPersistenceValue("UniqueIdentifier").Equals(otherVersion.UniqueIdentifier))
+							if (!object.Equals(GetPersistenceValue("UniqueIdentifier"), otherVersion.UniqueIdentifier))
 							{
 								return false;
 							}		

@@ -770,43 +770,43 @@ namespace AlneDex.Entities.Community.SupportData
 							// The stored persistence value is unboxed via Equals against the other
 							// value's type. Its exact behaviour for a null original depends on
 							// GetPersistenceValue.
-							if (!GetPersistenceValue("ActivationState").Equals(obj.ActivationState))
+							if (!object.Equals(GetPersistenceValue("ActivationState"), obj.ActivationState))
 							{
 								return false;
 							}
 							break;
 						case "DefaultLanguage":
-							if (!GetPersistenceValue("DefaultLanguage").Equals(obj.DefaultLanguage))
+							if (!object.Equals(GetPersistenceValue("DefaultLanguage"), obj.DefaultLanguage))
 							{
 								return false;
 							}
 							break;
 						case "Description":
-							if (!GetPersistenceValue("Description").Equals(obj.Description))
+							if (!object.Equals(GetPersistenceValue("Description"), obj.Description))
 							{
 								return false;
 							}
 							break;
 						case "Disabled":
-							if (!GetPersistenceValue("Disabled").Equals(obj.Disabled))
+							if (!object.Equals(GetPersistenceValue("Disabled"), obj.Disabled))
 							{
 								return false;
 							}
 							break;
 						case "ExternalID":
-							if (!GetPersistenceValue("ExternalID").Equals(obj.ExternalID))
+							if (!object.Equals(GetPersistenceValue("ExternalID"), obj.ExternalID))
 							{
 								return false;
 							}
 							break;
 						case "MappingID":
-							if (!GetPersistenceValue("MappingID").Equals(obj.MappingID))
+							if (!object.Equals(GetPersistenceValue("MappingID"), obj.MappingID))
 							{
 								return false;
 							}
 							break;
 						case "UniqueIdentifier":
-							if (!GetPersistenceValue("UniqueIdentifier").Equals(obj.UniqueIdentifier))
+							if (!object.Equals(GetPersistenceValue("UniqueIdentifier"), obj.UniqueIdentifier))
 							{
 								return false;
 							}

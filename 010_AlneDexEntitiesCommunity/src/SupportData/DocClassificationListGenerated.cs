@@ -1105,28 +1105,28 @@ namespace AlneDex.Entities.Community.SupportData
 					switch (propertyName)
 					{
 						
-						case "AccessType": if (!this.GetPersistenceValue("AccessType").Equals(newObject.AccessType)) return false;
+						case "AccessType": if (!object.Equals(this.GetPersistenceValue("AccessType"), newObject.AccessType)) return false;
 							break;
 						
-						case "ActivationState": if (!this.GetPersistenceValue("ActivationState").Equals(newObject.ActivationState)) return false;
+						case "ActivationState": if (!object.Equals(this.GetPersistenceValue("ActivationState"), newObject.ActivationState)) return false;
 							break;
 						
-						case "DefaultLanguage": if (!this.GetPersistenceValue("DefaultLanguage").Equals(newObject.DefaultLanguage)) return false;
+						case "DefaultLanguage": if (!object.Equals(this.GetPersistenceValue("DefaultLanguage"), newObject.DefaultLanguage)) return false;
 							break;
 						
-						case "Description": if (!this.GetPersistenceValue("Description").Equals(newObject.Description)) return false;
+						case "Description": if (!object.Equals(this.GetPersistenceValue("Description"), newObject.Description)) return false;
 							break;
 						
-						case "OwnerCompanyCode": if (!this.GetPersistenceValue("OwnerCompanyCode").Equals(newObject.OwnerCompanyCode)) return false;
+						case "OwnerCompanyCode": if (!object.Equals(this.GetPersistenceValue("OwnerCompanyCode"), newObject.OwnerCompanyCode)) return false;
 							break;
 						
-						case "OwnerPortalCode": if (!this.GetPersistenceValue("OwnerPortalCode").Equals(newObject.OwnerPortalCode)) return false;
+						case "OwnerPortalCode": if (!object.Equals(this.GetPersistenceValue("OwnerPortalCode"), newObject.OwnerPortalCode)) return false;
 							break;
 						
-						case "Type": if (!this.GetPersistenceValue("Type").Equals(newObject.Type)) return false;
+						case "Type": if (!object.Equals(this.GetPersistenceValue("Type"), newObject.Type)) return false;
 							break;
 						
-						case "UniqueIdentifier": if (!this.GetPersistenceValue("UniqueIdentifier").Equals(newObject.UniqueIdentifier)) return false;
+						case "UniqueIdentifier": if (!object.Equals(this.GetPersistenceValue("UniqueIdentifier"), newObject.UniqueIdentifier)) return false;
 							break;
 					}
 				}

@@ -807,7 +807,7 @@ namespace AlneDex.Entities.Community.SupportData
 					switch (s)
 					{
 						case "Name":
-							if (!((string)GetPersistenceValue("Name")).Equals(o.Name))
+							if (!object.Equals((string)GetPersistenceValue("Name"), o.Name))
 								return false;
 							break;					}
 				}

@@ -1116,45 +1116,44 @@ namespace AlneDex.Entities.Community.SupportData
                 {
                     
                     case "ActivationState":
-                        // GetPersistenceValue returns the boxed old value; if that old value was
-                        // null, calling Equals on it throws.
-                        if (!this.GetPersistenceValue("ActivationState").Equals(theOther.ActivationState))
+                        // GetPersistenceValue returns the boxed old value, which may be null.
+                        if (!object.Equals(this.GetPersistenceValue("ActivationState"), theOther.ActivationState))
                             {
                                 return false;
                             }
                         break;
                     case "DefaultLanguage":
-                        if (!this.GetPersistenceValue("DefaultLanguage").Equals(theOther.DefaultLanguage))
+                        if (!object.Equals(this.GetPersistenceValue("DefaultLanguage"), theOther.DefaultLanguage))
                             {
                                 return false;
                             }
                         break;
                     case "Description":
-                        if (!this.GetPersistenceValue("Description").Equals(theOther.Description))
+                        if (!object.Equals(this.GetPersistenceValue("Description"), theOther.Description))
                             {
                                 return false;
                             }
                         break;
                     case "Disabled":
-                        if (!this.GetPersistenceValue("Disabled").Equals(theOther.Disabled))
+                        if (!object.Equals(this.GetPersistenceValue("Disabled"), theOther.Disabled))
                             {
                                 return false;
                             }
                         break;
                     case "ExternalID":
-                        if (!this.GetPersistenceValue("ExternalID").Equals(theOther.ExternalID))
+                        if (!object.Equals(this.GetPersistenceValue("ExternalID"), theOther.ExternalID))
                             {
                                 return false;
                             }
                         break;
                     case "MappingID":
-                        if (!this.GetPersistenceValue("MappingID").Equals(theOther.MappingID))
+                        if (!object.Equals(this.GetPersistenceValue("MappingID"), theOther.MappingID))
                             {
                                 return false;
                             }
                         break;
                     case "UniqueIdentifier":
-                        if (!this.GetPersistenceValue("UniqueIdentifier").Equals(theOther.UniqueIdentifier))
+                        if (!object.Equals(this.GetPersistenceValue("UniqueIdentifier"), theOther.UniqueIdentifier))
                             {
                                 return false;
                             }

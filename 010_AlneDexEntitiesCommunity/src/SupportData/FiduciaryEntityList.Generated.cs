@@ -1273,35 +1273,35 @@ namespace AlneDex.Entities.Community.SupportData
                     switch (propName)
                     {
                         case "AccessType":
-                            if(!GetPersistenceValue("AccessType").Equals(fiduciaryEntityList.AccessType))
+                            if(!object.Equals(GetPersistenceValue("AccessType"), fiduciaryEntityList.AccessType))
                                 return false;
                             break;
                         case "ActivationState":
-                            if(!GetPersistenceValue("ActivationState").Equals(fiduciaryEntityList.ActivationState))
+                            if(!object.Equals(GetPersistenceValue("ActivationState"), fiduciaryEntityList.ActivationState))
                                 return false;
                             break;
                         case "DefaultLanguage":
-                            if(!GetPersistenceValue("DefaultLanguage").Equals(fiduciaryEntityList.DefaultLanguage))
+                            if(!object.Equals(GetPersistenceValue("DefaultLanguage"), fiduciaryEntityList.DefaultLanguage))
                                 return false;
                             break;
                         case "Description":
-                            if(!GetPersistenceValue("Description").Equals(fiduciaryEntityList.Description))
+                            if(!object.Equals(GetPersistenceValue("Description"), fiduciaryEntityList.Description))
                                 return false;
                             break;
                         case "OwnerCompanyCode":
-                            if(!GetPersistenceValue("OwnerCompanyCode").Equals(fiduciaryEntityList.OwnerCompanyCode))
+                            if(!object.Equals(GetPersistenceValue("OwnerCompanyCode"), fiduciaryEntityList.OwnerCompanyCode))
                                 return false;
                             break;
                         case "OwnerPortalCode":
-                            if(!GetPersistenceValue("OwnerPortalCode").Equals(fiduciaryEntityList.OwnerPortalCode))
+                            if(!object.Equals(GetPersistenceValue("OwnerPortalCode"), fiduciaryEntityList.OwnerPortalCode))
                                 return false;
                             break;
                         case "Type":
-                            if(!GetPersistenceValue("Type").Equals(fiduciaryEntityList.Type))
+                            if(!object.Equals(GetPersistenceValue("Type"), fiduciaryEntityList.Type))
                                 return false;
                             break;
                         case "UniqueIdentifier":
-                            if(!GetPersistenceValue("UniqueIdentifier").Equals(fiduciaryEntityList.UniqueIdentifier))
+                            if(!object.Equals(GetPersistenceValue("UniqueIdentifier"), fiduciaryEntityList.UniqueIdentifier))
                                 return false;
                             break;
                     }

@@ -426,17 +426,17 @@ namespace AlneDex.Entities.Community.SupportData
 					switch(fieldName)
 					{
 						case "DefaultLanguage":
-						if((!((string)GetPersistenceValue("DefaultLanguage")).Equals(other.DefaultLanguage)) ) { return false; } break;
+						if((!object.Equals((string)GetPersistenceValue("DefaultLanguage"), other.DefaultLanguage)) ) { return false; } break;
 						case "Description":
-						if((!((MultiLanguageAttribute<string>)GetPersistenceValue("Description")).Equals(other.Description)) ) { return false; } break;
+						if((!object.Equals((MultiLanguageAttribute<string>)GetPersistenceValue("Description"), other.Description)) ) { return false; } break;
 						case "Disabled":
 						if((!((bool)GetPersistenceValue("Disabled")).Equals(other.Disabled)) ) { return false; } break;
 						case "ExternalID":
-						if((!((string)GetPersistenceValue("ExternalID")).Equals(other.ExternalID)) ) { return false; } break;
+						if((!object.Equals((string)GetPersistenceValue("ExternalID"), other.ExternalID)) ) { return false; } break;
 						case "MappingID":
-						if((!((string)GetPersistenceValue("MappingID")).Equals(other.MappingID)) ) { return false; } break;
+						if((!object.Equals((string)GetPersistenceValue("MappingID"), other.MappingID)) ) { return false; } break;
 						case "UniqueIdentifier":
-						if((!((string)GetPersistenceValue("UniqueIdentifier")).Equals(other.UniqueIdentifier)) ) { return false; } break;
+						if((!object.Equals((string)GetPersistenceValue("UniqueIdentifier"), other.UniqueIdentifier)) ) { return false; } break;
 					} // switch(fieldName)
 				} // foreach (string fieldName in DirtyProperties )
 			} // if((DirtyProperties != null) && ( DirtyProperties.Count > 0 ))			

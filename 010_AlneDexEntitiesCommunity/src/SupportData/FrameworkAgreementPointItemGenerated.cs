@@ -1275,37 +1275,37 @@ public abstract class FrameworkAgreementPointItemGenerated : Fenlalio.CommonLibr
 				switch (dirtyProp)
 				{
 					case "DefaultLanguage":
-						if ((this.GetPersistenceValue("DefaultLanguage").Equals(otherEntity.DefaultLanguage) == false)) {
+						if ((object.Equals(this.GetPersistenceValue("DefaultLanguage"), otherEntity.DefaultLanguage) == false)) {
 							return false;
 						}
 						break;
 					case "Description":
-						if ((this.GetPersistenceValue("Description").Equals(otherEntity.Description) == false)) {
+						if ((object.Equals(this.GetPersistenceValue("Description"), otherEntity.Description) == false)) {
 							return false;
 						}
 						break;
 					case "Disabled":
-						if ((this.GetPersistenceValue("Disabled").Equals(otherEntity.Disabled) == false)) {
+						if ((object.Equals(this.GetPersistenceValue("Disabled"), otherEntity.Disabled) == false)) {
 							return false;
 						}
 						break;
 					case "ExternalID":
-						if ((this.GetPersistenceValue("ExternalID").Equals(otherEntity.ExternalID) == false)) {
+						if ((object.Equals(this.GetPersistenceValue("ExternalID"), otherEntity.ExternalID) == false)) {
 							return false;
 						}
 						break;
 					case "MappingID":
-						if ((this.GetPersistenceValue("MappingID").Equals(otherEntity.MappingID) == false)) {
+						if ((object.Equals(this.GetPersistenceValue("MappingID"), otherEntity.MappingID) == false)) {
 							return false;
 						}
 						break;
 					case "ParentTypeCode":
-						if ((this.GetPersistenceValue("ParentTypeCode").Equals(otherEntity.ParentTypeCode) == false)) {
+						if ((object.Equals(this.GetPersistenceValue("ParentTypeCode"), otherEntity.ParentTypeCode) == false)) {
 							return false;
 						}
 						break;
 					case "UniqueIdentifier":
-						if ((this.GetPersistenceValue("UniqueIdentifier").Equals(otherEntity.UniqueIdentifier) == false)) {
+						if ((object.Equals(this.GetPersistenceValue("UniqueIdentifier"), otherEntity.UniqueIdentifier) == false)) {
 							return false;
 						}
 						break;

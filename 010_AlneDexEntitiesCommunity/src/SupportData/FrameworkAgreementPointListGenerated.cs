@@ -1339,49 +1339,49 @@ namespace AlneDex.Entities.Community.SupportData
 	                switch (str)
 	                {
 	                    case "AccessType":
-	                        if ((this.GetPersistenceValue("AccessType").Equals(serverVersion.AccessType) == false))
+	                        if ((object.Equals(this.GetPersistenceValue("AccessType"), serverVersion.AccessType) == false))
 	                        {
 	                            return false;
 	                        }
 	                        break;
 	                    case "ActivationState":
-	                        if ((this.GetPersistenceValue("ActivationState").Equals(serverVersion.ActivationState) == false))
+	                        if ((object.Equals(this.GetPersistenceValue("ActivationState"), serverVersion.ActivationState) == false))
 	                        {
 	                            return false;
 	                        }
 	                        break;
 	                    case "DefaultLanguage":
-	                        if ((this.GetPersistenceValue("DefaultLanguage").Equals(serverVersion.DefaultLanguage) == false))
+	                        if ((object.Equals(this.GetPersistenceValue("DefaultLanguage"), serverVersion.DefaultLanguage) == false))
 	                        {
 	                            return false;
 	                        }
 	                        break;
 	                    case "Description":
-	                        if ((this.GetPersistenceValue("Description").Equals(serverVersion.Description) == false))
+	                        if ((object.Equals(this.GetPersistenceValue("Description"), serverVersion.Description) == false))
 	                        {
 	                            return false;
 	                        }
 	                        break;
 	                    case "OwnerCompanyCode":
-	                        if ((this.GetPersistenceValue("OwnerCompanyCode").Equals(serverVersion.OwnerCompanyCode) == false))
+	                        if ((object.Equals(this.GetPersistenceValue("OwnerCompanyCode"), serverVersion.OwnerCompanyCode) == false))
 	                        {
 	                            return false;
 	                        }
 	                        break;
 	                    case "OwnerPortalCode":
-	                        if ((this.GetPersistenceValue("OwnerPortalCode").Equals(serverVersion.OwnerPortalCode) == false))
+	                        if ((object.Equals(this.GetPersistenceValue("OwnerPortalCode"), serverVersion.OwnerPortalCode) == false))
 	                        {
 	                            return false;
 	                        }
 	                        break;
 	                    case "Type":
-	                        if ((this.GetPersistenceValue("Type").Equals(serverVersion.Type) == false))
+	                        if ((object.Equals(this.GetPersistenceValue("Type"), serverVersion.Type) == false))
 	                        {
 	                            return false;
 	                        }
 	                        break;
 	                    case "UniqueIdentifier":
-	                        if ((this.GetPersistenceValue("UniqueIdentifier").Equals(serverVersion.UniqueIdentifier) == false))
+	                        if ((object.Equals(this.GetPersistenceValue("UniqueIdentifier"), serverVersion.UniqueIdentifier) == false))
 	                        {
 	                            return false;
 	                        }

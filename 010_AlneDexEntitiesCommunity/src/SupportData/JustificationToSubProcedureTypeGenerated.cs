@@ -506,11 +506,11 @@ config.AddFieldSerialization("JustificationExternalID",atrConfig);
 				switch(fieldName)
 				{
 				case "FreeTextIsMandatory": 
-					if(!GetPersistenceValue("FreeTextIsMandatory").Equals(castedEntity.FreeTextIsMandatory))
+					if(!object.Equals(GetPersistenceValue("FreeTextIsMandatory"), castedEntity.FreeTextIsMandatory))
 						return false;
 					break;
 				case "JustificationExternalID": 
-					if(!GetPersistenceValue("JustificationExternalID").Equals(castedEntity.JustificationExternalID))
+					if(!object.Equals(GetPersistenceValue("JustificationExternalID"), castedEntity.JustificationExternalID))
 						return false;
 					break;
 				}

@@ -566,12 +566,12 @@ namespace AlneDex.Entities.Community.SupportData
                     switch (propertyName)
                     {
                         case "FreeTextIsMandatory":
-                            if (!GetPersistenceValue("FreeTextIsMandatory").Equals(repositoryEntity.FreeTextIsMandatory))
+                            if (!object.Equals(GetPersistenceValue("FreeTextIsMandatory"), repositoryEntity.FreeTextIsMandatory))
                                 return false;
                             break;
                         case "JustificationExternalID":
-                            // An original null value would throw here rather than compare.
-                            if (!GetPersistenceValue("JustificationExternalID").Equals(repositoryEntity.JustificationExternalID))
+                            // An original null value is compared too.
+                            if (!object.Equals(GetPersistenceValue("JustificationExternalID"), repositoryEntity.JustificationExternalID))
                                 return false;
                             break;
                     }

@@ -735,32 +735,32 @@ mainConfig.AddFieldSerialization("DefaultLanguage", attrConfig);
                           	foreach (string dirtyProperty in DirtyProperties) {
                           		switch (dirtyProperty) {
                                     case "DefaultLanguage":
-                                        if (!GetPersistenceValue("DefaultLanguage").Equals(casted.DefaultLanguage)) {
+                                        if (!object.Equals(GetPersistenceValue("DefaultLanguage"), casted.DefaultLanguage)) {
                                          return false;
                                      }
                                      break;
                                     case "Description":
-                                        if (!GetPersistenceValue("Description").Equals(casted.Description)) {
+                                        if (!object.Equals(GetPersistenceValue("Description"), casted.Description)) {
                                          return false;
                                      }
                                      break;
                                     case "Disabled":
-                                        if (!GetPersistenceValue("Disabled").Equals(casted.Disabled)) {
+                                        if (!object.Equals(GetPersistenceValue("Disabled"), casted.Disabled)) {
                                          return false;
                                      }
                                      break;
                                     case "ExternalID":
-                                        if (!GetPersistenceValue("ExternalID").Equals(casted.ExternalID)) {
+                                        if (!object.Equals(GetPersistenceValue("ExternalID"), casted.ExternalID)) {
                                          return false;
                                      }
                                      break;
                                     case "MappingID":
-                                        if (!GetPersistenceValue("MappingID").Equals(casted.MappingID)) {
+                                        if (!object.Equals(GetPersistenceValue("MappingID"), casted.MappingID)) {
                                          return false;
                                      }
                                      break;
                                     case "UniqueIdentifier":
-                                        if (!GetPersistenceValue("UniqueIdentifier").Equals(casted.UniqueIdentifier)) {
+                                        if (!object.Equals(GetPersistenceValue("UniqueIdentifier"), casted.UniqueIdentifier)) {
                                          return false;
                                      }
                                      break;

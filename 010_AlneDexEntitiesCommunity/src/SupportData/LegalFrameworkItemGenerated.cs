@@ -1249,7 +1249,7 @@ else
 				{
 					case "Country":
 					{
-						if(!this.GetPersistenceValue("Country").Equals(legalFrameworkItem.Country))
+						if(!object.Equals(this.GetPersistenceValue("Country"), legalFrameworkItem.Country))
 						{
 							return false;
 						}
@@ -1258,7 +1258,7 @@ else
 					}
 					case "CountryCode":
 					{
-						if(!this.GetPersistenceValue("CountryCode").Equals(legalFrameworkItem.CountryCode))
+						if(!object.Equals(this.GetPersistenceValue("CountryCode"), legalFrameworkItem.CountryCode))
 						{
 							return false;
 						}
@@ -1267,7 +1267,7 @@ else
 					}
 					case "CountryNorm":
 					{
-						if(!this.GetPersistenceValue("CountryNorm").Equals(legalFrameworkItem.CountryNorm))
+						if(!object.Equals(this.GetPersistenceValue("CountryNorm"), legalFrameworkItem.CountryNorm))
 						{
 							return false;
 						}
@@ -1276,7 +1276,7 @@ else
 					}
 					case "CountryVersion":
 					{
-						if(!this.GetPersistenceValue("CountryVersion").Equals(legalFrameworkItem.CountryVersion))
+						if(!object.Equals(this.GetPersistenceValue("CountryVersion"), legalFrameworkItem.CountryVersion))
 						{
 							return false;
 						}
@@ -1285,7 +1285,7 @@ else
 					}
 					case "DefaultLanguage":
 					{
-						if(!this.GetPersistenceValue("DefaultLanguage").Equals(legalFrameworkItem.DefaultLanguage))
+						if(!object.Equals(this.GetPersistenceValue("DefaultLanguage"), legalFrameworkItem.DefaultLanguage))
 						{
 							return false;
 						}
@@ -1294,7 +1294,7 @@ else
 					}
 					case "Description":
 					{
-						if(!this.GetPersistenceValue("Description").Equals(legalFrameworkItem.Description))
+						if(!object.Equals(this.GetPersistenceValue("Description"), legalFrameworkItem.Description))
 						{
 							return false;
 						}
@@ -1303,7 +1303,7 @@ else
 					}
 					case "Disabled":
 					{
-						if(!this.GetPersistenceValue("Disabled").Equals(legalFrameworkItem.Disabled))
+						if(!object.Equals(this.GetPersistenceValue("Disabled"), legalFrameworkItem.Disabled))
 						{
 							return false;
 						}
@@ -1312,7 +1312,7 @@ else
 					}
 					case "ExternalID":
 					{
-						if(!this.GetPersistenceValue("ExternalID").Equals(legalFrameworkItem.ExternalID))
+						if(!object.Equals(this.GetPersistenceValue("ExternalID"), legalFrameworkItem.ExternalID))
 						{
 							return false;
 						}
@@ -1321,7 +1321,7 @@ else
 					}
 					case "MappingID":
 					{
-						if(!this.GetPersistenceValue("MappingID").Equals(legalFrameworkItem.MappingID))
+						if(!object.Equals(this.GetPersistenceValue("MappingID"), legalFrameworkItem.MappingID))
 						{
 							return false;
 						}
@@ -1330,7 +1330,7 @@ else
 					}
 					case "Name":
 					{
-						if(!this.GetPersistenceValue("Name").Equals(legalFrameworkItem.Name))
+						if(!object.Equals(this.GetPersistenceValue("Name"), legalFrameworkItem.Name))
 						{
 							return false;
 						}
@@ -1339,7 +1339,7 @@ else
 					}
 					case "UniqueIdentifier":
 					{
-						if(!this.GetPersistenceValue("UniqueIdentifier").Equals(legalFrameworkItem.UniqueIdentifier))
+						if(!object.Equals(this.GetPersistenceValue("UniqueIdentifier"), legalFrameworkItem.UniqueIdentifier))
 						{
 							return false;
 						}

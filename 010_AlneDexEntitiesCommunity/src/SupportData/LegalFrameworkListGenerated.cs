@@ -1260,14 +1260,14 @@ namespace AlneDex.Entities.Community.SupportData
                     { 
                         
                         case "AccessType":
-                        if (!this.GetPersistenceValue("AccessType").Equals(otherEntity.AccessType))
+                        if (!object.Equals(this.GetPersistenceValue("AccessType"), otherEntity.AccessType))
                         {
                             return false;
                         }
                         break;
                         
                         case "ActivationState":
-                        if (!this.GetPersistenceValue("ActivationState").Equals(otherEntity.ActivationState))
+                        if (!object.Equals(this.GetPersistenceValue("ActivationState"), otherEntity.ActivationState))
                         {
                             return false;
                         }
@@ -1302,7 +1302,7 @@ namespace AlneDex.Entities.Community.SupportData
                         break;
                         
                         case "Type":
-                        if (!this.GetPersistenceValue("Type").Equals(otherEntity.Type))
+                        if (!object.Equals(this.GetPersistenceValue("Type"), otherEntity.Type))
                         {
                             return false;
                         }

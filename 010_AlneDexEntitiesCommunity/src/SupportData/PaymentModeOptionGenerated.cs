@@ -1075,37 +1075,37 @@ namespace AlneDex.Entities.Community.SupportData
                     switch (propName)
                     {
                         case "DefaultLanguage":
-                            if (!GetPersistenceValue("DefaultLanguage").Equals(typedInstance.DefaultLanguage))
+                            if (!object.Equals(GetPersistenceValue("DefaultLanguage"), typedInstance.DefaultLanguage))
                             {
                                 return false;
                             }
                             break;
                         case "Description":
-                            if (!GetPersistenceValue("Description").Equals(typedInstance.Description))
+                            if (!object.Equals(GetPersistenceValue("Description"), typedInstance.Description))
                             {
                                 return false;
                             }
                             break;
                         case "Disabled":
-                            if (!GetPersistenceValue("Disabled").Equals(typedInstance.Disabled))
+                            if (!object.Equals(GetPersistenceValue("Disabled"), typedInstance.Disabled))
                             {
                                 return false;
                             }
                             break;
                         case "ExternalID":
-                            if (!GetPersistenceValue("ExternalID").Equals(typedInstance.ExternalID))
+                            if (!object.Equals(GetPersistenceValue("ExternalID"), typedInstance.ExternalID))
                             {
                                 return false;
                             }
                             break;
                         case "MappingID":
-                            if (!GetPersistenceValue("MappingID").Equals(typedInstance.MappingID))
+                            if (!object.Equals(GetPersistenceValue("MappingID"), typedInstance.MappingID))
                             {
                                 return false;
                             }
                             break;
                         case "UniqueIdentifier":
-                            if (!GetPersistenceValue("UniqueIdentifier").Equals(typedInstance.UniqueIdentifier))
+                            if (!object.Equals(GetPersistenceValue("UniqueIdentifier"), typedInstance.UniqueIdentifier))
                             {
                                 return false;
                             }

@@ -989,42 +989,42 @@ namespace AlneDex.Entities.Community.SupportData
 				    switch(dirtyPropertyName){
 				    
 				        case "AccessType":
-						    if(!(this.GetPersistenceValue("AccessType").Equals(typedEntity.AccessType)))
+						    if(!(object.Equals(this.GetPersistenceValue("AccessType"), typedEntity.AccessType)))
 							    return false;
 						    break;
 						    
 				        case "ActivationState":
-						    if(!(this.GetPersistenceValue("ActivationState").Equals(typedEntity.ActivationState)))
+						    if(!(object.Equals(this.GetPersistenceValue("ActivationState"), typedEntity.ActivationState)))
 							    return false;
 						    break;
 						    
 				        case "DefaultLanguage":
-						    if(!(this.GetPersistenceValue("DefaultLanguage").Equals(typedEntity.DefaultLanguage)))
+						    if(!(object.Equals(this.GetPersistenceValue("DefaultLanguage"), typedEntity.DefaultLanguage)))
 							    return false;
 						    break;
 						    
 				        case "Description":
-						    if(!(this.GetPersistenceValue("Description").Equals(typedEntity.Description)))
+						    if(!(object.Equals(this.GetPersistenceValue("Description"), typedEntity.Description)))
 							    return false;
 						    break;
 						    
 				        case "OwnerCompanyCode":
-						    if(!(this.GetPersistenceValue("OwnerCompanyCode").Equals(typedEntity.OwnerCompanyCode)))
+						    if(!(object.Equals(this.GetPersistenceValue("OwnerCompanyCode"), typedEntity.OwnerCompanyCode)))
 							    return false;
 						    break;
 						    
 				        case "OwnerPortalCode":
-						    if(!(this.GetPersistenceValue("OwnerPortalCode").Equals(typedEntity.OwnerPortalCode)))
+						    if(!(object.Equals(this.GetPersistenceValue("OwnerPortalCode"), typedEntity.OwnerPortalCode)))
 							    return false;
 						    break;
 						    
 				        case "Type":
-						    if(!(this.GetPersistenceValue("Type").Equals(typedEntity.Type)))
+						    if(!(object.Equals(this.GetPersistenceValue("Type"), typedEntity.Type)))
 							    return false;
 						    break;
 						    
 				        case "UniqueIdentifier":
-						    if(!(this.GetPersistenceValue("UniqueIdentifier").Equals(typedEntity.UniqueIdentifier)))
+						    if(!(object.Equals(this.GetPersistenceValue("UniqueIdentifier"), typedEntity.UniqueIdentifier)))
 							    return false;
 						    break;
 						    

@@ -1113,42 +1113,42 @@ namespace AlneDex.Entities.Community.SupportData
 		            {
 						case "DefaultLanguage":
 						{
-        					if (!GetPersistenceValue("DefaultLanguage").Equals(castedEntity.DefaultLanguage))
+        					if (!object.Equals(GetPersistenceValue("DefaultLanguage"), castedEntity.DefaultLanguage))
 			                    return false;
 			                break;
 						}
 
 						case "Description":
 						{
-        					if (!GetPersistenceValue("Description").Equals(castedEntity.Description))
+        					if (!object.Equals(GetPersistenceValue("Description"), castedEntity.Description))
 			                    return false;
 			                break;
 						}
 
 						case "Disabled":
 						{
-        					if (!GetPersistenceValue("Disabled").Equals(castedEntity.Disabled))
+        					if (!object.Equals(GetPersistenceValue("Disabled"), castedEntity.Disabled))
 			                    return false;
 			                break;
 						}
 
 						case "ExternalID":
 						{
-        					if (!GetPersistenceValue("ExternalID").Equals(castedEntity.ExternalID))
+        					if (!object.Equals(GetPersistenceValue("ExternalID"), castedEntity.ExternalID))
 			                    return false;
 			                break;
 						}
 
 						case "MappingID":
 						{
-        					if (!GetPersistenceValue("MappingID").Equals(castedEntity.MappingID))
+        					if (!object.Equals(GetPersistenceValue("MappingID"), castedEntity.MappingID))
 			                    return false;
 			                break;
 						}
 
 						case "UniqueIdentifier":
 						{
-        					if (!GetPersistenceValue("UniqueIdentifier").Equals(castedEntity.UniqueIdentifier))
+        					if (!object.Equals(GetPersistenceValue("UniqueIdentifier"), castedEntity.UniqueIdentifier))
 			                    return false;
 			                break;
 						}

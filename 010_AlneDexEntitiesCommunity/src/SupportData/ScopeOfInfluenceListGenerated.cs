@@ -1247,22 +1247,22 @@ namespace AlneDex.Entities.Community.SupportData
                         if (! ((BaseStateEnum)GetPersistenceValue("ActivationState")).Equals(ent.ActivationState)) return false;
                         break;
                     case "DefaultLanguage":
-                        if (! ((String)GetPersistenceValue("DefaultLanguage")).Equals(ent.DefaultLanguage)) return false; 
+                        if (! object.Equals((String)GetPersistenceValue("DefaultLanguage"), ent.DefaultLanguage)) return false; 
                         break;
                     case "Description":
-                        if (! ((MultiLanguageAttribute<String>)GetPersistenceValue("Description")).Equals(ent.Description)) return false;
+                        if (! object.Equals((MultiLanguageAttribute<String>)GetPersistenceValue("Description"), ent.Description)) return false;
                         break;
                     case "OwnerCompanyCode":
-                        if (! ((String)GetPersistenceValue("OwnerCompanyCode")).Equals(ent.OwnerCompanyCode)) return false; 
+                        if (! object.Equals((String)GetPersistenceValue("OwnerCompanyCode"), ent.OwnerCompanyCode)) return false; 
                         break;
                     case "OwnerPortalCode":
-                        if (! ((String)GetPersistenceValue("OwnerPortalCode")).Equals(ent.OwnerPortalCode)) return false; 
+                        if (! object.Equals((String)GetPersistenceValue("OwnerPortalCode"), ent.OwnerPortalCode)) return false; 
                         break;
                     case "Type":
                         if (! ((SupportDataTypeEnum)GetPersistenceValue("Type")).Equals(ent.Type)) return false;
                         break;
                     case "UniqueIdentifier":
-                        if (! ((String)GetPersistenceValue("UniqueIdentifier")).Equals(ent.UniqueIdentifier)) return false; 
+                        if (! object.Equals((String)GetPersistenceValue("UniqueIdentifier"), ent.UniqueIdentifier)) return false; 
                         break;
                 }
             }

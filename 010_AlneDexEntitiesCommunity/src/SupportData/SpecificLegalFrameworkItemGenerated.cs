@@ -1272,73 +1272,73 @@ namespace AlneDex.Entities.Community.SupportData
                     switch (dirtyProperty)
                     {
 					    case "BASECode" :
-							if (!GetPersistenceValue("BASECode").Equals(newVersion.BASECode))
+							if (!object.Equals(GetPersistenceValue("BASECode"), newVersion.BASECode))
 							{
 	                            return false;
 	                        }
 							break;
 					    case "Country" :
-							if (!GetPersistenceValue("Country").Equals(newVersion.Country))
+							if (!object.Equals(GetPersistenceValue("Country"), newVersion.Country))
 							{
 	                            return false;
 	                        }
 							break;
 					    case "CountryCode" :
-							if (!GetPersistenceValue("CountryCode").Equals(newVersion.CountryCode))
+							if (!object.Equals(GetPersistenceValue("CountryCode"), newVersion.CountryCode))
 							{
 	                            return false;
 	                        }
 							break;
 					    case "CountryNorm" :
-							if (!GetPersistenceValue("CountryNorm").Equals(newVersion.CountryNorm))
+							if (!object.Equals(GetPersistenceValue("CountryNorm"), newVersion.CountryNorm))
 							{
 	                            return false;
 	                        }
 							break;
 					    case "CountryVersion" :
-							if (!GetPersistenceValue("CountryVersion").Equals(newVersion.CountryVersion))
+							if (!object.Equals(GetPersistenceValue("CountryVersion"), newVersion.CountryVersion))
 							{
 	                            return false;
 	                        }
 							break;
 					    case "DefaultLanguage" :
-							if (!GetPersistenceValue("DefaultLanguage").Equals(newVersion.DefaultLanguage))
+							if (!object.Equals(GetPersistenceValue("DefaultLanguage"), newVersion.DefaultLanguage))
 							{
 	                            return false;
 	                        }
 							break;
 					    case "Description" :
-							if (!GetPersistenceValue("Description").Equals(newVersion.Description))
+							if (!object.Equals(GetPersistenceValue("Description"), newVersion.Description))
 							{
 	                            return false;
 	                        }
 							break;
 					    case "Disabled" :
-							if (!GetPersistenceValue("Disabled").Equals(newVersion.Disabled))
+							if (!object.Equals(GetPersistenceValue("Disabled"), newVersion.Disabled))
 							{
 	                            return false;
 	                        }
 							break;
 					    case "ExternalID" :
-							if (!GetPersistenceValue("ExternalID").Equals(newVersion.ExternalID))
+							if (!object.Equals(GetPersistenceValue("ExternalID"), newVersion.ExternalID))
 							{
 	                            return false;
 	                        }
 							break;
 					    case "MappingID" :
-							if (!GetPersistenceValue("MappingID").Equals(newVersion.MappingID))
+							if (!object.Equals(GetPersistenceValue("MappingID"), newVersion.MappingID))
 							{
 	                            return false;
 	                        }
 							break;
 					    case "Name" :
-							if (!GetPersistenceValue("Name").Equals(newVersion.Name))
+							if (!object.Equals(GetPersistenceValue("Name"), newVersion.Name))
 							{
 	                            return false;
 	                        }
 							break;
 					    case "UniqueIdentifier" :
-							if (!GetPersistenceValue("UniqueIdentifier").Equals(newVersion.UniqueIdentifier))
+							if (!object.Equals(GetPersistenceValue("UniqueIdentifier"), newVersion.UniqueIdentifier))
 							{
 	                            return false;
 	                        }

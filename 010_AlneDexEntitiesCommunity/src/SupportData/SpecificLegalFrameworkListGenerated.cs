@@ -1282,49 +1282,49 @@ namespace AlneDex.Entities.Community.SupportData
 					switch (fieldName)
 					{
 						case "AccessType":
-							if (!this.GetPersistenceValue("AccessType").Equals(newer.AccessType))
+							if (!object.Equals(this.GetPersistenceValue("AccessType"), newer.AccessType))
 							{
 								return false;
 							}
 							break;
 						case "ActivationState":
-							if (!this.GetPersistenceValue("ActivationState").Equals(newer.ActivationState))
+							if (!object.Equals(this.GetPersistenceValue("ActivationState"), newer.ActivationState))
 							{
 								return false;
 							}
 							break;
 						case "DefaultLanguage":
-							if (!this.GetPersistenceValue("DefaultLanguage").Equals(newer.DefaultLanguage))
+							if (!object.Equals(this.GetPersistenceValue("DefaultLanguage"), newer.DefaultLanguage))
 							{
 								return false;
 							}
 							break;
 						case "Description":
-							if (!this.GetPersistenceValue("Description").Equals(newer.Description))
+							if (!object.Equals(this.GetPersistenceValue("Description"), newer.Description))
 							{
 								return false;
 							}
 							break;
 						case "OwnerCompanyCode":
-							if (!this.GetPersistenceValue("OwnerCompanyCode").Equals(newer.OwnerCompanyCode))
+							if (!object.Equals(this.GetPersistenceValue("OwnerCompanyCode"), newer.OwnerCompanyCode))
 							{
 								return false;
 							}
 							break;
 						case "OwnerPortalCode":
-							if (!this.GetPersistenceValue("OwnerPortalCode").Equals(newer.OwnerPortalCode))
+							if (!object.Equals(this.GetPersistenceValue("OwnerPortalCode"), newer.OwnerPortalCode))
 							{
 								return false;
 							}
 							break;
 						case "Type":
-							if (!this.GetPersistenceValue("Type").Equals(newer.Type))
+							if (!object.Equals(this.GetPersistenceValue("Type"), newer.Type))
 							{
 								return false;
 							}
 							break;
 						case "UniqueIdentifier":
-							if (!this.GetPersistenceValue("UniqueIdentifier").Equals(newer.UniqueIdentifier))
+							if (!object.Equals(this.GetPersistenceValue("UniqueIdentifier"), newer.UniqueIdentifier))
 							{
 								return false;
 							}

@@ -879,27 +879,27 @@ using Fenlalio.CommonLibrary.Validation;
 					switch(dirtyProperty)
 					{
 						case "DefaultLanguage":
-							if (!GetPersistenceValue("DefaultLanguage").Equals(actualEntity.DefaultLanguage))
+							if (!object.Equals(GetPersistenceValue("DefaultLanguage"), actualEntity.DefaultLanguage))
 								return false;
 							break;
 						case "Description":
-							if (!GetPersistenceValue("Description").Equals(actualEntity.Description))
+							if (!object.Equals(GetPersistenceValue("Description"), actualEntity.Description))
 								return false;
 							break;
 						case "Disabled":
-							if (!GetPersistenceValue("Disabled").Equals(actualEntity.Disabled))
+							if (!object.Equals(GetPersistenceValue("Disabled"), actualEntity.Disabled))
 								return false;
 							break;
 						case "ExternalID":
-							if (!GetPersistenceValue("ExternalID").Equals(actualEntity.ExternalID))
+							if (!object.Equals(GetPersistenceValue("ExternalID"), actualEntity.ExternalID))
 								return false;
 							break;
 						case "MappingID":
-							if (!GetPersistenceValue("MappingID").Equals(actualEntity.MappingID))
+							if (!object.Equals(GetPersistenceValue("MappingID"), actualEntity.MappingID))
 								return false;
 							break;
 						case "UniqueIdentifier":
-							if (!GetPersistenceValue("UniqueIdentifier").Equals(actualEntity.UniqueIdentifier))
+							if (!object.Equals(GetPersistenceValue("UniqueIdentifier"), actualEntity.UniqueIdentifier))
 								return false;
 							break;
 					}

@@ -1255,49 +1255,49 @@ namespace AlneDex.Entities.Community.SupportData
 	                switch (key)
 	                {
 	                   	case "AccessType":
-						    if(!GetPersistenceValue("AccessType").Equals(castEntity.AccessType))
+						    if(!object.Equals(GetPersistenceValue("AccessType"), castEntity.AccessType))
 						    {
 						        return false;
 						    }
 						    break;
 				     	case "ActivationState":
-						    if(!GetPersistenceValue("ActivationState").Equals(castEntity.ActivationState))
+						    if(!object.Equals(GetPersistenceValue("ActivationState"), castEntity.ActivationState))
 						    {
 						        return false;
 						    }
 						    break;
 				     	case "DefaultLanguage":
-						    if(!GetPersistenceValue("DefaultLanguage").Equals(castEntity.DefaultLanguage))
+						    if(!object.Equals(GetPersistenceValue("DefaultLanguage"), castEntity.DefaultLanguage))
 						    {
 						        return false;
 						    }
 						    break;
 				     	case "Description":
-						    if(!GetPersistenceValue("Description").Equals(castEntity.Description))
+						    if(!object.Equals(GetPersistenceValue("Description"), castEntity.Description))
 						    {
 						        return false;
 						    }
 						    break;
 				     	case "OwnerCompanyCode":
-						    if(!GetPersistenceValue("OwnerCompanyCode").Equals(castEntity.OwnerCompanyCode))
+						    if(!object.Equals(GetPersistenceValue("OwnerCompanyCode"), castEntity.OwnerCompanyCode))
 						    {
 						        return false;
 						    }
 						    break;
 				     	case "OwnerPortalCode":
-						    if(!GetPersistenceValue("OwnerPortalCode").Equals(castEntity.OwnerPortalCode))
+						    if(!object.Equals(GetPersistenceValue("OwnerPortalCode"), castEntity.OwnerPortalCode))
 						    {
 						        return false;
 						    }
 						    break;
 				     	case "Type":
-						    if(!GetPersistenceValue("Type").Equals(castEntity.Type))
+						    if(!object.Equals(GetPersistenceValue("Type"), castEntity.Type))
 						    {
 						        return false;
 						    }
 						    break;
 				     	case "UniqueIdentifier":
-						    if(!GetPersistenceValue("UniqueIdentifier").Equals(castEntity.UniqueIdentifier))
+						    if(!object.Equals(GetPersistenceValue("UniqueIdentifier"), castEntity.UniqueIdentifier))
 						    {
 						        return false;
 						    }

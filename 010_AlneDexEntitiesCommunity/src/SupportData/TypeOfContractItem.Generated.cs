@@ -1413,49 +1413,49 @@ public abstract class TypeOfContractItemGenerated: UniqueIdentifiedBaseEntity
 				{
 					
 					case "DefaultLanguage":
-					if( !GetPersistenceValue("DefaultLanguage").Equals( typeOfContractItem.DefaultLanguage ) )
+					if( !object.Equals( GetPersistenceValue("DefaultLanguage"), typeOfContractItem.DefaultLanguage ) )
 					{ 
 						return false;
 					}
 					break;
 					
 					case "Description":
-					if( !GetPersistenceValue("Description").Equals( typeOfContractItem.Description ) )
+					if( !object.Equals( GetPersistenceValue("Description"), typeOfContractItem.Description ) )
 					{ 
 						return false;
 					}
 					break;
 					
 					case "Disabled":
-					if( !GetPersistenceValue("Disabled").Equals( typeOfContractItem.Disabled ) )
+					if( !object.Equals( GetPersistenceValue("Disabled"), typeOfContractItem.Disabled ) )
 					{ 
 						return false;
 					}
 					break;
 					
 					case "ExternalID":
-					if( !GetPersistenceValue("ExternalID").Equals( typeOfContractItem.ExternalID ) )
+					if( !object.Equals( GetPersistenceValue("ExternalID"), typeOfContractItem.ExternalID ) )
 					{ 
 						return false;
 					}
 					break;
 					
 					case "MappingID":
-					if( !GetPersistenceValue("MappingID").Equals( typeOfContractItem.MappingID ) )
+					if( !object.Equals( GetPersistenceValue("MappingID"), typeOfContractItem.MappingID ) )
 					{ 
 						return false;
 					}
 					break;
 					
 					case "ParentTypeCode":
-					if( !GetPersistenceValue("ParentTypeCode").Equals( typeOfContractItem.ParentTypeCode ) )
+					if( !object.Equals( GetPersistenceValue("ParentTypeCode"), typeOfContractItem.ParentTypeCode ) )
 					{ 
 						return false;
 					}
 					break;
 					
 					case "UniqueIdentifier":
-					if( !GetPersistenceValue("UniqueIdentifier").Equals( typeOfContractItem.UniqueIdentifier ) )
+					if( !object.Equals( GetPersistenceValue("UniqueIdentifier"), typeOfContractItem.UniqueIdentifier ) )
 					{ 
 						return false;
 					}

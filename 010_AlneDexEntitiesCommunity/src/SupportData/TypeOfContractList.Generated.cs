@@ -1112,35 +1112,35 @@ namespace AlneDex.Entities.Community.SupportData
                     switch (prop)
                     {
                         case "AccessType":
-                            if (!this.GetPersistenceValue("AccessType").Equals(otherObj.AccessType))
+                            if (!object.Equals(this.GetPersistenceValue("AccessType"), otherObj.AccessType))
                                 return false;
                             break;
                         case "ActivationState":
-                            if (!this.GetPersistenceValue("ActivationState").Equals(otherObj.ActivationState))
+                            if (!object.Equals(this.GetPersistenceValue("ActivationState"), otherObj.ActivationState))
                                 return false;
                             break;
                         case "DefaultLanguage":
-                            if (!this.GetPersistenceValue("DefaultLanguage").Equals(otherObj.DefaultLanguage))
+                            if (!object.Equals(this.GetPersistenceValue("DefaultLanguage"), otherObj.DefaultLanguage))
                                 return false;
                             break;
                         case "Description":
-                            if (!this.GetPersistenceValue("Description").Equals(otherObj.Description))
+                            if (!object.Equals(this.GetPersistenceValue("Description"), otherObj.Description))
                                 return false;
                             break;
                         case "OwnerCompanyCode":
-                            if (!this.GetPersistenceValue("OwnerCompanyCode").Equals(otherObj.OwnerCompanyCode))
+                            if (!object.Equals(this.GetPersistenceValue("OwnerCompanyCode"), otherObj.OwnerCompanyCode))
                                 return false;
                             break;
                         case "OwnerPortalCode":
-                            if (!this.GetPersistenceValue("OwnerPortalCode").Equals(otherObj.OwnerPortalCode))
+                            if (!object.Equals(this.GetPersistenceValue("OwnerPortalCode"), otherObj.OwnerPortalCode))
                                 return false;
                             break;
                         case "Type":
-                            if (!this.GetPersistenceValue("Type").Equals(otherObj.Type))
+                            if (!object.Equals(this.GetPersistenceValue("Type"), otherObj.Type))
                                 return false;
                             break;
                         case "UniqueIdentifier":
-                            if (!this.GetPersistenceValue("UniqueIdentifier").Equals(otherObj.UniqueIdentifier))
+                            if (!object.Equals(this.GetPersistenceValue("UniqueIdentifier"), otherObj.UniqueIdentifier))
                                 return false;
                             break;
                     }

@@ -529,7 +529,7 @@ namespace AlneDex.Entities.Community.SupportData
                     {
                         case "FreeTextIsMandatory":
                         {
-                            if (!GetPersistenceValue("FreeTextIsMandatory").Equals(newEntity.FreeTextIsMandatory)) return false;
+                            if (!object.Equals(GetPersistenceValue("FreeTextIsMandatory"), newEntity.FreeTextIsMandatory)) return false;
                             break;
                         }
                         case "TypeOfContractExternalID":

@@ -842,31 +842,31 @@ namespace AlneDex.Entities.Community.SupportData
 					switch(propertyName)
 					{
 						case "ActivationState":
-							if (!GetPersistenceValue("ActivationState").Equals(persistentObj.ActivationState))
+							if (!object.Equals(GetPersistenceValue("ActivationState"), persistentObj.ActivationState))
 								return false;	
 							break;	
 						case "DefaultLanguage":
-							if (!GetPersistenceValue("DefaultLanguage").Equals(persistentObj.DefaultLanguage))
+							if (!object.Equals(GetPersistenceValue("DefaultLanguage"), persistentObj.DefaultLanguage))
 								return false;	
 							break;	
 						case "Description":
-							if (!GetPersistenceValue("Description").Equals(persistentObj.Description))
+							if (!object.Equals(GetPersistenceValue("Description"), persistentObj.Description))
 								return false;	
 							break;	
 						case "Disabled":
-							if (!GetPersistenceValue("Disabled").Equals(persistentObj.Disabled))
+							if (!object.Equals(GetPersistenceValue("Disabled"), persistentObj.Disabled))
 								return false;	
 							break;	
 						case "ExternalID":
-							if (!GetPersistenceValue("ExternalID").Equals(persistentObj.ExternalID))
+							if (!object.Equals(GetPersistenceValue("ExternalID"), persistentObj.ExternalID))
 								return false;	
 							break;	
 						case "MappingID":
-							if (!GetPersistenceValue("MappingID").Equals(persistentObj.MappingID))
+							if (!object.Equals(GetPersistenceValue("MappingID"), persistentObj.MappingID))
 								return false;	
 							break;	
 						case "UniqueIdentifier":
-							if (!GetPersistenceValue("UniqueIdentifier").Equals(persistentObj.UniqueIdentifier))
+							if (!object.Equals(GetPersistenceValue("UniqueIdentifier"), persistentObj.UniqueIdentifier))
 								return false;	
 							break;	
 					}

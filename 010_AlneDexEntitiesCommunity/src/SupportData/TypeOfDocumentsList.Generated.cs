@@ -1132,42 +1132,42 @@ namespace AlneDex.Entities.Community.SupportData {
 				foreach (string propName in this.DirtyProperties) {
 					switch (propName) {
 						case "AccessType" :
-							if (!this.GetPersistenceValue("AccessType").Equals(other.AccessType)) {
+							if (!object.Equals(this.GetPersistenceValue("AccessType"), other.AccessType)) {
 								return false;				
 							}
 						break;
 						case "ActivationState" :
-							if (!this.GetPersistenceValue("ActivationState").Equals(other.ActivationState)) {
+							if (!object.Equals(this.GetPersistenceValue("ActivationState"), other.ActivationState)) {
 								return false;				
 							}
 						break;
 						case "DefaultLanguage" :
-							if (!this.GetPersistenceValue("DefaultLanguage").Equals(other.DefaultLanguage)) {
+							if (!object.Equals(this.GetPersistenceValue("DefaultLanguage"), other.DefaultLanguage)) {
 								return false;				
 							}
 						break;
 						case "Description" :
-							if (!this.GetPersistenceValue("Description").Equals(other.Description)) {
+							if (!object.Equals(this.GetPersistenceValue("Description"), other.Description)) {
 								return false;				
 							}
 						break;
 						case "OwnerCompanyCode" :
-							if (!this.GetPersistenceValue("OwnerCompanyCode").Equals(other.OwnerCompanyCode)) {
+							if (!object.Equals(this.GetPersistenceValue("OwnerCompanyCode"), other.OwnerCompanyCode)) {
 								return false;				
 							}
 						break;
 						case "OwnerPortalCode" :
-							if (!this.GetPersistenceValue("OwnerPortalCode").Equals(other.OwnerPortalCode)) {
+							if (!object.Equals(this.GetPersistenceValue("OwnerPortalCode"), other.OwnerPortalCode)) {
 								return false;				
 							}
 						break;
 						case "Type" :
-							if (!this.GetPersistenceValue("Type").Equals(other.Type)) {
+							if (!object.Equals(this.GetPersistenceValue("Type"), other.Type)) {
 								return false;				
 							}
 						break;
 						case "UniqueIdentifier" :
-							if (!this.GetPersistenceValue("UniqueIdentifier").Equals(other.UniqueIdentifier)) {
+							if (!object.Equals(this.GetPersistenceValue("UniqueIdentifier"), other.UniqueIdentifier)) {
 								return false;				
 							}
 						break;

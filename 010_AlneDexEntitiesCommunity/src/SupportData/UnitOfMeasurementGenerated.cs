@@ -1175,49 +1175,49 @@ namespace AlneDex.Entities.Community.SupportData
 					switch (propJustChanged)
 					{
 						case "DefaultLanguage":
-							if (!GetPersistenceValue("DefaultLanguage").Equals(entityT.DefaultLanguage))
+							if (!object.Equals(GetPersistenceValue("DefaultLanguage"), entityT.DefaultLanguage))
 							{
 								return false;
 							}
 							break;
 						case "Description":
-							if (!GetPersistenceValue("Description").Equals(entityT.Description))
+							if (!object.Equals(GetPersistenceValue("Description"), entityT.Description))
 							{
 								return false;
 							}
 							break;
 						case "Disabled":
-							if (!GetPersistenceValue("Disabled").Equals(entityT.Disabled))
+							if (!object.Equals(GetPersistenceValue("Disabled"), entityT.Disabled))
 							{
 								return false;
 							}
 							break;
 						case "ExternalID":
-							if (!GetPersistenceValue("ExternalID").Equals(entityT.ExternalID))
+							if (!object.Equals(GetPersistenceValue("ExternalID"), entityT.ExternalID))
 							{
 								return false;
 							}
 							break;
 						case "ExternalReference":
-							if (!GetPersistenceValue("ExternalReference").Equals(entityT.ExternalReference))
+							if (!object.Equals(GetPersistenceValue("ExternalReference"), entityT.ExternalReference))
 							{
 								return false;
 							}
 							break;
 						case "MappingID":
-							if (!GetPersistenceValue("MappingID").Equals(entityT.MappingID))
+							if (!object.Equals(GetPersistenceValue("MappingID"), entityT.MappingID))
 							{
 								return false;
 							}
 							break;
 						case "Symbol":
-							if (!GetPersistenceValue("Symbol").Equals(entityT.Symbol))
+							if (!object.Equals(GetPersistenceValue("Symbol"), entityT.Symbol))
 							{
 								return false;
 							}
 							break;
 						case "UniqueIdentifier":
-							if (!GetPersistenceValue("UniqueIdentifier").Equals(entityT.UniqueIdentifier))
+							if (!object.Equals(GetPersistenceValue("UniqueIdentifier"), entityT.UniqueIdentifier))
 							{
 								return false;
 							}

@@ -1330,49 +1330,49 @@ namespace AlneDex.Entities.Community.SupportData
 	                {
 	                    case "AccessType":
 	                    {
-    	                    if (!GetPersistenceValue("AccessType").Equals(other.AccessType))
+    	                    if (!object.Equals(GetPersistenceValue("AccessType"), other.AccessType))
     	                        return false;
 	                        break;
 	                    }
 	                    case "ActivationState":
 	                    {
-    	                    if (!GetPersistenceValue("ActivationState").Equals(other.ActivationState))
+    	                    if (!object.Equals(GetPersistenceValue("ActivationState"), other.ActivationState))
     	                        return false;
 	                        break;
 	                    }
 	                    case "DefaultLanguage":
 	                    {
-    	                    if (!GetPersistenceValue("DefaultLanguage").Equals(other.DefaultLanguage))
+    	                    if (!object.Equals(GetPersistenceValue("DefaultLanguage"), other.DefaultLanguage))
     	                        return false;
 	                        break;
 	                    }
 	                    case "Description":
 	                    {
-    	                    if (!GetPersistenceValue("Description").Equals(other.Description))
+    	                    if (!object.Equals(GetPersistenceValue("Description"), other.Description))
     	                        return false;
 	                        break;
 	                    }
 	                    case "OwnerCompanyCode":
 	                    {
-    	                    if (!GetPersistenceValue("OwnerCompanyCode").Equals(other.OwnerCompanyCode))
+    	                    if (!object.Equals(GetPersistenceValue("OwnerCompanyCode"), other.OwnerCompanyCode))
     	                        return false;
 	                        break;
 	                    }
 	                    case "OwnerPortalCode":
 	                    {
-    	                    if (!GetPersistenceValue("OwnerPortalCode").Equals(other.OwnerPortalCode))
+    	                    if (!object.Equals(GetPersistenceValue("OwnerPortalCode"), other.OwnerPortalCode))
     	                        return false;
 	                        break;
 	                    }
 	                    case "Type":
 	                    {
-    	                    if (!GetPersistenceValue("Type").Equals(other.Type))
+    	                    if (!object.Equals(GetPersistenceValue("Type"), other.Type))
     	                        return false;
 	                        break;
 	                    }
 	                    case "UniqueIdentifier":
 	                    {
-    	                    if (!GetPersistenceValue("UniqueIdentifier").Equals(other.UniqueIdentifier))
+    	                    if (!object.Equals(GetPersistenceValue("UniqueIdentifier"), other.UniqueIdentifier))
     	                        return false;
 	                        break;
 	                    }

@@ -683,19 +683,19 @@ namespace AlneDex.Entities.Community.SupportData
                     switch (fieldName)
                     {
                         case "Description":
-                            if (!this.GetPersistenceValue("Description").Equals(currentEntityVersion.Description))
+                            if (!object.Equals(this.GetPersistenceValue("Description"), currentEntityVersion.Description))
                             {
                                 return false;
                             }
                             continue;
                         case "LanguageID":
-                            if (!this.GetPersistenceValue("LanguageID").Equals(currentEntityVersion.LanguageID))
+                            if (!object.Equals(this.GetPersistenceValue("LanguageID"), currentEntityVersion.LanguageID))
                             {
                                 return false;
                             }
                             continue;
                         case "Reference":
-                            if (!this.GetPersistenceValue("Reference").Equals(currentEntityVersion.Reference))
+                            if (!object.Equals(this.GetPersistenceValue("Reference"), currentEntityVersion.Reference))
                             {
                                 return false;
                             }

@@ -546,13 +546,13 @@ namespace AlneDex.Entities.Community.Tendering
           {
             case "Description":
             {
-              if (!this.GetPersistenceValue("Description").Equals(entityWithState.Description))
+              if (!object.Equals(this.GetPersistenceValue("Description"), entityWithState.Description))
                 return false;
               break;
             }
             case "ExternalId":
             {
-              if (!this.GetPersistenceValue("ExternalId").Equals(entityWithState.ExternalId))
+              if (!object.Equals(this.GetPersistenceValue("ExternalId"), entityWithState.ExternalId))
                 return false;
               break;
             }

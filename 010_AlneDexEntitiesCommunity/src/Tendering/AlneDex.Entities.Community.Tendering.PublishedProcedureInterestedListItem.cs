@@ -638,19 +638,19 @@ public abstract class PublishedProcedureInterestedListItemGenerated : BaseEntity
          foreach (var property in DirtyProperties) {
             switch (property) {
                case "CompanyCode":
-                  if (!GetPersistenceValue("CompanyCode").Equals(item.CompanyCode)) return false;
+                  if (!object.Equals(GetPersistenceValue("CompanyCode"), item.CompanyCode)) return false;
                   break;
                case "ConfirmedInterestInReplying":
-                  if (!GetPersistenceValue("ConfirmedInterestInReplying").Equals(item.ConfirmedInterestInReplying)) return false;
+                  if (!object.Equals(GetPersistenceValue("ConfirmedInterestInReplying"), item.ConfirmedInterestInReplying)) return false;
                   break;
                case "ExcludedByBuyer":
-                  if (!GetPersistenceValue("ExcludedByBuyer").Equals(item.ExcludedByBuyer)) return false;
+                  if (!object.Equals(GetPersistenceValue("ExcludedByBuyer"), item.ExcludedByBuyer)) return false;
                   break;
                case "InterestInReplyingDate":
-                  if (!GetPersistenceValue("InterestInReplyingDate").Equals(item.InterestInReplyingDate)) return false;
+                  if (!object.Equals(GetPersistenceValue("InterestInReplyingDate"), item.InterestInReplyingDate)) return false;
                   break;
                case "Order":
-                  if (!GetPersistenceValue("Order").Equals(item.Order)) return false;
+                  if (!object.Equals(GetPersistenceValue("Order"), item.Order)) return false;
                   break;
             }
          }

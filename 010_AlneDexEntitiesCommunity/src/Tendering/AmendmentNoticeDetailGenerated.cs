@@ -1852,87 +1852,87 @@ namespace AlneDex.Entities.Community.Tendering{
 					switch (dirtyProp)
 					{
 						case "AttestationType":
-							if (!GetPersistenceValue("AttestationType").Equals(freshEntity.AttestationType))
+							if (!object.Equals(GetPersistenceValue("AttestationType"), freshEntity.AttestationType))
 								return false;
 							break;
 						case "AuxiliaryText":
-							if (!GetPersistenceValue("AuxiliaryText").Equals(freshEntity.AuxiliaryText))
+							if (!object.Equals(GetPersistenceValue("AuxiliaryText"), freshEntity.AuxiliaryText))
 								return false;
 							break;
 						case "ChangeType":
-							if (!GetPersistenceValue("ChangeType").Equals(freshEntity.ChangeType))
+							if (!object.Equals(GetPersistenceValue("ChangeType"), freshEntity.ChangeType))
 								return false;
 							break;
 						case "ContractDocumentChangeType":
-							if (!GetPersistenceValue("ContractDocumentChangeType").Equals(freshEntity.ContractDocumentChangeType))
+							if (!object.Equals(GetPersistenceValue("ContractDocumentChangeType"), freshEntity.ContractDocumentChangeType))
 								return false;
 							break;
 						case "ExtraInfo":
-							if (!GetPersistenceValue("ExtraInfo").Equals(freshEntity.ExtraInfo))
+							if (!object.Equals(GetPersistenceValue("ExtraInfo"), freshEntity.ExtraInfo))
 								return false;
 							break;
 						case "NewLineId":
-							if (!GetPersistenceValue("NewLineId").Equals(freshEntity.NewLineId))
+							if (!object.Equals(GetPersistenceValue("NewLineId"), freshEntity.NewLineId))
 								return false;
 							break;
 						case "NewOutlineId":
-							if (!GetPersistenceValue("NewOutlineId").Equals(freshEntity.NewOutlineId))
+							if (!object.Equals(GetPersistenceValue("NewOutlineId"), freshEntity.NewOutlineId))
 								return false;
 							break;
 						case "NewPIMId":
-							if (!GetPersistenceValue("NewPIMId").Equals(freshEntity.NewPIMId))
+							if (!object.Equals(GetPersistenceValue("NewPIMId"), freshEntity.NewPIMId))
 								return false;
 							break;
 						case "NewValue":
-							if (!GetPersistenceValue("NewValue").Equals(freshEntity.NewValue))
+							if (!object.Equals(GetPersistenceValue("NewValue"), freshEntity.NewValue))
 								return false;
 							break;
 						case "OldValue":
-							if (!GetPersistenceValue("OldValue").Equals(freshEntity.OldValue))
+							if (!object.Equals(GetPersistenceValue("OldValue"), freshEntity.OldValue))
 								return false;
 							break;
 						case "PimQuestionType":
-							if (!GetPersistenceValue("PimQuestionType").Equals(freshEntity.PimQuestionType))
+							if (!object.Equals(GetPersistenceValue("PimQuestionType"), freshEntity.PimQuestionType))
 								return false;
 							break;
 						case "QuestionType":
-							if (!GetPersistenceValue("QuestionType").Equals(freshEntity.QuestionType))
+							if (!object.Equals(GetPersistenceValue("QuestionType"), freshEntity.QuestionType))
 								return false;
 							break;
 						case "TargetAttestationDocument":
-							if (!GetPersistenceValue("TargetAttestationDocument").Equals(freshEntity.TargetAttestationDocument))
+							if (!object.Equals(GetPersistenceValue("TargetAttestationDocument"), freshEntity.TargetAttestationDocument))
 								return false;
 							break;
 						case "TargetContractDocument":
-							if (!GetPersistenceValue("TargetContractDocument").Equals(freshEntity.TargetContractDocument))
+							if (!object.Equals(GetPersistenceValue("TargetContractDocument"), freshEntity.TargetContractDocument))
 								return false;
 							break;
 						case "TargetFieldName":
-							if (!GetPersistenceValue("TargetFieldName").Equals(freshEntity.TargetFieldName))
+							if (!object.Equals(GetPersistenceValue("TargetFieldName"), freshEntity.TargetFieldName))
 								return false;
 							break;
 						case "TargetLineId":
-							if (!GetPersistenceValue("TargetLineId").Equals(freshEntity.TargetLineId))
+							if (!object.Equals(GetPersistenceValue("TargetLineId"), freshEntity.TargetLineId))
 								return false;
 							break;
 						case "TargetOutlineId":
-							if (!GetPersistenceValue("TargetOutlineId").Equals(freshEntity.TargetOutlineId))
+							if (!object.Equals(GetPersistenceValue("TargetOutlineId"), freshEntity.TargetOutlineId))
 								return false;
 							break;
 						case "TargetPIMId":
-							if (!GetPersistenceValue("TargetPIMId").Equals(freshEntity.TargetPIMId))
+							if (!object.Equals(GetPersistenceValue("TargetPIMId"), freshEntity.TargetPIMId))
 								return false;
 							break;
 						case "TargetType":
-							if (!GetPersistenceValue("TargetType").Equals(freshEntity.TargetType))
+							if (!object.Equals(GetPersistenceValue("TargetType"), freshEntity.TargetType))
 								return false;
 							break;
 						case "TargetWarrantyDocument":
-							if (!GetPersistenceValue("TargetWarrantyDocument").Equals(freshEntity.TargetWarrantyDocument))
+							if (!object.Equals(GetPersistenceValue("TargetWarrantyDocument"), freshEntity.TargetWarrantyDocument))
 								return false;
 							break;
 						case "TranslatorKey":
-							if (!GetPersistenceValue("TranslatorKey").Equals(freshEntity.TranslatorKey))
+							if (!object.Equals(GetPersistenceValue("TranslatorKey"), freshEntity.TranslatorKey))
 								return false;
 							break;
 					}

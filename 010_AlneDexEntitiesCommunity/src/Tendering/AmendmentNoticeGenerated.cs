@@ -1290,59 +1290,59 @@
                     switch (dirtyProperty)
                     {
                         case "BaseState":
-                           if (!GetPersistenceValue("BaseState").Equals(entityToMerge.BaseState)) { return false; }
+                           if (!object.Equals(GetPersistenceValue("BaseState"), entityToMerge.BaseState)) { return false; }
         
                             break;
                         case "ChangesFileId":
-                           if (!GetPersistenceValue("ChangesFileId").Equals(entityToMerge.ChangesFileId)) { return false; }
+                           if (!object.Equals(GetPersistenceValue("ChangesFileId"), entityToMerge.ChangesFileId)) { return false; }
         
                             break;
                         case "ChangesKeyLocation":
-                           if (!GetPersistenceValue("ChangesKeyLocation").Equals(entityToMerge.ChangesKeyLocation)) { return false; }
+                           if (!object.Equals(GetPersistenceValue("ChangesKeyLocation"), entityToMerge.ChangesKeyLocation)) { return false; }
         
                             break;
                         case "DispatchText":
-                           if (!GetPersistenceValue("DispatchText").Equals(entityToMerge.DispatchText)) { return false; }
+                           if (!object.Equals(GetPersistenceValue("DispatchText"), entityToMerge.DispatchText)) { return false; }
         
                             break;
                         case "EffectiveDate":
-                           if (!GetPersistenceValue("EffectiveDate").Equals(entityToMerge.EffectiveDate)) { return false; }
+                           if (!object.Equals(GetPersistenceValue("EffectiveDate"), entityToMerge.EffectiveDate)) { return false; }
         
                             break;
                         case "OldContractNoticeVersion":
-                           if (!GetPersistenceValue("OldContractNoticeVersion").Equals(entityToMerge.OldContractNoticeVersion)) { return false; }
+                           if (!object.Equals(GetPersistenceValue("OldContractNoticeVersion"), entityToMerge.OldContractNoticeVersion)) { return false; }
         
                             break;
                         case "OldEvaluationSystemFileId":
-                           if (!GetPersistenceValue("OldEvaluationSystemFileId").Equals(entityToMerge.OldEvaluationSystemFileId)) { return false; }
+                           if (!object.Equals(GetPersistenceValue("OldEvaluationSystemFileId"), entityToMerge.OldEvaluationSystemFileId)) { return false; }
         
                             break;
                         case "OldEvaluationSystemKeyLocation":
-                           if (!GetPersistenceValue("OldEvaluationSystemKeyLocation").Equals(entityToMerge.OldEvaluationSystemKeyLocation)) { return false; }
+                           if (!object.Equals(GetPersistenceValue("OldEvaluationSystemKeyLocation"), entityToMerge.OldEvaluationSystemKeyLocation)) { return false; }
         
                             break;
                         case "OldQuestionnaireFileId":
-                           if (!GetPersistenceValue("OldQuestionnaireFileId").Equals(entityToMerge.OldQuestionnaireFileId)) { return false; }
+                           if (!object.Equals(GetPersistenceValue("OldQuestionnaireFileId"), entityToMerge.OldQuestionnaireFileId)) { return false; }
         
                             break;
                         case "OldQuestionnaireKeyLocation":
-                           if (!GetPersistenceValue("OldQuestionnaireKeyLocation").Equals(entityToMerge.OldQuestionnaireKeyLocation)) { return false; }
+                           if (!object.Equals(GetPersistenceValue("OldQuestionnaireKeyLocation"), entityToMerge.OldQuestionnaireKeyLocation)) { return false; }
         
                             break;
                         case "RequestAmendmentUniqueIdentifier":
-                           if (!GetPersistenceValue("RequestAmendmentUniqueIdentifier").Equals(entityToMerge.RequestAmendmentUniqueIdentifier)) { return false; }
+                           if (!object.Equals(GetPersistenceValue("RequestAmendmentUniqueIdentifier"), entityToMerge.RequestAmendmentUniqueIdentifier)) { return false; }
         
                             break;
                         case "StateLabelTranslatorKey":
-                           if (!GetPersistenceValue("StateLabelTranslatorKey").Equals(entityToMerge.StateLabelTranslatorKey)) { return false; }
+                           if (!object.Equals(GetPersistenceValue("StateLabelTranslatorKey"), entityToMerge.StateLabelTranslatorKey)) { return false; }
         
                             break;
                         case "TimeZone":
-                           if (!GetPersistenceValue("TimeZone").Equals(entityToMerge.TimeZone)) { return false; }
+                           if (!object.Equals(GetPersistenceValue("TimeZone"), entityToMerge.TimeZone)) { return false; }
         
                             break;
                         case "TimeZoneCode":
-                           if (!GetPersistenceValue("TimeZoneCode").Equals(entityToMerge.TimeZoneCode)) { return false; }
+                           if (!object.Equals(GetPersistenceValue("TimeZoneCode"), entityToMerge.TimeZoneCode)) { return false; }
                             break;
         
                     }

@@ -588,7 +588,7 @@ namespace AlneDex.Entities.Community.Tendering {
 				foreach (String prop in this.DirtyProperties.Keys) {
 					switch (prop) {
 						case "UniqueIdentifier":
-							if (!base.GetPersistenceValue("UniqueIdentifier").Equals(b.UniqueIdentifier)) {
+							if (!object.Equals(base.GetPersistenceValue("UniqueIdentifier"), b.UniqueIdentifier)) {
 								return false;
 							}
 							break;

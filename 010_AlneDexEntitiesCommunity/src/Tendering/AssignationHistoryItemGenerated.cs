@@ -807,23 +807,23 @@ namespace AlneDex.Entities.Community.Tendering
 				    switch(property)
 				    {
 						case "ChangedBy" :
-							if(!(GetPersistenceValue("ChangedBy").Equals(obj.ChangedBy)))
+							if(!(object.Equals(GetPersistenceValue("ChangedBy"), obj.ChangedBy)))
 								return false;
 							break;
 						case "FollowUpDate" :
-							if(!(GetPersistenceValue("FollowUpDate").Equals(obj.FollowUpDate)))
+							if(!(object.Equals(GetPersistenceValue("FollowUpDate"), obj.FollowUpDate)))
 								return false;
 							break;
 						case "Name" :
-							if(!(GetPersistenceValue("Name").Equals(obj.Name)))
+							if(!(object.Equals(GetPersistenceValue("Name"), obj.Name)))
 								return false;
 							break;
 						case "Position" :
-							if(!(GetPersistenceValue("Position").Equals(obj.Position)))
+							if(!(object.Equals(GetPersistenceValue("Position"), obj.Position)))
 								return false;
 							break;
 						case "UniqueIdentifier" :
-							if(!(GetPersistenceValue("UniqueIdentifier").Equals(obj.UniqueIdentifier)))
+							if(!(object.Equals(GetPersistenceValue("UniqueIdentifier"), obj.UniqueIdentifier)))
 								return false;
 							break;
 					}

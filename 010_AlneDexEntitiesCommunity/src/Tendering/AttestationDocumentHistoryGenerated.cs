@@ -604,7 +604,7 @@ namespace AlneDex.Entities.Community.Tendering
 					switch (dirtyPropertyKey)
 					{
 						case "UniqueIdentifier":
-							if (!GetPersistenceValue("UniqueIdentifier").Equals(mergeEntity.UniqueIdentifier))
+							if (!object.Equals(GetPersistenceValue("UniqueIdentifier"), mergeEntity.UniqueIdentifier))
 							{
 								return false;
 							}

@@ -1154,67 +1154,67 @@ namespace AlneDex.Entities.Community.Tendering
 					switch (propertyName)
 					{
 						case "ContractModificationUniqueIdentifier":
-							if (!(GetPersistenceValue("ContractModificationUniqueIdentifier").Equals(typedEntity.ContractModificationUniqueIdentifier)))
+							if (!(object.Equals(GetPersistenceValue("ContractModificationUniqueIdentifier"), typedEntity.ContractModificationUniqueIdentifier)))
 							{
 								return false;
 							}
 							break;
 						case "Description":
-							if (!(GetPersistenceValue("Description").Equals(typedEntity.Description)))
+							if (!(object.Equals(GetPersistenceValue("Description"), typedEntity.Description)))
 							{
 								return false;
 							}
 							break;
 						case "IsConfidential":
-							if (!(GetPersistenceValue("IsConfidential").Equals(typedEntity.IsConfidential)))
+							if (!(object.Equals(GetPersistenceValue("IsConfidential"), typedEntity.IsConfidential)))
 							{
 								return false;
 							}
 							break;
 						case "IsConfidentialityAccepted":
-							if (!(GetPersistenceValue("IsConfidentialityAccepted").Equals(typedEntity.IsConfidentialityAccepted)))
+							if (!(object.Equals(GetPersistenceValue("IsConfidentialityAccepted"), typedEntity.IsConfidentialityAccepted)))
 							{
 								return false;
 							}
 							break;
 						case "IsEncrypted":
-							if (!(GetPersistenceValue("IsEncrypted").Equals(typedEntity.IsEncrypted)))
+							if (!(object.Equals(GetPersistenceValue("IsEncrypted"), typedEntity.IsEncrypted)))
 							{
 								return false;
 							}
 							break;
 						case "IsQuestionnairePDF":
-							if (!(GetPersistenceValue("IsQuestionnairePDF").Equals(typedEntity.IsQuestionnairePDF)))
+							if (!(object.Equals(GetPersistenceValue("IsQuestionnairePDF"), typedEntity.IsQuestionnairePDF)))
 							{
 								return false;
 							}
 							break;
 						case "RelatedDocuments":
-							if (!(GetPersistenceValue("RelatedDocuments").Equals(typedEntity.RelatedDocuments)))
+							if (!(object.Equals(GetPersistenceValue("RelatedDocuments"), typedEntity.RelatedDocuments)))
 							{
 								return false;
 							}
 							break;
 						case "SupplierCode":
-							if (!(GetPersistenceValue("SupplierCode").Equals(typedEntity.SupplierCode)))
+							if (!(object.Equals(GetPersistenceValue("SupplierCode"), typedEntity.SupplierCode)))
 							{
 								return false;
 							}
 							break;
 						case "SupplierName":
-							if (!(GetPersistenceValue("SupplierName").Equals(typedEntity.SupplierName)))
+							if (!(object.Equals(GetPersistenceValue("SupplierName"), typedEntity.SupplierName)))
 							{
 								return false;
 							}
 							break;
 						case "TranslatedDescription":
-							if (!(GetPersistenceValue("TranslatedDescription").Equals(typedEntity.TranslatedDescription)))
+							if (!(object.Equals(GetPersistenceValue("TranslatedDescription"), typedEntity.TranslatedDescription)))
 							{
 								return false;
 							}
 							break;
 						case "UniqueIdentifier":
-							if (!(GetPersistenceValue("UniqueIdentifier").Equals(typedEntity.UniqueIdentifier)))
+							if (!(object.Equals(GetPersistenceValue("UniqueIdentifier"), typedEntity.UniqueIdentifier)))
 							{
 								return false;
 							}

@@ -2363,43 +2363,43 @@ public abstract class AuctionDescriptionGenerated: BaseEntity
                     case "AllowEachBidderToKnowTheNumberOfParticipants":
                         // The recorded old value is boxed. Equals compares it by value against the
                         // other version's current value.
-                        if (!GetPersistenceValue("AllowEachBidderToKnowTheNumberOfParticipants").Equals(localAuctionDescription.AllowEachBidderToKnowTheNumberOfParticipants))
+                        if (!object.Equals(GetPersistenceValue("AllowEachBidderToKnowTheNumberOfParticipants"), localAuctionDescription.AllowEachBidderToKnowTheNumberOfParticipants))
                         {
                             return false;
                         }
                         break;
                     case "AllowEachBidderToViewBestAuctionValue":
-                        if (!GetPersistenceValue("AllowEachBidderToViewBestAuctionValue").Equals(localAuctionDescription.AllowEachBidderToViewBestAuctionValue))
+                        if (!object.Equals(GetPersistenceValue("AllowEachBidderToViewBestAuctionValue"), localAuctionDescription.AllowEachBidderToViewBestAuctionValue))
                         {
                             return false;
                         }
                         break;
                     case "AllowEachBidderToViewOtherParticipantsEvaluation":
-                        if (!GetPersistenceValue("AllowEachBidderToViewOtherParticipantsEvaluation").Equals(localAuctionDescription.AllowEachBidderToViewOtherParticipantsEvaluation))
+                        if (!object.Equals(GetPersistenceValue("AllowEachBidderToViewOtherParticipantsEvaluation"), localAuctionDescription.AllowEachBidderToViewOtherParticipantsEvaluation))
                         {
                             return false;
                         }
                         break;
                     case "AllowEachBidderToViewOtherParticipantsSubmittedValues":
-                        if (!GetPersistenceValue("AllowEachBidderToViewOtherParticipantsSubmittedValues").Equals(localAuctionDescription.AllowEachBidderToViewOtherParticipantsSubmittedValues))
+                        if (!object.Equals(GetPersistenceValue("AllowEachBidderToViewOtherParticipantsSubmittedValues"), localAuctionDescription.AllowEachBidderToViewOtherParticipantsSubmittedValues))
                         {
                             return false;
                         }
                         break;
                     case "AllowEachBidderToViewTheirCurrentSubmitedValues":
-                        if (!GetPersistenceValue("AllowEachBidderToViewTheirCurrentSubmitedValues").Equals(localAuctionDescription.AllowEachBidderToViewTheirCurrentSubmitedValues))
+                        if (!object.Equals(GetPersistenceValue("AllowEachBidderToViewTheirCurrentSubmitedValues"), localAuctionDescription.AllowEachBidderToViewTheirCurrentSubmitedValues))
                         {
                             return false;
                         }
                         break;
                     case "AllowEachBidderToViewTheirEvaluationScore":
-                        if (!GetPersistenceValue("AllowEachBidderToViewTheirEvaluationScore").Equals(localAuctionDescription.AllowEachBidderToViewTheirEvaluationScore))
+                        if (!object.Equals(GetPersistenceValue("AllowEachBidderToViewTheirEvaluationScore"), localAuctionDescription.AllowEachBidderToViewTheirEvaluationScore))
                         {
                             return false;
                         }
                         break;
                     case "AllowEachBidderToViewTheirRankingPosition":
-                        if (!GetPersistenceValue("AllowEachBidderToViewTheirRankingPosition").Equals(localAuctionDescription.AllowEachBidderToViewTheirRankingPosition))
+                        if (!object.Equals(GetPersistenceValue("AllowEachBidderToViewTheirRankingPosition"), localAuctionDescription.AllowEachBidderToViewTheirRankingPosition))
                         {
                             return false;
                         }
@@ -2407,73 +2407,73 @@ public abstract class AuctionDescriptionGenerated: BaseEntity
                     case "AuctionEndDateTime":
                         // Nullable values box to null when empty. If the recorded old value is
                         // null, calling Equals on it fails instead of comparing.
-                        if (!GetPersistenceValue("AuctionEndDateTime").Equals(localAuctionDescription.AuctionEndDateTime))
+                        if (!object.Equals(GetPersistenceValue("AuctionEndDateTime"), localAuctionDescription.AuctionEndDateTime))
                         {
                             return false;
                         }
                         break;
                     case "AuctionMaxProcedureValue":
-                        if (!GetPersistenceValue("AuctionMaxProcedureValue").Equals(localAuctionDescription.AuctionMaxProcedureValue))
+                        if (!object.Equals(GetPersistenceValue("AuctionMaxProcedureValue"), localAuctionDescription.AuctionMaxProcedureValue))
                         {
                             return false;
                         }
                         break;
                     case "AuctionMinProcedureValue":
-                        if (!GetPersistenceValue("AuctionMinProcedureValue").Equals(localAuctionDescription.AuctionMinProcedureValue))
+                        if (!object.Equals(GetPersistenceValue("AuctionMinProcedureValue"), localAuctionDescription.AuctionMinProcedureValue))
                         {
                             return false;
                         }
                         break;
                     case "AuctionPublishParticipantsDateTime":
-                        if (!GetPersistenceValue("AuctionPublishParticipantsDateTime").Equals(localAuctionDescription.AuctionPublishParticipantsDateTime))
+                        if (!object.Equals(GetPersistenceValue("AuctionPublishParticipantsDateTime"), localAuctionDescription.AuctionPublishParticipantsDateTime))
                         {
                             return false;
                         }
                         break;
                     case "AuctionPublishingDate":
-                        if (!GetPersistenceValue("AuctionPublishingDate").Equals(localAuctionDescription.AuctionPublishingDate))
+                        if (!object.Equals(GetPersistenceValue("AuctionPublishingDate"), localAuctionDescription.AuctionPublishingDate))
                         {
                             return false;
                         }
                         break;
                     case "AuctionStartDateTime":
-                        if (!GetPersistenceValue("AuctionStartDateTime").Equals(localAuctionDescription.AuctionStartDateTime))
+                        if (!object.Equals(GetPersistenceValue("AuctionStartDateTime"), localAuctionDescription.AuctionStartDateTime))
                         {
                             return false;
                         }
                         break;
                     case "ExtensionMethod":
-                        if (!GetPersistenceValue("ExtensionMethod").Equals(localAuctionDescription.ExtensionMethod))
+                        if (!object.Equals(GetPersistenceValue("ExtensionMethod"), localAuctionDescription.ExtensionMethod))
                         {
                             return false;
                         }
                         break;
                     case "ManualyInsertedNumberOfRounds":
-                        if (!GetPersistenceValue("ManualyInsertedNumberOfRounds").Equals(localAuctionDescription.ManualyInsertedNumberOfRounds))
+                        if (!object.Equals(GetPersistenceValue("ManualyInsertedNumberOfRounds"), localAuctionDescription.ManualyInsertedNumberOfRounds))
                         {
                             return false;
                         }
                         break;
                     case "MaximumPercentage":
-                        if (!GetPersistenceValue("MaximumPercentage").Equals(localAuctionDescription.MaximumPercentage))
+                        if (!object.Equals(GetPersistenceValue("MaximumPercentage"), localAuctionDescription.MaximumPercentage))
                         {
                             return false;
                         }
                         break;
                     case "MinimumPercentage":
-                        if (!GetPersistenceValue("MinimumPercentage").Equals(localAuctionDescription.MinimumPercentage))
+                        if (!object.Equals(GetPersistenceValue("MinimumPercentage"), localAuctionDescription.MinimumPercentage))
                         {
                             return false;
                         }
                         break;
                     case "NumberOfRounds":
-                        if (!GetPersistenceValue("NumberOfRounds").Equals(localAuctionDescription.NumberOfRounds))
+                        if (!object.Equals(GetPersistenceValue("NumberOfRounds"), localAuctionDescription.NumberOfRounds))
                         {
                             return false;
                         }
                         break;
                     case "RequestUniqueIdentifier":
-                        if (!GetPersistenceValue("RequestUniqueIdentifier").Equals(localAuctionDescription.RequestUniqueIdentifier))
+                        if (!object.Equals(GetPersistenceValue("RequestUniqueIdentifier"), localAuctionDescription.RequestUniqueIdentifier))
                         {
                             return false;
                         }

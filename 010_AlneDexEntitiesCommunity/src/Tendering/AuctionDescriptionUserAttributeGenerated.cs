@@ -1676,98 +1676,98 @@ namespace AlneDex.Entities.Community.Tendering
     				{
     		//Implement checking of dirty property: AssemblyClass
     		case "AssemblyClass":
-    			if (!GetPersistenceValue("AssemblyClass" ).Equals( otherCasted.AssemblyClass ) )
+    			if (!object.Equals( GetPersistenceValue("AssemblyClass" ), otherCasted.AssemblyClass ) )
     			{
     				return false;
     			}
     			break;
     		//Implement checking of dirty property: AssemblyLocation
     		case "AssemblyLocation":
-    			if (!GetPersistenceValue("AssemblyLocation" ).Equals( otherCasted.AssemblyLocation ) )
+    			if (!object.Equals( GetPersistenceValue("AssemblyLocation" ), otherCasted.AssemblyLocation ) )
     			{
     				return false;
     			}
     			break;
     		//Implement checking of dirty property: AssemblyMethod
     		case "AssemblyMethod":
-    			if (!GetPersistenceValue("AssemblyMethod" ).Equals( otherCasted.AssemblyMethod ) )
+    			if (!object.Equals( GetPersistenceValue("AssemblyMethod" ), otherCasted.AssemblyMethod ) )
     			{
     				return false;
     			}
     			break;
     		//Implement checking of dirty property: Event
     		case "Event":
-    			if (!GetPersistenceValue("Event" ).Equals( otherCasted.Event ) )
+    			if (!object.Equals( GetPersistenceValue("Event" ), otherCasted.Event ) )
     			{
     				return false;
     			}
     			break;
     		//Implement checking of dirty property: EventLevel
     		case "EventLevel":
-    			if (!GetPersistenceValue("EventLevel" ).Equals( otherCasted.EventLevel ) )
+    			if (!object.Equals( GetPersistenceValue("EventLevel" ), otherCasted.EventLevel ) )
     			{
     				return false;
     			}
     			break;
     		//Implement checking of dirty property: EventTarget
     		case "EventTarget":
-    			if (!GetPersistenceValue("EventTarget" ).Equals( otherCasted.EventTarget ) )
+    			if (!object.Equals( GetPersistenceValue("EventTarget" ), otherCasted.EventTarget ) )
     			{
     				return false;
     			}
     			break;
     		//Implement checking of dirty property: IsMultiSelection
     		case "IsMultiSelection":
-    			if (!GetPersistenceValue("IsMultiSelection" ).Equals( otherCasted.IsMultiSelection ) )
+    			if (!object.Equals( GetPersistenceValue("IsMultiSelection" ), otherCasted.IsMultiSelection ) )
     			{
     				return false;
     			}
     			break;
     		//Implement checking of dirty property: IsRequired
     		case "IsRequired":
-    			if (!GetPersistenceValue("IsRequired" ).Equals( otherCasted.IsRequired ) )
+    			if (!object.Equals( GetPersistenceValue("IsRequired" ), otherCasted.IsRequired ) )
     			{
     				return false;
     			}
     			break;
     		//Implement checking of dirty property: Key
     		case "Key":
-    			if (!GetPersistenceValue("Key" ).Equals( otherCasted.Key ) )
+    			if (!object.Equals( GetPersistenceValue("Key" ), otherCasted.Key ) )
     			{
     				return false;
     			}
     			break;
     		//Implement checking of dirty property: LimitedValues
     		case "LimitedValues":
-    			if (!GetPersistenceValue("LimitedValues" ).Equals( otherCasted.LimitedValues ) )
+    			if (!object.Equals( GetPersistenceValue("LimitedValues" ), otherCasted.LimitedValues ) )
     			{
     				return false;
     			}
     			break;
     		//Implement checking of dirty property: Name
     		case "Name":
-    			if (!GetPersistenceValue("Name" ).Equals( otherCasted.Name ) )
+    			if (!object.Equals( GetPersistenceValue("Name" ), otherCasted.Name ) )
     			{
     				return false;
     			}
     			break;
     		//Implement checking of dirty property: Text
     		case "Text":
-    			if (!GetPersistenceValue("Text" ).Equals( otherCasted.Text ) )
+    			if (!object.Equals( GetPersistenceValue("Text" ), otherCasted.Text ) )
     			{
     				return false;
     			}
     			break;
     		//Implement checking of dirty property: Type
     		case "Type":
-    			if (!GetPersistenceValue("Type" ).Equals( otherCasted.Type ) )
+    			if (!object.Equals( GetPersistenceValue("Type" ), otherCasted.Type ) )
     			{
     				return false;
     			}
     			break;
     		//Implement checking of dirty property: Value
     		case "Value":
-    			if (!GetPersistenceValue("Value" ).Equals( otherCasted.Value ) )
+    			if (!object.Equals( GetPersistenceValue("Value" ), otherCasted.Value ) )
     			{
     				return false;
     			}

@@ -1113,32 +1113,32 @@ namespace AlneDex.Entities.Community.Tendering {
 					foreach (string propName in DirtyProperties) {
 						switch(propName){
 							case "ExpectedRoundEndDate":
-								if (! GetPersistenceValue("ExpectedRoundEndDate").Equals(realEntity.ExpectedRoundEndDate)) {
+								if (! object.Equals(GetPersistenceValue("ExpectedRoundEndDate"), realEntity.ExpectedRoundEndDate)) {
 									return false;
 								}
 								break;
 							case "ExpectedRoundStartDate":
-								if (! GetPersistenceValue("ExpectedRoundStartDate").Equals(realEntity.ExpectedRoundStartDate)) {
+								if (! object.Equals(GetPersistenceValue("ExpectedRoundStartDate"), realEntity.ExpectedRoundStartDate)) {
 									return false;
 								}
 								break;
 							case "MaximumNumberOfRoundExtensions":
-								if (! GetPersistenceValue("MaximumNumberOfRoundExtensions").Equals(realEntity.MaximumNumberOfRoundExtensions)) {
+								if (! object.Equals(GetPersistenceValue("MaximumNumberOfRoundExtensions"), realEntity.MaximumNumberOfRoundExtensions)) {
 									return false;
 								}
 								break;
 							case "PeriodForRoundExtensionActivation":
-								if (! GetPersistenceValue("PeriodForRoundExtensionActivation").Equals(realEntity.PeriodForRoundExtensionActivation)) {
+								if (! object.Equals(GetPersistenceValue("PeriodForRoundExtensionActivation"), realEntity.PeriodForRoundExtensionActivation)) {
 									return false;
 								}
 								break;
 							case "RoundExtensionTime":
-								if (! GetPersistenceValue("RoundExtensionTime").Equals(realEntity.RoundExtensionTime)) {
+								if (! object.Equals(GetPersistenceValue("RoundExtensionTime"), realEntity.RoundExtensionTime)) {
 									return false;
 								}
 								break;
 							case "RoundNumber":
-								if (! GetPersistenceValue("RoundNumber").Equals(realEntity.RoundNumber)) {
+								if (! object.Equals(GetPersistenceValue("RoundNumber"), realEntity.RoundNumber)) {
 									return false;
 								}
 								break;

@@ -1604,31 +1604,31 @@ namespace AlneDex.Entities.Community.Tendering
 					switch(property)
 					{ 
 						case "ContractBaseState" :
-							if (!base.GetPersistenceValue("ContractBaseState" as string).Equals(newerEntity.ContractBaseState))
+							if (!object.Equals(base.GetPersistenceValue("ContractBaseState" as string), newerEntity.ContractBaseState))
 								return false;
 							break;
 						case "ContractUniqueIdentifier" :
-							if (!base.GetPersistenceValue("ContractUniqueIdentifier" as string).Equals(newerEntity.ContractUniqueIdentifier))
+							if (!object.Equals(base.GetPersistenceValue("ContractUniqueIdentifier" as string), newerEntity.ContractUniqueIdentifier))
 								return false;
 							break;
 						case "ContractValue" :
-							if (!base.GetPersistenceValue("ContractValue" as string).Equals(newerEntity.ContractValue))
+							if (!object.Equals(base.GetPersistenceValue("ContractValue" as string), newerEntity.ContractValue))
 								return false;
 							break;
 						case "LotName" :
-							if (!base.GetPersistenceValue("LotName" as string).Equals(newerEntity.LotName))
+							if (!object.Equals(base.GetPersistenceValue("LotName" as string), newerEntity.LotName))
 								return false;
 							break;
 						case "ReplyUniqueIdentifier" :
-							if (!base.GetPersistenceValue("ReplyUniqueIdentifier" as string).Equals(newerEntity.ReplyUniqueIdentifier))
+							if (!object.Equals(base.GetPersistenceValue("ReplyUniqueIdentifier" as string), newerEntity.ReplyUniqueIdentifier))
 								return false;
 							break;
 						case "SupplierCode" :
-							if (!base.GetPersistenceValue("SupplierCode" as string).Equals(newerEntity.SupplierCode))
+							if (!object.Equals(base.GetPersistenceValue("SupplierCode" as string), newerEntity.SupplierCode))
 								return false;
 							break;
 						case "WasCeded" :
-							if (!base.GetPersistenceValue("WasCeded" as string).Equals(newerEntity.WasCeded))
+							if (!object.Equals(base.GetPersistenceValue("WasCeded" as string), newerEntity.WasCeded))
 								return false;
 							break;
 					}

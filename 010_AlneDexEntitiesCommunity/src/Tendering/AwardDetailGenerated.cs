@@ -1354,37 +1354,37 @@ namespace AlneDex.Entities.Community.Tendering
 				switch (key)
 				{ 
 					case "AcceptanceDate":
-						if (!GetPersistenceValue("AcceptanceDate").Equals(obj.AcceptanceDate)) return false;
+						if (!object.Equals(GetPersistenceValue("AcceptanceDate"), obj.AcceptanceDate)) return false;
 						break;
 					case "AwardReference":
-						if (!GetPersistenceValue("AwardReference").Equals(obj.AwardReference)) return false;
+						if (!object.Equals(GetPersistenceValue("AwardReference"), obj.AwardReference)) return false;
 						break;
 					case "AwardState":
-						if (!GetPersistenceValue("AwardState").Equals(obj.AwardState)) return false;
+						if (!object.Equals(GetPersistenceValue("AwardState"), obj.AwardState)) return false;
 						break;
 					case "AwardTotalPrice":
-						if (!GetPersistenceValue("AwardTotalPrice").Equals(obj.AwardTotalPrice)) return false;
+						if (!object.Equals(GetPersistenceValue("AwardTotalPrice"), obj.AwardTotalPrice)) return false;
 						break;
 					case "AwardUniqueIdentifier":
-						if (!GetPersistenceValue("AwardUniqueIdentifier").Equals(obj.AwardUniqueIdentifier)) return false;
+						if (!object.Equals(GetPersistenceValue("AwardUniqueIdentifier"), obj.AwardUniqueIdentifier)) return false;
 						break;
 					case "FinalReport":
-						if (!GetPersistenceValue("FinalReport").Equals(obj.FinalReport)) return false;
+						if (!object.Equals(GetPersistenceValue("FinalReport"), obj.FinalReport)) return false;
 						break;
 					case "FinalReportSentDate":
-						if (!GetPersistenceValue("FinalReportSentDate").Equals(obj.FinalReportSentDate)) return false;
+						if (!object.Equals(GetPersistenceValue("FinalReportSentDate"), obj.FinalReportSentDate)) return false;
 						break;
 					case "FinalReportSentUserCode":
-						if (!GetPersistenceValue("FinalReportSentUserCode").Equals(obj.FinalReportSentUserCode)) return false;
+						if (!object.Equals(GetPersistenceValue("FinalReportSentUserCode"), obj.FinalReportSentUserCode)) return false;
 						break;
 					case "PreliminaryReport":
-						if (!GetPersistenceValue("PreliminaryReport").Equals(obj.PreliminaryReport)) return false;
+						if (!object.Equals(GetPersistenceValue("PreliminaryReport"), obj.PreliminaryReport)) return false;
 						break;
 					case "PreliminaryReportSentDate":
-						if (!GetPersistenceValue("PreliminaryReportSentDate").Equals(obj.PreliminaryReportSentDate)) return false;
+						if (!object.Equals(GetPersistenceValue("PreliminaryReportSentDate"), obj.PreliminaryReportSentDate)) return false;
 						break;
 					case "RequestUniqueIdentifier":
-						if (!GetPersistenceValue("RequestUniqueIdentifier").Equals(obj.RequestUniqueIdentifier)) return false;
+						if (!object.Equals(GetPersistenceValue("RequestUniqueIdentifier"), obj.RequestUniqueIdentifier)) return false;
 						break;
 					default:  break;
 				}

@@ -1098,31 +1098,31 @@ namespace AlneDex.Entities.Community.Tendering
                     switch (key)
                     {
                         case "ReportDetailType":
-                            if (!GetPersistenceValue("ReportDetailType").Equals(mergingItem.ReportDetailType))
+                            if (!object.Equals(GetPersistenceValue("ReportDetailType"), mergingItem.ReportDetailType))
                             {
                                 return false;
                             }
                             break;
                         case "ReportID":
-                            if (!GetPersistenceValue("ReportID").Equals(mergingItem.ReportID))
+                            if (!object.Equals(GetPersistenceValue("ReportID"), mergingItem.ReportID))
                             {
                                 return false;
                             }
                             break;
                         case "ReportSentDate":
-                            if (!GetPersistenceValue("ReportSentDate").Equals(mergingItem.ReportSentDate))
+                            if (!object.Equals(GetPersistenceValue("ReportSentDate"), mergingItem.ReportSentDate))
                             {
                                 return false;
                             }
                             break;
                         case "ReportSentUserCode":
-                            if (!GetPersistenceValue("ReportSentUserCode").Equals(mergingItem.ReportSentUserCode))
+                            if (!object.Equals(GetPersistenceValue("ReportSentUserCode"), mergingItem.ReportSentUserCode))
                             {
                                 return false;
                             }
                             break;
                         case "ReportUniqueIdentifier":
-                            if (!GetPersistenceValue("ReportUniqueIdentifier").Equals(mergingItem.ReportUniqueIdentifier))
+                            if (!object.Equals(GetPersistenceValue("ReportUniqueIdentifier"), mergingItem.ReportUniqueIdentifier))
                             {
                                 return false;
                             }

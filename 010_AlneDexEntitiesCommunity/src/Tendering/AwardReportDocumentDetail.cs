@@ -467,11 +467,11 @@ namespace AlneDex.Entities.Community.Tendering
                     switch (propName)
                     {
                         case "Name":
-                            if (!this.GetPersistenceValue("Name").Equals(other.Name))
+                            if (!object.Equals(this.GetPersistenceValue("Name"), other.Name))
                                 return false;
                             break;
                         case "ReportDocID":
-                            if (!this.GetPersistenceValue("ReportDocID").Equals(other.ReportDocID))
+                            if (!object.Equals(this.GetPersistenceValue("ReportDocID"), other.ReportDocID))
                                 return false;
                             break;
                     }

@@ -978,31 +978,31 @@ namespace AlneDex.Entities.Community.Tendering
 					switch (dirtyPropertyName)
 					{
 						case "AcceptanceDate":
-							if (!GetPersistenceValue("AcceptanceDate").Equals(newer.AcceptanceDate))
+							if (!object.Equals(GetPersistenceValue("AcceptanceDate"), newer.AcceptanceDate))
 								return false;
 							break;
 						case "AwardTotalPrice":
-							if (!GetPersistenceValue("AwardTotalPrice").Equals(newer.AwardTotalPrice))
+							if (!object.Equals(GetPersistenceValue("AwardTotalPrice"), newer.AwardTotalPrice))
 								return false;
 							break;
 						case "FinalReport":
-							if (!GetPersistenceValue("FinalReport").Equals(newer.FinalReport))
+							if (!object.Equals(GetPersistenceValue("FinalReport"), newer.FinalReport))
 								return false;
 							break;
 						case "LotCount":
-							if (!GetPersistenceValue("LotCount").Equals(newer.LotCount))
+							if (!object.Equals(GetPersistenceValue("LotCount"), newer.LotCount))
 								return false;
 							break;
 						case "LotName":
-							if (!GetPersistenceValue("LotName").Equals(newer.LotName))
+							if (!object.Equals(GetPersistenceValue("LotName"), newer.LotName))
 								return false;
 							break;
 						case "PreliminaryReport":
-							if (!GetPersistenceValue("PreliminaryReport").Equals(newer.PreliminaryReport))
+							if (!object.Equals(GetPersistenceValue("PreliminaryReport"), newer.PreliminaryReport))
 								return false;
 							break;
 						case "SupplierCode":
-							if (!GetPersistenceValue("SupplierCode").Equals(newer.SupplierCode))
+							if (!object.Equals(GetPersistenceValue("SupplierCode"), newer.SupplierCode))
 								return false;
 							break;
 					}

@@ -1288,37 +1288,37 @@ namespace AlneDex.Entities.Community.Tendering {
                     {
                                                
                         case "ClassificationCALVALIO" : 
-                            if(!this.GetPersistenceValue("ClassificationCALVALIO").Equals(currentObject.ClassificationCALVALIO))
+                            if(!object.Equals(this.GetPersistenceValue("ClassificationCALVALIO"), currentObject.ClassificationCALVALIO))
                             {
                                 return false;
                             }
                             break;
                         case "ClassificationCALVALIOCode" : 
-                            if(!this.GetPersistenceValue("ClassificationCALVALIOCode").Equals(currentObject.ClassificationCALVALIOCode))
+                            if(!object.Equals(this.GetPersistenceValue("ClassificationCALVALIOCode"), currentObject.ClassificationCALVALIOCode))
                             {
                                 return false;
                             }
                             break;
                         case "ClassificationCALVALIODefaultCategoryCode" : 
-                            if(!this.GetPersistenceValue("ClassificationCALVALIODefaultCategoryCode").Equals(currentObject.ClassificationCALVALIODefaultCategoryCode))
+                            if(!object.Equals(this.GetPersistenceValue("ClassificationCALVALIODefaultCategoryCode"), currentObject.ClassificationCALVALIODefaultCategoryCode))
                             {
                                 return false;
                             }
                             break;
                         case "ClassificationCALVALIONorm" : 
-                            if(!this.GetPersistenceValue("ClassificationCALVALIONorm").Equals(currentObject.ClassificationCALVALIONorm))
+                            if(!object.Equals(this.GetPersistenceValue("ClassificationCALVALIONorm"), currentObject.ClassificationCALVALIONorm))
                             {
                                 return false;
                             }
                             break;
                         case "ClassificationCALVALIOVersion" : 
-                            if(!this.GetPersistenceValue("ClassificationCALVALIOVersion").Equals(currentObject.ClassificationCALVALIOVersion))
+                            if(!object.Equals(this.GetPersistenceValue("ClassificationCALVALIOVersion"), currentObject.ClassificationCALVALIOVersion))
                             {
                                 return false;
                             }
                             break;
                         case "ObjectClassificationCALVALIODescription" : 
-                            if(!this.GetPersistenceValue("ObjectClassificationCALVALIODescription").Equals(currentObject.ObjectClassificationCALVALIODescription))
+                            if(!object.Equals(this.GetPersistenceValue("ObjectClassificationCALVALIODescription"), currentObject.ObjectClassificationCALVALIODescription))
                             {
                                 return false;
                             }

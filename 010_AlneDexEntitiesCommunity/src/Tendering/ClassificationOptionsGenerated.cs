@@ -707,11 +707,11 @@ namespace AlneDex.Entities.Community.Tendering
 					switch (propertyName)
 					{
                         case "Description":
-                            if (!GetPersistenceValue("Description").Equals(otherEntity.Description))
+                            if (!object.Equals(GetPersistenceValue("Description"), otherEntity.Description))
                                 return false;							
                             break;
                         case "ExternalId":
-                            if (!GetPersistenceValue("ExternalId").Equals(otherEntity.ExternalId))
+                            if (!object.Equals(GetPersistenceValue("ExternalId"), otherEntity.ExternalId))
                                 return false;							
                             break;
 					}

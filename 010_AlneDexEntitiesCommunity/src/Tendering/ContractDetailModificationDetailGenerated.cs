@@ -2289,147 +2289,147 @@ namespace AlneDex.Entities.Community.Tendering {
                 foreach (string item in this.DirtyProperties) {
                     switch (item) {
                         case "AuxiliaryText":
-                            if ((this.GetPersistenceValue("AuxiliaryText").Equals(targetVersion.AuxiliaryText) == false)) {
+                            if ((object.Equals(this.GetPersistenceValue("AuxiliaryText"), targetVersion.AuxiliaryText) == false)) {
                                 return false;
                             }
                             break;
                         case "BusinessItemChangedColumnName":
-                            if ((this.GetPersistenceValue("BusinessItemChangedColumnName").Equals(targetVersion.BusinessItemChangedColumnName) == false)) {
+                            if ((object.Equals(this.GetPersistenceValue("BusinessItemChangedColumnName"), targetVersion.BusinessItemChangedColumnName) == false)) {
                                 return false;
                             }
                             break;
                         case "BusinessItemCode":
-                            if ((this.GetPersistenceValue("BusinessItemCode").Equals(targetVersion.BusinessItemCode) == false)) {
+                            if ((object.Equals(this.GetPersistenceValue("BusinessItemCode"), targetVersion.BusinessItemCode) == false)) {
                                 return false;
                             }
                             break;
                         case "BusinessItemDescription":
-                            if ((this.GetPersistenceValue("BusinessItemDescription").Equals(targetVersion.BusinessItemDescription) == false)) {
+                            if ((object.Equals(this.GetPersistenceValue("BusinessItemDescription"), targetVersion.BusinessItemDescription) == false)) {
                                 return false;
                             }
                             break;
                         case "BusinessItemLOT":
-                            if ((this.GetPersistenceValue("BusinessItemLOT").Equals(targetVersion.BusinessItemLOT) == false)) {
+                            if ((object.Equals(this.GetPersistenceValue("BusinessItemLOT"), targetVersion.BusinessItemLOT) == false)) {
                                 return false;
                             }
                             break;
                         case "ChangeType":
-                            if ((this.GetPersistenceValue("ChangeType").Equals(targetVersion.ChangeType) == false)) {
+                            if ((object.Equals(this.GetPersistenceValue("ChangeType"), targetVersion.ChangeType) == false)) {
                                 return false;
                             }
                             break;
                         case "ContractDocumentChangeType":
-                            if ((this.GetPersistenceValue("ContractDocumentChangeType").Equals(targetVersion.ContractDocumentChangeType) == false)) {
+                            if ((object.Equals(this.GetPersistenceValue("ContractDocumentChangeType"), targetVersion.ContractDocumentChangeType) == false)) {
                                 return false;
                             }
                             break;
                         case "ExtraInfo":
-                            if ((this.GetPersistenceValue("ExtraInfo").Equals(targetVersion.ExtraInfo) == false)) {
+                            if ((object.Equals(this.GetPersistenceValue("ExtraInfo"), targetVersion.ExtraInfo) == false)) {
                                 return false;
                             }
                             break;
                         case "IsBuyerSide":
-                            if ((this.GetPersistenceValue("IsBuyerSide").Equals(targetVersion.IsBuyerSide) == false)) {
+                            if ((object.Equals(this.GetPersistenceValue("IsBuyerSide"), targetVersion.IsBuyerSide) == false)) {
                                 return false;
                             }
                             break;
                         case "NewLineId":
-                            if ((this.GetPersistenceValue("NewLineId").Equals(targetVersion.NewLineId) == false)) {
+                            if ((object.Equals(this.GetPersistenceValue("NewLineId"), targetVersion.NewLineId) == false)) {
                                 return false;
                             }
                             break;
                         case "NewOutlineId":
-                            if ((this.GetPersistenceValue("NewOutlineId").Equals(targetVersion.NewOutlineId) == false)) {
+                            if ((object.Equals(this.GetPersistenceValue("NewOutlineId"), targetVersion.NewOutlineId) == false)) {
                                 return false;
                             }
                             break;
                         case "NewPIMId":
-                            if ((this.GetPersistenceValue("NewPIMId").Equals(targetVersion.NewPIMId) == false)) {
+                            if ((object.Equals(this.GetPersistenceValue("NewPIMId"), targetVersion.NewPIMId) == false)) {
                                 return false;
                             }
                             break;
                         case "NewValue":
-                            if ((this.GetPersistenceValue("NewValue").Equals(targetVersion.NewValue) == false)) {
+                            if ((object.Equals(this.GetPersistenceValue("NewValue"), targetVersion.NewValue) == false)) {
                                 return false;
                             }
                             break;
                         case "OldValue":
-                            if ((this.GetPersistenceValue("OldValue").Equals(targetVersion.OldValue) == false)) {
+                            if ((object.Equals(this.GetPersistenceValue("OldValue"), targetVersion.OldValue) == false)) {
                                 return false;
                             }
                             break;
                         case "QuestionType":
-                            if ((this.GetPersistenceValue("QuestionType").Equals(targetVersion.QuestionType) == false)) {
+                            if ((object.Equals(this.GetPersistenceValue("QuestionType"), targetVersion.QuestionType) == false)) {
                                 return false;
                             }
                             break;
                         case "TargetAdditionalContractLocation":
-                            if ((this.GetPersistenceValue("TargetAdditionalContractLocation").Equals(targetVersion.TargetAdditionalContractLocation) == false)) {
+                            if ((object.Equals(this.GetPersistenceValue("TargetAdditionalContractLocation"), targetVersion.TargetAdditionalContractLocation) == false)) {
                                 return false;
                             }
                             break;
                         case "TargetAmortizationPlan":
-                            if ((this.GetPersistenceValue("TargetAmortizationPlan").Equals(targetVersion.TargetAmortizationPlan) == false)) {
+                            if ((object.Equals(this.GetPersistenceValue("TargetAmortizationPlan"), targetVersion.TargetAmortizationPlan) == false)) {
                                 return false;
                             }
                             break;
                         case "TargetAttachment":
-                            if ((this.GetPersistenceValue("TargetAttachment").Equals(targetVersion.TargetAttachment) == false)) {
+                            if ((object.Equals(this.GetPersistenceValue("TargetAttachment"), targetVersion.TargetAttachment) == false)) {
                                 return false;
                             }
                             break;
                         case "TargetBankInformation":
-                            if ((this.GetPersistenceValue("TargetBankInformation").Equals(targetVersion.TargetBankInformation) == false)) {
+                            if ((object.Equals(this.GetPersistenceValue("TargetBankInformation"), targetVersion.TargetBankInformation) == false)) {
                                 return false;
                             }
                             break;
                         case "TargetContractAttachment":
-                            if ((this.GetPersistenceValue("TargetContractAttachment").Equals(targetVersion.TargetContractAttachment) == false)) {
+                            if ((object.Equals(this.GetPersistenceValue("TargetContractAttachment"), targetVersion.TargetContractAttachment) == false)) {
                                 return false;
                             }
                             break;
                         case "TargetContractFinalDocument":
-                            if ((this.GetPersistenceValue("TargetContractFinalDocument").Equals(targetVersion.TargetContractFinalDocument) == false)) {
+                            if ((object.Equals(this.GetPersistenceValue("TargetContractFinalDocument"), targetVersion.TargetContractFinalDocument) == false)) {
                                 return false;
                             }
                             break;
                         case "TargetFieldName":
-                            if ((this.GetPersistenceValue("TargetFieldName").Equals(targetVersion.TargetFieldName) == false)) {
+                            if ((object.Equals(this.GetPersistenceValue("TargetFieldName"), targetVersion.TargetFieldName) == false)) {
                                 return false;
                             }
                             break;
                         case "TargetLineId":
-                            if ((this.GetPersistenceValue("TargetLineId").Equals(targetVersion.TargetLineId) == false)) {
+                            if ((object.Equals(this.GetPersistenceValue("TargetLineId"), targetVersion.TargetLineId) == false)) {
                                 return false;
                             }
                             break;
                         case "TargetOutlineId":
-                            if ((this.GetPersistenceValue("TargetOutlineId").Equals(targetVersion.TargetOutlineId) == false)) {
+                            if ((object.Equals(this.GetPersistenceValue("TargetOutlineId"), targetVersion.TargetOutlineId) == false)) {
                                 return false;
                             }
                             break;
                         case "TargetPIMId":
-                            if ((this.GetPersistenceValue("TargetPIMId").Equals(targetVersion.TargetPIMId) == false)) {
+                            if ((object.Equals(this.GetPersistenceValue("TargetPIMId"), targetVersion.TargetPIMId) == false)) {
                                 return false;
                             }
                             break;
                         case "TargetSIIFCommitmentIntegrationItem":
-                            if ((this.GetPersistenceValue("TargetSIIFCommitmentIntegrationItem").Equals(targetVersion.TargetSIIFCommitmentIntegrationItem) == false)) {
+                            if ((object.Equals(this.GetPersistenceValue("TargetSIIFCommitmentIntegrationItem"), targetVersion.TargetSIIFCommitmentIntegrationItem) == false)) {
                                 return false;
                             }
                             break;
                         case "TargetSIIFIntegrationItem":
-                            if ((this.GetPersistenceValue("TargetSIIFIntegrationItem").Equals(targetVersion.TargetSIIFIntegrationItem) == false)) {
+                            if ((object.Equals(this.GetPersistenceValue("TargetSIIFIntegrationItem"), targetVersion.TargetSIIFIntegrationItem) == false)) {
                                 return false;
                             }
                             break;
                         case "TargetSPGRIntegrationItem":
-                            if ((this.GetPersistenceValue("TargetSPGRIntegrationItem").Equals(targetVersion.TargetSPGRIntegrationItem) == false)) {
+                            if ((object.Equals(this.GetPersistenceValue("TargetSPGRIntegrationItem"), targetVersion.TargetSPGRIntegrationItem) == false)) {
                                 return false;
                             }
                             break;
                         case "TargetType":
-                            if ((this.GetPersistenceValue("TargetType").Equals(targetVersion.TargetType) == false)) {
+                            if ((object.Equals(this.GetPersistenceValue("TargetType"), targetVersion.TargetType) == false)) {
                                 return false;
                             }
                             break;

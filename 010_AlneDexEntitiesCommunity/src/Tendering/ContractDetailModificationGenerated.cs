@@ -2192,48 +2192,48 @@ namespace AlneDex.Entities.Community.Tendering
                     switch (key) {
                         case "ApprovalDate":
                             // GetPersistenceValue returns the value from before the first local
-                            // change. Calling Equals on it throws if that original value was null.
-                            if (!this.GetPersistenceValue("ApprovalDate").Equals(Object.ApprovalDate))
+                            // change, which may be null.
+                            if (!object.Equals(this.GetPersistenceValue("ApprovalDate"), Object.ApprovalDate))
                                 return false;
                             break;
                         case "BaseState":
-                            if (!this.GetPersistenceValue("BaseState").Equals(Object.BaseState))
+                            if (!object.Equals(this.GetPersistenceValue("BaseState"), Object.BaseState))
                                 return false;
                             break;
                         case "ContractDetailStartState":
-                            if (!this.GetPersistenceValue("ContractDetailStartState").Equals(Object.ContractDetailStartState))
+                            if (!object.Equals(this.GetPersistenceValue("ContractDetailStartState"), Object.ContractDetailStartState))
                                 return false;
                             break;
                         case "ContractModificationUniqueIdentifier":
-                            if (!this.GetPersistenceValue("ContractModificationUniqueIdentifier").Equals(Object.ContractModificationUniqueIdentifier))
+                            if (!object.Equals(this.GetPersistenceValue("ContractModificationUniqueIdentifier"), Object.ContractModificationUniqueIdentifier))
                                 return false;
                             break;
                         case "ContractPreviousVersion":
-                            if (!this.GetPersistenceValue("ContractPreviousVersion").Equals(Object.ContractPreviousVersion))
+                            if (!object.Equals(this.GetPersistenceValue("ContractPreviousVersion"), Object.ContractPreviousVersion))
                                 return false;
                             break;
                         case "CreationDate":
-                            if (!this.GetPersistenceValue("CreationDate").Equals(Object.CreationDate))
+                            if (!object.Equals(this.GetPersistenceValue("CreationDate"), Object.CreationDate))
                                 return false;
                             break;
                         case "HasSupplierWorkflow":
-                            if (!this.GetPersistenceValue("HasSupplierWorkflow").Equals(Object.HasSupplierWorkflow))
+                            if (!object.Equals(this.GetPersistenceValue("HasSupplierWorkflow"), Object.HasSupplierWorkflow))
                                 return false;
                             break;
                         case "ModificationPurpose":
-                            if (!this.GetPersistenceValue("ModificationPurpose").Equals(Object.ModificationPurpose))
+                            if (!object.Equals(this.GetPersistenceValue("ModificationPurpose"), Object.ModificationPurpose))
                                 return false;
                             break;
                         case "ProcurementContractUniqueIdentifier":
-                            if (!this.GetPersistenceValue("ProcurementContractUniqueIdentifier").Equals(Object.ProcurementContractUniqueIdentifier))
+                            if (!object.Equals(this.GetPersistenceValue("ProcurementContractUniqueIdentifier"), Object.ProcurementContractUniqueIdentifier))
                                 return false;
                             break;
                         case "Type":
-                            if (!this.GetPersistenceValue("Type").Equals(Object.Type))
+                            if (!object.Equals(this.GetPersistenceValue("Type"), Object.Type))
                                 return false;
                             break;
                         case "UniqueIdentifier":
-                            if (!this.GetPersistenceValue("UniqueIdentifier").Equals(Object.UniqueIdentifier))
+                            if (!object.Equals(this.GetPersistenceValue("UniqueIdentifier"), Object.UniqueIdentifier))
                                 return false;
                             break;
                     }

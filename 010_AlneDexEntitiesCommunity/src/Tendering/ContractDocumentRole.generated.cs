@@ -1126,67 +1126,67 @@ public abstract class ContractDocumentRoleGenerated : Fenlalio.CommonLibrary.Ent
             switch (property)
             {
                 case "DeliveredOnAward":
-                    if (!GetPersistenceValue("DeliveredOnAward").Equals(currentEntity.DeliveredOnAward))
+                    if (!object.Equals(GetPersistenceValue("DeliveredOnAward"), currentEntity.DeliveredOnAward))
                     {
                         return false;
                     }
                     break;
                 case "EnvelopeName":
-                    if (!GetPersistenceValue("EnvelopeName").Equals(currentEntity.EnvelopeName))
+                    if (!object.Equals(GetPersistenceValue("EnvelopeName"), currentEntity.EnvelopeName))
                     {
                         return false;
                     }
                     break;
                 case "EvidencePIMId":
-                    if (!GetPersistenceValue("EvidencePIMId").Equals(currentEntity.EvidencePIMId))
+                    if (!object.Equals(GetPersistenceValue("EvidencePIMId"), currentEntity.EvidencePIMId))
                     {
                         return false;
                     }
                     break;
                 case "IsEncrypted":
-                    if (!GetPersistenceValue("IsEncrypted").Equals(currentEntity.IsEncrypted))
+                    if (!object.Equals(GetPersistenceValue("IsEncrypted"), currentEntity.IsEncrypted))
                     {
                         return false;
                     }
                     break;
                 case "IsMandatory":
-                    if (!GetPersistenceValue("IsMandatory").Equals(currentEntity.IsMandatory))
+                    if (!object.Equals(GetPersistenceValue("IsMandatory"), currentEntity.IsMandatory))
                     {
                         return false;
                     }
                     break;
                 case "IsSigned":
-                    if (!GetPersistenceValue("IsSigned").Equals(currentEntity.IsSigned))
+                    if (!object.Equals(GetPersistenceValue("IsSigned"), currentEntity.IsSigned))
                     {
                         return false;
                     }
                     break;
                 case "PeriodicityYear":
-                    if (!GetPersistenceValue("PeriodicityYear").Equals(currentEntity.PeriodicityYear))
+                    if (!object.Equals(GetPersistenceValue("PeriodicityYear"), currentEntity.PeriodicityYear))
                     {
                         return false;
                     }
                     break;
                 case "PeriodicityYearFraction":
-                    if (!GetPersistenceValue("PeriodicityYearFraction").Equals(currentEntity.PeriodicityYearFraction))
+                    if (!object.Equals(GetPersistenceValue("PeriodicityYearFraction"), currentEntity.PeriodicityYearFraction))
                     {
                         return false;
                     }
                     break;
                 case "RoleDescription":
-                    if (!GetPersistenceValue("RoleDescription").Equals(currentEntity.RoleDescription))
+                    if (!object.Equals(GetPersistenceValue("RoleDescription"), currentEntity.RoleDescription))
                     {
                         return false;
                     }
                     break;
                 case "RoleFamily":
-                    if (!GetPersistenceValue("RoleFamily").Equals(currentEntity.RoleFamily))
+                    if (!object.Equals(GetPersistenceValue("RoleFamily"), currentEntity.RoleFamily))
                     {
                         return false;
                     }
                     break;
                 case "TemplateCode":
-                    if (!GetPersistenceValue("TemplateCode").Equals(currentEntity.TemplateCode))
+                    if (!object.Equals(GetPersistenceValue("TemplateCode"), currentEntity.TemplateCode))
                     {
                         return false;
                     }

@@ -2243,112 +2243,112 @@ namespace AlneDex.Entities.Community.Tendering
                     {
 							case "AdditionalInformation":
 							{
-							if (!GetPersistenceValue("AdditionalInformation").Equals(persistedEntity.AdditionalInformation)){
+							if (!object.Equals(GetPersistenceValue("AdditionalInformation"), persistedEntity.AdditionalInformation)){
 								return false;
 							}	
 							break;
 							}
 							case "Description":
 							{
-							if (!GetPersistenceValue("Description").Equals(persistedEntity.Description)){
+							if (!object.Equals(GetPersistenceValue("Description"), persistedEntity.Description)){
 								return false;
 							}	
 							break;
 							}
 							case "EvidenceLotCode":
 							{
-							if (!GetPersistenceValue("EvidenceLotCode").Equals(persistedEntity.EvidenceLotCode)){
+							if (!object.Equals(GetPersistenceValue("EvidenceLotCode"), persistedEntity.EvidenceLotCode)){
 								return false;
 							}	
 							break;
 							}
 							case "EvidencePIMId":
 							{
-							if (!GetPersistenceValue("EvidencePIMId").Equals(persistedEntity.EvidencePIMId)){
+							if (!object.Equals(GetPersistenceValue("EvidencePIMId"), persistedEntity.EvidencePIMId)){
 								return false;
 							}	
 							break;
 							}
 							case "HideWarrantyNumberAndWarrantyValidUntil":
 							{
-							if (!GetPersistenceValue("HideWarrantyNumberAndWarrantyValidUntil").Equals(persistedEntity.HideWarrantyNumberAndWarrantyValidUntil)){
+							if (!object.Equals(GetPersistenceValue("HideWarrantyNumberAndWarrantyValidUntil"), persistedEntity.HideWarrantyNumberAndWarrantyValidUntil)){
 								return false;
 							}	
 							break;
 							}
 							case "IsOriginatorPartyIdentification":
 							{
-							if (!GetPersistenceValue("IsOriginatorPartyIdentification").Equals(persistedEntity.IsOriginatorPartyIdentification)){
+							if (!object.Equals(GetPersistenceValue("IsOriginatorPartyIdentification"), persistedEntity.IsOriginatorPartyIdentification)){
 								return false;
 							}	
 							break;
 							}
 							case "IsQuestionnaire":
 							{
-							if (!GetPersistenceValue("IsQuestionnaire").Equals(persistedEntity.IsQuestionnaire)){
+							if (!object.Equals(GetPersistenceValue("IsQuestionnaire"), persistedEntity.IsQuestionnaire)){
 								return false;
 							}	
 							break;
 							}
 							case "OrderNumber":
 							{
-							if (!GetPersistenceValue("OrderNumber").Equals(persistedEntity.OrderNumber)){
+							if (!object.Equals(GetPersistenceValue("OrderNumber"), persistedEntity.OrderNumber)){
 								return false;
 							}	
 							break;
 							}
 							case "PeriodicityYear":
 							{
-							if (!GetPersistenceValue("PeriodicityYear").Equals(persistedEntity.PeriodicityYear)){
+							if (!object.Equals(GetPersistenceValue("PeriodicityYear"), persistedEntity.PeriodicityYear)){
 								return false;
 							}	
 							break;
 							}
 							case "PeriodicityYearFraction":
 							{
-							if (!GetPersistenceValue("PeriodicityYearFraction").Equals(persistedEntity.PeriodicityYearFraction)){
+							if (!object.Equals(GetPersistenceValue("PeriodicityYearFraction"), persistedEntity.PeriodicityYearFraction)){
 								return false;
 							}	
 							break;
 							}
 							case "QuestionnaireDivisionIdentifier":
 							{
-							if (!GetPersistenceValue("QuestionnaireDivisionIdentifier").Equals(persistedEntity.QuestionnaireDivisionIdentifier)){
+							if (!object.Equals(GetPersistenceValue("QuestionnaireDivisionIdentifier"), persistedEntity.QuestionnaireDivisionIdentifier)){
 								return false;
 							}	
 							break;
 							}
 							case "SubmissionAlsoInPaper":
 							{
-							if (!GetPersistenceValue("SubmissionAlsoInPaper").Equals(persistedEntity.SubmissionAlsoInPaper)){
+							if (!object.Equals(GetPersistenceValue("SubmissionAlsoInPaper"), persistedEntity.SubmissionAlsoInPaper)){
 								return false;
 							}	
 							break;
 							}
 							case "TemplateCode":
 							{
-							if (!GetPersistenceValue("TemplateCode").Equals(persistedEntity.TemplateCode)){
+							if (!object.Equals(GetPersistenceValue("TemplateCode"), persistedEntity.TemplateCode)){
 								return false;
 							}	
 							break;
 							}
 							case "WarrantyNumber":
 							{
-							if (!GetPersistenceValue("WarrantyNumber").Equals(persistedEntity.WarrantyNumber)){
+							if (!object.Equals(GetPersistenceValue("WarrantyNumber"), persistedEntity.WarrantyNumber)){
 								return false;
 							}	
 							break;
 							}
 							case "WarrantyValidUntil":
 							{
-							if (!GetPersistenceValue("WarrantyValidUntil").Equals(persistedEntity.WarrantyValidUntil)){
+							if (!object.Equals(GetPersistenceValue("WarrantyValidUntil"), persistedEntity.WarrantyValidUntil)){
 								return false;
 							}	
 							break;
 							}
 							case "WarrantyValue":
 							{
-							if (!GetPersistenceValue("WarrantyValue").Equals(persistedEntity.WarrantyValue)){
+							if (!object.Equals(GetPersistenceValue("WarrantyValue"), persistedEntity.WarrantyValue)){
 								return false;
 							}	
 							break;

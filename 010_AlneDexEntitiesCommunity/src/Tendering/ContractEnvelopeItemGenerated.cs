@@ -1121,7 +1121,7 @@ namespace AlneDex.Entities.Community.Tendering
 					{                                       										
 						case "ContentType": 
 							{
-								if(!GetPersistenceValue("ContentType").Equals(obj.ContentType))
+								if(!object.Equals(GetPersistenceValue("ContentType"), obj.ContentType))
 								{
 									return false;
 								}
@@ -1129,7 +1129,7 @@ namespace AlneDex.Entities.Community.Tendering
 							}
 						case "HideOnPrepareToSubmit": 
 							{
-								if(!GetPersistenceValue("HideOnPrepareToSubmit").Equals(obj.HideOnPrepareToSubmit))
+								if(!object.Equals(GetPersistenceValue("HideOnPrepareToSubmit"), obj.HideOnPrepareToSubmit))
 								{
 									return false;
 								}
@@ -1137,7 +1137,7 @@ namespace AlneDex.Entities.Community.Tendering
 							}
 						case "IsQuestionnaireItem": 
 							{
-								if(!GetPersistenceValue("IsQuestionnaireItem").Equals(obj.IsQuestionnaireItem))
+								if(!object.Equals(GetPersistenceValue("IsQuestionnaireItem"), obj.IsQuestionnaireItem))
 								{
 									return false;
 								}
@@ -1145,7 +1145,7 @@ namespace AlneDex.Entities.Community.Tendering
 							}
 						case "Label": 
 							{
-								if(!GetPersistenceValue("Label").Equals(obj.Label))
+								if(!object.Equals(GetPersistenceValue("Label"), obj.Label))
 								{
 									return false;
 								}

@@ -1590,40 +1590,40 @@ namespace AlneDex.Entities.Community.Tendering
                     switch (propertyName)
                     {
                         case "ContractExecutionType":
-                            if (!GetPersistenceValue("ContractExecutionType").Equals(other.ContractExecutionType)) return false;
+                            if (!object.Equals(GetPersistenceValue("ContractExecutionType"), other.ContractExecutionType)) return false;
                             break;
                         case "DeliveryObservations":
-                            if (!GetPersistenceValue("DeliveryObservations").Equals(other.DeliveryObservations)) return false;
+                            if (!object.Equals(GetPersistenceValue("DeliveryObservations"), other.DeliveryObservations)) return false;
                             break;
                         case "ExpectedDeliveryDate":
-                            if (!GetPersistenceValue("ExpectedDeliveryDate").Equals(other.ExpectedDeliveryDate)) return false;
+                            if (!object.Equals(GetPersistenceValue("ExpectedDeliveryDate"), other.ExpectedDeliveryDate)) return false;
                             break;
                         case "ExpectedPercentageOfExecution":
-                            if (!GetPersistenceValue("ExpectedPercentageOfExecution").Equals(other.ExpectedPercentageOfExecution)) return false;
+                            if (!object.Equals(GetPersistenceValue("ExpectedPercentageOfExecution"), other.ExpectedPercentageOfExecution)) return false;
                             break;
                         case "PlanReference":
-                            if (!GetPersistenceValue("PlanReference").Equals(other.PlanReference)) return false;
+                            if (!object.Equals(GetPersistenceValue("PlanReference"), other.PlanReference)) return false;
                             break;
                         case "PlanState":
-                            if (!GetPersistenceValue("PlanState").Equals(other.PlanState)) return false;
+                            if (!object.Equals(GetPersistenceValue("PlanState"), other.PlanState)) return false;
                             break;
                         case "ProcurementContractUniqueIdentifier":
-                            if (!GetPersistenceValue("ProcurementContractUniqueIdentifier").Equals(other.ProcurementContractUniqueIdentifier)) return false;
+                            if (!object.Equals(GetPersistenceValue("ProcurementContractUniqueIdentifier"), other.ProcurementContractUniqueIdentifier)) return false;
                             break;
                         case "QuantityToReceive":
-                            if (!GetPersistenceValue("QuantityToReceive").Equals(other.QuantityToReceive)) return false;
+                            if (!object.Equals(GetPersistenceValue("QuantityToReceive"), other.QuantityToReceive)) return false;
                             break;
                         case "RealDeliveryDate":
-                            if (!GetPersistenceValue("RealDeliveryDate").Equals(other.RealDeliveryDate)) return false;
+                            if (!object.Equals(GetPersistenceValue("RealDeliveryDate"), other.RealDeliveryDate)) return false;
                             break;
                         case "RealPercentageOfExecution":
-                            if (!GetPersistenceValue("RealPercentageOfExecution").Equals(other.RealPercentageOfExecution)) return false;
+                            if (!object.Equals(GetPersistenceValue("RealPercentageOfExecution"), other.RealPercentageOfExecution)) return false;
                             break;
                         case "ReceivedQuanity":
-                            if (!GetPersistenceValue("ReceivedQuanity").Equals(other.ReceivedQuanity)) return false;
+                            if (!object.Equals(GetPersistenceValue("ReceivedQuanity"), other.ReceivedQuanity)) return false;
                             break;
                         case "UniqueIdentifier":
-                            if (!GetPersistenceValue("UniqueIdentifier").Equals(other.UniqueIdentifier)) return false;
+                            if (!object.Equals(GetPersistenceValue("UniqueIdentifier"), other.UniqueIdentifier)) return false;
                             break;
                     }
                 }

@@ -1101,7 +1101,7 @@ namespace AlneDex.Entities.Community.Tendering
                     {
                         case "BusinessItemLineDescription":
                             {
-                                if ((!this.GetPersistenceValue("BusinessItemLineDescription").Equals(newInstance.BusinessItemLineDescription)))
+                                if ((!object.Equals(this.GetPersistenceValue("BusinessItemLineDescription"), newInstance.BusinessItemLineDescription)))
                                 {
                                     return false;
                                 }
@@ -1109,7 +1109,7 @@ namespace AlneDex.Entities.Community.Tendering
                             }
                         case "BusinessItemLineId":
                             {
-                                if ((!this.GetPersistenceValue("BusinessItemLineId").Equals(newInstance.BusinessItemLineId)))
+                                if ((!object.Equals(this.GetPersistenceValue("BusinessItemLineId"), newInstance.BusinessItemLineId)))
                                 {
                                     return false;
                                 }
@@ -1117,7 +1117,7 @@ namespace AlneDex.Entities.Community.Tendering
                             }
                         case "BusinessItemLineIdentifier":
                             {
-                                if ((!this.GetPersistenceValue("BusinessItemLineIdentifier").Equals(newInstance.BusinessItemLineIdentifier)))
+                                if ((!object.Equals(this.GetPersistenceValue("BusinessItemLineIdentifier"), newInstance.BusinessItemLineIdentifier)))
                                 {
                                     return false;
                                 }
@@ -1125,7 +1125,7 @@ namespace AlneDex.Entities.Community.Tendering
                             }
                         case "BusinessItemLineItemCode":
                             {
-                                if ((!this.GetPersistenceValue("BusinessItemLineItemCode").Equals(newInstance.BusinessItemLineItemCode)))
+                                if ((!object.Equals(this.GetPersistenceValue("BusinessItemLineItemCode"), newInstance.BusinessItemLineItemCode)))
                                 {
                                     return false;
                                 }
@@ -1133,7 +1133,7 @@ namespace AlneDex.Entities.Community.Tendering
                             }
                         case "BusinessItemLineQuantity":
                             {
-                                if ((!this.GetPersistenceValue("BusinessItemLineQuantity").Equals(newInstance.BusinessItemLineQuantity)))
+                                if ((!object.Equals(this.GetPersistenceValue("BusinessItemLineQuantity"), newInstance.BusinessItemLineQuantity)))
                                 {
                                     return false;
                                 }
@@ -1141,7 +1141,7 @@ namespace AlneDex.Entities.Community.Tendering
                             }
                         case "BusinessItemLineUnit":
                             {
-                                if ((!this.GetPersistenceValue("BusinessItemLineUnit").Equals(newInstance.BusinessItemLineUnit)))
+                                if ((!object.Equals(this.GetPersistenceValue("BusinessItemLineUnit"), newInstance.BusinessItemLineUnit)))
                                 {
                                     return false;
                                 }
@@ -1149,7 +1149,7 @@ namespace AlneDex.Entities.Community.Tendering
                             }
                         case "QuantityToReceive":
                             {
-                                if ((!this.GetPersistenceValue("QuantityToReceive").Equals(newInstance.QuantityToReceive)))
+                                if ((!object.Equals(this.GetPersistenceValue("QuantityToReceive"), newInstance.QuantityToReceive)))
                                 {
                                     return false;
                                 }
@@ -1157,7 +1157,7 @@ namespace AlneDex.Entities.Community.Tendering
                             }
                         case "ReceivedQuanity":
                             {
-                                if ((!this.GetPersistenceValue("ReceivedQuanity").Equals(newInstance.ReceivedQuanity)))
+                                if ((!object.Equals(this.GetPersistenceValue("ReceivedQuanity"), newInstance.ReceivedQuanity)))
                                 {
                                     return false;
                                 }

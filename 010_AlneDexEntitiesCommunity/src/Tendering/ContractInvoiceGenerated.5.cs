@@ -46,196 +46,196 @@ namespace AlneDex.Entities.Community.Tendering
                             // Equals is called on the persisted value, so a property whose stored
                             // value was null throws NullReferenceException here instead of
                             // comparing.
-                            if (!GetPersistenceValue("AmortizationPercentage").Equals(
-                                lambdaLobrireToble.AmortizationPercentage))
+                            if (!object.Equals(
+                                GetPersistenceValue("AmortizationPercentage"), lambdaLobrireToble.AmortizationPercentage))
                                 return false;
                             break;
                         case "AmortizationValue":
-                            if (!GetPersistenceValue("AmortizationValue").Equals(
-                                lambdaLobrireToble.AmortizationValue))
+                            if (!object.Equals(
+                                GetPersistenceValue("AmortizationValue"), lambdaLobrireToble.AmortizationValue))
                                 return false;
                             break;
                         case "ApprovalDate":
-                            if (!GetPersistenceValue("ApprovalDate").Equals(
-                                lambdaLobrireToble.ApprovalDate))
+                            if (!object.Equals(
+                                GetPersistenceValue("ApprovalDate"), lambdaLobrireToble.ApprovalDate))
                                 return false;
                             break;
                         case "ApprovalState":
-                            if (!GetPersistenceValue("ApprovalState").Equals(
-                                lambdaLobrireToble.ApprovalState))
+                            if (!object.Equals(
+                                GetPersistenceValue("ApprovalState"), lambdaLobrireToble.ApprovalState))
                                 return false;
                             break;
                         case "ApprovalUser":
-                            if (!GetPersistenceValue("ApprovalUser").Equals(
-                                lambdaLobrireToble.ApprovalUser))
+                            if (!object.Equals(
+                                GetPersistenceValue("ApprovalUser"), lambdaLobrireToble.ApprovalUser))
                                 return false;
                             break;
                         case "AssociatedBudgetItemCode":
-                            if (!GetPersistenceValue("AssociatedBudgetItemCode").Equals(
-                                lambdaLobrireToble.AssociatedBudgetItemCode))
+                            if (!object.Equals(
+                                GetPersistenceValue("AssociatedBudgetItemCode"), lambdaLobrireToble.AssociatedBudgetItemCode))
                                 return false;
                             break;
                         case "AssociatedBudgetItemId":
-                            if (!GetPersistenceValue("AssociatedBudgetItemId").Equals(
-                                lambdaLobrireToble.AssociatedBudgetItemId))
+                            if (!object.Equals(
+                                GetPersistenceValue("AssociatedBudgetItemId"), lambdaLobrireToble.AssociatedBudgetItemId))
                                 return false;
                             break;
                         case "AssociatedExecutionPlanItemName":
-                            if (!GetPersistenceValue("AssociatedExecutionPlanItemName").Equals(
-                                lambdaLobrireToble.AssociatedExecutionPlanItemName))
+                            if (!object.Equals(
+                                GetPersistenceValue("AssociatedExecutionPlanItemName"), lambdaLobrireToble.AssociatedExecutionPlanItemName))
                                 return false;
                             break;
                         case "AuthorizationCode":
-                            if (!GetPersistenceValue("AuthorizationCode").Equals(
-                                lambdaLobrireToble.AuthorizationCode))
+                            if (!object.Equals(
+                                GetPersistenceValue("AuthorizationCode"), lambdaLobrireToble.AuthorizationCode))
                                 return false;
                             break;
                         case "BaseState":
-                            if (!GetPersistenceValue("BaseState").Equals(
-                                lambdaLobrireToble.BaseState))
+                            if (!object.Equals(
+                                GetPersistenceValue("BaseState"), lambdaLobrireToble.BaseState))
                                 return false;
                             break;
                         case "CUFECode":
-                            if (!GetPersistenceValue("CUFECode").Equals(
-                                lambdaLobrireToble.CUFECode))
+                            if (!object.Equals(
+                                GetPersistenceValue("CUFECode"), lambdaLobrireToble.CUFECode))
                                 return false;
                             break;
                         case "CUFEValidatedBySupplier":
-                            if (!GetPersistenceValue("CUFEValidatedBySupplier").Equals(
-                                lambdaLobrireToble.CUFEValidatedBySupplier))
+                            if (!object.Equals(
+                                GetPersistenceValue("CUFEValidatedBySupplier"), lambdaLobrireToble.CUFEValidatedBySupplier))
                                 return false;
                             break;
                         case "CancelReason":
-                            if (!GetPersistenceValue("CancelReason").Equals(
-                                lambdaLobrireToble.CancelReason))
+                            if (!object.Equals(
+                                GetPersistenceValue("CancelReason"), lambdaLobrireToble.CancelReason))
                                 return false;
                             break;
                         case "CaseNumber":
-                            if (!GetPersistenceValue("CaseNumber").Equals(
-                                lambdaLobrireToble.CaseNumber))
+                            if (!object.Equals(
+                                GetPersistenceValue("CaseNumber"), lambdaLobrireToble.CaseNumber))
                                 return false;
                             break;
                         // ContractCurrency is compared here and copied in MergeVersions, but
                         // FillInternal never reads it from a row, so its persisted value comes
                         // only from elsewhere.
                         case "ContractCurrency":
-                            if (!GetPersistenceValue("ContractCurrency").Equals(
-                                lambdaLobrireToble.ContractCurrency))
+                            if (!object.Equals(
+                                GetPersistenceValue("ContractCurrency"), lambdaLobrireToble.ContractCurrency))
                                 return false;
                             break;
                         case "ContractCurrencyCode":
-                            if (!GetPersistenceValue("ContractCurrencyCode").Equals(
-                                lambdaLobrireToble.ContractCurrencyCode))
+                            if (!object.Equals(
+                                GetPersistenceValue("ContractCurrencyCode"), lambdaLobrireToble.ContractCurrencyCode))
                                 return false;
                             break;
                         case "ContractUniqueIdentifer":
-                            if (!GetPersistenceValue("ContractUniqueIdentifer").Equals(
-                                lambdaLobrireToble.ContractUniqueIdentifer))
+                            if (!object.Equals(
+                                GetPersistenceValue("ContractUniqueIdentifer"), lambdaLobrireToble.ContractUniqueIdentifer))
                                 return false;
                             break;
                         case "DueDate":
-                            if (!GetPersistenceValue("DueDate").Equals(
-                                lambdaLobrireToble.DueDate))
+                            if (!object.Equals(
+                                GetPersistenceValue("DueDate"), lambdaLobrireToble.DueDate))
                                 return false;
                             break;
                         case "ExpectedInvoiceIssueDate":
-                            if (!GetPersistenceValue("ExpectedInvoiceIssueDate").Equals(
-                                lambdaLobrireToble.ExpectedInvoiceIssueDate))
+                            if (!object.Equals(
+                                GetPersistenceValue("ExpectedInvoiceIssueDate"), lambdaLobrireToble.ExpectedInvoiceIssueDate))
                                 return false;
                             break;
                         case "ExpectedTotalValue":
-                            if (!GetPersistenceValue("ExpectedTotalValue").Equals(
-                                lambdaLobrireToble.ExpectedTotalValue))
+                            if (!object.Equals(
+                                GetPersistenceValue("ExpectedTotalValue"), lambdaLobrireToble.ExpectedTotalValue))
                                 return false;
                             break;
                         case "InvoiceNumber":
-                            if (!GetPersistenceValue("InvoiceNumber").Equals(
-                                lambdaLobrireToble.InvoiceNumber))
+                            if (!object.Equals(
+                                GetPersistenceValue("InvoiceNumber"), lambdaLobrireToble.InvoiceNumber))
                                 return false;
                             break;
                         case "IsBuyerSide":
-                            if (!GetPersistenceValue("IsBuyerSide").Equals(
-                                lambdaLobrireToble.IsBuyerSide))
+                            if (!object.Equals(
+                                GetPersistenceValue("IsBuyerSide"), lambdaLobrireToble.IsBuyerSide))
                                 return false;
                             break;
                         case "IsIBCValid":
-                            if (!GetPersistenceValue("IsIBCValid").Equals(
-                                lambdaLobrireToble.IsIBCValid))
+                            if (!object.Equals(
+                                GetPersistenceValue("IsIBCValid"), lambdaLobrireToble.IsIBCValid))
                                 return false;
                             break;
                         case "IsPaid":
-                            if (!GetPersistenceValue("IsPaid").Equals(
-                                lambdaLobrireToble.IsPaid))
+                            if (!object.Equals(
+                                GetPersistenceValue("IsPaid"), lambdaLobrireToble.IsPaid))
                                 return false;
                             break;
                         case "IssueDate":
-                            if (!GetPersistenceValue("IssueDate").Equals(
-                                lambdaLobrireToble.IssueDate))
+                            if (!object.Equals(
+                                GetPersistenceValue("IssueDate"), lambdaLobrireToble.IssueDate))
                                 return false;
                             break;
                         case "NetValue":
-                            if (!GetPersistenceValue("NetValue").Equals(
-                                lambdaLobrireToble.NetValue))
+                            if (!object.Equals(
+                                GetPersistenceValue("NetValue"), lambdaLobrireToble.NetValue))
                                 return false;
                             break;
                         case "Notes":
-                            if (!GetPersistenceValue("Notes").Equals(
-                                lambdaLobrireToble.Notes))
+                            if (!object.Equals(
+                                GetPersistenceValue("Notes"), lambdaLobrireToble.Notes))
                                 return false;
                             break;
                         case "ObligedInvoiceElectronically":
-                            if (!GetPersistenceValue("ObligedInvoiceElectronically").Equals(
-                                lambdaLobrireToble.ObligedInvoiceElectronically))
+                            if (!object.Equals(
+                                GetPersistenceValue("ObligedInvoiceElectronically"), lambdaLobrireToble.ObligedInvoiceElectronically))
                                 return false;
                             break;
                         case "OriginalDeliveryDate":
-                            if (!GetPersistenceValue("OriginalDeliveryDate").Equals(
-                                lambdaLobrireToble.OriginalDeliveryDate))
+                            if (!object.Equals(
+                                GetPersistenceValue("OriginalDeliveryDate"), lambdaLobrireToble.OriginalDeliveryDate))
                                 return false;
                             break;
                         case "OriginalReceptionDate":
-                            if (!GetPersistenceValue("OriginalReceptionDate").Equals(
-                                lambdaLobrireToble.OriginalReceptionDate))
+                            if (!object.Equals(
+                                GetPersistenceValue("OriginalReceptionDate"), lambdaLobrireToble.OriginalReceptionDate))
                                 return false;
                             break;
                         case "OriginatedOnProcurementContract":
-                            if (!GetPersistenceValue("OriginatedOnProcurementContract").Equals(
-                                lambdaLobrireToble.OriginatedOnProcurementContract))
+                            if (!object.Equals(
+                                GetPersistenceValue("OriginatedOnProcurementContract"), lambdaLobrireToble.OriginatedOnProcurementContract))
                                 return false;
                             break;
                         case "PaymentEstimatedDate":
-                            if (!GetPersistenceValue("PaymentEstimatedDate").Equals(
-                                lambdaLobrireToble.PaymentEstimatedDate))
+                            if (!object.Equals(
+                                GetPersistenceValue("PaymentEstimatedDate"), lambdaLobrireToble.PaymentEstimatedDate))
                                 return false;
                             break;
                         case "PaymentId":
-                            if (!GetPersistenceValue("PaymentId").Equals(
-                                lambdaLobrireToble.PaymentId))
+                            if (!object.Equals(
+                                GetPersistenceValue("PaymentId"), lambdaLobrireToble.PaymentId))
                                 return false;
                             break;
                         case "PaymentPlanValue":
-                            if (!GetPersistenceValue("PaymentPlanValue").Equals(
-                                lambdaLobrireToble.PaymentPlanValue))
+                            if (!object.Equals(
+                                GetPersistenceValue("PaymentPlanValue"), lambdaLobrireToble.PaymentPlanValue))
                                 return false;
                             break;
                         case "RealPaymentDate":
-                            if (!GetPersistenceValue("RealPaymentDate").Equals(
-                                lambdaLobrireToble.RealPaymentDate))
+                            if (!object.Equals(
+                                GetPersistenceValue("RealPaymentDate"), lambdaLobrireToble.RealPaymentDate))
                                 return false;
                             break;
                         case "RejectReason":
-                            if (!GetPersistenceValue("RejectReason").Equals(
-                                lambdaLobrireToble.RejectReason))
+                            if (!object.Equals(
+                                GetPersistenceValue("RejectReason"), lambdaLobrireToble.RejectReason))
                                 return false;
                             break;
                         case "TotalValue":
-                            if (!GetPersistenceValue("TotalValue").Equals(
-                                lambdaLobrireToble.TotalValue))
+                            if (!object.Equals(
+                                GetPersistenceValue("TotalValue"), lambdaLobrireToble.TotalValue))
                                 return false;
                             break;
                         case "ValueToPay":
-                            if (!GetPersistenceValue("ValueToPay").Equals(
-                                lambdaLobrireToble.ValueToPay))
+                            if (!object.Equals(
+                                GetPersistenceValue("ValueToPay"), lambdaLobrireToble.ValueToPay))
                                 return false;
                             // Dirty names without a case here, such as the attachment and
                             // spreadsheet collections, are ignored and never block a merge.

@@ -635,13 +635,13 @@ namespace AlneDex.Entities.Community.Tendering
 					switch(property)
 					{
                         case "BaseState":
-                           if (!GetPersistenceValue("BaseState").Equals(instance.BaseState)) return false;
+                           if (!object.Equals(GetPersistenceValue("BaseState"), instance.BaseState)) return false;
                            break;
                         case "ContractModificationUniqueIdentifier":
-                           if (!GetPersistenceValue("ContractModificationUniqueIdentifier").Equals(instance.ContractModificationUniqueIdentifier)) return false;
+                           if (!object.Equals(GetPersistenceValue("ContractModificationUniqueIdentifier"), instance.ContractModificationUniqueIdentifier)) return false;
                            break;
                         case "ProcurementContractUniqueIdentifier":
-                           if (!GetPersistenceValue("ProcurementContractUniqueIdentifier").Equals(instance.ProcurementContractUniqueIdentifier)) return false;
+                           if (!object.Equals(GetPersistenceValue("ProcurementContractUniqueIdentifier"), instance.ProcurementContractUniqueIdentifier)) return false;
                            break;
 					}
 				}

@@ -761,12 +761,12 @@ namespace AlneDex.Entities.Community.Tendering {
                 foreach (string dirtyFieldName in this.DirtyProperties) {
                     switch (dirtyFieldName) {
                         case "AccessMethod":
-                            if (!this.GetPersistenceValue("AccessMethod").Equals(OtherDE.AccessMethod)) {
+                            if (!object.Equals(this.GetPersistenceValue("AccessMethod"), OtherDE.AccessMethod)) {
                                 return false;
                             }
                             break;
                         case "HasAccess":
-                            if (!this.GetPersistenceValue("HasAccess").Equals(OtherDE.HasAccess)) {
+                            if (!object.Equals(this.GetPersistenceValue("HasAccess"), OtherDE.HasAccess)) {
                                 return false;
                             }
                             break;

@@ -423,7 +423,7 @@ namespace AlneDex.Entities.Community.Tendering
 					switch (propertyName)
 					{
 						case "LocationUniqueIdentifier":
-							if (!this.GetPersistenceValue("LocationUniqueIdentifier").Equals(other.LocationUniqueIdentifier))
+							if (!object.Equals(this.GetPersistenceValue("LocationUniqueIdentifier"), other.LocationUniqueIdentifier))
 							{
 								return false;
 							}

@@ -903,23 +903,23 @@ namespace AlneDex.Entities.Community.Tendering
 					switch(dirty)
                     {
 						case "CancelCompanyCode":
-							if (!GetPersistenceValue("CancelCompanyCode").Equals(someCancelData.CancelCompanyCode))
+							if (!object.Equals(GetPersistenceValue("CancelCompanyCode"), someCancelData.CancelCompanyCode))
 								return false;
 							break;
 						case "CancelDate":
-							if (!GetPersistenceValue("CancelDate").Equals(someCancelData.CancelDate))
+							if (!object.Equals(GetPersistenceValue("CancelDate"), someCancelData.CancelDate))
 								return false;
 							break;
 						case "CancelUserCode":
-							if (!GetPersistenceValue("CancelUserCode").Equals(someCancelData.CancelUserCode))
+							if (!object.Equals(GetPersistenceValue("CancelUserCode"), someCancelData.CancelUserCode))
 								return false;
 							break;
 						case "ExternalComments":
-							if (!GetPersistenceValue("ExternalComments").Equals(someCancelData.ExternalComments))
+							if (!object.Equals(GetPersistenceValue("ExternalComments"), someCancelData.ExternalComments))
 								return false;
 							break;
 						case "InternalComments":
-							if (!GetPersistenceValue("InternalComments").Equals(someCancelData.InternalComments))
+							if (!object.Equals(GetPersistenceValue("InternalComments"), someCancelData.InternalComments))
 								return false;
 							break;
 					}

@@ -789,35 +789,35 @@ namespace AlneDex.Entities.Community.Tendering
                     {
                         case "ContractNoticeUniqueIdentifier":
                             
-                            if (!this.GetPersistenceValue("ContractNoticeUniqueIdentifier").Equals(localMember.ContractNoticeUniqueIdentifier))
+                            if (!object.Equals(this.GetPersistenceValue("ContractNoticeUniqueIdentifier"), localMember.ContractNoticeUniqueIdentifier))
                             {
                                 return false;
                             }
                             break;
                         case "IsOpenedReply":
                             
-                            if (!this.GetPersistenceValue("IsOpenedReply").Equals(localMember.IsOpenedReply))
+                            if (!object.Equals(this.GetPersistenceValue("IsOpenedReply"), localMember.IsOpenedReply))
                             {
                                 return false;
                             }
                             break;
                         case "LatestAction":
                             
-                            if (!this.GetPersistenceValue("LatestAction").Equals(localMember.LatestAction))
+                            if (!object.Equals(this.GetPersistenceValue("LatestAction"), localMember.LatestAction))
                             {
                                 return false;
                             }
                             break;
                         case "ReplyCompanyCode":
                             
-                            if (!this.GetPersistenceValue("ReplyCompanyCode").Equals(localMember.ReplyCompanyCode))
+                            if (!object.Equals(this.GetPersistenceValue("ReplyCompanyCode"), localMember.ReplyCompanyCode))
                             {
                                 return false;
                             }
                             break;
                         case "ReplyUniqueIdentifier":
                             
-                            if (!this.GetPersistenceValue("ReplyUniqueIdentifier").Equals(localMember.ReplyUniqueIdentifier))
+                            if (!object.Equals(this.GetPersistenceValue("ReplyUniqueIdentifier"), localMember.ReplyUniqueIdentifier))
                             {
                                 return false;
                             }

@@ -1037,19 +1037,19 @@ namespace AlneDex.Entities.Community.Tendering
                     switch (dirtyProperty)
                     {
                         case "IsPaid":
-                            if (!(this.GetPersistenceValue("IsPaid").Equals(comparedInstance.IsPaid)))
+                            if (!(object.Equals(this.GetPersistenceValue("IsPaid"), comparedInstance.IsPaid)))
                             {
                                 return false;
                             }
                             break;
                         case "PaymentInfo":
-                            if (!(this.GetPersistenceValue("PaymentInfo").Equals(comparedInstance.PaymentInfo)))
+                            if (!(object.Equals(this.GetPersistenceValue("PaymentInfo"), comparedInstance.PaymentInfo)))
                             {
                                 return false;
                             }
                             break;
                         case "Price":
-                            if (!(this.GetPersistenceValue("Price").Equals(comparedInstance.Price)))
+                            if (!(object.Equals(this.GetPersistenceValue("Price"), comparedInstance.Price)))
                             {
                                 return false;
                             }

@@ -1919,79 +1919,79 @@ namespace AlneDex.Entities.Community.Tendering
 							switch (dirtyProperty)
 							{
 							case "AdditionalInformation":
-								if (!GetPersistenceValue("AdditionalInformation").Equals(obj.AdditionalInformation))
+								if (!object.Equals(GetPersistenceValue("AdditionalInformation"), obj.AdditionalInformation))
 									return false;
 								break;
 							case "ContractDocumentUniqueIdentifier":
-								if (!GetPersistenceValue("ContractDocumentUniqueIdentifier").Equals(obj.ContractDocumentUniqueIdentifier))
+								if (!object.Equals(GetPersistenceValue("ContractDocumentUniqueIdentifier"), obj.ContractDocumentUniqueIdentifier))
 									return false;
 								break;
 							case "DocumentDescription":
-								if (!GetPersistenceValue("DocumentDescription").Equals(obj.DocumentDescription))
+								if (!object.Equals(GetPersistenceValue("DocumentDescription"), obj.DocumentDescription))
 									return false;
 								break;
 							case "DocumentFileHash":
-								if (!GetPersistenceValue("DocumentFileHash").Equals(obj.DocumentFileHash))
+								if (!object.Equals(GetPersistenceValue("DocumentFileHash"), obj.DocumentFileHash))
 									return false;
 								break;
 							case "DocumentFileHashSha1":
-								if (!GetPersistenceValue("DocumentFileHashSha1").Equals(obj.DocumentFileHashSha1))
+								if (!object.Equals(GetPersistenceValue("DocumentFileHashSha1"), obj.DocumentFileHashSha1))
 									return false;
 								break;
 							case "DocumentFileId":
-								if (!GetPersistenceValue("DocumentFileId").Equals(obj.DocumentFileId))
+								if (!object.Equals(GetPersistenceValue("DocumentFileId"), obj.DocumentFileId))
 									return false;
 								break;
 							case "DocumentKeyLocation":
-								if (!GetPersistenceValue("DocumentKeyLocation").Equals(obj.DocumentKeyLocation))
+								if (!object.Equals(GetPersistenceValue("DocumentKeyLocation"), obj.DocumentKeyLocation))
 									return false;
 								break;
 							case "DocumentName":
-								if (!GetPersistenceValue("DocumentName").Equals(obj.DocumentName))
+								if (!object.Equals(GetPersistenceValue("DocumentName"), obj.DocumentName))
 									return false;
 								break;
 							case "DocumentSize":
-								if (!GetPersistenceValue("DocumentSize").Equals(obj.DocumentSize))
+								if (!object.Equals(GetPersistenceValue("DocumentSize"), obj.DocumentSize))
 									return false;
 								break;
 							case "DocumentUploadedDateTime":
-								if (!GetPersistenceValue("DocumentUploadedDateTime").Equals(obj.DocumentUploadedDateTime))
+								if (!object.Equals(GetPersistenceValue("DocumentUploadedDateTime"), obj.DocumentUploadedDateTime))
 									return false;
 								break;
 							case "IsPaid":
-								if (!GetPersistenceValue("IsPaid").Equals(obj.IsPaid))
+								if (!object.Equals(GetPersistenceValue("IsPaid"), obj.IsPaid))
 									return false;
 								break;
 							case "IsPublic":
-								if (!GetPersistenceValue("IsPublic").Equals(obj.IsPublic))
+								if (!object.Equals(GetPersistenceValue("IsPublic"), obj.IsPublic))
 									return false;
 								break;
 							case "Order":
-								if (!GetPersistenceValue("Order").Equals(obj.Order))
+								if (!object.Equals(GetPersistenceValue("Order"), obj.Order))
 									return false;
 								break;
 							case "QuestionnaireDoc":
-								if (!GetPersistenceValue("QuestionnaireDoc").Equals(obj.QuestionnaireDoc))
+								if (!object.Equals(GetPersistenceValue("QuestionnaireDoc"), obj.QuestionnaireDoc))
 									return false;
 								break;
 							case "SerializedSignatures":
-								if (!GetPersistenceValue("SerializedSignatures").Equals(obj.SerializedSignatures))
+								if (!object.Equals(GetPersistenceValue("SerializedSignatures"), obj.SerializedSignatures))
 									return false;
 								break;
 							case "ShowAdditionalInformation":
-								if (!GetPersistenceValue("ShowAdditionalInformation").Equals(obj.ShowAdditionalInformation))
+								if (!object.Equals(GetPersistenceValue("ShowAdditionalInformation"), obj.ShowAdditionalInformation))
 									return false;
 								break;
 							case "SubmissionAlsoInPaper":
-								if (!GetPersistenceValue("SubmissionAlsoInPaper").Equals(obj.SubmissionAlsoInPaper))
+								if (!object.Equals(GetPersistenceValue("SubmissionAlsoInPaper"), obj.SubmissionAlsoInPaper))
 									return false;
 								break;
 							case "TagUploadedBy":
-								if (!GetPersistenceValue("TagUploadedBy").Equals(obj.TagUploadedBy))
+								if (!object.Equals(GetPersistenceValue("TagUploadedBy"), obj.TagUploadedBy))
 									return false;
 								break;
 							case "WarrantyDocumentUniqueIdentifier":
-								if (!GetPersistenceValue("WarrantyDocumentUniqueIdentifier").Equals(obj.WarrantyDocumentUniqueIdentifier))
+								if (!object.Equals(GetPersistenceValue("WarrantyDocumentUniqueIdentifier"), obj.WarrantyDocumentUniqueIdentifier))
 									return false;
 								break;
 							}

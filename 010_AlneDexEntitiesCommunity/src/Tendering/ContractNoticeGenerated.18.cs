@@ -44,10 +44,9 @@ namespace AlneDex.Entities.Community.Tendering
 	                        // Every case follows the same rule. The value this copy loaded from
 	                        // storage is compared with the other copy's current value. If they
 	                        // differ, the other copy changed the same field, and merging would
-	                        // overwrite one of the two edits. GetPersistenceValue must not return
-	                        // null for a changed field, because calling Equals on null throws
-	                        // NullReferenceException instead of returning false.
-	                        if(GetPersistenceValue("AcceptAlternativeItems").Equals(toBeComparedTo.AcceptAlternativeItems) == false)
+	                        // overwrite one of the two edits. GetPersistenceValue may return
+	                        // null for a changed field; object.Equals compares it.
+	                        if(object.Equals(GetPersistenceValue("AcceptAlternativeItems"), toBeComparedTo.AcceptAlternativeItems) == false)
 	                        return false;
 	                        // The break leaves the switch, not the loop, so the remaining changed
 	                        // fields are still checked.
@@ -60,43 +59,43 @@ namespace AlneDex.Entities.Community.Tendering
 	                        // numeric type than the property is unequal even when the numbers
 	                        // match. For example, a stored long 1 compared with an int 1 gives
 	                        // false and refuses the merge.
-	                        if(GetPersistenceValue("AcceptBundleItems").Equals(toBeComparedTo.AcceptBundleItems) == false)
+	                        if(object.Equals(GetPersistenceValue("AcceptBundleItems"), toBeComparedTo.AcceptBundleItems) == false)
 	                        return false;
 	                        break;	
 	                    }
 	                    case "AcceptExtraItems":
 	                     {
-	                        if(GetPersistenceValue("AcceptExtraItems").Equals(toBeComparedTo.AcceptExtraItems) == false)
+	                        if(object.Equals(GetPersistenceValue("AcceptExtraItems"), toBeComparedTo.AcceptExtraItems) == false)
 	                        return false;
 	                        break;	
 	                    }
 	                    case "AcceptPartialAwards":
 	                     {
-	                        if(GetPersistenceValue("AcceptPartialAwards").Equals(toBeComparedTo.AcceptPartialAwards) == false)
+	                        if(object.Equals(GetPersistenceValue("AcceptPartialAwards"), toBeComparedTo.AcceptPartialAwards) == false)
 	                        return false;
 	                        break;	
 	                    }
 	                    case "AcceptPartialBids":
 	                     {
-	                        if(GetPersistenceValue("AcceptPartialBids").Equals(toBeComparedTo.AcceptPartialBids) == false)
+	                        if(object.Equals(GetPersistenceValue("AcceptPartialBids"), toBeComparedTo.AcceptPartialBids) == false)
 	                        return false;
 	                        break;	
 	                    }
 	                    case "AcceptSplitItems":
 	                     {
-	                        if(GetPersistenceValue("AcceptSplitItems").Equals(toBeComparedTo.AcceptSplitItems) == false)
+	                        if(object.Equals(GetPersistenceValue("AcceptSplitItems"), toBeComparedTo.AcceptSplitItems) == false)
 	                        return false;
 	                        break;	
 	                    }
 	                    case "AcceptVariantBids":
 	                     {
-	                        if(GetPersistenceValue("AcceptVariantBids").Equals(toBeComparedTo.AcceptVariantBids) == false)
+	                        if(object.Equals(GetPersistenceValue("AcceptVariantBids"), toBeComparedTo.AcceptVariantBids) == false)
 	                        return false;
 	                        break;	
 	                    }
 	                    case "AcceptVolumeDiscount":
 	                     {
-	                        if(GetPersistenceValue("AcceptVolumeDiscount").Equals(toBeComparedTo.AcceptVolumeDiscount) == false)
+	                        if(object.Equals(GetPersistenceValue("AcceptVolumeDiscount"), toBeComparedTo.AcceptVolumeDiscount) == false)
 	                        return false;
 	                        break;	
 	                    }
@@ -106,13 +105,13 @@ namespace AlneDex.Entities.Community.Tendering
 	                        // type implements Equals. For reference types without their own
 	                        // override, two separate instances with the same content compare
 	                        // unequal and refuse the merge.
-	                        if(GetPersistenceValue("AcceptedBidsFormat").Equals(toBeComparedTo.AcceptedBidsFormat) == false)
+	                        if(object.Equals(GetPersistenceValue("AcceptedBidsFormat"), toBeComparedTo.AcceptedBidsFormat) == false)
 	                        return false;
 	                        break;	
 	                    }
 	                    case "AcquisitionFromAnnualPurchasingPlan":
 	                     {
-	                        if(GetPersistenceValue("AcquisitionFromAnnualPurchasingPlan").Equals(toBeComparedTo.AcquisitionFromAnnualPurchasingPlan) == false)
+	                        if(object.Equals(GetPersistenceValue("AcquisitionFromAnnualPurchasingPlan"), toBeComparedTo.AcquisitionFromAnnualPurchasingPlan) == false)
 	                        return false;
 	                        break;	
 	                    }
@@ -120,61 +119,61 @@ namespace AlneDex.Entities.Community.Tendering
 	                     {
 	                        // This key and the key for AditionalInfo below are two separate
 	                        // properties, and each is checked under its own exact name.
-	                        if(GetPersistenceValue("AdditionalInformation").Equals(toBeComparedTo.AdditionalInformation) == false)
+	                        if(object.Equals(GetPersistenceValue("AdditionalInformation"), toBeComparedTo.AdditionalInformation) == false)
 	                        return false;
 	                        break;	
 	                    }
 	                    case "AditionalInfo":
 	                     {
-	                        if(GetPersistenceValue("AditionalInfo").Equals(toBeComparedTo.AditionalInfo) == false)
+	                        if(object.Equals(GetPersistenceValue("AditionalInfo"), toBeComparedTo.AditionalInfo) == false)
 	                        return false;
 	                        break;	
 	                    }
 	                    case "AdvancedContractManagementActive":
 	                     {
-	                        if(GetPersistenceValue("AdvancedContractManagementActive").Equals(toBeComparedTo.AdvancedContractManagementActive) == false)
+	                        if(object.Equals(GetPersistenceValue("AdvancedContractManagementActive"), toBeComparedTo.AdvancedContractManagementActive) == false)
 	                        return false;
 	                        break;	
 	                    }
 	                    case "AllowAuction":
 	                     {
-	                        if(GetPersistenceValue("AllowAuction").Equals(toBeComparedTo.AllowAuction) == false)
+	                        if(object.Equals(GetPersistenceValue("AllowAuction"), toBeComparedTo.AllowAuction) == false)
 	                        return false;
 	                        break;	
 	                    }
 	                    case "AllowAuctionInfo":
 	                     {
-	                        if(GetPersistenceValue("AllowAuctionInfo").Equals(toBeComparedTo.AllowAuctionInfo) == false)
+	                        if(object.Equals(GetPersistenceValue("AllowAuctionInfo"), toBeComparedTo.AllowAuctionInfo) == false)
 	                        return false;
 	                        break;	
 	                    }
 	                    case "AllowEvalSimulation":
 	                     {
-	                        if(GetPersistenceValue("AllowEvalSimulation").Equals(toBeComparedTo.AllowEvalSimulation) == false)
+	                        if(object.Equals(GetPersistenceValue("AllowEvalSimulation"), toBeComparedTo.AllowEvalSimulation) == false)
 	                        return false;
 	                        break;	
 	                    }
 	                    case "AllowNegotiation":
 	                     {
-	                        if(GetPersistenceValue("AllowNegotiation").Equals(toBeComparedTo.AllowNegotiation) == false)
+	                        if(object.Equals(GetPersistenceValue("AllowNegotiation"), toBeComparedTo.AllowNegotiation) == false)
 	                        return false;
 	                        break;	
 	                    }
 	                    case "AllowNewInteresteds":
 	                     {
-	                        if(GetPersistenceValue("AllowNewInteresteds").Equals(toBeComparedTo.AllowNewInteresteds) == false)
+	                        if(object.Equals(GetPersistenceValue("AllowNewInteresteds"), toBeComparedTo.AllowNewInteresteds) == false)
 	                        return false;
 	                        break;	
 	                    }
 	                    case "AllowReplies":
 	                     {
-	                        if(GetPersistenceValue("AllowReplies").Equals(toBeComparedTo.AllowReplies) == false)
+	                        if(object.Equals(GetPersistenceValue("AllowReplies"), toBeComparedTo.AllowReplies) == false)
 	                        return false;
 	                        break;	
 	                    }
 	                    case "AllowVisitsToThePlaceOfWork":
 	                     {
-	                        if(GetPersistenceValue("AllowVisitsToThePlaceOfWork").Equals(toBeComparedTo.AllowVisitsToThePlaceOfWork) == false)
+	                        if(object.Equals(GetPersistenceValue("AllowVisitsToThePlaceOfWork"), toBeComparedTo.AllowVisitsToThePlaceOfWork) == false)
 	                        return false;
 	                        break;	
 	                    }
@@ -183,31 +182,31 @@ namespace AlneDex.Entities.Community.Tendering
 	                        // For date fields, equality is decided by the stored value's Equals.
 	                        // For DateTime values, two values with the same ticks but a different
 	                        // Kind still compare equal.
-	                        if(GetPersistenceValue("AuctionEndDateTime").Equals(toBeComparedTo.AuctionEndDateTime) == false)
+	                        if(object.Equals(GetPersistenceValue("AuctionEndDateTime"), toBeComparedTo.AuctionEndDateTime) == false)
 	                        return false;
 	                        break;	
 	                    }
 	                    case "AuctionPublishParticipantsDateTime":
 	                     {
-	                        if(GetPersistenceValue("AuctionPublishParticipantsDateTime").Equals(toBeComparedTo.AuctionPublishParticipantsDateTime) == false)
+	                        if(object.Equals(GetPersistenceValue("AuctionPublishParticipantsDateTime"), toBeComparedTo.AuctionPublishParticipantsDateTime) == false)
 	                        return false;
 	                        break;	
 	                    }
 	                    case "AuctionPublishingDate":
 	                     {
-	                        if(GetPersistenceValue("AuctionPublishingDate").Equals(toBeComparedTo.AuctionPublishingDate) == false)
+	                        if(object.Equals(GetPersistenceValue("AuctionPublishingDate"), toBeComparedTo.AuctionPublishingDate) == false)
 	                        return false;
 	                        break;	
 	                    }
 	                    case "AuctionStartDateTime":
 	                     {
-	                        if(GetPersistenceValue("AuctionStartDateTime").Equals(toBeComparedTo.AuctionStartDateTime) == false)
+	                        if(object.Equals(GetPersistenceValue("AuctionStartDateTime"), toBeComparedTo.AuctionStartDateTime) == false)
 	                        return false;
 	                        break;	
 	                    }
 	                    case "AutomaticallyOpened":
 	                     {
-	                        if(GetPersistenceValue("AutomaticallyOpened").Equals(toBeComparedTo.AutomaticallyOpened) == false)
+	                        if(object.Equals(GetPersistenceValue("AutomaticallyOpened"), toBeComparedTo.AutomaticallyOpened) == false)
 	                        return false;
 	                        break;	
 	                    }
@@ -216,37 +215,37 @@ namespace AlneDex.Entities.Community.Tendering
 	                        // This key and the key for AwardDecisionPublishingDate further down
 	                        // are two separate properties. Each label has to keep matching its own
 	                        // property name.
-	                        if(GetPersistenceValue("AwardDecisioPublishingDate").Equals(toBeComparedTo.AwardDecisioPublishingDate) == false)
+	                        if(object.Equals(GetPersistenceValue("AwardDecisioPublishingDate"), toBeComparedTo.AwardDecisioPublishingDate) == false)
 	                        return false;
 	                        break;	
 	                    }
 	                    case "AwardDecisionMeetingDate":
 	                     {
-	                        if(GetPersistenceValue("AwardDecisionMeetingDate").Equals(toBeComparedTo.AwardDecisionMeetingDate) == false)
+	                        if(object.Equals(GetPersistenceValue("AwardDecisionMeetingDate"), toBeComparedTo.AwardDecisionMeetingDate) == false)
 	                        return false;
 	                        break;	
 	                    }
 	                    case "AwardDecisionPublishingDate":
 	                     {
-	                        if(GetPersistenceValue("AwardDecisionPublishingDate").Equals(toBeComparedTo.AwardDecisionPublishingDate) == false)
+	                        if(object.Equals(GetPersistenceValue("AwardDecisionPublishingDate"), toBeComparedTo.AwardDecisionPublishingDate) == false)
 	                        return false;
 	                        break;	
 	                    }
 	                    case "AwardExpeditionDate":
 	                     {
-	                        if(GetPersistenceValue("AwardExpeditionDate").Equals(toBeComparedTo.AwardExpeditionDate) == false)
+	                        if(object.Equals(GetPersistenceValue("AwardExpeditionDate"), toBeComparedTo.AwardExpeditionDate) == false)
 	                        return false;
 	                        break;	
 	                    }
 	                    case "AwardedCompanyCode":
 	                     {
-	                        if(GetPersistenceValue("AwardedCompanyCode").Equals(toBeComparedTo.AwardedCompanyCode) == false)
+	                        if(object.Equals(GetPersistenceValue("AwardedCompanyCode"), toBeComparedTo.AwardedCompanyCode) == false)
 	                        return false;
 	                        break;	
 	                    }
 	                    case "AwardedCompanyName":
 	                     {
-	                        if(GetPersistenceValue("AwardedCompanyName").Equals(toBeComparedTo.AwardedCompanyName) == false)
+	                        if(object.Equals(GetPersistenceValue("AwardedCompanyName"), toBeComparedTo.AwardedCompanyName) == false)
 	                        return false;
 	                        break;	
 	                    }
@@ -254,19 +253,19 @@ namespace AlneDex.Entities.Community.Tendering
 	                     {
 	                        // Only an exact value difference refuses the merge. Two prices that
 	                        // differ in any digit conflict even if they round to the same amount.
-	                        if(GetPersistenceValue("BasePrice").Equals(toBeComparedTo.BasePrice) == false)
+	                        if(object.Equals(GetPersistenceValue("BasePrice"), toBeComparedTo.BasePrice) == false)
 	                        return false;
 	                        break;	
 	                    }
 	                    case "BidMaintenanceTerm":
 	                     {
-	                        if(GetPersistenceValue("BidMaintenanceTerm").Equals(toBeComparedTo.BidMaintenanceTerm) == false)
+	                        if(object.Equals(GetPersistenceValue("BidMaintenanceTerm"), toBeComparedTo.BidMaintenanceTerm) == false)
 	                        return false;
 	                        break;	
 	                    }
 	                    case "BidMaintenanceTermType":
 	                     {
-	                        if(GetPersistenceValue("BidMaintenanceTermType").Equals(toBeComparedTo.BidMaintenanceTermType) == false)
+	                        if(object.Equals(GetPersistenceValue("BidMaintenanceTermType"), toBeComparedTo.BidMaintenanceTermType) == false)
 	                        return false;
 	                        break;	
 	                    }
@@ -275,7 +274,7 @@ namespace AlneDex.Entities.Community.Tendering
 	                        // Only the stored hash is compared, so a conflict is detected only
 	                        // when the other copy's hash value differs from the one this copy
 	                        // loaded.
-	                        if(GetPersistenceValue("BudgetSettingsHTMLHash").Equals(toBeComparedTo.BudgetSettingsHTMLHash) == false)
+	                        if(object.Equals(GetPersistenceValue("BudgetSettingsHTMLHash"), toBeComparedTo.BudgetSettingsHTMLHash) == false)
 	                        return false;
 	                        break;	
 	                    }
@@ -284,55 +283,55 @@ namespace AlneDex.Entities.Community.Tendering
 	                        // This identifier and BudgetSettingsKeyLocation and
 	                        // BudgetSettingsHTMLHash are checked separately. Each one blocks the
 	                        // merge only when it is itself marked as changed here.
-	                        if(GetPersistenceValue("BudgetSettingsId").Equals(toBeComparedTo.BudgetSettingsId) == false)
+	                        if(object.Equals(GetPersistenceValue("BudgetSettingsId"), toBeComparedTo.BudgetSettingsId) == false)
 	                        return false;
 	                        break;	
 	                    }
 	                    case "BudgetSettingsKeyLocation":
 	                     {
-	                        if(GetPersistenceValue("BudgetSettingsKeyLocation").Equals(toBeComparedTo.BudgetSettingsKeyLocation) == false)
+	                        if(object.Equals(GetPersistenceValue("BudgetSettingsKeyLocation"), toBeComparedTo.BudgetSettingsKeyLocation) == false)
 	                        return false;
 	                        break;	
 	                    }
 	                    case "BusinessOperationDescription":
 	                     {
-	                        if(GetPersistenceValue("BusinessOperationDescription").Equals(toBeComparedTo.BusinessOperationDescription) == false)
+	                        if(object.Equals(GetPersistenceValue("BusinessOperationDescription"), toBeComparedTo.BusinessOperationDescription) == false)
 	                        return false;
 	                        break;	
 	                    }
 	                    case "BusinessOperationName":
 	                     {
-	                        if(GetPersistenceValue("BusinessOperationName").Equals(toBeComparedTo.BusinessOperationName) == false)
+	                        if(object.Equals(GetPersistenceValue("BusinessOperationName"), toBeComparedTo.BusinessOperationName) == false)
 	                        return false;
 	                        break;	
 	                    }
 	                    case "BusinessOperationReference":
 	                     {
-	                        if(GetPersistenceValue("BusinessOperationReference").Equals(toBeComparedTo.BusinessOperationReference) == false)
+	                        if(object.Equals(GetPersistenceValue("BusinessOperationReference"), toBeComparedTo.BusinessOperationReference) == false)
 	                        return false;
 	                        break;	
 	                    }
 	                    case "BuyerDossierUniqueIdentifier":
 	                     {
-	                        if(GetPersistenceValue("BuyerDossierUniqueIdentifier").Equals(toBeComparedTo.BuyerDossierUniqueIdentifier) == false)
+	                        if(object.Equals(GetPersistenceValue("BuyerDossierUniqueIdentifier"), toBeComparedTo.BuyerDossierUniqueIdentifier) == false)
 	                        return false;
 	                        break;	
 	                    }
 	                    case "CancelReason":
 	                     {
-	                        if(GetPersistenceValue("CancelReason").Equals(toBeComparedTo.CancelReason) == false)
+	                        if(object.Equals(GetPersistenceValue("CancelReason"), toBeComparedTo.CancelReason) == false)
 	                        return false;
 	                        break;	
 	                    }
 	                    case "ClarificationFormat":
 	                     {
-	                        if(GetPersistenceValue("ClarificationFormat").Equals(toBeComparedTo.ClarificationFormat) == false)
+	                        if(object.Equals(GetPersistenceValue("ClarificationFormat"), toBeComparedTo.ClarificationFormat) == false)
 	                        return false;
 	                        break;	
 	                    }
 	                    case "ClosedForClarifications":
 	                     {
-	                        if(GetPersistenceValue("ClosedForClarifications").Equals(toBeComparedTo.ClosedForClarifications) == false)
+	                        if(object.Equals(GetPersistenceValue("ClosedForClarifications"), toBeComparedTo.ClosedForClarifications) == false)
 	                        return false;
 	                        break;	
 	                    }
@@ -341,79 +340,79 @@ namespace AlneDex.Entities.Community.Tendering
 	                        // For string fields, string.Equals is an ordinal comparison that is
 	                        // case-sensitive. A change that only alters letter case still refuses
 	                        // the merge.
-	                        if(GetPersistenceValue("Code").Equals(toBeComparedTo.Code) == false)
+	                        if(object.Equals(GetPersistenceValue("Code"), toBeComparedTo.Code) == false)
 	                        return false;
 	                        break;	
 	                    }
 	                    case "ComplyWithMinimalPurchaseFromSmallProducers":
 	                     {
-	                        if(GetPersistenceValue("ComplyWithMinimalPurchaseFromSmallProducers").Equals(toBeComparedTo.ComplyWithMinimalPurchaseFromSmallProducers) == false)
+	                        if(object.Equals(GetPersistenceValue("ComplyWithMinimalPurchaseFromSmallProducers"), toBeComparedTo.ComplyWithMinimalPurchaseFromSmallProducers) == false)
 	                        return false;
 	                        break;	
 	                    }
 	                    case "ContractDuration":
 	                     {
-	                        if(GetPersistenceValue("ContractDuration").Equals(toBeComparedTo.ContractDuration) == false)
+	                        if(object.Equals(GetPersistenceValue("ContractDuration"), toBeComparedTo.ContractDuration) == false)
 	                        return false;
 	                        break;	
 	                    }
 	                    case "ContractDurationType":
 	                     {
-	                        if(GetPersistenceValue("ContractDurationType").Equals(toBeComparedTo.ContractDurationType) == false)
+	                        if(object.Equals(GetPersistenceValue("ContractDurationType"), toBeComparedTo.ContractDurationType) == false)
 	                        return false;
 	                        break;	
 	                    }
 	                    case "ContractEndDate":
 	                     {
-	                        if(GetPersistenceValue("ContractEndDate").Equals(toBeComparedTo.ContractEndDate) == false)
+	                        if(object.Equals(GetPersistenceValue("ContractEndDate"), toBeComparedTo.ContractEndDate) == false)
 	                        return false;
 	                        break;	
 	                    }
 	                    case "ContractExecutionEndDate":
 	                     {
-	                        if(GetPersistenceValue("ContractExecutionEndDate").Equals(toBeComparedTo.ContractExecutionEndDate) == false)
+	                        if(object.Equals(GetPersistenceValue("ContractExecutionEndDate"), toBeComparedTo.ContractExecutionEndDate) == false)
 	                        return false;
 	                        break;	
 	                    }
 	                    case "ContractExecutionStartDate":
 	                     {
-	                        if(GetPersistenceValue("ContractExecutionStartDate").Equals(toBeComparedTo.ContractExecutionStartDate) == false)
+	                        if(object.Equals(GetPersistenceValue("ContractExecutionStartDate"), toBeComparedTo.ContractExecutionStartDate) == false)
 	                        return false;
 	                        break;	
 	                    }
 	                    case "ContractNoticeState":
 	                     {
-	                        if(GetPersistenceValue("ContractNoticeState").Equals(toBeComparedTo.ContractNoticeState) == false)
+	                        if(object.Equals(GetPersistenceValue("ContractNoticeState"), toBeComparedTo.ContractNoticeState) == false)
 	                        return false;
 	                        break;	
 	                    }
 	                    case "ContractNoticeType":
 	                     {
-	                        if(GetPersistenceValue("ContractNoticeType").Equals(toBeComparedTo.ContractNoticeType) == false)
+	                        if(object.Equals(GetPersistenceValue("ContractNoticeType"), toBeComparedTo.ContractNoticeType) == false)
 	                        return false;
 	                        break;	
 	                    }
 	                    case "ContractSignatureDate":
 	                     {
-	                        if(GetPersistenceValue("ContractSignatureDate").Equals(toBeComparedTo.ContractSignatureDate) == false)
+	                        if(object.Equals(GetPersistenceValue("ContractSignatureDate"), toBeComparedTo.ContractSignatureDate) == false)
 	                        return false;
 	                        break;	
 	                    }
 	                    case "ContractWarrantyApprovalDateAndContractExecutionStartDate":
 	                     {
-	                        if(GetPersistenceValue("ContractWarrantyApprovalDateAndContractExecutionStartDate").Equals(toBeComparedTo.ContractWarrantyApprovalDateAndContractExecutionStartDate) == false)
+	                        if(object.Equals(GetPersistenceValue("ContractWarrantyApprovalDateAndContractExecutionStartDate"), toBeComparedTo.ContractWarrantyApprovalDateAndContractExecutionStartDate) == false)
 	                        return false;
 	                        break;	
 	                    }
 	                    case "ContractWarrantyDeliveryDate":
 	                     {
-	                        if(GetPersistenceValue("ContractWarrantyDeliveryDate").Equals(toBeComparedTo.ContractWarrantyDeliveryDate) == false)
+	                        if(object.Equals(GetPersistenceValue("ContractWarrantyDeliveryDate"), toBeComparedTo.ContractWarrantyDeliveryDate) == false)
 	                        return false;
 	                        break;	
 	                    }
 	                    case "ContractingAuthorityCompanyCode":
 	                     {
-	                        if(GetPersistenceValue("ContractingAuthorityCompanyCode").Equals(toBeComparedTo.ContractingAuthorityCompanyCode) == false)
+	                        if(object.Equals(GetPersistenceValue("ContractingAuthorityCompanyCode"), toBeComparedTo.ContractingAuthorityCompanyCode) == false)
 	                        return false;
 	                        break;	
 	                    }
@@ -422,55 +421,55 @@ namespace AlneDex.Entities.Community.Tendering
 	                        // This check applies only when this copy marked CurrentVersion as
 	                        // changed. A difference in version by itself, without a local change
 	                        // to it, does not block the merge here.
-	                        if(GetPersistenceValue("CurrentVersion").Equals(toBeComparedTo.CurrentVersion) == false)
+	                        if(object.Equals(GetPersistenceValue("CurrentVersion"), toBeComparedTo.CurrentVersion) == false)
 	                        return false;
 	                        break;	
 	                    }
 	                    case "Deadline2ReplyClarificationsAboutFinalSpecs":
 	                     {
-	                        if(GetPersistenceValue("Deadline2ReplyClarificationsAboutFinalSpecs").Equals(toBeComparedTo.Deadline2ReplyClarificationsAboutFinalSpecs) == false)
+	                        if(object.Equals(GetPersistenceValue("Deadline2ReplyClarificationsAboutFinalSpecs"), toBeComparedTo.Deadline2ReplyClarificationsAboutFinalSpecs) == false)
 	                        return false;
 	                        break;	
 	                    }
 	                    case "Deadline2SubmitClarificationsAboutFinalSpecs":
 	                     {
-	                        if(GetPersistenceValue("Deadline2SubmitClarificationsAboutFinalSpecs").Equals(toBeComparedTo.Deadline2SubmitClarificationsAboutFinalSpecs) == false)
+	                        if(object.Equals(GetPersistenceValue("Deadline2SubmitClarificationsAboutFinalSpecs"), toBeComparedTo.Deadline2SubmitClarificationsAboutFinalSpecs) == false)
 	                        return false;
 	                        break;	
 	                    }
 	                    case "DeadlineForContractSubscription":
 	                     {
-	                        if(GetPersistenceValue("DeadlineForContractSubscription").Equals(toBeComparedTo.DeadlineForContractSubscription) == false)
+	                        if(object.Equals(GetPersistenceValue("DeadlineForContractSubscription"), toBeComparedTo.DeadlineForContractSubscription) == false)
 	                        return false;
 	                        break;	
 	                    }
 	                    case "DeadlineToEvaluateInterestedSuppliers":
 	                     {
-	                        if(GetPersistenceValue("DeadlineToEvaluateInterestedSuppliers").Equals(toBeComparedTo.DeadlineToEvaluateInterestedSuppliers) == false)
+	                        if(object.Equals(GetPersistenceValue("DeadlineToEvaluateInterestedSuppliers"), toBeComparedTo.DeadlineToEvaluateInterestedSuppliers) == false)
 	                        return false;
 	                        break;	
 	                    }
 	                    case "DeadlineToMakeAmendments":
 	                     {
-	                        if(GetPersistenceValue("DeadlineToMakeAmendments").Equals(toBeComparedTo.DeadlineToMakeAmendments) == false)
+	                        if(object.Equals(GetPersistenceValue("DeadlineToMakeAmendments"), toBeComparedTo.DeadlineToMakeAmendments) == false)
 	                        return false;
 	                        break;	
 	                    }
 	                    case "DeadlineToPublicateSMELimitationNotice":
 	                     {
-	                        if(GetPersistenceValue("DeadlineToPublicateSMELimitationNotice").Equals(toBeComparedTo.DeadlineToPublicateSMELimitationNotice) == false)
+	                        if(object.Equals(GetPersistenceValue("DeadlineToPublicateSMELimitationNotice"), toBeComparedTo.DeadlineToPublicateSMELimitationNotice) == false)
 	                        return false;
 	                        break;	
 	                    }
 	                    case "DeadlineToReplyClarificationsAboutDraftSpecifications":
 	                     {
-	                        if(GetPersistenceValue("DeadlineToReplyClarificationsAboutDraftSpecifications").Equals(toBeComparedTo.DeadlineToReplyClarificationsAboutDraftSpecifications) == false)
+	                        if(object.Equals(GetPersistenceValue("DeadlineToReplyClarificationsAboutDraftSpecifications"), toBeComparedTo.DeadlineToReplyClarificationsAboutDraftSpecifications) == false)
 	                        return false;
 	                        break;	
 	                    }
 	                    case "DeadlineToRequireSMELimitation":
 	                     {
-	                        if(GetPersistenceValue("DeadlineToRequireSMELimitation").Equals(toBeComparedTo.DeadlineToRequireSMELimitation) == false)
+	                        if(object.Equals(GetPersistenceValue("DeadlineToRequireSMELimitation"), toBeComparedTo.DeadlineToRequireSMELimitation) == false)
 	                        return false;
 	                        break;	
 	                    }
@@ -478,157 +477,157 @@ namespace AlneDex.Entities.Community.Tendering
 	                    // conflicts with the other copy editing a different deadline.
 	                    case "DeadlineToShowInterest":
 	                     {
-	                        if(GetPersistenceValue("DeadlineToShowInterest").Equals(toBeComparedTo.DeadlineToShowInterest) == false)
+	                        if(object.Equals(GetPersistenceValue("DeadlineToShowInterest"), toBeComparedTo.DeadlineToShowInterest) == false)
 	                        return false;
 	                        break;	
 	                    }
 	                    case "DeadlineToSubmitClarificationsAboutReplies":
 	                     {
-	                        if(GetPersistenceValue("DeadlineToSubmitClarificationsAboutReplies").Equals(toBeComparedTo.DeadlineToSubmitClarificationsAboutReplies) == false)
+	                        if(object.Equals(GetPersistenceValue("DeadlineToSubmitClarificationsAboutReplies"), toBeComparedTo.DeadlineToSubmitClarificationsAboutReplies) == false)
 	                        return false;
 	                        break;	
 	                    }
 	                    case "DeadlineToSubmitDocuments":
 	                     {
-	                        if(GetPersistenceValue("DeadlineToSubmitDocuments").Equals(toBeComparedTo.DeadlineToSubmitDocuments) == false)
+	                        if(object.Equals(GetPersistenceValue("DeadlineToSubmitDocuments"), toBeComparedTo.DeadlineToSubmitDocuments) == false)
 	                        return false;
 	                        break;	
 	                    }
 	                    case "DeadlineToSubmitObjectionsToEvaluationReport":
 	                     {
-	                        if(GetPersistenceValue("DeadlineToSubmitObjectionsToEvaluationReport").Equals(toBeComparedTo.DeadlineToSubmitObjectionsToEvaluationReport) == false)
+	                        if(object.Equals(GetPersistenceValue("DeadlineToSubmitObjectionsToEvaluationReport"), toBeComparedTo.DeadlineToSubmitObjectionsToEvaluationReport) == false)
 	                        return false;
 	                        break;	
 	                    }
 	                    case "DeadlineToSubmitObjectionsToTheAccreditationReport":
 	                     {
-	                        if(GetPersistenceValue("DeadlineToSubmitObjectionsToTheAccreditationReport").Equals(toBeComparedTo.DeadlineToSubmitObjectionsToTheAccreditationReport) == false)
+	                        if(object.Equals(GetPersistenceValue("DeadlineToSubmitObjectionsToTheAccreditationReport"), toBeComparedTo.DeadlineToSubmitObjectionsToTheAccreditationReport) == false)
 	                        return false;
 	                        break;	
 	                    }
 	                    case "DeadlineToSubmitShortlistReportObjections":
 	                     {
-	                        if(GetPersistenceValue("DeadlineToSubmitShortlistReportObjections").Equals(toBeComparedTo.DeadlineToSubmitShortlistReportObjections) == false)
+	                        if(object.Equals(GetPersistenceValue("DeadlineToSubmitShortlistReportObjections"), toBeComparedTo.DeadlineToSubmitShortlistReportObjections) == false)
 	                        return false;
 	                        break;	
 	                    }
 	                    case "DefineAdvancedSettings":
 	                     {
-	                        if(GetPersistenceValue("DefineAdvancedSettings").Equals(toBeComparedTo.DefineAdvancedSettings) == false)
+	                        if(object.Equals(GetPersistenceValue("DefineAdvancedSettings"), toBeComparedTo.DefineAdvancedSettings) == false)
 	                        return false;
 	                        break;	
 	                    }
 	                    case "DefineBasePrice":
 	                     {
-	                        if(GetPersistenceValue("DefineBasePrice").Equals(toBeComparedTo.DefineBasePrice) == false)
+	                        if(object.Equals(GetPersistenceValue("DefineBasePrice"), toBeComparedTo.DefineBasePrice) == false)
 	                        return false;
 	                        break;	
 	                    }
 	                    case "DefineMinimumPrice":
 	                     {
-	                        if(GetPersistenceValue("DefineMinimumPrice").Equals(toBeComparedTo.DefineMinimumPrice) == false)
+	                        if(object.Equals(GetPersistenceValue("DefineMinimumPrice"), toBeComparedTo.DefineMinimumPrice) == false)
 	                        return false;
 	                        break;	
 	                    }
 	                    case "DeliveryConditions":
 	                     {
-	                        if(GetPersistenceValue("DeliveryConditions").Equals(toBeComparedTo.DeliveryConditions) == false)
+	                        if(object.Equals(GetPersistenceValue("DeliveryConditions"), toBeComparedTo.DeliveryConditions) == false)
 	                        return false;
 	                        break;	
 	                    }
 	                    case "Description":
 	                     {
-	                        if(GetPersistenceValue("Description").Equals(toBeComparedTo.Description) == false)
+	                        if(object.Equals(GetPersistenceValue("Description"), toBeComparedTo.Description) == false)
 	                        return false;
 	                        break;	
 	                    }
 	                    case "DisplayOnPrivateContractNotice":
 	                     {
-	                        if(GetPersistenceValue("DisplayOnPrivateContractNotice").Equals(toBeComparedTo.DisplayOnPrivateContractNotice) == false)
+	                        if(object.Equals(GetPersistenceValue("DisplayOnPrivateContractNotice"), toBeComparedTo.DisplayOnPrivateContractNotice) == false)
 	                        return false;
 	                        break;	
 	                    }
 	                    case "DisplayOnPublicContractNotice":
 	                     {
-	                        if(GetPersistenceValue("DisplayOnPublicContractNotice").Equals(toBeComparedTo.DisplayOnPublicContractNotice) == false)
+	                        if(object.Equals(GetPersistenceValue("DisplayOnPublicContractNotice"), toBeComparedTo.DisplayOnPublicContractNotice) == false)
 	                        return false;
 	                        break;	
 	                    }
 	                    case "DisplayPublicMessageinPublicSearch":
 	                     {
-	                        if(GetPersistenceValue("DisplayPublicMessageinPublicSearch").Equals(toBeComparedTo.DisplayPublicMessageinPublicSearch) == false)
+	                        if(object.Equals(GetPersistenceValue("DisplayPublicMessageinPublicSearch"), toBeComparedTo.DisplayPublicMessageinPublicSearch) == false)
 	                        return false;
 	                        break;	
 	                    }
 	                    case "DisplaySerialNumber":
 	                     {
-	                        if(GetPersistenceValue("DisplaySerialNumber").Equals(toBeComparedTo.DisplaySerialNumber) == false)
+	                        if(object.Equals(GetPersistenceValue("DisplaySerialNumber"), toBeComparedTo.DisplaySerialNumber) == false)
 	                        return false;
 	                        break;	
 	                    }
 	                    case "DocumentsTypeClass":
 	                     {
-	                        if(GetPersistenceValue("DocumentsTypeClass").Equals(toBeComparedTo.DocumentsTypeClass) == false)
+	                        if(object.Equals(GetPersistenceValue("DocumentsTypeClass"), toBeComparedTo.DocumentsTypeClass) == false)
 	                        return false;
 	                        break;	
 	                    }
 	                    case "DraftDocumentsPublishingDate":
 	                     {
-	                        if(GetPersistenceValue("DraftDocumentsPublishingDate").Equals(toBeComparedTo.DraftDocumentsPublishingDate) == false)
+	                        if(object.Equals(GetPersistenceValue("DraftDocumentsPublishingDate"), toBeComparedTo.DraftDocumentsPublishingDate) == false)
 	                        return false;
 	                        break;	
 	                    }
 	                    case "DueDateForBidMaintenanceTerm":
 	                     {
-	                        if(GetPersistenceValue("DueDateForBidMaintenanceTerm").Equals(toBeComparedTo.DueDateForBidMaintenanceTerm) == false)
+	                        if(object.Equals(GetPersistenceValue("DueDateForBidMaintenanceTerm"), toBeComparedTo.DueDateForBidMaintenanceTerm) == false)
 	                        return false;
 	                        break;	
 	                    }
 	                    case "DueDateForReceivingClarifications":
 	                     {
-	                        if(GetPersistenceValue("DueDateForReceivingClarifications").Equals(toBeComparedTo.DueDateForReceivingClarifications) == false)
+	                        if(object.Equals(GetPersistenceValue("DueDateForReceivingClarifications"), toBeComparedTo.DueDateForReceivingClarifications) == false)
 	                        return false;
 	                        break;	
 	                    }
 	                    case "DueDateForReceivingObjections":
 	                     {
-	                        if(GetPersistenceValue("DueDateForReceivingObjections").Equals(toBeComparedTo.DueDateForReceivingObjections) == false)
+	                        if(object.Equals(GetPersistenceValue("DueDateForReceivingObjections"), toBeComparedTo.DueDateForReceivingObjections) == false)
 	                        return false;
 	                        break;	
 	                    }
 	                    case "DueDateForReceivingObservations":
 	                     {
-	                        if(GetPersistenceValue("DueDateForReceivingObservations").Equals(toBeComparedTo.DueDateForReceivingObservations) == false)
+	                        if(object.Equals(GetPersistenceValue("DueDateForReceivingObservations"), toBeComparedTo.DueDateForReceivingObservations) == false)
 	                        return false;
 	                        break;	
 	                    }
 	                    case "DueDateForReceivingReplies":
 	                     {
-	                        if(GetPersistenceValue("DueDateForReceivingReplies").Equals(toBeComparedTo.DueDateForReceivingReplies) == false)
+	                        if(object.Equals(GetPersistenceValue("DueDateForReceivingReplies"), toBeComparedTo.DueDateForReceivingReplies) == false)
 	                        return false;
 	                        break;	
 	                    }
 	                    case "DueDateForReplyObservations":
 	                     {
-	                        if(GetPersistenceValue("DueDateForReplyObservations").Equals(toBeComparedTo.DueDateForReplyObservations) == false)
+	                        if(object.Equals(GetPersistenceValue("DueDateForReplyObservations"), toBeComparedTo.DueDateForReplyObservations) == false)
 	                        return false;
 	                        break;	
 	                    }
 	                    case "DueDateForVisits":
 	                     {
-	                        if(GetPersistenceValue("DueDateForVisits").Equals(toBeComparedTo.DueDateForVisits) == false)
+	                        if(object.Equals(GetPersistenceValue("DueDateForVisits"), toBeComparedTo.DueDateForVisits) == false)
 	                        return false;
 	                        break;	
 	                    }
 	                    case "DueDateRenewingContract":
 	                     {
-	                        if(GetPersistenceValue("DueDateRenewingContract").Equals(toBeComparedTo.DueDateRenewingContract) == false)
+	                        if(object.Equals(GetPersistenceValue("DueDateRenewingContract"), toBeComparedTo.DueDateRenewingContract) == false)
 	                        return false;
 	                        break;	
 	                    }
 	                    case "EligibilityDate":
 	                     {
-	                        if(GetPersistenceValue("EligibilityDate").Equals(toBeComparedTo.EligibilityDate) == false)
+	                        if(object.Equals(GetPersistenceValue("EligibilityDate"), toBeComparedTo.EligibilityDate) == false)
 	                        return false;
 	                        break;	
 	                    }
@@ -636,61 +635,61 @@ namespace AlneDex.Entities.Community.Tendering
 	                     {
 	                        // As with the other hash fields, only the hash value is compared, not
 	                        // the content it was computed from.
-	                        if(GetPersistenceValue("EvaluationHTMLHash").Equals(toBeComparedTo.EvaluationHTMLHash) == false)
+	                        if(object.Equals(GetPersistenceValue("EvaluationHTMLHash"), toBeComparedTo.EvaluationHTMLHash) == false)
 	                        return false;
 	                        break;	
 	                    }
 	                    case "EvaluationReportPublishingDate":
 	                     {
-	                        if(GetPersistenceValue("EvaluationReportPublishingDate").Equals(toBeComparedTo.EvaluationReportPublishingDate) == false)
+	                        if(object.Equals(GetPersistenceValue("EvaluationReportPublishingDate"), toBeComparedTo.EvaluationReportPublishingDate) == false)
 	                        return false;
 	                        break;	
 	                    }
 	                    case "EvaluationSystemFileId":
 	                     {
-	                        if(GetPersistenceValue("EvaluationSystemFileId").Equals(toBeComparedTo.EvaluationSystemFileId) == false)
+	                        if(object.Equals(GetPersistenceValue("EvaluationSystemFileId"), toBeComparedTo.EvaluationSystemFileId) == false)
 	                        return false;
 	                        break;	
 	                    }
 	                    case "EvaluationSystemKeyLocation":
 	                     {
-	                        if(GetPersistenceValue("EvaluationSystemKeyLocation").Equals(toBeComparedTo.EvaluationSystemKeyLocation) == false)
+	                        if(object.Equals(GetPersistenceValue("EvaluationSystemKeyLocation"), toBeComparedTo.EvaluationSystemKeyLocation) == false)
 	                        return false;
 	                        break;	
 	                    }
 	                    case "ExecutionOfContractTerm":
 	                     {
-	                        if(GetPersistenceValue("ExecutionOfContractTerm").Equals(toBeComparedTo.ExecutionOfContractTerm) == false)
+	                        if(object.Equals(GetPersistenceValue("ExecutionOfContractTerm"), toBeComparedTo.ExecutionOfContractTerm) == false)
 	                        return false;
 	                        break;	
 	                    }
 	                    case "FinalSpecificationsPublishingDateEstimate":
 	                     {
-	                        if(GetPersistenceValue("FinalSpecificationsPublishingDateEstimate").Equals(toBeComparedTo.FinalSpecificationsPublishingDateEstimate) == false)
+	                        if(object.Equals(GetPersistenceValue("FinalSpecificationsPublishingDateEstimate"), toBeComparedTo.FinalSpecificationsPublishingDateEstimate) == false)
 	                        return false;
 	                        break;	
 	                    }
 	                    case "FullLocation":
 	                     {
-	                        if(GetPersistenceValue("FullLocation").Equals(toBeComparedTo.FullLocation) == false)
+	                        if(object.Equals(GetPersistenceValue("FullLocation"), toBeComparedTo.FullLocation) == false)
 	                        return false;
 	                        break;	
 	                    }
 	                    case "HasDocumentsTypeClass":
 	                     {
-	                        if(GetPersistenceValue("HasDocumentsTypeClass").Equals(toBeComparedTo.HasDocumentsTypeClass) == false)
+	                        if(object.Equals(GetPersistenceValue("HasDocumentsTypeClass"), toBeComparedTo.HasDocumentsTypeClass) == false)
 	                        return false;
 	                        break;	
 	                    }
 	                    case "HasItemsNotRelatedToTheArticle":
 	                     {
-	                        if(GetPersistenceValue("HasItemsNotRelatedToTheArticle").Equals(toBeComparedTo.HasItemsNotRelatedToTheArticle) == false)
+	                        if(object.Equals(GetPersistenceValue("HasItemsNotRelatedToTheArticle"), toBeComparedTo.HasItemsNotRelatedToTheArticle) == false)
 	                        return false;
 	                        break;	
 	                    }
 	                    case "IntermediumDecimalPlaces":
 	                     {
-	                        if(GetPersistenceValue("IntermediumDecimalPlaces").Equals(toBeComparedTo.IntermediumDecimalPlaces) == false)
+	                        if(object.Equals(GetPersistenceValue("IntermediumDecimalPlaces"), toBeComparedTo.IntermediumDecimalPlaces) == false)
 	                        return false;
 	                        // The two decimal place counts are separate keys, so a change to one
 	                        // does not check the other.
@@ -698,43 +697,43 @@ namespace AlneDex.Entities.Community.Tendering
 	                    }
 	                    case "InternationalOfficialNoticeNumber":
 	                     {
-	                        if(GetPersistenceValue("InternationalOfficialNoticeNumber").Equals(toBeComparedTo.InternationalOfficialNoticeNumber) == false)
+	                        if(object.Equals(GetPersistenceValue("InternationalOfficialNoticeNumber"), toBeComparedTo.InternationalOfficialNoticeNumber) == false)
 	                        return false;
 	                        break;	
 	                    }
 	                    case "InternationalOfficialPublishingDate":
 	                     {
-	                        if(GetPersistenceValue("InternationalOfficialPublishingDate").Equals(toBeComparedTo.InternationalOfficialPublishingDate) == false)
+	                        if(object.Equals(GetPersistenceValue("InternationalOfficialPublishingDate"), toBeComparedTo.InternationalOfficialPublishingDate) == false)
 	                        return false;
 	                        break;	
 	                    }
 	                    case "InvitationPublishingDate":
 	                     {
-	                        if(GetPersistenceValue("InvitationPublishingDate").Equals(toBeComparedTo.InvitationPublishingDate) == false)
+	                        if(object.Equals(GetPersistenceValue("InvitationPublishingDate"), toBeComparedTo.InvitationPublishingDate) == false)
 	                        return false;
 	                        break;	
 	                    }
 	                    case "InvitationScope":
 	                     {
-	                        if(GetPersistenceValue("InvitationScope").Equals(toBeComparedTo.InvitationScope) == false)
+	                        if(object.Equals(GetPersistenceValue("InvitationScope"), toBeComparedTo.InvitationScope) == false)
 	                        return false;
 	                        break;	
 	                    }
 	                    case "IsAuctionFromRequest":
 	                     {
-	                        if(GetPersistenceValue("IsAuctionFromRequest").Equals(toBeComparedTo.IsAuctionFromRequest) == false)
+	                        if(object.Equals(GetPersistenceValue("IsAuctionFromRequest"), toBeComparedTo.IsAuctionFromRequest) == false)
 	                        return false;
 	                        break;	
 	                    }
 	                    case "IsPublic":
 	                     {
-	                        if(GetPersistenceValue("IsPublic").Equals(toBeComparedTo.IsPublic) == false)
+	                        if(object.Equals(GetPersistenceValue("IsPublic"), toBeComparedTo.IsPublic) == false)
 	                        return false;
 	                        break;	
 	                    }
 	                    case "IsSuspended":
 	                     {
-	                        if(GetPersistenceValue("IsSuspended").Equals(toBeComparedTo.IsSuspended) == false)
+	                        if(object.Equals(GetPersistenceValue("IsSuspended"), toBeComparedTo.IsSuspended) == false)
 	                        return false;
 	                        break;	
 	                    }
@@ -743,638 +742,638 @@ namespace AlneDex.Entities.Community.Tendering
 	                        // The code and name pairs for the same concept are separate keys. A
 	                        // change to the code alone compares only the code, even if the other
 	                        // copy changed the matching name.
-	                        if(GetPersistenceValue("JustificationTypeOfContractCode").Equals(toBeComparedTo.JustificationTypeOfContractCode) == false)
+	                        if(object.Equals(GetPersistenceValue("JustificationTypeOfContractCode"), toBeComparedTo.JustificationTypeOfContractCode) == false)
 	                        return false;
 	                        break;	
 	                    }
 	                    case "JustificationTypeOfContractName":
 	                     {
-	                        if(GetPersistenceValue("JustificationTypeOfContractName").Equals(toBeComparedTo.JustificationTypeOfContractName) == false)
+	                        if(object.Equals(GetPersistenceValue("JustificationTypeOfContractName"), toBeComparedTo.JustificationTypeOfContractName) == false)
 	                        return false;
 	                        break;	
 	                    }
 	                    case "LegalAnnouncementPublishingDate":
 	                     {
-	                        if(GetPersistenceValue("LegalAnnouncementPublishingDate").Equals(toBeComparedTo.LegalAnnouncementPublishingDate) == false)
+	                        if(object.Equals(GetPersistenceValue("LegalAnnouncementPublishingDate"), toBeComparedTo.LegalAnnouncementPublishingDate) == false)
 	                        return false;
 	                        break;	
 	                    }
 	                    case "LegalFrameWorkCode":
 	                     {
-	                        if(GetPersistenceValue("LegalFrameWorkCode").Equals(toBeComparedTo.LegalFrameWorkCode) == false)
+	                        if(object.Equals(GetPersistenceValue("LegalFrameWorkCode"), toBeComparedTo.LegalFrameWorkCode) == false)
 	                        return false;
 	                        break;	
 	                    }
 	                    case "LegalFrameWorkName":
 	                     {
-	                        if(GetPersistenceValue("LegalFrameWorkName").Equals(toBeComparedTo.LegalFrameWorkName) == false)
+	                        if(object.Equals(GetPersistenceValue("LegalFrameWorkName"), toBeComparedTo.LegalFrameWorkName) == false)
 	                        return false;
 	                        break;	
 	                    }
 	                    case "LimitRepliesToSmallCompanies":
 	                     {
-	                        if(GetPersistenceValue("LimitRepliesToSmallCompanies").Equals(toBeComparedTo.LimitRepliesToSmallCompanies) == false)
+	                        if(object.Equals(GetPersistenceValue("LimitRepliesToSmallCompanies"), toBeComparedTo.LimitRepliesToSmallCompanies) == false)
 	                        return false;
 	                        break;	
 	                    }
 	                    case "LimitRepliesToSmallCompaniesByLot":
 	                     {
-	                        if(GetPersistenceValue("LimitRepliesToSmallCompaniesByLot").Equals(toBeComparedTo.LimitRepliesToSmallCompaniesByLot) == false)
+	                        if(object.Equals(GetPersistenceValue("LimitRepliesToSmallCompaniesByLot"), toBeComparedTo.LimitRepliesToSmallCompaniesByLot) == false)
 	                        return false;
 	                        break;	
 	                    }
 	                    case "LocationUniqueIdentifier":
 	                     {
-	                        if(GetPersistenceValue("LocationUniqueIdentifier").Equals(toBeComparedTo.LocationUniqueIdentifier) == false)
+	                        if(object.Equals(GetPersistenceValue("LocationUniqueIdentifier"), toBeComparedTo.LocationUniqueIdentifier) == false)
 	                        return false;
 	                        break;	
 	                    }
 	                    case "LotteryDate":
 	                     {
-	                        if(GetPersistenceValue("LotteryDate").Equals(toBeComparedTo.LotteryDate) == false)
+	                        if(object.Equals(GetPersistenceValue("LotteryDate"), toBeComparedTo.LotteryDate) == false)
 	                        return false;
 	                        break;	
 	                    }
 	                    case "LotteryPublication":
 	                     {
-	                        if(GetPersistenceValue("LotteryPublication").Equals(toBeComparedTo.LotteryPublication) == false)
+	                        if(object.Equals(GetPersistenceValue("LotteryPublication"), toBeComparedTo.LotteryPublication) == false)
 	                        return false;
 	                        break;	
 	                    }
 	                    case "ManagingAuthorityCompanyCode":
 	                     {
-	                        if(GetPersistenceValue("ManagingAuthorityCompanyCode").Equals(toBeComparedTo.ManagingAuthorityCompanyCode) == false)
+	                        if(object.Equals(GetPersistenceValue("ManagingAuthorityCompanyCode"), toBeComparedTo.ManagingAuthorityCompanyCode) == false)
 	                        return false;
 	                        break;	
 	                    }
 	                    case "Market":
 	                     {
-	                        if(GetPersistenceValue("Market").Equals(toBeComparedTo.Market) == false)
+	                        if(object.Equals(GetPersistenceValue("Market"), toBeComparedTo.Market) == false)
 	                        return false;
 	                        break;	
 	                    }
 	                    case "MarketplaceName":
 	                     {
-	                        if(GetPersistenceValue("MarketplaceName").Equals(toBeComparedTo.MarketplaceName) == false)
+	                        if(object.Equals(GetPersistenceValue("MarketplaceName"), toBeComparedTo.MarketplaceName) == false)
 	                        return false;
 	                        break;	
 	                    }
 	                    case "MessageBoxBuyerDossierAddress":
 	                     {
-	                        if(GetPersistenceValue("MessageBoxBuyerDossierAddress").Equals(toBeComparedTo.MessageBoxBuyerDossierAddress) == false)
+	                        if(object.Equals(GetPersistenceValue("MessageBoxBuyerDossierAddress"), toBeComparedTo.MessageBoxBuyerDossierAddress) == false)
 	                        return false;
 	                        break;	
 	                    }
 	                    case "MessageBoxRequestAddress":
 	                     {
-	                        if(GetPersistenceValue("MessageBoxRequestAddress").Equals(toBeComparedTo.MessageBoxRequestAddress) == false)
+	                        if(object.Equals(GetPersistenceValue("MessageBoxRequestAddress"), toBeComparedTo.MessageBoxRequestAddress) == false)
 	                        return false;
 	                        break;	
 	                    }
 	                    case "MinPrice":
 	                     {
-	                        if(GetPersistenceValue("MinPrice").Equals(toBeComparedTo.MinPrice) == false)
+	                        if(object.Equals(GetPersistenceValue("MinPrice"), toBeComparedTo.MinPrice) == false)
 	                        return false;
 	                        break;	
 	                    }
 	                    case "MostRecent":
 	                     {
-	                        if(GetPersistenceValue("MostRecent").Equals(toBeComparedTo.MostRecent) == false)
+	                        if(object.Equals(GetPersistenceValue("MostRecent"), toBeComparedTo.MostRecent) == false)
 	                        return false;
 	                        // This check runs only when this copy marked MostRecent as changed.
 	                        break;	
 	                    }
 	                    case "NationalOfficialNoticeNumber":
 	                     {
-	                        if(GetPersistenceValue("NationalOfficialNoticeNumber").Equals(toBeComparedTo.NationalOfficialNoticeNumber) == false)
+	                        if(object.Equals(GetPersistenceValue("NationalOfficialNoticeNumber"), toBeComparedTo.NationalOfficialNoticeNumber) == false)
 	                        return false;
 	                        break;	
 	                    }
 	                    case "NationalOfficialNoticePDFLink":
 	                     {
-	                        if(GetPersistenceValue("NationalOfficialNoticePDFLink").Equals(toBeComparedTo.NationalOfficialNoticePDFLink) == false)
+	                        if(object.Equals(GetPersistenceValue("NationalOfficialNoticePDFLink"), toBeComparedTo.NationalOfficialNoticePDFLink) == false)
 	                        return false;
 	                        break;	
 	                    }
 	                    case "NationalOfficialNoticePlatform":
 	                     {
-	                        if(GetPersistenceValue("NationalOfficialNoticePlatform").Equals(toBeComparedTo.NationalOfficialNoticePlatform) == false)
+	                        if(object.Equals(GetPersistenceValue("NationalOfficialNoticePlatform"), toBeComparedTo.NationalOfficialNoticePlatform) == false)
 	                        return false;
 	                        break;	
 	                    }
 	                    case "NationalOfficialNoticeYear":
 	                     {
-	                        if(GetPersistenceValue("NationalOfficialNoticeYear").Equals(toBeComparedTo.NationalOfficialNoticeYear) == false)
+	                        if(object.Equals(GetPersistenceValue("NationalOfficialNoticeYear"), toBeComparedTo.NationalOfficialNoticeYear) == false)
 	                        return false;
 	                        break;	
 	                    }
 	                    case "NationalOfficialPlatformOriginated":
 	                     {
-	                        if(GetPersistenceValue("NationalOfficialPlatformOriginated").Equals(toBeComparedTo.NationalOfficialPlatformOriginated) == false)
+	                        if(object.Equals(GetPersistenceValue("NationalOfficialPlatformOriginated"), toBeComparedTo.NationalOfficialPlatformOriginated) == false)
 	                        return false;
 	                        break;	
 	                    }
 	                    case "NationalOfficialPublishingDate":
 	                     {
-	                        if(GetPersistenceValue("NationalOfficialPublishingDate").Equals(toBeComparedTo.NationalOfficialPublishingDate) == false)
+	                        if(object.Equals(GetPersistenceValue("NationalOfficialPublishingDate"), toBeComparedTo.NationalOfficialPublishingDate) == false)
 	                        return false;
 	                        break;	
 	                    }
 	                    case "NumberInvitedCompanies":
 	                     {
-	                        if(GetPersistenceValue("NumberInvitedCompanies").Equals(toBeComparedTo.NumberInvitedCompanies) == false)
+	                        if(object.Equals(GetPersistenceValue("NumberInvitedCompanies"), toBeComparedTo.NumberInvitedCompanies) == false)
 	                        return false;
 	                        break;	
 	                    }
 	                    case "OfferAcceptancePublishingDate":
 	                     {
-	                        if(GetPersistenceValue("OfferAcceptancePublishingDate").Equals(toBeComparedTo.OfferAcceptancePublishingDate) == false)
+	                        if(object.Equals(GetPersistenceValue("OfferAcceptancePublishingDate"), toBeComparedTo.OfferAcceptancePublishingDate) == false)
 	                        return false;
 	                        break;	
 	                    }
 	                    case "OfficialStartDateForSelectionProcess":
 	                     {
-	                        if(GetPersistenceValue("OfficialStartDateForSelectionProcess").Equals(toBeComparedTo.OfficialStartDateForSelectionProcess) == false)
+	                        if(object.Equals(GetPersistenceValue("OfficialStartDateForSelectionProcess"), toBeComparedTo.OfficialStartDateForSelectionProcess) == false)
 	                        return false;
 	                        break;	
 	                    }
 	                    case "OnlineNegotiation":
 	                     {
-	                        if(GetPersistenceValue("OnlineNegotiation").Equals(toBeComparedTo.OnlineNegotiation) == false)
+	                        if(object.Equals(GetPersistenceValue("OnlineNegotiation"), toBeComparedTo.OnlineNegotiation) == false)
 	                        return false;
 	                        break;	
 	                    }
 	                    case "OnlyPublicity":
 	                     {
-	                        if(GetPersistenceValue("OnlyPublicity").Equals(toBeComparedTo.OnlyPublicity) == false)
+	                        if(object.Equals(GetPersistenceValue("OnlyPublicity"), toBeComparedTo.OnlyPublicity) == false)
 	                        return false;
 	                        break;	
 	                    }
 	                    case "OpeningOfProposalsIsAPublicEvent":
 	                     {
-	                        if(GetPersistenceValue("OpeningOfProposalsIsAPublicEvent").Equals(toBeComparedTo.OpeningOfProposalsIsAPublicEvent) == false)
+	                        if(object.Equals(GetPersistenceValue("OpeningOfProposalsIsAPublicEvent"), toBeComparedTo.OpeningOfProposalsIsAPublicEvent) == false)
 	                        return false;
 	                        break;	
 	                    }
 	                    case "OpeningProposalsEventNotes":
 	                     {
-	                        if(GetPersistenceValue("OpeningProposalsEventNotes").Equals(toBeComparedTo.OpeningProposalsEventNotes) == false)
+	                        if(object.Equals(GetPersistenceValue("OpeningProposalsEventNotes"), toBeComparedTo.OpeningProposalsEventNotes) == false)
 	                        return false;
 	                        break;	
 	                    }
 	                    case "OpeningRepliesDate":
 	                     {
-	                        if(GetPersistenceValue("OpeningRepliesDate").Equals(toBeComparedTo.OpeningRepliesDate) == false)
+	                        if(object.Equals(GetPersistenceValue("OpeningRepliesDate"), toBeComparedTo.OpeningRepliesDate) == false)
 	                        return false;
 	                        break;	
 	                    }
 	                    case "OperationTypeCode":
 	                     {
-	                        if(GetPersistenceValue("OperationTypeCode").Equals(toBeComparedTo.OperationTypeCode) == false)
+	                        if(object.Equals(GetPersistenceValue("OperationTypeCode"), toBeComparedTo.OperationTypeCode) == false)
 	                        return false;
 	                        break;	
 	                    }
 	                    case "OperationUniqueIdentifier":
 	                     {
-	                        if(GetPersistenceValue("OperationUniqueIdentifier").Equals(toBeComparedTo.OperationUniqueIdentifier) == false)
+	                        if(object.Equals(GetPersistenceValue("OperationUniqueIdentifier"), toBeComparedTo.OperationUniqueIdentifier) == false)
 	                        return false;
 	                        break;	
 	                    }
 	                    case "PPI":
 	                     {
-	                        if(GetPersistenceValue("PPI").Equals(toBeComparedTo.PPI) == false)
+	                        if(object.Equals(GetPersistenceValue("PPI"), toBeComparedTo.PPI) == false)
 	                        return false;
 	                        break;	
 	                    }
 	                    case "PaymentMethod":
 	                     {
-	                        if(GetPersistenceValue("PaymentMethod").Equals(toBeComparedTo.PaymentMethod) == false)
+	                        if(object.Equals(GetPersistenceValue("PaymentMethod"), toBeComparedTo.PaymentMethod) == false)
 	                        return false;
 	                        break;	
 	                    }
 	                    case "PaymentTerm":
 	                     {
-	                        if(GetPersistenceValue("PaymentTerm").Equals(toBeComparedTo.PaymentTerm) == false)
+	                        if(object.Equals(GetPersistenceValue("PaymentTerm"), toBeComparedTo.PaymentTerm) == false)
 	                        return false;
 	                        break;	
 	                    }
 	                    case "PhaseCode":
 	                     {
-	                        if(GetPersistenceValue("PhaseCode").Equals(toBeComparedTo.PhaseCode) == false)
+	                        if(object.Equals(GetPersistenceValue("PhaseCode"), toBeComparedTo.PhaseCode) == false)
 	                        return false;
 	                        break;	
 	                    }
 	                    case "PhaseName":
 	                     {
-	                        if(GetPersistenceValue("PhaseName").Equals(toBeComparedTo.PhaseName) == false)
+	                        if(object.Equals(GetPersistenceValue("PhaseName"), toBeComparedTo.PhaseName) == false)
 	                        return false;
 	                        break;	
 	                    }
 	                    case "PhaseUniqueName":
 	                     {
-	                        if(GetPersistenceValue("PhaseUniqueName").Equals(toBeComparedTo.PhaseUniqueName) == false)
+	                        if(object.Equals(GetPersistenceValue("PhaseUniqueName"), toBeComparedTo.PhaseUniqueName) == false)
 	                        return false;
 	                        break;	
 	                    }
 	                    case "PreliminarReportObjectionsDueDate":
 	                     {
-	                        if(GetPersistenceValue("PreliminarReportObjectionsDueDate").Equals(toBeComparedTo.PreliminarReportObjectionsDueDate) == false)
+	                        if(object.Equals(GetPersistenceValue("PreliminarReportObjectionsDueDate"), toBeComparedTo.PreliminarReportObjectionsDueDate) == false)
 	                        return false;
 	                        break;	
 	                    }
 	                    case "PreviousPhaseCode":
 	                     {
-	                        if(GetPersistenceValue("PreviousPhaseCode").Equals(toBeComparedTo.PreviousPhaseCode) == false)
+	                        if(object.Equals(GetPersistenceValue("PreviousPhaseCode"), toBeComparedTo.PreviousPhaseCode) == false)
 	                        return false;
 	                        break;	
 	                    }
 	                    case "PreviousPhaseContractNotice":
 	                     {
-	                        if(GetPersistenceValue("PreviousPhaseContractNotice").Equals(toBeComparedTo.PreviousPhaseContractNotice) == false)
+	                        if(object.Equals(GetPersistenceValue("PreviousPhaseContractNotice"), toBeComparedTo.PreviousPhaseContractNotice) == false)
 	                        return false;
 	                        break;	
 	                    }
 	                    case "PreviousPhaseName":
 	                     {
-	                        if(GetPersistenceValue("PreviousPhaseName").Equals(toBeComparedTo.PreviousPhaseName) == false)
+	                        if(object.Equals(GetPersistenceValue("PreviousPhaseName"), toBeComparedTo.PreviousPhaseName) == false)
 	                        return false;
 	                        break;	
 	                    }
 	                    case "PreviousPhaseRequest":
 	                     {
-	                        if(GetPersistenceValue("PreviousPhaseRequest").Equals(toBeComparedTo.PreviousPhaseRequest) == false)
+	                        if(object.Equals(GetPersistenceValue("PreviousPhaseRequest"), toBeComparedTo.PreviousPhaseRequest) == false)
 	                        return false;
 	                        break;	
 	                    }
 	                    case "PriceBoundariesPerLot":
 	                     {
-	                        if(GetPersistenceValue("PriceBoundariesPerLot").Equals(toBeComparedTo.PriceBoundariesPerLot) == false)
+	                        if(object.Equals(GetPersistenceValue("PriceBoundariesPerLot"), toBeComparedTo.PriceBoundariesPerLot) == false)
 	                        return false;
 	                        break;	
 	                    }
 	                    case "ProcedureCountry":
 	                     {
-	                        if(GetPersistenceValue("ProcedureCountry").Equals(toBeComparedTo.ProcedureCountry) == false)
+	                        if(object.Equals(GetPersistenceValue("ProcedureCountry"), toBeComparedTo.ProcedureCountry) == false)
 	                        return false;
 	                        break;	
 	                    }
 	                    case "ProcedureCountryCode":
 	                     {
-	                        if(GetPersistenceValue("ProcedureCountryCode").Equals(toBeComparedTo.ProcedureCountryCode) == false)
+	                        if(object.Equals(GetPersistenceValue("ProcedureCountryCode"), toBeComparedTo.ProcedureCountryCode) == false)
 	                        return false;
 	                        break;	
 	                    }
 	                    case "ProcedureCountryNorm":
 	                     {
-	                        if(GetPersistenceValue("ProcedureCountryNorm").Equals(toBeComparedTo.ProcedureCountryNorm) == false)
+	                        if(object.Equals(GetPersistenceValue("ProcedureCountryNorm"), toBeComparedTo.ProcedureCountryNorm) == false)
 	                        return false;
 	                        break;	
 	                    }
 	                    case "ProcedureCountryVersion":
 	                     {
-	                        if(GetPersistenceValue("ProcedureCountryVersion").Equals(toBeComparedTo.ProcedureCountryVersion) == false)
+	                        if(object.Equals(GetPersistenceValue("ProcedureCountryVersion"), toBeComparedTo.ProcedureCountryVersion) == false)
 	                        return false;
 	                        break;	
 	                    }
 	                    case "ProcedureCurrency":
 	                     {
-	                        if(GetPersistenceValue("ProcedureCurrency").Equals(toBeComparedTo.ProcedureCurrency) == false)
+	                        if(object.Equals(GetPersistenceValue("ProcedureCurrency"), toBeComparedTo.ProcedureCurrency) == false)
 	                        return false;
 	                        break;	
 	                    }
 	                    case "ProcedureCurrencyCode":
 	                     {
-	                        if(GetPersistenceValue("ProcedureCurrencyCode").Equals(toBeComparedTo.ProcedureCurrencyCode) == false)
+	                        if(object.Equals(GetPersistenceValue("ProcedureCurrencyCode"), toBeComparedTo.ProcedureCurrencyCode) == false)
 	                        return false;
 	                        break;	
 	                    }
 	                    case "ProcedureProfileLabel":
 	                     {
-	                        if(GetPersistenceValue("ProcedureProfileLabel").Equals(toBeComparedTo.ProcedureProfileLabel) == false)
+	                        if(object.Equals(GetPersistenceValue("ProcedureProfileLabel"), toBeComparedTo.ProcedureProfileLabel) == false)
 	                        return false;
 	                        break;	
 	                    }
 	                    case "ProcedureProfileName":
 	                     {
-	                        if(GetPersistenceValue("ProcedureProfileName").Equals(toBeComparedTo.ProcedureProfileName) == false)
+	                        if(object.Equals(GetPersistenceValue("ProcedureProfileName"), toBeComparedTo.ProcedureProfileName) == false)
 	                        return false;
 	                        break;	
 	                    }
 	                    case "ProcedureProfileVersion":
 	                     {
-	                        if(GetPersistenceValue("ProcedureProfileVersion").Equals(toBeComparedTo.ProcedureProfileVersion) == false)
+	                        if(object.Equals(GetPersistenceValue("ProcedureProfileVersion"), toBeComparedTo.ProcedureProfileVersion) == false)
 	                        return false;
 	                        break;	
 	                    }
 	                    case "ProcessAssociatedWithSentenceT302":
 	                     {
-	                        if(GetPersistenceValue("ProcessAssociatedWithSentenceT302").Equals(toBeComparedTo.ProcessAssociatedWithSentenceT302) == false)
+	                        if(object.Equals(GetPersistenceValue("ProcessAssociatedWithSentenceT302"), toBeComparedTo.ProcessAssociatedWithSentenceT302) == false)
 	                        return false;
 	                        break;	
 	                    }
 	                    case "ProfileDocUniqueName":
 	                     {
-	                        if(GetPersistenceValue("ProfileDocUniqueName").Equals(toBeComparedTo.ProfileDocUniqueName) == false)
+	                        if(object.Equals(GetPersistenceValue("ProfileDocUniqueName"), toBeComparedTo.ProfileDocUniqueName) == false)
 	                        return false;
 	                        break;	
 	                    }
 	                    case "PublicAnnouncementForPreQualificationPublishingDate":
 	                     {
-	                        if(GetPersistenceValue("PublicAnnouncementForPreQualificationPublishingDate").Equals(toBeComparedTo.PublicAnnouncementForPreQualificationPublishingDate) == false)
+	                        if(object.Equals(GetPersistenceValue("PublicAnnouncementForPreQualificationPublishingDate"), toBeComparedTo.PublicAnnouncementForPreQualificationPublishingDate) == false)
 	                        return false;
 	                        break;	
 	                    }
 	                    case "PublicAnnouncementPublishingDate":
 	                     {
-	                        if(GetPersistenceValue("PublicAnnouncementPublishingDate").Equals(toBeComparedTo.PublicAnnouncementPublishingDate) == false)
+	                        if(object.Equals(GetPersistenceValue("PublicAnnouncementPublishingDate"), toBeComparedTo.PublicAnnouncementPublishingDate) == false)
 	                        return false;
 	                        break;	
 	                    }
 	                    case "PublicFilesIsOnExternalStorage":
 	                     {
-	                        if(GetPersistenceValue("PublicFilesIsOnExternalStorage").Equals(toBeComparedTo.PublicFilesIsOnExternalStorage) == false)
+	                        if(object.Equals(GetPersistenceValue("PublicFilesIsOnExternalStorage"), toBeComparedTo.PublicFilesIsOnExternalStorage) == false)
 	                        return false;
 	                        break;	
 	                    }
 	                    case "PublicOperationCode":
 	                     {
-	                        if(GetPersistenceValue("PublicOperationCode").Equals(toBeComparedTo.PublicOperationCode) == false)
+	                        if(object.Equals(GetPersistenceValue("PublicOperationCode"), toBeComparedTo.PublicOperationCode) == false)
 	                        return false;
 	                        break;	
 	                    }
 	                    case "PublishUserCode":
 	                     {
-	                        if(GetPersistenceValue("PublishUserCode").Equals(toBeComparedTo.PublishUserCode) == false)
+	                        if(object.Equals(GetPersistenceValue("PublishUserCode"), toBeComparedTo.PublishUserCode) == false)
 	                        return false;
 	                        break;	
 	                    }
 	                    case "PublishingPlan":
 	                     {
-	                        if(GetPersistenceValue("PublishingPlan").Equals(toBeComparedTo.PublishingPlan) == false)
+	                        if(object.Equals(GetPersistenceValue("PublishingPlan"), toBeComparedTo.PublishingPlan) == false)
 	                        return false;
 	                        break;	
 	                    }
 	                    case "QualifyingRequirmentsReportPublishingDate":
 	                     {
-	                        if(GetPersistenceValue("QualifyingRequirmentsReportPublishingDate").Equals(toBeComparedTo.QualifyingRequirmentsReportPublishingDate) == false)
+	                        if(object.Equals(GetPersistenceValue("QualifyingRequirmentsReportPublishingDate"), toBeComparedTo.QualifyingRequirmentsReportPublishingDate) == false)
 	                        return false;
 	                        break;	
 	                    }
 	                    case "QuestionnaireFileId":
 	                     {
-	                        if(GetPersistenceValue("QuestionnaireFileId").Equals(toBeComparedTo.QuestionnaireFileId) == false)
+	                        if(object.Equals(GetPersistenceValue("QuestionnaireFileId"), toBeComparedTo.QuestionnaireFileId) == false)
 	                        return false;
 	                        break;	
 	                    }
 	                    case "QuestionnaireHTMLHash":
 	                     {
-	                        if(GetPersistenceValue("QuestionnaireHTMLHash").Equals(toBeComparedTo.QuestionnaireHTMLHash) == false)
+	                        if(object.Equals(GetPersistenceValue("QuestionnaireHTMLHash"), toBeComparedTo.QuestionnaireHTMLHash) == false)
 	                        return false;
 	                        break;	
 	                    }
 	                    case "QuestionnaireKeyLocation":
 	                     {
-	                        if(GetPersistenceValue("QuestionnaireKeyLocation").Equals(toBeComparedTo.QuestionnaireKeyLocation) == false)
+	                        if(object.Equals(GetPersistenceValue("QuestionnaireKeyLocation"), toBeComparedTo.QuestionnaireKeyLocation) == false)
 	                        return false;
 	                        break;	
 	                    }
 	                    case "QuestionnairePdfFileName":
 	                     {
-	                        if(GetPersistenceValue("QuestionnairePdfFileName").Equals(toBeComparedTo.QuestionnairePdfFileName) == false)
+	                        if(object.Equals(GetPersistenceValue("QuestionnairePdfFileName"), toBeComparedTo.QuestionnairePdfFileName) == false)
 	                        return false;
 	                        break;	
 	                    }
 	                    case "RelatedBuyerCatalogue":
 	                     {
-	                        if(GetPersistenceValue("RelatedBuyerCatalogue").Equals(toBeComparedTo.RelatedBuyerCatalogue) == false)
+	                        if(object.Equals(GetPersistenceValue("RelatedBuyerCatalogue"), toBeComparedTo.RelatedBuyerCatalogue) == false)
 	                        return false;
 	                        break;	
 	                    }
 	                    case "RenewableContract":
 	                     {
-	                        if(GetPersistenceValue("RenewableContract").Equals(toBeComparedTo.RenewableContract) == false)
+	                        if(object.Equals(GetPersistenceValue("RenewableContract"), toBeComparedTo.RenewableContract) == false)
 	                        return false;
 	                        break;	
 	                    }
 	                    case "RepliesListPublishingDate":
 	                     {
-	                        if(GetPersistenceValue("RepliesListPublishingDate").Equals(toBeComparedTo.RepliesListPublishingDate) == false)
+	                        if(object.Equals(GetPersistenceValue("RepliesListPublishingDate"), toBeComparedTo.RepliesListPublishingDate) == false)
 	                        return false;
 	                        break;	
 	                    }
 	                    case "RequestForFrameworkAgreement":
 	                     {
-	                        if(GetPersistenceValue("RequestForFrameworkAgreement").Equals(toBeComparedTo.RequestForFrameworkAgreement) == false)
+	                        if(object.Equals(GetPersistenceValue("RequestForFrameworkAgreement"), toBeComparedTo.RequestForFrameworkAgreement) == false)
 	                        return false;
 	                        break;	
 	                    }
 	                    case "RequestFromBuyerCatalogue":
 	                     {
-	                        if(GetPersistenceValue("RequestFromBuyerCatalogue").Equals(toBeComparedTo.RequestFromBuyerCatalogue) == false)
+	                        if(object.Equals(GetPersistenceValue("RequestFromBuyerCatalogue"), toBeComparedTo.RequestFromBuyerCatalogue) == false)
 	                        return false;
 	                        break;	
 	                    }
 	                    case "RequestName":
 	                     {
-	                        if(GetPersistenceValue("RequestName").Equals(toBeComparedTo.RequestName) == false)
+	                        if(object.Equals(GetPersistenceValue("RequestName"), toBeComparedTo.RequestName) == false)
 	                        return false;
 	                        break;	
 	                    }
 	                    case "RequestOnlinePublishingDate":
 	                     {
-	                        if(GetPersistenceValue("RequestOnlinePublishingDate").Equals(toBeComparedTo.RequestOnlinePublishingDate) == false)
+	                        if(object.Equals(GetPersistenceValue("RequestOnlinePublishingDate"), toBeComparedTo.RequestOnlinePublishingDate) == false)
 	                        return false;
 	                        break;	
 	                    }
 	                    case "RequestReference":
 	                     {
-	                        if(GetPersistenceValue("RequestReference").Equals(toBeComparedTo.RequestReference) == false)
+	                        if(object.Equals(GetPersistenceValue("RequestReference"), toBeComparedTo.RequestReference) == false)
 	                        return false;
 	                        break;	
 	                    }
 	                    case "RequestSerialNumber":
 	                     {
-	                        if(GetPersistenceValue("RequestSerialNumber").Equals(toBeComparedTo.RequestSerialNumber) == false)
+	                        if(object.Equals(GetPersistenceValue("RequestSerialNumber"), toBeComparedTo.RequestSerialNumber) == false)
 	                        return false;
 	                        break;	
 	                    }
 	                    case "RequestStartDate":
 	                     {
-	                        if(GetPersistenceValue("RequestStartDate").Equals(toBeComparedTo.RequestStartDate) == false)
+	                        if(object.Equals(GetPersistenceValue("RequestStartDate"), toBeComparedTo.RequestStartDate) == false)
 	                        return false;
 	                        break;	
 	                    }
 	                    case "RequestType":
 	                     {
-	                        if(GetPersistenceValue("RequestType").Equals(toBeComparedTo.RequestType) == false)
+	                        if(object.Equals(GetPersistenceValue("RequestType"), toBeComparedTo.RequestType) == false)
 	                        return false;
 	                        break;	
 	                    }
 	                    case "RequestUniqueIdentifier":
 	                     {
-	                        if(GetPersistenceValue("RequestUniqueIdentifier").Equals(toBeComparedTo.RequestUniqueIdentifier) == false)
+	                        if(object.Equals(GetPersistenceValue("RequestUniqueIdentifier"), toBeComparedTo.RequestUniqueIdentifier) == false)
 	                        return false;
 	                        break;	
 	                    }
 	                    case "RequireSubmissionOfSamples":
 	                     {
-	                        if(GetPersistenceValue("RequireSubmissionOfSamples").Equals(toBeComparedTo.RequireSubmissionOfSamples) == false)
+	                        if(object.Equals(GetPersistenceValue("RequireSubmissionOfSamples"), toBeComparedTo.RequireSubmissionOfSamples) == false)
 	                        return false;
 	                        break;	
 	                    }
 	                    case "ResponsibleUserCode":
 	                     {
-	                        if(GetPersistenceValue("ResponsibleUserCode").Equals(toBeComparedTo.ResponsibleUserCode) == false)
+	                        if(object.Equals(GetPersistenceValue("ResponsibleUserCode"), toBeComparedTo.ResponsibleUserCode) == false)
 	                        return false;
 	                        break;	
 	                    }
 	                    case "RiskAssessmentMeetingDate":
 	                     {
-	                        if(GetPersistenceValue("RiskAssessmentMeetingDate").Equals(toBeComparedTo.RiskAssessmentMeetingDate) == false)
+	                        if(object.Equals(GetPersistenceValue("RiskAssessmentMeetingDate"), toBeComparedTo.RiskAssessmentMeetingDate) == false)
 	                        return false;
 	                        break;	
 	                    }
 	                    case "SampleSubmissionNotes":
 	                     {
-	                        if(GetPersistenceValue("SampleSubmissionNotes").Equals(toBeComparedTo.SampleSubmissionNotes) == false)
+	                        if(object.Equals(GetPersistenceValue("SampleSubmissionNotes"), toBeComparedTo.SampleSubmissionNotes) == false)
 	                        return false;
 	                        break;	
 	                    }
 	                    case "ShortlistApprovalDate":
 	                     {
-	                        if(GetPersistenceValue("ShortlistApprovalDate").Equals(toBeComparedTo.ShortlistApprovalDate) == false)
+	                        if(object.Equals(GetPersistenceValue("ShortlistApprovalDate"), toBeComparedTo.ShortlistApprovalDate) == false)
 	                        return false;
 	                        break;	
 	                    }
 	                    case "ShortlistReportPublishingDate":
 	                     {
-	                        if(GetPersistenceValue("ShortlistReportPublishingDate").Equals(toBeComparedTo.ShortlistReportPublishingDate) == false)
+	                        if(object.Equals(GetPersistenceValue("ShortlistReportPublishingDate"), toBeComparedTo.ShortlistReportPublishingDate) == false)
 	                        return false;
 	                        break;	
 	                    }
 	                    case "ShowAdditionalInformation":
 	                     {
-	                        if(GetPersistenceValue("ShowAdditionalInformation").Equals(toBeComparedTo.ShowAdditionalInformation) == false)
+	                        if(object.Equals(GetPersistenceValue("ShowAdditionalInformation"), toBeComparedTo.ShowAdditionalInformation) == false)
 	                        return false;
 	                        break;	
 	                    }
 	                    case "ShowAwardDetailsOnPublicSearch":
 	                     {
-	                        if(GetPersistenceValue("ShowAwardDetailsOnPublicSearch").Equals(toBeComparedTo.ShowAwardDetailsOnPublicSearch) == false)
+	                        if(object.Equals(GetPersistenceValue("ShowAwardDetailsOnPublicSearch"), toBeComparedTo.ShowAwardDetailsOnPublicSearch) == false)
 	                        return false;
 	                        break;	
 	                    }
 	                    case "ShowPublishUser":
 	                     {
-	                        if(GetPersistenceValue("ShowPublishUser").Equals(toBeComparedTo.ShowPublishUser) == false)
+	                        if(object.Equals(GetPersistenceValue("ShowPublishUser"), toBeComparedTo.ShowPublishUser) == false)
 	                        return false;
 	                        break;	
 	                    }
 	                    case "ShowResponsibleUser":
 	                     {
-	                        if(GetPersistenceValue("ShowResponsibleUser").Equals(toBeComparedTo.ShowResponsibleUser) == false)
+	                        if(object.Equals(GetPersistenceValue("ShowResponsibleUser"), toBeComparedTo.ShowResponsibleUser) == false)
 	                        return false;
 	                        break;	
 	                    }
 	                    case "ShowSubmissionAlsoInPaper":
 	                     {
-	                        if(GetPersistenceValue("ShowSubmissionAlsoInPaper").Equals(toBeComparedTo.ShowSubmissionAlsoInPaper) == false)
+	                        if(object.Equals(GetPersistenceValue("ShowSubmissionAlsoInPaper"), toBeComparedTo.ShowSubmissionAlsoInPaper) == false)
 	                        return false;
 	                        break;	
 	                    }
 	                    case "SpecialProceduralInstrumentType":
 	                     {
-	                        if(GetPersistenceValue("SpecialProceduralInstrumentType").Equals(toBeComparedTo.SpecialProceduralInstrumentType) == false)
+	                        if(object.Equals(GetPersistenceValue("SpecialProceduralInstrumentType"), toBeComparedTo.SpecialProceduralInstrumentType) == false)
 	                        return false;
 	                        break;	
 	                    }
 	                    case "SpecificLegalFrameWorkBASECode":
 	                     {
-	                        if(GetPersistenceValue("SpecificLegalFrameWorkBASECode").Equals(toBeComparedTo.SpecificLegalFrameWorkBASECode) == false)
+	                        if(object.Equals(GetPersistenceValue("SpecificLegalFrameWorkBASECode"), toBeComparedTo.SpecificLegalFrameWorkBASECode) == false)
 	                        return false;
 	                        break;	
 	                    }
 	                    case "SpecificLegalFrameWorkCode":
 	                     {
-	                        if(GetPersistenceValue("SpecificLegalFrameWorkCode").Equals(toBeComparedTo.SpecificLegalFrameWorkCode) == false)
+	                        if(object.Equals(GetPersistenceValue("SpecificLegalFrameWorkCode"), toBeComparedTo.SpecificLegalFrameWorkCode) == false)
 	                        return false;
 	                        break;	
 	                    }
 	                    case "SpecificLegalFrameWorkName":
 	                     {
-	                        if(GetPersistenceValue("SpecificLegalFrameWorkName").Equals(toBeComparedTo.SpecificLegalFrameWorkName) == false)
+	                        if(object.Equals(GetPersistenceValue("SpecificLegalFrameWorkName"), toBeComparedTo.SpecificLegalFrameWorkName) == false)
 	                        return false;
 	                        break;	
 	                    }
 	                    case "StartDateExecutionOfContract":
 	                     {
-	                        if(GetPersistenceValue("StartDateExecutionOfContract").Equals(toBeComparedTo.StartDateExecutionOfContract) == false)
+	                        if(object.Equals(GetPersistenceValue("StartDateExecutionOfContract"), toBeComparedTo.StartDateExecutionOfContract) == false)
 	                        return false;
 	                        break;	
 	                    }
 	                    case "SubProcedureTypeCode":
 	                     {
-	                        if(GetPersistenceValue("SubProcedureTypeCode").Equals(toBeComparedTo.SubProcedureTypeCode) == false)
+	                        if(object.Equals(GetPersistenceValue("SubProcedureTypeCode"), toBeComparedTo.SubProcedureTypeCode) == false)
 	                        return false;
 	                        break;	
 	                    }
 	                    case "SubProcedureTypeName":
 	                     {
-	                        if(GetPersistenceValue("SubProcedureTypeName").Equals(toBeComparedTo.SubProcedureTypeName) == false)
+	                        if(object.Equals(GetPersistenceValue("SubProcedureTypeName"), toBeComparedTo.SubProcedureTypeName) == false)
 	                        return false;
 	                        break;	
 	                    }
 	                    case "SubTypeOfContractCode":
 	                     {
-	                        if(GetPersistenceValue("SubTypeOfContractCode").Equals(toBeComparedTo.SubTypeOfContractCode) == false)
+	                        if(object.Equals(GetPersistenceValue("SubTypeOfContractCode"), toBeComparedTo.SubTypeOfContractCode) == false)
 	                        return false;
 	                        break;	
 	                    }
 	                    case "SubTypeOfContractName":
 	                     {
-	                        if(GetPersistenceValue("SubTypeOfContractName").Equals(toBeComparedTo.SubTypeOfContractName) == false)
+	                        if(object.Equals(GetPersistenceValue("SubTypeOfContractName"), toBeComparedTo.SubTypeOfContractName) == false)
 	                        return false;
 	                        break;	
 	                    }
 	                    case "SupplierBusinessCardName":
 	                     {
-	                        if(GetPersistenceValue("SupplierBusinessCardName").Equals(toBeComparedTo.SupplierBusinessCardName) == false)
+	                        if(object.Equals(GetPersistenceValue("SupplierBusinessCardName"), toBeComparedTo.SupplierBusinessCardName) == false)
 	                        return false;
 	                        break;	
 	                    }
 	                    case "TargetDateForReplyRegistration":
 	                     {
-	                        if(GetPersistenceValue("TargetDateForReplyRegistration").Equals(toBeComparedTo.TargetDateForReplyRegistration) == false)
+	                        if(object.Equals(GetPersistenceValue("TargetDateForReplyRegistration"), toBeComparedTo.TargetDateForReplyRegistration) == false)
 	                        return false;
 	                        break;	
 	                    }
 	                    case "TechnicalAndEconomicAppraisalDate":
 	                     {
-	                        if(GetPersistenceValue("TechnicalAndEconomicAppraisalDate").Equals(toBeComparedTo.TechnicalAndEconomicAppraisalDate) == false)
+	                        if(object.Equals(GetPersistenceValue("TechnicalAndEconomicAppraisalDate"), toBeComparedTo.TechnicalAndEconomicAppraisalDate) == false)
 	                        return false;
 	                        break;	
 	                    }
 	                    case "TimeZone":
 	                     {
-	                        if(GetPersistenceValue("TimeZone").Equals(toBeComparedTo.TimeZone) == false)
+	                        if(object.Equals(GetPersistenceValue("TimeZone"), toBeComparedTo.TimeZone) == false)
 	                        return false;
 	                        break;	
 	                    }
 	                    case "TotalDecimalPlaces":
 	                     {
-	                        if(GetPersistenceValue("TotalDecimalPlaces").Equals(toBeComparedTo.TotalDecimalPlaces) == false)
+	                        if(object.Equals(GetPersistenceValue("TotalDecimalPlaces"), toBeComparedTo.TotalDecimalPlaces) == false)
 	                        return false;
 	                        break;	
 	                    }
 	                    case "TypeOfContractCode":
 	                     {
-	                        if(GetPersistenceValue("TypeOfContractCode").Equals(toBeComparedTo.TypeOfContractCode) == false)
+	                        if(object.Equals(GetPersistenceValue("TypeOfContractCode"), toBeComparedTo.TypeOfContractCode) == false)
 	                        return false;
 	                        break;	
 	                    }
 	                    case "TypeOfContractName":
 	                     {
-	                        if(GetPersistenceValue("TypeOfContractName").Equals(toBeComparedTo.TypeOfContractName) == false)
+	                        if(object.Equals(GetPersistenceValue("TypeOfContractName"), toBeComparedTo.TypeOfContractName) == false)
 	                        return false;
 	                        break;	
 	                    }
@@ -1383,19 +1382,19 @@ namespace AlneDex.Entities.Community.Tendering
 	                        // The identifier only takes part when it is itself in the changed set.
 	                        // Otherwise the method does not compare it, and two copies with
 	                        // different identifiers can still be reported as mergeable.
-	                        if(GetPersistenceValue("UniqueIdentifier").Equals(toBeComparedTo.UniqueIdentifier) == false)
+	                        if(object.Equals(GetPersistenceValue("UniqueIdentifier"), toBeComparedTo.UniqueIdentifier) == false)
 	                        return false;
 	                        break;	
 	                    }
 	                    case "UsePriceListValues":
 	                     {
-	                        if(GetPersistenceValue("UsePriceListValues").Equals(toBeComparedTo.UsePriceListValues) == false)
+	                        if(object.Equals(GetPersistenceValue("UsePriceListValues"), toBeComparedTo.UsePriceListValues) == false)
 	                        return false;
 	                        break;	
 	                    }
 	                    case "WhenWillSampleSubmissionBeRequired":
 	                     {
-	                        if(GetPersistenceValue("WhenWillSampleSubmissionBeRequired").Equals(toBeComparedTo.WhenWillSampleSubmissionBeRequired) == false)
+	                        if(object.Equals(GetPersistenceValue("WhenWillSampleSubmissionBeRequired"), toBeComparedTo.WhenWillSampleSubmissionBeRequired) == false)
 	                        return false;
 	                        break;	
 	                    }

@@ -1483,56 +1483,56 @@ public abstract class ContractNoticeLotGenerated : UniqueIdentifiedBaseEntity
 				{
 					case "BasePrice":
 					{
-						if(!this.GetPersistenceValue("BasePrice").Equals(other.BasePrice))
+						if(!object.Equals(this.GetPersistenceValue("BasePrice"), other.BasePrice))
 							return false;
 
 						break;
 					}
 					case "Description":
 					{
-						if(!this.GetPersistenceValue("Description").Equals(other.Description))
+						if(!object.Equals(this.GetPersistenceValue("Description"), other.Description))
 							return false;
 
 						break;
 					}
 					case "LimitRepliesToSmallCompanies":
 					{
-						if(!this.GetPersistenceValue("LimitRepliesToSmallCompanies").Equals(other.LimitRepliesToSmallCompanies))
+						if(!object.Equals(this.GetPersistenceValue("LimitRepliesToSmallCompanies"), other.LimitRepliesToSmallCompanies))
 							return false;
 
 						break;
 					}
 					case "LotNumber":
 					{
-						if(!this.GetPersistenceValue("LotNumber").Equals(other.LotNumber))
+						if(!object.Equals(this.GetPersistenceValue("LotNumber"), other.LotNumber))
 							return false;
 
 						break;
 					}
 					case "MinimumPrice":
 					{
-						if(!this.GetPersistenceValue("MinimumPrice").Equals(other.MinimumPrice))
+						if(!object.Equals(this.GetPersistenceValue("MinimumPrice"), other.MinimumPrice))
 							return false;
 
 						break;
 					}
 					case "Name":
 					{
-						if(!this.GetPersistenceValue("Name").Equals(other.Name))
+						if(!object.Equals(this.GetPersistenceValue("Name"), other.Name))
 							return false;
 
 						break;
 					}
 					case "UniqueIdentifier":
 					{
-						if(!this.GetPersistenceValue("UniqueIdentifier").Equals(other.UniqueIdentifier))
+						if(!object.Equals(this.GetPersistenceValue("UniqueIdentifier"), other.UniqueIdentifier))
 							return false;
 
 						break;
 					}
 					case "Value":
 					{
-						if(!this.GetPersistenceValue("Value").Equals(other.Value))
+						if(!object.Equals(this.GetPersistenceValue("Value"), other.Value))
 							return false;
 
 						break;

@@ -753,19 +753,19 @@ namespace AlneDex.Entities.Community.Tendering
 				switch (propertyName)
 				{
 				case "EstimatedOpeningDateTime":
-					if (!(this.GetPersistenceValue("EstimatedOpeningDateTime")).Equals(dbObj.EstimatedOpeningDateTime))
+					if (!object.Equals(this.GetPersistenceValue("EstimatedOpeningDateTime"), dbObj.EstimatedOpeningDateTime))
 						return false;
 					break;
 				case "Index":
-					if (!(this.GetPersistenceValue("Index")).Equals(dbObj.Index))
+					if (!object.Equals(this.GetPersistenceValue("Index"), dbObj.Index))
 						return false;
 					break;
 				case "Label":
-					if (!(this.GetPersistenceValue("Label")).Equals(dbObj.Label))
+					if (!object.Equals(this.GetPersistenceValue("Label"), dbObj.Label))
 						return false;
 					break;
 				case "TranslatedLabel":
-					if (!(this.GetPersistenceValue("TranslatedLabel")).Equals(dbObj.TranslatedLabel))
+					if (!object.Equals(this.GetPersistenceValue("TranslatedLabel"), dbObj.TranslatedLabel))
 						return false;
 					break;
 				}

@@ -1031,7 +1031,7 @@ namespace AlneDex.Entities.Community.Tendering
                     {
                                                                                                 case "AmortizationValue":
                         {
-                            if (!GetPersistenceValue("AmortizationValue").Equals(other.AmortizationValue))
+                            if (!object.Equals(GetPersistenceValue("AmortizationValue"), other.AmortizationValue))
                             {
                                 return false;
                             }
@@ -1042,7 +1042,7 @@ namespace AlneDex.Entities.Community.Tendering
                         
                                                                                                                                                                                                                                                                                                                                                                                                                                 case "ExpectedInvoiceIssueDate":
                         {
-                            if (!GetPersistenceValue("ExpectedInvoiceIssueDate").Equals(other.ExpectedInvoiceIssueDate))
+                            if (!object.Equals(GetPersistenceValue("ExpectedInvoiceIssueDate"), other.ExpectedInvoiceIssueDate))
                             {
                                 return false;
                             }
@@ -1053,7 +1053,7 @@ namespace AlneDex.Entities.Community.Tendering
                         
                                                                                                                                                                                                                                                                                                                                                                                                                                 case "ExpectedTotalValue":
                         {
-                            if (!GetPersistenceValue("ExpectedTotalValue").Equals(other.ExpectedTotalValue))
+                            if (!object.Equals(GetPersistenceValue("ExpectedTotalValue"), other.ExpectedTotalValue))
                             {
                                 return false;
                             }
@@ -1065,7 +1065,7 @@ namespace AlneDex.Entities.Community.Tendering
                                                                                                                                                                                             
                                                                                                                                                                                                                                                                                 case "PaymentId":
                         {
-                            if (!GetPersistenceValue("PaymentId").Equals(other.PaymentId))
+                            if (!object.Equals(GetPersistenceValue("PaymentId"), other.PaymentId))
                             {
                                 return false;
                             }
@@ -1075,7 +1075,7 @@ namespace AlneDex.Entities.Community.Tendering
                         
                                                                                                                                                                                                                                                                                 case "PaymentPlanValue":
                         {
-                            if (!GetPersistenceValue("PaymentPlanValue").Equals(other.PaymentPlanValue))
+                            if (!object.Equals(GetPersistenceValue("PaymentPlanValue"), other.PaymentPlanValue))
                             {
                                 return false;
                             }

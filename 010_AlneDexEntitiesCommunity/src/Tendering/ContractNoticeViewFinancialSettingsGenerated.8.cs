@@ -47,363 +47,363 @@ namespace AlneDex.Entities.Community.Tendering
 							// Equals is called on the stored value, so a boxed value type compares
 							// by value. For example, 10 and 10 match even though they are separate
 							// objects.
-							if (!GetPersistenceValue("AdvancePayBankAccount").Equals(_contractNoticeViewFinancialSettings.AdvancePayBankAccount))
+							if (!object.Equals(GetPersistenceValue("AdvancePayBankAccount"), _contractNoticeViewFinancialSettings.AdvancePayBankAccount))
 								 return false;
 							break;
 						case "AdvancePayIndependentProperty":
-							if (!GetPersistenceValue("AdvancePayIndependentProperty").Equals(_contractNoticeViewFinancialSettings.AdvancePayIndependentProperty))
+							if (!object.Equals(GetPersistenceValue("AdvancePayIndependentProperty"), _contractNoticeViewFinancialSettings.AdvancePayIndependentProperty))
 								 return false;
 							break;
 						case "AdvancePayOtherCheck":
-							if (!GetPersistenceValue("AdvancePayOtherCheck").Equals(_contractNoticeViewFinancialSettings.AdvancePayOtherCheck))
+							if (!object.Equals(GetPersistenceValue("AdvancePayOtherCheck"), _contractNoticeViewFinancialSettings.AdvancePayOtherCheck))
 								 return false;
 							break;
 						case "AdvancePayOtherDescription":
-							if (!GetPersistenceValue("AdvancePayOtherDescription").Equals(_contractNoticeViewFinancialSettings.AdvancePayOtherDescription))
+							if (!object.Equals(GetPersistenceValue("AdvancePayOtherDescription"), _contractNoticeViewFinancialSettings.AdvancePayOtherDescription))
 								 return false;
 							break;
 						case "AdvancePayments":
-							if (!GetPersistenceValue("AdvancePayments").Equals(_contractNoticeViewFinancialSettings.AdvancePayments))
+							if (!object.Equals(GetPersistenceValue("AdvancePayments"), _contractNoticeViewFinancialSettings.AdvancePayments))
 								 return false;
 							break;
 						case "AdvancePaymentsPercentage":
-							if (!GetPersistenceValue("AdvancePaymentsPercentage").Equals(_contractNoticeViewFinancialSettings.AdvancePaymentsPercentage))
+							if (!object.Equals(GetPersistenceValue("AdvancePaymentsPercentage"), _contractNoticeViewFinancialSettings.AdvancePaymentsPercentage))
 								 return false;
 							break;
 						case "CivilLiability":
-							if (!GetPersistenceValue("CivilLiability").Equals(_contractNoticeViewFinancialSettings.CivilLiability))
+							if (!object.Equals(GetPersistenceValue("CivilLiability"), _contractNoticeViewFinancialSettings.CivilLiability))
 								 return false;
 							break;
 						case "CivilLiabilityMinWages":
-							if (!GetPersistenceValue("CivilLiabilityMinWages").Equals(_contractNoticeViewFinancialSettings.CivilLiabilityMinWages))
+							if (!object.Equals(GetPersistenceValue("CivilLiabilityMinWages"), _contractNoticeViewFinancialSettings.CivilLiabilityMinWages))
 								 return false;
 							break;
 						case "CivilLiabilityMinWagesCheck":
-							if (!GetPersistenceValue("CivilLiabilityMinWagesCheck").Equals(_contractNoticeViewFinancialSettings.CivilLiabilityMinWagesCheck))
+							if (!object.Equals(GetPersistenceValue("CivilLiabilityMinWagesCheck"), _contractNoticeViewFinancialSettings.CivilLiabilityMinWagesCheck))
 								 return false;
 							break;
 						case "CivilLiabilityPercentage":
-							if (!GetPersistenceValue("CivilLiabilityPercentage").Equals(_contractNoticeViewFinancialSettings.CivilLiabilityPercentage))
+							if (!object.Equals(GetPersistenceValue("CivilLiabilityPercentage"), _contractNoticeViewFinancialSettings.CivilLiabilityPercentage))
 								 return false;
 							break;
 						case "CivilLiabilityPercentageCheck":
-							if (!GetPersistenceValue("CivilLiabilityPercentageCheck").Equals(_contractNoticeViewFinancialSettings.CivilLiabilityPercentageCheck))
+							if (!object.Equals(GetPersistenceValue("CivilLiabilityPercentageCheck"), _contractNoticeViewFinancialSettings.CivilLiabilityPercentageCheck))
 								 return false;
 							break;
 						case "CivilLiabilityValue":
-							if (!GetPersistenceValue("CivilLiabilityValue").Equals(_contractNoticeViewFinancialSettings.CivilLiabilityValue))
+							if (!object.Equals(GetPersistenceValue("CivilLiabilityValue"), _contractNoticeViewFinancialSettings.CivilLiabilityValue))
 								 return false;
 							break;
 						case "CivilLiabilityValueCheck":
-							if (!GetPersistenceValue("CivilLiabilityValueCheck").Equals(_contractNoticeViewFinancialSettings.CivilLiabilityValueCheck))
+							if (!object.Equals(GetPersistenceValue("CivilLiabilityValueCheck"), _contractNoticeViewFinancialSettings.CivilLiabilityValueCheck))
 								 return false;
 							break;
 						case "Compliance":
-							if (!GetPersistenceValue("Compliance").Equals(_contractNoticeViewFinancialSettings.Compliance))
+							if (!object.Equals(GetPersistenceValue("Compliance"), _contractNoticeViewFinancialSettings.Compliance))
 								 return false;
 							break;
 						case "ComplianceContract":
-							if (!GetPersistenceValue("ComplianceContract").Equals(_contractNoticeViewFinancialSettings.ComplianceContract))
+							if (!object.Equals(GetPersistenceValue("ComplianceContract"), _contractNoticeViewFinancialSettings.ComplianceContract))
 								 return false;
 							break;
 						case "ComplianceContractEndDate":
-							if (!GetPersistenceValue("ComplianceContractEndDate").Equals(_contractNoticeViewFinancialSettings.ComplianceContractEndDate))
+							if (!object.Equals(GetPersistenceValue("ComplianceContractEndDate"), _contractNoticeViewFinancialSettings.ComplianceContractEndDate))
 								 return false;
 							break;
 						case "ComplianceContractPercentage":
-							if (!GetPersistenceValue("ComplianceContractPercentage").Equals(_contractNoticeViewFinancialSettings.ComplianceContractPercentage))
+							if (!object.Equals(GetPersistenceValue("ComplianceContractPercentage"), _contractNoticeViewFinancialSettings.ComplianceContractPercentage))
 								 return false;
 							break;
 						case "ComplianceContractPercentageCheck":
-							if (!GetPersistenceValue("ComplianceContractPercentageCheck").Equals(_contractNoticeViewFinancialSettings.ComplianceContractPercentageCheck))
+							if (!object.Equals(GetPersistenceValue("ComplianceContractPercentageCheck"), _contractNoticeViewFinancialSettings.ComplianceContractPercentageCheck))
 								 return false;
 							break;
 						case "ComplianceContractStartDate":
-							if (!GetPersistenceValue("ComplianceContractStartDate").Equals(_contractNoticeViewFinancialSettings.ComplianceContractStartDate))
+							if (!object.Equals(GetPersistenceValue("ComplianceContractStartDate"), _contractNoticeViewFinancialSettings.ComplianceContractStartDate))
 								 return false;
 							break;
 						case "ComplianceContractValue":
-							if (!GetPersistenceValue("ComplianceContractValue").Equals(_contractNoticeViewFinancialSettings.ComplianceContractValue))
+							if (!object.Equals(GetPersistenceValue("ComplianceContractValue"), _contractNoticeViewFinancialSettings.ComplianceContractValue))
 								 return false;
 							break;
 						case "ComplianceContractValueCheck":
-							if (!GetPersistenceValue("ComplianceContractValueCheck").Equals(_contractNoticeViewFinancialSettings.ComplianceContractValueCheck))
+							if (!object.Equals(GetPersistenceValue("ComplianceContractValueCheck"), _contractNoticeViewFinancialSettings.ComplianceContractValueCheck))
 								 return false;
 							break;
 						case "ComplianceGoodsEndDate":
-							if (!GetPersistenceValue("ComplianceGoodsEndDate").Equals(_contractNoticeViewFinancialSettings.ComplianceGoodsEndDate))
+							if (!object.Equals(GetPersistenceValue("ComplianceGoodsEndDate"), _contractNoticeViewFinancialSettings.ComplianceGoodsEndDate))
 								 return false;
 							break;
 						case "ComplianceGoodsPercentage":
-							if (!GetPersistenceValue("ComplianceGoodsPercentage").Equals(_contractNoticeViewFinancialSettings.ComplianceGoodsPercentage))
+							if (!object.Equals(GetPersistenceValue("ComplianceGoodsPercentage"), _contractNoticeViewFinancialSettings.ComplianceGoodsPercentage))
 								 return false;
 							break;
 						case "ComplianceGoodsPercentageCheck":
-							if (!GetPersistenceValue("ComplianceGoodsPercentageCheck").Equals(_contractNoticeViewFinancialSettings.ComplianceGoodsPercentageCheck))
+							if (!object.Equals(GetPersistenceValue("ComplianceGoodsPercentageCheck"), _contractNoticeViewFinancialSettings.ComplianceGoodsPercentageCheck))
 								 return false;
 							break;
 						case "ComplianceGoodsQuality":
-							if (!GetPersistenceValue("ComplianceGoodsQuality").Equals(_contractNoticeViewFinancialSettings.ComplianceGoodsQuality))
+							if (!object.Equals(GetPersistenceValue("ComplianceGoodsQuality"), _contractNoticeViewFinancialSettings.ComplianceGoodsQuality))
 								 return false;
 							break;
 						case "ComplianceGoodsStartDate":
-							if (!GetPersistenceValue("ComplianceGoodsStartDate").Equals(_contractNoticeViewFinancialSettings.ComplianceGoodsStartDate))
+							if (!object.Equals(GetPersistenceValue("ComplianceGoodsStartDate"), _contractNoticeViewFinancialSettings.ComplianceGoodsStartDate))
 								 return false;
 							break;
 						case "ComplianceGoodsValue":
-							if (!GetPersistenceValue("ComplianceGoodsValue").Equals(_contractNoticeViewFinancialSettings.ComplianceGoodsValue))
+							if (!object.Equals(GetPersistenceValue("ComplianceGoodsValue"), _contractNoticeViewFinancialSettings.ComplianceGoodsValue))
 								 return false;
 							break;
 						case "ComplianceGoodsValueCheck":
-							if (!GetPersistenceValue("ComplianceGoodsValueCheck").Equals(_contractNoticeViewFinancialSettings.ComplianceGoodsValueCheck))
+							if (!object.Equals(GetPersistenceValue("ComplianceGoodsValueCheck"), _contractNoticeViewFinancialSettings.ComplianceGoodsValueCheck))
 								 return false;
 							break;
 						case "ComplianceInvestEndDate":
-							if (!GetPersistenceValue("ComplianceInvestEndDate").Equals(_contractNoticeViewFinancialSettings.ComplianceInvestEndDate))
+							if (!object.Equals(GetPersistenceValue("ComplianceInvestEndDate"), _contractNoticeViewFinancialSettings.ComplianceInvestEndDate))
 								 return false;
 							break;
 						case "ComplianceInvestPercentage":
-							if (!GetPersistenceValue("ComplianceInvestPercentage").Equals(_contractNoticeViewFinancialSettings.ComplianceInvestPercentage))
+							if (!object.Equals(GetPersistenceValue("ComplianceInvestPercentage"), _contractNoticeViewFinancialSettings.ComplianceInvestPercentage))
 								 return false;
 							break;
 						case "ComplianceInvestPercentageCheck":
-							if (!GetPersistenceValue("ComplianceInvestPercentageCheck").Equals(_contractNoticeViewFinancialSettings.ComplianceInvestPercentageCheck))
+							if (!object.Equals(GetPersistenceValue("ComplianceInvestPercentageCheck"), _contractNoticeViewFinancialSettings.ComplianceInvestPercentageCheck))
 								 return false;
 							break;
 						case "ComplianceInvestStartDate":
-							if (!GetPersistenceValue("ComplianceInvestStartDate").Equals(_contractNoticeViewFinancialSettings.ComplianceInvestStartDate))
+							if (!object.Equals(GetPersistenceValue("ComplianceInvestStartDate"), _contractNoticeViewFinancialSettings.ComplianceInvestStartDate))
 								 return false;
 							break;
 						case "ComplianceInvestValue":
-							if (!GetPersistenceValue("ComplianceInvestValue").Equals(_contractNoticeViewFinancialSettings.ComplianceInvestValue))
+							if (!object.Equals(GetPersistenceValue("ComplianceInvestValue"), _contractNoticeViewFinancialSettings.ComplianceInvestValue))
 								 return false;
 							break;
 						case "ComplianceInvestValueCheck":
-							if (!GetPersistenceValue("ComplianceInvestValueCheck").Equals(_contractNoticeViewFinancialSettings.ComplianceInvestValueCheck))
+							if (!object.Equals(GetPersistenceValue("ComplianceInvestValueCheck"), _contractNoticeViewFinancialSettings.ComplianceInvestValueCheck))
 								 return false;
 							break;
 						case "ComplianceInvestment":
-							if (!GetPersistenceValue("ComplianceInvestment").Equals(_contractNoticeViewFinancialSettings.ComplianceInvestment))
+							if (!object.Equals(GetPersistenceValue("ComplianceInvestment"), _contractNoticeViewFinancialSettings.ComplianceInvestment))
 								 return false;
 							break;
 						case "ComplianceOther":
-							if (!GetPersistenceValue("ComplianceOther").Equals(_contractNoticeViewFinancialSettings.ComplianceOther))
+							if (!object.Equals(GetPersistenceValue("ComplianceOther"), _contractNoticeViewFinancialSettings.ComplianceOther))
 								 return false;
 							break;
 						case "ComplianceOtherDescription":
-							if (!GetPersistenceValue("ComplianceOtherDescription").Equals(_contractNoticeViewFinancialSettings.ComplianceOtherDescription))
+							if (!object.Equals(GetPersistenceValue("ComplianceOtherDescription"), _contractNoticeViewFinancialSettings.ComplianceOtherDescription))
 								 return false;
 							break;
 						case "ComplianceOtherEndDate":
-							if (!GetPersistenceValue("ComplianceOtherEndDate").Equals(_contractNoticeViewFinancialSettings.ComplianceOtherEndDate))
+							if (!object.Equals(GetPersistenceValue("ComplianceOtherEndDate"), _contractNoticeViewFinancialSettings.ComplianceOtherEndDate))
 								 return false;
 							break;
 						case "ComplianceOtherPercentage":
-							if (!GetPersistenceValue("ComplianceOtherPercentage").Equals(_contractNoticeViewFinancialSettings.ComplianceOtherPercentage))
+							if (!object.Equals(GetPersistenceValue("ComplianceOtherPercentage"), _contractNoticeViewFinancialSettings.ComplianceOtherPercentage))
 								 return false;
 							break;
 						case "ComplianceOtherPercentageCheck":
-							if (!GetPersistenceValue("ComplianceOtherPercentageCheck").Equals(_contractNoticeViewFinancialSettings.ComplianceOtherPercentageCheck))
+							if (!object.Equals(GetPersistenceValue("ComplianceOtherPercentageCheck"), _contractNoticeViewFinancialSettings.ComplianceOtherPercentageCheck))
 								 return false;
 							break;
 						case "ComplianceOtherStartDate":
-							if (!GetPersistenceValue("ComplianceOtherStartDate").Equals(_contractNoticeViewFinancialSettings.ComplianceOtherStartDate))
+							if (!object.Equals(GetPersistenceValue("ComplianceOtherStartDate"), _contractNoticeViewFinancialSettings.ComplianceOtherStartDate))
 								 return false;
 							break;
 						case "ComplianceOtherValue":
-							if (!GetPersistenceValue("ComplianceOtherValue").Equals(_contractNoticeViewFinancialSettings.ComplianceOtherValue))
+							if (!object.Equals(GetPersistenceValue("ComplianceOtherValue"), _contractNoticeViewFinancialSettings.ComplianceOtherValue))
 								 return false;
 							break;
 						case "ComplianceOtherValueCheck":
-							if (!GetPersistenceValue("ComplianceOtherValueCheck").Equals(_contractNoticeViewFinancialSettings.ComplianceOtherValueCheck))
+							if (!object.Equals(GetPersistenceValue("ComplianceOtherValueCheck"), _contractNoticeViewFinancialSettings.ComplianceOtherValueCheck))
 								 return false;
 							break;
 						case "ComplianceRepayEndDate":
-							if (!GetPersistenceValue("ComplianceRepayEndDate").Equals(_contractNoticeViewFinancialSettings.ComplianceRepayEndDate))
+							if (!object.Equals(GetPersistenceValue("ComplianceRepayEndDate"), _contractNoticeViewFinancialSettings.ComplianceRepayEndDate))
 								 return false;
 							break;
 						case "ComplianceRepayPercentage":
-							if (!GetPersistenceValue("ComplianceRepayPercentage").Equals(_contractNoticeViewFinancialSettings.ComplianceRepayPercentage))
+							if (!object.Equals(GetPersistenceValue("ComplianceRepayPercentage"), _contractNoticeViewFinancialSettings.ComplianceRepayPercentage))
 								 return false;
 							break;
 						case "ComplianceRepayPercentageCheck":
-							if (!GetPersistenceValue("ComplianceRepayPercentageCheck").Equals(_contractNoticeViewFinancialSettings.ComplianceRepayPercentageCheck))
+							if (!object.Equals(GetPersistenceValue("ComplianceRepayPercentageCheck"), _contractNoticeViewFinancialSettings.ComplianceRepayPercentageCheck))
 								 return false;
 							break;
 						case "ComplianceRepayStartDate":
-							if (!GetPersistenceValue("ComplianceRepayStartDate").Equals(_contractNoticeViewFinancialSettings.ComplianceRepayStartDate))
+							if (!object.Equals(GetPersistenceValue("ComplianceRepayStartDate"), _contractNoticeViewFinancialSettings.ComplianceRepayStartDate))
 								 return false;
 							break;
 						case "ComplianceRepayValue":
-							if (!GetPersistenceValue("ComplianceRepayValue").Equals(_contractNoticeViewFinancialSettings.ComplianceRepayValue))
+							if (!object.Equals(GetPersistenceValue("ComplianceRepayValue"), _contractNoticeViewFinancialSettings.ComplianceRepayValue))
 								 return false;
 							break;
 						case "ComplianceRepayValueCheck":
-							if (!GetPersistenceValue("ComplianceRepayValueCheck").Equals(_contractNoticeViewFinancialSettings.ComplianceRepayValueCheck))
+							if (!object.Equals(GetPersistenceValue("ComplianceRepayValueCheck"), _contractNoticeViewFinancialSettings.ComplianceRepayValueCheck))
 								 return false;
 							break;
 						case "ComplianceRepayment":
-							if (!GetPersistenceValue("ComplianceRepayment").Equals(_contractNoticeViewFinancialSettings.ComplianceRepayment))
+							if (!object.Equals(GetPersistenceValue("ComplianceRepayment"), _contractNoticeViewFinancialSettings.ComplianceRepayment))
 								 return false;
 							break;
 						case "ComplianceServiceEndDate":
-							if (!GetPersistenceValue("ComplianceServiceEndDate").Equals(_contractNoticeViewFinancialSettings.ComplianceServiceEndDate))
+							if (!object.Equals(GetPersistenceValue("ComplianceServiceEndDate"), _contractNoticeViewFinancialSettings.ComplianceServiceEndDate))
 								 return false;
 							break;
 						case "ComplianceServicePercentage":
-							if (!GetPersistenceValue("ComplianceServicePercentage").Equals(_contractNoticeViewFinancialSettings.ComplianceServicePercentage))
+							if (!object.Equals(GetPersistenceValue("ComplianceServicePercentage"), _contractNoticeViewFinancialSettings.ComplianceServicePercentage))
 								 return false;
 							break;
 						case "ComplianceServicePercentageCheck":
-							if (!GetPersistenceValue("ComplianceServicePercentageCheck").Equals(_contractNoticeViewFinancialSettings.ComplianceServicePercentageCheck))
+							if (!object.Equals(GetPersistenceValue("ComplianceServicePercentageCheck"), _contractNoticeViewFinancialSettings.ComplianceServicePercentageCheck))
 								 return false;
 							break;
 						case "ComplianceServiceQuality":
-							if (!GetPersistenceValue("ComplianceServiceQuality").Equals(_contractNoticeViewFinancialSettings.ComplianceServiceQuality))
+							if (!object.Equals(GetPersistenceValue("ComplianceServiceQuality"), _contractNoticeViewFinancialSettings.ComplianceServiceQuality))
 								 return false;
 							break;
 						case "ComplianceServiceStartDate":
-							if (!GetPersistenceValue("ComplianceServiceStartDate").Equals(_contractNoticeViewFinancialSettings.ComplianceServiceStartDate))
+							if (!object.Equals(GetPersistenceValue("ComplianceServiceStartDate"), _contractNoticeViewFinancialSettings.ComplianceServiceStartDate))
 								 return false;
 							break;
 						case "ComplianceServiceValue":
-							if (!GetPersistenceValue("ComplianceServiceValue").Equals(_contractNoticeViewFinancialSettings.ComplianceServiceValue))
+							if (!object.Equals(GetPersistenceValue("ComplianceServiceValue"), _contractNoticeViewFinancialSettings.ComplianceServiceValue))
 								 return false;
 							break;
 						case "ComplianceServiceValueCheck":
-							if (!GetPersistenceValue("ComplianceServiceValueCheck").Equals(_contractNoticeViewFinancialSettings.ComplianceServiceValueCheck))
+							if (!object.Equals(GetPersistenceValue("ComplianceServiceValueCheck"), _contractNoticeViewFinancialSettings.ComplianceServiceValueCheck))
 								 return false;
 							break;
 						case "ComplianceWages":
-							if (!GetPersistenceValue("ComplianceWages").Equals(_contractNoticeViewFinancialSettings.ComplianceWages))
+							if (!object.Equals(GetPersistenceValue("ComplianceWages"), _contractNoticeViewFinancialSettings.ComplianceWages))
 								 return false;
 							break;
 						case "ComplianceWagesEndDate":
-							if (!GetPersistenceValue("ComplianceWagesEndDate").Equals(_contractNoticeViewFinancialSettings.ComplianceWagesEndDate))
+							if (!object.Equals(GetPersistenceValue("ComplianceWagesEndDate"), _contractNoticeViewFinancialSettings.ComplianceWagesEndDate))
 								 return false;
 							break;
 						case "ComplianceWagesPercentage":
-							if (!GetPersistenceValue("ComplianceWagesPercentage").Equals(_contractNoticeViewFinancialSettings.ComplianceWagesPercentage))
+							if (!object.Equals(GetPersistenceValue("ComplianceWagesPercentage"), _contractNoticeViewFinancialSettings.ComplianceWagesPercentage))
 								 return false;
 							break;
 						case "ComplianceWagesPercentageCheck":
-							if (!GetPersistenceValue("ComplianceWagesPercentageCheck").Equals(_contractNoticeViewFinancialSettings.ComplianceWagesPercentageCheck))
+							if (!object.Equals(GetPersistenceValue("ComplianceWagesPercentageCheck"), _contractNoticeViewFinancialSettings.ComplianceWagesPercentageCheck))
 								 return false;
 							break;
 						case "ComplianceWagesStartDate":
-							if (!GetPersistenceValue("ComplianceWagesStartDate").Equals(_contractNoticeViewFinancialSettings.ComplianceWagesStartDate))
+							if (!object.Equals(GetPersistenceValue("ComplianceWagesStartDate"), _contractNoticeViewFinancialSettings.ComplianceWagesStartDate))
 								 return false;
 							break;
 						case "ComplianceWagesValue":
-							if (!GetPersistenceValue("ComplianceWagesValue").Equals(_contractNoticeViewFinancialSettings.ComplianceWagesValue))
+							if (!object.Equals(GetPersistenceValue("ComplianceWagesValue"), _contractNoticeViewFinancialSettings.ComplianceWagesValue))
 								 return false;
 							break;
 						case "ComplianceWagesValueCheck":
-							if (!GetPersistenceValue("ComplianceWagesValueCheck").Equals(_contractNoticeViewFinancialSettings.ComplianceWagesValueCheck))
+							if (!object.Equals(GetPersistenceValue("ComplianceWagesValueCheck"), _contractNoticeViewFinancialSettings.ComplianceWagesValueCheck))
 								 return false;
 							break;
 						case "ComplianceWorksEndDate":
-							if (!GetPersistenceValue("ComplianceWorksEndDate").Equals(_contractNoticeViewFinancialSettings.ComplianceWorksEndDate))
+							if (!object.Equals(GetPersistenceValue("ComplianceWorksEndDate"), _contractNoticeViewFinancialSettings.ComplianceWorksEndDate))
 								 return false;
 							break;
 						case "ComplianceWorksPercentage":
-							if (!GetPersistenceValue("ComplianceWorksPercentage").Equals(_contractNoticeViewFinancialSettings.ComplianceWorksPercentage))
+							if (!object.Equals(GetPersistenceValue("ComplianceWorksPercentage"), _contractNoticeViewFinancialSettings.ComplianceWorksPercentage))
 								 return false;
 							break;
 						case "ComplianceWorksPercentageCheck":
-							if (!GetPersistenceValue("ComplianceWorksPercentageCheck").Equals(_contractNoticeViewFinancialSettings.ComplianceWorksPercentageCheck))
+							if (!object.Equals(GetPersistenceValue("ComplianceWorksPercentageCheck"), _contractNoticeViewFinancialSettings.ComplianceWorksPercentageCheck))
 								 return false;
 							break;
 						case "ComplianceWorksQuality":
-							if (!GetPersistenceValue("ComplianceWorksQuality").Equals(_contractNoticeViewFinancialSettings.ComplianceWorksQuality))
+							if (!object.Equals(GetPersistenceValue("ComplianceWorksQuality"), _contractNoticeViewFinancialSettings.ComplianceWorksQuality))
 								 return false;
 							break;
 						case "ComplianceWorksStartDate":
-							if (!GetPersistenceValue("ComplianceWorksStartDate").Equals(_contractNoticeViewFinancialSettings.ComplianceWorksStartDate))
+							if (!object.Equals(GetPersistenceValue("ComplianceWorksStartDate"), _contractNoticeViewFinancialSettings.ComplianceWorksStartDate))
 								 return false;
 							break;
 						case "ComplianceWorksValue":
-							if (!GetPersistenceValue("ComplianceWorksValue").Equals(_contractNoticeViewFinancialSettings.ComplianceWorksValue))
+							if (!object.Equals(GetPersistenceValue("ComplianceWorksValue"), _contractNoticeViewFinancialSettings.ComplianceWorksValue))
 								 return false;
 							break;
 						case "ComplianceWorksValueCheck":
-							if (!GetPersistenceValue("ComplianceWorksValueCheck").Equals(_contractNoticeViewFinancialSettings.ComplianceWorksValueCheck))
+							if (!object.Equals(GetPersistenceValue("ComplianceWorksValueCheck"), _contractNoticeViewFinancialSettings.ComplianceWorksValueCheck))
 								 return false;
 							break;
 						case "DefinePaymentPlan":
-							if (!GetPersistenceValue("DefinePaymentPlan").Equals(_contractNoticeViewFinancialSettings.DefinePaymentPlan))
+							if (!object.Equals(GetPersistenceValue("DefinePaymentPlan"), _contractNoticeViewFinancialSettings.DefinePaymentPlan))
 								 return false;
 							break;
 						case "DueDateToDeliverWarranties":
-							if (!GetPersistenceValue("DueDateToDeliverWarranties").Equals(_contractNoticeViewFinancialSettings.DueDateToDeliverWarranties))
+							if (!object.Equals(GetPersistenceValue("DueDateToDeliverWarranties"), _contractNoticeViewFinancialSettings.DueDateToDeliverWarranties))
 								 return false;
 							break;
 						case "FiduciaryEntityAccountNumber":
-							if (!GetPersistenceValue("FiduciaryEntityAccountNumber").Equals(_contractNoticeViewFinancialSettings.FiduciaryEntityAccountNumber))
+							if (!object.Equals(GetPersistenceValue("FiduciaryEntityAccountNumber"), _contractNoticeViewFinancialSettings.FiduciaryEntityAccountNumber))
 								 return false;
 							break;
 						case "FiduciaryEntityCode":
-							if (!GetPersistenceValue("FiduciaryEntityCode").Equals(_contractNoticeViewFinancialSettings.FiduciaryEntityCode))
+							if (!object.Equals(GetPersistenceValue("FiduciaryEntityCode"), _contractNoticeViewFinancialSettings.FiduciaryEntityCode))
 								 return false;
 							break;
 						case "FiduciaryEntityNIT":
-							if (!GetPersistenceValue("FiduciaryEntityNIT").Equals(_contractNoticeViewFinancialSettings.FiduciaryEntityNIT))
+							if (!object.Equals(GetPersistenceValue("FiduciaryEntityNIT"), _contractNoticeViewFinancialSettings.FiduciaryEntityNIT))
 								 return false;
 							break;
 						case "IsDefinePaymentPlanVisible":
-							if (!GetPersistenceValue("IsDefinePaymentPlanVisible").Equals(_contractNoticeViewFinancialSettings.IsDefinePaymentPlanVisible))
+							if (!object.Equals(GetPersistenceValue("IsDefinePaymentPlanVisible"), _contractNoticeViewFinancialSettings.IsDefinePaymentPlanVisible))
 								 return false;
 							break;
 						case "ProofOfDeposit":
-							if (!GetPersistenceValue("ProofOfDeposit").Equals(_contractNoticeViewFinancialSettings.ProofOfDeposit))
+							if (!object.Equals(GetPersistenceValue("ProofOfDeposit"), _contractNoticeViewFinancialSettings.ProofOfDeposit))
 								 return false;
 							break;
 						case "ProofOfDepositDocumentUploadInSalesContract":
-							if (!GetPersistenceValue("ProofOfDepositDocumentUploadInSalesContract").Equals(_contractNoticeViewFinancialSettings.ProofOfDepositDocumentUploadInSalesContract))
+							if (!object.Equals(GetPersistenceValue("ProofOfDepositDocumentUploadInSalesContract"), _contractNoticeViewFinancialSettings.ProofOfDepositDocumentUploadInSalesContract))
 								 return false;
 							break;
 						case "ProofOfDepositWarrantyValue":
-							if (!GetPersistenceValue("ProofOfDepositWarrantyValue").Equals(_contractNoticeViewFinancialSettings.ProofOfDepositWarrantyValue))
+							if (!object.Equals(GetPersistenceValue("ProofOfDepositWarrantyValue"), _contractNoticeViewFinancialSettings.ProofOfDepositWarrantyValue))
 								 return false;
 							break;
 						case "Seriousness":
-							if (!GetPersistenceValue("Seriousness").Equals(_contractNoticeViewFinancialSettings.Seriousness))
+							if (!object.Equals(GetPersistenceValue("Seriousness"), _contractNoticeViewFinancialSettings.Seriousness))
 								 return false;
 							break;
 						case "SeriousnessMinWages":
-							if (!GetPersistenceValue("SeriousnessMinWages").Equals(_contractNoticeViewFinancialSettings.SeriousnessMinWages))
+							if (!object.Equals(GetPersistenceValue("SeriousnessMinWages"), _contractNoticeViewFinancialSettings.SeriousnessMinWages))
 								 return false;
 							break;
 						case "SeriousnessMinWagesCheck":
-							if (!GetPersistenceValue("SeriousnessMinWagesCheck").Equals(_contractNoticeViewFinancialSettings.SeriousnessMinWagesCheck))
+							if (!object.Equals(GetPersistenceValue("SeriousnessMinWagesCheck"), _contractNoticeViewFinancialSettings.SeriousnessMinWagesCheck))
 								 return false;
 							break;
 						case "SeriousnessPercentage":
-							if (!GetPersistenceValue("SeriousnessPercentage").Equals(_contractNoticeViewFinancialSettings.SeriousnessPercentage))
+							if (!object.Equals(GetPersistenceValue("SeriousnessPercentage"), _contractNoticeViewFinancialSettings.SeriousnessPercentage))
 								 return false;
 							break;
 						case "SeriousnessPercentageCheck":
-							if (!GetPersistenceValue("SeriousnessPercentageCheck").Equals(_contractNoticeViewFinancialSettings.SeriousnessPercentageCheck))
+							if (!object.Equals(GetPersistenceValue("SeriousnessPercentageCheck"), _contractNoticeViewFinancialSettings.SeriousnessPercentageCheck))
 								 return false;
 							break;
 						case "SeriousnessValue":
-							if (!GetPersistenceValue("SeriousnessValue").Equals(_contractNoticeViewFinancialSettings.SeriousnessValue))
+							if (!object.Equals(GetPersistenceValue("SeriousnessValue"), _contractNoticeViewFinancialSettings.SeriousnessValue))
 								 return false;
 							break;
 						case "SeriousnessValueCheck":
-							if (!GetPersistenceValue("SeriousnessValueCheck").Equals(_contractNoticeViewFinancialSettings.SeriousnessValueCheck))
+							if (!object.Equals(GetPersistenceValue("SeriousnessValueCheck"), _contractNoticeViewFinancialSettings.SeriousnessValueCheck))
 								 return false;
 							break;
 						case "Warranties":
-							if (!GetPersistenceValue("Warranties").Equals(_contractNoticeViewFinancialSettings.Warranties))
+							if (!object.Equals(GetPersistenceValue("Warranties"), _contractNoticeViewFinancialSettings.Warranties))
 								 return false;
 							break;
 						case "WarrantiesByLotsGroupsStages":
-							if (!GetPersistenceValue("WarrantiesByLotsGroupsStages").Equals(_contractNoticeViewFinancialSettings.WarrantiesByLotsGroupsStages))
+							if (!object.Equals(GetPersistenceValue("WarrantiesByLotsGroupsStages"), _contractNoticeViewFinancialSettings.WarrantiesByLotsGroupsStages))
 								 return false;
 							break;
 						case "WarrantiesDeliveryDate":
-							if (!GetPersistenceValue("WarrantiesDeliveryDate").Equals(_contractNoticeViewFinancialSettings.WarrantiesDeliveryDate))
+							if (!object.Equals(GetPersistenceValue("WarrantiesDeliveryDate"), _contractNoticeViewFinancialSettings.WarrantiesDeliveryDate))
 								 return false;
 							break;
 					}

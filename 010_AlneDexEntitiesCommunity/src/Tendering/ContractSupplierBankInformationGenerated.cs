@@ -923,7 +923,7 @@ namespace AlneDex.Entities.Community.Tendering
 						{
 							//can we (the current entity) make a merge with the 'entity' version over the property:AccountNumber
 							//compare the persisted field of this entity with the AccountNumber of the 'entity'
-							if (!GetPersistenceValue("AccountNumber").Equals(sourceObject.AccountNumber))
+							if (!object.Equals(GetPersistenceValue("AccountNumber"), sourceObject.AccountNumber))
 							{
 								return false;
 							}
@@ -934,7 +934,7 @@ namespace AlneDex.Entities.Community.Tendering
 						{
 							//can we (the current entity) make a merge with the 'entity' version over the property:AccountType
 							//compare the persisted field of this entity with the AccountType of the 'entity'
-							if (!GetPersistenceValue("AccountType").Equals(sourceObject.AccountType))
+							if (!object.Equals(GetPersistenceValue("AccountType"), sourceObject.AccountType))
 							{
 								return false;
 							}
@@ -945,7 +945,7 @@ namespace AlneDex.Entities.Community.Tendering
 						{
 							//can we (the current entity) make a merge with the 'entity' version over the property:BankName
 							//compare the persisted field of this entity with the BankName of the 'entity'
-							if (!GetPersistenceValue("BankName").Equals(sourceObject.BankName))
+							if (!object.Equals(GetPersistenceValue("BankName"), sourceObject.BankName))
 							{
 								return false;
 							}
@@ -956,7 +956,7 @@ namespace AlneDex.Entities.Community.Tendering
 						{
 							//can we (the current entity) make a merge with the 'entity' version over the property:CompanyCode
 							//compare the persisted field of this entity with the CompanyCode of the 'entity'
-							if (!GetPersistenceValue("CompanyCode").Equals(sourceObject.CompanyCode))
+							if (!object.Equals(GetPersistenceValue("CompanyCode"), sourceObject.CompanyCode))
 							{
 								return false;
 							}
@@ -967,7 +967,7 @@ namespace AlneDex.Entities.Community.Tendering
 						{
 							//can we (the current entity) make a merge with the 'entity' version over the property:CompanyName
 							//compare the persisted field of this entity with the CompanyName of the 'entity'
-							if (!GetPersistenceValue("CompanyName").Equals(sourceObject.CompanyName))
+							if (!object.Equals(GetPersistenceValue("CompanyName"), sourceObject.CompanyName))
 							{
 								return false;
 							}
@@ -978,7 +978,7 @@ namespace AlneDex.Entities.Community.Tendering
 						{
 							//can we (the current entity) make a merge with the 'entity' version over the property:UniqueIdentifier
 							//compare the persisted field of this entity with the UniqueIdentifier of the 'entity'
-							if (!GetPersistenceValue("UniqueIdentifier").Equals(sourceObject.UniqueIdentifier))
+							if (!object.Equals(GetPersistenceValue("UniqueIdentifier"), sourceObject.UniqueIdentifier))
 							{
 								return false;
 							}

@@ -674,19 +674,19 @@ public abstract class ContractSuspensionReasonGenerated : Fenlalio.CommonLibrary
 				switch(dirty)
 				{
 					case "FinishDate":
-						if(!GetPersistenceValue("FinishDate").Equals(_entity.FinishDate))
+						if(!object.Equals(GetPersistenceValue("FinishDate"), _entity.FinishDate))
 							return false;
 						break;
 					case "IsFinished":
-						if(!GetPersistenceValue("IsFinished").Equals(_entity.IsFinished))
+						if(!object.Equals(GetPersistenceValue("IsFinished"), _entity.IsFinished))
 							return false;
 						break;
 					case "Reason":
-						if(!GetPersistenceValue("Reason").Equals(_entity.Reason))
+						if(!object.Equals(GetPersistenceValue("Reason"), _entity.Reason))
 							return false;
 						break;
 					case "Receipt":
-						if(!GetPersistenceValue("Receipt").Equals(_entity.Receipt))
+						if(!object.Equals(GetPersistenceValue("Receipt"), _entity.Receipt))
 							return false;
 						break;
 				}

@@ -723,35 +723,35 @@ namespace AlneDex.Entities.Community.Tendering
                     {
                         
                         case "Date":
-                            if (!GetPersistenceValue("Date").Equals(currentVersion.Date))
+                            if (!object.Equals(GetPersistenceValue("Date"), currentVersion.Date))
                             {
                                 return false;
                             }
                             break;
                         
                         case "Days":
-                            if (!GetPersistenceValue("Days").Equals(currentVersion.Days))
+                            if (!object.Equals(GetPersistenceValue("Days"), currentVersion.Days))
                             {
                                 return false;
                             }
                             break;
                         
                         case "Months":
-                            if (!GetPersistenceValue("Months").Equals(currentVersion.Months))
+                            if (!object.Equals(GetPersistenceValue("Months"), currentVersion.Months))
                             {
                                 return false;
                             }
                             break;
                         
                         case "Value":
-                            if (!GetPersistenceValue("Value").Equals(currentVersion.Value))
+                            if (!object.Equals(GetPersistenceValue("Value"), currentVersion.Value))
                             {
                                 return false;
                             }
                             break;
                         
                         case "Years":
-                            if (!GetPersistenceValue("Years").Equals(currentVersion.Years))
+                            if (!object.Equals(GetPersistenceValue("Years"), currentVersion.Years))
                             {
                                 return false;
                             }

@@ -779,19 +779,18 @@ namespace AlneDex.Entities.Community.Tendering
                     switch (pPropertyName)
                     {
 						case "AssessmentUniqueIdentifier":
-                        // GetPersistenceValue returns the value recorded before the first change.
-                        // If that original value was null, calling Equals on it throws, for
-                        // example for a string that started out unset. Only these three fields are
+                        // GetPersistenceValue returns the value recorded before the first change,
+                        // null for a string that started out unset. Only these three fields are
                         // checked; a dirty parent id never blocks a merge.
-                        if (!this.GetPersistenceValue("AssessmentUniqueIdentifier").Equals(workingVersion.AssessmentUniqueIdentifier))
+                        if (!object.Equals(this.GetPersistenceValue("AssessmentUniqueIdentifier"), workingVersion.AssessmentUniqueIdentifier))
                             return false;
                         break;
                         case "NewConfidentialityStatus":
-                        if (!this.GetPersistenceValue("NewConfidentialityStatus").Equals(workingVersion.NewConfidentialityStatus))
+                        if (!object.Equals(this.GetPersistenceValue("NewConfidentialityStatus"), workingVersion.NewConfidentialityStatus))
                             return false;
                         break;
                         case "ProcedureReplyUniqueIdentifier":
-                        if (!this.GetPersistenceValue("ProcedureReplyUniqueIdentifier").Equals(workingVersion.ProcedureReplyUniqueIdentifier))
+                        if (!object.Equals(this.GetPersistenceValue("ProcedureReplyUniqueIdentifier"), workingVersion.ProcedureReplyUniqueIdentifier))
                             return false;
                         break;
                 	}

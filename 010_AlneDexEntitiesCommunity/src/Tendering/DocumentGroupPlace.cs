@@ -921,7 +921,7 @@ namespace AlneDex.Entities.Community.Tendering
 							}
 							break;
 						case "MainDocumentType":
-							if(!base.GetPersistenceValue("MainDocumentType").Equals(entityToCompareWith.MainDocumentType))
+							if(!object.Equals(base.GetPersistenceValue("MainDocumentType"), entityToCompareWith.MainDocumentType))
 							{
 								return false;
 							}
@@ -939,7 +939,7 @@ namespace AlneDex.Entities.Community.Tendering
 							}
 							break;
 						case "PlaceType":
-							if(!base.GetPersistenceValue("PlaceType").Equals(entityToCompareWith.PlaceType))
+							if(!object.Equals(base.GetPersistenceValue("PlaceType"), entityToCompareWith.PlaceType))
 							{
 								return false;
 							}

@@ -65,489 +65,489 @@ namespace AlneDex.Entities.Community.Tendering
 	                    // boxed value only equals another of the same type, so a stored value and
 	                    // a property value that are both 5 but of different numeric types do not
 	                    // match.
-	                    if (!GetPersistenceValue("AcquireEnvironmentalRequirements").Equals(ContractDetailInstance.AcquireEnvironmentalRequirements))
+	                    if (!object.Equals(GetPersistenceValue("AcquireEnvironmentalRequirements"), ContractDetailInstance.AcquireEnvironmentalRequirements))
 	                    { return false; }
 	                    break;
 					case "AddressOfOperation":
-	                    if (!GetPersistenceValue("AddressOfOperation").Equals(ContractDetailInstance.AddressOfOperation))
+	                    if (!object.Equals(GetPersistenceValue("AddressOfOperation"), ContractDetailInstance.AddressOfOperation))
 	                    { return false; }
 	                    break;
 					case "AwardUniqueIdentifier":
-	                    if (!GetPersistenceValue("AwardUniqueIdentifier").Equals(ContractDetailInstance.AwardUniqueIdentifier))
+	                    if (!object.Equals(GetPersistenceValue("AwardUniqueIdentifier"), ContractDetailInstance.AwardUniqueIdentifier))
 	                    { return false; }
 	                    break;
 					// State fields take part in the check like any other field. If both sides
 					// changed the state, the merge is refused even when the two copies agree on
 					// every other field.
 					case "BaseState":
-	                    if (!GetPersistenceValue("BaseState").Equals(ContractDetailInstance.BaseState))
+	                    if (!object.Equals(GetPersistenceValue("BaseState"), ContractDetailInstance.BaseState))
 	                    { return false; }
 	                    break;
 					case "BidEvaluationCriteriaAssociated":
-	                    if (!GetPersistenceValue("BidEvaluationCriteriaAssociated").Equals(ContractDetailInstance.BidEvaluationCriteriaAssociated))
+	                    if (!object.Equals(GetPersistenceValue("BidEvaluationCriteriaAssociated"), ContractDetailInstance.BidEvaluationCriteriaAssociated))
 	                    { return false; }
 	                    break;
 					case "BillingAddress":
-	                    if (!GetPersistenceValue("BillingAddress").Equals(ContractDetailInstance.BillingAddress))
+	                    if (!object.Equals(GetPersistenceValue("BillingAddress"), ContractDetailInstance.BillingAddress))
 	                    { return false; }
 	                    break;
 					case "BillingAddressOption":
-	                    if (!GetPersistenceValue("BillingAddressOption").Equals(ContractDetailInstance.BillingAddressOption))
+	                    if (!object.Equals(GetPersistenceValue("BillingAddressOption"), ContractDetailInstance.BillingAddressOption))
 	                    { return false; }
 	                    break;
 					// Date fields are compared exactly through Equals. A stored date that differs
 					// from the other copy's date only by its time of day still counts as a
 					// conflict.
 					case "BillingEndDate":
-	                    if (!GetPersistenceValue("BillingEndDate").Equals(ContractDetailInstance.BillingEndDate))
+	                    if (!object.Equals(GetPersistenceValue("BillingEndDate"), ContractDetailInstance.BillingEndDate))
 	                    { return false; }
 	                    break;
 					case "BillingStartDate":
-	                    if (!GetPersistenceValue("BillingStartDate").Equals(ContractDetailInstance.BillingStartDate))
+	                    if (!object.Equals(GetPersistenceValue("BillingStartDate"), ContractDetailInstance.BillingStartDate))
 	                    { return false; }
 	                    break;
 					case "BreakingDate":
-	                    if (!GetPersistenceValue("BreakingDate").Equals(ContractDetailInstance.BreakingDate))
+	                    if (!object.Equals(GetPersistenceValue("BreakingDate"), ContractDetailInstance.BreakingDate))
 	                    { return false; }
 	                    break;
 					// The hash fields are compared as plain stored values. A change to the content
 					// behind a hash only blocks the merge if this record also marked the hash
 					// property itself as dirty.
 					case "BudgetCommitmentSettingsHTMLHash":
-	                    if (!GetPersistenceValue("BudgetCommitmentSettingsHTMLHash").Equals(ContractDetailInstance.BudgetCommitmentSettingsHTMLHash))
+	                    if (!object.Equals(GetPersistenceValue("BudgetCommitmentSettingsHTMLHash"), ContractDetailInstance.BudgetCommitmentSettingsHTMLHash))
 	                    { return false; }
 	                    break;
 					case "BudgetSettingsHTMLHash":
-	                    if (!GetPersistenceValue("BudgetSettingsHTMLHash").Equals(ContractDetailInstance.BudgetSettingsHTMLHash))
+	                    if (!object.Equals(GetPersistenceValue("BudgetSettingsHTMLHash"), ContractDetailInstance.BudgetSettingsHTMLHash))
 	                    { return false; }
 	                    break;
 					case "BusinessOperationDescription":
-	                    if (!GetPersistenceValue("BusinessOperationDescription").Equals(ContractDetailInstance.BusinessOperationDescription))
+	                    if (!object.Equals(GetPersistenceValue("BusinessOperationDescription"), ContractDetailInstance.BusinessOperationDescription))
 	                    { return false; }
 	                    break;
 					case "BusinessOperationName":
-	                    if (!GetPersistenceValue("BusinessOperationName").Equals(ContractDetailInstance.BusinessOperationName))
+	                    if (!object.Equals(GetPersistenceValue("BusinessOperationName"), ContractDetailInstance.BusinessOperationName))
 	                    { return false; }
 	                    break;
 					case "BusinessOperationReference":
-	                    if (!GetPersistenceValue("BusinessOperationReference").Equals(ContractDetailInstance.BusinessOperationReference))
+	                    if (!object.Equals(GetPersistenceValue("BusinessOperationReference"), ContractDetailInstance.BusinessOperationReference))
 	                    { return false; }
 	                    break;
 					case "BuyerDossierTypeOfContract":
-	                    if (!GetPersistenceValue("BuyerDossierTypeOfContract").Equals(ContractDetailInstance.BuyerDossierTypeOfContract))
+	                    if (!object.Equals(GetPersistenceValue("BuyerDossierTypeOfContract"), ContractDetailInstance.BuyerDossierTypeOfContract))
 	                    { return false; }
 	                    break;
 					case "Categorization":
-	                    if (!GetPersistenceValue("Categorization").Equals(ContractDetailInstance.Categorization))
+	                    if (!object.Equals(GetPersistenceValue("Categorization"), ContractDetailInstance.Categorization))
 	                    { return false; }
 	                    break;
 					case "CategorizationCode":
-	                    if (!GetPersistenceValue("CategorizationCode").Equals(ContractDetailInstance.CategorizationCode))
+	                    if (!object.Equals(GetPersistenceValue("CategorizationCode"), ContractDetailInstance.CategorizationCode))
 	                    { return false; }
 	                    break;
 					case "CategorizationDefaultCategoryCode":
-	                    if (!GetPersistenceValue("CategorizationDefaultCategoryCode").Equals(ContractDetailInstance.CategorizationDefaultCategoryCode))
+	                    if (!object.Equals(GetPersistenceValue("CategorizationDefaultCategoryCode"), ContractDetailInstance.CategorizationDefaultCategoryCode))
 	                    { return false; }
 	                    break;
 					case "CategorizationNorm":
-	                    if (!GetPersistenceValue("CategorizationNorm").Equals(ContractDetailInstance.CategorizationNorm))
+	                    if (!object.Equals(GetPersistenceValue("CategorizationNorm"), ContractDetailInstance.CategorizationNorm))
 	                    { return false; }
 	                    break;
 					case "CategorizationVersion":
-	                    if (!GetPersistenceValue("CategorizationVersion").Equals(ContractDetailInstance.CategorizationVersion))
+	                    if (!object.Equals(GetPersistenceValue("CategorizationVersion"), ContractDetailInstance.CategorizationVersion))
 	                    { return false; }
 	                    break;
 					case "ClientCompanyCode":
-	                    if (!GetPersistenceValue("ClientCompanyCode").Equals(ContractDetailInstance.ClientCompanyCode))
+	                    if (!object.Equals(GetPersistenceValue("ClientCompanyCode"), ContractDetailInstance.ClientCompanyCode))
 	                    { return false; }
 	                    break;
 					case "ClientVIPAccount":
-	                    if (!GetPersistenceValue("ClientVIPAccount").Equals(ContractDetailInstance.ClientVIPAccount))
+	                    if (!object.Equals(GetPersistenceValue("ClientVIPAccount"), ContractDetailInstance.ClientVIPAccount))
 	                    { return false; }
 	                    break;
 					case "ComplyWithMinimalPurchaseFromSmallProducers":
-	                    if (!GetPersistenceValue("ComplyWithMinimalPurchaseFromSmallProducers").Equals(ContractDetailInstance.ComplyWithMinimalPurchaseFromSmallProducers))
+	                    if (!object.Equals(GetPersistenceValue("ComplyWithMinimalPurchaseFromSmallProducers"), ContractDetailInstance.ComplyWithMinimalPurchaseFromSmallProducers))
 	                    { return false; }
 	                    break;
 					case "ContractDuration":
-	                    if (!GetPersistenceValue("ContractDuration").Equals(ContractDetailInstance.ContractDuration))
+	                    if (!object.Equals(GetPersistenceValue("ContractDuration"), ContractDetailInstance.ContractDuration))
 	                    { return false; }
 	                    break;
 					case "ContractDurationType":
-	                    if (!GetPersistenceValue("ContractDurationType").Equals(ContractDetailInstance.ContractDurationType))
+	                    if (!object.Equals(GetPersistenceValue("ContractDurationType"), ContractDetailInstance.ContractDurationType))
 	                    { return false; }
 	                    break;
 					case "ContractExecutionIsVisible":
-	                    if (!GetPersistenceValue("ContractExecutionIsVisible").Equals(ContractDetailInstance.ContractExecutionIsVisible))
+	                    if (!object.Equals(GetPersistenceValue("ContractExecutionIsVisible"), ContractDetailInstance.ContractExecutionIsVisible))
 	                    { return false; }
 	                    break;
 					case "ContractExecutionType":
-	                    if (!GetPersistenceValue("ContractExecutionType").Equals(ContractDetailInstance.ContractExecutionType))
+	                    if (!object.Equals(GetPersistenceValue("ContractExecutionType"), ContractDetailInstance.ContractExecutionType))
 	                    { return false; }
 	                    break;
 					case "ContractLocationUniqueIdentifier":
-	                    if (!GetPersistenceValue("ContractLocationUniqueIdentifier").Equals(ContractDetailInstance.ContractLocationUniqueIdentifier))
+	                    if (!object.Equals(GetPersistenceValue("ContractLocationUniqueIdentifier"), ContractDetailInstance.ContractLocationUniqueIdentifier))
 	                    { return false; }
 	                    break;
 					case "ContractSignatureDate":
-	                    if (!GetPersistenceValue("ContractSignatureDate").Equals(ContractDetailInstance.ContractSignatureDate))
+	                    if (!object.Equals(GetPersistenceValue("ContractSignatureDate"), ContractDetailInstance.ContractSignatureDate))
 	                    { return false; }
 	                    break;
 					// For numeric fields such as this one, the rule is exact equality with the
 					// stored value. A difference at any decimal place counts as a concurrent
 					// change.
 					case "ContractValue":
-	                    if (!GetPersistenceValue("ContractValue").Equals(ContractDetailInstance.ContractValue))
+	                    if (!object.Equals(GetPersistenceValue("ContractValue"), ContractDetailInstance.ContractValue))
 	                    { return false; }
 	                    break;
 					// This field is a normal entry in the dirty check and plays no special role in
 					// deciding the merge. A version bump on both sides only conflicts if this
 					// field is dirty locally.
 					case "ContractVersion":
-	                    if (!GetPersistenceValue("ContractVersion").Equals(ContractDetailInstance.ContractVersion))
+	                    if (!object.Equals(GetPersistenceValue("ContractVersion"), ContractDetailInstance.ContractVersion))
 	                    { return false; }
 	                    break;
 					case "ContractualObligationsAssociated":
-	                    if (!GetPersistenceValue("ContractualObligationsAssociated").Equals(ContractDetailInstance.ContractualObligationsAssociated))
+	                    if (!object.Equals(GetPersistenceValue("ContractualObligationsAssociated"), ContractDetailInstance.ContractualObligationsAssociated))
 	                    { return false; }
 	                    break;
 					case "DeliveryEndDate":
-	                    if (!GetPersistenceValue("DeliveryEndDate").Equals(ContractDetailInstance.DeliveryEndDate))
+	                    if (!object.Equals(GetPersistenceValue("DeliveryEndDate"), ContractDetailInstance.DeliveryEndDate))
 	                    { return false; }
 	                    break;
 					case "DeliveryMethod":
-	                    if (!GetPersistenceValue("DeliveryMethod").Equals(ContractDetailInstance.DeliveryMethod))
+	                    if (!object.Equals(GetPersistenceValue("DeliveryMethod"), ContractDetailInstance.DeliveryMethod))
 	                    { return false; }
 	                    break;
 					case "DeliveryStartDate":
-	                    if (!GetPersistenceValue("DeliveryStartDate").Equals(ContractDetailInstance.DeliveryStartDate))
+	                    if (!object.Equals(GetPersistenceValue("DeliveryStartDate"), ContractDetailInstance.DeliveryStartDate))
 	                    { return false; }
 	                    break;
 					case "Description":
-	                    if (!GetPersistenceValue("Description").Equals(ContractDetailInstance.Description))
+	                    if (!object.Equals(GetPersistenceValue("Description"), ContractDetailInstance.Description))
 	                    { return false; }
 	                    break;
 					case "DocumentsSignedByBuyerAndSupplier":
-	                    if (!GetPersistenceValue("DocumentsSignedByBuyerAndSupplier").Equals(ContractDetailInstance.DocumentsSignedByBuyerAndSupplier))
+	                    if (!object.Equals(GetPersistenceValue("DocumentsSignedByBuyerAndSupplier"), ContractDetailInstance.DocumentsSignedByBuyerAndSupplier))
 	                    { return false; }
 	                    break;
 					case "DocumentsTypeClass":
-	                    if (!GetPersistenceValue("DocumentsTypeClass").Equals(ContractDetailInstance.DocumentsTypeClass))
+	                    if (!object.Equals(GetPersistenceValue("DocumentsTypeClass"), ContractDetailInstance.DocumentsTypeClass))
 	                    { return false; }
 	                    break;
 					case "EProcurementProfileName":
-	                    if (!GetPersistenceValue("EProcurementProfileName").Equals(ContractDetailInstance.EProcurementProfileName))
+	                    if (!object.Equals(GetPersistenceValue("EProcurementProfileName"), ContractDetailInstance.EProcurementProfileName))
 	                    { return false; }
 	                    break;
 					case "EcoLabelingUsed":
-	                    if (!GetPersistenceValue("EcoLabelingUsed").Equals(ContractDetailInstance.EcoLabelingUsed))
+	                    if (!object.Equals(GetPersistenceValue("EcoLabelingUsed"), ContractDetailInstance.EcoLabelingUsed))
 	                    { return false; }
 	                    break;
 					case "EndDate":
-	                    if (!GetPersistenceValue("EndDate").Equals(ContractDetailInstance.EndDate))
+	                    if (!object.Equals(GetPersistenceValue("EndDate"), ContractDetailInstance.EndDate))
 	                    { return false; }
 	                    break;
 					case "EnvironmentObligation":
-	                    if (!GetPersistenceValue("EnvironmentObligation").Equals(ContractDetailInstance.EnvironmentObligation))
+	                    if (!object.Equals(GetPersistenceValue("EnvironmentObligation"), ContractDetailInstance.EnvironmentObligation))
 	                    { return false; }
 	                    break;
 					case "EnvironmentObligationDate":
-	                    if (!GetPersistenceValue("EnvironmentObligationDate").Equals(ContractDetailInstance.EnvironmentObligationDate))
+	                    if (!object.Equals(GetPersistenceValue("EnvironmentObligationDate"), ContractDetailInstance.EnvironmentObligationDate))
 	                    { return false; }
 	                    break;
 					case "EnvironmentObligationEndDate":
-	                    if (!GetPersistenceValue("EnvironmentObligationEndDate").Equals(ContractDetailInstance.EnvironmentObligationEndDate))
+	                    if (!object.Equals(GetPersistenceValue("EnvironmentObligationEndDate"), ContractDetailInstance.EnvironmentObligationEndDate))
 	                    { return false; }
 	                    break;
 					case "EnvironmentObligationReason":
-	                    if (!GetPersistenceValue("EnvironmentObligationReason").Equals(ContractDetailInstance.EnvironmentObligationReason))
+	                    if (!object.Equals(GetPersistenceValue("EnvironmentObligationReason"), ContractDetailInstance.EnvironmentObligationReason))
 	                    { return false; }
 	                    break;
 					case "EnvironmentalSustainability":
-	                    if (!GetPersistenceValue("EnvironmentalSustainability").Equals(ContractDetailInstance.EnvironmentalSustainability))
+	                    if (!object.Equals(GetPersistenceValue("EnvironmentalSustainability"), ContractDetailInstance.EnvironmentalSustainability))
 	                    { return false; }
 	                    break;
 					case "ExpectedDuration":
-	                    if (!GetPersistenceValue("ExpectedDuration").Equals(ContractDetailInstance.ExpectedDuration))
+	                    if (!object.Equals(GetPersistenceValue("ExpectedDuration"), ContractDetailInstance.ExpectedDuration))
 	                    { return false; }
 	                    break;
 					case "ExpectedDurationUnit":
-	                    if (!GetPersistenceValue("ExpectedDurationUnit").Equals(ContractDetailInstance.ExpectedDurationUnit))
+	                    if (!object.Equals(GetPersistenceValue("ExpectedDurationUnit"), ContractDetailInstance.ExpectedDurationUnit))
 	                    { return false; }
 	                    break;
 					case "ExpenditureApproverDocumentNumber":
-	                    if (!GetPersistenceValue("ExpenditureApproverDocumentNumber").Equals(ContractDetailInstance.ExpenditureApproverDocumentNumber))
+	                    if (!object.Equals(GetPersistenceValue("ExpenditureApproverDocumentNumber"), ContractDetailInstance.ExpenditureApproverDocumentNumber))
 	                    { return false; }
 	                    break;
 					case "ExpenditureApproverName":
-	                    if (!GetPersistenceValue("ExpenditureApproverName").Equals(ContractDetailInstance.ExpenditureApproverName))
+	                    if (!object.Equals(GetPersistenceValue("ExpenditureApproverName"), ContractDetailInstance.ExpenditureApproverName))
 	                    { return false; }
 	                    break;
 					case "ExpenditureApproverTypeOfDocument":
-	                    if (!GetPersistenceValue("ExpenditureApproverTypeOfDocument").Equals(ContractDetailInstance.ExpenditureApproverTypeOfDocument))
+	                    if (!object.Equals(GetPersistenceValue("ExpenditureApproverTypeOfDocument"), ContractDetailInstance.ExpenditureApproverTypeOfDocument))
 	                    { return false; }
 	                    break;
 					case "ExtendedDays":
-	                    if (!GetPersistenceValue("ExtendedDays").Equals(ContractDetailInstance.ExtendedDays))
+	                    if (!object.Equals(GetPersistenceValue("ExtendedDays"), ContractDetailInstance.ExtendedDays))
 	                    { return false; }
 	                    break;
 					case "FinancialDossierUniqueIdentifier":
-	                    if (!GetPersistenceValue("FinancialDossierUniqueIdentifier").Equals(ContractDetailInstance.FinancialDossierUniqueIdentifier))
+	                    if (!object.Equals(GetPersistenceValue("FinancialDossierUniqueIdentifier"), ContractDetailInstance.FinancialDossierUniqueIdentifier))
 	                    { return false; }
 	                    break;
 					case "FromOpportunityDossier":
-	                    if (!GetPersistenceValue("FromOpportunityDossier").Equals(ContractDetailInstance.FromOpportunityDossier))
+	                    if (!object.Equals(GetPersistenceValue("FromOpportunityDossier"), ContractDetailInstance.FromOpportunityDossier))
 	                    { return false; }
 	                    break;
 					case "HasDeliveryLocation":
-	                    if (!GetPersistenceValue("HasDeliveryLocation").Equals(ContractDetailInstance.HasDeliveryLocation))
+	                    if (!object.Equals(GetPersistenceValue("HasDeliveryLocation"), ContractDetailInstance.HasDeliveryLocation))
 	                    { return false; }
 	                    break;
 					case "HasDocumentsTypeClass":
-	                    if (!GetPersistenceValue("HasDocumentsTypeClass").Equals(ContractDetailInstance.HasDocumentsTypeClass))
+	                    if (!object.Equals(GetPersistenceValue("HasDocumentsTypeClass"), ContractDetailInstance.HasDocumentsTypeClass))
 	                    { return false; }
 	                    break;
 					case "HasItemsNotRelatedToTheArticle":
-	                    if (!GetPersistenceValue("HasItemsNotRelatedToTheArticle").Equals(ContractDetailInstance.HasItemsNotRelatedToTheArticle))
+	                    if (!object.Equals(GetPersistenceValue("HasItemsNotRelatedToTheArticle"), ContractDetailInstance.HasItemsNotRelatedToTheArticle))
 	                    { return false; }
 	                    break;
 					case "HasLegalBinding":
-	                    if (!GetPersistenceValue("HasLegalBinding").Equals(ContractDetailInstance.HasLegalBinding))
+	                    if (!object.Equals(GetPersistenceValue("HasLegalBinding"), ContractDetailInstance.HasLegalBinding))
 	                    { return false; }
 	                    break;
 					case "Incoterm":
-	                    if (!GetPersistenceValue("Incoterm").Equals(ContractDetailInstance.Incoterm))
+	                    if (!object.Equals(GetPersistenceValue("Incoterm"), ContractDetailInstance.Incoterm))
 	                    { return false; }
 	                    break;
 					case "IntermediumDecimalPlaces":
-	                    if (!GetPersistenceValue("IntermediumDecimalPlaces").Equals(ContractDetailInstance.IntermediumDecimalPlaces))
+	                    if (!object.Equals(GetPersistenceValue("IntermediumDecimalPlaces"), ContractDetailInstance.IntermediumDecimalPlaces))
 	                    { return false; }
 	                    break;
 					case "InternalComments":
-	                    if (!GetPersistenceValue("InternalComments").Equals(ContractDetailInstance.InternalComments))
+	                    if (!object.Equals(GetPersistenceValue("InternalComments"), ContractDetailInstance.InternalComments))
 	                    { return false; }
 	                    break;
 					case "IsBreakable":
-	                    if (!GetPersistenceValue("IsBreakable").Equals(ContractDetailInstance.IsBreakable))
+	                    if (!object.Equals(GetPersistenceValue("IsBreakable"), ContractDetailInstance.IsBreakable))
 	                    { return false; }
 	                    break;
 					case "IsCounterProposal":
-	                    if (!GetPersistenceValue("IsCounterProposal").Equals(ContractDetailInstance.IsCounterProposal))
+	                    if (!object.Equals(GetPersistenceValue("IsCounterProposal"), ContractDetailInstance.IsCounterProposal))
 	                    { return false; }
 	                    break;
 					case "IsERPIntegrated":
-	                    if (!GetPersistenceValue("IsERPIntegrated").Equals(ContractDetailInstance.IsERPIntegrated))
+	                    if (!object.Equals(GetPersistenceValue("IsERPIntegrated"), ContractDetailInstance.IsERPIntegrated))
 	                    { return false; }
 	                    break;
 					case "IsRenewable":
-	                    if (!GetPersistenceValue("IsRenewable").Equals(ContractDetailInstance.IsRenewable))
+	                    if (!object.Equals(GetPersistenceValue("IsRenewable"), ContractDetailInstance.IsRenewable))
 	                    { return false; }
 	                    break;
 					case "Liquidation":
-	                    if (!GetPersistenceValue("Liquidation").Equals(ContractDetailInstance.Liquidation))
+	                    if (!object.Equals(GetPersistenceValue("Liquidation"), ContractDetailInstance.Liquidation))
 	                    { return false; }
 	                    break;
 					case "LiquidationDate":
-	                    if (!GetPersistenceValue("LiquidationDate").Equals(ContractDetailInstance.LiquidationDate))
+	                    if (!object.Equals(GetPersistenceValue("LiquidationDate"), ContractDetailInstance.LiquidationDate))
 	                    { return false; }
 	                    break;
 					case "LiquidationEndDate":
-	                    if (!GetPersistenceValue("LiquidationEndDate").Equals(ContractDetailInstance.LiquidationEndDate))
+	                    if (!object.Equals(GetPersistenceValue("LiquidationEndDate"), ContractDetailInstance.LiquidationEndDate))
 	                    { return false; }
 	                    break;
 					case "MainLocationUniqueIdentifier":
-	                    if (!GetPersistenceValue("MainLocationUniqueIdentifier").Equals(ContractDetailInstance.MainLocationUniqueIdentifier))
+	                    if (!object.Equals(GetPersistenceValue("MainLocationUniqueIdentifier"), ContractDetailInstance.MainLocationUniqueIdentifier))
 	                    { return false; }
 	                    break;
 					case "OperationTypeCode":
-	                    if (!GetPersistenceValue("OperationTypeCode").Equals(ContractDetailInstance.OperationTypeCode))
+	                    if (!object.Equals(GetPersistenceValue("OperationTypeCode"), ContractDetailInstance.OperationTypeCode))
 	                    { return false; }
 	                    break;
 					case "OperationUniqueIdentifier":
-	                    if (!GetPersistenceValue("OperationUniqueIdentifier").Equals(ContractDetailInstance.OperationUniqueIdentifier))
+	                    if (!object.Equals(GetPersistenceValue("OperationUniqueIdentifier"), ContractDetailInstance.OperationUniqueIdentifier))
 	                    { return false; }
 	                    break;
 					case "OpportunityDossierUniqueIdentifier":
-	                    if (!GetPersistenceValue("OpportunityDossierUniqueIdentifier").Equals(ContractDetailInstance.OpportunityDossierUniqueIdentifier))
+	                    if (!object.Equals(GetPersistenceValue("OpportunityDossierUniqueIdentifier"), ContractDetailInstance.OpportunityDossierUniqueIdentifier))
 	                    { return false; }
 	                    break;
 					case "OtherPaymentTerm":
-	                    if (!GetPersistenceValue("OtherPaymentTerm").Equals(ContractDetailInstance.OtherPaymentTerm))
+	                    if (!object.Equals(GetPersistenceValue("OtherPaymentTerm"), ContractDetailInstance.OtherPaymentTerm))
 	                    { return false; }
 	                    break;
 					case "PaymentConditions":
-	                    if (!GetPersistenceValue("PaymentConditions").Equals(ContractDetailInstance.PaymentConditions))
+	                    if (!object.Equals(GetPersistenceValue("PaymentConditions"), ContractDetailInstance.PaymentConditions))
 	                    { return false; }
 	                    break;
 					case "PaymentMethod":
-	                    if (!GetPersistenceValue("PaymentMethod").Equals(ContractDetailInstance.PaymentMethod))
+	                    if (!object.Equals(GetPersistenceValue("PaymentMethod"), ContractDetailInstance.PaymentMethod))
 	                    { return false; }
 	                    break;
 					case "PaymentNoteReference":
-	                    if (!GetPersistenceValue("PaymentNoteReference").Equals(ContractDetailInstance.PaymentNoteReference))
+	                    if (!object.Equals(GetPersistenceValue("PaymentNoteReference"), ContractDetailInstance.PaymentNoteReference))
 	                    { return false; }
 	                    break;
 					case "PaymentPeriodicity":
-	                    if (!GetPersistenceValue("PaymentPeriodicity").Equals(ContractDetailInstance.PaymentPeriodicity))
+	                    if (!object.Equals(GetPersistenceValue("PaymentPeriodicity"), ContractDetailInstance.PaymentPeriodicity))
 	                    { return false; }
 	                    break;
 					case "PaymentTerm":
-	                    if (!GetPersistenceValue("PaymentTerm").Equals(ContractDetailInstance.PaymentTerm))
+	                    if (!object.Equals(GetPersistenceValue("PaymentTerm"), ContractDetailInstance.PaymentTerm))
 	                    { return false; }
 	                    break;
 					case "PostConsumptionObligation":
-	                    if (!GetPersistenceValue("PostConsumptionObligation").Equals(ContractDetailInstance.PostConsumptionObligation))
+	                    if (!object.Equals(GetPersistenceValue("PostConsumptionObligation"), ContractDetailInstance.PostConsumptionObligation))
 	                    { return false; }
 	                    break;
 					case "PostConsumptionObligationDate":
-	                    if (!GetPersistenceValue("PostConsumptionObligationDate").Equals(ContractDetailInstance.PostConsumptionObligationDate))
+	                    if (!object.Equals(GetPersistenceValue("PostConsumptionObligationDate"), ContractDetailInstance.PostConsumptionObligationDate))
 	                    { return false; }
 	                    break;
 					case "PostConsumptionObligationEndDate":
-	                    if (!GetPersistenceValue("PostConsumptionObligationEndDate").Equals(ContractDetailInstance.PostConsumptionObligationEndDate))
+	                    if (!object.Equals(GetPersistenceValue("PostConsumptionObligationEndDate"), ContractDetailInstance.PostConsumptionObligationEndDate))
 	                    { return false; }
 	                    break;
 					case "PostConsumptionObligationReason":
-	                    if (!GetPersistenceValue("PostConsumptionObligationReason").Equals(ContractDetailInstance.PostConsumptionObligationReason))
+	                    if (!object.Equals(GetPersistenceValue("PostConsumptionObligationReason"), ContractDetailInstance.PostConsumptionObligationReason))
 	                    { return false; }
 	                    break;
 					case "ProcedureCountry":
-	                    if (!GetPersistenceValue("ProcedureCountry").Equals(ContractDetailInstance.ProcedureCountry))
+	                    if (!object.Equals(GetPersistenceValue("ProcedureCountry"), ContractDetailInstance.ProcedureCountry))
 	                    { return false; }
 	                    break;
 					case "ProcedureCountryCode":
-	                    if (!GetPersistenceValue("ProcedureCountryCode").Equals(ContractDetailInstance.ProcedureCountryCode))
+	                    if (!object.Equals(GetPersistenceValue("ProcedureCountryCode"), ContractDetailInstance.ProcedureCountryCode))
 	                    { return false; }
 	                    break;
 					case "ProcedureCountryNorm":
-	                    if (!GetPersistenceValue("ProcedureCountryNorm").Equals(ContractDetailInstance.ProcedureCountryNorm))
+	                    if (!object.Equals(GetPersistenceValue("ProcedureCountryNorm"), ContractDetailInstance.ProcedureCountryNorm))
 	                    { return false; }
 	                    break;
 					case "ProcedureCountryVersion":
-	                    if (!GetPersistenceValue("ProcedureCountryVersion").Equals(ContractDetailInstance.ProcedureCountryVersion))
+	                    if (!object.Equals(GetPersistenceValue("ProcedureCountryVersion"), ContractDetailInstance.ProcedureCountryVersion))
 	                    { return false; }
 	                    break;
 					case "ProcessAssociatedWithSentenceT302":
-	                    if (!GetPersistenceValue("ProcessAssociatedWithSentenceT302").Equals(ContractDetailInstance.ProcessAssociatedWithSentenceT302))
+	                    if (!object.Equals(GetPersistenceValue("ProcessAssociatedWithSentenceT302"), ContractDetailInstance.ProcessAssociatedWithSentenceT302))
 	                    { return false; }
 	                    break;
 					case "ProcurementContractUniqueIdentifier":
-	                    if (!GetPersistenceValue("ProcurementContractUniqueIdentifier").Equals(ContractDetailInstance.ProcurementContractUniqueIdentifier))
+	                    if (!object.Equals(GetPersistenceValue("ProcurementContractUniqueIdentifier"), ContractDetailInstance.ProcurementContractUniqueIdentifier))
 	                    { return false; }
 	                    break;
 					case "PublicFilesIsOnExternalStorage":
-	                    if (!GetPersistenceValue("PublicFilesIsOnExternalStorage").Equals(ContractDetailInstance.PublicFilesIsOnExternalStorage))
+	                    if (!object.Equals(GetPersistenceValue("PublicFilesIsOnExternalStorage"), ContractDetailInstance.PublicFilesIsOnExternalStorage))
 	                    { return false; }
 	                    break;
 					case "PublicOperationCode":
-	                    if (!GetPersistenceValue("PublicOperationCode").Equals(ContractDetailInstance.PublicOperationCode))
+	                    if (!object.Equals(GetPersistenceValue("PublicOperationCode"), ContractDetailInstance.PublicOperationCode))
 	                    { return false; }
 	                    break;
 					case "QuestionnaireHTMLHash":
-	                    if (!GetPersistenceValue("QuestionnaireHTMLHash").Equals(ContractDetailInstance.QuestionnaireHTMLHash))
+	                    if (!object.Equals(GetPersistenceValue("QuestionnaireHTMLHash"), ContractDetailInstance.QuestionnaireHTMLHash))
 	                    { return false; }
 	                    break;
 					case "Reference":
-	                    if (!GetPersistenceValue("Reference").Equals(ContractDetailInstance.Reference))
+	                    if (!object.Equals(GetPersistenceValue("Reference"), ContractDetailInstance.Reference))
 	                    { return false; }
 	                    break;
 					case "RenewalDate":
-	                    if (!GetPersistenceValue("RenewalDate").Equals(ContractDetailInstance.RenewalDate))
+	                    if (!object.Equals(GetPersistenceValue("RenewalDate"), ContractDetailInstance.RenewalDate))
 	                    { return false; }
 	                    break;
 					case "ReplyReference":
-	                    if (!GetPersistenceValue("ReplyReference").Equals(ContractDetailInstance.ReplyReference))
+	                    if (!object.Equals(GetPersistenceValue("ReplyReference"), ContractDetailInstance.ReplyReference))
 	                    { return false; }
 	                    break;
 					case "ReplyUniqueIdentifier":
-	                    if (!GetPersistenceValue("ReplyUniqueIdentifier").Equals(ContractDetailInstance.ReplyUniqueIdentifier))
+	                    if (!object.Equals(GetPersistenceValue("ReplyUniqueIdentifier"), ContractDetailInstance.ReplyUniqueIdentifier))
 	                    { return false; }
 	                    break;
 					case "RequestState":
-	                    if (!GetPersistenceValue("RequestState").Equals(ContractDetailInstance.RequestState))
+	                    if (!object.Equals(GetPersistenceValue("RequestState"), ContractDetailInstance.RequestState))
 	                    { return false; }
 	                    break;
 					case "RequestUniqueIdentifier":
-	                    if (!GetPersistenceValue("RequestUniqueIdentifier").Equals(ContractDetailInstance.RequestUniqueIdentifier))
+	                    if (!object.Equals(GetPersistenceValue("RequestUniqueIdentifier"), ContractDetailInstance.RequestUniqueIdentifier))
 	                    { return false; }
 	                    break;
 					case "Reversion":
-	                    if (!GetPersistenceValue("Reversion").Equals(ContractDetailInstance.Reversion))
+	                    if (!object.Equals(GetPersistenceValue("Reversion"), ContractDetailInstance.Reversion))
 	                    { return false; }
 	                    break;
 					case "ReversionDate":
-	                    if (!GetPersistenceValue("ReversionDate").Equals(ContractDetailInstance.ReversionDate))
+	                    if (!object.Equals(GetPersistenceValue("ReversionDate"), ContractDetailInstance.ReversionDate))
 	                    { return false; }
 	                    break;
 					case "ReversionEndDate":
-	                    if (!GetPersistenceValue("ReversionEndDate").Equals(ContractDetailInstance.ReversionEndDate))
+	                    if (!object.Equals(GetPersistenceValue("ReversionEndDate"), ContractDetailInstance.ReversionEndDate))
 	                    { return false; }
 	                    break;
 					case "ReversionReason":
-	                    if (!GetPersistenceValue("ReversionReason").Equals(ContractDetailInstance.ReversionReason))
+	                    if (!object.Equals(GetPersistenceValue("ReversionReason"), ContractDetailInstance.ReversionReason))
 	                    { return false; }
 	                    break;
 					case "SaleDate":
-	                    if (!GetPersistenceValue("SaleDate").Equals(ContractDetailInstance.SaleDate))
+	                    if (!object.Equals(GetPersistenceValue("SaleDate"), ContractDetailInstance.SaleDate))
 	                    { return false; }
 	                    break;
 					case "SalesContractCurrency":
-	                    if (!GetPersistenceValue("SalesContractCurrency").Equals(ContractDetailInstance.SalesContractCurrency))
+	                    if (!object.Equals(GetPersistenceValue("SalesContractCurrency"), ContractDetailInstance.SalesContractCurrency))
 	                    { return false; }
 	                    break;
 					case "SalesContractCurrencyCode":
-	                    if (!GetPersistenceValue("SalesContractCurrencyCode").Equals(ContractDetailInstance.SalesContractCurrencyCode))
+	                    if (!object.Equals(GetPersistenceValue("SalesContractCurrencyCode"), ContractDetailInstance.SalesContractCurrencyCode))
 	                    { return false; }
 	                    break;
 					case "SameAddressOfOperation":
-	                    if (!GetPersistenceValue("SameAddressOfOperation").Equals(ContractDetailInstance.SameAddressOfOperation))
+	                    if (!object.Equals(GetPersistenceValue("SameAddressOfOperation"), ContractDetailInstance.SameAddressOfOperation))
 	                    { return false; }
 	                    break;
 					case "SendToBuyerDate":
-	                    if (!GetPersistenceValue("SendToBuyerDate").Equals(ContractDetailInstance.SendToBuyerDate))
+	                    if (!object.Equals(GetPersistenceValue("SendToBuyerDate"), ContractDetailInstance.SendToBuyerDate))
 	                    { return false; }
 	                    break;
 					case "StandardDeliveryCondition":
-	                    if (!GetPersistenceValue("StandardDeliveryCondition").Equals(ContractDetailInstance.StandardDeliveryCondition))
+	                    if (!object.Equals(GetPersistenceValue("StandardDeliveryCondition"), ContractDetailInstance.StandardDeliveryCondition))
 	                    { return false; }
 	                    break;
 					case "StartDate":
-	                    if (!GetPersistenceValue("StartDate").Equals(ContractDetailInstance.StartDate))
+	                    if (!object.Equals(GetPersistenceValue("StartDate"), ContractDetailInstance.StartDate))
 	                    { return false; }
 	                    break;
 					case "StateLabel":
-	                    if (!GetPersistenceValue("StateLabel").Equals(ContractDetailInstance.StateLabel))
+	                    if (!object.Equals(GetPersistenceValue("StateLabel"), ContractDetailInstance.StateLabel))
 	                    { return false; }
 	                    break;
 					case "SupervisorDocumentNumber":
-	                    if (!GetPersistenceValue("SupervisorDocumentNumber").Equals(ContractDetailInstance.SupervisorDocumentNumber))
+	                    if (!object.Equals(GetPersistenceValue("SupervisorDocumentNumber"), ContractDetailInstance.SupervisorDocumentNumber))
 	                    { return false; }
 	                    break;
 					case "SupervisorName":
-	                    if (!GetPersistenceValue("SupervisorName").Equals(ContractDetailInstance.SupervisorName))
+	                    if (!object.Equals(GetPersistenceValue("SupervisorName"), ContractDetailInstance.SupervisorName))
 	                    { return false; }
 	                    break;
 					case "SupervisorTypeOfDocument":
-	                    if (!GetPersistenceValue("SupervisorTypeOfDocument").Equals(ContractDetailInstance.SupervisorTypeOfDocument))
+	                    if (!object.Equals(GetPersistenceValue("SupervisorTypeOfDocument"), ContractDetailInstance.SupervisorTypeOfDocument))
 	                    { return false; }
 	                    break;
 					case "SupplierComments":
-	                    if (!GetPersistenceValue("SupplierComments").Equals(ContractDetailInstance.SupplierComments))
+	                    if (!object.Equals(GetPersistenceValue("SupplierComments"), ContractDetailInstance.SupplierComments))
 	                    { return false; }
 	                    break;
 					case "TotalDecimalPlaces":
-	                    if (!GetPersistenceValue("TotalDecimalPlaces").Equals(ContractDetailInstance.TotalDecimalPlaces))
+	                    if (!object.Equals(GetPersistenceValue("TotalDecimalPlaces"), ContractDetailInstance.TotalDecimalPlaces))
 	                    { return false; }
 	                    break;
 					case "Type":
-	                    if (!GetPersistenceValue("Type").Equals(ContractDetailInstance.Type))
+	                    if (!object.Equals(GetPersistenceValue("Type"), ContractDetailInstance.Type))
 	                    { return false; }
 	                    break;
 					// The identifier is checked like any other field if it is ever marked dirty.
 					// Changing it locally while the other copy keeps the stored identifier is
 					// still treated as mergeable.
 					case "UniqueIdentifier":
-	                    if (!GetPersistenceValue("UniqueIdentifier").Equals(ContractDetailInstance.UniqueIdentifier))
+	                    if (!object.Equals(GetPersistenceValue("UniqueIdentifier"), ContractDetailInstance.UniqueIdentifier))
 	                    { return false; }
 	                    break;
 	            	}

@@ -964,55 +964,55 @@ namespace AlneDex.Entities.Community.Tendering {
 				foreach(string prop in this.DirtyProperties) {
 					switch (prop) {
 						case "Country":
-							if(! GetPersistenceValue("Country").Equals(entityDest.Country))
+							if(! object.Equals(GetPersistenceValue("Country"), entityDest.Country))
 							{
 								return false;
 							}
 							break;
 						case "CountryCode":
-							if(! GetPersistenceValue("CountryCode").Equals(entityDest.CountryCode))
+							if(! object.Equals(GetPersistenceValue("CountryCode"), entityDest.CountryCode))
 							{
 								return false;
 							}
 							break;
 						case "CountryNorm":
-							if(! GetPersistenceValue("CountryNorm").Equals(entityDest.CountryNorm))
+							if(! object.Equals(GetPersistenceValue("CountryNorm"), entityDest.CountryNorm))
 							{
 								return false;
 							}
 							break;
 						case "CountryVersion":
-							if(! GetPersistenceValue("CountryVersion").Equals(entityDest.CountryVersion))
+							if(! object.Equals(GetPersistenceValue("CountryVersion"), entityDest.CountryVersion))
 							{
 								return false;
 							}
 							break;
 						case "Date":
-							if(! GetPersistenceValue("Date").Equals(entityDest.Date))
+							if(! object.Equals(GetPersistenceValue("Date"), entityDest.Date))
 							{
 								return false;
 							}
 							break;
 						case "Description":
-							if(! GetPersistenceValue("Description").Equals(entityDest.Description))
+							if(! object.Equals(GetPersistenceValue("Description"), entityDest.Description))
 							{
 								return false;
 							}
 							break;
 						case "Name":
-							if(! GetPersistenceValue("Name").Equals(entityDest.Name))
+							if(! object.Equals(GetPersistenceValue("Name"), entityDest.Name))
 							{
 								return false;
 							}
 							break;
 						case "PublicHolidayId":
-							if(! GetPersistenceValue("PublicHolidayId").Equals(entityDest.PublicHolidayId))
+							if(! object.Equals(GetPersistenceValue("PublicHolidayId"), entityDest.PublicHolidayId))
 							{
 								return false;
 							}
 							break;
 						case "Year":
-							if(! GetPersistenceValue("Year").Equals(entityDest.Year))
+							if(! object.Equals(GetPersistenceValue("Year"), entityDest.Year))
 							{
 								return false;
 							}

@@ -5241,159 +5241,159 @@ namespace AlneDex.Entities.Community.Tendering
                     switch (item)
                     {
                         case "BaseState":
-                            if (!((Object)this.GetPersistenceValue("BaseState")).Equals(oldObj.BaseState))
+                            if (!object.Equals((Object)this.GetPersistenceValue("BaseState"), oldObj.BaseState))
                                 return false; // Lost update situation
                             break;
                         case "BusinessOperationName":
-                            if (!((Object)this.GetPersistenceValue("BusinessOperationName")).Equals(oldObj.BusinessOperationName))
+                            if (!object.Equals((Object)this.GetPersistenceValue("BusinessOperationName"), oldObj.BusinessOperationName))
                                 return false; // Lost update situation
                             break;
                         case "BuyerDossierUniqueIdentifier":
-                            if (!((Object)this.GetPersistenceValue("BuyerDossierUniqueIdentifier")).Equals(oldObj.BuyerDossierUniqueIdentifier))
+                            if (!object.Equals((Object)this.GetPersistenceValue("BuyerDossierUniqueIdentifier"), oldObj.BuyerDossierUniqueIdentifier))
                                 return false; // Lost update situation
                             break;
                         case "Code":
-                            if (!((Object)this.GetPersistenceValue("Code")).Equals(oldObj.Code))
+                            if (!object.Equals((Object)this.GetPersistenceValue("Code"), oldObj.Code))
                                 return false; // Lost update situation
                             break;
                         case "ContractingAuthorityCompanyCode":
-                            if (!((Object)this.GetPersistenceValue("ContractingAuthorityCompanyCode")).Equals(oldObj.ContractingAuthorityCompanyCode))
+                            if (!object.Equals((Object)this.GetPersistenceValue("ContractingAuthorityCompanyCode"), oldObj.ContractingAuthorityCompanyCode))
                                 return false; // Lost update situation
                             break;
                         case "LegalFrameWorkName":
-                            if (!((Object)this.GetPersistenceValue("LegalFrameWorkName")).Equals(oldObj.LegalFrameWorkName))
+                            if (!object.Equals((Object)this.GetPersistenceValue("LegalFrameWorkName"), oldObj.LegalFrameWorkName))
                                 return false; // Lost update situation
                             break;
                         case "LimitRepliesToSmallCompanies":
-                            if (!((Object)this.GetPersistenceValue("LimitRepliesToSmallCompanies")).Equals(oldObj.LimitRepliesToSmallCompanies))
+                            if (!object.Equals((Object)this.GetPersistenceValue("LimitRepliesToSmallCompanies"), oldObj.LimitRepliesToSmallCompanies))
                                 return false; // Lost update situation
                             break;
                         case "ManagingAuthorityCompanyCode":
-                            if (!((Object)this.GetPersistenceValue("ManagingAuthorityCompanyCode")).Equals(oldObj.ManagingAuthorityCompanyCode))
+                            if (!object.Equals((Object)this.GetPersistenceValue("ManagingAuthorityCompanyCode"), oldObj.ManagingAuthorityCompanyCode))
                                 return false; // Lost update situation
                             break;
                         case "Market":
-                            if (!((Object)this.GetPersistenceValue("Market")).Equals(oldObj.Market))
+                            if (!object.Equals((Object)this.GetPersistenceValue("Market"), oldObj.Market))
                                 return false; // Lost update situation
                             break;
                         case "NegotiationEndDate":
-                            if (!((Object)this.GetPersistenceValue("NegotiationEndDate")).Equals(oldObj.NegotiationEndDate))
+                            if (!object.Equals((Object)this.GetPersistenceValue("NegotiationEndDate"), oldObj.NegotiationEndDate))
                                 return false; // Lost update situation
                             break;
                         case "NegotiationRequestUniqueIdentifier":
-                            if (!((Object)this.GetPersistenceValue("NegotiationRequestUniqueIdentifier")).Equals(oldObj.NegotiationRequestUniqueIdentifier))
+                            if (!object.Equals((Object)this.GetPersistenceValue("NegotiationRequestUniqueIdentifier"), oldObj.NegotiationRequestUniqueIdentifier))
                                 return false; // Lost update situation
                             break;
                         case "NegotiationRoundNoticeType":
-                            if (!((Object)this.GetPersistenceValue("NegotiationRoundNoticeType")).Equals(oldObj.NegotiationRoundNoticeType))
+                            if (!object.Equals((Object)this.GetPersistenceValue("NegotiationRoundNoticeType"), oldObj.NegotiationRoundNoticeType))
                                 return false; // Lost update situation
                             break;
                         case "NegotiationStartDate":
-                            if (!((Object)this.GetPersistenceValue("NegotiationStartDate")).Equals(oldObj.NegotiationStartDate))
+                            if (!object.Equals((Object)this.GetPersistenceValue("NegotiationStartDate"), oldObj.NegotiationStartDate))
                                 return false; // Lost update situation
                             break;
                         case "NegotiationTimeZone":
-                            if (!((Object)this.GetPersistenceValue("NegotiationTimeZone")).Equals(oldObj.NegotiationTimeZone))
+                            if (!object.Equals((Object)this.GetPersistenceValue("NegotiationTimeZone"), oldObj.NegotiationTimeZone))
                                 return false; // Lost update situation
                             break;
                         case "NegotiationTimeZoneCode":
-                            if (!((Object)this.GetPersistenceValue("NegotiationTimeZoneCode")).Equals(oldObj.NegotiationTimeZoneCode))
+                            if (!object.Equals((Object)this.GetPersistenceValue("NegotiationTimeZoneCode"), oldObj.NegotiationTimeZoneCode))
                                 return false; // Lost update situation
                             break;
                         case "NotificationMessage":
-                            if (!((Object)this.GetPersistenceValue("NotificationMessage")).Equals(oldObj.NotificationMessage))
+                            if (!object.Equals((Object)this.GetPersistenceValue("NotificationMessage"), oldObj.NotificationMessage))
                                 return false; // Lost update situation
                             break;
                         case "NumberOfInvitesKnown":
-                            if (!((Object)this.GetPersistenceValue("NumberOfInvitesKnown")).Equals(oldObj.NumberOfInvitesKnown))
+                            if (!object.Equals((Object)this.GetPersistenceValue("NumberOfInvitesKnown"), oldObj.NumberOfInvitesKnown))
                                 return false; // Lost update situation
                             break;
                         case "OtherBiddersKnown":
-                            if (!((Object)this.GetPersistenceValue("OtherBiddersKnown")).Equals(oldObj.OtherBiddersKnown))
+                            if (!object.Equals((Object)this.GetPersistenceValue("OtherBiddersKnown"), oldObj.OtherBiddersKnown))
                                 return false; // Lost update situation
                             break;
                         case "PPI":
-                            if (!((Object)this.GetPersistenceValue("PPI")).Equals(oldObj.PPI))
+                            if (!object.Equals((Object)this.GetPersistenceValue("PPI"), oldObj.PPI))
                                 return false; // Lost update situation
                             break;
                         case "ProcedureCountry":
-                            if (!((Object)this.GetPersistenceValue("ProcedureCountry")).Equals(oldObj.ProcedureCountry))
+                            if (!object.Equals((Object)this.GetPersistenceValue("ProcedureCountry"), oldObj.ProcedureCountry))
                                 return false; // Lost update situation
                             break;
                         case "ProcedureCountryCode":
-                            if (!((Object)this.GetPersistenceValue("ProcedureCountryCode")).Equals(oldObj.ProcedureCountryCode))
+                            if (!object.Equals((Object)this.GetPersistenceValue("ProcedureCountryCode"), oldObj.ProcedureCountryCode))
                                 return false; // Lost update situation
                             break;
                         case "ProcedureCountryNorm":
-                            if (!((Object)this.GetPersistenceValue("ProcedureCountryNorm")).Equals(oldObj.ProcedureCountryNorm))
+                            if (!object.Equals((Object)this.GetPersistenceValue("ProcedureCountryNorm"), oldObj.ProcedureCountryNorm))
                                 return false; // Lost update situation
                             break;
                         case "ProcedureCountryVersion":
-                            if (!((Object)this.GetPersistenceValue("ProcedureCountryVersion")).Equals(oldObj.ProcedureCountryVersion))
+                            if (!object.Equals((Object)this.GetPersistenceValue("ProcedureCountryVersion"), oldObj.ProcedureCountryVersion))
                                 return false; // Lost update situation
                             break;
                         case "ProcedureCurrency":
-                            if (!((Object)this.GetPersistenceValue("ProcedureCurrency")).Equals(oldObj.ProcedureCurrency))
+                            if (!object.Equals((Object)this.GetPersistenceValue("ProcedureCurrency"), oldObj.ProcedureCurrency))
                                 return false; // Lost update situation
                             break;
                         case "ProcedureCurrencyCode":
-                            if (!((Object)this.GetPersistenceValue("ProcedureCurrencyCode")).Equals(oldObj.ProcedureCurrencyCode))
+                            if (!object.Equals((Object)this.GetPersistenceValue("ProcedureCurrencyCode"), oldObj.ProcedureCurrencyCode))
                                 return false; // Lost update situation
                             break;
                         case "ProcedureProfileLabel":
-                            if (!((Object)this.GetPersistenceValue("ProcedureProfileLabel")).Equals(oldObj.ProcedureProfileLabel))
+                            if (!object.Equals((Object)this.GetPersistenceValue("ProcedureProfileLabel"), oldObj.ProcedureProfileLabel))
                                 return false; // Lost update situation
                             break;
                         case "ProcedureProfileName":
-                            if (!((Object)this.GetPersistenceValue("ProcedureProfileName")).Equals(oldObj.ProcedureProfileName))
+                            if (!object.Equals((Object)this.GetPersistenceValue("ProcedureProfileName"), oldObj.ProcedureProfileName))
                                 return false; // Lost update situation
                             break;
                         case "ProcedureProfileVersion":
-                            if (!((Object)this.GetPersistenceValue("ProcedureProfileVersion")).Equals(oldObj.ProcedureProfileVersion))
+                            if (!object.Equals((Object)this.GetPersistenceValue("ProcedureProfileVersion"), oldObj.ProcedureProfileVersion))
                                 return false; // Lost update situation
                             break;
                         case "ProcedureRequestUniqueIdentifier":
-                            if (!((Object)this.GetPersistenceValue("ProcedureRequestUniqueIdentifier")).Equals(oldObj.ProcedureRequestUniqueIdentifier))
+                            if (!object.Equals((Object)this.GetPersistenceValue("ProcedureRequestUniqueIdentifier"), oldObj.ProcedureRequestUniqueIdentifier))
                                 return false; // Lost update situation
                             break;
                         case "QuestionnaireFileId":
-                            if (!((Object)this.GetPersistenceValue("QuestionnaireFileId")).Equals(oldObj.QuestionnaireFileId))
+                            if (!object.Equals((Object)this.GetPersistenceValue("QuestionnaireFileId"), oldObj.QuestionnaireFileId))
                                 return false; // Lost update situation
                             break;
                         case "QuestionnaireKeyLocation":
-                            if (!((Object)this.GetPersistenceValue("QuestionnaireKeyLocation")).Equals(oldObj.QuestionnaireKeyLocation))
+                            if (!object.Equals((Object)this.GetPersistenceValue("QuestionnaireKeyLocation"), oldObj.QuestionnaireKeyLocation))
                                 return false; // Lost update situation
                             break;
                         case "RankingBeforeNegotiationKnown":
-                            if (!((Object)this.GetPersistenceValue("RankingBeforeNegotiationKnown")).Equals(oldObj.RankingBeforeNegotiationKnown))
+                            if (!object.Equals((Object)this.GetPersistenceValue("RankingBeforeNegotiationKnown"), oldObj.RankingBeforeNegotiationKnown))
                                 return false; // Lost update situation
                             break;
                         case "RankingDuringNegotiationKnown":
-                            if (!((Object)this.GetPersistenceValue("RankingDuringNegotiationKnown")).Equals(oldObj.RankingDuringNegotiationKnown))
+                            if (!object.Equals((Object)this.GetPersistenceValue("RankingDuringNegotiationKnown"), oldObj.RankingDuringNegotiationKnown))
                                 return false; // Lost update situation
                             break;
                         case "RequestDescription":
-                            if (!((Object)this.GetPersistenceValue("RequestDescription")).Equals(oldObj.RequestDescription))
+                            if (!object.Equals((Object)this.GetPersistenceValue("RequestDescription"), oldObj.RequestDescription))
                                 return false; // Lost update situation
                             break;
                         case "RequestName":
-                            if (!((Object)this.GetPersistenceValue("RequestName")).Equals(oldObj.RequestName))
+                            if (!object.Equals((Object)this.GetPersistenceValue("RequestName"), oldObj.RequestName))
                                 return false; // Lost update situation
                             break;
                         case "RoundNumber":
-                            if (!((Object)this.GetPersistenceValue("RoundNumber")).Equals(oldObj.RoundNumber))
+                            if (!object.Equals((Object)this.GetPersistenceValue("RoundNumber"), oldObj.RoundNumber))
                                 return false; // Lost update situation
                             break;
                         case "ScoreAfterNegotiationKnown":
-                            if (!((Object)this.GetPersistenceValue("ScoreAfterNegotiationKnown")).Equals(oldObj.ScoreAfterNegotiationKnown))
+                            if (!object.Equals((Object)this.GetPersistenceValue("ScoreAfterNegotiationKnown"), oldObj.ScoreAfterNegotiationKnown))
                                 return false; // Lost update situation
                             break;
                         case "ScoreBeforeNegotiationKnown":
-                            if (!((Object)this.GetPersistenceValue("ScoreBeforeNegotiationKnown")).Equals(oldObj.ScoreBeforeNegotiationKnown))
+                            if (!object.Equals((Object)this.GetPersistenceValue("ScoreBeforeNegotiationKnown"), oldObj.ScoreBeforeNegotiationKnown))
                                 return false; // Lost update situation
                             break;
                         case "UniqueIdentifier":
-                            if (!((Object)this.GetPersistenceValue("UniqueIdentifier")).Equals(oldObj.UniqueIdentifier))
+                            if (!object.Equals((Object)this.GetPersistenceValue("UniqueIdentifier"), oldObj.UniqueIdentifier))
                                 return false; // Lost update situation
                             break;
                     }

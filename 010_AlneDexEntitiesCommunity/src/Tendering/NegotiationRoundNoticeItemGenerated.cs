@@ -717,11 +717,11 @@ namespace AlneDex.Entities.Community.Tendering
 					switch (dirtyProperty)
 					{
 						case "CompanyCode":
-							if (!GetPersistenceValue("CompanyCode").Equals(original.CompanyCode))
+							if (!object.Equals(GetPersistenceValue("CompanyCode"), original.CompanyCode))
 								return false;
 							break;
 						case "ReplyUniqueIdentifier":
-							if (!GetPersistenceValue("ReplyUniqueIdentifier").Equals(original.ReplyUniqueIdentifier))
+							if (!object.Equals(GetPersistenceValue("ReplyUniqueIdentifier"), original.ReplyUniqueIdentifier))
 								return false;
 							break;
 

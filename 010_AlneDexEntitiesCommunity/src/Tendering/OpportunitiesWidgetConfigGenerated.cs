@@ -3350,7 +3350,7 @@ namespace AlneDex.Entities.Community.Tendering
 					{
 						case OpportunitiesWidgetConfigNames.DefaultLanguage:
 						{
-							if (! this.GetPersistenceValue(OpportunitiesWidgetConfigNames.DefaultLanguage).Equals(castEntity.DefaultLanguage))
+							if (! object.Equals(this.GetPersistenceValue(OpportunitiesWidgetConfigNames.DefaultLanguage), castEntity.DefaultLanguage))
 							{
 								return false;
 							}
@@ -3358,7 +3358,7 @@ namespace AlneDex.Entities.Community.Tendering
 						}
 						case OpportunitiesWidgetConfigNames.Description:
 						{
-							if (! this.GetPersistenceValue(OpportunitiesWidgetConfigNames.Description).Equals(castEntity.Description))
+							if (! object.Equals(this.GetPersistenceValue(OpportunitiesWidgetConfigNames.Description), castEntity.Description))
 							{
 								return false;
 							}
@@ -3366,7 +3366,7 @@ namespace AlneDex.Entities.Community.Tendering
 						}
 						case OpportunitiesWidgetConfigNames.FilterByCompany:
 						{
-							if (! this.GetPersistenceValue(OpportunitiesWidgetConfigNames.FilterByCompany).Equals(castEntity.FilterByCompany))
+							if (! object.Equals(this.GetPersistenceValue(OpportunitiesWidgetConfigNames.FilterByCompany), castEntity.FilterByCompany))
 							{
 								return false;
 							}
@@ -3374,7 +3374,7 @@ namespace AlneDex.Entities.Community.Tendering
 						}
 						case OpportunitiesWidgetConfigNames.FilterByMarket:
 						{
-							if (! this.GetPersistenceValue(OpportunitiesWidgetConfigNames.FilterByMarket).Equals(castEntity.FilterByMarket))
+							if (! object.Equals(this.GetPersistenceValue(OpportunitiesWidgetConfigNames.FilterByMarket), castEntity.FilterByMarket))
 							{
 								return false;
 							}
@@ -3382,7 +3382,7 @@ namespace AlneDex.Entities.Community.Tendering
 						}
 						case OpportunitiesWidgetConfigNames.FilterByProcedureProfile:
 						{
-							if (! this.GetPersistenceValue(OpportunitiesWidgetConfigNames.FilterByProcedureProfile).Equals(castEntity.FilterByProcedureProfile))
+							if (! object.Equals(this.GetPersistenceValue(OpportunitiesWidgetConfigNames.FilterByProcedureProfile), castEntity.FilterByProcedureProfile))
 							{
 								return false;
 							}
@@ -3390,7 +3390,7 @@ namespace AlneDex.Entities.Community.Tendering
 						}
 						case OpportunitiesWidgetConfigNames.HasBuyerCompanyLogo:
 						{
-							if (! this.GetPersistenceValue(OpportunitiesWidgetConfigNames.HasBuyerCompanyLogo).Equals(castEntity.HasBuyerCompanyLogo))
+							if (! object.Equals(this.GetPersistenceValue(OpportunitiesWidgetConfigNames.HasBuyerCompanyLogo), castEntity.HasBuyerCompanyLogo))
 							{
 								return false;
 							}
@@ -3398,7 +3398,7 @@ namespace AlneDex.Entities.Community.Tendering
 						}
 						case OpportunitiesWidgetConfigNames.HasBuyerName:
 						{
-							if (! this.GetPersistenceValue(OpportunitiesWidgetConfigNames.HasBuyerName).Equals(castEntity.HasBuyerName))
+							if (! object.Equals(this.GetPersistenceValue(OpportunitiesWidgetConfigNames.HasBuyerName), castEntity.HasBuyerName))
 							{
 								return false;
 							}
@@ -3406,7 +3406,7 @@ namespace AlneDex.Entities.Community.Tendering
 						}
 						case OpportunitiesWidgetConfigNames.HasContractLocation:
 						{
-							if (! this.GetPersistenceValue(OpportunitiesWidgetConfigNames.HasContractLocation).Equals(castEntity.HasContractLocation))
+							if (! object.Equals(this.GetPersistenceValue(OpportunitiesWidgetConfigNames.HasContractLocation), castEntity.HasContractLocation))
 							{
 								return false;
 							}
@@ -3414,7 +3414,7 @@ namespace AlneDex.Entities.Community.Tendering
 						}
 						case OpportunitiesWidgetConfigNames.HasContractLocationCountryFlag:
 						{
-							if (! this.GetPersistenceValue(OpportunitiesWidgetConfigNames.HasContractLocationCountryFlag).Equals(castEntity.HasContractLocationCountryFlag))
+							if (! object.Equals(this.GetPersistenceValue(OpportunitiesWidgetConfigNames.HasContractLocationCountryFlag), castEntity.HasContractLocationCountryFlag))
 							{
 								return false;
 							}
@@ -3422,7 +3422,7 @@ namespace AlneDex.Entities.Community.Tendering
 						}
 						case OpportunitiesWidgetConfigNames.HasOCContractLocation:
 						{
-							if (! this.GetPersistenceValue(OpportunitiesWidgetConfigNames.HasOCContractLocation).Equals(castEntity.HasOCContractLocation))
+							if (! object.Equals(this.GetPersistenceValue(OpportunitiesWidgetConfigNames.HasOCContractLocation), castEntity.HasOCContractLocation))
 							{
 								return false;
 							}
@@ -3430,7 +3430,7 @@ namespace AlneDex.Entities.Community.Tendering
 						}
 						case OpportunitiesWidgetConfigNames.HasOCMainObjecCPVMainCategory:
 						{
-							if (! this.GetPersistenceValue(OpportunitiesWidgetConfigNames.HasOCMainObjecCPVMainCategory).Equals(castEntity.HasOCMainObjecCPVMainCategory))
+							if (! object.Equals(this.GetPersistenceValue(OpportunitiesWidgetConfigNames.HasOCMainObjecCPVMainCategory), castEntity.HasOCMainObjecCPVMainCategory))
 							{
 								return false;
 							}
@@ -3438,7 +3438,7 @@ namespace AlneDex.Entities.Community.Tendering
 						}
 						case OpportunitiesWidgetConfigNames.HasOCTypeOfContract:
 						{
-							if (! this.GetPersistenceValue(OpportunitiesWidgetConfigNames.HasOCTypeOfContract).Equals(castEntity.HasOCTypeOfContract))
+							if (! object.Equals(this.GetPersistenceValue(OpportunitiesWidgetConfigNames.HasOCTypeOfContract), castEntity.HasOCTypeOfContract))
 							{
 								return false;
 							}
@@ -3446,7 +3446,7 @@ namespace AlneDex.Entities.Community.Tendering
 						}
 						case OpportunitiesWidgetConfigNames.HasReplySubmissionDeadlineDate:
 						{
-							if (! this.GetPersistenceValue(OpportunitiesWidgetConfigNames.HasReplySubmissionDeadlineDate).Equals(castEntity.HasReplySubmissionDeadlineDate))
+							if (! object.Equals(this.GetPersistenceValue(OpportunitiesWidgetConfigNames.HasReplySubmissionDeadlineDate), castEntity.HasReplySubmissionDeadlineDate))
 							{
 								return false;
 							}
@@ -3454,7 +3454,7 @@ namespace AlneDex.Entities.Community.Tendering
 						}
 						case OpportunitiesWidgetConfigNames.HasRequestDescription:
 						{
-							if (! this.GetPersistenceValue(OpportunitiesWidgetConfigNames.HasRequestDescription).Equals(castEntity.HasRequestDescription))
+							if (! object.Equals(this.GetPersistenceValue(OpportunitiesWidgetConfigNames.HasRequestDescription), castEntity.HasRequestDescription))
 							{
 								return false;
 							}
@@ -3462,7 +3462,7 @@ namespace AlneDex.Entities.Community.Tendering
 						}
 						case OpportunitiesWidgetConfigNames.HasRequestName:
 						{
-							if (! this.GetPersistenceValue(OpportunitiesWidgetConfigNames.HasRequestName).Equals(castEntity.HasRequestName))
+							if (! object.Equals(this.GetPersistenceValue(OpportunitiesWidgetConfigNames.HasRequestName), castEntity.HasRequestName))
 							{
 								return false;
 							}
@@ -3470,7 +3470,7 @@ namespace AlneDex.Entities.Community.Tendering
 						}
 						case OpportunitiesWidgetConfigNames.HasRequestPublishdate:
 						{
-							if (! this.GetPersistenceValue(OpportunitiesWidgetConfigNames.HasRequestPublishdate).Equals(castEntity.HasRequestPublishdate))
+							if (! object.Equals(this.GetPersistenceValue(OpportunitiesWidgetConfigNames.HasRequestPublishdate), castEntity.HasRequestPublishdate))
 							{
 								return false;
 							}
@@ -3478,7 +3478,7 @@ namespace AlneDex.Entities.Community.Tendering
 						}
 						case OpportunitiesWidgetConfigNames.HasSIBasePrice:
 						{
-							if (! this.GetPersistenceValue(OpportunitiesWidgetConfigNames.HasSIBasePrice).Equals(castEntity.HasSIBasePrice))
+							if (! object.Equals(this.GetPersistenceValue(OpportunitiesWidgetConfigNames.HasSIBasePrice), castEntity.HasSIBasePrice))
 							{
 								return false;
 							}
@@ -3486,7 +3486,7 @@ namespace AlneDex.Entities.Community.Tendering
 						}
 						case OpportunitiesWidgetConfigNames.HasSIBuyerName:
 						{
-							if (! this.GetPersistenceValue(OpportunitiesWidgetConfigNames.HasSIBuyerName).Equals(castEntity.HasSIBuyerName))
+							if (! object.Equals(this.GetPersistenceValue(OpportunitiesWidgetConfigNames.HasSIBuyerName), castEntity.HasSIBuyerName))
 							{
 								return false;
 							}
@@ -3494,7 +3494,7 @@ namespace AlneDex.Entities.Community.Tendering
 						}
 						case OpportunitiesWidgetConfigNames.HasSILegalFrameWork:
 						{
-							if (! this.GetPersistenceValue(OpportunitiesWidgetConfigNames.HasSILegalFrameWork).Equals(castEntity.HasSILegalFrameWork))
+							if (! object.Equals(this.GetPersistenceValue(OpportunitiesWidgetConfigNames.HasSILegalFrameWork), castEntity.HasSILegalFrameWork))
 							{
 								return false;
 							}
@@ -3502,7 +3502,7 @@ namespace AlneDex.Entities.Community.Tendering
 						}
 						case OpportunitiesWidgetConfigNames.HasSIProcedureType:
 						{
-							if (! this.GetPersistenceValue(OpportunitiesWidgetConfigNames.HasSIProcedureType).Equals(castEntity.HasSIProcedureType))
+							if (! object.Equals(this.GetPersistenceValue(OpportunitiesWidgetConfigNames.HasSIProcedureType), castEntity.HasSIProcedureType))
 							{
 								return false;
 							}
@@ -3510,7 +3510,7 @@ namespace AlneDex.Entities.Community.Tendering
 						}
 						case OpportunitiesWidgetConfigNames.HasSIRequestDescription:
 						{
-							if (! this.GetPersistenceValue(OpportunitiesWidgetConfigNames.HasSIRequestDescription).Equals(castEntity.HasSIRequestDescription))
+							if (! object.Equals(this.GetPersistenceValue(OpportunitiesWidgetConfigNames.HasSIRequestDescription), castEntity.HasSIRequestDescription))
 							{
 								return false;
 							}
@@ -3518,7 +3518,7 @@ namespace AlneDex.Entities.Community.Tendering
 						}
 						case OpportunitiesWidgetConfigNames.HasSIRequestName:
 						{
-							if (! this.GetPersistenceValue(OpportunitiesWidgetConfigNames.HasSIRequestName).Equals(castEntity.HasSIRequestName))
+							if (! object.Equals(this.GetPersistenceValue(OpportunitiesWidgetConfigNames.HasSIRequestName), castEntity.HasSIRequestName))
 							{
 								return false;
 							}
@@ -3526,7 +3526,7 @@ namespace AlneDex.Entities.Community.Tendering
 						}
 						case OpportunitiesWidgetConfigNames.HasSIRequestReference:
 						{
-							if (! this.GetPersistenceValue(OpportunitiesWidgetConfigNames.HasSIRequestReference).Equals(castEntity.HasSIRequestReference))
+							if (! object.Equals(this.GetPersistenceValue(OpportunitiesWidgetConfigNames.HasSIRequestReference), castEntity.HasSIRequestReference))
 							{
 								return false;
 							}
@@ -3534,7 +3534,7 @@ namespace AlneDex.Entities.Community.Tendering
 						}
 						case OpportunitiesWidgetConfigNames.HasSNationalOfficialPublishingDateTime:
 						{
-							if (! this.GetPersistenceValue(OpportunitiesWidgetConfigNames.HasSNationalOfficialPublishingDateTime).Equals(castEntity.HasSNationalOfficialPublishingDateTime))
+							if (! object.Equals(this.GetPersistenceValue(OpportunitiesWidgetConfigNames.HasSNationalOfficialPublishingDateTime), castEntity.HasSNationalOfficialPublishingDateTime))
 							{
 								return false;
 							}
@@ -3542,7 +3542,7 @@ namespace AlneDex.Entities.Community.Tendering
 						}
 						case OpportunitiesWidgetConfigNames.HasSReplySubmissionDeadlineDate:
 						{
-							if (! this.GetPersistenceValue(OpportunitiesWidgetConfigNames.HasSReplySubmissionDeadlineDate).Equals(castEntity.HasSReplySubmissionDeadlineDate))
+							if (! object.Equals(this.GetPersistenceValue(OpportunitiesWidgetConfigNames.HasSReplySubmissionDeadlineDate), castEntity.HasSReplySubmissionDeadlineDate))
 							{
 								return false;
 							}
@@ -3550,7 +3550,7 @@ namespace AlneDex.Entities.Community.Tendering
 						}
 						case OpportunitiesWidgetConfigNames.HasSRequestPublishDate:
 						{
-							if (! this.GetPersistenceValue(OpportunitiesWidgetConfigNames.HasSRequestPublishDate).Equals(castEntity.HasSRequestPublishDate))
+							if (! object.Equals(this.GetPersistenceValue(OpportunitiesWidgetConfigNames.HasSRequestPublishDate), castEntity.HasSRequestPublishDate))
 							{
 								return false;
 							}
@@ -3558,7 +3558,7 @@ namespace AlneDex.Entities.Community.Tendering
 						}
 						case OpportunitiesWidgetConfigNames.ShowAwardInformation:
 						{
-							if (! this.GetPersistenceValue(OpportunitiesWidgetConfigNames.ShowAwardInformation).Equals(castEntity.ShowAwardInformation))
+							if (! object.Equals(this.GetPersistenceValue(OpportunitiesWidgetConfigNames.ShowAwardInformation), castEntity.ShowAwardInformation))
 							{
 								return false;
 							}
@@ -3566,7 +3566,7 @@ namespace AlneDex.Entities.Community.Tendering
 						}
 						case OpportunitiesWidgetConfigNames.ShowContractDocuments:
 						{
-							if (! this.GetPersistenceValue(OpportunitiesWidgetConfigNames.ShowContractDocuments).Equals(castEntity.ShowContractDocuments))
+							if (! object.Equals(this.GetPersistenceValue(OpportunitiesWidgetConfigNames.ShowContractDocuments), castEntity.ShowContractDocuments))
 							{
 								return false;
 							}
@@ -3574,7 +3574,7 @@ namespace AlneDex.Entities.Community.Tendering
 						}
 						case OpportunitiesWidgetConfigNames.ShowObjectOfTheContract:
 						{
-							if (! this.GetPersistenceValue(OpportunitiesWidgetConfigNames.ShowObjectOfTheContract).Equals(castEntity.ShowObjectOfTheContract))
+							if (! object.Equals(this.GetPersistenceValue(OpportunitiesWidgetConfigNames.ShowObjectOfTheContract), castEntity.ShowObjectOfTheContract))
 							{
 								return false;
 							}
@@ -3582,7 +3582,7 @@ namespace AlneDex.Entities.Community.Tendering
 						}
 						case OpportunitiesWidgetConfigNames.ShowQuestionairy:
 						{
-							if (! this.GetPersistenceValue(OpportunitiesWidgetConfigNames.ShowQuestionairy).Equals(castEntity.ShowQuestionairy))
+							if (! object.Equals(this.GetPersistenceValue(OpportunitiesWidgetConfigNames.ShowQuestionairy), castEntity.ShowQuestionairy))
 							{
 								return false;
 							}
@@ -3590,7 +3590,7 @@ namespace AlneDex.Entities.Community.Tendering
 						}
 						case OpportunitiesWidgetConfigNames.ShowScheduling:
 						{
-							if (! this.GetPersistenceValue(OpportunitiesWidgetConfigNames.ShowScheduling).Equals(castEntity.ShowScheduling))
+							if (! object.Equals(this.GetPersistenceValue(OpportunitiesWidgetConfigNames.ShowScheduling), castEntity.ShowScheduling))
 							{
 								return false;
 							}
@@ -3598,7 +3598,7 @@ namespace AlneDex.Entities.Community.Tendering
 						}
 						case OpportunitiesWidgetConfigNames.ShowSummaryInformation:
 						{
-							if (! this.GetPersistenceValue(OpportunitiesWidgetConfigNames.ShowSummaryInformation).Equals(castEntity.ShowSummaryInformation))
+							if (! object.Equals(this.GetPersistenceValue(OpportunitiesWidgetConfigNames.ShowSummaryInformation), castEntity.ShowSummaryInformation))
 							{
 								return false;
 							}
@@ -3606,7 +3606,7 @@ namespace AlneDex.Entities.Community.Tendering
 						}
 						case OpportunitiesWidgetConfigNames.Title:
 						{
-							if (! this.GetPersistenceValue(OpportunitiesWidgetConfigNames.Title).Equals(castEntity.Title))
+							if (! object.Equals(this.GetPersistenceValue(OpportunitiesWidgetConfigNames.Title), castEntity.Title))
 							{
 								return false;
 							}
@@ -3614,7 +3614,7 @@ namespace AlneDex.Entities.Community.Tendering
 						}
 						case OpportunitiesWidgetConfigNames.UniqueIdentifier:
 						{
-							if (! this.GetPersistenceValue(OpportunitiesWidgetConfigNames.UniqueIdentifier).Equals(castEntity.UniqueIdentifier))
+							if (! object.Equals(this.GetPersistenceValue(OpportunitiesWidgetConfigNames.UniqueIdentifier), castEntity.UniqueIdentifier))
 							{
 								return false;
 							}
@@ -3622,7 +3622,7 @@ namespace AlneDex.Entities.Community.Tendering
 						}
 						case OpportunitiesWidgetConfigNames.WidgetCode:
 						{
-							if (! this.GetPersistenceValue(OpportunitiesWidgetConfigNames.WidgetCode).Equals(castEntity.WidgetCode))
+							if (! object.Equals(this.GetPersistenceValue(OpportunitiesWidgetConfigNames.WidgetCode), castEntity.WidgetCode))
 							{
 								return false;
 							}

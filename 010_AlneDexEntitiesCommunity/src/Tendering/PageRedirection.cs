@@ -655,37 +655,37 @@ namespace AlneDex.Entities.Community.Tendering
     	            switch (prop)
                     {
 						case "ActiveFrom":
-    	                    if (!this.GetPersistenceValue("ActiveFrom").Equals(other.ActiveFrom))
+    	                    if (!object.Equals(this.GetPersistenceValue("ActiveFrom"), other.ActiveFrom))
                             {
                                 return false;
                             }
                             break;
 						case "ActiveUntil":
-    	                    if (!this.GetPersistenceValue("ActiveUntil").Equals(other.ActiveUntil))
+    	                    if (!object.Equals(this.GetPersistenceValue("ActiveUntil"), other.ActiveUntil))
                             {
                                 return false;
                             }
                             break;
 						case "Canceled":
-    	                    if (!this.GetPersistenceValue("Canceled").Equals(other.Canceled))
+    	                    if (!object.Equals(this.GetPersistenceValue("Canceled"), other.Canceled))
                             {
                                 return false;
                             }
                             break;
 						case "Recurrence":
-    	                    if (!this.GetPersistenceValue("Recurrence").Equals(other.Recurrence))
+    	                    if (!object.Equals(this.GetPersistenceValue("Recurrence"), other.Recurrence))
                             {
                                 return false;
                             }
                             break;
 						case "RedirectionScope":
-    	                    if (!this.GetPersistenceValue("RedirectionScope").Equals(other.RedirectionScope))
+    	                    if (!object.Equals(this.GetPersistenceValue("RedirectionScope"), other.RedirectionScope))
                             {
                                 return false;
                             }
                             break;
 						case "Title":
-    	                    if (!this.GetPersistenceValue("Title").Equals(other.Title))
+    	                    if (!object.Equals(this.GetPersistenceValue("Title"), other.Title))
                             {
                                 return false;
                             }

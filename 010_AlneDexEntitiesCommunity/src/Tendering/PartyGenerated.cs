@@ -2098,7 +2098,7 @@ namespace AlneDex.Entities.Community.Tendering
                         }
                         break;
                     case "CompanyCode":
-                        if (!((string)GetPersistenceValue("CompanyCode")).Equals(entityToMerge.CompanyCode))
+                        if (!object.Equals((string)GetPersistenceValue("CompanyCode"), entityToMerge.CompanyCode))
                         {
                             return false;
                         }
@@ -2128,7 +2128,7 @@ namespace AlneDex.Entities.Community.Tendering
                         }
                         break;
                     case "Name":
-                        if (!((string)GetPersistenceValue("Name")).Equals(entityToMerge.Name))
+                        if (!object.Equals((string)GetPersistenceValue("Name"), entityToMerge.Name))
                         {
                             return false;
                         }
@@ -2140,14 +2140,14 @@ namespace AlneDex.Entities.Community.Tendering
                         }
                         break;
                     case "PartyPPI":
-                        if (!((string)GetPersistenceValue("PartyPPI")).Equals(entityToMerge.PartyPPI))
+                        if (!object.Equals((string)GetPersistenceValue("PartyPPI"), entityToMerge.PartyPPI))
                         {
                             return false;
                         }
                         break;
 
                     case "UniqueIdentifier":
-                        if (!((string)GetPersistenceValue("UniqueIdentifier")).Equals(entityToMerge.UniqueIdentifier))
+                        if (!object.Equals((string)GetPersistenceValue("UniqueIdentifier"), entityToMerge.UniqueIdentifier))
                         {
                             return false;
                         }

@@ -768,7 +768,7 @@ namespace AlneDex.Entities.Community.Tendering{
 				foreach (string dirtyPropName in this.DirtyProperties) {
 					switch (dirtyPropName) {
                         case "ListVersion":
-                            if (!GetPersistenceValue("ListVersion").Equals(obj.ListVersion)) {
+                            if (!object.Equals(GetPersistenceValue("ListVersion"), obj.ListVersion)) {
 								return false;
 							}
 							break;

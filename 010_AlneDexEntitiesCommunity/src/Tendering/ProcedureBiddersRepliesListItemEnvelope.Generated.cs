@@ -338,7 +338,7 @@ namespace AlneDex.Entities.Community.Tendering
 					{
 						case "SerializedEnvelope":
 						{
-							if(!this.GetPersistenceValue("SerializedEnvelope").Equals(eT.SerializedEnvelope))
+							if(!object.Equals(this.GetPersistenceValue("SerializedEnvelope"), eT.SerializedEnvelope))
 								return false;
 							break;
 						}

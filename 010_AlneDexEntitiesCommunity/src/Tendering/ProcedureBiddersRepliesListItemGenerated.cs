@@ -2456,79 +2456,79 @@ namespace AlneDex.Entities.Community.Tendering {
                     switch(key)
                     {
                         case "Accepted":
-                            if(!this.GetPersistenceValue("Accepted").Equals(other.Accepted) )
+                            if(!object.Equals(this.GetPersistenceValue("Accepted"), other.Accepted) )
                             {
                                 autoMergeIsPossible = false;
                             }
                             break;
                         case "ArrivalDateTime":
-                            if(!this.GetPersistenceValue("ArrivalDateTime").Equals(other.ArrivalDateTime) )
+                            if(!object.Equals(this.GetPersistenceValue("ArrivalDateTime"), other.ArrivalDateTime) )
                             {
                                 autoMergeIsPossible = false;
                             }
                             break;
                         case "AssessmentState":
-                            if(!this.GetPersistenceValue("AssessmentState").Equals(other.AssessmentState) )
+                            if(!object.Equals(this.GetPersistenceValue("AssessmentState"), other.AssessmentState) )
                             {
                                 autoMergeIsPossible = false;
                             }
                             break;
                         case "CompanyCode":
-                            if(!this.GetPersistenceValue("CompanyCode").Equals(other.CompanyCode) )
+                            if(!object.Equals(this.GetPersistenceValue("CompanyCode"), other.CompanyCode) )
                             {
                                 autoMergeIsPossible = false;
                             }
                             break;
                         case "CompanyName":
-                            if(!this.GetPersistenceValue("CompanyName").Equals(other.CompanyName) )
+                            if(!object.Equals(this.GetPersistenceValue("CompanyName"), other.CompanyName) )
                             {
                                 autoMergeIsPossible = false;
                             }
                             break;
                         case "HasNonConformity":
-                            if(!this.GetPersistenceValue("HasNonConformity").Equals(other.HasNonConformity) )
+                            if(!object.Equals(this.GetPersistenceValue("HasNonConformity"), other.HasNonConformity) )
                             {
                                 autoMergeIsPossible = false;
                             }
                             break;
                         case "LotsRepliedTo":
-                            if(!this.GetPersistenceValue("LotsRepliedTo").Equals(other.LotsRepliedTo) )
+                            if(!object.Equals(this.GetPersistenceValue("LotsRepliedTo"), other.LotsRepliedTo) )
                             {
                                 autoMergeIsPossible = false;
                             }
                             break;
                         case "PartyUniqueIdentifier":
-                            if(!this.GetPersistenceValue("PartyUniqueIdentifier").Equals(other.PartyUniqueIdentifier) )
+                            if(!object.Equals(this.GetPersistenceValue("PartyUniqueIdentifier"), other.PartyUniqueIdentifier) )
                             {
                                 autoMergeIsPossible = false;
                             }
                             break;
                         case "Position":
-                            if(!this.GetPersistenceValue("Position").Equals(other.Position) )
+                            if(!object.Equals(this.GetPersistenceValue("Position"), other.Position) )
                             {
                                 autoMergeIsPossible = false;
                             }
                             break;
                         case "ReplyReference":
-                            if(!this.GetPersistenceValue("ReplyReference").Equals(other.ReplyReference) )
+                            if(!object.Equals(this.GetPersistenceValue("ReplyReference"), other.ReplyReference) )
                             {
                                 autoMergeIsPossible = false;
                             }
                             break;
                         case "ReplyUniqueIdentifier":
-                            if(!this.GetPersistenceValue("ReplyUniqueIdentifier").Equals(other.ReplyUniqueIdentifier) )
+                            if(!object.Equals(this.GetPersistenceValue("ReplyUniqueIdentifier"), other.ReplyUniqueIdentifier) )
                             {
                                 autoMergeIsPossible = false;
                             }
                             break;
                         case "SerializedReceipt":
-                            if(!this.GetPersistenceValue("SerializedReceipt").Equals(other.SerializedReceipt) )
+                            if(!object.Equals(this.GetPersistenceValue("SerializedReceipt"), other.SerializedReceipt) )
                             {
                                 autoMergeIsPossible = false;
                             }
                             break;
                         case "SubmissionType":
-                            if(!this.GetPersistenceValue("SubmissionType").Equals(other.SubmissionType) )
+                            if(!object.Equals(this.GetPersistenceValue("SubmissionType"), other.SubmissionType) )
                             {
                                 autoMergeIsPossible = false;
                             }

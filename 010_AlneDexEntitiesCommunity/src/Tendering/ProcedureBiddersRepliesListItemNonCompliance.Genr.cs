@@ -1006,7 +1006,7 @@ namespace AlneDex.Entities.Community.Tendering
                         #region Case Index
                         case "Index":
 						{
-						    if (!this.GetPersistenceValue("Index").Equals(itemDB.Index)) // Compare None (object).
+						    if (!object.Equals(this.GetPersistenceValue("Index"), itemDB.Index)) // Compare None (object).
 							{
 							    return false;
 							}
@@ -1018,7 +1018,7 @@ namespace AlneDex.Entities.Community.Tendering
                         #region Case NonComplianceType
                         case "NonComplianceType":
 						{
-						    if (!this.GetPersistenceValue("NonComplianceType").Equals(itemDB.NonComplianceType)) // Compare None (object).
+						    if (!object.Equals(this.GetPersistenceValue("NonComplianceType"), itemDB.NonComplianceType)) // Compare None (object).
 							{
 							    return false;
 							}
@@ -1030,7 +1030,7 @@ namespace AlneDex.Entities.Community.Tendering
                         #region Case Notes
                         case "Notes":
 						{
-						    if (!this.GetPersistenceValue("Notes").Equals(itemDB.Notes)) // Compare None (object).
+						    if (!object.Equals(this.GetPersistenceValue("Notes"), itemDB.Notes)) // Compare None (object).
 							{
 							    return false;
 							}
@@ -1042,7 +1042,7 @@ namespace AlneDex.Entities.Community.Tendering
                         #region Case OtherNonCompliance
                         case "OtherNonCompliance":
 						{
-						    if (!this.GetPersistenceValue("OtherNonCompliance").Equals(itemDB.OtherNonCompliance)) // Compare None (object).
+						    if (!object.Equals(this.GetPersistenceValue("OtherNonCompliance"), itemDB.OtherNonCompliance)) // Compare None (object).
 							{
 							    return false;
 							}
@@ -1054,7 +1054,7 @@ namespace AlneDex.Entities.Community.Tendering
                         #region Case ReplyUniqueIdentifier
                         case "ReplyUniqueIdentifier":
 						{
-						    if (!this.GetPersistenceValue("ReplyUniqueIdentifier").Equals(itemDB.ReplyUniqueIdentifier)) // Compare None (object).
+						    if (!object.Equals(this.GetPersistenceValue("ReplyUniqueIdentifier"), itemDB.ReplyUniqueIdentifier)) // Compare None (object).
 							{
 							    return false;
 							}
@@ -1066,7 +1066,7 @@ namespace AlneDex.Entities.Community.Tendering
                         #region Case UserCode
                         case "UserCode":
 						{
-						    if (!this.GetPersistenceValue("UserCode").Equals(itemDB.UserCode)) // Compare None (object).
+						    if (!object.Equals(this.GetPersistenceValue("UserCode"), itemDB.UserCode)) // Compare None (object).
 							{
 							    return false;
 							}

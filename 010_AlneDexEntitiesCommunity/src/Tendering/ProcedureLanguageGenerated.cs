@@ -897,22 +897,22 @@ namespace AlneDex.Entities.Community.Tendering
 						
 						// check auto merge
                         case "Localization":
-                            if (!(GetPersistenceValue("Localization").Equals(newVersion.Localization))) return false;
+                            if (!(object.Equals(GetPersistenceValue("Localization"), newVersion.Localization))) return false;
 			    			break;
 			    		
 						// check auto merge
                         case "LocalizationCode":
-                            if (!(GetPersistenceValue("LocalizationCode").Equals(newVersion.LocalizationCode))) return false;
+                            if (!(object.Equals(GetPersistenceValue("LocalizationCode"), newVersion.LocalizationCode))) return false;
 			    			break;
 			    		
 						// check auto merge
                         case "LocalizationNorm":
-                            if (!(GetPersistenceValue("LocalizationNorm").Equals(newVersion.LocalizationNorm))) return false;
+                            if (!(object.Equals(GetPersistenceValue("LocalizationNorm"), newVersion.LocalizationNorm))) return false;
 			    			break;
 			    		
 						// check auto merge
                         case "LocalizationVersion":
-                            if (!(GetPersistenceValue("LocalizationVersion").Equals(newVersion.LocalizationVersion))) return false;
+                            if (!(object.Equals(GetPersistenceValue("LocalizationVersion"), newVersion.LocalizationVersion))) return false;
 			    			break;
 			    		
 					}

@@ -706,25 +706,25 @@ public abstract class PublicityAmendmentGenerated : BaseEntity
                 switch (property)
                 {
                     case "ActivationDate":
-                        if (!base.GetPersistenceValue("ActivationDate").Equals(item.ActivationDate))
+                        if (!object.Equals(base.GetPersistenceValue("ActivationDate"), item.ActivationDate))
                         {
                             return false;
                         }
                         break;
                     case "ActivationState":
-                        if (!base.GetPersistenceValue("ActivationState").Equals(item.ActivationState))
+                        if (!object.Equals(base.GetPersistenceValue("ActivationState"), item.ActivationState))
                         {
                             return false;
                         }
                         break;
                     case "Code":
-                        if (!base.GetPersistenceValue("Code").Equals(item.Code))
+                        if (!object.Equals(base.GetPersistenceValue("Code"), item.Code))
                         {
                             return false;
                         }
                         break;
                     case "ExpirationDate":
-                        if (!base.GetPersistenceValue("ExpirationDate").Equals(item.ExpirationDate))
+                        if (!object.Equals(base.GetPersistenceValue("ExpirationDate"), item.ExpirationDate))
                         {
                             return false;
                         }

@@ -890,22 +890,22 @@ namespace AlneDex.Entities.Community.Tendering
 				{
 					if ("ListVersion".Equals(property))
 					{
-						if (!this.GetPersistenceValue("ListVersion").Equals(tmpEntity.ListVersion))
+						if (!object.Equals(this.GetPersistenceValue("ListVersion"), tmpEntity.ListVersion))
 							return false;
 					}
 					else if ("PublishDate".Equals(property))
 					{
-						if (!this.GetPersistenceValue("PublishDate").Equals(tmpEntity.PublishDate))
+						if (!object.Equals(this.GetPersistenceValue("PublishDate"), tmpEntity.PublishDate))
 							return false;
 					}
 					else if ("PublishedByUserCode".Equals(property))
 					{
-						if (!this.GetPersistenceValue("PublishedByUserCode").Equals(tmpEntity.PublishedByUserCode))
+						if (!object.Equals(this.GetPersistenceValue("PublishedByUserCode"), tmpEntity.PublishedByUserCode))
 							return false;
 					}
 					else if ("RealizedLottery".Equals(property))
 					{
-						if (!this.GetPersistenceValue("RealizedLottery").Equals(tmpEntity.RealizedLottery))
+						if (!object.Equals(this.GetPersistenceValue("RealizedLottery"), tmpEntity.RealizedLottery))
 							return false;
 					}
 				}

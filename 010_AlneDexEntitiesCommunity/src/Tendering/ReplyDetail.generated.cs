@@ -651,7 +651,7 @@ namespace AlneDex.Entities.Community.Tendering
           switch (property)
           {
             case "IsSubmitted":
-              if (!GetPersistenceValue("IsSubmitted").Equals(otherVersion.IsSubmitted)) 
+              if (!object.Equals(GetPersistenceValue("IsSubmitted"), otherVersion.IsSubmitted)) 
                 return false;
               break;
             case "ReplyUniqueIdentifier":
@@ -663,7 +663,7 @@ namespace AlneDex.Entities.Community.Tendering
                 return false;
               break;
             case "SubmissionDate":
-              if (!GetPersistenceValue("SubmissionDate").Equals(otherVersion.SubmissionDate)) 
+              if (!object.Equals(GetPersistenceValue("SubmissionDate"), otherVersion.SubmissionDate)) 
                 return false;
               break;
             case "SupplierCode":

@@ -2806,137 +2806,137 @@ namespace AlneDex.Entities.Community.Tendering {
 							// GetPersistenceValue returns the value recorded before the first
 							// edit. Equals is called on it, so the recorded value is expected to
 							// be non-null here.
-							if ((this.GetPersistenceValue("AdditionalInformation").Equals(newVersion.AdditionalInformation) == false)) {
+							if ((object.Equals(this.GetPersistenceValue("AdditionalInformation"), newVersion.AdditionalInformation) == false)) {
 								return false;
 							}
 							break;
 						case "AssessmentIdentifier":
-							if ((this.GetPersistenceValue("AssessmentIdentifier").Equals(newVersion.AssessmentIdentifier) == false)) {
+							if ((object.Equals(this.GetPersistenceValue("AssessmentIdentifier"), newVersion.AssessmentIdentifier) == false)) {
 								return false;
 							}
 							break;
 						case "CipheredFileId":
-							if ((this.GetPersistenceValue("CipheredFileId").Equals(newVersion.CipheredFileId) == false)) {
+							if ((object.Equals(this.GetPersistenceValue("CipheredFileId"), newVersion.CipheredFileId) == false)) {
 								return false;
 							}
 							break;
 						case "ConfidentialityStatus":
-							if ((this.GetPersistenceValue("ConfidentialityStatus").Equals(newVersion.ConfidentialityStatus) == false)) {
+							if ((object.Equals(this.GetPersistenceValue("ConfidentialityStatus"), newVersion.ConfidentialityStatus) == false)) {
 								return false;
 							}
 							break;
 						case "Description":
-							if ((this.GetPersistenceValue("Description").Equals(newVersion.Description) == false)) {
+							if ((object.Equals(this.GetPersistenceValue("Description"), newVersion.Description) == false)) {
 								return false;
 							}
 							break;
 						case "EvidenceLotCode":
-							if ((this.GetPersistenceValue("EvidenceLotCode").Equals(newVersion.EvidenceLotCode) == false)) {
+							if ((object.Equals(this.GetPersistenceValue("EvidenceLotCode"), newVersion.EvidenceLotCode) == false)) {
 								return false;
 							}
 							break;
 						case "EvidencePIMId":
-							if ((this.GetPersistenceValue("EvidencePIMId").Equals(newVersion.EvidencePIMId) == false)) {
+							if ((object.Equals(this.GetPersistenceValue("EvidencePIMId"), newVersion.EvidencePIMId) == false)) {
 								return false;
 							}
 							break;
 						case "HasValidationErrors":
-							if ((this.GetPersistenceValue("HasValidationErrors").Equals(newVersion.HasValidationErrors) == false)) {
+							if ((object.Equals(this.GetPersistenceValue("HasValidationErrors"), newVersion.HasValidationErrors) == false)) {
 								return false;
 							}
 							break;
 						case "HideOnScreen":
-							if ((this.GetPersistenceValue("HideOnScreen").Equals(newVersion.HideOnScreen) == false)) {
+							if ((object.Equals(this.GetPersistenceValue("HideOnScreen"), newVersion.HideOnScreen) == false)) {
 								return false;
 							}
 							break;
 						case "IsAdHocDocument":
-							if ((this.GetPersistenceValue("IsAdHocDocument").Equals(newVersion.IsAdHocDocument) == false)) {
+							if ((object.Equals(this.GetPersistenceValue("IsAdHocDocument"), newVersion.IsAdHocDocument) == false)) {
 								return false;
 							}
 							break;
 						case "IsConfidential":
-							if ((this.GetPersistenceValue("IsConfidential").Equals(newVersion.IsConfidential) == false)) {
+							if ((object.Equals(this.GetPersistenceValue("IsConfidential"), newVersion.IsConfidential) == false)) {
 								return false;
 							}
 							break;
 						case "IsConfidentialityAccepted":
-							if ((this.GetPersistenceValue("IsConfidentialityAccepted").Equals(newVersion.IsConfidentialityAccepted) == false)) {
+							if ((object.Equals(this.GetPersistenceValue("IsConfidentialityAccepted"), newVersion.IsConfidentialityAccepted) == false)) {
 								return false;
 							}
 							break;
 						case "IsEncrypted":
-							if ((this.GetPersistenceValue("IsEncrypted").Equals(newVersion.IsEncrypted) == false)) {
+							if ((object.Equals(this.GetPersistenceValue("IsEncrypted"), newVersion.IsEncrypted) == false)) {
 								return false;
 							}
 							break;
 						case "IsOriginatorPartyIdentification":
-							if ((this.GetPersistenceValue("IsOriginatorPartyIdentification").Equals(newVersion.IsOriginatorPartyIdentification) == false)) {
+							if ((object.Equals(this.GetPersistenceValue("IsOriginatorPartyIdentification"), newVersion.IsOriginatorPartyIdentification) == false)) {
 								return false;
 							}
 							break;
 						case "IsQuestionnaire":
-							if ((this.GetPersistenceValue("IsQuestionnaire").Equals(newVersion.IsQuestionnaire) == false)) {
+							if ((object.Equals(this.GetPersistenceValue("IsQuestionnaire"), newVersion.IsQuestionnaire) == false)) {
 								return false;
 							}
 							break;
 						case "IsQuestionnairePDF":
-							if ((this.GetPersistenceValue("IsQuestionnairePDF").Equals(newVersion.IsQuestionnairePDF) == false)) {
+							if ((object.Equals(this.GetPersistenceValue("IsQuestionnairePDF"), newVersion.IsQuestionnairePDF) == false)) {
 								return false;
 							}
 							break;
 						case "ItemDocMarketplaceId":
-							if ((this.GetPersistenceValue("ItemDocMarketplaceId").Equals(newVersion.ItemDocMarketplaceId) == false)) {
+							if ((object.Equals(this.GetPersistenceValue("ItemDocMarketplaceId"), newVersion.ItemDocMarketplaceId) == false)) {
 								return false;
 							}
 							break;
 						case "Observations":
-							if ((this.GetPersistenceValue("Observations").Equals(newVersion.Observations) == false)) {
+							if ((object.Equals(this.GetPersistenceValue("Observations"), newVersion.Observations) == false)) {
 								return false;
 							}
 							break;
 						case "OrderNumber":
-							if ((this.GetPersistenceValue("OrderNumber").Equals(newVersion.OrderNumber) == false)) {
+							if ((object.Equals(this.GetPersistenceValue("OrderNumber"), newVersion.OrderNumber) == false)) {
 								return false;
 							}
 							break;
 						case "PeriodicityYear":
-							if ((this.GetPersistenceValue("PeriodicityYear").Equals(newVersion.PeriodicityYear) == false)) {
+							if ((object.Equals(this.GetPersistenceValue("PeriodicityYear"), newVersion.PeriodicityYear) == false)) {
 								return false;
 							}
 							break;
 						case "ProcessedDescription":
-							if ((this.GetPersistenceValue("ProcessedDescription").Equals(newVersion.ProcessedDescription) == false)) {
+							if ((object.Equals(this.GetPersistenceValue("ProcessedDescription"), newVersion.ProcessedDescription) == false)) {
 								return false;
 							}
 							break;
 						case "QuestionnaireDivisionIdentifier":
-							if ((this.GetPersistenceValue("QuestionnaireDivisionIdentifier").Equals(newVersion.QuestionnaireDivisionIdentifier) == false)) {
+							if ((object.Equals(this.GetPersistenceValue("QuestionnaireDivisionIdentifier"), newVersion.QuestionnaireDivisionIdentifier) == false)) {
 								return false;
 							}
 							break;
 						case "RelatedDocuments":
-							if ((this.GetPersistenceValue("RelatedDocuments").Equals(newVersion.RelatedDocuments) == false)) {
+							if ((object.Equals(this.GetPersistenceValue("RelatedDocuments"), newVersion.RelatedDocuments) == false)) {
 								return false;
 							}
 							break;
 						case "SubmissionAlsoInPaper":
-							if ((this.GetPersistenceValue("SubmissionAlsoInPaper").Equals(newVersion.SubmissionAlsoInPaper) == false)) {
+							if ((object.Equals(this.GetPersistenceValue("SubmissionAlsoInPaper"), newVersion.SubmissionAlsoInPaper) == false)) {
 								return false;
 							}
 							break;
 						case "TemplateCode":
-							if ((this.GetPersistenceValue("TemplateCode").Equals(newVersion.TemplateCode) == false)) {
+							if ((object.Equals(this.GetPersistenceValue("TemplateCode"), newVersion.TemplateCode) == false)) {
 								return false;
 							}
 							break;
 						case "TranslatedDescription":
-							if ((this.GetPersistenceValue("TranslatedDescription").Equals(newVersion.TranslatedDescription) == false)) {
+							if ((object.Equals(this.GetPersistenceValue("TranslatedDescription"), newVersion.TranslatedDescription) == false)) {
 								return false;
 							}
 							break;
 						case "ValidationText":
-							if ((this.GetPersistenceValue("ValidationText").Equals(newVersion.ValidationText) == false)) {
+							if ((object.Equals(this.GetPersistenceValue("ValidationText"), newVersion.ValidationText) == false)) {
 								return false;
 							}
 							break;

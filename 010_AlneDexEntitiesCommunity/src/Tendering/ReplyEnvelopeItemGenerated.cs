@@ -1475,19 +1475,19 @@ namespace AlneDex.Entities.Community.Tendering
                             }
                             break;
                         case "AllSelected":
-                            if (!this.GetPersistenceValue("AllSelected").Equals(entityCasted.AllSelected))
+                            if (!object.Equals(this.GetPersistenceValue("AllSelected"), entityCasted.AllSelected))
                             {
                                 return false;
                             }
                             break;
                         case "DisplayQuestionnaireAlertInfo":
-                            if (!this.GetPersistenceValue("DisplayQuestionnaireAlertInfo").Equals(entityCasted.DisplayQuestionnaireAlertInfo))
+                            if (!object.Equals(this.GetPersistenceValue("DisplayQuestionnaireAlertInfo"), entityCasted.DisplayQuestionnaireAlertInfo))
                             {
                                 return false;
                             }
                             break;
                         case "HideOnPrepareToSubmit":
-                            if (!this.GetPersistenceValue("HideOnPrepareToSubmit").Equals(entityCasted.HideOnPrepareToSubmit))
+                            if (!object.Equals(this.GetPersistenceValue("HideOnPrepareToSubmit"), entityCasted.HideOnPrepareToSubmit))
                             {
                                 return false;
                             }
@@ -1511,7 +1511,7 @@ namespace AlneDex.Entities.Community.Tendering
                             }
                             break;
                         case "Type":
-                            if (!this.GetPersistenceValue("Type").Equals(entityCasted.Type))
+                            if (!object.Equals(this.GetPersistenceValue("Type"), entityCasted.Type))
                             {
                                 return false;
                             }

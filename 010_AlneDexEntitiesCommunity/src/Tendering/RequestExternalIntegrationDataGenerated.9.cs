@@ -43,7 +43,7 @@ namespace AlneDex.Entities.Community.Tendering {
                             // other version's property is the argument. For value types such as
                             // flags, numbers and dates this compares values after boxing. For
                             // strings it compares their text, not their references.
-                            if (!(this.GetPersistenceValue(propertyName).Equals(castedEntity.AcceptElectronicInvoicing))) {
+                            if (!(object.Equals(this.GetPersistenceValue(propertyName), castedEntity.AcceptElectronicInvoicing))) {
                                 // One conflicting property is enough to refuse the automatic
                                 // merge, and the caller then has to handle the conflict itself. No
                                 // later properties are examined.
@@ -51,459 +51,459 @@ namespace AlneDex.Entities.Community.Tendering {
                             }
                             break;
                         case "AwardedByCentralPurchasingBody":
-                            if (!(this.GetPersistenceValue(propertyName).Equals(castedEntity.AwardedByCentralPurchasingBody))) {
+                            if (!(object.Equals(this.GetPersistenceValue(propertyName), castedEntity.AwardedByCentralPurchasingBody))) {
                                 return false;
                             }
                             break;
                         case "BodyResponsibleEmailAddress":
-                            if (!(this.GetPersistenceValue(propertyName).Equals(castedEntity.BodyResponsibleEmailAddress))) {
+                            if (!(object.Equals(this.GetPersistenceValue(propertyName), castedEntity.BodyResponsibleEmailAddress))) {
                                 return false;
                             }
                             break;
                         case "BodyResponsibleFaxNumber":
-                            if (!(this.GetPersistenceValue(propertyName).Equals(castedEntity.BodyResponsibleFaxNumber))) {
+                            if (!(object.Equals(this.GetPersistenceValue(propertyName), castedEntity.BodyResponsibleFaxNumber))) {
                                 return false;
                             }
                             break;
                         case "BodyResponsibleForProcedureNameMediation":
-                            if (!(this.GetPersistenceValue(propertyName).Equals(castedEntity.BodyResponsibleForProcedureNameMediation))) {
+                            if (!(object.Equals(this.GetPersistenceValue(propertyName), castedEntity.BodyResponsibleForProcedureNameMediation))) {
                                 return false;
                             }
                             break;
                         case "BodyResponsibleInternetAddressUrl":
-                            if (!(this.GetPersistenceValue(propertyName).Equals(castedEntity.BodyResponsibleInternetAddressUrl))) {
+                            if (!(object.Equals(this.GetPersistenceValue(propertyName), castedEntity.BodyResponsibleInternetAddressUrl))) {
                                 return false;
                             }
                             break;
                         case "BodyResponsibleLocation":
-                            if (!(this.GetPersistenceValue(propertyName).Equals(castedEntity.BodyResponsibleLocation))) {
+                            if (!(object.Equals(this.GetPersistenceValue(propertyName), castedEntity.BodyResponsibleLocation))) {
                                 return false;
                             }
                             break;
                         case "BodyResponsiblePhoneNumber":
-                            if (!(this.GetPersistenceValue(propertyName).Equals(castedEntity.BodyResponsiblePhoneNumber))) {
+                            if (!(object.Equals(this.GetPersistenceValue(propertyName), castedEntity.BodyResponsiblePhoneNumber))) {
                                 return false;
                             }
                             break;
                         case "ContactPerson":
-                            if (!(this.GetPersistenceValue(propertyName).Equals(castedEntity.ContactPerson))) {
+                            if (!(object.Equals(this.GetPersistenceValue(propertyName), castedEntity.ContactPerson))) {
                                 return false;
                             }
                             break;
                         case "ContractPerformanceConditions":
-                            if (!(this.GetPersistenceValue(propertyName).Equals(castedEntity.ContractPerformanceConditions))) {
+                            if (!(object.Equals(this.GetPersistenceValue(propertyName), castedEntity.ContractPerformanceConditions))) {
                                 return false;
                             }
                             break;
                         case "CriteriaEvaluation":
-                            if (!(this.GetPersistenceValue(propertyName).Equals(castedEntity.CriteriaEvaluation))) {
+                            if (!(object.Equals(this.GetPersistenceValue(propertyName), castedEntity.CriteriaEvaluation))) {
                                 return false;
                             }
                             break;
                         case "DescriptionRenewal":
-                            if (!(this.GetPersistenceValue(propertyName).Equals(castedEntity.DescriptionRenewal))) {
+                            if (!(object.Equals(this.GetPersistenceValue(propertyName), castedEntity.DescriptionRenewal))) {
                                 return false;
                             }
                             break;
                         case "EconomicAndFinancialSelectionCriteria":
-                            if (!(this.GetPersistenceValue(propertyName).Equals(castedEntity.EconomicAndFinancialSelectionCriteria))) {
+                            if (!(object.Equals(this.GetPersistenceValue(propertyName), castedEntity.EconomicAndFinancialSelectionCriteria))) {
                                 return false;
                             }
                             break;
                         case "EconomicAndFinancialSelectionCriteriaDescription":
-                            if (!(this.GetPersistenceValue(propertyName).Equals(castedEntity.EconomicAndFinancialSelectionCriteriaDescription))) {
+                            if (!(object.Equals(this.GetPersistenceValue(propertyName), castedEntity.EconomicAndFinancialSelectionCriteriaDescription))) {
                                 return false;
                             }
                             break;
                         case "Employees":
-                            if (!(this.GetPersistenceValue(propertyName).Equals(castedEntity.Employees))) {
+                            if (!(object.Equals(this.GetPersistenceValue(propertyName), castedEntity.Employees))) {
                                 return false;
                             }
                             break;
                         case "EnvisagedMaximumNumber":
-                            if (!(this.GetPersistenceValue(propertyName).Equals(castedEntity.EnvisagedMaximumNumber))) {
+                            if (!(object.Equals(this.GetPersistenceValue(propertyName), castedEntity.EnvisagedMaximumNumber))) {
                                 return false;
                             }
                             break;
                         case "EnvisagedMinimumNumber":
-                            if (!(this.GetPersistenceValue(propertyName).Equals(castedEntity.EnvisagedMinimumNumber))) {
+                            if (!(object.Equals(this.GetPersistenceValue(propertyName), castedEntity.EnvisagedMinimumNumber))) {
                                 return false;
                             }
                             break;
                         case "EnvisagedNumberOfOperators":
-                            if (!(this.GetPersistenceValue(propertyName).Equals(castedEntity.EnvisagedNumberOfOperators))) {
+                            if (!(object.Equals(this.GetPersistenceValue(propertyName), castedEntity.EnvisagedNumberOfOperators))) {
                                 return false;
                             }
                             break;
                         case "EnvisagedOperators":
-                            if (!(this.GetPersistenceValue(propertyName).Equals(castedEntity.EnvisagedOperators))) {
+                            if (!(object.Equals(this.GetPersistenceValue(propertyName), castedEntity.EnvisagedOperators))) {
                                 return false;
                             }
                             break;
                         case "EstimatedTimingNoticesPublished":
-                            if (!(this.GetPersistenceValue(propertyName).Equals(castedEntity.EstimatedTimingNoticesPublished))) {
+                            if (!(object.Equals(this.GetPersistenceValue(propertyName), castedEntity.EstimatedTimingNoticesPublished))) {
                                 return false;
                             }
                             break;
                         case "ExecutionReservedToProfession":
-                            if (!(this.GetPersistenceValue(propertyName).Equals(castedEntity.ExecutionReservedToProfession))) {
+                            if (!(object.Equals(this.GetPersistenceValue(propertyName), castedEntity.ExecutionReservedToProfession))) {
                                 return false;
                             }
                             break;
                         // Dates are compared with Equals, so two values that differ by any tick
                         // count as a conflict, even when they show the same day.
                         case "ExpectedALDate":
-                            if (!(this.GetPersistenceValue(propertyName).Equals(castedEntity.ExpectedALDate))) {
+                            if (!(object.Equals(this.GetPersistenceValue(propertyName), castedEntity.ExpectedALDate))) {
                                 return false;
                             }
                             break;
                         case "ExpectedEBGJDate":
-                            if (!(this.GetPersistenceValue(propertyName).Equals(castedEntity.ExpectedEBGJDate))) {
+                            if (!(object.Equals(this.GetPersistenceValue(propertyName), castedEntity.ExpectedEBGJDate))) {
                                 return false;
                             }
                             break;
                         case "ExpectedELAJDate":
-                            if (!(this.GetPersistenceValue(propertyName).Equals(castedEntity.ExpectedELAJDate))) {
+                            if (!(object.Equals(this.GetPersistenceValue(propertyName), castedEntity.ExpectedELAJDate))) {
                                 return false;
                             }
                             break;
                         case "ExpectedEUAJDate":
-                            if (!(this.GetPersistenceValue(propertyName).Equals(castedEntity.ExpectedEUAJDate))) {
+                            if (!(object.Equals(this.GetPersistenceValue(propertyName), castedEntity.ExpectedEUAJDate))) {
                                 return false;
                             }
                             break;
                         case "ExpectedOJEUDate":
-                            if (!(this.GetPersistenceValue(propertyName).Equals(castedEntity.ExpectedOJEUDate))) {
+                            if (!(object.Equals(this.GetPersistenceValue(propertyName), castedEntity.ExpectedOJEUDate))) {
                                 return false;
                             }
                             break;
                         case "ExpectedPCOGDate":
-                            if (!(this.GetPersistenceValue(propertyName).Equals(castedEntity.ExpectedPCOGDate))) {
+                            if (!(object.Equals(this.GetPersistenceValue(propertyName), castedEntity.ExpectedPCOGDate))) {
                                 return false;
                             }
                             break;
                         case "ExpectedPSOGDate":
-                            if (!(this.GetPersistenceValue(propertyName).Equals(castedEntity.ExpectedPSOGDate))) {
+                            if (!(object.Equals(this.GetPersistenceValue(propertyName), castedEntity.ExpectedPSOGDate))) {
                                 return false;
                             }
                             break;
                         case "ExpectedPVOGDate":
-                            if (!(this.GetPersistenceValue(propertyName).Equals(castedEntity.ExpectedPVOGDate))) {
+                            if (!(object.Equals(this.GetPersistenceValue(propertyName), castedEntity.ExpectedPVOGDate))) {
                                 return false;
                             }
                             break;
                         case "ExpectedWZGDate":
-                            if (!(this.GetPersistenceValue(propertyName).Equals(castedEntity.ExpectedWZGDate))) {
+                            if (!(object.Equals(this.GetPersistenceValue(propertyName), castedEntity.ExpectedWZGDate))) {
                                 return false;
                             }
                             break;
                         case "IndicateProfessionalQualificationsOfStaff":
-                            if (!(this.GetPersistenceValue(propertyName).Equals(castedEntity.IndicateProfessionalQualificationsOfStaff))) {
+                            if (!(object.Equals(this.GetPersistenceValue(propertyName), castedEntity.IndicateProfessionalQualificationsOfStaff))) {
                                 return false;
                             }
                             break;
                         case "IsRecurrentProcurement":
-                            if (!(this.GetPersistenceValue(propertyName).Equals(castedEntity.IsRecurrentProcurement))) {
+                            if (!(object.Equals(this.GetPersistenceValue(propertyName), castedEntity.IsRecurrentProcurement))) {
                                 return false;
                             }
                             break;
                         case "JointProcurement":
-                            if (!(this.GetPersistenceValue(propertyName).Equals(castedEntity.JointProcurement))) {
+                            if (!(object.Equals(this.GetPersistenceValue(propertyName), castedEntity.JointProcurement))) {
                                 return false;
                             }
                             break;
                         case "MinimumLevelOfEconomic":
-                            if (!(this.GetPersistenceValue(propertyName).Equals(castedEntity.MinimumLevelOfEconomic))) {
+                            if (!(object.Equals(this.GetPersistenceValue(propertyName), castedEntity.MinimumLevelOfEconomic))) {
                                 return false;
                             }
                             break;
                         case "MinimumLevelStandartRequired":
-                            if (!(this.GetPersistenceValue(propertyName).Equals(castedEntity.MinimumLevelStandartRequired))) {
+                            if (!(object.Equals(this.GetPersistenceValue(propertyName), castedEntity.MinimumLevelStandartRequired))) {
                                 return false;
                             }
                             break;
                         case "NationalProcurementLaw":
-                            if (!(this.GetPersistenceValue(propertyName).Equals(castedEntity.NationalProcurementLaw))) {
+                            if (!(object.Equals(this.GetPersistenceValue(propertyName), castedEntity.NationalProcurementLaw))) {
                                 return false;
                             }
                             break;
                         case "NoticeNumberOJ":
-                            if (!(this.GetPersistenceValue(propertyName).Equals(castedEntity.NoticeNumberOJ))) {
+                            if (!(object.Equals(this.GetPersistenceValue(propertyName), castedEntity.NoticeNumberOJ))) {
                                 return false;
                             }
                             break;
                         case "ObjectiveCriteriaForCandidates":
-                            if (!(this.GetPersistenceValue(propertyName).Equals(castedEntity.ObjectiveCriteriaForCandidates))) {
+                            if (!(object.Equals(this.GetPersistenceValue(propertyName), castedEntity.ObjectiveCriteriaForCandidates))) {
                                 return false;
                             }
                             break;
                         case "OperatingYears":
-                            if (!(this.GetPersistenceValue(propertyName).Equals(castedEntity.OperatingYears))) {
+                            if (!(object.Equals(this.GetPersistenceValue(propertyName), castedEntity.OperatingYears))) {
                                 return false;
                             }
                             break;
                         case "OptionsAvailable":
-                            if (!(this.GetPersistenceValue(propertyName).Equals(castedEntity.OptionsAvailable))) {
+                            if (!(object.Equals(this.GetPersistenceValue(propertyName), castedEntity.OptionsAvailable))) {
                                 return false;
                             }
                             break;
                         case "OptionsDescription":
-                            if (!(this.GetPersistenceValue(propertyName).Equals(castedEntity.OptionsDescription))) {
+                            if (!(object.Equals(this.GetPersistenceValue(propertyName), castedEntity.OptionsDescription))) {
                                 return false;
                             }
                             break;
                         case "OtherFunds":
-                            if (!(this.GetPersistenceValue(propertyName).Equals(castedEntity.OtherFunds))) {
+                            if (!(object.Equals(this.GetPersistenceValue(propertyName), castedEntity.OtherFunds))) {
                                 return false;
                             }
                             break;
                         case "PersonalSituation":
-                            if (!(this.GetPersistenceValue(propertyName).Equals(castedEntity.PersonalSituation))) {
+                            if (!(object.Equals(this.GetPersistenceValue(propertyName), castedEntity.PersonalSituation))) {
                                 return false;
                             }
                             break;
                         case "PrecideDeadLineForReview":
-                            if (!(this.GetPersistenceValue(propertyName).Equals(castedEntity.PrecideDeadLineForReview))) {
+                            if (!(object.Equals(this.GetPersistenceValue(propertyName), castedEntity.PrecideDeadLineForReview))) {
                                 return false;
                             }
                             break;
                         case "PriceRevisionFormula":
-                            if (!(this.GetPersistenceValue(propertyName).Equals(castedEntity.PriceRevisionFormula))) {
+                            if (!(object.Equals(this.GetPersistenceValue(propertyName), castedEntity.PriceRevisionFormula))) {
                                 return false;
                             }
                             break;
                         case "PrintFrame":
-                            if (!(this.GetPersistenceValue(propertyName).Equals(castedEntity.PrintFrame))) {
+                            if (!(object.Equals(this.GetPersistenceValue(propertyName), castedEntity.PrintFrame))) {
                                 return false;
                             }
                             break;
                         case "PrintLogo":
-                            if (!(this.GetPersistenceValue(propertyName).Equals(castedEntity.PrintLogo))) {
+                            if (!(object.Equals(this.GetPersistenceValue(propertyName), castedEntity.PrintLogo))) {
                                 return false;
                             }
                             break;
                         case "ProcurementRelatedToProject":
-                            if (!(this.GetPersistenceValue(propertyName).Equals(castedEntity.ProcurementRelatedToProject))) {
+                            if (!(object.Equals(this.GetPersistenceValue(propertyName), castedEntity.ProcurementRelatedToProject))) {
                                 return false;
                             }
                             break;
                         case "ProjectIdentification":
-                            if (!(this.GetPersistenceValue(propertyName).Equals(castedEntity.ProjectIdentification))) {
+                            if (!(object.Equals(this.GetPersistenceValue(propertyName), castedEntity.ProjectIdentification))) {
                                 return false;
                             }
                             break;
                         case "PublishAL":
-                            if (!(this.GetPersistenceValue(propertyName).Equals(castedEntity.PublishAL))) {
+                            if (!(object.Equals(this.GetPersistenceValue(propertyName), castedEntity.PublishAL))) {
                                 return false;
                             }
                             break;
                         case "PublishBB":
-                            if (!(this.GetPersistenceValue(propertyName).Equals(castedEntity.PublishBB))) {
+                            if (!(object.Equals(this.GetPersistenceValue(propertyName), castedEntity.PublishBB))) {
                                 return false;
                             }
                             break;
                         case "PublishEBGG":
-                            if (!(this.GetPersistenceValue(propertyName).Equals(castedEntity.PublishEBGG))) {
+                            if (!(object.Equals(this.GetPersistenceValue(propertyName), castedEntity.PublishEBGG))) {
                                 return false;
                             }
                             break;
                         case "PublishEBGJ":
-                            if (!(this.GetPersistenceValue(propertyName).Equals(castedEntity.PublishEBGJ))) {
+                            if (!(object.Equals(this.GetPersistenceValue(propertyName), castedEntity.PublishEBGJ))) {
                                 return false;
                             }
                             break;
                         case "PublishELAG":
-                            if (!(this.GetPersistenceValue(propertyName).Equals(castedEntity.PublishELAG))) {
+                            if (!(object.Equals(this.GetPersistenceValue(propertyName), castedEntity.PublishELAG))) {
                                 return false;
                             }
                             break;
                         case "PublishELAJ":
-                            if (!(this.GetPersistenceValue(propertyName).Equals(castedEntity.PublishELAJ))) {
+                            if (!(object.Equals(this.GetPersistenceValue(propertyName), castedEntity.PublishELAJ))) {
                                 return false;
                             }
                             break;
                         case "PublishEUAG":
-                            if (!(this.GetPersistenceValue(propertyName).Equals(castedEntity.PublishEUAG))) {
+                            if (!(object.Equals(this.GetPersistenceValue(propertyName), castedEntity.PublishEUAG))) {
                                 return false;
                             }
                             break;
                         case "PublishEUAJ":
-                            if (!(this.GetPersistenceValue(propertyName).Equals(castedEntity.PublishEUAJ))) {
+                            if (!(object.Equals(this.GetPersistenceValue(propertyName), castedEntity.PublishEUAJ))) {
                                 return false;
                             }
                             break;
                         case "PublishOJEU":
-                            if (!(this.GetPersistenceValue(propertyName).Equals(castedEntity.PublishOJEU))) {
+                            if (!(object.Equals(this.GetPersistenceValue(propertyName), castedEntity.PublishOJEU))) {
                                 return false;
                             }
                             break;
                         case "PublishOther":
-                            if (!(this.GetPersistenceValue(propertyName).Equals(castedEntity.PublishOther))) {
+                            if (!(object.Equals(this.GetPersistenceValue(propertyName), castedEntity.PublishOther))) {
                                 return false;
                             }
                             break;
                         case "PublishOtherMail01":
-                            if (!(this.GetPersistenceValue(propertyName).Equals(castedEntity.PublishOtherMail01))) {
+                            if (!(object.Equals(this.GetPersistenceValue(propertyName), castedEntity.PublishOtherMail01))) {
                                 return false;
                             }
                             break;
                         case "PublishOtherMail02":
-                            if (!(this.GetPersistenceValue(propertyName).Equals(castedEntity.PublishOtherMail02))) {
+                            if (!(object.Equals(this.GetPersistenceValue(propertyName), castedEntity.PublishOtherMail02))) {
                                 return false;
                             }
                             break;
                         case "PublishPCOG":
-                            if (!(this.GetPersistenceValue(propertyName).Equals(castedEntity.PublishPCOG))) {
+                            if (!(object.Equals(this.GetPersistenceValue(propertyName), castedEntity.PublishPCOG))) {
                                 return false;
                             }
                             break;
                         case "PublishPSOG":
-                            if (!(this.GetPersistenceValue(propertyName).Equals(castedEntity.PublishPSOG))) {
+                            if (!(object.Equals(this.GetPersistenceValue(propertyName), castedEntity.PublishPSOG))) {
                                 return false;
                             }
                             break;
                         case "PublishPVOG":
-                            if (!(this.GetPersistenceValue(propertyName).Equals(castedEntity.PublishPVOG))) {
+                            if (!(object.Equals(this.GetPersistenceValue(propertyName), castedEntity.PublishPVOG))) {
                                 return false;
                             }
                             break;
                         case "PublishWZDP":
-                            if (!(this.GetPersistenceValue(propertyName).Equals(castedEntity.PublishWZDP))) {
+                            if (!(object.Equals(this.GetPersistenceValue(propertyName), castedEntity.PublishWZDP))) {
                                 return false;
                             }
                             break;
                         case "PublishWZG":
-                            if (!(this.GetPersistenceValue(propertyName).Equals(castedEntity.PublishWZG))) {
+                            if (!(object.Equals(this.GetPersistenceValue(propertyName), castedEntity.PublishWZG))) {
                                 return false;
                             }
                             break;
                         case "RecourseToStagedProcedure":
-                            if (!(this.GetPersistenceValue(propertyName).Equals(castedEntity.RecourseToStagedProcedure))) {
+                            if (!(object.Equals(this.GetPersistenceValue(propertyName), castedEntity.RecourseToStagedProcedure))) {
                                 return false;
                             }
                             break;
                         case "ReferenceToRelevantLaw":
-                            if (!(this.GetPersistenceValue(propertyName).Equals(castedEntity.ReferenceToRelevantLaw))) {
+                            if (!(object.Equals(this.GetPersistenceValue(propertyName), castedEntity.ReferenceToRelevantLaw))) {
                                 return false;
                             }
                             break;
                         case "ReservedToSocialIntegration":
-                            if (!(this.GetPersistenceValue(propertyName).Equals(castedEntity.ReservedToSocialIntegration))) {
+                            if (!(object.Equals(this.GetPersistenceValue(propertyName), castedEntity.ReservedToSocialIntegration))) {
                                 return false;
                             }
                             break;
                         case "RestrictedFrameworkOfShelteredProgrammes":
-                            if (!(this.GetPersistenceValue(propertyName).Equals(castedEntity.RestrictedFrameworkOfShelteredProgrammes))) {
+                            if (!(object.Equals(this.GetPersistenceValue(propertyName), castedEntity.RestrictedFrameworkOfShelteredProgrammes))) {
                                 return false;
                             }
                             break;
                         case "ReviewBodyEmailAddress":
-                            if (!(this.GetPersistenceValue(propertyName).Equals(castedEntity.ReviewBodyEmailAddress))) {
+                            if (!(object.Equals(this.GetPersistenceValue(propertyName), castedEntity.ReviewBodyEmailAddress))) {
                                 return false;
                             }
                             break;
                         case "ReviewBodyFaxNumber":
-                            if (!(this.GetPersistenceValue(propertyName).Equals(castedEntity.ReviewBodyFaxNumber))) {
+                            if (!(object.Equals(this.GetPersistenceValue(propertyName), castedEntity.ReviewBodyFaxNumber))) {
                                 return false;
                             }
                             break;
                         case "ReviewBodyInternetAddressUrl":
-                            if (!(this.GetPersistenceValue(propertyName).Equals(castedEntity.ReviewBodyInternetAddressUrl))) {
+                            if (!(object.Equals(this.GetPersistenceValue(propertyName), castedEntity.ReviewBodyInternetAddressUrl))) {
                                 return false;
                             }
                             break;
                         case "ReviewBodyLocation":
-                            if (!(this.GetPersistenceValue(propertyName).Equals(castedEntity.ReviewBodyLocation))) {
+                            if (!(object.Equals(this.GetPersistenceValue(propertyName), castedEntity.ReviewBodyLocation))) {
                                 return false;
                             }
                             break;
                         case "ReviewBodyName":
-                            if (!(this.GetPersistenceValue(propertyName).Equals(castedEntity.ReviewBodyName))) {
+                            if (!(object.Equals(this.GetPersistenceValue(propertyName), castedEntity.ReviewBodyName))) {
                                 return false;
                             }
                             break;
                         case "ReviewBodyPhoneNumber":
-                            if (!(this.GetPersistenceValue(propertyName).Equals(castedEntity.ReviewBodyPhoneNumber))) {
+                            if (!(object.Equals(this.GetPersistenceValue(propertyName), castedEntity.ReviewBodyPhoneNumber))) {
                                 return false;
                             }
                             break;
                         case "RightToAwardWithoutNegotiations":
-                            if (!(this.GetPersistenceValue(propertyName).Equals(castedEntity.RightToAwardWithoutNegotiations))) {
+                            if (!(object.Equals(this.GetPersistenceValue(propertyName), castedEntity.RightToAwardWithoutNegotiations))) {
                                 return false;
                             }
                             break;
                         case "SelectionCriteriaDescription":
-                            if (!(this.GetPersistenceValue(propertyName).Equals(castedEntity.SelectionCriteriaDescription))) {
+                            if (!(object.Equals(this.GetPersistenceValue(propertyName), castedEntity.SelectionCriteriaDescription))) {
                                 return false;
                             }
                             break;
                         case "SelectionCriteriaInProcurement":
-                            if (!(this.GetPersistenceValue(propertyName).Equals(castedEntity.SelectionCriteriaInProcurement))) {
+                            if (!(object.Equals(this.GetPersistenceValue(propertyName), castedEntity.SelectionCriteriaInProcurement))) {
                                 return false;
                             }
                             break;
                         case "ServiceInformationReviewEmailAddress":
-                            if (!(this.GetPersistenceValue(propertyName).Equals(castedEntity.ServiceInformationReviewEmailAddress))) {
+                            if (!(object.Equals(this.GetPersistenceValue(propertyName), castedEntity.ServiceInformationReviewEmailAddress))) {
                                 return false;
                             }
                             break;
                         case "ServiceInformationReviewFaxNumber":
-                            if (!(this.GetPersistenceValue(propertyName).Equals(castedEntity.ServiceInformationReviewFaxNumber))) {
+                            if (!(object.Equals(this.GetPersistenceValue(propertyName), castedEntity.ServiceInformationReviewFaxNumber))) {
                                 return false;
                             }
                             break;
                         case "ServiceInformationReviewInternetAddressUrl":
-                            if (!(this.GetPersistenceValue(propertyName).Equals(castedEntity.ServiceInformationReviewInternetAddressUrl))) {
+                            if (!(object.Equals(this.GetPersistenceValue(propertyName), castedEntity.ServiceInformationReviewInternetAddressUrl))) {
                                 return false;
                             }
                             break;
                         case "ServiceInformationReviewLocation":
-                            if (!(this.GetPersistenceValue(propertyName).Equals(castedEntity.ServiceInformationReviewLocation))) {
+                            if (!(object.Equals(this.GetPersistenceValue(propertyName), castedEntity.ServiceInformationReviewLocation))) {
                                 return false;
                             }
                             break;
                         case "ServiceInformationReviewName":
-                            if (!(this.GetPersistenceValue(propertyName).Equals(castedEntity.ServiceInformationReviewName))) {
+                            if (!(object.Equals(this.GetPersistenceValue(propertyName), castedEntity.ServiceInformationReviewName))) {
                                 return false;
                             }
                             break;
                         case "ServiceInformationReviewPhoneNumber":
-                            if (!(this.GetPersistenceValue(propertyName).Equals(castedEntity.ServiceInformationReviewPhoneNumber))) {
+                            if (!(object.Equals(this.GetPersistenceValue(propertyName), castedEntity.ServiceInformationReviewPhoneNumber))) {
                                 return false;
                             }
                             break;
                         case "SolvencyRequired":
-                            if (!(this.GetPersistenceValue(propertyName).Equals(castedEntity.SolvencyRequired))) {
+                            if (!(object.Equals(this.GetPersistenceValue(propertyName), castedEntity.SolvencyRequired))) {
                                 return false;
                             }
                             break;
                         case "SubjectToRenewal":
-                            if (!(this.GetPersistenceValue(propertyName).Equals(castedEntity.SubjectToRenewal))) {
+                            if (!(object.Equals(this.GetPersistenceValue(propertyName), castedEntity.SubjectToRenewal))) {
                                 return false;
                             }
                             break;
                         case "SuitableToPersueConditionDescription":
-                            if (!(this.GetPersistenceValue(propertyName).Equals(castedEntity.SuitableToPersueConditionDescription))) {
+                            if (!(object.Equals(this.GetPersistenceValue(propertyName), castedEntity.SuitableToPersueConditionDescription))) {
                                 return false;
                             }
                             break;
                         case "TendersInCatalog":
-                            if (!(this.GetPersistenceValue(propertyName).Equals(castedEntity.TendersInCatalog))) {
+                            if (!(object.Equals(this.GetPersistenceValue(propertyName), castedEntity.TendersInCatalog))) {
                                 return false;
                             }
                             break;
                         case "UseElectronicOrdering":
-                            if (!(this.GetPersistenceValue(propertyName).Equals(castedEntity.UseElectronicOrdering))) {
+                            if (!(object.Equals(this.GetPersistenceValue(propertyName), castedEntity.UseElectronicOrdering))) {
                                 return false;
                             }
                             break;
                         case "UseEletronicPayment":
-                            if (!(this.GetPersistenceValue(propertyName).Equals(castedEntity.UseEletronicPayment))) {
+                            if (!(object.Equals(this.GetPersistenceValue(propertyName), castedEntity.UseEletronicPayment))) {
                                 return false;
                             }
                             break;
                         case "WhatToPrint":
-                            if (!(this.GetPersistenceValue(propertyName).Equals(castedEntity.WhatToPrint))) {
+                            if (!(object.Equals(this.GetPersistenceValue(propertyName), castedEntity.WhatToPrint))) {
                                 return false;
                             }
                             break;

@@ -1519,105 +1519,105 @@ namespace AlneDex.Entities.Community.Tendering
 					switch( property )
 					{
 						case "Code":
-							if( !GetPersistenceValue( "Code" ).Equals( otherVersion.Code ) )
+							if( !object.Equals( GetPersistenceValue( "Code" ), otherVersion.Code ) )
 							{ 
 								return false;
 							}
 							break;
 
 						case "ContributorType":
-							if( !GetPersistenceValue( "ContributorType" ).Equals( otherVersion.ContributorType ) )
+							if( !object.Equals( GetPersistenceValue( "ContributorType" ), otherVersion.ContributorType ) )
 							{ 
 								return false;
 							}
 							break;
 
 						case "Health":
-							if( !GetPersistenceValue( "Health" ).Equals( otherVersion.Health ) )
+							if( !object.Equals( GetPersistenceValue( "Health" ), otherVersion.Health ) )
 							{ 
 								return false;
 							}
 							break;
 
 						case "IBC":
-							if( !GetPersistenceValue( "IBC" ).Equals( otherVersion.IBC ) )
+							if( !object.Equals( GetPersistenceValue( "IBC" ), otherVersion.IBC ) )
 							{ 
 								return false;
 							}
 							break;
 
 						case "IBCCode":
-							if( !GetPersistenceValue( "IBCCode" ).Equals( otherVersion.IBCCode ) )
+							if( !object.Equals( GetPersistenceValue( "IBCCode" ), otherVersion.IBCCode ) )
 							{ 
 								return false;
 							}
 							break;
 
 						case "IsSelected":
-							if( !GetPersistenceValue( "IsSelected" ).Equals( otherVersion.IsSelected ) )
+							if( !object.Equals( GetPersistenceValue( "IsSelected" ), otherVersion.IsSelected ) )
 							{ 
 								return false;
 							}
 							break;
 
 						case "PaymentDeadline":
-							if( !GetPersistenceValue( "PaymentDeadline" ).Equals( otherVersion.PaymentDeadline ) )
+							if( !object.Equals( GetPersistenceValue( "PaymentDeadline" ), otherVersion.PaymentDeadline ) )
 							{ 
 								return false;
 							}
 							break;
 
 						case "Pension":
-							if( !GetPersistenceValue( "Pension" ).Equals( otherVersion.Pension ) )
+							if( !object.Equals( GetPersistenceValue( "Pension" ), otherVersion.Pension ) )
 							{ 
 								return false;
 							}
 							break;
 
 						case "Period":
-							if( !GetPersistenceValue( "Period" ).Equals( otherVersion.Period ) )
+							if( !object.Equals( GetPersistenceValue( "Period" ), otherVersion.Period ) )
 							{ 
 								return false;
 							}
 							break;
 
 						case "Risks":
-							if( !GetPersistenceValue( "Risks" ).Equals( otherVersion.Risks ) )
+							if( !object.Equals( GetPersistenceValue( "Risks" ), otherVersion.Risks ) )
 							{ 
 								return false;
 							}
 							break;
 
 						case "SolidarityFund":
-							if( !GetPersistenceValue( "SolidarityFund" ).Equals( otherVersion.SolidarityFund ) )
+							if( !object.Equals( GetPersistenceValue( "SolidarityFund" ), otherVersion.SolidarityFund ) )
 							{ 
 								return false;
 							}
 							break;
 
 						case "State":
-							if( !GetPersistenceValue( "State" ).Equals( otherVersion.State ) )
+							if( !object.Equals( GetPersistenceValue( "State" ), otherVersion.State ) )
 							{ 
 								return false;
 							}
 							break;
 
 						case "SubsistenceFund":
-							if( !GetPersistenceValue( "SubsistenceFund" ).Equals( otherVersion.SubsistenceFund ) )
+							if( !object.Equals( GetPersistenceValue( "SubsistenceFund" ), otherVersion.SubsistenceFund ) )
 							{ 
 								return false;
 							}
 							break;
 
 						case "Subtype":
-							if( !GetPersistenceValue( "Subtype" ).Equals( otherVersion.Subtype ) )
+							if( !object.Equals( GetPersistenceValue( "Subtype" ), otherVersion.Subtype ) )
 							{ 
 								return false;
 							}
 							break;
 
 						case "UniqueIdentifier":
-							if( !GetPersistenceValue( "UniqueIdentifier" ).Equals( otherVersion.UniqueIdentifier ) )
+							if( !object.Equals( GetPersistenceValue( "UniqueIdentifier" ), otherVersion.UniqueIdentifier ) )
 							{ 
 								return false;
 							}

@@ -3305,181 +3305,181 @@ namespace AlneDex.Entities.Community.Tendering
                         switch (dirtyProperty)
                         {
 							case "ApprovalDate":
-								if (!GetPersistenceValue("ApprovalDate").Equals(castedEntity.ApprovalDate))
+								if (!object.Equals(GetPersistenceValue("ApprovalDate"), castedEntity.ApprovalDate))
 								{
 									return false;
 								}
 								break;
 							case "ApprovalUserCode":
-								if (!GetPersistenceValue("ApprovalUserCode").Equals(castedEntity.ApprovalUserCode))
+								if (!object.Equals(GetPersistenceValue("ApprovalUserCode"), castedEntity.ApprovalUserCode))
 								{
 									return false;
 								}
 								break;
 							case "Bank":
-								if (!GetPersistenceValue("Bank").Equals(castedEntity.Bank))
+								if (!object.Equals(GetPersistenceValue("Bank"), castedEntity.Bank))
 								{
 									return false;
 								}
 								break;
 							case "BaseState":
-								if (!GetPersistenceValue("BaseState").Equals(castedEntity.BaseState))
+								if (!object.Equals(GetPersistenceValue("BaseState"), castedEntity.BaseState))
 								{
 									return false;
 								}
 								break;
 							case "CancelReason":
-								if (!GetPersistenceValue("CancelReason").Equals(castedEntity.CancelReason))
+								if (!object.Equals(GetPersistenceValue("CancelReason"), castedEntity.CancelReason))
 								{
 									return false;
 								}
 								break;
 							case "CertificateNumber":
-								if (!GetPersistenceValue("CertificateNumber").Equals(castedEntity.CertificateNumber))
+								if (!object.Equals(GetPersistenceValue("CertificateNumber"), castedEntity.CertificateNumber))
 								{
 									return false;
 								}
 								break;
 							case "ContractUniqueIdentifier":
-								if (!GetPersistenceValue("ContractUniqueIdentifier").Equals(castedEntity.ContractUniqueIdentifier))
+								if (!object.Equals(GetPersistenceValue("ContractUniqueIdentifier"), castedEntity.ContractUniqueIdentifier))
 								{
 									return false;
 								}
 								break;
 							case "CreateWarrantyDate":
-								if (!GetPersistenceValue("CreateWarrantyDate").Equals(castedEntity.CreateWarrantyDate))
+								if (!object.Equals(GetPersistenceValue("CreateWarrantyDate"), castedEntity.CreateWarrantyDate))
 								{
 									return false;
 								}
 								break;
 							case "CreateWarrantyUserCode":
-								if (!GetPersistenceValue("CreateWarrantyUserCode").Equals(castedEntity.CreateWarrantyUserCode))
+								if (!object.Equals(GetPersistenceValue("CreateWarrantyUserCode"), castedEntity.CreateWarrantyUserCode))
 								{
 									return false;
 								}
 								break;
 							case "Entity":
-								if (!GetPersistenceValue("Entity").Equals(castedEntity.Entity))
+								if (!object.Equals(GetPersistenceValue("Entity"), castedEntity.Entity))
 								{
 									return false;
 								}
 								break;
 							case "FurtherEndDate":
-								if (!GetPersistenceValue("FurtherEndDate").Equals(castedEntity.FurtherEndDate))
+								if (!object.Equals(GetPersistenceValue("FurtherEndDate"), castedEntity.FurtherEndDate))
 								{
 									return false;
 								}
 								break;
 							case "InsuranceCompany":
-								if (!GetPersistenceValue("InsuranceCompany").Equals(castedEntity.InsuranceCompany))
+								if (!object.Equals(GetPersistenceValue("InsuranceCompany"), castedEntity.InsuranceCompany))
 								{
 									return false;
 								}
 								break;
 							case "InsurancePolicyNumber":
-								if (!GetPersistenceValue("InsurancePolicyNumber").Equals(castedEntity.InsurancePolicyNumber))
+								if (!object.Equals(GetPersistenceValue("InsurancePolicyNumber"), castedEntity.InsurancePolicyNumber))
 								{
 									return false;
 								}
 								break;
 							case "InsuredBeneficiary":
-								if (!GetPersistenceValue("InsuredBeneficiary").Equals(castedEntity.InsuredBeneficiary))
+								if (!object.Equals(GetPersistenceValue("InsuredBeneficiary"), castedEntity.InsuredBeneficiary))
 								{
 									return false;
 								}
 								break;
 							case "InsuredCompany":
-								if (!GetPersistenceValue("InsuredCompany").Equals(castedEntity.InsuredCompany))
+								if (!object.Equals(GetPersistenceValue("InsuredCompany"), castedEntity.InsuredCompany))
 								{
 									return false;
 								}
 								break;
 							case "IsApproved":
-								if (!GetPersistenceValue("IsApproved").Equals(castedEntity.IsApproved))
+								if (!object.Equals(GetPersistenceValue("IsApproved"), castedEntity.IsApproved))
 								{
 									return false;
 								}
 								break;
 							case "IsBuyerSide":
-								if (!GetPersistenceValue("IsBuyerSide").Equals(castedEntity.IsBuyerSide))
+								if (!object.Equals(GetPersistenceValue("IsBuyerSide"), castedEntity.IsBuyerSide))
 								{
 									return false;
 								}
 								break;
 							case "IsSeriousnessOfTheOffer":
-								if (!GetPersistenceValue("IsSeriousnessOfTheOffer").Equals(castedEntity.IsSeriousnessOfTheOffer))
+								if (!object.Equals(GetPersistenceValue("IsSeriousnessOfTheOffer"), castedEntity.IsSeriousnessOfTheOffer))
 								{
 									return false;
 								}
 								break;
 							case "ParentUniqueIdentifier":
-								if (!GetPersistenceValue("ParentUniqueIdentifier").Equals(castedEntity.ParentUniqueIdentifier))
+								if (!object.Equals(GetPersistenceValue("ParentUniqueIdentifier"), castedEntity.ParentUniqueIdentifier))
 								{
 									return false;
 								}
 								break;
 							case "RejectReason":
-								if (!GetPersistenceValue("RejectReason").Equals(castedEntity.RejectReason))
+								if (!object.Equals(GetPersistenceValue("RejectReason"), castedEntity.RejectReason))
 								{
 									return false;
 								}
 								break;
 							case "StateCode":
-								if (!GetPersistenceValue("StateCode").Equals(castedEntity.StateCode))
+								if (!object.Equals(GetPersistenceValue("StateCode"), castedEntity.StateCode))
 								{
 									return false;
 								}
 								break;
 							case "StateName":
-								if (!GetPersistenceValue("StateName").Equals(castedEntity.StateName))
+								if (!object.Equals(GetPersistenceValue("StateName"), castedEntity.StateName))
 								{
 									return false;
 								}
 								break;
 							case "SupportDataUniqueIdentifier":
-								if (!GetPersistenceValue("SupportDataUniqueIdentifier").Equals(castedEntity.SupportDataUniqueIdentifier))
+								if (!object.Equals(GetPersistenceValue("SupportDataUniqueIdentifier"), castedEntity.SupportDataUniqueIdentifier))
 								{
 									return false;
 								}
 								break;
 							case "TotalValue":
-								if (!GetPersistenceValue("TotalValue").Equals(castedEntity.TotalValue))
+								if (!object.Equals(GetPersistenceValue("TotalValue"), castedEntity.TotalValue))
 								{
 									return false;
 								}
 								break;
 							case "UniqueIdentifier":
-								if (!GetPersistenceValue("UniqueIdentifier").Equals(castedEntity.UniqueIdentifier))
+								if (!object.Equals(GetPersistenceValue("UniqueIdentifier"), castedEntity.UniqueIdentifier))
 								{
 									return false;
 								}
 								break;
 							case "WarrantyAnchorId":
-								if (!GetPersistenceValue("WarrantyAnchorId").Equals(castedEntity.WarrantyAnchorId))
+								if (!object.Equals(GetPersistenceValue("WarrantyAnchorId"), castedEntity.WarrantyAnchorId))
 								{
 									return false;
 								}
 								break;
 							case "WarrantyNumber":
-								if (!GetPersistenceValue("WarrantyNumber").Equals(castedEntity.WarrantyNumber))
+								if (!object.Equals(GetPersistenceValue("WarrantyNumber"), castedEntity.WarrantyNumber))
 								{
 									return false;
 								}
 								break;
 							case "WarrantyReference":
-								if (!GetPersistenceValue("WarrantyReference").Equals(castedEntity.WarrantyReference))
+								if (!object.Equals(GetPersistenceValue("WarrantyReference"), castedEntity.WarrantyReference))
 								{
 									return false;
 								}
 								break;
 							case "WarrantySubType":
-								if (!GetPersistenceValue("WarrantySubType").Equals(castedEntity.WarrantySubType))
+								if (!object.Equals(GetPersistenceValue("WarrantySubType"), castedEntity.WarrantySubType))
 								{
 									return false;
 								}
 								break;
 							case "WarrantyType":
-								if (!GetPersistenceValue("WarrantyType").Equals(castedEntity.WarrantyType))
+								if (!object.Equals(GetPersistenceValue("WarrantyType"), castedEntity.WarrantyType))
 								{
 									return false;
 								}

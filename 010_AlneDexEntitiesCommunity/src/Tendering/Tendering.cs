@@ -701,11 +701,11 @@ namespace AlneDex.Entities.Community.Tendering
 					switch (key)
 					{
 						case ("IsPublic"):
-							if (!GetPersistenceValue("IsPublic").Equals(remote.IsPublic))
+							if (!object.Equals(GetPersistenceValue("IsPublic"), remote.IsPublic))
 								return false;
 							break;
 						case ("PublishDate"):
-							if (!GetPersistenceValue("PublishDate").Equals(remote.PublishDate))
+							if (!object.Equals(GetPersistenceValue("PublishDate"), remote.PublishDate))
 								return false;
 							break;
 						default:

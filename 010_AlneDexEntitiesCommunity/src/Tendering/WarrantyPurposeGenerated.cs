@@ -927,7 +927,7 @@ namespace AlneDex.Entities.Community.Tendering
 							return false;
 						break;
 					case "IsSelected":
-						if (!((Object)GetPersistenceValue("IsSelected")).Equals(otherPersistedEntity.IsSelected))
+						if (!object.Equals((Object)GetPersistenceValue("IsSelected"), otherPersistedEntity.IsSelected))
 							return false;
 						break;
 					case "UniqueIdentifier":

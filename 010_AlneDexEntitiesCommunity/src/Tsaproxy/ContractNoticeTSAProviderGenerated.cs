@@ -402,12 +402,12 @@ public virtual Nullable<long> TSARuleId {
                     foreach(string prop in DirtyProperties) {
                         switch(prop) {
 						 case "ContractNoticeUniqueIdentifier": 
-						 	if (!GetPersistenceValue("ContractNoticeUniqueIdentifier").Equals(currentEntity.ContractNoticeUniqueIdentifier)) {
+						 	if (!object.Equals(GetPersistenceValue("ContractNoticeUniqueIdentifier"), currentEntity.ContractNoticeUniqueIdentifier)) {
 								return false; 
 							}
 							break;
 						 case "TSARuleId": 
-						 	if (!GetPersistenceValue("TSARuleId").Equals(currentEntity.TSARuleId)) {
+						 	if (!object.Equals(GetPersistenceValue("TSARuleId"), currentEntity.TSARuleId)) {
 								return false; 
 							}
 							break;

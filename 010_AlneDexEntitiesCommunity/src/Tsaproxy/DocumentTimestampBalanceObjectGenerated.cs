@@ -614,25 +614,25 @@ namespace AlneDex.Entities.Community.Tsaproxy
                         switch (dirtyProperty)
                         {
                             case "NumberOfDocuments":
-                                if (!this.GetPersistenceValue("NumberOfDocuments").Equals(newEntity.NumberOfDocuments))
+                                if (!object.Equals(this.GetPersistenceValue("NumberOfDocuments"), newEntity.NumberOfDocuments))
                                 {
                                     return false;
                                 }
                                 break;
                             case "ParentUniqueIdentifier":
-                                if (!this.GetPersistenceValue("ParentUniqueIdentifier").Equals(newEntity.ParentUniqueIdentifier))
+                                if (!object.Equals(this.GetPersistenceValue("ParentUniqueIdentifier"), newEntity.ParentUniqueIdentifier))
                                 {
                                     return false;
                                 }
                                 break;
                             case "TSAEvents":
-                                if (!this.GetPersistenceValue("TSAEvents").Equals(newEntity.TSAEvents))
+                                if (!object.Equals(this.GetPersistenceValue("TSAEvents"), newEntity.TSAEvents))
                                 {
                                     return false;
                                 }
                                 break;
                             case "UniqueIdentifiers":
-                                if (!this.GetPersistenceValue("UniqueIdentifiers").Equals(newEntity.UniqueIdentifiers))
+                                if (!object.Equals(this.GetPersistenceValue("UniqueIdentifiers"), newEntity.UniqueIdentifiers))
                                 {
                                     return false;
                                 }

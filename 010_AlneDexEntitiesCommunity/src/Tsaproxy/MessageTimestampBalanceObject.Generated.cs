@@ -562,13 +562,13 @@ namespace AlneDex.Entities.Community.Tsaproxy
                     switch(dirtyProperty)
                     {
                         case "NumberOfAttachments":
-                            if (!GetPersistenceValue("NumberOfAttachments").Equals(other.NumberOfAttachments)) return false;
+                            if (!object.Equals(GetPersistenceValue("NumberOfAttachments"), other.NumberOfAttachments)) return false;
                             break;
                         case "TSAEvents":
-                            if (!GetPersistenceValue("TSAEvents").Equals(other.TSAEvents)) return false;
+                            if (!object.Equals(GetPersistenceValue("TSAEvents"), other.TSAEvents)) return false;
                             break;
                         case "UniqueIdentifiers":
-                            if (!GetPersistenceValue("UniqueIdentifiers").Equals(other.UniqueIdentifiers)) return false;
+                            if (!object.Equals(GetPersistenceValue("UniqueIdentifiers"), other.UniqueIdentifiers)) return false;
                             break;
                     }
                 }

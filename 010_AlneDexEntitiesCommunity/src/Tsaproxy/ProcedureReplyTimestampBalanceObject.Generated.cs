@@ -616,16 +616,16 @@ namespace AlneDex.Entities.Community.Tsaproxy
 					switch(propName)
 					{
 						case "NumberOfReplies":
-							if(!this.GetPersistenceValue("NumberOfReplies").Equals(instance.NumberOfReplies)) { return false; }
+							if(!object.Equals(this.GetPersistenceValue("NumberOfReplies"), instance.NumberOfReplies)) { return false; }
 							break;
 						case "OpportunityDossierUniqueIdentifier":
-							if(!this.GetPersistenceValue("OpportunityDossierUniqueIdentifier").Equals(instance.OpportunityDossierUniqueIdentifier)) { return false; }
+							if(!object.Equals(this.GetPersistenceValue("OpportunityDossierUniqueIdentifier"), instance.OpportunityDossierUniqueIdentifier)) { return false; }
 							break;
 						case "TSAEvents":
-							if(!this.GetPersistenceValue("TSAEvents").Equals(instance.TSAEvents)) { return false; }
+							if(!object.Equals(this.GetPersistenceValue("TSAEvents"), instance.TSAEvents)) { return false; }
 							break;
 						case "UniqueIdentifiers":
-							if(!this.GetPersistenceValue("UniqueIdentifiers").Equals(instance.UniqueIdentifiers)) { return false; }
+							if(!object.Equals(this.GetPersistenceValue("UniqueIdentifiers"), instance.UniqueIdentifiers)) { return false; }
 							break;
 
 					}

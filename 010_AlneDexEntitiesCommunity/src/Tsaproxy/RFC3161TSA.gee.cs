@@ -747,13 +747,13 @@ namespace AlneDex.Entities.Community.Tsaproxy
           switch (property)
           {
             case "GeneratedTime":
-              if (!GetPersistenceValue("GeneratedTime").Equals(remoteEntity.GeneratedTime))
+              if (!object.Equals(GetPersistenceValue("GeneratedTime"), remoteEntity.GeneratedTime))
               {
                 return false;
               }
               break;
             case "TimeStampToken":
-              if (!GetPersistenceValue("TimeStampToken").Equals(remoteEntity.TimeStampToken))
+              if (!object.Equals(GetPersistenceValue("TimeStampToken"), remoteEntity.TimeStampToken))
               {
                 return false;
               }

@@ -593,11 +593,11 @@ namespace AlneDex.Entities.Community.Tsaproxy
 					switch(propertyName)
 					{
 						case "TSAEvents":
-						    if (!((CustomList<string>)this.GetPersistenceValue("TSAEvents")).Equals(otherEntity.TSAEvents))
+						    if (!object.Equals((CustomList<string>)this.GetPersistenceValue("TSAEvents"), otherEntity.TSAEvents))
 						        return false;
 						    break;
 						case "UniqueIdentifiers":
-						    if (!((CustomList<string>)this.GetPersistenceValue("UniqueIdentifiers")).Equals(otherEntity.UniqueIdentifiers))
+						    if (!object.Equals((CustomList<string>)this.GetPersistenceValue("UniqueIdentifiers"), otherEntity.UniqueIdentifiers))
 						        return false;
 						    break;
 					}

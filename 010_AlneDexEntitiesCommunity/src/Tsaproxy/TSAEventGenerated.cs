@@ -454,13 +454,13 @@ namespace AlneDex.Entities.Community.Tsaproxy
 					switch (property)
 					{
 						case "Description":
-							if (!GetPersistenceValue("Description").Equals(other.Description))
+							if (!object.Equals(GetPersistenceValue("Description"), other.Description))
 							{
 								return false; //if they are not equal it's a conflict
 							}
 							break;
                         case "UniqueIdentifier":
-                            if (!GetPersistenceValue("UniqueIdentifier").Equals(other.UniqueIdentifier))
+                            if (!object.Equals(GetPersistenceValue("UniqueIdentifier"), other.UniqueIdentifier))
                             {
                                 return false; //if they are not equal it's a conflict
                             }

@@ -2249,103 +2249,103 @@ namespace AlneDex.Entities.Community.Tsaproxy
                     switch (propName)
                     {
                         case "ActivationState":
-                            if(!GetPersistenceValue("ActivationState").Equals(other.ActivationState))
+                            if(!object.Equals(GetPersistenceValue("ActivationState"), other.ActivationState))
                                 return false;
                             break;
                         case "BackupProviderName1":
-                            if(!GetPersistenceValue("BackupProviderName1").Equals(other.BackupProviderName1))
+                            if(!object.Equals(GetPersistenceValue("BackupProviderName1"), other.BackupProviderName1))
                                 return false;
                             break;
                         case "BackupProviderName2":
-                            if(!GetPersistenceValue("BackupProviderName2").Equals(other.BackupProviderName2))
+                            if(!object.Equals(GetPersistenceValue("BackupProviderName2"), other.BackupProviderName2))
                                 return false;
                             break;
                         case "CertAlias":
-                            if(!GetPersistenceValue("CertAlias").Equals(other.CertAlias))
+                            if(!object.Equals(GetPersistenceValue("CertAlias"), other.CertAlias))
                                 return false;
                             break;
                         case "CertFilePath":
-                            if(!GetPersistenceValue("CertFilePath").Equals(other.CertFilePath))
+                            if(!object.Equals(GetPersistenceValue("CertFilePath"), other.CertFilePath))
                                 return false;
                             break;
                         case "CertObject":
-                            if(!GetPersistenceValue("CertObject").Equals(other.CertObject))
+                            if(!object.Equals(GetPersistenceValue("CertObject"), other.CertObject))
                                 return false;
                             break;
                         case "CertPassword":
-                            if(!GetPersistenceValue("CertPassword").Equals(other.CertPassword))
+                            if(!object.Equals(GetPersistenceValue("CertPassword"), other.CertPassword))
                                 return false;
                             break;
                         case "ConcatenateCompanyData":
-                            if(!GetPersistenceValue("ConcatenateCompanyData").Equals(other.ConcatenateCompanyData))
+                            if(!object.Equals(GetPersistenceValue("ConcatenateCompanyData"), other.ConcatenateCompanyData))
                                 return false;
                             break;
                         case "HasCertAuthentication":
-                            if(!GetPersistenceValue("HasCertAuthentication").Equals(other.HasCertAuthentication))
+                            if(!object.Equals(GetPersistenceValue("HasCertAuthentication"), other.HasCertAuthentication))
                                 return false;
                             break;
                         case "HasUserAuthentication":
-                            if(!GetPersistenceValue("HasUserAuthentication").Equals(other.HasUserAuthentication))
+                            if(!object.Equals(GetPersistenceValue("HasUserAuthentication"), other.HasUserAuthentication))
                                 return false;
                             break;
                         case "InternalCertFilePath":
-                            if(!GetPersistenceValue("InternalCertFilePath").Equals(other.InternalCertFilePath))
+                            if(!object.Equals(GetPersistenceValue("InternalCertFilePath"), other.InternalCertFilePath))
                                 return false;
                             break;
                         case "KeyCertAlias":
-                            if(!GetPersistenceValue("KeyCertAlias").Equals(other.KeyCertAlias))
+                            if(!object.Equals(GetPersistenceValue("KeyCertAlias"), other.KeyCertAlias))
                                 return false;
                             break;
                         case "NumberOfTries":
-                            if(!GetPersistenceValue("NumberOfTries").Equals(other.NumberOfTries))
+                            if(!object.Equals(GetPersistenceValue("NumberOfTries"), other.NumberOfTries))
                                 return false;
                             break;
                         case "ProviderContactEmail":
-                            if(!GetPersistenceValue("ProviderContactEmail").Equals(other.ProviderContactEmail))
+                            if(!object.Equals(GetPersistenceValue("ProviderContactEmail"), other.ProviderContactEmail))
                                 return false;
                             break;
                         case "ProviderContactFaxNumber":
-                            if(!GetPersistenceValue("ProviderContactFaxNumber").Equals(other.ProviderContactFaxNumber))
+                            if(!object.Equals(GetPersistenceValue("ProviderContactFaxNumber"), other.ProviderContactFaxNumber))
                                 return false;
                             break;
                         case "ProviderContactPerson":
-                            if(!GetPersistenceValue("ProviderContactPerson").Equals(other.ProviderContactPerson))
+                            if(!object.Equals(GetPersistenceValue("ProviderContactPerson"), other.ProviderContactPerson))
                                 return false;
                             break;
                         case "ProviderContactPhoneNumber":
-                            if(!GetPersistenceValue("ProviderContactPhoneNumber").Equals(other.ProviderContactPhoneNumber))
+                            if(!object.Equals(GetPersistenceValue("ProviderContactPhoneNumber"), other.ProviderContactPhoneNumber))
                                 return false;
                             break;
                         case "ProviderCountryCode":
-                            if(!GetPersistenceValue("ProviderCountryCode").Equals(other.ProviderCountryCode))
+                            if(!object.Equals(GetPersistenceValue("ProviderCountryCode"), other.ProviderCountryCode))
                                 return false;
                             break;
                         case "ProviderName":
-                            if(!GetPersistenceValue("ProviderName").Equals(other.ProviderName))
+                            if(!object.Equals(GetPersistenceValue("ProviderName"), other.ProviderName))
                                 return false;
                             break;
                         case "ServerURL":
-                            if(!GetPersistenceValue("ServerURL").Equals(other.ServerURL))
+                            if(!object.Equals(GetPersistenceValue("ServerURL"), other.ServerURL))
                                 return false;
                             break;
                         case "TimeStampMode":
-                            if(!GetPersistenceValue("TimeStampMode").Equals(other.TimeStampMode))
+                            if(!object.Equals(GetPersistenceValue("TimeStampMode"), other.TimeStampMode))
                                 return false;
                             break;
                         case "TimestampRequestPolicy":
-                            if(!GetPersistenceValue("TimestampRequestPolicy").Equals(other.TimestampRequestPolicy))
+                            if(!object.Equals(GetPersistenceValue("TimestampRequestPolicy"), other.TimestampRequestPolicy))
                                 return false;
                             break;
                         case "UseBackupProviders":
-                            if(!GetPersistenceValue("UseBackupProviders").Equals(other.UseBackupProviders))
+                            if(!object.Equals(GetPersistenceValue("UseBackupProviders"), other.UseBackupProviders))
                                 return false;
                             break;
                         case "UserName":
-                            if(!GetPersistenceValue("UserName").Equals(other.UserName))
+                            if(!object.Equals(GetPersistenceValue("UserName"), other.UserName))
                                 return false;
                             break;
                         case "UserPassword":
-                            if(!GetPersistenceValue("UserPassword").Equals(other.UserPassword))
+                            if(!object.Equals(GetPersistenceValue("UserPassword"), other.UserPassword))
                                 return false;
                             break;
                     }

@@ -1426,7 +1426,7 @@ namespace AlneDex.Entities.Community.Tsaproxy
 					switch (property)
 					{
 						case "ActivationState":
-							if (!this.GetPersistenceValue("ActivationState").Equals(secondVersion.ActivationState))
+							if (!object.Equals(this.GetPersistenceValue("ActivationState"), secondVersion.ActivationState))
 							{
 								return false;
 							}
@@ -1438,7 +1438,7 @@ namespace AlneDex.Entities.Community.Tsaproxy
 							}
 							break;
 						case "RelateToCompany":
-							if (!this.GetPersistenceValue("RelateToCompany").Equals(secondVersion.RelateToCompany))
+							if (!object.Equals(this.GetPersistenceValue("RelateToCompany"), secondVersion.RelateToCompany))
 							{
 								return false;
 							}

@@ -1132,31 +1132,31 @@ namespace AlneDex.Entities.Community.Tsaproxy
                     switch (key)
                     {
                         case "CanExecuteAction":
-                            if (!this.GetPersistenceValue("CanExecuteAction").Equals(newVersion.CanExecuteAction))
+                            if (!object.Equals(this.GetPersistenceValue("CanExecuteAction"), newVersion.CanExecuteAction))
                                 return false;
                             break;
                         case "Message":
-                            if (!this.GetPersistenceValue("Message").Equals(newVersion.Message))
+                            if (!object.Equals(this.GetPersistenceValue("Message"), newVersion.Message))
                                 return false;
                             break;
                         case "ProviderName":
-                            if (!this.GetPersistenceValue("ProviderName").Equals(newVersion.ProviderName))
+                            if (!object.Equals(this.GetPersistenceValue("ProviderName"), newVersion.ProviderName))
                                 return false;
                             break;
                         case "ResultType":
-                            if (!this.GetPersistenceValue("ResultType").Equals(newVersion.ResultType))
+                            if (!object.Equals(this.GetPersistenceValue("ResultType"), newVersion.ResultType))
                                 return false;
                             break;
                         case "TSAProviderName":
-                            if (!this.GetPersistenceValue("TSAProviderName").Equals(newVersion.TSAProviderName))
+                            if (!object.Equals(this.GetPersistenceValue("TSAProviderName"), newVersion.TSAProviderName))
                                 return false;
                             break;
                         case "TimestampsNecessary":
-                            if (!this.GetPersistenceValue("TimestampsNecessary").Equals(newVersion.TimestampsNecessary))
+                            if (!object.Equals(this.GetPersistenceValue("TimestampsNecessary"), newVersion.TimestampsNecessary))
                                 return false;
                             break;
                         case "TimestampsOwned":
-                            if (!this.GetPersistenceValue("TimestampsOwned").Equals(newVersion.TimestampsOwned))
+                            if (!object.Equals(this.GetPersistenceValue("TimestampsOwned"), newVersion.TimestampsOwned))
                                 return false;
                             break;
                     }

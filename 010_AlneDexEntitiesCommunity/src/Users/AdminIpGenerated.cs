@@ -506,7 +506,7 @@ namespace AlneDex.Entities.Community.Users
 
 						
 						case "IP":
-							if (!GetPersistenceValue("IP").Equals(diskEntity.IP)) 
+							if (!object.Equals(GetPersistenceValue("IP"), diskEntity.IP)) 
 							{
 								return false;
 							}
@@ -514,7 +514,7 @@ namespace AlneDex.Entities.Community.Users
 											
 						
 						case "Name":
-							if (!GetPersistenceValue("Name").Equals(diskEntity.Name)) 
+							if (!object.Equals(GetPersistenceValue("Name"), diskEntity.Name)) 
 							{
 								return false;
 							}

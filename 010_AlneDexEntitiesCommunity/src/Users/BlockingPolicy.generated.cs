@@ -1051,28 +1051,28 @@ namespace AlneDex.Entities.Community.Users
                     switch(prop)
                     {
                     case "ActivationDate":
-                        if (!GetPersistenceValue("ActivationDate").Equals(dbEntity.ActivationDate)) return false;
+                        if (!object.Equals(GetPersistenceValue("ActivationDate"), dbEntity.ActivationDate)) return false;
                         break;
                     case "ActivationState":
-                        if (!GetPersistenceValue("ActivationState").Equals(dbEntity.ActivationState)) return false;
+                        if (!object.Equals(GetPersistenceValue("ActivationState"), dbEntity.ActivationState)) return false;
                         break;
                     case "BlockingPeriod":
-                        if (!GetPersistenceValue("BlockingPeriod").Equals(dbEntity.BlockingPeriod)) return false;
+                        if (!object.Equals(GetPersistenceValue("BlockingPeriod"), dbEntity.BlockingPeriod)) return false;
                         break;
                     case "BlockingPeriodType":
-                        if (!GetPersistenceValue("BlockingPeriodType").Equals(dbEntity.BlockingPeriodType)) return false;
+                        if (!object.Equals(GetPersistenceValue("BlockingPeriodType"), dbEntity.BlockingPeriodType)) return false;
                         break;
                     case "Code":
-                        if (!GetPersistenceValue("Code").Equals(dbEntity.Code)) return false;
+                        if (!object.Equals(GetPersistenceValue("Code"), dbEntity.Code)) return false;
                         break;
                     case "DeactivationDate":
-                        if (!GetPersistenceValue("DeactivationDate").Equals(dbEntity.DeactivationDate)) return false;
+                        if (!object.Equals(GetPersistenceValue("DeactivationDate"), dbEntity.DeactivationDate)) return false;
                         break;
                     case "EmailToUnblockUser":
-                        if (!GetPersistenceValue("EmailToUnblockUser").Equals(dbEntity.EmailToUnblockUser)) return false;
+                        if (!object.Equals(GetPersistenceValue("EmailToUnblockUser"), dbEntity.EmailToUnblockUser)) return false;
                         break;
                     case "Name":
-                        if (!GetPersistenceValue("Name").Equals(dbEntity.Name)) return false;
+                        if (!object.Equals(GetPersistenceValue("Name"), dbEntity.Name)) return false;
                         break;
                     }
                 }

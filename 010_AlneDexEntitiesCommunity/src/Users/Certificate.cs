@@ -747,25 +747,25 @@ namespace AlneDex.Entities.Community.Users
 					switch (dirtyName)
 					{
 						case "BinaryData":
-							if (!this.GetPersistenceValue("BinaryData").Equals(mergedEntity.BinaryData)) 
+							if (!object.Equals(this.GetPersistenceValue("BinaryData"), mergedEntity.BinaryData)) 
 							{
 								return false;
 							}
 							break;
 						case "DestinationDirectory":
-							if (!this.GetPersistenceValue("DestinationDirectory").Equals(mergedEntity.DestinationDirectory)) 
+							if (!object.Equals(this.GetPersistenceValue("DestinationDirectory"), mergedEntity.DestinationDirectory)) 
 							{
 								return false;
 							}
 							break;
 						case "Password":
-							if (!this.GetPersistenceValue("Password").Equals(mergedEntity.Password)) 
+							if (!object.Equals(this.GetPersistenceValue("Password"), mergedEntity.Password)) 
 							{
 								return false;
 							}
 							break;
 						case "ThumbPrint":
-							if (!this.GetPersistenceValue("ThumbPrint").Equals(mergedEntity.ThumbPrint)) 
+							if (!object.Equals(this.GetPersistenceValue("ThumbPrint"), mergedEntity.ThumbPrint)) 
 							{
 								return false;
 							}

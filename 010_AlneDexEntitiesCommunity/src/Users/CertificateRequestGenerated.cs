@@ -901,25 +901,25 @@ namespace AlneDex.Entities.Community.Users
 					switch (dirtyProp)
 					{
 						case "BinaryData":
-							if (!((Object)this.GetPersistenceValue("BinaryData")).Equals(other.BinaryData))
+							if (!object.Equals((Object)this.GetPersistenceValue("BinaryData"), other.BinaryData))
 							{
 								return false;
 							}
 							break;
 						case "CertificateRequestState":
-							if (!((Object)this.GetPersistenceValue("CertificateRequestState")).Equals(other.CertificateRequestState))
+							if (!object.Equals((Object)this.GetPersistenceValue("CertificateRequestState"), other.CertificateRequestState))
 							{
 								return false;
 							}
 							break;
 						case "DestinationDirectory":
-							if (!((Object)this.GetPersistenceValue("DestinationDirectory")).Equals(other.DestinationDirectory))
+							if (!object.Equals((Object)this.GetPersistenceValue("DestinationDirectory"), other.DestinationDirectory))
 							{
 								return false;
 							}
 							break;
 						case "UniqueIdentifier":
-							if (!((Object)this.GetPersistenceValue("UniqueIdentifier")).Equals(other.UniqueIdentifier))
+							if (!object.Equals((Object)this.GetPersistenceValue("UniqueIdentifier"), other.UniqueIdentifier))
 							{
 								return false;
 							}

@@ -996,23 +996,23 @@ namespace AlneDex.Entities.Community.Users
                     switch (property)
                     {
                         case "ExpireDate":
-                            if (!this.GetPersistenceValue("ExpireDate").Equals(other.ExpireDate))
+                            if (!object.Equals(this.GetPersistenceValue("ExpireDate"), other.ExpireDate))
                                 return false;
                             break;
                         case "IssueDate":
-                            if (!this.GetPersistenceValue("IssueDate").Equals(other.IssueDate))
+                            if (!object.Equals(this.GetPersistenceValue("IssueDate"), other.IssueDate))
                                 return false;
                             break;
                         case "IssueLocation":
-                            if (!this.GetPersistenceValue("IssueLocation").Equals(other.IssueLocation))
+                            if (!object.Equals(this.GetPersistenceValue("IssueLocation"), other.IssueLocation))
                                 return false;
                             break;
                         case "Number":
-                            if (!this.GetPersistenceValue("Number").Equals(other.Number))
+                            if (!object.Equals(this.GetPersistenceValue("Number"), other.Number))
                                 return false;
                             break;
                         case "Type":
-                            if (!this.GetPersistenceValue("Type").Equals(other.Type))
+                            if (!object.Equals(this.GetPersistenceValue("Type"), other.Type))
                                 return false;
                             break;
                     }

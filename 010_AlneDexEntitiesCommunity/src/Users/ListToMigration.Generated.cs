@@ -1435,49 +1435,49 @@ namespace AlneDex.Entities.Community.Users {
 					switch(property.ToString()) 
 					{					
 					case "CompanyId":					
-						if (!GetPersistenceValue("CompanyId").Equals(entityNew.CompanyId))
+						if (!object.Equals(GetPersistenceValue("CompanyId"), entityNew.CompanyId))
 							{
 								return false;
 							}						
 						break;
 					case "EntRegGUID":					
-						if (!GetPersistenceValue("EntRegGUID").Equals(entityNew.EntRegGUID))
+						if (!object.Equals(GetPersistenceValue("EntRegGUID"), entityNew.EntRegGUID))
 							{
 								return false;
 							}						
 						break;
 					case "MainUser":					
-						if (!GetPersistenceValue("MainUser").Equals(entityNew.MainUser))
+						if (!object.Equals(GetPersistenceValue("MainUser"), entityNew.MainUser))
 							{
 								return false;
 							}						
 						break;
 					case "ProductId":					
-						if (!GetPersistenceValue("ProductId").Equals(entityNew.ProductId))
+						if (!object.Equals(GetPersistenceValue("ProductId"), entityNew.ProductId))
 							{
 								return false;
 							}						
 						break;
 					case "Role":					
-						if (!GetPersistenceValue("Role").Equals(entityNew.Role))
+						if (!object.Equals(GetPersistenceValue("Role"), entityNew.Role))
 							{
 								return false;
 							}						
 						break;
 					case "RoleId":					
-						if (!GetPersistenceValue("RoleId").Equals(entityNew.RoleId))
+						if (!object.Equals(GetPersistenceValue("RoleId"), entityNew.RoleId))
 							{
 								return false;
 							}						
 						break;
 					case "Service":					
-						if (!GetPersistenceValue("Service").Equals(entityNew.Service))
+						if (!object.Equals(GetPersistenceValue("Service"), entityNew.Service))
 							{
 								return false;
 							}						
 						break;
 					case "UserGUID":					
-						if (!GetPersistenceValue("UserGUID").Equals(entityNew.UserGUID))
+						if (!object.Equals(GetPersistenceValue("UserGUID"), entityNew.UserGUID))
 							{
 								return false;
 							}						

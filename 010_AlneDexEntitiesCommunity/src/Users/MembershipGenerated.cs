@@ -1667,13 +1667,13 @@ if (string.Equals(fieldName, "State"))
                     switch (dirtyProperty)
                     {
 						case "AdministrativeUser":
-							if (!this.GetPersistenceValue("AdministrativeUser").Equals(editedMembership.AdministrativeUser)) return false;
+							if (!object.Equals(this.GetPersistenceValue("AdministrativeUser"), editedMembership.AdministrativeUser)) return false;
 					        break;
 						case "CAT":
 							if (!object.Equals(this.GetPersistenceValue("CAT"), editedMembership.CAT)) return false;
 					        break;
 						case "State":
-							if (!this.GetPersistenceValue("State").Equals(editedMembership.State)) return false;
+							if (!object.Equals(this.GetPersistenceValue("State"), editedMembership.State)) return false;
 					        break;
 
                     }

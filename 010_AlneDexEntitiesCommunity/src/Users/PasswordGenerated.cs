@@ -585,8 +585,8 @@ namespace AlneDex.Entities.Community.Users
 				{
 					switch (prop)
 					{
-						case "Code" : { if(!GetPersistenceValue("Code").Equals(toCompare.Code)) { return false; } break; }
-						case "PasswordValue" : { if(!GetPersistenceValue("PasswordValue").Equals(toCompare.PasswordValue)) { return false; } break; }
+						case "Code" : { if(!object.Equals(GetPersistenceValue("Code"), toCompare.Code)) { return false; } break; }
+						case "PasswordValue" : { if(!object.Equals(GetPersistenceValue("PasswordValue"), toCompare.PasswordValue)) { return false; } break; }
 					}
 				}
 			}

@@ -2079,7 +2079,7 @@ namespace AlneDex.Entities.Community.Users
                     switch( propertyChange )
                     {
                         case "ActivationState":
-                            if( !GetPersistenceValue("ActivationState").Equals(_entity.ActivationState))
+                            if( !object.Equals(GetPersistenceValue("ActivationState"), _entity.ActivationState))
                             {
                                 return false;
                             }
@@ -2091,25 +2091,25 @@ namespace AlneDex.Entities.Community.Users
                             }
                             break;
                         case "ContainLetters":
-                            if( !GetPersistenceValue("ContainLetters").Equals(_entity.ContainLetters))
+                            if( !object.Equals(GetPersistenceValue("ContainLetters"), _entity.ContainLetters))
                             {
                                 return false;
                             }
                             break;
                         case "ContainNumbers":
-                            if( !GetPersistenceValue("ContainNumbers").Equals(_entity.ContainNumbers))
+                            if( !object.Equals(GetPersistenceValue("ContainNumbers"), _entity.ContainNumbers))
                             {
                                 return false;
                             }
                             break;
                         case "ContainSpecialCharacters":
-                            if( !GetPersistenceValue("ContainSpecialCharacters").Equals(_entity.ContainSpecialCharacters))
+                            if( !object.Equals(GetPersistenceValue("ContainSpecialCharacters"), _entity.ContainSpecialCharacters))
                             {
                                 return false;
                             }
                             break;
                         case "DefaultPolicy":
-                            if( !GetPersistenceValue("DefaultPolicy").Equals(_entity.DefaultPolicy))
+                            if( !object.Equals(GetPersistenceValue("DefaultPolicy"), _entity.DefaultPolicy))
                             {
                                 return false;
                             }
@@ -2121,19 +2121,19 @@ namespace AlneDex.Entities.Community.Users
                             }
                             break;
                         case "PasswordLength":
-                            if( !GetPersistenceValue("PasswordLength").Equals(_entity.PasswordLength))
+                            if( !object.Equals(GetPersistenceValue("PasswordLength"), _entity.PasswordLength))
                             {
                                 return false;
                             }
                             break;
                         case "PasswordValidationPeriod":
-                            if( !GetPersistenceValue("PasswordValidationPeriod").Equals(_entity.PasswordValidationPeriod))
+                            if( !object.Equals(GetPersistenceValue("PasswordValidationPeriod"), _entity.PasswordValidationPeriod))
                             {
                                 return false;
                             }
                             break;
                         case "PasswordValidationPeriodType":
-                            if( !GetPersistenceValue("PasswordValidationPeriodType").Equals(_entity.PasswordValidationPeriodType))
+                            if( !object.Equals(GetPersistenceValue("PasswordValidationPeriodType"), _entity.PasswordValidationPeriodType))
                             {
                                 return false;
                             }

@@ -403,7 +403,7 @@ namespace AlneDex.Entities.Community.Users{
 						switch (propertyName)
 						{
 						case "RecoveryType":
-                            if (!GetPersistenceValue("RecoveryType").Equals(currentEntity.RecoveryType))
+                            if (!object.Equals(GetPersistenceValue("RecoveryType"), currentEntity.RecoveryType))
 				                return false;
 							break;
 						default:

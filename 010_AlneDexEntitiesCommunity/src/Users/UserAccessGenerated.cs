@@ -2274,7 +2274,7 @@ namespace AlneDex.Entities.Community.Users
 					switch(key)
 					{
 						case "AccessType":
-						if (!GetPersistenceValue("AccessType").Equals(realEntity.AccessType))
+						if (!object.Equals(GetPersistenceValue("AccessType"), realEntity.AccessType))
 						{
 							return false;
 						}
@@ -2282,7 +2282,7 @@ namespace AlneDex.Entities.Community.Users
 						break;
 						
 						case "ActivationState":
-						if (!GetPersistenceValue("ActivationState").Equals(realEntity.ActivationState))
+						if (!object.Equals(GetPersistenceValue("ActivationState"), realEntity.ActivationState))
 						{
 							return false;
 						}
@@ -2290,7 +2290,7 @@ namespace AlneDex.Entities.Community.Users
 						break;
 						
 						case "Code":
-						if (!GetPersistenceValue("Code").Equals(realEntity.Code))
+						if (!object.Equals(GetPersistenceValue("Code"), realEntity.Code))
 						{
 							return false;
 						}
@@ -2298,7 +2298,7 @@ namespace AlneDex.Entities.Community.Users
 						break;
 						
 						case "ConfirmationGuid":
-						if (!GetPersistenceValue("ConfirmationGuid").Equals(realEntity.ConfirmationGuid))
+						if (!object.Equals(GetPersistenceValue("ConfirmationGuid"), realEntity.ConfirmationGuid))
 						{
 							return false;
 						}
@@ -2306,7 +2306,7 @@ namespace AlneDex.Entities.Community.Users
 						break;
 						
 						case "DelegatedUserId":
-						if (!GetPersistenceValue("DelegatedUserId").Equals(realEntity.DelegatedUserId))
+						if (!object.Equals(GetPersistenceValue("DelegatedUserId"), realEntity.DelegatedUserId))
 						{
 							return false;
 						}
@@ -2314,7 +2314,7 @@ namespace AlneDex.Entities.Community.Users
 						break;
 						
 						case "EndDate":
-						if (!GetPersistenceValue("EndDate").Equals(realEntity.EndDate))
+						if (!object.Equals(GetPersistenceValue("EndDate"), realEntity.EndDate))
 						{
 							return false;
 						}
@@ -2322,7 +2322,7 @@ namespace AlneDex.Entities.Community.Users
 						break;
 						
 						case "FailedLoginAttempts":
-						if (!GetPersistenceValue("FailedLoginAttempts").Equals(realEntity.FailedLoginAttempts))
+						if (!object.Equals(GetPersistenceValue("FailedLoginAttempts"), realEntity.FailedLoginAttempts))
 						{
 							return false;
 						}
@@ -2330,7 +2330,7 @@ namespace AlneDex.Entities.Community.Users
 						break;
 						
 						case "IsConfirmed":
-						if (!GetPersistenceValue("IsConfirmed").Equals(realEntity.IsConfirmed))
+						if (!object.Equals(GetPersistenceValue("IsConfirmed"), realEntity.IsConfirmed))
 						{
 							return false;
 						}
@@ -2338,7 +2338,7 @@ namespace AlneDex.Entities.Community.Users
 						break;
 						
 						case "LimitFailedLoginAttempts":
-						if (!GetPersistenceValue("LimitFailedLoginAttempts").Equals(realEntity.LimitFailedLoginAttempts))
+						if (!object.Equals(GetPersistenceValue("LimitFailedLoginAttempts"), realEntity.LimitFailedLoginAttempts))
 						{
 							return false;
 						}
@@ -2346,7 +2346,7 @@ namespace AlneDex.Entities.Community.Users
 						break;
 						
 						case "Password":
-						if (!GetPersistenceValue("Password").Equals(realEntity.Password))
+						if (!object.Equals(GetPersistenceValue("Password"), realEntity.Password))
 						{
 							return false;
 						}
@@ -2354,7 +2354,7 @@ namespace AlneDex.Entities.Community.Users
 						break;
 						
 						case "PasswordDate":
-						if (!GetPersistenceValue("PasswordDate").Equals(realEntity.PasswordDate))
+						if (!object.Equals(GetPersistenceValue("PasswordDate"), realEntity.PasswordDate))
 						{
 							return false;
 						}
@@ -2362,7 +2362,7 @@ namespace AlneDex.Entities.Community.Users
 						break;
 						
 						case "RecoveryAttempts":
-						if (!GetPersistenceValue("RecoveryAttempts").Equals(realEntity.RecoveryAttempts))
+						if (!object.Equals(GetPersistenceValue("RecoveryAttempts"), realEntity.RecoveryAttempts))
 						{
 							return false;
 						}
@@ -2370,7 +2370,7 @@ namespace AlneDex.Entities.Community.Users
 						break;
 						
 						case "RecoveryBlockedDate":
-						if (!GetPersistenceValue("RecoveryBlockedDate").Equals(realEntity.RecoveryBlockedDate))
+						if (!object.Equals(GetPersistenceValue("RecoveryBlockedDate"), realEntity.RecoveryBlockedDate))
 						{
 							return false;
 						}
@@ -2378,7 +2378,7 @@ namespace AlneDex.Entities.Community.Users
 						break;
 						
 						case "StartDate":
-						if (!GetPersistenceValue("StartDate").Equals(realEntity.StartDate))
+						if (!object.Equals(GetPersistenceValue("StartDate"), realEntity.StartDate))
 						{
 							return false;
 						}
@@ -2386,7 +2386,7 @@ namespace AlneDex.Entities.Community.Users
 						break;
 						
 						case "UserName":
-						if (!GetPersistenceValue("UserName").Equals(realEntity.UserName))
+						if (!object.Equals(GetPersistenceValue("UserName"), realEntity.UserName))
 						{
 							return false;
 						}

@@ -1681,97 +1681,97 @@ namespace AlneDex.Entities.Community.Users
 					switch (key)
 					{
 											case "AccessType":
-							if (!GetPersistenceValue("AccessType").Equals(other.AccessType))
+							if (!object.Equals(GetPersistenceValue("AccessType"), other.AccessType))
 							{
 								return false;
 							}
 							break;
 											case "ApplicationName":
-							if (!GetPersistenceValue("ApplicationName").Equals(other.ApplicationName))
+							if (!object.Equals(GetPersistenceValue("ApplicationName"), other.ApplicationName))
 							{
 								return false;
 							}
 							break;
 											case "BusinessCertificateId":
-							if (!GetPersistenceValue("BusinessCertificateId").Equals(other.BusinessCertificateId))
+							if (!object.Equals(GetPersistenceValue("BusinessCertificateId"), other.BusinessCertificateId))
 							{
 								return false;
 							}
 							break;
 											case "BusinessCertificateThumbPrint":
-							if (!GetPersistenceValue("BusinessCertificateThumbPrint").Equals(other.BusinessCertificateThumbPrint))
+							if (!object.Equals(GetPersistenceValue("BusinessCertificateThumbPrint"), other.BusinessCertificateThumbPrint))
 							{
 								return false;
 							}
 							break;
 											case "CompanyCode":
-							if (!GetPersistenceValue("CompanyCode").Equals(other.CompanyCode))
+							if (!object.Equals(GetPersistenceValue("CompanyCode"), other.CompanyCode))
 							{
 								return false;
 							}
 							break;
 											case "CompanyName":
-							if (!GetPersistenceValue("CompanyName").Equals(other.CompanyName))
+							if (!object.Equals(GetPersistenceValue("CompanyName"), other.CompanyName))
 							{
 								return false;
 							}
 							break;
 											case "Description":
-							if (!GetPersistenceValue("Description").Equals(other.Description))
+							if (!object.Equals(GetPersistenceValue("Description"), other.Description))
 							{
 								return false;
 							}
 							break;
 											case "DisplayName":
-							if (!GetPersistenceValue("DisplayName").Equals(other.DisplayName))
+							if (!object.Equals(GetPersistenceValue("DisplayName"), other.DisplayName))
 							{
 								return false;
 							}
 							break;
 											case "IsUserManualLogin":
-							if (!GetPersistenceValue("IsUserManualLogin").Equals(other.IsUserManualLogin))
+							if (!object.Equals(GetPersistenceValue("IsUserManualLogin"), other.IsUserManualLogin))
 							{
 								return false;
 							}
 							break;
 											case "LoginDate":
-							if (!GetPersistenceValue("LoginDate").Equals(other.LoginDate))
+							if (!object.Equals(GetPersistenceValue("LoginDate"), other.LoginDate))
 							{
 								return false;
 							}
 							break;
 											case "LoginGUID":
-							if (!GetPersistenceValue("LoginGUID").Equals(other.LoginGUID))
+							if (!object.Equals(GetPersistenceValue("LoginGUID"), other.LoginGUID))
 							{
 								return false;
 							}
 							break;
 											case "LogoutDate":
-							if (!GetPersistenceValue("LogoutDate").Equals(other.LogoutDate))
+							if (!object.Equals(GetPersistenceValue("LogoutDate"), other.LogoutDate))
 							{
 								return false;
 							}
 							break;
 											case "PortalCode":
-							if (!GetPersistenceValue("PortalCode").Equals(other.PortalCode))
+							if (!object.Equals(GetPersistenceValue("PortalCode"), other.PortalCode))
 							{
 								return false;
 							}
 							break;
 											case "ResultState":
-							if (!GetPersistenceValue("ResultState").Equals(other.ResultState))
+							if (!object.Equals(GetPersistenceValue("ResultState"), other.ResultState))
 							{
 								return false;
 							}
 							break;
 											case "UserCode":
-							if (!GetPersistenceValue("UserCode").Equals(other.UserCode))
+							if (!object.Equals(GetPersistenceValue("UserCode"), other.UserCode))
 							{
 								return false;
 							}
 							break;
 											case "Username":
-							if (!GetPersistenceValue("Username").Equals(other.Username))
+							if (!object.Equals(GetPersistenceValue("Username"), other.Username))
 							{
 								return false;
 							}

@@ -30,233 +30,233 @@ namespace AlneDex.Entities.Community.Users {
                                 // The comparison calls Equals on the persisted value, so it
                                 // depends on that value's own equality. Value types and enums
                                 // compare by value, and strings compare by content.
-                                if (!(GetPersistenceValue("AccessUnlockDate").Equals(tmpEntity.AccessUnlockDate))) {
+                                if (!(object.Equals(GetPersistenceValue("AccessUnlockDate"), tmpEntity.AccessUnlockDate))) {
                                     return false;
                                 }
                                 break;
                             case "ActivationState":
-                                if (!(GetPersistenceValue("ActivationState").Equals(tmpEntity.ActivationState))) {
+                                if (!(object.Equals(GetPersistenceValue("ActivationState"), tmpEntity.ActivationState))) {
                                     return false;
                                 }
                                 break;
                             case "BirthDate":
-                                if (!(GetPersistenceValue("BirthDate").Equals(tmpEntity.BirthDate))) {
+                                if (!(object.Equals(GetPersistenceValue("BirthDate"), tmpEntity.BirthDate))) {
                                     return false;
                                 }
                                 break;
                             case "BlockingReason":
-                                if (!(GetPersistenceValue("BlockingReason").Equals(tmpEntity.BlockingReason))) {
+                                if (!(object.Equals(GetPersistenceValue("BlockingReason"), tmpEntity.BlockingReason))) {
                                     return false;
                                 }
                                 break;
                             // CAT and the other short names are compared exactly like the rest, by
                             // their persisted value against the other version's value.
                             case "CAT":
-                                if (!(GetPersistenceValue("CAT").Equals(tmpEntity.CAT))) {
+                                if (!(object.Equals(GetPersistenceValue("CAT"), tmpEntity.CAT))) {
                                     return false;
                                 }
                                 break;
                             case "Code":
-                                if (!(GetPersistenceValue("Code").Equals(tmpEntity.Code))) {
+                                if (!(object.Equals(GetPersistenceValue("Code"), tmpEntity.Code))) {
                                     return false;
                                 }
                                 break;
                             case "CompleteName":
-                                if (!(GetPersistenceValue("CompleteName").Equals(tmpEntity.CompleteName))) {
+                                if (!(object.Equals(GetPersistenceValue("CompleteName"), tmpEntity.CompleteName))) {
                                     return false;
                                 }
                                 break;
                             // Country is checked alongside CountryCode, CountryNorm and
                             // CountryVersion, and each is judged on its own.
                             case "Country":
-                                if (!(GetPersistenceValue("Country").Equals(tmpEntity.Country))) {
+                                if (!(object.Equals(GetPersistenceValue("Country"), tmpEntity.Country))) {
                                     return false;
                                 }
                                 break;
                             case "CountryCode":
-                                if (!(GetPersistenceValue("CountryCode").Equals(tmpEntity.CountryCode))) {
+                                if (!(object.Equals(GetPersistenceValue("CountryCode"), tmpEntity.CountryCode))) {
                                     return false;
                                 }
                                 break;
                             case "CountryNorm":
-                                if (!(GetPersistenceValue("CountryNorm").Equals(tmpEntity.CountryNorm))) {
+                                if (!(object.Equals(GetPersistenceValue("CountryNorm"), tmpEntity.CountryNorm))) {
                                     return false;
                                 }
                                 break;
                             case "CountryVersion":
-                                if (!(GetPersistenceValue("CountryVersion").Equals(tmpEntity.CountryVersion))) {
+                                if (!(object.Equals(GetPersistenceValue("CountryVersion"), tmpEntity.CountryVersion))) {
                                     return false;
                                 }
                                 break;
                             case "CultureCode":
-                                if (!(GetPersistenceValue("CultureCode").Equals(tmpEntity.CultureCode))) {
+                                if (!(object.Equals(GetPersistenceValue("CultureCode"), tmpEntity.CultureCode))) {
                                     return false;
                                 }
                                 break;
                             case "DefaultApplicationUserProfileName":
-                                if (!(GetPersistenceValue("DefaultApplicationUserProfileName").Equals(tmpEntity.DefaultApplicationUserProfileName))) {
+                                if (!(object.Equals(GetPersistenceValue("DefaultApplicationUserProfileName"), tmpEntity.DefaultApplicationUserProfileName))) {
                                     return false;
                                 }
                                 break;
                             case "DefaultMarketplaceConfiguration":
-                                if (!(GetPersistenceValue("DefaultMarketplaceConfiguration").Equals(tmpEntity.DefaultMarketplaceConfiguration))) {
+                                if (!(object.Equals(GetPersistenceValue("DefaultMarketplaceConfiguration"), tmpEntity.DefaultMarketplaceConfiguration))) {
                                     return false;
                                 }
                                 break;
                             case "DisplayName":
-                                if (!(GetPersistenceValue("DisplayName").Equals(tmpEntity.DisplayName))) {
+                                if (!(object.Equals(GetPersistenceValue("DisplayName"), tmpEntity.DisplayName))) {
                                     return false;
                                 }
                                 break;
                             case "EducationalLevel":
-                                if (!(GetPersistenceValue("EducationalLevel").Equals(tmpEntity.EducationalLevel))) {
+                                if (!(object.Equals(GetPersistenceValue("EducationalLevel"), tmpEntity.EducationalLevel))) {
                                     return false;
                                 }
                                 break;
                             case "EmployeeNumber":
-                                if (!(GetPersistenceValue("EmployeeNumber").Equals(tmpEntity.EmployeeNumber))) {
+                                if (!(object.Equals(GetPersistenceValue("EmployeeNumber"), tmpEntity.EmployeeNumber))) {
                                     return false;
                                 }
                                 break;
                             case "Gender":
-                                if (!(GetPersistenceValue("Gender").Equals(tmpEntity.Gender))) {
+                                if (!(object.Equals(GetPersistenceValue("Gender"), tmpEntity.Gender))) {
                                     return false;
                                 }
                                 break;
                             case "HasAccessToAllProcedures":
-                                if (!(GetPersistenceValue("HasAccessToAllProcedures").Equals(tmpEntity.HasAccessToAllProcedures))) {
+                                if (!(object.Equals(GetPersistenceValue("HasAccessToAllProcedures"), tmpEntity.HasAccessToAllProcedures))) {
                                     return false;
                                 }
                                 break;
                             case "HasDisabilities":
-                                if (!(GetPersistenceValue("HasDisabilities").Equals(tmpEntity.HasDisabilities))) {
+                                if (!(object.Equals(GetPersistenceValue("HasDisabilities"), tmpEntity.HasDisabilities))) {
                                     return false;
                                 }
                                 break;
                             case "InHighContrastMode":
-                                if (!(GetPersistenceValue("InHighContrastMode").Equals(tmpEntity.InHighContrastMode))) {
+                                if (!(object.Equals(GetPersistenceValue("InHighContrastMode"), tmpEntity.InHighContrastMode))) {
                                     return false;
                                 }
                                 break;
                             case "IndependentWork":
-                                if (!(GetPersistenceValue("IndependentWork").Equals(tmpEntity.IndependentWork))) {
+                                if (!(object.Equals(GetPersistenceValue("IndependentWork"), tmpEntity.IndependentWork))) {
                                     return false;
                                 }
                                 break;
                             case "IsBlocked":
-                                if (!(GetPersistenceValue("IsBlocked").Equals(tmpEntity.IsBlocked))) {
+                                if (!(object.Equals(GetPersistenceValue("IsBlocked"), tmpEntity.IsBlocked))) {
                                     return false;
                                 }
                                 break;
                             case "IsDeleted":
-                                if (!(GetPersistenceValue("IsDeleted").Equals(tmpEntity.IsDeleted))) {
+                                if (!(object.Equals(GetPersistenceValue("IsDeleted"), tmpEntity.IsDeleted))) {
                                     return false;
                                 }
                                 break;
                             case "IsDraft":
-                                if (!(GetPersistenceValue("IsDraft").Equals(tmpEntity.IsDraft))) {
+                                if (!(object.Equals(GetPersistenceValue("IsDraft"), tmpEntity.IsDraft))) {
                                     return false;
                                 }
                                 break;
                             case "IsFirstLogin":
-                                if (!(GetPersistenceValue("IsFirstLogin").Equals(tmpEntity.IsFirstLogin))) {
+                                if (!(object.Equals(GetPersistenceValue("IsFirstLogin"), tmpEntity.IsFirstLogin))) {
                                     return false;
                                 }
                                 break;
                             case "JobTitle":
-                                if (!(GetPersistenceValue("JobTitle").Equals(tmpEntity.JobTitle))) {
+                                if (!(object.Equals(GetPersistenceValue("JobTitle"), tmpEntity.JobTitle))) {
                                     return false;
                                 }
                                 break;
                             case "LanguageCode":
-                                if (!(GetPersistenceValue("LanguageCode").Equals(tmpEntity.LanguageCode))) {
+                                if (!(object.Equals(GetPersistenceValue("LanguageCode"), tmpEntity.LanguageCode))) {
                                     return false;
                                 }
                                 break;
                             case "OldId":
-                                if (!(GetPersistenceValue("OldId").Equals(tmpEntity.OldId))) {
+                                if (!(object.Equals(GetPersistenceValue("OldId"), tmpEntity.OldId))) {
                                     return false;
                                 }
                                 break;
                             case "RegistrationDate":
-                                if (!(GetPersistenceValue("RegistrationDate").Equals(tmpEntity.RegistrationDate))) {
+                                if (!(object.Equals(GetPersistenceValue("RegistrationDate"), tmpEntity.RegistrationDate))) {
                                     return false;
                                 }
                                 break;
                             case "SecurityAnswer":
-                                if (!(GetPersistenceValue("SecurityAnswer").Equals(tmpEntity.SecurityAnswer))) {
+                                if (!(object.Equals(GetPersistenceValue("SecurityAnswer"), tmpEntity.SecurityAnswer))) {
                                     return false;
                                 }
                                 break;
                             case "SecurityQuestion":
-                                if (!(GetPersistenceValue("SecurityQuestion").Equals(tmpEntity.SecurityQuestion))) {
+                                if (!(object.Equals(GetPersistenceValue("SecurityQuestion"), tmpEntity.SecurityQuestion))) {
                                     return false;
                                 }
                                 break;
                             case "SelectedSecurityQuestion":
-                                if (!(GetPersistenceValue("SelectedSecurityQuestion").Equals(tmpEntity.SelectedSecurityQuestion))) {
+                                if (!(object.Equals(GetPersistenceValue("SelectedSecurityQuestion"), tmpEntity.SelectedSecurityQuestion))) {
                                     return false;
                                 }
                                 break;
                             case "SocialStratum":
-                                if (!(GetPersistenceValue("SocialStratum").Equals(tmpEntity.SocialStratum))) {
+                                if (!(object.Equals(GetPersistenceValue("SocialStratum"), tmpEntity.SocialStratum))) {
                                     return false;
                                 }
                                 break;
                             case "Surname":
-                                if (!(GetPersistenceValue("Surname").Equals(tmpEntity.Surname))) {
+                                if (!(object.Equals(GetPersistenceValue("Surname"), tmpEntity.Surname))) {
                                     return false;
                                 }
                                 break;
                             // TimeZoneRefData and TimeZoneRefDataCode are checked separately. A
                             // change to either one alone is enough to refuse the merge.
                             case "TimeZoneRefData":
-                                if (!(GetPersistenceValue("TimeZoneRefData").Equals(tmpEntity.TimeZoneRefData))) {
+                                if (!(object.Equals(GetPersistenceValue("TimeZoneRefData"), tmpEntity.TimeZoneRefData))) {
                                     return false;
                                 }
                                 break;
                             case "TimeZoneRefDataCode":
-                                if (!(GetPersistenceValue("TimeZoneRefDataCode").Equals(tmpEntity.TimeZoneRefDataCode))) {
+                                if (!(object.Equals(GetPersistenceValue("TimeZoneRefDataCode"), tmpEntity.TimeZoneRefDataCode))) {
                                     return false;
                                 }
                                 break;
                             case "Title":
-                                if (!(GetPersistenceValue("Title").Equals(tmpEntity.Title))) {
+                                if (!(object.Equals(GetPersistenceValue("Title"), tmpEntity.Title))) {
                                     return false;
                                 }
                                 break;
                             case "Type":
-                                if (!(GetPersistenceValue("Type").Equals(tmpEntity.Type))) {
+                                if (!(object.Equals(GetPersistenceValue("Type"), tmpEntity.Type))) {
                                     return false;
                                 }
                                 break;
                             case "UserCulture":
-                                if (!(GetPersistenceValue("UserCulture").Equals(tmpEntity.UserCulture))) {
+                                if (!(object.Equals(GetPersistenceValue("UserCulture"), tmpEntity.UserCulture))) {
                                     return false;
                                 }
                                 break;
                             case "UserImage":
-                                if (!(GetPersistenceValue("UserImage").Equals(tmpEntity.UserImage))) {
+                                if (!(object.Equals(GetPersistenceValue("UserImage"), tmpEntity.UserImage))) {
                                     return false;
                                 }
                                 break;
                             case "UserImageDataCrop":
-                                if (!(GetPersistenceValue("UserImageDataCrop").Equals(tmpEntity.UserImageDataCrop))) {
+                                if (!(object.Equals(GetPersistenceValue("UserImageDataCrop"), tmpEntity.UserImageDataCrop))) {
                                     return false;
                                 }
                                 break;
                             case "UserPhotoFileId":
-                                if (!(GetPersistenceValue("UserPhotoFileId").Equals(tmpEntity.UserPhotoFileId))) {
+                                if (!(object.Equals(GetPersistenceValue("UserPhotoFileId"), tmpEntity.UserPhotoFileId))) {
                                     return false;
                                 }
                                 break;
                             case "WasCreatedByOthers":
-                                if (!(GetPersistenceValue("WasCreatedByOthers").Equals(tmpEntity.WasCreatedByOthers))) {
+                                if (!(object.Equals(GetPersistenceValue("WasCreatedByOthers"), tmpEntity.WasCreatedByOthers))) {
                                     return false;
                                 }
                                 break;
                             case "isCompanyDefaultSettings":
-                                if (!(GetPersistenceValue("isCompanyDefaultSettings").Equals(tmpEntity.isCompanyDefaultSettings))) {
+                                if (!(object.Equals(GetPersistenceValue("isCompanyDefaultSettings"), tmpEntity.isCompanyDefaultSettings))) {
                                     return false;
                                 }
                                 break;

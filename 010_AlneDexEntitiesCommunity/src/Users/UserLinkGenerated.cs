@@ -553,11 +553,11 @@ namespace AlneDex.Entities.Community.Users
                     switch (propertyName)
                     {
                         case "Alias":
-                            if (!(GetPersistenceValue("Alias").Equals(ue.Alias)))
+                            if (!(object.Equals(GetPersistenceValue("Alias"), ue.Alias)))
                                 return false;
                             break;
 						case "Url":
-                            if (!(GetPersistenceValue("Url").Equals(ue.Url)))
+                            if (!(object.Equals(GetPersistenceValue("Url"), ue.Url)))
                                 return false;
                             break;
                     }

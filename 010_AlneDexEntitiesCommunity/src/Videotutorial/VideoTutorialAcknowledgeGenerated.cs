@@ -677,21 +677,21 @@ namespace AlneDex.Entities.Community.Videotutorial
 
 						
 						case "PageId":
-						if (!base.GetPersistenceValue("PageId").Equals(cEntity.PageId))
+						if (!object.Equals(base.GetPersistenceValue("PageId"), cEntity.PageId))
 						{
 							return false;
 						}
 						break;
 									
 						case "PortalId":
-						if (!base.GetPersistenceValue("PortalId").Equals(cEntity.PortalId))
+						if (!object.Equals(base.GetPersistenceValue("PortalId"), cEntity.PortalId))
 						{
 							return false;
 						}
 						break;
 									
 						case "UserCode":
-						if (!base.GetPersistenceValue("UserCode").Equals(cEntity.UserCode))
+						if (!object.Equals(base.GetPersistenceValue("UserCode"), cEntity.UserCode))
 						{
 							return false;
 						}

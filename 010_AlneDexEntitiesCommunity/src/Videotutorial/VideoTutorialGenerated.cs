@@ -1265,63 +1265,63 @@ namespace AlneDex.Entities.Community.Videotutorial
     	            {
         	            // name runtime property change merge
         	            case "ActivationState" :
-        	                if (!GetPersistenceValue("ActivationState").Equals(other.ActivationState))
+        	                if (!object.Equals(GetPersistenceValue("ActivationState"), other.ActivationState))
         	                {
         	                    return false;
         	                }
         	                break;        	                
         	            // name runtime property change merge
         	            case "Description" :
-        	                if (!GetPersistenceValue("Description").Equals(other.Description))
+        	                if (!object.Equals(GetPersistenceValue("Description"), other.Description))
         	                {
         	                    return false;
         	                }
         	                break;        	                
         	            // name runtime property change merge
         	            case "Height" :
-        	                if (!GetPersistenceValue("Height").Equals(other.Height))
+        	                if (!object.Equals(GetPersistenceValue("Height"), other.Height))
         	                {
         	                    return false;
         	                }
         	                break;        	                
         	            // name runtime property change merge
         	            case "Language" :
-        	                if (!GetPersistenceValue("Language").Equals(other.Language))
+        	                if (!object.Equals(GetPersistenceValue("Language"), other.Language))
         	                {
         	                    return false;
         	                }
         	                break;        	                
         	            // name runtime property change merge
         	            case "LanguageCode" :
-        	                if (!GetPersistenceValue("LanguageCode").Equals(other.LanguageCode))
+        	                if (!object.Equals(GetPersistenceValue("LanguageCode"), other.LanguageCode))
         	                {
         	                    return false;
         	                }
         	                break;        	                
         	            // name runtime property change merge
         	            case "Message" :
-        	                if (!GetPersistenceValue("Message").Equals(other.Message))
+        	                if (!object.Equals(GetPersistenceValue("Message"), other.Message))
         	                {
         	                    return false;
         	                }
         	                break;        	                
         	            // name runtime property change merge
         	            case "PageId" :
-        	                if (!GetPersistenceValue("PageId").Equals(other.PageId))
+        	                if (!object.Equals(GetPersistenceValue("PageId"), other.PageId))
         	                {
         	                    return false;
         	                }
         	                break;        	                
         	            // name runtime property change merge
         	            case "PublishingCode" :
-        	                if (!GetPersistenceValue("PublishingCode").Equals(other.PublishingCode))
+        	                if (!object.Equals(GetPersistenceValue("PublishingCode"), other.PublishingCode))
         	                {
         	                    return false;
         	                }
         	                break;        	                
         	            // name runtime property change merge
         	            case "Width" :
-        	                if (!GetPersistenceValue("Width").Equals(other.Width))
+        	                if (!object.Equals(GetPersistenceValue("Width"), other.Width))
         	                {
         	                    return false;
         	                }
