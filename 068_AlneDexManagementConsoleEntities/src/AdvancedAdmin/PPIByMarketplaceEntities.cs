@@ -675,7 +675,7 @@ namespace AlneDex.ManagementConsole.Entities.AdvancedAdmin
                     {
                         case "CompanyCode":
                         {
-                            if (!GetPersistenceValue("CompanyCode").Equals(modifiedInstance.CompanyCode))
+                            if (!object.Equals(GetPersistenceValue("CompanyCode"), modifiedInstance.CompanyCode))
                             {
                                 return false;
                             }
@@ -683,7 +683,7 @@ namespace AlneDex.ManagementConsole.Entities.AdvancedAdmin
                         }
                         case "Marketplace":
                         {
-                            if (!GetPersistenceValue("Marketplace").Equals(modifiedInstance.Marketplace))
+                            if (!object.Equals(GetPersistenceValue("Marketplace"), modifiedInstance.Marketplace))
                             {
                                 return false;
                             }
@@ -691,7 +691,7 @@ namespace AlneDex.ManagementConsole.Entities.AdvancedAdmin
                         }
                         case "PPINumber":
                         {
-                            if (!GetPersistenceValue("PPINumber").Equals(modifiedInstance.PPINumber))
+                            if (!object.Equals(GetPersistenceValue("PPINumber"), modifiedInstance.PPINumber))
                             {
                                 return false;
                             }
@@ -699,7 +699,7 @@ namespace AlneDex.ManagementConsole.Entities.AdvancedAdmin
                         }
                         case "Portal":
                         {
-                            if (!GetPersistenceValue("Portal").Equals(modifiedInstance.Portal))
+                            if (!object.Equals(GetPersistenceValue("Portal"), modifiedInstance.Portal))
                             {
                                 return false;
                             }
@@ -707,7 +707,7 @@ namespace AlneDex.ManagementConsole.Entities.AdvancedAdmin
                         }
                         case "ProcedureProfile":
                         {
-                            if (!GetPersistenceValue("ProcedureProfile").Equals(modifiedInstance.ProcedureProfile))
+                            if (!object.Equals(GetPersistenceValue("ProcedureProfile"), modifiedInstance.ProcedureProfile))
                             {
                                 return false;
                             }

@@ -1084,31 +1084,31 @@ namespace AlneDex.ManagementConsole.Entities.Communication
 					switch(propName)
 					{
 						case "Application":
-							if(!GetPersistenceValue("Application").Equals(myEntity.Application))
+							if(!object.Equals(GetPersistenceValue("Application"), myEntity.Application))
 								return false;
 							break;
 						case "CompanyCode":
-							if(!GetPersistenceValue("CompanyCode").Equals(myEntity.CompanyCode))
+							if(!object.Equals(GetPersistenceValue("CompanyCode"), myEntity.CompanyCode))
 								return false;
 							break;
 						case "Data":
-							if(!GetPersistenceValue("Data").Equals(myEntity.Data))
+							if(!object.Equals(GetPersistenceValue("Data"), myEntity.Data))
 								return false;
 							break;
 						case "ErrorMessage":
-							if(!GetPersistenceValue("ErrorMessage").Equals(myEntity.ErrorMessage))
+							if(!object.Equals(GetPersistenceValue("ErrorMessage"), myEntity.ErrorMessage))
 								return false;
 							break;
 						case "State":
-							if(!GetPersistenceValue("State").Equals(myEntity.State))
+							if(!object.Equals(GetPersistenceValue("State"), myEntity.State))
 								return false;
 							break;
 						case "Type":
-							if(!GetPersistenceValue("Type").Equals(myEntity.Type))
+							if(!object.Equals(GetPersistenceValue("Type"), myEntity.Type))
 								return false;
 							break;
 						case "UserCode":
-							if(!GetPersistenceValue("UserCode").Equals(myEntity.UserCode))
+							if(!object.Equals(GetPersistenceValue("UserCode"), myEntity.UserCode))
 								return false;
 							break;
 					}

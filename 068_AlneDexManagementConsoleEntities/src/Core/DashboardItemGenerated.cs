@@ -1719,61 +1719,61 @@ namespace AlneDex.ManagementConsole.Entities.Core
                     switch (field)
                     {
                         case "CommunicationInboxStateSeachFilter":
-                            if(!this.GetPersistenceValue("CommunicationInboxStateSeachFilter").Equals(typedEntity.CommunicationInboxStateSeachFilter))
+                            if(!object.Equals(this.GetPersistenceValue("CommunicationInboxStateSeachFilter"), typedEntity.CommunicationInboxStateSeachFilter))
                             {
                                 return false;
                             }
                             break;
                         case "CommunicationOutboxStateSeachFilter":
-                            if(!this.GetPersistenceValue("CommunicationOutboxStateSeachFilter").Equals(typedEntity.CommunicationOutboxStateSeachFilter))
+                            if(!object.Equals(this.GetPersistenceValue("CommunicationOutboxStateSeachFilter"), typedEntity.CommunicationOutboxStateSeachFilter))
                             {
                                 return false;
                             }
                             break;
                         case "CommunicationQueueMessageStateSeachFilter":
-                            if(!this.GetPersistenceValue("CommunicationQueueMessageStateSeachFilter").Equals(typedEntity.CommunicationQueueMessageStateSeachFilter))
+                            if(!object.Equals(this.GetPersistenceValue("CommunicationQueueMessageStateSeachFilter"), typedEntity.CommunicationQueueMessageStateSeachFilter))
                             {
                                 return false;
                             }
                             break;
                         case "EventReportErrors":
-                            if(!this.GetPersistenceValue("EventReportErrors").Equals(typedEntity.EventReportErrors))
+                            if(!object.Equals(this.GetPersistenceValue("EventReportErrors"), typedEntity.EventReportErrors))
                             {
                                 return false;
                             }
                             break;
                         case "EventReportWarnings":
-                            if(!this.GetPersistenceValue("EventReportWarnings").Equals(typedEntity.EventReportWarnings))
+                            if(!object.Equals(this.GetPersistenceValue("EventReportWarnings"), typedEntity.EventReportWarnings))
                             {
                                 return false;
                             }
                             break;
                         case "JobEventSearchFilter":
-                            if(!this.GetPersistenceValue("JobEventSearchFilter").Equals(typedEntity.JobEventSearchFilter))
+                            if(!object.Equals(this.GetPersistenceValue("JobEventSearchFilter"), typedEntity.JobEventSearchFilter))
                             {
                                 return false;
                             }
                             break;
                         case "LastRefreshDate":
-                            if(!this.GetPersistenceValue("LastRefreshDate").Equals(typedEntity.LastRefreshDate))
+                            if(!object.Equals(this.GetPersistenceValue("LastRefreshDate"), typedEntity.LastRefreshDate))
                             {
                                 return false;
                             }
                             break;
                         case "RefreshDate":
-                            if(!this.GetPersistenceValue("RefreshDate").Equals(typedEntity.RefreshDate))
+                            if(!object.Equals(this.GetPersistenceValue("RefreshDate"), typedEntity.RefreshDate))
                             {
                                 return false;
                             }
                             break;
                         case "TotalEventReportErrors":
-                            if(!this.GetPersistenceValue("TotalEventReportErrors").Equals(typedEntity.TotalEventReportErrors))
+                            if(!object.Equals(this.GetPersistenceValue("TotalEventReportErrors"), typedEntity.TotalEventReportErrors))
                             {
                                 return false;
                             }
                             break;
                         case "TotalEventReportWarnings":
-                            if(!this.GetPersistenceValue("TotalEventReportWarnings").Equals(typedEntity.TotalEventReportWarnings))
+                            if(!object.Equals(this.GetPersistenceValue("TotalEventReportWarnings"), typedEntity.TotalEventReportWarnings))
                             {
                                 return false;
                             }

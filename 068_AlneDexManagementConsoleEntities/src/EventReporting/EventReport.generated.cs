@@ -682,11 +682,11 @@ namespace AlneDex.ManagementConsole.Entities.EventReporting
 					switch(propertyName)
 					{
 						case "Message" :
-						if(!((string)GetPersistenceValue("Message")).Equals(currentEntity.Message) )
+						if(!object.Equals((string)GetPersistenceValue("Message"), currentEntity.Message) )
                             return false;
 						break;
 						case "SourceNodeUniqueId" :
-						if(!((string)GetPersistenceValue("SourceNodeUniqueId")).Equals(currentEntity.SourceNodeUniqueId) )
+						if(!object.Equals((string)GetPersistenceValue("SourceNodeUniqueId"), currentEntity.SourceNodeUniqueId) )
                             return false;
 						break;
 						case "Timestamp" :

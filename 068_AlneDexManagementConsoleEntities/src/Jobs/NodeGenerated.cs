@@ -634,7 +634,7 @@ namespace AlneDex.ManagementConsole.Entities.Jobs
                             }
                             break;						
                         case "NodeType":
-                            if (!this.GetPersistenceValue("NodeType").Equals(dbNode.NodeType))
+                            if (!object.Equals(this.GetPersistenceValue("NodeType"), dbNode.NodeType))
                             {
                                 return false;
                             }
