@@ -1219,15 +1219,15 @@ namespace AlneDex.CommonBusiness.Entities.Categories
 					switch (var)
 					{
 						case "CatalogVersion":
-							if(!GetPersistenceValue("CatalogVersion").Equals(other.CatalogVersion))
+							if(!object.Equals(GetPersistenceValue("CatalogVersion"), other.CatalogVersion))
 								return false;
 						break;
 						case "IsSelected":
-							if(!GetPersistenceValue("IsSelected").Equals(other.IsSelected))
+							if(!object.Equals(GetPersistenceValue("IsSelected"), other.IsSelected))
 								return false;
 						break;
 						case "MetaModelUniqueName":
-							if(!GetPersistenceValue("MetaModelUniqueName").Equals(other.MetaModelUniqueName))
+							if(!object.Equals(GetPersistenceValue("MetaModelUniqueName"), other.MetaModelUniqueName))
 								return false;
 						break;
 					}

@@ -698,15 +698,15 @@ namespace AlneDex.CommonBusiness.Entities.Categories
                     switch (propName)
                     {
                         case "Active":
-                            if(!GetPersistenceValue("Active").Equals(p2.Active))
+                            if(!object.Equals(GetPersistenceValue("Active"), p2.Active))
                                 return false;
                             break;
                         case "CatalogVersion":
-                            if(!GetPersistenceValue("CatalogVersion").Equals(p2.CatalogVersion))
+                            if(!object.Equals(GetPersistenceValue("CatalogVersion"), p2.CatalogVersion))
                                 return false;
                             break;
                         case "MetaModelUniqueName":
-                            if(!GetPersistenceValue("MetaModelUniqueName").Equals(p2.MetaModelUniqueName))
+                            if(!object.Equals(GetPersistenceValue("MetaModelUniqueName"), p2.MetaModelUniqueName))
                                 return false;
                             break;
                     }

@@ -2014,70 +2014,70 @@ namespace AlneDex.CommonBusiness.Entities.Categories
                     switch (propertyName)
                     {
                         case "CategoryRefDataCode":
-                            if (!GetPersistenceValue("CategoryRefDataCode").Equals(other.CategoryRefDataCode))
+                            if (!object.Equals(GetPersistenceValue("CategoryRefDataCode"), other.CategoryRefDataCode))
                             {
                                 return false;
                             }
 
                             break;
                         case "CategoryRefDataDescription":
-                            if (!GetPersistenceValue("CategoryRefDataDescription").Equals(other.CategoryRefDataDescription))
+                            if (!object.Equals(GetPersistenceValue("CategoryRefDataDescription"), other.CategoryRefDataDescription))
                             {
                                 return false;
                             }
 
                             break;
                         case "CategoryRefDataNorm":
-                            if (!GetPersistenceValue("CategoryRefDataNorm").Equals(other.CategoryRefDataNorm))
+                            if (!object.Equals(GetPersistenceValue("CategoryRefDataNorm"), other.CategoryRefDataNorm))
                             {
                                 return false;
                             }
 
                             break;
                         case "CategoryRefDataVersion":
-                            if (!GetPersistenceValue("CategoryRefDataVersion").Equals(other.CategoryRefDataVersion))
+                            if (!object.Equals(GetPersistenceValue("CategoryRefDataVersion"), other.CategoryRefDataVersion))
                             {
                                 return false;
                             }
 
                             break;
                         case "CategoryTypeRefDataCode":
-                            if (!GetPersistenceValue("CategoryTypeRefDataCode").Equals(other.CategoryTypeRefDataCode))
+                            if (!object.Equals(GetPersistenceValue("CategoryTypeRefDataCode"), other.CategoryTypeRefDataCode))
                             {
                                 return false;
                             }
 
                             break;
                         case "Identifier":
-                            if (!GetPersistenceValue("Identifier").Equals(other.Identifier))
+                            if (!object.Equals(GetPersistenceValue("Identifier"), other.Identifier))
                             {
                                 return false;
                             }
 
                             break;
                         case "IsMain":
-                            if (!GetPersistenceValue("IsMain").Equals(other.IsMain))
+                            if (!object.Equals(GetPersistenceValue("IsMain"), other.IsMain))
                             {
                                 return false;
                             }
 
                             break;
                         case "IsSelected":
-                            if (!GetPersistenceValue("IsSelected").Equals(other.IsSelected))
+                            if (!object.Equals(GetPersistenceValue("IsSelected"), other.IsSelected))
                             {
                                 return false;
                             }
 
                             break;
                         case "ItemLabel":
-                            if (!GetPersistenceValue("ItemLabel").Equals(other.ItemLabel))
+                            if (!object.Equals(GetPersistenceValue("ItemLabel"), other.ItemLabel))
                             {
                                 return false;
                             }
 
                             break;
                         case "Type":
-                            if (!GetPersistenceValue("Type").Equals(other.Type))
+                            if (!object.Equals(GetPersistenceValue("Type"), other.Type))
                             {
                                 return false;
                             }

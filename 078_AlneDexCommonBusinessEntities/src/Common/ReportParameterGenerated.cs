@@ -1719,84 +1719,84 @@ namespace AlneDex.CommonBusiness.Entities.Common
 					{
 						
 						case "AssemblyClass":
-						if (!GetPersistenceValue("AssemblyClass").Equals(currentEntity_.AssemblyClass))
+						if (!object.Equals(GetPersistenceValue("AssemblyClass"), currentEntity_.AssemblyClass))
 						{
 						    return false;
 						}
 						break;
 						
 						case "AssemblyLocation":
-						if (!GetPersistenceValue("AssemblyLocation").Equals(currentEntity_.AssemblyLocation))
+						if (!object.Equals(GetPersistenceValue("AssemblyLocation"), currentEntity_.AssemblyLocation))
 						{
 						    return false;
 						}
 						break;
 						
 						case "AssemblyMethod":
-						if (!GetPersistenceValue("AssemblyMethod").Equals(currentEntity_.AssemblyMethod))
+						if (!object.Equals(GetPersistenceValue("AssemblyMethod"), currentEntity_.AssemblyMethod))
 						{
 						    return false;
 						}
 						break;
 						
 						case "Event":
-						if (!GetPersistenceValue("Event").Equals(currentEntity_.Event))
+						if (!object.Equals(GetPersistenceValue("Event"), currentEntity_.Event))
 						{
 						    return false;
 						}
 						break;
 						
 						case "EventLevel":
-						if (!GetPersistenceValue("EventLevel").Equals(currentEntity_.EventLevel))
+						if (!object.Equals(GetPersistenceValue("EventLevel"), currentEntity_.EventLevel))
 						{
 						    return false;
 						}
 						break;
 						
 						case "EventTarget":
-						if (!GetPersistenceValue("EventTarget").Equals(currentEntity_.EventTarget))
+						if (!object.Equals(GetPersistenceValue("EventTarget"), currentEntity_.EventTarget))
 						{
 						    return false;
 						}
 						break;
 						
 						case "IsMultiSelection":
-						if (!GetPersistenceValue("IsMultiSelection").Equals(currentEntity_.IsMultiSelection))
+						if (!object.Equals(GetPersistenceValue("IsMultiSelection"), currentEntity_.IsMultiSelection))
 						{
 						    return false;
 						}
 						break;
 						
 						case "IsRequired":
-						if (!GetPersistenceValue("IsRequired").Equals(currentEntity_.IsRequired))
+						if (!object.Equals(GetPersistenceValue("IsRequired"), currentEntity_.IsRequired))
 						{
 						    return false;
 						}
 						break;
 						
 						case "Name":
-						if (!GetPersistenceValue("Name").Equals(currentEntity_.Name))
+						if (!object.Equals(GetPersistenceValue("Name"), currentEntity_.Name))
 						{
 						    return false;
 						}
 						break;
 						
 						case "Prompt":
-						if (!GetPersistenceValue("Prompt").Equals(currentEntity_.Prompt))
+						if (!object.Equals(GetPersistenceValue("Prompt"), currentEntity_.Prompt))
 						{
 						    return false;
 						}
 						break;
 						
 						case "Type":
-						if (!GetPersistenceValue("Type").Equals(currentEntity_.Type))
+						if (!object.Equals(GetPersistenceValue("Type"), currentEntity_.Type))
 						{
 						    return false;
 						}
 						break;
 						
 						case "Value":
-						if (!GetPersistenceValue("Value").Equals(currentEntity_.Value))
+						if (!object.Equals(GetPersistenceValue("Value"), currentEntity_.Value))
 						{
 						    return false;
 						}

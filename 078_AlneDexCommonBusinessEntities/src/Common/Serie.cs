@@ -494,28 +494,28 @@ namespace AlneDex.CommonBusiness.Entities.Common
                     {
                         
                         case "AlternateLabel":
-                            if (!this.GetPersistenceValue("AlternateLabel").Equals(serie.AlternateLabel))
+                            if (!object.Equals(this.GetPersistenceValue("AlternateLabel"), serie.AlternateLabel))
                             {
                                 return false;
                             }
                             break;
                         
                         case "Name":
-                            if (!this.GetPersistenceValue("Name").Equals(serie.Name))
+                            if (!object.Equals(this.GetPersistenceValue("Name"), serie.Name))
                             {
                                 return false;
                             }
                             break;
                         
                         case "SecondValue":
-                            if (!this.GetPersistenceValue("SecondValue").Equals(serie.SecondValue))
+                            if (!object.Equals(this.GetPersistenceValue("SecondValue"), serie.SecondValue))
                             {
                                 return false;
                             }
                             break;
                         
                         case "Value":
-                            if (!this.GetPersistenceValue("Value").Equals(serie.Value))
+                            if (!object.Equals(this.GetPersistenceValue("Value"), serie.Value))
                             {
                                 return false;
                             }

@@ -699,17 +699,17 @@ namespace AlneDex.CommonBusiness.Entities.Common
 					switch(propertyName)
 						{
 							case "DefaultValue":
-								if(!GetPersistenceValue("DefaultValue").Equals(translatorKeyValue.DefaultValue)) 										
+								if(!object.Equals(GetPersistenceValue("DefaultValue"), translatorKeyValue.DefaultValue)) 										
 							 		return false;								
 
 							break;
 							case "ReplacementKey":
-								if(!GetPersistenceValue("ReplacementKey").Equals(translatorKeyValue.ReplacementKey)) 										
+								if(!object.Equals(GetPersistenceValue("ReplacementKey"), translatorKeyValue.ReplacementKey)) 										
 							 		return false;								
 
 							break;
 							case "TranslatorKey":
-								if(!GetPersistenceValue("TranslatorKey").Equals(translatorKeyValue.TranslatorKey)) 										
+								if(!object.Equals(GetPersistenceValue("TranslatorKey"), translatorKeyValue.TranslatorKey)) 										
 							 		return false;								
 
 							break;

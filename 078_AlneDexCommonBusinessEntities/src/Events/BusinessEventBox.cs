@@ -605,13 +605,13 @@ namespace AlneDex.CommonBusiness.Entities.Events
 					switch (dirtyPropertyName)
 					{
 						case "Address":
-							if (!GetPersistenceValue("Address").Equals(anotherBusinessEventBox.Address))
+							if (!object.Equals(GetPersistenceValue("Address"), anotherBusinessEventBox.Address))
 							{
 								return false;
 							}
 							break;
 						case "EventBoxType":
-							if (!GetPersistenceValue("EventBoxType").Equals(anotherBusinessEventBox.EventBoxType))
+							if (!object.Equals(GetPersistenceValue("EventBoxType"), anotherBusinessEventBox.EventBoxType))
 							{
 								return false;
 							}

@@ -1568,61 +1568,61 @@ namespace AlneDex.CommonBusiness.Entities.Events {
 				foreach (string propertyName in this.DirtyProperties) {
 					switch (propertyName) {
 					case "AttachedMessage" :
-						if(! this.GetPersistenceValue("AttachedMessage").Equals(typedEntity.AttachedMessage)) { return false; }
+						if(! object.Equals(this.GetPersistenceValue("AttachedMessage"), typedEntity.AttachedMessage)) { return false; }
 						break;
 					case "AuthorCompanyCode" :
-						if(! this.GetPersistenceValue("AuthorCompanyCode").Equals(typedEntity.AuthorCompanyCode)) { return false; }
+						if(! object.Equals(this.GetPersistenceValue("AuthorCompanyCode"), typedEntity.AuthorCompanyCode)) { return false; }
 						break;
 					case "AuthorCompanyDisplayName" :
-						if(! this.GetPersistenceValue("AuthorCompanyDisplayName").Equals(typedEntity.AuthorCompanyDisplayName)) { return false; }
+						if(! object.Equals(this.GetPersistenceValue("AuthorCompanyDisplayName"), typedEntity.AuthorCompanyDisplayName)) { return false; }
 						break;
 					case "AuthorDisplayName" :
-						if(! this.GetPersistenceValue("AuthorDisplayName").Equals(typedEntity.AuthorDisplayName)) { return false; }
+						if(! object.Equals(this.GetPersistenceValue("AuthorDisplayName"), typedEntity.AuthorDisplayName)) { return false; }
 						break;
 					case "AuthorLoginName" :
-						if(! this.GetPersistenceValue("AuthorLoginName").Equals(typedEntity.AuthorLoginName)) { return false; }
+						if(! object.Equals(this.GetPersistenceValue("AuthorLoginName"), typedEntity.AuthorLoginName)) { return false; }
 						break;
 					case "EffectiveDate" :
-						if(! this.GetPersistenceValue("EffectiveDate").Equals(typedEntity.EffectiveDate)) { return false; }
+						if(! object.Equals(this.GetPersistenceValue("EffectiveDate"), typedEntity.EffectiveDate)) { return false; }
 						break;
 					case "EstimatedDate" :
-						if(! this.GetPersistenceValue("EstimatedDate").Equals(typedEntity.EstimatedDate)) { return false; }
+						if(! object.Equals(this.GetPersistenceValue("EstimatedDate"), typedEntity.EstimatedDate)) { return false; }
 						break;
 					case "EventTypeName" :
-						if(! this.GetPersistenceValue("EventTypeName").Equals(typedEntity.EventTypeName)) { return false; }
+						if(! object.Equals(this.GetPersistenceValue("EventTypeName"), typedEntity.EventTypeName)) { return false; }
 						break;
 					case "EventTypeNameTranslatorKey" :
-						if(! this.GetPersistenceValue("EventTypeNameTranslatorKey").Equals(typedEntity.EventTypeNameTranslatorKey)) { return false; }
+						if(! object.Equals(this.GetPersistenceValue("EventTypeNameTranslatorKey"), typedEntity.EventTypeNameTranslatorKey)) { return false; }
 						break;
 					case "ExtraInfo" :
-						if(! this.GetPersistenceValue("ExtraInfo").Equals(typedEntity.ExtraInfo)) { return false; }
+						if(! object.Equals(this.GetPersistenceValue("ExtraInfo"), typedEntity.ExtraInfo)) { return false; }
 						break;
 					case "HideFromWall" :
-						if(! this.GetPersistenceValue("HideFromWall").Equals(typedEntity.HideFromWall)) { return false; }
+						if(! object.Equals(this.GetPersistenceValue("HideFromWall"), typedEntity.HideFromWall)) { return false; }
 						break;
 					case "IsMainEvent" :
-						if(! this.GetPersistenceValue("IsMainEvent").Equals(typedEntity.IsMainEvent)) { return false; }
+						if(! object.Equals(this.GetPersistenceValue("IsMainEvent"), typedEntity.IsMainEvent)) { return false; }
 						break;
 					case "Label" :
-						if(! this.GetPersistenceValue("Label").Equals(typedEntity.Label)) { return false; }
+						if(! object.Equals(this.GetPersistenceValue("Label"), typedEntity.Label)) { return false; }
 						break;
 					case "LabelTranslatorKey" :
-						if(! this.GetPersistenceValue("LabelTranslatorKey").Equals(typedEntity.LabelTranslatorKey)) { return false; }
+						if(! object.Equals(this.GetPersistenceValue("LabelTranslatorKey"), typedEntity.LabelTranslatorKey)) { return false; }
 						break;
 					case "SourceClassName" :
-						if(! this.GetPersistenceValue("SourceClassName").Equals(typedEntity.SourceClassName)) { return false; }
+						if(! object.Equals(this.GetPersistenceValue("SourceClassName"), typedEntity.SourceClassName)) { return false; }
 						break;
 					case "SourceIdentifier" :
-						if(! this.GetPersistenceValue("SourceIdentifier").Equals(typedEntity.SourceIdentifier)) { return false; }
+						if(! object.Equals(this.GetPersistenceValue("SourceIdentifier"), typedEntity.SourceIdentifier)) { return false; }
 						break;
 					case "SourceTranslatorKey" :
-						if(! this.GetPersistenceValue("SourceTranslatorKey").Equals(typedEntity.SourceTranslatorKey)) { return false; }
+						if(! object.Equals(this.GetPersistenceValue("SourceTranslatorKey"), typedEntity.SourceTranslatorKey)) { return false; }
 						break;
 					case "State" :
-						if(! this.GetPersistenceValue("State").Equals(typedEntity.State)) { return false; }
+						if(! object.Equals(this.GetPersistenceValue("State"), typedEntity.State)) { return false; }
 						break;
 					case "UniqueIdentifier" :
-						if(! this.GetPersistenceValue("UniqueIdentifier").Equals(typedEntity.UniqueIdentifier)) { return false; }
+						if(! object.Equals(this.GetPersistenceValue("UniqueIdentifier"), typedEntity.UniqueIdentifier)) { return false; }
 						break;
 					}
 				}

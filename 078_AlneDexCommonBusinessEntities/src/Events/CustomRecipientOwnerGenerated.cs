@@ -698,17 +698,17 @@ namespace AlneDex.CommonBusiness.Entities.Events {
 				foreach (string dirtyProperty in this.DirtyProperties) {
 					switch (dirtyProperty) {
 						case "Code":
-							if (!this.GetPersistenceValue("Code").Equals(comparedEntity.Code)) {
+							if (!object.Equals(this.GetPersistenceValue("Code"), comparedEntity.Code)) {
 								return false;
 							}
 							break;
 						case "OwnerSide":
-							if (!this.GetPersistenceValue("OwnerSide").Equals(comparedEntity.OwnerSide)) {
+							if (!object.Equals(this.GetPersistenceValue("OwnerSide"), comparedEntity.OwnerSide)) {
 								return false;
 							}
 							break;
 						case "OwnerType":
-							if (!this.GetPersistenceValue("OwnerType").Equals(comparedEntity.OwnerType)) {
+							if (!object.Equals(this.GetPersistenceValue("OwnerType"), comparedEntity.OwnerType)) {
 								return false;
 							}
 							break;

@@ -637,22 +637,22 @@ namespace AlneDex.CommonBusiness.Entities.Events {
                     foreach (string dp in DirtyProperties) {
                         switch (dp) {
                             case "EventDateType":
-                                if ((GetPersistenceValue("EventDateType").Equals(other.EventDateType) == false)) {
+                                if ((object.Equals(GetPersistenceValue("EventDateType"), other.EventDateType) == false)) {
                                     return false;
                                 }
                                 break;
                             case "EventRecipient":
-                                if ((GetPersistenceValue("EventRecipient").Equals(other.EventRecipient) == false)) {
+                                if ((object.Equals(GetPersistenceValue("EventRecipient"), other.EventRecipient) == false)) {
                                     return false;
                                 }
                                 break;
                             case "NumberOfDays":
-                                if ((GetPersistenceValue("NumberOfDays").Equals(other.NumberOfDays) == false)) {
+                                if ((object.Equals(GetPersistenceValue("NumberOfDays"), other.NumberOfDays) == false)) {
                                     return false;
                                 }
                                 break;
                             case "WhenToTrigger":
-                                if ((GetPersistenceValue("WhenToTrigger").Equals(other.WhenToTrigger) == false)) {
+                                if ((object.Equals(GetPersistenceValue("WhenToTrigger"), other.WhenToTrigger) == false)) {
                                     return false;
                                 }
                                 break;

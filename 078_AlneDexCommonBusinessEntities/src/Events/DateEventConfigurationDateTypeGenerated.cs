@@ -584,13 +584,11 @@ namespace AlneDex.CommonBusiness.Entities.Events	// Generated class
 						case "LovIdentifier": 
 							// GetPersistenceValue returns a boxed int here, so Equals compares by
 							// value with the int from the other entity.
-							if(!GetPersistenceValue("LovIdentifier").Equals(entityD.LovIdentifier))
+							if(!object.Equals(GetPersistenceValue("LovIdentifier"), entityD.LovIdentifier))
 								return false;
 							break; 
 						case "LovText": 
-							// Throws NullReferenceException when the recorded previous text was
-							// null.
-							if(!GetPersistenceValue("LovText").Equals(entityD.LovText))
+							if(!object.Equals(GetPersistenceValue("LovText"), entityD.LovText))
 								return false;
 							break; 
 

@@ -1464,49 +1464,49 @@ namespace AlneDex.CommonBusiness.Entities.Events
 					{
 						// Observing: BodyHTMLCode
 						case "BodyHTMLCode":
-							if (!GetPersistenceValue("BodyHTMLCode").Equals(other.BodyHTMLCode))
+							if (!object.Equals(GetPersistenceValue("BodyHTMLCode"), other.BodyHTMLCode))
 							{
 								return false;
 							}
 							break;
 						// Observing: Code
 						case "Code":
-							if (!GetPersistenceValue("Code").Equals(other.Code))
+							if (!object.Equals(GetPersistenceValue("Code"), other.Code))
 							{
 								return false;
 							}
 							break;
 						// Observing: DefaultLanguage
 						case "DefaultLanguage":
-							if (!GetPersistenceValue("DefaultLanguage").Equals(other.DefaultLanguage))
+							if (!object.Equals(GetPersistenceValue("DefaultLanguage"), other.DefaultLanguage))
 							{
 								return false;
 							}
 							break;
 						// Observing: Description
 						case "Description":
-							if (!GetPersistenceValue("Description").Equals(other.Description))
+							if (!object.Equals(GetPersistenceValue("Description"), other.Description))
 							{
 								return false;
 							}
 							break;
 						// Observing: Name
 						case "Name":
-							if (!GetPersistenceValue("Name").Equals(other.Name))
+							if (!object.Equals(GetPersistenceValue("Name"), other.Name))
 							{
 								return false;
 							}
 							break;
 						// Observing: Subject
 						case "Subject":
-							if (!GetPersistenceValue("Subject").Equals(other.Subject))
+							if (!object.Equals(GetPersistenceValue("Subject"), other.Subject))
 							{
 								return false;
 							}
 							break;
 						// Observing: TitleHTMLCode
 						case "TitleHTMLCode":
-							if (!GetPersistenceValue("TitleHTMLCode").Equals(other.TitleHTMLCode))
+							if (!object.Equals(GetPersistenceValue("TitleHTMLCode"), other.TitleHTMLCode))
 							{
 								return false;
 							}

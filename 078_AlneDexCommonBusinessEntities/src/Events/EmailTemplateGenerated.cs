@@ -627,25 +627,25 @@ using System.Text;
                     switch (prop)
                     {
 					case "DefaultLanguage":
-						if (!this.GetPersistenceValue("DefaultLanguage").Equals(newVersion.DefaultLanguage))
+						if (!object.Equals(this.GetPersistenceValue("DefaultLanguage"), newVersion.DefaultLanguage))
 						{
 							return false;
 						}
 						break;
 					case "Description":
-						if (!this.GetPersistenceValue("Description").Equals(newVersion.Description))
+						if (!object.Equals(this.GetPersistenceValue("Description"), newVersion.Description))
 						{
 							return false;
 						}
 						break;
 					case "HTMLCode":
-						if (!this.GetPersistenceValue("HTMLCode").Equals(newVersion.HTMLCode))
+						if (!object.Equals(this.GetPersistenceValue("HTMLCode"), newVersion.HTMLCode))
 						{
 							return false;
 						}
 						break;
 					case "Name":
-						if (!this.GetPersistenceValue("Name").Equals(newVersion.Name))
+						if (!object.Equals(this.GetPersistenceValue("Name"), newVersion.Name))
 						{
 							return false;
 						}

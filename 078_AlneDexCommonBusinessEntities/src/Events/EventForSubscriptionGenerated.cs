@@ -865,42 +865,42 @@ namespace AlneDex.CommonBusiness.Entities.Events
 					switch (propName)
 					{
 						case "AssociatedAlertGroups":
-							if (!this.GetPersistenceValue("AssociatedAlertGroups").Equals(otherVersion.AssociatedAlertGroups))
+							if (!object.Equals(this.GetPersistenceValue("AssociatedAlertGroups"), otherVersion.AssociatedAlertGroups))
 							{
 								return false;
 							}
 							break;
 
 						case "EventDescription":
-							if (!this.GetPersistenceValue("EventDescription").Equals(otherVersion.EventDescription))
+							if (!object.Equals(this.GetPersistenceValue("EventDescription"), otherVersion.EventDescription))
 							{
 								return false;
 							}
 							break;
 
 						case "EventName":
-							if (!this.GetPersistenceValue("EventName").Equals(otherVersion.EventName))
+							if (!object.Equals(this.GetPersistenceValue("EventName"), otherVersion.EventName))
 							{
 								return false;
 							}
 							break;
 
 						case "EventSourceType":
-							if (!this.GetPersistenceValue("EventSourceType").Equals(otherVersion.EventSourceType))
+							if (!object.Equals(this.GetPersistenceValue("EventSourceType"), otherVersion.EventSourceType))
 							{
 								return false;
 							}
 							break;
 
 						case "RestrictedToPPI":
-							if (!this.GetPersistenceValue("RestrictedToPPI").Equals(otherVersion.RestrictedToPPI))
+							if (!object.Equals(this.GetPersistenceValue("RestrictedToPPI"), otherVersion.RestrictedToPPI))
 							{
 								return false;
 							}
 							break;
 
 						case "Subscribe":
-							if (!this.GetPersistenceValue("Subscribe").Equals(otherVersion.Subscribe))
+							if (!object.Equals(this.GetPersistenceValue("Subscribe"), otherVersion.Subscribe))
 							{
 								return false;
 							}

@@ -424,7 +424,7 @@ namespace AlneDex.CommonBusiness.Entities.Events
                 {
                     switch(propName)
                     {
-                        case "Key" : if(!GetPersistenceValue("Key").Equals( specificEntity.Key)) return false; break;
+                        case "Key" : if(!object.Equals( GetPersistenceValue("Key"), specificEntity.Key)) return false; break;
                     	}
                 }        
             }

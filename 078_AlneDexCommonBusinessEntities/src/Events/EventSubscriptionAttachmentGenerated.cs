@@ -779,7 +779,7 @@ namespace AlneDex.CommonBusiness.Entities.Events
 						{
 							case "Name":
 							{
-								if (!this.GetPersistenceValue("Name").Equals(entityeventSubscriptionAttachmentItem.Name))
+								if (!object.Equals(this.GetPersistenceValue("Name"), entityeventSubscriptionAttachmentItem.Name))
 								{
 									return false;
 								}
@@ -787,7 +787,7 @@ namespace AlneDex.CommonBusiness.Entities.Events
 							}
 							case "ReceiptNameFormat":
 							{
-								if (!this.GetPersistenceValue("ReceiptNameFormat").Equals(entityeventSubscriptionAttachmentItem.ReceiptNameFormat))
+								if (!object.Equals(this.GetPersistenceValue("ReceiptNameFormat"), entityeventSubscriptionAttachmentItem.ReceiptNameFormat))
 								{
 									return false;
 								}
@@ -795,7 +795,7 @@ namespace AlneDex.CommonBusiness.Entities.Events
 							}
 							case "Type":
 							{
-								if (!this.GetPersistenceValue("Type").Equals(entityeventSubscriptionAttachmentItem.Type))
+								if (!object.Equals(this.GetPersistenceValue("Type"), entityeventSubscriptionAttachmentItem.Type))
 								{
 									return false;
 								}

@@ -510,19 +510,19 @@ namespace AlneDex.CommonBusiness.Entities.Events
 					switch(prop) {
 					
 						case "Name":
-							if (!GetPersistenceValue("Name").Equals(newVersion.Name)) {
+							if (!object.Equals(GetPersistenceValue("Name"), newVersion.Name)) {
 								return false;
 							}
 							break;
 							
 						case "Type":
-							if (!GetPersistenceValue("Type").Equals(newVersion.Type)) {
+							if (!object.Equals(GetPersistenceValue("Type"), newVersion.Type)) {
 								return false;
 							}
 							break;
 							
 						case "Value":
-							if (!GetPersistenceValue("Value").Equals(newVersion.Value)) {
+							if (!object.Equals(GetPersistenceValue("Value"), newVersion.Value)) {
 								return false;
 							}
 							break;

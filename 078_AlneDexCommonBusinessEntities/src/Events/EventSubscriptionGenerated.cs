@@ -3079,55 +3079,55 @@ namespace AlneDex.CommonBusiness.Entities.Events
                       }
                       break;
                    case "BeginDate":
-                      if(!base.GetPersistenceValue("BeginDate").Equals(otherConflictingEntity.BeginDate))
+                      if(!object.Equals(base.GetPersistenceValue("BeginDate"), otherConflictingEntity.BeginDate))
                       {
                             return false;
                       }
                       break;
                    case "CertificateThumbprint":
-                      if(!((string)base.GetPersistenceValue("CertificateThumbprint")).Equals(otherConflictingEntity.CertificateThumbprint))
+                      if(!object.Equals((string)base.GetPersistenceValue("CertificateThumbprint"), otherConflictingEntity.CertificateThumbprint))
                       {
                             return false;
                       }
                       break;
                    case "CloseTaskUID":
-                      if(!((string)base.GetPersistenceValue("CloseTaskUID")).Equals(otherConflictingEntity.CloseTaskUID))
+                      if(!object.Equals((string)base.GetPersistenceValue("CloseTaskUID"), otherConflictingEntity.CloseTaskUID))
                       {
                             return false;
                       }
                       break;
                    case "Code":
-                      if(!((string)base.GetPersistenceValue("Code")).Equals(otherConflictingEntity.Code))
+                      if(!object.Equals((string)base.GetPersistenceValue("Code"), otherConflictingEntity.Code))
                       {
                             return false;
                       }
                       break;
                    case "Description":
-                      if(!((string)base.GetPersistenceValue("Description")).Equals(otherConflictingEntity.Description))
+                      if(!object.Equals((string)base.GetPersistenceValue("Description"), otherConflictingEntity.Description))
                       {
                             return false;
                       }
                       break;
                    case "EmailContentId":
-                      if(!base.GetPersistenceValue("EmailContentId").Equals(otherConflictingEntity.EmailContentId))
+                      if(!object.Equals(base.GetPersistenceValue("EmailContentId"), otherConflictingEntity.EmailContentId))
                       {
                             return false;
                       }
                       break;
                    case "EmailEventType":
-                      if(!base.GetPersistenceValue("EmailEventType").Equals(otherConflictingEntity.EmailEventType))
+                      if(!object.Equals(base.GetPersistenceValue("EmailEventType"), otherConflictingEntity.EmailEventType))
                       {
                             return false;
                       }
                       break;
                    case "EndDate":
-                      if(!base.GetPersistenceValue("EndDate").Equals(otherConflictingEntity.EndDate))
+                      if(!object.Equals(base.GetPersistenceValue("EndDate"), otherConflictingEntity.EndDate))
                       {
                             return false;
                       }
                       break;
                    case "EventCatalog":
-                      if(!((string)base.GetPersistenceValue("EventCatalog")).Equals(otherConflictingEntity.EventCatalog))
+                      if(!object.Equals((string)base.GetPersistenceValue("EventCatalog"), otherConflictingEntity.EventCatalog))
                       {
                             return false;
                       }
@@ -3145,49 +3145,49 @@ namespace AlneDex.CommonBusiness.Entities.Events
                       }
                       break;
                    case "MailPriority":
-                      if(!base.GetPersistenceValue("MailPriority").Equals(otherConflictingEntity.MailPriority))
+                      if(!object.Equals(base.GetPersistenceValue("MailPriority"), otherConflictingEntity.MailPriority))
                       {
                             return false;
                       }
                       break;
                    case "MessageBody":
-                      if(!((string)base.GetPersistenceValue("MessageBody")).Equals(otherConflictingEntity.MessageBody))
+                      if(!object.Equals((string)base.GetPersistenceValue("MessageBody"), otherConflictingEntity.MessageBody))
                       {
                             return false;
                       }
                       break;
                    case "MessageSubject":
-                      if(!((string)base.GetPersistenceValue("MessageSubject")).Equals(otherConflictingEntity.MessageSubject))
+                      if(!object.Equals((string)base.GetPersistenceValue("MessageSubject"), otherConflictingEntity.MessageSubject))
                       {
                             return false;
                       }
                       break;
                    case "Name":
-                      if(!((string)base.GetPersistenceValue("Name")).Equals(otherConflictingEntity.Name))
+                      if(!object.Equals((string)base.GetPersistenceValue("Name"), otherConflictingEntity.Name))
                       {
                             return false;
                       }
                       break;
                    case "ParametersEvaluationMode":
-                      if(!base.GetPersistenceValue("ParametersEvaluationMode").Equals(otherConflictingEntity.ParametersEvaluationMode))
+                      if(!object.Equals(base.GetPersistenceValue("ParametersEvaluationMode"), otherConflictingEntity.ParametersEvaluationMode))
                       {
                             return false;
                       }
                       break;
                    case "RelatedToObjectKey":
-                      if(!((string)base.GetPersistenceValue("RelatedToObjectKey")).Equals(otherConflictingEntity.RelatedToObjectKey))
+                      if(!object.Equals((string)base.GetPersistenceValue("RelatedToObjectKey"), otherConflictingEntity.RelatedToObjectKey))
                       {
                             return false;
                       }
                       break;
                    case "SenderEmailAddress":
-                      if(!((string)base.GetPersistenceValue("SenderEmailAddress")).Equals(otherConflictingEntity.SenderEmailAddress))
+                      if(!object.Equals((string)base.GetPersistenceValue("SenderEmailAddress"), otherConflictingEntity.SenderEmailAddress))
                       {
                             return false;
                       }
                       break;
                    case "UniqueIdentifier":
-                      if(!((string)base.GetPersistenceValue("UniqueIdentifier")).Equals(otherConflictingEntity.UniqueIdentifier))
+                      if(!object.Equals((string)base.GetPersistenceValue("UniqueIdentifier"), otherConflictingEntity.UniqueIdentifier))
                       {
                             return false;
                       }

@@ -584,25 +584,25 @@ namespace AlneDex.CommonBusiness.Entities.Events {
                         && (DirtyProperties.Count > 0))) {
                 foreach (string key in DirtyProperties) {
                     if ((key == "IsEmpty")) {
-                        if ((GetPersistenceValue("IsEmpty").Equals(otherSame.IsEmpty) == false)) {
+                        if ((object.Equals(GetPersistenceValue("IsEmpty"), otherSame.IsEmpty) == false)) {
                             return false;
                         }
                     }
                     else {
                         if ((key == "Not")) {
-                            if ((GetPersistenceValue("Not").Equals(otherSame.Not) == false)) {
+                            if ((object.Equals(GetPersistenceValue("Not"), otherSame.Not) == false)) {
                                 return false;
                             }
                         }
                         else {
                             if ((key == "ParameterName")) {
-                                if ((GetPersistenceValue("ParameterName").Equals(otherSame.ParameterName) == false)) {
+                                if ((object.Equals(GetPersistenceValue("ParameterName"), otherSame.ParameterName) == false)) {
                                     return false;
                                 }
                             }
                             else {
                                 if ((key == "ParameterValue")) {
-                                    if ((GetPersistenceValue("ParameterValue").Equals(otherSame.ParameterValue) == false)) {
+                                    if ((object.Equals(GetPersistenceValue("ParameterValue"), otherSame.ParameterValue) == false)) {
                                         return false;
                                     }
                                 }

@@ -635,13 +635,13 @@ namespace AlneDex.CommonBusiness.Entities.Events
           switch (property)
           {
             case "Code":
-              if (!GetPersistenceValue("Code").Equals(other.Code)) { return false; };
+              if (!object.Equals(GetPersistenceValue("Code"), other.Code)) { return false; };
               break;
             case "Description":
-              if (!GetPersistenceValue("Description").Equals(other.Description)) { return false; };
+              if (!object.Equals(GetPersistenceValue("Description"), other.Description)) { return false; };
               break;
             case "OwnerType":
-              if (!GetPersistenceValue("OwnerType").Equals(other.OwnerType)) { return false; };
+              if (!object.Equals(GetPersistenceValue("OwnerType"), other.OwnerType)) { return false; };
               break;
           }
         }

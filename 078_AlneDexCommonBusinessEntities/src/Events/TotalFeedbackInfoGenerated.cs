@@ -959,27 +959,27 @@ namespace AlneDex.CommonBusiness.Entities.Events
 		            switch (propName)
 		            {
 			            case "BuyerState":
-				            if (!GetPersistenceValue("BuyerState").Equals(targetEntity.BuyerState))
+				            if (!object.Equals(GetPersistenceValue("BuyerState"), targetEntity.BuyerState))
 					            return false;
 				            break;
 			            case "BuyerStateWeight":
-				            if (!GetPersistenceValue("BuyerStateWeight").Equals(targetEntity.BuyerStateWeight))
+				            if (!object.Equals(GetPersistenceValue("BuyerStateWeight"), targetEntity.BuyerStateWeight))
 					            return false;
 				            break;
 			            case "EffectiveDate":
-				            if (!GetPersistenceValue("EffectiveDate").Equals(targetEntity.EffectiveDate))
+				            if (!object.Equals(GetPersistenceValue("EffectiveDate"), targetEntity.EffectiveDate))
 					            return false;
 				            break;
 			            case "EnvelopeName":
-				            if (!GetPersistenceValue("EnvelopeName").Equals(targetEntity.EnvelopeName))
+				            if (!object.Equals(GetPersistenceValue("EnvelopeName"), targetEntity.EnvelopeName))
 					            return false;
 				            break;
 			            case "LotIdentifier":
-				            if (!GetPersistenceValue("LotIdentifier").Equals(targetEntity.LotIdentifier))
+				            if (!object.Equals(GetPersistenceValue("LotIdentifier"), targetEntity.LotIdentifier))
 					            return false;
 				            break;
 			            case "ReplyIdentifier":
-				            if (!GetPersistenceValue("ReplyIdentifier").Equals(targetEntity.ReplyIdentifier))
+				            if (!object.Equals(GetPersistenceValue("ReplyIdentifier"), targetEntity.ReplyIdentifier))
 					            return false;
 				            break;
 		            }

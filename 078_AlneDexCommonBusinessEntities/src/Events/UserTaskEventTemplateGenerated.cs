@@ -1083,39 +1083,39 @@ namespace AlneDex.CommonBusiness.Entities.Events
                     switch (err)
                     {
                         case "DaysToLimitDate":
-							if(!this.GetPersistenceValue("DaysToLimitDate").Equals(castedObject.DaysToLimitDate))
+							if(!object.Equals(this.GetPersistenceValue("DaysToLimitDate"), castedObject.DaysToLimitDate))
 								return false;
 							break;
                         case "Description":
-							if(!this.GetPersistenceValue("Description").Equals(castedObject.Description))
+							if(!object.Equals(this.GetPersistenceValue("Description"), castedObject.Description))
 								return false;
 							break;
                         case "Priority":
-							if(!this.GetPersistenceValue("Priority").Equals(castedObject.Priority))
+							if(!object.Equals(this.GetPersistenceValue("Priority"), castedObject.Priority))
 								return false;
 							break;
                         case "ReminderPeriod":
-							if(!this.GetPersistenceValue("ReminderPeriod").Equals(castedObject.ReminderPeriod))
+							if(!object.Equals(this.GetPersistenceValue("ReminderPeriod"), castedObject.ReminderPeriod))
 								return false;
 							break;
                         case "SendReminder":
-							if(!this.GetPersistenceValue("SendReminder").Equals(castedObject.SendReminder))
+							if(!object.Equals(this.GetPersistenceValue("SendReminder"), castedObject.SendReminder))
 								return false;
 							break;
                         case "Subject":
-							if(!this.GetPersistenceValue("Subject").Equals(castedObject.Subject))
+							if(!object.Equals(this.GetPersistenceValue("Subject"), castedObject.Subject))
 								return false;
 							break;
                         case "TaskRelatedTo":
-							if(!this.GetPersistenceValue("TaskRelatedTo").Equals(castedObject.TaskRelatedTo))
+							if(!object.Equals(this.GetPersistenceValue("TaskRelatedTo"), castedObject.TaskRelatedTo))
 								return false;
 							break;
                         case "TaskType":
-							if(!this.GetPersistenceValue("TaskType").Equals(castedObject.TaskType))
+							if(!object.Equals(this.GetPersistenceValue("TaskType"), castedObject.TaskType))
 								return false;
 							break;
                         case "Url":
-							if(!this.GetPersistenceValue("Url").Equals(castedObject.Url))
+							if(!object.Equals(this.GetPersistenceValue("Url"), castedObject.Url))
 								return false;
 							break;
                     }

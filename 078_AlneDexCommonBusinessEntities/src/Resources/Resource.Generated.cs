@@ -499,15 +499,15 @@ namespace AlneDex.CommonBusiness.Entities.Resources
                     switch (propName)
                     {
                         case "Code":
-                        if (!GetPersistenceValue("Code").Equals(obj.Code))
+                        if (!object.Equals(GetPersistenceValue("Code"), obj.Code))
                             return false;
                         break;
                         case "Name":
-                        if (!GetPersistenceValue("Name").Equals(obj.Name))
+                        if (!object.Equals(GetPersistenceValue("Name"), obj.Name))
                             return false;
                         break;
                         case "ResourceType":
-                        if (!GetPersistenceValue("ResourceType").Equals(obj.ResourceType))
+                        if (!object.Equals(GetPersistenceValue("ResourceType"), obj.ResourceType))
                             return false;
                         break;
                     }

@@ -579,22 +579,22 @@ bw.Write((Type).GetHashCode());
 					switch (propName)
 					{
 						case "Action":
-							if (!GetPersistenceValue("Action").Equals(entityOfT.Action)) 
+							if (!object.Equals(GetPersistenceValue("Action"), entityOfT.Action)) 
 							return false;
 							break;
 
 						case "CallBackJavaScriptFunction":
-							if (!GetPersistenceValue("CallBackJavaScriptFunction").Equals(entityOfT.CallBackJavaScriptFunction)) 
+							if (!object.Equals(GetPersistenceValue("CallBackJavaScriptFunction"), entityOfT.CallBackJavaScriptFunction)) 
 							return false;
 							break;
 
 						case "TimeScale":
-							if (!GetPersistenceValue("TimeScale").Equals(entityOfT.TimeScale)) 
+							if (!object.Equals(GetPersistenceValue("TimeScale"), entityOfT.TimeScale)) 
 							return false;
 							break;
 
 						case "Type":
-							if (!GetPersistenceValue("Type").Equals(entityOfT.Type)) 
+							if (!object.Equals(GetPersistenceValue("Type"), entityOfT.Type)) 
 							return false;
 							break;
 					}

@@ -545,7 +545,7 @@ namespace AlneDex.CommonBusiness.Entities.Timeline
 					{
 						if (current == "Day")
 						{
-							if (!base.GetPersistenceValue("Day").Equals(timeEventEndDate.Day))
+							if (!object.Equals(base.GetPersistenceValue("Day"), timeEventEndDate.Day))
 							{
 								return false;
 							}
@@ -554,7 +554,7 @@ namespace AlneDex.CommonBusiness.Entities.Timeline
 						{
 							if (current == "Hour")
 							{
-								if (!base.GetPersistenceValue("Hour").Equals(timeEventEndDate.Hour))
+								if (!object.Equals(base.GetPersistenceValue("Hour"), timeEventEndDate.Hour))
 								{
 									return false;
 								}
@@ -563,7 +563,7 @@ namespace AlneDex.CommonBusiness.Entities.Timeline
 							{
 								if (current == "Minute")
 								{
-									if (!base.GetPersistenceValue("Minute").Equals(timeEventEndDate.Minute))
+									if (!object.Equals(base.GetPersistenceValue("Minute"), timeEventEndDate.Minute))
 									{
 										return false;
 									}
@@ -572,14 +572,14 @@ namespace AlneDex.CommonBusiness.Entities.Timeline
 								{
 									if (current == "Month")
 									{
-										if (!base.GetPersistenceValue("Month").Equals(timeEventEndDate.Month))
+										if (!object.Equals(base.GetPersistenceValue("Month"), timeEventEndDate.Month))
 										{
 											return false;
 										}
 									}
 									else
 									{
-										if (current == "Year" && !base.GetPersistenceValue("Year").Equals(timeEventEndDate.Year))
+										if (current == "Year" && !object.Equals(base.GetPersistenceValue("Year"), timeEventEndDate.Year))
 										{
 											return false;
 										}

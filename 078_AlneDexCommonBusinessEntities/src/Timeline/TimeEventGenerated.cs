@@ -1324,25 +1324,25 @@ namespace AlneDex.CommonBusiness.Entities.Timeline
 					switch (prop)
 					{
 						case "ApplyStyle":
-							if(!GetPersistenceValue("ApplyStyle").Equals(instance.ApplyStyle))
+							if(!object.Equals(GetPersistenceValue("ApplyStyle"), instance.ApplyStyle))
 							{
 								return false;
 							}
 							break;
 						case "Description":
-							if(!GetPersistenceValue("Description").Equals(instance.Description))
+							if(!object.Equals(GetPersistenceValue("Description"), instance.Description))
 							{
 								return false;
 							}
 							break;
 						case "Name":
-							if(!GetPersistenceValue("Name").Equals(instance.Name))
+							if(!object.Equals(GetPersistenceValue("Name"), instance.Name))
 							{
 								return false;
 							}
 							break;
 						case "ScaleLimit":
-							if(!GetPersistenceValue("ScaleLimit").Equals(instance.ScaleLimit))
+							if(!object.Equals(GetPersistenceValue("ScaleLimit"), instance.ScaleLimit))
 							{
 								return false;
 							}

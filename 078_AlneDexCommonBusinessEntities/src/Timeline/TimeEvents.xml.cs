@@ -691,23 +691,23 @@ namespace AlneDex.CommonBusiness.Entities.Timeline
 					switch (key)
                     {
 						case "Day": 
-                            if (!this.GetPersistenceValue("Day").Equals(e.Day))
+                            if (!object.Equals(this.GetPersistenceValue("Day"), e.Day))
                                 return false;
                                 break;
 						case "Hour": 
-                            if (!this.GetPersistenceValue("Hour").Equals(e.Hour))
+                            if (!object.Equals(this.GetPersistenceValue("Hour"), e.Hour))
                                 return false;
                                 break;
 						case "Minute": 
-                            if (!this.GetPersistenceValue("Minute").Equals(e.Minute))
+                            if (!object.Equals(this.GetPersistenceValue("Minute"), e.Minute))
                                 return false;
                                 break;
 						case "Month": 
-                            if (!this.GetPersistenceValue("Month").Equals(e.Month))
+                            if (!object.Equals(this.GetPersistenceValue("Month"), e.Month))
                                 return false;
                                 break;
 						case "Year": 
-                            if (!this.GetPersistenceValue("Year").Equals(e.Year))
+                            if (!object.Equals(this.GetPersistenceValue("Year"), e.Year))
                                 return false;
                                 break;
                     }
