@@ -67,11 +67,11 @@ namespace AlneDex.ExternalIntegration.Entities.Eauctionsds.BusinessTransactions 
                 var sender = new ClientDispatcher();
                 sender.SendToEAuction(CurrentContext.LoginCompanyCode, CurrentContext.ResponsibleUser,
                     CommunicationsHelper.EAuctionOperationEnum.Cancel, message, true, null);
-            } catch (Exception e) {
-                // A result of 1 marks failure; the exception is rethrown with only the message, so
-                // the original type and stack trace are lost to callers.
+            } catch (Exception) {
+                // A result of 1 marks failure; the exception is rethrown as it is, keeping its
+                // type and stack trace.
                 Output.CancelUpdateResult = 1;
-                throw new Exception(e.Message);
+                throw;
             }
         }
 

@@ -141,11 +141,10 @@ namespace AlneDex.ExternalIntegration.Entities.Eauctionsds.BusinessTransactions
                     throw new Exception("No ExternalId returned from External Application");
                 }
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                // Only the message is kept. The original exception type and stack trace do not
-                // reach the caller.
-                throw new Exception(ex.Message);
+                // The rethrow keeps the original exception type, stack trace and inner exception.
+                throw;
             }
         }
 

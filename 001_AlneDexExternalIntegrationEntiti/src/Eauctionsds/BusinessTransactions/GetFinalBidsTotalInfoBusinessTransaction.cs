@@ -213,11 +213,10 @@ namespace AlneDex.ExternalIntegration.Entities.Eauctionsds.BusinessTransactions
                     return JsonConvert.DeserializeObject(streamReader.ReadToEnd(), typeof(List<AuctionBid>)) as List<AuctionBid>;
                 }
             }
-            catch (Exception e)
+            catch (Exception)
             {
-                // Only the message of the original failure is kept; its type and stack trace are
-                // lost.
-                throw new Exception(e.Message);
+                // The rethrow keeps the original failure's type, stack trace and inner exception.
+                throw;
             }
         }
 
