@@ -42,6 +42,9 @@ namespace AlneDex.ExternalIntegration.Entities.Eauctionsds.BusinessTransactions 
             Output = new CancelAuctionUpdateBusinessTransactionOuput();
             try {
                 var eAuctionRequest = EAuctionRequest.Repository.GetEAuctionRequestByExternalId(Input.AuctionExternalId.ToString());
+                if (eAuctionRequest == null) {
+                    throw new InvalidOperationException(string.Format("No auction request found for external id {0}.", Input.AuctionExternalId));
+                }
 
                 // A null reason keeps the reason already stored, so a cancel without a reason does
                 // not erase an earlier one.

@@ -38,6 +38,10 @@ namespace AlneDex.ExternalIntegration.Entities.Eauctionsds.BusinessTransactions
             try
             {
                 var eAuctionRequest = EAuctionRequest.Repository.GetEAuctionRequestByExternalId(Input.AuctionExternalId.ToString());
+                if (eAuctionRequest == null)
+                {
+                    throw new InvalidOperationException(string.Format("No auction request found for external id {0}.", Input.AuctionExternalId));
+                }
                 // Null dates and a null reason keep the stored values, so a caller can change only
                 // some of them. The state is set to paused in every case.
                 eAuctionRequest.EAuctionStartDate = Input.StartDate != null ? Input.StartDate : eAuctionRequest.EAuctionStartDate;
