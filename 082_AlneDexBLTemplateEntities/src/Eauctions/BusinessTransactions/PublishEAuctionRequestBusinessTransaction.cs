@@ -204,7 +204,7 @@ namespace AlneDex.BLTemplate.Entities.Eauctions.BusinessTransactions
                 // The format arguments must stay in the same order as the template placeholders
                 // {0} to {6}. The bool is formatted as "True" or "False".
                 dispatcher.SendToEAuction(BusinessTransaction.CurrentContext.LoginCompanyCode, BusinessTransaction.CurrentContext.GetUserCode(),
-                   EAuctionOperationEnum.Publish, String.Format(AUCTION_TEMPLATE, Input.EAuctionRequestUniqueIdentifier, Input.UriProfile, Input.CurrentStep.GetActionParameterValue(ActionTypeName.StateTransitionAction, "DocUniqueName"), Input.CurrentStep.GetActionParameterValue(ActionTypeName.StateTransitionAction, "OpportunityDossierState"), isEAuctionProcedure.ToString(), defaultLanguageCode, eauctionRequest.TimeZoneRefDataCode));
+                   EAuctionOperationEnum.Publish, String.Format(AUCTION_TEMPLATE, Input.EAuctionRequestUniqueIdentifier, System.Security.SecurityElement.Escape(Input.UriProfile), Input.CurrentStep.GetActionParameterValue(ActionTypeName.StateTransitionAction, "DocUniqueName"), Input.CurrentStep.GetActionParameterValue(ActionTypeName.StateTransitionAction, "OpportunityDossierState"), isEAuctionProcedure.ToString(), defaultLanguageCode, eauctionRequest.TimeZoneRefDataCode));
 
                 // The commit runs after the publish message has been sent. Its redirect, next step
                 // and error message are copied to this output.
