@@ -879,6 +879,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
             objCtrl.PaymentPlanUpdateValue =  this.PaymentPlanUpdateValue;
             objCtrl.PaymentPlanValue =  this.PaymentPlanValue;
 			objCtrl.VersionNumber = this.VersionNumber;
+			objCtrl.Id = this.Id;
             if (configuration.MarkAsNew)
             {
                 objCtrl.MarkNew();

@@ -248,6 +248,7 @@ using System.IO;
 			}
 			clonedEntity.Name = Name;			
 			clonedEntity.Phase = Phase;			clonedEntity.VersionNumber = VersionNumber;
+			clonedEntity.Id = Id;
 
 			if(configuration.MarkAsNew)
 			{

@@ -157,6 +157,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
             retVal.AuctionPublishParticipantsDateTime = this.AuctionPublishParticipantsDateTime;
             retVal.AuctionStartDateTime = this.AuctionStartDateTime;
             retVal.VersionNumber = this.VersionNumber;
+            retVal.Id = this.Id;
 
             if (configuration.MarkAsNew)
             {

@@ -618,6 +618,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 			cloneEntity.ProcedureRequestState = this.ProcedureRequestState;
 			cloneEntity.TypeOfContract = this.TypeOfContract;
 			cloneEntity.VersionNumber = this.VersionNumber;
+			cloneEntity.Id = this.Id;
 			
 			if (configuration.MarkAsNew)
 			{

@@ -682,6 +682,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect {
                 }
             }
             clonedEntity.VersionNumber = this.VersionNumber;
+            clonedEntity.Id = this.Id;
             clonedEntity.WithProposalsPresentationPhase = this.WithProposalsPresentationPhase;
             if (configuration.MarkAsNew) {
                 clonedEntity.MarkNew();

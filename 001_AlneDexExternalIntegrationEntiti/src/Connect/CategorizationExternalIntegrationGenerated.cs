@@ -137,6 +137,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 
 
             duplicate.VersionNumber = this.VersionNumber;
+            duplicate.Id = this.Id;
 
             if (configuration.MarkAsNew)
             {

@@ -141,6 +141,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 			clone.PaymentInfo = PaymentInfo;
 			clone.Value = Value;
 			clone.VersionNumber = this.VersionNumber;
+			clone.Id = this.Id;
 			
 			if (configuration.MarkAsNew)
 			{

@@ -128,6 +128,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
         {
             var result = new ContractExecutionDocumentExternalIntegration{
                 Description = Description,
+                Id = Id,
                 FileName = FileName,
                 UniqueIdentifier = UniqueIdentifier,
                 UploadBy = UploadBy,

@@ -635,6 +635,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 			cloned.TypeOfContract = this.TypeOfContract;
 			cloned.UniqueIdentifier = this.UniqueIdentifier;
 			cloned.VersionNumber = this.VersionNumber;
+			cloned.Id = this.Id;
 			cloned.WarrantiesManagedBySupplier = this.WarrantiesManagedBySupplier;
 			if(configuration.MarkAsNew)
 			{

@@ -158,6 +158,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 
             obj.HasMoreInformation = HasMoreInformation;
             obj.VersionNumber = VersionNumber;            
+            obj.Id = Id;
 
             if (configuration.MarkAsNew)
             {

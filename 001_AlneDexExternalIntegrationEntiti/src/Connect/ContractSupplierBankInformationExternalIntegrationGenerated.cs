@@ -167,6 +167,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 			contractsupplierbankinformationexternalintegration.BankName = BankName;
 			contractsupplierbankinformationexternalintegration.CompanyName = CompanyName;
 			contractsupplierbankinformationexternalintegration.VersionNumber = this.VersionNumber;
+			contractsupplierbankinformationexternalintegration.Id = this.Id;
 	
 			if (configuration.MarkAsNew)
 			{

@@ -154,6 +154,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 			clone.Name = this.Name;	
 			clone.UniqueIdentifier = this.UniqueIdentifier;	
 			clone.VersionNumber = this.VersionNumber;
+			clone.Id = this.Id;
 			if(configuration.MarkAsNew)
 			{
 				clone.MarkNew();

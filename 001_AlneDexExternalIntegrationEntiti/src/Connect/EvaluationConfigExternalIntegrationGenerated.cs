@@ -218,6 +218,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
             evaluationConfigExternalIntegration.EvaluationMethod = this.EvaluationMethod;
             evaluationConfigExternalIntegration.PublishEvaluationSystemToBidders = this.PublishEvaluationSystemToBidders;
             evaluationConfigExternalIntegration.VersionNumber = this.VersionNumber;
+            evaluationConfigExternalIntegration.Id = this.Id;
 			if (configuration.MarkAsNew)
 			{
                 evaluationConfigExternalIntegration.MarkNew();

@@ -105,12 +105,12 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
             target.SeriousnessPercentageCheck = SeriousnessPercentageCheck;
             // VersionNumber is copied as it stands, even when the clone is marked new below.
             target.VersionNumber = VersionNumber;
+            target.Id = Id;
             target.Warranties = Warranties;
             target.WarrantiesDeliveryDate = WarrantiesDeliveryDate;
             target.WarrantiesManagedbySupplier = WarrantiesManagedbySupplier;
             // A clone marked new gets a fresh random Id after MarkNew. Without this, the copy
-            // would keep the source's Id. Without MarkAsNew, the clone keeps whatever Id the new
-            // instance was constructed with, because Id is not in the copied fields.
+            // would keep the source's Id. Without MarkAsNew, the clone keeps the source's Id.
             if (configuration.MarkAsNew)
             {
                 target.MarkNew();

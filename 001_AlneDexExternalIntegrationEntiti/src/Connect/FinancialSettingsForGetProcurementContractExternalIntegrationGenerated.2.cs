@@ -101,6 +101,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect {
             clone.SeriousnessPercentageValueOfTheContractCheck = this.SeriousnessPercentageValueOfTheContractCheck;
             clone.ValueOfAdvancedPayment = this.ValueOfAdvancedPayment;
             clone.VersionNumber = this.VersionNumber;
+            clone.Id = this.Id;
             // The Id is replaced only after all fields are copied. Without MarkAsNew the clone
             // keeps the source's Id, and two entities share one identity.
             if (configuration.MarkAsNew) {

@@ -230,6 +230,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
             
             
             result.VersionNumber = this.VersionNumber;
+            result.Id = this.Id;
             
             
             if (configuration.MarkAsNew)

@@ -220,6 +220,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 		    result.PageTo = PageTo;
 		    result.UniqueIdentifier = UniqueIdentifier;
 			result.VersionNumber = VersionNumber;
+			result.Id = Id;
 		    if (configuration.MarkAsNew)
 		    {
 		        result.MarkNew();

@@ -395,6 +395,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 
             // VersionNumber is copied even when the clone is marked new.
             res.VersionNumber = this.VersionNumber;
+            res.Id = this.Id;
             if (configuration.MarkAsNew)
             {
                 res.MarkNew();

@@ -155,6 +155,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect {
             // protected region custom InboxLotExternalIntegration.Clone code marker end
             // protected region InboxLotExternalIntegration.Clone end
             cloned.VersionNumber = this.VersionNumber;
+            cloned.Id = this.Id;
 
             // protected region InboxLotExternalIntegration.CloneAggregationClonning start
             // protected region InboxLotExternalIntegration.CloneAggregationClonning end

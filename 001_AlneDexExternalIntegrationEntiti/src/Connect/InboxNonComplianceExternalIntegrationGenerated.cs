@@ -155,6 +155,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect {
             // protected region custom InboxNonComplianceExternalIntegration.Clone code marker end
             // protected region InboxNonComplianceExternalIntegration.Clone end
             cloned.VersionNumber = this.VersionNumber;
+            cloned.Id = this.Id;
 
             // protected region InboxNonComplianceExternalIntegration.CloneAggregationClonning start
             // protected region InboxNonComplianceExternalIntegration.CloneAggregationClonning end

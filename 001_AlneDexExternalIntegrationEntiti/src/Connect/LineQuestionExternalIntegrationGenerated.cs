@@ -549,6 +549,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 			item.Unit = this.Unit;
 			item.VAT = this.VAT;
 			item.VersionNumber = this.VersionNumber;
+			item.Id = this.Id;
 			if (configuration.MarkAsNew)
 			{
 				item.MarkNew();

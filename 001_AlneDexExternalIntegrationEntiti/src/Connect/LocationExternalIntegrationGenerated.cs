@@ -153,6 +153,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 			newLocationExternalIntegrationInst.LocationCode = this.LocationCode;
 			newLocationExternalIntegrationInst.StreetAddress = this.StreetAddress;
 			newLocationExternalIntegrationInst.VersionNumber = this.VersionNumber;
+			newLocationExternalIntegrationInst.Id = this.Id;
 			newLocationExternalIntegrationInst.ZipCode = this.ZipCode;
 
 			if(configuration.MarkAsNew){

@@ -232,6 +232,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
             retValue.ContractStateCity = ContractStateCity;
             retValue.ContractZipCode = ContractZipCode;
             retValue.VersionNumber = VersionNumber;
+            retValue.Id = Id;
             
             if (configuration.MarkAsNew)
             {

@@ -179,6 +179,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
             objToReturn.LotNumber = this.LotNumber;
             objToReturn.Name = this.Name;
             objToReturn.VersionNumber = this.VersionNumber;
+            objToReturn.Id = this.Id;
             if (configuration.MarkAsNew)
             {
                 objToReturn.MarkNew();

@@ -829,6 +829,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 				}
 			}
 			newObj.VersionNumber = this.VersionNumber;
+			newObj.Id = this.Id;
 
 			if (configuration.MarkAsNew) {
 				newObj.MarkNew();

@@ -211,6 +211,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 		            copy.EnvelopeName = this.EnvelopeName;
 
             copy.VersionNumber = this.VersionNumber;
+            copy.Id = this.Id;
 
             if (configuration.MarkAsNew)
             {

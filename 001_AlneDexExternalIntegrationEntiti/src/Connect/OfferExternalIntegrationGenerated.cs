@@ -443,6 +443,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
             newEntityInstance.UniqueIdentifier = this.UniqueIdentifier;
             newEntityInstance.VAT = this.VAT;
             newEntityInstance.VersionNumber = this.VersionNumber;
+            newEntityInstance.Id = this.Id;
             if (configuration.MarkAsNew)
             {
                 newEntityInstance.MarkNew();

@@ -134,6 +134,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
             cloned.Unit = Unit;
             
             cloned.VersionNumber = VersionNumber;
+            cloned.Id = Id;
             
             
             

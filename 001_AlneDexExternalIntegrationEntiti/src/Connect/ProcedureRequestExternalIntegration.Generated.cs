@@ -972,6 +972,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 			clonedObj.TotalsDecimalPlaces = this.TotalsDecimalPlaces;
 			clonedObj.UsePriceListValues = this.UsePriceListValues;
 			clonedObj.VersionNumber = this.VersionNumber;
+			clonedObj.Id = this.Id;
 			clonedObj.WhenWillSampleSubmissionBeRequired = this.WhenWillSampleSubmissionBeRequired;
 			
 			if (configuration.MarkAsNew)

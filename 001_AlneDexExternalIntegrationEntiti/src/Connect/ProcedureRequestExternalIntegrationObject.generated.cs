@@ -405,6 +405,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 			clone.TypeOfProcedure = TypeOfProcedure;
 			
 			clone.VersionNumber = VersionNumber;
+			clone.Id = Id;
 			
 			if (configuration.MarkAsNew)
 			{

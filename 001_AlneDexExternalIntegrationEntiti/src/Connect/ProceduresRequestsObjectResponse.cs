@@ -232,6 +232,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
             // VersionNumber is copied before MarkAsNew so that a clone kept as not new carries the
             // source version.
             result.VersionNumber = this.VersionNumber;
+            result.Id = this.Id;
             if ( configuration.MarkAsNew )
             {
                 result.MarkNew();

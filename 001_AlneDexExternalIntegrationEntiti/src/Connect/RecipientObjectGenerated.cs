@@ -153,6 +153,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
             
             copy.Recipient = this.Recipient;
             copy.VersionNumber = this.VersionNumber;
+            copy.Id = this.Id;
             
             if(configuration.MarkAsNew)
             {

@@ -79,6 +79,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 			}
 			
 			res.VersionNumber = VersionNumber;
+			res.Id = Id;
 			res.Year = Year;
 
 

@@ -157,6 +157,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect {
             retValue.DeliveredOnAward = this.DeliveredOnAward;
             retValue.Name = this.Name;
             retValue.VersionNumber = this.VersionNumber;
+            retValue.Id = this.Id;
             if(configuration.MarkAsNew) {
                 retValue.MarkNew();
                 retValue.Id = Fenlalio.CommonLibrary.Entities.BaseExternalIntegrationEntity.GenerateRandomId();

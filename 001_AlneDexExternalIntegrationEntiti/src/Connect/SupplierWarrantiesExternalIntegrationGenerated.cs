@@ -309,6 +309,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
              thisClone.StateName = this.StateName;
              thisClone.TotalValue = this.TotalValue;
              thisClone.VersionNumber = this.VersionNumber;
+             thisClone.Id = this.Id;
              thisClone.WarrantyType = this.WarrantyType;
              
              if(configuration.MarkAsNew)
