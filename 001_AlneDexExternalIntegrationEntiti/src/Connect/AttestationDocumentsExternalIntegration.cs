@@ -298,7 +298,7 @@ using System.IO;
 			}
 
 			//Serialize composition Documents
-			if(Documents != null && Documents.Count > 0)
+			if(Documents != null && (Documents.Count > 0 || Documents.RemovedIds.Count > 0))
 			{
 				bw.Write((short)10);
 				int recordsCount = (Documents != null ? Documents.Count : 0);

@@ -137,7 +137,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 		/// <param name="bw">The BinaryWriter instance to write to.</param>
 		protected override void SerializeFields(System.IO.BinaryWriter bw)
 		{
-			if ((Documents != null) && (Documents.Count > 0))
+			if ((Documents != null) && (Documents.Count > 0 || Documents.RemovedIds.Count > 0))
 			{
 				bw.Write((short)9);
 				int itemCount4 = ((Documents != null) ? this.Documents.Count : 0);

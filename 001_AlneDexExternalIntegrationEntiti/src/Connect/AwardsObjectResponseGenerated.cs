@@ -705,7 +705,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 				bw.Write((Int16)21);
 				FinalReport.SerializeToBinary(bw);
 			}
-			if (InternalDocuments != null && InternalDocuments.Count > 0)
+			if (InternalDocuments != null && (InternalDocuments.Count > 0 || InternalDocuments.RemovedIds.Count > 0))
 			{
 				bw.Write((Int16)22);
 				int count = InternalDocuments != null ? InternalDocuments.Count : 0;
@@ -731,7 +731,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 				bw.Write((Int16)24);
 				bw.Write(IsDirectAward.Value);
 			}
-			if (JuryObjects != null && JuryObjects.Count > 0)
+			if (JuryObjects != null && (JuryObjects.Count > 0 || JuryObjects.RemovedIds.Count > 0))
 			{
 				bw.Write((Int16)25);
 				int count = JuryObjects != null ? JuryObjects.Count : 0;
@@ -752,7 +752,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 				bw.Write((Int16)26);
 				bw.Write(LegalFramework);
 			}
-			if (LotObjects != null && LotObjects.Count > 0)
+			if (LotObjects != null && (LotObjects.Count > 0 || LotObjects.RemovedIds.Count > 0))
 			{
 				bw.Write((Int16)27);
 				int count = LotObjects != null ? LotObjects.Count : 0;

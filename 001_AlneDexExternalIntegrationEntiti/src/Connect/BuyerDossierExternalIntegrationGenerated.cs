@@ -705,7 +705,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect {
                 bw.Write(((bool)(this.AcquisitionFromAnnualPurchasingPlan.Value)));
             }
             if (((this.AdditionalCategory != null) 
-                        && (this.AdditionalCategory.Count > 0))) {
+                        && (this.AdditionalCategory.Count > 0 || this.AdditionalCategory.RemovedIds.Count > 0))) {
                 bw.Write(((short)(2)));
                 int AdditionalCategoryCount = ((this.AdditionalCategory != null) ? this.AdditionalCategory.Count : 0);
                 int AdditionalCategoryRemovedIdsCount = ((this.AdditionalCategory != null) && (this.AdditionalCategory.RemovedIds != null) ? this.AdditionalCategory.RemovedIds.Count : 0);
@@ -719,7 +719,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect {
                 }
             }
             if (((this.AdditionalContractLocations != null) 
-                        && (this.AdditionalContractLocations.Count > 0))) {
+                        && (this.AdditionalContractLocations.Count > 0 || this.AdditionalContractLocations.RemovedIds.Count > 0))) {
                 bw.Write(((short)(3)));
                 int AdditionalContractLocationsCount = ((this.AdditionalContractLocations != null) ? this.AdditionalContractLocations.Count : 0);
                 int AdditionalContractLocationsRemovedIdsCount = ((this.AdditionalContractLocations != null) && (this.AdditionalContractLocations.RemovedIds != null) ? this.AdditionalContractLocations.RemovedIds.Count : 0);
@@ -745,7 +745,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect {
                 bw.Write(((bool)(this.CommercialAgreement.Value)));
             }
             if (((this.CommercialAgreements != null) 
-                        && (this.CommercialAgreements.Count > 0))) {
+                        && (this.CommercialAgreements.Count > 0 || this.CommercialAgreements.RemovedIds.Count > 0))) {
                 bw.Write(((short)(8)));
                 int CommercialAgreementsCount = ((this.CommercialAgreements != null) ? this.CommercialAgreements.Count : 0);
                 int CommercialAgreementsRemovedIdsCount = ((this.CommercialAgreements != null) && (this.CommercialAgreements.RemovedIds != null) ? this.CommercialAgreements.RemovedIds.Count : 0);
@@ -799,7 +799,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect {
                 bw.Write(((string)(this.JustificationTypeOfContractCode)));
             }
             if (((this.Languages != null) 
-                        && (this.Languages.Count > 0))) {
+                        && (this.Languages.Count > 0 || this.Languages.RemovedIds.Count > 0))) {
                 bw.Write(((short)(26)));
                 int LanguagesCount = ((this.Languages != null) ? this.Languages.Count : 0);
                 int LanguagesRemovedIdsCount = ((this.Languages != null) && (this.Languages.RemovedIds != null) ? this.Languages.RemovedIds.Count : 0);
@@ -865,7 +865,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect {
                 bw.Write(((string)(this.TypeOfContractCode)));
             }
             if (((this.UserInternalComments != null) 
-                        && (this.UserInternalComments.Count > 0))) {
+                        && (this.UserInternalComments.Count > 0 || this.UserInternalComments.RemovedIds.Count > 0))) {
                 bw.Write(((short)(41)));
                 int UserInternalCommentsCount = ((this.UserInternalComments != null) ? this.UserInternalComments.Count : 0);
                 int UserInternalCommentsRemovedIdsCount = ((this.UserInternalComments != null) && (this.UserInternalComments.RemovedIds != null) ? this.UserInternalComments.RemovedIds.Count : 0);

@@ -20,13 +20,12 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
         protected override void SerializeFields(BinaryWriter bw)
         {
             if (((this.AdditionalContractLocations != null) 
-                        && (this.AdditionalContractLocations.Count > 0)))
+                        && (this.AdditionalContractLocations.Count > 0 || this.AdditionalContractLocations.RemovedIds.Count > 0)))
             {
                 // Collection layout is the tag, then the item count, then the removed-id count,
                 // then each item, then each removed id. Both counts come before any payload so a
-                // reader knows how many of each follow. Because of the Count > 0 guard, a
-                // collection with no items is skipped entirely, and any RemovedIds it holds are
-                // not written either.
+                // reader knows how many of each follow. A collection with no items and no
+                // RemovedIds is skipped entirely.
                 bw.Write(((short)(1)));
                 int itemsCount = ((this.AdditionalContractLocations != null) ? this.AdditionalContractLocations.Count : 0);
                 // RemovedIds may be null independently of the collection; a null list is written
@@ -49,7 +48,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
                 }
             }
             if (((this.AssociatedContracts != null) 
-                        && (this.AssociatedContracts.Count > 0)))
+                        && (this.AssociatedContracts.Count > 0 || this.AssociatedContracts.RemovedIds.Count > 0)))
             {
                 bw.Write(((short)(2)));
                 int itemsCount = ((this.AssociatedContracts != null) ? this.AssociatedContracts.Count : 0);
@@ -79,7 +78,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
                 bw.Write(this.AssociationPurpose.Value.GetHashCode());
             }
             if (((this.AttestationDocuments != null) 
-                        && (this.AttestationDocuments.Count > 0)))
+                        && (this.AttestationDocuments.Count > 0 || this.AttestationDocuments.RemovedIds.Count > 0)))
             {
                 bw.Write(((short)(5)));
                 int itemsCount = ((this.AttestationDocuments != null) ? this.AttestationDocuments.Count : 0);
@@ -129,7 +128,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
                 bw.Write(this.BuyerDossierTypeOfContract);
             }
             if (((this.CompanyGroupForReply != null) 
-                        && (this.CompanyGroupForReply.Count > 0)))
+                        && (this.CompanyGroupForReply.Count > 0 || this.CompanyGroupForReply.RemovedIds.Count > 0)))
             {
                 bw.Write(((short)(13)));
                 int itemsCount = ((this.CompanyGroupForReply != null) ? this.CompanyGroupForReply.Count : 0);
@@ -151,7 +150,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
                 bw.Write(this.CompanyRegisterInSIIF.Value);
             }
             if (((this.ContractAttachments != null) 
-                        && (this.ContractAttachments.Count > 0)))
+                        && (this.ContractAttachments.Count > 0 || this.ContractAttachments.RemovedIds.Count > 0)))
             {
                 bw.Write(((short)(15)));
                 int itemsCount = ((this.ContractAttachments != null) ? this.ContractAttachments.Count : 0);
@@ -195,7 +194,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
                 bw.Write(this.ContractDescription);
             }
             if (((this.ContractDocuments != null) 
-                        && (this.ContractDocuments.Count > 0)))
+                        && (this.ContractDocuments.Count > 0 || this.ContractDocuments.RemovedIds.Count > 0)))
             {
                 bw.Write(((short)(21)));
                 int itemsCount = ((this.ContractDocuments != null) ? this.ContractDocuments.Count : 0);
@@ -217,7 +216,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
                 bw.Write(this.ContractEnd.Value.Ticks);
             }
             if (((this.ContractExecutionDocuments != null) 
-                        && (this.ContractExecutionDocuments.Count > 0)))
+                        && (this.ContractExecutionDocuments.Count > 0 || this.ContractExecutionDocuments.RemovedIds.Count > 0)))
             {
                 bw.Write(((short)(23)));
                 int itemsCount = ((this.ContractExecutionDocuments != null) ? this.ContractExecutionDocuments.Count : 0);
@@ -254,7 +253,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
                 bw.Write(this.ContractStateDate.Value.Ticks);
             }
             if (((this.ContractSupplierBankInformation != null) 
-                        && (this.ContractSupplierBankInformation.Count > 0)))
+                        && (this.ContractSupplierBankInformation.Count > 0 || this.ContractSupplierBankInformation.RemovedIds.Count > 0)))
             {
                 bw.Write(((short)(28)));
                 int itemsCount = ((this.ContractSupplierBankInformation != null) ? this.ContractSupplierBankInformation.Count : 0);
@@ -362,7 +361,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
                 bw.Write(this.EnvironmentObligationStartDate.Value.Ticks);
             }
             if (((this.ExecutionDocuments != null) 
-                        && (this.ExecutionDocuments.Count > 0)))
+                        && (this.ExecutionDocuments.Count > 0 || this.ExecutionDocuments.RemovedIds.Count > 0)))
             {
                 bw.Write(((short)(54)));
                 int itemsCount = ((this.ExecutionDocuments != null) ? this.ExecutionDocuments.Count : 0);
@@ -438,7 +437,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
                 bw.Write(this.MainSiteConditions);
             }
             if (((this.MinuteDocuments != null) 
-                        && (this.MinuteDocuments.Count > 0)))
+                        && (this.MinuteDocuments.Count > 0 || this.MinuteDocuments.RemovedIds.Count > 0)))
             {
                 bw.Write(((short)(66)));
                 int itemsCount = ((this.MinuteDocuments != null) ? this.MinuteDocuments.Count : 0);

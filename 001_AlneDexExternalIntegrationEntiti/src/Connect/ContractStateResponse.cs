@@ -186,7 +186,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 
         protected override void SerializeFields(System.IO.BinaryWriter bw)
         {
-            if (ContractStateObjects != null && ContractStateObjects.Count > 0)
+            if (ContractStateObjects != null && (ContractStateObjects.Count > 0 || ContractStateObjects.RemovedIds.Count > 0))
             {
                 bw.Write((System.Int16)2);
                 var __contractstateobjectscount = ContractStateObjects != null ? ContractStateObjects.Count : 0;

@@ -186,14 +186,13 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
                 bw.Write((Int16)7);
                 bw.Write(AdvancePaymentsPercentage.Value);
             }
-            // An empty plan writes nothing, not even tag 8. A reader therefore cannot tell an
-            // empty plan from a null one, and removed ids held by an empty list are dropped from
-            // the stream.
-            if ((AmortizationPlan != null) && (AmortizationPlan.Count > 0))
+            // An empty plan with no removed ids writes nothing, not even tag 8. A reader therefore
+            // cannot tell such a plan from a null one.
+            if ((AmortizationPlan != null) && (AmortizationPlan.Count > 0 || AmortizationPlan.RemovedIds.Count > 0))
             {
                 bw.Write((Int16)8);
-                // Both guards are redundant here because the enclosing check has already ruled out
-                // a null or empty plan, so the count is always at least 1.
+                // Both null guards are redundant here because the enclosing check has already ruled
+                // out a null plan.
                 int AmortizationPlanCount = AmortizationPlan != null ? AmortizationPlan.Count : 0;
                 int AmortizationPlanRemovedIdsCount = AmortizationPlan != null && AmortizationPlan.RemovedIds != null ? AmortizationPlan.RemovedIds.Count : 0;
                 bw.Write(AmortizationPlanCount);

@@ -199,7 +199,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
             bw.Write((Int16)2);
             bw.Write(this.BaseState.GetHashCode());
 
-            if (this.Childs != null && this.Childs.Count > 0)
+            if (this.Childs != null && (this.Childs.Count > 0 || this.Childs.RemovedIds.Count > 0))
             {
                 bw.Write((Int16)3);
                 int is_count = this.Childs != null ? this.Childs.Count : 0;

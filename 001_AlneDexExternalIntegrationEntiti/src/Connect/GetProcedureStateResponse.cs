@@ -243,7 +243,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 				writer.Write((short)9);
 				writer.Write(HasMoreInformation.Value);
 			}
-			if(this.ProcedureStateObjects != null && ProcedureStateObjects.Count > 0)
+			if(this.ProcedureStateObjects != null && (ProcedureStateObjects.Count > 0 || ProcedureStateObjects.RemovedIds.Count > 0))
 			{
 				writer.Write((short)11);
 				int numRecords_ProcedureStateObjects = this.ProcedureStateObjects != null ? this.ProcedureStateObjects.Count : 0;

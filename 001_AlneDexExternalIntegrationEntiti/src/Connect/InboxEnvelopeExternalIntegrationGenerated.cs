@@ -456,13 +456,13 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
                 bw.Write(DeliveryDate.Value.Ticks);
             }
 
-            // An empty list writes no tag at all, and neither do its RemovedIds. Removals from a
-            // list that is now empty are therefore not carried in the binary form.
-            if ((this.Lots != null) && (this.Lots.Count > 0))
+            // An empty list with no RemovedIds writes no tag at all. Removals from a list that is
+            // now empty are still carried in the binary form.
+            if ((this.Lots != null) && (this.Lots.Count > 0 || this.Lots.RemovedIds.Count > 0))
             {
                 bw.Write((short)14);
                 // The null checks here are always true, because the enclosing test has already
-                // required Lots to be non-null and non-empty.
+                // required Lots to be non-null.
                 int sersize = (this.Lots != null ? this.Lots.Count : 0);
                 int remsize = (this.Lots != null && this.Lots.RemovedIds != null ? this.Lots.RemovedIds.Count : 0);
                 bw.Write(sersize);
@@ -479,7 +479,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
                 }
             }
 
-            if ((this.NonCompliances != null) && (this.NonCompliances.Count > 0))
+            if ((this.NonCompliances != null) && (this.NonCompliances.Count > 0 || this.NonCompliances.RemovedIds.Count > 0))
             {
                 bw.Write((short)15);
                 int sersize = (this.NonCompliances != null ? this.NonCompliances.Count : 0);
@@ -496,7 +496,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
                 }
             }
 
-            if ((this.Notes != null) && (this.Notes.Count > 0))
+            if ((this.Notes != null) && (this.Notes.Count > 0 || this.Notes.RemovedIds.Count > 0))
             {
                 bw.Write((short)16);
                 int sersize = (this.Notes != null ? this.Notes.Count : 0);

@@ -215,7 +215,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
             
             // Serialize the collection
 
-            if (this.Invitation != null && this.Invitation.Count > 0)
+            if (this.Invitation != null && (this.Invitation.Count > 0 || this.Invitation.RemovedIds.Count > 0))
             {
                 bw.Write((short)9);
 
@@ -238,7 +238,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
             }
             // Serialize the collection
 
-            if (this.InvitationCategories != null && this.InvitationCategories.Count > 0)
+            if (this.InvitationCategories != null && (this.InvitationCategories.Count > 0 || this.InvitationCategories.RemovedIds.Count > 0))
             {
                 bw.Write((short)10);
 

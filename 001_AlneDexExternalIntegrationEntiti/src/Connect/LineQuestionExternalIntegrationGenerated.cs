@@ -623,7 +623,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 				bw.Write((short)17);
 				bw.Write(((Int32)this.LineType).GetHashCode());
 			}
-			if (this.Lines != null && this.Lines.Count > 0)
+			if (this.Lines != null && (this.Lines.Count > 0 || this.Lines.RemovedIds.Count > 0))
 			{
 				bw.Write((short)18);
 				int listCount = this.Lines != null ? this.Lines.Count : 0;

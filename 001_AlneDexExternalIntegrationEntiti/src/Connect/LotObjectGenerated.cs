@@ -180,7 +180,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 				bw.Write((Int16)10);
 				bw.Write(this.Description);  		
 			}
-			if (this.LotLineObjects != null && this.LotLineObjects.Count > 0)
+			if (this.LotLineObjects != null && (this.LotLineObjects.Count > 0 || this.LotLineObjects.RemovedIds.Count > 0))
 			{
 				bw.Write((Int16)11);
 				Int32 cnt = this.LotLineObjects == null ? 0 : this.LotLineObjects.Count;

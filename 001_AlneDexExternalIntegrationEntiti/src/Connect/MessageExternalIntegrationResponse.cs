@@ -161,7 +161,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
                 bw.Write(((short)9));
                 bw.Write(HasMoreInformation.Value);
             }
-            if (MessageExternalIntegrationObjects != null && MessageExternalIntegrationObjects.Count > 0)
+            if (MessageExternalIntegrationObjects != null && (MessageExternalIntegrationObjects.Count > 0 || MessageExternalIntegrationObjects.RemovedIds.Count > 0))
             {
                 bw.Write(((short)10));
                 int listCount = (this.MessageExternalIntegrationObjects != null) ? this.MessageExternalIntegrationObjects.Count : 0;

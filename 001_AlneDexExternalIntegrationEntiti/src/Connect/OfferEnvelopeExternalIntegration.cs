@@ -254,7 +254,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
         /// The BinaryWriter.
         /// </param>
         protected override void SerializeFields(BinaryWriter bw) {
-            if (this.Attachments != null && this.Attachments.Count > 0) {
+            if (this.Attachments != null && (this.Attachments.Count > 0 || this.Attachments.RemovedIds.Count > 0)) {
                 bw.Write(((short)(1)));
                 
                 int AttachmentsCount = (this.Attachments != null) ? this.Attachments.Count : 0;

@@ -474,7 +474,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
                 bw.Write((System.Int16)3);
                 bw.Write(CommercialName);
             }
-            if (CompanyGroupForReply != null && CompanyGroupForReply.Count > 0)
+            if (CompanyGroupForReply != null && (CompanyGroupForReply.Count > 0 || CompanyGroupForReply.RemovedIds.Count > 0))
             {
                 bw.Write((System.Int16)4);
                 int CompanyGroupForReplyCount = CompanyGroupForReply != null ? CompanyGroupForReply.Count : 0;
@@ -492,7 +492,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
             }
             bw.Write((System.Int16)5);
             bw.Write(CounterProposal);
-            if (Envelopes != null && Envelopes.Count > 0)
+            if (Envelopes != null && (Envelopes.Count > 0 || Envelopes.RemovedIds.Count > 0))
             {
                 bw.Write((System.Int16)13);
                 int EnvelopesCount = Envelopes != null ? Envelopes.Count : 0;
@@ -527,7 +527,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
                 bw.Write((System.Int16)19);
                 bw.Write(PhaseLabel);
             }
-            if (Questionnaires != null && Questionnaires.Count > 0)
+            if (Questionnaires != null && (Questionnaires.Count > 0 || Questionnaires.RemovedIds.Count > 0))
             {
                 bw.Write((System.Int16)20);
                 int QuestionnairesCount = Questionnaires != null ? Questionnaires.Count : 0;

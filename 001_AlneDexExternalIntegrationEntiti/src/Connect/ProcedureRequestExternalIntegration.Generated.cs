@@ -1077,7 +1077,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 			}
 			#endregion
 			#region Serialize Field Dates
-			if (this.Dates != null && this.Dates.Count > 0)
+			if (this.Dates != null && (this.Dates.Count > 0 || this.Dates.RemovedIds.Count > 0))
 			{
 				bw.Write((Int16)20);
 				int countOfDates = (this.Dates != null) ? this.Dates.Count : 0;
@@ -1195,7 +1195,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 			}
 			#endregion
 			#region Serialize Field Lots
-			if (this.Lots != null && this.Lots.Count > 0)
+			if (this.Lots != null && (this.Lots.Count > 0 || this.Lots.RemovedIds.Count > 0))
 			{
 				bw.Write((Int16)35);
 				int countOfLots = (this.Lots != null) ? this.Lots.Count : 0;
@@ -1222,7 +1222,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 			}
 			#endregion
 			#region Serialize Field OtherDocumentsList
-			if (this.OtherDocumentsList != null && this.OtherDocumentsList.Count > 0)
+			if (this.OtherDocumentsList != null && (this.OtherDocumentsList.Count > 0 || this.OtherDocumentsList.RemovedIds.Count > 0))
 			{
 				bw.Write((Int16)37);
 				int countOfOtherDocumentsList = (this.OtherDocumentsList != null) ? this.OtherDocumentsList.Count : 0;
@@ -1263,7 +1263,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 			}
 			#endregion
 			#region Serialize Field Questionnaires
-			if (this.Questionnaires != null && this.Questionnaires.Count > 0)
+			if (this.Questionnaires != null && (this.Questionnaires.Count > 0 || this.Questionnaires.RemovedIds.Count > 0))
 			{
 				bw.Write((Int16)42);
 				int countOfQuestionnaires = (this.Questionnaires != null) ? this.Questionnaires.Count : 0;
@@ -1283,7 +1283,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 			}
 			#endregion
 			#region Serialize Field RequestAttestationDocs
-			if (this.RequestAttestationDocs != null && this.RequestAttestationDocs.Count > 0)
+			if (this.RequestAttestationDocs != null && (this.RequestAttestationDocs.Count > 0 || this.RequestAttestationDocs.RemovedIds.Count > 0))
 			{
 				bw.Write((Int16)43);
 				int countOfRequestAttestationDocs = (this.RequestAttestationDocs != null) ? this.RequestAttestationDocs.Count : 0;

@@ -486,7 +486,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 			    bw.Write(ProcedureDescription);
 			}
 			
-			if ((Questionnaire != null) && (Questionnaire.Count > 0))
+			if ((Questionnaire != null) && (Questionnaire.Count > 0 || Questionnaire.RemovedIds.Count > 0))
 			{
                 bw.Write((short)19);
 			    
@@ -516,7 +516,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 			    bw.Write(ReqCode);
 			}
 			
-			if ((SIIFItemsAVF != null) && (SIIFItemsAVF.Count > 0))
+			if ((SIIFItemsAVF != null) && (SIIFItemsAVF.Count > 0 || SIIFItemsAVF.RemovedIds.Count > 0))
 			{
                 bw.Write((short)21);
 			    
@@ -540,7 +540,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 				}
 			}
 			
-			if ((SIIFItemsCDP != null) && (SIIFItemsCDP.Count > 0))
+			if ((SIIFItemsCDP != null) && (SIIFItemsCDP.Count > 0 || SIIFItemsCDP.RemovedIds.Count > 0))
 			{
                 bw.Write((short)22);
 			    

@@ -201,7 +201,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
                 bw.Write((short)10);
                 bw.Write(this.ExecutionMessage);
             }
-            if (this.ProcedureRequestList!=null && this.ProcedureRequestList.Count>0){
+            if (this.ProcedureRequestList!=null && (this.ProcedureRequestList.Count>0 || this.ProcedureRequestList.RemovedIds.Count > 0)){
                 bw.Write((short)12);
                 int itemsCount = this.ProcedureRequestList != null ? this.ProcedureRequestList.Count : 0;
                 int removedCount = this.ProcedureRequestList != null && this.ProcedureRequestList.RemovedIds != null ? this.ProcedureRequestList.RemovedIds.Count : 0;

@@ -169,7 +169,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 
 		protected override void SerializeFields(System.IO.BinaryWriter bw)
 		{
-            if (NegotiationOffers != null && NegotiationOffers.Count > 0)
+            if (NegotiationOffers != null && (NegotiationOffers.Count > 0 || NegotiationOffers.RemovedIds.Count > 0))
             {
                 bw.Write((short)9);
                 int countNegotiationOffers = NegotiationOffers != null ? NegotiationOffers.Count : 0;
@@ -185,7 +185,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
                     bw.Write(NegotiationOffers.RemovedIds[i]);
                 }
             }
-            if (Offers != null && Offers.Count > 0)
+            if (Offers != null && (Offers.Count > 0 || Offers.RemovedIds.Count > 0))
             {
                 bw.Write((short)10);
                 int countOffers = Offers != null ? Offers.Count : 0;

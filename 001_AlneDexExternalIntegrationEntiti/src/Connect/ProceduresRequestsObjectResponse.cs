@@ -288,9 +288,9 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
                 bw.Write(this.HasMoreInformation.Value);
             }
 
-            // An empty list is never written, so a list holding only removed ids, with no items,
-            // loses those ids on a round trip.
-            if ( this.ProcedureRequestsList != null && this.ProcedureRequestsList.Count > 0 )
+            // An empty list is written only when it holds removed ids, so those ids survive a
+            // round trip.
+            if ( this.ProcedureRequestsList != null && (this.ProcedureRequestsList.Count > 0 || this.ProcedureRequestsList.RemovedIds.Count > 0) )
             {
                 bw.Write((short)13);
                 int arrLength0 = this.ProcedureRequestsList != null ? this.ProcedureRequestsList.Count : 0;

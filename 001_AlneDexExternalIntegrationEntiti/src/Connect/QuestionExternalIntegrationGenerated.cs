@@ -549,7 +549,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 				bw.Write(IsMandatoryQuestion.Value);
 			};
 			
-			if (this.Lines != null && this.Lines.Count > 0) {
+			if (this.Lines != null && (this.Lines.Count > 0 || this.Lines.RemovedIds.Count > 0)) {
 				bw.Write((short) 17);
 				int countLines = this.Lines != null ? this.Lines.Count : 0;   
 				int nRemovedLine = (this.Lines != null && this.Lines.RemovedIds != null) ? this.Lines.RemovedIds.Count : 0;   

@@ -221,7 +221,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 				bw.Write(Description);
 			}
 
-			if (QuestionItemConnect != null && QuestionItemConnect.Count > 0)
+			if (QuestionItemConnect != null && (QuestionItemConnect.Count > 0 || QuestionItemConnect.RemovedIds.Count > 0))
 			{
 				bw.Write((short)11);
 				int ii = QuestionItemConnect != null ? QuestionItemConnect.Count : 0;

@@ -332,7 +332,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 
         protected override void SerializeFields(BinaryWriter bw)
         {
-            if(this.Attachments != null && this.Attachments.Count > 0)
+            if(this.Attachments != null && (this.Attachments.Count > 0 || this.Attachments.RemovedIds.Count > 0))
             {
                 bw.Write((short)1);
 

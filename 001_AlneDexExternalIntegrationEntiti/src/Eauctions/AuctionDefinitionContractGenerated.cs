@@ -647,7 +647,7 @@ namespace AlneDex.ExternalIntegration.Entities.Eauctions
                 bw.Write(AuctionId);
             }
 
-            if(this.AuctionRounds != null && this.AuctionRounds.Count > 0)
+            if(this.AuctionRounds != null && (this.AuctionRounds.Count > 0 || this.AuctionRounds.RemovedIds.Count > 0))
             {
                 bw.Write(ID_AGGR_FIELD_AuctionRounds);
                 int AuctionRoundsCount  = this.AuctionRounds != null ? this.AuctionRounds.Count : 0;
@@ -672,7 +672,7 @@ namespace AlneDex.ExternalIntegration.Entities.Eauctions
                 this.Buyer.SerializeToBinary(bw);
             }
 
-            if(this.Criterias != null && this.Criterias.Count > 0)
+            if(this.Criterias != null && (this.Criterias.Count > 0 || this.Criterias.RemovedIds.Count > 0))
             {
                 bw.Write(ID_AGGR_FIELD_Criterias);
                 int CriteriasCount  = this.Criterias != null ? this.Criterias.Count : 0;
@@ -691,7 +691,7 @@ namespace AlneDex.ExternalIntegration.Entities.Eauctions
                 }
             }
 
-            if(this.DefaultValues != null && this.DefaultValues.Count > 0)
+            if(this.DefaultValues != null && (this.DefaultValues.Count > 0 || this.DefaultValues.RemovedIds.Count > 0))
             {
                 bw.Write(ID_AGGR_FIELD_DefaultValues);
                 int DefaultValuesCount  = this.DefaultValues != null ? this.DefaultValues.Count : 0;
@@ -728,7 +728,7 @@ namespace AlneDex.ExternalIntegration.Entities.Eauctions
             bw.Write(ID_FIELD_ProvidedInformation);
             bw.Write(this.ProvidedInformation.GetHashCode());
 
-            if(this.Sections != null && this.Sections.Count > 0)
+            if(this.Sections != null && (this.Sections.Count > 0 || this.Sections.RemovedIds.Count > 0))
             {
                 bw.Write(ID_AGGR_FIELD_Sections);
                 int SectionsCount  = this.Sections != null ? this.Sections.Count : 0;
@@ -749,7 +749,7 @@ namespace AlneDex.ExternalIntegration.Entities.Eauctions
             bw.Write(ID_FIELD_SignData);
             bw.Write(this.SignData);
 
-            if(this.SupplierValues != null && this.SupplierValues.Count > 0)
+            if(this.SupplierValues != null && (this.SupplierValues.Count > 0 || this.SupplierValues.RemovedIds.Count > 0))
             {
                 bw.Write(ID_AGGR_FIELD_SupplierValues);
                 int SupplierValuesCount  = this.SupplierValues != null ? this.SupplierValues.Count : 0;
@@ -768,7 +768,7 @@ namespace AlneDex.ExternalIntegration.Entities.Eauctions
                 }
             }
 
-            if(this.Suppliers != null && this.Suppliers.Count > 0)
+            if(this.Suppliers != null && (this.Suppliers.Count > 0 || this.Suppliers.RemovedIds.Count > 0))
             {
                 bw.Write(ID_AGGR_FIELD_Suppliers);
                 int SuppliersCount  = this.Suppliers != null ? this.Suppliers.Count : 0;

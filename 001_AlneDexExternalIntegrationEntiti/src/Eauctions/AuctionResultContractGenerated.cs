@@ -354,7 +354,7 @@ namespace AlneDex.ExternalIntegration.Entities.Eauctions
       bw.Write((Int16)1);
       bw.Write(this.AuctionState.GetHashCode());
 
-      if (this.Chat != null && this.Chat.Count > 0)
+      if (this.Chat != null && (this.Chat.Count > 0 || this.Chat.RemovedIds.Count > 0))
       {
         bw.Write((Int16)3);
         int chatCount = this.Chat != null ? this.Chat.Count : 0;
@@ -379,7 +379,7 @@ namespace AlneDex.ExternalIntegration.Entities.Eauctions
         bw.Write((Int16)13);
         bw.Write(this.Message);
       }
-      if (this.Offers != null && this.Offers.Count > 0)
+      if (this.Offers != null && (this.Offers.Count > 0 || this.Offers.RemovedIds.Count > 0))
       {
         bw.Write((Int16)14);
         int offersCount = this.Offers != null ? this.Offers.Count : 0;

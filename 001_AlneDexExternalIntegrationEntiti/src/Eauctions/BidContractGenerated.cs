@@ -440,7 +440,7 @@ namespace AlneDex.ExternalIntegration.Entities.Eauctions {
                     }
                     
                     
-                    if (this.ItemValues != null && this.ItemValues.Count > 0) {
+                    if (this.ItemValues != null && (this.ItemValues.Count > 0 || this.ItemValues.RemovedIds.Count > 0)) {
                         bw.Write(SERIALIZE_ITEMVALUES_FIELD);
                         
                         // Write items count

@@ -527,7 +527,7 @@ namespace AlneDex.ExternalIntegration.Entities.Eauctions
 				bw.Write(((short)(20)));
 				bw.Write((string)(this.Name));
 			}
-			if (Subcriteria != null && Subcriteria.Count > 0)
+			if (Subcriteria != null && (Subcriteria.Count > 0 || Subcriteria.RemovedIds.Count > 0))
 			{
 												bw.Write(((short)(22)));
 				

@@ -378,7 +378,7 @@ namespace AlneDex.ExternalIntegration.Entities.Eauctions
 				bw.Write(this.HasDisbaledEmployees.Value);
             }
 			
-			if (this.Sections != null && this.Sections.Count > 0)
+			if (this.Sections != null && (this.Sections.Count > 0 || this.Sections.RemovedIds.Count > 0))
             {
 				bw.Write((short)13);
 				

@@ -344,7 +344,7 @@ namespace AlneDex.ExternalIntegration.Entities.Eauctions
         /// <param name="bw">The writer that is used for serialization.</param>
         protected override void SerializeFields(BinaryWriter bw)
 		    {
-		        if (this.Items != null && this.Items.Count > 0)
+		        if (this.Items != null && (this.Items.Count > 0 || this.Items.RemovedIds.Count > 0))
 		        {
                     //Composition field Items
                     bw.Write((short)10);
@@ -372,7 +372,7 @@ namespace AlneDex.ExternalIntegration.Entities.Eauctions
                     bw.Write(Name);
                 }
                 
-		        if (this.RoundIds != null && this.RoundIds.Count > 0)
+		        if (this.RoundIds != null && (this.RoundIds.Count > 0 || this.RoundIds.RemovedIds.Count > 0))
 		        {
                     //Composition field RoundIds
                     bw.Write((short)13);

@@ -381,11 +381,11 @@ namespace AlneDex.ExternalIntegration.Entities.Eauctions
                 bw.Write((Int16)10); // write the property code
                 bw.Write(this.CriteriaId);
             }
-            if (this.ItemValues != null && this.ItemValues.Count > 0)
+            if (this.ItemValues != null && (this.ItemValues.Count > 0 || this.ItemValues.RemovedIds.Count > 0))
             {
                 // Layout for code 12: item count, removed-id count, each item, then each removed
                 // id. Example: two items and one removed id give 12, 2, 1, item, item, id. Removed
-                // ids are only written when at least one item remains.
+                // ids are written even when no item remains.
                 bw.Write((Int16)12); // write the property code
                 int kounter = (this.ItemValues != null) ? this.ItemValues.Count : 0;
                 int countOfItemRemovedIds = (this.ItemValues != null && this.ItemValues.RemovedIds != null) ? this.ItemValues.RemovedIds.Count : 0;

@@ -1159,7 +1159,7 @@ namespace AlneDex.ExternalIntegration.Entities.Eauctionsds
 				bw.Write(this.AuctionStateCode);
 			}
 			if( this.AuctionSuppliersLots != null &&
-                this.AuctionSuppliersLots.Count > 0  ) 
+                (this.AuctionSuppliersLots.Count > 0 || this.AuctionSuppliersLots.RemovedIds.Count > 0)  ) 
 			{
 				bw.Write((short)7);
 				int totalCount7 = (this.AuctionSuppliersLots != null) ? this.AuctionSuppliersLots.Count : 0;
@@ -1193,7 +1193,7 @@ namespace AlneDex.ExternalIntegration.Entities.Eauctionsds
 				bw.Write(this.AuctionVersionCode);
 			}
 			if( this.Bidders != null &&
-                this.Bidders.Count > 0  ) 
+                (this.Bidders.Count > 0 || this.Bidders.RemovedIds.Count > 0)  ) 
 			{
 				bw.Write((short)12);
 				int totalCount12 = (this.Bidders != null) ? this.Bidders.Count : 0;
@@ -1212,7 +1212,7 @@ namespace AlneDex.ExternalIntegration.Entities.Eauctionsds
 			bw.Write((short)13);
 			bw.Write(this.BiddersNameAuctionOwner);
 			if( this.BiddingList != null &&
-                this.BiddingList.Count > 0  ) 
+                (this.BiddingList.Count > 0 || this.BiddingList.RemovedIds.Count > 0)  ) 
 			{
 				bw.Write((short)14);
 				int totalCount14 = (this.BiddingList != null) ? this.BiddingList.Count : 0;
@@ -1257,7 +1257,7 @@ namespace AlneDex.ExternalIntegration.Entities.Eauctionsds
 			bw.Write((short)27);
 			bw.Write(this.EndDate.Ticks);
 			if( this.EvaluationRule != null &&
-                this.EvaluationRule.Count > 0  ) 
+                (this.EvaluationRule.Count > 0 || this.EvaluationRule.RemovedIds.Count > 0)  ) 
 			{
 				bw.Write((short)28);
 				int totalCount28 = (this.EvaluationRule != null) ? this.EvaluationRule.Count : 0;

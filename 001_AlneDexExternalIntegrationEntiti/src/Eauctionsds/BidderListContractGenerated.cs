@@ -500,7 +500,7 @@ namespace AlneDex.ExternalIntegration.Entities.Eauctionsds
 		{
 			
 			
-			if(this.BiddingPriceListItems != null && this.BiddingPriceListItems.Count > 0)
+			if(this.BiddingPriceListItems != null && (this.BiddingPriceListItems.Count > 0 || this.BiddingPriceListItems.RemovedIds.Count > 0))
 			{
 				bw.Write((Int16)2);
 				
@@ -522,7 +522,7 @@ namespace AlneDex.ExternalIntegration.Entities.Eauctionsds
 				}
 			}
 			
-			if(this.BiddingQuantitativeItems != null && this.BiddingQuantitativeItems.Count > 0)
+			if(this.BiddingQuantitativeItems != null && (this.BiddingQuantitativeItems.Count > 0 || this.BiddingQuantitativeItems.RemovedIds.Count > 0))
 			{
 				bw.Write((Int16)3);
 				

@@ -476,7 +476,7 @@ namespace AlneDex.ExternalIntegration.Entities.Eauctionsds
         protected override void SerializeFields(BinaryWriter bw)
         {
 			if ((BiddingPriceListItems != null) 
-				&& ( BiddingPriceListItems.Count > 0))
+				&& ( (BiddingPriceListItems.Count > 0 || BiddingPriceListItems.RemovedIds.Count > 0)))
 			{
 				// write serialization token
 				bw.Write((short)2);
@@ -504,7 +504,7 @@ namespace AlneDex.ExternalIntegration.Entities.Eauctionsds
 			}
 
 			if ((BiddingQuantitativeItems != null) 
-				&& ( BiddingQuantitativeItems.Count > 0))
+				&& ( (BiddingQuantitativeItems.Count > 0 || BiddingQuantitativeItems.RemovedIds.Count > 0)))
 			{
 				// write serialization token
 				bw.Write((short)3);

@@ -351,7 +351,7 @@ namespace AlneDex.ExternalIntegration.Entities.Eauctionsds {
         /// <param name="bw">The binary writer.</param>
         protected override void SerializeFields(BinaryWriter bw) {
             if (((EvaluationItemRule != null) 
-                        && (EvaluationItemRule.Count > 0)))
+                        && (EvaluationItemRule.Count > 0 || EvaluationItemRule.RemovedIds.Count > 0)))
             {
                 bw.Write(((System.Int16)(9)));
                 int tempSize = ((EvaluationItemRule != null) ? EvaluationItemRule.Count : 0);
