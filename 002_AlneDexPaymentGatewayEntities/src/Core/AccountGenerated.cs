@@ -715,7 +715,7 @@ namespace AlneDex.PaymentGateway.Entities.Core
 		protected override void SerializeFields(BinaryWriter bw)
 		{
 			#region Serialize the value types.
-			if (AcceptedReceiverMethods != null && AcceptedReceiverMethods.Count > 0)
+			if (AcceptedReceiverMethods != null && (AcceptedReceiverMethods.Count > 0 || AcceptedReceiverMethods.RemovedIds.Count > 0))
 			{
 				bw.Write((short)1);
 				int count = AcceptedReceiverMethods != null ? AcceptedReceiverMethods.Count : 0;
@@ -764,7 +764,7 @@ namespace AlneDex.PaymentGateway.Entities.Core
 				bw.Write(Name);
 			}
 
-			if (Party != null && Party.Count > 0)
+			if (Party != null && (Party.Count > 0 || Party.RemovedIds.Count > 0))
 			{
 				bw.Write((short)18);
 				int count = Party != null ? Party.Count : 0;
@@ -785,7 +785,7 @@ namespace AlneDex.PaymentGateway.Entities.Core
 				bw.Write(SWIFT);
 			}
 
-			if (UsedPaymentMethods != null && UsedPaymentMethods.Count > 0)
+			if (UsedPaymentMethods != null && (UsedPaymentMethods.Count > 0 || UsedPaymentMethods.RemovedIds.Count > 0))
 			{
 				bw.Write((short)21);
 				int count = UsedPaymentMethods != null ? UsedPaymentMethods.Count : 0;

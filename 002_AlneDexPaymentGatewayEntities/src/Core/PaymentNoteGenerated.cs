@@ -1184,7 +1184,7 @@ namespace AlneDex.PaymentGateway.Entities.Core
                 bw.Write(_PaymentDate.Value.Ticks);
             }
             
-            if (PaymentSummary != null && PaymentSummary.Count > 0)
+            if (PaymentSummary != null && (PaymentSummary.Count > 0 || PaymentSummary.RemovedIds.Count > 0))
             {
                 bw.Write((short)19);
                 int count = (PaymentSummary != null) ? PaymentSummary.Count : 0;
@@ -1266,7 +1266,7 @@ namespace AlneDex.PaymentGateway.Entities.Core
             bw.Write((short)27);
             bw.Write(_Status.GetHashCode());
             
-            if (UsedPaymentMethods != null && UsedPaymentMethods.Count > 0)
+            if (UsedPaymentMethods != null && (UsedPaymentMethods.Count > 0 || UsedPaymentMethods.RemovedIds.Count > 0))
             {
                 bw.Write((short)28);
                 int count = (UsedPaymentMethods != null) ? UsedPaymentMethods.Count : 0;

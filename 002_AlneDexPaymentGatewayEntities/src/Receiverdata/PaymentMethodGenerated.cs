@@ -698,7 +698,7 @@ namespace AlneDex.PaymentGateway.Entities.Receiverdata
 				Cash.SerializeToBinary(bw);
 			}
 			
-			if (CreditCards != null && CreditCards.Count > 0)
+			if (CreditCards != null && (CreditCards.Count > 0 || CreditCards.RemovedIds.Count > 0))
 			{
 				bw.Write((short)12);
 				var count = CreditCards == null ? 0 : CreditCards.Count;
