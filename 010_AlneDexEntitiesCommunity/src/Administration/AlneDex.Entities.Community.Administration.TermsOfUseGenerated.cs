@@ -402,7 +402,7 @@ namespace AlneDex.Entities.Community.Administration
                 bw.Write((short)17);
                 bw.Write(UniqueIdentifier);
             }
-            if (Versions != null && Versions.Count > 0)
+            if (Versions != null && (Versions.Count > 0 || Versions.RemovedIds.Count > 0))
             {
                 bw.Write((short)26);
                 int countVersions = Versions != null ? Versions.Count : 0;

@@ -812,7 +812,7 @@ namespace AlneDex.Entities.Community.Administration
 				bw.Write(Code);
 			}
 			if (Countries != null
-				&& Countries.Count > 0)
+				&& (Countries.Count > 0 || Countries.RemovedIds.Count > 0))
 			{
 				bw.Write((short)4);
 				
@@ -860,7 +860,7 @@ namespace AlneDex.Entities.Community.Administration
 				OperationalSupportContact.SerializeToBinary(bw);
 			}
 			if (RegionalSkins != null
-				&& RegionalSkins.Count > 0)
+				&& (RegionalSkins.Count > 0 || RegionalSkins.RemovedIds.Count > 0))
 			{
 				bw.Write((short)19);
 				

@@ -728,7 +728,7 @@ namespace AlneDex.Entities.Community.Administration
 				bw.Write((short) 16);
 				bw.Write(MandatorySkinId.Value);
 			}
-			if (Marketplaces != null && Marketplaces.Count > 0)
+			if (Marketplaces != null && (Marketplaces.Count > 0 || Marketplaces.RemovedIds.Count > 0))
 			{
 				bw.Write((short) 17);
 				int marketplacesCount = Marketplaces != null? Marketplaces.Count: 0;

@@ -1478,7 +1478,7 @@ namespace AlneDex.Entities.Community.Administrativedocuments
                 bw.Write(this.FamilyId);
             }
             if (((this.ForeignCountries != null) 
-                        && (this.ForeignCountries.Count > 0)))
+                        && (this.ForeignCountries.Count > 0 || this.ForeignCountries.RemovedIds.Count > 0)))
             {
                 // Owned children are written in full through their own SerializeToBinary, unlike
                 // the aggregations, which write only ids. The removed ids follow the children so
@@ -1551,7 +1551,7 @@ namespace AlneDex.Entities.Community.Administrativedocuments
                 bw.Write(this.Name);
             }
             if (((this.ParameterTemplates != null) 
-                        && (this.ParameterTemplates.Count > 0)))
+                        && (this.ParameterTemplates.Count > 0 || this.ParameterTemplates.RemovedIds.Count > 0)))
             {
                 bw.Write(((short)(23)));
                 // Determine the amount of objects in lists and write it in the binary for later data initialization.

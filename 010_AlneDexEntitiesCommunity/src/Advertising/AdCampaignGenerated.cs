@@ -482,7 +482,7 @@ namespace AlneDex.Entities.Community.Advertising
                 bw.Write((Int16)11);
                 bw.Write(EndDate.Value.Ticks);
             }
-            if(Instances != null && Instances.Count > 0)
+            if(Instances != null && (Instances.Count > 0 || Instances.RemovedIds.Count > 0))
 			{
 				bw.Write((Int16)13); // Field Index
 

@@ -791,7 +791,7 @@ namespace AlneDex.Entities.Community.Advertising
                 }
             }
             if (((TipResource != null) 
-                        && (TipResource.Count > 0)))
+                        && (TipResource.Count > 0 || TipResource.RemovedIds.Count > 0)))
             {
                 bw.Write(((short)(0x0013)));
                 int tipResourceCount = ((TipResource != null) ?

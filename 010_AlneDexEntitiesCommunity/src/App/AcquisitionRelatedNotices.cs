@@ -282,9 +282,9 @@ ts.Complete();
                 bw.Write((short)1);
                 bw.Write(AcquisitionUniqueIdentifier);
             }            
-            // The list block is written only when it holds at least one notice, so an empty list
-            // whose RemovedIds is not empty loses those ids in the binary form.
-            if (RelatedNotices != null && ((CustomList<NoticeRelatedToAcquisition>)RelatedNotices).Count > 0)
+            // The list block is written when it holds at least one notice or removed id, so an
+            // empty list keeps its RemovedIds in the binary form.
+            if (RelatedNotices != null && (((CustomList<NoticeRelatedToAcquisition>)RelatedNotices).Count > 0 || RelatedNotices.RemovedIds.Count > 0))
             {
                 bw.Write((short)12);
             	

@@ -594,7 +594,7 @@ namespace AlneDex.Entities.Community.App
         /// <param name="bw">Binary Writer to serialize to</param>
 		protected override void SerializeFields(BinaryWriter bw)
 		{      
-	        if (this.APPId != null && this.APPId.Count > 0)
+	        if (this.APPId != null && (this.APPId.Count > 0 || this.APPId.RemovedIds.Count > 0))
             {
                 bw.Write(Convert.ToInt16(1));
                 int countAPPId = (this.APPId != null ? this.APPId.Count : 0);

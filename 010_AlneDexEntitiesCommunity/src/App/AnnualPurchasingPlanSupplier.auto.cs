@@ -1070,7 +1070,7 @@ namespace AlneDex.Entities.Community.App
 			bw.Write(((System.Int16)(4)));
 			bw.Write(this.APPCreateDate.Ticks);   
 
-			if (this.APPId != null && this.APPId.Count > 0)
+			if (this.APPId != null && (this.APPId.Count > 0 || this.APPId.RemovedIds.Count > 0))
 			{
 				bw.Write(((System.Int16)(5)));
 

@@ -1377,7 +1377,7 @@ namespace AlneDex.Entities.Community.Certificatekb
 			}
 			bw.Write((Int16)6);
 			bw.Write(CRLSigning);
-			if(CertificateIssuers != null && CertificateIssuers.Count > 0)
+			if(CertificateIssuers != null && (CertificateIssuers.Count > 0 || CertificateIssuers.RemovedIds.Count > 0))
 			{
 				bw.Write((short)7);
 				int inCount = _CertificateIssuers != null ? _CertificateIssuers.Count: 0;
@@ -1404,7 +1404,7 @@ namespace AlneDex.Entities.Community.Certificatekb
 				bw.Write((short)9);
 				bw.Write(CertificateType.Value.GetHashCode());
 			}
-			if(this.CertificateValidationRules != null && this.CertificateValidationRules.Count > 0)
+			if(this.CertificateValidationRules != null && (this.CertificateValidationRules.Count > 0 || this.CertificateValidationRules.RemovedIds.Count > 0))
 			{
 				bw.Write((short)10);
 				int inCount = _CertificateValidationRules != null ? _CertificateValidationRules.Count: 0;
@@ -1434,7 +1434,7 @@ namespace AlneDex.Entities.Community.Certificatekb
 			bw.Write(DigitalSignature);
 			bw.Write((Int16)22);
 			bw.Write(DocumentSigning);
-			if(Drivers != null && Drivers.Count > 0)
+			if(Drivers != null && (Drivers.Count > 0 || Drivers.RemovedIds.Count > 0))
 			{
 				bw.Write((short)23);
 				int inCount = _Drivers != null ? _Drivers.Count: 0;

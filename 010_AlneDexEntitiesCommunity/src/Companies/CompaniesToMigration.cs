@@ -345,7 +345,7 @@ namespace AlneDex.Entities.Community.Companies
             // count, the items, then each removed id. For 3 companies and 1 removed id that is 2 +
             // 4 + 4 bytes, the three items, then the one removed id. DeserializeFieldsFromBinary
             // reads it back in this order.
-            if (this.CompanyList != null && this.CompanyList.Count > 0) //write composition
+            if (this.CompanyList != null && (this.CompanyList.Count > 0 || this.CompanyList.RemovedIds.Count > 0)) //write composition
             {
                 // Token 2 must match the branch in DeserializeFieldsFromBinary that rebuilds
                 // CompanyList.
@@ -365,9 +365,9 @@ namespace AlneDex.Entities.Community.Companies
                     bw.Write(CompanyList.RemovedIds[i]);
                 }
             }
-            // An empty list writes no token at all, so on reading it stays at its lazily created
-            // empty value and its removed ids are not carried over.
-            if (this.CompanyUsualSuppliersList != null && this.CompanyUsualSuppliersList.Count > 0) //write composition
+            // An empty list with no removed ids writes no token at all, so on reading it stays at
+            // its lazily created empty value.
+            if (this.CompanyUsualSuppliersList != null && (this.CompanyUsualSuppliersList.Count > 0 || this.CompanyUsualSuppliersList.RemovedIds.Count > 0)) //write composition
             {
                 // Token 3 must match the CompanyUsualSuppliersList branch in
                 // DeserializeFieldsFromBinary.

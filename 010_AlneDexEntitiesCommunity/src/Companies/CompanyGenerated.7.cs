@@ -74,11 +74,11 @@ namespace AlneDex.Entities.Community.Companies {
             }
             // Field 'Company.AdditionalContacts'
             if (((this.AdditionalContacts != null) 
-                        && (this.AdditionalContacts.Count > 0))) {
+                        && (this.AdditionalContacts.Count > 0 || this.AdditionalContacts.RemovedIds.Count > 0))) {
                 // Owned-entity collection block: tag, live item count, removed-id count, each live
                 // item serialized in index order, then each removed id. The block is written only
-                // when the collection holds at least one item. When it is empty, its removed ids
-                // are not written either. The same layout repeats for tags 63, 70, 72, 73, 82, 94,
+                // when the collection holds at least one item or removed id. The same layout
+                // repeats for tags 63, 70, 72, 73, 82, 94,
                 // 108, 118, 130 and 152.
                 bw.Write(((short)(10)));
                 int count = ((this.AdditionalContacts != null) 
@@ -349,7 +349,7 @@ namespace AlneDex.Entities.Community.Companies {
             }
             // Field 'Company.Details'
             if (((this.Details != null) 
-                        && (this.Details.Count > 0))) {
+                        && (this.Details.Count > 0 || this.Details.RemovedIds.Count > 0))) {
                 bw.Write(((short)(63)));
                 int count = ((this.Details != null) 
                             ? this.Details.Count
@@ -404,7 +404,7 @@ namespace AlneDex.Entities.Community.Companies {
             }
             // Field 'Company.ExtraAttributes'
             if (((this.ExtraAttributes != null) 
-                        && (this.ExtraAttributes.Count > 0))) {
+                        && (this.ExtraAttributes.Count > 0 || this.ExtraAttributes.RemovedIds.Count > 0))) {
                 bw.Write(((short)(70)));
                 int count = ((this.ExtraAttributes != null) 
                             ? this.ExtraAttributes.Count
@@ -429,7 +429,7 @@ namespace AlneDex.Entities.Community.Companies {
             }
             // Field 'Company.FinancialRecords'
             if (((this.FinancialRecords != null) 
-                        && (this.FinancialRecords.Count > 0))) {
+                        && (this.FinancialRecords.Count > 0 || this.FinancialRecords.RemovedIds.Count > 0))) {
                 bw.Write(((short)(72)));
                 int count = ((this.FinancialRecords != null) 
                             ? this.FinancialRecords.Count
@@ -449,7 +449,7 @@ namespace AlneDex.Entities.Community.Companies {
             }
             // Field 'Company.GroupCompanies'
             if (((this.GroupCompanies != null) 
-                        && (this.GroupCompanies.Count > 0))) {
+                        && (this.GroupCompanies.Count > 0 || this.GroupCompanies.RemovedIds.Count > 0))) {
                 bw.Write(((short)(73)));
                 int count = ((this.GroupCompanies != null) 
                             ? this.GroupCompanies.Count
@@ -503,7 +503,7 @@ namespace AlneDex.Entities.Community.Companies {
             }
             // Field 'Company.IndustrialClassifications'
             if (((this.IndustrialClassifications != null) 
-                        && (this.IndustrialClassifications.Count > 0))) {
+                        && (this.IndustrialClassifications.Count > 0 || this.IndustrialClassifications.RemovedIds.Count > 0))) {
                 bw.Write(((short)(82)));
                 int count = ((this.IndustrialClassifications != null) 
                             ? this.IndustrialClassifications.Count
@@ -574,7 +574,7 @@ namespace AlneDex.Entities.Community.Companies {
             }
             // Field 'Company.ListToMigration'
             if (((this.ListToMigration != null) 
-                        && (this.ListToMigration.Count > 0))) {
+                        && (this.ListToMigration.Count > 0 || this.ListToMigration.RemovedIds.Count > 0))) {
                 bw.Write(((short)(94)));
                 int count = ((this.ListToMigration != null) 
                             ? this.ListToMigration.Count
@@ -681,7 +681,7 @@ namespace AlneDex.Entities.Community.Companies {
             bw.Write(((int)(this.MembershipOption)).GetHashCode());
             // Field 'Company.Memberships'
             if (((this.Memberships != null) 
-                        && (this.Memberships.Count > 0))) {
+                        && (this.Memberships.Count > 0 || this.Memberships.RemovedIds.Count > 0))) {
                 bw.Write(((short)(108)));
                 int count = ((this.Memberships != null) 
                             ? this.Memberships.Count
@@ -746,7 +746,7 @@ namespace AlneDex.Entities.Community.Companies {
             }
             // Field 'Company.PartnerCompanies'
             if (((this.PartnerCompanies != null) 
-                        && (this.PartnerCompanies.Count > 0))) {
+                        && (this.PartnerCompanies.Count > 0 || this.PartnerCompanies.RemovedIds.Count > 0))) {
                 bw.Write(((short)(118)));
                 int count = ((this.PartnerCompanies != null) 
                             ? this.PartnerCompanies.Count
@@ -875,7 +875,7 @@ namespace AlneDex.Entities.Community.Companies {
             }
             // Field 'Company.ResizedLogoImages'
             if (((this.ResizedLogoImages != null) 
-                        && (this.ResizedLogoImages.Count > 0))) {
+                        && (this.ResizedLogoImages.Count > 0 || this.ResizedLogoImages.RemovedIds.Count > 0))) {
                 bw.Write(((short)(130)));
                 int count = ((this.ResizedLogoImages != null) 
                             ? this.ResizedLogoImages.Count
@@ -989,7 +989,7 @@ namespace AlneDex.Entities.Community.Companies {
             }
             // Field 'Company.CALVALIOMainCategory'
             if (((this.CALVALIOMainCategory != null) 
-                        && (this.CALVALIOMainCategory.Count > 0))) {
+                        && (this.CALVALIOMainCategory.Count > 0 || this.CALVALIOMainCategory.RemovedIds.Count > 0))) {
                 bw.Write(((short)(152)));
                 int count = ((this.CALVALIOMainCategory != null) 
                             ? this.CALVALIOMainCategory.Count

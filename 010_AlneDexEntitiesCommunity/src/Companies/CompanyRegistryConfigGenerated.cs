@@ -609,7 +609,7 @@ namespace AlneDex.Entities.Community.Companies
 		}
 
 
-			if (this.AllowedPlatformActions != null && this.AllowedPlatformActions.Count > 0) {
+			if (this.AllowedPlatformActions != null && (this.AllowedPlatformActions.Count > 0 || this.AllowedPlatformActions.RemovedIds.Count > 0)) {
 				bw.Write((Int16) 3);
 				int allowedPlatformActionsSize = (this.AllowedPlatformActions != null) ? AllowedPlatformActions.Count : 0;
 				int allowedPlatformActionsSize_removedIds = (this.AllowedPlatformActions != null && this.AllowedPlatformActions.RemovedIds != null) ? this.AllowedPlatformActions.RemovedIds.Count : 0;

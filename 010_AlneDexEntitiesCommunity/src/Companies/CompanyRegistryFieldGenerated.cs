@@ -861,7 +861,7 @@ namespace AlneDex.Entities.Community.Companies
             }
 
             
-            if (this.Options != null && this.Options.Count > 0)
+            if (this.Options != null && (this.Options.Count > 0 || this.Options.RemovedIds.Count > 0))
             {
                 bw.Write((Int16)26);
 

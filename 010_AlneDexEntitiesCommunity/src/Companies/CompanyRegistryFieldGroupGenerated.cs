@@ -489,7 +489,7 @@ namespace AlneDex.Entities.Community.Companies
 				bw.Write(DefaultLanguage);
 			}
 
-			if ((Fields != null) && (Fields.Count > 0))
+			if ((Fields != null) && (Fields.Count > 0 || Fields.RemovedIds.Count > 0))
 			{
 				bw.Write((short)11);
 				Int32 fieldsCount = Fields != null ? Fields.Count : 0;

@@ -475,7 +475,7 @@ namespace AlneDex.Entities.Community.Companies
         protected override void SerializeFields(BinaryWriter bw)
         {
             //ApprovalInfoHistory
-            if (ApprovalInfoHistory != null && ApprovalInfoHistory.Count > 0)
+            if (ApprovalInfoHistory != null && (ApprovalInfoHistory.Count > 0 || ApprovalInfoHistory.RemovedIds.Count > 0))
             {
                 bw.Write((short)1);
 

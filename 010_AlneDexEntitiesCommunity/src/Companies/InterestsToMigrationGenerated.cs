@@ -345,7 +345,7 @@ namespace AlneDex.Entities.Community.Companies {
 		/// </summary>
 		/// <param name="bw">The binary writer that receives the information.</param>
 		protected override void SerializeFields(BinaryWriter bw) {
-			if ((this._Areas != null) && (this._Areas.Count > 0)) {
+			if ((this._Areas != null) && (this._Areas.Count > 0 || this._Areas.RemovedIds.Count > 0)) {
 				bw.Write( (Int16) 1 );
 				int count = (this._Areas != null ? this._Areas.Count : 0);
 				int removedIdsCount = ((this._Areas != null) && (this._Areas.RemovedIds != null) ? this._Areas.RemovedIds.Count : 0);
@@ -358,7 +358,7 @@ namespace AlneDex.Entities.Community.Companies {
 					bw.Write(this._Areas.RemovedIds[i]);
 				} // end for loop serializing the PagedList
 			}
-			if ((this._Categories != null) && (this._Categories.Count > 0)) {
+			if ((this._Categories != null) && (this._Categories.Count > 0 || this._Categories.RemovedIds.Count > 0)) {
 				bw.Write( (Int16) 3 );
 				int count = (this._Categories != null ? this._Categories.Count : 0);
 				int removedIdsCount = ((this._Categories != null) && (this._Categories.RemovedIds != null) ? this._Categories.RemovedIds.Count : 0);

@@ -1283,7 +1283,7 @@ namespace AlneDex.Entities.Community.Directory
 				bw.Write(IssueDate.Value.Ticks);
 			}		
 			// Logs
-			if (Logs != null && Logs.Count > 0)
+			if (Logs != null && (Logs.Count > 0 || Logs.RemovedIds.Count > 0))
 			{
 				bw.Write((Int16)21);
 				Int32 logsCount = Logs != null ? Logs.Count : 0;

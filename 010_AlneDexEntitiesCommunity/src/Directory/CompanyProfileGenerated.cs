@@ -854,7 +854,7 @@ namespace AlneDex.Entities.Community.Directory
 
 		protected override void SerializeFields(BinaryWriter bw)
 		{
-			if (this.Certifications != null && this.Certifications.Count != 0) {
+			if (this.Certifications != null && (this.Certifications.Count != 0 || this.Certifications.RemovedIds.Count > 0)) {
 				bw.Write((Int16)2);
 				Int32 Certifications2Count = (this.Certifications != null? this.Certifications.Count : 0);
 				Int32 Certifications2RemovedIdsCount = (this.Certifications != null && this.Certifications.RemovedIds != null? this.Certifications.RemovedIds.Count : 0);
@@ -911,7 +911,7 @@ namespace AlneDex.Entities.Community.Directory
 				bw.Write((Int16)13);
 				this.Icons.SerializeToBinary(bw);
 			}
-			if (this.News != null && this.News.Count != 0) {
+			if (this.News != null && (this.News.Count != 0 || this.News.RemovedIds.Count > 0)) {
 				bw.Write((Int16)15);
 				Int32 News2Count = (this.News != null? this.News.Count : 0);
 				Int32 News2RemovedIdsCount = (this.News != null && this.News.RemovedIds != null? this.News.RemovedIds.Count : 0);
@@ -934,7 +934,7 @@ namespace AlneDex.Entities.Community.Directory
 				bw.Write((Int16)18);
 				this.Ratings.SerializeToBinary(bw);
 			}
-			if (this.Recomendations != null && this.Recomendations.Count != 0) {
+			if (this.Recomendations != null && (this.Recomendations.Count != 0 || this.Recomendations.RemovedIds.Count > 0)) {
 				bw.Write((Int16)19);
 				Int32 Recomendations2Count = (this.Recomendations != null? this.Recomendations.Count : 0);
 				Int32 Recomendations2RemovedIdsCount = (this.Recomendations != null && this.Recomendations.RemovedIds != null? this.Recomendations.RemovedIds.Count : 0);

@@ -1339,7 +1339,7 @@ namespace AlneDex.Entities.Community.Interests
                 #endregion
 
             }
-            if (InterestCategories != null && InterestCategories.Count > 0)
+            if (InterestCategories != null && (InterestCategories.Count > 0 || InterestCategories.RemovedIds.Count > 0))
             {
                 #region Serializes Composition InterestCategories
 
@@ -1365,7 +1365,7 @@ namespace AlneDex.Entities.Community.Interests
 
                 #endregion
             }
-            if (ManuallyIntroducedCategories != null && ManuallyIntroducedCategories.Count > 0)
+            if (ManuallyIntroducedCategories != null && (ManuallyIntroducedCategories.Count > 0 || ManuallyIntroducedCategories.RemovedIds.Count > 0))
             {
                 #region Serializes Composition ManuallyIntroducedCategories
 
@@ -1428,7 +1428,7 @@ namespace AlneDex.Entities.Community.Interests
                 bw.Write((short)0x20);
                 bw.Write(StarterUsersGroup);
             }
-            if (TenderCountries != null && TenderCountries.Count > 0)
+            if (TenderCountries != null && (TenderCountries.Count > 0 || TenderCountries.RemovedIds.Count > 0))
             {
                 #region Serializes Composition TenderCountries
 
@@ -1458,7 +1458,7 @@ namespace AlneDex.Entities.Community.Interests
                 bw.Write((short)0x22);
                 bw.Write(TenderMarketId.Value);
             }
-            if (TenderProcedureProfiles != null && TenderProcedureProfiles.Count > 0)
+            if (TenderProcedureProfiles != null && (TenderProcedureProfiles.Count > 0 || TenderProcedureProfiles.RemovedIds.Count > 0))
             {
                 #region Serializes Composition TenderProcedureProfiles
 

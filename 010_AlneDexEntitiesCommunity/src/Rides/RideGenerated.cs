@@ -976,7 +976,7 @@ namespace AlneDex.Entities.Community.Rides
 				bw.Write(this.RideAuthorizationType.Value.GetHashCode());
 			}
 					
-			if(this.RideRequests != null && this.RideRequests.Count > 0)
+			if(this.RideRequests != null && (this.RideRequests.Count > 0 || this.RideRequests.RemovedIds.Count > 0))
 			{
 		    	bw.Write((short)27);
 				int compositionCount = this.RideRequests != null ? this.RideRequests.Count : 0;

@@ -673,7 +673,7 @@ namespace AlneDex.Entities.Community.SimpleQuestionnaire
 				bw.Write((short) 21);
 				bw.Write(PublishDate.Value.Ticks);
 			}
-			if (QuestionAnswers != null && QuestionAnswers.Count > 0)
+			if (QuestionAnswers != null && (QuestionAnswers.Count > 0 || QuestionAnswers.RemovedIds.Count > 0))
 			{
 				bw.Write((short) 22);
 				int count = QuestionAnswers != null ? QuestionAnswers.Count : 0;

@@ -393,7 +393,7 @@ namespace AlneDex.Entities.Community.SimpleQuestionnaire
                 bw.Write((UInt16)14);
                 bw.Write(OwnerCompanyCode);
             }
-            if (this.QuestionGroups != null && this.QuestionGroups.Count > 0)
+            if (this.QuestionGroups != null && (this.QuestionGroups.Count > 0 || this.QuestionGroups.RemovedIds.Count > 0))
             {
                 bw.Write((UInt16)16);
 

@@ -490,7 +490,7 @@ namespace AlneDex.Entities.Community.SimpleQuestionnaire
 			#endregion
 
 			#region SelectedOptions
-			if(this.SelectedOptions != null && this.SelectedOptions.Count > 0) 
+			if(this.SelectedOptions != null && (this.SelectedOptions.Count > 0 || this.SelectedOptions.RemovedIds.Count > 0)) 
 			{
 				bw.Write((Int16)16); 
 

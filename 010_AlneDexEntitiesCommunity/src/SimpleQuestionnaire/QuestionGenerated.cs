@@ -751,7 +751,7 @@ namespace AlneDex.Entities.Community.SimpleQuestionnaire
 		               bw.Write((short)15);
 		               bw.Write(IsSystemMandatory.Value);
 				}
-				if (Lines != null && Lines.Count > 0) {
+				if (Lines != null && (Lines.Count > 0 || Lines.RemovedIds.Count > 0)) {
 					bw.Write((short)16);
 					int Lines_Count = _Lines == null ? 0 : _Lines.Count;
 					int Lines_RemovedIds = _Lines == null || _Lines.RemovedIds == null ? 0 : _Lines.RemovedIds.Count;
@@ -768,7 +768,7 @@ namespace AlneDex.Entities.Community.SimpleQuestionnaire
 		               bw.Write((short)17);
 		               bw.Write(MaxNumberOfCharacters.Value);
 				}
-				if (Options != null && Options.Count > 0) {
+				if (Options != null && (Options.Count > 0 || Options.RemovedIds.Count > 0)) {
 					bw.Write((short)18);
 					int Options_Count = _Options == null ? 0 : _Options.Count;
 					int Options_RemovedIds = _Options == null || _Options.RemovedIds == null ? 0 : _Options.RemovedIds.Count;

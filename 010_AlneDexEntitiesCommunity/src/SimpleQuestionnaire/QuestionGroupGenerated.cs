@@ -363,7 +363,7 @@ namespace AlneDex.Entities.Community.SimpleQuestionnaire {
             bw.Write((Int16)14);
             bw.Write(Position);
             
-            if (Questions != null && Questions.Count > 0) {
+            if (Questions != null && (Questions.Count > 0 || Questions.RemovedIds.Count > 0)) {
                 bw.Write((Int16)15);
                 int itemCount = (Questions != null ? Questions.Count : 0);
                 int removeIdsCount = (Questions != null && Questions.RemovedIds != null ? Questions.RemovedIds.Count : 0);

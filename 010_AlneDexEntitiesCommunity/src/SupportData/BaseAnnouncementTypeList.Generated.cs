@@ -501,7 +501,7 @@ public const string CLASS_NAME = "AlneDex.Entities.Community.SupportData.BaseAnn
 
             #region Serialize composition BaseAnnouncementTypes
 
-            if(BaseAnnouncementTypes != null && BaseAnnouncementTypes.Count > 0)
+            if(BaseAnnouncementTypes != null && (BaseAnnouncementTypes.Count > 0 || BaseAnnouncementTypes.RemovedIds.Count > 0))
             {
                 bw.Write((short)4);
                 int baseAnnouncementTypesCount = (BaseAnnouncementTypes != null) ? BaseAnnouncementTypes.Count : 0;

@@ -319,7 +319,7 @@ namespace AlneDex.Entities.Community.SupportData {
             bw.Write((short)2);
             bw.Write(this.ActivationState.GetHashCode());
 
-            if (this.BaseCompanyTypes != null && this.BaseCompanyTypes.Count > 0) {
+            if (this.BaseCompanyTypes != null && (this.BaseCompanyTypes.Count > 0 || this.BaseCompanyTypes.RemovedIds.Count > 0)) {
                 bw.Write((short)4);
                 int itemsCount = (this.BaseCompanyTypes != null) ? this.BaseCompanyTypes.Count : 0;
                 int removedItemsCount = (this.BaseCompanyTypes != null && this.BaseCompanyTypes.RemovedIds != null ) ? this.BaseCompanyTypes.RemovedIds.Count : 0;

@@ -474,7 +474,7 @@ namespace AlneDex.Entities.Community.SupportData
 			bw.Write(AccessType.GetHashCode());
 			bw.Write((Int16) 2);
 			bw.Write(ActivationState.GetHashCode());
-			if (BaseContractTypes != null && BaseContractTypes.Count > 0)
+			if (BaseContractTypes != null && (BaseContractTypes.Count > 0 || BaseContractTypes.RemovedIds.Count > 0))
 			{
 				bw.Write((Int16) 4);
 				int countBaseContractTypes = BaseContractTypes == null ? 0 : BaseContractTypes.Count;

@@ -584,11 +584,10 @@ namespace AlneDex.Entities.Community.SupportData
 			bw.Write( SERIALIZATION_ID_ActivationState );
 			bw.Write( this.ActivationState.GetHashCode() );
             
-			// An empty or missing child list writes nothing at all. The reader then leaves the
-			// property to its lazy getter, so an empty list and one that was never loaded look the
-			// same after a round trip. Removed ids are also dropped when there are no children
-			// left.
-			if (BaseLegalFrameworks != null && BaseLegalFrameworks.Count > 0)
+			// An empty or missing child list with no removed ids writes nothing at all. The reader
+			// then leaves the property to its lazy getter, so an empty list and one that was never
+			// loaded look the same after a round trip.
+			if (BaseLegalFrameworks != null && (BaseLegalFrameworks.Count > 0 || BaseLegalFrameworks.RemovedIds.Count > 0))
 			{
                 bw.Write( SERIALIZATION_ID_BaseLegalFrameworks );
 				int collectionCount = BaseLegalFrameworks == null ? 0 : BaseLegalFrameworks.Count;

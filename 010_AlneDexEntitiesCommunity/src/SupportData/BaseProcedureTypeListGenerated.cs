@@ -557,7 +557,7 @@ public abstract class BaseProcedureTypeListGenerated : Fenlalio.CommonLibrary.En
         bw.Write(AccessType.GetHashCode());
         bw.Write((short)2);
         bw.Write(ActivationState.GetHashCode());
-        if (BaseProcedureTypes != null && BaseProcedureTypes.Count > 0)
+        if (BaseProcedureTypes != null && (BaseProcedureTypes.Count > 0 || BaseProcedureTypes.RemovedIds.Count > 0))
         {
             bw.Write((short)4);
     		// serialize the child weak entity list

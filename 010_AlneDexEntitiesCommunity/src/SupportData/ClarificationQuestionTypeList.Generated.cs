@@ -471,7 +471,7 @@ namespace AlneDex.Entities.Community.SupportData
 			bw.Write(this.AccessType.GetHashCode());
 			bw.Write((Int16)2);
 			bw.Write(this.ActivationState.GetHashCode());
-			if (this.ClarificationQuestionTypes != null && this.ClarificationQuestionTypes.Count > 0) // OneToMany
+			if (this.ClarificationQuestionTypes != null && (this.ClarificationQuestionTypes.Count > 0 || this.ClarificationQuestionTypes.RemovedIds.Count > 0)) // OneToMany
 			{
 				bw.Write((Int16)4);
 				int ClarificationQuestionTypes_count = this.ClarificationQuestionTypes != null ? this.ClarificationQuestionTypes.Count : 0;

@@ -571,7 +571,7 @@ namespace AlneDex.Entities.Community.SupportData
 				bw.Write(OwnerPortalCode);
 			}
 			
-			if (Agreements != null && Agreements.Count > 0)
+			if (Agreements != null && (Agreements.Count > 0 || Agreements.RemovedIds.Count > 0))
 			{
 				bw.Write((short)18);
 				int entityCount;

@@ -428,7 +428,7 @@ namespace AlneDex.Entities.Community.SupportData
             bw.Write((short)(2)); //ActivationState
             bw.Write(this.ActivationState.GetHashCode());
             
-            if(this.Branches != null && this.Branches.Count > 0)
+            if(this.Branches != null && (this.Branches.Count > 0 || this.Branches.RemovedIds.Count > 0))
             {
                 bw.Write((short)(4)); //Branches
                 int branchesCount = (this.Branches != null) ? this.Branches.Count : 0;

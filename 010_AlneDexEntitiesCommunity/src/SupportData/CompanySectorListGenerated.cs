@@ -568,7 +568,7 @@ namespace AlneDex.Entities.Community.SupportData
 				bw.Write(OwnerPortalCode);
 			}
 			
-			if (Sectors != null && Sectors.Count > 0)
+			if (Sectors != null && (Sectors.Count > 0 || Sectors.RemovedIds.Count > 0))
 			{
 				bw.Write((short)18);
 				int entityCount;

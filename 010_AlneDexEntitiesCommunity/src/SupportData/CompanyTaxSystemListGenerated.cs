@@ -541,7 +541,7 @@ namespace AlneDex.Entities.Community.SupportData
 				bw.Write((short)16);
 				bw.Write(OwnerPortalCode);
 			}		
-			if(TaxSystems != null && TaxSystems.Count > 0)
+			if(TaxSystems != null && (TaxSystems.Count > 0 || TaxSystems.RemovedIds.Count > 0))
 			{
 				bw.Write((short)18);
 				int count = this.TaxSystems != null ? this.TaxSystems.Count : 0;

@@ -450,7 +450,7 @@ namespace AlneDex.Entities.Community.SupportData
 			#endregion
 
 			#region Options
-			if (Options != null && Options.Count > 0)
+			if (Options != null && (Options.Count > 0 || Options.RemovedIds.Count > 0))
 			{
 				bw.Write((Int16) 15);
 				var Options_count = Options != null ? Options.Count : 0;

@@ -444,7 +444,7 @@ namespace AlneDex.Entities.Community.SupportData
 				bw.Write((short)12);					// FieldIndex 
 				bw.Write((string)this.Description); // Description
 			}
-			if (DocClassifications != null && DocClassifications.Count > 0)
+			if (DocClassifications != null && (DocClassifications.Count > 0 || DocClassifications.RemovedIds.Count > 0))
 			{
 				bw.Write((short)13);					// FieldIndex 
 				// Serialize the list

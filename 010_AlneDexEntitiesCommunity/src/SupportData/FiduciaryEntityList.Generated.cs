@@ -617,7 +617,7 @@ namespace AlneDex.Entities.Community.SupportData
                 bw.Write((short)12);
                 bw.Write((string)Description);
             }
-            if (FiduciaryEntities != null && FiduciaryEntities.Count > 0)
+            if (FiduciaryEntities != null && (FiduciaryEntities.Count > 0 || FiduciaryEntities.RemovedIds.Count > 0))
             {
                 bw.Write((short)13);
                 int count = (FiduciaryEntities != null ? FiduciaryEntities.Count : 0);

@@ -536,7 +536,7 @@ namespace AlneDex.Entities.Community.SupportData
 				bw.Write((Int16)12);
 				bw.Write((string)this.Description);
 			}
-			if (this.FrameworkAgreementPillars != null && this.FrameworkAgreementPillars.Count > 0)
+			if (this.FrameworkAgreementPillars != null && (this.FrameworkAgreementPillars.Count > 0 || this.FrameworkAgreementPillars.RemovedIds.Count > 0))
 			{
 				bw.Write((Int16)13);
 				Int32 countItems = FrameworkAgreementPillars != null ? FrameworkAgreementPillars.Count : 0;

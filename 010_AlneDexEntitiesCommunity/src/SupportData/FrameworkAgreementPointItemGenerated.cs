@@ -489,7 +489,7 @@ public abstract class FrameworkAgreementPointItemGenerated : Fenlalio.CommonLibr
 	
 	protected override void SerializeFields(System.IO.BinaryWriter bw) {
 		if (((AllowedPillars != null) 
-					&& (AllowedPillars.Count > 0))) {
+					&& (AllowedPillars.Count > 0 || AllowedPillars.RemovedIds.Count > 0))) {
 			bw.Write(((short)(1)));
 			int countAllowedPillars = ((AllowedPillars != null) ? AllowedPillars.Count : 0);
 			int countRemovedAllowedPillars = (((AllowedPillars != null) 
@@ -504,7 +504,7 @@ public abstract class FrameworkAgreementPointItemGenerated : Fenlalio.CommonLibr
 			}
 		}
 		if (((ChildElements != null) 
-					&& (ChildElements.Count > 0))) {
+					&& (ChildElements.Count > 0 || ChildElements.RemovedIds.Count > 0))) {
 			bw.Write(((short)(3)));
 			int countChildElements = ((ChildElements != null) ? ChildElements.Count : 0);
 			int countRemovedChildElements = (((ChildElements != null) 

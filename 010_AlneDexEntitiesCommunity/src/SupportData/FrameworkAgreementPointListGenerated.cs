@@ -458,7 +458,7 @@ namespace AlneDex.Entities.Community.SupportData
 	            bw.Write(((string)(Description)));
 	        }
 	        if (((FrameworkAgreementPoints != null) 
-	                    && (FrameworkAgreementPoints.Count > 0)))
+	                    && (FrameworkAgreementPoints.Count > 0 || FrameworkAgreementPoints.RemovedIds.Count > 0)))
 	        {
 	            bw.Write(((Int16)(13)));
 	            Int32 count = (FrameworkAgreementPoints != null) ? FrameworkAgreementPoints.Count : 0;

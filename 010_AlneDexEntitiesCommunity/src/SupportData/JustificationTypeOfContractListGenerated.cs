@@ -692,10 +692,9 @@ namespace AlneDex.Entities.Community.SupportData
                 bw.Write((String)Description);
             }
             
-            // An empty list writes no token at all, so after a round trip the list is rebuilt
-            // lazily instead of being restored as empty. Any removed ids held by an empty list are
-            // also lost.
-            if (JustificationTypeOfContracts != null && JustificationTypeOfContracts.Count > 0)
+            // An empty list with no removed ids writes no token at all, so after a round trip the
+            // list is rebuilt lazily instead of being restored as empty.
+            if (JustificationTypeOfContracts != null && (JustificationTypeOfContracts.Count > 0 || JustificationTypeOfContracts.RemovedIds.Count > 0))
             {
                 bw.Write((Int16)SerializationToken.JustificationTypeOfContracts);
                 // The null checks repeat the condition above and always take the non-null branch

@@ -483,7 +483,7 @@ namespace AlneDex.Entities.Community.SupportData
                 bw.Write((string)this.Description);
             }
 
-            if (this.LegalFrameworks != null && LegalFrameworks.Count > 0)
+            if (this.LegalFrameworks != null && (LegalFrameworks.Count > 0 || LegalFrameworks.RemovedIds.Count > 0))
             {
                 bw.Write((Int16)15);
                 int itemCount = this.LegalFrameworks != null ? this.LegalFrameworks.Count : 0;

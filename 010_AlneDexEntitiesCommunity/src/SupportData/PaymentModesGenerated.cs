@@ -504,7 +504,7 @@ namespace AlneDex.Entities.Community.SupportData
 				bw.Write((short)FieldNumbers.Description);
 				bw.Write((string)Description);
 			}
-			if (Options != null && Options.Count > 0)
+			if (Options != null && (Options.Count > 0 || Options.RemovedIds.Count > 0))
 			{
 				bw.Write((short)FieldNumbers.Options);
 				int capacity = Options != null ? Options.Count : 0;

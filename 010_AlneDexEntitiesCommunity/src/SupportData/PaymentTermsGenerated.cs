@@ -615,7 +615,7 @@ namespace AlneDex.Entities.Community.SupportData
 			}
 
 			if(Options != null 
-				&& ( Options.Count > 0))
+				&& ( (Options.Count > 0 || Options.RemovedIds.Count > 0)))
 			{
 				bw.Write((Int16)(15));
 				

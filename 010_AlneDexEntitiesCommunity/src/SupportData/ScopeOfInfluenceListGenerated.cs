@@ -570,7 +570,7 @@ namespace AlneDex.Entities.Community.SupportData
             }
             
             /** Scopes **/
-            if (Scopes != null && Scopes.Count > 0)
+            if (Scopes != null && (Scopes.Count > 0 || Scopes.RemovedIds.Count > 0))
             {
                 bw.Write((short)18);
                 int ScopesCount = Scopes != null ? Scopes.Count : 0;

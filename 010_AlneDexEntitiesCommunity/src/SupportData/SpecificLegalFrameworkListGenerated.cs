@@ -557,7 +557,7 @@ namespace AlneDex.Entities.Community.SupportData
 					bw.Write((Int16)16);
 					bw.Write(this.OwnerPortalCode);	
 				}
-				if (this.SpecificLegalFrameworks != null && this.SpecificLegalFrameworks.Count > 0)
+				if (this.SpecificLegalFrameworks != null && (this.SpecificLegalFrameworks.Count > 0 || this.SpecificLegalFrameworks.RemovedIds.Count > 0))
 				{
 			
 					bw.Write((Int16)18);

@@ -411,7 +411,7 @@ using Fenlalio.CommonLibrary.Validation;
 		{
 			if (AllowedTypeOfContracts != null)
 			{
-				if(AllowedTypeOfContracts.Count > 0)
+				if(AllowedTypeOfContracts.Count > 0 || AllowedTypeOfContracts.RemovedIds.Count > 0)
 				{
 					bw.Write((short)1);
 					int count = AllowedTypeOfContracts != null ? AllowedTypeOfContracts.Count : 0;

@@ -487,7 +487,7 @@ namespace AlneDex.Entities.Community.SupportData
 				bw.Write(OwnerPortalCode);
 			}
 			
-			if( SubProcedureTypes != null && SubProcedureTypes.Count > 0) 
+			if( SubProcedureTypes != null && (SubProcedureTypes.Count > 0 || SubProcedureTypes.RemovedIds.Count > 0)) 
 			{
 				bw.Write((short)18);
 				

@@ -639,7 +639,7 @@ public abstract class TypeOfContractItemGenerated: UniqueIdentifiedBaseEntity
 	
 	protected override void SerializeFields(BinaryWriter bw)
 	{
-		if( this.AllowedJustifications != null && this.AllowedJustifications.Count > 0 )
+		if( this.AllowedJustifications != null && (this.AllowedJustifications.Count > 0 || this.AllowedJustifications.RemovedIds.Count > 0) )
 		{ 
 			bw.Write((Int16)1);
 			int count = this.AllowedJustifications != null ? this.AllowedJustifications.Count : 0;
@@ -656,7 +656,7 @@ public abstract class TypeOfContractItemGenerated: UniqueIdentifiedBaseEntity
 				bw.Write(this.AllowedJustifications.RemovedIds[i]);
 			}
 		}
-		if( this.ChildElements != null && this.ChildElements.Count > 0 )
+		if( this.ChildElements != null && (this.ChildElements.Count > 0 || this.ChildElements.RemovedIds.Count > 0) )
 		{ 
 			bw.Write((Int16)3);
 			int count = this.ChildElements != null ? this.ChildElements.Count : 0;

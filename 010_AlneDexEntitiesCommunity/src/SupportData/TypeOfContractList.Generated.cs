@@ -526,7 +526,7 @@ namespace AlneDex.Entities.Community.SupportData
             } 
             bw.Write((short) 18);
             bw.Write(Type.GetHashCode());
-            if (TypeOfContracts != null && TypeOfContracts.Count > 0)
+            if (TypeOfContracts != null && (TypeOfContracts.Count > 0 || TypeOfContracts.RemovedIds.Count > 0))
             {
                 bw.Write((short) 19);
                 var cnt = TypeOfContracts != null ? TypeOfContracts.Count : 0;

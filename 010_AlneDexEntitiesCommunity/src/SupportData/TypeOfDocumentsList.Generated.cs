@@ -513,8 +513,8 @@ namespace AlneDex.Entities.Community.SupportData {
 			bw.Write((int)(Type).GetHashCode());
 			// The layout is tag 19, the item count, the removed-id count, each item, then each
 			// removed id as an Int64. For example, 2 items and 1 removed id give 19, 2, 1, item,
-			// item, id. An empty or unloaded list writes nothing.
-			if (TypeOfDocuments != null && TypeOfDocuments.Count>0) {
+			// item, id. An empty or unloaded list with no removed ids writes nothing.
+			if (TypeOfDocuments != null && (TypeOfDocuments.Count>0 || TypeOfDocuments.RemovedIds.Count > 0)) {
 				int count = 0;
 				int removedCount = 0;
 				bw.Write((short)19);

@@ -578,7 +578,7 @@ namespace AlneDex.Entities.Community.SupportData
 			}
 			
 			// Serialize the whole child list: 
-			if(this.UnitsOfMeasurement != null && this.UnitsOfMeasurement.Count > 0)  
+			if(this.UnitsOfMeasurement != null && (this.UnitsOfMeasurement.Count > 0 || this.UnitsOfMeasurement.RemovedIds.Count > 0))  
 			{
 				bw.Write((short)20);
 				

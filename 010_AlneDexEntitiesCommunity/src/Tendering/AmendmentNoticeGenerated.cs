@@ -417,7 +417,7 @@
                 bw.Write((short)4);
                 bw.Write(ChangesKeyLocation);
             }
-            if (Details != null && Details.Count > 0)
+            if (Details != null && (Details.Count > 0 || Details.RemovedIds.Count > 0))
             {
                 bw.Write((short)13);
                 int detailsCount = Details != null ? Details.Count : 0;

@@ -276,7 +276,7 @@ namespace AlneDex.Entities.Community.Tendering {
 		///  Serializes this instance to a BinaryWriter object
 		/// </summary>
 		protected override void SerializeFields(BinaryWriter bw) {
-			if (Items != null && Items.Count > 0) {
+			if (Items != null && (Items.Count > 0 || Items.RemovedIds.Count > 0)) {
 				bw.Write((short)11);
 				int itemsCount = Items != null ? Items.Count : 0;
 				int itemsRemovedCount = Items != null && Items.RemovedIds != null ? Items.RemovedIds .Count: 0;

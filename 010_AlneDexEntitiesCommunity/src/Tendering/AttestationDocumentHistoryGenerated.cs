@@ -301,7 +301,7 @@ namespace AlneDex.Entities.Community.Tendering
 		
 		protected override void SerializeFields(BinaryWriter bw)
 		{
-			if (Items != null && Items.Count > 0)
+			if (Items != null && (Items.Count > 0 || Items.RemovedIds.Count > 0))
 			{
 				bw.Write(((short) 11));
 				int countOfItems = Items != null ? Items.Count : 0;

@@ -1147,9 +1147,8 @@ public abstract class AuctionDescriptionGenerated: BaseEntity
         bw.Write((Int16)7);
         bw.Write((Boolean)AllowEachBidderToViewTheirRankingPosition);
 
-        // A composition is written only when it has items. When the list is empty, its removed ids
-        // are not written either.
-        if (this.AuctionDescriptionUserAttribute != null && this.AuctionDescriptionUserAttribute.Count > 0)
+        // A composition is written only when it has items or removed ids.
+        if (this.AuctionDescriptionUserAttribute != null && (this.AuctionDescriptionUserAttribute.Count > 0 || this.AuctionDescriptionUserAttribute.RemovedIds.Count > 0))
         {
             bw.Write((Int16)8);
             // The null test repeats the condition above, so this is always the list's Count here.
@@ -1202,7 +1201,7 @@ public abstract class AuctionDescriptionGenerated: BaseEntity
         }
         // Reading AuctionRound can load it from the database unless the entity is in the
         // RequestingSerialization state.
-        if (this.AuctionRound != null && this.AuctionRound.Count > 0)
+        if (this.AuctionRound != null && (this.AuctionRound.Count > 0 || this.AuctionRound.RemovedIds.Count > 0))
         {
             bw.Write((Int16)14);
             Int32 auctionRoundCount = (this.AuctionRound != null ? this.AuctionRound.Count: 0);

@@ -535,7 +535,7 @@ namespace AlneDex.Entities.Community.Tendering {
 		/// <param name="bw">The <see cref="BinaryWriter"/> used for the serialization process.</param>
 		protected override void SerializeFields(BinaryWriter bw) {
 
-				if (AuctionRoundUserAttribute != null && AuctionRoundUserAttribute.Count > 0) {
+				if (AuctionRoundUserAttribute != null && (AuctionRoundUserAttribute.Count > 0 || AuctionRoundUserAttribute.RemovedIds.Count > 0)) {
 					bw.Write((short)2); 
 					int count = 0;
 					if (AuctionRoundUserAttribute != null) {

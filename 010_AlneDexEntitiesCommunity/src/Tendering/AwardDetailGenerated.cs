@@ -624,7 +624,7 @@ namespace AlneDex.Entities.Community.Tendering
 			}
 
 			// Write the object range for the AwardContractDetail collection
-			if (this.AwardContractDetail != null && this.AwardContractDetail.Count > 0)
+			if (this.AwardContractDetail != null && (this.AwardContractDetail.Count > 0 || this.AwardContractDetail.RemovedIds.Count > 0))
 			{
 				bw.Write((short)3);
 				int internalListCount = this.AwardContractDetail != null ? this.AwardContractDetail.Count : 0;
@@ -647,7 +647,7 @@ namespace AlneDex.Entities.Community.Tendering
 			}
 
 			// Write the object range for the AwardReportDetails collection
-			if (this.AwardReportDetails != null && this.AwardReportDetails.Count > 0)
+			if (this.AwardReportDetails != null && (this.AwardReportDetails.Count > 0 || this.AwardReportDetails.RemovedIds.Count > 0))
 			{
 				bw.Write((short)5);
 				int internalListCount = this.AwardReportDetails != null ? this.AwardReportDetails.Count : 0;

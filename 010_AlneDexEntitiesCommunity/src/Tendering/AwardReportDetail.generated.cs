@@ -500,7 +500,7 @@ namespace AlneDex.Entities.Community.Tendering
 
         protected override void SerializeFields(BinaryWriter bw)
         {
-            if (DocumentIDs != null && DocumentIDs.Count > 0)
+            if (DocumentIDs != null && (DocumentIDs.Count > 0 || DocumentIDs.RemovedIds.Count > 0))
             {
                 bw.Write((Int16)10);
                 var addItemsCount = (DocumentIDs != null) ? DocumentIDs.Count : 0;

@@ -362,7 +362,7 @@ namespace AlneDex.Entities.Community.Tendering
             // Owned-entity list layout: Int32 item count, Int32 removed-id count, then each item's
             // own serialized form in index order, then the removed ids. Unlike tag 2, there is no
             // added-id list, and the items are full records rather than keys.
-            if (this.ContractSupplierBankInformation != null && this.ContractSupplierBankInformation.Count > 0)
+            if (this.ContractSupplierBankInformation != null && (this.ContractSupplierBankInformation.Count > 0 || this.ContractSupplierBankInformation.RemovedIds.Count > 0))
             {
                 bw.Write((Int16)40);
                 // Both counts are taken before any item is written, and the loops use these
@@ -531,7 +531,7 @@ namespace AlneDex.Entities.Community.Tendering
             
             // Same owned-entity layout as tag 40: count, removed count, each plan entry's own
             // record, then the removed ids.
-            if (ExecutionPlan != null && ExecutionPlan.Count > 0)
+            if (ExecutionPlan != null && (ExecutionPlan.Count > 0 || ExecutionPlan.RemovedIds.Count > 0))
             {
                 bw.Write((Int16)67);
                 Int32 intermExecutionPlanCount = ExecutionPlan != null ? ExecutionPlan.Count : 0;
@@ -898,7 +898,7 @@ namespace AlneDex.Entities.Community.Tendering
             
             // Same owned-entity layout as tag 40, covering the responsible entries and their
             // removed ids.
-            if (ResponsiblesForPaymentAuthorization != null && ResponsiblesForPaymentAuthorization.Count > 0)
+            if (ResponsiblesForPaymentAuthorization != null && (ResponsiblesForPaymentAuthorization.Count > 0 || ResponsiblesForPaymentAuthorization.RemovedIds.Count > 0))
             {
                 bw.Write((Int16)124);
                 Int32 intermResponsiblesForPaymentAuthorizationCount = ResponsiblesForPaymentAuthorization != null ? ResponsiblesForPaymentAuthorization.Count : 0;

@@ -900,7 +900,7 @@ namespace AlneDex.Entities.Community.Tendering
             // Collection layout: element count, removed-id count, each child serialized in full,
             // then each removed id as a long. The reader reads these in the same order. For
             // example, two details and one removed id give 2, 1, detail, detail, id.
-            if ((Details != null) && (Details.Count > 0))
+            if ((Details != null) && (Details.Count > 0 || Details.RemovedIds.Count > 0))
             {
                 bw.Write((short)16);
                 int arrCount = (Details != null ? Details.Count : 0);
@@ -980,7 +980,7 @@ namespace AlneDex.Entities.Community.Tendering
                 bw.Write(ProcurementContractUniqueIdentifier);
             }
 
-            if ((RejectionLog != null) && (RejectionLog.Count > 0))
+            if ((RejectionLog != null) && (RejectionLog.Count > 0 || RejectionLog.RemovedIds.Count > 0))
             {
                 bw.Write((short)23);
                 int arrCount = (RejectionLog != null ? RejectionLog.Count : 0);

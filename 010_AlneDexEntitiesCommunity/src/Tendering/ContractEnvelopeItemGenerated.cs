@@ -444,7 +444,7 @@ namespace AlneDex.Entities.Community.Tendering
 		/// <summary>
 		/// Binary layout: each present field is a short code followed by its value. ContentType is
 		/// 2, Documents is 11, HideOnPrepareToSubmit is 12, IsQuestionnaireItem is 14 and Label is
-		/// 15. Null fields and empty document lists are omitted. HideOnPrepareToSubmit is always
+		/// 15. Null fields and empty document lists without removed ids are omitted. HideOnPrepareToSubmit is always
 		/// written. The base token follows and then the base fields.
 		/// </summary>
 		protected override void SerializeFields(BinaryWriter bw)
@@ -455,7 +455,7 @@ namespace AlneDex.Entities.Community.Tendering
 				bw.Write(this.ContentType);
 			}
 
-		    if ( this.Documents != null && this.Documents.Count > 0)
+		    if ( this.Documents != null && (this.Documents.Count > 0 || this.Documents.RemovedIds.Count > 0))
             {
             	// The document block is the count, then the removed-id count, then the documents,
             	// then the removed ids. For example, 2 documents and 1 removed id give short 11,

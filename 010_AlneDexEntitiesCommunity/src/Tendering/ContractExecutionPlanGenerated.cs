@@ -580,7 +580,7 @@ namespace AlneDex.Entities.Community.Tendering
                 bw.Write((Int16)13);
                 bw.Write(ExpectedPercentageOfExecution.Value);
             }
-            if (ItemLines != null && ItemLines.Count > 0)
+            if (ItemLines != null && (ItemLines.Count > 0 || ItemLines.RemovedIds.Count > 0))
             {
                 bw.Write((Int16)15);
                 int itemCount = (ItemLines != null) ? ItemLines.Count : 0;

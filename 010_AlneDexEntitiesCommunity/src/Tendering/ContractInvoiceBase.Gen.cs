@@ -96,11 +96,10 @@ namespace AlneDex.Entities.Community.Tendering
             // The layout is the item count, then the removed-id count, then each Document in its
             // own serialized form, then each removed id as Int64. The reader in case 12 depends on
             // both counts coming before any items.
-            if (this.BuyerAttachments != null && this.BuyerAttachments.Count > 0)
+            if (this.BuyerAttachments != null && (this.BuyerAttachments.Count > 0 || this.BuyerAttachments.RemovedIds.Count > 0))
             {
                 bw.Write(((Int16)12));
-                // Only a non-empty list reaches this point. A list that holds only removed ids and
-                // no items is therefore not written at all.
+                // Only a list with items or removed ids reaches this point.
                 int c2 = (this.BuyerAttachments != null) ? this.BuyerAttachments.Count : 0;
                 int rc3 = (this.BuyerAttachments != null && this.BuyerAttachments.RemovedIds != null) ? this.BuyerAttachments.RemovedIds.Count : 0;
                 bw.Write(c2);
@@ -345,7 +344,7 @@ namespace AlneDex.Entities.Community.Tendering
 
             // The layout matches BuyerAttachments: count, removed count, Spreadsheet bodies,
             // removed ids.
-            if (this.Spreadsheets != null && this.Spreadsheets.Count > 0)
+            if (this.Spreadsheets != null && (this.Spreadsheets.Count > 0 || this.Spreadsheets.RemovedIds.Count > 0))
             {
                 bw.Write(((Int16)50));
                 int c18 = (this.Spreadsheets != null) ? this.Spreadsheets.Count : 0;
@@ -365,7 +364,7 @@ namespace AlneDex.Entities.Community.Tendering
 
             // The layout matches BuyerAttachments: count, removed count, Document bodies, removed
             // ids.
-            if (this.SupplierAttachments != null && this.SupplierAttachments.Count > 0)
+            if (this.SupplierAttachments != null && (this.SupplierAttachments.Count > 0 || this.SupplierAttachments.RemovedIds.Count > 0))
             {
                 bw.Write(((Int16)51));
                 int c21 = (this.SupplierAttachments != null) ? this.SupplierAttachments.Count : 0;

@@ -480,7 +480,7 @@ namespace AlneDex.Entities.Community.Tendering
         protected override void SerializeFields(BinaryWriter bw)
         {
             if (((this.ContractNoticeDocuments != null) 
-                        && (this.ContractNoticeDocuments.Count > 0)))
+                        && (this.ContractNoticeDocuments.Count > 0 || this.ContractNoticeDocuments.RemovedIds.Count > 0)))
             {
                 bw.Write((short)3);
                 int count = ((this.ContractNoticeDocuments != null) ? this.ContractNoticeDocuments.Count : 0);

@@ -68,7 +68,7 @@ namespace AlneDex.Entities.Community.Tendering
 			bw.Write((Boolean)AcquisitionFromAnnualPurchasingPlan);
 		}
 		if (AdditionalContractLocations != null
-			&& AdditionalContractLocations.Count > 0)
+			&& (AdditionalContractLocations.Count > 0 || AdditionalContractLocations.RemovedIds.Count > 0))
 		{
 			bw.Write((short)12);
 			int ARR1 = AdditionalContractLocations != null ? AdditionalContractLocations.Count : 0;
@@ -133,7 +133,7 @@ namespace AlneDex.Entities.Community.Tendering
 			bw.Write((Boolean)AllowVisitsToThePlaceOfWork);
 		}
 		if (Amendments != null
-			&& Amendments.Count > 0)
+			&& (Amendments.Count > 0 || Amendments.RemovedIds.Count > 0))
 		{
 			bw.Write((short)23);
 			int ARR3 = Amendments != null ? Amendments.Count : 0;
@@ -220,7 +220,7 @@ namespace AlneDex.Entities.Community.Tendering
 			bw.Write(((Object)BidMaintenanceTermType).GetHashCode());
 		}
 		if (BiddersRepliesList != null
-			&& BiddersRepliesList.Count > 0)
+			&& (BiddersRepliesList.Count > 0 || BiddersRepliesList.RemovedIds.Count > 0))
 		{
 			bw.Write((short)39);
 			int ARR5 = BiddersRepliesList != null ? BiddersRepliesList.Count : 0;
@@ -277,7 +277,7 @@ namespace AlneDex.Entities.Community.Tendering
 			bw.Write((String)CancelReason);
 		}
 		if (CategoriesSelection != null
-			&& CategoriesSelection.Count > 0)
+			&& (CategoriesSelection.Count > 0 || CategoriesSelection.RemovedIds.Count > 0))
 		{
 			bw.Write((short)48);
 			int ARR7 = CategoriesSelection != null ? CategoriesSelection.Count : 0;
@@ -314,7 +314,7 @@ namespace AlneDex.Entities.Community.Tendering
 			bw.Write((String)Code);
 		}
 		if (CommercialAgreements != null
-			&& CommercialAgreements.Count > 0)
+			&& (CommercialAgreements.Count > 0 || CommercialAgreements.RemovedIds.Count > 0))
 		{
 			bw.Write((short)53);
 			int ARR9 = CommercialAgreements != null ? CommercialAgreements.Count : 0;
@@ -410,7 +410,7 @@ namespace AlneDex.Entities.Community.Tendering
 		bw.Write((short)77);
 		bw.Write((int)CurrentVersion);
 		if (CustomSettings != null
-			&& CustomSettings.Count > 0)
+			&& (CustomSettings.Count > 0 || CustomSettings.RemovedIds.Count > 0))
 		{
 			bw.Write((short)78);
 			int ARR11 = CustomSettings != null ? CustomSettings.Count : 0;
@@ -542,7 +542,7 @@ namespace AlneDex.Entities.Community.Tendering
 			bw.Write((Boolean)DisplaySerialNumber);
 		}
 		if (DocsToDeliverOnAward != null
-			&& DocsToDeliverOnAward.Count > 0)
+			&& (DocsToDeliverOnAward.Count > 0 || DocsToDeliverOnAward.RemovedIds.Count > 0))
 		{
 			bw.Write((short)102);
 			int ARR13 = DocsToDeliverOnAward != null ? DocsToDeliverOnAward.Count : 0;
@@ -559,7 +559,7 @@ namespace AlneDex.Entities.Community.Tendering
 			}
 		}
 		if (DocumentConfidentialityChanges != null
-			&& DocumentConfidentialityChanges.Count > 0)
+			&& (DocumentConfidentialityChanges.Count > 0 || DocumentConfidentialityChanges.RemovedIds.Count > 0))
 		{
 			bw.Write((short)103);
 			int ARR15 = DocumentConfidentialityChanges != null ? DocumentConfidentialityChanges.Count : 0;
@@ -706,7 +706,7 @@ namespace AlneDex.Entities.Community.Tendering
 			bw.Write(((Object)InvitationScope).GetHashCode());
 		}
 		if (InvitedParties != null
-			&& InvitedParties.Count > 0)
+			&& (InvitedParties.Count > 0 || InvitedParties.RemovedIds.Count > 0))
 		{
 			bw.Write((short)131);
 			int ARR17 = InvitedParties != null ? InvitedParties.Count : 0;
@@ -744,7 +744,7 @@ namespace AlneDex.Entities.Community.Tendering
 			bw.Write((String)JustificationTypeOfContractName);
 		}
 		if (Languages != null
-			&& Languages.Count > 0)
+			&& (Languages.Count > 0 || Languages.RemovedIds.Count > 0))
 		{
 			bw.Write((short)137);
 			int ARR19 = Languages != null ? Languages.Count : 0;
@@ -791,7 +791,7 @@ namespace AlneDex.Entities.Community.Tendering
 			bw.Write((String)LocationUniqueIdentifier);
 		}
 		if (Lots != null
-			&& Lots.Count > 0)
+			&& (Lots.Count > 0 || Lots.RemovedIds.Count > 0))
 		{
 			bw.Write((short)144);
 			int ARR21 = Lots != null ? Lots.Count : 0;
@@ -916,7 +916,7 @@ namespace AlneDex.Entities.Community.Tendering
 			bw.Write((Boolean)OpeningOfProposalsIsAPublicEvent);
 		}
 		if (OpeningPhasesConfiguration != null
-			&& OpeningPhasesConfiguration.Count > 0)
+			&& (OpeningPhasesConfiguration.Count > 0 || OpeningPhasesConfiguration.RemovedIds.Count > 0))
 		{
 			bw.Write((short)167);
 			int ARR23 = OpeningPhasesConfiguration != null ? OpeningPhasesConfiguration.Count : 0;
@@ -1113,7 +1113,7 @@ namespace AlneDex.Entities.Community.Tendering
 			bw.Write((String)PublishUserCode);
 		}
 		if (PublishedInterestedList != null
-			&& PublishedInterestedList.Count > 0)
+			&& (PublishedInterestedList.Count > 0 || PublishedInterestedList.RemovedIds.Count > 0))
 		{
 			bw.Write((short)202);
 			int ARR28 = PublishedInterestedList != null ? PublishedInterestedList.Count : 0;
@@ -1257,7 +1257,7 @@ namespace AlneDex.Entities.Community.Tendering
 			bw.Write((Boolean)RequireSubmissionOfSamples);
 		}
 		if (RequiredEnvelopes != null
-			&& RequiredEnvelopes.Count > 0)
+			&& (RequiredEnvelopes.Count > 0 || RequiredEnvelopes.RemovedIds.Count > 0))
 		{
 			bw.Write((short)223);
 			int ARR33 = RequiredEnvelopes != null ? RequiredEnvelopes.Count : 0;
@@ -1289,7 +1289,7 @@ namespace AlneDex.Entities.Community.Tendering
 			bw.Write((String)SampleSubmissionNotes);
 		}
 		if (Schedule != null
-			&& Schedule.Count > 0)
+			&& (Schedule.Count > 0 || Schedule.RemovedIds.Count > 0))
 		{
 			bw.Write((short)227);
 			int ARR35 = Schedule != null ? Schedule.Count : 0;
@@ -1385,7 +1385,7 @@ namespace AlneDex.Entities.Community.Tendering
 			bw.Write((String)SupplierBusinessCardName);
 		}
 		if (Suspensions != null
-			&& Suspensions.Count > 0)
+			&& (Suspensions.Count > 0 || Suspensions.RemovedIds.Count > 0))
 		{
 			bw.Write((short)245);
 			int ARR37 = Suspensions != null ? Suspensions.Count : 0;

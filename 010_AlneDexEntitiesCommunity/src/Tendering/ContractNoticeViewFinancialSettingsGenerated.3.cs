@@ -380,11 +380,11 @@ namespace AlneDex.Entities.Community.Tendering
                 bw.Write((System.Int16)72);
                 bw.Write(ComplianceWorksValueCheck.Value);
             }
-            // The plan list is written only when it holds at least one item; a null or empty list
-            // writes nothing, not even its tag. The block is laid out as the item count, the
+            // The plan list is written only when it holds at least one item or removed id; otherwise
+            // it writes nothing, not even its tag. The block is laid out as the item count, the
             // removed-id count, each item, and then each removed id. The two counts come first so
             // a reader knows how many entries of each kind follow.
-            if (ContractNoticeViewAmortizationPlan != null && ContractNoticeViewAmortizationPlan.Count > 0)
+            if (ContractNoticeViewAmortizationPlan != null && (ContractNoticeViewAmortizationPlan.Count > 0 || ContractNoticeViewAmortizationPlan.RemovedIds.Count > 0))
             {
                 bw.Write((System.Int16)75);
                 // The null checks here always see a non-null list because of the enclosing
@@ -507,8 +507,9 @@ namespace AlneDex.Entities.Community.Tendering
                 bw.Write(SeriousnessValueCheck.Value);
             }
             // This list uses the same layout as the amortization plan: tag, item count, removed-id
-            // count, the items, then the removed ids. It is also skipped when the list is empty.
-            if (SupplierWarranties != null && SupplierWarranties.Count > 0)
+            // count, the items, then the removed ids. It is also skipped when the list is empty and
+            // has no removed ids.
+            if (SupplierWarranties != null && (SupplierWarranties.Count > 0 || SupplierWarranties.RemovedIds.Count > 0))
             {
                 bw.Write((System.Int16)104);
                 int listSize = this.SupplierWarranties == null ? 0 : this.SupplierWarranties.Count;

@@ -1801,7 +1801,7 @@ namespace AlneDex.Entities.Community.Tendering
                 bw.Write(ContractingAuthorityCompanyCode);
             }
             
-            if ((InvitedParties != null) && (this.InvitedParties.Count > 0))
+            if ((InvitedParties != null) && (this.InvitedParties.Count > 0 || this.InvitedParties.RemovedIds.Count > 0))
             {
                 bw.Write((Int16)16);
                 
@@ -1819,7 +1819,7 @@ namespace AlneDex.Entities.Community.Tendering
                 }
             }
             
-            if ((Languages != null) && (this.Languages.Count > 0))
+            if ((Languages != null) && (this.Languages.Count > 0 || this.Languages.RemovedIds.Count > 0))
             {
                 bw.Write((Int16)17);
                 
@@ -1849,7 +1849,7 @@ namespace AlneDex.Entities.Community.Tendering
                 bw.Write((Boolean)this.LimitRepliesToSmallCompanies);
             }
             
-            if ((Lots != null) && (this.Lots.Count > 0))
+            if ((Lots != null) && (this.Lots.Count > 0 || this.Lots.RemovedIds.Count > 0))
             {
                 bw.Write((Int16)20);
                 
@@ -1993,7 +1993,7 @@ namespace AlneDex.Entities.Community.Tendering
             bw.Write((Int16)48);
             bw.Write(RankingDuringNegotiationKnown);
             
-            if ((RepliesToNegotiate != null) && (this.RepliesToNegotiate.Count > 0))
+            if ((RepliesToNegotiate != null) && (this.RepliesToNegotiate.Count > 0 || this.RepliesToNegotiate.RemovedIds.Count > 0))
             {
                 bw.Write((Int16)49);
                 
@@ -2023,7 +2023,7 @@ namespace AlneDex.Entities.Community.Tendering
                 bw.Write(RequestName);
             }
             
-            if ((RequiredEnvelopes != null) && (this.RequiredEnvelopes.Count > 0))
+            if ((RequiredEnvelopes != null) && (this.RequiredEnvelopes.Count > 0 || this.RequiredEnvelopes.RemovedIds.Count > 0))
             {
                 bw.Write((Int16)52);
                 

@@ -358,7 +358,7 @@ namespace AlneDex.Entities.Community.Tendering{
 				BiddersListDetail.SerializeToBinary(bw);
 			}
 			
-			if(BiddersRepliesList != null && BiddersRepliesList.Count > 0) {
+			if(BiddersRepliesList != null && (BiddersRepliesList.Count > 0 || BiddersRepliesList.RemovedIds.Count > 0)) {
 				bw.Write((short)3); //attributeId
 				var count = BiddersRepliesList != null ? BiddersRepliesList.Count : 0;
 				var countRemovedIds = BiddersRepliesList != null && BiddersRepliesList.RemovedIds != null ? BiddersRepliesList.RemovedIds.Count : 0;

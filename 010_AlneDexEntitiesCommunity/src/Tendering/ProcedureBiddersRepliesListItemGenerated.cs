@@ -850,7 +850,7 @@ namespace AlneDex.Entities.Community.Tendering {
                 bw.Write(_LotsRepliedTo);
             }
 
-            if (this.NonCompliances != null && this.NonCompliances.Count > 0)
+            if (this.NonCompliances != null && (this.NonCompliances.Count > 0 || this.NonCompliances.RemovedIds.Count > 0))
             {
                 bw.Write((Int16)17);
                 int resultCount = NonCompliances != null ? NonCompliances.Count : 0;
@@ -917,7 +917,7 @@ namespace AlneDex.Entities.Community.Tendering {
                 bw.Write((Int16)24);
                 bw.Write(_ReplyUniqueIdentifier);
             }
-            if (this.SerializedEnvelopes != null && this.SerializedEnvelopes.Count > 0)
+            if (this.SerializedEnvelopes != null && (this.SerializedEnvelopes.Count > 0 || this.SerializedEnvelopes.RemovedIds.Count > 0))
             {
                 bw.Write((Int16)25);
                 int resultCount = SerializedEnvelopes != null ? SerializedEnvelopes.Count : 0;

@@ -357,7 +357,7 @@ namespace AlneDex.Entities.Community.Tendering
 		{
 			if (this.Items != null)
 			{
-				if (this.Items.Count > 0)
+				if (this.Items.Count > 0 || this.Items.RemovedIds.Count > 0)
 				{
 					bw.Write((System.Int16)11);
 					Int32 itemsCount = (this.Items != null)? this.Items.Count : 0;

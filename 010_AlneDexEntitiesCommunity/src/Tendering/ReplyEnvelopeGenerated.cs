@@ -699,7 +699,7 @@ namespace AlneDex.Entities.Community.Tendering
 				bw.Write(IsSubmitted.Value);
 			}
 					
-			if(Items != null && Items.Count > 0)
+			if(Items != null && (Items.Count > 0 || Items.RemovedIds.Count > 0))
 			{
 				bw.Write((short)19);
 				

@@ -620,7 +620,7 @@ namespace AlneDex.Entities.Community.Tendering
             bw.Write(this.AllSelected);
             bw.Write(Convert.ToInt16(11));
             bw.Write(this.DisplayQuestionnaireAlertInfo);
-            if (this.Documents != null && this.Documents.Count > 0)
+            if (this.Documents != null && (this.Documents.Count > 0 || this.Documents.RemovedIds.Count > 0))
             {
                 bw.Write(Convert.ToInt16(12));
                 var numberOfChildrenElements = this.Documents != null ? this.Documents.Count : 0;

@@ -27,13 +27,11 @@ namespace AlneDex.Entities.Community.Tendering
 				bw.Write((Int16)1);
 				bw.Write((bool)this.AcceptElectronicInvoicing);
 			}
-			// A list is written only when it holds at least one item. With no items the tag is
-			// absent, so any removed ids it carries are not written either.
-			if (this.AdmissionCriteria != null && this.AdmissionCriteria.Count > 0) // AdmissionCriteria
+			// A list is written only when it holds at least one item or removed id.
+			if (this.AdmissionCriteria != null && (this.AdmissionCriteria.Count > 0 || this.AdmissionCriteria.RemovedIds.Count > 0)) // AdmissionCriteria
 			{
                 bw.Write((Int16)2);
-                // The null tests repeat the guard above, so within this block i0 is always at
-                // least 1.
+                // The null tests repeat the guard above.
                 Int32 i0 = this.AdmissionCriteria != null ? this.AdmissionCriteria.Count : 0;
                 Int32 i1 = this.AdmissionCriteria != null && this.AdmissionCriteria.RemovedIds != null ? this.AdmissionCriteria.RemovedIds.Count : 0;
                 // Layout: item count (Int32), removed-id count (Int32), every item in index order,
@@ -93,7 +91,7 @@ namespace AlneDex.Entities.Community.Tendering
                 bw.Write((Int16)10);
                 bw.Write((String)this.BodyResponsiblePhoneNumber);
             }			
-			if (this.ClassificationOptions != null && this.ClassificationOptions.Count > 0) // ClassificationOptions
+			if (this.ClassificationOptions != null && (this.ClassificationOptions.Count > 0 || this.ClassificationOptions.RemovedIds.Count > 0)) // ClassificationOptions
 			{
                 bw.Write((Int16)11);
                 Int32 i0 = this.ClassificationOptions != null ? this.ClassificationOptions.Count : 0;

@@ -1125,7 +1125,7 @@ namespace AlneDex.Entities.Community.Tendering
 				bw.Write((short) 29);
 				bw.Write(ParentUniqueIdentifier);
 			}
-			if (Purposes != null && Purposes.Count > 0)
+			if (Purposes != null && (Purposes.Count > 0 || Purposes.RemovedIds.Count > 0))
 			{
 				bw.Write((short) 31);
 
@@ -1160,7 +1160,7 @@ namespace AlneDex.Entities.Community.Tendering
 				bw.Write((short) 34);
 				bw.Write(StateName);
 			}
-			if (SupplierAttachments != null && SupplierAttachments.Count > 0)
+			if (SupplierAttachments != null && (SupplierAttachments.Count > 0 || SupplierAttachments.RemovedIds.Count > 0))
 			{
 				bw.Write((short) 35);
 
@@ -1197,7 +1197,7 @@ namespace AlneDex.Entities.Community.Tendering
 			}			
 			bw.Write((short) 47);
 			bw.Write((int) WarrantyAnchorId);
-			if (WarrantyModifications != null && WarrantyModifications.Count > 0)
+			if (WarrantyModifications != null && (WarrantyModifications.Count > 0 || WarrantyModifications.RemovedIds.Count > 0))
 			{
 				bw.Write((short) 48);
 

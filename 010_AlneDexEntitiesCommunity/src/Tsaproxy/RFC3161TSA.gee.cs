@@ -326,7 +326,7 @@ namespace AlneDex.Entities.Community.Tsaproxy
     /// </summary>
     protected override void SerializeFields(System.IO.BinaryWriter bw)
     {
-      if ((this.Certificates != null) && (this.Certificates.Count > 0))
+      if ((this.Certificates != null) && (this.Certificates.Count > 0 || this.Certificates.RemovedIds.Count > 0))
       {
         bw.Write((Int16)2);
         int filled = (Certificates != null ? Certificates.Count : 0);

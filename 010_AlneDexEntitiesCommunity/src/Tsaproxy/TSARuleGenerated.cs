@@ -716,7 +716,7 @@ namespace AlneDex.Entities.Community.Tsaproxy
 		    bw.Write((Int16)FieldPosition.RelateToCompany);
 		    bw.Write(this.RelateToCompany);
 		
-		    if (this.TSARuleParameters != null && this.TSARuleParameters.Count > 0)
+		    if (this.TSARuleParameters != null && (this.TSARuleParameters.Count > 0 || this.TSARuleParameters.RemovedIds.Count > 0))
 		    {
 		        bw.Write((Int16)FieldPosition.TSARuleParameters);
 		        

@@ -373,9 +373,8 @@ namespace AlneDex.Entities.Community.Users
         	
         	
         	
-        	// An empty list writes nothing, not even its removed ids. After a round trip, a list
-        	// that had no items but did have removed ids comes back without those ids.
-        	if (ListToMigration != null && ListToMigration.Count > 0)
+        	// An empty list with no removed ids writes nothing.
+        	if (ListToMigration != null && (ListToMigration.Count > 0 || ListToMigration.RemovedIds.Count > 0))
             {
             	bw.Write((short)0x29);
             
@@ -402,7 +401,7 @@ namespace AlneDex.Entities.Community.Users
         
         	
         	
-        	if (Memberships != null && Memberships.Count > 0)
+        	if (Memberships != null && (Memberships.Count > 0 || Memberships.RemovedIds.Count > 0))
             {
             	bw.Write((short)0x2A);
             
@@ -534,7 +533,7 @@ namespace AlneDex.Entities.Community.Users
         	
         	
         	
-        	if (UsersAccess != null && UsersAccess.Count > 0)
+        	if (UsersAccess != null && (UsersAccess.Count > 0 || UsersAccess.RemovedIds.Count > 0))
             {
             	bw.Write((short)0x3B);
             

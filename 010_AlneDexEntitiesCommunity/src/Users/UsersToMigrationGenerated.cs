@@ -149,7 +149,7 @@ namespace AlneDex.Entities.Community.Users
         public override string GetXmlSerializationElementName() { return CLASS_NAME; }
         protected override void SerializeFields(BinaryWriter bw)
         {
-            if (this.UserList != null && this.UserList.Count > 0)
+            if (this.UserList != null && (this.UserList.Count > 0 || this.UserList.RemovedIds.Count > 0))
             {
                 bw.Write((Int16)11);
                 var listCount = this.UserList != null ? this.UserList.Count : 0;
