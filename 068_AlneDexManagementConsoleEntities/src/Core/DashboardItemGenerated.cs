@@ -511,7 +511,7 @@ namespace AlneDex.ManagementConsole.Entities.Core
                 bw.Write((Int16)13);
                 bw.Write(EventReportWarnings.Value);
             }
-            if(this.Inbox != null && this.Inbox.Count > 0)
+            if(this.Inbox != null && (this.Inbox.Count > 0 || this.Inbox.RemovedIds.Count > 0))
             {
                 bw.Write((Int16)15);
                 int count = this.Inbox != null ? this.Inbox.Count : 0;
@@ -532,7 +532,7 @@ namespace AlneDex.ManagementConsole.Entities.Core
                 bw.Write((Int16)16);
                 bw.Write(JobEventSearchFilter.Value.GetHashCode());
             }
-            if(this.JobsReports != null && this.JobsReports.Count > 0)
+            if(this.JobsReports != null && (this.JobsReports.Count > 0 || this.JobsReports.RemovedIds.Count > 0))
             {
                 bw.Write((Int16)17);
                 int count = this.JobsReports != null ? this.JobsReports.Count : 0;
@@ -558,7 +558,7 @@ namespace AlneDex.ManagementConsole.Entities.Core
                 bw.Write((Int16)19);
                 this.Node.SerializeToBinary(bw);
             }
-            if(this.Outbox != null && this.Outbox.Count > 0)
+            if(this.Outbox != null && (this.Outbox.Count > 0 || this.Outbox.RemovedIds.Count > 0))
             {
                 bw.Write((Int16)20);
                 int count = this.Outbox != null ? this.Outbox.Count : 0;
@@ -574,7 +574,7 @@ namespace AlneDex.ManagementConsole.Entities.Core
                     bw.Write(this.Outbox.RemovedIds[i]);
                 }
             }
-            if(this.QueueMessageItem != null && this.QueueMessageItem.Count > 0)
+            if(this.QueueMessageItem != null && (this.QueueMessageItem.Count > 0 || this.QueueMessageItem.RemovedIds.Count > 0))
             {
                 bw.Write((Int16)22);
                 int count = this.QueueMessageItem != null ? this.QueueMessageItem.Count : 0;
