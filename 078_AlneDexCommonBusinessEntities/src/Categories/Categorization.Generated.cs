@@ -484,7 +484,7 @@ namespace AlneDex.CommonBusiness.Entities.Categories
                 bw.Write((Int16)2);
                 bw.Write(CatalogVersion.Value);
             }   
-			if (this.ComplexNodes != null && this.ComplexNodes.Count > 0)
+			if (this.ComplexNodes != null && (this.ComplexNodes.Count > 0 || this.ComplexNodes.RemovedIds.Count > 0))
 			{
 				bw.Write((Int16)3);
 				int count = this.ComplexNodes != null ? this.ComplexNodes.Count : 0;
@@ -503,7 +503,7 @@ namespace AlneDex.CommonBusiness.Entities.Categories
 
             bw.Write((Int16)12);			
 			bw.Write((bool)this.IsSelected);
-			if (this.Items != null && this.Items.Count > 0)
+			if (this.Items != null && (this.Items.Count > 0 || this.Items.RemovedIds.Count > 0))
 			{
 				bw.Write((Int16)13);
 				int count = this.Items != null ? this.Items.Count : 0;
@@ -525,7 +525,7 @@ namespace AlneDex.CommonBusiness.Entities.Categories
                 bw.Write((Int16)14);
                 bw.Write(this.MetaModelUniqueName);
             }   
-			if (this.MultipleNodes != null && this.MultipleNodes.Count > 0)
+			if (this.MultipleNodes != null && (this.MultipleNodes.Count > 0 || this.MultipleNodes.RemovedIds.Count > 0))
 			{
 				bw.Write((Int16)15);
 				int count = this.MultipleNodes != null ? this.MultipleNodes.Count : 0;
@@ -541,7 +541,7 @@ namespace AlneDex.CommonBusiness.Entities.Categories
 					bw.Write((Int64)this.MultipleNodes.RemovedIds[i]);
 				}
 			}  
-			if (this.SimpleNodes != null && this.SimpleNodes.Count > 0)
+			if (this.SimpleNodes != null && (this.SimpleNodes.Count > 0 || this.SimpleNodes.RemovedIds.Count > 0))
 			{
 				bw.Write((Int16)17);
 				int count = this.SimpleNodes != null ? this.SimpleNodes.Count : 0;

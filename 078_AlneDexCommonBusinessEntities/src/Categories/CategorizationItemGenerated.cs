@@ -833,7 +833,7 @@ namespace AlneDex.CommonBusiness.Entities.Categories
                 bw.Write((short)8);
                 bw.Write(this.CategoryTypeRefDataCode);
             }
-            if (this.ComplexNodes != null && this.ComplexNodes.Count > 0)
+            if (this.ComplexNodes != null && (this.ComplexNodes.Count > 0 || this.ComplexNodes.RemovedIds.Count > 0))
             {
                 bw.Write((short)9);
                 int __count = this.ComplexNodes != null ? this.ComplexNodes.Count : 0;
@@ -865,7 +865,7 @@ namespace AlneDex.CommonBusiness.Entities.Categories
                 bw.Write((short)21);
                 bw.Write(this.ItemLabel);
             }
-            if (this.Items != null && this.Items.Count > 0)
+            if (this.Items != null && (this.Items.Count > 0 || this.Items.RemovedIds.Count > 0))
             {
                 bw.Write((short)22);
                 int __count = this.Items != null ? this.Items.Count : 0;
@@ -883,7 +883,7 @@ namespace AlneDex.CommonBusiness.Entities.Categories
                 }
 
             }
-            if (this.MultipleNodes != null && this.MultipleNodes.Count > 0)
+            if (this.MultipleNodes != null && (this.MultipleNodes.Count > 0 || this.MultipleNodes.RemovedIds.Count > 0))
             {
                 bw.Write((short)23);
                 int __count = this.MultipleNodes != null ? this.MultipleNodes.Count : 0;
@@ -901,7 +901,7 @@ namespace AlneDex.CommonBusiness.Entities.Categories
                 }
 
             }
-            if (this.SimpleNodes != null && this.SimpleNodes.Count > 0)
+            if (this.SimpleNodes != null && (this.SimpleNodes.Count > 0 || this.SimpleNodes.RemovedIds.Count > 0))
             {
                 bw.Write((short)25);
                 int __count = this.SimpleNodes != null ? this.SimpleNodes.Count : 0;

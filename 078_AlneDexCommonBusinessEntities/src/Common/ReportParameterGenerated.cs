@@ -550,7 +550,7 @@ namespace AlneDex.CommonBusiness.Entities.Common
                 bw.Write(Name);
             }
             
-            if(PermittedValues != null && PermittedValues.Count > 0)
+            if(PermittedValues != null && (PermittedValues.Count > 0 || PermittedValues.RemovedIds.Count > 0))
             { 
                 bw.Write((Int16)19);
                 int countPermittedValues = PermittedValues != null ? PermittedValues.Count : 0;

@@ -279,7 +279,7 @@ namespace AlneDex.CommonBusiness.Entities.Events
 			bw.Write(this._EventBoxType.GetHashCode());
 			
 
-            if (this.Events != null && this.Events.Count > 0)
+            if (this.Events != null && (this.Events.Count > 0 || this.Events.RemovedIds.Count > 0))
 			{
 				bw.Write((short)11);
 				int Eventscount = (this.Events != null ? this.Events.Count : 0);

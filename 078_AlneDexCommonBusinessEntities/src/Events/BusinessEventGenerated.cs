@@ -561,7 +561,7 @@ namespace AlneDex.CommonBusiness.Entities.Events {
 				bw.Write((short)6);
 				bw.Write(this.AuthorLoginName);
 			}
-			if(this.ChildEvents != null && this.ChildEvents.Count > 0) {
+			if(this.ChildEvents != null && (this.ChildEvents.Count > 0 || this.ChildEvents.RemovedIds.Count > 0)) {
 				bw.Write((short) 8);
 				int ChildEvents_Count = this.ChildEvents != null ? this.ChildEvents.Count : 0;
 				int ChildEvents_RemovedIds_Count = (this.ChildEvents != null && this.ChildEvents.RemovedIds != null ? this.ChildEvents.RemovedIds.Count : 0);
@@ -608,7 +608,7 @@ namespace AlneDex.CommonBusiness.Entities.Events {
 				bw.Write((short)25);
 				bw.Write(this.LabelTranslatorKey);
 			}
-			if(this.LabelTranslatorKeyValues != null && this.LabelTranslatorKeyValues.Count > 0) {
+			if(this.LabelTranslatorKeyValues != null && (this.LabelTranslatorKeyValues.Count > 0 || this.LabelTranslatorKeyValues.RemovedIds.Count > 0)) {
 				bw.Write((short) 26);
 				int LabelTranslatorKeyValues_Count = this.LabelTranslatorKeyValues != null ? this.LabelTranslatorKeyValues.Count : 0;
 				int LabelTranslatorKeyValues_RemovedIds_Count = (this.LabelTranslatorKeyValues != null && this.LabelTranslatorKeyValues.RemovedIds != null ? this.LabelTranslatorKeyValues.RemovedIds.Count : 0);
@@ -635,7 +635,7 @@ namespace AlneDex.CommonBusiness.Entities.Events {
 			}
 			bw.Write((short)31);
 			bw.Write((int) this.State);
-			if(this.TotalFeedbackInfo != null && this.TotalFeedbackInfo.Count > 0) {
+			if(this.TotalFeedbackInfo != null && (this.TotalFeedbackInfo.Count > 0 || this.TotalFeedbackInfo.RemovedIds.Count > 0)) {
 				bw.Write((short) 32);
 				int TotalFeedbackInfo_Count = this.TotalFeedbackInfo != null ? this.TotalFeedbackInfo.Count : 0;
 				int TotalFeedbackInfo_RemovedIds_Count = (this.TotalFeedbackInfo != null && this.TotalFeedbackInfo.RemovedIds != null ? this.TotalFeedbackInfo.RemovedIds.Count : 0);

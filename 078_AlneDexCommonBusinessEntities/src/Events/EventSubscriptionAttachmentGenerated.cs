@@ -353,7 +353,7 @@ namespace AlneDex.CommonBusiness.Entities.Events
 				bw.Write(this.Name);
 			}
 				
-			if (this.Properties != null && this.Properties.Count > 0)
+			if (this.Properties != null && (this.Properties.Count > 0 || this.Properties.RemovedIds.Count > 0))
 			{
 				bw.Write((Int16)13);
 				Int32 aCount = this.Properties != null ? this.Properties.Count : 0;

@@ -1234,7 +1234,7 @@ namespace AlneDex.CommonBusiness.Entities.Events
         // Fields
         bw.Write((Int16)1); // Begin of ActivationState
         bw.Write(ActivationState.GetHashCode());
-        if (Attachments != null && Attachments.Count > 0) // Begin of Attachments
+        if (Attachments != null && (Attachments.Count > 0 || Attachments.RemovedIds.Count > 0)) // Begin of Attachments
         {
            bw.Write((Int16)2);
            int Attachments_ElementCount = Attachments != null ? Attachments.Count : 0;
@@ -1270,7 +1270,7 @@ namespace AlneDex.CommonBusiness.Entities.Events
            bw.Write((Int16)7);
            bw.Write(Code);
         }
-        if (CustomRecipients != null && CustomRecipients.Count > 0) // Begin of CustomRecipients
+        if (CustomRecipients != null && (CustomRecipients.Count > 0 || CustomRecipients.RemovedIds.Count > 0)) // Begin of CustomRecipients
         {
            bw.Write((Int16)15);
            int CustomRecipients_ElementCount = CustomRecipients != null ? CustomRecipients.Count : 0;
@@ -1286,7 +1286,7 @@ namespace AlneDex.CommonBusiness.Entities.Events
               bw.Write(CustomRecipients.RemovedIds[i]);
            }
         }
-        if (DateEventConfigurations != null && DateEventConfigurations.Count > 0) // Begin of DateEventConfigurations
+        if (DateEventConfigurations != null && (DateEventConfigurations.Count > 0 || DateEventConfigurations.RemovedIds.Count > 0)) // Begin of DateEventConfigurations
         {
            bw.Write((Int16)16);
            int DateEventConfigurations_ElementCount = DateEventConfigurations != null ? DateEventConfigurations.Count : 0;
@@ -1336,7 +1336,7 @@ namespace AlneDex.CommonBusiness.Entities.Events
            bw.Write((Int16)25);
            bw.Write(MailPriority.Value.GetHashCode());
         }
-        if (Markets != null && Markets.Count > 0) // Begin of Markets
+        if (Markets != null && (Markets.Count > 0 || Markets.RemovedIds.Count > 0)) // Begin of Markets
         {
            bw.Write((Int16)26);
            int Markets_ElementCount = Markets != null ? Markets.Count : 0;
@@ -1367,7 +1367,7 @@ namespace AlneDex.CommonBusiness.Entities.Events
            bw.Write((Int16)29);
            bw.Write(Name);
         }
-        if (Owners != null && Owners.Count > 0) // Begin of Owners
+        if (Owners != null && (Owners.Count > 0 || Owners.RemovedIds.Count > 0)) // Begin of Owners
         {
            bw.Write((Int16)30);
            int Owners_ElementCount = Owners != null ? Owners.Count : 0;
@@ -1383,7 +1383,7 @@ namespace AlneDex.CommonBusiness.Entities.Events
               bw.Write(Owners.RemovedIds[i]);
            }
         }
-        if (Parameters != null && Parameters.Count > 0) // Begin of Parameters
+        if (Parameters != null && (Parameters.Count > 0 || Parameters.RemovedIds.Count > 0)) // Begin of Parameters
         {
            bw.Write((Int16)31);
            int Parameters_ElementCount = Parameters != null ? Parameters.Count : 0;
@@ -1404,7 +1404,7 @@ namespace AlneDex.CommonBusiness.Entities.Events
            bw.Write((Int16)32);
            bw.Write(ParametersEvaluationMode.Value.GetHashCode());
         }
-        if (Recipients != null && Recipients.Count > 0) // Begin of Recipients
+        if (Recipients != null && (Recipients.Count > 0 || Recipients.RemovedIds.Count > 0)) // Begin of Recipients
         {
            bw.Write((Int16)34);
            int Recipients_ElementCount = Recipients != null ? Recipients.Count : 0;

@@ -154,7 +154,7 @@ namespace AlneDex.CommonBusiness.Entities.Timeline {
 
 		protected override void SerializeFields(BinaryWriter bw) {
 			// 7 - This property stores a entity in a Composite Composition with Cardinality 1-*
-			if ((this.TimeEvents != null && this.TimeEvents.Count > 0)) {
+			if ((this.TimeEvents != null && (this.TimeEvents.Count > 0 || this.TimeEvents.RemovedIds.Count > 0))) {
 				bw.Write((short)11);
 				int serializedCountTimeEvents = this.TimeEvents != null ? this.TimeEvents.Count : 0;
 				int serializedRemovedIdsTimeEvents = (this.TimeEvents != null && this.TimeEvents.RemovedIds != null ? this.TimeEvents.RemovedIds.Count : 0);

@@ -435,7 +435,7 @@ namespace AlneDex.CommonBusiness.Entities.Timeline
 		#region  Serialization Methods
 		protected override void SerializeFields(BinaryWriter bw)
 		{
-			if(this.Actions != null && this.Actions.Count > 0)
+			if(this.Actions != null && (this.Actions.Count > 0 || this.Actions.RemovedIds.Count > 0))
 			{
 				// Format: FIELD_ID-COUNT-REMOVED_IDS_COUNT-DATA
 				bw.Write((Int16)1);
