@@ -336,7 +336,7 @@ namespace AlneDex.Entities.Community.Administration
 
 		public virtual PagedList<MarketSearchQueryResultSet> MarketSearch()
 		{
-			return MarketSearch(null, false);
+			return MarketSearch(new MarketSearchQueryParameters(), false);
 		}
 
 		/// <summary>
@@ -394,7 +394,7 @@ return MarketSearchOrderParamEnum.DisplayName_CZ_DESC;
 
 		public virtual PagedList<MarketSearchByCodeOrNameQueryResultSet> MarketSearchByCodeOrName()
 		{
-			return MarketSearchByCodeOrName(null, false);
+			return MarketSearchByCodeOrName(new MarketSearchByCodeOrNameQueryParameters(), false);
 		}
 
 		public virtual PagedList<MarketSearchByCodeOrNameQueryResultSet> MarketSearchByCodeOrName(MarketSearchByCodeOrNameQueryParameters args)
@@ -419,7 +419,7 @@ return MarketSearchOrderParamEnum.DisplayName_CZ_DESC;
 
 		public virtual PagedList<MarketSearchQueryQueryResultSet> MarketSearchQuery()
 		{
-			return MarketSearchQuery(null, false);
+			return MarketSearchQuery(new MarketSearchQueryQueryParameters(), false);
 		}
 
 		public virtual PagedList<MarketSearchQueryQueryResultSet> MarketSearchQuery(MarketSearchQueryQueryParameters args)
@@ -444,7 +444,7 @@ return MarketSearchOrderParamEnum.DisplayName_CZ_DESC;
 
 		public virtual EntityList<Market> MarketsSearch()
 		{
-			return MarketsSearch(null, false);
+			return MarketsSearch(new MarketsSearchQueryParameters(), false);
 		}
 
 		public virtual EntityList<Market> MarketsSearch(MarketsSearchQueryParameters args)

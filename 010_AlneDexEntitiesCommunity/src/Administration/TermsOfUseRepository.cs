@@ -333,7 +333,7 @@ namespace AlneDex.Entities.Community.Administration
         public virtual PagedList<TermsOfUseSearchQueryResultSet> TermsOfUseSearch()
         {
 			
-			return TermsOfUseSearch(null, false);
+			return TermsOfUseSearch(new TermsOfUseSearchQueryParameters(), false);
 		}
 
         public virtual PagedList<TermsOfUseSearchQueryResultSet> TermsOfUseSearch(TermsOfUseSearchQueryParameters args)

@@ -265,7 +265,7 @@ namespace AlneDex.Entities.Community.Advertising
 
 		public virtual PagedList<AdInstanceSearchQueryResultSet> AdInstanceSearch()
 		{
-			return AdInstanceSearch(null, false);
+			return AdInstanceSearch(new AdInstanceSearchQueryParameters(), false);
 		}
 
 		private AdInstanceSearchOrderParamEnum? GetOrderParameterByLanguage(AdInstanceSearchOrderParamEnum? orderParameter)
@@ -315,7 +315,7 @@ namespace AlneDex.Entities.Community.Advertising
 
 		public virtual PagedList<AdInstanceTargetCompaniesSearchQueryResultSet> AdInstanceTargetCompaniesSearch()
 		{
-			return AdInstanceTargetCompaniesSearch(null, false);
+			return AdInstanceTargetCompaniesSearch(new AdInstanceTargetCompaniesSearchQueryParameters(), false);
 		}
 
 		private AdInstanceTargetCompaniesSearchOrderParamEnum? GetOrderParameterByLanguage(AdInstanceTargetCompaniesSearchOrderParamEnum? orderParameter)

@@ -296,7 +296,7 @@ namespace AlneDex.Entities.Community.Advertising
 
 		public virtual PagedList<SmartyTipIndexedSearchQueryResultSet> SmartyTipIndexedSearch()
 		{
-			return SmartyTipIndexedSearch(null, false);
+			return SmartyTipIndexedSearch(new SmartyTipIndexedSearchQueryParameters(), false);
 		}
 		private SmartyTipIndexedSearchOrderParamEnum? GetOrderParameterByLanguage( SmartyTipIndexedSearchOrderParamEnum? orderParameter )
 		{

@@ -174,7 +174,7 @@ namespace AlneDex.Entities.Community.Categories
 
         public virtual PagedList<CategoriesGroupsSearchQueryResultSet> CategoriesGroupsSearch()
        {
-            return CategoriesGroupsSearch(null, false);
+            return CategoriesGroupsSearch(new CategoriesGroupsSearchQueryParameters(), false);
        }
 
         public virtual PagedList<CategoriesGroupsSearchQueryResultSet> CategoriesGroupsSearch(CategoriesGroupsSearchQueryParameters args)

@@ -317,7 +317,7 @@ namespace AlneDex.Entities.Community.Certificatekb
 	
 		public virtual PagedList<RecognizedCertificateSearchQueryQueryResultSet> RecognizedCertificateSearchQuery()
 		{
-			return RecognizedCertificateSearchQuery(null, false);
+			return RecognizedCertificateSearchQuery(new RecognizedCertificateSearchQueryQueryParameters(), false);
 		}
         
         private RecognizedCertificateSearchQueryOrderParamEnum? GetOrderParameterByLanguage(RecognizedCertificateSearchQueryOrderParamEnum? orderParameter )

@@ -305,7 +305,7 @@ namespace AlneDex.Entities.Community.Companies
         /// <returns>returns IList<CompanyRegistrationConfirmationIndexedSearchQueryResultSet></returns>
         public virtual PagedList<CompanyRegistrationConfirmationIndexedSearchQueryResultSet> CompanyRegistrationConfirmationIndexedSearch( )
         {
-            return CompanyRegistrationConfirmationIndexedSearch((CompanyRegistrationConfirmationIndexedSearchQueryParameters)null, false);
+            return CompanyRegistrationConfirmationIndexedSearch(new CompanyRegistrationConfirmationIndexedSearchQueryParameters(), false);
         }
 
         /// <summary>

@@ -299,7 +299,7 @@ namespace AlneDex.Entities.Community.Companies
         /// <returns>All instances of CompanyRegistryConfig as an EntityList wrapped within a PagedList without audit data.</returns>
         public virtual PagedList<CompanyRegistryConfigSearchQueryResultSet> CompanyRegistryConfigSearch()
         {
-            return CompanyRegistryConfigSearch(null, false);
+            return CompanyRegistryConfigSearch(new CompanyRegistryConfigSearchQueryParameters(), false);
         }
 
         /// <summary>

@@ -164,7 +164,7 @@ namespace AlneDex.Entities.Community.Companies
 		}
 		public virtual PagedList<CompanyVATSearchQueryQueryResultSet> CompanyVATSearchQuery()
 		{
-			return CompanyVATSearchQuery(null, false);
+			return CompanyVATSearchQuery(new CompanyVATSearchQueryQueryParameters(), false);
 		}
 		public virtual PagedList<CompanyVATSearchQueryQueryResultSet> CompanyVATSearchQuery(CompanyVATSearchQueryQueryParameters args)
 		{

@@ -208,7 +208,7 @@ namespace AlneDex.Entities.Community.Companies
 
 		public virtual PagedList<CompanyMemberSearchQueryResultSet > CompanyMemberSearch()
         {
-			return CompanyMemberSearch(null, false);
+			return CompanyMemberSearch(new CompanyMemberSearchQueryParameters(), false);
 		}
 		
 		public virtual PagedList<CompanyMemberSearchQueryResultSet > CompanyMemberSearch(CompanyMemberSearchQueryParameters args)

@@ -95,7 +95,7 @@ namespace AlneDex.Entities.Community.Companies {
         }
         
         public virtual PagedList<GetCompanyByCountryOrNameOrVatOrDunsQueryResultSet> GetCompanyByCountryOrNameOrVatOrDuns() {
-            return GetCompanyByCountryOrNameOrVatOrDuns(null, false); 
+            return GetCompanyByCountryOrNameOrVatOrDuns(new GetCompanyByCountryOrNameOrVatOrDunsQueryParameters(), false); 
 		}
 
         public virtual PagedList<GetCompanyByCountryOrNameOrVatOrDunsQueryResultSet> GetCompanyByCountryOrNameOrVatOrDuns(GetCompanyByCountryOrNameOrVatOrDunsQueryParameters args) {

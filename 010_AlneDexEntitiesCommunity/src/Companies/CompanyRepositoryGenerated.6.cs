@@ -276,7 +276,7 @@ namespace AlneDex.Entities.Community.Companies
         /// </returns>
         public virtual PagedList<GetCompanyInfoForAutocompleteQueryResultSet> GetCompanyInfoForAutocomplete()
         {
-            return GetCompanyInfoForAutocomplete(null, false);
+            return GetCompanyInfoForAutocomplete(new GetCompanyInfoForAutocompleteQueryParameters(), false);
         }
 
 

@@ -369,7 +369,7 @@ namespace AlneDex.Entities.Community.Companies
 
         public virtual PagedList<CompanyTypeSearchQueryResultSet> CompanyTypeSearch()
         {
-            return CompanyTypeSearch(null, false);
+            return CompanyTypeSearch(new CompanyTypeSearchQueryParameters(), false);
         }
 
 		private CompanyTypeSearchOrderParamEnum? GetOrderParameterByLanguage(CompanyTypeSearchOrderParamEnum? orderParameter)

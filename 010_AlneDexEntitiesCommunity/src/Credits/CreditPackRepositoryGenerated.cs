@@ -181,7 +181,7 @@ namespace AlneDex.Entities.Community.Credits
 
         public virtual PagedList<CreditPackSearchQueryResultSet> CreditPackLastModified()
         {
-            return CreditPackLastModified(null, false);
+            return CreditPackLastModified(new CreditPackSearchQueryParameters(), false);
         }
 
         public virtual PagedList<CreditPackSearchQueryResultSet> CreditPackLastModified(CreditPackSearchQueryParameters args)
@@ -218,7 +218,7 @@ namespace AlneDex.Entities.Community.Credits
 
         public virtual PagedList<CreditPackSearchQueryResultSet> CreditPackSearch()
         {
-            return CreditPackSearch(null, false);
+            return CreditPackSearch(new CreditPackSearchQueryParameters(), false);
         }
 
         private CreditPackSearchOrderParamEnum? GetOrderParameterByLanguage(CreditPackSearchOrderParamEnum? orderParameter)

@@ -266,7 +266,7 @@ namespace AlneDex.Entities.Community.Events
 		
 		public virtual GetEmailContentGetHtmlCodeByIdQueryResultSet GetEmailContentGetHtmlCodeById()
 		{
-			return GetEmailContentGetHtmlCodeById(null);
+			return GetEmailContentGetHtmlCodeById(new GetEmailContentGetHtmlCodeByIdQueryParameters());
 		}
 		
 		public virtual GetEmailContentGetHtmlCodeByIdQueryResultSet GetEmailContentGetHtmlCodeById(GetEmailContentGetHtmlCodeByIdQueryParameters args)
@@ -286,7 +286,7 @@ namespace AlneDex.Entities.Community.Events
 		
 		public virtual GetEmailTemplateGetHtmlCodeByIdQueryResultSet GetEmailTemplateGetHtmlCodeById()
 		{
-			return GetEmailTemplateGetHtmlCodeById(null);
+			return GetEmailTemplateGetHtmlCodeById(new GetEmailTemplateGetHtmlCodeByIdQueryParameters());
 		}
 		
 		public virtual GetEmailTemplateGetHtmlCodeByIdQueryResultSet GetEmailTemplateGetHtmlCodeById(GetEmailTemplateGetHtmlCodeByIdQueryParameters args)
@@ -321,7 +321,7 @@ namespace AlneDex.Entities.Community.Events
 
 		public virtual GetIdEmailByAlertGroupQueryResultSet GetIdEmailByAlertGroup()
 		{
-			return GetIdEmailByAlertGroup(null);
+			return GetIdEmailByAlertGroup(new GetIdEmailByAlertGroupQueryParameters());
 		}
 		
 		public virtual GetIdEmailByAlertGroupQueryResultSet GetIdEmailByAlertGroup(GetIdEmailByAlertGroupQueryParameters args)

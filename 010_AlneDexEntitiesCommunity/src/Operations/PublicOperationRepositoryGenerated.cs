@@ -203,7 +203,7 @@ namespace AlneDex.Entities.Community.Operations
 
         public virtual PagedList<PublicOperationSearchQueryResultSet> PublicOperationSearch ()
         {
-            return PublicOperationSearch(null, false);
+            return PublicOperationSearch(new PublicOperationSearchQueryParameters(), false);
         }
 
         private PublicOperationSearchOrderParamEnum? GetOrderParameterByLanguage(PublicOperationSearchOrderParamEnum? orderParameter)
@@ -260,7 +260,7 @@ namespace AlneDex.Entities.Community.Operations
 
         public virtual PagedList<SearchPublicOperationsQueryResultSet> SearchPublicOperations ()
         {
-            return SearchPublicOperations(null, false);
+            return SearchPublicOperations(new SearchPublicOperationsQueryParameters(), false);
         }
 
         public virtual PagedList<SearchPublicOperationsQueryResultSet> SearchPublicOperations (SearchPublicOperationsQueryParameters args)

@@ -136,7 +136,7 @@ namespace AlneDex.Entities.Community.SupportData {
         }
         
         public virtual Fenlalio.CommonLibrary.Entities.EntityList<CompanyTaxSystemItem> GetAllCompanyTaxSystemItemsByUniqueIdentifier() {
-            return GetAllCompanyTaxSystemItemsByUniqueIdentifier(null, false);
+            return GetAllCompanyTaxSystemItemsByUniqueIdentifier(new GetAllCompanyTaxSystemItemsByUniqueIdentifierQueryParameters(), false);
         }
         
         public virtual Fenlalio.CommonLibrary.Entities.EntityList<CompanyTaxSystemItem> GetAllCompanyTaxSystemItemsByUniqueIdentifier(GetAllCompanyTaxSystemItemsByUniqueIdentifierQueryParameters args) {

@@ -163,7 +163,7 @@ namespace AlneDex.Entities.Community.SupportData
 
         public virtual EntityList<DeliveryConditionItem> GetDeliveryConditionsItemsByUniqueIdentifier()
         {
-            return GetDeliveryConditionsItemsByUniqueIdentifier(null, false);
+            return GetDeliveryConditionsItemsByUniqueIdentifier(new GetDeliveryConditionsItemsByUniqueIdentifierQueryParameters(), false);
         }
 
         public virtual EntityList<DeliveryConditionItem> GetDeliveryConditionsItemsByUniqueIdentifier(GetDeliveryConditionsItemsByUniqueIdentifierQueryParameters args)

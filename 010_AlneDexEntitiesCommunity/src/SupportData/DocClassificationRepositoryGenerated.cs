@@ -334,7 +334,7 @@ namespace AlneDex.Entities.Community.SupportData
         /// GetAllDocClassificationsByOwnerUniqueID - This Query gets All DocClassifications By OwnerUniqueID
         public virtual EntityList<DocClassification> GetAllDocClassificationsByOwnerUniqueID()
         {
-            return GetAllDocClassificationsByOwnerUniqueID(null, false);
+            return GetAllDocClassificationsByOwnerUniqueID(new GetAllDocClassificationsByOwnerUniqueIDQueryParameters(), false);
         }
 
         /// GetAllDocClassificationsByOwnerUniqueID - This Query gets All DocClassifications By OwnerUniqueID

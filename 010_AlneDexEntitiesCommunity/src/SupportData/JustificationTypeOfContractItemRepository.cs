@@ -250,7 +250,7 @@ namespace AlneDex.Entities.Community.SupportData
 	/// <returns></returns>
 		public virtual EntityList<JustificationTypeOfContractItem> GetAllJustificationTypeOfContractItemsByUniqueIdentifier()
 		{
-			return GetAllJustificationTypeOfContractItemsByUniqueIdentifier(null, false);
+			return GetAllJustificationTypeOfContractItemsByUniqueIdentifier(new GetAllJustificationTypeOfContractItemsByUniqueIdentifierQueryParameters(), false);
 		}
 
 

@@ -190,7 +190,7 @@ namespace AlneDex.Entities.Community.SupportData
         /// </returns>
         public virtual EntityList<PaymentModeOption> GetPaymentModesItemsByUniqueIdentifier()
         {
-            return GetPaymentModesItemsByUniqueIdentifier(null, false);
+            return GetPaymentModesItemsByUniqueIdentifier(new GetPaymentModesItemsByUniqueIdentifierQueryParameters(), false);
         }
         /// <summary>
         /// Executes: <c>PaymentModeOptionGetPaymentModesItemsByUniqueIdentifier</c>.

@@ -328,9 +328,7 @@ namespace AlneDex.Entities.Community.SupportData
       /// <see cref="IQueryLibrary.getPaymentTermsItemsByUniqueIdentifier"/>
       public virtual EntityList<PaymentTermOption> GetPaymentTermsItemsByUniqueIdentifier()
       {
-         // Passes null args, and the overload below reads args.UniqueIdentifier without a null
-         // check, so this call throws NullReferenceException.
-         return GetPaymentTermsItemsByUniqueIdentifier(null, false);
+         return GetPaymentTermsItemsByUniqueIdentifier(new GetPaymentTermsItemsByUniqueIdentifierQueryParameters(), false);
       }
 
       /// <summary>

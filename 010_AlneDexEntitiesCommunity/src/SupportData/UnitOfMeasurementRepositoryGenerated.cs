@@ -441,7 +441,7 @@ namespace AlneDex.Entities.Community.SupportData
     /// </summary>
     public virtual EntityList<UnitOfMeasurement> GetUnitOfMeasurementItemsByUniqueIdentifier()
     {
-      return GetUnitOfMeasurementItemsByUniqueIdentifier(null, false);
+      return GetUnitOfMeasurementItemsByUniqueIdentifier(new GetUnitOfMeasurementItemsByUniqueIdentifierQueryParameters(), false);
     }
 
     /// <summary>

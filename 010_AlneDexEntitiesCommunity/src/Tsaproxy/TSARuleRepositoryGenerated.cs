@@ -207,7 +207,7 @@ namespace AlneDex.Entities.Community.Tsaproxy
 		
 		public virtual PagedList<TSARuleIndexedSearchQueryResultSet> TSARuleIndexedSearch()
 		{
-			return TSARuleIndexedSearch(null, false);
+			return TSARuleIndexedSearch(new TSARuleIndexedSearchQueryParameters(), false);
 		}
 
 		public virtual PagedList<TSARuleIndexedSearchQueryResultSet> TSARuleIndexedSearch(TSARuleIndexedSearchQueryParameters args)
@@ -245,7 +245,7 @@ namespace AlneDex.Entities.Community.Tsaproxy
 		
 		public virtual PagedList<TSARuleSearchQueryResultSet> TSARuleSearch()
 		{
-			return TSARuleSearch(null, false);
+			return TSARuleSearch(new TSARuleSearchQueryParameters(), false);
 		}
 
 		public virtual PagedList<TSARuleSearchQueryResultSet> TSARuleSearch(TSARuleSearchQueryParameters args)

@@ -190,7 +190,7 @@ namespace AlneDex.Entities.Community.Users
         /// </summary>
         public virtual PagedList<BlockingPolicySearchQueryResultSet> BlockingPolicySearch()
         {
-            return BlockingPolicySearch((BlockingPolicySearchQueryParameters) null);
+            return BlockingPolicySearch(new BlockingPolicySearchQueryParameters());
         }
         /// <summary>
         /// Calls the custom procedure: BlockingPolicySearch

@@ -395,7 +395,7 @@ namespace AlneDex.Entities.Community.Users
 		/// </summary>
 		public virtual PagedList<MembershipAdministrativeUserSearchQueryResultSet> MembershipAdministrativeUserSearch()
 		{
-			return MembershipAdministrativeUserSearch(null, false);
+			return MembershipAdministrativeUserSearch(new MembershipAdministrativeUserSearchQueryParameters(), false);
 		}
 
     	

@@ -198,7 +198,7 @@ namespace AlneDex.Entities.Community.Users {
 
 		public virtual PagedList<PasswordPolicySearchQueryResultSet> PasswordPolicySearch()
 		{
-			return PasswordPolicySearch(null, false);
+			return PasswordPolicySearch(new PasswordPolicySearchQueryParameters(), false);
 		}
 
 		public virtual PagedList<PasswordPolicySearchQueryResultSet> PasswordPolicySearch(PasswordPolicySearchQueryParameters args)

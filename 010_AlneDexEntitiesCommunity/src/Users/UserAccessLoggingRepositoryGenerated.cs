@@ -150,7 +150,7 @@ namespace AlneDex.Entities.Community.Users
         #region UserAccessLoggingGetByUserCode
         public virtual EntityList<UserAccessLogging> UserAccessLoggingGetByUserCode()
         {
-            return UserAccessLoggingGetByUserCode(null, false);
+            return UserAccessLoggingGetByUserCode(new UserAccessLoggingGetByUserCodeQueryParameters(), false);
         }
         public virtual EntityList<UserAccessLogging> UserAccessLoggingGetByUserCode(UserAccessLoggingGetByUserCodeQueryParameters args)
         {
@@ -171,7 +171,7 @@ namespace AlneDex.Entities.Community.Users
         #region UserAccessLoggingGetByUserCodeAndCompanyCode
         public virtual EntityList<UserAccessLogging> UserAccessLoggingGetByUserCodeAndCompanyCode()
         {
-            return UserAccessLoggingGetByUserCodeAndCompanyCode(null, false);
+            return UserAccessLoggingGetByUserCodeAndCompanyCode(new UserAccessLoggingGetByUserCodeAndCompanyCodeQueryParameters(), false);
         }
         public virtual EntityList<UserAccessLogging> UserAccessLoggingGetByUserCodeAndCompanyCode(UserAccessLoggingGetByUserCodeAndCompanyCodeQueryParameters args)
         {
@@ -193,7 +193,7 @@ namespace AlneDex.Entities.Community.Users
         #region UserAccessLoggingGetLatestByUserCodeAndCompanyCode
         public virtual EntityList<UserAccessLogging> UserAccessLoggingGetLatestByUserCodeAndCompanyCode()
         {
-            return UserAccessLoggingGetLatestByUserCodeAndCompanyCode(null, false);
+            return UserAccessLoggingGetLatestByUserCodeAndCompanyCode(new UserAccessLoggingGetLatestByUserCodeAndCompanyCodeQueryParameters(), false);
         }
         public virtual EntityList<UserAccessLogging> UserAccessLoggingGetLatestByUserCodeAndCompanyCode(UserAccessLoggingGetLatestByUserCodeAndCompanyCodeQueryParameters args)
         {

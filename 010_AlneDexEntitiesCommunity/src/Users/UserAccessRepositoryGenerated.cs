@@ -782,7 +782,7 @@ namespace AlneDex.Entities.Community.Users
         /// </returns>
         public virtual PagedList<UserAccessGetByUserCodeQueryResultSet> UserAccessGetByUserCode()
         {
-            return UserAccessGetByUserCode(null, false);
+            return UserAccessGetByUserCode(new UserAccessGetByUserCodeQueryParameters(), false);
         }
 
         /// <summary>
@@ -881,7 +881,7 @@ namespace AlneDex.Entities.Community.Users
         /// </returns>
         public virtual PagedList<UserAccessGetByUsernameQueryResultSet> UserAccessGetByUsername()
         {
-            return UserAccessGetByUsername(null, false);
+            return UserAccessGetByUsername(new UserAccessGetByUsernameQueryParameters(), false);
         }
 
         /// <summary>

@@ -446,7 +446,7 @@ namespace AlneDex.Entities.Community.Users
         #region CompanyUsers
         public virtual PagedList<CompanyUsersQueryResultSet> CompanyUsers()
         {
-            return CompanyUsers(null, false);
+            return CompanyUsers(new CompanyUsersQueryParameters(), false);
         }
 
         private CompanyUsersOrderParamEnum? GetOrderParameterByLanguage(CompanyUsersOrderParamEnum? orderParameter)
@@ -1243,7 +1243,7 @@ namespace AlneDex.Entities.Community.Users
         #region GetUsersAccessByCompanyId
         public virtual PagedList<GetUsersAccessByCompanyIdQueryResultSet> GetUsersAccessByCompanyId()
         {
-            return GetUsersAccessByCompanyId(null, false);
+            return GetUsersAccessByCompanyId(new GetUsersAccessByCompanyIdQueryParameters(), false);
         }
 
         private GetUsersAccessByCompanyIdOrderParamEnum? GetOrderParameterByLanguage(GetUsersAccessByCompanyIdOrderParamEnum? orderParameter)
@@ -1308,7 +1308,7 @@ namespace AlneDex.Entities.Community.Users
         #region GetUsersByCompanyId
         public virtual PagedList<GetUsersByCompanyIdQueryResultSet> GetUsersByCompanyId()
         {
-            return GetUsersByCompanyId(null, false);
+            return GetUsersByCompanyId(new GetUsersByCompanyIdQueryParameters(), false);
         }
 
         private GetUsersByCompanyIdOrderParamEnum? GetOrderParameterByLanguage(GetUsersByCompanyIdOrderParamEnum? orderParameter)
@@ -1355,7 +1355,7 @@ namespace AlneDex.Entities.Community.Users
         #region GetUsersByEmail
         public virtual PagedList<GetUsersByEmailQueryResultSet> GetUsersByEmail()
         {
-            return GetUsersByEmail(null, false);
+            return GetUsersByEmail(new GetUsersByEmailQueryParameters(), false);
         }
 
         public virtual PagedList<GetUsersByEmailQueryResultSet> GetUsersByEmail(GetUsersByEmailQueryParameters args)
@@ -1477,7 +1477,7 @@ namespace AlneDex.Entities.Community.Users
         #region LastUsersCreated
         public virtual PagedList<UserSearchQueryResultSet> LastUsersCreated()
         {
-            return LastUsersCreated(null, false);
+            return LastUsersCreated(new UserSearchQueryParameters(), false);
         }
 
         public virtual PagedList<UserSearchQueryResultSet> LastUsersCreated(UserSearchQueryParameters args)
@@ -2125,7 +2125,7 @@ namespace AlneDex.Entities.Community.Users
         #region UserSearch
         public virtual PagedList<UserSearchQueryResultSet> UserSearch()
         {
-            return UserSearch(null, false);
+            return UserSearch(new UserSearchQueryParameters(), false);
         }
 
         public virtual PagedList<UserSearchQueryResultSet> UserSearch(UserSearchQueryParameters args)
@@ -2174,7 +2174,7 @@ namespace AlneDex.Entities.Community.Users
         #region UserSearchAllUsers
         public virtual PagedList<UserSearchAllUsersQueryResultSet> UserSearchAllUsers()
         {
-            return UserSearchAllUsers(null, false);
+            return UserSearchAllUsers(new UserSearchAllUsersQueryParameters(), false);
         }
 
         public virtual PagedList<UserSearchAllUsersQueryResultSet> UserSearchAllUsers(UserSearchAllUsersQueryParameters args)
@@ -2251,7 +2251,7 @@ namespace AlneDex.Entities.Community.Users
         #region UserSearchByName
         public virtual PagedList<UserSearchByNameQueryResultSet> UserSearchByName()
         {
-            return UserSearchByName(null, false);
+            return UserSearchByName(new UserSearchByNameQueryParameters(), false);
         }
 
         public virtual PagedList<UserSearchByNameQueryResultSet> UserSearchByName(UserSearchByNameQueryParameters args)

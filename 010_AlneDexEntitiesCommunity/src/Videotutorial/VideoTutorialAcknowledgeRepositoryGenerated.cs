@@ -140,7 +140,7 @@ namespace AlneDex.Entities.Community.Videotutorial
         #region Custom sql methods
         public virtual PagedList<UserAcknowledgeQueryResultSet> VideoTutorialAcknowledgeGetUserAcknowledges()
         {
-            return VideoTutorialAcknowledgeGetUserAcknowledges(null, false);
+            return VideoTutorialAcknowledgeGetUserAcknowledges(new VideoTutorialAcknowledgeGetUserAcknowledgesQueryParameters(), false);
         }
         public virtual PagedList<UserAcknowledgeQueryResultSet> VideoTutorialAcknowledgeGetUserAcknowledges(VideoTutorialAcknowledgeGetUserAcknowledgesQueryParameters args)
         {
@@ -162,7 +162,7 @@ namespace AlneDex.Entities.Community.Videotutorial
         }
         public virtual PagedList<VideoTutorialAcknowledgeSearchQueryResultSet> VideoTutorialAcknowledgeSearch()
         {
-            return VideoTutorialAcknowledgeSearch(null, false);
+            return VideoTutorialAcknowledgeSearch(new VideoTutorialAcknowledgeSearchQueryParameters(), false);
         }
         public virtual PagedList<VideoTutorialAcknowledgeSearchQueryResultSet> VideoTutorialAcknowledgeSearch(VideoTutorialAcknowledgeSearchQueryParameters args)
         {

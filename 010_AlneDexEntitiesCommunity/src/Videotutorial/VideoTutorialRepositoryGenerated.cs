@@ -282,7 +282,7 @@ namespace AlneDex.Entities.Community.Videotutorial
 
         public virtual PagedList<VideoTutorialCacheEntryQueryResultSet> VideoTutorialGetTutorialsForCache()
         {
-			return VideoTutorialGetTutorialsForCache(null, false);
+			return VideoTutorialGetTutorialsForCache(new VideoTutorialGetTutorialsForCacheQueryParameters(), false);
 		}
 
         public virtual PagedList<VideoTutorialCacheEntryQueryResultSet> VideoTutorialGetTutorialsForCache(VideoTutorialGetTutorialsForCacheQueryParameters args)
@@ -308,7 +308,7 @@ namespace AlneDex.Entities.Community.Videotutorial
 
         public virtual PagedList<VideoTutorialSearchQueryResultSet> VideoTutorialSearch()
         {
-			return VideoTutorialSearch(null, false);
+			return VideoTutorialSearch(new VideoTutorialSearchQueryParameters(), false);
 		}
 
         public virtual PagedList<VideoTutorialSearchQueryResultSet> VideoTutorialSearch(VideoTutorialSearchQueryParameters args)
@@ -367,7 +367,7 @@ namespace AlneDex.Entities.Community.Videotutorial
 
         public virtual EntityList<VideoTutorial> VideoTutorialToShowSearch()
         {
-			return VideoTutorialToShowSearch(null, false);
+			return VideoTutorialToShowSearch(new VideoTutorialToShowSearchQueryParameters(), false);
 		}
 
         public virtual EntityList<VideoTutorial> VideoTutorialToShowSearch(VideoTutorialToShowSearchQueryParameters args)
