@@ -359,7 +359,7 @@ namespace AlneDex.CommonBusiness.Entities.Events
 		/// <returns>The result rows mapped onto result EmailContentIndexedSearchQueryResultSet entity objects; if paging is activated a PagedList<EmailContentIndexedSearchQueryResultSet> object is returned.</returns>
 		public virtual PagedList<EmailContentIndexedSearchQueryResultSet> EmailContentIndexedSearch()
 		{
-			return EmailContentIndexedSearch(null, false);
+			return EmailContentIndexedSearch(new EmailContentIndexedSearchQueryParameters(), false);
 		}
 
 		private EmailContentIndexedSearchOrderParamEnum? GetOrderParameterByLanguage(EmailContentIndexedSearchOrderParamEnum? orderParameter)

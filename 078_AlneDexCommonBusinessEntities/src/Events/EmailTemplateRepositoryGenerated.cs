@@ -145,7 +145,7 @@ namespace AlneDex.CommonBusiness.Entities.Events {
 		}
 
 		public virtual EmailTemplateGetHtmlCodeByIdQueryResultSet EmailTemplateGetHtmlCodeById() {
-			return EmailTemplateGetHtmlCodeById(null, false);
+			return EmailTemplateGetHtmlCodeById(new EmailTemplateGetHtmlCodeByIdQueryParameters(), false);
 		}
 		
 		public virtual EmailTemplateGetHtmlCodeByIdQueryResultSet EmailTemplateGetHtmlCodeById(EmailTemplateGetHtmlCodeByIdQueryParameters args) {
@@ -162,7 +162,7 @@ namespace AlneDex.CommonBusiness.Entities.Events {
 		}
 		
 		public virtual PagedList<EmailTemplateIndexedSearchQueryResultSet> EmailTemplateIndexedSearch() {
-			return EmailTemplateIndexedSearch(null, false);
+			return EmailTemplateIndexedSearch(new EmailTemplateIndexedSearchQueryParameters(), false);
 		}
 		
 		private EmailTemplateIndexedSearchOrderParamEnum? GetOrderParameterByLanguage(EmailTemplateIndexedSearchOrderParamEnum? orderParameter){

@@ -473,7 +473,7 @@ namespace AlneDex.CommonBusiness.Entities.Events
         */
         public virtual PagedList<EventSubscriptionSearchQueryResultSet> EventSubscriptionSearch()
         {
-            return EventSubscriptionSearch(null, false);
+            return EventSubscriptionSearch(new EventSubscriptionSearchQueryParameters(), false);
         }
         private EventSubscriptionSearchOrderParamEnum? GetOrderParameterByLanguage(EventSubscriptionSearchOrderParamEnum? orderParameter)
         {
@@ -740,7 +740,7 @@ namespace AlneDex.CommonBusiness.Entities.Events
         */
         public virtual PagedList<EventSubscriptionIndexedSearchCommunityQueryResultSet> EventSubscriptionIndexedSearchCommunity()
         {
-            return EventSubscriptionIndexedSearchCommunity(null, false);
+            return EventSubscriptionIndexedSearchCommunity(new EventSubscriptionIndexedSearchCommunityQueryParameters(), false);
         }
         private EventSubscriptionIndexedSearchCommunityOrderParamEnum? GetOrderParameterByLanguage(EventSubscriptionIndexedSearchCommunityOrderParamEnum? orderParameter)
         {
