@@ -56,6 +56,9 @@ namespace AlneDex.PaymentGateway.Entities.Core.BusinessTransactions
 
 			if(Input.PaymentNoteId != null){
 				Output.PaymentNote = PaymentNote.Repository.GetById((long) Input.PaymentNoteId); 		
+				if(Output.PaymentNote == null){
+					return;
+				}
 				Output.PayingAccount = AlneDex.PaymentGateway.Entities.Core.Account.Repository.GetById(Output.PaymentNote.PayingAccountId); 		
 				Output.ReceiverAccount = AlneDex.PaymentGateway.Entities.Core.Account.Repository.GetById(Output.PaymentNote.ReceiverAccountId);
 				Output.StorageType = "File";			
