@@ -1,4 +1,6 @@
 using System;
+using System.IO;
+using AlneDex.ExternalIntegration.Entities.Connect;
 using AlneDex.ExternalIntegration.Entities.Connect.BusinessTransactions;
 using AlneDex.ExternalIntegration.Entities.Eauctions;
 using AlneDex.ExternalIntegration.Entities.Eauctions.BusinessTransactions;
@@ -48,6 +50,42 @@ namespace AlneDex.Tests
             Assert.IsTrue(locked.AccountLocked);
             Assert.AreEqual(3, Convert.ToInt32(database.ExecuteScalar(database.GetSqlStringCommand("SELECT State FROM ExternalIntegrationAuthentication WHERE UserName = 'connect-test'"))));
             Assert.IsFalse(Authenticate("secret", "connect-unknown").Success, "a user with no row is refused");
+        }
+
+        [Test]
+        public void ConnectAuthentication_RefusesAnActiveUserWithNoStoredPassword_AndCountsTheFailure()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioMarketplace");
+            database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE FROM ExternalIntegrationAuthentication WHERE UserName = 'connect-nopassword';"
+                + "INSERT INTO ExternalIntegrationAuthentication (UserName, Password, Counter, State) VALUES ('connect-nopassword', NULL, 0, 2)"));
+
+            ConnectAuthenticationBusinessTransactionOuput refused = Authenticate("", "connect-nopassword");
+
+            Assert.IsFalse(refused.Success);
+            Assert.AreEqual(1, Convert.ToInt32(database.ExecuteScalar(database.GetSqlStringCommand("SELECT Counter FROM ExternalIntegrationAuthentication WHERE UserName = 'connect-nopassword'"))));
+            database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE FROM ExternalIntegrationAuthentication WHERE UserName = 'connect-nopassword'"));
+        }
+
+        [Test]
+        public void ConnectEntities_CloneKeepsTheId_AndAnEmptiedListKeepsItsRemovedIdsThroughBinary()
+        {
+            var lot = new LotObject { Id = 5, Name = "Lot 1" };
+            Assert.AreEqual(5L, lot.Clone(false).Id);
+            Assert.AreNotEqual(5L, lot.Clone(true).Id);
+
+            var questionnaire = new QuestionnaireExternalIntegration { Id = 3 };
+            var stored = new QuestionExternalIntegration { Id = 7 };
+            stored.MarkPersisted();
+            questionnaire.Questions.Add(stored);
+            questionnaire.Questions.Remove(stored);
+
+            var stream = new MemoryStream();
+            questionnaire.SerializeToBinary(new BinaryWriter(stream));
+            stream.Position = 0;
+            QuestionnaireExternalIntegration copy = BaseEntityDeserializer.DeserializeFromBinary<QuestionnaireExternalIntegration>(new BinaryReader(stream));
+
+            CollectionAssert.AreEqual(new[] { 7L }, copy.Questions.RemovedIds);
+            Assert.AreEqual(stream.Length, stream.Position);
         }
 
         [Test]

@@ -97,7 +97,7 @@ namespace AlneDex.Tests
             public string Url { get; private set; }
             public int Calls;
 
-            public CallbackSite(string body)
+            public CallbackSite(string body, int status = 200)
             {
                 var probe = new TcpListener(IPAddress.Loopback, 0);
                 probe.Start();
@@ -115,6 +115,7 @@ namespace AlneDex.Tests
                             HttpListenerContext ctx = _listener.GetContext();
                             Interlocked.Increment(ref Calls);
                             byte[] reply = Encoding.UTF8.GetBytes(body);
+                            ctx.Response.StatusCode = status;
                             ctx.Response.ContentLength64 = reply.Length;
                             ctx.Response.OutputStream.Write(reply, 0, reply.Length);
                             ctx.Response.OutputStream.Close();
@@ -139,6 +140,7 @@ namespace AlneDex.Tests
         {
             using (var ok = new CallbackSite("OK"))
             using (var refused = new CallbackSite("NOK"))
+            using (var failing = new CallbackSite("OK", 500))
             {
                 var note = new PaymentNote { CallbackURL = ok.Url + "?ref=PN-1" };
                 Assert.IsTrue(EntitiesHelper.onAfterPaymentDone(note));
@@ -147,6 +149,10 @@ namespace AlneDex.Tests
                 note.CallbackURL = refused.Url;
                 Assert.IsFalse(EntitiesHelper.onAfterPaymentDone(note));
                 Assert.AreEqual(1, refused.Calls);
+
+                note.CallbackURL = failing.Url;
+                Assert.IsFalse(EntitiesHelper.onAfterPaymentDone(note), "a callback answering a server error does not confirm");
+                Assert.AreEqual(1, failing.Calls);
             }
         }
 

@@ -172,6 +172,8 @@ namespace AlneDex.Tests
             using (var client = new CoreServiceClient(new EndpointAddress(host.Url + "/Core/CoreService.svc"), new BasicHttpBinding()))
             {
                 Assert.AreEqual("ana@h101c.test", client.InitPaymentModel(new InitPaymentModelRequestMessage(info) { Reference = "H101C-PN" }).DefaultMBEmail);
+                Assert.IsNull(client.InitPaymentModel(new InitPaymentModelRequestMessage(info) { Reference = "H101C-NO-SUCH-PN" }).PaymentNote, "an unknown note answers a model without it");
+                Assert.IsNull(client.InitPaymentDetailsModel(new InitPaymentDetailsModelRequestMessage(info) { PaymentNoteReference = "H101C-NO-SUCH-PN" }).PaymentNote);
             }
             database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE FROM PaymentNote WHERE Id = 10101; DELETE FROM Party WHERE Id = 10101; DELETE FROM Account WHERE Id = 10101"));
             community.ExecuteNonQuery(community.GetSqlStringCommand("DELETE FROM Company WHERE Id = 10101; DELETE FROM `User` WHERE Id = 10101; DELETE FROM Contact WHERE Id = 10101"));

@@ -98,6 +98,13 @@ namespace AlneDex.Tests
             Assert.That(stored.GetPersistenceValue("Code"), Is.EqualTo("A"));
             Assert.That(stored.AutoMergeIsPossible(new RecipientOwner { Code = "A" }), Is.True);
             Assert.That(stored.AutoMergeIsPossible(new RecipientOwner { Code = "X" }), Is.False);
+
+            var described = new RecipientOwner { Id = 5, Code = "A" };
+            described.MarkPersisted();
+            described.IsDirty = false;
+            described.Description = "set where there was none";
+            Assert.That(described.AutoMergeIsPossible(new RecipientOwner { Code = "A" }), Is.True, "a null original value is compared, not called");
+            Assert.That(described.AutoMergeIsPossible(new RecipientOwner { Code = "A", Description = "other" }), Is.False);
         }
 
         [Test]
