@@ -647,7 +647,7 @@ namespace AlneDex.Entities.Community.Users
 						}
 						else if (this.BinaryData != null && other.BinaryData != null)
 						{
-							result = this.BinaryData.Equals(other.BinaryData);
+							result = System.Linq.Enumerable.SequenceEqual(this.BinaryData, other.BinaryData);
 						}
 						else
 						{

@@ -765,7 +765,7 @@ namespace AlneDex.Entities.Community.Users
 						}
 						else if (BinaryData != null && other.BinaryData != null)
 						{
-							result = BinaryData.Equals(other.BinaryData);
+							result = System.Linq.Enumerable.SequenceEqual(BinaryData, other.BinaryData);
 						}
 						else
 						{
