@@ -1176,7 +1176,9 @@ namespace AlneDex.PaymentGateway.Entities.Receiverdata
 			
 			else if (String.Equals(fieldName, "PaymentChannel"))
 			{
+				reader.Read();
 				this.PaymentChannelId = Convert.ToInt64(reader.Value);
+				reader.Read();
 				return;
 			}
 			else if (String.Equals(fieldName, "PaymentMethodName"))
