@@ -1116,7 +1116,9 @@ namespace AlneDex.CommonBusiness.Entities.Events
 			
 			if(string.Equals(fieldName, "Template"))
 			{
+				reader.Read();
 				this.TemplateId = Convert.ToInt64(reader.Value);
+				reader.Read();
 				return;
 			}
 			
