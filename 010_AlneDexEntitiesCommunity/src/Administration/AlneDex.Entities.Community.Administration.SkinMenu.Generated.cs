@@ -812,7 +812,9 @@ namespace AlneDex.Entities.Community.Administration
             else if (String.Equals(fieldName, "Skin"))
             {
                 // Element Skin only contains a reference to the Id of the aggregation instance
+                reader.Read();
                 SkinId = Convert.ToInt64(reader.Value);
+                reader.Read();
             }
             else if (String.Equals(fieldName, "StandardOptionScreenCode"))
             {

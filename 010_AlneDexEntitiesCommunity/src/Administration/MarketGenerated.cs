@@ -1437,7 +1437,9 @@ namespace AlneDex.Entities.Community.Administration
 			}
 			if (string.Equals(fieldName, "DefaultSkin")) 
 			{			
+			    reader.Read();
 			    DefaultSkinId = Convert.ToInt64(reader.Value);
+			    reader.Read();
 				return;
 			} 
 			if (string.Equals(fieldName, "Description"))
@@ -1470,7 +1472,9 @@ namespace AlneDex.Entities.Community.Administration
 			} 
 			if (string.Equals(fieldName, "ResponsibleUser")) 
 			{			
+			    reader.Read();
 			    ResponsibleUserId = Convert.ToInt64(reader.Value);
+			    reader.Read();
 				return;
 			} 
 			if (string.Equals(fieldName, "TechnicalSupportContact")) 

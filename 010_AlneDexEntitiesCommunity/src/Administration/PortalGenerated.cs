@@ -1310,7 +1310,9 @@ namespace AlneDex.Entities.Community.Administration
 			}
 			if (string.Equals(fieldName, "DefaultSkin"))
 			{
+				reader.Read();
 				DefaultSkinId = Convert.ToInt64(reader.Value);
+				reader.Read();
 				return;
 			}
 			if (string.Equals(fieldName, "Description"))
@@ -1336,7 +1338,9 @@ namespace AlneDex.Entities.Community.Administration
 			}
 			if (string.Equals(fieldName, "MandatorySkin"))
 			{
+				reader.Read();
 				MandatorySkinId = Convert.ToInt64(reader.Value);
+				reader.Read();
 				return;
 			}
 			if (string.Equals(fieldName, "Marketplaces"))

@@ -625,7 +625,9 @@ namespace AlneDex.Entities.Community.Administration
 			}
 			if ( string.Equals( fieldName, "Skin" ) )
 			{
+				reader.Read();
 				SkinId = Convert.ToInt64( reader.Value );
+				reader.Read();
 			}
 		}
 		

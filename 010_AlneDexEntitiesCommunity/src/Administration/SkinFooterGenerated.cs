@@ -634,7 +634,9 @@ namespace AlneDex.Entities.Community.Administration
 			}
 			else if(string.Equals(fieldName,"Skin"))
 			{
+				reader.Read();
 				SkinId = Convert.ToInt64(reader.Value);
+				reader.Read();
 			}
 			else if(string.Equals(fieldName,"TempId"))
 			{

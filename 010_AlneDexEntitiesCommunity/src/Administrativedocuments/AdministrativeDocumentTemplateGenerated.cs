@@ -2429,9 +2429,9 @@ namespace AlneDex.Entities.Community.Administrativedocuments
             }
             if ((fieldName.Equals("AdministrativeDossierTemplate") == true))
             {
-                // The value is read from the current node without advancing, unlike the value
-                // elements below.
+                reader.Read();
                 this.AdministrativeDossierTemplateId = System.Convert.ToInt64(reader.Value);
+                reader.Read();
                 return;
             }
             if ((fieldName.Equals("AllCountries") == true))
@@ -2480,7 +2480,9 @@ namespace AlneDex.Entities.Community.Administrativedocuments
             }
             if ((fieldName.Equals("Family") == true))
             {
+                reader.Read();
                 this.FamilyId = System.Convert.ToInt64(reader.Value);
+                reader.Read();
                 return;
             }
             if ((fieldName.Equals("ForeignCountries") == true))

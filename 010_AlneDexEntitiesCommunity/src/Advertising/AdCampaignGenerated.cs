@@ -900,7 +900,9 @@ namespace AlneDex.Entities.Community.Advertising
 			}
 			else if (String.Equals(fieldName, "Owner"))
 			{
+				reader.Read();
 				OwnerId = Convert.ToInt64(reader.Value);
+				reader.Read();
 			}
 			else if (String.Equals(fieldName, "PlafondCurrencyCode"))
 			{

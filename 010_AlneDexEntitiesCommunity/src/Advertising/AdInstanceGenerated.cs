@@ -1273,7 +1273,9 @@ namespace AlneDex.Entities.Community.Advertising
 				reader.Read();
 			}
 			else if(String.Equals(fieldName, "FileToDisplay")) {
+				reader.Read();
 				this.FileToDisplayId = Convert.ToInt64(reader.Value);
+				reader.Read();
 			}
 			else if(String.Equals(fieldName, "Name")) {
 				reader.Read();
@@ -1311,10 +1313,14 @@ namespace AlneDex.Entities.Community.Advertising
 				reader.Read();
 			}
 			else if(String.Equals(fieldName, "Type")) {
+				reader.Read();
 				this.TypeId = Convert.ToInt64(reader.Value);
+				reader.Read();
 			}
 			else if(String.Equals(fieldName, "Zone")) {
+				reader.Read();
 				this.ZoneId = Convert.ToInt64(reader.Value);
+				reader.Read();
 			}
 		}
 

@@ -1941,10 +1941,11 @@ namespace AlneDex.Entities.Community.App {
 		        reader.Read();
 				return;
 			}
-			// This branch reads reader.Value at the current position without advancing the reader.
-			// It goes through the PPCIdId property, so the change is tracked.
+			// This branch reads the element's text through the PPCIdId property, so the change is tracked.
 			if (string.Equals(fieldName,"PPCId")) {
+				reader.Read();
 				this.PPCIdId = System.Convert.ToInt64(reader.Value);
+				reader.Read();
 				return;
 			}
 			if (string.Equals(fieldName,"PPCName")) {

@@ -2639,7 +2639,9 @@ namespace AlneDex.Entities.Community.App
 
 			if(string.Equals(fieldName, "Company"))
 			{
+                reader.Read();
                 this.CompanyId = Convert.ToInt64(reader.Value);
+                reader.Read();
 				return;
 			}
 

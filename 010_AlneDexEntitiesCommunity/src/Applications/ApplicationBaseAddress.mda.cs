@@ -559,7 +559,9 @@ namespace AlneDex.Entities.Community.Applications
 	    }
 	    if (string.Equals(fieldName, "MarketplaceConfiguration"))
 	    {
+	      reader.Read();
 	      MarketplaceConfigurationId = Convert.ToInt64(reader.Value);
+	      reader.Read();
 	    }
 	    return;
 	  }

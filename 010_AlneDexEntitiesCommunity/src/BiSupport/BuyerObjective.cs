@@ -517,11 +517,11 @@ namespace AlneDex.Entities.Community.BiSupport
 
 		protected override void DeserializeFieldFromXmlElement(XmlReader reader, string fieldName, ElementXmlSerializationConfig elemConfig)
 		{
-				// Unlike the other fields, the company value is read from reader.Value without
-				// advancing. The other branches step into the text node and then past it.
 				if(String.Equals(fieldName,"Company"))
 				{
+					reader.Read();
 					CompanyId = Convert.ToInt64(reader.Value);
+					reader.Read();
 				} else
 				if(String.Equals(fieldName,"ExternalValue"))
 				{

@@ -558,7 +558,9 @@ if (Name != null) {
                 }
                 else if (string.Equals(fieldName, "Category"))
                 {
+					reader.Read();
 					CategoryId = Convert.ToInt64(reader.Value);
+					reader.Read();
                 }
                 else if (string.Equals(fieldName, "Name"))
                 {

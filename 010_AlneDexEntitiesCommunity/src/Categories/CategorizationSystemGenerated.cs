@@ -510,7 +510,9 @@ namespace AlneDex.Entities.Community.Categories
 			}
 			if(String.Equals(fieldName, "ConfigurationFile")) 
 			{
+				reader.Read();
 				ConfigurationFileId = Convert.ToInt64(reader.Value);
+				reader.Read();
 				return;
 			}
 			if(String.Equals(fieldName, "Selectable")) 

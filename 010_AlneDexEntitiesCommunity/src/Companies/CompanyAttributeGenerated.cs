@@ -655,7 +655,9 @@ namespace AlneDex.Entities.Community.Companies
 			}
 			if (string.Equals(fieldName, "SelectOption"))
 			{
+				reader.Read();
 				SelectOptionId = Convert.ToInt64(reader.Value);
+				reader.Read();
 				return;
 			}
 			if (string.Equals(fieldName, "TextValue"))

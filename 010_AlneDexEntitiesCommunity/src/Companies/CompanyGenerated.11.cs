@@ -190,7 +190,9 @@ else
 else
       if(string.Equals(fieldName, "CompanyType", StringComparison.Ordinal))
       {
+        reader.Read();
         CompanyTypeId = Convert.ToInt64(reader.Value);
+        reader.Read();
       }
 else
       if(string.Equals(fieldName, "Contact", StringComparison.Ordinal))
@@ -635,7 +637,9 @@ else
 else
       if(string.Equals(fieldName, "MainMarket", StringComparison.Ordinal))
       {
+        reader.Read();
         MainMarketId = Convert.ToInt64(reader.Value);
+        reader.Read();
       }
 else
       if(string.Equals(fieldName, "MainSubjectOfActivity", StringComparison.Ordinal))
@@ -714,7 +718,9 @@ else
 else
       if(string.Equals(fieldName, "ParentCompany", StringComparison.Ordinal))
       {
+        reader.Read();
         ParentCompanyId = Convert.ToInt64(reader.Value);
+        reader.Read();
       }
 else
       if(string.Equals(fieldName, "PartnerCompanies", StringComparison.Ordinal))
@@ -758,7 +764,9 @@ else
 else
       if(string.Equals(fieldName, "PrimaryContact", StringComparison.Ordinal))
       {
+        reader.Read();
         PrimaryContactId = Convert.ToInt64(reader.Value);
+        reader.Read();
       }
 else
       if(string.Equals(fieldName, "RegisterNumber", StringComparison.Ordinal))
@@ -830,7 +838,9 @@ else
 else
       if(string.Equals(fieldName, "Skin", StringComparison.Ordinal))
       {
+        reader.Read();
         SkinId = Convert.ToInt64(reader.Value);
+        reader.Read();
       }
 else
       if(string.Equals(fieldName, "SocialSecurityNumber", StringComparison.Ordinal))
@@ -912,7 +922,9 @@ else
 else
       if(string.Equals(fieldName, "TypeOfDocument", StringComparison.Ordinal))
       {
+        reader.Read();
         TypeOfDocumentId = Convert.ToInt64(reader.Value);
+        reader.Read();
       }
 else
       if(string.Equals(fieldName, "VAT", StringComparison.Ordinal))
@@ -952,7 +964,9 @@ else
 else
       if(string.Equals(fieldName, "FenlalioTrustDocument", StringComparison.Ordinal))
       {
+        reader.Read();
         FenlalioTrustDocumentId = Convert.ToInt64(reader.Value);
+        reader.Read();
       }
 else
       if(string.Equals(fieldName, "FenlalioTrustEndDate", StringComparison.Ordinal))

@@ -897,7 +897,11 @@ namespace AlneDex.Entities.Community.Companies
 				reader.Read();
 			}
 			else if (string.Equals(fieldName, "Portal", StringComparison.Ordinal))
+			{
+				reader.Read();
 				PortalId = Convert.ToInt64(reader.Value);
+				reader.Read();
+			}
 		}
 		#endregion
 

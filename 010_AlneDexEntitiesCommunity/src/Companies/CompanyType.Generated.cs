@@ -2220,7 +2220,9 @@ namespace AlneDex.Entities.Community.Companies
 			else
 			if(string.Equals(fieldName, "CompanyTypeProfile"))
 			{
+				reader.Read();
 				this.CompanyTypeProfileId = Convert.ToInt64(reader.Value);
+				reader.Read();
 				
 			}
 			else

@@ -721,7 +721,9 @@ namespace AlneDex.Entities.Community.Companies
             }
             else if (String.Equals(fieldName, "CompanyGroup"))
             {
+                reader.Read();
                 this.CompanyGroupId = Convert.ToInt64(reader.Value);
+                reader.Read();
             }
             else if (String.Equals(fieldName, "GroupQuota"))
             {

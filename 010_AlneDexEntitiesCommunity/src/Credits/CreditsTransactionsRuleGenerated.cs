@@ -689,7 +689,9 @@ namespace AlneDex.Entities.Community.Credits
 
 			else if (string.Equals(fieldName, "Event"))
 			{
+				reader.Read();
 				this.EventId = Convert.ToInt64(reader.Value);
+				reader.Read();
 			}
 
 

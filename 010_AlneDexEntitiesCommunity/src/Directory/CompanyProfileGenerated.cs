@@ -1461,7 +1461,9 @@ namespace AlneDex.Entities.Community.Directory
 			else
 			if (string.Equals(fieldName, "Owner"))
 			{
+				reader.Read();
 				OwnerId = Convert.ToInt64(reader.Value);
+				reader.Read();
 			}
 			else
 			if (string.Equals(fieldName, "Ratings"))
@@ -1480,7 +1482,9 @@ namespace AlneDex.Entities.Community.Directory
 			else
 			if (string.Equals(fieldName, "SelectedFiscalYear"))
 			{
+				reader.Read();
 				SelectedFiscalYearId = Convert.ToInt64(reader.Value);
+				reader.Read();
 			}
 			else
 			if (string.Equals(fieldName, "ViewsCounter"))

@@ -421,7 +421,9 @@ namespace AlneDex.Entities.Community.Directory
 			
             if (string.Equals(fieldName, "BusinessEvent"))
             {
+                reader.Read();
                 BusinessEventId = Convert.ToInt64(reader.Value);
+                reader.Read();
                 return;
             }
 			

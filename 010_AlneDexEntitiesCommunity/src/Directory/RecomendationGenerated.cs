@@ -828,11 +828,15 @@ namespace AlneDex.Entities.Community.Directory
         {
             if(String.Equals(fieldName, "Author"))
             {
+                reader.Read();
                 AuthorId = Convert.ToInt64(reader.Value);
+                reader.Read();
             }
             else if(String.Equals(fieldName, "AuthorUser"))
             {
+                reader.Read();
                 AuthorUserId = Convert.ToInt64(reader.Value);
+                reader.Read();
             }
             else if(String.Equals(fieldName, "Content"))
             {

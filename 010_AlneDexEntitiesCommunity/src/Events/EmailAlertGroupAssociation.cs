@@ -573,7 +573,9 @@ namespace AlneDex.Entities.Community.Events
 		{
 			if (String.Equals(fieldName, "AlertGroup"))
 			{
+				reader.Read();
 				AlertGroupId = Convert.ToInt64(reader.Value);
+				reader.Read();
 				return;
 			}
 			if (String.Equals(fieldName, "EmailEventType"))

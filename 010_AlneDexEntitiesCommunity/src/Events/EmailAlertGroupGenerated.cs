@@ -1141,7 +1141,9 @@ namespace AlneDex.Entities.Community.Events
 			
 			if( String.Equals(fieldName, "Template"))
 			{
+				reader.Read();
 				TemplateId = Convert.ToInt64(reader.Value); 
+				reader.Read();
 				return; 
 			}
 			

@@ -2629,9 +2629,9 @@ namespace AlneDex.Entities.Community.Interests
             }
             if (string.Equals(fieldName, "CreatedBy"))
             {
-                // Reference fields read reader.Value from the current node without advancing,
-                // unlike the scalar fields above.
+                reader.Read();
                 CreatedById = Convert.ToInt64(reader.Value);
+                reader.Read();
                 return;
             }
             if (string.Equals(fieldName, "CreationType"))
@@ -2697,7 +2697,9 @@ namespace AlneDex.Entities.Community.Interests
             }
             if (string.Equals(fieldName, "Owner"))
             {
+                reader.Read();
                 OwnerId = Convert.ToInt64(reader.Value);
+                reader.Read();
                 return;
             }
             if (string.Equals(fieldName, "OwnerCompanyCode"))
@@ -2758,7 +2760,9 @@ namespace AlneDex.Entities.Community.Interests
             }
             if (string.Equals(fieldName, "TenderMarket"))
             {
+                reader.Read();
                 TenderMarketId = Convert.ToInt64(reader.Value);
+                reader.Read();
                 return;
             }
             if (string.Equals(fieldName, "TenderProcedureProfiles"))

@@ -1320,7 +1320,9 @@ namespace AlneDex.Entities.Community.Operations {
                 Description = reader.Value;                
                 reader.Read();
             } else if (fieldName.Equals("Location")) {
+                reader.Read();
                 LocationId = new System.Nullable<long>(Convert.ToInt64(reader.Value));                
+                reader.Read();
             } else if (fieldName.Equals("LocationDescription")) {
                 reader.Read();
                 LocationDescription = reader.Value;                
@@ -1338,7 +1340,9 @@ namespace AlneDex.Entities.Community.Operations {
                 NumOfAssociatedRides = new System.Nullable<int>(Convert.ToInt32(reader.Value));                
                 reader.Read();
             } else if (fieldName.Equals("OwnerCompany")) {
+                reader.Read();
                 OwnerCompanyId = new System.Nullable<long>(Convert.ToInt64(reader.Value));                
+                reader.Read();
             } else if (fieldName.Equals("OwnerCompanyCode")) {
                 reader.Read();
                 OwnerCompanyCode = reader.Value;                
@@ -1352,13 +1356,17 @@ namespace AlneDex.Entities.Community.Operations {
                 Reference = reader.Value;                
                 reader.Read();
             } else if (fieldName.Equals("ResponsibleCompany")) {
+                reader.Read();
                 ResponsibleCompanyId = new System.Nullable<long>(Convert.ToInt64(reader.Value));                
+                reader.Read();
             } else if (fieldName.Equals("ResponsibleCompanyCode")) {
                 reader.Read();
                 ResponsibleCompanyCode = reader.Value;                
                 reader.Read();
             } else if (fieldName.Equals("ResponsibleUser")) {
+                reader.Read();
                 ResponsibleUserId = new System.Nullable<long>(Convert.ToInt64(reader.Value));                
+                reader.Read();
             } else if (fieldName.Equals("ResponsibleUserCode")) {
                 reader.Read();
                 ResponsibleUserCode = reader.Value;                

@@ -1959,7 +1959,9 @@ namespace AlneDex.Entities.Community.Rides
 				
 			if (string.Equals(fieldName, "PublicOperation"))
 			{
+			    reader.Read();
 			    this.PublicOperationId = Convert.ToInt64(reader.Value);
+			    reader.Read();
 				return;
 			}
 				
@@ -2051,7 +2053,9 @@ namespace AlneDex.Entities.Community.Rides
 				
 			if (string.Equals(fieldName, "FenlalioPackage"))
 			{
+			    reader.Read();
 			    this.FenlalioPackageId = Convert.ToInt64(reader.Value);
+			    reader.Read();
 				return;
 			}
 

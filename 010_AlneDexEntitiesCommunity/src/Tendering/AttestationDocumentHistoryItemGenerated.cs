@@ -877,7 +877,9 @@ namespace AlneDex.Entities.Community.Tendering
 			}
 			else if (String.Equals(fieldName, "OriginalDocument"))
 			{
+				reader.Read();
 				this.OriginalDocumentId = System.Convert.ToInt64(reader.Value);
+				reader.Read();
 			}
 			else if (String.Equals(fieldName, "OriginalDocumentAux"))
 			{

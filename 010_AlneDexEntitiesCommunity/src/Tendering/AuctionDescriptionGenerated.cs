@@ -2151,9 +2151,10 @@ public abstract class AuctionDescriptionGenerated: BaseEntity
         } 
         if (string.Equals(fieldName, "ContractNotice") )
         {
-            // Reads reader.Value at the current position without calling Read. The setter records
-            // the id as a change and drops a cached notice that does not match.
+            // The setter records the id as a change and drops a cached notice that does not match.
+            reader.Read();
             ContractNoticeId = System.Convert.ToInt64(reader.Value);
+            reader.Read();
             return;
         }
         if (string.Equals(fieldName, "ExtensionMethod") )
@@ -2189,7 +2190,9 @@ public abstract class AuctionDescriptionGenerated: BaseEntity
         if (string.Equals(fieldName, "NegotiationRoundNotice") )
         {
             // Same pattern as ContractNotice: the id is set through the tracked property.
+            reader.Read();
             NegotiationRoundNoticeId = System.Convert.ToInt64(reader.Value);
+            reader.Read();
             return;
         }
         if (string.Equals(fieldName, "NumberOfRounds") )

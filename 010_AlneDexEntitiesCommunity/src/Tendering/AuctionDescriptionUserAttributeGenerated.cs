@@ -1116,7 +1116,9 @@ namespace AlneDex.Entities.Community.Tendering
 
     		if( string.Equals( fieldName, "MetaUserAttribute" ) )
     		{
+    			reader.Read();
     			this.MetaUserAttributeId = Convert.ToInt64(reader.Value);
+    			reader.Read();
     			return;
     		}
 

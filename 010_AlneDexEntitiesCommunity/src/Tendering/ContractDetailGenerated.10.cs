@@ -188,12 +188,11 @@ namespace AlneDex.Entities.Community.Tendering
 					reader.Read(); // EndElement
 					break;
 				case "ContractConfirmedDocument":
-					// Linked record id: the value is read from the current node without advancing,
-					// so the id is expected where the reader already stands (for instance as the
-					// element's value or an attribute), and no EndElement is consumed here. An
-					// empty or non-numeric value throws FormatException; a number beyond the Int64
-					// range throws OverflowException.
+					// Linked record id, read from the element's text. An empty or non-numeric value
+					// throws FormatException; a number beyond the Int64 range throws OverflowException.
+					reader.Read(); // go to the value
 					this.ContractConfirmedDocumentId = Convert.ToInt64(reader.Value);
+					reader.Read();// EndElement
 					break;
 				case "ContractDuration":
 					reader.Read(); // go to the value
@@ -218,7 +217,9 @@ namespace AlneDex.Entities.Community.Tendering
 					reader.Read(); // EndElement
 					break;
 				case "ContractInExecutionDocument":
+					reader.Read(); // go to the value
 					this.ContractInExecutionDocumentId = Convert.ToInt64(reader.Value);
+					reader.Read();// EndElement
 					break;
 				case "ContractLocationUniqueIdentifier":
 					reader.Read(); // go to the value
@@ -246,7 +247,9 @@ namespace AlneDex.Entities.Community.Tendering
 					this.ContractSupplierBankInformation = new EntityList<AlneDex.Entities.Community.Tendering.ContractSupplierBankInformation>(reader, elemConfig);
 					break;
 				case "ContractTemplate":
+					reader.Read(); // go to the value
 					this.ContractTemplateId = Convert.ToInt64(reader.Value);
+					reader.Read();// EndElement
 					break;
 				case "ContractValue":
 					reader.Read(); // go to the value
@@ -471,7 +474,9 @@ namespace AlneDex.Entities.Community.Tendering
 					reader.Read();// EndElement
 					break;
 				case "LiquidationMinute":
+					reader.Read(); // go to the value
 					this.LiquidationMinuteId = Convert.ToInt64(reader.Value);
+					reader.Read();// EndElement
 					break;
 				case "MainLocationUniqueIdentifier":
 					reader.Read(); // go to the value
@@ -672,7 +677,9 @@ namespace AlneDex.Entities.Community.Tendering
 					reader.Read();// EndElement
 					break;
 				case "SubmissionUser":
+					reader.Read(); // go to the value
 					this.SubmissionUserId = Convert.ToInt64(reader.Value);
+					reader.Read();// EndElement
 					break;
 				case "SupervisorDocumentNumber":
 					reader.Read(); // go to the value
@@ -695,7 +702,9 @@ namespace AlneDex.Entities.Community.Tendering
 					reader.Read();// EndElement
 					break;
 				case "SupplierCompany":
+					reader.Read(); // go to the value
 					this.SupplierCompanyId = Convert.ToInt64(reader.Value);
+					reader.Read();// EndElement
 					break;
 				case "SupplierSignatures":
 					if (!reader.IsEmptyElement)

@@ -1476,7 +1476,9 @@ namespace AlneDex.Entities.Community.Tendering {
                 return;
             }
             if ((String.Equals(fieldName, "ResponsibleUser"))) {
+                reader.Read();
                 ResponsibleUserId = Convert.ToInt64(reader.Value);
+                reader.Read();
                 return;
             }
             if ((String.Equals(fieldName, "TargetAdditionalContractLocation"))) {

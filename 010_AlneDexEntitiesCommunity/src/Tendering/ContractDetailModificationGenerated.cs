@@ -1698,9 +1698,9 @@ namespace AlneDex.Entities.Community.Tendering
             }
             else if (string.Equals(fieldName, "ContractPreviousVersionFile"))
             {
-                // This branch reads the current node value directly, without the Read calls used
-                // by the other scalar fields.
+                reader.Read();
                 ContractPreviousVersionFileId = System.Convert.ToInt64(reader.Value);
+                reader.Read();
             }
             else if (string.Equals(fieldName, "CreationDate"))
             {

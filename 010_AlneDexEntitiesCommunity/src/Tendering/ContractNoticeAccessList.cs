@@ -556,11 +556,15 @@ namespace AlneDex.Entities.Community.Tendering {
                 return;
             }
             if (String.Equals(fieldName, "Company")) {
+                reader.Read();
                 CompanyId = Convert.ToInt64(reader.Value);
+                reader.Read();
                 return;
             }
             if (String.Equals(fieldName, "ContractNotice")) {
+                reader.Read();
                 ContractNoticeId = Convert.ToInt64(reader.Value);
+                reader.Read();
                 return;
             }
             if (String.Equals(fieldName, "HasAccess")) {
@@ -570,7 +574,9 @@ namespace AlneDex.Entities.Community.Tendering {
                 return;
             }
             if (String.Equals(fieldName, "MarketplaceConfiguration")) {
+                reader.Read();
                 MarketplaceConfigurationId = Convert.ToInt64(reader.Value);
+                reader.Read();
                 return;
             }
         }

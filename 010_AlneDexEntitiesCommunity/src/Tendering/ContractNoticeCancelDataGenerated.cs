@@ -634,7 +634,9 @@ namespace AlneDex.Entities.Community.Tendering
 			}
 			else if (string.Equals(fieldName, "CancelReceipt"))
             {
+				reader.Read();
 				System.Int64 valueCode = Convert.ToInt64((reader.Value));
+				reader.Read();
 				this.CancelReceiptId = valueCode;
 			}
 			else if (string.Equals(fieldName, "CancelUserCode"))

@@ -1487,7 +1487,9 @@ namespace AlneDex.Entities.Community.Tendering
 
 		if(string.Equals(fieldName, "Document"))
 		{
+			reader.Read();
 			this.DocumentId = Convert.ToInt64(reader.Value);
+			reader.Read();
 			return;
 		}
 

@@ -28,10 +28,11 @@ namespace AlneDex.Entities.Community.Tendering
 		{
 			if (string.Equals(fieldName, "APPId"))
 			{
-				// There is no Read here, so the id comes from whichever node the reader is on now,
-				// not from a child text node. Convert.ToInt64 uses the current culture and throws
+				// Convert.ToInt64 uses the current culture and throws
 				// on empty or non-numeric text or on a value outside the long range.
+				reader.Read();
 				this.APPIdId = Convert.ToInt64(reader.Value);
+				reader.Read();
 				return;
 			}
 			if (string.Equals(fieldName, "AcceptAlternativeItems"))
@@ -378,9 +379,10 @@ namespace AlneDex.Entities.Community.Tendering
 			}
 			if (string.Equals(fieldName, "Category"))
 			{
-				// Like APPId, this takes the value of the current node without advancing. It fills
-				// CategoryId rather than a Category object.
+				// Like APPId, this fills CategoryId rather than a Category object.
+				reader.Read();
 				this.CategoryId = Convert.ToInt64(reader.Value);
+				reader.Read();
 				return;
 			}
 			if (string.Equals(fieldName, "ClarificationFormat"))

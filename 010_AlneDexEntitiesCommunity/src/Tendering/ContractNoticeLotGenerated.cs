@@ -1057,7 +1057,9 @@ public abstract class ContractNoticeLotGenerated : UniqueIdentifiedBaseEntity
 		}
 		else if(String.Equals(fieldName, "Category"))
 		{
+			reader.Read();
 			this.CategoryId = Convert.ToInt64(reader.Value);
+			reader.Read();
 			return;
 		}
 		else if(String.Equals(fieldName, "Description"))

@@ -579,10 +579,10 @@ namespace AlneDex.Entities.Community.Tendering
             }
             if (string.Equals(fieldName, "FiduciaryEntityAttachment"))
             {
-                // Unlike the scalar fields, this branch parses the current node's Value without
-                // calling Read, so the reader stays where it was when the method was entered. Only
-                // the Id is set here. The attachment object is not built from this element.
+                // Only the Id is set here. The attachment object is not built from this element.
+                reader.Read();
                 this.FiduciaryEntityAttachmentId = Convert.ToInt64(reader.Value);
+                reader.Read();
                 return;
             }
             if (string.Equals(fieldName, "FiduciaryEntityCode"))
@@ -615,9 +615,10 @@ namespace AlneDex.Entities.Community.Tendering
             }
             if (string.Equals(fieldName, "ProofOfDepositDocument"))
             {
-                // Reads the current node's Value without moving the reader, as for
-                // FiduciaryEntityAttachment. Only ProofOfDepositDocumentId is filled in.
+                // As for FiduciaryEntityAttachment, only ProofOfDepositDocumentId is filled in.
+                reader.Read();
                 this.ProofOfDepositDocumentId = Convert.ToInt64(reader.Value);
+                reader.Read();
                 return;
             }
             if (string.Equals(fieldName, "ProofOfDepositDocumentUploadInSalesContract"))
@@ -637,9 +638,11 @@ namespace AlneDex.Entities.Community.Tendering
             }
             if (string.Equals(fieldName, "RepaymentPlan"))
             {
-                // Sets only RepaymentPlanId from the current node, without advancing the reader.
+                // Sets only RepaymentPlanId from the element's text.
                 // Convert.ToInt64 throws FormatException on an empty string.
+                reader.Read();
                 this.RepaymentPlanId = Convert.ToInt64(reader.Value);
+                reader.Read();
                 return;
             }
             if (string.Equals(fieldName, "Seriousness"))

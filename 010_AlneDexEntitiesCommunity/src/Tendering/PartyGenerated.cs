@@ -1530,8 +1530,9 @@ namespace AlneDex.Entities.Community.Tendering
 
             if (fieldName == "Company")
             {
+                reader.Read();
                 CompanyId = Convert.ToInt64(reader.Value);
-                // do not read next, because it will mess the parent reading logic..
+                reader.Read();
                 return;
             }
 

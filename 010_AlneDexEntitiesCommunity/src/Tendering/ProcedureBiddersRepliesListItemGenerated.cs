@@ -1820,7 +1820,9 @@ namespace AlneDex.Entities.Community.Tendering {
                                                         }
                                                         else if (string.Equals(fieldName, "SubmissionReceipt"))
                                                         {
+                                                            reader.Read();
                                                             SubmissionReceiptId = (Int64)Convert.ChangeType(reader.Value, typeof(Int64));
+                                                            reader.Read();
                                                         }
                                                         else
                                                         {

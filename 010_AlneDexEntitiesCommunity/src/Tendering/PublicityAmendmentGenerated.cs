@@ -498,7 +498,9 @@ public abstract class PublicityAmendmentGenerated : BaseEntity
         }
         if((string.Equals(fieldName, "BuyerCompany")))
         {
+            reader.Read();
             BuyerCompanyId = Convert.ToInt64(reader.Value);
+            reader.Read();
             return;
         }
         if((string.Equals(fieldName, "Code")))

@@ -1950,10 +1950,10 @@ namespace AlneDex.Entities.Community.Tendering {
 					return;
 			}
 			if (string.Equals(fieldName, "OriginalDocument")) {
-					// Reads reader.Value at the current node without advancing, so this branch
-					// expects the caller to be positioned on a node that already holds the id
-					// text. The id goes through the setter and is tracked as a change.
+					// The id goes through the setter and is tracked as a change.
+					reader.Read();
 					this.OriginalDocumentId = global::System.Convert.ToInt64(reader.Value);
+					reader.Read();
 					return;
 			}
 			if (string.Equals(fieldName, "OriginalDocumentAux")) {
@@ -1975,9 +1975,11 @@ namespace AlneDex.Entities.Community.Tendering {
 					return;
 			}
 			if (string.Equals(fieldName, "PlaceReference")) {
-					// Same current-node read as OriginalDocument. The place id is set through the
+					// As for OriginalDocument, the place id is set through the
 					// tracked setter.
+					reader.Read();
 					this.PlaceReferenceId = global::System.Convert.ToInt64(reader.Value);
+					reader.Read();
 					return;
 			}
 			if (string.Equals(fieldName, "ProcessedDescription")) {

@@ -1069,11 +1069,15 @@ namespace AlneDex.Entities.Community.Tsaproxy
 			}
 			else if(string.Equals(fieldName, "Company"))
 			{
+				reader.Read();
 				this.CompanyId = Convert.ToInt64(reader.Value);
+				reader.Read();
 			}
 			else if(string.Equals(fieldName, "Market"))
 			{
+				reader.Read();
 				this.MarketId = Convert.ToInt64(reader.Value);
+				reader.Read();
 			}
 			else if(string.Equals(fieldName, "Name"))
 			{
@@ -1083,11 +1087,15 @@ namespace AlneDex.Entities.Community.Tsaproxy
 			}
 			else if(string.Equals(fieldName, "PPCatalog"))
 			{
+				reader.Read();
 				this.PPCatalogId = Convert.ToInt64(reader.Value);
+				reader.Read();
 			}
 			else if(string.Equals(fieldName, "Portal"))
 			{
+				reader.Read();
 				this.PortalId = Convert.ToInt64(reader.Value);
+				reader.Read();
 			}
 			else if(string.Equals(fieldName, "RelateToCompany"))
 			{

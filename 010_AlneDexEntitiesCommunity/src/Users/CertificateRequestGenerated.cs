@@ -599,7 +599,9 @@ namespace AlneDex.Entities.Community.Users
 			}
 			if (String.Equals(fieldName, "Certificate"))
 			{
+				reader.Read();
 				this.CertificateId = Convert.ToInt64(reader.Value);
+				reader.Read();
 				return;
 			}
 			if (String.Equals(fieldName, "CertificateRequestState"))
@@ -625,7 +627,9 @@ namespace AlneDex.Entities.Community.Users
 			}
 			if (String.Equals(fieldName, "User"))
 			{
+				reader.Read();
 				this.UserId = Convert.ToInt64(reader.Value);
+				reader.Read();
 			}
 		}
 

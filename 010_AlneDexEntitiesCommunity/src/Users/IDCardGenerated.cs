@@ -782,7 +782,9 @@ namespace AlneDex.Entities.Community.Users
 			}
 			if (fieldName.Equals("TypeOfDocument"))
 			{
+				reader.Read();
 				TypeOfDocumentId = Convert.ToInt64( reader.Value);
+				reader.Read();
 				return;
 			}
 

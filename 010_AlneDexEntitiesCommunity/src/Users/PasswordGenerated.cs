@@ -426,7 +426,9 @@ namespace AlneDex.Entities.Community.Users
 			}
 			else if (string.Equals(fieldName, "UserAccess"))
 			{
+				reader.Read();
 				UserAccessId = System.Convert.ToInt64(reader.Value);
+				reader.Read();
 			}
 		}
 		public override void SetFieldValue(string fieldName, string fieldValue)

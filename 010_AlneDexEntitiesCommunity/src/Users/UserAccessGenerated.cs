@@ -1571,7 +1571,9 @@ namespace AlneDex.Entities.Community.Users
 			
 			if(String.Equals(fieldName, "Certificate"))
 			{
+				reader.Read();
 				CertificateId = System.Convert.ToInt64(reader.Value);
+				reader.Read();
 				return;
 			}
 			
