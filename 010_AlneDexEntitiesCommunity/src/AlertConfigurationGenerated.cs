@@ -163,9 +163,9 @@ using AlneDex.Services.Community.Contracts;using AlneDex.Entities.Community.Even
 						this._AlertGroupAssociation = AlertConfigurationGenerated.Repository.ByAlertConfigurationAlertGroupAssociation( this.Id );
 						if ( this._AlertGroupAssociationIds == null ) {
 							this._AlertGroupAssociationIds = new AggregationList();
+							this._AlertGroupAssociationIds.AddRange(this._AlertGroupAssociation.ConvertAll<long>(inAggItem => inAggItem.Id));
+							this._AlertGroupAssociationIds.MarkAsSaved();
 						}
-						this._AlertGroupAssociationIds.AddRange(this._AlertGroupAssociation.ConvertAll<long>(inAggItem => inAggItem.Id));
-						this._AlertGroupAssociationIds.MarkAsSaved();
 					}
 
 					this._AlertGroupAssociation.AddedItem += (CustomListEventArgs<EmailAlertGroupAssociation> args) => { this._AlertGroupAssociationIds.Insert(args.Index, args.Item.Id); };

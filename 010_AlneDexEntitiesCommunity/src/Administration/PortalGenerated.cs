@@ -240,9 +240,9 @@ namespace AlneDex.Entities.Community.Administration
 						if(_MarketsIds == null)
 						{
 							_MarketsIds = new AggregationList();
+							_MarketsIds.AddRange(_Markets.ConvertAll(inAggItem => inAggItem.Id));
+							_MarketsIds.MarkAsSaved();
 						}
-						_MarketsIds.AddRange(_Markets.ConvertAll(inAggItem => inAggItem.Id));
-						_MarketsIds.MarkAsSaved();
 					}
 					_Markets.AddedItem += (CustomListEventArgs<Market> args) =>
 					{

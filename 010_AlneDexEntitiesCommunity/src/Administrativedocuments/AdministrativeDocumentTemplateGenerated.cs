@@ -291,16 +291,16 @@ namespace AlneDex.Entities.Community.Administrativedocuments
                         if ((this.Id > 0))
                         {
                             this._Markets = Repository.ByAdministrativeDocumentTemplateMarkets(this.Id);
-                            // An id list set earlier through MarketsIds is kept and the loaded ids
-                            // are appended to it.
+                            // An id list set earlier through MarketsIds is kept as it is; the loaded
+                            // ids fill only a new list.
                             if ((this._MarketsIds == null))
                             {
                                 this._MarketsIds = new Fenlalio.CommonLibrary.Entities.AggregationList();
+                                this._MarketsIds.AddRange(this._Markets.ConvertAll(inAggItem => inAggItem.Id));
+                                // Ids loaded from the database count as already saved, so they do not
+                                // show up in AddedIds and are not inserted again on the next save.
+                                this._MarketsIds.MarkAsSaved();
                             }
-                            this._MarketsIds.AddRange(this._Markets.ConvertAll(inAggItem => inAggItem.Id));
-                            // Ids loaded from the database count as already saved, so they do not
-                            // show up in AddedIds and are not inserted again on the next save.
-                            this._MarketsIds.MarkAsSaved();
                         }
                     }
                     #endregion
@@ -466,11 +466,11 @@ namespace AlneDex.Entities.Community.Administrativedocuments
                             if ((this._PortalsIds == null))
                             {
                                 this._PortalsIds = new Fenlalio.CommonLibrary.Entities.AggregationList();
+                                this._PortalsIds.AddRange(this._Portals.ConvertAll(inAggItem => inAggItem.Id));
+                                // Loaded portal ids count as saved, so only later changes appear in
+                                // AddedIds and RemovedIds.
+                                this._PortalsIds.MarkAsSaved();
                             }
-                            this._PortalsIds.AddRange(this._Portals.ConvertAll(inAggItem => inAggItem.Id));
-                            // Loaded portal ids count as saved, so only later changes appear in
-                            // AddedIds and RemovedIds.
-                            this._PortalsIds.MarkAsSaved();
                         }
                     }
                     #endregion
@@ -791,11 +791,11 @@ namespace AlneDex.Entities.Community.Administrativedocuments
                             if ((this._DocumentRelationIds == null))
                             {
                                 this._DocumentRelationIds = new Fenlalio.CommonLibrary.Entities.AggregationList();
+                                this._DocumentRelationIds.AddRange(this._DocumentRelation.ConvertAll(inAggItem => inAggItem.Id));
+                                // Loaded relation ids count as saved, so they are not written again as
+                                // additions.
+                                this._DocumentRelationIds.MarkAsSaved();
                             }
-                            this._DocumentRelationIds.AddRange(this._DocumentRelation.ConvertAll(inAggItem => inAggItem.Id));
-                            // Loaded relation ids count as saved, so they are not written again as
-                            // additions.
-                            this._DocumentRelationIds.MarkAsSaved();
                         }
                     }
                     #endregion

@@ -180,10 +180,10 @@ namespace AlneDex.Entities.Community.Advertising
                             if (_AllowedTypesIds == null)
                             {
                                 _AllowedTypesIds = new AggregationList();
-                            }
-                            _AllowedTypesIds.AddRange(_AllowedTypes.ConvertAll(inAggItem => inAggItem.Id));
+                                _AllowedTypesIds.AddRange(_AllowedTypes.ConvertAll(inAggItem => inAggItem.Id));
                             
-                            _AllowedTypesIds.MarkAsSaved();
+                                _AllowedTypesIds.MarkAsSaved();
+                            }
                         }
 					
 					

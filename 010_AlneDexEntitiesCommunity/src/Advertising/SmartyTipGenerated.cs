@@ -137,12 +137,12 @@ namespace AlneDex.Entities.Community.Advertising
                             if ((_TipCompanyIds == null))
                             {
                                 _TipCompanyIds = new Fenlalio.CommonLibrary.Entities.AggregationList();
+                                _TipCompanyIds.AddRange(_TipCompany.ConvertAll<long>(delegate(AlneDex.Entities.Community.Companies.Company inAggItem)
+                                {
+                                    return inAggItem.Id;
+                                }));
+                                _TipCompanyIds.MarkAsSaved();
                             }
-                            _TipCompanyIds.AddRange(_TipCompany.ConvertAll<long>(delegate(AlneDex.Entities.Community.Companies.Company inAggItem)
-                            {
-                                return inAggItem.Id;
-                            }));
-                            _TipCompanyIds.MarkAsSaved();
                         }
                     }
                     _TipCompany.AddedItem += new Fenlalio.CommonLibrary.Collections.CustomListEventHandler<AlneDex.Entities.Community.Companies.Company>(delegate(Fenlalio.CommonLibrary.Collections.CustomListEventArgs<AlneDex.Entities.Community.Companies.Company> args)
@@ -269,12 +269,12 @@ namespace AlneDex.Entities.Community.Advertising
                             if ((_TipMarketplaceIds == null))
                             {
                                 _TipMarketplaceIds = new Fenlalio.CommonLibrary.Entities.AggregationList();
+                                _TipMarketplaceIds.AddRange(_TipMarketplace.ConvertAll<long>(delegate(AlneDex.Entities.Community.Administration.MarketplaceConfiguration inAggItem)
+                                {
+                                    return inAggItem.Id;
+                                }));
+                                _TipMarketplaceIds.MarkAsSaved();
                             }
-                            _TipMarketplaceIds.AddRange(_TipMarketplace.ConvertAll<long>(delegate(AlneDex.Entities.Community.Administration.MarketplaceConfiguration inAggItem)
-                            {
-                                return inAggItem.Id;
-                            }));
-                            _TipMarketplaceIds.MarkAsSaved();
                         }
                     }
                     _TipMarketplace.AddedItem += new Fenlalio.CommonLibrary.Collections.CustomListEventHandler<AlneDex.Entities.Community.Administration.MarketplaceConfiguration>(delegate(Fenlalio.CommonLibrary.Collections.CustomListEventArgs<AlneDex.Entities.Community.Administration.MarketplaceConfiguration> args)

@@ -184,10 +184,10 @@ namespace AlneDex.Entities.Community.App
 				        if (_PreviousVersionsIds == null)
 				        {
 				            _PreviousVersionsIds = new AggregationList();
-				        }
 
-				        _PreviousVersionsIds.AddRange(_PreviousVersions.ConvertAll(inAggItem => inAggItem.Id));
-				        _PreviousVersionsIds.MarkAsSaved();
+				            _PreviousVersionsIds.AddRange(_PreviousVersions.ConvertAll(inAggItem => inAggItem.Id));
+				            _PreviousVersionsIds.MarkAsSaved();
+				        }
 					}
 					_PreviousVersions.AddedItem +=args => _PreviousVersionsIds.Insert(args.Index, args.Item.Id);
                     _PreviousVersions.RemovedItem +=args => _PreviousVersionsIds.RemoveAt(args.Index);

@@ -819,10 +819,9 @@ namespace AlneDex.Entities.Community.Certificatekb
 			            if (_MarketsIds == null)
 			            {
 			                _MarketsIds = new global::Fenlalio.CommonLibrary.Entities.AggregationList();
+			                _MarketsIds.AddRange(_Markets.ConvertAll(delegate(global::AlneDex.Entities.Community.Administration.Market inAggItem) { return inAggItem.Id; }));
+			                _MarketsIds.MarkAsSaved();
 					}
-
-			            _MarketsIds.AddRange(_Markets.ConvertAll(delegate(global::AlneDex.Entities.Community.Administration.Market inAggItem) { return inAggItem.Id; }));
-			            _MarketsIds.MarkAsSaved();
 			        }
 
 					_Markets.AddedItem += delegate(CustomListEventArgs<global::AlneDex.Entities.Community.Administration.Market> args)
@@ -961,10 +960,9 @@ namespace AlneDex.Entities.Community.Certificatekb
 			            if (_PortalsIds == null)
 			            {
 			                _PortalsIds = new global::Fenlalio.CommonLibrary.Entities.AggregationList();
+			                _PortalsIds.AddRange(_Portals.ConvertAll(delegate(global::AlneDex.Entities.Community.Administration.Portal inAggItem) { return inAggItem.Id; }));
+			                _PortalsIds.MarkAsSaved();
 					}
-
-			            _PortalsIds.AddRange(_Portals.ConvertAll(delegate(global::AlneDex.Entities.Community.Administration.Portal inAggItem) { return inAggItem.Id; }));
-			            _PortalsIds.MarkAsSaved();
 			        }
 
 					_Portals.AddedItem += delegate(CustomListEventArgs<global::AlneDex.Entities.Community.Administration.Portal> args)

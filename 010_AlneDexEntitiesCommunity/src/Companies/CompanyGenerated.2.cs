@@ -506,14 +506,14 @@ namespace AlneDex.Entities.Community.Companies {
                             _Portals = Repository.ByCompanyPortals(Id);
                             if ((_PortalsIds == null)) {
                                 _PortalsIds = new AggregationList();
+                                // Identifiers loaded from the database are marked as saved right
+                                // after, so only changes made later count as added or removed when the
+                                // company is persisted.
+                                _PortalsIds.AddRange(_Portals.ConvertAll((AlneDex.Entities.Community.Administration.Portal inAggItem) => {
+                                        return inAggItem.Id;
+                                }));
+                                _PortalsIds.MarkAsSaved();
                             }
-                            // Identifiers loaded from the database are marked as saved right
-                            // after, so only changes made later count as added or removed when the
-                            // company is persisted.
-                            _PortalsIds.AddRange(_Portals.ConvertAll((AlneDex.Entities.Community.Administration.Portal inAggItem) => {
-                                    return inAggItem.Id;
-                            }));
-                            _PortalsIds.MarkAsSaved();
                         }
                     }
                     // The handlers keep _PortalsIds in step with _Portals by list index, so both

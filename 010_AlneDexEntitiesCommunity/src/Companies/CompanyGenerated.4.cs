@@ -48,9 +48,9 @@ namespace AlneDex.Entities.Community.Companies
 						if (_MainSubjectOfActivityIds == null)
 						{
 							_MainSubjectOfActivityIds = new AggregationList();
+							_MainSubjectOfActivityIds.AddRange(_MainSubjectOfActivity.ConvertAll(delegate(MainSubjectOfActivity inAggItem) { return inAggItem.Id; }));
+							_MainSubjectOfActivityIds.MarkAsSaved();
 						}
-						_MainSubjectOfActivityIds.AddRange(_MainSubjectOfActivity.ConvertAll(delegate(MainSubjectOfActivity inAggItem) { return inAggItem.Id; }));
-						_MainSubjectOfActivityIds.MarkAsSaved();
 					}
 					_MainSubjectOfActivity.AddedItem += (CustomListEventArgs<MainSubjectOfActivity> args) =>
 					{

@@ -40,14 +40,16 @@ namespace AlneDex.Entities.Community.Companies
 						// RelatedDocumentsIds may have been built before the list was read, so it
 						// is reused rather than replaced.
 						if (_RelatedDocumentsIds == null)
-							_RelatedDocumentsIds = new Fenlalio.CommonLibrary.Entities.AggregationList();
-						_RelatedDocumentsIds.AddRange(_RelatedDocuments.ConvertAll<long>(delegate(Fenlalio.CommonLibrary.Entities.Documents.Document inAggItem)
 						{
-							return inAggItem.Id;
-						})); // add the ids to the aggregation list
-						// The ids just loaded match the database, so they are marked saved and
-						// only later changes count as added or removed.
-						_RelatedDocumentsIds.MarkAsSaved(); // and mark the list as saved
+							_RelatedDocumentsIds = new Fenlalio.CommonLibrary.Entities.AggregationList();
+							_RelatedDocumentsIds.AddRange(_RelatedDocuments.ConvertAll<long>(delegate(Fenlalio.CommonLibrary.Entities.Documents.Document inAggItem)
+							{
+								return inAggItem.Id;
+							})); // add the ids to the aggregation list
+							// The ids just loaded match the database, so they are marked saved and
+							// only later changes count as added or removed.
+							_RelatedDocumentsIds.MarkAsSaved(); // and mark the list as saved
+						}
 					}
 					// Each list change is mirrored into the id list at the same index, so both
 					// must stay the same length and order.
@@ -311,14 +313,16 @@ namespace AlneDex.Entities.Community.Companies
 				{
 						_CentralPurchasingBodies = Repository.ByCompanyCentralPurchasingBodies(this.Id);
 						if (_CentralPurchasingBodiesIds == null)
-							_CentralPurchasingBodiesIds = new Fenlalio.CommonLibrary.Entities.AggregationList();
-						_CentralPurchasingBodiesIds.AddRange(_CentralPurchasingBodies.ConvertAll<long>(delegate(Company inAggItem)
 						{
-							return inAggItem.Id;
-						})); // add the ids to the aggregation list
-						// The loaded ids match the database, so only later edits count as added or
-						// removed.
-						_CentralPurchasingBodiesIds.MarkAsSaved(); // and mark the list as saved
+							_CentralPurchasingBodiesIds = new Fenlalio.CommonLibrary.Entities.AggregationList();
+							_CentralPurchasingBodiesIds.AddRange(_CentralPurchasingBodies.ConvertAll<long>(delegate(Company inAggItem)
+							{
+								return inAggItem.Id;
+							})); // add the ids to the aggregation list
+							// The loaded ids match the database, so only later edits count as added or
+							// removed.
+							_CentralPurchasingBodiesIds.MarkAsSaved(); // and mark the list as saved
+						}
 					}
 					_CentralPurchasingBodies.AddedItem += delegate(Fenlalio.CommonLibrary.Collections.CustomListEventArgs<Company> args) { _CentralPurchasingBodiesIds.Insert(args.Index, args.Item.Id); };
 					_CentralPurchasingBodies.RemovedItem += delegate(Fenlalio.CommonLibrary.Collections.CustomListEventArgs<Company> args) { _CentralPurchasingBodiesIds.RemoveAt(args.Index); };

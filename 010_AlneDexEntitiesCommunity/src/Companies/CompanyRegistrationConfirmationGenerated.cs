@@ -198,12 +198,12 @@ namespace AlneDex.Entities.Community.Companies
 						if (this._WantToDOsIds == null)
 						{
 							this._WantToDOsIds = new AggregationList();
+							this._WantToDOsIds.AddRange(this._WantToDOs.ConvertAll<long>(delegate(CompanyTypeWantToDO inAggItem)
+							{
+								return inAggItem.Id;
+							}));
+							this._WantToDOsIds.MarkAsSaved();
 						}
-						this._WantToDOsIds.AddRange(this._WantToDOs.ConvertAll<long>(delegate(CompanyTypeWantToDO inAggItem)
-						{
-							return inAggItem.Id;
-						}));
-						this._WantToDOsIds.MarkAsSaved();
 					}
 
 					this._WantToDOs.AddedItem +=
@@ -362,12 +362,12 @@ namespace AlneDex.Entities.Community.Companies
 						if (this._ScopesIds == null)
 						{
 							this._ScopesIds = new AggregationList();
+							this._ScopesIds.AddRange(this._Scopes.ConvertAll<long>(delegate(CompanyTypeScope inAggItem)
+							{
+								return inAggItem.Id;
+							}));
+							this._ScopesIds.MarkAsSaved();
 						}
-						this._ScopesIds.AddRange(this._Scopes.ConvertAll<long>(delegate(CompanyTypeScope inAggItem)
-						{
-							return inAggItem.Id;
-						}));
-						this._ScopesIds.MarkAsSaved();
 					}
 
 					this._Scopes.AddedItem +=
@@ -526,12 +526,12 @@ namespace AlneDex.Entities.Community.Companies
 						if (this._AllowedCountriesIds == null)
 						{
 							this._AllowedCountriesIds = new AggregationList();
+							this._AllowedCountriesIds.AddRange(this._AllowedCountries.ConvertAll<long>(delegate(CompanyTypeCountry inAggItem)
+							{
+								return inAggItem.Id;
+							}));
+							this._AllowedCountriesIds.MarkAsSaved();
 						}
-						this._AllowedCountriesIds.AddRange(this._AllowedCountries.ConvertAll<long>(delegate(CompanyTypeCountry inAggItem)
-						{
-							return inAggItem.Id;
-						}));
-						this._AllowedCountriesIds.MarkAsSaved();
 					}
 
 					this._AllowedCountries.AddedItem +=

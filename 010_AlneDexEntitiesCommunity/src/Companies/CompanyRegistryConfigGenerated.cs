@@ -331,15 +331,17 @@ namespace AlneDex.Entities.Community.Companies
 						_AllowedMarkets = Repository.ByCompanyRegistryConfigAllowedMarkets(Id);
 
 						if (_AllowedMarketsIds == null)
+						{
 							_AllowedMarketsIds = new AggregationList();
 						
-						_AllowedMarketsIds.AddRange(
-							_AllowedMarkets.ConvertAll(delegate(AlneDex.Entities.Community.Administration.Market inAggItem){
-							return inAggItem.Id;
-						})
-						);
+							_AllowedMarketsIds.AddRange(
+								_AllowedMarkets.ConvertAll(delegate(AlneDex.Entities.Community.Administration.Market inAggItem){
+								return inAggItem.Id;
+							})
+							);
 						
-						_AllowedMarketsIds.MarkAsSaved();	
+							_AllowedMarketsIds.MarkAsSaved();	
+						}
 					}
 
 					_AllowedMarkets.AddedItem += delegate(CustomListEventArgs<AlneDex.Entities.Community.Administration.Market> args) { _AllowedMarketsIds.Insert(args.Index, args.Item.Id); };

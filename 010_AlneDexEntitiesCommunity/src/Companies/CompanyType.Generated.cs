@@ -200,9 +200,9 @@ namespace AlneDex.Entities.Community.Companies
 						if(_WantToDOsIds == null)
 						{
 							_WantToDOsIds = new AggregationList();
+							_WantToDOsIds.AddRange(_WantToDOs.ConvertAll(inAggItem => inAggItem.Id));
+							_WantToDOsIds.MarkAsSaved();	
 						}
-						_WantToDOsIds.AddRange(_WantToDOs.ConvertAll(inAggItem => inAggItem.Id));
-						_WantToDOsIds.MarkAsSaved();	
 					}					
 					_WantToDOs.AddedItem += (CustomListEventArgs<CompanyTypeWantToDO> args) => _WantToDOsIds.Insert(args.Index, args.Item.Id);
 					_WantToDOs.RemovedItem += (CustomListEventArgs<CompanyTypeWantToDO> args) => _WantToDOsIds.RemoveAt(args.Index);
@@ -312,9 +312,9 @@ namespace AlneDex.Entities.Community.Companies
 						if(_ScopesIds == null)
 						{
 							_ScopesIds = new AggregationList();
+							_ScopesIds.AddRange(_Scopes.ConvertAll(inAggItem => inAggItem.Id));
+							_ScopesIds.MarkAsSaved();	
 						}
-						_ScopesIds.AddRange(_Scopes.ConvertAll(inAggItem => inAggItem.Id));
-						_ScopesIds.MarkAsSaved();	
 					}					
 					_Scopes.AddedItem += (CustomListEventArgs<CompanyTypeScope> args) => _ScopesIds.Insert(args.Index, args.Item.Id);
 					_Scopes.RemovedItem += (CustomListEventArgs<CompanyTypeScope> args) => _ScopesIds.RemoveAt(args.Index);
@@ -424,9 +424,9 @@ namespace AlneDex.Entities.Community.Companies
 						if(_MarketsIds == null)
 						{
 							_MarketsIds = new AggregationList();
+							_MarketsIds.AddRange(_Markets.ConvertAll(inAggItem => inAggItem.Id));
+							_MarketsIds.MarkAsSaved();	
 						}
-						_MarketsIds.AddRange(_Markets.ConvertAll(inAggItem => inAggItem.Id));
-						_MarketsIds.MarkAsSaved();	
 					}					
 					_Markets.AddedItem += (CustomListEventArgs<Market> args) => _MarketsIds.Insert(args.Index, args.Item.Id);
 					_Markets.RemovedItem += (CustomListEventArgs<Market> args) => _MarketsIds.RemoveAt(args.Index);
@@ -536,9 +536,9 @@ namespace AlneDex.Entities.Community.Companies
 						if(_PortalsIds == null)
 						{
 							_PortalsIds = new AggregationList();
+							_PortalsIds.AddRange(_Portals.ConvertAll(inAggItem => inAggItem.Id));
+							_PortalsIds.MarkAsSaved();	
 						}
-						_PortalsIds.AddRange(_Portals.ConvertAll(inAggItem => inAggItem.Id));
-						_PortalsIds.MarkAsSaved();	
 					}					
 					_Portals.AddedItem += (CustomListEventArgs<Portal> args) => _PortalsIds.Insert(args.Index, args.Item.Id);
 					_Portals.RemovedItem += (CustomListEventArgs<Portal> args) => _PortalsIds.RemoveAt(args.Index);
@@ -742,9 +742,9 @@ namespace AlneDex.Entities.Community.Companies
 						if(_AllowedCountriesIds == null)
 						{
 							_AllowedCountriesIds = new AggregationList();
+							_AllowedCountriesIds.AddRange(_AllowedCountries.ConvertAll(inAggItem => inAggItem.Id));
+							_AllowedCountriesIds.MarkAsSaved();	
 						}
-						_AllowedCountriesIds.AddRange(_AllowedCountries.ConvertAll(inAggItem => inAggItem.Id));
-						_AllowedCountriesIds.MarkAsSaved();	
 					}					
 					_AllowedCountries.AddedItem += (CustomListEventArgs<CompanyTypeCountry> args) => _AllowedCountriesIds.Insert(args.Index, args.Item.Id);
 					_AllowedCountries.RemovedItem += (CustomListEventArgs<CompanyTypeCountry> args) => _AllowedCountriesIds.RemoveAt(args.Index);
@@ -854,9 +854,9 @@ namespace AlneDex.Entities.Community.Companies
 						if(_NotAllowedCountriesIds == null)
 						{
 							_NotAllowedCountriesIds = new AggregationList();
+							_NotAllowedCountriesIds.AddRange(_NotAllowedCountries.ConvertAll(inAggItem => inAggItem.Id));
+							_NotAllowedCountriesIds.MarkAsSaved();	
 						}
-						_NotAllowedCountriesIds.AddRange(_NotAllowedCountries.ConvertAll(inAggItem => inAggItem.Id));
-						_NotAllowedCountriesIds.MarkAsSaved();	
 					}					
 					_NotAllowedCountries.AddedItem += (CustomListEventArgs<CompanyTypeCountry> args) => _NotAllowedCountriesIds.Insert(args.Index, args.Item.Id);
 					_NotAllowedCountries.RemovedItem += (CustomListEventArgs<CompanyTypeCountry> args) => _NotAllowedCountriesIds.RemoveAt(args.Index);

@@ -164,9 +164,9 @@ namespace AlneDex.Entities.Community.Directory
 				        if(_TargetCompaniesIds == null)
 				        {
 				            _TargetCompaniesIds = new AggregationList();
+				            _TargetCompaniesIds.AddRange(_TargetCompanies.ConvertAll(inAggItem => inAggItem.Id));
+				            _TargetCompaniesIds.MarkAsSaved();
 				        }
-				        _TargetCompaniesIds.AddRange(_TargetCompanies.ConvertAll(inAggItem => inAggItem.Id));
-				        _TargetCompaniesIds.MarkAsSaved();
 					}
 
 					_TargetCompanies.AddedItem += (args) => _TargetCompaniesIds.Insert(args.Index, args.Item.Id);
@@ -437,9 +437,9 @@ namespace AlneDex.Entities.Community.Directory
 				        if(_WarrantiesIds == null)
 				        {
 				            _WarrantiesIds = new AggregationList();
+				            _WarrantiesIds.AddRange(_Warranties.ConvertAll(inAggItem => inAggItem.Id));
+				            _WarrantiesIds.MarkAsSaved();
 				        }
-				        _WarrantiesIds.AddRange(_Warranties.ConvertAll(inAggItem => inAggItem.Id));
-				        _WarrantiesIds.MarkAsSaved();
 					}
 
 					_Warranties.AddedItem += (args) => _WarrantiesIds.Insert(args.Index, args.Item.Id);
@@ -732,9 +732,9 @@ namespace AlneDex.Entities.Community.Directory
 				        if(_AssociatedDocumentsIds == null)
 				        {
 				            _AssociatedDocumentsIds = new AggregationList();
+				            _AssociatedDocumentsIds.AddRange(_AssociatedDocuments.ConvertAll(inAggItem => inAggItem.Id));
+				            _AssociatedDocumentsIds.MarkAsSaved();
 				        }
-				        _AssociatedDocumentsIds.AddRange(_AssociatedDocuments.ConvertAll(inAggItem => inAggItem.Id));
-				        _AssociatedDocumentsIds.MarkAsSaved();
 					}
 
 					_AssociatedDocuments.AddedItem += (args) => _AssociatedDocumentsIds.Insert(args.Index, args.Item.Id);

@@ -543,9 +543,9 @@ namespace AlneDex.Entities.Community.Directory
 						if (_FavouritesIds == null)
 						{
 							_FavouritesIds = new AggregationList();
+							_FavouritesIds.AddRange(_Favourites.ConvertAll(inAggItem => inAggItem.Id));
+							_FavouritesIds.MarkAsSaved();
 						}
-						_FavouritesIds.AddRange(_Favourites.ConvertAll(inAggItem => inAggItem.Id));
-						_FavouritesIds.MarkAsSaved();
 					}
 
 					_Favourites.AddedItem += (args) => _FavouritesIds.Insert(args.Index, args.Item.Id); 

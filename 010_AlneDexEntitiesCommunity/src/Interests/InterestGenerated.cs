@@ -659,11 +659,13 @@ namespace AlneDex.Entities.Community.Interests
                         _InterestBuyers = Repository.ByInterestInterestBuyers(Id);
 
                         if (_InterestBuyersIds == null)
+                        {
                             _InterestBuyersIds = new AggregationList();
 
-                        _InterestBuyersIds.AddRange(_InterestBuyers.ConvertAll((Company inAggItem) => inAggItem.Id));
+                            _InterestBuyersIds.AddRange(_InterestBuyers.ConvertAll((Company inAggItem) => inAggItem.Id));
 
-                        _InterestBuyersIds.MarkAsSaved();
+                            _InterestBuyersIds.MarkAsSaved();
+                        }
                     }
 
                     // The handlers keep _InterestBuyersIds in step with _InterestBuyers by index.

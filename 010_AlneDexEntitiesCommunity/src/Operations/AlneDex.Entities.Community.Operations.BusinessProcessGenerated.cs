@@ -146,16 +146,18 @@ namespace AlneDex.Entities.Community.Operations
 						_Markets = Repository.ByBusinessProcessMarkets(this.Id);
 						
 						if(_MarketsIds == null)
+						{
 							_MarketsIds = new AggregationList();
 						
-						_MarketsIds.AddRange(_Markets.ConvertAll(
-							   delegate(AlneDex.Entities.Community.Administration.Market inAggItem)
-							   {
-								   return inAggItem.Id;
-							   }
-							));
+							_MarketsIds.AddRange(_Markets.ConvertAll(
+								   delegate(AlneDex.Entities.Community.Administration.Market inAggItem)
+								   {
+									   return inAggItem.Id;
+								   }
+								));
 							
-						_MarketsIds.MarkAsSaved();
+							_MarketsIds.MarkAsSaved();
+						}
 					}				
 
 					_Markets.AddedItem += (args) => _MarketsIds.Insert(args.Index, args.Item.Id);

@@ -160,10 +160,10 @@ namespace AlneDex.Entities.Community.Operations
 						if (this._BusinessProcessesIds == null)
 						{
 							this._BusinessProcessesIds = new AggregationList();
-						}
 
-						this._BusinessProcessesIds.AddRange(this._BusinessProcesses.ConvertAll(delegate(BusinessProcess inAggItem) { return inAggItem.Id; }));
-						this._BusinessProcessesIds.MarkAsSaved();
+							this._BusinessProcessesIds.AddRange(this._BusinessProcesses.ConvertAll(delegate(BusinessProcess inAggItem) { return inAggItem.Id; }));
+							this._BusinessProcessesIds.MarkAsSaved();
+						}
 					}
 
 					this._BusinessProcesses.AddedItem += delegate(CustomListEventArgs<BusinessProcess> args)
@@ -269,10 +269,10 @@ namespace AlneDex.Entities.Community.Operations
 						if (this._MarketsIds == null)
 						{
 							this._MarketsIds = new AggregationList();
-						}
 
-						this._MarketsIds.AddRange(this._Markets.ConvertAll(delegate(AlneDex.Entities.Community.Administration.Market inAggItem) { return inAggItem.Id; }));
-						this._MarketsIds.MarkAsSaved();
+							this._MarketsIds.AddRange(this._Markets.ConvertAll(delegate(AlneDex.Entities.Community.Administration.Market inAggItem) { return inAggItem.Id; }));
+							this._MarketsIds.MarkAsSaved();
+						}
 					}
 
 					this._Markets.AddedItem += delegate(CustomListEventArgs<AlneDex.Entities.Community.Administration.Market> args)
@@ -378,10 +378,10 @@ namespace AlneDex.Entities.Community.Operations
 						if (this._PortalsIds == null)
 						{
 							this._PortalsIds = new AggregationList();
-						}
 
-						this._PortalsIds.AddRange(this._Portals.ConvertAll(delegate(AlneDex.Entities.Community.Administration.Portal inAggItem) { return inAggItem.Id; }));
-						this._PortalsIds.MarkAsSaved();
+							this._PortalsIds.AddRange(this._Portals.ConvertAll(delegate(AlneDex.Entities.Community.Administration.Portal inAggItem) { return inAggItem.Id; }));
+							this._PortalsIds.MarkAsSaved();
+						}
 					}
 
 					this._Portals.AddedItem += delegate(CustomListEventArgs<AlneDex.Entities.Community.Administration.Portal> args)

@@ -92,9 +92,9 @@ namespace AlneDex.Entities.Community.SupportData
 						if (_PPCatalogsIds == null)
 						{
 							_PPCatalogsIds = new AggregationList();
+							_PPCatalogsIds.AddRange(_PPCatalogs.ConvertAll(inAggItem => inAggItem.Id));
+							_PPCatalogsIds.MarkAsSaved();
 						}
-						_PPCatalogsIds.AddRange(_PPCatalogs.ConvertAll(inAggItem => inAggItem.Id));
-						_PPCatalogsIds.MarkAsSaved();
 					}
 
 					_PPCatalogs.AddedItem += delegate(CustomListEventArgs<AlneDex.Entities.Community.Tendering.PPCatalog> args) { _PPCatalogsIds.Insert(args.Index, args.Item.Id); };

@@ -204,16 +204,16 @@ namespace AlneDex.Entities.Community.Tendering {
                         // This path runs only for a stored entity with a positive Id.
                         _SupplierSignatures = Repository.ByContractDetailSupplierSignatures(this.Id);
                         // Ids assigned through SupplierSignaturesIds before the first read are
-                        // kept. The loaded ids are appended to them rather than replacing them.
+                        // kept as they are. The loaded ids fill only a new id list.
                         if ((_SupplierSignaturesIds == null)) {
                             _SupplierSignaturesIds = new AggregationList();
+                            _SupplierSignaturesIds.AddRange(_SupplierSignatures.ConvertAll(delegate(Signature inAggItem)  {
+                                        return inAggItem.Id;
+                                    }));
+                            // The ids just loaded are marked as saved, so they are not reported as
+                            // additions by SupplierSignaturesAddedIdsFilled.
+                            _SupplierSignaturesIds.MarkAsSaved();
                         }
-                        _SupplierSignaturesIds.AddRange(_SupplierSignatures.ConvertAll(delegate(Signature inAggItem)  {
-                                    return inAggItem.Id;
-                                }));
-                        // The ids just loaded are marked as saved, so they are not reported as
-                        // additions by SupplierSignaturesAddedIdsFilled.
-                        _SupplierSignaturesIds.MarkAsSaved();
                     }
                     // These handlers copy every change made to the signature list onto the id
                     // list, using the same index. Changes made directly to the id list are not
@@ -290,8 +290,8 @@ namespace AlneDex.Entities.Community.Tendering {
             set {
                 if ((this.CompareProperty(_SupplierSignaturesIds, value) == false)) {
                     // The cached signature list is dropped so it no longer disagrees with the new
-                    // ids. The next read of SupplierSignatures loads it again and appends the
-                    // loaded ids to the id list that is held at that time.
+                    // ids. The next read of SupplierSignatures loads it again and keeps the
+                    // id list that is held at that time.
                     if ((_SupplierSignatures != null)) {
                         _SupplierSignatures = null;
                     }
@@ -380,17 +380,17 @@ namespace AlneDex.Entities.Community.Tendering {
                     }
                     else if ((this.Id > 0)) {
                         _BuyerSignatures = Repository.ByContractDetailBuyerSignatures(this.Id);
-                        // Ids assigned before the first read are kept, and the loaded ids are
-                        // appended after them.
+                        // Ids assigned before the first read are kept as they are; the loaded ids
+                        // fill only a new id list.
                         if ((_BuyerSignaturesIds == null)) {
                             _BuyerSignaturesIds = new AggregationList();
+                            _BuyerSignaturesIds.AddRange(_BuyerSignatures.ConvertAll(delegate(Signature inAggItem)  {
+                                        return inAggItem.Id;
+                                    }));
+                            // Marking the loaded ids as saved keeps them out of
+                            // BuyerSignaturesAddedIdsFilled.
+                            _BuyerSignaturesIds.MarkAsSaved();
                         }
-                        _BuyerSignaturesIds.AddRange(_BuyerSignatures.ConvertAll(delegate(Signature inAggItem)  {
-                                    return inAggItem.Id;
-                                }));
-                        // Marking the loaded ids as saved keeps them out of
-                        // BuyerSignaturesAddedIdsFilled.
-                        _BuyerSignaturesIds.MarkAsSaved();
                     }
                     // These keep BuyerSignaturesIds aligned by index with the list for adds,
                     // removals and replacements. Direct edits to the id list are not copied back.
@@ -462,7 +462,7 @@ namespace AlneDex.Entities.Community.Tendering {
             set {
                 if ((this.CompareProperty(_BuyerSignaturesIds, value) == false)) {
                     // Dropping the cached list forces the next read of BuyerSignatures to rebuild
-                    // it. That read appends the loaded ids to the id list held at that time.
+                    // it. That read keeps the id list held at that time.
                     if ((_BuyerSignatures != null)) {
                         _BuyerSignatures = null;
                     }

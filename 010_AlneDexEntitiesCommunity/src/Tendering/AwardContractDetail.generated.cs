@@ -233,10 +233,12 @@ namespace AlneDex.Entities.Community.Tendering
 						this._ContractDocuments = Repository.ByAwardContractDetailContractDocuments(Id);
 						
 						if(_ContractDocumentsIds == null)
+						{
 							_ContractDocumentsIds = new Fenlalio.CommonLibrary.Entities.AggregationList();
 						
-						_ContractDocumentsIds.AddRange(_ContractDocuments.ConvertAll(delegate(Fenlalio.CommonLibrary.Entities.Documents.Document entity) { return entity.Id; } ));
-						_ContractDocumentsIds.MarkAsSaved();
+							_ContractDocumentsIds.AddRange(_ContractDocuments.ConvertAll(delegate(Fenlalio.CommonLibrary.Entities.Documents.Document entity) { return entity.Id; } ));
+							_ContractDocumentsIds.MarkAsSaved();
+						}
 					}
 					
 					_ContractDocuments.AddedItem += delegate(Fenlalio.CommonLibrary.Collections.CustomListEventArgs<Fenlalio.CommonLibrary.Entities.Documents.Document> args)

@@ -807,9 +807,9 @@ namespace AlneDex.Entities.Community.Tendering
 						if(_ExecutionDocumentsIds == null)
 						{
 							_ExecutionDocumentsIds = new Fenlalio.CommonLibrary.Entities.AggregationList();
+							_ExecutionDocumentsIds.AddRange(_ExecutionDocuments.ConvertAll(inAggItem => inAggItem.Id));
+							_ExecutionDocumentsIds.MarkAsSaved();
 						}
-						_ExecutionDocumentsIds.AddRange(_ExecutionDocuments.ConvertAll(inAggItem => inAggItem.Id));
-						_ExecutionDocumentsIds.MarkAsSaved();
 					}
 					_ExecutionDocuments.AddedItem += (args) =>
 					{

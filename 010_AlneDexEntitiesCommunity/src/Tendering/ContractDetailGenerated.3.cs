@@ -372,15 +372,17 @@ namespace AlneDex.Entities.Community.Tendering
 					else if (Id > 0)
 					{
 						_AdditionalContractLocations = AlneDex.Entities.Community.Tendering.ContractDetail.Repository.ByContractDetailAdditionalContractLocations(Id);
-						// An Ids list created earlier through the Ids getter is kept, and the
-						// loaded Ids are appended to it.
+						// An Ids list created earlier through the Ids getter or setter is kept as
+						// it is; the loaded Ids fill only a new list.
 						if (_AdditionalContractLocationsIds == null)
+						{
 							_AdditionalContractLocationsIds = new AggregationList();
 
-						_AdditionalContractLocationsIds.AddRange(_AdditionalContractLocations.ConvertAll(delegate(global::AlneDex.Entities.Community.Common.Location inAggItem) { return inAggItem.Id; }));
-						// Ids read from storage are marked as saved, so they do not count as added
-						// and do not make AddedIdsFilled true.
-						_AdditionalContractLocationsIds.MarkAsSaved();
+							_AdditionalContractLocationsIds.AddRange(_AdditionalContractLocations.ConvertAll(delegate(global::AlneDex.Entities.Community.Common.Location inAggItem) { return inAggItem.Id; }));
+							// Ids read from storage are marked as saved, so they do not count as added
+							// and do not make AddedIdsFilled true.
+							_AdditionalContractLocationsIds.MarkAsSaved();
+						}
 					}
 
 					_AdditionalContractLocations.AddedItem += delegate(CustomListEventArgs<global::AlneDex.Entities.Community.Common.Location> args)

@@ -39,17 +39,17 @@ namespace AlneDex.Entities.Community.Tendering
                         // assigned.
                         this._Attachments = Repository.ByContractDetailAttachments(this.Id);
                         // The id list can already exist at this point, for example when
-                        // AttachmentsIds was read first or assigned. In that case the loaded ids
-                        // are appended to it, not substituted.
+                        // AttachmentsIds was read first or assigned. In that case it is kept as it
+                        // is; the loaded ids fill only a new list.
                         if (this._AttachmentsIds == null)
                         {
                             this._AttachmentsIds = new AggregationList();
+                            // The ids loaded from storage are added and then marked as saved. Without
+                            // MarkAsSaved, every stored link would show up in AddedIds and be written
+                            // again on save.
+                            this._AttachmentsIds.AddRange(this._Attachments.ConvertAll(inAggItem => inAggItem.Id));
+                            this._AttachmentsIds.MarkAsSaved();
                         }
-                        // The ids loaded from storage are added and then marked as saved. Without
-                        // MarkAsSaved, every stored link would show up in AddedIds and be written
-                        // again on save.
-                        this._AttachmentsIds.AddRange(this._Attachments.ConvertAll(inAggItem => inAggItem.Id));
-                        this._AttachmentsIds.MarkAsSaved();
                     }
     
                     // The handlers are attached only when the list is first created, inside the
@@ -178,9 +178,9 @@ namespace AlneDex.Entities.Community.Tendering
                         if (this._FinalDocumentsIds == null)
                         {
                             this._FinalDocumentsIds = new AggregationList();
+                            this._FinalDocumentsIds.AddRange(this._FinalDocuments.ConvertAll(inAggItem => inAggItem.Id));
+                            this._FinalDocumentsIds.MarkAsSaved();
                         }
-                        this._FinalDocumentsIds.AddRange(this._FinalDocuments.ConvertAll(inAggItem => inAggItem.Id));
-                        this._FinalDocumentsIds.MarkAsSaved();
                     }
     
                     // The same handler contract as Attachments: ids stay index-aligned with
@@ -286,9 +286,9 @@ namespace AlneDex.Entities.Community.Tendering
                         if (this._WarrantyDocumentsIds == null)
                         {
                             this._WarrantyDocumentsIds = new AggregationList();
+                            this._WarrantyDocumentsIds.AddRange(this._WarrantyDocuments.ConvertAll(inAggItem => inAggItem.Id));
+                            this._WarrantyDocumentsIds.MarkAsSaved();
                         }
-                        this._WarrantyDocumentsIds.AddRange(this._WarrantyDocuments.ConvertAll(inAggItem => inAggItem.Id));
-                        this._WarrantyDocumentsIds.MarkAsSaved();
                     }
     
                     // The same handler contract as Attachments: ids stay index-aligned with

@@ -367,12 +367,12 @@ namespace AlneDex.Entities.Community.Tendering
                             if (this._ModificationDocumentsIds == null)
                             {
                                 this._ModificationDocumentsIds = new AggregationList();
+                                // Ids read from the database are marked saved, so they count as
+                                // existing ones rather than as pending additions. Later list events
+                                // then record only real changes.
+                                this._ModificationDocumentsIds.AddRange(this._ModificationDocuments.ConvertAll(inAggItem => inAggItem.Id));
+                                this._ModificationDocumentsIds.MarkAsSaved();
                             }
-                            // Ids read from the database are marked saved, so they count as
-                            // existing ones rather than as pending additions. Later list events
-                            // then record only real changes.
-                            this._ModificationDocumentsIds.AddRange(this._ModificationDocuments.ConvertAll(inAggItem => inAggItem.Id));
-                            this._ModificationDocumentsIds.MarkAsSaved();
                         }
                     }
                     // Handlers are attached on every lazy creation. This runs only while the field

@@ -252,9 +252,11 @@ namespace AlneDex.Entities.Community.Tendering
                     } else if (this.Id>0) {
                         // Lazy loading of aggregated items
                         _InvoiceSupplierAttachments = Repository.ByContractInvoiceInvoiceSupplierAttachments(this.Id);
-                        if (_InvoiceSupplierAttachmentsIds == null) _InvoiceSupplierAttachmentsIds = new AggregationList();
-                        _InvoiceSupplierAttachmentsIds.AddRange(_InvoiceSupplierAttachments.ConvertAll(inAggItem => inAggItem.Id));
-                        _InvoiceSupplierAttachmentsIds.MarkAsSaved();
+                        if (_InvoiceSupplierAttachmentsIds == null) {
+                            _InvoiceSupplierAttachmentsIds = new AggregationList();
+                            _InvoiceSupplierAttachmentsIds.AddRange(_InvoiceSupplierAttachments.ConvertAll(inAggItem => inAggItem.Id));
+                            _InvoiceSupplierAttachmentsIds.MarkAsSaved();
+                        }
                     }
                     this._InvoiceSupplierAttachments.AddedItem += (Fenlalio.CommonLibrary.Collections.CustomListEventArgs<Document> args) => { this._InvoiceSupplierAttachmentsIds.Insert(args.Index, args.Item.Id);  };
                     this._InvoiceSupplierAttachments.RemovedItem += (Fenlalio.CommonLibrary.Collections.CustomListEventArgs<Document> args) => { this._InvoiceSupplierAttachmentsIds.RemoveAt(args.Index);  };

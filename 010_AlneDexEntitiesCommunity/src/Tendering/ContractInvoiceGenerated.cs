@@ -49,12 +49,12 @@ namespace AlneDex.Entities.Community.Tendering
                         if (this._InvoiceBuyerAttachmentsIds == null)
                         {
                             this._InvoiceBuyerAttachmentsIds = new AggregationList();
-                        }
 
-                        // Seeds the id list from the loaded documents, and MarkAsSaved makes them
-                        // the baseline, so only later list changes count as added or removed ids.
-                        this._InvoiceBuyerAttachmentsIds.AddRange(this._InvoiceBuyerAttachments.ConvertAll(inAggItem => inAggItem.Id));
-                        this._InvoiceBuyerAttachmentsIds.MarkAsSaved();
+                            // Seeds the id list from the loaded documents, and MarkAsSaved makes them
+                            // the baseline, so only later list changes count as added or removed ids.
+                            this._InvoiceBuyerAttachmentsIds.AddRange(this._InvoiceBuyerAttachments.ConvertAll(inAggItem => inAggItem.Id));
+                            this._InvoiceBuyerAttachmentsIds.MarkAsSaved();
+                        }
                     }
                     // These handlers keep the id list in step with the document list by position;
                     // they assume both lists stay the same length and order.

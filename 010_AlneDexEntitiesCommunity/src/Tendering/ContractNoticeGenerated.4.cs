@@ -30,14 +30,16 @@ namespace AlneDex.Entities.Community.Tendering
                         // The loaded list is queried once and cached. Later reads reuse it until
                         // ReceiptsIds is reassigned, which clears the cache.
                         _Receipts  = Repository.ByContractNoticeReceipts(Id);
-                        // An id list may already exist from an earlier read of ReceiptsIds. Loaded
-                        // ids are appended to it rather than replacing it.
+                        // An id list may already exist from an earlier read or assignment of
+                        // ReceiptsIds. It is kept as it is; loaded ids fill only a new list.
                         if( _ReceiptsIds == null )
+                        {
                             _ReceiptsIds = new AggregationList();
-                        // Ids loaded from the repository are marked saved, so only later list
-                        // edits count as added or removed ids at save time.
-                        _ReceiptsIds.AddRange(_Receipts.ConvertAll(inAggItem => inAggItem.Id));
-                        _ReceiptsIds.MarkAsSaved();
+                            // Ids loaded from the repository are marked saved, so only later list
+                            // edits count as added or removed ids at save time.
+                            _ReceiptsIds.AddRange(_Receipts.ConvertAll(inAggItem => inAggItem.Id));
+                            _ReceiptsIds.MarkAsSaved();
+                        }
                     }
                     // Each id list mirrors its entity list position for position, so list events
                     // are forwarded by index. A replacement inserts the new id at the index first
@@ -173,9 +175,11 @@ namespace AlneDex.Entities.Community.Tendering
                     {
                         _PublicMessages  = Repository.ByContractNoticePublicMessages(Id);
                         if( _PublicMessagesIds == null )
+                        {
                             _PublicMessagesIds = new AggregationList();
-                        _PublicMessagesIds.AddRange(_PublicMessages.ConvertAll(inAggItem => inAggItem.Id));
-                        _PublicMessagesIds.MarkAsSaved();
+                            _PublicMessagesIds.AddRange(_PublicMessages.ConvertAll(inAggItem => inAggItem.Id));
+                            _PublicMessagesIds.MarkAsSaved();
+                        }
                     }
                     // The handlers keep PublicMessagesIds aligned by index with the message list.
                     // Replacement inserts before it removes by value.

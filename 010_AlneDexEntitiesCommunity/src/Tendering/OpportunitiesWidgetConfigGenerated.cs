@@ -687,9 +687,9 @@ namespace AlneDex.Entities.Community.Tendering
 						if (_MarketsIds==null)
 						{
 							_MarketsIds = new AggregationList();
+							_MarketsIds.AddRange(_Markets.ConvertAll(inAggItem => inAggItem.Id));
+							_MarketsIds.MarkAsSaved();
 						}
-						_MarketsIds.AddRange(_Markets.ConvertAll(inAggItem => inAggItem.Id));
-						_MarketsIds.MarkAsSaved();
 					}
 					
 					_Markets.AddedItem += delegate(CustomListEventArgs<Market> args)
@@ -825,9 +825,9 @@ namespace AlneDex.Entities.Community.Tendering
 						if (_CompanyIds==null)
 						{
 							_CompanyIds = new AggregationList();
+							_CompanyIds.AddRange(_Company.ConvertAll(inAggItem => inAggItem.Id));
+							_CompanyIds.MarkAsSaved();
 						}
-						_CompanyIds.AddRange(_Company.ConvertAll(inAggItem => inAggItem.Id));
-						_CompanyIds.MarkAsSaved();
 					}
 					
 					_Company.AddedItem += delegate(CustomListEventArgs<Company> args)
@@ -963,9 +963,9 @@ namespace AlneDex.Entities.Community.Tendering
 						if (_PPCatalogIds==null)
 						{
 							_PPCatalogIds = new AggregationList();
+							_PPCatalogIds.AddRange(_PPCatalog.ConvertAll(inAggItem => inAggItem.Id));
+							_PPCatalogIds.MarkAsSaved();
 						}
-						_PPCatalogIds.AddRange(_PPCatalog.ConvertAll(inAggItem => inAggItem.Id));
-						_PPCatalogIds.MarkAsSaved();
 					}
 					
 					_PPCatalog.AddedItem += delegate(CustomListEventArgs<PPCatalog> args)

@@ -98,10 +98,10 @@ namespace AlneDex.Entities.Community.Tendering {
 																if (_MarketplaceIds == null)
 																{
 																		_MarketplaceIds = new AggregationList(); 
-																}
 																
-																_MarketplaceIds.AddRange(_Marketplace.ConvertAll(delegate(MarketplaceConfiguration inAggItem) { return inAggItem.Id; }));
-																_MarketplaceIds.MarkAsSaved(); 
+																		_MarketplaceIds.AddRange(_Marketplace.ConvertAll(delegate(MarketplaceConfiguration inAggItem) { return inAggItem.Id; }));
+																		_MarketplaceIds.MarkAsSaved(); 
+																}
 														}
 														  
 														_Marketplace.AddedItem += (CustomListEventHandler<MarketplaceConfiguration > )delegate(CustomListEventArgs<MarketplaceConfiguration> args)

@@ -258,9 +258,9 @@ namespace AlneDex.Entities.Community.Tendering {
                         if (_ReceivedEnvelopesIds == null)
                         {
                             _ReceivedEnvelopesIds = new AggregationList();
+                            _ReceivedEnvelopesIds.AddRange(_ReceivedEnvelopes.ConvertAll(inAggItem => inAggItem.Id));
+                            _ReceivedEnvelopesIds.MarkAsSaved();
                         }
-                        _ReceivedEnvelopesIds.AddRange(_ReceivedEnvelopes.ConvertAll(inAggItem => inAggItem.Id));
-                        _ReceivedEnvelopesIds.MarkAsSaved();
                     }
                     _ReceivedEnvelopes.AddedItem += new CustomListEventHandler<Envelope>(args => _ReceivedEnvelopesIds.Insert(args.Index, args.Item.Id));
                     _ReceivedEnvelopes.RemovedItem += new CustomListEventHandler<Envelope>(args => _ReceivedEnvelopesIds.RemoveAt(args.Index));

@@ -439,9 +439,9 @@ namespace AlneDex.Entities.Community.Tendering
 						if (_WarrantySupplierAttachmentsIds == null)
 						{
 							_WarrantySupplierAttachmentsIds = new AggregationList();
+							_WarrantySupplierAttachmentsIds.AddRange(_WarrantySupplierAttachments.ConvertAll(inAggItem => inAggItem.Id));
+							_WarrantySupplierAttachmentsIds.MarkAsSaved();
 						}
-						_WarrantySupplierAttachmentsIds.AddRange(_WarrantySupplierAttachments.ConvertAll(inAggItem => inAggItem.Id));
-						_WarrantySupplierAttachmentsIds.MarkAsSaved();
 					}
 				
 					_WarrantySupplierAttachments.AddedItem += (CustomListEventArgs<Fenlalio.CommonLibrary.Entities.Documents.Document> args) => {_WarrantySupplierAttachmentsIds.Insert(args.Index, args.Item.Id); };

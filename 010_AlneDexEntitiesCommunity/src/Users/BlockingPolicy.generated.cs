@@ -137,9 +137,9 @@ namespace AlneDex.Entities.Community.Users
                         if (_CompaniesIds == null)
                         {
                             _CompaniesIds = new AggregationList();
+                            _CompaniesIds.AddRange(_Companies.ConvertAll<System.Int64>(delegate(AlneDex.Entities.Community.Companies.Company inAggItem) { return inAggItem.Id; }));
+                            _CompaniesIds.MarkAsSaved();
                         }
-                        _CompaniesIds.AddRange(_Companies.ConvertAll<System.Int64>(delegate(AlneDex.Entities.Community.Companies.Company inAggItem) { return inAggItem.Id; }));
-                        _CompaniesIds.MarkAsSaved();
                     }
                     _Companies.AddedItem += delegate(CustomListEventArgs<AlneDex.Entities.Community.Companies.Company> args) { _CompaniesIds.Insert(args.Index, args.Item.Id); };
                     _Companies.RemovedItem += delegate(CustomListEventArgs<AlneDex.Entities.Community.Companies.Company> args) { _CompaniesIds.RemoveAt(args.Index); };

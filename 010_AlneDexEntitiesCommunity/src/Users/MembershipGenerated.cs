@@ -129,10 +129,10 @@ namespace AlneDex.Entities.Community.Users
 						if (_PortalsIds == null)
 						{
 							_PortalsIds = new AggregationList();
-						}
 
-						_PortalsIds.AddRange(_Portals.ConvertAll(inAggItem => inAggItem.Id));
-						_PortalsIds.MarkAsSaved();
+							_PortalsIds.AddRange(_Portals.ConvertAll(inAggItem => inAggItem.Id));
+							_PortalsIds.MarkAsSaved();
+						}
 					}
 
 					_Portals.AddedItem += args =>
@@ -244,10 +244,10 @@ namespace AlneDex.Entities.Community.Users
 						if (_MarketplacesIds == null)
 						{
 							_MarketplacesIds = new AggregationList();
-						}
 
-						_MarketplacesIds.AddRange(_Marketplaces.ConvertAll(inAggItem => inAggItem.Id));
-						_MarketplacesIds.MarkAsSaved();
+							_MarketplacesIds.AddRange(_Marketplaces.ConvertAll(inAggItem => inAggItem.Id));
+							_MarketplacesIds.MarkAsSaved();
+						}
 					}
 
 					_Marketplaces.AddedItem += args =>
@@ -359,10 +359,10 @@ namespace AlneDex.Entities.Community.Users
 						if (_CompaniesIds == null)
 						{
 							_CompaniesIds = new AggregationList();
-						}
 
-						_CompaniesIds.AddRange(_Companies.ConvertAll(inAggItem => inAggItem.Id));
-						_CompaniesIds.MarkAsSaved();
+							_CompaniesIds.AddRange(_Companies.ConvertAll(inAggItem => inAggItem.Id));
+							_CompaniesIds.MarkAsSaved();
+						}
 					}
 
 					_Companies.AddedItem += args =>

@@ -234,10 +234,10 @@ namespace AlneDex.Entities.Community.Users
                         if(_MarketplacesIds == null)
                         {
                             _MarketplacesIds = new AggregationList();
-                        }
                         
-                        _MarketplacesIds.AddRange( _Marketplaces.ConvertAll( inAggItem => inAggItem.Id ) );
-                        _MarketplacesIds.MarkAsSaved();
+                            _MarketplacesIds.AddRange( _Marketplaces.ConvertAll( inAggItem => inAggItem.Id ) );
+                            _MarketplacesIds.MarkAsSaved();
+                        }
                     }
                     
                     _Marketplaces.AddedItem += (CustomListEventArgs<MarketplaceConfiguration> args) => _MarketplacesIds.Insert( args.Index , args.Item.Id );
@@ -339,10 +339,10 @@ namespace AlneDex.Entities.Community.Users
                         if(_PortalsIds == null)
                         {
                             _PortalsIds = new AggregationList();
-                        }
                         
-                        _PortalsIds.AddRange( _Portals.ConvertAll( inAggItem => inAggItem.Id ) );
-                        _PortalsIds.MarkAsSaved();
+                            _PortalsIds.AddRange( _Portals.ConvertAll( inAggItem => inAggItem.Id ) );
+                            _PortalsIds.MarkAsSaved();
+                        }
                     }
                     
                     _Portals.AddedItem += (CustomListEventArgs<Portal> args) => _PortalsIds.Insert( args.Index , args.Item.Id );
@@ -444,10 +444,10 @@ namespace AlneDex.Entities.Community.Users
                         if(_CompaniesIds == null)
                         {
                             _CompaniesIds = new AggregationList();
-                        }
                         
-                        _CompaniesIds.AddRange( _Companies.ConvertAll( inAggItem => inAggItem.Id ) );
-                        _CompaniesIds.MarkAsSaved();
+                            _CompaniesIds.AddRange( _Companies.ConvertAll( inAggItem => inAggItem.Id ) );
+                            _CompaniesIds.MarkAsSaved();
+                        }
                     }
                     
                     _Companies.AddedItem += (CustomListEventArgs<Company> args) => _CompaniesIds.Insert( args.Index , args.Item.Id );

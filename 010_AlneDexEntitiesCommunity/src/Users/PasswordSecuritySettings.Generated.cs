@@ -132,12 +132,12 @@ namespace AlneDex.Entities.Community.Users
                         if (_RecoveryConfigurationIds == null)
                         {
                             _RecoveryConfigurationIds = new AggregationList();
+                            _RecoveryConfigurationIds.AddRange(_RecoveryConfiguration.ConvertAll<Int64>(delegate(PasswordRecovery inAggItem)
+                            {
+                                return inAggItem.Id;
+                            }));                 
+                            _RecoveryConfigurationIds.MarkAsSaved();
                         }
-                        _RecoveryConfigurationIds.AddRange(_RecoveryConfiguration.ConvertAll<Int64>(delegate(PasswordRecovery inAggItem)
-                        {
-                            return inAggItem.Id;
-                        }));                 
-                        _RecoveryConfigurationIds.MarkAsSaved();
                     }
                     
                     this._RecoveryConfiguration.AddedItem += delegate(CustomListEventArgs<PasswordRecovery> args)

@@ -158,9 +158,11 @@ namespace AlneDex.Entities.Community.Videotutorial
                    {
                        _Portals = Repository.ByVideoTutorialPortals(Id);
                        if (_PortalsIds == null)
+                       {
                            _PortalsIds = new AggregationList();
-                       _PortalsIds.AddRange((_Portals as CustomList<Portal>).ConvertAll(inAggItem => inAggItem.Id));
-                       _PortalsIds.MarkAsSaved();
+                           _PortalsIds.AddRange((_Portals as CustomList<Portal>).ConvertAll(inAggItem => inAggItem.Id));
+                           _PortalsIds.MarkAsSaved();
+                       }
                    }
                    
                    _Portals.AddedItem += (args) => _PortalsIds.Insert(args.Index, args.Item.Id);
