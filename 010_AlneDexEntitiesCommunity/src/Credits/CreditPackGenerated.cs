@@ -331,6 +331,10 @@ namespace AlneDex.Entities.Community.Credits
 						this._CurrencyCode = this._Currency.Code;
 					}
 				}
+				if (value == null)
+				{
+					this._CurrencyCode = null;
+				}
 			}
 		}
 		
@@ -369,6 +373,7 @@ namespace AlneDex.Entities.Community.Credits
 				{
 					AddPersistenceValue("CurrencyCode", this._CurrencyCode);
 					this._CurrencyCode = value;
+					this._Currency = null;
 				}
 			}
 		}	
