@@ -476,8 +476,8 @@ public abstract class EvaluationItemRuleContractGenerated : BaseEntity
 	public override void MergeVersions(BaseEntity entity)
 	{
 		EvaluationItemRuleContract ent =(EvaluationItemRuleContract)entity;
-		Key = ent.Key;
-		Value = ent.Value;
+		if (!DirtyProperties.Contains("Key")) Key = ent.Key;
+		if (!DirtyProperties.Contains("Value")) Value = ent.Value;
 		this.VersionNumber = ent.VersionNumber;
 	}
 

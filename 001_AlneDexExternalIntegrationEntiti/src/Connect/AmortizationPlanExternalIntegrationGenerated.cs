@@ -799,13 +799,13 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
         public override void MergeVersions(BaseExternalIntegrationEntity entity)
         {
             AmortizationPlanExternalIntegration realEntity = (AmortizationPlanExternalIntegration)entity;
-            this.AmortizationUpdateValue = realEntity.AmortizationUpdateValue;
-			this.AmortizationValue = realEntity.AmortizationValue;
-			this.ExpectedInvoiceIssueDate = realEntity.ExpectedInvoiceIssueDate;
-			this.ExpectedTotalValue = realEntity.ExpectedTotalValue;
-			this.PaymentId = realEntity.PaymentId;
-			this.PaymentPlanUpdateValue = realEntity.PaymentPlanUpdateValue;
-			this.PaymentPlanValue = realEntity.PaymentPlanValue;
+            if (!DirtyProperties.Contains("AmortizationUpdateValue")) this.AmortizationUpdateValue = realEntity.AmortizationUpdateValue;
+			if (!DirtyProperties.Contains("AmortizationValue")) this.AmortizationValue = realEntity.AmortizationValue;
+			if (!DirtyProperties.Contains("ExpectedInvoiceIssueDate")) this.ExpectedInvoiceIssueDate = realEntity.ExpectedInvoiceIssueDate;
+			if (!DirtyProperties.Contains("ExpectedTotalValue")) this.ExpectedTotalValue = realEntity.ExpectedTotalValue;
+			if (!DirtyProperties.Contains("PaymentId")) this.PaymentId = realEntity.PaymentId;
+			if (!DirtyProperties.Contains("PaymentPlanUpdateValue")) this.PaymentPlanUpdateValue = realEntity.PaymentPlanUpdateValue;
+			if (!DirtyProperties.Contains("PaymentPlanValue")) this.PaymentPlanValue = realEntity.PaymentPlanValue;
             this.VersionNumber = realEntity.VersionNumber;
         }
 

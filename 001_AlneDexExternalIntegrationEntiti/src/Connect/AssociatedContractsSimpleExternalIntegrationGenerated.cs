@@ -255,7 +255,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect {
 
         public override void MergeVersions(BaseExternalIntegrationEntity entity) {
             AssociatedContractsSimpleExternalIntegration typedEntity = ((AssociatedContractsSimpleExternalIntegration)(entity));
-            this.Reference = typedEntity.Reference;
+            if (!DirtyProperties.Contains("Reference")) this.Reference = typedEntity.Reference;
             this.VersionNumber = typedEntity.VersionNumber;
         }
 

@@ -906,9 +906,9 @@ using System.IO;
 		public override void MergeVersions(BaseExternalIntegrationEntity entity)
 		{
 			AttestationDocumentsExternalIntegration otherEntity = (AttestationDocumentsExternalIntegration)entity;
-						Code =	otherEntity.Code;
-						Name =	otherEntity.Name;
-						Phase =	otherEntity.Phase; 
+						if (!DirtyProperties.Contains("Code")) Code =	otherEntity.Code;
+						if (!DirtyProperties.Contains("Name")) Name =	otherEntity.Name;
+						if (!DirtyProperties.Contains("Phase")) Phase =	otherEntity.Phase; 
 			VersionNumber = otherEntity.VersionNumber;
 		}
 		

@@ -491,9 +491,9 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
         {
             var e = (AuctionExternalIntegration)entity;
 
-            AuctionEndDateTime = e.AuctionEndDateTime;
-            AuctionPublishParticipantsDateTime = e.AuctionPublishParticipantsDateTime;
-            AuctionStartDateTime = e.AuctionStartDateTime;
+            if (!DirtyProperties.Contains("AuctionEndDateTime")) AuctionEndDateTime = e.AuctionEndDateTime;
+            if (!DirtyProperties.Contains("AuctionPublishParticipantsDateTime")) AuctionPublishParticipantsDateTime = e.AuctionPublishParticipantsDateTime;
+            if (!DirtyProperties.Contains("AuctionStartDateTime")) AuctionStartDateTime = e.AuctionStartDateTime;
             VersionNumber = e.VersionNumber;
         }
 

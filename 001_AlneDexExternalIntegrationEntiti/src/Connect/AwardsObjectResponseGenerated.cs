@@ -2858,29 +2858,29 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 		public override void MergeVersions(Fenlalio.CommonLibrary.Entities.BaseExternalIntegrationEntity entity)
 		{
 			AwardsObjectResponse other = (AwardsObjectResponse)entity;
-			this.ApprovalDate = other.ApprovalDate;
-			this.AwardComments = other.AwardComments;
-			this.AwardState = other.AwardState;
-			this.AwardType = other.AwardType;
-			this.AwardUniqueIdentifier = other.AwardUniqueIdentifier;
-			this.AwardValue = other.AwardValue;
-			this.BasePrice = other.BasePrice;
-			this.CreatedFromComparativeMap = other.CreatedFromComparativeMap;
-			this.CreationDate = other.CreationDate;
-			this.DossierReference = other.DossierReference;
-			this.DossierTitle = other.DossierTitle;
-			this.EProcurementProfile = other.EProcurementProfile;
-			this.IsDirectAward = other.IsDirectAward;
-			this.LegalFramework = other.LegalFramework;
-			this.MainCategoryCode = other.MainCategoryCode;
-			this.MainSite = other.MainSite;
-			this.ManagingEntity = other.ManagingEntity;
-			this.ManagingEntityAddress = other.ManagingEntityAddress;
-			this.ManagingEntityEmail = other.ManagingEntityEmail;
-			this.ManagingEntityPhone = other.ManagingEntityPhone;
-			this.OperationName = other.OperationName;
-			this.ProcedureRequestState = other.ProcedureRequestState;
-			this.TypeOfContract = other.TypeOfContract;
+			if (!DirtyProperties.Contains("ApprovalDate")) this.ApprovalDate = other.ApprovalDate;
+			if (!DirtyProperties.Contains("AwardComments")) this.AwardComments = other.AwardComments;
+			if (!DirtyProperties.Contains("AwardState")) this.AwardState = other.AwardState;
+			if (!DirtyProperties.Contains("AwardType")) this.AwardType = other.AwardType;
+			if (!DirtyProperties.Contains("AwardUniqueIdentifier")) this.AwardUniqueIdentifier = other.AwardUniqueIdentifier;
+			if (!DirtyProperties.Contains("AwardValue")) this.AwardValue = other.AwardValue;
+			if (!DirtyProperties.Contains("BasePrice")) this.BasePrice = other.BasePrice;
+			if (!DirtyProperties.Contains("CreatedFromComparativeMap")) this.CreatedFromComparativeMap = other.CreatedFromComparativeMap;
+			if (!DirtyProperties.Contains("CreationDate")) this.CreationDate = other.CreationDate;
+			if (!DirtyProperties.Contains("DossierReference")) this.DossierReference = other.DossierReference;
+			if (!DirtyProperties.Contains("DossierTitle")) this.DossierTitle = other.DossierTitle;
+			if (!DirtyProperties.Contains("EProcurementProfile")) this.EProcurementProfile = other.EProcurementProfile;
+			if (!DirtyProperties.Contains("IsDirectAward")) this.IsDirectAward = other.IsDirectAward;
+			if (!DirtyProperties.Contains("LegalFramework")) this.LegalFramework = other.LegalFramework;
+			if (!DirtyProperties.Contains("MainCategoryCode")) this.MainCategoryCode = other.MainCategoryCode;
+			if (!DirtyProperties.Contains("MainSite")) this.MainSite = other.MainSite;
+			if (!DirtyProperties.Contains("ManagingEntity")) this.ManagingEntity = other.ManagingEntity;
+			if (!DirtyProperties.Contains("ManagingEntityAddress")) this.ManagingEntityAddress = other.ManagingEntityAddress;
+			if (!DirtyProperties.Contains("ManagingEntityEmail")) this.ManagingEntityEmail = other.ManagingEntityEmail;
+			if (!DirtyProperties.Contains("ManagingEntityPhone")) this.ManagingEntityPhone = other.ManagingEntityPhone;
+			if (!DirtyProperties.Contains("OperationName")) this.OperationName = other.OperationName;
+			if (!DirtyProperties.Contains("ProcedureRequestState")) this.ProcedureRequestState = other.ProcedureRequestState;
+			if (!DirtyProperties.Contains("TypeOfContract")) this.TypeOfContract = other.TypeOfContract;
 			this.VersionNumber = other.VersionNumber;
 		}
 		

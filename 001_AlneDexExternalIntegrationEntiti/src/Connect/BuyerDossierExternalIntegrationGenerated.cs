@@ -3279,31 +3279,31 @@ namespace AlneDex.ExternalIntegration.Entities.Connect {
 
         public override void MergeVersions(BaseExternalIntegrationEntity entity) {
             BuyerDossierExternalIntegration instanceToMerge = ((BuyerDossierExternalIntegration)(entity));
-            AcquisitionFromAnnualPurchasingPlan = instanceToMerge.AcquisitionFromAnnualPurchasingPlan;
-            BudgetItem = instanceToMerge.BudgetItem;
-            CommercialAgreement = instanceToMerge.CommercialAgreement;
-            ContractEndDate = instanceToMerge.ContractEndDate;
-            ContractScope = instanceToMerge.ContractScope;
-            Description = instanceToMerge.Description;
-            Duration = instanceToMerge.Duration;
-            DurationType = instanceToMerge.DurationType;
-            EstimatedValue = instanceToMerge.EstimatedValue;
-            EstimatedValueCurrency = instanceToMerge.EstimatedValueCurrency;
-            IsEstimatedValueExact = instanceToMerge.IsEstimatedValueExact;
-            IsRelatedToBuyerDossier = instanceToMerge.IsRelatedToBuyerDossier;
-            JustificationTypeOfContractCode = instanceToMerge.JustificationTypeOfContractCode;
-            LegalFrameworkCode = instanceToMerge.LegalFrameworkCode;
-            Name = instanceToMerge.Name;
-            OperationReference = instanceToMerge.OperationReference;
-            ProcedureCurrency = instanceToMerge.ProcedureCurrency;
-            ProcedurePurpose = instanceToMerge.ProcedurePurpose;
-            Reference = instanceToMerge.Reference;
-            SameAddressOfOperation = instanceToMerge.SameAddressOfOperation;
-            SpecificLegalFrameworkCode = instanceToMerge.SpecificLegalFrameworkCode;
-            SubProcedureTypeCode = instanceToMerge.SubProcedureTypeCode;
-            SubTypeOfContractCode = instanceToMerge.SubTypeOfContractCode;
-            TypeOfContractCode = instanceToMerge.TypeOfContractCode;
-            WithProposalsPresentationPhase = instanceToMerge.WithProposalsPresentationPhase;
+            if (!DirtyProperties.Contains("AcquisitionFromAnnualPurchasingPlan")) AcquisitionFromAnnualPurchasingPlan = instanceToMerge.AcquisitionFromAnnualPurchasingPlan;
+            if (!DirtyProperties.Contains("BudgetItem")) BudgetItem = instanceToMerge.BudgetItem;
+            if (!DirtyProperties.Contains("CommercialAgreement")) CommercialAgreement = instanceToMerge.CommercialAgreement;
+            if (!DirtyProperties.Contains("ContractEndDate")) ContractEndDate = instanceToMerge.ContractEndDate;
+            if (!DirtyProperties.Contains("ContractScope")) ContractScope = instanceToMerge.ContractScope;
+            if (!DirtyProperties.Contains("Description")) Description = instanceToMerge.Description;
+            if (!DirtyProperties.Contains("Duration")) Duration = instanceToMerge.Duration;
+            if (!DirtyProperties.Contains("DurationType")) DurationType = instanceToMerge.DurationType;
+            if (!DirtyProperties.Contains("EstimatedValue")) EstimatedValue = instanceToMerge.EstimatedValue;
+            if (!DirtyProperties.Contains("EstimatedValueCurrency")) EstimatedValueCurrency = instanceToMerge.EstimatedValueCurrency;
+            if (!DirtyProperties.Contains("IsEstimatedValueExact")) IsEstimatedValueExact = instanceToMerge.IsEstimatedValueExact;
+            if (!DirtyProperties.Contains("IsRelatedToBuyerDossier")) IsRelatedToBuyerDossier = instanceToMerge.IsRelatedToBuyerDossier;
+            if (!DirtyProperties.Contains("JustificationTypeOfContractCode")) JustificationTypeOfContractCode = instanceToMerge.JustificationTypeOfContractCode;
+            if (!DirtyProperties.Contains("LegalFrameworkCode")) LegalFrameworkCode = instanceToMerge.LegalFrameworkCode;
+            if (!DirtyProperties.Contains("Name")) Name = instanceToMerge.Name;
+            if (!DirtyProperties.Contains("OperationReference")) OperationReference = instanceToMerge.OperationReference;
+            if (!DirtyProperties.Contains("ProcedureCurrency")) ProcedureCurrency = instanceToMerge.ProcedureCurrency;
+            if (!DirtyProperties.Contains("ProcedurePurpose")) ProcedurePurpose = instanceToMerge.ProcedurePurpose;
+            if (!DirtyProperties.Contains("Reference")) Reference = instanceToMerge.Reference;
+            if (!DirtyProperties.Contains("SameAddressOfOperation")) SameAddressOfOperation = instanceToMerge.SameAddressOfOperation;
+            if (!DirtyProperties.Contains("SpecificLegalFrameworkCode")) SpecificLegalFrameworkCode = instanceToMerge.SpecificLegalFrameworkCode;
+            if (!DirtyProperties.Contains("SubProcedureTypeCode")) SubProcedureTypeCode = instanceToMerge.SubProcedureTypeCode;
+            if (!DirtyProperties.Contains("SubTypeOfContractCode")) SubTypeOfContractCode = instanceToMerge.SubTypeOfContractCode;
+            if (!DirtyProperties.Contains("TypeOfContractCode")) TypeOfContractCode = instanceToMerge.TypeOfContractCode;
+            if (!DirtyProperties.Contains("WithProposalsPresentationPhase")) WithProposalsPresentationPhase = instanceToMerge.WithProposalsPresentationPhase;
             VersionNumber = instanceToMerge.VersionNumber;
         }
 

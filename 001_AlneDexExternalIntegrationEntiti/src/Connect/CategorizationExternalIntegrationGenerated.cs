@@ -477,8 +477,8 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
         public override void MergeVersions(BaseExternalIntegrationEntity entity)
         {
             var other = (CategorizationExternalIntegration) entity;
-            this.Code = other.Code;
-            this.Norm = other.Norm;
+            if (!DirtyProperties.Contains("Code")) this.Code = other.Code;
+            if (!DirtyProperties.Contains("Norm")) this.Norm = other.Norm;
 
             this.VersionNumber = other.VersionNumber;
         }

@@ -469,8 +469,8 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
         public override void MergeVersions(BaseExternalIntegrationEntity entity)
         {
             var other = (CommercialAgreementExternalIntegration) entity;
-            this.Description = other.Description;
-            this.UniqueIdentifier = other.UniqueIdentifier;
+            if (!DirtyProperties.Contains("Description")) this.Description = other.Description;
+            if (!DirtyProperties.Contains("UniqueIdentifier")) this.UniqueIdentifier = other.UniqueIdentifier;
 
             this.VersionNumber = other.VersionNumber;
         }

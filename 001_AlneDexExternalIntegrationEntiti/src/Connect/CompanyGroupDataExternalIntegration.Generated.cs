@@ -741,12 +741,12 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
         {
             CompanyGroupDataExternalIntegration dbEntity = (CompanyGroupDataExternalIntegration)entity;
 
-            this.CompanyCode = dbEntity.CompanyCode;
-            this.CompanyIdentifier = dbEntity.CompanyIdentifier;
-            this.CompanyLocation = dbEntity.CompanyLocation;
-            this.CompanyName = dbEntity.CompanyName;
-            this.IsLeader = dbEntity.IsLeader;
-            this.Percentage = dbEntity.Percentage;
+            if (!DirtyProperties.Contains("CompanyCode")) this.CompanyCode = dbEntity.CompanyCode;
+            if (!DirtyProperties.Contains("CompanyIdentifier")) this.CompanyIdentifier = dbEntity.CompanyIdentifier;
+            if (!DirtyProperties.Contains("CompanyLocation")) this.CompanyLocation = dbEntity.CompanyLocation;
+            if (!DirtyProperties.Contains("CompanyName")) this.CompanyName = dbEntity.CompanyName;
+            if (!DirtyProperties.Contains("IsLeader")) this.IsLeader = dbEntity.IsLeader;
+            if (!DirtyProperties.Contains("Percentage")) this.Percentage = dbEntity.Percentage;
             this.VersionNumber = dbEntity.VersionNumber;
         }
 

@@ -733,13 +733,13 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 		{
             ContractDocumentExternalIntegration obj = (ContractDocumentExternalIntegration) entity;
             
-						ChargeBidders = obj.ChargeBidders;
+						if (!DirtyProperties.Contains("ChargeBidders")) ChargeBidders = obj.ChargeBidders;
              
-						ExternalComments = obj.ExternalComments;
+						if (!DirtyProperties.Contains("ExternalComments")) ExternalComments = obj.ExternalComments;
              
-						PaymentInfo = obj.PaymentInfo;
+						if (!DirtyProperties.Contains("PaymentInfo")) PaymentInfo = obj.PaymentInfo;
              
-						Value = obj.Value;
+						if (!DirtyProperties.Contains("Value")) Value = obj.Value;
              
                         this.VersionNumber = obj.VersionNumber;
            		}

@@ -642,10 +642,10 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
         public override void MergeVersions(BaseExternalIntegrationEntity entity) 
         {
             var typedEntity = (ContractExecutionDocumentExternalIntegration)entity;
-            Description = typedEntity.Description;
-            FileName = typedEntity.FileName;
-            UniqueIdentifier = typedEntity.UniqueIdentifier;
-            UploadBy = typedEntity.UploadBy;
+            if (!DirtyProperties.Contains("Description")) Description = typedEntity.Description;
+            if (!DirtyProperties.Contains("FileName")) FileName = typedEntity.FileName;
+            if (!DirtyProperties.Contains("UniqueIdentifier")) UniqueIdentifier = typedEntity.UniqueIdentifier;
+            if (!DirtyProperties.Contains("UploadBy")) UploadBy = typedEntity.UploadBy;
             VersionNumber = typedEntity.VersionNumber;
         }
 

@@ -637,85 +637,83 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 			// expected to check first when conflicts matter.
 			ContractStateObject other = (ContractStateObject)entity;
 
-        						// Every field is taken from the other copy, whether it is dirty
-        						// here or not. Local edits are overwritten, so the merged result
-        						// equals the other copy's values. Example: local ContractValue
-        						// changed from 100 to 120 while the other copy still holds 100.
-        						// The check passes, yet after this method ContractValue is 100
-        						// again.
-        						this.AssociatedToOtherContract = other.AssociatedToOtherContract;
-                                		this.AssociationPurpose = other.AssociationPurpose;
-                                		this.BaseState = other.BaseState;
-                                		this.BreakableContract = other.BreakableContract;
-                                		this.BudgetOrigin = other.BudgetOrigin;
-                                		this.BudgetSettingsExpenseType = other.BudgetSettingsExpenseType;
-                                		this.BuyerDossierReference = other.BuyerDossierReference;
-                                		this.BuyerDossierTypeOfContract = other.BuyerDossierTypeOfContract;
-                                		this.CompanyRegisterInSIIF = other.CompanyRegisterInSIIF;
-                                		this.ContractCommentsAddedBy = other.ContractCommentsAddedBy;
-                                		this.ContractCommentsAddedOn = other.ContractCommentsAddedOn;
-                                		this.ContractCommentsGroupOfCompanies = other.ContractCommentsGroupOfCompanies;
-                                		this.ContractCommentsInternalComments = other.ContractCommentsInternalComments;
-                                		this.ContractDescription = other.ContractDescription;
-                                		this.ContractEnd = other.ContractEnd;
-                                		this.ContractReference = other.ContractReference;
-                                		this.ContractStart = other.ContractStart;
-                                		this.ContractState = other.ContractState;
-                                		this.ContractStateDate = other.ContractStateDate;
+        						// A field is taken from the other copy only when it is not dirty
+        						// here. Local edits stay. Example: local ContractValue changed
+        						// from 100 to 120 while the other copy still holds 100. The check
+        						// passes, and after this method ContractValue is still 120.
+        						if (!DirtyProperties.Contains("AssociatedToOtherContract")) this.AssociatedToOtherContract = other.AssociatedToOtherContract;
+                                		if (!DirtyProperties.Contains("AssociationPurpose")) this.AssociationPurpose = other.AssociationPurpose;
+                                		if (!DirtyProperties.Contains("BaseState")) this.BaseState = other.BaseState;
+                                		if (!DirtyProperties.Contains("BreakableContract")) this.BreakableContract = other.BreakableContract;
+                                		if (!DirtyProperties.Contains("BudgetOrigin")) this.BudgetOrigin = other.BudgetOrigin;
+                                		if (!DirtyProperties.Contains("BudgetSettingsExpenseType")) this.BudgetSettingsExpenseType = other.BudgetSettingsExpenseType;
+                                		if (!DirtyProperties.Contains("BuyerDossierReference")) this.BuyerDossierReference = other.BuyerDossierReference;
+                                		if (!DirtyProperties.Contains("BuyerDossierTypeOfContract")) this.BuyerDossierTypeOfContract = other.BuyerDossierTypeOfContract;
+                                		if (!DirtyProperties.Contains("CompanyRegisterInSIIF")) this.CompanyRegisterInSIIF = other.CompanyRegisterInSIIF;
+                                		if (!DirtyProperties.Contains("ContractCommentsAddedBy")) this.ContractCommentsAddedBy = other.ContractCommentsAddedBy;
+                                		if (!DirtyProperties.Contains("ContractCommentsAddedOn")) this.ContractCommentsAddedOn = other.ContractCommentsAddedOn;
+                                		if (!DirtyProperties.Contains("ContractCommentsGroupOfCompanies")) this.ContractCommentsGroupOfCompanies = other.ContractCommentsGroupOfCompanies;
+                                		if (!DirtyProperties.Contains("ContractCommentsInternalComments")) this.ContractCommentsInternalComments = other.ContractCommentsInternalComments;
+                                		if (!DirtyProperties.Contains("ContractDescription")) this.ContractDescription = other.ContractDescription;
+                                		if (!DirtyProperties.Contains("ContractEnd")) this.ContractEnd = other.ContractEnd;
+                                		if (!DirtyProperties.Contains("ContractReference")) this.ContractReference = other.ContractReference;
+                                		if (!DirtyProperties.Contains("ContractStart")) this.ContractStart = other.ContractStart;
+                                		if (!DirtyProperties.Contains("ContractState")) this.ContractState = other.ContractState;
+                                		if (!DirtyProperties.Contains("ContractStateDate")) this.ContractStateDate = other.ContractStateDate;
                                 		// Assignments go through the property setters. Any change
                                 		// tracking those setters do marks the fields as set from
                                 		// the other copy.
-                                		this.ContractValue = other.ContractValue;
-                                		this.ContractValueVAT = other.ContractValueVAT;
-                                		this.ContractVersion = other.ContractVersion;
-                                		this.ContractingCompanyCommercialName = other.ContractingCompanyCommercialName;
-                                		this.ContractingCompanyLegalName = other.ContractingCompanyLegalName;
-                                		this.ContractingCompanyVAT = other.ContractingCompanyVAT;
-                                		this.CreationDate = other.CreationDate;
-                                		this.DefineDeadlineForContractMinuteAceptance = other.DefineDeadlineForContractMinuteAceptance;
-                                		this.DeliveryEnd = other.DeliveryEnd;
-                                		this.DeliveryOptions = other.DeliveryOptions;
-                                		this.DeliveryStart = other.DeliveryStart;
-                                		this.DueDateForContractMinuteAcceptance = other.DueDateForContractMinuteAcceptance;
-                                		this.Duration = other.Duration;
-                                		this.DurationType = other.DurationType;
-                                		this.EProcurementProfile = other.EProcurementProfile;
-                                		this.EnvironmentObligation = other.EnvironmentObligation;
-                                		this.EnvironmentObligationEndDate = other.EnvironmentObligationEndDate;
-                                		this.EnvironmentObligationStartDate = other.EnvironmentObligationStartDate;
-                                		this.InitialContractValue = other.InitialContractValue;
-                                		this.InvoicePaymentDeadline = other.InvoicePaymentDeadline;
-                                		this.InvoicesRegisteredBySupplier = other.InvoicesRegisteredBySupplier;
-                                		this.IsDirectAward = other.IsDirectAward;
-                                		this.LegalFramework = other.LegalFramework;
-                                		this.Liquidation = other.Liquidation;
-                                		this.LiquidationEndDate = other.LiquidationEndDate;
-                                		this.LiquidationStartDate = other.LiquidationStartDate;
-                                		this.MainSiteConditions = other.MainSiteConditions;
-                                		this.Operation = other.Operation;
-                                		this.OperationReference = other.OperationReference;
-                                		this.OrderNumber = other.OrderNumber;
-                                		this.PaymentMethod = other.PaymentMethod;
-                                		this.PostConsumptionObligation = other.PostConsumptionObligation;
-                                		this.PostConsumptionObligationEndDate = other.PostConsumptionObligationEndDate;
-                                		this.PostConsumptionObligationStartDate = other.PostConsumptionObligationStartDate;
-                                		this.ProposalReference = other.ProposalReference;
-                                		this.RegistrationAuthorizationNeeded = other.RegistrationAuthorizationNeeded;
-                                		this.RenewableContract = other.RenewableContract;
-                                		this.RenewalDate = other.RenewalDate;
-                                		this.ReplyAsCompaniesGroup = other.ReplyAsCompaniesGroup;
-                                		this.Reversion = other.Reversion;
-                                		this.ReversionEndDate = other.ReversionEndDate;
-                                		this.ReversionStartDate = other.ReversionStartDate;
-                                		this.SentToSupplierDate = other.SentToSupplierDate;
-                                		this.SupplierCompanyCommercialName = other.SupplierCompanyCommercialName;
-                                		this.SupplierCompanyLegalName = other.SupplierCompanyLegalName;
-                                		this.SupplierCompanyVAT = other.SupplierCompanyVAT;
-                                		this.TypeOfContract = other.TypeOfContract;
-                                		// The identifier is overwritten too, so after the merge
-                                		// this object carries the other copy's identity value.
-                                		this.UniqueIdentifier = other.UniqueIdentifier;
-                                		this.WarrantiesManagedBySupplier = other.WarrantiesManagedBySupplier;
+                                		if (!DirtyProperties.Contains("ContractValue")) this.ContractValue = other.ContractValue;
+                                		if (!DirtyProperties.Contains("ContractValueVAT")) this.ContractValueVAT = other.ContractValueVAT;
+                                		if (!DirtyProperties.Contains("ContractVersion")) this.ContractVersion = other.ContractVersion;
+                                		if (!DirtyProperties.Contains("ContractingCompanyCommercialName")) this.ContractingCompanyCommercialName = other.ContractingCompanyCommercialName;
+                                		if (!DirtyProperties.Contains("ContractingCompanyLegalName")) this.ContractingCompanyLegalName = other.ContractingCompanyLegalName;
+                                		if (!DirtyProperties.Contains("ContractingCompanyVAT")) this.ContractingCompanyVAT = other.ContractingCompanyVAT;
+                                		if (!DirtyProperties.Contains("CreationDate")) this.CreationDate = other.CreationDate;
+                                		if (!DirtyProperties.Contains("DefineDeadlineForContractMinuteAceptance")) this.DefineDeadlineForContractMinuteAceptance = other.DefineDeadlineForContractMinuteAceptance;
+                                		if (!DirtyProperties.Contains("DeliveryEnd")) this.DeliveryEnd = other.DeliveryEnd;
+                                		if (!DirtyProperties.Contains("DeliveryOptions")) this.DeliveryOptions = other.DeliveryOptions;
+                                		if (!DirtyProperties.Contains("DeliveryStart")) this.DeliveryStart = other.DeliveryStart;
+                                		if (!DirtyProperties.Contains("DueDateForContractMinuteAcceptance")) this.DueDateForContractMinuteAcceptance = other.DueDateForContractMinuteAcceptance;
+                                		if (!DirtyProperties.Contains("Duration")) this.Duration = other.Duration;
+                                		if (!DirtyProperties.Contains("DurationType")) this.DurationType = other.DurationType;
+                                		if (!DirtyProperties.Contains("EProcurementProfile")) this.EProcurementProfile = other.EProcurementProfile;
+                                		if (!DirtyProperties.Contains("EnvironmentObligation")) this.EnvironmentObligation = other.EnvironmentObligation;
+                                		if (!DirtyProperties.Contains("EnvironmentObligationEndDate")) this.EnvironmentObligationEndDate = other.EnvironmentObligationEndDate;
+                                		if (!DirtyProperties.Contains("EnvironmentObligationStartDate")) this.EnvironmentObligationStartDate = other.EnvironmentObligationStartDate;
+                                		if (!DirtyProperties.Contains("InitialContractValue")) this.InitialContractValue = other.InitialContractValue;
+                                		if (!DirtyProperties.Contains("InvoicePaymentDeadline")) this.InvoicePaymentDeadline = other.InvoicePaymentDeadline;
+                                		if (!DirtyProperties.Contains("InvoicesRegisteredBySupplier")) this.InvoicesRegisteredBySupplier = other.InvoicesRegisteredBySupplier;
+                                		if (!DirtyProperties.Contains("IsDirectAward")) this.IsDirectAward = other.IsDirectAward;
+                                		if (!DirtyProperties.Contains("LegalFramework")) this.LegalFramework = other.LegalFramework;
+                                		if (!DirtyProperties.Contains("Liquidation")) this.Liquidation = other.Liquidation;
+                                		if (!DirtyProperties.Contains("LiquidationEndDate")) this.LiquidationEndDate = other.LiquidationEndDate;
+                                		if (!DirtyProperties.Contains("LiquidationStartDate")) this.LiquidationStartDate = other.LiquidationStartDate;
+                                		if (!DirtyProperties.Contains("MainSiteConditions")) this.MainSiteConditions = other.MainSiteConditions;
+                                		if (!DirtyProperties.Contains("Operation")) this.Operation = other.Operation;
+                                		if (!DirtyProperties.Contains("OperationReference")) this.OperationReference = other.OperationReference;
+                                		if (!DirtyProperties.Contains("OrderNumber")) this.OrderNumber = other.OrderNumber;
+                                		if (!DirtyProperties.Contains("PaymentMethod")) this.PaymentMethod = other.PaymentMethod;
+                                		if (!DirtyProperties.Contains("PostConsumptionObligation")) this.PostConsumptionObligation = other.PostConsumptionObligation;
+                                		if (!DirtyProperties.Contains("PostConsumptionObligationEndDate")) this.PostConsumptionObligationEndDate = other.PostConsumptionObligationEndDate;
+                                		if (!DirtyProperties.Contains("PostConsumptionObligationStartDate")) this.PostConsumptionObligationStartDate = other.PostConsumptionObligationStartDate;
+                                		if (!DirtyProperties.Contains("ProposalReference")) this.ProposalReference = other.ProposalReference;
+                                		if (!DirtyProperties.Contains("RegistrationAuthorizationNeeded")) this.RegistrationAuthorizationNeeded = other.RegistrationAuthorizationNeeded;
+                                		if (!DirtyProperties.Contains("RenewableContract")) this.RenewableContract = other.RenewableContract;
+                                		if (!DirtyProperties.Contains("RenewalDate")) this.RenewalDate = other.RenewalDate;
+                                		if (!DirtyProperties.Contains("ReplyAsCompaniesGroup")) this.ReplyAsCompaniesGroup = other.ReplyAsCompaniesGroup;
+                                		if (!DirtyProperties.Contains("Reversion")) this.Reversion = other.Reversion;
+                                		if (!DirtyProperties.Contains("ReversionEndDate")) this.ReversionEndDate = other.ReversionEndDate;
+                                		if (!DirtyProperties.Contains("ReversionStartDate")) this.ReversionStartDate = other.ReversionStartDate;
+                                		if (!DirtyProperties.Contains("SentToSupplierDate")) this.SentToSupplierDate = other.SentToSupplierDate;
+                                		if (!DirtyProperties.Contains("SupplierCompanyCommercialName")) this.SupplierCompanyCommercialName = other.SupplierCompanyCommercialName;
+                                		if (!DirtyProperties.Contains("SupplierCompanyLegalName")) this.SupplierCompanyLegalName = other.SupplierCompanyLegalName;
+                                		if (!DirtyProperties.Contains("SupplierCompanyVAT")) this.SupplierCompanyVAT = other.SupplierCompanyVAT;
+                                		if (!DirtyProperties.Contains("TypeOfContract")) this.TypeOfContract = other.TypeOfContract;
+                                		// The identifier is taken too unless it is dirty here, so after
+                                		// the merge this object carries the other copy's identity value.
+                                		if (!DirtyProperties.Contains("UniqueIdentifier")) this.UniqueIdentifier = other.UniqueIdentifier;
+                                		if (!DirtyProperties.Contains("WarrantiesManagedBySupplier")) this.WarrantiesManagedBySupplier = other.WarrantiesManagedBySupplier;
                                 		// VersionNumber is copied last and is not part of the
                                 		// conflict check. The merged object therefore takes the
                                 		// other copy's version for any later concurrency

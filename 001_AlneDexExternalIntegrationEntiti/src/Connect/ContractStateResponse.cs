@@ -538,7 +538,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
         public override void MergeVersions(BaseExternalIntegrationEntity entity)
         {
             ContractStateResponse entityToMerge = (ContractStateResponse)entity;
-            this.HasMoreInformation = entityToMerge.HasMoreInformation;            
+            if (!DirtyProperties.Contains("HasMoreInformation")) this.HasMoreInformation = entityToMerge.HasMoreInformation;            
             this.VersionNumber = entityToMerge.VersionNumber;
         }
 

@@ -657,10 +657,10 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 		public override void MergeVersions(BaseExternalIntegrationEntity entity)
 		{
 			ContractSupplierBankInformationExternalIntegration newEntity = (ContractSupplierBankInformationExternalIntegration) entity;
-			this.AccountNumber = newEntity.AccountNumber;
-			this.AccountType = newEntity.AccountType;
-			this.BankName = newEntity.BankName;
-			this.CompanyName = newEntity.CompanyName;
+			if (!DirtyProperties.Contains("AccountNumber")) this.AccountNumber = newEntity.AccountNumber;
+			if (!DirtyProperties.Contains("AccountType")) this.AccountType = newEntity.AccountType;
+			if (!DirtyProperties.Contains("BankName")) this.BankName = newEntity.BankName;
+			if (!DirtyProperties.Contains("CompanyName")) this.CompanyName = newEntity.CompanyName;
 			this.VersionNumber = newEntity.VersionNumber;
 		}
 

@@ -695,9 +695,9 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 		{
 			DateExternalIntegration other = (DateExternalIntegration) entity;
 
-			this.DateUniqueIdentifier = other.DateUniqueIdentifier;	
-			this.OpeningEnvelopeIndex = other.OpeningEnvelopeIndex;	
-			this.Value = other.Value;	
+			if (!DirtyProperties.Contains("DateUniqueIdentifier")) this.DateUniqueIdentifier = other.DateUniqueIdentifier;	
+			if (!DirtyProperties.Contains("OpeningEnvelopeIndex")) this.OpeningEnvelopeIndex = other.OpeningEnvelopeIndex;	
+			if (!DirtyProperties.Contains("Value")) this.Value = other.Value;	
 			this.VersionNumber = other.VersionNumber;
 		}	
 		

@@ -604,8 +604,8 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 		{
 			DocumentSimpleExternalIntegration other = (DocumentSimpleExternalIntegration) entity;
 
-			this.Name = other.Name;	
-			this.UniqueIdentifier = other.UniqueIdentifier;	
+			if (!DirtyProperties.Contains("Name")) this.Name = other.Name;	
+			if (!DirtyProperties.Contains("UniqueIdentifier")) this.UniqueIdentifier = other.UniqueIdentifier;	
 			this.VersionNumber = other.VersionNumber;
 		}	
 		

@@ -359,10 +359,10 @@ namespace AlneDex.ExternalIntegration.Entities.Connect {
         
         public override void MergeVersions(BaseExternalIntegrationEntity entity)
         {
-            // The incoming entity wins: its Code and VersionNumber overwrite local values, and the
-            // Code assignment goes through change tracking.
+            // The incoming entity's Code is taken unless Code is dirty here, its VersionNumber always,
+            // and the Code assignment goes through change tracking.
             DossierLanguageExternalIntegration mainEntity = (DossierLanguageExternalIntegration) entity;
-            Code = mainEntity.Code;
+            if (!DirtyProperties.Contains("Code")) Code = mainEntity.Code;
             VersionNumber = mainEntity.VersionNumber;  
         }
         

@@ -740,10 +740,10 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
         public override void MergeVersions(BaseExternalIntegrationEntity entity)
         {
             var toCopyValues = (EvaluationConfigExternalIntegration)entity;
-                DefineEvaluation = toCopyValues.DefineEvaluation;                    
-                DefinitionType = toCopyValues.DefinitionType;                    
-                EvaluationMethod = toCopyValues.EvaluationMethod;                    
-                PublishEvaluationSystemToBidders = toCopyValues.PublishEvaluationSystemToBidders;                    
+                if (!DirtyProperties.Contains("DefineEvaluation")) DefineEvaluation = toCopyValues.DefineEvaluation;                    
+                if (!DirtyProperties.Contains("DefinitionType")) DefinitionType = toCopyValues.DefinitionType;                    
+                if (!DirtyProperties.Contains("EvaluationMethod")) EvaluationMethod = toCopyValues.EvaluationMethod;                    
+                if (!DirtyProperties.Contains("PublishEvaluationSystemToBidders")) PublishEvaluationSystemToBidders = toCopyValues.PublishEvaluationSystemToBidders;                    
                     this.VersionNumber = toCopyValues.VersionNumber;
         }
 

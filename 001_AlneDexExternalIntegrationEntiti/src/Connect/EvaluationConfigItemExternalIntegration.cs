@@ -341,7 +341,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 
         public override void MergeVersions(BaseExternalIntegrationEntity entity) {
             EvaluationConfigItemExternalIntegration local = (EvaluationConfigItemExternalIntegration)entity;
-            this.EvaluationSystemIdentifier = local.EvaluationSystemIdentifier;
+            if (!DirtyProperties.Contains("EvaluationSystemIdentifier")) this.EvaluationSystemIdentifier = local.EvaluationSystemIdentifier;
         this.VersionNumber = local.VersionNumber;
         }
 

@@ -889,17 +889,17 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
         {
             GetAwardsObject otherObject = (GetAwardsObject)entity;
             
-            this.AwardUniqueIdentifier = otherObject.AwardUniqueIdentifier;
+            if (!DirtyProperties.Contains("AwardUniqueIdentifier")) this.AwardUniqueIdentifier = otherObject.AwardUniqueIdentifier;
             
-            this.BuyerDossierPPI = otherObject.BuyerDossierPPI;
+            if (!DirtyProperties.Contains("BuyerDossierPPI")) this.BuyerDossierPPI = otherObject.BuyerDossierPPI;
             
-            this.DateFrom = otherObject.DateFrom;
+            if (!DirtyProperties.Contains("DateFrom")) this.DateFrom = otherObject.DateFrom;
             
-            this.DateTo = otherObject.DateTo;
+            if (!DirtyProperties.Contains("DateTo")) this.DateTo = otherObject.DateTo;
             
-            this.PageFrom = otherObject.PageFrom;
+            if (!DirtyProperties.Contains("PageFrom")) this.PageFrom = otherObject.PageFrom;
             
-            this.PageTo = otherObject.PageTo;
+            if (!DirtyProperties.Contains("PageTo")) this.PageTo = otherObject.PageTo;
             
             this.VersionNumber = otherObject.VersionNumber;
         }

@@ -748,10 +748,10 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 
 			GetMessagesObject otherObj = (GetMessagesObject)entity;
 			
-			this.MessageType = otherObj.MessageType;
-			this.PageFrom = otherObj.PageFrom;
-			this.PageTo = otherObj.PageTo;
-			this.ProcedureReference = otherObj.ProcedureReference;
+			if (!DirtyProperties.Contains("MessageType")) this.MessageType = otherObj.MessageType;
+			if (!DirtyProperties.Contains("PageFrom")) this.PageFrom = otherObj.PageFrom;
+			if (!DirtyProperties.Contains("PageTo")) this.PageTo = otherObj.PageTo;
+			if (!DirtyProperties.Contains("ProcedureReference")) this.ProcedureReference = otherObj.ProcedureReference;
 			this.VersionNumber = otherObj.VersionNumber;
 		}
 

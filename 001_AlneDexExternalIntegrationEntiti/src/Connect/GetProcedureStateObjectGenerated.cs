@@ -673,11 +673,11 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
         public override void MergeVersions(BaseExternalIntegrationEntity entity)
         {
             GetProcedureStateObject e = ((GetProcedureStateObject)entity);
-            this.BaseState = e.BaseState;
-            this.ObjectType = e.ObjectType;
-            this.PPI = e.PPI;
-            this.ParentUniqueIdentifier = e.ParentUniqueIdentifier;
-            this.UniqueIdentifier = e.UniqueIdentifier;
+            if (!DirtyProperties.Contains("BaseState")) this.BaseState = e.BaseState;
+            if (!DirtyProperties.Contains("ObjectType")) this.ObjectType = e.ObjectType;
+            if (!DirtyProperties.Contains("PPI")) this.PPI = e.PPI;
+            if (!DirtyProperties.Contains("ParentUniqueIdentifier")) this.ParentUniqueIdentifier = e.ParentUniqueIdentifier;
+            if (!DirtyProperties.Contains("UniqueIdentifier")) this.UniqueIdentifier = e.UniqueIdentifier;
             this.VersionNumber = e.VersionNumber;
         }
 #if !SILVERLIGHT

@@ -657,7 +657,7 @@ public override void SetFieldValue(string fieldName, string fieldValue)
 		{
 			GetProcedureStateResponse newEnt = (GetProcedureStateResponse)entity;
 			//merge properties
-				HasMoreInformation = newEnt.HasMoreInformation;
+				if (!DirtyProperties.Contains("HasMoreInformation")) HasMoreInformation = newEnt.HasMoreInformation;
 			VersionNumber = newEnt.VersionNumber;
 		}
 

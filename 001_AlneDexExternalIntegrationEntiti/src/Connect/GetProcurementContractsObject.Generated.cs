@@ -832,12 +832,12 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 		{
 			 GetProcurementContractsObject typedEntity = ((GetProcurementContractsObject)entity);
 
-			 DateFrom = typedEntity.DateFrom;
-			 DateTo = typedEntity.DateTo;
-			 PPI = typedEntity.PPI;
-			 PageFrom = typedEntity.PageFrom;
-			 PageTo = typedEntity.PageTo;
-			 UniqueIdentifier = typedEntity.UniqueIdentifier;
+			 if (!DirtyProperties.Contains("DateFrom")) DateFrom = typedEntity.DateFrom;
+			 if (!DirtyProperties.Contains("DateTo")) DateTo = typedEntity.DateTo;
+			 if (!DirtyProperties.Contains("PPI")) PPI = typedEntity.PPI;
+			 if (!DirtyProperties.Contains("PageFrom")) PageFrom = typedEntity.PageFrom;
+			 if (!DirtyProperties.Contains("PageTo")) PageTo = typedEntity.PageTo;
+			 if (!DirtyProperties.Contains("UniqueIdentifier")) UniqueIdentifier = typedEntity.UniqueIdentifier;
 			VersionNumber = typedEntity.VersionNumber;
 		}
 

@@ -1687,16 +1687,16 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
             InboxEnvelopeExternalIntegration externalEntity = (InboxEnvelopeExternalIntegration)entity;
             // Only scalar fields and VersionNumber are copied. The child lists keep this
             // instance's contents. Setters run, so each field that differs is recorded as changed.
-            this.AcceptanceState = externalEntity.AcceptanceState;
-            this.ArrivalDatetime = externalEntity.ArrivalDatetime;
-            this.ArrivalOrder = externalEntity.ArrivalOrder;
-            this.AssessmentState = externalEntity.AssessmentState;
-            this.DeliveryDate = externalEntity.DeliveryDate;
-            this.OfferReference = externalEntity.OfferReference;
-            this.OpeningState = externalEntity.OpeningState;
-            this.SupplierCompanyCommercialName = externalEntity.SupplierCompanyCommercialName;
-            this.SupplierCompanyLegalName = externalEntity.SupplierCompanyLegalName;
-            this.SupplierCompanyVAT = externalEntity.SupplierCompanyVAT;
+            if (!DirtyProperties.Contains("AcceptanceState")) this.AcceptanceState = externalEntity.AcceptanceState;
+            if (!DirtyProperties.Contains("ArrivalDatetime")) this.ArrivalDatetime = externalEntity.ArrivalDatetime;
+            if (!DirtyProperties.Contains("ArrivalOrder")) this.ArrivalOrder = externalEntity.ArrivalOrder;
+            if (!DirtyProperties.Contains("AssessmentState")) this.AssessmentState = externalEntity.AssessmentState;
+            if (!DirtyProperties.Contains("DeliveryDate")) this.DeliveryDate = externalEntity.DeliveryDate;
+            if (!DirtyProperties.Contains("OfferReference")) this.OfferReference = externalEntity.OfferReference;
+            if (!DirtyProperties.Contains("OpeningState")) this.OpeningState = externalEntity.OpeningState;
+            if (!DirtyProperties.Contains("SupplierCompanyCommercialName")) this.SupplierCompanyCommercialName = externalEntity.SupplierCompanyCommercialName;
+            if (!DirtyProperties.Contains("SupplierCompanyLegalName")) this.SupplierCompanyLegalName = externalEntity.SupplierCompanyLegalName;
+            if (!DirtyProperties.Contains("SupplierCompanyVAT")) this.SupplierCompanyVAT = externalEntity.SupplierCompanyVAT;
             this.VersionNumber = externalEntity.VersionNumber;
         }
 

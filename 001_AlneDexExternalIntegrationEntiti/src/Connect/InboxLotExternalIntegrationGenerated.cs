@@ -549,8 +549,8 @@ namespace AlneDex.ExternalIntegration.Entities.Connect {
         // protected region InboxLotExternalIntegration.MergeVersions start
             InboxLotExternalIntegration otherEntity = (InboxLotExternalIntegration)entity;
 
-            this.LotAssessmentState = otherEntity.LotAssessmentState;
-            this.LotName = otherEntity.LotName;
+            if (!DirtyProperties.Contains("LotAssessmentState")) this.LotAssessmentState = otherEntity.LotAssessmentState;
+            if (!DirtyProperties.Contains("LotName")) this.LotName = otherEntity.LotName;
             this.VersionNumber = otherEntity.VersionNumber;
 
 // protected region InboxLotExternalIntegration.MergeVersions end

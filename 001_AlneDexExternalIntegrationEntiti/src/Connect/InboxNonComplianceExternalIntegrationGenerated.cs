@@ -544,8 +544,8 @@ namespace AlneDex.ExternalIntegration.Entities.Connect {
         // protected region InboxNonComplianceExternalIntegration.MergeVersions start
             InboxNonComplianceExternalIntegration otherEntity = (InboxNonComplianceExternalIntegration)entity;
 
-            this.NonComplianceType = otherEntity.NonComplianceType;
-            this.Notes = otherEntity.Notes;
+            if (!DirtyProperties.Contains("NonComplianceType")) this.NonComplianceType = otherEntity.NonComplianceType;
+            if (!DirtyProperties.Contains("Notes")) this.Notes = otherEntity.Notes;
             this.VersionNumber = otherEntity.VersionNumber;
 
 // protected region InboxNonComplianceExternalIntegration.MergeVersions end

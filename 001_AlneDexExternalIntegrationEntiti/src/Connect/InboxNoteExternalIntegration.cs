@@ -498,10 +498,10 @@ namespace AlneDex.ExternalIntegration.Entities.Connect {
             // Do casts
             InboxNoteExternalIntegration otherEntity = ((InboxNoteExternalIntegration)(entity));
             // Set versions
-            this.Content = otherEntity.Content;
+            if (!DirtyProperties.Contains("Content")) this.Content = otherEntity.Content;
             // Assignment goes through the setters, so adopted values are recorded as local
             // changes. VersionNumber is then taken from the other entity.
-            this.EffectiveDateTime = otherEntity.EffectiveDateTime;
+            if (!DirtyProperties.Contains("EffectiveDateTime")) this.EffectiveDateTime = otherEntity.EffectiveDateTime;
             this.VersionNumber = otherEntity.VersionNumber;
         }
 

@@ -398,7 +398,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect {
             // Do casts
             InternalCommentsExternalIntegration otherEntity = ((InternalCommentsExternalIntegration)(entity));
             // Set versions
-            this.UserComment = otherEntity.UserComment;
+            if (!DirtyProperties.Contains("UserComment")) this.UserComment = otherEntity.UserComment;
             // The comment is adopted through its setter and so recorded as a local change. The
             // other entity's VersionNumber is then taken over.
             this.VersionNumber = otherEntity.VersionNumber;

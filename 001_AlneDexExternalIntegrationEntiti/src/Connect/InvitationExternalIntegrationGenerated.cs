@@ -706,7 +706,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
         {
             InvitationExternalIntegration entityToMerge = (InvitationExternalIntegration)entity;
 
-            this.SuggestCompaniesByCategory = entityToMerge.SuggestCompaniesByCategory;
+            if (!DirtyProperties.Contains("SuggestCompaniesByCategory")) this.SuggestCompaniesByCategory = entityToMerge.SuggestCompaniesByCategory;
             
             this.VersionNumber = entityToMerge.VersionNumber;
             

@@ -453,8 +453,8 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 		{
 			InvitedPartyExternalIntegration entityToMerge = (InvitedPartyExternalIntegration)entity;
 
-			InvitedPartyCountry = entityToMerge.InvitedPartyCountry;
-			InvitedPartyVAT = entityToMerge.InvitedPartyVAT;
+			if (!DirtyProperties.Contains("InvitedPartyCountry")) InvitedPartyCountry = entityToMerge.InvitedPartyCountry;
+			if (!DirtyProperties.Contains("InvitedPartyVAT")) InvitedPartyVAT = entityToMerge.InvitedPartyVAT;
 			VersionNumber = entityToMerge.VersionNumber;
 
 		}

@@ -539,9 +539,9 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 		{
 			JuryObject entityToMerge = (JuryObject)entity;
 
-			Name = entityToMerge.Name;
-			OpeningTimestamp = entityToMerge.OpeningTimestamp;
-			Role = entityToMerge.Role;
+			if (!DirtyProperties.Contains("Name")) Name = entityToMerge.Name;
+			if (!DirtyProperties.Contains("OpeningTimestamp")) OpeningTimestamp = entityToMerge.OpeningTimestamp;
+			if (!DirtyProperties.Contains("Role")) Role = entityToMerge.Role;
 			VersionNumber = entityToMerge.VersionNumber;
 
 		}

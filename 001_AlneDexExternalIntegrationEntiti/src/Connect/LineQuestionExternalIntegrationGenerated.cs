@@ -2251,29 +2251,29 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 		public override void MergeVersions(BaseExternalIntegrationEntity entity)
 		{
 			LineQuestionExternalIntegration other = (LineQuestionExternalIntegration)entity;
-			this.CategoryCode = other.CategoryCode;
-			this.CeilingPrice = other.CeilingPrice;
-			this.CeilingPriceTotal = other.CeilingPriceTotal;
-			this.CostPrice = other.CostPrice;
-			this.CostPriceTotal = other.CostPriceTotal;
-			this.Description = other.Description;
-			this.LeadTime = other.LeadTime;
-			this.LineDiscountPercentage = other.LineDiscountPercentage;
-			this.LineType = other.LineType;
-			this.MinimumBid = other.MinimumBid;
-			this.MinimumBidPerc = other.MinimumBidPerc;
-			this.Quantity = other.Quantity;
-			this.Reference = other.Reference;
-			this.ReplyInternalReference = other.ReplyInternalReference;
-			this.ReplyPrice = other.ReplyPrice;
-			this.ReplyPriceTotal = other.ReplyPriceTotal;
-			this.RequestInternalReference = other.RequestInternalReference;
-			this.SalesPrice = other.SalesPrice;
-			this.SalesPriceTotal = other.SalesPriceTotal;
-			this.TotalLowestPrice = other.TotalLowestPrice;
-			this.TotalPriceVAT = other.TotalPriceVAT;
-			this.Unit = other.Unit;
-			this.VAT = other.VAT;
+			if (!DirtyProperties.Contains("CategoryCode")) this.CategoryCode = other.CategoryCode;
+			if (!DirtyProperties.Contains("CeilingPrice")) this.CeilingPrice = other.CeilingPrice;
+			if (!DirtyProperties.Contains("CeilingPriceTotal")) this.CeilingPriceTotal = other.CeilingPriceTotal;
+			if (!DirtyProperties.Contains("CostPrice")) this.CostPrice = other.CostPrice;
+			if (!DirtyProperties.Contains("CostPriceTotal")) this.CostPriceTotal = other.CostPriceTotal;
+			if (!DirtyProperties.Contains("Description")) this.Description = other.Description;
+			if (!DirtyProperties.Contains("LeadTime")) this.LeadTime = other.LeadTime;
+			if (!DirtyProperties.Contains("LineDiscountPercentage")) this.LineDiscountPercentage = other.LineDiscountPercentage;
+			if (!DirtyProperties.Contains("LineType")) this.LineType = other.LineType;
+			if (!DirtyProperties.Contains("MinimumBid")) this.MinimumBid = other.MinimumBid;
+			if (!DirtyProperties.Contains("MinimumBidPerc")) this.MinimumBidPerc = other.MinimumBidPerc;
+			if (!DirtyProperties.Contains("Quantity")) this.Quantity = other.Quantity;
+			if (!DirtyProperties.Contains("Reference")) this.Reference = other.Reference;
+			if (!DirtyProperties.Contains("ReplyInternalReference")) this.ReplyInternalReference = other.ReplyInternalReference;
+			if (!DirtyProperties.Contains("ReplyPrice")) this.ReplyPrice = other.ReplyPrice;
+			if (!DirtyProperties.Contains("ReplyPriceTotal")) this.ReplyPriceTotal = other.ReplyPriceTotal;
+			if (!DirtyProperties.Contains("RequestInternalReference")) this.RequestInternalReference = other.RequestInternalReference;
+			if (!DirtyProperties.Contains("SalesPrice")) this.SalesPrice = other.SalesPrice;
+			if (!DirtyProperties.Contains("SalesPriceTotal")) this.SalesPriceTotal = other.SalesPriceTotal;
+			if (!DirtyProperties.Contains("TotalLowestPrice")) this.TotalLowestPrice = other.TotalLowestPrice;
+			if (!DirtyProperties.Contains("TotalPriceVAT")) this.TotalPriceVAT = other.TotalPriceVAT;
+			if (!DirtyProperties.Contains("Unit")) this.Unit = other.Unit;
+			if (!DirtyProperties.Contains("VAT")) this.VAT = other.VAT;
 			this.VersionNumber = other.VersionNumber;
 		}
 

@@ -469,9 +469,9 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 			var otherEntity = (LocationExternalIntegration)entity; 
 			
 
-			this.LocationCode = otherEntity.LocationCode;
-			this.StreetAddress = otherEntity.StreetAddress;
-			this.ZipCode = otherEntity.ZipCode;
+			if (!DirtyProperties.Contains("LocationCode")) this.LocationCode = otherEntity.LocationCode;
+			if (!DirtyProperties.Contains("StreetAddress")) this.StreetAddress = otherEntity.StreetAddress;
+			if (!DirtyProperties.Contains("ZipCode")) this.ZipCode = otherEntity.ZipCode;
 			this.VersionNumber = otherEntity.VersionNumber;
 		}
 		

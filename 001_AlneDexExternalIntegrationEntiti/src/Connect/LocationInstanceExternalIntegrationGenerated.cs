@@ -324,7 +324,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 			var otherEntity = (LocationInstanceExternalIntegration)entity; 
 			
 
-			this.LocationUniqueIdentifier = otherEntity.LocationUniqueIdentifier;
+			if (!DirtyProperties.Contains("LocationUniqueIdentifier")) this.LocationUniqueIdentifier = otherEntity.LocationUniqueIdentifier;
 			this.VersionNumber = otherEntity.VersionNumber;
 		}
 		

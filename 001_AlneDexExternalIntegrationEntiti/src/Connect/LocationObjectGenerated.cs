@@ -844,12 +844,12 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
         public override void MergeVersions(BaseExternalIntegrationEntity entity)
         {           
             LocationObject actualEntity = (LocationObject)entity;
-                ContractAddress = actualEntity.ContractAddress;
-                ContractCountry = actualEntity.ContractCountry;
-                ContractLocation = actualEntity.ContractLocation;
-                ContractProvince = actualEntity.ContractProvince;
-                ContractStateCity = actualEntity.ContractStateCity;
-                ContractZipCode = actualEntity.ContractZipCode;
+                if (!DirtyProperties.Contains("ContractAddress")) ContractAddress = actualEntity.ContractAddress;
+                if (!DirtyProperties.Contains("ContractCountry")) ContractCountry = actualEntity.ContractCountry;
+                if (!DirtyProperties.Contains("ContractLocation")) ContractLocation = actualEntity.ContractLocation;
+                if (!DirtyProperties.Contains("ContractProvince")) ContractProvince = actualEntity.ContractProvince;
+                if (!DirtyProperties.Contains("ContractStateCity")) ContractStateCity = actualEntity.ContractStateCity;
+                if (!DirtyProperties.Contains("ContractZipCode")) ContractZipCode = actualEntity.ContractZipCode;
             VersionNumber = actualEntity.VersionNumber;
         }                       
         #endregion 

@@ -700,11 +700,11 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
         public override void MergeVersions(BaseExternalIntegrationEntity entity)
         {
             LotExternalIntegration other = (LotExternalIntegration)entity;
-            this.BasePrice = other.BasePrice;
-            this.BasePriceVAT = other.BasePriceVAT;
-            this.Description = other.Description;
-            this.LotNumber = other.LotNumber;
-            this.Name = other.Name;
+            if (!DirtyProperties.Contains("BasePrice")) this.BasePrice = other.BasePrice;
+            if (!DirtyProperties.Contains("BasePriceVAT")) this.BasePriceVAT = other.BasePriceVAT;
+            if (!DirtyProperties.Contains("Description")) this.Description = other.Description;
+            if (!DirtyProperties.Contains("LotNumber")) this.LotNumber = other.LotNumber;
+            if (!DirtyProperties.Contains("Name")) this.Name = other.Name;
             this.VersionNumber = other.VersionNumber;
         }
         #endregion

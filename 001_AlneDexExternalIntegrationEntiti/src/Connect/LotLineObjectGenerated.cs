@@ -1021,13 +1021,13 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
         public override void MergeVersions(Fenlalio.CommonLibrary.Entities.BaseExternalIntegrationEntity entity)
         {
 		    LotLineObject objToMergeWith = (LotLineObject)entity;
-			ArrivalOrder = objToMergeWith.ArrivalOrder;
-			AwardItemResult = objToMergeWith.AwardItemResult;
-			Rank = objToMergeWith.Rank;
-			ReplyOperator = objToMergeWith.ReplyOperator;
-			ReplyReference = objToMergeWith.ReplyReference;
-			Score = objToMergeWith.Score;
-			Value = objToMergeWith.Value;
+			if (!DirtyProperties.Contains("ArrivalOrder")) ArrivalOrder = objToMergeWith.ArrivalOrder;
+			if (!DirtyProperties.Contains("AwardItemResult")) AwardItemResult = objToMergeWith.AwardItemResult;
+			if (!DirtyProperties.Contains("Rank")) Rank = objToMergeWith.Rank;
+			if (!DirtyProperties.Contains("ReplyOperator")) ReplyOperator = objToMergeWith.ReplyOperator;
+			if (!DirtyProperties.Contains("ReplyReference")) ReplyReference = objToMergeWith.ReplyReference;
+			if (!DirtyProperties.Contains("Score")) Score = objToMergeWith.Score;
+			if (!DirtyProperties.Contains("Value")) Value = objToMergeWith.Value;
 			VersionNumber = objToMergeWith.VersionNumber;
         }
 		/// <summary>

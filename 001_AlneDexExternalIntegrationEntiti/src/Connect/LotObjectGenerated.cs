@@ -766,15 +766,15 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 		}
 		
 		/// <summary>
-		/// Merges the specified other changed version into current instance by copping (overwriting) every property from the other instance into the current instance
+		/// Merges the specified other changed version into current instance by copping (overwriting) every property that is not dirty here from the other instance into the current instance
 		/// </summary>
 		public override void MergeVersions(BaseExternalIntegrationEntity entity)
 		{
 			var otherTyped = (LotObject)entity;
-			this.BasePrice = otherTyped.BasePrice;
-			this.Description = otherTyped.Description;
-			this.Name = otherTyped.Name;
-			this.Number = otherTyped.Number;
+			if (!DirtyProperties.Contains("BasePrice")) this.BasePrice = otherTyped.BasePrice;
+			if (!DirtyProperties.Contains("Description")) this.Description = otherTyped.Description;
+			if (!DirtyProperties.Contains("Name")) this.Name = otherTyped.Name;
+			if (!DirtyProperties.Contains("Number")) this.Number = otherTyped.Number;
 			this.VersionNumber = otherTyped.VersionNumber;
 		}
 		

@@ -1078,15 +1078,15 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 		public override void MergeVersions(BaseExternalIntegrationEntity entity){
 			var typedEntity = (MessageExternalIntegrationObject) entity;
 
-			this.Body = typedEntity.Body;
-			this.FromCompany = typedEntity.FromCompany;
-			this.FromUser = typedEntity.FromUser;
-			this.MessageDate = typedEntity.MessageDate;
-			this.MessageReference = typedEntity.MessageReference;
-			this.MessageState = typedEntity.MessageState;
-			this.MessageType = typedEntity.MessageType;
-			this.ProcedureReference = typedEntity.ProcedureReference;
-			this.Subject = typedEntity.Subject;
+			if (!DirtyProperties.Contains("Body")) this.Body = typedEntity.Body;
+			if (!DirtyProperties.Contains("FromCompany")) this.FromCompany = typedEntity.FromCompany;
+			if (!DirtyProperties.Contains("FromUser")) this.FromUser = typedEntity.FromUser;
+			if (!DirtyProperties.Contains("MessageDate")) this.MessageDate = typedEntity.MessageDate;
+			if (!DirtyProperties.Contains("MessageReference")) this.MessageReference = typedEntity.MessageReference;
+			if (!DirtyProperties.Contains("MessageState")) this.MessageState = typedEntity.MessageState;
+			if (!DirtyProperties.Contains("MessageType")) this.MessageType = typedEntity.MessageType;
+			if (!DirtyProperties.Contains("ProcedureReference")) this.ProcedureReference = typedEntity.ProcedureReference;
+			if (!DirtyProperties.Contains("Subject")) this.Subject = typedEntity.Subject;
 			this.VersionNumber = typedEntity.VersionNumber;
 		}
 		#endregion

@@ -491,7 +491,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
         {
 			MessageExternalIntegrationResponse obj = (MessageExternalIntegrationResponse)entity;
 			
-            this.HasMoreInformation = obj.HasMoreInformation;
+            if (!DirtyProperties.Contains("HasMoreInformation")) this.HasMoreInformation = obj.HasMoreInformation;
             this.VersionNumber = obj.VersionNumber;
         }
         #endregion

@@ -521,7 +521,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect //Codegen: generate class
 		{
 			var entityOther = (NegotiationRequestOfferData)entity;
 			//Codegen: method-merge-versions-normal-attribute
-			this.RoundNumber = entityOther.RoundNumber;
+			if (!DirtyProperties.Contains("RoundNumber")) this.RoundNumber = entityOther.RoundNumber;
 			this.VersionNumber = entityOther.VersionNumber;
 		}
 

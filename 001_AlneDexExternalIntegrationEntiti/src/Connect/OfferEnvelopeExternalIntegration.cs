@@ -840,8 +840,8 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
         {
             var typedEntity = (OfferEnvelopeExternalIntegration)entity;
 
-			this.EnvelopeId = typedEntity.EnvelopeId;
-			this.EnvelopeName = typedEntity.EnvelopeName;
+			if (!DirtyProperties.Contains("EnvelopeId")) this.EnvelopeId = typedEntity.EnvelopeId;
+			if (!DirtyProperties.Contains("EnvelopeName")) this.EnvelopeName = typedEntity.EnvelopeName;
 			this.VersionNumber = typedEntity.VersionNumber;
 		}
 

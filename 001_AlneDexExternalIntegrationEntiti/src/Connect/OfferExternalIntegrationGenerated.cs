@@ -2002,20 +2002,20 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
         public override void MergeVersions(BaseExternalIntegrationEntity entity)
         {
             OfferExternalIntegration newEntity = (OfferExternalIntegration)entity;
-            this.Address = newEntity.Address;
-            this.CommercialName = newEntity.CommercialName;
-            this.CounterProposal = newEntity.CounterProposal;
-            this.ExternalProposal = newEntity.ExternalProposal;
-            this.IsOpen = newEntity.IsOpen;
-            this.LegalName = newEntity.LegalName;
-            this.OfferType = newEntity.OfferType;
-            this.PhaseLabel = newEntity.PhaseLabel;
-            this.Reference = newEntity.Reference;
-            this.ReplyAsCompaniesGroup = newEntity.ReplyAsCompaniesGroup;
-            this.SubmitDate = newEntity.SubmitDate;
-            this.TotalValue = newEntity.TotalValue;
-            this.UniqueIdentifier = newEntity.UniqueIdentifier;
-            this.VAT = newEntity.VAT;
+            if (!DirtyProperties.Contains("Address")) this.Address = newEntity.Address;
+            if (!DirtyProperties.Contains("CommercialName")) this.CommercialName = newEntity.CommercialName;
+            if (!DirtyProperties.Contains("CounterProposal")) this.CounterProposal = newEntity.CounterProposal;
+            if (!DirtyProperties.Contains("ExternalProposal")) this.ExternalProposal = newEntity.ExternalProposal;
+            if (!DirtyProperties.Contains("IsOpen")) this.IsOpen = newEntity.IsOpen;
+            if (!DirtyProperties.Contains("LegalName")) this.LegalName = newEntity.LegalName;
+            if (!DirtyProperties.Contains("OfferType")) this.OfferType = newEntity.OfferType;
+            if (!DirtyProperties.Contains("PhaseLabel")) this.PhaseLabel = newEntity.PhaseLabel;
+            if (!DirtyProperties.Contains("Reference")) this.Reference = newEntity.Reference;
+            if (!DirtyProperties.Contains("ReplyAsCompaniesGroup")) this.ReplyAsCompaniesGroup = newEntity.ReplyAsCompaniesGroup;
+            if (!DirtyProperties.Contains("SubmitDate")) this.SubmitDate = newEntity.SubmitDate;
+            if (!DirtyProperties.Contains("TotalValue")) this.TotalValue = newEntity.TotalValue;
+            if (!DirtyProperties.Contains("UniqueIdentifier")) this.UniqueIdentifier = newEntity.UniqueIdentifier;
+            if (!DirtyProperties.Contains("VAT")) this.VAT = newEntity.VAT;
             this.VersionNumber = newEntity.VersionNumber;
         }
 

@@ -670,8 +670,8 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 			OpeningPhaseEnvelopeExternalIntegration updated = (OpeningPhaseEnvelopeExternalIntegration)entity;
 
 
-			this.PhaseId = updated.PhaseId;
-			this.PhaseLabel = updated.PhaseLabel;
+			if (!DirtyProperties.Contains("PhaseId")) this.PhaseId = updated.PhaseId;
+			if (!DirtyProperties.Contains("PhaseLabel")) this.PhaseLabel = updated.PhaseLabel;
 			this.VersionNumber = updated.VersionNumber;
 		}
 

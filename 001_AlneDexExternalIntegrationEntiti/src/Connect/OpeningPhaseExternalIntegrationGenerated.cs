@@ -1146,16 +1146,16 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
             return true;
         }
         
-        // Copies the field values and the version number from the entity to this object
+        // Copies the field values not dirty here and the version number from the entity to this object
         public override void MergeVersions(BaseExternalIntegrationEntity entity)
         {
             OpeningPhaseExternalIntegration _OpeningPhaseExternalIntegration = (OpeningPhaseExternalIntegration)entity;
             
-            this.EffectiveOpeningDate = _OpeningPhaseExternalIntegration.EffectiveOpeningDate;
-            this.EnvelopeName = _OpeningPhaseExternalIntegration.EnvelopeName;
-            this.EnvelopeType = _OpeningPhaseExternalIntegration.EnvelopeType;
-            this.EstimatedOpeningDate = _OpeningPhaseExternalIntegration.EstimatedOpeningDate;
-            this.OpeningPhaseState = _OpeningPhaseExternalIntegration.OpeningPhaseState;
+            if (!DirtyProperties.Contains("EffectiveOpeningDate")) this.EffectiveOpeningDate = _OpeningPhaseExternalIntegration.EffectiveOpeningDate;
+            if (!DirtyProperties.Contains("EnvelopeName")) this.EnvelopeName = _OpeningPhaseExternalIntegration.EnvelopeName;
+            if (!DirtyProperties.Contains("EnvelopeType")) this.EnvelopeType = _OpeningPhaseExternalIntegration.EnvelopeType;
+            if (!DirtyProperties.Contains("EstimatedOpeningDate")) this.EstimatedOpeningDate = _OpeningPhaseExternalIntegration.EstimatedOpeningDate;
+            if (!DirtyProperties.Contains("OpeningPhaseState")) this.OpeningPhaseState = _OpeningPhaseExternalIntegration.OpeningPhaseState;
             this.VersionNumber = _OpeningPhaseExternalIntegration.VersionNumber;
         }
         #endregion

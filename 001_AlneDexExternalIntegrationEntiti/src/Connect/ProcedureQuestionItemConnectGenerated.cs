@@ -430,11 +430,11 @@ case "Unit": if (!Object.Equals(this.GetPersistenceValue("Unit"), other.Unit)) {
         {
             ProcedureQuestionItemConnect other = (ProcedureQuestionItemConnect)entity;
             
-            CategoryCode = other.CategoryCode;
-CategoryName = other.CategoryName;
-CeilingPrice = other.CeilingPrice;
-Quantity = other.Quantity;
-Unit = other.Unit;
+            if (!DirtyProperties.Contains("CategoryCode")) CategoryCode = other.CategoryCode;
+if (!DirtyProperties.Contains("CategoryName")) CategoryName = other.CategoryName;
+if (!DirtyProperties.Contains("CeilingPrice")) CeilingPrice = other.CeilingPrice;
+if (!DirtyProperties.Contains("Quantity")) Quantity = other.Quantity;
+if (!DirtyProperties.Contains("Unit")) Unit = other.Unit;
 VersionNumber = other.VersionNumber;
         }
         #endregion

@@ -1792,20 +1792,20 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
         {
             ProcedureRequestExternalIntegrationObject other = (ProcedureRequestExternalIntegrationObject)entity;
 		
-			AwardDecisionMeetingDate = other.AwardDecisionMeetingDate;
-			BasePrice = other.BasePrice;
-			Code = other.Code;
-			CompanyNIT = other.CompanyNIT;
-			CompanyName = other.CompanyName;
-			CompanyPCI = other.CompanyPCI;
-			CompanyProcedureCode = other.CompanyProcedureCode;
-			OpeningRepliesDate = other.OpeningRepliesDate;
-			ProcedureDescription = other.ProcedureDescription;
-			ReqCode = other.ReqCode;
-			Status = other.Status;
-			TypeOfContract = other.TypeOfContract;
-			TypeOfContractReason = other.TypeOfContractReason;
-			TypeOfProcedure = other.TypeOfProcedure;
+			if (!DirtyProperties.Contains("AwardDecisionMeetingDate")) AwardDecisionMeetingDate = other.AwardDecisionMeetingDate;
+			if (!DirtyProperties.Contains("BasePrice")) BasePrice = other.BasePrice;
+			if (!DirtyProperties.Contains("Code")) Code = other.Code;
+			if (!DirtyProperties.Contains("CompanyNIT")) CompanyNIT = other.CompanyNIT;
+			if (!DirtyProperties.Contains("CompanyName")) CompanyName = other.CompanyName;
+			if (!DirtyProperties.Contains("CompanyPCI")) CompanyPCI = other.CompanyPCI;
+			if (!DirtyProperties.Contains("CompanyProcedureCode")) CompanyProcedureCode = other.CompanyProcedureCode;
+			if (!DirtyProperties.Contains("OpeningRepliesDate")) OpeningRepliesDate = other.OpeningRepliesDate;
+			if (!DirtyProperties.Contains("ProcedureDescription")) ProcedureDescription = other.ProcedureDescription;
+			if (!DirtyProperties.Contains("ReqCode")) ReqCode = other.ReqCode;
+			if (!DirtyProperties.Contains("Status")) Status = other.Status;
+			if (!DirtyProperties.Contains("TypeOfContract")) TypeOfContract = other.TypeOfContract;
+			if (!DirtyProperties.Contains("TypeOfContractReason")) TypeOfContractReason = other.TypeOfContractReason;
+			if (!DirtyProperties.Contains("TypeOfProcedure")) TypeOfProcedure = other.TypeOfProcedure;
 			VersionNumber = other.VersionNumber;
 		}
 		

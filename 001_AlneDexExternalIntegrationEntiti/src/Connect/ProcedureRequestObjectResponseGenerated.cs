@@ -592,8 +592,8 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
         {
             ProcedureRequestObjectResponse otherInstance = (ProcedureRequestObjectResponse)entity;
 
-            ExecutionCode = otherInstance.ExecutionCode;
-            ExecutionMessage = otherInstance.ExecutionMessage;
+            if (!DirtyProperties.Contains("ExecutionCode")) ExecutionCode = otherInstance.ExecutionCode;
+            if (!DirtyProperties.Contains("ExecutionMessage")) ExecutionMessage = otherInstance.ExecutionMessage;
             VersionNumber = otherInstance.VersionNumber;
         }
 

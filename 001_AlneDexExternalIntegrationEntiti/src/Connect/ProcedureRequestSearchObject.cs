@@ -377,7 +377,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
         {
             ProcedureRequestSearchObjectGenerated concreteEntity =
                 (ProcedureRequestSearchObjectGenerated)entity;
-            this.ProcedureId = concreteEntity.ProcedureId;
+            if (!DirtyProperties.Contains("ProcedureId")) this.ProcedureId = concreteEntity.ProcedureId;
             this.VersionNumber = concreteEntity.VersionNumber;
         }
 

@@ -758,9 +758,9 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
             ProceduresRequestsObjectResponse otherObject = (ProceduresRequestsObjectResponse)entity;
                 // Merging copies only the scalars and the version number; the list is left as it
                 // is, and these setters record the merged values as changes.
-                this.ExecutionCode = otherObject.ExecutionCode;
-                this.ExecutionMessage = otherObject.ExecutionMessage;
-                this.HasMoreInformation = otherObject.HasMoreInformation;
+                if (!DirtyProperties.Contains("ExecutionCode")) this.ExecutionCode = otherObject.ExecutionCode;
+                if (!DirtyProperties.Contains("ExecutionMessage")) this.ExecutionMessage = otherObject.ExecutionMessage;
+                if (!DirtyProperties.Contains("HasMoreInformation")) this.HasMoreInformation = otherObject.HasMoreInformation;
  	        this.VersionNumber = otherObject.VersionNumber;
         }
         #endregion // MergeVersions method

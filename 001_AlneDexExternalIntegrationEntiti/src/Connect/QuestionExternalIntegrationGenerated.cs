@@ -1614,20 +1614,20 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 		public override void MergeVersions(Fenlalio.CommonLibrary.Entities.BaseExternalIntegrationEntity entity)
 		{
 			QuestionExternalIntegration val = (QuestionExternalIntegration) entity;
-			this.AddExtraSpecification = val.AddExtraSpecification;
-			this.AllLinesAreMandatory = val.AllLinesAreMandatory;
-			this.Answer = val.Answer;
-			this.AnswerMaxLength = val.AnswerMaxLength;
-			this.CountsToProposalTotalValue = val.CountsToProposalTotalValue;
-			this.DefineSpecificCategory = val.DefineSpecificCategory;
-			this.HelpText = val.HelpText;
-			this.IsMandatoryQuestion = val.IsMandatoryQuestion;
-			this.LotNumber = val.LotNumber;
-			this.PriceListScreenConfiguration = val.PriceListScreenConfiguration;
-			this.QuestionContent = val.QuestionContent;
-			this.QuestionType = val.QuestionType;
-			this.RequiresEvidence = val.RequiresEvidence;
-			this.SingleLineAnswer = val.SingleLineAnswer;
+			if (!DirtyProperties.Contains("AddExtraSpecification")) this.AddExtraSpecification = val.AddExtraSpecification;
+			if (!DirtyProperties.Contains("AllLinesAreMandatory")) this.AllLinesAreMandatory = val.AllLinesAreMandatory;
+			if (!DirtyProperties.Contains("Answer")) this.Answer = val.Answer;
+			if (!DirtyProperties.Contains("AnswerMaxLength")) this.AnswerMaxLength = val.AnswerMaxLength;
+			if (!DirtyProperties.Contains("CountsToProposalTotalValue")) this.CountsToProposalTotalValue = val.CountsToProposalTotalValue;
+			if (!DirtyProperties.Contains("DefineSpecificCategory")) this.DefineSpecificCategory = val.DefineSpecificCategory;
+			if (!DirtyProperties.Contains("HelpText")) this.HelpText = val.HelpText;
+			if (!DirtyProperties.Contains("IsMandatoryQuestion")) this.IsMandatoryQuestion = val.IsMandatoryQuestion;
+			if (!DirtyProperties.Contains("LotNumber")) this.LotNumber = val.LotNumber;
+			if (!DirtyProperties.Contains("PriceListScreenConfiguration")) this.PriceListScreenConfiguration = val.PriceListScreenConfiguration;
+			if (!DirtyProperties.Contains("QuestionContent")) this.QuestionContent = val.QuestionContent;
+			if (!DirtyProperties.Contains("QuestionType")) this.QuestionType = val.QuestionType;
+			if (!DirtyProperties.Contains("RequiresEvidence")) this.RequiresEvidence = val.RequiresEvidence;
+			if (!DirtyProperties.Contains("SingleLineAnswer")) this.SingleLineAnswer = val.SingleLineAnswer;
 			this.VersionNumber = val.VersionNumber;
 		}
 		#endregion

@@ -574,7 +574,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 			QuestionItems serverVersion =
 				(QuestionItems) entity;
 
-			this.Description = serverVersion.Description;
+			if (!DirtyProperties.Contains("Description")) this.Description = serverVersion.Description;
 			this.VersionNumber = serverVersion.VersionNumber;
 		}
 

@@ -704,8 +704,8 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
         {
             QuestionnaireExternalIntegration newVersion = (QuestionnaireExternalIntegration) entity;
             
-            this.SobreDescription = newVersion.SobreDescription;
-            this.SobreNumber = newVersion.SobreNumber;
+            if (!DirtyProperties.Contains("SobreDescription")) this.SobreDescription = newVersion.SobreDescription;
+            if (!DirtyProperties.Contains("SobreNumber")) this.SobreNumber = newVersion.SobreNumber;
             this.VersionNumber = newVersion.VersionNumber;
         }
         #endregion

@@ -463,7 +463,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
         {
             RecipientObject newVersion = (RecipientObject) entity;
             
-            this.Recipient = newVersion.Recipient;
+            if (!DirtyProperties.Contains("Recipient")) this.Recipient = newVersion.Recipient;
             this.VersionNumber = newVersion.VersionNumber;
         }
         #endregion

@@ -298,7 +298,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
         public override void MergeVersions(BaseExternalIntegrationEntity entity)
         {
         	RequestAttestationDateExternalIntegration realEntity = (RequestAttestationDateExternalIntegration)entity;
-			Year = realEntity.Year;
+			if (!DirtyProperties.Contains("Year")) Year = realEntity.Year;
 			VersionNumber = realEntity.VersionNumber;
         }
         

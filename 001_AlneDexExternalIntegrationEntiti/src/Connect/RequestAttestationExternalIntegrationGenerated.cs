@@ -582,9 +582,9 @@ namespace AlneDex.ExternalIntegration.Entities.Connect {
 
         public override void MergeVersions(Fenlalio.CommonLibrary.Entities.BaseExternalIntegrationEntity entity) {
             var chosenOne = (AlneDex.ExternalIntegration.Entities.Connect.RequestAttestationExternalIntegration)entity;
-            Code = chosenOne.Code;
-            DeliveredOnAward = chosenOne.DeliveredOnAward;
-            Name = chosenOne.Name;
+            if (!DirtyProperties.Contains("Code")) Code = chosenOne.Code;
+            if (!DirtyProperties.Contains("DeliveredOnAward")) DeliveredOnAward = chosenOne.DeliveredOnAward;
+            if (!DirtyProperties.Contains("Name")) Name = chosenOne.Name;
             VersionNumber = chosenOne.VersionNumber;
         }
 

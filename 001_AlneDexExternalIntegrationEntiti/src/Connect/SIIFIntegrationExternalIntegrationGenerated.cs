@@ -441,9 +441,9 @@ namespace AlneDex.ExternalIntegration.Entities.Connect {
 
 		public override void MergeVersions(BaseExternalIntegrationEntity entity) {
 			SIIFIntegrationExternalIntegration other = (SIIFIntegrationExternalIntegration)entity;
-			this.BudgetOrigin = other.BudgetOrigin;
-			this.ExpenseType = other.ExpenseType;
-			this.RegisteredInSIIF = other.RegisteredInSIIF;
+			if (!DirtyProperties.Contains("BudgetOrigin")) this.BudgetOrigin = other.BudgetOrigin;
+			if (!DirtyProperties.Contains("ExpenseType")) this.ExpenseType = other.ExpenseType;
+			if (!DirtyProperties.Contains("RegisteredInSIIF")) this.RegisteredInSIIF = other.RegisteredInSIIF;
 			this.VersionNumber = other.VersionNumber;
 		}
 		#endregion auto merge methods

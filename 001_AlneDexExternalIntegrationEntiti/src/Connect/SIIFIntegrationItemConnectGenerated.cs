@@ -609,11 +609,11 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 		{
             SIIFIntegrationItemConnect castedMettaCategoryVersion = (SIIFIntegrationItemConnect)entity;
             // merge properties
-            this.Balance = castedMettaCategoryVersion.Balance;
-            this.Code = castedMettaCategoryVersion.Code;
-            this.IntegrationState = castedMettaCategoryVersion.IntegrationState;
-            this.PCICode = castedMettaCategoryVersion.PCICode;
-            this.UsedValue = castedMettaCategoryVersion.UsedValue;
+            if (!DirtyProperties.Contains("Balance")) this.Balance = castedMettaCategoryVersion.Balance;
+            if (!DirtyProperties.Contains("Code")) this.Code = castedMettaCategoryVersion.Code;
+            if (!DirtyProperties.Contains("IntegrationState")) this.IntegrationState = castedMettaCategoryVersion.IntegrationState;
+            if (!DirtyProperties.Contains("PCICode")) this.PCICode = castedMettaCategoryVersion.PCICode;
+            if (!DirtyProperties.Contains("UsedValue")) this.UsedValue = castedMettaCategoryVersion.UsedValue;
             this.VersionNumber = castedMettaCategoryVersion.VersionNumber;
 		}
 		

@@ -1057,14 +1057,14 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
         {
             SIIFIntegrationItemExternalIntegration otherEntity = (SIIFIntegrationItemExternalIntegration)entity;
             
-            Balance = otherEntity.Balance;
-            Code = otherEntity.Code;
-            IntegrationState = otherEntity.IntegrationState;
-            IsSelected = otherEntity.IsSelected;
-            ItemType = otherEntity.ItemType;
-            PCICode = otherEntity.PCICode;
+            if (!DirtyProperties.Contains("Balance")) Balance = otherEntity.Balance;
+            if (!DirtyProperties.Contains("Code")) Code = otherEntity.Code;
+            if (!DirtyProperties.Contains("IntegrationState")) IntegrationState = otherEntity.IntegrationState;
+            if (!DirtyProperties.Contains("IsSelected")) IsSelected = otherEntity.IsSelected;
+            if (!DirtyProperties.Contains("ItemType")) ItemType = otherEntity.ItemType;
+            if (!DirtyProperties.Contains("PCICode")) PCICode = otherEntity.PCICode;
             UniqueIdentifier = otherEntity.UniqueIdentifier;
-            UsedValue = otherEntity.UsedValue;
+            if (!DirtyProperties.Contains("UsedValue")) UsedValue = otherEntity.UsedValue;
             
             this.VersionNumber = otherEntity.VersionNumber;            
         }

@@ -1103,13 +1103,13 @@ string currentPath, XmlWriter writer, ElementXmlSerializationConfig elemConfig, 
         public override void MergeVersions(BaseExternalIntegrationEntity entity)
         {
             SupplierWarrantiesExternalIntegration mergedEntity = (SupplierWarrantiesExternalIntegration) entity;
-            this.FurtherEndDate = mergedEntity.FurtherEndDate;
-            this.InsuranceCompany = mergedEntity.InsuranceCompany;
-            this.ParentUniqueIdentifier = mergedEntity.ParentUniqueIdentifier;
-            this.Purpose = mergedEntity.Purpose;
-            this.StateName = mergedEntity.StateName;
-            this.TotalValue = mergedEntity.TotalValue;
-            this.WarrantyType = mergedEntity.WarrantyType;
+            if (!DirtyProperties.Contains("FurtherEndDate")) this.FurtherEndDate = mergedEntity.FurtherEndDate;
+            if (!DirtyProperties.Contains("InsuranceCompany")) this.InsuranceCompany = mergedEntity.InsuranceCompany;
+            if (!DirtyProperties.Contains("ParentUniqueIdentifier")) this.ParentUniqueIdentifier = mergedEntity.ParentUniqueIdentifier;
+            if (!DirtyProperties.Contains("Purpose")) this.Purpose = mergedEntity.Purpose;
+            if (!DirtyProperties.Contains("StateName")) this.StateName = mergedEntity.StateName;
+            if (!DirtyProperties.Contains("TotalValue")) this.TotalValue = mergedEntity.TotalValue;
+            if (!DirtyProperties.Contains("WarrantyType")) this.WarrantyType = mergedEntity.WarrantyType;
             this.VersionNumber = mergedEntity.VersionNumber;
         }
 

@@ -722,12 +722,12 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
         public override void MergeVersions(BaseExternalIntegrationEntity entity)
         {
             UserExternalIntegration otherObject = (UserExternalIntegration) entity;
-            CompleteName = otherObject.CompleteName;
-            DisplayName = otherObject.DisplayName;
-            EmailAddress = otherObject.EmailAddress;
-            EmployeeNumber = otherObject.EmployeeNumber;
-            IdentificationNumber = otherObject.IdentificationNumber;
-            JobTitle = otherObject.JobTitle;
+            if (!DirtyProperties.Contains("CompleteName")) CompleteName = otherObject.CompleteName;
+            if (!DirtyProperties.Contains("DisplayName")) DisplayName = otherObject.DisplayName;
+            if (!DirtyProperties.Contains("EmailAddress")) EmailAddress = otherObject.EmailAddress;
+            if (!DirtyProperties.Contains("EmployeeNumber")) EmployeeNumber = otherObject.EmployeeNumber;
+            if (!DirtyProperties.Contains("IdentificationNumber")) IdentificationNumber = otherObject.IdentificationNumber;
+            if (!DirtyProperties.Contains("JobTitle")) JobTitle = otherObject.JobTitle;
             VersionNumber = otherObject.VersionNumber;
         }
         protected override void OnAfterPersist()

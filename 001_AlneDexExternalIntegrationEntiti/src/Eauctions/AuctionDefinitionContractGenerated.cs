@@ -2110,23 +2110,23 @@ namespace AlneDex.ExternalIntegration.Entities.Eauctions
         public override void MergeVersions(BaseEntity entity)
         {
             AuctionDefinitionContract eauctionDefinitionContract = (AuctionDefinitionContract) entity;
-            AuctionId = eauctionDefinitionContract.AuctionId;
+            if (!DirtyProperties.Contains("AuctionId")) AuctionId = eauctionDefinitionContract.AuctionId;
 
-            Description = eauctionDefinitionContract.Description;
+            if (!DirtyProperties.Contains("Description")) Description = eauctionDefinitionContract.Description;
 
-            MinimumChange = eauctionDefinitionContract.MinimumChange;
+            if (!DirtyProperties.Contains("MinimumChange")) MinimumChange = eauctionDefinitionContract.MinimumChange;
             
-            Name = eauctionDefinitionContract.Name;
+            if (!DirtyProperties.Contains("Name")) Name = eauctionDefinitionContract.Name;
 
-            OpenTime = eauctionDefinitionContract.OpenTime;
+            if (!DirtyProperties.Contains("OpenTime")) OpenTime = eauctionDefinitionContract.OpenTime;
 
-            ProvidedInformation = eauctionDefinitionContract.ProvidedInformation;
+            if (!DirtyProperties.Contains("ProvidedInformation")) ProvidedInformation = eauctionDefinitionContract.ProvidedInformation;
 
-            SignData = eauctionDefinitionContract.SignData;
+            if (!DirtyProperties.Contains("SignData")) SignData = eauctionDefinitionContract.SignData;
 
-            TrackDisableEmployee = eauctionDefinitionContract.TrackDisableEmployee;
+            if (!DirtyProperties.Contains("TrackDisableEmployee")) TrackDisableEmployee = eauctionDefinitionContract.TrackDisableEmployee;
 
-            WarningChange = eauctionDefinitionContract.WarningChange;
+            if (!DirtyProperties.Contains("WarningChange")) WarningChange = eauctionDefinitionContract.WarningChange;
             
             VersionNumber = eauctionDefinitionContract.VersionNumber;
         }

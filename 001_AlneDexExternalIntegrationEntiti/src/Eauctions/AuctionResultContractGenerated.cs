@@ -915,9 +915,9 @@ public bool Equals(AuctionResultContract other, BaseEntityComparisonOptionsColle
     public override void MergeVersions(BaseEntity entity)
     {
       AuctionResultContract dirtyEntity = (AuctionResultContract)entity;
-			AuctionState = dirtyEntity.AuctionState;
-			Code = dirtyEntity.Code;
-			Message = dirtyEntity.Message;
+			if (!DirtyProperties.Contains("AuctionState")) AuctionState = dirtyEntity.AuctionState;
+			if (!DirtyProperties.Contains("Code")) Code = dirtyEntity.Code;
+			if (!DirtyProperties.Contains("Message")) Message = dirtyEntity.Message;
       VersionNumber = dirtyEntity.VersionNumber;
     }
     #endregion

@@ -1084,16 +1084,16 @@ namespace AlneDex.ExternalIntegration.Entities.Eauctions {
         {
             AuctionRoundContract other = (AuctionRoundContract)entity;
 
-            AuctionRoundId = other.AuctionRoundId;
-            ChangeReason = other.ChangeReason;
-            ChangeType = other.ChangeType;
-            EndTime = other.EndTime;
-            ExtensionLength = other.ExtensionLength;
-            ExtensionTimeBeforeEnd = other.ExtensionTimeBeforeEnd;
-            InterruptedFrom = other.InterruptedFrom;
-            InterruptedTo = other.InterruptedTo;
-            MaxExtensionsCount = other.MaxExtensionsCount;
-            StartTime = other.StartTime;
+            if (!DirtyProperties.Contains("AuctionRoundId")) AuctionRoundId = other.AuctionRoundId;
+            if (!DirtyProperties.Contains("ChangeReason")) ChangeReason = other.ChangeReason;
+            if (!DirtyProperties.Contains("ChangeType")) ChangeType = other.ChangeType;
+            if (!DirtyProperties.Contains("EndTime")) EndTime = other.EndTime;
+            if (!DirtyProperties.Contains("ExtensionLength")) ExtensionLength = other.ExtensionLength;
+            if (!DirtyProperties.Contains("ExtensionTimeBeforeEnd")) ExtensionTimeBeforeEnd = other.ExtensionTimeBeforeEnd;
+            if (!DirtyProperties.Contains("InterruptedFrom")) InterruptedFrom = other.InterruptedFrom;
+            if (!DirtyProperties.Contains("InterruptedTo")) InterruptedTo = other.InterruptedTo;
+            if (!DirtyProperties.Contains("MaxExtensionsCount")) MaxExtensionsCount = other.MaxExtensionsCount;
+            if (!DirtyProperties.Contains("StartTime")) StartTime = other.StartTime;
             VersionNumber = other.VersionNumber;
         }
 

@@ -1430,21 +1430,21 @@ namespace AlneDex.ExternalIntegration.Entities.Eauctions {
         {
             BidContract other = (BidContract)entity;
 
-            this.BidDate = other.BidDate;
+            if (!DirtyProperties.Contains("BidDate")) this.BidDate = other.BidDate;
             
-            this.CriteriaId = other.CriteriaId;
+            if (!DirtyProperties.Contains("CriteriaId")) this.CriteriaId = other.CriteriaId;
             
-            this.DateValue = other.DateValue;
+            if (!DirtyProperties.Contains("DateValue")) this.DateValue = other.DateValue;
             
-            this.NumericValue = other.NumericValue;
+            if (!DirtyProperties.Contains("NumericValue")) this.NumericValue = other.NumericValue;
             
-            this.Points = other.Points;
+            if (!DirtyProperties.Contains("Points")) this.Points = other.Points;
             
-            this.SignedData = other.SignedData;
+            if (!DirtyProperties.Contains("SignedData")) this.SignedData = other.SignedData;
             
-            this.SupplierCode = other.SupplierCode;
+            if (!DirtyProperties.Contains("SupplierCode")) this.SupplierCode = other.SupplierCode;
             
-            this.UserId = other.UserId;
+            if (!DirtyProperties.Contains("UserId")) this.UserId = other.UserId;
             
             this.VersionNumber = other.VersionNumber;
         }

@@ -773,11 +773,11 @@ namespace AlneDex.ExternalIntegration.Entities.Eauctions
 		{
 			CompanyContract merged = (CompanyContract) entity;
 			
-			this.CompanyCode = merged.CompanyCode;
-			this.Excluded = merged.Excluded;
-			this.ExclusionReason = merged.ExclusionReason;
-			this.HasDisabledEmployee = merged.HasDisabledEmployee;
-			this.Name = merged.Name;
+			if (!DirtyProperties.Contains("CompanyCode")) this.CompanyCode = merged.CompanyCode;
+			if (!DirtyProperties.Contains("Excluded")) this.Excluded = merged.Excluded;
+			if (!DirtyProperties.Contains("ExclusionReason")) this.ExclusionReason = merged.ExclusionReason;
+			if (!DirtyProperties.Contains("HasDisabledEmployee")) this.HasDisabledEmployee = merged.HasDisabledEmployee;
+			if (!DirtyProperties.Contains("Name")) this.Name = merged.Name;
 			this.VersionNumber = merged.VersionNumber;
 		}
 

@@ -1576,20 +1576,20 @@ namespace AlneDex.ExternalIntegration.Entities.Eauctions
 		{
 			CriteriaContract other = (CriteriaContract)entity;
 			
-						this.BiggerIsBetter = other.BiggerIsBetter;
-			this.CriteriaId = other.CriteriaId;
-			this.MaxDate = other.MaxDate;
-			this.MaxDateForEvaluation = other.MaxDateForEvaluation;
-			this.MaxValue = other.MaxValue;
-			this.MaxValueForEvaluation = other.MaxValueForEvaluation;
-			this.MinDate = other.MinDate;
-			this.MinDateForEvaluation = other.MinDateForEvaluation;
-			this.MinValue = other.MinValue;
-			this.MinValueForEvaluation = other.MinValueForEvaluation;
-			this.Name = other.Name;
-			this.Type = other.Type;
-			this.Unit = other.Unit;
-			this.Weight = other.Weight;
+						if (!DirtyProperties.Contains("BiggerIsBetter")) this.BiggerIsBetter = other.BiggerIsBetter;
+			if (!DirtyProperties.Contains("CriteriaId")) this.CriteriaId = other.CriteriaId;
+			if (!DirtyProperties.Contains("MaxDate")) this.MaxDate = other.MaxDate;
+			if (!DirtyProperties.Contains("MaxDateForEvaluation")) this.MaxDateForEvaluation = other.MaxDateForEvaluation;
+			if (!DirtyProperties.Contains("MaxValue")) this.MaxValue = other.MaxValue;
+			if (!DirtyProperties.Contains("MaxValueForEvaluation")) this.MaxValueForEvaluation = other.MaxValueForEvaluation;
+			if (!DirtyProperties.Contains("MinDate")) this.MinDate = other.MinDate;
+			if (!DirtyProperties.Contains("MinDateForEvaluation")) this.MinDateForEvaluation = other.MinDateForEvaluation;
+			if (!DirtyProperties.Contains("MinValue")) this.MinValue = other.MinValue;
+			if (!DirtyProperties.Contains("MinValueForEvaluation")) this.MinValueForEvaluation = other.MinValueForEvaluation;
+			if (!DirtyProperties.Contains("Name")) this.Name = other.Name;
+			if (!DirtyProperties.Contains("Type")) this.Type = other.Type;
+			if (!DirtyProperties.Contains("Unit")) this.Unit = other.Unit;
+			if (!DirtyProperties.Contains("Weight")) this.Weight = other.Weight;
 						this.VersionNumber = other.VersionNumber;
 		}
 		

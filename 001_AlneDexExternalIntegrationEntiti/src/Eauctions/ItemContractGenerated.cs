@@ -1019,13 +1019,13 @@ namespace AlneDex.ExternalIntegration.Entities.Eauctions
         public override void MergeVersions(BaseEntity entity)
         {
             ItemContract entityInDb = (ItemContract)(entity);
-            this.Amount = entityInDb.Amount;
-            this.Code = entityInDb.Code;
-            this.CpvCode = entityInDb.CpvCode;
-            this.Description = entityInDb.Description;
-            this.ItemId = entityInDb.ItemId;
-            this.Name = entityInDb.Name;
-            this.Unit = entityInDb.Unit;
+            if (!DirtyProperties.Contains("Amount")) this.Amount = entityInDb.Amount;
+            if (!DirtyProperties.Contains("Code")) this.Code = entityInDb.Code;
+            if (!DirtyProperties.Contains("CpvCode")) this.CpvCode = entityInDb.CpvCode;
+            if (!DirtyProperties.Contains("Description")) this.Description = entityInDb.Description;
+            if (!DirtyProperties.Contains("ItemId")) this.ItemId = entityInDb.ItemId;
+            if (!DirtyProperties.Contains("Name")) this.Name = entityInDb.Name;
+            if (!DirtyProperties.Contains("Unit")) this.Unit = entityInDb.Unit;
             this.VersionNumber = entityInDb.VersionNumber;
         }
         

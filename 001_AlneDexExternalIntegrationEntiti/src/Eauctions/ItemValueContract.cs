@@ -719,8 +719,8 @@ namespace AlneDex.ExternalIntegration.Entities.Eauctions
 		public override void MergeVersions(BaseEntity entity)
 		{
 			ItemValueContract m = (ItemValueContract)entity;
-							this.ItemId = m.ItemId;
-							this.SignedData = m.SignedData;
+							if (!DirtyProperties.Contains("ItemId")) this.ItemId = m.ItemId;
+							if (!DirtyProperties.Contains("SignedData")) this.SignedData = m.SignedData;
 			this.VersionNumber = m.VersionNumber;
 		}
 

@@ -1077,9 +1077,9 @@ namespace AlneDex.ExternalIntegration.Entities.Eauctions
 		public override void MergeVersions(BaseEntity entity)
 		{
 			var newInstance = (OfferContract)entity;
-			this.ExclusionReason = newInstance.ExclusionReason;
-			this.HasDisbaledEmployees = newInstance.HasDisbaledEmployees;
-			this.SupplierCode = newInstance.SupplierCode;
+			if (!DirtyProperties.Contains("ExclusionReason")) this.ExclusionReason = newInstance.ExclusionReason;
+			if (!DirtyProperties.Contains("HasDisbaledEmployees")) this.HasDisbaledEmployees = newInstance.HasDisbaledEmployees;
+			if (!DirtyProperties.Contains("SupplierCode")) this.SupplierCode = newInstance.SupplierCode;
 			this.VersionNumber = newInstance.VersionNumber;
 		}		
 		#endregion

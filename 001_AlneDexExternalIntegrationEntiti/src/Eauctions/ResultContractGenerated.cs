@@ -376,8 +376,8 @@ namespace AlneDex.ExternalIntegration.Entities.Eauctions {
 
 		public override void MergeVersions( BaseEntity entity ) {
 			ResultContract dataObj = (ResultContract)entity;
-			this.Code = dataObj.Code;
-			this.Message = dataObj.Message;
+			if (!DirtyProperties.Contains("Code")) this.Code = dataObj.Code;
+			if (!DirtyProperties.Contains("Message")) this.Message = dataObj.Message;
 			this.VersionNumber = dataObj.VersionNumber;
 		}
 

@@ -722,10 +722,10 @@ namespace AlneDex.ExternalIntegration.Entities.Eauctions
         public override void MergeVersions(BaseEntity entity)
         {
             SectionResultContract mergeWithEntity = (SectionResultContract)entity;
-            this.OfferOrder = mergeWithEntity.OfferOrder;
-            this.Points = mergeWithEntity.Points;
-            this.SectionId = mergeWithEntity.SectionId;
-            this.TotalPrice = mergeWithEntity.TotalPrice;
+            if (!DirtyProperties.Contains("OfferOrder")) this.OfferOrder = mergeWithEntity.OfferOrder;
+            if (!DirtyProperties.Contains("Points")) this.Points = mergeWithEntity.Points;
+            if (!DirtyProperties.Contains("SectionId")) this.SectionId = mergeWithEntity.SectionId;
+            if (!DirtyProperties.Contains("TotalPrice")) this.TotalPrice = mergeWithEntity.TotalPrice;
             this.VersionNumber = mergeWithEntity.VersionNumber;
 
         }

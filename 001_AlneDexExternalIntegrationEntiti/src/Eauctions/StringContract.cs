@@ -629,7 +629,7 @@ namespace AlneDex.ExternalIntegration.Entities.Eauctions
         {
             StringContract e = (StringContract)entity;
             
-            this.StringValue = e.StringValue;
+            if (!DirtyProperties.Contains("StringValue")) this.StringValue = e.StringValue;
             this.VersionNumber = e.VersionNumber;
         }
 		#endregion

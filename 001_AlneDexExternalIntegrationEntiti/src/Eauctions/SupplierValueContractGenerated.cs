@@ -1072,16 +1072,16 @@ namespace AlneDex.ExternalIntegration.Entities.Eauctions
         }
 
         /// <summary>
-        /// Takes the incoming scalar values and version number. ItemValues and Value are left as
+        /// Takes the incoming scalar values not dirty here and the version number. ItemValues and Value are left as
         /// they are. The setters record each replaced value as a change.
         /// </summary>
         public override void MergeVersions(BaseEntity entity)
         {
             SupplierValueContract newSupplierValueContract = (SupplierValueContract)entity;
 
-            this.CompanyCode = newSupplierValueContract.CompanyCode;
-            this.CriteriaId = newSupplierValueContract.CriteriaId;
-            this.SectionId = newSupplierValueContract.SectionId;
+            if (!DirtyProperties.Contains("CompanyCode")) this.CompanyCode = newSupplierValueContract.CompanyCode;
+            if (!DirtyProperties.Contains("CriteriaId")) this.CriteriaId = newSupplierValueContract.CriteriaId;
+            if (!DirtyProperties.Contains("SectionId")) this.SectionId = newSupplierValueContract.SectionId;
             this.VersionNumber = newSupplierValueContract.VersionNumber;
         }
         

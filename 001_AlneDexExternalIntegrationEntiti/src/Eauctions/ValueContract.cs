@@ -586,9 +586,9 @@ namespace AlneDex.ExternalIntegration.Entities.Eauctions{
             // These go through the public setters, so every field that differs is recorded as
             // dirty again; VersionNumber is taken from the other version so that the next save
             // matches it.
-            DateValue = other.DateValue;
-            NumericValue = other.NumericValue;
-            ValueType = other.ValueType;
+            if (!DirtyProperties.Contains("DateValue")) DateValue = other.DateValue;
+            if (!DirtyProperties.Contains("NumericValue")) NumericValue = other.NumericValue;
+            if (!DirtyProperties.Contains("ValueType")) ValueType = other.ValueType;
             VersionNumber = other.VersionNumber;
         }
         

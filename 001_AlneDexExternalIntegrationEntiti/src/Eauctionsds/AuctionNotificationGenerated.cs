@@ -440,14 +440,14 @@ namespace AlneDex.ExternalIntegration.Entities.Eauctionsds
         }
 
         /// <summary>
-        /// Takes the other version's Notification and VersionNumber; because the setter is used,
+        /// Takes the other version's Notification (unless it is dirty here) and VersionNumber; because the setter is used,
         /// the change is tracked.
         /// </summary>
         public override void MergeVersions(BaseEntity entity)
         {
             AuctionNotification otherEntity = (AuctionNotification)entity;
 
-            this.Notification = otherEntity.Notification;
+            if (!DirtyProperties.Contains("Notification")) this.Notification = otherEntity.Notification;
             this.VersionNumber = otherEntity.VersionNumber;
         }
 		#endregion

@@ -425,14 +425,14 @@ namespace AlneDex.ExternalIntegration.Entities.Eauctionsds
         }
 
         /// <summary>
-        /// Takes the other version's State and VersionNumber through the setter, so the change is
+        /// Takes the other version's State (unless it is dirty here) and VersionNumber through the setter, so the change is
         /// tracked.
         /// </summary>
         public override void MergeVersions(BaseEntity entity)
         {
             AuctionState otherEntity = (AuctionState)entity;
 
-            this.State = otherEntity.State;
+            if (!DirtyProperties.Contains("State")) this.State = otherEntity.State;
             this.VersionNumber = otherEntity.VersionNumber;
         }
 		#endregion

@@ -660,8 +660,8 @@ namespace AlneDex.ExternalIntegration.Entities.Eauctionsds
 			AuctionSupplierLot otherEntity = (AuctionSupplierLot)entity;
 			// The fields are assigned through the setters, so fields that differ are recorded as
 			// dirty again with their prior values.
-			this.LotId = otherEntity.LotId;
-			this.SupplierId = otherEntity.SupplierId;
+			if (!DirtyProperties.Contains("LotId")) this.LotId = otherEntity.LotId;
+			if (!DirtyProperties.Contains("SupplierId")) this.SupplierId = otherEntity.SupplierId;
 			this.VersionNumber = otherEntity.VersionNumber;
 		}
 				

@@ -1479,22 +1479,22 @@ namespace AlneDex.ExternalIntegration.Entities.Eauctionsds
 		public override void MergeVersions (BaseEntity entity) {
 			BidderContract other = (BidderContract) entity;
 
-			this.Alias = other.Alias;
-			this.ColorCode = other.ColorCode;
-			this.CompanyCode = other.CompanyCode;
-			this.CompanyContact = other.CompanyContact;
-			this.CompanyEmail = other.CompanyEmail;
-			this.CompanyNIF = other.CompanyNIF;
-			this.CompanyName = other.CompanyName;
-			this.InitialScore = other.InitialScore;
-			this.InternalId = other.InternalId;
-			this.IsOwner = other.IsOwner;
-			this.LanguageCode = other.LanguageCode;
-			this.LinkNext = other.LinkNext;
-			this.ProposalRef = other.ProposalRef;
-			this.ProposalValue = other.ProposalValue;
-			this.TimesZoneCode = other.TimesZoneCode;
-			this.VortalTrust = other.VortalTrust;
+			if (!DirtyProperties.Contains("Alias")) this.Alias = other.Alias;
+			if (!DirtyProperties.Contains("ColorCode")) this.ColorCode = other.ColorCode;
+			if (!DirtyProperties.Contains("CompanyCode")) this.CompanyCode = other.CompanyCode;
+			if (!DirtyProperties.Contains("CompanyContact")) this.CompanyContact = other.CompanyContact;
+			if (!DirtyProperties.Contains("CompanyEmail")) this.CompanyEmail = other.CompanyEmail;
+			if (!DirtyProperties.Contains("CompanyNIF")) this.CompanyNIF = other.CompanyNIF;
+			if (!DirtyProperties.Contains("CompanyName")) this.CompanyName = other.CompanyName;
+			if (!DirtyProperties.Contains("InitialScore")) this.InitialScore = other.InitialScore;
+			if (!DirtyProperties.Contains("InternalId")) this.InternalId = other.InternalId;
+			if (!DirtyProperties.Contains("IsOwner")) this.IsOwner = other.IsOwner;
+			if (!DirtyProperties.Contains("LanguageCode")) this.LanguageCode = other.LanguageCode;
+			if (!DirtyProperties.Contains("LinkNext")) this.LinkNext = other.LinkNext;
+			if (!DirtyProperties.Contains("ProposalRef")) this.ProposalRef = other.ProposalRef;
+			if (!DirtyProperties.Contains("ProposalValue")) this.ProposalValue = other.ProposalValue;
+			if (!DirtyProperties.Contains("TimesZoneCode")) this.TimesZoneCode = other.TimesZoneCode;
+			if (!DirtyProperties.Contains("VortalTrust")) this.VortalTrust = other.VortalTrust;
 
 			this.VersionNumber = other.VersionNumber;
 		}

@@ -1723,25 +1723,25 @@ namespace AlneDex.ExternalIntegration.Entities.Eauctionsds
         {
 			BidderListContract anotherEntityWithSameIdentity = (BidderListContract)entity;
 			
-			this.ContaintItems = anotherEntityWithSameIdentity.ContaintItems;
+			if (!DirtyProperties.Contains("ContaintItems")) this.ContaintItems = anotherEntityWithSameIdentity.ContaintItems;
 
-			this.DisplayOrder = anotherEntityWithSameIdentity.DisplayOrder;
+			if (!DirtyProperties.Contains("DisplayOrder")) this.DisplayOrder = anotherEntityWithSameIdentity.DisplayOrder;
 
-			this.GroupDescription = anotherEntityWithSameIdentity.GroupDescription;
+			if (!DirtyProperties.Contains("GroupDescription")) this.GroupDescription = anotherEntityWithSameIdentity.GroupDescription;
 
-			this.GroupReference = anotherEntityWithSameIdentity.GroupReference;
+			if (!DirtyProperties.Contains("GroupReference")) this.GroupReference = anotherEntityWithSameIdentity.GroupReference;
 
-			this.IdBidderList = anotherEntityWithSameIdentity.IdBidderList;
+			if (!DirtyProperties.Contains("IdBidderList")) this.IdBidderList = anotherEntityWithSameIdentity.IdBidderList;
 
-			this.IsChapter = anotherEntityWithSameIdentity.IsChapter;
+			if (!DirtyProperties.Contains("IsChapter")) this.IsChapter = anotherEntityWithSameIdentity.IsChapter;
 
-			this.LotDescription = anotherEntityWithSameIdentity.LotDescription;
+			if (!DirtyProperties.Contains("LotDescription")) this.LotDescription = anotherEntityWithSameIdentity.LotDescription;
 
-			this.LotInternalId = anotherEntityWithSameIdentity.LotInternalId;
+			if (!DirtyProperties.Contains("LotInternalId")) this.LotInternalId = anotherEntityWithSameIdentity.LotInternalId;
 
-			this.LotName = anotherEntityWithSameIdentity.LotName;
+			if (!DirtyProperties.Contains("LotName")) this.LotName = anotherEntityWithSameIdentity.LotName;
 
-			this.Parent = anotherEntityWithSameIdentity.Parent;
+			if (!DirtyProperties.Contains("Parent")) this.Parent = anotherEntityWithSameIdentity.Parent;
 
             this.VersionNumber = anotherEntityWithSameIdentity.VersionNumber;
         }

@@ -1617,7 +1617,7 @@ namespace AlneDex.ExternalIntegration.Entities.Eauctionsds
 		
 		
         /// <summary>
-        /// This method copies the field values of the supplied entity into the current instance,
+        /// This method copies the field values of the supplied entity that are not dirty here into the current instance,
         /// in order to execute a merge of two entities.
         /// </summary>
         /// <param name="entity">The entity to copy the values from.</param>
@@ -1625,16 +1625,16 @@ namespace AlneDex.ExternalIntegration.Entities.Eauctionsds
         {
 			BiddingListContract toMergeEntity = (BiddingListContract)entity;
 			
-			this.ContaintItems = toMergeEntity.ContaintItems;
-			this.DisplayOrder = toMergeEntity.DisplayOrder;
-			this.GroupDescription = toMergeEntity.GroupDescription;
-			this.GroupReference = toMergeEntity.GroupReference;
-			this.InternalId = toMergeEntity.InternalId;
-			this.IsChapter = toMergeEntity.IsChapter;
-			this.LotDescription = toMergeEntity.LotDescription;
-			this.LotInternalId = toMergeEntity.LotInternalId;
-			this.LotName = toMergeEntity.LotName;
-			this.Parent = toMergeEntity.Parent;
+			if (!DirtyProperties.Contains("ContaintItems")) this.ContaintItems = toMergeEntity.ContaintItems;
+			if (!DirtyProperties.Contains("DisplayOrder")) this.DisplayOrder = toMergeEntity.DisplayOrder;
+			if (!DirtyProperties.Contains("GroupDescription")) this.GroupDescription = toMergeEntity.GroupDescription;
+			if (!DirtyProperties.Contains("GroupReference")) this.GroupReference = toMergeEntity.GroupReference;
+			if (!DirtyProperties.Contains("InternalId")) this.InternalId = toMergeEntity.InternalId;
+			if (!DirtyProperties.Contains("IsChapter")) this.IsChapter = toMergeEntity.IsChapter;
+			if (!DirtyProperties.Contains("LotDescription")) this.LotDescription = toMergeEntity.LotDescription;
+			if (!DirtyProperties.Contains("LotInternalId")) this.LotInternalId = toMergeEntity.LotInternalId;
+			if (!DirtyProperties.Contains("LotName")) this.LotName = toMergeEntity.LotName;
+			if (!DirtyProperties.Contains("Parent")) this.Parent = toMergeEntity.Parent;
 			this.VersionNumber = toMergeEntity.VersionNumber;
         }
 		

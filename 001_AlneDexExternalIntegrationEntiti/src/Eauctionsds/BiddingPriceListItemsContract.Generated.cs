@@ -962,15 +962,15 @@ namespace AlneDex.ExternalIntegration.Entities.Eauctionsds {
 		{
 			BiddingPriceListItemsContract entityCast = ( BiddingPriceListItemsContract ) entity;
 
-			this.HasDecimalPlace = entityCast.HasDecimalPlace;
-			this.InternalId = entityCast.InternalId;
-			this.ItemDescription = entityCast.ItemDescription;
-			this.ItemInitialPrice = entityCast.ItemInitialPrice;
-			this.ItemInitialUnitPrice = entityCast.ItemInitialUnitPrice;
-			this.ItemInternalReference = entityCast.ItemInternalReference;
-			this.ItemQuantity = entityCast.ItemQuantity;
-			this.ItemUnit = entityCast.ItemUnit;
-			this.MinBidDifference = entityCast.MinBidDifference;
+			if (!DirtyProperties.Contains("HasDecimalPlace")) this.HasDecimalPlace = entityCast.HasDecimalPlace;
+			if (!DirtyProperties.Contains("InternalId")) this.InternalId = entityCast.InternalId;
+			if (!DirtyProperties.Contains("ItemDescription")) this.ItemDescription = entityCast.ItemDescription;
+			if (!DirtyProperties.Contains("ItemInitialPrice")) this.ItemInitialPrice = entityCast.ItemInitialPrice;
+			if (!DirtyProperties.Contains("ItemInitialUnitPrice")) this.ItemInitialUnitPrice = entityCast.ItemInitialUnitPrice;
+			if (!DirtyProperties.Contains("ItemInternalReference")) this.ItemInternalReference = entityCast.ItemInternalReference;
+			if (!DirtyProperties.Contains("ItemQuantity")) this.ItemQuantity = entityCast.ItemQuantity;
+			if (!DirtyProperties.Contains("ItemUnit")) this.ItemUnit = entityCast.ItemUnit;
+			if (!DirtyProperties.Contains("MinBidDifference")) this.MinBidDifference = entityCast.MinBidDifference;
 			this.VersionNumber = entityCast.VersionNumber;
 		}
 		#endregion

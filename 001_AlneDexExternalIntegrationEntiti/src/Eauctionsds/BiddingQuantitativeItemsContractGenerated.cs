@@ -572,10 +572,10 @@ namespace AlneDex.ExternalIntegration.Entities.Eauctionsds
 		{
 			BiddingQuantitativeItemsContract other = (BiddingQuantitativeItemsContract)entity;
 			
-			InternalId = other.InternalId;
-			ItemInternalReference = other.ItemInternalReference;
-			ItemQuestionContent = other.ItemQuestionContent;
-			ItemQuestionValue = other.ItemQuestionValue;
+			if (!DirtyProperties.Contains("InternalId")) InternalId = other.InternalId;
+			if (!DirtyProperties.Contains("ItemInternalReference")) ItemInternalReference = other.ItemInternalReference;
+			if (!DirtyProperties.Contains("ItemQuestionContent")) ItemQuestionContent = other.ItemQuestionContent;
+			if (!DirtyProperties.Contains("ItemQuestionValue")) ItemQuestionValue = other.ItemQuestionValue;
 			VersionNumber = other.VersionNumber;
 		}
 		

@@ -1091,13 +1091,13 @@ namespace AlneDex.ExternalIntegration.Entities.Eauctionsds {
         /// <param name="entity">The stored version of the entity.</param>
         public override void MergeVersions(Fenlalio.CommonLibrary.Entities.BaseEntity entity) {
             EvaluationRuleContract upToDateCopy = ((EvaluationRuleContract)(entity));
-            EvaluationItemTypeCode = upToDateCopy.EvaluationItemTypeCode;
-            EvaluationTypeCode = upToDateCopy.EvaluationTypeCode;
-            Formula = upToDateCopy.Formula;
-            IsTotalEvaluationFormula = upToDateCopy.IsTotalEvaluationFormula;
-            LotInternalId = upToDateCopy.LotInternalId;
-            VariableKey = upToDateCopy.VariableKey;
-            Weight = upToDateCopy.Weight;
+            if (!DirtyProperties.Contains("EvaluationItemTypeCode")) EvaluationItemTypeCode = upToDateCopy.EvaluationItemTypeCode;
+            if (!DirtyProperties.Contains("EvaluationTypeCode")) EvaluationTypeCode = upToDateCopy.EvaluationTypeCode;
+            if (!DirtyProperties.Contains("Formula")) Formula = upToDateCopy.Formula;
+            if (!DirtyProperties.Contains("IsTotalEvaluationFormula")) IsTotalEvaluationFormula = upToDateCopy.IsTotalEvaluationFormula;
+            if (!DirtyProperties.Contains("LotInternalId")) LotInternalId = upToDateCopy.LotInternalId;
+            if (!DirtyProperties.Contains("VariableKey")) VariableKey = upToDateCopy.VariableKey;
+            if (!DirtyProperties.Contains("Weight")) Weight = upToDateCopy.Weight;
             VersionNumber = upToDateCopy.VersionNumber;
         }
         
