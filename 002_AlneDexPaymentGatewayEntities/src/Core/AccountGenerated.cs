@@ -1764,14 +1764,14 @@ namespace AlneDex.PaymentGateway.Entities.Core
 		{
 			Account mergedEntity = (Account)entity;
 
-			this.AccountRef = mergedEntity.AccountRef;
-			this.AccountScope = mergedEntity.AccountScope;
-			this.ActivationState = mergedEntity.ActivationState;
-			this.BankName = mergedEntity.BankName;
-			this.IBAN = mergedEntity.IBAN;
-			this.NIB = mergedEntity.NIB;
-			this.Name = mergedEntity.Name;
-			this.SWIFT = mergedEntity.SWIFT;
+			if (!DirtyProperties.Contains("AccountRef")) this.AccountRef = mergedEntity.AccountRef;
+			if (!DirtyProperties.Contains("AccountScope")) this.AccountScope = mergedEntity.AccountScope;
+			if (!DirtyProperties.Contains("ActivationState")) this.ActivationState = mergedEntity.ActivationState;
+			if (!DirtyProperties.Contains("BankName")) this.BankName = mergedEntity.BankName;
+			if (!DirtyProperties.Contains("IBAN")) this.IBAN = mergedEntity.IBAN;
+			if (!DirtyProperties.Contains("NIB")) this.NIB = mergedEntity.NIB;
+			if (!DirtyProperties.Contains("Name")) this.Name = mergedEntity.Name;
+			if (!DirtyProperties.Contains("SWIFT")) this.SWIFT = mergedEntity.SWIFT;
 			// Update BaseClass version information.
 			this.VersionNumber = mergedEntity.VersionNumber;
 

@@ -588,9 +588,9 @@ namespace AlneDex.PaymentGateway.Entities.Core
 		{
 			Channel  otherInstance = (Channel)entity;
 			
-			this.ActivationState = otherInstance.ActivationState;
-			this.ChannelName = otherInstance.ChannelName;
-			this.PaymentChannel = otherInstance.PaymentChannel;
+			if (!DirtyProperties.Contains("ActivationState")) this.ActivationState = otherInstance.ActivationState;
+			if (!DirtyProperties.Contains("ChannelName")) this.ChannelName = otherInstance.ChannelName;
+			if (!DirtyProperties.Contains("PaymentChannel")) this.PaymentChannel = otherInstance.PaymentChannel;
 			this.VersionNumber = otherInstance.VersionNumber;
 		}
 		

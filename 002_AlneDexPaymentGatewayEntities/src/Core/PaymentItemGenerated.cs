@@ -860,10 +860,10 @@ namespace AlneDex.PaymentGateway.Entities.Core
         public override void MergeVersions(BaseEntity entity)
         {
             PaymentItem entityPaymentItem = (PaymentItem) entity;
-            this.Description = entityPaymentItem.Description;
-            this.Name = entityPaymentItem.Name;
-            this.SerialNumber = entityPaymentItem.SerialNumber;
-            this.Value = entityPaymentItem.Value;
+            if (!DirtyProperties.Contains("Description")) this.Description = entityPaymentItem.Description;
+            if (!DirtyProperties.Contains("Name")) this.Name = entityPaymentItem.Name;
+            if (!DirtyProperties.Contains("SerialNumber")) this.SerialNumber = entityPaymentItem.SerialNumber;
+            if (!DirtyProperties.Contains("Value")) this.Value = entityPaymentItem.Value;
             this.VersionNumber = entityPaymentItem.VersionNumber;
         }
         #endregion

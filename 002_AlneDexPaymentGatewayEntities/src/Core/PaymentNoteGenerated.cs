@@ -2688,19 +2688,19 @@ namespace AlneDex.PaymentGateway.Entities.Core
         public override void MergeVersions(BaseEntity entity)
         {
             PaymentNote other = (PaymentNote)entity;
-            CallbackURL = other.CallbackURL;
-            CancelCallbackURL = other.CancelCallbackURL;
-            Currency = other.Currency;
-            CurrencyCode = other.CurrencyCode;
-            ExpirationDate = other.ExpirationDate;
-            IssuerReference = other.IssuerReference;
-            PaymentDate = other.PaymentDate;
-            PaymentUser = other.PaymentUser;
-            Reference = other.Reference;
-            ResponsibleCompanyCode = other.ResponsibleCompanyCode;
-            ResponsibleUserCode = other.ResponsibleUserCode;
-            Status = other.Status;
-            Value = other.Value;
+            if (!DirtyProperties.Contains("CallbackURL")) CallbackURL = other.CallbackURL;
+            if (!DirtyProperties.Contains("CancelCallbackURL")) CancelCallbackURL = other.CancelCallbackURL;
+            if (!DirtyProperties.Contains("CurrencyCode")) Currency = other.Currency;
+            if (!DirtyProperties.Contains("CurrencyCode")) CurrencyCode = other.CurrencyCode;
+            if (!DirtyProperties.Contains("ExpirationDate")) ExpirationDate = other.ExpirationDate;
+            if (!DirtyProperties.Contains("IssuerReference")) IssuerReference = other.IssuerReference;
+            if (!DirtyProperties.Contains("PaymentDate")) PaymentDate = other.PaymentDate;
+            if (!DirtyProperties.Contains("PaymentUser")) PaymentUser = other.PaymentUser;
+            if (!DirtyProperties.Contains("Reference")) Reference = other.Reference;
+            if (!DirtyProperties.Contains("ResponsibleCompanyCode")) ResponsibleCompanyCode = other.ResponsibleCompanyCode;
+            if (!DirtyProperties.Contains("ResponsibleUserCode")) ResponsibleUserCode = other.ResponsibleUserCode;
+            if (!DirtyProperties.Contains("Status")) Status = other.Status;
+            if (!DirtyProperties.Contains("Value")) Value = other.Value;
             VersionNumber = other.VersionNumber;
         }		
 

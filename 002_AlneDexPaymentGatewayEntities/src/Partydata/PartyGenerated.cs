@@ -1219,14 +1219,14 @@ namespace AlneDex.PaymentGateway.Entities.Partydata
 		public override void MergeVersions(BaseEntity entity)
 		{
 			var other = (Party)entity;
-			this.CompanyCode = other.CompanyCode;
-			this.LanguageCode = other.LanguageCode;
-			this.MarketCode = other.MarketCode;
-			this.MarketplaceCode = other.MarketplaceCode;
-			this.Name = other.Name;
-			this.Origin = other.Origin;
-			this.PartyType = other.PartyType;
-			this.UserCode = other.UserCode;
+			if (!DirtyProperties.Contains("CompanyCode")) this.CompanyCode = other.CompanyCode;
+			if (!DirtyProperties.Contains("LanguageCode")) this.LanguageCode = other.LanguageCode;
+			if (!DirtyProperties.Contains("MarketCode")) this.MarketCode = other.MarketCode;
+			if (!DirtyProperties.Contains("MarketplaceCode")) this.MarketplaceCode = other.MarketplaceCode;
+			if (!DirtyProperties.Contains("Name")) this.Name = other.Name;
+			if (!DirtyProperties.Contains("Origin")) this.Origin = other.Origin;
+			if (!DirtyProperties.Contains("PartyType")) this.PartyType = other.PartyType;
+			if (!DirtyProperties.Contains("UserCode")) this.UserCode = other.UserCode;
 			this.VersionNumber = other.VersionNumber;
 		}
 		#endregion

@@ -814,10 +814,10 @@ namespace AlneDex.PaymentGateway.Entities.Receiverdata
         {
             BankTransferReceiverData castedEntity = (BankTransferReceiverData)entity;
                                                 
-            this.BankName = castedEntity.BankName;
-            this.IBAN = castedEntity.IBAN;
-            this.NIB = castedEntity.NIB;
-            this.SWIFT = castedEntity.SWIFT;
+            if (!DirtyProperties.Contains("BankName")) this.BankName = castedEntity.BankName;
+            if (!DirtyProperties.Contains("IBAN")) this.IBAN = castedEntity.IBAN;
+            if (!DirtyProperties.Contains("NIB")) this.NIB = castedEntity.NIB;
+            if (!DirtyProperties.Contains("SWIFT")) this.SWIFT = castedEntity.SWIFT;
                                 
 						this.VersionNumber = castedEntity.VersionNumber;
             

@@ -790,8 +790,8 @@ namespace AlneDex.PaymentGateway.Entities.Receiverdata
 		public override void MergeVersions(BaseEntity entity)
 		{
 			MBReceiverData other = (MBReceiverData)entity;
-			this.Password = other.Password;
-			this.UserName = other.UserName;
+			if (!DirtyProperties.Contains("Password")) this.Password = other.Password;
+			if (!DirtyProperties.Contains("UserName")) this.UserName = other.UserName;
 			this.VersionNumber = other.VersionNumber;
 		}
 

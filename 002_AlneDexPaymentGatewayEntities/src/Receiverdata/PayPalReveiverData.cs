@@ -537,7 +537,7 @@ namespace AlneDex.PaymentGateway.Entities.Receiverdata
         {
             var instance = (PayPalReveiverData)entity;
 
-			this.Account = instance.Account;
+			if (!DirtyProperties.Contains("Account")) this.Account = instance.Account;
             this.VersionNumber = instance.VersionNumber;
         }
         #endregion

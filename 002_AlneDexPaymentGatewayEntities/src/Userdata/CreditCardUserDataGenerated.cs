@@ -800,12 +800,12 @@ namespace AlneDex.PaymentGateway.Entities.Userdata
         public override void MergeVersions(BaseEntity entity)
         {
 		    CreditCardUserData parentPersistantVersion = ((CreditCardUserData)entity);
-            CardHolder = parentPersistantVersion.CardHolder;
-            CardNumber = parentPersistantVersion.CardNumber;
-            Description = parentPersistantVersion.Description;
-            ExpiryDate = parentPersistantVersion.ExpiryDate;
-            Name = parentPersistantVersion.Name;
-            SecurityCode = parentPersistantVersion.SecurityCode;
+            if (!DirtyProperties.Contains("CardHolder")) CardHolder = parentPersistantVersion.CardHolder;
+            if (!DirtyProperties.Contains("CardNumber")) CardNumber = parentPersistantVersion.CardNumber;
+            if (!DirtyProperties.Contains("Description")) Description = parentPersistantVersion.Description;
+            if (!DirtyProperties.Contains("ExpiryDate")) ExpiryDate = parentPersistantVersion.ExpiryDate;
+            if (!DirtyProperties.Contains("Name")) Name = parentPersistantVersion.Name;
+            if (!DirtyProperties.Contains("SecurityCode")) SecurityCode = parentPersistantVersion.SecurityCode;
             VersionNumber = parentPersistantVersion.VersionNumber;
         }
 

@@ -703,9 +703,9 @@ namespace AlneDex.PaymentGateway.Entities.Userdata
 		{
 			MBUserData newMBUserData = (MBUserData)entity;
 
-			this.Email = newMBUserData.Email;
-			this.Entity = newMBUserData.Entity;
-			this.Reference = newMBUserData.Reference;
+			if (!DirtyProperties.Contains("Email")) this.Email = newMBUserData.Email;
+			if (!DirtyProperties.Contains("Entity")) this.Entity = newMBUserData.Entity;
+			if (!DirtyProperties.Contains("Reference")) this.Reference = newMBUserData.Reference;
 			this.VersionNumber = newMBUserData.VersionNumber;
 		}
 		#endregion

@@ -1454,7 +1454,7 @@ namespace AlneDex.PaymentGateway.Entities.Userdata
         {
             UserPaymentData winningEntity = (UserPaymentData)entity;
 
-            this.User = winningEntity.User;
+            if (!DirtyProperties.Contains("User")) this.User = winningEntity.User;
             
             this.VersionNumber = winningEntity.VersionNumber;
         }
