@@ -726,11 +726,11 @@ namespace AlneDex.ManagementConsole.Entities.AdvancedAdmin
         public override void MergeVersions(Fenlalio.CommonLibrary.Entities.BaseEntity entity)
         {
             var modifiedInstance = (PPIByMarketplace) entity;
-            CompanyCode = modifiedInstance.CompanyCode;
-            Marketplace = modifiedInstance.Marketplace;
-            PPINumber = modifiedInstance.PPINumber;
-            Portal = modifiedInstance.Portal;
-            ProcedureProfile = modifiedInstance.ProcedureProfile;
+            if (!DirtyProperties.Contains("CompanyCode")) CompanyCode = modifiedInstance.CompanyCode;
+            if (!DirtyProperties.Contains("Marketplace")) Marketplace = modifiedInstance.Marketplace;
+            if (!DirtyProperties.Contains("PPINumber")) PPINumber = modifiedInstance.PPINumber;
+            if (!DirtyProperties.Contains("Portal")) Portal = modifiedInstance.Portal;
+            if (!DirtyProperties.Contains("ProcedureProfile")) ProcedureProfile = modifiedInstance.ProcedureProfile;
             VersionNumber = modifiedInstance.VersionNumber;
         }
         protected override void OnAfterPersist ()

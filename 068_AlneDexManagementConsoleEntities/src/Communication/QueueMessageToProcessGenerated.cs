@@ -1122,13 +1122,13 @@ namespace AlneDex.ManagementConsole.Entities.Communication
 		{
 			QueueMessageToProcess myEntity = (QueueMessageToProcess)entity;
 			// update properties
-			this.Application = myEntity.Application;
-			this.CompanyCode = myEntity.CompanyCode;
-			this.Data = myEntity.Data;
-			this.ErrorMessage = myEntity.ErrorMessage;
-			this.State = myEntity.State;
-			this.Type = myEntity.Type;
-			this.UserCode = myEntity.UserCode;
+			if (!DirtyProperties.Contains("Application")) this.Application = myEntity.Application;
+			if (!DirtyProperties.Contains("CompanyCode")) this.CompanyCode = myEntity.CompanyCode;
+			if (!DirtyProperties.Contains("Data")) this.Data = myEntity.Data;
+			if (!DirtyProperties.Contains("ErrorMessage")) this.ErrorMessage = myEntity.ErrorMessage;
+			if (!DirtyProperties.Contains("State")) this.State = myEntity.State;
+			if (!DirtyProperties.Contains("Type")) this.Type = myEntity.Type;
+			if (!DirtyProperties.Contains("UserCode")) this.UserCode = myEntity.UserCode;
 			this.VersionNumber = myEntity.VersionNumber;
 		}
 

@@ -1786,16 +1786,16 @@ namespace AlneDex.ManagementConsole.Entities.Core
         public override void MergeVersions(BaseEntity entity)
         {
             DashboardItem typedEntity = (DashboardItem)entity;
-            this.CommunicationInboxStateSeachFilter = typedEntity.CommunicationInboxStateSeachFilter;
-            this.CommunicationOutboxStateSeachFilter = typedEntity.CommunicationOutboxStateSeachFilter;
-            this.CommunicationQueueMessageStateSeachFilter = typedEntity.CommunicationQueueMessageStateSeachFilter;
-            this.EventReportErrors = typedEntity.EventReportErrors;
-            this.EventReportWarnings = typedEntity.EventReportWarnings;
-            this.JobEventSearchFilter = typedEntity.JobEventSearchFilter;
-            this.LastRefreshDate = typedEntity.LastRefreshDate;
-            this.RefreshDate = typedEntity.RefreshDate;
-            this.TotalEventReportErrors = typedEntity.TotalEventReportErrors;
-            this.TotalEventReportWarnings = typedEntity.TotalEventReportWarnings;
+            if (!DirtyProperties.Contains("CommunicationInboxStateSeachFilter")) this.CommunicationInboxStateSeachFilter = typedEntity.CommunicationInboxStateSeachFilter;
+            if (!DirtyProperties.Contains("CommunicationOutboxStateSeachFilter")) this.CommunicationOutboxStateSeachFilter = typedEntity.CommunicationOutboxStateSeachFilter;
+            if (!DirtyProperties.Contains("CommunicationQueueMessageStateSeachFilter")) this.CommunicationQueueMessageStateSeachFilter = typedEntity.CommunicationQueueMessageStateSeachFilter;
+            if (!DirtyProperties.Contains("EventReportErrors")) this.EventReportErrors = typedEntity.EventReportErrors;
+            if (!DirtyProperties.Contains("EventReportWarnings")) this.EventReportWarnings = typedEntity.EventReportWarnings;
+            if (!DirtyProperties.Contains("JobEventSearchFilter")) this.JobEventSearchFilter = typedEntity.JobEventSearchFilter;
+            if (!DirtyProperties.Contains("LastRefreshDate")) this.LastRefreshDate = typedEntity.LastRefreshDate;
+            if (!DirtyProperties.Contains("RefreshDate")) this.RefreshDate = typedEntity.RefreshDate;
+            if (!DirtyProperties.Contains("TotalEventReportErrors")) this.TotalEventReportErrors = typedEntity.TotalEventReportErrors;
+            if (!DirtyProperties.Contains("TotalEventReportWarnings")) this.TotalEventReportWarnings = typedEntity.TotalEventReportWarnings;
             this.VersionNumber = typedEntity.VersionNumber;
         }
         #endregion

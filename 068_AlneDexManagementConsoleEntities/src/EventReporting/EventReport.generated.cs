@@ -704,15 +704,15 @@ namespace AlneDex.ManagementConsole.Entities.EventReporting
 		}
 
 		/// <summary>
-		/// Merge version number and all properties
+		/// Merge version number and all properties not dirty here
 		/// </summary>
 		public override void MergeVersions(BaseEntity entity)
 		{
 			EventReport currentEntity = (EventReport)entity;
-			this.Message = currentEntity.Message;
-			this.SourceNodeUniqueId = currentEntity.SourceNodeUniqueId;
-			this.Timestamp = currentEntity.Timestamp;
-			this.Type = currentEntity.Type;
+			if (!DirtyProperties.Contains("Message")) this.Message = currentEntity.Message;
+			if (!DirtyProperties.Contains("SourceNodeUniqueId")) this.SourceNodeUniqueId = currentEntity.SourceNodeUniqueId;
+			if (!DirtyProperties.Contains("Timestamp")) this.Timestamp = currentEntity.Timestamp;
+			if (!DirtyProperties.Contains("Type")) this.Type = currentEntity.Type;
 			this.VersionNumber = currentEntity.VersionNumber;
 		}
 		#endregion

@@ -648,10 +648,10 @@ namespace AlneDex.ManagementConsole.Entities.Jobs
         public override void MergeVersions(Fenlalio.CommonLibrary.Entities.BaseEntity entity)
         {
             Node dbNode = (Node)entity;
-			this.BaseServiceURL = dbNode.BaseServiceURL;			
-			this.BaseURL = dbNode.BaseURL;			
-			this.Name = dbNode.Name;			
-			this.NodeType = dbNode.NodeType;			
+			if (!DirtyProperties.Contains("BaseServiceURL")) this.BaseServiceURL = dbNode.BaseServiceURL;			
+			if (!DirtyProperties.Contains("BaseURL")) this.BaseURL = dbNode.BaseURL;			
+			if (!DirtyProperties.Contains("Name")) this.Name = dbNode.Name;			
+			if (!DirtyProperties.Contains("NodeType")) this.NodeType = dbNode.NodeType;			
 			this.VersionNumber = dbNode.VersionNumber;
         }
 
