@@ -1244,9 +1244,9 @@ namespace AlneDex.CommonBusiness.Entities.Categories
         public override void MergeVersions(BaseEntity entity)
         {
 			Categorization other = (Categorization)entity;
-			CatalogVersion = other.CatalogVersion;
-			IsSelected = other.IsSelected;
-			MetaModelUniqueName = other.MetaModelUniqueName;
+			if (!DirtyProperties.Contains("CatalogVersion")) CatalogVersion = other.CatalogVersion;
+			if (!DirtyProperties.Contains("IsSelected")) IsSelected = other.IsSelected;
+			if (!DirtyProperties.Contains("MetaModelUniqueName")) MetaModelUniqueName = other.MetaModelUniqueName;
 			VersionNumber = other.VersionNumber;
 		}
 

@@ -722,9 +722,9 @@ namespace AlneDex.CommonBusiness.Entities.Categories
         public override void MergeVersions(BaseEntity entity)
         {
             CategorizationCatalog p2 = (CategorizationCatalog)entity;
-            Active = p2.Active;
-            CatalogVersion = p2.CatalogVersion;
-            MetaModelUniqueName = p2.MetaModelUniqueName;
+            if (!DirtyProperties.Contains("Active")) Active = p2.Active;
+            if (!DirtyProperties.Contains("CatalogVersion")) CatalogVersion = p2.CatalogVersion;
+            if (!DirtyProperties.Contains("MetaModelUniqueName")) MetaModelUniqueName = p2.MetaModelUniqueName;
             VersionNumber = p2.VersionNumber;
         }
         #endregion

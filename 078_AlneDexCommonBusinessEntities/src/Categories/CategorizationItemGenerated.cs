@@ -2093,16 +2093,16 @@ namespace AlneDex.CommonBusiness.Entities.Categories
         public override void MergeVersions(BaseEntity entity)
         {
             CategorizationItem other = (CategorizationItem)entity;
-            this.CategoryRefDataCode = other.CategoryRefDataCode;
-            this.CategoryRefDataDescription = other.CategoryRefDataDescription;
-            this.CategoryRefDataNorm = other.CategoryRefDataNorm;
-            this.CategoryRefDataVersion = other.CategoryRefDataVersion;
-            this.CategoryTypeRefDataCode = other.CategoryTypeRefDataCode;
-            this.Identifier = other.Identifier;
-            this.IsMain = other.IsMain;
-            this.IsSelected = other.IsSelected;
-            this.ItemLabel = other.ItemLabel;
-            this.Type = other.Type;
+            if (!DirtyProperties.Contains("CategoryRefDataCode")) this.CategoryRefDataCode = other.CategoryRefDataCode;
+            if (!DirtyProperties.Contains("CategoryRefDataDescription")) this.CategoryRefDataDescription = other.CategoryRefDataDescription;
+            if (!DirtyProperties.Contains("CategoryRefDataNorm")) this.CategoryRefDataNorm = other.CategoryRefDataNorm;
+            if (!DirtyProperties.Contains("CategoryRefDataVersion")) this.CategoryRefDataVersion = other.CategoryRefDataVersion;
+            if (!DirtyProperties.Contains("CategoryTypeRefDataCode")) this.CategoryTypeRefDataCode = other.CategoryTypeRefDataCode;
+            if (!DirtyProperties.Contains("Identifier")) this.Identifier = other.Identifier;
+            if (!DirtyProperties.Contains("IsMain")) this.IsMain = other.IsMain;
+            if (!DirtyProperties.Contains("IsSelected")) this.IsSelected = other.IsSelected;
+            if (!DirtyProperties.Contains("ItemLabel")) this.ItemLabel = other.ItemLabel;
+            if (!DirtyProperties.Contains("Type")) this.Type = other.Type;
             this.VersionNumber = other.VersionNumber;
         }
         #endregion

@@ -1812,18 +1812,18 @@ namespace AlneDex.CommonBusiness.Entities.Common
 		{
 			ReportParameter currentEntity_ = (ReportParameter)entity;
 			
-			AssemblyClass = currentEntity_.AssemblyClass; 
-			AssemblyLocation = currentEntity_.AssemblyLocation; 
-			AssemblyMethod = currentEntity_.AssemblyMethod; 
-			Event = currentEntity_.Event; 
-			EventLevel = currentEntity_.EventLevel; 
-			EventTarget = currentEntity_.EventTarget; 
-			IsMultiSelection = currentEntity_.IsMultiSelection; 
-			IsRequired = currentEntity_.IsRequired; 
-			Name = currentEntity_.Name; 
-			Prompt = currentEntity_.Prompt; 
-			Type = currentEntity_.Type; 
-			Value = currentEntity_.Value; 
+			if (!DirtyProperties.Contains("AssemblyClass")) AssemblyClass = currentEntity_.AssemblyClass; 
+			if (!DirtyProperties.Contains("AssemblyLocation")) AssemblyLocation = currentEntity_.AssemblyLocation; 
+			if (!DirtyProperties.Contains("AssemblyMethod")) AssemblyMethod = currentEntity_.AssemblyMethod; 
+			if (!DirtyProperties.Contains("Event")) Event = currentEntity_.Event; 
+			if (!DirtyProperties.Contains("EventLevel")) EventLevel = currentEntity_.EventLevel; 
+			if (!DirtyProperties.Contains("EventTarget")) EventTarget = currentEntity_.EventTarget; 
+			if (!DirtyProperties.Contains("IsMultiSelection")) IsMultiSelection = currentEntity_.IsMultiSelection; 
+			if (!DirtyProperties.Contains("IsRequired")) IsRequired = currentEntity_.IsRequired; 
+			if (!DirtyProperties.Contains("Name")) Name = currentEntity_.Name; 
+			if (!DirtyProperties.Contains("Prompt")) Prompt = currentEntity_.Prompt; 
+			if (!DirtyProperties.Contains("Type")) Type = currentEntity_.Type; 
+			if (!DirtyProperties.Contains("Value")) Value = currentEntity_.Value; 
 			VersionNumber = currentEntity_.VersionNumber; 
 		}
 		

@@ -538,13 +538,13 @@ namespace AlneDex.CommonBusiness.Entities.Common
         {
             Serie serie = (Serie)entity;
             
-            this.AlternateLabel = serie.AlternateLabel;
+            if (!DirtyProperties.Contains("AlternateLabel")) this.AlternateLabel = serie.AlternateLabel;
             
-            this.Name = serie.Name;
+            if (!DirtyProperties.Contains("Name")) this.Name = serie.Name;
             
-            this.SecondValue = serie.SecondValue;
+            if (!DirtyProperties.Contains("SecondValue")) this.SecondValue = serie.SecondValue;
             
-            this.Value = serie.Value;
+            if (!DirtyProperties.Contains("Value")) this.Value = serie.Value;
             
             this.VersionNumber = serie.VersionNumber;
         }

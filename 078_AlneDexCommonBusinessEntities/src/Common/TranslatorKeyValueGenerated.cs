@@ -729,9 +729,9 @@ namespace AlneDex.CommonBusiness.Entities.Common
 		public override void MergeVersions(BaseEntity entity) 
 		{
 		    var translatorKeyValue = (TranslatorKeyValue) entity;
-			DefaultValue = translatorKeyValue.DefaultValue;
-			ReplacementKey = translatorKeyValue.ReplacementKey;
-			TranslatorKey = translatorKeyValue.TranslatorKey;
+			if (!DirtyProperties.Contains("DefaultValue")) DefaultValue = translatorKeyValue.DefaultValue;
+			if (!DirtyProperties.Contains("ReplacementKey")) ReplacementKey = translatorKeyValue.ReplacementKey;
+			if (!DirtyProperties.Contains("TranslatorKey")) TranslatorKey = translatorKeyValue.TranslatorKey;
 			VersionNumber = translatorKeyValue.VersionNumber;
 		}
 

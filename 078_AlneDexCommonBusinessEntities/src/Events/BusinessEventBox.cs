@@ -626,8 +626,8 @@ namespace AlneDex.CommonBusiness.Entities.Events
         public override void MergeVersions(BaseEntity entity)
         {
             BusinessEventBox anotherModifiedBusinessEventBox = (BusinessEventBox) entity;
-			Address = anotherModifiedBusinessEventBox.Address;
-			EventBoxType = anotherModifiedBusinessEventBox.EventBoxType;
+			if (!DirtyProperties.Contains("Address")) Address = anotherModifiedBusinessEventBox.Address;
+			if (!DirtyProperties.Contains("EventBoxType")) EventBoxType = anotherModifiedBusinessEventBox.EventBoxType;
             VersionNumber = anotherModifiedBusinessEventBox.VersionNumber;
         }
         #endregion //AutoMerge

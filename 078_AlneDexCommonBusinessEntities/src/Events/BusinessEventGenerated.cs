@@ -1631,24 +1631,24 @@ namespace AlneDex.CommonBusiness.Entities.Events {
 		}
 		public override void MergeVersions(BaseEntity entity) {
 			BusinessEvent typedEntity = (BusinessEvent) entity;
-			this.AttachedMessage = typedEntity.AttachedMessage;
-			this.AuthorCompanyCode = typedEntity.AuthorCompanyCode;
-			this.AuthorCompanyDisplayName = typedEntity.AuthorCompanyDisplayName;
-			this.AuthorDisplayName = typedEntity.AuthorDisplayName;
-			this.AuthorLoginName = typedEntity.AuthorLoginName;
-			this.EffectiveDate = typedEntity.EffectiveDate;
-			this.EstimatedDate = typedEntity.EstimatedDate;
-			this.EventTypeName = typedEntity.EventTypeName;
-			this.EventTypeNameTranslatorKey = typedEntity.EventTypeNameTranslatorKey;
-			this.ExtraInfo = typedEntity.ExtraInfo;
-			this.HideFromWall = typedEntity.HideFromWall;
-			this.IsMainEvent = typedEntity.IsMainEvent;
-			this.Label = typedEntity.Label;
-			this.LabelTranslatorKey = typedEntity.LabelTranslatorKey;
-			this.SourceClassName = typedEntity.SourceClassName;
-			this.SourceIdentifier = typedEntity.SourceIdentifier;
-			this.SourceTranslatorKey = typedEntity.SourceTranslatorKey;
-			this.State = typedEntity.State;
+			if (!DirtyProperties.Contains("AttachedMessage")) this.AttachedMessage = typedEntity.AttachedMessage;
+			if (!DirtyProperties.Contains("AuthorCompanyCode")) this.AuthorCompanyCode = typedEntity.AuthorCompanyCode;
+			if (!DirtyProperties.Contains("AuthorCompanyDisplayName")) this.AuthorCompanyDisplayName = typedEntity.AuthorCompanyDisplayName;
+			if (!DirtyProperties.Contains("AuthorDisplayName")) this.AuthorDisplayName = typedEntity.AuthorDisplayName;
+			if (!DirtyProperties.Contains("AuthorLoginName")) this.AuthorLoginName = typedEntity.AuthorLoginName;
+			if (!DirtyProperties.Contains("EffectiveDate")) this.EffectiveDate = typedEntity.EffectiveDate;
+			if (!DirtyProperties.Contains("EstimatedDate")) this.EstimatedDate = typedEntity.EstimatedDate;
+			if (!DirtyProperties.Contains("EventTypeName")) this.EventTypeName = typedEntity.EventTypeName;
+			if (!DirtyProperties.Contains("EventTypeNameTranslatorKey")) this.EventTypeNameTranslatorKey = typedEntity.EventTypeNameTranslatorKey;
+			if (!DirtyProperties.Contains("ExtraInfo")) this.ExtraInfo = typedEntity.ExtraInfo;
+			if (!DirtyProperties.Contains("HideFromWall")) this.HideFromWall = typedEntity.HideFromWall;
+			if (!DirtyProperties.Contains("IsMainEvent")) this.IsMainEvent = typedEntity.IsMainEvent;
+			if (!DirtyProperties.Contains("Label")) this.Label = typedEntity.Label;
+			if (!DirtyProperties.Contains("LabelTranslatorKey")) this.LabelTranslatorKey = typedEntity.LabelTranslatorKey;
+			if (!DirtyProperties.Contains("SourceClassName")) this.SourceClassName = typedEntity.SourceClassName;
+			if (!DirtyProperties.Contains("SourceIdentifier")) this.SourceIdentifier = typedEntity.SourceIdentifier;
+			if (!DirtyProperties.Contains("SourceTranslatorKey")) this.SourceTranslatorKey = typedEntity.SourceTranslatorKey;
+			if (!DirtyProperties.Contains("State")) this.State = typedEntity.State;
 			this.UniqueIdentifier = typedEntity.UniqueIdentifier;
 			this.VersionNumber = typedEntity.VersionNumber;
 		}

@@ -724,9 +724,9 @@ namespace AlneDex.CommonBusiness.Entities.Events {
 		public override void MergeVersions(Fenlalio.CommonLibrary.Entities.BaseEntity entity) {
 			CustomRecipientOwner comparedEntity = (CustomRecipientOwner)entity;
 
-			this.Code = comparedEntity.Code;
-			this.OwnerSide = comparedEntity.OwnerSide;
-			this.OwnerType = comparedEntity.OwnerType;
+			if (!DirtyProperties.Contains("Code")) this.Code = comparedEntity.Code;
+			if (!DirtyProperties.Contains("OwnerSide")) this.OwnerSide = comparedEntity.OwnerSide;
+			if (!DirtyProperties.Contains("OwnerType")) this.OwnerType = comparedEntity.OwnerType;
 
 			this.VersionNumber = comparedEntity.VersionNumber;
 		}

@@ -665,10 +665,10 @@ namespace AlneDex.CommonBusiness.Entities.Events {
 
         public override void MergeVersions(Fenlalio.CommonLibrary.Entities.BaseEntity entity) {
             DateEventConfiguration other = ((DateEventConfiguration)(entity));
-            EventDateType = other.EventDateType;
-            EventRecipient = other.EventRecipient;
-            NumberOfDays = other.NumberOfDays;
-            WhenToTrigger = other.WhenToTrigger;
+            if (!DirtyProperties.Contains("EventDateType")) EventDateType = other.EventDateType;
+            if (!DirtyProperties.Contains("EventRecipient")) EventRecipient = other.EventRecipient;
+            if (!DirtyProperties.Contains("NumberOfDays")) NumberOfDays = other.NumberOfDays;
+            if (!DirtyProperties.Contains("WhenToTrigger")) WhenToTrigger = other.WhenToTrigger;
             VersionNumber = other.VersionNumber;
         }
 

@@ -602,8 +602,8 @@ namespace AlneDex.CommonBusiness.Entities.Events	// Generated class
 		public override void MergeVersions(BaseEntity entity)
 		{
 			DateEventConfigurationDateType entityD = (DateEventConfigurationDateType) entity;
-			LovIdentifier = entityD.LovIdentifier;
-			LovText = entityD.LovText;
+			if (!DirtyProperties.Contains("LovIdentifier")) LovIdentifier = entityD.LovIdentifier;
+			if (!DirtyProperties.Contains("LovText")) LovText = entityD.LovText;
 			// The other version's number is taken over so the next save passes the concurrency
 			// check.
 			VersionNumber = entityD.VersionNumber;

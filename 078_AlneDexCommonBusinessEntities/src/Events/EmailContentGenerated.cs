@@ -1526,13 +1526,13 @@ namespace AlneDex.CommonBusiness.Entities.Events
 		public override void MergeVersions(BaseEntity entity)
 		{
 		    EmailContent other = (EmailContent)entity;
-			BodyHTMLCode = other.BodyHTMLCode;
-			Code = other.Code;
-			DefaultLanguage = other.DefaultLanguage;
-			Description = other.Description;
-			Name = other.Name;
-			Subject = other.Subject;
-			TitleHTMLCode = other.TitleHTMLCode;
+			if (!DirtyProperties.Contains("BodyHTMLCode")) BodyHTMLCode = other.BodyHTMLCode;
+			if (!DirtyProperties.Contains("Code")) Code = other.Code;
+			if (!DirtyProperties.Contains("DefaultLanguage")) DefaultLanguage = other.DefaultLanguage;
+			if (!DirtyProperties.Contains("Description")) Description = other.Description;
+			if (!DirtyProperties.Contains("Name")) Name = other.Name;
+			if (!DirtyProperties.Contains("Subject")) Subject = other.Subject;
+			if (!DirtyProperties.Contains("TitleHTMLCode")) TitleHTMLCode = other.TitleHTMLCode;
 			VersionNumber = other.VersionNumber;
 		}
 		

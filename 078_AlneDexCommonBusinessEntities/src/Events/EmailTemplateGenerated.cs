@@ -662,10 +662,10 @@ using System.Text;
 
 
 
-			this.DefaultLanguage = newVersion.DefaultLanguage;
-			this.Description = newVersion.Description;
-			this.HTMLCode = newVersion.HTMLCode;
-			this.Name = newVersion.Name;
+			if (!DirtyProperties.Contains("DefaultLanguage")) this.DefaultLanguage = newVersion.DefaultLanguage;
+			if (!DirtyProperties.Contains("Description")) this.Description = newVersion.Description;
+			if (!DirtyProperties.Contains("HTMLCode")) this.HTMLCode = newVersion.HTMLCode;
+			if (!DirtyProperties.Contains("Name")) this.Name = newVersion.Name;
 
 			this.VersionNumber = newVersion.VersionNumber;
         }

@@ -920,12 +920,12 @@ namespace AlneDex.CommonBusiness.Entities.Events
 		public override void MergeVersions(BaseEntity entity)
 		{
 			EventForSubscription otherVersion = (EventForSubscription)entity;
-			this.AssociatedAlertGroups = otherVersion.AssociatedAlertGroups;
-			this.EventDescription = otherVersion.EventDescription;
-			this.EventName = otherVersion.EventName;
-			this.EventSourceType = otherVersion.EventSourceType;
-			this.RestrictedToPPI = otherVersion.RestrictedToPPI;
-			this.Subscribe = otherVersion.Subscribe;
+			if (!DirtyProperties.Contains("AssociatedAlertGroups")) this.AssociatedAlertGroups = otherVersion.AssociatedAlertGroups;
+			if (!DirtyProperties.Contains("EventDescription")) this.EventDescription = otherVersion.EventDescription;
+			if (!DirtyProperties.Contains("EventName")) this.EventName = otherVersion.EventName;
+			if (!DirtyProperties.Contains("EventSourceType")) this.EventSourceType = otherVersion.EventSourceType;
+			if (!DirtyProperties.Contains("RestrictedToPPI")) this.RestrictedToPPI = otherVersion.RestrictedToPPI;
+			if (!DirtyProperties.Contains("Subscribe")) this.Subscribe = otherVersion.Subscribe;
 			this.VersionNumber = otherVersion.VersionNumber;
 		}
 

@@ -436,7 +436,7 @@ namespace AlneDex.CommonBusiness.Entities.Events
         {
             EventOwner specificEntity = (EventOwner)entity;
 
-            Key = specificEntity.Key;
+            if (!DirtyProperties.Contains("Key")) Key = specificEntity.Key;
 			VersionNumber = specificEntity.VersionNumber;
             
         }

@@ -812,11 +812,11 @@ namespace AlneDex.CommonBusiness.Entities.Events
 		{
 			EventSubscriptionAttachment entityeventSubscriptionAttachmentItem = (EventSubscriptionAttachment)entity;
 			
-			this.Name = entityeventSubscriptionAttachmentItem.Name;
+			if (!DirtyProperties.Contains("Name")) this.Name = entityeventSubscriptionAttachmentItem.Name;
 
-			this.ReceiptNameFormat = entityeventSubscriptionAttachmentItem.ReceiptNameFormat;
+			if (!DirtyProperties.Contains("ReceiptNameFormat")) this.ReceiptNameFormat = entityeventSubscriptionAttachmentItem.ReceiptNameFormat;
 
-			this.Type = entityeventSubscriptionAttachmentItem.Type;
+			if (!DirtyProperties.Contains("Type")) this.Type = entityeventSubscriptionAttachmentItem.Type;
 
 			this.VersionNumber = entityeventSubscriptionAttachmentItem.VersionNumber;
 			

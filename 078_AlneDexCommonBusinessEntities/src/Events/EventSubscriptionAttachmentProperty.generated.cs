@@ -536,9 +536,9 @@ namespace AlneDex.CommonBusiness.Entities.Events
 		{
 			EventSubscriptionAttachmentProperty newVersion = (EventSubscriptionAttachmentProperty)entity;
 			
-			Name = newVersion.Name;
-			Type = newVersion.Type;
-			Value = newVersion.Value;
+			if (!DirtyProperties.Contains("Name")) Name = newVersion.Name;
+			if (!DirtyProperties.Contains("Type")) Type = newVersion.Type;
+			if (!DirtyProperties.Contains("Value")) Value = newVersion.Value;
 			VersionNumber = newVersion.VersionNumber;
 		}
 		

@@ -3201,25 +3201,25 @@ namespace AlneDex.CommonBusiness.Entities.Events
        public override void MergeVersions(BaseEntity entity)
        {
           EventSubscription otherEntity = (EventSubscription)entity;
-          this.ActivationState = otherEntity.ActivationState;
-          this.BeginDate = otherEntity.BeginDate;
-          this.CertificateThumbprint = otherEntity.CertificateThumbprint;
-          this.CloseTaskUID = otherEntity.CloseTaskUID;
-          this.Code = otherEntity.Code;
-          this.Description = otherEntity.Description;
-          this.EmailContentId = otherEntity.EmailContentId;
-          this.EmailEventType = otherEntity.EmailEventType;
-          this.EndDate = otherEntity.EndDate;
-          this.EventCatalog = otherEntity.EventCatalog;
-          this.IsEventAdmin = otherEntity.IsEventAdmin;
-          this.JobType = otherEntity.JobType;
-          this.MailPriority = otherEntity.MailPriority;
-          this.MessageBody = otherEntity.MessageBody;
-          this.MessageSubject = otherEntity.MessageSubject;
-          this.Name = otherEntity.Name;
-          this.ParametersEvaluationMode = otherEntity.ParametersEvaluationMode;
-          this.RelatedToObjectKey = otherEntity.RelatedToObjectKey;
-          this.SenderEmailAddress = otherEntity.SenderEmailAddress;
+          if (!DirtyProperties.Contains("ActivationState")) this.ActivationState = otherEntity.ActivationState;
+          if (!DirtyProperties.Contains("BeginDate")) this.BeginDate = otherEntity.BeginDate;
+          if (!DirtyProperties.Contains("CertificateThumbprint")) this.CertificateThumbprint = otherEntity.CertificateThumbprint;
+          if (!DirtyProperties.Contains("CloseTaskUID")) this.CloseTaskUID = otherEntity.CloseTaskUID;
+          if (!DirtyProperties.Contains("Code")) this.Code = otherEntity.Code;
+          if (!DirtyProperties.Contains("Description")) this.Description = otherEntity.Description;
+          if (!DirtyProperties.Contains("EmailContentId")) this.EmailContentId = otherEntity.EmailContentId;
+          if (!DirtyProperties.Contains("EmailEventType")) this.EmailEventType = otherEntity.EmailEventType;
+          if (!DirtyProperties.Contains("EndDate")) this.EndDate = otherEntity.EndDate;
+          if (!DirtyProperties.Contains("EventCatalog")) this.EventCatalog = otherEntity.EventCatalog;
+          if (!DirtyProperties.Contains("IsEventAdmin")) this.IsEventAdmin = otherEntity.IsEventAdmin;
+          if (!DirtyProperties.Contains("JobType")) this.JobType = otherEntity.JobType;
+          if (!DirtyProperties.Contains("MailPriority")) this.MailPriority = otherEntity.MailPriority;
+          if (!DirtyProperties.Contains("MessageBody")) this.MessageBody = otherEntity.MessageBody;
+          if (!DirtyProperties.Contains("MessageSubject")) this.MessageSubject = otherEntity.MessageSubject;
+          if (!DirtyProperties.Contains("Name")) this.Name = otherEntity.Name;
+          if (!DirtyProperties.Contains("ParametersEvaluationMode")) this.ParametersEvaluationMode = otherEntity.ParametersEvaluationMode;
+          if (!DirtyProperties.Contains("RelatedToObjectKey")) this.RelatedToObjectKey = otherEntity.RelatedToObjectKey;
+          if (!DirtyProperties.Contains("SenderEmailAddress")) this.SenderEmailAddress = otherEntity.SenderEmailAddress;
           this.UniqueIdentifier = otherEntity.UniqueIdentifier;
           this.VersionNumber = otherEntity.VersionNumber;
        }

@@ -627,9 +627,9 @@ namespace AlneDex.CommonBusiness.Entities.Events
 		public override void MergeVersions(BaseEntity entity) 
 		{
 			var p = (EventSubscriptionMarketItem)entity;
-			this.Code = p.Code;
-			this.Description = p.Description;
-			this.Name = p.Name;
+			if (!DirtyProperties.Contains("Code")) this.Code = p.Code;
+			if (!DirtyProperties.Contains("Description")) this.Description = p.Description;
+			if (!DirtyProperties.Contains("Name")) this.Name = p.Name;
 			VersionNumber = p.VersionNumber;
 		}
         #endregion

@@ -616,10 +616,10 @@ namespace AlneDex.CommonBusiness.Entities.Events {
         
         public override void MergeVersions(BaseEntity entity) {
             EventSubscriptionParameter mergeFrom = ((EventSubscriptionParameter)(entity));
-            this.IsEmpty = mergeFrom.IsEmpty;
-            this.Not = mergeFrom.Not;
-            this.ParameterName = mergeFrom.ParameterName;
-            this.ParameterValue = mergeFrom.ParameterValue;
+            if (!DirtyProperties.Contains("IsEmpty")) this.IsEmpty = mergeFrom.IsEmpty;
+            if (!DirtyProperties.Contains("Not")) this.Not = mergeFrom.Not;
+            if (!DirtyProperties.Contains("ParameterName")) this.ParameterName = mergeFrom.ParameterName;
+            if (!DirtyProperties.Contains("ParameterValue")) this.ParameterValue = mergeFrom.ParameterValue;
             this.VersionNumber = mergeFrom.VersionNumber;
         }
         

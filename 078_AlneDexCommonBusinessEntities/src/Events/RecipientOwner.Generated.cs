@@ -651,16 +651,16 @@ namespace AlneDex.CommonBusiness.Entities.Events
 
     /// <summary>
     /// Merges current object with another from a different object state
-    /// meaning that it copies the new versions of all properties to this object
+    /// meaning that it copies the new versions of all properties not dirty here to this object
     /// after optionally checking for Mergebility
     /// </summary>
     /// <param name="entity">The other entity version to copy properties from</param>
     public override void MergeVersions(BaseEntity entity)
     {
       RecipientOwner other = (RecipientOwner)entity;
-      this.Code = other.Code;
-      this.Description = other.Description;
-      this.OwnerType = other.OwnerType;
+      if (!DirtyProperties.Contains("Code")) this.Code = other.Code;
+      if (!DirtyProperties.Contains("Description")) this.Description = other.Description;
+      if (!DirtyProperties.Contains("OwnerType")) this.OwnerType = other.OwnerType;
       this.VersionNumber = other.VersionNumber;
     }
     #endregion

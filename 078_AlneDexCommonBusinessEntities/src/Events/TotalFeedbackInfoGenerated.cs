@@ -996,12 +996,12 @@ namespace AlneDex.CommonBusiness.Entities.Events
         public override void MergeVersions(BaseEntity entity)
         {
             TotalFeedbackInfo targetEntity = (TotalFeedbackInfo)entity;
-            this.BuyerState = targetEntity.BuyerState;
-            this.BuyerStateWeight = targetEntity.BuyerStateWeight;
-            this.EffectiveDate = targetEntity.EffectiveDate;
-            this.EnvelopeName = targetEntity.EnvelopeName;
-            this.LotIdentifier = targetEntity.LotIdentifier;
-            this.ReplyIdentifier = targetEntity.ReplyIdentifier;
+            if (!DirtyProperties.Contains("BuyerState")) this.BuyerState = targetEntity.BuyerState;
+            if (!DirtyProperties.Contains("BuyerStateWeight")) this.BuyerStateWeight = targetEntity.BuyerStateWeight;
+            if (!DirtyProperties.Contains("EffectiveDate")) this.EffectiveDate = targetEntity.EffectiveDate;
+            if (!DirtyProperties.Contains("EnvelopeName")) this.EnvelopeName = targetEntity.EnvelopeName;
+            if (!DirtyProperties.Contains("LotIdentifier")) this.LotIdentifier = targetEntity.LotIdentifier;
+            if (!DirtyProperties.Contains("ReplyIdentifier")) this.ReplyIdentifier = targetEntity.ReplyIdentifier;
             this.VersionNumber = targetEntity.VersionNumber;
         }
 

@@ -1132,15 +1132,15 @@ namespace AlneDex.CommonBusiness.Entities.Events
         public override void MergeVersions(BaseEntity entity)
         {
 			UserTaskEventTemplate castedObject = (UserTaskEventTemplate)entity;
-            this.DaysToLimitDate = castedObject.DaysToLimitDate;
-            this.Description = castedObject.Description;
-            this.Priority = castedObject.Priority;
-            this.ReminderPeriod = castedObject.ReminderPeriod;
-            this.SendReminder = castedObject.SendReminder;
-            this.Subject = castedObject.Subject;
-            this.TaskRelatedTo = castedObject.TaskRelatedTo;
-            this.TaskType = castedObject.TaskType;
-            this.Url = castedObject.Url;
+            if (!DirtyProperties.Contains("DaysToLimitDate")) this.DaysToLimitDate = castedObject.DaysToLimitDate;
+            if (!DirtyProperties.Contains("Description")) this.Description = castedObject.Description;
+            if (!DirtyProperties.Contains("Priority")) this.Priority = castedObject.Priority;
+            if (!DirtyProperties.Contains("ReminderPeriod")) this.ReminderPeriod = castedObject.ReminderPeriod;
+            if (!DirtyProperties.Contains("SendReminder")) this.SendReminder = castedObject.SendReminder;
+            if (!DirtyProperties.Contains("Subject")) this.Subject = castedObject.Subject;
+            if (!DirtyProperties.Contains("TaskRelatedTo")) this.TaskRelatedTo = castedObject.TaskRelatedTo;
+            if (!DirtyProperties.Contains("TaskType")) this.TaskType = castedObject.TaskType;
+            if (!DirtyProperties.Contains("Url")) this.Url = castedObject.Url;
 			this.VersionNumber = castedObject.VersionNumber;
         }
         

@@ -521,9 +521,9 @@ namespace AlneDex.CommonBusiness.Entities.Resources
         /// </summary>
         public override void MergeVersions(BaseEntity entity) {
             Resource merger = (Resource)entity;
-            Code = merger.Code;
-            Name = merger.Name;
-            ResourceType = merger.ResourceType;
+            if (!DirtyProperties.Contains("Code")) Code = merger.Code;
+            if (!DirtyProperties.Contains("Name")) Name = merger.Name;
+            if (!DirtyProperties.Contains("ResourceType")) ResourceType = merger.ResourceType;
             VersionNumber = merger.VersionNumber;
         }
         #endregion

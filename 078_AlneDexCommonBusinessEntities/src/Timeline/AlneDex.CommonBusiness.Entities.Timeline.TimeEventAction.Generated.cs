@@ -609,10 +609,10 @@ bw.Write((Type).GetHashCode());
         {
 			TimeEventAction entityOfT = (TimeEventAction) entity;
 			
-			Action = entityOfT.Action;
-			CallBackJavaScriptFunction = entityOfT.CallBackJavaScriptFunction;
-			TimeScale = entityOfT.TimeScale;
-			Type = entityOfT.Type;
+			if (!DirtyProperties.Contains("Action")) Action = entityOfT.Action;
+			if (!DirtyProperties.Contains("CallBackJavaScriptFunction")) CallBackJavaScriptFunction = entityOfT.CallBackJavaScriptFunction;
+			if (!DirtyProperties.Contains("TimeScale")) TimeScale = entityOfT.TimeScale;
+			if (!DirtyProperties.Contains("Type")) Type = entityOfT.Type;
 			VersionNumber = entityOfT.VersionNumber;
         }
         /// <summary>

@@ -595,11 +595,11 @@ namespace AlneDex.CommonBusiness.Entities.Timeline
 		public override void MergeVersions(BaseEntity entity)
 		{
 			TimeEventEndDate timeEventEndDate = (TimeEventEndDate)entity;
-			this.Day = timeEventEndDate.Day;
-			this.Hour = timeEventEndDate.Hour;
-			this.Minute = timeEventEndDate.Minute;
-			this.Month = timeEventEndDate.Month;
-			this.Year = timeEventEndDate.Year;
+			if (!DirtyProperties.Contains("Day")) this.Day = timeEventEndDate.Day;
+			if (!DirtyProperties.Contains("Hour")) this.Hour = timeEventEndDate.Hour;
+			if (!DirtyProperties.Contains("Minute")) this.Minute = timeEventEndDate.Minute;
+			if (!DirtyProperties.Contains("Month")) this.Month = timeEventEndDate.Month;
+			if (!DirtyProperties.Contains("Year")) this.Year = timeEventEndDate.Year;
 			this.VersionNumber = timeEventEndDate.VersionNumber;
 		}
 		protected override void OnAfterPersist()

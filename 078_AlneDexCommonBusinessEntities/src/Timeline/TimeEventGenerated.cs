@@ -1361,10 +1361,10 @@ namespace AlneDex.CommonBusiness.Entities.Timeline
 		public override void MergeVersions(BaseEntity entity)
 		{
 			TimeEvent instance = (TimeEvent)entity;
-			this.ApplyStyle = instance.ApplyStyle;
-			this.Description = instance.Description;
-			this.Name = instance.Name;
-			this.ScaleLimit = instance.ScaleLimit;
+			if (!DirtyProperties.Contains("ApplyStyle")) this.ApplyStyle = instance.ApplyStyle;
+			if (!DirtyProperties.Contains("Description")) this.Description = instance.Description;
+			if (!DirtyProperties.Contains("Name")) this.Name = instance.Name;
+			if (!DirtyProperties.Contains("ScaleLimit")) this.ScaleLimit = instance.ScaleLimit;
 			this.VersionNumber = instance.VersionNumber;
 		}
 		#endregion //Merge related Methods

@@ -688,7 +688,7 @@ namespace AlneDex.CommonBusiness.Entities.Timeline
 		/// <summary>
 		/// Мърдва директно текущия обект с друг.
 		/// Предварително е направена проверка дали може да се направи това чрез <see cref="AutoMergeIsPossible"/>.
-		/// Мърджът копира полетата и версията от другия обект в текущия.
+		/// Мърджът копира полетата (без локално променените) и версията от другия обект в текущия.
 		/// </summary>
 		/// <param name="entity">Обектът, с който ще се прави мърдж.</param>
 		public override void MergeVersions(BaseEntity entity)
@@ -696,9 +696,9 @@ namespace AlneDex.CommonBusiness.Entities.Timeline
 			//Cast-ваме entity to TimeEventLink
 			TimeEventLink other = (TimeEventLink)entity;			
 			//полета
-			this.Link1 = other.Link1;
-			this.Link2 = other.Link2;
-			this.Link3 = other.Link3;
+			if (!DirtyProperties.Contains("Link1")) this.Link1 = other.Link1;
+			if (!DirtyProperties.Contains("Link2")) this.Link2 = other.Link2;
+			if (!DirtyProperties.Contains("Link3")) this.Link3 = other.Link3;
 			//Version number
 			this.VersionNumber = other.VersionNumber;
 		}

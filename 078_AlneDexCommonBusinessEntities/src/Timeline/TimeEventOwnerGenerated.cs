@@ -509,8 +509,8 @@ namespace AlneDex.CommonBusiness.Entities.Timeline
 		{
 			TimeEventOwner currentEntity = (TimeEventOwner)entity;
 
-			this.Description = currentEntity.Description;
-			this.Type = currentEntity.Type;
+			if (!DirtyProperties.Contains("Description")) this.Description = currentEntity.Description;
+			if (!DirtyProperties.Contains("Type")) this.Type = currentEntity.Type;
 			this.VersionNumber = currentEntity.VersionNumber;
 		}
 

@@ -725,11 +725,11 @@ namespace AlneDex.CommonBusiness.Entities.Timeline
         public override void MergeVersions(BaseEntity entity)
         {
             TimeEventStartDate e = (TimeEventStartDate)entity;
-			Day = e.Day;
-			Hour = e.Hour;
-			Minute = e.Minute;
-			Month = e.Month;
-			Year = e.Year;
+			if (!DirtyProperties.Contains("Day")) Day = e.Day;
+			if (!DirtyProperties.Contains("Hour")) Hour = e.Hour;
+			if (!DirtyProperties.Contains("Minute")) Minute = e.Minute;
+			if (!DirtyProperties.Contains("Month")) Month = e.Month;
+			if (!DirtyProperties.Contains("Year")) Year = e.Year;
 
 			VersionNumber = e.VersionNumber;
         }
