@@ -861,7 +861,9 @@ namespace AlneDex.Entities.Community.App
             
 	        if (String.Equals(fieldName, "Category"))
 	        {
+		        reader.Read();
 		        this.CategoryId = Convert.ToInt64(reader.Value);
+		        reader.Read();
 		        return;
 	        }
             
