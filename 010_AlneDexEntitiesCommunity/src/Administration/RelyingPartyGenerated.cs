@@ -566,7 +566,7 @@ namespace AlneDex.Entities.Community.Administration
 						}
 						else if (Certificate != null && other.Certificate != null) //check if both objects are not null
 						{
-							objectShouldBeCompared = Certificate.Equals(other.Certificate);
+							objectShouldBeCompared = System.Linq.Enumerable.SequenceEqual(Certificate, other.Certificate);
 						}
 						else 
 						{
@@ -663,7 +663,8 @@ namespace AlneDex.Entities.Community.Administration
 						
 						case "Certificate":
 						{
-							if (!object.Equals(GetPersistenceValue("Certificate"), otherObj.Certificate))
+							byte[] oldCertificate = GetPersistenceValue("Certificate") as byte[];
+							if (oldCertificate == null ? otherObj.Certificate != null : (otherObj.Certificate == null || !System.Linq.Enumerable.SequenceEqual(oldCertificate, otherObj.Certificate)))
 								return false;
 							break;
 						}

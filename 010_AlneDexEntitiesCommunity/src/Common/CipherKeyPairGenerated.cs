@@ -596,7 +596,7 @@ namespace AlneDex.Entities.Community.Common {
                             }
                             else if (this.PrivateKey != null && other.PrivateKey != null)
                             {
-                                result = this.PrivateKey.Equals(other.PrivateKey);
+                                result = System.Linq.Enumerable.SequenceEqual(this.PrivateKey, other.PrivateKey);
                             }
                             else
                             {
@@ -662,7 +662,8 @@ namespace AlneDex.Entities.Community.Common {
                         }
                         else if (k == "PrivateKey")
                         {
-                            if (!object.Equals(this.GetPersistenceValue("PrivateKey"), modifiedObj.PrivateKey))
+                            byte[] oldPrivateKey = this.GetPersistenceValue("PrivateKey") as byte[];
+                            if (oldPrivateKey == null ? modifiedObj.PrivateKey != null : (modifiedObj.PrivateKey == null || !System.Linq.Enumerable.SequenceEqual(oldPrivateKey, modifiedObj.PrivateKey)))
                             {
                                 return false;
                             }

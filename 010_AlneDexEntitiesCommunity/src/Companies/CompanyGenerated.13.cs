@@ -2831,7 +2831,7 @@ namespace AlneDex.Entities.Community.Companies
                             {
                                 if (RepresentativeCertificate != null && other.RepresentativeCertificate != null)
                                 {
-                                    result = RepresentativeCertificate.Equals(other.RepresentativeCertificate);
+                                    result = System.Linq.Enumerable.SequenceEqual(RepresentativeCertificate, other.RepresentativeCertificate);
                                 }
                                 else
                                 {

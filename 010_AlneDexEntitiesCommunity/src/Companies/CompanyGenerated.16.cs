@@ -639,7 +639,8 @@ namespace AlneDex.Entities.Community.Companies
                             }
                             break;
                         case "RepresentativeCertificate":
-                            if (!object.Equals(GetPersistenceValue<string>("RepresentativeCertificate"), cmpEntity.RepresentativeCertificate))
+                            byte[] oldRepresentativeCertificate = GetPersistenceValue<byte[]>("RepresentativeCertificate");
+                            if (oldRepresentativeCertificate == null ? cmpEntity.RepresentativeCertificate != null : (cmpEntity.RepresentativeCertificate == null || !System.Linq.Enumerable.SequenceEqual(oldRepresentativeCertificate, cmpEntity.RepresentativeCertificate)))
                             {
                                 return false;
                             }

@@ -1988,7 +1988,7 @@ namespace AlneDex.Entities.Community.Tsaproxy
 						    isEqual = true;
 						else
 						    if (CertObject != null && other.CertObject != null)
-				                isEqual = CertObject.Equals(other.CertObject);
+				                isEqual = System.Linq.Enumerable.SequenceEqual(CertObject, other.CertObject);
 				            else
 				                isEqual = false;
                         }
@@ -2269,7 +2269,8 @@ namespace AlneDex.Entities.Community.Tsaproxy
                                 return false;
                             break;
                         case "CertObject":
-                            if(!object.Equals(GetPersistenceValue("CertObject"), other.CertObject))
+                            byte[] oldCertObject = GetPersistenceValue("CertObject") as byte[];
+                            if(oldCertObject == null ? other.CertObject != null : (other.CertObject == null || !System.Linq.Enumerable.SequenceEqual(oldCertObject, other.CertObject)))
                                 return false;
                             break;
                         case "CertPassword":

@@ -747,7 +747,8 @@ namespace AlneDex.Entities.Community.Users
 					switch (dirtyName)
 					{
 						case "BinaryData":
-							if (!object.Equals(this.GetPersistenceValue("BinaryData"), mergedEntity.BinaryData)) 
+							byte[] oldBinaryData = this.GetPersistenceValue("BinaryData") as byte[];
+							if (oldBinaryData == null ? mergedEntity.BinaryData != null : (mergedEntity.BinaryData == null || !System.Linq.Enumerable.SequenceEqual(oldBinaryData, mergedEntity.BinaryData))) 
 							{
 								return false;
 							}

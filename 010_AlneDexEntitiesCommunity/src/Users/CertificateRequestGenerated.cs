@@ -905,7 +905,8 @@ namespace AlneDex.Entities.Community.Users
 					switch (dirtyProp)
 					{
 						case "BinaryData":
-							if (!object.Equals((Object)this.GetPersistenceValue("BinaryData"), other.BinaryData))
+							byte[] oldBinaryData = this.GetPersistenceValue("BinaryData") as byte[];
+							if (oldBinaryData == null ? other.BinaryData != null : (other.BinaryData == null || !System.Linq.Enumerable.SequenceEqual(oldBinaryData, other.BinaryData)))
 							{
 								return false;
 							}

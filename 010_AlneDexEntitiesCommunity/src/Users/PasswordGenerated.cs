@@ -549,7 +549,7 @@ namespace AlneDex.Entities.Community.Users
 						!( other.PasswordValue == null && this.PasswordValue == null))
 					{
 						if(this.PasswordValue != null && other.PasswordValue != null)
-							areEqual = this.PasswordValue.Equals(other.PasswordValue) ;
+							areEqual = System.Linq.Enumerable.SequenceEqual(this.PasswordValue, other.PasswordValue) ;
 						else
 							areEqual = false;
 					}
@@ -588,7 +588,7 @@ namespace AlneDex.Entities.Community.Users
 					switch (prop)
 					{
 						case "Code" : { if(!object.Equals(GetPersistenceValue("Code"), toCompare.Code)) { return false; } break; }
-						case "PasswordValue" : { if(!object.Equals(GetPersistenceValue("PasswordValue"), toCompare.PasswordValue)) { return false; } break; }
+						case "PasswordValue" : { byte[] oldPasswordValue = GetPersistenceValue("PasswordValue") as byte[]; if(oldPasswordValue == null ? toCompare.PasswordValue != null : (toCompare.PasswordValue == null || !System.Linq.Enumerable.SequenceEqual(oldPasswordValue, toCompare.PasswordValue))) { return false; } break; }
 					}
 				}
 			}

@@ -2137,7 +2137,7 @@ namespace AlneDex.Entities.Community.Users
 								}
 								else if(Password != null && other.Password != null)
 								{
-									eq = Password.Equals(other.Password);
+									eq = System.Linq.Enumerable.SequenceEqual(Password, other.Password);
 								}
 								else
 								{
@@ -2348,7 +2348,8 @@ namespace AlneDex.Entities.Community.Users
 						break;
 						
 						case "Password":
-						if (!object.Equals(GetPersistenceValue("Password"), realEntity.Password))
+						byte[] oldPassword = GetPersistenceValue("Password") as byte[];
+						if (oldPassword == null ? realEntity.Password != null : (realEntity.Password == null || !System.Linq.Enumerable.SequenceEqual(oldPassword, realEntity.Password)))
 						{
 							return false;
 						}
