@@ -514,7 +514,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
             if (string.Equals(fieldName, "ExpectedInvoiceIssueDate"))
             {
                 reader.Read();
-                this.ExpectedInvoiceIssueDate = DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc);
+                this.ExpectedInvoiceIssueDate = DateTime.SpecifyKind(DateTime.Parse(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat, System.Globalization.DateTimeStyles.AdjustToUniversal | System.Globalization.DateTimeStyles.AssumeUniversal), DateTimeKind.Utc);
                 reader.Read();
                 return;
             }

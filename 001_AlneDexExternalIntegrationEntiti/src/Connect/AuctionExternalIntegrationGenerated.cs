@@ -303,9 +303,9 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
         /// <param name="elemConfig">Type deserialization metadata.</param>
         protected override void DeserializeFieldFromXmlElement(XmlReader reader, string fieldName, ElementXmlSerializationConfig elemConfig)
         {
-            if (string.Equals(fieldName, "AuctionEndDateTime")) { reader.Read(); AuctionEndDateTime = System.DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat), System.DateTimeKind.Utc); reader.Read(); return; }
-            if (string.Equals(fieldName, "AuctionPublishParticipantsDateTime")) { reader.Read(); AuctionPublishParticipantsDateTime = System.DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat), System.DateTimeKind.Utc); reader.Read(); return; }
-            if (string.Equals(fieldName, "AuctionStartDateTime")) { reader.Read(); AuctionStartDateTime = System.DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat), System.DateTimeKind.Utc); reader.Read(); return; }
+            if (string.Equals(fieldName, "AuctionEndDateTime")) { reader.Read(); AuctionEndDateTime = System.DateTime.SpecifyKind(System.DateTime.Parse(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat, System.Globalization.DateTimeStyles.AdjustToUniversal | System.Globalization.DateTimeStyles.AssumeUniversal), System.DateTimeKind.Utc); reader.Read(); return; }
+            if (string.Equals(fieldName, "AuctionPublishParticipantsDateTime")) { reader.Read(); AuctionPublishParticipantsDateTime = System.DateTime.SpecifyKind(System.DateTime.Parse(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat, System.Globalization.DateTimeStyles.AdjustToUniversal | System.Globalization.DateTimeStyles.AssumeUniversal), System.DateTimeKind.Utc); reader.Read(); return; }
+            if (string.Equals(fieldName, "AuctionStartDateTime")) { reader.Read(); AuctionStartDateTime = System.DateTime.SpecifyKind(System.DateTime.Parse(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat, System.Globalization.DateTimeStyles.AdjustToUniversal | System.Globalization.DateTimeStyles.AssumeUniversal), System.DateTimeKind.Utc); reader.Read(); return; }
         }
 
         /// <summary>

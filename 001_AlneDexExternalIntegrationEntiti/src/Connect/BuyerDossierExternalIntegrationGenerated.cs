@@ -1941,7 +1941,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect {
             }
             if (fieldName.Equals("ContractEndDate")) {
                 reader.Read();
-                this.ContractEndDate = DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, DateTimeFormatInfo.InvariantInfo), DateTimeKind.Utc);
+                this.ContractEndDate = DateTime.SpecifyKind(DateTime.Parse(reader.Value, DateTimeFormatInfo.InvariantInfo, DateTimeStyles.AdjustToUniversal | DateTimeStyles.AssumeUniversal), DateTimeKind.Utc);
                 reader.Read();
                 return;
             }

@@ -416,7 +416,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 				case "Value":
 				{
 					reader.Read();
-					DateTime dtVal = Convert.ToDateTime(reader.Value, CultureInfo.InvariantCulture.DateTimeFormat);
+					DateTime dtVal = DateTime.Parse(reader.Value, CultureInfo.InvariantCulture.DateTimeFormat, DateTimeStyles.AdjustToUniversal | DateTimeStyles.AssumeUniversal);
 					Value = DateTime.SpecifyKind(dtVal, DateTimeKind.Utc);	//It is important to specify the date time KIND explicitly here!!				
 					reader.Read();					
 					break;

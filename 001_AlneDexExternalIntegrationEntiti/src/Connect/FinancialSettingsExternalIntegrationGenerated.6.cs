@@ -149,7 +149,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
             if (string.Equals(fieldName, "ComplianceContractEndDate"))
             {
                 reader.Read();
-                ComplianceContractEndDate = DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc);
+                ComplianceContractEndDate = DateTime.SpecifyKind(DateTime.Parse(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat, System.Globalization.DateTimeStyles.AdjustToUniversal | System.Globalization.DateTimeStyles.AssumeUniversal), DateTimeKind.Utc);
                 reader.Read();
                 return;
             }
@@ -165,7 +165,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
             if (string.Equals(fieldName, "ComplianceContractStartDate"))
             {
                 reader.Read();
-                ComplianceContractStartDate = DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc);
+                ComplianceContractStartDate = DateTime.SpecifyKind(DateTime.Parse(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat, System.Globalization.DateTimeStyles.AdjustToUniversal | System.Globalization.DateTimeStyles.AssumeUniversal), DateTimeKind.Utc);
                 reader.Read();
                 return;
             }
@@ -173,7 +173,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
             if (string.Equals(fieldName, "ComplianceGoodsEndDate"))
             {
                 reader.Read();
-                ComplianceGoodsEndDate = DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc);
+                ComplianceGoodsEndDate = DateTime.SpecifyKind(DateTime.Parse(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat, System.Globalization.DateTimeStyles.AdjustToUniversal | System.Globalization.DateTimeStyles.AssumeUniversal), DateTimeKind.Utc);
                 reader.Read();
                 return;
             }
@@ -197,7 +197,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
             if (string.Equals(fieldName, "ComplianceGoodsStartDate"))
             {
                 reader.Read();
-                ComplianceGoodsStartDate = DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc);
+                ComplianceGoodsStartDate = DateTime.SpecifyKind(DateTime.Parse(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat, System.Globalization.DateTimeStyles.AdjustToUniversal | System.Globalization.DateTimeStyles.AssumeUniversal), DateTimeKind.Utc);
                 reader.Read();
                 return;
             }
@@ -205,7 +205,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
             if (string.Equals(fieldName, "ComplianceInvestEndDate"))
             {
                 reader.Read();
-                ComplianceInvestEndDate = DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc);
+                ComplianceInvestEndDate = DateTime.SpecifyKind(DateTime.Parse(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat, System.Globalization.DateTimeStyles.AdjustToUniversal | System.Globalization.DateTimeStyles.AssumeUniversal), DateTimeKind.Utc);
                 reader.Read();
                 return;
             }
@@ -221,7 +221,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
             if (string.Equals(fieldName, "ComplianceInvestStartDate"))
             {
                 reader.Read();
-                ComplianceInvestStartDate = DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc);
+                ComplianceInvestStartDate = DateTime.SpecifyKind(DateTime.Parse(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat, System.Globalization.DateTimeStyles.AdjustToUniversal | System.Globalization.DateTimeStyles.AssumeUniversal), DateTimeKind.Utc);
                 reader.Read();
                 return;
             }
@@ -253,7 +253,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
             if (string.Equals(fieldName, "ComplianceOtherEndDate"))
             {
                 reader.Read();
-                ComplianceOtherEndDate = DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc);
+                ComplianceOtherEndDate = DateTime.SpecifyKind(DateTime.Parse(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat, System.Globalization.DateTimeStyles.AdjustToUniversal | System.Globalization.DateTimeStyles.AssumeUniversal), DateTimeKind.Utc);
                 reader.Read();
                 return;
             }
@@ -269,7 +269,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
             if (string.Equals(fieldName, "ComplianceOtherStartDate"))
             {
                 reader.Read();
-                ComplianceOtherStartDate = DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc);
+                ComplianceOtherStartDate = DateTime.SpecifyKind(DateTime.Parse(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat, System.Globalization.DateTimeStyles.AdjustToUniversal | System.Globalization.DateTimeStyles.AssumeUniversal), DateTimeKind.Utc);
                 reader.Read();
                 return;
             }
@@ -277,7 +277,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
             if (string.Equals(fieldName, "ComplianceRepayEndDate"))
             {
                 reader.Read();
-                ComplianceRepayEndDate = DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc);
+                ComplianceRepayEndDate = DateTime.SpecifyKind(DateTime.Parse(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat, System.Globalization.DateTimeStyles.AdjustToUniversal | System.Globalization.DateTimeStyles.AssumeUniversal), DateTimeKind.Utc);
                 reader.Read();
                 return;
             }
@@ -293,7 +293,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
             if (string.Equals(fieldName, "ComplianceRepayStartDate"))
             {
                 reader.Read();
-                ComplianceRepayStartDate = DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc);
+                ComplianceRepayStartDate = DateTime.SpecifyKind(DateTime.Parse(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat, System.Globalization.DateTimeStyles.AdjustToUniversal | System.Globalization.DateTimeStyles.AssumeUniversal), DateTimeKind.Utc);
                 reader.Read();
                 return;
             }
@@ -309,7 +309,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
             if (string.Equals(fieldName, "ComplianceServiceEndDate"))
             {
                 reader.Read();
-                ComplianceServiceEndDate = DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc);
+                ComplianceServiceEndDate = DateTime.SpecifyKind(DateTime.Parse(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat, System.Globalization.DateTimeStyles.AdjustToUniversal | System.Globalization.DateTimeStyles.AssumeUniversal), DateTimeKind.Utc);
                 reader.Read();
                 return;
             }
@@ -333,7 +333,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
             if (string.Equals(fieldName, "ComplianceServiceStartDate"))
             {
                 reader.Read();
-                ComplianceServiceStartDate = DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc);
+                ComplianceServiceStartDate = DateTime.SpecifyKind(DateTime.Parse(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat, System.Globalization.DateTimeStyles.AdjustToUniversal | System.Globalization.DateTimeStyles.AssumeUniversal), DateTimeKind.Utc);
                 reader.Read();
                 return;
             }
@@ -349,7 +349,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
             if (string.Equals(fieldName, "ComplianceWagesEndDate"))
             {
                 reader.Read();
-                ComplianceWagesEndDate = DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc);
+                ComplianceWagesEndDate = DateTime.SpecifyKind(DateTime.Parse(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat, System.Globalization.DateTimeStyles.AdjustToUniversal | System.Globalization.DateTimeStyles.AssumeUniversal), DateTimeKind.Utc);
                 reader.Read();
                 return;
             }
@@ -365,7 +365,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
             if (string.Equals(fieldName, "ComplianceWagesStartDate"))
             {
                 reader.Read();
-                ComplianceWagesStartDate = DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc);
+                ComplianceWagesStartDate = DateTime.SpecifyKind(DateTime.Parse(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat, System.Globalization.DateTimeStyles.AdjustToUniversal | System.Globalization.DateTimeStyles.AssumeUniversal), DateTimeKind.Utc);
                 reader.Read();
                 return;
             }
@@ -373,7 +373,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
             if (string.Equals(fieldName, "ComplianceWorksEndDate"))
             {
                 reader.Read();
-                ComplianceWorksEndDate = DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc);
+                ComplianceWorksEndDate = DateTime.SpecifyKind(DateTime.Parse(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat, System.Globalization.DateTimeStyles.AdjustToUniversal | System.Globalization.DateTimeStyles.AssumeUniversal), DateTimeKind.Utc);
                 reader.Read();
                 return;
             }
@@ -397,7 +397,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
             if (string.Equals(fieldName, "ComplianceWorksStartDate"))
             {
                 reader.Read();
-                ComplianceWorksStartDate = DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc);
+                ComplianceWorksStartDate = DateTime.SpecifyKind(DateTime.Parse(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat, System.Globalization.DateTimeStyles.AdjustToUniversal | System.Globalization.DateTimeStyles.AssumeUniversal), DateTimeKind.Utc);
                 reader.Read();
                 return;
             }
@@ -413,7 +413,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
             if (string.Equals(fieldName, "DueDateToDeliverWarranties"))
             {
                 reader.Read();
-                DueDateToDeliverWarranties = DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc);
+                DueDateToDeliverWarranties = DateTime.SpecifyKind(DateTime.Parse(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat, System.Globalization.DateTimeStyles.AdjustToUniversal | System.Globalization.DateTimeStyles.AssumeUniversal), DateTimeKind.Utc);
                 reader.Read();
                 return;
             }
@@ -493,7 +493,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
             if (string.Equals(fieldName, "WarrantiesDeliveryDate"))
             {
                 reader.Read();
-                WarrantiesDeliveryDate = DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc);
+                WarrantiesDeliveryDate = DateTime.SpecifyKind(DateTime.Parse(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat, System.Globalization.DateTimeStyles.AdjustToUniversal | System.Globalization.DateTimeStyles.AssumeUniversal), DateTimeKind.Utc);
                 reader.Read();
                 return;
             }

@@ -94,12 +94,12 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 			}
 			else if (string.Equals(fieldName, "ComplianceContractEndDate"))
 			{
-				// The text is parsed with the invariant date format, and the result is then only
-				// relabelled as Utc by SpecifyKind, never shifted. A value read as 10:00 stays
-				// 10:00 and is treated as 10:00 UTC from then on. Any offset in the text has
-				// already been applied by the parse, so the clock value reflects that conversion
-				// before the relabel. The other date branches below behave the same way.
-				reader.Read(); this.ComplianceContractEndDate = DateTime.SpecifyKind(System.Convert.ToDateTime(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc); reader.Read();
+				// The text is parsed with the invariant date format. Text without an offset is
+				// taken as UTC already, so a value read as 10:00 stays 10:00 and is treated as
+				// 10:00 UTC from then on. Text with an offset or a trailing "Z" is converted to
+				// UTC by the parse, and SpecifyKind then marks the result as Utc. The other date
+				// branches below behave the same way.
+				reader.Read(); this.ComplianceContractEndDate = DateTime.SpecifyKind(DateTime.Parse(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat, System.Globalization.DateTimeStyles.AdjustToUniversal | System.Globalization.DateTimeStyles.AssumeUniversal), DateTimeKind.Utc); reader.Read();
 			}
 			else if (string.Equals(fieldName, "ComplianceContractPercentage"))
 			{
@@ -107,7 +107,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 			}
 			else if (string.Equals(fieldName, "ComplianceContractStartDate"))
 			{
-				reader.Read(); this.ComplianceContractStartDate = DateTime.SpecifyKind(System.Convert.ToDateTime(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc); reader.Read();
+				reader.Read(); this.ComplianceContractStartDate = DateTime.SpecifyKind(DateTime.Parse(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat, System.Globalization.DateTimeStyles.AdjustToUniversal | System.Globalization.DateTimeStyles.AssumeUniversal), DateTimeKind.Utc); reader.Read();
 			}
 			else if (string.Equals(fieldName, "ComplianceInvestmentAdvancePayment"))
 			{
@@ -115,7 +115,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 			}
 			else if (string.Equals(fieldName, "ComplianceInvestmentEndDate"))
 			{
-				reader.Read(); this.ComplianceInvestmentEndDate = DateTime.SpecifyKind(System.Convert.ToDateTime(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc); reader.Read();
+				reader.Read(); this.ComplianceInvestmentEndDate = DateTime.SpecifyKind(DateTime.Parse(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat, System.Globalization.DateTimeStyles.AdjustToUniversal | System.Globalization.DateTimeStyles.AssumeUniversal), DateTimeKind.Utc); reader.Read();
 			}
 			else if (string.Equals(fieldName, "ComplianceInvestmentPercentage"))
 			{
@@ -123,7 +123,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 			}
 			else if (string.Equals(fieldName, "ComplianceInvestmentStartDate"))
 			{
-				reader.Read(); this.ComplianceInvestmentStartDate = DateTime.SpecifyKind(System.Convert.ToDateTime(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc); reader.Read();
+				reader.Read(); this.ComplianceInvestmentStartDate = DateTime.SpecifyKind(DateTime.Parse(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat, System.Globalization.DateTimeStyles.AdjustToUniversal | System.Globalization.DateTimeStyles.AssumeUniversal), DateTimeKind.Utc); reader.Read();
 			}
 			else if (string.Equals(fieldName, "ComplianceOther"))
 			{
@@ -137,7 +137,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 			}
 			else if (string.Equals(fieldName, "ComplianceOtherEndDate"))
 			{
-				reader.Read(); this.ComplianceOtherEndDate = DateTime.SpecifyKind(System.Convert.ToDateTime(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc); reader.Read();
+				reader.Read(); this.ComplianceOtherEndDate = DateTime.SpecifyKind(DateTime.Parse(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat, System.Globalization.DateTimeStyles.AdjustToUniversal | System.Globalization.DateTimeStyles.AssumeUniversal), DateTimeKind.Utc); reader.Read();
 			}
 			else if (string.Equals(fieldName, "ComplianceOtherPercentage"))
 			{
@@ -145,7 +145,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 			}
 			else if (string.Equals(fieldName, "ComplianceOtherStartDate"))
 			{
-				reader.Read(); this.ComplianceOtherStartDate = DateTime.SpecifyKind(System.Convert.ToDateTime(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc); reader.Read();
+				reader.Read(); this.ComplianceOtherStartDate = DateTime.SpecifyKind(DateTime.Parse(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat, System.Globalization.DateTimeStyles.AdjustToUniversal | System.Globalization.DateTimeStyles.AssumeUniversal), DateTimeKind.Utc); reader.Read();
 			}
 			else if (string.Equals(fieldName, "ComplianceQualityAndProperWorking"))
 			{
@@ -153,7 +153,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 			}
 			else if (string.Equals(fieldName, "ComplianceQualityAndProperWorkingEndDate"))
 			{
-				reader.Read(); this.ComplianceQualityAndProperWorkingEndDate = DateTime.SpecifyKind(System.Convert.ToDateTime(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc); reader.Read();
+				reader.Read(); this.ComplianceQualityAndProperWorkingEndDate = DateTime.SpecifyKind(DateTime.Parse(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat, System.Globalization.DateTimeStyles.AdjustToUniversal | System.Globalization.DateTimeStyles.AssumeUniversal), DateTimeKind.Utc); reader.Read();
 			}
 			else if (string.Equals(fieldName, "ComplianceQualityAndProperWorkingPercentage"))
 			{
@@ -161,7 +161,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 			}
 			else if (string.Equals(fieldName, "ComplianceQualityAndProperWorkingStartDate"))
 			{
-				reader.Read(); this.ComplianceQualityAndProperWorkingStartDate = DateTime.SpecifyKind(System.Convert.ToDateTime(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc); reader.Read();
+				reader.Read(); this.ComplianceQualityAndProperWorkingStartDate = DateTime.SpecifyKind(DateTime.Parse(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat, System.Globalization.DateTimeStyles.AdjustToUniversal | System.Globalization.DateTimeStyles.AssumeUniversal), DateTimeKind.Utc); reader.Read();
 			}
 			else if (string.Equals(fieldName, "ComplianceQualityOfService"))
 			{
@@ -169,7 +169,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 			}
 			else if (string.Equals(fieldName, "ComplianceQualityOfServiceEndDate"))
 			{
-				reader.Read(); this.ComplianceQualityOfServiceEndDate = DateTime.SpecifyKind(System.Convert.ToDateTime(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc); reader.Read();
+				reader.Read(); this.ComplianceQualityOfServiceEndDate = DateTime.SpecifyKind(DateTime.Parse(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat, System.Globalization.DateTimeStyles.AdjustToUniversal | System.Globalization.DateTimeStyles.AssumeUniversal), DateTimeKind.Utc); reader.Read();
 			}
 			else if (string.Equals(fieldName, "ComplianceQualityOfServicePercentage"))
 			{
@@ -177,7 +177,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 			}
 			else if (string.Equals(fieldName, "ComplianceQualityOfServiceStartDate"))
 			{
-				reader.Read(); this.ComplianceQualityOfServiceStartDate = DateTime.SpecifyKind(System.Convert.ToDateTime(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc); reader.Read();
+				reader.Read(); this.ComplianceQualityOfServiceStartDate = DateTime.SpecifyKind(DateTime.Parse(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat, System.Globalization.DateTimeStyles.AdjustToUniversal | System.Globalization.DateTimeStyles.AssumeUniversal), DateTimeKind.Utc); reader.Read();
 			}
 			else if (string.Equals(fieldName, "ComplianceRepaymentOfAdvancePayment"))
 			{
@@ -185,7 +185,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 			}
 			else if (string.Equals(fieldName, "ComplianceRepaymentOfAdvancePaymentEndDate"))
 			{
-				reader.Read(); this.ComplianceRepaymentOfAdvancePaymentEndDate = DateTime.SpecifyKind(System.Convert.ToDateTime(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc); reader.Read();
+				reader.Read(); this.ComplianceRepaymentOfAdvancePaymentEndDate = DateTime.SpecifyKind(DateTime.Parse(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat, System.Globalization.DateTimeStyles.AdjustToUniversal | System.Globalization.DateTimeStyles.AssumeUniversal), DateTimeKind.Utc); reader.Read();
 			}
 			else if (string.Equals(fieldName, "ComplianceRepaymentOfAdvancePaymentPercentage"))
 			{
@@ -193,7 +193,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 			}
 			else if (string.Equals(fieldName, "ComplianceRepaymentOfAdvancePaymentStartDate"))
 			{
-				reader.Read(); this.ComplianceRepaymentOfAdvancePaymentStartDate = DateTime.SpecifyKind(System.Convert.ToDateTime(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc); reader.Read();
+				reader.Read(); this.ComplianceRepaymentOfAdvancePaymentStartDate = DateTime.SpecifyKind(DateTime.Parse(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat, System.Globalization.DateTimeStyles.AdjustToUniversal | System.Globalization.DateTimeStyles.AssumeUniversal), DateTimeKind.Utc); reader.Read();
 			}
 			else if (string.Equals(fieldName, "ComplianceStabilityAndQualityOfWorks"))
 			{
@@ -201,7 +201,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 			}
 			else if (string.Equals(fieldName, "ComplianceStabilityAndQualityOfWorksEndDate"))
 			{
-				reader.Read(); this.ComplianceStabilityAndQualityOfWorksEndDate = DateTime.SpecifyKind(System.Convert.ToDateTime(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc); reader.Read();
+				reader.Read(); this.ComplianceStabilityAndQualityOfWorksEndDate = DateTime.SpecifyKind(DateTime.Parse(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat, System.Globalization.DateTimeStyles.AdjustToUniversal | System.Globalization.DateTimeStyles.AssumeUniversal), DateTimeKind.Utc); reader.Read();
 			}
 			else if (string.Equals(fieldName, "ComplianceStabilityAndQualityOfWorksPercentage"))
 			{
@@ -209,7 +209,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 			}
 			else if (string.Equals(fieldName, "ComplianceStabilityAndQualityOfWorksStartDate"))
 			{
-				reader.Read(); this.ComplianceStabilityAndQualityOfWorksStartDate = DateTime.SpecifyKind(System.Convert.ToDateTime(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc); reader.Read();
+				reader.Read(); this.ComplianceStabilityAndQualityOfWorksStartDate = DateTime.SpecifyKind(DateTime.Parse(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat, System.Globalization.DateTimeStyles.AdjustToUniversal | System.Globalization.DateTimeStyles.AssumeUniversal), DateTimeKind.Utc); reader.Read();
 			}
 			else if (string.Equals(fieldName, "ComplianceWagesPayment"))
 			{
@@ -217,7 +217,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 			}
 			else if (string.Equals(fieldName, "ComplianceWagesPaymentEndDate"))
 			{
-				reader.Read(); this.ComplianceWagesPaymentEndDate = DateTime.SpecifyKind(System.Convert.ToDateTime(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc); reader.Read();
+				reader.Read(); this.ComplianceWagesPaymentEndDate = DateTime.SpecifyKind(DateTime.Parse(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat, System.Globalization.DateTimeStyles.AdjustToUniversal | System.Globalization.DateTimeStyles.AssumeUniversal), DateTimeKind.Utc); reader.Read();
 			}
 			else if (string.Equals(fieldName, "ComplianceWagesPaymentPercentage"))
 			{
@@ -225,7 +225,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 			}
 			else if (string.Equals(fieldName, "ComplianceWagesPaymentStartDate"))
 			{
-				reader.Read(); this.ComplianceWagesPaymentStartDate = DateTime.SpecifyKind(System.Convert.ToDateTime(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc); reader.Read();
+				reader.Read(); this.ComplianceWagesPaymentStartDate = DateTime.SpecifyKind(DateTime.Parse(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat, System.Globalization.DateTimeStyles.AdjustToUniversal | System.Globalization.DateTimeStyles.AssumeUniversal), DateTimeKind.Utc); reader.Read();
 			}
 			else if (string.Equals(fieldName, "DefineAdvancedPayments"))
 			{

@@ -532,7 +532,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
             if (string.Equals(fieldName, "DateFrom"))
             {
                 reader.Read();
-                this.DateFrom = System.DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc);
+                this.DateFrom = System.DateTime.SpecifyKind(System.DateTime.Parse(reader.Value, CultureInfo.InvariantCulture.DateTimeFormat, DateTimeStyles.AdjustToUniversal | DateTimeStyles.AssumeUniversal), DateTimeKind.Utc);
                 reader.Read();
                 return;
             }
@@ -540,7 +540,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
             if (string.Equals(fieldName, "DateTo"))
             {
                 reader.Read();
-                this.DateTo = System.DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc);
+                this.DateTo = System.DateTime.SpecifyKind(System.DateTime.Parse(reader.Value, CultureInfo.InvariantCulture.DateTimeFormat, DateTimeStyles.AdjustToUniversal | DateTimeStyles.AssumeUniversal), DateTimeKind.Utc);
                 reader.Read();
                 return;
             }

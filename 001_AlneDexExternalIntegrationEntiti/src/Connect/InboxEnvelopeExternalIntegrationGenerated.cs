@@ -1089,7 +1089,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
                 reader.Read();
                 // The parsed value is always given Kind Utc, whatever zone it was written from.
                 // Text without an offset is assumed to be UTC.
-                this.ArrivalDatetime = DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc);
+                this.ArrivalDatetime = DateTime.SpecifyKind(DateTime.Parse(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat, System.Globalization.DateTimeStyles.AdjustToUniversal | System.Globalization.DateTimeStyles.AssumeUniversal), DateTimeKind.Utc);
                 reader.Read();
             }
             else if (string.Equals(fieldName, "ArrivalOrder"))
@@ -1107,7 +1107,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
             else if (string.Equals(fieldName, "DeliveryDate"))
             {
                 reader.Read();
-                this.DeliveryDate = DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc);
+                this.DeliveryDate = DateTime.SpecifyKind(DateTime.Parse(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat, System.Globalization.DateTimeStyles.AdjustToUniversal | System.Globalization.DateTimeStyles.AssumeUniversal), DateTimeKind.Utc);
                 reader.Read();
             }
             else if (string.Equals(fieldName, "Lots"))

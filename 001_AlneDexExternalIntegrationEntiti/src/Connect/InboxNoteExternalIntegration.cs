@@ -297,10 +297,10 @@ namespace AlneDex.ExternalIntegration.Entities.Connect {
             } else if (string.Equals(fieldName, "EffectiveDateTime")) {
                 // Move forward to the start element
                 reader.Read();
-                // The parsed value is labelled Utc without any offset conversion. A value written
-                // from a Local or Unspecified DateTime comes back with the same clock reading but
-                // Kind Utc.
-                this.EffectiveDateTime = (System.DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, System.Globalization.DateTimeFormatInfo.InvariantInfo), DateTimeKind.Utc));
+                // The parsed value is given Kind Utc. Text with an offset or a trailing "Z" is
+                // converted to UTC, and text without one is taken as UTC, so a value written from
+                // a Local or Unspecified DateTime comes back with the same clock reading but Kind Utc.
+                this.EffectiveDateTime = (System.DateTime.SpecifyKind(System.DateTime.Parse(reader.Value, System.Globalization.DateTimeFormatInfo.InvariantInfo, System.Globalization.DateTimeStyles.AdjustToUniversal | System.Globalization.DateTimeStyles.AssumeUniversal), DateTimeKind.Utc));
                 // Read end element
                 reader.Read();
             }

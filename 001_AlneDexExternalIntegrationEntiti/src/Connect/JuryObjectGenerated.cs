@@ -342,7 +342,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 			else if (string.Equals(fieldName, "OpeningTimestamp"))
 			{
  					reader.Read();
-					OpeningTimestamp = DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc);
+					OpeningTimestamp = DateTime.SpecifyKind(DateTime.Parse(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat, System.Globalization.DateTimeStyles.AdjustToUniversal | System.Globalization.DateTimeStyles.AssumeUniversal), DateTimeKind.Utc);
 					reader.Read();
 			}
 			else if (string.Equals(fieldName, "Role"))

@@ -505,7 +505,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 				reader.Read();//Read end element
 			} else if (string.Equals(fieldName, "MessageDate")){
 				reader.Read();
-				MessageDate = DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc);
+				MessageDate = DateTime.SpecifyKind(DateTime.Parse(reader.Value, CultureInfo.InvariantCulture.DateTimeFormat, DateTimeStyles.AdjustToUniversal | DateTimeStyles.AssumeUniversal), DateTimeKind.Utc);
 				reader.Read();//Read end element
 			} else if (string.Equals(fieldName, "MessageReference")){
 				reader.Read();

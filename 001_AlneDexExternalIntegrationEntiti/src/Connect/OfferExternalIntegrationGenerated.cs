@@ -1314,7 +1314,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
             if (string.Equals(fieldName, "SubmitDate"))
             {
                 reader.Read();
-                SubmitDate = DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc);
+                SubmitDate = DateTime.SpecifyKind(DateTime.Parse(reader.Value, CultureInfo.InvariantCulture.DateTimeFormat, DateTimeStyles.AdjustToUniversal | DateTimeStyles.AssumeUniversal), DateTimeKind.Utc);
                 reader.Read();
                 return;
             }

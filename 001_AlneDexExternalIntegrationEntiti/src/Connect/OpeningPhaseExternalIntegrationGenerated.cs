@@ -740,7 +740,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
             if(String.Equals(fieldName, "EffectiveOpeningDate"))
 			{
                 reader.Read();
-				this.EffectiveOpeningDate = DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc);
+				this.EffectiveOpeningDate = DateTime.SpecifyKind(DateTime.Parse(reader.Value, CultureInfo.InvariantCulture.DateTimeFormat, DateTimeStyles.AdjustToUniversal | DateTimeStyles.AssumeUniversal), DateTimeKind.Utc);
 				reader.Read();
 			}
 			else if(String.Equals(fieldName, "EnvelopeName"))
@@ -758,7 +758,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 			else if(String.Equals(fieldName, "EstimatedOpeningDate"))
 			{
                 reader.Read();
-				this.EstimatedOpeningDate = DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc);
+				this.EstimatedOpeningDate = DateTime.SpecifyKind(DateTime.Parse(reader.Value, CultureInfo.InvariantCulture.DateTimeFormat, DateTimeStyles.AdjustToUniversal | DateTimeStyles.AssumeUniversal), DateTimeKind.Utc);
 				reader.Read();
 			}
 			else if(String.Equals(fieldName, "InboxEnvelopes"))

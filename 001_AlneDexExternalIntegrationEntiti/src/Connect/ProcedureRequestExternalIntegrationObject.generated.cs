@@ -1067,7 +1067,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 			if (String.Equals(fieldName, "AwardDecisionMeetingDate"))
 			{
 				reader.Read();
-				AwardDecisionMeetingDate = DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc);
+				AwardDecisionMeetingDate = DateTime.SpecifyKind(DateTime.Parse(reader.Value, CultureInfo.InvariantCulture.DateTimeFormat, DateTimeStyles.AdjustToUniversal | DateTimeStyles.AssumeUniversal), DateTimeKind.Utc);
 				reader.Read();
 			}
 			else if (string.Equals(fieldName, "BasePrice"))
@@ -1109,7 +1109,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 			else if (String.Equals(fieldName, "OpeningRepliesDate"))
 			{
 				reader.Read();
-				OpeningRepliesDate = DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc);
+				OpeningRepliesDate = DateTime.SpecifyKind(DateTime.Parse(reader.Value, CultureInfo.InvariantCulture.DateTimeFormat, DateTimeStyles.AdjustToUniversal | DateTimeStyles.AssumeUniversal), DateTimeKind.Utc);
 				reader.Read();
 			}
 			else if (string.Equals(fieldName, "ProcedureDescription"))

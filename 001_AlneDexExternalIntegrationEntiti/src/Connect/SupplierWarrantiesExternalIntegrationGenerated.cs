@@ -708,8 +708,8 @@ string currentPath, XmlWriter writer, ElementXmlSerializationConfig elemConfig, 
             else if (fieldName.Equals("FurtherEndDate"))
             {
                 reader.Read();
-                FurtherEndDate = DateTime.SpecifyKind(Convert.ToDateTime(
-                    reader.Value, CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc);
+                FurtherEndDate = DateTime.SpecifyKind(DateTime.Parse(
+                    reader.Value, CultureInfo.InvariantCulture.DateTimeFormat, DateTimeStyles.AdjustToUniversal | DateTimeStyles.AssumeUniversal), DateTimeKind.Utc);
                 reader.Read();
             }
             else if (fieldName.Equals("InsuranceCompany"))

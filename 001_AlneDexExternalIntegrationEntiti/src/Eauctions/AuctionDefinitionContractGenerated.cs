@@ -1445,7 +1445,7 @@ namespace AlneDex.ExternalIntegration.Entities.Eauctions
             if (fieldName == "OpenTime")
             {
                 reader.Read();
-                this.OpenTime = DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc);
+                this.OpenTime = DateTime.SpecifyKind(DateTime.Parse(reader.Value, CultureInfo.InvariantCulture.DateTimeFormat, DateTimeStyles.AdjustToUniversal | DateTimeStyles.AssumeUniversal), DateTimeKind.Utc);
                 reader.Read();
                 return;
             }

@@ -647,7 +647,7 @@ namespace AlneDex.ExternalIntegration.Entities.Eauctions {
                     else {
                         if (string.Equals(fieldName, "EndTime")) {
                             reader.Read();
-                            EndTime = DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc);
+                            EndTime = DateTime.SpecifyKind(DateTime.Parse(reader.Value, CultureInfo.InvariantCulture.DateTimeFormat, DateTimeStyles.AdjustToUniversal | DateTimeStyles.AssumeUniversal), DateTimeKind.Utc);
                             reader.Read();
                         }
                         else {
@@ -665,13 +665,13 @@ namespace AlneDex.ExternalIntegration.Entities.Eauctions {
                                 else {
                                     if (string.Equals(fieldName, "InterruptedFrom")) {
                                         reader.Read();
-                                        InterruptedFrom = DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc);
+                                        InterruptedFrom = DateTime.SpecifyKind(DateTime.Parse(reader.Value, CultureInfo.InvariantCulture.DateTimeFormat, DateTimeStyles.AdjustToUniversal | DateTimeStyles.AssumeUniversal), DateTimeKind.Utc);
                                         reader.Read();
                                     }
                                     else {
                                         if (string.Equals(fieldName, "InterruptedTo")) {
                                             reader.Read();
-                                            InterruptedTo = DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc);
+                                            InterruptedTo = DateTime.SpecifyKind(DateTime.Parse(reader.Value, CultureInfo.InvariantCulture.DateTimeFormat, DateTimeStyles.AdjustToUniversal | DateTimeStyles.AssumeUniversal), DateTimeKind.Utc);
                                             reader.Read();
                                         }
                                         else {
@@ -683,7 +683,7 @@ namespace AlneDex.ExternalIntegration.Entities.Eauctions {
                                             else {
                                                 if (string.Equals(fieldName, "StartTime")) {
                                                     reader.Read();
-                                                    StartTime = DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc);
+                                                    StartTime = DateTime.SpecifyKind(DateTime.Parse(reader.Value, CultureInfo.InvariantCulture.DateTimeFormat, DateTimeStyles.AdjustToUniversal | DateTimeStyles.AssumeUniversal), DateTimeKind.Utc);
                                                     reader.Read();
                                                 }
                                             }

@@ -898,7 +898,7 @@ namespace AlneDex.ExternalIntegration.Entities.Eauctions {
             if (string.Equals(fieldName, "BidDate"))
             {
                 reader.Read();
-                BidDate = DateTime.SpecifyKind( Convert.ToDateTime(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc);
+                BidDate = DateTime.SpecifyKind( DateTime.Parse(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat, System.Globalization.DateTimeStyles.AdjustToUniversal | System.Globalization.DateTimeStyles.AssumeUniversal), DateTimeKind.Utc);
                 reader.Read();
             }
 			else
@@ -912,7 +912,7 @@ namespace AlneDex.ExternalIntegration.Entities.Eauctions {
             if (string.Equals(fieldName, "DateValue"))
             {
                 reader.Read();
-                DateValue = DateTime.SpecifyKind( Convert.ToDateTime(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc);
+                DateValue = DateTime.SpecifyKind( DateTime.Parse(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat, System.Globalization.DateTimeStyles.AdjustToUniversal | System.Globalization.DateTimeStyles.AssumeUniversal), DateTimeKind.Utc);
                 reader.Read();
             }
 			else

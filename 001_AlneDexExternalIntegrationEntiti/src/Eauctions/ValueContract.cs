@@ -388,7 +388,7 @@ namespace AlneDex.ExternalIntegration.Entities.Eauctions{
                 // The first Read moves onto the text node that holds the value and the second
                 // moves past it. An empty element has no text node, so the conversion would see
                 // the end tag's value instead.
-                DateValue = DateTime.SpecifyKind( Convert.ToDateTime(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc);
+                DateValue = DateTime.SpecifyKind( DateTime.Parse(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat, System.Globalization.DateTimeStyles.AdjustToUniversal | System.Globalization.DateTimeStyles.AssumeUniversal), DateTimeKind.Utc);
                 reader.Read();                
                 return;
             }

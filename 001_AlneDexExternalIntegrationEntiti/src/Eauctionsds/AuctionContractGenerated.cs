@@ -3105,7 +3105,7 @@ namespace AlneDex.ExternalIntegration.Entities.Eauctionsds
 			if( System.String.Equals(fieldName, "EndDate"))
 			{
 				reader.Read();
-				this.EndDate = System.DateTime.SpecifyKind(System.Convert.ToDateTime(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc);
+				this.EndDate = System.DateTime.SpecifyKind(System.DateTime.Parse(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat, System.Globalization.DateTimeStyles.AdjustToUniversal | System.Globalization.DateTimeStyles.AssumeUniversal), DateTimeKind.Utc);
 				reader.Read();
 				return;
 			}
@@ -3257,7 +3257,7 @@ namespace AlneDex.ExternalIntegration.Entities.Eauctionsds
 			if( System.String.Equals(fieldName, "StartDate"))
 			{
 				reader.Read();
-				this.StartDate = System.DateTime.SpecifyKind(System.Convert.ToDateTime(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc);
+				this.StartDate = System.DateTime.SpecifyKind(System.DateTime.Parse(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat, System.Globalization.DateTimeStyles.AdjustToUniversal | System.Globalization.DateTimeStyles.AssumeUniversal), DateTimeKind.Utc);
 				reader.Read();
 				return;
 			}
