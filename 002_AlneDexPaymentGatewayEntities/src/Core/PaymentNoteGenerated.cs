@@ -1886,7 +1886,7 @@ namespace AlneDex.PaymentGateway.Entities.Core
             else if (string.Equals(fieldName, "PaymentDate"))
             {
                 reader.Read();
-                PaymentDate = DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc);
+                PaymentDate = DateTime.SpecifyKind(DateTime.Parse(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat, System.Globalization.DateTimeStyles.AdjustToUniversal | System.Globalization.DateTimeStyles.AssumeUniversal), DateTimeKind.Utc);
                 reader.Read();
             }
             else if (string.Equals(fieldName, "PaymentSummary"))
