@@ -617,7 +617,7 @@ using AlneDex.Services.Community.Contracts;using AlneDex.Entities.Community.Even
 			}
 			if (string.Equals(fieldName,"DailyNotificationTime")) {
 				reader.Read();
-				this.DailyNotificationTime = DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc);
+				this.DailyNotificationTime = DateTime.SpecifyKind(DateTime.Parse(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat, System.Globalization.DateTimeStyles.AdjustToUniversal | System.Globalization.DateTimeStyles.AssumeUniversal), DateTimeKind.Utc);
 				reader.Read(); // Move to end element...
 				return;
 			}
@@ -629,7 +629,7 @@ using AlneDex.Services.Community.Contracts;using AlneDex.Entities.Community.Even
 			}
 			if (string.Equals(fieldName,"MonthlyNotificationTime")) {
 				reader.Read();
-				this.MonthlyNotificationTime = DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc);
+				this.MonthlyNotificationTime = DateTime.SpecifyKind(DateTime.Parse(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat, System.Globalization.DateTimeStyles.AdjustToUniversal | System.Globalization.DateTimeStyles.AssumeUniversal), DateTimeKind.Utc);
 				reader.Read(); // Move to end element...
 				return;
 			}
@@ -641,7 +641,7 @@ using AlneDex.Services.Community.Contracts;using AlneDex.Entities.Community.Even
 			}
 			if (string.Equals(fieldName,"WeeklyNotificationTime")) {
 				reader.Read();
-				this.WeeklyNotificationTime = DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc);
+				this.WeeklyNotificationTime = DateTime.SpecifyKind(DateTime.Parse(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat, System.Globalization.DateTimeStyles.AdjustToUniversal | System.Globalization.DateTimeStyles.AssumeUniversal), DateTimeKind.Utc);
 				reader.Read(); // Move to end element...
 				return;
 			}

@@ -562,7 +562,7 @@ namespace AlneDex.Entities .Community.Tendering
             {
 			    reader.Read();                  
                
-                    CreationDate = DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, CultureInfo.InvariantCulture.DateTimeFormat),DateTimeKind.Utc);
+                    CreationDate = DateTime.SpecifyKind(DateTime.Parse(reader.Value, CultureInfo.InvariantCulture.DateTimeFormat, DateTimeStyles.AdjustToUniversal | DateTimeStyles.AssumeUniversal),DateTimeKind.Utc);
          
                               
                 reader.Read();    

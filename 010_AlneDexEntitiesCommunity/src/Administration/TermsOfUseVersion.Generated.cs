@@ -525,7 +525,7 @@ namespace AlneDex.Entities.Community.Administration {
 			if (string.Equals(fieldName, "PublishDate"))
 			{
 				reader.Read();
-				this.PublishDate = System.DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, CultureInfo.InvariantCulture.DateTimeFormat), System.DateTimeKind.Utc);
+				this.PublishDate = System.DateTime.SpecifyKind(System.DateTime.Parse(reader.Value, CultureInfo.InvariantCulture.DateTimeFormat, DateTimeStyles.AdjustToUniversal | DateTimeStyles.AssumeUniversal), System.DateTimeKind.Utc);
 				reader.Read();
                 return;
 			}

@@ -2511,7 +2511,7 @@ namespace AlneDex.Entities.Community.App
 			if(string.Equals(fieldName, "APPCreateDate"))
 			{
 				reader.Read();
-				this.APPCreateDate = DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc);
+				this.APPCreateDate = DateTime.SpecifyKind(DateTime.Parse(reader.Value, CultureInfo.InvariantCulture.DateTimeFormat, DateTimeStyles.AdjustToUniversal | DateTimeStyles.AssumeUniversal), DateTimeKind.Utc);
 				reader.Read();	
 				return;
 			}
@@ -2541,7 +2541,7 @@ namespace AlneDex.Entities.Community.App
 			if(string.Equals(fieldName, "APPLastModifyDate"))
 			{
 				reader.Read();
-				this.APPLastModifyDate = DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc);
+				this.APPLastModifyDate = DateTime.SpecifyKind(DateTime.Parse(reader.Value, CultureInfo.InvariantCulture.DateTimeFormat, DateTimeStyles.AdjustToUniversal | DateTimeStyles.AssumeUniversal), DateTimeKind.Utc);
 				reader.Read();	
 				return;
 			}
@@ -2696,7 +2696,7 @@ namespace AlneDex.Entities.Community.App
 			if(string.Equals(fieldName, "DocumentDateTime"))
 			{
 				reader.Read();
-				this.DocumentDateTime = DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc);
+				this.DocumentDateTime = DateTime.SpecifyKind(DateTime.Parse(reader.Value, CultureInfo.InvariantCulture.DateTimeFormat, DateTimeStyles.AdjustToUniversal | DateTimeStyles.AssumeUniversal), DateTimeKind.Utc);
 				reader.Read();	
 				return;
 			}
@@ -2744,7 +2744,7 @@ namespace AlneDex.Entities.Community.App
 			if(string.Equals(fieldName, "PublishingDate"))
 			{
 				reader.Read();
-				this.PublishingDate = DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc);
+				this.PublishingDate = DateTime.SpecifyKind(DateTime.Parse(reader.Value, CultureInfo.InvariantCulture.DateTimeFormat, DateTimeStyles.AdjustToUniversal | DateTimeStyles.AssumeUniversal), DateTimeKind.Utc);
 				reader.Read();	
 				return;
 			}

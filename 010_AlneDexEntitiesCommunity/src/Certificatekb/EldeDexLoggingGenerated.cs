@@ -920,9 +920,9 @@ namespace AlneDex.Entities.Community.Certificatekb
 			if (string.Equals(fieldName, "LogDate"))
 			{
 				reader.Read();
-				// The parsed date is forced to Utc without converting the clock value, so the
-				// written text is taken as already being UTC.
-				this.LogDate = DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc);
+				// Text without an offset is taken as already being UTC and keeps its clock value;
+				// text with an offset or a trailing "Z" is converted to UTC. The Kind is Utc.
+				this.LogDate = DateTime.SpecifyKind(DateTime.Parse(reader.Value, CultureInfo.InvariantCulture.DateTimeFormat, DateTimeStyles.AdjustToUniversal | DateTimeStyles.AssumeUniversal), DateTimeKind.Utc);
 				reader.Read();
 				return;
 			}

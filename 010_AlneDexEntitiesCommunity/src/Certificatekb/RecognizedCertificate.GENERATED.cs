@@ -3130,14 +3130,14 @@ namespace AlneDex.Entities.Community.Certificatekb
         	if(String.Equals(fieldName, "ValidFrom"))
 			{
 				reader.Read();
-				ValidFrom = DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc);
+				ValidFrom = DateTime.SpecifyKind(DateTime.Parse(reader.Value, CultureInfo.InvariantCulture.DateTimeFormat, DateTimeStyles.AdjustToUniversal | DateTimeStyles.AssumeUniversal), DateTimeKind.Utc);
 				reader.Read();
 				return;
 			}
         	if(String.Equals(fieldName, "ValidTo"))
 			{
 				reader.Read();
-				ValidTo = DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc);
+				ValidTo = DateTime.SpecifyKind(DateTime.Parse(reader.Value, CultureInfo.InvariantCulture.DateTimeFormat, DateTimeStyles.AdjustToUniversal | DateTimeStyles.AssumeUniversal), DateTimeKind.Utc);
 				reader.Read();
 				return;
 			}

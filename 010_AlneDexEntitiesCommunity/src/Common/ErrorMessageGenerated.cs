@@ -820,7 +820,7 @@ using Fenlalio.CommonLibrary.Messages;
             if (StringComparer.Ordinal.Equals(fieldName, "ErrorDateTime"))
             {
                 reader.Read();
-                this.ErrorDateTime = DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc);
+                this.ErrorDateTime = DateTime.SpecifyKind(DateTime.Parse(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat, System.Globalization.DateTimeStyles.AdjustToUniversal | System.Globalization.DateTimeStyles.AssumeUniversal), DateTimeKind.Utc);
                 reader.Read();
                 return;
             }

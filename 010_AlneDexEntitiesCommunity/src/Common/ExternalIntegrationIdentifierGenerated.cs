@@ -1099,7 +1099,7 @@ namespace AlneDex.Entities.Community.Common
 			if ( fieldName.Equals( "IntegrationDate" ) )
 			{
 				reader.Read();
-			    IntegrationDate = DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, DateTimeFormatInfo.InvariantInfo), DateTimeKind.Utc);
+			    IntegrationDate = DateTime.SpecifyKind(DateTime.Parse(reader.Value, DateTimeFormatInfo.InvariantInfo, DateTimeStyles.AdjustToUniversal | DateTimeStyles.AssumeUniversal), DateTimeKind.Utc);
 				reader.Read();
 				return;
 					

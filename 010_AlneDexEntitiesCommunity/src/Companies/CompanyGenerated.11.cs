@@ -396,7 +396,7 @@ else
       if(string.Equals(fieldName, "EndDateContractOrder", StringComparison.Ordinal))
       {
         reader.Read();
-        EndDateContractOrder = DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc);
+        EndDateContractOrder = DateTime.SpecifyKind(DateTime.Parse(reader.Value, CultureInfo.InvariantCulture.DateTimeFormat, DateTimeStyles.AdjustToUniversal | DateTimeStyles.AssumeUniversal), DateTimeKind.Utc);
         reader.Read();
       }
 else
@@ -467,7 +467,7 @@ else
       if(string.Equals(fieldName, "Incorporation", StringComparison.Ordinal))
       {
         reader.Read();
-        Incorporation = DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc);
+        Incorporation = DateTime.SpecifyKind(DateTime.Parse(reader.Value, CultureInfo.InvariantCulture.DateTimeFormat, DateTimeStyles.AdjustToUniversal | DateTimeStyles.AssumeUniversal), DateTimeKind.Utc);
         reader.Read();
       }
 else
@@ -860,7 +860,7 @@ else
       if(string.Equals(fieldName, "StartDateContractOrder", StringComparison.Ordinal))
       {
         reader.Read();
-        StartDateContractOrder = DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc);
+        StartDateContractOrder = DateTime.SpecifyKind(DateTime.Parse(reader.Value, CultureInfo.InvariantCulture.DateTimeFormat, DateTimeStyles.AdjustToUniversal | DateTimeStyles.AssumeUniversal), DateTimeKind.Utc);
         reader.Read();
       }
 else

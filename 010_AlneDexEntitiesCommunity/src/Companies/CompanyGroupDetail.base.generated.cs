@@ -869,7 +869,7 @@ namespace AlneDex.Entities.Community.Companies
 			if (String.Equals(fieldName, "RegistrationDateTime"))
 			{
 				reader.Read();
-				RegistrationDateTime = DateTime.SpecifyKind(Convert.ToDateTime(reader.Value,System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc);
+				RegistrationDateTime = DateTime.SpecifyKind(DateTime.Parse(reader.Value,System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat,System.Globalization.DateTimeStyles.AdjustToUniversal | System.Globalization.DateTimeStyles.AssumeUniversal), DateTimeKind.Utc);
 				reader.Read();
 				return;
 			}

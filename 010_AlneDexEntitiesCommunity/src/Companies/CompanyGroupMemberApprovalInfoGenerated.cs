@@ -628,7 +628,7 @@ namespace AlneDex.Entities.Community.Companies
 			if (fieldName.Equals("DecisionDate"))
 			{
 				reader.Read();
-				this.DecisionDate = DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, DateTimeFormatInfo.InvariantInfo), DateTimeKind.Utc);
+				this.DecisionDate = DateTime.SpecifyKind(DateTime.Parse(reader.Value, DateTimeFormatInfo.InvariantInfo, DateTimeStyles.AdjustToUniversal | DateTimeStyles.AssumeUniversal), DateTimeKind.Utc);
 				reader.Read();
 			}
 			if (fieldName.Equals("DecisionUser"))

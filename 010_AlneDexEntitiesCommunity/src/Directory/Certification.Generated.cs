@@ -367,7 +367,7 @@ namespace AlneDex.Entities.Community.Directory {
 			}
 		    else if (string.Equals(fieldName, "ValidTo")){
 				reader.Read();
-				this.ValidTo = DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc);
+				this.ValidTo = DateTime.SpecifyKind(DateTime.Parse(reader.Value, CultureInfo.InvariantCulture.DateTimeFormat, DateTimeStyles.AdjustToUniversal | DateTimeStyles.AssumeUniversal), DateTimeKind.Utc);
 				reader.Read();
 			}
 		}

@@ -585,7 +585,7 @@ namespace AlneDex.Entities.Community.Directory
 			else if (string.Equals(fieldName, @"PublishDate"))
 			{
 				reader.Read();
-				this.PublishDate = DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc);
+				this.PublishDate = DateTime.SpecifyKind(DateTime.Parse(reader.Value, CultureInfo.InvariantCulture.DateTimeFormat, DateTimeStyles.AdjustToUniversal | DateTimeStyles.AssumeUniversal), DateTimeKind.Utc);
 				reader.Read();
 			}
 			else if (string.Equals(fieldName, @"Title"))

@@ -458,7 +458,7 @@ public abstract class PublishedProcedureInterestedListItemGenerated : BaseEntity
          reader.Read();
       } else if (string.Equals(fieldName, "InterestInReplyingDate")) {
          reader.Read();
-         InterestInReplyingDate = DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc);
+         InterestInReplyingDate = DateTime.SpecifyKind(DateTime.Parse(reader.Value, CultureInfo.InvariantCulture.DateTimeFormat, DateTimeStyles.AdjustToUniversal | DateTimeStyles.AssumeUniversal), DateTimeKind.Utc);
          reader.Read();
       } else if (string.Equals(fieldName, "Order")) {
          reader.Read();

@@ -546,7 +546,7 @@ namespace AlneDex.Entities.Community.Tendering
 		    else if(string.Equals(fieldName, "FollowUpDate"))
 		    {
 		        reader.Read();
-		        FollowUpDate = DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc);
+		        FollowUpDate = DateTime.SpecifyKind(DateTime.Parse(reader.Value, CultureInfo.InvariantCulture.DateTimeFormat, DateTimeStyles.AdjustToUniversal | DateTimeStyles.AssumeUniversal), DateTimeKind.Utc);
 		        reader.Read();
 		    }
 		    else if(string.Equals(fieldName, "Name"))

@@ -2103,7 +2103,7 @@ public abstract class AuctionDescriptionGenerated: BaseEntity
             reader.Read();
             // The text is parsed with the invariant culture and then marked UTC. The written text
             // carries no time zone, so the Kind comes from this line, not from the data.
-            AuctionEndDateTime = DateTime.SpecifyKind(System.Convert.ToDateTime(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat), System.DateTimeKind.Utc);
+            AuctionEndDateTime = DateTime.SpecifyKind(DateTime.Parse(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat, System.Globalization.DateTimeStyles.AdjustToUniversal | System.Globalization.DateTimeStyles.AssumeUniversal), System.DateTimeKind.Utc);
             reader.Read();
             return;
         } 
@@ -2126,14 +2126,14 @@ public abstract class AuctionDescriptionGenerated: BaseEntity
         if (string.Equals(fieldName, "AuctionPublishParticipantsDateTime") )
         {
             reader.Read();
-            AuctionPublishParticipantsDateTime = DateTime.SpecifyKind(System.Convert.ToDateTime(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat), System.DateTimeKind.Utc);
+            AuctionPublishParticipantsDateTime = DateTime.SpecifyKind(DateTime.Parse(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat, System.Globalization.DateTimeStyles.AdjustToUniversal | System.Globalization.DateTimeStyles.AssumeUniversal), System.DateTimeKind.Utc);
             reader.Read();
             return;
         } 
         if (string.Equals(fieldName, "AuctionPublishingDate") )
         {
             reader.Read();
-            AuctionPublishingDate = DateTime.SpecifyKind(System.Convert.ToDateTime(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat), System.DateTimeKind.Utc);
+            AuctionPublishingDate = DateTime.SpecifyKind(DateTime.Parse(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat, System.Globalization.DateTimeStyles.AdjustToUniversal | System.Globalization.DateTimeStyles.AssumeUniversal), System.DateTimeKind.Utc);
             reader.Read();
             return;
         } 
@@ -2145,7 +2145,7 @@ public abstract class AuctionDescriptionGenerated: BaseEntity
         if (string.Equals(fieldName, "AuctionStartDateTime") )
         {
             reader.Read();
-            AuctionStartDateTime = DateTime.SpecifyKind(System.Convert.ToDateTime(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat), System.DateTimeKind.Utc);
+            AuctionStartDateTime = DateTime.SpecifyKind(DateTime.Parse(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat, System.Globalization.DateTimeStyles.AdjustToUniversal | System.Globalization.DateTimeStyles.AssumeUniversal), System.DateTimeKind.Utc);
             reader.Read();
             return;
         } 

@@ -825,13 +825,13 @@ namespace AlneDex.Entities.Community.Tendering {
 			}
 			if (string.Equals(fieldName, "ExpectedRoundEndDate")) {
 				reader.Read();
-				ExpectedRoundEndDate = DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc);
+				ExpectedRoundEndDate = DateTime.SpecifyKind(DateTime.Parse(reader.Value, CultureInfo.InvariantCulture.DateTimeFormat, DateTimeStyles.AdjustToUniversal | DateTimeStyles.AssumeUniversal), DateTimeKind.Utc);
 				reader.Read();
 				return;
 			}
 			if (string.Equals(fieldName, "ExpectedRoundStartDate")) {
 				reader.Read();
-				ExpectedRoundStartDate = DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc);
+				ExpectedRoundStartDate = DateTime.SpecifyKind(DateTime.Parse(reader.Value, CultureInfo.InvariantCulture.DateTimeFormat, DateTimeStyles.AdjustToUniversal | DateTimeStyles.AssumeUniversal), DateTimeKind.Utc);
 				reader.Read();
 				return;
 			}

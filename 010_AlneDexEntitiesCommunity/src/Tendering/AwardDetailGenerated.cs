@@ -960,7 +960,7 @@ namespace AlneDex.Entities.Community.Tendering
 			if (string.Equals(fieldName, "AcceptanceDate") )
 			{
 				reader.Read();
-				this.AcceptanceDate = new Nullable<System.DateTime>(DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc));
+				this.AcceptanceDate = new Nullable<System.DateTime>(DateTime.SpecifyKind(DateTime.Parse(reader.Value, CultureInfo.InvariantCulture.DateTimeFormat, DateTimeStyles.AdjustToUniversal | DateTimeStyles.AssumeUniversal), DateTimeKind.Utc));
 				reader.Read();
 			}
 			else if (string.Equals(fieldName, "AwardContractDetail"))
@@ -1004,7 +1004,7 @@ namespace AlneDex.Entities.Community.Tendering
 			else if (string.Equals(fieldName, "FinalReportSentDate") )
 			{
 				reader.Read();
-				this.FinalReportSentDate = new Nullable<System.DateTime>(DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc));
+				this.FinalReportSentDate = new Nullable<System.DateTime>(DateTime.SpecifyKind(DateTime.Parse(reader.Value, CultureInfo.InvariantCulture.DateTimeFormat, DateTimeStyles.AdjustToUniversal | DateTimeStyles.AssumeUniversal), DateTimeKind.Utc));
 				reader.Read();
 			}
 			else if (string.Equals(fieldName, "FinalReportSentUserCode") )
@@ -1022,7 +1022,7 @@ namespace AlneDex.Entities.Community.Tendering
 			else if (string.Equals(fieldName, "PreliminaryReportSentDate") )
 			{
 				reader.Read();
-				this.PreliminaryReportSentDate = new Nullable<System.DateTime>(DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc));
+				this.PreliminaryReportSentDate = new Nullable<System.DateTime>(DateTime.SpecifyKind(DateTime.Parse(reader.Value, CultureInfo.InvariantCulture.DateTimeFormat, DateTimeStyles.AdjustToUniversal | DateTimeStyles.AssumeUniversal), DateTimeKind.Utc));
 				reader.Read();
 			}
 			else if (string.Equals(fieldName, "RequestUniqueIdentifier") )

@@ -791,7 +791,7 @@ namespace AlneDex.Entities.Community.Tendering
             else if (string.Equals(fieldName, "ReportSentDate"))
             {
                 reader.Read();
-                ReportSentDate = DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc);
+                ReportSentDate = DateTime.SpecifyKind(DateTime.Parse(reader.Value, CultureInfo.InvariantCulture.DateTimeFormat, DateTimeStyles.AdjustToUniversal | DateTimeStyles.AssumeUniversal), DateTimeKind.Utc);
                 reader.Read();
             }
             else if (string.Equals(fieldName, "ReportSentUserCode"))

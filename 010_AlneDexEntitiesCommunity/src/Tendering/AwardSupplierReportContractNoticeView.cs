@@ -691,7 +691,7 @@ namespace AlneDex.Entities.Community.Tendering
 			if (string.Equals(fieldName,"AcceptanceDate"))
 			{
 				reader.Read();
-				AcceptanceDate= (DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc));
+				AcceptanceDate= (DateTime.SpecifyKind(DateTime.Parse(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat, System.Globalization.DateTimeStyles.AdjustToUniversal | System.Globalization.DateTimeStyles.AssumeUniversal), DateTimeKind.Utc));
 				reader.Read();
 			}
 			else if (string.Equals(fieldName,"AwardTotalPrice"))

@@ -101,21 +101,21 @@ namespace AlneDex.Entities.Community.Tendering
 				case "BillingEndDate":
 					reader.Read(); // go to the value
 					// Dates are parsed with invariant culture so that the stored text does not
-					// depend on the server's regional settings. SpecifyKind only marks the result
-					// as UTC and does not shift the clock; a value written as 2020-03-01 10:00
-					// stays 10:00 and is then treated as UTC. Text that is not a date throws
-					// FormatException.
-					this.BillingEndDate = DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc);
+					// depend on the server's regional settings. Text without an offset is taken as
+					// UTC; a value written as 2020-03-01 10:00 stays 10:00 and is treated as UTC.
+					// Text with an offset or a trailing "Z" is converted to UTC. Text that is not a
+					// date throws FormatException.
+					this.BillingEndDate = DateTime.SpecifyKind(DateTime.Parse(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat, System.Globalization.DateTimeStyles.AdjustToUniversal | System.Globalization.DateTimeStyles.AssumeUniversal), DateTimeKind.Utc);
 					reader.Read();// EndElement
 					break;
 				case "BillingStartDate":
 					reader.Read(); // go to the value
-					this.BillingStartDate = DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc);
+					this.BillingStartDate = DateTime.SpecifyKind(DateTime.Parse(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat, System.Globalization.DateTimeStyles.AdjustToUniversal | System.Globalization.DateTimeStyles.AssumeUniversal), DateTimeKind.Utc);
 					reader.Read();// EndElement
 					break;
 				case "BreakingDate":
 					reader.Read(); // go to the value
-					this.BreakingDate = DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc);
+					this.BreakingDate = DateTime.SpecifyKind(DateTime.Parse(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat, System.Globalization.DateTimeStyles.AdjustToUniversal | System.Globalization.DateTimeStyles.AssumeUniversal), DateTimeKind.Utc);
 					reader.Read();// EndElement
 					break;
 				case "BudgetCommitmentSettingsHTMLHash":
@@ -237,7 +237,7 @@ namespace AlneDex.Entities.Community.Tendering
 					break;
 				case "ContractSignatureDate":
 					reader.Read(); // go to the value
-					this.ContractSignatureDate = DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc);
+					this.ContractSignatureDate = DateTime.SpecifyKind(DateTime.Parse(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat, System.Globalization.DateTimeStyles.AdjustToUniversal | System.Globalization.DateTimeStyles.AssumeUniversal), DateTimeKind.Utc);
 					reader.Read();// EndElement
 					break;
 				case "ContractSupplierBankInformation":
@@ -272,7 +272,7 @@ namespace AlneDex.Entities.Community.Tendering
 					break;
 				case "DeliveryEndDate":
 					reader.Read(); // go to the value
-					this.DeliveryEndDate = DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc);
+					this.DeliveryEndDate = DateTime.SpecifyKind(DateTime.Parse(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat, System.Globalization.DateTimeStyles.AdjustToUniversal | System.Globalization.DateTimeStyles.AssumeUniversal), DateTimeKind.Utc);
 					reader.Read();// EndElement
 					break;
 				case "DeliveryMethod":
@@ -282,7 +282,7 @@ namespace AlneDex.Entities.Community.Tendering
 					break;
 				case "DeliveryStartDate":
 					reader.Read(); // go to the value
-					this.DeliveryStartDate = DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc);
+					this.DeliveryStartDate = DateTime.SpecifyKind(DateTime.Parse(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat, System.Globalization.DateTimeStyles.AdjustToUniversal | System.Globalization.DateTimeStyles.AssumeUniversal), DateTimeKind.Utc);
 					reader.Read();// EndElement
 					break;
 				case "Description":
@@ -312,7 +312,7 @@ namespace AlneDex.Entities.Community.Tendering
 					break;
 				case "EndDate":
 					reader.Read(); // go to the value
-					this.EndDate = DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc);
+					this.EndDate = DateTime.SpecifyKind(DateTime.Parse(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat, System.Globalization.DateTimeStyles.AdjustToUniversal | System.Globalization.DateTimeStyles.AssumeUniversal), DateTimeKind.Utc);
 					reader.Read();// EndElement
 					break;
 				case "EnvironmentObligation":
@@ -322,12 +322,12 @@ namespace AlneDex.Entities.Community.Tendering
 					break;
 				case "EnvironmentObligationDate":
 					reader.Read(); // go to the value
-					this.EnvironmentObligationDate = DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc);
+					this.EnvironmentObligationDate = DateTime.SpecifyKind(DateTime.Parse(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat, System.Globalization.DateTimeStyles.AdjustToUniversal | System.Globalization.DateTimeStyles.AssumeUniversal), DateTimeKind.Utc);
 					reader.Read();// EndElement
 					break;
 				case "EnvironmentObligationEndDate":
 					reader.Read(); // go to the value
-					this.EnvironmentObligationEndDate = DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc);
+					this.EnvironmentObligationEndDate = DateTime.SpecifyKind(DateTime.Parse(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat, System.Globalization.DateTimeStyles.AdjustToUniversal | System.Globalization.DateTimeStyles.AssumeUniversal), DateTimeKind.Utc);
 					reader.Read();// EndElement
 					break;
 				case "EnvironmentObligationReason":
@@ -465,12 +465,12 @@ namespace AlneDex.Entities.Community.Tendering
 					break;
 				case "LiquidationDate":
 					reader.Read(); // go to the value
-					this.LiquidationDate = DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc);
+					this.LiquidationDate = DateTime.SpecifyKind(DateTime.Parse(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat, System.Globalization.DateTimeStyles.AdjustToUniversal | System.Globalization.DateTimeStyles.AssumeUniversal), DateTimeKind.Utc);
 					reader.Read();// EndElement
 					break;
 				case "LiquidationEndDate":
 					reader.Read(); // go to the value
-					this.LiquidationEndDate = DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc);
+					this.LiquidationEndDate = DateTime.SpecifyKind(DateTime.Parse(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat, System.Globalization.DateTimeStyles.AdjustToUniversal | System.Globalization.DateTimeStyles.AssumeUniversal), DateTimeKind.Utc);
 					reader.Read();// EndElement
 					break;
 				case "LiquidationMinute":
@@ -535,12 +535,12 @@ namespace AlneDex.Entities.Community.Tendering
 					break;
 				case "PostConsumptionObligationDate":
 					reader.Read(); // go to the value
-					this.PostConsumptionObligationDate = DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc);
+					this.PostConsumptionObligationDate = DateTime.SpecifyKind(DateTime.Parse(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat, System.Globalization.DateTimeStyles.AdjustToUniversal | System.Globalization.DateTimeStyles.AssumeUniversal), DateTimeKind.Utc);
 					reader.Read();// EndElement
 					break;
 				case "PostConsumptionObligationEndDate":
 					reader.Read(); // go to the value
-					this.PostConsumptionObligationEndDate = DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc);
+					this.PostConsumptionObligationEndDate = DateTime.SpecifyKind(DateTime.Parse(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat, System.Globalization.DateTimeStyles.AdjustToUniversal | System.Globalization.DateTimeStyles.AssumeUniversal), DateTimeKind.Utc);
 					reader.Read();// EndElement
 					break;
 				case "PostConsumptionObligationReason":
@@ -595,7 +595,7 @@ namespace AlneDex.Entities.Community.Tendering
 					break;
 				case "RenewalDate":
 					reader.Read(); // go to the value
-					this.RenewalDate = DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc);
+					this.RenewalDate = DateTime.SpecifyKind(DateTime.Parse(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat, System.Globalization.DateTimeStyles.AdjustToUniversal | System.Globalization.DateTimeStyles.AssumeUniversal), DateTimeKind.Utc);
 					reader.Read();// EndElement
 					break;
 				case "ReplyReference":
@@ -628,12 +628,12 @@ namespace AlneDex.Entities.Community.Tendering
 					break;
 				case "ReversionDate":
 					reader.Read(); // go to the value
-					this.ReversionDate = DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc);
+					this.ReversionDate = DateTime.SpecifyKind(DateTime.Parse(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat, System.Globalization.DateTimeStyles.AdjustToUniversal | System.Globalization.DateTimeStyles.AssumeUniversal), DateTimeKind.Utc);
 					reader.Read();// EndElement
 					break;
 				case "ReversionEndDate":
 					reader.Read(); // go to the value
-					this.ReversionEndDate = DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc);
+					this.ReversionEndDate = DateTime.SpecifyKind(DateTime.Parse(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat, System.Globalization.DateTimeStyles.AdjustToUniversal | System.Globalization.DateTimeStyles.AssumeUniversal), DateTimeKind.Utc);
 					reader.Read();// EndElement
 					break;
 				case "ReversionReason":
@@ -643,7 +643,7 @@ namespace AlneDex.Entities.Community.Tendering
 					break;
 				case "SaleDate":
 					reader.Read(); // go to the value
-					this.SaleDate = DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc);
+					this.SaleDate = DateTime.SpecifyKind(DateTime.Parse(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat, System.Globalization.DateTimeStyles.AdjustToUniversal | System.Globalization.DateTimeStyles.AssumeUniversal), DateTimeKind.Utc);
 					reader.Read();// EndElement
 					break;
 				case "SalesContractCurrencyCode":
@@ -658,7 +658,7 @@ namespace AlneDex.Entities.Community.Tendering
 					break;
 				case "SendToBuyerDate":
 					reader.Read(); // go to the value
-					this.SendToBuyerDate = DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc);
+					this.SendToBuyerDate = DateTime.SpecifyKind(DateTime.Parse(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat, System.Globalization.DateTimeStyles.AdjustToUniversal | System.Globalization.DateTimeStyles.AssumeUniversal), DateTimeKind.Utc);
 					reader.Read();// EndElement
 					break;
 				case "StandardDeliveryCondition":
@@ -668,7 +668,7 @@ namespace AlneDex.Entities.Community.Tendering
 					break;
 				case "StartDate":
 					reader.Read(); // go to the value
-					this.StartDate = DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc);
+					this.StartDate = DateTime.SpecifyKind(DateTime.Parse(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat, System.Globalization.DateTimeStyles.AdjustToUniversal | System.Globalization.DateTimeStyles.AssumeUniversal), DateTimeKind.Utc);
 					reader.Read();// EndElement
 					break;
 				case "StateLabel":

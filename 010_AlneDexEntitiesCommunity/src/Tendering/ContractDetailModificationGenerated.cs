@@ -1667,7 +1667,7 @@ namespace AlneDex.Entities.Community.Tendering
                 reader.Read();
                 // Matches the writer's invariant format. The result is forced to UTC kind,
                 // whatever kind the value had when it was written.
-                this.ApprovalDate = System.DateTime.SpecifyKind(System.Convert.ToDateTime(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat), System.DateTimeKind.Utc);
+                this.ApprovalDate = System.DateTime.SpecifyKind(System.DateTime.Parse(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat, System.Globalization.DateTimeStyles.AdjustToUniversal | System.Globalization.DateTimeStyles.AssumeUniversal), System.DateTimeKind.Utc);
                 reader.Read();
             }
             else if (string.Equals(fieldName, "BaseState"))
@@ -1705,7 +1705,7 @@ namespace AlneDex.Entities.Community.Tendering
             else if (string.Equals(fieldName, "CreationDate"))
             {
                 reader.Read();
-                this.CreationDate = System.DateTime.SpecifyKind(System.Convert.ToDateTime(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat), System.DateTimeKind.Utc);
+                this.CreationDate = System.DateTime.SpecifyKind(System.DateTime.Parse(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat, System.Globalization.DateTimeStyles.AdjustToUniversal | System.Globalization.DateTimeStyles.AssumeUniversal), System.DateTimeKind.Utc);
                 reader.Read();
             }
             else if (string.Equals(fieldName, "Details"))

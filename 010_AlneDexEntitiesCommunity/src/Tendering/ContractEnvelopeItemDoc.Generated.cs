@@ -1619,7 +1619,7 @@ namespace AlneDex.Entities.Community.Tendering
 			if(String.Equals(fieldName,"WarrantyValidUntil"))
 			{
 				reader.Read();
-				this.WarrantyValidUntil = 		DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat),DateTimeKind.Utc);
+				this.WarrantyValidUntil = 		DateTime.SpecifyKind(DateTime.Parse(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat, System.Globalization.DateTimeStyles.AdjustToUniversal | System.Globalization.DateTimeStyles.AssumeUniversal),DateTimeKind.Utc);
 				reader.Read();
 				return;
 			}

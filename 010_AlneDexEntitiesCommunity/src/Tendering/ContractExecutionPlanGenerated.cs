@@ -1179,7 +1179,7 @@ namespace AlneDex.Entities.Community.Tendering
             if (string.Equals(fieldName, "ExpectedDeliveryDate"))
             {
                 reader.Read();
-                ExpectedDeliveryDate = DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, DateTimeFormatInfo.InvariantInfo), System.DateTimeKind.Utc);
+                ExpectedDeliveryDate = DateTime.SpecifyKind(DateTime.Parse(reader.Value, DateTimeFormatInfo.InvariantInfo, DateTimeStyles.AdjustToUniversal | DateTimeStyles.AssumeUniversal), System.DateTimeKind.Utc);
                 reader.Read();
                 return;
             }
@@ -1226,7 +1226,7 @@ namespace AlneDex.Entities.Community.Tendering
             if (string.Equals(fieldName, "RealDeliveryDate"))
             {
                 reader.Read();
-                RealDeliveryDate = DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, DateTimeFormatInfo.InvariantInfo), System.DateTimeKind.Utc);
+                RealDeliveryDate = DateTime.SpecifyKind(DateTime.Parse(reader.Value, DateTimeFormatInfo.InvariantInfo, DateTimeStyles.AdjustToUniversal | DateTimeStyles.AssumeUniversal), System.DateTimeKind.Utc);
                 reader.Read();
                 return;
             }

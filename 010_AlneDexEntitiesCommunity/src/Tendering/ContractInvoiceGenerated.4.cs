@@ -49,11 +49,11 @@ namespace AlneDex.Entities.Community.Tendering
             if(string.Equals(fieldName, "ApprovalDate"))
             {
                 reader.Read();
-                // Convert.ToDateTime parses with the invariant calendar and formats. SpecifyKind
-                // then stamps the result as Utc without shifting the clock, so
-                // "2020-01-01T10:00:00" stays 10:00 and only its Kind changes. Any offset is
-                // applied during parsing, before the Kind is overwritten.
-                this.ApprovalDate = DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc);
+                // DateTime.Parse reads the text with the invariant calendar and formats. Text
+                // without an offset is taken as UTC, so "2020-01-01T10:00:00" stays 10:00 and
+                // only its Kind changes. Text with an offset or a trailing "Z" is converted to
+                // UTC. SpecifyKind then stamps the result as Utc.
+                this.ApprovalDate = DateTime.SpecifyKind(DateTime.Parse(reader.Value, CultureInfo.InvariantCulture.DateTimeFormat, DateTimeStyles.AdjustToUniversal | DateTimeStyles.AssumeUniversal), DateTimeKind.Utc);
                 reader.Read();
                 
                 return;
@@ -180,7 +180,7 @@ namespace AlneDex.Entities.Community.Tendering
             if(string.Equals(fieldName, "DueDate"))
             {
                 reader.Read();
-                this.DueDate = DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc);
+                this.DueDate = DateTime.SpecifyKind(DateTime.Parse(reader.Value, CultureInfo.InvariantCulture.DateTimeFormat, DateTimeStyles.AdjustToUniversal | DateTimeStyles.AssumeUniversal), DateTimeKind.Utc);
                 reader.Read();
                 
                 return;
@@ -188,7 +188,7 @@ namespace AlneDex.Entities.Community.Tendering
             if(string.Equals(fieldName, "ExpectedInvoiceIssueDate"))
             {
                 reader.Read();
-                this.ExpectedInvoiceIssueDate = DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc);
+                this.ExpectedInvoiceIssueDate = DateTime.SpecifyKind(DateTime.Parse(reader.Value, CultureInfo.InvariantCulture.DateTimeFormat, DateTimeStyles.AdjustToUniversal | DateTimeStyles.AssumeUniversal), DateTimeKind.Utc);
                 reader.Read();
                 
                 return;
@@ -254,7 +254,7 @@ namespace AlneDex.Entities.Community.Tendering
             if(string.Equals(fieldName, "IssueDate"))
             {
                 reader.Read();
-                this.IssueDate = DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc);
+                this.IssueDate = DateTime.SpecifyKind(DateTime.Parse(reader.Value, CultureInfo.InvariantCulture.DateTimeFormat, DateTimeStyles.AdjustToUniversal | DateTimeStyles.AssumeUniversal), DateTimeKind.Utc);
                 reader.Read();
                 
                 return;
@@ -286,7 +286,7 @@ namespace AlneDex.Entities.Community.Tendering
             if(string.Equals(fieldName, "OriginalDeliveryDate"))
             {
                 reader.Read();
-                this.OriginalDeliveryDate = DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc);
+                this.OriginalDeliveryDate = DateTime.SpecifyKind(DateTime.Parse(reader.Value, CultureInfo.InvariantCulture.DateTimeFormat, DateTimeStyles.AdjustToUniversal | DateTimeStyles.AssumeUniversal), DateTimeKind.Utc);
                 reader.Read();
                 
                 return;
@@ -294,7 +294,7 @@ namespace AlneDex.Entities.Community.Tendering
             if(string.Equals(fieldName, "OriginalReceptionDate"))
             {
                 reader.Read();
-                this.OriginalReceptionDate = DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc);
+                this.OriginalReceptionDate = DateTime.SpecifyKind(DateTime.Parse(reader.Value, CultureInfo.InvariantCulture.DateTimeFormat, DateTimeStyles.AdjustToUniversal | DateTimeStyles.AssumeUniversal), DateTimeKind.Utc);
                 reader.Read();
                 
                 return;
@@ -310,7 +310,7 @@ namespace AlneDex.Entities.Community.Tendering
             if(string.Equals(fieldName, "PaymentEstimatedDate"))
             {
                 reader.Read();
-                this.PaymentEstimatedDate = DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc);
+                this.PaymentEstimatedDate = DateTime.SpecifyKind(DateTime.Parse(reader.Value, CultureInfo.InvariantCulture.DateTimeFormat, DateTimeStyles.AdjustToUniversal | DateTimeStyles.AssumeUniversal), DateTimeKind.Utc);
                 reader.Read();
                 
                 return;
@@ -336,7 +336,7 @@ namespace AlneDex.Entities.Community.Tendering
             if(string.Equals(fieldName, "RealPaymentDate"))
             {
                 reader.Read();
-                this.RealPaymentDate = DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc);
+                this.RealPaymentDate = DateTime.SpecifyKind(DateTime.Parse(reader.Value, CultureInfo.InvariantCulture.DateTimeFormat, DateTimeStyles.AdjustToUniversal | DateTimeStyles.AssumeUniversal), DateTimeKind.Utc);
                 reader.Read();
                 
                 return;

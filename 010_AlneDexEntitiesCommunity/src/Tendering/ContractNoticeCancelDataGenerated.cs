@@ -629,7 +629,7 @@ namespace AlneDex.Entities.Community.Tendering
 			else if (string.Equals(fieldName, "CancelDate"))
             {
 				reader.Read();
-				this.CancelDate = DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, DateTimeFormatInfo.InvariantInfo), DateTimeKind.Utc);
+				this.CancelDate = DateTime.SpecifyKind(DateTime.Parse(reader.Value, DateTimeFormatInfo.InvariantInfo, DateTimeStyles.AdjustToUniversal | DateTimeStyles.AssumeUniversal), DateTimeKind.Utc);
 				reader.Read();
 			}
 			else if (string.Equals(fieldName, "CancelReceipt"))

@@ -780,7 +780,7 @@ namespace AlneDex.Entities.Community.Tendering
             else if (string.Equals(fieldName, "SelectedDateTime"))
             {
                 reader.Read();
-                this.SelectedDateTime = DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc);
+                this.SelectedDateTime = DateTime.SpecifyKind(DateTime.Parse(reader.Value, CultureInfo.InvariantCulture.DateTimeFormat, DateTimeStyles.AdjustToUniversal | DateTimeStyles.AssumeUniversal), DateTimeKind.Utc);
                 reader.Read();
             }
             else if (string.Equals(fieldName, "ShowInContractNotice"))

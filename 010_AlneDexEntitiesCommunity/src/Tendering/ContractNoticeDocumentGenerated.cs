@@ -1552,7 +1552,7 @@ namespace AlneDex.Entities.Community.Tendering
 		if (string.Equals(fieldName, "DocumentUploadedDateTime"))
 		{
 			reader.Read();
-			DocumentUploadedDateTime = DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc);
+			DocumentUploadedDateTime = DateTime.SpecifyKind(DateTime.Parse(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat, System.Globalization.DateTimeStyles.AdjustToUniversal | System.Globalization.DateTimeStyles.AssumeUniversal), DateTimeKind.Utc);
 			reader.Read();
 			return;
 		}

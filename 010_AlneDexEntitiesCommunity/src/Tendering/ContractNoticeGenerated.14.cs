@@ -203,33 +203,32 @@ namespace AlneDex.Entities.Community.Tendering
 			if (string.Equals(fieldName, "AuctionEndDateTime"))
 			{
 				reader.Read();
-				// The text is parsed with invariant date rules and is then labelled UTC with no
-				// offset applied. Text reading 14:00 stays 14:00 and is treated as UTC, whatever
-				// zone it was written in. Text that already carries an offset or a "Z" is first
-				// shifted to local time by Convert.ToDateTime and only then labelled UTC. In that
-				// case the stored clock time differs from the text by the machine's offset.
-				this.AuctionEndDateTime = DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc);
+				// The text is parsed with invariant date rules and the result is labelled UTC.
+				// Text without an offset reading 14:00 stays 14:00 and is treated as UTC, whatever
+				// zone it was written in. Text that carries an offset or a "Z" is converted to
+				// UTC by the parse, so the stored time does not depend on the machine's offset.
+				this.AuctionEndDateTime = DateTime.SpecifyKind(DateTime.Parse(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat, System.Globalization.DateTimeStyles.AdjustToUniversal | System.Globalization.DateTimeStyles.AssumeUniversal), DateTimeKind.Utc);
 				reader.Read();
 				return;
 			}
 			if (string.Equals(fieldName, "AuctionPublishParticipantsDateTime"))
 			{
 				reader.Read();
-				this.AuctionPublishParticipantsDateTime = DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc);
+				this.AuctionPublishParticipantsDateTime = DateTime.SpecifyKind(DateTime.Parse(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat, System.Globalization.DateTimeStyles.AdjustToUniversal | System.Globalization.DateTimeStyles.AssumeUniversal), DateTimeKind.Utc);
 				reader.Read();
 				return;
 			}
 			if (string.Equals(fieldName, "AuctionPublishingDate"))
 			{
 				reader.Read();
-				this.AuctionPublishingDate = DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc);
+				this.AuctionPublishingDate = DateTime.SpecifyKind(DateTime.Parse(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat, System.Globalization.DateTimeStyles.AdjustToUniversal | System.Globalization.DateTimeStyles.AssumeUniversal), DateTimeKind.Utc);
 				reader.Read();
 				return;
 			}
 			if (string.Equals(fieldName, "AuctionStartDateTime"))
 			{
 				reader.Read();
-				this.AuctionStartDateTime = DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc);
+				this.AuctionStartDateTime = DateTime.SpecifyKind(DateTime.Parse(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat, System.Globalization.DateTimeStyles.AdjustToUniversal | System.Globalization.DateTimeStyles.AssumeUniversal), DateTimeKind.Utc);
 				reader.Read();
 				return;
 			}
@@ -243,28 +242,28 @@ namespace AlneDex.Entities.Community.Tendering
 			if (string.Equals(fieldName, "AwardDecisioPublishingDate"))
 			{
 				reader.Read();
-				this.AwardDecisioPublishingDate = DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc);
+				this.AwardDecisioPublishingDate = DateTime.SpecifyKind(DateTime.Parse(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat, System.Globalization.DateTimeStyles.AdjustToUniversal | System.Globalization.DateTimeStyles.AssumeUniversal), DateTimeKind.Utc);
 				reader.Read();
 				return;
 			}
 			if (string.Equals(fieldName, "AwardDecisionMeetingDate"))
 			{
 				reader.Read();
-				this.AwardDecisionMeetingDate = DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc);
+				this.AwardDecisionMeetingDate = DateTime.SpecifyKind(DateTime.Parse(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat, System.Globalization.DateTimeStyles.AdjustToUniversal | System.Globalization.DateTimeStyles.AssumeUniversal), DateTimeKind.Utc);
 				reader.Read();
 				return;
 			}
 			if (string.Equals(fieldName, "AwardDecisionPublishingDate"))
 			{
 				reader.Read();
-				this.AwardDecisionPublishingDate = DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc);
+				this.AwardDecisionPublishingDate = DateTime.SpecifyKind(DateTime.Parse(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat, System.Globalization.DateTimeStyles.AdjustToUniversal | System.Globalization.DateTimeStyles.AssumeUniversal), DateTimeKind.Utc);
 				reader.Read();
 				return;
 			}
 			if (string.Equals(fieldName, "AwardExpeditionDate"))
 			{
 				reader.Read();
-				this.AwardExpeditionDate = DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc);
+				this.AwardExpeditionDate = DateTime.SpecifyKind(DateTime.Parse(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat, System.Globalization.DateTimeStyles.AdjustToUniversal | System.Globalization.DateTimeStyles.AssumeUniversal), DateTimeKind.Utc);
 				reader.Read();
 				return;
 			}
@@ -450,21 +449,21 @@ namespace AlneDex.Entities.Community.Tendering
 			if (string.Equals(fieldName, "ContractEndDate"))
 			{
 				reader.Read();
-				this.ContractEndDate = DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc);
+				this.ContractEndDate = DateTime.SpecifyKind(DateTime.Parse(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat, System.Globalization.DateTimeStyles.AdjustToUniversal | System.Globalization.DateTimeStyles.AssumeUniversal), DateTimeKind.Utc);
 				reader.Read();
 				return;
 			}
 			if (string.Equals(fieldName, "ContractExecutionEndDate"))
 			{
 				reader.Read();
-				this.ContractExecutionEndDate = DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc);
+				this.ContractExecutionEndDate = DateTime.SpecifyKind(DateTime.Parse(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat, System.Globalization.DateTimeStyles.AdjustToUniversal | System.Globalization.DateTimeStyles.AssumeUniversal), DateTimeKind.Utc);
 				reader.Read();
 				return;
 			}
 			if (string.Equals(fieldName, "ContractExecutionStartDate"))
 			{
 				reader.Read();
-				this.ContractExecutionStartDate = DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc);
+				this.ContractExecutionStartDate = DateTime.SpecifyKind(DateTime.Parse(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat, System.Globalization.DateTimeStyles.AdjustToUniversal | System.Globalization.DateTimeStyles.AssumeUniversal), DateTimeKind.Utc);
 				reader.Read();
 				return;
 			}
@@ -505,21 +504,21 @@ namespace AlneDex.Entities.Community.Tendering
 			if (string.Equals(fieldName, "ContractSignatureDate"))
 			{
 				reader.Read();
-				this.ContractSignatureDate = DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc);
+				this.ContractSignatureDate = DateTime.SpecifyKind(DateTime.Parse(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat, System.Globalization.DateTimeStyles.AdjustToUniversal | System.Globalization.DateTimeStyles.AssumeUniversal), DateTimeKind.Utc);
 				reader.Read();
 				return;
 			}
 			if (string.Equals(fieldName, "ContractWarrantyApprovalDateAndContractExecutionStartDate"))
 			{
 				reader.Read();
-				this.ContractWarrantyApprovalDateAndContractExecutionStartDate = DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc);
+				this.ContractWarrantyApprovalDateAndContractExecutionStartDate = DateTime.SpecifyKind(DateTime.Parse(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat, System.Globalization.DateTimeStyles.AdjustToUniversal | System.Globalization.DateTimeStyles.AssumeUniversal), DateTimeKind.Utc);
 				reader.Read();
 				return;
 			}
 			if (string.Equals(fieldName, "ContractWarrantyDeliveryDate"))
 			{
 				reader.Read();
-				this.ContractWarrantyDeliveryDate = DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc);
+				this.ContractWarrantyDeliveryDate = DateTime.SpecifyKind(DateTime.Parse(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat, System.Globalization.DateTimeStyles.AdjustToUniversal | System.Globalization.DateTimeStyles.AssumeUniversal), DateTimeKind.Utc);
 				reader.Read();
 				return;
 			}
@@ -556,98 +555,98 @@ namespace AlneDex.Entities.Community.Tendering
 			if (string.Equals(fieldName, "Deadline2ReplyClarificationsAboutFinalSpecs"))
 			{
 				reader.Read();
-				this.Deadline2ReplyClarificationsAboutFinalSpecs = DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc);
+				this.Deadline2ReplyClarificationsAboutFinalSpecs = DateTime.SpecifyKind(DateTime.Parse(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat, System.Globalization.DateTimeStyles.AdjustToUniversal | System.Globalization.DateTimeStyles.AssumeUniversal), DateTimeKind.Utc);
 				reader.Read();
 				return;
 			}
 			if (string.Equals(fieldName, "Deadline2SubmitClarificationsAboutFinalSpecs"))
 			{
 				reader.Read();
-				this.Deadline2SubmitClarificationsAboutFinalSpecs = DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc);
+				this.Deadline2SubmitClarificationsAboutFinalSpecs = DateTime.SpecifyKind(DateTime.Parse(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat, System.Globalization.DateTimeStyles.AdjustToUniversal | System.Globalization.DateTimeStyles.AssumeUniversal), DateTimeKind.Utc);
 				reader.Read();
 				return;
 			}
 			if (string.Equals(fieldName, "DeadlineForContractSubscription"))
 			{
 				reader.Read();
-				this.DeadlineForContractSubscription = DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc);
+				this.DeadlineForContractSubscription = DateTime.SpecifyKind(DateTime.Parse(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat, System.Globalization.DateTimeStyles.AdjustToUniversal | System.Globalization.DateTimeStyles.AssumeUniversal), DateTimeKind.Utc);
 				reader.Read();
 				return;
 			}
 			if (string.Equals(fieldName, "DeadlineToEvaluateInterestedSuppliers"))
 			{
 				reader.Read();
-				this.DeadlineToEvaluateInterestedSuppliers = DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc);
+				this.DeadlineToEvaluateInterestedSuppliers = DateTime.SpecifyKind(DateTime.Parse(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat, System.Globalization.DateTimeStyles.AdjustToUniversal | System.Globalization.DateTimeStyles.AssumeUniversal), DateTimeKind.Utc);
 				reader.Read();
 				return;
 			}
 			if (string.Equals(fieldName, "DeadlineToMakeAmendments"))
 			{
 				reader.Read();
-				this.DeadlineToMakeAmendments = DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc);
+				this.DeadlineToMakeAmendments = DateTime.SpecifyKind(DateTime.Parse(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat, System.Globalization.DateTimeStyles.AdjustToUniversal | System.Globalization.DateTimeStyles.AssumeUniversal), DateTimeKind.Utc);
 				reader.Read();
 				return;
 			}
 			if (string.Equals(fieldName, "DeadlineToPublicateSMELimitationNotice"))
 			{
 				reader.Read();
-				this.DeadlineToPublicateSMELimitationNotice = DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc);
+				this.DeadlineToPublicateSMELimitationNotice = DateTime.SpecifyKind(DateTime.Parse(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat, System.Globalization.DateTimeStyles.AdjustToUniversal | System.Globalization.DateTimeStyles.AssumeUniversal), DateTimeKind.Utc);
 				reader.Read();
 				return;
 			}
 			if (string.Equals(fieldName, "DeadlineToReplyClarificationsAboutDraftSpecifications"))
 			{
 				reader.Read();
-				this.DeadlineToReplyClarificationsAboutDraftSpecifications = DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc);
+				this.DeadlineToReplyClarificationsAboutDraftSpecifications = DateTime.SpecifyKind(DateTime.Parse(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat, System.Globalization.DateTimeStyles.AdjustToUniversal | System.Globalization.DateTimeStyles.AssumeUniversal), DateTimeKind.Utc);
 				reader.Read();
 				return;
 			}
 			if (string.Equals(fieldName, "DeadlineToRequireSMELimitation"))
 			{
 				reader.Read();
-				this.DeadlineToRequireSMELimitation = DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc);
+				this.DeadlineToRequireSMELimitation = DateTime.SpecifyKind(DateTime.Parse(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat, System.Globalization.DateTimeStyles.AdjustToUniversal | System.Globalization.DateTimeStyles.AssumeUniversal), DateTimeKind.Utc);
 				reader.Read();
 				return;
 			}
 			if (string.Equals(fieldName, "DeadlineToShowInterest"))
 			{
 				reader.Read();
-				this.DeadlineToShowInterest = DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc);
+				this.DeadlineToShowInterest = DateTime.SpecifyKind(DateTime.Parse(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat, System.Globalization.DateTimeStyles.AdjustToUniversal | System.Globalization.DateTimeStyles.AssumeUniversal), DateTimeKind.Utc);
 				reader.Read();
 				return;
 			}
 			if (string.Equals(fieldName, "DeadlineToSubmitClarificationsAboutReplies"))
 			{
 				reader.Read();
-				this.DeadlineToSubmitClarificationsAboutReplies = DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc);
+				this.DeadlineToSubmitClarificationsAboutReplies = DateTime.SpecifyKind(DateTime.Parse(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat, System.Globalization.DateTimeStyles.AdjustToUniversal | System.Globalization.DateTimeStyles.AssumeUniversal), DateTimeKind.Utc);
 				reader.Read();
 				return;
 			}
 			if (string.Equals(fieldName, "DeadlineToSubmitDocuments"))
 			{
 				reader.Read();
-				this.DeadlineToSubmitDocuments = DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc);
+				this.DeadlineToSubmitDocuments = DateTime.SpecifyKind(DateTime.Parse(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat, System.Globalization.DateTimeStyles.AdjustToUniversal | System.Globalization.DateTimeStyles.AssumeUniversal), DateTimeKind.Utc);
 				reader.Read();
 				return;
 			}
 			if (string.Equals(fieldName, "DeadlineToSubmitObjectionsToEvaluationReport"))
 			{
 				reader.Read();
-				this.DeadlineToSubmitObjectionsToEvaluationReport = DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc);
+				this.DeadlineToSubmitObjectionsToEvaluationReport = DateTime.SpecifyKind(DateTime.Parse(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat, System.Globalization.DateTimeStyles.AdjustToUniversal | System.Globalization.DateTimeStyles.AssumeUniversal), DateTimeKind.Utc);
 				reader.Read();
 				return;
 			}
 			if (string.Equals(fieldName, "DeadlineToSubmitObjectionsToTheAccreditationReport"))
 			{
 				reader.Read();
-				this.DeadlineToSubmitObjectionsToTheAccreditationReport = DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc);
+				this.DeadlineToSubmitObjectionsToTheAccreditationReport = DateTime.SpecifyKind(DateTime.Parse(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat, System.Globalization.DateTimeStyles.AdjustToUniversal | System.Globalization.DateTimeStyles.AssumeUniversal), DateTimeKind.Utc);
 				reader.Read();
 				return;
 			}
 			if (string.Equals(fieldName, "DeadlineToSubmitShortlistReportObjections"))
 			{
 				reader.Read();
-				this.DeadlineToSubmitShortlistReportObjections = DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc);
+				this.DeadlineToSubmitShortlistReportObjections = DateTime.SpecifyKind(DateTime.Parse(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat, System.Globalization.DateTimeStyles.AdjustToUniversal | System.Globalization.DateTimeStyles.AssumeUniversal), DateTimeKind.Utc);
 				reader.Read();
 				return;
 			}
@@ -734,70 +733,70 @@ namespace AlneDex.Entities.Community.Tendering
 			if (string.Equals(fieldName, "DraftDocumentsPublishingDate"))
 			{
 				reader.Read();
-				this.DraftDocumentsPublishingDate = DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc);
+				this.DraftDocumentsPublishingDate = DateTime.SpecifyKind(DateTime.Parse(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat, System.Globalization.DateTimeStyles.AdjustToUniversal | System.Globalization.DateTimeStyles.AssumeUniversal), DateTimeKind.Utc);
 				reader.Read();
 				return;
 			}
 			if (string.Equals(fieldName, "DueDateForBidMaintenanceTerm"))
 			{
 				reader.Read();
-				this.DueDateForBidMaintenanceTerm = DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc);
+				this.DueDateForBidMaintenanceTerm = DateTime.SpecifyKind(DateTime.Parse(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat, System.Globalization.DateTimeStyles.AdjustToUniversal | System.Globalization.DateTimeStyles.AssumeUniversal), DateTimeKind.Utc);
 				reader.Read();
 				return;
 			}
 			if (string.Equals(fieldName, "DueDateForReceivingClarifications"))
 			{
 				reader.Read();
-				this.DueDateForReceivingClarifications = DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc);
+				this.DueDateForReceivingClarifications = DateTime.SpecifyKind(DateTime.Parse(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat, System.Globalization.DateTimeStyles.AdjustToUniversal | System.Globalization.DateTimeStyles.AssumeUniversal), DateTimeKind.Utc);
 				reader.Read();
 				return;
 			}
 			if (string.Equals(fieldName, "DueDateForReceivingObjections"))
 			{
 				reader.Read();
-				this.DueDateForReceivingObjections = DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc);
+				this.DueDateForReceivingObjections = DateTime.SpecifyKind(DateTime.Parse(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat, System.Globalization.DateTimeStyles.AdjustToUniversal | System.Globalization.DateTimeStyles.AssumeUniversal), DateTimeKind.Utc);
 				reader.Read();
 				return;
 			}
 			if (string.Equals(fieldName, "DueDateForReceivingObservations"))
 			{
 				reader.Read();
-				this.DueDateForReceivingObservations = DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc);
+				this.DueDateForReceivingObservations = DateTime.SpecifyKind(DateTime.Parse(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat, System.Globalization.DateTimeStyles.AdjustToUniversal | System.Globalization.DateTimeStyles.AssumeUniversal), DateTimeKind.Utc);
 				reader.Read();
 				return;
 			}
 			if (string.Equals(fieldName, "DueDateForReceivingReplies"))
 			{
 				reader.Read();
-				this.DueDateForReceivingReplies = DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc);
+				this.DueDateForReceivingReplies = DateTime.SpecifyKind(DateTime.Parse(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat, System.Globalization.DateTimeStyles.AdjustToUniversal | System.Globalization.DateTimeStyles.AssumeUniversal), DateTimeKind.Utc);
 				reader.Read();
 				return;
 			}
 			if (string.Equals(fieldName, "DueDateForReplyObservations"))
 			{
 				reader.Read();
-				this.DueDateForReplyObservations = DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc);
+				this.DueDateForReplyObservations = DateTime.SpecifyKind(DateTime.Parse(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat, System.Globalization.DateTimeStyles.AdjustToUniversal | System.Globalization.DateTimeStyles.AssumeUniversal), DateTimeKind.Utc);
 				reader.Read();
 				return;
 			}
 			if (string.Equals(fieldName, "DueDateForVisits"))
 			{
 				reader.Read();
-				this.DueDateForVisits = DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc);
+				this.DueDateForVisits = DateTime.SpecifyKind(DateTime.Parse(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat, System.Globalization.DateTimeStyles.AdjustToUniversal | System.Globalization.DateTimeStyles.AssumeUniversal), DateTimeKind.Utc);
 				reader.Read();
 				return;
 			}
 			if (string.Equals(fieldName, "DueDateRenewingContract"))
 			{
 				reader.Read();
-				this.DueDateRenewingContract = DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc);
+				this.DueDateRenewingContract = DateTime.SpecifyKind(DateTime.Parse(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat, System.Globalization.DateTimeStyles.AdjustToUniversal | System.Globalization.DateTimeStyles.AssumeUniversal), DateTimeKind.Utc);
 				reader.Read();
 				return;
 			}
 			if (string.Equals(fieldName, "EligibilityDate"))
 			{
 				reader.Read();
-				this.EligibilityDate = DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc);
+				this.EligibilityDate = DateTime.SpecifyKind(DateTime.Parse(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat, System.Globalization.DateTimeStyles.AdjustToUniversal | System.Globalization.DateTimeStyles.AssumeUniversal), DateTimeKind.Utc);
 				reader.Read();
 				return;
 			}
@@ -811,7 +810,7 @@ namespace AlneDex.Entities.Community.Tendering
 			if (string.Equals(fieldName, "EvaluationReportPublishingDate"))
 			{
 				reader.Read();
-				this.EvaluationReportPublishingDate = DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc);
+				this.EvaluationReportPublishingDate = DateTime.SpecifyKind(DateTime.Parse(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat, System.Globalization.DateTimeStyles.AdjustToUniversal | System.Globalization.DateTimeStyles.AssumeUniversal), DateTimeKind.Utc);
 				reader.Read();
 				return;
 			}
@@ -832,14 +831,14 @@ namespace AlneDex.Entities.Community.Tendering
 			if (string.Equals(fieldName, "ExecutionOfContractTerm"))
 			{
 				reader.Read();
-				this.ExecutionOfContractTerm = DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc);
+				this.ExecutionOfContractTerm = DateTime.SpecifyKind(DateTime.Parse(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat, System.Globalization.DateTimeStyles.AdjustToUniversal | System.Globalization.DateTimeStyles.AssumeUniversal), DateTimeKind.Utc);
 				reader.Read();
 				return;
 			}
 			if (string.Equals(fieldName, "FinalSpecificationsPublishingDateEstimate"))
 			{
 				reader.Read();
-				this.FinalSpecificationsPublishingDateEstimate = DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc);
+				this.FinalSpecificationsPublishingDateEstimate = DateTime.SpecifyKind(DateTime.Parse(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat, System.Globalization.DateTimeStyles.AdjustToUniversal | System.Globalization.DateTimeStyles.AssumeUniversal), DateTimeKind.Utc);
 				reader.Read();
 				return;
 			}
@@ -892,14 +891,14 @@ namespace AlneDex.Entities.Community.Tendering
 			if (string.Equals(fieldName, "InternationalOfficialPublishingDate"))
 			{
 				reader.Read();
-				this.InternationalOfficialPublishingDate = DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc);
+				this.InternationalOfficialPublishingDate = DateTime.SpecifyKind(DateTime.Parse(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat, System.Globalization.DateTimeStyles.AdjustToUniversal | System.Globalization.DateTimeStyles.AssumeUniversal), DateTimeKind.Utc);
 				reader.Read();
 				return;
 			}
 			if (string.Equals(fieldName, "InvitationPublishingDate"))
 			{
 				reader.Read();
-				this.InvitationPublishingDate = DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc);
+				this.InvitationPublishingDate = DateTime.SpecifyKind(DateTime.Parse(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat, System.Globalization.DateTimeStyles.AdjustToUniversal | System.Globalization.DateTimeStyles.AssumeUniversal), DateTimeKind.Utc);
 				reader.Read();
 				return;
 			}
@@ -958,7 +957,7 @@ namespace AlneDex.Entities.Community.Tendering
 			if (string.Equals(fieldName, "LegalAnnouncementPublishingDate"))
 			{
 				reader.Read();
-				this.LegalAnnouncementPublishingDate = DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc);
+				this.LegalAnnouncementPublishingDate = DateTime.SpecifyKind(DateTime.Parse(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat, System.Globalization.DateTimeStyles.AdjustToUniversal | System.Globalization.DateTimeStyles.AssumeUniversal), DateTimeKind.Utc);
 				reader.Read();
 				return;
 			}
@@ -1005,14 +1004,14 @@ namespace AlneDex.Entities.Community.Tendering
 			if (string.Equals(fieldName, "LotteryDate"))
 			{
 				reader.Read();
-				this.LotteryDate = DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc);
+				this.LotteryDate = DateTime.SpecifyKind(DateTime.Parse(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat, System.Globalization.DateTimeStyles.AdjustToUniversal | System.Globalization.DateTimeStyles.AssumeUniversal), DateTimeKind.Utc);
 				reader.Read();
 				return;
 			}
 			if (string.Equals(fieldName, "LotteryPublication"))
 			{
 				reader.Read();
-				this.LotteryPublication = DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc);
+				this.LotteryPublication = DateTime.SpecifyKind(DateTime.Parse(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat, System.Globalization.DateTimeStyles.AdjustToUniversal | System.Globalization.DateTimeStyles.AssumeUniversal), DateTimeKind.Utc);
 				reader.Read();
 				return;
 			}
@@ -1113,7 +1112,7 @@ namespace AlneDex.Entities.Community.Tendering
 			if (string.Equals(fieldName, "NationalOfficialPublishingDate"))
 			{
 				reader.Read();
-				this.NationalOfficialPublishingDate = DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc);
+				this.NationalOfficialPublishingDate = DateTime.SpecifyKind(DateTime.Parse(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat, System.Globalization.DateTimeStyles.AdjustToUniversal | System.Globalization.DateTimeStyles.AssumeUniversal), DateTimeKind.Utc);
 				reader.Read();
 				return;
 			}
@@ -1127,14 +1126,14 @@ namespace AlneDex.Entities.Community.Tendering
 			if (string.Equals(fieldName, "OfferAcceptancePublishingDate"))
 			{
 				reader.Read();
-				this.OfferAcceptancePublishingDate = DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc);
+				this.OfferAcceptancePublishingDate = DateTime.SpecifyKind(DateTime.Parse(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat, System.Globalization.DateTimeStyles.AdjustToUniversal | System.Globalization.DateTimeStyles.AssumeUniversal), DateTimeKind.Utc);
 				reader.Read();
 				return;
 			}
 			if (string.Equals(fieldName, "OfficialStartDateForSelectionProcess"))
 			{
 				reader.Read();
-				this.OfficialStartDateForSelectionProcess = DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc);
+				this.OfficialStartDateForSelectionProcess = DateTime.SpecifyKind(DateTime.Parse(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat, System.Globalization.DateTimeStyles.AdjustToUniversal | System.Globalization.DateTimeStyles.AssumeUniversal), DateTimeKind.Utc);
 				reader.Read();
 				return;
 			}
@@ -1174,7 +1173,7 @@ namespace AlneDex.Entities.Community.Tendering
 			if (string.Equals(fieldName, "OpeningRepliesDate"))
 			{
 				reader.Read();
-				this.OpeningRepliesDate = DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc);
+				this.OpeningRepliesDate = DateTime.SpecifyKind(DateTime.Parse(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat, System.Globalization.DateTimeStyles.AdjustToUniversal | System.Globalization.DateTimeStyles.AssumeUniversal), DateTimeKind.Utc);
 				reader.Read();
 				return;
 			}
@@ -1237,7 +1236,7 @@ namespace AlneDex.Entities.Community.Tendering
 			if (string.Equals(fieldName, "PreliminarReportObjectionsDueDate"))
 			{
 				reader.Read();
-				this.PreliminarReportObjectionsDueDate = DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc);
+				this.PreliminarReportObjectionsDueDate = DateTime.SpecifyKind(DateTime.Parse(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat, System.Globalization.DateTimeStyles.AdjustToUniversal | System.Globalization.DateTimeStyles.AssumeUniversal), DateTimeKind.Utc);
 				reader.Read();
 				return;
 			}
@@ -1342,14 +1341,14 @@ namespace AlneDex.Entities.Community.Tendering
 			if (string.Equals(fieldName, "PublicAnnouncementForPreQualificationPublishingDate"))
 			{
 				reader.Read();
-				this.PublicAnnouncementForPreQualificationPublishingDate = DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc);
+				this.PublicAnnouncementForPreQualificationPublishingDate = DateTime.SpecifyKind(DateTime.Parse(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat, System.Globalization.DateTimeStyles.AdjustToUniversal | System.Globalization.DateTimeStyles.AssumeUniversal), DateTimeKind.Utc);
 				reader.Read();
 				return;
 			}
 			if (string.Equals(fieldName, "PublicAnnouncementPublishingDate"))
 			{
 				reader.Read();
-				this.PublicAnnouncementPublishingDate = DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc);
+				this.PublicAnnouncementPublishingDate = DateTime.SpecifyKind(DateTime.Parse(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat, System.Globalization.DateTimeStyles.AdjustToUniversal | System.Globalization.DateTimeStyles.AssumeUniversal), DateTimeKind.Utc);
 				reader.Read();
 				return;
 			}
@@ -1395,14 +1394,14 @@ namespace AlneDex.Entities.Community.Tendering
 			if (string.Equals(fieldName, "PublishingPlan"))
 			{
 				reader.Read();
-				this.PublishingPlan = DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc);
+				this.PublishingPlan = DateTime.SpecifyKind(DateTime.Parse(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat, System.Globalization.DateTimeStyles.AdjustToUniversal | System.Globalization.DateTimeStyles.AssumeUniversal), DateTimeKind.Utc);
 				reader.Read();
 				return;
 			}
 			if (string.Equals(fieldName, "QualifyingRequirmentsReportPublishingDate"))
 			{
 				reader.Read();
-				this.QualifyingRequirmentsReportPublishingDate = DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc);
+				this.QualifyingRequirmentsReportPublishingDate = DateTime.SpecifyKind(DateTime.Parse(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat, System.Globalization.DateTimeStyles.AdjustToUniversal | System.Globalization.DateTimeStyles.AssumeUniversal), DateTimeKind.Utc);
 				reader.Read();
 				return;
 			}
@@ -1461,7 +1460,7 @@ namespace AlneDex.Entities.Community.Tendering
 			if (string.Equals(fieldName, "RepliesListPublishingDate"))
 			{
 				reader.Read();
-				this.RepliesListPublishingDate = DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc);
+				this.RepliesListPublishingDate = DateTime.SpecifyKind(DateTime.Parse(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat, System.Globalization.DateTimeStyles.AdjustToUniversal | System.Globalization.DateTimeStyles.AssumeUniversal), DateTimeKind.Utc);
 				reader.Read();
 				return;
 			}
@@ -1489,7 +1488,7 @@ namespace AlneDex.Entities.Community.Tendering
 			if (string.Equals(fieldName, "RequestOnlinePublishingDate"))
 			{
 				reader.Read();
-				this.RequestOnlinePublishingDate = DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc);
+				this.RequestOnlinePublishingDate = DateTime.SpecifyKind(DateTime.Parse(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat, System.Globalization.DateTimeStyles.AdjustToUniversal | System.Globalization.DateTimeStyles.AssumeUniversal), DateTimeKind.Utc);
 				reader.Read();
 				return;
 			}
@@ -1510,7 +1509,7 @@ namespace AlneDex.Entities.Community.Tendering
 			if (string.Equals(fieldName, "RequestStartDate"))
 			{
 				reader.Read();
-				this.RequestStartDate = DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc);
+				this.RequestStartDate = DateTime.SpecifyKind(DateTime.Parse(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat, System.Globalization.DateTimeStyles.AdjustToUniversal | System.Globalization.DateTimeStyles.AssumeUniversal), DateTimeKind.Utc);
 				reader.Read();
 				return;
 			}
@@ -1550,7 +1549,7 @@ namespace AlneDex.Entities.Community.Tendering
 			if (string.Equals(fieldName, "RiskAssessmentMeetingDate"))
 			{
 				reader.Read();
-				this.RiskAssessmentMeetingDate = DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc);
+				this.RiskAssessmentMeetingDate = DateTime.SpecifyKind(DateTime.Parse(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat, System.Globalization.DateTimeStyles.AdjustToUniversal | System.Globalization.DateTimeStyles.AssumeUniversal), DateTimeKind.Utc);
 				reader.Read();
 				return;
 			}
@@ -1569,14 +1568,14 @@ namespace AlneDex.Entities.Community.Tendering
 			if (string.Equals(fieldName, "ShortlistApprovalDate"))
 			{
 				reader.Read();
-				this.ShortlistApprovalDate = DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc);
+				this.ShortlistApprovalDate = DateTime.SpecifyKind(DateTime.Parse(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat, System.Globalization.DateTimeStyles.AdjustToUniversal | System.Globalization.DateTimeStyles.AssumeUniversal), DateTimeKind.Utc);
 				reader.Read();
 				return;
 			}
 			if (string.Equals(fieldName, "ShortlistReportPublishingDate"))
 			{
 				reader.Read();
-				this.ShortlistReportPublishingDate = DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc);
+				this.ShortlistReportPublishingDate = DateTime.SpecifyKind(DateTime.Parse(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat, System.Globalization.DateTimeStyles.AdjustToUniversal | System.Globalization.DateTimeStyles.AssumeUniversal), DateTimeKind.Utc);
 				reader.Read();
 				return;
 			}
@@ -1649,7 +1648,7 @@ namespace AlneDex.Entities.Community.Tendering
 			if (string.Equals(fieldName, "StartDateExecutionOfContract"))
 			{
 				reader.Read();
-				this.StartDateExecutionOfContract = DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc);
+				this.StartDateExecutionOfContract = DateTime.SpecifyKind(DateTime.Parse(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat, System.Globalization.DateTimeStyles.AdjustToUniversal | System.Globalization.DateTimeStyles.AssumeUniversal), DateTimeKind.Utc);
 				reader.Read();
 				return;
 			}
@@ -1696,14 +1695,14 @@ namespace AlneDex.Entities.Community.Tendering
 			if (string.Equals(fieldName, "TargetDateForReplyRegistration"))
 			{
 				reader.Read();
-				this.TargetDateForReplyRegistration = DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc);
+				this.TargetDateForReplyRegistration = DateTime.SpecifyKind(DateTime.Parse(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat, System.Globalization.DateTimeStyles.AdjustToUniversal | System.Globalization.DateTimeStyles.AssumeUniversal), DateTimeKind.Utc);
 				reader.Read();
 				return;
 			}
 			if (string.Equals(fieldName, "TechnicalAndEconomicAppraisalDate"))
 			{
 				reader.Read();
-				this.TechnicalAndEconomicAppraisalDate = DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc);
+				this.TechnicalAndEconomicAppraisalDate = DateTime.SpecifyKind(DateTime.Parse(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat, System.Globalization.DateTimeStyles.AdjustToUniversal | System.Globalization.DateTimeStyles.AssumeUniversal), DateTimeKind.Utc);
 				reader.Read();
 				return;
 			}

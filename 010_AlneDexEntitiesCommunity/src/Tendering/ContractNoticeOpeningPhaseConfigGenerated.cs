@@ -499,7 +499,7 @@ namespace AlneDex.Entities.Community.Tendering
 		        if (string.Equals(fieldName,"EstimatedOpeningDateTime")) 
 		        {
 			        reader.Read();
-			        this.EstimatedOpeningDateTime = DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc);
+			        this.EstimatedOpeningDateTime = DateTime.SpecifyKind(DateTime.Parse(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat, System.Globalization.DateTimeStyles.AdjustToUniversal | System.Globalization.DateTimeStyles.AssumeUniversal), DateTimeKind.Utc);
 			        reader.Read();
 		        }
                 else if (string.Equals(fieldName,"Index")) 

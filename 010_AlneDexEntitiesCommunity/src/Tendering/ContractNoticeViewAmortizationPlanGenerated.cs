@@ -766,7 +766,7 @@ namespace AlneDex.Entities.Community.Tendering
                 // The date are assumed to be in date + time as this might be sent in XML.
                 // We cannot asume anything about the date context, so assume that 
                 //     if something doesnt have a time part, its assumed to have the UTC datetime part.
-                ExpectedInvoiceIssueDate = DateTime.SpecifyKind(Convert.ToDateTime((reader.Value), CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc);
+                ExpectedInvoiceIssueDate = DateTime.SpecifyKind(DateTime.Parse((reader.Value), CultureInfo.InvariantCulture.DateTimeFormat, DateTimeStyles.AdjustToUniversal | DateTimeStyles.AssumeUniversal), DateTimeKind.Utc);
                 reader.Read();
                 return;                
             }

@@ -152,11 +152,10 @@ namespace AlneDex.Entities.Community.Tendering
             if (string.Equals(fieldName, "ComplianceContractEndDate"))
             {
                 reader.Read();
-                // SpecifyKind only relabels the parsed value as UTC and never shifts the clock
-                // time, so text reading 10:00 stays 10:00 with Kind Utc. Text carrying an offset
-                // or a Z suffix is first converted to the server's local time by
-                // Convert.ToDateTime, and that local time is then the one labelled UTC.
-                this.ComplianceContractEndDate = DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc);
+                // Text without an offset is taken as UTC, so text reading 10:00 stays 10:00 with
+                // Kind Utc. Text carrying an offset or a Z suffix is converted to UTC by
+                // DateTime.Parse. SpecifyKind then marks the result as UTC.
+                this.ComplianceContractEndDate = DateTime.SpecifyKind(DateTime.Parse(reader.Value, CultureInfo.InvariantCulture.DateTimeFormat, DateTimeStyles.AdjustToUniversal | DateTimeStyles.AssumeUniversal), DateTimeKind.Utc);
                 reader.Read();
                 return;
             }
@@ -179,7 +178,7 @@ namespace AlneDex.Entities.Community.Tendering
                 reader.Read();
                 // Start and end dates are read independently. No ordering between
                 // ComplianceContractStartDate and ComplianceContractEndDate is checked here.
-                this.ComplianceContractStartDate = DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc);
+                this.ComplianceContractStartDate = DateTime.SpecifyKind(DateTime.Parse(reader.Value, CultureInfo.InvariantCulture.DateTimeFormat, DateTimeStyles.AdjustToUniversal | DateTimeStyles.AssumeUniversal), DateTimeKind.Utc);
                 reader.Read();
                 return;
             }
@@ -200,7 +199,7 @@ namespace AlneDex.Entities.Community.Tendering
             if (string.Equals(fieldName, "ComplianceGoodsEndDate"))
             {
                 reader.Read();
-                this.ComplianceGoodsEndDate = DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc);
+                this.ComplianceGoodsEndDate = DateTime.SpecifyKind(DateTime.Parse(reader.Value, CultureInfo.InvariantCulture.DateTimeFormat, DateTimeStyles.AdjustToUniversal | DateTimeStyles.AssumeUniversal), DateTimeKind.Utc);
                 reader.Read();
                 return;
             }
@@ -228,7 +227,7 @@ namespace AlneDex.Entities.Community.Tendering
             if (string.Equals(fieldName, "ComplianceGoodsStartDate"))
             {
                 reader.Read();
-                this.ComplianceGoodsStartDate = DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc);
+                this.ComplianceGoodsStartDate = DateTime.SpecifyKind(DateTime.Parse(reader.Value, CultureInfo.InvariantCulture.DateTimeFormat, DateTimeStyles.AdjustToUniversal | DateTimeStyles.AssumeUniversal), DateTimeKind.Utc);
                 reader.Read();
                 return;
             }
@@ -249,7 +248,7 @@ namespace AlneDex.Entities.Community.Tendering
             if (string.Equals(fieldName, "ComplianceInvestEndDate"))
             {
                 reader.Read();
-                this.ComplianceInvestEndDate = DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc);
+                this.ComplianceInvestEndDate = DateTime.SpecifyKind(DateTime.Parse(reader.Value, CultureInfo.InvariantCulture.DateTimeFormat, DateTimeStyles.AdjustToUniversal | DateTimeStyles.AssumeUniversal), DateTimeKind.Utc);
                 reader.Read();
                 return;
             }
@@ -270,7 +269,7 @@ namespace AlneDex.Entities.Community.Tendering
             if (string.Equals(fieldName, "ComplianceInvestStartDate"))
             {
                 reader.Read();
-                this.ComplianceInvestStartDate = DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc);
+                this.ComplianceInvestStartDate = DateTime.SpecifyKind(DateTime.Parse(reader.Value, CultureInfo.InvariantCulture.DateTimeFormat, DateTimeStyles.AdjustToUniversal | DateTimeStyles.AssumeUniversal), DateTimeKind.Utc);
                 reader.Read();
                 return;
             }
@@ -312,7 +311,7 @@ namespace AlneDex.Entities.Community.Tendering
             if (string.Equals(fieldName, "ComplianceOtherEndDate"))
             {
                 reader.Read();
-                this.ComplianceOtherEndDate = DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc);
+                this.ComplianceOtherEndDate = DateTime.SpecifyKind(DateTime.Parse(reader.Value, CultureInfo.InvariantCulture.DateTimeFormat, DateTimeStyles.AdjustToUniversal | DateTimeStyles.AssumeUniversal), DateTimeKind.Utc);
                 reader.Read();
                 return;
             }
@@ -333,7 +332,7 @@ namespace AlneDex.Entities.Community.Tendering
             if (string.Equals(fieldName, "ComplianceOtherStartDate"))
             {
                 reader.Read();
-                this.ComplianceOtherStartDate = DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc);
+                this.ComplianceOtherStartDate = DateTime.SpecifyKind(DateTime.Parse(reader.Value, CultureInfo.InvariantCulture.DateTimeFormat, DateTimeStyles.AdjustToUniversal | DateTimeStyles.AssumeUniversal), DateTimeKind.Utc);
                 reader.Read();
                 return;
             }
@@ -354,7 +353,7 @@ namespace AlneDex.Entities.Community.Tendering
             if (string.Equals(fieldName, "ComplianceRepayEndDate"))
             {
                 reader.Read();
-                this.ComplianceRepayEndDate = DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc);
+                this.ComplianceRepayEndDate = DateTime.SpecifyKind(DateTime.Parse(reader.Value, CultureInfo.InvariantCulture.DateTimeFormat, DateTimeStyles.AdjustToUniversal | DateTimeStyles.AssumeUniversal), DateTimeKind.Utc);
                 reader.Read();
                 return;
             }
@@ -375,7 +374,7 @@ namespace AlneDex.Entities.Community.Tendering
             if (string.Equals(fieldName, "ComplianceRepayStartDate"))
             {
                 reader.Read();
-                this.ComplianceRepayStartDate = DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc);
+                this.ComplianceRepayStartDate = DateTime.SpecifyKind(DateTime.Parse(reader.Value, CultureInfo.InvariantCulture.DateTimeFormat, DateTimeStyles.AdjustToUniversal | DateTimeStyles.AssumeUniversal), DateTimeKind.Utc);
                 reader.Read();
                 return;
             }
@@ -403,7 +402,7 @@ namespace AlneDex.Entities.Community.Tendering
             if (string.Equals(fieldName, "ComplianceServiceEndDate"))
             {
                 reader.Read();
-                this.ComplianceServiceEndDate = DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc);
+                this.ComplianceServiceEndDate = DateTime.SpecifyKind(DateTime.Parse(reader.Value, CultureInfo.InvariantCulture.DateTimeFormat, DateTimeStyles.AdjustToUniversal | DateTimeStyles.AssumeUniversal), DateTimeKind.Utc);
                 reader.Read();
                 return;
             }
@@ -431,7 +430,7 @@ namespace AlneDex.Entities.Community.Tendering
             if (string.Equals(fieldName, "ComplianceServiceStartDate"))
             {
                 reader.Read();
-                this.ComplianceServiceStartDate = DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc);
+                this.ComplianceServiceStartDate = DateTime.SpecifyKind(DateTime.Parse(reader.Value, CultureInfo.InvariantCulture.DateTimeFormat, DateTimeStyles.AdjustToUniversal | DateTimeStyles.AssumeUniversal), DateTimeKind.Utc);
                 reader.Read();
                 return;
             }
@@ -459,7 +458,7 @@ namespace AlneDex.Entities.Community.Tendering
             if (string.Equals(fieldName, "ComplianceWagesEndDate"))
             {
                 reader.Read();
-                this.ComplianceWagesEndDate = DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc);
+                this.ComplianceWagesEndDate = DateTime.SpecifyKind(DateTime.Parse(reader.Value, CultureInfo.InvariantCulture.DateTimeFormat, DateTimeStyles.AdjustToUniversal | DateTimeStyles.AssumeUniversal), DateTimeKind.Utc);
                 reader.Read();
                 return;
             }
@@ -480,7 +479,7 @@ namespace AlneDex.Entities.Community.Tendering
             if (string.Equals(fieldName, "ComplianceWagesStartDate"))
             {
                 reader.Read();
-                this.ComplianceWagesStartDate = DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc);
+                this.ComplianceWagesStartDate = DateTime.SpecifyKind(DateTime.Parse(reader.Value, CultureInfo.InvariantCulture.DateTimeFormat, DateTimeStyles.AdjustToUniversal | DateTimeStyles.AssumeUniversal), DateTimeKind.Utc);
                 reader.Read();
                 return;
             }
@@ -501,7 +500,7 @@ namespace AlneDex.Entities.Community.Tendering
             if (string.Equals(fieldName, "ComplianceWorksEndDate"))
             {
                 reader.Read();
-                this.ComplianceWorksEndDate = DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc);
+                this.ComplianceWorksEndDate = DateTime.SpecifyKind(DateTime.Parse(reader.Value, CultureInfo.InvariantCulture.DateTimeFormat, DateTimeStyles.AdjustToUniversal | DateTimeStyles.AssumeUniversal), DateTimeKind.Utc);
                 reader.Read();
                 return;
             }
@@ -529,7 +528,7 @@ namespace AlneDex.Entities.Community.Tendering
             if (string.Equals(fieldName, "ComplianceWorksStartDate"))
             {
                 reader.Read();
-                this.ComplianceWorksStartDate = DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc);
+                this.ComplianceWorksStartDate = DateTime.SpecifyKind(DateTime.Parse(reader.Value, CultureInfo.InvariantCulture.DateTimeFormat, DateTimeStyles.AdjustToUniversal | DateTimeStyles.AssumeUniversal), DateTimeKind.Utc);
                 reader.Read();
                 return;
             }
@@ -565,8 +564,8 @@ namespace AlneDex.Entities.Community.Tendering
             if (string.Equals(fieldName, "DueDateToDeliverWarranties"))
             {
                 reader.Read();
-                // Dates are read with the same UTC relabelling as the compliance dates above.
-                this.DueDateToDeliverWarranties = DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc);
+                // Dates are read with the same UTC parse rule as the compliance dates above.
+                this.DueDateToDeliverWarranties = DateTime.SpecifyKind(DateTime.Parse(reader.Value, CultureInfo.InvariantCulture.DateTimeFormat, DateTimeStyles.AdjustToUniversal | DateTimeStyles.AssumeUniversal), DateTimeKind.Utc);
                 reader.Read();
                 return;
             }
@@ -721,8 +720,8 @@ namespace AlneDex.Entities.Community.Tendering
             if (string.Equals(fieldName, "WarrantiesDeliveryDate"))
             {
                 reader.Read();
-                // A culture-neutral date that is labelled UTC without conversion.
-                this.WarrantiesDeliveryDate = DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc);
+                // A culture-neutral date, read as UTC like the other dates.
+                this.WarrantiesDeliveryDate = DateTime.SpecifyKind(DateTime.Parse(reader.Value, CultureInfo.InvariantCulture.DateTimeFormat, DateTimeStyles.AdjustToUniversal | DateTimeStyles.AssumeUniversal), DateTimeKind.Utc);
                 reader.Read();
                 return;
             }

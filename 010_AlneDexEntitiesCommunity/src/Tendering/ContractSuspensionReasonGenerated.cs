@@ -467,7 +467,7 @@ public abstract class ContractSuspensionReasonGenerated : Fenlalio.CommonLibrary
 
 		if (string.Equals(fieldName, "FinishDate")) {
 			reader.Read();
-			FinishDate = DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, DateTimeFormatInfo.InvariantInfo), DateTimeKind.Utc);
+			FinishDate = DateTime.SpecifyKind(DateTime.Parse(reader.Value, DateTimeFormatInfo.InvariantInfo, DateTimeStyles.AdjustToUniversal | DateTimeStyles.AssumeUniversal), DateTimeKind.Utc);
 			reader.Read();
 			return;
 		}

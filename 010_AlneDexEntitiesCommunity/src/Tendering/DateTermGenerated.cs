@@ -459,7 +459,7 @@ namespace AlneDex.Entities.Community.Tendering
             if (String.Equals(fieldName, "Date"))
             {
                 reader.Read();
-                Date = DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc);
+                Date = DateTime.SpecifyKind(DateTime.Parse(reader.Value, CultureInfo.InvariantCulture.DateTimeFormat, DateTimeStyles.AdjustToUniversal | DateTimeStyles.AssumeUniversal), DateTimeKind.Utc);
                 reader.Read();
             }
             else if (String.Equals(fieldName, "Days"))

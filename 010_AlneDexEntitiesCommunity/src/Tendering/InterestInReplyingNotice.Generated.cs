@@ -508,7 +508,7 @@ namespace AlneDex.Entities.Community.Tendering
          if (string.Equals(fieldName, "InterestInReplyingDate"))
          {
             reader.Read();
-            this.InterestInReplyingDate = DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc);
+            this.InterestInReplyingDate = DateTime.SpecifyKind(DateTime.Parse(reader.Value, CultureInfo.InvariantCulture.DateTimeFormat, DateTimeStyles.AdjustToUniversal | DateTimeStyles.AssumeUniversal), DateTimeKind.Utc);
             reader.Read(); 
          }
          else if (string.Equals(fieldName, "ProcedureRequestUniqueIdentifier"))  

@@ -3879,7 +3879,7 @@ namespace AlneDex.Entities.Community.Tendering
             if (String.Equals(fieldName, "NegotiationEndDate"))
             {
                 reader.Read();
-                this.NegotiationEndDate = DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc);
+                this.NegotiationEndDate = DateTime.SpecifyKind(DateTime.Parse(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat, System.Globalization.DateTimeStyles.AdjustToUniversal | System.Globalization.DateTimeStyles.AssumeUniversal), DateTimeKind.Utc);
                 reader.Read();
                 return; // found
             }
@@ -3903,7 +3903,7 @@ namespace AlneDex.Entities.Community.Tendering
             if (String.Equals(fieldName, "NegotiationStartDate"))
             {
                 reader.Read();
-                this.NegotiationStartDate = DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc);
+                this.NegotiationStartDate = DateTime.SpecifyKind(DateTime.Parse(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat, System.Globalization.DateTimeStyles.AdjustToUniversal | System.Globalization.DateTimeStyles.AssumeUniversal), DateTimeKind.Utc);
                 reader.Read();
                 return; // found
             }

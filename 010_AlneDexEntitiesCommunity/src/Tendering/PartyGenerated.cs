@@ -1563,7 +1563,7 @@ namespace AlneDex.Entities.Community.Tendering
             if (fieldName == "InvitedDate")
             {
                 reader.Read();
-                InvitedDate = DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc);
+                InvitedDate = DateTime.SpecifyKind(DateTime.Parse(reader.Value, CultureInfo.InvariantCulture.DateTimeFormat, DateTimeStyles.AdjustToUniversal | DateTimeStyles.AssumeUniversal), DateTimeKind.Utc);
                 reader.Read();
                 return;
             }

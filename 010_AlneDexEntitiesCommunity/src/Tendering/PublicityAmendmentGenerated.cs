@@ -485,7 +485,7 @@ public abstract class PublicityAmendmentGenerated : BaseEntity
         if(string.Equals(fieldName, "ActivationDate"))
         {
             reader.Read();
-            ActivationDate = System.DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc);
+            ActivationDate = System.DateTime.SpecifyKind(System.DateTime.Parse(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat, System.Globalization.DateTimeStyles.AdjustToUniversal | System.Globalization.DateTimeStyles.AssumeUniversal), DateTimeKind.Utc);
             reader.Read();
             return;
         }
@@ -513,7 +513,7 @@ public abstract class PublicityAmendmentGenerated : BaseEntity
         if(string.Equals(fieldName, "ExpirationDate"))
         {
             reader.Read();
-            ExpirationDate = System.DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc);
+            ExpirationDate = System.DateTime.SpecifyKind(System.DateTime.Parse(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat, System.Globalization.DateTimeStyles.AdjustToUniversal | System.Globalization.DateTimeStyles.AssumeUniversal), DateTimeKind.Utc);
             reader.Read();
             return;
         }

@@ -618,7 +618,7 @@ namespace AlneDex.Entities.Community.Tendering
 			else if (String.Equals(fieldName, "PublishDate"))
 			{
 				reader.Read();
-				PublishDate = System.DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat), System.DateTimeKind.Utc);
+				PublishDate = System.DateTime.SpecifyKind(System.DateTime.Parse(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat, System.Globalization.DateTimeStyles.AdjustToUniversal | System.Globalization.DateTimeStyles.AssumeUniversal), System.DateTimeKind.Utc);
 				reader.Read();
 			}
 			else if (String.Equals(fieldName, "PublishedByUserCode"))

@@ -455,7 +455,7 @@ namespace AlneDex.Entities.Community.Tendering
 
       else if(string.Equals(fieldName, "SubmissionDate")) {
           reader.Read(); 
-          this.SubmissionDate = DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc ); 
+          this.SubmissionDate = DateTime.SpecifyKind(DateTime.Parse(reader.Value, CultureInfo.InvariantCulture.DateTimeFormat, DateTimeStyles.AdjustToUniversal | DateTimeStyles.AssumeUniversal), DateTimeKind.Utc ); 
           reader.Read();
       }
 

@@ -1573,7 +1573,7 @@ namespace AlneDex.Entities.Community.Tendering
 			{
 				reader.Read();
 
-				SupplierDocumentsDeliveryDate = System.DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc);
+				SupplierDocumentsDeliveryDate = System.DateTime.SpecifyKind(System.DateTime.Parse(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat, System.Globalization.DateTimeStyles.AdjustToUniversal | System.Globalization.DateTimeStyles.AssumeUniversal), DateTimeKind.Utc);
 				
 				reader.Read();				
 			}	

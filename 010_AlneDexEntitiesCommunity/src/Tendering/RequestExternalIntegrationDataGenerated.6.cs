@@ -192,20 +192,19 @@ namespace AlneDex.Entities.Community.Tendering
 			{
 			    reader.Read();
 				// The date is parsed with the invariant culture's format, so the text does not
-				// depend on server locale. The result is then marked as UTC without any shift: a
-				// stored "2020-01-01 10:00" becomes 10:00 UTC. If the text has an offset,
-				// Convert.ToDateTime has already turned it into local time before it is marked
-				// UTC.
-				ExpectedALDate = DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc);
+				// depend on server locale. Text without an offset is taken as UTC: a stored
+				// "2020-01-01 10:00" becomes 10:00 UTC. If the text has an offset or a trailing
+				// "Z", DateTime.Parse converts it to UTC. The result is then marked as UTC.
+				ExpectedALDate = DateTime.SpecifyKind(DateTime.Parse(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat, System.Globalization.DateTimeStyles.AdjustToUniversal | System.Globalization.DateTimeStyles.AssumeUniversal), DateTimeKind.Utc);
 				reader.Read();
 			}
 			else
             if (string.Equals(fieldName, "ExpectedEBGJDate"))
 			{
 			    reader.Read();
-				// Same parsing as ExpectedALDate: invariant culture, and the kind is forced to UTC
-				// without converting the time.
-				ExpectedEBGJDate = DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc);
+				// Same parsing as ExpectedALDate: invariant culture, read as UTC, and the kind is
+				// forced to UTC.
+				ExpectedEBGJDate = DateTime.SpecifyKind(DateTime.Parse(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat, System.Globalization.DateTimeStyles.AdjustToUniversal | System.Globalization.DateTimeStyles.AssumeUniversal), DateTimeKind.Utc);
 				reader.Read();
 			}
 			else
@@ -214,7 +213,7 @@ namespace AlneDex.Entities.Community.Tendering
 			    reader.Read();
 				// Same parsing as ExpectedALDate: invariant culture, and the kind is forced to
 				// UTC.
-				ExpectedELAJDate = DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc);
+				ExpectedELAJDate = DateTime.SpecifyKind(DateTime.Parse(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat, System.Globalization.DateTimeStyles.AdjustToUniversal | System.Globalization.DateTimeStyles.AssumeUniversal), DateTimeKind.Utc);
 				reader.Read();
 			}
 			else
@@ -223,7 +222,7 @@ namespace AlneDex.Entities.Community.Tendering
 			    reader.Read();
 				// Same parsing as ExpectedALDate: invariant culture, and the kind is forced to
 				// UTC.
-				ExpectedEUAJDate = DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc);
+				ExpectedEUAJDate = DateTime.SpecifyKind(DateTime.Parse(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat, System.Globalization.DateTimeStyles.AdjustToUniversal | System.Globalization.DateTimeStyles.AssumeUniversal), DateTimeKind.Utc);
 				reader.Read();
 			}
 			else
@@ -232,7 +231,7 @@ namespace AlneDex.Entities.Community.Tendering
 			    reader.Read();
 				// Same parsing as ExpectedALDate: invariant culture, and the kind is forced to
 				// UTC.
-				ExpectedOJEUDate = DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc);
+				ExpectedOJEUDate = DateTime.SpecifyKind(DateTime.Parse(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat, System.Globalization.DateTimeStyles.AdjustToUniversal | System.Globalization.DateTimeStyles.AssumeUniversal), DateTimeKind.Utc);
 				reader.Read();
 			}
 			else
@@ -241,7 +240,7 @@ namespace AlneDex.Entities.Community.Tendering
 			    reader.Read();
 				// Same parsing as ExpectedALDate: invariant culture, and the kind is forced to
 				// UTC.
-				ExpectedPCOGDate = DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc);
+				ExpectedPCOGDate = DateTime.SpecifyKind(DateTime.Parse(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat, System.Globalization.DateTimeStyles.AdjustToUniversal | System.Globalization.DateTimeStyles.AssumeUniversal), DateTimeKind.Utc);
 				reader.Read();
 			}
 			else
@@ -250,7 +249,7 @@ namespace AlneDex.Entities.Community.Tendering
 			    reader.Read();
 				// Same parsing as ExpectedALDate: invariant culture, and the kind is forced to
 				// UTC.
-				ExpectedPSOGDate = DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc);
+				ExpectedPSOGDate = DateTime.SpecifyKind(DateTime.Parse(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat, System.Globalization.DateTimeStyles.AdjustToUniversal | System.Globalization.DateTimeStyles.AssumeUniversal), DateTimeKind.Utc);
 				reader.Read();
 			}
 			else
@@ -259,7 +258,7 @@ namespace AlneDex.Entities.Community.Tendering
 			    reader.Read();
 				// Same parsing as ExpectedALDate: invariant culture, and the kind is forced to
 				// UTC.
-				ExpectedPVOGDate = DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc);
+				ExpectedPVOGDate = DateTime.SpecifyKind(DateTime.Parse(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat, System.Globalization.DateTimeStyles.AdjustToUniversal | System.Globalization.DateTimeStyles.AssumeUniversal), DateTimeKind.Utc);
 				reader.Read();
 			}
 			else
@@ -268,7 +267,7 @@ namespace AlneDex.Entities.Community.Tendering
 			    reader.Read();
 				// Same parsing as ExpectedALDate: invariant culture, and the kind is forced to
 				// UTC.
-				ExpectedWZGDate = DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc);
+				ExpectedWZGDate = DateTime.SpecifyKind(DateTime.Parse(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat, System.Globalization.DateTimeStyles.AdjustToUniversal | System.Globalization.DateTimeStyles.AssumeUniversal), DateTimeKind.Utc);
 				reader.Read();
 			}
 			else

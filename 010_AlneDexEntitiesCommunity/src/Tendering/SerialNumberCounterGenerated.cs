@@ -422,7 +422,7 @@ namespace AlneDex.Entities.Community.Tendering
 			{
 				reader.Read();
 				// The parsed date is always marked Utc, whatever its original kind.
-				this.LastAssignDate = DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc);
+				this.LastAssignDate = DateTime.SpecifyKind(DateTime.Parse(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat, System.Globalization.DateTimeStyles.AdjustToUniversal | System.Globalization.DateTimeStyles.AssumeUniversal), DateTimeKind.Utc);
 				reader.Read(); //To read the End of Element
 				return;
 			}

@@ -936,7 +936,7 @@ namespace AlneDex.Entities.Community.Tendering
 			if( String.Equals( fieldName, "PaymentDeadline" ) )									
 			{																								
 				reader.Read();					
-				PaymentDeadline = DateTime.SpecifyKind( Convert.ToDateTime( reader.Value, CultureInfo.InvariantCulture.DateTimeFormat ), DateTimeKind.Utc );
+				PaymentDeadline = DateTime.SpecifyKind( DateTime.Parse( reader.Value, CultureInfo.InvariantCulture.DateTimeFormat, DateTimeStyles.AdjustToUniversal | DateTimeStyles.AssumeUniversal ), DateTimeKind.Utc );
 				reader.Read();
 				return;
 			}	

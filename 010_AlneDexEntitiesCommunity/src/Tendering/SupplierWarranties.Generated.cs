@@ -2456,7 +2456,7 @@ namespace AlneDex.Entities.Community.Tendering
 			if(String.Equals(fieldName, "ApprovalDate"))
 			{
 				reader.Read();
-    			this.ApprovalDate = DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc);
+    			this.ApprovalDate = DateTime.SpecifyKind(DateTime.Parse(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat, System.Globalization.DateTimeStyles.AdjustToUniversal | System.Globalization.DateTimeStyles.AssumeUniversal), DateTimeKind.Utc);
     			reader.Read();
 			}
 			else if(String.Equals(fieldName, "ApprovalUserCode"))
@@ -2498,7 +2498,7 @@ namespace AlneDex.Entities.Community.Tendering
 			else if(String.Equals(fieldName, "CreateWarrantyDate"))
 			{
 				reader.Read();
-    			this.CreateWarrantyDate = DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc);
+    			this.CreateWarrantyDate = DateTime.SpecifyKind(DateTime.Parse(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat, System.Globalization.DateTimeStyles.AdjustToUniversal | System.Globalization.DateTimeStyles.AssumeUniversal), DateTimeKind.Utc);
     			reader.Read();
 			}
 			else if(String.Equals(fieldName, "CreateWarrantyUserCode"))
@@ -2516,7 +2516,7 @@ namespace AlneDex.Entities.Community.Tendering
 			else if(String.Equals(fieldName, "FurtherEndDate"))
 			{
 				reader.Read();
-    			this.FurtherEndDate = DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc);
+    			this.FurtherEndDate = DateTime.SpecifyKind(DateTime.Parse(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat, System.Globalization.DateTimeStyles.AdjustToUniversal | System.Globalization.DateTimeStyles.AssumeUniversal), DateTimeKind.Utc);
     			reader.Read();
 			}
 			else if(String.Equals(fieldName, "InsuranceCompany"))

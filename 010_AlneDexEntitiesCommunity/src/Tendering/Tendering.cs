@@ -536,7 +536,7 @@ namespace AlneDex.Entities.Community.Tendering
 			if (String.Equals(fieldName, "PublishDate"))
 			{
 				reader.Read();
-				PublishDate = DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc);
+				PublishDate = DateTime.SpecifyKind(DateTime.Parse(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat, System.Globalization.DateTimeStyles.AdjustToUniversal | System.Globalization.DateTimeStyles.AssumeUniversal), DateTimeKind.Utc);
 				reader.Read();
 				return;
 			}

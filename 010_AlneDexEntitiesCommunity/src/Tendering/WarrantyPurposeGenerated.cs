@@ -622,7 +622,7 @@ namespace AlneDex.Entities.Community.Tendering
 			if (String.Equals(fieldName, "EndDate"))
 			{
 				reader.Read();
-				EndDate = DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc);
+				EndDate = DateTime.SpecifyKind(DateTime.Parse(reader.Value, CultureInfo.InvariantCulture.DateTimeFormat, DateTimeStyles.AdjustToUniversal | DateTimeStyles.AssumeUniversal), DateTimeKind.Utc);
 				reader.Read();
             	return;
 			}

@@ -514,7 +514,7 @@ namespace AlneDex.Entities.Community.Tsaproxy
       if (fieldName == "GeneratedTime")
       {
         reader.Read();
-        GeneratedTime = DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc);
+        GeneratedTime = DateTime.SpecifyKind(DateTime.Parse(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat, System.Globalization.DateTimeStyles.AdjustToUniversal | System.Globalization.DateTimeStyles.AssumeUniversal), DateTimeKind.Utc);
         reader.Read();
         return;
       }

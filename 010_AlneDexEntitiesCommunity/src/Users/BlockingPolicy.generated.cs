@@ -812,7 +812,7 @@ namespace AlneDex.Entities.Community.Users
             if (String.Equals(fieldName, @"ActivationDate"))
             {
             	reader.Read();
-                ActivationDate = DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat), System.DateTimeKind.Utc);
+                ActivationDate = DateTime.SpecifyKind(DateTime.Parse(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat, System.Globalization.DateTimeStyles.AdjustToUniversal | System.Globalization.DateTimeStyles.AssumeUniversal), System.DateTimeKind.Utc);
             	reader.Read();
             }
             else if (String.Equals(fieldName, @"ActivationState"))
@@ -849,7 +849,7 @@ namespace AlneDex.Entities.Community.Users
             else if (String.Equals(fieldName, @"DeactivationDate"))
             {
             	reader.Read();
-                DeactivationDate = DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat), System.DateTimeKind.Utc);
+                DeactivationDate = DateTime.SpecifyKind(DateTime.Parse(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat, System.Globalization.DateTimeStyles.AdjustToUniversal | System.Globalization.DateTimeStyles.AssumeUniversal), System.DateTimeKind.Utc);
             	reader.Read();
             }
             else if (String.Equals(fieldName, @"EmailToUnblockUser"))

@@ -25,7 +25,7 @@ namespace AlneDex.Entities.Community.Users
 			if (string.Equals(fieldName, "AccessUnlockDate"))
 			{
 				reader.Read();
-				AccessUnlockDate = DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, DateTimeFormatInfo.InvariantInfo), DateTimeKind.Utc);
+				AccessUnlockDate = DateTime.SpecifyKind(DateTime.Parse(reader.Value, DateTimeFormatInfo.InvariantInfo, DateTimeStyles.AdjustToUniversal | DateTimeStyles.AssumeUniversal), DateTimeKind.Utc);
 				reader.Read();
 			}
 			else if (string.Equals(fieldName, "ActivationState"))
@@ -37,7 +37,7 @@ namespace AlneDex.Entities.Community.Users
 			else if (string.Equals(fieldName, "BirthDate"))
 			{
 				reader.Read();
-				BirthDate = DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, DateTimeFormatInfo.InvariantInfo), DateTimeKind.Utc);
+				BirthDate = DateTime.SpecifyKind(DateTime.Parse(reader.Value, DateTimeFormatInfo.InvariantInfo, DateTimeStyles.AdjustToUniversal | DateTimeStyles.AssumeUniversal), DateTimeKind.Utc);
 				reader.Read();
 			}
 			else if (string.Equals(fieldName, "BlockingReason"))
@@ -225,7 +225,7 @@ namespace AlneDex.Entities.Community.Users
 			else if (string.Equals(fieldName, "RegistrationDate"))
 			{
 				reader.Read();
-				RegistrationDate = DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, DateTimeFormatInfo.InvariantInfo), DateTimeKind.Utc);
+				RegistrationDate = DateTime.SpecifyKind(DateTime.Parse(reader.Value, DateTimeFormatInfo.InvariantInfo, DateTimeStyles.AdjustToUniversal | DateTimeStyles.AssumeUniversal), DateTimeKind.Utc);
 				reader.Read();
 			}
 			else if (string.Equals(fieldName, "SecurityAnswer"))
