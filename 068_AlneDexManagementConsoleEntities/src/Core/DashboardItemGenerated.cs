@@ -1212,7 +1212,7 @@ namespace AlneDex.ManagementConsole.Entities.Core
             else if(String.Equals(fieldName, "LastRefreshDate"))
             {
                 reader.Read(); // to value
-                this.LastRefreshDate = DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc);
+                this.LastRefreshDate = DateTime.SpecifyKind(DateTime.Parse(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat, System.Globalization.DateTimeStyles.AdjustToUniversal | System.Globalization.DateTimeStyles.AssumeUniversal), DateTimeKind.Utc);
                 reader.Read(); // End field
             }
             else if(String.Equals(fieldName, "Node"))
@@ -1234,7 +1234,7 @@ namespace AlneDex.ManagementConsole.Entities.Core
             else if(String.Equals(fieldName, "RefreshDate"))
             {
                 reader.Read(); // to value
-                this.RefreshDate = DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc);
+                this.RefreshDate = DateTime.SpecifyKind(DateTime.Parse(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat, System.Globalization.DateTimeStyles.AdjustToUniversal | System.Globalization.DateTimeStyles.AssumeUniversal), DateTimeKind.Utc);
                 reader.Read(); // End field
             }
             else if(String.Equals(fieldName, "TotalEventReportErrors"))

@@ -484,7 +484,7 @@ namespace AlneDex.ManagementConsole.Entities.EventReporting
 				if(string.Equals(fieldName, "Timestamp"))
 				{
 					reader.Read();
-					this.Timestamp = DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc);
+					this.Timestamp = DateTime.SpecifyKind(DateTime.Parse(reader.Value, CultureInfo.InvariantCulture.DateTimeFormat, DateTimeStyles.AdjustToUniversal | DateTimeStyles.AssumeUniversal), DateTimeKind.Utc);
 					reader.Read();
 					return;
 				}
