@@ -2338,7 +2338,7 @@ namespace AlneDex.CommonBusiness.Entities.Events
          else if (String.Equals(fieldName, "BeginDate"))
          {
             reader.Read();
-            BeginDate = DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc);
+            BeginDate = DateTime.SpecifyKind(DateTime.Parse(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat, System.Globalization.DateTimeStyles.AdjustToUniversal | System.Globalization.DateTimeStyles.AssumeUniversal), DateTimeKind.Utc);
             reader.Read();
          }
          else if (String.Equals(fieldName, "CertificateThumbprint"))           
@@ -2388,7 +2388,7 @@ namespace AlneDex.CommonBusiness.Entities.Events
          else if (String.Equals(fieldName, "EndDate"))
          {
             reader.Read();
-            EndDate = DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc);
+            EndDate = DateTime.SpecifyKind(DateTime.Parse(reader.Value, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat, System.Globalization.DateTimeStyles.AdjustToUniversal | System.Globalization.DateTimeStyles.AssumeUniversal), DateTimeKind.Utc);
             reader.Read();
          }
          else if (String.Equals(fieldName, "EventCatalog"))           

@@ -714,7 +714,7 @@ namespace AlneDex.CommonBusiness.Entities.Events
 			else if (string.Equals(fieldName, "EffectiveDate"))
 			{
 				reader.Read();
-				this.EffectiveDate = DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc);
+				this.EffectiveDate = DateTime.SpecifyKind(DateTime.Parse(reader.Value, CultureInfo.InvariantCulture.DateTimeFormat, DateTimeStyles.AdjustToUniversal | DateTimeStyles.AssumeUniversal), DateTimeKind.Utc);
 				reader.Read();
 			}
 			else if (string.Equals(fieldName, "EnvelopeName"))
