@@ -73,6 +73,12 @@ namespace AlneDex.Entities.Community.Administration
                         _CountryNorm = _Country.Norm;
                     }
                 }
+            	if (value == null)
+            	{
+                    _CountryCode = null;
+                    _CountryVersion = null;
+                    _CountryNorm = null;
+            	}
             }
         }
         
@@ -86,6 +92,7 @@ namespace AlneDex.Entities.Community.Administration
 				{
 					AddPersistenceValue("CountryCode", _CountryCode);
 					_CountryCode = value;
+					_Country = null;
 				}
 			}
 		}

@@ -102,6 +102,12 @@ namespace AlneDex.Entities.Community.Administration
 						
                     }
 				}
+				if (value == null)
+				{
+				    _CountryCode = null;
+				    _CountryVersion = null;
+				    _CountryNorm = null;
+				}
 			}
 		}
         
@@ -185,6 +191,7 @@ namespace AlneDex.Entities.Community.Administration
 				{
 					AddPersistenceValue( "CountryCode", _CountryCode ); 
 					_CountryCode = value; 
+					_Country = null;
 				}
 			}
 		}

@@ -81,9 +81,8 @@ namespace AlneDex.Entities.Community.Administrativedocuments {
 				return this._Country;
 			}
 			set {
-				// Setting Country to null clears only the object; the code, version and norm
-				// fields keep their old values, so the getter can reload the same reference on the
-				// next read.
+				// Setting Country to null clears the object and the code, version and norm
+				// fields, so the getter does not reload the old reference on the next read.
 				if (this._Country != value) {
 					this._Country = value;
 					if (value != null) {
@@ -93,6 +92,11 @@ namespace AlneDex.Entities.Community.Administrativedocuments {
 						this._CountryVersion = this._Country.Version;
 						this._CountryNorm = this._Country.Norm;
 					}
+				}
+				if (value == null) {
+					this._CountryCode = null;
+					this._CountryVersion = null;
+					this._CountryNorm = null;
 				}
 			}
 		}
@@ -104,6 +108,7 @@ namespace AlneDex.Entities.Community.Administrativedocuments {
 				if (!CompareProperty(this._CountryCode, value)) {
 					AddPersistenceValue("CountryCode", this._CountryCode);
 						this._CountryCode = value;
+						this._Country = null;
 				}
 			}
 		}

@@ -57,6 +57,12 @@ namespace AlneDex.Entities.Community.Administrativedocuments
 		    }
 			set
 			{
+				if(value == null)
+				{
+					_CountryCode = null;
+					_CountryVersion = null;
+					_CountryNorm = null;
+				}
 				if(_Country == value) return;
 			    _Country = value;
                 if(value != null)
@@ -145,6 +151,7 @@ namespace AlneDex.Entities.Community.Administrativedocuments
 
 				AddPersistenceValue("CountryCode", _CountryCode);
 				_CountryCode = value;
+				_Country = null;
 				
 			}
 		}

@@ -128,6 +128,10 @@ namespace AlneDex.Entities.Community.Advertising
 						_PlafondCurrencyCode = _PlafondCurrency.Code;
 					}
 				} 
+				if (value == null)
+				{
+					_PlafondCurrencyCode = null;
+				}
 			}
 		}
         private Fenlalio.ReferenceData.Entities.Core.CurrencyRefData _PlafondCurrency;
@@ -322,6 +326,7 @@ namespace AlneDex.Entities.Community.Advertising
 				if (!CompareProperty(_PlafondCurrencyCode, value)) {
 					AddPersistenceValue("PlafondCurrencyCode", _PlafondCurrencyCode);
 					_PlafondCurrencyCode = value;
+					_PlafondCurrency = null;
 				}
 			}
         }

@@ -407,6 +407,11 @@ namespace AlneDex.Entities.Community.Advertising
 						_TargetCategoryNorm = _TargetCategory.Norm;
 					}
 				}
+				if (value == null) {
+					_TargetCategoryCode = null;
+					_TargetCategoryVersion = null;
+					_TargetCategoryNorm = null;
+				}
 			}
 		}
 		
@@ -534,6 +539,7 @@ namespace AlneDex.Entities.Community.Advertising
 				if(!CompareProperty(_TargetCategoryCode, value)){
 					base.AddPersistenceValue("TargetCategoryCode", _TargetCategoryCode);		
 					_TargetCategoryCode = value;	
+					_TargetCategory = null;
 				}
 			}
 		}

@@ -441,9 +441,8 @@ namespace AlneDex.Entities.Community.App {
 			}
 			set {
 				// The setter writes the three key fields directly, so this assignment records
-				// nothing for persistence on them. Assigning null clears only the cached object.
-				// The code, version and norm stay as they were, so the next read fetches the same
-				// location from the cache again.
+				// nothing for persistence on them. Assigning null clears the cached object and the
+				// code, version and norm, so the next read does not fetch the old location again.
 				if (this._Location != value) {
 					_Location = value;
 					if (value != null) {
@@ -451,6 +450,11 @@ namespace AlneDex.Entities.Community.App {
 						this._LocationVersion = _Location.Version;
 						this._LocationNorm = _Location.Norm;
 					}
+				}
+				if (value == null) {
+					this._LocationCode = null;
+					this._LocationVersion = null;
+					this._LocationNorm = null;
 				}
 			}
 		}
@@ -634,6 +638,7 @@ namespace AlneDex.Entities.Community.App {
 				if (!CompareProperty(this._LocationCode, value)) {
 					this.AddPersistenceValue("LocationCode", this._LocationCode);
 					this._LocationCode = value;
+					this._Location = null;
 				}
 			}
 		}

@@ -304,6 +304,12 @@ namespace AlneDex.Entities.Community.Common {
 					}
 					
 				}
+				if (value == null)
+				{
+					_CountryCode = null;
+					_CountryVersion = null;
+					_CountryNorm = null;
+				}
 			}
 		}
 		
@@ -336,6 +342,12 @@ namespace AlneDex.Entities.Community.Common {
 						
 					}
 					
+				}
+				if (value == null)
+				{
+					_SelectedLocationCode = null;
+					_SelectedLocationVersion = null;
+					_SelectedLocationNorm = null;
 				}
 			}
 		}
@@ -388,6 +400,7 @@ namespace AlneDex.Entities.Community.Common {
 				{
 					AddPersistenceValue("CountryCode", _CountryCode);
 					_CountryCode = value;
+					_Country = null;
 				}
 			}
 		}
@@ -427,6 +440,7 @@ namespace AlneDex.Entities.Community.Common {
 				{
 					AddPersistenceValue("SelectedLocationCode", _SelectedLocationCode);
 					_SelectedLocationCode = value;
+					_SelectedLocation = null;
 				}
 			}
 		}

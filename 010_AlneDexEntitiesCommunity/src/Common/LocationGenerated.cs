@@ -147,6 +147,12 @@ namespace AlneDex.Entities.Community.Common
                         _SelectedLocationNorm = _SelectedLocation.Norm;
                     }
                 }
+                if (value == null)
+                {
+                    _SelectedLocationCode = null;
+                    _SelectedLocationVersion = null;
+                    _SelectedLocationNorm = null;
+                }
             }
         }
         #endregion
@@ -300,6 +306,7 @@ namespace AlneDex.Entities.Community.Common
                 {
                     AddPersistenceValue("SelectedLocationCode", this._SelectedLocationCode);
                     this._SelectedLocationCode = value;
+                    this._SelectedLocation = null;
                 }
             }
         }

@@ -124,14 +124,18 @@ namespace AlneDex.Entities.Community.Companies {
             set {
                 if ((_CountryOrigin != value)) {
                     _CountryOrigin = value;
-                    // Assigning null clears the held instance but leaves the code, version and
-                    // norm in place, so the next read loads the previous country again from the
-                    // cache.
+                    // Assigning null clears the held instance and the code, version and norm, so
+                    // the next read does not load the previous country again from the cache.
                     if ((value != null)) {
                         _CountryOriginCode = _CountryOrigin.Code;
                         _CountryOriginVersion = _CountryOrigin.Version;
                         _CountryOriginNorm = _CountryOrigin.Norm;
                     }
+                }
+                if ((value == null)) {
+                    _CountryOriginCode = null;
+                    _CountryOriginVersion = null;
+                    _CountryOriginNorm = null;
                 }
             }
         }
@@ -149,8 +153,8 @@ namespace AlneDex.Entities.Community.Companies {
                 return _CountryTender;
             }
             set {
-                // Same rule as CountryOrigin: null does not clear the stored code, version or
-                // norm, so the old value comes back on the next read.
+                // Same rule as CountryOrigin: null also clears the stored code, version and
+                // norm, so the old value does not come back on the next read.
                 if ((_CountryTender != value)) {
                     _CountryTender = value;
                     if ((value != null)) {
@@ -158,6 +162,11 @@ namespace AlneDex.Entities.Community.Companies {
                         _CountryTenderVersion = _CountryTender.Version;
                         _CountryTenderNorm = _CountryTender.Norm;
                     }
+                }
+                if ((value == null)) {
+                    _CountryTenderCode = null;
+                    _CountryTenderVersion = null;
+                    _CountryTenderNorm = null;
                 }
             }
         }
@@ -175,8 +184,8 @@ namespace AlneDex.Entities.Community.Companies {
                 return _CountryDivisionTender;
             }
             set {
-                // Same rule as CountryOrigin: a null assignment is undone on the next read, since
-                // the stored keys are kept.
+                // Same rule as CountryOrigin: a null assignment also clears the stored keys, so
+                // it is not undone on the next read.
                 if ((_CountryDivisionTender != value)) {
                     _CountryDivisionTender = value;
                     if ((value != null)) {
@@ -184,6 +193,11 @@ namespace AlneDex.Entities.Community.Companies {
                         _CountryDivisionTenderVersion = _CountryDivisionTender.Version;
                         _CountryDivisionTenderNorm = _CountryDivisionTender.Norm;
                     }
+                }
+                if ((value == null)) {
+                    _CountryDivisionTenderCode = null;
+                    _CountryDivisionTenderVersion = null;
+                    _CountryDivisionTenderNorm = null;
                 }
             }
         }
@@ -201,8 +215,8 @@ namespace AlneDex.Entities.Community.Companies {
                 return _MainCategory;
             }
             set {
-                // Same rule as CountryOrigin: a null assignment leaves the category keys in place,
-                // so the old category is loaded again on the next read.
+                // Same rule as CountryOrigin: a null assignment also clears the category keys,
+                // so the old category is not loaded again on the next read.
                 if ((_MainCategory != value)) {
                     _MainCategory = value;
                     if ((value != null)) {
@@ -210,6 +224,11 @@ namespace AlneDex.Entities.Community.Companies {
                         _MainCategoryVersion = _MainCategory.Version;
                         _MainCategoryNorm = _MainCategory.Norm;
                     }
+                }
+                if ((value == null)) {
+                    _MainCategoryCode = null;
+                    _MainCategoryVersion = null;
+                    _MainCategoryNorm = null;
                 }
             }
         }

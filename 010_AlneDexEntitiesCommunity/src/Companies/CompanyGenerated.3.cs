@@ -508,11 +508,14 @@ namespace AlneDex.Entities.Community.Companies {
 				// only through the code field.
 				if (_TimeZoneRefData != value) {
 					_TimeZoneRefData = value;
-					// The code is updated only when a time zone is given; assigning null leaves
-					// the stored code as it was.
+					// The code is copied when a time zone is given; assigning null clears the
+					// stored code below.
 					if (_TimeZoneRefData != null) {
 						_TimeZoneRefDataCode = _TimeZoneRefData.Code;
 					}
+				}
+				if (value == null) {
+					_TimeZoneRefDataCode = null;
 				}
 			}
 		}

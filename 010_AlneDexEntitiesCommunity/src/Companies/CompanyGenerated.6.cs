@@ -79,6 +79,7 @@ namespace AlneDex.Entities.Community.Companies
                 {
                        AddPersistenceValue("DefaultCurrencyCode", _DefaultCurrencyCode);
                     _DefaultCurrencyCode = value;
+                    _DefaultCurrency = null;
  
                 }
             }
@@ -92,6 +93,7 @@ namespace AlneDex.Entities.Community.Companies
                 {
                        AddPersistenceValue("CountryOriginCode", _CountryOriginCode);
                     _CountryOriginCode = value;
+                    _CountryOrigin = null;
  
                 }
             }
@@ -131,6 +133,7 @@ namespace AlneDex.Entities.Community.Companies
                 {
                        AddPersistenceValue("CountryTenderCode", _CountryTenderCode);
                     _CountryTenderCode = value;
+                    _CountryTender = null;
  
                 }
             }
@@ -170,6 +173,7 @@ namespace AlneDex.Entities.Community.Companies
                 {
                        AddPersistenceValue("CountryDivisionTenderCode", _CountryDivisionTenderCode);
                     _CountryDivisionTenderCode = value;
+                    _CountryDivisionTender = null;
  
                 }
             }
@@ -209,6 +213,7 @@ namespace AlneDex.Entities.Community.Companies
                 {
                        AddPersistenceValue("MainCategoryCode", _MainCategoryCode);
                     _MainCategoryCode = value;
+                    _MainCategory = null;
  
                 }
             }
@@ -261,6 +266,7 @@ namespace AlneDex.Entities.Community.Companies
                 {
                        AddPersistenceValue("TimeZoneRefDataCode", _TimeZoneRefDataCode);
                     _TimeZoneRefDataCode = value;
+                    _TimeZoneRefData = null;
  
                 }
             }

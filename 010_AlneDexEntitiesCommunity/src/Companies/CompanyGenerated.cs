@@ -595,9 +595,9 @@ namespace AlneDex.Entities.Community.Companies
 			}
 			set
 			{
-				// Setting the currency records no persistence value. Assigning null keeps the old
-				// _DefaultCurrencyCode, so the next read after a null assignment resolves the old
-				// currency again from the cache.
+				// Setting the currency records no persistence value. Assigning null also clears
+				// _DefaultCurrencyCode, so the next read after a null assignment does not resolve
+				// the old currency again from the cache.
 				if (_DefaultCurrency != value)
 				{
 					_DefaultCurrency = value;
@@ -605,6 +605,10 @@ namespace AlneDex.Entities.Community.Companies
 					{
 						_DefaultCurrencyCode = _DefaultCurrency.Code;
 					}
+				}
+				if (value == null)
+				{
+					_DefaultCurrencyCode = null;
 				}
 			}
 		}

@@ -99,6 +99,12 @@ namespace AlneDex.Entities.Community.Companies
                         _IndClassificationNorm = _IndClassification.Norm;
                     }
                 }
+                if (value == null)
+                {
+                    _IndClassificationCode = null;
+                    _IndClassificationVersion = null;
+                    _IndClassificationNorm = null;
+                }
             }
         }
 
@@ -114,6 +120,7 @@ namespace AlneDex.Entities.Community.Companies
                 {
                     AddPersistenceValue("IndClassificationCode", _IndClassificationCode);
                     _IndClassificationCode = value;
+                    _IndClassification = null;
                 }
             }
         }

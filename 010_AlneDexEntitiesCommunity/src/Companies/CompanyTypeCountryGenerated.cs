@@ -71,6 +71,12 @@ namespace AlneDex.Entities.Community.Companies
                         _TypeCountryNorm = _TypeCountry.Norm;
                     }
                 }
+                if ((value == null))
+                {
+                    _TypeCountryCode = null;
+                    _TypeCountryVersion = null;
+                    _TypeCountryNorm = null;
+                }
             }
         }
         
@@ -89,6 +95,7 @@ namespace AlneDex.Entities.Community.Companies
                 {
                     AddPersistenceValue("TypeCountryCode", _TypeCountryCode);
                     _TypeCountryCode = value;
+                    _TypeCountry = null;
                 }
             }
         }

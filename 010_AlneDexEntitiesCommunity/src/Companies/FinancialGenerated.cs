@@ -88,6 +88,10 @@ namespace AlneDex.Entities.Community.Companies
 						this._FinancialCurrencyCode = this._FinancialCurrency.Code;
 					}
 				}
+				if (value == null)
+				{
+					this._FinancialCurrencyCode = null;
+				}
 			}
 		}
 		#endregion
@@ -327,6 +331,7 @@ namespace AlneDex.Entities.Community.Companies
 				{
 					this.AddPersistenceValue("FinancialCurrencyCode", this._FinancialCurrencyCode);
 					this._FinancialCurrencyCode = value;
+					this._FinancialCurrency = null;
 				}
 			}
 		}

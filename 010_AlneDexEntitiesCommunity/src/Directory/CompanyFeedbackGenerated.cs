@@ -661,6 +661,10 @@ namespace AlneDex.Entities.Community.Directory
 						_FineCurrencyCode = _FineCurrency.Code;
 						}
 		        }
+		        if(value == null)
+		        {
+		            _FineCurrencyCode = null;
+		        }
 		    }
 		}
 
@@ -705,6 +709,10 @@ namespace AlneDex.Entities.Community.Directory
 		            {
 						_PaidCurrencyCode = _PaidCurrency.Code;
 						}
+		        }
+		        if(value == null)
+		        {
+		            _PaidCurrencyCode = null;
 		        }
 		    }
 		}
@@ -912,6 +920,7 @@ namespace AlneDex.Entities.Community.Directory
 				{
 					AddPersistenceValue("FineCurrencyCode", _FineCurrencyCode);
 					_FineCurrencyCode = value; 
+					_FineCurrency = null;
 				}
 			}
 		}
@@ -929,6 +938,7 @@ namespace AlneDex.Entities.Community.Directory
 				{
 					AddPersistenceValue("PaidCurrencyCode", _PaidCurrencyCode);
 					_PaidCurrencyCode = value; 
+					_PaidCurrency = null;
 				}
 			}
 		}

@@ -103,6 +103,12 @@ namespace AlneDex.Entities.Community.Interests
 						this._InterestCategoryNorm = _InterestCategory.Norm;
 					}
 				}
+				if (value == null)
+				{
+					this._InterestCategoryCode = null;
+					this._InterestCategoryVersion = null;
+					this._InterestCategoryNorm = null;
+				}
 			}
 		}
 
@@ -135,6 +141,10 @@ namespace AlneDex.Entities.Community.Interests
 						this._InterestCategoryTypeCode = _InterestCategoryType.Code;
 					}
 				}
+				if (value == null)
+				{
+					this._InterestCategoryTypeCode = null;
+				}
 			}
 		}
 
@@ -153,6 +163,7 @@ namespace AlneDex.Entities.Community.Interests
 				{
 					AddPersistenceValue("InterestCategoryCode", _InterestCategoryCode);
 					_InterestCategoryCode = value;
+					_InterestCategory = null;
 				}
 			}
 		}
@@ -210,6 +221,7 @@ namespace AlneDex.Entities.Community.Interests
 				{
 					AddPersistenceValue("InterestCategoryTypeCode", _InterestCategoryTypeCode);
 					_InterestCategoryTypeCode = value;
+					_InterestCategoryType = null;
 				}
 			}
 		}

@@ -89,6 +89,12 @@ namespace AlneDex.Entities.Community.Interests
                         _SelectedLocationNorm = _SelectedLocation.Norm;
                     }
                 }
+                if(value == null)
+                {
+                    _SelectedLocationCode = null;
+                    _SelectedLocationVersion = null;
+                    _SelectedLocationNorm = null;
+                }
             }
         }
 
@@ -181,6 +187,7 @@ namespace AlneDex.Entities.Community.Interests
                 {
                     this.AddPersistenceValue("SelectedLocationCode", _SelectedLocationCode);
                     _SelectedLocationCode = value;
+                    _SelectedLocation = null;
                 }
             }
         }

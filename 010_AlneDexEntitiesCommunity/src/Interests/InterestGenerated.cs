@@ -327,9 +327,9 @@ namespace AlneDex.Entities.Community.Interests
             }
             set
             {
-                // This setter records no persistence value. Assigning null keeps the old
-                // _PriceCurrencyCode, so the getter can later reload the previous currency from
-                // the cache.
+                // This setter records no persistence value. Assigning null also clears
+                // _PriceCurrencyCode, so the getter does not later reload the previous currency
+                // from the cache.
                 if (_PriceCurrency != value)
                 {
                     _PriceCurrency = value;
@@ -338,6 +338,10 @@ namespace AlneDex.Entities.Community.Interests
                     {
                         _PriceCurrencyCode = _PriceCurrency.Code;
                     }
+                }
+                if (value == null)
+                {
+                    _PriceCurrencyCode = null;
                 }
             }
         }
@@ -1056,6 +1060,7 @@ namespace AlneDex.Entities.Community.Interests
                 {
                     AddPersistenceValue("PriceCurrencyCode", _PriceCurrencyCode);
                     _PriceCurrencyCode = value;
+                    _PriceCurrency = null;
                 }
             }
         }

@@ -395,6 +395,12 @@ namespace AlneDex.Entities.Community.Rides
 		               	this._MainClassificationCALVALIONorm = this._MainClassificationCALVALIO.Norm;
 	                }
 				}
+				if (value == null)
+				{
+					this._MainClassificationCALVALIOCode = null;
+					this._MainClassificationCALVALIOVersion = null;
+					this._MainClassificationCALVALIONorm = null;
+				}
 			}
 		}
 		
@@ -656,6 +662,7 @@ namespace AlneDex.Entities.Community.Rides
 				{
 					this.AddPersistenceValue("MainClassificationCALVALIOCode", _MainClassificationCALVALIOCode);	
 					this._MainClassificationCALVALIOCode = value;
+					this._MainClassificationCALVALIO = null;
 				}
 			}
 		}

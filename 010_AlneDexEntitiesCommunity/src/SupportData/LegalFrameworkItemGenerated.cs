@@ -119,6 +119,12 @@ public abstract class LegalFrameworkItemGenerated : UniqueIdentifiedBaseEntity
 				_CountryNorm = _Country.Norm;
 				}
 			}
+			if (value == null)
+			{
+				_CountryCode = null;
+				_CountryVersion = null;
+				_CountryNorm = null;
+			}
 		}
 	}
 
@@ -139,6 +145,7 @@ public abstract class LegalFrameworkItemGenerated : UniqueIdentifiedBaseEntity
 			{
 				AddPersistenceValue("CountryCode", _CountryCode);
 				_CountryCode = value;
+				_Country = null;
 			}
 		}
 	}

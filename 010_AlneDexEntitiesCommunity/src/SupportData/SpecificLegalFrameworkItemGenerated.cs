@@ -160,6 +160,12 @@ namespace AlneDex.Entities.Community.SupportData
 						_CountryNorm = _Country.Norm; 
 					}										
 				} 
+				if (value==null)
+				{
+					_CountryCode = null;
+					_CountryVersion = null;
+					_CountryNorm = null;
+				}
 			} 
 		}
 		public virtual string CountryCode
@@ -173,6 +179,7 @@ namespace AlneDex.Entities.Community.SupportData
 				{
 					AddPersistenceValue("CountryCode", _CountryCode);
 					_CountryCode = value;
+					_Country = null;
 				} 
 			} 
 		}

@@ -107,7 +107,7 @@
 
         #region TimeZone
         [System.Xml.Serialization.XmlIgnore]
-        public virtual Fenlalio.ReferenceData.Entities.Core.TimeZoneRefData TimeZone { get { if (_TimeZone == null && !string.IsNullOrEmpty(_TimeZoneCode)) { _TimeZone = AlneDex.ReferenceData.Entities.Client.Helpers.TimeZoneRefDataCache.Instance.Get(_TimeZoneCode); } return _TimeZone; } set { if (_TimeZone != value) { _TimeZone = value; if (value != null) { _TimeZoneCode = _TimeZone.Code; } } } }
+        public virtual Fenlalio.ReferenceData.Entities.Core.TimeZoneRefData TimeZone { get { if (_TimeZone == null && !string.IsNullOrEmpty(_TimeZoneCode)) { _TimeZone = AlneDex.ReferenceData.Entities.Client.Helpers.TimeZoneRefDataCache.Instance.Get(_TimeZoneCode); } return _TimeZone; } set { if (_TimeZone != value) { _TimeZone = value; if (value != null) { _TimeZoneCode = _TimeZone.Code; } } if (value == null) { _TimeZoneCode = null; } } }
         #endregion  // TimeZone
 
         #region Details
@@ -189,7 +189,7 @@
         #endregion  // StateLabelTranslatorKey
 
         #region TimeZoneCode
-        public virtual string TimeZoneCode { get { return _TimeZoneCode; } set { if (!CompareProperty(_TimeZoneCode, value)) { AddPersistenceValue("TimeZoneCode", _TimeZoneCode); _TimeZoneCode = value;} } }
+        public virtual string TimeZoneCode { get { return _TimeZoneCode; } set { if (!CompareProperty(_TimeZoneCode, value)) { AddPersistenceValue("TimeZoneCode", _TimeZoneCode); _TimeZoneCode = value; _TimeZone = null;} } }
         #endregion  // TimeZoneCode
 
         #region ContractNoticeAmendments

@@ -91,6 +91,12 @@ namespace AlneDex.Entities.Community.Tendering {
                             _ClassificationCALVALIONorm = _ClassificationCALVALIO.Norm;
                     }
                 }
+                if(value == null)
+                {
+                    _ClassificationCALVALIOCode = null;
+                    _ClassificationCALVALIOVersion = null;
+                    _ClassificationCALVALIONorm = null;
+                }
             }
         }
         //property implementation
@@ -124,6 +130,7 @@ namespace AlneDex.Entities.Community.Tendering {
                 {
 		            AddPersistenceValue("ClassificationCALVALIOCode",_ClassificationCALVALIOCode);
                     _ClassificationCALVALIOCode = value;
+                    _ClassificationCALVALIO = null;
                 }
 
 	        } 

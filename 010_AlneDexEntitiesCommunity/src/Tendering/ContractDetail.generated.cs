@@ -281,6 +281,7 @@ using AlneDex.Services.Community.Contracts;
                         { 		                   
                             AddPersistenceValue("SalesContractCurrencyCode", _SalesContractCurrencyCode);                        
                             _SalesContractCurrencyCode = value;
+                            _SalesContractCurrency = null;
                         }			
                      }
                 }
@@ -299,6 +300,7 @@ using AlneDex.Services.Community.Contracts;
                         { 		                   
                             AddPersistenceValue("CategorizationCode", _CategorizationCode);                        
                             _CategorizationCode = value;
+                            _Categorization = null;
                         }			
                      }
                 }
@@ -371,6 +373,7 @@ using AlneDex.Services.Community.Contracts;
                         { 		                   
                             AddPersistenceValue("ProcedureCountryCode", _ProcedureCountryCode);                        
                             _ProcedureCountryCode = value;
+                            _ProcedureCountry = null;
                         }			
                      }
                 }

@@ -183,6 +183,12 @@ namespace AlneDex.Entities.Community.Tendering
 						_ProcedureCountryNorm = _ProcedureCountry.Norm;
 					}
 				}
+				if (value == null)
+				{
+					_ProcedureCountryCode = null;
+					_ProcedureCountryVersion = null;
+					_ProcedureCountryNorm = null;
+				}
 			}			
 		}
 		

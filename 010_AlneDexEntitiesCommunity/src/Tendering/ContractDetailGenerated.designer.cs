@@ -503,6 +503,10 @@ namespace AlneDex.Entities.Community.Tendering
 						_SalesContractCurrencyCode = _SalesContractCurrency.Code;
 					}
 				}
+				if(value == null)
+				{
+					_SalesContractCurrencyCode = null;
+				}
 			}
 		}
 		
@@ -1143,6 +1147,12 @@ namespace AlneDex.Entities.Community.Tendering
 						_CategorizationVersion = _Categorization.Version;
 						_CategorizationNorm = _Categorization.Norm;
 					}
+				}
+				if(value == null)
+				{
+					_CategorizationCode = null;
+					_CategorizationVersion = null;
+					_CategorizationNorm = null;
 				}
 			}
 		}

@@ -304,6 +304,7 @@ namespace AlneDex.Entities.Community.Tendering
 		 		{
 					AddPersistenceValue("ContractCurrencyCode", this._ContractCurrencyCode);
 		 			this._ContractCurrencyCode = value;
+		 			this._ContractCurrency = null;
 		 		}
 	 		}
 		}
@@ -314,7 +315,7 @@ namespace AlneDex.Entities.Community.Tendering
 			get
 			{
                 // Resolved lazily from the cache by code and then kept; if the code is changed
-                // later, this cached object is not cleared and can go stale.
+                // later, the code setter clears this cached object.
                 if (_ContractCurrency == null && !string.IsNullOrEmpty(this._ContractCurrencyCode))
                 {
                     _ContractCurrency = CurrencyRefDataCache.Instance.Get(_ContractCurrencyCode);
@@ -324,7 +325,7 @@ namespace AlneDex.Entities.Community.Tendering
 			set
 			{
 				// Unlike the plain properties, this setter records no persistence value; only the
-				// code is copied, and a null leaves the old code in place.
+				// code is copied, and a null clears the code.
 				if (_ContractCurrency != value)
 				{
 					_ContractCurrency = value;
@@ -332,6 +333,10 @@ namespace AlneDex.Entities.Community.Tendering
 					{
 					this._ContractCurrencyCode = _ContractCurrency.Code;
 					}
+				}
+				if (value == null)
+				{
+					this._ContractCurrencyCode = null;
 				}
 			}
 		}

@@ -504,13 +504,16 @@ namespace AlneDex.Entities.Community.Tendering
                 if (_ProcedureCurrency != value)
                 {
                     _ProcedureCurrency = value;
-                    // Assigning null clears only the cached object and keeps the old code. The
-                    // next read then reloads the previous currency from the cache, so null never
-                    // removes the currency.
+                    // Assigning null clears the cached object and, below, the code, so the next
+                    // read does not reload the previous currency from the cache.
                     if (value != null)
                     {
                         _ProcedureCurrencyCode = _ProcedureCurrency.Code;
                     }
+                }
+                if (value == null)
+                {
+                    _ProcedureCurrencyCode = null;
                 }
             }
         }
@@ -535,14 +538,20 @@ namespace AlneDex.Entities.Community.Tendering
                 if (_ProcedureCountry != value)
                 {
                     _ProcedureCountry = value;
-                    // Null clears only the cached object, as with the currency. The stored code,
-                    // version and norm stay, so the next read brings the same country back.
+                    // Null clears the cached object and the stored code, version and norm, as
+                    // with the currency, so the next read does not bring the same country back.
                     if (value != null)
                     {
                         _ProcedureCountryCode = _ProcedureCountry.Code;
                         _ProcedureCountryVersion = _ProcedureCountry.Version;
                         _ProcedureCountryNorm = _ProcedureCountry.Norm;
                     }
+                }
+                if (value == null)
+                {
+                    _ProcedureCountryCode = null;
+                    _ProcedureCountryVersion = null;
+                    _ProcedureCountryNorm = null;
                 }
             }
         }

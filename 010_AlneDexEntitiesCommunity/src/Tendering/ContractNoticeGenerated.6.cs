@@ -864,6 +864,7 @@ namespace AlneDex.Entities.Community.Tendering
                 {
 					AddPersistenceValue("ProcedureCurrencyCode", _ProcedureCurrencyCode);
 					_ProcedureCurrencyCode = value;
+					_ProcedureCurrency = null;
                 }
             }
         }
@@ -880,6 +881,7 @@ namespace AlneDex.Entities.Community.Tendering
                 {
 					AddPersistenceValue("ProcedureCountryCode", _ProcedureCountryCode);
 					_ProcedureCountryCode = value;
+					_ProcedureCountry = null;
                 }
             }
         }

@@ -161,6 +161,12 @@ namespace AlneDex.Entities.Community.Tendering {
 						_CountryNorm = _Country.Norm;
 					}
 				}
+				if (value == null)
+				{
+					_CountryCode = null;
+					_CountryVersion = null;
+					_CountryNorm = null;
+				}
 			}
 		}
 		private Fenlalio.ReferenceData.Entities.Core.LocationRefData _Country;
@@ -176,6 +182,7 @@ namespace AlneDex.Entities.Community.Tendering {
 				if (!CompareProperty(_CountryCode, value)) {
 					AddPersistenceValue("CountryCode", _CountryCode);
 					_CountryCode = value;
+					_Country = null;
 				}
 			}
 		}

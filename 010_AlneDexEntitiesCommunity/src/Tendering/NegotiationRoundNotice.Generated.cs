@@ -425,6 +425,10 @@ namespace AlneDex.Entities.Community.Tendering
                         _ProcedureCurrencyCode = _ProcedureCurrency.Code; 
                     }
                 }
+                if (value == null)
+                {
+                    _ProcedureCurrencyCode = null;
+                }
             }
         }
 
@@ -451,6 +455,12 @@ namespace AlneDex.Entities.Community.Tendering
                     {
                         _ProcedureCountryCode = _ProcedureCountry.Code; _ProcedureCountryVersion = _ProcedureCountry.Version; _ProcedureCountryNorm = _ProcedureCountry.Norm; 
                     }
+                }
+                if (value == null)
+                {
+                    _ProcedureCountryCode = null;
+                    _ProcedureCountryVersion = null;
+                    _ProcedureCountryNorm = null;
                 }
             }
         }
@@ -571,6 +581,10 @@ namespace AlneDex.Entities.Community.Tendering
                     {
                         _NegotiationTimeZoneCode = _NegotiationTimeZone.Code; 
                     }
+                }
+                if (value == null)
+                {
+                    _NegotiationTimeZoneCode = null;
                 }
             }
         }
@@ -1406,6 +1420,7 @@ namespace AlneDex.Entities.Community.Tendering
              
                     // Set the new value in the property
                     _ProcedureCurrencyCode = value;
+                    _ProcedureCurrency = null;
                 }
             }
         }
@@ -1427,6 +1442,7 @@ namespace AlneDex.Entities.Community.Tendering
              
                     // Set the new value in the property
                     _ProcedureCountryCode = value;
+                    _ProcedureCountry = null;
                 }
             }
         }
@@ -1490,6 +1506,7 @@ namespace AlneDex.Entities.Community.Tendering
              
                     // Set the new value in the property
                     _NegotiationTimeZoneCode = value;
+                    _NegotiationTimeZone = null;
                 }
             }
         }

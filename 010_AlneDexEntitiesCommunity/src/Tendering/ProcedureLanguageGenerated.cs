@@ -86,6 +86,12 @@ namespace AlneDex.Entities.Community.Tendering
 						this._LocalizationNorm = this._Localization.Norm;
                     }
                 }
+                if (value == null)
+                {
+                    this._LocalizationCode = null;
+                    this._LocalizationVersion = null;
+                    this._LocalizationNorm = null;
+                }
                 
             }
 	    }
@@ -106,6 +112,7 @@ namespace AlneDex.Entities.Community.Tendering
 				{
 					AddPersistenceValue("LocalizationCode", _LocalizationCode);
 		            _LocalizationCode = value;
+		            _Localization = null;
 				}
             }
 	    }

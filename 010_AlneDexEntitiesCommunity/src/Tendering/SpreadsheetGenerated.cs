@@ -136,6 +136,10 @@ namespace AlneDex.Entities.Community.Tendering
 					    _IBCCode = _IBC.Code;
 					}
 				} 
+				if (value == null)
+				{
+					_IBCCode = null;
+				}
 
 			}
 		}
@@ -240,6 +244,7 @@ namespace AlneDex.Entities.Community.Tendering
 				{
 					AddPersistenceValue( "IBCCode", _IBCCode ); 
 					_IBCCode = value;
+					_IBC = null;
 				}
 			}
 		}		

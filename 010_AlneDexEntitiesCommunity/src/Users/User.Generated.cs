@@ -374,6 +374,12 @@ namespace AlneDex.Entities.Community.Users
 						this._CountryNorm = this._Country.Norm;
 					}
 				}
+				if(value == null)
+				{
+					this._CountryCode = null;
+					this._CountryVersion = null;
+					this._CountryNorm = null;
+				}
 			}
 		}
 		#endregion
@@ -905,6 +911,10 @@ namespace AlneDex.Entities.Community.Users
 						this._TimeZoneRefDataCode = this._TimeZoneRefData.Code;
 					}
 				}
+				if(value == null)
+				{
+					this._TimeZoneRefDataCode = null;
+				}
 			}
 		}
 		#endregion
@@ -1244,6 +1254,7 @@ namespace AlneDex.Entities.Community.Users
 				{
 					base.AddPersistenceValue("CountryCode", this._CountryCode);					
 					this._CountryCode = value;				
+					this._Country = null;
 				}
 			}
 		}

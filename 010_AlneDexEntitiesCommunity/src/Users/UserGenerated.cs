@@ -53,7 +53,7 @@ namespace AlneDex.Entities.Community.Users
             // The old value is recorded before the new one is assigned, so change tracking keeps
             // the value that was there first. When the new value compares equal, nothing is
             // recorded and nothing changes.
-            set { if (!this.CompareProperty(_TimeZoneRefDataCode, value)) { AddPersistenceValue("TimeZoneRefDataCode", _TimeZoneRefDataCode); _TimeZoneRefDataCode = value; } }
+            set { if (!this.CompareProperty(_TimeZoneRefDataCode, value)) { AddPersistenceValue("TimeZoneRefDataCode", _TimeZoneRefDataCode); _TimeZoneRefDataCode = value; _TimeZoneRefData = null; } }
         }
         
         //Code

@@ -257,6 +257,8 @@ namespace AlneDex.Entities.Community.Videotutorial
 				    if (value != null)
 				        _LanguageCode = _Language.Code;
 				}
+				if (value == null)
+					_LanguageCode = null;
 			}
 		}
 		
@@ -321,6 +323,7 @@ namespace AlneDex.Entities.Community.Videotutorial
             	{
             		AddPersistenceValue("LanguageCode", _LanguageCode);
 					_LanguageCode = value;
+					_Language = null;
 				}
             }
         }
