@@ -15,8 +15,8 @@ namespace AlneDex.PaymentGateway.Entities.Core
 	public class PaymentItemUpdateTable : UpdateTable<PaymentItem>, IEnumerable<SqlDataRecord>
 	{
 		/// <summary>
-		/// The counter is never reset, so enumerating the same table a second time continues RowIdx
-		/// from the previous count.
+		/// The counter is reset to 0 at the start of each enumeration, so every pass numbers rows
+		/// from 0.
 		/// </summary>
 		private int counter = 0;
 
@@ -39,6 +39,7 @@ namespace AlneDex.PaymentGateway.Entities.Core
 				new SqlMetaData("RowIdx", SqlDbType.Int) 
 			);
 			
+			counter = 0;
 			foreach (var entity in this)
 			{
 				record.SetString(0, entity.Name);

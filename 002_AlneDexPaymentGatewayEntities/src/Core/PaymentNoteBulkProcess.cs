@@ -9,8 +9,8 @@ namespace AlneDex.PaymentGateway.Entities.Core
     public class PaymentNoteUpdateTable : UpdateTable<AlneDex.PaymentGateway.Entities.Core.PaymentNote>, System.Collections.Generic.IEnumerable<Microsoft.SqlServer.Server.SqlDataRecord>
 	{
         /// <summary>
-        /// Row counter for the RowIdx column. It is never reset, so enumerating the same table a
-        /// second time continues numbering from where the first pass stopped.
+        /// Row counter for the RowIdx column. The counter is reset to 0 at the start of each
+        /// enumeration, so every pass numbers rows from 0.
         /// </summary>
         private int counter;
 
@@ -57,6 +57,7 @@ namespace AlneDex.PaymentGateway.Entities.Core
                  , new Microsoft.SqlServer.Server.SqlMetaData("CurrencyCode", System.Data.SqlDbType.NVarChar, 100)
                  , new Microsoft.SqlServer.Server.SqlMetaData("VersionNumber", System.Data.SqlDbType.Int)
                  , new Microsoft.SqlServer.Server.SqlMetaData("RowIdx", System.Data.SqlDbType.Int));
+            counter = 0;
             // Enumeration is deferred: no row is produced until the database layer pulls from this
             // iterator, and an empty list yields no rows.
             foreach (var item in this)

@@ -245,6 +245,7 @@ namespace AlneDex.PaymentGateway.Entities.Receiverdata {
 
         IEnumerator<Microsoft.SqlServer.Server.SqlDataRecord> IEnumerable<Microsoft.SqlServer.Server.SqlDataRecord>.GetEnumerator() {
             var record = new Microsoft.SqlServer.Server.SqlDataRecord(new SqlMetaData("BankName", System.Data.SqlDbType.NVarChar, 100), new SqlMetaData("NIB", System.Data.SqlDbType.NVarChar, 100), new SqlMetaData("IBAN", System.Data.SqlDbType.NVarChar, 100), new SqlMetaData("SWIFT", System.Data.SqlDbType.NVarChar, 100), new SqlMetaData("Id", System.Data.SqlDbType.BigInt), new SqlMetaData("PaymentMethodBankTransfer", System.Data.SqlDbType.BigInt), new SqlMetaData("VersionNumber", System.Data.SqlDbType.Int), new Microsoft.SqlServer.Server.SqlMetaData("RowIdx",  SqlDbType.Int));
+            counter = 0;
             foreach(var item in this) {
 
 

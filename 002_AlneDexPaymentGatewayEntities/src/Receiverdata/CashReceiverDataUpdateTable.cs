@@ -23,7 +23,8 @@ namespace AlneDex.PaymentGateway.Entities.Receiverdata
 
     
     /// <summary>
-    /// Never reset, so RowIdx keeps rising across enumerations of the same table instance.
+    /// The counter is reset to 0 at the start of each enumeration, so every pass numbers rows
+    /// from 0.
     /// </summary>
     private int counter;
 
@@ -38,6 +39,7 @@ namespace AlneDex.PaymentGateway.Entities.Receiverdata
         new SqlMetaData("RowIdx", SqlDbType.Int)
       );
 
+      counter = 0;
       foreach(CashReceiverData item in (List<CashReceiverData>)this)
       {
         if(item.Address != null)

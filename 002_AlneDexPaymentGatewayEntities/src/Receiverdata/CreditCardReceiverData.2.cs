@@ -85,6 +85,7 @@ namespace AlneDex.PaymentGateway.Entities.Receiverdata
 				new Microsoft.SqlServer.Server.SqlMetaData("VersionNumber", System.Data.SqlDbType.Int),
 				new Microsoft.SqlServer.Server.SqlMetaData("RowIdx", System.Data.SqlDbType.Int));
 
+			this.counter = 0;
 			foreach(CreditCardReceiverData ui in (List<CreditCardReceiverData>)this)
 			{
 				sdr.SetInt64(0, ui.Id);
@@ -93,9 +94,8 @@ namespace AlneDex.PaymentGateway.Entities.Receiverdata
 				else
 					sdr.SetDBNull(1);
 				sdr.SetInt32(2, ui.VersionNumber);
-				// The counter is an instance field that is never reset here, so a second
-				// enumeration of the same table continues from its last value. For example, two
-				// passes over three items give RowIdx values 0 to 5.
+				// The counter is reset to 0 at the start of each enumeration, so every pass numbers
+				// rows from 0.
 				sdr.SetInt32(3, this.counter);
 				this.counter++;
 				ui.PrepareDataRecord(sdr);

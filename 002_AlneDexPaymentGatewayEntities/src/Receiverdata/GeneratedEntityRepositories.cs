@@ -279,6 +279,7 @@ namespace AlneDex.PaymentGateway.Entities.Receiverdata
         IEnumerator<SqlDataRecord> IEnumerable<SqlDataRecord>.GetEnumerator()
         {
             SqlDataRecord dataRecord = new SqlDataRecord(new SqlMetaData("UserName", SqlDbType.NVarChar, 100), new SqlMetaData("Password", SqlDbType.NVarChar, 9), new SqlMetaData("Id", SqlDbType.BigInt), new SqlMetaData("PaymentMethodMB", SqlDbType.BigInt), new SqlMetaData("VersionNumber", SqlDbType.Int), new SqlMetaData("RowIdx", SqlDbType.Int));
+            counter = 0;
             foreach (MBReceiverData entry in (List<MBReceiverData>)this)
             {
                 dataRecord.SetString(0, entry.UserName);

@@ -376,6 +376,7 @@ namespace AlneDex.PaymentGateway.Entities.Receiverdata {
                 new SqlMetaData("VersionNumber", System.Data.SqlDbType.Int),
                 new SqlMetaData("RowIdx", System.Data.SqlDbType.Int));
 
+            counter = 0;
             foreach (var i in this) {
                 rec.SetInt64(0, i.PaymentChannelId);
                 rec.SetInt64(1, i.Id);

@@ -65,6 +65,7 @@ namespace AlneDex.PaymentGateway.Entities.Userdata
 				new SqlMetaData("UserPaymentDataBankTransfer", SqlDbType.BigInt),
 				new SqlMetaData("VersionNumber", SqlDbType.Int),
 				new SqlMetaData("RowIdx", SqlDbType.Int));
+			this.counter = 0;
 			foreach (BankTransferUserData x in base.list)
 			{
 				dr.SetInt64(0, x.Id);
@@ -73,9 +74,8 @@ namespace AlneDex.PaymentGateway.Entities.Userdata
 				else
 					dr.SetDBNull(1);
 				dr.SetInt32(2, x.VersionNumber);
-				// counter is a field never reset, so enumerating the same instance twice continues
-				// numbering where the last pass stopped; RowIdx starts at 0 only on the first
-				// pass.
+				// The counter is reset to 0 at the start of each enumeration, so every pass
+				// numbers rows from 0.
 				dr.SetInt32(3, this.counter++);
 
 				x.PrepareDataRecord(dr);

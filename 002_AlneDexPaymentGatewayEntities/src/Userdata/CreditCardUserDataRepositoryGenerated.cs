@@ -304,6 +304,7 @@ using AlneDex.PaymentGateway.Entities.Userdata;
         
         IEnumerator<SqlDataRecord> IEnumerable<SqlDataRecord>.GetEnumerator() {
             var record = new SqlDataRecord(new SqlMetaData("Name", SqlDbType.NVarChar, 300), new SqlMetaData("Description", SqlDbType.NVarChar, 900), new SqlMetaData("CardHolder", SqlDbType.NVarChar, 300), new SqlMetaData("CardNumber", SqlDbType.NVarChar, 100), new SqlMetaData("ExpiryDate", SqlDbType.DateTime), new SqlMetaData("SecurityCode", SqlDbType.NVarChar, 10), new SqlMetaData("Id", SqlDbType.BigInt), new SqlMetaData("UserPaymentDataCreditCards", SqlDbType.BigInt), new SqlMetaData("VersionNumber", SqlDbType.Int), new SqlMetaData("RowIdx", SqlDbType.Int));
+            counter = 0;
             foreach(var entity in this) {
                 if(entity.Name != null) record.SetString(0, entity.Name); else record.SetDBNull(0);
                 if(entity.Description != null) record.SetString(1, entity.Description); else record.SetDBNull(1);

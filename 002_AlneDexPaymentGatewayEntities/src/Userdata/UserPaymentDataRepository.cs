@@ -422,6 +422,7 @@ namespace AlneDex.PaymentGateway.Entities.Userdata
 			sqlMetaData[6] = new SqlMetaData("RowIdx", SqlDbType.Int);
 			var sdr = new SqlDataRecord(sqlMetaData);
 
+			counter = 0;
 			foreach(var entity in this) {
 				sdr.SetString(0, entity.User);
 				sdr.SetInt64(1, entity.PaymentChannelId);
