@@ -34,14 +34,15 @@ namespace AlneDex.Entities.Community
 					new SqlMetaData("VersionNumber", SqlDbType.Int), 
 					new SqlMetaData("RowIdx", SqlDbType.Int)
 				);
+				counter = 0;
 				foreach (var entity in this)
 				{
 					record.SetDateTime(0, entity.GeneratedTime);
 					record.SetString(1, entity.TimeStampToken);
 					record.SetInt64(2, entity.Id);
 					record.SetInt32(3, entity.VersionNumber);
-					// RowIdx numbers rows in send order, starting at 0 on a new table instance, so
-					// results can be matched back to entities.
+					// RowIdx numbers rows in send order, starting at 0, so results can be matched
+					// back to entities.
 					record.SetInt32(4, counter++);
 					// The record is shared across rows and must be consumed before the next
 					// iteration overwrites it.

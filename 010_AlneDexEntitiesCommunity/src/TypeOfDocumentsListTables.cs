@@ -76,7 +76,8 @@ namespace AlneDex.Entities.Community
         public class TypeOfDocumentsListUpdateTable : UpdateTable<TypeOfDocumentsList>, IEnumerable<SqlDataRecord>
         {
             /// <summary>
-            /// This counter lives for the lifetime of the table instance.
+            /// The counter is reset to 0 at the start of each enumeration, so every pass numbers
+            /// rows from 0.
             /// </summary>
             private int counter = 0;
             public TypeOfDocumentsListUpdateTable()
@@ -107,6 +108,7 @@ namespace AlneDex.Entities.Community
                         new SqlMetaData("VersionNumber", SqlDbType.Int),
                         new SqlMetaData("RowIdx", SqlDbType.Int),
                 });
+                counter = 0;
                 foreach (TypeOfDocumentsList item in this)
                 {
                     rec.SetInt64(0, item.Id);
@@ -128,9 +130,8 @@ namespace AlneDex.Entities.Community
                     rec.SetString(7, item.UniqueIdentifier);
                     rec.SetString(8, item.DefaultLanguage);
                     rec.SetInt32(9, item.VersionNumber);
-                    // RowIdx comes from an instance field that is never reset, so it keeps
-                    // counting across enumerations of the same table. On a fresh instance three
-                    // rows get 0, 1 and 2.
+                    // RowIdx comes from an instance field that is reset at the start of each
+                    // enumeration, so three rows get 0, 1 and 2 on every pass.
                     rec.SetInt32(10, counter++);
                     item.PrepareDataRecord(rec);
                     yield return rec;

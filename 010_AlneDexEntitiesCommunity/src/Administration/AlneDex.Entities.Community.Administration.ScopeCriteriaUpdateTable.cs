@@ -25,6 +25,7 @@ namespace AlneDex.Entities.Community.Administration {
             metaData[5] = new Microsoft.SqlServer.Server.SqlMetaData("VersionNumber", System.Data.SqlDbType.Int);
             metaData[6] = new Microsoft.SqlServer.Server.SqlMetaData("RowIdx", System.Data.SqlDbType.Int);
             Microsoft.SqlServer.Server.SqlDataRecord record = new Microsoft.SqlServer.Server.SqlDataRecord(metaData);
+            this.counter = 0;
             System.Collections.Generic.List<ScopeCriteria>.Enumerator enumerator = this.GetEnumerator();
             try {
                 while (enumerator.MoveNext()) {

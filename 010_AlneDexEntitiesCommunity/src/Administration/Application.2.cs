@@ -55,6 +55,7 @@ namespace AlneDex.Entities.Community.Administration
                   new SqlMetaData("VersionNumber", SqlDbType.Int),
                   new SqlMetaData("RowIdx", SqlDbType.Int)
             );            
+            counter = 0;
             // The cast relies on this table being a List<Application> underneath.
             foreach (var ApplicationItem in (List<Application>)this)
             {
@@ -65,8 +66,8 @@ namespace AlneDex.Entities.Community.Administration
                 record.SetString(2, ApplicationItem.VirtualDirectoryName);
                 record.SetInt64(3, ApplicationItem.Id);
                 record.SetInt32(4, ApplicationItem.VersionNumber);
-                // RowIdx comes from an instance field that is not reset here, so it keeps counting
-                // across enumerations; the first pass numbers rows 0, 1, 2 and so on.
+                // RowIdx comes from an instance field that is reset here, so every pass numbers
+                // rows 0, 1, 2 and so on.
                 record.SetInt32(5, counter++);
                 // This runs after the standard columns are set, so any values it writes win.
                 ApplicationItem.PrepareDataRecord(record);

@@ -236,6 +236,7 @@ namespace AlneDex.Entities.Community.Administration
 					, new Microsoft.SqlServer.Server.SqlMetaData("RowIdx", System.Data.SqlDbType.Int)
 				);
 			
+			counter = 0;
 			foreach (ApplicationClusterNode entity in this)
 			{
 				record.SetInt64(0, entity.Id);

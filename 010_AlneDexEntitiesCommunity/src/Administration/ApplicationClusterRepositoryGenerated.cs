@@ -258,6 +258,7 @@ public class ApplicationClusterUpdateTable : UpdateTable<ApplicationCluster>, IE
 			new SqlMetaData("VersionNumber", SqlDbType.Int),
 			new SqlMetaData("RowIdx", SqlDbType.Int));
 	        
+		counter = 0;
 		foreach (ApplicationCluster model in this)
 		{ 
 	         sqlRecord.SetString(0, model.Name);

@@ -10,8 +10,8 @@ namespace AlneDex.Entities.Community.Administration
     public class MarketCountryUpdateTable : UpdateTable<MarketCountry>, IEnumerable<SqlDataRecord>
     {
         /// <summary>
-        /// Not reset between enumerations, so a second pass continues numbering where the first
-        /// stopped, for example at 3 after three rows.
+        /// The counter is reset to 0 at the start of each enumeration, so every pass numbers
+        /// rows from 0.
         /// </summary>
         private int counter=0;
         public MarketCountryUpdateTable() :base()
@@ -34,6 +34,7 @@ namespace AlneDex.Entities.Community.Administration
                                         new SqlMetaData("MarketCountries", SqlDbType.BigInt),
                                         new SqlMetaData("VersionNumber", SqlDbType.Int),
                                         new SqlMetaData("RowIdx", SqlDbType.Int));
+            this.counter = 0;
             foreach (MarketCountry item in this)
             {
                 record.SetInt64(0, item.Id);

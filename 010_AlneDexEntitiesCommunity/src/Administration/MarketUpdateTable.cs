@@ -12,8 +12,8 @@ namespace AlneDex.Entities.Community.Administration {
     /// </summary>
     public class MarketUpdateTable : UpdateTable<Market>, System.Collections.Generic.IEnumerable<Microsoft.SqlServer.Server.SqlDataRecord> {
         /// <summary>
-        /// Running row number for RowIdx. It is never reset, so enumerating the same table twice
-        /// continues from the last value, e.g. 0..2 then 3..5 for three markets.
+        /// Running row number for RowIdx. The counter is reset to 0 at the start of each
+        /// enumeration, so every pass numbers rows from 0.
         /// </summary>
         private int counter;
 
@@ -28,6 +28,7 @@ namespace AlneDex.Entities.Community.Administration {
             // Eleven columns; Id sits at ordinal 6 and shifts ActivationState and Code by one
             // compared with the insert table, so the setters below must use these positions.
             Microsoft.SqlServer.Server.SqlDataRecord record = new Microsoft.SqlServer.Server.SqlDataRecord(new Microsoft.SqlServer.Server.SqlMetaData("Name", System.Data.SqlDbType.NVarChar, 100), new Microsoft.SqlServer.Server.SqlMetaData("Description", System.Data.SqlDbType.NVarChar, 1000), new Microsoft.SqlServer.Server.SqlMetaData("WorldWide", System.Data.SqlDbType.Bit), new Microsoft.SqlServer.Server.SqlMetaData("DefaultLegalFrameworkUID", System.Data.SqlDbType.NVarChar, 300), new Microsoft.SqlServer.Server.SqlMetaData("ResponsibleUser", System.Data.SqlDbType.BigInt), new Microsoft.SqlServer.Server.SqlMetaData("DefaultSkin", System.Data.SqlDbType.BigInt), new Microsoft.SqlServer.Server.SqlMetaData("Id", System.Data.SqlDbType.BigInt), new Microsoft.SqlServer.Server.SqlMetaData("ActivationState", System.Data.SqlDbType.Int), new Microsoft.SqlServer.Server.SqlMetaData("Code", System.Data.SqlDbType.NVarChar, 100), new Microsoft.SqlServer.Server.SqlMetaData("VersionNumber", System.Data.SqlDbType.Int), new Microsoft.SqlServer.Server.SqlMetaData("RowIdx", System.Data.SqlDbType.Int));
+            this.counter = 0;
             // The same record object is reused for every row, as in the insert table.
             foreach (Market item in this) {
                 record.SetString(0, item.Name);

@@ -397,6 +397,7 @@ namespace AlneDex.Entities.Community.Administration
                 ,new Microsoft.SqlServer.Server.SqlMetaData("RowIdx", System.Data.SqlDbType.Int)
                 );
 
+            counter = 0;
             foreach (var entity in this)
             {
                 record.SetString(0, entity.Name);

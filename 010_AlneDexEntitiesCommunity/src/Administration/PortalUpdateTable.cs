@@ -11,8 +11,8 @@ namespace AlneDex.Entities.Community.Administration {
     /// </summary>
     public class PortalUpdateTable : UpdateTable<Portal>, IEnumerable<SqlDataRecord> {
         /// <summary>
-        /// The row counter is never reset, so enumerating the same instance twice continues
-        /// numbering; for example, two rows give RowIdx 0 and 1, then 2 and 3.
+        /// The counter is reset to 0 at the start of each enumeration, so every pass numbers rows
+        /// from 0.
         /// </summary>
         private int counter;
         public PortalUpdateTable() {
@@ -43,6 +43,7 @@ namespace AlneDex.Entities.Community.Administration {
             // One record is shared by all rows, so each row must be consumed before the next is
             // produced.
             var dataRecord = new SqlDataRecord(metaData);
+            counter = 0;
             foreach (var item in this) {                
                 dataRecord.SetString(((int)(0)), item.Name);
                 if ((item.Description != null)) {

@@ -53,6 +53,7 @@ namespace AlneDex.Entities.Community.Administration
                                                     ,new SqlMetaData("RowIdx", SqlDbType.Int)                                                                                                                                                        
                                                 );
       
+            this.counter = 0;
             foreach (RegionalSkin item in this)
             {
                 // Ordinals follow the metadata above: Skin is 0 and Id is 1, unlike the parameter
@@ -66,9 +67,8 @@ namespace AlneDex.Entities.Community.Administration
                 // VersionNumber is sent with each row, so each row carries the version held by the
                 // entity.
                 record.SetInt32(6, item.VersionNumber);
-                // RowIdx numbers rows 0, 1, 2 in enumeration order. The counter is a field that is
-                // never reset, so enumerating the same table twice continues from the previous
-                // count, e.g. 3, 4, 5.
+                // RowIdx numbers rows 0, 1, 2 in enumeration order. The counter is reset to 0 at
+                // the start of each enumeration.
                 record.SetInt32(7, this.counter);
                 this.counter++;
 
@@ -79,8 +79,8 @@ namespace AlneDex.Entities.Community.Administration
         }
         
         /// <summary>
-        /// Lives on the instance rather than in the enumerator, which is why its value outlasts one
-        /// pass.
+        /// The counter is reset to 0 at the start of each enumeration, so every pass numbers rows
+        /// from 0.
         /// </summary>
         private int counter = 0;
 	}

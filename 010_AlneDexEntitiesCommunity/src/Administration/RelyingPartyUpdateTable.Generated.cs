@@ -32,6 +32,7 @@ namespace AlneDex.Entities.Community.Administration
             ,new SqlMetaData("VersionNumber", SqlDbType.Int)
             ,new SqlMetaData("RowIdx", SqlDbType.Int)
             );
+            counter = 0;
             foreach (var item in this)
             {
 				sdr.SetString(0, item.Name);
@@ -40,8 +41,8 @@ namespace AlneDex.Entities.Community.Administration
 				sdr.SetBoolean(3, item.AlternativeIssue);
 				sdr.SetInt64(4, item.Id);
 				sdr.SetInt32(5, item.VersionNumber);
-				// RowIdx continues from the previous enumeration because counter is never reset,
-				// so a second pass starts above zero.
+				// The counter is reset to 0 at the start of each enumeration, so every pass
+				// numbers rows from 0.
 				sdr.SetInt32(6, counter++);
 
                 item.PrepareDataRecord(sdr);

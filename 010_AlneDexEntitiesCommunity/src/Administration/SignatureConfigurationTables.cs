@@ -81,6 +81,7 @@ namespace AlneDex.Entities.Community.Administration
     
       SqlDataRecord record = new SqlDataRecord(metaData);
     
+      counter = 0;
       foreach(SignatureConfiguration element in this)
       {
         record.SetString(0, element.Description);

@@ -705,6 +705,7 @@ namespace AlneDex.Entities.Community.Administration
 		IEnumerator<SqlDataRecord> IEnumerable<SqlDataRecord>.GetEnumerator()
 		{
 			SqlDataRecord record = new SqlDataRecord(new SqlMetaData("PhoneNumber", SqlDbType.NVarChar, 100), new SqlMetaData("Email", SqlDbType.NVarChar, 100), new SqlMetaData("ScheduleInfo", SqlDbType.NVarChar, 200), new SqlMetaData("Id", SqlDbType.BigInt), new SqlMetaData("ActivationState", SqlDbType.Int), new SqlMetaData("DefaultLanguage", SqlDbType.NVarChar, 10), new SqlMetaData("VersionNumber", SqlDbType.Int), new SqlMetaData("RowIdx", SqlDbType.Int));
+			counter = 0;
 			foreach (SkinContacts instance in this)
 			{
 

@@ -17,8 +17,8 @@ namespace AlneDex.Entities.Community.Administration
         {
         }
         /// <summary>
-        /// Never reset, so a second enumeration of the same instance continues numbering where the
-        /// first stopped.
+        /// The counter is reset to 0 at the start of each enumeration, so every pass numbers rows
+        /// from 0.
         /// </summary>
         private int counter;
 
@@ -41,6 +41,7 @@ namespace AlneDex.Entities.Community.Administration
 				new SqlMetaData("RowIdx", System.Data.SqlDbType.Int)
            });
 
+            this.counter = 0;
             foreach (SkinFooter item in this)
             {
                 rec.SetInt32(0, item.Position);
@@ -82,7 +83,7 @@ namespace AlneDex.Entities.Community.Administration
                 // DefaultLanguage is written without a null check, unlike the columns above.
                 rec.SetString(7, item.DefaultLanguage);
                 rec.SetInt32(8, item.VersionNumber);
-                // RowIdx numbers rows in enumeration order, starting at 0 for a new table.
+                // RowIdx numbers rows in enumeration order, starting at 0.
                 rec.SetInt32(9, this.counter++);
 
                 // Runs after the standard columns, so it can change any value already set.

@@ -36,6 +36,7 @@ new SqlMetaData("Position", System.Data.SqlDbType.Int)
 ,new SqlMetaData("RowIdx", System.Data.SqlDbType.Int)
 			);
 
+			counter = 0;
 			foreach (var entity in this.Items)
 			{
 				Record.SetInt32(0, entity.Position);
@@ -77,8 +78,8 @@ new SqlMetaData("Position", System.Data.SqlDbType.Int)
 				Record.SetInt32(6, (int)entity.ActivationState);
 				Record.SetString(7, entity.DefaultLanguage);
 				Record.SetInt32(8, entity.VersionNumber);
-				// The counter is a field and is never reset, so a second enumeration continues
-				// numbering where the first stopped.
+				// The counter is reset to 0 at the start of each enumeration, so every pass
+				// numbers rows from 0.
 				Record.SetInt32(9, counter);
 				this.counter++;
 				// Runs after the fixed columns are set.

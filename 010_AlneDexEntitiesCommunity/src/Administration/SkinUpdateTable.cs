@@ -87,6 +87,7 @@ namespace AlneDex.Entities.Community.Administration
 				new SqlMetaData("RowIdx", SqlDbType.Int)
 			);
 
+			counter = 0;
 			// The ordinal passed to each setter must match the position of its column in the
 			// metadata above, and that metadata order must match the table type on the server.
 			// Adding or moving a column means shifting every later index, including the one passed
@@ -347,9 +348,8 @@ namespace AlneDex.Entities.Community.Administration
 				dataRecord.SetString(36, item.DefaultLanguage);
 				
 				dataRecord.SetInt32(37, item.VersionNumber);
-				// RowIdx comes from a field that is never reset, so enumerating the same table a
-				// second time continues the numbering instead of starting again at zero. With
-				// three skins, the first pass sends 0, 1, 2 and a second pass sends 3, 4, 5.
+				// The counter is reset to 0 at the start of each enumeration, so every pass numbers
+				// rows from 0.
 				dataRecord.SetInt32(38, counter++);
 				// This runs after all fixed columns are filled, so anything it writes to the
 				// record replaces the values set above for the current row.

@@ -370,6 +370,7 @@ namespace AlneDex.Entities.Community.Administration
 		IEnumerator<SqlDataRecord> IEnumerable<SqlDataRecord>.GetEnumerator()
 		{
 			SqlDataRecord record = new SqlDataRecord(new SqlMetaData("Name", SqlDbType.NVarChar, 300L), new SqlMetaData("EmailAddress", SqlDbType.NVarChar, 1000L), new SqlMetaData("Id", SqlDbType.BigInt), new SqlMetaData("ActivationState", SqlDbType.Int), new SqlMetaData("VersionNumber", SqlDbType.Int), new SqlMetaData("RowIdx", SqlDbType.Int));
+			counter = 0;
 			foreach (SystemNotificationRecipient row in (List<SystemNotificationRecipient>)this)
 			{
 				record.SetString(0, row.Name);

@@ -39,6 +39,7 @@ namespace AlneDex.Entities.Community.Administration
                 new SqlMetaData("RowIdx", System.Data.SqlDbType.Int)
                 );
 
+            counter = 0;
             foreach (TermsOfUseLog item in this)
             {
                 tableRecord.SetInt64(0, item.VersionId);
@@ -51,9 +52,8 @@ namespace AlneDex.Entities.Community.Administration
                     tableRecord.SetDBNull(2);
                 tableRecord.SetInt64(3, item.Id);
                 tableRecord.SetInt32(4, item.VersionNumber);
-                // RowIdx comes from a field that is never reset, so a second enumeration of the
-                // same table continues numbering where the last one stopped instead of starting at
-                // zero.
+                // The counter is reset to 0 at the start of each enumeration, so every pass
+                // numbers rows from 0.
                 tableRecord.SetInt32(5, counter++);
                 // The entity may set further columns after the base ones are filled.
                 item.PrepareDataRecord(tableRecord);

@@ -11,8 +11,8 @@ namespace AlneDex.Entities.Community.Administration
     public class TermsOfUseUpdateTable : UpdateTable<TermsOfUse>, IEnumerable<SqlDataRecord>
     {
         /// <summary>
-        /// Row index; it starts at 0 on a new instance and is never reset, so a second enumeration
-        /// keeps counting.
+        /// Row index. The counter is reset to 0 at the start of each enumeration, so every pass
+        /// numbers rows from 0.
         /// </summary>
         private int counter;
 
@@ -45,6 +45,7 @@ namespace AlneDex.Entities.Community.Administration
 			new SqlMetaData("RowIdx", System.Data.SqlDbType.Int)
 
                 );
+            counter = 0;
             foreach (TermsOfUse term in this)
             {
                 if (term.Name != null && term.Name.Value != null)

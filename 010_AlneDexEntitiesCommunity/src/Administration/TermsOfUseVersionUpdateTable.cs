@@ -12,8 +12,8 @@ namespace AlneDex.Entities.Community.Administration
     public class TermsOfUseVersionUpdateTable : UpdateTable<TermsOfUseVersion>, IEnumerable<SqlDataRecord>
     {
         /// <summary>
-        /// Running row index written to RowIdx; it is never reset, so a second enumeration of the
-        /// same instance continues from the last value.
+        /// Running row index written to RowIdx. The counter is reset to 0 at the start of each
+        /// enumeration, so every pass numbers rows from 0.
         /// </summary>
         private int counter;
 
@@ -45,6 +45,7 @@ namespace AlneDex.Entities.Community.Administration
 				new SqlMetaData("RowIdx", System.Data.SqlDbType.Int)
             );
 
+            counter = 0;
             foreach (TermsOfUseVersion item in this)
             {
                 record.SetInt32(0, item.Name);

@@ -44,6 +44,7 @@ new SqlMetaData("RowIdx", SqlDbType.Int)
             // moving to the next row.
             var record = new SqlDataRecord(metadata);
 
+			counter = 0;
 			foreach (var entity in this)
 			{
 				    
@@ -62,9 +63,8 @@ record.SetString(4, entity.CountryNorm);
                     record.SetDBNull(5);
 record.SetInt32(6, entity.VersionNumber);
 
-                // RowIdx numbers rows in enumeration order; counter is a field, so a second
-                // enumeration of the same table continues from where the first stopped instead of
-                // restarting at zero.
+                // RowIdx numbers rows in enumeration order. The counter is reset to 0 at the
+                // start of each enumeration, so every pass numbers rows from 0.
                 record.SetInt32(7, counter++);
 
 		          entity.PrepareDataRecord(record);

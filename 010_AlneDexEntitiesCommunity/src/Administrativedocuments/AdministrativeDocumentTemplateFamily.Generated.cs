@@ -367,6 +367,7 @@ namespace AlneDex.Entities.Community.Administrativedocuments
 				new SqlMetaData("RowIdx", SqlDbType.Int)
             );
             
+            counter = 0;
             foreach (AdministrativeDocumentTemplateFamily item in (List<AdministrativeDocumentTemplateFamily>)this)
             {
                 sdr.SetString(0, item.UniqueName);

@@ -12,8 +12,8 @@ namespace AlneDex.Entities.Community.Administrativedocuments
     public class AdministrativeDossierTemplateUpdateTable : Fenlalio.CommonLibrary.Entities.UpdateTable<AdministrativeDossierTemplate>, IEnumerable<SqlDataRecord>
     {
 		/// <summary>
-		/// A field, not a local, so RowIdx keeps rising across repeated enumerations of the same
-		/// instance; three items enumerated twice give 0,1,2 then 3,4,5.
+		/// The counter is reset to 0 at the start of each enumeration, so every pass numbers rows
+		/// from 0.
 		/// </summary>
 		private int counter;
         public AdministrativeDossierTemplateUpdateTable()
@@ -44,6 +44,7 @@ namespace AlneDex.Entities.Community.Administrativedocuments
                 new SqlMetaData( "VersionNumber", SqlDbType.Int ),
                 new SqlMetaData( "RowIdx", SqlDbType.Int ) );
                 
+			counter = 0;
 			foreach( AdministrativeDossierTemplate item in this )
             {
                 record.SetString( 0, item.Name );

@@ -173,8 +173,8 @@ namespace AlneDex.Entities.Community.Administrativedocuments
     public class AdministrativeDocumentTemplateUpdateTable : Fenlalio.CommonLibrary.Entities.UpdateTable<AdministrativeDocumentTemplate>, System.Collections.Generic.IEnumerable<Microsoft.SqlServer.Server.SqlDataRecord>
     {
         /// <summary>
-        /// Supplies RowIdx values. It is an instance field, so its value carries over between
-        /// enumerations of the same instance.
+        /// Supplies RowIdx values. The counter is reset to 0 at the start of each enumeration, so
+        /// every pass numbers rows from 0.
         /// </summary>
         private int counter = 0;
         public AdministrativeDocumentTemplateUpdateTable() { }
@@ -204,6 +204,7 @@ namespace AlneDex.Entities.Community.Administrativedocuments
                 new Microsoft.SqlServer.Server.SqlMetaData("Code", System.Data.SqlDbType.NVarChar, 100),
                 new Microsoft.SqlServer.Server.SqlMetaData("VersionNumber", System.Data.SqlDbType.Int),
                 new Microsoft.SqlServer.Server.SqlMetaData("RowIdx", System.Data.SqlDbType.Int));
+            counter = 0;
             foreach (var item in this)
             {
                 record.SetString(0, item.Name);
@@ -226,8 +227,8 @@ namespace AlneDex.Entities.Community.Administrativedocuments
                 if (item.Code != null) record.SetString(15, item.Code); else record.SetDBNull(15);
                 // VersionNumber is passed through unchanged from the item.
                 record.SetInt32(16, item.VersionNumber);
-                // RowIdx numbers the rows in enumeration order, starting from the counter's
-                // current value. For a fresh instance with three items, the values are 0, 1 and 2.
+                // RowIdx numbers the rows in enumeration order, starting from 0 on each
+                // enumeration. For three items, the values are 0, 1 and 2.
                 record.SetInt32(17, counter++);
                 // This is called after every column, including RowIdx, has been set.
                 item.PrepareDataRecord(record);

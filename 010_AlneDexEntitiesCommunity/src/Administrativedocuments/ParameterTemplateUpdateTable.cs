@@ -14,8 +14,8 @@ namespace AlneDex.Entities.Community.Administrativedocuments
 	public class ParameterTemplateUpdateTable : UpdateTable<ParameterTemplate>, IEnumerable<SqlDataRecord>
 	{
 		/// <summary>
-		/// Never reset, so a second enumeration of the same table continues numbering where the
-		/// first stopped.
+		/// The counter is reset to 0 at the start of each enumeration, so every pass numbers
+		/// rows from 0.
 		/// </summary>
 		private int counter;
 
@@ -34,6 +34,7 @@ namespace AlneDex.Entities.Community.Administrativedocuments
 			// table type.
 			SqlDataRecord record = new SqlDataRecord(new SqlMetaData("Description", SqlDbType.NVarChar, 300), new SqlMetaData("Required", SqlDbType.Bit), new SqlMetaData("ParameterType", SqlDbType.Int), new SqlMetaData("Id", SqlDbType.BigInt), new SqlMetaData("Code", SqlDbType.NVarChar, 100), new SqlMetaData("AdministrativeDocumentTemplateParameterTemplates", SqlDbType.BigInt), new SqlMetaData("VersionNumber", SqlDbType.Int), new SqlMetaData("RowIdx", SqlDbType.Int));
 
+			counter = 0;
 			foreach (ParameterTemplate item in this)
 			{
 				record.SetString(0, item.@Description);

@@ -23,8 +23,8 @@ namespace AlneDex.Entities.Community.Advertising
         #region Fields
         
         /// <summary>
-        /// The counter lives on the instance and is not reset in GetEnumerator. A second
-        /// enumeration continues numbering from where the first stopped.
+        /// The counter is reset to 0 at the start of each enumeration, so every pass numbers rows
+        /// from 0.
         /// </summary>
         private int counter = 0;
         
@@ -63,6 +63,7 @@ namespace AlneDex.Entities.Community.Advertising
                 new SqlMetaData("RowIdx", SqlDbType.Int)
             );
             
+            counter = 0;
             foreach (AdCampaign c in this)
             {
                 dr.SetString(0, c.Name);
@@ -83,8 +84,8 @@ namespace AlneDex.Entities.Community.Advertising
                 dr.SetInt32(8, (int)c.ActivationState);
                 dr.SetString(9, c.PlafondCurrencyCode);
                 dr.SetInt32(10, c.VersionNumber);
-                // RowIdx is the position in yield order. On a first enumeration of three campaigns
-                // it is 0, 1 and 2.
+                // RowIdx is the position in yield order. On each enumeration of three campaigns it
+                // is 0, 1 and 2.
                 dr.SetInt32(11, counter++);
                 
                 // The campaign can adjust the record after the standard columns are set.

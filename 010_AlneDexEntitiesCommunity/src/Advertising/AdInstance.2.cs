@@ -948,14 +948,13 @@ namespace AlneDex.Entities.Community.Advertising
     }
 
     /// <summary>
-    /// Entity class AdInstanceUpdateTable
-    /// Do not modify this class because it will be overwritten if the usp_Entities code is generated again
+    /// The counter is reset to 0 at the start of each enumeration, so every pass numbers rows from 0.
     /// </summary>
     public class AdInstanceUpdateTable : UpdateTable<AdInstance>, IEnumerable<Microsoft.SqlServer.Server.SqlDataRecord>
     {
 
         /// <summary>
-        /// Source of the RowIdx column. It starts at 0 for each new instance.
+        /// Source of the RowIdx column. It is reset to 0 at the start of each enumeration.
         /// </summary>
         private Int32 counter;
 
@@ -1020,6 +1019,7 @@ namespace AlneDex.Entities.Community.Advertising
             // is overwritten when the next item is read.
             Microsoft.SqlServer.Server.SqlDataRecord record = new Microsoft.SqlServer.Server.SqlDataRecord(metaData);
 
+            this.counter = 0;
             foreach (AdInstance item in this)
             {
                 
@@ -1108,10 +1108,10 @@ namespace AlneDex.Entities.Community.Advertising
                 }
                 // VersionNumber is cast to INT and sent with every row.
                 record.SetInt32(13, (Int32)item.VersionNumber);
-                // RowIdx comes from a field and is incremented after it is read. The first item of
-                // a new table gets 0 and each later item gets one more. The field is not reset
-                // when enumeration starts, so enumerating the same table twice with 3 items sends
-                // 0, 1, 2 and then 3, 4, 5.
+                // RowIdx comes from a field and is incremented after it is read. The first item
+                // gets 0 and each later item gets one more. The field is reset when enumeration
+                // starts, so enumerating the same table twice with 3 items sends 0, 1, 2 both
+                // times.
                 record.SetInt32(14, this.counter++);
                 item.PrepareDataRecord(record);
                 yield return record;

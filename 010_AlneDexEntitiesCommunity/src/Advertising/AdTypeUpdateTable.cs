@@ -41,6 +41,7 @@ namespace AlneDex.Entities.Community.Advertising
                 new SqlMetaData("VersionNumber", SqlDbType.Int), 
                 new SqlMetaData("RowIdx", SqlDbType.Int));
 
+            counter = 0;
             // The same record instance is refilled and yielded for every element, so a consumer
             // must read each row before advancing; buffering the yielded references leaves only
             // copies of the last row.
@@ -53,8 +54,8 @@ namespace AlneDex.Entities.Community.Advertising
                 sdr.SetInt64(3, el.Id);
                 sdr.SetInt32(4, (int)el.ActivationState);
                 sdr.SetInt32(5, el.VersionNumber);
-                // The counter is never reset, so enumerating the same table again continues the
-                // row index from where the last pass stopped instead of starting at zero.
+                // The counter is reset to 0 at the start of each enumeration, so every pass
+                // numbers rows from 0.
                 sdr.SetInt32(6, counter++);
 
                 el.PrepareDataRecord(sdr);

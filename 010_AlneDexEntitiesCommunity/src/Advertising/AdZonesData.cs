@@ -75,6 +75,7 @@ namespace AlneDex.Entities.Community.Advertising
                                              };
 
             SqlDataRecord record = new SqlDataRecord(columns);
+            counter = 0;
             foreach (AdZone item in this)
             {
                 record.SetString(0, item.Name);
@@ -83,9 +84,8 @@ namespace AlneDex.Entities.Community.Advertising
                 record.SetInt64(3, item.Id);
                 record.SetInt32(4, (int)item.ActivationState);
                 record.SetInt32(5, item.VersionNumber);
-                // counter is a field and is never reset, so a second enumeration of the same table
-                // continues the numbering (e.g. three zones give 0,1,2, then 3,4,5) instead of
-                // restarting at 0.
+                // The counter is reset to 0 at the start of each enumeration, so every pass
+                // numbers rows from 0.
                 record.SetInt32(6, counter++);
 
                 item.PrepareDataRecord(record);

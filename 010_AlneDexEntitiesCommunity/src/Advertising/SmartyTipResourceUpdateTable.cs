@@ -13,8 +13,8 @@ namespace AlneDex.Entities.Community.Advertising
 	public class SmartyTipResourceUpdateTable : UpdateTable<AlneDex.Entities.Community.Advertising.SmartyTipResource>, System.Collections.Generic.IEnumerable<Microsoft.SqlServer.Server.SqlDataRecord>
 	{ 
 		/// <summary>
-		/// This instance field is never reset, so RowIdx keeps counting across repeated
-		/// enumerations of the same table.
+		/// The counter is reset to 0 at the start of each enumeration, so every pass numbers rows
+		/// from 0.
 		/// </summary>
 		private int counter;
         
@@ -55,6 +55,7 @@ namespace AlneDex.Entities.Community.Advertising
 	        // the next iteration overwrites it.
 	        SqlDataRecord record = new SqlDataRecord(metaFields);
 	    
+			counter = 0;
 			// Enumerate items
 			foreach (AlneDex.Entities.Community.Advertising.SmartyTipResource item in this)
 			{
@@ -78,8 +79,8 @@ namespace AlneDex.Entities.Community.Advertising
 				}
 				// VersionNumber is passed with each row, unlike the insert table.
 				record.SetInt32(5, item.VersionNumber);
-				// Post-increment gives the first row of a fresh table RowIdx 0, then 1, 2 and so
-				// on, in enumeration order.
+				// Post-increment gives the first row RowIdx 0, then 1, 2 and so on, in enumeration
+				// order.
 				record.SetInt32(6, counter++);
 	
 	            // add extra fields

@@ -76,8 +76,8 @@ namespace AlneDex.Entities.Community.Advertising
     public class SmartyTipUpdateTable : UpdateTable<SmartyTip>, IEnumerable<SqlDataRecord>
     {
         /// <summary>
-        /// This field is not reset inside the enumerator. It keeps counting across enumerations of
-        /// the same instance.
+        /// The counter is reset to 0 at the start of each enumeration, so every pass numbers rows
+        /// from 0.
         /// </summary>
         private int counter;
 
@@ -107,6 +107,7 @@ namespace AlneDex.Entities.Community.Advertising
             // As with the insert table, one record is reused for every yielded row.
             SqlDataRecord record = new SqlDataRecord(columns);
 
+            counter = 0;
             foreach (SmartyTip item in this)
             {
                 record.SetString(0, item.Title);

@@ -9,8 +9,8 @@ namespace AlneDex.Entities.Community.App
 	public class AnnualPurchasingPlanNAContractNoticeUpdateTable : UpdateTable<AnnualPurchasingPlanNAContractNotice>, IEnumerable<SqlDataRecord>
 	{
 		/// <summary>
-		/// Never reset, so enumerating the same table twice continues numbering, e.g. rows 0,1,2
-		/// then 3,4,5.
+		/// The counter is reset to 0 at the start of each enumeration, so every pass numbers rows
+		/// from 0.
 		/// </summary>
 		private int counter;
 
@@ -37,6 +37,7 @@ namespace AlneDex.Entities.Community.App
 						new SqlMetaData("RowIdx", SqlDbType.Int)
 						);
 
+			counter = 0;
 			foreach (var obj in this)
 			{
 				sqlDataRecord.SetString(0, obj.AcquisitionUniqueIdentifier);

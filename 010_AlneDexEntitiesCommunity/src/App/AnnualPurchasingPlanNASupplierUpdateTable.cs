@@ -94,6 +94,7 @@ namespace AlneDex.Entities.Community.App
                 new SqlMetaData("VersionNumber", SqlDbType.Int),
 				new SqlMetaData("RowIdx", SqlDbType.Int));
 
+            this.counter = 0;
             // Populate the row.
             foreach (AnnualPurchasingPlanNASupplier entity in this)
             {
@@ -178,10 +179,8 @@ namespace AlneDex.Entities.Community.App
                 if (entity.AnnualPurchasingPlanSupplierAPPIdId.HasValue) record.SetInt64(34, entity.AnnualPurchasingPlanSupplierAPPIdId.Value);
                 else record.SetDBNull(34);
                 record.SetInt32(35, entity.VersionNumber);
-                // RowIdx comes from the instance counter, which is only incremented and never
-                // reset. A second enumeration of the same table therefore continues where the
-                // first stopped; with three entities the first pass sends 0, 1, 2 and the next
-                // sends 3, 4, 5.
+                // The counter is reset to 0 at the start of each enumeration, so every pass
+                // numbers rows from 0.
                 record.SetInt32(36, this.counter);
                 this.counter++;
 
@@ -203,8 +202,8 @@ namespace AlneDex.Entities.Community.App
         System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
         {
             // The non-generic enumerator forwards to the SqlDataRecord enumerator, so the
-            // non-generic path also yields SqlDataRecord rows. Each call builds a new record, but
-            // the row counter is shared and is not reset.
+            // non-generic path also yields SqlDataRecord rows. Each call builds a new record and
+            // resets the row counter to 0.
             return (this as IEnumerable<SqlDataRecord>).GetEnumerator();
         }
 

@@ -9,8 +9,8 @@ namespace AlneDex.Entities.Community.App {
 	public class AnnualPurchasingPlanRelationSupplierUpdateTable: UpdateTable <AnnualPurchasingPlanRelationSupplier>, IEnumerable<SqlDataRecord> {
 
 		/// <summary>
-		/// RowIdx source; it is never reset, so a second enumeration of the same instance continues
-		/// from the last value.
+		/// RowIdx source. The counter is reset to 0 at the start of each enumeration, so every pass
+		/// numbers rows from 0.
 		/// </summary>
 		int counter = 0;
 		public AnnualPurchasingPlanRelationSupplierUpdateTable(): base() {
@@ -32,6 +32,7 @@ namespace AlneDex.Entities.Community.App {
 				new SqlMetaData("RowIdx", SqlDbType.Int)	
 			);
 
+			counter = 0;
 			foreach(var item in this){
 
 				// A missing category is sent as SQL NULL rather than a number.
@@ -42,8 +43,7 @@ namespace AlneDex.Entities.Community.App {
 				dataRecord.SetInt64(1, item.Id);
 				dataRecord.SetInt64(2, item.AnnualPurchasingPlanSupplierAnnualPurchasingPlanRelationSupplierId);
 				dataRecord.SetInt32(3, item.VersionNumber);
-				// Row index follows enumeration order, e.g. the third item gets 2 on the first
-				// pass.
+				// Row index follows enumeration order, e.g. the third item gets 2 on each pass.
 				dataRecord.SetInt32(4, counter++);
 
 				// This ordinal is needed to ensure that order of entities in table with new Ids and table with old Ids are the same.

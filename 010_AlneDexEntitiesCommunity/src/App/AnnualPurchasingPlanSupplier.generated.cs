@@ -73,6 +73,7 @@ namespace AlneDex.Entities.Community.App {
 			// last row's values.
 			var record = new SqlDataRecord(metaData);
 
+			this.counter = 0;
 			foreach (var item in this) {
 				record.SetInt32(0, item.Year);
 				if (item.MissionVision != null) record.SetString(1, item.MissionVision);
@@ -143,9 +144,8 @@ namespace AlneDex.Entities.Community.App {
 				record.SetInt64(34, item.Id);
 				record.SetString(35, item.UniqueIdentifier);
 				record.SetInt32(36, item.VersionNumber);
-				// counter is a field, not a local, so it is never reset: enumerating the same
-				// table twice continues numbering from where the previous pass stopped instead of
-				// starting again at 0.
+				// The counter is reset to 0 at the start of each enumeration, so every pass
+				// numbers rows from 0.
 				record.SetInt32(37, this.counter++);
 
 				// Runs after all columns are filled, so whatever the item writes here replaces the

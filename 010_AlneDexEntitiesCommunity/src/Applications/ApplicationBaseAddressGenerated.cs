@@ -33,6 +33,7 @@ namespace AlneDex.Entities.Community.Applications {
 			// record before advancing; column order and sizes must match the table type on the
 			// database side.
 			SqlDataRecord dataRecord = new SqlDataRecord(new SqlMetaData("MarketplaceConfiguration", SqlDbType.BigInt), new SqlMetaData("ApplicationName", SqlDbType.NVarChar, 150), new SqlMetaData("BaseAddress", SqlDbType.NVarChar, 1000), new SqlMetaData("Id", SqlDbType.BigInt), new SqlMetaData("VersionNumber", SqlDbType.Int), new SqlMetaData("RowIdx", SqlDbType.Int));
+            counter = 0;
             foreach (ApplicationBaseAddress item in this) {
 				// A missing marketplace configuration goes to the database as NULL rather than
 				// zero.
@@ -46,8 +47,8 @@ namespace AlneDex.Entities.Community.Applications {
 				dataRecord.SetString(2, item.BaseAddress);
 				dataRecord.SetInt64(3, item.Id);
 				dataRecord.SetInt32(4, item.VersionNumber);
-				// The counter lives on the instance, so enumerating the same table twice continues
-				// numbering from where the last pass stopped.
+				// The counter is reset to 0 at the start of each enumeration, so every pass
+				// numbers rows from 0.
 				dataRecord.SetInt32(5, counter++);
 								// Runs after the fixed columns are set, so it can overwrite any of
 								// them.

@@ -32,6 +32,7 @@ namespace AlneDex.Entities.Community.BiSupport
                 new SqlMetaData("VersionNumber", System.Data.SqlDbType.Int), 
                 new SqlMetaData("RowIdx", System.Data.SqlDbType.Int));
 
+            this.counter = 0;
             foreach (var row in this)
             {
 
@@ -40,8 +41,8 @@ namespace AlneDex.Entities.Community.BiSupport
                 record.SetDecimal(2, row.Ponderation);
                 record.SetInt64(3, row.Id);
                 record.SetInt32(4, row.VersionNumber);
-                // RowIdx comes from a field, not a local, so it keeps counting across enumerations
-                // of the same table instead of restarting at zero.
+                // The counter is reset to 0 at the start of each enumeration, so every pass
+                // numbers rows from 0.
                 record.SetInt32(5, this.counter++);
 
                 // Runs after the fixed columns are set, so anything it writes to the record is

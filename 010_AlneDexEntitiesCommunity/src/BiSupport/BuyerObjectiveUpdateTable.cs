@@ -36,6 +36,7 @@ namespace AlneDex.Entities.Community.BiSupport
                 new SqlMetaData("VersionNumber", System.Data.SqlDbType.Int),
                 new SqlMetaData("RowIdx",System.Data.SqlDbType.Int));
 
+            this.counter = 0;
             foreach (var row in this)
             {
                 record.SetInt64(0, row.CompanyId);
@@ -47,8 +48,8 @@ namespace AlneDex.Entities.Community.BiSupport
                 // Id and VersionNumber identify the row and the version it was read at.
                 record.SetInt64(6, row.Id);
                 record.SetInt32(7, row.VersionNumber);
-                // RowIdx comes from a field, so a second enumeration continues from the last
-                // value, for example 3, 4, 5 after 0, 1, 2, rather than starting again at zero.
+                // The counter is reset to 0 at the start of each enumeration, so every pass
+                // numbers rows from 0.
                 record.SetInt32(8, this.counter++);
 
                 row.PrepareDataRecord(record);

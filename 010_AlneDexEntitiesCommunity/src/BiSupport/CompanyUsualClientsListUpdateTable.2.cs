@@ -23,6 +23,7 @@ namespace AlneDex.Entities.Community.BiSupport
 
 
 
+			counter = 0;
 			//Enumerate the input ienumerable
 			foreach (CompanyUsualClientsList item in this)
 			{
@@ -30,8 +31,8 @@ namespace AlneDex.Entities.Community.BiSupport
                 dataRecord.SetString(1, item.CompanyUsualClient);
                 dataRecord.SetInt64(2, item .Id);
 				dataRecord.SetInt32(3, item.VersionNumber);
-				// RowIdx comes from an instance counter that is never reset, so a second
-				// enumeration continues numbering (0,1,2 then 3,4,5).
+				// The counter is reset to 0 at the start of each enumeration, so every pass
+				// numbers rows from 0.
 				dataRecord.SetInt32(4, counter++);
 
 

@@ -159,8 +159,8 @@ namespace AlneDex.Entities.Community.BiSupport
     public class CompanyUsualSuppliersListUpdateTable : UpdateTable<CompanyUsualSuppliersList>, System.Collections.Generic.IEnumerable<Microsoft.SqlServer.Server.SqlDataRecord>
     {
 		/// <summary>
-		/// This is an instance field that is never reset, so enumerating the same table again keeps
-		/// numbering from the last value.
+		/// The counter is reset to 0 at the start of each enumeration, so every pass numbers rows
+		/// from 0.
 		/// </summary>
 		private int counter;
         
@@ -188,6 +188,7 @@ namespace AlneDex.Entities.Community.BiSupport
 					new Microsoft.SqlServer.Server.SqlMetaData("RowIdx", SqlDbType.Int)
 			});
 
+            counter = 0;
             foreach (CompanyUsualSuppliersList entity in this)
             {
 				record.SetString(0, entity.CompanyBuyer);
@@ -195,7 +196,7 @@ namespace AlneDex.Entities.Community.BiSupport
 				record.SetInt64(2, entity.Id);
 				record.SetInt32(3, entity.VersionNumber);
 				// The zero-based position of each row among those yielded, for example 0, 1, 2 for
-				// three entities on the first enumeration.
+				// three entities on each enumeration.
 				record.SetInt32(4, counter++);
 
                 entity.PrepareDataRecord(record);

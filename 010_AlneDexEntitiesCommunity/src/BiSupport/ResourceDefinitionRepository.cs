@@ -292,6 +292,7 @@ namespace AlneDex.Entities.Community.BiSupport
 				new SqlMetaData("VersionNumber", SqlDbType.Int),
 				new SqlMetaData("RowIdx", SqlDbType.Int)
 				);
+			counter = 0;
 			foreach (ResourceDefinition entity in this)
 			{				
 				dataRecord.SetString(0, entity.ResourceName);

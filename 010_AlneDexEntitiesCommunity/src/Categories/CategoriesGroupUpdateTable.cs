@@ -30,6 +30,7 @@ namespace AlneDex.Entities.Community.Categories
                                                      new SqlMetaData("ActivationState", SqlDbType.Int),
                                                      new SqlMetaData("VersionNumber", SqlDbType.Int),
                                                      new SqlMetaData("RowIdx", SqlDbType.Int));
+            counter = 0;
             foreach (var item in this)
             {
 
@@ -42,8 +43,8 @@ namespace AlneDex.Entities.Community.Categories
                 record.SetInt64(3, item.Id);
                 record.SetInt32(4, (int)item.ActivationState);
                 record.SetInt32(5, item.VersionNumber);
-                // The counter is a field and is never reset. A second enumeration of the same
-                // table keeps counting on, starting where the previous pass stopped, not at 0.
+                // The counter is reset to 0 at the start of each enumeration, so every pass
+                // numbers rows from 0.
                 record.SetInt32(6, counter++);
                 // This runs last, so it may override any column set above.
                 item.PrepareDataRecord(record);

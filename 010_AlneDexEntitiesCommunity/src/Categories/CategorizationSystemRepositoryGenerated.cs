@@ -493,6 +493,7 @@ namespace AlneDex.Entities.Community.Categories
 				new SqlMetaData("RowIdx", SqlDbType.Int)
 				);
 
+			counter = 0;
 			foreach (var dataRow in this)
 			{
 				record.SetString(0, dataRow.UniqueName);

@@ -524,6 +524,7 @@ namespace AlneDex.Entities.Community.Certificatekb
                             new SqlMetaData("VersionNumber", System.Data.SqlDbType.Int),
                             new SqlMetaData("RowIdx", System.Data.SqlDbType.Int)
                         });
+            counter = 0;
             foreach (CertificateDrivers item in this)
             {
                 // Account for possible null values for nullable fields that are not set yet.

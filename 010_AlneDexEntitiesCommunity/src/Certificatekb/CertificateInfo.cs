@@ -60,8 +60,8 @@ namespace AlneDex.Entities.Community.Certificatekb
         public CertificateInfoUpdateTable() { }
         public CertificateInfoUpdateTable(IEnumerable<CertificateInfo> list) : base(list) { }
         /// <summary>
-        /// Kept on the instance rather than inside the enumerator, so RowIdx starts at 0 only on
-        /// the first enumeration and keeps counting on later ones.
+        /// The counter is reset to 0 at the start of each enumeration, so every pass numbers rows
+        /// from 0.
         /// </summary>
         private int counter = 0;
 
@@ -77,6 +77,7 @@ namespace AlneDex.Entities.Community.Certificatekb
             metaData[5] = new SqlMetaData("RowIdx", SqlDbType.Int);
             SqlDataRecord record = new SqlDataRecord(metaData);
 
+            counter = 0;
             foreach (CertificateInfo item in this)
             {
                 if (item.Code != null)

@@ -12,8 +12,8 @@ namespace AlneDex.Entities.Community.Certificatekb
 	public class RecognizedCertificateUpdateTable : UpdateTable<RecognizedCertificate>, IEnumerable<SqlDataRecord>
 	{
 		/// <summary>
-		/// The counter lives on the instance rather than in the enumerator, so RowIdx keeps
-		/// counting up across every row this object has produced, not only within one pass.
+		/// The counter is reset to 0 at the start of each enumeration, so every pass numbers rows
+		/// from 0.
 		/// </summary>
 		private int counter = 0;
 
@@ -72,6 +72,7 @@ namespace AlneDex.Entities.Community.Certificatekb
 			// must read each row before asking for the next one.
 			var record = new SqlDataRecord(metaData);
 
+			counter = 0;
 			foreach (var item in this)
 			{
 				// Reference and Name are set without a null check, unlike the optional columns

@@ -37,6 +37,7 @@ namespace AlneDex.Entities.Community.Certificatekb
 
             SqlDataRecord record = new SqlDataRecord(fields);
 
+            this.counter = 0;
             // Every yielded row reuses the same record object, so each must be consumed before the
             // next is produced.
             foreach (CertificateValidationRules item in this)
@@ -51,8 +52,8 @@ namespace AlneDex.Entities.Community.Certificatekb
                 record.SetInt64(6, item.Id);
                 if (item.RecognizedCertificateCertificateValidationRulesId != null) { record.SetInt64(7, (long)item.RecognizedCertificateCertificateValidationRulesId); } else { record.SetDBNull(7); }
                 record.SetInt32(8, item.VersionNumber);
- 	   		// RowIdx numbers rows from zero in send order, but the counter is a field, so a second
- 	   		// enumeration continues from where the first stopped.
+ 	   		// The counter is reset to 0 at the start of each enumeration, so every pass numbers
+ 	   		// rows from 0.
  	   		record.SetInt32(9, this.counter++);
 
                 item.PrepareDataRecord(record);

@@ -39,6 +39,7 @@ namespace AlneDex.Entities.Community.Certificatekb
                 new SqlMetaData("Id", SqlDbType.BigInt),
                 new SqlMetaData("VersionNumber", SqlDbType.Int),
                 new SqlMetaData("RowIdx", SqlDbType.Int));
+            counter = 0;
             // The cast to List requires that UpdateTable is itself a List of entities; the order
             // of that list decides the RowIdx values.
             foreach(EldeDexLogging obj in (List<EldeDexLogging>)this)
@@ -86,8 +87,8 @@ namespace AlneDex.Entities.Community.Certificatekb
 
                 sqlDataRecord.SetInt64(8, obj.Id);
                 sqlDataRecord.SetInt32(9, obj.VersionNumber);
-                // RowIdx comes from a field that is never reset, so enumerating the same table a
-                // second time continues the numbering (e.g. three entries give 0,1,2, then 3,4,5).
+                // The counter is reset to 0 at the start of each enumeration, so every pass numbers
+                // rows from 0.
                 sqlDataRecord.SetInt32(10, counter++);
 
                 // The entity may adjust or add to the record after the standard columns are set,

@@ -26,6 +26,7 @@ namespace AlneDex.Entities.Community.Certificatekb
 				new SqlMetaData("RecognizedCertificateCertificateIssuers", SqlDbType.BigInt),
 				new SqlMetaData("VersionNumber", SqlDbType.Int),
 				new SqlMetaData("RowIdx", SqlDbType.Int));
+				this.counter = 0;
 				foreach(var item in (List<RecognizedCertificateIssuers>)this)
 				{
 					if(item.Code != null)
@@ -41,9 +42,8 @@ namespace AlneDex.Entities.Community.Certificatekb
 					sdr.SetInt64(3, item.Id);
 					sdr.SetInt64(4, item.RecognizedCertificateCertificateIssuersId);
 					sdr.SetInt32(5, item.VersionNumber);
-                    // RowIdx numbers rows in enumeration order. The counter is a field that is
-                    // never reset, so a second enumeration continues from the first: three rows
-                    // give 0,1,2, then 3,4,5.
+                    // RowIdx numbers rows in enumeration order. The counter is reset to 0 at the
+                    // start of each enumeration, so every pass numbers rows from 0.
                     sdr.SetInt32(6, this.counter++);
 					item.PrepareDataRecord(sdr);
 					yield return sdr;

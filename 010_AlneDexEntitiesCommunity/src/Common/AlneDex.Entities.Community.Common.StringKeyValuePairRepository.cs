@@ -89,8 +89,8 @@ namespace AlneDex.Entities.Community.Common
 	public class StringKeyValuePairUpdateTable: UpdateTable<StringKeyValuePair>, IEnumerable<SqlDataRecord>
 	{
         /// <summary>
-        /// Supplies the RowIdx column. It starts at 0, so the first enumeration numbers rows 0, 1,
-        /// 2 in list order.
+        /// Supplies the RowIdx column. It is reset to 0 at the start of each enumeration, so each
+        /// enumeration numbers rows 0, 1, 2 in list order.
         /// </summary>
         int counter;	
 		/// <summary>
@@ -122,6 +122,7 @@ namespace AlneDex.Entities.Community.Common
                 ,new SqlMetaData("VersionNumber", SqlDbType.Int)
 				,new SqlMetaData("RowIdx", SqlDbType.Int)
             );
+            counter = 0;
             // The record is reused across iterations, as in the insert table, so each row must be
             // consumed before the next one is produced.
             foreach (StringKeyValuePair entity in this)

@@ -23,6 +23,7 @@ namespace AlneDex.Entities.Community.Common
             // One SqlDataRecord is reused for every row, so each yielded record is overwritten by
             // the next one; consumers must read it before advancing.
             SqlDataRecord record = new SqlDataRecord(new SqlMetaData("FullName", System.Data.SqlDbType.NVarChar, 1000), new SqlMetaData("Name", System.Data.SqlDbType.NVarChar, 200), new SqlMetaData("IsBillable", System.Data.SqlDbType.Bit), new SqlMetaData("Id", System.Data.SqlDbType.BigInt), new SqlMetaData("VersionNumber", System.Data.SqlDbType.Int), new SqlMetaData("RowIdx", System.Data.SqlDbType.Int));
+            this.counter = 0;
             foreach (BTM objToSave in this)
             {
                 record.SetString(0, objToSave.FullName);
@@ -30,8 +31,8 @@ namespace AlneDex.Entities.Community.Common
                 record.SetBoolean(2, objToSave.IsBillable);
                 record.SetInt64(3, objToSave.Id);
                 record.SetInt32(4, objToSave.VersionNumber);
-                // RowIdx comes from a counter kept on the table object, so it keeps rising across
-                // repeated enumerations instead of restarting at zero.
+                // The counter is reset to 0 at the start of each enumeration, so every pass
+                // numbers rows from 0.
                 record.SetInt32(5, this.counter++);
                 // PrepareDataRecord runs after the fixed columns, so it can overwrite any of them.
                 objToSave.PrepareDataRecord(record);

@@ -287,6 +287,7 @@ namespace AlneDex.Entities.Community.Common {
 
 		IEnumerator<Microsoft.SqlServer.Server.SqlDataRecord> IEnumerable<Microsoft.SqlServer.Server.SqlDataRecord>.GetEnumerator() {
 			Microsoft.SqlServer.Server.SqlDataRecord sqlDataRecord = new Microsoft.SqlServer.Server.SqlDataRecord(new Microsoft.SqlServer.Server.SqlMetaData("DocumentReference", SqlDbType.NVarChar, 300), new Microsoft.SqlServer.Server.SqlMetaData("DocumentUID", SqlDbType.NVarChar, 300), new Microsoft.SqlServer.Server.SqlMetaData("DocumentType", SqlDbType.Int), new Microsoft.SqlServer.Server.SqlMetaData("PublicKey", SqlDbType.NVarChar, Microsoft.SqlServer.Server.SqlMetaData.Max), new Microsoft.SqlServer.Server.SqlMetaData("PrivateKey", SqlDbType.VarBinary, Microsoft.SqlServer.Server.SqlMetaData.Max), new Microsoft.SqlServer.Server.SqlMetaData("Id", SqlDbType.BigInt), new Microsoft.SqlServer.Server.SqlMetaData("VersionNumber", SqlDbType.Int), new Microsoft.SqlServer.Server.SqlMetaData("RowIdx", SqlDbType.Int));
+			counter = 0;
 			foreach (CipherKeyPair entity in this) {
 				if ((entity.DocumentReference != null)) {
 					sqlDataRecord.SetString(0, entity.DocumentReference);

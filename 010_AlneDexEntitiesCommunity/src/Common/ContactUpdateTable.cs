@@ -14,8 +14,8 @@ namespace AlneDex.Entities.Community.Common
     public class ContactUpdateTable : UpdateTable<Contact>, IEnumerable<SqlDataRecord>
     {
         /// <summary>
-        /// Row number written to RowIdx. It is never reset, so enumerating the same instance again
-        /// continues from the last value: a second pass over three contacts yields 3, 4, 5.
+        /// Row number written to RowIdx. The counter is reset to 0 at the start of each
+        /// enumeration, so every pass numbers rows from 0.
         /// </summary>
         private int counter;
 
@@ -57,7 +57,9 @@ namespace AlneDex.Entities.Community.Common
                                                   new SqlMetaData("UserAccessContact", SqlDbType.BigInt),
                                                   new SqlMetaData("VersionNumber", SqlDbType.Int),
                                                   new SqlMetaData("RowIdx", SqlDbType.Int));
-            // An empty list yields no rows, and the counter stays unchanged.
+            this.counter = 0;
+            // The counter is reset to 0 at the start of each enumeration, so every pass numbers
+            // rows from 0.
             foreach (Contact val in this)
             {
                 // Ordinals below follow the metadata order above; inserting a column means
@@ -95,7 +97,7 @@ namespace AlneDex.Entities.Community.Common
                 if (val.UserAccessContactId != null) rec.SetInt64(26, (long)val.UserAccessContactId); else rec.SetDBNull(26);
                 // VersionNumber is always sent.
                 rec.SetInt32(27, val.VersionNumber);
-                // Post-increment, so the first row of a new instance gets 0.
+                // Post-increment, so the first row gets 0.
                 rec.SetInt32(28, this.counter++);
                 // Runs after the standard columns are filled, so the contact can adjust or
                 // overwrite any of them before the row is handed out.

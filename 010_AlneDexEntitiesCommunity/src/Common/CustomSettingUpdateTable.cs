@@ -34,6 +34,7 @@ namespace AlneDex.Entities.Community.Common
              new SqlMetaData("RowIdx", System.Data.SqlDbType.Int)
              );
 
+            counter = 0;
             foreach (CustomSetting item in this)
             {
                 dataRecord.SetInt32(0, (Int32)item.Property);
@@ -46,8 +47,8 @@ namespace AlneDex.Entities.Community.Common
                     dataRecord.SetDBNull(4);
 
                 dataRecord.SetInt32(5, item.VersionNumber);
-                // counter is an instance field that is never reset, so a second enumeration of the
-                // same table continues numbering from where the first stopped.
+                // The counter is reset to 0 at the start of each enumeration, so every pass
+                // numbers rows from 0.
                 dataRecord.SetInt32(6, counter++);
 
                 // Runs after every column, including RowIdx, has been set.

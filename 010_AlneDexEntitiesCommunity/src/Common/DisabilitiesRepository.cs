@@ -325,6 +325,7 @@ namespace AlneDex.Entities.Community.Common
 			new Microsoft.SqlServer.Server.SqlMetaData("UserDisabilities", System.Data.SqlDbType.BigInt),
 			new Microsoft.SqlServer.Server.SqlMetaData("VersionNumber", System.Data.SqlDbType.Int),
 			new Microsoft.SqlServer.Server.SqlMetaData("RowIdx", System.Data.SqlDbType.Int));
+			counter = 0;
 			foreach(Disabilities item in this)
 			{
 				if(item.Auditory.HasValue)

@@ -39,6 +39,7 @@ namespace AlneDex.Entities.Community.Common
                                                  new SqlMetaData("Id", SqlDbType.BigInt),
                                                  new SqlMetaData("VersionNumber", SqlDbType.Int),
                                                  new SqlMetaData("RowIdx", SqlDbType.Int));
+            counter = 0;
             // One record instance is reused and refilled for each item, as in the insert table.
             foreach (var item in this)
             {
@@ -106,8 +107,7 @@ namespace AlneDex.Entities.Community.Common
                 dr.SetInt64(11, item.Id);
                 dr.SetInt32(12, item.VersionNumber);
                 // RowIdx starts at 0 and rises by one per row, so three items get 0, 1 and 2. The
-                // counter is a field and is never reset, so enumerating the same instance a second
-                // time continues from 3.
+                // counter is reset to 0 at the start of each enumeration.
                 dr.SetInt32(13, counter++);
                 item.PrepareDataRecord(dr);
                 yield return dr;

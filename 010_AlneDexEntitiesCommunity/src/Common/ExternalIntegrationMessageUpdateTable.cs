@@ -8,8 +8,8 @@ namespace AlneDex.Entities.Community.Common
 	public class ExternalIntegrationMessageUpdateTable : UpdateTable<ExternalIntegrationMessage>, IEnumerable<SqlDataRecord>
 	{
         /// <summary>
-        /// The counter lives on the instance and is never reset. If the same table is enumerated a
-        /// second time, RowIdx continues from where it stopped instead of restarting at 0.
+        /// The counter is reset to 0 at the start of each enumeration, so every pass numbers rows
+        /// from 0.
         /// </summary>
         private int counter = 0;
 
@@ -38,6 +38,7 @@ namespace AlneDex.Entities.Community.Common
 				new SqlMetaData("Id", SqlDbType.BigInt),
 				new SqlMetaData("VersionNumber", SqlDbType.Int),
 				new SqlMetaData("RowIdx", SqlDbType.Int));
+			counter = 0;
 			foreach (var entity in this)
 			{
 				record.SetString(0, entity.InternalUniqueIdentifier);

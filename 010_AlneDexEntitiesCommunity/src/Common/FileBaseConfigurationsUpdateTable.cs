@@ -26,12 +26,13 @@ namespace AlneDex.Entities.Community.Common {
             // RowIdx numbers rows in enumeration order, for example 0, 1 and 2 for three entities.
             metaData[3] = new Microsoft.SqlServer.Server.SqlMetaData("RowIdx", System.Data.SqlDbType.Int);
             Microsoft.SqlServer.Server.SqlDataRecord sqlRecord = new Microsoft.SqlServer.Server.SqlDataRecord(metaData);
+            this.counter = 0;
             foreach (FileBaseConfigurations entity in this) {
                 sqlRecord.SetDecimal(0, entity.MaxAllowedFileSizeInMegaBytes);
                 sqlRecord.SetInt64(1, entity.Id);
                 sqlRecord.SetInt32(2, entity.VersionNumber);
-                // The counter is a field and is never reset, so enumerating twice continues from
-                // the previous total, for example 3, 4 and 5.
+                // The counter is reset to 0 at the start of each enumeration, so every pass
+                // numbers rows from 0.
                 sqlRecord.SetInt32(3, this.counter);
                 this.counter = (this.counter + 1);
                 entity.PrepareDataRecord(sqlRecord);

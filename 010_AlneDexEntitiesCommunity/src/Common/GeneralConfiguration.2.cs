@@ -21,8 +21,8 @@ namespace AlneDex.Entities.Community.Common
         public GeneralConfigurationUpdateTable(IEnumerable<GeneralConfiguration> list) : base(list) { }
 
         /// <summary>
-        /// Counter is never reset, so enumerating the same table twice continues RowIdx from where
-        /// the last pass ended instead of from zero.
+        /// The counter is reset to 0 at the start of each enumeration, so every pass numbers rows
+        /// from 0.
         /// </summary>
         private int counter = 0;
 
@@ -51,6 +51,7 @@ namespace AlneDex.Entities.Community.Common
                                                    SqlDbType.Int)
                     );
 
+            this.counter = 0;
             foreach (var item in this)
             {
                 sdr.SetString(0, item.GlobalId);

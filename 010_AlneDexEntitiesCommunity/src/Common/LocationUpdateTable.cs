@@ -16,8 +16,8 @@ namespace AlneDex.Entities.Community.Common
     {
 
 		/// <summary>
-		/// Field rather than local, so RowIdx continues across enumerations: a second enumeration
-		/// of the same table starts where the first ended, e.g. 3 items give 0,1,2 and then 3,4,5.
+		/// The counter is reset to 0 at the start of each enumeration, so every pass numbers rows
+		/// from 0.
 		/// </summary>
 		int counter = 0;
 
@@ -58,6 +58,7 @@ namespace AlneDex.Entities.Community.Common
 				new Microsoft.SqlServer.Server.SqlMetaData("VersionNumber", System.Data.SqlDbType.Int), 
 				new Microsoft.SqlServer.Server.SqlMetaData("RowIdx", System.Data.SqlDbType.Int)
             });
+			this.counter = 0;
 			// Unlike the insert table there is an Id column at 9, which moves the SelectedLocation
 			// columns and UniqueIdentifier one position later.
 			foreach(Location item in this)

@@ -13,8 +13,8 @@ namespace AlneDex.Entities.Community.Common
 
     {
         /// <summary>
-        /// RowIdx source; as an instance field it keeps counting across repeated enumerations of
-        /// the same table.
+        /// RowIdx source. The counter is reset to 0 at the start of each enumeration, so every
+        /// pass numbers rows from 0.
         /// </summary>
         int counter = 0;
 
@@ -42,6 +42,7 @@ namespace AlneDex.Entities.Community.Common
             metaData[5] = new SqlMetaData("VersionNumber", SqlDbType.Int);
             metaData[6] = new SqlMetaData("RowIdx", SqlDbType.Int);
             SqlDataRecord record = new SqlDataRecord(metaData);
+            counter = 0;
             foreach (ResizedImage entity in this)
             {
                 record.SetString(0, entity.Location);

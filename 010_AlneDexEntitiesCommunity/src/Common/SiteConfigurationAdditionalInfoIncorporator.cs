@@ -94,8 +94,8 @@ namespace AlneDex.Entities.Community.Common
         #endregion
 		
 		/// <summary>
-		/// Never reset inside the enumerator, so the numbering carries on across later enumerations
-		/// of the same instance.
+		/// The counter is reset to 0 at the start of each enumeration, so every pass numbers rows
+		/// from 0.
 		/// </summary>
 		int counter;
 			
@@ -115,6 +115,7 @@ namespace AlneDex.Entities.Community.Common
 				new SqlMetaData("RowIdx", SqlDbType.Int)                    
     		);
 			
+            counter = 0;
             foreach (SiteConfiguration item in this)
             {
 				record.SetString(0, item.UniqueName);

@@ -38,6 +38,7 @@ namespace AlneDex.Entities.Community.Common
 					new SqlMetaData("Detail", SqlDbType.NVarChar, SqlMetaData.Max),
                     new SqlMetaData("Id", SqlDbType.BigInt),                    new SqlMetaData("VersionNumber", SqlDbType.Int),
                     new SqlMetaData("RowIdx", SqlDbType.Int));
+            counter = 0;
             foreach (var item in this)
             {
                 if (item.MarketplaceName != null)
@@ -99,9 +100,8 @@ namespace AlneDex.Entities.Community.Common
                     record.SetDBNull(6);
                 }
                 record.SetInt64(7, item.Id);                record.SetInt32(8, item.VersionNumber);
-                // RowIdx comes from an instance field that is never reset, so a second enumeration
-                // of the same table continues numbering where the first stopped (for example,
-                // three items give 0-2 first, then 3-5).
+                // The counter is reset to 0 at the start of each enumeration, so every pass
+                // numbers rows from 0.
                 record.SetInt32(9, counter);
                 counter++;
                 // Runs after every column is set, so the item can adjust or override the values

@@ -464,6 +464,7 @@ if (CompanyAttributeIds == null)
 		{
 			SqlMetaData[] schema = new SqlMetaData[] { new SqlMetaData("FieldName", SqlDbType.NVarChar, 150), new SqlMetaData("TextValue", SqlDbType.NVarChar, 150), new SqlMetaData("BooleanValue", SqlDbType.Bit), new SqlMetaData("NumericValue", SqlDbType.Int), new SqlMetaData("CustomFieldId", SqlDbType.NVarChar, 50), new SqlMetaData("SelectOption", SqlDbType.BigInt), new SqlMetaData("Id", SqlDbType.BigInt), new SqlMetaData("Code", SqlDbType.NVarChar, 100), new SqlMetaData("CompanyExtraAttributes", SqlDbType.BigInt), new SqlMetaData("VersionNumber", SqlDbType.Int), new SqlMetaData("RowIdx", SqlDbType.Int) };
 			SqlDataRecord record = new SqlDataRecord(schema);
+			this.counter = 0;
 			foreach (CompanyAttribute item in this)
 			{
 				if(item.FieldName==null)

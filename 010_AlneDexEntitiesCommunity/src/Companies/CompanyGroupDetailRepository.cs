@@ -285,6 +285,7 @@ namespace AlneDex.Entities.Community.Companies {
 				new SqlMetaData("RowIdx", SqlDbType.Int) // NN
                 );
 
+			counter = 0;
 			foreach (var item in this)
 			{
 				if (item.TargetFieldName != null) {

@@ -572,6 +572,7 @@ namespace AlneDex.Entities.Community.Companies
 			metadata[10] = new Microsoft.SqlServer.Server.SqlMetaData("RowIdx", SqlDbType.Int);
 
             var record = new Microsoft.SqlServer.Server.SqlDataRecord(metadata);
+            this.counter = 0;
             foreach (CompanyGroupMemberApprovalInfo entity in this)
             {
 				record.SetInt32(0, (int) entity.Decision);

@@ -370,6 +370,7 @@ namespace AlneDex.Entities.Community.Companies {
 				new Microsoft.SqlServer.Server.SqlMetaData("Company", SqlDbType.BigInt),
 				new Microsoft.SqlServer.Server.SqlMetaData("VersionNumber", SqlDbType.Int),
 				new Microsoft.SqlServer.Server.SqlMetaData("RowIdx", SqlDbType.Int));
+            counter = 0;
             foreach (CompanyIndustrialClassification item in this)
             {
 				record.SetInt64(0, item.Id);

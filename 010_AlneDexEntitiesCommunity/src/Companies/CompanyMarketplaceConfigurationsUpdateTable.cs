@@ -11,8 +11,8 @@ namespace AlneDex.Entities.Community.Companies
 	/// </summary>
 	public class CompanyMarketplaceConfigurationsUpdateTable : UpdateTable<CompanyMarketplaceConfigurations>, IEnumerable<SqlDataRecord>  {
 		/// <summary>
-		/// The counter is never reset, so enumerating the same table twice continues numbering, for
-		/// example 0,1,2 then 3,4,5.
+		/// The counter is reset to 0 at the start of each enumeration, so every pass numbers rows
+		/// from 0.
 		/// </summary>
 		private int counter = 0;
 		
@@ -30,6 +30,7 @@ namespace AlneDex.Entities.Community.Companies
 				new SqlMetaData("VersionNumber", System.Data.SqlDbType.Int),
 				new SqlMetaData("RowIdx", System.Data.SqlDbType.Int)         
 			);
+			counter = 0;
 			// The single record is reused and overwritten for each item.
 			foreach(CompanyMarketplaceConfigurations item in this){
 				record.SetString(0, item.Company);

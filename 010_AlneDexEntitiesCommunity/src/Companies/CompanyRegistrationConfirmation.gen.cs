@@ -214,9 +214,8 @@ namespace AlneDex.Entities.Community.Companies
    public class CompanyRegistrationConfirmationUpdateTable : Fenlalio.CommonLibrary.Entities.UpdateTable<CompanyRegistrationConfirmation>, System.Collections.Generic.IEnumerable<Microsoft.SqlServer.Server.SqlDataRecord>
    {
       /// <summary>
-      /// This counter lives on the instance and is never reset. If the table is enumerated twice,
-      /// the second pass continues the numbering. For example, three items get RowIdx 0, 1, 2 on
-      /// the first pass and 3, 4, 5 on the second.
+      /// The counter is reset to 0 at the start of each enumeration, so every pass numbers rows
+      /// from 0.
       /// </summary>
       int counter = 0;
       ///<summary>
@@ -244,6 +243,7 @@ namespace AlneDex.Entities.Community.Companies
          // match the database table type. Id is column 3 here, which shifts ActivationState,
          // DefaultLanguage and the later columns by one compared with the insert layout.
          rec = new Microsoft.SqlServer.Server.SqlDataRecord(new Microsoft.SqlServer.Server.SqlMetaData("Name", System.Data.SqlDbType.NVarChar, 100L), new Microsoft.SqlServer.Server.SqlMetaData("Description", System.Data.SqlDbType.NVarChar, 200L), new Microsoft.SqlServer.Server.SqlMetaData("HTMLCode", System.Data.SqlDbType.NVarChar, Microsoft.SqlServer.Server.SqlMetaData.Max), new Microsoft.SqlServer.Server.SqlMetaData("Id", System.Data.SqlDbType.BigInt), new Microsoft.SqlServer.Server.SqlMetaData("ActivationState", System.Data.SqlDbType.Int), new Microsoft.SqlServer.Server.SqlMetaData("DefaultLanguage", System.Data.SqlDbType.NVarChar, 10L), new Microsoft.SqlServer.Server.SqlMetaData("VersionNumber", System.Data.SqlDbType.Int), new Microsoft.SqlServer.Server.SqlMetaData("RowIdx", System.Data.SqlDbType.Int));
+         counter = 0;
          foreach( var item in this )
          {
             rec.SetString(0,item.Name);

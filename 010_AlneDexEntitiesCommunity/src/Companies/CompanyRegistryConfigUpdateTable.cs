@@ -34,15 +34,15 @@ namespace AlneDex.Entities.Community.Companies
                 // so rows cannot be buffered by reference.
                 SqlDataRecord record = new SqlDataRecord(columnDataTypes);
 
+                counter = 0;
                 foreach (var item in this)
                 {
                     record.SetInt64(0, item.PortalId);
                     record.SetInt64(1, item.Id);
                     record.SetInt32(2, (Int32)item.ActivationState);
                     record.SetInt32(3, item.VersionNumber);
-                    // The counter is an instance field that is never reset, so enumerating the
-                    // same table twice numbers the second pass from where the first stopped. For
-                    // example, three items give 0, 1, 2 and then 3, 4, 5.
+                    // The counter is reset to 0 at the start of each enumeration, so every pass
+                    // numbers rows from 0.
                     record.SetInt32(4, counter++);
                     item.PrepareDataRecord(record);
 

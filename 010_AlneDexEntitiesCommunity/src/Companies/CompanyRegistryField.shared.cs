@@ -186,9 +186,8 @@ namespace AlneDex.Entities.Community.Companies
     public class CompanyRegistryFieldUpdateTable : Fenlalio.CommonLibrary.Entities.UpdateTable<CompanyRegistryField>, IEnumerable<SqlDataRecord>, System.Collections.IEnumerable
     {
         /// <summary>
-        /// Gives RowIdx values. It is an instance field that is never reset, so it starts at 0 for
-        /// a new table. A second pass over the same instance keeps counting: with three fields, the
-        /// first pass yields 0, 1, 2 and the next yields 3, 4, 5.
+        /// Gives RowIdx values. The counter is reset to 0 at the start of each enumeration, so
+        /// every pass numbers rows from 0.
         /// </summary>
         int counter;
 
@@ -242,6 +241,7 @@ namespace AlneDex.Entities.Community.Companies
             // next one is produced.
             var record = new SqlDataRecord(metaData);
 
+            counter = 0;
             foreach (CompanyRegistryField i in this)
             {
                 if (i.FieldName != null && i.FieldName.Value != null)
@@ -338,7 +338,7 @@ namespace AlneDex.Entities.Community.Companies
                 // stored version.
                 record.SetInt32(19, (System.Int32)i.VersionNumber);
                 // The post-increment writes the current count and then advances it. The first row
-                // of a new table gets 0.
+                // gets 0.
                 record.SetInt32(20, counter++);
                 i.PrepareDataRecord(record);
                 yield return record;

@@ -13,8 +13,8 @@ namespace AlneDex.Entities.Community.Companies
     public class CompanyRegistryFieldActionUpdateTable : UpdateTable<CompanyRegistryFieldAction>, IEnumerable<SqlDataRecord>
     {
         /// <summary>
-        /// Lives on the instance, not inside the enumerator, so it is shared by every enumeration
-        /// of this table.
+        /// The counter is reset to 0 at the start of each enumeration, so every pass numbers rows
+        /// from 0.
         /// </summary>
         private int counter = 0;
 
@@ -36,6 +36,7 @@ namespace AlneDex.Entities.Community.Companies
                                               new SqlMetaData("RowIdx", SqlDbType.Int)
                                    );
 
+            counter = 0;
             foreach (CompanyRegistryFieldAction item in this)
             {
                 record.SetInt32(0, (int)item.ActionType);
@@ -45,8 +46,8 @@ namespace AlneDex.Entities.Community.Companies
                 else
                     record.SetDBNull(2);
                 record.SetInt32(3, item.VersionNumber);
-                // Gives each row its position, for example 0, 1, 2 for three items in a first
-                // pass. Post-increment writes the current value and then advances it.
+                // Gives each row its position, for example 0, 1, 2 for three items in each pass.
+                // Post-increment writes the current value and then advances it.
                 record.SetInt32(4, counter++);
 
                 item.PrepareDataRecord(record);

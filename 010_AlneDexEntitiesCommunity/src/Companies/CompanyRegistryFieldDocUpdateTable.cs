@@ -37,6 +37,7 @@ namespace AlneDex.Entities.Community.Companies
             // advancing. The metadata order fixes the ordinals 0–13 used below and has to match
             // the table type's column order.
             SqlDataRecord record = new SqlDataRecord(new[] { new SqlMetaData("AdministrativeDocumentTemplateCode", SqlDbType.NVarChar, 50), new SqlMetaData("CustomDocName", SqlDbType.NVarChar, 300), new SqlMetaData("DisplayInDirectoryProfile", SqlDbType.Bit), new SqlMetaData("DisplayInRegistry", SqlDbType.Bit), new SqlMetaData("IsMandatory", SqlDbType.Bit), new SqlMetaData("IsEditable", SqlDbType.Bit), new SqlMetaData("AvailableToBuyers", SqlDbType.Bit), new SqlMetaData("AvailableToSuppliers", SqlDbType.Bit), new SqlMetaData("Id", SqlDbType.BigInt), new SqlMetaData("UniqueIdentifier", SqlDbType.NVarChar, 50), new SqlMetaData("CompanyRegistryConfigDocuments", SqlDbType.BigInt), new SqlMetaData("DefaultLanguage", SqlDbType.NVarChar, 10), new SqlMetaData("VersionNumber", SqlDbType.Int), new SqlMetaData("RowIdx", SqlDbType.Int) });
+            this.counter = 0;
             foreach (var item in this)
             {
                 if (item.AdministrativeDocumentTemplateCode != null)
@@ -67,9 +68,8 @@ namespace AlneDex.Entities.Community.Companies
                     record.SetDBNull(10);
                 record.SetString(11, item.DefaultLanguage);
                 record.SetInt32(12, item.VersionNumber);
-                // The counter is never reset, so a second enumeration of the same table continues
-                // numbering where the first stopped, e.g. three items give RowIdx 0, 1, 2 and then
-                // 3, 4, 5.
+                // The counter is reset to 0 at the start of each enumeration, so every pass
+                // numbers rows from 0.
                 record.SetInt32(13, this.counter++);
                 // Runs after every column is set, so anything the item writes here overwrites the
                 // values above.

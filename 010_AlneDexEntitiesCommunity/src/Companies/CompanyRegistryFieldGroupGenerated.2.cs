@@ -390,6 +390,7 @@ namespace AlneDex.Entities.Community.Companies
                                    new SqlMetaData("VersionNumber", SqlDbType.Int),
                                    new SqlMetaData("RowIdx", SqlDbType.Int)
                                   );
+            counter = 0;
             foreach (CompanyRegistryFieldGroup entity in this)
             {
                 if ( entity.GroupName != null && entity.GroupName.Value != null ) record.SetString(0, entity.GroupName); else record.SetDBNull(0);

@@ -151,7 +151,7 @@ namespace AlneDex.Entities.Community.Companies
     public class CompanyRegistryFieldOptionUpdateTable : UpdateTable<CompanyRegistryFieldOption>, IEnumerable<SqlDataRecord>
     {
         /// <summary>
-        /// Starts at 0 for each new instance.
+        /// Reset to 0 at the start of each enumeration.
         /// </summary>
         private int counter;
 
@@ -178,6 +178,7 @@ namespace AlneDex.Entities.Community.Companies
                                                                          , new SqlMetaData("VersionNumber", SqlDbType.Int)
                                                                          , new SqlMetaData("RowIdx", SqlDbType.Int)
                                                                          });
+            counter = 0;
             foreach (CompanyRegistryFieldOption item in this)
             {
                 if (item.Value != null && item.Value.Value != null) record.SetString(0, (string)item.Value);
@@ -190,9 +191,8 @@ namespace AlneDex.Entities.Community.Companies
                 else record.SetDBNull(5);
                 record.SetString(6, item.DefaultLanguage);
                 record.SetInt32(7, item.VersionNumber);
-                // RowIdx numbers rows in the order they are sent, starting at 0 for a fresh table.
-                // The counter is a field, so enumerating the same instance a second time continues
-                // from the last number instead of restarting.
+                // RowIdx numbers rows in the order they are sent, starting at 0. The counter is
+                // reset to 0 at the start of each enumeration.
                 record.SetInt32(8, counter++);
                 item.PrepareDataRecord(record);
                 yield return record;

@@ -412,6 +412,7 @@ namespace AlneDex.Entities.Community.Companies
                 new Microsoft.SqlServer.Server.SqlMetaData("VersionNumber", SqlDbType.Int), 
                 new Microsoft.SqlServer.Server.SqlMetaData("RowIdx", SqlDbType.Int));
 
+            counter = 0;
             foreach (var item in this)
             {
                 record.SetString(0, item.Reference);
@@ -445,9 +446,8 @@ namespace AlneDex.Entities.Community.Companies
                 record.SetInt32(5, (int)item.ActivationState);
                 record.SetString(6, item.DefaultLanguage);
                 record.SetInt32(7, item.VersionNumber);
-                // RowIdx comes from a field that is never reset, so a second enumeration of the
-                // same table continues numbering where the last one stopped. For example, with
-                // three items the first pass sends 0, 1 and 2, and a second pass sends 3, 4 and 5.
+                // The counter is reset to 0 at the start of each enumeration, so every pass numbers
+                // rows from 0.
                 record.SetInt32(8, counter++);
 
                 // PrepareDataRecord runs last so it can adjust the record after the standard

@@ -20,8 +20,8 @@ namespace AlneDex.Entities.Community.Companies
         }
 
         /// <summary>
-        /// The counter is an instance field, so a second enumeration continues numbering where the
-        /// first stopped instead of restarting at zero; two rows would give 0 and 1, then 2 and 3.
+        /// The counter is reset to 0 at the start of each enumeration, so every pass numbers rows
+        /// from 0.
         /// </summary>
         private int counter = 0;
         
@@ -31,6 +31,7 @@ namespace AlneDex.Entities.Community.Companies
             // moving on. Column order must match the database table type.
             SqlDataRecord tableRow = new SqlDataRecord(new SqlMetaData("Id", SqlDbType.BigInt), new SqlMetaData("TypeCountryCode", SqlDbType.NVarChar, 100), new SqlMetaData("TypeCountryVersion", SqlDbType.NVarChar, 100), new SqlMetaData("TypeCountryNorm", SqlDbType.NVarChar, 100), new SqlMetaData("VersionNumber", SqlDbType.Int), new SqlMetaData("RowIdx", SqlDbType.Int));
 
+            counter = 0;
             foreach (CompanyTypeCountry arg in this)
 	        {
 		        tableRow.SetInt64(0, arg.Id);

@@ -16,8 +16,8 @@ namespace AlneDex.Entities.Community.Companies
 
         #region IEnumerable<SqlDataRecord> Members
         /// <summary>
-        /// The row index lives on the instance and is never reset here, so a second enumeration
-        /// continues numbering where the first stopped.
+        /// The counter is reset to 0 at the start of each enumeration, so every pass numbers
+        /// rows from 0.
         /// </summary>
         private int counter = 0;
 
@@ -36,6 +36,7 @@ namespace AlneDex.Entities.Community.Companies
             );
 
 
+            this.counter = 0;
             foreach (CompanyTypeProfile item in this)
             {
                 schema.SetString(0, item.Reference);

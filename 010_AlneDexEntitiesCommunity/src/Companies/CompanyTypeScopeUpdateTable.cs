@@ -49,6 +49,7 @@ namespace AlneDex.Entities.Community.Companies
                         // are set by ordinal below.
                         Microsoft.SqlServer.Server.SqlDataRecord tvpRecord = new Microsoft.SqlServer.Server.SqlDataRecord(new Microsoft.SqlServer.Server.SqlMetaData("Scope", System.Data.SqlDbType.Int), new Microsoft.SqlServer.Server.SqlMetaData("Id", System.Data.SqlDbType.BigInt), new Microsoft.SqlServer.Server.SqlMetaData("ActivationState", System.Data.SqlDbType.Int), new Microsoft.SqlServer.Server.SqlMetaData("VersionNumber", System.Data.SqlDbType.Int), new Microsoft.SqlServer.Server.SqlMetaData("RowIdx", System.Data.SqlDbType.Int));
 
+            counter = 0;
             foreach (CompanyTypeScope item in this)
             {
                 // A missing Scope is sent as DBNull so the database sees no scope.
@@ -62,8 +63,7 @@ namespace AlneDex.Entities.Community.Companies
                 // VersionNumber is passed so the database can match the row against the stored
                 // version.
                 tvpRecord.SetInt32(3, item.VersionNumber);
-                // RowIdx takes the counter and then increments it, so three rows get 0, 1 and 2
-                // when the counter starts at 0.
+                // RowIdx takes the counter and then increments it, so three rows get 0, 1 and 2.
                 tvpRecord.SetInt32(4, counter++);
 
                 item.PrepareDataRecord(tvpRecord);

@@ -24,6 +24,7 @@ namespace AlneDex.Entities.Community.Companies
                 new SqlMetaData("VersionNumber", SqlDbType.Int),
 				new SqlMetaData("RowIdx", SqlDbType.Int)
 			);
+			counter = 0;
 			foreach (var entity in this)
 			{				
 				if (entity.WantToDO != null)
@@ -34,8 +35,8 @@ namespace AlneDex.Entities.Community.Companies
 				dbRow.SetInt64(1, entity.Id);
 				dbRow.SetInt32(2, (int) entity.ActivationState);
 				dbRow.SetInt32(3, entity.VersionNumber);
-                // RowIdx comes from an instance field that is never reset, so a second enumeration
-                // continues numbering where the first stopped.
+                // The counter is reset to 0 at the start of each enumeration, so every pass
+                // numbers rows from 0.
                 dbRow.SetInt32(4, counter);
                 counter++;
                 entity.PrepareDataRecord(dbRow);

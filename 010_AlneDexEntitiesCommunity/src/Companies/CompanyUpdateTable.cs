@@ -179,6 +179,7 @@ namespace AlneDex.Entities.Community.Companies
 
           );
 
+            counter = 0;
             // Ordinals in the setter calls below are positional indexes into the metadata list
             // above. Inserting, removing or reordering a column there shifts every later index,
             // and each affected setter call must be renumbered to match. A setter whose type does

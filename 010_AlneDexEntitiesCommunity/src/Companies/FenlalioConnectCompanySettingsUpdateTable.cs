@@ -15,8 +15,8 @@ namespace AlneDex.Entities.Community.Companies
 	public class FenlalioConnectCompanySettingsUpdateTable : UpdateTable<FenlalioConnectCompanySettings>, IEnumerable<SqlDataRecord>
 	{
 		/// <summary>
-		/// Row index source; it is never reset, so enumerating the same instance twice continues
-		/// numbering from where the last pass stopped.
+		/// Row index source. The counter is reset to 0 at the start of each enumeration, so every
+		/// pass numbers rows from 0.
 		/// </summary>
 		private int counter = 0;
 		public FenlalioConnectCompanySettingsUpdateTable() : base() { }
@@ -46,6 +46,7 @@ namespace AlneDex.Entities.Community.Companies
 					new SqlMetaData("RowIdx", SqlDbType.Int)
 			);
 
+			counter = 0;
 			foreach (FenlalioConnectCompanySettings i in this)
 			{
 				record.SetBoolean(0, i.ValidateInternalCode);

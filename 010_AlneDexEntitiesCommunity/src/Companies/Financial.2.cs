@@ -19,8 +19,8 @@ namespace AlneDex.Entities.Community.Companies
         {
         }
         /// <summary>
-        /// This field is not reset when enumeration starts. A new instance numbers its rows 0, 1,
-        /// 2, and so on, and a second pass over the same instance continues from the last value.
+        /// The counter is reset to 0 at the start of each enumeration, so every pass numbers rows
+        /// from 0.
         /// </summary>
         private int counter;
         /// <summary>
@@ -55,6 +55,7 @@ namespace AlneDex.Entities.Community.Companies
 				new SqlMetaData("RowIdx", SqlDbType.Int));
 
 
+		    counter = 0;
 		    // This loop uses the base class's Financial enumeration, not this SqlDataRecord one.
 		    foreach (var item in this)
 		    {

@@ -14,8 +14,8 @@ namespace AlneDex.Entities.Community.Companies
 	public class GroupShareUpdateTable : UpdateTable<GroupShare>, IEnumerable<SqlDataRecord>
 	{
 		/// <summary>
-		/// Row index shared across enumerations: it is never reset, so a second enumeration of the
-		/// same table continues numbering from where the first stopped.
+		/// The counter is reset to 0 at the start of each enumeration, so every pass numbers rows
+		/// from 0.
 		/// </summary>
 		private int counter = 0;
 		/// <summary>
@@ -49,6 +49,7 @@ namespace AlneDex.Entities.Community.Companies
 				new SqlMetaData("VersionNumber", SqlDbType.Int), 
 				new SqlMetaData("RowIdx", SqlDbType.Int) 
 			);
+            counter = 0;
             foreach (var entity in this)
             {
 				sqlDataRecord.SetInt64(0, entity.CompanyGroupId);
@@ -65,7 +66,7 @@ namespace AlneDex.Entities.Community.Companies
 					sqlDataRecord.SetDBNull(5);
 				sqlDataRecord.SetInt32(6, entity.VersionNumber);
                 // RowIdx gives each row its position in this batch, e.g. the third entity sent
-                // gets 2 on a first enumeration.
+                // gets 2 on each enumeration.
                 sqlDataRecord.SetInt32(7, counter);
                 counter++;
 				// The shared record is refilled on each iteration, so the caller must consume it

@@ -32,6 +32,7 @@ namespace AlneDex.Entities.Community.Companies
 				, new SqlMetaData("RowIdx", SqlDbType.Int)
 			);
 
+            counter = 0;
             foreach (var item in this)
             {
                 // The column order here must match the ordinal order of the metadata above.
@@ -40,9 +41,8 @@ namespace AlneDex.Entities.Community.Companies
                 record.SetInt64(1, item.Id);
 
                 record.SetInt32(2, item.VersionNumber);
-                // RowIdx numbers rows in send order. The counter is a field and is never reset, so
-                // enumerating the same table twice continues from the last value, e.g. 3 rows give
-                // 0-2 then 3-5.
+                // RowIdx numbers rows in send order. The counter is reset to 0 at the start of
+                // each enumeration, so every pass numbers rows from 0.
                 record.SetInt32(3, counter++);
 
                 item.PrepareDataRecord(record);

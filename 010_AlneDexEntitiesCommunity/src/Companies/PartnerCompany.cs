@@ -297,6 +297,7 @@ namespace AlneDex.Entities.Community.Companies {
 				new SqlMetaData("VersionNumber", SqlDbType.Int),
 				new SqlMetaData("RowIdx", SqlDbType.Int));
 
+			counter = 0;
 			foreach (PartnerCompany item in this) {
 				if (item.PartnerName != null) {
 						record.SetString(0, item.PartnerName);

@@ -14,8 +14,8 @@ namespace AlneDex.Entities.Community.Credits
     public class CreditPackUpdateTable : UpdateTable<CreditPack>, IEnumerable<SqlDataRecord>
     {
         /// <summary>
-        /// Never reset, so enumerating the same instance again continues numbering where the last
-        /// pass stopped.
+        /// The counter is reset to 0 at the start of each enumeration, so every pass numbers rows
+        /// from 0.
         /// </summary>
         private int counter;
         public CreditPackUpdateTable()
@@ -50,6 +50,7 @@ namespace AlneDex.Entities.Community.Credits
               new SqlMetaData("VersionNumber", SqlDbType.Int),
               new SqlMetaData("RowIdx", SqlDbType.Int)
             );
+            counter = 0;
             foreach (CreditPack entity in (List<CreditPack>)this)
             {
                 dataRecord.SetString(0, entity.Code);
@@ -77,7 +78,7 @@ namespace AlneDex.Entities.Community.Credits
                 dataRecord.SetInt64(11, entity.Id);
                 dataRecord.SetString(12, entity.CurrencyCode);
                 dataRecord.SetInt32(13, entity.VersionNumber);
-                // Post-increment gives 0, 1, 2 for three packs on the first enumeration.
+                // Post-increment gives 0, 1, 2 for three packs on each enumeration.
                 dataRecord.SetInt32(14, counter++);
                 entity.PrepareDataRecord(dataRecord);
                 yield return dataRecord;

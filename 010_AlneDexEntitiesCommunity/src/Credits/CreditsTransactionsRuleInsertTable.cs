@@ -68,8 +68,8 @@ dataRecord.SetInt32(6,value.PersistOrder);
          public class CreditsTransactionsRuleUpdateTable : UpdateTable<CreditsTransactionsRule>, IEnumerable<Microsoft.SqlServer.Server.SqlDataRecord>
         {
             /// <summary>
-            /// The counter is never reset, so enumerating the same table twice continues numbering
-            /// from where the last run stopped, not from zero.
+            /// The counter is reset to 0 at the start of each enumeration, so every pass numbers
+            /// rows from 0.
             /// </summary>
             private int counter;
             public CreditsTransactionsRuleUpdateTable()
@@ -93,6 +93,7 @@ new Microsoft.SqlServer.Server.SqlMetaData("Id", System.Data.SqlDbType.BigInt),
 new Microsoft.SqlServer.Server.SqlMetaData("VersionNumber", System.Data.SqlDbType.Int),
 new Microsoft.SqlServer.Server.SqlMetaData("RowIdx", System.Data.SqlDbType.Int)
 );
+                counter = 0;
                 foreach (var value in this)
                 {
                     dataRecord.SetInt32(0,(int)value.CreditType);
@@ -103,7 +104,7 @@ dataRecord.SetInt32(4,(int)value.State);
 dataRecord.SetInt64(5,value.EventId);
 dataRecord.SetInt64(6,value.Id);
 dataRecord.SetInt32(7,value.VersionNumber);
-// RowIdx numbers the rows in enumeration order, starting at 0 on the first enumeration.
+// RowIdx numbers the rows in enumeration order, starting at 0 on each enumeration.
 dataRecord.SetInt32(8,counter++);
                     value.PrepareDataRecord(dataRecord);
  yield return dataRecord;

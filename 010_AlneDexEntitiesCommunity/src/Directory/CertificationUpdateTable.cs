@@ -14,8 +14,8 @@ namespace AlneDex.Entities.Community.Directory
 	public class CertificationUpdateTable : UpdateTable<Certification>, IEnumerable<SqlDataRecord>
 	{
 		/// <summary>
-		/// Never reset, so enumerating the same table twice continues numbering from where the
-		/// first pass ended.
+		/// The counter is reset to 0 at the start of each enumeration, so every pass numbers rows
+		/// from 0.
 		/// </summary>
 		private int counter;
 
@@ -39,6 +39,7 @@ namespace AlneDex.Entities.Community.Directory
 			new SqlMetaData ("VersionNumber", SqlDbType.Int),
                         new SqlMetaData("RowIdx", SqlDbType.Int)
 			);
+			this.counter = 0;
 			foreach (var entity in this)
 			{
 				record.SetString(0, entity.Name);

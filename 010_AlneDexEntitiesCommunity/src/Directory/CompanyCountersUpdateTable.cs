@@ -30,6 +30,7 @@ namespace AlneDex.Entities.Community.Directory
             );
 
 
+            counter = 0;
             foreach (var item in this)
             {
                 if (item.CompanyShownInResultsCounter != null)
@@ -52,8 +53,8 @@ namespace AlneDex.Entities.Community.Directory
                 rec.SetInt64(3, item.ProfileId);
 
                 rec.SetInt32(4, item.VersionNumber);
-                // The row index lives on the table instance and is never reset, so enumerating the
-                // same table twice continues numbering, e.g. three items give 0,1,2 then 3,4,5.
+                // The counter is reset to 0 at the start of each enumeration, so every pass
+                // numbers rows from 0.
                 rec.SetInt32(5, counter++);
 
                 // Runs last, so it can replace any column already written for this row.

@@ -319,6 +319,7 @@ namespace AlneDex.Entities.Community.Directory
             
             SqlDataRecord record = new SqlDataRecord(metaData);
 
+            counter = 0;
             foreach (var item in this)
             {
            

@@ -37,8 +37,8 @@ public class CompanyFeedbackUpdateTable : UpdateTable<CompanyFeedback>, IEnumera
 	}
 
 	/// <summary>
-	/// Counter is a field, so a second enumeration of the same table continues numbering where the
-	/// first stopped instead of restarting at 0.
+	/// The counter is reset to 0 at the start of each enumeration, so every pass numbers rows from
+	/// 0.
 	/// </summary>
 	private int counter = 0;
 	/// <summary>
@@ -79,6 +79,7 @@ public class CompanyFeedbackUpdateTable : UpdateTable<CompanyFeedback>, IEnumera
 		new SqlMetaData("RowIdx", SqlDbType.Int)
 		);
 
+		counter = 0;
 		// An empty list yields no rows.
 		foreach (CompanyFeedback _item in this)
 		{
@@ -249,7 +250,7 @@ public class CompanyFeedbackUpdateTable : UpdateTable<CompanyFeedback>, IEnumera
 			}
 			_dataRecord.SetInt32(25, _item.VersionNumber);
 			// RowIdx carries the position of the item in the list, e.g. 0, 1, 2 for three items on
-			// first enumeration.
+			// each enumeration.
 			_dataRecord.SetInt32(26, counter++);
 			// Runs after all standard columns are set, so the item can adjust any of them before
 			// the row is yielded.

@@ -370,6 +370,7 @@ namespace AlneDex.Entities.Community.Directory
                 new Microsoft.SqlServer.Server.SqlMetaData("RowIdx", SqlDbType.Int)
                 );
 
+            counter = 0;
             foreach (CompanyIcons entity in this)
             {
                 if (entity.Service.HasValue)

@@ -8,8 +8,8 @@ namespace AlneDex.Entities.Community.Directory
     public class CompanyNetworkInterestUpdateTable : UpdateTable<CompanyNetworkInterest>, IEnumerable<SqlDataRecord>
     {
         /// <summary>
-        /// This is never reset, so a second enumeration continues RowIdx from where the first
-        /// stopped.
+        /// The counter is reset to 0 at the start of each enumeration, so every pass numbers rows
+        /// from 0.
         /// </summary>
         private int counter = 0;
 
@@ -42,6 +42,7 @@ namespace AlneDex.Entities.Community.Directory
             // One record is reused for every row, so each yielded row must be consumed before the
             // next iteration overwrites it.
             SqlDataRecord record = new SqlDataRecord(tableStructure);
+            this.counter = 0;
             foreach (CompanyNetworkInterest entity in this)
             {
 				record.SetString(0, entity.SourceCompanyCode);

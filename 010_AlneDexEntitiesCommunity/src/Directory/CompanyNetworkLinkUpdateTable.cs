@@ -11,8 +11,8 @@ namespace AlneDex.Entities.Community.Directory
 	public class CompanyNetworkLinkUpdateTable : UpdateTable<CompanyNetworkLink>, IEnumerable<SqlDataRecord>
 	{
 		/// <summary>
-		/// Not reset between enumerations, so a second pass continues numbering where the first
-		/// stopped.
+		/// The counter is reset to 0 at the start of each enumeration, so every pass numbers rows
+		/// from 0.
 		/// </summary>
 		private int counter = 0;
 		#region Constructors
@@ -46,6 +46,7 @@ namespace AlneDex.Entities.Community.Directory
 					, new SqlMetaData("RowIdx", SqlDbType.Int) 
 				});
 			
+			counter = 0;
 			foreach(CompanyNetworkLink p in (List<CompanyNetworkLink>) this)
 			{
 				record.SetString(0, p.SourceCompanyCode);

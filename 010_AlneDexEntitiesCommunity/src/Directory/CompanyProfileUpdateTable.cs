@@ -10,8 +10,8 @@ namespace AlneDex.Entities.Community.Directory
     public class CompanyProfileUpdateTable : UpdateTable<CompanyProfile>, IEnumerable<SqlDataRecord>
     {
         /// <summary>
-        /// Never reset, so a second enumeration of the same instance continues numbering where the
-        /// first stopped instead of starting again at 0.
+        /// The counter is reset to 0 at the start of each enumeration, so every pass numbers rows
+        /// from 0.
         /// </summary>
         private int counter;
 
@@ -37,6 +37,7 @@ namespace AlneDex.Entities.Community.Directory
                       new SqlMetaData("VersionNumber", SqlDbType.Int),
                       new SqlMetaData("RowIdx", SqlDbType.Int));
 
+            counter = 0;
             foreach (CompanyProfile item in this)
             {
 

@@ -27,8 +27,8 @@ namespace AlneDex.Entities.Community.Directory
 	public class CompanyRatingsUpdateTable : UpdateTable<CompanyRatings>, IEnumerable<SqlDataRecord> 
 	{
 	    /// <summary>
-	    /// Never reset, so enumerating the same table twice continues numbering from where the
-	    /// first pass stopped.
+	    /// The counter is reset to 0 at the start of each enumeration, so every pass numbers rows
+	    /// from 0.
 	    /// </summary>
 	    private int counter;
 		public CompanyRatingsUpdateTable():base() { }
@@ -56,6 +56,7 @@ namespace AlneDex.Entities.Community.Directory
             );
             
 			
+            counter = 0;
             foreach(CompanyRatings item in this)
             {
 					

@@ -14,8 +14,8 @@ namespace AlneDex.Entities.Community.Directory
                         IEnumerable<SqlDataRecord>
     {
         /// <summary>
-        /// The counter is kept across enumerations and never reset. Two items give RowIdx 0,1 the
-        /// first time and 2,3 the next.
+        /// The counter is reset to 0 at the start of each enumeration, so every pass numbers rows
+        /// from 0.
         /// </summary>
         private int counter;
 
@@ -50,6 +50,7 @@ namespace AlneDex.Entities.Community.Directory
                 new SqlMetaData("Id", SqlDbType.BigInt),
                 new SqlMetaData("VersionNumber",SqlDbType.Int),
                 new SqlMetaData("RowIdx",SqlDbType.Int)});
+            counter = 0;
             foreach (var item in this)
             {
                 record.SetString(0, item.UserCode);
@@ -57,8 +58,8 @@ namespace AlneDex.Entities.Community.Directory
                 record.SetInt64(2, item.BusinessEventId);
                 record.SetInt64(3, item.Id);
                 record.SetInt32(4, item.VersionNumber);
-                // The post-increment gives the first row of a fresh table RowIdx 0, numbering rows
-                // in enumeration order.
+                // The post-increment gives the first row RowIdx 0, numbering rows in enumeration
+                // order.
                 record.SetInt32(5, counter++);
 
                 // This runs last, so any value it writes overrides the columns set above, RowIdx

@@ -71,14 +71,15 @@ namespace AlneDex.Entities.Community.Directory
                 new SqlMetaData("RowIdx", System.Data.SqlDbType.Int),
             };
             SqlDataRecord record = new SqlDataRecord(metaData);
+            counter = 0;
             foreach (NetworkRecommendation item in this)
             {
                 record.SetString(0, item.SourceCompanyCode);
                 record.SetString(1, item.TargetCompanyCode);
                 record.SetInt64(2, item.Id);
                 record.SetInt32(3, item.VersionNumber);
-                // On a new instance RowIdx runs 0, 1, 2 and so on. The counter is a field, so a
-                // second enumeration continues from where the first stopped.
+                // RowIdx runs 0, 1, 2 and so on. The counter is reset to 0 at the start of each
+                // enumeration.
                 record.SetInt32(4, counter);
                 counter++;
                 

@@ -58,8 +58,8 @@ namespace AlneDex.Entities.Community.Directory
 	public class NewsUpdateTable : UpdateTable<News>, IEnumerable<SqlDataRecord>
 	{
 		/// <summary>
-		/// The counter is never reset, so enumerating the same table twice continues numbering:
-		/// with three items the first pass gives 0 to 2 and a second pass 3 to 5.
+		/// The counter is reset to 0 at the start of each enumeration, so every pass numbers rows
+		/// from 0.
 		/// </summary>
 		private int counter = 0;
 
@@ -86,6 +86,7 @@ namespace AlneDex.Entities.Community.Directory
 				new SqlMetaData("RowIdx", SqlDbType.Int)
 			);
 
+			this.counter = 0;
 			foreach (var item in (this as List<News>)) {
 				record.SetInt32(0, (int) item.Type);
 				record.SetDateTime(1, item.PublishDate);

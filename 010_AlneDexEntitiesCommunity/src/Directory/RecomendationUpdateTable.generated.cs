@@ -13,8 +13,8 @@ namespace AlneDex.Entities.Community.Directory
 	public class RecomendationUpdateTable : UpdateTable<Recomendation>, IEnumerable<SqlDataRecord>
 	{
         /// <summary>
-        /// The counter is a field and is never reset, so enumerating the table a second time
-        /// continues numbering where the last pass stopped.
+        /// The counter is reset to 0 at the start of each enumeration, so every pass numbers rows
+        /// from 0.
         /// </summary>
         private int counter;
 
@@ -51,6 +51,7 @@ namespace AlneDex.Entities.Community.Directory
 				new SqlMetaData("VersionNumber", SqlDbType.Int),
 				new SqlMetaData("RowIdx", SqlDbType.Int));
 
+            counter = 0;
             foreach (Recomendation item in this)
 			{
 				//Set the param values;
@@ -70,7 +71,7 @@ namespace AlneDex.Entities.Community.Directory
                 // the row being updated.
                 record.SetInt32(8, item.VersionNumber);
 				// RowIdx numbers the rows in the order they are sent, so the first item is 0 and
-				// the second is 1 on the first pass.
+				// the second is 1 on each pass.
 				record.SetInt32(9, counter);
                 counter++;
             	item.PrepareDataRecord(record);

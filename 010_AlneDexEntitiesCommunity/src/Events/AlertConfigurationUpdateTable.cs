@@ -30,6 +30,7 @@ namespace AlneDex.Entities.Community.Events
 				new SqlMetaData("VersionNumber", SqlDbType.Int),
 				new SqlMetaData("RowIdx", SqlDbType.Int)
 			);
+			counter = 0;
 			// The record is shared across rows, so each one must be consumed before the next is
 			// yielded.
 			foreach (AlertConfiguration item in this)
@@ -59,8 +60,8 @@ namespace AlneDex.Entities.Community.Events
 					record.SetDBNull(4);
 				record.SetInt64(5, item.Id);
 				record.SetInt32(6, item.VersionNumber);
-				// RowIdx comes from an instance field, so numbering starts at 0 for a new instance
-				// and continues from its last value.
+				// The counter is reset to 0 at the start of each enumeration, so every pass
+				// numbers rows from 0.
 				record.SetInt32(7, counter++);
 				item.PrepareDataRecord(record);
 				yield return record;

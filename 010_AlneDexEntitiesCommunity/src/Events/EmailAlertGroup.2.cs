@@ -165,8 +165,8 @@ namespace AlneDex.Entities.Community.Events
     {
     }
     /// <summary>
-    /// Kept on the instance, not reset inside GetEnumerator, so a second enumeration carries on
-    /// from the last index instead of starting again at 0.
+    /// The counter is reset to 0 at the start of each enumeration, so every pass numbers rows
+    /// from 0.
     /// </summary>
     int counter;
 
@@ -193,6 +193,7 @@ namespace AlneDex.Entities.Community.Events
         new SqlMetaData("RowIdx",SqlDbType.Int),
       };
       SqlDataRecord record = new SqlDataRecord(metaData);
+      counter = 0;
       foreach (EmailAlertGroup item in this)
       {
 

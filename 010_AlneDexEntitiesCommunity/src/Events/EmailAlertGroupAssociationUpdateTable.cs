@@ -24,8 +24,8 @@ namespace AlneDex.Entities.Community.Events
     public class EmailAlertGroupAssociationUpdateTable : UpdateTable<EmailAlertGroupAssociation>, System.Collections.Generic.IEnumerable<Microsoft.SqlServer.Server.SqlDataRecord>
     {
         /// <summary>
-        /// Instance field, so it keeps counting across repeated enumerations of the same table;
-        /// RowIdx restarts at zero only on a new instance.
+        /// The counter is reset to 0 at the start of each enumeration, so every pass numbers rows
+        /// from 0.
         /// </summary>
         private int counter = 0;
         
@@ -45,6 +45,7 @@ namespace AlneDex.Entities.Community.Events
             // One SqlDataRecord is reused for every row; column order must match the update table
             // type exactly.
             SqlDataRecord sqlRow = new SqlDataRecord(new SqlMetaData("Name", System.Data.SqlDbType.NVarChar, 100), new SqlMetaData("AlertGroup", System.Data.SqlDbType.BigInt), new SqlMetaData("EmailEventType", System.Data.SqlDbType.Int), new SqlMetaData("Id", System.Data.SqlDbType.BigInt), new SqlMetaData("VersionNumber", System.Data.SqlDbType.Int), new SqlMetaData("RowIdx", System.Data.SqlDbType.Int));
+            counter = 0;
             foreach (EmailAlertGroupAssociation item in this)
             {
                 sqlRow.SetString(0, item.Name);

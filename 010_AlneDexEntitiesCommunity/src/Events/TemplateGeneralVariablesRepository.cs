@@ -253,6 +253,7 @@ namespace AlneDex.Entities.Community.Events {
 					new SqlMetaData("RowIdx", SqlDbType.Int)
             );
 
+            counter = 0;
             foreach (var item in this)
             {
                 record.SetString(0, item.Tag);

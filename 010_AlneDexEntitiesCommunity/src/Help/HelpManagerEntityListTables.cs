@@ -25,9 +25,8 @@ namespace AlneDex.Entities.Community.Help
         }
         
         /// <summary>
-        /// Gives each streamed row a RowIdx. It is not reset between enumerations, so enumerating
-        /// the same instance twice continues numbering from where the first pass stopped, e.g.
-        /// 0,1,2 then 3,4,5.
+        /// Gives each streamed row a RowIdx. The counter is reset to 0 at the start of each
+        /// enumeration, so every pass numbers rows from 0.
         /// </summary>
         private int counter;
 
@@ -49,6 +48,7 @@ namespace AlneDex.Entities.Community.Help
             // fill the output collection.
             var sqlRecord = new SqlDataRecord(tvpDefinition);
 
+            this.counter = 0;
             // The same record object is yielded on every pass, so a consumer must read each row
             // before moving on; holding on to earlier records only shows the latest values.
             foreach (var item in this)

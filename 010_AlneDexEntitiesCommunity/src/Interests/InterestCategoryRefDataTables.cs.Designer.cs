@@ -68,6 +68,7 @@ namespace AlneDex.Entities.Community.Interests {
         
         IEnumerator<SqlDataRecord> IEnumerable<SqlDataRecord>.GetEnumerator() {
             var r = new SqlDataRecord(new SqlMetaData("Id", SqlDbType.BigInt), new SqlMetaData("InterestCategoryCode", SqlDbType.NVarChar, 100), new SqlMetaData("InterestCategoryVersion", SqlDbType.NVarChar, 100), new SqlMetaData("InterestCategoryNorm", SqlDbType.NVarChar, 100), new SqlMetaData("InterestCategoryTypeCode", SqlDbType.NVarChar, 100), new SqlMetaData("InterestInterestCategories", SqlDbType.BigInt), new SqlMetaData("InterestManuallyIntroducedCategories", SqlDbType.BigInt), new SqlMetaData("VersionNumber", SqlDbType.Int), new SqlMetaData("RowIdx", SqlDbType.Int));
+            this.counter = 0;
             foreach(var entity in this) {
                 r.SetInt64(0, entity.Id);
                 r.SetString(1, entity.InterestCategoryCode);

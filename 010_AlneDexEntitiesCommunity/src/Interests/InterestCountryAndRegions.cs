@@ -257,6 +257,7 @@ namespace AlneDex.Entities.Community.Interests
         {     
             SqlDataRecord dataRecord = new SqlDataRecord(new SqlMetaData("SelectedLocationLevel1Code", SqlDbType.NVarChar, 100),new SqlMetaData("SelectedLocationLevel2Code", SqlDbType.NVarChar, 100),new SqlMetaData("SelectedLocationLevel3Code", SqlDbType.NVarChar, 100),new SqlMetaData("Id", SqlDbType.BigInt),new SqlMetaData("SelectedLocationCode", SqlDbType.NVarChar, 100),new SqlMetaData("SelectedLocationVersion", SqlDbType.NVarChar, 100),new SqlMetaData("SelectedLocationNorm", SqlDbType.NVarChar, 100),new SqlMetaData("Interest", SqlDbType.BigInt),new SqlMetaData("VersionNumber", SqlDbType.Int),new SqlMetaData("RowIdx", SqlDbType.Int));
             
+            counter = 0;
             foreach (InterestCountryAndRegions entity in this)
             {
                 if(entity.SelectedLocationLevel1Code!=null) dataRecord.SetString(0, entity.SelectedLocationLevel1Code); else dataRecord.SetDBNull(0);

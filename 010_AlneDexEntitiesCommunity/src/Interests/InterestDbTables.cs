@@ -159,8 +159,8 @@ namespace AlneDex.Entities.Community.Interests
 	public class InterestUpdateTable : Fenlalio.CommonLibrary.Entities.UpdateTable<Interest>, System.Collections.Generic.IEnumerable<Microsoft.SqlServer.Server.SqlDataRecord>
 	{
 		/// <summary>
-		/// Row index written to RowIdx. It is never reset, so enumerating the same table a second
-		/// time continues from the previous count (for example 0..2 on the first pass, then 3..5).
+		/// Row index written to RowIdx. The counter is reset to 0 at the start of each
+		/// enumeration, so every pass numbers rows from 0.
 		/// </summary>
 		int counter;
 		#region Constructors
@@ -217,6 +217,7 @@ namespace AlneDex.Entities.Community.Interests
 				 ,new SqlMetaData("RowIdx", SqlDbType.Int)
                 );
 
+			this.counter = 0;
 			foreach (var item in this)
 			{
 				dataRecord.SetInt64(0, item.OwnerId);
@@ -276,8 +277,8 @@ namespace AlneDex.Entities.Community.Interests
 				// VersionNumber is sent with each row, presumably for a version check on the
 				// database side.
 				dataRecord.SetInt32(20, item.VersionNumber);
-				// RowIdx lets the database relate each row back to its position in this list,
-				// starting from the counter's current value.
+				// The counter is reset to 0 at the start of each enumeration, so every pass
+				// numbers rows from 0.
 				dataRecord.SetInt32(21, this.counter);
 				this.counter++;
 				item.PrepareDataRecord(dataRecord);

@@ -75,8 +75,8 @@ namespace AlneDex.Entities.Community.Interests
     #region IEnumerable<SqlDataRecord> Members
 
     /// <summary>
-    /// Supplies RowIdx. It is a field, so its value carries across enumerations of the same
-    /// instance.
+    /// Supplies RowIdx. The counter is reset to 0 at the start of each enumeration, so every pass
+    /// numbers rows from 0.
     /// </summary>
     int counter = 0;
 
@@ -95,6 +95,7 @@ namespace AlneDex.Entities.Community.Interests
 						new Microsoft.SqlServer.Server.SqlMetaData("VersionNumber", System.Data.SqlDbType.Int),
 						new Microsoft.SqlServer.Server.SqlMetaData("RowIdx", System.Data.SqlDbType.Int));
 
+      counter = 0;
       foreach (InterestProcedureProfile entity in this)
       {
         sqlDataRecord.SetString(0, entity.Code);
@@ -110,8 +111,7 @@ namespace AlneDex.Entities.Community.Interests
           sqlDataRecord.SetDBNull(4);
         sqlDataRecord.SetInt32(5, entity.VersionNumber);
 
-        // Each row gets the current counter value, so the first row of a fresh instance is 0, the
-        // next 1, and so on.
+        // Each row gets the current counter value, so the first row is 0, the next 1, and so on.
         sqlDataRecord.SetInt32(6, counter);
         counter++;
 

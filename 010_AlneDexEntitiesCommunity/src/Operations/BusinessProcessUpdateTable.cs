@@ -28,6 +28,7 @@ namespace AlneDex.Entities.Community.Operations
 					new SqlMetaData("VersionNumber", SqlDbType.Int),
 					new SqlMetaData("RowIdx", SqlDbType.Int));
 
+            counter = 0;
             foreach (var item in (List<BusinessProcess>) this)
             {
                 rec.SetString(0, item.Code);

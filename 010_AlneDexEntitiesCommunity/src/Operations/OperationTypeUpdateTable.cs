@@ -10,8 +10,8 @@ namespace AlneDex.Entities.Community.Operations
     public class OperationTypeUpdateTable : UpdateTable<OperationType>, IEnumerable<SqlDataRecord>
     {
         /// <summary>
-        /// Field state, so RowIdx keeps counting across repeated enumerations of the same instance
-        /// rather than restarting at 0.
+        /// The counter is reset to 0 at the start of each enumeration, so every pass numbers rows
+        /// from 0.
         /// </summary>
         private int counter = 0;
         /// <summary>
@@ -50,6 +50,7 @@ new SqlMetaData("VersionNumber", SqlDbType.Int),
                 new SqlMetaData("RowIdx", SqlDbType.Int)
                 );
 
+            counter = 0;
             foreach (OperationType item in this)
             {
                 if (item.Name != null && item.Name.Value != null)
@@ -69,8 +70,8 @@ new SqlMetaData("VersionNumber", SqlDbType.Int),
                 tempDataRecord.SetString(5, item.DefaultLanguage);
                 // VersionNumber is sent with each row for the update procedure to use.
                 tempDataRecord.SetInt32(6, item.VersionNumber);
-                // Post-increment gives rows 0, 1, 2 on a first pass; a second pass over the same
-                // instance continues 3, 4, 5.
+                // Post-increment gives rows 0, 1, 2 on each pass. The counter is reset to 0 at the
+                // start of each enumeration.
                 tempDataRecord.SetInt32(7, counter++);
                 item.PrepareDataRecord(tempDataRecord);
                 yield return tempDataRecord;

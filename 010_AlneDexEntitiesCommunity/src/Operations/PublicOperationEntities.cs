@@ -268,8 +268,8 @@ namespace AlneDex.Entities.Community.Operations
     public class PublicOperationUpdateTable : UpdateTable<PublicOperation>, IEnumerable<SqlDataRecord>
     {
         /// <summary>
-        /// Numbers rows in the order they are streamed. It is a field rather than a local, so it is
-        /// not reset between enumerations: a second pass continues from where the first stopped.
+        /// Numbers rows in the order they are streamed. The counter is reset to 0 at the start of
+        /// each enumeration, so every pass numbers rows from 0.
         /// </summary>
         private int counter;
         public PublicOperationUpdateTable() : base() { }
@@ -295,6 +295,7 @@ namespace AlneDex.Entities.Community.Operations
                 new SqlMetaData("VersionNumber", SqlDbType.Int),
                 new SqlMetaData("RowIdx", SqlDbType.Int));
         
+            this.counter = 0;
             foreach (var item in this)
             {
                 sqlDataRecord.SetString(0, item.Name);        
@@ -344,8 +345,7 @@ namespace AlneDex.Entities.Community.Operations
                 // VersionNumber is sent with each row so the database side can compare it with the
                 // stored version.
                 sqlDataRecord.SetInt32(15, item.VersionNumber);
-                // Post-increment means the first row of a fresh table gets RowIdx 0, the next 1,
-                // and so on.
+                // Post-increment means the first row gets RowIdx 0, the next 1, and so on.
                 sqlDataRecord.SetInt32(16, this.counter++);
                 item.PrepareDataRecord(sqlDataRecord);
                 yield return sqlDataRecord;

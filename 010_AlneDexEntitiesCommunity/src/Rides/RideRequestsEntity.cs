@@ -82,8 +82,8 @@ namespace AlneDex.Entities.Community.Rides
     public class RideRequestsUpdateTable : UpdateTable<RideRequests>, IEnumerable<SqlDataRecord>
     {
         /// <summary>
-        /// The counter lives on the table instance, so a second enumeration continues numbering
-        /// instead of restarting at zero.
+        /// The counter is reset to 0 at the start of each enumeration, so every pass numbers rows
+        /// from 0.
         /// </summary>
         int counter=0;
         public RideRequestsUpdateTable() : base() { }
@@ -104,6 +104,7 @@ namespace AlneDex.Entities.Community.Rides
 				                       new SqlMetaData("VersionNumber", SqlDbType.Int), 
 				                       new SqlMetaData("RowIdx", SqlDbType.Int));
 
+            counter = 0;
             foreach (var item in this)
             {
                 dataRecord.SetString(0, item.CompanyCode);

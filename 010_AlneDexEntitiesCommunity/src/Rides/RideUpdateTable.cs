@@ -15,8 +15,8 @@ namespace AlneDex.Entities.Community.Rides
 	public class RideUpdateTable : UpdateTable<Ride>, IEnumerable<SqlDataRecord>
 	{
 		/// <summary>
-		/// This lives on the instance, so a second enumeration continues numbering: three rides
-		/// give 0 to 2, then 3 to 5.
+		/// The counter is reset to 0 at the start of each enumeration, so every pass numbers rows
+		/// from 0.
 		/// </summary>
 		private int counter = 0;
 		public RideUpdateTable()
@@ -54,6 +54,7 @@ namespace AlneDex.Entities.Community.Rides
 				new SqlMetaData("VersionNumber",SqlDbType.Int),
 				new SqlMetaData("RowIdx",SqlDbType.Int)
 			);
+			counter = 0;
 			foreach (Ride item in this)
 			{
 				record.SetString(0, item.Name);

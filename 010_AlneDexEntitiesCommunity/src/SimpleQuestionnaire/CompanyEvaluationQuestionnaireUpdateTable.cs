@@ -15,8 +15,8 @@ namespace AlneDex.Entities.Community.SimpleQuestionnaire
     public class CompanyEvaluationQuestionnaireUpdateTable : UpdateTable<CompanyEvaluationQuestionnaire>, IEnumerable<SqlDataRecord>
     {
         /// <summary>
-        /// The counter is a field, so it keeps going across enumerations; enumerating the same
-        /// table twice gives the second pass indexes that continue from where the first stopped.
+        /// The counter is reset to 0 at the start of each enumeration, so every pass numbers rows
+        /// from 0.
         /// </summary>
         private int counter = 0;
 
@@ -48,6 +48,7 @@ namespace AlneDex.Entities.Community.SimpleQuestionnaire
                 new SqlMetaData("RowIdx", SqlDbType.Int)
             );
 
+            counter = 0;
             // The single record is overwritten on each iteration, so each yielded row is valid
             // only until the next one is produced.
             foreach(CompanyEvaluationQuestionnaire entity in this)
@@ -68,8 +69,8 @@ namespace AlneDex.Entities.Community.SimpleQuestionnaire
                 // The version number goes with each row so the update can be matched against the
                 // stored version.
                 sqlRecord.SetInt32(10, entity.VersionNumber);
-                // Gives each row its position in the stream, starting at 0 on the first
-                // enumeration: 0, 1, 2 for three entities.
+                // Gives each row its position in the stream, starting at 0 on each enumeration: 0,
+                // 1, 2 for three entities.
                 sqlRecord.SetInt32(11, counter++);
                 entity.PrepareDataRecord(sqlRecord);
                 yield return sqlRecord;

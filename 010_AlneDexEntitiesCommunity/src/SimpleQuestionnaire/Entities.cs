@@ -274,9 +274,8 @@ namespace AlneDex.Entities.Community.SimpleQuestionnaire {
         public CompanyEvaluationInstanceUpdateTable() : base() { }
         public CompanyEvaluationInstanceUpdateTable(IEnumerable<CompanyEvaluationInstance> list) : base(list) { }
         /// <summary>
-        /// Feeds RowIdx. It lives on the table instance rather than inside GetEnumerator, so
-        /// numbering starts at 0 on the first enumeration and continues from the last value on any
-        /// later one.
+        /// Feeds RowIdx. The counter is reset to 0 at the start of each enumeration, so every pass
+        /// numbers rows from 0.
         /// </summary>
         int counter = 0;
         IEnumerator<Microsoft.SqlServer.Server.SqlDataRecord> IEnumerable<Microsoft.SqlServer.Server.SqlDataRecord>.GetEnumerator() {
@@ -303,6 +302,7 @@ namespace AlneDex.Entities.Community.SimpleQuestionnaire {
                 new SqlMetaData("VersionNumber", SqlDbType.Int),
                 new SqlMetaData("RowIdx", SqlDbType.Int)
             );
+            counter = 0;
             foreach (CompanyEvaluationInstance item in this) {
                 record.SetString(0, item.EvaluatorCompany);
                 record.SetString(1, item.EvaluatedCompany);
@@ -327,8 +327,8 @@ namespace AlneDex.Entities.Community.SimpleQuestionnaire {
                 // VersionNumber is sent with each row so the database side can compare it with the
                 // stored version.
                 record.SetInt32(16, item.VersionNumber);
-                // The post-increment writes the current value and then advances it. For three
-                // items on a first enumeration, RowIdx is 0, 1 and 2.
+                // The post-increment writes the current value and then advances it. For three items
+                // on each enumeration, RowIdx is 0, 1 and 2.
                 record.SetInt32(17, counter++);
                 item.PrepareDataRecord(record);
                 yield return record;

@@ -308,6 +308,7 @@ namespace AlneDex.Entities.Community.SimpleQuestionnaire
         IEnumerator<SqlDataRecord> IEnumerable<SqlDataRecord>.GetEnumerator()
         {
             SqlDataRecord record = new SqlDataRecord(new SqlMetaData("QuestionUniqueIdentifier", SqlDbType.NVarChar, 50), new SqlMetaData("TextValue", SqlDbType.NVarChar, 3000), new SqlMetaData("BinValue", SqlDbType.Bit), new SqlMetaData("NumberValue", SqlDbType.Decimal, 24, 6), new SqlMetaData("SelectedValue", SqlDbType.NVarChar, 50), new SqlMetaData("IsValid", SqlDbType.Bit), new SqlMetaData("Id", SqlDbType.BigInt), new SqlMetaData("CompanyEvaluationInstanceQuestionAnswers", SqlDbType.BigInt), new SqlMetaData("VersionNumber", SqlDbType.Int), new SqlMetaData("RowIdx", SqlDbType.Int));
+            counter = 0;
             foreach(QuestionAnswer item in this)
             {
                 record.SetString(0, item.QuestionUniqueIdentifier);

@@ -15,8 +15,8 @@ namespace AlneDex.Entities.Community.SimpleQuestionnaire
 	public class QuestionGroupUpdateTable : UpdateTable<QuestionGroup>, IEnumerable<SqlDataRecord>
 	{
 		/// <summary>
-		/// The counter is a field, not a local, so enumerating the same table a second time
-		/// continues from where the first run stopped instead of restarting at zero.
+		/// The counter is reset to 0 at the start of each enumeration, so every pass numbers rows
+		/// from 0.
 		/// </summary>
 		int counter = 0;
 		public QuestionGroupUpdateTable() : base() {}
@@ -37,6 +37,7 @@ namespace AlneDex.Entities.Community.SimpleQuestionnaire
 							new SqlMetaData("RowIdx", SqlDbType.Int)
 						);
 			
+			counter = 0;
 			foreach (var e in this)
 			{
 				if (e.GroupName != null && e.GroupName.Value != null)

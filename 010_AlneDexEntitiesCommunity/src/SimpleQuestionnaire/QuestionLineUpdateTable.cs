@@ -12,8 +12,8 @@ namespace AlneDex.Entities.Community.SimpleQuestionnaire
 	{
 
 		/// <summary>
-		/// Each row gets a RowIdx from this counter. The counter is not reset, so a second
-		/// enumeration continues the numbering. For example, 3 rows give 0, 1, 2 and then 3, 4, 5.
+		/// Each row gets a RowIdx from this counter. The counter is reset to 0 at the start of
+		/// each enumeration, so every pass numbers rows from 0.
 		/// </summary>
 		private int counter;
 
@@ -32,6 +32,7 @@ namespace AlneDex.Entities.Community.SimpleQuestionnaire
 			// VersionNumber at index 6, and PersistOrder is not sent. The indexes in the Set calls
 			// below must follow this order.
 			SqlDataRecord record = new SqlDataRecord(new SqlMetaData("Text",SqlDbType.NVarChar,300L), new SqlMetaData("Position",SqlDbType.Int), new SqlMetaData("Id",SqlDbType.BigInt), new SqlMetaData("UniqueIdentifier",SqlDbType.NVarChar,50L), new SqlMetaData("QuestionLines",SqlDbType.BigInt), new SqlMetaData("DefaultLanguage",SqlDbType.NVarChar,10L), new SqlMetaData("VersionNumber",SqlDbType.Int), new SqlMetaData("RowIdx",SqlDbType.Int));
+            this.counter = 0;
             foreach (var e in this)
             {
                 if (e.Text != null && e.Text.Value != null)

@@ -540,6 +540,7 @@ namespace AlneDex.Entities.Community.SimpleQuestionnaire
             schema[6] = new SqlMetaData("VersionNumber", SqlDbType.Int);
             schema[7] = new SqlMetaData("RowIdx", SqlDbType.Int);
             SqlDataRecord record = new SqlDataRecord(schema);
+            counter = 0;
             foreach (QuestionOption entity in this)
             {
                 if(entity.Value!=null && entity.Value.Value!=null)

@@ -41,6 +41,7 @@ namespace AlneDex.Entities.Community.SimpleQuestionnaire
 							new Microsoft.SqlServer.Server.SqlMetaData("VersionNumber", System.Data.SqlDbType.Int), 
 							new Microsoft.SqlServer.Server.SqlMetaData("RowIdx", System.Data.SqlDbType.Int)
 						});
+						counter = 0;
 						// This relies on the base UpdateTable<Question> being a List<Question>.
 						foreach (Question item in ((System.Collections.Generic.List<Question>)this))
 						{
@@ -136,8 +137,8 @@ namespace AlneDex.Entities.Community.SimpleQuestionnaire
 						}
         }
 				/// <summary>
-				/// The counter is per instance and never reset. A second enumeration continues from
-				/// the last index, so RowIdx is not always zero-based.
+				/// The counter is reset to 0 at the start of each enumeration, so every pass
+				/// numbers rows from 0.
 				/// </summary>
 				private int counter = 0;
     }

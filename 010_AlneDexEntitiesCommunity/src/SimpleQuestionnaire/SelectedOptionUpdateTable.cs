@@ -38,6 +38,7 @@ namespace AlneDex.Entities.Community.SimpleQuestionnaire {
             // The same record object is reused and overwritten per row; column order must match
             // the update table type, including VersionNumber and RowIdx.
             SqlDataRecord record = new SqlDataRecord(new SqlMetaData("QuestionLineUniqueIdentifier", SqlDbType.NVarChar, 50), new SqlMetaData("QuestionOptionUniqueIdentifier", SqlDbType.NVarChar, 50), new SqlMetaData("Id", SqlDbType.BigInt), new SqlMetaData("QuestionAnswerSelectedOptions", SqlDbType.BigInt), new SqlMetaData("VersionNumber", SqlDbType.Int), new SqlMetaData("RowIdx", SqlDbType.Int));
+            this.counter = 0;
             foreach (SelectedOption entity in this) {
                 if ((entity.QuestionLineUniqueIdentifier != null)) {
                     record.SetString(0, entity.QuestionLineUniqueIdentifier);
@@ -58,9 +59,8 @@ namespace AlneDex.Entities.Community.SimpleQuestionnaire {
                 // VersionNumber is passed through so the bulk procedure can compare it with the
                 // stored row.
                 record.SetInt32(4, entity.VersionNumber);
-                // RowIdx numbers rows from zero in enumeration order; the counter is a field, so
-                // enumerating the same table twice continues from the previous count, for example
-                // 0,1,2 then 3,4,5.
+                // RowIdx numbers rows from zero in enumeration order. The counter is reset to 0
+                // at the start of each enumeration.
                 record.SetInt32(5, this.counter);
                 counter = (counter + 1);
                 entity.PrepareDataRecord(record);

@@ -243,6 +243,7 @@ namespace AlneDex.Entities.Community.SupportData
 
             
 
+            this.counter = 0;
             // Ordinals here must follow the metadata order above, in which Id sits at position 2,
             // so every later index is one higher than in the insert table.
             foreach (UnitOfMeasurement m in this)
@@ -301,10 +302,8 @@ namespace AlneDex.Entities.Community.SupportData
                 // the stored version.
                 sdr.SetInt32(10, m.VersionNumber);
                 
-                // RowIdx numbers rows in the order they are streamed, starting at 0 for the first
-                // enumeration. The counter is a field and is never reset, so a second enumeration
-                // of the same table continues from where the first stopped; a two-row table
-                // enumerated twice yields 0, 1, then 2, 3.
+                // RowIdx numbers rows in the order they are streamed, starting at 0. The counter is
+                // reset to 0 at the start of each enumeration.
                 sdr.SetInt32(11, this.counter);
                 this.counter++;
 

@@ -41,6 +41,7 @@ namespace AlneDex.Entities.Community.SupportData
                             new SqlMetaData("VersionNumber", SqlDbType.Int),
                             new SqlMetaData("RowIdx", SqlDbType.Int));
 
+            counter = 0;
             foreach (BaseAnnouncementTypeItem l in this)
             {
                 if (l.FenlalioId != null) rec.SetString(0, l.FenlalioId); else rec.SetDBNull(0);
@@ -59,8 +60,8 @@ namespace AlneDex.Entities.Community.SupportData
                 if (l.BaseAnnouncementTypesId != null) rec.SetInt64(10, l.BaseAnnouncementTypesId.Value); else rec.SetDBNull(10);
                 rec.SetString(11, l.DefaultLanguage);
                 rec.SetInt32(12, l.VersionNumber);
-                // RowIdx comes from a field that is never reset, so enumerating the same instance
-                // twice continues numbering, e.g. three items give 0,1,2 and then 3,4,5.
+                // The counter is reset to 0 at the start of each enumeration, so every pass
+                // numbers rows from 0.
                 rec.SetInt32(13, counter);
                 counter += 1;
                 // Runs after every column is set, so whatever the item writes here overrides the

@@ -46,6 +46,7 @@ namespace AlneDex.Entities.Community.SupportData
                   new Microsoft.SqlServer.Server.SqlMetaData(@"RowIdx", System.Data.SqlDbType.Int)
             });
             
+            counter = 0;
             // One record object is reused for every row. Each yield hands back the same instance
             // holding new values, so the consumer must read a row before asking for the next.
             foreach (BaseAnnouncementTypeList item in this)
@@ -75,8 +76,8 @@ namespace AlneDex.Entities.Community.SupportData
                 record.SetString(7, item.UniqueIdentifier);
                 record.SetString(8, item.DefaultLanguage);
                 record.SetInt32(9, item.VersionNumber);
-                // RowIdx gives each row its position in send order. Because counter is a field, a
-                // new instance starts at 0, giving 0, 1, 2 for three items.
+                // RowIdx gives each row its position in send order. The counter is reset to 0 at
+                // the start of each enumeration, so every pass numbers rows from 0.
                 record.SetInt32(10, counter++);
                 // This runs after the standard columns are filled, so the item can change any
                 // value set above before the row is yielded.

@@ -34,6 +34,7 @@ namespace AlneDex.Entities.Community.SupportData
             // A single record is reused for every row, so each yielded row must be consumed before
             // the loop moves on and overwrites its values.
             SqlDataRecord record = new SqlDataRecord(sqlMd);
+            counter = 0;
             foreach (BaseCompanyTypeItem entity in this)
             {
                 if (entity.FenlalioId != null) record.SetString(0, entity.FenlalioId); else record.SetDBNull(0);
@@ -51,8 +52,8 @@ namespace AlneDex.Entities.Community.SupportData
                 if (entity.BaseCompanyTypesId != null) record.SetInt64(10, (long)entity.BaseCompanyTypesId); else record.SetDBNull(10);
                 record.SetString(11, entity.DefaultLanguage);
                 record.SetInt32(12, entity.VersionNumber);
-                // RowIdx comes from a field on this instance, so it gives each row sent a
-                // distinct, increasing index.
+                // The counter is reset to 0 at the start of each enumeration, so every pass
+                // numbers rows from 0.
                 record.SetInt32(13, counter++);
                 // Runs after every column is set, so the entity can overwrite any of the values
                 // above before the row is yielded.

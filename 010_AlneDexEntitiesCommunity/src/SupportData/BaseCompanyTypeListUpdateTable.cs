@@ -54,6 +54,7 @@ namespace AlneDex.Entities.Community.SupportData
             // One record is reused for every row, so each field must be set or nulled on every
             // pass, or values from the previous entry would leak into the next row.
             var record = new SqlDataRecord(metaData);
+            counter = 0;
             foreach (var m in this)
             {
                 record.SetInt64(0, m.Id);
@@ -96,9 +97,8 @@ namespace AlneDex.Entities.Community.SupportData
                 record.SetString(8, m.DefaultLanguage);
                 record.SetInt32(9, m.VersionNumber);
 
-                // The row index keeps counting across enumerations, since counter is a field that
-                // is never reset here; a second pass over the same instance continues from the
-                // last value instead of starting at zero.
+                // The counter is reset to 0 at the start of each enumeration, so every pass
+                // numbers rows from 0.
                 record.SetInt32(10, counter++);
 
                 // Called after the standard columns are filled, so the entry can adjust the record

@@ -45,6 +45,7 @@ namespace AlneDex.Entities.Community.SupportData
                            new SqlMetaData("RowIdx", SqlDbType.Int)
                         );
 
+            this.counter = 0;
             foreach (var obj in this)
             {
                 if (obj.FenlalioId != null)
@@ -85,8 +86,8 @@ namespace AlneDex.Entities.Community.SupportData
                     record.SetDBNull(10);
                 record.SetString(11, obj.DefaultLanguage);
                 record.SetInt32(12, obj.VersionNumber);
-                // counter is a field, not a local, so RowIdx keeps rising across enumerations: a
-                // second pass over the same table starts where the first stopped, not at 0.
+                // The counter is reset to 0 at the start of each enumeration, so every pass
+                // numbers rows from 0.
                 record.SetInt32(13, this.counter++);
                 // Runs after the fixed columns are set, so the item can adjust the record before
                 // it is sent.

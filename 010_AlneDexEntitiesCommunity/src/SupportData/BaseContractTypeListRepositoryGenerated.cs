@@ -440,6 +440,7 @@ namespace AlneDex.Entities.Community.SupportData
 			new SqlMetaData("RowIdx", SqlDbType.Int)
 		);
 
+			this.counter = 0;
 			foreach (BaseContractTypeList entity in this)
 			{
 				record.SetInt64(0, entity.Id);

@@ -16,8 +16,8 @@ namespace AlneDex.Entities.Community.SupportData
     public class BaseLegalFrameworkItemUpdateTable : UpdateTable<BaseLegalFrameworkItem>, System.Collections.Generic.IEnumerable<Microsoft.SqlServer.Server.SqlDataRecord>
         {
             /// <summary>
-            /// Never reset, so enumerating the same table a second time continues the row index
-            /// from where the previous pass stopped.
+            /// The counter is reset to 0 at the start of each enumeration, so every pass numbers
+            /// rows from 0.
             /// </summary>
             private int counter = 0;
             public BaseLegalFrameworkItemUpdateTable() : base()
@@ -48,6 +48,7 @@ namespace AlneDex.Entities.Community.SupportData
                     new Microsoft.SqlServer.Server.SqlMetaData("DefaultLanguage", System.Data.SqlDbType.NVarChar, 10) ,
                     new Microsoft.SqlServer.Server.SqlMetaData("VersionNumber", System.Data.SqlDbType.Int) ,
                     new Microsoft.SqlServer.Server.SqlMetaData("RowIdx", System.Data.SqlDbType.Int));
+                counter = 0;
                 // An empty list yields no rows at all.
                 foreach (var i in this)
                 {
@@ -131,7 +132,7 @@ namespace AlneDex.Entities.Community.SupportData
                     // values on the shared record before it is yielded.
                     i.PrepareDataRecord(rec);
                     // Rows are pulled lazily while the command runs. For three entries, RowIdx is
-                    // 0, 1 and 2 on a fresh table.
+                    // 0, 1 and 2.
                     yield return rec;
                 }
             }

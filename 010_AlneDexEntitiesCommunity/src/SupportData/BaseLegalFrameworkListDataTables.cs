@@ -12,8 +12,8 @@ namespace AlneDex.Entities.Community.SupportData
     public class BaseLegalFrameworkListUpdateTable : UpdateTable<BaseLegalFrameworkList>, IEnumerable<SqlDataRecord>
     {
         /// <summary>
-        /// Not reset between enumerations, so enumerating the same instance twice continues RowIdx
-        /// from where the previous pass stopped.
+        /// The counter is reset to 0 at the start of each enumeration, so every pass numbers rows
+        /// from 0.
         /// </summary>
         int counter;
 
@@ -39,6 +39,7 @@ new SqlMetaData("RowIdx",SqlDbType.Int)
                                                   );
 
             
+            counter = 0;
             foreach (var item in this)
             {
                 sqlDataRecord.SetInt64(0, item.Id);
@@ -63,7 +64,7 @@ sqlDataRecord.SetDBNull(6);
 sqlDataRecord.SetString(7, item.UniqueIdentifier);
 sqlDataRecord.SetString(8, item.DefaultLanguage);
 sqlDataRecord.SetInt32(9, item.VersionNumber);
-                // RowIdx numbers rows in enumeration order starting at zero for a fresh instance.
+                // RowIdx numbers rows in enumeration order starting at zero.
                 sqlDataRecord.SetInt32(10, counter);
                 counter++;
                 item.PrepareDataRecord(sqlDataRecord);

@@ -12,8 +12,8 @@ namespace AlneDex.Entities.Community.SupportData
     public class BaseProcedureTypeListUpdateTable : UpdateTable<BaseProcedureTypeList>, IEnumerable<Microsoft.SqlServer.Server.SqlDataRecord>
     {
         /// <summary>
-        /// Shared across enumerations, so RowIdx keeps rising if the same instance is enumerated
-        /// twice rather than restarting at 0.
+        /// The counter is reset to 0 at the start of each enumeration, so every pass numbers rows
+        /// from 0.
         /// </summary>
         private int counter = 0;
 
@@ -44,6 +44,7 @@ namespace AlneDex.Entities.Community.SupportData
                                                                            new Microsoft.SqlServer.Server.SqlMetaData("RowIdx", SqlDbType.Int)
                                                                            ));
 
+            counter = 0;
             // The cast only succeeds if the base UpdateTable is a List of BaseProcedureTypeList.
             foreach (var value in (List<BaseProcedureTypeList>)this)
             {

@@ -10,8 +10,8 @@ namespace AlneDex.Entities.Community.SupportData
 	public class SubProcedureTypeItemUpdateTable : UpdateTable<SubProcedureTypeItem>, IEnumerable<SqlDataRecord>
 	{
 		/// <summary>
-		/// Row index for RowIdx. It lives on the instance and is never reset, so enumerating the
-		/// same table a second time continues from the last index instead of restarting at 0.
+		/// Row index for RowIdx. The counter is reset to 0 at the start of each enumeration, so
+		/// every pass numbers rows from 0.
 		/// </summary>
 		private int counter = 0;
 		public SubProcedureTypeItemUpdateTable() {}
@@ -37,6 +37,7 @@ namespace AlneDex.Entities.Community.SupportData
 				, new SqlMetaData("RowIdx", System.Data.SqlDbType.Int)
 			);
 			
+			counter = 0;
 			foreach (SubProcedureTypeItem row in this)
 			{
 				record.SetInt64(0, row.Id);

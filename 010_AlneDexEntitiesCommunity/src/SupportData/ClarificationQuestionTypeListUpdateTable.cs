@@ -49,6 +49,7 @@ namespace AlneDex.Entities.Community.SupportData
                 new SqlMetaData("DefaultLanguage", SqlDbType.NVarChar, 10),
                 new SqlMetaData("VersionNumber", SqlDbType.Int),
                 new SqlMetaData("RowIdx", SqlDbType.Int));
+                counter = 0;
                 foreach (var element in this)
                 {
                     sqlRecord.SetInt64(0, element.Id);
@@ -86,9 +87,8 @@ namespace AlneDex.Entities.Community.SupportData
                     sqlRecord.SetString(7, element.UniqueIdentifier);
                     sqlRecord.SetString(8, element.DefaultLanguage);
                     sqlRecord.SetInt32(9, element.VersionNumber);
-                    // RowIdx comes from an instance field that is never reset, so a second
-                    // enumeration of the same table continues numbering where the first stopped
-                    // instead of starting again at 0.
+                    // The counter is reset to 0 at the start of each enumeration, so every pass
+                    // numbers rows from 0.
                     sqlRecord.SetInt32(10, counter++);
                     // The element may write further values into the record after the fixed columns
                     // are set, so this call comes last before the record is handed out.

@@ -12,8 +12,8 @@ namespace AlneDex.Entities.Community.SupportData
 	public class ClarificationQuestionTypeUpdateTable : UpdateTable<ClarificationQuestionType>, IEnumerable<SqlDataRecord>
 	{
 		/// <summary>
-		/// Not reset between enumerations, so enumerating the same instance again continues the
-		/// numbering rather than starting at zero.
+		/// The counter is reset to 0 at the start of each enumeration, so every pass numbers rows
+		/// from 0.
 		/// </summary>
 		private int counter;
 
@@ -43,6 +43,7 @@ namespace AlneDex.Entities.Community.SupportData
 				new SqlMetaData("VersionNumber", SqlDbType.Int),
 				new SqlMetaData("RowIdx", SqlDbType.Int));
 				
+			counter = 0;
 			foreach (ClarificationQuestionType item in this)
 			{
 				dataRecord.SetInt64(0, item.Id);

@@ -22,8 +22,8 @@ namespace AlneDex.Entities.Community.SupportData
 		}
 
 		/// <summary>
-		/// Never reset, so row numbers keep rising across enumerations of the same instance: a
-		/// second pass over three items yields 3, 4, 5 rather than 0, 1, 2.
+		/// The counter is reset to 0 at the start of each enumeration, so every pass numbers
+		/// rows from 0.
 		/// </summary>
 		private int counter;
 
@@ -46,6 +46,7 @@ namespace AlneDex.Entities.Community.SupportData
 				new SqlMetaData("RowIdx", System.Data.SqlDbType.Int),
 			});
 
+			counter = 0;
 			foreach (CommercialAgreementItem item in this)
 			{				
 				dataRecord.SetInt64(0, item.Id);
@@ -70,7 +71,7 @@ namespace AlneDex.Entities.Community.SupportData
 					dataRecord.SetDBNull(6);
 				dataRecord.SetString(7, item.DefaultLanguage);
 				dataRecord.SetInt32(8, item.VersionNumber);
-				// Post-increment makes the first row of a fresh instance 0.
+				// Post-increment makes the first row 0.
 				dataRecord.SetInt32(9, counter++);
 
 				// Runs after the standard columns are set, so it can overwrite any of them.

@@ -543,6 +543,7 @@ namespace AlneDex.Entities.Community.SupportData
                 new Microsoft.SqlServer.Server.SqlMetaData("RowIdx", SqlDbType.Int)
                 );
 
+            this.counter = 0;
             foreach (CommercialAgreementList entity in (List<CommercialAgreementList>)this)
             {
                 // Warning: Do NOT change the order of the fields unless change the Repository.GetCUDProcedureName() method

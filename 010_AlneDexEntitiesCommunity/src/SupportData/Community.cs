@@ -284,6 +284,7 @@ namespace AlneDex.Entities.Community.SupportData {
 				new SqlMetaData("VersionNumber", SqlDbType.Int),
 			new SqlMetaData("RowIdx", SqlDbType.Int));
 
+			counter = 0;
 			foreach (JustificationToTypeOfContract entity in this) {
 				dataRecord.SetString(0, entity.JustificationExternalID);
 				dataRecord.SetBoolean(1, entity.FreeTextIsMandatory);

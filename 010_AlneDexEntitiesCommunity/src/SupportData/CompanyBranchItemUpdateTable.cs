@@ -26,9 +26,8 @@ namespace AlneDex.Entities.Community.SupportData
 		}
 
 		/// <summary>
-		/// This is an instance field and is never reset, so RowIdx keeps counting across
-		/// enumerations. For example, three entities give 0, 1, 2, and enumerating the table again
-		/// gives 3, 4, 5.
+		/// The counter is reset to 0 at the start of each enumeration, so every pass numbers rows
+		/// from 0.
 		/// </summary>
 		private int counter;
 
@@ -52,6 +51,7 @@ namespace AlneDex.Entities.Community.SupportData
 				,new SqlMetaData("VersionNumber", SqlDbType.Int)
 				,new SqlMetaData("RowIdx", SqlDbType.Int)
 			);
+			counter = 0;
 			foreach (CompanyBranchItem entity in this) {
 				rec.SetInt64(0, entity.Id);
 				if (entity.Description != null && entity.Description.Value != null) {

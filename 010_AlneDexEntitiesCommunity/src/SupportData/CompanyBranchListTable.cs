@@ -82,8 +82,8 @@ namespace AlneDex.Entities.Community.SupportData
     public class CompanyBranchListUpdateTable : UpdateTable<CompanyBranchList>, IEnumerable<SqlDataRecord>
     {
         /// <summary>
-        /// Counter lives on the table instance and is never reset, so enumerating the same table
-        /// twice continues the RowIdx numbering instead of starting again at zero.
+        /// The counter is reset to 0 at the start of each enumeration, so every pass numbers
+        /// rows from 0.
         /// </summary>
         int counter = 0;
 
@@ -119,6 +119,7 @@ namespace AlneDex.Entities.Community.SupportData
             
             SqlDataRecord record = new SqlDataRecord(meta);
 
+            counter = 0;
             foreach (var obj in (this as List<CompanyBranchList>))
             {
                 record.SetInt64(0, obj.Id);

@@ -12,8 +12,8 @@ namespace AlneDex.Entities.Community.SupportData
     public class CompanySectorItemUpdateTable : UpdateTable<CompanySectorItem>, IEnumerable<SqlDataRecord>
     {
         /// <summary>
-        /// This numbers the rows sent in the RowIdx column, starting at 0. It is an instance field,
-        /// so a second enumeration of the same table continues from where the first stopped.
+        /// This numbers the rows sent in the RowIdx column, starting at 0. The counter is reset to
+        /// 0 at the start of each enumeration.
         /// </summary>
         private int counter = 0;
 
@@ -48,6 +48,7 @@ namespace AlneDex.Entities.Community.SupportData
 			    							new SqlMetaData("VersionNumber", SqlDbType.Int),new SqlMetaData("RowIdx", SqlDbType.Int));
 
 
+			counter = 0;
 			foreach (CompanySectorItem item in this)
 			{
 				record.SetInt64(0, item.Id);

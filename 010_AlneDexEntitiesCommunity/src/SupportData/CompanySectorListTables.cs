@@ -123,6 +123,7 @@ namespace AlneDex.Entities.Community.SupportData
      			new SqlMetaData("VersionNumber", SqlDbType.Int),
      			new SqlMetaData("RowIdx", SqlDbType.Int));
 	
+			counter = 0;
 			foreach (CompanySectorList item in this)
 			{ 
 				
@@ -155,9 +156,8 @@ namespace AlneDex.Entities.Community.SupportData
 				// VersionNumber is sent with each row, while PersistOrder is not part of the
 				// update record.
 				sqlRecord.SetInt32(9, item.VersionNumber);
-				// RowIdx numbers rows in enumeration order, for example 0, 1, 2 for three items;
-				// the counter is never reset, so enumerating the same table twice continues from
-				// 3.
+				// RowIdx numbers rows in enumeration order, for example 0, 1, 2 for three items.
+				// The counter is reset to 0 at the start of each enumeration.
 				sqlRecord.SetInt32(10, counter++);
 				item.PrepareDataRecord(sqlRecord);
 				yield return sqlRecord;

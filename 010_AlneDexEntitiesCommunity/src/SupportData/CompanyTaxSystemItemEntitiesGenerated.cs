@@ -362,6 +362,7 @@ namespace AlneDex.Entities.Community.SupportData {
                 new Microsoft.SqlServer.Server.SqlMetaData("VersionNumber", System.Data.SqlDbType.Int),                new Microsoft.SqlServer.Server.SqlMetaData("RowIdx", System.Data.SqlDbType.Int)
             );
             
+            counter = 0;
             foreach (CompanyTaxSystemItem item in this) {
                 record.SetInt64(0, item.Id);
                 if (item.Description != null && item.Description.Value != null) {

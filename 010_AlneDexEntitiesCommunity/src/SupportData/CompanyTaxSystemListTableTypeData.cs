@@ -10,8 +10,8 @@ namespace AlneDex.Entities.Community.SupportData
     public class CompanyTaxSystemListUpdateTable : UpdateTable<CompanyTaxSystemList>, IEnumerable<Microsoft.SqlServer.Server.SqlDataRecord>
     {
         /// <summary>
-        /// Row index source; never reset, so a second enumeration of the same table continues
-        /// numbering where the last one stopped instead of starting at zero.
+        /// Row index source. The counter is reset to 0 at the start of each enumeration, so every
+        /// pass numbers rows from 0.
         /// </summary>
         private int counter;
 
@@ -50,6 +50,7 @@ new Microsoft.SqlServer.Server.SqlMetaData("DefaultLanguage", System.Data.SqlDbT
  new Microsoft.SqlServer.Server.SqlMetaData("RowIdx", System.Data.SqlDbType.Int)
             );
 
+            counter = 0;
             // The cast throws InvalidCastException unless this table is a List of
             // CompanyTaxSystemList; an empty list yields no rows.
             foreach (CompanyTaxSystemList item in (List<CompanyTaxSystemList>)this)

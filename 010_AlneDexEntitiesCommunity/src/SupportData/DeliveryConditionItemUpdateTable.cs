@@ -38,6 +38,7 @@ namespace AlneDex.Entities.Community.SupportData
 
 			});
 
+			this.counter = 0;
 			// Enumeration casts this to List<DeliveryConditionItem>, so the base collection must
 			// be that list.
 			foreach (var item in (List<DeliveryConditionItem>)this)
@@ -63,8 +64,8 @@ namespace AlneDex.Entities.Community.SupportData
 					data.SetDBNull(6);
 				data.SetString(7, item.DefaultLanguage);
 				data.SetInt32(8, item.VersionNumber);
-				// RowIdx counter is a field, not a local, so it keeps rising across enumerations:
-				// a second pass over three items yields 3, 4, 5.
+				// The counter is reset to 0 at the start of each enumeration, so every pass
+				// numbers rows from 0.
 				data.SetInt32(9, this.counter);
 				this.counter++;
 				// Runs after the standard columns are set, so it can overwrite any of them.

@@ -13,8 +13,8 @@ namespace AlneDex.Entities.Community.SupportData
   public class DeliveryConditionsUpdateTable : UpdateTable<DeliveryConditions>, IEnumerable<SqlDataRecord>
     {
         /// <summary>
-        /// Kept on the instance and never reset, so enumerating the same table a second time
-        /// continues numbering from the previous end.
+        /// The counter is reset to 0 at the start of each enumeration, so every pass numbers
+        /// rows from 0.
         /// </summary>
         private int counter = 0;
         public DeliveryConditionsUpdateTable()
@@ -45,6 +45,7 @@ namespace AlneDex.Entities.Community.SupportData
 
             // One record is reused and overwritten for each item; read each row before advancing.
             SqlDataRecord record = new SqlDataRecord(sqlMetaData);
+            counter = 0;
             foreach (DeliveryConditions model in this)
             {
                 record.SetInt64(0, model.Id);
@@ -81,7 +82,7 @@ namespace AlneDex.Entities.Community.SupportData
                 record.SetString(7, model.UniqueIdentifier);
                 record.SetString(8, model.DefaultLanguage);
                 record.SetInt32(9, model.VersionNumber);
-                // RowIdx numbers rows in enumeration order, 0, 1, 2 on the first pass, letting
+                // RowIdx numbers rows in enumeration order, 0, 1, 2 on each pass, letting
                 // results be matched back to the input position.
                 record.SetInt32(10, counter++);
 

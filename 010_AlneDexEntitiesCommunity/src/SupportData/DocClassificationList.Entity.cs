@@ -46,6 +46,7 @@ namespace AlneDex.Entities.Community.SupportData
                                 new SqlMetaData("VersionNumber", SqlDbType.Int),  
                                 new SqlMetaData("RowIdx", SqlDbType.Int));  
 
+            this.counter = 0;
             foreach (DocClassificationList item in this)
             {
                 record.SetInt64(0, item.Id);
@@ -84,9 +85,9 @@ namespace AlneDex.Entities.Community.SupportData
                 record.SetString(8, item.DefaultLanguage);
 
                 record.SetInt32(9, item.VersionNumber);
-                // counter is a field, not a local, so RowIdx keeps rising across repeated
-                // enumerations of the same instance instead of restarting at zero; e.g. two passes
-                // over three items give 0–5.
+                // counter is a field, not a local, but it is reset at the start of each
+                // enumeration, so every pass numbers rows from zero; e.g. two passes over three
+                // items give 0–2 each time.
                 record.SetInt32(10, this.counter++);
 
                 // Runs after every column is set, so the item sees the filled record and whatever

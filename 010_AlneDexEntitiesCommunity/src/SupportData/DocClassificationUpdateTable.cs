@@ -15,8 +15,8 @@ namespace AlneDex.Entities.Community.SupportData
 	public class DocClassificationUpdateTable: UpdateTable<DocClassification>, IEnumerable<SqlDataRecord>
 	{
 		/// <summary>
-		/// Zero-based row index written into RowIdx. It is never reset, so a second enumeration of
-		/// the same instance continues from where the first one stopped.
+		/// Zero-based row index written into RowIdx. The counter is reset to 0 at the start of each
+		/// enumeration, so every pass numbers rows from 0.
 		/// </summary>
 		private Int32 counter;
 
@@ -51,6 +51,7 @@ namespace AlneDex.Entities.Community.SupportData
 
 			SqlDataRecord record = new SqlDataRecord(columns);
 
+			this.counter = 0;
 			foreach (DocClassification item in this)
 			{
 				record.SetInt64(0, item.Id);

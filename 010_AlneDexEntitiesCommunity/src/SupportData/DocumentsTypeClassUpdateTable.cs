@@ -14,8 +14,8 @@ namespace AlneDex.Entities.Community.SupportData
     {
 
         /// <summary>
-        /// This is never reset, so enumerating the same instance again continues numbering from
-        /// where the last pass stopped rather than from 0.
+        /// The counter is reset to 0 at the start of each enumeration, so every pass numbers rows
+        /// from 0.
         /// </summary>
         int counter;
 
@@ -56,14 +56,14 @@ namespace AlneDex.Entities.Community.SupportData
                                                 new SqlMetaData("RowIdx",SqlDbType.Int)
                                                 );
 
+            this.counter = 0;
             foreach (DocumentsTypeClass input in this)
             {
                 
                 record.SetString(0,input.Name);
                 record.SetInt64(1,input.Id);
                 record.SetInt32(2,input.VersionNumber);
-                // Post-increment gives 0, 1, 2… on a fresh instance; three items get RowIdx 0, 1
-                // and 2.
+                // Post-increment gives 0, 1, 2… on each pass; three items get RowIdx 0, 1 and 2.
                 record.SetInt32(3, this.counter++);
             
                 // Runs after the four standard columns are set, so the item can adjust the record

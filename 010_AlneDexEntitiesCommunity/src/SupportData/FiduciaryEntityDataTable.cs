@@ -88,8 +88,7 @@ yield return record;
 public class FiduciaryEntityUpdateTable : UpdateTable<FiduciaryEntity>, IEnumerable<SqlDataRecord>
 {
 /// <summary>
-/// Never reset, so enumerating the same instance twice continues the row index from the previous
-/// count instead of restarting at zero.
+/// The counter is reset to 0 at the start of each enumeration, so every pass numbers rows from 0.
 /// </summary>
 int counter=0;
 /// <summary>
@@ -110,6 +109,7 @@ System.Collections.Generic.IEnumerator<Microsoft.SqlServer.Server.SqlDataRecord>
 // Ordinals below must match this metadata and the server-side table type column by column; adding
 // a column means shifting every later index.
 SqlDataRecord record = new SqlDataRecord(    new Microsoft.SqlServer.Server.SqlMetaData("Id", System.Data.SqlDbType.BigInt),    new Microsoft.SqlServer.Server.SqlMetaData("ActivationState", System.Data.SqlDbType.Int),    new Microsoft.SqlServer.Server.SqlMetaData("Description", System.Data.SqlDbType.NVarChar, 300),    new Microsoft.SqlServer.Server.SqlMetaData("ExternalID", System.Data.SqlDbType.NVarChar, 200),    new Microsoft.SqlServer.Server.SqlMetaData("Disabled", System.Data.SqlDbType.Bit),    new Microsoft.SqlServer.Server.SqlMetaData("MappingID", System.Data.SqlDbType.NVarChar, 200),    new Microsoft.SqlServer.Server.SqlMetaData("UniqueIdentifier", System.Data.SqlDbType.NVarChar, 50),    new Microsoft.SqlServer.Server.SqlMetaData("FiduciaryEntities", System.Data.SqlDbType.BigInt),    new Microsoft.SqlServer.Server.SqlMetaData("DefaultLanguage", System.Data.SqlDbType.NVarChar, 10),    new Microsoft.SqlServer.Server.SqlMetaData("VersionNumber", System.Data.SqlDbType.Int),    new Microsoft.SqlServer.Server.SqlMetaData("RowIdx", System.Data.SqlDbType.Int));
+counter = 0;
 foreach (FiduciaryEntity entity in this)
 {
 record.SetInt64(0, entity.Id);
@@ -150,8 +150,8 @@ record.SetDBNull(7);
 }
 record.SetString(8, entity.DefaultLanguage);
 record.SetInt32(9, entity.VersionNumber);
-// RowIdx is the position of the entity in this enumeration, e.g. the third entity yields 2 on a
-// first pass.
+// RowIdx is the position of the entity in this enumeration, e.g. the third entity yields 2 on each
+// pass.
 record.SetInt32(10, counter);
 counter+=1;
 entity.PrepareDataRecord(record);

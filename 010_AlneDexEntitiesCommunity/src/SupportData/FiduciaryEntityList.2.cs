@@ -8,8 +8,8 @@ namespace AlneDex.Entities.Community.SupportData
     public class FiduciaryEntityListUpdateTable : UpdateTable<FiduciaryEntityList>, IEnumerable<SqlDataRecord>, IEnumerable
     {
         /// <summary>
-        /// Never reset, so RowIdx keeps counting across enumerations of the same instance. A second
-        /// pass starts where the first ended.
+        /// The counter is reset to 0 at the start of each enumeration, so every pass numbers rows
+        /// from 0.
         /// </summary>
         private int counter;
 
@@ -35,6 +35,7 @@ namespace AlneDex.Entities.Community.SupportData
                 new SqlMetaData("VersionNumber", System.Data.SqlDbType.Int),
                 new SqlMetaData("RowIdx", System.Data.SqlDbType.Int));
 
+            counter = 0;
             // One SqlDataRecord is reused for every row, so each yielded record must be consumed
             // before the next is requested. Holding on to earlier ones shows only the last row's
             // values.

@@ -48,6 +48,7 @@ namespace AlneDex.Entities.Community.SupportData
 		, new SqlMetaData ("DefaultLanguage", SqlDbType.NVarChar, 10)
 		, new SqlMetaData ("VersionNumber", SqlDbType.Int)
 		, new SqlMetaData ("RowIdx", SqlDbType.Int));
+            this.counter = 0;
             foreach (var item in this)
             {
                 sqldr.SetInt64(0, item.Id);
@@ -62,9 +63,8 @@ namespace AlneDex.Entities.Community.SupportData
 				if (item.FrameworkAgreementPillarsId != null) sqldr.SetInt64(6, item.FrameworkAgreementPillarsId.Value); else sqldr.SetDBNull(6);
 				sqldr.SetString(7, item.DefaultLanguage);
 sqldr.SetInt32(8, item.VersionNumber);
-                // The counter is a field and is never reset here, so RowIdx keeps rising across
-                // repeated enumerations of one instance. For example, two items enumerated twice
-                // give 0, 1, 2, 3.
+                // The counter is reset to 0 at the start of each enumeration, so every pass
+                // numbers rows from 0.
                 sqldr.SetInt32(9, this.counter++);
                 // This runs after the standard columns are set, so the item can still change the
                 // values of this row.

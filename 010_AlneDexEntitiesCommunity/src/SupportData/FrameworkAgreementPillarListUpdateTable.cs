@@ -10,8 +10,8 @@ namespace AlneDex.Entities.Community.SupportData
     public class FrameworkAgreementPillarListUpdateTable : UpdateTable<FrameworkAgreementPillarList>, IEnumerable<SqlDataRecord>
     {
         /// <summary>
-        /// Shared across enumerations of the same instance, so enumerating twice yields different
-        /// row indexes.
+        /// The counter is reset to 0 at the start of each enumeration, so every pass numbers rows
+        /// from 0.
         /// </summary>
         private int counter;
 
@@ -51,6 +51,7 @@ namespace AlneDex.Entities.Community.SupportData
             // allocating a row per item.
             record = new SqlDataRecord(structure);
 
+            counter = 0;
             foreach (var item in this)
             {
                 // Id
@@ -92,8 +93,8 @@ namespace AlneDex.Entities.Community.SupportData
                 // VersionNumber
                 record.SetInt32(9, item.VersionNumber);
 
-                // RowIdx continues from the value left by earlier enumerations, because the
-                // counter is a field and is never reset; only the first pass starts at zero.
+                // RowIdx starts at zero on every pass, because the counter field is reset at the
+                // start of each enumeration.
                 record.SetInt32(10, counter);
                 counter++;
 

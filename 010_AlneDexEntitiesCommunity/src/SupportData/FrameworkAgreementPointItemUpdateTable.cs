@@ -11,9 +11,8 @@ namespace AlneDex.Entities.Community.SupportData
 	public class FrameworkAgreementPointItemUpdateTable : UpdateTable<FrameworkAgreementPointItem>, IEnumerable<SqlDataRecord>
 	{
 		/// <summary>
-		/// This is an instance field, not a local, so it is never reset. A second enumeration
-		/// continues from where the first stopped. For example, three items give RowIdx 0,1,2 the
-		/// first time and 3,4,5 the second.
+		/// The counter is reset to 0 at the start of each enumeration, so every pass numbers rows
+		/// from 0.
 		/// </summary>
 		int counter;
 
@@ -42,6 +41,7 @@ namespace AlneDex.Entities.Community.SupportData
 			// The record is shared across rows and overwritten on each pass, so it must not be
 			// kept after the next row is read.
 			SqlDataRecord record = new SqlDataRecord(array);
+			counter = 0;
 			foreach (FrameworkAgreementPointItem item in this)
 			{
 				record.SetInt64(0, item.Id);

@@ -21,8 +21,8 @@ namespace AlneDex.Entities.Community.SupportData
         #region Protected/Private variables and properties
 
         /// <summary>
-        /// Row index source. It is never reset, so a second enumeration continues numbering from
-        /// where the first stopped.
+        /// Row index source. The counter is reset to 0 at the start of each enumeration, so
+        /// every pass numbers rows from 0.
         /// </summary>
         private int counter;
 
@@ -51,6 +51,7 @@ namespace AlneDex.Entities.Community.SupportData
 
                 );
 
+            counter = 0;
             foreach (var item in this)
              {
                 record.SetInt64(0, item.Id);

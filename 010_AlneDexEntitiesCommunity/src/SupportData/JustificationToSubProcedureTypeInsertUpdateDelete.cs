@@ -45,8 +45,8 @@ namespace AlneDex.Entities.Community.SupportData
     public class JustificationToSubProcedureTypeUpdateTable : UpdateTable<JustificationToSubProcedureType>, IEnumerable<SqlDataRecord>
     {
         /// <summary>
-        /// Kept on the instance and never reset, so a second enumeration continues numbering where
-        /// the first stopped, e.g. 3 rows then RowIdx 3, 4, 5.
+        /// The counter is reset to 0 at the start of each enumeration, so every pass numbers rows
+        /// from 0.
         /// </summary>
         private int counter = 0;
 
@@ -62,6 +62,7 @@ namespace AlneDex.Entities.Community.SupportData
                              new SqlMetaData("VersionNumber", System.Data.SqlDbType.Int),
                              new SqlMetaData("RowIdx", System.Data.SqlDbType.Int));
 
+            counter = 0;
             foreach (JustificationToSubProcedureType entityData in this)
             {
                 record.SetString(0, entityData.JustificationExternalID);

@@ -55,6 +55,7 @@ namespace AlneDex.Entities.Community.SupportData
             // the next; consumers must read it before advancing.
             SqlDataRecord sdr = new SqlDataRecord(schema);
 
+            counter = 0;
             foreach (JustificationTypeOfContractItem item in this)
             {
                 sdr.SetInt64(0, item.Id);
@@ -98,9 +99,8 @@ namespace AlneDex.Entities.Community.SupportData
                 }
                 sdr.SetString(7, item.DefaultLanguage);
                 sdr.SetInt32(8, item.VersionNumber);
-                // RowIdx comes from a field that is never reset, so a second enumeration of the
-                // same table continues numbering where the first stopped rather than starting
-                // again at zero.
+                // The counter is reset to 0 at the start of each enumeration, so every pass
+                // numbers rows from 0.
                 sdr.SetInt32(9, counter++);
                 // Runs after the standard columns are filled, so the item can change or add to the
                 // same record before it is yielded.

@@ -18,8 +18,8 @@ namespace AlneDex.Entities.Community.SupportData
     public LegalFrameworkItemUpdateTable(IEnumerable<LegalFrameworkItem> list) : base(list) {}
 
     /// <summary>
-    /// Row counter is kept on the instance and never reset, so a second enumeration continues
-    /// numbering where the first one stopped.
+    /// The counter is reset to 0 at the start of each enumeration, so every pass numbers rows from
+    /// 0.
     /// </summary>
     private int counter = 0;
          
@@ -44,6 +44,7 @@ new SqlMetaData("DefaultLanguage", SqlDbType.NVarChar, 10),
 new SqlMetaData("VersionNumber", SqlDbType.Int),
 new SqlMetaData("RowIdx", SqlDbType.Int));
             
+        counter = 0;
         // Only one record object exists, and every row overwrites it before it is yielded, so each
         // row must be consumed before the next is requested.
         foreach(var item in (List<LegalFrameworkItem>)this)

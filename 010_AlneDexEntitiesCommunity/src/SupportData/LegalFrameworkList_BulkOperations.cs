@@ -88,8 +88,8 @@ namespace AlneDex.Entities.Community.SupportData
     public class LegalFrameworkListUpdateTable : UpdateTable<LegalFrameworkList>, IEnumerable<SqlDataRecord>
     {
         /// <summary>
-        /// The row index lives on the instance and is never reset, so a second enumeration
-        /// continues from where the first stopped.
+        /// The counter is reset to 0 at the start of each enumeration, so every pass numbers
+        /// rows from 0.
         /// </summary>
         private int counter = 0;
         public LegalFrameworkListUpdateTable() : base()
@@ -118,6 +118,7 @@ namespace AlneDex.Entities.Community.SupportData
                            new SqlMetaData("VersionNumber", System.Data.SqlDbType.Int),
                            new SqlMetaData("RowIdx", System.Data.SqlDbType.Int)
                            );
+            counter = 0;
             foreach (LegalFrameworkList item in this)
             {
                 record.SetInt64(0, item.Id);
@@ -145,8 +146,8 @@ namespace AlneDex.Entities.Community.SupportData
 
                 record.SetInt32(9, item.VersionNumber);
 
-                // Rows are numbered 0, 1, 2 in enumeration order on the first pass. For example,
-                // the third list gets RowIdx 2.
+                // Rows are numbered 0, 1, 2 in enumeration order on each pass. For example, the
+                // third list gets RowIdx 2.
                 record.SetInt32(10, counter++);
 
                 item.PrepareDataRecord(record);

@@ -39,6 +39,7 @@ namespace AlneDex.Entities.Community.SupportData
                 new SqlMetaData("DefaultLanguage", System.Data.SqlDbType.NVarChar, 10),
                 new SqlMetaData("VersionNumber", System.Data.SqlDbType.Int),
             new SqlMetaData("RowIdx", System.Data.SqlDbType.Int));
+            counter = 0;
             foreach(var item in this)
             {
                 record.SetInt32(0, (int) item.TermUnit); 
@@ -66,9 +67,8 @@ namespace AlneDex.Entities.Community.SupportData
                     record.SetDBNull(8);
                 record.SetString(9, item.DefaultLanguage);
                 record.SetInt32(10, item.VersionNumber);
-                // counter is an instance field that is never reset, so a second enumeration of the
-                // same table continues numbering from where the first stopped instead of starting
-                // at zero.
+                // The counter is reset to 0 at the start of each enumeration, so every pass numbers
+                // rows from 0.
                 record.SetInt32(11, counter++);
                 // Runs after the standard columns are set, so it sees the filled record and may
                 // overwrite any of them.

@@ -38,6 +38,7 @@ namespace AlneDex.Entities.Community.SupportData
 			// One record is reused for every row; each yielded row must be consumed before the
 			// next one overwrites its values.
 			SqlDataRecord sqlDataRecord = new SqlDataRecord(columns);
+			this.counter = 0;
 			foreach (PaymentModeOption paymentModeOption in this)
 			{
 				sqlDataRecord.SetInt64(0, paymentModeOption.Id);
@@ -79,8 +80,8 @@ namespace AlneDex.Entities.Community.SupportData
                 }
                 sqlDataRecord.SetString(7, paymentModeOption.DefaultLanguage);
 				sqlDataRecord.SetInt32(8, paymentModeOption.VersionNumber);
-				// The counter is a field that is never reset, so a second enumeration continues
-				// numbering from the last row (e.g. three rows give 0–2, then 3–5).
+				// The counter is reset to 0 at the start of each enumeration, so every pass
+				// numbers rows from 0.
 				sqlDataRecord.SetInt32(9, this.counter);
 				this.counter++;
 				// Runs after the standard columns are filled, so it can overwrite any of them.

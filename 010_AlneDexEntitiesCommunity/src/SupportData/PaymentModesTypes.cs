@@ -15,8 +15,8 @@ namespace AlneDex.Entities.Community.SupportData
 	{
 		
 		/// <summary>
-		/// Instance field, not local, so RowIdx keeps rising across repeated enumerations of the
-		/// same table, starting at 0 only on the first.
+		/// The counter is reset to 0 at the start of each enumeration, so every pass numbers rows
+		/// from 0.
 		/// </summary>
 		int counter = 0;
 
@@ -58,6 +58,7 @@ namespace AlneDex.Entities.Community.SupportData
 			//Create a sdr for the Transfer.
 			SqlDataRecord sdr = new SqlDataRecord(metaData);
 
+			counter = 0;
 			// One record is reused and overwritten for every item, so the consumer must read each
 			// row before asking for the next.
 			foreach (var item in this)

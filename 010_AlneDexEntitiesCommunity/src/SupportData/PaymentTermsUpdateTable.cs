@@ -27,6 +27,7 @@ namespace AlneDex.Entities.Community.SupportData
                new SqlMetaData("VersionNumber", SqlDbType.Int),
                new SqlMetaData("RowIdx", SqlDbType.Int));
    
+            counter = 0;
             foreach (PaymentTerms item in this)
             {
                 record.SetInt64(0, item.Id);
@@ -47,9 +48,8 @@ namespace AlneDex.Entities.Community.SupportData
                 record.SetString(7, item.UniqueIdentifier);
                 record.SetString(8, item.DefaultLanguage);
                 record.SetInt32(9, item.VersionNumber);
-                // counter is an instance field that is never reset, so RowIdx keeps rising across
-                // repeated enumerations of the same table, e.g. a second pass over three items
-                // yields 3, 4, 5.
+                // The counter is reset to 0 at the start of each enumeration, so every pass
+                // numbers rows from 0.
                 record.SetInt32(10, counter++);
                 // Runs after the base columns are set, so the item can overwrite any of them.
                 item.PrepareDataRecord(record);

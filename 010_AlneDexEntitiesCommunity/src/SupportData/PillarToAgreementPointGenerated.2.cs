@@ -389,6 +389,7 @@ using Fenlalio.CommonLibrary.EntitiesBase;
         {
             SqlMetaData[] columns = new SqlMetaData[] { new SqlMetaData("PillarExternalID", SqlDbType.NVarChar, 50), new SqlMetaData("Id", SqlDbType.BigInt), new SqlMetaData("Parent", SqlDbType.BigInt), new SqlMetaData("VersionNumber", SqlDbType.Int), new SqlMetaData("RowIdx", SqlDbType.Int) };
             SqlDataRecord dataRecord = new SqlDataRecord(columns);
+            counter = 0;
             foreach (PillarToAgreementPoint item in this)
             {
                 dataRecord.SetString(0, item.PillarExternalID);

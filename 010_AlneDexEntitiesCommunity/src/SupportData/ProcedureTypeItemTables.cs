@@ -49,6 +49,7 @@ namespace AlneDex.Entities.Community.SupportData
                         new SqlMetaData("VersionNumber", SqlDbType.Int),
                         new SqlMetaData("RowIdx", SqlDbType.Int)});
 
+            this.counter = 0;
             // An empty list yields no rows at all.
             foreach (var item in this)
             {
@@ -101,9 +102,8 @@ namespace AlneDex.Entities.Community.SupportData
                     
                 record.SetString(11, item.DefaultLanguage);
                 record.SetInt32(12, item.VersionNumber);
-                // Numbers rows in the order they are yielded. The counter is a field and is never
-                // reset, so a second enumeration of the same table continues from where the first
-                // stopped, e.g. three items give 0, 1, 2 and then 3, 4, 5.
+                // Numbers rows in the order they are yielded. The counter is reset to 0 at the
+                // start of each enumeration, so every pass numbers rows from 0.
                 record.SetInt32(13, this.counter++);
                 // Runs after all fixed columns are set, so anything it writes to the record takes
                 // precedence over the values above.

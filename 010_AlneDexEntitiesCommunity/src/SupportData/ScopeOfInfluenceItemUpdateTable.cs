@@ -13,8 +13,8 @@ namespace AlneDex.Entities.Community.SupportData
     public class ScopeOfInfluenceItemUpdateTable : UpdateTable<ScopeOfInfluenceItem>, IEnumerable<SqlDataRecord>
     {
         /// <summary>
-        /// This is an instance field and is never reset. Enumerating the same table a second time
-        /// keeps counting upward, for example 3, 4, 5 instead of 0, 1, 2.
+        /// The counter is reset to 0 at the start of each enumeration, so every pass numbers rows
+        /// from 0.
         /// </summary>
         private int counter = 0;
 
@@ -44,6 +44,7 @@ namespace AlneDex.Entities.Community.SupportData
 				new SqlMetaData("VersionNumber", SqlDbType.Int),
 				new SqlMetaData("RowIdx", SqlDbType.Int));
 
+			counter = 0;
 			foreach (ScopeOfInfluenceItem entity in this)
 			{
 			    // An unsaved entity cannot be sent here, because Id is cast directly to long.

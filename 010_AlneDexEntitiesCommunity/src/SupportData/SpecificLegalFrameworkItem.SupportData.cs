@@ -139,8 +139,8 @@ namespace AlneDex.Entities.Community.SupportData
     {
 
         /// <summary>
-        /// Row index for update records; it is never reset, so enumerating the same table twice
-        /// continues numbering from where the previous pass stopped instead of restarting at zero.
+        /// Row index for update records. The counter is reset to 0 at the start of each
+        /// enumeration, so every pass numbers rows from 0.
         /// </summary>
         private int counter;
 
@@ -153,6 +153,7 @@ namespace AlneDex.Entities.Community.SupportData
             // must match the index used in every Set call below, with Id at position 2 shifting
             // all later columns by one compared with the insert layout.
             var record = new SqlDataRecord(new Microsoft.SqlServer.Server.SqlMetaData("Name", System.Data.SqlDbType.NVarChar, ((long)(200))), new Microsoft.SqlServer.Server.SqlMetaData("BASECode", System.Data.SqlDbType.SmallInt), new Microsoft.SqlServer.Server.SqlMetaData("Id", System.Data.SqlDbType.BigInt), new Microsoft.SqlServer.Server.SqlMetaData("CountryCode", System.Data.SqlDbType.NVarChar, ((long)(100))), new Microsoft.SqlServer.Server.SqlMetaData("CountryVersion", System.Data.SqlDbType.NVarChar, ((long)(100))), new Microsoft.SqlServer.Server.SqlMetaData("CountryNorm", System.Data.SqlDbType.NVarChar, ((long)(100))), new Microsoft.SqlServer.Server.SqlMetaData("Description", System.Data.SqlDbType.NVarChar, ((long)(300))), new Microsoft.SqlServer.Server.SqlMetaData("ExternalID", System.Data.SqlDbType.NVarChar, ((long)(200))), new Microsoft.SqlServer.Server.SqlMetaData("Disabled", System.Data.SqlDbType.Bit), new Microsoft.SqlServer.Server.SqlMetaData("MappingID", System.Data.SqlDbType.NVarChar, ((long)(200))), new Microsoft.SqlServer.Server.SqlMetaData("UniqueIdentifier", System.Data.SqlDbType.NVarChar, ((long)(50))), new Microsoft.SqlServer.Server.SqlMetaData("SpecificLegalFrameworks", System.Data.SqlDbType.BigInt), new Microsoft.SqlServer.Server.SqlMetaData("DefaultLanguage", System.Data.SqlDbType.NVarChar, ((long)(10))), new Microsoft.SqlServer.Server.SqlMetaData("VersionNumber", System.Data.SqlDbType.Int), new Microsoft.SqlServer.Server.SqlMetaData("RowIdx", System.Data.SqlDbType.Int));
+            counter = 0;
             foreach (SpecificLegalFrameworkItem item in this)
             {
                 if (((item.Name != null) 

@@ -71,6 +71,7 @@ namespace AlneDex.Entities.Community.SupportData
       // previous values; the consumer must read a row before advancing.
       SqlDataRecord dataRecord = new SqlDataRecord(metaData);
 
+      this.counter = 0;
       foreach (SpecificLegalFrameworkList item in this)
       {
         dataRecord.SetInt64(0, item.Id);
@@ -110,8 +111,8 @@ namespace AlneDex.Entities.Community.SupportData
         dataRecord.SetString(7, item.UniqueIdentifier);
         dataRecord.SetString(8, item.DefaultLanguage);
         dataRecord.SetInt32(9, item.VersionNumber);
-        // The counter is a field, not reset per enumeration: the first enumeration numbers rows 0,
-        // 1, 2…, and a second one continues from where the first stopped.
+        // The counter is reset to 0 at the start of each enumeration, so every pass numbers rows
+        // from 0.
         dataRecord.SetInt32(10, this.counter++);
         // Called after the standard columns are set, so the item can add to or override any of
         // them.

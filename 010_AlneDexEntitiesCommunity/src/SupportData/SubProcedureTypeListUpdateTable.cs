@@ -42,6 +42,7 @@ namespace AlneDex.Entities.Community.SupportData
                     new SqlMetaData("VersionNumber", System.Data.SqlDbType.Int),
                     new SqlMetaData("RowIdx", System.Data.SqlDbType.Int));
 
+            counter = 0;
             foreach (SubProcedureTypeList item in this)
             {
                 record.SetInt64(0, item.Id);
@@ -65,8 +66,8 @@ namespace AlneDex.Entities.Community.SupportData
                 record.SetString(7, item.UniqueIdentifier);
                 record.SetString(8, item.DefaultLanguage);
                 record.SetInt32(9, item.VersionNumber);
-                // RowIdx numbers rows in send order, for example 0, 1, 2. The counter is a field,
-                // so it continues from its last value on a later enumeration.
+                // RowIdx numbers rows in send order, for example 0, 1, 2. The counter is reset to 0
+                // at the start of each enumeration.
                 record.SetInt32(10, counter++);
 
                 // Runs after the standard columns are set, so it can overwrite or add to them.

@@ -23,9 +23,8 @@ namespace AlneDex.Entities.Community.SupportData
         #region IEnumerable<SqlDataRecord> Members
 
         /// <summary>
-        /// Row index source. It is a field, not a local, so it is never reset: enumerating the same
-        /// table a second time continues numbering where the last pass stopped (e.g. 3 items give
-        /// 0,1,2, then 3,4,5).
+        /// Row index source. The counter is reset to 0 at the start of each enumeration, so every
+        /// pass numbers rows from 0.
         /// </summary>
         private int counter = 0;
         IEnumerator<Microsoft.SqlServer.Server.SqlDataRecord> IEnumerable<Microsoft.SqlServer.Server.SqlDataRecord>.GetEnumerator()
@@ -60,6 +59,7 @@ namespace AlneDex.Entities.Community.SupportData
                                                                                 SqlDbType.Int),
                                                              new Microsoft.SqlServer.Server.SqlMetaData("RowIdx",
                                                                                 SqlDbType.Int));
+            this.counter = 0;
             foreach (ScopeOfInfluenceList item in this)
             {
                 record.SetInt64(0, item.Id);

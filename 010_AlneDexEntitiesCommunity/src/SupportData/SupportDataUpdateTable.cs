@@ -30,6 +30,7 @@ namespace AlneDex.Entities.Community.SupportData
 				new SqlMetaData("VersionNumber", SqlDbType.Int),
 				new SqlMetaData("RowIdx", SqlDbType.Int));
 
+			counter = 0;
 			foreach (JustificationTypeOfContractList item in this)
 			{
 				record.SetInt64(0, item.Id);
@@ -53,9 +54,8 @@ namespace AlneDex.Entities.Community.SupportData
 				record.SetString(7, item.UniqueIdentifier);
 				record.SetString(8, item.DefaultLanguage);
 				record.SetInt32(9, item.VersionNumber);
-				// counter is an instance field never reset, so enumerating the same table twice
-				// continues numbering from where the last pass stopped instead of restarting at
-				// zero.
+				// The counter is reset to 0 at the start of each enumeration, so every pass
+				// numbers rows from 0.
 				record.SetInt32(10, counter++);
 				// Runs after all columns are set, so the item can change any value written above.
 				item.PrepareDataRecord(record);

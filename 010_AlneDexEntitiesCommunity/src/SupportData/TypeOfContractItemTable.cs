@@ -148,6 +148,7 @@ namespace AlneDex.Entities.Community.SupportData
             };
 
             SqlDataRecord record = new SqlDataRecord(metaData);
+            counter = 0;
             foreach (TypeOfContractItem e in this)
             {
                 record.SetInt64(0, e.Id);
@@ -193,9 +194,8 @@ namespace AlneDex.Entities.Community.SupportData
                 // Sent with the row, so the server can compare it with the stored version when it
                 // applies the update.
                 record.SetInt32(9, e.VersionNumber);
-                // RowIdx comes from a field that is never reset, so a second enumeration of the
-                // same instance continues numbering where the last one stopped, starting from zero
-                // only on a fresh instance.
+                // The counter is reset to 0 at the start of each enumeration, so every pass
+                // numbers rows from 0.
                 record.SetInt32(10, counter++);
                 e.PrepareDataRecord(record);
                 yield return record;

@@ -558,6 +558,7 @@ namespace AlneDex.Entities.Community.SupportData
                 new Microsoft.SqlServer.Server.SqlMetaData("RowIdx",			System.Data.SqlDbType.Int)
             });
 	
+			counter = 0;
 			foreach (var entity in this)
 			{
 				rec.SetInt64(0,entity.Id);

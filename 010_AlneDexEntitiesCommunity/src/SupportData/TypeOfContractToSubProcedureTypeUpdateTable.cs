@@ -35,6 +35,7 @@ new SqlMetaData("VersionNumber", SqlDbType.Int),
             // The same record is refilled per row, so read each row before moving on.
             SqlDataRecord record = new SqlDataRecord(metaRecord);
 
+            counter = 0;
             foreach(var obj in this)
             {
                 record.SetString(0, obj.TypeOfContractExternalID);

@@ -12,8 +12,8 @@ namespace AlneDex.Entities.Community.SupportData
     public class TypeOfDocumentItemUpdateTable : UpdateTable<TypeOfDocumentItem>, IEnumerable<Microsoft.SqlServer.Server.SqlDataRecord>
     {
         /// <summary>
-        /// Row index written to the RowIdx column. It is never reset, so a second enumeration of
-        /// the same instance continues numbering where the last one stopped.
+        /// Row index written to the RowIdx column. The counter is reset to 0 at the start of each
+        /// enumeration, so every pass numbers rows from 0.
         /// </summary>
         private int counter = 0;
 
@@ -48,6 +48,7 @@ namespace AlneDex.Entities.Community.SupportData
                 new Microsoft.SqlServer.Server.SqlMetaData("RowIdx", System.Data.SqlDbType.Int)
             );
 
+            counter = 0;
             // Column ordinals set below must match the order of the metadata above, and the
             // metadata must match the table type the database expects.
             foreach(var item in this)

@@ -202,7 +202,8 @@ namespace AlneDex.Entities.Community.SupportData
 	{
 		#region Constructors
 		/// <summary>
-		/// Keeps the next RowIdx across rows of this instance; it starts at 0 for a new table.
+		/// Keeps the next RowIdx across rows of one enumeration; it is reset to 0 when each
+		/// enumeration starts.
 		/// </summary>
 		private int counter;
 		/// <summary>
@@ -244,6 +245,7 @@ namespace AlneDex.Entities.Community.SupportData
 			metaData[10]=new SqlMetaData("RowIdx", SqlDbType.Int);
 			var record = new SqlDataRecord(metaData);
 
+			counter = 0;
 			foreach (UnitOfMeasurementPack item in this)
 			{
 				// Id is always written, so each item must already have a stored identity for the
@@ -281,9 +283,8 @@ namespace AlneDex.Entities.Community.SupportData
 				// VersionNumber is sent as it is held on the item so the database side can compare
 				// it with the stored row.
 				record.SetInt32(9, item.VersionNumber);
-				// RowIdx comes from a field that is never reset, so a second enumeration of the
-				// same table keeps counting from where the first stopped; the values stay distinct
-				// within one instance but do not restart at zero.
+				// RowIdx comes from a field that is reset at the start of each enumeration, so
+				// every pass numbers rows from zero.
 				record.SetInt32(10, counter++);
 				item.PrepareDataRecord(record);
 				yield return record;

@@ -62,8 +62,8 @@ namespace AlneDex.Entities.Community.Tendering
     public class AdmissionCriteriaUpdateTable : UpdateTable<AdmissionCriteria>, IEnumerable<SqlDataRecord>
     {
         /// <summary>
-        /// This is an instance field that is never reset, so RowIdx starts at 0 for a new table. A
-        /// second enumeration of the same instance continues from where the first stopped.
+        /// The counter is reset to 0 at the start of each enumeration, so every pass numbers rows
+        /// from 0.
         /// </summary>
         private int counter;
 
@@ -81,6 +81,7 @@ namespace AlneDex.Entities.Community.Tendering
                 new SqlMetaData("VersionNumber", SqlDbType.Int),
                 new SqlMetaData("RowIdx", SqlDbType.Int));
 
+            counter = 0;
             foreach (AdmissionCriteria item in this)
             {
                 sqlDataRecord.SetString(0, item.ExternalId);
@@ -95,8 +96,8 @@ namespace AlneDex.Entities.Community.Tendering
                 }
                 // The cast assumes VersionNumber fits an int.
                 sqlDataRecord.SetInt32(3, (int)item.VersionNumber);
-                // Each row gets the current counter value before it is incremented. Three rows on
-                // a fresh table get RowIdx values 0, 1 and 2.
+                // Each row gets the current counter value before it is incremented. Three rows get
+                // RowIdx values 0, 1 and 2.
                 sqlDataRecord.SetInt32(4, counter);
                 counter++;
                 item.PrepareDataRecord(sqlDataRecord);

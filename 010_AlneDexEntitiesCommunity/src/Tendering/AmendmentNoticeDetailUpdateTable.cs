@@ -13,8 +13,8 @@ namespace AlneDex.Entities.Community.Tendering
     public class AmendmentNoticeDetailUpdateTable : UpdateTable<AmendmentNoticeDetail>, IEnumerable<SqlDataRecord>
     {
         /// <summary>
-        /// Keeps counting across enumerations of the same instance, so RowIdx only restarts at zero
-        /// for a new table object.
+        /// The counter is reset to 0 at the start of each enumeration, so every pass numbers rows
+        /// from 0.
         /// </summary>
         private int counter = 0;
 
@@ -56,6 +56,7 @@ namespace AlneDex.Entities.Community.Tendering
             // nullable fields must be set to DBNull explicitly.
             SqlDataRecord record = new SqlDataRecord(columns);
 
+            this.counter = 0;
             foreach (AmendmentNoticeDetail entity in this)
             {
 				if (entity.TargetPIMId != null)
@@ -139,8 +140,7 @@ namespace AlneDex.Entities.Community.Tendering
 				else
 					record.SetDBNull(20);
 				record.SetInt32(21, entity.VersionNumber);
-				// RowIdx numbers rows in send order, e.g. three details give 0, 1, 2 on a fresh
-				// table.
+				// RowIdx numbers rows in send order, e.g. three details give 0, 1, 2.
 				record.SetInt32(22, this.counter++);
                 // Runs after all columns are set, so it can overwrite any of them.
                 entity.PrepareDataRecord(record);

@@ -83,9 +83,8 @@ namespace AlneDex.Entities.Community.Tendering
     public class AmendmentNoticeUpdateTable : Fenlalio.CommonLibrary.Entities.UpdateTable<AmendmentNotice>, IEnumerable<SqlDataRecord>
     {
         /// <summary>
-        /// Field of the table object, not of the enumeration. It is never reset, so a second
-        /// enumeration of the same instance continues numbering where the first stopped. For
-        /// example, two rows give RowIdx 0 and 1 the first time and 2 and 3 the next time.
+        /// The counter is reset to 0 at the start of each enumeration, so every pass numbers rows
+        /// from 0.
         /// </summary>
         int counter = 0;
         public AmendmentNoticeUpdateTable()
@@ -104,6 +103,7 @@ namespace AlneDex.Entities.Community.Tendering
             // layout, not the insert one.
             SqlDataRecord sdr = new SqlDataRecord(new SqlMetaData("RequestAmendmentUniqueIdentifier", SqlDbType.NVarChar, 50), new SqlMetaData("ChangesFileId", SqlDbType.NVarChar, 100), new SqlMetaData("ChangesKeyLocation", SqlDbType.NVarChar, 200), new SqlMetaData("OldQuestionnaireFileId", SqlDbType.NVarChar, 100), new SqlMetaData("OldQuestionnaireKeyLocation", SqlDbType.NVarChar, 200), new SqlMetaData("OldContractNoticeVersion", SqlDbType.Int), new SqlMetaData("DispatchText", SqlDbType.NVarChar, 500), new SqlMetaData("OldEvaluationSystemFileId", SqlDbType.NVarChar, 100), new SqlMetaData("OldEvaluationSystemKeyLocation", SqlDbType.NVarChar, 200), new SqlMetaData("BaseState", SqlDbType.Int), new SqlMetaData("EffectiveDate", SqlDbType.DateTime2), new SqlMetaData("StateLabelTranslatorKey", SqlDbType.NVarChar, 150), new SqlMetaData("Id", SqlDbType.BigInt), new SqlMetaData("TimeZoneCode", SqlDbType.NVarChar, 100), new SqlMetaData("ContractNoticeAmendments", SqlDbType.BigInt), new SqlMetaData("VersionNumber", SqlDbType.Int), new SqlMetaData("RowIdx", SqlDbType.Int));
 
+            counter = 0;
             foreach (AmendmentNotice item in this)
             {
                 sdr.SetString(0, item.RequestAmendmentUniqueIdentifier);
@@ -148,8 +148,8 @@ namespace AlneDex.Entities.Community.Tendering
                     sdr.SetDBNull(14);
                 // VersionNumber goes with each row into the update.
                 sdr.SetInt32(15, item.VersionNumber);
-                // RowIdx gives each row its position in the sequence, starting from the counter's
-                // current value.
+                // The counter is reset to 0 at the start of each enumeration, so every pass
+                // numbers rows from 0.
                 sdr.SetInt32(16, counter);
                 counter++;
                 item.PrepareDataRecord(sdr);

@@ -393,6 +393,7 @@ namespace AlneDex.Entities.Community.Tendering
 			,new Microsoft.SqlServer.Server.SqlMetaData("RowIdx", System.Data.SqlDbType.Int)
 			);
             
+            counter = 0;
             foreach (AssignationHistoryItem entity in this)
             {
 			record.SetString(0, entity.Position );

@@ -11,8 +11,8 @@ namespace AlneDex.Entities.Community.Tendering
 	public class AssignationHistoryUpdateTable : UpdateTable<AssignationHistory>, IEnumerable<SqlDataRecord>
 	{
         /// <summary>
-        /// Instance field, so RowIdx keeps counting if the same table is enumerated again instead
-        /// of restarting at zero.
+        /// The counter is reset to 0 at the start of each enumeration, so every pass numbers rows
+        /// from 0.
         /// </summary>
         int counter = 0;
 
@@ -34,6 +34,7 @@ namespace AlneDex.Entities.Community.Tendering
 															new SqlMetaData("ContractDetailAssignationHistory", SqlDbType.BigInt),
 															new SqlMetaData("VersionNumber", SqlDbType.Int),
 															new SqlMetaData("RowIdx", SqlDbType.Int));
+			counter = 0;
 			foreach (AssignationHistory entity in this)
 			{
 				dataRecord.SetInt64(0, entity.Id);

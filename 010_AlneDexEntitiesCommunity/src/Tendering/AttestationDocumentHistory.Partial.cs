@@ -40,6 +40,7 @@ namespace AlneDex.Entities.Community.Tendering
             // requested, because it is overwritten in place.
             SqlDataRecord sqlRecord = new SqlDataRecord(MetaData);
 
+            this.counter = 0;
             foreach (AttestationDocumentHistory item in this)
             {
                 sqlRecord.SetInt64(0, item.Id);
@@ -51,9 +52,8 @@ namespace AlneDex.Entities.Community.Tendering
                 else sqlRecord.SetDBNull(2);
 
                 sqlRecord.SetInt32(3, item.VersionNumber);
-                // The counter is a field and is not reset here, so a second enumeration continues
-                // numbering from where the first stopped. For example, three items give 0, 1, 2
-                // and then 3, 4, 5.
+                // The counter is reset to 0 at the start of each enumeration, so every pass
+                // numbers rows from 0.
                 sqlRecord.SetInt32(4, this.counter++);
                 item.PrepareDataRecord(sqlRecord);
                 yield return sqlRecord;

@@ -14,8 +14,8 @@ namespace AlneDex.Entities.Community.Tendering
     public class AttestationDocumentHistoryItemUpdateTable : UpdateTable<AttestationDocumentHistoryItem>, IEnumerable<SqlDataRecord>
     {
         /// <summary>
-        /// Supplies RowIdx; it is never reset, so a second enumeration of the same table continues
-        /// numbering where the first stopped.
+        /// Supplies RowIdx. The counter is reset to 0 at the start of each enumeration, so every
+        /// pass numbers rows from 0.
         /// </summary>
         private int counter;
         
@@ -53,6 +53,7 @@ namespace AlneDex.Entities.Community.Tendering
             // every pass or the previous row's value leaks through.
             SqlDataRecord record = new SqlDataRecord(tableFields);
 
+            this.counter = 0;
             foreach (AttestationDocumentHistoryItem entity in this)
             {						
 				// Columns 0 to 2 are set without a null check, so these identifiers must not be

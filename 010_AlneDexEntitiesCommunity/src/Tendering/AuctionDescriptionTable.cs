@@ -125,7 +125,8 @@ namespace AlneDex.Entities.Community.Tendering
 	public class AuctionDescriptionUpdateTable : UpdateTable<AuctionDescription>, IEnumerable<SqlDataRecord>
 	{
 		/// <summary>
-		/// Row index source for the RowIdx column; starts at 0 and only ever increases.
+		/// Row index source for the RowIdx column. The counter is reset to 0 at the start of each
+		/// enumeration, so every pass numbers rows from 0.
 		/// </summary>
 		int counter;
 
@@ -170,6 +171,7 @@ namespace AlneDex.Entities.Community.Tendering
 			// Reused for every row, as in the insert table; every column is reassigned each pass.
 			SqlDataRecord record = new SqlDataRecord(metadata);
 
+			counter = 0;
 			foreach (var item in this)
 			{
 				if (item.ContractNoticeId.HasValue)
@@ -221,9 +223,8 @@ namespace AlneDex.Entities.Community.Tendering
 				// targets.
 				record.SetInt64(21, item.Id);
 				record.SetInt32(22, item.VersionNumber);
-				// RowIdx comes from a field that is never reset, so a second enumeration of the
-				// same table keeps counting from where the first stopped; a fresh table instance
-				// starts at 0 and numbers rows 0, 1, 2 in list order.
+				// RowIdx comes from a field that is reset at the start of each enumeration, so
+				// every pass numbers rows 0, 1, 2 in list order.
 				record.SetInt32(23, counter);
 				counter++;
                 item.PrepareDataRecord(record);

@@ -363,6 +363,7 @@ namespace AlneDex.Entities.Community.Tendering
 
 
 
+            counter = 0;
             foreach (AuctionDescriptionUserAttribute x in this)
             {
                 record.SetInt64(0, x.Id);

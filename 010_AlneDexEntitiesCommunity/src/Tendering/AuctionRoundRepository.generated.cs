@@ -506,6 +506,7 @@ namespace AlneDex.Entities.Community.Tendering
 				new Microsoft.SqlServer.Server.SqlMetaData("VersionNumber",System.Data.SqlDbType.Int),
 				new Microsoft.SqlServer.Server.SqlMetaData("RowIdx",System.Data.SqlDbType.Int));
 
+			counter = 0;
 			foreach(AuctionRound item2 in this) 
 			{
 				item.SetInt64(0,item2.RoundNumber);
@@ -517,9 +518,8 @@ namespace AlneDex.Entities.Community.Tendering
 				item.SetInt64(6,item2.Id);
 				item.SetInt64(7,item2.AuctionDescriptionAuctionRoundId);
 				item.SetInt32(8,item2.VersionNumber);
-				// RowIdx numbers the rows 0, 1, 2 in the order this table is enumerated; the
-				// counter is a field, so a second enumeration of the same instance continues from
-				// the last value instead of restarting at zero.
+				// RowIdx numbers the rows 0, 1, 2 in the order this table is enumerated. The
+				// counter is reset to 0 at the start of each enumeration.
 				item.SetInt32(9, counter++);
 				item2.PrepareDataRecord(item);
 			

@@ -429,6 +429,7 @@ namespace AlneDex.Entities.Community.Tendering {
 				new Microsoft.SqlServer.Server.SqlMetaData("RowIdx", System.Data.SqlDbType.Int)
             );
 
+            counter = 0;
             foreach (AuctionRoundUserAttribute item in this)
             {
                 record.SetInt64(0, item.Id);

@@ -15,8 +15,8 @@ namespace AlneDex.Entities.Community.Tendering
     public class AwardContractDetailUpdateTable : UpdateTable<AwardContractDetail>, IEnumerable<SqlDataRecord>
     {
         /// <summary>
-        /// Never reset, so enumerating the same instance twice continues numbering, e.g. a
-        /// three-row batch gives RowIdx 0, 1, 2 the first time and 3, 4, 5 the second.
+        /// The counter is reset to 0 at the start of each enumeration, so every pass numbers rows
+        /// from 0.
         /// </summary>
         private int counter = 0;
         public AwardContractDetailUpdateTable()
@@ -33,6 +33,7 @@ namespace AlneDex.Entities.Community.Tendering
             // AwardDetailAwardContractDetail to 8 and drops PersistOrder. The ordinals below
             // follow this order.
             SqlDataRecord record = new SqlDataRecord(new SqlMetaData("ContractUniqueIdentifier", System.Data.SqlDbType.NVarChar, (long)(200)), new SqlMetaData("ContractBaseState", System.Data.SqlDbType.Int), new SqlMetaData("SupplierCode", System.Data.SqlDbType.NVarChar, (long)(200)), new SqlMetaData("ReplyUniqueIdentifier", System.Data.SqlDbType.NVarChar, (long)(100)), new SqlMetaData("ContractValue", System.Data.SqlDbType.Decimal, (byte)(38), (byte)(6)), new SqlMetaData("LotName", System.Data.SqlDbType.NVarChar, (long)(200)), new SqlMetaData("WasCeded", System.Data.SqlDbType.Bit), new SqlMetaData("Id", System.Data.SqlDbType.BigInt), new SqlMetaData("AwardDetailAwardContractDetail", System.Data.SqlDbType.BigInt), new SqlMetaData("VersionNumber", System.Data.SqlDbType.Int), new SqlMetaData("RowIdx", System.Data.SqlDbType.Int));
+            counter = 0;
             // One record is reused across rows, so each yielded row must be consumed before the
             // next is produced.
             foreach (AwardContractDetail row in (List<AwardContractDetail>)this)

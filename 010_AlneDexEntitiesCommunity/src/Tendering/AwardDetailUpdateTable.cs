@@ -60,6 +60,7 @@ namespace AlneDex.Entities.Community.Tendering
 				new SqlMetaData("VersionNumber", SqlDbType.Int),
 				new SqlMetaData("RowIdx", SqlDbType.Int));
 
+            counter = 0;
             // The cast means the table is only enumerable as a List of AwardDetail; if the base
             // type is anything else it throws InvalidCastException.
             foreach (var item in (List<AwardDetail>)this)
@@ -126,8 +127,8 @@ namespace AlneDex.Entities.Community.Tendering
 
 					record.SetInt32(12,item.VersionNumber);
 
-					// The counter is a field and is never reset, so a second enumeration continues
-					// from the last index instead of starting at zero.
+					// The counter is reset to 0 at the start of each enumeration, so every pass
+					// numbers rows from 0.
 					record.SetInt32(13,counter);
                 counter ++;
 

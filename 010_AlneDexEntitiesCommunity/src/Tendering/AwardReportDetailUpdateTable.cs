@@ -45,6 +45,7 @@ IEnumerator<SqlDataRecord> System.Collections.Generic.IEnumerable<Microsoft.SqlS
                                                     new Microsoft.SqlServer.Server.SqlMetaData("RowIdx", SqlDbType.Int)
                                                 );
 
+    counter = 0;
     // Column order must match the table type of the bulk procedure. Unlike the insert table, this
     // one carries Id, VersionNumber and RowIdx.
     foreach (AwardReportDetail item in this)
@@ -94,9 +95,8 @@ else
 }
 // VersionNumber is sent with each row so the procedure can compare it with the stored version.
 record.SetInt32(7, item.VersionNumber);
-// RowIdx numbers the rows 0, 1, 2 in order on the first pass. The counter is a field and is never
-// reset, so enumerating the same table a second time continues from where it stopped, for example
-// 3, 4, 5.
+// RowIdx numbers the rows 0, 1, 2 in order on each pass. The counter is reset to 0 at the start of
+// each enumeration.
 record.SetInt32(8, counter++);
         item.PrepareDataRecord(record);
 

@@ -18,8 +18,8 @@ namespace AlneDex.Entities.Community.Tendering
     public class AwardReportDocumentDetailUpdateTable : Fenlalio.CommonLibrary.Entities.UpdateTable<AwardReportDocumentDetail>, IEnumerable<SqlDataRecord>
     {
         /// <summary>
-        /// This is a field, not a local, so it is not reset between enumerations. Two passes over
-        /// one instance give RowIdx 0, 1, 2 and then 3, 4, 5.
+        /// The counter is reset to 0 at the start of each enumeration, so every pass numbers rows
+        /// from 0.
         /// </summary>
         int counter = 0;
         public AwardReportDocumentDetailUpdateTable()
@@ -51,6 +51,7 @@ namespace AlneDex.Entities.Community.Tendering
             //create a record based on the metadata structure
             SqlDataRecord sqlDataRec = new SqlDataRecord(metaDataStructure);
 
+            counter = 0;
             // The same record is refilled for each item, so a row must be read before the next one
             // is requested.
             foreach (AwardReportDocumentDetail item in this)

@@ -13,8 +13,8 @@ namespace AlneDex.Entities.Community.Tendering
         , IEnumerable<SqlDataRecord>
 	{
         /// <summary>
-        /// Not reset between enumerations, so enumerating twice gives RowIdx values 0..n-1 and then
-        /// n..2n-1.
+        /// The counter is reset to 0 at the start of each enumeration, so every pass numbers rows
+        /// from 0.
         /// </summary>
         private int counter = 0;
 
@@ -46,6 +46,7 @@ namespace AlneDex.Entities.Community.Tendering
 				new SqlMetaData("VersionNumber", SqlDbType.Int),
 				new SqlMetaData("RowIdx", SqlDbType.Int)});
 			
+			counter = 0;
 			// The record is reused across rows, so each yielded record is only valid until the
 			// next row is read.
 			foreach(CalvalioObject t in (List<CalvalioObject>) this)

@@ -17,8 +17,8 @@ namespace AlneDex.Entities.Community.Tendering
     {
 
         /// <summary>
-        /// Row indexes continue from the last value if the same table is enumerated again, since
-        /// the counter is never reset.
+        /// The counter is reset to 0 at the start of each enumeration, so every pass numbers
+        /// rows from 0.
         /// </summary>
         private int counter = 0;
 
@@ -44,6 +44,7 @@ namespace AlneDex.Entities.Community.Tendering
 				new SqlMetaData("RowIdx", SqlDbType.Int),
 			});
 
+            counter = 0;
             foreach (ClassificationOptions entity in this)
             {
                 record.SetString(0,entity.ExternalId);

@@ -78,9 +78,8 @@ namespace AlneDex.Entities.Community.Tendering
 	public class CommercialAgreementUpdateTable : UpdateTable<CommercialAgreement>, IEnumerable<SqlDataRecord>
 	{
 		/// <summary>
-		/// Row index written to the RowIdx column. It is an instance field that is never reset, so
-		/// a second enumeration of the same table continues from the last value. For example, two
-		/// passes over three entities give 0,1,2 and then 3,4,5.
+		/// Row index written to the RowIdx column. The counter is reset to 0 at the start of each
+		/// enumeration, so every pass numbers rows from 0.
 		/// </summary>
 		private int counter = 0;
 
@@ -111,6 +110,7 @@ namespace AlneDex.Entities.Community.Tendering
                 new SqlMetaData("RowIdx", SqlDbType.Int)
 				);
 
+			counter = 0;
 			foreach (CommercialAgreement entity in this)
 			{
 				// Set the values for each column in the UpdateCommercialAgreement SQL Server table valued parameter.
@@ -133,7 +133,7 @@ namespace AlneDex.Entities.Community.Tendering
                 // either one shifts every value into the wrong column.
                 record.SetInt32(3, entity.VersionNumber);
 
-                // Each row gets the current counter and then advances it, so the first enumeration
+                // Each row gets the current counter and then advances it, so each enumeration
                 // numbers rows 0, 1, 2 in the order the collection yields them.
                 record.SetInt32(4, counter); counter++;
                 

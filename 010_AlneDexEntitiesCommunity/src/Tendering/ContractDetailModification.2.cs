@@ -64,6 +64,7 @@ namespace AlneDex.Entities.Community.Tendering
                     new SqlMetaData("RowIdx", SqlDbType.Int)
                );
 
+            counter = 0;
             // Entities come from the collection passed to the base constructor; an empty
             // collection yields no rows.
             foreach (ContractDetailModification entity in this)
@@ -141,9 +142,8 @@ namespace AlneDex.Entities.Community.Tendering
 
                 rec.SetInt32(13, entity.VersionNumber);
 
-                // counter is a field and is never reset, so a second enumeration continues
-                // numbering. For example, three entities give 0, 1, 2 the first time and 3, 4, 5
-                // the next.
+                // The counter is reset to 0 at the start of each enumeration, so every pass
+                // numbers rows from 0.
                 rec.SetInt32(14, counter++);
 
                 //Вызывается обновление полей по дополнительной информации

@@ -14,8 +14,8 @@ namespace AlneDex.Entities.Community.Tendering
 	public class ContractDetailModificationDetailUpdateTable : UpdateTable<ContractDetailModificationDetail>, IEnumerable<SqlDataRecord>
 	{
 		/// <summary>
-		/// Source of the RowIdx column. It starts at 0 on a new instance and is never reset inside
-		/// the enumerator.
+		/// Source of the RowIdx column. The counter is reset to 0 at the start of each
+		/// enumeration, so every pass numbers rows from 0.
 		/// </summary>
 		private int counter;
 
@@ -67,6 +67,7 @@ namespace AlneDex.Entities.Community.Tendering
 				new SqlMetaData("ContractDetailModificationDetails", SqlDbType.BigInt), 
 				new SqlMetaData("VersionNumber", SqlDbType.Int), 
 				new SqlMetaData("RowIdx", SqlDbType.Int));
+			this.counter = 0;
 			// Every column is set or nulled on each pass, so no value leaks from one entity into
 			// the next.
 			foreach (ContractDetailModificationDetail rec in this)
@@ -305,11 +306,11 @@ namespace AlneDex.Entities.Community.Tendering
 				// VersionNumber is passed through unchanged, so the database side can compare it
 				// with the stored version.
 				sdr.SetInt32(30, rec.VersionNumber);
-				// RowIdx numbers rows in enumeration order. With a new instance and three
-				// entities, the rows get 0, 1 and 2.
+				// RowIdx numbers rows in enumeration order. With three entities, the rows get 0, 1
+				// and 2.
 				sdr.SetInt32(31, this.counter);
-				// The increment comes after the value is written, so numbering starts at the
-				// counter's current value.
+				// The counter is reset to 0 at the start of each enumeration, so every pass
+				// numbers rows from 0.
 				this.counter += 1;
 				// Called after all 32 columns are set, so the entity can override any of them
 				// before the row is sent.

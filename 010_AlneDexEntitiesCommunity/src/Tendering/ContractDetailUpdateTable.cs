@@ -14,9 +14,8 @@ namespace AlneDex.Entities.Community.Tendering
     public class ContractDetailUpdateTable : UpdateTable<ContractDetail>, IEnumerable<SqlDataRecord>
     {
         /// <summary>
-        /// The row counter lives on the instance and is never reset when enumeration starts. The
-        /// first enumeration over three contracts writes RowIdx 0, 1, 2. Enumerating the same table
-        /// again continues at 3, 4, 5.
+        /// The row counter lives on the instance and is reset when enumeration starts. Each
+        /// enumeration over three contracts writes RowIdx 0, 1, 2.
         /// </summary>
         private int counter = 0;
 
@@ -166,6 +165,7 @@ namespace AlneDex.Entities.Community.Tendering
 						new SqlMetaData("RowIdx", SqlDbType.Int)
 					});
 
+            this.counter = 0;
             // Each item in the list becomes one row, in list order, so RowIdx follows list
             // position. An empty list yields no records at all. ADO.NET rejects an empty record
             // sequence as a table-valued parameter, so callers need to handle the zero-contract

@@ -11,9 +11,8 @@ namespace AlneDex.Entities.Community.Tendering
     public class ContractDocumentRoleUpdateTable : UpdateTable<ContractDocumentRole>, IEnumerable<SqlDataRecord>
     {
         /// <summary>
-        /// The counter is kept on the instance, so enumerating the table a second time continues
-        /// numbering. For example, three items give 0, 1, 2 on the first pass and 3, 4, 5 on the
-        /// next.
+        /// The counter is reset to 0 at the start of each enumeration, so every pass numbers rows
+        /// from 0.
         /// </summary>
         private int counter;
 
@@ -51,6 +50,7 @@ namespace AlneDex.Entities.Community.Tendering
                 new SqlMetaData("Id", SqlDbType.BigInt),
                 new SqlMetaData("VersionNumber", SqlDbType.Int),
                 new SqlMetaData("RowIdx", SqlDbType.Int));
+            counter = 0;
             // The shared record is overwritten for each item. Optional strings are reset to DBNull
             // so that values from the previous row cannot carry over.
             foreach (var item in this)

@@ -13,8 +13,8 @@ namespace AlneDex.Entities.Community.Tendering
     public class ContractEnvelopeItemDocUpdateTable : UpdateTable<ContractEnvelopeItemDoc>, IEnumerable<SqlDataRecord>
     {
         /// <summary>
-        /// Row index source; it is a field, so a second enumeration of the same instance continues
-        /// numbering where the first stopped instead of restarting at 0.
+        /// Row index source. The counter is reset to 0 at the start of each enumeration, so every
+        /// pass numbers rows from 0.
         /// </summary>
         private int counter = 0;
 
@@ -55,6 +55,7 @@ namespace AlneDex.Entities.Community.Tendering
             // One record is reused for every row, so each value must be set or nulled on every
             // pass or the previous row's value would leak through.
             var record = new SqlDataRecord(metaData);
+            counter = 0;
             foreach (var item in this)
             {
                 if (item.Description != null) record.SetString(0, item.Description); else record.SetDBNull(0);
@@ -81,8 +82,8 @@ namespace AlneDex.Entities.Community.Tendering
                 if (item.ContractEnvelopeItemDocumentsId != null) record.SetInt64(17,item.ContractEnvelopeItemDocumentsId.Value); else record.SetDBNull(17);
                 if (item.ContractNoticeDocsToDeliverOnAwardId != null) record.SetInt64(18,item.ContractNoticeDocsToDeliverOnAwardId.Value); else record.SetDBNull(18);
                 record.SetInt32(19, item.VersionNumber);
-                // RowIdx numbers rows in enumeration order, e.g. three items give 0, 1, 2 on a
-                // first enumeration.
+                // RowIdx numbers rows in enumeration order, e.g. three items give 0, 1, 2 on each
+                // enumeration.
                 record.SetInt32(20, counter);
                 counter++;
 

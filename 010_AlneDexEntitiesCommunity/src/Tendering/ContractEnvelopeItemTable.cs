@@ -27,6 +27,7 @@ namespace AlneDex.Entities.Community.Tendering
             // One record is built once and reused for every row, so the column order and types
             // here fix the ordinals used by the Set calls below.
             SqlDataRecord record = new SqlDataRecord(new SqlMetaData("ContentType", SqlDbType.NVarChar, 200), new SqlMetaData("Label", SqlDbType.NVarChar, 500), new SqlMetaData("HideOnPrepareToSubmit", SqlDbType.Bit), new SqlMetaData("IsQuestionnaireItem", SqlDbType.Bit), new SqlMetaData("Id", SqlDbType.BigInt), new SqlMetaData("ContractEnvelopeItems", SqlDbType.BigInt), new SqlMetaData("VersionNumber", SqlDbType.Int), new SqlMetaData("RowIdx", SqlDbType.Int));
+            counter = 0;
             foreach (ContractEnvelopeItem entity in this)
             {
                 record.SetString(0, entity.ContentType);
@@ -52,9 +53,8 @@ namespace AlneDex.Entities.Community.Tendering
                     record.SetDBNull(5);
                 }
                 record.SetInt32(6, entity.VersionNumber);
-                // RowIdx comes from an instance field that is never reset, so a second enumeration
-                // keeps counting: with three items, the first pass gives 0, 1, 2 and the next
-                // gives 3, 4, 5.
+                // The counter is reset to 0 at the start of each enumeration, so every pass
+                // numbers rows from 0.
                 record.SetInt32(7, counter++);
                 // This runs after every column is set, so it sees and can overwrite those values.
                 entity.PrepareDataRecord(record);

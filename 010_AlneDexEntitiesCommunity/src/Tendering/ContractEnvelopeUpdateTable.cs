@@ -13,8 +13,8 @@ namespace AlneDex.Entities.Community.Tendering
     public class ContractEnvelopeUpdateTable : Fenlalio.CommonLibrary.Entities.UpdateTable<ContractEnvelope>, IEnumerable<SqlDataRecord>, IEnumerable
     {
         /// <summary>
-        /// The counter lives on the instance, so RowIdx keeps counting up across repeated
-        /// enumerations of the same table instead of starting again at zero.
+        /// The counter is reset to 0 at the start of each enumeration, so every pass numbers rows
+        /// from 0.
         /// </summary>
         private int counter = 0;
 
@@ -51,6 +51,7 @@ namespace AlneDex.Entities.Community.Tendering
                 new SqlMetaData("ContractNoticeRequiredEnvelopes", SqlDbType.BigInt),
                 new SqlMetaData("VersionNumber", SqlDbType.Int),
                 new SqlMetaData("RowIdx", SqlDbType.Int));
+            counter = 0;
             // The cast needs the base type to be a List of entities.
             foreach (ContractEnvelope record in (List<ContractEnvelope>)this)
             {
@@ -72,7 +73,7 @@ namespace AlneDex.Entities.Community.Tendering
                 else
                     dr.SetDBNull(6);
                 dr.SetInt32(7, record.VersionNumber);
-                // On the first enumeration rows are numbered 0, 1, 2 in list order.
+                // On each enumeration rows are numbered 0, 1, 2 in list order.
                 dr.SetInt32(8, counter);
                 counter++;
                 // This runs after the standard columns are filled, so it can change or add to any

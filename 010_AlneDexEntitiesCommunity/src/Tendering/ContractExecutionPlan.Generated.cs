@@ -82,8 +82,8 @@ namespace AlneDex.Entities.Community.Tendering
 	public class ContractExecutionPlanUpdateTable : UpdateTable<ContractExecutionPlan>, IEnumerable<SqlDataRecord>
 	{
 		/// <summary>
-		/// Never reset, so enumerating the same table twice continues numbering; three rows give 0,
-		/// 1, 2 the first time and 3, 4, 5 the second.
+		/// The counter is reset to 0 at the start of each enumeration, so every pass numbers rows
+		/// from 0.
 		/// </summary>
 		private int counter;
 		public ContractExecutionPlanUpdateTable() { }
@@ -113,6 +113,7 @@ namespace AlneDex.Entities.Community.Tendering
 				new SqlMetaData("RowIdx", SqlDbType.Int)
 				);
 
+			counter = 0;
 			foreach (var item in this)
 			{
 				if (item.ExpectedDeliveryDate.HasValue) rec.SetDateTime(0, item.ExpectedDeliveryDate.Value); else rec.SetDBNull(0);

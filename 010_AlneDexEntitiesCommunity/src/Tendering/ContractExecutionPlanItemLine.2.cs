@@ -395,6 +395,7 @@ namespace AlneDex.Entities.Community.Tendering
 				new Microsoft.SqlServer.Server.SqlMetaData("VersionNumber", SqlDbType.Int),
 				new Microsoft.SqlServer.Server.SqlMetaData("RowIdx", SqlDbType.Int));
 
+			counter = 0;
 			foreach (ContractExecutionPlanItemLine entity in this)
 	        {
 				record.SetValue(0, entity.BusinessItemLineId);

@@ -77,6 +77,7 @@ namespace AlneDex.Entities.Community.Tendering
                 new SqlMetaData("VersionNumber", SqlDbType.Int),
                 new SqlMetaData("RowIdx", SqlDbType.Int));
 
+            counter = 0;
             // Only one SqlDataRecord is built, and it is reused for every invoice. Each yield
             // hands back the same instance with new values, so a consumer has to read a row before
             // asking for the next one. A consumer that stores the references ends up with many

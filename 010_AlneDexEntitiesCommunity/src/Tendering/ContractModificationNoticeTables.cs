@@ -71,8 +71,8 @@ new SqlMetaData("PersistOrder", SqlDbType.Int)
     public class ContractModificationNoticeUpdateTable : UpdateTable<ContractModificationNotice>, IEnumerable<SqlDataRecord>
     {
         /// <summary>
-        /// The row index is never reset. A second enumeration continues numbering, so three items
-        /// give 0, 1, 2 the first time and 3, 4, 5 the next.
+        /// The counter is reset to 0 at the start of each enumeration, so every pass numbers rows
+        /// from 0.
         /// </summary>
         private int counter;
 
@@ -110,6 +110,7 @@ new SqlMetaData("ContractModificationUniqueIdentifier", SqlDbType.NVarChar, 50),
                 new SqlMetaData("RowIdx", SqlDbType.Int));
                 #endregion
 
+            counter = 0;
             foreach (ContractModificationNotice entity in (List<ContractModificationNotice>)this)
             {
 

@@ -40,6 +40,7 @@ namespace AlneDex.Entities.Community.Tendering
 				new SqlMetaData("RowIdx", SqlDbType.Int)				
 			);
 			
+            counter = 0;
             foreach(ContractNoticeAccessList item in this)
             {
                 
@@ -65,8 +66,8 @@ namespace AlneDex.Entities.Community.Tendering
 				record.SetInt32(4, (int)item.AccessMethod);
 				record.SetInt64(5, item.Id);
 				record.SetInt32(6, item.VersionNumber);
-				// RowIdx follows enumeration order. The counter is an instance field that is never
-				// reset, so a second enumeration continues from the last value.
+				// RowIdx follows enumeration order. The counter is reset to 0 at the start of each
+				// enumeration, so every pass numbers rows from 0.
 				record.SetInt32(7, counter++);
 				
 				// Runs after the standard columns are set, so the item can overwrite any of them.

@@ -20,8 +20,8 @@ namespace AlneDex.Entities.Community.Tendering
         }
 
         /// <summary>
-        /// The counter lives on the instance and is never reset, so enumerating a second time
-        /// carries on from the last RowIdx instead of starting again at 0.
+        /// The counter is reset to 0 at the start of each enumeration, so every pass numbers rows
+        /// from 0.
         /// </summary>
         private int counter = 0;
         IEnumerator<SqlDataRecord> IEnumerable<SqlDataRecord>.GetEnumerator()
@@ -30,6 +30,7 @@ namespace AlneDex.Entities.Community.Tendering
         	// Unlike the insert table, this one carries Id, VersionNumber and RowIdx, but it has
         	// no PersistOrder column.
         	var dataRecord = new SqlDataRecord(new SqlMetaData("LocationUniqueIdentifier",SqlDbType.NVarChar,100), new SqlMetaData("Id",SqlDbType.BigInt), new SqlMetaData("ContractNoticeAdditionalContractLocations",SqlDbType.BigInt), new SqlMetaData("VersionNumber", SqlDbType.Int), new SqlMetaData("RowIdx", SqlDbType.Int));
+        	counter = 0;
         	foreach(var item in ((List<ContractNoticeAdditionalContractLocation>)this))
 			{
 				dataRecord.SetString(0, item.LocationUniqueIdentifier);

@@ -25,8 +25,8 @@ namespace AlneDex.Entities.Community.Tendering
         public ContractNoticeDateUpdateTable(IEnumerable<ContractNoticeDate> list) : base(list) { }
 
         /// <summary>
-        /// Row index source; it is a field, not a local, so enumerating the same table twice
-        /// continues numbering, e.g. three items give 0,1,2 then 3,4,5.
+        /// Row index source. The counter is reset to 0 at the start of each enumeration, so
+        /// every pass numbers rows from 0.
         /// </summary>
         int counter = 0;
         IEnumerator<SqlDataRecord> IEnumerable<SqlDataRecord>.GetEnumerator()
@@ -46,6 +46,7 @@ namespace AlneDex.Entities.Community.Tendering
                 new SqlMetaData("VersionNumber", SqlDbType.Int),
                 new SqlMetaData("RowIdx", SqlDbType.Int)
             );
+            counter = 0;
             foreach (var item in this)
             {
                 rec.SetString(0, item.LabelTranslatorKey);

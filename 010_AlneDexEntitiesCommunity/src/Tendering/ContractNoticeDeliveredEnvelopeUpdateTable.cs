@@ -19,8 +19,8 @@ namespace AlneDex.Entities.Community.Tendering
 		#region Fields
 		
 		/// <summary>
-		/// The counter persists across enumerations, so enumerating the same table twice starts
-		/// RowIdx where the previous pass ended.
+		/// The counter is reset to 0 at the start of each enumeration, so every pass numbers rows
+		/// from 0.
 		/// </summary>
 		private int counter = 0;
 		
@@ -56,6 +56,7 @@ namespace AlneDex.Entities.Community.Tendering
                         new SqlMetaData("RowIdx", SqlDbType.Int)}
 					;
 			SqlDataRecord dataRecord = new SqlDataRecord(metaData);
+			this.counter = 0;
 			foreach (ContractNoticeDeliveredEnvelope entity in this)  {
 				dataRecord.SetString(0, entity.ContractNoticeUniqueIdentifier);
 				dataRecord.SetString(1, entity.ReplyUniqueIdentifier);
@@ -69,8 +70,8 @@ namespace AlneDex.Entities.Community.Tendering
 				// VersionNumber goes with each row, so the procedure can compare it with the
 				// stored version.
 				dataRecord.SetInt32(6, entity.VersionNumber);
-				// RowIdx numbers rows in send order, e.g. three entities get 0, 1 and 2 on the
-				// first pass.
+				// RowIdx numbers rows in send order, e.g. three entities get 0, 1 and 2 on each
+				// pass.
 				dataRecord.SetInt32(7, this.counter++);
 				entity.PrepareDataRecord(dataRecord);
 				yield return dataRecord;

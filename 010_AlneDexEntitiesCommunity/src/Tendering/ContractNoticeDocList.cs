@@ -439,6 +439,7 @@ namespace AlneDex.Entities.Community.Tendering
               metaData[6] = new SqlMetaData("RowIdx", SqlDbType.Int);
               SqlDataRecord dataRecord = new SqlDataRecord(metaData);
 
+              this.counter = 0;
               foreach (ContractNoticeDocList entity in this)
               {
                   

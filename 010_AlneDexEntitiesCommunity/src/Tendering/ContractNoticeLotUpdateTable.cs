@@ -36,6 +36,7 @@ namespace AlneDex.Entities.Community.Tendering
                 new SqlMetaData("VersionNumber", SqlDbType.Int),
                 new SqlMetaData("RowIdx", SqlDbType.Int));
 
+            counter = 0;
             // Rows are produced lazily, one per entity in list order, while the caller streams the
             // table-valued parameter.
             foreach (var entity in this)
@@ -83,8 +84,8 @@ namespace AlneDex.Entities.Community.Tendering
                 else
                     sqlRecord.SetDBNull(11);
                 sqlRecord.SetInt32(12, entity.VersionNumber);
-                // counter is a field and is never reset, so a second enumeration of the same
-                // instance continues RowIdx where the last one stopped, e.g. 0,1,2 then 3,4,5.
+                // The counter is reset to 0 at the start of each enumeration, so every pass
+                // numbers rows from 0.
                 sqlRecord.SetInt32(13, counter++);
 
                 // This runs after every column is filled, so the entity can overwrite any value

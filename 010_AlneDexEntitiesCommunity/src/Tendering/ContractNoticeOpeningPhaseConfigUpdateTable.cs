@@ -10,8 +10,8 @@ namespace AlneDex.Entities.Community.Tendering
 	public class ContractNoticeOpeningPhaseConfigUpdateTable : Fenlalio.CommonLibrary.Entities.UpdateTable<ContractNoticeOpeningPhaseConfig>, IEnumerable<Microsoft.SqlServer.Server.SqlDataRecord>, System.Collections.IEnumerable
 	{
 		/// <summary>
-		/// Never reset, so a second enumeration of the same table continues numbering where the
-		/// first stopped.
+		/// The counter is reset to 0 at the start of each enumeration, so every pass numbers rows
+		/// from 0.
 		/// </summary>
 		private int counter;
 
@@ -38,6 +38,7 @@ namespace AlneDex.Entities.Community.Tendering
 			sqlmd[4] = new SqlMetaData("VersionNumber", SqlDbType.Int);
 			sqlmd[5] = new SqlMetaData("RowIdx", SqlDbType.Int);
 			SqlDataRecord record = new SqlDataRecord(sqlmd);
+			this.counter = 0;
 			foreach (ContractNoticeOpeningPhaseConfig item in this)
 			{
 				if (item.Label != null) record.SetString(0, item.Label);
@@ -49,7 +50,7 @@ namespace AlneDex.Entities.Community.Tendering
 				else record.SetDBNull(3);
 				record.SetInt32(4, item.VersionNumber);
 				// RowIdx numbers rows in enumeration order, for example 0, 1, 2 for three items on
-				// the first pass.
+				// each pass.
 				record.SetInt32(5, this.counter++);
 				item.PrepareDataRecord(record);
 				yield return record;

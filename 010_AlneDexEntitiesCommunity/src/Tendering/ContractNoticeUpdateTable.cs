@@ -32,6 +32,7 @@ namespace AlneDex.Entities.Community.Tendering
             // all of them.
             SqlDataRecord result = new SqlDataRecord(metaData);
 
+            this.counter = 0;
             // The cast requires this table to be a List<ContractNotice>; the enumerator depends on
             // that base type. Enumeration is lazy, so rows are built only as the caller reads
             // them, and an empty list yields no rows at all.
@@ -585,11 +586,11 @@ namespace AlneDex.Entities.Community.Tendering
                 // VersionNumber is non-nullable and always written.
                 result.SetInt32(153, entry.VersionNumber);
                 // RowIdx takes the current counter value before it is incremented, so the first
-                // row read gets the counter's value at that moment and each following row gets one
-                // more; with a counter starting at 0 and three notices the indexes are 0, 1 and 2.
+                // row gets 0 and each following row gets one more; with three notices the indexes
+                // are 0, 1 and 2. The counter is reset to 0 at the start of each enumeration.
                 result.SetInt32(154, this.counter);
-                // The counter is a field of the table rather than a local, so its value carries
-                // over between rows and lives as long as this object.
+                // The counter is reset to 0 at the start of each enumeration, so every pass
+                // numbers rows from 0.
                 this.counter++;
                 // This runs after every column has been filled, so whatever the entity does to the
                 // record here sees all values and can overwrite any of them before the row is

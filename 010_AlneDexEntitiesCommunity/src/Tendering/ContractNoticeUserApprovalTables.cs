@@ -88,9 +88,8 @@ namespace AlneDex.Entities.Community.Tendering
 	public class ContractNoticeUserApprovalUpdateTable : UpdateTable<ContractNoticeUserApproval>, IEnumerable<SqlDataRecord>
 	{
 		/// <summary>
-		/// The counter is an instance field that is never reset. Enumerating the same table twice
-		/// continues RowIdx from where the last pass stopped, so the second pass does not start at
-		/// 0.
+		/// The counter is reset to 0 at the start of each enumeration, so every pass numbers rows
+		/// from 0.
 		/// </summary>
 		private int counter = 0;
 		
@@ -113,6 +112,7 @@ namespace AlneDex.Entities.Community.Tendering
             			new SqlMetaData("Id", SqlDbType.BigInt),
             			new SqlMetaData("VersionNumber", SqlDbType.Int),
             			new SqlMetaData("RowIdx", SqlDbType.Int));
+			counter = 0;
 			foreach(ContractNoticeUserApproval entity in this)
 			{
 				if (entity.IsFieldsetVisible != null)

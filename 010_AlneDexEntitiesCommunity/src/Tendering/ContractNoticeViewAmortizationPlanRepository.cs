@@ -454,6 +454,7 @@ namespace AlneDex.Entities.Community.Tendering
                     new SqlMetaData("ContractNoticeViewFinancialSettingsContractNoticeViewAmortizationPlan", System.Data.SqlDbType.BigInt),
                     new SqlMetaData("VersionNumber", System.Data.SqlDbType.Int),
                     new SqlMetaData("RowIdx", System.Data.SqlDbType.Int));
+            counter = 0;
             foreach (ContractNoticeViewAmortizationPlan item in this)
             {
                 if (item.PaymentId != null)

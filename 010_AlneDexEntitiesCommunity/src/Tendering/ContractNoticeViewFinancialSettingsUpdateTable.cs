@@ -13,9 +13,8 @@ namespace AlneDex.Entities.Community.Tendering
     public class ContractNoticeViewFinancialSettingsUpdateTable : UpdateTable<ContractNoticeViewFinancialSettings>, IEnumerable<SqlDataRecord>
     {
         /// <summary>
-        /// Running row number written to the RowIdx column. It lives on the instance rather than in
-        /// the enumerator, so the first row of a new instance gets 0 and later rows count up from
-        /// whatever value the field holds.
+        /// Running row number written to the RowIdx column. The counter is reset to 0 at the start
+        /// of each enumeration, so every pass numbers rows from 0.
         /// </summary>
         private int counter = 0;
 
@@ -154,6 +153,7 @@ namespace AlneDex.Entities.Community.Tendering
 				new SqlMetaData("VersionNumber", SqlDbType.Int),
 				new SqlMetaData("RowIdx", SqlDbType.Int));
 
+                counter = 0;
                 // Walks the items held by the base collection in their stored order. An empty
                 // collection yields no rows.
                 foreach (var item in this)
@@ -946,9 +946,9 @@ namespace AlneDex.Entities.Community.Tendering
 					}
 					// VersionNumber is always written, with no null branch.
 					record.SetInt32(96,item.VersionNumber);
-					// Post-increment: the row gets the current counter and the field then
-					// advances. For example, three items on a new instance give RowIdx 0, 1 and 2,
-					// leaving the field at 3.
+					// Post-increment: the row gets the current counter and the field then advances.
+					// The counter is reset to 0 at the start of each enumeration, so every pass
+					// numbers rows from 0.
 					record.SetInt32(97, counter++);
 					// This runs after every column has been set and just before the row is
 					// yielded. Any column it writes keeps that value instead of the one set above.

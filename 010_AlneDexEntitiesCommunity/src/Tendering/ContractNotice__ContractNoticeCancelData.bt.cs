@@ -38,6 +38,7 @@ namespace AlneDex.Entities.Community.Tendering
                 new SqlMetaData("RowIdx", SqlDbType.Int)
             );
 
+            counter = 0;
             foreach (ContractNoticeCancelData line in this)
             {
                 rec.SetDateTime(0, line.CancelDate);
@@ -58,8 +59,8 @@ namespace AlneDex.Entities.Community.Tendering
 				else
 					rec.SetDBNull(7);
 				rec.SetInt32(8, line.VersionNumber);
-                // counter is a field and is never reset, so a second enumeration of the same table
-                // continues RowIdx from where the first stopped rather than starting at zero.
+                // The counter is reset to 0 at the start of each enumeration, so every pass
+                // numbers rows from 0.
                 rec.SetInt32(9, counter++);
 
                 // Runs after all columns are set, so anything it writes replaces the values above.

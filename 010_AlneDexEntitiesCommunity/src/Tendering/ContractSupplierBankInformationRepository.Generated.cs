@@ -508,6 +508,7 @@ namespace AlneDex.Entities.Community.Tendering
 						new SqlMetaData("VersionNumber", System.Data.SqlDbType.Int),
 				new SqlMetaData("RowIdx", System.Data.SqlDbType.Int)
                             );
+            counter = 0;
             foreach (ContractSupplierBankInformation t in this) 
             {  
 			

@@ -12,8 +12,8 @@ namespace AlneDex.Entities.Community.Tendering
     {
 
         /// <summary>
-        /// Not reset between enumerations, so enumerating the same table twice continues numbering
-        /// (e.g. 0,1,2 then 3,4,5).
+        /// The counter is reset to 0 at the start of each enumeration, so every pass numbers rows
+        /// from 0.
         /// </summary>
         private int counter = 0;
 
@@ -35,6 +35,7 @@ namespace AlneDex.Entities.Community.Tendering
                 new SqlMetaData("VersionNumber", SqlDbType.Int),
                 new SqlMetaData("RowIdx", SqlDbType.Int));
 
+            counter = 0;
             foreach (ContractSuspensionReason item in this)
             {
                 if (item.Reason != null)

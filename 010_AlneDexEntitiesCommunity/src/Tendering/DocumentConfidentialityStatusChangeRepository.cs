@@ -85,6 +85,7 @@ namespace AlneDex.Entities.Community.Tendering
 				new SqlMetaData("VersionNumber", SqlDbType.Int),
                 new SqlMetaData("RowIdx", SqlDbType.Int));
 
+            counter = 0;
             foreach (var item in this)
             {
                 record.SetString(0,item.ProcedureReplyUniqueIdentifier );
@@ -102,8 +103,8 @@ namespace AlneDex.Entities.Community.Tendering
                     record.SetDBNull(4);
                 }
                 record.SetInt32(5,(Int32)item.VersionNumber );
-                // RowIdx comes from an instance field that is never reset, so enumerating the same
-                // table twice continues numbering (e.g. two rows give 0,1 then 2,3).
+                // The counter is reset to 0 at the start of each enumeration, so every pass
+                // numbers rows from 0.
                 record.SetInt32(6, counter++);
 
                 item.PrepareDataRecord(record);

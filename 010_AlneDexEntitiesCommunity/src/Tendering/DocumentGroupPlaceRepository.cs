@@ -275,6 +275,7 @@ namespace AlneDex.Entities.Community.Tendering {
                                                         new SqlMetaData("VersionNumber", SqlDbType.Int),
                                                         new SqlMetaData("RowIdx", SqlDbType.Int));
     
+			counter = 0;
 			foreach (DocumentGroupPlace item in this) 
 			{
 				record.SetString(0, item.DocumentUniqueIdentifier);

@@ -69,8 +69,8 @@ namespace AlneDex.Entities.Community.Tendering {
     /// </summary>
     public class HolidayUpdateTable: UpdateTable<Holiday>, IEnumerable<SqlDataRecord> {
         /// <summary>
-        /// Never reset, so a second enumeration of the same table continues numbering where the
-        /// first stopped instead of starting at zero.
+        /// The counter is reset to 0 at the start of each enumeration, so every pass numbers rows
+        /// from 0.
         /// </summary>
         private int counter;
         public HolidayUpdateTable() { }
@@ -90,6 +90,7 @@ namespace AlneDex.Entities.Community.Tendering {
                 new SqlMetaData("VersionNumber", SqlDbType.Int),
                 new SqlMetaData("RowIdx", SqlDbType.Int)
                                       );
+            counter = 0;
             foreach(var item in this) {
                 record.SetString(0, item.PublicHolidayId);
                 record.SetString(1, item.Name);
@@ -113,7 +114,7 @@ namespace AlneDex.Entities.Community.Tendering {
                 record.SetString(7, item.CountryVersion);
                 record.SetString(8, item.CountryNorm);
                 record.SetInt32(9, item.VersionNumber);
-                // Gives rows 0, 1, 2 and so on in list order on the first pass.
+                // Gives rows 0, 1, 2 and so on in list order on each pass.
                 record.SetInt32(10, counter++);
                 item.PrepareDataRecord(record);
                 yield return record;

@@ -20,8 +20,8 @@ namespace AlneDex.Entities.Community.Tendering
 
 		#region IEnumerable<SqlDataRecord> Members
 		/// <summary>
-		/// Kept on the instance, so a second enumeration of the same table continues RowIdx from
-		/// where the first stopped instead of from 0.
+		/// The counter is reset to 0 at the start of each enumeration, so every pass numbers
+		/// rows from 0.
 		/// </summary>
 		private int counter = 0;
 
@@ -39,6 +39,7 @@ namespace AlneDex.Entities.Community.Tendering
 				new SqlMetaData("VersionNumber", System.Data.SqlDbType.Int),
 				new SqlMetaData("RowIdx", System.Data.SqlDbType.Int)
 			);
+			counter = 0;
 			foreach (InterestInReplyingNotice item in (List<InterestInReplyingNotice>)this)
 			{
 				rec.SetString(0, item.ProcedureRequestUniqueIdentifier);
@@ -48,7 +49,7 @@ namespace AlneDex.Entities.Community.Tendering
 				rec.SetString(4, item.UserCode);
 				rec.SetInt64(5, item.Id);
 				rec.SetInt32(6, item.VersionNumber);
-				// Gives rows 0, 1, 2, and so on, in list order on the first pass.
+				// Gives rows 0, 1, 2, and so on, in list order on each pass.
 				rec.SetInt32(7, counter++);
 
 				item.PrepareDataRecord(rec);

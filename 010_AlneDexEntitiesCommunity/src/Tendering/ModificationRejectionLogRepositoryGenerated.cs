@@ -360,6 +360,7 @@ namespace AlneDex.Entities.Community.Tendering
 					new SqlMetaData(@"VersionNumber", SqlDbType.Int),
 					new SqlMetaData(@"RowIdx", SqlDbType.Int));
 
+			counter = 0;
 			foreach (ModificationRejectionLog item in this)
 			{
 				row.SetString(0, item.Reason);

@@ -62,8 +62,8 @@ namespace AlneDex.Entities.Community.Tendering
 
         }
         /// <summary>
-        /// Never reset, so RowIdx keeps rising across enumerations of the same instance; a second
-        /// pass starts where the first stopped rather than at zero.
+        /// The counter is reset to 0 at the start of each enumeration, so every pass numbers rows
+        /// from 0.
         /// </summary>
         private int counter;
         IEnumerator<SqlDataRecord> IEnumerable<SqlDataRecord>.GetEnumerator()
@@ -78,6 +78,7 @@ namespace AlneDex.Entities.Community.Tendering
                 , new SqlMetaData("RowIdx", SqlDbType.Int)
                 );
 
+            counter = 0;
             foreach (var item in this)
             {
                 record.SetString(0, item.CompanyCode);
@@ -92,8 +93,8 @@ namespace AlneDex.Entities.Community.Tendering
                     record.SetDBNull(3);
                 }
                 record.SetInt32(4, item.VersionNumber);
-                // RowIdx gives each update row its position in this batch, 0, 1, 2 on the first
-                // pass of three items.
+                // RowIdx gives each update row its position in this batch, 0, 1, 2 on each pass of
+                // three items.
                 record.SetInt32(5, counter++);
                 item.PrepareDataRecord(record);
                 yield return record;

@@ -11,9 +11,8 @@ namespace AlneDex.Entities.Community.Tendering
     public class NegotiationRoundNoticeUpdateTable : UpdateTable<NegotiationRoundNotice>, IEnumerable<Microsoft.SqlServer.Server.SqlDataRecord>
 	{
 		/// <summary>
-		/// Row index handed out to each yielded record; it is never reset, so enumerating the same
-		/// table twice continues numbering from where the last pass stopped (e.g. 3 items give
-		/// 0,1,2 then 3,4,5).
+		/// Row index handed out to each yielded record. The counter is reset to 0 at the start of
+		/// each enumeration, so every pass numbers rows from 0.
 		/// </summary>
 		int counter;
 
@@ -92,6 +91,7 @@ namespace AlneDex.Entities.Community.Tendering
 			// the next item's values.
 			Microsoft.SqlServer.Server.SqlDataRecord record = new Microsoft.SqlServer.Server.SqlDataRecord(metadata);
 			
+			counter = 0;
 			// Nullable columns are written as DBNull when the property is null; the remaining
 			// columns are written unconditionally, so those properties are expected to be non-null
 			// for every item.

@@ -13,9 +13,8 @@ namespace AlneDex.Entities.Community.Tendering
     public class OpportunitiesWidgetConfigUpdateTable : Fenlalio.CommonLibrary.Entities.UpdateTable<OpportunitiesWidgetConfig>, IEnumerable<SqlDataRecord>
     {
         /// <summary>
-        /// The counter lives on the table instance and is never reset, so enumerating the same
-        /// table twice continues the numbering instead of starting again at zero. For example, the
-        /// first pass over 3 items gives 0, 1, 2, and a second pass gives 3, 4, 5.
+        /// The counter is reset to 0 at the start of each enumeration, so every pass numbers rows
+        /// from 0.
         /// </summary>
         private int counter = 0;
         /// <summary>
@@ -98,6 +97,7 @@ namespace AlneDex.Entities.Community.Tendering
             SqlDataRecord sqlDataRecord = new SqlDataRecord(sqlMetaData);
 
 
+            counter = 0;
             foreach (OpportunitiesWidgetConfig item in this)
             {
 

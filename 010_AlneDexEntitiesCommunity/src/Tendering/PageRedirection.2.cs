@@ -86,6 +86,7 @@ namespace AlneDex.Entities.Community.Tendering
                     new SqlMetaData("RowIdx", System.Data.SqlDbType.Int)
                     );
 
+            counter = 0;
             foreach (PageRedirection item in base.List)
             {
                 record.SetString(0, item.Title);
@@ -96,8 +97,8 @@ namespace AlneDex.Entities.Community.Tendering
                 record.SetBoolean(5, item.Canceled);
                 record.SetInt64(6, item.Id);
                 record.SetInt32(7, item.VersionNumber);
-                // counter is a field, not a local, so RowIdx keeps rising across repeated
-                // enumerations of the same table instance; it starts at 0 only on the first pass.
+                // The counter is reset to 0 at the start of each enumeration, so every pass
+                // numbers rows from 0.
                 record.SetInt32(8, counter++);
 
                 item.PrepareDataRecord(record);

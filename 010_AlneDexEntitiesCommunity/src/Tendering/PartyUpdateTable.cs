@@ -9,9 +9,8 @@ namespace AlneDex.Entities.Community.Tendering
     public class PartyUpdateTable : UpdateTable<Party>, IEnumerable<Microsoft.SqlServer.Server.SqlDataRecord>
     {
         /// <summary>
-        /// Feeds the RowIdx column. It is a field, not a local, so it is never reset: enumerating
-        /// the same table twice continues from the previous count, e.g. three parties give RowIdx
-        /// 0, 1, 2 and then 3, 4, 5.
+        /// Feeds the RowIdx column. The counter is reset to 0 at the start of each enumeration, so
+        /// every pass numbers rows from 0.
         /// </summary>
         private int counter = 0;
 
@@ -52,6 +51,7 @@ namespace AlneDex.Entities.Community.Tendering
 				new Microsoft.SqlServer.Server.SqlMetaData("RowIdx", System.Data.SqlDbType.Int));
             
             
+			counter = 0;
 			// As in the insert table, the single record is refilled and re-yielded for each party,
 			// so rows must be consumed before the next one is produced.
 			foreach(var item in this)
@@ -116,8 +116,7 @@ namespace AlneDex.Entities.Community.Tendering
 				// the party carrying the version it was loaded with.
 				rec.SetInt32(17, item.VersionNumber);
 				
-                // The counter is read before it is incremented, so the first row of a fresh table
-                // gets RowIdx 0.
+                // The counter is read before it is incremented, so the first row gets RowIdx 0.
                 rec.SetInt32(18, counter);
                 counter++;
                 item.PrepareDataRecord(rec);

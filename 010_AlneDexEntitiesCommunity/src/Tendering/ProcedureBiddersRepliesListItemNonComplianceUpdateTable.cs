@@ -18,9 +18,8 @@ namespace AlneDex.Entities.Community.Tendering
 	{
 
 		/// <summary>
-		/// The row counter lives on the instance and is never reset, so enumerating the same table
-		/// twice continues numbering. For example, two items give RowIdx 0 and 1, and a second pass
-		/// gives 2 and 3.
+		/// The counter is reset to 0 at the start of each enumeration, so every pass numbers rows
+		/// from 0.
 		/// </summary>
 		private int counter = 0;
 
@@ -40,6 +39,7 @@ namespace AlneDex.Entities.Community.Tendering
 				new SqlMetaData("VersionNumber", SqlDbType.Int), 
 				new SqlMetaData("RowIdx", SqlDbType.Int)
 				);
+			counter = 0;
 			foreach (var item in this)
 			{
 				if (item.OtherNonCompliance != null) { dataRecord.SetString(0, item.OtherNonCompliance); }

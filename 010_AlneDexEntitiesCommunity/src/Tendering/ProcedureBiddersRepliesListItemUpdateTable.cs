@@ -17,8 +17,8 @@ namespace AlneDex.Entities.Community.Tendering
         #region Members
 
         /// <summary>
-        /// The RowIdx source is an instance field that is never reset, so enumerating the same
-        /// table twice continues numbering, for example 0,1,2 then 3,4,5.
+        /// The counter is reset to 0 at the start of each enumeration, so every pass numbers rows
+        /// from 0.
         /// </summary>
         private int counter = 0;
 
@@ -61,6 +61,7 @@ namespace AlneDex.Entities.Community.Tendering
                 new SqlMetaData("RowIdx", SqlDbType.Int)
             );
 
+            this.counter = 0;
             // One record instance is reused for every yielded row, so each row must be consumed
             // before enumeration moves on.
             foreach (ProcedureBiddersRepliesListItem item in this)

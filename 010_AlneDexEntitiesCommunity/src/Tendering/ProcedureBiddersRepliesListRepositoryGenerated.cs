@@ -578,6 +578,7 @@ namespace AlneDex.Entities.Community.Tendering
         IEnumerator<SqlDataRecord> IEnumerable<SqlDataRecord>.GetEnumerator()
         {
             SqlDataRecord record = new SqlDataRecord(new Microsoft.SqlServer.Server.SqlMetaData("ListVersion", System.Data.SqlDbType.Int),new Microsoft.SqlServer.Server.SqlMetaData("Id", System.Data.SqlDbType.BigInt),new Microsoft.SqlServer.Server.SqlMetaData("ContractNoticeBiddersRepliesList", System.Data.SqlDbType.BigInt),new Microsoft.SqlServer.Server.SqlMetaData("VersionNumber", System.Data.SqlDbType.Int), new SqlMetaData("RowIdx", System.Data.SqlDbType.Int));
+            this.counter = 0;
             foreach (var entity in this)
             {
                                 if (entity.ListVersion == null)

@@ -33,6 +33,7 @@ namespace AlneDex.Entities.Community.Tendering
 			// Adds Id, VersionNumber and RowIdx to the insert layout; order must match the update
 			// table type.
 			SqlDataRecord record = new SqlDataRecord(new SqlMetaData("Id", SqlDbType.BigInt), new SqlMetaData("LocalizationCode", SqlDbType.NVarChar, 100), new SqlMetaData("LocalizationVersion", SqlDbType.NVarChar, 100), new SqlMetaData("LocalizationNorm", SqlDbType.NVarChar, 100), new SqlMetaData("NegotiationRoundNoticeLanguages", SqlDbType.BigInt), new SqlMetaData("ContractNoticeLanguages", SqlDbType.BigInt), new SqlMetaData("VersionNumber", SqlDbType.Int), new SqlMetaData("RowIdx", SqlDbType.Int));
+			this.counter = 0;
 			foreach(var m in this)
 			{
 				record.SetInt64(0, m.Id);
@@ -50,8 +51,8 @@ namespace AlneDex.Entities.Community.Tendering
 				// VersionNumber is sent with each row so the procedure can compare it with the
 				// stored version.
 				record.SetInt32(6, m.VersionNumber);
-				// The counter is a field, not a local, so it continues from its last value if the
-				// table is enumerated again: two passes over 3 rows give 0,1,2 then 3,4,5.
+				// The counter is reset to 0 at the start of each enumeration, so every pass
+				// numbers rows from 0.
 				record.SetInt32(7, this.counter++);
 
 				m.PrepareDataRecord(record);

@@ -33,6 +33,7 @@ new SqlMetaData("ExpirationDate", System.Data.SqlDbType.DateTime2),
                 new SqlMetaData("RowIdx", System.Data.SqlDbType.Int)
             );
             
+            counter = 0;
             // The cast assumes the base table is itself a List of PublicityAmendment.
             foreach (var item in (List<PublicityAmendment>)this)
             {
@@ -52,9 +53,8 @@ record.SetDateTime(2, item.ExpirationDate);
                     record.SetDBNull(5);
                 }
                 record.SetInt32(6, item.VersionNumber);
-                // counter is a field, not reset per enumeration, so a second enumeration of the
-                // same table continues numbering from where the last one stopped instead of from
-                // zero.
+                // The counter is reset to 0 at the start of each enumeration, so every pass
+                // numbers rows from 0.
                 record.SetInt32(7, counter++);
 
                 // Runs after the standard columns are set, so it sees and may change the filled

@@ -295,8 +295,8 @@ public class PublishedProcedureInterestedListInsertTable : InsertTable<Published
 public class PublishedProcedureInterestedListUpdateTable : UpdateTable<PublishedProcedureInterestedList>, IEnumerable<SqlDataRecord>
 {
     /// <summary>
-    /// Per-instance row counter for RowIdx. It is never reset, so enumerating the same table twice
-    /// continues numbering where the last pass stopped (for example 0,1,2 then 3,4,5).
+    /// Per-instance row counter for RowIdx. The counter is reset to 0 at the start of each
+    /// enumeration, so every pass numbers rows from 0.
     /// </summary>
     private int counter = 0;
     public PublishedProcedureInterestedListUpdateTable() : base() { }
@@ -321,6 +321,7 @@ public class PublishedProcedureInterestedListUpdateTable : UpdateTable<Published
         // one at a time.
         SqlDataRecord record = new SqlDataRecord(metaData);
 
+        counter = 0;
         foreach (PublishedProcedureInterestedList item in this)
         {
             if (item.ListVersion.HasValue)

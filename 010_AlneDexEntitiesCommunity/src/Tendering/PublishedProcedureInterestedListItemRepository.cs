@@ -394,6 +394,7 @@ namespace AlneDex.Entities.Community.Tendering
             new Microsoft.SqlServer.Server.SqlMetaData("PublishedProcedureInterestedListItems", SqlDbType.BigInt),
             new Microsoft.SqlServer.Server.SqlMetaData("VersionNumber", SqlDbType.Int),
             new Microsoft.SqlServer.Server.SqlMetaData("RowIdx", SqlDbType.Int));
+            counter = 0;
             foreach (PublishedProcedureInterestedListItem t in (this as List<PublishedProcedureInterestedListItem>))
             {
                 {

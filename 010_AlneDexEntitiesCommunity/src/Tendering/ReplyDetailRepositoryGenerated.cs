@@ -315,6 +315,7 @@ namespace AlneDex.Entities.Community.Tendering
 				 new SqlMetaData("VersionNumber", SqlDbType.Int),
 				 new SqlMetaData("RowIdx", SqlDbType.Int));
 			                                 
+			this.counter = 0;
 			foreach (var record in this)
 			{
 				sdr.SetString(0, record.SupplierCode);

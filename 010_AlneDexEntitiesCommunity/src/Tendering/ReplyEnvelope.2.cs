@@ -45,6 +45,7 @@ namespace AlneDex.Entities.Community.Tendering
             // enumerator moves on, or its values are overwritten.
             SqlDataRecord record = new SqlDataRecord(metaData);
 
+            this.counter = 0;
             // Nullable values are written as DBNull rather than left unset, because a reused
             // record would otherwise carry the previous row's value.
             foreach (ReplyEnvelope item in this)
@@ -111,9 +112,8 @@ namespace AlneDex.Entities.Community.Tendering
                     record.SetDBNull(11);
                 }
                 record.SetInt32(12, item.VersionNumber);
-                // The counter is a field and is not reset here, so enumerating the same instance
-                // again continues numbering where the last run stopped. With three items, the
-                // first pass gives 0, 1, 2 and a second pass gives 3, 4, 5.
+                // The counter is reset to 0 at the start of each enumeration, so every pass
+                // numbers rows from 0.
                 record.SetInt32(13, this.counter);
                 counter++;
                 // This runs after every column is set, so the item can overwrite any of the values

@@ -117,9 +117,8 @@ namespace AlneDex.Entities.Community.Tendering
         public ReplyEnvelopeItemDocUpdateTable(IEnumerable<ReplyEnvelopeItemDoc> list) : base(list) { }
 
         /// <summary>
-        /// Source of RowIdx. It is an instance field that is never reset, so a second enumeration
-        /// of the same table keeps counting from where the first stopped: three rows give 0, 1, 2
-        /// the first time and 3, 4, 5 the second.
+        /// Source of RowIdx. The counter is reset to 0 at the start of each enumeration, so every
+        /// pass numbers rows from 0.
         /// </summary>
         private int counter = 0;
 
@@ -158,6 +157,7 @@ namespace AlneDex.Entities.Community.Tendering
                 new Microsoft.SqlServer.Server.SqlMetaData("VersionNumber", System.Data.SqlDbType.Int),
                 new Microsoft.SqlServer.Server.SqlMetaData("RowIdx", System.Data.SqlDbType.Int)
             );
+            this.counter = 0;
             foreach (ReplyEnvelopeItemDoc entity in this)
             {
                 if (entity.Description != null) record.SetString(0, entity.Description); else record.SetDBNull(0);

@@ -138,6 +138,7 @@ namespace AlneDex.Entities.Community.Tendering
 
 			SqlDataRecord dataRecord = new SqlDataRecord(metaData);
 
+			counter = 0;
 			foreach (ReplyEnvelopeItem item in this)
 			{
 				dataRecord.SetInt32(0, (Int32)item.Type);
@@ -169,9 +170,8 @@ namespace AlneDex.Entities.Community.Tendering
 					dataRecord.SetDBNull(6);
 				}
 				dataRecord.SetInt32(7, item.VersionNumber);
-				// RowIdx numbers rows from zero in streaming order. The counter is a field that is
-				// never reset, so enumerating the same table a second time continues from where
-				// the first pass stopped, for example 3, 4, 5 after three rows.
+				// RowIdx numbers rows from zero in streaming order. The counter is reset to 0 at
+				// the start of each enumeration.
 				dataRecord.SetInt32(8, counter++);
 				item.PrepareDataRecord(dataRecord);
 				yield return dataRecord;

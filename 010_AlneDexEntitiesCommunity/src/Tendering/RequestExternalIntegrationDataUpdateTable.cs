@@ -19,9 +19,8 @@ namespace AlneDex.Entities.Community.Tendering
     public class RequestExternalIntegrationDataUpdateTable : Fenlalio.CommonLibrary.Entities.UpdateTable<RequestExternalIntegrationData>, IEnumerable<SqlDataRecord>
     {
         /// <summary>
-        /// Running row index written into the RowIdx column. It starts at zero and is never reset,
-        /// so every enumeration of the same instance continues from where the last one stopped.
-        /// Three records give RowIdx 0, 1 and 2 the first time and 3, 4 and 5 the second time.
+        /// Running row index written into the RowIdx column. The counter is reset to 0 at the
+        /// start of each enumeration, so every pass numbers rows from 0.
         /// </summary>
         private int counter;
 
@@ -146,6 +145,7 @@ namespace AlneDex.Entities.Community.Tendering
 		new SqlMetaData("VersionNumber", SqlDbType.Int),
 		new SqlMetaData("RowIdx", SqlDbType.Int));
 
+            counter = 0;
             // The loop walks the entity list through the base class enumeration. This method is an
             // explicit interface implementation, so it is not the GetEnumerator that foreach picks
             // up here. On an empty list no row is yielded and the counter is left unchanged.

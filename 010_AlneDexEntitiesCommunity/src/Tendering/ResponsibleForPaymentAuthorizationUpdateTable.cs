@@ -46,6 +46,7 @@ namespace AlneDex.Entities.Community.Tendering {
             // A single record is reused for every row, so each yielded row must be read before the
             // next one is requested.
             SqlDataRecord record = new SqlDataRecord(structure);
+            this.counter = 0;
             foreach (ResponsibleForPaymentAuthorization entity in this) {
                 // set the values
                 record.SetString(0, entity.Name);
@@ -65,8 +66,8 @@ namespace AlneDex.Entities.Community.Tendering {
                 }
                 // VersionNumber is sent with each row alongside Id.
                 record.SetInt32(8, entity.VersionNumber);
-                // RowIdx comes from a field that never resets inside this method. On a new table,
-                // three entities get 0, 1 and 2. A second enumeration would continue from 3.
+                // RowIdx comes from a field that is reset at the start of this method. Three
+                // entities get 0, 1 and 2 on every enumeration.
                 record.SetInt32(9, this.counter);
                 this.counter = (this.counter + 1);
                 // Runs after the standard columns are filled, so the entity can adjust or add to

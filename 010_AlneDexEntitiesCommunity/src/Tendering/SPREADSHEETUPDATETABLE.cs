@@ -19,8 +19,8 @@ namespace AlneDex.Entities.Community.Tendering
         #region Fields
 
         /// <summary>
-        /// This is an instance field that is never reset, so RowIdx keeps counting across
-        /// enumerations. For example, enumerating three entities twice yields 0,1,2 and then 3,4,5.
+        /// The counter is reset to 0 at the start of each enumeration, so every pass numbers rows
+        /// from 0.
         /// </summary>
         private int counter;
         #endregion
@@ -63,6 +63,7 @@ namespace AlneDex.Entities.Community.Tendering
                         ,
                         new SqlMetaData("RowIdx", SqlDbType.Int)
 );
+            counter = 0;
             foreach (Spreadsheet entity in this)
             {
                 if (entity.Code != null)
@@ -171,8 +172,7 @@ namespace AlneDex.Entities.Community.Tendering
 
                 // VersionNumber is sent with each row in place of the insert table's PersistOrder.
                 record.SetInt32(15, entity.VersionNumber); ;
-                // The post-increment makes RowIdx zero-based within a fresh table: the first row
-                // gets 0.
+                // The post-increment makes RowIdx zero-based: the first row gets 0.
                 record.SetInt32(16, counter++);
 
                 entity.PrepareDataRecord(record);

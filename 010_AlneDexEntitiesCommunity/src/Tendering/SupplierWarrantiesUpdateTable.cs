@@ -11,8 +11,8 @@ namespace AlneDex.Entities.Community.Tendering
     public class SupplierWarrantiesUpdateTable : UpdateTable<SupplierWarranties>, IEnumerable<SqlDataRecord>
     {
         /// <summary>
-        /// Supplies the RowIdx column. It is an instance field, so it keeps its value between
-        /// enumerations of the same table.
+        /// Supplies the RowIdx column. The counter is reset to 0 at the start of each enumeration,
+        /// so every pass numbers rows from 0.
         /// </summary>
         private int counter = 0;
         /// <summary>
@@ -72,6 +72,7 @@ namespace AlneDex.Entities.Community.Tendering
                                                                     new SqlMetaData("RowIdx", System.Data.SqlDbType.Int)
             );
 
+            counter = 0;
             // An empty list yields no rows and leaves counter unchanged.
             foreach (SupplierWarranties element in this)
             {
@@ -197,10 +198,9 @@ namespace AlneDex.Entities.Community.Tendering
 							                record.SetDBNull(28);
                                     // VersionNumber is written as is, with no null check.
                                     record.SetInt32(29, element.VersionNumber);
-                    // The post-increment writes the current value and then advances it. In a fresh
-                    // table, rows get RowIdx 0, 1, 2 and so on, in the order the list is
-                    // enumerated. A second enumeration of the same instance goes on from the last
-                    // value instead of starting again at 0.
+                    // The post-increment writes the current value and then advances it. Rows get
+                    // RowIdx 0, 1, 2 and so on, in the order the list is enumerated. The counter is
+                    // reset to 0 at the start of each enumeration.
                     record.SetInt32(30, counter++);
                 // PrepareDataRecord sees every column filled, including RowIdx, before the row is
                 // handed out.

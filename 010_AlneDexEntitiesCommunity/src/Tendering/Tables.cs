@@ -37,6 +37,7 @@ namespace AlneDex.Entities.Community.Tendering
 				new SqlMetaData("VersionNumber", SqlDbType.Int),
 				new SqlMetaData("RowIdx", SqlDbType.Int)
 			);
+			counter = 0;
 			foreach (ContractNoticeDocument item in this)
 			{
 				record.SetInt32(0, item.Order);
@@ -83,9 +84,8 @@ namespace AlneDex.Entities.Community.Tendering
                 record.SetInt64(12, item.Id);
 				record.SetInt64(13, item.ContractNoticeDocListContractNoticeDocumentsId);
 				record.SetInt32(14, item.VersionNumber);
-				// counter is an instance field that is never reset, so a second enumeration of the
-				// same table continues RowIdx where the first stopped. For example, two passes
-				// over three items give 0 to 2, then 3 to 5.
+				// The counter is reset to 0 at the start of each enumeration, so every pass
+				// numbers rows from 0.
 				record.SetInt32(15, counter++);
 				// This runs after every column is set, so anything it writes to the record takes
 				// the place of the values above.

@@ -66,6 +66,7 @@ namespace AlneDex.Entities.Community.Tendering
                     new SqlMetaData("RowIdx", SqlDbType.Int)
                 );
 
+            counter = 0;
             foreach (SerialNumberCounter item in this)
             {
                 record.SetString(0, item.Code);
@@ -80,9 +81,8 @@ namespace AlneDex.Entities.Community.Tendering
                 }
                 record.SetInt64(3, item.Id);
                 record.SetInt32(4, item.VersionNumber);
-                // counter is a field and is never reset, so enumerating the same instance twice
-                // continues numbering where the last pass stopped; RowIdx values are unique per
-                // instance but start at 0 only on the first pass.
+                // The counter is reset to 0 at the start of each enumeration, so every pass
+                // numbers rows from 0.
                 record.SetInt32(5, counter++);
 
                 item.PrepareDataRecord(record);

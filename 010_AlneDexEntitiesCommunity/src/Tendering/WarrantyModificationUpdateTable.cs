@@ -9,8 +9,8 @@ namespace AlneDex.Entities.Community.Tendering
     public class WarrantyModificationUpdateTable : UpdateTable<WarrantyModification>, IEnumerable<SqlDataRecord>
     {
         /// <summary>
-        /// This is an instance field, so a second enumeration of the same table continues numbering
-        /// where the previous one stopped.
+        /// The counter is reset to 0 at the start of each enumeration, so every pass numbers rows
+        /// from 0.
         /// </summary>
         private int counter = 0;
 
@@ -31,6 +31,7 @@ namespace AlneDex.Entities.Community.Tendering
 						new SqlMetaData("VersionNumber", SqlDbType.Int),					
 						new SqlMetaData("RowIdx", SqlDbType.Int)
 					);
+            counter = 0;
             foreach (WarrantyModification item in this)
             {
                 if (item.UserCode != null)
@@ -46,7 +47,7 @@ namespace AlneDex.Entities.Community.Tendering
 				record.SetInt64(2, item.Id);
 				record.SetString(3, item.UniqueIdentifier);
 				record.SetInt32(4, item.VersionNumber);
-				// RowIdx follows yield order. On a first pass over three items it gets 0, 1 and 2.
+				// RowIdx follows yield order. On each pass over three items it gets 0, 1 and 2.
 				record.SetInt32(5, counter++);
                 item.PrepareDataRecord(record);
                 yield return record;

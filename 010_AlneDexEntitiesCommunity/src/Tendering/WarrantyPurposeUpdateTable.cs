@@ -16,8 +16,8 @@ namespace AlneDex.Entities.Community.Tendering
   public class WarrantyPurposeUpdateTable : UpdateTable<WarrantyPurpose>, IEnumerable<SqlDataRecord>
   {
     /// <summary>
-    /// Row index for RowIdx; it is never reset, so a second enumeration of the same table continues
-    /// from where the first stopped.
+    /// Row index for RowIdx. The counter is reset to 0 at the start of each enumeration, so every
+    /// pass numbers rows from 0.
     /// </summary>
     private int counter;
 
@@ -45,6 +45,7 @@ namespace AlneDex.Entities.Community.Tendering
         new SqlMetaData("RowIdx", SqlDbType.Int));
 
 
+      this.counter = 0;
       foreach (var entity in this)
       {
         record.SetBoolean(0, entity.IsSelected);

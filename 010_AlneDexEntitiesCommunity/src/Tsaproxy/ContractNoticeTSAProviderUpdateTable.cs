@@ -35,6 +35,7 @@ namespace AlneDex.Entities.Community.Tsaproxy
 			// enumeration moves on.
 			record = new SqlDataRecord(metaDataSet);
 
+			counter = 0;
 			foreach (ContractNoticeTSAProvider item in this)
 			{
                 record.SetString(0, item.ContractNoticeUniqueIdentifier);
@@ -42,8 +43,8 @@ namespace AlneDex.Entities.Community.Tsaproxy
                 else record.SetDBNull(1);
                 record.SetInt64(2, item.Id);
                 record.SetInt32(3, item.VersionNumber);
-                // RowIdx numbers rows from 0 in list order. The counter lives on the instance, so
-                // a second enumeration keeps counting from the last value.
+                // RowIdx numbers rows from 0 in list order. The counter is reset to 0 at the
+                // start of each enumeration.
                 record.SetInt32(4, counter++);
                 item.PrepareDataRecord(record);
 				yield return record;

@@ -23,6 +23,7 @@ namespace AlneDex.Entities.Community.Tsaproxy
             // the next MoveNext; consumers must read it before advancing.
             SqlDataRecord record = new SqlDataRecord(new SqlMetaData("Value", SqlDbType.NVarChar, 1000), new SqlMetaData("Id", SqlDbType.BigInt), new SqlMetaData("RFC3161TSACertificates", SqlDbType.BigInt), new SqlMetaData("VersionNumber", SqlDbType.Int), new SqlMetaData("RowIdx", SqlDbType.Int));
             
+            counter = 0;
             foreach (TSACertificates item in this)
             {
                 record.SetString(0, item.Value);
@@ -30,8 +31,8 @@ namespace AlneDex.Entities.Community.Tsaproxy
                 record.SetInt64(2, item.RFC3161TSACertificatesId);
                 record.SetInt32(3, item.VersionNumber);
                 
-                // The counter is a field and is never reset, so a second enumeration continues
-                // numbering from where the last ended.
+                // The counter is reset to 0 at the start of each enumeration, so every pass
+                // numbers rows from 0.
                 record.SetInt32(4, counter++);
                 item.PrepareDataRecord(record);
                 yield return record;

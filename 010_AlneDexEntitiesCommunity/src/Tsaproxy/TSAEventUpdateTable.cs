@@ -38,14 +38,15 @@ namespace AlneDex.Entities.Community.Tsaproxy
                 , new SqlMetaData("RowIdx", SqlDbType.Int)
                 );
 
+            counter = 0;
             foreach (var TSAEvent in this)
             {
                 record.SetString(0, TSAEvent.Description);
                 record.SetInt64(1, TSAEvent.Id);
                 record.SetString(2, TSAEvent.UniqueIdentifier);
                 record.SetInt32(3, TSAEvent.VersionNumber);
-                // RowIdx counts up from 0 across the life of this instance, so enumerating it a
-                // second time continues from the last value instead of restarting.
+                // The counter is reset to 0 at the start of each enumeration, so every pass
+                // numbers rows from 0.
                 record.SetInt32(4, counter++);                 
                 
                 // Called last, so anything it writes replaces the values set above.

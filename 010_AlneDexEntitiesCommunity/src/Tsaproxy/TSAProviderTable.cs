@@ -14,8 +14,8 @@ namespace AlneDex.Entities.Community.Tsaproxy
     public class TSAProviderUpdateTable : UpdateTable<TSAProvider>, IEnumerable<SqlDataRecord>
     {
         /// <summary>
-        /// Row index source; it is never reset, so a second enumeration of the same instance
-        /// continues numbering where the first stopped.
+        /// Row index source. The counter is reset to 0 at the start of each enumeration, so every
+        /// pass numbers rows from 0.
         /// </summary>
         private int counter = 0;
         public TSAProviderUpdateTable()
@@ -32,6 +32,7 @@ namespace AlneDex.Entities.Community.Tsaproxy
             // by the next iteration; consumers must read it before advancing.
             SqlDataRecord record = new SqlDataRecord(new SqlMetaData("ProviderName", SqlDbType.NVarChar, 100), new SqlMetaData("ProviderCountryCode", SqlDbType.NVarChar, 50), new SqlMetaData("ProviderContactPerson", SqlDbType.NVarChar, 200), new SqlMetaData("ProviderContactPhoneNumber", SqlDbType.NVarChar, 10), new SqlMetaData("ProviderContactFaxNumber", SqlDbType.NVarChar, 10), new SqlMetaData("ProviderContactEmail", SqlDbType.NVarChar, 256), new SqlMetaData("TimeStampMode", SqlDbType.Int), new SqlMetaData("NumberOfTries", SqlDbType.Int), new SqlMetaData("ServerURL", SqlDbType.NVarChar, 300), new SqlMetaData("HasCertAuthentication", SqlDbType.Bit), new SqlMetaData("HasUserAuthentication", SqlDbType.Bit), new SqlMetaData("CertFilePath", SqlDbType.NVarChar, 300), new SqlMetaData("CertObject", SqlDbType.VarBinary, SqlMetaData.Max), new SqlMetaData("CertPassword", SqlDbType.NVarChar, 100), new SqlMetaData("UserName", SqlDbType.NVarChar, 100), new SqlMetaData("UserPassword", SqlDbType.NVarChar, 100), new SqlMetaData("InternalCertFilePath", SqlDbType.NVarChar, 300), new SqlMetaData("CertAlias", SqlDbType.NVarChar, 100), new SqlMetaData("KeyCertAlias", SqlDbType.NVarChar, 100), new SqlMetaData("UseBackupProviders", SqlDbType.Bit), new SqlMetaData("BackupProviderName1", SqlDbType.NVarChar, 100), new SqlMetaData("BackupProviderName2", SqlDbType.NVarChar, 100), new SqlMetaData("TimestampRequestPolicy", SqlDbType.NVarChar, 100), new SqlMetaData("ConcatenateCompanyData", SqlDbType.Bit), new SqlMetaData("Id", SqlDbType.BigInt), new SqlMetaData("ActivationState", SqlDbType.Int), new SqlMetaData("VersionNumber", SqlDbType.Int), new SqlMetaData("RowIdx", SqlDbType.Int));
 
+            this.counter = 0;
             // Every ordinal is assigned on each pass, either with a value or DBNull, so no value
             // from the previous row can leak into the reused record.
             foreach (TSAProvider tsaProvider in this)
@@ -211,7 +212,7 @@ namespace AlneDex.Entities.Community.Tsaproxy
                 record.SetInt32(25, (int)tsaProvider.ActivationState);
                 record.SetInt32(26, tsaProvider.VersionNumber);
                 // Row index counts from 0 in enumeration order, e.g. three providers yield 0, 1, 2
-                // on the first pass.
+                // on each pass.
                 record.SetInt32(27, this.counter++);
                 // Lets the entity adjust the filled record last, after all standard columns are
                 // set, so its changes are not overwritten here.

@@ -259,6 +259,7 @@ namespace AlneDex.Entities.Community.Tsaproxy
                 new SqlMetaData("VersionNumber", SqlDbType.Int),
                 new SqlMetaData("RowIdx", SqlDbType.Int));
 
+            counter = 0;
             foreach (TSARule item in (List<TSARule>)this)
             {
                 record.SetString(0, item.Name);
@@ -282,9 +283,8 @@ namespace AlneDex.Entities.Community.Tsaproxy
                 record.SetInt64(6, item.Id);
                 record.SetInt32(7, (int)item.ActivationState);
                 record.SetInt32(8, item.VersionNumber);
-                // RowIdx numbers rows 0, 1, 2 in list order. The counter is a field that is never
-                // reset, so enumerating the same table a second time continues from the last
-                // value: three rows give 3, 4, 5 on the second pass.
+                // RowIdx numbers rows 0, 1, 2 in list order. The counter is reset to 0 at the start
+                // of each enumeration.
                 record.SetInt32(9, counter++);
                 //Allow sub-types to insert their data
                 item.PrepareDataRecord(record);
@@ -296,8 +296,8 @@ namespace AlneDex.Entities.Community.Tsaproxy
         #endregion
 
         /// <summary>
-        /// This field is shared by every enumeration of this instance, because it is a field of the
-        /// object and not a local of the iterator.
+        /// The counter is reset to 0 at the start of each enumeration, so every pass numbers rows
+        /// from 0.
         /// </summary>
         private int counter = 0;
     }

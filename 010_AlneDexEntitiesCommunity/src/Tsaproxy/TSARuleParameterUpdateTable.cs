@@ -11,8 +11,8 @@ namespace AlneDex.Entities.Community.Tsaproxy
 		public TSARuleParameterUpdateTable() : base() { }
 		public TSARuleParameterUpdateTable(IEnumerable<TSARuleParameter> list) : base(list) { }
 		/// <summary>
-		/// Never reset, so a second enumeration of the same instance keeps counting: two rows
-		/// numbered 0 and 1 become 2 and 3.
+		/// The counter is reset to 0 at the start of each enumeration, so every pass numbers
+		/// rows from 0.
 		/// </summary>
 		private int counter;
 
@@ -29,6 +29,7 @@ namespace AlneDex.Entities.Community.Tsaproxy
 
 			SqlDataRecord record = new SqlDataRecord(metaData);
 
+			counter = 0;
 			foreach (TSARuleParameter item in (List<TSARuleParameter>)this)
 			{
 				// Ordinals follow the metadata above; Id sits at 3 here, unlike the insert table.

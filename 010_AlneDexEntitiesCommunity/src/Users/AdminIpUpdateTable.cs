@@ -36,6 +36,7 @@ namespace AlneDex.Entities.Community.Users {
            metaData[4] = new SqlMetaData("RowIdx", SqlDbType.Int);
            SqlDataRecord dataRecord = new SqlDataRecord(metaData);
 
+           this.counter = 0;
            foreach(AdminIp item in this) 
            {
                 // Set the record's values.

@@ -90,6 +90,7 @@ namespace AlneDex.Entities.Community.Users
                     new SqlMetaData("VersionNumber", System.Data.SqlDbType.Int),
                     new SqlMetaData("RowIdx", System.Data.SqlDbType.Int));
 
+            counter = 0;
             foreach (Certificate item in this)
             {
                 if (null == item.DestinationDirectory)
@@ -110,8 +111,8 @@ namespace AlneDex.Entities.Community.Users
                 sqlDataRecord.SetString(3, item.ThumbPrint);
                 sqlDataRecord.SetInt64(4, item.Id);
                 sqlDataRecord.SetInt32(5, item.VersionNumber);
-                // counter is a field that is never reset, so a second enumeration of the same
-                // instance continues numbering from where the first stopped instead of from zero.
+                // The counter is reset to 0 at the start of each enumeration, so every pass
+                // numbers rows from 0.
                 sqlDataRecord.SetInt32(6, counter++);
 
                 // Runs after the standard columns, including RowIdx, so the entity can change

@@ -79,7 +79,7 @@ namespace AlneDex.Entities.Community.Users
         public CertificateRequestUpdateTable(IEnumerable<CertificateRequest> list) : base(list) { }
 
         /// <summary>
-        /// The counter lives on the instance and is not reset inside the enumerator. On the first
+        /// The counter lives on the instance and is reset at the start of the enumerator. On each
         /// enumeration rows get RowIdx 0, 1, 2 in list order.
         /// </summary>
         private int counter = 0;
@@ -104,6 +104,7 @@ namespace AlneDex.Entities.Community.Users
                 new SqlMetaData("RowIdx", SqlDbType.Int)
                 );
 
+            counter = 0;
             foreach (CertificateRequest certificaterequest in this)
             {
                 if (certificaterequest.UserId.HasValue)

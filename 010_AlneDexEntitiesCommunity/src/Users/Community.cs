@@ -312,6 +312,7 @@ namespace AlneDex.Entities.Community.Users
                     new SqlMetaData("VersionNumber", SqlDbType.Int),
                     new SqlMetaData("RowIdx", SqlDbType.Int)
                 );
+            counter = 0;
             foreach (IDCard e in this)
             {
                 if (e.Number != null) { record.SetString(0, e.Number); } else { record.SetDBNull(0); };

@@ -355,6 +355,7 @@ namespace AlneDex.Entities.Community.Users
         		new SqlMetaData("VersionNumber", SqlDbType.Int),
                 new SqlMetaData("RowIdx", SqlDbType.Int)            );
 
+            this.counter = 0;
             foreach(ListToMigration bulkListToMigration in this)
             {				
             	if (bulkListToMigration.UserGUID != null)

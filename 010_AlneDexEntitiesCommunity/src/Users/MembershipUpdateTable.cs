@@ -12,8 +12,8 @@ namespace AlneDex.Entities.Community.Users
     public class MembershipUpdateTable : UpdateTable<Membership>, IEnumerable<SqlDataRecord>
     {
         /// <summary>
-        /// Lives on the instance and is never reset, so a second enumeration continues numbering
-        /// where the first stopped, e.g. rows 3 and 4 after an earlier pass of 0 to 2.
+        /// The counter is reset to 0 at the start of each enumeration, so every pass numbers rows
+        /// from 0.
         /// </summary>
         int counter = 0;
         /// <summary>
@@ -43,6 +43,7 @@ namespace AlneDex.Entities.Community.Users
                new SqlMetaData("RowIdx", SqlDbType.Int)
             );
 
+            counter = 0;
             foreach (Membership m in this)
             {
                 record.SetInt32(0, (Int32)m.State);
@@ -63,7 +64,7 @@ namespace AlneDex.Entities.Community.Users
                 else
                     record.SetDBNull(5);
                 record.SetInt32(6, m.VersionNumber);
-                // RowIdx numbers rows in enumeration order, starting at zero for a new table.
+                // RowIdx numbers rows in enumeration order, starting at zero.
                 record.SetInt32(7, counter++);
                 // Runs after all fixed columns are set, so it sees the finished row.
                 m.PrepareDataRecord(record);

@@ -23,9 +23,8 @@ namespace AlneDex.Entities.Community.Users
         public PasswordPolicyUpdateTable(IEnumerable<PasswordPolicy> list) : base(list) { }
 
 		/// <summary>
-		/// The counter lives on the table object and is never reset, so a second enumeration
-		/// continues from where the first stopped; for example, two rows give 0 and 1, and
-		/// enumerating again gives 2 and 3.
+		/// The counter is reset to 0 at the start of each enumeration, so every pass numbers
+		/// rows from 0.
 		/// </summary>
 		private int counter = 0;
 
@@ -57,6 +56,7 @@ namespace AlneDex.Entities.Community.Users
 				new SqlMetaData("VersionNumber", SqlDbType.Int),
 				new SqlMetaData("RowIdx", SqlDbType.Int)
 			);
+            counter = 0;
             // The Id and VersionNumber columns come after the shared policy columns, so indexes
             // here are shifted against the insert table from Id onward.
             foreach (PasswordPolicy instance in this)

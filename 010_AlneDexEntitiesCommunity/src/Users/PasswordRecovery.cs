@@ -799,6 +799,7 @@ namespace AlneDex.Entities.Community.Users{
 			
 			SqlDataRecord record = new SqlDataRecord(metaData);             
             
+           	counter = 0;
            	foreach(var entity in this)
             {
 				

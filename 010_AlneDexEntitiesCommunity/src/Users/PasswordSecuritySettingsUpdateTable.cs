@@ -12,8 +12,8 @@ namespace AlneDex.Entities.Community.Users
 	public class PasswordSecuritySettingsUpdateTable : UpdateTable<PasswordSecuritySettings>, IEnumerable<SqlDataRecord>
 	{
 		/// <summary>
-		/// Instance field, so row indexes continue from the previous count if the table is
-		/// enumerated again.
+		/// The counter is reset to 0 at the start of each enumeration, so every pass numbers rows
+		/// from 0.
 		/// </summary>
 		private int counter = 0;
 		/// <summary>
@@ -43,6 +43,7 @@ namespace AlneDex.Entities.Community.Users
 				new SqlMetaData("RowIdx", SqlDbType.Int)
 				);
 
+			counter = 0;
 			foreach (PasswordSecuritySettings element in this)
 			{
 

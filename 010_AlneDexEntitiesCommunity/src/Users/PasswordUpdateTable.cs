@@ -42,6 +42,7 @@ namespace AlneDex.Entities.Community.Users
                 new SqlMetaData("VersionNumber", SqlDbType.Int),
                 new SqlMetaData("RowIdx", SqlDbType.Int));
 
+            counter = 0;
             foreach (Password entity in this)
             {
                 if (entity.PasswordValue != null)
@@ -72,9 +73,8 @@ namespace AlneDex.Entities.Community.Users
                     dataRecord.SetDBNull(3);
                 }
                 dataRecord.SetInt32(4, (Int32)entity.VersionNumber);
-                // RowIdx numbers rows 0, 1, 2 and so on in enumeration order. The counter is a
-                // field that is never reset, so a second enumeration of the same instance
-                // continues from the previous count, for example 3, 4, 5.
+                // RowIdx numbers rows 0, 1, 2 and so on in enumeration order. The counter is reset
+                // to 0 at the start of each enumeration.
                 dataRecord.SetInt32(5, counter++);
                 entity.PrepareDataRecord(dataRecord);
                 yield return dataRecord;

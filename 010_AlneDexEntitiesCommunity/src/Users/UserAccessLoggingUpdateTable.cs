@@ -51,6 +51,7 @@ namespace AlneDex.Entities.Community.Users
             // rows.
             var sqlDataRecord = new SqlDataRecord(sqlMetaData);
             
+            counter = 0;
             foreach(var item in this)
             {
                 // Unlike the guarded columns, UserCode, DisplayName, CompanyName and
@@ -138,9 +139,8 @@ namespace AlneDex.Entities.Community.Users
 
                 sqlDataRecord.SetInt32(17, (int) item.VersionNumber);
 
-                // counter is a field, not a local, so it keeps counting across enumerations: a
-                // second pass over the same instance starts RowIdx where the last pass ended, not
-                // at zero.
+                // The counter is reset to 0 at the start of each enumeration, so every pass numbers
+                // rows from 0.
                 sqlDataRecord.SetInt32(18, (int) counter++);
                 
                 // Runs after all columns are set, so it can override any value written above for

@@ -70,6 +70,7 @@ namespace AlneDex.Entities.Community.Users
             // One record instance is reused for every row, so each yielded record is overwritten
             // on the next step; consumers must read it before advancing.
             SqlDataRecord record = new SqlDataRecord(columns);
+            counter = 0;
             // The cast relies on this table being a list of UserAccess; enumeration walks the rows
             // in list order.
             foreach (UserAccess bt in ((List<UserAccess>)this))
@@ -135,8 +136,8 @@ namespace AlneDex.Entities.Community.Users
                     record.SetDBNull(16);
                 record.SetInt64(17, (Int64)bt.UserId);
                 record.SetInt32(18, (Int32)bt.VersionNumber);
-                // The counter is never reset, so enumerating the same table twice continues
-                // numbering, e.g. three rows give 0, 1, 2 and then 3, 4, 5.
+                // The counter is reset to 0 at the start of each enumeration, so every pass
+                // numbers rows from 0.
                 record.SetInt32(19, counter++);
 
                 // Runs after all standard columns are set, so the entity can adjust the record

@@ -18,9 +18,8 @@ namespace AlneDex.Entities.Community.Users
     public class UserUpdateTable : Fenlalio.CommonLibrary.Entities.UpdateTable<User>, IEnumerable<SqlDataRecord>
     {
         /// <summary>
-        /// Row index written to the RowIdx column. It is an instance field that is never reset, so
-        /// enumerating the same table a second time continues numbering from where the first pass
-        /// ended.
+        /// Row index written to the RowIdx column. The counter is reset to 0 at the start of each
+        /// enumeration, so every pass numbers rows from 0.
         /// </summary>
         private int counter = 0;
         public UserUpdateTable() { }
@@ -87,8 +86,9 @@ namespace AlneDex.Entities.Community.Users
             // leave every entry holding the values of the last user.
             SqlDataRecord record = new SqlDataRecord(metaData);
 
-            // An empty list yields no rows, so the parameter carries an empty table and counter
-            // stays unchanged.
+            counter = 0;
+            // The counter is reset to 0 at the start of each enumeration, so every pass numbers
+            // rows from 0.
             foreach (User item in this)
             {
                 //need to support NULL values 
@@ -151,9 +151,9 @@ namespace AlneDex.Entities.Community.Users
                 // VersionNumber is sent as-is, so the database can compare it with the stored
                 // version.
                 record.SetInt32(44, item.VersionNumber);
-                // Post-increment: the first row gets 0, the next 1, and so on, e.g. three users
-                // get 0, 1 and 2 on the first pass. The index lets the database map result rows or
-                // child rows back to each user in the list.
+                // Post-increment: the first row gets 0, the next 1, and so on, e.g. three users get
+                // 0, 1 and 2 on each pass. The index lets the database map result rows or child
+                // rows back to each user in the list.
                 record.SetInt32(45, counter++);
 
                 //Prepare for double table child serialization

@@ -33,14 +33,15 @@ namespace AlneDex.Entities.Community.Users
 			                			);
 			
 
+            counter = 0;
             foreach (var item in this)
             {
                 record.SetString(0, item.Alias);
                 record.SetString(1, item.Url);
                 record.SetInt64(2, item.Id);
                 record.SetInt32(3, item.VersionNumber);
-                // RowIdx numbers rows 0, 1, 2 in send order. The counter lives on the instance, so
-                // a second enumeration continues from its last value.
+                // RowIdx numbers rows 0, 1, 2 in send order. The counter is reset to 0 at the
+                // start of each enumeration.
                 record.SetInt32(4, counter);
                 
                 counter++;

@@ -223,6 +223,7 @@ namespace AlneDex.Entities.Community.Users
         {
             var events = new SqlMetaData[] { new SqlMetaData("Id", SqlDbType.BigInt),new SqlMetaData("VersionNumber", SqlDbType.Int), new SqlMetaData("RowIdx", SqlDbType.Int) };
             var record = new SqlDataRecord(events);
+            counter = 0;
             foreach (var entity in this)
             {
                 record.SetInt64(0, entity.Id);

@@ -219,8 +219,8 @@ namespace AlneDex.Entities.Community.Users
     public class BlockingPolicyUpdateTable : UpdateTable<BlockingPolicy>, IEnumerable<SqlDataRecord>
     {
         /// <summary>
-        /// Starts at zero and is only ever incremented; it gives each update row its position as
-        /// RowIdx.
+        /// It gives each update row its position as RowIdx. The counter is reset to 0 at the start
+        /// of each enumeration, so every pass numbers rows from 0.
         /// </summary>
         private int counter = 0;
 
@@ -251,6 +251,7 @@ namespace AlneDex.Entities.Community.Users
             new SqlMetaData("VersionNumber", SqlDbType.Int),
             new SqlMetaData("RowIdx", SqlDbType.Int));
 
+            counter = 0;
             foreach (var entity in this)
             {
                 rec.SetString(0, entity.Name);
@@ -269,9 +270,8 @@ namespace AlneDex.Entities.Community.Users
                     rec.SetDBNull(8);
                 // VersionNumber travels with each row alongside Id.
                 rec.SetInt32(9, entity.VersionNumber);
-                // RowIdx comes from a field, not a local, so it keeps counting across repeated
-                // enumerations of the same table; a second pass starts where the first ended, not
-                // at zero.
+                // The counter is reset to 0 at the start of each enumeration, so every pass numbers
+                // rows from 0.
                 rec.SetInt32(10, counter++);
                 entity.PrepareDataRecord(rec);
                 yield return rec;

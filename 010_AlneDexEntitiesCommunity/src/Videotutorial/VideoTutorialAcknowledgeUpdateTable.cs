@@ -13,8 +13,8 @@ namespace AlneDex.Entities.Community.Videotutorial
     public class VideoTutorialAcknowledgeUpdateTable : UpdateTable<VideoTutorialAcknowledge>, IEnumerable<SqlDataRecord>
     {
         /// <summary>
-        /// Never reset, so RowIdx keeps counting across enumerations. For three items, the first
-        /// pass gives 0, 1, 2 and a second pass gives 3, 4, 5.
+        /// The counter is reset to 0 at the start of each enumeration, so every pass numbers rows
+        /// from 0.
         /// </summary>
         private int counter;
 
@@ -39,6 +39,7 @@ namespace AlneDex.Entities.Community.Videotutorial
                 new SqlMetaData("VersionNumber", SqlDbType.Int), 
                 new SqlMetaData("RowIdx", SqlDbType.Int)};
             record = new SqlDataRecord(metaData);
+            counter = 0;
             // The same record is reused for each row, so a row is only valid until the next one is
             // produced.
             foreach (VideoTutorialAcknowledge item in this as List<VideoTutorialAcknowledge>)

@@ -11,8 +11,8 @@ namespace AlneDex.Entities.Community.Videotutorial
     public class VideoTutorialUpdateTable : UpdateTable<VideoTutorial>, IEnumerable<SqlDataRecord>
     {
         /// <summary>
-        /// Source of RowIdx. It is never reset, so a second enumeration of the same instance
-        /// continues from where the first stopped. For example, 3 items give 0,1,2 and then 3,4,5.
+        /// Source of RowIdx. The counter is reset to 0 at the start of each enumeration, so every
+        /// pass numbers rows from 0.
         /// </summary>
         private int counter;
 
@@ -46,6 +46,7 @@ namespace AlneDex.Entities.Community.Videotutorial
                      new SqlMetaData("VersionNumber", SqlDbType.Int),
                      new SqlMetaData("RowIdx",SqlDbType.Int));
 
+            this.counter = 0;
             foreach (VideoTutorial i in this)
             {
                 sdr.SetString(0, i.Message);
