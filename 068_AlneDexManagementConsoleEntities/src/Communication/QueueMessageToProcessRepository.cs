@@ -378,6 +378,7 @@ namespace AlneDex.ManagementConsole.Entities.Communication
 			metaData[9] = new SqlMetaData("RowIdx", SqlDbType.Int);
 			
             var record = new SqlDataRecord(metaData);
+            counter = 0;
             foreach (var item in this)
 			{
                 if (item.Type == null)

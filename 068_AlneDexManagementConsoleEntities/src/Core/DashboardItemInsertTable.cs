@@ -160,8 +160,8 @@ namespace AlneDex.ManagementConsole.Entities.Core
         #endregion
         #region Fields and Properties
         /// <summary>
-        /// Persists across enumerations of the same instance, so a second pass continues numbering
-        /// instead of restarting at 0.
+        /// The counter is reset to 0 at the start of each enumeration, so every pass numbers rows
+        /// from 0.
         /// </summary>
         private int counter;
         #endregion
@@ -185,6 +185,7 @@ namespace AlneDex.ManagementConsole.Entities.Core
                                         new SqlMetaData("VersionNumber", SqlDbType.Int), 
                                         new SqlMetaData("RowIdx", SqlDbType.Int) };
             SqlDataRecord o = new SqlDataRecord(sqlKeys);
+            counter = 0;
             foreach (DashboardItem item in (List<DashboardItem>)this)
             {                
                 if (item.EventReportWarnings.HasValue)

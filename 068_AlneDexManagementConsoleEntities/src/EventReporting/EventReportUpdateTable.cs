@@ -17,9 +17,8 @@ namespace AlneDex.ManagementConsole.Entities.EventReporting
     public class EventReportUpdateTable : UpdateTable<EventReport>, IEnumerable<SqlDataRecord>
     {
         /// <summary>
-        /// The counter is never reset. A second enumeration of the same instance therefore
-        /// continues RowIdx from where the first one stopped. For example, with three items it
-        /// yields 0, 1, 2 and then 3, 4, 5.
+        /// The counter is reset to 0 at the start of each enumeration, so every pass numbers
+        /// rows from 0.
         /// </summary>
         private int counter;
 
@@ -49,6 +48,7 @@ namespace AlneDex.ManagementConsole.Entities.EventReporting
                 new SqlMetaData("RowIdx", SqlDbType.Int)
             );
             
+            counter = 0;
             foreach (var item in this)
             {
                 record.SetString(0, item.Message);

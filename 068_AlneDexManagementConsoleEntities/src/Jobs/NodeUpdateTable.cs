@@ -39,6 +39,7 @@ namespace AlneDex.ManagementConsole.Entities.Jobs
             metaData[6] = new SqlMetaData("RowIdx", SqlDbType.Int);
             SqlDataRecord record = new SqlDataRecord(metaData);
 
+            counter = 0;
             foreach (Node cursor in this)
             {
                 record.SetString(0,cursor.Name);
@@ -47,8 +48,8 @@ namespace AlneDex.ManagementConsole.Entities.Jobs
                 record.SetInt32(3, (int)cursor.NodeType);
                 record.SetInt64(4,cursor.Id);
                 record.SetInt32(5, cursor.VersionNumber);
-                // counter is an instance field and is never reset, so a second enumeration
-                // continues numbering where the first stopped, e.g. 0..2 then 3..5.
+                // The counter is reset to 0 at the start of each enumeration, so every pass
+                // numbers rows from 0.
                 record.SetInt32(6, counter++);
                 // Runs after the standard columns, so it can overwrite any of them on the shared
                 // record.
