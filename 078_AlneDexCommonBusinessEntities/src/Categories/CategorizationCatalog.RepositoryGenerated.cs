@@ -276,6 +276,7 @@ namespace AlneDex.CommonBusiness.Entities.Categories
                     new SqlMetaData("RowIdx", SqlDbType.Int)
             );
 
+            counter = 0;
             foreach (var entity in this)
             {
                 row.SetString(0, entity.MetaModelUniqueName);

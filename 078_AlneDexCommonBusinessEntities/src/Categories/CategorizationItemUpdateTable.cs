@@ -24,6 +24,7 @@ namespace AlneDex.CommonBusiness.Entities.Categories
             var record = new SqlDataRecord(new SqlMetaData("Identifier", SqlDbType.NVarChar, 50), new SqlMetaData("CategoryTypeRefDataCode", SqlDbType.NVarChar, 50), new SqlMetaData("CategoryRefDataCode", SqlDbType.NVarChar, 50), new SqlMetaData("CategoryRefDataVersion", SqlDbType.NVarChar, 100), new SqlMetaData("CategoryRefDataNorm", SqlDbType.NVarChar, 100), new SqlMetaData("Type", SqlDbType.Int), new SqlMetaData("IsMain", SqlDbType.Bit), new SqlMetaData("Id", SqlDbType.BigInt), new SqlMetaData("CategorizationItemItems", SqlDbType.BigInt), new SqlMetaData("CategorizationItems", SqlDbType.BigInt), new SqlMetaData("VersionNumber", SqlDbType.Int), new SqlMetaData("RowIdx", SqlDbType.Int));
 
 
+            counter = 0;
             foreach (var item in this)
             {
                 // Identifier is written without a null check, so every item must carry one.
@@ -58,9 +59,8 @@ namespace AlneDex.CommonBusiness.Entities.Categories
                 else
                     record.SetDBNull(9);
                 record.SetInt32(10, item.VersionNumber);
-                // RowIdx is a running position across enumerations: counter is a field and never
-                // reset, so enumerating the same table twice starts the second pass where the
-                // first ended.
+                // The counter is reset to 0 at the start of each enumeration, so every pass
+                // numbers rows from 0.
                 record.SetInt32(11, counter++);
                 // Runs after the fixed columns are set, so it sees the finished row.
                 item.PrepareDataRecord(record);

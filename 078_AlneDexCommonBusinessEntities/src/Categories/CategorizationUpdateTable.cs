@@ -29,6 +29,7 @@ namespace AlneDex.CommonBusiness.Entities.Categories
 				new SqlMetaData("Id", System.Data.SqlDbType.BigInt),		
 				new SqlMetaData("VersionNumber", System.Data.SqlDbType.Int),
 				new SqlMetaData("RowIdx", System.Data.SqlDbType.Int));
+			this.counter = 0;
 			// The cast requires the base UpdateTable to be a List of Categorization; if the base
 			// type changes, this cast fails at run time, not at compile time.
 			foreach (var item in (List<Categorization>)this)
@@ -39,9 +40,8 @@ namespace AlneDex.CommonBusiness.Entities.Categories
 				if (item.CatalogVersion != null) {	sqlDataRecord.SetInt32(1, (int)item.CatalogVersion); }else{ sqlDataRecord.SetDBNull(1); }		
 				sqlDataRecord.SetInt64(2, item.Id);			
 				sqlDataRecord.SetInt32(3, item.VersionNumber);
-				// RowIdx comes from a field that is never reset, so a second enumeration of the
-				// same instance continues numbering where the first stopped, e.g. 0,1,2 then
-				// 3,4,5.
+				// The counter is reset to 0 at the start of each enumeration, so every pass
+				// numbers rows from 0.
 				sqlDataRecord.SetInt32(4, this.counter++);
 				
 				// Runs after the five fixed columns are set, so the item sees, and may overwrite,

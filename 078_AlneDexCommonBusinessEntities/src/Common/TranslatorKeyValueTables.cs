@@ -66,8 +66,8 @@ namespace AlneDex.CommonBusiness.Entities.Common {
     public class TranslatorKeyValueUpdateTable : UpdateTable<TranslatorKeyValue>, IEnumerable<SqlDataRecord> {
         
         /// <summary>
-        /// The counter lives on the instance and is never reset in the enumerator, so a second
-        /// enumeration continues numbering where the first stopped.
+        /// The counter is reset to 0 at the start of each enumeration, so every pass numbers rows
+        /// from 0.
         /// </summary>
         private int counter;
         
@@ -83,6 +83,7 @@ namespace AlneDex.CommonBusiness.Entities.Common {
         
         System.Collections.Generic.IEnumerator<SqlDataRecord> System.Collections.Generic.IEnumerable<SqlDataRecord>.GetEnumerator() {
             SqlDataRecord dr = new SqlDataRecord(new SqlMetaData("TranslatorKey", SqlDbType.NVarChar, 400), new SqlMetaData("ReplacementKey", SqlDbType.NVarChar, 100), new SqlMetaData("DefaultValue", SqlDbType.NVarChar, 4000), new SqlMetaData("Id", SqlDbType.BigInt), new SqlMetaData("BusinessEventLabelTranslatorKeyValues", SqlDbType.BigInt), new SqlMetaData("VersionNumber", SqlDbType.Int), new SqlMetaData("RowIdx", SqlDbType.Int));
+            this.counter = 0;
             foreach (var entity in this) {
                 if ((entity.TranslatorKey != null)) {
                     dr.SetString(0, entity.TranslatorKey);

@@ -124,8 +124,8 @@ namespace AlneDex.CommonBusiness.Entities.Events
 	public class BusinessEventUpdateTable : UpdateTable<BusinessEvent>, System.Collections.Generic.IEnumerable<Microsoft.SqlServer.Server.SqlDataRecord>
 	{
 		/// <summary>
-		/// Not reset between enumerations, so a second pass over the same table continues numbering
-		/// from where the first stopped; RowIdx is unique per instance, not per pass.
+		/// The counter is reset to 0 at the start of each enumeration, so every pass numbers rows
+		/// from 0.
 		/// </summary>
 		private int counter = 0;
 		public BusinessEventUpdateTable()
@@ -164,6 +164,7 @@ namespace AlneDex.CommonBusiness.Entities.Events
 					new Microsoft.SqlServer.Server.SqlMetaData("VersionNumber", SqlDbType.Int),
 						new Microsoft.SqlServer.Server.SqlMetaData("RowIdx", SqlDbType.Int)
 				);
+			counter = 0;
 			foreach (BusinessEvent item in this)
 			{
 				record.SetString(0, item.SourceIdentifier);
@@ -224,8 +225,8 @@ namespace AlneDex.CommonBusiness.Entities.Events
 				else
 					record.SetDBNull(18);
 				record.SetInt32(19, item.VersionNumber);
-				// RowIdx is the position of the item within this enumeration, starting at zero for
-				// a fresh table, e.g. the third event gets 2.
+				// RowIdx is the position of the item within this enumeration, starting at zero,
+				// e.g. the third event gets 2.
 				record.SetInt32(20, counter);
 				counter++;
 				// Called after RowIdx is set, so the entity sees the complete row.

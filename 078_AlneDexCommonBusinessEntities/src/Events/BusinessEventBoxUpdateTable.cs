@@ -33,6 +33,7 @@ namespace AlneDex.CommonBusiness.Entities.Events
                                                      new SqlMetaData("VersionNumber", SqlDbType.Int),
                                                      new SqlMetaData("RowIdx", SqlDbType.Int)
                                                      );
+            counter = 0;
             foreach (var item in this)
             {
 

@@ -295,6 +295,7 @@ parameterCollection.AddInParameter("EventSubscriptionId", DbType.Int64, this.Get
 		
 			SqlDataRecord record = new SqlDataRecord(metadata);
 				
+	        counter = 0;
 	        foreach (CustomRecipientOwner entity in this)
 	        {
 				if(entity.Code != null) { record.SetString( 0, entity.Code); } else { record.SetDBNull(0); }

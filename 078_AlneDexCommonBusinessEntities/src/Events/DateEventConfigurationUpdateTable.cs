@@ -29,6 +29,7 @@ namespace AlneDex.CommonBusiness.Entities.Events
             // The column order must match the bulk procedure's update table type; unlike the
             // insert row, this carries Id, VersionNumber and a row index instead of PersistOrder.
             SqlDataRecord record = new SqlDataRecord(new SqlMetaData("EventRecipient", SqlDbType.Int), new SqlMetaData("WhenToTrigger", SqlDbType.Int), new SqlMetaData("EventDateType", SqlDbType.Int), new SqlMetaData("NumberOfDays", SqlDbType.Int), new SqlMetaData("Id", SqlDbType.BigInt), new SqlMetaData("EventSubscriptionDateEventConfigurations", SqlDbType.BigInt), new SqlMetaData("VersionNumber", SqlDbType.Int), new SqlMetaData("RowIdx", SqlDbType.Int));
+            counter = 0;
             foreach (DateEventConfiguration item in this)
             {
                 record.SetInt32(0, (int)item.EventRecipient);
@@ -39,9 +40,8 @@ namespace AlneDex.CommonBusiness.Entities.Events
                 if(item.EventSubscriptionDateEventConfigurationsId.HasValue) record.SetInt64(5, item.EventSubscriptionDateEventConfigurationsId.Value);else record.SetDBNull(5);
                 // The version number read with the entity is sent with each row.
                 record.SetInt32(6, item.VersionNumber);
-                // The counter is kept on the instance, so enumerating the same table twice
-                // continues from the last index instead of restarting at zero; with three items
-                // the first pass gives 0, 1, 2 and a second pass gives 3, 4, 5.
+                // The counter is reset to 0 at the start of each enumeration, so every pass
+                // numbers rows from 0.
                 record.SetInt32(7, counter++);
                 item.PrepareDataRecord(record);
                 yield return record;

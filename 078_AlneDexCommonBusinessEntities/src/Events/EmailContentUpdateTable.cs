@@ -9,8 +9,8 @@ namespace AlneDex.CommonBusiness.Entities.Events
     public class EmailContentUpdateTable : UpdateTable<EmailContent>, IEnumerable<SqlDataRecord>
     {
 	/// <summary>
-	/// The counter lives on the instance and is never reset, so enumerating the same table a second
-	/// time continues RowIdx from where the first pass stopped.
+	/// The counter is reset to 0 at the start of each enumeration, so every pass numbers rows from
+	/// 0.
 	/// </summary>
 	private int counter = 0;
 	public EmailContentUpdateTable() : base() {}
@@ -32,12 +32,13 @@ namespace AlneDex.CommonBusiness.Entities.Events
 		m[7] = new SqlMetaData("Id", SqlDbType.BigInt);
 		m[8] = new SqlMetaData("DefaultLanguage", SqlDbType.NVarChar , 10);
 		m[9] = new SqlMetaData("VersionNumber", SqlDbType.Int);
-		// RowIdx numbers rows 0, 1, 2 in enumeration order on the first pass, which lets the
-		// server tie results back to list positions.
+		// RowIdx numbers rows 0, 1, 2 in enumeration order on each pass, which lets the server tie
+		// results back to list positions.
 		m[10] = new SqlMetaData("RowIdx", SqlDbType.Int);
             	// The same record is reused for every row, so each yield replaces the previous
             	// values.
             	SqlDataRecord updateRecord = new SqlDataRecord(m);
+            	this.counter = 0;
             	foreach (EmailContent item in this) 
             	{
                 	// Name and DefaultLanguage must be non-null; they are written without a check.

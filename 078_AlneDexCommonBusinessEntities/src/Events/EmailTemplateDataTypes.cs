@@ -35,6 +35,7 @@ namespace AlneDex.CommonBusiness.Entities.Events
                 new SqlMetaData("Id", SqlDbType.BigInt), new SqlMetaData("DefaultLanguage", SqlDbType.NVarChar, 10), new SqlMetaData("VersionNumber", SqlDbType.Int),
                 new SqlMetaData("RowIdx", SqlDbType.Int));
 
+            counter = 0;
             // The cast requires UpdateTable to derive from List<EmailTemplate>.
             foreach (EmailTemplate record_val in (List<EmailTemplate>)this)
             {
@@ -50,8 +51,8 @@ namespace AlneDex.CommonBusiness.Entities.Events
                 record.SetInt64(3, record_val.Id);
                 record.SetString(4, record_val.DefaultLanguage);
                 record.SetInt32(5, record_val.VersionNumber);
-                // The counter is a field and is never reset, so a second enumeration keeps
-                // numbering from where the first one stopped.
+                // The counter is reset to 0 at the start of each enumeration, so every pass
+                // numbers rows from 0.
                 record.SetInt32(6, counter++);
                 // This runs after the standard columns are set, so it can overwrite any of them.
                 record_val.PrepareDataRecord(record);

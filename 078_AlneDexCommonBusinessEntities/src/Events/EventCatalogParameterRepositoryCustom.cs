@@ -235,8 +235,8 @@ namespace AlneDex.CommonBusiness.Entities.Events
     {
         #region Constructors
         /// <summary>
-        /// Supplies the RowIdx written into each update record; it lives for the whole instance,
-        /// not for each enumeration.
+        /// Supplies the RowIdx written into each update record. The counter is reset to 0 at the
+        /// start of each enumeration, so every pass numbers rows from 0.
         /// </summary>
         private int counter = 0;
         /// <summary>
@@ -275,6 +275,7 @@ namespace AlneDex.CommonBusiness.Entities.Events
 , new Microsoft.SqlServer.Server.SqlMetaData("VersionNumber",  SqlDbType.Int)
 , new Microsoft.SqlServer.Server.SqlMetaData("RowIdx",  SqlDbType.Int)
 );
+            counter = 0;
             // Items are numbered in enumeration order, so RowIdx follows the order of the
             // collection.
             foreach (EventCatalogParameter item in this)
@@ -292,9 +293,8 @@ namespace AlneDex.CommonBusiness.Entities.Events
                 if (item.EventCatalogExposedParametersId!=null) dataRecord.SetInt64(5, (long)item.EventCatalogExposedParametersId); else dataRecord.SetDBNull(5);
                 // VersionNumber is passed so the procedure can compare it with the stored version.
                 dataRecord.SetInt32(6, item.VersionNumber);
-                	// RowIdx comes from a field that is never reset, so a second enumeration of
-                	// the same table continues from the last value instead of starting at 0;
-                	// numbering is only zero-based on the first pass.
+                	// The counter is reset to 0 at the start of each enumeration, so every pass
+                	// numbers rows from 0.
                 	dataRecord.SetInt32(7, counter);
 					counter++;
                 // Called after RowIdx is assigned, so the entity sees the final row index as well.

@@ -14,8 +14,8 @@ namespace AlneDex.CommonBusiness.Entities.Events
 	public class EventCatalogUpdateTable : UpdateTable<EventCatalog>, IEnumerable<SqlDataRecord>
 	{
 		/// <summary>
-		/// Never reset, so a second enumeration continues the row numbers: three entries give
-		/// RowIdx 0-2, then 3-5.
+		/// The counter is reset to 0 at the start of each enumeration, so every pass numbers rows
+		/// from 0.
 		/// </summary>
 		private int counter;
 
@@ -46,6 +46,7 @@ namespace AlneDex.CommonBusiness.Entities.Events
 			new SqlMetaData("VersionNumber", SqlDbType.Int),
 			new SqlMetaData("RowIdx", SqlDbType.Int));
 
+			counter = 0;
 			foreach (EventCatalog current in this)
 			{
 				record.SetBoolean(0, current.Active);

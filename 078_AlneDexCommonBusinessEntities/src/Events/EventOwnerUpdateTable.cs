@@ -35,6 +35,7 @@ namespace AlneDex.CommonBusiness.Entities.Events
 			new SqlMetaData("VersionNumber", SqlDbType.Int),
 			new SqlMetaData("RowIdx", SqlDbType.Int));
 
+            counter = 0;
             // The cast relies on UpdateTable<EventOwner> being a List<EventOwner>; column order
             // above must match the SqlMetaData order.
             foreach (EventOwner entity in (List<EventOwner>)this)
@@ -44,8 +45,8 @@ namespace AlneDex.CommonBusiness.Entities.Events
                 dataRecord.SetInt64(1, entity.Id);
                 dataRecord.SetInt64(2, entity.EventSubscriptionOwnersId);
 				dataRecord.SetInt32(3, entity.VersionNumber);
-				// The counter is a field and never reset, so enumerating the same table twice
-				// continues the row index where the last pass ended.
+				// The counter is reset to 0 at the start of each enumeration, so every pass
+				// numbers rows from 0.
 				dataRecord.SetInt32(4, counter++);
 
                 entity.PrepareDataRecord(dataRecord);

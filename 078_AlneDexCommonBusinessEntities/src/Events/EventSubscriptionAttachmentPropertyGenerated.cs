@@ -19,8 +19,8 @@ namespace AlneDex.CommonBusiness.Entities.Events
 #region IEnumerable<SqlDataRecord> Members
 
         /// <summary>
-        /// The counter is a field, not a local, so RowIdx keeps rising across repeated enumerations
-        /// of the same table instead of restarting at zero.
+        /// The counter is reset to 0 at the start of each enumeration, so every pass numbers rows
+        /// from 0.
         /// </summary>
         private int counter = 0;
         IEnumerator<SqlDataRecord> IEnumerable<SqlDataRecord>.GetEnumerator()
@@ -37,6 +37,7 @@ namespace AlneDex.CommonBusiness.Entities.Events
                 new SqlMetaData("RowIdx", SqlDbType.Int)
             );
 
+            counter = 0;
             // The single record is refilled for each entity; rows must be consumed in order before
             // the next one is yielded.
             foreach (EventSubscriptionAttachmentProperty entity in this)
@@ -51,7 +52,7 @@ namespace AlneDex.CommonBusiness.Entities.Events
                 record.SetInt64(4, entity.EventSubscriptionAttachmentPropertiesId);
                 record.SetInt32(5, entity.VersionNumber);
                 // RowIdx takes the counter value, then the counter increments: three entities give
-                // 0, 1, 2 on the first pass.
+                // 0, 1, 2 on each pass.
                 record.SetInt32(6, counter++);
                 
 

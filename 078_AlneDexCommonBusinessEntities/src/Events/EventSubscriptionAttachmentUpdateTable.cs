@@ -34,6 +34,7 @@ namespace AlneDex.CommonBusiness.Entities.Events
             new SqlMetaData("RowIdx", SqlDbType.Int)
             );
 
+            counter = 0;
             foreach (var item in (List<EventSubscriptionAttachment>)this)
             {
                 record.SetString(0, item.Name);
@@ -49,8 +50,8 @@ namespace AlneDex.CommonBusiness.Entities.Events
                 else
                     record.SetDBNull(4);
                 record.SetInt32(5, item.VersionNumber);
-                // RowIdx continues from the field, so a second enumeration of this instance starts
-                // where the last one stopped, not at zero.
+                // The counter is reset to 0 at the start of each enumeration, so every pass
+                // numbers rows from 0.
                 record.SetInt32(6, counter++);
                 // Runs after the shared columns are set, so a subclass can add or overwrite values
                 // in the same record.

@@ -44,6 +44,7 @@ namespace AlneDex.CommonBusiness.Entities.Events
 				new SqlMetaData("VersionNumber", SqlDbType.Int),
 				new SqlMetaData("RowIdx", SqlDbType.Int));
 
+			counter = 0;
 			// Loop over the items
 			foreach (EventSubscriptionParameter entity in this)
 			{
@@ -67,8 +68,8 @@ namespace AlneDex.CommonBusiness.Entities.Events
                 else
                     dataRecord.SetDBNull(5);
 				dataRecord.SetInt32(6, entity.VersionNumber);
-				// RowIdx numbers rows 0, 1, 2 in enumeration order; counter is never reset, so a
-				// second enumeration continues from where the first ended, for example 3, 4, 5.
+				// RowIdx numbers rows 0, 1, 2 in enumeration order. The counter is reset to 0 at
+				// the start of each enumeration.
 				dataRecord.SetInt32(7, counter++);
 				
 				// Runs last, so the entity can change any column already set.

@@ -9,8 +9,8 @@ namespace AlneDex.CommonBusiness.Entities.Events
   public class EventSubscriptionUpdateTable : UpdateTable<EventSubscription>, IEnumerable<SqlDataRecord>
   {
     /// <summary>
-    /// Not reset at the start of GetEnumerator, so a second enumeration of the same table continues
-    /// numbering where the first stopped.
+    /// The counter is reset to 0 at the start of each enumeration, so every pass numbers rows from
+    /// 0.
     /// </summary>
     private int counter = 0;
 
@@ -62,6 +62,7 @@ namespace AlneDex.CommonBusiness.Entities.Events
         new SqlMetaData("RowIdx", SqlDbType.Int)
       );
 
+      counter = 0;
       foreach (EventSubscription item in this)
       {
         // Name, Description, EventCatalog and UniqueIdentifier are written directly with no DBNull
@@ -183,8 +184,8 @@ namespace AlneDex.CommonBusiness.Entities.Events
         record.SetInt32(19, (int)item.ActivationState);
         record.SetString(20, item.UniqueIdentifier);
         record.SetInt32(21, item.VersionNumber);
-        // RowIdx gives each streamed row a sequence number. For example, three items yield 0, 1
-        // and 2 on the first pass, and 3, 4 and 5 if the table is enumerated again.
+        // RowIdx gives each streamed row a sequence number. The counter is reset to 0 at the start
+        // of each enumeration, so every pass numbers rows from 0.
         record.SetInt32(22, counter++);
         // Runs after all fixed columns are set, so any value it writes replaces the ones assigned
         // above.

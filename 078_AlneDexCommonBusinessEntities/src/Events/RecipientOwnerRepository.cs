@@ -299,6 +299,7 @@ namespace AlneDex.CommonBusiness.Entities.Events {
             metaData[6] = new SqlMetaData("RowIdx", SqlDbType.Int);
             SqlDataRecord DataRecordInternal = new SqlDataRecord(metaData);
 
+            counter = 0;
             foreach (var recipientOwner in this) {
                 DataRecordInternal.SetString(0, recipientOwner.Code);
                 DataRecordInternal.SetString(1, recipientOwner.OwnerType);

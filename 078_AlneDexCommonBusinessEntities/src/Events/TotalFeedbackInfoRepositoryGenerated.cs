@@ -521,6 +521,7 @@ namespace AlneDex.CommonBusiness.Entities.Events
                                 new SqlMetaData("VersionNumber", SqlDbType.Int),
                                 new SqlMetaData("RowIdx", SqlDbType.Int) };
             SqlDataRecord r = new SqlDataRecord(s);
+            counter = 0;
             foreach (TotalFeedbackInfo entity in this)
             {
                 r.SetString(0, entity.ReplyIdentifier);

@@ -280,6 +280,7 @@ namespace AlneDex.CommonBusiness.Entities.Events {
 	            , new SqlMetaData("RowIdx", SqlDbType.Int)
 	        );
 
+	        counter = 0;
 	        foreach (var item in this)
 	        {
 	            if (item.DaysToLimitDate.HasValue) { record.SetInt32(0, item.DaysToLimitDate.Value); } else { record.SetDBNull(0); };
