@@ -920,11 +920,11 @@ using AlneDex.Services.Community.Contracts;using AlneDex.Entities.Community.Even
 
 		public override void MergeVersions(Fenlalio.CommonLibrary.Entities.BaseEntity entity) {
 			var castedEntity = (AlertConfiguration)entity;
-			this.DailyNotificationTime = castedEntity.DailyNotificationTime;
-			this.MonthlyNotificationDay = castedEntity.MonthlyNotificationDay;
-			this.MonthlyNotificationTime = castedEntity.MonthlyNotificationTime;
-			this.WeeklyNotificationDay = castedEntity.WeeklyNotificationDay;
-			this.WeeklyNotificationTime = castedEntity.WeeklyNotificationTime;
+			if (!DirtyProperties.Contains("DailyNotificationTime")) this.DailyNotificationTime = castedEntity.DailyNotificationTime;
+			if (!DirtyProperties.Contains("MonthlyNotificationDay")) this.MonthlyNotificationDay = castedEntity.MonthlyNotificationDay;
+			if (!DirtyProperties.Contains("MonthlyNotificationTime")) this.MonthlyNotificationTime = castedEntity.MonthlyNotificationTime;
+			if (!DirtyProperties.Contains("WeeklyNotificationDay")) this.WeeklyNotificationDay = castedEntity.WeeklyNotificationDay;
+			if (!DirtyProperties.Contains("WeeklyNotificationTime")) this.WeeklyNotificationTime = castedEntity.WeeklyNotificationTime;
 			this.VersionNumber = castedEntity.VersionNumber;
 		}
 

@@ -885,13 +885,13 @@ namespace AlneDex.Entities .Community.Tendering
         {
             ModificationRejectionLog otherVersion = (ModificationRejectionLog)entity;  
             
-            CreationDate = otherVersion.CreationDate;
+            if (!DirtyProperties.Contains("CreationDate")) CreationDate = otherVersion.CreationDate;
             
-            Reason = otherVersion.Reason;
+            if (!DirtyProperties.Contains("Reason")) Reason = otherVersion.Reason;
             
-            Type = otherVersion.Type;
+            if (!DirtyProperties.Contains("Type")) Type = otherVersion.Type;
             
-            UserCode = otherVersion.UserCode;
+            if (!DirtyProperties.Contains("UserCode")) UserCode = otherVersion.UserCode;
             
             VersionNumber = otherVersion.VersionNumber;
                

@@ -1103,19 +1103,19 @@ namespace AlneDex.Entities.Community.Administration
         }
 
         /// <summary>
-        /// Sets all current instance's properties baseds on a provided entity instance.
+        /// Sets all current instance's properties that are not dirty, baseds on a provided entity instance.
         /// </summary>
         /// <param name="entity">An entity instasnce with property values to copy.</param>
         public override void MergeVersions(BaseEntity entity)
         {
             SkinMenu test = (SkinMenu)entity;
-            this.ActivationState = test.ActivationState;
-            this.DefaultLanguage = test.DefaultLanguage;
-            this.Name = test.Name;
-            this.Position = test.Position;
-            this.StandardOptionScreenCode = test.StandardOptionScreenCode;
-            this.TempId = test.TempId;
-            this.URL = test.URL;
+            if (!DirtyProperties.Contains("ActivationState")) this.ActivationState = test.ActivationState;
+            if (!DirtyProperties.Contains("DefaultLanguage")) this.DefaultLanguage = test.DefaultLanguage;
+            if (!DirtyProperties.Contains("Name")) this.Name = test.Name;
+            if (!DirtyProperties.Contains("Position")) this.Position = test.Position;
+            if (!DirtyProperties.Contains("StandardOptionScreenCode")) this.StandardOptionScreenCode = test.StandardOptionScreenCode;
+            if (!DirtyProperties.Contains("TempId")) this.TempId = test.TempId;
+            if (!DirtyProperties.Contains("URL")) this.URL = test.URL;
             this.VersionNumber = test.VersionNumber;
         }
 

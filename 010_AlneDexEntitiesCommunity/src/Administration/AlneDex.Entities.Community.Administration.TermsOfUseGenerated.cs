@@ -978,13 +978,13 @@ namespace AlneDex.Entities.Community.Administration
         {
 
             TermsOfUse newVersion = (TermsOfUse)entity;
-			this.BlockTargetType = newVersion.BlockTargetType;
-			this.Blocking = newVersion.Blocking;
-			this.DefaultLanguage = newVersion.DefaultLanguage;
-			this.InformUsers = newVersion.InformUsers;
-			this.Name = newVersion.Name;
-			this.Target = newVersion.Target;
-			this.UniqueIdentifier = newVersion.UniqueIdentifier;
+			if (!DirtyProperties.Contains("BlockTargetType")) this.BlockTargetType = newVersion.BlockTargetType;
+			if (!DirtyProperties.Contains("Blocking")) this.Blocking = newVersion.Blocking;
+			if (!DirtyProperties.Contains("DefaultLanguage")) this.DefaultLanguage = newVersion.DefaultLanguage;
+			if (!DirtyProperties.Contains("InformUsers")) this.InformUsers = newVersion.InformUsers;
+			if (!DirtyProperties.Contains("Name")) this.Name = newVersion.Name;
+			if (!DirtyProperties.Contains("Target")) this.Target = newVersion.Target;
+			if (!DirtyProperties.Contains("UniqueIdentifier")) this.UniqueIdentifier = newVersion.UniqueIdentifier;
 			this.VersionNumber = newVersion.VersionNumber;
         }
 

@@ -471,9 +471,9 @@ namespace AlneDex.Entities.Community.Administration
         public override void MergeVersions(BaseEntity entity)
         {
             AlneDex.Entities.Community.Administration.TermsOfUseLog otherCast = (AlneDex.Entities.Community.Administration.TermsOfUseLog)entity;
-            CompanyCode = otherCast.CompanyCode;
-            UserCode = otherCast.UserCode;
-            VersionId = otherCast.VersionId;
+            if (!DirtyProperties.Contains("CompanyCode")) CompanyCode = otherCast.CompanyCode;
+            if (!DirtyProperties.Contains("UserCode")) UserCode = otherCast.UserCode;
+            if (!DirtyProperties.Contains("VersionId")) VersionId = otherCast.VersionId;
             VersionNumber = otherCast.VersionNumber;
         }
         

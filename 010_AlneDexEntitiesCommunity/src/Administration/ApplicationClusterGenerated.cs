@@ -588,8 +588,8 @@ namespace AlneDex.Entities.Community.Administration{
         {
             ApplicationCluster entityToMergeWith = (ApplicationCluster)entity;
 
-                        Description = entityToMergeWith.Description;
-            Name = entityToMergeWith.Name;
+                        if (!DirtyProperties.Contains("Description")) Description = entityToMergeWith.Description;
+            if (!DirtyProperties.Contains("Name")) Name = entityToMergeWith.Name;
             VersionNumber = entityToMergeWith.VersionNumber;
         }
         #endregion

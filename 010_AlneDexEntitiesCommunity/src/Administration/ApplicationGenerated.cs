@@ -683,9 +683,9 @@ namespace AlneDex.Entities.Community.Administration{
         {
             Application entityToMergeWith = (Application)entity;
 
-                        Description = entityToMergeWith.Description;
-            Name = entityToMergeWith.Name;
-            VirtualDirectoryName = entityToMergeWith.VirtualDirectoryName;
+                        if (!DirtyProperties.Contains("Description")) Description = entityToMergeWith.Description;
+            if (!DirtyProperties.Contains("Name")) Name = entityToMergeWith.Name;
+            if (!DirtyProperties.Contains("VirtualDirectoryName")) VirtualDirectoryName = entityToMergeWith.VirtualDirectoryName;
             VersionNumber = entityToMergeWith.VersionNumber;
         }
         #endregion

@@ -794,13 +794,13 @@ namespace AlneDex.Entities.Community.Administration
             MarketCountry temp = (MarketCountry)entity;
  
 				 
-				Country = temp.Country;
+				if (!DirtyProperties.Contains("CountryCode") && !DirtyProperties.Contains("CountryVersion") && !DirtyProperties.Contains("CountryNorm")) Country = temp.Country;
 				 
-					CountryCode = temp.CountryCode;
+					if (!DirtyProperties.Contains("CountryCode")) CountryCode = temp.CountryCode;
 				 
-				CountryNorm = temp.CountryNorm;
+				if (!DirtyProperties.Contains("CountryNorm")) CountryNorm = temp.CountryNorm;
 				 
-					CountryVersion = temp.CountryVersion;
+					if (!DirtyProperties.Contains("CountryVersion")) CountryVersion = temp.CountryVersion;
                      VersionNumber = temp.VersionNumber;
         }
 		#endregion

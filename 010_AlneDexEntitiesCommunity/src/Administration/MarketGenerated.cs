@@ -2014,12 +2014,12 @@ namespace AlneDex.Entities.Community.Administration
 		{
 			Market actualVersion = (Market)entity;
 
-			ActivationState = actualVersion.ActivationState;
-			Code = actualVersion.Code;
-			DefaultLegalFrameworkUID = actualVersion.DefaultLegalFrameworkUID;
-			Description = actualVersion.Description;
-			Name = actualVersion.Name;
-			WorldWide = actualVersion.WorldWide;
+			if (!DirtyProperties.Contains("ActivationState")) ActivationState = actualVersion.ActivationState;
+			if (!DirtyProperties.Contains("Code")) Code = actualVersion.Code;
+			if (!DirtyProperties.Contains("DefaultLegalFrameworkUID")) DefaultLegalFrameworkUID = actualVersion.DefaultLegalFrameworkUID;
+			if (!DirtyProperties.Contains("Description")) Description = actualVersion.Description;
+			if (!DirtyProperties.Contains("Name")) Name = actualVersion.Name;
+			if (!DirtyProperties.Contains("WorldWide")) WorldWide = actualVersion.WorldWide;
 			VersionNumber = actualVersion.VersionNumber;
 		}
 		

@@ -1080,12 +1080,12 @@ namespace AlneDex.Entities.Community.Administration
         {
             MarketplaceConfiguration other = (MarketplaceConfiguration)entity;
 
-            this.BaseServiceURL = other.BaseServiceURL;
-            this.BaseURL = other.BaseURL;
-            this.Code = other.Code;
-            this.CommonServiceEndpointName = other.CommonServiceEndpointName;
-            this.CompaniesServiceEndpointName = other.CompaniesServiceEndpointName;
-            this.Name = other.Name;
+            if (!DirtyProperties.Contains("BaseServiceURL")) this.BaseServiceURL = other.BaseServiceURL;
+            if (!DirtyProperties.Contains("BaseURL")) this.BaseURL = other.BaseURL;
+            if (!DirtyProperties.Contains("Code")) this.Code = other.Code;
+            if (!DirtyProperties.Contains("CommonServiceEndpointName")) this.CommonServiceEndpointName = other.CommonServiceEndpointName;
+            if (!DirtyProperties.Contains("CompaniesServiceEndpointName")) this.CompaniesServiceEndpointName = other.CompaniesServiceEndpointName;
+            if (!DirtyProperties.Contains("Name")) this.Name = other.Name;
             this.VersionNumber = other.VersionNumber;
         }
 

@@ -1969,15 +1969,15 @@ namespace AlneDex.Entities.Community.Administration
 		public override void MergeVersions(BaseEntity entity)
 		{
 			Portal dbPortal = (Portal)entity;
-			Code = dbPortal.Code;
-			DefaultCountryCode = dbPortal.DefaultCountryCode;
-			Description = dbPortal.Description;
-			HasDefaultCountryCode = dbPortal.HasDefaultCountryCode;
-			MainCategorizationSystem = dbPortal.MainCategorizationSystem;
-			Name = dbPortal.Name;
-			PublicSearchCategorizationSystem = dbPortal.PublicSearchCategorizationSystem;
-			State = dbPortal.State;
-			Type = dbPortal.Type;
+			if (!DirtyProperties.Contains("Code")) Code = dbPortal.Code;
+			if (!DirtyProperties.Contains("DefaultCountryCode")) DefaultCountryCode = dbPortal.DefaultCountryCode;
+			if (!DirtyProperties.Contains("Description")) Description = dbPortal.Description;
+			if (!DirtyProperties.Contains("HasDefaultCountryCode")) HasDefaultCountryCode = dbPortal.HasDefaultCountryCode;
+			if (!DirtyProperties.Contains("MainCategorizationSystem")) MainCategorizationSystem = dbPortal.MainCategorizationSystem;
+			if (!DirtyProperties.Contains("Name")) Name = dbPortal.Name;
+			if (!DirtyProperties.Contains("PublicSearchCategorizationSystem")) PublicSearchCategorizationSystem = dbPortal.PublicSearchCategorizationSystem;
+			if (!DirtyProperties.Contains("State")) State = dbPortal.State;
+			if (!DirtyProperties.Contains("Type")) Type = dbPortal.Type;
 			VersionNumber = dbPortal.VersionNumber;
 		}
 

@@ -923,10 +923,10 @@ namespace AlneDex.Entities.Community.Administration
 		public override void MergeVersions(BaseEntity entity)
 		{
 			RegionalSkin other = (RegionalSkin) entity;
-			Country = other.Country;
-			CountryCode = other.CountryCode;
-			CountryNorm = other.CountryNorm;
-			CountryVersion = other.CountryVersion;
+			if (!DirtyProperties.Contains("CountryCode") && !DirtyProperties.Contains("CountryVersion") && !DirtyProperties.Contains("CountryNorm")) Country = other.Country;
+			if (!DirtyProperties.Contains("CountryCode")) CountryCode = other.CountryCode;
+			if (!DirtyProperties.Contains("CountryNorm")) CountryNorm = other.CountryNorm;
+			if (!DirtyProperties.Contains("CountryVersion")) CountryVersion = other.CountryVersion;
 			VersionNumber = other.VersionNumber;		
 		}
 		

@@ -694,13 +694,13 @@ namespace AlneDex.Entities.Community.Administration
 		{
 			RelyingParty otherObj = (RelyingParty)entity;
 
-			 AlternativeIssue = otherObj.AlternativeIssue;
+			 if (!DirtyProperties.Contains("AlternativeIssue")) AlternativeIssue = otherObj.AlternativeIssue;
 			
-			 Certificate = otherObj.Certificate;
+			 if (!DirtyProperties.Contains("Certificate")) Certificate = otherObj.Certificate;
 			
-			 Name = otherObj.Name;
+			 if (!DirtyProperties.Contains("Name")) Name = otherObj.Name;
 			
-			 Realm = otherObj.Realm;
+			 if (!DirtyProperties.Contains("Realm")) Realm = otherObj.Realm;
 			
 			this.VersionNumber = otherObj.VersionNumber;
 		}

@@ -612,10 +612,10 @@ namespace AlneDex.Entities.Community.Administration
 		public override void MergeVersions(BaseEntity entity)
 		{
 			var persistedEntity = (ScopeCriteria)entity;
-			this.Code = persistedEntity.Code;
-			this.HorizontalLanguageCode = persistedEntity.HorizontalLanguageCode;
-			this.Name = persistedEntity.Name;
-			this.ScopeCriteriaType = persistedEntity.ScopeCriteriaType;
+			if (!DirtyProperties.Contains("Code")) this.Code = persistedEntity.Code;
+			if (!DirtyProperties.Contains("HorizontalLanguageCode")) this.HorizontalLanguageCode = persistedEntity.HorizontalLanguageCode;
+			if (!DirtyProperties.Contains("Name")) this.Name = persistedEntity.Name;
+			if (!DirtyProperties.Contains("ScopeCriteriaType")) this.ScopeCriteriaType = persistedEntity.ScopeCriteriaType;
 			this.VersionNumber = persistedEntity.VersionNumber;
 		}
 

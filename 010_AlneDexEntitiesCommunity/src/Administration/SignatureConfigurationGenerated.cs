@@ -639,10 +639,10 @@ namespace AlneDex.Entities.Community.Administration
         {
             SignatureConfiguration other;
             other = ((SignatureConfiguration)(entity));
-            this.ApplicationContext = other.ApplicationContext;
-            this.Description = other.Description;
-            this.LegalFrameworkUID = other.LegalFrameworkUID;
-            this.SignatureType = other.SignatureType;
+            if (!DirtyProperties.Contains("ApplicationContext")) this.ApplicationContext = other.ApplicationContext;
+            if (!DirtyProperties.Contains("Description")) this.Description = other.Description;
+            if (!DirtyProperties.Contains("LegalFrameworkUID")) this.LegalFrameworkUID = other.LegalFrameworkUID;
+            if (!DirtyProperties.Contains("SignatureType")) this.SignatureType = other.SignatureType;
             this.VersionNumber = other.VersionNumber;
         }
 

@@ -907,11 +907,11 @@ namespace AlneDex.Entities.Community.Administration
 		{
 	        SkinContacts mergeWith = (SkinContacts)entity;
 	    
-            this.ActivationState = mergeWith.ActivationState; 
-            this.DefaultLanguage = mergeWith.DefaultLanguage; 
-            this.Email = mergeWith.Email; 
-            this.PhoneNumber = mergeWith.PhoneNumber; 
-            this.ScheduleInfo = mergeWith.ScheduleInfo; 
+            if (!DirtyProperties.Contains("ActivationState")) this.ActivationState = mergeWith.ActivationState; 
+            if (!DirtyProperties.Contains("DefaultLanguage")) this.DefaultLanguage = mergeWith.DefaultLanguage; 
+            if (!DirtyProperties.Contains("Email")) this.Email = mergeWith.Email; 
+            if (!DirtyProperties.Contains("PhoneNumber")) this.PhoneNumber = mergeWith.PhoneNumber; 
+            if (!DirtyProperties.Contains("ScheduleInfo")) this.ScheduleInfo = mergeWith.ScheduleInfo; 
             this.VersionNumber = mergeWith.VersionNumber; 
 		} // End of 'MergeVersions' method
 		#endregion

@@ -904,13 +904,13 @@ namespace AlneDex.Entities.Community.Administration
 		public override void MergeVersions(BaseEntity entity)
 		{
 			SkinFooter other = (SkinFooter)entity;
-			ActivationState = other.ActivationState;
-			DefaultLanguage = other.DefaultLanguage;
-			FooterItemType = other.FooterItemType;
-			Name = other.Name;
-			Position = other.Position;
-			TempId = other.TempId;
-			URL = other.URL;
+			if (!DirtyProperties.Contains("ActivationState")) ActivationState = other.ActivationState;
+			if (!DirtyProperties.Contains("DefaultLanguage")) DefaultLanguage = other.DefaultLanguage;
+			if (!DirtyProperties.Contains("FooterItemType")) FooterItemType = other.FooterItemType;
+			if (!DirtyProperties.Contains("Name")) Name = other.Name;
+			if (!DirtyProperties.Contains("Position")) Position = other.Position;
+			if (!DirtyProperties.Contains("TempId")) TempId = other.TempId;
+			if (!DirtyProperties.Contains("URL")) URL = other.URL;
 			VersionNumber = other.VersionNumber;
 		}
 		

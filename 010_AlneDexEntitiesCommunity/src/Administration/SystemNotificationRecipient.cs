@@ -619,9 +619,9 @@ namespace AlneDex.Entities.Community.Administration
 		{
 			SystemNotificationRecipient otherVer = (SystemNotificationRecipient) entity ;
 
-			ActivationState = otherVer.ActivationState;
-			EmailAddress = otherVer.EmailAddress;
-			Name = otherVer.Name;
+			if (!DirtyProperties.Contains("ActivationState")) ActivationState = otherVer.ActivationState;
+			if (!DirtyProperties.Contains("EmailAddress")) EmailAddress = otherVer.EmailAddress;
+			if (!DirtyProperties.Contains("Name")) Name = otherVer.Name;
 
 			VersionNumber = otherVer.VersionNumber; // update entity to the latest version number
 		}

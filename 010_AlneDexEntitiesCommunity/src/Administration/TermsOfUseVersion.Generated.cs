@@ -778,11 +778,11 @@ namespace AlneDex.Entities.Community.Administration {
 		public override void MergeVersions(BaseEntity entity)
 		{
 			TermsOfUseVersion sourceObj = (TermsOfUseVersion)(entity);
-			this.Content = sourceObj.Content;
-			this.DefaultLanguage = sourceObj.DefaultLanguage;
-			this.Name = sourceObj.Name;
-			this.PublishDate = sourceObj.PublishDate;
-			this.Status = sourceObj.Status;
+			if (!DirtyProperties.Contains("Content")) this.Content = sourceObj.Content;
+			if (!DirtyProperties.Contains("DefaultLanguage")) this.DefaultLanguage = sourceObj.DefaultLanguage;
+			if (!DirtyProperties.Contains("Name")) this.Name = sourceObj.Name;
+			if (!DirtyProperties.Contains("PublishDate")) this.PublishDate = sourceObj.PublishDate;
+			if (!DirtyProperties.Contains("Status")) this.Status = sourceObj.Status;
 			this.UniqueIdentifier = sourceObj.UniqueIdentifier;
 			this.VersionNumber = sourceObj.VersionNumber;
 		}

@@ -714,13 +714,13 @@ namespace AlneDex.Entities.Community.Administrativedocuments {
 		{
 			AdministrativeDocumentTemplateCountry newData = (AdministrativeDocumentTemplateCountry)entity;
 
-			// All fields are taken from the newer version, while Id and the template key are left
+			// All fields not changed here are taken from the newer version, while Id and the template key are left
 			// unchanged.
-			this.Country = newData.Country;
-			this.CountryCode = newData.CountryCode;
-			this.CountryDescription = newData.CountryDescription;
-			this.CountryNorm = newData.CountryNorm;
-			this.CountryVersion = newData.CountryVersion;
+			if (!DirtyProperties.Contains("CountryCode") && !DirtyProperties.Contains("CountryVersion") && !DirtyProperties.Contains("CountryNorm")) this.Country = newData.Country;
+			if (!DirtyProperties.Contains("CountryCode")) this.CountryCode = newData.CountryCode;
+			if (!DirtyProperties.Contains("CountryDescription")) this.CountryDescription = newData.CountryDescription;
+			if (!DirtyProperties.Contains("CountryNorm")) this.CountryNorm = newData.CountryNorm;
+			if (!DirtyProperties.Contains("CountryVersion")) this.CountryVersion = newData.CountryVersion;
 			this.VersionNumber = newData.VersionNumber;
 		}
 

@@ -813,11 +813,11 @@ namespace AlneDex.Entities.Community.Administrativedocuments
 		public override void MergeVersions(BaseEntity entity)
 		{
 			AdministrativeDocumentTemplateFamily newEverything = ((AdministrativeDocumentTemplateFamily)(entity));
-			this.Code = ((AdministrativeDocumentTemplateFamily)(newEverything)).Code;
-			this.DefaultLanguage = ((AdministrativeDocumentTemplateFamily)(newEverything)).DefaultLanguage;
-			this.Description = ((AdministrativeDocumentTemplateFamily)(newEverything)).Description;
-			this.Name = ((AdministrativeDocumentTemplateFamily)(newEverything)).Name;
-			this.UniqueName = ((AdministrativeDocumentTemplateFamily)(newEverything)).UniqueName;
+			if (!DirtyProperties.Contains("Code")) this.Code = ((AdministrativeDocumentTemplateFamily)(newEverything)).Code;
+			if (!DirtyProperties.Contains("DefaultLanguage")) this.DefaultLanguage = ((AdministrativeDocumentTemplateFamily)(newEverything)).DefaultLanguage;
+			if (!DirtyProperties.Contains("Description")) this.Description = ((AdministrativeDocumentTemplateFamily)(newEverything)).Description;
+			if (!DirtyProperties.Contains("Name")) this.Name = ((AdministrativeDocumentTemplateFamily)(newEverything)).Name;
+			if (!DirtyProperties.Contains("UniqueName")) this.UniqueName = ((AdministrativeDocumentTemplateFamily)(newEverything)).UniqueName;
 			this.VersionNumber = ((AdministrativeDocumentTemplateFamily)(newEverything)).VersionNumber;
 		}
 		

@@ -3329,19 +3329,19 @@ namespace AlneDex.Entities.Community.Administrativedocuments
             // The other version's value fields and VersionNumber are copied through the setters,
             // so each change is tracked. Aggregations and child lists keep their local state.
             AdministrativeDocumentTemplate currentEntity = ((AdministrativeDocumentTemplate)(entity));
-            this.ActivationState = currentEntity.ActivationState;
-            this.AllCountries = currentEntity.AllCountries;
-            this.AllMarketsAndPortals = currentEntity.AllMarketsAndPortals;
-            this.Code = currentEntity.Code;
-            this.CompanyType = currentEntity.CompanyType;
-            this.DocumentType = currentEntity.DocumentType;
-            this.IsActive = currentEntity.IsActive;
-            this.Name = currentEntity.Name;
-            this.Periodicity = currentEntity.Periodicity;
-            this.SpecificLanguage = currentEntity.SpecificLanguage;
-            this.SubstituteLast = currentEntity.SubstituteLast;
-            this.TimeMeasurement = currentEntity.TimeMeasurement;
-            this.ValidationTime = currentEntity.ValidationTime;
+            if (!DirtyProperties.Contains("ActivationState")) this.ActivationState = currentEntity.ActivationState;
+            if (!DirtyProperties.Contains("AllCountries")) this.AllCountries = currentEntity.AllCountries;
+            if (!DirtyProperties.Contains("AllMarketsAndPortals")) this.AllMarketsAndPortals = currentEntity.AllMarketsAndPortals;
+            if (!DirtyProperties.Contains("Code")) this.Code = currentEntity.Code;
+            if (!DirtyProperties.Contains("CompanyType")) this.CompanyType = currentEntity.CompanyType;
+            if (!DirtyProperties.Contains("DocumentType")) this.DocumentType = currentEntity.DocumentType;
+            if (!DirtyProperties.Contains("IsActive")) this.IsActive = currentEntity.IsActive;
+            if (!DirtyProperties.Contains("Name")) this.Name = currentEntity.Name;
+            if (!DirtyProperties.Contains("Periodicity")) this.Periodicity = currentEntity.Periodicity;
+            if (!DirtyProperties.Contains("SpecificLanguage")) this.SpecificLanguage = currentEntity.SpecificLanguage;
+            if (!DirtyProperties.Contains("SubstituteLast")) this.SubstituteLast = currentEntity.SubstituteLast;
+            if (!DirtyProperties.Contains("TimeMeasurement")) this.TimeMeasurement = currentEntity.TimeMeasurement;
+            if (!DirtyProperties.Contains("ValidationTime")) this.ValidationTime = currentEntity.ValidationTime;
             this.VersionNumber = currentEntity.VersionNumber;
         }
         #endregion

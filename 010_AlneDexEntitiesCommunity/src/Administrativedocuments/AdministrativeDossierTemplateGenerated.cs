@@ -976,15 +976,15 @@ namespace AlneDex.Entities.Community.Administrativedocuments
 		{
 			AlneDex.Entities.Community.Administrativedocuments.AdministrativeDossierTemplate other = (AlneDex.Entities.Community.Administrativedocuments.AdministrativeDossierTemplate)entity;
 
-			ActivationState = other.ActivationState;
-			Code = other.Code;
-			Country = other.Country;
-			CountryCode = other.CountryCode;
-			CountryNorm = other.CountryNorm;
-			CountryVersion = other.CountryVersion;
-			Description = other.Description;
-			ImageHash = other.ImageHash;
-			Name = other.Name;
+			if (!DirtyProperties.Contains("ActivationState")) ActivationState = other.ActivationState;
+			if (!DirtyProperties.Contains("Code")) Code = other.Code;
+			if (!DirtyProperties.Contains("CountryCode") && !DirtyProperties.Contains("CountryVersion") && !DirtyProperties.Contains("CountryNorm")) Country = other.Country;
+			if (!DirtyProperties.Contains("CountryCode")) CountryCode = other.CountryCode;
+			if (!DirtyProperties.Contains("CountryNorm")) CountryNorm = other.CountryNorm;
+			if (!DirtyProperties.Contains("CountryVersion")) CountryVersion = other.CountryVersion;
+			if (!DirtyProperties.Contains("Description")) Description = other.Description;
+			if (!DirtyProperties.Contains("ImageHash")) ImageHash = other.ImageHash;
+			if (!DirtyProperties.Contains("Name")) Name = other.Name;
 			VersionNumber = other.VersionNumber;
 		}
 

@@ -682,10 +682,10 @@ namespace AlneDex.Entities.Community.Administrativedocuments
         public override void MergeVersions(BaseEntity entity)
         {
             var e = (AlneDex.Entities.Community.Administrativedocuments.ParameterTemplate)entity;
-            Code = e._Code;
-            Description = e._Description;
-            ParameterType = e._ParameterType;
-            Required = e._Required;
+            if (!DirtyProperties.Contains("Code")) Code = e._Code;
+            if (!DirtyProperties.Contains("Description")) Description = e._Description;
+            if (!DirtyProperties.Contains("ParameterType")) ParameterType = e._ParameterType;
+            if (!DirtyProperties.Contains("Required")) Required = e._Required;
 
             VersionNumber = e.VersionNumber;
         }

@@ -1344,15 +1344,15 @@ namespace AlneDex.Entities.Community.Advertising
         public override void MergeVersions(BaseEntity entity)
         {
             AdCampaign clone = (AdCampaign)entity;
-            this.ActivationState = clone.ActivationState;
-            this.Description = clone.Description;
-            this.EndDate = clone.EndDate;
-            this.Name = clone.Name;
-            this.PlafondCurrency = clone.PlafondCurrency;
-            this.PlafondCurrencyCode = clone.PlafondCurrencyCode;
-            this.PlafondValue = clone.PlafondValue;
-            this.StartDate = clone.StartDate;
-            this.Target = clone.Target;
+            if (!DirtyProperties.Contains("ActivationState")) this.ActivationState = clone.ActivationState;
+            if (!DirtyProperties.Contains("Description")) this.Description = clone.Description;
+            if (!DirtyProperties.Contains("EndDate")) this.EndDate = clone.EndDate;
+            if (!DirtyProperties.Contains("Name")) this.Name = clone.Name;
+            if (!DirtyProperties.Contains("PlafondCurrencyCode")) this.PlafondCurrency = clone.PlafondCurrency;
+            if (!DirtyProperties.Contains("PlafondCurrencyCode")) this.PlafondCurrencyCode = clone.PlafondCurrencyCode;
+            if (!DirtyProperties.Contains("PlafondValue")) this.PlafondValue = clone.PlafondValue;
+            if (!DirtyProperties.Contains("StartDate")) this.StartDate = clone.StartDate;
+            if (!DirtyProperties.Contains("Target")) this.Target = clone.Target;
 			this.VersionNumber = clone.VersionNumber;
         }
 

@@ -1717,16 +1717,16 @@ namespace AlneDex.Entities.Community.Advertising
 		public override void MergeVersions(BaseEntity entity)
 		{
 			AdInstance entity2Merge = (AdInstance) entity;
-				this.ActivationState = entity2Merge.ActivationState;
-				this.Content = entity2Merge.Content;
-				this.Description = entity2Merge.Description;
-				this.Name = entity2Merge.Name;
-				this.TargetCategory = entity2Merge.TargetCategory;
-				this.TargetCategoryCode = entity2Merge.TargetCategoryCode;
-				this.TargetCategoryDefaultCategoryCode = entity2Merge.TargetCategoryDefaultCategoryCode;
-				this.TargetCategoryNorm = entity2Merge.TargetCategoryNorm;
-				this.TargetCategoryVersion = entity2Merge.TargetCategoryVersion;
-				this.TargetURL = entity2Merge.TargetURL;
+				if (!DirtyProperties.Contains("ActivationState")) this.ActivationState = entity2Merge.ActivationState;
+				if (!DirtyProperties.Contains("Content")) this.Content = entity2Merge.Content;
+				if (!DirtyProperties.Contains("Description")) this.Description = entity2Merge.Description;
+				if (!DirtyProperties.Contains("Name")) this.Name = entity2Merge.Name;
+				if (!DirtyProperties.Contains("TargetCategoryCode") && !DirtyProperties.Contains("TargetCategoryVersion") && !DirtyProperties.Contains("TargetCategoryNorm")) this.TargetCategory = entity2Merge.TargetCategory;
+				if (!DirtyProperties.Contains("TargetCategoryCode")) this.TargetCategoryCode = entity2Merge.TargetCategoryCode;
+				if (!DirtyProperties.Contains("TargetCategoryDefaultCategoryCode")) this.TargetCategoryDefaultCategoryCode = entity2Merge.TargetCategoryDefaultCategoryCode;
+				if (!DirtyProperties.Contains("TargetCategoryNorm")) this.TargetCategoryNorm = entity2Merge.TargetCategoryNorm;
+				if (!DirtyProperties.Contains("TargetCategoryVersion")) this.TargetCategoryVersion = entity2Merge.TargetCategoryVersion;
+				if (!DirtyProperties.Contains("TargetURL")) this.TargetURL = entity2Merge.TargetURL;
 				this.VersionNumber = entity2Merge.VersionNumber;
 		}
 

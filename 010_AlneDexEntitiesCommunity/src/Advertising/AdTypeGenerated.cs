@@ -594,10 +594,10 @@ namespace AlneDex.Entities.Community.Advertising
 		public override void MergeVersions(BaseEntity entity)
 		
 			{   AdType aux = (AdType) entity;
-				ActivationState = aux.ActivationState;
-				DisplayTextOnly = aux.DisplayTextOnly;
-				Format = aux.Format;
-				Name = aux.Name;
+				if (!DirtyProperties.Contains("ActivationState")) ActivationState = aux.ActivationState;
+				if (!DirtyProperties.Contains("DisplayTextOnly")) DisplayTextOnly = aux.DisplayTextOnly;
+				if (!DirtyProperties.Contains("Format")) Format = aux.Format;
+				if (!DirtyProperties.Contains("Name")) Name = aux.Name;
 				
 				
 				VersionNumber = aux.VersionNumber;

@@ -1142,17 +1142,17 @@ namespace AlneDex.Entities.Community.Advertising
         }
         
         /// <summary>
-        /// Sets the actual entity instance's values with all the information from the sent entity, even if the current entity have different or unsaved data. <br />
+        /// Sets the actual entity instance's values with all the information from the sent entity, except the values the current entity has changed and not yet saved. <br />
 		/// Data can also be inherited from non compatible entities that have only a number of properties in common  with the current entity type, all the common properties will be copied. <br />  
         /// </summary>
         /// <param name="entity">A <see cref="BaseEntity"/>.</param>
         public override void MergeVersions(BaseEntity entity)
         {
            AdZone currentEntity = (AdZone)entity;
-           ActivationState = currentEntity.ActivationState;
-           Height = currentEntity.Height;
-           Name = currentEntity.Name;
-           Width = currentEntity.Width;
+           if (!DirtyProperties.Contains("ActivationState")) ActivationState = currentEntity.ActivationState;
+           if (!DirtyProperties.Contains("Height")) Height = currentEntity.Height;
+           if (!DirtyProperties.Contains("Name")) Name = currentEntity.Name;
+           if (!DirtyProperties.Contains("Width")) Width = currentEntity.Width;
            VersionNumber = currentEntity.VersionNumber;
        }
 		

@@ -1675,13 +1675,13 @@ namespace AlneDex.Entities.Community.Advertising
         public override void MergeVersions(Fenlalio.CommonLibrary.Entities.BaseEntity entity)
         {
             SmartyTip latestVersion = ((SmartyTip)(entity));
-            ActivationState = latestVersion.ActivationState;
-            ByCompany = latestVersion.ByCompany;
-            ByMarketplace = latestVersion.ByMarketplace;
-            ByResource = latestVersion.ByResource;
-            DefaultLanguage = latestVersion.DefaultLanguage;
-            TipDescription = latestVersion.TipDescription;
-            Title = latestVersion.Title;
+            if (!DirtyProperties.Contains("ActivationState")) ActivationState = latestVersion.ActivationState;
+            if (!DirtyProperties.Contains("ByCompany")) ByCompany = latestVersion.ByCompany;
+            if (!DirtyProperties.Contains("ByMarketplace")) ByMarketplace = latestVersion.ByMarketplace;
+            if (!DirtyProperties.Contains("ByResource")) ByResource = latestVersion.ByResource;
+            if (!DirtyProperties.Contains("DefaultLanguage")) DefaultLanguage = latestVersion.DefaultLanguage;
+            if (!DirtyProperties.Contains("TipDescription")) TipDescription = latestVersion.TipDescription;
+            if (!DirtyProperties.Contains("Title")) Title = latestVersion.Title;
             VersionNumber = latestVersion.VersionNumber;
         }
 

@@ -680,7 +680,7 @@ ts.Complete();
 		{
 			AcquisitionRelatedNotices typedEntity = (AcquisitionRelatedNotices)entity;
 			
-			        AcquisitionUniqueIdentifier = typedEntity.AcquisitionUniqueIdentifier;
+			        if (!DirtyProperties.Contains("AcquisitionUniqueIdentifier")) AcquisitionUniqueIdentifier = typedEntity.AcquisitionUniqueIdentifier;
              VersionNumber = typedEntity.VersionNumber;
          }
 		#endregion

@@ -753,9 +753,9 @@ namespace AlneDex.Entities.Community.App
 		{
 			AnnualPurchasingPlanNAContractNotice entityToMergeWith = (AnnualPurchasingPlanNAContractNotice) entity;
 
-			this.APPId = entityToMergeWith.APPId;
-			this.AcquisitionUniqueIdentifier = entityToMergeWith.AcquisitionUniqueIdentifier;
-			this.PPI = entityToMergeWith.PPI;
+			if (!DirtyProperties.Contains("APPId")) this.APPId = entityToMergeWith.APPId;
+			if (!DirtyProperties.Contains("AcquisitionUniqueIdentifier")) this.AcquisitionUniqueIdentifier = entityToMergeWith.AcquisitionUniqueIdentifier;
+			if (!DirtyProperties.Contains("PPI")) this.PPI = entityToMergeWith.PPI;
 			this.VersionNumber = entityToMergeWith.VersionNumber;
 
 		}

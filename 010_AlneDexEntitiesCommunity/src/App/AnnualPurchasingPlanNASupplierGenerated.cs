@@ -2613,44 +2613,44 @@ namespace AlneDex.Entities.Community.App {
 		/// </summary>
 		/// <param name="entity">The entity to copy the properties from.</param>
 		public override void MergeVersions(BaseEntity entity) {
-			// Every value is copied through its setter, so a value that differs from this
+			// Every value not changed here is copied through its setter, so a value that differs from this
 			// instance's value is recorded as a change. The parent ids and the catalogue id are
 			// not copied.
 			AnnualPurchasingPlanNASupplier other = (AnnualPurchasingPlanNASupplier)entity;
-			BudgetOrigin=other.BudgetOrigin;
-			this.Categories=other.Categories;
-			ComplyWithMinimalPurchaseFromSmallProducers=other.ComplyWithMinimalPurchaseFromSmallProducers;
-			ContactEmail=other.ContactEmail;
-			ContactName=other.ContactName;
-			ContactPhone=other.ContactPhone;
-			Description=other.Description;
-			ExpectedBeginDate=other.ExpectedBeginDate;
-			ExpectedDueDateReceivingReplies=other.ExpectedDueDateReceivingReplies;
-			ExpectedDuration=other.ExpectedDuration;
-			ExpectedDurationUnit=other.ExpectedDurationUnit;
-			ExpectedTotalValue=other.ExpectedTotalValue;
-			ExpectedValueActualBudget=other.ExpectedValueActualBudget;
-			FutureBudgetRequired=other.FutureBudgetRequired;
-			FutureBudgetState=other.FutureBudgetState;
-			HasImportErrors=other.HasImportErrors;
-			HasItemsNotRelatedToTheArticle=other.HasItemsNotRelatedToTheArticle;
-			Imported=other.Imported;
-			// Location is copied before its key strings, so the three keys end up exactly as in
+			if (!DirtyProperties.Contains("BudgetOrigin")) BudgetOrigin=other.BudgetOrigin;
+			if (!DirtyProperties.Contains("Categories")) this.Categories=other.Categories;
+			if (!DirtyProperties.Contains("ComplyWithMinimalPurchaseFromSmallProducers")) ComplyWithMinimalPurchaseFromSmallProducers=other.ComplyWithMinimalPurchaseFromSmallProducers;
+			if (!DirtyProperties.Contains("ContactEmail")) ContactEmail=other.ContactEmail;
+			if (!DirtyProperties.Contains("ContactName")) ContactName=other.ContactName;
+			if (!DirtyProperties.Contains("ContactPhone")) ContactPhone=other.ContactPhone;
+			if (!DirtyProperties.Contains("Description")) Description=other.Description;
+			if (!DirtyProperties.Contains("ExpectedBeginDate")) ExpectedBeginDate=other.ExpectedBeginDate;
+			if (!DirtyProperties.Contains("ExpectedDueDateReceivingReplies")) ExpectedDueDateReceivingReplies=other.ExpectedDueDateReceivingReplies;
+			if (!DirtyProperties.Contains("ExpectedDuration")) ExpectedDuration=other.ExpectedDuration;
+			if (!DirtyProperties.Contains("ExpectedDurationUnit")) ExpectedDurationUnit=other.ExpectedDurationUnit;
+			if (!DirtyProperties.Contains("ExpectedTotalValue")) ExpectedTotalValue=other.ExpectedTotalValue;
+			if (!DirtyProperties.Contains("ExpectedValueActualBudget")) ExpectedValueActualBudget=other.ExpectedValueActualBudget;
+			if (!DirtyProperties.Contains("FutureBudgetRequired")) FutureBudgetRequired=other.FutureBudgetRequired;
+			if (!DirtyProperties.Contains("FutureBudgetState")) FutureBudgetState=other.FutureBudgetState;
+			if (!DirtyProperties.Contains("HasImportErrors")) HasImportErrors=other.HasImportErrors;
+			if (!DirtyProperties.Contains("HasItemsNotRelatedToTheArticle")) HasItemsNotRelatedToTheArticle=other.HasItemsNotRelatedToTheArticle;
+			if (!DirtyProperties.Contains("Imported")) Imported=other.Imported;
+			// Location is copied before its key strings, so the three keys not changed here end up exactly as in
 			// the other version even when its Location is null.
-			Location=other.Location;
-			LocationCode=other.LocationCode;
-			LocationNorm=other.LocationNorm;
-			LocationVersion=other.LocationVersion;
-			LotsAssociatedToSMEs=other.LotsAssociatedToSMEs;
-			OperationName=other.OperationName;
-			OperationReference=other.OperationReference;
-			PPCName=other.PPCName;
-			PPCUniqueName=other.PPCUniqueName;
-			SeleccionAbreviadaAcuerdoMarco=other.SeleccionAbreviadaAcuerdoMarco;
-			SubProcedureTypeCode=other.SubProcedureTypeCode;
-			TenderAssociatedToSMEs=other.TenderAssociatedToSMEs;
-			Type=other.Type;
-			UniqueIdentifier=other.UniqueIdentifier;
+			if (!DirtyProperties.Contains("LocationCode") && !DirtyProperties.Contains("LocationVersion") && !DirtyProperties.Contains("LocationNorm")) Location=other.Location;
+			if (!DirtyProperties.Contains("LocationCode")) LocationCode=other.LocationCode;
+			if (!DirtyProperties.Contains("LocationNorm")) LocationNorm=other.LocationNorm;
+			if (!DirtyProperties.Contains("LocationVersion")) LocationVersion=other.LocationVersion;
+			if (!DirtyProperties.Contains("LotsAssociatedToSMEs")) LotsAssociatedToSMEs=other.LotsAssociatedToSMEs;
+			if (!DirtyProperties.Contains("OperationName")) OperationName=other.OperationName;
+			if (!DirtyProperties.Contains("OperationReference")) OperationReference=other.OperationReference;
+			if (!DirtyProperties.Contains("PPCName")) PPCName=other.PPCName;
+			if (!DirtyProperties.Contains("PPCUniqueName")) PPCUniqueName=other.PPCUniqueName;
+			if (!DirtyProperties.Contains("SeleccionAbreviadaAcuerdoMarco")) SeleccionAbreviadaAcuerdoMarco=other.SeleccionAbreviadaAcuerdoMarco;
+			if (!DirtyProperties.Contains("SubProcedureTypeCode")) SubProcedureTypeCode=other.SubProcedureTypeCode;
+			if (!DirtyProperties.Contains("TenderAssociatedToSMEs")) TenderAssociatedToSMEs=other.TenderAssociatedToSMEs;
+			if (!DirtyProperties.Contains("Type")) Type=other.Type;
+			if (!DirtyProperties.Contains("UniqueIdentifier")) UniqueIdentifier=other.UniqueIdentifier;
 			// The version number is taken last, so the next save carries the other version's
 			// number.
 			this.VersionNumber=other.VersionNumber;

@@ -4216,79 +4216,79 @@ namespace AlneDex.Entities.Community.App
         {
             AnnualPurchasingPlanSupplier change = (AnnualPurchasingPlanSupplier)entity;
             
-				this.APPCreateAuthor = change.APPCreateAuthor;
+				if (!DirtyProperties.Contains("APPCreateAuthor")) this.APPCreateAuthor = change.APPCreateAuthor;
             
-				this.APPCreateAuthorName = change.APPCreateAuthorName;
+				if (!DirtyProperties.Contains("APPCreateAuthorName")) this.APPCreateAuthorName = change.APPCreateAuthorName;
             
-				this.APPCreateCompanyCode = change.APPCreateCompanyCode;
+				if (!DirtyProperties.Contains("APPCreateCompanyCode")) this.APPCreateCompanyCode = change.APPCreateCompanyCode;
             
-				this.APPCreateDate = change.APPCreateDate;
+				if (!DirtyProperties.Contains("APPCreateDate")) this.APPCreateDate = change.APPCreateDate;
             
-				this.APPLastModifyAuthor = change.APPLastModifyAuthor;
+				if (!DirtyProperties.Contains("APPLastModifyAuthor")) this.APPLastModifyAuthor = change.APPLastModifyAuthor;
             
-				this.APPLastModifyCompanyCode = change.APPLastModifyCompanyCode;
+				if (!DirtyProperties.Contains("APPLastModifyCompanyCode")) this.APPLastModifyCompanyCode = change.APPLastModifyCompanyCode;
             
-				this.APPLastModifyDate = change.APPLastModifyDate;
+				if (!DirtyProperties.Contains("APPLastModifyDate")) this.APPLastModifyDate = change.APPLastModifyDate;
             
-				this.APPPeriod = change.APPPeriod;
+				if (!DirtyProperties.Contains("APPPeriod")) this.APPPeriod = change.APPPeriod;
             
-				this.APPQuarter = change.APPQuarter;
+				if (!DirtyProperties.Contains("APPQuarter")) this.APPQuarter = change.APPQuarter;
             
-				this.APPSemester = change.APPSemester;
+				if (!DirtyProperties.Contains("APPSemester")) this.APPSemester = change.APPSemester;
             
-				this.APPVersionNumber = change.APPVersionNumber;
+				if (!DirtyProperties.Contains("APPVersionNumber")) this.APPVersionNumber = change.APPVersionNumber;
             
-				this.AcquisitionsFileId = change.AcquisitionsFileId;
+				if (!DirtyProperties.Contains("AcquisitionsFileId")) this.AcquisitionsFileId = change.AcquisitionsFileId;
             
-				this.BaseState = change.BaseState;
+				if (!DirtyProperties.Contains("BaseState")) this.BaseState = change.BaseState;
             
-				this.BudgetGlobalValue = change.BudgetGlobalValue;
+				if (!DirtyProperties.Contains("BudgetGlobalValue")) this.BudgetGlobalValue = change.BudgetGlobalValue;
             
-				this.BudgetMenorQuantia = change.BudgetMenorQuantia;
+				if (!DirtyProperties.Contains("BudgetMenorQuantia")) this.BudgetMenorQuantia = change.BudgetMenorQuantia;
             
-				this.BudgetMinimaQuantia = change.BudgetMinimaQuantia;
+				if (!DirtyProperties.Contains("BudgetMinimaQuantia")) this.BudgetMinimaQuantia = change.BudgetMinimaQuantia;
             
-				this.CatNorm = change.CatNorm;
+				if (!DirtyProperties.Contains("CatNorm")) this.CatNorm = change.CatNorm;
             
-				this.ContactEmail = change.ContactEmail;
+				if (!DirtyProperties.Contains("ContactEmail")) this.ContactEmail = change.ContactEmail;
             
-				this.ContactName = change.ContactName;
+				if (!DirtyProperties.Contains("ContactName")) this.ContactName = change.ContactName;
             
-				this.ContactPhone = change.ContactPhone;
+				if (!DirtyProperties.Contains("ContactPhone")) this.ContactPhone = change.ContactPhone;
             
-				this.CurrencyCode = change.CurrencyCode;
+				if (!DirtyProperties.Contains("CurrencyCode")) this.CurrencyCode = change.CurrencyCode;
             
-				this.CurrentCulture = change.CurrentCulture;
+				if (!DirtyProperties.Contains("CurrentCulture")) this.CurrentCulture = change.CurrentCulture;
             
-				this.DecimalPlaces = change.DecimalPlaces;
+				if (!DirtyProperties.Contains("DecimalPlaces")) this.DecimalPlaces = change.DecimalPlaces;
             
-				this.DocumentDateTime = change.DocumentDateTime;
+				if (!DirtyProperties.Contains("DocumentDateTime")) this.DocumentDateTime = change.DocumentDateTime;
             
-				this.MissionVision = change.MissionVision;
+				if (!DirtyProperties.Contains("MissionVision")) this.MissionVision = change.MissionVision;
             
-				this.NeedsFileId = change.NeedsFileId;
+				if (!DirtyProperties.Contains("NeedsFileId")) this.NeedsFileId = change.NeedsFileId;
             
-				this.PPI = change.PPI;
+				if (!DirtyProperties.Contains("PPI")) this.PPI = change.PPI;
             
-				this.PeriodLabel = change.PeriodLabel;
+				if (!DirtyProperties.Contains("PeriodLabel")) this.PeriodLabel = change.PeriodLabel;
             
-				this.ProfileDocUniqueName = change.ProfileDocUniqueName;
+				if (!DirtyProperties.Contains("ProfileDocUniqueName")) this.ProfileDocUniqueName = change.ProfileDocUniqueName;
             
-				this.PublishingDate = change.PublishingDate;
+				if (!DirtyProperties.Contains("PublishingDate")) this.PublishingDate = change.PublishingDate;
             
-				this.Reference = change.Reference;
+				if (!DirtyProperties.Contains("Reference")) this.Reference = change.Reference;
             
-				this.SerialNumber = change.SerialNumber;
+				if (!DirtyProperties.Contains("SerialNumber")) this.SerialNumber = change.SerialNumber;
             
-				this.State = change.State;
+				if (!DirtyProperties.Contains("State")) this.State = change.State;
             
-				this.StateLabel = change.StateLabel;
+				if (!DirtyProperties.Contains("StateLabel")) this.StateLabel = change.StateLabel;
             
-				this.StrategicPerspective = change.StrategicPerspective;
+				if (!DirtyProperties.Contains("StrategicPerspective")) this.StrategicPerspective = change.StrategicPerspective;
             
 				this.UniqueIdentifier = change.UniqueIdentifier;
             
-				this.Year = change.Year;
+				if (!DirtyProperties.Contains("Year")) this.Year = change.Year;
             
 				this.VersionNumber = change.VersionNumber;
             

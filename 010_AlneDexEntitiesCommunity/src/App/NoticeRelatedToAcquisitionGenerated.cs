@@ -716,11 +716,11 @@ namespace AlneDex.Entities.Community.App
         {
             NoticeRelatedToAcquisition entityFromDb = (NoticeRelatedToAcquisition)entity;
 
-            this.NoticeCanceled = entityFromDb.NoticeCanceled;
-            this.NoticeId = entityFromDb.NoticeId;
-            this.NoticePPI = entityFromDb.NoticePPI;
-            this.NoticeReference = entityFromDb.NoticeReference;
-            this.NoticeUniqueIdentifier = entityFromDb.NoticeUniqueIdentifier;
+            if (!DirtyProperties.Contains("NoticeCanceled")) this.NoticeCanceled = entityFromDb.NoticeCanceled;
+            if (!DirtyProperties.Contains("NoticeId")) this.NoticeId = entityFromDb.NoticeId;
+            if (!DirtyProperties.Contains("NoticePPI")) this.NoticePPI = entityFromDb.NoticePPI;
+            if (!DirtyProperties.Contains("NoticeReference")) this.NoticeReference = entityFromDb.NoticeReference;
+            if (!DirtyProperties.Contains("NoticeUniqueIdentifier")) this.NoticeUniqueIdentifier = entityFromDb.NoticeUniqueIdentifier;
 
             this.VersionNumber = entityFromDb.VersionNumber;
         }

@@ -849,8 +849,8 @@ namespace AlneDex.Entities.Community.Applications
 	  {
 	    ApplicationBaseAddress entityCasted = (ApplicationBaseAddress)entity;
 	    
-	    this.ApplicationName = entityCasted.ApplicationName;
-		this.BaseAddress = entityCasted.BaseAddress;
+	    if (!DirtyProperties.Contains("ApplicationName")) this.ApplicationName = entityCasted.ApplicationName;
+		if (!DirtyProperties.Contains("BaseAddress")) this.BaseAddress = entityCasted.BaseAddress;
 		this.VersionNumber = entityCasted.VersionNumber;
 	  } 
       

@@ -590,9 +590,9 @@ namespace AlneDex.Entities.Community.BiSupport
 		{
 			BuyerObjectiveMonthlyPonderation newVersion = (BuyerObjectiveMonthlyPonderation)entity;
 
-			this.Month = newVersion.Month;
-			this.Ponderation = newVersion.Ponderation;
-			this.Year = newVersion.Year;
+			if (!DirtyProperties.Contains("Month")) this.Month = newVersion.Month;
+			if (!DirtyProperties.Contains("Ponderation")) this.Ponderation = newVersion.Ponderation;
+			if (!DirtyProperties.Contains("Year")) this.Year = newVersion.Year;
 			this.VersionNumber = newVersion.VersionNumber;
 		}
 

@@ -759,18 +759,18 @@ namespace AlneDex.Entities.Community.BiSupport
 		}
 		
 		/// <summary>
-		/// Copies every merged field from the other version, including VersionNumber, so the next
+		/// Copies every merged field not changed here from the other version, including VersionNumber, so the next
 		/// save passes the concurrency check. Company is not merged. The setters record these
 		/// values as changes.
 		/// </summary>
 		public override void MergeVersions(global::Fenlalio.CommonLibrary.Entities.BaseEntity entity)
 		{
 		    var _entity = (BuyerObjective)entity;	
-			this.ExternalValue = _entity.ExternalValue;
-			this.InternalValue = _entity.InternalValue;
-			this.ObjectiveType = _entity.ObjectiveType;
-			this.WeightInTotalScore = _entity.WeightInTotalScore;
-			this.Year = _entity.Year;
+			if (!DirtyProperties.Contains("ExternalValue")) this.ExternalValue = _entity.ExternalValue;
+			if (!DirtyProperties.Contains("InternalValue")) this.InternalValue = _entity.InternalValue;
+			if (!DirtyProperties.Contains("ObjectiveType")) this.ObjectiveType = _entity.ObjectiveType;
+			if (!DirtyProperties.Contains("WeightInTotalScore")) this.WeightInTotalScore = _entity.WeightInTotalScore;
+			if (!DirtyProperties.Contains("Year")) this.Year = _entity.Year;
 		    this.VersionNumber = _entity.VersionNumber;
 		}
 

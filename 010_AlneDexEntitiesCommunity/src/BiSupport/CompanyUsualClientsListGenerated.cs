@@ -579,8 +579,8 @@ namespace AlneDex.Entities.Community.BiSupport
         public override void MergeVersions(BaseEntity entity)
         {
             var po = (CompanyUsualClientsList)entity;
-			this.CompanySupplier = po.CompanySupplier;
-            this.CompanyUsualClient = po.CompanyUsualClient;
+			if (!DirtyProperties.Contains("CompanySupplier")) this.CompanySupplier = po.CompanySupplier;
+            if (!DirtyProperties.Contains("CompanyUsualClient")) this.CompanyUsualClient = po.CompanyUsualClient;
             this.VersionNumber = po.VersionNumber;
         }
 

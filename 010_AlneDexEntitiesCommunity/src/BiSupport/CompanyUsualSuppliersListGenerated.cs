@@ -296,8 +296,8 @@ namespace AlneDex.Entities.Community.BiSupport {
         public override void MergeVersions(BaseEntity entity)
         {
             CompanyUsualSuppliersList other = (CompanyUsualSuppliersList) entity;
-			this.CompanyBuyer = other.CompanyBuyer;
-			this.CompanyUsualSupplier = other.CompanyUsualSupplier;
+			if (!DirtyProperties.Contains("CompanyBuyer")) this.CompanyBuyer = other.CompanyBuyer;
+			if (!DirtyProperties.Contains("CompanyUsualSupplier")) this.CompanyUsualSupplier = other.CompanyUsualSupplier;
 			this.VersionNumber = other.VersionNumber;
         }
 

@@ -784,13 +784,13 @@ namespace AlneDex.Entities.Community.BiSupport
 		public override void MergeVersions(BaseEntity entity)
 		{
 			ResourceDefinition asDerived = (ResourceDefinition) entity;
-			this.IsActive = asDerived.IsActive;
-			this.IsBuyer = asDerived.IsBuyer;
-			this.IsPrivateService = asDerived.IsPrivateService;
-			this.IsPublicService = asDerived.IsPublicService;
-			this.IsSupplier = asDerived.IsSupplier;
-			this.ResourceName = asDerived.ResourceName;
-			this.iObraCodes = asDerived.iObraCodes;
+			if (!DirtyProperties.Contains("IsActive")) this.IsActive = asDerived.IsActive;
+			if (!DirtyProperties.Contains("IsBuyer")) this.IsBuyer = asDerived.IsBuyer;
+			if (!DirtyProperties.Contains("IsPrivateService")) this.IsPrivateService = asDerived.IsPrivateService;
+			if (!DirtyProperties.Contains("IsPublicService")) this.IsPublicService = asDerived.IsPublicService;
+			if (!DirtyProperties.Contains("IsSupplier")) this.IsSupplier = asDerived.IsSupplier;
+			if (!DirtyProperties.Contains("ResourceName")) this.ResourceName = asDerived.ResourceName;
+			if (!DirtyProperties.Contains("iObraCodes")) this.iObraCodes = asDerived.iObraCodes;
 			this.VersionNumber = asDerived.VersionNumber;
 		}
 		#endregion AutoMergeSupport

@@ -786,9 +786,9 @@ if (Name != null) {
             public override void MergeVersions(BaseEntity entity)
             {
                 CategoriesGroup currentEntity = (CategoriesGroup)entity;
-                this.ActivationState = currentEntity.ActivationState;
-                this.Active = currentEntity.Active;
-                this.Name = currentEntity.Name;
+                if (!DirtyProperties.Contains("ActivationState")) this.ActivationState = currentEntity.ActivationState;
+                if (!DirtyProperties.Contains("Active")) this.Active = currentEntity.Active;
+                if (!DirtyProperties.Contains("Name")) this.Name = currentEntity.Name;
 	            this.VersionNumber = currentEntity.VersionNumber;
             }
 

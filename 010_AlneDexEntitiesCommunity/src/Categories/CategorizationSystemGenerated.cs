@@ -716,9 +716,9 @@ public bool Equals(CategorizationSystem other, BaseEntityComparisonOptionsCollec
 		{
 			CategorizationSystem newCategorizationSystem = (CategorizationSystem)entity;
 			
-			ActivationState = newCategorizationSystem.ActivationState;
-			Selectable = newCategorizationSystem.Selectable;
-			UniqueName = newCategorizationSystem.UniqueName;
+			if (!DirtyProperties.Contains("ActivationState")) ActivationState = newCategorizationSystem.ActivationState;
+			if (!DirtyProperties.Contains("Selectable")) Selectable = newCategorizationSystem.Selectable;
+			if (!DirtyProperties.Contains("UniqueName")) UniqueName = newCategorizationSystem.UniqueName;
 			
             VersionNumber = newCategorizationSystem.VersionNumber;
         }

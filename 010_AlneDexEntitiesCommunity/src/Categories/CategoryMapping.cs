@@ -995,12 +995,12 @@ namespace AlneDex.Entities.Community.Categories
                         
             // The assignments go through the property setters, so differing values are marked as
             // changed relative to this instance.
-            FromCode = entityT.FromCode;
-            FromNorm = entityT.FromNorm;
-            FromVersion = entityT.FromVersion;
-            ToCode = entityT.ToCode;
-            ToNorm = entityT.ToNorm;
-            ToVersion = entityT.ToVersion;
+            if (!DirtyProperties.Contains("FromCode")) FromCode = entityT.FromCode;
+            if (!DirtyProperties.Contains("FromNorm")) FromNorm = entityT.FromNorm;
+            if (!DirtyProperties.Contains("FromVersion")) FromVersion = entityT.FromVersion;
+            if (!DirtyProperties.Contains("ToCode")) ToCode = entityT.ToCode;
+            if (!DirtyProperties.Contains("ToNorm")) ToNorm = entityT.ToNorm;
+            if (!DirtyProperties.Contains("ToVersion")) ToVersion = entityT.ToVersion;
             VersionNumber = entityT.VersionNumber;
         }
         /// <summary>

@@ -967,12 +967,12 @@ namespace AlneDex.Entities.Community.Certificatekb
         {
             var persisted = (CertificateDrivers)entity;
 
-            this.Code = persisted.Code;
-            this.Driver = persisted.Driver;
-            this.ManualPassword = persisted.ManualPassword;
-            this.Name = persisted.Name;
-            this.OperatingSystem = persisted.OperatingSystem;
-            this.UsePkcsEleven = persisted.UsePkcsEleven;
+            if (!DirtyProperties.Contains("Code")) this.Code = persisted.Code;
+            if (!DirtyProperties.Contains("Driver")) this.Driver = persisted.Driver;
+            if (!DirtyProperties.Contains("ManualPassword")) this.ManualPassword = persisted.ManualPassword;
+            if (!DirtyProperties.Contains("Name")) this.Name = persisted.Name;
+            if (!DirtyProperties.Contains("OperatingSystem")) this.OperatingSystem = persisted.OperatingSystem;
+            if (!DirtyProperties.Contains("UsePkcsEleven")) this.UsePkcsEleven = persisted.UsePkcsEleven;
             this.VersionNumber = persisted.VersionNumber;
         }
 

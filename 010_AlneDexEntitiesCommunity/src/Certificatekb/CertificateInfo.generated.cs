@@ -723,10 +723,10 @@ namespace AlneDex.Entities.Community.Certificatekb
         public override void MergeVersions(BaseEntity entity)
         {
             CertificateInfo typedEntity = (CertificateInfo)entity;
-			this.Code = typedEntity.Code;
-			this.Issuer = typedEntity.Issuer;
-			this.ParentIssuerList = typedEntity.ParentIssuerList;
-			this.Subject = typedEntity.Subject;
+			if (!DirtyProperties.Contains("Code")) this.Code = typedEntity.Code;
+			if (!DirtyProperties.Contains("Issuer")) this.Issuer = typedEntity.Issuer;
+			if (!DirtyProperties.Contains("ParentIssuerList")) this.ParentIssuerList = typedEntity.ParentIssuerList;
+			if (!DirtyProperties.Contains("Subject")) this.Subject = typedEntity.Subject;
             this.VersionNumber = typedEntity.VersionNumber;
         }
 		#endregion

@@ -887,12 +887,12 @@ namespace AlneDex.Entities.Community.Certificatekb
     public override void MergeVersions( BaseEntity entity )
     {
       CertificateValidationRules CertificateValidationRules = ( CertificateValidationRules ) entity;
-      Code = CertificateValidationRules.Code;
-      ExpressionRule = CertificateValidationRules.ExpressionRule;
-      ExpressionRuleToGet = CertificateValidationRules.ExpressionRuleToGet;
-      ExpressionRuleToGetGroup = CertificateValidationRules.ExpressionRuleToGetGroup;
-      ExpressionValidate = CertificateValidationRules.ExpressionValidate;
-      Name = CertificateValidationRules.Name;
+      if (!DirtyProperties.Contains("Code")) Code = CertificateValidationRules.Code;
+      if (!DirtyProperties.Contains("ExpressionRule")) ExpressionRule = CertificateValidationRules.ExpressionRule;
+      if (!DirtyProperties.Contains("ExpressionRuleToGet")) ExpressionRuleToGet = CertificateValidationRules.ExpressionRuleToGet;
+      if (!DirtyProperties.Contains("ExpressionRuleToGetGroup")) ExpressionRuleToGetGroup = CertificateValidationRules.ExpressionRuleToGetGroup;
+      if (!DirtyProperties.Contains("ExpressionValidate")) ExpressionValidate = CertificateValidationRules.ExpressionValidate;
+      if (!DirtyProperties.Contains("Name")) Name = CertificateValidationRules.Name;
       VersionNumber = CertificateValidationRules.VersionNumber;
     }
 

@@ -1328,16 +1328,16 @@ namespace AlneDex.Entities.Community.Certificatekb
 		{
 			EldeDexLogging otherEntity = (EldeDexLogging)entity;
 
-			// Copies every field and the version number from the other entity through the setters,
+			// Copies every field not changed here and the version number from the other entity through the setters,
 			// so each differing value is recorded as a change on this instance.
-			this.ActionDescription = otherEntity.ActionDescription;
-			this.ActionType = otherEntity.ActionType;
-			this.DocumentReference = otherEntity.DocumentReference;
-			this.DocumentType = otherEntity.DocumentType;
-			this.DocumentUniqueIdentifier = otherEntity.DocumentUniqueIdentifier;
-			this.LogDate = otherEntity.LogDate;
-			this.UserCode = otherEntity.UserCode;
-			this.UserDisplayName = otherEntity.UserDisplayName;
+			if (!DirtyProperties.Contains("ActionDescription")) this.ActionDescription = otherEntity.ActionDescription;
+			if (!DirtyProperties.Contains("ActionType")) this.ActionType = otherEntity.ActionType;
+			if (!DirtyProperties.Contains("DocumentReference")) this.DocumentReference = otherEntity.DocumentReference;
+			if (!DirtyProperties.Contains("DocumentType")) this.DocumentType = otherEntity.DocumentType;
+			if (!DirtyProperties.Contains("DocumentUniqueIdentifier")) this.DocumentUniqueIdentifier = otherEntity.DocumentUniqueIdentifier;
+			if (!DirtyProperties.Contains("LogDate")) this.LogDate = otherEntity.LogDate;
+			if (!DirtyProperties.Contains("UserCode")) this.UserCode = otherEntity.UserCode;
+			if (!DirtyProperties.Contains("UserDisplayName")) this.UserDisplayName = otherEntity.UserDisplayName;
 			this.VersionNumber = otherEntity.VersionNumber;
 		}
 

@@ -4239,67 +4239,67 @@ namespace AlneDex.Entities.Community.Certificatekb
 	{		
 	    RecognizedCertificate inEntity = (RecognizedCertificate)entity;
 
-		this.ActivationState = inEntity.ActivationState;
+		if (!DirtyProperties.Contains("ActivationState")) this.ActivationState = inEntity.ActivationState;
 
-		this.AllowOther = inEntity.AllowOther;
+		if (!DirtyProperties.Contains("AllowOther")) this.AllowOther = inEntity.AllowOther;
 
-		this.AuthenticateUser = inEntity.AuthenticateUser;
+		if (!DirtyProperties.Contains("AuthenticateUser")) this.AuthenticateUser = inEntity.AuthenticateUser;
 
-		this.CRLAddress = inEntity.CRLAddress;
+		if (!DirtyProperties.Contains("CRLAddress")) this.CRLAddress = inEntity.CRLAddress;
 
-		this.CRLSigning = inEntity.CRLSigning;
+		if (!DirtyProperties.Contains("CRLSigning")) this.CRLSigning = inEntity.CRLSigning;
 
-		this.CertificateSigning = inEntity.CertificateSigning;
+		if (!DirtyProperties.Contains("CertificateSigning")) this.CertificateSigning = inEntity.CertificateSigning;
 
-		this.CertificateType = inEntity.CertificateType;
+		if (!DirtyProperties.Contains("CertificateType")) this.CertificateType = inEntity.CertificateType;
 
-		this.ClientAuthentication = inEntity.ClientAuthentication;
+		if (!DirtyProperties.Contains("ClientAuthentication")) this.ClientAuthentication = inEntity.ClientAuthentication;
 
-		this.CodeSigning = inEntity.CodeSigning;
+		if (!DirtyProperties.Contains("CodeSigning")) this.CodeSigning = inEntity.CodeSigning;
 
-		this.DataEncryption = inEntity.DataEncryption;
+		if (!DirtyProperties.Contains("DataEncryption")) this.DataEncryption = inEntity.DataEncryption;
 
-		this.DigitalSignature = inEntity.DigitalSignature;
+		if (!DirtyProperties.Contains("DigitalSignature")) this.DigitalSignature = inEntity.DigitalSignature;
 
-		this.DocumentSigning = inEntity.DocumentSigning;
+		if (!DirtyProperties.Contains("DocumentSigning")) this.DocumentSigning = inEntity.DocumentSigning;
 
-		this.KeyAgreement = inEntity.KeyAgreement;
+		if (!DirtyProperties.Contains("KeyAgreement")) this.KeyAgreement = inEntity.KeyAgreement;
 
-		this.KeyEncipherment = inEntity.KeyEncipherment;
+		if (!DirtyProperties.Contains("KeyEncipherment")) this.KeyEncipherment = inEntity.KeyEncipherment;
 
-		this.LoginWithCertificateWithoutProperValidation = inEntity.LoginWithCertificateWithoutProperValidation;
+		if (!DirtyProperties.Contains("LoginWithCertificateWithoutProperValidation")) this.LoginWithCertificateWithoutProperValidation = inEntity.LoginWithCertificateWithoutProperValidation;
 
-		this.Name = inEntity.Name;
+		if (!DirtyProperties.Contains("Name")) this.Name = inEntity.Name;
 
-		this.NonRepudiation = inEntity.NonRepudiation;
+		if (!DirtyProperties.Contains("NonRepudiation")) this.NonRepudiation = inEntity.NonRepudiation;
 
-		this.OCSPLocation = inEntity.OCSPLocation;
+		if (!DirtyProperties.Contains("OCSPLocation")) this.OCSPLocation = inEntity.OCSPLocation;
 
-		this.OffLineCRLSigning = inEntity.OffLineCRLSigning;
+		if (!DirtyProperties.Contains("OffLineCRLSigning")) this.OffLineCRLSigning = inEntity.OffLineCRLSigning;
 
-		this.OtherValidationMessage = inEntity.OtherValidationMessage;
+		if (!DirtyProperties.Contains("OtherValidationMessage")) this.OtherValidationMessage = inEntity.OtherValidationMessage;
 
-		this.Reference = inEntity.Reference;
+		if (!DirtyProperties.Contains("Reference")) this.Reference = inEntity.Reference;
 
-		this.RegisterCompany = inEntity.RegisterCompany;
+		if (!DirtyProperties.Contains("RegisterCompany")) this.RegisterCompany = inEntity.RegisterCompany;
 
-		this.RegisterUser = inEntity.RegisterUser;
+		if (!DirtyProperties.Contains("RegisterUser")) this.RegisterUser = inEntity.RegisterUser;
 
-		this.RequiresPassword = inEntity.RequiresPassword;
+		if (!DirtyProperties.Contains("RequiresPassword")) this.RequiresPassword = inEntity.RequiresPassword;
 
-		this.SecureEmail = inEntity.SecureEmail;
+		if (!DirtyProperties.Contains("SecureEmail")) this.SecureEmail = inEntity.SecureEmail;
 
-		this.ServerAuthentication = inEntity.ServerAuthentication;
+		if (!DirtyProperties.Contains("ServerAuthentication")) this.ServerAuthentication = inEntity.ServerAuthentication;
 
-		this.SignDocuments = inEntity.SignDocuments;
+		if (!DirtyProperties.Contains("SignDocuments")) this.SignDocuments = inEntity.SignDocuments;
 
-		this.SignDocumentsWithRepresentation = inEntity.SignDocumentsWithRepresentation;
+		if (!DirtyProperties.Contains("SignDocumentsWithRepresentation")) this.SignDocumentsWithRepresentation = inEntity.SignDocumentsWithRepresentation;
 
-		this.ValidFrom = inEntity.ValidFrom;
+		if (!DirtyProperties.Contains("ValidFrom")) this.ValidFrom = inEntity.ValidFrom;
 
-		this.ValidTo = inEntity.ValidTo;
+		if (!DirtyProperties.Contains("ValidTo")) this.ValidTo = inEntity.ValidTo;
 
-		this.ValidateEntireChain = inEntity.ValidateEntireChain;
+		if (!DirtyProperties.Contains("ValidateEntireChain")) this.ValidateEntireChain = inEntity.ValidateEntireChain;
 
 		this.VersionNumber = inEntity.VersionNumber;
 

@@ -645,8 +645,8 @@ namespace AlneDex.Entities.Community.Common
 		{
 			var branch = (StringKeyValuePair)entity;
 
-			Key=branch.Key;
-			Value=branch.Value;
+			if (!DirtyProperties.Contains("Key")) Key=branch.Key;
+			if (!DirtyProperties.Contains("Value")) Value=branch.Value;
 			VersionNumber = branch.VersionNumber;
 		}
 		/// <summary>

@@ -405,11 +405,11 @@ namespace AlneDex.Entities.Community.Common {
     	public override void MergeVersions(BaseEntity entity) {
     	    BTM newEntity = (BTM)entity;
     	
-    		this.FullName = newEntity.FullName;
+    		if (!DirtyProperties.Contains("FullName")) this.FullName = newEntity.FullName;
     		
-    		this.IsBillable = newEntity.IsBillable;
+    		if (!DirtyProperties.Contains("IsBillable")) this.IsBillable = newEntity.IsBillable;
     		
-    		this.Name = newEntity.Name;
+    		if (!DirtyProperties.Contains("Name")) this.Name = newEntity.Name;
     		
     	    this.VersionNumber = newEntity.VersionNumber ;
     	}

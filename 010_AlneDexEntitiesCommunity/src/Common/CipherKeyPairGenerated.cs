@@ -684,11 +684,11 @@ namespace AlneDex.Entities.Community.Common {
         public override void MergeVersions(BaseEntity entity)
         {
             CipherKeyPair modifiedObj = (CipherKeyPair)entity;
-            this.DocumentReference = modifiedObj.DocumentReference;
-            this.DocumentType = modifiedObj.DocumentType;
-            this.DocumentUID = modifiedObj.DocumentUID;
-            this.PrivateKey = modifiedObj.PrivateKey;
-            this.PublicKey = modifiedObj.PublicKey;
+            if (!DirtyProperties.Contains("DocumentReference")) this.DocumentReference = modifiedObj.DocumentReference;
+            if (!DirtyProperties.Contains("DocumentType")) this.DocumentType = modifiedObj.DocumentType;
+            if (!DirtyProperties.Contains("DocumentUID")) this.DocumentUID = modifiedObj.DocumentUID;
+            if (!DirtyProperties.Contains("PrivateKey")) this.PrivateKey = modifiedObj.PrivateKey;
+            if (!DirtyProperties.Contains("PublicKey")) this.PublicKey = modifiedObj.PublicKey;
             this.VersionNumber = modifiedObj.VersionNumber;
         }
         #endregion 

@@ -3252,27 +3252,27 @@ namespace AlneDex.Entities.Community.Common {
 		public override void MergeVersions(BaseEntity entity) {
 			Contact newVersion = (Contact)entity;
 		
-			City = newVersion.City;
-			Country = newVersion.Country;
-			CountryCode = newVersion.CountryCode;
-			CountryNorm = newVersion.CountryNorm;
-			CountryVersion = newVersion.CountryVersion;
-			Description = newVersion.Description;
-			EmailAddress = newVersion.EmailAddress;
-			EmailAddressValidation = newVersion.EmailAddressValidation;
-			FaxNumber = newVersion.FaxNumber;
-			MobilePhone = newVersion.MobilePhone;
-			PhoneNumber = newVersion.PhoneNumber;
-			Province = newVersion.Province;
-			SecuritySMSNumber = newVersion.SecuritySMSNumber;
-			SecuritySMSNumberCallingCode = newVersion.SecuritySMSNumberCallingCode;
-			SelectedLocation = newVersion.SelectedLocation;
-			SelectedLocationCode = newVersion.SelectedLocationCode;
-			SelectedLocationNorm = newVersion.SelectedLocationNorm;
-			SelectedLocationVersion = newVersion.SelectedLocationVersion;
-			State = newVersion.State;
-			StreetAddress = newVersion.StreetAddress;
-			ZipCode = newVersion.ZipCode;
+			if (!DirtyProperties.Contains("City")) City = newVersion.City;
+			if (!DirtyProperties.Contains("CountryCode") && !DirtyProperties.Contains("CountryVersion") && !DirtyProperties.Contains("CountryNorm")) Country = newVersion.Country;
+			if (!DirtyProperties.Contains("CountryCode")) CountryCode = newVersion.CountryCode;
+			if (!DirtyProperties.Contains("CountryNorm")) CountryNorm = newVersion.CountryNorm;
+			if (!DirtyProperties.Contains("CountryVersion")) CountryVersion = newVersion.CountryVersion;
+			if (!DirtyProperties.Contains("Description")) Description = newVersion.Description;
+			if (!DirtyProperties.Contains("EmailAddress")) EmailAddress = newVersion.EmailAddress;
+			if (!DirtyProperties.Contains("EmailAddressValidation")) EmailAddressValidation = newVersion.EmailAddressValidation;
+			if (!DirtyProperties.Contains("FaxNumber")) FaxNumber = newVersion.FaxNumber;
+			if (!DirtyProperties.Contains("MobilePhone")) MobilePhone = newVersion.MobilePhone;
+			if (!DirtyProperties.Contains("PhoneNumber")) PhoneNumber = newVersion.PhoneNumber;
+			if (!DirtyProperties.Contains("Province")) Province = newVersion.Province;
+			if (!DirtyProperties.Contains("SecuritySMSNumber")) SecuritySMSNumber = newVersion.SecuritySMSNumber;
+			if (!DirtyProperties.Contains("SecuritySMSNumberCallingCode")) SecuritySMSNumberCallingCode = newVersion.SecuritySMSNumberCallingCode;
+			if (!DirtyProperties.Contains("SelectedLocationCode") && !DirtyProperties.Contains("SelectedLocationVersion") && !DirtyProperties.Contains("SelectedLocationNorm")) SelectedLocation = newVersion.SelectedLocation;
+			if (!DirtyProperties.Contains("SelectedLocationCode")) SelectedLocationCode = newVersion.SelectedLocationCode;
+			if (!DirtyProperties.Contains("SelectedLocationNorm")) SelectedLocationNorm = newVersion.SelectedLocationNorm;
+			if (!DirtyProperties.Contains("SelectedLocationVersion")) SelectedLocationVersion = newVersion.SelectedLocationVersion;
+			if (!DirtyProperties.Contains("State")) State = newVersion.State;
+			if (!DirtyProperties.Contains("StreetAddress")) StreetAddress = newVersion.StreetAddress;
+			if (!DirtyProperties.Contains("ZipCode")) ZipCode = newVersion.ZipCode;
 			VersionNumber = newVersion.VersionNumber;
 		}
 		

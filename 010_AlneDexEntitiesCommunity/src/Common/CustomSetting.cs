@@ -592,9 +592,9 @@ namespace AlneDex.Entities.Community.Common
         {
             CustomSetting _other = (CustomSetting)entity;
 
-            Property = _other.Property;
-            Type = _other.Type;
-            Value = _other.Value;
+            if (!DirtyProperties.Contains("Property")) Property = _other.Property;
+            if (!DirtyProperties.Contains("Type")) Type = _other.Type;
+            if (!DirtyProperties.Contains("Value")) Value = _other.Value;
             VersionNumber = _other.VersionNumber;
         }
 

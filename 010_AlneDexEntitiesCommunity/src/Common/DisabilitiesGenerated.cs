@@ -1271,13 +1271,13 @@ namespace AlneDex.Entities.Community.Common
 		public override void MergeVersions(Fenlalio.CommonLibrary.Entities.BaseEntity entity)
 		{
 			Disabilities entityWithMergeLock = (Disabilities)entity;
-			Auditory = entityWithMergeLock.Auditory;
-			Deafblindness = entityWithMergeLock.Deafblindness;
-			Intellectual = entityWithMergeLock.Intellectual;
-			Multiple = entityWithMergeLock.Multiple;
-			Physical = entityWithMergeLock.Physical;
-			Psychosocial = entityWithMergeLock.Psychosocial;
-			Visual = entityWithMergeLock.Visual;
+			if (!DirtyProperties.Contains("Auditory")) Auditory = entityWithMergeLock.Auditory;
+			if (!DirtyProperties.Contains("Deafblindness")) Deafblindness = entityWithMergeLock.Deafblindness;
+			if (!DirtyProperties.Contains("Intellectual")) Intellectual = entityWithMergeLock.Intellectual;
+			if (!DirtyProperties.Contains("Multiple")) Multiple = entityWithMergeLock.Multiple;
+			if (!DirtyProperties.Contains("Physical")) Physical = entityWithMergeLock.Physical;
+			if (!DirtyProperties.Contains("Psychosocial")) Psychosocial = entityWithMergeLock.Psychosocial;
+			if (!DirtyProperties.Contains("Visual")) Visual = entityWithMergeLock.Visual;
 			VersionNumber = entity.VersionNumber;
 		}
 

@@ -1230,13 +1230,13 @@ using Fenlalio.CommonLibrary.Messages;
         public override void MergeVersions(BaseEntity entity)
         {
             ErrorMessage entityCopy = (ErrorMessage)entity;
-            this.CurrentUrl = entityCopy.CurrentUrl;
-            this.Detail = entityCopy.Detail;
-            this.ErrorDateTime = entityCopy.ErrorDateTime;
-            this.MarketplaceName = entityCopy.MarketplaceName;
-            this.PageId = entityCopy.PageId;
-            this.StackTrace = entityCopy.StackTrace;
-            this.Title = entityCopy.Title;
+            if (!DirtyProperties.Contains("CurrentUrl")) this.CurrentUrl = entityCopy.CurrentUrl;
+            if (!DirtyProperties.Contains("Detail")) this.Detail = entityCopy.Detail;
+            if (!DirtyProperties.Contains("ErrorDateTime")) this.ErrorDateTime = entityCopy.ErrorDateTime;
+            if (!DirtyProperties.Contains("MarketplaceName")) this.MarketplaceName = entityCopy.MarketplaceName;
+            if (!DirtyProperties.Contains("PageId")) this.PageId = entityCopy.PageId;
+            if (!DirtyProperties.Contains("StackTrace")) this.StackTrace = entityCopy.StackTrace;
+            if (!DirtyProperties.Contains("Title")) this.Title = entityCopy.Title;
             this.VersionNumber = entityCopy.VersionNumber;
         }
         #endregion

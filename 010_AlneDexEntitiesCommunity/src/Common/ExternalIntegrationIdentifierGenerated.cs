@@ -1625,29 +1625,29 @@ namespace AlneDex.Entities.Community.Common
 		{
 			var toMerge = (ExternalIntegrationIdentifier) entity;
 			 
-			Details = toMerge.Details;
+			if (!DirtyProperties.Contains("Details")) Details = toMerge.Details;
 			 
-			ExternalTransactionUniqueIdentifier = toMerge.ExternalTransactionUniqueIdentifier;
+			if (!DirtyProperties.Contains("ExternalTransactionUniqueIdentifier")) ExternalTransactionUniqueIdentifier = toMerge.ExternalTransactionUniqueIdentifier;
 			 
-			ExternalUniqueIdentifier = toMerge.ExternalUniqueIdentifier;
+			if (!DirtyProperties.Contains("ExternalUniqueIdentifier")) ExternalUniqueIdentifier = toMerge.ExternalUniqueIdentifier;
 			 
-			Integrated = toMerge.Integrated;
+			if (!DirtyProperties.Contains("Integrated")) Integrated = toMerge.Integrated;
 			 
-			IntegrationDate = toMerge.IntegrationDate;
+			if (!DirtyProperties.Contains("IntegrationDate")) IntegrationDate = toMerge.IntegrationDate;
 			 
-			IntegrationState = toMerge.IntegrationState;
+			if (!DirtyProperties.Contains("IntegrationState")) IntegrationState = toMerge.IntegrationState;
 			 
-			IntegrationType = toMerge.IntegrationType;
+			if (!DirtyProperties.Contains("IntegrationType")) IntegrationType = toMerge.IntegrationType;
 			 
-			InternalIdentifierType = toMerge.InternalIdentifierType;
+			if (!DirtyProperties.Contains("InternalIdentifierType")) InternalIdentifierType = toMerge.InternalIdentifierType;
 			 
-			InternalUniqueIdentifier = toMerge.InternalUniqueIdentifier;
+			if (!DirtyProperties.Contains("InternalUniqueIdentifier")) InternalUniqueIdentifier = toMerge.InternalUniqueIdentifier;
 			 
-			MarketplaceName = toMerge.MarketplaceName;
+			if (!DirtyProperties.Contains("MarketplaceName")) MarketplaceName = toMerge.MarketplaceName;
 			 
-			OperationType = toMerge.OperationType;
+			if (!DirtyProperties.Contains("OperationType")) OperationType = toMerge.OperationType;
 			 
-			ParentExternalUniqueIdentifier = toMerge.ParentExternalUniqueIdentifier;
+			if (!DirtyProperties.Contains("ParentExternalUniqueIdentifier")) ParentExternalUniqueIdentifier = toMerge.ParentExternalUniqueIdentifier;
 			 
 			VersionNumber = toMerge.VersionNumber;
 		}

@@ -841,15 +841,15 @@ namespace AlneDex.Entities.Community.Common
 			ExternalIntegrationMessage companionObj = (ExternalIntegrationMessage)entity;
 
 			
-            Details = companionObj.Details;
-            ExternalTransactionUniqueIdentifier = companionObj.ExternalTransactionUniqueIdentifier;
-            ExternalUniqueIdentifier = companionObj.ExternalUniqueIdentifier;
-            IntegrationType = companionObj.IntegrationType;
-            InternalIdentifierType = companionObj.InternalIdentifierType;
-            InternalUniqueIdentifier = companionObj.InternalUniqueIdentifier;
-            MarketplaceName = companionObj.MarketplaceName;
-            OperationType = companionObj.OperationType;
-            ParentExternalUniqueIdentifier = companionObj.ParentExternalUniqueIdentifier;
+            if (!DirtyProperties.Contains("Details")) Details = companionObj.Details;
+            if (!DirtyProperties.Contains("ExternalTransactionUniqueIdentifier")) ExternalTransactionUniqueIdentifier = companionObj.ExternalTransactionUniqueIdentifier;
+            if (!DirtyProperties.Contains("ExternalUniqueIdentifier")) ExternalUniqueIdentifier = companionObj.ExternalUniqueIdentifier;
+            if (!DirtyProperties.Contains("IntegrationType")) IntegrationType = companionObj.IntegrationType;
+            if (!DirtyProperties.Contains("InternalIdentifierType")) InternalIdentifierType = companionObj.InternalIdentifierType;
+            if (!DirtyProperties.Contains("InternalUniqueIdentifier")) InternalUniqueIdentifier = companionObj.InternalUniqueIdentifier;
+            if (!DirtyProperties.Contains("MarketplaceName")) MarketplaceName = companionObj.MarketplaceName;
+            if (!DirtyProperties.Contains("OperationType")) OperationType = companionObj.OperationType;
+            if (!DirtyProperties.Contains("ParentExternalUniqueIdentifier")) ParentExternalUniqueIdentifier = companionObj.ParentExternalUniqueIdentifier;
             VersionNumber = companionObj.VersionNumber;
 		
 		}

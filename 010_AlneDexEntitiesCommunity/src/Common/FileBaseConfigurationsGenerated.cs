@@ -275,7 +275,7 @@ namespace AlneDex.Entities.Community.Common {
         
         public override void MergeVersions(Fenlalio.CommonLibrary.Entities.BaseEntity entity) {
             FileBaseConfigurations other = ((FileBaseConfigurations)(entity));
-            MaxAllowedFileSizeInMegaBytes = other.MaxAllowedFileSizeInMegaBytes;
+            if (!DirtyProperties.Contains("MaxAllowedFileSizeInMegaBytes")) MaxAllowedFileSizeInMegaBytes = other.MaxAllowedFileSizeInMegaBytes;
             VersionNumber = other.VersionNumber;
         }
         

@@ -708,11 +708,11 @@ namespace AlneDex.Entities.Community.Common
         {
             GeneralConfiguration otherVersion = ((GeneralConfiguration)entity);
 		
-			ActivationState = otherVersion.ActivationState;
-			Description = otherVersion.Description;
-			GlobalId = otherVersion.GlobalId;
-			ObjectId = otherVersion.ObjectId;
-			Value = otherVersion.Value;
+			if (!DirtyProperties.Contains("ActivationState")) ActivationState = otherVersion.ActivationState;
+			if (!DirtyProperties.Contains("Description")) Description = otherVersion.Description;
+			if (!DirtyProperties.Contains("GlobalId")) GlobalId = otherVersion.GlobalId;
+			if (!DirtyProperties.Contains("ObjectId")) ObjectId = otherVersion.ObjectId;
+			if (!DirtyProperties.Contains("Value")) Value = otherVersion.Value;
 			VersionNumber = otherVersion.VersionNumber;
         }
 

@@ -1469,20 +1469,20 @@ namespace AlneDex.Entities.Community.Common
         public override void MergeVersions(BaseEntity entity)
         {
             Location ent = (Location)entity;
-            CompanyCode = ent.CompanyCode;
-            LatitudeDegrees = ent.LatitudeDegrees;
-            LatitudeMinutes = ent.LatitudeMinutes;
-            LatitudeSeconds = ent.LatitudeSeconds;
-            LongitudeDegrees = ent.LongitudeDegrees;
-            LongitudeMinutes = ent.LongitudeMinutes;
-            LongitudeSeconds = ent.LongitudeSeconds;
-            SelectedLocation = ent.SelectedLocation;
-            SelectedLocationCode = ent.SelectedLocationCode;
-            SelectedLocationNorm = ent.SelectedLocationNorm;
-            SelectedLocationVersion = ent.SelectedLocationVersion;
-            StreetAddress = ent.StreetAddress;
+            if (!DirtyProperties.Contains("CompanyCode")) CompanyCode = ent.CompanyCode;
+            if (!DirtyProperties.Contains("LatitudeDegrees")) LatitudeDegrees = ent.LatitudeDegrees;
+            if (!DirtyProperties.Contains("LatitudeMinutes")) LatitudeMinutes = ent.LatitudeMinutes;
+            if (!DirtyProperties.Contains("LatitudeSeconds")) LatitudeSeconds = ent.LatitudeSeconds;
+            if (!DirtyProperties.Contains("LongitudeDegrees")) LongitudeDegrees = ent.LongitudeDegrees;
+            if (!DirtyProperties.Contains("LongitudeMinutes")) LongitudeMinutes = ent.LongitudeMinutes;
+            if (!DirtyProperties.Contains("LongitudeSeconds")) LongitudeSeconds = ent.LongitudeSeconds;
+            if (!DirtyProperties.Contains("SelectedLocationCode") && !DirtyProperties.Contains("SelectedLocationVersion") && !DirtyProperties.Contains("SelectedLocationNorm")) SelectedLocation = ent.SelectedLocation;
+            if (!DirtyProperties.Contains("SelectedLocationCode")) SelectedLocationCode = ent.SelectedLocationCode;
+            if (!DirtyProperties.Contains("SelectedLocationNorm")) SelectedLocationNorm = ent.SelectedLocationNorm;
+            if (!DirtyProperties.Contains("SelectedLocationVersion")) SelectedLocationVersion = ent.SelectedLocationVersion;
+            if (!DirtyProperties.Contains("StreetAddress")) StreetAddress = ent.StreetAddress;
             UniqueIdentifier = ent.UniqueIdentifier;
-            ZipCode = ent.ZipCode;
+            if (!DirtyProperties.Contains("ZipCode")) ZipCode = ent.ZipCode;
             this.VersionNumber = ent.VersionNumber;
         }
         #endregion

@@ -729,9 +729,9 @@ using Fenlalio.CommonLibrary.Helpers;
         {
             ResizedImage other = (ResizedImage)entity;
             
-            this.ImageKey = other.ImageKey;
-            this.ImageName = other.ImageName;
-            this.Location = other.Location;
+            if (!DirtyProperties.Contains("ImageKey")) this.ImageKey = other.ImageKey;
+            if (!DirtyProperties.Contains("ImageName")) this.ImageName = other.ImageName;
+            if (!DirtyProperties.Contains("Location")) this.Location = other.Location;
             this.VersionNumber = other.VersionNumber;
         }
         

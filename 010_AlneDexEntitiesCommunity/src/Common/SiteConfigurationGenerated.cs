@@ -917,12 +917,12 @@ namespace AlneDex.Entities.Community.Common
         {
 			SiteConfiguration compareEntity = (SiteConfiguration)entity;
 
-			this.ActivationDate = compareEntity.ActivationDate;
-			this.DeactivationDate = compareEntity.DeactivationDate;
-			this.FolderPath = compareEntity.FolderPath;
-			this.Label = compareEntity.Label;
-			this.State = compareEntity.State;
-			this.UniqueName = compareEntity.UniqueName;
+			if (!DirtyProperties.Contains("ActivationDate")) this.ActivationDate = compareEntity.ActivationDate;
+			if (!DirtyProperties.Contains("DeactivationDate")) this.DeactivationDate = compareEntity.DeactivationDate;
+			if (!DirtyProperties.Contains("FolderPath")) this.FolderPath = compareEntity.FolderPath;
+			if (!DirtyProperties.Contains("Label")) this.Label = compareEntity.Label;
+			if (!DirtyProperties.Contains("State")) this.State = compareEntity.State;
+			if (!DirtyProperties.Contains("UniqueName")) this.UniqueName = compareEntity.UniqueName;
 	
 			this.VersionNumber = compareEntity.VersionNumber;
 

@@ -1020,12 +1020,12 @@ namespace AlneDex.Entities.Community.Companies
 		public override void MergeVersions(BaseEntity entity)
 		{
 			CompanyAttribute other = (CompanyAttribute)entity;
-			this.BooleanValue = other.BooleanValue;
-			this.Code = other.Code;
-			this.CustomFieldId = other.CustomFieldId;
-			this.FieldName = other.FieldName;
-			this.NumericValue = other.NumericValue;
-			this.TextValue = other.TextValue;
+			if (!DirtyProperties.Contains("BooleanValue")) this.BooleanValue = other.BooleanValue;
+			if (!DirtyProperties.Contains("Code")) this.Code = other.Code;
+			if (!DirtyProperties.Contains("CustomFieldId")) this.CustomFieldId = other.CustomFieldId;
+			if (!DirtyProperties.Contains("FieldName")) this.FieldName = other.FieldName;
+			if (!DirtyProperties.Contains("NumericValue")) this.NumericValue = other.NumericValue;
+			if (!DirtyProperties.Contains("TextValue")) this.TextValue = other.TextValue;
 			this.VersionNumber = other.VersionNumber;
 		}
 

@@ -1370,14 +1370,14 @@ namespace AlneDex.Entities.Community.Companies
 		public override void MergeVersions(BaseEntity entity)
 		{
 			var realEntity = (CompanyGroupDetail)entity;
-			ChangeType = realEntity.ChangeType;
-			ExtraInfo = realEntity.ExtraInfo;
-			Justification = realEntity.Justification;
-			NewValue = realEntity.NewValue;
-			OldValue = realEntity.OldValue;
-			RegistrationDateTime = realEntity.RegistrationDateTime;
-			ResponsibleUser = realEntity.ResponsibleUser;
-			TargetFieldName = realEntity.TargetFieldName;
+			if (!DirtyProperties.Contains("ChangeType")) ChangeType = realEntity.ChangeType;
+			if (!DirtyProperties.Contains("ExtraInfo")) ExtraInfo = realEntity.ExtraInfo;
+			if (!DirtyProperties.Contains("Justification")) Justification = realEntity.Justification;
+			if (!DirtyProperties.Contains("NewValue")) NewValue = realEntity.NewValue;
+			if (!DirtyProperties.Contains("OldValue")) OldValue = realEntity.OldValue;
+			if (!DirtyProperties.Contains("RegistrationDateTime")) RegistrationDateTime = realEntity.RegistrationDateTime;
+			if (!DirtyProperties.Contains("ResponsibleUser")) ResponsibleUser = realEntity.ResponsibleUser;
+			if (!DirtyProperties.Contains("TargetFieldName")) TargetFieldName = realEntity.TargetFieldName;
 			VersionNumber = realEntity.VersionNumber;
 		}
 		#endregion

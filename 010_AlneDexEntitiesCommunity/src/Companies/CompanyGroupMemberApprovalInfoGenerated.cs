@@ -994,13 +994,13 @@ namespace AlneDex.Entities.Community.Companies
 		public override void MergeVersions(BaseEntity entity)
 		{
 			CompanyGroupMemberApprovalInfo myEntity = (CompanyGroupMemberApprovalInfo) entity;
-			this.Decision = myEntity.Decision;
-			this.DecisionDate = myEntity.DecisionDate;
-			this.DecisionUser = myEntity.DecisionUser;
-			this.Justification = myEntity.Justification;
-			this.NewValue = myEntity.NewValue;
-			this.OldValue = myEntity.OldValue;
-			this.TargetFieldName = myEntity.TargetFieldName;
+			if (!DirtyProperties.Contains("Decision")) this.Decision = myEntity.Decision;
+			if (!DirtyProperties.Contains("DecisionDate")) this.DecisionDate = myEntity.DecisionDate;
+			if (!DirtyProperties.Contains("DecisionUser")) this.DecisionUser = myEntity.DecisionUser;
+			if (!DirtyProperties.Contains("Justification")) this.Justification = myEntity.Justification;
+			if (!DirtyProperties.Contains("NewValue")) this.NewValue = myEntity.NewValue;
+			if (!DirtyProperties.Contains("OldValue")) this.OldValue = myEntity.OldValue;
+			if (!DirtyProperties.Contains("TargetFieldName")) this.TargetFieldName = myEntity.TargetFieldName;
 			this.VersionNumber = myEntity.VersionNumber;
 		}
 		

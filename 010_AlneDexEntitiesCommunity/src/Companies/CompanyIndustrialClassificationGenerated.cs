@@ -1130,11 +1130,11 @@ namespace AlneDex.Entities.Community.Companies
         public override void MergeVersions(BaseEntity entity)
         {
             CompanyIndustrialClassification otherEntity = (CompanyIndustrialClassification)entity;
-            this.Code = otherEntity.Code;
-            this.IndClassification = otherEntity.IndClassification;
-            this.IndClassificationCode = otherEntity.IndClassificationCode;
-            this.IndClassificationNorm = otherEntity.IndClassificationNorm;
-            this.IndClassificationVersion = otherEntity.IndClassificationVersion;
+            if (!DirtyProperties.Contains("Code")) this.Code = otherEntity.Code;
+            if (!DirtyProperties.Contains("IndClassificationCode") && !DirtyProperties.Contains("IndClassificationVersion") && !DirtyProperties.Contains("IndClassificationNorm")) this.IndClassification = otherEntity.IndClassification;
+            if (!DirtyProperties.Contains("IndClassificationCode")) this.IndClassificationCode = otherEntity.IndClassificationCode;
+            if (!DirtyProperties.Contains("IndClassificationNorm")) this.IndClassificationNorm = otherEntity.IndClassificationNorm;
+            if (!DirtyProperties.Contains("IndClassificationVersion")) this.IndClassificationVersion = otherEntity.IndClassificationVersion;
             this.VersionNumber = otherEntity.VersionNumber;
         }
 

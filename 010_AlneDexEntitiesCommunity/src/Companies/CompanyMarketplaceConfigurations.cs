@@ -699,9 +699,9 @@ namespace AlneDex.Entities.Community.Companies
 		public override void MergeVersions(BaseEntity entity)
 		{
 		    CompanyMarketplaceConfigurations entityToMerge = (CompanyMarketplaceConfigurations)entity;
-			this.Company = entityToMerge.Company;
-			this.MarketplaceConfiguration = entityToMerge.MarketplaceConfiguration;
-			this.Portal = entityToMerge.Portal;
+			if (!DirtyProperties.Contains("Company")) this.Company = entityToMerge.Company;
+			if (!DirtyProperties.Contains("MarketplaceConfiguration")) this.MarketplaceConfiguration = entityToMerge.MarketplaceConfiguration;
+			if (!DirtyProperties.Contains("Portal")) this.Portal = entityToMerge.Portal;
 			this.VersionNumber = entityToMerge.VersionNumber;
 		}
 

@@ -1928,11 +1928,11 @@ namespace AlneDex.Entities.Community.Companies
 		public override void MergeVersions(BaseEntity entity)
 		{
 			CompanyRegistrationConfirmation firstEntity = (CompanyRegistrationConfirmation)entity;
-			this.ActivationState = firstEntity.ActivationState; 
-			this.DefaultLanguage = firstEntity.DefaultLanguage; 
-			this.Description = firstEntity.Description; 
-			this.HTMLCode = firstEntity.HTMLCode; 
-			this.Name = firstEntity.Name; 
+			if (!DirtyProperties.Contains("ActivationState")) this.ActivationState = firstEntity.ActivationState; 
+			if (!DirtyProperties.Contains("DefaultLanguage")) this.DefaultLanguage = firstEntity.DefaultLanguage; 
+			if (!DirtyProperties.Contains("Description")) this.Description = firstEntity.Description; 
+			if (!DirtyProperties.Contains("HTMLCode")) this.HTMLCode = firstEntity.HTMLCode; 
+			if (!DirtyProperties.Contains("Name")) this.Name = firstEntity.Name; 
 			this.VersionNumber = firstEntity.VersionNumber; 
 		}
 

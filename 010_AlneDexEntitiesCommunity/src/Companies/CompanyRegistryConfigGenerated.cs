@@ -1163,8 +1163,8 @@ namespace AlneDex.Entities.Community.Companies
 		{
 			CompanyRegistryConfig mergeEntity = (CompanyRegistryConfig) entity;
 						
-			this.ActivationState = mergeEntity.ActivationState;
-			this.HasSystemAllMandatoryFields = mergeEntity.HasSystemAllMandatoryFields;
+			if (!DirtyProperties.Contains("ActivationState")) this.ActivationState = mergeEntity.ActivationState;
+			if (!DirtyProperties.Contains("HasSystemAllMandatoryFields")) this.HasSystemAllMandatoryFields = mergeEntity.HasSystemAllMandatoryFields;
 			this.VersionNumber = mergeEntity.VersionNumber;
 		}
 		

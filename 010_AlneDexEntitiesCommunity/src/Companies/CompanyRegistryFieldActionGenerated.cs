@@ -534,7 +534,7 @@ namespace AlneDex.Entities.Community.Companies
 		public override void MergeVersions(BaseEntity entity)
 		{
 			CompanyRegistryFieldAction entityThatExistsInDB = (CompanyRegistryFieldAction)entity;
-					ActionType = entityThatExistsInDB.ActionType;
+					if (!DirtyProperties.Contains("ActionType")) ActionType = entityThatExistsInDB.ActionType;
 			VersionNumber = entityThatExistsInDB.VersionNumber;
 		}
 		

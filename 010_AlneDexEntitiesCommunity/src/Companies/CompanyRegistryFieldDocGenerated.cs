@@ -1304,16 +1304,16 @@ namespace AlneDex.Entities.Community.Companies
 		public override void MergeVersions(BaseEntity entity)
 		{
 			CompanyRegistryFieldDoc CompanyRegistryFieldDocObj = (CompanyRegistryFieldDoc)entity;
-			AdministrativeDocumentTemplateCode = CompanyRegistryFieldDocObj.AdministrativeDocumentTemplateCode;
-			AvailableToBuyers = CompanyRegistryFieldDocObj.AvailableToBuyers;
-			AvailableToSuppliers = CompanyRegistryFieldDocObj.AvailableToSuppliers;
-			CustomDocName = CompanyRegistryFieldDocObj.CustomDocName;
-			DefaultLanguage = CompanyRegistryFieldDocObj.DefaultLanguage;
-			DisplayInDirectoryProfile = CompanyRegistryFieldDocObj.DisplayInDirectoryProfile;
-			DisplayInRegistry = CompanyRegistryFieldDocObj.DisplayInRegistry;
-			IsEditable = CompanyRegistryFieldDocObj.IsEditable;
-			IsMandatory = CompanyRegistryFieldDocObj.IsMandatory;
-			Name = CompanyRegistryFieldDocObj.Name;
+			if (!DirtyProperties.Contains("AdministrativeDocumentTemplateCode")) AdministrativeDocumentTemplateCode = CompanyRegistryFieldDocObj.AdministrativeDocumentTemplateCode;
+			if (!DirtyProperties.Contains("AvailableToBuyers")) AvailableToBuyers = CompanyRegistryFieldDocObj.AvailableToBuyers;
+			if (!DirtyProperties.Contains("AvailableToSuppliers")) AvailableToSuppliers = CompanyRegistryFieldDocObj.AvailableToSuppliers;
+			if (!DirtyProperties.Contains("CustomDocName")) CustomDocName = CompanyRegistryFieldDocObj.CustomDocName;
+			if (!DirtyProperties.Contains("DefaultLanguage")) DefaultLanguage = CompanyRegistryFieldDocObj.DefaultLanguage;
+			if (!DirtyProperties.Contains("DisplayInDirectoryProfile")) DisplayInDirectoryProfile = CompanyRegistryFieldDocObj.DisplayInDirectoryProfile;
+			if (!DirtyProperties.Contains("DisplayInRegistry")) DisplayInRegistry = CompanyRegistryFieldDocObj.DisplayInRegistry;
+			if (!DirtyProperties.Contains("IsEditable")) IsEditable = CompanyRegistryFieldDocObj.IsEditable;
+			if (!DirtyProperties.Contains("IsMandatory")) IsMandatory = CompanyRegistryFieldDocObj.IsMandatory;
+			if (!DirtyProperties.Contains("Name")) Name = CompanyRegistryFieldDocObj.Name;
 			UniqueIdentifier = CompanyRegistryFieldDocObj.UniqueIdentifier;
 			VersionNumber = CompanyRegistryFieldDocObj.VersionNumber;
 		}

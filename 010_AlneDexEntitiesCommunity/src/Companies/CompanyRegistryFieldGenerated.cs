@@ -2109,25 +2109,25 @@ namespace AlneDex.Entities.Community.Companies
         public override void MergeVersions(BaseEntity entity)
         {
             CompanyRegistryField item = (CompanyRegistryField)entity;
-            this.AvailableToBuyers  = item.AvailableToBuyers;
-            this.AvailableToSuppliers  = item.AvailableToSuppliers;
-            this.CurrentFieldLabel  = item.CurrentFieldLabel;
-            this.DataType  = item.DataType;
-            this.DefaultLanguage  = item.DefaultLanguage;
-            this.DisplayInDirectoryProfile  = item.DisplayInDirectoryProfile;
-            this.DisplayInRegistry  = item.DisplayInRegistry;
-            this.FieldName  = item.FieldName;
-            this.IsEditable  = item.IsEditable;
-            this.IsMandatory  = item.IsMandatory;
-            this.IsSystemMandatory  = item.IsSystemMandatory;
-            this.IsSystemOriginal  = item.IsSystemOriginal;
-            this.KnownFieldType  = item.KnownFieldType;
-            this.NumberOfCharacters  = item.NumberOfCharacters;
-            this.OneLineQuestion  = item.OneLineQuestion;
-            this.Position  = item.Position;
-            this.Question  = item.Question;
-            this.RequiresEvidence  = item.RequiresEvidence;
-            this.SystemCustomFieldUniqueIdentifier  = item.SystemCustomFieldUniqueIdentifier;
+            if (!DirtyProperties.Contains("AvailableToBuyers")) this.AvailableToBuyers  = item.AvailableToBuyers;
+            if (!DirtyProperties.Contains("AvailableToSuppliers")) this.AvailableToSuppliers  = item.AvailableToSuppliers;
+            if (!DirtyProperties.Contains("CurrentFieldLabel")) this.CurrentFieldLabel  = item.CurrentFieldLabel;
+            if (!DirtyProperties.Contains("DataType")) this.DataType  = item.DataType;
+            if (!DirtyProperties.Contains("DefaultLanguage")) this.DefaultLanguage  = item.DefaultLanguage;
+            if (!DirtyProperties.Contains("DisplayInDirectoryProfile")) this.DisplayInDirectoryProfile  = item.DisplayInDirectoryProfile;
+            if (!DirtyProperties.Contains("DisplayInRegistry")) this.DisplayInRegistry  = item.DisplayInRegistry;
+            if (!DirtyProperties.Contains("FieldName")) this.FieldName  = item.FieldName;
+            if (!DirtyProperties.Contains("IsEditable")) this.IsEditable  = item.IsEditable;
+            if (!DirtyProperties.Contains("IsMandatory")) this.IsMandatory  = item.IsMandatory;
+            if (!DirtyProperties.Contains("IsSystemMandatory")) this.IsSystemMandatory  = item.IsSystemMandatory;
+            if (!DirtyProperties.Contains("IsSystemOriginal")) this.IsSystemOriginal  = item.IsSystemOriginal;
+            if (!DirtyProperties.Contains("KnownFieldType")) this.KnownFieldType  = item.KnownFieldType;
+            if (!DirtyProperties.Contains("NumberOfCharacters")) this.NumberOfCharacters  = item.NumberOfCharacters;
+            if (!DirtyProperties.Contains("OneLineQuestion")) this.OneLineQuestion  = item.OneLineQuestion;
+            if (!DirtyProperties.Contains("Position")) this.Position  = item.Position;
+            if (!DirtyProperties.Contains("Question")) this.Question  = item.Question;
+            if (!DirtyProperties.Contains("RequiresEvidence")) this.RequiresEvidence  = item.RequiresEvidence;
+            if (!DirtyProperties.Contains("SystemCustomFieldUniqueIdentifier")) this.SystemCustomFieldUniqueIdentifier  = item.SystemCustomFieldUniqueIdentifier;
             this.VersionNumber  = item.VersionNumber;
         }
 

@@ -1080,11 +1080,11 @@ namespace AlneDex.Entities.Community.Companies
 		{
 			CompanyRegistryFieldGroup remoteVersion = (CompanyRegistryFieldGroup)entity;
 
-			this.DefaultLanguage = remoteVersion.DefaultLanguage;
-			this.GroupName = remoteVersion.GroupName;
-			this.IsCurrentlyVisible = remoteVersion.IsCurrentlyVisible;
-			this.Position = remoteVersion.Position;
-			this.WarningMessage = remoteVersion.WarningMessage;
+			if (!DirtyProperties.Contains("DefaultLanguage")) this.DefaultLanguage = remoteVersion.DefaultLanguage;
+			if (!DirtyProperties.Contains("GroupName")) this.GroupName = remoteVersion.GroupName;
+			if (!DirtyProperties.Contains("IsCurrentlyVisible")) this.IsCurrentlyVisible = remoteVersion.IsCurrentlyVisible;
+			if (!DirtyProperties.Contains("Position")) this.Position = remoteVersion.Position;
+			if (!DirtyProperties.Contains("WarningMessage")) this.WarningMessage = remoteVersion.WarningMessage;
 			this.VersionNumber = remoteVersion.VersionNumber;
 		}
 		protected override void OnAfterPersist()

@@ -668,12 +668,12 @@ namespace AlneDex.Entities.Community.Companies {
 		}
 		public override void MergeVersions(BaseEntity entity) {
 			AlneDex.Entities.Community.Companies.CompanyRegistryFieldOption merged = ((AlneDex.Entities.Community.Companies.CompanyRegistryFieldOption)(entity));
-			this.Default = merged.Default;
-			this.DefaultLanguage = merged.DefaultLanguage;
-			this.Position = merged.Position;
-			this.Selected = merged.Selected;
+			if (!DirtyProperties.Contains("Default")) this.Default = merged.Default;
+			if (!DirtyProperties.Contains("DefaultLanguage")) this.DefaultLanguage = merged.DefaultLanguage;
+			if (!DirtyProperties.Contains("Position")) this.Position = merged.Position;
+			if (!DirtyProperties.Contains("Selected")) this.Selected = merged.Selected;
 			this.UniqueIdentifier = merged.UniqueIdentifier;
-			this.Value = merged.Value;
+			if (!DirtyProperties.Contains("Value")) this.Value = merged.Value;
 			this.VersionNumber = merged.VersionNumber;
 		}
 		protected override void OnAfterPersist() {

@@ -3000,12 +3000,12 @@ namespace AlneDex.Entities.Community.Companies
 		{
 			CompanyType mergingEntity = (entity as CompanyType);
 
-			this.ActivationState = mergingEntity.ActivationState;
-			this.DefaultLanguage = mergingEntity.DefaultLanguage;
-			this.Description = mergingEntity.Description;
-			this.FillAllowedCompanies = mergingEntity.FillAllowedCompanies;
-			this.Name = mergingEntity.Name;
-			this.Reference = mergingEntity.Reference;
+			if (!DirtyProperties.Contains("ActivationState")) this.ActivationState = mergingEntity.ActivationState;
+			if (!DirtyProperties.Contains("DefaultLanguage")) this.DefaultLanguage = mergingEntity.DefaultLanguage;
+			if (!DirtyProperties.Contains("Description")) this.Description = mergingEntity.Description;
+			if (!DirtyProperties.Contains("FillAllowedCompanies")) this.FillAllowedCompanies = mergingEntity.FillAllowedCompanies;
+			if (!DirtyProperties.Contains("Name")) this.Name = mergingEntity.Name;
+			if (!DirtyProperties.Contains("Reference")) this.Reference = mergingEntity.Reference;
 			this.VersionNumber = mergingEntity.VersionNumber;
 		}
 		

@@ -628,10 +628,10 @@ namespace AlneDex.Entities.Community.Companies
         public override void MergeVersions(BaseEntity entity)
         {
             CompanyTypeCountry cento = (CompanyTypeCountry)entity;
-            this.TypeCountry = cento.TypeCountry;
-            this.TypeCountryCode = cento.TypeCountryCode;
-            this.TypeCountryNorm = cento.TypeCountryNorm;
-            this.TypeCountryVersion = cento.TypeCountryVersion;
+            if (!DirtyProperties.Contains("TypeCountryCode") && !DirtyProperties.Contains("TypeCountryVersion") && !DirtyProperties.Contains("TypeCountryNorm")) this.TypeCountry = cento.TypeCountry;
+            if (!DirtyProperties.Contains("TypeCountryCode")) this.TypeCountryCode = cento.TypeCountryCode;
+            if (!DirtyProperties.Contains("TypeCountryNorm")) this.TypeCountryNorm = cento.TypeCountryNorm;
+            if (!DirtyProperties.Contains("TypeCountryVersion")) this.TypeCountryVersion = cento.TypeCountryVersion;
             this.VersionNumber = cento.VersionNumber;
         }
         

@@ -844,10 +844,10 @@ this._Reference = fieldValue;
 		public override void MergeVersions(Mda.BaseEntity entity)
 		{
 			var specificEntity = (global::AlneDex.Entities.Community.Companies.CompanyTypeProfile)entity;
-			this.ActivationState = specificEntity.ActivationState;
-			this.Description = specificEntity.Description;
-			this.Name = specificEntity.Name;
-			this.Reference = specificEntity.Reference;
+			if (!DirtyProperties.Contains("ActivationState")) this.ActivationState = specificEntity.ActivationState;
+			if (!DirtyProperties.Contains("Description")) this.Description = specificEntity.Description;
+			if (!DirtyProperties.Contains("Name")) this.Name = specificEntity.Name;
+			if (!DirtyProperties.Contains("Reference")) this.Reference = specificEntity.Reference;
     	    // The other copy's VersionNumber is taken as well, so the next save is checked against
     	    // the newer version.
     	    this.VersionNumber = specificEntity.VersionNumber;

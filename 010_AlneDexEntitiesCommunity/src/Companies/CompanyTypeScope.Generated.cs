@@ -378,8 +378,8 @@ break;
 	public override void MergeVersions(BaseEntity entity)
 	{
 CompanyTypeScope temp = (CompanyTypeScope)entity;
-ActivationState = temp.ActivationState;
-Scope = temp.Scope;
+if (!DirtyProperties.Contains("ActivationState")) ActivationState = temp.ActivationState;
+if (!DirtyProperties.Contains("Scope")) Scope = temp.Scope;
 VersionNumber = temp.VersionNumber;
 	}
 

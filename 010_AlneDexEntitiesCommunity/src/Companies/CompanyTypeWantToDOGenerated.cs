@@ -512,8 +512,8 @@ namespace AlneDex.Entities.Community.Companies
 
         public override void MergeVersions(BaseEntity entity) {
             CompanyTypeWantToDO companyTypeWantToDO = (CompanyTypeWantToDO)entity;
-            this.ActivationState = companyTypeWantToDO.ActivationState;
-            this.WantToDO = companyTypeWantToDO.WantToDO;
+            if (!DirtyProperties.Contains("ActivationState")) this.ActivationState = companyTypeWantToDO.ActivationState;
+            if (!DirtyProperties.Contains("WantToDO")) this.WantToDO = companyTypeWantToDO.WantToDO;
             this.VersionNumber = companyTypeWantToDO.VersionNumber;
         }
         #endregion

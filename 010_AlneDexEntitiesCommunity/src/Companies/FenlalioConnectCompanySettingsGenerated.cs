@@ -985,16 +985,16 @@ namespace AlneDex.Entities.Community.Companies {
 
         public override void MergeVersions(BaseEntity entity) {
             FenlalioConnectCompanySettings mergedEntity = (FenlalioConnectCompanySettings)entity;
-            this.BlockActionsAfterValidationErrors = mergedEntity.BlockActionsAfterValidationErrors;
-            this.DisableQuantityEditing = mergedEntity.DisableQuantityEditing;
-            this.RefuseContractIfDeliveryDateIsInThePast = mergedEntity.RefuseContractIfDeliveryDateIsInThePast;
-            this.ShowSuppliersGlobalEvaluation = mergedEntity.ShowSuppliersGlobalEvaluation;
-            this.ValidateAlternativeItemsQuantity = mergedEntity.ValidateAlternativeItemsQuantity;
-            this.ValidateAwardedQuantity = mergedEntity.ValidateAwardedQuantity;
-            this.ValidateIfDeliveryDateIsInFuture = mergedEntity.ValidateIfDeliveryDateIsInFuture;
-            this.ValidateInternalCode = mergedEntity.ValidateInternalCode;
-            this.ValidateMatchBetweenInternalCodeAndMeasurementUnit = mergedEntity.ValidateMatchBetweenInternalCodeAndMeasurementUnit;
-            this.ValidateMeasurementUnit = mergedEntity.ValidateMeasurementUnit;
+            if (!DirtyProperties.Contains("BlockActionsAfterValidationErrors")) this.BlockActionsAfterValidationErrors = mergedEntity.BlockActionsAfterValidationErrors;
+            if (!DirtyProperties.Contains("DisableQuantityEditing")) this.DisableQuantityEditing = mergedEntity.DisableQuantityEditing;
+            if (!DirtyProperties.Contains("RefuseContractIfDeliveryDateIsInThePast")) this.RefuseContractIfDeliveryDateIsInThePast = mergedEntity.RefuseContractIfDeliveryDateIsInThePast;
+            if (!DirtyProperties.Contains("ShowSuppliersGlobalEvaluation")) this.ShowSuppliersGlobalEvaluation = mergedEntity.ShowSuppliersGlobalEvaluation;
+            if (!DirtyProperties.Contains("ValidateAlternativeItemsQuantity")) this.ValidateAlternativeItemsQuantity = mergedEntity.ValidateAlternativeItemsQuantity;
+            if (!DirtyProperties.Contains("ValidateAwardedQuantity")) this.ValidateAwardedQuantity = mergedEntity.ValidateAwardedQuantity;
+            if (!DirtyProperties.Contains("ValidateIfDeliveryDateIsInFuture")) this.ValidateIfDeliveryDateIsInFuture = mergedEntity.ValidateIfDeliveryDateIsInFuture;
+            if (!DirtyProperties.Contains("ValidateInternalCode")) this.ValidateInternalCode = mergedEntity.ValidateInternalCode;
+            if (!DirtyProperties.Contains("ValidateMatchBetweenInternalCodeAndMeasurementUnit")) this.ValidateMatchBetweenInternalCodeAndMeasurementUnit = mergedEntity.ValidateMatchBetweenInternalCodeAndMeasurementUnit;
+            if (!DirtyProperties.Contains("ValidateMeasurementUnit")) this.ValidateMeasurementUnit = mergedEntity.ValidateMeasurementUnit;
             this.VersionNumber = mergedEntity.VersionNumber;
         }
 

@@ -2119,22 +2119,22 @@ namespace AlneDex.Entities.Community.Companies
 		public override void MergeVersions(BaseEntity entity)
 		{
 			Financial externalEntity = (Financial)entity;
-			this.CurrentAssets = externalEntity.CurrentAssets;
-			this.CurrentLiabilities = externalEntity.CurrentLiabilities;
-			this.EBITDA = externalEntity.EBITDA;
-			this.Employees = externalEntity.Employees;
-			this.FinancialCurrency = externalEntity.FinancialCurrency;
-			this.FinancialCurrencyCode = externalEntity.FinancialCurrencyCode;
-			this.FiscalYear = externalEntity.FiscalYear;
-			this.FiscalYearRevenue = externalEntity.FiscalYearRevenue;
-			this.Heritage = externalEntity.Heritage;
-			this.InterestExpense = externalEntity.InterestExpense;
-			this.Liabilities = externalEntity.Liabilities;
-			this.NetIncome = externalEntity.NetIncome;
-			this.RevenueChange = externalEntity.RevenueChange;
-			this.Stockholders = externalEntity.Stockholders;
-			this.TotalAssets = externalEntity.TotalAssets;
-			this.Year = externalEntity.Year;
+			if (!DirtyProperties.Contains("CurrentAssets")) this.CurrentAssets = externalEntity.CurrentAssets;
+			if (!DirtyProperties.Contains("CurrentLiabilities")) this.CurrentLiabilities = externalEntity.CurrentLiabilities;
+			if (!DirtyProperties.Contains("EBITDA")) this.EBITDA = externalEntity.EBITDA;
+			if (!DirtyProperties.Contains("Employees")) this.Employees = externalEntity.Employees;
+			if (!DirtyProperties.Contains("FinancialCurrencyCode")) this.FinancialCurrency = externalEntity.FinancialCurrency;
+			if (!DirtyProperties.Contains("FinancialCurrencyCode")) this.FinancialCurrencyCode = externalEntity.FinancialCurrencyCode;
+			if (!DirtyProperties.Contains("FiscalYear")) this.FiscalYear = externalEntity.FiscalYear;
+			if (!DirtyProperties.Contains("FiscalYearRevenue")) this.FiscalYearRevenue = externalEntity.FiscalYearRevenue;
+			if (!DirtyProperties.Contains("Heritage")) this.Heritage = externalEntity.Heritage;
+			if (!DirtyProperties.Contains("InterestExpense")) this.InterestExpense = externalEntity.InterestExpense;
+			if (!DirtyProperties.Contains("Liabilities")) this.Liabilities = externalEntity.Liabilities;
+			if (!DirtyProperties.Contains("NetIncome")) this.NetIncome = externalEntity.NetIncome;
+			if (!DirtyProperties.Contains("RevenueChange")) this.RevenueChange = externalEntity.RevenueChange;
+			if (!DirtyProperties.Contains("Stockholders")) this.Stockholders = externalEntity.Stockholders;
+			if (!DirtyProperties.Contains("TotalAssets")) this.TotalAssets = externalEntity.TotalAssets;
+			if (!DirtyProperties.Contains("Year")) this.Year = externalEntity.Year;
 			this.VersionNumber = externalEntity.VersionNumber;
 		}
 		protected override void OnAfterPersist()

@@ -1135,9 +1135,9 @@ namespace AlneDex.Entities.Community.Companies
         public override void MergeVersions(BaseEntity entity)
         {
             GroupShare auxGroupShare = (GroupShare)entity;
-            ApprovalState = auxGroupShare.ApprovalState;
-            GroupQuota = auxGroupShare.GroupQuota;
-            IsLeader = auxGroupShare.IsLeader;
+            if (!DirtyProperties.Contains("ApprovalState")) ApprovalState = auxGroupShare.ApprovalState;
+            if (!DirtyProperties.Contains("GroupQuota")) GroupQuota = auxGroupShare.GroupQuota;
+            if (!DirtyProperties.Contains("IsLeader")) IsLeader = auxGroupShare.IsLeader;
 
             VersionNumber = auxGroupShare.VersionNumber;
         }

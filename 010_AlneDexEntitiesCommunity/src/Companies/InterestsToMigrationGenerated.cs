@@ -855,8 +855,8 @@ namespace AlneDex.Entities.Community.Companies {
 		public override void MergeVersions(BaseEntity entity)
 		{
 			var oEntity = (InterestsToMigration)entity;
-			this.ExternalId = oEntity.ExternalId;
-			this.LogicalId = oEntity.LogicalId;
+			if (!DirtyProperties.Contains("ExternalId")) this.ExternalId = oEntity.ExternalId;
+			if (!DirtyProperties.Contains("LogicalId")) this.LogicalId = oEntity.LogicalId;
 			this.VersionNumber = oEntity.VersionNumber;
 		}
 

@@ -353,7 +353,7 @@ namespace AlneDex.Entities.Community.Companies
         {
             MainSubjectOfActivity oe = (MainSubjectOfActivity)entity;
 
-            this.Value = oe.Value;
+            if (!DirtyProperties.Contains("Value")) this.Value = oe.Value;
 
 
             this.VersionNumber = oe.VersionNumber;

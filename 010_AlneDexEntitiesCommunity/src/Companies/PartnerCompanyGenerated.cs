@@ -1063,17 +1063,18 @@ using Fenlalio.CommonLibrary.ImportConfiguration.MetaModels;
         /// There are no comments for AlneDex.Entities.Community.Companies.PartnerCompany in the schema.
         /// </param>
         public override void MergeVersions(Fenlalio.CommonLibrary.Entities.BaseEntity entity) {
-            // Takes every field and the version number from the given entity, so after a merge
-            // this entity matches that version; the company link is not taken over.
+            // Takes every field not changed here and the version number from the given entity, so
+            // after a merge this entity matches that version apart from its own edits; the company
+            // link is not taken over.
             PartnerCompany veryOld = (PartnerCompany) entity;
 
 
-            Code = veryOld.Code;
-            PartnerContactName = veryOld.PartnerContactName;
-            PartnerExperience = veryOld.PartnerExperience;
-            PartnerIdentificationNumber = veryOld.PartnerIdentificationNumber;
-            PartnerName = veryOld.PartnerName;
-            PartnerType = veryOld.PartnerType;
+            if (!DirtyProperties.Contains("Code")) Code = veryOld.Code;
+            if (!DirtyProperties.Contains("PartnerContactName")) PartnerContactName = veryOld.PartnerContactName;
+            if (!DirtyProperties.Contains("PartnerExperience")) PartnerExperience = veryOld.PartnerExperience;
+            if (!DirtyProperties.Contains("PartnerIdentificationNumber")) PartnerIdentificationNumber = veryOld.PartnerIdentificationNumber;
+            if (!DirtyProperties.Contains("PartnerName")) PartnerName = veryOld.PartnerName;
+            if (!DirtyProperties.Contains("PartnerType")) PartnerType = veryOld.PartnerType;
             VersionNumber = veryOld.VersionNumber;
 
         }

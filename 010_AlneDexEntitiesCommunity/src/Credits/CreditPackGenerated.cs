@@ -1366,19 +1366,19 @@ namespace AlneDex.Entities.Community.Credits
 		public override void MergeVersions(BaseEntity entity)
 		{
 			CreditPack newVersion = (CreditPack)entity;
-			this.Code = newVersion.Code;
-			this.Credits = newVersion.Credits;
-			this.Currency = newVersion.Currency;
-			this.CurrencyCode = newVersion.CurrencyCode;
-			this.CurrencyValue = newVersion.CurrencyValue;
-			this.Days = newVersion.Days;
-			this.Description = newVersion.Description;
-			this.EndDate = newVersion.EndDate;
-			this.ExpirationPeriod = newVersion.ExpirationPeriod;
-			this.Name = newVersion.Name;
-			this.StartDate = newVersion.StartDate;
-			this.State = newVersion.State;
-			this.Type = newVersion.Type;
+			if (!DirtyProperties.Contains("Code")) this.Code = newVersion.Code;
+			if (!DirtyProperties.Contains("Credits")) this.Credits = newVersion.Credits;
+			if (!DirtyProperties.Contains("CurrencyCode")) this.Currency = newVersion.Currency;
+			if (!DirtyProperties.Contains("CurrencyCode")) this.CurrencyCode = newVersion.CurrencyCode;
+			if (!DirtyProperties.Contains("CurrencyValue")) this.CurrencyValue = newVersion.CurrencyValue;
+			if (!DirtyProperties.Contains("Days")) this.Days = newVersion.Days;
+			if (!DirtyProperties.Contains("Description")) this.Description = newVersion.Description;
+			if (!DirtyProperties.Contains("EndDate")) this.EndDate = newVersion.EndDate;
+			if (!DirtyProperties.Contains("ExpirationPeriod")) this.ExpirationPeriod = newVersion.ExpirationPeriod;
+			if (!DirtyProperties.Contains("Name")) this.Name = newVersion.Name;
+			if (!DirtyProperties.Contains("StartDate")) this.StartDate = newVersion.StartDate;
+			if (!DirtyProperties.Contains("State")) this.State = newVersion.State;
+			if (!DirtyProperties.Contains("Type")) this.Type = newVersion.Type;
 			this.VersionNumber = newVersion.VersionNumber;
 		}
 

@@ -965,20 +965,20 @@ namespace AlneDex.Entities.Community.Credits
 			// Cast the entity
 			CreditsTransactionsRule other = (CreditsTransactionsRule)entity;
 
-			// Update all local properties to that of the foreign object
+			// Update the unmodified local properties to that of the foreign object
 			// copy data over, this should only be fields that have
 			// not been modified.
 
-			this.CreditType = other.CreditType;
+			if (!DirtyProperties.Contains("CreditType")) this.CreditType = other.CreditType;
 
-			this.Credits = other.Credits;
+			if (!DirtyProperties.Contains("Credits")) this.Credits = other.Credits;
 
 
-			this.NoCharge = other.NoCharge;
+			if (!DirtyProperties.Contains("NoCharge")) this.NoCharge = other.NoCharge;
 
-			this.State = other.State;
+			if (!DirtyProperties.Contains("State")) this.State = other.State;
 
-			this.TransactionType = other.TransactionType;
+			if (!DirtyProperties.Contains("TransactionType")) this.TransactionType = other.TransactionType;
 
 			this.VersionNumber = other.VersionNumber;
 		}

@@ -539,11 +539,11 @@ namespace AlneDex.Entities.Community.Directory {
 		
 		public override void MergeVersions(BaseEntity entity) {
 			var theOtherOne = (Certification) entity;
-			this.IssuedBy = theOtherOne.IssuedBy;
-			this.LogoImageKey = theOtherOne.LogoImageKey;
-			this.LogoImageName = theOtherOne.LogoImageName;
-			this.Name = theOtherOne.Name;
-			this.ValidTo = theOtherOne.ValidTo;
+			if (!DirtyProperties.Contains("IssuedBy")) this.IssuedBy = theOtherOne.IssuedBy;
+			if (!DirtyProperties.Contains("LogoImageKey")) this.LogoImageKey = theOtherOne.LogoImageKey;
+			if (!DirtyProperties.Contains("LogoImageName")) this.LogoImageName = theOtherOne.LogoImageName;
+			if (!DirtyProperties.Contains("Name")) this.Name = theOtherOne.Name;
+			if (!DirtyProperties.Contains("ValidTo")) this.ValidTo = theOtherOne.ValidTo;
 			this.VersionNumber = theOtherOne.VersionNumber;
 		}
 		#endregion

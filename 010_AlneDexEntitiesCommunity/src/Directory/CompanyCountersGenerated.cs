@@ -637,8 +637,8 @@ namespace AlneDex.Entities.Community.Directory {
 		public override void MergeVersions(BaseEntity entity)
         {
             CompanyCounters mergedEntity = (CompanyCounters)entity;
-			CompanyShownInResultsCounter = mergedEntity.CompanyShownInResultsCounter;
-			ProposalsInCategory = mergedEntity.ProposalsInCategory;
+			if (!DirtyProperties.Contains("CompanyShownInResultsCounter")) CompanyShownInResultsCounter = mergedEntity.CompanyShownInResultsCounter;
+			if (!DirtyProperties.Contains("ProposalsInCategory")) ProposalsInCategory = mergedEntity.ProposalsInCategory;
             VersionNumber = mergedEntity.VersionNumber;
         }
         #endregion // MergeVersions implementation

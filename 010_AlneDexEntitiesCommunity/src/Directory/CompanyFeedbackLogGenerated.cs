@@ -918,12 +918,12 @@ namespace AlneDex.Entities.Community.Directory
 		public override void MergeVersions(BaseEntity entity)
 		{
 			CompanyFeedbackLog currentEntity = (CompanyFeedbackLog)entity;
-			CompanyAuthorCode = currentEntity.CompanyAuthorCode;
-			LogDate = currentEntity.LogDate;
-			NextState = currentEntity.NextState;
-			PreviousState = currentEntity.PreviousState;
-			Reason = currentEntity.Reason;
-			UserAuthorCode = currentEntity.UserAuthorCode;
+			if (!DirtyProperties.Contains("CompanyAuthorCode")) CompanyAuthorCode = currentEntity.CompanyAuthorCode;
+			if (!DirtyProperties.Contains("LogDate")) LogDate = currentEntity.LogDate;
+			if (!DirtyProperties.Contains("NextState")) NextState = currentEntity.NextState;
+			if (!DirtyProperties.Contains("PreviousState")) PreviousState = currentEntity.PreviousState;
+			if (!DirtyProperties.Contains("Reason")) Reason = currentEntity.Reason;
+			if (!DirtyProperties.Contains("UserAuthorCode")) UserAuthorCode = currentEntity.UserAuthorCode;
 			VersionNumber = currentEntity.VersionNumber;			
 		}
 

@@ -610,7 +610,7 @@ public abstract class CompanyIconsGenerated : BaseEntity
 	public override void MergeVersions(BaseEntity entity)
 	{
 		CompanyIcons _actualEntity = (CompanyIcons)entity;
-		Service = _actualEntity.Service;
+		if (!DirtyProperties.Contains("Service")) Service = _actualEntity.Service;
 		VersionNumber = _actualEntity.VersionNumber;
 	}
 

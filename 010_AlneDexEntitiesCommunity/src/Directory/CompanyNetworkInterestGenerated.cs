@@ -803,9 +803,9 @@ namespace AlneDex.Entities.Community.Directory
         public override void MergeVersions(BaseEntity entity)
         {
             CompanyNetworkInterest parsedEntity = (CompanyNetworkInterest)entity;
-            SourceCompanyCode = parsedEntity.SourceCompanyCode;
-            TargetCompanyCode = parsedEntity.TargetCompanyCode;
-            Type = parsedEntity.Type;
+            if (!DirtyProperties.Contains("SourceCompanyCode")) SourceCompanyCode = parsedEntity.SourceCompanyCode;
+            if (!DirtyProperties.Contains("TargetCompanyCode")) TargetCompanyCode = parsedEntity.TargetCompanyCode;
+            if (!DirtyProperties.Contains("Type")) Type = parsedEntity.Type;
             VersionNumber = parsedEntity.VersionNumber;
 
         }

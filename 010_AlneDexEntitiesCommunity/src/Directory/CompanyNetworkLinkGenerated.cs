@@ -507,9 +507,9 @@ namespace AlneDex.Entities.Community.Directory{
 		public override void MergeVersions(BaseEntity entity)
 		{
 			CompanyNetworkLink currentEntity = (CompanyNetworkLink)entity;
-			this.SourceCompanyCode = currentEntity.SourceCompanyCode;
-			this.TargetCompanyCode = currentEntity.TargetCompanyCode;
-			this.Type = currentEntity.Type;
+			if (!DirtyProperties.Contains("SourceCompanyCode")) this.SourceCompanyCode = currentEntity.SourceCompanyCode;
+			if (!DirtyProperties.Contains("TargetCompanyCode")) this.TargetCompanyCode = currentEntity.TargetCompanyCode;
+			if (!DirtyProperties.Contains("Type")) this.Type = currentEntity.Type;
 			this.VersionNumber = currentEntity.VersionNumber;
 		}
 		

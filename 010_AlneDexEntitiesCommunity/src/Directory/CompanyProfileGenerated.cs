@@ -1966,8 +1966,8 @@ namespace AlneDex.Entities.Community.Directory
 		public override void MergeVersions(BaseEntity entity)
 		{
 			var otherInstance = (CompanyProfile)entity;
-			this.ExpertiseInfo = otherInstance.ExpertiseInfo;
-			this.ViewsCounter = otherInstance.ViewsCounter;
+			if (!DirtyProperties.Contains("ExpertiseInfo")) this.ExpertiseInfo = otherInstance.ExpertiseInfo;
+			if (!DirtyProperties.Contains("ViewsCounter")) this.ViewsCounter = otherInstance.ViewsCounter;
 			this.VersionNumber = otherInstance.VersionNumber;
 		}
 

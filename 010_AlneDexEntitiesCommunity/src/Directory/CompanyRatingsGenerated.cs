@@ -722,15 +722,15 @@ namespace AlneDex.Entities.Community.Directory {
 		/// <param name="entity">Entity content source for merge into this instance destination version.</param>
 		public override void MergeVersions(BaseEntity entity) {
 			CompanyRatings typedEntity = (CompanyRatings) entity;
-			this.B2BExpertiseRating = typedEntity.B2BExpertiseRating;
-			this.BusinessIndicatorsEnabled = typedEntity.BusinessIndicatorsEnabled;
-			this.CompanyRating = typedEntity.CompanyRating;
-			this.CompanyRatingEnabled = typedEntity.CompanyRatingEnabled;
-			this.CompetitivenessRating = typedEntity.CompetitivenessRating;
-			this.EvaluationRatingAsBuyer = typedEntity.EvaluationRatingAsBuyer;
-			this.EvaluationRatingAsSupplier = typedEntity.EvaluationRatingAsSupplier;
-			this.LatestAward = typedEntity.LatestAward;
-			this.LatestSubmittedProposal = typedEntity.LatestSubmittedProposal;
+			if (!DirtyProperties.Contains("B2BExpertiseRating")) this.B2BExpertiseRating = typedEntity.B2BExpertiseRating;
+			if (!DirtyProperties.Contains("BusinessIndicatorsEnabled")) this.BusinessIndicatorsEnabled = typedEntity.BusinessIndicatorsEnabled;
+			if (!DirtyProperties.Contains("CompanyRating")) this.CompanyRating = typedEntity.CompanyRating;
+			if (!DirtyProperties.Contains("CompanyRatingEnabled")) this.CompanyRatingEnabled = typedEntity.CompanyRatingEnabled;
+			if (!DirtyProperties.Contains("CompetitivenessRating")) this.CompetitivenessRating = typedEntity.CompetitivenessRating;
+			if (!DirtyProperties.Contains("EvaluationRatingAsBuyer")) this.EvaluationRatingAsBuyer = typedEntity.EvaluationRatingAsBuyer;
+			if (!DirtyProperties.Contains("EvaluationRatingAsSupplier")) this.EvaluationRatingAsSupplier = typedEntity.EvaluationRatingAsSupplier;
+			if (!DirtyProperties.Contains("LatestAward")) this.LatestAward = typedEntity.LatestAward;
+			if (!DirtyProperties.Contains("LatestSubmittedProposal")) this.LatestSubmittedProposal = typedEntity.LatestSubmittedProposal;
 			this.VersionNumber = typedEntity.VersionNumber;
 		}
 		protected override void OnAfterPersist() {

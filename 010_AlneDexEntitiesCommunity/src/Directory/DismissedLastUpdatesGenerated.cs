@@ -676,8 +676,8 @@ namespace AlneDex.Entities.Community.Directory
         public override void MergeVersions(BaseEntity entity)
         {
             DismissedLastUpdates comparableEntity = (DismissedLastUpdates)entity;
-			CompanyCode = comparableEntity.CompanyCode;
-			UserCode = comparableEntity.UserCode;
+			if (!DirtyProperties.Contains("CompanyCode")) CompanyCode = comparableEntity.CompanyCode;
+			if (!DirtyProperties.Contains("UserCode")) UserCode = comparableEntity.UserCode;
 			VersionNumber = comparableEntity.VersionNumber;
         }
 

@@ -570,8 +570,8 @@ namespace AlneDex.Entities.Community.Directory
         public override void MergeVersions(BaseEntity entity)
         {
             NetworkRecommendation other = (NetworkRecommendation)entity;
-            SourceCompanyCode = other.SourceCompanyCode;
-            TargetCompanyCode = other.TargetCompanyCode;
+            if (!DirtyProperties.Contains("SourceCompanyCode")) SourceCompanyCode = other.SourceCompanyCode;
+            if (!DirtyProperties.Contains("TargetCompanyCode")) TargetCompanyCode = other.TargetCompanyCode;
             VersionNumber = other.VersionNumber;
         }
         /// <summary>

@@ -887,13 +887,13 @@ namespace AlneDex.Entities.Community.Directory
 		{
 			News newerEntity = (News)entity;
 
-			this.AttachedFileKey = newerEntity.AttachedFileKey;
-			this.AttachedFileName = newerEntity.AttachedFileName;
-			this.Content = newerEntity.Content;
+			if (!DirtyProperties.Contains("AttachedFileKey")) this.AttachedFileKey = newerEntity.AttachedFileKey;
+			if (!DirtyProperties.Contains("AttachedFileName")) this.AttachedFileName = newerEntity.AttachedFileName;
+			if (!DirtyProperties.Contains("Content")) this.Content = newerEntity.Content;
 
-			this.PublishDate = newerEntity.PublishDate;
-			this.Title = newerEntity.Title;
-			this.Type = newerEntity.Type;
+			if (!DirtyProperties.Contains("PublishDate")) this.PublishDate = newerEntity.PublishDate;
+			if (!DirtyProperties.Contains("Title")) this.Title = newerEntity.Title;
+			if (!DirtyProperties.Contains("Type")) this.Type = newerEntity.Type;
 			this.VersionNumber = newerEntity.VersionNumber;
 
 		}

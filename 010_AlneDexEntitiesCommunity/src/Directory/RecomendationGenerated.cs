@@ -1218,10 +1218,10 @@ namespace AlneDex.Entities.Community.Directory
         {
             Recomendation dbProxy = (Recomendation) entity;
 
-            this.Content = dbProxy.Content;
-            this.IsHidden = dbProxy.IsHidden;
-            this.IssueDate = dbProxy.IssueDate;
-            this.Order = dbProxy.Order;
+            if (!DirtyProperties.Contains("Content")) this.Content = dbProxy.Content;
+            if (!DirtyProperties.Contains("IsHidden")) this.IsHidden = dbProxy.IsHidden;
+            if (!DirtyProperties.Contains("IssueDate")) this.IssueDate = dbProxy.IssueDate;
+            if (!DirtyProperties.Contains("Order")) this.Order = dbProxy.Order;
 
             this.VersionNumber = dbProxy.VersionNumber;
         }

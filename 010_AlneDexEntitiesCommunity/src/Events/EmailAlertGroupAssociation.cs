@@ -813,9 +813,9 @@ namespace AlneDex.Entities.Community.Events
 		{
 			EmailAlertGroupAssociation WORK_COPY = ((EmailAlertGroupAssociation)(entity));
 		
-			EmailEventType = WORK_COPY.EmailEventType;
+			if (!DirtyProperties.Contains("EmailEventType")) EmailEventType = WORK_COPY.EmailEventType;
 			
-			Name = WORK_COPY.Name;
+			if (!DirtyProperties.Contains("Name")) Name = WORK_COPY.Name;
 
 			VersionNumber = WORK_COPY.VersionNumber;
 		}

@@ -1595,17 +1595,17 @@ namespace AlneDex.Entities.Community.Events
         {         
              EmailAlertGroup otherVersion = (EmailAlertGroup)entity;
 			
-			this.CanBeDefinedToMonth = otherVersion.CanBeDefinedToMonth; 
-			this.Code = otherVersion.Code; 
-			this.CompanyResponsible = otherVersion.CompanyResponsible; 
-			this.DefaultLanguage = otherVersion.DefaultLanguage; 
-			this.FixedNotifyMainNotificationMail = otherVersion.FixedNotifyMainNotificationMail; 
-			this.FixedPeriodicity = otherVersion.FixedPeriodicity; 
-			this.HasRelatedInterests = otherVersion.HasRelatedInterests; 
-			this.Name = otherVersion.Name; 
-			this.NotifyProcedureIntervenients = otherVersion.NotifyProcedureIntervenients; 
-			this.NotifyUser = otherVersion.NotifyUser; 
-			this.UsesSenderSkin = otherVersion.UsesSenderSkin; 
+			if (!DirtyProperties.Contains("CanBeDefinedToMonth")) this.CanBeDefinedToMonth = otherVersion.CanBeDefinedToMonth; 
+			if (!DirtyProperties.Contains("Code")) this.Code = otherVersion.Code; 
+			if (!DirtyProperties.Contains("CompanyResponsible")) this.CompanyResponsible = otherVersion.CompanyResponsible; 
+			if (!DirtyProperties.Contains("DefaultLanguage")) this.DefaultLanguage = otherVersion.DefaultLanguage; 
+			if (!DirtyProperties.Contains("FixedNotifyMainNotificationMail")) this.FixedNotifyMainNotificationMail = otherVersion.FixedNotifyMainNotificationMail; 
+			if (!DirtyProperties.Contains("FixedPeriodicity")) this.FixedPeriodicity = otherVersion.FixedPeriodicity; 
+			if (!DirtyProperties.Contains("HasRelatedInterests")) this.HasRelatedInterests = otherVersion.HasRelatedInterests; 
+			if (!DirtyProperties.Contains("Name")) this.Name = otherVersion.Name; 
+			if (!DirtyProperties.Contains("NotifyProcedureIntervenients")) this.NotifyProcedureIntervenients = otherVersion.NotifyProcedureIntervenients; 
+			if (!DirtyProperties.Contains("NotifyUser")) this.NotifyUser = otherVersion.NotifyUser; 
+			if (!DirtyProperties.Contains("UsesSenderSkin")) this.UsesSenderSkin = otherVersion.UsesSenderSkin; 
 			this.VersionNumber = otherVersion.VersionNumber; 
         }
         

@@ -452,7 +452,7 @@ namespace AlneDex.Entities.Community.Events {
         {
 			TemplateGeneralVariables otherTemplateGeneralVariables = (TemplateGeneralVariables)entity;
 			 
-			this.Tag = otherTemplateGeneralVariables.Tag;
+			if (!DirtyProperties.Contains("Tag")) this.Tag = otherTemplateGeneralVariables.Tag;
 			this.VersionNumber = otherTemplateGeneralVariables.VersionNumber;
         }
 

@@ -880,11 +880,11 @@ namespace AlneDex.Entities.Community.Help
 			HelpManager mergeWith = (HelpManager)entity;
 			
 			#region Attributes
-			this.CustomerWikiUrl = mergeWith.CustomerWikiUrl;
-			this.PageId = mergeWith.PageId;
-			this.PageTitle = mergeWith.PageTitle;
-			this.PublicWikiUrl = mergeWith.PublicWikiUrl;
-			this.SupplierWikiUrl = mergeWith.SupplierWikiUrl;
+			if (!DirtyProperties.Contains("CustomerWikiUrl")) this.CustomerWikiUrl = mergeWith.CustomerWikiUrl;
+			if (!DirtyProperties.Contains("PageId")) this.PageId = mergeWith.PageId;
+			if (!DirtyProperties.Contains("PageTitle")) this.PageTitle = mergeWith.PageTitle;
+			if (!DirtyProperties.Contains("PublicWikiUrl")) this.PublicWikiUrl = mergeWith.PublicWikiUrl;
+			if (!DirtyProperties.Contains("SupplierWikiUrl")) this.SupplierWikiUrl = mergeWith.SupplierWikiUrl;
 			#endregion
 			this.VersionNumber = mergeWith.VersionNumber;
 		}

@@ -1179,13 +1179,13 @@ namespace AlneDex.Entities.Community.Interests
 		{
 			InterestCategoryRefData other = (InterestCategoryRefData) entity;
 			
-			this.InterestCategory = other.InterestCategory;
-			this.InterestCategoryCode = other.InterestCategoryCode;
-			this.InterestCategoryDefaultCategoryCode = other.InterestCategoryDefaultCategoryCode;
-			this.InterestCategoryNorm = other.InterestCategoryNorm;
-			this.InterestCategoryType = other.InterestCategoryType;
-			this.InterestCategoryTypeCode = other.InterestCategoryTypeCode;
-			this.InterestCategoryVersion = other.InterestCategoryVersion;
+			if (!DirtyProperties.Contains("InterestCategoryCode") && !DirtyProperties.Contains("InterestCategoryVersion") && !DirtyProperties.Contains("InterestCategoryNorm")) this.InterestCategory = other.InterestCategory;
+			if (!DirtyProperties.Contains("InterestCategoryCode")) this.InterestCategoryCode = other.InterestCategoryCode;
+			if (!DirtyProperties.Contains("InterestCategoryDefaultCategoryCode")) this.InterestCategoryDefaultCategoryCode = other.InterestCategoryDefaultCategoryCode;
+			if (!DirtyProperties.Contains("InterestCategoryNorm")) this.InterestCategoryNorm = other.InterestCategoryNorm;
+			if (!DirtyProperties.Contains("InterestCategoryTypeCode")) this.InterestCategoryType = other.InterestCategoryType;
+			if (!DirtyProperties.Contains("InterestCategoryTypeCode")) this.InterestCategoryTypeCode = other.InterestCategoryTypeCode;
+			if (!DirtyProperties.Contains("InterestCategoryVersion")) this.InterestCategoryVersion = other.InterestCategoryVersion;
 			this.VersionNumber = other.VersionNumber;
 		}
 		#endregion

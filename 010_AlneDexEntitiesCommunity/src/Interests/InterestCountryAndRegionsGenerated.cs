@@ -1257,13 +1257,13 @@ namespace AlneDex.Entities.Community.Interests
         public override void MergeVersions(Fenlalio.CommonLibrary.Entities.BaseEntity entity)
         {
             InterestCountryAndRegions otherObject = (InterestCountryAndRegions)entity;
-            SelectedLocation = otherObject.SelectedLocation;
-            SelectedLocationCode = otherObject.SelectedLocationCode;
-            SelectedLocationLevel1Code = otherObject.SelectedLocationLevel1Code;
-            SelectedLocationLevel2Code = otherObject.SelectedLocationLevel2Code;
-            SelectedLocationLevel3Code = otherObject.SelectedLocationLevel3Code;
-            SelectedLocationNorm = otherObject.SelectedLocationNorm;
-            SelectedLocationVersion = otherObject.SelectedLocationVersion;
+            if (!DirtyProperties.Contains("SelectedLocationCode") && !DirtyProperties.Contains("SelectedLocationVersion") && !DirtyProperties.Contains("SelectedLocationNorm")) SelectedLocation = otherObject.SelectedLocation;
+            if (!DirtyProperties.Contains("SelectedLocationCode")) SelectedLocationCode = otherObject.SelectedLocationCode;
+            if (!DirtyProperties.Contains("SelectedLocationLevel1Code")) SelectedLocationLevel1Code = otherObject.SelectedLocationLevel1Code;
+            if (!DirtyProperties.Contains("SelectedLocationLevel2Code")) SelectedLocationLevel2Code = otherObject.SelectedLocationLevel2Code;
+            if (!DirtyProperties.Contains("SelectedLocationLevel3Code")) SelectedLocationLevel3Code = otherObject.SelectedLocationLevel3Code;
+            if (!DirtyProperties.Contains("SelectedLocationNorm")) SelectedLocationNorm = otherObject.SelectedLocationNorm;
+            if (!DirtyProperties.Contains("SelectedLocationVersion")) SelectedLocationVersion = otherObject.SelectedLocationVersion;
 
             this.VersionNumber = otherObject.VersionNumber;
         }

@@ -3484,24 +3484,24 @@ namespace AlneDex.Entities.Community.Interests
             // Only scalar fields and the version number are copied. Reference ids and child lists
             // keep this entity's values.
             Interest mergingEnt = (Interest)entity;
-            AccessedByAllUsers = mergingEnt.AccessedByAllUsers;
-            ActivationState = mergingEnt.ActivationState;
-            ByArea = mergingEnt.ByArea;
-            ByBusinessProcess = mergingEnt.ByBusinessProcess;
-            ByBuyer = mergingEnt.ByBuyer;
-            ByMarket = mergingEnt.ByMarket;
-            ByValue = mergingEnt.ByValue;
-            CreationType = mergingEnt.CreationType;
-            Description = mergingEnt.Description;
-            MaxPriceValue = mergingEnt.MaxPriceValue;
-            MinPriceValue = mergingEnt.MinPriceValue;
-            OwnerCompanyCode = mergingEnt.OwnerCompanyCode;
-            PriceCurrency = mergingEnt.PriceCurrency;
-            PriceCurrencyCode = mergingEnt.PriceCurrencyCode;
-            Reference = mergingEnt.Reference;
-            Scope = mergingEnt.Scope;
-            StarterUsersGroup = mergingEnt.StarterUsersGroup;
-            Title = mergingEnt.Title;
+            if (!DirtyProperties.Contains("AccessedByAllUsers")) AccessedByAllUsers = mergingEnt.AccessedByAllUsers;
+            if (!DirtyProperties.Contains("ActivationState")) ActivationState = mergingEnt.ActivationState;
+            if (!DirtyProperties.Contains("ByArea")) ByArea = mergingEnt.ByArea;
+            if (!DirtyProperties.Contains("ByBusinessProcess")) ByBusinessProcess = mergingEnt.ByBusinessProcess;
+            if (!DirtyProperties.Contains("ByBuyer")) ByBuyer = mergingEnt.ByBuyer;
+            if (!DirtyProperties.Contains("ByMarket")) ByMarket = mergingEnt.ByMarket;
+            if (!DirtyProperties.Contains("ByValue")) ByValue = mergingEnt.ByValue;
+            if (!DirtyProperties.Contains("CreationType")) CreationType = mergingEnt.CreationType;
+            if (!DirtyProperties.Contains("Description")) Description = mergingEnt.Description;
+            if (!DirtyProperties.Contains("MaxPriceValue")) MaxPriceValue = mergingEnt.MaxPriceValue;
+            if (!DirtyProperties.Contains("MinPriceValue")) MinPriceValue = mergingEnt.MinPriceValue;
+            if (!DirtyProperties.Contains("OwnerCompanyCode")) OwnerCompanyCode = mergingEnt.OwnerCompanyCode;
+            if (!DirtyProperties.Contains("PriceCurrencyCode")) PriceCurrency = mergingEnt.PriceCurrency;
+            if (!DirtyProperties.Contains("PriceCurrencyCode")) PriceCurrencyCode = mergingEnt.PriceCurrencyCode;
+            if (!DirtyProperties.Contains("Reference")) Reference = mergingEnt.Reference;
+            if (!DirtyProperties.Contains("Scope")) Scope = mergingEnt.Scope;
+            if (!DirtyProperties.Contains("StarterUsersGroup")) StarterUsersGroup = mergingEnt.StarterUsersGroup;
+            if (!DirtyProperties.Contains("Title")) Title = mergingEnt.Title;
             VersionNumber = mergingEnt.VersionNumber;
         }
         #endregion

@@ -678,9 +678,9 @@ namespace AlneDex.Entities.Community.Interests {
 			InterestProcedureProfile entityData = (InterestProcedureProfile)entity;
 			// Copies through the setters so each taken value is tracked as a change before the
 			// next save.
-			this.Code = entityData.Code;
-			this.MarketCode = entityData.MarketCode;
-			this.Name = entityData.Name;
+			if (!DirtyProperties.Contains("Code")) this.Code = entityData.Code;
+			if (!DirtyProperties.Contains("MarketCode")) this.MarketCode = entityData.MarketCode;
+			if (!DirtyProperties.Contains("Name")) this.Name = entityData.Name;
 			this.VersionNumber = entityData.VersionNumber;
 		}
 		#endregion

@@ -905,9 +905,9 @@ namespace AlneDex.Entities.Community.Operations
 			var entityToMerge = (BusinessProcess)entity;
 			
 			//Set the properties in the 'this' instance
-			this.Code = entityToMerge.Code;
-			this.Description = entityToMerge.Description;
-			this.Name = entityToMerge.Name;
+			if (!DirtyProperties.Contains("Code")) this.Code = entityToMerge.Code;
+			if (!DirtyProperties.Contains("Description")) this.Description = entityToMerge.Description;
+			if (!DirtyProperties.Contains("Name")) this.Name = entityToMerge.Name;
 			this.VersionNumber = entityToMerge.VersionNumber;
 		}
 								

@@ -1197,11 +1197,11 @@ namespace AlneDex.Entities.Community.Operations
 		public override void MergeVersions(BaseEntity entity)
 		{
 			OperationType casedEntity = (OperationType)entity;	
-			this.ActivationState = casedEntity.ActivationState;
-			this.Code = casedEntity.Code;
-			this.DefaultLanguage = casedEntity.DefaultLanguage;
-			this.Description = casedEntity.Description;
-			this.Name = casedEntity.Name;
+			if (!DirtyProperties.Contains("ActivationState")) this.ActivationState = casedEntity.ActivationState;
+			if (!DirtyProperties.Contains("Code")) this.Code = casedEntity.Code;
+			if (!DirtyProperties.Contains("DefaultLanguage")) this.DefaultLanguage = casedEntity.DefaultLanguage;
+			if (!DirtyProperties.Contains("Description")) this.Description = casedEntity.Description;
+			if (!DirtyProperties.Contains("Name")) this.Name = casedEntity.Name;
 			this.VersionNumber = casedEntity.VersionNumber;
 		}
 

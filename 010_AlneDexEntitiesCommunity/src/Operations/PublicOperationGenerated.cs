@@ -1754,32 +1754,32 @@ namespace AlneDex.Entities.Community.Operations {
         /// </param>
         public override void MergeVersions(Fenlalio.CommonLibrary.Entities.BaseEntity entity) {
             AlneDex.Entities.Community.Operations.PublicOperation otherEntity = (AlneDex.Entities.Community.Operations.PublicOperation)entity;
-            this.ActivationState = otherEntity.ActivationState;
+            if (!DirtyProperties.Contains("ActivationState")) this.ActivationState = otherEntity.ActivationState;
             
-            this.Code = otherEntity.Code;
+            if (!DirtyProperties.Contains("Code")) this.Code = otherEntity.Code;
             
-            this.Description = otherEntity.Description;
-            
-            
+            if (!DirtyProperties.Contains("Description")) this.Description = otherEntity.Description;
             
             
-            this.LocationDescription = otherEntity.LocationDescription;
             
-            this.LocationUniqueIdentifier = otherEntity.LocationUniqueIdentifier;
             
-            this.Name = otherEntity.Name;
+            if (!DirtyProperties.Contains("LocationDescription")) this.LocationDescription = otherEntity.LocationDescription;
             
-            this.NumOfAssociatedRides = otherEntity.NumOfAssociatedRides;
+            if (!DirtyProperties.Contains("LocationUniqueIdentifier")) this.LocationUniqueIdentifier = otherEntity.LocationUniqueIdentifier;
             
-            this.OwnerCompanyCode = otherEntity.OwnerCompanyCode;
+            if (!DirtyProperties.Contains("Name")) this.Name = otherEntity.Name;
             
-            this.OwnerCompanyName = otherEntity.OwnerCompanyName;
+            if (!DirtyProperties.Contains("NumOfAssociatedRides")) this.NumOfAssociatedRides = otherEntity.NumOfAssociatedRides;
             
-            this.Reference = otherEntity.Reference;
+            if (!DirtyProperties.Contains("OwnerCompanyCode")) this.OwnerCompanyCode = otherEntity.OwnerCompanyCode;
             
-            this.ResponsibleCompanyCode = otherEntity.ResponsibleCompanyCode;
+            if (!DirtyProperties.Contains("OwnerCompanyName")) this.OwnerCompanyName = otherEntity.OwnerCompanyName;
             
-            this.ResponsibleUserCode = otherEntity.ResponsibleUserCode;
+            if (!DirtyProperties.Contains("Reference")) this.Reference = otherEntity.Reference;
+            
+            if (!DirtyProperties.Contains("ResponsibleCompanyCode")) this.ResponsibleCompanyCode = otherEntity.ResponsibleCompanyCode;
+            
+            if (!DirtyProperties.Contains("ResponsibleUserCode")) this.ResponsibleUserCode = otherEntity.ResponsibleUserCode;
             
             this.UniqueIdentifier = otherEntity.UniqueIdentifier;
             

@@ -469,7 +469,7 @@ namespace AlneDex.Entities.Community.Quanotec
         public override void MergeVersions(BaseEntity entity)
         {
             QuanoTec actualEntity = (QuanoTec)entity;            
-            this.Address = actualEntity.Address;            
+            if (!DirtyProperties.Contains("Address")) this.Address = actualEntity.Address;            
             this.VersionNumber = actualEntity.VersionNumber;
 
         }

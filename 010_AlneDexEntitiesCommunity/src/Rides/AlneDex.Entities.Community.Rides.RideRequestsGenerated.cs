@@ -776,10 +776,10 @@ namespace AlneDex.Entities.Community.Rides
 		{
 			RideRequests newerEntity = (RideRequests)entity;
 
-			this.CompanyCode = newerEntity.CompanyCode;
-			this.CompanyName = newerEntity.CompanyName;
-			this.CompanyVAT = newerEntity.CompanyVAT;
-			this.RideRequestStatus = newerEntity.RideRequestStatus;
+			if (!DirtyProperties.Contains("CompanyCode")) this.CompanyCode = newerEntity.CompanyCode;
+			if (!DirtyProperties.Contains("CompanyName")) this.CompanyName = newerEntity.CompanyName;
+			if (!DirtyProperties.Contains("CompanyVAT")) this.CompanyVAT = newerEntity.CompanyVAT;
+			if (!DirtyProperties.Contains("RideRequestStatus")) this.RideRequestStatus = newerEntity.RideRequestStatus;
 			this.UniqueIdentifier = newerEntity.UniqueIdentifier;
 			this.VersionNumber = newerEntity.VersionNumber;
 		}

@@ -2984,23 +2984,23 @@ namespace AlneDex.Entities.Community.Rides
 		{
 			Ride compareTo = (Ride) entity;
 
-			this.BaseState = compareTo.BaseState;
-			this.Description = compareTo.Description;
-			this.MainClassificationCALVALIO = compareTo.MainClassificationCALVALIO;
-			this.MainClassificationCALVALIOCode = compareTo.MainClassificationCALVALIOCode;
-			this.MainClassificationCALVALIODefaultCategoryCode = compareTo.MainClassificationCALVALIODefaultCategoryCode;
-			this.MainClassificationCALVALIONorm = compareTo.MainClassificationCALVALIONorm;
-			this.MainClassificationCALVALIOVersion = compareTo.MainClassificationCALVALIOVersion;
-			this.Name = compareTo.Name;
-			this.PublicOperationCode = compareTo.PublicOperationCode;
-			this.PublicOperationName = compareTo.PublicOperationName;
-			this.PublishDate = compareTo.PublishDate;
-			this.QuestionairePdfFileId = compareTo.QuestionairePdfFileId;
-			this.ReplyUniqueIdentifier = compareTo.ReplyUniqueIdentifier;
-			this.RequiresAuthorization = compareTo.RequiresAuthorization;
-			this.RideAuthorizationType = compareTo.RideAuthorizationType;
-			this.SupplierOwnerCode = compareTo.SupplierOwnerCode;
-			this.SupplierUserCode = compareTo.SupplierUserCode;
+			if (!DirtyProperties.Contains("BaseState")) this.BaseState = compareTo.BaseState;
+			if (!DirtyProperties.Contains("Description")) this.Description = compareTo.Description;
+			if (!DirtyProperties.Contains("MainClassificationCALVALIOCode") && !DirtyProperties.Contains("MainClassificationCALVALIOVersion") && !DirtyProperties.Contains("MainClassificationCALVALIONorm")) this.MainClassificationCALVALIO = compareTo.MainClassificationCALVALIO;
+			if (!DirtyProperties.Contains("MainClassificationCALVALIOCode")) this.MainClassificationCALVALIOCode = compareTo.MainClassificationCALVALIOCode;
+			if (!DirtyProperties.Contains("MainClassificationCALVALIODefaultCategoryCode")) this.MainClassificationCALVALIODefaultCategoryCode = compareTo.MainClassificationCALVALIODefaultCategoryCode;
+			if (!DirtyProperties.Contains("MainClassificationCALVALIONorm")) this.MainClassificationCALVALIONorm = compareTo.MainClassificationCALVALIONorm;
+			if (!DirtyProperties.Contains("MainClassificationCALVALIOVersion")) this.MainClassificationCALVALIOVersion = compareTo.MainClassificationCALVALIOVersion;
+			if (!DirtyProperties.Contains("Name")) this.Name = compareTo.Name;
+			if (!DirtyProperties.Contains("PublicOperationCode")) this.PublicOperationCode = compareTo.PublicOperationCode;
+			if (!DirtyProperties.Contains("PublicOperationName")) this.PublicOperationName = compareTo.PublicOperationName;
+			if (!DirtyProperties.Contains("PublishDate")) this.PublishDate = compareTo.PublishDate;
+			if (!DirtyProperties.Contains("QuestionairePdfFileId")) this.QuestionairePdfFileId = compareTo.QuestionairePdfFileId;
+			if (!DirtyProperties.Contains("ReplyUniqueIdentifier")) this.ReplyUniqueIdentifier = compareTo.ReplyUniqueIdentifier;
+			if (!DirtyProperties.Contains("RequiresAuthorization")) this.RequiresAuthorization = compareTo.RequiresAuthorization;
+			if (!DirtyProperties.Contains("RideAuthorizationType")) this.RideAuthorizationType = compareTo.RideAuthorizationType;
+			if (!DirtyProperties.Contains("SupplierOwnerCode")) this.SupplierOwnerCode = compareTo.SupplierOwnerCode;
+			if (!DirtyProperties.Contains("SupplierUserCode")) this.SupplierUserCode = compareTo.SupplierUserCode;
 			this.UniqueIdentifier = compareTo.UniqueIdentifier;
 			this.VersionNumber = compareTo.VersionNumber;
 		}

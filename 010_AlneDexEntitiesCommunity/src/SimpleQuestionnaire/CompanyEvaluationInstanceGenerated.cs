@@ -2101,20 +2101,20 @@ namespace AlneDex.Entities.Community.SimpleQuestionnaire
 		public override void MergeVersions(BaseEntity entity)
 		{ 
 			CompanyEvaluationInstance other = (CompanyEvaluationInstance) entity;
-			DocumentReference = other.DocumentReference;
-			DocumentUniqueIdentifier = other.DocumentUniqueIdentifier;
-			EvaluatedCompany = other.EvaluatedCompany;
-			EvaluatedCompanyName = other.EvaluatedCompanyName;
-			EvaluationDocument = other.EvaluationDocument;
-			EvaluatorCompany = other.EvaluatorCompany;
-			EvaluatorCompanyName = other.EvaluatorCompanyName;
-			LastChangeDate = other.LastChangeDate;
-			Market = other.Market;
-			Notes = other.Notes;
-			PublishDate = other.PublishDate;
-			QuestionnaireUniqueIdentifier = other.QuestionnaireUniqueIdentifier;
-			RequestReference = other.RequestReference;
-			State = other.State;
+			if (!DirtyProperties.Contains("DocumentReference")) DocumentReference = other.DocumentReference;
+			if (!DirtyProperties.Contains("DocumentUniqueIdentifier")) DocumentUniqueIdentifier = other.DocumentUniqueIdentifier;
+			if (!DirtyProperties.Contains("EvaluatedCompany")) EvaluatedCompany = other.EvaluatedCompany;
+			if (!DirtyProperties.Contains("EvaluatedCompanyName")) EvaluatedCompanyName = other.EvaluatedCompanyName;
+			if (!DirtyProperties.Contains("EvaluationDocument")) EvaluationDocument = other.EvaluationDocument;
+			if (!DirtyProperties.Contains("EvaluatorCompany")) EvaluatorCompany = other.EvaluatorCompany;
+			if (!DirtyProperties.Contains("EvaluatorCompanyName")) EvaluatorCompanyName = other.EvaluatorCompanyName;
+			if (!DirtyProperties.Contains("LastChangeDate")) LastChangeDate = other.LastChangeDate;
+			if (!DirtyProperties.Contains("Market")) Market = other.Market;
+			if (!DirtyProperties.Contains("Notes")) Notes = other.Notes;
+			if (!DirtyProperties.Contains("PublishDate")) PublishDate = other.PublishDate;
+			if (!DirtyProperties.Contains("QuestionnaireUniqueIdentifier")) QuestionnaireUniqueIdentifier = other.QuestionnaireUniqueIdentifier;
+			if (!DirtyProperties.Contains("RequestReference")) RequestReference = other.RequestReference;
+			if (!DirtyProperties.Contains("State")) State = other.State;
 			UniqueIdentifier = other.UniqueIdentifier;
 			this.VersionNumber = other.VersionNumber;
 		}

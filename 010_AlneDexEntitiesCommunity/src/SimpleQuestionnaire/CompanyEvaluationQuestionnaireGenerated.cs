@@ -1084,14 +1084,14 @@ namespace AlneDex.Entities.Community.SimpleQuestionnaire
         public override void MergeVersions(BaseEntity entity)
         {
             CompanyEvaluationQuestionnaire source = (CompanyEvaluationQuestionnaire) entity;
-            ActivationState = source.ActivationState;
-            Description = source.Description;
-            EnableNotes = source.EnableNotes;
-            EvaluationDocument = source.EvaluationDocument;
-            OwnerCompanyCode = source.OwnerCompanyCode;
-            Reference = source.Reference;
-            Scope = source.Scope;
-            Side = source.Side;
+            if (!DirtyProperties.Contains("ActivationState")) ActivationState = source.ActivationState;
+            if (!DirtyProperties.Contains("Description")) Description = source.Description;
+            if (!DirtyProperties.Contains("EnableNotes")) EnableNotes = source.EnableNotes;
+            if (!DirtyProperties.Contains("EvaluationDocument")) EvaluationDocument = source.EvaluationDocument;
+            if (!DirtyProperties.Contains("OwnerCompanyCode")) OwnerCompanyCode = source.OwnerCompanyCode;
+            if (!DirtyProperties.Contains("Reference")) Reference = source.Reference;
+            if (!DirtyProperties.Contains("Scope")) Scope = source.Scope;
+            if (!DirtyProperties.Contains("Side")) Side = source.Side;
             UniqueIdentifier = source.UniqueIdentifier;
             VersionNumber = source.VersionNumber;
             

@@ -1218,12 +1218,12 @@ namespace AlneDex.Entities.Community.SimpleQuestionnaire
 		public override void MergeVersions(BaseEntity entity)
         {
             QuestionAnswer casted = (QuestionAnswer)entity; 
-            BinValue = casted.BinValue; 
-            IsValid = casted.IsValid; 
-            NumberValue = casted.NumberValue; 
-            QuestionUniqueIdentifier = casted.QuestionUniqueIdentifier; 
-            SelectedValue = casted.SelectedValue; 
-            TextValue = casted.TextValue; 
+            if (!DirtyProperties.Contains("BinValue")) BinValue = casted.BinValue; 
+            if (!DirtyProperties.Contains("IsValid")) IsValid = casted.IsValid; 
+            if (!DirtyProperties.Contains("NumberValue")) NumberValue = casted.NumberValue; 
+            if (!DirtyProperties.Contains("QuestionUniqueIdentifier")) QuestionUniqueIdentifier = casted.QuestionUniqueIdentifier; 
+            if (!DirtyProperties.Contains("SelectedValue")) SelectedValue = casted.SelectedValue; 
+            if (!DirtyProperties.Contains("TextValue")) TextValue = casted.TextValue; 
             VersionNumber = casted.VersionNumber; 
         }
 		#endregion

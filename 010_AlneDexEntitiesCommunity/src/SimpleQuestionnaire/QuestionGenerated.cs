@@ -2232,19 +2232,19 @@ namespace AlneDex.Entities.Community.SimpleQuestionnaire
 		public override void MergeVersions(BaseEntity entity)
 		{
 			Question other = (Question)entity;
-			this._AcceptMultipleAnswers = other.AcceptMultipleAnswers;
-			this._AnswerMustBeTrue = other.AnswerMustBeTrue;
-			this._DefaultLanguage = other.DefaultLanguage;
-			this._EnableOtherOption = other.EnableOtherOption;
-			this._IsMandatory = other.IsMandatory;
-			this._IsSystemMandatory = other.IsSystemMandatory;
-			this._MaxNumberOfCharacters = other.MaxNumberOfCharacters;
-			this._Position = other.Position;
-			this._SingleLine = other.SingleLine;
-			this._Text = other.Text;
-			this._Type = other.Type;
+			if (!DirtyProperties.Contains("AcceptMultipleAnswers")) this._AcceptMultipleAnswers = other.AcceptMultipleAnswers;
+			if (!DirtyProperties.Contains("AnswerMustBeTrue")) this._AnswerMustBeTrue = other.AnswerMustBeTrue;
+			if (!DirtyProperties.Contains("DefaultLanguage")) this._DefaultLanguage = other.DefaultLanguage;
+			if (!DirtyProperties.Contains("EnableOtherOption")) this._EnableOtherOption = other.EnableOtherOption;
+			if (!DirtyProperties.Contains("IsMandatory")) this._IsMandatory = other.IsMandatory;
+			if (!DirtyProperties.Contains("IsSystemMandatory")) this._IsSystemMandatory = other.IsSystemMandatory;
+			if (!DirtyProperties.Contains("MaxNumberOfCharacters")) this._MaxNumberOfCharacters = other.MaxNumberOfCharacters;
+			if (!DirtyProperties.Contains("Position")) this._Position = other.Position;
+			if (!DirtyProperties.Contains("SingleLine")) this._SingleLine = other.SingleLine;
+			if (!DirtyProperties.Contains("Text")) this._Text = other.Text;
+			if (!DirtyProperties.Contains("Type")) this._Type = other.Type;
 			this.UniqueIdentifier = other.UniqueIdentifier;
-			this._WarningMessage = other.WarningMessage;
+			if (!DirtyProperties.Contains("WarningMessage")) this._WarningMessage = other.WarningMessage;
 			this.VersionNumber = other.VersionNumber;
 		}
 		#endregion Auto Merge and Conflict detection related methods

@@ -786,11 +786,11 @@ namespace AlneDex.Entities.Community.SimpleQuestionnaire {
 
         public override void MergeVersions(BaseEntity entity) {
             QuestionGroup currentEntity = (QuestionGroup)entity;
-            this.DefaultLanguage = currentEntity.DefaultLanguage;
-            this.GroupName = currentEntity.GroupName;
-            this.Position = currentEntity.Position;
+            if (!DirtyProperties.Contains("DefaultLanguage")) this.DefaultLanguage = currentEntity.DefaultLanguage;
+            if (!DirtyProperties.Contains("GroupName")) this.GroupName = currentEntity.GroupName;
+            if (!DirtyProperties.Contains("Position")) this.Position = currentEntity.Position;
             this.UniqueIdentifier = currentEntity.UniqueIdentifier;
-            this.WarningMessage = currentEntity.WarningMessage;
+            if (!DirtyProperties.Contains("WarningMessage")) this.WarningMessage = currentEntity.WarningMessage;
             this.VersionNumber = currentEntity.VersionNumber;
         }
         #endregion

@@ -772,9 +772,9 @@ public override void SetAggregationValue(string fieldName, BaseEntity value)
         public override void MergeVersions(BaseEntity entity)
         {
             var other = entity as QuestionLine;
-			this.DefaultLanguage = other.DefaultLanguage;
-			this.Position = other.Position;
-			this.Text = other.Text;
+			if (!DirtyProperties.Contains("DefaultLanguage")) this.DefaultLanguage = other.DefaultLanguage;
+			if (!DirtyProperties.Contains("Position")) this.Position = other.Position;
+			if (!DirtyProperties.Contains("Text")) this.Text = other.Text;
             this.UniqueIdentifier = other.UniqueIdentifier;
 			this.VersionNumber = other.VersionNumber;
         }

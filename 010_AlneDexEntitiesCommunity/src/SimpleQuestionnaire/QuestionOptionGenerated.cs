@@ -684,16 +684,16 @@ namespace AlneDex.Entities.Community.SimpleQuestionnaire {
         }
 
         /// <summary>
-        /// The other version's values are copied wholesale, including the version number so the
+        /// The other version's values are copied except where changed here, including the version number so the
         /// next save does not conflict; the parent link is left unchanged.
         /// </summary>
         public override void MergeVersions(global::Fenlalio.CommonLibrary.Entities.BaseEntity entity) {
             QuestionOption casted = ((QuestionOption)(entity));
-            DefaultLanguage = casted.DefaultLanguage;
-            Position = casted.Position;
-            Selected = casted.Selected;
+            if (!DirtyProperties.Contains("DefaultLanguage")) DefaultLanguage = casted.DefaultLanguage;
+            if (!DirtyProperties.Contains("Position")) Position = casted.Position;
+            if (!DirtyProperties.Contains("Selected")) Selected = casted.Selected;
             UniqueIdentifier = casted.UniqueIdentifier;
-            Value = casted.Value;
+            if (!DirtyProperties.Contains("Value")) Value = casted.Value;
             this.VersionNumber = casted.VersionNumber;
         }
 

@@ -726,8 +726,8 @@ namespace AlneDex.Entities.Community.SimpleQuestionnaire {
 				{
 						SelectedOption entityToMerge = (SelectedOption)entity;
 
-						this.QuestionLineUniqueIdentifier = entityToMerge.QuestionLineUniqueIdentifier;
-						this.QuestionOptionUniqueIdentifier = entityToMerge.QuestionOptionUniqueIdentifier;
+						if (!DirtyProperties.Contains("QuestionLineUniqueIdentifier")) this.QuestionLineUniqueIdentifier = entityToMerge.QuestionLineUniqueIdentifier;
+						if (!DirtyProperties.Contains("QuestionOptionUniqueIdentifier")) this.QuestionOptionUniqueIdentifier = entityToMerge.QuestionOptionUniqueIdentifier;
 						this.VersionNumber = entityToMerge.VersionNumber;
 
 				}

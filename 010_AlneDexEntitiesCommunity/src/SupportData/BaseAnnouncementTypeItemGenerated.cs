@@ -1385,16 +1385,16 @@ namespace AlneDex.Entities.Community.SupportData
 		public override void MergeVersions(BaseEntity entity)
 		{
 			BaseAnnouncementTypeItem valueObj = (BaseAnnouncementTypeItem)entity;
-			BaseDescription = valueObj.BaseDescription;
-			BaseId = valueObj.BaseId;
-			DefaultLanguage = valueObj.DefaultLanguage;
-			Description = valueObj.Description;
-			Disabled = valueObj.Disabled;
-			ExternalID = valueObj.ExternalID;
-			IsFallback = valueObj.IsFallback;
-			MappingID = valueObj.MappingID;
+			if (!DirtyProperties.Contains("BaseDescription")) BaseDescription = valueObj.BaseDescription;
+			if (!DirtyProperties.Contains("BaseId")) BaseId = valueObj.BaseId;
+			if (!DirtyProperties.Contains("DefaultLanguage")) DefaultLanguage = valueObj.DefaultLanguage;
+			if (!DirtyProperties.Contains("Description")) Description = valueObj.Description;
+			if (!DirtyProperties.Contains("Disabled")) Disabled = valueObj.Disabled;
+			if (!DirtyProperties.Contains("ExternalID")) ExternalID = valueObj.ExternalID;
+			if (!DirtyProperties.Contains("IsFallback")) IsFallback = valueObj.IsFallback;
+			if (!DirtyProperties.Contains("MappingID")) MappingID = valueObj.MappingID;
 			UniqueIdentifier = valueObj.UniqueIdentifier;
-			FenlalioId = valueObj.FenlalioId;
+			if (!DirtyProperties.Contains("FenlalioId")) FenlalioId = valueObj.FenlalioId;
 			this.VersionNumber = valueObj.VersionNumber;
 		}
 

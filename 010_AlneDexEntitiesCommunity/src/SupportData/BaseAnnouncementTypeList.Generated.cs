@@ -1272,13 +1272,13 @@ public const string CLASS_NAME = "AlneDex.Entities.Community.SupportData.BaseAnn
         public override void MergeVersions(BaseEntity entity)
         {
             BaseAnnouncementTypeList newBaseAnnouncementTypeList = (BaseAnnouncementTypeList)entity;
-            AccessType = newBaseAnnouncementTypeList.AccessType;
-            ActivationState = newBaseAnnouncementTypeList.ActivationState;
-            DefaultLanguage = newBaseAnnouncementTypeList.DefaultLanguage;
-            Description = newBaseAnnouncementTypeList.Description;
-            OwnerCompanyCode = newBaseAnnouncementTypeList.OwnerCompanyCode;
-            OwnerPortalCode = newBaseAnnouncementTypeList.OwnerPortalCode;
-            Type = newBaseAnnouncementTypeList.Type;
+            if (!DirtyProperties.Contains("AccessType")) AccessType = newBaseAnnouncementTypeList.AccessType;
+            if (!DirtyProperties.Contains("ActivationState")) ActivationState = newBaseAnnouncementTypeList.ActivationState;
+            if (!DirtyProperties.Contains("DefaultLanguage")) DefaultLanguage = newBaseAnnouncementTypeList.DefaultLanguage;
+            if (!DirtyProperties.Contains("Description")) Description = newBaseAnnouncementTypeList.Description;
+            if (!DirtyProperties.Contains("OwnerCompanyCode")) OwnerCompanyCode = newBaseAnnouncementTypeList.OwnerCompanyCode;
+            if (!DirtyProperties.Contains("OwnerPortalCode")) OwnerPortalCode = newBaseAnnouncementTypeList.OwnerPortalCode;
+            if (!DirtyProperties.Contains("Type")) Type = newBaseAnnouncementTypeList.Type;
             UniqueIdentifier = newBaseAnnouncementTypeList.UniqueIdentifier;
             VersionNumber = newBaseAnnouncementTypeList.VersionNumber;
         }

@@ -1342,20 +1342,20 @@ namespace AlneDex.Entities.Community.SupportData {
         }
         
         public override void MergeVersions(BaseEntity entity) {
-            // Copies every field through the setters, so each one that differs is recorded as a
+            // Copies every field not changed here through the setters, so each one that differs is recorded as a
             // change. VersionNumber is taken from the other instance. BaseCompanyTypesId is not
             // copied, so this instance keeps its own parent link.
             BaseCompanyTypeItem otherInstance = ((BaseCompanyTypeItem)(entity));
-            this.BaseDescription = otherInstance.BaseDescription;
-            this.BaseId = otherInstance.BaseId;
-            this.DefaultLanguage = otherInstance.DefaultLanguage;
-            this.Description = otherInstance.Description;
-            this.Disabled = otherInstance.Disabled;
-            this.ExternalID = otherInstance.ExternalID;
-            this.IsFallback = otherInstance.IsFallback;
-            this.MappingID = otherInstance.MappingID;
+            if (!DirtyProperties.Contains("BaseDescription")) this.BaseDescription = otherInstance.BaseDescription;
+            if (!DirtyProperties.Contains("BaseId")) this.BaseId = otherInstance.BaseId;
+            if (!DirtyProperties.Contains("DefaultLanguage")) this.DefaultLanguage = otherInstance.DefaultLanguage;
+            if (!DirtyProperties.Contains("Description")) this.Description = otherInstance.Description;
+            if (!DirtyProperties.Contains("Disabled")) this.Disabled = otherInstance.Disabled;
+            if (!DirtyProperties.Contains("ExternalID")) this.ExternalID = otherInstance.ExternalID;
+            if (!DirtyProperties.Contains("IsFallback")) this.IsFallback = otherInstance.IsFallback;
+            if (!DirtyProperties.Contains("MappingID")) this.MappingID = otherInstance.MappingID;
             this.UniqueIdentifier = otherInstance.UniqueIdentifier;
-            this.FenlalioId = otherInstance.FenlalioId;
+            if (!DirtyProperties.Contains("FenlalioId")) this.FenlalioId = otherInstance.FenlalioId;
             this.VersionNumber = otherInstance.VersionNumber;
         }
         

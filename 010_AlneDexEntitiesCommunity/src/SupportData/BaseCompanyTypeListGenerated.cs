@@ -898,13 +898,13 @@ namespace AlneDex.Entities.Community.SupportData {
 
         public override void MergeVersions(BaseEntity entity) {
             BaseCompanyTypeList otherVersion = (BaseCompanyTypeList)entity;
-            this.AccessType = otherVersion.AccessType;
-            this.ActivationState = otherVersion.ActivationState;
-            this.DefaultLanguage = otherVersion.DefaultLanguage;
-            this.Description = otherVersion.Description;
-            this.OwnerCompanyCode = otherVersion.OwnerCompanyCode;
-            this.OwnerPortalCode = otherVersion.OwnerPortalCode;
-            this.Type = otherVersion.Type;
+            if (!DirtyProperties.Contains("AccessType")) this.AccessType = otherVersion.AccessType;
+            if (!DirtyProperties.Contains("ActivationState")) this.ActivationState = otherVersion.ActivationState;
+            if (!DirtyProperties.Contains("DefaultLanguage")) this.DefaultLanguage = otherVersion.DefaultLanguage;
+            if (!DirtyProperties.Contains("Description")) this.Description = otherVersion.Description;
+            if (!DirtyProperties.Contains("OwnerCompanyCode")) this.OwnerCompanyCode = otherVersion.OwnerCompanyCode;
+            if (!DirtyProperties.Contains("OwnerPortalCode")) this.OwnerPortalCode = otherVersion.OwnerPortalCode;
+            if (!DirtyProperties.Contains("Type")) this.Type = otherVersion.Type;
             this.UniqueIdentifier = otherVersion.UniqueIdentifier;
             this.VersionNumber = otherVersion.VersionNumber;
         }

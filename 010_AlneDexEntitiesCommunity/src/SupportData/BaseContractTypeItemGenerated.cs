@@ -1454,16 +1454,16 @@ namespace AlneDex.Entities.Community.SupportData
         public override void MergeVersions(BaseEntity entity)
         {
             BaseContractTypeItem newest = (BaseContractTypeItem)entity;
-			BaseDescription = newest.BaseDescription;
-			BaseId = newest.BaseId;
-			DefaultLanguage = newest.DefaultLanguage;
-			Description = newest.Description;
-			Disabled = newest.Disabled;
-			ExternalID = newest.ExternalID;
-			IsFallback = newest.IsFallback;
-			MappingID = newest.MappingID;
+			if (!DirtyProperties.Contains("BaseDescription")) BaseDescription = newest.BaseDescription;
+			if (!DirtyProperties.Contains("BaseId")) BaseId = newest.BaseId;
+			if (!DirtyProperties.Contains("DefaultLanguage")) DefaultLanguage = newest.DefaultLanguage;
+			if (!DirtyProperties.Contains("Description")) Description = newest.Description;
+			if (!DirtyProperties.Contains("Disabled")) Disabled = newest.Disabled;
+			if (!DirtyProperties.Contains("ExternalID")) ExternalID = newest.ExternalID;
+			if (!DirtyProperties.Contains("IsFallback")) IsFallback = newest.IsFallback;
+			if (!DirtyProperties.Contains("MappingID")) MappingID = newest.MappingID;
 			UniqueIdentifier = newest.UniqueIdentifier;
-			FenlalioId = newest.FenlalioId;
+			if (!DirtyProperties.Contains("VortalId")) FenlalioId = newest.FenlalioId;
 	        VersionNumber = newest.VersionNumber;
         }
 

@@ -1431,13 +1431,13 @@ namespace AlneDex.Entities.Community.SupportData
         public override void MergeVersions(BaseEntity entity)
         {
             BaseContractTypeList versionCopy = (BaseContractTypeList)entity;
-    		this.AccessType = versionCopy.AccessType;
-    		this.ActivationState = versionCopy.ActivationState;
-    		this.DefaultLanguage = versionCopy.DefaultLanguage;
-    		this.Description = versionCopy.Description;
-    		this.OwnerCompanyCode = versionCopy.OwnerCompanyCode;
-    		this.OwnerPortalCode = versionCopy.OwnerPortalCode;
-    		this.Type = versionCopy.Type;
+    		if (!DirtyProperties.Contains("AccessType")) this.AccessType = versionCopy.AccessType;
+    		if (!DirtyProperties.Contains("ActivationState")) this.ActivationState = versionCopy.ActivationState;
+    		if (!DirtyProperties.Contains("DefaultLanguage")) this.DefaultLanguage = versionCopy.DefaultLanguage;
+    		if (!DirtyProperties.Contains("Description")) this.Description = versionCopy.Description;
+    		if (!DirtyProperties.Contains("OwnerCompanyCode")) this.OwnerCompanyCode = versionCopy.OwnerCompanyCode;
+    		if (!DirtyProperties.Contains("OwnerPortalCode")) this.OwnerPortalCode = versionCopy.OwnerPortalCode;
+    		if (!DirtyProperties.Contains("Type")) this.Type = versionCopy.Type;
     		this.UniqueIdentifier = versionCopy.UniqueIdentifier;
 			this.VersionNumber = versionCopy.VersionNumber;
 

@@ -1397,16 +1397,16 @@ using AlneDex.ReferenceData.Entities.Client;
         /// <param name="entity">The server version against which we want to merge</param>
         public override void MergeVersions(BaseEntity entity) {
             var other = (BaseLegalFrameworkItem) entity;            
-            this.BaseDescription = other.BaseDescription;
-            this.BaseId = other.BaseId;
-            this.DefaultLanguage = other.DefaultLanguage;
-            this.Description = other.Description;
-            this.Disabled = other.Disabled;
-            this.ExternalID = other.ExternalID;
-            this.IsFallback = other.IsFallback;
-            this.MappingID = other.MappingID;
+            if (!DirtyProperties.Contains("BaseDescription")) this.BaseDescription = other.BaseDescription;
+            if (!DirtyProperties.Contains("BaseId")) this.BaseId = other.BaseId;
+            if (!DirtyProperties.Contains("DefaultLanguage")) this.DefaultLanguage = other.DefaultLanguage;
+            if (!DirtyProperties.Contains("Description")) this.Description = other.Description;
+            if (!DirtyProperties.Contains("Disabled")) this.Disabled = other.Disabled;
+            if (!DirtyProperties.Contains("ExternalID")) this.ExternalID = other.ExternalID;
+            if (!DirtyProperties.Contains("IsFallback")) this.IsFallback = other.IsFallback;
+            if (!DirtyProperties.Contains("MappingID")) this.MappingID = other.MappingID;
             this.UniqueIdentifier = other.UniqueIdentifier;
-            this.FenlalioId = other.FenlalioId;
+            if (!DirtyProperties.Contains("FenlalioId")) this.FenlalioId = other.FenlalioId;
             this.VersionNumber = other.VersionNumber;
         }
 

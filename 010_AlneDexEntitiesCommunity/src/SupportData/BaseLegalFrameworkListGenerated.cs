@@ -1454,19 +1454,19 @@ namespace AlneDex.Entities.Community.SupportData
         }
 
         /// <summary>
-        /// Every scalar is overwritten from the other version through the setters, so changes are
+        /// Every scalar not changed here is overwritten from the other version through the setters, so changes are
         /// recorded as dirty. The child collections are not merged. The version number is taken
         /// over so the next save does not look stale.
         /// </summary>
         public override void MergeVersions (BaseEntity entity) {
             BaseLegalFrameworkList castEntity = (BaseLegalFrameworkList)entity;
-			AccessType = castEntity.AccessType;
-			ActivationState = castEntity.ActivationState;
-			DefaultLanguage = castEntity.DefaultLanguage;
-			Description = castEntity.Description;
-			OwnerCompanyCode = castEntity.OwnerCompanyCode;
-			OwnerPortalCode = castEntity.OwnerPortalCode;
-			Type = castEntity.Type;
+			if (!DirtyProperties.Contains("AccessType")) AccessType = castEntity.AccessType;
+			if (!DirtyProperties.Contains("ActivationState")) ActivationState = castEntity.ActivationState;
+			if (!DirtyProperties.Contains("DefaultLanguage")) DefaultLanguage = castEntity.DefaultLanguage;
+			if (!DirtyProperties.Contains("Description")) Description = castEntity.Description;
+			if (!DirtyProperties.Contains("OwnerCompanyCode")) OwnerCompanyCode = castEntity.OwnerCompanyCode;
+			if (!DirtyProperties.Contains("OwnerPortalCode")) OwnerPortalCode = castEntity.OwnerPortalCode;
+			if (!DirtyProperties.Contains("Type")) Type = castEntity.Type;
 			UniqueIdentifier = castEntity.UniqueIdentifier;
 			this.VersionNumber = castEntity.VersionNumber;
 		}

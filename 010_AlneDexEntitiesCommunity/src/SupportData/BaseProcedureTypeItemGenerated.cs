@@ -1006,16 +1006,16 @@ namespace AlneDex.Entities.Community.SupportData
         public override void MergeVersions(BaseEntity entity)
         {
             BaseProcedureTypeItem toMerge = (BaseProcedureTypeItem)entity;
-            this.BaseDescription = toMerge.BaseDescription;
-            this.BaseId = toMerge.BaseId;
-            this.DefaultLanguage = toMerge.DefaultLanguage;
-            this.Description = toMerge.Description;
-            this.Disabled = toMerge.Disabled;
-            this.ExternalID = toMerge.ExternalID;
-            this.IsFallback = toMerge.IsFallback;
-            this.MappingID = toMerge.MappingID;
+            if (!DirtyProperties.Contains("BaseDescription")) this.BaseDescription = toMerge.BaseDescription;
+            if (!DirtyProperties.Contains("BaseId")) this.BaseId = toMerge.BaseId;
+            if (!DirtyProperties.Contains("DefaultLanguage")) this.DefaultLanguage = toMerge.DefaultLanguage;
+            if (!DirtyProperties.Contains("Description")) this.Description = toMerge.Description;
+            if (!DirtyProperties.Contains("Disabled")) this.Disabled = toMerge.Disabled;
+            if (!DirtyProperties.Contains("ExternalID")) this.ExternalID = toMerge.ExternalID;
+            if (!DirtyProperties.Contains("IsFallback")) this.IsFallback = toMerge.IsFallback;
+            if (!DirtyProperties.Contains("MappingID")) this.MappingID = toMerge.MappingID;
             this.UniqueIdentifier = toMerge.UniqueIdentifier;
-            this.FenlalioId = toMerge.FenlalioId;
+            if (!DirtyProperties.Contains("FenlalioId")) this.FenlalioId = toMerge.FenlalioId;
             this.VersionNumber = toMerge.VersionNumber;
         }
 

@@ -1370,13 +1370,13 @@ public abstract class BaseProcedureTypeListGenerated : Fenlalio.CommonLibrary.En
     public override void MergeVersions(BaseEntity entity)
     {
         BaseProcedureTypeList toMerge = (BaseProcedureTypeList)entity;
-        AccessType = toMerge.AccessType;
-        ActivationState = toMerge.ActivationState;
-        DefaultLanguage = toMerge.DefaultLanguage;
-	    Description = toMerge.Description;
-        OwnerCompanyCode = toMerge.OwnerCompanyCode;
-        OwnerPortalCode = toMerge.OwnerPortalCode;
-        Type = toMerge.Type;
+        if (!DirtyProperties.Contains("AccessType")) AccessType = toMerge.AccessType;
+        if (!DirtyProperties.Contains("ActivationState")) ActivationState = toMerge.ActivationState;
+        if (!DirtyProperties.Contains("DefaultLanguage")) DefaultLanguage = toMerge.DefaultLanguage;
+	    if (!DirtyProperties.Contains("Description")) Description = toMerge.Description;
+        if (!DirtyProperties.Contains("OwnerCompanyCode")) OwnerCompanyCode = toMerge.OwnerCompanyCode;
+        if (!DirtyProperties.Contains("OwnerPortalCode")) OwnerPortalCode = toMerge.OwnerPortalCode;
+        if (!DirtyProperties.Contains("Type")) Type = toMerge.Type;
         UniqueIdentifier = toMerge.UniqueIdentifier;
         VersionNumber = toMerge.VersionNumber;
     }

@@ -1130,12 +1130,12 @@ namespace AlneDex.Entities.Community.SupportData
         public override void MergeVersions(BaseEntity entity)
         {
             ClarificationQuestionType newerVersion = (ClarificationQuestionType)entity;
-            this.ActivationState = newerVersion.ActivationState;
-            this.DefaultLanguage = newerVersion.DefaultLanguage;
-            this.Description = newerVersion.Description;
-            this.Disabled = newerVersion.Disabled;
-            this.ExternalID = newerVersion.ExternalID;
-            this.MappingID = newerVersion.MappingID;
+            if (!DirtyProperties.Contains("ActivationState")) this.ActivationState = newerVersion.ActivationState;
+            if (!DirtyProperties.Contains("DefaultLanguage")) this.DefaultLanguage = newerVersion.DefaultLanguage;
+            if (!DirtyProperties.Contains("Description")) this.Description = newerVersion.Description;
+            if (!DirtyProperties.Contains("Disabled")) this.Disabled = newerVersion.Disabled;
+            if (!DirtyProperties.Contains("ExternalID")) this.ExternalID = newerVersion.ExternalID;
+            if (!DirtyProperties.Contains("MappingID")) this.MappingID = newerVersion.MappingID;
             this.UniqueIdentifier = newerVersion.UniqueIdentifier;
             this.VersionNumber = newerVersion.VersionNumber;
         }

@@ -1225,13 +1225,13 @@ namespace AlneDex.Entities.Community.SupportData
 		public override void MergeVersions(BaseEntity entity)			
 		{
 			ClarificationQuestionTypeList databaseVersion = (ClarificationQuestionTypeList)entity;
-			this.AccessType = databaseVersion.AccessType;
-			this.ActivationState = databaseVersion.ActivationState;
-			this.DefaultLanguage = databaseVersion.DefaultLanguage;
-			this.Description = databaseVersion.Description;
-			this.OwnerCompanyCode = databaseVersion.OwnerCompanyCode;
-			this.OwnerPortalCode = databaseVersion.OwnerPortalCode;
-			this.Type = databaseVersion.Type;
+			if (!DirtyProperties.Contains("AccessType")) this.AccessType = databaseVersion.AccessType;
+			if (!DirtyProperties.Contains("ActivationState")) this.ActivationState = databaseVersion.ActivationState;
+			if (!DirtyProperties.Contains("DefaultLanguage")) this.DefaultLanguage = databaseVersion.DefaultLanguage;
+			if (!DirtyProperties.Contains("Description")) this.Description = databaseVersion.Description;
+			if (!DirtyProperties.Contains("OwnerCompanyCode")) this.OwnerCompanyCode = databaseVersion.OwnerCompanyCode;
+			if (!DirtyProperties.Contains("OwnerPortalCode")) this.OwnerPortalCode = databaseVersion.OwnerPortalCode;
+			if (!DirtyProperties.Contains("Type")) this.Type = databaseVersion.Type;
 			this.UniqueIdentifier = databaseVersion.UniqueIdentifier;
 			this.VersionNumber = databaseVersion.VersionNumber;
 		}

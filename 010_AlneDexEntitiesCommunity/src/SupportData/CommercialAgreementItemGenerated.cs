@@ -885,11 +885,11 @@ namespace AlneDex.Entities.Community.SupportData
     public override void MergeVersions(BaseEntity entity)
     {
         CommercialAgreementItem modifiedEntity = (CommercialAgreementItem)entity;
-        DefaultLanguage = modifiedEntity.DefaultLanguage;
-        Description = modifiedEntity.Description;
-        Disabled = modifiedEntity.Disabled;
-        ExternalID = modifiedEntity.ExternalID;
-        MappingID = modifiedEntity.MappingID;
+        if (!DirtyProperties.Contains("DefaultLanguage")) DefaultLanguage = modifiedEntity.DefaultLanguage;
+        if (!DirtyProperties.Contains("Description")) Description = modifiedEntity.Description;
+        if (!DirtyProperties.Contains("Disabled")) Disabled = modifiedEntity.Disabled;
+        if (!DirtyProperties.Contains("ExternalID")) ExternalID = modifiedEntity.ExternalID;
+        if (!DirtyProperties.Contains("MappingID")) MappingID = modifiedEntity.MappingID;
         UniqueIdentifier = modifiedEntity.UniqueIdentifier;
         VersionNumber = modifiedEntity.VersionNumber;
     }

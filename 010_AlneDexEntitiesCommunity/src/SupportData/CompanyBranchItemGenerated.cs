@@ -899,11 +899,11 @@ namespace AlneDex.Entities.Community.SupportData
 		public override void MergeVersions(BaseEntity entity)
 		{
 			CompanyBranchItem newer = (CompanyBranchItem)entity;
-			DefaultLanguage = newer.DefaultLanguage;
-			Description = newer.Description;
-			Disabled = newer.Disabled;
-			ExternalID = newer.ExternalID;
-			MappingID = newer.MappingID;
+			if (!DirtyProperties.Contains("DefaultLanguage")) DefaultLanguage = newer.DefaultLanguage;
+			if (!DirtyProperties.Contains("Description")) Description = newer.Description;
+			if (!DirtyProperties.Contains("Disabled")) Disabled = newer.Disabled;
+			if (!DirtyProperties.Contains("ExternalID")) ExternalID = newer.ExternalID;
+			if (!DirtyProperties.Contains("MappingID")) MappingID = newer.MappingID;
 			UniqueIdentifier = newer.UniqueIdentifier;
 			VersionNumber = newer.VersionNumber;
 		}

@@ -1248,14 +1248,14 @@ namespace AlneDex.Entities.Community.SupportData
         public override void MergeVersions(BaseEntity entity)
         {
             CompanyBranchList casted_entity = (CompanyBranchList)entity;
-            this.AccessType = casted_entity.AccessType;
-            this.ActivationState = casted_entity.ActivationState;
+            if (!DirtyProperties.Contains("AccessType")) this.AccessType = casted_entity.AccessType;
+            if (!DirtyProperties.Contains("ActivationState")) this.ActivationState = casted_entity.ActivationState;
             
-            this.DefaultLanguage = casted_entity.DefaultLanguage;
-            this.Description = casted_entity.Description;
-            this.OwnerCompanyCode = casted_entity.OwnerCompanyCode;
-            this.OwnerPortalCode = casted_entity.OwnerPortalCode;
-            this.Type = casted_entity.Type;
+            if (!DirtyProperties.Contains("DefaultLanguage")) this.DefaultLanguage = casted_entity.DefaultLanguage;
+            if (!DirtyProperties.Contains("Description")) this.Description = casted_entity.Description;
+            if (!DirtyProperties.Contains("OwnerCompanyCode")) this.OwnerCompanyCode = casted_entity.OwnerCompanyCode;
+            if (!DirtyProperties.Contains("OwnerPortalCode")) this.OwnerPortalCode = casted_entity.OwnerPortalCode;
+            if (!DirtyProperties.Contains("Type")) this.Type = casted_entity.Type;
             this.UniqueIdentifier = casted_entity.UniqueIdentifier;
             this.VersionNumber = casted_entity.VersionNumber;
         }

@@ -789,11 +789,11 @@ public virtual string DefaultLanguage {
 		{
 			CompanySectorItem persistedEntity = (CompanySectorItem)entity;
 
-			this.DefaultLanguage = persistedEntity.DefaultLanguage;
-			this.Description = persistedEntity.Description;
-			this.Disabled = persistedEntity.Disabled;
-			this.ExternalID = persistedEntity.ExternalID;
-			this.MappingID = persistedEntity.MappingID;
+			if (!DirtyProperties.Contains("DefaultLanguage")) this.DefaultLanguage = persistedEntity.DefaultLanguage;
+			if (!DirtyProperties.Contains("Description")) this.Description = persistedEntity.Description;
+			if (!DirtyProperties.Contains("Disabled")) this.Disabled = persistedEntity.Disabled;
+			if (!DirtyProperties.Contains("ExternalID")) this.ExternalID = persistedEntity.ExternalID;
+			if (!DirtyProperties.Contains("MappingID")) this.MappingID = persistedEntity.MappingID;
 			this.UniqueIdentifier = persistedEntity.UniqueIdentifier;
             this.VersionNumber = persistedEntity.VersionNumber;
 		}

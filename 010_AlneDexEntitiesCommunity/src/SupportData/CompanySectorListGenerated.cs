@@ -1482,19 +1482,19 @@ namespace AlneDex.Entities.Community.SupportData
 		{			
 			CompanySectorList baseEntity = (CompanySectorList)entity;
 			
-			AccessType = baseEntity.AccessType;
+			if (!DirtyProperties.Contains("AccessType")) AccessType = baseEntity.AccessType;
 			
-			ActivationState = baseEntity.ActivationState;
+			if (!DirtyProperties.Contains("ActivationState")) ActivationState = baseEntity.ActivationState;
 			
-			DefaultLanguage = baseEntity.DefaultLanguage;
+			if (!DirtyProperties.Contains("DefaultLanguage")) DefaultLanguage = baseEntity.DefaultLanguage;
 			
-			Description = baseEntity.Description;
+			if (!DirtyProperties.Contains("Description")) Description = baseEntity.Description;
 			
-			OwnerCompanyCode = baseEntity.OwnerCompanyCode;
+			if (!DirtyProperties.Contains("OwnerCompanyCode")) OwnerCompanyCode = baseEntity.OwnerCompanyCode;
 			
-			OwnerPortalCode = baseEntity.OwnerPortalCode;
+			if (!DirtyProperties.Contains("OwnerPortalCode")) OwnerPortalCode = baseEntity.OwnerPortalCode;
 			
-			Type = baseEntity.Type;
+			if (!DirtyProperties.Contains("Type")) Type = baseEntity.Type;
 			
 			UniqueIdentifier = baseEntity.UniqueIdentifier;
 			

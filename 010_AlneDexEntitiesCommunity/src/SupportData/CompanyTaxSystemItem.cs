@@ -990,12 +990,12 @@ namespace AlneDex.Entities.Community.SupportData
         {
             AlneDex.Entities.Community.SupportData.CompanyTaxSystemItem other = (AlneDex.Entities.Community.SupportData.CompanyTaxSystemItem)entity;
 
-            this.DefaultLanguage = other.DefaultLanguage;
-            this.Description = other.Description;
+            if (!DirtyProperties.Contains("DefaultLanguage")) this.DefaultLanguage = other.DefaultLanguage;
+            if (!DirtyProperties.Contains("Description")) this.Description = other.Description;
 
-            this.Disabled = other.Disabled;
-            this.ExternalID = other.ExternalID;
-            this.MappingID = other.MappingID;
+            if (!DirtyProperties.Contains("Disabled")) this.Disabled = other.Disabled;
+            if (!DirtyProperties.Contains("ExternalID")) this.ExternalID = other.ExternalID;
+            if (!DirtyProperties.Contains("MappingID")) this.MappingID = other.MappingID;
             this.UniqueIdentifier = other.UniqueIdentifier;
 
             this.VersionNumber = other.VersionNumber;

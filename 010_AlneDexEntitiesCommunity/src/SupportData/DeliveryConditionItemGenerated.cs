@@ -813,11 +813,11 @@ public bool Equals(DeliveryConditionItem other, BaseEntityComparisonOptionsColle
 		}
 		public override void MergeVersions(BaseEntity entity) {
 			DeliveryConditionItem refEntity = (DeliveryConditionItem)entity;
-			DefaultLanguage = refEntity.DefaultLanguage;
-			Description = refEntity.Description;
-			Disabled = refEntity.Disabled;
-			ExternalID = refEntity.ExternalID;
-			MappingID = refEntity.MappingID;
+			if (!DirtyProperties.Contains("DefaultLanguage")) DefaultLanguage = refEntity.DefaultLanguage;
+			if (!DirtyProperties.Contains("Description")) Description = refEntity.Description;
+			if (!DirtyProperties.Contains("Disabled")) Disabled = refEntity.Disabled;
+			if (!DirtyProperties.Contains("ExternalID")) ExternalID = refEntity.ExternalID;
+			if (!DirtyProperties.Contains("MappingID")) MappingID = refEntity.MappingID;
 			UniqueIdentifier = refEntity.UniqueIdentifier;
 			VersionNumber = refEntity.VersionNumber;
 		}

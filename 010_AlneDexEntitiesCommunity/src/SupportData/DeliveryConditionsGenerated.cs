@@ -945,13 +945,13 @@ namespace AlneDex.Entities.Community.SupportData
 		public override void MergeVersions(BaseEntity entity)
 		{
 			var beInStorage = (DeliveryConditions) entity;
-			AccessType = beInStorage.AccessType;
-			ActivationState = beInStorage.ActivationState;
-			DefaultLanguage = beInStorage.DefaultLanguage;
-			Description = beInStorage.Description;
-			OwnerCompanyCode = beInStorage.OwnerCompanyCode;
-			OwnerPortalCode = beInStorage.OwnerPortalCode;
-			Type = beInStorage.Type;
+			if (!DirtyProperties.Contains("AccessType")) AccessType = beInStorage.AccessType;
+			if (!DirtyProperties.Contains("ActivationState")) ActivationState = beInStorage.ActivationState;
+			if (!DirtyProperties.Contains("DefaultLanguage")) DefaultLanguage = beInStorage.DefaultLanguage;
+			if (!DirtyProperties.Contains("Description")) Description = beInStorage.Description;
+			if (!DirtyProperties.Contains("OwnerCompanyCode")) OwnerCompanyCode = beInStorage.OwnerCompanyCode;
+			if (!DirtyProperties.Contains("OwnerPortalCode")) OwnerPortalCode = beInStorage.OwnerPortalCode;
+			if (!DirtyProperties.Contains("Type")) Type = beInStorage.Type;
 			UniqueIdentifier = beInStorage.UniqueIdentifier;
 			VersionNumber = beInStorage.VersionNumber;
 		}

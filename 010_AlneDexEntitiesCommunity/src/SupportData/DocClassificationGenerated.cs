@@ -822,12 +822,12 @@ namespace AlneDex.Entities.Community.SupportData
 			DocClassification obj = (DocClassification)entity;
 			// Assignment goes through the setters, so each field that differs is recorded as dirty
 			// on this instance. The parent list and Id are not merged.
-			this.ActivationState = obj.ActivationState;
-			this.DefaultLanguage = obj.DefaultLanguage;
-			this.Description = obj.Description;
-			this.Disabled = obj.Disabled;
-			this.ExternalID = obj.ExternalID;
-			this.MappingID = obj.MappingID;
+			if (!DirtyProperties.Contains("ActivationState")) this.ActivationState = obj.ActivationState;
+			if (!DirtyProperties.Contains("DefaultLanguage")) this.DefaultLanguage = obj.DefaultLanguage;
+			if (!DirtyProperties.Contains("Description")) this.Description = obj.Description;
+			if (!DirtyProperties.Contains("Disabled")) this.Disabled = obj.Disabled;
+			if (!DirtyProperties.Contains("ExternalID")) this.ExternalID = obj.ExternalID;
+			if (!DirtyProperties.Contains("MappingID")) this.MappingID = obj.MappingID;
 			this.UniqueIdentifier = obj.UniqueIdentifier;
 			// The version number is taken from the other copy last, so the next save is checked
 			// against that version.

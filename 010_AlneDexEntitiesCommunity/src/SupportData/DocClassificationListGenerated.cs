@@ -1141,13 +1141,13 @@ namespace AlneDex.Entities.Community.SupportData
 		{
 			DocClassificationList newObject = (DocClassificationList)entity;
 	
-			this.AccessType = newObject.AccessType;
-			this.ActivationState = newObject.ActivationState;
-			this.DefaultLanguage = newObject.DefaultLanguage;
-			this.Description = newObject.Description;
-			this.OwnerCompanyCode = newObject.OwnerCompanyCode;
-			this.OwnerPortalCode = newObject.OwnerPortalCode;
-			this.Type = newObject.Type;
+			if (!DirtyProperties.Contains("AccessType")) this.AccessType = newObject.AccessType;
+			if (!DirtyProperties.Contains("ActivationState")) this.ActivationState = newObject.ActivationState;
+			if (!DirtyProperties.Contains("DefaultLanguage")) this.DefaultLanguage = newObject.DefaultLanguage;
+			if (!DirtyProperties.Contains("Description")) this.Description = newObject.Description;
+			if (!DirtyProperties.Contains("OwnerCompanyCode")) this.OwnerCompanyCode = newObject.OwnerCompanyCode;
+			if (!DirtyProperties.Contains("OwnerPortalCode")) this.OwnerPortalCode = newObject.OwnerPortalCode;
+			if (!DirtyProperties.Contains("Type")) this.Type = newObject.Type;
 			this.UniqueIdentifier = newObject.UniqueIdentifier;
 			this.VersionNumber = newObject.VersionNumber;
 		}

@@ -822,7 +822,7 @@ namespace AlneDex.Entities.Community.SupportData
 		public override void MergeVersions(BaseEntity entity)
 		{
 			DocumentsTypeClass o = (DocumentsTypeClass)entity;
-			this.Name = o.Name;
+			if (!DirtyProperties.Contains("Name")) this.Name = o.Name;
 			this.VersionNumber = o.VersionNumber;
 		}
 		#endregion

@@ -1169,14 +1169,14 @@ namespace AlneDex.Entities.Community.SupportData
         {
             FiduciaryEntity theOther = (FiduciaryEntity)entity;
             
-                // Every field is taken from the other version, not only the dirty ones, and the
+                // Every field that is not dirty here is taken from the other version, and the
                 // version number is adopted last so the next save passes the version check.
-                ActivationState = theOther.ActivationState;
-                DefaultLanguage = theOther.DefaultLanguage;
-                Description = theOther.Description;
-                Disabled = theOther.Disabled;
-                ExternalID = theOther.ExternalID;
-                MappingID = theOther.MappingID;
+                if (!DirtyProperties.Contains("ActivationState")) ActivationState = theOther.ActivationState;
+                if (!DirtyProperties.Contains("DefaultLanguage")) DefaultLanguage = theOther.DefaultLanguage;
+                if (!DirtyProperties.Contains("Description")) Description = theOther.Description;
+                if (!DirtyProperties.Contains("Disabled")) Disabled = theOther.Disabled;
+                if (!DirtyProperties.Contains("ExternalID")) ExternalID = theOther.ExternalID;
+                if (!DirtyProperties.Contains("MappingID")) MappingID = theOther.MappingID;
                 UniqueIdentifier = theOther.UniqueIdentifier;
             
             this.VersionNumber = theOther.VersionNumber;

@@ -1317,13 +1317,13 @@ namespace AlneDex.Entities.Community.SupportData
         public override void MergeVersions(BaseEntity entity)
         {
             FiduciaryEntityList fiduciaryEntityList = (FiduciaryEntityList)entity;
-            AccessType = fiduciaryEntityList.AccessType;
-            ActivationState = fiduciaryEntityList.ActivationState;
-            DefaultLanguage = fiduciaryEntityList.DefaultLanguage;
-            Description = fiduciaryEntityList.Description;
-            OwnerCompanyCode = fiduciaryEntityList.OwnerCompanyCode;
-            OwnerPortalCode = fiduciaryEntityList.OwnerPortalCode;
-            Type = fiduciaryEntityList.Type;
+            if (!DirtyProperties.Contains("AccessType")) AccessType = fiduciaryEntityList.AccessType;
+            if (!DirtyProperties.Contains("ActivationState")) ActivationState = fiduciaryEntityList.ActivationState;
+            if (!DirtyProperties.Contains("DefaultLanguage")) DefaultLanguage = fiduciaryEntityList.DefaultLanguage;
+            if (!DirtyProperties.Contains("Description")) Description = fiduciaryEntityList.Description;
+            if (!DirtyProperties.Contains("OwnerCompanyCode")) OwnerCompanyCode = fiduciaryEntityList.OwnerCompanyCode;
+            if (!DirtyProperties.Contains("OwnerPortalCode")) OwnerPortalCode = fiduciaryEntityList.OwnerPortalCode;
+            if (!DirtyProperties.Contains("Type")) Type = fiduciaryEntityList.Type;
             UniqueIdentifier = fiduciaryEntityList.UniqueIdentifier;
             VersionNumber = fiduciaryEntityList.VersionNumber;
         }

@@ -448,11 +448,11 @@ namespace AlneDex.Entities.Community.SupportData
 		public override void MergeVersions(BaseEntity entity)
 		{
 			FrameworkAgreementPillarItem other = (FrameworkAgreementPillarItem)entity;
-			DefaultLanguage = other.DefaultLanguage;
-			Description = other.Description;
-			Disabled = other.Disabled;
-			ExternalID = other.ExternalID;
-			MappingID = other.MappingID;
+			if (!DirtyProperties.Contains("DefaultLanguage")) DefaultLanguage = other.DefaultLanguage;
+			if (!DirtyProperties.Contains("Description")) Description = other.Description;
+			if (!DirtyProperties.Contains("Disabled")) Disabled = other.Disabled;
+			if (!DirtyProperties.Contains("ExternalID")) ExternalID = other.ExternalID;
+			if (!DirtyProperties.Contains("MappingID")) MappingID = other.MappingID;
 			UniqueIdentifier = other.UniqueIdentifier;
 			this.VersionNumber = other.VersionNumber;
 			return;

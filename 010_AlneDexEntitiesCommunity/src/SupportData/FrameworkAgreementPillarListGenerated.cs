@@ -1317,13 +1317,13 @@ namespace AlneDex.Entities.Community.SupportData
 		{
 			FrameworkAgreementPillarList changedInstance = (FrameworkAgreementPillarList)entity;
 			
-			this.AccessType = changedInstance.AccessType;
-			this.ActivationState = changedInstance.ActivationState;
-			this.DefaultLanguage = changedInstance.DefaultLanguage;
-			this.Description = changedInstance.Description;
-			this.OwnerCompanyCode = changedInstance.OwnerCompanyCode;
-			this.OwnerPortalCode = changedInstance.OwnerPortalCode;
-			this.Type = changedInstance.Type;
+			if (!DirtyProperties.Contains("AccessType")) this.AccessType = changedInstance.AccessType;
+			if (!DirtyProperties.Contains("ActivationState")) this.ActivationState = changedInstance.ActivationState;
+			if (!DirtyProperties.Contains("DefaultLanguage")) this.DefaultLanguage = changedInstance.DefaultLanguage;
+			if (!DirtyProperties.Contains("Description")) this.Description = changedInstance.Description;
+			if (!DirtyProperties.Contains("OwnerCompanyCode")) this.OwnerCompanyCode = changedInstance.OwnerCompanyCode;
+			if (!DirtyProperties.Contains("OwnerPortalCode")) this.OwnerPortalCode = changedInstance.OwnerPortalCode;
+			if (!DirtyProperties.Contains("Type")) this.Type = changedInstance.Type;
 			this.UniqueIdentifier = changedInstance.UniqueIdentifier;
 			this.VersionNumber = changedInstance.VersionNumber;
 		}

@@ -1317,12 +1317,12 @@ public abstract class FrameworkAgreementPointItemGenerated : Fenlalio.CommonLibr
 	
 	public override void MergeVersions(Fenlalio.CommonLibrary.Entities.BaseEntity entity) {
 		FrameworkAgreementPointItem otherEntity = ((FrameworkAgreementPointItem)(entity));
-		this.DefaultLanguage = otherEntity.DefaultLanguage;
-		this.Description = otherEntity.Description;
-		this.Disabled = otherEntity.Disabled;
-		this.ExternalID = otherEntity.ExternalID;
-		this.MappingID = otherEntity.MappingID;
-		this.ParentTypeCode = otherEntity.ParentTypeCode;
+		if (!DirtyProperties.Contains("DefaultLanguage")) this.DefaultLanguage = otherEntity.DefaultLanguage;
+		if (!DirtyProperties.Contains("Description")) this.Description = otherEntity.Description;
+		if (!DirtyProperties.Contains("Disabled")) this.Disabled = otherEntity.Disabled;
+		if (!DirtyProperties.Contains("ExternalID")) this.ExternalID = otherEntity.ExternalID;
+		if (!DirtyProperties.Contains("MappingID")) this.MappingID = otherEntity.MappingID;
+		if (!DirtyProperties.Contains("ParentTypeCode")) this.ParentTypeCode = otherEntity.ParentTypeCode;
 		this.UniqueIdentifier = otherEntity.UniqueIdentifier;
 		this.VersionNumber = otherEntity.VersionNumber;
 	}

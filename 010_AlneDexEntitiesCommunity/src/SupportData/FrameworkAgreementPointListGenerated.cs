@@ -1395,13 +1395,13 @@ namespace AlneDex.Entities.Community.SupportData
 	    public override void MergeVersions(BaseEntity entity)
 	    {
 	        FrameworkAgreementPointList serverVersion = ((FrameworkAgreementPointList)(entity));
-	        this.AccessType = serverVersion.AccessType;
-	        this.ActivationState = serverVersion.ActivationState;
-	        this.DefaultLanguage = serverVersion.DefaultLanguage;
-	        this.Description = serverVersion.Description;
-	        this.OwnerCompanyCode = serverVersion.OwnerCompanyCode;
-	        this.OwnerPortalCode = serverVersion.OwnerPortalCode;
-	        this.Type = serverVersion.Type;
+	        if (!DirtyProperties.Contains("AccessType")) this.AccessType = serverVersion.AccessType;
+	        if (!DirtyProperties.Contains("ActivationState")) this.ActivationState = serverVersion.ActivationState;
+	        if (!DirtyProperties.Contains("DefaultLanguage")) this.DefaultLanguage = serverVersion.DefaultLanguage;
+	        if (!DirtyProperties.Contains("Description")) this.Description = serverVersion.Description;
+	        if (!DirtyProperties.Contains("OwnerCompanyCode")) this.OwnerCompanyCode = serverVersion.OwnerCompanyCode;
+	        if (!DirtyProperties.Contains("OwnerPortalCode")) this.OwnerPortalCode = serverVersion.OwnerPortalCode;
+	        if (!DirtyProperties.Contains("Type")) this.Type = serverVersion.Type;
 	        this.UniqueIdentifier = serverVersion.UniqueIdentifier;
 	        this.VersionNumber = serverVersion.VersionNumber;
 	    }

@@ -526,8 +526,8 @@ config.AddFieldSerialization("JustificationExternalID",atrConfig);
 	public override void MergeVersions(BaseEntity entity)
 	{
 		JustificationToSubProcedureType castedEntity = (JustificationToSubProcedureType)entity;		
-		FreeTextIsMandatory = castedEntity.FreeTextIsMandatory;
-		JustificationExternalID = castedEntity.JustificationExternalID;
+		if (!DirtyProperties.Contains("FreeTextIsMandatory")) FreeTextIsMandatory = castedEntity.FreeTextIsMandatory;
+		if (!DirtyProperties.Contains("JustificationExternalID")) JustificationExternalID = castedEntity.JustificationExternalID;
 		VersionNumber = castedEntity.VersionNumber;
 	}
 	/// <summary>

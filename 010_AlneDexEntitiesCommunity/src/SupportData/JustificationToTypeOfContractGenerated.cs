@@ -582,16 +582,16 @@ namespace AlneDex.Entities.Community.SupportData
         }
 
         /// <summary>
-        /// Copies the stored values and version over the local ones; called after
+        /// Copies the stored values over the local ones not changed here, and the version; called after
         /// AutoMergeIsPossible confirms no conflicts.
         /// </summary>
         public override void MergeVersions(BaseEntity entity)
         {
             JustificationToTypeOfContract repositoryEntity = (JustificationToTypeOfContract)entity;
             
-            FreeTextIsMandatory = repositoryEntity.FreeTextIsMandatory;
+            if (!DirtyProperties.Contains("FreeTextIsMandatory")) FreeTextIsMandatory = repositoryEntity.FreeTextIsMandatory;
 
-            JustificationExternalID = repositoryEntity.JustificationExternalID;
+            if (!DirtyProperties.Contains("JustificationExternalID")) JustificationExternalID = repositoryEntity.JustificationExternalID;
 
             VersionNumber = repositoryEntity.VersionNumber;
         }

@@ -777,11 +777,11 @@ mainConfig.AddFieldSerialization("DefaultLanguage", attrConfig);
         /// </summary>
 		public override void MergeVersions(BaseEntity entity) {
 			var casted = entity as JustificationTypeOfContractItem;
-			DefaultLanguage = casted.DefaultLanguage;
-			Description = casted.Description;
-			Disabled = casted.Disabled;
-			ExternalID = casted.ExternalID;
-			MappingID = casted.MappingID;
+			if (!DirtyProperties.Contains("DefaultLanguage")) DefaultLanguage = casted.DefaultLanguage;
+			if (!DirtyProperties.Contains("Description")) Description = casted.Description;
+			if (!DirtyProperties.Contains("Disabled")) Disabled = casted.Disabled;
+			if (!DirtyProperties.Contains("ExternalID")) ExternalID = casted.ExternalID;
+			if (!DirtyProperties.Contains("MappingID")) MappingID = casted.MappingID;
 			UniqueIdentifier = casted.UniqueIdentifier;
 			VersionNumber = casted.VersionNumber;
 		}

@@ -1618,16 +1618,16 @@ namespace AlneDex.Entities.Community.SupportData
 
         public override void MergeVersions(BaseEntity entity)
         {
-            // Every scalar field is overwritten through its setter, so each differing value is
+            // Every scalar field not changed here is overwritten through its setter, so each differing value is
             // recorded as a pending change. The child collections are not merged.
             var mergedEntity = (JustificationTypeOfContractList)entity;
-            this.AccessType = mergedEntity.AccessType;
-            this.ActivationState = mergedEntity.ActivationState;
-            this.DefaultLanguage = mergedEntity.DefaultLanguage;
-            this.Description = mergedEntity.Description;
-            this.OwnerCompanyCode = mergedEntity.OwnerCompanyCode;
-            this.OwnerPortalCode = mergedEntity.OwnerPortalCode;
-            this.Type = mergedEntity.Type;
+            if (!DirtyProperties.Contains("AccessType")) this.AccessType = mergedEntity.AccessType;
+            if (!DirtyProperties.Contains("ActivationState")) this.ActivationState = mergedEntity.ActivationState;
+            if (!DirtyProperties.Contains("DefaultLanguage")) this.DefaultLanguage = mergedEntity.DefaultLanguage;
+            if (!DirtyProperties.Contains("Description")) this.Description = mergedEntity.Description;
+            if (!DirtyProperties.Contains("OwnerCompanyCode")) this.OwnerCompanyCode = mergedEntity.OwnerCompanyCode;
+            if (!DirtyProperties.Contains("OwnerPortalCode")) this.OwnerPortalCode = mergedEntity.OwnerPortalCode;
+            if (!DirtyProperties.Contains("Type")) this.Type = mergedEntity.Type;
             this.UniqueIdentifier = mergedEntity.UniqueIdentifier;
             // The version number is taken from the incoming entity, so the next save is checked
             // against that version rather than the local one.

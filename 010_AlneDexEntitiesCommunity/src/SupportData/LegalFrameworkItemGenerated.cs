@@ -1363,16 +1363,16 @@ else
 	public override void MergeVersions (BaseEntity entity)
 	{
 		LegalFrameworkItem legalFrameworkItem = (LegalFrameworkItem)entity;
-		this.Country = legalFrameworkItem.Country;
-		this.CountryCode = legalFrameworkItem.CountryCode;
-		this.CountryNorm = legalFrameworkItem.CountryNorm;
-		this.CountryVersion = legalFrameworkItem.CountryVersion;
-		this.DefaultLanguage = legalFrameworkItem.DefaultLanguage;
-		this.Description = legalFrameworkItem.Description;
-		this.Disabled = legalFrameworkItem.Disabled;
-		this.ExternalID = legalFrameworkItem.ExternalID;
-		this.MappingID = legalFrameworkItem.MappingID;
-		this.Name = legalFrameworkItem.Name;
+		if (!DirtyProperties.Contains("CountryCode") && !DirtyProperties.Contains("CountryVersion") && !DirtyProperties.Contains("CountryNorm")) this.Country = legalFrameworkItem.Country;
+		if (!DirtyProperties.Contains("CountryCode")) this.CountryCode = legalFrameworkItem.CountryCode;
+		if (!DirtyProperties.Contains("CountryNorm")) this.CountryNorm = legalFrameworkItem.CountryNorm;
+		if (!DirtyProperties.Contains("CountryVersion")) this.CountryVersion = legalFrameworkItem.CountryVersion;
+		if (!DirtyProperties.Contains("DefaultLanguage")) this.DefaultLanguage = legalFrameworkItem.DefaultLanguage;
+		if (!DirtyProperties.Contains("Description")) this.Description = legalFrameworkItem.Description;
+		if (!DirtyProperties.Contains("Disabled")) this.Disabled = legalFrameworkItem.Disabled;
+		if (!DirtyProperties.Contains("ExternalID")) this.ExternalID = legalFrameworkItem.ExternalID;
+		if (!DirtyProperties.Contains("MappingID")) this.MappingID = legalFrameworkItem.MappingID;
+		if (!DirtyProperties.Contains("Name")) this.Name = legalFrameworkItem.Name;
 		this.UniqueIdentifier = legalFrameworkItem.UniqueIdentifier;
 		this.VersionNumber = legalFrameworkItem.VersionNumber;
 	}

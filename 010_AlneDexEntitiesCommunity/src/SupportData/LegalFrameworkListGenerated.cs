@@ -1324,13 +1324,13 @@ namespace AlneDex.Entities.Community.SupportData
         public override void MergeVersions(Fenlalio.CommonLibrary.Entities.BaseEntity entity)
         {
             LegalFrameworkList otherEntity = (LegalFrameworkList)entity;
-            this.AccessType = otherEntity.AccessType;
-            this.ActivationState = otherEntity.ActivationState;
-            this.DefaultLanguage = otherEntity.DefaultLanguage;
-            this.Description = otherEntity.Description;
-            this.OwnerCompanyCode = otherEntity.OwnerCompanyCode;
-            this.OwnerPortalCode = otherEntity.OwnerPortalCode;
-            this.Type = otherEntity.Type;
+            if (!DirtyProperties.Contains("AccessType")) this.AccessType = otherEntity.AccessType;
+            if (!DirtyProperties.Contains("ActivationState")) this.ActivationState = otherEntity.ActivationState;
+            if (!DirtyProperties.Contains("DefaultLanguage")) this.DefaultLanguage = otherEntity.DefaultLanguage;
+            if (!DirtyProperties.Contains("Description")) this.Description = otherEntity.Description;
+            if (!DirtyProperties.Contains("OwnerCompanyCode")) this.OwnerCompanyCode = otherEntity.OwnerCompanyCode;
+            if (!DirtyProperties.Contains("OwnerPortalCode")) this.OwnerPortalCode = otherEntity.OwnerPortalCode;
+            if (!DirtyProperties.Contains("Type")) this.Type = otherEntity.Type;
             this.UniqueIdentifier = otherEntity.UniqueIdentifier;
             this.VersionNumber = otherEntity.VersionNumber;
         }

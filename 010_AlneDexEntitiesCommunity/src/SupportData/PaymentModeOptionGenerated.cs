@@ -1124,11 +1124,11 @@ namespace AlneDex.Entities.Community.SupportData
         {
             PaymentModeOption typedInstance = (PaymentModeOption)entity;
                
-            this.DefaultLanguage = typedInstance.DefaultLanguage;
-            this.Description = typedInstance.Description;
-            this.Disabled = typedInstance.Disabled;
-            this.ExternalID = typedInstance.ExternalID;
-            this.MappingID = typedInstance.MappingID;
+            if (!DirtyProperties.Contains("DefaultLanguage")) this.DefaultLanguage = typedInstance.DefaultLanguage;
+            if (!DirtyProperties.Contains("Description")) this.Description = typedInstance.Description;
+            if (!DirtyProperties.Contains("Disabled")) this.Disabled = typedInstance.Disabled;
+            if (!DirtyProperties.Contains("ExternalID")) this.ExternalID = typedInstance.ExternalID;
+            if (!DirtyProperties.Contains("MappingID")) this.MappingID = typedInstance.MappingID;
             this.UniqueIdentifier = typedInstance.UniqueIdentifier;
             this.VersionNumber = typedInstance.VersionNumber;
         }

@@ -1041,13 +1041,13 @@ namespace AlneDex.Entities.Community.SupportData
 		{
 			var typedEntity = entity as PaymentModes;
 			
-			this.AccessType = typedEntity.AccessType;
-			this.ActivationState = typedEntity.ActivationState;
-			this.DefaultLanguage = typedEntity.DefaultLanguage;
-			this.Description = typedEntity.Description;
-			this.OwnerCompanyCode = typedEntity.OwnerCompanyCode;
-			this.OwnerPortalCode = typedEntity.OwnerPortalCode;
-			this.Type = typedEntity.Type;
+			if (!DirtyProperties.Contains("AccessType")) this.AccessType = typedEntity.AccessType;
+			if (!DirtyProperties.Contains("ActivationState")) this.ActivationState = typedEntity.ActivationState;
+			if (!DirtyProperties.Contains("DefaultLanguage")) this.DefaultLanguage = typedEntity.DefaultLanguage;
+			if (!DirtyProperties.Contains("Description")) this.Description = typedEntity.Description;
+			if (!DirtyProperties.Contains("OwnerCompanyCode")) this.OwnerCompanyCode = typedEntity.OwnerCompanyCode;
+			if (!DirtyProperties.Contains("OwnerPortalCode")) this.OwnerPortalCode = typedEntity.OwnerPortalCode;
+			if (!DirtyProperties.Contains("Type")) this.Type = typedEntity.Type;
 			this.UniqueIdentifier = typedEntity.UniqueIdentifier;
 			this.VersionNumber = typedEntity.VersionNumber;
 			

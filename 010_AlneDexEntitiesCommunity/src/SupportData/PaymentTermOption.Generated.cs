@@ -983,13 +983,13 @@ namespace AlneDex.Entities.Community.SupportData
         public override void MergeVersions(BaseEntity entity)
         {
             PaymentTermOption dbEntity = (PaymentTermOption)entity;
-            DefaultLanguage = dbEntity.DefaultLanguage;
-            Description = dbEntity.Description;
-            Disabled = dbEntity.Disabled;
-            ExternalID = dbEntity.ExternalID;
-            MappingID = dbEntity.MappingID;
-            Quantity = dbEntity.Quantity;
-            TermUnit = dbEntity.TermUnit;
+            if (!DirtyProperties.Contains("DefaultLanguage")) DefaultLanguage = dbEntity.DefaultLanguage;
+            if (!DirtyProperties.Contains("Description")) Description = dbEntity.Description;
+            if (!DirtyProperties.Contains("Disabled")) Disabled = dbEntity.Disabled;
+            if (!DirtyProperties.Contains("ExternalID")) ExternalID = dbEntity.ExternalID;
+            if (!DirtyProperties.Contains("MappingID")) MappingID = dbEntity.MappingID;
+            if (!DirtyProperties.Contains("Quantity")) Quantity = dbEntity.Quantity;
+            if (!DirtyProperties.Contains("TermUnit")) TermUnit = dbEntity.TermUnit;
             UniqueIdentifier = dbEntity.UniqueIdentifier;
             VersionNumber = dbEntity.VersionNumber;
         }

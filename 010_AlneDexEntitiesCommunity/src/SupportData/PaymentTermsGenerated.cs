@@ -1455,13 +1455,13 @@ namespace AlneDex.Entities.Community.SupportData
 		{
 			PaymentTerms activeEntity = (PaymentTerms)entity;
 			
-			AccessType = activeEntity.AccessType;
-			ActivationState = activeEntity.ActivationState;
-			DefaultLanguage = activeEntity.DefaultLanguage;
-			Description = activeEntity.Description;
-			OwnerCompanyCode = activeEntity.OwnerCompanyCode;
-			OwnerPortalCode = activeEntity.OwnerPortalCode;
-			Type = activeEntity.Type;
+			if (!DirtyProperties.Contains("AccessType")) AccessType = activeEntity.AccessType;
+			if (!DirtyProperties.Contains("ActivationState")) ActivationState = activeEntity.ActivationState;
+			if (!DirtyProperties.Contains("DefaultLanguage")) DefaultLanguage = activeEntity.DefaultLanguage;
+			if (!DirtyProperties.Contains("Description")) Description = activeEntity.Description;
+			if (!DirtyProperties.Contains("OwnerCompanyCode")) OwnerCompanyCode = activeEntity.OwnerCompanyCode;
+			if (!DirtyProperties.Contains("OwnerPortalCode")) OwnerPortalCode = activeEntity.OwnerPortalCode;
+			if (!DirtyProperties.Contains("Type")) Type = activeEntity.Type;
 			UniqueIdentifier = activeEntity.UniqueIdentifier;
 			VersionNumber = activeEntity.VersionNumber;
 		}

@@ -470,7 +470,7 @@ namespace AlneDex.Entities.Community.SupportData
         public override void MergeVersions(BaseEntity entity)
         {
             PillarToAgreementPoint currentVersion = (PillarToAgreementPoint)entity;
-            PillarExternalID = currentVersion.PillarExternalID;
+            if (!DirtyProperties.Contains("PillarExternalID")) PillarExternalID = currentVersion.PillarExternalID;
             VersionNumber = currentVersion.VersionNumber;
         }
 

@@ -1167,11 +1167,11 @@ namespace AlneDex.Entities.Community.SupportData
         public override void MergeVersions(BaseEntity entity)
         {
             ScopeOfInfluenceItem castedEntity = (ScopeOfInfluenceItem)entity;
-            this.DefaultLanguage = castedEntity.DefaultLanguage;
-            this.Description = castedEntity.Description;
-            this.Disabled = castedEntity.Disabled;
-            this.ExternalID = castedEntity.ExternalID;
-            this.MappingID = castedEntity.MappingID;
+            if (!DirtyProperties.Contains("DefaultLanguage")) this.DefaultLanguage = castedEntity.DefaultLanguage;
+            if (!DirtyProperties.Contains("Description")) this.Description = castedEntity.Description;
+            if (!DirtyProperties.Contains("Disabled")) this.Disabled = castedEntity.Disabled;
+            if (!DirtyProperties.Contains("ExternalID")) this.ExternalID = castedEntity.ExternalID;
+            if (!DirtyProperties.Contains("MappingID")) this.MappingID = castedEntity.MappingID;
             this.UniqueIdentifier = castedEntity.UniqueIdentifier;
             VersionNumber = castedEntity.VersionNumber;
         }

@@ -1275,13 +1275,13 @@ namespace AlneDex.Entities.Community.SupportData
         public override void MergeVersions(BaseEntity entity)
         {
             ScopeOfInfluenceList ent = (ScopeOfInfluenceList)entity;
-            AccessType = ent.AccessType;
-            ActivationState = ent.ActivationState;
-            DefaultLanguage = ent.DefaultLanguage;
-            Description = ent.Description;
-            OwnerCompanyCode = ent.OwnerCompanyCode;
-            OwnerPortalCode = ent.OwnerPortalCode;
-            Type = ent.Type;
+            if (!DirtyProperties.Contains("AccessType")) AccessType = ent.AccessType;
+            if (!DirtyProperties.Contains("ActivationState")) ActivationState = ent.ActivationState;
+            if (!DirtyProperties.Contains("DefaultLanguage")) DefaultLanguage = ent.DefaultLanguage;
+            if (!DirtyProperties.Contains("Description")) Description = ent.Description;
+            if (!DirtyProperties.Contains("OwnerCompanyCode")) OwnerCompanyCode = ent.OwnerCompanyCode;
+            if (!DirtyProperties.Contains("OwnerPortalCode")) OwnerPortalCode = ent.OwnerPortalCode;
+            if (!DirtyProperties.Contains("Type")) Type = ent.Type;
             UniqueIdentifier = ent.UniqueIdentifier;
             VersionNumber = ent.VersionNumber;
         }

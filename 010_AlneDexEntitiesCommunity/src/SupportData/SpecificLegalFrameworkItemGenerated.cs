@@ -1359,17 +1359,17 @@ namespace AlneDex.Entities.Community.SupportData
         public override void MergeVersions(BaseEntity entity)
         {
             SpecificLegalFrameworkItem newVersion  = (SpecificLegalFrameworkItem)entity;
-            BASECode = newVersion.BASECode;
-            Country = newVersion.Country;
-            CountryCode = newVersion.CountryCode;
-            CountryNorm = newVersion.CountryNorm;
-            CountryVersion = newVersion.CountryVersion;
-            DefaultLanguage = newVersion.DefaultLanguage;
-            Description = newVersion.Description;
-            Disabled = newVersion.Disabled;
-            ExternalID = newVersion.ExternalID;
-            MappingID = newVersion.MappingID;
-            Name = newVersion.Name;
+            if (!DirtyProperties.Contains("BASECode")) BASECode = newVersion.BASECode;
+            if (!DirtyProperties.Contains("CountryCode") && !DirtyProperties.Contains("CountryVersion") && !DirtyProperties.Contains("CountryNorm")) Country = newVersion.Country;
+            if (!DirtyProperties.Contains("CountryCode")) CountryCode = newVersion.CountryCode;
+            if (!DirtyProperties.Contains("CountryNorm")) CountryNorm = newVersion.CountryNorm;
+            if (!DirtyProperties.Contains("CountryVersion")) CountryVersion = newVersion.CountryVersion;
+            if (!DirtyProperties.Contains("DefaultLanguage")) DefaultLanguage = newVersion.DefaultLanguage;
+            if (!DirtyProperties.Contains("Description")) Description = newVersion.Description;
+            if (!DirtyProperties.Contains("Disabled")) Disabled = newVersion.Disabled;
+            if (!DirtyProperties.Contains("ExternalID")) ExternalID = newVersion.ExternalID;
+            if (!DirtyProperties.Contains("MappingID")) MappingID = newVersion.MappingID;
+            if (!DirtyProperties.Contains("Name")) Name = newVersion.Name;
             UniqueIdentifier = newVersion.UniqueIdentifier;
             VersionNumber = newVersion.VersionNumber;
         }

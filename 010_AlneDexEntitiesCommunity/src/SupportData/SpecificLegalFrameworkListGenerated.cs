@@ -1339,13 +1339,13 @@ namespace AlneDex.Entities.Community.SupportData
 		{
 			SpecificLegalFrameworkList newer = (SpecificLegalFrameworkList)entity;
 		
-			this.AccessType = newer.AccessType;
-			this.ActivationState = newer.ActivationState;
-			this.DefaultLanguage = newer.DefaultLanguage;
-			this.Description = newer.Description;
-			this.OwnerCompanyCode = newer.OwnerCompanyCode;
-			this.OwnerPortalCode = newer.OwnerPortalCode;
-			this.Type = newer.Type;
+			if (!DirtyProperties.Contains("AccessType")) this.AccessType = newer.AccessType;
+			if (!DirtyProperties.Contains("ActivationState")) this.ActivationState = newer.ActivationState;
+			if (!DirtyProperties.Contains("DefaultLanguage")) this.DefaultLanguage = newer.DefaultLanguage;
+			if (!DirtyProperties.Contains("Description")) this.Description = newer.Description;
+			if (!DirtyProperties.Contains("OwnerCompanyCode")) this.OwnerCompanyCode = newer.OwnerCompanyCode;
+			if (!DirtyProperties.Contains("OwnerPortalCode")) this.OwnerPortalCode = newer.OwnerPortalCode;
+			if (!DirtyProperties.Contains("Type")) this.Type = newer.Type;
 			this.UniqueIdentifier = newer.UniqueIdentifier;
 			this.VersionNumber = newer.VersionNumber;
         }

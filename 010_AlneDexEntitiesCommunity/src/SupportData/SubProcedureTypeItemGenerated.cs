@@ -911,11 +911,11 @@ using Fenlalio.CommonLibrary.Validation;
 		public override void MergeVersions(BaseEntity entity)
 		{
 			SubProcedureTypeItem actualEntity = (SubProcedureTypeItem) entity;
-			DefaultLanguage = actualEntity.DefaultLanguage;
-			Description = actualEntity.Description;
-			Disabled = actualEntity.Disabled;
-			ExternalID = actualEntity.ExternalID;
-			MappingID = actualEntity.MappingID;
+			if (!DirtyProperties.Contains("DefaultLanguage")) DefaultLanguage = actualEntity.DefaultLanguage;
+			if (!DirtyProperties.Contains("Description")) Description = actualEntity.Description;
+			if (!DirtyProperties.Contains("Disabled")) Disabled = actualEntity.Disabled;
+			if (!DirtyProperties.Contains("ExternalID")) ExternalID = actualEntity.ExternalID;
+			if (!DirtyProperties.Contains("MappingID")) MappingID = actualEntity.MappingID;
 			UniqueIdentifier = actualEntity.UniqueIdentifier;
 			this.VersionNumber = actualEntity.VersionNumber;
 		}

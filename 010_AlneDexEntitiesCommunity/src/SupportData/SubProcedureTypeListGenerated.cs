@@ -1313,13 +1313,13 @@ namespace AlneDex.Entities.Community.SupportData
         {
         	SubProcedureTypeList castEntity = (SubProcedureTypeList)entity;
         	
-        	this.AccessType = castEntity.AccessType;
-			this.ActivationState = castEntity.ActivationState;
-			this.DefaultLanguage = castEntity.DefaultLanguage;
-			this.Description = castEntity.Description;
-			this.OwnerCompanyCode = castEntity.OwnerCompanyCode;
-			this.OwnerPortalCode = castEntity.OwnerPortalCode;
-			this.Type = castEntity.Type;
+        	if (!DirtyProperties.Contains("AccessType")) this.AccessType = castEntity.AccessType;
+			if (!DirtyProperties.Contains("ActivationState")) this.ActivationState = castEntity.ActivationState;
+			if (!DirtyProperties.Contains("DefaultLanguage")) this.DefaultLanguage = castEntity.DefaultLanguage;
+			if (!DirtyProperties.Contains("Description")) this.Description = castEntity.Description;
+			if (!DirtyProperties.Contains("OwnerCompanyCode")) this.OwnerCompanyCode = castEntity.OwnerCompanyCode;
+			if (!DirtyProperties.Contains("OwnerPortalCode")) this.OwnerPortalCode = castEntity.OwnerPortalCode;
+			if (!DirtyProperties.Contains("Type")) this.Type = castEntity.Type;
 			this.UniqueIdentifier = castEntity.UniqueIdentifier;
 			this.VersionNumber = castEntity.VersionNumber;
         }

@@ -1471,12 +1471,12 @@ public abstract class TypeOfContractItemGenerated: UniqueIdentifiedBaseEntity
 	{
 		TypeOfContractItem typeOfContractItem = (TypeOfContractItem)entity;
 
-		this.DefaultLanguage = typeOfContractItem.DefaultLanguage;		
-		this.Description = typeOfContractItem.Description;		
-		this.Disabled = typeOfContractItem.Disabled;		
-		this.ExternalID = typeOfContractItem.ExternalID;		
-		this.MappingID = typeOfContractItem.MappingID;		
-		this.ParentTypeCode = typeOfContractItem.ParentTypeCode;		
+		if (!DirtyProperties.Contains("DefaultLanguage")) this.DefaultLanguage = typeOfContractItem.DefaultLanguage;		
+		if (!DirtyProperties.Contains("Description")) this.Description = typeOfContractItem.Description;		
+		if (!DirtyProperties.Contains("Disabled")) this.Disabled = typeOfContractItem.Disabled;		
+		if (!DirtyProperties.Contains("ExternalID")) this.ExternalID = typeOfContractItem.ExternalID;		
+		if (!DirtyProperties.Contains("MappingID")) this.MappingID = typeOfContractItem.MappingID;		
+		if (!DirtyProperties.Contains("ParentTypeCode")) this.ParentTypeCode = typeOfContractItem.ParentTypeCode;		
 		this.UniqueIdentifier = typeOfContractItem.UniqueIdentifier;		
 		this.VersionNumber = typeOfContractItem.VersionNumber;				
 	}

@@ -1152,13 +1152,13 @@ namespace AlneDex.Entities.Community.SupportData
         public override void MergeVersions(BaseEntity entity)
         {
 			var otherObj = (TypeOfContractList)entity;
-            this.AccessType = otherObj.AccessType;
-            this.ActivationState = otherObj.ActivationState;
-            this.DefaultLanguage = otherObj.DefaultLanguage;
-            this.Description = otherObj.Description;
-            this.OwnerCompanyCode = otherObj.OwnerCompanyCode;
-            this.OwnerPortalCode = otherObj.OwnerPortalCode;
-            this.Type = otherObj.Type;
+            if (!DirtyProperties.Contains("AccessType")) this.AccessType = otherObj.AccessType;
+            if (!DirtyProperties.Contains("ActivationState")) this.ActivationState = otherObj.ActivationState;
+            if (!DirtyProperties.Contains("DefaultLanguage")) this.DefaultLanguage = otherObj.DefaultLanguage;
+            if (!DirtyProperties.Contains("Description")) this.Description = otherObj.Description;
+            if (!DirtyProperties.Contains("OwnerCompanyCode")) this.OwnerCompanyCode = otherObj.OwnerCompanyCode;
+            if (!DirtyProperties.Contains("OwnerPortalCode")) this.OwnerPortalCode = otherObj.OwnerPortalCode;
+            if (!DirtyProperties.Contains("Type")) this.Type = otherObj.Type;
             this.UniqueIdentifier = otherObj.UniqueIdentifier;
             this.VersionNumber = otherObj.VersionNumber;
         }

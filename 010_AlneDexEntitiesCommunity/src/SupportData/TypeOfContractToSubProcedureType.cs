@@ -549,8 +549,8 @@ namespace AlneDex.Entities.Community.SupportData
         public override void MergeVersions(BaseEntity entity)
         {
             TypeOfContractToSubProcedureType newEntity = (TypeOfContractToSubProcedureType)entity;
-            FreeTextIsMandatory = newEntity.FreeTextIsMandatory;
-            TypeOfContractExternalID = newEntity.TypeOfContractExternalID;
+            if (!DirtyProperties.Contains("FreeTextIsMandatory")) FreeTextIsMandatory = newEntity.FreeTextIsMandatory;
+            if (!DirtyProperties.Contains("TypeOfContractExternalID")) TypeOfContractExternalID = newEntity.TypeOfContractExternalID;
             VersionNumber = newEntity.VersionNumber;
 
         }

@@ -881,12 +881,12 @@ namespace AlneDex.Entities.Community.SupportData
 		public override void MergeVersions(Fenlalio.CommonLibrary.Entities.BaseEntity entity)
 		{
 			TypeOfDocumentItem persistentObj = (TypeOfDocumentItem) entity;
-			ActivationState = persistentObj.ActivationState;
-			DefaultLanguage = persistentObj.DefaultLanguage;
-			Description = persistentObj.Description;
-			Disabled = persistentObj.Disabled;
-			ExternalID = persistentObj.ExternalID;
-			MappingID = persistentObj.MappingID;
+			if (!DirtyProperties.Contains("ActivationState")) ActivationState = persistentObj.ActivationState;
+			if (!DirtyProperties.Contains("DefaultLanguage")) DefaultLanguage = persistentObj.DefaultLanguage;
+			if (!DirtyProperties.Contains("Description")) Description = persistentObj.Description;
+			if (!DirtyProperties.Contains("Disabled")) Disabled = persistentObj.Disabled;
+			if (!DirtyProperties.Contains("ExternalID")) ExternalID = persistentObj.ExternalID;
+			if (!DirtyProperties.Contains("MappingID")) MappingID = persistentObj.MappingID;
 			UniqueIdentifier = persistentObj.UniqueIdentifier;
 			VersionNumber = persistentObj.VersionNumber;
 		}

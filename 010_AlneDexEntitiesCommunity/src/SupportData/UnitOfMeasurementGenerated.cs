@@ -1233,13 +1233,13 @@ namespace AlneDex.Entities.Community.SupportData
 		{
 			UnitOfMeasurement entityT = (UnitOfMeasurement)entity;
 
-			DefaultLanguage = entityT.DefaultLanguage;
-			Description = entityT.Description;
-			Disabled = entityT.Disabled;
-			ExternalID = entityT.ExternalID;
-			ExternalReference = entityT.ExternalReference;
-			MappingID = entityT.MappingID;
-			Symbol = entityT.Symbol;
+			if (!DirtyProperties.Contains("DefaultLanguage")) DefaultLanguage = entityT.DefaultLanguage;
+			if (!DirtyProperties.Contains("Description")) Description = entityT.Description;
+			if (!DirtyProperties.Contains("Disabled")) Disabled = entityT.Disabled;
+			if (!DirtyProperties.Contains("ExternalID")) ExternalID = entityT.ExternalID;
+			if (!DirtyProperties.Contains("ExternalReference")) ExternalReference = entityT.ExternalReference;
+			if (!DirtyProperties.Contains("MappingID")) MappingID = entityT.MappingID;
+			if (!DirtyProperties.Contains("Symbol")) Symbol = entityT.Symbol;
 			UniqueIdentifier = entityT.UniqueIdentifier;
 			VersionNumber = entityT.VersionNumber;
 		}

@@ -1386,13 +1386,13 @@ namespace AlneDex.Entities.Community.SupportData
 		public override void MergeVersions(BaseEntity entity)
 		{
             UnitOfMeasurementPack other = (UnitOfMeasurementPack)entity;
-			this.AccessType = other.AccessType;
-			this.ActivationState = other.ActivationState;
-			this.DefaultLanguage = other.DefaultLanguage;
-			this.Description = other.Description;
-			this.OwnerCompanyCode = other.OwnerCompanyCode;
-			this.OwnerPortalCode = other.OwnerPortalCode;
-			this.Type = other.Type;
+			if (!DirtyProperties.Contains("AccessType")) this.AccessType = other.AccessType;
+			if (!DirtyProperties.Contains("ActivationState")) this.ActivationState = other.ActivationState;
+			if (!DirtyProperties.Contains("DefaultLanguage")) this.DefaultLanguage = other.DefaultLanguage;
+			if (!DirtyProperties.Contains("Description")) this.Description = other.Description;
+			if (!DirtyProperties.Contains("OwnerCompanyCode")) this.OwnerCompanyCode = other.OwnerCompanyCode;
+			if (!DirtyProperties.Contains("OwnerPortalCode")) this.OwnerPortalCode = other.OwnerPortalCode;
+			if (!DirtyProperties.Contains("Type")) this.Type = other.Type;
 			this.UniqueIdentifier = other.UniqueIdentifier;
 			this.VersionNumber = other.VersionNumber;
 		}

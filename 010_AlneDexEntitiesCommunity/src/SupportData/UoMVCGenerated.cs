@@ -715,9 +715,9 @@ namespace AlneDex.Entities.Community.SupportData
         public override void MergeVersions(BaseEntity entity)
         {
             UoMVC currentEntityVersion = (UoMVC)entity;
-            this.Description = currentEntityVersion.Description;
-            this.LanguageID = currentEntityVersion.LanguageID;
-            this.Reference = currentEntityVersion.Reference;
+            if (!DirtyProperties.Contains("Description")) this.Description = currentEntityVersion.Description;
+            if (!DirtyProperties.Contains("LanguageID")) this.LanguageID = currentEntityVersion.LanguageID;
+            if (!DirtyProperties.Contains("Reference")) this.Reference = currentEntityVersion.Reference;
 
             // The Version number should always be the greater one and will be updated on save after the merge
             this.VersionNumber = currentEntityVersion.VersionNumber;

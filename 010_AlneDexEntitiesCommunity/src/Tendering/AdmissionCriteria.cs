@@ -565,8 +565,8 @@ namespace AlneDex.Entities.Community.Tendering
     public override void MergeVersions(BaseEntity entity)
     {
       AdmissionCriteria entityWithState = (AdmissionCriteria)entity;
-      this.Description = entityWithState.Description;
-      this.ExternalId = entityWithState.ExternalId;
+      if (!DirtyProperties.Contains("Description")) this.Description = entityWithState.Description;
+      if (!DirtyProperties.Contains("ExternalId")) this.ExternalId = entityWithState.ExternalId;
       this.VersionNumber = entityWithState.VersionNumber;
     }
 

@@ -663,11 +663,11 @@ public abstract class PublishedProcedureInterestedListItemGenerated : BaseEntity
    /// </summary>
    public override void MergeVersions(BaseEntity entity) {
       PublishedProcedureInterestedListItem item = (PublishedProcedureInterestedListItem)entity;
-      this.CompanyCode = item.CompanyCode;
-      this.ConfirmedInterestInReplying = item.ConfirmedInterestInReplying;
-      this.ExcludedByBuyer = item.ExcludedByBuyer;
-      this.InterestInReplyingDate = item.InterestInReplyingDate;
-      this.Order = item.Order;
+      if (!DirtyProperties.Contains("CompanyCode")) this.CompanyCode = item.CompanyCode;
+      if (!DirtyProperties.Contains("ConfirmedInterestInReplying")) this.ConfirmedInterestInReplying = item.ConfirmedInterestInReplying;
+      if (!DirtyProperties.Contains("ExcludedByBuyer")) this.ExcludedByBuyer = item.ExcludedByBuyer;
+      if (!DirtyProperties.Contains("InterestInReplyingDate")) this.InterestInReplyingDate = item.InterestInReplyingDate;
+      if (!DirtyProperties.Contains("Order")) this.Order = item.Order;
       this.VersionNumber = item.VersionNumber;
    }
 

@@ -1948,27 +1948,27 @@ namespace AlneDex.Entities.Community.Tendering{
 		public override void MergeVersions(BaseEntity entity)
 		{
 			AmendmentNoticeDetail freshEntity = (AmendmentNoticeDetail)entity;
-		    AttestationType = freshEntity.AttestationType;
-		    AuxiliaryText = freshEntity.AuxiliaryText;
-		    ChangeType = freshEntity.ChangeType;
-		    ContractDocumentChangeType = freshEntity.ContractDocumentChangeType;
-		    ExtraInfo = freshEntity.ExtraInfo;
-		    NewLineId = freshEntity.NewLineId;
-		    NewOutlineId = freshEntity.NewOutlineId;
-		    NewPIMId = freshEntity.NewPIMId;
-		    NewValue = freshEntity.NewValue;
-		    OldValue = freshEntity.OldValue;
-		    PimQuestionType = freshEntity.PimQuestionType;
-		    QuestionType = freshEntity.QuestionType;
-		    TargetAttestationDocument = freshEntity.TargetAttestationDocument;
-		    TargetContractDocument = freshEntity.TargetContractDocument;
-		    TargetFieldName = freshEntity.TargetFieldName;
-		    TargetLineId = freshEntity.TargetLineId;
-		    TargetOutlineId = freshEntity.TargetOutlineId;
-		    TargetPIMId = freshEntity.TargetPIMId;
-		    TargetType = freshEntity.TargetType;
-		    TargetWarrantyDocument = freshEntity.TargetWarrantyDocument;
-		    TranslatorKey = freshEntity.TranslatorKey;
+		    if (!DirtyProperties.Contains("AttestationType")) AttestationType = freshEntity.AttestationType;
+		    if (!DirtyProperties.Contains("AuxiliaryText")) AuxiliaryText = freshEntity.AuxiliaryText;
+		    if (!DirtyProperties.Contains("ChangeType")) ChangeType = freshEntity.ChangeType;
+		    if (!DirtyProperties.Contains("ContractDocumentChangeType")) ContractDocumentChangeType = freshEntity.ContractDocumentChangeType;
+		    if (!DirtyProperties.Contains("ExtraInfo")) ExtraInfo = freshEntity.ExtraInfo;
+		    if (!DirtyProperties.Contains("NewLineId")) NewLineId = freshEntity.NewLineId;
+		    if (!DirtyProperties.Contains("NewOutlineId")) NewOutlineId = freshEntity.NewOutlineId;
+		    if (!DirtyProperties.Contains("NewPIMId")) NewPIMId = freshEntity.NewPIMId;
+		    if (!DirtyProperties.Contains("NewValue")) NewValue = freshEntity.NewValue;
+		    if (!DirtyProperties.Contains("OldValue")) OldValue = freshEntity.OldValue;
+		    if (!DirtyProperties.Contains("PimQuestionType")) PimQuestionType = freshEntity.PimQuestionType;
+		    if (!DirtyProperties.Contains("QuestionType")) QuestionType = freshEntity.QuestionType;
+		    if (!DirtyProperties.Contains("TargetAttestationDocument")) TargetAttestationDocument = freshEntity.TargetAttestationDocument;
+		    if (!DirtyProperties.Contains("TargetContractDocument")) TargetContractDocument = freshEntity.TargetContractDocument;
+		    if (!DirtyProperties.Contains("TargetFieldName")) TargetFieldName = freshEntity.TargetFieldName;
+		    if (!DirtyProperties.Contains("TargetLineId")) TargetLineId = freshEntity.TargetLineId;
+		    if (!DirtyProperties.Contains("TargetOutlineId")) TargetOutlineId = freshEntity.TargetOutlineId;
+		    if (!DirtyProperties.Contains("TargetPIMId")) TargetPIMId = freshEntity.TargetPIMId;
+		    if (!DirtyProperties.Contains("TargetType")) TargetType = freshEntity.TargetType;
+		    if (!DirtyProperties.Contains("TargetWarrantyDocument")) TargetWarrantyDocument = freshEntity.TargetWarrantyDocument;
+		    if (!DirtyProperties.Contains("TranslatorKey")) TranslatorKey = freshEntity.TranslatorKey;
 		    VersionNumber = freshEntity.VersionNumber;
 		}
 

@@ -1359,20 +1359,20 @@
         {
             AmendmentNotice entityToMerge = (AmendmentNotice)entity;
 
-            this.BaseState = entityToMerge.BaseState;
-            this.ChangesFileId = entityToMerge.ChangesFileId;
-            this.ChangesKeyLocation = entityToMerge.ChangesKeyLocation;
-            this.DispatchText = entityToMerge.DispatchText;
-            this.EffectiveDate = entityToMerge.EffectiveDate;
-            this.OldContractNoticeVersion = entityToMerge.OldContractNoticeVersion;
-            this.OldEvaluationSystemFileId = entityToMerge.OldEvaluationSystemFileId;
-            this.OldEvaluationSystemKeyLocation = entityToMerge.OldEvaluationSystemKeyLocation;
-            this.OldQuestionnaireFileId = entityToMerge.OldQuestionnaireFileId;
-            this.OldQuestionnaireKeyLocation = entityToMerge.OldQuestionnaireKeyLocation;
-            this.RequestAmendmentUniqueIdentifier = entityToMerge.RequestAmendmentUniqueIdentifier;
-            this.StateLabelTranslatorKey = entityToMerge.StateLabelTranslatorKey;
-            this.TimeZone = entityToMerge.TimeZone;
-            this.TimeZoneCode = entityToMerge.TimeZoneCode;
+            if (!DirtyProperties.Contains("BaseState")) this.BaseState = entityToMerge.BaseState;
+            if (!DirtyProperties.Contains("ChangesFileId")) this.ChangesFileId = entityToMerge.ChangesFileId;
+            if (!DirtyProperties.Contains("ChangesKeyLocation")) this.ChangesKeyLocation = entityToMerge.ChangesKeyLocation;
+            if (!DirtyProperties.Contains("DispatchText")) this.DispatchText = entityToMerge.DispatchText;
+            if (!DirtyProperties.Contains("EffectiveDate")) this.EffectiveDate = entityToMerge.EffectiveDate;
+            if (!DirtyProperties.Contains("OldContractNoticeVersion")) this.OldContractNoticeVersion = entityToMerge.OldContractNoticeVersion;
+            if (!DirtyProperties.Contains("OldEvaluationSystemFileId")) this.OldEvaluationSystemFileId = entityToMerge.OldEvaluationSystemFileId;
+            if (!DirtyProperties.Contains("OldEvaluationSystemKeyLocation")) this.OldEvaluationSystemKeyLocation = entityToMerge.OldEvaluationSystemKeyLocation;
+            if (!DirtyProperties.Contains("OldQuestionnaireFileId")) this.OldQuestionnaireFileId = entityToMerge.OldQuestionnaireFileId;
+            if (!DirtyProperties.Contains("OldQuestionnaireKeyLocation")) this.OldQuestionnaireKeyLocation = entityToMerge.OldQuestionnaireKeyLocation;
+            if (!DirtyProperties.Contains("RequestAmendmentUniqueIdentifier")) this.RequestAmendmentUniqueIdentifier = entityToMerge.RequestAmendmentUniqueIdentifier;
+            if (!DirtyProperties.Contains("StateLabelTranslatorKey")) this.StateLabelTranslatorKey = entityToMerge.StateLabelTranslatorKey;
+            if (!DirtyProperties.Contains("TimeZoneCode")) this.TimeZone = entityToMerge.TimeZone;
+            if (!DirtyProperties.Contains("TimeZoneCode")) this.TimeZoneCode = entityToMerge.TimeZoneCode;
             this.VersionNumber = entityToMerge.VersionNumber;
         }
         #endregion

@@ -837,10 +837,10 @@ namespace AlneDex.Entities.Community.Tendering
 		{
 			AssignationHistoryItem obj = (AssignationHistoryItem)entity;
 			
-			ChangedBy = obj.ChangedBy;
-			FollowUpDate = obj.FollowUpDate;
-			Name = obj.Name;
-			Position = obj.Position;
+			if (!DirtyProperties.Contains("ChangedBy")) ChangedBy = obj.ChangedBy;
+			if (!DirtyProperties.Contains("FollowUpDate")) FollowUpDate = obj.FollowUpDate;
+			if (!DirtyProperties.Contains("Name")) Name = obj.Name;
+			if (!DirtyProperties.Contains("Position")) Position = obj.Position;
 			UniqueIdentifier = obj.UniqueIdentifier;
 			
 			VersionNumber = obj.VersionNumber;

@@ -1232,16 +1232,16 @@ namespace AlneDex.Entities.Community.Tendering
 		{
 			AttestationDocumentHistoryItem typedEntity = (AttestationDocumentHistoryItem)entity;
 
-			this.ContractModificationUniqueIdentifier = typedEntity.ContractModificationUniqueIdentifier;
-			this.Description = typedEntity.Description;
-			this.IsConfidential = typedEntity.IsConfidential;
-			this.IsConfidentialityAccepted = typedEntity.IsConfidentialityAccepted;
-			this.IsEncrypted = typedEntity.IsEncrypted;
-			this.IsQuestionnairePDF = typedEntity.IsQuestionnairePDF;
-			this.RelatedDocuments = typedEntity.RelatedDocuments;
-			this.SupplierCode = typedEntity.SupplierCode;
-			this.SupplierName = typedEntity.SupplierName;
-			this.TranslatedDescription = typedEntity.TranslatedDescription;
+			if (!DirtyProperties.Contains("ContractModificationUniqueIdentifier")) this.ContractModificationUniqueIdentifier = typedEntity.ContractModificationUniqueIdentifier;
+			if (!DirtyProperties.Contains("Description")) this.Description = typedEntity.Description;
+			if (!DirtyProperties.Contains("IsConfidential")) this.IsConfidential = typedEntity.IsConfidential;
+			if (!DirtyProperties.Contains("IsConfidentialityAccepted")) this.IsConfidentialityAccepted = typedEntity.IsConfidentialityAccepted;
+			if (!DirtyProperties.Contains("IsEncrypted")) this.IsEncrypted = typedEntity.IsEncrypted;
+			if (!DirtyProperties.Contains("IsQuestionnairePDF")) this.IsQuestionnairePDF = typedEntity.IsQuestionnairePDF;
+			if (!DirtyProperties.Contains("RelatedDocuments")) this.RelatedDocuments = typedEntity.RelatedDocuments;
+			if (!DirtyProperties.Contains("SupplierCode")) this.SupplierCode = typedEntity.SupplierCode;
+			if (!DirtyProperties.Contains("SupplierName")) this.SupplierName = typedEntity.SupplierName;
+			if (!DirtyProperties.Contains("TranslatedDescription")) this.TranslatedDescription = typedEntity.TranslatedDescription;
 			this.UniqueIdentifier = typedEntity.UniqueIdentifier;
 			this.VersionNumber = typedEntity.VersionNumber;
 		}

@@ -2500,27 +2500,27 @@ public abstract class AuctionDescriptionGenerated: BaseEntity
     {
         // Merge this class field values.
         AuctionDescription otherAuctionDescription = (AuctionDescription) entity;
-        // Takes every scalar value from the other version through the setters. Each difference is
+        // Takes every scalar value not changed here from the other version through the setters. Each difference is
         // recorded as a change on this entity.
-        this.AllowEachBidderToKnowTheNumberOfParticipants = otherAuctionDescription.AllowEachBidderToKnowTheNumberOfParticipants;
-        this.AllowEachBidderToViewBestAuctionValue = otherAuctionDescription.AllowEachBidderToViewBestAuctionValue;
-        this.AllowEachBidderToViewOtherParticipantsEvaluation = otherAuctionDescription.AllowEachBidderToViewOtherParticipantsEvaluation;
-        this.AllowEachBidderToViewOtherParticipantsSubmittedValues = otherAuctionDescription.AllowEachBidderToViewOtherParticipantsSubmittedValues;
-        this.AllowEachBidderToViewTheirCurrentSubmitedValues = otherAuctionDescription.AllowEachBidderToViewTheirCurrentSubmitedValues;
-        this.AllowEachBidderToViewTheirEvaluationScore = otherAuctionDescription.AllowEachBidderToViewTheirEvaluationScore;
-        this.AllowEachBidderToViewTheirRankingPosition = otherAuctionDescription.AllowEachBidderToViewTheirRankingPosition;
-        this.AuctionEndDateTime = otherAuctionDescription.AuctionEndDateTime;
-        this.AuctionMaxProcedureValue = otherAuctionDescription.AuctionMaxProcedureValue;
-        this.AuctionMinProcedureValue = otherAuctionDescription.AuctionMinProcedureValue;
-        this.AuctionPublishParticipantsDateTime = otherAuctionDescription.AuctionPublishParticipantsDateTime;
-        this.AuctionPublishingDate = otherAuctionDescription.AuctionPublishingDate;
-        this.AuctionStartDateTime = otherAuctionDescription.AuctionStartDateTime;
-        this.ExtensionMethod = otherAuctionDescription.ExtensionMethod;
-        this.ManualyInsertedNumberOfRounds = otherAuctionDescription.ManualyInsertedNumberOfRounds;
-        this.MaximumPercentage = otherAuctionDescription.MaximumPercentage;
-        this.MinimumPercentage = otherAuctionDescription.MinimumPercentage;
-        this.NumberOfRounds = otherAuctionDescription.NumberOfRounds;
-        this.RequestUniqueIdentifier = otherAuctionDescription.RequestUniqueIdentifier;
+        if (!DirtyProperties.Contains("AllowEachBidderToKnowTheNumberOfParticipants")) this.AllowEachBidderToKnowTheNumberOfParticipants = otherAuctionDescription.AllowEachBidderToKnowTheNumberOfParticipants;
+        if (!DirtyProperties.Contains("AllowEachBidderToViewBestAuctionValue")) this.AllowEachBidderToViewBestAuctionValue = otherAuctionDescription.AllowEachBidderToViewBestAuctionValue;
+        if (!DirtyProperties.Contains("AllowEachBidderToViewOtherParticipantsEvaluation")) this.AllowEachBidderToViewOtherParticipantsEvaluation = otherAuctionDescription.AllowEachBidderToViewOtherParticipantsEvaluation;
+        if (!DirtyProperties.Contains("AllowEachBidderToViewOtherParticipantsSubmittedValues")) this.AllowEachBidderToViewOtherParticipantsSubmittedValues = otherAuctionDescription.AllowEachBidderToViewOtherParticipantsSubmittedValues;
+        if (!DirtyProperties.Contains("AllowEachBidderToViewTheirCurrentSubmitedValues")) this.AllowEachBidderToViewTheirCurrentSubmitedValues = otherAuctionDescription.AllowEachBidderToViewTheirCurrentSubmitedValues;
+        if (!DirtyProperties.Contains("AllowEachBidderToViewTheirEvaluationScore")) this.AllowEachBidderToViewTheirEvaluationScore = otherAuctionDescription.AllowEachBidderToViewTheirEvaluationScore;
+        if (!DirtyProperties.Contains("AllowEachBidderToViewTheirRankingPosition")) this.AllowEachBidderToViewTheirRankingPosition = otherAuctionDescription.AllowEachBidderToViewTheirRankingPosition;
+        if (!DirtyProperties.Contains("AuctionEndDateTime")) this.AuctionEndDateTime = otherAuctionDescription.AuctionEndDateTime;
+        if (!DirtyProperties.Contains("AuctionMaxProcedureValue")) this.AuctionMaxProcedureValue = otherAuctionDescription.AuctionMaxProcedureValue;
+        if (!DirtyProperties.Contains("AuctionMinProcedureValue")) this.AuctionMinProcedureValue = otherAuctionDescription.AuctionMinProcedureValue;
+        if (!DirtyProperties.Contains("AuctionPublishParticipantsDateTime")) this.AuctionPublishParticipantsDateTime = otherAuctionDescription.AuctionPublishParticipantsDateTime;
+        if (!DirtyProperties.Contains("AuctionPublishingDate")) this.AuctionPublishingDate = otherAuctionDescription.AuctionPublishingDate;
+        if (!DirtyProperties.Contains("AuctionStartDateTime")) this.AuctionStartDateTime = otherAuctionDescription.AuctionStartDateTime;
+        if (!DirtyProperties.Contains("ExtensionMethod")) this.ExtensionMethod = otherAuctionDescription.ExtensionMethod;
+        if (!DirtyProperties.Contains("ManualyInsertedNumberOfRounds")) this.ManualyInsertedNumberOfRounds = otherAuctionDescription.ManualyInsertedNumberOfRounds;
+        if (!DirtyProperties.Contains("MaximumPercentage")) this.MaximumPercentage = otherAuctionDescription.MaximumPercentage;
+        if (!DirtyProperties.Contains("MinimumPercentage")) this.MinimumPercentage = otherAuctionDescription.MinimumPercentage;
+        if (!DirtyProperties.Contains("NumberOfRounds")) this.NumberOfRounds = otherAuctionDescription.NumberOfRounds;
+        if (!DirtyProperties.Contains("RequestUniqueIdentifier")) this.RequestUniqueIdentifier = otherAuctionDescription.RequestUniqueIdentifier;
         // Taking the other version's number lets the next save be accepted as a change made on top
         // of that version.
         this.VersionNumber = otherAuctionDescription.VersionNumber;

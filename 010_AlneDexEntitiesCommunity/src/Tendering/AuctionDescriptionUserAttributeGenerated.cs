@@ -1784,20 +1784,20 @@ namespace AlneDex.Entities.Community.Tendering
     	public override void MergeVersions(BaseEntity entity)
     	{
     		AuctionDescriptionUserAttribute otherCasted = (AuctionDescriptionUserAttribute)entity;
-    		this.AssemblyClass = otherCasted.AssemblyClass;
-    		this.AssemblyLocation = otherCasted.AssemblyLocation;
-    		this.AssemblyMethod = otherCasted.AssemblyMethod;
-    		this.Event = otherCasted.Event;
-    		this.EventLevel = otherCasted.EventLevel;
-    		this.EventTarget = otherCasted.EventTarget;
-    		this.IsMultiSelection = otherCasted.IsMultiSelection;
-    		this.IsRequired = otherCasted.IsRequired;
-    		this.Key = otherCasted.Key;
-    		this.LimitedValues = otherCasted.LimitedValues;
-    		this.Name = otherCasted.Name;
-    		this.Text = otherCasted.Text;
-    		this.Type = otherCasted.Type;
-    		this.Value = otherCasted.Value;
+    		if (!DirtyProperties.Contains("AssemblyClass")) this.AssemblyClass = otherCasted.AssemblyClass;
+    		if (!DirtyProperties.Contains("AssemblyLocation")) this.AssemblyLocation = otherCasted.AssemblyLocation;
+    		if (!DirtyProperties.Contains("AssemblyMethod")) this.AssemblyMethod = otherCasted.AssemblyMethod;
+    		if (!DirtyProperties.Contains("Event")) this.Event = otherCasted.Event;
+    		if (!DirtyProperties.Contains("EventLevel")) this.EventLevel = otherCasted.EventLevel;
+    		if (!DirtyProperties.Contains("EventTarget")) this.EventTarget = otherCasted.EventTarget;
+    		if (!DirtyProperties.Contains("IsMultiSelection")) this.IsMultiSelection = otherCasted.IsMultiSelection;
+    		if (!DirtyProperties.Contains("IsRequired")) this.IsRequired = otherCasted.IsRequired;
+    		if (!DirtyProperties.Contains("Key")) this.Key = otherCasted.Key;
+    		if (!DirtyProperties.Contains("LimitedValues")) this.LimitedValues = otherCasted.LimitedValues;
+    		if (!DirtyProperties.Contains("Name")) this.Name = otherCasted.Name;
+    		if (!DirtyProperties.Contains("Text")) this.Text = otherCasted.Text;
+    		if (!DirtyProperties.Contains("Type")) this.Type = otherCasted.Type;
+    		if (!DirtyProperties.Contains("Value")) this.Value = otherCasted.Value;
     		this.VersionNumber = otherCasted.VersionNumber;
     	}
 

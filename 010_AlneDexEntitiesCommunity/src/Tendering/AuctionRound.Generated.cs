@@ -1155,12 +1155,12 @@ namespace AlneDex.Entities.Community.Tendering {
 		public override void MergeVersions(BaseEntity entity) {
 			AuctionRound realEntity = (AuctionRound)entity;
 
-				ExpectedRoundEndDate = realEntity.ExpectedRoundEndDate;
-				ExpectedRoundStartDate = realEntity.ExpectedRoundStartDate;
-				MaximumNumberOfRoundExtensions = realEntity.MaximumNumberOfRoundExtensions;
-				PeriodForRoundExtensionActivation = realEntity.PeriodForRoundExtensionActivation;
-				RoundExtensionTime = realEntity.RoundExtensionTime;
-				RoundNumber = realEntity.RoundNumber;
+				if (!DirtyProperties.Contains("ExpectedRoundEndDate")) ExpectedRoundEndDate = realEntity.ExpectedRoundEndDate;
+				if (!DirtyProperties.Contains("ExpectedRoundStartDate")) ExpectedRoundStartDate = realEntity.ExpectedRoundStartDate;
+				if (!DirtyProperties.Contains("MaximumNumberOfRoundExtensions")) MaximumNumberOfRoundExtensions = realEntity.MaximumNumberOfRoundExtensions;
+				if (!DirtyProperties.Contains("PeriodForRoundExtensionActivation")) PeriodForRoundExtensionActivation = realEntity.PeriodForRoundExtensionActivation;
+				if (!DirtyProperties.Contains("RoundExtensionTime")) RoundExtensionTime = realEntity.RoundExtensionTime;
+				if (!DirtyProperties.Contains("RoundNumber")) RoundNumber = realEntity.RoundNumber;
 
 					VersionNumber = realEntity.VersionNumber;
 		}

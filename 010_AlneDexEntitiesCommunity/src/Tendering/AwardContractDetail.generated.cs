@@ -1644,13 +1644,13 @@ namespace AlneDex.Entities.Community.Tendering
         {
             AlneDex.Entities.Community.Tendering.AwardContractDetail newerEntity = (AlneDex.Entities.Community.Tendering.AwardContractDetail)entity;
             // merge all clean properties of the new object to this entity
-			this.ContractBaseState = newerEntity.ContractBaseState;
-			this.ContractUniqueIdentifier = newerEntity.ContractUniqueIdentifier;
-			this.ContractValue = newerEntity.ContractValue;
-			this.LotName = newerEntity.LotName;
-			this.ReplyUniqueIdentifier = newerEntity.ReplyUniqueIdentifier;
-			this.SupplierCode = newerEntity.SupplierCode;
-			this.WasCeded = newerEntity.WasCeded;
+			if (!DirtyProperties.Contains("ContractBaseState")) this.ContractBaseState = newerEntity.ContractBaseState;
+			if (!DirtyProperties.Contains("ContractUniqueIdentifier")) this.ContractUniqueIdentifier = newerEntity.ContractUniqueIdentifier;
+			if (!DirtyProperties.Contains("ContractValue")) this.ContractValue = newerEntity.ContractValue;
+			if (!DirtyProperties.Contains("LotName")) this.LotName = newerEntity.LotName;
+			if (!DirtyProperties.Contains("ReplyUniqueIdentifier")) this.ReplyUniqueIdentifier = newerEntity.ReplyUniqueIdentifier;
+			if (!DirtyProperties.Contains("SupplierCode")) this.SupplierCode = newerEntity.SupplierCode;
+			if (!DirtyProperties.Contains("WasCeded")) this.WasCeded = newerEntity.WasCeded;
 			this.VersionNumber = newerEntity.VersionNumber;
         }
 		#endregion   // Versioning Support

@@ -1400,17 +1400,17 @@ namespace AlneDex.Entities.Community.Tendering
 		public override void MergeVersions(BaseEntity entity)
 		{ 
 			AwardDetail obj = (AwardDetail)entity;
-			AcceptanceDate = obj.AcceptanceDate;
-			AwardReference = obj.AwardReference;
-			AwardState = obj.AwardState;
-			AwardTotalPrice = obj.AwardTotalPrice;
-			AwardUniqueIdentifier = obj.AwardUniqueIdentifier;
-			FinalReport = obj.FinalReport;
-			FinalReportSentDate = obj.FinalReportSentDate;
-			FinalReportSentUserCode = obj.FinalReportSentUserCode;
-			PreliminaryReport = obj.PreliminaryReport;
-			PreliminaryReportSentDate = obj.PreliminaryReportSentDate;
-			RequestUniqueIdentifier = obj.RequestUniqueIdentifier;
+			if (!DirtyProperties.Contains("AcceptanceDate")) AcceptanceDate = obj.AcceptanceDate;
+			if (!DirtyProperties.Contains("AwardReference")) AwardReference = obj.AwardReference;
+			if (!DirtyProperties.Contains("AwardState")) AwardState = obj.AwardState;
+			if (!DirtyProperties.Contains("AwardTotalPrice")) AwardTotalPrice = obj.AwardTotalPrice;
+			if (!DirtyProperties.Contains("AwardUniqueIdentifier")) AwardUniqueIdentifier = obj.AwardUniqueIdentifier;
+			if (!DirtyProperties.Contains("FinalReport")) FinalReport = obj.FinalReport;
+			if (!DirtyProperties.Contains("FinalReportSentDate")) FinalReportSentDate = obj.FinalReportSentDate;
+			if (!DirtyProperties.Contains("FinalReportSentUserCode")) FinalReportSentUserCode = obj.FinalReportSentUserCode;
+			if (!DirtyProperties.Contains("PreliminaryReport")) PreliminaryReport = obj.PreliminaryReport;
+			if (!DirtyProperties.Contains("PreliminaryReportSentDate")) PreliminaryReportSentDate = obj.PreliminaryReportSentDate;
+			if (!DirtyProperties.Contains("RequestUniqueIdentifier")) RequestUniqueIdentifier = obj.RequestUniqueIdentifier;
 			VersionNumber = obj.VersionNumber;
 
 		}

@@ -1137,11 +1137,11 @@ namespace AlneDex.Entities.Community.Tendering
         public override void MergeVersions(BaseEntity entity)
         {
             AwardReportDetail mergingItem = (AwardReportDetail)entity;
-            ReportDetailType = mergingItem.ReportDetailType;
-            ReportID = mergingItem.ReportID;
-            ReportSentDate = mergingItem.ReportSentDate;
-            ReportSentUserCode = mergingItem.ReportSentUserCode;
-            ReportUniqueIdentifier = mergingItem.ReportUniqueIdentifier;
+            if (!DirtyProperties.Contains("ReportDetailType")) ReportDetailType = mergingItem.ReportDetailType;
+            if (!DirtyProperties.Contains("ReportID")) ReportID = mergingItem.ReportID;
+            if (!DirtyProperties.Contains("ReportSentDate")) ReportSentDate = mergingItem.ReportSentDate;
+            if (!DirtyProperties.Contains("ReportSentUserCode")) ReportSentUserCode = mergingItem.ReportSentUserCode;
+            if (!DirtyProperties.Contains("ReportUniqueIdentifier")) ReportUniqueIdentifier = mergingItem.ReportUniqueIdentifier;
             VersionNumber = mergingItem.VersionNumber;
         }
         

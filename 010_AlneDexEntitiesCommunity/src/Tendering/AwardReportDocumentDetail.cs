@@ -486,8 +486,8 @@ namespace AlneDex.Entities.Community.Tendering
         {
             AwardReportDocumentDetail other = (AwardReportDocumentDetail)entity;
 
-            this.Name = other.Name;
-            this.ReportDocID = other.ReportDocID;
+            if (!DirtyProperties.Contains("Name")) this.Name = other.Name;
+            if (!DirtyProperties.Contains("ReportDocID")) this.ReportDocID = other.ReportDocID;
             this.VersionNumber = other.VersionNumber;
         }
         #endregion

@@ -1019,13 +1019,13 @@ namespace AlneDex.Entities.Community.Tendering
         {
             AwardSupplierReportContractNoticeView newer = (AwardSupplierReportContractNoticeView)entity;
            
-            this.AcceptanceDate = newer.AcceptanceDate;
-            this.AwardTotalPrice = newer.AwardTotalPrice;
-            this.FinalReport = newer.FinalReport;
-            this.LotCount = newer.LotCount;
-            this.LotName = newer.LotName;
-            this.PreliminaryReport = newer.PreliminaryReport;
-            this.SupplierCode = newer.SupplierCode;
+            if (!DirtyProperties.Contains("AcceptanceDate")) this.AcceptanceDate = newer.AcceptanceDate;
+            if (!DirtyProperties.Contains("AwardTotalPrice")) this.AwardTotalPrice = newer.AwardTotalPrice;
+            if (!DirtyProperties.Contains("FinalReport")) this.FinalReport = newer.FinalReport;
+            if (!DirtyProperties.Contains("LotCount")) this.LotCount = newer.LotCount;
+            if (!DirtyProperties.Contains("LotName")) this.LotName = newer.LotName;
+            if (!DirtyProperties.Contains("PreliminaryReport")) this.PreliminaryReport = newer.PreliminaryReport;
+            if (!DirtyProperties.Contains("SupplierCode")) this.SupplierCode = newer.SupplierCode;
 
             this.VersionNumber = newer.VersionNumber;
         }

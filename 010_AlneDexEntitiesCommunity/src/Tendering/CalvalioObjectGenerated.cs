@@ -1344,12 +1344,12 @@ namespace AlneDex.Entities.Community.Tendering {
         public override void MergeVersions(BaseEntity entity)
         {
             CalvalioObject currentObject = (CalvalioObject)entity;
-            this.ClassificationCALVALIO = currentObject.ClassificationCALVALIO;
-            this.ClassificationCALVALIOCode = currentObject.ClassificationCALVALIOCode;
-            this.ClassificationCALVALIODefaultCategoryCode = currentObject.ClassificationCALVALIODefaultCategoryCode;
-            this.ClassificationCALVALIONorm = currentObject.ClassificationCALVALIONorm;
-            this.ClassificationCALVALIOVersion = currentObject.ClassificationCALVALIOVersion;
-            this.ObjectClassificationCALVALIODescription = currentObject.ObjectClassificationCALVALIODescription;
+            if (!DirtyProperties.Contains("ClassificationCALVALIOCode") && !DirtyProperties.Contains("ClassificationCALVALIOVersion") && !DirtyProperties.Contains("ClassificationCALVALIONorm")) this.ClassificationCALVALIO = currentObject.ClassificationCALVALIO;
+            if (!DirtyProperties.Contains("ClassificationCALVALIOCode")) this.ClassificationCALVALIOCode = currentObject.ClassificationCALVALIOCode;
+            if (!DirtyProperties.Contains("ClassificationCALVALIODefaultCategoryCode")) this.ClassificationCALVALIODefaultCategoryCode = currentObject.ClassificationCALVALIODefaultCategoryCode;
+            if (!DirtyProperties.Contains("ClassificationCALVALIONorm")) this.ClassificationCALVALIONorm = currentObject.ClassificationCALVALIONorm;
+            if (!DirtyProperties.Contains("ClassificationCALVALIOVersion")) this.ClassificationCALVALIOVersion = currentObject.ClassificationCALVALIOVersion;
+            if (!DirtyProperties.Contains("ObjectClassificationCALVALIODescription")) this.ObjectClassificationCALVALIODescription = currentObject.ObjectClassificationCALVALIODescription;
             this.VersionNumber = currentObject.VersionNumber;
         }
 

@@ -729,8 +729,8 @@ namespace AlneDex.Entities.Community.Tendering
 		{
 			ClassificationOptions newEntity = (ClassificationOptions)entity;
 
-						Description = newEntity.Description;				
-							ExternalId = newEntity.ExternalId;				
+						if (!DirtyProperties.Contains("Description")) Description = newEntity.Description;				
+							if (!DirtyProperties.Contains("ExternalId")) ExternalId = newEntity.ExternalId;				
             VersionNumber = newEntity.VersionNumber;
 		}
 		#endregion

@@ -543,8 +543,8 @@ namespace AlneDex.Entities.Community.Tendering
 	    {
 	        var cur = (CommercialAgreement) entity;
 			
-            Description = cur.Description;
-            UniqueIdentifier = cur.UniqueIdentifier;
+            if (!DirtyProperties.Contains("Description")) Description = cur.Description;
+            if (!DirtyProperties.Contains("UniqueIdentifier")) UniqueIdentifier = cur.UniqueIdentifier;
             VersionNumber = cur.VersionNumber;
 		}
 		#endregion

@@ -2253,27 +2253,27 @@ namespace AlneDex.Entities.Community.Tendering
             ContractDetailModification obj = (ContractDetailModification)entity;
             
             
-            ApprovalDate = obj.ApprovalDate;
+            if (!DirtyProperties.Contains("ApprovalDate")) ApprovalDate = obj.ApprovalDate;
             
-            BaseState = obj.BaseState;
+            if (!DirtyProperties.Contains("BaseState")) BaseState = obj.BaseState;
             
-            ContractDetailStartState = obj.ContractDetailStartState;
+            if (!DirtyProperties.Contains("ContractDetailStartState")) ContractDetailStartState = obj.ContractDetailStartState;
             
-            ContractModificationUniqueIdentifier = obj.ContractModificationUniqueIdentifier;
+            if (!DirtyProperties.Contains("ContractModificationUniqueIdentifier")) ContractModificationUniqueIdentifier = obj.ContractModificationUniqueIdentifier;
             
-            ContractPreviousVersion = obj.ContractPreviousVersion;
+            if (!DirtyProperties.Contains("ContractPreviousVersion")) ContractPreviousVersion = obj.ContractPreviousVersion;
             
-            CreationDate = obj.CreationDate;
+            if (!DirtyProperties.Contains("CreationDate")) CreationDate = obj.CreationDate;
             
-            HasSupplierWorkflow = obj.HasSupplierWorkflow;
+            if (!DirtyProperties.Contains("HasSupplierWorkflow")) HasSupplierWorkflow = obj.HasSupplierWorkflow;
             
-            ModificationPurpose = obj.ModificationPurpose;
+            if (!DirtyProperties.Contains("ModificationPurpose")) ModificationPurpose = obj.ModificationPurpose;
             
-            ProcurementContractUniqueIdentifier = obj.ProcurementContractUniqueIdentifier;
+            if (!DirtyProperties.Contains("ProcurementContractUniqueIdentifier")) ProcurementContractUniqueIdentifier = obj.ProcurementContractUniqueIdentifier;
             
-            Type = obj.Type;
+            if (!DirtyProperties.Contains("Type")) Type = obj.Type;
             
-            UniqueIdentifier = obj.UniqueIdentifier;
+            if (!DirtyProperties.Contains("UniqueIdentifier")) UniqueIdentifier = obj.UniqueIdentifier;
             
             // Takes the other version's VersionNumber, so a later save is compared against the
             // newer version.

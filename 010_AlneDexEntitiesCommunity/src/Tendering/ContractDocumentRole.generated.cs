@@ -1202,17 +1202,17 @@ public abstract class ContractDocumentRoleGenerated : Fenlalio.CommonLibrary.Ent
     {
         ContractDocumentRole newEntity = (ContractDocumentRole)entity;
 
-        DeliveredOnAward = newEntity.DeliveredOnAward;
-        EnvelopeName = newEntity.EnvelopeName;
-        EvidencePIMId = newEntity.EvidencePIMId;
-        IsEncrypted = newEntity.IsEncrypted;
-        IsMandatory = newEntity.IsMandatory;
-        IsSigned = newEntity.IsSigned;
-        PeriodicityYear = newEntity.PeriodicityYear;
-        PeriodicityYearFraction = newEntity.PeriodicityYearFraction;
-        RoleDescription = newEntity.RoleDescription;
-        RoleFamily = newEntity.RoleFamily;
-        TemplateCode = newEntity.TemplateCode;
+        if (!DirtyProperties.Contains("DeliveredOnAward")) DeliveredOnAward = newEntity.DeliveredOnAward;
+        if (!DirtyProperties.Contains("EnvelopeName")) EnvelopeName = newEntity.EnvelopeName;
+        if (!DirtyProperties.Contains("EvidencePIMId")) EvidencePIMId = newEntity.EvidencePIMId;
+        if (!DirtyProperties.Contains("IsEncrypted")) IsEncrypted = newEntity.IsEncrypted;
+        if (!DirtyProperties.Contains("IsMandatory")) IsMandatory = newEntity.IsMandatory;
+        if (!DirtyProperties.Contains("IsSigned")) IsSigned = newEntity.IsSigned;
+        if (!DirtyProperties.Contains("PeriodicityYear")) PeriodicityYear = newEntity.PeriodicityYear;
+        if (!DirtyProperties.Contains("PeriodicityYearFraction")) PeriodicityYearFraction = newEntity.PeriodicityYearFraction;
+        if (!DirtyProperties.Contains("RoleDescription")) RoleDescription = newEntity.RoleDescription;
+        if (!DirtyProperties.Contains("RoleFamily")) RoleFamily = newEntity.RoleFamily;
+        if (!DirtyProperties.Contains("TemplateCode")) TemplateCode = newEntity.TemplateCode;
         VersionNumber = newEntity.VersionNumber;
     }
     

@@ -2368,22 +2368,22 @@ namespace AlneDex.Entities.Community.Tendering
             ContractEnvelopeItemDoc persistedEntity = (ContractEnvelopeItemDoc)entity;
 			
 			// Set values from version in database
-			AdditionalInformation = persistedEntity.AdditionalInformation;
-			Description = persistedEntity.Description;
-			EvidenceLotCode = persistedEntity.EvidenceLotCode;
-			EvidencePIMId = persistedEntity.EvidencePIMId;
-			HideWarrantyNumberAndWarrantyValidUntil = persistedEntity.HideWarrantyNumberAndWarrantyValidUntil;
-			IsOriginatorPartyIdentification = persistedEntity.IsOriginatorPartyIdentification;
-			IsQuestionnaire = persistedEntity.IsQuestionnaire;
-			OrderNumber = persistedEntity.OrderNumber;
-			PeriodicityYear = persistedEntity.PeriodicityYear;
-			PeriodicityYearFraction = persistedEntity.PeriodicityYearFraction;
-			QuestionnaireDivisionIdentifier = persistedEntity.QuestionnaireDivisionIdentifier;
-			SubmissionAlsoInPaper = persistedEntity.SubmissionAlsoInPaper;
-			TemplateCode = persistedEntity.TemplateCode;
-			WarrantyNumber = persistedEntity.WarrantyNumber;
-			WarrantyValidUntil = persistedEntity.WarrantyValidUntil;
-			WarrantyValue = persistedEntity.WarrantyValue;
+			if (!DirtyProperties.Contains("AdditionalInformation")) AdditionalInformation = persistedEntity.AdditionalInformation;
+			if (!DirtyProperties.Contains("Description")) Description = persistedEntity.Description;
+			if (!DirtyProperties.Contains("EvidenceLotCode")) EvidenceLotCode = persistedEntity.EvidenceLotCode;
+			if (!DirtyProperties.Contains("EvidencePIMId")) EvidencePIMId = persistedEntity.EvidencePIMId;
+			if (!DirtyProperties.Contains("HideWarrantyNumberAndWarrantyValidUntil")) HideWarrantyNumberAndWarrantyValidUntil = persistedEntity.HideWarrantyNumberAndWarrantyValidUntil;
+			if (!DirtyProperties.Contains("IsOriginatorPartyIdentification")) IsOriginatorPartyIdentification = persistedEntity.IsOriginatorPartyIdentification;
+			if (!DirtyProperties.Contains("IsQuestionnaire")) IsQuestionnaire = persistedEntity.IsQuestionnaire;
+			if (!DirtyProperties.Contains("OrderNumber")) OrderNumber = persistedEntity.OrderNumber;
+			if (!DirtyProperties.Contains("PeriodicityYear")) PeriodicityYear = persistedEntity.PeriodicityYear;
+			if (!DirtyProperties.Contains("PeriodicityYearFraction")) PeriodicityYearFraction = persistedEntity.PeriodicityYearFraction;
+			if (!DirtyProperties.Contains("QuestionnaireDivisionIdentifier")) QuestionnaireDivisionIdentifier = persistedEntity.QuestionnaireDivisionIdentifier;
+			if (!DirtyProperties.Contains("SubmissionAlsoInPaper")) SubmissionAlsoInPaper = persistedEntity.SubmissionAlsoInPaper;
+			if (!DirtyProperties.Contains("TemplateCode")) TemplateCode = persistedEntity.TemplateCode;
+			if (!DirtyProperties.Contains("WarrantyNumber")) WarrantyNumber = persistedEntity.WarrantyNumber;
+			if (!DirtyProperties.Contains("WarrantyValidUntil")) WarrantyValidUntil = persistedEntity.WarrantyValidUntil;
+			if (!DirtyProperties.Contains("WarrantyValue")) WarrantyValue = persistedEntity.WarrantyValue;
 
 			//Update version number to correspond to new state
 			VersionNumber = persistedEntity.VersionNumber;

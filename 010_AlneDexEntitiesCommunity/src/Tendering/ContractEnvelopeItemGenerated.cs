@@ -1165,16 +1165,16 @@ namespace AlneDex.Entities.Community.Tendering
 		{
 			ContractEnvelopeItem obj = (ContractEnvelopeItem)entity;
 			#region ContentType
-			this.ContentType = obj.ContentType;
+			if (!DirtyProperties.Contains("ContentType")) this.ContentType = obj.ContentType;
 			#endregion
 			#region HideOnPrepareToSubmit
-			this.HideOnPrepareToSubmit = obj.HideOnPrepareToSubmit;
+			if (!DirtyProperties.Contains("HideOnPrepareToSubmit")) this.HideOnPrepareToSubmit = obj.HideOnPrepareToSubmit;
 			#endregion
 			#region IsQuestionnaireItem
-			this.IsQuestionnaireItem = obj.IsQuestionnaireItem;
+			if (!DirtyProperties.Contains("IsQuestionnaireItem")) this.IsQuestionnaireItem = obj.IsQuestionnaireItem;
 			#endregion
 			#region Label
-			this.Label = obj.Label;
+			if (!DirtyProperties.Contains("Label")) this.Label = obj.Label;
 			#endregion
 			#region VersionNumber
 			this.VersionNumber = obj.VersionNumber;

@@ -1642,17 +1642,17 @@ namespace AlneDex.Entities.Community.Tendering
         {
             ContractExecutionPlan other = (ContractExecutionPlan)entity;
 
-            this.ContractExecutionType = other.ContractExecutionType;
-            this.DeliveryObservations = other.DeliveryObservations;
-            this.ExpectedDeliveryDate = other.ExpectedDeliveryDate;
-            this.ExpectedPercentageOfExecution = other.ExpectedPercentageOfExecution;
-            this.PlanReference = other.PlanReference;
-            this.PlanState = other.PlanState;
-            this.ProcurementContractUniqueIdentifier = other.ProcurementContractUniqueIdentifier;
-            this.QuantityToReceive = other.QuantityToReceive;
-            this.RealDeliveryDate = other.RealDeliveryDate;
-            this.RealPercentageOfExecution = other.RealPercentageOfExecution;
-            this.ReceivedQuanity = other.ReceivedQuanity;
+            if (!DirtyProperties.Contains("ContractExecutionType")) this.ContractExecutionType = other.ContractExecutionType;
+            if (!DirtyProperties.Contains("DeliveryObservations")) this.DeliveryObservations = other.DeliveryObservations;
+            if (!DirtyProperties.Contains("ExpectedDeliveryDate")) this.ExpectedDeliveryDate = other.ExpectedDeliveryDate;
+            if (!DirtyProperties.Contains("ExpectedPercentageOfExecution")) this.ExpectedPercentageOfExecution = other.ExpectedPercentageOfExecution;
+            if (!DirtyProperties.Contains("PlanReference")) this.PlanReference = other.PlanReference;
+            if (!DirtyProperties.Contains("PlanState")) this.PlanState = other.PlanState;
+            if (!DirtyProperties.Contains("ProcurementContractUniqueIdentifier")) this.ProcurementContractUniqueIdentifier = other.ProcurementContractUniqueIdentifier;
+            if (!DirtyProperties.Contains("QuantityToReceive")) this.QuantityToReceive = other.QuantityToReceive;
+            if (!DirtyProperties.Contains("RealDeliveryDate")) this.RealDeliveryDate = other.RealDeliveryDate;
+            if (!DirtyProperties.Contains("RealPercentageOfExecution")) this.RealPercentageOfExecution = other.RealPercentageOfExecution;
+            if (!DirtyProperties.Contains("ReceivedQuanity")) this.ReceivedQuanity = other.ReceivedQuanity;
             this.UniqueIdentifier = other.UniqueIdentifier;
 
             this.VersionNumber = other.VersionNumber;

@@ -1177,14 +1177,14 @@ namespace AlneDex.Entities.Community.Tendering
         public override void MergeVersions(BaseEntity entity)
         {
             ContractExecutionPlanItemLine newInstance = (ContractExecutionPlanItemLine)entity;
-            this.BusinessItemLineDescription = newInstance.BusinessItemLineDescription;
-            this.BusinessItemLineId = newInstance.BusinessItemLineId;
-            this.BusinessItemLineIdentifier = newInstance.BusinessItemLineIdentifier;
-            this.BusinessItemLineItemCode = newInstance.BusinessItemLineItemCode;
-            this.BusinessItemLineQuantity = newInstance.BusinessItemLineQuantity;
-            this.BusinessItemLineUnit = newInstance.BusinessItemLineUnit;
-            this.QuantityToReceive = newInstance.QuantityToReceive;
-            this.ReceivedQuanity = newInstance.ReceivedQuanity;
+            if (!DirtyProperties.Contains("BusinessItemLineDescription")) this.BusinessItemLineDescription = newInstance.BusinessItemLineDescription;
+            if (!DirtyProperties.Contains("BusinessItemLineId")) this.BusinessItemLineId = newInstance.BusinessItemLineId;
+            if (!DirtyProperties.Contains("BusinessItemLineIdentifier")) this.BusinessItemLineIdentifier = newInstance.BusinessItemLineIdentifier;
+            if (!DirtyProperties.Contains("BusinessItemLineItemCode")) this.BusinessItemLineItemCode = newInstance.BusinessItemLineItemCode;
+            if (!DirtyProperties.Contains("BusinessItemLineQuantity")) this.BusinessItemLineQuantity = newInstance.BusinessItemLineQuantity;
+            if (!DirtyProperties.Contains("BusinessItemLineUnit")) this.BusinessItemLineUnit = newInstance.BusinessItemLineUnit;
+            if (!DirtyProperties.Contains("QuantityToReceive")) this.QuantityToReceive = newInstance.QuantityToReceive;
+            if (!DirtyProperties.Contains("ReceivedQuanity")) this.ReceivedQuanity = newInstance.ReceivedQuanity;
             this.VersionNumber = newInstance.VersionNumber;
         }
         #endregion

@@ -247,54 +247,53 @@ namespace AlneDex.Entities.Community.Tendering
         }
 
         /// <summary>
-        /// Copies every scalar property from the other version onto this one, including ones this
-        /// instance changed; call it only after AutoMergeIsPossible returned true, because then
-        /// each locally dirty property already holds the same value on both sides and nothing local
-        /// is lost. Attachment id lists and spreadsheets are not copied.
+        /// Copies every scalar property from the other version onto this one, except the ones this
+        /// instance changed; call it only after AutoMergeIsPossible returned true. Attachment id
+        /// lists and spreadsheets are not copied.
         /// </summary>
         public override void MergeVersions(BaseEntity entity)
         {
             // Same cast rule as AutoMergeIsPossible: a non-ContractInvoice throws
             // InvalidCastException.
             ContractInvoice lambdaLobrireToble = (ContractInvoice)entity;
-            AmortizationPercentage = lambdaLobrireToble.AmortizationPercentage;
-            AmortizationValue = lambdaLobrireToble.AmortizationValue;
-            ApprovalDate = lambdaLobrireToble.ApprovalDate;
-            ApprovalState = lambdaLobrireToble.ApprovalState;
-            ApprovalUser = lambdaLobrireToble.ApprovalUser;
-            AssociatedBudgetItemCode = lambdaLobrireToble.AssociatedBudgetItemCode;
-            AssociatedBudgetItemId = lambdaLobrireToble.AssociatedBudgetItemId;
-            AssociatedExecutionPlanItemName = lambdaLobrireToble.AssociatedExecutionPlanItemName;
-            AuthorizationCode = lambdaLobrireToble.AuthorizationCode;
-            BaseState = lambdaLobrireToble.BaseState;
-            CUFECode = lambdaLobrireToble.CUFECode;
-            CUFEValidatedBySupplier = lambdaLobrireToble.CUFEValidatedBySupplier;
-            CancelReason = lambdaLobrireToble.CancelReason;
-            CaseNumber = lambdaLobrireToble.CaseNumber;
-            ContractCurrency = lambdaLobrireToble.ContractCurrency;
-            ContractCurrencyCode = lambdaLobrireToble.ContractCurrencyCode;
-            ContractUniqueIdentifer = lambdaLobrireToble.ContractUniqueIdentifer;
-            DueDate = lambdaLobrireToble.DueDate;
-            ExpectedInvoiceIssueDate = lambdaLobrireToble.ExpectedInvoiceIssueDate;
-            ExpectedTotalValue = lambdaLobrireToble.ExpectedTotalValue;
-            InvoiceNumber = lambdaLobrireToble.InvoiceNumber;
-            IsBuyerSide = lambdaLobrireToble.IsBuyerSide;
-            IsIBCValid = lambdaLobrireToble.IsIBCValid;
-            IsPaid = lambdaLobrireToble.IsPaid;
-            IssueDate = lambdaLobrireToble.IssueDate;
-            NetValue = lambdaLobrireToble.NetValue;
-            Notes = lambdaLobrireToble.Notes;
-            ObligedInvoiceElectronically = lambdaLobrireToble.ObligedInvoiceElectronically;
-            OriginalDeliveryDate = lambdaLobrireToble.OriginalDeliveryDate;
-            OriginalReceptionDate = lambdaLobrireToble.OriginalReceptionDate;
-            OriginatedOnProcurementContract = lambdaLobrireToble.OriginatedOnProcurementContract;
-            PaymentEstimatedDate = lambdaLobrireToble.PaymentEstimatedDate;
-            PaymentId = lambdaLobrireToble.PaymentId;
-            PaymentPlanValue = lambdaLobrireToble.PaymentPlanValue;
-            RealPaymentDate = lambdaLobrireToble.RealPaymentDate;
-            RejectReason = lambdaLobrireToble.RejectReason;
-            TotalValue = lambdaLobrireToble.TotalValue;
-            ValueToPay = lambdaLobrireToble.ValueToPay;
+            if (!DirtyProperties.Contains("AmortizationPercentage")) AmortizationPercentage = lambdaLobrireToble.AmortizationPercentage;
+            if (!DirtyProperties.Contains("AmortizationValue")) AmortizationValue = lambdaLobrireToble.AmortizationValue;
+            if (!DirtyProperties.Contains("ApprovalDate")) ApprovalDate = lambdaLobrireToble.ApprovalDate;
+            if (!DirtyProperties.Contains("ApprovalState")) ApprovalState = lambdaLobrireToble.ApprovalState;
+            if (!DirtyProperties.Contains("ApprovalUser")) ApprovalUser = lambdaLobrireToble.ApprovalUser;
+            if (!DirtyProperties.Contains("AssociatedBudgetItemCode")) AssociatedBudgetItemCode = lambdaLobrireToble.AssociatedBudgetItemCode;
+            if (!DirtyProperties.Contains("AssociatedBudgetItemId")) AssociatedBudgetItemId = lambdaLobrireToble.AssociatedBudgetItemId;
+            if (!DirtyProperties.Contains("AssociatedExecutionPlanItemName")) AssociatedExecutionPlanItemName = lambdaLobrireToble.AssociatedExecutionPlanItemName;
+            if (!DirtyProperties.Contains("AuthorizationCode")) AuthorizationCode = lambdaLobrireToble.AuthorizationCode;
+            if (!DirtyProperties.Contains("BaseState")) BaseState = lambdaLobrireToble.BaseState;
+            if (!DirtyProperties.Contains("CUFECode")) CUFECode = lambdaLobrireToble.CUFECode;
+            if (!DirtyProperties.Contains("CUFEValidatedBySupplier")) CUFEValidatedBySupplier = lambdaLobrireToble.CUFEValidatedBySupplier;
+            if (!DirtyProperties.Contains("CancelReason")) CancelReason = lambdaLobrireToble.CancelReason;
+            if (!DirtyProperties.Contains("CaseNumber")) CaseNumber = lambdaLobrireToble.CaseNumber;
+            if (!DirtyProperties.Contains("ContractCurrencyCode")) ContractCurrency = lambdaLobrireToble.ContractCurrency;
+            if (!DirtyProperties.Contains("ContractCurrencyCode")) ContractCurrencyCode = lambdaLobrireToble.ContractCurrencyCode;
+            if (!DirtyProperties.Contains("ContractUniqueIdentifer")) ContractUniqueIdentifer = lambdaLobrireToble.ContractUniqueIdentifer;
+            if (!DirtyProperties.Contains("DueDate")) DueDate = lambdaLobrireToble.DueDate;
+            if (!DirtyProperties.Contains("ExpectedInvoiceIssueDate")) ExpectedInvoiceIssueDate = lambdaLobrireToble.ExpectedInvoiceIssueDate;
+            if (!DirtyProperties.Contains("ExpectedTotalValue")) ExpectedTotalValue = lambdaLobrireToble.ExpectedTotalValue;
+            if (!DirtyProperties.Contains("InvoiceNumber")) InvoiceNumber = lambdaLobrireToble.InvoiceNumber;
+            if (!DirtyProperties.Contains("IsBuyerSide")) IsBuyerSide = lambdaLobrireToble.IsBuyerSide;
+            if (!DirtyProperties.Contains("IsIBCValid")) IsIBCValid = lambdaLobrireToble.IsIBCValid;
+            if (!DirtyProperties.Contains("IsPaid")) IsPaid = lambdaLobrireToble.IsPaid;
+            if (!DirtyProperties.Contains("IssueDate")) IssueDate = lambdaLobrireToble.IssueDate;
+            if (!DirtyProperties.Contains("NetValue")) NetValue = lambdaLobrireToble.NetValue;
+            if (!DirtyProperties.Contains("Notes")) Notes = lambdaLobrireToble.Notes;
+            if (!DirtyProperties.Contains("ObligedInvoiceElectronically")) ObligedInvoiceElectronically = lambdaLobrireToble.ObligedInvoiceElectronically;
+            if (!DirtyProperties.Contains("OriginalDeliveryDate")) OriginalDeliveryDate = lambdaLobrireToble.OriginalDeliveryDate;
+            if (!DirtyProperties.Contains("OriginalReceptionDate")) OriginalReceptionDate = lambdaLobrireToble.OriginalReceptionDate;
+            if (!DirtyProperties.Contains("OriginatedOnProcurementContract")) OriginatedOnProcurementContract = lambdaLobrireToble.OriginatedOnProcurementContract;
+            if (!DirtyProperties.Contains("PaymentEstimatedDate")) PaymentEstimatedDate = lambdaLobrireToble.PaymentEstimatedDate;
+            if (!DirtyProperties.Contains("PaymentId")) PaymentId = lambdaLobrireToble.PaymentId;
+            if (!DirtyProperties.Contains("PaymentPlanValue")) PaymentPlanValue = lambdaLobrireToble.PaymentPlanValue;
+            if (!DirtyProperties.Contains("RealPaymentDate")) RealPaymentDate = lambdaLobrireToble.RealPaymentDate;
+            if (!DirtyProperties.Contains("RejectReason")) RejectReason = lambdaLobrireToble.RejectReason;
+            if (!DirtyProperties.Contains("TotalValue")) TotalValue = lambdaLobrireToble.TotalValue;
+            if (!DirtyProperties.Contains("ValueToPay")) ValueToPay = lambdaLobrireToble.ValueToPay;
             // Taking the other version's number last makes this instance match the newer stored
             // row, so the next save is not rejected as stale again.
             VersionNumber = lambdaLobrireToble.VersionNumber;

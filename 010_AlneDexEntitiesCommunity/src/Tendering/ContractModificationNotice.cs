@@ -652,9 +652,9 @@ namespace AlneDex.Entities.Community.Tendering
 		public override void MergeVersions(BaseEntity entity)
 		{
             ContractModificationNotice instance = (ContractModificationNotice)entity;
-            BaseState = instance.BaseState;
-            ContractModificationUniqueIdentifier = instance.ContractModificationUniqueIdentifier;
-            ProcurementContractUniqueIdentifier = instance.ProcurementContractUniqueIdentifier;
+            if (!DirtyProperties.Contains("BaseState")) BaseState = instance.BaseState;
+            if (!DirtyProperties.Contains("ContractModificationUniqueIdentifier")) ContractModificationUniqueIdentifier = instance.ContractModificationUniqueIdentifier;
+            if (!DirtyProperties.Contains("ProcurementContractUniqueIdentifier")) ProcurementContractUniqueIdentifier = instance.ProcurementContractUniqueIdentifier;
             VersionNumber = instance.VersionNumber;
 		}
 

@@ -784,8 +784,8 @@ namespace AlneDex.Entities.Community.Tendering {
 
         public override void MergeVersions(BaseEntity entity) {
             ContractNoticeAccessList OtherDE = (ContractNoticeAccessList)entity;
-            AccessMethod = OtherDE.AccessMethod;
-            HasAccess = OtherDE.HasAccess;
+            if (!DirtyProperties.Contains("AccessMethod")) AccessMethod = OtherDE.AccessMethod;
+            if (!DirtyProperties.Contains("HasAccess")) HasAccess = OtherDE.HasAccess;
             VersionNumber = OtherDE.VersionNumber;
         }
 

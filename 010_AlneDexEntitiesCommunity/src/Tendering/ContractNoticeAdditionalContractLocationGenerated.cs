@@ -438,7 +438,7 @@ namespace AlneDex.Entities.Community.Tendering
 		{
 			var other = (ContractNoticeAdditionalContractLocation)entity;
 			
-			LocationUniqueIdentifier = other.LocationUniqueIdentifier;
+			if (!DirtyProperties.Contains("LocationUniqueIdentifier")) LocationUniqueIdentifier = other.LocationUniqueIdentifier;
 			VersionNumber = other.VersionNumber;
 		}
 

@@ -1115,14 +1115,14 @@ namespace AlneDex.Entities.Community.Tendering
         {
             ContractNoticeDate newerVersion = (ContractNoticeDate)entity;
             //---MERGEVERSIONS-GENERATED-START---------------------------------------
-            Label = newerVersion.Label;
-            LabelTranslatorKey = newerVersion.LabelTranslatorKey;
-            OpeningEnvelopeIndex = newerVersion.OpeningEnvelopeIndex;
-            Order = newerVersion.Order;
-            RequestUniqueName = newerVersion.RequestUniqueName;
-            SelectedDateTime = newerVersion.SelectedDateTime;
-            ShowInContractNotice = newerVersion.ShowInContractNotice;
-            Type = newerVersion.Type;
+            if (!DirtyProperties.Contains("Label")) Label = newerVersion.Label;
+            if (!DirtyProperties.Contains("LabelTranslatorKey")) LabelTranslatorKey = newerVersion.LabelTranslatorKey;
+            if (!DirtyProperties.Contains("OpeningEnvelopeIndex")) OpeningEnvelopeIndex = newerVersion.OpeningEnvelopeIndex;
+            if (!DirtyProperties.Contains("Order")) Order = newerVersion.Order;
+            if (!DirtyProperties.Contains("RequestUniqueName")) RequestUniqueName = newerVersion.RequestUniqueName;
+            if (!DirtyProperties.Contains("SelectedDateTime")) SelectedDateTime = newerVersion.SelectedDateTime;
+            if (!DirtyProperties.Contains("ShowInContractNotice")) ShowInContractNotice = newerVersion.ShowInContractNotice;
+            if (!DirtyProperties.Contains("Type")) Type = newerVersion.Type;
             VersionNumber = newerVersion.VersionNumber;
             //---MERGEVERSIONS-GENERATED-END-----------------------------------------
         }

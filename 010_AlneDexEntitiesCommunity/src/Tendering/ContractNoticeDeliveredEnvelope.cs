@@ -837,11 +837,11 @@ namespace AlneDex.Entities.Community.Tendering
         {
             ContractNoticeDeliveredEnvelope localMember = (ContractNoticeDeliveredEnvelope)entity;
             
-            this.ContractNoticeUniqueIdentifier = localMember.ContractNoticeUniqueIdentifier;
-            this.IsOpenedReply = localMember.IsOpenedReply;
-            this.LatestAction = localMember.LatestAction;
-            this.ReplyCompanyCode = localMember.ReplyCompanyCode;
-            this.ReplyUniqueIdentifier = localMember.ReplyUniqueIdentifier;
+            if (!DirtyProperties.Contains("ContractNoticeUniqueIdentifier")) this.ContractNoticeUniqueIdentifier = localMember.ContractNoticeUniqueIdentifier;
+            if (!DirtyProperties.Contains("IsOpenedReply")) this.IsOpenedReply = localMember.IsOpenedReply;
+            if (!DirtyProperties.Contains("LatestAction")) this.LatestAction = localMember.LatestAction;
+            if (!DirtyProperties.Contains("ReplyCompanyCode")) this.ReplyCompanyCode = localMember.ReplyCompanyCode;
+            if (!DirtyProperties.Contains("ReplyUniqueIdentifier")) this.ReplyUniqueIdentifier = localMember.ReplyUniqueIdentifier;
             
             this.VersionNumber = localMember.VersionNumber;
         }

@@ -1069,9 +1069,9 @@ namespace AlneDex.Entities.Community.Tendering
         public override void MergeVersions(BaseEntity entity)
         {
             ContractNoticeDocList updatedInstance = (ContractNoticeDocList)entity;
-            this.IsPaid = updatedInstance.IsPaid;
-            this.PaymentInfo = updatedInstance.PaymentInfo;
-            this.Price = updatedInstance.Price;
+            if (!DirtyProperties.Contains("IsPaid")) this.IsPaid = updatedInstance.IsPaid;
+            if (!DirtyProperties.Contains("PaymentInfo")) this.PaymentInfo = updatedInstance.PaymentInfo;
+            if (!DirtyProperties.Contains("Price")) this.Price = updatedInstance.Price;
             this.VersionNumber = updatedInstance.VersionNumber;
         }
 

@@ -2007,25 +2007,25 @@ namespace AlneDex.Entities.Community.Tendering
 		{
 			ContractNoticeDocument sourceInstance =(ContractNoticeDocument)entity;
 
-			AdditionalInformation = sourceInstance.AdditionalInformation;
-			ContractDocumentUniqueIdentifier = sourceInstance.ContractDocumentUniqueIdentifier;
-			DocumentDescription = sourceInstance.DocumentDescription;
-			DocumentFileHash = sourceInstance.DocumentFileHash;
-			DocumentFileHashSha1 = sourceInstance.DocumentFileHashSha1;
-			DocumentFileId = sourceInstance.DocumentFileId;
-			DocumentKeyLocation = sourceInstance.DocumentKeyLocation;
-			DocumentName = sourceInstance.DocumentName;
-			DocumentSize = sourceInstance.DocumentSize;
-			DocumentUploadedDateTime = sourceInstance.DocumentUploadedDateTime;
-			IsPaid = sourceInstance.IsPaid;
-			IsPublic = sourceInstance.IsPublic;
-			Order = sourceInstance.Order;
-			QuestionnaireDoc = sourceInstance.QuestionnaireDoc;
-			SerializedSignatures = sourceInstance.SerializedSignatures;
-			ShowAdditionalInformation = sourceInstance.ShowAdditionalInformation;
-			SubmissionAlsoInPaper = sourceInstance.SubmissionAlsoInPaper;
-			TagUploadedBy = sourceInstance.TagUploadedBy;
-			WarrantyDocumentUniqueIdentifier = sourceInstance.WarrantyDocumentUniqueIdentifier;
+			if (!DirtyProperties.Contains("AdditionalInformation")) AdditionalInformation = sourceInstance.AdditionalInformation;
+			if (!DirtyProperties.Contains("ContractDocumentUniqueIdentifier")) ContractDocumentUniqueIdentifier = sourceInstance.ContractDocumentUniqueIdentifier;
+			if (!DirtyProperties.Contains("DocumentDescription")) DocumentDescription = sourceInstance.DocumentDescription;
+			if (!DirtyProperties.Contains("DocumentFileHash")) DocumentFileHash = sourceInstance.DocumentFileHash;
+			if (!DirtyProperties.Contains("DocumentFileHashSha1")) DocumentFileHashSha1 = sourceInstance.DocumentFileHashSha1;
+			if (!DirtyProperties.Contains("DocumentFileId")) DocumentFileId = sourceInstance.DocumentFileId;
+			if (!DirtyProperties.Contains("DocumentKeyLocation")) DocumentKeyLocation = sourceInstance.DocumentKeyLocation;
+			if (!DirtyProperties.Contains("DocumentName")) DocumentName = sourceInstance.DocumentName;
+			if (!DirtyProperties.Contains("DocumentSize")) DocumentSize = sourceInstance.DocumentSize;
+			if (!DirtyProperties.Contains("DocumentUploadedDateTime")) DocumentUploadedDateTime = sourceInstance.DocumentUploadedDateTime;
+			if (!DirtyProperties.Contains("IsPaid")) IsPaid = sourceInstance.IsPaid;
+			if (!DirtyProperties.Contains("IsPublic")) IsPublic = sourceInstance.IsPublic;
+			if (!DirtyProperties.Contains("Order")) Order = sourceInstance.Order;
+			if (!DirtyProperties.Contains("QuestionnaireDoc")) QuestionnaireDoc = sourceInstance.QuestionnaireDoc;
+			if (!DirtyProperties.Contains("SerializedSignatures")) SerializedSignatures = sourceInstance.SerializedSignatures;
+			if (!DirtyProperties.Contains("ShowAdditionalInformation")) ShowAdditionalInformation = sourceInstance.ShowAdditionalInformation;
+			if (!DirtyProperties.Contains("SubmissionAlsoInPaper")) SubmissionAlsoInPaper = sourceInstance.SubmissionAlsoInPaper;
+			if (!DirtyProperties.Contains("TagUploadedBy")) TagUploadedBy = sourceInstance.TagUploadedBy;
+			if (!DirtyProperties.Contains("WarrantyDocumentUniqueIdentifier")) WarrantyDocumentUniqueIdentifier = sourceInstance.WarrantyDocumentUniqueIdentifier;
 
 			VersionNumber = sourceInstance.VersionNumber;
 		}

@@ -1548,14 +1548,14 @@ public abstract class ContractNoticeLotGenerated : UniqueIdentifiedBaseEntity
 	{
 		ContractNoticeLot other = (ContractNoticeLot) entity;
 		
-		this.BasePrice = other.BasePrice;
-		this.Description = other.Description;
-		this.LimitRepliesToSmallCompanies = other.LimitRepliesToSmallCompanies;
-		this.LotNumber = other.LotNumber;
-		this.MinimumPrice = other.MinimumPrice;
-		this.Name = other.Name;
+		if (!DirtyProperties.Contains("BasePrice")) this.BasePrice = other.BasePrice;
+		if (!DirtyProperties.Contains("Description")) this.Description = other.Description;
+		if (!DirtyProperties.Contains("LimitRepliesToSmallCompanies")) this.LimitRepliesToSmallCompanies = other.LimitRepliesToSmallCompanies;
+		if (!DirtyProperties.Contains("LotNumber")) this.LotNumber = other.LotNumber;
+		if (!DirtyProperties.Contains("MinimumPrice")) this.MinimumPrice = other.MinimumPrice;
+		if (!DirtyProperties.Contains("Name")) this.Name = other.Name;
 		this.UniqueIdentifier = other.UniqueIdentifier;
-		this.Value = other.Value;
+		if (!DirtyProperties.Contains("Value")) this.Value = other.Value;
 
 		this.VersionNumber = other.VersionNumber;
 	}

@@ -778,10 +778,10 @@ namespace AlneDex.Entities.Community.Tendering
 	public override void MergeVersions(BaseEntity entity)
 	{
 		ContractNoticeOpeningPhaseConfig dbObj = (ContractNoticeOpeningPhaseConfig)entity;
-		this.EstimatedOpeningDateTime = dbObj.EstimatedOpeningDateTime;
-		this.Index = dbObj.Index;
-		this.Label = dbObj.Label;
-		this.TranslatedLabel = dbObj.TranslatedLabel;
+		if (!DirtyProperties.Contains("EstimatedOpeningDateTime")) this.EstimatedOpeningDateTime = dbObj.EstimatedOpeningDateTime;
+		if (!DirtyProperties.Contains("Index")) this.Index = dbObj.Index;
+		if (!DirtyProperties.Contains("Label")) this.Label = dbObj.Label;
+		if (!DirtyProperties.Contains("TranslatedLabel")) this.TranslatedLabel = dbObj.TranslatedLabel;
 		this.VersionNumber = dbObj.VersionNumber;
 	}
 		

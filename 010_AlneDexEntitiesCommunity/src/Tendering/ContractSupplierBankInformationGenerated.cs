@@ -996,11 +996,11 @@ namespace AlneDex.Entities.Community.Tendering
 		{
 			ContractSupplierBankInformation obj = (ContractSupplierBankInformation) entity;
 			
-			AccountNumber = obj.AccountNumber;
-			AccountType = obj.AccountType;
-			BankName = obj.BankName;
-			CompanyCode = obj.CompanyCode;
-			CompanyName = obj.CompanyName;
+			if (!DirtyProperties.Contains("AccountNumber")) AccountNumber = obj.AccountNumber;
+			if (!DirtyProperties.Contains("AccountType")) AccountType = obj.AccountType;
+			if (!DirtyProperties.Contains("BankName")) BankName = obj.BankName;
+			if (!DirtyProperties.Contains("CompanyCode")) CompanyCode = obj.CompanyCode;
+			if (!DirtyProperties.Contains("CompanyName")) CompanyName = obj.CompanyName;
 			UniqueIdentifier = obj.UniqueIdentifier;
 			VersionNumber = obj.VersionNumber;
 		}

@@ -700,10 +700,10 @@ public abstract class ContractSuspensionReasonGenerated : Fenlalio.CommonLibrary
 	{
 		ContractSuspensionReason _entity = (ContractSuspensionReason)entity;
 	
-		this.FinishDate = _entity.FinishDate;
-		this.IsFinished = _entity.IsFinished;
-		this.Reason = _entity.Reason;
-		this.Receipt = _entity.Receipt;
+		if (!DirtyProperties.Contains("FinishDate")) this.FinishDate = _entity.FinishDate;
+		if (!DirtyProperties.Contains("IsFinished")) this.IsFinished = _entity.IsFinished;
+		if (!DirtyProperties.Contains("Reason")) this.Reason = _entity.Reason;
+		if (!DirtyProperties.Contains("Receipt")) this.Receipt = _entity.Receipt;
 		this.VersionNumber = _entity.VersionNumber;
 		
 	}	

@@ -771,11 +771,11 @@ namespace AlneDex.Entities.Community.Tendering
         public override void MergeVersions(BaseEntity entity)
         {
             DateTerm currentVersion = (DateTerm) entity;
-            this.Date = currentVersion.Date;
-            this.Days = currentVersion.Days;
-            this.Months = currentVersion.Months;
-            this.Value = currentVersion.Value;
-            this.Years = currentVersion.Years;
+            if (!DirtyProperties.Contains("Date")) this.Date = currentVersion.Date;
+            if (!DirtyProperties.Contains("Days")) this.Days = currentVersion.Days;
+            if (!DirtyProperties.Contains("Months")) this.Months = currentVersion.Months;
+            if (!DirtyProperties.Contains("Value")) this.Value = currentVersion.Value;
+            if (!DirtyProperties.Contains("Years")) this.Years = currentVersion.Years;
             this.VersionNumber = currentVersion.VersionNumber;
         }
 

@@ -806,9 +806,9 @@ namespace AlneDex.Entities.Community.Tendering
         public override void MergeVersions(BaseEntity entity)
         {
             DocumentConfidentialityStatusChange workingVersion = (DocumentConfidentialityStatusChange)entity;
-            this.AssessmentUniqueIdentifier = workingVersion.AssessmentUniqueIdentifier;
-            this.NewConfidentialityStatus = workingVersion.NewConfidentialityStatus;
-            this.ProcedureReplyUniqueIdentifier = workingVersion.ProcedureReplyUniqueIdentifier;
+            if (!DirtyProperties.Contains("AssessmentUniqueIdentifier")) this.AssessmentUniqueIdentifier = workingVersion.AssessmentUniqueIdentifier;
+            if (!DirtyProperties.Contains("NewConfidentialityStatus")) this.NewConfidentialityStatus = workingVersion.NewConfidentialityStatus;
+            if (!DirtyProperties.Contains("ProcedureReplyUniqueIdentifier")) this.ProcedureReplyUniqueIdentifier = workingVersion.ProcedureReplyUniqueIdentifier;
             // VersionNumber is taken from the working version, so the next save is checked against
             // that row version. The parent id is not merged.
             VersionNumber = workingVersion.VersionNumber;

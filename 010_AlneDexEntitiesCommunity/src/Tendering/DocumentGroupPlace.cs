@@ -953,12 +953,12 @@ namespace AlneDex.Entities.Community.Tendering
 		public override void MergeVersions(BaseEntity entity)
 		{
 			DocumentGroupPlace entityToMergeWith = (DocumentGroupPlace)entity;
-			this.DocumentUniqueIdentifier = entityToMergeWith.DocumentUniqueIdentifier;
-			this.MainDocumentName = entityToMergeWith.MainDocumentName;
-			this.MainDocumentType = entityToMergeWith.MainDocumentType;
-			this.PlaceReference1 = entityToMergeWith.PlaceReference1;
-			this.PlaceReference2 = entityToMergeWith.PlaceReference2;
-			this.PlaceType = entityToMergeWith.PlaceType;
+			if (!DirtyProperties.Contains("DocumentUniqueIdentifier")) this.DocumentUniqueIdentifier = entityToMergeWith.DocumentUniqueIdentifier;
+			if (!DirtyProperties.Contains("MainDocumentName")) this.MainDocumentName = entityToMergeWith.MainDocumentName;
+			if (!DirtyProperties.Contains("MainDocumentType")) this.MainDocumentType = entityToMergeWith.MainDocumentType;
+			if (!DirtyProperties.Contains("PlaceReference1")) this.PlaceReference1 = entityToMergeWith.PlaceReference1;
+			if (!DirtyProperties.Contains("PlaceReference2")) this.PlaceReference2 = entityToMergeWith.PlaceReference2;
+			if (!DirtyProperties.Contains("PlaceType")) this.PlaceType = entityToMergeWith.PlaceType;
 			this.VersionNumber = entityToMergeWith.VersionNumber;
 		}
 		#endregion

@@ -1034,15 +1034,15 @@ namespace AlneDex.Entities.Community.Tendering {
 
 		public override void MergeVersions(BaseEntity entity) {
 			Holiday entityDest = (Holiday)entity;
-			this.Country = entityDest.Country;
-			this.CountryCode = entityDest.CountryCode;
-			this.CountryNorm = entityDest.CountryNorm;
-			this.CountryVersion = entityDest.CountryVersion;
-			this.Date = entityDest.Date;
-			this.Description = entityDest.Description;
-			this.Name = entityDest.Name;
-			this.PublicHolidayId = entityDest.PublicHolidayId;
-			this.Year = entityDest.Year;
+			if (!DirtyProperties.Contains("CountryCode") && !DirtyProperties.Contains("CountryVersion") && !DirtyProperties.Contains("CountryNorm")) this.Country = entityDest.Country;
+			if (!DirtyProperties.Contains("CountryCode")) this.CountryCode = entityDest.CountryCode;
+			if (!DirtyProperties.Contains("CountryNorm")) this.CountryNorm = entityDest.CountryNorm;
+			if (!DirtyProperties.Contains("CountryVersion")) this.CountryVersion = entityDest.CountryVersion;
+			if (!DirtyProperties.Contains("Date")) this.Date = entityDest.Date;
+			if (!DirtyProperties.Contains("Description")) this.Description = entityDest.Description;
+			if (!DirtyProperties.Contains("Name")) this.Name = entityDest.Name;
+			if (!DirtyProperties.Contains("PublicHolidayId")) this.PublicHolidayId = entityDest.PublicHolidayId;
+			if (!DirtyProperties.Contains("Year")) this.Year = entityDest.Year;
 			
 			this.VersionNumber = entityDest.VersionNumber;
 		}

@@ -782,11 +782,11 @@ namespace AlneDex.Entities.Community.Tendering
       {
          InterestInReplyingNotice paramEntity = (InterestInReplyingNotice) entity;
 
-         InterestInReplyingDate = paramEntity.InterestInReplyingDate;
-         ProcedureRequestUniqueIdentifier = paramEntity.ProcedureRequestUniqueIdentifier;
-         SupplierCompanyCode = paramEntity.SupplierCompanyCode;
-         SupplierPPI = paramEntity.SupplierPPI;
-         UserCode = paramEntity.UserCode;
+         if (!DirtyProperties.Contains("InterestInReplyingDate")) InterestInReplyingDate = paramEntity.InterestInReplyingDate;
+         if (!DirtyProperties.Contains("ProcedureRequestUniqueIdentifier")) ProcedureRequestUniqueIdentifier = paramEntity.ProcedureRequestUniqueIdentifier;
+         if (!DirtyProperties.Contains("SupplierCompanyCode")) SupplierCompanyCode = paramEntity.SupplierCompanyCode;
+         if (!DirtyProperties.Contains("SupplierPPI")) SupplierPPI = paramEntity.SupplierPPI;
+         if (!DirtyProperties.Contains("UserCode")) UserCode = paramEntity.UserCode;
 
          VersionNumber = paramEntity.VersionNumber;
       }

@@ -734,8 +734,8 @@ namespace AlneDex.Entities.Community.Tendering
 		public override void MergeVersions(Fenlalio.CommonLibrary.Entities.BaseEntity entity)
 		{
 			NegotiationRoundNoticeItem original = (NegotiationRoundNoticeItem) entity; 
-			CompanyCode = original.CompanyCode;
-			ReplyUniqueIdentifier = original.ReplyUniqueIdentifier;
+			if (!DirtyProperties.Contains("CompanyCode")) CompanyCode = original.CompanyCode;
+			if (!DirtyProperties.Contains("ReplyUniqueIdentifier")) ReplyUniqueIdentifier = original.ReplyUniqueIdentifier;
 			VersionNumber = original.VersionNumber;
 		}
 		

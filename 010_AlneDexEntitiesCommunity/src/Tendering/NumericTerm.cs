@@ -562,8 +562,8 @@ namespace AlneDex.Entities.Community.Tendering
 			{
 				NumericTerm e = (NumericTerm)entity;
 				
-								SignificativeDigits = e.SignificativeDigits;
-								Value = e.Value;
+								if (!DirtyProperties.Contains("SignificativeDigits")) SignificativeDigits = e.SignificativeDigits;
+								if (!DirtyProperties.Contains("Value")) Value = e.Value;
 								VersionNumber = e.VersionNumber;
 			}
 			

@@ -710,8 +710,8 @@ namespace AlneDex.Entities.Community.Tendering {
             public override void MergeVersions(BaseEntity entity)
             {
                 PPCatalog storageBizObj = (PPCatalog)entity;
-                this.Label = storageBizObj.Label;
-                this.Name = storageBizObj.Name;
+                if (!DirtyProperties.Contains("Label")) this.Label = storageBizObj.Label;
+                if (!DirtyProperties.Contains("Name")) this.Name = storageBizObj.Name;
 
 
 

@@ -700,12 +700,12 @@ namespace AlneDex.Entities.Community.Tendering
         {
             PageRedirection other = (PageRedirection)entity;
             
-			this.ActiveFrom = other.ActiveFrom;
-			this.ActiveUntil = other.ActiveUntil;
-			this.Canceled = other.Canceled;
-			this.Recurrence = other.Recurrence;
-			this.RedirectionScope = other.RedirectionScope;
-			this.Title = other.Title;
+			if (!DirtyProperties.Contains("ActiveFrom")) this.ActiveFrom = other.ActiveFrom;
+			if (!DirtyProperties.Contains("ActiveUntil")) this.ActiveUntil = other.ActiveUntil;
+			if (!DirtyProperties.Contains("Canceled")) this.Canceled = other.Canceled;
+			if (!DirtyProperties.Contains("Recurrence")) this.Recurrence = other.Recurrence;
+			if (!DirtyProperties.Contains("RedirectionScope")) this.RedirectionScope = other.RedirectionScope;
+			if (!DirtyProperties.Contains("Title")) this.Title = other.Title;
 			this.VersionNumber = other.VersionNumber;
 			
 		}

@@ -2162,15 +2162,15 @@ namespace AlneDex.Entities.Community.Tendering
         public override void MergeVersions(BaseEntity entity)
         {
             Party EntityToMerge = (Party)entity;
-            this.ChosenByCategoryMatching = EntityToMerge.ChosenByCategoryMatching;
-            this.CompanyCode = EntityToMerge.CompanyCode;
-            this.DirectInvitation = EntityToMerge.DirectInvitation;
-            this.InvitationSentType = EntityToMerge.InvitationSentType;
-            this.InvitedDate = EntityToMerge.InvitedDate;
-            this.IsVisibleToBuyer = EntityToMerge.IsVisibleToBuyer;
-            this.Name = EntityToMerge.Name;
-            this.Order = EntityToMerge.Order;
-            this.PartyPPI = EntityToMerge.PartyPPI;
+            if (!DirtyProperties.Contains("ChosenByCategoryMatching")) this.ChosenByCategoryMatching = EntityToMerge.ChosenByCategoryMatching;
+            if (!DirtyProperties.Contains("CompanyCode")) this.CompanyCode = EntityToMerge.CompanyCode;
+            if (!DirtyProperties.Contains("DirectInvitation")) this.DirectInvitation = EntityToMerge.DirectInvitation;
+            if (!DirtyProperties.Contains("InvitationSentType")) this.InvitationSentType = EntityToMerge.InvitationSentType;
+            if (!DirtyProperties.Contains("InvitedDate")) this.InvitedDate = EntityToMerge.InvitedDate;
+            if (!DirtyProperties.Contains("IsVisibleToBuyer")) this.IsVisibleToBuyer = EntityToMerge.IsVisibleToBuyer;
+            if (!DirtyProperties.Contains("Name")) this.Name = EntityToMerge.Name;
+            if (!DirtyProperties.Contains("Order")) this.Order = EntityToMerge.Order;
+            if (!DirtyProperties.Contains("PartyPPI")) this.PartyPPI = EntityToMerge.PartyPPI;
             this.UniqueIdentifier = EntityToMerge.UniqueIdentifier;
             this.VersionNumber = EntityToMerge.VersionNumber;
         }

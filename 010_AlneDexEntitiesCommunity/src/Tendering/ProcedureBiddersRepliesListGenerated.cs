@@ -786,7 +786,7 @@ namespace AlneDex.Entities.Community.Tendering{
 		/// </summary>
 		public override void MergeVersions(BaseEntity entity) {
             ProcedureBiddersRepliesList obj = (ProcedureBiddersRepliesList)entity;
-            ListVersion = obj.ListVersion;
+            if (!DirtyProperties.Contains("ListVersion")) ListVersion = obj.ListVersion;
             this.VersionNumber = obj.VersionNumber;
 		}
 		#endregion

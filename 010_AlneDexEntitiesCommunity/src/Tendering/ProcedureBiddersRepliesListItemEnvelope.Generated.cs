@@ -353,7 +353,7 @@ namespace AlneDex.Entities.Community.Tendering
         {
 			ProcedureBiddersRepliesListItemEnvelope merger = (ProcedureBiddersRepliesListItemEnvelope)entity;
 			
-			this.SerializedEnvelope = merger.SerializedEnvelope;
+			if (!DirtyProperties.Contains("SerializedEnvelope")) this.SerializedEnvelope = merger.SerializedEnvelope;
 			
 			this.VersionNumber = merger.VersionNumber;
         }

@@ -2550,19 +2550,19 @@ namespace AlneDex.Entities.Community.Tendering {
         public override void MergeVersions(BaseEntity entity)
         {
             ProcedureBiddersRepliesListItem other = (ProcedureBiddersRepliesListItem)entity;
-            this.Accepted = other.Accepted;
-            this.ArrivalDateTime = other.ArrivalDateTime;
-            this.AssessmentState = other.AssessmentState;
-            this.CompanyCode = other.CompanyCode;
-            this.CompanyName = other.CompanyName;
-            this.HasNonConformity = other.HasNonConformity;
-            this.LotsRepliedTo = other.LotsRepliedTo;
-            this.PartyUniqueIdentifier = other.PartyUniqueIdentifier;
-            this.Position = other.Position;
-            this.ReplyReference = other.ReplyReference;
-            this.ReplyUniqueIdentifier = other.ReplyUniqueIdentifier;
-            this.SerializedReceipt = other.SerializedReceipt;
-            this.SubmissionType = other.SubmissionType;
+            if (!DirtyProperties.Contains("Accepted")) this.Accepted = other.Accepted;
+            if (!DirtyProperties.Contains("ArrivalDateTime")) this.ArrivalDateTime = other.ArrivalDateTime;
+            if (!DirtyProperties.Contains("AssessmentState")) this.AssessmentState = other.AssessmentState;
+            if (!DirtyProperties.Contains("CompanyCode")) this.CompanyCode = other.CompanyCode;
+            if (!DirtyProperties.Contains("CompanyName")) this.CompanyName = other.CompanyName;
+            if (!DirtyProperties.Contains("HasNonConformity")) this.HasNonConformity = other.HasNonConformity;
+            if (!DirtyProperties.Contains("LotsRepliedTo")) this.LotsRepliedTo = other.LotsRepliedTo;
+            if (!DirtyProperties.Contains("PartyUniqueIdentifier")) this.PartyUniqueIdentifier = other.PartyUniqueIdentifier;
+            if (!DirtyProperties.Contains("Position")) this.Position = other.Position;
+            if (!DirtyProperties.Contains("ReplyReference")) this.ReplyReference = other.ReplyReference;
+            if (!DirtyProperties.Contains("ReplyUniqueIdentifier")) this.ReplyUniqueIdentifier = other.ReplyUniqueIdentifier;
+            if (!DirtyProperties.Contains("SerializedReceipt")) this.SerializedReceipt = other.SerializedReceipt;
+            if (!DirtyProperties.Contains("SubmissionType")) this.SubmissionType = other.SubmissionType;
             this.VersionNumber = other.VersionNumber;
         }
         #endregion

@@ -1092,12 +1092,12 @@ namespace AlneDex.Entities.Community.Tendering
         {
         	ProcedureBiddersRepliesListItemNonCompliance itemDB = (ProcedureBiddersRepliesListItemNonCompliance)entity;
 
-			this.Index = itemDB.Index;
-			this.NonComplianceType = itemDB.NonComplianceType;
-			this.Notes = itemDB.Notes;
-			this.OtherNonCompliance = itemDB.OtherNonCompliance;
-			this.ReplyUniqueIdentifier = itemDB.ReplyUniqueIdentifier;
-			this.UserCode = itemDB.UserCode;
+			if (!DirtyProperties.Contains("Index")) this.Index = itemDB.Index;
+			if (!DirtyProperties.Contains("NonComplianceType")) this.NonComplianceType = itemDB.NonComplianceType;
+			if (!DirtyProperties.Contains("Notes")) this.Notes = itemDB.Notes;
+			if (!DirtyProperties.Contains("OtherNonCompliance")) this.OtherNonCompliance = itemDB.OtherNonCompliance;
+			if (!DirtyProperties.Contains("ReplyUniqueIdentifier")) this.ReplyUniqueIdentifier = itemDB.ReplyUniqueIdentifier;
+			if (!DirtyProperties.Contains("UserCode")) this.UserCode = itemDB.UserCode;
 			this.VersionNumber = itemDB.VersionNumber;
         }
 

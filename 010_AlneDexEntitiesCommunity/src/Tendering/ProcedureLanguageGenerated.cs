@@ -936,10 +936,10 @@ namespace AlneDex.Entities.Community.Tendering
         {            
 			var newVersion = (ProcedureLanguage) entity;
 			
-			this.Localization = newVersion.Localization;
-			this.LocalizationCode = newVersion.LocalizationCode;
-			this.LocalizationNorm = newVersion.LocalizationNorm;
-			this.LocalizationVersion = newVersion.LocalizationVersion;
+			if (!DirtyProperties.Contains("LocalizationCode") && !DirtyProperties.Contains("LocalizationVersion") && !DirtyProperties.Contains("LocalizationNorm")) this.Localization = newVersion.Localization;
+			if (!DirtyProperties.Contains("LocalizationCode")) this.LocalizationCode = newVersion.LocalizationCode;
+			if (!DirtyProperties.Contains("LocalizationNorm")) this.LocalizationNorm = newVersion.LocalizationNorm;
+			if (!DirtyProperties.Contains("LocalizationVersion")) this.LocalizationVersion = newVersion.LocalizationVersion;
 			this.VersionNumber = newVersion.VersionNumber;
 			
 		}

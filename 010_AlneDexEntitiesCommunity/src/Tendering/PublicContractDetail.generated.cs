@@ -910,12 +910,12 @@ namespace AlneDex.Entities.Community.Tendering
 		{
 			PublicContractDetail newValues = (PublicContractDetail)entity;
 
-			this.AwardedCompany = newValues.AwardedCompany;
-			this.AwardedCompanyCode = newValues.AwardedCompanyCode;
-			this.ContractUniqueIdentifier = newValues.ContractUniqueIdentifier;
-			this.ContractValue = newValues.ContractValue;
-			this.DocumentId = newValues.DocumentId;
-			this.RequestUniqueIdentifier = newValues.RequestUniqueIdentifier;
+			if (!DirtyProperties.Contains("AwardedCompany")) this.AwardedCompany = newValues.AwardedCompany;
+			if (!DirtyProperties.Contains("AwardedCompanyCode")) this.AwardedCompanyCode = newValues.AwardedCompanyCode;
+			if (!DirtyProperties.Contains("ContractUniqueIdentifier")) this.ContractUniqueIdentifier = newValues.ContractUniqueIdentifier;
+			if (!DirtyProperties.Contains("ContractValue")) this.ContractValue = newValues.ContractValue;
+			if (!DirtyProperties.Contains("DocumentId")) this.DocumentId = newValues.DocumentId;
+			if (!DirtyProperties.Contains("RequestUniqueIdentifier")) this.RequestUniqueIdentifier = newValues.RequestUniqueIdentifier;
 			this.VersionNumber = newValues.VersionNumber;
 		}
 		protected override void OnAfterPersist()

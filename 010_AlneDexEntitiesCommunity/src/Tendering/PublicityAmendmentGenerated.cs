@@ -741,10 +741,10 @@ public abstract class PublicityAmendmentGenerated : BaseEntity
     public override void MergeVersions(BaseEntity entity)
     {
         var item = (PublicityAmendment)entity;
-        this.ActivationDate = item.ActivationDate;
-        this.ActivationState = item.ActivationState;
-        this.Code = item.Code;
-        this.ExpirationDate = item.ExpirationDate;
+        if (!DirtyProperties.Contains("ActivationDate")) this.ActivationDate = item.ActivationDate;
+        if (!DirtyProperties.Contains("ActivationState")) this.ActivationState = item.ActivationState;
+        if (!DirtyProperties.Contains("Code")) this.Code = item.Code;
+        if (!DirtyProperties.Contains("ExpirationDate")) this.ExpirationDate = item.ExpirationDate;
         this.VersionNumber = item.VersionNumber;
     }
 

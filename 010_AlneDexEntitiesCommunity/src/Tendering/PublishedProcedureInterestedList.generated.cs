@@ -915,10 +915,10 @@ namespace AlneDex.Entities.Community.Tendering
 		public override void MergeVersions(BaseEntity entity)
 		{
 			PublishedProcedureInterestedList tmpEntity = (PublishedProcedureInterestedList)entity;
-				ListVersion = tmpEntity.ListVersion;
-				PublishDate = tmpEntity.PublishDate;
-				PublishedByUserCode = tmpEntity.PublishedByUserCode;
-				RealizedLottery = tmpEntity.RealizedLottery;
+				if (!DirtyProperties.Contains("ListVersion")) ListVersion = tmpEntity.ListVersion;
+				if (!DirtyProperties.Contains("PublishDate")) PublishDate = tmpEntity.PublishDate;
+				if (!DirtyProperties.Contains("PublishedByUserCode")) PublishedByUserCode = tmpEntity.PublishedByUserCode;
+				if (!DirtyProperties.Contains("RealizedLottery")) RealizedLottery = tmpEntity.RealizedLottery;
 			VersionNumber = tmpEntity.VersionNumber;
 		}
 		#endregion

@@ -681,11 +681,11 @@ namespace AlneDex.Entities.Community.Tendering
     public override void MergeVersions(BaseEntity entity)
     {
       ReplyDetail otherVersion = (ReplyDetail)entity;
-      this.IsSubmitted = otherVersion.IsSubmitted;
-      this.ReplyUniqueIdentifier = otherVersion.ReplyUniqueIdentifier;
-      this.RequestUniqueIdentifier = otherVersion.RequestUniqueIdentifier;
-      this.SubmissionDate = otherVersion.SubmissionDate;
-      this.SupplierCode = otherVersion.SupplierCode;
+      if (!DirtyProperties.Contains("IsSubmitted")) this.IsSubmitted = otherVersion.IsSubmitted;
+      if (!DirtyProperties.Contains("ReplyUniqueIdentifier")) this.ReplyUniqueIdentifier = otherVersion.ReplyUniqueIdentifier;
+      if (!DirtyProperties.Contains("RequestUniqueIdentifier")) this.RequestUniqueIdentifier = otherVersion.RequestUniqueIdentifier;
+      if (!DirtyProperties.Contains("SubmissionDate")) this.SubmissionDate = otherVersion.SubmissionDate;
+      if (!DirtyProperties.Contains("SupplierCode")) this.SupplierCode = otherVersion.SupplierCode;
       this.VersionNumber = otherVersion.VersionNumber;
     }
     #endregion

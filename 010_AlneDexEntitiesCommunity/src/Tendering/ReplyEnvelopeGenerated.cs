@@ -2190,21 +2190,21 @@ namespace AlneDex.Entities.Community.Tendering
 		{
 			ReplyEnvelope temp = (ReplyEnvelope)entity;
 			
-			CreatedByUserCode = temp.CreatedByUserCode;
-			Description = temp.Description;
-			ExpandedOnScreen = temp.ExpandedOnScreen;
-			IsCounterProposal = temp.IsCounterProposal;
-			IsEncrypted = temp.IsEncrypted;
-			IsExternalProposal = temp.IsExternalProposal;
-			IsSigned = temp.IsSigned;
-			IsSubmitted = temp.IsSubmitted;
-			Name = temp.Name;
-			Reference = temp.Reference;
-			RelatedDocuments = temp.RelatedDocuments;
-			ReplyNotesDivisionIdentifier = temp.ReplyNotesDivisionIdentifier;
-			ReplyNotesIsClosed = temp.ReplyNotesIsClosed;
-			ReplyNotesTitle = temp.ReplyNotesTitle;
-			SupplierDocumentsDeliveryDate = temp.SupplierDocumentsDeliveryDate;
+			if (!DirtyProperties.Contains("CreatedByUserCode")) CreatedByUserCode = temp.CreatedByUserCode;
+			if (!DirtyProperties.Contains("Description")) Description = temp.Description;
+			if (!DirtyProperties.Contains("ExpandedOnScreen")) ExpandedOnScreen = temp.ExpandedOnScreen;
+			if (!DirtyProperties.Contains("IsCounterProposal")) IsCounterProposal = temp.IsCounterProposal;
+			if (!DirtyProperties.Contains("IsEncrypted")) IsEncrypted = temp.IsEncrypted;
+			if (!DirtyProperties.Contains("IsExternalProposal")) IsExternalProposal = temp.IsExternalProposal;
+			if (!DirtyProperties.Contains("IsSigned")) IsSigned = temp.IsSigned;
+			if (!DirtyProperties.Contains("IsSubmitted")) IsSubmitted = temp.IsSubmitted;
+			if (!DirtyProperties.Contains("Name")) Name = temp.Name;
+			if (!DirtyProperties.Contains("Reference")) Reference = temp.Reference;
+			if (!DirtyProperties.Contains("RelatedDocuments")) RelatedDocuments = temp.RelatedDocuments;
+			if (!DirtyProperties.Contains("ReplyNotesDivisionIdentifier")) ReplyNotesDivisionIdentifier = temp.ReplyNotesDivisionIdentifier;
+			if (!DirtyProperties.Contains("ReplyNotesIsClosed")) ReplyNotesIsClosed = temp.ReplyNotesIsClosed;
+			if (!DirtyProperties.Contains("ReplyNotesTitle")) ReplyNotesTitle = temp.ReplyNotesTitle;
+			if (!DirtyProperties.Contains("SupplierDocumentsDeliveryDate")) SupplierDocumentsDeliveryDate = temp.SupplierDocumentsDeliveryDate;
 			UniqueIdentifier = temp.UniqueIdentifier;
 			VersionNumber = temp.VersionNumber;
 		}

@@ -2949,38 +2949,38 @@ namespace AlneDex.Entities.Community.Tendering {
 		}
 		
 		/// <summary>
-		/// Copies every scalar field from newVersion through the setters, so the values that differ
+		/// Copies every scalar field not changed here from newVersion through the setters, so the values that differ
 		/// are marked dirty. The reference ids and the composed document are not copied.
 		/// </summary>
 		public override void MergeVersions(global::Fenlalio.CommonLibrary.Entities.BaseEntity entity) {
 			ReplyEnvelopeItemDoc newVersion = ((ReplyEnvelopeItemDoc)(entity));
-			this.AdditionalInformation = newVersion.AdditionalInformation;
-			this.AssessmentIdentifier = newVersion.AssessmentIdentifier;
-			this.CipheredFileId = newVersion.CipheredFileId;
-			this.ConfidentialityStatus = newVersion.ConfidentialityStatus;
-			this.Description = newVersion.Description;
-			this.EvidenceLotCode = newVersion.EvidenceLotCode;
-			this.EvidencePIMId = newVersion.EvidencePIMId;
-			this.HasValidationErrors = newVersion.HasValidationErrors;
-			this.HideOnScreen = newVersion.HideOnScreen;
-			this.IsAdHocDocument = newVersion.IsAdHocDocument;
-			this.IsConfidential = newVersion.IsConfidential;
-			this.IsConfidentialityAccepted = newVersion.IsConfidentialityAccepted;
-			this.IsEncrypted = newVersion.IsEncrypted;
-			this.IsOriginatorPartyIdentification = newVersion.IsOriginatorPartyIdentification;
-			this.IsQuestionnaire = newVersion.IsQuestionnaire;
-			this.IsQuestionnairePDF = newVersion.IsQuestionnairePDF;
-			this.ItemDocMarketplaceId = newVersion.ItemDocMarketplaceId;
-			this.Observations = newVersion.Observations;
-			this.OrderNumber = newVersion.OrderNumber;
-			this.PeriodicityYear = newVersion.PeriodicityYear;
-			this.ProcessedDescription = newVersion.ProcessedDescription;
-			this.QuestionnaireDivisionIdentifier = newVersion.QuestionnaireDivisionIdentifier;
-			this.RelatedDocuments = newVersion.RelatedDocuments;
-			this.SubmissionAlsoInPaper = newVersion.SubmissionAlsoInPaper;
-			this.TemplateCode = newVersion.TemplateCode;
-			this.TranslatedDescription = newVersion.TranslatedDescription;
-			this.ValidationText = newVersion.ValidationText;
+			if (!DirtyProperties.Contains("AdditionalInformation")) this.AdditionalInformation = newVersion.AdditionalInformation;
+			if (!DirtyProperties.Contains("AssessmentIdentifier")) this.AssessmentIdentifier = newVersion.AssessmentIdentifier;
+			if (!DirtyProperties.Contains("CipheredFileId")) this.CipheredFileId = newVersion.CipheredFileId;
+			if (!DirtyProperties.Contains("ConfidentialityStatus")) this.ConfidentialityStatus = newVersion.ConfidentialityStatus;
+			if (!DirtyProperties.Contains("Description")) this.Description = newVersion.Description;
+			if (!DirtyProperties.Contains("EvidenceLotCode")) this.EvidenceLotCode = newVersion.EvidenceLotCode;
+			if (!DirtyProperties.Contains("EvidencePIMId")) this.EvidencePIMId = newVersion.EvidencePIMId;
+			if (!DirtyProperties.Contains("HasValidationErrors")) this.HasValidationErrors = newVersion.HasValidationErrors;
+			if (!DirtyProperties.Contains("HideOnScreen")) this.HideOnScreen = newVersion.HideOnScreen;
+			if (!DirtyProperties.Contains("IsAdHocDocument")) this.IsAdHocDocument = newVersion.IsAdHocDocument;
+			if (!DirtyProperties.Contains("IsConfidential")) this.IsConfidential = newVersion.IsConfidential;
+			if (!DirtyProperties.Contains("IsConfidentialityAccepted")) this.IsConfidentialityAccepted = newVersion.IsConfidentialityAccepted;
+			if (!DirtyProperties.Contains("IsEncrypted")) this.IsEncrypted = newVersion.IsEncrypted;
+			if (!DirtyProperties.Contains("IsOriginatorPartyIdentification")) this.IsOriginatorPartyIdentification = newVersion.IsOriginatorPartyIdentification;
+			if (!DirtyProperties.Contains("IsQuestionnaire")) this.IsQuestionnaire = newVersion.IsQuestionnaire;
+			if (!DirtyProperties.Contains("IsQuestionnairePDF")) this.IsQuestionnairePDF = newVersion.IsQuestionnairePDF;
+			if (!DirtyProperties.Contains("ItemDocMarketplaceId")) this.ItemDocMarketplaceId = newVersion.ItemDocMarketplaceId;
+			if (!DirtyProperties.Contains("Observations")) this.Observations = newVersion.Observations;
+			if (!DirtyProperties.Contains("OrderNumber")) this.OrderNumber = newVersion.OrderNumber;
+			if (!DirtyProperties.Contains("PeriodicityYear")) this.PeriodicityYear = newVersion.PeriodicityYear;
+			if (!DirtyProperties.Contains("ProcessedDescription")) this.ProcessedDescription = newVersion.ProcessedDescription;
+			if (!DirtyProperties.Contains("QuestionnaireDivisionIdentifier")) this.QuestionnaireDivisionIdentifier = newVersion.QuestionnaireDivisionIdentifier;
+			if (!DirtyProperties.Contains("RelatedDocuments")) this.RelatedDocuments = newVersion.RelatedDocuments;
+			if (!DirtyProperties.Contains("SubmissionAlsoInPaper")) this.SubmissionAlsoInPaper = newVersion.SubmissionAlsoInPaper;
+			if (!DirtyProperties.Contains("TemplateCode")) this.TemplateCode = newVersion.TemplateCode;
+			if (!DirtyProperties.Contains("TranslatedDescription")) this.TranslatedDescription = newVersion.TranslatedDescription;
+			if (!DirtyProperties.Contains("ValidationText")) this.ValidationText = newVersion.ValidationText;
 			// Taking newVersion's version number lets the next save pass the optimistic
 			// concurrency check against the row that was read.
 			this.VersionNumber = newVersion.VersionNumber;

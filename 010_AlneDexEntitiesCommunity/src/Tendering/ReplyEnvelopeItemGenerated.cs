@@ -1534,21 +1534,21 @@ namespace AlneDex.Entities.Community.Tendering
         public override void MergeVersions(BaseEntity entity)
         {
             var casted = ((ReplyEnvelopeItem)entity);
-            this.AdHocDocumentsItem = casted.AdHocDocumentsItem;
+            if (!DirtyProperties.Contains("AdHocDocumentsItem")) this.AdHocDocumentsItem = casted.AdHocDocumentsItem;
 
-            this.AllSelected = casted.AllSelected;
+            if (!DirtyProperties.Contains("AllSelected")) this.AllSelected = casted.AllSelected;
 
-            this.DisplayQuestionnaireAlertInfo = casted.DisplayQuestionnaireAlertInfo;
+            if (!DirtyProperties.Contains("DisplayQuestionnaireAlertInfo")) this.DisplayQuestionnaireAlertInfo = casted.DisplayQuestionnaireAlertInfo;
 
-            this.HideOnPrepareToSubmit = casted.HideOnPrepareToSubmit;
+            if (!DirtyProperties.Contains("HideOnPrepareToSubmit")) this.HideOnPrepareToSubmit = casted.HideOnPrepareToSubmit;
 
-            this.IsQuestionnaireItem = casted.IsQuestionnaireItem;
+            if (!DirtyProperties.Contains("IsQuestionnaireItem")) this.IsQuestionnaireItem = casted.IsQuestionnaireItem;
 
-            this.Label = casted.Label;
+            if (!DirtyProperties.Contains("Label")) this.Label = casted.Label;
 
-            this.TranslatedLabel = casted.TranslatedLabel;
+            if (!DirtyProperties.Contains("TranslatedLabel")) this.TranslatedLabel = casted.TranslatedLabel;
 
-            this.Type = casted.Type;
+            if (!DirtyProperties.Contains("Type")) this.Type = casted.Type;
 
             this.VersionNumber = casted.VersionNumber;
         }

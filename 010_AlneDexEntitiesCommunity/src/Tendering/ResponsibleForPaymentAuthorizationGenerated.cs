@@ -1028,12 +1028,12 @@ namespace AlneDex.Entities.Community.Tendering
 		public override void MergeVersions(BaseEntity entity)
 		{
 		    ResponsibleForPaymentAuthorization paymentAuthorization = (ResponsibleForPaymentAuthorization) entity;
-		    this.Code = paymentAuthorization.Code;
-		    this.DocumentNumber = paymentAuthorization.DocumentNumber;
-		    this.Name = paymentAuthorization.Name;
-		    this.TypeOfDocument = paymentAuthorization.TypeOfDocument;
+		    if (!DirtyProperties.Contains("Code")) this.Code = paymentAuthorization.Code;
+		    if (!DirtyProperties.Contains("DocumentNumber")) this.DocumentNumber = paymentAuthorization.DocumentNumber;
+		    if (!DirtyProperties.Contains("Name")) this.Name = paymentAuthorization.Name;
+		    if (!DirtyProperties.Contains("TypeOfDocument")) this.TypeOfDocument = paymentAuthorization.TypeOfDocument;
 		    this.UniqueIdentifier = paymentAuthorization.UniqueIdentifier;
-		    this.WasNotified = paymentAuthorization.WasNotified;
+		    if (!DirtyProperties.Contains("WasNotified")) this.WasNotified = paymentAuthorization.WasNotified;
 		    this.VersionNumber = paymentAuthorization.VersionNumber;
 		}
 

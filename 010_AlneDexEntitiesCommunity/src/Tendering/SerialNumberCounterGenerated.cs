@@ -671,12 +671,12 @@ namespace AlneDex.Entities.Community.Tendering
 		/// </summary>
 		public override void MergeVersions(BaseEntity entity)			
 		{
-			// Overwrites all fields with the other version, local changes included, and takes its
+			// Overwrites the fields not changed locally with the other version, and takes its
 			// VersionNumber; call after AutoMergeIsPossible.
 			SerialNumberCounter other = (SerialNumberCounter)entity;
-			this.Code = other.Code;
-			this.LastAssignDate = other.LastAssignDate;
-			this.Value = other.Value;
+			if (!DirtyProperties.Contains("Code")) this.Code = other.Code;
+			if (!DirtyProperties.Contains("LastAssignDate")) this.LastAssignDate = other.LastAssignDate;
+			if (!DirtyProperties.Contains("Value")) this.Value = other.Value;
 			this.VersionNumber = other.VersionNumber;
 		}
 

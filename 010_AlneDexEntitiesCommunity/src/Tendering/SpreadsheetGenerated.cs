@@ -1638,20 +1638,20 @@ namespace AlneDex.Entities.Community.Tendering
 		{
 			Spreadsheet otherVersion = (Spreadsheet)entity;
 									
-			Code = otherVersion.Code;						// Code
-			ContributorType = otherVersion.ContributorType;						// ContributorType
-			Health = otherVersion.Health;						// Health
-			IBC = otherVersion.IBC;						// IBC
-			IBCCode = otherVersion.IBCCode;						// IBCCode
-			IsSelected = otherVersion.IsSelected;						// IsSelected
-			PaymentDeadline = otherVersion.PaymentDeadline;						// PaymentDeadline
-			Pension = otherVersion.Pension;						// Pension
-			Period = otherVersion.Period;						// Period
-			Risks = otherVersion.Risks;						// Risks
-			SolidarityFund = otherVersion.SolidarityFund;						// SolidarityFund
-			State = otherVersion.State;						// State
-			SubsistenceFund = otherVersion.SubsistenceFund;						// SubsistenceFund
-			Subtype = otherVersion.Subtype;						// Subtype
+			if (!DirtyProperties.Contains("Code")) Code = otherVersion.Code;						// Code
+			if (!DirtyProperties.Contains("ContributorType")) ContributorType = otherVersion.ContributorType;						// ContributorType
+			if (!DirtyProperties.Contains("Health")) Health = otherVersion.Health;						// Health
+			if (!DirtyProperties.Contains("IBCCode")) IBC = otherVersion.IBC;						// IBC
+			if (!DirtyProperties.Contains("IBCCode")) IBCCode = otherVersion.IBCCode;						// IBCCode
+			if (!DirtyProperties.Contains("IsSelected")) IsSelected = otherVersion.IsSelected;						// IsSelected
+			if (!DirtyProperties.Contains("PaymentDeadline")) PaymentDeadline = otherVersion.PaymentDeadline;						// PaymentDeadline
+			if (!DirtyProperties.Contains("Pension")) Pension = otherVersion.Pension;						// Pension
+			if (!DirtyProperties.Contains("Period")) Period = otherVersion.Period;						// Period
+			if (!DirtyProperties.Contains("Risks")) Risks = otherVersion.Risks;						// Risks
+			if (!DirtyProperties.Contains("SolidarityFund")) SolidarityFund = otherVersion.SolidarityFund;						// SolidarityFund
+			if (!DirtyProperties.Contains("State")) State = otherVersion.State;						// State
+			if (!DirtyProperties.Contains("SubsistenceFund")) SubsistenceFund = otherVersion.SubsistenceFund;						// SubsistenceFund
+			if (!DirtyProperties.Contains("Subtype")) Subtype = otherVersion.Subtype;						// Subtype
 			UniqueIdentifier = otherVersion.UniqueIdentifier;						// UniqueIdentifier
 			VersionNumber = otherVersion.VersionNumber;
 		}

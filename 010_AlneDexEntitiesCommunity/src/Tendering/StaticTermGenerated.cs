@@ -396,7 +396,7 @@ namespace AlneDex.Entities.Community.Tendering
 
 			//fields
 			 
-			this.Value = newer.Value;
+			if (!DirtyProperties.Contains("Value")) this.Value = newer.Value;
  
 			this.VersionNumber = newer.VersionNumber;
 		}

@@ -720,8 +720,8 @@ namespace AlneDex.Entities.Community.Tendering
 		{
 			var remote = (ProcedureBiddersRepliesListDetail)entity;
 
-			IsPublic = remote.IsPublic;
-			PublishDate = remote.PublishDate;
+			if (!DirtyProperties.Contains("IsPublic")) IsPublic = remote.IsPublic;
+			if (!DirtyProperties.Contains("PublishDate")) PublishDate = remote.PublishDate;
 			VersionNumber = remote.VersionNumber;
 		}
 

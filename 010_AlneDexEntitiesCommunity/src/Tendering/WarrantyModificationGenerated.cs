@@ -648,9 +648,9 @@ namespace AlneDex.Entities.Community.Tendering
 		/// <param name="entity">The instance for which to merge the values.</param>
 		public override void MergeVersions(BaseEntity entity) {
 			WarrantyModification otherEntity = (WarrantyModification)entity;
-			Date = otherEntity.Date;
+			if (!DirtyProperties.Contains("Date")) Date = otherEntity.Date;
 			UniqueIdentifier = otherEntity.UniqueIdentifier;
-			UserCode = otherEntity.UserCode;
+			if (!DirtyProperties.Contains("UserCode")) UserCode = otherEntity.UserCode;
 			VersionNumber = otherEntity.VersionNumber;
 			
 		}

@@ -956,12 +956,12 @@ namespace AlneDex.Entities.Community.Tendering
 		public override void MergeVersions(BaseEntity entity)
 		{
 			WarrantyPurpose otherPersistedEntity = (WarrantyPurpose)entity;
-			EndDate = otherPersistedEntity.EndDate;
-			IsForCompanyFeedback = otherPersistedEntity.IsForCompanyFeedback;
-			IsSelected = otherPersistedEntity.IsSelected;
+			if (!DirtyProperties.Contains("EndDate")) EndDate = otherPersistedEntity.EndDate;
+			if (!DirtyProperties.Contains("IsForCompanyFeedback")) IsForCompanyFeedback = otherPersistedEntity.IsForCompanyFeedback;
+			if (!DirtyProperties.Contains("IsSelected")) IsSelected = otherPersistedEntity.IsSelected;
 			UniqueIdentifier = otherPersistedEntity.UniqueIdentifier;
-			Value = otherPersistedEntity.Value;
-			WarrantyPurposeType = otherPersistedEntity.WarrantyPurposeType;
+			if (!DirtyProperties.Contains("Value")) Value = otherPersistedEntity.Value;
+			if (!DirtyProperties.Contains("WarrantyPurposeType")) WarrantyPurposeType = otherPersistedEntity.WarrantyPurposeType;
 			VersionNumber = otherPersistedEntity.VersionNumber;
 		}
 

@@ -423,9 +423,9 @@ public virtual Nullable<long> TSARuleId {
 		public override void MergeVersions(BaseEntity entity) {
 			ContractNoticeTSAProvider currentEntity = (ContractNoticeTSAProvider) entity;
 			
-			ContractNoticeUniqueIdentifier = currentEntity.ContractNoticeUniqueIdentifier;
+			if (!DirtyProperties.Contains("ContractNoticeUniqueIdentifier")) ContractNoticeUniqueIdentifier = currentEntity.ContractNoticeUniqueIdentifier;
 						
-			TSARuleId = currentEntity.TSARuleId;
+			if (!DirtyProperties.Contains("TSARuleId")) TSARuleId = currentEntity.TSARuleId;
 						
 			VersionNumber = currentEntity.VersionNumber;
 			

@@ -645,10 +645,10 @@ namespace AlneDex.Entities.Community.Tsaproxy
             public override void MergeVersions(BaseEntity entity)
             {
                 DocumentTimestampBalanceObject newEntity = (DocumentTimestampBalanceObject)entity;
-                this.NumberOfDocuments = newEntity.NumberOfDocuments;
-                this.ParentUniqueIdentifier = newEntity.ParentUniqueIdentifier;
-                this.TSAEvents = newEntity.TSAEvents;
-                this.UniqueIdentifiers = newEntity.UniqueIdentifiers;
+                if (!DirtyProperties.Contains("NumberOfDocuments")) this.NumberOfDocuments = newEntity.NumberOfDocuments;
+                if (!DirtyProperties.Contains("ParentUniqueIdentifier")) this.ParentUniqueIdentifier = newEntity.ParentUniqueIdentifier;
+                if (!DirtyProperties.Contains("TSAEvents")) this.TSAEvents = newEntity.TSAEvents;
+                if (!DirtyProperties.Contains("UniqueIdentifiers")) this.UniqueIdentifiers = newEntity.UniqueIdentifiers;
                 this.VersionNumber = newEntity.VersionNumber;
             }
             protected override void OnAfterPersist()

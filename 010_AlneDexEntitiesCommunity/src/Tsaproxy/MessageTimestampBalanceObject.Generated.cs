@@ -581,9 +581,9 @@ namespace AlneDex.Entities.Community.Tsaproxy
         {
             MessageTimestampBalanceObject other = (MessageTimestampBalanceObject)entity;
 
-            NumberOfAttachments = other.NumberOfAttachments;
-            TSAEvents = other.TSAEvents;
-            UniqueIdentifiers = other.UniqueIdentifiers;
+            if (!DirtyProperties.Contains("NumberOfAttachments")) NumberOfAttachments = other.NumberOfAttachments;
+            if (!DirtyProperties.Contains("TSAEvents")) TSAEvents = other.TSAEvents;
+            if (!DirtyProperties.Contains("UniqueIdentifiers")) UniqueIdentifiers = other.UniqueIdentifiers;
 
             this.VersionNumber = other.VersionNumber;
         }

@@ -638,10 +638,10 @@ namespace AlneDex.Entities.Community.Tsaproxy
 		{
 			ProcedureReplyTimestampBalanceObject instance = (ProcedureReplyTimestampBalanceObject)entity;
 
-			this.NumberOfReplies = instance.NumberOfReplies;
-			this.OpportunityDossierUniqueIdentifier = instance.OpportunityDossierUniqueIdentifier;
-			this.TSAEvents = instance.TSAEvents;
-			this.UniqueIdentifiers = instance.UniqueIdentifiers;
+			if (!DirtyProperties.Contains("NumberOfReplies")) this.NumberOfReplies = instance.NumberOfReplies;
+			if (!DirtyProperties.Contains("OpportunityDossierUniqueIdentifier")) this.OpportunityDossierUniqueIdentifier = instance.OpportunityDossierUniqueIdentifier;
+			if (!DirtyProperties.Contains("TSAEvents")) this.TSAEvents = instance.TSAEvents;
+			if (!DirtyProperties.Contains("UniqueIdentifiers")) this.UniqueIdentifiers = instance.UniqueIdentifiers;
 
 			VersionNumber = instance.VersionNumber;
 		}

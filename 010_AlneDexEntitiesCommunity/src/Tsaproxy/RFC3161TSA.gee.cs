@@ -769,8 +769,8 @@ namespace AlneDex.Entities.Community.Tsaproxy
     public override void MergeVersions(BaseEntity entity)
     {
       RFC3161TSA remoteEntity = (RFC3161TSA)entity;
-      this.GeneratedTime = remoteEntity.GeneratedTime;
-      this.TimeStampToken = remoteEntity.TimeStampToken;
+      if (!DirtyProperties.Contains("GeneratedTime")) this.GeneratedTime = remoteEntity.GeneratedTime;
+      if (!DirtyProperties.Contains("TimeStampToken")) this.TimeStampToken = remoteEntity.TimeStampToken;
       this.VersionNumber = remoteEntity.VersionNumber;
     }
 

@@ -613,8 +613,8 @@ namespace AlneDex.Entities.Community.Tsaproxy
         {
         	ReceiptTimestampBalanceObject otherEntity = (ReceiptTimestampBalanceObject)entity;
 
-        	TSAEvents = otherEntity.TSAEvents;
-        	UniqueIdentifiers = otherEntity.UniqueIdentifiers;
+        	if (!DirtyProperties.Contains("TSAEvents")) TSAEvents = otherEntity.TSAEvents;
+        	if (!DirtyProperties.Contains("UniqueIdentifiers")) UniqueIdentifiers = otherEntity.UniqueIdentifiers;
         	VersionNumber = otherEntity.VersionNumber;
         }
         protected override void OnAfterPersist()

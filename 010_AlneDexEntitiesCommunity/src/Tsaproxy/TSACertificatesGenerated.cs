@@ -452,7 +452,7 @@ public abstract class TSACertificatesGenerated: BaseEntity
     public override void MergeVersions(BaseEntity entity)
     {
         TSACertificates castedEntity = (TSACertificates)entity;
-        this.Value = castedEntity.Value;
+        if (!DirtyProperties.Contains("Value")) this.Value = castedEntity.Value;
         this.VersionNumber = castedEntity.VersionNumber;
     }
 

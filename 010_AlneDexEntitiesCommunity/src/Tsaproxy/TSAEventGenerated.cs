@@ -476,7 +476,7 @@ namespace AlneDex.Entities.Community.Tsaproxy
 		public override void MergeVersions(BaseEntity entity)
 		{
 			TSAEvent other = (TSAEvent)entity;
-			Description = other.Description;
+			if (!DirtyProperties.Contains("Description")) Description = other.Description;
 			UniqueIdentifier = other.UniqueIdentifier;
 			VersionNumber = other.VersionNumber;
 		}

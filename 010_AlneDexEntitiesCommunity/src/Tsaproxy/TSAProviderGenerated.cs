@@ -2360,31 +2360,31 @@ namespace AlneDex.Entities.Community.Tsaproxy
 		{
 			TSAProvider other = (TSAProvider) entity;
 			
-			ActivationState = other.ActivationState;
-			BackupProviderName1 = other.BackupProviderName1;
-			BackupProviderName2 = other.BackupProviderName2;
-			CertAlias = other.CertAlias;
-			CertFilePath = other.CertFilePath;
-			CertObject = other.CertObject;
-			CertPassword = other.CertPassword;
-			ConcatenateCompanyData = other.ConcatenateCompanyData;
-			HasCertAuthentication = other.HasCertAuthentication;
-			HasUserAuthentication = other.HasUserAuthentication;
-			InternalCertFilePath = other.InternalCertFilePath;
-			KeyCertAlias = other.KeyCertAlias;
-			NumberOfTries = other.NumberOfTries;
-			ProviderContactEmail = other.ProviderContactEmail;
-			ProviderContactFaxNumber = other.ProviderContactFaxNumber;
-			ProviderContactPerson = other.ProviderContactPerson;
-			ProviderContactPhoneNumber = other.ProviderContactPhoneNumber;
-			ProviderCountryCode = other.ProviderCountryCode;
-			ProviderName = other.ProviderName;
-			ServerURL = other.ServerURL;
-			TimeStampMode = other.TimeStampMode;
-			TimestampRequestPolicy = other.TimestampRequestPolicy;
-			UseBackupProviders = other.UseBackupProviders;
-			UserName = other.UserName;
-			UserPassword = other.UserPassword;
+			if (!DirtyProperties.Contains("ActivationState")) ActivationState = other.ActivationState;
+			if (!DirtyProperties.Contains("BackupProviderName1")) BackupProviderName1 = other.BackupProviderName1;
+			if (!DirtyProperties.Contains("BackupProviderName2")) BackupProviderName2 = other.BackupProviderName2;
+			if (!DirtyProperties.Contains("CertAlias")) CertAlias = other.CertAlias;
+			if (!DirtyProperties.Contains("CertFilePath")) CertFilePath = other.CertFilePath;
+			if (!DirtyProperties.Contains("CertObject")) CertObject = other.CertObject;
+			if (!DirtyProperties.Contains("CertPassword")) CertPassword = other.CertPassword;
+			if (!DirtyProperties.Contains("ConcatenateCompanyData")) ConcatenateCompanyData = other.ConcatenateCompanyData;
+			if (!DirtyProperties.Contains("HasCertAuthentication")) HasCertAuthentication = other.HasCertAuthentication;
+			if (!DirtyProperties.Contains("HasUserAuthentication")) HasUserAuthentication = other.HasUserAuthentication;
+			if (!DirtyProperties.Contains("InternalCertFilePath")) InternalCertFilePath = other.InternalCertFilePath;
+			if (!DirtyProperties.Contains("KeyCertAlias")) KeyCertAlias = other.KeyCertAlias;
+			if (!DirtyProperties.Contains("NumberOfTries")) NumberOfTries = other.NumberOfTries;
+			if (!DirtyProperties.Contains("ProviderContactEmail")) ProviderContactEmail = other.ProviderContactEmail;
+			if (!DirtyProperties.Contains("ProviderContactFaxNumber")) ProviderContactFaxNumber = other.ProviderContactFaxNumber;
+			if (!DirtyProperties.Contains("ProviderContactPerson")) ProviderContactPerson = other.ProviderContactPerson;
+			if (!DirtyProperties.Contains("ProviderContactPhoneNumber")) ProviderContactPhoneNumber = other.ProviderContactPhoneNumber;
+			if (!DirtyProperties.Contains("ProviderCountryCode")) ProviderCountryCode = other.ProviderCountryCode;
+			if (!DirtyProperties.Contains("ProviderName")) ProviderName = other.ProviderName;
+			if (!DirtyProperties.Contains("ServerURL")) ServerURL = other.ServerURL;
+			if (!DirtyProperties.Contains("TimeStampMode")) TimeStampMode = other.TimeStampMode;
+			if (!DirtyProperties.Contains("TimestampRequestPolicy")) TimestampRequestPolicy = other.TimestampRequestPolicy;
+			if (!DirtyProperties.Contains("UseBackupProviders")) UseBackupProviders = other.UseBackupProviders;
+			if (!DirtyProperties.Contains("UserName")) UserName = other.UserName;
+			if (!DirtyProperties.Contains("UserPassword")) UserPassword = other.UserPassword;
 
 			VersionNumber = other.VersionNumber;
 

@@ -1461,7 +1461,7 @@ namespace AlneDex.Entities.Community.Tsaproxy
 		}
 
 		/// <summary>
-		/// Overwrites all versionable properties from the base entity.
+		/// Overwrites all versionable properties that are not dirty here from the base entity.
 		/// It will prepare the entities for update save.
 		/// Used in conjunction with IVersionableEntity.AutoMergeIsPossible() method.
 		/// </summary>
@@ -1470,9 +1470,9 @@ namespace AlneDex.Entities.Community.Tsaproxy
 		{
 			TSARule sourceEntity = (TSARule) entity;
 
-			this.ActivationState = sourceEntity.ActivationState;
-			this.Name = sourceEntity.Name;
-			this.RelateToCompany = sourceEntity.RelateToCompany;
+			if (!DirtyProperties.Contains("ActivationState")) this.ActivationState = sourceEntity.ActivationState;
+			if (!DirtyProperties.Contains("Name")) this.Name = sourceEntity.Name;
+			if (!DirtyProperties.Contains("RelateToCompany")) this.RelateToCompany = sourceEntity.RelateToCompany;
 			this.VersionNumber = sourceEntity.VersionNumber;
 		}
 		

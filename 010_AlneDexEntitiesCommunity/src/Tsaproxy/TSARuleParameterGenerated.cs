@@ -806,9 +806,9 @@ namespace AlneDex.Entities.Community.Tsaproxy
 		public override void MergeVersions(BaseEntity entity)
 		{
 			TSARuleParameter typedEntity = (TSARuleParameter) entity;
-			this.EventDescription = typedEntity.EventDescription;
-			this.EventUniqueId = typedEntity.EventUniqueId;
-			this.TSAProviderName = typedEntity.TSAProviderName;
+			if (!DirtyProperties.Contains("EventDescription")) this.EventDescription = typedEntity.EventDescription;
+			if (!DirtyProperties.Contains("EventUniqueId")) this.EventUniqueId = typedEntity.EventUniqueId;
+			if (!DirtyProperties.Contains("TSAProviderName")) this.TSAProviderName = typedEntity.TSAProviderName;
 			this.VersionNumber = typedEntity.VersionNumber;
 		}
 		#endregion

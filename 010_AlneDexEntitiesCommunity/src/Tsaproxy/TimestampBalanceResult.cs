@@ -1168,8 +1168,8 @@ namespace AlneDex.Entities.Community.Tsaproxy
 
         /// <summary>
         /// This method is used by the framework to merge this object with the passed object (always the database object)
-        /// It is only called when the AutoMergeIsPossible returns true and always resut in the changes from the passed entity to be merged by this
-        /// object so if it had old values for Dirty properties - these are regulard since the currently logged user is always trying to change the
+        /// It is only called when the AutoMergeIsPossible returns true and results in the changes from the passed entity to be merged by this
+        /// object, except for its own Dirty properties, which keep the values the currently logged user set on top of the
         /// newest data version.
         /// </summary>
         /// <param name="entity">The entity.</param>
@@ -1177,13 +1177,13 @@ namespace AlneDex.Entities.Community.Tsaproxy
         {
             TimestampBalanceResult newVersion = (TimestampBalanceResult)entity;
 
-            this.CanExecuteAction = newVersion.CanExecuteAction;
-            this.Message = newVersion.Message;
-            this.ProviderName = newVersion.ProviderName;
-            this.ResultType = newVersion.ResultType;
-            this.TSAProviderName = newVersion.TSAProviderName;
-            this.TimestampsNecessary = newVersion.TimestampsNecessary;
-            this.TimestampsOwned = newVersion.TimestampsOwned;
+            if (!DirtyProperties.Contains("CanExecuteAction")) this.CanExecuteAction = newVersion.CanExecuteAction;
+            if (!DirtyProperties.Contains("Message")) this.Message = newVersion.Message;
+            if (!DirtyProperties.Contains("ProviderName")) this.ProviderName = newVersion.ProviderName;
+            if (!DirtyProperties.Contains("ResultType")) this.ResultType = newVersion.ResultType;
+            if (!DirtyProperties.Contains("TSAProviderName")) this.TSAProviderName = newVersion.TSAProviderName;
+            if (!DirtyProperties.Contains("TimestampsNecessary")) this.TimestampsNecessary = newVersion.TimestampsNecessary;
+            if (!DirtyProperties.Contains("TimestampsOwned")) this.TimestampsOwned = newVersion.TimestampsOwned;
             this.VersionNumber = newVersion.VersionNumber;
         }
         #endregion

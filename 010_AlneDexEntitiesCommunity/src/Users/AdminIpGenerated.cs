@@ -534,8 +534,8 @@ namespace AlneDex.Entities.Community.Users
 		public override void MergeVersions(BaseEntity entity)
 		{
 			AdminIp diskEntity = (AdminIp)entity;
-			this.IP = diskEntity.IP;
-			this.Name = diskEntity.Name;
+			if (!DirtyProperties.Contains("IP")) this.IP = diskEntity.IP;
+			if (!DirtyProperties.Contains("Name")) this.Name = diskEntity.Name;
 		
 			this.VersionNumber = diskEntity.VersionNumber;
 		}	

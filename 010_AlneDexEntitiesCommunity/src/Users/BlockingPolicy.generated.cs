@@ -1085,14 +1085,14 @@ namespace AlneDex.Entities.Community.Users
         public override void MergeVersions(BaseEntity entity)
         {
             global::AlneDex.Entities.Community.Users.BlockingPolicy dbEntity = (global::AlneDex.Entities.Community.Users.BlockingPolicy) entity;
-            this.ActivationDate = dbEntity.ActivationDate;
-            this.ActivationState = dbEntity.ActivationState;
-            this.BlockingPeriod = dbEntity.BlockingPeriod;
-            this.BlockingPeriodType = dbEntity.BlockingPeriodType;
-            this.Code = dbEntity.Code;
-            this.DeactivationDate = dbEntity.DeactivationDate;
-            this.EmailToUnblockUser = dbEntity.EmailToUnblockUser;
-            this.Name = dbEntity.Name;
+            if (!DirtyProperties.Contains("ActivationDate")) this.ActivationDate = dbEntity.ActivationDate;
+            if (!DirtyProperties.Contains("ActivationState")) this.ActivationState = dbEntity.ActivationState;
+            if (!DirtyProperties.Contains("BlockingPeriod")) this.BlockingPeriod = dbEntity.BlockingPeriod;
+            if (!DirtyProperties.Contains("BlockingPeriodType")) this.BlockingPeriodType = dbEntity.BlockingPeriodType;
+            if (!DirtyProperties.Contains("Code")) this.Code = dbEntity.Code;
+            if (!DirtyProperties.Contains("DeactivationDate")) this.DeactivationDate = dbEntity.DeactivationDate;
+            if (!DirtyProperties.Contains("EmailToUnblockUser")) this.EmailToUnblockUser = dbEntity.EmailToUnblockUser;
+            if (!DirtyProperties.Contains("Name")) this.Name = dbEntity.Name;
             this.VersionNumber = dbEntity.VersionNumber;
         
         }

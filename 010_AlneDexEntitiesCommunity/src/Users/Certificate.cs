@@ -787,10 +787,10 @@ namespace AlneDex.Entities.Community.Users
 
 			// Going through the setters records the merged values as changes. VersionNumber is
 			// taken from the incoming entity.
-			this.BinaryData = mergedEntity.BinaryData;
-			this.DestinationDirectory = mergedEntity.DestinationDirectory;
-			this.Password = mergedEntity.Password;
-			this.ThumbPrint = mergedEntity.ThumbPrint;
+			if (!DirtyProperties.Contains("BinaryData")) this.BinaryData = mergedEntity.BinaryData;
+			if (!DirtyProperties.Contains("DestinationDirectory")) this.DestinationDirectory = mergedEntity.DestinationDirectory;
+			if (!DirtyProperties.Contains("Password")) this.Password = mergedEntity.Password;
+			if (!DirtyProperties.Contains("ThumbPrint")) this.ThumbPrint = mergedEntity.ThumbPrint;
 			this.VersionNumber = mergedEntity.VersionNumber;
 		}
 		#endregion

@@ -938,9 +938,9 @@ namespace AlneDex.Entities.Community.Users
 		public override void MergeVersions(Fenlalio.CommonLibrary.Entities.BaseEntity entity)
 		{
 			var other = (CertificateRequest)entity;
-			this.BinaryData = other.BinaryData;
-			this.CertificateRequestState = other.CertificateRequestState;
-			this.DestinationDirectory = other.DestinationDirectory;
+			if (!DirtyProperties.Contains("BinaryData")) this.BinaryData = other.BinaryData;
+			if (!DirtyProperties.Contains("CertificateRequestState")) this.CertificateRequestState = other.CertificateRequestState;
+			if (!DirtyProperties.Contains("DestinationDirectory")) this.DestinationDirectory = other.DestinationDirectory;
 			this.UniqueIdentifier = other.UniqueIdentifier;
 			this.VersionNumber = other.VersionNumber;
 		}

@@ -1029,11 +1029,11 @@ namespace AlneDex.Entities.Community.Users
         public override void MergeVersions(BaseEntity entity)
         {
             var other = (IDCard)entity;
-			this.ExpireDate = other.ExpireDate;
-			this.IssueDate = other.IssueDate;
-			this.IssueLocation = other.IssueLocation;
-			this.Number = other.Number;
-			this.Type = other.Type;
+			if (!DirtyProperties.Contains("ExpireDate")) this.ExpireDate = other.ExpireDate;
+			if (!DirtyProperties.Contains("IssueDate")) this.IssueDate = other.IssueDate;
+			if (!DirtyProperties.Contains("IssueLocation")) this.IssueLocation = other.IssueLocation;
+			if (!DirtyProperties.Contains("Number")) this.Number = other.Number;
+			if (!DirtyProperties.Contains("Type")) this.Type = other.Type;
 			this.VersionNumber = other.VersionNumber;
         }
 

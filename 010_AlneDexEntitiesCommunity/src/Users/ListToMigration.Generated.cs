@@ -1502,23 +1502,23 @@ namespace AlneDex.Entities.Community.Users {
 			
 				// Loose fields
 				
-			CompanyId = entityOriginal.CompanyId;
+			if (!DirtyProperties.Contains("CompanyId")) CompanyId = entityOriginal.CompanyId;
 			
-			EntRegGUID = entityOriginal.EntRegGUID;
+			if (!DirtyProperties.Contains("EntRegGUID")) EntRegGUID = entityOriginal.EntRegGUID;
 			
 			
 			
-			MainUser = entityOriginal.MainUser;
+			if (!DirtyProperties.Contains("MainUser")) MainUser = entityOriginal.MainUser;
 			
-			ProductId = entityOriginal.ProductId;
+			if (!DirtyProperties.Contains("ProductId")) ProductId = entityOriginal.ProductId;
 			
-			Role = entityOriginal.Role;
+			if (!DirtyProperties.Contains("Role")) Role = entityOriginal.Role;
 			
-			RoleId = entityOriginal.RoleId;
+			if (!DirtyProperties.Contains("RoleId")) RoleId = entityOriginal.RoleId;
 			
-			Service = entityOriginal.Service;
+			if (!DirtyProperties.Contains("Service")) Service = entityOriginal.Service;
 			
-			UserGUID = entityOriginal.UserGUID;
+			if (!DirtyProperties.Contains("UserGUID")) UserGUID = entityOriginal.UserGUID;
 			
 
             VersionNumber = entityOriginal.VersionNumber;

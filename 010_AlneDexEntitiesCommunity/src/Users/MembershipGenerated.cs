@@ -1691,9 +1691,9 @@ if (string.Equals(fieldName, "State"))
         public override void MergeVersions(Fenlalio.CommonLibrary.Entities.BaseEntity entity)
         {
             Membership editedMembership = (Membership)entity;
-			this.AdministrativeUser = editedMembership.AdministrativeUser;
-			this.CAT = editedMembership.CAT;
-			this.State = editedMembership.State;
+			if (!DirtyProperties.Contains("AdministrativeUser")) this.AdministrativeUser = editedMembership.AdministrativeUser;
+			if (!DirtyProperties.Contains("CAT")) this.CAT = editedMembership.CAT;
+			if (!DirtyProperties.Contains("State")) this.State = editedMembership.State;
             this.VersionNumber = editedMembership.VersionNumber;
         }
 

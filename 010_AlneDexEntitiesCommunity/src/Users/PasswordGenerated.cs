@@ -598,8 +598,8 @@ namespace AlneDex.Entities.Community.Users
 		public override void MergeVersions(BaseEntity entity)
 		{
 			Password toCompare = (Password)entity;
-			this.Code = toCompare.Code;
-			this.PasswordValue = toCompare.PasswordValue;
+			if (!DirtyProperties.Contains("Code")) this.Code = toCompare.Code;
+			if (!DirtyProperties.Contains("PasswordValue")) this.PasswordValue = toCompare.PasswordValue;
 			this.VersionNumber = toCompare.VersionNumber;
 		}
 

@@ -2167,19 +2167,19 @@ namespace AlneDex.Entities.Community.Users
         public override void MergeVersions ( BaseEntity entity )
         {
             PasswordPolicy _entity = (PasswordPolicy)entity;
-            this.ActivationState = _entity.ActivationState;
-            this.Code = _entity.Code;
-            this.ContainLetters = _entity.ContainLetters;
-            this.ContainNumbers = _entity.ContainNumbers;
-            this.ContainSpecialCharacters = _entity.ContainSpecialCharacters;
-            this.DefaultPolicy = _entity.DefaultPolicy;
-            this.Name = _entity.Name;
-            this.PasswordLength = _entity.PasswordLength;
-            this.PasswordValidationPeriod = _entity.PasswordValidationPeriod;
-            this.PasswordValidationPeriodType = _entity.PasswordValidationPeriodType;
-            this.RecoveryAttemptsLimit = _entity.RecoveryAttemptsLimit;
-            this.RecoveryTimeBlocked = _entity.RecoveryTimeBlocked;
-            this.RecoveryTimeBlockedType = _entity.RecoveryTimeBlockedType;
+            if (!DirtyProperties.Contains("ActivationState")) this.ActivationState = _entity.ActivationState;
+            if (!DirtyProperties.Contains("Code")) this.Code = _entity.Code;
+            if (!DirtyProperties.Contains("ContainLetters")) this.ContainLetters = _entity.ContainLetters;
+            if (!DirtyProperties.Contains("ContainNumbers")) this.ContainNumbers = _entity.ContainNumbers;
+            if (!DirtyProperties.Contains("ContainSpecialCharacters")) this.ContainSpecialCharacters = _entity.ContainSpecialCharacters;
+            if (!DirtyProperties.Contains("DefaultPolicy")) this.DefaultPolicy = _entity.DefaultPolicy;
+            if (!DirtyProperties.Contains("Name")) this.Name = _entity.Name;
+            if (!DirtyProperties.Contains("PasswordLength")) this.PasswordLength = _entity.PasswordLength;
+            if (!DirtyProperties.Contains("PasswordValidationPeriod")) this.PasswordValidationPeriod = _entity.PasswordValidationPeriod;
+            if (!DirtyProperties.Contains("PasswordValidationPeriodType")) this.PasswordValidationPeriodType = _entity.PasswordValidationPeriodType;
+            if (!DirtyProperties.Contains("RecoveryAttemptsLimit")) this.RecoveryAttemptsLimit = _entity.RecoveryAttemptsLimit;
+            if (!DirtyProperties.Contains("RecoveryTimeBlocked")) this.RecoveryTimeBlocked = _entity.RecoveryTimeBlocked;
+            if (!DirtyProperties.Contains("RecoveryTimeBlockedType")) this.RecoveryTimeBlockedType = _entity.RecoveryTimeBlockedType;
             this.VersionNumber = _entity.VersionNumber;
         }
         #endregion

@@ -424,7 +424,7 @@ namespace AlneDex.Entities.Community.Users{
         {
             PasswordRecovery currentEntity = (PasswordRecovery)entity;
 			
-	        RecoveryType = currentEntity.RecoveryType;
+	        if (!DirtyProperties.Contains("RecoveryType")) RecoveryType = currentEntity.RecoveryType;
 			
 	        VersionNumber = currentEntity.VersionNumber;
 			

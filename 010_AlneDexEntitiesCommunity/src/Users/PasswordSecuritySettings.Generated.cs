@@ -1076,8 +1076,8 @@ namespace AlneDex.Entities.Community.Users
         {
             PasswordSecuritySettings other = (PasswordSecuritySettings)entity;
 
-            AttemptsLimit = other.AttemptsLimit;
-			CaptchaEnable = other.CaptchaEnable;
+            if (!DirtyProperties.Contains("AttemptsLimit")) AttemptsLimit = other.AttemptsLimit;
+			if (!DirtyProperties.Contains("CaptchaEnable")) CaptchaEnable = other.CaptchaEnable;
 			VersionNumber = other.VersionNumber;
 			
         }

@@ -2413,35 +2413,35 @@ namespace AlneDex.Entities.Community.Users
 		{
 			UserAccess realEntity = (UserAccess) entity;
 			
-			AccessType = realEntity.AccessType;
+			if (!DirtyProperties.Contains("AccessType")) AccessType = realEntity.AccessType;
 			
-			ActivationState = realEntity.ActivationState;
+			if (!DirtyProperties.Contains("ActivationState")) ActivationState = realEntity.ActivationState;
 			
-			Code = realEntity.Code;
+			if (!DirtyProperties.Contains("Code")) Code = realEntity.Code;
 			
-			ConfirmationGuid = realEntity.ConfirmationGuid;
+			if (!DirtyProperties.Contains("ConfirmationGuid")) ConfirmationGuid = realEntity.ConfirmationGuid;
 			
-			DelegatedUserId = realEntity.DelegatedUserId;
+			if (!DirtyProperties.Contains("DelegatedUserId")) DelegatedUserId = realEntity.DelegatedUserId;
 			
-			EndDate = realEntity.EndDate;
+			if (!DirtyProperties.Contains("EndDate")) EndDate = realEntity.EndDate;
 			
-			FailedLoginAttempts = realEntity.FailedLoginAttempts;
+			if (!DirtyProperties.Contains("FailedLoginAttempts")) FailedLoginAttempts = realEntity.FailedLoginAttempts;
 			
-			IsConfirmed = realEntity.IsConfirmed;
+			if (!DirtyProperties.Contains("IsConfirmed")) IsConfirmed = realEntity.IsConfirmed;
 			
-			LimitFailedLoginAttempts = realEntity.LimitFailedLoginAttempts;
+			if (!DirtyProperties.Contains("LimitFailedLoginAttempts")) LimitFailedLoginAttempts = realEntity.LimitFailedLoginAttempts;
 			
-			Password = realEntity.Password;
+			if (!DirtyProperties.Contains("Password")) Password = realEntity.Password;
 			
-			PasswordDate = realEntity.PasswordDate;
+			if (!DirtyProperties.Contains("PasswordDate")) PasswordDate = realEntity.PasswordDate;
 			
-			RecoveryAttempts = realEntity.RecoveryAttempts;
+			if (!DirtyProperties.Contains("RecoveryAttempts")) RecoveryAttempts = realEntity.RecoveryAttempts;
 			
-			RecoveryBlockedDate = realEntity.RecoveryBlockedDate;
+			if (!DirtyProperties.Contains("RecoveryBlockedDate")) RecoveryBlockedDate = realEntity.RecoveryBlockedDate;
 			
-			StartDate = realEntity.StartDate;
+			if (!DirtyProperties.Contains("StartDate")) StartDate = realEntity.StartDate;
 			
-			UserName = realEntity.UserName;
+			if (!DirtyProperties.Contains("UserName")) UserName = realEntity.UserName;
 			
 			VersionNumber = realEntity.VersionNumber;
 		}

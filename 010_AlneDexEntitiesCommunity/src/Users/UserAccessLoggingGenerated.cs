@@ -1786,22 +1786,22 @@ namespace AlneDex.Entities.Community.Users
 		public override void MergeVersions(Fenlalio.CommonLibrary.Entities.BaseEntity entity)
 		{
 			UserAccessLogging other = (UserAccessLogging)entity;
-			this.AccessType = other.AccessType;
-			this.ApplicationName = other.ApplicationName;
-			this.BusinessCertificateId = other.BusinessCertificateId;
-			this.BusinessCertificateThumbPrint = other.BusinessCertificateThumbPrint;
-			this.CompanyCode = other.CompanyCode;
-			this.CompanyName = other.CompanyName;
-			this.Description = other.Description;
-			this.DisplayName = other.DisplayName;
-			this.IsUserManualLogin = other.IsUserManualLogin;
-			this.LoginDate = other.LoginDate;
-			this.LoginGUID = other.LoginGUID;
-			this.LogoutDate = other.LogoutDate;
-			this.PortalCode = other.PortalCode;
-			this.ResultState = other.ResultState;
-			this.UserCode = other.UserCode;
-			this.Username = other.Username;
+			if (!DirtyProperties.Contains("AccessType")) this.AccessType = other.AccessType;
+			if (!DirtyProperties.Contains("ApplicationName")) this.ApplicationName = other.ApplicationName;
+			if (!DirtyProperties.Contains("BusinessCertificateId")) this.BusinessCertificateId = other.BusinessCertificateId;
+			if (!DirtyProperties.Contains("BusinessCertificateThumbPrint")) this.BusinessCertificateThumbPrint = other.BusinessCertificateThumbPrint;
+			if (!DirtyProperties.Contains("CompanyCode")) this.CompanyCode = other.CompanyCode;
+			if (!DirtyProperties.Contains("CompanyName")) this.CompanyName = other.CompanyName;
+			if (!DirtyProperties.Contains("Description")) this.Description = other.Description;
+			if (!DirtyProperties.Contains("DisplayName")) this.DisplayName = other.DisplayName;
+			if (!DirtyProperties.Contains("IsUserManualLogin")) this.IsUserManualLogin = other.IsUserManualLogin;
+			if (!DirtyProperties.Contains("LoginDate")) this.LoginDate = other.LoginDate;
+			if (!DirtyProperties.Contains("LoginGUID")) this.LoginGUID = other.LoginGUID;
+			if (!DirtyProperties.Contains("LogoutDate")) this.LogoutDate = other.LogoutDate;
+			if (!DirtyProperties.Contains("PortalCode")) this.PortalCode = other.PortalCode;
+			if (!DirtyProperties.Contains("ResultState")) this.ResultState = other.ResultState;
+			if (!DirtyProperties.Contains("UserCode")) this.UserCode = other.UserCode;
+			if (!DirtyProperties.Contains("Username")) this.Username = other.Username;
 			this.VersionNumber = other.VersionNumber;
 		}
 		#endregion

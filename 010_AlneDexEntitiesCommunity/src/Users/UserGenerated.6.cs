@@ -270,57 +270,57 @@ namespace AlneDex.Entities.Community.Users {
         }
         
         /// <summary>
-        /// Overwrites every persisted scalar on this instance with the other version's values. It
+        /// Overwrites every persisted scalar not changed on this instance with the other version's values. It
         /// includes VersionNumber, so the next save is judged against that version. Child lists
         /// (ListToMigration, Memberships, UsersAccess) are not copied here.
         /// </summary>
         public override void MergeVersions(BaseEntity entity) {
             User tmpEntity = ((User)(entity));
-            AccessUnlockDate = tmpEntity.AccessUnlockDate;
-            ActivationState = tmpEntity.ActivationState;
-            BirthDate = tmpEntity.BirthDate;
-            BlockingReason = tmpEntity.BlockingReason;
-            CAT = tmpEntity.CAT;
-            Code = tmpEntity.Code;
-            CompleteName = tmpEntity.CompleteName;
-            Country = tmpEntity.Country;
-            CountryCode = tmpEntity.CountryCode;
-            CountryNorm = tmpEntity.CountryNorm;
-            CountryVersion = tmpEntity.CountryVersion;
-            CultureCode = tmpEntity.CultureCode;
-            DefaultApplicationUserProfileName = tmpEntity.DefaultApplicationUserProfileName;
-            DefaultMarketplaceConfiguration = tmpEntity.DefaultMarketplaceConfiguration;
-            DisplayName = tmpEntity.DisplayName;
-            EducationalLevel = tmpEntity.EducationalLevel;
-            EmployeeNumber = tmpEntity.EmployeeNumber;
-            Gender = tmpEntity.Gender;
-            HasAccessToAllProcedures = tmpEntity.HasAccessToAllProcedures;
-            HasDisabilities = tmpEntity.HasDisabilities;
-            InHighContrastMode = tmpEntity.InHighContrastMode;
-            IndependentWork = tmpEntity.IndependentWork;
-            IsBlocked = tmpEntity.IsBlocked;
-            IsDeleted = tmpEntity.IsDeleted;
-            IsDraft = tmpEntity.IsDraft;
-            IsFirstLogin = tmpEntity.IsFirstLogin;
-            JobTitle = tmpEntity.JobTitle;
-            LanguageCode = tmpEntity.LanguageCode;
-            OldId = tmpEntity.OldId;
-            RegistrationDate = tmpEntity.RegistrationDate;
-            SecurityAnswer = tmpEntity.SecurityAnswer;
-            SecurityQuestion = tmpEntity.SecurityQuestion;
-            SelectedSecurityQuestion = tmpEntity.SelectedSecurityQuestion;
-            SocialStratum = tmpEntity.SocialStratum;
-            Surname = tmpEntity.Surname;
-            TimeZoneRefData = tmpEntity.TimeZoneRefData;
-            TimeZoneRefDataCode = tmpEntity.TimeZoneRefDataCode;
-            Title = tmpEntity.Title;
-            Type = tmpEntity.Type;
-            UserCulture = tmpEntity.UserCulture;
-            UserImage = tmpEntity.UserImage;
-            UserImageDataCrop = tmpEntity.UserImageDataCrop;
-            UserPhotoFileId = tmpEntity.UserPhotoFileId;
-            WasCreatedByOthers = tmpEntity.WasCreatedByOthers;
-            isCompanyDefaultSettings = tmpEntity.isCompanyDefaultSettings;
+            if (!DirtyProperties.Contains("AccessUnlockDate")) AccessUnlockDate = tmpEntity.AccessUnlockDate;
+            if (!DirtyProperties.Contains("ActivationState")) ActivationState = tmpEntity.ActivationState;
+            if (!DirtyProperties.Contains("BirthDate")) BirthDate = tmpEntity.BirthDate;
+            if (!DirtyProperties.Contains("BlockingReason")) BlockingReason = tmpEntity.BlockingReason;
+            if (!DirtyProperties.Contains("CAT")) CAT = tmpEntity.CAT;
+            if (!DirtyProperties.Contains("Code")) Code = tmpEntity.Code;
+            if (!DirtyProperties.Contains("CompleteName")) CompleteName = tmpEntity.CompleteName;
+            if (!DirtyProperties.Contains("CountryCode") && !DirtyProperties.Contains("CountryVersion") && !DirtyProperties.Contains("CountryNorm")) Country = tmpEntity.Country;
+            if (!DirtyProperties.Contains("CountryCode")) CountryCode = tmpEntity.CountryCode;
+            if (!DirtyProperties.Contains("CountryNorm")) CountryNorm = tmpEntity.CountryNorm;
+            if (!DirtyProperties.Contains("CountryVersion")) CountryVersion = tmpEntity.CountryVersion;
+            if (!DirtyProperties.Contains("CultureCode")) CultureCode = tmpEntity.CultureCode;
+            if (!DirtyProperties.Contains("DefaultApplicationUserProfileName")) DefaultApplicationUserProfileName = tmpEntity.DefaultApplicationUserProfileName;
+            if (!DirtyProperties.Contains("DefaultMarketplaceConfiguration")) DefaultMarketplaceConfiguration = tmpEntity.DefaultMarketplaceConfiguration;
+            if (!DirtyProperties.Contains("DisplayName")) DisplayName = tmpEntity.DisplayName;
+            if (!DirtyProperties.Contains("EducationalLevel")) EducationalLevel = tmpEntity.EducationalLevel;
+            if (!DirtyProperties.Contains("EmployeeNumber")) EmployeeNumber = tmpEntity.EmployeeNumber;
+            if (!DirtyProperties.Contains("Gender")) Gender = tmpEntity.Gender;
+            if (!DirtyProperties.Contains("HasAccessToAllProcedures")) HasAccessToAllProcedures = tmpEntity.HasAccessToAllProcedures;
+            if (!DirtyProperties.Contains("HasDisabilities")) HasDisabilities = tmpEntity.HasDisabilities;
+            if (!DirtyProperties.Contains("InHighContrastMode")) InHighContrastMode = tmpEntity.InHighContrastMode;
+            if (!DirtyProperties.Contains("IndependentWork")) IndependentWork = tmpEntity.IndependentWork;
+            if (!DirtyProperties.Contains("IsBlocked")) IsBlocked = tmpEntity.IsBlocked;
+            if (!DirtyProperties.Contains("IsDeleted")) IsDeleted = tmpEntity.IsDeleted;
+            if (!DirtyProperties.Contains("IsDraft")) IsDraft = tmpEntity.IsDraft;
+            if (!DirtyProperties.Contains("IsFirstLogin")) IsFirstLogin = tmpEntity.IsFirstLogin;
+            if (!DirtyProperties.Contains("JobTitle")) JobTitle = tmpEntity.JobTitle;
+            if (!DirtyProperties.Contains("LanguageCode")) LanguageCode = tmpEntity.LanguageCode;
+            if (!DirtyProperties.Contains("OldId")) OldId = tmpEntity.OldId;
+            if (!DirtyProperties.Contains("RegistrationDate")) RegistrationDate = tmpEntity.RegistrationDate;
+            if (!DirtyProperties.Contains("SecurityAnswer")) SecurityAnswer = tmpEntity.SecurityAnswer;
+            if (!DirtyProperties.Contains("SecurityQuestion")) SecurityQuestion = tmpEntity.SecurityQuestion;
+            if (!DirtyProperties.Contains("SelectedSecurityQuestion")) SelectedSecurityQuestion = tmpEntity.SelectedSecurityQuestion;
+            if (!DirtyProperties.Contains("SocialStratum")) SocialStratum = tmpEntity.SocialStratum;
+            if (!DirtyProperties.Contains("Surname")) Surname = tmpEntity.Surname;
+            if (!DirtyProperties.Contains("TimeZoneRefDataCode")) TimeZoneRefData = tmpEntity.TimeZoneRefData;
+            if (!DirtyProperties.Contains("TimeZoneRefDataCode")) TimeZoneRefDataCode = tmpEntity.TimeZoneRefDataCode;
+            if (!DirtyProperties.Contains("Title")) Title = tmpEntity.Title;
+            if (!DirtyProperties.Contains("Type")) Type = tmpEntity.Type;
+            if (!DirtyProperties.Contains("UserCulture")) UserCulture = tmpEntity.UserCulture;
+            if (!DirtyProperties.Contains("UserImage")) UserImage = tmpEntity.UserImage;
+            if (!DirtyProperties.Contains("UserImageDataCrop")) UserImageDataCrop = tmpEntity.UserImageDataCrop;
+            if (!DirtyProperties.Contains("UserPhotoFileId")) UserPhotoFileId = tmpEntity.UserPhotoFileId;
+            if (!DirtyProperties.Contains("WasCreatedByOthers")) WasCreatedByOthers = tmpEntity.WasCreatedByOthers;
+            if (!DirtyProperties.Contains("isCompanyDefaultSettings")) isCompanyDefaultSettings = tmpEntity.isCompanyDefaultSettings;
             // VersionNumber is copied last, after all data fields, so this instance takes on the
             // other copy's version along with its data.
             VersionNumber = tmpEntity.VersionNumber;

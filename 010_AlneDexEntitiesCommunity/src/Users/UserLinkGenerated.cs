@@ -569,8 +569,8 @@ namespace AlneDex.Entities.Community.Users
         public override void MergeVersions(BaseEntity entity)
         {
             UserLink ue = (UserLink)entity;
-			Alias = ue.Alias;
-			Url = ue.Url;
+			if (!DirtyProperties.Contains("Alias")) Alias = ue.Alias;
+			if (!DirtyProperties.Contains("Url")) Url = ue.Url;
 			VersionNumber = ue.VersionNumber;
         }
 

@@ -710,11 +710,11 @@ namespace AlneDex.Entities.Community.Videotutorial
 		{
 		    VideoTutorialAcknowledge cEntity = (VideoTutorialAcknowledge) entity;
 		    
-			PageId = cEntity.PageId;
+			if (!DirtyProperties.Contains("PageId")) PageId = cEntity.PageId;
 			
-			PortalId = cEntity.PortalId;
+			if (!DirtyProperties.Contains("PortalId")) PortalId = cEntity.PortalId;
 			
-			UserCode = cEntity.UserCode;
+			if (!DirtyProperties.Contains("UserCode")) UserCode = cEntity.UserCode;
 			
 		    this.VersionNumber = cEntity.VersionNumber;
 		}

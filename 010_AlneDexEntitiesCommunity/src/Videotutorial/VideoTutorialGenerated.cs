@@ -1341,23 +1341,23 @@ namespace AlneDex.Entities.Community.Videotutorial
 	    {
             var other = (VideoTutorial) entity;
         	
-        	ActivationState = other.ActivationState;
+        	if (!DirtyProperties.Contains("ActivationState")) ActivationState = other.ActivationState;
         	
-        	Description = other.Description;
+        	if (!DirtyProperties.Contains("Description")) Description = other.Description;
         	
-        	Height = other.Height;
+        	if (!DirtyProperties.Contains("Height")) Height = other.Height;
         	
-        	Language = other.Language;
+        	if (!DirtyProperties.Contains("LanguageCode")) Language = other.Language;
         	
-        	LanguageCode = other.LanguageCode;
+        	if (!DirtyProperties.Contains("LanguageCode")) LanguageCode = other.LanguageCode;
         	
-        	Message = other.Message;
+        	if (!DirtyProperties.Contains("Message")) Message = other.Message;
         	
-        	PageId = other.PageId;
+        	if (!DirtyProperties.Contains("PageId")) PageId = other.PageId;
         	
-        	PublishingCode = other.PublishingCode;
+        	if (!DirtyProperties.Contains("PublishingCode")) PublishingCode = other.PublishingCode;
         	
-        	Width = other.Width;
+        	if (!DirtyProperties.Contains("Width")) Width = other.Width;
         	        	        
             VersionNumber = other.VersionNumber;
 	    }
