@@ -95,7 +95,14 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 					record.SetDBNull(5);
 				}
 				record.SetInt64(6, entity.Id);
-				record.SetString(7, entity.UniqueIdentifier);
+				if (entity.UniqueIdentifier != null)
+				{
+					record.SetString(7, entity.UniqueIdentifier);
+				}
+				else
+				{
+					record.SetDBNull(7);
+				}
 				// VersionNumber is sent with each row so the procedure can compare it with the
 				// stored version.
 				record.SetInt32(8, entity.VersionNumber);
