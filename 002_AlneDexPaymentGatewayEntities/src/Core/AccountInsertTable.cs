@@ -31,9 +31,11 @@ namespace AlneDex.PaymentGateway.Entities.Core
 
             foreach(Account ac in this)
             {
-                // Name and AccountRef are written without a null check, unlike the columns below.
-                sdr.SetString(0, ac.Name);
-                sdr.SetString(1, ac.AccountRef);
+                // Name and AccountRef are written as DBNull when null, like the columns below.
+                if (ac.Name != null) sdr.SetString(0, ac.Name);
+                else sdr.SetDBNull(0);
+                if (ac.AccountRef != null) sdr.SetString(1, ac.AccountRef);
+                else sdr.SetDBNull(1);
                 if (ac.BankName != null) sdr.SetString(2, ac.BankName);
                 else sdr.SetDBNull(2);
                 if (ac.NIB != null) sdr.SetString(3, ac.NIB);

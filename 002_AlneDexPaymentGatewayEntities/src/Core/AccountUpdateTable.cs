@@ -37,8 +37,10 @@ namespace AlneDex.PaymentGateway.Entities.Core
             counter = 0;
             foreach(Account ac in this)
             {
-                sdr.SetString(0, ac.Name);
-                sdr.SetString(1, ac.AccountRef);
+                if (ac.Name != null) sdr.SetString(0, ac.Name);
+                else sdr.SetDBNull(0);
+                if (ac.AccountRef != null) sdr.SetString(1, ac.AccountRef);
+                else sdr.SetDBNull(1);
                 if (ac.BankName != null) sdr.SetString(2, ac.BankName);
                 else sdr.SetDBNull(2);
                 if (ac.NIB != null) sdr.SetString(3, ac.NIB);

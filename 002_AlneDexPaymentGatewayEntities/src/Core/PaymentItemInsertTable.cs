@@ -32,10 +32,19 @@ namespace AlneDex.PaymentGateway.Entities.Core
 			
 			foreach (var entity in this)
 			{
-				record.SetString(0, entity.Name);
-				record.SetString(1, entity.Description);
-				// SerialNumber is the only field given an explicit DBNull; Name and Description
-				// are written as they are.
+				if (entity.Name != null) 
+				{
+					record.SetString(0, entity.Name);
+				} else {
+					record.SetDBNull(0);
+				}
+				if (entity.Description != null) 
+				{
+					record.SetString(1, entity.Description);
+				} else {
+					record.SetDBNull(1);
+				}
+				// Name, Description and SerialNumber are given an explicit DBNull when null.
 				if (entity.SerialNumber != null) 
 				{
 					record.SetString(2, entity.SerialNumber);

@@ -42,8 +42,18 @@ namespace AlneDex.PaymentGateway.Entities.Core
 			counter = 0;
 			foreach (var entity in this)
 			{
-				record.SetString(0, entity.Name);
-				record.SetString(1, entity.Description);
+				if (entity.Name != null) 
+				{
+					record.SetString(0, entity.Name);
+				} else {
+					record.SetDBNull(0);
+				}
+				if (entity.Description != null) 
+				{
+					record.SetString(1, entity.Description);
+				} else {
+					record.SetDBNull(1);
+				}
 				if (entity.SerialNumber != null) 
 				{
 					record.SetString(2, entity.SerialNumber);

@@ -67,8 +67,22 @@ namespace AlneDex.PaymentGateway.Entities.Core
                         // The column is declared with precision 24 and scale 2, so a value such as
                         // 12.345 is sent with two decimal places.
                         record.SetDecimal(2, item.Value);
-                        record.SetString(3, item.Reference);
-                        record.SetString(4, item.IssuerReference);
+                        if (item.Reference != null)
+                        {
+                            record.SetString(3, item.Reference);
+                        }
+                        else
+                        {
+                            record.SetDBNull(3);
+                        }
+                        if (item.IssuerReference != null)
+                        {
+                            record.SetString(4, item.IssuerReference);
+                        }
+                        else
+                        {
+                            record.SetDBNull(4);
+                        }
                         // A null expiration date is sent as DBNull rather than a default DateTime
                         // value.
                         if (item.ExpirationDate != null)

@@ -83,8 +83,14 @@ namespace AlneDex.PaymentGateway.Entities.Core
                 record.SetInt64(0, item.ReceiverAccountId);
                 record.SetInt64(1, item.PayingAccountId);
                 record.SetDecimal(2, item.Value);
-                record.SetString(3, item.Reference);
-                record.SetString(4, item.IssuerReference);
+                if (item.Reference != null)
+                    record.SetString(3, item.Reference);
+                else
+                    record.SetDBNull(3);
+                if (item.IssuerReference != null)
+                    record.SetString(4, item.IssuerReference);
+                else
+                    record.SetDBNull(4);
 
                 // Optional fields get SetDBNull when empty, so the previous note's value does not
                 // carry over into this reused record.

@@ -53,8 +53,15 @@ new SqlMetaData("PersistOrder", SqlDbType.Int));
             // before it is yielded, so no value carries over from the previous party.
             foreach (Party item in this)
             {
-// Origin is always written with SetString and has no null branch, unlike the other string columns.
-record.SetString(0, item.Origin);
+// Origin is written as DBNull when null, like the other string columns.
+if ((item.Origin != null))
+{
+    record.SetString(0, item.Origin);
+}
+else
+{
+    record.SetDBNull(0);
+}
 if ((item.CompanyCode != null))
 {
     record.SetString(1, item.CompanyCode);

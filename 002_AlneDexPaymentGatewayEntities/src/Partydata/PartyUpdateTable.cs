@@ -59,7 +59,14 @@ namespace AlneDex.PaymentGateway.Entities.Partydata
             this.counter = 0;
             foreach (Party item in this)
             {
-record.SetString(0, item.Origin);
+if ((item.Origin != null))
+{
+    record.SetString(0, item.Origin);
+}
+else
+{
+    record.SetDBNull(0);
+}
 if ((item.CompanyCode != null))
 {
     record.SetString(1, item.CompanyCode);

@@ -251,8 +251,14 @@ namespace AlneDex.PaymentGateway.Entities.Receiverdata
             SqlDataRecord dataRecord = new SqlDataRecord(new SqlMetaData("UserName", SqlDbType.NVarChar, 100), new SqlMetaData("Password", SqlDbType.NVarChar, 9), new SqlMetaData("PaymentMethodMB", SqlDbType.BigInt), new SqlMetaData("PersistOrder", SqlDbType.Int));
             foreach (MBReceiverData entry in (List<MBReceiverData>)this)
             {
-                dataRecord.SetString(0, entry.UserName);
-                dataRecord.SetString(1, entry.Password);
+                if(entry.UserName != null)
+                    dataRecord.SetString(0, entry.UserName);
+                else
+                    dataRecord.SetDBNull(0);
+                if(entry.Password != null)
+                    dataRecord.SetString(1, entry.Password);
+                else
+                    dataRecord.SetDBNull(1);
                 if(entry.PaymentMethodMBId != null)
                     dataRecord.SetInt64(2, entry.PaymentMethodMBId.Value);
                 else
@@ -282,8 +288,14 @@ namespace AlneDex.PaymentGateway.Entities.Receiverdata
             counter = 0;
             foreach (MBReceiverData entry in (List<MBReceiverData>)this)
             {
-                dataRecord.SetString(0, entry.UserName);
-                dataRecord.SetString(1, entry.Password);
+                if(entry.UserName != null)
+                    dataRecord.SetString(0, entry.UserName);
+                else
+                    dataRecord.SetDBNull(0);
+                if(entry.Password != null)
+                    dataRecord.SetString(1, entry.Password);
+                else
+                    dataRecord.SetDBNull(1);
                 dataRecord.SetInt64(2, entry.Id);
                 if(entry.PaymentMethodMBId != null)
                     dataRecord.SetInt64(3, entry.PaymentMethodMBId.Value);

@@ -50,7 +50,14 @@ namespace AlneDex.PaymentGateway.Entities.Receiverdata
 			
 			foreach(PayPalReveiverData entity in (List<PayPalReveiverData>)this)
 			{ 
-				sqlRecord.SetString(0, entity.Account);
+				if (entity.Account != null)
+				{
+					sqlRecord.SetString(0, entity.Account);
+				}
+				else
+				{
+					sqlRecord.SetDBNull(0);
+				}
 				if(entity.PaymentMethodPayPalId.HasValue) {
 					sqlRecord.SetInt64(1, entity.PaymentMethodPayPalId.Value);
 				} else {

@@ -34,7 +34,14 @@ namespace AlneDex.PaymentGateway.Entities.Receiverdata
             foreach (var item in this)
             {
                 // Account goes into an NVarChar(300) column.
-                sqlDataRecord.SetString(0, item.Account);
+                if (item.Account != null)
+                {
+                    sqlDataRecord.SetString(0, item.Account);
+                }
+                else
+                {
+                    sqlDataRecord.SetDBNull(0);
+                }
                 sqlDataRecord.SetInt64(1, item.Id);
                 // A missing PayPal payment method id is sent as a database NULL rather than a
                 // number.

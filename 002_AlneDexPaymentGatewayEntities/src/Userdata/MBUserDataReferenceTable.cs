@@ -23,9 +23,30 @@ namespace AlneDex.PaymentGateway.Entities.Userdata
             foreach (var tempVar in this)
             {
                 entity = tempVar;
-                record.SetString(0, entity.Email);
-                record.SetString(1, entity.Entity);
-                record.SetString(2, entity.Reference);
+                if (entity.Email != null)
+                {
+                    record.SetString(0, entity.Email);
+                }
+                else
+                {
+                    record.SetDBNull(0);
+                }
+                if (entity.Entity != null)
+                {
+                    record.SetString(1, entity.Entity);
+                }
+                else
+                {
+                    record.SetDBNull(1);
+                }
+                if (entity.Reference != null)
+                {
+                    record.SetString(2, entity.Reference);
+                }
+                else
+                {
+                    record.SetDBNull(2);
+                }
                 // A missing parent link is sent as a database null, not as zero.
                 if (entity.UserPaymentDataMBId != null)
                 {
@@ -61,9 +82,30 @@ namespace AlneDex.PaymentGateway.Entities.Userdata
             foreach (var tempVar in this)
             {
                 entity = tempVar;
-                record.SetString(0, entity.Email);
-                record.SetString(1, entity.Entity);
-                record.SetString(2, entity.Reference);
+                if (entity.Email != null)
+                {
+                    record.SetString(0, entity.Email);
+                }
+                else
+                {
+                    record.SetDBNull(0);
+                }
+                if (entity.Entity != null)
+                {
+                    record.SetString(1, entity.Entity);
+                }
+                else
+                {
+                    record.SetDBNull(1);
+                }
+                if (entity.Reference != null)
+                {
+                    record.SetString(2, entity.Reference);
+                }
+                else
+                {
+                    record.SetDBNull(2);
+                }
                 record.SetInt64(3, entity.Id);
                 if (entity.UserPaymentDataMBId != null)
                 {

@@ -378,7 +378,11 @@ namespace AlneDex.PaymentGateway.Entities.Userdata
 			var sdr = new SqlDataRecord(sqlMetaData);
 			
 			foreach(var entity in this) {
-				sdr.SetString(0, entity.User);
+				if(entity.User != null) {
+					sdr.SetString(0, entity.User);
+				} else {
+					sdr.SetDBNull(0);
+				}
 				sdr.SetInt64(1, entity.PaymentChannelId);
 				if(entity.AccountUsedPaymentMethodsId != null) {
 					sdr.SetInt64(2, (long)entity.AccountUsedPaymentMethodsId);
@@ -424,7 +428,11 @@ namespace AlneDex.PaymentGateway.Entities.Userdata
 
 			counter = 0;
 			foreach(var entity in this) {
-				sdr.SetString(0, entity.User);
+				if(entity.User != null) {
+					sdr.SetString(0, entity.User);
+				} else {
+					sdr.SetDBNull(0);
+				}
 				sdr.SetInt64(1, entity.PaymentChannelId);
 				sdr.SetInt64(2, entity.Id);
 				if(entity.AccountUsedPaymentMethodsId != null) {
