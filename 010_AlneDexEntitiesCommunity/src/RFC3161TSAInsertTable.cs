@@ -28,7 +28,14 @@ namespace AlneDex.Entities.Community
 				foreach (var entity in this)
 				{
 					record.SetDateTime(0, entity.GeneratedTime);
-					record.SetString(1, entity.TimeStampToken);
+					if (entity.TimeStampToken != null)
+					{
+						record.SetString(1, entity.TimeStampToken);
+					}
+					else
+					{
+						record.SetDBNull(1);
+					}
 					record.SetInt32(2, entity.PersistOrder);
 					// The entity may write further fields into the shared record after the three
 					// base columns are set.

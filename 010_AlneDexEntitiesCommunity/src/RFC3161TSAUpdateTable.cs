@@ -38,7 +38,14 @@ namespace AlneDex.Entities.Community
 				foreach (var entity in this)
 				{
 					record.SetDateTime(0, entity.GeneratedTime);
-					record.SetString(1, entity.TimeStampToken);
+					if (entity.TimeStampToken != null)
+					{
+						record.SetString(1, entity.TimeStampToken);
+					}
+					else
+					{
+						record.SetDBNull(1);
+					}
 					record.SetInt64(2, entity.Id);
 					record.SetInt32(3, entity.VersionNumber);
 					// RowIdx numbers rows in send order, starting at 0, so results can be matched

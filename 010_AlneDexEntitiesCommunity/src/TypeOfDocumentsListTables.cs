@@ -62,8 +62,14 @@ namespace AlneDex.Entities.Community
                         rec.SetString(5, item.OwnerCompanyCode);
                     else
                         rec.SetDBNull(5);
-                    rec.SetString(6, item.UniqueIdentifier);
-                    rec.SetString(7, item.DefaultLanguage);
+                    if (item.UniqueIdentifier != null)
+                        rec.SetString(6, item.UniqueIdentifier);
+                    else
+                        rec.SetDBNull(6);
+                    if (item.DefaultLanguage != null)
+                        rec.SetString(7, item.DefaultLanguage);
+                    else
+                        rec.SetDBNull(7);
                     rec.SetInt32(8, item.PersistOrder);
                     // This runs after the standard columns are filled, so the item may read them
                     // or override them before the row is sent.
@@ -127,8 +133,14 @@ namespace AlneDex.Entities.Community
                         rec.SetString(6, item.OwnerCompanyCode);
                     else
                         rec.SetDBNull(6);
-                    rec.SetString(7, item.UniqueIdentifier);
-                    rec.SetString(8, item.DefaultLanguage);
+                    if (item.UniqueIdentifier != null)
+                        rec.SetString(7, item.UniqueIdentifier);
+                    else
+                        rec.SetDBNull(7);
+                    if (item.DefaultLanguage != null)
+                        rec.SetString(8, item.DefaultLanguage);
+                    else
+                        rec.SetDBNull(8);
                     rec.SetInt32(9, item.VersionNumber);
                     // RowIdx comes from an instance field that is reset at the start of each
                     // enumeration, so three rows get 0, 1 and 2 on every pass.

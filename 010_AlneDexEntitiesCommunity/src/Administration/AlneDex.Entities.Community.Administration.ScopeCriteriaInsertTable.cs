@@ -25,9 +25,21 @@ namespace AlneDex.Entities.Community.Administration {
             try {
                 while (enumerator.MoveNext()) {
                     ScopeCriteria entity = enumerator.Current;
-                    record.SetString(0, entity.Code);
-                    record.SetString(1, entity.Name);
-                    record.SetString(2, entity.HorizontalLanguageCode);
+                    if (entity.Code != null) {
+                        record.SetString(0, entity.Code);
+                    } else {
+                        record.SetDBNull(0);
+                    }
+                    if (entity.Name != null) {
+                        record.SetString(1, entity.Name);
+                    } else {
+                        record.SetDBNull(1);
+                    }
+                    if (entity.HorizontalLanguageCode != null) {
+                        record.SetString(2, entity.HorizontalLanguageCode);
+                    } else {
+                        record.SetDBNull(2);
+                    }
                     record.SetInt32(3, ((int)(entity.ScopeCriteriaType)));
                     record.SetInt32(4, entity.PersistOrder);
                     entity.PrepareDataRecord(record);

@@ -186,7 +186,10 @@ namespace AlneDex.Entities.Community.Administration
             foreach (var element in this)
             {
                 record.SetInt64(0, element.VersionId);
-                record.SetString(1, element.UserCode);
+                if (element.UserCode != null)
+                    record.SetString(1, element.UserCode);
+                else
+                    record.SetDBNull(1);
                 if (element.CompanyCode != null)
                     record.SetString(2, element.CompanyCode);
                 else

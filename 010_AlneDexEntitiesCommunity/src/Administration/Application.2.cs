@@ -61,9 +61,30 @@ namespace AlneDex.Entities.Community.Administration
             {
                 // Name and VirtualDirectoryName columns are declared as NVarChar(100), and
                 // Description as NVarChar(max).
-                record.SetString(0, ApplicationItem.Name);
-                record.SetString(1, ApplicationItem.Description);
-                record.SetString(2, ApplicationItem.VirtualDirectoryName);
+                if (ApplicationItem.Name != null)
+                {
+                    record.SetString(0, ApplicationItem.Name);
+                }
+                else
+                {
+                    record.SetDBNull(0);
+                }
+                if (ApplicationItem.Description != null)
+                {
+                    record.SetString(1, ApplicationItem.Description);
+                }
+                else
+                {
+                    record.SetDBNull(1);
+                }
+                if (ApplicationItem.VirtualDirectoryName != null)
+                {
+                    record.SetString(2, ApplicationItem.VirtualDirectoryName);
+                }
+                else
+                {
+                    record.SetDBNull(2);
+                }
                 record.SetInt64(3, ApplicationItem.Id);
                 record.SetInt32(4, ApplicationItem.VersionNumber);
                 // RowIdx comes from an instance field that is reset here, so every pass numbers

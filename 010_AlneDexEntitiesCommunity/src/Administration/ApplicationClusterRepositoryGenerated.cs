@@ -227,8 +227,22 @@ public class ApplicationClusterInsertTable : InsertTable<ApplicationCluster>, IE
 	        
 		foreach (ApplicationCluster model in this)
 		{ 
-	         sqlRecord.SetString(0, model.Name);
-				sqlRecord.SetString(1, model.Description);
+	         if (model.Name != null)
+	         {
+	                  sqlRecord.SetString(0, model.Name);
+	         }
+	         else
+	         {
+	                  sqlRecord.SetDBNull(0);
+	         }
+				if (model.Description != null)
+				{
+						sqlRecord.SetString(1, model.Description);
+				}
+				else
+				{
+						sqlRecord.SetDBNull(1);
+				}
 				sqlRecord.SetInt32(2, model.PersistOrder);
 			model.PrepareDataRecord(sqlRecord);
 			yield return sqlRecord;
@@ -261,8 +275,22 @@ public class ApplicationClusterUpdateTable : UpdateTable<ApplicationCluster>, IE
 		counter = 0;
 		foreach (ApplicationCluster model in this)
 		{ 
-	         sqlRecord.SetString(0, model.Name);
-				sqlRecord.SetString(1, model.Description);
+	         if (model.Name != null)
+	         {
+	                  sqlRecord.SetString(0, model.Name);
+	         }
+	         else
+	         {
+	                  sqlRecord.SetDBNull(0);
+	         }
+				if (model.Description != null)
+				{
+						sqlRecord.SetString(1, model.Description);
+				}
+				else
+				{
+						sqlRecord.SetDBNull(1);
+				}
 			sqlRecord.SetInt64(2, model.Id);
 			sqlRecord.SetInt32(3, model.VersionNumber);
 			sqlRecord.SetInt32(4, counter++);

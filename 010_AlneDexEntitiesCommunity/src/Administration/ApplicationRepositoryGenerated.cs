@@ -229,9 +229,30 @@ public class ApplicationInsertTable : InsertTable<Application>, IEnumerable<SqlD
 	        
 		foreach (Application model in this)
 		{ 
-	         sqlRecord.SetString(0, model.Name);
-				sqlRecord.SetString(1, model.Description);
-				sqlRecord.SetString(2, model.VirtualDirectoryName);
+	         if (model.Name != null)
+	         {
+	                  sqlRecord.SetString(0, model.Name);
+	         }
+	         else
+	         {
+	                  sqlRecord.SetDBNull(0);
+	         }
+				if (model.Description != null)
+				{
+						sqlRecord.SetString(1, model.Description);
+				}
+				else
+				{
+						sqlRecord.SetDBNull(1);
+				}
+				if (model.VirtualDirectoryName != null)
+				{
+						sqlRecord.SetString(2, model.VirtualDirectoryName);
+				}
+				else
+				{
+						sqlRecord.SetDBNull(2);
+				}
 				sqlRecord.SetInt32(3, model.PersistOrder);
 			model.PrepareDataRecord(sqlRecord);
 			yield return sqlRecord;

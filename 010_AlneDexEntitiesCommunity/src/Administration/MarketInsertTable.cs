@@ -27,9 +27,14 @@ namespace AlneDex.Entities.Community.Administration {
             // new columns at the end or renumber every setter.
             Microsoft.SqlServer.Server.SqlDataRecord record = new Microsoft.SqlServer.Server.SqlDataRecord(new Microsoft.SqlServer.Server.SqlMetaData("Name", System.Data.SqlDbType.NVarChar, 100), new Microsoft.SqlServer.Server.SqlMetaData("Description", System.Data.SqlDbType.NVarChar, 1000), new Microsoft.SqlServer.Server.SqlMetaData("WorldWide", System.Data.SqlDbType.Bit), new Microsoft.SqlServer.Server.SqlMetaData("DefaultLegalFrameworkUID", System.Data.SqlDbType.NVarChar, 300), new Microsoft.SqlServer.Server.SqlMetaData("ResponsibleUser", System.Data.SqlDbType.BigInt), new Microsoft.SqlServer.Server.SqlMetaData("DefaultSkin", System.Data.SqlDbType.BigInt), new Microsoft.SqlServer.Server.SqlMetaData("ActivationState", System.Data.SqlDbType.Int), new Microsoft.SqlServer.Server.SqlMetaData("Code", System.Data.SqlDbType.NVarChar, 100), new Microsoft.SqlServer.Server.SqlMetaData("PersistOrder", System.Data.SqlDbType.Int));
             foreach (Market item in this) {
-                // Name and DefaultLegalFrameworkUID go through SetString with no null check,
-                // unlike Description and Code, which are written as DBNull when null.
-                record.SetString(0, item.Name);
+                // Name and DefaultLegalFrameworkUID, like Description and Code, are written as
+                // DBNull when null.
+                if (item.Name != null) {
+                    record.SetString(0, item.Name);
+                }
+                else {
+                    record.SetDBNull(0);
+                }
                 if ((item.Description == null)) {
                     record.SetDBNull(1);
                 }
@@ -37,7 +42,12 @@ namespace AlneDex.Entities.Community.Administration {
                     record.SetString(1, item.Description);
                 }
                 record.SetBoolean(2, item.WorldWide);
-                record.SetString(3, item.DefaultLegalFrameworkUID);
+                if (item.DefaultLegalFrameworkUID != null) {
+                    record.SetString(3, item.DefaultLegalFrameworkUID);
+                }
+                else {
+                    record.SetDBNull(3);
+                }
                 // Nullable ids are written as DBNull when unset, so that column of the table type
                 // must allow NULL.
                 if (item.ResponsibleUserId.HasValue) {

@@ -31,7 +31,12 @@ namespace AlneDex.Entities.Community.Administration {
             this.counter = 0;
             // The same record object is reused for every row, as in the insert table.
             foreach (Market item in this) {
-                record.SetString(0, item.Name);
+                if (item.Name != null) {
+                    record.SetString(0, item.Name);
+                }
+                else {
+                    record.SetDBNull(0);
+                }
                 if ((item.Description == null)) {
                     record.SetDBNull(1);
                 }
@@ -39,7 +44,12 @@ namespace AlneDex.Entities.Community.Administration {
                     record.SetString(1, item.Description);
                 }
                 record.SetBoolean(2, item.WorldWide);
-                record.SetString(3, item.DefaultLegalFrameworkUID);
+                if (item.DefaultLegalFrameworkUID != null) {
+                    record.SetString(3, item.DefaultLegalFrameworkUID);
+                }
+                else {
+                    record.SetDBNull(3);
+                }
                 if (item.ResponsibleUserId.HasValue) {
                     record.SetInt64(4, item.ResponsibleUserId.Value);
                 }

@@ -355,12 +355,12 @@ namespace AlneDex.Entities.Community.Administration
 
             foreach (var entity in this)
             {
-                record.SetString(0, entity.Name);
+                if (entity.Name != null) { record.SetString(0, entity.Name); } else { record.SetDBNull(0); }
                 if (entity.Code != null) { record.SetString(1, entity.Code); } else { record.SetDBNull(1); }
-                record.SetString(2, entity.BaseURL);
-                record.SetString(3, entity.BaseServiceURL);
-                record.SetString(4, entity.CompaniesServiceEndpointName);
-                record.SetString(5, entity.CommonServiceEndpointName);
+                if (entity.BaseURL != null) { record.SetString(2, entity.BaseURL); } else { record.SetDBNull(2); }
+                if (entity.BaseServiceURL != null) { record.SetString(3, entity.BaseServiceURL); } else { record.SetDBNull(3); }
+                if (entity.CompaniesServiceEndpointName != null) { record.SetString(4, entity.CompaniesServiceEndpointName); } else { record.SetDBNull(4); }
+                if (entity.CommonServiceEndpointName != null) { record.SetString(5, entity.CommonServiceEndpointName); } else { record.SetDBNull(5); }
                 record.SetInt64(6, entity.PortalMarketplacesId);
                 record.SetInt32(7, entity.PersistOrder);
 
@@ -400,12 +400,12 @@ namespace AlneDex.Entities.Community.Administration
             counter = 0;
             foreach (var entity in this)
             {
-                record.SetString(0, entity.Name);
+                if (entity.Name != null) { record.SetString(0, entity.Name); } else { record.SetDBNull(0); }
                 if (entity.Code != null) { record.SetString(1, entity.Code); } else { record.SetDBNull(1); }
-                record.SetString(2, entity.BaseURL);
-                record.SetString(3, entity.BaseServiceURL);
-                record.SetString(4, entity.CompaniesServiceEndpointName);
-                record.SetString(5, entity.CommonServiceEndpointName);
+                if (entity.BaseURL != null) { record.SetString(2, entity.BaseURL); } else { record.SetDBNull(2); }
+                if (entity.BaseServiceURL != null) { record.SetString(3, entity.BaseServiceURL); } else { record.SetDBNull(3); }
+                if (entity.CompaniesServiceEndpointName != null) { record.SetString(4, entity.CompaniesServiceEndpointName); } else { record.SetDBNull(4); }
+                if (entity.CommonServiceEndpointName != null) { record.SetString(5, entity.CommonServiceEndpointName); } else { record.SetDBNull(5); }
                 record.SetInt64(6, entity.Id);
                 record.SetInt64(7, entity.PortalMarketplacesId);
                 record.SetInt32(8, entity.VersionNumber);

@@ -37,9 +37,13 @@ namespace AlneDex.Entities.Community.Administration {
             // before advancing the enumerator.
             var dataRecord = new SqlDataRecord(metaData);
             foreach (var item in this) {                
-                // Name, MainCategorizationSystem and PublicSearchCategorizationSystem have no null
-                // branch; the table type must accept whatever these values hold.
-                dataRecord.SetString(((int)(0)), item.Name);
+                // Name, MainCategorizationSystem and PublicSearchCategorizationSystem are written
+                // as DBNull when null.
+                if ((item.Name != null)) {
+                    dataRecord.SetString(((int)(0)), item.Name);
+                } else {
+                    dataRecord.SetDBNull(((int)(0)));
+                }
                 if ((item.Description != null)) {
                     dataRecord.SetString(((int)(1)), item.Description);
                 } else {
@@ -58,8 +62,16 @@ namespace AlneDex.Entities.Community.Administration {
                 // Enums are sent as their underlying int values.
                 dataRecord.SetInt32(4, ((int)(item.State)));
                 dataRecord.SetInt32(5, ((int)(item.Type)));
-                dataRecord.SetString(6, item.MainCategorizationSystem);
-                dataRecord.SetString(7, item.PublicSearchCategorizationSystem);
+                if ((item.MainCategorizationSystem != null)) {
+                    dataRecord.SetString(6, item.MainCategorizationSystem);
+                } else {
+                    dataRecord.SetDBNull(6);
+                }
+                if ((item.PublicSearchCategorizationSystem != null)) {
+                    dataRecord.SetString(7, item.PublicSearchCategorizationSystem);
+                } else {
+                    dataRecord.SetDBNull(7);
+                }
                 if ((item.DefaultCountryCode != null)) {
                     dataRecord.SetString(8, item.DefaultCountryCode);
                 } else {

@@ -45,7 +45,11 @@ namespace AlneDex.Entities.Community.Administration {
             var dataRecord = new SqlDataRecord(metaData);
             counter = 0;
             foreach (var item in this) {                
-                dataRecord.SetString(((int)(0)), item.Name);
+                if ((item.Name != null)) {
+                    dataRecord.SetString(((int)(0)), item.Name);
+                } else {
+                    dataRecord.SetDBNull(((int)(0)));
+                }
                 if ((item.Description != null)) {
                     dataRecord.SetString(((int)(1)), item.Description);
                 } else {
@@ -63,8 +67,16 @@ namespace AlneDex.Entities.Community.Administration {
                 }
                 dataRecord.SetInt32(4, ((int)(item.State)));
                 dataRecord.SetInt32(5, ((int)(item.Type)));
-                dataRecord.SetString(6, item.MainCategorizationSystem);
-                dataRecord.SetString(7, item.PublicSearchCategorizationSystem);
+                if ((item.MainCategorizationSystem != null)) {
+                    dataRecord.SetString(6, item.MainCategorizationSystem);
+                } else {
+                    dataRecord.SetDBNull(6);
+                }
+                if ((item.PublicSearchCategorizationSystem != null)) {
+                    dataRecord.SetString(7, item.PublicSearchCategorizationSystem);
+                } else {
+                    dataRecord.SetDBNull(7);
+                }
                 if ((item.DefaultCountryCode != null)) {
                     dataRecord.SetString(8, item.DefaultCountryCode);
                 } else {

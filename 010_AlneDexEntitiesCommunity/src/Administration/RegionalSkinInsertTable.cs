@@ -56,9 +56,9 @@ namespace AlneDex.Entities.Community.Administration
             foreach (RegionalSkin item in this)
             {
                 record.SetInt64(0, item.SkinId);
-                record.SetString(1, item.CountryCode);
-                record.SetString(2, item.CountryVersion);
-                record.SetString(3, item.CountryNorm);
+                if (item.CountryCode != null) record.SetString(1, item.CountryCode); else record.SetDBNull(1);
+                if (item.CountryVersion != null) record.SetString(2, item.CountryVersion); else record.SetDBNull(2);
+                if (item.CountryNorm != null) record.SetString(3, item.CountryNorm); else record.SetDBNull(3);
                 // A null MarketId is written as DBNull, so a record can exist without a market;
                 // the other columns have no such branch.
                 if ((item.MarketId) != null) record.SetInt64(4, (long)item.MarketId); else record.SetDBNull(4);

@@ -60,9 +60,9 @@ namespace AlneDex.Entities.Community.Administration
                 // order used for single updates.
                 record.SetInt64(0, item.SkinId);
                 record.SetInt64(1, item.Id);
-                record.SetString(2, item.CountryCode);
-                record.SetString(3, item.CountryVersion);
-                record.SetString(4, item.CountryNorm);
+                if (item.CountryCode != null) record.SetString(2, item.CountryCode); else record.SetDBNull(2);
+                if (item.CountryVersion != null) record.SetString(3, item.CountryVersion); else record.SetDBNull(3);
+                if (item.CountryNorm != null) record.SetString(4, item.CountryNorm); else record.SetDBNull(4);
                 if ((item.MarketId) != null) record.SetInt64(5, (long)item.MarketId); else record.SetDBNull(5);
                 // VersionNumber is sent with each row, so each row carries the version held by the
                 // entity.

@@ -30,8 +30,22 @@ namespace AlneDex.Entities.Community.Administration
             );
             foreach (var item in this)
             {
-				sdr.SetString(0, item.Name);
-				sdr.SetString(1, item.Realm);
+				if (item.Name != null)
+				{
+								sdr.SetString(0, item.Name);
+				}
+				else
+				{
+								sdr.SetDBNull(0);
+				}
+				if (item.Realm != null)
+				{
+								sdr.SetString(1, item.Realm);
+				}
+				else
+				{
+								sdr.SetDBNull(1);
+				}
 				// A null Certificate throws here.
 				sdr.SetBytes(2, 0, item.Certificate, 0, item.Certificate.Length);
 				sdr.SetBoolean(3, item.AlternativeIssue);

@@ -38,9 +38,30 @@ namespace AlneDex.Entities.Community.Administration
       // entry showing the last element's values.
       foreach(SignatureConfiguration element in this)
       {
-        record.SetString(0, element.Description);
-        record.SetString(1, element.LegalFrameworkUID);
-        record.SetString(2, element.ApplicationContext);
+        if (element.Description != null)
+        {
+          record.SetString(0, element.Description);
+        }
+        else
+        {
+          record.SetDBNull(0);
+        }
+        if (element.LegalFrameworkUID != null)
+        {
+          record.SetString(1, element.LegalFrameworkUID);
+        }
+        else
+        {
+          record.SetDBNull(1);
+        }
+        if (element.ApplicationContext != null)
+        {
+          record.SetString(2, element.ApplicationContext);
+        }
+        else
+        {
+          record.SetDBNull(2);
+        }
         // The signature type is sent as its integer value, so renumbering the enum changes what is
         // stored.
         record.SetInt32(3, (Int32)element.SignatureType);
@@ -84,9 +105,30 @@ namespace AlneDex.Entities.Community.Administration
       counter = 0;
       foreach(SignatureConfiguration element in this)
       {
-        record.SetString(0, element.Description);
-        record.SetString(1, element.LegalFrameworkUID);
-        record.SetString(2, element.ApplicationContext);
+        if (element.Description != null)
+        {
+          record.SetString(0, element.Description);
+        }
+        else
+        {
+          record.SetDBNull(0);
+        }
+        if (element.LegalFrameworkUID != null)
+        {
+          record.SetString(1, element.LegalFrameworkUID);
+        }
+        else
+        {
+          record.SetDBNull(1);
+        }
+        if (element.ApplicationContext != null)
+        {
+          record.SetString(2, element.ApplicationContext);
+        }
+        else
+        {
+          record.SetDBNull(2);
+        }
         record.SetInt32(3, (Int32)element.SignatureType);
         record.SetInt64(4, element.Id); 
         record.SetInt32(5, element.VersionNumber);

@@ -666,7 +666,10 @@ namespace AlneDex.Entities.Community.Administration
 					record.SetDBNull(2);
 				
 				record.SetInt32(3, (int)instance.ActivationState);
-				record.SetString(4, (string)instance.DefaultLanguage);
+				if (instance.DefaultLanguage != null) 
+					record.SetString(4, (string)instance.DefaultLanguage);
+				else
+					record.SetDBNull(4);
 				record.SetInt32(5, (int)instance.PersistOrder);
 				instance.PrepareDataRecord(record);
 				yield return record;
@@ -726,7 +729,10 @@ namespace AlneDex.Entities.Community.Administration
 				
 				record.SetInt64(3, (long)instance.Id);
 				record.SetInt32(4, (int)instance.ActivationState);
-				record.SetString(5, (string)instance.DefaultLanguage);
+				if (instance.DefaultLanguage != null) 
+					record.SetString(5, (string)instance.DefaultLanguage);
+				else
+					record.SetDBNull(5);
 				record.SetInt32(6, (int)instance.VersionNumber);
 				record.SetInt32(7,counter++);
 				instance.PrepareDataRecord(record);

@@ -739,7 +739,14 @@ namespace AlneDex.Entities.Community.Administration
 					dr.SetDBNull(4);
 				}
 				dr.SetInt32(5, (Int32)item.ActivationState);
-				dr.SetString(6, item.DefaultLanguage);
+				if(item.DefaultLanguage != null)
+				{
+						dr.SetString(6, item.DefaultLanguage);
+				}
+				else
+				{
+					dr.SetDBNull(6);
+				}
 				dr.SetInt32(7, item.PersistOrder);
 				item.PrepareDataRecord(dr);
 				yield return dr;

@@ -80,8 +80,15 @@ namespace AlneDex.Entities.Community.Administration
                 }
                 rec.SetInt64(5, item.Id);
                 rec.SetInt32(6, (int)item.ActivationState);
-                // DefaultLanguage is written without a null check, unlike the columns above.
-                rec.SetString(7, item.DefaultLanguage);
+                // DefaultLanguage is written as DBNull when null, like the columns above.
+                if (item.DefaultLanguage != null)
+                {
+                    rec.SetString(7, item.DefaultLanguage);
+                }
+                else
+                {
+                    rec.SetDBNull(7);
+                }
                 rec.SetInt32(8, item.VersionNumber);
                 // RowIdx numbers rows in enumeration order, starting at 0.
                 rec.SetInt32(9, this.counter++);

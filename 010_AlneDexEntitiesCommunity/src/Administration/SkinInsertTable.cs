@@ -76,11 +76,20 @@ namespace AlneDex.Entities.Community.Administration
       // Iterates the items held by the base collection; an empty collection yields no rows.
       foreach(Skin item in this)
       {
-        // Code, Name and Description are set with no null check, unlike the optional columns
-        // below.
-        record.SetString( 0, item.Code );
-        record.SetString( 1, item.Name );
-        record.SetString( 2, item.Description );
+        // Code, Name and Description are written as DBNull when null, like the optional
+        // columns below.
+        if( item.Code != null )
+          record.SetString( 0, item.Code );
+        else
+          record.SetDBNull( 0 );
+        if( item.Name != null )
+          record.SetString( 1, item.Name );
+        else
+          record.SetDBNull( 1 );
+        if( item.Description != null )
+          record.SetString( 2, item.Description );
+        else
+          record.SetDBNull( 2 );
         // Each optional reference is sent as DBNull when null, because SetString cannot take a
         // null value.
         if( item.LogoFileId != null )
@@ -210,8 +219,11 @@ namespace AlneDex.Entities.Community.Administration
           record.SetInt64( 34, item.SkinContactsSkinId.Value );
         else
           record.SetDBNull( 34 );
-        // DefaultLanguage and PersistOrder are written without a null check.
-        record.SetString( 35, item.DefaultLanguage );
+        // DefaultLanguage is written as DBNull when null; PersistOrder is always written.
+        if( item.DefaultLanguage != null )
+          record.SetString( 35, item.DefaultLanguage );
+        else
+          record.SetDBNull( 35 );
         record.SetInt32( 36, (int)item.PersistOrder );
         // Runs after every column is set, so the item's own preparation sees and can change the
         // finished row.

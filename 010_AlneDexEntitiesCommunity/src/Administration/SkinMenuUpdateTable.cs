@@ -76,7 +76,14 @@ new SqlMetaData("Position", System.Data.SqlDbType.Int)
 				}
 				Record.SetInt64(5, entity.Id);
 				Record.SetInt32(6, (int)entity.ActivationState);
-				Record.SetString(7, entity.DefaultLanguage);
+				if (entity.DefaultLanguage != null)
+				{
+					Record.SetString(7, entity.DefaultLanguage);
+				}
+				else
+				{
+					Record.SetDBNull(7);
+				}
 				Record.SetInt32(8, entity.VersionNumber);
 				// The counter is reset to 0 at the start of each enumeration, so every pass
 				// numbers rows from 0.

@@ -76,8 +76,8 @@ namespace AlneDex.Entities.Community.Administration
                 // A null SkinId is sent as DBNull rather than failing on .Value.
                 if(entity.SkinId != null) { rec.SetInt64(4, entity.SkinId.Value); } else { rec.SetDBNull(4); }
                 rec.SetInt32(5, (int)entity.ActivationState);
-                // DefaultLanguage has no null check, unlike the other strings.
-                rec.SetString(6, entity.DefaultLanguage);
+                // DefaultLanguage is written as DBNull when null, like the other strings.
+                if(entity.DefaultLanguage != null) { rec.SetString(6, entity.DefaultLanguage); } else { rec.SetDBNull(6); }
                 rec.SetInt32(7, entity.PersistOrder);
                 // Called after the columns are set, so it sees the filled record.
                 entity.PrepareDataRecord(rec);

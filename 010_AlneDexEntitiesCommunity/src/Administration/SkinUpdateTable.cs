@@ -94,11 +94,32 @@ namespace AlneDex.Entities.Community.Administration
 			// for RowIdx.
 			foreach (var item in this)
 			{
-				// Code, Name and Description are written without a null check, unlike the optional
+				// Code, Name and Description are written as DBNull when null, like the optional
 				// columns that follow.
-				dataRecord.SetString(0, item.Code);
-				dataRecord.SetString(1, item.Name);
-				dataRecord.SetString(2, item.Description);
+				if (item.Code != null)
+				{
+					dataRecord.SetString(0, item.Code);
+				}
+				else
+				{
+					dataRecord.SetDBNull(0);
+				}
+				if (item.Name != null)
+				{
+					dataRecord.SetString(1, item.Name);
+				}
+				else
+				{
+					dataRecord.SetDBNull(1);
+				}
+				if (item.Description != null)
+				{
+					dataRecord.SetString(2, item.Description);
+				}
+				else
+				{
+					dataRecord.SetDBNull(2);
+				}
 				if (item.LogoFileId != null)
 				{
 					dataRecord.SetString(3, item.LogoFileId);
@@ -343,9 +364,16 @@ namespace AlneDex.Entities.Community.Administration
 				{
 					dataRecord.SetDBNull(35);
 				}
-				// Unlike the other optional strings, there is no null branch here, so the null
-				// handling depends on SetString; any value must fit in 10 characters.
-				dataRecord.SetString(36, item.DefaultLanguage);
+				// Like the other optional strings, a null value is written as DBNull; any value
+				// must fit in 10 characters.
+				if (item.DefaultLanguage != null)
+				{
+					dataRecord.SetString(36, item.DefaultLanguage);
+				}
+				else
+				{
+					dataRecord.SetDBNull(36);
+				}
 				
 				dataRecord.SetInt32(37, item.VersionNumber);
 				// The counter is reset to 0 at the start of each enumeration, so every pass numbers

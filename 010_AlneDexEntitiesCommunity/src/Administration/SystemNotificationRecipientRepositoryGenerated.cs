@@ -352,8 +352,22 @@ namespace AlneDex.Entities.Community.Administration
 			SqlDataRecord record = new SqlDataRecord(new SqlMetaData("Name", SqlDbType.NVarChar, 300L), new SqlMetaData("EmailAddress", SqlDbType.NVarChar, 1000L), new SqlMetaData("ActivationState", SqlDbType.Int), new SqlMetaData("PersistOrder", SqlDbType.Int));
 			foreach (SystemNotificationRecipient row in (List<SystemNotificationRecipient>)this)
 			{
-				record.SetString(0, row.Name);
-				record.SetString(1, row.EmailAddress);
+				if (row.Name != null)
+				{
+					record.SetString(0, row.Name);
+				}
+				else
+				{
+					record.SetDBNull(0);
+				}
+				if (row.EmailAddress != null)
+				{
+					record.SetString(1, row.EmailAddress);
+				}
+				else
+				{
+					record.SetDBNull(1);
+				}
 				record.SetInt32(2, (int)row.ActivationState);
 				record.SetInt32(3, row.PersistOrder);
 				row.PrepareDataRecord(record);
@@ -373,8 +387,22 @@ namespace AlneDex.Entities.Community.Administration
 			counter = 0;
 			foreach (SystemNotificationRecipient row in (List<SystemNotificationRecipient>)this)
 			{
-				record.SetString(0, row.Name);
-				record.SetString(1, row.EmailAddress);
+				if (row.Name != null)
+				{
+					record.SetString(0, row.Name);
+				}
+				else
+				{
+					record.SetDBNull(0);
+				}
+				if (row.EmailAddress != null)
+				{
+					record.SetString(1, row.EmailAddress);
+				}
+				else
+				{
+					record.SetDBNull(1);
+				}
 				record.SetInt64(2, row.Id);
 				record.SetInt32(3, (int)row.ActivationState);
 				record.SetInt32(4, row.VersionNumber);

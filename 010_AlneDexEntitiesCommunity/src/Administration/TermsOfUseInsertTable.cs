@@ -60,8 +60,11 @@ namespace AlneDex.Entities.Community.Administration
                     record.SetString(5, term.UniqueIdentifier);
                 else
                     record.SetDBNull(5);
-                // DefaultLanguage has no null branch, so it is always given to SetString.
-                record.SetString(6, term.DefaultLanguage);
+                // DefaultLanguage is written as DBNull when null.
+                if (term.DefaultLanguage != null)
+                    record.SetString(6, term.DefaultLanguage);
+                else
+                    record.SetDBNull(6);
                 record.SetInt32(7, term.PersistOrder);
                 // Runs after the standard columns are set, so it can add to or override them.
                 term.PrepareDataRecord(record);

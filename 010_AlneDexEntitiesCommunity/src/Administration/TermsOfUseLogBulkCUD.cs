@@ -43,7 +43,10 @@ namespace AlneDex.Entities.Community.Administration
             foreach (TermsOfUseLog item in this)
             {
                 tableRecord.SetInt64(0, item.VersionId);
-                tableRecord.SetString(1, item.UserCode);
+                if (item.UserCode != null)
+                    tableRecord.SetString(1, item.UserCode);
+                else
+                    tableRecord.SetDBNull(1);
                 // A missing company code is sent as a database null rather than failing in
                 // SetString.
                 if (item.CompanyCode != null)

@@ -67,7 +67,10 @@ namespace AlneDex.Entities.Community.Administration
                 else
                     record.SetDBNull(5);
                 record.SetInt64(6, term.Id);
-                record.SetString(7, term.DefaultLanguage);
+                if (term.DefaultLanguage != null)
+                    record.SetString(7, term.DefaultLanguage);
+                else
+                    record.SetDBNull(7);
                 record.SetInt32(8, term.VersionNumber);
                 // Gives each row its position, so rows 0, 1 and 2 follow the list order.
                 record.SetInt32(9, counter);

@@ -47,12 +47,18 @@ namespace AlneDex.Entities.Community.Administration {
           record.SetString(3, obj.Content);
         else
           record.SetDBNull(3);
-        record.SetString(4, obj.UniqueIdentifier);
+        if (obj.UniqueIdentifier != null)
+          record.SetString(4, obj.UniqueIdentifier);
+        else
+          record.SetDBNull(4);
         if (obj.TermsOfUseVersionsId.HasValue)
           record.SetInt64(5, obj.TermsOfUseVersionsId.Value);
         else
           record.SetDBNull(5);
-        record.SetString(6, obj.DefaultLanguage);
+        if (obj.DefaultLanguage != null)
+          record.SetString(6, obj.DefaultLanguage);
+        else
+          record.SetDBNull(6);
         record.SetInt32(7, obj.PersistOrder);
         // Runs after the fixed columns are set, letting the entity fill any remaining fields of
         // the shared record.

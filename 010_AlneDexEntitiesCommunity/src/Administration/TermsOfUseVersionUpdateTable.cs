@@ -61,12 +61,18 @@ namespace AlneDex.Entities.Community.Administration
                 else
                     record.SetDBNull(3);
                 record.SetInt64(4, item.Id);
-                record.SetString(5, item.UniqueIdentifier);
+                if (item.UniqueIdentifier != null)
+                    record.SetString(5, item.UniqueIdentifier);
+                else
+                    record.SetDBNull(5);
                 if (item.TermsOfUseVersionsId != null)
                     record.SetInt64(6, item.TermsOfUseVersionsId.Value);
                 else
                     record.SetDBNull(6);
-                record.SetString(7, item.DefaultLanguage);
+                if (item.DefaultLanguage != null)
+                    record.SetString(7, item.DefaultLanguage);
+                else
+                    record.SetDBNull(7);
                 record.SetInt32(8, item.VersionNumber);
                 // Post-increment gives the first row index 0, then 1, 2 and so on.
                 record.SetInt32(9, counter++);

@@ -39,15 +39,24 @@ new SqlMetaData("PersistOrder", SqlDbType.Int)
 			foreach (var entity in this)
 			{
 				    
-                // Description and the template id are written as DBNull when null; the other
-                // string columns are set directly.
+                // Description, the template id and the other string columns are written as DBNull
+                // when null.
                 if(entity.CountryDescription != null)
                     record.SetString(0, entity.CountryDescription);
                 else
                     record.SetDBNull(0);
-record.SetString(1, entity.CountryCode);
-record.SetString(2, entity.CountryVersion);
-record.SetString(3, entity.CountryNorm);
+if(entity.CountryCode != null)
+    record.SetString(1, entity.CountryCode);
+else
+    record.SetDBNull(1);
+if(entity.CountryVersion != null)
+    record.SetString(2, entity.CountryVersion);
+else
+    record.SetDBNull(2);
+if(entity.CountryNorm != null)
+    record.SetString(3, entity.CountryNorm);
+else
+    record.SetDBNull(3);
  
                 if(entity.AdministrativeDocumentTemplateForeignCountriesId != null)
                     record.SetInt64(4, (long)entity.AdministrativeDocumentTemplateForeignCountriesId);

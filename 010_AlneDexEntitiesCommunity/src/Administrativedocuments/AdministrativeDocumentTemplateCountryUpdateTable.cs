@@ -53,9 +53,18 @@ new SqlMetaData("RowIdx", SqlDbType.Int)
                 else
                     record.SetDBNull(0);
 record.SetInt64(1, entity.Id);
-record.SetString(2, entity.CountryCode);
-record.SetString(3, entity.CountryVersion);
-record.SetString(4, entity.CountryNorm);
+if(entity.CountryCode != null)
+    record.SetString(2, entity.CountryCode);
+else
+    record.SetDBNull(2);
+if(entity.CountryVersion != null)
+    record.SetString(3, entity.CountryVersion);
+else
+    record.SetDBNull(3);
+if(entity.CountryNorm != null)
+    record.SetString(4, entity.CountryNorm);
+else
+    record.SetDBNull(4);
  
                 if(entity.AdministrativeDocumentTemplateForeignCountriesId != null)
                     record.SetInt64(5, (long)entity.AdministrativeDocumentTemplateForeignCountriesId);

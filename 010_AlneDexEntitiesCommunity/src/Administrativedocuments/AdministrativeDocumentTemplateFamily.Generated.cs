@@ -311,7 +311,10 @@ namespace AlneDex.Entities.Community.Administrativedocuments
             
             foreach (AdministrativeDocumentTemplateFamily item in (List<AdministrativeDocumentTemplateFamily>)this)
             {
-                sdr.SetString(0, item.UniqueName);
+                if (item.UniqueName != null)
+                    sdr.SetString(0, item.UniqueName);
+                else
+                    sdr.SetDBNull(0);
                 if (item.Name != null && item.Name.Value != null)
                     sdr.SetString(1, (string)item.Name);
                 else
@@ -324,7 +327,10 @@ namespace AlneDex.Entities.Community.Administrativedocuments
                     sdr.SetString(3, item.Code);
                 else
                     sdr.SetDBNull(3);                
-                sdr.SetString(4, item.DefaultLanguage);
+                if (item.DefaultLanguage != null)
+                    sdr.SetString(4, item.DefaultLanguage);
+                else
+                    sdr.SetDBNull(4);                
                 sdr.SetInt32(5, item.PersistOrder);
 				item.PrepareDataRecord(sdr);
                 yield return sdr;               
@@ -370,7 +376,10 @@ namespace AlneDex.Entities.Community.Administrativedocuments
             counter = 0;
             foreach (AdministrativeDocumentTemplateFamily item in (List<AdministrativeDocumentTemplateFamily>)this)
             {
-                sdr.SetString(0, item.UniqueName);
+                if (item.UniqueName != null)
+                    sdr.SetString(0, item.UniqueName);
+                else
+                    sdr.SetDBNull(0);
                 if (item.Name != null && item.Name.Value != null)
                     sdr.SetString(1, (string)item.Name);
                 else
@@ -384,7 +393,10 @@ namespace AlneDex.Entities.Community.Administrativedocuments
                     sdr.SetString(4, item.Code);
                 else
                     sdr.SetDBNull(4);
-                sdr.SetString(5, item.DefaultLanguage);
+                if (item.DefaultLanguage != null)
+                    sdr.SetString(5, item.DefaultLanguage);
+                else
+                    sdr.SetDBNull(5);
                 sdr.SetInt32(6, item.VersionNumber);
                 sdr.SetInt32(7, counter++);
 				item.PrepareDataRecord(sdr);

@@ -41,14 +41,56 @@ namespace AlneDex.Entities.Community.Administrativedocuments
             {
                 // Strings longer than 100 characters do not fit the declared NVarChar(100)
                 // columns.
-                record.SetString( 0, item.Name );
-                record.SetString( 1, item.Description );
-                record.SetString( 2, item.ImageHash );
+                if (item.Name != null)
+                {
+                    record.SetString( 0, item.Name );
+                }
+                else
+                {
+                    record.SetDBNull(0);
+                }
+                if (item.Description != null)
+                {
+                    record.SetString( 1, item.Description );
+                }
+                else
+                {
+                    record.SetDBNull(1);
+                }
+                if (item.ImageHash != null)
+                {
+                    record.SetString( 2, item.ImageHash );
+                }
+                else
+                {
+                    record.SetDBNull(2);
+                }
                 record.SetInt32( 3, (int)item.ActivationState );
-                record.SetString( 4, item.CountryCode );
-                record.SetString( 5, item.CountryVersion );
-                record.SetString( 6, item.CountryNorm );
-				// Code is the only string column given an explicit DBNull for null here.
+                if (item.CountryCode != null)
+                {
+                    record.SetString( 4, item.CountryCode );
+                }
+                else
+                {
+                    record.SetDBNull(4);
+                }
+                if (item.CountryVersion != null)
+                {
+                    record.SetString( 5, item.CountryVersion );
+                }
+                else
+                {
+                    record.SetDBNull(5);
+                }
+                if (item.CountryNorm != null)
+                {
+                    record.SetString( 6, item.CountryNorm );
+                }
+                else
+                {
+                    record.SetDBNull(6);
+                }
+				// Code, like the other string columns, is given an explicit DBNull for null here.
 				if(item.Code == null)
 					record.SetDBNull( 7 );
 				else

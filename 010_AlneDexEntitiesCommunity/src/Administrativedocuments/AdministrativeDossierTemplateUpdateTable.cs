@@ -47,14 +47,56 @@ namespace AlneDex.Entities.Community.Administrativedocuments
 			counter = 0;
 			foreach( AdministrativeDossierTemplate item in this )
             {
-                record.SetString( 0, item.Name );
-                record.SetString( 1, item.Description );
-                record.SetString( 2, item.ImageHash );
+                if (item.Name != null)
+                {
+                    record.SetString( 0, item.Name );
+                }
+                else
+                {
+                    record.SetDBNull(0);
+                }
+                if (item.Description != null)
+                {
+                    record.SetString( 1, item.Description );
+                }
+                else
+                {
+                    record.SetDBNull(1);
+                }
+                if (item.ImageHash != null)
+                {
+                    record.SetString( 2, item.ImageHash );
+                }
+                else
+                {
+                    record.SetDBNull(2);
+                }
                 record.SetInt64( 3, item.Id );
                 record.SetInt32( 4, (int)item.ActivationState );
-                record.SetString( 5, item.CountryCode );
-                record.SetString( 6, item.CountryVersion );
-                record.SetString( 7, item.CountryNorm );
+                if (item.CountryCode != null)
+                {
+                    record.SetString( 5, item.CountryCode );
+                }
+                else
+                {
+                    record.SetDBNull(5);
+                }
+                if (item.CountryVersion != null)
+                {
+                    record.SetString( 6, item.CountryVersion );
+                }
+                else
+                {
+                    record.SetDBNull(6);
+                }
+                if (item.CountryNorm != null)
+                {
+                    record.SetString( 7, item.CountryNorm );
+                }
+                else
+                {
+                    record.SetDBNull(7);
+                }
 				if(item.Code == null)
 					record.SetDBNull( 8 );
 				else

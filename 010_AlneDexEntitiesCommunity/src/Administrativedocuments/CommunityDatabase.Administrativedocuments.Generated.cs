@@ -135,7 +135,7 @@ namespace AlneDex.Entities.Community.Administrativedocuments
                 new Microsoft.SqlServer.Server.SqlMetaData("PersistOrder", System.Data.SqlDbType.Int));
             foreach (var item in this)
             {
-                record.SetString(0, item.Name);
+                if (item.Name != null) record.SetString(0, item.Name); else record.SetDBNull(0);
                 record.SetBoolean(1, item.IsActive);
                 record.SetBoolean(2, item.ValidationTime);
                 record.SetBoolean(3, item.Periodicity);
@@ -153,7 +153,7 @@ namespace AlneDex.Entities.Community.Administrativedocuments
                 record.SetInt64(11, item.AdministrativeDossierTemplateId);
                 record.SetInt64(12, item.FamilyId);
                 record.SetInt32(13, (int)item.ActivationState);
-                // Code is the only nullable string column here. A null value becomes NULL.
+                // Code, like Name, is a nullable string column here. A null value becomes NULL.
                 if (item.Code != null) record.SetString(14, item.Code); else record.SetDBNull(14);
                 record.SetInt32(15, item.PersistOrder);
                 // This runs after all shared columns are set, so anything it writes to the record
@@ -207,7 +207,7 @@ namespace AlneDex.Entities.Community.Administrativedocuments
             counter = 0;
             foreach (var item in this)
             {
-                record.SetString(0, item.Name);
+                if (item.Name != null) record.SetString(0, item.Name); else record.SetDBNull(0);
                 record.SetBoolean(1, item.IsActive);
                 record.SetBoolean(2, item.ValidationTime);
                 record.SetBoolean(3, item.Periodicity);

@@ -30,10 +30,17 @@ namespace AlneDex.Entities.Community.Administrativedocuments
 
 			foreach (ParameterTemplate item in this)
 			{
-				record.SetString(0, item.@Description);
+				if(item.@Description != null)
+				{
+					record.SetString(0, item.@Description);
+				}
+				else
+				{
+					record.SetDBNull(0);
+				}
 				record.SetBoolean(1, item.@Required);
 				record.SetInt32(2, (Int32)item.@ParameterType);
-				// Code is nullable and becomes SQL NULL; Description is written as is.
+				// Code, like Description, is nullable and becomes SQL NULL.
 				if(item.@Code != null)
 				{
 					record.SetString(3, item.@Code);

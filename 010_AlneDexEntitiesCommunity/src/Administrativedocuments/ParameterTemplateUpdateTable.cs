@@ -37,7 +37,14 @@ namespace AlneDex.Entities.Community.Administrativedocuments
 			counter = 0;
 			foreach (ParameterTemplate item in this)
 			{
-				record.SetString(0, item.@Description);
+				if(item.@Description != null)
+				{
+					record.SetString(0, item.@Description);
+				}
+				else
+				{
+					record.SetDBNull(0);
+				}
 				record.SetBoolean(1, item.@Required);
 				record.SetInt32(2, (Int32)item.@ParameterType);
 				record.SetInt64(3, item.@Id);

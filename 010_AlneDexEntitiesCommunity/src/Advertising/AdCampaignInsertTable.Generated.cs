@@ -56,7 +56,8 @@ namespace AlneDex.Entities.Community.Advertising
             {
                 // The ordinals passed to the setters follow the metadata order above. Adding or
                 // reordering a column means changing both in step.
-                dr.SetString(0, c.Name);
+                if (c.Name != null) dr.SetString(0, c.Name);
+                else dr.SetDBNull(0);
                 if (c.Description != null) dr.SetString(1, c.Description);
                 else dr.SetDBNull(1);
                 dr.SetDateTime(2, c.StartDate);
@@ -73,7 +74,8 @@ namespace AlneDex.Entities.Community.Advertising
                 else dr.SetDBNull(6);
                 
                 dr.SetInt32(7, (int)c.ActivationState);
-                dr.SetString(8, c.PlafondCurrencyCode);
+                if (c.PlafondCurrencyCode != null) dr.SetString(8, c.PlafondCurrencyCode);
+                else dr.SetDBNull(8);
                 // PersistOrder is taken from the campaign, unlike the update table, which numbers
                 // its rows itself.
                 dr.SetInt32(9, c.PersistOrder);

@@ -66,7 +66,8 @@ namespace AlneDex.Entities.Community.Advertising
             counter = 0;
             foreach (AdCampaign c in this)
             {
-                dr.SetString(0, c.Name);
+                if (c.Name != null) dr.SetString(0, c.Name);
+                else dr.SetDBNull(0);
                 if (c.Description != null) dr.SetString(1, c.Description);
                 else dr.SetDBNull(1);
                 dr.SetDateTime(2, c.StartDate);
@@ -82,7 +83,8 @@ namespace AlneDex.Entities.Community.Advertising
                 // at.
                 dr.SetInt64(7, c.Id);
                 dr.SetInt32(8, (int)c.ActivationState);
-                dr.SetString(9, c.PlafondCurrencyCode);
+                if (c.PlafondCurrencyCode != null) dr.SetString(9, c.PlafondCurrencyCode);
+                else dr.SetDBNull(9);
                 dr.SetInt32(10, c.VersionNumber);
                 // RowIdx is the position in yield order. On each enumeration of three campaigns it
                 // is 0, 1 and 2.

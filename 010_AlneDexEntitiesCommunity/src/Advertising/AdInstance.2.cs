@@ -849,9 +849,15 @@ namespace AlneDex.Entities.Community.Advertising
             foreach (AdInstance item in this)
             {
                 
-                // Name has no DBNull branch, unlike the other text columns, so each item is
-                // expected to carry a name.
-                record.SetString(0, item.Name);
+                // Name is written as DBNull when null, like the other text columns.
+                if (item.Name != null)
+                {
+                    record.SetString(0, item.Name);
+                }
+                else
+                {
+                    record.SetDBNull(0);
+                }
                 if (item.Description != null)
                 {
                     record.SetString(1, item.Description);
@@ -1023,7 +1029,14 @@ namespace AlneDex.Entities.Community.Advertising
             foreach (AdInstance item in this)
             {
                 
-                record.SetString(0, item.Name);
+                if (item.Name != null)
+                {
+                    record.SetString(0, item.Name);
+                }
+                else
+                {
+                    record.SetDBNull(0);
+                }
                 if (item.Description != null)
                 {
                     record.SetString(1, item.Description);

@@ -34,7 +34,14 @@ namespace AlneDex.Entities.Community.Advertising
 
 			foreach (var entity in this)
 			{
-				dataRecord.SetString(0, entity.Name); 
+				if (entity.Name != null)
+				{
+					dataRecord.SetString(0, entity.Name);
+				}
+				else
+				{
+					dataRecord.SetDBNull(0);
+				}
 				dataRecord.SetInt32(1, (int)entity.Format); 
 				dataRecord.SetBoolean(2, entity.DisplayTextOnly); 
 				dataRecord.SetInt32(3, (int)entity.ActivationState); 

@@ -48,7 +48,14 @@ namespace AlneDex.Entities.Community.Advertising
             foreach (var el in this)
             {
                 // Ordinals must match the metadata order declared above.
-                sdr.SetString(0, el.Name);
+                if (el.Name != null)
+                {
+                    sdr.SetString(0, el.Name);
+                }
+                else
+                {
+                    sdr.SetDBNull(0);
+                }
                 sdr.SetInt32(1, (int)el.Format);
                 sdr.SetBoolean(2, el.DisplayTextOnly);
                 sdr.SetInt64(3, el.Id);

@@ -35,7 +35,14 @@ namespace AlneDex.Entities.Community.Advertising
             SqlDataRecord record = new SqlDataRecord(columns);
             foreach (AdZone item in this)
             {
-                record.SetString(0, item.Name);
+                if (item.Name != null)
+                {
+                    record.SetString(0, item.Name);
+                }
+                else
+                {
+                    record.SetDBNull(0);
+                }
                 record.SetInt32(1, item.Width);
                 record.SetInt32(2, item.Height);
                 // The activation state is sent as its underlying integer value.
@@ -78,7 +85,14 @@ namespace AlneDex.Entities.Community.Advertising
             counter = 0;
             foreach (AdZone item in this)
             {
-                record.SetString(0, item.Name);
+                if (item.Name != null)
+                {
+                    record.SetString(0, item.Name);
+                }
+                else
+                {
+                    record.SetDBNull(0);
+                }
                 record.SetInt32(1, item.Width);
                 record.SetInt32(2, item.Height);
                 record.SetInt64(3, item.Id);

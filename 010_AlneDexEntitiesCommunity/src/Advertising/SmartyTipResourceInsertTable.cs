@@ -55,11 +55,25 @@ namespace AlneDex.Entities.Community.Advertising
 			{
 	            // Bind base info
 	            // String fields - Max lenght unfortunately can't be passed to the record
-				record.SetString(0, item.Title);
+				if (item.Title != null)
+				{
+					record.SetString(0, item.Title);
+				}
+				else
+				{
+					record.SetDBNull(0);
+				}
 				// Ordinals follow the metaFields order: Title 0, Type 1, ActivationState 2,
 				// SmartyTipTipResource 3, PersistOrder 4. Insert rows carry no Id, because the key
 				// is not sent for an insert.
-				record.SetString(1, item.Type);
+				if (item.Type != null)
+				{
+					record.SetString(1, item.Type);
+				}
+				else
+				{
+					record.SetDBNull(1);
+				}
 				// The enum is cast to int to match the SqlDbType.Int column.
 				record.SetInt32(2, (int)item.ActivationState);
 				// The parent tip reference is optional. Without the else branch, the reused record

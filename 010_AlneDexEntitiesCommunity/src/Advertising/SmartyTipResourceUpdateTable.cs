@@ -61,10 +61,24 @@ namespace AlneDex.Entities.Community.Advertising
 			{
 	            // Bind base info
 	            // String fields - Max lenght unfortunately can't be passed to the record
-				record.SetString(0, item.Title);
+				if (item.Title != null)
+				{
+					record.SetString(0, item.Title);
+				}
+				else
+				{
+					record.SetDBNull(0);
+				}
 				// Ordinals follow the metaFields order: Title 0, Type 1, Id 2, ActivationState 3,
 				// SmartyTipTipResource 4, VersionNumber 5, RowIdx 6.
-				record.SetString(1, item.Type);
+				if (item.Type != null)
+				{
+					record.SetString(1, item.Type);
+				}
+				else
+				{
+					record.SetDBNull(1);
+				}
 				record.SetInt64(2, item.Id);
 				record.SetInt32(3, (int)item.ActivationState);
 				// Setting DBNull explicitly matters because the reused record would otherwise

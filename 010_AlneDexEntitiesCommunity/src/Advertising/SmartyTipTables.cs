@@ -49,14 +49,20 @@ namespace AlneDex.Entities.Community.Advertising
 
             foreach (SmartyTip item in this)
             {
-                record.SetString(0, item.Title);
+                if (item.Title != null)
+                    record.SetString(0, item.Title);
+                else
+                    record.SetDBNull(0);
                 // A null wrapper and a null inner value both go to the database as NULL.
                 if (item.TipDescription != null && item.TipDescription.Value != null)
                     record.SetString(1, (string)item.TipDescription);
                 else
                     record.SetDBNull(1);
                 record.SetInt32(2, (Int32)item.ActivationState);
-                record.SetString(3, item.DefaultLanguage);
+                if (item.DefaultLanguage != null)
+                    record.SetString(3, item.DefaultLanguage);
+                else
+                    record.SetDBNull(3);
                 record.SetInt32(4, item.PersistOrder);
 
                 // Runs after the fixed columns are set, so it can read or overwrite them.
@@ -110,14 +116,20 @@ namespace AlneDex.Entities.Community.Advertising
             counter = 0;
             foreach (SmartyTip item in this)
             {
-                record.SetString(0, item.Title);
+                if (item.Title != null)
+                    record.SetString(0, item.Title);
+                else
+                    record.SetDBNull(0);
                 if (item.TipDescription != null && item.TipDescription.Value != null)
                     record.SetString(1, (string)item.TipDescription);
                 else
                     record.SetDBNull(1);
                 record.SetInt64(2, item.Id);
                 record.SetInt32(3, (Int32)item.ActivationState);
-                record.SetString(4, item.DefaultLanguage);
+                if (item.DefaultLanguage != null)
+                    record.SetString(4, item.DefaultLanguage);
+                else
+                    record.SetDBNull(4);
                 record.SetInt32(5, item.VersionNumber);
                 // RowIdx takes the counter value before it is incremented. Rows in one pass
                 // therefore get consecutive numbers in enumeration order.

@@ -32,8 +32,22 @@ namespace AlneDex.Entities.Community.App
 
 			foreach (var obj in this)
 			{
-				sqlDataRecord.SetString(0, obj.AcquisitionUniqueIdentifier);
-				sqlDataRecord.SetString(1, obj.PPI);
+				if (obj.AcquisitionUniqueIdentifier != null)
+				{
+					sqlDataRecord.SetString(0, obj.AcquisitionUniqueIdentifier);
+				}
+				else
+				{
+					sqlDataRecord.SetDBNull(0);
+				}
+				if (obj.PPI != null)
+				{
+					sqlDataRecord.SetString(1, obj.PPI);
+				}
+				else
+				{
+					sqlDataRecord.SetDBNull(1);
+				}
 				sqlDataRecord.SetInt64(2, obj.APPId);
 				sqlDataRecord.SetInt32(3, obj.PersistOrder);
 				// Runs after the fixed columns are set, so it can overwrite or add to them.

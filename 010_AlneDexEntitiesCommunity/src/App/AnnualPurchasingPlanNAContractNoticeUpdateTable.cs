@@ -40,8 +40,22 @@ namespace AlneDex.Entities.Community.App
 			counter = 0;
 			foreach (var obj in this)
 			{
-				sqlDataRecord.SetString(0, obj.AcquisitionUniqueIdentifier);
-				sqlDataRecord.SetString(1, obj.PPI);
+				if (obj.AcquisitionUniqueIdentifier != null)
+				{
+					sqlDataRecord.SetString(0, obj.AcquisitionUniqueIdentifier);
+				}
+				else
+				{
+					sqlDataRecord.SetDBNull(0);
+				}
+				if (obj.PPI != null)
+				{
+					sqlDataRecord.SetString(1, obj.PPI);
+				}
+				else
+				{
+					sqlDataRecord.SetDBNull(1);
+				}
 				sqlDataRecord.SetInt64(2, obj.APPId);
 				sqlDataRecord.SetInt64(3, obj.Id);
 				sqlDataRecord.SetInt32(4, obj.VersionNumber);

@@ -107,20 +107,25 @@ namespace AlneDex.Entities.Community.App {
 				if (item.Reference != null) record.SetString(13, item.Reference);
 				else record.SetDBNull(13);
 
-				// These columns get no null check: the Set call is made with the value as it
-				// stands, while the nullable columns above and below write DBNull when the value
-				// is missing.
-				record.SetString(14, item.ProfileDocUniqueName);
-				record.SetString(15, item.State);
+				// These columns, like the nullable columns above and below, write DBNull when the
+				// value is missing.
+				if (item.ProfileDocUniqueName != null) record.SetString(14, item.ProfileDocUniqueName);
+				else record.SetDBNull(14);
+				if (item.State != null) record.SetString(15, item.State);
+				else record.SetDBNull(15);
 				if (item.SerialNumber != null) record.SetString(16, item.SerialNumber);
 				else record.SetDBNull(16);
 				if (item.DocumentDateTime != null) record.SetDateTime(17, item.DocumentDateTime.Value);
 				else record.SetDBNull(17);
 				record.SetInt16(18, item.DecimalPlaces);
-				record.SetString(19, item.CurrencyCode);
-				record.SetString(20, item.CurrentCulture);
-				record.SetString(21, item.CatNorm);
-				record.SetString(22, item.APPCreateAuthor);
+				if (item.CurrencyCode != null) record.SetString(19, item.CurrencyCode);
+				else record.SetDBNull(19);
+				if (item.CurrentCulture != null) record.SetString(20, item.CurrentCulture);
+				else record.SetDBNull(20);
+				if (item.CatNorm != null) record.SetString(21, item.CatNorm);
+				else record.SetDBNull(21);
+				if (item.APPCreateAuthor != null) record.SetString(22, item.APPCreateAuthor);
+				else record.SetDBNull(22);
 				if (item.APPCreateCompanyCode != null) record.SetString(23, item.APPCreateCompanyCode);
 				else record.SetDBNull(23);
 				record.SetDateTime(24, item.APPCreateDate);
@@ -142,7 +147,8 @@ namespace AlneDex.Entities.Community.App {
 				if (item.APPQuarter != null) record.SetInt32(33, (int)item.APPQuarter);
 				else record.SetDBNull(33);
 				record.SetInt64(34, item.Id);
-				record.SetString(35, item.UniqueIdentifier);
+				if (item.UniqueIdentifier != null) record.SetString(35, item.UniqueIdentifier);
+				else record.SetDBNull(35);
 				record.SetInt32(36, item.VersionNumber);
 				// The counter is reset to 0 at the start of each enumeration, so every pass
 				// numbers rows from 0.

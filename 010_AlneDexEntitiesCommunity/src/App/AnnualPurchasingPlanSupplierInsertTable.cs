@@ -194,10 +194,23 @@ namespace AlneDex.Entities.Community.App
                     rec.SetDBNull(13);
                 }
                 // ProfileDocUniqueName, State, CurrencyCode, CurrentCulture, CatNorm,
-                // APPCreateAuthor and UniqueIdentifier are written without null checks, so a null
-                // in any of them makes SetString throw and stops the enumeration part way.
-                rec.SetString(14, item.ProfileDocUniqueName);
-                rec.SetString(15, item.State);
+                // APPCreateAuthor and UniqueIdentifier are written as DBNull when null.
+                if (item.ProfileDocUniqueName != null)
+                {
+                    rec.SetString(14, item.ProfileDocUniqueName);
+                }
+                else
+                {
+                    rec.SetDBNull(14);
+                }
+                if (item.State != null)
+                {
+                    rec.SetString(15, item.State);
+                }
+                else
+                {
+                    rec.SetDBNull(15);
+                }
                 if (item.SerialNumber != null)
                 {
                     rec.SetString(16, item.SerialNumber);
@@ -217,10 +230,38 @@ namespace AlneDex.Entities.Community.App
                 // DecimalPlaces is sent as smallint, so values outside the Int16 range cannot be
                 // represented.
                 rec.SetInt16(18, item.DecimalPlaces);
-                rec.SetString(19, item.CurrencyCode);
-                rec.SetString(20, item.CurrentCulture);
-                rec.SetString(21, item.CatNorm);
-                rec.SetString(22, item.APPCreateAuthor);
+                if (item.CurrencyCode != null)
+                {
+                    rec.SetString(19, item.CurrencyCode);
+                }
+                else
+                {
+                    rec.SetDBNull(19);
+                }
+                if (item.CurrentCulture != null)
+                {
+                    rec.SetString(20, item.CurrentCulture);
+                }
+                else
+                {
+                    rec.SetDBNull(20);
+                }
+                if (item.CatNorm != null)
+                {
+                    rec.SetString(21, item.CatNorm);
+                }
+                else
+                {
+                    rec.SetDBNull(21);
+                }
+                if (item.APPCreateAuthor != null)
+                {
+                    rec.SetString(22, item.APPCreateAuthor);
+                }
+                else
+                {
+                    rec.SetDBNull(22);
+                }
                 if (item.APPCreateCompanyCode != null)
                 {
                     rec.SetString(23, item.APPCreateCompanyCode);
@@ -298,7 +339,14 @@ namespace AlneDex.Entities.Community.App
                 {
                     rec.SetDBNull(33);
                 }
-                rec.SetString(34, item.UniqueIdentifier);
+                if (item.UniqueIdentifier != null)
+                {
+                    rec.SetString(34, item.UniqueIdentifier);
+                }
+                else
+                {
+                    rec.SetDBNull(34);
+                }
                 // PersistOrder is sent with each row, presumably so the server can match or order
                 // inserted rows against the input list.
                 rec.SetInt32(35, item.PersistOrder);

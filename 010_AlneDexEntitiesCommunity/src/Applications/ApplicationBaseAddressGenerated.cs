@@ -43,8 +43,18 @@ namespace AlneDex.Entities.Community.Applications {
 				else {
 					dataRecord.SetDBNull(0);
 				}
-				dataRecord.SetString(1, item.ApplicationName);
-				dataRecord.SetString(2, item.BaseAddress);
+				if (item.ApplicationName != null) {
+					dataRecord.SetString(1, item.ApplicationName);
+				}
+				else {
+					dataRecord.SetDBNull(1);
+				}
+				if (item.BaseAddress != null) {
+					dataRecord.SetString(2, item.BaseAddress);
+				}
+				else {
+					dataRecord.SetDBNull(2);
+				}
 				dataRecord.SetInt64(3, item.Id);
 				dataRecord.SetInt32(4, item.VersionNumber);
 				// The counter is reset to 0 at the start of each enumeration, so every pass

@@ -48,8 +48,22 @@ namespace AlneDex.Entities.Community.Applications
 					// being skipped.
 					dataRecord.SetDBNull(0);
 				}
-				dataRecord.SetString(1, item.ApplicationName);
-				dataRecord.SetString(2, item.BaseAddress);
+				if (item.ApplicationName != null)
+				{
+					dataRecord.SetString(1, item.ApplicationName);
+				}
+				else
+				{
+					dataRecord.SetDBNull(1);
+				}
+				if (item.BaseAddress != null)
+				{
+					dataRecord.SetString(2, item.BaseAddress);
+				}
+				else
+				{
+					dataRecord.SetDBNull(2);
+				}
 				dataRecord.SetInt32(3, item.PersistOrder);
 				// Lets the entity add its own values to the record after the four columns are set.
 				item.PrepareDataRecord(dataRecord);

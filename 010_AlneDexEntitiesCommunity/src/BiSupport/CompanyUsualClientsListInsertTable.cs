@@ -41,8 +41,22 @@ namespace AlneDex.Entities.Community.BiSupport
             {
 				// The ordinals 0, 1 and 2 follow the metadata order above; strings longer than 100
 				// characters do not fit the declared NVarChar length.
-				record.SetString(0, entity.CompanySupplier);
-				record.SetString(1, entity.CompanyUsualClient);
+				if (entity.CompanySupplier != null)
+				{
+								record.SetString(0, entity.CompanySupplier);
+				}
+				else
+				{
+								record.SetDBNull(0);
+				}
+				if (entity.CompanyUsualClient != null)
+				{
+								record.SetString(1, entity.CompanyUsualClient);
+				}
+				else
+				{
+								record.SetDBNull(1);
+				}
                 record.SetInt32(2, entity.PersistOrder);
                 // Runs after the entity's own columns are set, so it sees a fully filled record
                 // before it is yielded.

@@ -27,8 +27,22 @@ namespace AlneDex.Entities.Community.BiSupport
 			//Enumerate the input ienumerable
 			foreach (CompanyUsualClientsList item in this)
 			{
-                dataRecord.SetString(0, item.CompanySupplier);
-                dataRecord.SetString(1, item.CompanyUsualClient);
+                if (item.CompanySupplier != null)
+                {
+                    dataRecord.SetString(0, item.CompanySupplier);
+                }
+                else
+                {
+                    dataRecord.SetDBNull(0);
+                }
+                if (item.CompanyUsualClient != null)
+                {
+                    dataRecord.SetString(1, item.CompanyUsualClient);
+                }
+                else
+                {
+                    dataRecord.SetDBNull(1);
+                }
                 dataRecord.SetInt64(2, item .Id);
 				dataRecord.SetInt32(3, item.VersionNumber);
 				// The counter is reset to 0 at the start of each enumeration, so every pass

@@ -43,12 +43,33 @@ namespace AlneDex.Entities.Community.BiSupport
                 // VersionNumber is sent as the timestamp bytes read earlier, so the stored
                 // procedure can compare it against the current row version.
                 record.SetBytes(1, entity.VersionNumber);
-                record.SetString(2, entity.LastModifiedBy);
+                if (entity.LastModifiedBy != null)
+                {
+                    record.SetString(2, entity.LastModifiedBy);
+                }
+                else
+                {
+                    record.SetDBNull(2);
+                }
                 record.SetFieldValue(3, entity.LastModifiedAt);
 				// Ordinals 4 to 6 follow the four leading columns; shifting the metadata requires
 				// shifting these indexes too.
-				record.SetString(4, entity.CompanySupplier);
-				record.SetString(5, entity.CompanyUsualClient);
+				if (entity.CompanySupplier != null)
+				{
+								record.SetString(4, entity.CompanySupplier);
+				}
+				else
+				{
+								record.SetDBNull(4);
+				}
+				if (entity.CompanyUsualClient != null)
+				{
+								record.SetString(5, entity.CompanyUsualClient);
+				}
+				else
+				{
+								record.SetDBNull(5);
+				}
                 record.SetInt32(6, entity.PersistOrder);
                 // Called last, after all seven columns are set for this entity.
                 entity.PrepareDataRecord(record);

@@ -140,8 +140,22 @@ namespace AlneDex.Entities.Community.BiSupport
             {
 				// The ordinals follow the metadata order, which must match the column order of the
 				// table type that the bulk procedure receives.
-				record.SetString(0, entity.CompanyBuyer);
-				record.SetString(1, entity.CompanyUsualSupplier);
+				if (entity.CompanyBuyer != null)
+				{
+					record.SetString(0, entity.CompanyBuyer);
+				}
+				else
+				{
+					record.SetDBNull(0);
+				}
+				if (entity.CompanyUsualSupplier != null)
+				{
+					record.SetString(1, entity.CompanyUsualSupplier);
+				}
+				else
+				{
+					record.SetDBNull(1);
+				}
 				record.SetInt32(2, entity.PersistOrder);
 
                 // This runs after the fixed columns are set, so the entity can adjust the record
@@ -191,8 +205,22 @@ namespace AlneDex.Entities.Community.BiSupport
             counter = 0;
             foreach (CompanyUsualSuppliersList entity in this)
             {
-				record.SetString(0, entity.CompanyBuyer);
-				record.SetString(1, entity.CompanyUsualSupplier);
+				if (entity.CompanyBuyer != null)
+				{
+					record.SetString(0, entity.CompanyBuyer);
+				}
+				else
+				{
+					record.SetDBNull(0);
+				}
+				if (entity.CompanyUsualSupplier != null)
+				{
+					record.SetString(1, entity.CompanyUsualSupplier);
+				}
+				else
+				{
+					record.SetDBNull(1);
+				}
 				record.SetInt64(2, entity.Id);
 				record.SetInt32(3, entity.VersionNumber);
 				// The zero-based position of each row among those yielded, for example 0, 1, 2 for

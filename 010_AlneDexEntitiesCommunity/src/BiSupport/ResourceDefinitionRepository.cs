@@ -242,7 +242,14 @@ namespace AlneDex.Entities.Community.BiSupport
 				);
 			foreach (ResourceDefinition entity in this)
 			{		
-				dataRecord.SetString(0, entity.ResourceName);
+				if (entity.ResourceName != null)
+				{
+					dataRecord.SetString(0, entity.ResourceName);
+				}
+				else
+				{
+					dataRecord.SetDBNull(0);
+				}
 				dataRecord.SetBoolean(1, entity.IsSupplier);
 				dataRecord.SetBoolean(2, entity.IsBuyer);
 				dataRecord.SetBoolean(3, entity.IsActive);
@@ -295,7 +302,14 @@ namespace AlneDex.Entities.Community.BiSupport
 			counter = 0;
 			foreach (ResourceDefinition entity in this)
 			{				
-				dataRecord.SetString(0, entity.ResourceName);
+				if (entity.ResourceName != null)
+				{
+					dataRecord.SetString(0, entity.ResourceName);
+				}
+				else
+				{
+					dataRecord.SetDBNull(0);
+				}
 				dataRecord.SetBoolean(1, entity.IsSupplier);
 				dataRecord.SetBoolean(2, entity.IsBuyer);
 				dataRecord.SetBoolean(3, entity.IsActive);

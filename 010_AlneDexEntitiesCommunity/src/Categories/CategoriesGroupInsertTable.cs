@@ -29,7 +29,10 @@ namespace AlneDex.Entities.Community.Categories
             foreach(var item in this)
             {
                 
-                record.SetString(0, item.Name);
+                if(item.Name != null)
+                    record.SetString(0, item.Name);
+                else
+                    record.SetDBNull(0);
                 // A group without a category is sent as NULL rather than 0.
                 if(item.CategoryId.HasValue)
                     record.SetInt64(1, item.CategoryId.Value);

@@ -34,7 +34,10 @@ namespace AlneDex.Entities.Community.Categories
             foreach (var item in this)
             {
 
-                record.SetString(0, item.Name);
+                if (item.Name != null)
+                    record.SetString(0, item.Name);
+                else
+                    record.SetDBNull(0);
                 if (item.CategoryId.HasValue)
                     record.SetInt64(1, item.CategoryId.Value);
                 else

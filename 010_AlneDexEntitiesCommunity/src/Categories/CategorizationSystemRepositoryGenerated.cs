@@ -451,7 +451,14 @@ namespace AlneDex.Entities.Community.Categories
 				);
 			foreach (var dataRow in this)
 			{
-				record.SetString(0, dataRow.UniqueName);
+				if (dataRow.UniqueName != null)
+				{
+					record.SetString(0, dataRow.UniqueName);
+				}
+				else
+				{
+					record.SetDBNull(0);
+				}
 				record.SetInt64(1, dataRow.ConfigurationFileId);
 				record.SetBoolean(2, dataRow.Selectable);
 				record.SetInt32(3, (int) dataRow.ActivationState);
@@ -496,7 +503,14 @@ namespace AlneDex.Entities.Community.Categories
 			counter = 0;
 			foreach (var dataRow in this)
 			{
-				record.SetString(0, dataRow.UniqueName);
+				if (dataRow.UniqueName != null)
+				{
+					record.SetString(0, dataRow.UniqueName);
+				}
+				else
+				{
+					record.SetDBNull(0);
+				}
 				record.SetInt64(1, dataRow.ConfigurationFileId);
 				record.SetBoolean(2, dataRow.Selectable);
 				record.SetInt64(3, dataRow.Id);

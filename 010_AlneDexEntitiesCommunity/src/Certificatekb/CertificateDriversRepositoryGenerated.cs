@@ -461,9 +461,23 @@ namespace AlneDex.Entities.Community.Certificatekb
 					record.SetDBNull(0);
 				}
 				// StringObj
-				record.SetString(1, item.Name);
+				if (item.Name != null)
+				{
+					record.SetString(1, item.Name);
+				}
+				else
+				{
+					record.SetDBNull(1);
+				}
 				// StringObj
-				record.SetString(2, item.Driver);
+				if (item.Driver != null)
+				{
+					record.SetString(2, item.Driver);
+				}
+				else
+				{
+					record.SetDBNull(2);
+				}
 				// EnumObj
 				record.SetInt32(3, (int)item.OperatingSystem);
 				// BooleanObj
@@ -538,9 +552,23 @@ namespace AlneDex.Entities.Community.Certificatekb
 					record.SetDBNull(0);
 				}
 				// StringObj
-				record.SetString(1, item.Name);
+				if (item.Name != null)
+				{
+					record.SetString(1, item.Name);
+				}
+				else
+				{
+					record.SetDBNull(1);
+				}
 				// StringObj
-				record.SetString(2, item.Driver);
+				if (item.Driver != null)
+				{
+					record.SetString(2, item.Driver);
+				}
+				else
+				{
+					record.SetDBNull(2);
+				}
 				// EnumObj
 				record.SetInt32(3, (int)item.OperatingSystem);
 				// BooleanObj

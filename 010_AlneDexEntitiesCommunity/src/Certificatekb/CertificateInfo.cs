@@ -42,8 +42,22 @@ namespace AlneDex.Entities.Community.Certificatekb
                     record.SetDBNull(0);
                 }
 
-                record.SetString(1, item.Subject);
-                record.SetString(2, item.Issuer);
+                if (item.Subject != null)
+                {
+                    record.SetString(1, item.Subject);
+                }
+                else
+                {
+                    record.SetDBNull(1);
+                }
+                if (item.Issuer != null)
+                {
+                    record.SetString(2, item.Issuer);
+                }
+                else
+                {
+                    record.SetDBNull(2);
+                }
                 record.SetInt32(3, item.PersistOrder);
                 // Runs after the base columns are set, so the item can still adjust the record
                 // before it is yielded.
@@ -89,8 +103,22 @@ namespace AlneDex.Entities.Community.Certificatekb
                     record.SetDBNull(0);
                 }
 
-                record.SetString(1, item.Subject);
-                record.SetString(2, item.Issuer);
+                if (item.Subject != null)
+                {
+                    record.SetString(1, item.Subject);
+                }
+                else
+                {
+                    record.SetDBNull(1);
+                }
+                if (item.Issuer != null)
+                {
+                    record.SetString(2, item.Issuer);
+                }
+                else
+                {
+                    record.SetDBNull(2);
+                }
                 record.SetInt64(3, item.Id);
                 record.SetInt32(4, item.VersionNumber);
                 // Gives each row its position in the sent list, for example 0, 1, 2 for three

@@ -75,10 +75,16 @@ namespace AlneDex.Entities.Community.Certificatekb
 			counter = 0;
 			foreach (var item in this)
 			{
-				// Reference and Name are set without a null check, unlike the optional columns
+				// Reference and Name are written as DBNull when null, like the optional columns
 				// below.
-				record.SetString(0, item.Reference);
-				record.SetString(1, item.Name);
+				if (item.Reference != null)
+					record.SetString(0, item.Reference);
+				else
+					record.SetDBNull(0);
+				if (item.Name != null)
+					record.SetString(1, item.Name);
+				else
+					record.SetDBNull(1);
 				// Nullable values become DBNull rather than a default, so the procedure can tell a
 				// missing value from zero or false.
 				if (item.CertificateType.HasValue)

@@ -35,10 +35,9 @@ namespace AlneDex.Entities.Community.Certificatekb
 
             foreach (CertificateValidationRules item in this)
             {
-                // Nullable text columns get DBNull when null; Name has no such check, so it must
-                // be set before insert.
+                // Nullable text columns, Name included, get DBNull when null.
                 if (item.Code != null) { record.SetString(0, item.Code); } else { record.SetDBNull(0); }
-                record.SetString(1, item.Name);
+                if (item.Name != null) { record.SetString(1, item.Name); } else { record.SetDBNull(1); }
                 record.SetInt32(2, (int)item.ExpressionRule);
                 if (item.ExpressionRuleToGet != null) { record.SetString(3, item.ExpressionRuleToGet); } else { record.SetDBNull(3); }
                 if (item.ExpressionValidate != null) { record.SetString(4, item.ExpressionValidate); } else { record.SetDBNull(4); }

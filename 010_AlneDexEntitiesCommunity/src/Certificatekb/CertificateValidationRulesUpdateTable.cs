@@ -43,8 +43,8 @@ namespace AlneDex.Entities.Community.Certificatekb
             foreach (CertificateValidationRules item in this)
             {
                 if (item.Code != null) { record.SetString(0, item.Code); } else { record.SetDBNull(0); }
-                // Name is written without a null check, unlike Code.
-                record.SetString(1, item.Name);
+                // Name is written as DBNull when null, like Code.
+                if (item.Name != null) { record.SetString(1, item.Name); } else { record.SetDBNull(1); }
                 record.SetInt32(2, (int)item.ExpressionRule);
                 if (item.ExpressionRuleToGet != null) { record.SetString(3, item.ExpressionRuleToGet); } else { record.SetDBNull(3); }
                 if (item.ExpressionValidate != null) { record.SetString(4, item.ExpressionValidate); } else { record.SetDBNull(4); }

@@ -69,10 +69,24 @@ namespace AlneDex.Entities.Community.Certificatekb
 			foreach (RecognizedCertificate val in this)
 			{
 				
-				// Reference and Name are set without a null check, unlike the nullable columns
+				// Reference and Name are written as DBNull when null, like the nullable columns
 				// below.
-				outRecord.SetString(0, val.Reference);
-				outRecord.SetString(1, val.Name);
+				if (val.Reference != null)
+				{
+					outRecord.SetString(0, val.Reference);
+				}
+				else
+				{
+					outRecord.SetDBNull(0);
+				}
+				if (val.Name != null)
+				{
+					outRecord.SetString(1, val.Name);
+				}
+				else
+				{
+					outRecord.SetDBNull(1);
+				}
 				// Every nullable column is set on each pass, either to a value or to DBNull.
 				// Because the record is reused, a skipped column would keep the previous item's
 				// value.

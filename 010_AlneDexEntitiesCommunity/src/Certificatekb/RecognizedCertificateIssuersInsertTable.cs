@@ -25,8 +25,8 @@ namespace AlneDex.Entities.Community.Certificatekb
 				new SqlMetaData("PersistOrder", SqlDbType.Int));
 				foreach(var item in (List<RecognizedCertificateIssuers>)this)
 				{
-					// A null Code is sent as DBNull. The other columns are written from the entity
-					// as they are.
+					// A null Code or Issuer is sent as DBNull. The other columns are written from the
+					// entity as they are.
 					if(item.Code != null)
 					{
 						sdr.SetString(0, item.Code);
@@ -35,7 +35,14 @@ namespace AlneDex.Entities.Community.Certificatekb
 					{
 						sdr.SetDBNull(0);
 					}
-					sdr.SetString(1, item.Issuer);
+					if(item.Issuer != null)
+					{
+						sdr.SetString(1, item.Issuer);
+					}
+					else
+					{
+						sdr.SetDBNull(1);
+					}
 					sdr.SetBytes(2, 0, item.IssuerCertificate, 0, item.IssuerCertificate.Length);
 					sdr.SetInt64(3, item.RecognizedCertificateCertificateIssuersId);
 					sdr.SetInt32(4, item.PersistOrder);

@@ -37,7 +37,14 @@ namespace AlneDex.Entities.Community.Certificatekb
 					{
 						sdr.SetDBNull(0);
 					}
-					sdr.SetString(1, item.Issuer);
+					if(item.Issuer != null)
+					{
+						sdr.SetString(1, item.Issuer);
+					}
+					else
+					{
+						sdr.SetDBNull(1);
+					}
 					sdr.SetBytes(2, 0, item.IssuerCertificate, 0, item.IssuerCertificate.Length);
 					sdr.SetInt64(3, item.Id);
 					sdr.SetInt64(4, item.RecognizedCertificateCertificateIssuersId);

@@ -66,7 +66,10 @@ namespace AlneDex.Entities.Community.Common
             {
                 // The ordinals 0, 1 and 2 must match the order of the SqlMetaData columns above
                 // and the table type expected by the bulk procedure.
-                rec.SetString(0, entity.Key);
+                if (entity.Key != null)
+                    rec.SetString(0, entity.Key);
+                else
+                    rec.SetDBNull(0);
                 // A null Value is sent as DBNull rather than passed to SetString.
                 if (entity.Value != null)
                     rec.SetString(1, entity.Value);
@@ -129,7 +132,10 @@ namespace AlneDex.Entities.Community.Common
             {
                 // Columns are set by ordinal: Key 0, Value 1, Id 2, VersionNumber 3, RowIdx 4.
                 // These must stay aligned with the metadata declared above.
-                rec.SetString(0, entity.Key);
+                if (entity.Key != null)
+                    rec.SetString(0, entity.Key);
+                else
+                    rec.SetDBNull(0);
                 if (entity.Value != null)
                     rec.SetString(1, entity.Value);
                 else

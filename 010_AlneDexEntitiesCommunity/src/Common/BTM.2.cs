@@ -26,8 +26,22 @@ namespace AlneDex.Entities.Community.Common
             this.counter = 0;
             foreach (BTM objToSave in this)
             {
-                record.SetString(0, objToSave.FullName);
-                record.SetString(1, objToSave.Name);
+                if (objToSave.FullName != null)
+                {
+                    record.SetString(0, objToSave.FullName);
+                }
+                else
+                {
+                    record.SetDBNull(0);
+                }
+                if (objToSave.Name != null)
+                {
+                    record.SetString(1, objToSave.Name);
+                }
+                else
+                {
+                    record.SetDBNull(1);
+                }
                 record.SetBoolean(2, objToSave.IsBillable);
                 record.SetInt64(3, objToSave.Id);
                 record.SetInt32(4, objToSave.VersionNumber);

@@ -23,8 +23,16 @@ namespace AlneDex.Entities.Community.Common {
 		};
 			SqlDataRecord dr = new SqlDataRecord(metaData);
 			foreach (var item in this) {
-				dr.SetString(0, item.FullName);
-				dr.SetString(1, item.Name);
+				if (item.FullName != null) {
+					dr.SetString(0, item.FullName);
+				} else {
+					dr.SetDBNull(0);
+				}
+				if (item.Name != null) {
+					dr.SetString(1, item.Name);
+				} else {
+					dr.SetDBNull(1);
+				}
 				dr.SetBoolean(2, item.IsBillable);
 				dr.SetInt32(3, item.PersistOrder);
 			

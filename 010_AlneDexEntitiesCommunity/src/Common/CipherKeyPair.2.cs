@@ -265,7 +265,12 @@ namespace AlneDex.Entities.Community.Common {
 					sqlDataRecord.SetDBNull(2);
 				}
 				
-				sqlDataRecord.SetString(3, entity.PublicKey);
+				if (entity.PublicKey != null) {
+					sqlDataRecord.SetString(3, entity.PublicKey);
+				}
+				else {
+					sqlDataRecord.SetDBNull(3);
+				}
 				sqlDataRecord.SetBytes(4, 0, entity.PrivateKey, 0, entity.PrivateKey.Length);
 				sqlDataRecord.SetInt32(5, entity.PersistOrder);
 				entity.PrepareDataRecord(sqlDataRecord);
@@ -310,7 +315,12 @@ namespace AlneDex.Entities.Community.Common {
 					sqlDataRecord.SetDBNull(2);
 				}
 				
-				sqlDataRecord.SetString(3, entity.PublicKey);
+				if (entity.PublicKey != null) {
+					sqlDataRecord.SetString(3, entity.PublicKey);
+				}
+				else {
+					sqlDataRecord.SetDBNull(3);
+				}
 				sqlDataRecord.SetBytes(4, 0, entity.PrivateKey, 0, entity.PrivateKey.Length);
 				sqlDataRecord.SetInt64(5, entity.Id);
 				sqlDataRecord.SetInt32(6, entity.VersionNumber);

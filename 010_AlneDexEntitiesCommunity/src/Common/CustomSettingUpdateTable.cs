@@ -39,7 +39,10 @@ namespace AlneDex.Entities.Community.Common
             {
                 dataRecord.SetInt32(0, (Int32)item.Property);
                 dataRecord.SetInt32(1, (Int32)item.Type);
-                dataRecord.SetString(2, item.Value);
+                if (item.Value != null)
+                    dataRecord.SetString(2, item.Value);
+                else
+                    dataRecord.SetDBNull(2);
                 dataRecord.SetInt64(3, item.Id);
                 if (item.ContractNoticeCustomSettingsId != null)
                     dataRecord.SetInt64(4, item.ContractNoticeCustomSettingsId.Value);

@@ -43,10 +43,24 @@ namespace AlneDex.Entities.Community.Common
             // carries over from the previous item.
             foreach (var item in this)
             {
-                // These two columns, and IntegrationType and OperationType, have no null branch,
-                // unlike the optional columns.
-                dr.SetString(0, item.InternalUniqueIdentifier);
-                dr.SetString(1, item.InternalIdentifierType);
+                // These two columns, and IntegrationType and OperationType, are written as DBNull
+                // when null, like the optional columns.
+                if (item.InternalUniqueIdentifier != null)
+                {
+                    dr.SetString(0, item.InternalUniqueIdentifier);
+                }
+                else
+                {
+                    dr.SetDBNull(0);
+                }
+                if (item.InternalIdentifierType != null)
+                {
+                    dr.SetString(1, item.InternalIdentifierType);
+                }
+                else
+                {
+                    dr.SetDBNull(1);
+                }
                 if (item.MarketplaceName == null)
                 {
                     dr.SetDBNull(2);
@@ -71,8 +85,22 @@ namespace AlneDex.Entities.Community.Common
                 {
                     dr.SetString(4, item.ParentExternalUniqueIdentifier);
                 }
-                dr.SetString(5, item.IntegrationType);
-                dr.SetString(6, item.OperationType);
+                if (item.IntegrationType != null)
+                {
+                    dr.SetString(5, item.IntegrationType);
+                }
+                else
+                {
+                    dr.SetDBNull(5);
+                }
+                if (item.OperationType != null)
+                {
+                    dr.SetString(6, item.OperationType);
+                }
+                else
+                {
+                    dr.SetDBNull(6);
+                }
                 if (item.Details == null)
                 {
                     dr.SetDBNull(7);

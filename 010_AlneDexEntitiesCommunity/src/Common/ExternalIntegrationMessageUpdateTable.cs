@@ -41,8 +41,22 @@ namespace AlneDex.Entities.Community.Common
 			counter = 0;
 			foreach (var entity in this)
 			{
-				record.SetString(0, entity.InternalUniqueIdentifier);
-				record.SetString(1, entity.InternalIdentifierType);
+				if (entity.InternalUniqueIdentifier != null)
+				{
+					record.SetString(0, entity.InternalUniqueIdentifier);
+				}
+				else
+				{
+					record.SetDBNull(0);
+				}
+				if (entity.InternalIdentifierType != null)
+				{
+					record.SetString(1, entity.InternalIdentifierType);
+				}
+				else
+				{
+					record.SetDBNull(1);
+				}
 				if (entity.MarketplaceName  != null)
 				{
 					record.SetString(2, entity.MarketplaceName);
@@ -67,8 +81,22 @@ namespace AlneDex.Entities.Community.Common
 				{
 					record.SetDBNull(4);
 				}
-				record.SetString(5, entity.IntegrationType);
-				record.SetString(6, entity.OperationType);
+				if (entity.IntegrationType != null)
+				{
+					record.SetString(5, entity.IntegrationType);
+				}
+				else
+				{
+					record.SetDBNull(5);
+				}
+				if (entity.OperationType != null)
+				{
+					record.SetString(6, entity.OperationType);
+				}
+				else
+				{
+					record.SetDBNull(6);
+				}
 				if (entity.Details  != null)
 				{
 					record.SetString(7, entity.Details);

@@ -54,7 +54,10 @@ namespace AlneDex.Entities.Community.Common
             this.counter = 0;
             foreach (var item in this)
             {
-                sdr.SetString(0, item.GlobalId);
+                if (item.GlobalId != null)
+                    sdr.SetString(0, item.GlobalId);
+                else
+                    sdr.SetDBNull(0);
 
                 // A setting without an owner is sent as NULL rather than zero.
                 if (item.ObjectId.HasValue)
@@ -62,7 +65,10 @@ namespace AlneDex.Entities.Community.Common
                 else
                     sdr.SetDBNull(1);
 
-                sdr.SetString(2, item.Value);
+                if (item.Value != null)
+                    sdr.SetString(2, item.Value);
+                else
+                    sdr.SetDBNull(2);
 
                 if (item.Description != null)
                     sdr.SetString(3, item.Description);

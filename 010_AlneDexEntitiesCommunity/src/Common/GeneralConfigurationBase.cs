@@ -1050,9 +1050,13 @@ namespace AlneDex.Entities.Community.Common
 				new SqlMetaData("ActivationState", SqlDbType.Int),
 				new SqlMetaData("PersistOrder", SqlDbType.Int));
 			foreach (GeneralConfiguration entity in this) {
-			    // GlobalId and Value are written with SetString without a null check, unlike
-			    // ObjectId and Description, which fall back to DBNull when absent.
-			    record.SetString(0, entity.GlobalId);
+			    // GlobalId and Value, like ObjectId and Description, fall back to DBNull when
+			    // absent.
+			    if (entity.GlobalId != null) {
+			        record.SetString(0, entity.GlobalId);
+			    } else {
+			        record.SetDBNull(0);
+			    }
 			    // ObjectId is nullable on the entity, so a missing value is sent as DBNull rather
 			    // than as zero.
 			    if( entity.ObjectId.HasValue ){
@@ -1060,7 +1064,11 @@ namespace AlneDex.Entities.Community.Common
 				} else {
 					record.SetDBNull(1);
 				}
-			    record.SetString(2, entity.Value);
+			    if (entity.Value != null) {
+			        record.SetString(2, entity.Value);
+			    } else {
+			        record.SetDBNull(2);
+			    }
 			    if( entity.Description != null) {
 				    record.SetString(3, entity.Description);
 			    } else {

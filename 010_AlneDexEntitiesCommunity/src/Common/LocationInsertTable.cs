@@ -66,9 +66,14 @@ namespace AlneDex.Entities.Community.Common
 					
 				
 				
-					// CompanyCode has no null check, so a Location without a CompanyCode cannot be
-					// sent through this table.
-					record.SetString(1,item.CompanyCode);
+					// A Location without a CompanyCode is sent with DBNull in that column.
+					if(item.CompanyCode != null)
+					{	
+						record.SetString(1,item.CompanyCode);
+					}else
+					{
+						record.SetDBNull(1);
+					}
 					
 				
 					if(item.ZipCode != null)
@@ -164,8 +169,14 @@ namespace AlneDex.Entities.Community.Common
 					}
 					
 				
-					// UniqueIdentifier is written without a null check, like CompanyCode.
-					record.SetString(12,item.UniqueIdentifier);
+					// UniqueIdentifier is written as DBNull when null, like CompanyCode.
+					if(item.UniqueIdentifier != null)
+					{	
+						record.SetString(12,item.UniqueIdentifier);
+					}else
+					{
+						record.SetDBNull(12);
+					}
 					
 				
 					record.SetInt32(13,item.PersistOrder);

@@ -75,7 +75,13 @@ namespace AlneDex.Entities.Community.Common
 					
 				
 				
-					record.SetString(1,item.CompanyCode);
+					if(item.CompanyCode != null)
+					{	
+						record.SetString(1,item.CompanyCode);
+					}else
+					{
+						record.SetDBNull(1);
+					}
 					
 				
 					if(item.ZipCode != null)
@@ -175,7 +181,13 @@ namespace AlneDex.Entities.Community.Common
 					}
 					
 				
-					record.SetString(13,item.UniqueIdentifier);
+					if(item.UniqueIdentifier != null)
+					{	
+						record.SetString(13,item.UniqueIdentifier);
+					}else
+					{
+						record.SetDBNull(13);
+					}
 					
 				
 					// VersionNumber is passed as held by the item, for the database to compare

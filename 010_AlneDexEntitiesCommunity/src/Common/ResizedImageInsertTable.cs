@@ -40,9 +40,30 @@ namespace AlneDex.Entities.Community.Common
             SqlDataRecord record = new SqlDataRecord(metaData);
             foreach (ResizedImage entity in this)
             {
-                record.SetString(0, entity.Location);
-                record.SetString(1, entity.ImageKey);
-                record.SetString(2, entity.ImageName);
+                if ((entity.Location != null))
+                {
+                    record.SetString(0, entity.Location);
+                }
+                else
+                {
+                    record.SetDBNull(0);
+                }
+                if ((entity.ImageKey != null))
+                {
+                    record.SetString(1, entity.ImageKey);
+                }
+                else
+                {
+                    record.SetDBNull(1);
+                }
+                if ((entity.ImageName != null))
+                {
+                    record.SetString(2, entity.ImageName);
+                }
+                else
+                {
+                    record.SetDBNull(2);
+                }
                 // A company-less image is sent as database null rather than zero.
                 if ((entity.OwnerCompanyId != null))
                 {

@@ -45,9 +45,30 @@ namespace AlneDex.Entities.Community.Common
             counter = 0;
             foreach (ResizedImage entity in this)
             {
-                record.SetString(0, entity.Location);
-                record.SetString(1, entity.ImageKey);
-                record.SetString(2, entity.ImageName);
+                if ((entity.Location != null))
+                {
+                    record.SetString(0, entity.Location);
+                }
+                else
+                {
+                    record.SetDBNull(0);
+                }
+                if ((entity.ImageKey != null))
+                {
+                    record.SetString(1, entity.ImageKey);
+                }
+                else
+                {
+                    record.SetDBNull(1);
+                }
+                if ((entity.ImageName != null))
+                {
+                    record.SetString(2, entity.ImageName);
+                }
+                else
+                {
+                    record.SetDBNull(2);
+                }
                 record.SetInt64(3, entity.Id);
                 if ((entity.OwnerCompanyId != null))
                 {

@@ -50,8 +50,14 @@ namespace AlneDex.Entities.Community.Common
 			
             foreach (SiteConfiguration item in this)
             {
-				record.SetString(0, item.UniqueName);
-				record.SetString(1, item.Label);
+				if ( item.UniqueName != null )
+					record.SetString(0, item.UniqueName);
+				else
+					record.SetDBNull(0);
+				if ( item.Label != null )
+					record.SetString(1, item.Label);
+				else
+					record.SetDBNull(1);
 				record.SetInt32(2, (int)item.State);
 				// Missing dates are sent as DBNull rather than as a default DateTime.
 				if ( item.ActivationDate.HasValue )
@@ -62,7 +68,10 @@ namespace AlneDex.Entities.Community.Common
 					record.SetDateTime(4, item.DeactivationDate.Value);
 				else
 					record.SetDBNull(4);
-				record.SetString(5, item.FolderPath);
+				if ( item.FolderPath != null )
+					record.SetString(5, item.FolderPath);
+				else
+					record.SetDBNull(5);
 				record.SetInt32(6, item.PersistOrder);
 				// Runs after the standard columns are filled, once per row, just before the row is
 				// handed out.
@@ -118,8 +127,14 @@ namespace AlneDex.Entities.Community.Common
             counter = 0;
             foreach (SiteConfiguration item in this)
             {
-				record.SetString(0, item.UniqueName);
-				record.SetString(1, item.Label);
+				if ( item.UniqueName != null )
+					record.SetString(0, item.UniqueName);
+				else
+					record.SetDBNull(0);
+				if ( item.Label != null )
+					record.SetString(1, item.Label);
+				else
+					record.SetDBNull(1);
 				record.SetInt32(2, (int)item.State);
 				if ( item.ActivationDate.HasValue )
 					record.SetDateTime(3, item.ActivationDate.Value);
@@ -129,7 +144,10 @@ namespace AlneDex.Entities.Community.Common
 					record.SetDateTime(4, item.DeactivationDate.Value);
 				else
 					record.SetDBNull(4);
-				record.SetString(5, item.FolderPath);
+				if ( item.FolderPath != null )
+					record.SetString(5, item.FolderPath);
+				else
+					record.SetDBNull(5);
 				record.SetInt64(6, item.Id);
 				record.SetInt32(7, item.VersionNumber);
                 // RowIdx numbers rows in enumeration order starting at zero, e.g. three items get

@@ -170,11 +170,32 @@ namespace AlneDex.Entities.Community.Companies
 			// company's value into this row.
 			foreach (var row in this)
 			{
-				// Name, LegalName and CommercialName are written directly, with no null branch,
-				// unlike most of the string columns that follow.
-				record.SetString(0, row.Name); 
-				record.SetString(1, row.LegalName); 
-				record.SetString(2, row.CommercialName); 
+				// Name, LegalName and CommercialName are written as DBNull when null, like most of
+				// the string columns that follow.
+				if (row.Name != null)
+				{
+					record.SetString(0, row.Name);
+				}
+				else
+				{
+					record.SetDBNull(0);
+				} 
+				if (row.LegalName != null)
+				{
+					record.SetString(1, row.LegalName);
+				}
+				else
+				{
+					record.SetDBNull(1);
+				} 
+				if (row.CommercialName != null)
+				{
+					record.SetString(2, row.CommercialName);
+				}
+				else
+				{
+					record.SetDBNull(2);
+				} 
 
 				// From here on, a null reference or an empty Nullable becomes SQL NULL. Any other
 				// value is written as is, including an empty string or zero.
@@ -1071,11 +1092,32 @@ namespace AlneDex.Entities.Community.Companies
 					record.SetDBNull(108);
 				} 
 
-				// The origin country's code, version and norm are written without a null branch.
+				// The origin country's code, version and norm are written as DBNull when null.
 				// The tender and division country columns that follow are nullable.
-				record.SetString(109, row.CountryOriginCode); 
-				record.SetString(110, row.CountryOriginVersion); 
-				record.SetString(111, row.CountryOriginNorm); 
+				if (row.CountryOriginCode != null)
+				{
+					record.SetString(109, row.CountryOriginCode);
+				}
+				else
+				{
+					record.SetDBNull(109);
+				} 
+				if (row.CountryOriginVersion != null)
+				{
+					record.SetString(110, row.CountryOriginVersion);
+				}
+				else
+				{
+					record.SetDBNull(110);
+				} 
+				if (row.CountryOriginNorm != null)
+				{
+					record.SetString(111, row.CountryOriginNorm);
+				}
+				else
+				{
+					record.SetDBNull(111);
+				} 
 
 				if (row.CountryTenderCode != null)
 				{

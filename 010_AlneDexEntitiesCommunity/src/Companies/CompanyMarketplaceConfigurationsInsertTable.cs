@@ -28,9 +28,21 @@ namespace AlneDex.Entities.Community.Companies
 			// One record object is reused for every row, so each yielded row is valid only until
 			// the next one is produced.
 			foreach(CompanyMarketplaceConfigurations item in this){
-				record.SetString(0, item.Company);
-				 record.SetString(1, item.Portal);
-				 record.SetString(2, item.MarketplaceConfiguration);
+				if (item.Company != null) {
+					record.SetString(0, item.Company);
+				} else {
+					record.SetDBNull(0);
+				}
+				 if (item.Portal != null) {
+				  record.SetString(1, item.Portal);
+				 } else {
+				  record.SetDBNull(1);
+				 }
+				 if (item.MarketplaceConfiguration != null) {
+				  record.SetString(2, item.MarketplaceConfiguration);
+				 } else {
+				  record.SetDBNull(2);
+				 }
 				 record.SetInt32(3, item.PersistOrder);
 				item.PrepareDataRecord(record);
 				yield return record;

@@ -33,9 +33,21 @@ namespace AlneDex.Entities.Community.Companies
 			counter = 0;
 			// The single record is reused and overwritten for each item.
 			foreach(CompanyMarketplaceConfigurations item in this){
-				record.SetString(0, item.Company);
-				 record.SetString(1, item.Portal);
-				 record.SetString(2, item.MarketplaceConfiguration);
+				if (item.Company != null) {
+					record.SetString(0, item.Company);
+				} else {
+					record.SetDBNull(0);
+				}
+				 if (item.Portal != null) {
+				  record.SetString(1, item.Portal);
+				 } else {
+				  record.SetDBNull(1);
+				 }
+				 if (item.MarketplaceConfiguration != null) {
+				  record.SetString(2, item.MarketplaceConfiguration);
+				 } else {
+				  record.SetDBNull(2);
+				 }
 				 record.SetInt64(3, item.Id);
 				 record.SetInt32(4, item.VersionNumber);
 				 // RowIdx is the item's position, counting from 0, which lets database results be

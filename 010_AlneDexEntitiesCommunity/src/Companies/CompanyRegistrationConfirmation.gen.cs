@@ -185,17 +185,16 @@ namespace AlneDex.Entities.Community.Companies
          rec = new Microsoft.SqlServer.Server.SqlDataRecord(new Microsoft.SqlServer.Server.SqlMetaData("Name", System.Data.SqlDbType.NVarChar, 100L), new Microsoft.SqlServer.Server.SqlMetaData("Description", System.Data.SqlDbType.NVarChar, 200L), new Microsoft.SqlServer.Server.SqlMetaData("HTMLCode", System.Data.SqlDbType.NVarChar, Microsoft.SqlServer.Server.SqlMetaData.Max), new Microsoft.SqlServer.Server.SqlMetaData("ActivationState", System.Data.SqlDbType.Int), new Microsoft.SqlServer.Server.SqlMetaData("DefaultLanguage", System.Data.SqlDbType.NVarChar, 10L), new Microsoft.SqlServer.Server.SqlMetaData("PersistOrder", System.Data.SqlDbType.Int));
          foreach( var item in this )
          {
-            // Name is written without a null check, unlike Description, which falls back to
-            // DBNull.
-            rec.SetString(0,item.Name);
+            // Name, like Description, falls back to DBNull.
+            if( item.Name != null ) rec.SetString(0,item.Name); else rec.SetDBNull(0);
             if( item.Description != null ) rec.SetString(1,item.Description); else rec.SetDBNull(1);
             // A null HTMLCode wrapper and a wrapper whose Value is null both become DBNull.
             // Otherwise the wrapper is converted to string for the nvarchar(max) column.
             if( item.HTMLCode?.Value != null ) rec.SetString(2,(string)item.HTMLCode); else rec.SetDBNull(2);
             // The enum is sent as its underlying int value.
             rec.SetInt32(3,(int)item.ActivationState);
-            // DefaultLanguage is written without a null check into an nvarchar(10) column.
-            rec.SetString(4,item.DefaultLanguage);
+            // DefaultLanguage goes into an nvarchar(10) column, or DBNull when null.
+            if( item.DefaultLanguage != null ) rec.SetString(4,item.DefaultLanguage); else rec.SetDBNull(4);
             // The ordering comes from the item's own PersistOrder, not from its position in the
             // list.
             rec.SetInt32(5,item.PersistOrder);
@@ -246,14 +245,14 @@ namespace AlneDex.Entities.Community.Companies
          counter = 0;
          foreach( var item in this )
          {
-            rec.SetString(0,item.Name);
+            if( item.Name != null ) rec.SetString(0,item.Name); else rec.SetDBNull(0);
             if( item.Description != null ) rec.SetString(1,item.Description); else rec.SetDBNull(1);
             // A null HTMLCode wrapper and a null Value are both sent as DBNull, the same as in the
             // insert table.
             if( item.HTMLCode?.Value != null ) rec.SetString(2,(string)item.HTMLCode); else rec.SetDBNull(2);
             rec.SetInt64(3,item.Id);
             rec.SetInt32(4,(int)item.ActivationState);
-            rec.SetString(5,item.DefaultLanguage);
+            if( item.DefaultLanguage != null ) rec.SetString(5,item.DefaultLanguage); else rec.SetDBNull(5);
             rec.SetInt32(6,item.VersionNumber);
             // RowIdx is the zero-based position of the item in this enumeration. It is assigned by
             // post-increment, so the first row gets 0.

@@ -163,9 +163,16 @@ namespace AlneDex.Entities.Community.Companies
                 {
                     record.SetDBNull(16);
                 }
-                // The language is cast without a null check, unlike Question and the identifier
+                // The language is written as DBNull when null, like Question and the identifier
                 // above.
-                record.SetString(17, (System.String)i.DefaultLanguage);
+                if (i.DefaultLanguage != null)
+                {
+                    record.SetString(17, (System.String)i.DefaultLanguage);
+                }
+                else
+                {
+                    record.SetDBNull(17);
+                }
                 // PersistOrder lets the database keep the order the rows were supplied in.
                 record.SetInt32(18, (Int32)i.PersistOrder);
                 // The entity can adjust the filled record before it is sent. Because this call
@@ -333,7 +340,14 @@ namespace AlneDex.Entities.Community.Companies
                 {
                     record.SetDBNull(17);
                 }
-                record.SetString(18, (System.String)i.DefaultLanguage);
+                if (i.DefaultLanguage != null)
+                {
+                    record.SetString(18, (System.String)i.DefaultLanguage);
+                }
+                else
+                {
+                    record.SetDBNull(18);
+                }
                 // The version number goes with each row so the database can compare it with the
                 // stored version.
                 record.SetInt32(19, (System.Int32)i.VersionNumber);

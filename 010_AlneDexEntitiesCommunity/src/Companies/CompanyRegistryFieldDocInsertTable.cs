@@ -71,12 +71,26 @@ namespace AlneDex.Entities.Community.Companies
 		        record.SetBoolean(5,e.IsEditable);
 		        record.SetBoolean(6,e.AvailableToBuyers);
 		        record.SetBoolean(7,e.AvailableToSuppliers);
-		        record.SetString(8,e.UniqueIdentifier);
+		        if (e.UniqueIdentifier != null)
+		        {
+		           record.SetString(8,e.UniqueIdentifier);
+		        }
+		        else
+		        {
+		           record.SetDBNull(8);
+		        }
 		        if (e.CompanyRegistryConfigDocumentsId.HasValue)
 		        record.SetInt64(9,e.CompanyRegistryConfigDocumentsId.Value);
 		        else
 			        record.SetDBNull(9); 
-		        record.SetString(10,e.DefaultLanguage);
+		        if (e.DefaultLanguage != null)
+		        {
+		           record.SetString(10,e.DefaultLanguage);
+		        }
+		        else
+		        {
+		           record.SetDBNull(10);
+		        }
 		        record.SetInt32(11,e.PersistOrder);
 				
 		        // Runs after the base columns are set, so any values it writes into the record are

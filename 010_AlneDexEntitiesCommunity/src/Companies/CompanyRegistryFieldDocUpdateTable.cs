@@ -58,15 +58,21 @@ namespace AlneDex.Entities.Community.Companies
                 record.SetBoolean(6, item.AvailableToBuyers);
                 record.SetBoolean(7, item.AvailableToSuppliers);
                 record.SetInt64(8, item.Id);
-                // UniqueIdentifier and DefaultLanguage are passed as they are, unlike the nullable
-                // columns, which are checked first and sent as DBNull.
-                record.SetString(9, item.UniqueIdentifier);
+                // UniqueIdentifier and DefaultLanguage, like the nullable columns, are checked
+                // first and sent as DBNull.
+                if (item.UniqueIdentifier != null)
+                    record.SetString(9, item.UniqueIdentifier);
+                else
+                    record.SetDBNull(9);
                 // A missing config document id becomes a NULL column rather than zero.
                 if (item.CompanyRegistryConfigDocumentsId.HasValue)
                     record.SetInt64(10, item.CompanyRegistryConfigDocumentsId.Value);
                 else
                     record.SetDBNull(10);
-                record.SetString(11, item.DefaultLanguage);
+                if (item.DefaultLanguage != null)
+                    record.SetString(11, item.DefaultLanguage);
+                else
+                    record.SetDBNull(11);
                 record.SetInt32(12, item.VersionNumber);
                 // The counter is reset to 0 at the start of each enumeration, so every pass
                 // numbers rows from 0.

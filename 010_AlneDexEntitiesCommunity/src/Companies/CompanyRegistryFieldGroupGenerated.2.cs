@@ -357,7 +357,7 @@ namespace AlneDex.Entities.Community.Companies
                 if ( entity.WarningMessage != null && entity.WarningMessage.Value != null ) record.SetString(1, entity.WarningMessage); else record.SetDBNull(1);
                 record.SetInt32(2, entity.Position);
                 if ( entity.CompanyRegistryConfigFieldGroupsId != null ) record.SetInt64(3, entity.CompanyRegistryConfigFieldGroupsId.Value); else record.SetDBNull(3);
-                record.SetString(4, entity.DefaultLanguage);
+                if ( entity.DefaultLanguage != null ) record.SetString(4, entity.DefaultLanguage); else record.SetDBNull(4);
                 record.SetInt32(5, entity.PersistOrder);
 
                 entity.PrepareDataRecord(record);
@@ -398,7 +398,7 @@ namespace AlneDex.Entities.Community.Companies
                 record.SetInt32(2, entity.Position);
                 record.SetInt64(3, entity.Id);
                 if ( entity.CompanyRegistryConfigFieldGroupsId != null ) record.SetInt64(4, entity.CompanyRegistryConfigFieldGroupsId.Value); else record.SetDBNull(4);
-                record.SetString(5, entity.DefaultLanguage);
+                if ( entity.DefaultLanguage != null ) record.SetString(5, entity.DefaultLanguage); else record.SetDBNull(5);
                 record.SetInt32(6, entity.VersionNumber);
                 record.SetInt32(7, counter);
                 counter++;

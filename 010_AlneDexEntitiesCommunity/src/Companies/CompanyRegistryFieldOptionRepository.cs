@@ -126,11 +126,13 @@ namespace AlneDex.Entities.Community.Companies
                 else record.SetDBNull(0);
                 record.SetInt32(1, item.Position);
                 record.SetBoolean(2, item.Default);
-                record.SetString(3, item.UniqueIdentifier);
+                if (item.UniqueIdentifier != null) record.SetString(3, item.UniqueIdentifier);
+                else record.SetDBNull(3);
                 // An option with no owning field is sent as NULL rather than 0.
                 if (item.CompanyRegistryFieldOptionsId.HasValue) record.SetInt64(4, (long)item.CompanyRegistryFieldOptionsId);
                 else record.SetDBNull(4);
-                record.SetString(5, item.DefaultLanguage);
+                if (item.DefaultLanguage != null) record.SetString(5, item.DefaultLanguage);
+                else record.SetDBNull(5);
                 record.SetInt32(6, item.PersistOrder);
                 // The entity may set further values on the shared record after the fixed columns
                 // are filled, so this call must stay last before the yield.
@@ -186,10 +188,12 @@ namespace AlneDex.Entities.Community.Companies
                 record.SetInt32(1, item.Position);
                 record.SetBoolean(2, item.Default);
                 record.SetInt64(3, item.Id);
-                record.SetString(4, item.UniqueIdentifier);
+                if (item.UniqueIdentifier != null) record.SetString(4, item.UniqueIdentifier);
+                else record.SetDBNull(4);
                 if (item.CompanyRegistryFieldOptionsId.HasValue) record.SetInt64(5, (long)item.CompanyRegistryFieldOptionsId);
                 else record.SetDBNull(5);
-                record.SetString(6, item.DefaultLanguage);
+                if (item.DefaultLanguage != null) record.SetString(6, item.DefaultLanguage);
+                else record.SetDBNull(6);
                 record.SetInt32(7, item.VersionNumber);
                 // RowIdx numbers rows in the order they are sent, starting at 0. The counter is
                 // reset to 0 at the start of each enumeration.

@@ -321,9 +321,16 @@ namespace AlneDex.Entities.Community.Companies
 
             foreach (var item in this)
             {
-                // Reference and DefaultLanguage are passed to SetString without a null check,
-                // unlike Name and Description.
-                record.SetString(0, item.Reference);
+                // Reference and DefaultLanguage are written as DBNull when null, like Name and
+                // Description.
+                if (item.Reference != null)
+                {
+                    record.SetString(0, item.Reference);
+                }
+                else
+                {
+                    record.SetDBNull(0);
+                }
                 // Name must be non-null and must also carry a non-null Value, or the column is
                 // sent as NULL. The string cast relies on that Value.
                 if ((item.Name != null) && (item.Name.Value != null))
@@ -355,7 +362,14 @@ namespace AlneDex.Entities.Community.Companies
                     record.SetDBNull(3);
                 }
                 record.SetInt32(4, (int)item.ActivationState);
-                record.SetString(5, item.DefaultLanguage);
+                if (item.DefaultLanguage != null)
+                {
+                    record.SetString(5, item.DefaultLanguage);
+                }
+                else
+                {
+                    record.SetDBNull(5);
+                }
                 // PersistOrder is copied from the item as it is. The insert table does not number
                 // rows itself, unlike the RowIdx column in the update table.
                 record.SetInt32(6, item.PersistOrder);
@@ -415,7 +429,14 @@ namespace AlneDex.Entities.Community.Companies
             counter = 0;
             foreach (var item in this)
             {
-                record.SetString(0, item.Reference);
+                if (item.Reference != null)
+                {
+                    record.SetString(0, item.Reference);
+                }
+                else
+                {
+                    record.SetDBNull(0);
+                }
                 if ((item.Name != null) && (item.Name.Value != null))
                 {
                     record.SetString(1, (string)item.Name);
@@ -444,7 +465,14 @@ namespace AlneDex.Entities.Community.Companies
                 // is based on.
                 record.SetInt64(4, item.Id);
                 record.SetInt32(5, (int)item.ActivationState);
-                record.SetString(6, item.DefaultLanguage);
+                if (item.DefaultLanguage != null)
+                {
+                    record.SetString(6, item.DefaultLanguage);
+                }
+                else
+                {
+                    record.SetDBNull(6);
+                }
                 record.SetInt32(7, item.VersionNumber);
                 // The counter is reset to 0 at the start of each enumeration, so every pass numbers
                 // rows from 0.

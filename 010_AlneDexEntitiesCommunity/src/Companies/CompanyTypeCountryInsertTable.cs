@@ -27,9 +27,30 @@ namespace AlneDex.Entities.Community.Companies
 
             foreach (CompanyTypeCountry arg in this)
 	        {
-		        tableRow.SetString(0, arg.TypeCountryCode);
-		        tableRow.SetString(1, arg.TypeCountryVersion);
-		        tableRow.SetString(2, arg.TypeCountryNorm);
+		        if (arg.TypeCountryCode != null)
+		        {
+		        		        tableRow.SetString(0, arg.TypeCountryCode);
+		        }
+		        else
+		        {
+		        		        tableRow.SetDBNull(0);
+		        }
+		        if (arg.TypeCountryVersion != null)
+		        {
+		        		        tableRow.SetString(1, arg.TypeCountryVersion);
+		        }
+		        else
+		        {
+		        		        tableRow.SetDBNull(1);
+		        }
+		        if (arg.TypeCountryNorm != null)
+		        {
+		        		        tableRow.SetString(2, arg.TypeCountryNorm);
+		        }
+		        else
+		        {
+		        		        tableRow.SetDBNull(2);
+		        }
 		        tableRow.SetInt32(3, arg.PersistOrder);
 
                 // Runs after the four columns are set, so the entity can still adjust the record

@@ -35,9 +35,30 @@ namespace AlneDex.Entities.Community.Companies
             foreach (CompanyTypeCountry arg in this)
 	        {
 		        tableRow.SetInt64(0, arg.Id);
-		        tableRow.SetString(1, arg.TypeCountryCode);
-		        tableRow.SetString(2, arg.TypeCountryVersion);
-		        tableRow.SetString(3, arg.TypeCountryNorm);
+		        if (arg.TypeCountryCode != null)
+		        {
+		        		        tableRow.SetString(1, arg.TypeCountryCode);
+		        }
+		        else
+		        {
+		        		        tableRow.SetDBNull(1);
+		        }
+		        if (arg.TypeCountryVersion != null)
+		        {
+		        		        tableRow.SetString(2, arg.TypeCountryVersion);
+		        }
+		        else
+		        {
+		        		        tableRow.SetDBNull(2);
+		        }
+		        if (arg.TypeCountryNorm != null)
+		        {
+		        		        tableRow.SetString(3, arg.TypeCountryNorm);
+		        }
+		        else
+		        {
+		        		        tableRow.SetDBNull(3);
+		        }
                 tableRow.SetInt32(4, arg.VersionNumber);
                 // RowIdx takes the current counter value and then increments it, so rows are
                 // numbered in enumeration order.

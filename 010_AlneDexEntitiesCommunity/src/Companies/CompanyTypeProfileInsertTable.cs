@@ -44,9 +44,9 @@ namespace AlneDex.Entities.Community.Companies
                 );
             foreach (var item in this)
             {
-                record.SetString(0, item.Reference);
-                record.SetString(1, item.Name);
-                // Only Description is written as DBNull when null.
+                if (item.Reference != null) { record.SetString(0, item.Reference); } else { record.SetDBNull(0); }
+                if (item.Name != null) { record.SetString(1, item.Name); } else { record.SetDBNull(1); }
+                // Description, like Reference and Name, is written as DBNull when null.
                 if (item.Description != null) { record.SetString(2, item.Description); } else { record.SetDBNull(2); }
                 record.SetInt32(3, (Int32)item.ActivationState);
                 record.SetInt32(4, item.PersistOrder);

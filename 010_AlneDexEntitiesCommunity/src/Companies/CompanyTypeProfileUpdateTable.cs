@@ -39,8 +39,18 @@ namespace AlneDex.Entities.Community.Companies
             this.counter = 0;
             foreach (CompanyTypeProfile item in this)
             {
-                schema.SetString(0, item.Reference);
-                schema.SetString(1, item.Name);
+                if (item.Reference != null)
+                {
+                    schema.SetString(0, item.Reference);
+                }
+                else
+                    schema.SetDBNull(0);
+                if (item.Name != null)
+                {
+                    schema.SetString(1, item.Name);
+                }
+                else
+                    schema.SetDBNull(1);
                 // A null description is sent as DBNull rather than an empty string.
                 if (item.Description != null)
                 {

@@ -186,12 +186,20 @@ namespace AlneDex.Entities.Community.Companies
             // not match the declared SqlDbType fails when it is called.
             foreach (Company item in this)
             {
-                // Name, LegalName and CommercialName are written without a null check, unlike most
-                // text columns. The record therefore relies on these three being set for every
-                // company.
-                sdr.SetString(0, item.Name);
-                sdr.SetString(1, item.LegalName);
-                sdr.SetString(2, item.CommercialName);
+                // Name, LegalName and CommercialName are written as DBNull when null, like most
+                // text columns.
+                if (item.Name != null)
+                    sdr.SetString(0, item.Name);
+                else
+                    sdr.SetDBNull(0);
+                if (item.LegalName != null)
+                    sdr.SetString(1, item.LegalName);
+                else
+                    sdr.SetDBNull(1);
+                if (item.CommercialName != null)
+                    sdr.SetString(2, item.CommercialName);
+                else
+                    sdr.SetDBNull(2);
 
                 // From here on, each optional value is either written or replaced with a database
                 // null. This keeps an absent value distinct from an empty string or zero in the
@@ -717,11 +725,20 @@ namespace AlneDex.Entities.Community.Companies
                 else
                     sdr.SetDBNull(109);
 
-                // The three country-of-origin values are written without null checks. Unlike the
-                // tender and division country columns below, they are expected on every company.
-                sdr.SetString(110, item.CountryOriginCode);
-                sdr.SetString(111, item.CountryOriginVersion);
-                sdr.SetString(112, item.CountryOriginNorm);
+                // The three country-of-origin values are written as DBNull when null, like the
+                // tender and division country columns below.
+                if (item.CountryOriginCode != null)
+                    sdr.SetString(110, item.CountryOriginCode);
+                else
+                    sdr.SetDBNull(110);
+                if (item.CountryOriginVersion != null)
+                    sdr.SetString(111, item.CountryOriginVersion);
+                else
+                    sdr.SetDBNull(111);
+                if (item.CountryOriginNorm != null)
+                    sdr.SetString(112, item.CountryOriginNorm);
+                else
+                    sdr.SetDBNull(112);
 
                 if (item.CountryTenderCode != null)
                     sdr.SetString(113, item.CountryTenderCode);

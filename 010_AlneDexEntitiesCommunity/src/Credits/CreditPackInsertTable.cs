@@ -45,9 +45,18 @@ namespace AlneDex.Entities.Community.Credits
       // throws.
       foreach (CreditPack entity in (List<CreditPack>)this)
       {
-        dataRecord.SetString(0, entity.Code);
-        dataRecord.SetString(1, entity.Name);
-        dataRecord.SetString(2, entity.Description);
+        if (entity.Code != null)
+          dataRecord.SetString(0, entity.Code);
+        else
+          dataRecord.SetDBNull(0);
+        if (entity.Name != null)
+          dataRecord.SetString(1, entity.Name);
+        else
+          dataRecord.SetDBNull(1);
+        if (entity.Description != null)
+          dataRecord.SetString(2, entity.Description);
+        else
+          dataRecord.SetDBNull(2);
         dataRecord.SetInt32(3, entity.Credits);
         dataRecord.SetInt32(4, (int)entity.Type);
         dataRecord.SetInt32(5, (int)entity.ExpirationPeriod);
@@ -68,7 +77,10 @@ namespace AlneDex.Entities.Community.Credits
         // data.
         dataRecord.SetInt32(9, (int)entity.State);
         dataRecord.SetInt32(10, entity.CurrencyValue);
-        dataRecord.SetString(11, entity.CurrencyCode);
+        if (entity.CurrencyCode != null)
+          dataRecord.SetString(11, entity.CurrencyCode);
+        else
+          dataRecord.SetDBNull(11);
         dataRecord.SetInt32(12, entity.PersistOrder);
         // Runs after all columns are set, so it can override any of them.
         entity.PrepareDataRecord(dataRecord);

@@ -53,9 +53,18 @@ namespace AlneDex.Entities.Community.Credits
             counter = 0;
             foreach (CreditPack entity in (List<CreditPack>)this)
             {
-                dataRecord.SetString(0, entity.Code);
-                dataRecord.SetString(1, entity.Name);
-                dataRecord.SetString(2, entity.Description);
+                if (entity.Code != null)
+                    dataRecord.SetString(0, entity.Code);
+                else
+                    dataRecord.SetDBNull(0);
+                if (entity.Name != null)
+                    dataRecord.SetString(1, entity.Name);
+                else
+                    dataRecord.SetDBNull(1);
+                if (entity.Description != null)
+                    dataRecord.SetString(2, entity.Description);
+                else
+                    dataRecord.SetDBNull(2);
                 dataRecord.SetInt32(3, entity.Credits);
                 dataRecord.SetInt32(4, (int)entity.Type);
                 dataRecord.SetInt32(5, (int)entity.ExpirationPeriod);
@@ -76,7 +85,10 @@ namespace AlneDex.Entities.Community.Credits
                 // Id sits at ordinal 11 before CurrencyCode, unlike the insert layout; ordinals
                 // must follow the metadata order above.
                 dataRecord.SetInt64(11, entity.Id);
-                dataRecord.SetString(12, entity.CurrencyCode);
+                if (entity.CurrencyCode != null)
+                    dataRecord.SetString(12, entity.CurrencyCode);
+                else
+                    dataRecord.SetDBNull(12);
                 dataRecord.SetInt32(13, entity.VersionNumber);
                 // Post-increment gives 0, 1, 2 for three packs on each enumeration.
                 dataRecord.SetInt32(14, counter++);

@@ -42,8 +42,18 @@ namespace AlneDex.Entities.Community.Directory
 			this.counter = 0;
 			foreach (var entity in this)
 			{
-				record.SetString(0, entity.Name);
-				record.SetString(1, entity.IssuedBy);
+				if (entity.Name != null)
+				{
+					record.SetString(0, entity.Name);
+				}else{
+					record.SetDBNull(0);
+				}
+				if (entity.IssuedBy != null)
+				{
+					record.SetString(1, entity.IssuedBy);
+				}else{
+					record.SetDBNull(1);
+				}
 				record.SetDateTime(2, entity.ValidTo);
 				if (entity.LogoImageKey != null)
 				{

@@ -65,11 +65,32 @@ namespace AlneDex.Entities.Community.Directory
             // from the previous item leaking into the reused record.
             foreach (var item in this)
             {
-                // Ordinals 0 to 2 are set with no null check, unlike the string columns that
-                // follow. SetString does not accept null, so these three codes must hold values.
-                sqlRow.SetString(0, item.UserAuthorCode);
-                sqlRow.SetString(1, item.CompanyAuthorCode);
-                sqlRow.SetString(2, item.SelectedCompany);
+                // Ordinals 0 to 2, like the string columns that follow, are written as DBNull when
+                // null, since SetString does not accept null.
+                if (item.UserAuthorCode != null)
+                {
+                    sqlRow.SetString(0, item.UserAuthorCode);
+                }
+                else
+                {
+                    sqlRow.SetDBNull(0);
+                }
+                if (item.CompanyAuthorCode != null)
+                {
+                    sqlRow.SetString(1, item.CompanyAuthorCode);
+                }
+                else
+                {
+                    sqlRow.SetDBNull(1);
+                }
+                if (item.SelectedCompany != null)
+                {
+                    sqlRow.SetString(2, item.SelectedCompany);
+                }
+                else
+                {
+                    sqlRow.SetDBNull(2);
+                }
                 // Nullable flags are written as DBNull when they have no value, and never as
                 // false.
                 if (item.IsDistinctCompaniesGroup.HasValue)

@@ -276,9 +276,18 @@ namespace AlneDex.Entities.Community.Directory
             {
        
                 record.SetDateTime(0, item.LogDate);
-                record.SetString(1, item.UserAuthorCode);
-                record.SetString(2, item.CompanyAuthorCode);
-                record.SetString(3, item.Reason);
+                if(item.UserAuthorCode != null) 
+                    record.SetString(1, item.UserAuthorCode);
+                else 
+                    record.SetDBNull(1);
+                if(item.CompanyAuthorCode != null) 
+                    record.SetString(2, item.CompanyAuthorCode);
+                else 
+                    record.SetDBNull(2);
+                if(item.Reason != null) 
+                    record.SetString(3, item.Reason);
+                else 
+                    record.SetDBNull(3);
                 record.SetInt32(4, (int) item.PreviousState);
                 record.SetInt32(5, (int) item.NextState);
                 if(item.CompanyFeedbackLogsId != null) 
@@ -324,9 +333,18 @@ namespace AlneDex.Entities.Community.Directory
             {
            
                 record.SetDateTime(0, item.LogDate);
-                record.SetString(1, item.UserAuthorCode);
-                record.SetString(2, item.CompanyAuthorCode);
-                record.SetString(3, item.Reason);
+                if(item.UserAuthorCode != null) 
+                    record.SetString(1, item.UserAuthorCode);
+                else 
+                    record.SetDBNull(1);
+                if(item.CompanyAuthorCode != null) 
+                    record.SetString(2, item.CompanyAuthorCode);
+                else 
+                    record.SetDBNull(2);
+                if(item.Reason != null) 
+                    record.SetString(3, item.Reason);
+                else 
+                    record.SetDBNull(3);
                 record.SetInt32(4, (int) item.PreviousState);
                 record.SetInt32(5, (int) item.NextState);
                 record.SetInt64(6, item.Id);

@@ -83,11 +83,31 @@ public class CompanyFeedbackUpdateTable : UpdateTable<CompanyFeedback>, IEnumera
 		// An empty list yields no rows.
 		foreach (CompanyFeedback _item in this)
 		{
-			// The first three columns are written without a null check; a null value here is not
-			// mapped to DBNull.
-			_dataRecord.SetString(0, _item.UserAuthorCode);
-			_dataRecord.SetString(1, _item.CompanyAuthorCode);
-			_dataRecord.SetString(2, _item.SelectedCompany);
+			// The first three columns, like the others, map a null value to DBNull.
+			if (_item.UserAuthorCode != null)
+			{
+				_dataRecord.SetString(0, _item.UserAuthorCode);
+			}
+			else
+			{
+				_dataRecord.SetDBNull(0);
+			}
+			if (_item.CompanyAuthorCode != null)
+			{
+				_dataRecord.SetString(1, _item.CompanyAuthorCode);
+			}
+			else
+			{
+				_dataRecord.SetDBNull(1);
+			}
+			if (_item.SelectedCompany != null)
+			{
+				_dataRecord.SetString(2, _item.SelectedCompany);
+			}
+			else
+			{
+				_dataRecord.SetDBNull(2);
+			}
 			if (_item.IsDistinctCompaniesGroup != null)
 			{
 				_dataRecord.SetBoolean(3, _item.IsDistinctCompaniesGroup.Value);

@@ -40,8 +40,22 @@ namespace AlneDex.Entities.Community.Directory
 
             foreach (CompanyNetworkInterest raw in this)
             {
-                row.SetString(0, raw.SourceCompanyCode);
-                row.SetString(1, raw.TargetCompanyCode);
+                if (raw.SourceCompanyCode != null)
+                {
+                    row.SetString(0, raw.SourceCompanyCode);
+                }
+                else
+                {
+                    row.SetDBNull(0);
+                }
+                if (raw.TargetCompanyCode != null)
+                {
+                    row.SetString(1, raw.TargetCompanyCode);
+                }
+                else
+                {
+                    row.SetDBNull(1);
+                }
                 row.SetInt32(2, (int) raw.Type);
                 row.SetInt32(3, raw.PersistOrder);
                 // Runs after the fields are set, so it can add or overwrite values in the same

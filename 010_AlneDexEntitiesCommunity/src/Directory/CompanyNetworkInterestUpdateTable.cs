@@ -45,8 +45,22 @@ namespace AlneDex.Entities.Community.Directory
             this.counter = 0;
             foreach (CompanyNetworkInterest entity in this)
             {
-				record.SetString(0, entity.SourceCompanyCode);
-				record.SetString(1, entity.TargetCompanyCode);
+				if (entity.SourceCompanyCode != null)
+				{
+						record.SetString(0, entity.SourceCompanyCode);
+				}
+				else
+				{
+						record.SetDBNull(0);
+				}
+				if (entity.TargetCompanyCode != null)
+				{
+						record.SetString(1, entity.TargetCompanyCode);
+				}
+				else
+				{
+						record.SetDBNull(1);
+				}
 				record.SetInt32(2, (int)entity.Type);
 				record.SetInt64(3, entity.Id);
 				record.SetInt32(4, entity.VersionNumber);

@@ -42,8 +42,22 @@ namespace AlneDex.Entities.Community.Directory
 			
 			foreach(CompanyNetworkLink p in (List<CompanyNetworkLink>) this)
 			{
-				record.SetString(0, p.SourceCompanyCode);
-				record.SetString(1, p.TargetCompanyCode);
+				if (p.SourceCompanyCode != null)
+				{
+					record.SetString(0, p.SourceCompanyCode);
+				}
+				else
+				{
+					record.SetDBNull(0);
+				}
+				if (p.TargetCompanyCode != null)
+				{
+					record.SetString(1, p.TargetCompanyCode);
+				}
+				else
+				{
+					record.SetDBNull(1);
+				}
 				record.SetInt32(2, (int)p.Type);
 				// PersistOrder is cast to int to fit the Int column.
 				record.SetInt32(3, (int)p.PersistOrder);

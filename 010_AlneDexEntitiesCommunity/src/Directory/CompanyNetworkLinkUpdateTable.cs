@@ -49,8 +49,22 @@ namespace AlneDex.Entities.Community.Directory
 			counter = 0;
 			foreach(CompanyNetworkLink p in (List<CompanyNetworkLink>) this)
 			{
-				record.SetString(0, p.SourceCompanyCode);
-				record.SetString(1, p.TargetCompanyCode);
+				if (p.SourceCompanyCode != null)
+				{
+					record.SetString(0, p.SourceCompanyCode);
+				}
+				else
+				{
+					record.SetDBNull(0);
+				}
+				if (p.TargetCompanyCode != null)
+				{
+					record.SetString(1, p.TargetCompanyCode);
+				}
+				else
+				{
+					record.SetDBNull(1);
+				}
 				record.SetInt32(2, (int)p.Type);
 				record.SetInt64(3, (long)p.Id);
 				record.SetInt32(4, (int)p.VersionNumber);

@@ -45,8 +45,22 @@ namespace AlneDex.Entities.Community.Directory
                 });
             foreach (var item in this)
             {
-                record.SetString(0, item.UserCode);
-                record.SetString(1, item.CompanyCode);
+                if (item.UserCode != null)
+                {
+                    record.SetString(0, item.UserCode);
+                }
+                else
+                {
+                    record.SetDBNull(0);
+                }
+                if (item.CompanyCode != null)
+                {
+                    record.SetString(1, item.CompanyCode);
+                }
+                else
+                {
+                    record.SetDBNull(1);
+                }
                 record.SetInt64(2, item.BusinessEventId);
                 record.SetInt32(3, item.PersistOrder);
 

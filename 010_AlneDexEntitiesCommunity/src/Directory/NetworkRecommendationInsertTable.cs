@@ -31,8 +31,22 @@ namespace AlneDex.Entities.Community.Directory
             foreach (NetworkRecommendation item in this)
             {
                 // The ordinals 0 to 2 follow the order of the metadata array above.
-                record.SetString(0, item.SourceCompanyCode);
-                record.SetString(1, item.TargetCompanyCode);
+                if (item.SourceCompanyCode != null)
+                {
+                    record.SetString(0, item.SourceCompanyCode);
+                }
+                else
+                {
+                    record.SetDBNull(0);
+                }
+                if (item.TargetCompanyCode != null)
+                {
+                    record.SetString(1, item.TargetCompanyCode);
+                }
+                else
+                {
+                    record.SetDBNull(1);
+                }
                 record.SetInt32(2, item.PersistOrder);
                 
                 // This runs after the fixed columns are set, so it sees them already filled.
@@ -74,8 +88,22 @@ namespace AlneDex.Entities.Community.Directory
             counter = 0;
             foreach (NetworkRecommendation item in this)
             {
-                record.SetString(0, item.SourceCompanyCode);
-                record.SetString(1, item.TargetCompanyCode);
+                if (item.SourceCompanyCode != null)
+                {
+                    record.SetString(0, item.SourceCompanyCode);
+                }
+                else
+                {
+                    record.SetDBNull(0);
+                }
+                if (item.TargetCompanyCode != null)
+                {
+                    record.SetString(1, item.TargetCompanyCode);
+                }
+                else
+                {
+                    record.SetDBNull(1);
+                }
                 record.SetInt64(2, item.Id);
                 record.SetInt32(3, item.VersionNumber);
                 // RowIdx runs 0, 1, 2 and so on. The counter is reset to 0 at the start of each

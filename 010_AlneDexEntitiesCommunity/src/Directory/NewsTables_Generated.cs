@@ -36,9 +36,8 @@ namespace AlneDex.Entities.Community.Directory
 				record.SetInt32(0, (int) item.Type);
 				record.SetDateTime(1, item.PublishDate);
 				if (item.Title != null) { record.SetString(2, item.Title); } else { record.SetDBNull(2); }
-				// Content has no null check, unlike the other text columns, so every item needs a
-				// non-null Content here.
-				record.SetString(3, item.Content);
+				// Content is written as DBNull when null, like the other text columns.
+				if (item.Content != null) { record.SetString(3, item.Content); } else { record.SetDBNull(3); }
 				if (item.AttachedFileKey != null) { record.SetString(4, item.AttachedFileKey); } else { record.SetDBNull(4); }
 				if (item.AttachedFileName != null) { record.SetString(5, item.AttachedFileName); } else { record.SetDBNull(5); }
 				if (item.ProfileId != null) { record.SetInt64(6, item.ProfileId.Value); } else { record.SetDBNull(6); }
@@ -91,7 +90,7 @@ namespace AlneDex.Entities.Community.Directory
 				record.SetInt32(0, (int) item.Type);
 				record.SetDateTime(1, item.PublishDate);
 				if (item.Title != null) { record.SetString(2, item.Title); } else { record.SetDBNull(2); }
-				record.SetString(3, item.Content);
+				if (item.Content != null) { record.SetString(3, item.Content); } else { record.SetDBNull(3); }
 				if (item.AttachedFileKey != null) { record.SetString(4, item.AttachedFileKey); } else { record.SetDBNull(4); }
 				if (item.AttachedFileName != null) { record.SetString(5, item.AttachedFileName); } else { record.SetDBNull(5); }
 				record.SetInt64(6, item.Id);

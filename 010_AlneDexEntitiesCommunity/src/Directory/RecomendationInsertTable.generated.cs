@@ -53,7 +53,11 @@ namespace AlneDex.Entities.Community.Directory
                 record.SetInt64(1, item.AuthorUserId);
                 record.SetDateTime(2, item.IssueDate);
                 record.SetInt32(3, item.Order);
-                record.SetString(4, item.Content);
+                if ((item.Content != null) ) 
+                {   record.SetString(4, item.Content);
+                }
+                else
+                {	record.SetDBNull(4);}
                 record.SetBoolean(5, item.IsHidden);
                 // ProfileId is nullable. The cast is only reached when it has a value, and
                 // otherwise the column is sent as DBNull.

@@ -59,7 +59,11 @@ namespace AlneDex.Entities.Community.Directory
                 record.SetInt64(1, item.AuthorUserId);
                 record.SetDateTime(2, item.IssueDate);
                 record.SetInt32(3, item.Order);
-                record.SetString(4, item.Content);
+                if ((item.Content != null) ) 
+                {   record.SetString(4, item.Content);
+                }
+                else
+                {	record.SetDBNull(4);}
                 record.SetBoolean(5, item.IsHidden);
 				record.SetInt64(6, item.Id);
                 if ((item.ProfileId != null) ) 

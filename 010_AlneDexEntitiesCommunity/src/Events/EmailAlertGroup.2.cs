@@ -142,9 +142,16 @@ namespace AlneDex.Entities.Community.Events
           record.SetDBNull(10);
         }
 
-        // DefaultLanguage has no DBNull branch; values over 10 characters do not fit the
-        // NVarChar(10) column.
-        record.SetString(11, item.DefaultLanguage);
+        // DefaultLanguage is written as DBNull when null; values over 10 characters do not
+        // fit the NVarChar(10) column.
+        if (item.DefaultLanguage != null)
+        {
+          record.SetString(11, item.DefaultLanguage);
+        }
+        else
+        {
+          record.SetDBNull(11);
+        }
         record.SetInt32(12, item.PersistOrder);
         // Runs after all fixed columns are set, so it can adjust the record before it is yielded.
         item.PrepareDataRecord(record);
@@ -289,7 +296,14 @@ namespace AlneDex.Entities.Community.Events
         }
 
         record.SetInt64(11, item.Id);
-        record.SetString(12, item.DefaultLanguage);
+        if (item.DefaultLanguage != null)
+        {
+          record.SetString(12, item.DefaultLanguage);
+        }
+        else
+        {
+          record.SetDBNull(12);
+        }
         // VersionNumber is sent with each row alongside Id.
         record.SetInt32(13, item.VersionNumber);
         // Post-increment gives rows 0, 1, 2 in the order the items are enumerated.

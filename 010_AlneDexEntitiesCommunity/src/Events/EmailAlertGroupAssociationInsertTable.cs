@@ -41,7 +41,10 @@ namespace AlneDex.Entities.Community.Events
             SqlDataRecord sqlRow = new SqlDataRecord(new SqlMetaData("Name", System.Data.SqlDbType.NVarChar, 100), new SqlMetaData("AlertGroup", System.Data.SqlDbType.BigInt), new SqlMetaData("EmailEventType", System.Data.SqlDbType.Int), new SqlMetaData("PersistOrder", System.Data.SqlDbType.Int));
             foreach (EmailAlertGroupAssociation item in this)
             {
-                sqlRow.SetString(0, item.Name);
+                if (item.Name != null)
+                    sqlRow.SetString(0, item.Name);
+                else
+                    sqlRow.SetDBNull(0);
                 
                 // A missing AlertGroupId or EmailEventType is sent as DBNull rather than skipped,
                 // so every column is always set.

@@ -48,7 +48,10 @@ namespace AlneDex.Entities.Community.Events
             counter = 0;
             foreach (EmailAlertGroupAssociation item in this)
             {
-                sqlRow.SetString(0, item.Name);
+                if (item.Name != null)
+                    sqlRow.SetString(0, item.Name);
+                else
+                    sqlRow.SetDBNull(0);
                 
                 if (item.AlertGroupId.HasValue)
                     sqlRow.SetInt64(1, item.AlertGroupId.Value);

@@ -225,7 +225,14 @@ namespace AlneDex.Entities.Community.Events {
 
             foreach (var item in this)
             {
-                record.SetString(0, item.Tag);
+                if (item.Tag != null)
+                {
+                    record.SetString(0, item.Tag);
+                }
+                else
+                {
+                    record.SetDBNull(0);
+                }
 				record.SetInt32(1, item.PersistOrder);
 
 				item.PrepareDataRecord(record);
@@ -256,7 +263,14 @@ namespace AlneDex.Entities.Community.Events {
             counter = 0;
             foreach (var item in this)
             {
-                record.SetString(0, item.Tag);
+                if (item.Tag != null)
+                {
+                    record.SetString(0, item.Tag);
+                }
+                else
+                {
+                    record.SetDBNull(0);
+                }
 				record.SetInt64(1, item.Id);
 				record.SetInt32(2, item.VersionNumber);
 				record.SetInt32(3, counter++);

@@ -60,8 +60,14 @@ namespace AlneDex.Entities.Community.Help
                    some cases, you must reset the value of the particular column to Nothing;
                    otherwise, its value remains unchanged.
                 */
-                sqlRecord.SetString(0, item.PageId);
-                sqlRecord.SetString(1, item.PageTitle);
+                if (item.PageId != null)
+                    sqlRecord.SetString(0, item.PageId);
+                else
+                    sqlRecord.SetDBNull(0);
+                if (item.PageTitle != null)
+                    sqlRecord.SetString(1, item.PageTitle);
+                else
+                    sqlRecord.SetDBNull(1);
                 
                 // The three wiki addresses are optional, so a null value is written as DBNull
                 // explicitly; otherwise the previous row's address would stay in the reused

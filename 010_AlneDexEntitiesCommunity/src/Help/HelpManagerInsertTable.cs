@@ -36,9 +36,23 @@ namespace AlneDex.Entities.Community.Help
 
 		    foreach (var item in this)
 		    {
-				// PageId and PageTitle are written without a null check, unlike the URL columns.
-				record.SetString(0, item.PageId);
-				record.SetString(1, item.PageTitle);
+				// PageId and PageTitle are written as DBNull when null, like the URL columns.
+				if (item.PageId != null)
+				{
+					record.SetString(0, item.PageId);
+				}
+				else
+				{
+					record.SetDBNull(0);
+				}
+				if (item.PageTitle != null)
+				{
+					record.SetString(1, item.PageTitle);
+				}
+				else
+				{
+					record.SetDBNull(1);
+				}
 				if (item.CustomerWikiUrl != null)
 				{
 				    record.SetString(2, item.CustomerWikiUrl);

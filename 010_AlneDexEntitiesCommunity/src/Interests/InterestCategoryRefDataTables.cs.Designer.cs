@@ -31,10 +31,30 @@ namespace AlneDex.Entities.Community.Interests {
         IEnumerator<SqlDataRecord> IEnumerable<SqlDataRecord>.GetEnumerator() {
             var r = new SqlDataRecord(new SqlMetaData("InterestCategoryCode", SqlDbType.NVarChar, 100), new SqlMetaData("InterestCategoryVersion", SqlDbType.NVarChar, 100), new SqlMetaData("InterestCategoryNorm", SqlDbType.NVarChar, 100), new SqlMetaData("InterestCategoryTypeCode", SqlDbType.NVarChar, 100), new SqlMetaData("InterestInterestCategories", SqlDbType.BigInt), new SqlMetaData("InterestManuallyIntroducedCategories", SqlDbType.BigInt), new SqlMetaData("PersistOrder", SqlDbType.Int));
             foreach(var entity in this) {
-                r.SetString(0, entity.InterestCategoryCode);
-                r.SetString(1, entity.InterestCategoryVersion);
-                r.SetString(2, entity.InterestCategoryNorm);
-                r.SetString(3, entity.InterestCategoryTypeCode);
+                if (entity.InterestCategoryCode != null) {
+                    r.SetString(0, entity.InterestCategoryCode);
+                }
+                else {
+                    r.SetDBNull(0);
+                }
+                if (entity.InterestCategoryVersion != null) {
+                    r.SetString(1, entity.InterestCategoryVersion);
+                }
+                else {
+                    r.SetDBNull(1);
+                }
+                if (entity.InterestCategoryNorm != null) {
+                    r.SetString(2, entity.InterestCategoryNorm);
+                }
+                else {
+                    r.SetDBNull(2);
+                }
+                if (entity.InterestCategoryTypeCode != null) {
+                    r.SetString(3, entity.InterestCategoryTypeCode);
+                }
+                else {
+                    r.SetDBNull(3);
+                }
                 if (entity.InterestInterestCategoriesId.HasValue) {
                     r.SetInt64(4, (entity.InterestInterestCategoriesId).Value);
                 }
@@ -71,10 +91,30 @@ namespace AlneDex.Entities.Community.Interests {
             this.counter = 0;
             foreach(var entity in this) {
                 r.SetInt64(0, entity.Id);
-                r.SetString(1, entity.InterestCategoryCode);
-                r.SetString(2, entity.InterestCategoryVersion);
-                r.SetString(3, entity.InterestCategoryNorm);
-                r.SetString(4, entity.InterestCategoryTypeCode);
+                if (entity.InterestCategoryCode != null) {
+                    r.SetString(1, entity.InterestCategoryCode);
+                }
+                else {
+                    r.SetDBNull(1);
+                }
+                if (entity.InterestCategoryVersion != null) {
+                    r.SetString(2, entity.InterestCategoryVersion);
+                }
+                else {
+                    r.SetDBNull(2);
+                }
+                if (entity.InterestCategoryNorm != null) {
+                    r.SetString(3, entity.InterestCategoryNorm);
+                }
+                else {
+                    r.SetDBNull(3);
+                }
+                if (entity.InterestCategoryTypeCode != null) {
+                    r.SetString(4, entity.InterestCategoryTypeCode);
+                }
+                else {
+                    r.SetDBNull(4);
+                }
                 if (entity.InterestInterestCategoriesId.HasValue) {
                     r.SetInt64(5, (entity.InterestInterestCategoriesId).Value);
                 }

@@ -228,9 +228,9 @@ namespace AlneDex.Entities.Community.Interests
                 if(entity.SelectedLocationLevel1Code!=null) dataRecord.SetString(0, entity.SelectedLocationLevel1Code); else dataRecord.SetDBNull(0);
                 if(entity.SelectedLocationLevel2Code!=null) dataRecord.SetString(1, entity.SelectedLocationLevel2Code); else dataRecord.SetDBNull(1);
                 if(entity.SelectedLocationLevel3Code!=null) dataRecord.SetString(2, entity.SelectedLocationLevel3Code); else dataRecord.SetDBNull(2);
-                dataRecord.SetString(3, entity.SelectedLocationCode);
-                dataRecord.SetString(4, entity.SelectedLocationVersion);
-                dataRecord.SetString(5, entity.SelectedLocationNorm);
+                if(entity.SelectedLocationCode!=null) dataRecord.SetString(3, entity.SelectedLocationCode); else dataRecord.SetDBNull(3);
+                if(entity.SelectedLocationVersion!=null) dataRecord.SetString(4, entity.SelectedLocationVersion); else dataRecord.SetDBNull(4);
+                if(entity.SelectedLocationNorm != null) dataRecord.SetString(5, entity.SelectedLocationNorm); else dataRecord.SetDBNull(5);
                 if(entity.InterestId.HasValue) dataRecord.SetInt64(6, entity.InterestId.Value); else dataRecord.SetDBNull(6);
                 dataRecord.SetInt32(7, entity.PersistOrder);
                 entity.PrepareDataRecord(dataRecord);
@@ -264,9 +264,9 @@ namespace AlneDex.Entities.Community.Interests
                 if(entity.SelectedLocationLevel2Code!=null) dataRecord.SetString(1, entity.SelectedLocationLevel2Code); else dataRecord.SetDBNull(1);
                 if(entity.SelectedLocationLevel3Code!=null) dataRecord.SetString(2, entity.SelectedLocationLevel3Code); else dataRecord.SetDBNull(2);
                 dataRecord.SetInt64(3, entity.Id);
-                dataRecord.SetString(4, entity.SelectedLocationCode);
-                dataRecord.SetString(5, entity.SelectedLocationVersion);
-                dataRecord.SetString(6, entity.SelectedLocationNorm);
+                if(entity.SelectedLocationCode!=null) dataRecord.SetString(4, entity.SelectedLocationCode); else dataRecord.SetDBNull(4);
+                if(entity.SelectedLocationVersion != null) dataRecord.SetString(5, entity.SelectedLocationVersion); else dataRecord.SetDBNull(5);
+                if(entity.SelectedLocationNorm != null) dataRecord.SetString(6, entity.SelectedLocationNorm); else dataRecord.SetDBNull(6);
                 if(entity.InterestId.HasValue) dataRecord.SetInt64(7, entity.InterestId.Value); else dataRecord.SetDBNull(7);
                 dataRecord.SetInt32(8, entity.VersionNumber);
                 dataRecord.SetInt32(9, counter);

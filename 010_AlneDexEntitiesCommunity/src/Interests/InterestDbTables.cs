@@ -80,10 +80,16 @@ namespace AlneDex.Entities.Community.Interests
 			{
 				dataRecord.SetInt64(0, item.OwnerId);
 				dataRecord.SetInt64(1, item.CreatedById);
-				// Reference and Title are set without a null check, so they must not be null here;
-				// SetString throws on a null value.
-				dataRecord.SetString(2, item.Reference);
-				dataRecord.SetString(3, item.Title);
+				// Reference and Title are written as DBNull when null, since SetString throws on a
+				// null value.
+				if (item.Reference != null) 
+					dataRecord.SetString(2, item.Reference);
+				else
+					dataRecord.SetDBNull(2);
+				if (item.Title != null) 
+					dataRecord.SetString(3, item.Title);
+				else
+					dataRecord.SetDBNull(3);
 
 				// Optional text and nullable numeric columns are written as DBNull when absent,
 				// because the reused record would otherwise keep the previous row's value.
@@ -222,10 +228,15 @@ namespace AlneDex.Entities.Community.Interests
 			{
 				dataRecord.SetInt64(0, item.OwnerId);
 				dataRecord.SetInt64(1, item.CreatedById);
-				// Reference and Title are required here as well; a null value throws when the
-				// record is filled.
-				dataRecord.SetString(2, item.Reference);
-				dataRecord.SetString(3, item.Title);
+				// Reference and Title are written as DBNull when null here as well.
+				if (item.Reference != null) 
+					dataRecord.SetString(2, item.Reference);
+				else
+					dataRecord.SetDBNull(2);
+				if (item.Title != null) 
+					dataRecord.SetString(3, item.Title);
+				else
+					dataRecord.SetDBNull(3);
 
 				if (item.Description != null) 
 					dataRecord.SetString(4, item.Description);

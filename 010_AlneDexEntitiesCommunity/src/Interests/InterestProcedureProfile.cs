@@ -36,8 +36,14 @@ namespace AlneDex.Entities.Community.Interests
       {
         // Ordinals here follow the metadata order above: Code 0, Name 1, MarketCode 2, tender
         // profile 3, PersistOrder 4.
-        sqlDataRecord.SetString(0, entity.Code);
-        sqlDataRecord.SetString(1, entity.Name);
+        if (entity.Code != null)
+          sqlDataRecord.SetString(0, entity.Code);
+        else
+          sqlDataRecord.SetDBNull(0);
+        if (entity.Name != null)
+          sqlDataRecord.SetString(1, entity.Name);
+        else
+          sqlDataRecord.SetDBNull(1);
         // An absent market code is sent as NULL rather than an empty string.
         if (entity.MarketCode != null)
           sqlDataRecord.SetString(2, entity.MarketCode);
@@ -98,8 +104,14 @@ namespace AlneDex.Entities.Community.Interests
       counter = 0;
       foreach (InterestProcedureProfile entity in this)
       {
-        sqlDataRecord.SetString(0, entity.Code);
-        sqlDataRecord.SetString(1, entity.Name);
+        if (entity.Code != null)
+          sqlDataRecord.SetString(0, entity.Code);
+        else
+          sqlDataRecord.SetDBNull(0);
+        if (entity.Name != null)
+          sqlDataRecord.SetString(1, entity.Name);
+        else
+          sqlDataRecord.SetDBNull(1);
         if (entity.MarketCode != null)
           sqlDataRecord.SetString(2, entity.MarketCode);
         else

@@ -27,9 +27,30 @@ namespace AlneDex.Entities.Community.Operations
 
             foreach (var item in (List<BusinessProcess>) this)
             {
-                rec.SetString(0, item.Code);
-                rec.SetString(1, item.Name);
-                rec.SetString(2, item.Description);
+                if (item.Code != null)
+                {
+                    rec.SetString(0, item.Code);
+                }
+                else
+                {
+                    rec.SetDBNull(0);
+                }
+                if (item.Name != null)
+                {
+                    rec.SetString(1, item.Name);
+                }
+                else
+                {
+                    rec.SetDBNull(1);
+                }
+                if (item.Description != null)
+                {
+                    rec.SetString(2, item.Description);
+                }
+                else
+                {
+                    rec.SetDBNull(2);
+                }
                 rec.SetInt32(3, item.PersistOrder);
 			
                 item.PrepareDataRecord(rec);

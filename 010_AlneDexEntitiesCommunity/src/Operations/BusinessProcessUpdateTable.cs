@@ -31,9 +31,30 @@ namespace AlneDex.Entities.Community.Operations
             counter = 0;
             foreach (var item in (List<BusinessProcess>) this)
             {
-                rec.SetString(0, item.Code);
-                rec.SetString(1, item.Name);
-                rec.SetString(2, item.Description);
+                if (item.Code != null)
+                {
+                    rec.SetString(0, item.Code);
+                }
+                else
+                {
+                    rec.SetDBNull(0);
+                }
+                if (item.Name != null)
+                {
+                    rec.SetString(1, item.Name);
+                }
+                else
+                {
+                    rec.SetDBNull(1);
+                }
+                if (item.Description != null)
+                {
+                    rec.SetString(2, item.Description);
+                }
+                else
+                {
+                    rec.SetDBNull(2);
+                }
                 rec.SetInt64(3, item.Id);
                 rec.SetInt32(4, item.VersionNumber);
 				rec.SetInt32(5, counter++);

@@ -65,8 +65,11 @@ new SqlMetaData("PersistOrder", SqlDbType.Int));
                     tempDataRecord.SetString(3, item.Code);
                 else
                     tempDataRecord.SetDBNull(3);
-                // DefaultLanguage has no null check, unlike Code.
-                tempDataRecord.SetString(4, item.DefaultLanguage);
+                // DefaultLanguage is written as DBNull when null, like Code.
+                if (item.DefaultLanguage != null)
+                    tempDataRecord.SetString(4, item.DefaultLanguage);
+                else
+                    tempDataRecord.SetDBNull(4);
                 tempDataRecord.SetInt32(5, item.PersistOrder);
                 // Runs after the fixed columns are set, so it can override or add to them before
                 // the row is yielded.

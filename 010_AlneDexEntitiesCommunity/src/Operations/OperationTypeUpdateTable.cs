@@ -67,7 +67,10 @@ new SqlMetaData("VersionNumber", SqlDbType.Int),
                     tempDataRecord.SetString(4, item.Code);
                 else
                     tempDataRecord.SetDBNull(4);
-                tempDataRecord.SetString(5, item.DefaultLanguage);
+                if (item.DefaultLanguage != null)
+                    tempDataRecord.SetString(5, item.DefaultLanguage);
+                else
+                    tempDataRecord.SetDBNull(5);
                 // VersionNumber is sent with each row for the update procedure to use.
                 tempDataRecord.SetInt32(6, item.VersionNumber);
                 // Post-increment gives rows 0, 1, 2 on each pass. The counter is reset to 0 at the

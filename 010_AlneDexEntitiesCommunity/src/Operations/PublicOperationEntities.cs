@@ -202,11 +202,20 @@ namespace AlneDex.Entities.Community.Operations
                 new SqlMetaData("PersistOrder", SqlDbType.Int));
             foreach (var item in this)
             {
-                // Name, Reference and Description get no null check, unlike the optional codes
-                // below. SetString requires a value here.
-                sqlDataRecord.SetString(0, item.Name);        
-                sqlDataRecord.SetString(1, item.Reference);        
-                sqlDataRecord.SetString(2, item.Description);
+                // Name, Reference and Description are written as DBNull when null, like the
+                // optional codes below.
+                if (item.Name != null)
+                    sqlDataRecord.SetString(0, item.Name);
+                else
+                    sqlDataRecord.SetDBNull(0);
+                if (item.Reference != null)
+                    sqlDataRecord.SetString(1, item.Reference);
+                else
+                    sqlDataRecord.SetDBNull(1);
+                if (item.Description != null)
+                    sqlDataRecord.SetString(2, item.Description);
+                else
+                    sqlDataRecord.SetDBNull(2);
                 if (item.ResponsibleCompanyCode != null)
                     sqlDataRecord.SetString(3, item.ResponsibleCompanyCode);
                 else
@@ -248,7 +257,10 @@ namespace AlneDex.Entities.Community.Operations
                     sqlDataRecord.SetString(12, item.Code);
                 else
                     sqlDataRecord.SetDBNull(12);
-                sqlDataRecord.SetString(13, item.UniqueIdentifier);
+                if (item.UniqueIdentifier != null)
+                    sqlDataRecord.SetString(13, item.UniqueIdentifier);
+                else
+                    sqlDataRecord.SetDBNull(13);
                 sqlDataRecord.SetInt32(14, item.PersistOrder);
                 // Runs after all standard columns are set, so the item may adjust the finished
                 // record before it is yielded.
@@ -298,9 +310,18 @@ namespace AlneDex.Entities.Community.Operations
             this.counter = 0;
             foreach (var item in this)
             {
-                sqlDataRecord.SetString(0, item.Name);        
-                sqlDataRecord.SetString(1, item.Reference);        
-                sqlDataRecord.SetString(2, item.Description);
+                if (item.Name != null)
+                    sqlDataRecord.SetString(0, item.Name);
+                else
+                    sqlDataRecord.SetDBNull(0);
+                if (item.Reference != null)
+                    sqlDataRecord.SetString(1, item.Reference);
+                else
+                    sqlDataRecord.SetDBNull(1);
+                if (item.Description != null)
+                    sqlDataRecord.SetString(2, item.Description);
+                else
+                    sqlDataRecord.SetDBNull(2);
                 if (item.ResponsibleCompanyCode != null)
                     sqlDataRecord.SetString(3, item.ResponsibleCompanyCode);
                 else
@@ -341,7 +362,10 @@ namespace AlneDex.Entities.Community.Operations
                     sqlDataRecord.SetString(13, item.Code);
                 else
                     sqlDataRecord.SetDBNull(13);
-                sqlDataRecord.SetString(14, item.UniqueIdentifier);
+                if (item.UniqueIdentifier != null)
+                    sqlDataRecord.SetString(14, item.UniqueIdentifier);
+                else
+                    sqlDataRecord.SetDBNull(14);
                 // VersionNumber is sent with each row so the database side can compare it with the
                 // stored version.
                 sqlDataRecord.SetInt32(15, item.VersionNumber);

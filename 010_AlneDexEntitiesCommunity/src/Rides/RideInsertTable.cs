@@ -42,15 +42,14 @@ namespace AlneDex.Entities.Community.Rides {
             // The cast relies on InsertTable<Ride> being a List<Ride>. An empty list yields no
             // rows at all.
             foreach(Ride el in (List<Ride>)this) {
-                // Columns 0 to 5 and 16 are set with no null check, so the rides must carry values
-                // for these fields. The nullable fields instead write DBNull explicitly, because a
-                // reused record would otherwise keep the previous row's value.
-                dr.SetString(0, el.Name);
-                dr.SetString(1, el.Description);
-                dr.SetString(2, el.ReplyUniqueIdentifier);
-                dr.SetString(3, el.PublicOperationCode);
-                dr.SetString(4, el.SupplierOwnerCode);
-                dr.SetString(5, el.SupplierUserCode);
+                // Columns 0 to 5 and 16 and the nullable fields write DBNull explicitly when null,
+                // because a reused record would otherwise keep the previous row's value.
+                if (el.Name != null) dr.SetString(0, el.Name); else dr.SetDBNull(0);
+                if (el.Description != null) dr.SetString(1, el.Description); else dr.SetDBNull(1);
+                if (el.ReplyUniqueIdentifier != null) dr.SetString(2, el.ReplyUniqueIdentifier); else dr.SetDBNull(2);
+                if (el.PublicOperationCode != null) dr.SetString(3, el.PublicOperationCode); else dr.SetDBNull(3);
+                if (el.SupplierOwnerCode != null) dr.SetString(4, el.SupplierOwnerCode); else dr.SetDBNull(4);
+                if (el.SupplierUserCode != null) dr.SetString(5, el.SupplierUserCode); else dr.SetDBNull(5);
                 if (el.QuestionairePdfFileId != null) dr.SetString(6, el.QuestionairePdfFileId); else dr.SetDBNull(6);
                 if (el.RequiresAuthorization != null) dr.SetBoolean(7, el.RequiresAuthorization.Value);else dr.SetDBNull(7);
                 dr.SetDateTime(8, el.PublishDate);
@@ -61,7 +60,7 @@ namespace AlneDex.Entities.Community.Rides {
                 if (el.MainClassificationCALVALIOCode != null) dr.SetString(13, el.MainClassificationCALVALIOCode); else dr.SetDBNull(13);
                 if (el.MainClassificationCALVALIOVersion != null) dr.SetString(14, el.MainClassificationCALVALIOVersion); else dr.SetDBNull(14);
                 if (el.MainClassificationCALVALIONorm != null) dr.SetString(15, el.MainClassificationCALVALIONorm); else dr.SetDBNull(15);
-                dr.SetString(16, el.UniqueIdentifier);
+                if (el.UniqueIdentifier != null) dr.SetString(16, el.UniqueIdentifier); else dr.SetDBNull(16);
                 // PersistOrder travels with each row so the stored rows can be matched back to the
                 // list entries.
                 dr.SetInt32(17, el.PersistOrder);

@@ -39,9 +39,24 @@ namespace AlneDex.Entities.Community.Rides
             // parameter, and each enumeration walks the list again.
             foreach (var item in this)
             {
-                dataRecord.SetString(0, item.CompanyCode);
-				dataRecord.SetString(1, item.CompanyName);
-				dataRecord.SetString(2, item.CompanyVAT);
+                if(item.CompanyCode != null)
+                    dataRecord.SetString(0, item.CompanyCode);
+                else
+                {
+                    dataRecord.SetDBNull(0);
+                }
+				if(item.CompanyName != null)
+					dataRecord.SetString(1, item.CompanyName);
+				else
+				{
+					dataRecord.SetDBNull(1);
+				}
+				if(item.CompanyVAT != null)
+					dataRecord.SetString(2, item.CompanyVAT);
+				else
+				{
+					dataRecord.SetDBNull(2);
+				}
 				// Status and ride id are nullable and need SetDBNull, while the string setters
 				// take the values directly.
 				if(item.RideRequestStatus != null)
@@ -50,7 +65,12 @@ namespace AlneDex.Entities.Community.Rides
 				{
 					dataRecord.SetDBNull(3);
 				}
-				dataRecord.SetString(4, item.UniqueIdentifier);
+				if(item.UniqueIdentifier != null)
+					dataRecord.SetString(4, item.UniqueIdentifier);
+				else
+				{
+					dataRecord.SetDBNull(4);
+				}
 
 				if (item.RideRideRequestsId != null)
 				{
@@ -107,9 +127,24 @@ namespace AlneDex.Entities.Community.Rides
             counter = 0;
             foreach (var item in this)
             {
-                dataRecord.SetString(0, item.CompanyCode);
-				dataRecord.SetString(1, item.CompanyName);
-				dataRecord.SetString(2, item.CompanyVAT);
+                if(item.CompanyCode != null)
+                    dataRecord.SetString(0, item.CompanyCode);
+                else
+                {
+                    dataRecord.SetDBNull(0);
+                }				
+				if(item.CompanyName != null)
+					dataRecord.SetString(1, item.CompanyName);
+				else
+				{
+					dataRecord.SetDBNull(1);
+				}				
+				if(item.CompanyVAT != null)
+					dataRecord.SetString(2, item.CompanyVAT);
+				else
+				{
+					dataRecord.SetDBNull(2);
+				}				
 				if(item.RideRequestStatus != null)
 					dataRecord.SetInt32(3, (int)(item.RideRequestStatus.Value));
 				else
@@ -119,7 +154,12 @@ namespace AlneDex.Entities.Community.Rides
                 // Id and VersionNumber are written without null checks, so every row must be an
                 // already saved entity.
                 dataRecord.SetInt64(4, item.Id);
-				dataRecord.SetString(5, item.UniqueIdentifier);
+				if(item.UniqueIdentifier != null)
+					dataRecord.SetString(5, item.UniqueIdentifier);
+				else
+				{
+					dataRecord.SetDBNull(5);
+				}				
 
 				if (item.RideRideRequestsId != null)
 				{

@@ -57,12 +57,30 @@ namespace AlneDex.Entities.Community.Rides
 			counter = 0;
 			foreach (Ride item in this)
 			{
-				record.SetString(0, item.Name);
-				record.SetString(1, item.Description);
-				record.SetString(2, item.ReplyUniqueIdentifier);
-				record.SetString(3, item.PublicOperationCode);
-				record.SetString(4, item.SupplierOwnerCode);
-				record.SetString(5, item.SupplierUserCode);
+				if (item.Name != null)
+				{
+					record.SetString(0, item.Name);
+				}else record.SetDBNull(0);
+				if (item.Description != null)
+				{
+					record.SetString(1, item.Description);
+				}else record.SetDBNull(1);
+				if (item.ReplyUniqueIdentifier != null)
+				{
+					record.SetString(2, item.ReplyUniqueIdentifier);
+				}else record.SetDBNull(2);
+				if (item.PublicOperationCode != null)
+				{
+					record.SetString(3, item.PublicOperationCode);
+				}else record.SetDBNull(3);
+				if (item.SupplierOwnerCode != null)
+				{
+					record.SetString(4, item.SupplierOwnerCode);
+				}else record.SetDBNull(4);
+				if (item.SupplierUserCode != null)
+				{
+					record.SetString(5, item.SupplierUserCode);
+				}else record.SetDBNull(5);
 				// Optional values are written as DBNull so the column receives SQL NULL.
 				if (item.QuestionairePdfFileId != null)
 				{
@@ -102,7 +120,10 @@ namespace AlneDex.Entities.Community.Rides
 				{
 					record.SetString(16, item.MainClassificationCALVALIONorm);
 				}else record.SetDBNull(16);
-				record.SetString(17,item.UniqueIdentifier);
+				if (item.UniqueIdentifier != null)
+				{
+					record.SetString(17,item.UniqueIdentifier);
+				}else record.SetDBNull(17);
 				record.SetInt32(18,item.VersionNumber);
 				record.SetInt32(19,counter++);
 				// This runs after all columns are filled, so the ride can adjust any of them.

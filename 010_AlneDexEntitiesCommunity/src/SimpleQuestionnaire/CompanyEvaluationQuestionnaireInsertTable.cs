@@ -41,10 +41,16 @@ namespace AlneDex.Entities.Community.SimpleQuestionnaire
 
             foreach(CompanyEvaluationQuestionnaire entity in this)
             {
-                // Reference, owner company code and unique identifier are set without a null
-                // check, unlike Description, which is written as NULL when missing.
-                sqlRecord.SetString(0,  entity.Reference);
-                sqlRecord.SetString(1,  entity.OwnerCompanyCode);
+                // Reference, owner company code and unique identifier, like Description, are
+                // written as NULL when missing.
+                if (entity.Reference != null)
+                    sqlRecord.SetString(0,  entity.Reference);
+                else
+                    sqlRecord.SetDBNull(0);
+                if (entity.OwnerCompanyCode != null)
+                    sqlRecord.SetString(1,  entity.OwnerCompanyCode);
+                else
+                    sqlRecord.SetDBNull(1);
                 if (entity.Description != null)
                     sqlRecord.SetString(2, entity.Description);
                 else
@@ -55,7 +61,10 @@ namespace AlneDex.Entities.Community.SimpleQuestionnaire
                 sqlRecord.SetBoolean(5,  entity.EnableNotes);
                 sqlRecord.SetInt32(6,  (Int32)entity.EvaluationDocument);
                 sqlRecord.SetInt32(7,  (Int32)entity.ActivationState);
-                sqlRecord.SetString(8,  entity.UniqueIdentifier);
+                if (entity.UniqueIdentifier != null)
+                    sqlRecord.SetString(8,  entity.UniqueIdentifier);
+                else
+                    sqlRecord.SetDBNull(8);
                 sqlRecord.SetInt32(9, entity.PersistOrder);
                 // Runs after the standard columns so the entity can adjust the record before it is
                 // sent.

@@ -53,8 +53,14 @@ namespace AlneDex.Entities.Community.SimpleQuestionnaire
             // only until the next one is produced.
             foreach(CompanyEvaluationQuestionnaire entity in this)
             {
-                sqlRecord.SetString(0,  entity.Reference);
-                sqlRecord.SetString(1,  entity.OwnerCompanyCode);
+                if (entity.Reference != null)
+                    sqlRecord.SetString(0,  entity.Reference);
+                else
+                    sqlRecord.SetDBNull(0);
+                if (entity.OwnerCompanyCode != null)
+                    sqlRecord.SetString(1,  entity.OwnerCompanyCode);
+                else
+                    sqlRecord.SetDBNull(1);
                 if (entity.Description != null)
                     sqlRecord.SetString(2, entity.Description);
                 else
@@ -65,7 +71,10 @@ namespace AlneDex.Entities.Community.SimpleQuestionnaire
                 sqlRecord.SetInt32(6,  (Int32)entity.EvaluationDocument);
                 sqlRecord.SetInt64(7,  entity.Id);
                 sqlRecord.SetInt32(8,  (Int32)entity.ActivationState);
-                sqlRecord.SetString(9,  entity.UniqueIdentifier);
+                if (entity.UniqueIdentifier != null)
+                    sqlRecord.SetString(9,  entity.UniqueIdentifier);
+                else
+                    sqlRecord.SetDBNull(9);
                 // The version number goes with each row so the update can be matched against the
                 // stored version.
                 sqlRecord.SetInt32(10, entity.VersionNumber);

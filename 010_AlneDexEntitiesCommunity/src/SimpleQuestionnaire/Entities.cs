@@ -233,19 +233,35 @@ namespace AlneDex.Entities.Community.SimpleQuestionnaire {
             // column means changing both lists together, and the table type they are sent to as
             // well.
             foreach (CompanyEvaluationInstance item in this) {
-                record.SetString(0, item.EvaluatorCompany);
-                record.SetString(1, item.EvaluatedCompany);
-                record.SetString(2, item.EvaluatedCompanyName);
-                record.SetString(3, item.EvaluatorCompanyName);
+                if (item.EvaluatorCompany != null)
+                    record.SetString(0, item.EvaluatorCompany);
+                else record.SetDBNull(0);
+                if (item.EvaluatedCompany != null)
+                    record.SetString(1, item.EvaluatedCompany);
+                else record.SetDBNull(1);
+                if (item.EvaluatedCompanyName != null)
+                    record.SetString(2, item.EvaluatedCompanyName);
+                else record.SetDBNull(2);
+                if (item.EvaluatorCompanyName != null)
+                    record.SetString(3, item.EvaluatorCompanyName);
+                else record.SetDBNull(3);
                 // Enum values go in as their underlying Int32, so renumbering EvaluationDocument
                 // or State changes what is stored.
                 record.SetInt32(4, (Int32)item.EvaluationDocument);
-                record.SetString(5, item.DocumentUniqueIdentifier);
-                record.SetString(6, item.DocumentReference);
-                record.SetString(7, item.RequestReference);
-                record.SetString(8, item.QuestionnaireUniqueIdentifier);
-                // Notes and PublishDate are the only columns given an explicit DBNull when empty.
-                // Every other string column is passed straight through.
+                if (item.DocumentUniqueIdentifier != null)
+                    record.SetString(5, item.DocumentUniqueIdentifier);
+                else record.SetDBNull(5);
+                if (item.DocumentReference != null)
+                    record.SetString(6, item.DocumentReference);
+                else record.SetDBNull(6);
+                if (item.RequestReference != null)
+                    record.SetString(7, item.RequestReference);
+                else record.SetDBNull(7);
+                if (item.QuestionnaireUniqueIdentifier != null)
+                    record.SetString(8, item.QuestionnaireUniqueIdentifier);
+                else record.SetDBNull(8);
+                // Notes and PublishDate, like the string columns above, are given an explicit DBNull
+                // when empty.
                 if (item.Notes != null)
                     record.SetString(9, item.Notes);
                 else record.SetDBNull(9);
@@ -254,8 +270,12 @@ namespace AlneDex.Entities.Community.SimpleQuestionnaire {
                     record.SetDateTime(11, (DateTime)item.PublishDate);
                 else record.SetDBNull(11);
                 record.SetInt32(12, (Int32)item.State);
-                record.SetString(13, item.Market);
-                record.SetString(14, item.UniqueIdentifier);
+                if (item.Market != null)
+                    record.SetString(13, item.Market);
+                else record.SetDBNull(13);
+                if (item.UniqueIdentifier != null)
+                    record.SetString(14, item.UniqueIdentifier);
+                else record.SetDBNull(14);
                 // PersistOrder comes from the item rather than from a counter, unlike RowIdx in
                 // the update table.
                 record.SetInt32(15, item.PersistOrder);
@@ -304,15 +324,31 @@ namespace AlneDex.Entities.Community.SimpleQuestionnaire {
             );
             counter = 0;
             foreach (CompanyEvaluationInstance item in this) {
-                record.SetString(0, item.EvaluatorCompany);
-                record.SetString(1, item.EvaluatedCompany);
-                record.SetString(2, item.EvaluatedCompanyName);
-                record.SetString(3, item.EvaluatorCompanyName);
+                if (item.EvaluatorCompany != null)
+                    record.SetString(0, item.EvaluatorCompany);
+                else record.SetDBNull(0);
+                if (item.EvaluatedCompany != null)
+                    record.SetString(1, item.EvaluatedCompany);
+                else record.SetDBNull(1);
+                if (item.EvaluatedCompanyName != null)
+                    record.SetString(2, item.EvaluatedCompanyName);
+                else record.SetDBNull(2);
+                if (item.EvaluatorCompanyName != null)
+                    record.SetString(3, item.EvaluatorCompanyName);
+                else record.SetDBNull(3);
                 record.SetInt32(4, (Int32)item.EvaluationDocument);
-                record.SetString(5, item.DocumentUniqueIdentifier);
-                record.SetString(6, item.DocumentReference);
-                record.SetString(7, item.RequestReference);
-                record.SetString(8, item.QuestionnaireUniqueIdentifier);
+                if (item.DocumentUniqueIdentifier != null)
+                    record.SetString(5, item.DocumentUniqueIdentifier);
+                else record.SetDBNull(5);
+                if (item.DocumentReference != null)
+                    record.SetString(6, item.DocumentReference);
+                else record.SetDBNull(6);
+                if (item.RequestReference != null)
+                    record.SetString(7, item.RequestReference);
+                else record.SetDBNull(7);
+                if (item.QuestionnaireUniqueIdentifier != null)
+                    record.SetString(8, item.QuestionnaireUniqueIdentifier);
+                else record.SetDBNull(8);
                 if (item.Notes != null)
                     record.SetString(9, item.Notes);
                 else record.SetDBNull(9);
@@ -321,9 +357,13 @@ namespace AlneDex.Entities.Community.SimpleQuestionnaire {
                     record.SetDateTime(11, (DateTime)item.PublishDate);
                 else record.SetDBNull(11);
                 record.SetInt32(12, (Int32)item.State);
-                record.SetString(13, item.Market);
+                if (item.Market != null)
+                    record.SetString(13, item.Market);
+                else record.SetDBNull(13);
                 record.SetInt64(14, item.Id);
-                record.SetString(15, item.UniqueIdentifier);
+                if (item.UniqueIdentifier != null)
+                    record.SetString(15, item.UniqueIdentifier);
+                else record.SetDBNull(15);
                 // VersionNumber is sent with each row so the database side can compare it with the
                 // stored version.
                 record.SetInt32(16, item.VersionNumber);

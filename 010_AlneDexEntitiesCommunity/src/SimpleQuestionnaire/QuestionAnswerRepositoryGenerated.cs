@@ -251,7 +251,14 @@ namespace AlneDex.Entities.Community.SimpleQuestionnaire
             SqlDataRecord record = new SqlDataRecord(new SqlMetaData("QuestionUniqueIdentifier", SqlDbType.NVarChar, 50), new SqlMetaData("TextValue", SqlDbType.NVarChar, 3000), new SqlMetaData("BinValue", SqlDbType.Bit), new SqlMetaData("NumberValue", SqlDbType.Decimal, 24, 6), new SqlMetaData("SelectedValue", SqlDbType.NVarChar, 50), new SqlMetaData("IsValid", SqlDbType.Bit), new SqlMetaData("CompanyEvaluationInstanceQuestionAnswers", SqlDbType.BigInt), new SqlMetaData("PersistOrder", SqlDbType.Int));
             foreach(QuestionAnswer item in this)
             {
-                record.SetString(0, item.QuestionUniqueIdentifier);
+                if(item.QuestionUniqueIdentifier != null)
+                {
+                    record.SetString(0, item.QuestionUniqueIdentifier);
+                }
+                else
+                {
+                    record.SetDBNull(0);
+                }
                 if(item.TextValue != null)
                 {
                     record.SetString(1, item.TextValue);
@@ -311,7 +318,14 @@ namespace AlneDex.Entities.Community.SimpleQuestionnaire
             counter = 0;
             foreach(QuestionAnswer item in this)
             {
-                record.SetString(0, item.QuestionUniqueIdentifier);
+                if(item.QuestionUniqueIdentifier != null)
+                {
+                    record.SetString(0, item.QuestionUniqueIdentifier);
+                }
+                else
+                {
+                    record.SetDBNull(0);
+                }
                 if(item.TextValue != null)
                 {
                     record.SetString(1, item.TextValue);

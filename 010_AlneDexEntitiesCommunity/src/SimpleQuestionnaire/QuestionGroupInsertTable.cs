@@ -53,9 +53,15 @@ namespace AlneDex.Entities.Community.SimpleQuestionnaire
 					record.SetDBNull(1);
 				}
 				record.SetInt32(2, e.Position);
-				// Unique identifier and default language are written as they are, with no null
-				// check.
-				record.SetString(3, e.UniqueIdentifier);
+				// Unique identifier and default language are written as DBNull when null.
+				if (e.UniqueIdentifier != null)
+				{
+					record.SetString(3, e.UniqueIdentifier);
+				}
+				else
+				{
+					record.SetDBNull(3);
+				}
 				if (e.CompanyEvaluationQuestionnaireQuestionGroupsId.HasValue)
 				{
 					record.SetInt64(4, e.CompanyEvaluationQuestionnaireQuestionGroupsId.Value);
@@ -64,7 +70,14 @@ namespace AlneDex.Entities.Community.SimpleQuestionnaire
 				{
 					record.SetDBNull(4);
 				}
-				record.SetString(5, e.DefaultLanguage);
+				if (e.DefaultLanguage != null)
+				{
+					record.SetString(5, e.DefaultLanguage);
+				}
+				else
+				{
+					record.SetDBNull(5);
+				}
 				record.SetInt32(6, e.PersistOrder);
 				// The entity fills any further columns after the seven set above, so it must run
 				// last, just before the row is handed out.

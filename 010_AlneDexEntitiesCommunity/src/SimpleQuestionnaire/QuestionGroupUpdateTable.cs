@@ -58,7 +58,14 @@ namespace AlneDex.Entities.Community.SimpleQuestionnaire
 				}
 				record.SetInt32(2, e.Position);
 				record.SetInt64(3, e.Id);
-				record.SetString(4, e.UniqueIdentifier);
+				if (e.UniqueIdentifier != null)
+				{
+					record.SetString(4, e.UniqueIdentifier);
+				}
+				else
+				{
+					record.SetDBNull(4);
+				}
 				if (e.CompanyEvaluationQuestionnaireQuestionGroupsId.HasValue)
 				{
 					record.SetInt64(5, e.CompanyEvaluationQuestionnaireQuestionGroupsId.Value);
@@ -67,7 +74,14 @@ namespace AlneDex.Entities.Community.SimpleQuestionnaire
 				{
 					record.SetDBNull(5);
 				}
-				record.SetString(6, e.DefaultLanguage);
+				if (e.DefaultLanguage != null)
+				{
+					record.SetString(6, e.DefaultLanguage);
+				}
+				else
+				{
+					record.SetDBNull(6);
+				}
 				// The version number goes with every row so the procedure can compare it against
 				// the stored version.
 				record.SetInt32(7, e.VersionNumber);

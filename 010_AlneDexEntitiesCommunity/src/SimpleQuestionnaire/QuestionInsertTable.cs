@@ -86,8 +86,8 @@ namespace AlneDex.Entities.Community.SimpleQuestionnaire
 				{
 					record.SetDBNull(6);
 				}
-				// Position, EnableOtherOption, UniqueIdentifier, DefaultLanguage and PersistOrder
-				// have no null branch and are written as they stand.
+				// Position, EnableOtherOption and PersistOrder have no null branch and are written
+				// as they stand.
 				record.SetInt32(7, entity.Position);
 				if (entity.Type.HasValue)
 				{
@@ -99,7 +99,14 @@ namespace AlneDex.Entities.Community.SimpleQuestionnaire
 					record.SetDBNull(8);
 				}
 				record.SetBoolean(9, entity.EnableOtherOption);
-				record.SetString(10, entity.UniqueIdentifier);
+				if (entity.UniqueIdentifier != null)
+				{
+					record.SetString(10, entity.UniqueIdentifier);
+				}
+				else
+				{
+					record.SetDBNull(10);
+				}
 				if (entity.QuestionGroupQuestionsId.HasValue)
 				{
 					record.SetInt64(11, entity.QuestionGroupQuestionsId.Value);
@@ -108,7 +115,14 @@ namespace AlneDex.Entities.Community.SimpleQuestionnaire
 				{
 					record.SetDBNull(11);
 				}
-				record.SetString(12, entity.DefaultLanguage);
+				if (entity.DefaultLanguage != null)
+				{
+					record.SetString(12, entity.DefaultLanguage);
+				}
+				else
+				{
+					record.SetDBNull(12);
+				}
 				record.SetInt32(13, entity.PersistOrder);
 				// This runs after the fixed columns are filled, so it sees the row's final values.
 				entity.PrepareDataRecord(record);

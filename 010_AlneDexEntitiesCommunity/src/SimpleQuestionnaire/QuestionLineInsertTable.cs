@@ -38,7 +38,14 @@ namespace AlneDex.Entities.Community.SimpleQuestionnaire
 					record.SetDBNull(0);
 				}
 				record.SetInt32(1,e.Position);
-				record.SetString(2,e.UniqueIdentifier);
+				if (e.UniqueIdentifier != null)
+				{
+					record.SetString(2,e.UniqueIdentifier);
+				}
+				else
+				{
+					record.SetDBNull(2);
+				}
 				// A line with no question is sent as NULL.
 				if (e.QuestionLinesId.HasValue)
 				{
@@ -48,7 +55,14 @@ namespace AlneDex.Entities.Community.SimpleQuestionnaire
 				{
 					record.SetDBNull(3);
 				}
-				record.SetString(4,e.DefaultLanguage);
+				if (e.DefaultLanguage != null)
+				{
+					record.SetString(4,e.DefaultLanguage);
+				}
+				else
+				{
+					record.SetDBNull(4);
+				}
 				record.SetInt32(5,e.PersistOrder);
 				// The entity can change the record after the standard fields are set.
 				e.PrepareDataRecord(record);

@@ -45,7 +45,14 @@ namespace AlneDex.Entities.Community.SimpleQuestionnaire
                 }
                 record.SetInt32(1, e.Position);
                 record.SetInt64(2, e.Id);
-                record.SetString(3, e.UniqueIdentifier);
+                if (e.UniqueIdentifier != null)
+                {
+                    record.SetString(3, e.UniqueIdentifier);
+                }
+                else
+                {
+                    record.SetDBNull(3);
+                }
                 if (e.QuestionLinesId.HasValue)
                 {
                     record.SetInt64(4, e.QuestionLinesId.Value);
@@ -54,7 +61,14 @@ namespace AlneDex.Entities.Community.SimpleQuestionnaire
                 {
                     record.SetDBNull(4);
                 }
-                record.SetString(5, e.DefaultLanguage);
+                if (e.DefaultLanguage != null)
+                {
+                    record.SetString(5, e.DefaultLanguage);
+                }
+                else
+                {
+                    record.SetDBNull(5);
+                }
                 // VersionNumber is sent with each row so the procedure can compare it with the
                 // stored version.
                 record.SetInt32(6, e.VersionNumber);

@@ -497,12 +497,18 @@ namespace AlneDex.Entities.Community.SimpleQuestionnaire
                 else
                     record.SetDBNull(0);
                 record.SetInt32(1, entity.Position);
-                record.SetString(2, entity.UniqueIdentifier);
+                if (entity.UniqueIdentifier != null)
+                    record.SetString(2, entity.UniqueIdentifier);
+                else
+                    record.SetDBNull(2);
                 if (entity.QuestionOptionsId.HasValue)
                     record.SetInt64(3, entity.QuestionOptionsId.Value);
                 else
                     record.SetDBNull(3);
-                record.SetString(4, entity.DefaultLanguage);
+                if (entity.DefaultLanguage != null)
+                    record.SetString(4, entity.DefaultLanguage);
+                else
+                    record.SetDBNull(4);
                 record.SetInt32(5, entity.PersistOrder);
           entity.PrepareDataRecord(record);
                 yield return record;
@@ -549,12 +555,18 @@ namespace AlneDex.Entities.Community.SimpleQuestionnaire
                     record.SetDBNull(0);
                 record.SetInt32(1, entity.Position);
                 record.SetInt64(2, entity.Id);
-                record.SetString(3, entity.UniqueIdentifier);
+                if (entity.UniqueIdentifier != null)
+                    record.SetString(3, entity.UniqueIdentifier);
+                else
+                    record.SetDBNull(3);
                 if (entity.QuestionOptionsId.HasValue)
                     record.SetInt64(4, entity.QuestionOptionsId.Value);
                 else
                     record.SetDBNull(4);
-                record.SetString(5, entity.DefaultLanguage);
+                if (entity.DefaultLanguage != null)
+                    record.SetString(5, entity.DefaultLanguage);
+                else
+                    record.SetDBNull(5);
                 record.SetInt32(6, entity.VersionNumber);
 
                 record.SetInt32(7, counter++);

@@ -116,7 +116,14 @@ namespace AlneDex.Entities.Community.SimpleQuestionnaire
 							}
 							rec.SetBoolean(9, item.EnableOtherOption);
 							rec.SetInt64(10, item.Id);
-							rec.SetString(11, item.UniqueIdentifier);
+							if (item.UniqueIdentifier != null)
+							{
+								rec.SetString(11, item.UniqueIdentifier);
+							}
+							else
+							{
+									rec.SetDBNull(11);
+							}
 							if (item.QuestionGroupQuestionsId.HasValue)
 							{
 								rec.SetInt64(12, item.QuestionGroupQuestionsId.Value);
@@ -125,7 +132,14 @@ namespace AlneDex.Entities.Community.SimpleQuestionnaire
 							{
 									rec.SetDBNull(12);
 							}
-							rec.SetString(13, item.DefaultLanguage);
+							if (item.DefaultLanguage != null)
+							{
+								rec.SetString(13, item.DefaultLanguage);
+							}
+							else
+							{
+									rec.SetDBNull(13);
+							}
 							rec.SetInt32(14, item.VersionNumber);
 							// RowIdx numbers rows in the order they are yielded.
 							rec.SetInt32(15, counter++);

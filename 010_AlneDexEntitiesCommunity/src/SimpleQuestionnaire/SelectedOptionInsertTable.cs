@@ -43,9 +43,13 @@ namespace AlneDex.Entities.Community.SimpleQuestionnaire {
                 else {
                     record.SetDBNull(0);
                 }
-                // No null check here, so the option identifier must be set on every entity before
-                // bulk insert.
-                record.SetString(1, entity.QuestionOptionUniqueIdentifier);
+                // A missing option identifier is written as DBNull.
+                if ((entity.QuestionOptionUniqueIdentifier != null)) {
+                    record.SetString(1, entity.QuestionOptionUniqueIdentifier);
+                }
+                else {
+                    record.SetDBNull(1);
+                }
                 if ((entity.QuestionAnswerSelectedOptionsId != null)) {
                     record.SetInt64(2, entity.QuestionAnswerSelectedOptionsId.Value);
                 }

@@ -46,7 +46,12 @@ namespace AlneDex.Entities.Community.SimpleQuestionnaire {
                 else {
                     record.SetDBNull(0);
                 }
-                record.SetString(1, entity.QuestionOptionUniqueIdentifier);
+                if ((entity.QuestionOptionUniqueIdentifier != null)) {
+                    record.SetString(1, entity.QuestionOptionUniqueIdentifier);
+                }
+                else {
+                    record.SetDBNull(1);
+                }
                 // Id is written without a null check because only persisted entities with an Id
                 // are expected in an update.
                 record.SetInt64(2, entity.Id);

@@ -184,7 +184,14 @@ namespace AlneDex.Entities.Community.SupportData
                     sdr.SetDBNull(5);
 
                 // destination is nvarchar(50)
-                sdr.SetString(6, m.UniqueIdentifier);
+                if (m.UniqueIdentifier != null)
+                {
+                    sdr.SetString(6, m.UniqueIdentifier);
+                }
+                else
+                {
+                    sdr.SetDBNull(6);
+                }
                 // A unit with no pack unit sends NULL rather than 0.
                 if (m.UnitOfMeasurementPackUnitsOfMeasurementId.HasValue)
                     // destination is bigint
@@ -193,7 +200,14 @@ namespace AlneDex.Entities.Community.SupportData
                     sdr.SetDBNull(7);
 
                 // destination is nvarchar(10)
-                sdr.SetString(8, m.DefaultLanguage);
+                if (m.DefaultLanguage != null)
+                {
+                    sdr.SetString(8, m.DefaultLanguage);
+                }
+                else
+                {
+                    sdr.SetDBNull(8);
+                }
                 // destination is int
                 sdr.SetInt32(9, m.PersistOrder);
 
@@ -286,7 +300,14 @@ namespace AlneDex.Entities.Community.SupportData
                     sdr.SetDBNull(6);
 
                 // destination is nvarchar(50)
-                sdr.SetString(7, m.UniqueIdentifier);
+                if (m.UniqueIdentifier != null)
+                {
+                    sdr.SetString(7, m.UniqueIdentifier);
+                }
+                else
+                {
+                    sdr.SetDBNull(7);
+                }
                 // A unit with no pack unit sends NULL rather than 0.
                 if (m.UnitOfMeasurementPackUnitsOfMeasurementId.HasValue)
                     // destination is bigint
@@ -295,7 +316,14 @@ namespace AlneDex.Entities.Community.SupportData
                     sdr.SetDBNull(8);
 
                 // destination is nvarchar(10)
-                sdr.SetString(9, m.DefaultLanguage);
+                if (m.DefaultLanguage != null)
+                {
+                    sdr.SetString(9, m.DefaultLanguage);
+                }
+                else
+                {
+                    sdr.SetDBNull(9);
+                }
 
 
                 // VersionNumber travels with each row so the receiving side can compare it with

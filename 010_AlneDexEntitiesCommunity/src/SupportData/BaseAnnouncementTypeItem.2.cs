@@ -46,8 +46,8 @@ namespace AlneDex.Entities.Community.SupportData
             {
                 if (l.FenlalioId != null) rec.SetString(0, l.FenlalioId); else rec.SetDBNull(0);
                 if (l.BaseId != null) rec.SetString(1, l.BaseId); else rec.SetDBNull(1);
-                // Written without a null check, unlike the nullable columns around it.
-                rec.SetString(2, l.BaseDescription);
+                // Written as DBNull when null, like the nullable columns around it.
+                if (l.BaseDescription != null) rec.SetString(2, l.BaseDescription); else rec.SetDBNull(2);
                 if (l.IsFallback != null) rec.SetBoolean(3, l.IsFallback.Value); else rec.SetDBNull(3);
                 rec.SetInt64(4, l.Id);
                 // Description is checked as an object and for its Value before the string cast, so
@@ -56,9 +56,9 @@ namespace AlneDex.Entities.Community.SupportData
                 if (l.ExternalID != null) rec.SetString(6, l.ExternalID); else rec.SetDBNull(6);
                 rec.SetBoolean(7, l.Disabled);
                 if (l.MappingID != null) rec.SetString(8, l.MappingID); else rec.SetDBNull(8);
-                rec.SetString(9, l.UniqueIdentifier);
+                if (l.UniqueIdentifier != null) rec.SetString(9, l.UniqueIdentifier); else rec.SetDBNull(9);
                 if (l.BaseAnnouncementTypesId != null) rec.SetInt64(10, l.BaseAnnouncementTypesId.Value); else rec.SetDBNull(10);
-                rec.SetString(11, l.DefaultLanguage);
+                if (l.DefaultLanguage != null) rec.SetString(11, l.DefaultLanguage); else rec.SetDBNull(11);
                 rec.SetInt32(12, l.VersionNumber);
                 // The counter is reset to 0 at the start of each enumeration, so every pass
                 // numbers rows from 0.

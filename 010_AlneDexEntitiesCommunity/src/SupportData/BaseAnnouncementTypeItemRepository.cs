@@ -66,9 +66,9 @@ namespace AlneDex.Entities.Community.SupportData
                     current.SetDBNull(1);
                 }
                 
-                // BaseDescription, UniqueIdentifier and DefaultLanguage are set with no null
-                // check, unlike the optional strings above.
-                current.SetString(2, d.BaseDescription);
+                // BaseDescription, UniqueIdentifier and DefaultLanguage are written as DBNull when
+                // null, like the optional strings above.
+                if (d.BaseDescription != null) current.SetString(2, d.BaseDescription); else current.SetDBNull(2);
                 if (d.IsFallback.HasValue) current.SetBoolean(3, d.IsFallback.Value); else current.SetDBNull(3);
                 
                 // Writes the current localized value only; other languages go through the resource
@@ -102,11 +102,11 @@ namespace AlneDex.Entities.Community.SupportData
                     current.SetDBNull(7);
                 }
                 
-                current.SetString(8, d.UniqueIdentifier);
+                if (d.UniqueIdentifier != null) current.SetString(8, d.UniqueIdentifier); else current.SetDBNull(8);
                 if (d.BaseAnnouncementTypesId.HasValue) current.SetInt64(9, d.BaseAnnouncementTypesId.Value); else current.SetDBNull(9);
                 // DefaultLanguage is limited to 10 characters, which covers culture names such as
                 // "pt-PT".
-                current.SetString(10, d.DefaultLanguage);
+                if (d.DefaultLanguage != null) current.SetString(10, d.DefaultLanguage); else current.SetDBNull(10);
                 current.SetInt32(11, d.PersistOrder);
                 // Lets the base entity fill or adjust the record after the columns are set and
                 // before it is yielded.

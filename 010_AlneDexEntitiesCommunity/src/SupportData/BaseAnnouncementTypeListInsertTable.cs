@@ -60,10 +60,23 @@ namespace AlneDex.Entities.Community.SupportData
 				record.SetInt32(3, (int)entity.Type);
 				if (entity.OwnerPortalCode != null) {record.SetString(4, entity.OwnerPortalCode); } else {record.SetDBNull(4); };
 				if (entity.OwnerCompanyCode != null) {record.SetString(5, entity.OwnerCompanyCode); } else {record.SetDBNull(5); };
-				// UniqueIdentifier and DefaultLanguage have no null check here, so a null value
-				// fails on SetString instead of being written as DBNull.
-				record.SetString(6, entity.UniqueIdentifier);
-				record.SetString(7, entity.DefaultLanguage);
+				// A null UniqueIdentifier or DefaultLanguage is written as DBNull.
+				if (entity.UniqueIdentifier != null)
+				{
+					record.SetString(6, entity.UniqueIdentifier);
+				}
+				else
+				{
+					record.SetDBNull(6);
+				}
+				if (entity.DefaultLanguage != null)
+				{
+					record.SetString(7, entity.DefaultLanguage);
+				}
+				else
+				{
+					record.SetDBNull(7);
+				}
 				record.SetInt32(8, entity.PersistOrder);
 
 				// Runs after the base columns are set, so it can add to or overwrite values in the

@@ -39,7 +39,7 @@ namespace AlneDex.Entities.Community.SupportData
             {
                 if (entity.FenlalioId != null) record.SetString(0, entity.FenlalioId); else record.SetDBNull(0);
                 if (entity.BaseId != null) record.SetString(1, entity.BaseId); else record.SetDBNull(1);
-                record.SetString(2, entity.BaseDescription);
+                if (entity.BaseDescription != null) record.SetString(2, entity.BaseDescription); else record.SetDBNull(2);
                 if (entity.IsFallback != null) record.SetBoolean(3, (bool)entity.IsFallback); else record.SetDBNull(3);
                 record.SetInt64(4, entity.Id);
                 // Description is null-checked both as a wrapper and on its inner Value before it
@@ -48,9 +48,9 @@ namespace AlneDex.Entities.Community.SupportData
                 if (entity.ExternalID != null) record.SetString(6, entity.ExternalID); else record.SetDBNull(6);
                 record.SetBoolean(7, entity.Disabled);
                 if (entity.MappingID != null) record.SetString(8, entity.MappingID); else record.SetDBNull(8);
-                record.SetString(9, entity.UniqueIdentifier);
+                if (entity.UniqueIdentifier != null) record.SetString(9, entity.UniqueIdentifier); else record.SetDBNull(9);
                 if (entity.BaseCompanyTypesId != null) record.SetInt64(10, (long)entity.BaseCompanyTypesId); else record.SetDBNull(10);
-                record.SetString(11, entity.DefaultLanguage);
+                if (entity.DefaultLanguage != null) record.SetString(11, entity.DefaultLanguage); else record.SetDBNull(11);
                 record.SetInt32(12, entity.VersionNumber);
                 // The counter is reset to 0 at the start of each enumeration, so every pass
                 // numbers rows from 0.

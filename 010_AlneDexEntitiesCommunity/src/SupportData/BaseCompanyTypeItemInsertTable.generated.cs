@@ -63,9 +63,15 @@ namespace AlneDex.Entities.Community.SupportData
                 {
                     graph.SetDBNull(1);
                 }
-                    // BaseDescription is written without a null check; SetString is not given
-                    // DBNull here, unlike the optional columns above.
-                    graph.SetString(2,obj.BaseDescription);
+                    // BaseDescription is written as DBNull when null, like the optional columns above.
+                    if (obj.BaseDescription != null)
+                    {
+                        graph.SetString(2,obj.BaseDescription);
+                    }
+                    else
+                    {
+                        graph.SetDBNull(2);
+                    }
                 if (obj.IsFallback != null)
                 {
                     graph.SetBoolean(3, (bool)obj.IsFallback);
@@ -103,9 +109,16 @@ namespace AlneDex.Entities.Community.SupportData
                 {
                     graph.SetDBNull(7);
                 }
-                    // UniqueIdentifier is written without a null check; the repository assigns one
-                    // before insert when it is empty.
-                    graph.SetString(8,obj.UniqueIdentifier);
+                    // UniqueIdentifier may be null here; the repository assigns one before a single
+                    // insert when it is empty.
+                    if (obj.UniqueIdentifier != null)
+                    {
+                        graph.SetString(8,obj.UniqueIdentifier);
+                    }
+                    else
+                    {
+                        graph.SetDBNull(8);
+                    }
                 if (obj.BaseCompanyTypesId != null)
                 {
                     graph.SetInt64(9, (long)obj.BaseCompanyTypesId);
@@ -114,7 +127,14 @@ namespace AlneDex.Entities.Community.SupportData
                 {
                     graph.SetDBNull(9);
                 }
-                    graph.SetString(10,obj.DefaultLanguage);
+                    if (obj.DefaultLanguage != null)
+                    {
+                        graph.SetString(10,obj.DefaultLanguage);
+                    }
+                    else
+                    {
+                        graph.SetDBNull(10);
+                    }
                     graph.SetInt32(11,obj.PersistOrder);
                 
                 // Lets the entity adjust the record after the columns above are set and before the

@@ -366,8 +366,16 @@ namespace AlneDex.Entities.Community.SupportData {
 				} else {
 					record.SetDBNull(5);
 				}
-				record.SetString(6, entity.UniqueIdentifier);
-				record.SetString(7, entity.DefaultLanguage);
+				if (entity.UniqueIdentifier != null) {
+					record.SetString(6, entity.UniqueIdentifier);
+				} else {
+					record.SetDBNull(6);
+				}
+				if (entity.DefaultLanguage != null) {
+					record.SetString(7, entity.DefaultLanguage);
+				} else {
+					record.SetDBNull(7);
+				}
 				record.SetInt32(8, entity.PersistOrder);
 				entity.PrepareDataRecord(record);
 				yield return record;

@@ -92,9 +92,23 @@ namespace AlneDex.Entities.Community.SupportData
                     record.SetDBNull(6);
                 }
 
-                // Unlike the owner codes, these two strings have no null check before SetString.
-                record.SetString(7, m.UniqueIdentifier);
-                record.SetString(8, m.DefaultLanguage);
+                // Like the owner codes, these two strings are written as DBNull when null.
+                if (m.UniqueIdentifier != null)
+                {
+                    record.SetString(7, m.UniqueIdentifier);
+                }
+                else
+                {
+                    record.SetDBNull(7);
+                }
+                if (m.DefaultLanguage != null)
+                {
+                    record.SetString(8, m.DefaultLanguage);
+                }
+                else
+                {
+                    record.SetDBNull(8);
+                }
                 record.SetInt32(9, m.VersionNumber);
 
                 // The counter is reset to 0 at the start of each enumeration, so every pass

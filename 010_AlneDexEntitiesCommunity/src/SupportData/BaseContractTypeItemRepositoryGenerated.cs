@@ -580,7 +580,12 @@ namespace AlneDex.Entities.Community.SupportData
 				{
 					record.SetDBNull(1);
 				}
+					if (entity.BaseDescription != null)
+					{
 					record.SetString(2,entity.BaseDescription);
+					}
+					else
+						record.SetDBNull(2);
 				if (entity.IsFallback != null)
 				{
 				record.SetBoolean(3,(bool)entity.IsFallback);
@@ -612,14 +617,24 @@ namespace AlneDex.Entities.Community.SupportData
 				{
 					record.SetDBNull(7);
 				}
+					if (entity.UniqueIdentifier != null)
+					{
 					record.SetString(8,entity.UniqueIdentifier);
+					}
+					else
+						record.SetDBNull(8);
 				if (entity.BaseContractTypesId != null)
 				{
 				record.SetInt64(9,(long)entity.BaseContractTypesId);
 				}
 				else
 					record.SetDBNull(9);
+					if (entity.DefaultLanguage != null)
+					{
 					record.SetString(10,entity.DefaultLanguage);
+					}
+					else
+						record.SetDBNull(10);
 					record.SetInt32(11,entity.PersistOrder);
 
 				entity.PrepareDataRecord(record);

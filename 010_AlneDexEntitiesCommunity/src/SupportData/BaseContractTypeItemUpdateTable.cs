@@ -56,9 +56,12 @@ namespace AlneDex.Entities.Community.SupportData
                     record.SetString(1, obj.BaseId);
                 else
                     record.SetDBNull(1);
-                // BaseDescription, UniqueIdentifier and DefaultLanguage are written without a null
-                // check, unlike the other strings.
-                record.SetString(2, obj.BaseDescription);
+                // BaseDescription, UniqueIdentifier and DefaultLanguage are written as DBNull when
+                // null, like the other strings.
+                if (obj.BaseDescription != null)
+                    record.SetString(2, obj.BaseDescription);
+                else
+                    record.SetDBNull(2);
                 if (obj.IsFallback != null)
                     record.SetBoolean(3, obj.IsFallback.Value);
                 else
@@ -79,12 +82,18 @@ namespace AlneDex.Entities.Community.SupportData
                     record.SetString(8, obj.MappingID);
                 else
                     record.SetDBNull(8);
-                record.SetString(9, obj.UniqueIdentifier);
+                if (obj.UniqueIdentifier != null)
+                    record.SetString(9, obj.UniqueIdentifier);
+                else
+                    record.SetDBNull(9);
                 if (obj.BaseContractTypesId != null)
                     record.SetInt64(10, obj.BaseContractTypesId.Value);
                 else
                     record.SetDBNull(10);
-                record.SetString(11, obj.DefaultLanguage);
+                if (obj.DefaultLanguage != null)
+                    record.SetString(11, obj.DefaultLanguage);
+                else
+                    record.SetDBNull(11);
                 record.SetInt32(12, obj.VersionNumber);
                 // The counter is reset to 0 at the start of each enumeration, so every pass
                 // numbers rows from 0.

@@ -404,8 +404,8 @@ namespace AlneDex.Entities.Community.SupportData
 				record.SetInt32(3, (Int32)entity.Type);
 				if (entity.OwnerPortalCode != null) { record.SetString(4, entity.OwnerPortalCode); }    else { record.SetDBNull(4); }
 				if (entity.OwnerCompanyCode != null) { record.SetString(5, entity.OwnerCompanyCode); }    else { record.SetDBNull(5); }
-				record.SetString(6, entity.UniqueIdentifier);
-				record.SetString(7, entity.DefaultLanguage);
+				if (entity.UniqueIdentifier != null) { record.SetString(6, entity.UniqueIdentifier); }    else { record.SetDBNull(6); }
+				if (entity.DefaultLanguage != null) { record.SetString(7, entity.DefaultLanguage); }    else { record.SetDBNull(7); }
 				record.SetInt32(8, entity.PersistOrder);
 				entity.PrepareDataRecord(record);
 				yield return record;
@@ -450,8 +450,8 @@ namespace AlneDex.Entities.Community.SupportData
 				record.SetInt32(4, (Int32)entity.Type);
 				if (entity.OwnerPortalCode != null) { record.SetString(5, entity.OwnerPortalCode); }    else { record.SetDBNull(5); }
 				if (entity.OwnerCompanyCode != null) { record.SetString(6, entity.OwnerCompanyCode); }    else { record.SetDBNull(6); }
-				record.SetString(7, entity.UniqueIdentifier);
-				record.SetString(8, entity.DefaultLanguage);
+				if (entity.UniqueIdentifier != null) { record.SetString(7, entity.UniqueIdentifier); }    else { record.SetDBNull(7); }
+				if (entity.DefaultLanguage != null) { record.SetString(8, entity.DefaultLanguage); }    else { record.SetDBNull(8); }
 				record.SetInt32(9, entity.VersionNumber);
 				record.SetInt32(10, this.counter);
 				counter++;

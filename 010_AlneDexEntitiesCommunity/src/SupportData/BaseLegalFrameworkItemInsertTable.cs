@@ -112,9 +112,16 @@ namespace AlneDex.Entities.Community.SupportData
                     dataRecord.SetDBNull(7);
                 }
 
-                // UniqueIdentifier and DefaultLanguage are written without a null check; SetString
-                // with null throws, so both must be set before bulk insert.
-                dataRecord.SetString(8, instance.UniqueIdentifier);
+                // UniqueIdentifier and DefaultLanguage are written as DBNull when null, since
+                // SetString with null throws.
+                if (instance.UniqueIdentifier != null)
+                {
+                    dataRecord.SetString(8, instance.UniqueIdentifier);
+                }
+                else
+                {
+                    dataRecord.SetDBNull(8);
+                }
                 
                 if (instance.BaseLegalFrameworksId != null)
 				{            
@@ -125,7 +132,14 @@ namespace AlneDex.Entities.Community.SupportData
                     dataRecord.SetDBNull(9);
                 }
                 
-                dataRecord.SetString(10, instance.DefaultLanguage);
+                if (instance.DefaultLanguage != null)
+                {
+                    dataRecord.SetString(10, instance.DefaultLanguage);
+                }
+                else
+                {
+                    dataRecord.SetDBNull(10);
+                }
 
                 dataRecord.SetInt32(11, instance.PersistOrder);
                 // Runs after all columns are set, so the entity can override or add fields on the

@@ -112,7 +112,12 @@ namespace AlneDex.Entities.Community.SupportData
                         rec.SetDBNull(8);
                     }
                     // UniqueIdentifier
-                    rec.SetString(9, i.UniqueIdentifier);
+                    if (i.UniqueIdentifier != null){
+                        rec.SetString(9, i.UniqueIdentifier);
+                    }
+                    else{
+                        rec.SetDBNull(9);
+                    }
                     // BaseLegalFrameworks
                     if (i.BaseLegalFrameworksId != null){
                         // A missing reference is sent as NULL in the BaseLegalFrameworks column.
@@ -122,7 +127,12 @@ namespace AlneDex.Entities.Community.SupportData
                         rec.SetDBNull(10);
                     }
                     // DefaultLanguage
-                    rec.SetString(11, i.DefaultLanguage);
+                    if (i.DefaultLanguage != null){
+                        rec.SetString(11, i.DefaultLanguage);
+                    }
+                    else{
+                        rec.SetDBNull(11);
+                    }
                     // VersionNumber
                     rec.SetInt32(12, i.VersionNumber);
                     // RowIdx

@@ -60,9 +60,15 @@ if(item.OwnerCompanyCode != null)
                     sqlDataRecord.SetString(6, item.OwnerCompanyCode);
 else 
 sqlDataRecord.SetDBNull(6);
-// No null check here, unlike the owner codes.
-sqlDataRecord.SetString(7, item.UniqueIdentifier);
-sqlDataRecord.SetString(8, item.DefaultLanguage);
+// Written as DBNull when null, like the owner codes.
+if(item.UniqueIdentifier != null)
+                    sqlDataRecord.SetString(7, item.UniqueIdentifier);
+else 
+sqlDataRecord.SetDBNull(7);
+if(item.DefaultLanguage != null)
+                    sqlDataRecord.SetString(8, item.DefaultLanguage);
+else 
+sqlDataRecord.SetDBNull(8);
 sqlDataRecord.SetInt32(9, item.VersionNumber);
                 // RowIdx numbers rows in enumeration order starting at zero.
                 sqlDataRecord.SetInt32(10, counter);

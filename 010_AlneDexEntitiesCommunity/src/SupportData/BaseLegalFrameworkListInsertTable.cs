@@ -57,10 +57,16 @@ namespace AlneDex.Entities.Community.SupportData
                     sqlRecord.SetString(5, item.OwnerCompanyCode);
                 else
                     sqlRecord.SetDBNull(5);
-                // A null UniqueIdentifier or DefaultLanguage throws here; the insert path assigns
-                // the identifier beforehand only when it is empty.
-                sqlRecord.SetString(6, item.UniqueIdentifier);
-                sqlRecord.SetString(7, item.DefaultLanguage);
+                // A null UniqueIdentifier or DefaultLanguage is written as DBNull; the single insert
+                // path assigns the identifier beforehand when it is empty.
+                if (item.UniqueIdentifier != null)
+                    sqlRecord.SetString(6, item.UniqueIdentifier);
+                else
+                    sqlRecord.SetDBNull(6);
+                if (item.DefaultLanguage != null)
+                    sqlRecord.SetString(7, item.DefaultLanguage);
+                else
+                    sqlRecord.SetDBNull(7);
                 sqlRecord.SetInt32(8, item.PersistOrder);
                 // Runs after the columns are set, so it can fill in or override fields per row.
                 item.PrepareDataRecord(sqlRecord);

@@ -83,10 +83,23 @@ namespace AlneDex.Entities.Community.SupportData
                     dataRecord.SetDBNull(6);
                 }
 
-                // No null check here, so UniqueIdentifier and DefaultLanguage are passed to
-                // SetString as they are.
-                dataRecord.SetString(7, value.UniqueIdentifier);
-                dataRecord.SetString(8, value.DefaultLanguage);
+                // UniqueIdentifier and DefaultLanguage are written as DBNull when null.
+                if (value.UniqueIdentifier != null)
+                {
+                    dataRecord.SetString(7, value.UniqueIdentifier);
+                }
+                else
+                {
+                    dataRecord.SetDBNull(7);
+                }
+                if (value.DefaultLanguage != null)
+                {
+                    dataRecord.SetString(8, value.DefaultLanguage);
+                }
+                else
+                {
+                    dataRecord.SetDBNull(8);
+                }
                 dataRecord.SetInt32(9, value.VersionNumber);
                 // Post-increment: first row gets 0, second 1, and so on.
                 dataRecord.SetInt32(10, counter++);

@@ -68,7 +68,14 @@ namespace AlneDex.Entities.Community.SupportData
 				{
 					record.SetDBNull(4);
 				}
-				record.SetString(5, row.UniqueIdentifier);
+				if (row.UniqueIdentifier != null)
+				{
+					record.SetString(5, row.UniqueIdentifier);
+				}
+				else
+				{
+					record.SetDBNull(5);
+				}
 				if (row.SubProcedureTypesId.HasValue)
 				{
 					record.SetInt64(6, row.SubProcedureTypesId.Value);
@@ -77,7 +84,14 @@ namespace AlneDex.Entities.Community.SupportData
 				{
 					record.SetDBNull(6);
 				}
-				record.SetString(7, row.DefaultLanguage);
+				if (row.DefaultLanguage != null)
+				{
+					record.SetString(7, row.DefaultLanguage);
+				}
+				else
+				{
+					record.SetDBNull(7);
+				}
 				record.SetInt32(8, row.VersionNumber);
 				// Zero-based position of the row in this enumeration, e.g. the third row sent gets
 				// 2.

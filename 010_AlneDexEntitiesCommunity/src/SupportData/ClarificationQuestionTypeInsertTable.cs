@@ -65,9 +65,15 @@ namespace AlneDex.Entities.Community.SupportData
 				{
 					dataRecord.SetDBNull(4);
 				}		
-				// UniqueIdentifier and DefaultLanguage are written without a null check, so items
-				// must carry values for them.
-				dataRecord.SetString(5, item.UniqueIdentifier);
+				// UniqueIdentifier and DefaultLanguage are written as DBNull when null.
+				if(item.UniqueIdentifier != null) 
+				{
+					dataRecord.SetString(5, item.UniqueIdentifier);
+				}
+				else
+				{
+					dataRecord.SetDBNull(5);
+				}							
 				if(item.ClarificationQuestionTypesId != null) 
 				{
 				    dataRecord.SetInt64(6, (long)item.ClarificationQuestionTypesId);
@@ -76,7 +82,14 @@ namespace AlneDex.Entities.Community.SupportData
 				{
 					dataRecord.SetDBNull(6);
 				}							
-				dataRecord.SetString(7, item.DefaultLanguage);				
+				if(item.DefaultLanguage != null) 
+				{
+					dataRecord.SetString(7, item.DefaultLanguage);
+				}
+				else
+				{
+					dataRecord.SetDBNull(7);
+				}							
 				dataRecord.SetInt32(8, item.PersistOrder);
 				// Runs after the standard columns are filled, so the item can adjust the record
 				// last.

@@ -447,8 +447,16 @@ namespace AlneDex.Entities.Community.SupportData
 				} else {
 					dataRecord.SetDBNull(5);
 				}
-				dataRecord.SetString(6, entity_.UniqueIdentifier);
-				dataRecord.SetString(7, entity_.DefaultLanguage);
+				if (entity_.UniqueIdentifier != null) {
+					dataRecord.SetString(6, entity_.UniqueIdentifier);
+				} else {
+					dataRecord.SetDBNull(6);
+				}
+				if (entity_.DefaultLanguage != null) {
+					dataRecord.SetString(7, entity_.DefaultLanguage);
+				} else {
+					dataRecord.SetDBNull(7);
+				}
 				dataRecord.SetInt32(8, entity_.PersistOrder);
 				entity_.PrepareDataRecord(dataRecord);
 				yield return dataRecord;

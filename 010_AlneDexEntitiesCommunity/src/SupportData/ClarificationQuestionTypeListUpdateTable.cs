@@ -82,10 +82,24 @@ namespace AlneDex.Entities.Community.SupportData
                     {
                     	sqlRecord.SetDBNull(6);
                     }
-                    // UniqueIdentifier and DefaultLanguage have no null branch, unlike the owner
-                    // codes.
-                    sqlRecord.SetString(7, element.UniqueIdentifier);
-                    sqlRecord.SetString(8, element.DefaultLanguage);
+                    // UniqueIdentifier and DefaultLanguage are written as DBNull when null, like the
+                    // owner codes.
+                    if (element.UniqueIdentifier != null)
+                    {
+                        sqlRecord.SetString(7, element.UniqueIdentifier);
+                    }
+                    else
+                    {
+                        sqlRecord.SetDBNull(7);
+                    }
+                    if (element.DefaultLanguage != null)
+                    {
+                        sqlRecord.SetString(8, element.DefaultLanguage);
+                    }
+                    else
+                    {
+                        sqlRecord.SetDBNull(8);
+                    }
                     sqlRecord.SetInt32(9, element.VersionNumber);
                     // The counter is reset to 0 at the start of each enumeration, so every pass
                     // numbers rows from 0.

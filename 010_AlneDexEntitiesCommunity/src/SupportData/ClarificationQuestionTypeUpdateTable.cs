@@ -73,7 +73,14 @@ namespace AlneDex.Entities.Community.SupportData
 				{
 					dataRecord.SetDBNull(5);
 				}		
-				dataRecord.SetString(6, item.UniqueIdentifier);
+				if(item.UniqueIdentifier != null) 
+				{
+					dataRecord.SetString(6, item.UniqueIdentifier);
+				}
+				else
+				{
+					dataRecord.SetDBNull(6);
+				}							
 				if(item.ClarificationQuestionTypesId != null) 
 				{
 				    dataRecord.SetInt64(7, (long)item.ClarificationQuestionTypesId);
@@ -82,7 +89,14 @@ namespace AlneDex.Entities.Community.SupportData
 				{
 					dataRecord.SetDBNull(7);
 				}							
-				dataRecord.SetString(8, item.DefaultLanguage);								
+				if(item.DefaultLanguage != null) 
+				{
+					dataRecord.SetString(8, item.DefaultLanguage);
+				}
+				else
+				{
+					dataRecord.SetDBNull(8);
+				}							
 				dataRecord.SetInt32(9, item.VersionNumber);
 				// Zero-based position of the item in this stream, letting the database match
 				// result rows back to input order.

@@ -396,12 +396,18 @@ namespace AlneDex.Entities.Community.SupportData
                     record.SetString(3, tableItem.MappingID);
                 else
                     record.SetDBNull(3);   
-                record.SetString(4, tableItem.UniqueIdentifier);
+                if (tableItem.UniqueIdentifier != null)
+                    record.SetString(4, tableItem.UniqueIdentifier);
+                else
+                    record.SetDBNull(4);   
                 if (tableItem.ParentId != null)
                     record.SetInt64(5, (long)tableItem.ParentId);
                 else
                     record.SetDBNull(5);   
-                record.SetString(6, tableItem.DefaultLanguage);
+                if (tableItem.DefaultLanguage != null)
+                    record.SetString(6, tableItem.DefaultLanguage);
+                else
+                    record.SetDBNull(6);   
                 record.SetInt32(7, tableItem.PersistOrder);
                 tableItem.PrepareDataRecord(record);
                 // Return the data record

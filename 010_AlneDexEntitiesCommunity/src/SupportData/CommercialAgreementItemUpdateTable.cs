@@ -64,12 +64,18 @@ namespace AlneDex.Entities.Community.SupportData
 					dataRecord.SetString(4, item.MappingID);
 				else
 					dataRecord.SetDBNull(4);
-				dataRecord.SetString(5, item.UniqueIdentifier);
+				if (item.UniqueIdentifier != null)
+					dataRecord.SetString(5, item.UniqueIdentifier);
+				else
+					dataRecord.SetDBNull(5);
 				if (item.ParentId.HasValue)
 					dataRecord.SetInt64(6, (long)item.ParentId);
 				else
 					dataRecord.SetDBNull(6);
-				dataRecord.SetString(7, item.DefaultLanguage);
+				if (item.DefaultLanguage != null)
+					dataRecord.SetString(7, item.DefaultLanguage);
+				else
+					dataRecord.SetDBNull(7);
 				dataRecord.SetInt32(8, item.VersionNumber);
 				// Post-increment makes the first row 0.
 				dataRecord.SetInt32(9, counter++);

@@ -256,7 +256,10 @@ namespace AlneDex.Entities.Community.SupportData {
 			);
 
 			foreach (JustificationToTypeOfContract entity in this) {
-				dataRecord.SetString(0, entity.JustificationExternalID);
+				if (entity.JustificationExternalID != null)
+					dataRecord.SetString(0, entity.JustificationExternalID);
+				else
+					dataRecord.SetDBNull(0);
 				dataRecord.SetBoolean(1, entity.FreeTextIsMandatory);
 				if (entity.ParentId != null)
 					dataRecord.SetInt64(2, (long)entity.ParentId);
@@ -286,7 +289,10 @@ namespace AlneDex.Entities.Community.SupportData {
 
 			counter = 0;
 			foreach (JustificationToTypeOfContract entity in this) {
-				dataRecord.SetString(0, entity.JustificationExternalID);
+				if (entity.JustificationExternalID != null)
+					dataRecord.SetString(0, entity.JustificationExternalID);
+				else
+					dataRecord.SetDBNull(0);
 				dataRecord.SetBoolean(1, entity.FreeTextIsMandatory);
 				dataRecord.SetInt64(2, entity.Id);
 				if (entity.ParentId != null)

@@ -62,13 +62,21 @@ namespace AlneDex.Entities.Community.SupportData
 				} else {
 					rec.SetDBNull(3);
 				}
-				rec.SetString(4, entity.UniqueIdentifier);
+				if (entity.UniqueIdentifier != null) {
+					rec.SetString(4, entity.UniqueIdentifier);
+				} else {
+					rec.SetDBNull(4);
+				}
 				if (entity.ParentId != null) {
 					rec.SetInt64(5, entity.ParentId.Value);
 				} else {
 					rec.SetDBNull(5);
 				}
-				rec.SetString(6, entity.DefaultLanguage);
+				if (entity.DefaultLanguage != null) {
+					rec.SetString(6, entity.DefaultLanguage);
+				} else {
+					rec.SetDBNull(6);
+				}
 				rec.SetInt32(7, entity.PersistOrder);
 
 				// This runs after the fixed columns are set, so anything it writes into rec

@@ -70,13 +70,21 @@ namespace AlneDex.Entities.Community.SupportData
 				} else {
 					rec.SetDBNull(4);
 				}
-				rec.SetString(5, entity.UniqueIdentifier);
+				if (entity.UniqueIdentifier != null) {
+					rec.SetString(5, entity.UniqueIdentifier);
+				} else {
+					rec.SetDBNull(5);
+				}
 				if (entity.ParentId != null) {
 					rec.SetInt64(6, entity.ParentId.Value);
 				} else {
 					rec.SetDBNull(6);
 				}
-				rec.SetString(7, entity.DefaultLanguage);
+				if (entity.DefaultLanguage != null) {
+					rec.SetString(7, entity.DefaultLanguage);
+				} else {
+					rec.SetDBNull(7);
+				}
 				rec.SetInt32(8, entity.VersionNumber);
 				// RowIdx numbers rows in the order they were sent, starting at 0.
 				rec.SetInt32(9, counter++);

@@ -62,10 +62,15 @@ namespace AlneDex.Entities.Community.SupportData
                     record.SetString(5, obj.OwnerCompanyCode);
                 else
                     record.SetDBNull(5);
-                // UniqueIdentifier and DefaultLanguage get no null check, so both must be set
-                // before a row is streamed.
-                record.SetString(6, obj.UniqueIdentifier);
-                record.SetString(7, obj.DefaultLanguage);
+                // UniqueIdentifier and DefaultLanguage are written as DBNull when null.
+                if (obj.UniqueIdentifier != null)
+                    record.SetString(6, obj.UniqueIdentifier);
+                else
+                    record.SetDBNull(6);
+                if (obj.DefaultLanguage != null)
+                    record.SetString(7, obj.DefaultLanguage);
+                else
+                    record.SetDBNull(7);
                 record.SetInt32(8, obj.PersistOrder);
 
                 // Runs after the columns are filled, so changes it makes to the record override
@@ -138,8 +143,14 @@ namespace AlneDex.Entities.Community.SupportData
                     record.SetString(6, obj.OwnerCompanyCode);
                 else
                     record.SetDBNull(6);
-                record.SetString(7, obj.UniqueIdentifier);
-                record.SetString(8, obj.DefaultLanguage);
+                if (obj.UniqueIdentifier != null)
+                    record.SetString(7, obj.UniqueIdentifier);
+                else
+                    record.SetDBNull(7);
+                if (obj.DefaultLanguage != null)
+                    record.SetString(8, obj.DefaultLanguage);
+                else
+                    record.SetDBNull(8);
                 record.SetInt32(9, obj.VersionNumber);
                 // RowIdx is the zero-based position of the row in this batch, for example 0, 1 and
                 // 2 for three lists.

@@ -52,12 +52,26 @@ namespace AlneDex.Entities.Community.SupportData
 								        record.SetBoolean(2, item.Disabled);
 								        if (item.MappingID != null) record.SetString(3, item.MappingID);
 			        else record.SetDBNull(3);
-								        // UniqueIdentifier and DefaultLanguage are written without
-								        // a null branch, unlike the other text columns.
-								        record.SetString(4, item.UniqueIdentifier);
+								        // UniqueIdentifier and DefaultLanguage are written as DBNull
+								        // when null, like the other text columns.
+								        if (item.UniqueIdentifier != null)
+								        {
+								        					        record.SetString(4, item.UniqueIdentifier);
+								        }
+								        else
+								        {
+								        					        record.SetDBNull(4);
+								        }
 								        if (item.ParentId != null) record.SetInt64(5, item.ParentId.Value);
 			        else record.SetDBNull(5);
-								        record.SetString(6, item.DefaultLanguage);
+								        if (item.DefaultLanguage != null)
+								        {
+								        					        record.SetString(6, item.DefaultLanguage);
+								        }
+								        else
+								        {
+								        					        record.SetDBNull(6);
+								        }
 								        record.SetInt32(7, item.PersistOrder);
 								// This runs after every column is set, so the entity can adjust or
 								// override any of the values above.

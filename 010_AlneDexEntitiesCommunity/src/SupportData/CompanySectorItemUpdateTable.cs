@@ -59,10 +59,24 @@ namespace AlneDex.Entities.Community.SupportData
 								        record.SetBoolean(3, item.Disabled);
 								        if (item.MappingID != null) record.SetString(4, item.MappingID);
 			        else record.SetDBNull(4);
-								        record.SetString(5, item.UniqueIdentifier);
+								        if (item.UniqueIdentifier != null)
+								        {
+								        				        record.SetString(5, item.UniqueIdentifier);
+								        }
+								        else
+								        {
+								        				        record.SetDBNull(5);
+								        }
 								        if (item.ParentId != null) record.SetInt64(6, item.ParentId.Value);
 			        else record.SetDBNull(6);
-								        record.SetString(7, item.DefaultLanguage);
+								        if (item.DefaultLanguage != null)
+								        {
+								        				        record.SetString(7, item.DefaultLanguage);
+								        }
+								        else
+								        {
+								        				        record.SetDBNull(7);
+								        }
 								        // The version number goes to the procedure with each row.
 								        record.SetInt32(8, item.VersionNumber);
 				// Post-increment, so the first row gets 0, the second 1, and so on.

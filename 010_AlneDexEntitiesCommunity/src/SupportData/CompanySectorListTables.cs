@@ -72,11 +72,16 @@ namespace AlneDex.Entities.Community.SupportData
 				else
 					sqlRecord.SetDBNull(5); 
 				
-				// UniqueIdentifier and DefaultLanguage are written without a null check, so each
-				// item must carry both before the table is enumerated.
-				sqlRecord.SetString(6, item.UniqueIdentifier);
+				// UniqueIdentifier and DefaultLanguage are written as DBNull when null.
+				if (item.UniqueIdentifier != null)
+					sqlRecord.SetString(6, item.UniqueIdentifier);
+				else
+					sqlRecord.SetDBNull(6); 
 				
-				sqlRecord.SetString(7, item.DefaultLanguage);				 
+				if (item.DefaultLanguage != null)
+					sqlRecord.SetString(7, item.DefaultLanguage);
+				else
+					sqlRecord.SetDBNull(7); 
 				sqlRecord.SetInt32(8, item.PersistOrder);
 				// Runs after the standard columns are set, so the item can adjust or add to the
 				// record last.
@@ -150,9 +155,15 @@ namespace AlneDex.Entities.Community.SupportData
 				else
 					sqlRecord.SetDBNull(6); 
 				
-				sqlRecord.SetString(7, item.UniqueIdentifier);
+				if (item.UniqueIdentifier != null)
+					sqlRecord.SetString(7, item.UniqueIdentifier);
+				else
+					sqlRecord.SetDBNull(7); 
 				
-				sqlRecord.SetString(8, item.DefaultLanguage);				 				
+				if (item.DefaultLanguage != null)
+					sqlRecord.SetString(8, item.DefaultLanguage);
+				else
+					sqlRecord.SetDBNull(8); 
 				// VersionNumber is sent with each row, while PersistOrder is not part of the
 				// update record.
 				sqlRecord.SetInt32(9, item.VersionNumber);

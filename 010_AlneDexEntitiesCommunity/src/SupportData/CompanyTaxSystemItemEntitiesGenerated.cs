@@ -321,14 +321,24 @@ namespace AlneDex.Entities.Community.SupportData {
                 else {
                     record.SetDBNull(3);
                 }
-                record.SetString(4, item.UniqueIdentifier);
+                if (item.UniqueIdentifier != null) {
+                    record.SetString(4, item.UniqueIdentifier);
+                }
+                else {
+                    record.SetDBNull(4);
+                }
                 if (item.ParentId != null) {
                     record.SetInt64(5, item.ParentId.Value);
                 }
                 else {
                     record.SetDBNull(5);
                 }
-                record.SetString(6, item.DefaultLanguage);
+                if (item.DefaultLanguage != null) {
+                    record.SetString(6, item.DefaultLanguage);
+                }
+                else {
+                    record.SetDBNull(6);
+                }
                 record.SetInt32(7, item.PersistOrder);
                 item.PrepareDataRecord(record);
                 yield return record;
@@ -384,14 +394,24 @@ namespace AlneDex.Entities.Community.SupportData {
                 else {
                     record.SetDBNull(4);
                 }
-                record.SetString(5, item.UniqueIdentifier);
+                if (item.UniqueIdentifier != null) {
+                    record.SetString(5, item.UniqueIdentifier);
+                }
+                else {
+                    record.SetDBNull(5);
+                }
                 if (item.ParentId != null) {
                     record.SetInt64(6, item.ParentId.Value);
                 }
                 else {
                     record.SetDBNull(6);
                 }
-                record.SetString(7, item.DefaultLanguage);
+                if (item.DefaultLanguage != null) {
+                    record.SetString(7, item.DefaultLanguage);
+                }
+                else {
+                    record.SetDBNull(7);
+                }
                 record.SetInt32(8, item.VersionNumber);
                 record.SetInt32(9, counter++);
                 item.PrepareDataRecord(record);

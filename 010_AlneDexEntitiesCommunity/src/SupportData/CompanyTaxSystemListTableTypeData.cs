@@ -75,9 +75,15 @@ new Microsoft.SqlServer.Server.SqlMetaData("DefaultLanguage", System.Data.SqlDbT
                     record.SetString(6, item.OwnerCompanyCode);
                 else
                     record.SetDBNull(6);
-                // UniqueIdentifier and DefaultLanguage have no null check, unlike the owner codes.
-                record.SetString(7, item.UniqueIdentifier);
-                record.SetString(8, item.DefaultLanguage);
+                // UniqueIdentifier and DefaultLanguage are written as DBNull when null, like the owner codes.
+                if (item.UniqueIdentifier != null)
+                    record.SetString(7, item.UniqueIdentifier);
+                else
+                    record.SetDBNull(7);
+                if (item.DefaultLanguage != null)
+                    record.SetString(8, item.DefaultLanguage);
+                else
+                    record.SetDBNull(8);
                 record.SetInt32(9, item.VersionNumber);
                 // Post-increment gives the first row 0, the second 1, and so on.
                 record.SetInt32(10, counter++);

@@ -47,14 +47,19 @@ namespace AlneDex.Entities.Community.SupportData
                     record.SetString(3, entity.MappingID);
                 else
                     record.SetDBNull(3);
-                // UniqueIdentifier and DefaultLanguage are written without a null check, so every
-                // entity must have both set before the table is enumerated.
-                record.SetString(4, entity.UniqueIdentifier);
+                // UniqueIdentifier and DefaultLanguage are written as DBNull when null.
+                if (entity.UniqueIdentifier != null)
+                    record.SetString(4, entity.UniqueIdentifier);
+                else
+                    record.SetDBNull(4);
                 if (entity.DeliveryConditionsOptionsId != null)
                     record.SetInt64(5, entity.DeliveryConditionsOptionsId.Value);
                 else
                     record.SetDBNull(5);
-                record.SetString(6, entity.DefaultLanguage);
+                if (entity.DefaultLanguage != null)
+                    record.SetString(6, entity.DefaultLanguage);
+                else
+                    record.SetDBNull(6);
                 record.SetInt32(7, entity.PersistOrder);
 
                 // Runs after the standard columns are filled, so the entity sees the complete row

@@ -57,12 +57,18 @@ namespace AlneDex.Entities.Community.SupportData
 					data.SetString(4, item.MappingID);
 				else
 					data.SetDBNull(4);
-				data.SetString(5, item.UniqueIdentifier);
+				if (item.UniqueIdentifier != null)
+					data.SetString(5, item.UniqueIdentifier);
+				else
+					data.SetDBNull(5);
 				if (item.DeliveryConditionsOptionsId != null)
 					data.SetInt64(6, (long)item.DeliveryConditionsOptionsId);
 				else
 					data.SetDBNull(6);
-				data.SetString(7, item.DefaultLanguage);
+				if (item.DefaultLanguage != null)
+					data.SetString(7, item.DefaultLanguage);
+				else
+					data.SetDBNull(7);
 				data.SetInt32(8, item.VersionNumber);
 				// The counter is reset to 0 at the start of each enumeration, so every pass
 				// numbers rows from 0.

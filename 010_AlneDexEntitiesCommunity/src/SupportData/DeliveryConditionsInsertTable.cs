@@ -73,10 +73,23 @@ namespace AlneDex.Entities.Community.SupportData
                 {
                     record.SetDBNull(5);
                 }
-                // UniqueIdentifier and DefaultLanguage are written without a null check, so they
-                // must be set on every item.
-                record.SetString(6, model.UniqueIdentifier);
-                record.SetString(7, model.DefaultLanguage);
+                // UniqueIdentifier and DefaultLanguage are written as DBNull when null.
+                if (model.UniqueIdentifier != null)
+                {
+                    record.SetString(6, model.UniqueIdentifier);
+                }
+                else
+                {
+                    record.SetDBNull(6);
+                }
+                if (model.DefaultLanguage != null)
+                {
+                    record.SetString(7, model.DefaultLanguage);
+                }
+                else
+                {
+                    record.SetDBNull(7);
+                }
                 record.SetInt32(8, model.PersistOrder);
 
                 // Runs after the fixed columns are set, so the model can adjust the record last.

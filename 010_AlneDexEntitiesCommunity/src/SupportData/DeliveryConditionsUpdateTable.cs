@@ -78,9 +78,23 @@ namespace AlneDex.Entities.Community.SupportData
                 {
                     record.SetDBNull(6);
                 }
-                // No null check here, so these two values must be present on every item.
-                record.SetString(7, model.UniqueIdentifier);
-                record.SetString(8, model.DefaultLanguage);
+                // These two values are written as DBNull when null.
+                if (model.UniqueIdentifier != null)
+                {
+                    record.SetString(7, model.UniqueIdentifier);
+                }
+                else
+                {
+                    record.SetDBNull(7);
+                }
+                if (model.DefaultLanguage != null)
+                {
+                    record.SetString(8, model.DefaultLanguage);
+                }
+                else
+                {
+                    record.SetDBNull(8);
+                }
                 record.SetInt32(9, model.VersionNumber);
                 // RowIdx numbers rows in enumeration order, 0, 1, 2 on each pass, letting
                 // results be matched back to the input position.

@@ -75,11 +75,10 @@ namespace AlneDex.Entities.Community.SupportData
 				{
 					record.SetDBNull(4);
 				}
-				// UniqueIdentifier and DefaultLanguage have no null check, so they are passed to
-				// SetString as they are.
-				record.SetString(5, item.UniqueIdentifier);
+				// UniqueIdentifier and DefaultLanguage are written as DBNull when null.
+				if (item.UniqueIdentifier != null) record.SetString(5, item.UniqueIdentifier); else record.SetDBNull(5);
                 if (item.DocClassificationsId.HasValue) record.SetInt64(6, item.DocClassificationsId.Value); else record.SetDBNull(6);
-				record.SetString(7, item.DefaultLanguage);
+				if (item.DefaultLanguage != null) record.SetString(7, item.DefaultLanguage); else record.SetDBNull(7);
 				// PersistOrder is taken from the item, unlike the update table, which numbers its
 				// rows itself.
 				record.SetInt32(8, item.PersistOrder);

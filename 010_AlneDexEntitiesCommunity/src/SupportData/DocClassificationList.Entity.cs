@@ -79,10 +79,24 @@ namespace AlneDex.Entities.Community.SupportData
                 {
                     record.SetDBNull(6);
                 }
-                // UniqueIdentifier and DefaultLanguage get no null check, unlike the owner codes,
-                // so each item is expected to carry both.
-                record.SetString(7, item.UniqueIdentifier);
-                record.SetString(8, item.DefaultLanguage);
+                // UniqueIdentifier and DefaultLanguage are written as DBNull when null, like the
+                // owner codes.
+                if (item.UniqueIdentifier != null)
+                {
+                    record.SetString(7, item.UniqueIdentifier);
+                }
+                else
+                {
+                    record.SetDBNull(7);
+                }
+                if (item.DefaultLanguage != null)
+                {
+                    record.SetString(8, item.DefaultLanguage);
+                }
+                else
+                {
+                    record.SetDBNull(8);
+                }
 
                 record.SetInt32(9, item.VersionNumber);
                 // counter is a field, not a local, but it is reset at the start of each

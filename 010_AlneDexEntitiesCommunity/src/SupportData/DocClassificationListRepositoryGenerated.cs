@@ -500,8 +500,22 @@ namespace AlneDex.Entities.Community.SupportData
                 {
                 	recordDefaults.SetDBNull(5);   	
                 }
-                recordDefaults.SetString(6, item.UniqueIdentifier);
-                recordDefaults.SetString(7, item.DefaultLanguage);
+                if (item.UniqueIdentifier != null)
+                {
+                   recordDefaults.SetString(6, item.UniqueIdentifier);
+                }
+                else
+                {
+                    recordDefaults.SetDBNull(6);   	
+                }
+                if (item.DefaultLanguage != null)
+                {
+                   recordDefaults.SetString(7, item.DefaultLanguage);
+                }
+                else
+                {
+                    recordDefaults.SetDBNull(7);   	
+                }
                 recordDefaults.SetInt32(8, item.PersistOrder);
 				item.PrepareDataRecord(recordDefaults);
 				yield return recordDefaults;

@@ -82,9 +82,9 @@ namespace AlneDex.Entities.Community.SupportData
 					record.SetDBNull(5);
 
 				}
-				record.SetString(6, item.UniqueIdentifier);
+				if (item.UniqueIdentifier != null) record.SetString(6, item.UniqueIdentifier); else record.SetDBNull(6);
                 if (item.DocClassificationsId.HasValue) record.SetInt64(7, item.DocClassificationsId.Value); else record.SetDBNull(7);
-				record.SetString(8, item.DefaultLanguage);
+				if (item.DefaultLanguage != null) record.SetString(8, item.DefaultLanguage); else record.SetDBNull(8);
 				// VersionNumber is sent with every row next to the Id.
 				record.SetInt32(9, item.VersionNumber);
 				// RowIdx takes the counter before it is incremented, so the first row gets 0, the

@@ -39,7 +39,14 @@ namespace AlneDex.Entities.Community.SupportData
 			{
 				// Column order must match the metadata above: Name at 0 (up to 100 characters),
 				// PersistOrder at 1.
-				rec.SetString(0, item.Name);
+				if (item.Name != null)
+				{
+					rec.SetString(0, item.Name);
+				}
+				else
+				{
+					rec.SetDBNull(0);
+				}
 				rec.SetInt32(1, item.PersistOrder);
 				item.PrepareDataRecord(rec);
 				yield return rec;

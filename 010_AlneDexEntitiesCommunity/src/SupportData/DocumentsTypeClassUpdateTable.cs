@@ -60,7 +60,14 @@ namespace AlneDex.Entities.Community.SupportData
             foreach (DocumentsTypeClass input in this)
             {
                 
-                record.SetString(0,input.Name);
+                if (input.Name != null)
+                {
+                    record.SetString(0,input.Name);
+                }
+                else
+                {
+                    record.SetDBNull(0);
+                }
                 record.SetInt64(1,input.Id);
                 record.SetInt32(2,input.VersionNumber);
                 // Post-increment gives 0, 1, 2… on each pass; three items get RowIdx 0, 1 and 2.

@@ -63,9 +63,15 @@ else
 {
 record.SetDBNull(4);
 }
-// UniqueIdentifier and DefaultLanguage have no null check and are written directly, so callers are
-// expected to supply them.
+// UniqueIdentifier and DefaultLanguage are written as DBNull when null.
+if(entity.UniqueIdentifier!=null)
+{
 record.SetString(5, entity.UniqueIdentifier);
+}
+else
+{
+record.SetDBNull(5);
+}
 if(entity.FiduciaryEntitiesId !=null)
 {
 record.SetInt64(6, entity.FiduciaryEntitiesId.Value);
@@ -74,7 +80,14 @@ else
 {
 record.SetDBNull(6);
 }
+if(entity.DefaultLanguage!=null)
+{
 record.SetString(7, entity.DefaultLanguage);
+}
+else
+{
+record.SetDBNull(7);
+}
 record.SetInt32(8, entity.PersistOrder);
 
 // Runs after the standard columns are set, so the entity can adjust the record last before it is
@@ -139,7 +152,14 @@ else
 {
 record.SetDBNull(5);
 }
+if(entity.UniqueIdentifier!=null)
+{
 record.SetString(6, entity.UniqueIdentifier);
+}
+else
+{
+record.SetDBNull(6);
+}
 if(entity.FiduciaryEntitiesId !=null)
 {
 record.SetInt64(7, entity.FiduciaryEntitiesId.Value);
@@ -148,7 +168,14 @@ else
 {
 record.SetDBNull(7);
 }
+if(entity.DefaultLanguage!=null)
+{
 record.SetString(8, entity.DefaultLanguage);
+}
+else
+{
+record.SetDBNull(8);
+}
 record.SetInt32(9, entity.VersionNumber);
 // RowIdx is the position of the entity in this enumeration, e.g. the third entity yields 2 on each
 // pass.

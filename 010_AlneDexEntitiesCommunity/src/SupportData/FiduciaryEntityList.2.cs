@@ -62,10 +62,16 @@ namespace AlneDex.Entities.Community.SupportData
                 else
                     dataRecord.SetDBNull(6);
 
-                // These two columns have no NULL branch, so UniqueIdentifier and DefaultLanguage
-                // must be non-null.
-                dataRecord.SetString(7, _item.UniqueIdentifier);
-                dataRecord.SetString(8, _item.DefaultLanguage);
+                // A null UniqueIdentifier or DefaultLanguage is written as NULL in these two
+                // columns.
+                if (_item.UniqueIdentifier != null)
+                    dataRecord.SetString(7, _item.UniqueIdentifier);
+                else
+                    dataRecord.SetDBNull(7);
+                if (_item.DefaultLanguage != null)
+                    dataRecord.SetString(8, _item.DefaultLanguage);
+                else
+                    dataRecord.SetDBNull(8);
                 dataRecord.SetInt32(9, _item.VersionNumber);
                 dataRecord.SetInt32(10, counter++);
                 // Runs after all standard columns are set, so the item can add to or overwrite any

@@ -91,11 +91,25 @@ namespace AlneDex.Entities.Community.SupportData
           dataRecord.SetDBNull(5);
         }
 
-        // UniqueIdentifier and DefaultLanguage get no null check, so each row needs both set; in
-        // the repository OnBeforeInsert fills only UniqueIdentifier.
-        dataRecord.SetString(6, entity.UniqueIdentifier);
+        // UniqueIdentifier and DefaultLanguage are written as DBNull when null; in the
+        // repository OnBeforeInsert fills only UniqueIdentifier.
+        if (entity.UniqueIdentifier != null)
+        {
+          dataRecord.SetString(6, entity.UniqueIdentifier);
+        }
+        else
+        {
+          dataRecord.SetDBNull(6);
+        }
 
-        dataRecord.SetString(7, entity.DefaultLanguage);
+        if (entity.DefaultLanguage != null)
+        {
+          dataRecord.SetString(7, entity.DefaultLanguage);
+        }
+        else
+        {
+          dataRecord.SetDBNull(7);
+        }
 
         dataRecord.SetInt32(8, entity.PersistOrder);
 

@@ -68,16 +68,26 @@ namespace AlneDex.Entities.Community.SupportData
                 }
                 else
                     dataRecord.SetDBNull(dataRecord.GetOrdinal("MappingID"));
-                // UniqueIdentifier and DefaultLanguage have no null branch. OnBeforeInsert assigns
-                // an identifier to new items that lack one.
-                dataRecord.SetString(dataRecord.GetOrdinal("UniqueIdentifier"), entity.UniqueIdentifier);
+                // UniqueIdentifier and DefaultLanguage may be null here; OnBeforeInsert assigns
+                // an identifier to new items that lack one only on the single-insert path.
+                if (entity.UniqueIdentifier != null)
+                {
+                    dataRecord.SetString(dataRecord.GetOrdinal("UniqueIdentifier"), entity.UniqueIdentifier);
+                }
+                else
+                    dataRecord.SetDBNull(dataRecord.GetOrdinal("UniqueIdentifier"));
                 if (entity.FrameworkAgreementPillarsId != null)
                 {
                     dataRecord.SetInt64(dataRecord.GetOrdinal("FrameworkAgreementPillars"), (long)entity.FrameworkAgreementPillarsId);
                 }
                 else
                     dataRecord.SetDBNull(dataRecord.GetOrdinal("FrameworkAgreementPillars"));
-                dataRecord.SetString(dataRecord.GetOrdinal("DefaultLanguage"), entity.DefaultLanguage);
+                if (entity.DefaultLanguage != null)
+                {
+                    dataRecord.SetString(dataRecord.GetOrdinal("DefaultLanguage"), entity.DefaultLanguage);
+                }
+                else
+                    dataRecord.SetDBNull(dataRecord.GetOrdinal("DefaultLanguage"));
                 dataRecord.SetInt32(dataRecord.GetOrdinal("PersistOrder"), entity.PersistOrder);
 
                 // Runs after the standard columns so the entity can add or override values on the

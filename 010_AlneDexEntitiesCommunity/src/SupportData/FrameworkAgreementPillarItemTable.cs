@@ -58,10 +58,10 @@ namespace AlneDex.Entities.Community.SupportData
 				if (item.ExternalID != null) sqldr.SetString(2, item.ExternalID); else sqldr.SetDBNull(2);
 				sqldr.SetBoolean(3, item.Disabled);
 				if (item.MappingID != null) sqldr.SetString(4, item.MappingID); else sqldr.SetDBNull(4);
-				sqldr.SetString(5, item.UniqueIdentifier);
+				if (item.UniqueIdentifier != null) sqldr.SetString(5, item.UniqueIdentifier); else sqldr.SetDBNull(5);
 				// A pillar id with no value becomes a database null.
 				if (item.FrameworkAgreementPillarsId != null) sqldr.SetInt64(6, item.FrameworkAgreementPillarsId.Value); else sqldr.SetDBNull(6);
-				sqldr.SetString(7, item.DefaultLanguage);
+				if (item.DefaultLanguage != null) sqldr.SetString(7, item.DefaultLanguage); else sqldr.SetDBNull(7);
 sqldr.SetInt32(8, item.VersionNumber);
                 // The counter is reset to 0 at the start of each enumeration, so every pass
                 // numbers rows from 0.

@@ -34,10 +34,15 @@ namespace AlneDex.Entities.Community.SupportData
                     record.SetString(5, entity.OwnerCompanyCode);
                 else
                     record.SetDBNull(5);
-                // UniqueIdentifier and DefaultLanguage have no DBNull branch, so they must be set
-                // before rows are written.
-                record.SetString(6, entity.UniqueIdentifier);
-                record.SetString(7, entity.DefaultLanguage);
+                // UniqueIdentifier and DefaultLanguage are written as DBNull when null.
+                if (entity.UniqueIdentifier != null)
+                    record.SetString(6, entity.UniqueIdentifier);
+                else
+                    record.SetDBNull(6);
+                if (entity.DefaultLanguage != null)
+                    record.SetString(7, entity.DefaultLanguage);
+                else
+                    record.SetDBNull(7);
                 record.SetInt32(8, entity.PersistOrder);
 
                 entity.PrepareDataRecord(record);

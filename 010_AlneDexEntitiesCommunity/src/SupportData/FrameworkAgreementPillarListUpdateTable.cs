@@ -85,10 +85,16 @@ namespace AlneDex.Entities.Community.SupportData
                     record.SetDBNull(6);
 
                 // UniqueIdentifier
-                record.SetString(7, item.UniqueIdentifier);
+                if (item.UniqueIdentifier != null)
+                    record.SetString(7, item.UniqueIdentifier);
+                else
+                    record.SetDBNull(7);
 
                 // DefaultLanguage
-                record.SetString(8, item.DefaultLanguage);
+                if (item.DefaultLanguage != null)
+                    record.SetString(8, item.DefaultLanguage);
+                else
+                    record.SetDBNull(8);
 
                 // VersionNumber
                 record.SetInt32(9, item.VersionNumber);

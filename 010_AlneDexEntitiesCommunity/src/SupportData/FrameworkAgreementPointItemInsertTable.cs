@@ -64,9 +64,15 @@ namespace AlneDex.Entities.Community.SupportData
 				{
 					record.SetDBNull(3);
 				}
-				// UniqueIdentifier and DefaultLanguage are written without a null check, so the
-				// item must supply them.
-				record.SetString(4, item.UniqueIdentifier);
+				// UniqueIdentifier and DefaultLanguage are written as DBNull when null.
+				if (item.UniqueIdentifier != null)
+				{
+					record.SetString(4, item.UniqueIdentifier);
+				}
+				else
+				{
+					record.SetDBNull(4);
+				}
 				if (item.FrameworkAgreementPointsId.HasValue)
 				{
 					record.SetInt64(5, item.FrameworkAgreementPointsId.Value);
@@ -83,7 +89,14 @@ namespace AlneDex.Entities.Community.SupportData
 				{
 					record.SetDBNull(6);
 				}
-				record.SetString(7, item.DefaultLanguage);
+				if (item.DefaultLanguage != null)
+				{
+					record.SetString(7, item.DefaultLanguage);
+				}
+				else
+				{
+					record.SetDBNull(7);
+				}
 				record.SetInt32(8, item.PersistOrder);
 				// The item gets the filled record last, so anything it writes overrides the values
 				// set above.

@@ -70,7 +70,14 @@ namespace AlneDex.Entities.Community.SupportData
 				{
 					record.SetDBNull(4);
 				}
-				record.SetString(5, item.UniqueIdentifier);
+				if (item.UniqueIdentifier != null)
+				{
+					record.SetString(5, item.UniqueIdentifier);
+				}
+				else
+				{
+					record.SetDBNull(5);
+				}
 				if (item.FrameworkAgreementPointsId.HasValue)
 				{
 					record.SetInt64(6, item.FrameworkAgreementPointsId.Value);
@@ -87,7 +94,14 @@ namespace AlneDex.Entities.Community.SupportData
 				{
 					record.SetDBNull(7);
 				}
-				record.SetString(8, item.DefaultLanguage);
+				if (item.DefaultLanguage != null)
+				{
+					record.SetString(8, item.DefaultLanguage);
+				}
+				else
+				{
+					record.SetDBNull(8);
+				}
 				record.SetInt32(9, item.VersionNumber);
 				// RowIdx takes the counter's value before the increment, so the first row gets 0.
 				record.SetInt32(10, counter);

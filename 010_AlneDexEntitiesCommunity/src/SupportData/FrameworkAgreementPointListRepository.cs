@@ -108,10 +108,15 @@ namespace AlneDex.Entities.Community.SupportData
                     spRow.SetString(5, item.OwnerCompanyCode);
                 else
                     spRow.SetDBNull(5);
-                // UniqueIdentifier and DefaultLanguage are written without a null check, so every
-                // item must have both set before the table is enumerated.
-                spRow.SetString(6, item.UniqueIdentifier);
-                spRow.SetString(7, item.DefaultLanguage);
+                // UniqueIdentifier and DefaultLanguage are written as DBNull when null.
+                if (item.UniqueIdentifier != null)
+                    spRow.SetString(6, item.UniqueIdentifier);
+                else
+                    spRow.SetDBNull(6);
+                if (item.DefaultLanguage != null)
+                    spRow.SetString(7, item.DefaultLanguage);
+                else
+                    spRow.SetDBNull(7);
                 spRow.SetInt32(8, item.PersistOrder);
                 // Runs after the nine columns are filled, so anything it sets on the record sees
                 // this item's values.

@@ -84,8 +84,22 @@ namespace AlneDex.Entities.Community.SupportData
                 {
                     record.SetDBNull(6);
                 }
-                record.SetString(7, item.UniqueIdentifier);
-                record.SetString(8, item.DefaultLanguage);
+                if (item.UniqueIdentifier != null)
+                {
+                    record.SetString(7, item.UniqueIdentifier);
+                }
+                else
+                {
+                    record.SetDBNull(7);
+                }
+                if (item.DefaultLanguage != null)
+                {
+                    record.SetString(8, item.DefaultLanguage);
+                }
+                else
+                {
+                    record.SetDBNull(8);
+                }
                 record.SetInt32(9, item.VersionNumber);
                 // Post-increment gives the first row 0, the second 1, and so on.
                 record.SetInt32(10, counter++); //count

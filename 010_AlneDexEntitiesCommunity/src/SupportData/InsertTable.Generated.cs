@@ -58,10 +58,23 @@ namespace AlneDex.Entities.Community.SupportData
 				{
 					record.SetDBNull(5);
 				}
-				// These are set without a null check, so a null UniqueIdentifier or
-				// DefaultLanguage throws here.
-				record.SetString(6, entity.UniqueIdentifier);
-				record.SetString(7, entity.DefaultLanguage);
+				// A null UniqueIdentifier or DefaultLanguage is written as DBNull.
+				if (entity.UniqueIdentifier != null)
+				{
+				   record.SetString(6, entity.UniqueIdentifier);
+				}
+				else
+				{
+					record.SetDBNull(6);
+				}
+				if (entity.DefaultLanguage != null)
+				{
+				   record.SetString(7, entity.DefaultLanguage);
+				}
+				else
+				{
+					record.SetDBNull(7);
+				}
 				record.SetInt32(8, entity.PersistOrder);
 				// Runs after the fixed columns so the base class can add its own values to the
 				// same record.

@@ -25,7 +25,14 @@ namespace AlneDex.Entities.Community.SupportData
 
             foreach (JustificationToSubProcedureType entityData in this)
             {
-                record.SetString(0, entityData.JustificationExternalID);
+                if (entityData.JustificationExternalID != null)
+                {
+                    record.SetString(0, entityData.JustificationExternalID);
+                }
+                else
+                {
+                    record.SetDBNull(0);
+                }
                 record.SetBoolean(1, entityData.FreeTextIsMandatory);
                 record.SetInt32(2, entityData.PersistOrder);
                                  
@@ -65,7 +72,14 @@ namespace AlneDex.Entities.Community.SupportData
             counter = 0;
             foreach (JustificationToSubProcedureType entityData in this)
             {
-                record.SetString(0, entityData.JustificationExternalID);
+                if (entityData.JustificationExternalID != null)
+                {
+                    record.SetString(0, entityData.JustificationExternalID);
+                }
+                else
+                {
+                    record.SetDBNull(0);
+                }
                 record.SetBoolean(1, entityData.FreeTextIsMandatory);
                 record.SetInt64(2, entityData.Id);
                 record.SetInt32(3, entityData.VersionNumber);

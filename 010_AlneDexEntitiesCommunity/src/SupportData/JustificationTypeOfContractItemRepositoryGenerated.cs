@@ -88,7 +88,14 @@ namespace AlneDex.Entities.Community.SupportData
             {
                 record.SetDBNull(3);
             }
-                record.SetString(4, entity.UniqueIdentifier);
+                if(entity.UniqueIdentifier != null)
+                {
+                    record.SetString(4, entity.UniqueIdentifier);
+                }
+                else
+                {
+                    record.SetDBNull(4);
+                }
                 if(entity.JustificationTypeOfContractsId != null)
                 {
                     record.SetInt64(5, (long) entity.JustificationTypeOfContractsId);
@@ -97,7 +104,14 @@ namespace AlneDex.Entities.Community.SupportData
                 {
                     record.SetDBNull(5);
                 }
-            record.SetString(6, entity.DefaultLanguage);
+            if(entity.DefaultLanguage != null)
+            {
+                record.SetString(6, entity.DefaultLanguage);
+            }
+            else
+            {
+                record.SetDBNull(6);
+            }
         record.SetInt32(7, entity.PersistOrder);
             // Runs after all columns are set, so it can adjust or overwrite them before the row is
             // sent.

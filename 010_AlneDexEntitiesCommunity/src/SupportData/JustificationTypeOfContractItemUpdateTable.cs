@@ -86,9 +86,16 @@ namespace AlneDex.Entities.Community.SupportData
                 {
                     sdr.SetDBNull(4);
                 }
-                // UniqueIdentifier and DefaultLanguage are set with no null check, unlike the
+                // UniqueIdentifier and DefaultLanguage are written as DBNull when null, like the
                 // other string columns.
-                sdr.SetString(5, item.UniqueIdentifier);
+                if (item.UniqueIdentifier != null)
+                {
+                    sdr.SetString(5, item.UniqueIdentifier);
+                }
+                else
+                {
+                    sdr.SetDBNull(5);
+                }
                 if (item.JustificationTypeOfContractsId != null)
                 {
                     sdr.SetInt64(6, (long)item.JustificationTypeOfContractsId);
@@ -97,7 +104,14 @@ namespace AlneDex.Entities.Community.SupportData
                 {
                     sdr.SetDBNull(6);
                 }
-                sdr.SetString(7, item.DefaultLanguage);
+                if (item.DefaultLanguage != null)
+                {
+                    sdr.SetString(7, item.DefaultLanguage);
+                }
+                else
+                {
+                    sdr.SetDBNull(7);
+                }
                 sdr.SetInt32(8, item.VersionNumber);
                 // The counter is reset to 0 at the start of each enumeration, so every pass
                 // numbers rows from 0.

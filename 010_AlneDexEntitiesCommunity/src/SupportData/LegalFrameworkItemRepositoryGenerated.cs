@@ -567,7 +567,10 @@ namespace AlneDex.Entities.Community.SupportData
 					record.SetDBNull(7);
 
 				// ** Simple attribute: UniqueIdentifier (50)
-				record.SetString(8, item.UniqueIdentifier);
+				if (item.UniqueIdentifier != null)
+					record.SetString(8, item.UniqueIdentifier);
+				else
+					record.SetDBNull(8);
 
 				// ** Simple reference insert: LegalFrameworks (9)
 				if (item.LegalFrameworksId != null)
@@ -576,7 +579,10 @@ namespace AlneDex.Entities.Community.SupportData
 					record.SetDBNull(9);
 
 				// ** Simple attribute: DefaultLanguage (10)
-				record.SetString(10, item.DefaultLanguage);
+				if (item.DefaultLanguage != null)
+					record.SetString(10, item.DefaultLanguage);
+				else
+					record.SetDBNull(10);
 
 				// ** Simple attribute: PersistOrder
 				record.SetInt32(11, item.PersistOrder);

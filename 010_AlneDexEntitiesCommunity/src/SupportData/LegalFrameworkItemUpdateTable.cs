@@ -81,14 +81,19 @@ new SqlMetaData("RowIdx", SqlDbType.Int));
                 record.SetString(8, item.MappingID);
             else 
                 record.SetDBNull(8);
-            // UniqueIdentifier and DefaultLanguage are always written as strings, with no NULL
-            // fallback.
-            record.SetString(9, item.UniqueIdentifier);
+            // UniqueIdentifier and DefaultLanguage fall back to NULL when null.
+            if (item.UniqueIdentifier != null) 
+                record.SetString(9, item.UniqueIdentifier);
+            else 
+                record.SetDBNull(9);
             if (item.LegalFrameworksId.HasValue) 
                 record.SetInt64(10, item.LegalFrameworksId.Value);
             else 
                 record.SetDBNull(10);
-            record.SetString(11, item.DefaultLanguage);
+            if (item.DefaultLanguage != null) 
+                record.SetString(11, item.DefaultLanguage);
+            else 
+                record.SetDBNull(11);
             record.SetInt32(12, item.VersionNumber);
             // RowIdx is 0, 1, 2 for the first three items sent.
             record.SetInt32(13, counter++); // Implement indexing, by number of item sent

@@ -67,9 +67,15 @@ namespace AlneDex.Entities.Community.SupportData
                     record.SetDBNull(5);
 
 
-                record.SetString(6, item.UniqueIdentifier);
+                if (item.UniqueIdentifier != null)
+                    record.SetString(6, item.UniqueIdentifier);
+                else
+                    record.SetDBNull(6);
 
-                record.SetString(7, item.DefaultLanguage);
+                if (item.DefaultLanguage != null)
+                    record.SetString(7, item.DefaultLanguage);
+                else
+                    record.SetDBNull(7);
 
                 record.SetInt32(8, item.PersistOrder);
 
@@ -140,9 +146,15 @@ namespace AlneDex.Entities.Community.SupportData
                     record.SetDBNull(6);
 
 
-                record.SetString(7, item.UniqueIdentifier);
+                if (item.UniqueIdentifier != null)
+                    record.SetString(7, item.UniqueIdentifier);
+                else
+                    record.SetDBNull(7);
 
-                record.SetString(8, item.DefaultLanguage);
+                if (item.DefaultLanguage != null)
+                    record.SetString(8, item.DefaultLanguage);
+                else
+                    record.SetDBNull(8);
 
                 record.SetInt32(9, item.VersionNumber);
 

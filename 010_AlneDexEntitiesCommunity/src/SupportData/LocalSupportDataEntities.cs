@@ -60,12 +60,18 @@ namespace AlneDex.Entities.Community.SupportData
                     record.SetString(6, item.MappingID);
                 else
                     record.SetDBNull(6);
-                record.SetString(7, item.UniqueIdentifier);
+                if(item.UniqueIdentifier != null)
+                    record.SetString(7, item.UniqueIdentifier);
+                else
+                    record.SetDBNull(7);
                 if(item.PaymentTermsOptionsId.HasValue)
                     record.SetInt64(8, item.PaymentTermsOptionsId.Value);
                 else
                     record.SetDBNull(8);
-                record.SetString(9, item.DefaultLanguage);
+                if(item.DefaultLanguage != null)
+                    record.SetString(9, item.DefaultLanguage);
+                else
+                    record.SetDBNull(9);
                 record.SetInt32(10, item.VersionNumber);
                 // The counter is reset to 0 at the start of each enumeration, so every pass numbers
                 // rows from 0.

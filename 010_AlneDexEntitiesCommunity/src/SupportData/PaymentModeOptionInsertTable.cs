@@ -49,13 +49,20 @@ namespace AlneDex.Entities.Community.SupportData
                     dataRecord.SetString(3, entity.MappingID);
                 else
                     dataRecord.SetDBNull(3);
-                // UniqueIdentifier, DefaultLanguage and PersistOrder are set without a null check.
-                dataRecord.SetString(4, entity.UniqueIdentifier);
+                // UniqueIdentifier and DefaultLanguage are written as DBNull when null; PersistOrder
+                // is always written.
+                if (entity.UniqueIdentifier != null)
+                    dataRecord.SetString(4, entity.UniqueIdentifier);
+                else
+                    dataRecord.SetDBNull(4);
                 if (entity.PaymentModesOptionsId != null)
                     dataRecord.SetInt64(5, (long)entity.PaymentModesOptionsId);
                 else
                     dataRecord.SetDBNull(5);
-                dataRecord.SetString(6, entity.DefaultLanguage);
+                if (entity.DefaultLanguage != null)
+                    dataRecord.SetString(6, entity.DefaultLanguage);
+                else
+                    dataRecord.SetDBNull(6);
                 dataRecord.SetInt32(7, entity.PersistOrder);
                 // Runs after the fields are set, so the base entity can add to or overwrite the
                 // record.

@@ -69,7 +69,14 @@ namespace AlneDex.Entities.Community.SupportData
 				{
 					sqlDataRecord.SetDBNull(4);
 				}
-                sqlDataRecord.SetString(5, paymentModeOption.UniqueIdentifier);
+                if (paymentModeOption.UniqueIdentifier != null)
+                {
+                    sqlDataRecord.SetString(5, paymentModeOption.UniqueIdentifier);
+                }
+                else
+                {
+                    sqlDataRecord.SetDBNull(5);
+                }
                 if (paymentModeOption.PaymentModesOptionsId != null)
                 {
                     sqlDataRecord.SetInt64(6, (long)paymentModeOption.PaymentModesOptionsId);
@@ -78,7 +85,14 @@ namespace AlneDex.Entities.Community.SupportData
                 {
                     sqlDataRecord.SetDBNull(6);
                 }
-                sqlDataRecord.SetString(7, paymentModeOption.DefaultLanguage);
+                if (paymentModeOption.DefaultLanguage != null)
+                {
+                    sqlDataRecord.SetString(7, paymentModeOption.DefaultLanguage);
+                }
+                else
+                {
+                    sqlDataRecord.SetDBNull(7);
+                }
 				sqlDataRecord.SetInt32(8, paymentModeOption.VersionNumber);
 				// The counter is reset to 0 at the start of each enumeration, so every pass
 				// numbers rows from 0.

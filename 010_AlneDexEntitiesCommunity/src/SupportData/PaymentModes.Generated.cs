@@ -609,8 +609,18 @@ namespace AlneDex.Entities.Community.SupportData
 				{
 					record.SetDBNull(5);
 				}
-				record.SetString(6, item.UniqueIdentifier);
-				record.SetString(7, item.DefaultLanguage);
+				if(item.UniqueIdentifier != null) {
+					record.SetString(6, item.UniqueIdentifier);
+				}else
+				{
+					record.SetDBNull(6);
+				}
+				if(item.DefaultLanguage != null) {
+					record.SetString(7, item.DefaultLanguage);
+				}else
+				{
+					record.SetDBNull(7);
+				}
 				record.SetInt32(8, item.PersistOrder);
 				item.PrepareDataRecord(record);
 				yield return record;

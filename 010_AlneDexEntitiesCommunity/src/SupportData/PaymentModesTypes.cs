@@ -93,8 +93,22 @@ namespace AlneDex.Entities.Community.SupportData
 					{
 						sdr.SetDBNull(6);
 					}
-					sdr.SetString(7, item.UniqueIdentifier);
-					sdr.SetString(8, item.DefaultLanguage);
+					if(item.UniqueIdentifier!=null)
+					{
+						sdr.SetString(7, item.UniqueIdentifier);
+					}
+					else
+					{
+						sdr.SetDBNull(7);
+					}
+					if(item.DefaultLanguage!=null)
+					{
+						sdr.SetString(8, item.DefaultLanguage);
+					}
+					else
+					{
+						sdr.SetDBNull(8);
+					}
 					sdr.SetInt32(9, item.VersionNumber);
 				    sdr.SetInt32(10, counter++);
 

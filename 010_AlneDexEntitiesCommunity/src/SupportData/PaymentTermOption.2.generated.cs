@@ -757,9 +757,16 @@ namespace AlneDex.Entities.Community.SupportData
             {
               rec.SetDBNull(5);
             }
-            // UniqueIdentifier and DefaultLanguage are set with no null check, so each item needs
-            // both, or SetString fails; UniqueIdentifier is limited to 50 characters.
-            rec.SetString(6, item.UniqueIdentifier);
+            // UniqueIdentifier and DefaultLanguage are written as DBNull when null;
+            // UniqueIdentifier is limited to 50 characters.
+            if (item.UniqueIdentifier != null)
+            {
+              rec.SetString(6, item.UniqueIdentifier);
+            }
+            else
+            {
+              rec.SetDBNull(6);
+            }
             if (item.PaymentTermsOptionsId.HasValue)
             {
               rec.SetInt64(7, item.PaymentTermsOptionsId.Value);
@@ -768,7 +775,14 @@ namespace AlneDex.Entities.Community.SupportData
             {
               rec.SetDBNull(7);
             }
-            rec.SetString(8, item.DefaultLanguage);
+            if (item.DefaultLanguage != null)
+            {
+              rec.SetString(8, item.DefaultLanguage);
+            }
+            else
+            {
+              rec.SetDBNull(8);
+            }
             rec.SetInt32(9, item.PersistOrder);
         
           // Runs after the standard columns so the entity can still change the record before it is

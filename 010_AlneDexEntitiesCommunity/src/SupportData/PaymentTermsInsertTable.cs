@@ -76,11 +76,25 @@ namespace AlneDex.Entities.Community.SupportData
                     dataRecord_PaymentTermsInsertTable.SetDBNull(5);
                 }
 
-                // SetString throws on null, so UniqueIdentifier and DefaultLanguage must be set
-                // before streaming.
-                dataRecord_PaymentTermsInsertTable.SetString(6, entity.UniqueIdentifier);
+                // SetString throws on null, so UniqueIdentifier and DefaultLanguage are written as
+                // DBNull when null.
+                if (entity.UniqueIdentifier != null)
+                {
+                    dataRecord_PaymentTermsInsertTable.SetString(6, entity.UniqueIdentifier);
+                }
+                else
+                {
+                    dataRecord_PaymentTermsInsertTable.SetDBNull(6);
+                }
 
-                dataRecord_PaymentTermsInsertTable.SetString(7, entity.DefaultLanguage);
+                if (entity.DefaultLanguage != null)
+                {
+                    dataRecord_PaymentTermsInsertTable.SetString(7, entity.DefaultLanguage);
+                }
+                else
+                {
+                    dataRecord_PaymentTermsInsertTable.SetDBNull(7);
+                }
 
                 dataRecord_PaymentTermsInsertTable.SetInt32(8, entity.PersistOrder);
 

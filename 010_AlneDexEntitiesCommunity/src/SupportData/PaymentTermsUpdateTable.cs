@@ -44,9 +44,13 @@ namespace AlneDex.Entities.Community.SupportData
                 if(item.OwnerCompanyCode != null)
                     record.SetString(6, item.OwnerCompanyCode);
                 else record.SetDBNull(6);
-                // UniqueIdentifier and DefaultLanguage get no null check, unlike the owner codes.
-                record.SetString(7, item.UniqueIdentifier);
-                record.SetString(8, item.DefaultLanguage);
+                // UniqueIdentifier and DefaultLanguage are written as DBNull when null, like the owner codes.
+                if(item.UniqueIdentifier != null)
+                    record.SetString(7, item.UniqueIdentifier);
+                else record.SetDBNull(7);
+                if(item.DefaultLanguage != null)
+                    record.SetString(8, item.DefaultLanguage);
+                else record.SetDBNull(8);
                 record.SetInt32(9, item.VersionNumber);
                 // The counter is reset to 0 at the start of each enumeration, so every pass
                 // numbers rows from 0.

@@ -352,7 +352,14 @@ using Fenlalio.CommonLibrary.EntitiesBase;
             SqlDataRecord dataRecord = new SqlDataRecord(columns);
             foreach (PillarToAgreementPoint item in this)
             {
-                dataRecord.SetString(0, item.PillarExternalID);
+                if ((item.PillarExternalID != null))
+                {
+                    dataRecord.SetString(0, item.PillarExternalID);
+                }
+                else
+                {
+                    dataRecord.SetDBNull(0);
+                }
                 if ((item.ParentId != default(long?)))
                 {
                     dataRecord.SetInt64(1, (item.ParentId).Value);
@@ -392,7 +399,14 @@ using Fenlalio.CommonLibrary.EntitiesBase;
             counter = 0;
             foreach (PillarToAgreementPoint item in this)
             {
-                dataRecord.SetString(0, item.PillarExternalID);
+                if ((item.PillarExternalID != null))
+                {
+                    dataRecord.SetString(0, item.PillarExternalID);
+                }
+                else
+                {
+                    dataRecord.SetDBNull(0);
+                }
                 dataRecord.SetInt64(1, item.Id);
                 if ((item.ParentId != default(long?)))
                 {

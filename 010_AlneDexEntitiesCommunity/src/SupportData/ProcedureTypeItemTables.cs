@@ -63,9 +63,12 @@ namespace AlneDex.Entities.Community.SupportData
                 else
                     record.SetDBNull(1);
                     
-                // Unlike the other string columns there is no null check here, so a null
-                // BaseDescription is not turned into a database null.
-                record.SetString(2, item.BaseDescription);
+                // Like the other string columns, a null BaseDescription is turned into a database
+                // null.
+                if (item.BaseDescription != null)
+                    record.SetString(2, item.BaseDescription);
+                else
+                    record.SetDBNull(2);
                 
                 if (item.IsFallback.HasValue)
                     record.SetBoolean(3, item.IsFallback.Value);
@@ -93,14 +96,20 @@ namespace AlneDex.Entities.Community.SupportData
                 else
                     record.SetDBNull(8);
                     
-                record.SetString(9, item.UniqueIdentifier);
+                if (item.UniqueIdentifier != null)
+                    record.SetString(9, item.UniqueIdentifier);
+                else
+                    record.SetDBNull(9);
                 
                 if (item.BaseProcedureTypesId.HasValue)
                     record.SetInt64(10, item.BaseProcedureTypesId.Value);
                 else
                     record.SetDBNull(10);
                     
-                record.SetString(11, item.DefaultLanguage);
+                if (item.DefaultLanguage != null)
+                    record.SetString(11, item.DefaultLanguage);
+                else
+                    record.SetDBNull(11);
                 record.SetInt32(12, item.VersionNumber);
                 // Numbers rows in the order they are yielded. The counter is reset to 0 at the
                 // start of each enumeration, so every pass numbers rows from 0.

@@ -68,8 +68,15 @@ namespace AlneDex.Entities.Community.SupportData
                     record.SetDBNull(3);
                 }
 
-                // UniqueIdentifier and DefaultLanguage are written without a null check.
-                record.SetString(4, entity.UniqueIdentifier);
+                // UniqueIdentifier and DefaultLanguage are written as DBNull when null.
+                if (entity.UniqueIdentifier != null)
+                {
+                    record.SetString(4, entity.UniqueIdentifier);
+                }
+                else
+                {
+                    record.SetDBNull(4);
+                }
 
                 if (entity.ParentId.HasValue)
                 {
@@ -80,7 +87,14 @@ namespace AlneDex.Entities.Community.SupportData
                     record.SetDBNull(5);
                 }
 
-                record.SetString(6, entity.DefaultLanguage);
+                if (entity.DefaultLanguage != null)
+                {
+                    record.SetString(6, entity.DefaultLanguage);
+                }
+                else
+                {
+                    record.SetDBNull(6);
+                }
                 // PersistOrder is narrowed to a SQL int.
                 record.SetInt32(7, (int)entity.PersistOrder);
 

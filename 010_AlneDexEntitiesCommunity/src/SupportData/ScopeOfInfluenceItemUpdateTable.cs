@@ -79,7 +79,14 @@ namespace AlneDex.Entities.Community.SupportData
                     record.SetDBNull(4);
                 }
 
-                record.SetString(5, entity.UniqueIdentifier);
+                if (entity.UniqueIdentifier != null)
+                {
+                    record.SetString(5, entity.UniqueIdentifier);
+                }
+                else
+                {
+                    record.SetDBNull(5);
+                }
 
                 if (entity.ParentId.HasValue)
                 {
@@ -90,7 +97,14 @@ namespace AlneDex.Entities.Community.SupportData
                     record.SetDBNull(6);
                 }
 
-                record.SetString(7, entity.DefaultLanguage);
+                if (entity.DefaultLanguage != null)
+                {
+                    record.SetString(7, entity.DefaultLanguage);
+                }
+                else
+                {
+                    record.SetDBNull(7);
+                }
                 record.SetInt32(8, entity.VersionNumber);
                 // The first row gets 0. The index follows enumeration order, so the procedure can
                 // relate its results back to the input rows.

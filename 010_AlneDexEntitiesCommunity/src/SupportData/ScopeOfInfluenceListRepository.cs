@@ -385,8 +385,22 @@ namespace AlneDex.Entities.Community.SupportData
                 {
                     dataRecord.SetDBNull(5);
                 }
-                dataRecord.SetString(6, item.UniqueIdentifier);
-                dataRecord.SetString(7, item.DefaultLanguage);
+                if(item.UniqueIdentifier != null)
+                {
+                    dataRecord.SetString(6, item.UniqueIdentifier);
+                }
+                else
+                {
+                    dataRecord.SetDBNull(6);
+                }
+                if(item.DefaultLanguage != null)
+                {
+                    dataRecord.SetString(7, item.DefaultLanguage);
+                }
+                else
+                {
+                    dataRecord.SetDBNull(7);
+                }
                 dataRecord.SetInt32(8, item.PersistOrder);
 
                 item.PrepareDataRecord(dataRecord);

@@ -102,9 +102,16 @@ namespace AlneDex.Entities.Community.SupportData
                 {
                     record.SetDBNull(8);
                 }
-                // UniqueIdentifier is written without a null check, unlike the optional string
-                // columns, so this column is treated as always present.
-                record.SetString(9, item.UniqueIdentifier);
+                // UniqueIdentifier is written as DBNull when null, like the optional string
+                // columns.
+                if ((item.UniqueIdentifier != null))
+                {
+                    record.SetString(9, item.UniqueIdentifier);
+                }
+                else
+                {
+                    record.SetDBNull(9);
+                }
                 if ((item.SpecificLegalFrameworksId != null))
                 {
                     // The nullable id is cast only inside the null check; a missing parent id
@@ -115,9 +122,16 @@ namespace AlneDex.Entities.Community.SupportData
                 {
                     record.SetDBNull(10);
                 }
-                // DefaultLanguage is written without a null check; the declared NVarChar length
+                // DefaultLanguage is written as DBNull when null; the declared NVarChar length
                 // for this column is 10.
-                record.SetString(11, item.DefaultLanguage);
+                if ((item.DefaultLanguage != null))
+                {
+                    record.SetString(11, item.DefaultLanguage);
+                }
+                else
+                {
+                    record.SetDBNull(11);
+                }
                 // Insert rows carry PersistOrder in the last column, where update rows carry
                 // VersionNumber and RowIdx instead.
                 record.SetInt32(12, item.PersistOrder);
@@ -218,7 +232,14 @@ namespace AlneDex.Entities.Community.SupportData
                 {
                     record.SetDBNull(9);
                 }
-                record.SetString(10, item.UniqueIdentifier);
+                if ((item.UniqueIdentifier != null))
+                {
+                    record.SetString(10, item.UniqueIdentifier);
+                }
+                else
+                {
+                    record.SetDBNull(10);
+                }
                 if ((item.SpecificLegalFrameworksId != null))
                 {
                     record.SetInt64(11, ((long)(item.SpecificLegalFrameworksId)));
@@ -227,7 +248,14 @@ namespace AlneDex.Entities.Community.SupportData
                 {
                     record.SetDBNull(11);
                 }
-                record.SetString(12, item.DefaultLanguage);
+                if ((item.DefaultLanguage != null))
+                {
+                    record.SetString(12, item.DefaultLanguage);
+                }
+                else
+                {
+                    record.SetDBNull(12);
+                }
                 // VersionNumber is passed with each changed entry alongside its Id.
                 record.SetInt32(13, item.VersionNumber);
                 // Post-increment gives the first yielded row index 0 and each following row the

@@ -110,10 +110,23 @@ namespace AlneDex.Entities.Community.SupportData
 				    record.SetString(5, (string)entity.OwnerCompanyCode);
 				}
                 else record.SetDBNull(5);
-				// UniqueIdentifier and DefaultLanguage have no null branch, so each entity needs
-				// both set before the bulk insert.
-				record.SetString(6, (string)entity.UniqueIdentifier);
-				record.SetString(7, (string)entity.DefaultLanguage);
+				// UniqueIdentifier and DefaultLanguage are written as DBNull when null.
+				if (entity.UniqueIdentifier != null)
+				{
+						record.SetString(6, (string)entity.UniqueIdentifier);
+				}
+				else
+				{
+						record.SetDBNull(6);
+				}
+				if (entity.DefaultLanguage != null)
+				{
+						record.SetString(7, (string)entity.DefaultLanguage);
+				}
+				else
+				{
+						record.SetDBNull(7);
+				}
 				record.SetInt32(8, (int)entity.PersistOrder);
 
 				// Lets the entity fill any further fields on the shared record before it is

@@ -108,8 +108,22 @@ namespace AlneDex.Entities.Community.SupportData
 	        dataRecord.SetDBNull(6);
         }
         
-        dataRecord.SetString(7, item.UniqueIdentifier);
-        dataRecord.SetString(8, item.DefaultLanguage);
+        if (item.UniqueIdentifier != null)
+        {
+          dataRecord.SetString(7, item.UniqueIdentifier);
+        }
+        else
+        {
+          dataRecord.SetDBNull(7);
+        }
+        if (item.DefaultLanguage != null)
+        {
+          dataRecord.SetString(8, item.DefaultLanguage);
+        }
+        else
+        {
+          dataRecord.SetDBNull(8);
+        }
         dataRecord.SetInt32(9, item.VersionNumber);
         // The counter is reset to 0 at the start of each enumeration, so every pass numbers rows
         // from 0.

@@ -631,12 +631,18 @@ namespace AlneDex.Entities.Community.SupportData
 				    	record.SetString(3, entity.MappingID);
 				    else
 				        record.SetDBNull(3);
-				    record.SetString(4, entity.UniqueIdentifier);
+				    if(entity.UniqueIdentifier != null)
+				    	record.SetString(4, entity.UniqueIdentifier);
+				    else
+				        record.SetDBNull(4);
 				    if(entity.SubProcedureTypesId != null)
 				    	record.SetInt64(5, entity.SubProcedureTypesId.Value);
 				    else
 				        record.SetDBNull(5);
-				    record.SetString(6, entity.DefaultLanguage);
+				    if(entity.DefaultLanguage != null)
+				    	record.SetString(6, entity.DefaultLanguage);
+				    else
+				        record.SetDBNull(6);
 				    record.SetInt32(7, entity.PersistOrder);
 				
 					entity.PrepareDataRecord(record);

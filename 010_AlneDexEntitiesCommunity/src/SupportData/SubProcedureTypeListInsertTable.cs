@@ -84,8 +84,22 @@ namespace AlneDex.Entities.Community.SupportData
 				{
 					LRecord.SetDBNull(5);
 				}
-				LRecord.SetString(6, LEntityInstance.UniqueIdentifier);
-				LRecord.SetString(7, LEntityInstance.DefaultLanguage);
+				if (LEntityInstance.UniqueIdentifier != null)
+				{
+					LRecord.SetString(6, LEntityInstance.UniqueIdentifier);
+				}
+				else
+				{
+					LRecord.SetDBNull(6);
+				}
+				if (LEntityInstance.DefaultLanguage != null)
+				{
+					LRecord.SetString(7, LEntityInstance.DefaultLanguage);
+				}
+				else
+				{
+					LRecord.SetDBNull(7);
+				}
 				LRecord.SetInt32(8, LEntityInstance.PersistOrder);
                 LEntityInstance.PrepareDataRecord(LRecord);
 				 yield return LRecord; 

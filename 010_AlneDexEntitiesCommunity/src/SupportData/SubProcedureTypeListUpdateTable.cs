@@ -62,9 +62,15 @@ namespace AlneDex.Entities.Community.SupportData
                     record.SetString(6, item.OwnerCompanyCode);
                 else
                     record.SetDBNull(6);
-                // These three have no null check, so each item needs them set.
-                record.SetString(7, item.UniqueIdentifier);
-                record.SetString(8, item.DefaultLanguage);
+                // These three are written as DBNull when null.
+                if (item.UniqueIdentifier != null)
+                    record.SetString(7, item.UniqueIdentifier);
+                else
+                    record.SetDBNull(7);
+                if (item.DefaultLanguage != null)
+                    record.SetString(8, item.DefaultLanguage);
+                else
+                    record.SetDBNull(8);
                 record.SetInt32(9, item.VersionNumber);
                 // RowIdx numbers rows in send order, for example 0, 1, 2. The counter is reset to 0
                 // at the start of each enumeration.

@@ -51,8 +51,14 @@ namespace AlneDex.Entities.Community.SupportData
 					record.SetString(6, item.OwnerCompanyCode);
 				else
 					record.SetDBNull(6);
-				record.SetString(7, item.UniqueIdentifier);
-				record.SetString(8, item.DefaultLanguage);
+				if (item.UniqueIdentifier != null)
+					record.SetString(7, item.UniqueIdentifier);
+				else
+					record.SetDBNull(7);
+				if (item.DefaultLanguage != null)
+					record.SetString(8, item.DefaultLanguage);
+				else
+					record.SetDBNull(8);
 				record.SetInt32(9, item.VersionNumber);
 				// The counter is reset to 0 at the start of each enumeration, so every pass
 				// numbers rows from 0.

@@ -78,9 +78,14 @@ namespace AlneDex.Entities.Community.SupportData
                 {
                      record.SetDBNull(3);
                 }
-                // No null check here, unlike the optional columns, so this column expects a value
-                // on every item.
-                record.SetString(4, e.UniqueIdentifier);
+                // Written as DBNull when null, like the optional columns.
+                if (e.UniqueIdentifier!=null) {
+                    record.SetString(4, e.UniqueIdentifier);
+                }
+                else
+                {
+                     record.SetDBNull(4);
+                }
                 if (e.TypeOfContractsId!=null) {
                     record.SetInt64(5, (long)e.TypeOfContractsId);
                 }
@@ -95,8 +100,14 @@ namespace AlneDex.Entities.Community.SupportData
                 {
                      record.SetDBNull(6);
                 }
-                // Also set without a null check, so each item needs a default language.
-                record.SetString(7, e.DefaultLanguage);
+                // Also written as DBNull when null.
+                if (e.DefaultLanguage!=null) {
+                    record.SetString(7, e.DefaultLanguage);
+                }
+                else
+                {
+                     record.SetDBNull(7);
+                }
                 // Gives the order in which the rows of this batch are meant to be persisted.
                 record.SetInt32(8, e.PersistOrder);
                 // Called after all columns are filled, so the entity can adjust or add values on
@@ -175,7 +186,13 @@ namespace AlneDex.Entities.Community.SupportData
                 {
                      record.SetDBNull(4);
                 }
-                record.SetString(5, e.UniqueIdentifier);
+                if (e.UniqueIdentifier!=null) {
+                    record.SetString(5, e.UniqueIdentifier);
+                }
+                else
+                {
+                     record.SetDBNull(5);
+                }
                 if (e.TypeOfContractsId!=null) {
                     record.SetInt64(6, (long)e.TypeOfContractsId);
                 }
@@ -190,7 +207,13 @@ namespace AlneDex.Entities.Community.SupportData
                 {
                      record.SetDBNull(7);
                 }
-                record.SetString(8, e.DefaultLanguage);
+                if (e.DefaultLanguage!=null) {
+                    record.SetString(8, e.DefaultLanguage);
+                }
+                else
+                {
+                     record.SetDBNull(8);
+                }
                 // Sent with the row, so the server can compare it with the stored version when it
                 // applies the update.
                 record.SetInt32(9, e.VersionNumber);

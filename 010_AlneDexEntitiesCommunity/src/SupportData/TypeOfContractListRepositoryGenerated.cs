@@ -524,8 +524,22 @@ namespace AlneDex.Entities.Community.SupportData
 				{
 					rec.SetString(5, entity.OwnerCompanyCode);
 				}
-				rec.SetString(6,entity.UniqueIdentifier);
-				rec.SetString(7,entity.DefaultLanguage);
+				if (entity.UniqueIdentifier != null)
+				{
+					rec.SetString(6,entity.UniqueIdentifier);
+				}
+				else
+				{
+					rec.SetDBNull(6);
+				}
+				if (entity.DefaultLanguage != null)
+				{
+					rec.SetString(7,entity.DefaultLanguage);
+				}
+				else
+				{
+					rec.SetDBNull(7);
+				}
 				rec.SetInt32(8,entity.PersistOrder);
 			    entity.PrepareDataRecord(rec);
 				yield return rec;
@@ -589,8 +603,22 @@ namespace AlneDex.Entities.Community.SupportData
 				{
 					rec.SetString(6, entity.OwnerCompanyCode);
 				}
-				rec.SetString(7,entity.UniqueIdentifier);
-				rec.SetString(8,entity.DefaultLanguage);
+				if (entity.UniqueIdentifier != null)
+				{
+					rec.SetString(7,entity.UniqueIdentifier);
+				}
+				else
+				{
+					rec.SetDBNull(7);
+				}
+				if (entity.DefaultLanguage != null)
+				{
+					rec.SetString(8,entity.DefaultLanguage);
+				}
+				else
+				{
+					rec.SetDBNull(8);
+				}
 				rec.SetInt32(9,entity.VersionNumber);
                 rec.SetInt32(10, counter++);
 			    entity.PrepareDataRecord(rec);

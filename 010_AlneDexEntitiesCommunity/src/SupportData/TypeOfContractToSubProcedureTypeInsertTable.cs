@@ -36,7 +36,14 @@ new SqlMetaData("PersistOrder", SqlDbType.Int)
 
             foreach(var obj in this)
             {
-                record.SetString(0, obj.TypeOfContractExternalID);
+                if (obj.TypeOfContractExternalID != null)
+                {
+                    record.SetString(0, obj.TypeOfContractExternalID);
+                }
+                else
+                {
+                    record.SetDBNull(0);
+                }
                 record.SetBoolean(1, obj.FreeTextIsMandatory);
                 if(obj.ParentId.HasValue)
                 {

@@ -38,7 +38,14 @@ new SqlMetaData("VersionNumber", SqlDbType.Int),
             counter = 0;
             foreach(var obj in this)
             {
-                record.SetString(0, obj.TypeOfContractExternalID);
+                if(obj.TypeOfContractExternalID != null)
+                {
+                    record.SetString(0, obj.TypeOfContractExternalID);
+                }
+                else
+                {
+                    record.SetDBNull(0);
+                }
                 record.SetBoolean(1, obj.FreeTextIsMandatory);
                 record.SetInt64(2, obj.Id);
                 if(obj.ParentId != null)

@@ -82,9 +82,15 @@ namespace AlneDex.Entities.Community.SupportData
                 {
                     records.SetDBNull(5);
                 }
-                // UniqueIdentifier and DefaultLanguage are passed to SetString without a null
-                // check, so these values are expected to be present on every item.
-                records.SetString(6, item.UniqueIdentifier);
+                // UniqueIdentifier and DefaultLanguage are written as DBNull when null.
+                if (item.UniqueIdentifier != null) 
+                {
+                    records.SetString(6, item.UniqueIdentifier);
+                }
+                else
+                {
+                    records.SetDBNull(6);
+                }
                 if (item.TypeOfDocumentsId.HasValue) 
                 {
                     records.SetInt64(7, item.TypeOfDocumentsId.Value);
@@ -93,7 +99,14 @@ namespace AlneDex.Entities.Community.SupportData
                 {
                     records.SetDBNull(7);
                 }
-				records.SetString(8, item.DefaultLanguage);
+				if (item.DefaultLanguage != null) 
+				{
+					records.SetString(8, item.DefaultLanguage);
+				}
+				else
+				{
+					records.SetDBNull(8);
+				}
 				records.SetInt32(9, item.VersionNumber);
                 // Post-increment gives the first row index 0, then 1, 2 and so on across the rows.
                 records.SetInt32(10, counter++);

@@ -438,10 +438,12 @@ namespace AlneDex.Entities.Community.SupportData
 				record.SetBoolean(3, entity.Disabled);
 				if(entity.MappingID != null) record.SetString(4, entity.MappingID);
 				else record.SetDBNull(4);
-				record.SetString(5, entity.UniqueIdentifier);
+				if(entity.UniqueIdentifier != null) record.SetString(5, entity.UniqueIdentifier);
+				else record.SetDBNull(5);
 				if(entity.TypeOfDocumentsId != null) record.SetInt64(6, (long) entity.TypeOfDocumentsId);
 				else record.SetDBNull(6);
-				record.SetString(7, entity.DefaultLanguage);
+				if(entity.DefaultLanguage != null) record.SetString(7, entity.DefaultLanguage);
+				else record.SetDBNull(7);
                 record.SetInt32(8, entity.PersistOrder);
                     entity.PrepareDataRecord(record);
 					yield return record;

@@ -181,10 +181,23 @@ namespace AlneDex.Entities.Community.SupportData
 				{
 					record.SetDBNull(5);
 				}
-				// UniqueIdentifier and DefaultLanguage have no null check, so each item must carry
-				// both values before the table is enumerated.
-				record.SetString(6, item.UniqueIdentifier);
-				record.SetString(7, item.DefaultLanguage);
+				// UniqueIdentifier and DefaultLanguage are written as DBNull when null.
+				if (item.UniqueIdentifier != null)
+				{
+					record.SetString(6, item.UniqueIdentifier);
+				}
+				else
+				{
+					record.SetDBNull(6);
+				}
+				if (item.DefaultLanguage != null)
+				{
+					record.SetString(7, item.DefaultLanguage);
+				}
+				else
+				{
+					record.SetDBNull(7);
+				}
 				record.SetInt32(8, item.PersistOrder);
 				// PrepareDataRecord runs after the fixed columns are set, so anything it writes
 				// replaces the values assigned above for this row.
@@ -278,8 +291,22 @@ namespace AlneDex.Entities.Community.SupportData
 				{
 					record.SetDBNull(6);
 				}
-				record.SetString(7, item.UniqueIdentifier);
-				record.SetString(8, item.DefaultLanguage);
+				if (item.UniqueIdentifier != null)
+				{
+					record.SetString(7, item.UniqueIdentifier);
+				}
+				else
+				{
+					record.SetDBNull(7);
+				}
+				if (item.DefaultLanguage != null)
+				{
+					record.SetString(8, item.DefaultLanguage);
+				}
+				else
+				{
+					record.SetDBNull(8);
+				}
 				// VersionNumber is sent as it is held on the item so the database side can compare
 				// it with the stored row.
 				record.SetInt32(9, item.VersionNumber);

@@ -446,7 +446,14 @@ public virtual EntityList<BaseProcedureTypeItem> ByBaseProcedureTypeListBaseProc
                     record.SetDBNull(1);
                 else
                     record.SetString(1, entity.BaseId);
-                record.SetString(2, entity.BaseDescription);
+                if (entity.BaseDescription != null)
+                {
+                    record.SetString(2, entity.BaseDescription);
+                }
+                else
+                {
+                    record.SetDBNull(2);
+                }
                 if (!entity.IsFallback.HasValue)
                     record.SetDBNull(3);
                 else
@@ -464,12 +471,26 @@ public virtual EntityList<BaseProcedureTypeItem> ByBaseProcedureTypeListBaseProc
                     record.SetDBNull(7);
                 else
                     record.SetString(7, entity.MappingID);
-                record.SetString(8, entity.UniqueIdentifier);
+                if (entity.UniqueIdentifier != null)
+                {
+                    record.SetString(8, entity.UniqueIdentifier);
+                }
+                else
+                {
+                    record.SetDBNull(8);
+                }
                 if (!entity.BaseProcedureTypesId.HasValue)
                     record.SetDBNull(9);
                 else
                     record.SetInt64(9, entity.BaseProcedureTypesId.Value);
-                record.SetString(10, entity.DefaultLanguage);
+                if (entity.DefaultLanguage != null)
+                {
+                    record.SetString(10, entity.DefaultLanguage);
+                }
+                else
+                {
+                    record.SetDBNull(10);
+                }
                 record.SetInt32(11, entity.PersistOrder);
                 entity.PrepareDataRecord(record);
                 yield return record;

@@ -37,7 +37,14 @@ namespace AlneDex.Entities.Community.Tendering
 
             foreach (AdmissionCriteria item in this)
             {
-                sqlDataRecord.SetString(0, item.ExternalId);
+                if (item.ExternalId != null)
+                {
+                    sqlDataRecord.SetString(0, item.ExternalId);
+                }
+                else
+                {
+                    sqlDataRecord.SetDBNull(0);
+                }
                 // A missing request id is sent as a database NULL.
                 if (item.RequestExternalIntegrationDataAdmissionCriteriaId != null)
                 {
@@ -84,7 +91,14 @@ namespace AlneDex.Entities.Community.Tendering
             counter = 0;
             foreach (AdmissionCriteria item in this)
             {
-                sqlDataRecord.SetString(0, item.ExternalId);
+                if (item.ExternalId != null)
+                {
+                    sqlDataRecord.SetString(0, item.ExternalId);
+                }
+                else
+                {
+                    sqlDataRecord.SetDBNull(0);
+                }
                 sqlDataRecord.SetInt64(1, item.Id);
                 if (item.RequestExternalIntegrationDataAdmissionCriteriaId != null)
                 {

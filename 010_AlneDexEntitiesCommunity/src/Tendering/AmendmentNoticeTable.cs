@@ -27,9 +27,12 @@ namespace AlneDex.Entities.Community.Tendering
 
             foreach (AmendmentNotice item in this)
             {
-                // Fields written with SetString and no null check (0, 3, 4, 11) need a non-null
-                // value. Nullable fields are sent as DBNull instead.
-                sdr.SetString(0, item.RequestAmendmentUniqueIdentifier);
+                // Nullable fields, including the strings at 0, 3, 4 and 11, are sent as DBNull when
+                // null.
+                if (item.RequestAmendmentUniqueIdentifier != null)
+                    sdr.SetString(0, item.RequestAmendmentUniqueIdentifier);
+                else
+                    sdr.SetDBNull(0);
                 if (item.ChangesFileId != null)
                     sdr.SetString(1, item.ChangesFileId);
                 else
@@ -38,8 +41,14 @@ namespace AlneDex.Entities.Community.Tendering
                     sdr.SetString(2, item.ChangesKeyLocation);
                 else
                     sdr.SetDBNull(2);
-                sdr.SetString(3, item.OldQuestionnaireFileId);
-                sdr.SetString(4, item.OldQuestionnaireKeyLocation);
+                if (item.OldQuestionnaireFileId != null)
+                    sdr.SetString(3, item.OldQuestionnaireFileId);
+                else
+                    sdr.SetDBNull(3);
+                if (item.OldQuestionnaireKeyLocation != null)
+                    sdr.SetString(4, item.OldQuestionnaireKeyLocation);
+                else
+                    sdr.SetDBNull(4);
                 sdr.SetInt32(5, item.OldContractNoticeVersion);
                 if (item.DispatchText != null)
                     sdr.SetString(6, item.DispatchText);
@@ -60,7 +69,10 @@ namespace AlneDex.Entities.Community.Tendering
                     sdr.SetDateTime(10, item.EffectiveDate.Value);
                 else
                     sdr.SetDBNull(10);
-                sdr.SetString(11, item.StateLabelTranslatorKey);
+                if (item.StateLabelTranslatorKey != null)
+                    sdr.SetString(11, item.StateLabelTranslatorKey);
+                else
+                    sdr.SetDBNull(11);
                 if (item.TimeZoneCode != null)
                     sdr.SetString(12, item.TimeZoneCode);
                 else
@@ -106,7 +118,10 @@ namespace AlneDex.Entities.Community.Tendering
             counter = 0;
             foreach (AmendmentNotice item in this)
             {
-                sdr.SetString(0, item.RequestAmendmentUniqueIdentifier);
+                if (item.RequestAmendmentUniqueIdentifier != null)
+                    sdr.SetString(0, item.RequestAmendmentUniqueIdentifier);
+                else
+                    sdr.SetDBNull(0);
                 if (item.ChangesFileId != null)
                     sdr.SetString(1, item.ChangesFileId);
                 else
@@ -115,8 +130,14 @@ namespace AlneDex.Entities.Community.Tendering
                     sdr.SetString(2, item.ChangesKeyLocation);
                 else
                     sdr.SetDBNull(2);
-                sdr.SetString(3, item.OldQuestionnaireFileId);
-                sdr.SetString(4, item.OldQuestionnaireKeyLocation);
+                if (item.OldQuestionnaireFileId != null)
+                    sdr.SetString(3, item.OldQuestionnaireFileId);
+                else
+                    sdr.SetDBNull(3);
+                if (item.OldQuestionnaireKeyLocation != null)
+                    sdr.SetString(4, item.OldQuestionnaireKeyLocation);
+                else
+                    sdr.SetDBNull(4);
                 sdr.SetInt32(5, item.OldContractNoticeVersion);
                 if (item.DispatchText != null)
                     sdr.SetString(6, item.DispatchText);
@@ -135,7 +156,10 @@ namespace AlneDex.Entities.Community.Tendering
                     sdr.SetDateTime(10, item.EffectiveDate.Value);
                 else
                     sdr.SetDBNull(10);
-                sdr.SetString(11, item.StateLabelTranslatorKey);
+                if (item.StateLabelTranslatorKey != null)
+                    sdr.SetString(11, item.StateLabelTranslatorKey);
+                else
+                    sdr.SetDBNull(11);
                 // Id is not nullable here, so every updated row carries its key.
                 sdr.SetInt64(12, item.Id);
                 if (item.TimeZoneCode != null)

@@ -28,7 +28,9 @@ namespace AlneDex.Entities.Community.Tendering
 															new SqlMetaData("PersistOrder", SqlDbType.Int));
 			foreach (AssignationHistory entity in this)
 			{
+				if(entity.UniqueIdentifier != null)
 				dataRecord.SetString(0, entity.UniqueIdentifier);
+				else dataRecord.SetDBNull(0);
 				if(entity.ContractDetailAssignationHistoryId != null)
 				dataRecord.SetInt64(1, entity.ContractDetailAssignationHistoryId.Value);
 				else dataRecord.SetDBNull(1);

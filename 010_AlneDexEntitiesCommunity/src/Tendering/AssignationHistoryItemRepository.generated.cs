@@ -348,14 +348,26 @@ namespace AlneDex.Entities.Community.Tendering
             
             foreach (AssignationHistoryItem entity in this)
             {
-			record.SetString(0, entity.Position );
-			record.SetString(1, entity.Name );
+			if (entity.Position != null)
+				record.SetString(0, entity.Position );
+			else
+				record.SetDBNull(0);
+			if (entity.Name != null)
+				record.SetString(1, entity.Name );
+			else
+				record.SetDBNull(1);
 			if (entity.FollowUpDate.HasValue)
 				record.SetDateTime(2, entity.FollowUpDate.Value );
 			else
 				record.SetDBNull(2);
-			record.SetString(3, entity.ChangedBy );
-			record.SetString(4, entity.UniqueIdentifier );
+			if (entity.ChangedBy != null)
+				record.SetString(3, entity.ChangedBy );
+			else
+				record.SetDBNull(3);
+			if (entity.UniqueIdentifier != null)
+				record.SetString(4, entity.UniqueIdentifier );
+			else
+				record.SetDBNull(4);
 			if (entity.AssignationHistoryItemsId.HasValue)
 				record.SetInt64(5, entity.AssignationHistoryItemsId.Value );
 			else
@@ -396,15 +408,27 @@ namespace AlneDex.Entities.Community.Tendering
             counter = 0;
             foreach (AssignationHistoryItem entity in this)
             {
-			record.SetString(0, entity.Position );
-			record.SetString(1, entity.Name );
+			if (entity.Position != null)
+				record.SetString(0, entity.Position );
+			else
+				record.SetDBNull(0);
+			if (entity.Name != null)
+				record.SetString(1, entity.Name );
+			else
+				record.SetDBNull(1);
 			if (entity.FollowUpDate.HasValue)
 				record.SetDateTime(2, entity.FollowUpDate.Value );
 			else
 				record.SetDBNull(2);
-			record.SetString(3, entity.ChangedBy );
+			if (entity.ChangedBy != null)
+				record.SetString(3, entity.ChangedBy );
+			else
+				record.SetDBNull(3);
 			record.SetInt64(4, entity.Id );
-			record.SetString(5, entity.UniqueIdentifier );
+			if (entity.UniqueIdentifier != null)
+				record.SetString(5, entity.UniqueIdentifier );
+			else
+				record.SetDBNull(5);
 			if (entity.AssignationHistoryItemsId.HasValue)
 				record.SetInt64(6, entity.AssignationHistoryItemsId.Value );
 			else

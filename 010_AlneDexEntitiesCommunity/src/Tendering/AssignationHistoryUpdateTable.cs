@@ -38,7 +38,9 @@ namespace AlneDex.Entities.Community.Tendering
 			foreach (AssignationHistory entity in this)
 			{
 				dataRecord.SetInt64(0, entity.Id);
+				if(entity.UniqueIdentifier != null)
 				dataRecord.SetString(1, entity.UniqueIdentifier);
+				else dataRecord.SetDBNull(1);
 				if(entity.ContractDetailAssignationHistoryId != null)
 				dataRecord.SetInt64(2, entity.ContractDetailAssignationHistoryId.Value);
 				else dataRecord.SetDBNull(2);

@@ -44,7 +44,9 @@ namespace AlneDex.Entities.Community.Tendering
             foreach (AttestationDocumentHistory item in this)
             {
                 sqlRecord.SetInt64(0, item.Id);
-                sqlRecord.SetString(1, item.UniqueIdentifier);
+                if (item.UniqueIdentifier != null)
+                    sqlRecord.SetString(1, item.UniqueIdentifier);
+                else sqlRecord.SetDBNull(1);
                 
                 // A missing contract history link is sent as a database NULL.
                 if (item.ContractDetailAttestationDocumentHistoryId != null)

@@ -36,8 +36,15 @@ namespace AlneDex.Entities.Community.Tendering
 
             foreach (AttestationDocumentHistory entity in this)
             {						
-				// UniqueIdentifier is sent unchecked, so it must be assigned before enumeration.
-				record.SetString(0, entity.UniqueIdentifier);				
+				// A UniqueIdentifier not yet assigned is sent as DBNull.
+				if (entity.UniqueIdentifier != null)
+				{ 
+					record.SetString(0, entity.UniqueIdentifier);
+				}
+				else
+				{
+					record.SetDBNull(0);
+				}
 				// A missing contract detail id is sent as DBNull.
 				if (entity.ContractDetailAttestationDocumentHistoryId.HasValue)
 				{ 

@@ -37,11 +37,23 @@ new SqlMetaData("AttestationDocumentHistoryItems", System.Data.SqlDbType.BigInt)
 new SqlMetaData("PersistOrder", System.Data.SqlDbType.Int));
 
             foreach (AttestationDocumentHistoryItem entity in this) {
-	// Text columns set without a null check (this one and ordinals 1, 2 and 9) need a non-null
-	// value, since SetString cannot take null.
-	sqlDataRecord.SetString(0, entity.ContractModificationUniqueIdentifier);
-	sqlDataRecord.SetString(1, entity.SupplierName);
-	sqlDataRecord.SetString(2, entity.SupplierCode);
+	// Text columns (this one and ordinals 1, 2 and 9) are written as DBNull when null,
+	// since SetString cannot take null.
+	if (entity.ContractModificationUniqueIdentifier != null) { 
+		sqlDataRecord.SetString(0, entity.ContractModificationUniqueIdentifier);
+	} else {
+		sqlDataRecord.SetDBNull(0);
+	}
+	if (entity.SupplierName != null) { 
+		sqlDataRecord.SetString(1, entity.SupplierName);
+	} else {
+		sqlDataRecord.SetDBNull(1);
+	}
+	if (entity.SupplierCode != null) { 
+		sqlDataRecord.SetString(2, entity.SupplierCode);
+	} else {
+		sqlDataRecord.SetDBNull(2);
+	}
 	// Nullable columns are written as DBNull rather than skipped, so a value left over from the
 	// previous row never carries over.
 	if (entity.Description != null) { 
@@ -74,7 +86,11 @@ new SqlMetaData("PersistOrder", System.Data.SqlDbType.Int));
 	} else {
 		sqlDataRecord.SetDBNull(8);
 	}
-	sqlDataRecord.SetString(9, entity.UniqueIdentifier);
+	if (entity.UniqueIdentifier != null) { 
+		sqlDataRecord.SetString(9, entity.UniqueIdentifier);
+	} else {
+		sqlDataRecord.SetDBNull(9);
+	}
 	if (entity.AttestationDocumentHistoryItemsId != null) { 
 		sqlDataRecord.SetInt64(10, entity.AttestationDocumentHistoryItemsId.Value);
 	} else {

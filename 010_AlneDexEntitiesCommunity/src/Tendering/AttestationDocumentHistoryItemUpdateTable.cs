@@ -56,11 +56,31 @@ namespace AlneDex.Entities.Community.Tendering
             this.counter = 0;
             foreach (AttestationDocumentHistoryItem entity in this)
             {						
-				// Columns 0 to 2 are set without a null check, so these identifiers must not be
-				// null.
-				record.SetString(0, entity.ContractModificationUniqueIdentifier);				
-				record.SetString(1, entity.SupplierName);				
-				record.SetString(2, entity.SupplierCode);				
+				// Columns 0 to 2 are written as DBNull when null.
+				if (entity.ContractModificationUniqueIdentifier != null)
+				{
+					record.SetString(0, entity.ContractModificationUniqueIdentifier);
+				}
+				else
+				{
+					record.SetDBNull(0);
+				}
+				if (entity.SupplierName != null)
+				{
+					record.SetString(1, entity.SupplierName);
+				}
+				else
+				{
+					record.SetDBNull(1);
+				}
+				if (entity.SupplierCode != null)
+				{
+					record.SetString(2, entity.SupplierCode);
+				}
+				else
+				{
+					record.SetDBNull(2);
+				}
 				// A null Description is sent as DBNull rather than an empty string.
 				if (entity.Description != null)
 				{
@@ -111,7 +131,14 @@ namespace AlneDex.Entities.Community.Tendering
 					record.SetDBNull(8);
 				}
 				record.SetInt64(9, entity.Id);				
-				record.SetString(10, entity.UniqueIdentifier);				
+				if (entity.UniqueIdentifier != null)
+				{ 
+					record.SetString(10, entity.UniqueIdentifier);
+				}
+				else
+				{
+					record.SetDBNull(10);
+				}
 				if (entity.AttestationDocumentHistoryItemsId.HasValue)
 				{ 
 					record.SetInt64(11, entity.AttestationDocumentHistoryItemsId.Value);

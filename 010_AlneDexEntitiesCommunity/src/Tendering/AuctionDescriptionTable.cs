@@ -63,7 +63,10 @@ namespace AlneDex.Entities.Community.Tendering
 					record.SetInt64(1, item.NegotiationRoundNoticeId.Value);
 				else
 					record.SetDBNull(1);
-				record.SetString(2, item.RequestUniqueIdentifier);
+				if (item.RequestUniqueIdentifier != null)
+					record.SetString(2, item.RequestUniqueIdentifier);
+				else
+					record.SetDBNull(2);
 				record.SetInt64(3, item.NumberOfRounds);
 				record.SetBoolean(4, item.AllowEachBidderToViewTheirCurrentSubmitedValues);
 				record.SetBoolean(5, item.AllowEachBidderToViewTheirRankingPosition);
@@ -182,7 +185,10 @@ namespace AlneDex.Entities.Community.Tendering
 					record.SetInt64(1, item.NegotiationRoundNoticeId.Value);
 				else
 					record.SetDBNull(1);
-				record.SetString(2, item.RequestUniqueIdentifier);
+				if (item.RequestUniqueIdentifier != null)
+					record.SetString(2, item.RequestUniqueIdentifier);
+				else
+					record.SetDBNull(2);
 				record.SetInt64(3, item.NumberOfRounds);
 				record.SetBoolean(4, item.AllowEachBidderToViewTheirCurrentSubmitedValues);
 				record.SetBoolean(5, item.AllowEachBidderToViewTheirRankingPosition);

@@ -312,8 +312,14 @@ namespace AlneDex.Entities.Community.Tendering
             foreach (AuctionDescriptionUserAttribute x in this)
             {
                 
-                record.SetString(0, x.Name);
-                record.SetString(1, x.Key);
+                if (x.Name != null)
+                    record.SetString(0, x.Name);
+                else
+                    record.SetDBNull(0);
+                if (x.Key != null)
+                    record.SetString(1, x.Key);
+                else
+                    record.SetDBNull(1);
                 if (x.Value != null)
                     record.SetString(2, x.Value);
                 else
@@ -367,8 +373,14 @@ namespace AlneDex.Entities.Community.Tendering
             foreach (AuctionDescriptionUserAttribute x in this)
             {
                 record.SetInt64(0, x.Id);
-                record.SetString(1, x.Name);
-                record.SetString(2, x.Key);
+                if (x.Name != null)
+                    record.SetString(1, x.Name);
+                else
+                    record.SetDBNull(1);
+                if (x.Key != null)
+                    record.SetString(2, x.Key);
+                else
+                    record.SetDBNull(2);
                 if (x.Value != null)
                     record.SetString(3, x.Value);
                 else

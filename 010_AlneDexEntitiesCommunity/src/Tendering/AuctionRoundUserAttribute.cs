@@ -367,8 +367,22 @@ namespace AlneDex.Entities.Community.Tendering {
 
             foreach (AuctionRoundUserAttribute item in this)
             {
-                record.SetString(0, item.Name);
-                record.SetString(1, item.Key);
+                if (item.Name != null)
+                {
+                    record.SetString(0, item.Name);
+                }
+                else
+                {
+                    record.SetDBNull(0);
+                }
+                if (item.Key != null)
+                {
+                    record.SetString(1, item.Key);
+                }
+                else
+                {
+                    record.SetDBNull(1);
+                }
                 if (item.Value != null)
                 {
                     record.SetString(2, item.Value);
@@ -433,8 +447,22 @@ namespace AlneDex.Entities.Community.Tendering {
             foreach (AuctionRoundUserAttribute item in this)
             {
                 record.SetInt64(0, item.Id);
-                record.SetString(1, item.Name);
-                record.SetString(2, item.Key);
+                if (item.Name != null)
+                {
+                    record.SetString(1, item.Name);
+                }
+                else
+                {
+                    record.SetDBNull(1);
+                }
+                if (item.Key != null)
+                {
+                    record.SetString(2, item.Key);
+                }
+                else
+                {
+                    record.SetDBNull(2);
+                }
                 if (item.Value != null)
                 {
                     record.SetString(3, item.Value);

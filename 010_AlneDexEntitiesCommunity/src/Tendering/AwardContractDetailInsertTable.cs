@@ -30,14 +30,20 @@ namespace AlneDex.Entities.Community.Tendering
             // The cast to List relies on InsertTable<AwardContractDetail> being a List of rows.
             foreach (AwardContractDetail row in (List<AwardContractDetail>)this)
             {
-                // ContractUniqueIdentifier and SupplierCode get no null check, unlike the other
-                // strings, so a null value here fails inside SetString.
-                record.SetString(0, row.ContractUniqueIdentifier);
+                // ContractUniqueIdentifier and SupplierCode are written as DBNull when null, like
+                // the other strings.
+                if (row.ContractUniqueIdentifier != null)
+                    record.SetString(0, row.ContractUniqueIdentifier);
+                else
+                    record.SetDBNull(0);
                 if (row.ContractBaseState.HasValue)
                     record.SetInt32(1, (Int32)row.ContractBaseState.Value);
                 else
                     record.SetDBNull(1);
-                record.SetString(2, row.SupplierCode);
+                if (row.SupplierCode != null)
+                    record.SetString(2, row.SupplierCode);
+                else
+                    record.SetDBNull(2);
                 if (row.ReplyUniqueIdentifier != null)
                     record.SetString(3, row.ReplyUniqueIdentifier);
                 else

@@ -38,12 +38,18 @@ namespace AlneDex.Entities.Community.Tendering
             // next is produced.
             foreach (AwardContractDetail row in (List<AwardContractDetail>)this)
             {
-                record.SetString(0, row.ContractUniqueIdentifier);
+                if (row.ContractUniqueIdentifier != null)
+                    record.SetString(0, row.ContractUniqueIdentifier);
+                else
+                    record.SetDBNull(0);
                 if (row.ContractBaseState.HasValue)
                     record.SetInt32(1, (Int32)row.ContractBaseState.Value);
                 else
                     record.SetDBNull(1);
-                record.SetString(2, row.SupplierCode);
+                if (row.SupplierCode != null)
+                    record.SetString(2, row.SupplierCode);
+                else
+                    record.SetDBNull(2);
                 if (row.ReplyUniqueIdentifier != null)
                     record.SetString(3, row.ReplyUniqueIdentifier);
                 else

@@ -349,7 +349,12 @@ namespace AlneDex.Entities.Community.Tendering {
                 else {
                     dataRecord.SetDBNull(0);
                 }
-                dataRecord.SetString(1, entity.RequestUniqueIdentifier);
+                if (entity.RequestUniqueIdentifier != null) {
+                    dataRecord.SetString(1, entity.RequestUniqueIdentifier);
+                }
+                else {
+                    dataRecord.SetDBNull(1);
+                }
                 if (entity.AwardReference != null) {
                     dataRecord.SetString(2, entity.AwardReference);
                 }

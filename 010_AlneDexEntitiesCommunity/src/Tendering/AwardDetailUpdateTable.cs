@@ -70,9 +70,16 @@ namespace AlneDex.Entities.Community.Tendering
 				else
 					record.SetDBNull(0);
 
-					// RequestUniqueIdentifier, Id and VersionNumber are written without a null
-					// check, so these columns always carry a value.
-					record.SetString(1,item.RequestUniqueIdentifier);
+					// RequestUniqueIdentifier is written as DBNull when null; Id and VersionNumber are
+					// written without a null check, so these columns always carry a value.
+					if (item.RequestUniqueIdentifier != null)
+					{
+						record.SetString(1,item.RequestUniqueIdentifier);
+					}
+					else
+					{
+						record.SetDBNull(1);
+					}
 
                 if (item.AwardReference != null)
 					record.SetString(2,item.AwardReference);

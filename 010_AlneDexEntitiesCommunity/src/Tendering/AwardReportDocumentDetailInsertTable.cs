@@ -51,7 +51,10 @@ namespace AlneDex.Entities.Community.Tendering
                 // Ordinals follow the metadata array above, so adding or reordering a column means
                 // shifting every index here.
                 sqlDataRec.SetInt64(0, item.ReportDocID);
-                sqlDataRec.SetString(1, item.Name);
+                if (item.Name != null)
+                    sqlDataRec.SetString(1, item.Name);
+                else
+                    sqlDataRec.SetDBNull(1);
                 //store a null instead of a value when there is no linked document
                 if (item.AwardReportDetailDocumentIDsId != null)
                     sqlDataRec.SetInt64(2, item.AwardReportDetailDocumentIDsId.Value);

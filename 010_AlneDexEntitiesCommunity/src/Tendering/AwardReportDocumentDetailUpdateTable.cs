@@ -57,7 +57,10 @@ namespace AlneDex.Entities.Community.Tendering
             foreach (AwardReportDocumentDetail item in this)
             {
                 sqlDataRec.SetInt64(0, item.ReportDocID);
-                sqlDataRec.SetString(1, item.Name);
+                if (item.Name != null)
+                    sqlDataRec.SetString(1, item.Name);
+                else
+                    sqlDataRec.SetDBNull(1);
                 sqlDataRec.SetInt64(2, item.Id);
                 // A missing linked document is stored as a database null rather than zero.
                 if (item.AwardReportDetailDocumentIDsId != null)

@@ -42,7 +42,7 @@ namespace AlneDex.Entities.Community.Tendering
 
             foreach (ClassificationOptions entity in this)
             {
-                record.SetString(0,entity.ExternalId);
+                if (entity.ExternalId != null) record.SetString(0,entity.ExternalId); else record.SetDBNull(0);
                 // A missing parent id is sent as a database null rather than skipped, keeping the
                 // column positions fixed.
                 if (entity.RequestExternalIntegrationDataClassificationOptionsId != null) record.SetInt64(1,entity.RequestExternalIntegrationDataClassificationOptionsId.Value); else record.SetDBNull(1);

@@ -47,7 +47,7 @@ namespace AlneDex.Entities.Community.Tendering
             counter = 0;
             foreach (ClassificationOptions entity in this)
             {
-                record.SetString(0,entity.ExternalId);
+                if (entity.ExternalId != null) record.SetString(0,entity.ExternalId); else record.SetDBNull(0);
                 record.SetInt64(1,entity.Id);
                 if (entity.RequestExternalIntegrationDataClassificationOptionsId != null) record.SetInt64(2,entity.RequestExternalIntegrationDataClassificationOptionsId.Value); else record.SetDBNull(2);
                 // The version number is sent with each row alongside its id.

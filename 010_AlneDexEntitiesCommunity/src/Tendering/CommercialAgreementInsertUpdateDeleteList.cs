@@ -44,7 +44,14 @@ namespace AlneDex.Entities.Community.Tendering
 			foreach (CommercialAgreement entity in this)
 			{
 				// Set the values for each column in the InsertCommercialAgreement SQL Server table valued parameter.
-				record.SetString(0, entity.UniqueIdentifier);
+				if (entity.UniqueIdentifier != null)
+				{
+					record.SetString(0, entity.UniqueIdentifier);
+				}
+				else
+				{
+					record.SetDBNull(0);
+				}
 
                 // The nullable id maps to a SQL NULL rather than 0. The cast on the next line is
                 // only reached when a value is present.
@@ -114,7 +121,14 @@ namespace AlneDex.Entities.Community.Tendering
 			foreach (CommercialAgreement entity in this)
 			{
 				// Set the values for each column in the UpdateCommercialAgreement SQL Server table valued parameter.
-                record.SetString(0, entity.UniqueIdentifier);
+                if (entity.UniqueIdentifier != null)
+                {
+                    record.SetString(0, entity.UniqueIdentifier);
+                }
+                else
+                {
+                    record.SetDBNull(0);
+                }
                 // Id is written without a null check, unlike the agreement reference below.
                 record.SetInt64(1, entity.Id);
 

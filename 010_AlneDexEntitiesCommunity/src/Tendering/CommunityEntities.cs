@@ -147,17 +147,16 @@ namespace AlneDex.Entities.Community.Tendering
                 if (element.RequestName != null) { record.SetString(0, element.RequestName); } else { record.SetDBNull(0); }
                 if (element.RequestDescription != null) { record.SetString(1, element.RequestDescription); } else { record.SetDBNull(1); }
                 record.SetInt32(2, element.RoundNumber);
-                // Unlike the nullable columns around it, this column and the other plain SetString
-                // calls have no DBNull fallback. A null value is passed to SetString as it is.
-                record.SetString(3, element.UniqueIdentifier);
-                record.SetString(4, element.PPI);
-                record.SetString(5, element.NegotiationRequestUniqueIdentifier);
-                record.SetString(6, element.BuyerDossierUniqueIdentifier);
-                record.SetString(7, element.ProcedureRequestUniqueIdentifier);
-                record.SetString(8, element.BusinessOperationName);
-                record.SetString(9, element.LegalFrameWorkName);
-                record.SetString(10, element.ProcedureProfileName);
-                record.SetString(11, element.ProcedureProfileLabel);
+                // Like the nullable columns around it, this column falls back to DBNull when null.
+                if (element.UniqueIdentifier != null) { record.SetString(3, element.UniqueIdentifier); } else { record.SetDBNull(3); }
+                if (element.PPI != null) { record.SetString(4, element.PPI); } else { record.SetDBNull(4); }
+                if (element.NegotiationRequestUniqueIdentifier != null) { record.SetString(5, element.NegotiationRequestUniqueIdentifier); } else { record.SetDBNull(5); }
+                if (element.BuyerDossierUniqueIdentifier != null) { record.SetString(6, element.BuyerDossierUniqueIdentifier); } else { record.SetDBNull(6); }
+                if (element.ProcedureRequestUniqueIdentifier != null) { record.SetString(7, element.ProcedureRequestUniqueIdentifier); } else { record.SetDBNull(7); }
+                if (element.BusinessOperationName != null) { record.SetString(8, element.BusinessOperationName); } else { record.SetDBNull(8); }
+                if (element.LegalFrameWorkName != null) { record.SetString(9, element.LegalFrameWorkName); } else { record.SetDBNull(9); }
+                if (element.ProcedureProfileName != null) { record.SetString(10, element.ProcedureProfileName); } else { record.SetDBNull(10); }
+                if (element.ProcedureProfileLabel != null) { record.SetString(11, element.ProcedureProfileLabel); } else { record.SetDBNull(11); }
                 record.SetInt32(12, element.ProcedureProfileVersion);
                 if (element.Market != null) { record.SetString(13, element.Market); } else { record.SetDBNull(13); }
                 // The nullable date is unwrapped only when it has a value; otherwise the column is
@@ -184,9 +183,9 @@ namespace AlneDex.Entities.Community.Tendering
                 record.SetInt32(28, (int)element.NegotiationRoundNoticeType);
                 record.SetInt32(29, (int)element.BaseState);
                 if (element.ProcedureCurrencyCode != null) { record.SetString(30, element.ProcedureCurrencyCode); } else { record.SetDBNull(30); }
-                record.SetString(31, element.ProcedureCountryCode);
-                record.SetString(32, element.ProcedureCountryVersion);
-                record.SetString(33, element.ProcedureCountryNorm);
+                if (element.ProcedureCountryCode != null) { record.SetString(31, element.ProcedureCountryCode); } else { record.SetDBNull(31); }
+                if (element.ProcedureCountryVersion != null) { record.SetString(32, element.ProcedureCountryVersion); } else { record.SetDBNull(32); }
+                if (element.ProcedureCountryNorm != null) { record.SetString(33, element.ProcedureCountryNorm); } else { record.SetDBNull(33); }
                 if (element.NegotiationTimeZoneCode != null) { record.SetString(34, element.NegotiationTimeZoneCode); } else { record.SetDBNull(34); }
                 if (element.Code != null) { record.SetString(35, element.Code); } else { record.SetDBNull(35); }
                 // The element's PersistOrder value is sent as is.

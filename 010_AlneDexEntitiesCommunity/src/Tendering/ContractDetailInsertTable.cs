@@ -224,10 +224,12 @@ namespace AlneDex.Entities.Community.Tendering
                 else
                     dataRecord.SetDBNull(9);
 
-                // Reference is written without a null check, unlike the surrounding string
-                // columns. Each entity is expected to carry a value here; a null is not turned
-                // into a database null.
-                dataRecord.SetString(10, entity.Reference);
+                // Reference, like the surrounding string columns, is written as a database null
+                // when null.
+                if (entity.Reference != null)
+                    dataRecord.SetString(10, entity.Reference);
+                else
+                    dataRecord.SetDBNull(10);
 
                 if (entity.Description != null)
                     dataRecord.SetString(11, entity.Description);
@@ -294,9 +296,11 @@ namespace AlneDex.Entities.Community.Tendering
                 // database as 0 rather than as null.
                 dataRecord.SetInt64(22, entity.SupplierCompanyId);
 
-                // ClientCompanyCode is written without a null check. The caller must supply it for
-                // every contract.
-                dataRecord.SetString(23, entity.ClientCompanyCode);
+                // ClientCompanyCode is written as DBNull when null.
+                if (entity.ClientCompanyCode != null)
+                    dataRecord.SetString(23, entity.ClientCompanyCode);
+                else
+                    dataRecord.SetDBNull(23);
 
                 if (entity.ClientVIPAccount.HasValue)
                     dataRecord.SetBoolean(24, entity.ClientVIPAccount.Value);
@@ -739,10 +743,12 @@ namespace AlneDex.Entities.Community.Tendering
                 else
                     dataRecord.SetBoolean(110, entity.PublicFilesIsOnExternalStorage.Value);
 
-                // SalesContractCurrencyCode is written without a null check, so every entity is
-                // expected to have one. This is unlike the categorization and country columns that
-                // follow it.
-                dataRecord.SetString(111, entity.SalesContractCurrencyCode);
+                // SalesContractCurrencyCode is written as DBNull when null, like the categorization
+                // and country columns that follow it.
+                if (entity.SalesContractCurrencyCode != null)
+                    dataRecord.SetString(111, entity.SalesContractCurrencyCode);
+                else
+                    dataRecord.SetDBNull(111);
 
                 if (entity.CategorizationCode != null)
                     dataRecord.SetString(112, entity.CategorizationCode);
@@ -774,9 +780,12 @@ namespace AlneDex.Entities.Community.Tendering
                 else
                     dataRecord.SetDBNull(117);
 
-                // UniqueIdentifier is written without a null check and must be present on every
-                // contract. It is limited to 50 characters by its metadata.
-                dataRecord.SetString(118, entity.UniqueIdentifier);
+                // UniqueIdentifier is written as DBNull when null. It is limited to 50 characters
+                // by its metadata.
+                if (entity.UniqueIdentifier != null)
+                    dataRecord.SetString(118, entity.UniqueIdentifier);
+                else
+                    dataRecord.SetDBNull(118);
 
                 // PersistOrder is a plain int and is always written. The default of 0 is sent as
                 // 0, never as a database null.

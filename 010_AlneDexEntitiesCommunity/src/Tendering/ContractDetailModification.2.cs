@@ -69,11 +69,29 @@ namespace AlneDex.Entities.Community.Tendering
             // collection yields no rows.
             foreach (ContractDetailModification entity in this)
             {
-                rec.SetString(0, entity.UniqueIdentifier);
+                if (entity.UniqueIdentifier != null)
 
-                rec.SetString(1, entity.ContractModificationUniqueIdentifier);
+                    rec.SetString(0, entity.UniqueIdentifier);
 
-                rec.SetString(2, entity.ProcurementContractUniqueIdentifier);
+                else
+
+                    rec.SetDBNull(0);
+
+                if (entity.ContractModificationUniqueIdentifier != null)
+
+                    rec.SetString(1, entity.ContractModificationUniqueIdentifier);
+
+                else
+
+                    rec.SetDBNull(1);
+
+                if (entity.ProcurementContractUniqueIdentifier != null)
+
+                    rec.SetString(2, entity.ProcurementContractUniqueIdentifier);
+
+                else
+
+                    rec.SetDBNull(2);
 
                 // The else branch writing DBNull is needed because the record is reused; without
                 // it, a null value would keep the previous row's value in that column.

@@ -535,9 +535,21 @@ namespace AlneDex.Entities.Community.Tendering
                 new SqlMetaData("PersistOrder", SqlDbType.Int)
             );
             foreach (ContractDetailModification item in this) {
-                record.SetString(0, item.UniqueIdentifier);
-                record.SetString(1, item.ContractModificationUniqueIdentifier);
-                record.SetString(2, item.ProcurementContractUniqueIdentifier);
+                if (item.UniqueIdentifier != null) {
+                    record.SetString(0, item.UniqueIdentifier);
+                } else {
+                    record.SetDBNull(0);
+                }
+                if (item.ContractModificationUniqueIdentifier != null) {
+                    record.SetString(1, item.ContractModificationUniqueIdentifier);
+                } else {
+                    record.SetDBNull(1);
+                }
+                if (item.ProcurementContractUniqueIdentifier != null) {
+                    record.SetString(2, item.ProcurementContractUniqueIdentifier);
+                } else {
+                    record.SetDBNull(2);
+                }
                 if (item.Type != null) {
                     record.SetInt32(3, (int)item.Type.Value);
                 } else {

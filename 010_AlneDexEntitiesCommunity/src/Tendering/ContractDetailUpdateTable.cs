@@ -216,9 +216,11 @@ namespace AlneDex.Entities.Community.Tendering
                     record.SetBoolean(9, detail.FromOpportunityDossier.Value);
                 else
                     record.SetDBNull(9);
-                // Reference has no null branch, unlike its neighbours, so every contract is
-                // expected to carry a Reference.
-                record.SetString(10, detail.Reference);
+                // Reference is written as DBNull when null, like its neighbours.
+                if (detail.Reference != null)
+                    record.SetString(10, detail.Reference);
+                else
+                    record.SetDBNull(10);
                 if (detail.Description != null)
                     record.SetString(11, detail.Description);
                 else
@@ -277,9 +279,11 @@ namespace AlneDex.Entities.Community.Tendering
                 // SupplierCompanyId is not nullable, so this column always gets a value. An unset
                 // id goes to the database as 0, never as NULL.
                 record.SetInt64(22, detail.SupplierCompanyId);
-                // ClientCompanyCode is written without a null check, so it is expected to be
-                // present on every contract.
-                record.SetString(23, detail.ClientCompanyCode);
+                // ClientCompanyCode is written as DBNull when null.
+                if (detail.ClientCompanyCode != null)
+                    record.SetString(23, detail.ClientCompanyCode);
+                else
+                    record.SetDBNull(23);
                 if (detail.ClientVIPAccount.HasValue)
                     record.SetBoolean(24, detail.ClientVIPAccount.Value);
                 else
@@ -656,9 +660,11 @@ namespace AlneDex.Entities.Community.Tendering
                 // Id is not nullable, so a contract not yet saved is sent with its default id,
                 // typically 0, rather than with NULL.
                 record.SetInt64(111, detail.Id);
-                // SalesContractCurrencyCode is written without a null check and is expected to be
-                // present.
-                record.SetString(112, detail.SalesContractCurrencyCode);
+                // SalesContractCurrencyCode is written as DBNull when null.
+                if (detail.SalesContractCurrencyCode != null)
+                    record.SetString(112, detail.SalesContractCurrencyCode);
+                else
+                    record.SetDBNull(112);
                 // The three categorization columns are each nullable on their own, so a code can
                 // arrive without its version or norm.
                 if (detail.CategorizationCode != null)
@@ -687,8 +693,11 @@ namespace AlneDex.Entities.Community.Tendering
                     record.SetString(118, detail.ProcedureCountryNorm);
                 else
                     record.SetDBNull(118);
-                // UniqueIdentifier is written without a null check and is expected to be present.
-                record.SetString(119, detail.UniqueIdentifier);
+                // UniqueIdentifier is written as DBNull when null.
+                if (detail.UniqueIdentifier != null)
+                    record.SetString(119, detail.UniqueIdentifier);
+                else
+                    record.SetDBNull(119);
                 // VersionNumber is always written, with no NULL case.
                 record.SetInt32(120, detail.VersionNumber);
                 // RowIdx is zero-based, so the first contract in the list gets 0.

@@ -47,9 +47,11 @@ namespace AlneDex.Entities.Community.Tendering
             // expects. There is no Id column, because new rows have none yet.
             foreach (var item in this)
             {
-                // RoleDescription gets no null check, unlike the other strings, so a null value
-                // here is not turned into DBNull.
-                record.SetString(0, item.RoleDescription);
+                // RoleDescription, like the other strings, turns a null value into DBNull.
+                if (item.RoleDescription != null)
+                    record.SetString(0, item.RoleDescription);
+                else
+                    record.SetDBNull(0);
                 record.SetBoolean(1, item.IsMandatory);
                 // Nullable strings become DBNull explicitly, so that no value from the previous
                 // row is left behind in the shared record.

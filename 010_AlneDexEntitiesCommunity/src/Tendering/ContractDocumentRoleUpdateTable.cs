@@ -55,7 +55,10 @@ namespace AlneDex.Entities.Community.Tendering
             // so that values from the previous row cannot carry over.
             foreach (var item in this)
             {
-                record.SetString(0, item.RoleDescription);
+                if (item.RoleDescription != null)
+                    record.SetString(0, item.RoleDescription);
+                else
+                    record.SetDBNull(0);
                 record.SetBoolean(1, item.IsMandatory);
                 if (item.EnvelopeName != null)
                     record.SetString(2, item.EnvelopeName);

@@ -30,8 +30,15 @@ namespace AlneDex.Entities.Community.Tendering
             SqlDataRecord record = new SqlDataRecord(new SqlMetaData("Reference", SqlDbType.NVarChar, 100), new SqlMetaData("Description", SqlDbType.NVarChar, 200), new SqlMetaData("IsEncrypted", SqlDbType.Bit), new SqlMetaData("IsSigned", SqlDbType.Bit), new SqlMetaData("NegotiationRoundNoticeRequiredEnvelopes", SqlDbType.BigInt), new SqlMetaData("ContractNoticeRequiredEnvelopes", SqlDbType.BigInt), new SqlMetaData("PersistOrder", SqlDbType.Int));
             foreach (ContractEnvelope entity in this)
             {
-                // Reference is written without a null check, unlike Description below.
-                record.SetString(0, entity.Reference);
+                // Reference is written as DBNull when null, like Description below.
+                if ((entity.Reference != null))
+                {
+                    record.SetString(0, entity.Reference);
+                }
+                else
+                {
+                    record.SetDBNull(0);
+                }
                 // A null Description is sent as DBNull.
                 if ((entity.Description != null))
                 {

@@ -32,10 +32,10 @@ namespace AlneDex.Entities.Community.Tendering
             var record = new SqlDataRecord(metaData);
             foreach (var item in this)
             {
-                // ContentType and Label are passed straight to SetString with no DBNull branch,
-                // unlike the nullable members.
-                record.SetString(0, item.ContentType);
-                record.SetString(1, item.Label);
+                // ContentType and Label are written as DBNull when null, like the nullable
+                // members.
+                if (item.ContentType != null) record.SetString(0, item.ContentType); else record.SetDBNull(0);
+                if (item.Label != null) record.SetString(1, item.Label); else record.SetDBNull(1);
                 record.SetBoolean(2, item.HideOnPrepareToSubmit);
                 if (item.IsQuestionnaireItem != null) record.SetBoolean(3,item.IsQuestionnaireItem.Value); else record.SetDBNull(3);
                 if (item.ContractEnvelopeItemsId != null) record.SetInt64(4,item.ContractEnvelopeItemsId.Value); else record.SetDBNull(4);

@@ -30,8 +30,22 @@ namespace AlneDex.Entities.Community.Tendering
             counter = 0;
             foreach (ContractEnvelopeItem entity in this)
             {
-                record.SetString(0, entity.ContentType);
-                record.SetString(1, entity.Label);
+                if ((entity.ContentType != null))
+                {
+                    record.SetString(0, entity.ContentType);
+                }
+                else
+                {
+                    record.SetDBNull(0);
+                }
+                if ((entity.Label != null))
+                {
+                    record.SetString(1, entity.Label);
+                }
+                else
+                {
+                    record.SetDBNull(1);
+                }
                 record.SetBoolean(2, entity.HideOnPrepareToSubmit);
                 // A null questionnaire flag is sent as DBNull rather than false.
                 if ((entity.IsQuestionnaireItem != null))

@@ -55,7 +55,10 @@ namespace AlneDex.Entities.Community.Tendering
             // The cast needs the base type to be a List of entities.
             foreach (ContractEnvelope record in (List<ContractEnvelope>)this)
             {
-                dr.SetString(0, record.Reference);
+                if (record.Reference != null)
+                    dr.SetString(0, record.Reference);
+                else
+                    dr.SetDBNull(0);
                 // A null description or a missing notice id is sent as database NULL.
                 if (record.Description != null)
                     dr.SetString(1, record.Description);

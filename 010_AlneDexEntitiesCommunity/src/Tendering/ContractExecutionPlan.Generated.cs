@@ -58,9 +58,8 @@ namespace AlneDex.Entities.Community.Tendering
 				if (item.RealPercentageOfExecution.HasValue) rec.SetDecimal(8, item.RealPercentageOfExecution.Value); else rec.SetDBNull(8);
 				if (item.ProcurementContractUniqueIdentifier != null) rec.SetString(9, item.ProcurementContractUniqueIdentifier); else rec.SetDBNull(9);
 				if (item.ContractExecutionType.HasValue) rec.SetInt32(10, (int)item.ContractExecutionType.Value); else rec.SetDBNull(10);
-				// UniqueIdentifier is written without a null check, so every plan needs one before
-				// insert.
-				rec.SetString(11, item.UniqueIdentifier);
+				// UniqueIdentifier is written as DBNull when null.
+				if (item.UniqueIdentifier != null) rec.SetString(11, item.UniqueIdentifier); else rec.SetDBNull(11);
 				if (item.ContractDetailExecutionPlanId.HasValue) rec.SetInt64(12, item.ContractDetailExecutionPlanId.Value); else rec.SetDBNull(12);
 				// PersistOrder carries each item's own order value, unlike the update table's
 				// generated row index.
@@ -130,7 +129,7 @@ namespace AlneDex.Entities.Community.Tendering
 				// Id and VersionNumber are non-nullable and always written, so each updated plan
 				// needs its stored key and version.
 				rec.SetInt64(11, item.Id);
-				rec.SetString(12, item.UniqueIdentifier);
+				if (item.UniqueIdentifier != null) rec.SetString(12, item.UniqueIdentifier); else rec.SetDBNull(12);
 				if (item.ContractDetailExecutionPlanId.HasValue) rec.SetInt64(13, item.ContractDetailExecutionPlanId.Value); else rec.SetDBNull(13);
 				rec.SetInt32(14, item.VersionNumber);
 				// Post-increment gives the first row index 0.

@@ -55,7 +55,7 @@ new SqlMetaData("PersistOrder", SqlDbType.Int)
             {
                 // Ordinals 0 to 3 must follow the column order declared above. BaseState is
                 // written as its underlying int value.
-                rec.SetString(0, entity.ContractModificationUniqueIdentifier);rec.SetString(1, entity.ProcurementContractUniqueIdentifier);rec.SetInt32(2, (Int32)entity.BaseState);rec.SetInt32(3, entity.PersistOrder);
+                if (entity.ContractModificationUniqueIdentifier != null) rec.SetString(0, entity.ContractModificationUniqueIdentifier); else rec.SetDBNull(0);if (entity.ProcurementContractUniqueIdentifier != null) rec.SetString(1, entity.ProcurementContractUniqueIdentifier); else rec.SetDBNull(1);rec.SetInt32(2, (Int32)entity.BaseState);rec.SetInt32(3, entity.PersistOrder);
 
                 // This runs after the standard columns are set, so the entity can still change any
                 // of them.
@@ -114,8 +114,22 @@ new SqlMetaData("ContractModificationUniqueIdentifier", SqlDbType.NVarChar, 50),
             foreach (ContractModificationNotice entity in (List<ContractModificationNotice>)this)
             {
 
-rec.SetString(0, entity.ContractModificationUniqueIdentifier);
-rec.SetString(1, entity.ProcurementContractUniqueIdentifier);
+if (entity.ContractModificationUniqueIdentifier != null)
+{
+    rec.SetString(0, entity.ContractModificationUniqueIdentifier);
+}
+else
+{
+    rec.SetDBNull(0);
+}
+if (entity.ProcurementContractUniqueIdentifier != null)
+{
+    rec.SetString(1, entity.ProcurementContractUniqueIdentifier);
+}
+else
+{
+    rec.SetDBNull(1);
+}
 rec.SetInt32(2, (Int32)entity.BaseState);
                 // Ordinals 3 to 5 hold Id, VersionNumber and RowIdx, matching the declared column
                 // order.

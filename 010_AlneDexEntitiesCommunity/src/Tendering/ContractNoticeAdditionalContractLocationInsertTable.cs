@@ -29,7 +29,14 @@ namespace AlneDex.Entities.Community.Tendering
         	// consumer must read it before it moves on to the next one.
         	foreach(var item in ((List<ContractNoticeAdditionalContractLocation>)this))
 			{
-				dataRecord.SetString(0, item.LocationUniqueIdentifier);
+				if(item.LocationUniqueIdentifier != null)
+				{
+					dataRecord.SetString(0, item.LocationUniqueIdentifier);
+				}
+				else
+				{
+					dataRecord.SetDBNull(0);
+				}
 				
 		        // A missing notice link is written as DBNull instead of being skipped, because
 		        // every column needs a value.

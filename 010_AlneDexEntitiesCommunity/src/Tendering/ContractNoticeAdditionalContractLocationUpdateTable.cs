@@ -33,7 +33,14 @@ namespace AlneDex.Entities.Community.Tendering
         	counter = 0;
         	foreach(var item in ((List<ContractNoticeAdditionalContractLocation>)this))
 			{
-				dataRecord.SetString(0, item.LocationUniqueIdentifier);
+				if(item.LocationUniqueIdentifier != null)
+				{
+					dataRecord.SetString(0, item.LocationUniqueIdentifier);
+				}
+				else
+				{
+					dataRecord.SetDBNull(0);
+				}
 				
 		        dataRecord.SetInt64(1, item.Id);
 		        

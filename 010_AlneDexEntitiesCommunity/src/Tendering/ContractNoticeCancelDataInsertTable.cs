@@ -50,15 +50,24 @@ namespace AlneDex.Entities.Community.Tendering
 			foreach (var item in this)
 			{
 				record.SetDateTime(0, item.CancelDate);
-				record.SetString(1, item.CancelUserCode);
-				record.SetString(2, item.CancelCompanyCode);
-				// InternalComments and ContractNoticeId get an explicit DBNull when they are null.
+				if (item.CancelUserCode != null)
+					record.SetString(1, item.CancelUserCode);
+				else
+					record.SetDBNull(1);
+				if (item.CancelCompanyCode != null)
+					record.SetString(2, item.CancelCompanyCode);
+				else
+					record.SetDBNull(2);
+				// The text columns and ContractNoticeId get an explicit DBNull when they are null.
 				// The other columns are set directly, so they must hold values.
 				if (item.InternalComments != null)
 					record.SetString(3, item.InternalComments);
 				else
 					record.SetDBNull(3);
-				record.SetString(4, item.ExternalComments);
+				if (item.ExternalComments != null)
+					record.SetString(4, item.ExternalComments);
+				else
+					record.SetDBNull(4);
 				record.SetInt64(5, item.CancelReceiptId);
 				if (item.ContractNoticeId != null)
 					record.SetInt64(6, item.ContractNoticeId.Value);

@@ -44,7 +44,10 @@ namespace AlneDex.Entities.Community.Tendering
             {
                 // Reading LabelTranslatorKey here may return a key built from the schedule, not
                 // only a stored one.
-                rec.SetString(0, item.LabelTranslatorKey);
+                if (item.LabelTranslatorKey != null)
+                    rec.SetString(0, item.LabelTranslatorKey);
+                else
+                    rec.SetDBNull(0);
 
                 if (item.SelectedDateTime != null)
                     rec.SetDateTime(1, item.SelectedDateTime.Value);

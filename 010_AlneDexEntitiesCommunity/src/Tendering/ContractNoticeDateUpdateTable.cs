@@ -49,7 +49,10 @@ namespace AlneDex.Entities.Community.Tendering
             counter = 0;
             foreach (var item in this)
             {
-                rec.SetString(0, item.LabelTranslatorKey);
+                if (item.LabelTranslatorKey != null)
+                    rec.SetString(0, item.LabelTranslatorKey);
+                else
+                    rec.SetDBNull(0);
                 if (item.SelectedDateTime != null)
                     rec.SetDateTime(1, item.SelectedDateTime.Value);
                 else

@@ -41,9 +41,18 @@ namespace AlneDex.Entities.Community.Tendering
 			// must read it before advancing.
 			SqlDataRecord dataRecord = new SqlDataRecord(metaData);
 			foreach (ContractNoticeDeliveredEnvelope entity in this)  {
-				dataRecord.SetString(0, entity.ContractNoticeUniqueIdentifier);
-				dataRecord.SetString(1, entity.ReplyUniqueIdentifier);
-				dataRecord.SetString(2, entity.ReplyCompanyCode);
+				if (entity.ContractNoticeUniqueIdentifier != null)
+					dataRecord.SetString(0, entity.ContractNoticeUniqueIdentifier);
+				else
+					dataRecord.SetDBNull(0);
+				if (entity.ReplyUniqueIdentifier != null)
+					dataRecord.SetString(1, entity.ReplyUniqueIdentifier);
+				else
+					dataRecord.SetDBNull(1);
+				if (entity.ReplyCompanyCode != null)
+					dataRecord.SetString(2, entity.ReplyCompanyCode);
+				else
+					dataRecord.SetDBNull(2);
 				// IsOpenedReply is nullable, so a missing value is sent as a database null rather
 				// than false.
 				if (entity.IsOpenedReply.HasValue)

@@ -58,9 +58,18 @@ namespace AlneDex.Entities.Community.Tendering
 			SqlDataRecord dataRecord = new SqlDataRecord(metaData);
 			this.counter = 0;
 			foreach (ContractNoticeDeliveredEnvelope entity in this)  {
-				dataRecord.SetString(0, entity.ContractNoticeUniqueIdentifier);
-				dataRecord.SetString(1, entity.ReplyUniqueIdentifier);
-				dataRecord.SetString(2, entity.ReplyCompanyCode);
+				if (entity.ContractNoticeUniqueIdentifier != null)
+					dataRecord.SetString(0, entity.ContractNoticeUniqueIdentifier);
+				else
+					dataRecord.SetDBNull(0);
+				if (entity.ReplyUniqueIdentifier != null)
+					dataRecord.SetString(1, entity.ReplyUniqueIdentifier);
+				else
+					dataRecord.SetDBNull(1);
+				if (entity.ReplyCompanyCode != null)
+					dataRecord.SetString(2, entity.ReplyCompanyCode);
+				else
+					dataRecord.SetDBNull(2);
 				if (entity.IsOpenedReply.HasValue)
 				    dataRecord.SetBoolean(3, entity.IsOpenedReply.Value);
 				else

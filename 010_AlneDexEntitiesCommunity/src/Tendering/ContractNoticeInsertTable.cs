@@ -214,11 +214,25 @@ namespace AlneDex.Entities.Community.Tendering
                 // Ordinals from here on are the zero-based positions in the metadata list above.
                 // For example, 0 is UniqueIdentifier and 152 is PersistOrder, so the highest
                 // ordinal is the column count minus one.
-                sdr.SetString(0, e.UniqueIdentifier);
-                // Required strings are written without a null check, unlike the optional ones that
-                // fall back to SetDBNull. This applies to ordinals 0, 1, 4, 5, 8, 20, 21, 24 to
-                // 27, 31, 32, 41, 56, 89, 101, 103 and 148 to 150.
-                sdr.SetString(1, e.RequestName);
+                if (e.UniqueIdentifier != null)
+                {
+                    sdr.SetString(0, e.UniqueIdentifier);
+                }
+                else
+                {
+                    sdr.SetDBNull(0);
+                }
+                // Required strings, like the optional ones, fall back to SetDBNull when null. This
+                // applies to ordinals 0, 1, 4, 5, 8, 20, 21, 24 to 27, 31, 32, 41, 56, 89, 101, 103
+                // and 148 to 150.
+                if (e.RequestName != null)
+                {
+                    sdr.SetString(1, e.RequestName);
+                }
+                else
+                {
+                    sdr.SetDBNull(1);
+                }
 
                 // Optional reference-typed fields follow one rule: a null property becomes a
                 // database NULL, and any other value, including an empty string, is stored as is.
@@ -240,8 +254,22 @@ namespace AlneDex.Entities.Community.Tendering
                     sdr.SetDBNull(3);
                 }
 
-                sdr.SetString(4, e.PPI);
-                sdr.SetString(5, e.RequestUniqueIdentifier);
+                if (e.PPI != null)
+                {
+                    sdr.SetString(4, e.PPI);
+                }
+                else
+                {
+                    sdr.SetDBNull(4);
+                }
+                if (e.RequestUniqueIdentifier != null)
+                {
+                    sdr.SetString(5, e.RequestUniqueIdentifier);
+                }
+                else
+                {
+                    sdr.SetDBNull(5);
+                }
 
                 if (e.RequestSerialNumber != null)
                 {
@@ -254,7 +282,14 @@ namespace AlneDex.Entities.Community.Tendering
 
                 // MostRecent is a plain boolean, so every row stores true or false.
                 sdr.SetBoolean(7, e.MostRecent);
-                sdr.SetString(8, e.BuyerDossierUniqueIdentifier);
+                if (e.BuyerDossierUniqueIdentifier != null)
+                {
+                    sdr.SetString(8, e.BuyerDossierUniqueIdentifier);
+                }
+                else
+                {
+                    sdr.SetDBNull(8);
+                }
 
                 if (e.PhaseCode != null)
                 {
@@ -359,8 +394,22 @@ namespace AlneDex.Entities.Community.Tendering
                     sdr.SetDBNull(19);
                 }
 
-                sdr.SetString(20, e.BusinessOperationName);
-                sdr.SetString(21, e.BusinessOperationReference);
+                if (e.BusinessOperationName != null)
+                {
+                    sdr.SetString(20, e.BusinessOperationName);
+                }
+                else
+                {
+                    sdr.SetDBNull(20);
+                }
+                if (e.BusinessOperationReference != null)
+                {
+                    sdr.SetString(21, e.BusinessOperationReference);
+                }
+                else
+                {
+                    sdr.SetDBNull(21);
+                }
 
                 if (e.BusinessOperationDescription != null)
                 {
@@ -380,10 +429,38 @@ namespace AlneDex.Entities.Community.Tendering
                     sdr.SetDBNull(23);
                 }
 
-                sdr.SetString(24, e.OperationUniqueIdentifier);
-                sdr.SetString(25, e.OperationTypeCode);
-                sdr.SetString(26, e.LegalFrameWorkCode);
-                sdr.SetString(27, e.ProcedureProfileName);
+                if (e.OperationUniqueIdentifier != null)
+                {
+                    sdr.SetString(24, e.OperationUniqueIdentifier);
+                }
+                else
+                {
+                    sdr.SetDBNull(24);
+                }
+                if (e.OperationTypeCode != null)
+                {
+                    sdr.SetString(25, e.OperationTypeCode);
+                }
+                else
+                {
+                    sdr.SetDBNull(25);
+                }
+                if (e.LegalFrameWorkCode != null)
+                {
+                    sdr.SetString(26, e.LegalFrameWorkCode);
+                }
+                else
+                {
+                    sdr.SetDBNull(26);
+                }
+                if (e.ProcedureProfileName != null)
+                {
+                    sdr.SetString(27, e.ProcedureProfileName);
+                }
+                else
+                {
+                    sdr.SetDBNull(27);
+                }
                 // Non-nullable ints are always written, so a default of 0 is stored as 0 and never
                 // as NULL.
                 sdr.SetInt32(28, e.ProcedureProfileVersion);
@@ -412,8 +489,22 @@ namespace AlneDex.Entities.Community.Tendering
                     sdr.SetDBNull(30);
                 }
 
-                sdr.SetString(31, e.MessageBoxRequestAddress);
-                sdr.SetString(32, e.MessageBoxBuyerDossierAddress);
+                if (e.MessageBoxRequestAddress != null)
+                {
+                    sdr.SetString(31, e.MessageBoxRequestAddress);
+                }
+                else
+                {
+                    sdr.SetDBNull(31);
+                }
+                if (e.MessageBoxBuyerDossierAddress != null)
+                {
+                    sdr.SetString(32, e.MessageBoxBuyerDossierAddress);
+                }
+                else
+                {
+                    sdr.SetDBNull(32);
+                }
 
                 if (e.TypeOfContractCode != null)
                 {
@@ -486,7 +577,14 @@ namespace AlneDex.Entities.Community.Tendering
                     sdr.SetDBNull(40);
                 }
 
-                sdr.SetString(41, e.Market);
+                if (e.Market != null)
+                {
+                    sdr.SetString(41, e.Market);
+                }
+                else
+                {
+                    sdr.SetDBNull(41);
+                }
 
                 if (e.MarketplaceName != null)
                 {
@@ -615,7 +713,14 @@ namespace AlneDex.Entities.Community.Tendering
                     sdr.SetDBNull(55);
                 }
 
-                sdr.SetString(56, e.TimeZone);
+                if (e.TimeZone != null)
+                {
+                    sdr.SetString(56, e.TimeZone);
+                }
+                else
+                {
+                    sdr.SetDBNull(56);
+                }
 
                 if (e.DueDateForReceivingReplies != null)
                 {
@@ -889,7 +994,14 @@ namespace AlneDex.Entities.Community.Tendering
                 }
 
 
-                sdr.SetString(89, e.SupplierBusinessCardName);
+                if (e.SupplierBusinessCardName != null)
+                {
+                    sdr.SetString(89, e.SupplierBusinessCardName);
+                }
+                else
+                {
+                    sdr.SetDBNull(89);
+                }
 
 
                 if (e.CancelReason != null)
@@ -989,7 +1101,14 @@ namespace AlneDex.Entities.Community.Tendering
                     sdr.SetDBNull(100);
                 }
 
-                sdr.SetString(101, e.PublishUserCode);
+                if (e.PublishUserCode != null)
+                {
+                    sdr.SetString(101, e.PublishUserCode);
+                }
+                else
+                {
+                    sdr.SetDBNull(101);
+                }
 
                 if (e.ShowResponsibleUser != null)
                 {
@@ -1000,7 +1119,14 @@ namespace AlneDex.Entities.Community.Tendering
                     sdr.SetDBNull(102);
                 }
 
-                sdr.SetString(103, e.ResponsibleUserCode);
+                if (e.ResponsibleUserCode != null)
+                {
+                    sdr.SetString(103, e.ResponsibleUserCode);
+                }
+                else
+                {
+                    sdr.SetDBNull(103);
+                }
 
                 if (e.SpecificLegalFrameWorkCode != null)
                 {
@@ -1389,11 +1515,32 @@ namespace AlneDex.Entities.Community.Tendering
                     sdr.SetDBNull(147);
                 }
 
-                // The three country fields are written without a null check, like the other
+                // The three country fields fall back to SetDBNull when null, like the other
                 // required strings.
-                sdr.SetString(148, e.ProcedureCountryCode);
-                sdr.SetString(149, e.ProcedureCountryVersion);
-                sdr.SetString(150, e.ProcedureCountryNorm);
+                if (e.ProcedureCountryCode != null)
+                {
+                    sdr.SetString(148, e.ProcedureCountryCode);
+                }
+                else
+                {
+                    sdr.SetDBNull(148);
+                }
+                if (e.ProcedureCountryVersion != null)
+                {
+                    sdr.SetString(149, e.ProcedureCountryVersion);
+                }
+                else
+                {
+                    sdr.SetDBNull(149);
+                }
+                if (e.ProcedureCountryNorm != null)
+                {
+                    sdr.SetString(150, e.ProcedureCountryNorm);
+                }
+                else
+                {
+                    sdr.SetDBNull(150);
+                }
 
                 if (e.Code != null)
                 {

@@ -38,11 +38,13 @@ namespace AlneDex.Entities.Community.Tendering
                 new SqlMetaData("ContractNoticeLots", SqlDbType.BigInt),
                 new SqlMetaData("PersistOrder", SqlDbType.Int)
 			);
-			// Columns 0 and 8 have no null check; a null Name or UniqueIdentifier fails rather
-			// than sending DBNull.
+			// Columns 0 and 8 send DBNull for a null Name or UniqueIdentifier.
 			foreach(ContractNoticeLot item in this)
             {
-                record.SetString(0, item.Name);
+                if(item.Name != null)
+                    record.SetString(0, item.Name);
+                else
+                   record.SetDBNull(0);
                 if(item.Description != null)
                     record.SetString(1, item.Description);
                 else
@@ -71,7 +73,10 @@ namespace AlneDex.Entities.Community.Tendering
                     record.SetBoolean(7, item.LimitRepliesToSmallCompanies.Value);
                 else
                    record.SetDBNull(7);
-                record.SetString(8, item.UniqueIdentifier);
+                if(item.UniqueIdentifier != null)
+                    record.SetString(8, item.UniqueIdentifier);
+                else
+                   record.SetDBNull(8);
                 if(item.NegotiationRoundNoticeLotsId != null)
                     record.SetInt64(9, item.NegotiationRoundNoticeLotsId.Value);
                 else

@@ -41,10 +41,12 @@ namespace AlneDex.Entities.Community.Tendering
             // table-valued parameter.
             foreach (var entity in this)
             {
-                // Name and UniqueIdentifier are always written as given. Every nullable field
-                // below sends DBNull when it has no value, so no column keeps the previous row's
-                // value.
-                sqlRecord.SetString(0, entity.Name);
+                // Name and UniqueIdentifier, and every nullable field below, send DBNull when they
+                // have no value, so no column keeps the previous row's value.
+                if (entity.Name != null)
+                    sqlRecord.SetString(0, entity.Name);
+                else
+                    sqlRecord.SetDBNull(0);
                 if (entity.Description != null)
                     sqlRecord.SetString(1, entity.Description);
                 else
@@ -74,7 +76,10 @@ namespace AlneDex.Entities.Community.Tendering
                 else
                     sqlRecord.SetDBNull(7);
                 sqlRecord.SetInt64(8, entity.Id);
-                sqlRecord.SetString(9, entity.UniqueIdentifier);
+                if (entity.UniqueIdentifier != null)
+                    sqlRecord.SetString(9, entity.UniqueIdentifier);
+                else
+                    sqlRecord.SetDBNull(9);
                 if (entity.NegotiationRoundNoticeLotsId != null)
                     sqlRecord.SetInt64(10, entity.NegotiationRoundNoticeLotsId.Value);
                 else

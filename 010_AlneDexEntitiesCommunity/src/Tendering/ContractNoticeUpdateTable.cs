@@ -39,10 +39,16 @@ namespace AlneDex.Entities.Community.Tendering
             foreach (var entry in (List<ContractNotice>)this)
             {
 
-                // Fields set without a null check are written as they are; only the fields guarded
-                // by a null or HasValue test are turned into database NULL when absent.
-                result.SetString(0, entry.UniqueIdentifier);
-                result.SetString(1, entry.RequestName);
+                // Fields guarded by a null or HasValue test are turned into database NULL when
+                // absent; the other fields are written as they are.
+                if (entry.UniqueIdentifier != null)
+                { result.SetString(0, entry.UniqueIdentifier); }
+                else
+                { result.SetDBNull(0); }
+                if (entry.RequestName != null)
+                { result.SetString(1, entry.RequestName); }
+                else
+                { result.SetDBNull(1); }
                 // Optional text fields follow this pattern throughout: a null reference becomes
                 // DBNull rather than an empty string, so an empty string and a missing value stay
                 // distinct in the table.
@@ -54,14 +60,23 @@ namespace AlneDex.Entities.Community.Tendering
                 { result.SetString(3, entry.Description); }
                 else
                 { result.SetDBNull(3); }
-                result.SetString(4, entry.PPI);
-                result.SetString(5, entry.RequestUniqueIdentifier);
+                if (entry.PPI != null)
+                { result.SetString(4, entry.PPI); }
+                else
+                { result.SetDBNull(4); }
+                if (entry.RequestUniqueIdentifier != null)
+                { result.SetString(5, entry.RequestUniqueIdentifier); }
+                else
+                { result.SetDBNull(5); }
                 if (entry.RequestSerialNumber != null)
                 { result.SetString(6, entry.RequestSerialNumber); }
                 else
                 { result.SetDBNull(6); }
                 result.SetBoolean(7, entry.MostRecent);
-                result.SetString(8, entry.BuyerDossierUniqueIdentifier);
+                if (entry.BuyerDossierUniqueIdentifier != null)
+                { result.SetString(8, entry.BuyerDossierUniqueIdentifier); }
+                else
+                { result.SetDBNull(8); }
                 if (entry.PhaseCode != null)
                 { result.SetString(9, entry.PhaseCode); }
                 else
@@ -108,8 +123,14 @@ namespace AlneDex.Entities.Community.Tendering
                 { result.SetString(19, entry.RelatedBuyerCatalogue); }
                 else
                 { result.SetDBNull(19); }
-                result.SetString(20, entry.BusinessOperationName);
-                result.SetString(21, entry.BusinessOperationReference);
+                if (entry.BusinessOperationName != null)
+                { result.SetString(20, entry.BusinessOperationName); }
+                else
+                { result.SetDBNull(20); }
+                if (entry.BusinessOperationReference != null)
+                { result.SetString(21, entry.BusinessOperationReference); }
+                else
+                { result.SetDBNull(21); }
                 if (entry.BusinessOperationDescription != null)
                 { result.SetString(22, entry.BusinessOperationDescription); }
                 else
@@ -118,10 +139,22 @@ namespace AlneDex.Entities.Community.Tendering
                 { result.SetString(23, entry.PublicOperationCode); }
                 else
                 { result.SetDBNull(23); }
-                result.SetString(24, entry.OperationUniqueIdentifier);
-                result.SetString(25, entry.OperationTypeCode);
-                result.SetString(26, entry.LegalFrameWorkCode);
-                result.SetString(27, entry.ProcedureProfileName);
+                if (entry.OperationUniqueIdentifier != null)
+                { result.SetString(24, entry.OperationUniqueIdentifier); }
+                else
+                { result.SetDBNull(24); }
+                if (entry.OperationTypeCode != null)
+                { result.SetString(25, entry.OperationTypeCode); }
+                else
+                { result.SetDBNull(25); }
+                if (entry.LegalFrameWorkCode != null)
+                { result.SetString(26, entry.LegalFrameWorkCode); }
+                else
+                { result.SetDBNull(26); }
+                if (entry.ProcedureProfileName != null)
+                { result.SetString(27, entry.ProcedureProfileName); }
+                else
+                { result.SetDBNull(27); }
                 result.SetInt32(28, entry.ProcedureProfileVersion);
                 // The cast to int? is only used for the null test; when a value is present it is
                 // written as a SmallInt, matching the Int16 column declared for this ordinal.
@@ -133,8 +166,14 @@ namespace AlneDex.Entities.Community.Tendering
                 { result.SetInt16(30, entry.TotalDecimalPlaces.Value); }
                 else
                 { result.SetDBNull(30); }
-                result.SetString(31, entry.MessageBoxRequestAddress);
-                result.SetString(32, entry.MessageBoxBuyerDossierAddress);
+                if (entry.MessageBoxRequestAddress != null)
+                { result.SetString(31, entry.MessageBoxRequestAddress); }
+                else
+                { result.SetDBNull(31); }
+                if (entry.MessageBoxBuyerDossierAddress != null)
+                { result.SetString(32, entry.MessageBoxBuyerDossierAddress); }
+                else
+                { result.SetDBNull(32); }
                 if (entry.TypeOfContractCode != null)
                 { result.SetString(33, entry.TypeOfContractCode); }
                 else
@@ -169,7 +208,10 @@ namespace AlneDex.Entities.Community.Tendering
                 { result.SetString(40, entry.DeliveryConditions); }
                 else
                 { result.SetDBNull(40); }
-                result.SetString(41, entry.Market);
+                if (entry.Market != null)
+                { result.SetString(41, entry.Market); }
+                else
+                { result.SetDBNull(41); }
                 if (entry.MarketplaceName != null)
                 { result.SetString(42, entry.MarketplaceName); }
                 else
@@ -232,9 +274,12 @@ namespace AlneDex.Entities.Community.Tendering
                 { result.SetString(55, entry.InternationalOfficialNoticeNumber); }
                 else
                 { result.SetDBNull(55); }
-                // The time zone name is written without a null check, unlike most optional text
+                // The time zone name is written as DBNull when null, like most optional text
                 // fields around it.
-                result.SetString(56, entry.TimeZone);
+                if (entry.TimeZone != null)
+                { result.SetString(56, entry.TimeZone); }
+                else
+                { result.SetDBNull(56); }
                 if (entry.DueDateForReceivingReplies.HasValue)
                 { result.SetDateTime(57, entry.DueDateForReceivingReplies.Value); }
                 else
@@ -356,7 +401,10 @@ namespace AlneDex.Entities.Community.Tendering
                 { result.SetBoolean(88, entry.DefineMinimumPrice.Value); }
                 else
                 { result.SetDBNull(88); }
-                result.SetString(89, entry.SupplierBusinessCardName);
+                if (entry.SupplierBusinessCardName != null)
+                { result.SetString(89, entry.SupplierBusinessCardName); }
+                else
+                { result.SetDBNull(89); }
                 if (entry.CancelReason != null)
                 { result.SetString(90, entry.CancelReason); }
                 else
@@ -398,12 +446,18 @@ namespace AlneDex.Entities.Community.Tendering
                 { result.SetBoolean(100, entry.ShowPublishUser.Value); }
                 else
                 { result.SetDBNull(100); }
-                result.SetString(101, entry.PublishUserCode);
+                if (entry.PublishUserCode != null)
+                { result.SetString(101, entry.PublishUserCode); }
+                else
+                { result.SetDBNull(101); }
                 if (entry.ShowResponsibleUser.HasValue)
                 { result.SetBoolean(102, entry.ShowResponsibleUser.Value); }
                 else
                 { result.SetDBNull(102); }
-                result.SetString(103, entry.ResponsibleUserCode);
+                if (entry.ResponsibleUserCode != null)
+                { result.SetString(103, entry.ResponsibleUserCode); }
+                else
+                { result.SetDBNull(103); }
                 if (entry.SpecificLegalFrameWorkCode != null)
                 { result.SetString(104, entry.SpecificLegalFrameWorkCode); }
                 else
@@ -576,9 +630,18 @@ namespace AlneDex.Entities.Community.Tendering
                 { result.SetString(148, entry.ProcedureCurrencyCode); }
                 else
                 { result.SetDBNull(148); }
-                result.SetString(149, entry.ProcedureCountryCode);
-                result.SetString(150, entry.ProcedureCountryVersion);
-                result.SetString(151, entry.ProcedureCountryNorm);
+                if (entry.ProcedureCountryCode != null)
+                { result.SetString(149, entry.ProcedureCountryCode); }
+                else
+                { result.SetDBNull(149); }
+                if (entry.ProcedureCountryVersion != null)
+                { result.SetString(150, entry.ProcedureCountryVersion); }
+                else
+                { result.SetDBNull(150); }
+                if (entry.ProcedureCountryNorm != null)
+                { result.SetString(151, entry.ProcedureCountryNorm); }
+                else
+                { result.SetDBNull(151); }
                 if (entry.Code != null)
                 { result.SetString(152, entry.Code); }
                 else

@@ -41,9 +41,11 @@ namespace AlneDex.Entities.Community.Tendering
 					record.SetBoolean(0, (bool) entity.IsFieldsetVisible);
 				else
 					record.SetDBNull(0);
-				// This column is set without a null check, unlike its neighbours, so a null
-				// identifier is not turned into DBNull here.
-				record.SetString(1, entity.ProcurementContractUniqueIdentifier);
+				// Like its neighbours, a null identifier is turned into DBNull here.
+				if (entity.ProcurementContractUniqueIdentifier != null)
+					record.SetString(1, entity.ProcurementContractUniqueIdentifier);
+				else
+					record.SetDBNull(1);
 				if (entity.BuyerUserCode != null)
 					record.SetString(2, entity.BuyerUserCode);
 				else
@@ -119,7 +121,10 @@ namespace AlneDex.Entities.Community.Tendering
 					record.SetBoolean(0, (bool) entity.IsFieldsetVisible);
 				else
 					record.SetDBNull(0);
-				record.SetString(1, entity.ProcurementContractUniqueIdentifier);
+				if (entity.ProcurementContractUniqueIdentifier != null)
+					record.SetString(1, entity.ProcurementContractUniqueIdentifier);
+				else
+					record.SetDBNull(1);
 				if (entity.BuyerUserCode != null)
 					record.SetString(2, entity.BuyerUserCode);
 				else

@@ -42,14 +42,23 @@ namespace AlneDex.Entities.Community.Tendering
             foreach (ContractNoticeCancelData line in this)
             {
                 rec.SetDateTime(0, line.CancelDate);
-                rec.SetString(1, line.CancelUserCode);
-                rec.SetString(2, line.CancelCompanyCode);
+                if (line.CancelUserCode != null)
+                    rec.SetString(1, line.CancelUserCode);
+                else
+                    rec.SetDBNull(1);
+                if (line.CancelCompanyCode != null)
+                    rec.SetString(2, line.CancelCompanyCode);
+                else
+                    rec.SetDBNull(2);
 				// Null comments are stored as database NULL.
 				if (line.InternalComments != null)
 					rec.SetString(3, line.InternalComments);
 				else
 					rec.SetDBNull(3);
-				rec.SetString(4, line.ExternalComments);
+				if (line.ExternalComments != null)
+					rec.SetString(4, line.ExternalComments);
+				else
+					rec.SetDBNull(4);
 				rec.SetInt64(5, line.CancelReceiptId);
 				rec.SetInt64(6, line.Id);
 				// A missing notice id is stored as NULL; otherwise the nullable value is

@@ -462,7 +462,14 @@ namespace AlneDex.Entities.Community.Tendering
                 {
                     record.SetDBNull(4);
                 }
-		        record.SetString(5, t.UniqueIdentifier); 
+		        if (t.UniqueIdentifier != null)
+		        {
+		                record.SetString(5, t.UniqueIdentifier);
+		        }
+		        else
+		        {
+		                record.SetDBNull(5);
+		        }
 		        if (t.ContractDetailContractSupplierBankInformationId.HasValue)
                 {
                     record.SetInt64(6, t.ContractDetailContractSupplierBankInformationId.Value);
@@ -553,7 +560,14 @@ namespace AlneDex.Entities.Community.Tendering
                     record.SetDBNull(4);
                 }
 				record.SetInt64(5, t.Id);
-			    record.SetString(6, t.UniqueIdentifier); 
+			    if (t.UniqueIdentifier != null)
+			    {
+			    	    record.SetString(6, t.UniqueIdentifier);
+			    }
+			    else
+			    {
+			    	    record.SetDBNull(6);
+			    }
 		        if (t.ContractDetailContractSupplierBankInformationId.HasValue)
                 {
                     record.SetInt64(7, t.ContractDetailContractSupplierBankInformationId.Value);

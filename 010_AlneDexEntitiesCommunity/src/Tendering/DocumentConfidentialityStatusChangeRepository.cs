@@ -38,8 +38,22 @@ namespace AlneDex.Entities.Community.Tendering
             {
                 // SetString with a value longer than 50 characters does not fit the NVarChar(50)
                 // column declared above.
-                record.SetString(0,item.ProcedureReplyUniqueIdentifier );
-                record.SetString(1,item.AssessmentUniqueIdentifier );
+                if (item.ProcedureReplyUniqueIdentifier != null)
+                {
+                    record.SetString(0,item.ProcedureReplyUniqueIdentifier );
+                }
+                else
+                {
+                    record.SetDBNull(0);
+                }
+                if (item.AssessmentUniqueIdentifier != null)
+                {
+                    record.SetString(1,item.AssessmentUniqueIdentifier );
+                }
+                else
+                {
+                    record.SetDBNull(1);
+                }
                 record.SetInt32(2,(Int32)item.NewConfidentialityStatus );
                 // A null ContractNoticeDocumentConfidentialityChangesId must be written as DBNull,
                 // because SetInt64 cannot take null.
@@ -88,8 +102,22 @@ namespace AlneDex.Entities.Community.Tendering
             counter = 0;
             foreach (var item in this)
             {
-                record.SetString(0,item.ProcedureReplyUniqueIdentifier );
-                record.SetString(1,item.AssessmentUniqueIdentifier );
+                if (item.ProcedureReplyUniqueIdentifier != null)
+                {
+                    record.SetString(0,item.ProcedureReplyUniqueIdentifier );
+                }
+                else
+                {
+                    record.SetDBNull(0);
+                }
+                if (item.AssessmentUniqueIdentifier != null)
+                {
+                    record.SetString(1,item.AssessmentUniqueIdentifier );
+                }
+                else
+                {
+                    record.SetDBNull(1);
+                }
                 record.SetInt32(2,(Int32)item.NewConfidentialityStatus );
                 // Id is present only in the update table; inserts rely on the database to assign
                 // it.

@@ -234,7 +234,11 @@ namespace AlneDex.Entities.Community.Tendering {
 	    
             foreach (DocumentGroupPlace item in this) 
             {
-				record.SetString(0, item.DocumentUniqueIdentifier);
+				if(item.DocumentUniqueIdentifier != null) {
+					record.SetString(0, item.DocumentUniqueIdentifier);
+				} else {
+					record.SetDBNull(0);
+				}
 				record.SetInt32(1, (int)item.MainDocumentType);
 				record.SetInt32(2, (int)item.PlaceType);
 				if(item.PlaceReference1 != null) {
@@ -278,7 +282,11 @@ namespace AlneDex.Entities.Community.Tendering {
 			counter = 0;
 			foreach (DocumentGroupPlace item in this) 
 			{
-				record.SetString(0, item.DocumentUniqueIdentifier);
+				if(item.DocumentUniqueIdentifier != null) {
+					record.SetString(0, item.DocumentUniqueIdentifier);
+				} else {
+					record.SetDBNull(0);
+				}
 				record.SetInt32(1, (int)item.MainDocumentType);
 				record.SetInt32(2, (int)item.PlaceType);
 				if(item.PlaceReference1 != null) {

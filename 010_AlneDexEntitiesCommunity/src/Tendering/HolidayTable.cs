@@ -33,10 +33,19 @@ namespace AlneDex.Entities.Community.Tendering {
                 new SqlMetaData("PersistOrder", SqlDbType.Int)
                                       );
             foreach(var item in this) {
-                // String columns other than Description are written as given; a null value here is
-                // not turned into a null column.
-                record.SetString(0, item.PublicHolidayId);
-                record.SetString(1, item.Name);
+                // String columns, like Description, turn a null value into a null column.
+                if(item.PublicHolidayId != null) {
+                    record.SetString(0, item.PublicHolidayId);
+                }
+                else {
+                    record.SetDBNull(0);
+                }
+                if(item.Name != null) {
+                    record.SetString(1, item.Name);
+                }
+                else {
+                    record.SetDBNull(1);
+                }
                 if(item.Description != null) {
                     record.SetString(2, item.Description);
                 }
@@ -50,9 +59,24 @@ namespace AlneDex.Entities.Community.Tendering {
                     record.SetDBNull(3);
                 }
                 record.SetInt32(4, item.Year);
-                record.SetString(5, item.CountryCode);
-                record.SetString(6, item.CountryVersion);
-                record.SetString(7, item.CountryNorm);
+                if(item.CountryCode != null) {
+                    record.SetString(5, item.CountryCode);
+                }
+                else {
+                    record.SetDBNull(5);
+                }
+                if(item.CountryVersion != null) {
+                    record.SetString(6, item.CountryVersion);
+                }
+                else {
+                    record.SetDBNull(6);
+                }
+                if(item.CountryNorm != null) {
+                    record.SetString(7, item.CountryNorm);
+                }
+                else {
+                    record.SetDBNull(7);
+                }
                 // PersistOrder is narrowed to int and must fit in Int32.
                 record.SetInt32(8, (int)item.PersistOrder);
                 // Runs after the columns are set, so it can overwrite any of them.
@@ -92,8 +116,18 @@ namespace AlneDex.Entities.Community.Tendering {
                                       );
             counter = 0;
             foreach(var item in this) {
-                record.SetString(0, item.PublicHolidayId);
-                record.SetString(1, item.Name);
+                if(item.PublicHolidayId != null) {
+                    record.SetString(0, item.PublicHolidayId);
+                }
+                else {
+                    record.SetDBNull(0);
+                }
+                if(item.Name != null) {
+                    record.SetString(1, item.Name);
+                }
+                else {
+                    record.SetDBNull(1);
+                }
                 if(item.Description != null) {
                     record.SetString(2, item.Description);
                 }
@@ -110,9 +144,24 @@ namespace AlneDex.Entities.Community.Tendering {
                 // The cast assumes Id holds a value; an item without an Id cannot be sent in an
                 // update.
                 record.SetInt64(5, (long)item.Id);
-                record.SetString(6, item.CountryCode);
-                record.SetString(7, item.CountryVersion);
-                record.SetString(8, item.CountryNorm);
+                if(item.CountryCode != null) {
+                    record.SetString(6, item.CountryCode);
+                }
+                else {
+                    record.SetDBNull(6);
+                }
+                if(item.CountryVersion != null) {
+                    record.SetString(7, item.CountryVersion);
+                }
+                else {
+                    record.SetDBNull(7);
+                }
+                if(item.CountryNorm != null) {
+                    record.SetString(8, item.CountryNorm);
+                }
+                else {
+                    record.SetDBNull(8);
+                }
                 record.SetInt32(9, item.VersionNumber);
                 // Gives rows 0, 1, 2 and so on in list order on each pass.
                 record.SetInt32(10, counter++);

@@ -31,11 +31,39 @@ namespace AlneDex.Entities.Community.Tendering
 			// Field indexes below must stay in the same order as the metadata columns above.
 			foreach (InterestInReplyingNotice item in (List<InterestInReplyingNotice>)this)
 			{
-				rec.SetString(0, item.ProcedureRequestUniqueIdentifier);
-				rec.SetString(1, item.SupplierPPI);
-				rec.SetString(2, item.SupplierCompanyCode);
+				if (item.ProcedureRequestUniqueIdentifier != null)
+				{
+					rec.SetString(0, item.ProcedureRequestUniqueIdentifier);
+				}
+				else
+				{
+					rec.SetDBNull(0);
+				}
+				if (item.SupplierPPI != null)
+				{
+					rec.SetString(1, item.SupplierPPI);
+				}
+				else
+				{
+					rec.SetDBNull(1);
+				}
+				if (item.SupplierCompanyCode != null)
+				{
+					rec.SetString(2, item.SupplierCompanyCode);
+				}
+				else
+				{
+					rec.SetDBNull(2);
+				}
 				rec.SetDateTime(3, item.InterestInReplyingDate);
-				rec.SetString(4, item.UserCode);
+				if (item.UserCode != null)
+				{
+					rec.SetString(4, item.UserCode);
+				}
+				else
+				{
+					rec.SetDBNull(4);
+				}
 				rec.SetInt32(5, item.PersistOrder);
 				// Runs after the fixed fields are set, letting the entity add to or change the
 				// record before it is yielded.

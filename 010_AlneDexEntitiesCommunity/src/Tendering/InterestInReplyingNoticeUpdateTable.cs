@@ -42,11 +42,39 @@ namespace AlneDex.Entities.Community.Tendering
 			counter = 0;
 			foreach (InterestInReplyingNotice item in (List<InterestInReplyingNotice>)this)
 			{
-				rec.SetString(0, item.ProcedureRequestUniqueIdentifier);
-				rec.SetString(1, item.SupplierPPI);
-				rec.SetString(2, item.SupplierCompanyCode);
+				if (item.ProcedureRequestUniqueIdentifier != null)
+				{
+					rec.SetString(0, item.ProcedureRequestUniqueIdentifier);
+				}
+				else
+				{
+					rec.SetDBNull(0);
+				}
+				if (item.SupplierPPI != null)
+				{
+					rec.SetString(1, item.SupplierPPI);
+				}
+				else
+				{
+					rec.SetDBNull(1);
+				}
+				if (item.SupplierCompanyCode != null)
+				{
+					rec.SetString(2, item.SupplierCompanyCode);
+				}
+				else
+				{
+					rec.SetDBNull(2);
+				}
 				rec.SetDateTime(3, item.InterestInReplyingDate);
-				rec.SetString(4, item.UserCode);
+				if (item.UserCode != null)
+				{
+					rec.SetString(4, item.UserCode);
+				}
+				else
+				{
+					rec.SetDBNull(4);
+				}
 				rec.SetInt64(5, item.Id);
 				rec.SetInt32(6, item.VersionNumber);
 				// Gives rows 0, 1, 2, and so on, in list order on each pass.

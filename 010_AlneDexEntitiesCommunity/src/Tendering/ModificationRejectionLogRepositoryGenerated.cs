@@ -309,9 +309,23 @@ namespace AlneDex.Entities.Community.Tendering
 
 			foreach (ModificationRejectionLog item in this)
 			{
-				row.SetString(0, item.Reason);
+				if (item.Reason != null)
+				{
+					row.SetString(0, item.Reason);
+				}
+				else
+				{
+					row.SetDBNull(0);
+				}
 				row.SetDateTime(1, item.CreationDate);
-				row.SetString(2, item.UserCode);
+				if (item.UserCode != null)
+				{
+					row.SetString(2, item.UserCode);
+				}
+				else
+				{
+					row.SetDBNull(2);
+				}
 				row.SetInt32(3, (int)item.Type);
 				if (item.ContractDetailModificationRejectionLogId.HasValue)
 				{
@@ -363,9 +377,23 @@ namespace AlneDex.Entities.Community.Tendering
 			counter = 0;
 			foreach (ModificationRejectionLog item in this)
 			{
-				row.SetString(0, item.Reason);
+				if (item.Reason != null)
+				{
+					row.SetString(0, item.Reason);
+				}
+				else
+				{
+					row.SetDBNull(0);
+				}
 				row.SetDateTime(1, item.CreationDate);
-				row.SetString(2, item.UserCode);
+				if (item.UserCode != null)
+				{
+					row.SetString(2, item.UserCode);
+				}
+				else
+				{
+					row.SetDBNull(2);
+				}
 				row.SetInt32(3, (int)item.Type);
 				row.SetInt64(4, item.Id);
 				if (item.ContractDetailModificationRejectionLogId.HasValue)

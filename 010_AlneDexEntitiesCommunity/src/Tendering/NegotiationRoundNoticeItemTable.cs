@@ -30,8 +30,22 @@ namespace AlneDex.Entities.Community.Tendering
 
             foreach (var item in this)
             {
-                record.SetString(0, item.CompanyCode);
-                record.SetString(1, item.ReplyUniqueIdentifier);
+                if(item.CompanyCode != null)
+                {
+                    record.SetString(0, item.CompanyCode);
+                }
+                else
+                {
+                    record.SetDBNull(0);
+                }
+                if(item.ReplyUniqueIdentifier != null)
+                {
+                    record.SetString(1, item.ReplyUniqueIdentifier);
+                }
+                else
+                {
+                    record.SetDBNull(1);
+                }
                 // A null reply id becomes a database NULL, which SetInt64 cannot write.
                 if(item.NegotiationRoundNoticeRepliesToNegotiateId.HasValue)
                 {
@@ -81,8 +95,22 @@ namespace AlneDex.Entities.Community.Tendering
             counter = 0;
             foreach (var item in this)
             {
-                record.SetString(0, item.CompanyCode);
-                record.SetString(1, item.ReplyUniqueIdentifier);
+                if (item.CompanyCode != null)
+                {
+                    record.SetString(0, item.CompanyCode);
+                }
+                else
+                {
+                    record.SetDBNull(0);
+                }
+                if (item.ReplyUniqueIdentifier != null)
+                {
+                    record.SetString(1, item.ReplyUniqueIdentifier);
+                }
+                else
+                {
+                    record.SetDBNull(1);
+                }
                 record.SetInt64(2, item.Id);
                 if (item.NegotiationRoundNoticeRepliesToNegotiateId.HasValue)
                 {

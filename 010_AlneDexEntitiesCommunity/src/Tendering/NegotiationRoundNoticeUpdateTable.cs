@@ -93,8 +93,7 @@ namespace AlneDex.Entities.Community.Tendering
 			
 			counter = 0;
 			// Nullable columns are written as DBNull when the property is null; the remaining
-			// columns are written unconditionally, so those properties are expected to be non-null
-			// for every item.
+			// columns are written unconditionally.
 			foreach (NegotiationRoundNotice item in this)
 			{
 				// RequestName
@@ -127,31 +126,94 @@ namespace AlneDex.Entities.Community.Tendering
 				record.SetInt32(2, (Int32)item.RoundNumber);
 				
 				// UniqueIdentifier
-				record.SetString(3, (String)item.UniqueIdentifier);
+				if (item.UniqueIdentifier != null)
+				{
+					record.SetString(3, (String)item.UniqueIdentifier);
+				}
+				else
+				{
+					record.SetDBNull(3);
+				}
 				
 				// PPI
-				record.SetString(4, (String)item.PPI);
+				if (item.PPI != null)
+				{
+					record.SetString(4, (String)item.PPI);
+				}
+				else
+				{
+					record.SetDBNull(4);
+				}
 				
 				// NegotiationRequestUniqueIdentifier
-				record.SetString(5, (String)item.NegotiationRequestUniqueIdentifier);
+				if (item.NegotiationRequestUniqueIdentifier != null)
+				{
+					record.SetString(5, (String)item.NegotiationRequestUniqueIdentifier);
+				}
+				else
+				{
+					record.SetDBNull(5);
+				}
 				
 				// BuyerDossierUniqueIdentifier
-				record.SetString(6, (String)item.BuyerDossierUniqueIdentifier);
+				if (item.BuyerDossierUniqueIdentifier != null)
+				{
+					record.SetString(6, (String)item.BuyerDossierUniqueIdentifier);
+				}
+				else
+				{
+					record.SetDBNull(6);
+				}
 				
 				// ProcedureRequestUniqueIdentifier
-				record.SetString(7, (String)item.ProcedureRequestUniqueIdentifier);
+				if (item.ProcedureRequestUniqueIdentifier != null)
+				{
+					record.SetString(7, (String)item.ProcedureRequestUniqueIdentifier);
+				}
+				else
+				{
+					record.SetDBNull(7);
+				}
 				
 				// BusinessOperationName
-				record.SetString(8, (String)item.BusinessOperationName);
+				if (item.BusinessOperationName != null)
+				{
+					record.SetString(8, (String)item.BusinessOperationName);
+				}
+				else
+				{
+					record.SetDBNull(8);
+				}
 				
 				// LegalFrameWorkName
-				record.SetString(9, (String)item.LegalFrameWorkName);
+				if (item.LegalFrameWorkName != null)
+				{
+					record.SetString(9, (String)item.LegalFrameWorkName);
+				}
+				else
+				{
+					record.SetDBNull(9);
+				}
 				
 				// ProcedureProfileName
-				record.SetString(10, (String)item.ProcedureProfileName);
+				if (item.ProcedureProfileName != null)
+				{
+					record.SetString(10, (String)item.ProcedureProfileName);
+				}
+				else
+				{
+					record.SetDBNull(10);
+				}
 				
 				// ProcedureProfileLabel
-				record.SetString(11, (String)item.ProcedureProfileLabel);
+				if (item.ProcedureProfileLabel != null)
+				{
+					record.SetString(11, (String)item.ProcedureProfileLabel);
+				}
+				else
+				{
+					record.SetDBNull(11);
+				}
 				
 				// ProcedureProfileVersion
 				record.SetInt32(12, (Int32)item.ProcedureProfileVersion);
@@ -296,7 +358,7 @@ namespace AlneDex.Entities.Community.Tendering
 				// ProcedureCurrencyCode
 				if (item.ProcedureCurrencyCode != null)
 				{
-					// Country code, version and norm below have no null branch, unlike the
+					// Country code, version and norm below are written as DBNull when null, like the
 					// currency code.
 					record.SetString(31, (String)item.ProcedureCurrencyCode);
 				}
@@ -307,13 +369,34 @@ namespace AlneDex.Entities.Community.Tendering
 				}
 
 				// ProcedureCountryCode
-				record.SetString(32, (String)item.ProcedureCountryCode);
+				if (item.ProcedureCountryCode != null)
+				{
+					record.SetString(32, (String)item.ProcedureCountryCode);
+				}
+				else
+				{
+					record.SetDBNull(32);
+				}
 
 				// ProcedureCountryVersion
-				record.SetString(33, (String)item.ProcedureCountryVersion);
+				if (item.ProcedureCountryVersion != null)
+				{
+					record.SetString(33, (String)item.ProcedureCountryVersion);
+				}
+				else
+				{
+					record.SetDBNull(33);
+				}
 
 				// ProcedureCountryNorm
-				record.SetString(34, (String)item.ProcedureCountryNorm);
+				if (item.ProcedureCountryNorm != null)
+				{
+					record.SetString(34, (String)item.ProcedureCountryNorm);
+				}
+				else
+				{
+					record.SetDBNull(34);
+				}
 
 				// NegotiationTimeZoneCode
 				if (item.NegotiationTimeZoneCode != null)

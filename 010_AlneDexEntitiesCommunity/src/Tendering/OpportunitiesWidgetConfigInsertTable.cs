@@ -151,10 +151,23 @@ namespace AlneDex.Entities.Community.Tendering
                 sqlDataRecord.SetBoolean(30, item.FilterByMarket);
                 sqlDataRecord.SetBoolean(31, item.FilterByCompany);
                 sqlDataRecord.SetBoolean(32, item.FilterByProcedureProfile);
-                // Unlike Title and Description, these two strings get no null check before being
-                // set.
-                sqlDataRecord.SetString(33, item.UniqueIdentifier);
-                sqlDataRecord.SetString(34, item.DefaultLanguage);
+                // Like Title and Description, these two strings are written as DBNull when null.
+                if (item.UniqueIdentifier != null)
+                {
+                    sqlDataRecord.SetString(33, item.UniqueIdentifier);
+                }
+                else
+                {
+                    sqlDataRecord.SetDBNull(33);
+                }
+                if (item.DefaultLanguage != null)
+                {
+                    sqlDataRecord.SetString(34, item.DefaultLanguage);
+                }
+                else
+                {
+                    sqlDataRecord.SetDBNull(34);
+                }
                 sqlDataRecord.SetInt32(35, item.PersistOrder);
                 // The item may adjust the filled record before it is yielded, so its changes win
                 // over the values set above.

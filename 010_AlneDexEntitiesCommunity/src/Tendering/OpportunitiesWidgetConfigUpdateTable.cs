@@ -154,8 +154,22 @@ namespace AlneDex.Entities.Community.Tendering
                 sqlDataRecord.SetBoolean(32, item.FilterByProcedureProfile);
                 // Id is sent without a check; a default of zero would point at no existing row.
                 sqlDataRecord.SetInt64(33, item.Id);
-                sqlDataRecord.SetString(34, item.UniqueIdentifier);
-                sqlDataRecord.SetString(35, item.DefaultLanguage);
+                if (item.UniqueIdentifier != null)
+                {
+                    sqlDataRecord.SetString(34, item.UniqueIdentifier);
+                }
+                else
+                {
+                    sqlDataRecord.SetDBNull(34);
+                }
+                if (item.DefaultLanguage != null)
+                {
+                    sqlDataRecord.SetString(35, item.DefaultLanguage);
+                }
+                else
+                {
+                    sqlDataRecord.SetDBNull(35);
+                }
                 sqlDataRecord.SetInt32(36, item.VersionNumber);
                 // RowIdx takes the counter value before it is incremented, so within one pass the
                 // rows are numbered 0, 1, 2 and so on in enumeration order.

@@ -32,8 +32,22 @@ namespace AlneDex.Entities.Community.Tendering
             );
             foreach (var entity in this)
             {
-                dataRecord.SetString(0, entity.Name);
-                dataRecord.SetString(1, entity.Label);
+                if (entity.Name != null)
+                {
+                    dataRecord.SetString(0, entity.Name);
+                }
+                else
+                {
+                    dataRecord.SetDBNull(0);
+                }
+                if (entity.Label != null)
+                {
+                    dataRecord.SetString(1, entity.Label);
+                }
+                else
+                {
+                    dataRecord.SetDBNull(1);
+                }
                 dataRecord.SetInt32(2, entity.PersistOrder);
                 dataRecord.SetInt64(3, entity.Id);
                 dataRecord.SetInt32(4, entity.VersionNumber);

@@ -41,7 +41,14 @@ namespace AlneDex.Entities.Community.Tendering
             {
                 // Title is declared as NVarChar(100); the ordinals used here must match the
                 // SqlMetaData order above and the column order of the server-side table type.
-                record.SetString(0, item.Title);
+                if (item.Title != null)
+                {
+                    record.SetString(0, item.Title);
+                }
+                else
+                {
+                    record.SetDBNull(0);
+                }
                 record.SetDateTime(1, item.ActiveFrom);
                 record.SetDateTime(2, item.ActiveUntil);
                 // Enums are sent as their underlying int values, so renumbering Recurrence or
@@ -89,7 +96,14 @@ namespace AlneDex.Entities.Community.Tendering
             counter = 0;
             foreach (PageRedirection item in base.List)
             {
-                record.SetString(0, item.Title);
+                if (item.Title != null)
+                {
+                    record.SetString(0, item.Title);
+                }
+                else
+                {
+                    record.SetDBNull(0);
+                }
                 record.SetDateTime(1, item.ActiveFrom);
                 record.SetDateTime(2, item.ActiveUntil);
                 record.SetInt32(3, (int)item.Recurrence);

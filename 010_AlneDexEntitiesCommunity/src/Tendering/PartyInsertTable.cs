@@ -79,9 +79,11 @@ namespace AlneDex.Entities.Community.Tendering
 					rec.SetInt32(8, (int)item.InvitationSentType.Value);
 				else 
 					rec.SetDBNull(8);
-				// UniqueIdentifier has no null branch, unlike the other strings; a null value goes
-				// straight to SetString.
-				rec.SetString(9, item.UniqueIdentifier);
+				// UniqueIdentifier, like the other strings, is written as DBNull when null.
+				if(item.UniqueIdentifier != null)
+					rec.SetString(9, item.UniqueIdentifier);
+				else 
+					rec.SetDBNull(9);
 				if(item.NegotiationRoundNoticeInvitedPartiesId != null)
 					rec.SetInt64(10, item.NegotiationRoundNoticeInvitedPartiesId.Value);
 				else 

@@ -86,7 +86,10 @@ namespace AlneDex.Entities.Community.Tendering
 				// Id is always written and has no null branch; it is presumably the key the batch
 				// update matches rows on.
 				rec.SetInt64(9, item.Id);
-				rec.SetString(10, item.UniqueIdentifier);
+				if(item.UniqueIdentifier != null)
+					rec.SetString(10, item.UniqueIdentifier);
+				else 
+					rec.SetDBNull(10);
 				if(item.NegotiationRoundNoticeInvitedPartiesId != null)
 					rec.SetInt64(11, item.NegotiationRoundNoticeInvitedPartiesId.Value);
 				else 

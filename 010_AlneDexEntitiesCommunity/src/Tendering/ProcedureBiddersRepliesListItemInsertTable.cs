@@ -64,10 +64,24 @@ namespace AlneDex.Entities.Community.Tendering
                 {
                     record.SetDBNull(2);
                 }
-                // PartyUniqueIdentifier, ReplyUniqueIdentifier and CompanyCode are set with no
-                // null branch, unlike the optional columns.
-                record.SetString(3, item.PartyUniqueIdentifier);
-                record.SetString(4, item.ReplyUniqueIdentifier);
+                // PartyUniqueIdentifier, ReplyUniqueIdentifier and CompanyCode are written as
+                // DBNull when null, like the optional columns.
+                if (item.PartyUniqueIdentifier != null)
+                {
+                    record.SetString(3, item.PartyUniqueIdentifier);
+                }
+                else
+                {
+                    record.SetDBNull(3);
+                }
+                if (item.ReplyUniqueIdentifier != null)
+                {
+                    record.SetString(4, item.ReplyUniqueIdentifier);
+                }
+                else
+                {
+                    record.SetDBNull(4);
+                }
 
                 if (item.ReplyReference != null)
                 {
@@ -77,7 +91,14 @@ namespace AlneDex.Entities.Community.Tendering
                 {
                     record.SetDBNull(5);
                 }
-                record.SetString(6, item.CompanyCode);
+                if (item.CompanyCode != null)
+                {
+                    record.SetString(6, item.CompanyCode);
+                }
+                else
+                {
+                    record.SetDBNull(6);
+                }
 
                 if (item.LotsRepliedTo != null)
                 {

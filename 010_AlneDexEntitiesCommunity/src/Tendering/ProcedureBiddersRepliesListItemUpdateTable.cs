@@ -77,8 +77,22 @@ namespace AlneDex.Entities.Community.Tendering
                 {
                     record.SetDBNull(2);
                 }
-                record.SetString(3, item.PartyUniqueIdentifier);
-                record.SetString(4, item.ReplyUniqueIdentifier);
+                if (item.PartyUniqueIdentifier != null)
+                {
+                    record.SetString(3, item.PartyUniqueIdentifier);
+                }
+                else
+                {
+                    record.SetDBNull(3);
+                }
+                if (item.ReplyUniqueIdentifier != null)
+                {
+                    record.SetString(4, item.ReplyUniqueIdentifier);
+                }
+                else
+                {
+                    record.SetDBNull(4);
+                }
 
                 if (item.ReplyReference != null)
                 {
@@ -88,7 +102,14 @@ namespace AlneDex.Entities.Community.Tendering
                 {
                     record.SetDBNull(5);
                 }
-                record.SetString(6, item.CompanyCode);
+                if (item.CompanyCode != null)
+                {
+                    record.SetString(6, item.CompanyCode);
+                }
+                else
+                {
+                    record.SetDBNull(6);
+                }
 
                 if (item.LotsRepliedTo != null)
                 {

@@ -35,9 +35,18 @@ namespace AlneDex.Entities.Community.Tendering
 			// must be consumed before the next is requested.
 			foreach(var m in this)
 			{
-				record.SetString(0, m.LocalizationCode);
-				record.SetString(1, m.LocalizationVersion);
-				record.SetString(2, m.LocalizationNorm);
+				if(m.LocalizationCode != null)
+					record.SetString(0, m.LocalizationCode);
+				else
+					record.SetDBNull(0);
+				if(m.LocalizationVersion != null)
+					record.SetString(1, m.LocalizationVersion);
+				else
+					record.SetDBNull(1);
+				if(m.LocalizationNorm != null)
+					record.SetString(2, m.LocalizationNorm);
+				else
+					record.SetDBNull(2);
 				// Both links are nullable; a row may belong to a contract notice, a negotiation
 				// round notice, or neither.
 				if(m.NegotiationRoundNoticeLanguagesId != null)

@@ -37,9 +37,18 @@ namespace AlneDex.Entities.Community.Tendering
 			foreach(var m in this)
 			{
 				record.SetInt64(0, m.Id);
-				record.SetString(1, m.LocalizationCode);
-				record.SetString(2, m.LocalizationVersion);
-				record.SetString(3, m.LocalizationNorm);
+				if(m.LocalizationCode != null)
+					record.SetString(1, m.LocalizationCode);
+				else
+					record.SetDBNull(1);
+				if(m.LocalizationVersion != null)
+					record.SetString(2, m.LocalizationVersion);
+				else
+					record.SetDBNull(2);
+				if(m.LocalizationNorm != null)
+					record.SetString(3, m.LocalizationNorm);
+				else
+					record.SetDBNull(3);
 				if(m.NegotiationRoundNoticeLanguagesId != null)
 					record.SetInt64(4, m.NegotiationRoundNoticeLanguagesId.Value);
 				else

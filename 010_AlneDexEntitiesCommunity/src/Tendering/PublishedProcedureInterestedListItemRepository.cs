@@ -324,7 +324,14 @@ namespace AlneDex.Entities.Community.Tendering
                         record.SetDBNull(0);
                     }
                 }
-                record.SetString(1, t.CompanyCode);
+                if (t.CompanyCode != null)
+                {
+                    record.SetString(1, t.CompanyCode);
+                }
+                else
+                {
+                    record.SetDBNull(1);
+                }
                 {
                     if (t.ConfirmedInterestInReplying.HasValue)
                     {
@@ -407,7 +414,14 @@ namespace AlneDex.Entities.Community.Tendering
                         record.SetDBNull(0);
                     }
                 }
-                record.SetString(1, t.CompanyCode);
+                if (t.CompanyCode != null)
+                {
+                    record.SetString(1, t.CompanyCode);
+                }
+                else
+                {
+                    record.SetDBNull(1);
+                }
                 {
                     if (t.ConfirmedInterestInReplying.HasValue)
                     {

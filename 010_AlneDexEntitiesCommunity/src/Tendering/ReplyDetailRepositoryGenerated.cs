@@ -281,9 +281,30 @@ namespace AlneDex.Entities.Community.Tendering
 			                                 
 			foreach (var record in this)
 			{
-				sdr.SetString(0, record.SupplierCode);
-				sdr.SetString(1, record.RequestUniqueIdentifier);
-				sdr.SetString(2, record.ReplyUniqueIdentifier);
+				if (record.SupplierCode != null)
+				{
+					sdr.SetString(0, record.SupplierCode);
+				}
+				else
+				{
+					sdr.SetDBNull(0);
+				}
+				if (record.RequestUniqueIdentifier != null)
+				{
+					sdr.SetString(1, record.RequestUniqueIdentifier);
+				}
+				else
+				{
+					sdr.SetDBNull(1);
+				}
+				if (record.ReplyUniqueIdentifier != null)
+				{
+					sdr.SetString(2, record.ReplyUniqueIdentifier);
+				}
+				else
+				{
+					sdr.SetDBNull(2);
+				}
 				sdr.SetDateTime(3, record.SubmissionDate);
 				sdr.SetBoolean(4, record.IsSubmitted);
 				sdr.SetInt32(5, record.PersistOrder);
@@ -318,9 +339,30 @@ namespace AlneDex.Entities.Community.Tendering
 			this.counter = 0;
 			foreach (var record in this)
 			{
-				sdr.SetString(0, record.SupplierCode);
-				sdr.SetString(1, record.RequestUniqueIdentifier);
-				sdr.SetString(2, record.ReplyUniqueIdentifier);
+				if (record.SupplierCode != null)
+				{
+					sdr.SetString(0, record.SupplierCode);
+				}
+				else
+				{
+					sdr.SetDBNull(0);
+				}
+				if (record.RequestUniqueIdentifier != null)
+				{
+					sdr.SetString(1, record.RequestUniqueIdentifier);
+				}
+				else
+				{
+					sdr.SetDBNull(1);
+				}
+				if (record.ReplyUniqueIdentifier != null)
+				{
+					sdr.SetString(2, record.ReplyUniqueIdentifier);
+				}
+				else
+				{
+					sdr.SetDBNull(2);
+				}
 				sdr.SetDateTime(3, record.SubmissionDate);
 				sdr.SetBoolean(4, record.IsSubmitted);
 				sdr.SetInt64(5, record.Id);

@@ -50,7 +50,14 @@ namespace AlneDex.Entities.Community.Tendering
             // record would otherwise carry the previous row's value.
             foreach (ReplyEnvelope item in this)
             {
-                record.SetString(0, item.Reference);
+                if (item.Reference != null)
+                {
+                    record.SetString(0, item.Reference);
+                }
+                else
+                {
+                    record.SetDBNull(0);
+                }
                 if (item.Description != null)
                 {
                     record.SetString(1, item.Description);
@@ -102,7 +109,14 @@ namespace AlneDex.Entities.Community.Tendering
                     record.SetDBNull(8);
                 }
                 record.SetInt64(9, item.Id);
-                record.SetString(10, item.UniqueIdentifier);
+                if (item.UniqueIdentifier != null)
+                {
+                    record.SetString(10, item.UniqueIdentifier);
+                }
+                else
+                {
+                    record.SetDBNull(10);
+                }
                 if (item.ContractDetailContractReplyEnvelopesId != null)
                 {
                     record.SetInt64(11, (Int64)item.ContractDetailContractReplyEnvelopesId);

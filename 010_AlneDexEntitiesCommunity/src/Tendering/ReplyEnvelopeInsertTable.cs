@@ -62,9 +62,15 @@ namespace AlneDex.Entities.Community.Tendering
 			// references to it.
 			foreach(ReplyEnvelope entity in this)
 			{
-				// Reference is written without a null check, so a null Reference fails here rather
-				// than being sent as DBNull.
-				record.SetString(0, entity.Reference);
+				// A null Reference is sent as DBNull.
+				if(entity.Reference != null)
+				{
+					record.SetString(0, entity.Reference);
+				}
+				else
+				{
+					record.SetDBNull(0);
+				}
 				if(entity.Description != null)
 				{
 					record.SetString(1, entity.Description);
@@ -117,9 +123,16 @@ namespace AlneDex.Entities.Community.Tendering
 				{
 					record.SetDBNull(8);
 				}
-				// UniqueIdentifier is set without a null check; single inserts fill it in
-				// OnBeforeInsert, but this bulk path relies on it already being assigned.
-				record.SetString(9, entity.UniqueIdentifier);
+				// UniqueIdentifier may be null here; single inserts fill it in OnBeforeInsert,
+				// but this bulk path sends DBNull when it is not yet assigned.
+				if(entity.UniqueIdentifier != null)
+				{
+					record.SetString(9, entity.UniqueIdentifier);
+				}
+				else
+				{
+					record.SetDBNull(9);
+				}
 				if(entity.ContractDetailContractReplyEnvelopesId != null)
 				{
 					record.SetInt64(10, entity.ContractDetailContractReplyEnvelopesId.Value);

@@ -81,9 +81,8 @@ namespace AlneDex.Entities.Community.Tendering
                 if (entity.OrderNumber != null) record.SetInt32(17, entity.OrderNumber.Value); else record.SetDBNull(17);
                 if (entity.SubmissionAlsoInPaper != null) record.SetBoolean(18, entity.SubmissionAlsoInPaper.Value); else record.SetDBNull(18);
                 if (entity.AdditionalInformation != null) record.SetString(19, entity.AdditionalInformation); else record.SetDBNull(19);
-                // AssessmentIdentifier is written without a null check, unlike the other strings;
-                // the rows depend on it being set before the table is enumerated.
-                record.SetString(20, entity.AssessmentIdentifier);
+                // AssessmentIdentifier is written as DBNull when null, like the other strings.
+                if (entity.AssessmentIdentifier != null) record.SetString(20, entity.AssessmentIdentifier); else record.SetDBNull(20);
                 record.SetInt64(21, entity.ItemDocMarketplaceId);
                 if (entity.ReplyEnvelopeItemDocumentsId != null) record.SetInt64(22, entity.ReplyEnvelopeItemDocumentsId.Value); else record.SetDBNull(22);
                 // PersistOrder is always written, so each inserted row keeps its place in the
@@ -180,7 +179,7 @@ namespace AlneDex.Entities.Community.Tendering
                 if (entity.OrderNumber != null) record.SetInt32(17, entity.OrderNumber.Value); else record.SetDBNull(17);
                 if (entity.SubmissionAlsoInPaper != null) record.SetBoolean(18, entity.SubmissionAlsoInPaper.Value); else record.SetDBNull(18);
                 if (entity.AdditionalInformation != null) record.SetString(19, entity.AdditionalInformation); else record.SetDBNull(19);
-                record.SetString(20, entity.AssessmentIdentifier);
+                if (entity.AssessmentIdentifier != null) record.SetString(20, entity.AssessmentIdentifier); else record.SetDBNull(20);
                 record.SetInt64(21, entity.ItemDocMarketplaceId);
                 // Id and VersionNumber are non-nullable and always written; each update row
                 // carries both its key and its version number.

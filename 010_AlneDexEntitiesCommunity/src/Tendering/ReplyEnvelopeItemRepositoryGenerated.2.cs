@@ -58,7 +58,14 @@ namespace AlneDex.Entities.Community.Tendering
 			foreach (ReplyEnvelopeItem item in this)
 			{
 				dataRecord.SetInt32(0, (Int32)item.Type);
-				dataRecord.SetString(1, item.Label);
+				if (item.Label != null)
+				{
+					dataRecord.SetString(1, item.Label);
+				}
+				else
+				{
+					dataRecord.SetDBNull(1);
+				}
 				dataRecord.SetBoolean(2, item.HideOnPrepareToSubmit);
 				// Nullable flags and the parent id are written as DBNull when unset; a plain Set
 				// call would need a value and cannot express null.
@@ -142,7 +149,14 @@ namespace AlneDex.Entities.Community.Tendering
 			foreach (ReplyEnvelopeItem item in this)
 			{
 				dataRecord.SetInt32(0, (Int32)item.Type);
-				dataRecord.SetString(1, item.Label);
+				if (item.Label != null)
+				{
+					dataRecord.SetString(1, item.Label);
+				}
+				else
+				{
+					dataRecord.SetDBNull(1);
+				}
 				dataRecord.SetBoolean(2, item.HideOnPrepareToSubmit);
 				if (item.AdHocDocumentsItem.HasValue)
 				{

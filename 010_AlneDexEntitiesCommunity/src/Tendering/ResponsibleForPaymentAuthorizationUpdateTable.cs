@@ -49,13 +49,38 @@ namespace AlneDex.Entities.Community.Tendering {
             this.counter = 0;
             foreach (ResponsibleForPaymentAuthorization entity in this) {
                 // set the values
-                record.SetString(0, entity.Name);
-                record.SetString(1, entity.Code);
-                record.SetString(2, entity.TypeOfDocument);
-                record.SetString(3, entity.DocumentNumber);
+                if ((entity.Name != null)) {
+                    record.SetString(0, entity.Name);
+                }
+                else {
+                    record.SetDBNull(0);
+                }
+                if ((entity.Code != null)) {
+                    record.SetString(1, entity.Code);
+                }
+                else {
+                    record.SetDBNull(1);
+                }
+                if ((entity.TypeOfDocument != null)) {
+                    record.SetString(2, entity.TypeOfDocument);
+                }
+                else {
+                    record.SetDBNull(2);
+                }
+                if ((entity.DocumentNumber != null)) {
+                    record.SetString(3, entity.DocumentNumber);
+                }
+                else {
+                    record.SetDBNull(3);
+                }
                 record.SetBoolean(4, entity.WasNotified);
                 record.SetInt64(5, entity.Id);
-                record.SetString(6, entity.UniqueIdentifier);
+                if ((entity.UniqueIdentifier != null)) {
+                    record.SetString(6, entity.UniqueIdentifier);
+                }
+                else {
+                    record.SetDBNull(6);
+                }
                 // A missing contract detail is sent as an explicit DBNull. Setting no value would
                 // leave the previous entity's value in the reused record.
                 if ((entity.ContractDetailResponsiblesForPaymentAuthorizationId.HasValue == true)) {

@@ -144,10 +144,17 @@ namespace AlneDex.Entities.Community.Tendering
                 {
                     record.SetDBNull(11);
                 }
-                // Unlike the other strings, this has no null branch. The repository's
+                // Like the other strings, a null value is written as DBNull. The repository's
                 // OnBeforeInsert assigns an identifier to new entities whose value is null or
-                // empty.
-                record.SetString(12, entity.UniqueIdentifier);
+                // empty only on the single-insert path.
+                if (entity.UniqueIdentifier != null)
+                {
+                    record.SetString(12, entity.UniqueIdentifier);
+                }
+                else
+                {
+                    record.SetDBNull(12);
+                }
 
                 if (entity.ContractInvoiceSpreadsheetsId != null)
                 {

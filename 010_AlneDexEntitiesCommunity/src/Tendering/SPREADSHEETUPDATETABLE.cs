@@ -158,8 +158,15 @@ namespace AlneDex.Entities.Community.Tendering
                 {
                     record.SetDBNull(12);
                 }
-                // Unlike the other strings, this has no null branch.
-                record.SetString(13, entity.UniqueIdentifier);
+                // Like the other strings, a null value is written as DBNull.
+                if (entity.UniqueIdentifier != null)
+                {
+                    record.SetString(13, entity.UniqueIdentifier);
+                }
+                else
+                {
+                    record.SetDBNull(13);
+                }
 
                 if (entity.ContractInvoiceSpreadsheetsId != null)
                 {

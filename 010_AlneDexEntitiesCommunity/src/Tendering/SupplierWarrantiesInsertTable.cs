@@ -184,9 +184,16 @@ namespace AlneDex.Entities.Community.Tendering
                     record.SetString(25, element.StateName);
                                 else
                     record.SetDBNull(25);
-                                    // UniqueIdentifier goes into column 26 with no null check,
-                                    // unlike the nullable text columns above.
-                                    record.SetString(26, element.UniqueIdentifier);
+                                    // UniqueIdentifier goes into column 26, or DBNull when null,
+                                    // like the nullable text columns above.
+                                    if (element.UniqueIdentifier != null)
+                                    {
+                                                    record.SetString(26, element.UniqueIdentifier);
+                                    }
+                                    else
+                                    {
+                                                    record.SetDBNull(26);
+                                    }
 					            	// The financial settings link is nullable and is widened to
 					            	// long for the BigInt column. Its metadata name has no "Id"
 					            	// suffix, but it sits at ordinal 27.

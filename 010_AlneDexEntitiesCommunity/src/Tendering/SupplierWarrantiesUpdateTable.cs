@@ -189,7 +189,14 @@ namespace AlneDex.Entities.Community.Tendering
                                     record.SetInt64(26, element.Id);
                                     // UniqueIdentifier moves to ordinal 27 because Id comes before
                                     // it.
-                                    record.SetString(27, element.UniqueIdentifier);
+                                    if (element.UniqueIdentifier != null)
+                                    {
+                                                    record.SetString(27, element.UniqueIdentifier);
+                                    }
+                                    else
+                                    {
+                                                    record.SetDBNull(27);
+                                    }
 					            	// The financial settings link moves to ordinal 28. A null
 					            	// value becomes DBNull.
 					            	if(element.ContractNoticeViewFinancialSettingsSupplierWarrantiesId != null)

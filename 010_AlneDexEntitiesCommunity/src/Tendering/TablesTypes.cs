@@ -25,7 +25,14 @@ namespace AlneDex.Entities.Community.Tendering
 
             foreach (SerialNumberCounter item in this)
             {
-                record.SetString(0, item.Code);
+                if (item.Code != null)
+                {
+                    record.SetString(0, item.Code);
+                }
+                else
+                {
+                    record.SetDBNull(0);
+                }
                 record.SetInt64(1, item.Value);
                 // A null LastAssignDate must be written as DBNull explicitly; otherwise the reused
                 // record would keep the previous item's date.
@@ -69,7 +76,14 @@ namespace AlneDex.Entities.Community.Tendering
             counter = 0;
             foreach (SerialNumberCounter item in this)
             {
-                record.SetString(0, item.Code);
+                if (item.Code != null)
+                {
+                    record.SetString(0, item.Code);
+                }
+                else
+                {
+                    record.SetDBNull(0);
+                }
                 record.SetInt64(1, item.Value);
                 if (item.LastAssignDate != null)
                 {

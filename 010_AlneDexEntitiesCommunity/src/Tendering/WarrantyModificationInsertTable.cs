@@ -38,7 +38,10 @@ namespace AlneDex.Entities.Community.Tendering
                 else
                     record.SetDBNull(1);
 
-				record.SetString(2, item.UniqueIdentifier);
+				if (item.UniqueIdentifier != null)
+					record.SetString(2, item.UniqueIdentifier);
+				else
+					record.SetDBNull(2);
 				record.SetInt32(3, item.PersistOrder);
                 // Runs after the fixed columns are set, just before the row is yielded.
                 item.PrepareDataRecord(record);

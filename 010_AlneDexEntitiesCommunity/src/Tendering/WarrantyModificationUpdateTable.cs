@@ -45,7 +45,10 @@ namespace AlneDex.Entities.Community.Tendering
                     record.SetDBNull(1);
 
 				record.SetInt64(2, item.Id);
-				record.SetString(3, item.UniqueIdentifier);
+				if (item.UniqueIdentifier != null)
+					record.SetString(3, item.UniqueIdentifier);
+				else
+					record.SetDBNull(3);
 				record.SetInt32(4, item.VersionNumber);
 				// RowIdx follows yield order. On each pass over three items it gets 0, 1 and 2.
 				record.SetInt32(5, counter++);

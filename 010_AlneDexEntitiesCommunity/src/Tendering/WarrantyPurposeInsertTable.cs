@@ -72,9 +72,16 @@ namespace AlneDex.Entities.Community.Tendering
         {
           record.SetDBNull(4);
         }
-        // UniqueIdentifier is written as given with no null check; the insert hook assigns one to
-        // new entities that lack it.
-        record.SetString(5, entity.UniqueIdentifier);
+        // UniqueIdentifier may be null here and is then written as DBNull; the single-insert hook
+        // assigns one to new entities that lack it.
+        if (entity.UniqueIdentifier != null)
+        {
+          record.SetString(5, entity.UniqueIdentifier);
+        }
+        else
+        {
+          record.SetDBNull(5);
+        }
         if (entity.SupplierWarrantiesPurposesId != null)
         {
           record.SetInt64(6, entity.SupplierWarrantiesPurposesId.Value);

@@ -82,7 +82,14 @@ namespace AlneDex.Entities.Community.Tendering
           record.SetDBNull(4);
         }
         record.SetInt64(5, entity.Id);
-        record.SetString(6, entity.UniqueIdentifier);
+        if (entity.UniqueIdentifier != null)
+        {
+          record.SetString(6, entity.UniqueIdentifier);
+        }
+        else
+        {
+          record.SetDBNull(6);
+        }
         if (entity.SupplierWarrantiesPurposesId != null)
         {
           record.SetInt64(7, entity.SupplierWarrantiesPurposesId.Value);

@@ -32,7 +32,8 @@ namespace AlneDex.Entities.Community.Tsaproxy
 
 			foreach (ContractNoticeTSAProvider item in this)
 			{
-                record.SetString(0, item.ContractNoticeUniqueIdentifier);
+                if (item.ContractNoticeUniqueIdentifier != null) record.SetString(0, item.ContractNoticeUniqueIdentifier);
+                else record.SetDBNull(0);
                 // A missing rule is sent as NULL.
                 if (item.TSARuleId != null) record.SetInt64(1, item.TSARuleId.Value);
                 else record.SetDBNull(1);

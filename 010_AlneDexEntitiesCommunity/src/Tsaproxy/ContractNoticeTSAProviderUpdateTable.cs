@@ -38,7 +38,8 @@ namespace AlneDex.Entities.Community.Tsaproxy
 			counter = 0;
 			foreach (ContractNoticeTSAProvider item in this)
 			{
-                record.SetString(0, item.ContractNoticeUniqueIdentifier);
+                if (item.ContractNoticeUniqueIdentifier != null) record.SetString(0, item.ContractNoticeUniqueIdentifier);
+                else record.SetDBNull(0);
                 if (item.TSARuleId != null) record.SetInt64(1, item.TSARuleId.Value);
                 else record.SetDBNull(1);
                 record.SetInt64(2, item.Id);

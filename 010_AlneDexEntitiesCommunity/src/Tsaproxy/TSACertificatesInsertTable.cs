@@ -34,7 +34,14 @@ namespace AlneDex.Entities.Community.Tsaproxy
            foreach (TSACertificates entity in this)
            {
                // Column order must match the metadata above: Value, authority id, PersistOrder.
-               dtRecord.SetString(0, entity.Value);
+               if (entity.Value != null)
+               {
+                   dtRecord.SetString(0, entity.Value);
+               }
+               else
+               {
+                   dtRecord.SetDBNull(0);
+               }
                dtRecord.SetInt64(1, entity.RFC3161TSACertificatesId);
                dtRecord.SetInt32(2, entity.PersistOrder);
 

@@ -26,7 +26,14 @@ namespace AlneDex.Entities.Community.Tsaproxy
             counter = 0;
             foreach (TSACertificates item in this)
             {
-                record.SetString(0, item.Value);
+                if (item.Value != null)
+                {
+                    record.SetString(0, item.Value);
+                }
+                else
+                {
+                    record.SetDBNull(0);
+                }
                 record.SetInt64(1, item.Id);
                 record.SetInt64(2, item.RFC3161TSACertificatesId);
                 record.SetInt32(3, item.VersionNumber);

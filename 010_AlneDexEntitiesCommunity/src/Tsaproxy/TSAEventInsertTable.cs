@@ -37,8 +37,22 @@ namespace AlneDex.Entities.Community.Tsaproxy
 
             foreach (var TSAEvent in this)
             {
-                record.SetString(0, TSAEvent.Description);
-                record.SetString(1, TSAEvent.UniqueIdentifier);
+                if (TSAEvent.Description != null)
+                {
+                    record.SetString(0, TSAEvent.Description);
+                }
+                else
+                {
+                    record.SetDBNull(0);
+                }
+                if (TSAEvent.UniqueIdentifier != null)
+                {
+                    record.SetString(1, TSAEvent.UniqueIdentifier);
+                }
+                else
+                {
+                    record.SetDBNull(1);
+                }
                 record.SetInt32(2, TSAEvent.PersistOrder);
                 
                 // Runs after the three columns are set, so the entity can overwrite or add values

@@ -41,9 +41,23 @@ namespace AlneDex.Entities.Community.Tsaproxy
             counter = 0;
             foreach (var TSAEvent in this)
             {
-                record.SetString(0, TSAEvent.Description);
+                if (TSAEvent.Description != null)
+                {
+                    record.SetString(0, TSAEvent.Description);
+                }
+                else
+                {
+                    record.SetDBNull(0);
+                }
                 record.SetInt64(1, TSAEvent.Id);
-                record.SetString(2, TSAEvent.UniqueIdentifier);
+                if (TSAEvent.UniqueIdentifier != null)
+                {
+                    record.SetString(2, TSAEvent.UniqueIdentifier);
+                }
+                else
+                {
+                    record.SetDBNull(2);
+                }
                 record.SetInt32(3, TSAEvent.VersionNumber);
                 // The counter is reset to 0 at the start of each enumeration, so every pass
                 // numbers rows from 0.

@@ -70,11 +70,31 @@ namespace AlneDex.Entities.Community.Tsaproxy
 
             foreach (TSAProvider item in this)
             {
-                // The first three columns are set with no null check, so these values are expected
-                // to be non-null.
-                record.SetString(0, item.ProviderName);
-                record.SetString(1, item.ProviderCountryCode);
-                record.SetString(2, item.ProviderContactPerson);
+                // The first three columns are written as DBNull when null.
+                if (item.ProviderName != null)
+                {
+                    record.SetString(0, item.ProviderName);
+                }
+                else
+                {
+                    record.SetDBNull(0);
+                }
+                if (item.ProviderCountryCode != null)
+                {
+                    record.SetString(1, item.ProviderCountryCode);
+                }
+                else
+                {
+                    record.SetDBNull(1);
+                }
+                if (item.ProviderContactPerson != null)
+                {
+                    record.SetString(2, item.ProviderContactPerson);
+                }
+                else
+                {
+                    record.SetDBNull(2);
+                }
                 if (item.ProviderContactPhoneNumber != null)
                 {
                     record.SetString(3, item.ProviderContactPhoneNumber);

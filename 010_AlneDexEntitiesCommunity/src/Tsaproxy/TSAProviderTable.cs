@@ -37,11 +37,31 @@ namespace AlneDex.Entities.Community.Tsaproxy
             // from the previous row can leak into the reused record.
             foreach (TSAProvider tsaProvider in this)
             {
-                // Name, country code and contact person are set without a null check; these
-                // columns are treated as required.
-                record.SetString(0, tsaProvider.ProviderName);
-                record.SetString(1, tsaProvider.ProviderCountryCode);
-                record.SetString(2, tsaProvider.ProviderContactPerson);
+                // Name, country code and contact person are written as DBNull when null.
+                if (tsaProvider.ProviderName != null)
+                {
+                   record.SetString(0, tsaProvider.ProviderName);
+                }
+                else
+                {
+                   record.SetDBNull(0);
+                }
+                if (tsaProvider.ProviderCountryCode != null)
+                {
+                   record.SetString(1, tsaProvider.ProviderCountryCode);
+                }
+                else
+                {
+                   record.SetDBNull(1);
+                }
+                if (tsaProvider.ProviderContactPerson != null)
+                {
+                   record.SetString(2, tsaProvider.ProviderContactPerson);
+                }
+                else
+                {
+                   record.SetDBNull(2);
+                }
                 
                 // Phone and fax columns hold at most 10 characters; a longer value does not fit
                 // the declared metadata length.

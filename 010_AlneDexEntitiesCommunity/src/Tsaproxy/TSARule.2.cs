@@ -196,7 +196,10 @@ namespace AlneDex.Entities.Community.Tsaproxy
                 // Ordinals 0 to 7 must match the column order declared above and the table type
                 // the stored procedure expects; inserting a column means shifting every later
                 // index.
-                record.SetString(0, item.Name);
+                if (item.Name != null)
+                    record.SetString(0, item.Name);
+                else
+                    record.SetDBNull(0);
                 record.SetBoolean(1, item.RelateToCompany);
                 // Nullable foreign keys are written as DBNull rather than 0, so a missing portal,
                 // market, catalog or company reaches the table as NULL.
@@ -262,7 +265,10 @@ namespace AlneDex.Entities.Community.Tsaproxy
             counter = 0;
             foreach (TSARule item in (List<TSARule>)this)
             {
-                record.SetString(0, item.Name);
+                if (item.Name != null)
+                    record.SetString(0, item.Name);
+                else
+                    record.SetDBNull(0);
                 record.SetBoolean(1, item.RelateToCompany);
                 if (item.PortalId.HasValue)
                     record.SetInt64(2, item.PortalId.Value);

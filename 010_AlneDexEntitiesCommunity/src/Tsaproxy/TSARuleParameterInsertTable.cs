@@ -29,9 +29,30 @@ namespace AlneDex.Entities.Community.Tsaproxy
 
 			foreach (TSARuleParameter item in (List<TSARuleParameter>)this)
 			{
-				record.SetString(0, item.EventUniqueId);
-				record.SetString(1, item.EventDescription);
-				record.SetString(2, item.TSAProviderName);
+				if (item.EventUniqueId != null)
+				{
+					record.SetString(0, item.EventUniqueId);
+				}
+				else
+				{
+					record.SetDBNull(0);
+				}
+				if (item.EventDescription != null)
+				{
+					record.SetString(1, item.EventDescription);
+				}
+				else
+				{
+					record.SetDBNull(1);
+				}
+				if (item.TSAProviderName != null)
+				{
+					record.SetString(2, item.TSAProviderName);
+				}
+				else
+				{
+					record.SetDBNull(2);
+				}
 				record.SetInt64(3, item.TSARuleTSARuleParametersId);
 				record.SetInt32(4, item.PersistOrder);
 				// Runs after the standard columns are set and may overwrite or add values on the

@@ -33,9 +33,30 @@ namespace AlneDex.Entities.Community.Tsaproxy
 			foreach (TSARuleParameter item in (List<TSARuleParameter>)this)
 			{
 				// Ordinals follow the metadata above; Id sits at 3 here, unlike the insert table.
-				record.SetString(0, item.EventUniqueId);
-				record.SetString(1, item.EventDescription);
-				record.SetString(2, item.TSAProviderName);
+				if (item.EventUniqueId != null)
+				{
+					record.SetString(0, item.EventUniqueId);
+				}
+				else
+				{
+					record.SetDBNull(0);
+				}
+				if (item.EventDescription != null)
+				{
+					record.SetString(1, item.EventDescription);
+				}
+				else
+				{
+					record.SetDBNull(1);
+				}
+				if (item.TSAProviderName != null)
+				{
+					record.SetString(2, item.TSAProviderName);
+				}
+				else
+				{
+					record.SetDBNull(2);
+				}
 				record.SetInt64(3, item.Id);
 				record.SetInt64(4, item.TSARuleTSARuleParametersId);
 				record.SetInt32(5, item.VersionNumber);

@@ -34,7 +34,14 @@ namespace AlneDex.Entities.Community.Users {
            foreach(AdminIp item in this) 
            {
                 // Set the record's values.
-                dataRecord.SetString(0, item.IP);
+                if (item.IP != null)
+                {
+                    dataRecord.SetString(0, item.IP);
+                }
+                else
+                {
+                    dataRecord.SetDBNull(0);
+                }
                 if (item.Name != null)
                 {
                     dataRecord.SetString(1, item.Name);

@@ -48,7 +48,14 @@ namespace AlneDex.Entities.Community.Users
                 else
                     sqlDataRecord.SetBytes(2, 0, item.BinaryData, 0, item.BinaryData.Length);
 
-                sqlDataRecord.SetString(3, item.ThumbPrint);
+                if (item.ThumbPrint != null)
+                {
+                    sqlDataRecord.SetString(3, item.ThumbPrint);
+                }
+                else
+                {
+                    sqlDataRecord.SetDBNull(3);
+                }
                 sqlDataRecord.SetInt32(4, item.PersistOrder);
 
                 // Runs after the standard columns are filled, so the entity can adjust or
@@ -108,7 +115,14 @@ namespace AlneDex.Entities.Community.Users
                 else
                     sqlDataRecord.SetBytes(2, 0, item.BinaryData, 0, item.BinaryData.Length);
 
-                sqlDataRecord.SetString(3, item.ThumbPrint);
+                if (item.ThumbPrint != null)
+                {
+                    sqlDataRecord.SetString(3, item.ThumbPrint);
+                }
+                else
+                {
+                    sqlDataRecord.SetDBNull(3);
+                }
                 sqlDataRecord.SetInt64(4, item.Id);
                 sqlDataRecord.SetInt32(5, item.VersionNumber);
                 // The counter is reset to 0 at the start of each enumeration, so every pass

@@ -52,7 +52,10 @@ namespace AlneDex.Entities.Community.Users
                 else
                     dataRecord.SetDBNull(1);
 
-                dataRecord.SetString(2, certificaterequest.DestinationDirectory);
+                if (certificaterequest.DestinationDirectory != null)
+                    dataRecord.SetString(2, certificaterequest.DestinationDirectory);
+                else
+                    dataRecord.SetDBNull(2);
                 if (certificaterequest.BinaryData != null)
                     dataRecord.SetBytes(3, 0, certificaterequest.BinaryData, 0, certificaterequest.BinaryData.Length);
                 else
@@ -61,7 +64,10 @@ namespace AlneDex.Entities.Community.Users
                 // The state enum is stored by its integer value, so renumbering enum members
                 // changes what is stored.
                 dataRecord.SetInt32(4, (int)certificaterequest.CertificateRequestState);
-                dataRecord.SetString(5, certificaterequest.UniqueIdentifier);
+                if (certificaterequest.UniqueIdentifier != null)
+                    dataRecord.SetString(5, certificaterequest.UniqueIdentifier);
+                else
+                    dataRecord.SetDBNull(5);
                 dataRecord.SetInt32(6, certificaterequest.PersistOrder);
                 // This runs after the standard columns are set, so an entity may overwrite any of
                 // them before the row is sent.
@@ -117,7 +123,10 @@ namespace AlneDex.Entities.Community.Users
                 else
                     dataRecord.SetDBNull(1);
 
-                dataRecord.SetString(2, certificaterequest.DestinationDirectory);
+                if (certificaterequest.DestinationDirectory != null)
+                    dataRecord.SetString(2, certificaterequest.DestinationDirectory);
+                else
+                    dataRecord.SetDBNull(2);
                 if (certificaterequest.BinaryData != null)
                     dataRecord.SetBytes(3, 0, certificaterequest.BinaryData, 0, certificaterequest.BinaryData.Length);
                 else
@@ -125,7 +134,10 @@ namespace AlneDex.Entities.Community.Users
 
                 dataRecord.SetInt32(4, (int)certificaterequest.CertificateRequestState);
                 dataRecord.SetInt64(5, certificaterequest.Id);
-                dataRecord.SetString(6, certificaterequest.UniqueIdentifier);
+                if (certificaterequest.UniqueIdentifier != null)
+                    dataRecord.SetString(6, certificaterequest.UniqueIdentifier);
+                else
+                    dataRecord.SetDBNull(6);
                 dataRecord.SetInt32(7, certificaterequest.VersionNumber);
                 // Post-increment, so the first row gets 0.
                 dataRecord.SetInt32(8, counter++);

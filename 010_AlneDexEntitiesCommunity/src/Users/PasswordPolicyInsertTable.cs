@@ -56,7 +56,10 @@ namespace AlneDex.Entities.Community.Users
 
 				// Column indexes must match the SqlMetaData order above and the table type the
 				// stored procedure expects; Name and Code are limited to 100 characters.
-				rec.SetString(0, instance.Name);
+				if (instance.Name != null)
+					rec.SetString(0, instance.Name);
+				else
+					rec.SetDBNull(0);
 				rec.SetInt32(1, instance.PasswordLength);
 				rec.SetInt32(2, instance.PasswordValidationPeriod);
 				rec.SetInt32(3, (int)instance.PasswordValidationPeriodType);

@@ -62,7 +62,10 @@ namespace AlneDex.Entities.Community.Users
             foreach (PasswordPolicy instance in this)
             {
 
-				rec.SetString(0, instance.Name);
+				if (instance.Name != null)
+					rec.SetString(0, instance.Name);
+				else
+					rec.SetDBNull(0);
 				rec.SetInt32(1, instance.PasswordLength);
 				rec.SetInt32(2, instance.PasswordValidationPeriod);
 				rec.SetInt32(3, (int)instance.PasswordValidationPeriodType);

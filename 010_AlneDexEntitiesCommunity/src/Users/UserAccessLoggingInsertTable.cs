@@ -50,11 +50,16 @@ namespace AlneDex.Entities.Community.Users
             // means renumbering every setter after it.
             foreach (UserAccessLogging item in this)
             {
-                // UserCode, DisplayName, CompanyName and ApplicationName are written without a
-                // null check, so each row needs them set. The other text columns become DBNull
-                // when null.
-                record.SetString(0, item.UserCode);
-                record.SetString(1, item.DisplayName);
+                // UserCode, DisplayName, CompanyName and ApplicationName, like the other text
+                // columns, become DBNull when null.
+                if (item.UserCode != null)
+                  record.SetString(0, item.UserCode);
+                else
+                  record.SetDBNull(0);
+                if (item.DisplayName != null)
+                  record.SetString(1, item.DisplayName);
+                else
+                  record.SetDBNull(1);
                 if (item.Username != null)
                   record.SetString(2, item.Username);
                 else
@@ -63,12 +68,18 @@ namespace AlneDex.Entities.Community.Users
                   record.SetString(3, item.CompanyCode);
                 else
                   record.SetDBNull(3);
-                record.SetString(4, item.CompanyName);
+                if (item.CompanyName != null)
+                  record.SetString(4, item.CompanyName);
+                else
+                  record.SetDBNull(4);
                 if (item.PortalCode != null)
                   record.SetString(5, item.PortalCode);
                 else
                   record.SetDBNull(5);
-                record.SetString(6, item.ApplicationName);
+                if (item.ApplicationName != null)
+                  record.SetString(6, item.ApplicationName);
+                else
+                  record.SetDBNull(6);
                 record.SetDateTime(7, item.LoginDate);
                 if (item.LogoutDate != null)
                   record.SetDateTime(8, item.LogoutDate.Value);

@@ -54,11 +54,23 @@ namespace AlneDex.Entities.Community.Users
             counter = 0;
             foreach(var item in this)
             {
-                // Unlike the guarded columns, UserCode, DisplayName, CompanyName and
-                // ApplicationName get no null check, so each item must carry a value for them.
-                sqlDataRecord.SetString(0, (string) item.UserCode);
+                // Like the other columns, UserCode, DisplayName, CompanyName and
+                // ApplicationName are written as DBNull when null.
+                if (item.UserCode != null)
+                {
+                    sqlDataRecord.SetString(0, (string) item.UserCode);}
+                else
+                {
+                    sqlDataRecord.SetDBNull(0);
+                }
 
-                sqlDataRecord.SetString(1, (string) item.DisplayName);
+                if (item.DisplayName != null)
+                {
+                    sqlDataRecord.SetString(1, (string) item.DisplayName);}
+                else
+                {
+                    sqlDataRecord.SetDBNull(1);
+                }
                 
 			if (item.Username != null)
 			{
@@ -74,7 +86,13 @@ namespace AlneDex.Entities.Community.Users
 			{
 				sqlDataRecord.SetDBNull(3);
 			}
-                sqlDataRecord.SetString(4, (string) item.CompanyName);
+                if (item.CompanyName != null)
+                {
+                    sqlDataRecord.SetString(4, (string) item.CompanyName);}
+                else
+                {
+                    sqlDataRecord.SetDBNull(4);
+                }
                 
 			if (item.PortalCode != null)
 			{
@@ -83,7 +101,13 @@ namespace AlneDex.Entities.Community.Users
 			{
 				sqlDataRecord.SetDBNull(5);
 			}
-                sqlDataRecord.SetString(6, (string) item.ApplicationName);
+                if (item.ApplicationName != null)
+                {
+                    sqlDataRecord.SetString(6, (string) item.ApplicationName);}
+                else
+                {
+                    sqlDataRecord.SetDBNull(6);
+                }
 
                 sqlDataRecord.SetDateTime(7, (System.DateTime) item.LoginDate);
                 

@@ -94,9 +94,8 @@ namespace AlneDex.Entities.Community.Users
                 //need to support NULL values 
                 if (item.CAT != null) { record.SetString(0, item.CAT); } else { record.SetDBNull(0); }
                 if (item.CompleteName != null) { record.SetString(1, item.CompleteName); } else { record.SetDBNull(1); }
-                // DisplayName has no null check, so a null value here throws instead of writing
-                // NULL.
-                record.SetString(2, item.DisplayName);
+                // A null DisplayName is written as NULL.
+                if (item.DisplayName != null) { record.SetString(2, item.DisplayName); } else { record.SetDBNull(2); }
                 if (item.EmployeeNumber != null) { record.SetString(3, item.EmployeeNumber); } else { record.SetDBNull(3); }
                 // The double int cast turns the nullable enum value into its underlying int for
                 // the Int column.
@@ -122,9 +121,9 @@ namespace AlneDex.Entities.Community.Users
                 if (item.UserImageDataCrop != null) { record.SetString(21, item.UserImageDataCrop); } else { record.SetDBNull(21); }
                 if (item.UserCulture != null) { record.SetString(22, item.UserCulture); } else { record.SetDBNull(22); }
                 record.SetBoolean(23, item.isCompanyDefaultSettings);
-                // DefaultMarketplaceConfiguration is also set without a null check, unlike the
-                // other text columns.
-                record.SetString(24, item.DefaultMarketplaceConfiguration);
+                // DefaultMarketplaceConfiguration is written as DBNull when null, like the other
+                // text columns.
+                if (item.DefaultMarketplaceConfiguration != null) { record.SetString(24, item.DefaultMarketplaceConfiguration); } else { record.SetDBNull(24); }
                 if (item.IsDraft != null) { record.SetBoolean(25, (bool)item.IsDraft); } else { record.SetDBNull(25); }
                 record.SetBoolean(26, item.IsDeleted);
                 // Dates are bound to DateTime2 columns, which accept the full DateTime range,

@@ -84,9 +84,9 @@ namespace AlneDex.Entities.Community.Users
                 else record.SetDBNull(0);
                 if (item.CompleteName != null) record.SetString(1, item.CompleteName);
                 else record.SetDBNull(1);
-                // DisplayName has no null branch; a null value here is passed straight to
-                // SetString rather than turned into a database null.
-                record.SetString(2, item.DisplayName);
+                // A null DisplayName is turned into a database null.
+                if (item.DisplayName != null) record.SetString(2, item.DisplayName);
+                else record.SetDBNull(2);
                 if (item.EmployeeNumber != null) record.SetString(3, item.EmployeeNumber);
                 else record.SetDBNull(3);
                 // Enum-like values are stored by their integer value; for example a value whose
@@ -132,9 +132,10 @@ namespace AlneDex.Entities.Community.Users
                 if (item.UserCulture != null) record.SetString(22, item.UserCulture);
                 else record.SetDBNull(22);
                 record.SetBoolean(23, item.isCompanyDefaultSettings);
-                // Like DisplayName, DefaultMarketplaceConfiguration is written without a null
-                // check, unlike the other text columns.
-                record.SetString(24, item.DefaultMarketplaceConfiguration);
+                // Like DisplayName and the other text columns, DefaultMarketplaceConfiguration is
+                // written as DBNull when null.
+                if (item.DefaultMarketplaceConfiguration != null) record.SetString(24, item.DefaultMarketplaceConfiguration);
+                else record.SetDBNull(24);
                 if (item.IsDraft != null) record.SetBoolean(25, item.IsDraft.Value);
                 else record.SetDBNull(25);
                 record.SetBoolean(26, item.IsDeleted);

@@ -30,8 +30,22 @@ namespace AlneDex.Entities.Community.Users
             // above.
             foreach (var item in this)
             {
-                record.SetString(0, item.Alias);
-                record.SetString(1, item.Url);
+                if (item.Alias != null)
+                {
+                    record.SetString(0, item.Alias);
+                }
+                else
+                {
+                    record.SetDBNull(0);
+                }
+                if (item.Url != null)
+                {
+                    record.SetString(1, item.Url);
+                }
+                else
+                {
+                    record.SetDBNull(1);
+                }
                 record.SetInt32(2, item.PersistOrder);
 
                 // Runs after the three columns are set, letting the entity adjust the record just

@@ -36,8 +36,22 @@ namespace AlneDex.Entities.Community.Users
             counter = 0;
             foreach (var item in this)
             {
-                record.SetString(0, item.Alias);
-                record.SetString(1, item.Url);
+                if (item.Alias != null)
+                {
+                    record.SetString(0, item.Alias);
+                }
+                else
+                {
+                    record.SetDBNull(0);
+                }
+                if (item.Url != null)
+                {
+                    record.SetString(1, item.Url);
+                }
+                else
+                {
+                    record.SetDBNull(1);
+                }
                 record.SetInt64(2, item.Id);
                 record.SetInt32(3, item.VersionNumber);
                 // RowIdx numbers rows 0, 1, 2 in send order. The counter is reset to 0 at the

@@ -189,18 +189,20 @@ namespace AlneDex.Entities.Community.Users
 
             foreach (var entity in this)
             {
-                rec.SetString(0, entity.Name);
+                if (entity.Name != null) rec.SetString(0, entity.Name);
+                else rec.SetDBNull(0);
                 rec.SetInt32(1, entity.BlockingPeriod);
                 rec.SetInt32(2, (int)entity.BlockingPeriodType);
-                rec.SetString(3, entity.EmailToUnblockUser);
+                if (entity.EmailToUnblockUser != null) rec.SetString(3, entity.EmailToUnblockUser);
+                else rec.SetDBNull(3);
                 // A null date becomes a database null rather than a default DateTime.
                 if (entity.ActivationDate != null) rec.SetDateTime(4, entity.ActivationDate.Value);
                 else rec.SetDBNull(4);
                 if (entity.DeactivationDate != null) rec.SetDateTime(5, entity.DeactivationDate.Value);
                 else rec.SetDBNull(5);
                 rec.SetInt32(6, (int)entity.ActivationState);
-                // Code may be null and is sent as a database null; Name and EmailToUnblockUser get
-                // no such check.
+                // Code, like Name and EmailToUnblockUser, may be null and is sent as a database
+                // null.
                 if (entity.Code != null)
                     rec.SetString(7, entity.Code);
                 else
@@ -254,10 +256,12 @@ namespace AlneDex.Entities.Community.Users
             counter = 0;
             foreach (var entity in this)
             {
-                rec.SetString(0, entity.Name);
+                if (entity.Name != null) rec.SetString(0, entity.Name);
+                else rec.SetDBNull(0);
                 rec.SetInt32(1, entity.BlockingPeriod);
                 rec.SetInt32(2, (int)entity.BlockingPeriodType);
-                rec.SetString(3, entity.EmailToUnblockUser);
+                if (entity.EmailToUnblockUser != null) rec.SetString(3, entity.EmailToUnblockUser);
+                else rec.SetDBNull(3);
                 if (entity.ActivationDate != null) rec.SetDateTime(4, entity.ActivationDate.Value);
                 else rec.SetDBNull(4);
                 if (entity.DeactivationDate != null) rec.SetDateTime(5, entity.DeactivationDate.Value);

@@ -35,8 +35,10 @@ namespace AlneDex.Entities.Community.Videotutorial
             // consumed before the enumerator advances.
             foreach (VideoTutorialAcknowledge item in this as List<VideoTutorialAcknowledge>)
             {
-                record.SetString(0, item.UserCode);
-                record.SetString(1, item.PageId);
+                if (item.UserCode != null)
+                    record.SetString(0, item.UserCode); else record.SetDBNull(0);
+                if (item.PageId != null)
+                    record.SetString(1, item.PageId); else record.SetDBNull(1);
                 // A null PortalId is sent as DBNull, never as 0.
                 if (item.PortalId != null)
                     record.SetInt64(2, (long) item.PortalId); else record.SetDBNull(2);

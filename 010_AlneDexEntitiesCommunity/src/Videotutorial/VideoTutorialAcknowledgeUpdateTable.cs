@@ -44,8 +44,12 @@ namespace AlneDex.Entities.Community.Videotutorial
             // produced.
             foreach (VideoTutorialAcknowledge item in this as List<VideoTutorialAcknowledge>)
             {
-                record.SetString(0, item.UserCode);
-                record.SetString(1, item.PageId);
+                if(item.UserCode != null)
+                    record.SetString(0, item.UserCode);
+                else record.SetDBNull(0);
+                if(item.PageId != null)
+                    record.SetString(1, item.PageId);
+                else record.SetDBNull(1);
                 if(item.PortalId != null)
                     record.SetInt64(2, (long)item.PortalId);
                 else record.SetDBNull(2);

@@ -42,11 +42,20 @@ namespace AlneDex.Entities.Community.Videotutorial
 
             foreach (VideoTutorial i in this)
             {
-                // SetString is used without a null check for Message, PageId and PublishingCode.
-                // Only Description and LanguageCode are written as DBNull when null.
-                sdr.SetString(0, i.Message);
-                sdr.SetString(1, i.PageId);
-                sdr.SetString(2, i.PublishingCode);
+                // Message, PageId, PublishingCode, Description and LanguageCode are written as
+                // DBNull when null.
+                if (i.Message != null)
+                    sdr.SetString(0, i.Message);
+                else
+                    sdr.SetDBNull(0);
+                if (i.PageId != null)
+                    sdr.SetString(1, i.PageId);
+                else
+                    sdr.SetDBNull(1);
+                if (i.PublishingCode != null)
+                    sdr.SetString(2, i.PublishingCode);
+                else
+                    sdr.SetDBNull(2);
                 if (i.Description != null)
                     sdr.SetString(3, i.Description);
                 else

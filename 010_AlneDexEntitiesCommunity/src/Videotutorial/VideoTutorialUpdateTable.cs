@@ -49,9 +49,18 @@ namespace AlneDex.Entities.Community.Videotutorial
             this.counter = 0;
             foreach (VideoTutorial i in this)
             {
-                sdr.SetString(0, i.Message);
-                sdr.SetString(1, i.PageId);
-                sdr.SetString(2, i.PublishingCode);
+                if (i.Message != null)
+                    sdr.SetString(0, i.Message);
+                else
+                    sdr.SetDBNull(0);
+                if (i.PageId != null)
+                    sdr.SetString(1, i.PageId);
+                else
+                    sdr.SetDBNull(1);
+                if (i.PublishingCode != null)
+                    sdr.SetString(2, i.PublishingCode);
+                else
+                    sdr.SetDBNull(2);
                 if (i.Description != null)
                     sdr.SetString(3, i.Description);
                 else
