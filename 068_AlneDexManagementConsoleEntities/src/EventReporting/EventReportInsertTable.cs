@@ -45,11 +45,25 @@ namespace AlneDex.ManagementConsole.Entities.EventReporting
             
             foreach (var item in this)
             {
-                // SetString is given a null value here, not a database null.
-                record.SetString(0, item.Message);
+                // A null value is given to the record as a database null.
+                if (item.Message != null)
+                {
+                    record.SetString(0, item.Message);
+                }
+                else
+                {
+                    record.SetDBNull(0);
+                }
                 record.SetDateTime(1, item.Timestamp);
                 record.SetInt32(2, (int)item.Type);
-                record.SetString(3, item.SourceNodeUniqueId);
+                if (item.SourceNodeUniqueId != null)
+                {
+                    record.SetString(3, item.SourceNodeUniqueId);
+                }
+                else
+                {
+                    record.SetDBNull(3);
+                }
                 record.SetInt32(4, item.PersistOrder);                
                 item.PrepareDataRecord(record);
                 yield return record;

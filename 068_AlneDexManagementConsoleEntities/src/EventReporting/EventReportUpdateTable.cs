@@ -51,10 +51,24 @@ namespace AlneDex.ManagementConsole.Entities.EventReporting
             counter = 0;
             foreach (var item in this)
             {
-                record.SetString(0, item.Message);
+                if (item.Message != null)
+                {
+                    record.SetString(0, item.Message);
+                }
+                else
+                {
+                    record.SetDBNull(0);
+                }
                 record.SetDateTime(1, item.Timestamp);
                 record.SetInt32(2, (int)item.Type);
-                record.SetString(3, item.SourceNodeUniqueId);
+                if (item.SourceNodeUniqueId != null)
+                {
+                    record.SetString(3, item.SourceNodeUniqueId);
+                }
+                else
+                {
+                    record.SetDBNull(3);
+                }
                 record.SetInt64(4, item.Id);
                 record.SetInt32(5, item.VersionNumber);
                 record.SetInt32(6, counter++);

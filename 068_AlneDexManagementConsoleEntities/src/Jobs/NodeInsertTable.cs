@@ -33,9 +33,30 @@ namespace AlneDex.ManagementConsole.Entities.Jobs
             // procedure expects.
             foreach (Node entity in this)
             {
-                sqlDataRecord.SetString(0, entity.Name);
-                sqlDataRecord.SetString(1, entity.BaseURL);
-                sqlDataRecord.SetString(2, entity.BaseServiceURL);
+                if (entity.Name != null)
+                {
+                    sqlDataRecord.SetString(0, entity.Name);
+                }
+                else
+                {
+                    sqlDataRecord.SetDBNull(0);
+                }
+                if (entity.BaseURL != null)
+                {
+                    sqlDataRecord.SetString(1, entity.BaseURL);
+                }
+                else
+                {
+                    sqlDataRecord.SetDBNull(1);
+                }
+                if (entity.BaseServiceURL != null)
+                {
+                    sqlDataRecord.SetString(2, entity.BaseServiceURL);
+                }
+                else
+                {
+                    sqlDataRecord.SetDBNull(2);
+                }
                 // NodeType is sent as its integer value, matching how it is read back from the
                 // database.
                 sqlDataRecord.SetInt32(3, (int)entity.NodeType);

@@ -42,9 +42,30 @@ namespace AlneDex.ManagementConsole.Entities.Jobs
             counter = 0;
             foreach (Node cursor in this)
             {
-                record.SetString(0,cursor.Name);
-                record.SetString(1,cursor.BaseURL);
-                record.SetString(2,cursor.BaseServiceURL);
+                if (cursor.Name != null)
+                {
+                    record.SetString(0,cursor.Name);
+                }
+                else
+                {
+                    record.SetDBNull(0);
+                }
+                if (cursor.BaseURL != null)
+                {
+                    record.SetString(1,cursor.BaseURL);
+                }
+                else
+                {
+                    record.SetDBNull(1);
+                }
+                if (cursor.BaseServiceURL != null)
+                {
+                    record.SetString(2,cursor.BaseServiceURL);
+                }
+                else
+                {
+                    record.SetDBNull(2);
+                }
                 record.SetInt32(3, (int)cursor.NodeType);
                 record.SetInt64(4,cursor.Id);
                 record.SetInt32(5, cursor.VersionNumber);
