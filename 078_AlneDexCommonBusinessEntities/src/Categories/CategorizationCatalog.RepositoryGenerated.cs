@@ -235,7 +235,10 @@ namespace AlneDex.CommonBusiness.Entities.Categories
 
             foreach (var entity in this)
             {
-                row.SetString(0, entity.MetaModelUniqueName);
+                if (entity.MetaModelUniqueName != null)
+                    row.SetString(0, entity.MetaModelUniqueName);
+                else
+                    row.SetDBNull(0);
                 if (entity.CatalogVersion.HasValue)
                     row.SetInt32(1, entity.CatalogVersion.Value);
                 else
@@ -279,7 +282,10 @@ namespace AlneDex.CommonBusiness.Entities.Categories
             counter = 0;
             foreach (var entity in this)
             {
-                row.SetString(0, entity.MetaModelUniqueName);
+                if (entity.MetaModelUniqueName != null)
+                    row.SetString(0, entity.MetaModelUniqueName);
+                else
+                    row.SetDBNull(0);
                 if (entity.CatalogVersion.HasValue)
                     row.SetInt32(1, entity.CatalogVersion.Value);
                 else

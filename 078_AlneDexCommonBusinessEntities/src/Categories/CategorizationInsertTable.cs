@@ -22,9 +22,11 @@ namespace AlneDex.CommonBusiness.Entities.Categories
                 );
             foreach (var item in this)
             {
-                // MetaModelUniqueName is written without a null check, so it must be set on every
-                // categorization.
-                record.SetString(0, item.MetaModelUniqueName);
+                // MetaModelUniqueName is written as DBNull when null.
+                if (item.MetaModelUniqueName != null)
+                    record.SetString(0, item.MetaModelUniqueName);
+                else
+                    record.SetDBNull(0);
                 // A null CatalogVersion is sent as DBNull; PersistOrder is not nullable and is
                 // always written.
                 if (item.CatalogVersion != null)

@@ -49,9 +49,15 @@ namespace AlneDex.CommonBusiness.Entities.Categories
             SqlDataRecord record = new SqlDataRecord(metaData);
             foreach (CategorizationItem entity in this)
             {
-                    // Identifier is set without a null check, unlike the other string columns, so
-                    // a null Identifier is not turned into DBNull here.
-                    record.SetString(0, entity.Identifier);
+                    // Like the other string columns, a null Identifier is turned into DBNull here.
+                    if (entity.Identifier != null)
+                    {
+                        record.SetString(0, entity.Identifier);
+                    }
+                    else
+                    {
+                        record.SetDBNull(0);
+                    }
                     if (entity.CategoryTypeRefDataCode != null)
                     {
                         record.SetString(1, entity.CategoryTypeRefDataCode);

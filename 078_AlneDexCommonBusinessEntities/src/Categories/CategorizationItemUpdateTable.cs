@@ -27,8 +27,11 @@ namespace AlneDex.CommonBusiness.Entities.Categories
             counter = 0;
             foreach (var item in this)
             {
-                // Identifier is written without a null check, so every item must carry one.
-                record.SetString(0, item.Identifier);
+                // Identifier is written as DBNull when null.
+                if (item.Identifier != null)
+                    record.SetString(0, item.Identifier);
+                else
+                    record.SetDBNull(0);
                 // Optional strings and ids are written as DBNull when null, since SetString and
                 // SetInt64 cannot take a null value.
                 if (item.CategoryTypeRefDataCode != null)

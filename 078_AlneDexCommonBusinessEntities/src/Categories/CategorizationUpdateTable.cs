@@ -34,7 +34,7 @@ namespace AlneDex.CommonBusiness.Entities.Categories
 			// type changes, this cast fails at run time, not at compile time.
 			foreach (var item in (List<Categorization>)this)
 			{
-				sqlDataRecord.SetString(0, item.MetaModelUniqueName);	
+				if (item.MetaModelUniqueName != null) {	sqlDataRecord.SetString(0, item.MetaModelUniqueName); }else{ sqlDataRecord.SetDBNull(0); }		
 				// A null CatalogVersion is sent as DBNull so the CatalogVersion column of the
 				// table type must allow NULL.
 				if (item.CatalogVersion != null) {	sqlDataRecord.SetInt32(1, (int)item.CatalogVersion); }else{ sqlDataRecord.SetDBNull(1); }		

@@ -48,9 +48,15 @@ namespace AlneDex.CommonBusiness.Entities.Events
 			foreach (BusinessEvent item in this)
 			{
 				// SourceIdentifier, SourceClassName, EventTypeName and UniqueIdentifier are
-				// written without a null check, unlike the optional text columns.
-				record.SetString(0, item.SourceIdentifier);
-				record.SetString(1, item.SourceClassName);
+				// written as DBNull when null, like the optional text columns.
+				if (item.SourceIdentifier != null)
+					record.SetString(0, item.SourceIdentifier);
+				else
+					record.SetDBNull(0);
+				if (item.SourceClassName != null)
+					record.SetString(1, item.SourceClassName);
+				else
+					record.SetDBNull(1);
 				// Every optional column needs an explicit SetDBNull, because the reused record
 				// would otherwise still hold the previous item's value.
 				if (item.SourceTranslatorKey != null)
@@ -69,7 +75,10 @@ namespace AlneDex.CommonBusiness.Entities.Events
 					record.SetString(5, item.AttachedMessage);
 				else
 					record.SetDBNull(5);
-				record.SetString(6, item.EventTypeName);
+				if (item.EventTypeName != null)
+					record.SetString(6, item.EventTypeName);
+				else
+					record.SetDBNull(6);
 				if (item.EventTypeNameTranslatorKey != null)
 					record.SetString(7, item.EventTypeNameTranslatorKey);
 				else
@@ -101,7 +110,10 @@ namespace AlneDex.CommonBusiness.Entities.Events
 					record.SetBoolean(15, item.HideFromWall.Value);
 				else
 					record.SetDBNull(15);
-				record.SetString(16, item.UniqueIdentifier);
+				if (item.UniqueIdentifier != null)
+					record.SetString(16, item.UniqueIdentifier);
+				else
+					record.SetDBNull(16);
 				if (item.BusinessEventBoxEventsId != null)
 					record.SetInt64(17, item.BusinessEventBoxEventsId.Value);
 				else
@@ -167,8 +179,14 @@ namespace AlneDex.CommonBusiness.Entities.Events
 			counter = 0;
 			foreach (BusinessEvent item in this)
 			{
-				record.SetString(0, item.SourceIdentifier);
-				record.SetString(1, item.SourceClassName);
+				if (item.SourceIdentifier != null)
+					record.SetString(0, item.SourceIdentifier);
+				else
+					record.SetDBNull(0);
+				if (item.SourceClassName != null)
+					record.SetString(1, item.SourceClassName);
+				else
+					record.SetDBNull(1);
 				if (item.SourceTranslatorKey != null)
 					record.SetString(2, item.SourceTranslatorKey);
 				else
@@ -185,7 +203,10 @@ namespace AlneDex.CommonBusiness.Entities.Events
 					record.SetString(5, item.AttachedMessage);
 				else
 					record.SetDBNull(5);
-				record.SetString(6, item.EventTypeName);
+				if (item.EventTypeName != null)
+					record.SetString(6, item.EventTypeName);
+				else
+					record.SetDBNull(6);
 				if (item.EventTypeNameTranslatorKey != null)
 					record.SetString(7, item.EventTypeNameTranslatorKey);
 				else
@@ -219,7 +240,10 @@ namespace AlneDex.CommonBusiness.Entities.Events
 				// Id and VersionNumber identify which stored event this row targets and the
 				// version it was read at.
 				record.SetInt64(16, item.Id);
-				record.SetString(17, item.UniqueIdentifier);
+				if (item.UniqueIdentifier != null)
+					record.SetString(17, item.UniqueIdentifier);
+				else
+					record.SetDBNull(17);
 				if (item.BusinessEventBoxEventsId != null)
 					record.SetInt64(18, item.BusinessEventBoxEventsId.Value);
 				else

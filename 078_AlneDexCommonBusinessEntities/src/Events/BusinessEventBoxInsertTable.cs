@@ -31,7 +31,14 @@ namespace AlneDex.CommonBusiness.Entities.Events
             foreach (var item in this)
             {
 
-                record.SetString(0, item.Address);
+                if (item.Address != null)
+                {
+                    record.SetString(0, item.Address);
+                }
+                else
+                {
+                    record.SetDBNull(0);
+                }
                 record.SetInt32(1, (int)item.EventBoxType);
                 record.SetInt32(2, (int)item.PersistOrder);
 

@@ -37,7 +37,14 @@ namespace AlneDex.CommonBusiness.Entities.Events
             foreach (var item in this)
             {
 
-                record.SetString(0, item.Address);
+                if (item.Address != null)
+                {
+                    record.SetString(0, item.Address);
+                }
+                else
+                {
+                    record.SetDBNull(0);
+                }
                 record.SetInt32(1, (int)item.EventBoxType);
                 record.SetInt64(2, item.Id);
                 record.SetInt32(3, item.VersionNumber);

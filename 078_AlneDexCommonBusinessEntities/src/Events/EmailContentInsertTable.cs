@@ -31,9 +31,9 @@ namespace AlneDex.CommonBusiness.Entities.Events
             	SqlDataRecord insertRecord = new SqlDataRecord(m);
             	foreach (EmailContent item in this) 
             	{
-                	// Name and DefaultLanguage are written without a null check, so both must be
-                	// set on every item.
-                	insertRecord.SetString(0, item.Name);
+                	// Name and DefaultLanguage are written as DBNull when null.
+                	if(item.Name != null)insertRecord.SetString(0, item.Name);
+                	else insertRecord.SetDBNull(0);
                 	if(item.Code != null)insertRecord.SetString(1, item.Code);
                 	else insertRecord.SetDBNull(1);
                 	if(item.Description != null)insertRecord.SetString(2, item.Description);
@@ -47,7 +47,8 @@ namespace AlneDex.CommonBusiness.Entities.Events
                 	else insertRecord.SetDBNull(5);
                 	if(item.Subject != null && item.Subject.Value != null)insertRecord.SetString(6, item.Subject);
                 	else insertRecord.SetDBNull(6);
-                	insertRecord.SetString(7, item.DefaultLanguage);
+                	if(item.DefaultLanguage != null)insertRecord.SetString(7, item.DefaultLanguage);
+                	else insertRecord.SetDBNull(7);
                 	insertRecord.SetInt32(8, item.PersistOrder);
                 	// Runs after the standard columns are set, so it can add to or override them.
                 	item.PrepareDataRecord(insertRecord);

@@ -41,8 +41,9 @@ namespace AlneDex.CommonBusiness.Entities.Events
             	this.counter = 0;
             	foreach (EmailContent item in this) 
             	{
-                	// Name and DefaultLanguage must be non-null; they are written without a check.
-                	updateRecord.SetString(0, item.Name);
+                	// Name and DefaultLanguage are written as DBNull when null.
+                	if(item.Name != null)updateRecord.SetString(0, item.Name);
+                	else updateRecord.SetDBNull(0);
                 	if(item.Code != null)updateRecord.SetString(1, item.Code);
                 	else updateRecord.SetDBNull(1);
                 	if(item.Description != null)updateRecord.SetString(2, item.Description);
@@ -57,7 +58,8 @@ namespace AlneDex.CommonBusiness.Entities.Events
                 	// Id and VersionNumber identify the row and its expected version on the
                 	// server.
                 	updateRecord.SetInt64(7, item.Id);
-                	updateRecord.SetString(8, item.DefaultLanguage);
+                	if(item.DefaultLanguage != null)updateRecord.SetString(8, item.DefaultLanguage);
+                	else updateRecord.SetDBNull(8);
                 	updateRecord.SetInt32(9, item.VersionNumber);
                 	updateRecord.SetInt32(10, this.counter);
 			this.counter++;

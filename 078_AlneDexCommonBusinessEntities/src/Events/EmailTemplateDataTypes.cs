@@ -39,7 +39,9 @@ namespace AlneDex.CommonBusiness.Entities.Events
             // The cast requires UpdateTable to derive from List<EmailTemplate>.
             foreach (EmailTemplate record_val in (List<EmailTemplate>)this)
             {
-                record.SetString(0, record_val.Name);
+                if (record_val.Name != null)
+                    record.SetString(0, record_val.Name);
+                else record.SetDBNull(0);
                 if (record_val.Description != null)
                     record.SetString(1, record_val.Description);
                 else record.SetDBNull(1);
@@ -49,7 +51,9 @@ namespace AlneDex.CommonBusiness.Entities.Events
                     record.SetString(2, (string)record_val.HTMLCode);
                 else record.SetDBNull(2);
                 record.SetInt64(3, record_val.Id);
-                record.SetString(4, record_val.DefaultLanguage);
+                if (record_val.DefaultLanguage != null)
+                    record.SetString(4, record_val.DefaultLanguage);
+                else record.SetDBNull(4);
                 record.SetInt32(5, record_val.VersionNumber);
                 // The counter is reset to 0 at the start of each enumeration, so every pass
                 // numbers rows from 0.

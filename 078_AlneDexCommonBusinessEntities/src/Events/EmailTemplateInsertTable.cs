@@ -46,9 +46,12 @@ namespace AlneDex.CommonBusiness.Entities.Events {
 							};
 			SqlDataRecord insertUpdateRecord = new SqlDataRecord(metaData);
 			foreach(EmailTemplate entity in this) {
-				// Name and DefaultLanguage are written without a null check, so both must be set
-				// on every entity.
-				insertUpdateRecord.SetString(0, entity.Name);
+				// Name and DefaultLanguage are written as DBNull when null.
+				if(entity.Name != null) {
+					insertUpdateRecord.SetString(0, entity.Name);
+				} else {
+					insertUpdateRecord.SetDBNull(0);
+				}
 				if(entity.Description != null) {
 					insertUpdateRecord.SetString(1, entity.Description);
 				} else {
@@ -61,7 +64,11 @@ namespace AlneDex.CommonBusiness.Entities.Events {
 				} else {
 					insertUpdateRecord.SetDBNull(2);
 				}
-				insertUpdateRecord.SetString(3, entity.DefaultLanguage);
+				if(entity.DefaultLanguage != null) {
+					insertUpdateRecord.SetString(3, entity.DefaultLanguage);
+				} else {
+					insertUpdateRecord.SetDBNull(3);
+				}
 				insertUpdateRecord.SetInt32(4, entity.PersistOrder);
 				// Lets the entity fill in any further fields of the record before it is yielded.
 				entity.PrepareDataRecord(insertUpdateRecord);

@@ -205,8 +205,8 @@ namespace AlneDex.CommonBusiness.Entities.Events
                 #region Sets Data records for current item  
                 // Name is declared NVarChar(200) and Label NVarChar(300); longer values do not fit
                 // these columns.
-                dataRecord.SetString(0, item.Name);
-                dataRecord.SetString(1, item.Label);
+                if (item.Name!=null) dataRecord.SetString(0, item.Name); else dataRecord.SetDBNull(0);
+                if (item.Label!=null) dataRecord.SetString(1, item.Label); else dataRecord.SetDBNull(1);
                 dataRecord.SetBoolean(2, item.IsVisible);
                 // Type is stored by its underlying enum integer, so reordering or renumbering the
                 // enum changes the meaning of stored rows.
@@ -281,8 +281,8 @@ namespace AlneDex.CommonBusiness.Entities.Events
             foreach (EventCatalogParameter item in this)
             {
                 #region Sets Data records for current item  
-                dataRecord.SetString(0, item.Name);
-                dataRecord.SetString(1, item.Label);
+                if (item.Name!=null) dataRecord.SetString(0, item.Name); else dataRecord.SetDBNull(0);
+                if (item.Label!=null) dataRecord.SetString(1, item.Label); else dataRecord.SetDBNull(1);
                 dataRecord.SetBoolean(2, item.IsVisible);
                 dataRecord.SetInt32(3, (int)item.Type);
                 // Id is always sent for updates, because the procedure uses it to find the row to

@@ -748,8 +748,22 @@ namespace AlneDex.CommonBusiness.Entities.Events
                     dataRecord.SetDBNull(7);
                 }
                 
-                dataRecord.SetString(8, entity.UniqueIdentifier);
-                dataRecord.SetString(9, entity.DefaultLanguage);
+                if (entity.UniqueIdentifier != null)
+                {
+                    dataRecord.SetString(8, entity.UniqueIdentifier);
+                }
+                else
+                {
+                    dataRecord.SetDBNull(8);
+                }
+                if (entity.DefaultLanguage != null)
+                {
+                    dataRecord.SetString(9, entity.DefaultLanguage);
+                }
+                else
+                {
+                    dataRecord.SetDBNull(9);
+                }
                 dataRecord.SetInt32(10, entity.PersistOrder);
                 entity.PrepareDataRecord(dataRecord);
                 yield return dataRecord;

@@ -95,8 +95,22 @@ namespace AlneDex.CommonBusiness.Entities.Events
 					record.SetDBNull(7);
 				}
 				record.SetInt64(8, current.Id);
-				record.SetString(9, current.UniqueIdentifier);
-				record.SetString(10, current.DefaultLanguage);
+				if (current.UniqueIdentifier != null)
+				{
+					record.SetString(9, current.UniqueIdentifier);
+				}
+				else
+				{
+					record.SetDBNull(9);
+				}
+				if (current.DefaultLanguage != null)
+				{
+					record.SetString(10, current.DefaultLanguage);
+				}
+				else
+				{
+					record.SetDBNull(10);
+				}
 				record.SetInt32(11, current.VersionNumber);
 				record.SetInt32(12, counter++);
 				// Runs after the fixed columns are filled, so the entry can override any of them.

@@ -41,7 +41,14 @@ namespace AlneDex.CommonBusiness.Entities.Events
             foreach (EventOwner entity in (List<EventOwner>)this)
             {
 
-                dataRecord.SetString(0, entity.Key);
+                if (entity.Key != null)
+                {
+                    dataRecord.SetString(0, entity.Key);
+                }
+                else
+                {
+                    dataRecord.SetDBNull(0);
+                }
                 dataRecord.SetInt64(1, entity.Id);
                 dataRecord.SetInt64(2, entity.EventSubscriptionOwnersId);
 				dataRecord.SetInt32(3, entity.VersionNumber);

@@ -35,7 +35,14 @@ namespace AlneDex.CommonBusiness.Entities.Events
 			foreach(EventSubscriptionAttachment entity in this)
 			{
 				/// Map object properties to @Table User-Defined table type parameters
-				record.SetString(0, entity.Name); 
+				if(entity.Name != null)
+				{
+					record.SetString(0, entity.Name);
+				}
+				else
+				{
+					record.SetDBNull(0);
+				}
 				// ReceiptNameFormat may be null and is sent as a database null instead of passing
 				// null to SetString.
 				if(entity.ReceiptNameFormat == null)

@@ -43,9 +43,23 @@ namespace AlneDex.CommonBusiness.Entities.Events
             foreach (EventSubscriptionAttachmentProperty entity in this)
             {
                 /// Map object properties to @Table User-Defined table type parameters
-                record.SetString(0, entity.Name); 
+                if (entity.Name != null)
+                {
+                    record.SetString(0, entity.Name);
+                }
+                else
+                {
+                    record.SetDBNull(0);
+                }
                 record.SetInt32(1, (int)entity.Type);
-                record.SetString(2, entity.Value);
+                if (entity.Value != null)
+                {
+                    record.SetString(2, entity.Value);
+                }
+                else
+                {
+                    record.SetDBNull(2);
+                }
                 // Id and VersionNumber travel together so the update can identify the row and its
                 // version.
                 record.SetInt64(3, entity.Id);

@@ -35,9 +35,23 @@ namespace AlneDex.CommonBusiness.Entities.Events
 			foreach(EventSubscriptionAttachmentProperty entity in this)
 			{
 				/// Map object properties to @Table User-Defined table type parameters
-				record.SetString(0, entity.Name); 
+				if (entity.Name != null)
+				{
+					record.SetString(0, entity.Name);
+				}
+				else
+				{
+					record.SetDBNull(0);
+				}
 				record.SetInt32(1, (int)entity.Type);
-                record.SetString(2, entity.Value);
+                if (entity.Value != null)
+                {
+                        record.SetString(2, entity.Value);
+                }
+                else
+                {
+                        record.SetDBNull(2);
+                }
                 // The parent attachment id is written as a plain value, so it must already be set
                 // before streaming, or the row carries whatever the property holds.
                 record.SetInt64(3, entity.EventSubscriptionAttachmentPropertiesId);

@@ -37,7 +37,10 @@ namespace AlneDex.CommonBusiness.Entities.Events
             counter = 0;
             foreach (var item in (List<EventSubscriptionAttachment>)this)
             {
-                record.SetString(0, item.Name);
+                if (item.Name != null)
+                    record.SetString(0, item.Name);
+                else
+                    record.SetDBNull(0);
                 if (item.ReceiptNameFormat == null)
                     record.SetDBNull(1);
                 else

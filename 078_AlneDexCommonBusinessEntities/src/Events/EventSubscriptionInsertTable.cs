@@ -44,9 +44,16 @@ namespace AlneDex.CommonBusiness.Entities.Events
             foreach (var instance in (List<EventSubscription>)this)
             {
 
-                // Name, Description, EventCatalog and UniqueIdentifier are written without a null
-                // check, unlike the optional columns that get SetDBNull.
-                sqlDataRecord.SetString(0, instance.Name);
+                // Name, Description, EventCatalog and UniqueIdentifier get SetDBNull when null, like
+                // the optional columns.
+                if (instance.Name != null)
+                {
+                    sqlDataRecord.SetString(0, instance.Name);
+                }
+                else
+                {
+                    sqlDataRecord.SetDBNull(0);
+                }
 
                 // Because the record is reused, every column needs a value or DB null on each row;
                 // otherwise it keeps the previous subscription's value.
@@ -58,7 +65,14 @@ namespace AlneDex.CommonBusiness.Entities.Events
                 {
                     sqlDataRecord.SetDBNull(1);
                 }
-                sqlDataRecord.SetString(2, instance.Description);
+                if (instance.Description != null)
+                {
+                    sqlDataRecord.SetString(2, instance.Description);
+                }
+                else
+                {
+                    sqlDataRecord.SetDBNull(2);
+                }
                 if (instance.BeginDate != null)
                 {
                     sqlDataRecord.SetDateTime(3, instance.BeginDate.Value);
@@ -75,7 +89,14 @@ namespace AlneDex.CommonBusiness.Entities.Events
                 {
                     sqlDataRecord.SetDBNull(4);
                 }
-                sqlDataRecord.SetString(5, instance.EventCatalog);
+                if (instance.EventCatalog != null)
+                {
+                    sqlDataRecord.SetString(5, instance.EventCatalog);
+                }
+                else
+                {
+                    sqlDataRecord.SetDBNull(5);
+                }
                 // The enum is sent as its integer value into the Int column.
                 sqlDataRecord.SetInt32(6, (int)instance.JobType);
                 if (instance.MessageSubject != null)
@@ -164,7 +185,14 @@ namespace AlneDex.CommonBusiness.Entities.Events
                 sqlDataRecord.SetBoolean(17, instance.IsEventAdmin);
                 // ActivationState is not nullable, so an integer is always written here.
                 sqlDataRecord.SetInt32(18, (int)instance.ActivationState);
-                sqlDataRecord.SetString(19, instance.UniqueIdentifier);
+                if (instance.UniqueIdentifier != null)
+                {
+                    sqlDataRecord.SetString(19, instance.UniqueIdentifier);
+                }
+                else
+                {
+                    sqlDataRecord.SetDBNull(19);
+                }
                 // PersistOrder is written on every row as a plain integer.
                 sqlDataRecord.SetInt32(20, instance.PersistOrder);
                 // Runs after the standard columns so the subscription can set further values on

@@ -215,8 +215,18 @@ namespace AlneDex.CommonBusiness.Entities.Events
 		IEnumerator<SqlDataRecord> IEnumerable<SqlDataRecord>.GetEnumerator() {
 			Microsoft.SqlServer.Server.SqlDataRecord record = new Microsoft.SqlServer.Server.SqlDataRecord(new Microsoft.SqlServer.Server.SqlMetaData("Code", System.Data.SqlDbType.NVarChar, ((long)(50))), new Microsoft.SqlServer.Server.SqlMetaData("Name", System.Data.SqlDbType.NVarChar, ((long)(50))), new Microsoft.SqlServer.Server.SqlMetaData("Description", System.Data.SqlDbType.NVarChar, ((long)(300))), new Microsoft.SqlServer.Server.SqlMetaData("EventSubscriptionMarkets", System.Data.SqlDbType.BigInt), new Microsoft.SqlServer.Server.SqlMetaData("PersistOrder", System.Data.SqlDbType.Int));
 			foreach (EventSubscriptionMarketItem item in this) {
-				record.SetString(0, item.Code);
-				record.SetString(1, item.Name);
+				if ((item.Code != null)) {
+					record.SetString(0, item.Code);
+				}
+				else {
+					record.SetDBNull(0);
+				}
+				if ((item.Name != null)) {
+					record.SetString(1, item.Name);
+				}
+				else {
+					record.SetDBNull(1);
+				}
 				if ((item.Description != null)) {
 					record.SetString(2, item.Description);
 				}
@@ -251,8 +261,18 @@ namespace AlneDex.CommonBusiness.Entities.Events
 			Microsoft.SqlServer.Server.SqlDataRecord record = new Microsoft.SqlServer.Server.SqlDataRecord(new Microsoft.SqlServer.Server.SqlMetaData("Code", System.Data.SqlDbType.NVarChar, ((long)(50))), new Microsoft.SqlServer.Server.SqlMetaData("Name", System.Data.SqlDbType.NVarChar, ((long)(50))), new Microsoft.SqlServer.Server.SqlMetaData("Description", System.Data.SqlDbType.NVarChar, ((long)(300))), new Microsoft.SqlServer.Server.SqlMetaData("Id", System.Data.SqlDbType.BigInt), new Microsoft.SqlServer.Server.SqlMetaData("EventSubscriptionMarkets", System.Data.SqlDbType.BigInt), new Microsoft.SqlServer.Server.SqlMetaData("VersionNumber", System.Data.SqlDbType.Int), new Microsoft.SqlServer.Server.SqlMetaData("RowIdx", System.Data.SqlDbType.Int));
 			this.counter = 0;
 			foreach (EventSubscriptionMarketItem item in this) {
-				record.SetString(0, item.Code);
-				record.SetString(1, item.Name);
+				if ((item.Code != null)) {
+					record.SetString(0, item.Code);
+				}
+				else {
+					record.SetDBNull(0);
+				}
+				if ((item.Name != null)) {
+					record.SetString(1, item.Name);
+				}
+				else {
+					record.SetDBNull(1);
+				}
 				if ((item.Description != null)) {
 					record.SetString(2, item.Description);
 				}

@@ -48,7 +48,10 @@ namespace AlneDex.CommonBusiness.Entities.Events
 			{
 				// Column order must match the metadata above: name, value, Not, IsEmpty, parent
 				// id, order.
-				dataRecord.SetString(0, entity.ParameterName);
+				if (entity.ParameterName != null)
+					dataRecord.SetString(0, entity.ParameterName);
+				else
+					dataRecord.SetDBNull(0);
                 // A null value is sent as DBNull, so the table-valued row keeps NULL instead of
                 // failing in SetString.
                 if (entity.ParameterValue != null)

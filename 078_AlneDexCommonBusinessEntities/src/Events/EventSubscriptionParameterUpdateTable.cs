@@ -50,7 +50,10 @@ namespace AlneDex.CommonBusiness.Entities.Events
 			{
                 // Column order must match the metadata: name, value, Not, IsEmpty, Id, parent id,
                 // version, row index.
-                dataRecord.SetString(0, entity.ParameterName);
+                if (entity.ParameterName != null)
+                    dataRecord.SetString(0, entity.ParameterName);
+                else
+                    dataRecord.SetDBNull(0);
                 if (entity.ParameterValue != null)
                     dataRecord.SetString(1, entity.ParameterValue);
                 else

@@ -65,9 +65,16 @@ namespace AlneDex.CommonBusiness.Entities.Events
       counter = 0;
       foreach (EventSubscription item in this)
       {
-        // Name, Description, EventCatalog and UniqueIdentifier are written directly with no DBNull
-        // fallback, unlike the optional columns below.
-        record.SetString(0, item.Name);
+        // Name, Description, EventCatalog and UniqueIdentifier fall back to DBNull when null, like
+        // the optional columns below.
+        if ((item.Name != null))
+        {
+          record.SetString(0, item.Name);
+        }
+        else
+        {
+          record.SetDBNull(0);
+        }
         if ((item.Code != null))
         {
           record.SetString(1, item.Code);
@@ -76,7 +83,14 @@ namespace AlneDex.CommonBusiness.Entities.Events
         {
           record.SetDBNull(1);
         }
-        record.SetString(2, item.Description);
+        if ((item.Description != null))
+        {
+          record.SetString(2, item.Description);
+        }
+        else
+        {
+          record.SetDBNull(2);
+        }
         // Null dates become DBNull. Otherwise the value is written as DateTime2.
         if ((item.BeginDate != null))
         {
@@ -94,7 +108,14 @@ namespace AlneDex.CommonBusiness.Entities.Events
         {
           record.SetDBNull(4);
         }
-        record.SetString(5, item.EventCatalog);
+        if ((item.EventCatalog != null))
+        {
+          record.SetString(5, item.EventCatalog);
+        }
+        else
+        {
+          record.SetDBNull(5);
+        }
         // Enum-valued columns are sent as their underlying int values.
         record.SetInt32(6, (int)item.JobType);
         if ((item.MessageSubject != null))
@@ -182,7 +203,14 @@ namespace AlneDex.CommonBusiness.Entities.Events
         record.SetBoolean(17, item.IsEventAdmin);
         record.SetInt64(18, item.Id);
         record.SetInt32(19, (int)item.ActivationState);
-        record.SetString(20, item.UniqueIdentifier);
+        if ((item.UniqueIdentifier != null))
+        {
+          record.SetString(20, item.UniqueIdentifier);
+        }
+        else
+        {
+          record.SetDBNull(20);
+        }
         record.SetInt32(21, item.VersionNumber);
         // RowIdx gives each streamed row a sequence number. The counter is reset to 0 at the start
         // of each enumeration, so every pass numbers rows from 0.

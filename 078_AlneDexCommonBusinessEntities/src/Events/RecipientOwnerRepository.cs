@@ -259,8 +259,10 @@ namespace AlneDex.CommonBusiness.Entities.Events {
             SqlDataRecord DataRecordInternal = new SqlDataRecord(metaData);
 
             foreach (var recipientOwner in this) {
-                DataRecordInternal.SetString(0, recipientOwner.Code);
-                DataRecordInternal.SetString(1, recipientOwner.OwnerType);
+                if((recipientOwner.Code != null)) DataRecordInternal.SetString(0, recipientOwner.Code);
+                else DataRecordInternal.SetDBNull(0);
+                if((recipientOwner.OwnerType != null)) DataRecordInternal.SetString(1, recipientOwner.OwnerType);
+                else DataRecordInternal.SetDBNull(1);
                 if((recipientOwner.Description != null)) DataRecordInternal.SetString(2, recipientOwner.Description);
                 else DataRecordInternal.SetDBNull(2);
                 DataRecordInternal.SetInt64(3, recipientOwner.EventSubscriptionRecipientsId);
@@ -301,8 +303,10 @@ namespace AlneDex.CommonBusiness.Entities.Events {
 
             counter = 0;
             foreach (var recipientOwner in this) {
-                DataRecordInternal.SetString(0, recipientOwner.Code);
-                DataRecordInternal.SetString(1, recipientOwner.OwnerType);
+                if((recipientOwner.Code != null)) DataRecordInternal.SetString(0, recipientOwner.Code);
+                else DataRecordInternal.SetDBNull(0);
+                if((recipientOwner.OwnerType != null)) DataRecordInternal.SetString(1, recipientOwner.OwnerType);
+                else DataRecordInternal.SetDBNull(1);
                 if((recipientOwner.Description != null)) DataRecordInternal.SetString(2, recipientOwner.Description);
                 else DataRecordInternal.SetDBNull(2);
                 DataRecordInternal.SetInt64(3, recipientOwner.Id);

@@ -463,7 +463,14 @@ namespace AlneDex.CommonBusiness.Entities.Events
             SqlDataRecord r = new SqlDataRecord(s);
             foreach (TotalFeedbackInfo entity in this)
             {
-                r.SetString(0, entity.ReplyIdentifier);
+                if (entity.ReplyIdentifier != null)
+                {
+                    r.SetString(0, entity.ReplyIdentifier);
+                }
+                else
+                {
+                    r.SetDBNull(0);
+                }
                 if (entity.LotIdentifier != null)
                 {
                     r.SetString(1, entity.LotIdentifier);
@@ -524,7 +531,14 @@ namespace AlneDex.CommonBusiness.Entities.Events
             counter = 0;
             foreach (TotalFeedbackInfo entity in this)
             {
-                r.SetString(0, entity.ReplyIdentifier);
+                if (entity.ReplyIdentifier != null)
+                {
+                    r.SetString(0, entity.ReplyIdentifier);
+                }
+                else
+                {
+                    r.SetDBNull(0);
+                }
                 if (entity.LotIdentifier != null)
                 {
                     r.SetString(1, entity.LotIdentifier);

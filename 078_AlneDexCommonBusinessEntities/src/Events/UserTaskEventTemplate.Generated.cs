@@ -243,7 +243,7 @@ namespace AlneDex.CommonBusiness.Entities.Events {
 	            if (item.SendReminder.HasValue) { record.SetBoolean(5, item.SendReminder.Value); } else { record.SetDBNull(5); };
 	            if (item.ReminderPeriod.HasValue) { record.SetInt32(6, item.ReminderPeriod.Value.ToInt()); } else { record.SetDBNull(6); };
 	            if (item.Description != null) {record.SetString(7, item.Description);} else {record.SetDBNull(7);};
-	            record.SetString(8, item.Subject);
+	            if (item.Subject != null) { record.SetString(8, item.Subject); } else { record.SetDBNull(8); }
 	            if (item.EventSubscriptionTaskTemplateId.HasValue) { record.SetInt64(9, item.EventSubscriptionTaskTemplateId.Value); } else { record.SetDBNull(9); }
 	            record.SetInt32(10, item.PersistOrder);
 
@@ -291,7 +291,7 @@ namespace AlneDex.CommonBusiness.Entities.Events {
 	            if (item.SendReminder.HasValue) { record.SetBoolean(5, item.SendReminder.Value); } else { record.SetDBNull(5); };
 	            if (item.ReminderPeriod.HasValue) { record.SetInt32(6, item.ReminderPeriod.Value.ToInt()); } else { record.SetDBNull(6); };
 	            if (item.Description != null) {record.SetString(7, item.Description);} else {record.SetDBNull(7);};
-	            record.SetString(8, item.Subject);
+	            if (item.Subject != null) { record.SetString(8, item.Subject); } else { record.SetDBNull(8); }
 	            record.SetInt64(9, item.Id);
 	            if (item.EventSubscriptionTaskTemplateId.HasValue) { record.SetInt64(10, item.EventSubscriptionTaskTemplateId.Value); } else { record.SetDBNull(10); }
 	            record.SetInt32(11, item.VersionNumber);
