@@ -85,13 +85,11 @@ namespace AlneDex.ExternalIntegration.Entities.Eauctions.BusinessTransactions
             ContractNoticeRef cont = ContractNoticeRefGenerated.Repository.GetContractNoticeRefByRequestUniqueIdentifier(procedure.UniqueIdentifier);
             ProcedureProfileInstance ppi = ProcedureProfileInstanceGenerated.Repository.GetProcedureProfileInstanceByUniqueIdentifier(cont.PPI);
 
-            // This list is reset per company, so each excluded supplier's message goes only to
-            // that company's boxes.
-            CustomList<RelatedPPI> relatedPPIs = new CustomList<RelatedPPI>();
-
             foreach (var companyItem in companies)
             {
-                relatedPPIs = new CustomList<RelatedPPI>();
+                // A new list per company, so each excluded supplier's message goes only to that
+                // company's boxes.
+                CustomList<RelatedPPI> relatedPPIs = new CustomList<RelatedPPI>();
 
                 // Companies with no related profile instance add nothing here but are still looked
                 // up and can still be messaged.

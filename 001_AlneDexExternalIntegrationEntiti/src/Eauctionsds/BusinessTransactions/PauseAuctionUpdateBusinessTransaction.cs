@@ -77,7 +77,7 @@ namespace AlneDex.ExternalIntegration.Entities.Eauctionsds.BusinessTransactions
                 var clientDispatcher = new ClientDispatcher();
                 clientDispatcher.SendToEAuction(BusinessTransaction.CurrentContext.LoginCompanyCode, BusinessTransaction.CurrentContext.ResponsibleUser, Fenlalio.CommonLibrary.Entities.Communications.CommunicationsHelper.EAuctionOperationEnum.Update, serializedAuction, true);
             }
-            catch (Exception e)
+            catch (Exception)
             {
                 // Marks the output as failed before rethrowing, so the error result is set even
                 // though the step throws.
