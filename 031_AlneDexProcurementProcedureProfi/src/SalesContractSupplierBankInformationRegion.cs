@@ -64,13 +64,14 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                 {
                     if (_allRegionPropertiesPaths == null)
                     {
-                        _allRegionPropertiesPaths = new List<string>();
-                        _allRegionPropertiesPaths.Add("Model_ShowGroupedCompanyInformation");
-                        _allRegionPropertiesPaths.Add("Model_CurrentContract_ContractSupplierBankInformation");
-                        _allRegionPropertiesPaths.Add("item_CompanyName");
-                        _allRegionPropertiesPaths.Add("item_BankName");
-                        _allRegionPropertiesPaths.Add("item_AccountType");
-                        _allRegionPropertiesPaths.Add("item_AccountNumber");
+                        List<string> paths = new List<string>();
+                        paths.Add("Model_ShowGroupedCompanyInformation");
+                        paths.Add("Model_CurrentContract_ContractSupplierBankInformation");
+                        paths.Add("item_CompanyName");
+                        paths.Add("item_BankName");
+                        paths.Add("item_AccountType");
+                        paths.Add("item_AccountNumber");
+                        _allRegionPropertiesPaths = paths;
                     }
                 }
             }
