@@ -119,23 +119,24 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                 {
                     if (_allRegionPropertiesPaths == null)
                     {
-                        _allRegionPropertiesPaths = new System.Collections.Generic.List<string>();
+                        System.Collections.Generic.List<string> paths = new System.Collections.Generic.List<string>();
                         
                         // Property 1
-                        _allRegionPropertiesPaths.Add("Model_SalesContractModificationToApply");
+                        paths.Add("Model_SalesContractModificationToApply");
                         
                         // Property 2
-                        _allRegionPropertiesPaths.Add("item_UniqueIdentifier");
+                        paths.Add("item_UniqueIdentifier");
                         
                         // Property 3
-                        _allRegionPropertiesPaths.Add("item_Type");
+                        paths.Add("item_Type");
                         
                         // Property 4
-                        _allRegionPropertiesPaths.Add("item_CreationDate");
+                        paths.Add("item_CreationDate");
                         
                         // Property 5
-                        _allRegionPropertiesPaths.Add("item_ModificationPurpose");
+                        paths.Add("item_ModificationPurpose");
                         
+                        _allRegionPropertiesPaths = paths;
                     }
                 }   
             }
