@@ -28,13 +28,14 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                 if ((this._regionProperties == null)) {
                     lock (this._regionPropertiesLock) {
                         if ((this._regionProperties == null)) {
-                            this._regionProperties = new System.Collections.Generic.List<Property>();
+                            System.Collections.Generic.List<Property> regionProperties = new System.Collections.Generic.List<Property>();
                             if (((this.Properties != null) 
                                         && (this.Properties.Count > 0))) {
                                 foreach (Property prop in this.Properties) {
-                                    this._regionProperties.Add(prop);
+                                    regionProperties.Add(prop);
                                 }
                             }
+                            this._regionProperties = regionProperties;
                         }
                     }
                 }
@@ -62,10 +63,11 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
             if ((WarrantyApprovalWithoutWorkflowRegion._allRegionPropertiesPaths == null)) {
                 lock (WarrantyApprovalWithoutWorkflowRegion._allRegionPropertiesPathsLock) {
                     if ((WarrantyApprovalWithoutWorkflowRegion._allRegionPropertiesPaths == null)) {
-                        WarrantyApprovalWithoutWorkflowRegion._allRegionPropertiesPaths = new System.Collections.Generic.List<string>();
-                        WarrantyApprovalWithoutWorkflowRegion._allRegionPropertiesPaths.Add("Model_ApprovalInformation");
-                        WarrantyApprovalWithoutWorkflowRegion._allRegionPropertiesPaths.Add("Model_CurrentWarranty_IsApproved");
-                        WarrantyApprovalWithoutWorkflowRegion._allRegionPropertiesPaths.Add("Model_CurrentWarranty_RejectReason");
+                        System.Collections.Generic.List<string> paths = new System.Collections.Generic.List<string>();
+                        paths.Add("Model_ApprovalInformation");
+                        paths.Add("Model_CurrentWarranty_IsApproved");
+                        paths.Add("Model_CurrentWarranty_RejectReason");
+                        WarrantyApprovalWithoutWorkflowRegion._allRegionPropertiesPaths = paths;
                     }
                 }
             }
