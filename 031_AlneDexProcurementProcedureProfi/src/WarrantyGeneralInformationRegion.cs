@@ -28,13 +28,14 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                 if ((this._regionProperties == null)) {
                     lock (this._regionPropertiesLock) {
                         if ((this._regionProperties == null)) {
-                            this._regionProperties = new System.Collections.Generic.List<Property>();
+                            System.Collections.Generic.List<Property> regionProperties = new System.Collections.Generic.List<Property>();
                             if (((this.Properties != null) 
                                         && (this.Properties.Count > 0))) {
                                 foreach (Property prop in this.Properties) {
-                                    this._regionProperties.Add(prop);
+                                    regionProperties.Add(prop);
                                 }
                             }
+                            this._regionProperties = regionProperties;
                         }
                     }
                 }
@@ -62,34 +63,35 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
             if ((WarrantyGeneralInformationRegion._allRegionPropertiesPaths == null)) {
                 lock (WarrantyGeneralInformationRegion._allRegionPropertiesPathsLock) {
                     if ((WarrantyGeneralInformationRegion._allRegionPropertiesPaths == null)) {
-                        WarrantyGeneralInformationRegion._allRegionPropertiesPaths = new System.Collections.Generic.List<string>();
-                        WarrantyGeneralInformationRegion._allRegionPropertiesPaths.Add("Model_WarrantyPurposesAuxList");
-                        WarrantyGeneralInformationRegion._allRegionPropertiesPaths.Add("Model_CurrentWarranty_SupplierAttachments");
-                        WarrantyGeneralInformationRegion._allRegionPropertiesPaths.Add("Model_CurrentWarranty_UniqueIdentifier");
-                        WarrantyGeneralInformationRegion._allRegionPropertiesPaths.Add("Model_CurrentWarranty_ParentUniqueIdentifier");
-                        WarrantyGeneralInformationRegion._allRegionPropertiesPaths.Add("Model_CurrentWarranty_Reference");
-                        WarrantyGeneralInformationRegion._allRegionPropertiesPaths.Add("Model_CurrentWarranty_WarrantyNumber");
-                        WarrantyGeneralInformationRegion._allRegionPropertiesPaths.Add("Model_CurrentWarranty_Purposes");
-                        WarrantyGeneralInformationRegion._allRegionPropertiesPaths.Add("item_IsSelected");
-                        WarrantyGeneralInformationRegion._allRegionPropertiesPaths.Add("item_WarrantyPurposeType");
-                        WarrantyGeneralInformationRegion._allRegionPropertiesPaths.Add("item_Value");
-                        WarrantyGeneralInformationRegion._allRegionPropertiesPaths.Add("item_EndDate");
-                        WarrantyGeneralInformationRegion._allRegionPropertiesPaths.Add("Model_CurrentWarranty_WarrantyType");
-                        WarrantyGeneralInformationRegion._allRegionPropertiesPaths.Add("Model_CurrentWarranty_InsuranceCompany");
-                        WarrantyGeneralInformationRegion._allRegionPropertiesPaths.Add("Model_CurrentWarranty_InsurancePolicyNumber");
-                        WarrantyGeneralInformationRegion._allRegionPropertiesPaths.Add("Model_CurrentWarranty_InsuredCompany");
-                        WarrantyGeneralInformationRegion._allRegionPropertiesPaths.Add("Model_CurrentWarranty_InsuredBeneficiary");
-                        WarrantyGeneralInformationRegion._allRegionPropertiesPaths.Add("Model_CurrentWarranty_SupportDataUniqueIdentifier");
-                        WarrantyGeneralInformationRegion._allRegionPropertiesPaths.Add("Model_CurrentWarranty_Entity");
-                        WarrantyGeneralInformationRegion._allRegionPropertiesPaths.Add("Model_CurrentWarranty_Bank");
-                        WarrantyGeneralInformationRegion._allRegionPropertiesPaths.Add("Model_CurrentWarranty_WarrantySubType");
-                        WarrantyGeneralInformationRegion._allRegionPropertiesPaths.Add("Model_CurrentWarranty_CertificateNumber");
-                        WarrantyGeneralInformationRegion._allRegionPropertiesPaths.Add("item_Description");
-                        WarrantyGeneralInformationRegion._allRegionPropertiesPaths.Add("item_Name");
-                        WarrantyGeneralInformationRegion._allRegionPropertiesPaths.Add("Model_CurrentWarranty_CreateWarrantyDate");
-                        WarrantyGeneralInformationRegion._allRegionPropertiesPaths.Add("Model_CurrentWarranty_WarrantyModifications");
-                        WarrantyGeneralInformationRegion._allRegionPropertiesPaths.Add("item_Date");
-                        WarrantyGeneralInformationRegion._allRegionPropertiesPaths.Add("Model_CurrentWarranty_CancelDate");
+                        System.Collections.Generic.List<string> paths = new System.Collections.Generic.List<string>();
+                        paths.Add("Model_WarrantyPurposesAuxList");
+                        paths.Add("Model_CurrentWarranty_SupplierAttachments");
+                        paths.Add("Model_CurrentWarranty_UniqueIdentifier");
+                        paths.Add("Model_CurrentWarranty_ParentUniqueIdentifier");
+                        paths.Add("Model_CurrentWarranty_Reference");
+                        paths.Add("Model_CurrentWarranty_WarrantyNumber");
+                        paths.Add("Model_CurrentWarranty_Purposes");
+                        paths.Add("item_IsSelected");
+                        paths.Add("item_WarrantyPurposeType");
+                        paths.Add("item_Value");
+                        paths.Add("item_EndDate");
+                        paths.Add("Model_CurrentWarranty_WarrantyType");
+                        paths.Add("Model_CurrentWarranty_InsuranceCompany");
+                        paths.Add("Model_CurrentWarranty_InsurancePolicyNumber");
+                        paths.Add("Model_CurrentWarranty_InsuredCompany");
+                        paths.Add("Model_CurrentWarranty_InsuredBeneficiary");
+                        paths.Add("Model_CurrentWarranty_SupportDataUniqueIdentifier");
+                        paths.Add("Model_CurrentWarranty_Entity");
+                        paths.Add("Model_CurrentWarranty_Bank");
+                        paths.Add("Model_CurrentWarranty_WarrantySubType");
+                        paths.Add("Model_CurrentWarranty_CertificateNumber");
+                        paths.Add("item_Description");
+                        paths.Add("item_Name");
+                        paths.Add("Model_CurrentWarranty_CreateWarrantyDate");
+                        paths.Add("Model_CurrentWarranty_WarrantyModifications");
+                        paths.Add("item_Date");
+                        paths.Add("Model_CurrentWarranty_CancelDate");
+                        WarrantyGeneralInformationRegion._allRegionPropertiesPaths = paths;
                     }
                 }
             }
