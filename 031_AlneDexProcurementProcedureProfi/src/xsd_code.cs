@@ -50,14 +50,15 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
                 if ((_parametersValues == null)) {
                     lock (_parametersValuesLock) {
                         if ((_parametersValues == null)) {
-                            _parametersValues = new System.Collections.Generic.List<ParameterBaseRaw>();
+                            System.Collections.Generic.List<ParameterBaseRaw> values = new System.Collections.Generic.List<ParameterBaseRaw>();
                             if (((this.FillParameters != null) 
                                         && (this.FillParameters.Count > 0))) {
                                 foreach (ParameterBaseRaw parameter in this.FillParameters) {
                                     parameter.Name = parameter.GetType().Name.Replace("BuyerDossierCreateProcedure", "").Replace("Parameter", "");
-                                    _parametersValues.Add(parameter);
+                                    values.Add(parameter);
                                 }
                             }
+                            _parametersValues = values;
                         }
                     }
                 }
