@@ -48,6 +48,18 @@ namespace AlneDex.Database.Community.Migration.Companies.Loading
             }
         }
 
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+            {
+                foreach (TextWriter item in Writers)
+                {
+                    item.Dispose();
+                }
+            }
+            base.Dispose(disposing);
+        }
+
         //Flush -> all
         public override void Flush()
         {
