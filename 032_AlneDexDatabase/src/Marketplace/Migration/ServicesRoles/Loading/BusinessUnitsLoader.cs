@@ -155,10 +155,9 @@ namespace AlneDex.Database.Marketplace.Migration.ServicesRoles.Loading
                 //add businessunit root to company ref 
                 foreach (CompanyRef companyRef in companyRefsWithCompanyCode)
                 {
-                    // The indexer throws KeyNotFoundException when companyRef.Code is not a key of
-                    // companiesDictionary, which would stop the whole run before anything is
-                    // saved.
-                    var companyCommu = companiesDictionary[companyRef.Code];
+                    // companiesDictionary is keyed by ExternalId, so the company row is found by
+                    // its Code; companyCommu is null when no row matches.
+                    var companyCommu = companiesDictionary.Values.FirstOrDefault(c => c.Code == companyRef.Code);
                     List<GetAllCompaniesAndUsersByMembershipWithExternalIDQueryResultSet> listMemberships;
                     // TryGetValue leaves listMemberships null for a company without memberships.
                     // The null check before the user loop depends on this.
@@ -228,9 +227,9 @@ namespace AlneDex.Database.Marketplace.Migration.ServicesRoles.Loading
                         if (businessUnitsToAdd.Count > SIZE_OF_LIST_TO_PERSIST)
                         {
                             name = typeof(BusinessUnitsLoader).FullName;
-                            // This timestamp uses local time, while the other transactions in this
-                            // method use UtcNow.
-                            appInfo = new ApplicationInfo() { ClientApplicationName = CommonSettings.ApplicationName, ClientApplicationDateTime = DateTime.Now };
+                            // This timestamp uses UtcNow, like the other transactions in this
+                            // method.
+                            appInfo = new ApplicationInfo() { ClientApplicationName = CommonSettings.ApplicationName, ClientApplicationDateTime = DateTime.UtcNow };
                             using (BusinessTransaction bt = new BusinessTransaction(name, appInfo, new SessionInfo() { ResponsibleUser = CommonSettings.SystemUserCode, LoggedCompanyCode = CommonSettings.SystemCompanyCode, CultureCode = CultureInfo.CurrentCulture.Name }, new ProcessInfo(), false))
                             {
                                 BusinessUnitGenerated.Repository.Save(businessUnitsToAdd);
