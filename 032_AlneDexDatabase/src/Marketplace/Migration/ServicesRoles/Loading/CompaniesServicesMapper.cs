@@ -245,6 +245,12 @@ namespace AlneDex.Database.Marketplace.Migration.ServicesRoles.Loading
             {
                 string companyId;
 
+                if (data.Length <= new[] { IDX_COMPANY_ID, IDX_SERVICE_CODE, IDX_SERVICE_PRICE, IDX_SERVICE_EXPIRE_DATE, IDX_SERVICE_STATE, IDX_PILHA_GLOBAL }.Max())
+                {
+                    log.Add($"Line Ignored: {string.Join(";", data)}");
+                    return;
+                }
+
                 //Impossible to Insert the current company because it doesn't exist
                 if (companiesDictionary.ContainsKey(data[IDX_COMPANY_ID]))
                 {
@@ -445,13 +451,14 @@ namespace AlneDex.Database.Marketplace.Migration.ServicesRoles.Loading
 
                             //Create the question line of type total
                             BusinessItemLine questionLineTotal = BusinessItemLine.Factory(ItemLineTypeEnum.Question, bic);
-                            questionLine.CreatedOnDocument = DataSheetDocumentTypeEnum.Total;
+                            questionLineTotal.CreatedOnDocument = DataSheetDocumentTypeEnum.Total;
                             questionLineTotal.ItemCode = item;
                             // There is a single TotalLine on the question, so each offer replaces
                             // it and the last offer in the row is the one that stays.
                             priceListQuestion.TotalLine = questionLineTotal;
                         }
                         bio.Question = priceListQuestion;
+                        tempBOC.Outlines.Add(bio);
 
                         // Runs after all lines are attached, so that the conversion sees every
                         // offer of the row.
@@ -538,6 +545,7 @@ namespace AlneDex.Database.Marketplace.Migration.ServicesRoles.Loading
                                     var balanceKey = $"{companyId}.{item.CreditQueueId}";
 
                                     BalancePoint balancePoint = null;
+                                    lock (existentBalancePoints)
                                     if (!existentBalancePoints.TryGetValue(balanceKey, out balancePoint))
                                     {
                                         balancePoint = new BalancePoint
@@ -568,9 +576,8 @@ namespace AlneDex.Database.Marketplace.Migration.ServicesRoles.Loading
                                             tempBag.Add(balancePoint);
                                         }
 
-                                        // GetOrAdd keeps an entry that is already present, so if
-                                        // two workers raced here, the dictionary holds one point
-                                        // while both were added to the save batch.
+                                        // Made under the lock above, so each key gets one point,
+                                        // queued once for saving.
                                         existentBalancePoints.GetOrAdd(balanceKey, balancePoint);
                                     }
 
@@ -599,8 +606,11 @@ namespace AlneDex.Database.Marketplace.Migration.ServicesRoles.Loading
                                         // stays 0, since migration only adds credits. For example,
                                         // 0 plus 50 global credits plus a preload of 20 gives a
                                         // Balance and CreditPoints of 70.
-                                        balancePoint.Balance = balancePoint.Balance + movement.UsedPoints;
-                                        balancePoint.CreditPoints = balancePoint.Balance;
+                                        lock (balancePoint)
+                                        {
+                                            balancePoint.Balance = balancePoint.Balance + movement.UsedPoints;
+                                            balancePoint.CreditPoints = balancePoint.Balance;
+                                        }
 
                                         lock (pointActivityDetailBag)
                                         {
@@ -640,8 +650,11 @@ namespace AlneDex.Database.Marketplace.Migration.ServicesRoles.Loading
                                             Type = CreditQueueTypeEnum.None
                                         };
 
-                                        balancePoint.Balance = balancePoint.Balance + movement.UsedPoints;
-                                        balancePoint.CreditPoints = balancePoint.Balance;
+                                        lock (balancePoint)
+                                        {
+                                            balancePoint.Balance = balancePoint.Balance + movement.UsedPoints;
+                                            balancePoint.CreditPoints = balancePoint.Balance;
+                                        }
 
                                         lock (pointActivityDetailBag)
                                         {
@@ -669,6 +682,7 @@ namespace AlneDex.Database.Marketplace.Migration.ServicesRoles.Loading
                                 var balanceKey = $"{companyId}.{mappedlistCreditQueues[crd.MappedCreditName]}";
 
                                 BalancePoint balancePoint = null;
+                                lock (existentBalancePoints)
                                 if (!existentBalancePoints.TryGetValue(balanceKey, out balancePoint))
                                 {
                                     balancePoint = new BalancePoint
@@ -717,8 +731,11 @@ namespace AlneDex.Database.Marketplace.Migration.ServicesRoles.Loading
                                     Type = CreditQueueTypeEnum.None
                                 };
 
-                                balancePoint.Balance = balancePoint.Balance + movement.UsedPoints;
-                                balancePoint.CreditPoints = balancePoint.Balance;
+                                lock (balancePoint)
+                                {
+                                    balancePoint.Balance = balancePoint.Balance + movement.UsedPoints;
+                                    balancePoint.CreditPoints = balancePoint.Balance;
+                                }
 
                                 lock (pointActivityDetailBag)
                                 {
@@ -756,9 +773,8 @@ namespace AlneDex.Database.Marketplace.Migration.ServicesRoles.Loading
                 }
             });
 
-            // Estimates how many resources there are from the number of batches, not from their
-            // contents. For example, 3 bags give (3 - 1) * 1000 + 3 = 2003.
-            int approxNumOffers = ((allREsources.Count - 1) * 1000 + allREsources.Count);
+            // Counts the resources queued in all batches.
+            int approxNumOffers = allREsources.Sum(b => b.Count);
 
             tw.Write($"({approxNumOffers} Services Loaded) ");
 
@@ -866,8 +882,8 @@ namespace AlneDex.Database.Marketplace.Migration.ServicesRoles.Loading
             //Create error log
             WriteErrorLog(log);
 
-            // Local time is subtracted from a UTC start time.
-            tw.WriteLine($"- Finished! ({DateTime.Now.Subtract(totalTime)})");
+            // UTC time is subtracted from a UTC start time.
+            tw.WriteLine($"- Finished! ({DateTime.UtcNow.Subtract(totalTime)})");
         }
 
         /// <summary>
