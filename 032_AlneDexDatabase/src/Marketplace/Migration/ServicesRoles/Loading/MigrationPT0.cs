@@ -177,6 +177,7 @@ namespace AlneDex.Database.Marketplace.Migration.ServicesRoles.Loading
             // Read once, before the parallel loop. Accounts created during the loop are not added
             // to it.
             EntityList<Account> currentAccounts = AccountGenerated.Repository.GetAll();
+            Dictionary<string, Account> createdAccounts = new Dictionary<string, Account>();
             #region Option
             BusinessTransaction.PersistLog = false;
             using (BusinessTransaction bt = new BusinessTransaction(typeof(CompaniesServicesMapper).FullName,
@@ -210,6 +211,11 @@ namespace AlneDex.Database.Marketplace.Migration.ServicesRoles.Loading
             // collection it writes to is concurrent or is guarded by a lock.
             Parallel.ForEach(datas, (data) =>
             {
+                if (data.Length <= Math.Max(Math.Max(IDX_COMPANY_ID, IDX_SERVICE_CODE), Math.Max(Math.Max(IDX_SERVICE_PRICE, IDX_SERVICE_EXPIRE_DATE), Math.Max(IDX_SERVICE_STATE, IDX_PILHA_GLOBAL))))
+                {
+                    log.Add(String.Format("Invalid line: {0}", String.Join(";", data)));
+                    return;
+                }
                 //Company Code Handling
                 String companyCode;
                 // Rows whose external ID has no company are logged and produce no contract.
@@ -279,27 +285,34 @@ namespace AlneDex.Database.Marketplace.Migration.ServicesRoles.Loading
                         }
                         else
                         {
-                            buyerAccount = new Account();
-                            buyerAccount.OwnerCompanyCode = StoreProviderCompany.Code;
-                            buyerAccount.ClientCompanyCode = buyerCompany.Code;
-                            buyerAccount.PaymentMethod = paymentModeItem.UniqueIdentifier;
-                            buyerAccount.PaymentTerm = paymentTermItem.UniqueIdentifier;
-                            buyerAccount.PaymentPeriodicity = default(PaymentPeriodsEnum);
-
-                            ConcurrentBag<Account> accountBag;
-                            // The lock only picks or starts the current batch. A new batch starts
-                            // once the top one holds more than 1000. The Add below happens outside
-                            // the lock, so a batch can end a little above that size.
-                            lock (AccountBag)
+                            lock (createdAccounts)
                             {
-                                AccountBag.TryPeek(out accountBag);
-                                if (accountBag == null || accountBag.Count > 1000)
+                                if (createdAccounts.TryGetValue(companyCode, out buyerAccount) == false)
                                 {
-                                    accountBag = new ConcurrentBag<Account>();
-                                    AccountBag.Push(accountBag);
+                                    buyerAccount = new Account();
+                                    buyerAccount.OwnerCompanyCode = StoreProviderCompany.Code;
+                                    buyerAccount.ClientCompanyCode = buyerCompany.Code;
+                                    buyerAccount.PaymentMethod = paymentModeItem.UniqueIdentifier;
+                                    buyerAccount.PaymentTerm = paymentTermItem.UniqueIdentifier;
+                                    buyerAccount.PaymentPeriodicity = default(PaymentPeriodsEnum);
+                                    createdAccounts.Add(companyCode, buyerAccount);
+
+                                    ConcurrentBag<Account> accountBag;
+                                    // The lock only picks or starts the current batch. A new batch starts
+                                    // once the top one holds more than 1000. The Add below happens outside
+                                    // the lock, so a batch can end a little above that size.
+                                    lock (AccountBag)
+                                    {
+                                        AccountBag.TryPeek(out accountBag);
+                                        if (accountBag == null || accountBag.Count > 1000)
+                                        {
+                                            accountBag = new ConcurrentBag<Account>();
+                                            AccountBag.Push(accountBag);
+                                        }
+                                    }
+                                    accountBag.Add(buyerAccount);
                                 }
                             }
-                            accountBag.Add(buyerAccount);
                         }
 
                         if (buyerAccount == null)
@@ -462,7 +475,7 @@ namespace AlneDex.Database.Marketplace.Migration.ServicesRoles.Loading
                             var totalLine = BusinessItemLine.Factory(ItemLineTypeEnum.SubTotal, pagePriceListConfiguration);
 
                             //SUBTOTAL Line
-                            currentLine.CreatedOnDocument = DataSheetDocumentTypeEnum.SalesContract;
+                            totalLine.CreatedOnDocument = DataSheetDocumentTypeEnum.SalesContract;
                             totalLine.ItemCode = reference;
                             pageData.TotalLine = totalLine;
                         }
