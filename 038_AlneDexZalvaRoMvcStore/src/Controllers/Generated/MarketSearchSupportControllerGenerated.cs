@@ -949,6 +949,8 @@ if (rtrnmarketRefNameP2Gen.Text is StringFormatValueWrapper)
                 _btnGoGen = null ;
                 _frmMainFormTblMarketRefSearchTrMatchingResultsRow = null ;
                 _frmMainFormTblMarketRefSearchTrMatchingResultsRowTdMatchingResultsCell = null ;
+                _grdMarketRefSearchResults = null ;
+                _grdMarketRefSearchResultsLnkLinkChangePagingStyle = null ;
                 _frmMainFormTblMarketRefSearchTrButtonRow = null ;
                 _frmMainFormTblMarketRefSearchTrButtonRowTdButtonCell = null ;
                 _btnAddMarketRefSelection = null ;
@@ -1062,11 +1064,12 @@ if (rtrnmarketRefNameP2Gen.Text is StringFormatValueWrapper)
 		public ActionResult Add(string grdMarketRefSearchResultsSelection)
 		{
 		    // With model storage on, the posted selection is saved and the context URL updated
-		    // before the null-model check. The selection therefore reaches storage even when the
-		    // dialog then closes.
+		    // before the null-model check. The selection is saved only when a model is available;
+		    // otherwise the dialog then closes.
 		    if (ModelStorageEnabled)
             {
-                ProcessAddSelectionArguments(grdMarketRefSearchResultsSelection); 
+                if (Model != null)
+                    ProcessAddSelectionArguments(grdMarketRefSearchResultsSelection); 
                 
                 UpdateCurrentContextUrl();
             }                                   
@@ -1207,7 +1210,6 @@ if (rtrnmarketRefNameP2Gen.Text is StringFormatValueWrapper)
 			// decide each checkbox's checked state. Because of this, ticks made on one page are
 			// still shown when the user comes back to it. Parsing the selection after the page
 			// switch would lose the ticks made on the page being left.
-			Model.MarketRefSearchResultsSelection.SetValueFromSelectionList(ParseGridSelection(grdMarketRefSearchResultsSelection));
 			// The model is rebuilt only when model storage is off and nothing is loaded.
 			// AvoidCallingInitTransaction is set first so that InitializeModel(false) runs without
 			// its init transaction.
@@ -1216,6 +1218,7 @@ if (rtrnmarketRefNameP2Gen.Text is StringFormatValueWrapper)
 				AvoidCallingInitTransaction = true;
 				InitializeModel(false);
 			}
+			Model.MarketRefSearchResultsSelection.SetValueFromSelectionList(ParseGridSelection(grdMarketRefSearchResultsSelection));
 			// Paging is passed straight to the internal handler. Unlike the other actions, it runs
 			// no credit check and no before or after meta action.
 			return MarketRefSearchResultsGoToPageInternal(startIdx, endIdx, pageNumber);
