@@ -1253,6 +1253,8 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated
             this._btnGoOfferGen = null;
             this._frmMainFormTblOfferRefSearchTrMatchingResultsRow = null;
             this._frmMainFormTblOfferRefSearchTrMatchingResultsRowTdMatchingResultsCell = null;
+            this._grdOfferRefSearchResults = null;
+            this._grdOfferRefSearchResultsLnkLinkChangePagingStyle = null;
             this._frmMainFormTblOfferRefSearchTrButtonRow = null;
             this._frmMainFormTblOfferRefSearchTrButtonRowTdButtonCell = null;
             this._btnAddOfferRefSelection = null;
@@ -1390,7 +1392,8 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated
             // before the null check, so the selection is in place when AddInternal renders.
             if (this.ModelStorageEnabled)
             {
-                this.ProcessAddSelectionArguments(grdOfferRefSearchResultsSelection);
+                if (Model != null)
+                    this.ProcessAddSelectionArguments(grdOfferRefSearchResultsSelection);
                 this.UpdateCurrentContextUrl();
             }
 
@@ -1559,11 +1562,6 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated
         [AcceptVerbs(HttpVerbs.Post)]
         public ActionResult OfferRefSearchResultsGoToPage(int startIdx, int endIdx, int pageNumber, StoreContentItemEditInitActionEnum? currentInitAction, string grdOfferRefSearchResultsSelection)
         {
-            // The rows checked on the page being left are saved into the model first. The row
-            // creator reads that selection to set each checkbox, so the ticks survive the page
-            // change. This runs before the model null check below, so it relies on a model already
-            // being present.
-            this.Model.OfferRefSearchResultsSelection.SetValueFromSelectionList(this.ParseGridSelection(grdOfferRefSearchResultsSelection));
             // The model is rebuilt only when no model storage is in use and nothing was restored.
             // AvoidCallingInitTransaction is set first so the rebuild does not start a new init
             // transaction for a plain page change.
@@ -1572,6 +1570,10 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated
                 this.AvoidCallingInitTransaction = true;
                 this.InitializeModel(false);
             }
+            // The rows checked on the page being left are then saved into the model. The row
+            // creator reads that selection to set each checkbox, so the ticks survive the page
+            // change. This runs after the model rebuild above.
+            this.Model.OfferRefSearchResultsSelection.SetValueFromSelectionList(this.ParseGridSelection(grdOfferRefSearchResultsSelection));
 
             // Unlike the other actions, paging skips the credit and before/after meta-action
             // checks and goes straight to the internal handler.
