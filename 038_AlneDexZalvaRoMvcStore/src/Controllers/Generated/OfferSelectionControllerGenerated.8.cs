@@ -52,21 +52,21 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated
             if (this.Model.SearchCriteria.HasValue && ((AlneDex.Mvc.Marketplace.Catalogs.Models.Generated.ZalvaRoOfferSearchQueryParametersModelGenerated)this.Model.SearchCriteria.Value).AllWords2Search.HasValue)
             {
                 hyperLink.Append(allEmpty?'?':'&');
-                // Values are formatted with ToString and appended without URL encoding, so
-                // keywords holding '&', '=' or spaces reach the link as typed.
-                hyperLink.AppendFormat("AllWords2Search={0}",((AlneDex.Mvc.Marketplace.Catalogs.Models.Generated.ZalvaRoOfferSearchQueryParametersModelGenerated)this.Model.SearchCriteria.Value).AllWords2Search);
+                // Values are formatted with ToString and URL-encoded before they are appended, so
+                // keywords holding '&', '=' or spaces stay within their own parameter.
+                hyperLink.AppendFormat("AllWords2Search={0}", HttpUtility.UrlEncode(Convert.ToString(((AlneDex.Mvc.Marketplace.Catalogs.Models.Generated.ZalvaRoOfferSearchQueryParametersModelGenerated)this.Model.SearchCriteria.Value).AllWords2Search)));
                 allEmpty = false;
             }
             if (this.Model.SearchCriteria.HasValue && ((AlneDex.Mvc.Marketplace.Catalogs.Models.Generated.ZalvaRoOfferSearchQueryParametersModelGenerated)this.Model.SearchCriteria.Value).Type.HasValue)
             {
                 hyperLink.Append(allEmpty?'?':'&');
-                hyperLink.AppendFormat("Type={0}",((AlneDex.Mvc.Marketplace.Catalogs.Models.Generated.ZalvaRoOfferSearchQueryParametersModelGenerated)this.Model.SearchCriteria.Value).Type);
+                hyperLink.AppendFormat("Type={0}", HttpUtility.UrlEncode(Convert.ToString(((AlneDex.Mvc.Marketplace.Catalogs.Models.Generated.ZalvaRoOfferSearchQueryParametersModelGenerated)this.Model.SearchCriteria.Value).Type)));
                 allEmpty = false;
             }
             if (this.Model.SearchCriteria.HasValue && ((AlneDex.Mvc.Marketplace.Catalogs.Models.Generated.ZalvaRoOfferSearchQueryParametersModelGenerated)this.Model.SearchCriteria.Value).Market.HasValue)
             {
                 hyperLink.Append(allEmpty?'?':'&');
-                hyperLink.AppendFormat("Market={0}",((AlneDex.Mvc.Marketplace.Catalogs.Models.Generated.ZalvaRoOfferSearchQueryParametersModelGenerated)this.Model.SearchCriteria.Value).Market);
+                hyperLink.AppendFormat("Market={0}", HttpUtility.UrlEncode(Convert.ToString(((AlneDex.Mvc.Marketplace.Catalogs.Models.Generated.ZalvaRoOfferSearchQueryParametersModelGenerated)this.Model.SearchCriteria.Value).Market)));
                 allEmpty = false;
             }
             retVal = hyperLink.ToString();
