@@ -57,10 +57,9 @@ public abstract partial class ShoppingCartDetailControllerGenerated : ZalvaRoCon
         if (_txtBTCurrencyValP3Gen == null) {
             var sentenceParamTitle = new StringValueWrapper("");
             // The box binds to CurrencyCode through ValueNode, but what it shows is the currency's
-            // Description from the reference cache. This reads PaymentNote.Value before the
-            // HasValue check below, so it assumes a payment note is present. When there is no
+            // Description from the reference cache. When there is no payment note or no
             // currency code, the box shows an empty string. IsEnabled = false keeps it read-only.
-            _txtBTCurrencyValP3Gen = new MVCViewTextBox("ZalvaRo.Store.ShoppingCartDetail.txtBTCurrencyValP3Gen") { Controller = this, Id = "txtBTCurrencyValP3Gen", Name = "txtBTCurrencyValP3Gen", ValueNode = () => Model.PaymentNote.Value.CurrencyCode, IsEnabled = false, ParentElement =  _tblBTPMITTrBTPMIR6TdBTPMIC15, HelpText = sentenceParamTitle, Title = sentenceParamTitle, Value = new StringValueWrapper(Model.PaymentNote.Value.CurrencyCode.HasValue ? CurrencyRefDataCache.Instance.Get(Model.PaymentNote.Value.CurrencyCode.Value).Description.Value : string.Empty), MaxLength = 100 };
+            _txtBTCurrencyValP3Gen = new MVCViewTextBox("ZalvaRo.Store.ShoppingCartDetail.txtBTCurrencyValP3Gen") { Controller = this, Id = "txtBTCurrencyValP3Gen", Name = "txtBTCurrencyValP3Gen", ValueNode = () => Model.PaymentNote.Value.CurrencyCode, IsEnabled = false, ParentElement =  _tblBTPMITTrBTPMIR6TdBTPMIC15, HelpText = sentenceParamTitle, Title = sentenceParamTitle, Value = new StringValueWrapper(Model.PaymentNote.HasValue && Model.PaymentNote.Value.CurrencyCode != null && Model.PaymentNote.Value.CurrencyCode.HasValue ? CurrencyRefDataCache.Instance.Get(Model.PaymentNote.Value.CurrencyCode.Value).Description.Value : string.Empty), MaxLength = 100 };
             // The node is tagged with this box's name only while the code node is editable. That
             // lets model-level messages for CurrencyCode map back to "txtBTCurrencyValP3Gen". A
             // disabled node keeps whatever NodeId it already had.
