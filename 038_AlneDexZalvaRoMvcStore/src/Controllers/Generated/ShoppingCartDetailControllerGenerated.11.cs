@@ -190,7 +190,7 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated
 				_txtTotalCostCurrencyP3Gen.HelpText = helpText;
 				_txtTotalCostCurrencyP3Gen.Title = helpText;
 				// Py default value
-				_txtTotalCostCurrencyP3Gen.Value = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper(base.Model.ShoppingCartToDisplay.Value.PriceCurrencyCode.HasValue ? CurrencyRefDataCache.Instance.Get(base.Model.ShoppingCartToDisplay.Value.PriceCurrencyCode.Value).Description.Value : string.Empty);
+				_txtTotalCostCurrencyP3Gen.Value = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper(base.Model.ShoppingCartToDisplay.HasValue && base.Model.ShoppingCartToDisplay.Value.PriceCurrencyCode.HasValue ? CurrencyRefDataCache.Instance.Get(base.Model.ShoppingCartToDisplay.Value.PriceCurrencyCode.Value).Description.Value : string.Empty);
 				// Caps the box at 100 characters, which bounds the description shown.
 				_txtTotalCostCurrencyP3Gen.MaxLength = 100;
 				// The code node is tied to the box by the name "txtTotalCostCurrencyP3Gen", which
