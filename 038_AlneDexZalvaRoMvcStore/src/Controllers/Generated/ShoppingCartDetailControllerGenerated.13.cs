@@ -43,11 +43,10 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated
                 this._txtCurrencyP3Gen.HelpText = wrapperP0PIS17;
                 this._txtCurrencyP3Gen.Title = wrapperP0PIS17;
                 // The box shows the cached currency's Description, not the raw code bound through
-                // ValueNode; with no code it shows an empty string. This line reads
-                // PaymentNote.Value without checking PaymentNote.HasValue, unlike the node-linking
-                // test below, so it relies on the payment note being present when the element is
-                // built.
-                this._txtCurrencyP3Gen.Value = new StringValueWrapper((((PaymentNoteModelGenerated)(base.Model.PaymentNote.Value)).CurrencyCode.HasValue ? ((Fenlalio.ReferenceData.Mvc.Core.Models.CurrencyRefDataModel)(CurrencyRefDataCache.Instance.Get(((PaymentNoteModelGenerated)(base.Model.PaymentNote.Value)).CurrencyCode.Value))).Description.Value : string.Empty));
+                // ValueNode; with no payment note or no code it shows an empty string. Like the
+                // node-linking test below, this line checks PaymentNote.HasValue before reading
+                // PaymentNote.Value.
+                this._txtCurrencyP3Gen.Value = new StringValueWrapper(((base.Model.PaymentNote.HasValue && ((PaymentNoteModelGenerated)(base.Model.PaymentNote.Value)).CurrencyCode.HasValue) ? ((Fenlalio.ReferenceData.Mvc.Core.Models.CurrencyRefDataModel)(CurrencyRefDataCache.Instance.Get(((PaymentNoteModelGenerated)(base.Model.PaymentNote.Value)).CurrencyCode.Value))).Description.Value : string.Empty));
                 // Values longer than 100 characters exceed the box's limit.
                 this._txtCurrencyP3Gen.MaxLength = 100;
                 // The currency node is linked to this box only when the payment note exists, the
