@@ -102,10 +102,9 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated
             {
             StringValueWrapper TxtCurrencyValP3GenHelpTextStringValueWrapper = new StringValueWrapper(""); 
             // The displayed value is the currency's description looked up in CurrencyRefDataCache,
-            // not the raw code; with no currency code the box shows an empty string. This line
-            // reads Model.PaymentNote.Value without checking PaymentNote.HasValue, so the payment
-            // note must already be present when this element is built.
-            this._txtCurrencyValP3Gen = new MVCViewTextBox("ZalvaRo.Store.ShoppingCartDetail.txtCurrencyValP3Gen"){Controller = this ,Id = "txtCurrencyValP3Gen"  , Name = "txtCurrencyValP3Gen" ,  ValueNode = () => ((PaymentNoteModelGenerated)Model.PaymentNote.Value).CurrencyCode  , IsEnabled = false  , ParentElement = _tblMBPITTrMBPMIR6TdMBPMIC15  ,  HelpText = TxtCurrencyValP3GenHelpTextStringValueWrapper , Title = TxtCurrencyValP3GenHelpTextStringValueWrapper , Value = new StringValueWrapper(((PaymentNoteModelGenerated)Model.PaymentNote.Value).CurrencyCode.HasValue ? ((CurrencyRefDataModel)CurrencyRefDataCache.Instance.Get(((PaymentNoteModelGenerated)Model.PaymentNote.Value).CurrencyCode.Value)).Description.Value : string.Empty), MaxLength = 100};
+            // not the raw code; with no payment note or no currency code the box shows an empty
+            // string.
+            this._txtCurrencyValP3Gen = new MVCViewTextBox("ZalvaRo.Store.ShoppingCartDetail.txtCurrencyValP3Gen"){Controller = this ,Id = "txtCurrencyValP3Gen"  , Name = "txtCurrencyValP3Gen" ,  ValueNode = () => ((PaymentNoteModelGenerated)Model.PaymentNote.Value).CurrencyCode  , IsEnabled = false  , ParentElement = _tblMBPITTrMBPMIR6TdMBPMIC15  ,  HelpText = TxtCurrencyValP3GenHelpTextStringValueWrapper , Title = TxtCurrencyValP3GenHelpTextStringValueWrapper , Value = new StringValueWrapper(Model.PaymentNote.HasValue && ((PaymentNoteModelGenerated)Model.PaymentNote.Value).CurrencyCode.HasValue ? ((CurrencyRefDataModel)CurrencyRefDataCache.Instance.Get(((PaymentNoteModelGenerated)Model.PaymentNote.Value).CurrencyCode.Value)).Description.Value : string.Empty), MaxLength = 100};
                 // Only an enabled currency code node gets a node identifier; a disabled or null
                 // code keeps whatever NodeId it already had, so it is not tied to this text box.
                 if(Model.PaymentNote.HasValue && ((PaymentNoteModelGenerated)Model.PaymentNote.Value).CurrencyCode != null && ((PaymentNoteModelGenerated)Model.PaymentNote.Value).CurrencyCode.IsEnabled)
