@@ -63,10 +63,9 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated
 				// screen. AddIfNew keeps the list free of duplicates when several elements use the
 				// same catalog.
 				IncludedScreenCodes.AddIfNew("Marketplace.Catalogs.CartState");
-				// The span's resource key is the catalog prefix followed by the cart state. Unlike
-				// the Text assignment below, this line reads Model.ShoppingCartToDisplay.Value
-				// with no HasValue check, so it relies on the cart being present.
-				_fdsShoppingCartInformationAreaP2GenTblShoppingCartInformationTrShoppingCartStautsRowTdShoppingCartStatusCellSpnShoppingCartStatusLabel = new MVCViewSpan(string.Concat("Marketplace.Catalogs.CartState.", Model.ShoppingCartToDisplay.Value.CartState))
+				// The span's resource key is the catalog prefix followed by the cart state. Like
+				// the Text assignment below, this line checks HasValue before reading the cart.
+				_fdsShoppingCartInformationAreaP2GenTblShoppingCartInformationTrShoppingCartStautsRowTdShoppingCartStatusCellSpnShoppingCartStatusLabel = new MVCViewSpan(string.Concat("Marketplace.Catalogs.CartState.", Model.ShoppingCartToDisplay.HasValue ? (object)Model.ShoppingCartToDisplay.Value.CartState : null))
 				{
 					Controller = this
 					, Id = "fdsShoppingCartInformationAreaP2Gen_tblShoppingCartInformation_trShoppingCartStautsRow_tdShoppingCartStatusCell_spnShoppingCartStatusLabel"
