@@ -55,7 +55,8 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated
                      Title = emptyStringWrapper
                  };
                 _grdCustomQueryResultGrid.ColumnDefinitions = new CustomList<QueryResultColumnModel>(Model.CustomQueryColumns.Value.Select(vn => vn.Value));
-                _grdCustomQueryResultGrid.RowData = new CustomList<QueryResultRowModel>(Model.CustomQueryResult.Value.Select(vn => vn.Value) );
+                if (Model.CustomQueryResult.Value != null)
+                    _grdCustomQueryResultGrid.RowData = new CustomList<QueryResultRowModel>(Model.CustomQueryResult.Value.Select(vn => vn.Value) );
 
                 if (Model.CustomQueryResult.Value != null)
                     {
