@@ -41,7 +41,7 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated
 			if (((AlneDex.ZalvaRo.Mvc.Store.Models.ShoppingCartManagementModel)Model).SearchCriteria.HasValue && ((AlneDex.ZalvaRo.Mvc.Store.Models.ShoppingCartManagementModel)Model).SearchCriteria.Value.AllWords2Search.HasValue)
 			{
 				hyperlink.Append(endCheck ? '?' : '&');
-				hyperlink.AppendFormat("AllWords2Search={0}", ((AlneDex.ZalvaRo.Mvc.Store.Models.ShoppingCartManagementModel)Model).SearchCriteria.Value.AllWords2Search);
+				hyperlink.AppendFormat("AllWords2Search={0}", HttpUtility.UrlEncode(Convert.ToString(((AlneDex.ZalvaRo.Mvc.Store.Models.ShoppingCartManagementModel)Model).SearchCriteria.Value.AllWords2Search)));
 				endCheck = false;
 			}
 			if (((AlneDex.ZalvaRo.Mvc.Store.Models.ShoppingCartManagementModel)Model).PageNumber.HasValue)
@@ -89,7 +89,7 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated
 			if (((AlneDex.ZalvaRo.Mvc.Store.Models.ShoppingCartManagementModel)Model).SearchCriteria.HasValue && ((AlneDex.ZalvaRo.Mvc.Store.Models.ShoppingCartManagementModel)Model).SearchCriteria.Value.OrderRef.HasValue)
 			{
 				hyperlink.Append(endCheck ? '?' : '&');
-				hyperlink.AppendFormat("OrderRef={0}", ((AlneDex.ZalvaRo.Mvc.Store.Models.ShoppingCartManagementModel)Model).SearchCriteria.Value.OrderRef);
+				hyperlink.AppendFormat("OrderRef={0}", HttpUtility.UrlEncode(Convert.ToString(((AlneDex.ZalvaRo.Mvc.Store.Models.ShoppingCartManagementModel)Model).SearchCriteria.Value.OrderRef)));
 				endCheck = false;
 			}
 			if (((AlneDex.ZalvaRo.Mvc.Store.Models.ShoppingCartManagementModel)Model).SearchCriteria.HasValue && ((AlneDex.ZalvaRo.Mvc.Store.Models.ShoppingCartManagementModel)Model).SearchCriteria.Value.OrderDateFrom.HasValue)
