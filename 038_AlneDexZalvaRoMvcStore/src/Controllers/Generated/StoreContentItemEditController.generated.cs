@@ -143,8 +143,23 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated
                 };
                 this._frmMainFormTblContentTableContentItemDefinitionTrRow3TdCell1TbToolBarPlaceholderBtnUpdateAndBack.Text = InitializePerspectivePlaceholderValue("SaveAndBack", _frmMainFormTblContentTableContentItemDefinitionTrRow3TdCell1TbToolBarPlaceholderBtnUpdateAndBack);
                 InitializePerspectivePlaceholderValue("SaveAndBack", _frmMainFormTblContentTableContentItemDefinitionTrRow3TdCell1TbToolBarPlaceholderBtnUpdateAndBack);
-                // Unlike Save and Save as New, this button posts directly, with no clean or dirty
-                // call on the HTML textarea around it.
+                // Like Save and Save as New, this button cleans the HTML textarea before the post
+                // and marks it dirty again after it.
+                this._frmMainFormTblContentTableContentItemDefinitionTrRow3TdCell1TbToolBarPlaceholderBtnUpdateAndBack.OnClick.Add(new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewElementJavascriptMethodCallTrigger
+                {
+                    MethodName = "cleanUnsafeContent",
+                    InsertThisLiteralAsFirstArgument = false,
+                    Arguments = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewArgumentCollection
+                    {
+                        new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewArgument
+                        {
+                            Value = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewLiteralArgumentValue
+                            {
+                                Value = @"txaHTMLCode",
+                            },
+                        },
+                    },
+                });
                 this._frmMainFormTblContentTableContentItemDefinitionTrRow3TdCell1TbToolBarPlaceholderBtnUpdateAndBack.OnClick.Add(new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewElementPostBackTrigger
                 {
                     AreaName = AreaName,
@@ -153,6 +168,21 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated
                     ActionName = @"SaveAndReturn",
                     UseAjax = true,
                     BlockForm = true,
+                });
+                this._frmMainFormTblContentTableContentItemDefinitionTrRow3TdCell1TbToolBarPlaceholderBtnUpdateAndBack.OnClick.Add(new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewElementJavascriptMethodCallTrigger
+                {
+                    MethodName = "dirtyUnsafeContent",
+                    InsertThisLiteralAsFirstArgument = false,
+                    Arguments = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewArgumentCollection
+                    {
+                        new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewArgument
+                        {
+                            Value = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewLiteralArgumentValue
+                            {
+                                Value = @"txaHTMLCode",
+                            },
+                        },
+                    },
                 });
                 // The key pairs with the SaveAndReturn action name used by the postback trigger.
                 GetServiceActionConfiguration(new string[]
