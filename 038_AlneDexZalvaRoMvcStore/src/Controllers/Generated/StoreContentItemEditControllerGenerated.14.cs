@@ -234,7 +234,7 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated
 					}
 					else if(key == "SaveAndBack") 
 					{
-						returnedValue = new StringValueWrapper("Create");
+						returnedValue = new StringValueWrapper("Save and Back");
 						if(element != null) 
 						{
 							element.SetSentenceCode("ZalvaRo.Store.StoreContentItemEdit.Copy_SaveAndBack");
