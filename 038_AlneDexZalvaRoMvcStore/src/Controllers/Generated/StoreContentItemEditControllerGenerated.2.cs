@@ -232,8 +232,23 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated
                 // Text, help text and tooltip all come from the "SaveAndBack" placeholder key.
                 _btnUpdateAndBack.Text = InitializePerspectivePlaceholderValue("SaveAndBack", _btnUpdateAndBack);
                 InitializePerspectivePlaceholderValue("SaveAndBack", _btnUpdateAndBack);
-                // Posts to SaveAndReturn over Ajax with the form blocked. Unlike Save and Save as
-                // New, no clean or restore call wraps this post.
+                // Posts to SaveAndReturn over Ajax with the form blocked. Like Save and Save as
+                // New, a clean and a restore call wrap this post.
+                _btnUpdateAndBack.OnClick.Add(new MVCViewElementJavascriptMethodCallTrigger()
+                {
+                    MethodName = "cleanUnsafeContent",
+                    InsertThisLiteralAsFirstArgument = false,
+                    Arguments = new MVCViewArgumentCollection(new MVCViewArgument[]
+                    {
+                        new MVCViewArgument()
+                        {
+                            Value = new MVCViewLiteralArgumentValue()
+                            {
+                                Value = "txaHTMLCode",
+                            },
+                        },
+                    }),
+                });
                 _btnUpdateAndBack.OnClick.Add(new MVCViewElementPostBackTrigger()
                 {
                     AreaName = this.AreaName,
@@ -242,6 +257,21 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated
                     ActionName = "SaveAndReturn",
                     UseAjax = true,
                     BlockForm = true,
+                });
+                _btnUpdateAndBack.OnClick.Add(new MVCViewElementJavascriptMethodCallTrigger()
+                {
+                    MethodName = "dirtyUnsafeContent",
+                    InsertThisLiteralAsFirstArgument = false,
+                    Arguments = new MVCViewArgumentCollection(new MVCViewArgument[]
+                    {
+                        new MVCViewArgument()
+                        {
+                            Value = new MVCViewLiteralArgumentValue()
+                            {
+                                Value = "txaHTMLCode",
+                            },
+                        },
+                    }),
                 });
                 // Links the button to the "StoreContentItemEdit.SaveAndReturn" configuration.
                 this.GetServiceActionConfiguration(new String[]
