@@ -144,7 +144,7 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated
                     HelpText = helpText,                    
                     Title = helpText,
                     Mode = MVCViewRichTextAreaModeEnum.STRICT,
-                    Value = new StringValueWrapper(Model.ContentItemtoSave.Value.HTMLCode.GetValueFromCulture(addBreakLines: true)),
+                    Value = Model.ContentItemtoSave.HasValue && Model.ContentItemtoSave.Value.HTMLCode != null ? new StringValueWrapper(Model.ContentItemtoSave.Value.HTMLCode.GetValueFromCulture(addBreakLines: true)) : new StringValueWrapper(""),
                     MaxLength=10000
 				};
 
