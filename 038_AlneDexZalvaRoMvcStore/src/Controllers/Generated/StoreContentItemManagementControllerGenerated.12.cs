@@ -306,9 +306,9 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated
 						if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.AllWords2Search.HasValue)
 			{
 				builder.Append((res_has_route_sep) ? '?' : '&');
-				// Values are appended as-is with no URL encoding, so search words containing '&',
-				// '=' or spaces end up verbatim in the link.
-				builder.AppendFormat("AllWords2Search={0}", Model.SearchCriteria.Value.AllWords2Search);
+				// The search words are URL-encoded so that '&', '=', '#' or spaces stay inside the
+				// value in the link.
+				builder.AppendFormat("AllWords2Search={0}", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.AllWords2Search)));
 				res_has_route_sep = false;
 			}
 			if (Model.PageNumber.HasValue)
