@@ -190,17 +190,17 @@ StoreContentItemManagementPerspectiveEnum? perspective,
             var last = Model.SearchCriteria.Value.EndIdx.Value;
             var defPageSize = Model.EndIndex.HasValue ? Model.EndIndex.Value.Value : Int32.Parse(ConfigurationManager.AppSettings["DefaultGridPageSize"]);
  
-            // Same rule as ResultListGoToPageInternal, and it also tests MatchingResult and
-            // refreshes the matching-results grid rather than the custom query grid.
-            if (Model.MatchingResult.Value == null || (last > Model.MatchingResult.Value.ChildNodesCount && last > defPageSize))
+            // Same rule as ResultListGoToPageInternal, applied to the custom query result and
+            // its grid.
+            if (Model.CustomQueryResult.Value == null || (last > Model.CustomQueryResult.Value.ChildNodesCount && last > defPageSize))
             {
                 Model.StartIndex.Value = (int)Model.SearchCriteria.Value.StartIdx.Value + 1;
                 Model.EndIndex.Value = (int)last + 1;
 
-                PerformSearch(ModelStorageEnabled);
+                PerformCustomSearch();
             }
             
-            RefreshMatchingResultsGrid(Model.PageNumber.Value.Value); 
+            RefreshCustomSearchGrid(Model.PageNumber.Value.Value); 
             return new EmptyResult();
         }
         
