@@ -72,7 +72,7 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated
 				tmp_1.HelpText = stringValueWrapper_0;
 				tmp_1.Title = stringValueWrapper_0;
 				tmp_1.ColumnDefinitions = new CustomList<QueryResultColumnModel>(Model.CustomQueryColumns.Value.Select(vn => vn.Value));
-				tmp_1.RowData = new CustomList<QueryResultRowModel>(Model.CustomQueryResult.Value.Select(vn => vn.Value));
+				tmp_1.RowData = new CustomList<QueryResultRowModel>(Model.CustomQueryResult.Value != null ? Model.CustomQueryResult.Value.Select(vn => vn.Value) : Enumerable.Empty<QueryResultRowModel>());
 				// Must be stored before the paginators and the paging-style link are built,
 				// because both read this field, and the link uses it as its ParentElement.
 				_grdCustomQueryResultGrid = tmp_1;
