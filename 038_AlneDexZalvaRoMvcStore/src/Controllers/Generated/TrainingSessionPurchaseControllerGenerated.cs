@@ -1133,6 +1133,7 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated
 			_btnAddToCartBackGen = null;
 			_frmMainFormTblMainTableTrSessionsListingRow = null;
 			_tdSessionsListingCell = null;
+			_grdSessionsListingGrid = null;
 			_trBottomButtonsRow = null;
 			_trBottomButtonsRowTdBottomButtonsCell = null;
 			_trBottomButtonsRowTdBottomButtonsCellDivBottomButtons = null;
