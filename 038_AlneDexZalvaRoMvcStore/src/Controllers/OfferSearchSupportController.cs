@@ -38,6 +38,10 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers
         }
         protected override ActionResult AddInternal()
         {
+            if (this.Model.AssociatedOffers.Value == null)
+            {
+                this.Model.AssociatedOffers.Value = new NodeBase<OfferModelValueNode>();
+            }
             foreach (var item in (IEnumerable<Int64ValueNode>)this.Model.OfferRefSearchResultsSelection.Value)
             {
                 // Skips ids that are already linked, so a repeated selection or an offer that is
