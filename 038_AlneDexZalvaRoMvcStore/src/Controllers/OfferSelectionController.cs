@@ -387,7 +387,7 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers
                     // Any size other than 0 gets the large limit.
                     if (size == 0)
                     {
-                        writer.Write(string.Format("<img alt=\"\" src='{0}' style=\"max-width:100px;max-height:100px\"></img></a>", fileUrl));
+                        writer.Write(string.Format("<img alt=\"\" src='{0}' style=\"max-width:100px;max-height:100px\"></img>", fileUrl));
                     }
                     else
                     {
