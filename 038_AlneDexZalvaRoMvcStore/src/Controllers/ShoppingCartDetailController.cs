@@ -64,7 +64,7 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers
                 // charged up front. Their sum times the period is added to the one-off price, e.g.
                 // monthly 10 over 12 periods adds 120.
                 if (offer.Value.FidelizationPeriod.Value.Value == AlneDex.Services.Marketplace.Contracts.Catalogs.FidelizationPeriodOptionsDataContract.Total
-                    && offer.Value.FidelizationPeriodValue.Value != 0)
+                    && offer.Value.FidelizationPeriodValue.Value != null && offer.Value.FidelizationPeriodValue.Value != 0)
                 {
                     mp = this.Model.BillingItems.Value.Where(off => off.Value.OfferId.Value.Value == offer.Value.Id.Value.Value && off.Value.BillingItemMeasureUnit.Value == AlneDex.Services.Marketplace.Contracts.Catalogs.BillingItemMeasureUnitDataContract.Monetary_Amount).Sum(off => off.Value.PriceListItemValue.Value.Value);
 
