@@ -175,8 +175,8 @@ namespace AlneDex.ZalvaRo.Mvc.Store.FlatTreeRowCreators.ShoppingCartCheckOut
                 {
                     if (Tag.CartItem.Value.Offer.Value.MonthlyPrice.Value != 0 || string.IsNullOrEmpty(Tag.CartItem.Value.Offer.Value.MonthlyPrice.Value.ToString()))
                     {
-                        decimal oneTimePrice = Tag.CartItem.Value.Offer.Value.OneTimePrice.Value.Value;
-                        decimal monthlyPrice = Tag.CartItem.Value.Offer.Value.MonthlyPrice.Value.Value;
+                        decimal oneTimePrice = Tag.CartItem.Value.Offer.Value.OneTimePrice.Value.GetValueOrDefault();
+                        decimal monthlyPrice = Tag.CartItem.Value.Offer.Value.MonthlyPrice.Value.GetValueOrDefault();
                         int duration = Tag.CartItem.Value.Offer.Value.FidelizationPeriodValue.Value.Value;
 
                         // The total over the commitment is the one-time price plus the monthly
@@ -190,7 +190,7 @@ namespace AlneDex.ZalvaRo.Mvc.Store.FlatTreeRowCreators.ShoppingCartCheckOut
                     {
                         // The period is fixed but there is no monthly price, so the total is just
                         // the one-time price.
-                        value = Tag.CartItem.Value.Offer.Value.OneTimePrice.Value.Value;
+                        value = Tag.CartItem.Value.Offer.Value.OneTimePrice.Value.GetValueOrDefault();
                     }
                 }
                 else
@@ -198,7 +198,7 @@ namespace AlneDex.ZalvaRo.Mvc.Store.FlatTreeRowCreators.ShoppingCartCheckOut
 
                     // With no fixed period, only the one-time price is shown here. Any monthly
                     // price gets its own "/ Month" line below.
-                    value = Tag.CartItem.Value.Offer.Value.OneTimePrice.Value.Value;
+                    value = Tag.CartItem.Value.Offer.Value.OneTimePrice.Value.GetValueOrDefault();
                 }
 
                 totalValue = new DecimalValueNode(value);
