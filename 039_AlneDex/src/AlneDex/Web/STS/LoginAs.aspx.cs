@@ -84,6 +84,8 @@ namespace AlneDex.Web.STS
                         }
                     }
 
+                    loginAsStoreCertificate.Close();
+
                     if ( authenticated )
                     {
                         FormsAuthenticationHelper.SetAuthCookie( usercode,
