@@ -1,4 +1,5 @@
 using System;
+using System.Web;
 using System.Web.UI;
 using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
@@ -27,7 +28,7 @@ namespace AlneDex.Web.STS.Shared.UserControls
         protected void Page_Load( object sender, EventArgs e )
         {
             LogoWidgetImage.Src = "~/App_Themes/" + this.Page.Theme + "/Images/logo.png";
-            LogoWidgetImage.Attributes[ "onclick" ] = "javascript:window.location.href = '" + Request.Url.AbsoluteUri + "';";
+            LogoWidgetImage.Attributes[ "onclick" ] = "javascript:window.location.href = '" + HttpUtility.JavaScriptStringEncode( Request.Url.AbsoluteUri ) + "';";
 
             if ( HideIWantToJoin )
             {
@@ -47,7 +48,7 @@ namespace AlneDex.Web.STS.Shared.UserControls
             {
                 if ( Request.QueryString != null )
                 {
-                    return ( "&Realm=" + Request.QueryString[ "wtrealm" ] );
+                    return ( "&Realm=" + HttpUtility.UrlEncode( Request.QueryString[ "wtrealm" ] ) );
                 }
 
                 return string.Empty;
