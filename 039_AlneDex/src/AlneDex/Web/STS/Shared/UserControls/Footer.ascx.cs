@@ -104,7 +104,7 @@ namespace AlneDex.Web.STS.Shared.UserControls
         public void OnLanguageDropChange( object sender, EventArgs e )
         {
             SwitchLanguage();
-            OnLanguageChange(this,EventArgs.Empty);
+            if ( OnLanguageChange != null ) OnLanguageChange(this,EventArgs.Empty);
         }
 
 
