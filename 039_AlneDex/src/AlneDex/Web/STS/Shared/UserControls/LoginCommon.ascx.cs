@@ -164,9 +164,13 @@ namespace AlneDex.Web.STS.Shared.UserControls
         {
             this.LoadCompanies(this.dpOnbehalf.SelectedValue);
             // After the company list is rebuilt the first company is selected, so
-            // dpCompany_SelectedIndexChanged does not fire and the admin-mode list is not
+            // dpCompany_SelectedIndexChanged does not fire and the admin-mode list is
             // refreshed here.
             this.dpCompany.SelectedIndex = 0;
+            if (this.dpCompany.Items.Count > 0)
+            {
+                this.LoadAdminMode(this.dpOnbehalf.SelectedValue, this.dpCompany.SelectedValue);
+            }
         }
 
         protected void LoadCompanies(string userCode)
@@ -269,14 +273,16 @@ namespace AlneDex.Web.STS.Shared.UserControls
                         queryParams = System.Web.HttpUtility.ParseQueryString(Request.Url.Query);
                     }
 
-                    // When the user has companies, the first company's marketplace configuration
-                    // and URL replace the user's own defaults. This is the first entry in
-                    // CompanyList, not the company picked in dpCompany.
+                    // When the user has companies, the company picked in dpCompany (or the first
+                    // entry in CompanyList when none is picked) supplies the marketplace
+                    // configuration and URL that replace the user's own defaults.
                     if (infos[this.dpOnbehalf.SelectedValue].CompanyList != null && infos[this.dpOnbehalf.SelectedValue].CompanyList.Count > 0)
                     {
-                        var companyInfo = infos[this.dpOnbehalf.SelectedValue].CompanyList.First();
-                        marketplaceConfigurationCode = companyInfo.Value.DefaultMarketplaceConfiguration;
-                        url = infos[this.dpOnbehalf.SelectedValue].CompanyList.First().Value.DefaultMarketplaceURL;
+                        var companyInfo = string.IsNullOrEmpty(this.dpCompany.SelectedValue)
+                            ? infos[this.dpOnbehalf.SelectedValue].CompanyList.First().Value
+                            : infos[this.dpOnbehalf.SelectedValue].CompanyList[this.dpCompany.SelectedValue];
+                        marketplaceConfigurationCode = companyInfo.DefaultMarketplaceConfiguration;
+                        url = companyInfo.DefaultMarketplaceURL;
                     }
 
                     var portalCode = AlneDexUtils.GetPortalCode(marketplaceConfigurationCode);
