@@ -56,10 +56,22 @@ namespace AlneDex.Web.STS.Shared.UserControls
                     }
                 }
 
-                UICulture = sessionValue; //set the culture for every session property used, which includes spanish "es-419" a key configured for "es-ES"
-                Culture = sessionValue;
-                Thread.CurrentThread.CurrentCulture = CultureInfo.CreateSpecificCulture( sessionValue );
-                Thread.CurrentThread.CurrentUICulture = new CultureInfo( sessionValue );
+                try
+                {
+                    UICulture = sessionValue; //set the culture for every session property used, which includes spanish "es-419" a key configured for "es-ES"
+                    Culture = sessionValue;
+                    Thread.CurrentThread.CurrentCulture = CultureInfo.CreateSpecificCulture( sessionValue );
+                    Thread.CurrentThread.CurrentUICulture = new CultureInfo( sessionValue );
+                }
+                catch ( ArgumentException )
+                {
+                    sessionValue = "en"; //default language
+                    Session[ "http://www.alnedex.com/AlneDex.STS.Claim/CurrentLanguage" ] = sessionValue;
+                    UICulture = sessionValue;
+                    Culture = sessionValue;
+                    Thread.CurrentThread.CurrentCulture = CultureInfo.CreateSpecificCulture( sessionValue );
+                    Thread.CurrentThread.CurrentUICulture = new CultureInfo( sessionValue );
+                }
             }
 
             base.InitializeCulture();
