@@ -83,7 +83,7 @@ namespace AlneDex.Web.STS.Shared.UserControls
 
             var isValid = false;
             if(acceptedDomains != null && acceptedDomains.Count > 0)
-                isValid = acceptedDomains.Any(domain => new Regex("//" + domain.ToLower() + @"\b([:][0-9]+)?/", RegexOptions.IgnoreCase|RegexOptions.Compiled).Match(url).Success);
+                isValid = acceptedDomains.Any(domain => new Regex(@"^([a-z][a-z0-9+.\-]*:)?//" + Regex.Escape(domain.ToLower()) + @"([:][0-9]+)?/", RegexOptions.IgnoreCase|RegexOptions.Compiled).Match(url).Success);
             
             return isValid;
         }
