@@ -34,6 +34,11 @@ namespace Thinktecture.IdentityServer.Web
         private const string LoggedInUserAccessCodeKey = "http://www.alnedex.com/AlneDex.STS.Claim/LoggedInUserAccessCode";
         private const string TimeoutCookieKey = "TimeoutCookie";
         private const string X509AuthenticationMethod = "http://schemas.microsoft.com/ws/2008/06/identity/authenticationmethod/x509";
+        private const string CertPasswordKey = "ClientCertificate.Password";
+        private const string CertUserAccessCodeKey = "ClientCertificate.UserAccessCode";
+        private const string CertUserAccessIdKey = "ClientCertificate.UserAccessId";
+        private const string CertRedirectUrlKey = "ClientCertificate.RedirectUrl";
+        private const string CertThumbprintKey = "ClientCertificate.Thumbprint";
 
         #region Page Variables
         protected CommonHeader ucHeader;
@@ -137,7 +142,11 @@ namespace Thinktecture.IdentityServer.Web
                         MainLogin.Visible = false;
                     }
                 }
-                hdnPassword.Value = password;
+                Session[CertPasswordKey] = password;
+                Session[CertUserAccessCodeKey] = userAccessCode;
+                Session[CertUserAccessIdKey] = userAccessId;
+                Session[CertRedirectUrlKey] = redirectURL;
+                Session[CertThumbprintKey] = thumbprint;
                 hdnUserAccessCode.Value = userAccessCode;
                 hdnUserAccessId.Value = Convert.ToString(userAccessId);
                 hdnRedirectURL.Value = redirectURL;
@@ -145,13 +154,13 @@ namespace Thinktecture.IdentityServer.Web
             }
             else
             {
-                if (!IsUserBlock(hdnUserAccessCode.Value))
+                if (!IsUserBlock(Convert.ToString(Session[CertUserAccessCodeKey])))
                 {
-                    password = hdnPassword.Value;
-                    userAccessCode = hdnUserAccessCode.Value;
-                    userAccessId = Convert.ToInt64(hdnUserAccessId.Value);
-                    redirectURL = hdnRedirectURL.Value;
-                    thumbprint = hdnThumbprint.Value;
+                    password = Convert.ToString(Session[CertPasswordKey]);
+                    userAccessCode = Convert.ToString(Session[CertUserAccessCodeKey]);
+                    userAccessId = Session[CertUserAccessIdKey] != null ? Convert.ToInt64(Session[CertUserAccessIdKey]) : -1;
+                    redirectURL = Convert.ToString(Session[CertRedirectUrlKey]);
+                    thumbprint = Convert.ToString(Session[CertThumbprintKey]);
                 }
                 else
                 {
