@@ -37,6 +37,9 @@ namespace Thinktecture.IdentityServer.Web
         private const string NoCRLorOCSPKey = "http://www.alnedex.com/AlneDex.STS.Claim/NoCRLorOCSP";
         private const string TimeoutCookieKey = "TimeoutCookie";
         private const string X509AuthenticationMethod = "http://schemas.microsoft.com/ws/2008/06/identity/authenticationmethod/x509";
+        private const string PendingPasswordKey = "ClientCertificatePendingPassword";
+        private const string PendingUserAccessCodeKey = "ClientCertificatePendingUserAccessCode";
+        private const string PendingUserAccessIdKey = "ClientCertificatePendingUserAccessId";
 
         #region Page Variables
         protected CommonHeader ucHeader;
@@ -186,17 +189,17 @@ namespace Thinktecture.IdentityServer.Web
                                       Request.UserHostAddress
                                       , thumbprint, statusCodeMessage);
                 }
-                hdnPassword.Value = password;
-                hdnUserAccessCode.Value = userAccessCode;
-                hdnUserAccessId.Value = Convert.ToString(userAccessId);
+                Session[PendingPasswordKey] = password;
+                Session[PendingUserAccessCodeKey] = userAccessCode;
+                Session[PendingUserAccessIdKey] = userAccessId;
                 hdnRedirectURL.Value = redirectURL;
                 hdnThumbprint.Value = thumbprint;
             }
             else
             {
-                password = hdnPassword.Value;
-                userAccessCode = hdnUserAccessCode.Value;
-                userAccessId = Convert.ToInt64(hdnUserAccessId.Value);
+                password = Session[PendingPasswordKey] as string ?? string.Empty;
+                userAccessCode = Session[PendingUserAccessCodeKey] as string ?? string.Empty;
+                userAccessId = Session[PendingUserAccessIdKey] is long ? (long)Session[PendingUserAccessIdKey] : -1;
                 redirectURL = hdnRedirectURL.Value;
                 thumbprint = hdnThumbprint.Value;
             }
@@ -208,7 +211,7 @@ namespace Thinktecture.IdentityServer.Web
         protected override void OnPreRender(EventArgs e)
         {
             base.OnPreRender(e);
-            ucHeader.LogoWidgetImage.Attributes["onclick"] = "javascript:window.location.href = '" + redirectURL + "';";
+            ucHeader.LogoWidgetImage.Attributes["onclick"] = "javascript:window.location.href = '" + System.Web.HttpUtility.JavaScriptStringEncode(redirectURL) + "';";
             ucHeader.hlLogin.NavigateUrl = redirectURL;
 
             ucHeader.hlRequestSearch.NavigateUrl = ucHeader.hlRequestSearch.NavigateUrl + "?" + GetTheme + "&Page=login";
