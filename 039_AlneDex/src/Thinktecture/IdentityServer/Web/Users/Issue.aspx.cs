@@ -319,6 +319,7 @@ namespace Thinktecture.IdentityServer.Web.Users
             if (Session[AlneDexUtils.LoggedInMarketplaceApplication] == null && AlneDexUtils.IsMarketplaceApplication(Request.QueryString["wtrealm"]))
             {
                 Session.Add(AlneDexUtils.LoggedInMarketplaceApplication, bool.TrueString);
+                claims.Add(new Claim(AlneDexUtils.LoggedInMarketplaceApplication, bool.TrueString));
             }
             else if (AlneDexUtils.IsMarketplaceApplication(Request.QueryString["wtrealm"]))
             {
