@@ -13,6 +13,7 @@ namespace AlneDex.CommonBusiness.Library.IEventBoxCreatorPlugin
     public class EventCreatorFactory
     {
         static IApplicationContext resources;
+        static readonly object resourcesLock = new object();
 
         public static IEventBoxCreatorPlugin GetEventBoxCreatorPlugin(string address)
         {
@@ -22,9 +23,12 @@ namespace AlneDex.CommonBusiness.Library.IEventBoxCreatorPlugin
 
             // The context is built only on the first call; later calls reuse it, so a changed
             // AppSettings value takes effect only after a restart.
-            if (resources == null)
+            lock (resourcesLock)
             {
-                resources = new XmlApplicationContext(appVariable);
+                if (resources == null)
+                {
+                    resources = new XmlApplicationContext(appVariable);
+                }
             }
 
             // The address prefix is used as the object name in the context.
