@@ -73,13 +73,13 @@ using AlneDex.BusinessItemLibrary.MVC.MVCViewElements;
                 grandTotalProperties.Items.AddRange(this.Properties.GrandTotals.Items);
             }
             if (this.SpecificProperties != null) {
-                if (this.SpecificProperties.Line != null && this.SpecificProperties.Line.Properties != null) {
+                if (this.SpecificProperties.Line != null && this.SpecificProperties.Line.Properties != null && this.SpecificProperties.Line.Properties.Items != null) {
                     itemProperties.Items.AddRange(this.SpecificProperties.Line.Properties.Items);
                 }
-                if (this.SpecificProperties.Chapter != null && this.SpecificProperties.Chapter.Properties != null) {
+                if (this.SpecificProperties.Chapter != null && this.SpecificProperties.Chapter.Properties != null && this.SpecificProperties.Chapter.Properties.Items != null) {
                     chapterProperties.Items.AddRange(this.SpecificProperties.Chapter.Properties.Items);
                 }
-                if (this.SpecificProperties.GrandTotal != null && this.SpecificProperties.GrandTotal.Properties != null) {
+                if (this.SpecificProperties.GrandTotal != null && this.SpecificProperties.GrandTotal.Properties != null && this.SpecificProperties.GrandTotal.Properties.Items != null) {
                     grandTotalProperties.Items.AddRange(this.SpecificProperties.GrandTotal.Properties.Items);
                 }
             }
