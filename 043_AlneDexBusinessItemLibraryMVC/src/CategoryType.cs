@@ -98,7 +98,7 @@ namespace AlneDex.BusinessItemLibrary.MVC
 
             StringValueNode categoryTypeRefDataCode = setUpDataSource.CategoryRefDataCode;
             StringValueNode categotyItemCode = dataSource.GetProperty(this);
-            string refdataCategoryCatalogVersion = "1";
+            string refdataCategoryCatalogVersion = GetCatalogVersionForCategoryPopup(ctrl).ToString();
 
             //Get proper line type math engine
             JsMathEngine.GetEngine(setUpDataSource.GetSheetType());
