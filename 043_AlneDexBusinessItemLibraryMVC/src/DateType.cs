@@ -9,6 +9,7 @@ namespace AlneDex.BusinessItemLibrary.MVC
     using Fenlalio.CommonLibrary.SOA;
     using System;
     using System.CodeDom.Compiler;
+    using System.Globalization;
     using System.Xml.Serialization;
 
 
@@ -29,7 +30,7 @@ namespace AlneDex.BusinessItemLibrary.MVC
                 node.TimeZoneCode = new StringValueNode();
                 node.TimeZoneCode.Value = ctx.GetTimeZoneCode();
 
-                DateTime dt = DateTime.Parse(rawDataSourceNode.Value, CommonCultureHelper.Invariant).ToUniversalTime();
+                DateTime dt = DateTime.Parse(rawDataSourceNode.Value, CommonCultureHelper.Invariant, DateTimeStyles.AssumeUniversal | DateTimeStyles.AdjustToUniversal);
                 node.Value = dt.Date;
 
 
