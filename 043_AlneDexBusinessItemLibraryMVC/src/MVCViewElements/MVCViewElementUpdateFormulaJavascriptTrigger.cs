@@ -60,7 +60,7 @@ namespace AlneDex.BusinessItemLibrary.MVC.MVCViewElements
             {
                 string uCode = Enum.GetName(typeof(DocumentsType), DocumentType.Value);
                 writer.Write(UpdateDocumentFormulaMethodCall.FormatWith(UserContext.CurrentUserContext.CultureCode,
-                    ConfigurationUniqueName, uCode, PropertyName, RowContextId));
+                    uCode, ConfigurationUniqueName, PropertyName, RowContextId));
             }
             else
             {
