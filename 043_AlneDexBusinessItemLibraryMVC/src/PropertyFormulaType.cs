@@ -26,7 +26,7 @@ namespace AlneDex.BusinessItemLibrary.MVC
             return string.Format(
                 ViewModelPropertyKeyFormat, 
                 this.Name, 
-                Enum.GetName(typeof(DocumentConfigurationType), propertyGroup));
+                Enum.GetName(typeof(DocumentDisplayModeType), propertyGroup));
         }
 
         public override void AddTriggersOnElements(MVCViewElement element, IBusinessItemLineDataSource dataSource,
