@@ -72,7 +72,7 @@ namespace AlneDex.BusinessItemLibrary.MVC
             {
                 label = SalesContract.Text;
             }
-            else
+            else if (Default != null)
             {
                 label = Default.Text;
             }
