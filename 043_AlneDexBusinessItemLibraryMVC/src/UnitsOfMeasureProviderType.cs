@@ -63,7 +63,7 @@ namespace AlneDex.BusinessItemLibrary.MVC
                     if (item != null)
                         currentMeasure.Add(item);
                 }
-                else
+                else if (unitsOfMeasurement.Items.Any())
                 {
                     currentMeasure.Add(unitsOfMeasurement.Items.First());
                 }
