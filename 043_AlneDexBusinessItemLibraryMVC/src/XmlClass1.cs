@@ -223,7 +223,7 @@ namespace AlneDex.BusinessItemLibrary.MVC
     [System.FlagsAttribute()]
     public enum PropertyContentSettings
     {
-        None = 1,
+        None = 0,
         Empty = 2,
         Enabled = 4,
         EditableOnClick = 8,
