@@ -111,7 +111,7 @@ namespace AlneDex.ContractsManagement.Web
                 "Directory1",
                 "Directory/{controller}/{action}/{objectid}",
                 new { controller = "Home", action = "Default", objectid = UrlParameter.Optional },
-                new string[] { "AlneDex.Mvc.Community.Directory.Controllers" }
+                new string[] { "AlneDex.Mvc.Marketplace.Directory.Controllers" }
             );
             // Unlike most areas, Directory does not use the shared list and searches only the
             // namespace given in its own array.
