@@ -137,7 +137,7 @@ namespace AlneDex.Database.EventCatalogLoader
 					}
 					catch (Exception ex)
 					{
-						Console.WriteLine("**************Error Message : {0} \\nStack Trace : {1}",
+						Console.WriteLine("**************Error Message : {0} \nStack Trace : {1}",
 							ex.Message, ex.StackTrace);
 					}
 				}
@@ -588,7 +588,7 @@ namespace AlneDex.Database.EventCatalogLoader
 			if (excludeEvents != null)
 			{
 				// exclude events
-				foreach (XmlElement implEvent in excludeEvents)
+				foreach (XmlElement implEvent in excludeEvents.OfType<XmlElement>())
 				{
 					// This comparison is case-sensitive, unlike the argument handling. Each entry
 					// needs both the id and Excluded attributes.
