@@ -50,7 +50,7 @@ namespace AlneDex.ProcurementProcedureProfile.Engine.Entities
                     }
 
 
-                    if (tendering != null)
+                    if (tendering != null && tendering.ContractNotices.Any())
                     {
                         TenderingServiceClient tenderingServiceClient;
                         var resp = new AlneDex.Services.Community.Contracts.Tendering.GetContractNoticeInfoByUniqueIdentifierResponseMessage();
@@ -75,7 +75,8 @@ namespace AlneDex.ProcurementProcedureProfile.Engine.Entities
                             // milestones of the phase reported for the latest contract notice. For
                             // example, if that phase lists two milestones, at most two profiles
                             // remain.
-                            timeMarkerProfiles = ppi.Catalog.MetaModel.TimeMarkers.FindAll(obj => obj.ShowOn == TimeMarkerShowOn.Contracted && ppi.Catalog.MetaModel.Phases.First(item => item.UniqueName == resp.QueryResult.PhaseUniqueName).Timemarkers.FirstOrDefault(item => item.Name == obj.UniqueName) != null);
+                            var phase = ppi.Catalog.MetaModel.Phases.FirstOrDefault(item => item.UniqueName == resp.QueryResult.PhaseUniqueName);
+                            timeMarkerProfiles = ppi.Catalog.MetaModel.TimeMarkers.FindAll(obj => obj.ShowOn == TimeMarkerShowOn.Contracted && phase != null && phase.Timemarkers.FirstOrDefault(item => item.Name == obj.UniqueName) != null);
                         }
                         else
                         {
