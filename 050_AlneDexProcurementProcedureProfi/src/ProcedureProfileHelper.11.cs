@@ -344,7 +344,7 @@ namespace AlneDex.ProcurementProcedureProfile.Engine.Entities
                 {
                     opportunityDossier = ((IOpportunityDossierRepository)AlneDex.Entities.Marketplace.Tendering.OpportunityDossier.Repository).GetByUniqueIdentifier(procedureProfileInstance.OriginatorDossierUniqueIdentifier);
                 }
-                if (opportunityDossier != null)
+                if (opportunityDossier != null && opportunityDossier.ContractNotices.Any())
                 {
                     GetContractNoticeByUniqueIdentifierResponseMessage getContractNoticeByUniqueIdentifierResponseMessage = new GetContractNoticeByUniqueIdentifierResponseMessage();
 
