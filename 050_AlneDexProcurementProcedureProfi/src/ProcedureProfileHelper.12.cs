@@ -294,12 +294,12 @@ namespace AlneDex.ProcurementProcedureProfile.Engine.Entities
         public static bool DismissWorkflow(ProcedureProfileInstance ppi, IProcedureDocument currentDoc, StepMetaDataWorkflowHook hook)
         {
             bool res = false;
-            // Find returns null when no workflow matches the hook name, and the next line then
-            // throws.
+            // Find returns null when no workflow matches the hook name, and the workflow is then
+            // not dismissed.
             var workflowMetaModel = ppi.Catalog.MetaModel.Workflows.Find(o => (o.UniqueName == hook.WorkflowName));
             // Dismissal only applies to inbox documents whose workflow defines an opening-phase
             // condition; every other document returns false.
-            if (workflowMetaModel.DismissWhen != null && workflowMetaModel.DismissWhen.OpeningPhase != null)
+            if (workflowMetaModel != null && workflowMetaModel.DismissWhen != null && workflowMetaModel.DismissWhen.OpeningPhase != null)
             {
                 if (currentDoc is ProcedureInbox)
                 {
