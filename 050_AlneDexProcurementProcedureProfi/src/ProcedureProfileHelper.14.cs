@@ -246,6 +246,8 @@ namespace AlneDex.ProcurementProcedureProfile.Engine.Entities
                     {
                         // On the first visit every task of the parallel group is created. A task
                         // can already be approved on creation, and those count toward the group.
+                        bool groupApproved = false;
+                        int approvalsRequired = (group.ApprovalsRequiredForSuccess ?? 0) == 0 ? group.Tasks.Count : group.ApprovalsRequiredForSuccess.Value;
                         foreach (var task in group.Tasks)
                         {
                             var workflowTask = CreateWorkflowTask(task, workflowInstance, currentDoc, userCode, checkIsTaskApproved);
@@ -256,20 +258,22 @@ namespace AlneDex.ProcurementProcedureProfile.Engine.Entities
                                 //Se já tivermos a aprovação dos membros necessários, avança
                                 workflowInstanceGroup.ApprovedTasksCount++;
 
-                                // This check uses the group's stored ApprovalsRequiredForSuccess
-                                // as it stands, without the null-or-zero normalisation done in the
-                                // other branch. On a match, the next level runs and the loop
-                                // stops, so the remaining templates are not instantiated and the
-                                // deciding task is not added.
-                                if (task.IsEnoughtForApproval || workflowInstanceGroup.ApprovedTasksCount == group.ApprovalsRequiredForSuccess)
+                                // Null or zero required approvals means every task must approve,
+                                // as in the other branch. On a match, the next level runs once
+                                // every template has been instantiated and added.
+                                if (task.IsEnoughtForApproval || workflowInstanceGroup.ApprovedTasksCount == approvalsRequired)
                                 {
-                                    ProcessWorkflowLevel(workflowInstance, workflow, level + 1, currentDoc, userCode, approvedByUser, checkIsTaskApproved);
-                                    break;
+                                    groupApproved = true;
                                 }
                             }
 
                             // Incluir a tarefa na instância do grupo
                             workflowInstanceGroup.Tasks.Add(workflowTask);
+                        }
+
+                        if (groupApproved)
+                        {
+                            ProcessWorkflowLevel(workflowInstance, workflow, level + 1, currentDoc, userCode, approvedByUser, checkIsTaskApproved);
                         }
                     }
                 }
