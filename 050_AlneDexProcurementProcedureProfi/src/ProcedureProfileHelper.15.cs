@@ -32,10 +32,9 @@ namespace AlneDex.ProcurementProcedureProfile.Engine.Entities
             // The creator recorded in the history below comes instead from the current user
             // context, so the two can differ.
             workflowInstanceTask.UserTask = new UserTask(BusinessTransaction.CurrentContext.ResponsibleUser);
-            // The template subject is set here as a fallback for types that set no subject of
-            // their own. It is still prefixed again at the end, so a type with no subject branch
-            // ends up as "<template subject> <template subject>".
-            workflowInstanceTask.UserTask.Subject = task.Template.Subject;
+            // The subject starts empty. The template subject is prefixed at the end, so a type with
+            // no subject branch ends up with the template subject alone.
+            workflowInstanceTask.UserTask.Subject = string.Empty;
             workflowInstanceTask.UserTask.Description = task.Template.Description;
             workflowInstanceTask.UserTask.OwnerCode = task.Template.OwnerCode;
             workflowInstanceTask.UserTask.OwnerType = task.Template.OwnerType;
@@ -416,8 +415,9 @@ namespace AlneDex.ProcurementProcedureProfile.Engine.Entities
             else if (currentDoc is ComparativeEvaluation) { workflowInstanceTask.UserTask.ApprovalDocumentType = ApprovalDocumentTypeEnum.ComparativeEvaluation; }
             else if (currentDoc is AnnualPurchasingPlan) { workflowInstanceTask.UserTask.TaskRelatedTo = TaskRelatedToEnum.AnnualPurchasingPlan; workflowInstanceTask.UserTask.ApprovalDocumentType = ApprovalDocumentTypeEnum.AnnualPurchasingPlan;}
 
-            // The template subject is prefixed to the document-specific subject built above.
-            workflowInstanceTask.UserTask.Subject = string.Format("{0} {1}", task.Template.Subject, workflowInstanceTask.UserTask.Subject);
+            // The template subject is prefixed to the document-specific subject built above, or
+            // used alone when none was built.
+            workflowInstanceTask.UserTask.Subject = string.IsNullOrEmpty(workflowInstanceTask.UserTask.Subject) ? task.Template.Subject : string.Format("{0} {1}", task.Template.Subject, workflowInstanceTask.UserTask.Subject);
             // The task is set to active and not approved before the approval check, so the check
             // starts from a known state and may change it.
             workflowInstanceTask.UserTask.State = UserTaskStateEnum.Active;
