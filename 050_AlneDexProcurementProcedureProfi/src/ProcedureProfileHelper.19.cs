@@ -95,6 +95,10 @@ namespace AlneDex.ProcurementProcedureProfile.Engine.Entities
             ProcedureProfileCatalog catalog = ProcedureProfileCatalog.GetCatalog(procedureProfileName, procedureProfileVersion);
 
             PPIM.Document proceduralDoc = catalog.MetaModel.Documents.Find(d => d.UniqueName == doc.ProfileDocUniqueName);
+            if (proceduralDoc == null)
+            {
+                throw new Exception(string.Format("Document named '{0}' not found in configuration!", doc.ProfileDocUniqueName));
+            }
             // State is assigned before the lookup so the error below reports the configured start
             // state.
             doc.State = proceduralDoc.StartState;
@@ -266,6 +270,10 @@ namespace AlneDex.ProcurementProcedureProfile.Engine.Entities
             }
 
             PPIM.IDocumentState ds = doc.States.Find(o => o.UniqueName == docState);
+            if (ds == null)
+            {
+                throw new Exception(string.Format("State '{0}' not found in configuration for document named {1}!", docState, profileDocUniqueName));
+            }
 
             return ds.GetLabel(p.MetaModel, doc, Utils.GetCurrentUserContext());
         }
