@@ -115,7 +115,7 @@ namespace AlneDex.ProcurementProcedureProfile.Engine.Entities
             }
 
             // When no step matches, a read-only view is returned instead of an error.
-            return GetReadOnlyStepMetaData(docUniqueName, docState, docTypeName, ppi, context, bypassValidation);
+            return GetReadOnlyStepMetaData(docUniqueName, docState, docTypeName, ppi, context, filterAccessByBO, keys, procTeamMembers, bypassValidation);
         }
 
 
