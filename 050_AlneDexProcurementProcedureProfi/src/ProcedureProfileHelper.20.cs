@@ -221,11 +221,11 @@ namespace AlneDex.ProcurementProcedureProfile.Engine.Entities
             // with neither state set weighs 1.
             IDocumentEvent documentEventSelected = null;
             //get the event with the best matching previous and current states, message has to be unique
-            if (changeStateEvents.Count == 1)
+            if (changeStateEvents.Count == 1 && !(changeStateEvents[0] is DocumentChangeStateEvent))
             {
-                // With a single candidate it is taken without comparing its previous or current
-                // state, so a lone changestate event fires on any state change. An empty list
-                // falls to the loop and selects nothing.
+                // A single candidate without state settings is taken as is. A single
+                // DocumentChangeStateEvent is matched by the loop like any other candidate. An
+                // empty list falls to the loop and selects nothing.
                 documentEventSelected = changeStateEvents[0];
             }
             else
