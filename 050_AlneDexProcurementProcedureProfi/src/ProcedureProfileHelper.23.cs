@@ -106,15 +106,17 @@ namespace AlneDex.ProcurementProcedureProfile.Engine.Entities
             docEvent.AuthorLoginName = currentContext.ResponsibleUser;
 
             docEvent.SourceIdentifier = receiverPPI;
-            // The dossier type follows the sender's origin side: a buyer-side sender gives
-            // BuyerDossier and any other side gives OpportunityDossier.
-            docEvent.SourceClassName = (procedureProfileInstance.OriginSide == ProcedureOriginSideEnum.Buyer)
+            // The dossier type is that of the source PPI: the sender's own event (receiver equal to
+            // sender) follows the sender's origin side, a buyer-side sender giving BuyerDossier; a
+            // receiver's event takes the other side.
+            bool sourceIsBuyer = (procedureProfileInstance.OriginSide == ProcedureOriginSideEnum.Buyer) == (receiverPPI == senderPPI);
+            docEvent.SourceClassName = sourceIsBuyer
                 ? "AlneDex.Entities.Marketplace.Tendering.BuyerDossier"
                 : "AlneDex.Entities.Marketplace.Tendering.OpportunityDossier";
 
             // Find returns null when the metamodel has no document of the wanted type, and the
             // chained call then throws before the event is numbered or registered.
-            docEvent.SourceTranslatorKey = (procedureProfileInstance.OriginSide == ProcedureOriginSideEnum.Buyer)
+            docEvent.SourceTranslatorKey = sourceIsBuyer
                 ? metaModel.Documents.Find(o => o is BuyerDossier).GetLabelTranslatorKey(metaModel)
                 : metaModel.Documents.Find(o => o is OpportunityDossier).GetLabelTranslatorKey(metaModel);
 
