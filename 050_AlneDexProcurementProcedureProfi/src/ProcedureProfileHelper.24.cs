@@ -93,7 +93,7 @@ namespace AlneDex.ProcurementProcedureProfile.Engine.Entities
                 // name; the outer guard still requires at least one configured event with that
                 // name.
                 if(eventsToRaise == null)
-                    eventsToRaise = docMetaModel.Events.FindAll(o => o.EventName ==eventName);
+                    eventsToRaise = docMetaModel.Events.FindAll(o => o != null && o.EventName ==eventName);
                 foreach (IDocumentEvent documentEvent in eventsToRaise)
                 {
                     // The box list returned by each call is passed into the next one, so the
