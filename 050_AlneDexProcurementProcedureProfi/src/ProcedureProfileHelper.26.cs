@@ -52,10 +52,9 @@ namespace AlneDex.ProcurementProcedureProfile.Engine.Entities
                     {
                         BusinessEvent bEvent = new BusinessEvent();
                         string eventBoxAddr = AlneDex.CommonBusiness.Entities.Helpers.EventBoxHelper.GetEventBoxAddress(ppi.UniqueIdentifier);
-                        // This list is created once, outside the loop, and grows by one address on
-                        // every pass. Each RegisterEvent call receives every address added so far,
-                        // so a second configured event is sent with the same box listed twice.
-                        destinationEventBoxes.Add(eventBoxAddr);
+                        // Each pass starts a fresh list holding only this box's address, so every
+                        // RegisterEvent call receives the box exactly once.
+                        destinationEventBoxes = new List<string> { eventBoxAddr };
                         bEvent.LabelTranslatorKey = docEvent.GetLabelTranslatorKey(ppi.Catalog.MetaModel, docConfDoc);
                         bEvent.LabelTranslatorKeyValues = new EntityList<TranslatorKeyValue>();
                         // The placeholder "[incorrectDocumentNameAdded]" in the translated label
