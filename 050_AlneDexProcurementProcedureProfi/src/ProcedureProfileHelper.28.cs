@@ -215,10 +215,9 @@ namespace AlneDex.ProcurementProcedureProfile.Engine.Entities
                                         CatalogVersion = catalogVersion.HasValue ? catalogVersion.Value : 1,
                                         CompanyCode = context.GetCompanyCode()
                                     });
-                                    // A missing settings record ends the whole method, so later
-                                    // integration items and the ExternalIntegrations block are not
-                                    // run; only a mandatory item reports it as a failure with
-                                    // errorMessage.
+                                    // A missing settings record skips this item's send; only a
+                                    // mandatory item ends the method, reporting it as a failure
+                                    // with errorMessage.
                                     if(con == null)
                                     {
                                         if(item.Mandatory)
@@ -228,7 +227,7 @@ namespace AlneDex.ProcurementProcedureProfile.Engine.Entities
                                         }
                                         else
                                         {
-                                            return true;
+                                            continue;
                                         }
                                     }
 
