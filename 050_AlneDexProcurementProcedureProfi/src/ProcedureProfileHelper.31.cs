@@ -71,7 +71,7 @@ namespace AlneDex.ProcurementProcedureProfile.Engine.Entities
         public static bool ShouldCreateReceiptOnMessageRead(string procedureProfileInstanceUniqueIdentifier, out string catalogName)
         {
             bool readReceipt = false;
-            // catalogName is always left null; no path assigns it.
+            // catalogName stays null unless the instance is found.
             catalogName = null;
             // An empty identifier, a missing instance or a missing catalog all return true, so
             // receipts are created by default; only a found catalog can turn them off.
@@ -80,6 +80,7 @@ namespace AlneDex.ProcurementProcedureProfile.Engine.Entities
                 var instance = ProcedureProfileInstance.Repository.GetByUniqueIdentifier(procedureProfileInstanceUniqueIdentifier);
                 if (instance != null)
                 {
+                    catalogName = instance.CatalogName;
                     var catalog = ProcedureProfileCatalog.GetCatalog(instance.CatalogName, instance.CatalogVersion);
                     if (catalog != null)
                     {
