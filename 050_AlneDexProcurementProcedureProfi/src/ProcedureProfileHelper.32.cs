@@ -224,7 +224,8 @@ namespace AlneDex.ProcurementProcedureProfile.Engine.Entities
             if (byUniqueName != null)
             {
                 IDocumentRegion byName = byUniqueName.Document.Item.DocumentRegions.Find(o => o.Name.Equals(RegionNameEnum.Request_Schedule));
-                if (byName != null)
+                // A request without a schedule has no dates to lock or adjust.
+                if (byName != null && request.Schedule != null)
                 {
                     if (byName.DisableAllFields)
                     {
