@@ -509,7 +509,7 @@ namespace AlneDex.ProcurementProcedureProfile.Engine.Entities
 
         /// <summary>
         /// Mirror of the Won method with Lost states for one supplier dossier. The switch lists
-        /// fewer catalogs than Won does, and any catalog not listed sends nothing.
+        /// the same catalogs as Won does, and any catalog not listed sends nothing.
         /// </summary>
         public static void RaiseRetroCompatibilityChangeStateEventForOpportunityFromBuyerLost(string catalogName, string awardDocUniqueName, string senderCompanyCode, string targetCompanyCode, string targetPPI, IRequestCaller ctx)
         {
@@ -530,8 +530,14 @@ namespace AlneDex.ProcurementProcedureProfile.Engine.Entities
                 case "ContratacaoExcluida":
                 case "ContratosDerivadosAM":
                 case "ContratosMenores":
+                case "CorporateRFI":
+                case "CorporateRFP":
+                case "CorporateRFPevaluation":
                 case "MenorConCriterios":
                 case "NegociadoSinPublicidad":
+                case "Privado":
+                case "PrivadoOrcamento":
+                case "PrivadoPorConvite":
                 case "ReglamentoInternoYOtros":
                     serializedData = SerializeOpportunityChangeStateRetroCompatibilitySimpleContentData(targetPPI, "DossierLost", OpportunityDossierStateEnum.DossierLost, ctx);
                     cdisp.RetroCompatibilityChangeOpportunityDossierState(senderCompanyCode, targetCompanyCode, serializedData, ctx);
