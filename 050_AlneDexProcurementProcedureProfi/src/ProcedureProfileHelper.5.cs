@@ -25,7 +25,7 @@ namespace AlneDex.ProcurementProcedureProfile.Engine.Entities
                 {
                     StepMetaDataAction stepMeta4Doc = new StepMetaDataAction();
                     stepMeta4Doc.Id = BaseEntity.GenerateRandomId();
-                    stepMeta4Doc.Name = string.Format("{0}_{1}", docMetaModel.GetType().Name, action.Name.ToString());
+                    stepMeta4Doc.Name = string.Format("{0}_{1}", baseMetaModel.UniqueName, action.Name.ToString());
                     stepMetaData.Actions.Add(stepMeta4Doc);
                 }
             }
@@ -63,8 +63,8 @@ namespace AlneDex.ProcurementProcedureProfile.Engine.Entities
                     // Single requires exactly one base action whose
                     // "<baseMetaModel.UniqueName>_<name>" equals this action's name. It throws
                     // when there is no match and also when there are duplicates. Here the prefix
-                    // comes from baseMetaModel.UniqueName, while line 30 uses the type name of
-                    // docMetaModel, so the two must agree for the lookup to succeed.
+                    // comes from baseMetaModel.UniqueName, the same prefix used when the step
+                    // actions are built above, so the two agree for the lookup to succeed.
                     stepMeta.SecurityRequirements = baseActions.Single(a => action.Name.ToString().Equals(string.Format("{0}_{1}", baseMetaModel.UniqueName, a.Name))).SecurityRequirements;
 
                     stepMeta.CanScheduleInThePast = action.CanScheduleInThePast;
@@ -164,21 +164,21 @@ namespace AlneDex.ProcurementProcedureProfile.Engine.Entities
                                     stepMeta.Parameters.Add(pAcParam);
                                 }
                             }
-                        }
-                        if (action.ChildActions != null && action.ChildActions.Count > 0)
-                        {
-                            FillStepDocumentChildActions(stepMeta, action.ChildActions);
-                        }
+                            if (action.ChildActions != null && action.ChildActions.Count > 0)
+                            {
+                                FillStepDocumentChildActions(stepMeta, action.ChildActions);
+                            }
 
-                        if (action.LastExecutionChildActions != null && action.LastExecutionChildActions.Count > 0)
-                        {
-                            FillStepDocumentLastExecutionChildActions(stepMeta, action.LastExecutionChildActions);
-                        }
-                        //fillworkflow hook
-                        if (action.ActionWorkflowHook != null)
-                        {
-                            stepMeta.WorkflowHook = new StepMetaDataWorkflowHook();
-                            FillWorkflowHookData(stepMeta.WorkflowHook, action.ActionWorkflowHook, ppi, docMetaModel, action);
+                            if (action.LastExecutionChildActions != null && action.LastExecutionChildActions.Count > 0)
+                            {
+                                FillStepDocumentLastExecutionChildActions(stepMeta, action.LastExecutionChildActions);
+                            }
+                            //fillworkflow hook
+                            if (action.ActionWorkflowHook != null)
+                            {
+                                stepMeta.WorkflowHook = new StepMetaDataWorkflowHook();
+                                FillWorkflowHookData(stepMeta.WorkflowHook, action.ActionWorkflowHook, ppi, docMetaModel, action);
+                            }
                         }
 
                     }
