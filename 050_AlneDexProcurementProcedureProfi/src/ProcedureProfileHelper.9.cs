@@ -117,9 +117,9 @@ namespace AlneDex.ProcurementProcedureProfile.Engine.Entities
                 }
                 else if (resultSetRow.IsRequestAmendment == true)
                 {
-                    // Unlike the procedure request branch, this picks the first row whose state is
-                    // not Active, and returns null when every row is Active.
-                    var procedureRequestRow = resultSet.Find(o => o.BaseState != BaseProcessStateEnum.Active);
+                    // Skips rows that are Voided or Inactive; if every row is one of those, the
+                    // result stays null.
+                    var procedureRequestRow = resultSet.Find(o => o.BaseState != BaseProcessStateEnum.Voided && o.BaseState != BaseProcessStateEnum.Inactive);
                     if (procedureRequestRow != null)
                     {
                         procedureDoc = RequestAmendmentGenerated.Repository.GetByUniqueIdentifier(procedureRequestRow.UniqueIdentifier);
