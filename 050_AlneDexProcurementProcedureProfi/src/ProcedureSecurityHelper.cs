@@ -185,7 +185,7 @@ namespace AlneDex.ProcurementProcedureProfile.Engine.Entities
 
             if (NeedToCheckSecurity(PPI, context))
             {
-                if (!PPI.CompanyCode.Equals(context.GetCompanyCode()))
+                if (!object.Equals(PPI.CompanyCode, context.GetCompanyCode()))
                 {
                     return false;
                 }
@@ -247,10 +247,10 @@ namespace AlneDex.ProcurementProcedureProfile.Engine.Entities
                             }
                             else
                             {
-                                var DocAction = PPI.Catalog.MetaModel.Documents.Single(o => o.UniqueName.Equals(documentUniqueName));
+                                var DocAction = PPI.Catalog.MetaModel.Documents.FirstOrDefault(o => o.UniqueName.Equals(documentUniqueName));
                                 if (DocAction != null)
                                 {
-                                    var act = DocAction.Actions.Single(o => o.Name.ToString().Equals(action.Name));
+                                    var act = DocAction.Actions.FirstOrDefault(o => o.Name.ToString().Equals(action.Name));
                                     if (act != null)
                                     {
                                         var p = act.ParametersValues.Find(o => o.Name.ToString().Equals("DocUniqueName"));
