@@ -327,7 +327,7 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
                        if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.AllWords2Search.HasValue)
                        {
                           sb.Append(concatQuestionMark ? '?' : '&');
-                          sb.AppendFormat("AllWords2Search={0}", this.Model.SearchCriteria.Value.AllWords2Search);
+                          sb.AppendFormat("AllWords2Search={0}", HttpUtility.UrlEncode(this.Model.SearchCriteria.Value.AllWords2Search.Value));
                           concatQuestionMark = false;
                        }
                               if (this.Model.PageNumber.HasValue)
@@ -375,19 +375,19 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
                        if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.Code.HasValue)
                        {
                           sb.Append(concatQuestionMark ? '?' : '&');
-                          sb.AppendFormat("Code={0}", this.Model.SearchCriteria.Value.Code);
+                          sb.AppendFormat("Code={0}", HttpUtility.UrlEncode(this.Model.SearchCriteria.Value.Code.Value));
                           concatQuestionMark = false;
                        }
                        if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.Name.HasValue)
                        {
                           sb.Append(concatQuestionMark ? '?' : '&');
-                          sb.AppendFormat("Name={0}", this.Model.SearchCriteria.Value.Name);
+                          sb.AppendFormat("Name={0}", HttpUtility.UrlEncode(this.Model.SearchCriteria.Value.Name.Value));
                           concatQuestionMark = false;
                        }
                        if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.ResponsibleName.HasValue)
                        {
                           sb.Append(concatQuestionMark ? '?' : '&');
-                          sb.AppendFormat("ResponsibleName={0}", this.Model.SearchCriteria.Value.ResponsibleName);
+                          sb.AppendFormat("ResponsibleName={0}", HttpUtility.UrlEncode(this.Model.SearchCriteria.Value.ResponsibleName.Value));
                           concatQuestionMark = false;
                        }
            return sb.ToString();
