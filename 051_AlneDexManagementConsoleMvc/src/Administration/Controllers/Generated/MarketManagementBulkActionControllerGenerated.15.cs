@@ -84,9 +84,8 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
                     sb.Append('&');
                 }
 
-                // The wrapper is formatted directly with no URL encoding, so the text appears in
-                // the link exactly as its string form renders.
-                sb.AppendFormat("AllWords2Search={0}", base.Model.SearchCriteria.Value.AllWords2Search);
+                // The wrapper's string form is URL encoded before it is written into the link.
+                sb.AppendFormat("AllWords2Search={0}", HttpUtility.UrlEncode(base.Model.SearchCriteria.Value.AllWords2Search.ToString()));
                 noQueryStringParamsAdded = false;
             }
             if (base.Model.PageNumber.HasValue)
