@@ -339,6 +339,7 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
                 InitializeFieldsPartial();
                 RefreshMatchingResultsGrid(0);
                 _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnQuickSearchTitle.Text = new StringValueWrapper();
+                WriteFieldsPartial();
                 return new EmptyResult();
             }
         }
