@@ -44,8 +44,8 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
 					ParentElement = _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1,
 					HelpText = strResource,
 					Title = strResource,
-					ColumnDefinitions = new CustomList<QueryResultColumnModel>(Model.CustomQueryColumns.Value.Select(vn => vn.Value)),
-					RowData = new CustomList<QueryResultRowModel>(Model.CustomQueryResult.Value.Select(vn => vn.Value)),
+					ColumnDefinitions = new CustomList<QueryResultColumnModel>(Model.CustomQueryColumns.Value == null ? Enumerable.Empty<QueryResultColumnModel>() : Model.CustomQueryColumns.Value.Select(vn => vn.Value)),
+					RowData = new CustomList<QueryResultRowModel>(Model.CustomQueryResult.Value == null ? Enumerable.Empty<QueryResultRowModel>() : Model.CustomQueryResult.Value.Select(vn => vn.Value)),
 				};
 				//Configuração dos Paginators que estão associados ao elemento em questão
 				if (Model.CustomQueryResult.Value != null)
