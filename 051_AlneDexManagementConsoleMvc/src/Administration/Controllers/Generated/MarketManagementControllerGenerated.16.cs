@@ -34,7 +34,7 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.AllWords2Search.HasValue)
             {
                 link.Append(isParamAnUrlParam ? '?' : '&');
-                link.AppendFormat("{0}={1}", "AllWords2Search", Model.SearchCriteria.Value.AllWords2Search);
+                link.AppendFormat("{0}={1}", "AllWords2Search", System.Web.HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.AllWords2Search)));
                 isParamAnUrlParam = false;
             }
             if (Model.PageNumber.HasValue)
@@ -82,19 +82,19 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.Code.HasValue)
             {
                 link.Append(isParamAnUrlParam ? '?' : '&');
-                link.AppendFormat("{0}={1}", "Code", Model.SearchCriteria.Value.Code);
+                link.AppendFormat("{0}={1}", "Code", System.Web.HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.Code)));
                 isParamAnUrlParam = false;
             }
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.Name.HasValue)
             {
                 link.Append(isParamAnUrlParam ? '?' : '&');
-                link.AppendFormat("{0}={1}", "Name", Model.SearchCriteria.Value.Name);
+                link.AppendFormat("{0}={1}", "Name", System.Web.HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.Name)));
                 isParamAnUrlParam = false;
             }
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.ResponsibleName.HasValue)
             {
                 link.Append(isParamAnUrlParam ? '?' : '&');
-                link.AppendFormat("{0}={1}", "ResponsibleName", Model.SearchCriteria.Value.ResponsibleName);
+                link.AppendFormat("{0}={1}", "ResponsibleName", System.Web.HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.ResponsibleName)));
                 isParamAnUrlParam = false;
             }
 
