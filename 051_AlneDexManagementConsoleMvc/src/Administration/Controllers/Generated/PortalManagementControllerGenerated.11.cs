@@ -198,7 +198,7 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
                   HelpText = gridTitleHelpText, 
                   Title = gridTitleHelpText,
                   ColumnDefinitions = new CustomList<QueryResultColumnModel>(this.Model.CustomQueryColumns.Value.Select(vn => vn.Value)),
-                  RowData = new CustomList<QueryResultRowModel>(this.Model.CustomQueryResult.Value.Select(vn => vn.Value))
+                  RowData = new CustomList<QueryResultRowModel>(this.Model.CustomQueryResult.Value == null ? Enumerable.Empty<QueryResultRowModel>() : this.Model.CustomQueryResult.Value.Select(vn => vn.Value))
                 };
 
                 // Paginators and the paging-style button are added only when a query result is
