@@ -170,7 +170,7 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
             Model.SelectedFolder.Value = GetSelectedFolder(FolderFolderName, FolderFolderCode);
 
             SetSelectedFolderAdvancedSearchParameters();
-            if (!Model.SelectedFolder.HasValue || Model.SelectedFolder.Value.FolderType.Value != FolderTypeDataContract.Predefined)
+            if (!Model.SelectedFolder.HasValue || Model.SelectedFolder.Value.FolderType.Value != FolderTypeDataContract.Custom)
             {
                 //Disable custom folder management border.
                 ResetManagement(true);
