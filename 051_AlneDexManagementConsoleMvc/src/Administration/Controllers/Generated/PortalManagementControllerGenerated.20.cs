@@ -320,20 +320,20 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
             long? endIdx = this.Model.SearchCriteria.Value.EndIdx.Value;
 
             int pageSize = this.Model.EndIndex.HasValue ? this.Model.EndIndex.Value.Value : int.Parse(ConfigurationManager.AppSettings["DefaultGridPageSize"]);
-            // Same re-query rule as the ResultList paging: the cached MatchingResult is reused
+            // Same re-query rule as the ResultList paging: the cached CustomQueryResult is reused
             // unless it is absent or shorter than the requested end index and that index exceeds
             // one page.
-            if (this.Model.MatchingResult.Value == null || (endIdx > this.Model.MatchingResult.Value.ChildNodesCount && endIdx > pageSize))
+            if (this.Model.CustomQueryResult.Value == null || (endIdx > this.Model.CustomQueryResult.Value.ChildNodesCount && endIdx > pageSize))
             {
                 // The one-based model indices are derived from the zero-based criteria indices, so
                 // a criteria end index of 39 becomes a model end index of 40.
                 this.Model.StartIndex.Value = (int)this.Model.SearchCriteria.Value.StartIdx.Value + 1;
                 this.Model.EndIndex.Value = ((int)endIdx) + 1;
 
-                PerformSearch(this.ModelStorageEnabled);
+                PerformCustomSearch();
             }
 
-            RefreshMatchingResultsGrid(this.Model.PageNumber.Value.Value);
+            RefreshCustomSearchGrid(this.Model.PageNumber.Value.Value);
 
             return new EmptyResult();
         }
