@@ -28,8 +28,8 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers
     {
 
       // Trimmed before the empty check below, so input made only of spaces counts as no search
-      // text. A null value here would throw before the check runs.
-      this.Model.SearchCriteria.Value.AllWords2Search = this.Model.SearchCriteria.Value.AllWords2Search.Value.Trim();
+      // text. A null value is treated as empty text.
+      this.Model.SearchCriteria.Value.AllWords2Search = (this.Model.SearchCriteria.Value.AllWords2Search.Value ?? "").Trim();
 
       // A search needs at least one criterion: free text, code, name, responsible name or status.
       // With none set, a warning is shown and no service call is made, so the previous results
