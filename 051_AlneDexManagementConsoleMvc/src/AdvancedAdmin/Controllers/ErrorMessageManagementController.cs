@@ -87,6 +87,7 @@ namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers
                         this.AddGenericValidationErrorMessage("ErrorDateTime (From) && ErrorDateTime (To) are mandatory");
                         // Returns before the service is called, but the client created above is
                         // still disposed by its using block.
+                        this._messagesPanel.Render(writer);
                         return new EmptyResult();
                     }
                     ErrorMessageExportRequestMessage exportRequestMessage = new ErrorMessageExportRequestMessage(Utils.GetCurrentUserContext());
