@@ -962,6 +962,7 @@ namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated
 			_frmMainFormTblContainerTrCacheInstanceManagementRowTdCacheInstanceManagementCellTblFormCacheInstanceManagementTrRowGridCacheInstanceTdCellGridCacheInstance = null;
 			_lbllblkyInval = null;
 			_txtKeyToInvalidate = null;
+			_grdGridCacheInstances = null;
 			_frmMainFormTblContainerTrRow3 = null;
 			_frmMainFormTblContainerTrRow3TdCell1 = null;
 			_tbToolBarPlaceholder = null;
