@@ -36,7 +36,7 @@ namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated
                     Title = viewDynamicGridInstanceHelpText,
 
                     ColumnDefinitions = new global::Fenlalio.CommonLibrary.Collections.CustomList<global::Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models.QueryResultColumnModel>(Model.CustomQueryColumns.Value.Select(vn => vn.Value)),
-                    RowData = new global::Fenlalio.CommonLibrary.Collections.CustomList<global::Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models.QueryResultRowModel>(Model.CustomQueryResult.Value.Select(vn => vn.Value)),
+                    RowData = new global::Fenlalio.CommonLibrary.Collections.CustomList<global::Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models.QueryResultRowModel>(Model.CustomQueryResult.Value == null ? Enumerable.Empty<global::Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models.QueryResultRowModel>() : Model.CustomQueryResult.Value.Select(vn => vn.Value)),
                 };
                 // The field is assigned before paging is set up because the paginators are built
                 // against it and attached to it.
