@@ -102,9 +102,9 @@ namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated
 			if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.AllWords2Search.HasValue)
 			{
 				hyperLink.Append(lastAppend ? '?' : '&');
-				// The value is formatted as it stands, with no encoding, so the link mirrors
-				// exactly what is held in the model.
-				hyperLink.AppendFormat("AllWords2Search={0}", this.Model.SearchCriteria.Value.AllWords2Search);
+				// The value is escaped for the query string, so the link restores exactly what
+				// is held in the model.
+				hyperLink.AppendFormat("AllWords2Search={0}", System.Uri.EscapeDataString(this.Model.SearchCriteria.Value.AllWords2Search.ToString()));
 				lastAppend = false;
 			}			
 			
@@ -146,7 +146,7 @@ namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated
 			if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.OrderParam.HasValue)
 			{
 				hyperLink.Append(lastAppend ? '?' : '&');
-				hyperLink.AppendFormat("OrderParam={0}", this.Model.SearchCriteria.Value.OrderParam);
+				hyperLink.AppendFormat("OrderParam={0}", System.Uri.EscapeDataString(this.Model.SearchCriteria.Value.OrderParam.ToString()));
 				lastAppend = false;
 			}			
 			
@@ -160,57 +160,57 @@ namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated
 			if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.MarketplaceName.HasValue)
 			{
 				hyperLink.Append(lastAppend ? '?' : '&');
-				hyperLink.AppendFormat("MarketplaceName={0}", this.Model.SearchCriteria.Value.MarketplaceName);
+				hyperLink.AppendFormat("MarketplaceName={0}", System.Uri.EscapeDataString(this.Model.SearchCriteria.Value.MarketplaceName.ToString()));
 				lastAppend = false;
 			}			
 			
 			if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.PageId.HasValue)
 			{
 				hyperLink.Append(lastAppend ? '?' : '&');
-				hyperLink.AppendFormat("PageId={0}", this.Model.SearchCriteria.Value.PageId);
+				hyperLink.AppendFormat("PageId={0}", System.Uri.EscapeDataString(this.Model.SearchCriteria.Value.PageId.ToString()));
 				lastAppend = false;
 			}			
 			
 			if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.CurrentUrl.HasValue)
 			{
 				hyperLink.Append(lastAppend ? '?' : '&');
-				hyperLink.AppendFormat("CurrentUrl={0}", this.Model.SearchCriteria.Value.CurrentUrl);
+				hyperLink.AppendFormat("CurrentUrl={0}", System.Uri.EscapeDataString(this.Model.SearchCriteria.Value.CurrentUrl.ToString()));
 				lastAppend = false;
 			}			
 			
 			if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.StackTrace.HasValue)
 			{
 				hyperLink.Append(lastAppend ? '?' : '&');
-				hyperLink.AppendFormat("StackTrace={0}", this.Model.SearchCriteria.Value.StackTrace);
+				hyperLink.AppendFormat("StackTrace={0}", System.Uri.EscapeDataString(this.Model.SearchCriteria.Value.StackTrace.ToString()));
 				lastAppend = false;
 			}			
 			
 			if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.Title.HasValue)
 			{
 				hyperLink.Append(lastAppend ? '?' : '&');
-				hyperLink.AppendFormat("Title={0}", this.Model.SearchCriteria.Value.Title);
+				hyperLink.AppendFormat("Title={0}", System.Uri.EscapeDataString(this.Model.SearchCriteria.Value.Title.ToString()));
 				lastAppend = false;
 			}			
 			
 			if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.Detail.HasValue)
 			{
 				hyperLink.Append(lastAppend ? '?' : '&');
-				hyperLink.AppendFormat("Detail={0}", this.Model.SearchCriteria.Value.Detail);
+				hyperLink.AppendFormat("Detail={0}", System.Uri.EscapeDataString(this.Model.SearchCriteria.Value.Detail.ToString()));
 				lastAppend = false;
 			}			
 			
-			// The date bounds are formatted with the current culture's default date format.
+			// The date bounds are formatted with the invariant culture's default date format.
 			if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.ErrorDateTimeFrom.HasValue)
 			{
 				hyperLink.Append(lastAppend ? '?' : '&');
-				hyperLink.AppendFormat("ErrorDateTimeFrom={0}", this.Model.SearchCriteria.Value.ErrorDateTimeFrom);
+				hyperLink.AppendFormat("ErrorDateTimeFrom={0}", System.Uri.EscapeDataString(string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0}", this.Model.SearchCriteria.Value.ErrorDateTimeFrom.Value)));
 				lastAppend = false;
 			}			
 			
 			if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.ErrorDateTimeTo.HasValue)
 			{
 				hyperLink.Append(lastAppend ? '?' : '&');
-				hyperLink.AppendFormat("ErrorDateTimeTo={0}", this.Model.SearchCriteria.Value.ErrorDateTimeTo);
+				hyperLink.AppendFormat("ErrorDateTimeTo={0}", System.Uri.EscapeDataString(string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0}", this.Model.SearchCriteria.Value.ErrorDateTimeTo.Value)));
 				lastAppend = false;
 			}			
 			return hyperLink.ToString();
