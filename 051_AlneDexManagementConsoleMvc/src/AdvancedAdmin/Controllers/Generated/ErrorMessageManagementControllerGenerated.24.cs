@@ -212,18 +212,18 @@ namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated
 			Int32 pageSize = this.Model.EndIndex.HasValue ? this.Model.EndIndex.Value.Value : Int32.Parse(ConfigurationManager.AppSettings["DefaultGridPageSize"]);
 			
 			// Reassing search criteria if the page is different from the initial one
-			if (this.Model.MatchingResult.Value == null ||
-				(lastKnownPageEndIndex  > this.Model.MatchingResult.Value.ChildNodesCount && lastKnownPageEndIndex > pageSize))
+			if (this.Model.CustomQueryResult.Value == null ||
+				(lastKnownPageEndIndex  > this.Model.CustomQueryResult.Value.ChildNodesCount && lastKnownPageEndIndex > pageSize))
 			{
 				// Same zero-to-one-based shift as the ResultList paging: StartIdx 20 and EndIdx 39
 				// become 21..40.
 				this.Model.StartIndex.Value = (Int32)this.Model.SearchCriteria.Value.StartIdx.Value + 1;
 				this.Model.EndIndex.Value = (Int32)lastKnownPageEndIndex + 1;
-				this.PerformSearch(this.ModelStorageEnabled);
+				this.PerformCustomSearch();
 			}
 
 			// Then build the Grid
-			this.RefreshMatchingResultsGrid(this.Model.PageNumber.Value.Value);
+			this.RefreshCustomSearchGrid(this.Model.PageNumber.Value.Value);
 			return new EmptyResult();
 		}
 
