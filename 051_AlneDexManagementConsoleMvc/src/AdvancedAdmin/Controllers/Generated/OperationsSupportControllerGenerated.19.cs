@@ -106,7 +106,7 @@ namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated
                 List<object> _sentence_values_tmp = new List<object>();
                 StringFormatValueWrapper _sentence_tmp = spnRAUniqueIdentifier.Text as StringFormatValueWrapper;
                 foreach (var _values_tmp in _sentence_tmp.Values)
-                    _sentence_values_tmp.Add(new { value = "", key = _values_tmp.HasValue ? _values_tmp.Value : string.Empty });
+                    _sentence_values_tmp.Add(new { value = _values_tmp.HasValue ? _values_tmp.Value : string.Empty, key = "" });
                 spnRAUniqueIdentifier.Attributes["data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute(_sentence_values_tmp);
             }
 
