@@ -437,32 +437,32 @@ namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated
             if (Model.UniqueIdentifier.HasValue)
             {
                 link.Append(hasQueryStringParams ? '?' : '&');
-                link.AppendFormat("{0}={1}", "UniqueIdentifier", Model.UniqueIdentifier);
+                link.AppendFormat("{0}={1}", "UniqueIdentifier", Uri.EscapeDataString(Model.UniqueIdentifier.ToString()));
                 hasQueryStringParams = false;
             }
             if (Model.Marketplace.HasValue)
             {
                 link.Append(hasQueryStringParams ? '?' : '&');
-                link.AppendFormat("{0}={1}", "Marketplace", Model.Marketplace);
+                link.AppendFormat("{0}={1}", "Marketplace", Uri.EscapeDataString(Model.Marketplace.ToString()));
                 hasQueryStringParams = false;
             }
             if (Model.ClassName.HasValue)
             {
                 link.Append(hasQueryStringParams ? '?' : '&');
-                link.AppendFormat("{0}={1}", "ClassName", Model.ClassName);
+                link.AppendFormat("{0}={1}", "ClassName", Uri.EscapeDataString(Model.ClassName.ToString()));
                 hasQueryStringParams = false;
             }
             if (Model.VersionDate.HasValue)
             {
                 link.Append(hasQueryStringParams ? '?' : '&');
                 // The date is written using its default string form, not a fixed format.
-                link.AppendFormat("VersionDate={0}", Model.VersionDate);
+                link.AppendFormat("VersionDate={0}", Uri.EscapeDataString(Model.VersionDate.ToString()));
                 hasQueryStringParams = false;
             }
             if (Model.CreateDate.HasValue)
             {
                 link.Append(hasQueryStringParams ? '?' : '&');
-                link.AppendFormat("CreateDate={0}", Model.CreateDate);
+                link.AppendFormat("CreateDate={0}", Uri.EscapeDataString(Model.CreateDate.ToString()));
                 hasQueryStringParams = false;
             }
             if (Model.BaseState.HasValue)
@@ -474,25 +474,25 @@ namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated
             if (Model.State.HasValue)
             {
                 link.Append(hasQueryStringParams ? '?' : '&');
-                link.AppendFormat("State={0}", Model.State);
+                link.AppendFormat("State={0}", Uri.EscapeDataString(Model.State.ToString()));
                 hasQueryStringParams = false;
             }
             if (Model.ProfileDocUniqueName.HasValue)
             {
                 link.Append(hasQueryStringParams ? '?' : '&');
-                link.AppendFormat("{0}={1}", "ProfileDocUniqueName", Model.ProfileDocUniqueName);
+                link.AppendFormat("{0}={1}", "ProfileDocUniqueName", Uri.EscapeDataString(Model.ProfileDocUniqueName.ToString()));
                 hasQueryStringParams = false;
             }
             if (Model.Reference.HasValue)
             {
                 link.Append(hasQueryStringParams ? '?' : '&');
-                link.AppendFormat("{0}={1}", "Reference", Model.Reference);
+                link.AppendFormat("{0}={1}", "Reference", Uri.EscapeDataString(Model.Reference.ToString()));
                 hasQueryStringParams = false;
             }
             if (Model.PPI.HasValue)
             {
                 link.Append(hasQueryStringParams ? '?' : '&');
-                link.AppendFormat("{0}={1}", "PPI", Model.PPI);
+                link.AppendFormat("{0}={1}", "PPI", Uri.EscapeDataString(Model.PPI.ToString()));
                 hasQueryStringParams = false;
             }
             if (Model.Id.HasValue)
