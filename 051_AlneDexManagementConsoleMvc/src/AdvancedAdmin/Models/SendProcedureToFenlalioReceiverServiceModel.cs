@@ -13,7 +13,7 @@ namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Models
     /// Class SendProcedureToFenlalioReceiverServiceModel.
     /// </summary>
     [Serializable]
-    public class SendProcedureToFenlalioReceiverServiceModel : SendProcedureToFenlalioReceiverServiceModelGenerated
+    public partial class SendProcedureToFenlalioReceiverServiceModel : SendProcedureToFenlalioReceiverServiceModelGenerated
     {
         /// <summary>
         /// Initializes a new instance of the <see cref="SendProcedureToFenlalioReceiverServiceModel"/> class.
@@ -30,7 +30,7 @@ namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Models
     /// </summary>
     /// <seealso cref="AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Models.Generated.SendProcedureToFenlalioReceiverServiceModelValueNodeGenerated" />
     [Serializable]
-    public class SendProcedureToFenlalioReceiverServiceModelValueNode : SendProcedureToFenlalioReceiverServiceModelValueNodeGenerated
+    public partial class SendProcedureToFenlalioReceiverServiceModelValueNode : SendProcedureToFenlalioReceiverServiceModelValueNodeGenerated
     {
         /// <summary>
         /// Initializes a new instance of the <see cref="SendProcedureToFenlalioReceiverServiceModelValueNode"/> class.
@@ -53,7 +53,7 @@ namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Models
     /// </summary>
     /// <seealso cref="AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Models.Generated.SendProcedureToFenlalioReceiverServiceModelCollectionGenerated" />
     [Serializable]
-    public class SendProcedureToFenlalioReceiverServiceModelCollection : SendProcedureToFenlalioReceiverServiceModelCollectionGenerated
+    public partial class SendProcedureToFenlalioReceiverServiceModelCollection : SendProcedureToFenlalioReceiverServiceModelCollectionGenerated
     {
     }
 }
