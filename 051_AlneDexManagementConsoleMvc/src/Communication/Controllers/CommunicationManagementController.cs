@@ -407,9 +407,9 @@ namespace AlneDex.ManagementConsole.Mvc.Communication.Controllers
           // batch size of 50, the window 1..50 becomes 51..100.
           Model.OutboxStartIndex.Value = Model.OutboxEndIndex.Value + 1;
           Model.OutboxEndIndex.Value = Model.OutboxEndIndex.Value + DefaultGridDataSourceSize;
-          // PerformSearch(true) re-queries both inbox and outbox with their current windows and
-          // appends both results. The inbox rows are appended here as well as the outbox rows.
-          PerformSearch(true);
+          // OutboxItemPerformSearch(true) queries the outbox with its current window and appends
+          // the results. Only the outbox rows are appended here.
+          OutboxItemPerformSearch(true);
         }
         RefreshOutboxGrid(pageNumber);
         return new EmptyResult();
@@ -423,8 +423,8 @@ namespace AlneDex.ManagementConsole.Mvc.Communication.Controllers
           // the previous end index. With 51 rows held, the next request starts at 52.
           Model.InboxStartIndex.Value = Model.InboxItems.Value.ChildNodesCount + 1;
           Model.InboxEndIndex.Value = Model.InboxEndIndex.Value + DefaultGridDataSourceSize;
-          // This appends outbox results too, not only the inbox batch.
-          PerformSearch(true);
+          // This appends only the inbox batch.
+          InboxItemPerformSearch(true);
         }
         RefreshInboxGrid(pageNumber);
         return new EmptyResult();
