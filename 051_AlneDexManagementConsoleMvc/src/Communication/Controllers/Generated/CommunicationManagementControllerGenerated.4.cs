@@ -259,10 +259,9 @@ namespace AlneDex.ManagementConsole.Mvc.Communication.Controllers.Generated
 			// AddIfNew keeps the call idempotent, since it runs once per row.
 			IncludedScreenCodes.AddIfNew("CommonLibrary.Communications.InboxState");
          // The span's key is the state screen code plus the state value, e.g. a State of Processed
-         // gives "CommonLibrary.Communications.InboxState.Processed". State.Value is read before
-         // the HasValue checks below, so an item without a value or state fails here rather than
-         // at the text assignment.
-         var span_ = new MVCViewSpan("CommonLibrary.Communications.InboxState."+(item.Value.State.Value.ToString()))
+         // gives "CommonLibrary.Communications.InboxState.Processed". State.Value is read only
+         // when the item and its state have values; otherwise the key ends with an empty state.
+         var span_ = new MVCViewSpan("CommonLibrary.Communications.InboxState."+(item.HasValue && item.Value.State.HasValue ? item.Value.State.Value.ToString() : string.Empty))
 						{
 							Controller = this,
 							Id = string.Format("spnState_{0}", rowIdxInboxItems),
