@@ -157,10 +157,10 @@ namespace AlneDex.ManagementConsole.Mvc.Communication.Controllers.Generated {
             // included even when many rows call this method.
             IncludedScreenCodes.AddIfNew("ManagementConsole.Communication.QueueMessageState");
             // The resource key ends in the state value's ToString(), for example
-            // "...QueueMessageState.Failed" for a Failed state. This line reads
-            // item.Value.State.Value with no HasValue check, so it runs before the Text guard
-            // below and does not benefit from it.
-            var state = new MVCViewSpan("ManagementConsole.Communication.QueueMessageState." + item.Value.State.Value.ToString()) {
+            // "...QueueMessageState.Failed" for a Failed state. This line checks HasValue the
+            // same way as the Text guard below, and leaves the key without a state suffix when
+            // no state is set.
+            var state = new MVCViewSpan("ManagementConsole.Communication.QueueMessageState." + (item.HasValue && item.Value.State.HasValue ? item.Value.State.Value.ToString() : string.Empty)) {
                 Controller = this,
                 Id = String.Format("tdState1P2Gen_spnState_{0}", rowIdxQueueMessageItems),
                 ValueNode = () => {
