@@ -308,14 +308,14 @@ namespace AlneDex.ManagementConsole.Mvc.Core.Controllers
                 var valueLabel = new MVCViewSpan(null) { Id = idPrefix + "grdJobReportsGrid_tdEvent_spnEvent", Controller = this, ValueNode = () => item.Value.LastLogEvent,
                                                          Text = (item.HasValue && item.Value.LastLogEvent.HasValue) ? item.Value.LastLogEvent : null};
                 colLogEvent.Elements.Add(valueLabel);
-                var colLogMessage = new MVCViewGridColumn(row, null) { Id = idPrefix + "grdJobReportsGrid_tdLogMessage", HeaderId = idPrefix + "grdJobReportsGrid_thEvent" };
+                var colLogMessage = new MVCViewGridColumn(row, null) { Id = idPrefix + "grdJobReportsGrid_tdLogMessage", HeaderId = idPrefix + "grdJobReportsGrid_thLogMessage" };
                 row.Columns.Add(colLogMessage);
                 var logMessageLabel = new MVCViewSpan(null) { Id = idPrefix + "grdJobReportsGrid_tdLogMessage_spnLogMessage", Controller = this, ValueNode = () => item.Value.LastLogMessage,
                                                               Text = (item.HasValue && item.Value.LastLogMessage.HasValue) ? item.Value.LastLogMessage : null};
                 colLogMessage.Elements.Add(logMessageLabel);
                 var colDate = new MVCViewGridColumn(row, null) { Id = idPrefix + "grdJobReportsGrid_tdDate", HeaderId = idPrefix + "grdJobReportsGrid_thDate" };
                 row.Columns.Add(colDate);
-                var logDateTimeLabel = new MVCViewSpan(null) { Id = idPrefix + "grdJobReportsGrid_tdLogMessage_spnLogMessage", Controller = this, ValueNode = () => item.Value.LastLogDateTime,
+                var logDateTimeLabel = new MVCViewSpan(null) { Id = idPrefix + "grdJobReportsGrid_tdDate_spnDate", Controller = this, ValueNode = () => item.Value.LastLogDateTime,
                                                                Text = (item.HasValue && item.Value.LastLogDateTime.HasValue) ? item.Value.LastLogDateTime : null}; 
                 colDate.Elements.Add(logDateTimeLabel);
                 return row;
