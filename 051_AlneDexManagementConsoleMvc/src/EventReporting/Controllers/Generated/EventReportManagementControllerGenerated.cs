@@ -458,7 +458,7 @@ namespace AlneDex.ManagementConsole.Mvc.EventReporting.Controllers.Generated
                     // The gradual-bind paginator is added after the numbered one but is made the
                     // active one, so the grid first renders with gradual binding. The link set
                     // here must already exist; InitializeElements creates the paging-style link
-                    // after the grid, so on a first build this assignment gets a null link.
+                    // before the grid.
                     _grdEventReports.ActivePaginator = paginatorGridGradualBind_EventReports;
                     _grdEventReports.ChangePagingStyleButton = this._lnkEventsLinkChangePagingStyle;
                 }
@@ -739,8 +739,8 @@ namespace AlneDex.ManagementConsole.Mvc.EventReporting.Controllers.Generated
             InitializePageTitleElement();
             InitializeEventReportGridTitleElement();
             InitializeNodesListElement();
-            InitializeEventReportsElement();
             InitializeEventsLinkChangePagingStyleElement();
+            InitializeEventReportsElement();
             OnAfterInitializeElements();
         }
 
@@ -814,6 +814,7 @@ namespace AlneDex.ManagementConsole.Mvc.EventReporting.Controllers.Generated
             _spnPageTitle = null;
             _spnEventReportGridTitle = null;
             _selNodesList = null;
+            _grdEventReports = null;
             _lnkEventsLinkChangePagingStyle = null;
             _spnScreenNumber = null;
             _lnkHelp = null;
