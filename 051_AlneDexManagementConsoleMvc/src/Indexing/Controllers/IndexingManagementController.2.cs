@@ -213,6 +213,11 @@ namespace AlneDex.ManagementConsole.Mvc.Indexing.Controllers
 		{
 			bool result = false;
 			IndexItemsResponseMessage resp = null;
+			if ( ! this.Model.NodeType.Value.HasValue)
+			{
+				base.AddMessageToPanel(MessageType.Error, ManagementConsoleSentences.IndexingMessages.IndexingFailed.Value);
+				return result;
+			}
 			using (IndexingServiceClient client = new IndexingServiceClient())
 			{
 				IndexItemsRequestMessage indexReq = new IndexItemsRequestMessage(this.CurrentUserContext);
