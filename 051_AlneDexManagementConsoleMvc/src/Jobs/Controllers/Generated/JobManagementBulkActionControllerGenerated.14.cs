@@ -143,11 +143,11 @@ namespace AlneDex.ManagementConsole.Mvc.Jobs.Controllers.Generated
             result.Controller = this;
             result.Id = string.Format("tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultList_tdTimestamp_spnMatchingResultLastLogDateTime_{0}", rowIdxResultList);
             result.ParentElement = timestampColumn;
-            // The timestamp goes through DateHelper.ConvertToTimeZoneToStringValueWrapper, which
-            // reads LastLogDateTime.Value directly rather than checking HasValue first as the
+            // The timestamp goes through DateHelper.ConvertToTimeZoneToStringValueWrapper, and
+            // Text stays null when the row has no value or LastLogDateTime holds none, as the
             // other cells do. This cell also sets no ValueNode and gives the model field no
             // NodeId, so it is display only and is not tied to a value for posting.
-            result.Text = Fenlalio.CommonLibrary.MvcLib.Helpers.DateHelper.ConvertToTimeZoneToStringValueWrapper(item.Value.LastLogDateTime.Value);
+            result.Text = ((item.HasValue && item.Value.LastLogDateTime.HasValue) ? Fenlalio.CommonLibrary.MvcLib.Helpers.DateHelper.ConvertToTimeZoneToStringValueWrapper(item.Value.LastLogDateTime.Value) : null);
             if (result.Text is StringFormatValueWrapper)
             {
                 var data = new System.Collections.Generic.List<object>();
