@@ -46,7 +46,7 @@ namespace AlneDex.ManagementConsole.Mvc.Jobs.Controllers.Generated
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.AllWords2Search.HasValue)
             {
                 strNode.Append(isFirstParameter ? '?' : '&');
-                strNode.AppendFormat("AllWords2Search={0}", Model.SearchCriteria.Value.AllWords2Search);
+                strNode.AppendFormat("AllWords2Search={0}", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.AllWords2Search)));
                 isFirstParameter = false;
             }
 
@@ -102,21 +102,21 @@ namespace AlneDex.ManagementConsole.Mvc.Jobs.Controllers.Generated
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.JobName.HasValue)
             {
                 strNode.Append(isFirstParameter ? '?' : '&');
-                strNode.AppendFormat("JobName={0}", Model.SearchCriteria.Value.JobName);
+                strNode.AppendFormat("JobName={0}", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.JobName)));
                 isFirstParameter = false;
             }
 
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.HostName.HasValue)
             {
                 strNode.Append(isFirstParameter ? '?' : '&');
-                strNode.AppendFormat("HostName={0}", Model.SearchCriteria.Value.HostName);
+                strNode.AppendFormat("HostName={0}", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.HostName)));
                 isFirstParameter = false;
             }
 
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.LastLogMessage.HasValue)
             {
                 strNode.Append(isFirstParameter ? '?' : '&');
-                strNode.AppendFormat("LastLogMessage={0}", Model.SearchCriteria.Value.LastLogMessage);
+                strNode.AppendFormat("LastLogMessage={0}", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.LastLogMessage)));
                 isFirstParameter = false;
             }
 
@@ -126,14 +126,14 @@ namespace AlneDex.ManagementConsole.Mvc.Jobs.Controllers.Generated
                 // them back with DateTime.TryParse, so the round trip depends on both sides using
                 // the same culture.
                 strNode.Append(isFirstParameter ? '?' : '&');
-                strNode.AppendFormat("LastLogMessageDateFrom={0}", Model.SearchCriteria.Value.LastLogMessageDateFrom);
+                strNode.AppendFormat("LastLogMessageDateFrom={0}", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.LastLogMessageDateFrom)));
                 isFirstParameter = false;
             }
 
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.LastLogMessageDateTo.HasValue)
             {
                 strNode.Append(isFirstParameter ? '?' : '&');
-                strNode.AppendFormat("LastLogMessageDateTo={0}", Model.SearchCriteria.Value.LastLogMessageDateTo);
+                strNode.AppendFormat("LastLogMessageDateTo={0}", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.LastLogMessageDateTo)));
                 isFirstParameter = false;
             }
 
