@@ -38,7 +38,7 @@ namespace AlneDex.ManagementConsole.Mvc.Jobs.Controllers.Generated
 			if(Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.AllWords2Search.HasValue)
 			{
 				s.Append(first?'?':'&');
-				s.AppendFormat("AllWords2Search={0}", Model.SearchCriteria.Value.AllWords2Search);
+				s.AppendFormat("AllWords2Search={0}", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.AllWords2Search)));
 				first=false;
 			}
 			if(Model.PageNumber.HasValue)
@@ -86,31 +86,31 @@ namespace AlneDex.ManagementConsole.Mvc.Jobs.Controllers.Generated
 			if(Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.JobName.HasValue)
 			{
 				s.Append(first?'?':'&');
-				s.AppendFormat("JobName={0}", Model.SearchCriteria.Value.JobName);
+				s.AppendFormat("JobName={0}", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.JobName)));
 				first=false;
 			}
 			if(Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.HostName.HasValue)
 			{
 				s.Append(first?'?':'&');
-				s.AppendFormat("HostName={0}", Model.SearchCriteria.Value.HostName);
+				s.AppendFormat("HostName={0}", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.HostName)));
 				first=false;
 			}
 			if(Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.LastLogMessage.HasValue)
 			{
 				s.Append(first?'?':'&');
-				s.AppendFormat("LastLogMessage={0}", Model.SearchCriteria.Value.LastLogMessage);
+				s.AppendFormat("LastLogMessage={0}", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.LastLogMessage)));
 				first=false;
 			}
 			if(Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.LastLogMessageDateFrom.HasValue)
 			{
 				s.Append(first?'?':'&');
-				s.AppendFormat("LastLogMessageDateFrom={0}", Model.SearchCriteria.Value.LastLogMessageDateFrom);
+				s.AppendFormat("LastLogMessageDateFrom={0}", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.LastLogMessageDateFrom)));
 				first=false;
 			}
 			if(Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.LastLogMessageDateTo.HasValue)
 			{
 				s.Append(first?'?':'&');
-				s.AppendFormat("LastLogMessageDateTo={0}", Model.SearchCriteria.Value.LastLogMessageDateTo);
+				s.AppendFormat("LastLogMessageDateTo={0}", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.LastLogMessageDateTo)));
 				first=false;
 			}
 			return s.ToString();
