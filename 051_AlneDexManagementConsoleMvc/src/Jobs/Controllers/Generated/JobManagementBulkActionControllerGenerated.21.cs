@@ -54,7 +54,7 @@ namespace AlneDex.ManagementConsole.Mvc.Jobs.Controllers.Generated {
             // is guarded on both the container and the field.
             if(Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.AllWords2Search.HasValue) {
                 returnLink.Append(hasChildParam ? '?' : '&');
-                returnLink.AppendFormat("AllWords2Search={0}", Model.SearchCriteria.Value.AllWords2Search);
+                returnLink.AppendFormat("AllWords2Search={0}", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.AllWords2Search)));
                 hasChildParam = false;
             }
             if (Model.PageNumber.HasValue) {
@@ -94,27 +94,27 @@ namespace AlneDex.ManagementConsole.Mvc.Jobs.Controllers.Generated {
             }
             if(Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.JobName.HasValue) {
                 returnLink.Append(hasChildParam ? '?' : '&');
-                returnLink.AppendFormat("JobName={0}", Model.SearchCriteria.Value.JobName);
+                returnLink.AppendFormat("JobName={0}", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.JobName)));
                 hasChildParam = false;
             }
             if(Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.HostName.HasValue) {
                 returnLink.Append(hasChildParam ? '?' : '&');
-                returnLink.AppendFormat("HostName={0}", Model.SearchCriteria.Value.HostName);
+                returnLink.AppendFormat("HostName={0}", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.HostName)));
                 hasChildParam = false;
             }
             if(Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.LastLogMessage.HasValue) {
                 returnLink.Append(hasChildParam ? '?' : '&');
-                returnLink.AppendFormat("LastLogMessage={0}", Model.SearchCriteria.Value.LastLogMessage);
+                returnLink.AppendFormat("LastLogMessage={0}", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.LastLogMessage)));
                 hasChildParam = false;
             }
             if(Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.LastLogMessageDateFrom.HasValue) {
                 returnLink.Append(hasChildParam ? '?' : '&');
-                returnLink.AppendFormat("LastLogMessageDateFrom={0}", Model.SearchCriteria.Value.LastLogMessageDateFrom);
+                returnLink.AppendFormat("LastLogMessageDateFrom={0}", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.LastLogMessageDateFrom)));
                 hasChildParam = false;
             }
             if(Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.LastLogMessageDateTo.HasValue) {
                 returnLink.Append(hasChildParam ? '?' : '&');
-                returnLink.AppendFormat("LastLogMessageDateTo={0}", Model.SearchCriteria.Value.LastLogMessageDateTo);
+                returnLink.AppendFormat("LastLogMessageDateTo={0}", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.LastLogMessageDateTo)));
                 hasChildParam = false;
             }
 
