@@ -42,7 +42,7 @@ public abstract partial class JobManagementBulkActionControllerGenerated : Manag
         if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.AllWords2Search.HasValue)
         {
             hyperLinkBuilder.Append(firstParam ? '?' : '&');
-            hyperLinkBuilder.AppendFormat("AllWords2Search={0}", this.Model.SearchCriteria.Value.AllWords2Search);
+            hyperLinkBuilder.AppendFormat("AllWords2Search={0}", System.Web.HttpUtility.UrlEncode(Convert.ToString(this.Model.SearchCriteria.Value.AllWords2Search)));
             firstParam = false;
         }
         if (this.Model.PageNumber.HasValue)
@@ -92,19 +92,19 @@ public abstract partial class JobManagementBulkActionControllerGenerated : Manag
         if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.JobName.HasValue)
         {
             hyperLinkBuilder.Append(firstParam ? '?' : '&');
-            hyperLinkBuilder.AppendFormat("JobName={0}", this.Model.SearchCriteria.Value.JobName);
+            hyperLinkBuilder.AppendFormat("JobName={0}", System.Web.HttpUtility.UrlEncode(Convert.ToString(this.Model.SearchCriteria.Value.JobName)));
             firstParam = false;
         }
         if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.HostName.HasValue)
         {
             hyperLinkBuilder.Append(firstParam ? '?' : '&');
-            hyperLinkBuilder.AppendFormat("HostName={0}", this.Model.SearchCriteria.Value.HostName);
+            hyperLinkBuilder.AppendFormat("HostName={0}", System.Web.HttpUtility.UrlEncode(Convert.ToString(this.Model.SearchCriteria.Value.HostName)));
             firstParam = false;
         }
         if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.LastLogMessage.HasValue)
         {
             hyperLinkBuilder.Append(firstParam ? '?' : '&');
-            hyperLinkBuilder.AppendFormat("LastLogMessage={0}", this.Model.SearchCriteria.Value.LastLogMessage);
+            hyperLinkBuilder.AppendFormat("LastLogMessage={0}", System.Web.HttpUtility.UrlEncode(Convert.ToString(this.Model.SearchCriteria.Value.LastLogMessage)));
             firstParam = false;
         }
         // The date bounds are written using the default string form of their values.
@@ -113,16 +113,16 @@ public abstract partial class JobManagementBulkActionControllerGenerated : Manag
         if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.LastLogMessageDateFrom.HasValue)
         {
             hyperLinkBuilder.Append(firstParam ? '?' : '&');
-            hyperLinkBuilder.AppendFormat("LastLogMessageDateFrom={0}", this.Model.SearchCriteria.Value.LastLogMessageDateFrom);
+            hyperLinkBuilder.AppendFormat("LastLogMessageDateFrom={0}", System.Web.HttpUtility.UrlEncode(Convert.ToString(this.Model.SearchCriteria.Value.LastLogMessageDateFrom)));
             firstParam = false;
         }
         if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.LastLogMessageDateTo.HasValue)
         {
             hyperLinkBuilder.Append(firstParam ? '?' : '&');
-            hyperLinkBuilder.AppendFormat("LastLogMessageDateTo={0}", this.Model.SearchCriteria.Value.LastLogMessageDateTo);
+            hyperLinkBuilder.AppendFormat("LastLogMessageDateTo={0}", System.Web.HttpUtility.UrlEncode(Convert.ToString(this.Model.SearchCriteria.Value.LastLogMessageDateTo)));
             firstParam = false;
         }
-        // Values are appended exactly as formatted. For example, a JobName of "nightly" with
+        // Values are URL-encoded when appended. For example, a JobName of "nightly" with
         // PageNumber 2 yields "...Pause?Perspective=Pause&PageNumber=2&JobName=nightly", with
         // parameters in the order of the blocks above.
         return hyperLinkBuilder.ToString();
