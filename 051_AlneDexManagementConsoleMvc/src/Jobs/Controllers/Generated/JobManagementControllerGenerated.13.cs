@@ -110,7 +110,8 @@ namespace AlneDex.ManagementConsole.Mvc.Jobs.Controllers.Generated
             // Title share one empty label.
             MVCViewDateTimeBox lastLogDateTimeElement = new MVCViewDateTimeBox("ManagementConsole.Jobs.JobManagement.tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultList_tdTimestamp_dtmbMatchingResultLastLogDateTime@") { Controller = this, Id = string.Format("tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultList_tdTimestamp_dtmbMatchingResultLastLogDateTime_{0}" ,rowIdxResultList), Name = string.Format("tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultList_tdTimestamp_dtmbMatchingResultLastLogDateTime_{0}" ,rowIdxResultList), ValueNode = () => item.Value.LastLogDateTime, IsEnabled = false, ParentElement = timestampColumn, HelpText = emptyHelpLabel, Title = emptyHelpLabel
             };
-			lastLogDateTimeElement.Value = item.Value.LastLogDateTime;
+			if(item.HasValue)
+				lastLogDateTimeElement.Value = item.Value.LastLogDateTime;
 			var lastLogDateTimeBox = lastLogDateTimeElement;
 			// The working hours flag comes from ValidateWorkingHours for this box under the key
 			// "item_LastLogDateTime" and is stored on the box.
