@@ -46,7 +46,10 @@ namespace AlneDex.ManagementConsole.Mvc.Jobs.Controllers.Generated
                 // Columns and rows are filled once from the model lists here. Only ValueNode and
                 // IsVisible, being delegates, read the model again each time they are evaluated.
                 _grdCustomQueryResultGrid.ColumnDefinitions = new CustomList<QueryResultColumnModel>(Model.CustomQueryColumns.Value.Select(vn => vn.Value));
-                _grdCustomQueryResultGrid.RowData = new CustomList<QueryResultRowModel>(Model.CustomQueryResult.Value.Select(vn => vn.Value));
+                if (Model.CustomQueryResult.Value != null)
+                {
+                    _grdCustomQueryResultGrid.RowData = new CustomList<QueryResultRowModel>(Model.CustomQueryResult.Value.Select(vn => vn.Value));
+                }
 
                 // The paginators and the paging-style link are added only when the result node has
                 // a value. Without one, the grid has no paginators and no active paginator.
