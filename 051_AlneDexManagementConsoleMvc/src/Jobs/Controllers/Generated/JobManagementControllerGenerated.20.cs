@@ -89,7 +89,7 @@ namespace AlneDex.ManagementConsole.Mvc.Jobs.Controllers.Generated
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.AllWords2Search.HasValue)
             {
                 hyperLinkBuilder.Append(hasAddedFirstParameter ? '?' : '&');
-                hyperLinkBuilder.AppendFormat("AllWords2Search={0}", Model.SearchCriteria.Value.AllWords2Search);
+                hyperLinkBuilder.AppendFormat("AllWords2Search={0}", System.Web.HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.AllWords2Search)));
                 hasAddedFirstParameter = false;
             }
             if (Model.PageNumber.HasValue)
@@ -137,19 +137,19 @@ namespace AlneDex.ManagementConsole.Mvc.Jobs.Controllers.Generated
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.JobName.HasValue)
             {
                 hyperLinkBuilder.Append(hasAddedFirstParameter ? '?' : '&');
-                hyperLinkBuilder.AppendFormat("JobName={0}", Model.SearchCriteria.Value.JobName);
+                hyperLinkBuilder.AppendFormat("JobName={0}", System.Web.HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.JobName)));
                 hasAddedFirstParameter = false;
             }
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.HostName.HasValue)
             {
                 hyperLinkBuilder.Append(hasAddedFirstParameter ? '?' : '&');
-                hyperLinkBuilder.AppendFormat("HostName={0}", Model.SearchCriteria.Value.HostName);
+                hyperLinkBuilder.AppendFormat("HostName={0}", System.Web.HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.HostName)));
                 hasAddedFirstParameter = false;
             }
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.LastLogMessage.HasValue)
             {
                 hyperLinkBuilder.Append(hasAddedFirstParameter ? '?' : '&');
-                hyperLinkBuilder.AppendFormat("LastLogMessage={0}", Model.SearchCriteria.Value.LastLogMessage);
+                hyperLinkBuilder.AppendFormat("LastLogMessage={0}", System.Web.HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.LastLogMessage)));
                 hasAddedFirstParameter = false;
             }
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.LastLogMessageDateFrom.HasValue)
@@ -157,13 +157,13 @@ namespace AlneDex.ManagementConsole.Mvc.Jobs.Controllers.Generated
                 hyperLinkBuilder.Append(hasAddedFirstParameter ? '?' : '&');
                 // The date is formatted with the current thread's culture. ChangePagingStyle reads
                 // dates back with DateTime.TryParse, which also uses that culture.
-                hyperLinkBuilder.AppendFormat("LastLogMessageDateFrom={0}", Model.SearchCriteria.Value.LastLogMessageDateFrom);
+                hyperLinkBuilder.AppendFormat("LastLogMessageDateFrom={0}", System.Web.HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.LastLogMessageDateFrom)));
                 hasAddedFirstParameter = false;
             }
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.LastLogMessageDateTo.HasValue)
             {
                 hyperLinkBuilder.Append(hasAddedFirstParameter ? '?' : '&');
-                hyperLinkBuilder.AppendFormat("LastLogMessageDateTo={0}", Model.SearchCriteria.Value.LastLogMessageDateTo);
+                hyperLinkBuilder.AppendFormat("LastLogMessageDateTo={0}", System.Web.HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.LastLogMessageDateTo)));
                 hasAddedFirstParameter = false;
             }
             return hyperLinkBuilder.ToString();
