@@ -113,7 +113,7 @@ namespace AlneDex.ManagementConsole.Mvc.Jobs.Controllers.Generated
                 message.StartIndex = this.Model.StartIndex.Value.Value;
                 message.EndIndex = this.Model.EndIndex.Value.Value;
                 ExecuteQueryResponseMessage responseMessage = querybuilderService.ExecuteQuery(message);
-                QuerybuilderModelsAdapter.Transform(this.Model.CustomQueryResult.Value, responseMessage.QueryResult);
+                this.Model.CustomQueryResult.Value = QuerybuilderModelsAdapter.Transform(this.Model.CustomQueryResult.Value, responseMessage.QueryResult);
             }
         }
 
