@@ -365,7 +365,7 @@ namespace AlneDex.ManagementConsole.Mvc {
             _lastWarningsElement = new MVCViewObjectLinksList { Id = "objlnklstLastWarnings", Controller = this, Title = new StringValueWrapper("Last Warnings"), MaxEntries = 10 };
             _lastWarningsElement.ItemCreator = new MVCViewObjectLinkValueNodeCollectionCreator<EventReportModelValueNode, EventReportModel>(LastWarningsList, new MVCViewObjectLinkValueNodeCreator<EventReportModelValueNode, EventReportModel>((EventReportModelValueNode item) => { return new MVCViewObjectLink { Text = item.Value.Message }; }));
             ViewData["lastWarnings"] = _lastWarningsElement;
-            _lastErrorsElement = new MVCViewObjectLinksList { Id = "objlnklstLastWarnings", Controller = this, Title = new StringValueWrapper("Last Errors"), MaxEntries = 10 };
+            _lastErrorsElement = new MVCViewObjectLinksList { Id = "objlnklstLastErrors", Controller = this, Title = new StringValueWrapper("Last Errors"), MaxEntries = 10 };
             _lastErrorsElement.ItemCreator = new MVCViewObjectLinkValueNodeCollectionCreator<EventReportModelValueNode, EventReportModel>(LastErrorsList, new MVCViewObjectLinkValueNodeCreator<EventReportModelValueNode, EventReportModel>((EventReportModelValueNode item) => { return new MVCViewObjectLink { Text = item.Value.Message }; }));
             ViewData["lastErrors"] = _lastErrorsElement;
         }
