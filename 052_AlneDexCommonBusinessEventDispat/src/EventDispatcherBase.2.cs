@@ -262,7 +262,7 @@ namespace AlneDex.CommonBusiness.EventDispatcherServiceBase
                             l_companyToSktMarketUrl = LoadedSkinCodeMarketUrl[l_defaultKey];
                         }
 
-                        if (CompanyIsSupplier.ContainsKey(l_defaultKey))
+                        if (CompanyIsSupplier.ContainsKey(l_defaultKey) && !CompanyIsSupplier.ContainsKey(l_companyToSkt))
                         {
                             l_companyIsSupplier = CompanyIsSupplier[l_defaultKey];
                         }
@@ -275,7 +275,7 @@ namespace AlneDex.CommonBusiness.EventDispatcherServiceBase
                         LoadedSkinCode.TryAdd(l_defaultKey, l_companyToSktCode);
                         LoadedSkinCodeUrl.TryAdd(l_defaultKey, l_companyToSktUrl);
                         // Records the supplier flag as it stands here, normally false, so a later
-                        // default hit restores the same value.
+                        // default hit for a company without a flag of its own restores the same value.
                         CompanyIsSupplier.TryAdd(l_defaultKey, l_companyIsSupplier);
                     }
                 }
@@ -326,11 +326,11 @@ namespace AlneDex.CommonBusiness.EventDispatcherServiceBase
             // message then goes out with an empty body instead.
             if (l_logo != null)
             {
+                // The HTML is decoded before the placeholders are replaced, so entity-encoded text
+                // in the template reaches the mail as literal characters, while substituted values
+                // are kept as given.
+                l_logo = System.Web.HttpUtility.HtmlDecode(l_logo);
                 mailMessage.Body = replaceValuesWithPreProcessing(l_logo, p_event, p_subscription);
-                // The HTML is decoded after the placeholders are replaced, so entity-encoded text
-                // in the template or in the substituted values reaches the mail as literal
-                // characters.
-                mailMessage.Body = System.Web.HttpUtility.HtmlDecode(mailMessage.Body);
             }
             else
             {
