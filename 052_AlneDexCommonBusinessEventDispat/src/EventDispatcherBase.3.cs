@@ -232,10 +232,10 @@ namespace AlneDex.CommonBusiness.EventDispatcherServiceBase
         private CustomListDataContract<EventSubscriptionDataContract> getSubscriptionsForEvent(EventRaised eventToProcess, CustomList<EventSubscriptionDataContract> subscriptionList)
         {
             // Keeps subscriptions whose catalogue is the event's catalogue UID, or whose first 100
-            // characters are. The Substring throws when the catalogue is shorter than 100 and
-            // differs from the UID. Owner match: a lone "SYSTEM" owner matches every owner;
+            // characters are. A catalogue shorter than 100 characters is matched on the whole
+            // UID only. Owner match: a lone "SYSTEM" owner matches every owner;
             // otherwise the event owner must be in the list.
-            CustomList<EventSubscriptionDataContract> subsForEv = subscriptionList.FindAll(evn => (evn.EventCatalog.Equals(eventToProcess.EventCatalogUID) || evn.EventCatalog.Substring(0, 100).Equals(eventToProcess.EventCatalogUID)) && (evn.Owners.ExistingEntities.Count == 1 && evn.Owners.ExistingEntities.Items[0].Key.Equals("SYSTEM") || evn.Owners.ExistingEntities.Items.Exists(own => own.Key.Equals(eventToProcess.Owner))));
+            CustomList<EventSubscriptionDataContract> subsForEv = subscriptionList.FindAll(evn => (evn.EventCatalog.Equals(eventToProcess.EventCatalogUID) || (evn.EventCatalog.Length >= 100 && evn.EventCatalog.Substring(0, 100).Equals(eventToProcess.EventCatalogUID))) && (evn.Owners.ExistingEntities.Count == 1 && evn.Owners.ExistingEntities.Items[0].Key.Equals("SYSTEM") || evn.Owners.ExistingEntities.Items.Exists(own => own.Key.Equals(eventToProcess.Owner))));
             //check parameters
 
             CustomListDataContract<EventSubscriptionDataContract> paramFilter = new CustomListDataContract<EventSubscriptionDataContract>();
