@@ -133,15 +133,15 @@ namespace AlneDex.CommonBusiness.EventDispatcherServiceBase
 
             if (result.Count > 0)
             {
-                // ToList never returns null, so the check below always passes and an event without
-                // this parameter yields an empty list of ids.
+                // An event without this parameter yields an empty list of ids, and every
+                // Send_Email subscription is then returned unfiltered.
                 List<EventRaisedParameter> requestedDateEventConfigurationIdsParameter = p_eventToProcess.ParameterValues.Where((EventRaisedParameter p_parameter) =>
                                                                                                               {
                                                                                                                   return p_parameter.ParameterName == "DateEventConfigurationId";
                                                                                                               })
                                                                                           .ToList();
 
-                if (requestedDateEventConfigurationIdsParameter != null)
+                if (requestedDateEventConfigurationIdsParameter.Count > 0)
                 {
                     CustomListDataContract<EventSubscriptionDataContract> customListDataContract = new CustomListDataContract<EventSubscriptionDataContract>(new Fenlalio.CommonLibrary.Collections.CustomList<EventSubscriptionDataContract>(result.Count));
 
@@ -214,12 +214,12 @@ namespace AlneDex.CommonBusiness.EventDispatcherServiceBase
                         if (result.Count > 0)
                         {
                             // A subscription with more parameters replaces the current best, and
-                            // one with parameters also replaces a best that has none, but only one
-                            // earlier entry is removed, so ties already collected for the old best
-                            // stay in the result.
+                            // one with parameters also replaces a best that has none, and every
+                            // entry collected for the old best, ties included, is removed from
+                            // the result.
                             if (validSubscription.Parameters != null && ((actualSubscription.Parameters != null && validSubscription.Parameters.ExistingEntities.Count > actualSubscription.Parameters.ExistingEntities.Count) || actualSubscription.Parameters == null))
                             {
-                                result.Remove(actualSubscription);
+                                result = new CustomListDataContract<EventSubscriptionDataContract>();
                                 result.Add(validSubscription);
                                 actualSubscription = validSubscription;
                             }
