@@ -186,9 +186,8 @@ namespace AlneDex.CommonBusiness.EventDispatcherServiceBase
                 if (directInvitation.Equals("true"))
                 {
                     long? emailIDByAlertGroup = GetIdEmailByAlertGroup("New Opportunities (by invitation)");
-                    // The value from GetIdEmailByAlertGroup is read with .Value without a null
-                    // check and then cast down to int.
-                    var resultList = GetAlertSubscriptionEmailByEmailAlertGroupId(p_loggedCompany, (int)emailIDByAlertGroup.Value);
+                    // When GetIdEmailByAlertGroup finds the group, its id is cast down to int.
+                    var resultList = emailIDByAlertGroup.HasValue ? GetAlertSubscriptionEmailByEmailAlertGroupId(p_loggedCompany, (int)emailIDByAlertGroup.Value) : null;
                     if (resultList != null)
                     {
                         List<string> emailReturn = GetAlertSubscriptionListByEmailAlertGroupId(resultList);
