@@ -140,9 +140,8 @@ namespace AlneDex.CommonBusiness.EventDispatcherServiceBase
                 req.QueryParameters = new GetIdEmailByAlertGroupQueryParametersDataContract();
                 req.QueryParameters.AlertGroupName = AlertGroupName;
                 var ret = client.GetIdEmailByAlertGroup(req);
-                // Throws when the service returns no result or a null Id, so callers never receive
-                // null despite the nullable return type.
-                return ret.QueryResult.Id.Value;
+                // Returns null when the service returns no result or a null Id.
+                return ret.QueryResult != null ? ret.QueryResult.Id : null;
             }
         }
         protected CustomList<GetAlertSubscriptionEmailByCompanyCodeAndEmailAlertGroupIdQueryResultSetDataContract> GetAlertSubscriptionEmailByEmailAlertGroupId(string compCode, int EmailAlertGroupId)
@@ -320,7 +319,7 @@ namespace AlneDex.CommonBusiness.EventDispatcherServiceBase
                     parameterName = placeHolder.Value.Substring(19, separatorIndex - 19);
 
                     //Keep the placeholder text only if the parameter has a value.
-                    if (!String.IsNullOrWhiteSpace(GetParameterValue(parameterName, p_eventToProcess.ParameterValues)))
+                    if (!String.IsNullOrWhiteSpace(getValueFromParameter(p_eventToProcess.ParameterValues, parameterName)))
                     {
                         // Keeps the text after the first comma and drops the last two characters
                         // of the match; with a 30-character match and the comma at index 20, this
