@@ -240,9 +240,9 @@ namespace AlneDex.CommonBusiness.EventDispatcherServiceBase
                                             });
                     if (customerEmailAlertGroupId != null && customerEmailAlertGroupId.QueryResult != null && customerEmailAlertGroupId.QueryResult.Id.HasValue)
                     {
-                        usesSenderSkin = customerEmailAlertGroupId.QueryResult.UsesSenderSkin;
-                        // Calling .Value on usesSenderSkin throws if the service returns a null
-                        // UsesSenderSkin. TryAdd keeps the first value stored when two threads
+                        usesSenderSkin = customerEmailAlertGroupId.QueryResult.UsesSenderSkin ?? false;
+                        // A null UsesSenderSkin from the service is treated as false.
+                        // TryAdd keeps the first value stored when two threads
                         // resolve the same event type.
                         dictionaryEventTypeUseSenderSkin.TryAdd(eventType.Value, usesSenderSkin.Value);
                     }
