@@ -92,8 +92,8 @@ namespace AlneDex.CommonBusiness.EventDispatcherServiceBase
                     // adds the same item and language wins and this response is dropped.
                     if (EmailContentBodyDictionary.ContainsKey(ItemId.Value))
                     {
-                        EmailContentBodyDictionary[ItemId.Value].TryAdd(LanguageCode, emailContentWithUserLanguageResponse.QueryResult.BodyHTMLCode);
                         EmailContentTitleDictionary[ItemId.Value].TryAdd(LanguageCode, emailContentWithUserLanguageResponse.QueryResult.TitleHTMLCode);
+                        EmailContentBodyDictionary[ItemId.Value].TryAdd(LanguageCode, emailContentWithUserLanguageResponse.QueryResult.BodyHTMLCode);
                     }
                     else
                     {
@@ -105,10 +105,9 @@ namespace AlneDex.CommonBusiness.EventDispatcherServiceBase
                         emailContentBodyDict.TryAdd(LanguageCode, emailContentWithUserLanguageResponse.QueryResult.BodyHTMLCode);
                         emailContentTitleDict.TryAdd(LanguageCode, emailContentWithUserLanguageResponse.QueryResult.TitleHTMLCode);
 
-                        EmailContentBodyDictionary.TryAdd(ItemId.Value, emailContentBodyDict);
-                        EmailContentTitleDictionary.TryAdd(ItemId.Value, emailContentTitleDict);
-
                         EmailContentTemplateDictionary.TryAdd(ItemId.Value, emailContentWithUserLanguageResponse.QueryResult.Template);
+                        EmailContentTitleDictionary.GetOrAdd(ItemId.Value, emailContentTitleDict).TryAdd(LanguageCode, emailContentWithUserLanguageResponse.QueryResult.TitleHTMLCode);
+                        EmailContentBodyDictionary.GetOrAdd(ItemId.Value, emailContentBodyDict).TryAdd(LanguageCode, emailContentWithUserLanguageResponse.QueryResult.BodyHTMLCode);
                     }
 
                     language = GetTemplateHtmlCode(emailContentWithUserLanguageResponse.QueryResult.Template, LanguageCode);
@@ -143,15 +142,14 @@ namespace AlneDex.CommonBusiness.EventDispatcherServiceBase
                         {
                             var emailContentBodyDict = new ConcurrentDictionary<string, string>();
                             var emailContentTitleDict = new ConcurrentDictionary<string, string>();
-                            // A new item is cached under DefaultLanguage. The placeholder lookup
-                            // below still uses LanguageCode, so it throws KeyNotFoundException
-                            // when the two differ.
-                            emailContentBodyDict.TryAdd(emailContentResponse.QueryResult.DefaultLanguage, emailContentResponse.QueryResult.BodyHTMLCode);
-                            emailContentTitleDict.TryAdd(emailContentResponse.QueryResult.DefaultLanguage, emailContentResponse.QueryResult.TitleHTMLCode);
+                            // A new item is cached under LanguageCode, the key the placeholder
+                            // lookup below uses.
+                            emailContentBodyDict.TryAdd(LanguageCode, emailContentResponse.QueryResult.BodyHTMLCode);
+                            emailContentTitleDict.TryAdd(LanguageCode, emailContentResponse.QueryResult.TitleHTMLCode);
 
-                            EmailContentBodyDictionary.TryAdd(ItemId.Value, emailContentBodyDict);
-                            EmailContentTitleDictionary.TryAdd(ItemId.Value, emailContentTitleDict);
                             EmailContentTemplateDictionary.TryAdd(ItemId.Value, emailContentResponse.QueryResult.Template);
+                            EmailContentTitleDictionary.GetOrAdd(ItemId.Value, emailContentTitleDict).TryAdd(LanguageCode, emailContentResponse.QueryResult.TitleHTMLCode);
+                            EmailContentBodyDictionary.GetOrAdd(ItemId.Value, emailContentBodyDict).TryAdd(LanguageCode, emailContentResponse.QueryResult.BodyHTMLCode);
                         }
 
                         language = GetTemplateHtmlCode(emailContentResponse.QueryResult.Template, emailContentResponse.QueryResult.DefaultLanguage);
