@@ -21,6 +21,8 @@ namespace AlneDex.CommonBusiness.EventDispatcherServiceBase
         EventFunctions _eventFunctions;
 
         String[] _allowedFunctions;
+
+        List<String> _results = new List<String>();
         /// <summary>
         /// A code may not contain a dollar sign or a line break, so a lone or unmatched $ is copied
         /// through unchanged.
@@ -78,10 +80,12 @@ namespace AlneDex.CommonBusiness.EventDispatcherServiceBase
         {
             string code = expression;
 
+            _results.Clear();
+
             MatchCollection matches = Regex.Matches(code, findFunctions);
 
             // Repeats until no call remains: "A(B(x))" becomes "A(r)" after B runs, then A runs on
-            // the next pass. A result that itself contains a call is evaluated again.
+            // the next pass. Each result is held as a marker, so its text is not evaluated again.
             while (matches.Count > 0)
             {
                 StringBuilder sb = new StringBuilder();
@@ -94,7 +98,9 @@ namespace AlneDex.CommonBusiness.EventDispatcherServiceBase
 
                     string resolved = this.resolveFunction(funcMatch.Value);
 
-                    sb.Append(resolved);
+                    _results.Add(resolved ?? String.Empty);
+
+                    sb.Append("\u0001" + (_results.Count - 1) + "\u0001");
 
                     lastIndex = funcMatch.Index + funcMatch.Length;
                 }
@@ -108,7 +114,7 @@ namespace AlneDex.CommonBusiness.EventDispatcherServiceBase
 
             // The whole code is looked up last, so "$Name$" with no call yields the parameter
             // value.
-            code = getValueIfExists(code);
+            code = getValueIfExists(restoreResults(code));
 
             return code;
         }
@@ -130,9 +136,11 @@ namespace AlneDex.CommonBusiness.EventDispatcherServiceBase
 
             for (int i = 1; i < matches.Count; i++)
             {
-                if (!String.IsNullOrEmpty(matches[i].Value))
+                string value = restoreResults(matches[i].Value);
+
+                if (!String.IsNullOrEmpty(value))
                 {
-                    string arg = getValueIfExists(matches[i].Value);
+                    string arg = getValueIfExists(value);
 
                     arguments.Add(arg);
                 }
@@ -161,6 +169,11 @@ namespace AlneDex.CommonBusiness.EventDispatcherServiceBase
                 arguments.ToArray() );
 
             return result;
+        }
+
+        string restoreResults(string text)
+        {
+            return Regex.Replace(text, "\u0001(\\d+)\u0001", m => _results[int.Parse(m.Groups[1].Value)]);
         }
 
         bool isValidFunction(string funcitonName)
