@@ -35,9 +35,9 @@ namespace AlneDex.CommonBusiness.EventDispatcherServiceBase
         /// <returns>Always returns true</returns>
         public bool ProcessDigestNotification(CustomList<string> digestCompanyCodeRecipients, Dictionary<CustomList<string>, CustomList<long>> recipientsMap, CustomList<string> customEmailList, long? interestId, int targetPeriodicity, DateTime startDate, EventSubscriptionDataContract p_subscription, EventRaised p_event)
         {
-            // Starts true and is only reassigned when an alert group exists and the scope lookup
-            // returns a response, so a company inherits the previous company's scope when its
-            // lookup returns null.
+            // Reset to true for each company and only reassigned when an alert group exists and the
+            // scope lookup returns a response, so a company whose lookup returns null is treated as
+            // global.
             var isGlobal = true;
             var emailDigestItemsList = new EntityList<DigestNotificationItem>();
             // The cutoff is 23:59:59 of today's UTC date, e.g. 2024-03-05 23:59:59 whenever in
@@ -47,6 +47,7 @@ namespace AlneDex.CommonBusiness.EventDispatcherServiceBase
 
             foreach (string companyRecipient in digestCompanyCodeRecipients)
             {
+                isGlobal = true;
                 if (alertGroupId != null)
                 {
                     var getInterestResult = new GetInterestScopeByCompanyCodeAlertGroupIdResponseMessage();
@@ -123,16 +124,13 @@ namespace AlneDex.CommonBusiness.EventDispatcherServiceBase
                         }
                         else
                         {
-                            // UserEmail holds several addresses joined with "; ", so Contains is a
-                            // substring test: an address that is part of a longer one also
-                            // matches.
-                            var iCompany = mapDigestNotificationItemInterests.Keys.FirstOrDefault(item => item.UserEmail.Contains(mail));
+                            // UserEmail holds several addresses joined with "; ", so it is split
+                            // and whole addresses are compared.
+                            var iCompany = mapDigestNotificationItemInterests.Keys.FirstOrDefault(item => item.UserEmail.Split(new[] { "; " }, StringSplitOptions.None).Contains(mail));
                             if (iCompany == null)
                             {
-                                // The filter keeps an address only when every map key contains it,
-                                // so with a non-empty map most addresses are dropped, and with an
-                                // empty map all of them are kept.
-                                var userMails = this.GetUserEmail(new CustomList<string>(customEmailList.Where(item => recipientsMap.Keys.FirstOrDefault(iMap => !iMap.Contains(item)) == null)));
+                                // The filter keeps only addresses that belong to no recipient group.
+                                var userMails = this.GetUserEmail(new CustomList<string>(customEmailList.Where(item => recipientsMap.Keys.FirstOrDefault(iMap => iMap.Contains(item)) == null)));
                                 var digestNotificationItem = new DigestNotificationItem
                                                              {
                                                                  RetryCounter = 0,
@@ -158,13 +156,13 @@ namespace AlneDex.CommonBusiness.EventDispatcherServiceBase
                     #region Create a digest to all email that don't exists in a DigestNotificationItem list
                     foreach (var mail in customEmailList)
                     {
-                        var iCompany = mapDigestNotificationItemInterests.Keys.FirstOrDefault(item => item.UserEmail.Contains(mail));
+                        var iCompany = mapDigestNotificationItemInterests.Keys.FirstOrDefault(item => item.UserEmail.Split(new[] { "; " }, StringSplitOptions.None).Contains(mail));
                         if (iCompany == null)
                         {
                             // All addresses not yet covered by any item are joined into one entry
                             // on the first miss, so the remaining loop iterations find them and
                             // create nothing more.
-                            var userMails = this.GetUserEmail(new CustomList<string>(customEmailList.Where(item => !string.IsNullOrEmpty(item) && mapDigestNotificationItemInterests.Where(iMap => iMap.Key.UserEmail.Contains(item)).Count() == 0)));
+                            var userMails = this.GetUserEmail(new CustomList<string>(customEmailList.Where(item => !string.IsNullOrEmpty(item) && mapDigestNotificationItemInterests.Where(iMap => iMap.Key.UserEmail.Split(new[] { "; " }, StringSplitOptions.None).Contains(item)).Count() == 0)));
                             var digestNotificationItem = new DigestNotificationItem
                                                          {
                                                              RetryCounter = 0,
@@ -235,14 +233,15 @@ namespace AlneDex.CommonBusiness.EventDispatcherServiceBase
 
                             // Besides the category ids, this call sets InterestTitle as a side
                             // effect, and the line storing the title depends on it running first.
+                            this.InterestTitle = string.Empty;
                             var categoriesIdsList = this.GetCategoriesByInterestList(mapDigestNotificationItemInterests[digestItemList], isGlobal, companyRecipient);
                            
                             // The content is written back even when unchanged so a newly created
                             // digest gets its ContentData before saving.
                             digestItemList.ContentData = BaseEntityDeserializer.SerializeEntity(digestOpportunitieItem);
                             // InterestTitle is an instance field, so each item receives the title
-                            // of the last interest looked up, which can come from a previous item
-                            // or company if this lookup found none.
+                            // of the last interest looked up for it, or an empty title if this
+                            // lookup found none.
                             digestItemList.InterestTitle = this.InterestTitle;
                             emailDigestItemsList.Add(digestItemList);
                         }
@@ -272,11 +271,10 @@ namespace AlneDex.CommonBusiness.EventDispatcherServiceBase
             {
                 if (!string.IsNullOrEmpty(mail))
                 {
-                    // The last element is found by value, so a duplicate of it earlier in the list
-                    // also gets no separator, and an empty last element leaves a trailing "; ".
-                    if (!customEmailList[customEmailList.Count - 1].Equals(mail))
+                    // A separator is added only before an address that follows another one.
+                    if (!string.IsNullOrEmpty(userMails))
                     {
-                        userMails = userMails + mail + "; ";
+                        userMails = userMails + "; " + mail;
                     }
                     else
                     {
