@@ -16,7 +16,8 @@ namespace AlneDex.Database.Marketplace.Migration.UsualSuppliersFromExcel.Loading
         private static void Main(string[] args)
         {
             // The log file is opened with overwrite, so each run replaces the previous run's log.
-            var consoleWriter = new CustomTextWriter(new TextWriter[] { Console.Out, CreateWriterInWorkingDirectory("Import Usual Suppliers Log") });
+            var logWriter = CreateWriterInWorkingDirectory("Import Usual Suppliers Log");
+            var consoleWriter = new CustomTextWriter(new TextWriter[] { Console.Out, logWriter });
 
             consoleWriter.WriteLine("Import Usual Suppliers: Start");
 
@@ -45,8 +46,8 @@ namespace AlneDex.Database.Marketplace.Migration.UsualSuppliersFromExcel.Loading
             }
 
             consoleWriter.WriteLine("Import Usual Suppliers: Finished");
-            // Holds the console window open until Enter is pressed; the log writer is never
-            // flushed or closed here.
+            // Closes the log writer, then holds the console window open until Enter is pressed.
+            logWriter.Close();
             Console.ReadLine();
         }
 
@@ -85,9 +86,9 @@ namespace AlneDex.Database.Marketplace.Migration.UsualSuppliersFromExcel.Loading
             }
 
             var importType = intOp == 0 ? ImportTypeEnum.AddUsualSupplier : ImportTypeEnum.OverrideOldList;
-            // The path is built by plain concatenation, so the ExcelFilePath setting must end with
-            // a separator. The company code is also passed as the archive file name.
-            var fileId = StoreFileInArchive(ConfigurationManager.AppSettings["ExcelFilePath"] + fileWithExtension, companyCode, CommonSettings.SystemUserCode, companyCode);
+            // The path is built with Path.Combine, so the ExcelFilePath setting may end with or
+            // without a separator. The company code is also passed as the archive file name.
+            var fileId = StoreFileInArchive(Path.Combine(ConfigurationManager.AppSettings["ExcelFilePath"], fileWithExtension), companyCode, CommonSettings.SystemUserCode, companyCode);
 
             // This placeholder is replaced by the transaction's Output; if Execute throws, the
             // exception ends the whole run.
@@ -168,9 +169,11 @@ namespace AlneDex.Database.Marketplace.Migration.UsualSuppliersFromExcel.Loading
             // log.
             if (!File.Exists(path))
             {
-                return File.CreateText(path);
+                var writer = File.CreateText(path);
+                writer.AutoFlush = true;
+                return writer;
             }
-            return new StreamWriter(path, false);
+            return new StreamWriter(path, false) { AutoFlush = true };
         }
     }
 }
