@@ -78,6 +78,9 @@ namespace AlneDex.Communication.ConsumerQueueJob.Service
                 catch (Exception exc)
                 {
                     LogHelper.Instance.Error(exc);
+                    // Ends this run: the job waits TimeBetweenRuns, cut short by a stop, before it
+                    // receives again.
+                    return;
                 }
 
                 // Only a message whose body parses as a long is handled; anything else, including
