@@ -221,8 +221,8 @@ namespace AlneDex.Entities.Community.Tests.Tendering.BusinessTransactions
             // Closed.
             Assert.AreEqual(ContractNoticeStateEnum.Published, trans.Output.PreviousState);
             // The transaction changes the notice object in place, so the instance handed to the
-            // mock itself ends up Closed.
-            Assert.AreEqual(ContractNoticeStateEnum.Closed, cn.ContractNoticeState);
+            // mock itself ends up RequestClosedForReplies.
+            Assert.AreEqual(ContractNoticeStateEnum.RequestClosedForReplies, cn.ContractNoticeState);
             Assert.IsNull(trans.Output.FailureMessage);
         }
     }
