@@ -101,7 +101,7 @@ namespace AlneDex.Database.Community.Migration.AwardReports.Migrate
 								awardReport = new AwardReportDetail();
 								awardReport.ReportDetailType = ReportDetailTypeEnum.FinalReport;
 								awardReport.DocumentIDs = awardReportDocList;
-								awardReport.ReportSentDate = item.PreliminaryReportSentDate;
+								awardReport.ReportSentDate = item.FinalReportSentDate;
 								awardReport.ReportSentUserCode = item.FinalReportSentUserCode;
 
 								awardReport.Persist();
