@@ -86,8 +86,8 @@ namespace AlneDex.ManagementConsole.Entities.Administration.BusinessTransactions
 
                 var response = marketSearchByCodeOrNameClient.MarketSearchByCodeOrName(request);
 
-                // Any non-null QueryResult counts as an existing market; only the first row is
-                // inspected below.
+                // Any non-null QueryResult counts as an existing market; every row is checked
+                // for a name or code clash below.
                 if (response.QueryResult != null)
                 {
                     Output.MarketAlreadyExists = true;
@@ -100,11 +100,11 @@ namespace AlneDex.ManagementConsole.Entities.Administration.BusinessTransactions
 
                     // Equals is called on the stored Name, which throws if that value is null; the
                     // comparison is ordinal and case-sensitive.
-                    if (response.QueryResult.First().Name.Equals(Input.MarketName))
+                    if (response.QueryResult.Any(m => m.Name.Equals(Input.MarketName)))
                     {
                         Output.ErrorMessages.Add(ManagementConsoleSentences.CoreMessages.MarketManagementCreateMarketWithSelectedNameAlreadyExists_DefaultValue);
                     }
-                    if (response.QueryResult.First().Code.Equals(Input.MarketCode))
+                    if (response.QueryResult.Any(m => m.Code.Equals(Input.MarketCode)))
                     {
                         Output.MarketId = response.QueryResult.First().Id.Value;
 
