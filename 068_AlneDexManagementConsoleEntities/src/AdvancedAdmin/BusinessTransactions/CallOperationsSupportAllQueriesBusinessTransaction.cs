@@ -63,9 +63,12 @@ namespace AlneDex.ManagementConsole.Entities.AdvancedAdmin.BusinessTransactions
                 Output.ResultP = new Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Services.Marketplace.Contracts.Tendering.GetOperationsSupportProposalByRequestUniqueIdentifierQueryResultSetDataContract>();
 
                 // The node is matched on its communications service endpoint name, not its node
-                // name. If no node matches, marketplace is null and building the endpoint address
-                // below throws.
+                // name. If no node matches, it is reported as an error.
                 var marketplace = NodeConfigurationGenerated.Repository.GetAll().FirstOrDefault(obj => obj.CommonCommunicationsServiceEndpointName == Input.NodeConfiguration);
+                if (marketplace == null)
+                {
+                    throw new InvalidOperationException("Marketplace node '" + Input.NodeConfiguration + "' is not configured.");
+                }
                 CallOperationsSupportQueriesOnMarketplaceByRequestUniqueIdentifierResponseMessage response = null;
 
                 // The service address is the node's base URL with the service path appended, so
