@@ -44,8 +44,12 @@ namespace AlneDex.ManagementConsole.Entities.AdvancedAdmin.BusinessTransactions
         protected override void ExecuteInternal()
         {
             // This lookup is by node name, unlike the endpoint-name match used by the all-queries
-            // transaction. An unknown name gives a null marketplace and the next line throws.
+            // transaction. An unknown name gives a null marketplace and is reported as an error.
             NodeConfiguration marketplace = NodeConfigurationGenerated.Repository.GetByNodeName(this.Input.Marketplace);
+            if (marketplace == null)
+            {
+                throw new InvalidOperationException("Marketplace node '" + this.Input.Marketplace + "' is not configured.");
+            }
 
             
             // The client is built from the node's configured common service endpoint name rather
