@@ -14,7 +14,7 @@ namespace AlneDex.ManagementConsole.Entities.AdvancedAdmin.BusinessTransactions
 	/// Output of the search. Only Result is filled by the search; the filter echo fields and option
 	/// lists are left unset.
 	/// </summary>
-	public class PPISearchInMarkeplacesBusinessTransactionOuputGenerated : BusinessTransactionOutput
+	public partial class PPISearchInMarkeplacesBusinessTransactionOuputGenerated : BusinessTransactionOutput
 	{
 		#region Constructors
 		
