@@ -34,6 +34,7 @@ namespace AlneDex.Services.Marketplace.Implementation.Administration
                 dc.CompaniesServiceEndpointName = ent.CompaniesServiceEndpointName;
                 dc.CommonServiceEndpointName = ent.CommonServiceEndpointName;
                 dc.Id = ent.Id;
+                dc.VersionNumber = ent.VersionNumber;
             }
 
             return dc;
