@@ -135,9 +135,10 @@ namespace AlneDex.Services.Marketplace.Implementation.CatalogsConnect
                 }
                 
                 dc.DefaultCurrency = ent.DefaultCurrency;
-                // The read contract is given no version number in this direction, unlike the
-                // update contract, so callers reading it cannot use it for a concurrency check.
+                // The read contract carries the version number like the update contract, so an
+                // entity mapped back from it can still be checked for concurrent edits.
                 dc.Id = ent.Id;
+                dc.VersionNumber = ent.VersionNumber;
             }
             return dc;
         }
