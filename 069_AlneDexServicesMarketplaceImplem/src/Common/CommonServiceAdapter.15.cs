@@ -42,6 +42,8 @@ namespace AlneDex.Services.Marketplace.Implementation.Common
                     return MonthsLovDataContract.October;
                 if (enumValue.Value == MonthsLovEnum.November)
                     return MonthsLovDataContract.November;
+                if (enumValue.Value == MonthsLovEnum.December)
+                    return MonthsLovDataContract.December;
                 // A value that matches no branch above ends up here, including a number cast to
                 // the enum that is not one of its members. A member added to either enum needs its
                 // own branch, or it will throw here.
