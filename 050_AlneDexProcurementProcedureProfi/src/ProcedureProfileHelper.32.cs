@@ -292,7 +292,8 @@ namespace AlneDex.ProcurementProcedureProfile.Engine.Entities
             if (byUniqueName != null)
             {
                 IDocumentRegion byName = byUniqueName.Document.Item.DocumentRegions.Find(o => o.Name.Equals(RegionNameEnum.RequestAmendment_AmendmentRequestSchedule));
-                if (byName != null)
+                // An amendment without a schedule has no dates to lock or adjust.
+                if (byName != null && amendment.Schedule != null)
                 {
                     if (byName.DisableAllFields)
                     {
