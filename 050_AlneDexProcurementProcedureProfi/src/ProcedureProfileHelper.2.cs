@@ -135,7 +135,7 @@ namespace AlneDex.ProcurementProcedureProfile.Engine.Entities
                 throw new ProcedureSecurityException(context.GetUserCode(), matchingStep.Document.Item.UniqueName, "VIEW");
             }
 
-            return FillStepMetaData(matchingStep, docState, ppi, docTypeName, docIsNew, context, documentContext, bypassValidation);
+            return FillStepMetaData(matchingStep, docState, ppi, docTypeName, docIsNew, context, documentContext, filterAccessByBO, keys, procTeamMembers, bypassValidation);
         }
 
         /// <summary>

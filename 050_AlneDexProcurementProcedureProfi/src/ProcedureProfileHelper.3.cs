@@ -253,7 +253,7 @@ namespace AlneDex.ProcurementProcedureProfile.Engine.Entities
         {
             // Validations are added after the metadata is built, because AddStepValidations works
             // on the filled StepMetaData.
-            StepMetaData stepMetaData = FillStepMetaData(matchingStep, doc.State, ppi, doc.GetType().FullName, doc.IsNew, context, documentContext, bypassValidation);
+            StepMetaData stepMetaData = FillStepMetaData(matchingStep, doc.State, ppi, doc.GetType().FullName, doc.IsNew, context, documentContext, false, null, null, bypassValidation);
             AddStepValidations(ppi.Catalog.MetaModel, ppi, stepMetaData, doc);
             return stepMetaData;
         }

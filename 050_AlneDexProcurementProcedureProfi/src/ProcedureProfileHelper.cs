@@ -228,10 +228,7 @@ namespace AlneDex.ProcurementProcedureProfile.Engine.Entities
                 if (documentMetaModel != null)
                 {
 
-                    // The bypassValidation argument is passed in a different position than in
-                    // GetStepMetaDataInEntryStateByDocName, and false is passed as the last
-                    // argument.
-                    return GetStepMetaData(documentMetaModel.UniqueName, documentMetaModel.StartState, documentMetaModel.DocTypeName, ppi, isNew, context, bypassValidation, null, null, false);
+                    return GetStepMetaData(documentMetaModel.UniqueName, documentMetaModel.StartState, documentMetaModel.DocTypeName, ppi, isNew, context, false, null, null, bypassValidation);
                 }
                 else
                 {
