@@ -196,7 +196,7 @@ namespace AlneDex.ProcurementProcedureProfile.Engine.Entities
 
             // Events are raised only when the document declares at least one changestate event and
             // the state really differs. Reassigning the same state raises nothing.
-            if (docData.Events.Find(o => o.EventName == EventNameEnum.changestate) != null && previousState != doc.State)
+            if (docData.Events.Find(o => o != null && o.EventName == EventNameEnum.changestate) != null && previousState != doc.State)
             {
                 // This stays null when the previous state name is not among the configured states.
                 // It is passed on as is.
@@ -204,8 +204,8 @@ namespace AlneDex.ProcurementProcedureProfile.Engine.Entities
 
                 // Events without an event box concern only the document itself. Events with a box
                 // are also delivered to an event box.
-                List<IDocumentEvent> documentsEventsSimpleStateChangedList = docData.Events.FindAll(o => o.EventName == EventNameEnum.changestate && !o.EventBox.HasValue); //document only event changestate
-                List<IDocumentEvent> documentsEventsStateWithBoxChangedList = docData.Events.FindAll(o => o.EventName == EventNameEnum.changestate && o.EventBox.HasValue); //document and events inbox changestate
+                List<IDocumentEvent> documentsEventsSimpleStateChangedList = docData.Events.FindAll(o => o != null && o.EventName == EventNameEnum.changestate && !o.EventBox.HasValue); //document only event changestate
+                List<IDocumentEvent> documentsEventsStateWithBoxChangedList = docData.Events.FindAll(o => o != null && o.EventName == EventNameEnum.changestate && o.EventBox.HasValue); //document and events inbox changestate
 
                 // The two lists are resolved independently, so one state change can raise up to
                 // two events: the best document-only match first, then the best event-box match.

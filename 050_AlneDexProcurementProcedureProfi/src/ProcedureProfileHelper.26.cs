@@ -40,12 +40,12 @@ namespace AlneDex.ProcurementProcedureProfile.Engine.Entities
                 throw new Exception(string.Format("Document named '{0}' not found in configuration!", doc.ProfileDocUniqueName));
 
             //RAISE MESSAGE TO EVENT BOX
-            if (docConfDoc.Events.Find(o => o.EventName == EventNameEnum.Request_IncorrectDocumentAdded) != null)
+            if (docConfDoc.Events.Find(o => o != null && o.EventName == EventNameEnum.Request_IncorrectDocumentAdded) != null)
             {
                 List<string> destinationEventBoxes = new List<string>();
                 string publicationDocState = docConfDoc.States.Find(o => o.UniqueName == doc.State).GetLabel(ppi.Catalog.MetaModel, docConfDoc, Fenlalio.CommonLibrary.Common.Utils.GetCurrentUserContext());
 
-                IList<IDocumentEvent> eventList = docConfDoc.Events.FindAll(o => o.EventName == EventNameEnum.Request_IncorrectDocumentAdded);
+                IList<IDocumentEvent> eventList = docConfDoc.Events.FindAll(o => o != null && o.EventName == EventNameEnum.Request_IncorrectDocumentAdded);
                 if (eventList.Count > 0)
                 {
                     foreach (IDocumentEvent docEvent in eventList)

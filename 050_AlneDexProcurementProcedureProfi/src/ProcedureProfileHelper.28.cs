@@ -77,7 +77,7 @@ namespace AlneDex.ProcurementProcedureProfile.Engine.Entities
         {
             // Events is expected to be non-null; an event with no configuration is a no-op that
             // returns true.
-            IDocumentEvent eventConfigured = docMetaModel.Events.Find(o => o.EventName == eventName);
+            IDocumentEvent eventConfigured = docMetaModel.Events.Find(o => o != null && o.EventName == eventName);
             deferAction = false;
             errorMessage = null;
             if (eventConfigured != null)
