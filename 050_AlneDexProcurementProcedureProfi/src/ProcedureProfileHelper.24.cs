@@ -96,10 +96,9 @@ namespace AlneDex.ProcurementProcedureProfile.Engine.Entities
                     eventsToRaise = docMetaModel.Events.FindAll(o => o != null && o.EventName ==eventName);
                 foreach (IDocumentEvent documentEvent in eventsToRaise)
                 {
-                    // The box list returned by each call is passed into the next one, so the
-                    // events raised for one document build on the same list instead of each
-                    // starting fresh.
-                    targetBoxesBp = RaiseEventExecution(ppi, doc, eventName, eventDate, currentContext, previousState, docMetaModel, targetBoxesBp, state, documentEvent);
+                    // Each event starts from a fresh box list, so no event is sent to a box
+                    // twice or to the boxes of the event before it.
+                    targetBoxesBp = RaiseEventExecution(ppi, doc, eventName, eventDate, currentContext, previousState, docMetaModel, new List<string>(), state, documentEvent);
                 }
             }
         }
