@@ -655,7 +655,7 @@ namespace AlneDex.ProcurementProcedureProfile.Engine.Entities
         /// <returns></returns>
         public static bool CheckCompanyRequiredSecurity(ProcedureProfileInstance PPI, IRequestCaller context, string documentUniqueName, string actionName)
         {
-            if (!PPI.CompanyCode.Equals(context.GetCompanyCode()))
+            if (!object.Equals(PPI.CompanyCode, context.GetCompanyCode()))
             {
                 LogHelper.Instance.Warn($"Document {documentUniqueName} of PPI {PPI.UniqueIdentifier} fails company {context.GetCompanyCode()} validation: {actionName}");
                 return false;
