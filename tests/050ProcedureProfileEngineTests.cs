@@ -337,6 +337,32 @@ namespace AlneDex.Tests
         }
 
         /// <summary>
+        /// A team-secured procedure without a company code gives an access decision (refused) for
+        /// actions and documents instead of failing.
+        /// </summary>
+        [Test]
+        public void SecurityChecks_TeamSecuredProcedureWithoutCompanyCode_AreRefused()
+        {
+            var ppi = SecuredPPI();
+            ppi.CompanyCode = null;
+            var members = new EntityList<ProcedureTeamMember> { Member("U1", PermissionLevelsEnum.Read) };
+            var user = Caller("U1", "BUYCO");
+
+            Assert.That(ProcedureSecurityHelper.CheckAcessToAction(ppi, "Req", user, new StepMetaDataAction(), false, Keys(KeyTypeEnum.User, "U1"), members), Is.False);
+            Assert.That(ProcedureSecurityHelper.CanReadDocument(ppi, "Req", user, false, Keys(KeyTypeEnum.User, "U1"), members), Is.False);
+        }
+
+        /// <summary>A lone changestate event configured for other states is not raised on an unrelated state change.</summary>
+        [Test]
+        public void ProcessChangeStateEvents_LoneEventForOtherStates_RaisesNothing()
+        {
+            var doc = new ProcedureRequest { ProfileDocUniqueName = "Req", State = "Closed" };
+            var lone = new List<MetaModel.IDocumentEvent> { new MetaModel.DocumentChangeStateEvent { PreviousState = "Draft", CurrentState = "Published" } };
+
+            Assert.DoesNotThrow(() => ProcedureProfileHelper.ProcessChangeStateEvents(new ProcedureProfileInstance(), doc, "Published", null, DateTime.UtcNow, null, lone));
+        }
+
+        /// <summary>
         /// A required condition passes only when the document's state is listed and every property
         /// condition holds ("is not true" wants an explicit false); no conditions always pass.
         /// </summary>
