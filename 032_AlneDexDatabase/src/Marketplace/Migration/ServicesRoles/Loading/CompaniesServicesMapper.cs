@@ -199,6 +199,7 @@ namespace AlneDex.Database.Marketplace.Migration.ServicesRoles.Loading
             ConcurrentStack<ConcurrentBag<BalancePoint>> balancePointsBag = new ConcurrentStack<ConcurrentBag<BalancePoint>>();
             ConcurrentStack<ConcurrentBag<PointActivityDetail>> pointActivityDetailBag = new ConcurrentStack<ConcurrentBag<PointActivityDetail>>();
             ConcurrentStack<ConcurrentBag<Account>> AccountBag = new ConcurrentStack<ConcurrentBag<Account>>();
+            Dictionary<string, Account> createdAccounts = new Dictionary<string, Account>();
             // Keyed by "companyCode.creditQueueId". This lets several rows or offers of one
             // company add to the same balance instead of creating duplicates.
             ConcurrentDictionary<string, BalancePoint> existentBalancePoints = new ConcurrentDictionary<string, BalancePoint>();
@@ -312,29 +313,37 @@ namespace AlneDex.Database.Marketplace.Migration.ServicesRoles.Loading
                         CompanyRef company = companies[compCode];
 
                         //Create Account
-                        Account tempAccount = new Account
+                        Account tempAccount;
+                        lock (createdAccounts)
                         {
-                            OwnerCompanyCode = StoreProviderCompany.Code,
-                            ClientCompanyCode = company.Code,
-                            PaymentMethod = paymentModeItem.UniqueIdentifier,
-                            PaymentTerm = paymentTermItem.UniqueIdentifier,
-                            PaymentPeriodicity = PaymentPeriodsEnum.None
-                        };
-
-                        // The lock makes peek, push and add one step. Without it, two workers
-                        // could each see a full bag and both push a new one.
-                        lock (AccountBag)
-                        {
-                            AccountBag.TryPeek(out var tempBag);
-
-                            //Acquire 1000 accounts in each generation
-                            if (tempBag == null || tempBag.Count > 1000)
+                            if (createdAccounts.TryGetValue(company.Code, out tempAccount) == false)
                             {
-                                tempBag = new ConcurrentBag<Account>();
-                                AccountBag.Push(tempBag);
-                            }
+                                tempAccount = new Account
+                                {
+                                    OwnerCompanyCode = StoreProviderCompany.Code,
+                                    ClientCompanyCode = company.Code,
+                                    PaymentMethod = paymentModeItem.UniqueIdentifier,
+                                    PaymentTerm = paymentTermItem.UniqueIdentifier,
+                                    PaymentPeriodicity = PaymentPeriodsEnum.None
+                                };
+                                createdAccounts.Add(company.Code, tempAccount);
 
-                            tempBag.Add(tempAccount);
+                                // The lock makes peek, push and add one step. Without it, two workers
+                                // could each see a full bag and both push a new one.
+                                lock (AccountBag)
+                                {
+                                    AccountBag.TryPeek(out var tempBag);
+
+                                    //Acquire 1000 accounts in each generation
+                                    if (tempBag == null || tempBag.Count > 1000)
+                                    {
+                                        tempBag = new ConcurrentBag<Account>();
+                                        AccountBag.Push(tempBag);
+                                    }
+
+                                    tempBag.Add(tempAccount);
+                                }
+                            }
                         }
 
                         // BaseState carries the state from the file, while State is always the

@@ -164,7 +164,7 @@ namespace AlneDex.Database.Marketplace.Migration.ServicesRoles.Loading
                     using (BusinessTransaction bt = new BusinessTransaction(typeof(MigrationFix).FullName, new ApplicationInfo
                     {
                         ClientApplicationName = CommonSettings.ApplicationName,
-                        ClientApplicationDateTime = DateTime.Now,
+                        ClientApplicationDateTime = DateTime.UtcNow,
                     }, new SessionInfo
                     {
                         ResponsibleUser = CommonSettings.SystemUserCode,
@@ -207,7 +207,7 @@ namespace AlneDex.Database.Marketplace.Migration.ServicesRoles.Loading
                     using (BusinessTransaction bt = new BusinessTransaction(typeof(MigrationFix).FullName, new ApplicationInfo
                     {
                         ClientApplicationName = CommonSettings.ApplicationName,
-                        ClientApplicationDateTime = DateTime.Now,
+                        ClientApplicationDateTime = DateTime.UtcNow,
                     }, new SessionInfo
                     {
                         ResponsibleUser = CommonSettings.SystemUserCode,
