@@ -176,7 +176,7 @@ namespace Thinktecture.IdentityServer.Web
         protected override void OnPreRender(EventArgs e)
         {
             base.OnPreRender(e);
-            ucHeader.LogoWidgetImage.Attributes["onclick"] = "javascript:window.location.href = '" + redirectURL + "';";
+            ucHeader.LogoWidgetImage.Attributes["onclick"] = "javascript:window.location.href = '" + System.Web.HttpUtility.JavaScriptStringEncode(redirectURL) + "';";
             ucHeader.hlLogin.NavigateUrl = redirectURL;
 
             ucHeader.hlRequestSearch.NavigateUrl = ucHeader.hlRequestSearch.NavigateUrl + "?" + GetTheme + "&Page=login";
@@ -281,7 +281,7 @@ namespace Thinktecture.IdentityServer.Web
             {
                 if (Request.QueryString != null)
                 {
-                    return "Theme=" + Request.QueryString["Theme"];
+                    return "Theme=" + System.Web.HttpUtility.UrlEncode(Request.QueryString["Theme"]);
                 }
                 else
                     return String.Empty;

@@ -308,7 +308,7 @@ namespace Thinktecture.IdentityServer.Web
             {
                 if (Request.QueryString != null)
                 {
-                    return "Theme=" + Request.QueryString["Theme"];
+                    return "Theme=" + System.Web.HttpUtility.UrlEncode(Request.QueryString["Theme"]);
                 }
                 else
                     return String.Empty;

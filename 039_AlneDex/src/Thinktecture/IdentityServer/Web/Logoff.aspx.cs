@@ -41,7 +41,14 @@ namespace Thinktecture.IdentityServer.Web
 
             if ( ! string.IsNullOrWhiteSpace( currentLanguage ) && ! currentLanguage.Equals( "null", StringComparison.InvariantCultureIgnoreCase ) )
             {
-                UICulture = currentLanguage;
+                try
+                {
+                    UICulture = currentLanguage;
+                }
+                catch ( ArgumentException )
+                {
+                    UICulture = "en"; //default language
+                }
             }
         }
 

@@ -35,7 +35,14 @@ namespace Thinktecture.IdentityServer.Web
             {
                 if ( !currentLanguage.Equals( "null", StringComparison.InvariantCultureIgnoreCase ) )
                 {
-                    UICulture = currentLanguage;
+                    try
+                    {
+                        UICulture = currentLanguage;
+                    }
+                    catch ( ArgumentException )
+                    {
+                        UICulture = "en"; //default language
+                    }
                 }
                 Session[ "http://www.alnedex.com/AlneDex.STS.Claim/CurrentLanguage" ] = currentLanguage;
             }
