@@ -22,6 +22,21 @@ namespace AlneDex.Tests
                 "FROM AwardReportDetail r JOIN AwardReportDocumentDetail d ON d.AwardReportDetailDocumentIDs = r.Id")));
         }
 
+        [Test]
+        public void Main_GivesTheFinalReportItsOwnSentDate()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            database.ExecuteNonQuery(database.GetSqlStringCommand(
+                "DELETE FROM AwardReportDocumentDetail; DELETE FROM AwardReportDetail; DELETE FROM AwardDetail; " +
+                "INSERT INTO AwardDetail (Id, AwardUniqueIdentifier, PreliminaryReport, PreliminaryReportSentDate, FinalReport, FinalReportSentDate) VALUES (66, 'AW066', 7001, '2026-01-02', 7002, '2026-02-03')"));
+
+            ConsoleRun.Main("AlneDex.Database.Community.Migration.AwardReports.Migrate");
+
+            Assert.AreEqual("0 2026-01-02 7001,1 2026-02-03 7002", database.ExecuteScalar(database.GetSqlStringCommand(
+                "SELECT GROUP_CONCAT(CONCAT_WS(' ', r.ReportDetailType, DATE(r.ReportSentDate), d.ReportDocID) ORDER BY d.ReportDocID) " +
+                "FROM AwardReportDetail r JOIN AwardReportDocumentDetail d ON d.AwardReportDetailDocumentIDs = r.Id")));
+        }
+
         /// <summary>The award details are read a page (CHUNK_SIZE, 3 when not set) at a time, as long as the page says more follow.</summary>
         [Test]
         public void Main_ReadsPageAfterPage_UntilTheLastAwardDetail()
