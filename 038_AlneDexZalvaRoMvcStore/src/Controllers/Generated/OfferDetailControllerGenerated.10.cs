@@ -83,6 +83,7 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated
 			_fdsOfferInformationAreaP2GenTblOfferInformationTblTrSpaceRowTdSpaceCell = null;
 			_fdsOfferInformationAreaP2GenTblOfferInformationTblTrOfferInformationTblRow2 = null;
 			_fdsOfferInformationAreaP2GenTblOfferInformationTblTrOfferInformationTblRow2TdOfferInformationTblCell2 = null;
+			_grdContractAttachments = null;
 			_trVersionDetailsRow = null;
 			_trVersionDetailsRowTdVersionDetailsCell = null;
 			_trVersionDetailsRowTdVersionDetailsCellTblVersionTable = null;
@@ -92,10 +93,12 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated
 			_fdsOfferPackOffersAreaTblOfferPackOffers = null;
 			_trPackOffersRow = null;
 			_trPackOffersRowTdPackOffersCell = null;
+			_grdPackOffersGrid = null;
 			_fdsBillingItemDefinitionAreaP2Gen = null;
 			_fdsBillingItemDefinitionAreaP2GenTblBillingItemDefinition = null;
 			_trBillingItemsRow = null;
 			_trBillingItemsRowTdBillingItemsCell = null;
+			_grdBillingItems = null;
 			_trButtonRow = null;
 			_trButtonRowTdButtonCell = null;
 			_trButtonRowTdButtonCellTbToolBarPlaceHolder = null;

@@ -74,6 +74,7 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated
 			_trDigitalCertificateRequestRowTdDigitalCertificateRequestCellTblDigitalCertificateRequestTableTrDigitalCertificateRequestRow = null;
 			_trDigitalCertificateRequestRowTdDigitalCertificateRequestCellTblDigitalCertificateRequestTableTrDigitalCertificateRequestRowTdDigitalCertificateRequestDetailsCol = null;
 			_fdsDigitalCertificateRequestArea = null;
+			_grdDigitalCertificateRequestGrid = null;
 			_fdsDigitalCertificateRequestAreaTblDigitalCertificateRequestTable = null;
 			_fdsDigitalCertificateRequestAreaTblDigitalCertificateRequestTableTrCashPMIR2 = null;
 			_fdsDigitalCertificateRequestAreaTblDigitalCertificateRequestTableTrCashPMIR2TdCashPMIC4 = null;
@@ -85,6 +86,7 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated
 			_trShoppingCartSummaryRowTdShoppingCartSummaryCellTblSummaryTableTrSummaryRow = null;
 			_trShoppingCartSummaryRowTdShoppingCartSummaryCellTblSummaryTableTrSummaryRowTdSummaryDetailsCol = null;
 			_fdsShoppingCartSummaryArea = null;
+			_grdShoppingCartOffersGrid = null;
 			_fdsShoppingCartSummaryAreaDivTotalCostDiv = null;
 			_spnSubTotalGen = null;
 			_fdsShoppingCartSummaryAreaDivTotalCostDivSpnTotalCost = null;
@@ -229,6 +231,7 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated
 			_btnRemoveGen = null;
 			_fdsPPFSP2GenTblPPTTrPPR2 = null;
 			_fdsPPFSP2GenTblPPTTrPPR2TdPPC2 = null;
+			_grdPPFilesGrid = null;
 			_trButtonRow = null;
 			_trButtonRowTdButtonCell = null;
 			_trButtonRowTdButtonCellTbToolBarPlaceHolder = null;

@@ -488,6 +488,7 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated
 			this._lblByMarketLbl = null;
 			this._tblMarketSectionTrRow2 = null;
 			this._tdMarketCell = null;
+			this._grdTargetMarketGrid = null;
 			this._tdMarketCellDivSpecifyMarketToolbar = null;
 			this._btnAddMarketGen = null;
 			this._btnRemoveMarketGen = null;
@@ -502,6 +503,7 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated
 			this._lblByOfferLbl = null;
 			this._tblOfferSectionTrRow2 = null;
 			this._tdOfferCell = null;
+			this._grdTargetOfferGrid = null;
 			this._tdOfferCellDivSpecifyOfferToolbar = null;
 			this._btnAddOfferGen = null;
 			this._btnRemoveOfferGen = null;

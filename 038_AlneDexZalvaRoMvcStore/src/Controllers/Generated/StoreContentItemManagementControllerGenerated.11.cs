@@ -312,6 +312,10 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated
             this._tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTableTrRow1TdButtonsLnkSaveSearch = null;
             this._tblMainTableTrRowMiddleTdCell1TblFormTrGridRow = null;
             this._tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1 = null;
+            this._tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList = null;
+            this._tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListLnkLinkChangePagingStyle = null;
+            this._grdCustomQueryResultGrid = null;
+            this._grdCustomQueryResultGridLnkLinkChangePagingStyle = null;
             this._tblMainTableTrRowMiddleTdCell1TblFormTrFormSeparator2 = null;
             this._tblMainTableTrRowMiddleTdCell1TblFormTrFormSeparator2TdCell1 = null;
             this._tblMainTableTrRowBottom = null;

@@ -210,6 +210,7 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated {
             this._fdsFiltersTblOfferTableTrOfferGrid = null;
             this._fdsFiltersTblOfferTableTrOfferGridTdOfferGridCell = null;
             this._fdsFiltersTblOfferTableTrOfferGridTdOfferGridCellDivOffertDisplay = null;
+            this._grdOfferGridDisplay = null;
             this._lblTopDisplayLabel2 = null;
             this._lblTopDisplayLabel3 = null;
             this._lblTopDisplayLabel4 = null;
