@@ -173,7 +173,7 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated
                     ParentElement = _fdsShoppingCartInformationAreaP2GenTblShoppingCartInformationTrShoppingCartDateRowTdShoppingCartDateCellDivShoppingCartDateDiv,
                     HelpText = internalText,
                     Title = internalText,
-                    Value = Model.ShoppingCartToDisplay.Value.CheckOutDate,
+                    Value = Model.ShoppingCartToDisplay.HasValue ? Model.ShoppingCartToDisplay.Value.CheckOutDate : null,
                 };
                 // The working-hours flag comes from ValidateWorkingHours for this box. The string
                 // argument is the model path of the bound property, with dots written as

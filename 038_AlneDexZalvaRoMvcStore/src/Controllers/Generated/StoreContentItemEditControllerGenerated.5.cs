@@ -27,7 +27,7 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated
 					   , ValueNode = () => Model.ContentItemtoSave.Value.Name
 					   , ParentElement = _trNameRowTdCell2, HelpText = helpText, Title = helpText					
 						
-				, Value = Model.ContentItemtoSave.Value.Name,
+				, Value = Model.ContentItemtoSave.HasValue ? Model.ContentItemtoSave.Value.Name : null,
 					 MaxLength = 100,					
 			};
 				// Only an enabled Name node that is not null gets a node id. When Name is missing
@@ -187,7 +187,7 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated
 					   , ValueNode = () => Model.ContentItemtoSave.Value.Description
 					   , ParentElement = _trDescriptionRowTdCell2, HelpText = helpText, Title = helpText					
 						
-				, Value = Model.ContentItemtoSave.Value.Description,
+				, Value = Model.ContentItemtoSave.HasValue ? Model.ContentItemtoSave.Value.Description : null,
 					 MaxLength = 200,					
 			};
 				// This follows the Name rule: a node id is given only to an enabled Description

@@ -73,7 +73,7 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated
                 this._txtCode.ParentElement = this._trCodeRowTdCell2;
                 this._txtCode.HelpText = _p2GenExpressionString_6;
                 this._txtCode.Title = _p2GenExpressionString_6;
-                this._txtCode.Value = this.Model.ContentItemtoSave.Value.Code;
+                this._txtCode.Value = this.Model.ContentItemtoSave.HasValue ? this.Model.ContentItemtoSave.Value.Code : null;
                 // The box accepts at most 50 characters.
                 this._txtCode.MaxLength = 50;
                 // The node identifier is attached only when a saved item exists, its Code is not
