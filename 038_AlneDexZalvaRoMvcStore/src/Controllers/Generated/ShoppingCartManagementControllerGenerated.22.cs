@@ -149,17 +149,17 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated
         protected virtual System.Web.Mvc.ActionResult CustomQueryResultGridGoToPageInternal() {
             System.Nullable<long> inCurrentEndIdx = base.Model.SearchCriteria.Value.EndIdx.Value;
             int inCurrentPageSize = base.Model.EndIndex.HasValue ? base.Model.EndIndex.Value.Value : int.Parse(System.Configuration.ConfigurationManager.AppSettings["DefaultGridPageSize"]);
-            if (((base.Model.MatchingResult.Value == null) 
-                        || ((inCurrentEndIdx > base.Model.MatchingResult.Value.ChildNodesCount) 
+            if (((base.Model.CustomQueryResult.Value == null) 
+                        || ((inCurrentEndIdx > base.Model.CustomQueryResult.Value.ChildNodesCount) 
                         && (inCurrentEndIdx > inCurrentPageSize)))) {
                 // Fill Pagination Arguments
                 base.Model.StartIndex.Value = ((int)(base.Model.SearchCriteria.Value.StartIdx.Value + 1));
                 base.Model.EndIndex.Value = ((int)(inCurrentEndIdx.Value + 1));
-                this.PerformSearch(this.ModelStorageEnabled);
+                this.PerformCustomSearch();
             }
             // If we have no child nodes count, we perform the search to fill for the first time
             // Refreshing the grid anyway...
-            RefreshMatchingResultsGrid(((int)(base.Model.PageNumber.Value.Value)));
+            RefreshCustomSearchGrid(((int)(base.Model.PageNumber.Value.Value)));
             return new System.Web.Mvc.EmptyResult();
         }
         
