@@ -202,7 +202,7 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers
                                                                                     || off.Value.BillingItemMeasureUnit.Value == BillingItemMeasureUnitDataContract.TERM)
                                                                     ).Sum(off => off.Value.PriceListItemValue.Value);
                         if (offer.Value.FidelizationPeriod.Value.Value == FidelizationPeriodOptionsDataContract.TIME_PERIOD
-                            && offer.Value.FidelizationPeriodValue.Value != 0)
+                            && offer.Value.FidelizationPeriodValue.Value != null && offer.Value.FidelizationPeriodValue.Value != 0)
                         {
                             discount = Model.BillingItems.Value.Where(off => off.Value.OfferId.Value.Value == offer.Value.Id.Value.Value
                                                                             && off.Value.BillingItemMeasureUnit.Value == BillingItemMeasureUnitDataContract.UNIT_TIME_MONTHS).Sum(off => off.Value.PriceListItemValue.Value.Value);
