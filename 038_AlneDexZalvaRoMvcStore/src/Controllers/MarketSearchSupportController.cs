@@ -32,6 +32,10 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers
 
         protected override ActionResult AddInternal()
         {
+            if (Model.AssociatedMarkets.Value == null)
+            {
+                Model.AssociatedMarkets.Value = new NodeBase<MarketRefModelValueNode>();
+            }
             foreach (var item in Model.MarketRefSearchResultsSelection.Value)
             {
                 // Selected ids that are already linked are skipped, so repeated selections never
