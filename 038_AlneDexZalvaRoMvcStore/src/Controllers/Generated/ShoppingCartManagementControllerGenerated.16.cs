@@ -98,13 +98,13 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated
 				// Dates are formatted with the current thread culture, and ChangePagingStyle reads
 				// them back with DateTime.TryParse in that same culture, so the link round-trips
 				// only while both sides share a culture.
-				hyperlink.AppendFormat("OrderDateFrom={0}", ((AlneDex.ZalvaRo.Mvc.Store.Models.ShoppingCartManagementModel)Model).SearchCriteria.Value.OrderDateFrom);
+				hyperlink.AppendFormat("OrderDateFrom={0}", HttpUtility.UrlEncode(Convert.ToString(((AlneDex.ZalvaRo.Mvc.Store.Models.ShoppingCartManagementModel)Model).SearchCriteria.Value.OrderDateFrom)));
 				endCheck = false;
 			}
 			if (((AlneDex.ZalvaRo.Mvc.Store.Models.ShoppingCartManagementModel)Model).SearchCriteria.HasValue && ((AlneDex.ZalvaRo.Mvc.Store.Models.ShoppingCartManagementModel)Model).SearchCriteria.Value.OrderDateTo.HasValue)
 			{
 				hyperlink.Append(endCheck ? '?' : '&');
-				hyperlink.AppendFormat("OrderDateTo={0}", ((AlneDex.ZalvaRo.Mvc.Store.Models.ShoppingCartManagementModel)Model).SearchCriteria.Value.OrderDateTo);
+				hyperlink.AppendFormat("OrderDateTo={0}", HttpUtility.UrlEncode(Convert.ToString(((AlneDex.ZalvaRo.Mvc.Store.Models.ShoppingCartManagementModel)Model).SearchCriteria.Value.OrderDateTo)));
 				endCheck = false;
 			}
 			if (((AlneDex.ZalvaRo.Mvc.Store.Models.ShoppingCartManagementModel)Model).SearchCriteria.HasValue && ((AlneDex.ZalvaRo.Mvc.Store.Models.ShoppingCartManagementModel)Model).SearchCriteria.Value.OrderStatus.HasValue)

@@ -356,19 +356,19 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated
 			if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.Name.HasValue)
 			{
 				builder.Append((res_has_route_sep) ? '?' : '&');
-				builder.AppendFormat("Name={0}", Model.SearchCriteria.Value.Name);
+				builder.AppendFormat("Name={0}", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.Name)));
 				res_has_route_sep = false;
 			}
 			if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.Description.HasValue)
 			{
 				builder.Append((res_has_route_sep) ? '?' : '&');
-				builder.AppendFormat("Description={0}", Model.SearchCriteria.Value.Description);
+				builder.AppendFormat("Description={0}", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.Description)));
 				res_has_route_sep = false;
 			}
 			if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.Code.HasValue)
 			{
 				builder.Append((res_has_route_sep) ? '?' : '&');
-				builder.AppendFormat("Code={0}", Model.SearchCriteria.Value.Code);
+				builder.AppendFormat("Code={0}", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.Code)));
 				res_has_route_sep = false;
 			}
 
