@@ -160,7 +160,7 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.AllWords2Search.HasValue)
             {
                 sb.Append(firstParameter ? '?' : '&');
-                sb.AppendFormat("AllWords2Search={0}", Model.SearchCriteria.Value.AllWords2Search);
+                sb.AppendFormat("AllWords2Search={0}", System.Web.HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.AllWords2Search)));
                 firstParameter = false;
             }
             if (Model.PageNumber.HasValue)
@@ -208,19 +208,19 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.Code.HasValue)
             {
                 sb.Append(firstParameter ? '?' : '&');
-                sb.AppendFormat("Code={0}", Model.SearchCriteria.Value.Code);
+                sb.AppendFormat("Code={0}", System.Web.HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.Code)));
                 firstParameter = false;
             }
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.Name.HasValue)
             {
                 sb.Append(firstParameter ? '?' : '&');
-                sb.AppendFormat("Name={0}", Model.SearchCriteria.Value.Name);
+                sb.AppendFormat("Name={0}", System.Web.HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.Name)));
                 firstParameter = false;
             }
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.ResponsibleName.HasValue)
             {
                 sb.Append(firstParameter ? '?' : '&');
-                sb.AppendFormat("ResponsibleName={0}", Model.SearchCriteria.Value.ResponsibleName);
+                sb.AppendFormat("ResponsibleName={0}", System.Web.HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.ResponsibleName)));
                 firstParameter = false;
             }
 

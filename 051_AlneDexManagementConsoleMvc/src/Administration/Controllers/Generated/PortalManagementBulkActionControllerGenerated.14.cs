@@ -40,7 +40,7 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
                 this.Model.SearchCriteria.Value.AllWords2Search.HasValue)
             {
                 sb.Append(needQuestionMark ? '?' : '&');
-                sb.AppendFormat("AllWords2Search={0}", this.Model.SearchCriteria.Value.AllWords2Search);
+                sb.AppendFormat("AllWords2Search={0}", HttpUtility.UrlEncode(Convert.ToString(this.Model.SearchCriteria.Value.AllWords2Search)));
                 needQuestionMark = false;
             }
             if (this.Model.PageNumber.HasValue)
@@ -92,14 +92,14 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
                 this.Model.SearchCriteria.Value.Code.HasValue)
             {
                 sb.Append(needQuestionMark ? '?' : '&');
-                sb.AppendFormat("Code={0}", this.Model.SearchCriteria.Value.Code);
+                sb.AppendFormat("Code={0}", HttpUtility.UrlEncode(Convert.ToString(this.Model.SearchCriteria.Value.Code)));
                 needQuestionMark = false;
             }
             if (this.Model.SearchCriteria.HasValue &&
                 this.Model.SearchCriteria.Value.Name.HasValue)
             {
                 sb.Append(needQuestionMark ? '?' : '&');
-                sb.AppendFormat("Name={0}", this.Model.SearchCriteria.Value.Name);
+                sb.AppendFormat("Name={0}", HttpUtility.UrlEncode(Convert.ToString(this.Model.SearchCriteria.Value.Name)));
                 needQuestionMark = false;
             }
 
@@ -282,7 +282,7 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
                 this.Model.SearchCriteria.Value.AllWords2Search.HasValue)
             {
                 sb.Append(needQuestionMark ? '?' : '&');
-                sb.AppendFormat("AllWords2Search={0}", this.Model.SearchCriteria.Value.AllWords2Search);
+                sb.AppendFormat("AllWords2Search={0}", HttpUtility.UrlEncode(Convert.ToString(this.Model.SearchCriteria.Value.AllWords2Search)));
                 needQuestionMark = false;
             }
             if (this.Model.PageNumber.HasValue)
@@ -336,14 +336,14 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
                 this.Model.SearchCriteria.Value.Code.HasValue)
             {
                 sb.Append(needQuestionMark ? '?' : '&');
-                sb.AppendFormat("Code={0}", this.Model.SearchCriteria.Value.Code);
+                sb.AppendFormat("Code={0}", HttpUtility.UrlEncode(Convert.ToString(this.Model.SearchCriteria.Value.Code)));
                 needQuestionMark = false;
             }
             if (this.Model.SearchCriteria.HasValue &&
                 this.Model.SearchCriteria.Value.Name.HasValue)
             {
                 sb.Append(needQuestionMark ? '?' : '&');
-                sb.AppendFormat("Name={0}", this.Model.SearchCriteria.Value.Name);
+                sb.AppendFormat("Name={0}", HttpUtility.UrlEncode(Convert.ToString(this.Model.SearchCriteria.Value.Name)));
                 needQuestionMark = false;
             }
 

@@ -31,7 +31,7 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
             if ((this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.AllWords2Search.HasValue))
             {
                 stringBuilder.Append(flag ? '?' : '&');
-                stringBuilder.AppendFormat("AllWords2Search={0}", this.Model.SearchCriteria.Value.AllWords2Search);
+                stringBuilder.AppendFormat("AllWords2Search={0}", System.Web.HttpUtility.UrlEncode(System.Convert.ToString(this.Model.SearchCriteria.Value.AllWords2Search)));
                 flag = false;
             }
             if (this.Model.PageNumber.HasValue)
@@ -83,13 +83,13 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
             if ((this.Model.SearchCriteria.HasValue && ((global::AlneDex.Mvc.Community.Administration.Models.Generated.PortalSearchQueryParametersModelGenerated)(this.Model.SearchCriteria.Value)).Code.HasValue))
             {
                 stringBuilder.Append(flag ? '?' : '&');
-                stringBuilder.AppendFormat("Code={0}", ((global::AlneDex.Mvc.Community.Administration.Models.Generated.PortalSearchQueryParametersModelGenerated)(this.Model.SearchCriteria.Value)).Code);
+                stringBuilder.AppendFormat("Code={0}", System.Web.HttpUtility.UrlEncode(System.Convert.ToString(((global::AlneDex.Mvc.Community.Administration.Models.Generated.PortalSearchQueryParametersModelGenerated)(this.Model.SearchCriteria.Value)).Code)));
                 flag = false;
             }
             if ((this.Model.SearchCriteria.HasValue && ((global::AlneDex.Mvc.Community.Administration.Models.Generated.PortalSearchQueryParametersModelGenerated)(this.Model.SearchCriteria.Value)).Name.HasValue))
             {
                 stringBuilder.Append(flag ? '?' : '&');
-                stringBuilder.AppendFormat("Name={0}", ((global::AlneDex.Mvc.Community.Administration.Models.Generated.PortalSearchQueryParametersModelGenerated)(this.Model.SearchCriteria.Value)).Name);
+                stringBuilder.AppendFormat("Name={0}", System.Web.HttpUtility.UrlEncode(System.Convert.ToString(((global::AlneDex.Mvc.Community.Administration.Models.Generated.PortalSearchQueryParametersModelGenerated)(this.Model.SearchCriteria.Value)).Name)));
                 flag = false;
             }
             return stringBuilder.ToString();

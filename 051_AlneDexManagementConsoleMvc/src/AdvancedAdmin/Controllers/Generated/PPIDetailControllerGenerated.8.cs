@@ -141,7 +141,7 @@ namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated
         // addQuestionMark starts false and stays false, so this always writes '&'; for example,
         // the result is "AdvancedAdmin/PPIDetail/Index?Perspective=PPIDetail&Marketplace=X".
         url.Append(addQuestionMark ? '?' : '&'); 
-        url.AppendFormat("Marketplace={0}", this.Model.Marketplace);
+        url.AppendFormat("Marketplace={0}", System.Web.HttpUtility.UrlEncode(Convert.ToString(this.Model.Marketplace)));
         addQuestionMark = false;
       }
       
