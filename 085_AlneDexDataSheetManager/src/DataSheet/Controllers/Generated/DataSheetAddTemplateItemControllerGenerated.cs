@@ -898,7 +898,7 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
             if (this.Model.TemplateIdentifier.HasValue)
             {
                 indexHyperLink.Append(hasParameters ? '?' : '&');
-                indexHyperLink.AppendFormat("TemplateIdentifier={0}", this.Model.TemplateIdentifier);
+                indexHyperLink.AppendFormat("TemplateIdentifier={0}", System.Web.HttpUtility.UrlEncode(Convert.ToString(this.Model.TemplateIdentifier)));
                 hasParameters = false;
             }
 
@@ -919,7 +919,7 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
             if (this.Model.DataSheetIdentifier.HasValue)
             {
                 indexHyperLink.Append(hasParameters ? '?' : '&');
-                indexHyperLink.AppendFormat("DataSheetIdentifier={0}", this.Model.DataSheetIdentifier);
+                indexHyperLink.AppendFormat("DataSheetIdentifier={0}", System.Web.HttpUtility.UrlEncode(Convert.ToString(this.Model.DataSheetIdentifier)));
                 hasParameters = false;
             }
 
@@ -933,21 +933,21 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
             if (this.Model.DocumentType.HasValue)
             {
                 indexHyperLink.Append(hasParameters ? '?' : '&');
-                indexHyperLink.AppendFormat("DocumentType={0}", this.Model.DocumentType);
+                indexHyperLink.AppendFormat("DocumentType={0}", System.Web.HttpUtility.UrlEncode(Convert.ToString(this.Model.DocumentType)));
                 hasParameters = false;
             }
 
             if (this.Model.ReferenceParentLine.HasValue)
             {
                 indexHyperLink.Append(hasParameters ? '?' : '&');
-                indexHyperLink.AppendFormat("ReferenceParentLine={0}", this.Model.ReferenceParentLine);
+                indexHyperLink.AppendFormat("ReferenceParentLine={0}", System.Web.HttpUtility.UrlEncode(Convert.ToString(this.Model.ReferenceParentLine)));
                 hasParameters = false;
             }
 
             if (this.Model.ReferenceLine.HasValue)
             {
                 indexHyperLink.Append(hasParameters ? '?' : '&');
-                indexHyperLink.AppendFormat("ReferenceLine={0}", this.Model.ReferenceLine);
+                indexHyperLink.AppendFormat("ReferenceLine={0}", System.Web.HttpUtility.UrlEncode(Convert.ToString(this.Model.ReferenceLine)));
                 hasParameters = false;
             }
 
@@ -961,7 +961,7 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
             if (this.Model.AmendmentUniqueIdentifier.HasValue)
             {
                 indexHyperLink.Append(hasParameters ? '?' : '&');
-                indexHyperLink.AppendFormat("AmendmentUniqueIdentifier={0}", this.Model.AmendmentUniqueIdentifier);
+                indexHyperLink.AppendFormat("AmendmentUniqueIdentifier={0}", System.Web.HttpUtility.UrlEncode(Convert.ToString(this.Model.AmendmentUniqueIdentifier)));
                 hasParameters = false;
             }
             

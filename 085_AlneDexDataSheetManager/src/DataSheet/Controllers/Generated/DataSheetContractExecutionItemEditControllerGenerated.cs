@@ -1639,7 +1639,7 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
             {
                 url.Append((isFirstParam ? '?' : '&'));
                 // The value is written through the node's formatting without URL encoding.
-                url.AppendFormat("DataSheetModelKey={0}", this.Model.DataSheetModelKey);
+                url.AppendFormat("DataSheetModelKey={0}", System.Web.HttpUtility.UrlEncode(System.Convert.ToString(this.Model.DataSheetModelKey)));
                 isFirstParam = false;
             }
             if (Model.BusinessItemLineId.HasValue)
@@ -1753,13 +1753,13 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
             if (Model.DataSheetModelKey.HasValue)
             {
                 url.Append((isFirstParam ? '?' : '&'));
-                url.AppendFormat("DataSheetModelKey={0}", this.Model.DataSheetModelKey);
+                url.AppendFormat("DataSheetModelKey={0}", System.Web.HttpUtility.UrlEncode(System.Convert.ToString(this.Model.DataSheetModelKey)));
                 isFirstParam = false;
             }
             if (Model.FilterIds.HasValue)
             {
                 url.Append((isFirstParam ? '?' : '&'));
-                url.AppendFormat("FilterIds={0}", this.Model.FilterIds);
+                url.AppendFormat("FilterIds={0}", System.Web.HttpUtility.UrlEncode(System.Convert.ToString(this.Model.FilterIds)));
                 isFirstParam = false;
             }
             return url.ToString();
@@ -1879,7 +1879,7 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
             if (Model.DataSheetModelKey.HasValue)
             {
                 url.Append((isFirstParam ? '?' : '&'));
-                url.AppendFormat("DataSheetModelKey={0}", this.Model.DataSheetModelKey);
+                url.AppendFormat("DataSheetModelKey={0}", System.Web.HttpUtility.UrlEncode(System.Convert.ToString(this.Model.DataSheetModelKey)));
                 isFirstParam = false;
             }
             return url.ToString();
@@ -1998,7 +1998,7 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
             if (Model.DataSheetModelKey.HasValue)
             {
                 url.Append((isFirstParam ? '?' : '&'));
-                url.AppendFormat("DataSheetModelKey={0}", this.Model.DataSheetModelKey);
+                url.AppendFormat("DataSheetModelKey={0}", System.Web.HttpUtility.UrlEncode(System.Convert.ToString(this.Model.DataSheetModelKey)));
                 isFirstParam = false;
             }
             return url.ToString();

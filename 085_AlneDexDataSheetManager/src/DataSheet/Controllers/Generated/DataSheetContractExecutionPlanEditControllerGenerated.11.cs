@@ -160,7 +160,7 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
 			if (Model.DataSheetIdentifier.HasValue)
 			{
 				result.Append(firstArgument ? '?' : '&');
-				result.AppendFormat("DataSheetIdentifier={0}", Model.DataSheetIdentifier);
+				result.AppendFormat("DataSheetIdentifier={0}", System.Web.HttpUtility.UrlEncode(System.Convert.ToString(Model.DataSheetIdentifier)));
 				firstArgument = false;
 			}
 			if (Model.DataSheetType.HasValue)
@@ -172,13 +172,13 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
 			if (Model.DocumentType.HasValue)
 			{
 				result.Append(firstArgument ? '?' : '&');
-				result.AppendFormat("DocumentType={0}", Model.DocumentType);
+				result.AppendFormat("DocumentType={0}", System.Web.HttpUtility.UrlEncode(System.Convert.ToString(Model.DocumentType)));
 				firstArgument = false;
 			}
 			if (Model.DataSheetModelKey.HasValue)
 			{
 				result.Append(firstArgument ? '?' : '&');
-				result.AppendFormat("DataSheetModelKey={0}", Model.DataSheetModelKey);
+				result.AppendFormat("DataSheetModelKey={0}", System.Web.HttpUtility.UrlEncode(System.Convert.ToString(Model.DataSheetModelKey)));
 				firstArgument = false;
 			}
 			if (Model.BusinessItemLineId.HasValue)
@@ -304,7 +304,7 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
 			if (Model.DataSheetIdentifier.HasValue)
 			{
 				result.Append(firstArgument ? '?' : '&');
-				result.AppendFormat("DataSheetIdentifier={0}", Model.DataSheetIdentifier);
+				result.AppendFormat("DataSheetIdentifier={0}", System.Web.HttpUtility.UrlEncode(System.Convert.ToString(Model.DataSheetIdentifier)));
 				firstArgument = false;
 			}
 			if (Model.DataSheetType.HasValue)
@@ -316,13 +316,13 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
 			if (Model.DocumentType.HasValue)
 			{
 				result.Append(firstArgument ? '?' : '&');
-				result.AppendFormat("DocumentType={0}", Model.DocumentType);
+				result.AppendFormat("DocumentType={0}", System.Web.HttpUtility.UrlEncode(System.Convert.ToString(Model.DocumentType)));
 				firstArgument = false;
 			}
 			if (Model.DataSheetModelKey.HasValue)
 			{
 				result.Append(firstArgument ? '?' : '&');
-				result.AppendFormat("DataSheetModelKey={0}", Model.DataSheetModelKey);
+				result.AppendFormat("DataSheetModelKey={0}", System.Web.HttpUtility.UrlEncode(System.Convert.ToString(Model.DataSheetModelKey)));
 				firstArgument = false;
 			}
 			return result.ToString();
@@ -442,7 +442,7 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
 			if (Model.DataSheetIdentifier.HasValue)
 			{
 				result.Append(firstArgument ? '?' : '&');
-				result.AppendFormat("DataSheetIdentifier={0}", Model.DataSheetIdentifier);
+				result.AppendFormat("DataSheetIdentifier={0}", System.Web.HttpUtility.UrlEncode(System.Convert.ToString(Model.DataSheetIdentifier)));
 				firstArgument = false;
 			}
 			if (Model.DataSheetType.HasValue)
@@ -454,13 +454,13 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
 			if (Model.DocumentType.HasValue)
 			{
 				result.Append(firstArgument ? '?' : '&');
-				result.AppendFormat("DocumentType={0}", Model.DocumentType);
+				result.AppendFormat("DocumentType={0}", System.Web.HttpUtility.UrlEncode(System.Convert.ToString(Model.DocumentType)));
 				firstArgument = false;
 			}
 			if (Model.DataSheetModelKey.HasValue)
 			{
 				result.Append(firstArgument ? '?' : '&');
-				result.AppendFormat("DataSheetModelKey={0}", Model.DataSheetModelKey);
+				result.AppendFormat("DataSheetModelKey={0}", System.Web.HttpUtility.UrlEncode(System.Convert.ToString(Model.DataSheetModelKey)));
 				firstArgument = false;
 			}
 			return result.ToString();

@@ -211,7 +211,7 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
 			if(Model.DataSheetIdentifier.HasValue)
 			{
 				hyperLinkBuilder.Append(separatorExists ? '?' : '&');
-				hyperLinkBuilder.AppendFormat("DataSheetIdentifier={0}", Model.DataSheetIdentifier);
+				hyperLinkBuilder.AppendFormat("DataSheetIdentifier={0}", HttpUtility.UrlEncode(Convert.ToString(Model.DataSheetIdentifier)));
 				separatorExists = false;
 			}
 			
@@ -225,14 +225,14 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
 			if(Model.DocumentType.HasValue)
 			{
 				hyperLinkBuilder.Append(separatorExists ? '?' : '&');
-				hyperLinkBuilder.AppendFormat("DocumentType={0}", Model.DocumentType);
+				hyperLinkBuilder.AppendFormat("DocumentType={0}", HttpUtility.UrlEncode(Convert.ToString(Model.DocumentType)));
 				separatorExists = false;
 			}
 			
 			if(Model.DataSheetModelKey.HasValue)
 			{
 				hyperLinkBuilder.Append(separatorExists ? '?' : '&');
-				hyperLinkBuilder.AppendFormat("DataSheetModelKey={0}", Model.DataSheetModelKey);
+				hyperLinkBuilder.AppendFormat("DataSheetModelKey={0}", HttpUtility.UrlEncode(Convert.ToString(Model.DataSheetModelKey)));
 				separatorExists = false;
 			}
 			
@@ -403,7 +403,7 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
 			if(Model.DataSheetIdentifier.HasValue)
 			{
 				hyperLinkBuilder.Append(separatorExists ? '?' : '&');
-				hyperLinkBuilder.AppendFormat("DataSheetIdentifier={0}", Model.DataSheetIdentifier);
+				hyperLinkBuilder.AppendFormat("DataSheetIdentifier={0}", HttpUtility.UrlEncode(Convert.ToString(Model.DataSheetIdentifier)));
 				separatorExists = false;
 			}
 			
@@ -417,14 +417,14 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
 			if(Model.DocumentType.HasValue)
 			{
 				hyperLinkBuilder.Append(separatorExists ? '?' : '&');
-				hyperLinkBuilder.AppendFormat("DocumentType={0}", Model.DocumentType);
+				hyperLinkBuilder.AppendFormat("DocumentType={0}", HttpUtility.UrlEncode(Convert.ToString(Model.DocumentType)));
 				separatorExists = false;
 			}
 			
 			if(Model.DataSheetModelKey.HasValue)
 			{
 				hyperLinkBuilder.Append(separatorExists ? '?' : '&');
-				hyperLinkBuilder.AppendFormat("DataSheetModelKey={0}", Model.DataSheetModelKey);
+				hyperLinkBuilder.AppendFormat("DataSheetModelKey={0}", HttpUtility.UrlEncode(Convert.ToString(Model.DataSheetModelKey)));
 				separatorExists = false;
 			}
 			
@@ -585,7 +585,7 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
 			if(Model.DataSheetIdentifier.HasValue)
 			{
 				hyperLinkBuilder.Append(separatorExists ? '?' : '&');
-				hyperLinkBuilder.AppendFormat("DataSheetIdentifier={0}", Model.DataSheetIdentifier);
+				hyperLinkBuilder.AppendFormat("DataSheetIdentifier={0}", HttpUtility.UrlEncode(Convert.ToString(Model.DataSheetIdentifier)));
 				separatorExists = false;
 			}
 			
@@ -599,7 +599,7 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
 			if(Model.DocumentType.HasValue)
 			{
 				hyperLinkBuilder.Append(separatorExists ? '?' : '&');
-				hyperLinkBuilder.AppendFormat("DocumentType={0}", Model.DocumentType);
+				hyperLinkBuilder.AppendFormat("DocumentType={0}", HttpUtility.UrlEncode(Convert.ToString(Model.DocumentType)));
 				separatorExists = false;
 			}
 			

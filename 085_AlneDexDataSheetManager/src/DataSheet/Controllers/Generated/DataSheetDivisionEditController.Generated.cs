@@ -1180,7 +1180,7 @@ using (NodeValidationContext nodeValidationContext = new NodeValidationContext()
             }
             if (Model.DataSheetIdentifier.HasValue) {
                 parameters.Append(isFirstParameter ? '?' : '&');
-                parameters.AppendFormat("DataSheetIdentifier={0}", Model.DataSheetIdentifier);
+                parameters.AppendFormat("DataSheetIdentifier={0}", HttpUtility.UrlEncode(System.Convert.ToString(Model.DataSheetIdentifier)));
                 isFirstParameter = false;
             }
             if (Model.CreateDivisionInformation.HasValue) {
@@ -1195,7 +1195,7 @@ using (NodeValidationContext nodeValidationContext = new NodeValidationContext()
             }
             if (Model.DocumentType.HasValue) {
                 parameters.Append(isFirstParameter ? '?' : '&');
-                parameters.AppendFormat("DocumentType={0}", Model.DocumentType);
+                parameters.AppendFormat("DocumentType={0}", HttpUtility.UrlEncode(System.Convert.ToString(Model.DocumentType)));
                 isFirstParameter = false;
             }
 
@@ -1285,7 +1285,7 @@ using (NodeValidationContext nodeValidationContext = new NodeValidationContext()
             }
             if (Model.DataSheetIdentifier.HasValue) {
                 parameters.Append(isFirstParameter ? '?' : '&');
-                parameters.AppendFormat("DataSheetIdentifier={0}", Model.DataSheetIdentifier);
+                parameters.AppendFormat("DataSheetIdentifier={0}", HttpUtility.UrlEncode(System.Convert.ToString(Model.DataSheetIdentifier)));
                 isFirstParameter = false;
             }
             if (Model.CreateDivisionInformation.HasValue) {
@@ -1300,7 +1300,7 @@ using (NodeValidationContext nodeValidationContext = new NodeValidationContext()
             }
             if (Model.DocumentType.HasValue) {
                 parameters.Append(isFirstParameter ? '?' : '&');
-                parameters.AppendFormat("DocumentType={0}", Model.DocumentType);
+                parameters.AppendFormat("DocumentType={0}", HttpUtility.UrlEncode(System.Convert.ToString(Model.DocumentType)));
                 isFirstParameter = false;
             }
 

@@ -880,7 +880,7 @@ ParentElement = _frmMainFormTblContainerTableTrRow3
 			if ( Model.DataSheetManagerModelKey.HasValue)
 			{
 			    retVal.Append(isFirstParam ? '?' : '&');
-				retVal.AppendFormat("DataSheetManagerModelKey={0}", Model.DataSheetManagerModelKey);
+				retVal.AppendFormat("DataSheetManagerModelKey={0}", HttpUtility.UrlEncode(Convert.ToString(Model.DataSheetManagerModelKey)));
 				isFirstParam = false;
 			}
 			

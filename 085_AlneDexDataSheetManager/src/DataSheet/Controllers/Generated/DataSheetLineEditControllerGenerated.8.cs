@@ -40,7 +40,7 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
           if (this.Model.DocumentGroupUniqueIdentifier.HasValue)
           {
             hyperlinkBuilder.Append(firstParameter ? '?' : '&');
-            hyperlinkBuilder.AppendFormat("DocumentGroupUniqueIdentifier={0}", this.Model.DocumentGroupUniqueIdentifier);
+            hyperlinkBuilder.AppendFormat("DocumentGroupUniqueIdentifier={0}", System.Web.HttpUtility.UrlEncode(Convert.ToString(this.Model.DocumentGroupUniqueIdentifier)));
             
             firstParameter = false;
           }
@@ -61,21 +61,21 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
           if (this.Model.DocumentName.HasValue)
           {
             hyperlinkBuilder.Append(firstParameter ? '?' : '&');
-            hyperlinkBuilder.AppendFormat("DocumentName={0}", this.Model.DocumentName);
+            hyperlinkBuilder.AppendFormat("DocumentName={0}", System.Web.HttpUtility.UrlEncode(Convert.ToString(this.Model.DocumentName)));
             
             firstParameter = false;
           }
           if (this.Model.DocumentType.HasValue)
           {
             hyperlinkBuilder.Append(firstParameter ? '?' : '&');
-            hyperlinkBuilder.AppendFormat("DocumentType={0}", this.Model.DocumentType);
+            hyperlinkBuilder.AppendFormat("DocumentType={0}", System.Web.HttpUtility.UrlEncode(Convert.ToString(this.Model.DocumentType)));
             
             firstParameter = false;
           }
           if (this.Model.DataSheetIdentifier.HasValue)
           {
             hyperlinkBuilder.Append(firstParameter ? '?' : '&');
-            hyperlinkBuilder.AppendFormat("DataSheetIdentifier={0}", this.Model.DataSheetIdentifier);
+            hyperlinkBuilder.AppendFormat("DataSheetIdentifier={0}", System.Web.HttpUtility.UrlEncode(Convert.ToString(this.Model.DataSheetIdentifier)));
             
             firstParameter = false;
           }
@@ -89,21 +89,21 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
           if (this.Model.AmendmentUniqueIdentifier.HasValue)
           {
             hyperlinkBuilder.Append(firstParameter ? '?' : '&');
-            hyperlinkBuilder.AppendFormat("AmendmentUniqueIdentifier={0}", this.Model.AmendmentUniqueIdentifier);
+            hyperlinkBuilder.AppendFormat("AmendmentUniqueIdentifier={0}", System.Web.HttpUtility.UrlEncode(Convert.ToString(this.Model.AmendmentUniqueIdentifier)));
             
             firstParameter = false;
           }
           if (this.Model.ModificationUniqueIdentifier.HasValue)
           {
             hyperlinkBuilder.Append(firstParameter ? '?' : '&');
-            hyperlinkBuilder.AppendFormat("ModificationUniqueIdentifier={0}", this.Model.ModificationUniqueIdentifier);
+            hyperlinkBuilder.AppendFormat("ModificationUniqueIdentifier={0}", System.Web.HttpUtility.UrlEncode(Convert.ToString(this.Model.ModificationUniqueIdentifier)));
             
             firstParameter = false;
           }
           if (this.Model.OpenerModelKey.HasValue)
           {
             hyperlinkBuilder.Append(firstParameter ? '?' : '&');
-            hyperlinkBuilder.AppendFormat("OpenerModelKey={0}", this.Model.OpenerModelKey);
+            hyperlinkBuilder.AppendFormat("OpenerModelKey={0}", System.Web.HttpUtility.UrlEncode(Convert.ToString(this.Model.OpenerModelKey)));
             
             firstParameter = false;
           }
@@ -124,21 +124,21 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
           if (this.Model.CustomOwnerCodes.HasValue)
           {
             hyperlinkBuilder.Append(firstParameter ? '?' : '&');
-            hyperlinkBuilder.AppendFormat("CustomOwnerCodes={0}", this.Model.CustomOwnerCodes);
+            hyperlinkBuilder.AppendFormat("CustomOwnerCodes={0}", System.Web.HttpUtility.UrlEncode(Convert.ToString(this.Model.CustomOwnerCodes)));
             
             firstParameter = false;
           }
           if (this.Model.CategoryRefDataCode.HasValue)
           {
             hyperlinkBuilder.Append(firstParameter ? '?' : '&');
-            hyperlinkBuilder.AppendFormat("CategoryRefDataCode={0}", this.Model.CategoryRefDataCode);
+            hyperlinkBuilder.AppendFormat("CategoryRefDataCode={0}", System.Web.HttpUtility.UrlEncode(Convert.ToString(this.Model.CategoryRefDataCode)));
             
             firstParameter = false;
           }
           if (this.Model.CategorizationCatalogVersion.HasValue)
           {
             hyperlinkBuilder.Append(firstParameter ? '?' : '&');
-            hyperlinkBuilder.AppendFormat("CategorizationCatalogVersion={0}", this.Model.CategorizationCatalogVersion);
+            hyperlinkBuilder.AppendFormat("CategorizationCatalogVersion={0}", System.Web.HttpUtility.UrlEncode(Convert.ToString(this.Model.CategorizationCatalogVersion)));
             
             firstParameter = false;
           }

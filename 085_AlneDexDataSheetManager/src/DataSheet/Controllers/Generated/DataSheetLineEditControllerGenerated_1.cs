@@ -81,7 +81,7 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
                 stringBuilder.Append(firstArgument ? '?' : '&');
                 // The node is formatted with its default string conversion and appended as is, so
                 // the text in the link is whatever that conversion yields for the node.
-                stringBuilder.AppendFormat("DocumentGroupUniqueIdentifier={0}", this.Model.DocumentGroupUniqueIdentifier);
+                stringBuilder.AppendFormat("DocumentGroupUniqueIdentifier={0}", HttpUtility.UrlEncode(Convert.ToString(this.Model.DocumentGroupUniqueIdentifier)));
                 firstArgument = false;
             }
             // The order of these blocks sets the order of arguments in the link. Binding by name
@@ -101,19 +101,19 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
             if (((ValueNodeBase<String, INode>)this.Model.DocumentName).HasValue)
             {
                 stringBuilder.Append(firstArgument ? '?' : '&');
-                stringBuilder.AppendFormat("DocumentName={0}", this.Model.DocumentName);
+                stringBuilder.AppendFormat("DocumentName={0}", HttpUtility.UrlEncode(Convert.ToString(this.Model.DocumentName)));
                 firstArgument = false;
             }
             if (((ValueNodeBase<DataSheetDocumentTypeDataContract?, INode>)this.Model.DocumentType).HasValue)
             {
                 stringBuilder.Append(firstArgument ? '?' : '&');
-                stringBuilder.AppendFormat("DocumentType={0}", this.Model.DocumentType);
+                stringBuilder.AppendFormat("DocumentType={0}", HttpUtility.UrlEncode(Convert.ToString(this.Model.DocumentType)));
                 firstArgument = false;
             }
             if (((ValueNodeBase<String, INode>)this.Model.DataSheetIdentifier).HasValue)
             {
                 stringBuilder.Append(firstArgument ? '?' : '&');
-                stringBuilder.AppendFormat("DataSheetIdentifier={0}", this.Model.DataSheetIdentifier);
+                stringBuilder.AppendFormat("DataSheetIdentifier={0}", HttpUtility.UrlEncode(Convert.ToString(this.Model.DataSheetIdentifier)));
                 firstArgument = false;
             }
             if (((ValueNodeBase<Int64?, INode>)this.Model.DataContainerId).HasValue)
@@ -125,7 +125,7 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
             if (((ValueNodeBase<String, INode>)this.Model.OpenerModelKey).HasValue)
             {
                 stringBuilder.Append(firstArgument ? '?' : '&');
-                stringBuilder.AppendFormat("OpenerModelKey={0}", this.Model.OpenerModelKey);
+                stringBuilder.AppendFormat("OpenerModelKey={0}", HttpUtility.UrlEncode(Convert.ToString(this.Model.OpenerModelKey)));
                 firstArgument = false;
             }
             if (((ValueNodeBase<Int16?, INode>)this.Model.IntermediumDecimalPlaces).HasValue)
@@ -143,7 +143,7 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
             if (((ValueNodeBase<String, INode>)this.Model.UnitsOfMeasurementListCode).HasValue)
             {
                 stringBuilder.Append(firstArgument ? '?' : '&');
-                stringBuilder.AppendFormat("UnitsOfMeasurementListCode={0}", this.Model.UnitsOfMeasurementListCode);
+                stringBuilder.AppendFormat("UnitsOfMeasurementListCode={0}", HttpUtility.UrlEncode(Convert.ToString(this.Model.UnitsOfMeasurementListCode)));
                 firstArgument = false;
             }
             // Boolean values are formatted with the invariant names "True" and "False", which the
@@ -163,13 +163,13 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
             if (((ValueNodeBase<String, INode>)this.Model.AmendmentUniqueIdentifier).HasValue)
             {
                 stringBuilder.Append(firstArgument ? '?' : '&');
-                stringBuilder.AppendFormat("AmendmentUniqueIdentifier={0}", this.Model.AmendmentUniqueIdentifier);
+                stringBuilder.AppendFormat("AmendmentUniqueIdentifier={0}", HttpUtility.UrlEncode(Convert.ToString(this.Model.AmendmentUniqueIdentifier)));
                 firstArgument = false;
             }
             if (((ValueNodeBase<String, INode>)this.Model.ModificationUniqueIdentifier).HasValue)
             {
                 stringBuilder.Append(firstArgument ? '?' : '&');
-                stringBuilder.AppendFormat("ModificationUniqueIdentifier={0}", this.Model.ModificationUniqueIdentifier);
+                stringBuilder.AppendFormat("ModificationUniqueIdentifier={0}", HttpUtility.UrlEncode(Convert.ToString(this.Model.ModificationUniqueIdentifier)));
                 firstArgument = false;
             }
             if (((ValueNodeBase<Boolean?, INode>)this.Model.AcceptAlternativeItems).HasValue)
@@ -187,19 +187,19 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
             if (((ValueNodeBase<String, INode>)this.Model.CustomOwnerCodes).HasValue)
             {
                 stringBuilder.Append(firstArgument ? '?' : '&');
-                stringBuilder.AppendFormat("CustomOwnerCodes={0}", this.Model.CustomOwnerCodes);
+                stringBuilder.AppendFormat("CustomOwnerCodes={0}", HttpUtility.UrlEncode(Convert.ToString(this.Model.CustomOwnerCodes)));
                 firstArgument = false;
             }
             if (((ValueNodeBase<String, INode>)this.Model.CustomOwnerTypes).HasValue)
             {
                 stringBuilder.Append(firstArgument ? '?' : '&');
-                stringBuilder.AppendFormat("CustomOwnerTypes={0}", this.Model.CustomOwnerTypes);
+                stringBuilder.AppendFormat("CustomOwnerTypes={0}", HttpUtility.UrlEncode(Convert.ToString(this.Model.CustomOwnerTypes)));
                 firstArgument = false;
             }
             if (((ValueNodeBase<String, INode>)this.Model.ParentUniqueIdentifier).HasValue)
             {
                 stringBuilder.Append(firstArgument ? '?' : '&');
-                stringBuilder.AppendFormat("ParentUniqueIdentifier={0}", this.Model.ParentUniqueIdentifier);
+                stringBuilder.AppendFormat("ParentUniqueIdentifier={0}", HttpUtility.UrlEncode(Convert.ToString(this.Model.ParentUniqueIdentifier)));
                 firstArgument = false;
             }
             if (((ValueNodeBase<Boolean?, INode>)this.Model.CheckTimestampBalance).HasValue)
@@ -211,19 +211,19 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
             if (((ValueNodeBase<String, INode>)this.Model.Market).HasValue)
             {
                 stringBuilder.Append(firstArgument ? '?' : '&');
-                stringBuilder.AppendFormat("Market={0}", this.Model.Market);
+                stringBuilder.AppendFormat("Market={0}", HttpUtility.UrlEncode(Convert.ToString(this.Model.Market)));
                 firstArgument = false;
             }
             if (((ValueNodeBase<String, INode>)this.Model.CategoryRefDataCode).HasValue)
             {
                 stringBuilder.Append(firstArgument ? '?' : '&');
-                stringBuilder.AppendFormat("CategoryRefDataCode={0}", this.Model.CategoryRefDataCode);
+                stringBuilder.AppendFormat("CategoryRefDataCode={0}", HttpUtility.UrlEncode(Convert.ToString(this.Model.CategoryRefDataCode)));
                 firstArgument = false;
             }
             if (((ValueNodeBase<String, INode>)this.Model.CategorizationCatalogVersion).HasValue)
             {
                 stringBuilder.Append(firstArgument ? '?' : '&');
-                stringBuilder.AppendFormat("CategorizationCatalogVersion={0}", this.Model.CategorizationCatalogVersion);
+                stringBuilder.AppendFormat("CategorizationCatalogVersion={0}", HttpUtility.UrlEncode(Convert.ToString(this.Model.CategorizationCatalogVersion)));
                 firstArgument = false;
             }
             // When no optional node has a value, the result is just the path plus the Perspective

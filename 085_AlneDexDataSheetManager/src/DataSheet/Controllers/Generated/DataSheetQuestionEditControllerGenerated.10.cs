@@ -64,7 +64,7 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
             if (Model.DataSheetIdentifier.HasValue)
             {
                link.Append(firstParameterSerialized ? '?' : '&');
-               link.AppendFormat("DataSheetIdentifier={0}", Model.DataSheetIdentifier);
+               link.AppendFormat("DataSheetIdentifier={0}", System.Web.HttpUtility.UrlEncode(System.Convert.ToString(Model.DataSheetIdentifier)));
                firstParameterSerialized = false;
             }
 
@@ -78,21 +78,21 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
             if (Model.DocumentType.HasValue)
             {
                link.Append(firstParameterSerialized ? '?' : '&');
-               link.AppendFormat("DocumentType={0}", Model.DocumentType);
+               link.AppendFormat("DocumentType={0}", System.Web.HttpUtility.UrlEncode(System.Convert.ToString(Model.DocumentType)));
                firstParameterSerialized = false;
             }
 
             if (Model.AmendmentUniqueIdentifier.HasValue)
             {
                link.Append(firstParameterSerialized ? '?' : '&');
-               link.AppendFormat("AmendmentUniqueIdentifier={0}", Model.AmendmentUniqueIdentifier);
+               link.AppendFormat("AmendmentUniqueIdentifier={0}", System.Web.HttpUtility.UrlEncode(System.Convert.ToString(Model.AmendmentUniqueIdentifier)));
                firstParameterSerialized = false;
             }
 
             if (Model.ModificationUniqueIdentifier.HasValue)
             {
                link.Append(firstParameterSerialized ? '?' : '&');
-               link.AppendFormat("ModificationUniqueIdentifier={0}", Model.ModificationUniqueIdentifier);
+               link.AppendFormat("ModificationUniqueIdentifier={0}", System.Web.HttpUtility.UrlEncode(System.Convert.ToString(Model.ModificationUniqueIdentifier)));
                firstParameterSerialized = false;
             }
 
@@ -101,21 +101,21 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
             if (Model.CategorizationSystemUniqueName.HasValue)
             {
                link.Append(firstParameterSerialized ? '?' : '&');
-               link.AppendFormat("Categorization={0}", Model.CategorizationSystemUniqueName);
+               link.AppendFormat("Categorization={0}", System.Web.HttpUtility.UrlEncode(System.Convert.ToString(Model.CategorizationSystemUniqueName)));
                firstParameterSerialized = false;
             }
 
             if (Model.ProfileDocUniqueName.HasValue)
             {
                link.Append(firstParameterSerialized ? '?' : '&');
-               link.AppendFormat("ProfileDocUniqueName={0}", Model.ProfileDocUniqueName);
+               link.AppendFormat("ProfileDocUniqueName={0}", System.Web.HttpUtility.UrlEncode(System.Convert.ToString(Model.ProfileDocUniqueName)));
                firstParameterSerialized = false;
             }
 
             if (Model.ProcedureProfileInstanceCode.HasValue)
             {
                link.Append(firstParameterSerialized ? '?' : '&');
-               link.AppendFormat("ProcedureProfileInstanceCode={0}", Model.ProcedureProfileInstanceCode);
+               link.AppendFormat("ProcedureProfileInstanceCode={0}", System.Web.HttpUtility.UrlEncode(System.Convert.ToString(Model.ProcedureProfileInstanceCode)));
                firstParameterSerialized = false;
             }
 

@@ -277,25 +277,25 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
             if (Model.DataSheetIdentifier.HasValue)
             {
                 result.Append(otherThanFirst ? '?' : '&');
-                result.AppendFormat("DataSheetIdentifier={0}", Model.DataSheetIdentifier);
+                result.AppendFormat("DataSheetIdentifier={0}", HttpUtility.UrlEncode(System.Convert.ToString(Model.DataSheetIdentifier)));
                 otherThanFirst = false;
             }
             if (Model.ReferenceLine.HasValue)
             {
                 result.Append(otherThanFirst ? '?' : '&');
-                result.AppendFormat("ReferenceLine={0}", Model.ReferenceLine);
+                result.AppendFormat("ReferenceLine={0}", HttpUtility.UrlEncode(System.Convert.ToString(Model.ReferenceLine)));
                 otherThanFirst = false;
             }
             if (Model.ReferenceParentLine.HasValue)
             {
                 result.Append(otherThanFirst ? '?' : '&');
-                result.AppendFormat("ReferenceParentLine={0}", Model.ReferenceParentLine);
+                result.AppendFormat("ReferenceParentLine={0}", HttpUtility.UrlEncode(System.Convert.ToString(Model.ReferenceParentLine)));
                 otherThanFirst = false;
             }
             if (Model.SelectedPimRegistryName.HasValue)
             {
                 result.Append(otherThanFirst ? '?' : '&');
-                result.AppendFormat("SelectedPimRegistryName={0}", Model.SelectedPimRegistryName);
+                result.AppendFormat("SelectedPimRegistryName={0}", HttpUtility.UrlEncode(System.Convert.ToString(Model.SelectedPimRegistryName)));
                 otherThanFirst = false;
             }
             if (Model.DataSheetType.HasValue)
@@ -307,19 +307,19 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
             if (Model.DocumentType.HasValue)
             {
                 result.Append(otherThanFirst ? '?' : '&');
-                result.AppendFormat("DocumentType={0}", Model.DocumentType);
+                result.AppendFormat("DocumentType={0}", HttpUtility.UrlEncode(System.Convert.ToString(Model.DocumentType)));
                 otherThanFirst = false;
             }
             if (Model.AmendmentUniqueIdentifier.HasValue)
             {
                 result.Append(otherThanFirst ? '?' : '&');
-                result.AppendFormat("AmendmentUniqueIdentifier={0}", Model.AmendmentUniqueIdentifier);
+                result.AppendFormat("AmendmentUniqueIdentifier={0}", HttpUtility.UrlEncode(System.Convert.ToString(Model.AmendmentUniqueIdentifier)));
                 otherThanFirst = false;
             }
             if (Model.ModificationUniqueIdentifier.HasValue)
             {
                 result.Append(otherThanFirst ? '?' : '&');
-                result.AppendFormat("ModificationUniqueIdentifier={0}", Model.ModificationUniqueIdentifier);
+                result.AppendFormat("ModificationUniqueIdentifier={0}", HttpUtility.UrlEncode(System.Convert.ToString(Model.ModificationUniqueIdentifier)));
                 otherThanFirst = false;
             }
             if (Model.AddOption.HasValue)
@@ -339,7 +339,7 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
                 result.Append(otherThanFirst ? '?' : '&');
                 // The query key is "Categorization", not the model property name, so the link
                 // matches the categorization argument of Create when it is reopened.
-                result.AppendFormat("Categorization={0}", Model.CategorizationSystemUniqueName);
+                result.AppendFormat("Categorization={0}", HttpUtility.UrlEncode(System.Convert.ToString(Model.CategorizationSystemUniqueName)));
                 otherThanFirst = false;
             }
             if (Model.DefaultScreenConfigurationName.HasValue)
@@ -347,7 +347,7 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
                 result.Append(otherThanFirst ? '?' : '&');
                 // The query key is "ScreenConfig", matching the screenConfig argument of Create
                 // rather than the model property name.
-                result.AppendFormat("ScreenConfig={0}", Model.DefaultScreenConfigurationName);
+                result.AppendFormat("ScreenConfig={0}", HttpUtility.UrlEncode(System.Convert.ToString(Model.DefaultScreenConfigurationName)));
                 otherThanFirst = false;
             }
             if (Model.SheetOwnerId.HasValue)

@@ -1018,7 +1018,7 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
             if (Model.DataSheetIdentifier.HasValue)
 			{
 				sb.Append(hasParameters ? '?' : '&');
-				sb.AppendFormat("DataSheetIdentifier={0}", Model.DataSheetIdentifier);
+				sb.AppendFormat("DataSheetIdentifier={0}", System.Web.HttpUtility.UrlEncode(Convert.ToString(Model.DataSheetIdentifier)));
 				hasParameters = false;
 			}
             if (Model.CallBackAction.HasValue)
@@ -1036,7 +1036,7 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
             if (Model.DocumentType.HasValue)
 			{
 				sb.Append(hasParameters ? '?' : '&');
-				sb.AppendFormat("DocumentType={0}", Model.DocumentType);
+				sb.AppendFormat("DocumentType={0}", System.Web.HttpUtility.UrlEncode(Convert.ToString(Model.DocumentType)));
 				hasParameters = false;
 			}
             return sb.ToString();

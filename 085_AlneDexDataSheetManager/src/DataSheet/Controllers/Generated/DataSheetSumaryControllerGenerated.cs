@@ -516,12 +516,12 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated {
 			}
 			if (Model.DataSheetIdentifier.HasValue) {
 				sbLink.Append(firstPropertySet?'?':'&');
-				sbLink.AppendFormat("DataSheetIdentifier={0}",  Model.DataSheetIdentifier);
+				sbLink.AppendFormat("DataSheetIdentifier={0}",  HttpUtility.UrlEncode(Convert.ToString(Model.DataSheetIdentifier)));
 				firstPropertySet = false;
 			}
 			if (Model.DataSheetManagerModelKey.HasValue) {
 				sbLink.Append(firstPropertySet?'?':'&');
-				sbLink.AppendFormat("DataSheetManagerModelKey={0}",  Model.DataSheetManagerModelKey);
+				sbLink.AppendFormat("DataSheetManagerModelKey={0}",  HttpUtility.UrlEncode(Convert.ToString(Model.DataSheetManagerModelKey)));
 				firstPropertySet = false;
 			}
 			return sbLink.ToString();

@@ -67,7 +67,7 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated {
               url.Append(isFirstSent ? '?' : '&');
               // The wrapper is formatted as it stands, so the text written is whatever its
               // ToString produces.
-              url.AppendFormat("AllWords2Search={0}", Model.SearchCriteria.Value.AllWords2Search);
+              url.AppendFormat("AllWords2Search={0}", System.Web.HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.AllWords2Search)));
               isFirstSent = false;
           }
           if (Model.PageNumber.HasValue) {
@@ -107,37 +107,37 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated {
           }
           if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.Name.HasValue) {
               url.Append(isFirstSent ? '?' : '&');
-              url.AppendFormat("Name={0}", Model.SearchCriteria.Value.Name);
+              url.AppendFormat("Name={0}", System.Web.HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.Name)));
               isFirstSent = false;
           }
           if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.Description.HasValue) {
               url.Append(isFirstSent ? '?' : '&');
-              url.AppendFormat("Description={0}", Model.SearchCriteria.Value.Description);
+              url.AppendFormat("Description={0}", System.Web.HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.Description)));
               isFirstSent = false;
           }
           if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.Type.HasValue) {
               url.Append(isFirstSent ? '?' : '&');
-              url.AppendFormat("Type={0}", Model.SearchCriteria.Value.Type);
+              url.AppendFormat("Type={0}", System.Web.HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.Type)));
               isFirstSent = false;
           }
           if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.CreateDateFrom.HasValue) {
               url.Append(isFirstSent ? '?' : '&');
-              url.AppendFormat("CreateDateFrom={0}", Model.SearchCriteria.Value.CreateDateFrom);
+              url.AppendFormat("CreateDateFrom={0}", System.Web.HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.CreateDateFrom)));
               isFirstSent = false;
           }
           if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.CreateDateTo.HasValue) {
               url.Append(isFirstSent ? '?' : '&');
-              url.AppendFormat("CreateDateTo={0}", Model.SearchCriteria.Value.CreateDateTo);
+              url.AppendFormat("CreateDateTo={0}", System.Web.HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.CreateDateTo)));
               isFirstSent = false;
           }
           if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.DivisionName.HasValue) {
               url.Append(isFirstSent ? '?' : '&');
-              url.AppendFormat("DivisionName={0}", Model.SearchCriteria.Value.DivisionName);
+              url.AppendFormat("DivisionName={0}", System.Web.HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.DivisionName)));
               isFirstSent = false;
           }
           if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.State.HasValue) {
               url.Append(isFirstSent ? '?' : '&');
-              url.AppendFormat("State={0}", Model.SearchCriteria.Value.State);
+              url.AppendFormat("State={0}", System.Web.HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.State)));
               isFirstSent = false;
           }
 

@@ -279,13 +279,13 @@ namespace AlneDex.DataSheetManager.Tendering.Controllers.Generated
                 callBackUrl.Append(mustEscape ? '?' : '&');
                 // The value node is formatted through its own string conversion and appended as it
                 // is.
-                callBackUrl.AppendFormat("DocumentGroupUniqueIdentifier={0}", base.Model.DocumentGroupUniqueIdentifier);
+                callBackUrl.AppendFormat("DocumentGroupUniqueIdentifier={0}", HttpUtility.UrlEncode(System.Convert.ToString(base.Model.DocumentGroupUniqueIdentifier)));
                 mustEscape = false;
             }
             if (base.Model.DocumentName.HasValue)
             {
                 callBackUrl.Append(mustEscape ? '?' : '&');
-                callBackUrl.AppendFormat("DocumentName={0}", base.Model.DocumentName);
+                callBackUrl.AppendFormat("DocumentName={0}", HttpUtility.UrlEncode(System.Convert.ToString(base.Model.DocumentName)));
                 mustEscape = false;
             }
             if (base.Model.SaveToCompanyDocs.HasValue)
@@ -297,19 +297,19 @@ namespace AlneDex.DataSheetManager.Tendering.Controllers.Generated
             if (base.Model.CustomOwnerCodes.HasValue)
             {
                 callBackUrl.Append(mustEscape ? '?' : '&');
-                callBackUrl.AppendFormat("CustomOwnerCodes={0}", base.Model.CustomOwnerCodes);
+                callBackUrl.AppendFormat("CustomOwnerCodes={0}", HttpUtility.UrlEncode(System.Convert.ToString(base.Model.CustomOwnerCodes)));
                 mustEscape = false;
             }
             if (base.Model.CustomOwnerTypes.HasValue)
             {
                 callBackUrl.Append(mustEscape ? '?' : '&');
-                callBackUrl.AppendFormat("CustomOwnerTypes={0}", base.Model.CustomOwnerTypes);
+                callBackUrl.AppendFormat("CustomOwnerTypes={0}", HttpUtility.UrlEncode(System.Convert.ToString(base.Model.CustomOwnerTypes)));
                 mustEscape = false;
             }
             if (base.Model.ParentUniqueIdentifier.HasValue)
             {
                 callBackUrl.Append(mustEscape ? '?' : '&');
-                callBackUrl.AppendFormat("ParentUniqueIdentifier={0}", base.Model.ParentUniqueIdentifier);
+                callBackUrl.AppendFormat("ParentUniqueIdentifier={0}", HttpUtility.UrlEncode(System.Convert.ToString(base.Model.ParentUniqueIdentifier)));
                 mustEscape = false;
             }
             if (base.Model.CheckTimestampBalance.HasValue)
@@ -321,7 +321,7 @@ namespace AlneDex.DataSheetManager.Tendering.Controllers.Generated
             if (base.Model.Market.HasValue)
             {
                 callBackUrl.Append(mustEscape ? '?' : '&');
-                callBackUrl.AppendFormat("Market={0}", base.Model.Market);
+                callBackUrl.AppendFormat("Market={0}", HttpUtility.UrlEncode(System.Convert.ToString(base.Model.Market)));
                 mustEscape = false;
             }
 
@@ -487,13 +487,13 @@ namespace AlneDex.DataSheetManager.Tendering.Controllers.Generated
             if (base.Model.DocumentGroupUniqueIdentifier.HasValue)
             {
                 callBackUrl.Append(mustEscape ? '?' : '&');
-                callBackUrl.AppendFormat("DocumentGroupUniqueIdentifier={0}", base.Model.DocumentGroupUniqueIdentifier);
+                callBackUrl.AppendFormat("DocumentGroupUniqueIdentifier={0}", HttpUtility.UrlEncode(System.Convert.ToString(base.Model.DocumentGroupUniqueIdentifier)));
                 mustEscape = false;
             }
             if (base.Model.DocumentName.HasValue)
             {
                 callBackUrl.Append(mustEscape ? '?' : '&');
-                callBackUrl.AppendFormat("DocumentName={0}", base.Model.DocumentName);
+                callBackUrl.AppendFormat("DocumentName={0}", HttpUtility.UrlEncode(System.Convert.ToString(base.Model.DocumentName)));
                 mustEscape = false;
             }
             if (base.Model.SaveToCompanyDocs.HasValue)
@@ -505,13 +505,13 @@ namespace AlneDex.DataSheetManager.Tendering.Controllers.Generated
             if (base.Model.CustomOwnerCodes.HasValue)
             {
                 callBackUrl.Append(mustEscape ? '?' : '&');
-                callBackUrl.AppendFormat("CustomOwnerCodes={0}", base.Model.CustomOwnerCodes);
+                callBackUrl.AppendFormat("CustomOwnerCodes={0}", HttpUtility.UrlEncode(System.Convert.ToString(base.Model.CustomOwnerCodes)));
                 mustEscape = false;
             }
             if (base.Model.CustomOwnerTypes.HasValue)
             {
                 callBackUrl.Append(mustEscape ? '?' : '&');
-                callBackUrl.AppendFormat("CustomOwnerTypes={0}", base.Model.CustomOwnerTypes);
+                callBackUrl.AppendFormat("CustomOwnerTypes={0}", HttpUtility.UrlEncode(System.Convert.ToString(base.Model.CustomOwnerTypes)));
                 mustEscape = false;
             }
             if (base.Model.IsChangeDocument.HasValue)
@@ -537,7 +537,7 @@ namespace AlneDex.DataSheetManager.Tendering.Controllers.Generated
             if (base.Model.ParentUniqueIdentifier.HasValue)
             {
                 callBackUrl.Append(mustEscape ? '?' : '&');
-                callBackUrl.AppendFormat("ParentUniqueIdentifier={0}", base.Model.ParentUniqueIdentifier);
+                callBackUrl.AppendFormat("ParentUniqueIdentifier={0}", HttpUtility.UrlEncode(System.Convert.ToString(base.Model.ParentUniqueIdentifier)));
                 mustEscape = false;
             }
             if (base.Model.CheckTimestampBalance.HasValue)
@@ -549,7 +549,7 @@ namespace AlneDex.DataSheetManager.Tendering.Controllers.Generated
             if (base.Model.Market.HasValue)
             {
                 callBackUrl.Append(mustEscape ? '?' : '&');
-                callBackUrl.AppendFormat("Market={0}", base.Model.Market);
+                callBackUrl.AppendFormat("Market={0}", HttpUtility.UrlEncode(System.Convert.ToString(base.Model.Market)));
                 mustEscape = false;
             }
 

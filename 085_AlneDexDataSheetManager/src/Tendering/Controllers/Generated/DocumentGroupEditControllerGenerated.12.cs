@@ -190,7 +190,7 @@ namespace AlneDex.DataSheetManager.Tendering.Controllers.Generated
                 link.Append(firstParameter ? '?' : '&');
                 // The attribute object itself is formatted, so the text comes from its ToString
                 // rather than from .Value.
-                link.AppendFormat("DocumentGroupUniqueIdentifier={0}", Model.DocumentGroupUniqueIdentifier);
+                link.AppendFormat("DocumentGroupUniqueIdentifier={0}", System.Web.HttpUtility.UrlEncode(Convert.ToString(Model.DocumentGroupUniqueIdentifier)));
                 firstParameter = false;
             }
 
@@ -198,7 +198,7 @@ namespace AlneDex.DataSheetManager.Tendering.Controllers.Generated
             if (Model.DocumentName.HasValue)
             {
                 link.Append(firstParameter ? '?' : '&');
-                link.AppendFormat("DocumentName={0}", Model.DocumentName);
+                link.AppendFormat("DocumentName={0}", System.Web.HttpUtility.UrlEncode(Convert.ToString(Model.DocumentName)));
                 firstParameter = false;
             }
 
@@ -214,7 +214,7 @@ namespace AlneDex.DataSheetManager.Tendering.Controllers.Generated
             if (Model.CustomOwnerCodes.HasValue)
             {
                 link.Append(firstParameter ? '?' : '&');
-                link.AppendFormat("CustomOwnerCodes={0}", Model.CustomOwnerCodes);
+                link.AppendFormat("CustomOwnerCodes={0}", System.Web.HttpUtility.UrlEncode(Convert.ToString(Model.CustomOwnerCodes)));
                 firstParameter = false;
             }
 
@@ -222,7 +222,7 @@ namespace AlneDex.DataSheetManager.Tendering.Controllers.Generated
             if (Model.CustomOwnerTypes.HasValue)
             {
                 link.Append(firstParameter ? '?' : '&');
-                link.AppendFormat("CustomOwnerTypes={0}", Model.CustomOwnerTypes);
+                link.AppendFormat("CustomOwnerTypes={0}", System.Web.HttpUtility.UrlEncode(Convert.ToString(Model.CustomOwnerTypes)));
                 firstParameter = false;
             }
 
@@ -230,7 +230,7 @@ namespace AlneDex.DataSheetManager.Tendering.Controllers.Generated
             if (Model.ParentUniqueIdentifier.HasValue)
             {
                 link.Append(firstParameter ? '?' : '&');
-                link.AppendFormat("ParentUniqueIdentifier={0}", Model.ParentUniqueIdentifier);
+                link.AppendFormat("ParentUniqueIdentifier={0}", System.Web.HttpUtility.UrlEncode(Convert.ToString(Model.ParentUniqueIdentifier)));
                 firstParameter = false;
             }
 
@@ -245,7 +245,7 @@ namespace AlneDex.DataSheetManager.Tendering.Controllers.Generated
             if (Model.Market.HasValue)
             {
                 link.Append(firstParameter ? '?' : '&');
-                link.AppendFormat("Market={0}", Model.Market);
+                link.AppendFormat("Market={0}", System.Web.HttpUtility.UrlEncode(Convert.ToString(Model.Market)));
                 firstParameter = false;
             }
 

@@ -209,7 +209,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
 			if (Model.MatrixChoiceQuestionInEdition.HasValue && Model.MatrixChoiceQuestionInEdition.Value.PimId.HasValue)
 			{
 				HyperLink.Append(HasQueryStringParameters ? '?' : '&') ;
-				HyperLink.AppendFormat("PimId={0}", Model.MatrixChoiceQuestionInEdition.Value.PimId); 
+				HyperLink.AppendFormat("PimId={0}", HttpUtility.UrlEncode(Convert.ToString(Model.MatrixChoiceQuestionInEdition.Value.PimId))); 
 				HasQueryStringParameters = false;
 			}
 

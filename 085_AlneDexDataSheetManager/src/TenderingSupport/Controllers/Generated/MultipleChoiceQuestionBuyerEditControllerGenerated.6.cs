@@ -670,7 +670,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
                 url.Append(hasParam ? '?' : '&');
                 // The wrapper itself is passed to AppendFormat, so the text written is whatever
                 // its ToString returns.
-                url.AppendFormat("PimId={0}", Model.MultipleChoiceQuestionInEdition.Value.PimId);
+                url.AppendFormat("PimId={0}", System.Web.HttpUtility.UrlEncode(Convert.ToString(Model.MultipleChoiceQuestionInEdition.Value.PimId)));
                 hasParam = false;
             }
 

@@ -1191,7 +1191,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
                 // example, with perspective UpdateSingleAddressQuestion and PimId P1, the link is
                 // "TenderingSupport/SingleAddressQuestionBuyer/Update?Perspective=UpdateSingleAddressQuestion&PimId=P1".
                 strBuilder.Append(addAnAnd ? '?' : '&');
-                strBuilder.AppendFormat("{0}={1}", "PimId", this.Model.SingleAddressQuestionInEdition.Value.PimId);
+                strBuilder.AppendFormat("{0}={1}", "PimId", System.Web.HttpUtility.UrlEncode(Convert.ToString(this.Model.SingleAddressQuestionInEdition.Value.PimId)));
                 addAnAnd = false;
             }
               

@@ -698,7 +698,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
             if (this.Model.SingleAttachmentQuestionInEdition.HasValue && this.Model.SingleAttachmentQuestionInEdition.Value.PimId.HasValue)
             {
                 sb.Append(firstParam ? '?' : '&');
-                sb.AppendFormat("PimId={0}", this.Model.SingleAttachmentQuestionInEdition.Value.PimId);
+                sb.AppendFormat("PimId={0}", HttpUtility.UrlEncode(Convert.ToString(this.Model.SingleAttachmentQuestionInEdition.Value.PimId)));
                 firstParam = false;
             }
         

@@ -1522,7 +1522,7 @@ IsVisible = new DelegateValueWrapper<bool?>(() => this.Model.SingleDateQuestionI
                 this.Model.SingleDateQuestionInEdition.Value.PimId.HasValue)
             {
                 link.Append(appendedFirst ? '?' : '&');
-                link.AppendFormat("PimId={0}", this.Model.SingleDateQuestionInEdition.Value.PimId);
+                link.AppendFormat("PimId={0}", System.Web.HttpUtility.UrlEncode(Convert.ToString(this.Model.SingleDateQuestionInEdition.Value.PimId)));
                 appendedFirst = false;
             }
                         

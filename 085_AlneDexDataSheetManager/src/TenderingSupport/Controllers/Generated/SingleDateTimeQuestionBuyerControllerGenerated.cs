@@ -1522,7 +1522,7 @@ IsVisible = new DelegateValueWrapper<bool?>(() => this.Model.SingleDateTimeQuest
                 this.Model.SingleDateTimeQuestionInEdition.Value.PimId.HasValue)
             {
                 link.Append(appendedFirst ? '?' : '&');
-                link.AppendFormat("PimId={0}", this.Model.SingleDateTimeQuestionInEdition.Value.PimId);
+                link.AppendFormat("PimId={0}", System.Web.HttpUtility.UrlEncode(Convert.ToString(this.Model.SingleDateTimeQuestionInEdition.Value.PimId)));
                 appendedFirst = false;
             }
                         

@@ -1156,7 +1156,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
             if ( Model.SingleEmailQuestionInEdition.HasValue && Model.SingleEmailQuestionInEdition.Value.PimId.HasValue )
             {
                 url.Append( hasParameters? '?' : '&' );
-                url.AppendFormat("PimId={0}", Model.SingleEmailQuestionInEdition.Value.PimId);
+                url.AppendFormat("PimId={0}", HttpUtility.UrlEncode(Convert.ToString(Model.SingleEmailQuestionInEdition.Value.PimId)));
                 hasParameters = false;
             }
             

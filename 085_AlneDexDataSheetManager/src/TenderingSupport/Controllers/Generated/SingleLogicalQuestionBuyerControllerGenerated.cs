@@ -1442,7 +1442,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
             if (Model.SingleLogicalQuestionInEdition.HasValue && Model.SingleLogicalQuestionInEdition.Value.PimId.HasValue)
             {
                 stb.Append(extraParams ? '?' : '&');
-                stb.AppendFormat("{0}={1}", "PimId", Model.SingleLogicalQuestionInEdition.Value.PimId);
+                stb.AppendFormat("{0}={1}", "PimId", HttpUtility.UrlEncode(Convert.ToString(Model.SingleLogicalQuestionInEdition.Value.PimId)));
                 extraParams = false;
             }
 

@@ -1633,7 +1633,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
 			if (this.Model.SingleNumberQuestionInEdition.HasValue && this.Model.SingleNumberQuestionInEdition.Value.PimId.HasValue)
 			{
 			    result.Append(firstParamAppended ? '?' : '&');
-			    result.AppendFormat("PimId={0}", this.Model.SingleNumberQuestionInEdition.Value.PimId);
+			    result.AppendFormat("PimId={0}", System.Web.HttpUtility.UrlEncode(System.Convert.ToString(this.Model.SingleNumberQuestionInEdition.Value.PimId)));
 				firstParamAppended = false;
 			}
 			return result.ToString();

@@ -1128,7 +1128,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
 				if(Model.SingleTimeDurationQuestionInEdition.HasValue && Model.SingleTimeDurationQuestionInEdition.Value.PimId.HasValue)
 				{ 
 					builder.Append(containsParameters ? '?' : '&');
-					builder.AppendFormat("PimId={0}", Model.SingleTimeDurationQuestionInEdition.Value.PimId);
+					builder.AppendFormat("PimId={0}", System.Web.HttpUtility.UrlEncode(Convert.ToString(Model.SingleTimeDurationQuestionInEdition.Value.PimId)));
 					containsParameters = false;
 				}
 			return builder.ToString();

@@ -1593,7 +1593,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
             if (Model.SingleUrlQuestionInEdition.HasValue && Model.SingleUrlQuestionInEdition.Value.PimId.HasValue)
             {
                 result.Append(firstParameter ? '?' : '&');
-                result.AppendFormat("PimId={0}", Model.SingleUrlQuestionInEdition.Value.PimId);
+                result.AppendFormat("PimId={0}", HttpUtility.UrlEncode(Convert.ToString(Model.SingleUrlQuestionInEdition.Value.PimId)));
                 firstParameter = false;
             }
             
