@@ -59,7 +59,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.AllWords2Search.HasValue) {
                 returnValue.Append(appendParamSeparator ? '?' : '&');
                 // Each value is written through its own string form, without URL encoding.
-                returnValue.AppendFormat("AllWords2Search={0}", Model.SearchCriteria.Value.AllWords2Search);
+                returnValue.AppendFormat("AllWords2Search={0}", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.AllWords2Search)));
                 appendParamSeparator = false;
             }
             // Adding page 2 gives "...?Perspective=AllTenders&PageNumber=2".
@@ -100,42 +100,42 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
             }
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.BuyerName.HasValue) {
                 returnValue.Append(appendParamSeparator ? '?' : '&');
-                returnValue.AppendFormat("BuyerName={0}", Model.SearchCriteria.Value.BuyerName);
+                returnValue.AppendFormat("BuyerName={0}", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.BuyerName)));
                 appendParamSeparator = false;
             }
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.BuyerVat.HasValue) {
                 returnValue.Append(appendParamSeparator ? '?' : '&');
-                returnValue.AppendFormat("BuyerVat={0}", Model.SearchCriteria.Value.BuyerVat);
+                returnValue.AppendFormat("BuyerVat={0}", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.BuyerVat)));
                 appendParamSeparator = false;
             }
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.RepliesDateFrom.HasValue) {
                 returnValue.Append(appendParamSeparator ? '?' : '&');
-                returnValue.AppendFormat("RepliesDateFrom={0}", Model.SearchCriteria.Value.RepliesDateFrom);
+                returnValue.AppendFormat("RepliesDateFrom={0}", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.RepliesDateFrom)));
                 appendParamSeparator = false;
             }
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.RepliesDateTo.HasValue) {
                 returnValue.Append(appendParamSeparator ? '?' : '&');
-                returnValue.AppendFormat("RepliesDateTo={0}", Model.SearchCriteria.Value.RepliesDateTo);
+                returnValue.AppendFormat("RepliesDateTo={0}", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.RepliesDateTo)));
                 appendParamSeparator = false;
             }
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.AwardDateFrom.HasValue) {
                 returnValue.Append(appendParamSeparator ? '?' : '&');
-                returnValue.AppendFormat("AwardDateFrom={0}", Model.SearchCriteria.Value.AwardDateFrom);
+                returnValue.AppendFormat("AwardDateFrom={0}", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.AwardDateFrom)));
                 appendParamSeparator = false;
             }
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.AwardDateTo.HasValue) {
                 returnValue.Append(appendParamSeparator ? '?' : '&');
-                returnValue.AppendFormat("AwardDateTo={0}", Model.SearchCriteria.Value.AwardDateTo);
+                returnValue.AppendFormat("AwardDateTo={0}", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.AwardDateTo)));
                 appendParamSeparator = false;
             }
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.RequestReference.HasValue) {
                 returnValue.Append(appendParamSeparator ? '?' : '&');
-                returnValue.AppendFormat("RequestReference={0}", Model.SearchCriteria.Value.RequestReference);
+                returnValue.AppendFormat("RequestReference={0}", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.RequestReference)));
                 appendParamSeparator = false;
             }
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.RequestName.HasValue) {
                 returnValue.Append(appendParamSeparator ? '?' : '&');
-                returnValue.AppendFormat("RequestName={0}", Model.SearchCriteria.Value.RequestName);
+                returnValue.AppendFormat("RequestName={0}", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.RequestName)));
                 appendParamSeparator = false;
             }
             // Parameter order follows the order of these blocks, not the order of the incoming

@@ -633,7 +633,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
             if(Model.MessageType.HasValue)
             {
                 newUrl.Append(appendChar ? '?' : '&');
-                newUrl.AppendFormat("MessageType={0}", Model.MessageType);
+                newUrl.AppendFormat("MessageType={0}", System.Web.HttpUtility.UrlEncode(Convert.ToString(Model.MessageType)));
                 appendChar = false;
             }
 

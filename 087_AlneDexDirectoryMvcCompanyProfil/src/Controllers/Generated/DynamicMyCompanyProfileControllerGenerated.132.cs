@@ -471,7 +471,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 			{
 				url.Append(firstArgumentAlreadyProcessed ? '?' : '&');
 
-				url.AppendFormat("GroupCode={0}", Model.GroupCode);
+				url.AppendFormat("GroupCode={0}", HttpUtility.UrlEncode(Convert.ToString(Model.GroupCode)));
 				firstArgumentAlreadyProcessed = false;
 			}
 			return url.ToString();
@@ -576,7 +576,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 			{
 				url.Append(firstArgumentAlreadyProcessed ? '?' : '&');
 
-				url.AppendFormat("GroupCode={0}", Model.GroupCode);
+				url.AppendFormat("GroupCode={0}", HttpUtility.UrlEncode(Convert.ToString(Model.GroupCode)));
 				firstArgumentAlreadyProcessed = false;
 			}
 			return url.ToString();

@@ -993,13 +993,13 @@ this.Model = new RecommendModel(RecommendInitActionEnum.Index, (this._currentPer
             if (this.Model.CompanyCode.HasValue)
             {
                 retHyperLinkBuilder.Append(isFirstParameter ? '?' : '&');
-                retHyperLinkBuilder.AppendFormat("CompanyCode={0}", this.Model.CompanyCode);
+                retHyperLinkBuilder.AppendFormat("CompanyCode={0}", System.Web.HttpUtility.UrlEncode(Convert.ToString(this.Model.CompanyCode)));
                 isFirstParameter = false;
             }
             if (this.Model.CompanyName.HasValue)
             {
                 retHyperLinkBuilder.Append(isFirstParameter ? '?' : '&');
-                retHyperLinkBuilder.AppendFormat("CompanyName={0}", this.Model.CompanyName);
+                retHyperLinkBuilder.AppendFormat("CompanyName={0}", System.Web.HttpUtility.UrlEncode(Convert.ToString(this.Model.CompanyName)));
                 isFirstParameter = false;
             }
             return retHyperLinkBuilder.ToString();/*BEGIN-CUSTOM-CODE:CompanyProfiles.Recommend.Index.PostHyperLinkCreation;END-CUSTOM-CODE*/

@@ -243,7 +243,7 @@ namespace AlneDex.Directory.Mvc.Operations.Controllers.Generated
 			if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.AllWords2Search.HasValue)
 			{
 				sBuilderRedirectLink.Append((isFirst ? '?' : '&'));
-				sBuilderRedirectLink.AppendFormat("AllWords2Search={0}", Model.SearchCriteria.Value.AllWords2Search);
+				sBuilderRedirectLink.AppendFormat("AllWords2Search={0}", System.Web.HttpUtility.UrlEncode(System.Convert.ToString(Model.SearchCriteria.Value.AllWords2Search)));
 				isFirst = false;
 			}
 			if (Model.PageNumber.HasValue)
@@ -291,25 +291,25 @@ namespace AlneDex.Directory.Mvc.Operations.Controllers.Generated
 			if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.Name.HasValue)
 			{
 				sBuilderRedirectLink.Append((isFirst ? '?' : '&'));
-				sBuilderRedirectLink.AppendFormat("Name={0}", Model.SearchCriteria.Value.Name);
+				sBuilderRedirectLink.AppendFormat("Name={0}", System.Web.HttpUtility.UrlEncode(System.Convert.ToString(Model.SearchCriteria.Value.Name)));
 				isFirst = false;
 			}
 			if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.Reference.HasValue)
 			{
 				sBuilderRedirectLink.Append((isFirst ? '?' : '&'));
-				sBuilderRedirectLink.AppendFormat("Reference={0}", Model.SearchCriteria.Value.Reference);
+				sBuilderRedirectLink.AppendFormat("Reference={0}", System.Web.HttpUtility.UrlEncode(System.Convert.ToString(Model.SearchCriteria.Value.Reference)));
 				isFirst = false;
 			}
 			if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.Description.HasValue)
 			{
 				sBuilderRedirectLink.Append((isFirst ? '?' : '&'));
-				sBuilderRedirectLink.AppendFormat("Description={0}", Model.SearchCriteria.Value.Description);
+				sBuilderRedirectLink.AppendFormat("Description={0}", System.Web.HttpUtility.UrlEncode(System.Convert.ToString(Model.SearchCriteria.Value.Description)));
 				isFirst = false;
 			}
 			if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.OwnerCompanyName.HasValue)
 			{
 				sBuilderRedirectLink.Append((isFirst ? '?' : '&'));
-				sBuilderRedirectLink.AppendFormat("OwnerCompanyName={0}", Model.SearchCriteria.Value.OwnerCompanyName);
+				sBuilderRedirectLink.AppendFormat("OwnerCompanyName={0}", System.Web.HttpUtility.UrlEncode(System.Convert.ToString(Model.SearchCriteria.Value.OwnerCompanyName)));
 				isFirst = false;
 			}
 

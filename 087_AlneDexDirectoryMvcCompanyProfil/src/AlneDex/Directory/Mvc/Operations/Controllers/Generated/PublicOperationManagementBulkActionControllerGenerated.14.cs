@@ -154,7 +154,7 @@ namespace AlneDex.Directory.Mvc.Operations.Controllers.Generated
             if(Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.AllWords2Search.HasValue)
             {   
                 hyperlink.Append(isFirstParameterProcessed ? '?' : '&');
-                hyperlink.AppendFormat("AllWords2Search={0}", Model.SearchCriteria.Value.AllWords2Search);
+                hyperlink.AppendFormat("AllWords2Search={0}", System.Web.HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.AllWords2Search)));
                 isFirstParameterProcessed = false;
             }
             
@@ -210,28 +210,28 @@ namespace AlneDex.Directory.Mvc.Operations.Controllers.Generated
             if(Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.Name.HasValue)
             {   
                 hyperlink.Append(isFirstParameterProcessed ? '?' : '&');
-                hyperlink.AppendFormat("Name={0}", Model.SearchCriteria.Value.Name);
+                hyperlink.AppendFormat("Name={0}", System.Web.HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.Name)));
                 isFirstParameterProcessed = false;
             }
             
             if(Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.Reference.HasValue)
             {   
                 hyperlink.Append(isFirstParameterProcessed ? '?' : '&');
-                hyperlink.AppendFormat("Reference={0}", Model.SearchCriteria.Value.Reference);
+                hyperlink.AppendFormat("Reference={0}", System.Web.HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.Reference)));
                 isFirstParameterProcessed = false;
             }
             
             if(Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.Description.HasValue)
             {   
                 hyperlink.Append(isFirstParameterProcessed ? '?' : '&');
-                hyperlink.AppendFormat("Description={0}", Model.SearchCriteria.Value.Description);
+                hyperlink.AppendFormat("Description={0}", System.Web.HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.Description)));
                 isFirstParameterProcessed = false;
             }
             
             if(Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.OwnerCompanyName.HasValue)
             {   
                 hyperlink.Append(isFirstParameterProcessed ? '?' : '&');
-                hyperlink.AppendFormat("OwnerCompanyName={0}", Model.SearchCriteria.Value.OwnerCompanyName);
+                hyperlink.AppendFormat("OwnerCompanyName={0}", System.Web.HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.OwnerCompanyName)));
                 isFirstParameterProcessed = false;
             }
 

@@ -81,7 +81,7 @@ namespace AlneDex.Directory.Mvc.Operations.Controllers.Generated {
 			// out of the link, not written as an empty pair.
 			if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.AllWords2Search.HasValue) {
 				builder.Append(isFirst ? '?' : '&');
-				builder.AppendFormat("AllWords2Search={0}", Model.SearchCriteria.Value.AllWords2Search);
+				builder.AppendFormat("AllWords2Search={0}", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.AllWords2Search)));
 				isFirst = false;
 			}
 			if (Model.PageNumber.HasValue) {
@@ -121,22 +121,22 @@ namespace AlneDex.Directory.Mvc.Operations.Controllers.Generated {
 			}
 			if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.Name.HasValue) {
 				builder.Append(isFirst ? '?' : '&');
-				builder.AppendFormat("Name={0}", Model.SearchCriteria.Value.Name);
+				builder.AppendFormat("Name={0}", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.Name)));
 				isFirst = false;
 			}
 			if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.Reference.HasValue) {
 				builder.Append(isFirst ? '?' : '&');
-				builder.AppendFormat("Reference={0}", Model.SearchCriteria.Value.Reference);
+				builder.AppendFormat("Reference={0}", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.Reference)));
 				isFirst = false;
 			}
 			if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.Description.HasValue) {
 				builder.Append(isFirst ? '?' : '&');
-				builder.AppendFormat("Description={0}", Model.SearchCriteria.Value.Description);
+				builder.AppendFormat("Description={0}", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.Description)));
 				isFirst = false;
 			}
 			if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.OwnerCompanyName.HasValue) {
 				builder.Append(isFirst ? '?' : '&');
-				builder.AppendFormat("OwnerCompanyName={0}", Model.SearchCriteria.Value.OwnerCompanyName);
+				builder.AppendFormat("OwnerCompanyName={0}", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.OwnerCompanyName)));
 				isFirst = false;
 			}
 			return builder.ToString();
