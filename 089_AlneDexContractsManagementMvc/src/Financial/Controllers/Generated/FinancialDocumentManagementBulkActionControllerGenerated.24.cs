@@ -53,7 +53,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
                     // AppendFormat writes the underlying value of the nullable, not the nullable
                     // wrapper. For example, AllWords2Search holding 5 is written as
                     // "AllWords2Search=5".
-                    confirmLink.AppendFormat("AllWords2Search={0}", Model.SearchCriteria.Value.AllWords2Search);
+                    confirmLink.AppendFormat("AllWords2Search={0}", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.AllWords2Search)));
                     hasConfirmParams = false;
                 }
             }
@@ -123,7 +123,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
                 if (SearchCriteriaValue.Name.HasValue)
                 {
                     confirmLink.Append(hasConfirmParams ? '?' : '&');
-                    confirmLink.AppendFormat("Name={0}", SearchCriteriaValue.Name);
+                    confirmLink.AppendFormat("Name={0}", HttpUtility.UrlEncode(Convert.ToString(SearchCriteriaValue.Name)));
                     hasConfirmParams = false;
                 }
             }
@@ -133,7 +133,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
                 if (SearchCriteriaValue.IssueDateFrom.HasValue)
                 {
                     confirmLink.Append(hasConfirmParams ? '?' : '&');
-                    confirmLink.AppendFormat("IssueDateFrom={0}", SearchCriteriaValue.IssueDateFrom);
+                    confirmLink.AppendFormat("IssueDateFrom={0}", HttpUtility.UrlEncode(Convert.ToString(SearchCriteriaValue.IssueDateFrom)));
                     hasConfirmParams = false;
                 }
             }
@@ -143,7 +143,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
                 if (SearchCriteriaValue.IssueDateTo.HasValue)
                 {
                     confirmLink.Append(hasConfirmParams ? '?' : '&');
-                    confirmLink.AppendFormat("IssueDateTo={0}", SearchCriteriaValue.IssueDateTo);
+                    confirmLink.AppendFormat("IssueDateTo={0}", HttpUtility.UrlEncode(Convert.ToString(SearchCriteriaValue.IssueDateTo)));
                     hasConfirmParams = false;
                 }
             }
@@ -153,7 +153,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
                 if (SearchCriteriaValue.Supplier.HasValue)
                 {
                     confirmLink.Append(hasConfirmParams ? '?' : '&');
-                    confirmLink.AppendFormat("Supplier={0}", SearchCriteriaValue.Supplier);
+                    confirmLink.AppendFormat("Supplier={0}", HttpUtility.UrlEncode(Convert.ToString(SearchCriteriaValue.Supplier)));
                     hasConfirmParams = false;
                 }
             }
@@ -183,7 +183,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
                 if (SearchCriteriaValue.Type.HasValue)
                 {
                     confirmLink.Append(hasConfirmParams ? '?' : '&');
-                    confirmLink.AppendFormat("Type={0}", SearchCriteriaValue.Type);
+                    confirmLink.AppendFormat("Type={0}", HttpUtility.UrlEncode(Convert.ToString(SearchCriteriaValue.Type)));
                     hasConfirmParams = false;
                 }
             }
@@ -193,7 +193,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
                 if (SearchCriteriaValue.FinancialDossierUniqueReference.HasValue)
                 {
                     confirmLink.Append(hasConfirmParams ? '?' : '&');
-                    confirmLink.AppendFormat("FinancialDossierUniqueReference={0}", SearchCriteriaValue.FinancialDossierUniqueReference);
+                    confirmLink.AppendFormat("FinancialDossierUniqueReference={0}", HttpUtility.UrlEncode(Convert.ToString(SearchCriteriaValue.FinancialDossierUniqueReference)));
                     hasConfirmParams = false;
                 }
             }
@@ -203,7 +203,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
                 if (SearchCriteriaValue.State.HasValue)
                 {
                     confirmLink.Append(hasConfirmParams ? '?' : '&');
-                    confirmLink.AppendFormat("State={0}", SearchCriteriaValue.State);
+                    confirmLink.AppendFormat("State={0}", HttpUtility.UrlEncode(Convert.ToString(SearchCriteriaValue.State)));
                     hasConfirmParams = false;
                 }
             }
@@ -213,7 +213,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
                 if (SearchCriteriaValue.VersionDateFrom.HasValue)
                 {
                     confirmLink.Append(hasConfirmParams ? '?' : '&');
-                    confirmLink.AppendFormat("VersionDateFrom={0}", SearchCriteriaValue.VersionDateFrom);
+                    confirmLink.AppendFormat("VersionDateFrom={0}", HttpUtility.UrlEncode(Convert.ToString(SearchCriteriaValue.VersionDateFrom)));
                     hasConfirmParams = false;
                 }
             }
@@ -223,7 +223,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
                 if (SearchCriteriaValue.VersionDateTo.HasValue)
                 {
                     confirmLink.Append(hasConfirmParams ? '?' : '&');
-                    confirmLink.AppendFormat("VersionDateTo={0}", SearchCriteriaValue.VersionDateTo);
+                    confirmLink.AppendFormat("VersionDateTo={0}", HttpUtility.UrlEncode(Convert.ToString(SearchCriteriaValue.VersionDateTo)));
                     hasConfirmParams = false;
                 }
             }

@@ -51,7 +51,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
             {
                 hyperlink.Append((askChar) ? '?' : '&');
 
-                hyperlink.AppendFormat("AllWords2Search={0}", this.Model.SearchCriteria.Value.AllWords2Search);
+                hyperlink.AppendFormat("AllWords2Search={0}", HttpUtility.UrlEncode(Convert.ToString(this.Model.SearchCriteria.Value.AllWords2Search)));
 				askChar = false;
             }
 
@@ -117,7 +117,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
             {
                 hyperlink.Append((askChar) ? '?' : '&');
 
-                hyperlink.AppendFormat("Name={0}", this.Model.SearchCriteria.Value.Name);
+                hyperlink.AppendFormat("Name={0}", HttpUtility.UrlEncode(Convert.ToString(this.Model.SearchCriteria.Value.Name)));
 				askChar = false;
             }
 
@@ -127,7 +127,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
 
                 // AppendFormat is called without a format provider, so dates and amounts are
                 // written using the current thread culture.
-                hyperlink.AppendFormat("IssueDateFrom={0}", this.Model.SearchCriteria.Value.IssueDateFrom);
+                hyperlink.AppendFormat("IssueDateFrom={0}", HttpUtility.UrlEncode(Convert.ToString(this.Model.SearchCriteria.Value.IssueDateFrom)));
 				askChar = false;
             }
 
@@ -135,7 +135,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
             {
                 hyperlink.Append((askChar) ? '?' : '&');
 
-                hyperlink.AppendFormat("IssueDateTo={0}", this.Model.SearchCriteria.Value.IssueDateTo);
+                hyperlink.AppendFormat("IssueDateTo={0}", HttpUtility.UrlEncode(Convert.ToString(this.Model.SearchCriteria.Value.IssueDateTo)));
 				askChar = false;
             }
 
@@ -143,7 +143,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
             {
                 hyperlink.Append((askChar) ? '?' : '&');
 
-                hyperlink.AppendFormat("Supplier={0}", this.Model.SearchCriteria.Value.Supplier);
+                hyperlink.AppendFormat("Supplier={0}", HttpUtility.UrlEncode(Convert.ToString(this.Model.SearchCriteria.Value.Supplier)));
 				askChar = false;
             }
 
@@ -167,7 +167,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
             {
                 hyperlink.Append((askChar) ? '?' : '&');
 
-                hyperlink.AppendFormat("Type={0}", this.Model.SearchCriteria.Value.Type);
+                hyperlink.AppendFormat("Type={0}", HttpUtility.UrlEncode(Convert.ToString(this.Model.SearchCriteria.Value.Type)));
 				askChar = false;
             }
 
@@ -175,7 +175,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
             {
                 hyperlink.Append((askChar) ? '?' : '&');
 
-                hyperlink.AppendFormat("FinancialDossierUniqueReference={0}", this.Model.SearchCriteria.Value.FinancialDossierUniqueReference);
+                hyperlink.AppendFormat("FinancialDossierUniqueReference={0}", HttpUtility.UrlEncode(Convert.ToString(this.Model.SearchCriteria.Value.FinancialDossierUniqueReference)));
 				askChar = false;
             }
 
@@ -183,7 +183,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
             {
                 hyperlink.Append((askChar) ? '?' : '&');
 
-                hyperlink.AppendFormat("State={0}", this.Model.SearchCriteria.Value.State);
+                hyperlink.AppendFormat("State={0}", HttpUtility.UrlEncode(Convert.ToString(this.Model.SearchCriteria.Value.State)));
 				askChar = false;
             }
 
@@ -191,7 +191,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
             {
                 hyperlink.Append((askChar) ? '?' : '&');
 
-                hyperlink.AppendFormat("VersionDateFrom={0}", this.Model.SearchCriteria.Value.VersionDateFrom);
+                hyperlink.AppendFormat("VersionDateFrom={0}", HttpUtility.UrlEncode(Convert.ToString(this.Model.SearchCriteria.Value.VersionDateFrom)));
 				askChar = false;
             }
 
@@ -199,7 +199,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
             {
                 hyperlink.Append((askChar) ? '?' : '&');
 
-                hyperlink.AppendFormat("VersionDateTo={0}", this.Model.SearchCriteria.Value.VersionDateTo);
+                hyperlink.AppendFormat("VersionDateTo={0}", HttpUtility.UrlEncode(Convert.ToString(this.Model.SearchCriteria.Value.VersionDateTo)));
 				askChar = false;
             }
 

@@ -56,7 +56,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
 				sb.Append(first ? '?' : '&');
 				// Values are written through their default string form, so the receiving action
 				// must bind that same format for dates and amounts.
-				sb.AppendFormat("AllWords2Search={0}", Model.SearchCriteria.Value.AllWords2Search);
+				sb.AppendFormat("AllWords2Search={0}", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.AllWords2Search)));
 				first = false;
 			}
 			
@@ -115,28 +115,28 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
 			if (Model.SearchCriteria.HasValue && ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.FinancialDocumentSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).Name.HasValue)
 			{
 				sb.Append(first ? '?' : '&');
-				sb.AppendFormat("Name={0}", ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.FinancialDocumentSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).Name);
+				sb.AppendFormat("Name={0}", HttpUtility.UrlEncode(Convert.ToString(((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.FinancialDocumentSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).Name)));
 				first = false;
 			}
 			
 			if (Model.SearchCriteria.HasValue && ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.FinancialDocumentSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).IssueDateFrom.HasValue)
 			{
 				sb.Append(first ? '?' : '&');
-				sb.AppendFormat("IssueDateFrom={0}", ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.FinancialDocumentSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).IssueDateFrom);
+				sb.AppendFormat("IssueDateFrom={0}", HttpUtility.UrlEncode(Convert.ToString(((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.FinancialDocumentSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).IssueDateFrom)));
 				first = false;
 			}
 			
 			if (Model.SearchCriteria.HasValue && ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.FinancialDocumentSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).IssueDateTo.HasValue)
 			{
 				sb.Append(first ? '?' : '&');
-				sb.AppendFormat("IssueDateTo={0}", ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.FinancialDocumentSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).IssueDateTo);
+				sb.AppendFormat("IssueDateTo={0}", HttpUtility.UrlEncode(Convert.ToString(((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.FinancialDocumentSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).IssueDateTo)));
 				first = false;
 			}
 			
 			if (Model.SearchCriteria.HasValue && ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.FinancialDocumentSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).Supplier.HasValue)
 			{
 				sb.Append(first ? '?' : '&');
-				sb.AppendFormat("Supplier={0}", ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.FinancialDocumentSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).Supplier);
+				sb.AppendFormat("Supplier={0}", HttpUtility.UrlEncode(Convert.ToString(((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.FinancialDocumentSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).Supplier)));
 				first = false;
 			}
 			
@@ -157,35 +157,35 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
 			if (Model.SearchCriteria.HasValue && ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.FinancialDocumentSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).Type.HasValue)
 			{
 				sb.Append(first ? '?' : '&');
-				sb.AppendFormat("Type={0}", ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.FinancialDocumentSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).Type);
+				sb.AppendFormat("Type={0}", HttpUtility.UrlEncode(Convert.ToString(((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.FinancialDocumentSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).Type)));
 				first = false;
 			}
 			
 			if (Model.SearchCriteria.HasValue && ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.FinancialDocumentSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).FinancialDossierUniqueReference.HasValue)
 			{
 				sb.Append(first ? '?' : '&');
-				sb.AppendFormat("FinancialDossierUniqueReference={0}", ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.FinancialDocumentSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).FinancialDossierUniqueReference);
+				sb.AppendFormat("FinancialDossierUniqueReference={0}", HttpUtility.UrlEncode(Convert.ToString(((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.FinancialDocumentSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).FinancialDossierUniqueReference)));
 				first = false;
 			}
 			
 			if (Model.SearchCriteria.HasValue && ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.FinancialDocumentSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).State.HasValue)
 			{
 				sb.Append(first ? '?' : '&');
-				sb.AppendFormat("State={0}", ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.FinancialDocumentSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).State);
+				sb.AppendFormat("State={0}", HttpUtility.UrlEncode(Convert.ToString(((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.FinancialDocumentSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).State)));
 				first = false;
 			}
 			
 			if (Model.SearchCriteria.HasValue && ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.FinancialDocumentSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).VersionDateFrom.HasValue)
 			{
 				sb.Append(first ? '?' : '&');
-				sb.AppendFormat("VersionDateFrom={0}", ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.FinancialDocumentSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).VersionDateFrom);
+				sb.AppendFormat("VersionDateFrom={0}", HttpUtility.UrlEncode(Convert.ToString(((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.FinancialDocumentSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).VersionDateFrom)));
 				first = false;
 			}
 			
 			if (Model.SearchCriteria.HasValue && ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.FinancialDocumentSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).VersionDateTo.HasValue)
 			{
 				sb.Append(first ? '?' : '&');
-				sb.AppendFormat("VersionDateTo={0}", ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.FinancialDocumentSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).VersionDateTo);
+				sb.AppendFormat("VersionDateTo={0}", HttpUtility.UrlEncode(Convert.ToString(((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.FinancialDocumentSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).VersionDateTo)));
 				first = false;
 			}
 			

@@ -58,7 +58,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
 				sb.Append(addParamQuestionMark ? '?' : '&');
 				// Values are written with their default string formatting as given, with no
 				// encoding step in this method.
-				sb.AppendFormat("AllWords2Search={0}", Model.SearchCriteria.Value.AllWords2Search);
+				sb.AppendFormat("AllWords2Search={0}", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.AllWords2Search)));
 				addParamQuestionMark = false;
 			}
 			// PageNumber sits on the model, not on SearchCriteria, so it is kept even when no
@@ -100,24 +100,24 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
 			}
 			if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.Name.HasValue) {
 				sb.Append(addParamQuestionMark ? '?' : '&');
-				sb.AppendFormat("Name={0}", Model.SearchCriteria.Value.Name);
+				sb.AppendFormat("Name={0}", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.Name)));
 				addParamQuestionMark = false;
 			}
 			if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.IssueDateFrom.HasValue) {
 				sb.Append(addParamQuestionMark ? '?' : '&');
 				// Dates use the default string form of the value, so the text depends on the
 				// current culture's formatting.
-				sb.AppendFormat("IssueDateFrom={0}", Model.SearchCriteria.Value.IssueDateFrom);
+				sb.AppendFormat("IssueDateFrom={0}", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.IssueDateFrom)));
 				addParamQuestionMark = false;
 			}
 			if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.IssueDateTo.HasValue) {
 				sb.Append(addParamQuestionMark ? '?' : '&');
-				sb.AppendFormat("IssueDateTo={0}", Model.SearchCriteria.Value.IssueDateTo);
+				sb.AppendFormat("IssueDateTo={0}", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.IssueDateTo)));
 				addParamQuestionMark = false;
 			}
 			if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.Supplier.HasValue) {
 				sb.Append(addParamQuestionMark ? '?' : '&');
-				sb.AppendFormat("Supplier={0}", Model.SearchCriteria.Value.Supplier);
+				sb.AppendFormat("Supplier={0}", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.Supplier)));
 				addParamQuestionMark = false;
 			}
 			if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.AmountMin.HasValue) {
@@ -132,27 +132,27 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
 			}
 			if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.Type.HasValue) {
 				sb.Append(addParamQuestionMark ? '?' : '&');
-				sb.AppendFormat("Type={0}", Model.SearchCriteria.Value.Type);
+				sb.AppendFormat("Type={0}", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.Type)));
 				addParamQuestionMark = false;
 			}
 			if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.FinancialDossierUniqueReference.HasValue) {
 				sb.Append(addParamQuestionMark ? '?' : '&');
-				sb.AppendFormat("FinancialDossierUniqueReference={0}", Model.SearchCriteria.Value.FinancialDossierUniqueReference);
+				sb.AppendFormat("FinancialDossierUniqueReference={0}", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.FinancialDossierUniqueReference)));
 				addParamQuestionMark = false;
 			}
 			if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.State.HasValue) {
 				sb.Append(addParamQuestionMark ? '?' : '&');
-				sb.AppendFormat("State={0}", Model.SearchCriteria.Value.State);
+				sb.AppendFormat("State={0}", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.State)));
 				addParamQuestionMark = false;
 			}
 			if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.VersionDateFrom.HasValue) {
 				sb.Append(addParamQuestionMark ? '?' : '&');
-				sb.AppendFormat("VersionDateFrom={0}", Model.SearchCriteria.Value.VersionDateFrom);
+				sb.AppendFormat("VersionDateFrom={0}", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.VersionDateFrom)));
 				addParamQuestionMark = false;
 			}
 			if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.VersionDateTo.HasValue) {
 				sb.Append(addParamQuestionMark ? '?' : '&');
-				sb.AppendFormat("VersionDateTo={0}", Model.SearchCriteria.Value.VersionDateTo);
+				sb.AppendFormat("VersionDateTo={0}", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.VersionDateTo)));
 				addParamQuestionMark = false;
 			}
 			return sb.ToString();

@@ -34,7 +34,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.AllWords2Search.HasValue)
             {
                 hyperLink.Append(appended ? '?' : '&');
-                hyperLink.AppendFormat("AllWords2Search={0}", Model.SearchCriteria.Value.AllWords2Search);
+                hyperLink.AppendFormat("AllWords2Search={0}", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.AllWords2Search)));
                 appended = false;
             }
             // PageNumber, CurrentPagingStyle, DisplayAdvancedParams and SearchExecuted come from
@@ -86,7 +86,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.Name.HasValue)
             {
                 hyperLink.Append(appended ? '?' : '&');
-                hyperLink.AppendFormat("Name={0}", Model.SearchCriteria.Value.Name);
+                hyperLink.AppendFormat("Name={0}", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.Name)));
                 appended = false;
             }
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.IssueDateFrom.HasValue)
@@ -94,19 +94,19 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
                 hyperLink.Append(appended ? '?' : '&');
                 // AppendFormat writes dates and amounts with the current culture's formatting. The
                 // receiving action must parse them under the same culture to read them back.
-                hyperLink.AppendFormat("IssueDateFrom={0}", Model.SearchCriteria.Value.IssueDateFrom);
+                hyperLink.AppendFormat("IssueDateFrom={0}", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.IssueDateFrom)));
                 appended = false;
             }
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.IssueDateTo.HasValue)
             {
                 hyperLink.Append(appended ? '?' : '&');
-                hyperLink.AppendFormat("IssueDateTo={0}", Model.SearchCriteria.Value.IssueDateTo);
+                hyperLink.AppendFormat("IssueDateTo={0}", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.IssueDateTo)));
                 appended = false;
             }
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.Buyer.HasValue)
             {
                 hyperLink.Append(appended ? '?' : '&');
-                hyperLink.AppendFormat("Buyer={0}", Model.SearchCriteria.Value.Buyer);
+                hyperLink.AppendFormat("Buyer={0}", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.Buyer)));
                 appended = false;
             }
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.AmountMin.HasValue)
@@ -124,31 +124,31 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.Type.HasValue)
             {
                 hyperLink.Append(appended ? '?' : '&');
-                hyperLink.AppendFormat("Type={0}", Model.SearchCriteria.Value.Type);
+                hyperLink.AppendFormat("Type={0}", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.Type)));
                 appended = false;
             }
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.FinancialDossierUniqueReference.HasValue)
             {
                 hyperLink.Append(appended ? '?' : '&');
-                hyperLink.AppendFormat("FinancialDossierUniqueReference={0}", Model.SearchCriteria.Value.FinancialDossierUniqueReference);
+                hyperLink.AppendFormat("FinancialDossierUniqueReference={0}", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.FinancialDossierUniqueReference)));
                 appended = false;
             }
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.State.HasValue)
             {
                 hyperLink.Append(appended ? '?' : '&');
-                hyperLink.AppendFormat("State={0}", Model.SearchCriteria.Value.State);
+                hyperLink.AppendFormat("State={0}", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.State)));
                 appended = false;
             }
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.VersionDateFrom.HasValue)
             {
                 hyperLink.Append(appended ? '?' : '&');
-                hyperLink.AppendFormat("VersionDateFrom={0}", Model.SearchCriteria.Value.VersionDateFrom);
+                hyperLink.AppendFormat("VersionDateFrom={0}", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.VersionDateFrom)));
                 appended = false;
             }
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.VersionDateTo.HasValue)
             {
                 hyperLink.Append(appended ? '?' : '&');
-                hyperLink.AppendFormat("VersionDateTo={0}", Model.SearchCriteria.Value.VersionDateTo);
+                hyperLink.AppendFormat("VersionDateTo={0}", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.VersionDateTo)));
                 appended = false;
             }
 

@@ -46,7 +46,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
 			if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.AllWords2Search.HasValue)
 			{
 				builder.Append(firstParameter ? '?' : '&');
-				builder.AppendFormat("AllWords2Search={0}", Model.SearchCriteria.Value.AllWords2Search);
+				builder.AppendFormat("AllWords2Search={0}", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.AllWords2Search)));
 				firstParameter = false;
 			}
 			if (Model.PageNumber.HasValue)
@@ -94,7 +94,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
 			if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.Name.HasValue)
 			{
 				builder.Append(firstParameter ? '?' : '&');
-				builder.AppendFormat("Name={0}", Model.SearchCriteria.Value.Name);
+				builder.AppendFormat("Name={0}", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.Name)));
 				firstParameter = false;
 			}
 			if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.IssueDateFrom.HasValue)
@@ -102,19 +102,19 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
 				builder.Append(firstParameter ? '?' : '&');
 				// Dates and amounts go through AppendFormat's default formatting for the current
 				// culture, so their text depends on the thread's culture settings.
-				builder.AppendFormat("IssueDateFrom={0}", Model.SearchCriteria.Value.IssueDateFrom);
+				builder.AppendFormat("IssueDateFrom={0}", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.IssueDateFrom)));
 				firstParameter = false;
 			}
 			if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.IssueDateTo.HasValue)
 			{
 				builder.Append(firstParameter ? '?' : '&');
-				builder.AppendFormat("IssueDateTo={0}", Model.SearchCriteria.Value.IssueDateTo);
+				builder.AppendFormat("IssueDateTo={0}", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.IssueDateTo)));
 				firstParameter = false;
 			}
 			if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.Buyer.HasValue)
 			{
 				builder.Append(firstParameter ? '?' : '&');
-				builder.AppendFormat("Buyer={0}", Model.SearchCriteria.Value.Buyer);
+				builder.AppendFormat("Buyer={0}", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.Buyer)));
 				firstParameter = false;
 			}
 			if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.AmountMin.HasValue)
@@ -132,31 +132,31 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
 			if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.Type.HasValue)
 			{
 				builder.Append(firstParameter ? '?' : '&');
-				builder.AppendFormat("Type={0}", Model.SearchCriteria.Value.Type);
+				builder.AppendFormat("Type={0}", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.Type)));
 				firstParameter = false;
 			}
 			if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.FinancialDossierUniqueReference.HasValue)
 			{
 				builder.Append(firstParameter ? '?' : '&');
-				builder.AppendFormat("FinancialDossierUniqueReference={0}", Model.SearchCriteria.Value.FinancialDossierUniqueReference);
+				builder.AppendFormat("FinancialDossierUniqueReference={0}", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.FinancialDossierUniqueReference)));
 				firstParameter = false;
 			}
 			if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.State.HasValue)
 			{
 				builder.Append(firstParameter ? '?' : '&');
-				builder.AppendFormat("State={0}", Model.SearchCriteria.Value.State);
+				builder.AppendFormat("State={0}", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.State)));
 				firstParameter = false;
 			}
 			if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.VersionDateFrom.HasValue)
 			{
 				builder.Append(firstParameter ? '?' : '&');
-				builder.AppendFormat("VersionDateFrom={0}", Model.SearchCriteria.Value.VersionDateFrom);
+				builder.AppendFormat("VersionDateFrom={0}", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.VersionDateFrom)));
 				firstParameter = false;
 			}
 			if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.VersionDateTo.HasValue)
 			{
 				builder.Append(firstParameter ? '?' : '&');
-				builder.AppendFormat("VersionDateTo={0}", Model.SearchCriteria.Value.VersionDateTo);
+				builder.AppendFormat("VersionDateTo={0}", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.VersionDateTo)));
 				firstParameter = false;
 			}
 			// For example, with perspective P, page 2 and a Name filter of "abc", the result is

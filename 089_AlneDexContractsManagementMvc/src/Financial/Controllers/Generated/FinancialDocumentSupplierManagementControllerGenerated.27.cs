@@ -48,7 +48,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.AllWords2Search.HasValue)
             {
                 hyperLink.Append((noParams) ? '?' : '&');
-                hyperLink.AppendFormat("AllWords2Search={0}", Model.SearchCriteria.Value.AllWords2Search);
+                hyperLink.AppendFormat("AllWords2Search={0}", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.AllWords2Search)));
                 noParams = false;
             }
             // Unset values are left out of the link entirely, so on reload the model binder leaves
@@ -98,7 +98,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.Name.HasValue)
             {
                 hyperLink.Append((noParams) ? '?' : '&');
-                hyperLink.AppendFormat("Name={0}", Model.SearchCriteria.Value.Name);
+                hyperLink.AppendFormat("Name={0}", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.Name)));
                 noParams = false;
             }
             // Dates and amounts go through AppendFormat with the current culture, so their text
@@ -107,19 +107,19 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.IssueDateFrom.HasValue)
             {
                 hyperLink.Append((noParams) ? '?' : '&');
-                hyperLink.AppendFormat("IssueDateFrom={0}", Model.SearchCriteria.Value.IssueDateFrom);
+                hyperLink.AppendFormat("IssueDateFrom={0}", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.IssueDateFrom)));
                 noParams = false;
             }
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.IssueDateTo.HasValue)
             {
                 hyperLink.Append((noParams) ? '?' : '&');
-                hyperLink.AppendFormat("IssueDateTo={0}", Model.SearchCriteria.Value.IssueDateTo);
+                hyperLink.AppendFormat("IssueDateTo={0}", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.IssueDateTo)));
                 noParams = false;
             }
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.Buyer.HasValue)
             {
                 hyperLink.Append((noParams) ? '?' : '&');
-                hyperLink.AppendFormat("Buyer={0}", Model.SearchCriteria.Value.Buyer);
+                hyperLink.AppendFormat("Buyer={0}", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.Buyer)));
                 noParams = false;
             }
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.AmountMin.HasValue)
@@ -137,7 +137,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.Type.HasValue)
             {
                 hyperLink.Append((noParams) ? '?' : '&');
-                hyperLink.AppendFormat("Type={0}", Model.SearchCriteria.Value.Type);
+                hyperLink.AppendFormat("Type={0}", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.Type)));
                 noParams = false;
             }
             // Parameters are appended in a fixed order; the keys must match the model and
@@ -145,25 +145,25 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.FinancialDossierUniqueReference.HasValue)
             {
                 hyperLink.Append((noParams) ? '?' : '&');
-                hyperLink.AppendFormat("FinancialDossierUniqueReference={0}", Model.SearchCriteria.Value.FinancialDossierUniqueReference);
+                hyperLink.AppendFormat("FinancialDossierUniqueReference={0}", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.FinancialDossierUniqueReference)));
                 noParams = false;
             }
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.State.HasValue)
             {
                 hyperLink.Append((noParams) ? '?' : '&');
-                hyperLink.AppendFormat("State={0}", Model.SearchCriteria.Value.State);
+                hyperLink.AppendFormat("State={0}", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.State)));
                 noParams = false;
             }
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.VersionDateFrom.HasValue)
             {
                 hyperLink.Append((noParams) ? '?' : '&');
-                hyperLink.AppendFormat("VersionDateFrom={0}", Model.SearchCriteria.Value.VersionDateFrom);
+                hyperLink.AppendFormat("VersionDateFrom={0}", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.VersionDateFrom)));
                 noParams = false;
             }
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.VersionDateTo.HasValue)
             {
                 hyperLink.Append((noParams) ? '?' : '&');
-                hyperLink.AppendFormat("VersionDateTo={0}", Model.SearchCriteria.Value.VersionDateTo);
+                hyperLink.AppendFormat("VersionDateTo={0}", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.VersionDateTo)));
                 noParams = false;
             }
             return hyperLink.ToString();

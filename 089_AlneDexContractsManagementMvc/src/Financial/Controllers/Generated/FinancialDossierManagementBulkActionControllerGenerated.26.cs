@@ -43,7 +43,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.AllWords2Search.HasValue)
             {
                 sb.Append(isFirstPar ? '?' : '&');
-                sb.AppendFormat("AllWords2Search={0}", Model.SearchCriteria.Value.AllWords2Search);
+                sb.AppendFormat("AllWords2Search={0}", HttpUtility.UrlEncode(System.Convert.ToString(Model.SearchCriteria.Value.AllWords2Search)));
                 isFirstPar = false;
             }
             
@@ -100,25 +100,25 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.UniqueIdentifier.HasValue)
             {
                 sb.Append(isFirstPar ? '?' : '&');
-                sb.AppendFormat("UniqueIdentifier={0}", Model.SearchCriteria.Value.UniqueIdentifier);
+                sb.AppendFormat("UniqueIdentifier={0}", HttpUtility.UrlEncode(System.Convert.ToString(Model.SearchCriteria.Value.UniqueIdentifier)));
                 isFirstPar = false;
             }
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.Buyer.HasValue)
             {
                 sb.Append(isFirstPar ? '?' : '&');
-                sb.AppendFormat("Buyer={0}", Model.SearchCriteria.Value.Buyer);
+                sb.AppendFormat("Buyer={0}", HttpUtility.UrlEncode(System.Convert.ToString(Model.SearchCriteria.Value.Buyer)));
                 isFirstPar = false;
             }
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.Supplier.HasValue)
             {
                 sb.Append(isFirstPar ? '?' : '&');
-                sb.AppendFormat("Supplier={0}", Model.SearchCriteria.Value.Supplier);
+                sb.AppendFormat("Supplier={0}", HttpUtility.UrlEncode(System.Convert.ToString(Model.SearchCriteria.Value.Supplier)));
                 isFirstPar = false;
             }
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.ProcurementContractUniqueIdentifier.HasValue)
             {
                 sb.Append(isFirstPar ? '?' : '&');
-                sb.AppendFormat("ProcurementContractUniqueIdentifier={0}", Model.SearchCriteria.Value.ProcurementContractUniqueIdentifier);
+                sb.AppendFormat("ProcurementContractUniqueIdentifier={0}", HttpUtility.UrlEncode(System.Convert.ToString(Model.SearchCriteria.Value.ProcurementContractUniqueIdentifier)));
                 isFirstPar = false;
             }
             // Each range is sent as a separate Min and Max pair, and either bound may appear
@@ -177,7 +177,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.State.HasValue)
             {
                 sb.Append(isFirstPar ? '?' : '&');
-                sb.AppendFormat("State={0}", Model.SearchCriteria.Value.State);
+                sb.AppendFormat("State={0}", HttpUtility.UrlEncode(System.Convert.ToString(Model.SearchCriteria.Value.State)));
                 isFirstPar = false;
             }
             // When nothing but Perspective is set, the link ends after that single parameter, with

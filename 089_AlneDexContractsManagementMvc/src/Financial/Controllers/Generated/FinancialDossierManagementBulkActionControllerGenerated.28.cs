@@ -52,7 +52,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
                 // AppendFormat writes the nullable's inner value through its ToString, so a
                 // criterion set to a value appears as "AllWords2Search=value". A criterion with no
                 // value never reaches this point.
-                queryString.AppendFormat("AllWords2Search={0}", Model.SearchCriteria.Value.AllWords2Search);
+                queryString.AppendFormat("AllWords2Search={0}", HttpUtility.UrlEncode(System.Convert.ToString(Model.SearchCriteria.Value.AllWords2Search)));
                 isFirst = false;
             }
             // PageNumber, CurrentPagingStyle, DisplayAdvancedParams and SearchExecuted sit on the
@@ -106,7 +106,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.UniqueIdentifier.HasValue)
             {
                 queryString.Append(isFirst ?  '?' : '&');            
-                queryString.AppendFormat("UniqueIdentifier={0}", Model.SearchCriteria.Value.UniqueIdentifier);
+                queryString.AppendFormat("UniqueIdentifier={0}", HttpUtility.UrlEncode(System.Convert.ToString(Model.SearchCriteria.Value.UniqueIdentifier)));
                 isFirst = false;
             }
             // From here on, each filter is added only when set. An unset filter is omitted rather
@@ -114,19 +114,19 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.Buyer.HasValue)
             {
                 queryString.Append(isFirst ?  '?' : '&');            
-                queryString.AppendFormat("Buyer={0}", Model.SearchCriteria.Value.Buyer);
+                queryString.AppendFormat("Buyer={0}", HttpUtility.UrlEncode(System.Convert.ToString(Model.SearchCriteria.Value.Buyer)));
                 isFirst = false;
             }
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.Supplier.HasValue)
             {
                 queryString.Append(isFirst ?  '?' : '&');            
-                queryString.AppendFormat("Supplier={0}", Model.SearchCriteria.Value.Supplier);
+                queryString.AppendFormat("Supplier={0}", HttpUtility.UrlEncode(System.Convert.ToString(Model.SearchCriteria.Value.Supplier)));
                 isFirst = false;
             }
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.ProcurementContractUniqueIdentifier.HasValue)
             {
                 queryString.Append(isFirst ?  '?' : '&');            
-                queryString.AppendFormat("ProcurementContractUniqueIdentifier={0}", Model.SearchCriteria.Value.ProcurementContractUniqueIdentifier);
+                queryString.AppendFormat("ProcurementContractUniqueIdentifier={0}", HttpUtility.UrlEncode(System.Convert.ToString(Model.SearchCriteria.Value.ProcurementContractUniqueIdentifier)));
                 isFirst = false;
             }
             // Each amount range is written as separate Min and Max keys. Either key may appear
@@ -183,7 +183,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.State.HasValue)
             {
                 queryString.Append(isFirst ?  '?' : '&');            
-                queryString.AppendFormat("State={0}", Model.SearchCriteria.Value.State);
+                queryString.AppendFormat("State={0}", HttpUtility.UrlEncode(System.Convert.ToString(Model.SearchCriteria.Value.State)));
                 isFirst = false;
             }
             // The result holds only the path and query, with no host, and at least the Perspective

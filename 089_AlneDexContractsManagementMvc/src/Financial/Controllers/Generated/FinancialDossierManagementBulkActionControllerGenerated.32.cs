@@ -40,7 +40,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
 				queryStringBuilder.Append(firstArg ? '?' : '&');
 				// For example, a model with PageNumber 2 and StartIdx 0 and no other values gives
 				// "...FinancialDossierFinish?Perspective=<perspective>&PageNumber=2&StartIdx=0".
-				queryStringBuilder.AppendFormat("AllWords2Search={0}", this.Model.SearchCriteria.Value.AllWords2Search);
+				queryStringBuilder.AppendFormat("AllWords2Search={0}", System.Web.HttpUtility.UrlEncode(System.Convert.ToString(this.Model.SearchCriteria.Value.AllWords2Search)));
 				firstArg = false;
 			}
 
@@ -102,28 +102,28 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
 			if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.UniqueIdentifier.HasValue)
 			{
 				queryStringBuilder.Append(firstArg ? '?' : '&');
-				queryStringBuilder.AppendFormat("UniqueIdentifier={0}", this.Model.SearchCriteria.Value.UniqueIdentifier);
+				queryStringBuilder.AppendFormat("UniqueIdentifier={0}", System.Web.HttpUtility.UrlEncode(System.Convert.ToString(this.Model.SearchCriteria.Value.UniqueIdentifier)));
 				firstArg = false;
 			}
 
 			if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.Buyer.HasValue)
 			{
 				queryStringBuilder.Append(firstArg ? '?' : '&');
-				queryStringBuilder.AppendFormat("Buyer={0}", this.Model.SearchCriteria.Value.Buyer);
+				queryStringBuilder.AppendFormat("Buyer={0}", System.Web.HttpUtility.UrlEncode(System.Convert.ToString(this.Model.SearchCriteria.Value.Buyer)));
 				firstArg = false;
 			}
 
 			if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.Supplier.HasValue)
 			{
 				queryStringBuilder.Append(firstArg ? '?' : '&');
-				queryStringBuilder.AppendFormat("Supplier={0}", this.Model.SearchCriteria.Value.Supplier);
+				queryStringBuilder.AppendFormat("Supplier={0}", System.Web.HttpUtility.UrlEncode(System.Convert.ToString(this.Model.SearchCriteria.Value.Supplier)));
 				firstArg = false;
 			}
 
 			if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.ProcurementContractUniqueIdentifier.HasValue)
 			{
 				queryStringBuilder.Append(firstArg ? '?' : '&');
-				queryStringBuilder.AppendFormat("ProcurementContractUniqueIdentifier={0}", this.Model.SearchCriteria.Value.ProcurementContractUniqueIdentifier);
+				queryStringBuilder.AppendFormat("ProcurementContractUniqueIdentifier={0}", System.Web.HttpUtility.UrlEncode(System.Convert.ToString(this.Model.SearchCriteria.Value.ProcurementContractUniqueIdentifier)));
 				firstArg = false;
 			}
 
@@ -188,7 +188,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
 			if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.State.HasValue)
 			{
 				queryStringBuilder.Append(firstArg ? '?' : '&');
-				queryStringBuilder.AppendFormat("State={0}", this.Model.SearchCriteria.Value.State);
+				queryStringBuilder.AppendFormat("State={0}", System.Web.HttpUtility.UrlEncode(System.Convert.ToString(this.Model.SearchCriteria.Value.State)));
 				firstArg = false;
 			}
 

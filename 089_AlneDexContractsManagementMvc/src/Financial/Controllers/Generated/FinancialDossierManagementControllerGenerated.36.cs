@@ -39,7 +39,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
                 hyperLink.Append(isFirstParameter ? '?' : '&');
                 // Values are written with AppendFormat as they stand, so the link carries whatever
                 // text the value's ToString gives.
-                hyperLink.AppendFormat("AllWords2Search={0}", Model.SearchCriteria.Value.AllWords2Search);
+                hyperLink.AppendFormat("AllWords2Search={0}", System.Web.HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.AllWords2Search)));
                 isFirstParameter = false;
             }
     
@@ -100,28 +100,28 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.UniqueIdentifier.HasValue)
             {
                 hyperLink.Append(isFirstParameter ? '?' : '&');
-                hyperLink.AppendFormat("UniqueIdentifier={0}", Model.SearchCriteria.Value.UniqueIdentifier);
+                hyperLink.AppendFormat("UniqueIdentifier={0}", System.Web.HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.UniqueIdentifier)));
                 isFirstParameter = false;
             }
     
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.Buyer.HasValue)
             {
                 hyperLink.Append(isFirstParameter ? '?' : '&');
-                hyperLink.AppendFormat("Buyer={0}", Model.SearchCriteria.Value.Buyer);
+                hyperLink.AppendFormat("Buyer={0}", System.Web.HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.Buyer)));
                 isFirstParameter = false;
             }
     
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.Supplier.HasValue)
             {
                 hyperLink.Append(isFirstParameter ? '?' : '&');
-                hyperLink.AppendFormat("Supplier={0}", Model.SearchCriteria.Value.Supplier);
+                hyperLink.AppendFormat("Supplier={0}", System.Web.HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.Supplier)));
                 isFirstParameter = false;
             }
     
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.ProcurementContractUniqueIdentifier.HasValue)
             {
                 hyperLink.Append(isFirstParameter ? '?' : '&');
-                hyperLink.AppendFormat("ProcurementContractUniqueIdentifier={0}", Model.SearchCriteria.Value.ProcurementContractUniqueIdentifier);
+                hyperLink.AppendFormat("ProcurementContractUniqueIdentifier={0}", System.Web.HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.ProcurementContractUniqueIdentifier)));
                 isFirstParameter = false;
             }
     
@@ -186,7 +186,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.State.HasValue)
             {
                 hyperLink.Append(isFirstParameter ? '?' : '&');
-                hyperLink.AppendFormat("State={0}", Model.SearchCriteria.Value.State);
+                hyperLink.AppendFormat("State={0}", System.Web.HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.State)));
                 isFirstParameter = false;
             }
     

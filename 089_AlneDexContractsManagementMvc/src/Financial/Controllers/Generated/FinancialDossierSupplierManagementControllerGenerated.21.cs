@@ -36,7 +36,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
 				// The separator is always '&' here, because firstParameterSent is never set to
 				// true and the Perspective pair has already opened the query string with '?'.
 				hyperlink.Append(firstParameterSent ? '?' : '&');
-				hyperlink.AppendFormat("{0}={1}", "AllWords2Search", Model.SearchCriteria.Value.AllWords2Search);
+				hyperlink.AppendFormat("{0}={1}", "AllWords2Search", System.Web.HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.AllWords2Search)));
 				firstParameterSent = false;
 			}
 			if (Model.PageNumber.HasValue) 
@@ -84,19 +84,19 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
 			if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.UniqueIdentifier.HasValue) 
 			{
 				hyperlink.Append(firstParameterSent ? '?' : '&');
-				hyperlink.AppendFormat("{0}={1}", "UniqueIdentifier", Model.SearchCriteria.Value.UniqueIdentifier);
+				hyperlink.AppendFormat("{0}={1}", "UniqueIdentifier", System.Web.HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.UniqueIdentifier)));
 				firstParameterSent = false;
 			}
 			if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.Buyer.HasValue) 
 			{
 				hyperlink.Append(firstParameterSent ? '?' : '&');
-				hyperlink.AppendFormat("{0}={1}", "Buyer", Model.SearchCriteria.Value.Buyer);
+				hyperlink.AppendFormat("{0}={1}", "Buyer", System.Web.HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.Buyer)));
 				firstParameterSent = false;
 			}
 			if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.ProcurementContractUniqueIdentifier.HasValue) 
 			{
 				hyperlink.Append(firstParameterSent ? '?' : '&');
-				hyperlink.AppendFormat("{0}={1}", "ProcurementContractUniqueIdentifier", Model.SearchCriteria.Value.ProcurementContractUniqueIdentifier);
+				hyperlink.AppendFormat("{0}={1}", "ProcurementContractUniqueIdentifier", System.Web.HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.ProcurementContractUniqueIdentifier)));
 				firstParameterSent = false;
 			}
 			if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.PaymentValueMin.HasValue) 
@@ -126,7 +126,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
 			if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.State.HasValue) 
 			{
 				hyperlink.Append(firstParameterSent ? '?' : '&');
-				hyperlink.AppendFormat("{0}={1}", "State", Model.SearchCriteria.Value.State);
+				hyperlink.AppendFormat("{0}={1}", "State", System.Web.HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.State)));
 				firstParameterSent = false;
 			}
 			return hyperlink.ToString();

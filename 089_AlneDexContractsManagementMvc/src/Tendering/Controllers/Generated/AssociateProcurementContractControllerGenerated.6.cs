@@ -274,7 +274,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
             if (this.Model.SelectedProcurementContractUniqueIdentifier.HasValue)
             {
                 strHyperLink.Append(hasParams ? '?' : '&');
-                strHyperLink.AppendFormat("SelectedProcurementContractUniqueIdentifier={0}", this.Model.SelectedProcurementContractUniqueIdentifier);
+                strHyperLink.AppendFormat("SelectedProcurementContractUniqueIdentifier={0}", System.Web.HttpUtility.UrlEncode(Convert.ToString(this.Model.SelectedProcurementContractUniqueIdentifier)));
                 hasParams = false;
             }
             return strHyperLink.ToString();

@@ -1519,7 +1519,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
             bool hasQuestionMark = false;
             if (Model.ContractModelKey.HasValue) {
                 sb.Append(hasQuestionMark ? '?' : '&');
-                sb.AppendFormat("ContractModelKey={0}", Model.ContractModelKey);
+                sb.AppendFormat("ContractModelKey={0}", System.Web.HttpUtility.UrlEncode(Convert.ToString(Model.ContractModelKey)));
                 hasQuestionMark = false;
             }
             return sb.ToString();
@@ -1613,12 +1613,12 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
             bool hasQuestionMark = false;
             if (Model.ContractModelKey.HasValue) {
                 sb.Append(hasQuestionMark ? '?' : '&');
-                sb.AppendFormat("ContractModelKey={0}", Model.ContractModelKey);
+                sb.AppendFormat("ContractModelKey={0}", System.Web.HttpUtility.UrlEncode(Convert.ToString(Model.ContractModelKey)));
                 hasQuestionMark = false;
             }
             if (Model.FilterIds.HasValue) {
                 sb.Append(hasQuestionMark ? '?' : '&');
-                sb.AppendFormat("FilterIds={0}", Model.FilterIds);
+                sb.AppendFormat("FilterIds={0}", System.Web.HttpUtility.UrlEncode(Convert.ToString(Model.FilterIds)));
                 hasQuestionMark = false;
             }
             return sb.ToString();
@@ -1718,7 +1718,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
             bool hasQuestionMark = false;
             if (Model.ContractModelKey.HasValue) {
                 sb.Append(hasQuestionMark ? '?' : '&');
-                sb.AppendFormat("ContractModelKey={0}", Model.ContractModelKey);
+                sb.AppendFormat("ContractModelKey={0}", System.Web.HttpUtility.UrlEncode(Convert.ToString(Model.ContractModelKey)));
                 hasQuestionMark = false;
             }
             return sb.ToString();
@@ -1818,7 +1818,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
             bool hasQuestionMark = false;
             if (Model.ContractModelKey.HasValue) {
                 sb.Append(hasQuestionMark ? '?' : '&');
-                sb.AppendFormat("ContractModelKey={0}", Model.ContractModelKey);
+                sb.AppendFormat("ContractModelKey={0}", System.Web.HttpUtility.UrlEncode(Convert.ToString(Model.ContractModelKey)));
                 hasQuestionMark = false;
             }
             return sb.ToString();

@@ -119,7 +119,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 			if(Model.ContractUniqueIdentitifier.HasValue)
 			{
 				url.Append(firstParam ? '?' : '&');
-				url.AppendFormat("ContractUniqueIdentitifier={0}", Model.ContractUniqueIdentitifier);
+				url.AppendFormat("ContractUniqueIdentitifier={0}", System.Web.HttpUtility.UrlEncode(Convert.ToString(Model.ContractUniqueIdentitifier)));
 				firstParam = false;
 			}
 			return url.ToString();

@@ -215,21 +215,21 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                 o_builder.Append(fNeedAnd ? '?' : '&');
                 // The attribute object is formatted, so the text in the link is whatever its
                 // string form yields.
-                o_builder.AppendFormat("ContractModelKey={0}", Model.ContractModelKey);
+                o_builder.AppendFormat("ContractModelKey={0}", HttpUtility.UrlEncode(Convert.ToString(Model.ContractModelKey)));
                 fNeedAnd = false;
             }
 
             if (Model.ContractUniqueIdentitifier.HasValue)
             {
                 o_builder.Append(fNeedAnd ? '?' : '&');
-                o_builder.AppendFormat("ContractUniqueIdentitifier={0}", Model.ContractUniqueIdentitifier);
+                o_builder.AppendFormat("ContractUniqueIdentitifier={0}", HttpUtility.UrlEncode(Convert.ToString(Model.ContractUniqueIdentitifier)));
                 fNeedAnd = false;
             }
 
             if (Model.SupplierCompanyCode.HasValue)
             {
                 o_builder.Append(fNeedAnd ? '?' : '&');
-                o_builder.AppendFormat("SupplierCompanyCode={0}", Model.SupplierCompanyCode);
+                o_builder.AppendFormat("SupplierCompanyCode={0}", HttpUtility.UrlEncode(Convert.ToString(Model.SupplierCompanyCode)));
                 fNeedAnd = false;
             }
             
@@ -379,14 +379,14 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
             if (Model.ContractModelKey.HasValue)
             {
                 o_builder.Append(fNeedAnd ? '?' : '&');
-                o_builder.AppendFormat("ContractModelKey={0}", Model.ContractModelKey);
+                o_builder.AppendFormat("ContractModelKey={0}", HttpUtility.UrlEncode(Convert.ToString(Model.ContractModelKey)));
                 fNeedAnd = false;
             }
 
             if (Model.ContractUniqueIdentitifier.HasValue)
             {
                 o_builder.Append(fNeedAnd ? '?' : '&');
-                o_builder.AppendFormat("ContractUniqueIdentitifier={0}", Model.ContractUniqueIdentitifier);
+                o_builder.AppendFormat("ContractUniqueIdentitifier={0}", HttpUtility.UrlEncode(Convert.ToString(Model.ContractUniqueIdentitifier)));
                 fNeedAnd = false;
             }
             
@@ -537,14 +537,14 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
             if (Model.ContractModelKey.HasValue)
             {
                 o_builder.Append(fNeedAnd ? '?' : '&');
-                o_builder.AppendFormat("ContractModelKey={0}", Model.ContractModelKey);
+                o_builder.AppendFormat("ContractModelKey={0}", HttpUtility.UrlEncode(Convert.ToString(Model.ContractModelKey)));
                 fNeedAnd = false;
             }
 
             if (Model.ContractUniqueIdentitifier.HasValue)
             {
                 o_builder.Append(fNeedAnd ? '?' : '&');
-                o_builder.AppendFormat("ContractUniqueIdentitifier={0}", Model.ContractUniqueIdentitifier);
+                o_builder.AppendFormat("ContractUniqueIdentitifier={0}", HttpUtility.UrlEncode(Convert.ToString(Model.ContractUniqueIdentitifier)));
                 fNeedAnd = false;
             }
             
@@ -694,14 +694,14 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
             if (Model.ContractModelKey.HasValue)
             {
                 o_builder.Append(fNeedAnd ? '?' : '&');
-                o_builder.AppendFormat("ContractModelKey={0}", Model.ContractModelKey);
+                o_builder.AppendFormat("ContractModelKey={0}", HttpUtility.UrlEncode(Convert.ToString(Model.ContractModelKey)));
                 fNeedAnd = false;
             }
 
             if (Model.ContractUniqueIdentitifier.HasValue)
             {
                 o_builder.Append(fNeedAnd ? '?' : '&');
-                o_builder.AppendFormat("ContractUniqueIdentitifier={0}", Model.ContractUniqueIdentitifier);
+                o_builder.AppendFormat("ContractUniqueIdentitifier={0}", HttpUtility.UrlEncode(Convert.ToString(Model.ContractUniqueIdentitifier)));
                 fNeedAnd = false;
             }
             
@@ -850,14 +850,14 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
             if (Model.ContractModelKey.HasValue)
             {
                 o_builder.Append(fNeedAnd ? '?' : '&');
-                o_builder.AppendFormat("ContractModelKey={0}", Model.ContractModelKey);
+                o_builder.AppendFormat("ContractModelKey={0}", HttpUtility.UrlEncode(Convert.ToString(Model.ContractModelKey)));
                 fNeedAnd = false;
             }
 
             if (Model.ContractUniqueIdentitifier.HasValue)
             {
                 o_builder.Append(fNeedAnd ? '?' : '&');
-                o_builder.AppendFormat("ContractUniqueIdentitifier={0}", Model.ContractUniqueIdentitifier);
+                o_builder.AppendFormat("ContractUniqueIdentitifier={0}", HttpUtility.UrlEncode(Convert.ToString(Model.ContractUniqueIdentitifier)));
                 fNeedAnd = false;
             }
             

@@ -179,7 +179,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 			if (this.Model.DataSheetIdentifier.HasValue)
 			{
 				sb.Append(addedFirst ? '?' : '&');
-				sb.AppendFormat("DataSheetIdentifier={0}", this.Model.DataSheetIdentifier);
+				sb.AppendFormat("DataSheetIdentifier={0}", System.Web.HttpUtility.UrlEncode(Convert.ToString(this.Model.DataSheetIdentifier)));
 				addedFirst = false;
 			}
 			if (this.Model.DataSheetType.HasValue)
@@ -191,19 +191,19 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 			if (this.Model.DocumentType.HasValue)
 			{
 				sb.Append(addedFirst ? '?' : '&');
-				sb.AppendFormat("DocumentType={0}", this.Model.DocumentType);
+				sb.AppendFormat("DocumentType={0}", System.Web.HttpUtility.UrlEncode(Convert.ToString(this.Model.DocumentType)));
 				addedFirst = false;
 			}
 			if (this.Model.ContractModelKey.HasValue)
 			{
 				sb.Append(addedFirst ? '?' : '&');
-				sb.AppendFormat("ContractModelKey={0}", this.Model.ContractModelKey);
+				sb.AppendFormat("ContractModelKey={0}", System.Web.HttpUtility.UrlEncode(Convert.ToString(this.Model.ContractModelKey)));
 				addedFirst = false;
 			}
 			if (this.Model.SupplierCompanyCode.HasValue)
 			{
 				sb.Append(addedFirst ? '?' : '&');
-				sb.AppendFormat("SupplierCompanyCode={0}", this.Model.SupplierCompanyCode);
+				sb.AppendFormat("SupplierCompanyCode={0}", System.Web.HttpUtility.UrlEncode(Convert.ToString(this.Model.SupplierCompanyCode)));
 				addedFirst = false;
 			}
 								
@@ -349,7 +349,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 			if (this.Model.DataSheetIdentifier.HasValue)
 			{
 				sb.Append(addedFirst ? '?' : '&');
-				sb.AppendFormat("DataSheetIdentifier={0}", this.Model.DataSheetIdentifier);
+				sb.AppendFormat("DataSheetIdentifier={0}", System.Web.HttpUtility.UrlEncode(Convert.ToString(this.Model.DataSheetIdentifier)));
 				addedFirst = false;
 			}
 			if (this.Model.DataSheetType.HasValue)
@@ -361,13 +361,13 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 			if (this.Model.DocumentType.HasValue)
 			{
 				sb.Append(addedFirst ? '?' : '&');
-				sb.AppendFormat("DocumentType={0}", this.Model.DocumentType);
+				sb.AppendFormat("DocumentType={0}", System.Web.HttpUtility.UrlEncode(Convert.ToString(this.Model.DocumentType)));
 				addedFirst = false;
 			}
 			if (this.Model.ContractModelKey.HasValue)
 			{
 				sb.Append(addedFirst ? '?' : '&');
-				sb.AppendFormat("ContractModelKey={0}", this.Model.ContractModelKey);
+				sb.AppendFormat("ContractModelKey={0}", System.Web.HttpUtility.UrlEncode(Convert.ToString(this.Model.ContractModelKey)));
 				addedFirst = false;
 			}
 								
@@ -520,7 +520,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 			if (this.Model.DataSheetIdentifier.HasValue)
 			{
 				sb.Append(addedFirst ? '?' : '&');
-				sb.AppendFormat("DataSheetIdentifier={0}", this.Model.DataSheetIdentifier);
+				sb.AppendFormat("DataSheetIdentifier={0}", System.Web.HttpUtility.UrlEncode(Convert.ToString(this.Model.DataSheetIdentifier)));
 				addedFirst = false;
 			}
 			if (this.Model.DataSheetType.HasValue)
@@ -532,13 +532,13 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 			if (this.Model.DocumentType.HasValue)
 			{
 				sb.Append(addedFirst ? '?' : '&');
-				sb.AppendFormat("DocumentType={0}", this.Model.DocumentType);
+				sb.AppendFormat("DocumentType={0}", System.Web.HttpUtility.UrlEncode(Convert.ToString(this.Model.DocumentType)));
 				addedFirst = false;
 			}
 			if (this.Model.ContractModelKey.HasValue)
 			{
 				sb.Append(addedFirst ? '?' : '&');
-				sb.AppendFormat("ContractModelKey={0}", this.Model.ContractModelKey);
+				sb.AppendFormat("ContractModelKey={0}", System.Web.HttpUtility.UrlEncode(Convert.ToString(this.Model.ContractModelKey)));
 				addedFirst = false;
 			}
 								

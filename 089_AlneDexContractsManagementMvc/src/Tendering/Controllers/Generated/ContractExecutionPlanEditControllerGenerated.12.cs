@@ -94,7 +94,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
             if (Model.DataSheetIdentifier.HasValue)
             {
                 builder.Append(firstParameter ? '?' : '&');
-                builder.AppendFormat("DataSheetIdentifier={0}", Model.DataSheetIdentifier);
+                builder.AppendFormat("DataSheetIdentifier={0}", System.Web.HttpUtility.UrlEncode(System.Convert.ToString(Model.DataSheetIdentifier)));
                 firstParameter = false;
             }
             if (Model.DataSheetType.HasValue)
@@ -106,13 +106,13 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
             if (Model.DocumentType.HasValue)
             {
                 builder.Append(firstParameter ? '?' : '&');
-                builder.AppendFormat("DocumentType={0}", Model.DocumentType);
+                builder.AppendFormat("DocumentType={0}", System.Web.HttpUtility.UrlEncode(System.Convert.ToString(Model.DocumentType)));
                 firstParameter = false;
             }
             if (Model.ContractModelKey.HasValue)
             {
                 builder.Append(firstParameter ? '?' : '&');
-                builder.AppendFormat("ContractModelKey={0}", Model.ContractModelKey);
+                builder.AppendFormat("ContractModelKey={0}", System.Web.HttpUtility.UrlEncode(System.Convert.ToString(Model.ContractModelKey)));
                 firstParameter = false;
             }
 
@@ -255,7 +255,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
             if (Model.DataSheetIdentifier.HasValue)
             {
                 builder.Append(firstParameter ? '?' : '&');
-                builder.AppendFormat("DataSheetIdentifier={0}", Model.DataSheetIdentifier);
+                builder.AppendFormat("DataSheetIdentifier={0}", System.Web.HttpUtility.UrlEncode(System.Convert.ToString(Model.DataSheetIdentifier)));
                 firstParameter = false;
             }
             if (Model.DataSheetType.HasValue)
@@ -267,13 +267,13 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
             if (Model.DocumentType.HasValue)
             {
                 builder.Append(firstParameter ? '?' : '&');
-                builder.AppendFormat("DocumentType={0}", Model.DocumentType);
+                builder.AppendFormat("DocumentType={0}", System.Web.HttpUtility.UrlEncode(System.Convert.ToString(Model.DocumentType)));
                 firstParameter = false;
             }
             if (Model.ContractModelKey.HasValue)
             {
                 builder.Append(firstParameter ? '?' : '&');
-                builder.AppendFormat("ContractModelKey={0}", Model.ContractModelKey);
+                builder.AppendFormat("ContractModelKey={0}", System.Web.HttpUtility.UrlEncode(System.Convert.ToString(Model.ContractModelKey)));
                 firstParameter = false;
             }
 
@@ -406,7 +406,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
             if (Model.DataSheetIdentifier.HasValue)
             {
                 builder.Append(firstParameter ? '?' : '&');
-                builder.AppendFormat("DataSheetIdentifier={0}", Model.DataSheetIdentifier);
+                builder.AppendFormat("DataSheetIdentifier={0}", System.Web.HttpUtility.UrlEncode(System.Convert.ToString(Model.DataSheetIdentifier)));
                 firstParameter = false;
             }
             if (Model.DataSheetType.HasValue)
@@ -418,7 +418,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
             if (Model.DocumentType.HasValue)
             {
                 builder.Append(firstParameter ? '?' : '&');
-                builder.AppendFormat("DocumentType={0}", Model.DocumentType);
+                builder.AppendFormat("DocumentType={0}", System.Web.HttpUtility.UrlEncode(System.Convert.ToString(Model.DocumentType)));
                 firstParameter = false;
             }
 

@@ -605,7 +605,7 @@ using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
             {
                 builder.Append(appendQuestionMark ? '?' : '&');
     
-                builder.AppendFormat("SupplierCode={0}", this.Model.SupplierCode);
+                builder.AppendFormat("SupplierCode={0}", HttpUtility.UrlEncode(System.Convert.ToString(this.Model.SupplierCode)));
     
                 appendQuestionMark = false;
             }
@@ -697,7 +697,7 @@ using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
             {
                 builder.Append(appendQuestionMark ? '?' : '&');
     
-                builder.AppendFormat("SupplierCode={0}", this.Model.SupplierCode);
+                builder.AppendFormat("SupplierCode={0}", HttpUtility.UrlEncode(System.Convert.ToString(this.Model.SupplierCode)));
     
                 appendQuestionMark = false;
             }

@@ -34,7 +34,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                 if (Model.PCICode.HasValue)
                 {
                     sb.Append(first ? '?' : '&');
-                    sb.AppendFormat("PCICode={0}", Model.PCICode);
+                    sb.AppendFormat("PCICode={0}", System.Web.HttpUtility.UrlEncode(Convert.ToString(Model.PCICode)));
                     first = false;
                 }
                 if (Model.ContractId.HasValue)
@@ -46,7 +46,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                 if (Model.ContractModelKey.HasValue)
                 {
                     sb.Append(first ? '?' : '&');
-                    sb.AppendFormat("ContractModelKey={0}", Model.ContractModelKey);
+                    sb.AppendFormat("ContractModelKey={0}", System.Web.HttpUtility.UrlEncode(Convert.ToString(Model.ContractModelKey)));
                     first = false;
                 }
                 // ValueToConsume is added only when it has a value, so a link rebuilt from a model
@@ -173,7 +173,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                 if (Model.PCICode.HasValue)
                 {
                     sb.Append(first ? '?' : '&');
-                    sb.AppendFormat("PCICode={0}", Model.PCICode);
+                    sb.AppendFormat("PCICode={0}", System.Web.HttpUtility.UrlEncode(Convert.ToString(Model.PCICode)));
                     first = false;
                 }
                 if (Model.ContractId.HasValue)
@@ -185,7 +185,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                 if (Model.ContractModelKey.HasValue)
                 {
                     sb.Append(first ? '?' : '&');
-                    sb.AppendFormat("ContractModelKey={0}", Model.ContractModelKey);
+                    sb.AppendFormat("ContractModelKey={0}", System.Web.HttpUtility.UrlEncode(Convert.ToString(Model.ContractModelKey)));
                     first = false;
                 }
                 return sb.ToString();
@@ -303,7 +303,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                 if (Model.PCICode.HasValue)
                 {
                     sb.Append(first ? '?' : '&');
-                    sb.AppendFormat("PCICode={0}", Model.PCICode);
+                    sb.AppendFormat("PCICode={0}", System.Web.HttpUtility.UrlEncode(Convert.ToString(Model.PCICode)));
                     first = false;
                 }
                 if (Model.ContractId.HasValue)
@@ -315,7 +315,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                 if (Model.ContractModelKey.HasValue)
                 {
                     sb.Append(first ? '?' : '&');
-                    sb.AppendFormat("ContractModelKey={0}", Model.ContractModelKey);
+                    sb.AppendFormat("ContractModelKey={0}", System.Web.HttpUtility.UrlEncode(Convert.ToString(Model.ContractModelKey)));
                     first = false;
                 }
                 if (Model.ValueToConsume.HasValue)

@@ -259,7 +259,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 			if (Model.PCICode.HasValue)
 			{
 				sb.Append(isFirstParameter ? '?' : '&');
-				sb.AppendFormat("{0}={1}", "PCICode", Model.PCICode);
+				sb.AppendFormat("{0}={1}", "PCICode", System.Web.HttpUtility.UrlEncode(Convert.ToString(Model.PCICode)));
 				isFirstParameter = false;
 			}
 			if (Model.ContractId.HasValue)
@@ -271,7 +271,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 			if (Model.ContractModelKey.HasValue)
 			{
 				sb.Append(isFirstParameter ? '?' : '&');
-				sb.AppendFormat("{0}={1}", "ContractModelKey", Model.ContractModelKey);
+				sb.AppendFormat("{0}={1}", "ContractModelKey", System.Web.HttpUtility.UrlEncode(Convert.ToString(Model.ContractModelKey)));
 				isFirstParameter = false;
 			}
 			if (Model.CompanyRegisterInSIIF.HasValue)
@@ -371,7 +371,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 			if (Model.PCICode.HasValue)
 			{
 				sb.Append(isFirstParameter ? '?' : '&');
-				sb.AppendFormat("{0}={1}", "PCICode", Model.PCICode);
+				sb.AppendFormat("{0}={1}", "PCICode", System.Web.HttpUtility.UrlEncode(Convert.ToString(Model.PCICode)));
 				isFirstParameter = false;
 			}
 			if (Model.ContractId.HasValue)
@@ -383,7 +383,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 			if (Model.ContractModelKey.HasValue)
 			{
 				sb.Append(isFirstParameter ? '?' : '&');
-				sb.AppendFormat("{0}={1}", "ContractModelKey", Model.ContractModelKey);
+				sb.AppendFormat("{0}={1}", "ContractModelKey", System.Web.HttpUtility.UrlEncode(Convert.ToString(Model.ContractModelKey)));
 				isFirstParameter = false;
 			}
 			if (Model.CompanyRegisterInSIIF.HasValue)

@@ -1340,13 +1340,13 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
             if (Model.PCICode.HasValue)
             {
                 ret.Append(appendSeparator ? '?' : '&');
-                ret.AppendFormat("PCICode={0}", Model.PCICode);
+                ret.AppendFormat("PCICode={0}", HttpUtility.UrlEncode(Convert.ToString(Model.PCICode)));
                 appendSeparator = false;
             }
             if (Model.ContractModelKey.HasValue)
             {
                 ret.Append(appendSeparator ? '?' : '&');
-                ret.AppendFormat("ContractModelKey={0}", Model.ContractModelKey);
+                ret.AppendFormat("ContractModelKey={0}", HttpUtility.UrlEncode(Convert.ToString(Model.ContractModelKey)));
                 appendSeparator = false;
             }
             
@@ -1435,13 +1435,13 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
             if (Model.PCICode.HasValue)
             {
                 ret.Append(appendSeparator ? '?' : '&');
-                ret.AppendFormat("PCICode={0}", Model.PCICode);
+                ret.AppendFormat("PCICode={0}", HttpUtility.UrlEncode(Convert.ToString(Model.PCICode)));
                 appendSeparator = false;
             }
             if (Model.ContractModelKey.HasValue)
             {
                 ret.Append(appendSeparator ? '?' : '&');
-                ret.AppendFormat("ContractModelKey={0}", Model.ContractModelKey);
+                ret.AppendFormat("ContractModelKey={0}", HttpUtility.UrlEncode(Convert.ToString(Model.ContractModelKey)));
                 appendSeparator = false;
             }
             

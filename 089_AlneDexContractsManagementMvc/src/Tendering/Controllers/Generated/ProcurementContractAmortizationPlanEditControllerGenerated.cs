@@ -1387,7 +1387,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
             if (Model.ModelKey.HasValue)
             {
                 sb.Append(first ? '?' : '&');
-                sb.AppendFormat("ModelKey={0}", this.Model.ModelKey);
+                sb.AppendFormat("ModelKey={0}", System.Web.HttpUtility.UrlEncode(Convert.ToString(this.Model.ModelKey)));
                 first = false;
             }
             return sb.ToString();
@@ -1484,7 +1484,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
             if (Model.ModelKey.HasValue)
             {
                 sb.Append(first ? '?' : '&');
-                sb.AppendFormat("ModelKey={0}", this.Model.ModelKey);
+                sb.AppendFormat("ModelKey={0}", System.Web.HttpUtility.UrlEncode(Convert.ToString(this.Model.ModelKey)));
                 first = false;
             }
             return sb.ToString();

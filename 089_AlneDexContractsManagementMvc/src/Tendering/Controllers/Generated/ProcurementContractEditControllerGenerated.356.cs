@@ -87,12 +87,12 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                 sb.Append(first ? '?' : '&');
                 // The value is formatted as it is, with no URL encoding. Identifiers that contain
                 // '&' or '=' would change the query string.
-                sb.AppendFormat("AwardUniqueIdentifier={0}", this.Model.AwardUniqueIdentifier);
+                sb.AppendFormat("AwardUniqueIdentifier={0}", HttpUtility.UrlEncode(Convert.ToString(this.Model.AwardUniqueIdentifier)));
                 first = false;
             }
             if (this.Model.BuyerDossierUniqueIdentifier.HasValue) {
                 sb.Append(first ? '?' : '&');
-                sb.AppendFormat("BuyerDossierUniqueIdentifier={0}", this.Model.BuyerDossierUniqueIdentifier);
+                sb.AppendFormat("BuyerDossierUniqueIdentifier={0}", HttpUtility.UrlEncode(Convert.ToString(this.Model.BuyerDossierUniqueIdentifier)));
                 first = false;
             }
             return sb.ToString();
@@ -228,12 +228,12 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                             
             if (this.Model.AwardUniqueIdentifier.HasValue) {
                 sb.Append(first ? '?' : '&');
-                sb.AppendFormat("AwardUniqueIdentifier={0}", this.Model.AwardUniqueIdentifier);
+                sb.AppendFormat("AwardUniqueIdentifier={0}", HttpUtility.UrlEncode(Convert.ToString(this.Model.AwardUniqueIdentifier)));
                 first = false;
             }
             if (this.Model.BuyerDossierUniqueIdentifier.HasValue) {
                 sb.Append(first ? '?' : '&');
-                sb.AppendFormat("BuyerDossierUniqueIdentifier={0}", this.Model.BuyerDossierUniqueIdentifier);
+                sb.AppendFormat("BuyerDossierUniqueIdentifier={0}", HttpUtility.UrlEncode(Convert.ToString(this.Model.BuyerDossierUniqueIdentifier)));
                 first = false;
             }
             return sb.ToString();

@@ -41,7 +41,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
             if (Model.SearchCriteria.HasValue && ((MVCManSearchQueryParametersModelBase)Model.SearchCriteria.Value).AllWords2Search.HasValue)
             {
                 sb.Append(appendMark==1 ? '?' : '&');
-                sb.AppendFormat("AllWords2Search={0}", ((MVCManSearchQueryParametersModelBase)Model.SearchCriteria.Value).AllWords2Search);
+                sb.AppendFormat("AllWords2Search={0}", HttpUtility.UrlEncode(Convert.ToString(((MVCManSearchQueryParametersModelBase)Model.SearchCriteria.Value).AllWords2Search)));
                 appendMark=0;
             }
             // PageNumber, CurrentPagingStyle, DisplayAdvancedParams and SearchExecuted come from
@@ -95,25 +95,25 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
             if (Model.SearchCriteria.HasValue && ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.ProcurementContractSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).Reference.HasValue)
             {
                 sb.Append(appendMark==1 ? '?' : '&');
-                sb.AppendFormat("Reference={0}", ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.ProcurementContractSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).Reference);
+                sb.AppendFormat("Reference={0}", HttpUtility.UrlEncode(Convert.ToString(((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.ProcurementContractSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).Reference)));
                 appendMark=0;
             }
             if (Model.SearchCriteria.HasValue && ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.ProcurementContractSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).SupplierName.HasValue)
             {
                 sb.Append(appendMark==1 ? '?' : '&');
-                sb.AppendFormat("SupplierName={0}", ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.ProcurementContractSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).SupplierName);
+                sb.AppendFormat("SupplierName={0}", HttpUtility.UrlEncode(Convert.ToString(((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.ProcurementContractSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).SupplierName)));
                 appendMark=0;
             }
             if (Model.SearchCriteria.HasValue && ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.ProcurementContractSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).OperationName.HasValue)
             {
                 sb.Append(appendMark==1 ? '?' : '&');
-                sb.AppendFormat("OperationName={0}", ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.ProcurementContractSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).OperationName);
+                sb.AppendFormat("OperationName={0}", HttpUtility.UrlEncode(Convert.ToString(((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.ProcurementContractSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).OperationName)));
                 appendMark=0;
             }
             if (Model.SearchCriteria.HasValue && ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.ProcurementContractSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).BuyerDossierReference.HasValue)
             {
                 sb.Append(appendMark==1 ? '?' : '&');
-                sb.AppendFormat("BuyerDossierReference={0}", ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.ProcurementContractSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).BuyerDossierReference);
+                sb.AppendFormat("BuyerDossierReference={0}", HttpUtility.UrlEncode(Convert.ToString(((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.ProcurementContractSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).BuyerDossierReference)));
                 appendMark=0;
             }
             if (Model.SearchCriteria.HasValue && ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.ProcurementContractSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).ValueFrom.HasValue)
@@ -131,7 +131,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
             if (Model.SearchCriteria.HasValue && ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.ProcurementContractSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).Type.HasValue)
             {
                 sb.Append(appendMark==1 ? '?' : '&');
-                sb.AppendFormat("Type={0}", ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.ProcurementContractSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).Type);
+                sb.AppendFormat("Type={0}", HttpUtility.UrlEncode(Convert.ToString(((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.ProcurementContractSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).Type)));
                 appendMark=0;
             }
             if (Model.SearchCriteria.HasValue && ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.ProcurementContractSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).BaseState.HasValue)

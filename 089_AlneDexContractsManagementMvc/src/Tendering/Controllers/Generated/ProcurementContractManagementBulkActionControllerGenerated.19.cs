@@ -84,7 +84,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 				link.Append(isFirstQueryParam ? '?' : '&');
 				// The wrapper object is formatted directly, so the text in the link is whatever
 				// its string conversion gives.
-				link.AppendFormat("AllWords2Search={0}", base.Model.SearchCriteria.Value.AllWords2Search);
+				link.AppendFormat("AllWords2Search={0}", HttpUtility.UrlEncode(Convert.ToString(base.Model.SearchCriteria.Value.AllWords2Search)));
 				isFirstQueryParam = false;
 			}
 
@@ -140,28 +140,28 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 			if (base.Model.SearchCriteria.HasValue && base.Model.SearchCriteria.Value.Reference.HasValue)
 			{
 				link.Append(isFirstQueryParam ? '?' : '&');
-				link.AppendFormat("Reference={0}", base.Model.SearchCriteria.Value.Reference);
+				link.AppendFormat("Reference={0}", HttpUtility.UrlEncode(Convert.ToString(base.Model.SearchCriteria.Value.Reference)));
 				isFirstQueryParam = false;
 			}
 
 			if (base.Model.SearchCriteria.HasValue && base.Model.SearchCriteria.Value.SupplierName.HasValue)
 			{
 				link.Append(isFirstQueryParam ? '?' : '&');
-				link.AppendFormat("SupplierName={0}", base.Model.SearchCriteria.Value.SupplierName);
+				link.AppendFormat("SupplierName={0}", HttpUtility.UrlEncode(Convert.ToString(base.Model.SearchCriteria.Value.SupplierName)));
 				isFirstQueryParam = false;
 			}
 
 			if (base.Model.SearchCriteria.HasValue && base.Model.SearchCriteria.Value.OperationName.HasValue)
 			{
 				link.Append(isFirstQueryParam ? '?' : '&');
-				link.AppendFormat("OperationName={0}", base.Model.SearchCriteria.Value.OperationName);
+				link.AppendFormat("OperationName={0}", HttpUtility.UrlEncode(Convert.ToString(base.Model.SearchCriteria.Value.OperationName)));
 				isFirstQueryParam = false;
 			}
 
 			if (base.Model.SearchCriteria.HasValue && base.Model.SearchCriteria.Value.BuyerDossierReference.HasValue)
 			{
 				link.Append(isFirstQueryParam ? '?' : '&');
-				link.AppendFormat("BuyerDossierReference={0}", base.Model.SearchCriteria.Value.BuyerDossierReference);
+				link.AppendFormat("BuyerDossierReference={0}", HttpUtility.UrlEncode(Convert.ToString(base.Model.SearchCriteria.Value.BuyerDossierReference)));
 				isFirstQueryParam = false;
 			}
 
@@ -182,7 +182,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 			if (base.Model.SearchCriteria.HasValue && base.Model.SearchCriteria.Value.Type.HasValue)
 			{
 				link.Append(isFirstQueryParam ? '?' : '&');
-				link.AppendFormat("Type={0}", base.Model.SearchCriteria.Value.Type);
+				link.AppendFormat("Type={0}", HttpUtility.UrlEncode(Convert.ToString(base.Model.SearchCriteria.Value.Type)));
 				isFirstQueryParam = false;
 			}
 

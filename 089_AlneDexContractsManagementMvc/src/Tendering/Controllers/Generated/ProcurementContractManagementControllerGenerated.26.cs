@@ -50,7 +50,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.AllWords2Search.HasValue)
             {
                 hyperlink.Append(isFirstParam ? '?' : '&');
-                hyperlink.AppendFormat("AllWords2Search={0}", Model.SearchCriteria.Value.AllWords2Search);
+                hyperlink.AppendFormat("AllWords2Search={0}", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.AllWords2Search)));
                 isFirstParam = false;
             }
             // PageNumber, CurrentPagingStyle, DisplayAdvancedParams and SearchExecuted live on the
@@ -101,25 +101,25 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.Reference.HasValue)
             {
                 hyperlink.Append(isFirstParam ? '?' : '&');
-                hyperlink.AppendFormat("Reference={0}", Model.SearchCriteria.Value.Reference);
+                hyperlink.AppendFormat("Reference={0}", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.Reference)));
                 isFirstParam = false;
             }
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.SupplierName.HasValue)
             {
                 hyperlink.Append(isFirstParam ? '?' : '&');
-                hyperlink.AppendFormat("SupplierName={0}", Model.SearchCriteria.Value.SupplierName);
+                hyperlink.AppendFormat("SupplierName={0}", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.SupplierName)));
                 isFirstParam = false;
             }
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.OperationName.HasValue)
             {
                 hyperlink.Append(isFirstParam ? '?' : '&');
-                hyperlink.AppendFormat("OperationName={0}", Model.SearchCriteria.Value.OperationName);
+                hyperlink.AppendFormat("OperationName={0}", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.OperationName)));
                 isFirstParam = false;
             }
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.BuyerDossierReference.HasValue)
             {
                 hyperlink.Append(isFirstParam ? '?' : '&');
-                hyperlink.AppendFormat("BuyerDossierReference={0}", Model.SearchCriteria.Value.BuyerDossierReference);
+                hyperlink.AppendFormat("BuyerDossierReference={0}", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.BuyerDossierReference)));
                 isFirstParam = false;
             }
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.ValueFrom.HasValue)
@@ -137,7 +137,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.Type.HasValue)
             {
                 hyperlink.Append(isFirstParam ? '?' : '&');
-                hyperlink.AppendFormat("Type={0}", Model.SearchCriteria.Value.Type);
+                hyperlink.AppendFormat("Type={0}", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.Type)));
                 isFirstParam = false;
             }
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.BaseState.HasValue)

@@ -50,7 +50,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 				{
 					urlBuilder.Append('&');
 				}
-				urlBuilder.AppendFormat("ContractModelKey={0}", Model.ContractModelKey);
+				urlBuilder.AppendFormat("ContractModelKey={0}", HttpUtility.UrlEncode(System.Convert.ToString(Model.ContractModelKey)));
 				firstParamAppended = false;
 			}
 

@@ -190,7 +190,7 @@ protected virtual string GetUpdateHyperLink()
     // Perspective pair.
     if (Model.CurrencyCode.HasValue)
     {
-        hyperLink.Append(isFirst ? '?' : '&').AppendFormat("{0}={1}", "CurrencyCode", Model.CurrencyCode);
+        hyperLink.Append(isFirst ? '?' : '&').AppendFormat("{0}={1}", "CurrencyCode", HttpUtility.UrlEncode(System.Convert.ToString(Model.CurrencyCode)));
         isFirst = false;
     }return hyperLink.ToString();
 }
@@ -273,7 +273,7 @@ protected virtual string GetViewHyperLink()
          bool isFirst = false;
     if (Model.CurrencyCode.HasValue)
     {
-        hyperLink.Append(isFirst ? '?' : '&').AppendFormat("{0}={1}", "CurrencyCode", Model.CurrencyCode);
+        hyperLink.Append(isFirst ? '?' : '&').AppendFormat("{0}={1}", "CurrencyCode", HttpUtility.UrlEncode(System.Convert.ToString(Model.CurrencyCode)));
         isFirst = false;
     }return hyperLink.ToString();
 }

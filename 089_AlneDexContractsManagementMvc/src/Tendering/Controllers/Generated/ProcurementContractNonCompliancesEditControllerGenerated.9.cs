@@ -801,21 +801,21 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                 // nothing is URL-encoded. For example
                 // "...Create?Perspective=Update&CurrencyCode=..." follows whatever the wrapper's
                 // string form is.
-                url.AppendFormat("ContractUniqueIdentifier={0}", Model.ContractUniqueIdentifier); 
+                url.AppendFormat("ContractUniqueIdentifier={0}", System.Web.HttpUtility.UrlEncode(Convert.ToString(Model.ContractUniqueIdentifier))); 
                 first = false;
             }
             
             if (Model.ContractModificationUniqueIdentifier.HasValue)
             {
                 url.Append(first ? '?' : '&');
-                url.AppendFormat("ContractModificationUniqueIdentifier={0}", Model.ContractModificationUniqueIdentifier); 
+                url.AppendFormat("ContractModificationUniqueIdentifier={0}", System.Web.HttpUtility.UrlEncode(Convert.ToString(Model.ContractModificationUniqueIdentifier))); 
                 first = false;
             }
             
             if (Model.CurrencyCode.HasValue)
             {
                 url.Append(first ? '?' : '&');
-                url.AppendFormat("CurrencyCode={0}", Model.CurrencyCode); 
+                url.AppendFormat("CurrencyCode={0}", System.Web.HttpUtility.UrlEncode(Convert.ToString(Model.CurrencyCode))); 
                 first = false;
             }
 

@@ -46,7 +46,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.AllWords2Search.HasValue)
             {
                 sb.Append((isFirstParams ? '?' : '&'));
-                sb.AppendFormat("AllWords2Search={0}", Model.SearchCriteria.Value.AllWords2Search);
+                sb.AppendFormat("AllWords2Search={0}", System.Web.HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.AllWords2Search)));
                 isFirstParams = false;
             }
             if (Model.PageNumber.HasValue)
@@ -98,19 +98,19 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.Reference.HasValue)
             {
                 sb.Append((isFirstParams ? '?' : '&'));
-                sb.AppendFormat("Reference={0}", Model.SearchCriteria.Value.Reference);
+                sb.AppendFormat("Reference={0}", System.Web.HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.Reference)));
                 isFirstParams = false;
             }
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.BuyerAccountName.HasValue)
             {
                 sb.Append((isFirstParams ? '?' : '&'));
-                sb.AppendFormat("BuyerAccountName={0}", Model.SearchCriteria.Value.BuyerAccountName);
+                sb.AppendFormat("BuyerAccountName={0}", System.Web.HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.BuyerAccountName)));
                 isFirstParams = false;
             }
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.OperationName.HasValue)
             {
                 sb.Append((isFirstParams ? '?' : '&'));
-                sb.AppendFormat("OperationName={0}", Model.SearchCriteria.Value.OperationName);
+                sb.AppendFormat("OperationName={0}", System.Web.HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.OperationName)));
                 isFirstParams = false;
             }
             // The date bounds are formatted with the current culture's default DateTime text. The
@@ -118,31 +118,31 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.StartDateFrom.HasValue)
             {
                 sb.Append((isFirstParams ? '?' : '&'));
-                sb.AppendFormat("StartDateFrom={0}", Model.SearchCriteria.Value.StartDateFrom);
+                sb.AppendFormat("StartDateFrom={0}", System.Web.HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.StartDateFrom)));
                 isFirstParams = false;
             }
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.StartDateTo.HasValue)
             {
                 sb.Append((isFirstParams ? '?' : '&'));
-                sb.AppendFormat("StartDateTo={0}", Model.SearchCriteria.Value.StartDateTo);
+                sb.AppendFormat("StartDateTo={0}", System.Web.HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.StartDateTo)));
                 isFirstParams = false;
             }
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.EndDateFrom.HasValue)
             {
                 sb.Append((isFirstParams ? '?' : '&'));
-                sb.AppendFormat("EndDateFrom={0}", Model.SearchCriteria.Value.EndDateFrom);
+                sb.AppendFormat("EndDateFrom={0}", System.Web.HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.EndDateFrom)));
                 isFirstParams = false;
             }
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.EndDateTo.HasValue)
             {
                 sb.Append((isFirstParams ? '?' : '&'));
-                sb.AppendFormat("EndDateTo={0}", Model.SearchCriteria.Value.EndDateTo);
+                sb.AppendFormat("EndDateTo={0}", System.Web.HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.EndDateTo)));
                 isFirstParams = false;
             }
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.BillingAccountName.HasValue)
             {
                 sb.Append((isFirstParams ? '?' : '&'));
-                sb.AppendFormat("BillingAccountName={0}", Model.SearchCriteria.Value.BillingAccountName);
+                sb.AppendFormat("BillingAccountName={0}", System.Web.HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.BillingAccountName)));
                 isFirstParams = false;
             }
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.PaymentConditions.HasValue)
@@ -168,19 +168,19 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.Type.HasValue)
             {
                 sb.Append((isFirstParams ? '?' : '&'));
-                sb.AppendFormat("Type={0}", Model.SearchCriteria.Value.Type);
+                sb.AppendFormat("Type={0}", System.Web.HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.Type)));
                 isFirstParams = false;
             }
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.State.HasValue)
             {
                 sb.Append((isFirstParams ? '?' : '&'));
-                sb.AppendFormat("State={0}", Model.SearchCriteria.Value.State);
+                sb.AppendFormat("State={0}", System.Web.HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.State)));
                 isFirstParams = false;
             }
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.OpportunityDossierUniqueIdentifier.HasValue)
             {
                 sb.Append((isFirstParams ? '?' : '&'));
-                sb.AppendFormat("OpportunityDossierUniqueIdentifier={0}", Model.SearchCriteria.Value.OpportunityDossierUniqueIdentifier);
+                sb.AppendFormat("OpportunityDossierUniqueIdentifier={0}", System.Web.HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.OpportunityDossierUniqueIdentifier)));
                 isFirstParams = false;
             }
             return sb.ToString();

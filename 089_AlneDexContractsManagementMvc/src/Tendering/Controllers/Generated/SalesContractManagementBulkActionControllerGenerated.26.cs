@@ -36,7 +36,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
             // read. Reading Value while it is empty throws InvalidOperationException. Every
             // criteria-based block below repeats this guard for the same reason.
             if ((this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.AllWords2Search.HasValue)) {
-                sb.Append(first ? '?' : '&'); sb.AppendFormat("AllWords2Search={0}", this.Model.SearchCriteria.Value.AllWords2Search);
+                sb.Append(first ? '?' : '&'); sb.AppendFormat("AllWords2Search={0}", System.Web.HttpUtility.UrlEncode(System.Convert.ToString(this.Model.SearchCriteria.Value.AllWords2Search)));
                 first = false;
             }
             // Page-level values come straight from the model rather than from SearchCriteria. They
@@ -78,37 +78,37 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                 first = false;
             }
             if ((this.Model.SearchCriteria.HasValue && ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.SalesContractSearchQueryParametersModelGenerated)(this.Model.SearchCriteria.Value)).Reference.HasValue)) {
-                sb.Append(first ? '?' : '&'); sb.AppendFormat("Reference={0}", ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.SalesContractSearchQueryParametersModelGenerated)(this.Model.SearchCriteria.Value)).Reference);
+                sb.Append(first ? '?' : '&'); sb.AppendFormat("Reference={0}", System.Web.HttpUtility.UrlEncode(System.Convert.ToString(((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.SalesContractSearchQueryParametersModelGenerated)(this.Model.SearchCriteria.Value)).Reference)));
                 first = false;
             }
             if ((this.Model.SearchCriteria.HasValue && ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.SalesContractSearchQueryParametersModelGenerated)(this.Model.SearchCriteria.Value)).BuyerAccountName.HasValue)) {
-                sb.Append(first ? '?' : '&'); sb.AppendFormat("BuyerAccountName={0}", ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.SalesContractSearchQueryParametersModelGenerated)(this.Model.SearchCriteria.Value)).BuyerAccountName);
+                sb.Append(first ? '?' : '&'); sb.AppendFormat("BuyerAccountName={0}", System.Web.HttpUtility.UrlEncode(System.Convert.ToString(((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.SalesContractSearchQueryParametersModelGenerated)(this.Model.SearchCriteria.Value)).BuyerAccountName)));
                 first = false;
             }
             if ((this.Model.SearchCriteria.HasValue && ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.SalesContractSearchQueryParametersModelGenerated)(this.Model.SearchCriteria.Value)).OperationName.HasValue)) {
-                sb.Append(first ? '?' : '&'); sb.AppendFormat("OperationName={0}", ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.SalesContractSearchQueryParametersModelGenerated)(this.Model.SearchCriteria.Value)).OperationName);
+                sb.Append(first ? '?' : '&'); sb.AppendFormat("OperationName={0}", System.Web.HttpUtility.UrlEncode(System.Convert.ToString(((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.SalesContractSearchQueryParametersModelGenerated)(this.Model.SearchCriteria.Value)).OperationName)));
                 first = false;
             }
             // Start and end dates each have a From and To bound. Each bound is written on its own,
             // so an open range such as only StartDateFrom keeps just that one parameter.
             if ((this.Model.SearchCriteria.HasValue && ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.SalesContractSearchQueryParametersModelGenerated)(this.Model.SearchCriteria.Value)).StartDateFrom.HasValue)) {
-                sb.Append(first ? '?' : '&'); sb.AppendFormat("StartDateFrom={0}", ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.SalesContractSearchQueryParametersModelGenerated)(this.Model.SearchCriteria.Value)).StartDateFrom);
+                sb.Append(first ? '?' : '&'); sb.AppendFormat("StartDateFrom={0}", System.Web.HttpUtility.UrlEncode(System.Convert.ToString(((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.SalesContractSearchQueryParametersModelGenerated)(this.Model.SearchCriteria.Value)).StartDateFrom)));
                 first = false;
             }
             if ((this.Model.SearchCriteria.HasValue && ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.SalesContractSearchQueryParametersModelGenerated)(this.Model.SearchCriteria.Value)).StartDateTo.HasValue)) {
-                sb.Append(first ? '?' : '&'); sb.AppendFormat("StartDateTo={0}", ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.SalesContractSearchQueryParametersModelGenerated)(this.Model.SearchCriteria.Value)).StartDateTo);
+                sb.Append(first ? '?' : '&'); sb.AppendFormat("StartDateTo={0}", System.Web.HttpUtility.UrlEncode(System.Convert.ToString(((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.SalesContractSearchQueryParametersModelGenerated)(this.Model.SearchCriteria.Value)).StartDateTo)));
                 first = false;
             }
             if ((this.Model.SearchCriteria.HasValue && ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.SalesContractSearchQueryParametersModelGenerated)(this.Model.SearchCriteria.Value)).EndDateFrom.HasValue)) {
-                sb.Append(first ? '?' : '&'); sb.AppendFormat("EndDateFrom={0}", ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.SalesContractSearchQueryParametersModelGenerated)(this.Model.SearchCriteria.Value)).EndDateFrom);
+                sb.Append(first ? '?' : '&'); sb.AppendFormat("EndDateFrom={0}", System.Web.HttpUtility.UrlEncode(System.Convert.ToString(((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.SalesContractSearchQueryParametersModelGenerated)(this.Model.SearchCriteria.Value)).EndDateFrom)));
                 first = false;
             }
             if ((this.Model.SearchCriteria.HasValue && ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.SalesContractSearchQueryParametersModelGenerated)(this.Model.SearchCriteria.Value)).EndDateTo.HasValue)) {
-                sb.Append(first ? '?' : '&'); sb.AppendFormat("EndDateTo={0}", ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.SalesContractSearchQueryParametersModelGenerated)(this.Model.SearchCriteria.Value)).EndDateTo);
+                sb.Append(first ? '?' : '&'); sb.AppendFormat("EndDateTo={0}", System.Web.HttpUtility.UrlEncode(System.Convert.ToString(((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.SalesContractSearchQueryParametersModelGenerated)(this.Model.SearchCriteria.Value)).EndDateTo)));
                 first = false;
             }
             if ((this.Model.SearchCriteria.HasValue && ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.SalesContractSearchQueryParametersModelGenerated)(this.Model.SearchCriteria.Value)).BillingAccountName.HasValue)) {
-                sb.Append(first ? '?' : '&'); sb.AppendFormat("BillingAccountName={0}", ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.SalesContractSearchQueryParametersModelGenerated)(this.Model.SearchCriteria.Value)).BillingAccountName);
+                sb.Append(first ? '?' : '&'); sb.AppendFormat("BillingAccountName={0}", System.Web.HttpUtility.UrlEncode(System.Convert.ToString(((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.SalesContractSearchQueryParametersModelGenerated)(this.Model.SearchCriteria.Value)).BillingAccountName)));
                 first = false;
             }
             if ((this.Model.SearchCriteria.HasValue && ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.SalesContractSearchQueryParametersModelGenerated)(this.Model.SearchCriteria.Value)).PaymentConditions.HasValue)) {
@@ -125,17 +125,17 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                 first = false;
             }
             if ((this.Model.SearchCriteria.HasValue && ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.SalesContractSearchQueryParametersModelGenerated)(this.Model.SearchCriteria.Value)).Type.HasValue)) {
-                sb.Append(first ? '?' : '&'); sb.AppendFormat("Type={0}", ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.SalesContractSearchQueryParametersModelGenerated)(this.Model.SearchCriteria.Value)).Type);
+                sb.Append(first ? '?' : '&'); sb.AppendFormat("Type={0}", System.Web.HttpUtility.UrlEncode(System.Convert.ToString(((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.SalesContractSearchQueryParametersModelGenerated)(this.Model.SearchCriteria.Value)).Type)));
                 first = false;
             }
             if ((this.Model.SearchCriteria.HasValue && ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.SalesContractSearchQueryParametersModelGenerated)(this.Model.SearchCriteria.Value)).State.HasValue)) {
-                sb.Append(first ? '?' : '&'); sb.AppendFormat("State={0}", ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.SalesContractSearchQueryParametersModelGenerated)(this.Model.SearchCriteria.Value)).State);
+                sb.Append(first ? '?' : '&'); sb.AppendFormat("State={0}", System.Web.HttpUtility.UrlEncode(System.Convert.ToString(((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.SalesContractSearchQueryParametersModelGenerated)(this.Model.SearchCriteria.Value)).State)));
                 first = false;
             }
             // This is the last parameter. Its order is not meaningful to query-string binding, but
             // a new filter appended here keeps the existing link text stable.
             if ((this.Model.SearchCriteria.HasValue && ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.SalesContractSearchQueryParametersModelGenerated)(this.Model.SearchCriteria.Value)).OpportunityDossierUniqueIdentifier.HasValue)) {
-                sb.Append(first ? '?' : '&'); sb.AppendFormat("OpportunityDossierUniqueIdentifier={0}", ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.SalesContractSearchQueryParametersModelGenerated)(this.Model.SearchCriteria.Value)).OpportunityDossierUniqueIdentifier);
+                sb.Append(first ? '?' : '&'); sb.AppendFormat("OpportunityDossierUniqueIdentifier={0}", System.Web.HttpUtility.UrlEncode(System.Convert.ToString(((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.SalesContractSearchQueryParametersModelGenerated)(this.Model.SearchCriteria.Value)).OpportunityDossierUniqueIdentifier)));
                 first = false;
             }
             // The result is never null. It always contains at least the path and the Perspective

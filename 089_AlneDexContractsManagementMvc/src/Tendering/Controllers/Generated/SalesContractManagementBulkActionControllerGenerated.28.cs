@@ -48,7 +48,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
       if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.AllWords2Search.HasValue)
       {
         theBuilder.Append(firstParam ? '?' : '&');
-        theBuilder.AppendFormat("AllWords2Search={0}", this.Model.SearchCriteria.Value.AllWords2Search);
+        theBuilder.AppendFormat("AllWords2Search={0}", System.Web.HttpUtility.UrlEncode(Convert.ToString(this.Model.SearchCriteria.Value.AllWords2Search)));
         firstParam = false;
       }
       // Each value is added only when it is set, so an unset filter is left out of the link rather
@@ -103,19 +103,19 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
       if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.Reference.HasValue)
       {
         theBuilder.Append(firstParam ? '?' : '&');
-        theBuilder.AppendFormat("Reference={0}", this.Model.SearchCriteria.Value.Reference);
+        theBuilder.AppendFormat("Reference={0}", System.Web.HttpUtility.UrlEncode(Convert.ToString(this.Model.SearchCriteria.Value.Reference)));
         firstParam = false;
       }
       if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.BuyerAccountName.HasValue)
       {
         theBuilder.Append(firstParam ? '?' : '&');
-        theBuilder.AppendFormat("BuyerAccountName={0}", this.Model.SearchCriteria.Value.BuyerAccountName);
+        theBuilder.AppendFormat("BuyerAccountName={0}", System.Web.HttpUtility.UrlEncode(Convert.ToString(this.Model.SearchCriteria.Value.BuyerAccountName)));
         firstParam = false;
       }
       if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.OperationName.HasValue)
       {
         theBuilder.Append(firstParam ? '?' : '&');
-        theBuilder.AppendFormat("OperationName={0}", this.Model.SearchCriteria.Value.OperationName);
+        theBuilder.AppendFormat("OperationName={0}", System.Web.HttpUtility.UrlEncode(Convert.ToString(this.Model.SearchCriteria.Value.OperationName)));
         firstParam = false;
       }
       if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.StartDateFrom.HasValue)
@@ -124,31 +124,31 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
         // Dates go through default formatting under the current culture, so the same date can
         // produce different text for users with different cultures. The action's binder has to
         // read back whatever format is produced here.
-        theBuilder.AppendFormat("StartDateFrom={0}", this.Model.SearchCriteria.Value.StartDateFrom);
+        theBuilder.AppendFormat("StartDateFrom={0}", System.Web.HttpUtility.UrlEncode(Convert.ToString(this.Model.SearchCriteria.Value.StartDateFrom)));
         firstParam = false;
       }
       if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.StartDateTo.HasValue)
       {
         theBuilder.Append(firstParam ? '?' : '&');
-        theBuilder.AppendFormat("StartDateTo={0}", this.Model.SearchCriteria.Value.StartDateTo);
+        theBuilder.AppendFormat("StartDateTo={0}", System.Web.HttpUtility.UrlEncode(Convert.ToString(this.Model.SearchCriteria.Value.StartDateTo)));
         firstParam = false;
       }
       if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.EndDateFrom.HasValue)
       {
         theBuilder.Append(firstParam ? '?' : '&');
-        theBuilder.AppendFormat("EndDateFrom={0}", this.Model.SearchCriteria.Value.EndDateFrom);
+        theBuilder.AppendFormat("EndDateFrom={0}", System.Web.HttpUtility.UrlEncode(Convert.ToString(this.Model.SearchCriteria.Value.EndDateFrom)));
         firstParam = false;
       }
       if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.EndDateTo.HasValue)
       {
         theBuilder.Append(firstParam ? '?' : '&');
-        theBuilder.AppendFormat("EndDateTo={0}", this.Model.SearchCriteria.Value.EndDateTo);
+        theBuilder.AppendFormat("EndDateTo={0}", System.Web.HttpUtility.UrlEncode(Convert.ToString(this.Model.SearchCriteria.Value.EndDateTo)));
         firstParam = false;
       }
       if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.BillingAccountName.HasValue)
       {
         theBuilder.Append(firstParam ? '?' : '&');
-        theBuilder.AppendFormat("BillingAccountName={0}", this.Model.SearchCriteria.Value.BillingAccountName);
+        theBuilder.AppendFormat("BillingAccountName={0}", System.Web.HttpUtility.UrlEncode(Convert.ToString(this.Model.SearchCriteria.Value.BillingAccountName)));
         firstParam = false;
       }
       if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.PaymentConditions.HasValue)
@@ -174,13 +174,13 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
       if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.Type.HasValue)
       {
         theBuilder.Append(firstParam ? '?' : '&');
-        theBuilder.AppendFormat("Type={0}", this.Model.SearchCriteria.Value.Type);
+        theBuilder.AppendFormat("Type={0}", System.Web.HttpUtility.UrlEncode(Convert.ToString(this.Model.SearchCriteria.Value.Type)));
         firstParam = false;
       }
       if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.State.HasValue)
       {
         theBuilder.Append(firstParam ? '?' : '&');
-        theBuilder.AppendFormat("State={0}", this.Model.SearchCriteria.Value.State);
+        theBuilder.AppendFormat("State={0}", System.Web.HttpUtility.UrlEncode(Convert.ToString(this.Model.SearchCriteria.Value.State)));
         firstParam = false;
       }
       // This is the last filter. Any new search field should get its own guarded block like the
@@ -188,7 +188,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
       if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.OpportunityDossierUniqueIdentifier.HasValue)
       {
         theBuilder.Append(firstParam ? '?' : '&');
-        theBuilder.AppendFormat("OpportunityDossierUniqueIdentifier={0}", this.Model.SearchCriteria.Value.OpportunityDossierUniqueIdentifier);
+        theBuilder.AppendFormat("OpportunityDossierUniqueIdentifier={0}", System.Web.HttpUtility.UrlEncode(Convert.ToString(this.Model.SearchCriteria.Value.OpportunityDossierUniqueIdentifier)));
         firstParam = false;
       }
       return theBuilder.ToString();

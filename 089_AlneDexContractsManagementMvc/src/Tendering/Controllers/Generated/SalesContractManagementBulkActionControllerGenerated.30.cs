@@ -38,7 +38,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
             if(Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.AllWords2Search.HasValue)
             {
                 result.Append(hasParameterInQuery == true ? '?' : '&');
-                result.AppendFormat("AllWords2Search={0}", Model.SearchCriteria.Value.AllWords2Search);
+                result.AppendFormat("AllWords2Search={0}", System.Web.HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.AllWords2Search)));
                 hasParameterInQuery = false;
             }
             // PageNumber, CurrentPagingStyle, DisplayAdvancedParams and SearchExecuted belong to
@@ -102,19 +102,19 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
             if(Model.SearchCriteria.HasValue && ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.SalesContractSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).Reference.HasValue)
             {
                 result.Append(hasParameterInQuery == true ? '?' : '&');
-                result.AppendFormat("Reference={0}", ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.SalesContractSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).Reference);
+                result.AppendFormat("Reference={0}", System.Web.HttpUtility.UrlEncode(Convert.ToString(((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.SalesContractSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).Reference)));
                 hasParameterInQuery = false;
             }
             if(Model.SearchCriteria.HasValue && ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.SalesContractSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).BuyerAccountName.HasValue)
             {
                 result.Append(hasParameterInQuery == true ? '?' : '&');
-                result.AppendFormat("BuyerAccountName={0}", ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.SalesContractSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).BuyerAccountName);
+                result.AppendFormat("BuyerAccountName={0}", System.Web.HttpUtility.UrlEncode(Convert.ToString(((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.SalesContractSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).BuyerAccountName)));
                 hasParameterInQuery = false;
             }
             if(Model.SearchCriteria.HasValue && ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.SalesContractSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).OperationName.HasValue)
             {
                 result.Append(hasParameterInQuery == true ? '?' : '&');
-                result.AppendFormat("OperationName={0}", ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.SalesContractSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).OperationName);
+                result.AppendFormat("OperationName={0}", System.Web.HttpUtility.UrlEncode(Convert.ToString(((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.SalesContractSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).OperationName)));
                 hasParameterInQuery = false;
             }
             if(Model.SearchCriteria.HasValue && ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.SalesContractSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).StartDateFrom.HasValue)
@@ -124,31 +124,31 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                 // example, in an en-US culture, StartDateFrom becomes something like
                 // "StartDateFrom=1/2/2020 12:00:00 AM". The spaces, slashes and colons are written
                 // as they are, so the receiving binder must parse the same culture's format.
-                result.AppendFormat("StartDateFrom={0}", ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.SalesContractSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).StartDateFrom);
+                result.AppendFormat("StartDateFrom={0}", System.Web.HttpUtility.UrlEncode(Convert.ToString(((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.SalesContractSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).StartDateFrom)));
                 hasParameterInQuery = false;
             }
             if(Model.SearchCriteria.HasValue && ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.SalesContractSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).StartDateTo.HasValue)
             {
                 result.Append(hasParameterInQuery == true ? '?' : '&');
-                result.AppendFormat("StartDateTo={0}", ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.SalesContractSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).StartDateTo);
+                result.AppendFormat("StartDateTo={0}", System.Web.HttpUtility.UrlEncode(Convert.ToString(((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.SalesContractSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).StartDateTo)));
                 hasParameterInQuery = false;
             }
             if(Model.SearchCriteria.HasValue && ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.SalesContractSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).EndDateFrom.HasValue)
             {
                 result.Append(hasParameterInQuery == true ? '?' : '&');
-                result.AppendFormat("EndDateFrom={0}", ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.SalesContractSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).EndDateFrom);
+                result.AppendFormat("EndDateFrom={0}", System.Web.HttpUtility.UrlEncode(Convert.ToString(((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.SalesContractSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).EndDateFrom)));
                 hasParameterInQuery = false;
             }
             if(Model.SearchCriteria.HasValue && ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.SalesContractSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).EndDateTo.HasValue)
             {
                 result.Append(hasParameterInQuery == true ? '?' : '&');
-                result.AppendFormat("EndDateTo={0}", ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.SalesContractSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).EndDateTo);
+                result.AppendFormat("EndDateTo={0}", System.Web.HttpUtility.UrlEncode(Convert.ToString(((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.SalesContractSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).EndDateTo)));
                 hasParameterInQuery = false;
             }
             if(Model.SearchCriteria.HasValue && ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.SalesContractSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).BillingAccountName.HasValue)
             {
                 result.Append(hasParameterInQuery == true ? '?' : '&');
-                result.AppendFormat("BillingAccountName={0}", ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.SalesContractSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).BillingAccountName);
+                result.AppendFormat("BillingAccountName={0}", System.Web.HttpUtility.UrlEncode(Convert.ToString(((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.SalesContractSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).BillingAccountName)));
                 hasParameterInQuery = false;
             }
             if(Model.SearchCriteria.HasValue && ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.SalesContractSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).PaymentConditions.HasValue)
@@ -177,13 +177,13 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                 result.Append(hasParameterInQuery == true ? '?' : '&');
                 // Type and State are written by name in the same way as CurrentPagingStyle. A
                 // renamed enum member changes the link text.
-                result.AppendFormat("Type={0}", ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.SalesContractSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).Type);
+                result.AppendFormat("Type={0}", System.Web.HttpUtility.UrlEncode(Convert.ToString(((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.SalesContractSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).Type)));
                 hasParameterInQuery = false;
             }
             if(Model.SearchCriteria.HasValue && ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.SalesContractSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).State.HasValue)
             {
                 result.Append(hasParameterInQuery == true ? '?' : '&');
-                result.AppendFormat("State={0}", ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.SalesContractSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).State);
+                result.AppendFormat("State={0}", System.Web.HttpUtility.UrlEncode(Convert.ToString(((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.SalesContractSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).State)));
                 hasParameterInQuery = false;
             }
             if(Model.SearchCriteria.HasValue && ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.SalesContractSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).OpportunityDossierUniqueIdentifier.HasValue)
@@ -192,7 +192,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                 // OpportunityDossierUniqueIdentifier is appended last. Parameter order does not
                 // matter to query binding, but keeping this order keeps generated links
                 // comparable.
-                result.AppendFormat("OpportunityDossierUniqueIdentifier={0}", ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.SalesContractSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).OpportunityDossierUniqueIdentifier);
+                result.AppendFormat("OpportunityDossierUniqueIdentifier={0}", System.Web.HttpUtility.UrlEncode(Convert.ToString(((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.SalesContractSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).OpportunityDossierUniqueIdentifier)));
                 hasParameterInQuery = false;
             }
             // Returns a path with no leading slash, so it resolves relative to wherever it is

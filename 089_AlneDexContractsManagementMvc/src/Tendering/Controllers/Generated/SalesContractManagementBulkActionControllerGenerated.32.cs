@@ -25,7 +25,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
             if (base.Model.SearchCriteria.HasValue && base.Model.SearchCriteria.Value.AllWords2Search.HasValue)
             {
                 stringBuilder.Append(flag ? '?' : '&');
-                stringBuilder.AppendFormat("AllWords2Search={0}", base.Model.SearchCriteria.Value.AllWords2Search);
+                stringBuilder.AppendFormat("AllWords2Search={0}", System.Web.HttpUtility.UrlEncode(System.Convert.ToString(base.Model.SearchCriteria.Value.AllWords2Search)));
                 flag = false;
             }
             // Paging, view and search-state settings sit on the model itself, not in
@@ -77,19 +77,19 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
             if (base.Model.SearchCriteria.HasValue && base.Model.SearchCriteria.Value.Reference.HasValue)
             {
                 stringBuilder.Append(flag ? '?' : '&');
-                stringBuilder.AppendFormat("Reference={0}", base.Model.SearchCriteria.Value.Reference);
+                stringBuilder.AppendFormat("Reference={0}", System.Web.HttpUtility.UrlEncode(System.Convert.ToString(base.Model.SearchCriteria.Value.Reference)));
                 flag = false;
             }
             if (base.Model.SearchCriteria.HasValue && base.Model.SearchCriteria.Value.BuyerAccountName.HasValue)
             {
                 stringBuilder.Append(flag ? '?' : '&');
-                stringBuilder.AppendFormat("BuyerAccountName={0}", base.Model.SearchCriteria.Value.BuyerAccountName);
+                stringBuilder.AppendFormat("BuyerAccountName={0}", System.Web.HttpUtility.UrlEncode(System.Convert.ToString(base.Model.SearchCriteria.Value.BuyerAccountName)));
                 flag = false;
             }
             if (base.Model.SearchCriteria.HasValue && base.Model.SearchCriteria.Value.OperationName.HasValue)
             {
                 stringBuilder.Append(flag ? '?' : '&');
-                stringBuilder.AppendFormat("OperationName={0}", base.Model.SearchCriteria.Value.OperationName);
+                stringBuilder.AppendFormat("OperationName={0}", System.Web.HttpUtility.UrlEncode(System.Convert.ToString(base.Model.SearchCriteria.Value.OperationName)));
                 flag = false;
             }
             if (base.Model.SearchCriteria.HasValue && base.Model.SearchCriteria.Value.StartDateFrom.HasValue)
@@ -97,31 +97,31 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                 stringBuilder.Append(flag ? '?' : '&');
                 // Dates are formatted by AppendFormat with the current culture, so their text
                 // depends on the culture of the thread handling the request.
-                stringBuilder.AppendFormat("StartDateFrom={0}", base.Model.SearchCriteria.Value.StartDateFrom);
+                stringBuilder.AppendFormat("StartDateFrom={0}", System.Web.HttpUtility.UrlEncode(System.Convert.ToString(base.Model.SearchCriteria.Value.StartDateFrom)));
                 flag = false;
             }
             if (base.Model.SearchCriteria.HasValue && base.Model.SearchCriteria.Value.StartDateTo.HasValue)
             {
                 stringBuilder.Append(flag ? '?' : '&');
-                stringBuilder.AppendFormat("StartDateTo={0}", base.Model.SearchCriteria.Value.StartDateTo);
+                stringBuilder.AppendFormat("StartDateTo={0}", System.Web.HttpUtility.UrlEncode(System.Convert.ToString(base.Model.SearchCriteria.Value.StartDateTo)));
                 flag = false;
             }
             if (base.Model.SearchCriteria.HasValue && base.Model.SearchCriteria.Value.EndDateFrom.HasValue)
             {
                 stringBuilder.Append(flag ? '?' : '&');
-                stringBuilder.AppendFormat("EndDateFrom={0}", base.Model.SearchCriteria.Value.EndDateFrom);
+                stringBuilder.AppendFormat("EndDateFrom={0}", System.Web.HttpUtility.UrlEncode(System.Convert.ToString(base.Model.SearchCriteria.Value.EndDateFrom)));
                 flag = false;
             }
             if (base.Model.SearchCriteria.HasValue && base.Model.SearchCriteria.Value.EndDateTo.HasValue)
             {
                 stringBuilder.Append(flag ? '?' : '&');
-                stringBuilder.AppendFormat("EndDateTo={0}", base.Model.SearchCriteria.Value.EndDateTo);
+                stringBuilder.AppendFormat("EndDateTo={0}", System.Web.HttpUtility.UrlEncode(System.Convert.ToString(base.Model.SearchCriteria.Value.EndDateTo)));
                 flag = false;
             }
             if (base.Model.SearchCriteria.HasValue && base.Model.SearchCriteria.Value.BillingAccountName.HasValue)
             {
                 stringBuilder.Append(flag ? '?' : '&');
-                stringBuilder.AppendFormat("BillingAccountName={0}", base.Model.SearchCriteria.Value.BillingAccountName);
+                stringBuilder.AppendFormat("BillingAccountName={0}", System.Web.HttpUtility.UrlEncode(System.Convert.ToString(base.Model.SearchCriteria.Value.BillingAccountName)));
                 flag = false;
             }
             if (base.Model.SearchCriteria.HasValue && base.Model.SearchCriteria.Value.PaymentConditions.HasValue)
@@ -147,19 +147,19 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
             if (base.Model.SearchCriteria.HasValue && base.Model.SearchCriteria.Value.Type.HasValue)
             {
                 stringBuilder.Append(flag ? '?' : '&');
-                stringBuilder.AppendFormat("Type={0}", base.Model.SearchCriteria.Value.Type);
+                stringBuilder.AppendFormat("Type={0}", System.Web.HttpUtility.UrlEncode(System.Convert.ToString(base.Model.SearchCriteria.Value.Type)));
                 flag = false;
             }
             if (base.Model.SearchCriteria.HasValue && base.Model.SearchCriteria.Value.State.HasValue)
             {
                 stringBuilder.Append(flag ? '?' : '&');
-                stringBuilder.AppendFormat("State={0}", base.Model.SearchCriteria.Value.State);
+                stringBuilder.AppendFormat("State={0}", System.Web.HttpUtility.UrlEncode(System.Convert.ToString(base.Model.SearchCriteria.Value.State)));
                 flag = false;
             }
             if (base.Model.SearchCriteria.HasValue && base.Model.SearchCriteria.Value.OpportunityDossierUniqueIdentifier.HasValue)
             {
                 stringBuilder.Append(flag ? '?' : '&');
-                stringBuilder.AppendFormat("OpportunityDossierUniqueIdentifier={0}", base.Model.SearchCriteria.Value.OpportunityDossierUniqueIdentifier);
+                stringBuilder.AppendFormat("OpportunityDossierUniqueIdentifier={0}", System.Web.HttpUtility.UrlEncode(System.Convert.ToString(base.Model.SearchCriteria.Value.OpportunityDossierUniqueIdentifier)));
                 flag = false;
             }
             // Parameters appear in the order of the checks above. Each one is written at most

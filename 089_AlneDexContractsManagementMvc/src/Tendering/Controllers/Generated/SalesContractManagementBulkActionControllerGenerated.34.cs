@@ -44,7 +44,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                 // the current culture. Dates and numbers therefore appear in that culture's
                 // format. An example is a link ending
                 // "...MarkasPaid?Perspective=Search&PageNumber=2&OrderParam=...".
-                hyperLink.AppendFormat("{0}={1}", "AllWords2Search", Model.SearchCriteria.Value.AllWords2Search);
+                hyperLink.AppendFormat("{0}={1}", "AllWords2Search", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.AllWords2Search)));
                 first = false;	
             }
             
@@ -111,7 +111,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
             if(Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.Reference.HasValue) 
             {
                 hyperLink.Append(first ? '?' : '&');
-                hyperLink.AppendFormat("{0}={1}", "Reference", Model.SearchCriteria.Value.Reference);
+                hyperLink.AppendFormat("{0}={1}", "Reference", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.Reference)));
                 first = false;	
             }
             
@@ -121,14 +121,14 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
             if(Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.BuyerAccountName.HasValue) 
             {
                 hyperLink.Append(first ? '?' : '&');
-                hyperLink.AppendFormat("{0}={1}", "BuyerAccountName", Model.SearchCriteria.Value.BuyerAccountName);
+                hyperLink.AppendFormat("{0}={1}", "BuyerAccountName", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.BuyerAccountName)));
                 first = false;	
             }
             
             if(Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.OperationName.HasValue) 
             {
                 hyperLink.Append(first ? '?' : '&');
-                hyperLink.AppendFormat("{0}={1}", "OperationName", Model.SearchCriteria.Value.OperationName);
+                hyperLink.AppendFormat("{0}={1}", "OperationName", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.OperationName)));
                 first = false;	
             }
             
@@ -137,35 +137,35 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
             if(Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.StartDateFrom.HasValue)
             {
                 hyperLink.Append(first ? '?' : '&');
-                hyperLink.AppendFormat("{0}={1}", "StartDateFrom", Model.SearchCriteria.Value.StartDateFrom);
+                hyperLink.AppendFormat("{0}={1}", "StartDateFrom", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.StartDateFrom)));
                 first = false;	
             }
             
             if(Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.StartDateTo.HasValue) 
             {
                 hyperLink.Append(first ? '?' : '&');
-                hyperLink.AppendFormat("{0}={1}", "StartDateTo", Model.SearchCriteria.Value.StartDateTo);
+                hyperLink.AppendFormat("{0}={1}", "StartDateTo", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.StartDateTo)));
                 first = false;	
             }
             
             if(Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.EndDateFrom.HasValue) 
             {
                 hyperLink.Append(first ? '?' : '&');
-                hyperLink.AppendFormat("{0}={1}", "EndDateFrom", Model.SearchCriteria.Value.EndDateFrom);
+                hyperLink.AppendFormat("{0}={1}", "EndDateFrom", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.EndDateFrom)));
                 first = false;	
             }
             
             if(Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.EndDateTo.HasValue) 
             {
                 hyperLink.Append(first ? '?' : '&');
-                hyperLink.AppendFormat("{0}={1}", "EndDateTo", Model.SearchCriteria.Value.EndDateTo);
+                hyperLink.AppendFormat("{0}={1}", "EndDateTo", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.EndDateTo)));
                 first = false;	
             }
             
             if(Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.BillingAccountName.HasValue) 
             {
                 hyperLink.Append(first ? '?' : '&');
-                hyperLink.AppendFormat("{0}={1}", "BillingAccountName", Model.SearchCriteria.Value.BillingAccountName);
+                hyperLink.AppendFormat("{0}={1}", "BillingAccountName", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.BillingAccountName)));
                 first = false;	
             }
             
@@ -193,21 +193,21 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
             if(Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.Type.HasValue) 
             {
                 hyperLink.Append(first ? '?' : '&');
-                hyperLink.AppendFormat("{0}={1}", "Type", Model.SearchCriteria.Value.Type);
+                hyperLink.AppendFormat("{0}={1}", "Type", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.Type)));
                 first = false;	
             }
             
             if(Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.State.HasValue) 
             {
                 hyperLink.Append(first ? '?' : '&');
-                hyperLink.AppendFormat("{0}={1}", "State", Model.SearchCriteria.Value.State);
+                hyperLink.AppendFormat("{0}={1}", "State", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.State)));
                 first = false;	
             }
             
             if(Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.OpportunityDossierUniqueIdentifier.HasValue) 
             {
                 hyperLink.Append(first ? '?' : '&');
-                hyperLink.AppendFormat("{0}={1}", "OpportunityDossierUniqueIdentifier", Model.SearchCriteria.Value.OpportunityDossierUniqueIdentifier);
+                hyperLink.AppendFormat("{0}={1}", "OpportunityDossierUniqueIdentifier", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.OpportunityDossierUniqueIdentifier)));
                 first = false;	
             }
             

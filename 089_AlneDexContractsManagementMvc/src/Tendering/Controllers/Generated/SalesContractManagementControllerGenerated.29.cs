@@ -43,7 +43,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                 result.Append(first ? '?' : '&');
                 // Values are written through String.Format, so each one appears as its ToString
                 // text. Dates and numbers take the current culture's format.
-                result.AppendFormat("AllWords2Search={0}", Model.SearchCriteria.Value.AllWords2Search);
+                result.AppendFormat("AllWords2Search={0}", System.Web.HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.AllWords2Search)));
                 first = false;
             }
             // Paging state sits outside SearchCriteria and is read directly from the model.
@@ -94,19 +94,19 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.Reference.HasValue)
             {
                 result.Append(first ? '?' : '&');
-                result.AppendFormat("Reference={0}", Model.SearchCriteria.Value.Reference);
+                result.AppendFormat("Reference={0}", System.Web.HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.Reference)));
                 first = false;
             }
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.BuyerAccountName.HasValue)
             {
                 result.Append(first ? '?' : '&');
-                result.AppendFormat("BuyerAccountName={0}", Model.SearchCriteria.Value.BuyerAccountName);
+                result.AppendFormat("BuyerAccountName={0}", System.Web.HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.BuyerAccountName)));
                 first = false;
             }
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.OperationName.HasValue)
             {
                 result.Append(first ? '?' : '&');
-                result.AppendFormat("OperationName={0}", Model.SearchCriteria.Value.OperationName);
+                result.AppendFormat("OperationName={0}", System.Web.HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.OperationName)));
                 first = false;
             }
             // Each date range is sent as two independent bounds, so either end may appear without
@@ -114,31 +114,31 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.StartDateFrom.HasValue)
             {
                 result.Append(first ? '?' : '&');
-                result.AppendFormat("StartDateFrom={0}", Model.SearchCriteria.Value.StartDateFrom);
+                result.AppendFormat("StartDateFrom={0}", System.Web.HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.StartDateFrom)));
                 first = false;
             }
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.StartDateTo.HasValue)
             {
                 result.Append(first ? '?' : '&');
-                result.AppendFormat("StartDateTo={0}", Model.SearchCriteria.Value.StartDateTo);
+                result.AppendFormat("StartDateTo={0}", System.Web.HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.StartDateTo)));
                 first = false;
             }
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.EndDateFrom.HasValue)
             {
                 result.Append(first ? '?' : '&');
-                result.AppendFormat("EndDateFrom={0}", Model.SearchCriteria.Value.EndDateFrom);
+                result.AppendFormat("EndDateFrom={0}", System.Web.HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.EndDateFrom)));
                 first = false;
             }
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.EndDateTo.HasValue)
             {
                 result.Append(first ? '?' : '&');
-                result.AppendFormat("EndDateTo={0}", Model.SearchCriteria.Value.EndDateTo);
+                result.AppendFormat("EndDateTo={0}", System.Web.HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.EndDateTo)));
                 first = false;
             }
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.BillingAccountName.HasValue)
             {
                 result.Append(first ? '?' : '&');
-                result.AppendFormat("BillingAccountName={0}", Model.SearchCriteria.Value.BillingAccountName);
+                result.AppendFormat("BillingAccountName={0}", System.Web.HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.BillingAccountName)));
                 first = false;
             }
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.PaymentConditions.HasValue)
@@ -164,19 +164,19 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.Type.HasValue)
             {
                 result.Append(first ? '?' : '&');
-                result.AppendFormat("Type={0}", Model.SearchCriteria.Value.Type);
+                result.AppendFormat("Type={0}", System.Web.HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.Type)));
                 first = false;
             }
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.State.HasValue)
             {
                 result.Append(first ? '?' : '&');
-                result.AppendFormat("State={0}", Model.SearchCriteria.Value.State);
+                result.AppendFormat("State={0}", System.Web.HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.State)));
                 first = false;
             }
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.OpportunityDossierUniqueIdentifier.HasValue)
             {
                 result.Append(first ? '?' : '&');
-                result.AppendFormat("OpportunityDossierUniqueIdentifier={0}", Model.SearchCriteria.Value.OpportunityDossierUniqueIdentifier);
+                result.AppendFormat("OpportunityDossierUniqueIdentifier={0}", System.Web.HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.OpportunityDossierUniqueIdentifier)));
                 first = false;
             }
             return result.ToString();

@@ -455,7 +455,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
             if(Model.ContractModelKey.HasValue)
             {
                 fullUrl.Append(isNewParameter ? '?' : '&');
-                fullUrl.AppendFormat("ContractModelKey={0}",Model.ContractModelKey);
+                fullUrl.AppendFormat("ContractModelKey={0}",System.Web.HttpUtility.UrlEncode(System.Convert.ToString(Model.ContractModelKey)));
                 isNewParameter = false;
             }
             

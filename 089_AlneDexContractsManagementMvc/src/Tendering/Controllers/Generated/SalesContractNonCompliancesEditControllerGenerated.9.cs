@@ -444,21 +444,21 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 			if (Model.ContractUniqueIdentifier.HasValue)
 			{
 				hyperLink.Append(isFirst ? '?' : '&');
-				hyperLink.AppendFormat("ContractUniqueIdentifier={0}", Model.ContractUniqueIdentifier);
+				hyperLink.AppendFormat("ContractUniqueIdentifier={0}", HttpUtility.UrlEncode(Convert.ToString(Model.ContractUniqueIdentifier)));
 				isFirst = false;
 			}
 
 			if (Model.ContractModificationUniqueIdentifier.HasValue)
 			{
 				hyperLink.Append(isFirst ? '?' : '&');
-				hyperLink.AppendFormat("ContractModificationUniqueIdentifier={0}", Model.ContractModificationUniqueIdentifier);
+				hyperLink.AppendFormat("ContractModificationUniqueIdentifier={0}", HttpUtility.UrlEncode(Convert.ToString(Model.ContractModificationUniqueIdentifier)));
 				isFirst = false;
 			}
 
 			if (Model.CurrencyCode.HasValue)
 			{
 				hyperLink.Append(isFirst ? '?' : '&');
-				hyperLink.AppendFormat("CurrencyCode={0}", Model.CurrencyCode);
+				hyperLink.AppendFormat("CurrencyCode={0}", HttpUtility.UrlEncode(Convert.ToString(Model.CurrencyCode)));
 				isFirst = false;
 			}
 

@@ -1401,7 +1401,7 @@ private void MainFormExtensibleAttributesUpdate()
             if (Model.DocumentTemplateName.HasValue)
             {
                 retVal.Append(first ? '?' : '&');
-            	retVal.AppendFormat("DocumentTemplateName={0}", Model.DocumentTemplateName);
+            	retVal.AppendFormat("DocumentTemplateName={0}", HttpUtility.UrlEncode(Convert.ToString(Model.DocumentTemplateName)));
             	first = false;
             }
             
@@ -1513,7 +1513,7 @@ private void MainFormExtensibleAttributesUpdate()
             if (Model.DocumentTemplateName.HasValue)
             {
                 retVal.Append(first ? '?' : '&');
-            	retVal.AppendFormat("DocumentTemplateName={0}", Model.DocumentTemplateName);
+            	retVal.AppendFormat("DocumentTemplateName={0}", HttpUtility.UrlEncode(Convert.ToString(Model.DocumentTemplateName)));
             	first = false;
             }
             

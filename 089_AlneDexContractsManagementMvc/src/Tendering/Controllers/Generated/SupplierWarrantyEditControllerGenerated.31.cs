@@ -404,7 +404,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
             if (this.Model.CurrencyCode.HasValue)
             {
                 sb.Append(addSeparationChar ? '?' : '&');
-                sb.AppendFormat("CurrencyCode={0}", this.Model.CurrencyCode);
+                sb.AppendFormat("CurrencyCode={0}", HttpUtility.UrlEncode(Convert.ToString(this.Model.CurrencyCode)));
                 addSeparationChar = false;
             }
             if (this.Model.TotalDecimalPlaces.HasValue)
@@ -532,7 +532,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
             if (this.Model.CurrencyCode.HasValue)
             {
                 sb.Append(addSeparationChar ? '?' : '&');
-                sb.AppendFormat("CurrencyCode={0}", this.Model.CurrencyCode);
+                sb.AppendFormat("CurrencyCode={0}", HttpUtility.UrlEncode(Convert.ToString(this.Model.CurrencyCode)));
                 addSeparationChar = false;
             }
             if (this.Model.TotalDecimalPlaces.HasValue)
@@ -667,7 +667,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
             if (this.Model.CurrencyCode.HasValue)
             {
                 sb.Append(addSeparationChar ? '?' : '&');
-                sb.AppendFormat("CurrencyCode={0}", this.Model.CurrencyCode);
+                sb.AppendFormat("CurrencyCode={0}", HttpUtility.UrlEncode(Convert.ToString(this.Model.CurrencyCode)));
                 addSeparationChar = false;
             }
             if (this.Model.TotalDecimalPlaces.HasValue)

@@ -154,7 +154,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
             if (Model.CurrencyCode.HasValue)
             {
                 urlBuilder.Append(addAndOperator ? '&' : '?');
-                urlBuilder.AppendFormat("CurrencyCode={0}", Model.CurrencyCode);
+                urlBuilder.AppendFormat("CurrencyCode={0}", HttpUtility.UrlEncode(Convert.ToString(Model.CurrencyCode)));
                 addAndOperator = true;
             }
             if (Model.TotalDecimalPlaces.HasValue)
