@@ -61,7 +61,7 @@ namespace AlneDex.PTExternalIntegration.Mvc.TenderingSupport.Controllers.Generat
                 && Model.SearchCriteria.Value.AllWords2Search.HasValue)
             {
                 hyperLink.Append(addParameter ? '?' : '&');
-                hyperLink.AppendFormat("AllWords2Search={0}", Model.SearchCriteria.Value.AllWords2Search);
+                hyperLink.AppendFormat("AllWords2Search={0}", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.AllWords2Search)));
                 addParameter = false;
             }
                         
@@ -122,35 +122,35 @@ namespace AlneDex.PTExternalIntegration.Mvc.TenderingSupport.Controllers.Generat
                 && ((AnnouncementSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).ExternalIdentifier.HasValue)
             {
                 hyperLink.Append(addParameter ? '?' : '&');
-                hyperLink.AppendFormat("ExternalIdentifier={0}", ((AnnouncementSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).ExternalIdentifier);
+                hyperLink.AppendFormat("ExternalIdentifier={0}", HttpUtility.UrlEncode(Convert.ToString(((AnnouncementSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).ExternalIdentifier)));
                 addParameter = false;
             }
             if (Model.SearchCriteria.HasValue
                 && ((AnnouncementSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).RequestReference.HasValue)
             {
                 hyperLink.Append(addParameter ? '?' : '&');
-                hyperLink.AppendFormat("RequestReference={0}", ((AnnouncementSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).RequestReference);
+                hyperLink.AppendFormat("RequestReference={0}", HttpUtility.UrlEncode(Convert.ToString(((AnnouncementSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).RequestReference)));
                 addParameter = false;
             }
             if (Model.SearchCriteria.HasValue
                 && ((AnnouncementSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).Description.HasValue)
             {
                 hyperLink.Append(addParameter ? '?' : '&');
-                hyperLink.AppendFormat("Description={0}", ((AnnouncementSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).Description);
+                hyperLink.AppendFormat("Description={0}", HttpUtility.UrlEncode(Convert.ToString(((AnnouncementSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).Description)));
                 addParameter = false;
             }
             if (Model.SearchCriteria.HasValue
                 && ((AnnouncementSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).Type.HasValue)
             {
                 hyperLink.Append(addParameter ? '?' : '&');
-                hyperLink.AppendFormat("Type={0}", ((AnnouncementSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).Type);
+                hyperLink.AppendFormat("Type={0}", HttpUtility.UrlEncode(Convert.ToString(((AnnouncementSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).Type)));
                 addParameter = false;
             }       
             if (Model.SearchCriteria.HasValue
                 && ((AnnouncementSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).DRcode.HasValue)
             {
                 hyperLink.Append(addParameter ? '?' : '&');
-                hyperLink.AppendFormat("DRcode={0}", ((AnnouncementSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).DRcode);
+                hyperLink.AppendFormat("DRcode={0}", HttpUtility.UrlEncode(Convert.ToString(((AnnouncementSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).DRcode)));
                 addParameter = false;
             }
             // Date bounds come in From/To pairs. Each half is written on its own, so an open-ended
@@ -159,49 +159,49 @@ namespace AlneDex.PTExternalIntegration.Mvc.TenderingSupport.Controllers.Generat
                 && ((AnnouncementSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).CreateDateFrom.HasValue)
             {
                 hyperLink.Append(addParameter ? '?' : '&');
-                hyperLink.AppendFormat("CreateDateFrom={0}", ((AnnouncementSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).CreateDateFrom);
+                hyperLink.AppendFormat("CreateDateFrom={0}", HttpUtility.UrlEncode(Convert.ToString(((AnnouncementSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).CreateDateFrom)));
                 addParameter = false;
             }
             if (Model.SearchCriteria.HasValue
                 && ((AnnouncementSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).CreateDateTo.HasValue)
             {
                 hyperLink.Append(addParameter ? '?' : '&');
-                hyperLink.AppendFormat("CreateDateTo={0}", ((AnnouncementSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).CreateDateTo);
+                hyperLink.AppendFormat("CreateDateTo={0}", HttpUtility.UrlEncode(Convert.ToString(((AnnouncementSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).CreateDateTo)));
                 addParameter = false;
             }
             if (Model.SearchCriteria.HasValue
                 && ((AnnouncementSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).SentDateFrom.HasValue)
             {
                 hyperLink.Append(addParameter ? '?' : '&');
-                hyperLink.AppendFormat("SentDateFrom={0}", ((AnnouncementSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).SentDateFrom);
+                hyperLink.AppendFormat("SentDateFrom={0}", HttpUtility.UrlEncode(Convert.ToString(((AnnouncementSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).SentDateFrom)));
                 addParameter = false;
             }
             if (Model.SearchCriteria.HasValue
                 && ((AnnouncementSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).SentDateTo.HasValue)
             {
                 hyperLink.Append(addParameter ? '?' : '&');
-                hyperLink.AppendFormat("SentDateTo={0}", ((AnnouncementSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).SentDateTo);
+                hyperLink.AppendFormat("SentDateTo={0}", HttpUtility.UrlEncode(Convert.ToString(((AnnouncementSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).SentDateTo)));
                 addParameter = false;
             }
             if (Model.SearchCriteria.HasValue
                 && ((AnnouncementSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).PublicationDateFrom.HasValue)
             {
                 hyperLink.Append(addParameter ? '?' : '&');
-                hyperLink.AppendFormat("PublicationDateFrom={0}", ((AnnouncementSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).PublicationDateFrom);
+                hyperLink.AppendFormat("PublicationDateFrom={0}", HttpUtility.UrlEncode(Convert.ToString(((AnnouncementSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).PublicationDateFrom)));
                 addParameter = false;
             }
             if (Model.SearchCriteria.HasValue
                 && ((AnnouncementSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).PublicationDateTo.HasValue)
             {
                 hyperLink.Append(addParameter ? '?' : '&');
-                hyperLink.AppendFormat("PublicationDateTo={0}", ((AnnouncementSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).PublicationDateTo);
+                hyperLink.AppendFormat("PublicationDateTo={0}", HttpUtility.UrlEncode(Convert.ToString(((AnnouncementSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).PublicationDateTo)));
                 addParameter = false;
             }
             if (Model.SearchCriteria.HasValue
                 && ((AnnouncementSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).State.HasValue)
             {
                 hyperLink.Append(addParameter ? '?' : '&');
-                hyperLink.AppendFormat("State={0}", ((AnnouncementSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).State);
+                hyperLink.AppendFormat("State={0}", HttpUtility.UrlEncode(Convert.ToString(((AnnouncementSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).State)));
                 addParameter = false;
             }
             
