@@ -391,7 +391,7 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers
                     }
                     else
                     {
-                        writer.Write(string.Format("<img alt=\"\" src='{0}' style=\"max-width:250px;max-height:250px\"></img></a>", fileUrl));
+                        writer.Write(string.Format("<img alt=\"\" src='{0}' style=\"max-width:250px;max-height:250px\"></img>", fileUrl));
                     }
                 }
             }
