@@ -107,12 +107,13 @@ namespace AlneDex.Tests
             {
                 site.SignIn();
                 // The cart detail's Index checks the credits of "ShoppingCartDetail.Index" before IndexInternal (which
-                // asks the store service); the billing stand-in answers unpaid, so Index renders the element tree of
-                // the empty model, whose payment note currency element reads the missing payment note: 500.
+                // asks the store service); the billing stand-in answers unpaid, so Index builds the element tree of
+                // the empty model (its payment note and cart elements check that those are present) and returns it;
+                // rendering it reads the missing values through the boxes' value nodes: 500.
                 HttpResponseMessage page = site.Get("/Store/ShoppingCartDetail/Index?id=1");
                 string html = page.Content.ReadAsStringAsync().Result;
                 Assert.AreEqual(HttpStatusCode.InternalServerError, page.StatusCode, html);
-                StringAssert.Contains("ShoppingCartDetailControllerGenerated.Index", html);
+                StringAssert.Contains("MVCElementTreeView.Render", html);
                 StringAssert.DoesNotContain("IndexInternal", html);
                 StringAssert.DoesNotContain("StoreServiceClient", html);
             }
