@@ -72,6 +72,10 @@ namespace AlneDex.ManagementConsole.Entities.AdvancedAdmin.BusinessTransactions
 			if (!String.IsNullOrEmpty(Input.Marketplace) && !String.IsNullOrEmpty(Input.PPINumber))
 			{
 				NodeConfiguration node = NodeConfigurationGenerated.Repository.GetByNodeName(Input.Marketplace);
+				if (node == null)
+				{
+					throw new InvalidOperationException("Marketplace node '" + Input.Marketplace + "' is not configured.");
+				}
 				ManagementConsoleGetProcedureDocumentsByPPIRequestMessage request = new ManagementConsoleGetProcedureDocumentsByPPIRequestMessage(BusinessTransaction.CurrentContext);
 				request.ProcedureProfileInstanceUniqueIdentifier = Input.PPINumber;
 				ManagementConsoleGetProcedureDocumentsByPPIResponseMessage resp;

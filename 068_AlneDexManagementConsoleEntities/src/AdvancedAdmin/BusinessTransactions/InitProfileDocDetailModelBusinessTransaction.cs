@@ -50,6 +50,10 @@ namespace AlneDex.ManagementConsole.Entities.AdvancedAdmin.BusinessTransactions
             {
                 //get the marketplace configuration
                 NodeConfiguration nodeConfiguration = NodeConfigurationGenerated.Repository.GetByNodeName(Input.Marketplace);
+                if (nodeConfiguration == null)
+                {
+                    throw new InvalidOperationException("Marketplace node '" + Input.Marketplace + "' is not configured.");
+                }
 
                 //prepare request
                 ManagementConsoleGetDocumentDetailRequestMessage request = new ManagementConsoleGetDocumentDetailRequestMessage(BusinessTransaction.CurrentContext);

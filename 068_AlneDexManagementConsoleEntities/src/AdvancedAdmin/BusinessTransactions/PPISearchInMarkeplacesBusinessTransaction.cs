@@ -57,9 +57,13 @@ namespace AlneDex.ManagementConsole.Entities.AdvancedAdmin.BusinessTransactions
             // Marketplace is searched.
             if (!String.IsNullOrEmpty(Input.Marketplace))
             {
-                // The lookup result is added unchecked; a null entry would fail when its URL is
-                // read in the loop below.
-                lstMkp.Add(NodeConfigurationGenerated.Repository.GetByNodeName(Input.Marketplace));
+                // An unknown name is reported as an error.
+                NodeConfiguration marketplace = NodeConfigurationGenerated.Repository.GetByNodeName(Input.Marketplace);
+                if (marketplace == null)
+                {
+                    throw new InvalidOperationException("Marketplace node '" + Input.Marketplace + "' is not configured.");
+                }
+                lstMkp.Add(marketplace);
             }
             else
             {
