@@ -736,6 +736,39 @@ namespace AlneDex.Tests
                     return bt.Output.FileHashName;
                 });
             }
+
+            /// <summary>What ExecuteBtmInMarketplaces and CallOperationsSupportAllQueries throw for the given node or endpoint name.</summary>
+            public string[] ErrorsForNode(string name)
+            {
+                return WithMarketplace("http://127.0.0.1:1/none/", () => new[]
+                {
+                    ErrorOf(() =>
+                    {
+                        var bt = new AlneDex.ManagementConsole.Entities.AdvancedAdmin.BusinessTransactions.ExecuteBtmInMarketplacesBusinessTransaction(new ApplicationInfo(), new SessionInfo(), new ProcessInfo());
+                        bt.Input = new AlneDex.ManagementConsole.Entities.AdvancedAdmin.BusinessTransactions.ExecuteBtmInMarketplacesBusinessTransactionInput { Marketplace = name, BtmName = "ExportSuppliers" };
+                        bt.Execute();
+                    }),
+                    ErrorOf(() =>
+                    {
+                        var bt = new AlneDex.ManagementConsole.Entities.AdvancedAdmin.BusinessTransactions.CallOperationsSupportAllQueriesBusinessTransaction(new ApplicationInfo(), new SessionInfo(), new ProcessInfo());
+                        bt.Input = new AlneDex.ManagementConsole.Entities.AdvancedAdmin.BusinessTransactions.CallOperationsSupportAllQueriesBusinessTransactionInput { NodeConfiguration = name, ProcedureRequestUniqueIdentifier = "REQ-77" };
+                        bt.Execute();
+                    })
+                });
+            }
+
+            private static string ErrorOf(Action run)
+            {
+                try
+                {
+                    run();
+                    return "no error";
+                }
+                catch (Exception e)
+                {
+                    return e.GetType().Name + ": " + e.Message;
+                }
+            }
         }
 
         private static T InMarketplaceDomain<T>(string name, string clientEndpoints, Func<MarketplaceJobsRunner, T> run)
@@ -797,6 +830,18 @@ namespace AlneDex.Tests
                 StringAssert.Contains("2026;PT</BtmArguments>", common.RequestBody);
                 Assert.That(file, Is.EqualTo("f3a9.zip"));
             }
+        }
+
+        [Test]
+        public void MarketplaceJobs_OfANodeThatIsNotConfiguredStopWithAnErrorNamingIt()
+        {
+            string[] errors = new MarketplaceJobsRunner().ErrorsForNode("Market South");
+
+            Assert.That(errors, Is.EqualTo(new[]
+            {
+                "InvalidOperationException: Marketplace node 'Market South' is not configured.",
+                "InvalidOperationException: Marketplace node 'Market South' is not configured."
+            }));
         }
 
         [Test]
